@@ -121,7 +121,7 @@ namespace FrostySdk
 			[IsTransient]
 			[EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
 			[Category("Annotations")]
-			[Attributes.DisplayName("Id")]
+			[DisplayName("Id")]
 			public CString __Id
 			{
 				get

@@ -6,17 +6,17 @@ namespace Sdk {
 		/// <summary>
 		/// <b>Generated class from <see cref="EbxClasses"></see>.</b>
 		/// </summary>
-		[global::EbxClassMetaAttribute(16418, 16, 128, "WorldBase")]
-		[global::GuidAttribute("185f495b-6747-59ef-568e-ecdff3be6382")]
-		[global::HashAttribute(1616877376)]
+		[EbxClassMetaAttribute(16418, 16, 128, "WorldBase")]
+		[GuidAttribute("185f495b-6747-59ef-568e-ecdff3be6382")]
+		[HashAttribute(1616877376)]
 		public class LightProbeVolumeDynamicState {
 
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LightProbeVolumeDynamicState.Transform"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(-34316162)]
-			[global::EbxFieldMetaAttribute(16418, 0, null, false, 0)]
-			[global::FieldIndexAttribute(16)]
+			[HashAttribute(-34316162)]
+			[EbxFieldMetaAttribute(16418, 0, null, false, 0)]
+			[FieldIndexAttribute(16)]
 			public LinearTransform Transform {
 				get {
 					return this._Transform;
@@ -34,9 +34,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LightProbeVolumeDynamicState.FieldFlagChanged0"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(20281195)]
-			[global::EbxFieldMetaAttribute(16643, 64, null, false, 0)]
-			[global::FieldIndexAttribute(17)]
+			[HashAttribute(20281195)]
+			[EbxFieldMetaAttribute(16643, 64, null, false, 0)]
+			[FieldIndexAttribute(17)]
 			public uint FieldFlagChanged0 {
 				get {
 					return this._FieldFlagChanged0;
@@ -50,9 +50,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LightProbeVolumeDynamicState.BlendDistanceOverrideMinX"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(-439533854)]
-			[global::EbxFieldMetaAttribute(16691, 68, null, false, 0)]
-			[global::FieldIndexAttribute(1)]
+			[HashAttribute(-439533854)]
+			[EbxFieldMetaAttribute(16691, 68, null, false, 0)]
+			[FieldIndexAttribute(1)]
 			public float BlendDistanceOverrideMinX {
 				get {
 					return this._BlendDistanceOverrideMinX;
@@ -66,9 +66,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LightProbeVolumeDynamicState.Xres"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(-517904385)]
-			[global::EbxFieldMetaAttribute(16643, 72, null, false, 0)]
-			[global::FieldIndexAttribute(12)]
+			[HashAttribute(-517904385)]
+			[EbxFieldMetaAttribute(16643, 72, null, false, 0)]
+			[FieldIndexAttribute(12)]
 			public uint Xres {
 				get {
 					return this._Xres;
@@ -82,9 +82,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LightProbeVolumeDynamicState.BlendDistance"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(1233099305)]
-			[global::EbxFieldMetaAttribute(16691, 76, null, false, 0)]
-			[global::FieldIndexAttribute(0)]
+			[HashAttribute(1233099305)]
+			[EbxFieldMetaAttribute(16691, 76, null, false, 0)]
+			[FieldIndexAttribute(0)]
 			public float BlendDistance {
 				get {
 					return this._BlendDistance;
@@ -98,9 +98,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LightProbeVolumeDynamicState.BlendDistanceOverrideMaxX"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(-1808892563)]
-			[global::EbxFieldMetaAttribute(16691, 80, null, false, 0)]
-			[global::FieldIndexAttribute(2)]
+			[HashAttribute(-1808892563)]
+			[EbxFieldMetaAttribute(16691, 80, null, false, 0)]
+			[FieldIndexAttribute(2)]
 			public float BlendDistanceOverrideMaxX {
 				get {
 					return this._BlendDistanceOverrideMaxX;
@@ -114,9 +114,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LightProbeVolumeDynamicState.Weight"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(151438394)]
-			[global::EbxFieldMetaAttribute(16691, 84, null, false, 0)]
-			[global::FieldIndexAttribute(9)]
+			[HashAttribute(151438394)]
+			[EbxFieldMetaAttribute(16691, 84, null, false, 0)]
+			[FieldIndexAttribute(9)]
 			public float Weight {
 				get {
 					return this._Weight;
@@ -130,9 +130,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LightProbeVolumeDynamicState.BlendDistanceOverrideMaxY"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(1530639349)]
-			[global::EbxFieldMetaAttribute(16691, 88, null, false, 0)]
-			[global::FieldIndexAttribute(4)]
+			[HashAttribute(1530639349)]
+			[EbxFieldMetaAttribute(16691, 88, null, false, 0)]
+			[FieldIndexAttribute(4)]
 			public float BlendDistanceOverrideMaxY {
 				get {
 					return this._BlendDistanceOverrideMaxY;
@@ -146,9 +146,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LightProbeVolumeDynamicState.DistanceOffsetAlongNormal"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(788395679)]
-			[global::EbxFieldMetaAttribute(16691, 92, null, false, 0)]
-			[global::FieldIndexAttribute(8)]
+			[HashAttribute(788395679)]
+			[EbxFieldMetaAttribute(16691, 92, null, false, 0)]
+			[FieldIndexAttribute(8)]
 			public float DistanceOffsetAlongNormal {
 				get {
 					return this._DistanceOffsetAlongNormal;
@@ -162,9 +162,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LightProbeVolumeDynamicState.Priority"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(1036170159)]
-			[global::EbxFieldMetaAttribute(16643, 96, null, false, 0)]
-			[global::FieldIndexAttribute(7)]
+			[HashAttribute(1036170159)]
+			[EbxFieldMetaAttribute(16643, 96, null, false, 0)]
+			[FieldIndexAttribute(7)]
 			public uint Priority {
 				get {
 					return this._Priority;
@@ -178,9 +178,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LightProbeVolumeDynamicState.MetersPerProbe"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(-1434966409)]
-			[global::EbxFieldMetaAttribute(16691, 100, null, false, 0)]
-			[global::FieldIndexAttribute(15)]
+			[HashAttribute(-1434966409)]
+			[EbxFieldMetaAttribute(16691, 100, null, false, 0)]
+			[FieldIndexAttribute(15)]
 			public float MetersPerProbe {
 				get {
 					return this._MetersPerProbe;
@@ -194,9 +194,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LightProbeVolumeDynamicState.BlendDistanceOverrideMinZ"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(1967561243)]
-			[global::EbxFieldMetaAttribute(16691, 104, null, false, 0)]
-			[global::FieldIndexAttribute(5)]
+			[HashAttribute(1967561243)]
+			[EbxFieldMetaAttribute(16691, 104, null, false, 0)]
+			[FieldIndexAttribute(5)]
 			public float BlendDistanceOverrideMinZ {
 				get {
 					return this._BlendDistanceOverrideMinZ;
@@ -210,9 +210,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LightProbeVolumeDynamicState.Zres"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(336984614)]
-			[global::EbxFieldMetaAttribute(16643, 108, null, false, 0)]
-			[global::FieldIndexAttribute(14)]
+			[HashAttribute(336984614)]
+			[EbxFieldMetaAttribute(16643, 108, null, false, 0)]
+			[FieldIndexAttribute(14)]
 			public uint Zres {
 				get {
 					return this._Zres;
@@ -226,9 +226,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LightProbeVolumeDynamicState.Yres"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(-1726349937)]
-			[global::EbxFieldMetaAttribute(16643, 112, null, false, 0)]
-			[global::FieldIndexAttribute(13)]
+			[HashAttribute(-1726349937)]
+			[EbxFieldMetaAttribute(16643, 112, null, false, 0)]
+			[FieldIndexAttribute(13)]
 			public uint Yres {
 				get {
 					return this._Yres;
@@ -242,9 +242,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LightProbeVolumeDynamicState.BlendDistanceOverrideMinY"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(1108082463)]
-			[global::EbxFieldMetaAttribute(16691, 116, null, false, 0)]
-			[global::FieldIndexAttribute(3)]
+			[HashAttribute(1108082463)]
+			[EbxFieldMetaAttribute(16691, 116, null, false, 0)]
+			[FieldIndexAttribute(3)]
 			public float BlendDistanceOverrideMinY {
 				get {
 					return this._BlendDistanceOverrideMinY;
@@ -258,9 +258,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LightProbeVolumeDynamicState.BlendDistanceOverrideMaxZ"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(999241124)]
-			[global::EbxFieldMetaAttribute(16691, 120, null, false, 0)]
-			[global::FieldIndexAttribute(6)]
+			[HashAttribute(999241124)]
+			[EbxFieldMetaAttribute(16691, 120, null, false, 0)]
+			[FieldIndexAttribute(6)]
 			public float BlendDistanceOverrideMaxZ {
 				get {
 					return this._BlendDistanceOverrideMaxZ;
@@ -274,9 +274,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LightProbeVolumeDynamicState.AutoComputeResolution"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(1080923816)]
-			[global::EbxFieldMetaAttribute(16547, 124, null, false, 0)]
-			[global::FieldIndexAttribute(11)]
+			[HashAttribute(1080923816)]
+			[EbxFieldMetaAttribute(16547, 124, null, false, 0)]
+			[FieldIndexAttribute(11)]
 			public bool AutoComputeResolution {
 				get {
 					return this._AutoComputeResolution;
@@ -293,9 +293,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LightProbeVolumeDynamicState.Enable"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(1801454726)]
-			[global::EbxFieldMetaAttribute(16547, 125, null, false, 0)]
-			[global::FieldIndexAttribute(10)]
+			[HashAttribute(1801454726)]
+			[EbxFieldMetaAttribute(16547, 125, null, false, 0)]
+			[FieldIndexAttribute(10)]
 			public bool Enable {
 				get {
 					return this._Enable;
@@ -330,17 +330,17 @@ namespace Sdk {
 				return (((((((((((((((((unchecked((int)0x811c9dc5 * 0x1000193) ^ Transform.GetHashCode()) * 0x1000193 ^ FieldFlagChanged0.GetHashCode()) * 0x1000193 ^ BlendDistanceOverrideMinX.GetHashCode()) * 0x1000193 ^ Xres.GetHashCode()) * 0x1000193 ^ BlendDistance.GetHashCode()) * 0x1000193 ^ BlendDistanceOverrideMaxX.GetHashCode()) * 0x1000193 ^ Weight.GetHashCode()) * 0x1000193 ^ BlendDistanceOverrideMaxY.GetHashCode()) * 0x1000193 ^ DistanceOffsetAlongNormal.GetHashCode()) * 0x1000193 ^ Priority.GetHashCode()) * 0x1000193 ^ MetersPerProbe.GetHashCode()) * 0x1000193 ^ BlendDistanceOverrideMinZ.GetHashCode()) * 0x1000193 ^ Zres.GetHashCode()) * 0x1000193 ^ Yres.GetHashCode()) * 0x1000193 ^ BlendDistanceOverrideMinY.GetHashCode()) * 0x1000193 ^ BlendDistanceOverrideMaxZ.GetHashCode()) * 0x1000193 ^ AutoComputeResolution.GetHashCode()) * 0x1000193 ^ Enable.GetHashCode();
 			}
 		};
-		[global::EbxClassMetaAttribute(16418, 1, 1, "WorldSim")]
-		[global::GuidAttribute("790ec38b-e355-cb93-0375-abcdabcdabcd")]
-		[global::HashAttribute(-1432362985)]
+		[EbxClassMetaAttribute(16418, 1, 1, "WorldSim")]
+		[GuidAttribute("790ec38b-e355-cb93-0375-abcdabcdabcd")]
+		[HashAttribute(-1432362985)]
 		public class LightProbeVolumeEnable {
 
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LightProbeVolumeEnable.Enable"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(1801454726)]
-			[global::EbxFieldMetaAttribute(16547, 0, null, false, 0)]
-			[global::FieldIndexAttribute(0)]
+			[HashAttribute(1801454726)]
+			[EbxFieldMetaAttribute(16547, 0, null, false, 0)]
+			[FieldIndexAttribute(0)]
 			public bool Enable {
 				get {
 					return this._Enable;
@@ -365,17 +365,17 @@ namespace Sdk {
 				return unchecked((int)0x811c9dc5 * 0x1000193) ^ Enable.GetHashCode();
 			}
 		};
-		[global::EbxClassMetaAttribute(16418, 4, 20, "WorldBase")]
-		[global::GuidAttribute("75c3355b-75d4-f7f7-2933-cf2da0c6f94c")]
-		[global::HashAttribute(148728125)]
+		[EbxClassMetaAttribute(16418, 4, 20, "WorldBase")]
+		[GuidAttribute("75c3355b-75d4-f7f7-2933-cf2da0c6f94c")]
+		[HashAttribute(148728125)]
 		public class LightProbeVolumeStaticState {
 
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LightProbeVolumeStaticState.Guid"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(-411641986)]
-			[global::EbxFieldMetaAttribute(16723, 0, null, false, 0)]
-			[global::FieldIndexAttribute(0)]
+			[HashAttribute(-411641986)]
+			[EbxFieldMetaAttribute(16723, 0, null, false, 0)]
+			[FieldIndexAttribute(0)]
 			public Guid Guid {
 				get {
 					return this._Guid;
@@ -393,9 +393,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LightProbeVolumeStaticState.FieldFlagChanged0"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(20281195)]
-			[global::EbxFieldMetaAttribute(16579, 16, null, false, 0)]
-			[global::FieldIndexAttribute(1)]
+			[HashAttribute(20281195)]
+			[EbxFieldMetaAttribute(16579, 16, null, false, 0)]
+			[FieldIndexAttribute(1)]
 			public byte FieldFlagChanged0 {
 				get {
 					return this._FieldFlagChanged0;
@@ -427,36 +427,36 @@ namespace Sdk {
 		/// <summary>
 		/// This class declares no fields and keeps the default reference equality and hashing.
 		/// </summary>
-		[global::EbxClassMetaAttribute(16418, 1, 0, "WorldBase")]
-		[global::GuidAttribute("29bb135a-7a3e-c54b-1841-36b08c696118")]
-		[global::HashAttribute(2100763779)]
+		[EbxClassMetaAttribute(16418, 1, 0, "WorldBase")]
+		[GuidAttribute("29bb135a-7a3e-c54b-1841-36b08c696118")]
+		[HashAttribute(2100763779)]
 		public class LightProbeVolumeUtil {};
 		/// <summary>
 		/// This adds no fields of its own, so everything serialized for it comes from
 		/// BaseLookBookSettingData.
 		/// </summary>
-		[global::EbxClassMetaAttribute(49, 8, 24, "TORMETROGameplayShared")]
-		[global::GuidAttribute("f310c8b0-9848-3bbc-4aed-eca1a9a230fd")]
-		[global::HashAttribute(-349244362)]
+		[EbxClassMetaAttribute(49, 8, 24, "TORMETROGameplayShared")]
+		[GuidAttribute("f310c8b0-9848-3bbc-4aed-eca1a9a230fd")]
+		[HashAttribute(-349244362)]
 		public class LightRigLookBookSettingData : BaseLookBookSettingData {};
 		/// <summary>
 		/// This has no members here, so all its behaviour comes from Entity.
 		/// </summary>
-		[global::EbxClassMetaAttribute(49, 4, 0, "TORMETROGameplay")]
-		[global::GuidAttribute("59d58287-3919-281e-2344-65eff7413fb3")]
-		[global::HashAttribute(1640545780)]
+		[EbxClassMetaAttribute(49, 4, 0, "TORMETROGameplay")]
+		[GuidAttribute("59d58287-3919-281e-2344-65eff7413fb3")]
+		[HashAttribute(1640545780)]
 		public class LightRigLookBookSettingEntity : Entity {};
-		[global::EbxClassMetaAttribute(34, 8, 24, "WorldBase")]
-		[global::GuidAttribute("2d4a5db3-45d1-ebc9-42b8-2f14426847ed")]
-		[global::HashAttribute(718319738)]
+		[EbxClassMetaAttribute(34, 8, 24, "WorldBase")]
+		[GuidAttribute("2d4a5db3-45d1-ebc9-42b8-2f14426847ed")]
+		[HashAttribute(718319738)]
 		public class LightStaticState {
 
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LightStaticState.TransformSpace"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(55499087)]
-			[global::EbxFieldMetaAttribute(34, 24, null, false, 0)]
-			[global::FieldIndexAttribute(0)]
+			[HashAttribute(55499087)]
+			[EbxFieldMetaAttribute(34, 24, null, false, 0)]
+			[FieldIndexAttribute(0)]
 			public TransformSpaceHandle TransformSpace {
 				get {
 					return this._TransformSpace;
@@ -474,9 +474,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LightStaticState.DebugName"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(-255432835)]
-			[global::EbxFieldMetaAttribute(115, 0, null, false, 0)]
-			[global::FieldIndexAttribute(2)]
+			[HashAttribute(-255432835)]
+			[EbxFieldMetaAttribute(115, 0, null, false, 0)]
+			[FieldIndexAttribute(2)]
 			public CString DebugName {
 				get {
 					return this._DebugName;
@@ -495,9 +495,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LightStaticState.Guid"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(-411641986)]
-			[global::EbxFieldMetaAttribute(16723, 8, null, false, 0)]
-			[global::FieldIndexAttribute(1)]
+			[HashAttribute(-411641986)]
+			[EbxFieldMetaAttribute(16723, 8, null, false, 0)]
+			[FieldIndexAttribute(1)]
 			public Guid Guid {
 				get {
 					return this._Guid;
@@ -527,25 +527,25 @@ namespace Sdk {
 		/// <summary>
 		/// This declares no fields and relies on EntityTrackBase for its data.
 		/// </summary>
-		[global::EbxClassMetaAttribute(49, 4, 0, "GameplayTimeline")]
-		[global::GuidAttribute("c7588fa7-a6a6-3276-f954-6ac19848b7a2")]
-		[global::HashAttribute(1478247797)]
+		[EbxClassMetaAttribute(49, 4, 0, "GameplayTimeline")]
+		[GuidAttribute("c7588fa7-a6a6-3276-f954-6ac19848b7a2")]
+		[HashAttribute(1478247797)]
 		public class LightTrack : EntityTrackBase {};
 		/// <summary>
 		/// This type does not override Equals or GetHashCode. Two instances are equal only when
 		/// they are the same object.
 		/// </summary>
-		[global::EbxClassMetaAttribute(49, 8, 80, "AnimationMotionSynthesis")]
-		[global::GuidAttribute("17a38179-0f33-18b5-0d32-9bea4437beed")]
-		[global::HashAttribute(-974448915)]
+		[EbxClassMetaAttribute(49, 8, 80, "AnimationMotionSynthesis")]
+		[GuidAttribute("17a38179-0f33-18b5-0d32-9bea4437beed")]
+		[HashAttribute(-974448915)]
 		public class LimbPhaseFeatureSchemaAsset : AntAsset {
 
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPhaseFeatureSchemaAsset.OverrideFilter"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(-232944368)]
-			[global::EbxFieldMetaAttribute(49, 48, typeof(AntAsset), false, 0)]
-			[global::FieldIndexAttribute(1)]
+			[HashAttribute(-232944368)]
+			[EbxFieldMetaAttribute(49, 48, typeof(AntAsset), false, 0)]
+			[FieldIndexAttribute(1)]
 			public PointerRef OverrideFilter {
 				get {
 					return this._OverrideFilter;
@@ -563,9 +563,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPhaseFeatureSchemaAsset.PhaseXLayoutAsset"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(2038048143)]
-			[global::EbxFieldMetaAttribute(49, 56, typeof(DofSetAsset), false, 0)]
-			[global::FieldIndexAttribute(2)]
+			[HashAttribute(2038048143)]
+			[EbxFieldMetaAttribute(49, 56, typeof(DofSetAsset), false, 0)]
+			[FieldIndexAttribute(2)]
 			public PointerRef PhaseXLayoutAsset {
 				get {
 					return this._PhaseXLayoutAsset;
@@ -583,9 +583,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPhaseFeatureSchemaAsset.PhaseYLayoutAsset"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(245209193)]
-			[global::EbxFieldMetaAttribute(49, 64, typeof(DofSetAsset), false, 0)]
-			[global::FieldIndexAttribute(3)]
+			[HashAttribute(245209193)]
+			[EbxFieldMetaAttribute(49, 64, typeof(DofSetAsset), false, 0)]
+			[FieldIndexAttribute(3)]
 			public PointerRef PhaseYLayoutAsset {
 				get {
 					return this._PhaseYLayoutAsset;
@@ -599,9 +599,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPhaseFeatureSchemaAsset.PrimaryJoint"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(-1958668038)]
-			[global::EbxFieldMetaAttribute(49, 72, typeof(JointMapTemplateIDAsset), false, 0)]
-			[global::FieldIndexAttribute(4)]
+			[HashAttribute(-1958668038)]
+			[EbxFieldMetaAttribute(49, 72, typeof(JointMapTemplateIDAsset), false, 0)]
+			[FieldIndexAttribute(4)]
 			public PointerRef PrimaryJoint {
 				get {
 					return this._PrimaryJoint;
@@ -615,9 +615,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPhaseFeatureSchemaAsset.SlotValue"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(887600121)]
-			[global::EbxFieldMetaAttribute(49, 80, typeof(EnumerationValueAsset), false, 0)]
-			[global::FieldIndexAttribute(5)]
+			[HashAttribute(887600121)]
+			[EbxFieldMetaAttribute(49, 80, typeof(EnumerationValueAsset), false, 0)]
+			[FieldIndexAttribute(5)]
 			public PointerRef SlotValue {
 				get {
 					return this._SlotValue;
@@ -631,9 +631,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPhaseFeatureSchemaAsset.PredictionModel"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(673583370)]
-			[global::EbxFieldMetaAttribute(49, 88, typeof(AntAsset), false, 0)]
-			[global::FieldIndexAttribute(6)]
+			[HashAttribute(673583370)]
+			[EbxFieldMetaAttribute(49, 88, typeof(AntAsset), false, 0)]
+			[FieldIndexAttribute(6)]
 			public PointerRef PredictionModel {
 				get {
 					return this._PredictionModel;
@@ -647,9 +647,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPhaseFeatureSchemaAsset.PhaseXDofIndex"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(788661664)]
-			[global::EbxFieldMetaAttribute(16627, 96, null, false, 0)]
-			[global::FieldIndexAttribute(7)]
+			[HashAttribute(788661664)]
+			[EbxFieldMetaAttribute(16627, 96, null, false, 0)]
+			[FieldIndexAttribute(7)]
 			public int PhaseXDofIndex {
 				get {
 					return this._PhaseXDofIndex;
@@ -668,9 +668,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPhaseFeatureSchemaAsset.PhaseXDofOffset"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(-1203692611)]
-			[global::EbxFieldMetaAttribute(16627, 100, null, false, 0)]
-			[global::FieldIndexAttribute(8)]
+			[HashAttribute(-1203692611)]
+			[EbxFieldMetaAttribute(16627, 100, null, false, 0)]
+			[FieldIndexAttribute(8)]
 			public int PhaseXDofOffset {
 				get {
 					return this._PhaseXDofOffset;
@@ -684,9 +684,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPhaseFeatureSchemaAsset.PhaseYDofIndex"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(-1255007692)]
-			[global::EbxFieldMetaAttribute(16627, 104, null, false, 0)]
-			[global::FieldIndexAttribute(9)]
+			[HashAttribute(-1255007692)]
+			[EbxFieldMetaAttribute(16627, 104, null, false, 0)]
+			[FieldIndexAttribute(9)]
 			public int PhaseYDofIndex {
 				get {
 					return this._PhaseYDofIndex;
@@ -700,9 +700,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPhaseFeatureSchemaAsset.PhaseYDofOffset"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(278863629)]
-			[global::EbxFieldMetaAttribute(16627, 108, null, false, 0)]
-			[global::FieldIndexAttribute(10)]
+			[HashAttribute(278863629)]
+			[EbxFieldMetaAttribute(16627, 108, null, false, 0)]
+			[FieldIndexAttribute(10)]
 			public int PhaseYDofOffset {
 				get {
 					return this._PhaseYDofOffset;
@@ -716,9 +716,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPhaseFeatureSchemaAsset.PeakFinderHorizonTicks"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(-354275759)]
-			[global::EbxFieldMetaAttribute(16691, 112, null, false, 0)]
-			[global::FieldIndexAttribute(11)]
+			[HashAttribute(-354275759)]
+			[EbxFieldMetaAttribute(16691, 112, null, false, 0)]
+			[FieldIndexAttribute(11)]
 			public float PeakFinderHorizonTicks {
 				get {
 					return this._PeakFinderHorizonTicks;
@@ -732,9 +732,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPhaseFeatureSchemaAsset.PhaseMagnitudeHorizonTicks"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(-1483798040)]
-			[global::EbxFieldMetaAttribute(16691, 116, null, false, 0)]
-			[global::FieldIndexAttribute(12)]
+			[HashAttribute(-1483798040)]
+			[EbxFieldMetaAttribute(16691, 116, null, false, 0)]
+			[FieldIndexAttribute(12)]
 			public float PhaseMagnitudeHorizonTicks {
 				get {
 					return this._PhaseMagnitudeHorizonTicks;
@@ -748,9 +748,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPhaseFeatureSchemaAsset.PeaksAndValleysSignalSource"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(1916588414)]
-			[global::EbxFieldMetaAttribute(16517, 120, null, false, 0)]
-			[global::FieldIndexAttribute(13)]
+			[HashAttribute(1916588414)]
+			[EbxFieldMetaAttribute(16517, 120, null, false, 0)]
+			[FieldIndexAttribute(13)]
 			public SignalSource PeaksAndValleysSignalSource {
 				get {
 					return this._PeaksAndValleysSignalSource;
@@ -764,9 +764,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPhaseFeatureSchemaAsset.DebugLinesScale"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(1022020707)]
-			[global::EbxFieldMetaAttribute(16691, 124, null, false, 0)]
-			[global::FieldIndexAttribute(14)]
+			[HashAttribute(1022020707)]
+			[EbxFieldMetaAttribute(16691, 124, null, false, 0)]
+			[FieldIndexAttribute(14)]
 			public float DebugLinesScale {
 				get {
 					return this._DebugLinesScale;
@@ -780,9 +780,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPhaseFeatureSchemaAsset.EnableFiltering"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(1948302409)]
-			[global::EbxFieldMetaAttribute(16547, 128, null, false, 0)]
-			[global::FieldIndexAttribute(15)]
+			[HashAttribute(1948302409)]
+			[EbxFieldMetaAttribute(16547, 128, null, false, 0)]
+			[FieldIndexAttribute(15)]
 			public bool EnableFiltering {
 				get {
 					return this._EnableFiltering;
@@ -800,9 +800,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPhaseFeatureSchemaAsset.UsePhaseVelocity"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(-1271975809)]
-			[global::EbxFieldMetaAttribute(16547, 129, null, false, 0)]
-			[global::FieldIndexAttribute(16)]
+			[HashAttribute(-1271975809)]
+			[EbxFieldMetaAttribute(16547, 129, null, false, 0)]
+			[FieldIndexAttribute(16)]
 			public bool UsePhaseVelocity {
 				get {
 					return this._UsePhaseVelocity;
@@ -816,9 +816,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPhaseFeatureSchemaAsset.UseTimeToNextZeroPhase"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(-302003621)]
-			[global::EbxFieldMetaAttribute(16547, 130, null, false, 0)]
-			[global::FieldIndexAttribute(17)]
+			[HashAttribute(-302003621)]
+			[EbxFieldMetaAttribute(16547, 130, null, false, 0)]
+			[FieldIndexAttribute(17)]
 			public bool UseTimeToNextZeroPhase {
 				get {
 					return this._UseTimeToNextZeroPhase;
@@ -832,9 +832,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPhaseFeatureSchemaAsset.StoreStrideMetadata"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(-136857571)]
-			[global::EbxFieldMetaAttribute(16547, 131, null, false, 0)]
-			[global::FieldIndexAttribute(18)]
+			[HashAttribute(-136857571)]
+			[EbxFieldMetaAttribute(16547, 131, null, false, 0)]
+			[FieldIndexAttribute(18)]
 			public bool StoreStrideMetadata {
 				get {
 					return this._StoreStrideMetadata;
@@ -848,9 +848,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPhaseFeatureSchemaAsset.UseZeroWeightsOnEnter"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(-844712877)]
-			[global::EbxFieldMetaAttribute(16547, 132, null, false, 0)]
-			[global::FieldIndexAttribute(19)]
+			[HashAttribute(-844712877)]
+			[EbxFieldMetaAttribute(16547, 132, null, false, 0)]
+			[FieldIndexAttribute(19)]
 			public bool UseZeroWeightsOnEnter {
 				get {
 					return this._UseZeroWeightsOnEnter;
@@ -865,17 +865,17 @@ namespace Sdk {
 		/// This type does not override Equals or GetHashCode, so instances compare by reference.
 		/// The eight limb references are all typed as AntAsset.
 		/// </summary>
-		[global::EbxClassMetaAttribute(49, 8, 64, "AnimationInteractionToolKit")]
-		[global::GuidAttribute("0cc3f5ac-29d1-595d-9a60-7dc699536017")]
-		[global::HashAttribute(-2128330669)]
+		[EbxClassMetaAttribute(49, 8, 64, "AnimationInteractionToolKit")]
+		[GuidAttribute("0cc3f5ac-29d1-595d-9a60-7dc699536017")]
+		[HashAttribute(-2128330669)]
 		public class LimbPlantingProcessorAsset : QueryProcessorAsset {
 
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPlantingProcessorAsset.LeftFootPos"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(657693927)]
-			[global::EbxFieldMetaAttribute(49, 56, typeof(AntAsset), false, 0)]
-			[global::FieldIndexAttribute(3)]
+			[HashAttribute(657693927)]
+			[EbxFieldMetaAttribute(49, 56, typeof(AntAsset), false, 0)]
+			[FieldIndexAttribute(3)]
 			public PointerRef LeftFootPos {
 				get {
 					return this._LeftFootPos;
@@ -894,9 +894,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPlantingProcessorAsset.LeftFootRot"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(-1401271634)]
-			[global::EbxFieldMetaAttribute(49, 64, typeof(AntAsset), false, 0)]
-			[global::FieldIndexAttribute(4)]
+			[HashAttribute(-1401271634)]
+			[EbxFieldMetaAttribute(49, 64, typeof(AntAsset), false, 0)]
+			[FieldIndexAttribute(4)]
 			public PointerRef LeftFootRot {
 				get {
 					return this._LeftFootRot;
@@ -910,9 +910,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPlantingProcessorAsset.RightFootPos"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(1597075223)]
-			[global::EbxFieldMetaAttribute(49, 72, typeof(AntAsset), false, 0)]
-			[global::FieldIndexAttribute(5)]
+			[HashAttribute(1597075223)]
+			[EbxFieldMetaAttribute(49, 72, typeof(AntAsset), false, 0)]
+			[FieldIndexAttribute(5)]
 			public PointerRef RightFootPos {
 				get {
 					return this._RightFootPos;
@@ -926,9 +926,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPlantingProcessorAsset.RightFootRot"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(-2137301130)]
-			[global::EbxFieldMetaAttribute(49, 80, typeof(AntAsset), false, 0)]
-			[global::FieldIndexAttribute(6)]
+			[HashAttribute(-2137301130)]
+			[EbxFieldMetaAttribute(49, 80, typeof(AntAsset), false, 0)]
+			[FieldIndexAttribute(6)]
 			public PointerRef RightFootRot {
 				get {
 					return this._RightFootRot;
@@ -942,9 +942,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPlantingProcessorAsset.LeftHandPos"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(770909829)]
-			[global::EbxFieldMetaAttribute(49, 88, typeof(AntAsset), false, 0)]
-			[global::FieldIndexAttribute(7)]
+			[HashAttribute(770909829)]
+			[EbxFieldMetaAttribute(49, 88, typeof(AntAsset), false, 0)]
+			[FieldIndexAttribute(7)]
 			public PointerRef LeftHandPos {
 				get {
 					return this._LeftHandPos;
@@ -958,9 +958,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPlantingProcessorAsset.LeftHandRot"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(-286169504)]
-			[global::EbxFieldMetaAttribute(49, 96, typeof(AntAsset), false, 0)]
-			[global::FieldIndexAttribute(8)]
+			[HashAttribute(-286169504)]
+			[EbxFieldMetaAttribute(49, 96, typeof(AntAsset), false, 0)]
+			[FieldIndexAttribute(8)]
 			public PointerRef LeftHandRot {
 				get {
 					return this._LeftHandRot;
@@ -974,9 +974,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPlantingProcessorAsset.RightHandPos"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(-267008654)]
-			[global::EbxFieldMetaAttribute(49, 104, typeof(AntAsset), false, 0)]
-			[global::FieldIndexAttribute(9)]
+			[HashAttribute(-267008654)]
+			[EbxFieldMetaAttribute(49, 104, typeof(AntAsset), false, 0)]
+			[FieldIndexAttribute(9)]
 			public PointerRef RightHandPos {
 				get {
 					return this._RightHandPos;
@@ -990,9 +990,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPlantingProcessorAsset.RightHandRot"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(-344566833)]
-			[global::EbxFieldMetaAttribute(49, 112, typeof(AntAsset), false, 0)]
-			[global::FieldIndexAttribute(10)]
+			[HashAttribute(-344566833)]
+			[EbxFieldMetaAttribute(49, 112, typeof(AntAsset), false, 0)]
+			[FieldIndexAttribute(10)]
 			public PointerRef RightHandRot {
 				get {
 					return this._RightHandRot;
@@ -1006,9 +1006,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPlantingProcessorAsset.LimbPlantingBus"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(-367075415)]
-			[global::EbxFieldMetaAttribute(49, 120, typeof(LimbPlantingResultBusAsset), false, 0)]
-			[global::FieldIndexAttribute(11)]
+			[HashAttribute(-367075415)]
+			[EbxFieldMetaAttribute(49, 120, typeof(LimbPlantingResultBusAsset), false, 0)]
+			[FieldIndexAttribute(11)]
 			public PointerRef LimbPlantingBus {
 				get {
 					return this._LimbPlantingBus;
@@ -1027,17 +1027,17 @@ namespace Sdk {
 		/// This type has no Equals or GetHashCode override, so it compares by reference. Its field
 		/// indices start at 6, after those of CommandQueryFilterAsset.
 		/// </summary>
-		[global::EbxClassMetaAttribute(49, 8, 64, "AnimationInteractionToolKit")]
-		[global::GuidAttribute("95725023-3c7c-7b4f-3fdb-4383db2c421c")]
-		[global::HashAttribute(912218232)]
+		[EbxClassMetaAttribute(49, 8, 64, "AnimationInteractionToolKit")]
+		[GuidAttribute("95725023-3c7c-7b4f-3fdb-4383db2c421c")]
+		[HashAttribute(912218232)]
 		public class LimbPlantingQueryFilterAsset : CommandQueryFilterAsset {
 
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPlantingQueryFilterAsset.LeftHandInput"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(1078264265)]
-			[global::EbxFieldMetaAttribute(49, 64, typeof(FilterInputAsset), false, 0)]
-			[global::FieldIndexAttribute(6)]
+			[HashAttribute(1078264265)]
+			[EbxFieldMetaAttribute(49, 64, typeof(FilterInputAsset), false, 0)]
+			[FieldIndexAttribute(6)]
 			public PointerRef LeftHandInput {
 				get {
 					return this._LeftHandInput;
@@ -1056,9 +1056,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPlantingQueryFilterAsset.RightHandInput"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(1310997766)]
-			[global::EbxFieldMetaAttribute(49, 72, typeof(FilterInputAsset), false, 0)]
-			[global::FieldIndexAttribute(7)]
+			[HashAttribute(1310997766)]
+			[EbxFieldMetaAttribute(49, 72, typeof(FilterInputAsset), false, 0)]
+			[FieldIndexAttribute(7)]
 			public PointerRef RightHandInput {
 				get {
 					return this._RightHandInput;
@@ -1072,9 +1072,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPlantingQueryFilterAsset.LeftFootInput"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(248833844)]
-			[global::EbxFieldMetaAttribute(49, 80, typeof(FilterInputAsset), false, 0)]
-			[global::FieldIndexAttribute(8)]
+			[HashAttribute(248833844)]
+			[EbxFieldMetaAttribute(49, 80, typeof(FilterInputAsset), false, 0)]
+			[FieldIndexAttribute(8)]
 			public PointerRef LeftFootInput {
 				get {
 					return this._LeftFootInput;
@@ -1088,9 +1088,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPlantingQueryFilterAsset.RightFootInput"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(-259599914)]
-			[global::EbxFieldMetaAttribute(49, 88, typeof(FilterInputAsset), false, 0)]
-			[global::FieldIndexAttribute(9)]
+			[HashAttribute(-259599914)]
+			[EbxFieldMetaAttribute(49, 88, typeof(FilterInputAsset), false, 0)]
+			[FieldIndexAttribute(9)]
 			public PointerRef RightFootInput {
 				get {
 					return this._RightFootInput;
@@ -1104,9 +1104,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPlantingQueryFilterAsset.TestAgainst"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(387880343)]
-			[global::EbxFieldMetaAttribute(49, 96, typeof(FilterInputAsset), false, 0)]
-			[global::FieldIndexAttribute(10)]
+			[HashAttribute(387880343)]
+			[EbxFieldMetaAttribute(49, 96, typeof(FilterInputAsset), false, 0)]
+			[FieldIndexAttribute(10)]
 			public PointerRef TestAgainst {
 				get {
 					return this._TestAgainst;
@@ -1124,9 +1124,9 @@ namespace Sdk {
 			/// <summary>
 			/// <b>Setter and getter for class field <see cref="EbxClasses.LimbPlantingQueryFilterAsset.LimbPlantingBus"></see>.</b>
 			/// </summary>
-			[global::HashAttribute(-367075415)]
-			[global::EbxFieldMetaAttribute(49, 104, typeof(LimbPlantingResultBusAsset), false, 0)]
-			[global::FieldIndexAttribute(11)]
+			[HashAttribute(-367075415)]
+			[EbxFieldMetaAttribute(49, 104, typeof(LimbPlantingResultBusAsset), false, 0)]
+			[FieldIndexAttribute(11)]
 			public PointerRef LimbPlantingBus {
 				get {
 					return this._LimbPlantingBus;
@@ -1140,9 +1140,9 @@ namespace Sdk {
 		/// <summary>
 		/// This declares no fields of its own, so its data comes from MappedBusAsset.
 		/// </summary>
-		[global::EbxClassMetaAttribute(49, 8, 24, "AnimationInteractionToolKit")]
-		[global::GuidAttribute("06cd32c4-0b51-fc5e-3415-654d8467421c")]
-		[global::HashAttribute(-1577493822)]
+		[EbxClassMetaAttribute(49, 8, 24, "AnimationInteractionToolKit")]
+		[GuidAttribute("06cd32c4-0b51-fc5e-3415-654d8467421c")]
+		[HashAttribute(-1577493822)]
 		public class LimbPlantingResultBusAsset : MappedBusAsset {};
 	}
 }

@@ -7,10 +7,10 @@ namespace Sdk
     /// Files written with this set store the raw number, and changing one silently remaps existing
     /// data to a different overlay.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x6080, 0x08, 4, "TormetroCameraSystemShared")]
-    [global::GuidAttribute("c512f293-0f92-e709-c2ac-98b5d8bfb4cd")]
-    [global::TypeInfoGuidAttribute("e7090f92-acc2-b598-d8bf-b4cd4a7f42b5")]
-    [global::HashAttribute(-1454852700)]
+    [EbxClassMetaAttribute(0x6080, 0x08, 4, "TormetroCameraSystemShared")]
+    [GuidAttribute("c512f293-0f92-e709-c2ac-98b5d8bfb4cd")]
+    [TypeInfoGuidAttribute("e7090f92-acc2-b598-d8bf-b4cd4a7f42b5")]
+    [HashAttribute(-1454852700)]
     public enum FbOverlayId : int
     {
       /// <summary>
@@ -50,10 +50,10 @@ namespace Sdk
     /// This set is tagged to a different module than its neighbours. Its attributes must stay as
     /// written for the type to resolve when data is read.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x6080, 0x08, 4, "Core")]
-    [global::GuidAttribute("ed2d033e-386d-e6e5-a82f-f8aa7885c1b2")]
-    [global::TypeInfoGuidAttribute("e6e5386d-2fa8-aaf8-7885-c1b25832342e")]
-    [global::HashAttribute(-427942767)]
+    [EbxClassMetaAttribute(0x6080, 0x08, 4, "Core")]
+    [GuidAttribute("ed2d033e-386d-e6e5-a82f-f8aa7885c1b2")]
+    [TypeInfoGuidAttribute("e6e5386d-2fa8-aaf8-7885-c1b25832342e")]
+    [HashAttribute(-427942767)]
     public enum FieldAccessType : int
     {
       FieldAccessType_Source = 0,
@@ -64,9 +64,9 @@ namespace Sdk
       /// </summary>
       FieldAccessType_SourceAndTarget = 2,
     }
-    [global::EbxClassMetaAttribute(0x4085, 0x04, 4, "PlanarGrass")]
-    [global::GuidAttribute("79d5b6fa-5926-86c4-4a2e-36e489cc726e")]
-    [global::HashAttribute(-41437376)]
+    [EbxClassMetaAttribute(0x4085, 0x04, 4, "PlanarGrass")]
+    [GuidAttribute("79d5b6fa-5926-86c4-4a2e-36e489cc726e")]
+    [HashAttribute(-41437376)]
     public enum FieldInteractionIdType : int
     {
       /// <summary>
@@ -75,9 +75,9 @@ namespace Sdk
       /// </summary>
       FieldInteractionIdType_Invalid = 0,
     }
-    [global::EbxClassMetaAttribute(0x4085, 0x04, 4, "TormetroGPBaseShared")]
-    [global::GuidAttribute("f5d05bdd-4136-6013-39e3-e9371fd67a42")]
-    [global::HashAttribute(171868317)]
+    [EbxClassMetaAttribute(0x4085, 0x04, 4, "TormetroGPBaseShared")]
+    [GuidAttribute("f5d05bdd-4136-6013-39e3-e9371fd67a42")]
+    [HashAttribute(171868317)]
     public enum FieldLengthSide : int
     {
       /// <summary>
@@ -93,9 +93,9 @@ namespace Sdk
       /// </summary>
       FieldLengthSide_Count = 2,
     }
-    [global::EbxClassMetaAttribute(0x4085, 0x04, 4, "TormetroGPBaseShared")]
-    [global::GuidAttribute("9ce6a1b9-e97d-f697-8fd2-f81917c7c7e0")]
-    [global::HashAttribute(-1327724630)]
+    [EbxClassMetaAttribute(0x4085, 0x04, 4, "TormetroGPBaseShared")]
+    [GuidAttribute("9ce6a1b9-e97d-f697-8fd2-f81917c7c7e0")]
+    [HashAttribute(-1327724630)]
     public enum FieldLengthThird : int
     {
       /// <summary>
@@ -108,9 +108,9 @@ namespace Sdk
       FieldLengthThird_Opponent = 2,
       Num_FieldLengthThird = 3,
     }
-    [global::EbxClassMetaAttribute(0x4085, 0x04, 4, "TormetroGPBaseShared")]
-    [global::GuidAttribute("7ed51dda-9888-1f4b-aae1-d5247d5a6604")]
-    [global::HashAttribute(2146953317)]
+    [EbxClassMetaAttribute(0x4085, 0x04, 4, "TormetroGPBaseShared")]
+    [GuidAttribute("7ed51dda-9888-1f4b-aae1-d5247d5a6604")]
+    [HashAttribute(2146953317)]
     public enum FieldWidthSide : int
     {
       /// <summary>
@@ -125,9 +125,9 @@ namespace Sdk
       FieldWidthSide_Positive = 1,
       FieldWidthSide_Count = 2,
     }
-    [global::EbxClassMetaAttribute(0x4085, 0x04, 4, "TormetroGPBaseShared")]
-    [global::GuidAttribute("6f769d50-f80d-a171-2fb4-d95c84c14992")]
-    [global::HashAttribute(-484004680)]
+    [EbxClassMetaAttribute(0x4085, 0x04, 4, "TormetroGPBaseShared")]
+    [GuidAttribute("6f769d50-f80d-a171-2fb4-d95c84c14992")]
+    [HashAttribute(-484004680)]
     public enum FieldWidthThird : int
     {
       /// <summary>
@@ -140,9 +140,9 @@ namespace Sdk
       FieldWidthThird_Right = 2,
       Num_FieldWidthThird = 3,
     }
-    [global::EbxClassMetaAttribute(0x4085, 0x04, 4, "TormetroGameplayToolsShared")]
-    [global::GuidAttribute("9bbf2583-a947-f61d-bf3c-3377d36d1713")]
-    [global::HashAttribute(-732953534)]
+    [EbxClassMetaAttribute(0x4085, 0x04, 4, "TormetroGameplayToolsShared")]
+    [GuidAttribute("9bbf2583-a947-f61d-bf3c-3377d36d1713")]
+    [HashAttribute(-732953534)]
     public enum FieldZone : int
     {
       FieldZone_Goalkeeper = 0,
@@ -156,9 +156,9 @@ namespace Sdk
       /// </summary>
       FieldZone_MemberCounter = 5,
     }
-    [global::EbxClassMetaAttribute(0x4085, 0x04, 4, "TormetroGPCommonShared")]
-    [global::GuidAttribute("34e625aa-3e8d-5beb-acf5-be32feddd696")]
-    [global::HashAttribute(-777182283)]
+    [EbxClassMetaAttribute(0x4085, 0x04, 4, "TormetroGPCommonShared")]
+    [GuidAttribute("34e625aa-3e8d-5beb-acf5-be32feddd696")]
+    [HashAttribute(-777182283)]
     public enum TormetroAnimatableOwner : int
     {
       /// <summary>
@@ -169,10 +169,10 @@ namespace Sdk
       TormetroAnimatableOwner_Cinematics = 2,
       TormetroAnimatableOwner_Other = 3,
     }
-    [global::EbxClassMetaAttribute(0x6080, 0x08, 4, "TormetroGPCommonShared")]
-    [global::GuidAttribute("e49e9494-038e-8bd2-ec3c-78ee8ad92c2b")]
-    [global::TypeInfoGuidAttribute("8bd2038e-3cec-ee78-8ad9-2c2b1663fcb4")]
-    [global::HashAttribute(441477379)]
+    [EbxClassMetaAttribute(0x6080, 0x08, 4, "TormetroGPCommonShared")]
+    [GuidAttribute("e49e9494-038e-8bd2-ec3c-78ee8ad92c2b")]
+    [TypeInfoGuidAttribute("8bd2038e-3cec-ee78-8ad9-2c2b1663fcb4")]
+    [HashAttribute(441477379)]
     public enum TormetroAnimatableType : int
     {
       TormetroAnimatableType_Actor = 0,
@@ -188,9 +188,9 @@ namespace Sdk
       /// </summary>
       TormetroAnimatableType_Num = 7,
     }
-    [global::EbxClassMetaAttribute(0x4085, 0x04, 4, "TormetroCrowdShared")]
-    [global::GuidAttribute("72d31acc-37cb-4cfe-cf5b-11d9eaac4fab")]
-    [global::HashAttribute(24089645)]
+    [EbxClassMetaAttribute(0x4085, 0x04, 4, "TormetroCrowdShared")]
+    [GuidAttribute("72d31acc-37cb-4cfe-cf5b-11d9eaac4fab")]
+    [HashAttribute(24089645)]
     public enum TormetroAttendanceMask : int
     {
       /// <summary>
@@ -202,10 +202,10 @@ namespace Sdk
       TormetroAttendanceMask_Away = 2,
       TormetroAttendanceMask_All = 255,
     }
-    [global::EbxClassMetaAttribute(0x6080, 0x08, 4, "TormetroRenderingShared")]
-    [global::GuidAttribute("d4d46718-441b-4e37-665b-47823418768e")]
-    [global::TypeInfoGuidAttribute("4e37441b-5b66-8247-3418-768efc27dd6c")]
-    [global::HashAttribute(-1367595397)]
+    [EbxClassMetaAttribute(0x6080, 0x08, 4, "TormetroRenderingShared")]
+    [GuidAttribute("d4d46718-441b-4e37-665b-47823418768e")]
+    [TypeInfoGuidAttribute("4e37441b-5b66-8247-3418-768efc27dd6c")]
+    [HashAttribute(-1367595397)]
     public enum TormetroCharacterVariationSetting : int
     {
       TormetroCharacterVariationSetting_Base = 0,
@@ -217,9 +217,9 @@ namespace Sdk
       /// </summary>
       TormetroCharacterVariationSetting_CellShade = 3,
     }
-    [global::EbxClassMetaAttribute(0x4085, 0x04, 4, "TormetroRenderingShared")]
-    [global::GuidAttribute("10b40924-8379-8fb9-edd4-27da3dd996af")]
-    [global::HashAttribute(546996857)]
+    [EbxClassMetaAttribute(0x4085, 0x04, 4, "TormetroRenderingShared")]
+    [GuidAttribute("10b40924-8379-8fb9-edd4-27da3dd996af")]
+    [HashAttribute(546996857)]
     public enum TormetroCharacterWarmUpGearSetting : int
     {
       /// <summary>
@@ -231,10 +231,10 @@ namespace Sdk
       TormetroCharacterWarmUpGearSetting_FullWarmUpGear = 3,
       TormetroCharacterWarmUpGearSetting_WalkOutWarmUpGear = 4,
     }
-    [global::EbxClassMetaAttribute(0x6080, 0x08, 4, "TormetroGPCommonShared")]
-    [global::GuidAttribute("f7813dcd-59ce-94bc-47e3-82ac9eff05ab")]
-    [global::TypeInfoGuidAttribute("94bc59ce-e347-ac82-9eff-05abd5764a17")]
-    [global::HashAttribute(1289764192)]
+    [EbxClassMetaAttribute(0x6080, 0x08, 4, "TormetroGPCommonShared")]
+    [GuidAttribute("f7813dcd-59ce-94bc-47e3-82ac9eff05ab")]
+    [TypeInfoGuidAttribute("94bc59ce-e347-ac82-9eff-05abd5764a17")]
+    [HashAttribute(1289764192)]
     public enum TormetroChoreoDefaultControllerList : int
     {
       /// <summary>
@@ -256,10 +256,10 @@ namespace Sdk
       defaultbehaviour_genericvip = 11,
       default_controller_num = 12,
     }
-    [global::EbxClassMetaAttribute(0x6080, 0x08, 4, "TormetroGPCommonShared")]
-    [global::GuidAttribute("96c5d0d7-bd17-bb28-9267-fbf9cc1bfa43")]
-    [global::TypeInfoGuidAttribute("bb28bd17-6792-f9fb-cc1b-fa43c9fd44bf")]
-    [global::HashAttribute(-1721380397)]
+    [EbxClassMetaAttribute(0x6080, 0x08, 4, "TormetroGPCommonShared")]
+    [GuidAttribute("96c5d0d7-bd17-bb28-9267-fbf9cc1bfa43")]
+    [TypeInfoGuidAttribute("bb28bd17-6792-f9fb-cc1b-fa43c9fd44bf")]
+    [HashAttribute(-1721380397)]
     public enum TormetroChoreoRoleList : int
     {
       /// <summary>
@@ -288,10 +288,10 @@ namespace Sdk
       /// </summary>
       choreo_role_num = 16,
     }
-    [global::EbxClassMetaAttribute(0x6080, 0x08, 4, "TormetroGPCommonShared")]
-    [global::GuidAttribute("762e03e0-1508-dcf7-147b-5e04f1f45bb0")]
-    [global::TypeInfoGuidAttribute("dcf71508-7b14-045e-f1f4-5bb0bbe5f0d9")]
-    [global::HashAttribute(-56073848)]
+    [EbxClassMetaAttribute(0x6080, 0x08, 4, "TormetroGPCommonShared")]
+    [GuidAttribute("762e03e0-1508-dcf7-147b-5e04f1f45bb0")]
+    [TypeInfoGuidAttribute("dcf71508-7b14-045e-f1f4-5bb0bbe5f0d9")]
+    [HashAttribute(-56073848)]
     public enum TormetroChoreoSlcIdleTypeList : int
     {
       /// <summary>
@@ -309,10 +309,10 @@ namespace Sdk
       choreo_slc_idle_walk_stadium_announcer = 9,
       choreo_slc_idle_numtypes = 10,
     }
-    [global::EbxClassMetaAttribute(0x6080, 0x08, 4, "TormetroGPCommonShared")]
-    [global::GuidAttribute("408cfaea-ee96-9f13-d0db-aa948f60a7b9")]
-    [global::TypeInfoGuidAttribute("9f13ee96-dbd0-94aa-8f60-a7b9453fb4cc")]
-    [global::HashAttribute(1950257992)]
+    [EbxClassMetaAttribute(0x6080, 0x08, 4, "TormetroGPCommonShared")]
+    [GuidAttribute("408cfaea-ee96-9f13-d0db-aa948f60a7b9")]
+    [TypeInfoGuidAttribute("9f13ee96-dbd0-94aa-8f60-a7b9453fb4cc")]
+    [HashAttribute(1950257992)]
     public enum TormetroChoreoSlcTypeList : int
     {
       /// <summary>
@@ -332,9 +332,9 @@ namespace Sdk
       choreo_slc_genericvip = 10,
       choreo_slc_numtypes = 11,
     }
-    [global::EbxClassMetaAttribute(0x4085, 0x04, 4, "TormetroAssetDataShared")]
-    [global::GuidAttribute("73a777c0-a44e-2f01-813d-f17307157d47")]
-    [global::HashAttribute(143980774)]
+    [EbxClassMetaAttribute(0x4085, 0x04, 4, "TormetroAssetDataShared")]
+    [GuidAttribute("73a777c0-a44e-2f01-813d-f17307157d47")]
+    [HashAttribute(143980774)]
     public enum TormetroCrowdPropType : int
     {
       /// <summary>
@@ -348,9 +348,9 @@ namespace Sdk
       TormetroCrowdPropType_Scarf = 5,
       TormetroCrowdPropType_SpinningScarf = 6,
     }
-    [global::EbxClassMetaAttribute(0x4085, 0x04, 4, "TormetroRenderingShared")]
-    [global::GuidAttribute("eae4a91f-c770-8250-02c9-400e200829ef")]
-    [global::HashAttribute(-237429374)]
+    [EbxClassMetaAttribute(0x4085, 0x04, 4, "TormetroRenderingShared")]
+    [GuidAttribute("eae4a91f-c770-8250-02c9-400e200829ef")]
+    [HashAttribute(-237429374)]
     public enum TormetroGpuComputeBookmark : int
     {
       /// <summary>
@@ -360,9 +360,9 @@ namespace Sdk
       TormetroGpuComputeBookmark_PreIndexCull = 1320455990,
       TormetroGpuComputeBookmark_PostIndexCull = 2041233001,
     }
-    [global::EbxClassMetaAttribute(0x4085, 0x04, 4, "TormetroRenderingShared")]
-    [global::GuidAttribute("0ed6c149-3ad6-9cde-3ebe-aae6d3af58b2")]
-    [global::HashAttribute(-165749811)]
+    [EbxClassMetaAttribute(0x4085, 0x04, 4, "TormetroRenderingShared")]
+    [GuidAttribute("0ed6c149-3ad6-9cde-3ebe-aae6d3af58b2")]
+    [HashAttribute(-165749811)]
     public enum TormetroGrassWearBone : int
     {
       /// <summary>
@@ -388,10 +388,10 @@ namespace Sdk
       TormetroGrassWearBone_RightShoulder = 16,
       TormetroGrassWearBoneCount = 17,
     }
-    [global::EbxClassMetaAttribute(0x6080, 0x08, 4, "TormetroPhysicsShared")]
-    [global::GuidAttribute("49c5d55f-a8d6-573a-d82d-4fe97b9814a8")]
-    [global::TypeInfoGuidAttribute("573aa8d6-2dd8-e94f-7b98-14a86ef166d1")]
-    [global::HashAttribute(1393086226)]
+    [EbxClassMetaAttribute(0x6080, 0x08, 4, "TormetroPhysicsShared")]
+    [GuidAttribute("49c5d55f-a8d6-573a-d82d-4fe97b9814a8")]
+    [TypeInfoGuidAttribute("573aa8d6-2dd8-e94f-7b98-14a86ef166d1")]
+    [HashAttribute(1393086226)]
     public enum TormetroPhysicsCollisionType : int
     {
       /// <summary>
@@ -406,9 +406,9 @@ namespace Sdk
       TormetroPhysicsCollisionType_Netting = 6,
       TormetroPhysicsCollisionType_Num = 7,
     }
-    [global::EbxClassMetaAttribute(0x4085, 0x04, 4, "TormetroPhysicsShared")]
-    [global::GuidAttribute("4ea248f7-a511-19df-c1d6-ef4b4cddb50e")]
-    [global::HashAttribute(142474138)]
+    [EbxClassMetaAttribute(0x4085, 0x04, 4, "TormetroPhysicsShared")]
+    [GuidAttribute("4ea248f7-a511-19df-c1d6-ef4b4cddb50e")]
+    [HashAttribute(142474138)]
     public enum TormetroPhysicsShapeType : int
     {
       /// <summary>
@@ -420,9 +420,9 @@ namespace Sdk
       TormetroPhysicsShapeType_Cylinder = 3,
       TormetroPhysicsShapeType_Capsule = 4,
     }
-    [global::EbxClassMetaAttribute(0x4085, 0x04, 4, "TormetroSystemIdsShared")]
-    [global::GuidAttribute("26e35061-e038-9c59-e5d0-aed860d5402a")]
-    [global::HashAttribute(-1142627669)]
+    [EbxClassMetaAttribute(0x4085, 0x04, 4, "TormetroSystemIdsShared")]
+    [GuidAttribute("26e35061-e038-9c59-e5d0-aed860d5402a")]
+    [HashAttribute(-1142627669)]
     public enum TormetroPropPartType : int
     {
       /// <summary>
@@ -552,9 +552,9 @@ namespace Sdk
       /// </summary>
       TormetroPropPartType_Invalid = 1008,
     }
-    [global::EbxClassMetaAttribute(0x4085, 0x04, 4, "TormetroAssetDataShared")]
-    [global::GuidAttribute("73ab8299-35f4-0aa1-5d93-492ff4a27b70")]
-    [global::HashAttribute(496475832)]
+    [EbxClassMetaAttribute(0x4085, 0x04, 4, "TormetroAssetDataShared")]
+    [GuidAttribute("73ab8299-35f4-0aa1-5d93-492ff4a27b70")]
+    [HashAttribute(496475832)]
     public enum TormetroPropType : int
     {
       /// <summary>
@@ -666,9 +666,9 @@ namespace Sdk
       /// </summary>
       TormetroPropType_Invalid = 1008,
     }
-    [global::EbxClassMetaAttribute(0x4085, 0x04, 4, "TormetroRenderingShared")]
-    [global::GuidAttribute("226d1a04-5a26-d15b-906c-273997239957")]
-    [global::HashAttribute(578396835)]
+    [EbxClassMetaAttribute(0x4085, 0x04, 4, "TormetroRenderingShared")]
+    [GuidAttribute("226d1a04-5a26-d15b-906c-273997239957")]
+    [HashAttribute(578396835)]
     public enum TormetroRenderQuality : int
     {
       /// <summary>
@@ -679,10 +679,10 @@ namespace Sdk
       TormetroRenderQuality_High = 2,
       TormetroRenderQuality_Ultra = 3,
     }
-    [global::EbxClassMetaAttribute(0x6080, 0x08, 4, "TormetroAssetDataShared")]
-    [global::GuidAttribute("291a4af2-358b-aedb-b5a8-b9772b7f5436")]
-    [global::TypeInfoGuidAttribute("aedb358b-a8b5-77b9-2b7f-5436d789a2b3")]
-    [global::HashAttribute(2068455624)]
+    [EbxClassMetaAttribute(0x6080, 0x08, 4, "TormetroAssetDataShared")]
+    [GuidAttribute("291a4af2-358b-aedb-b5a8-b9772b7f5436")]
+    [TypeInfoGuidAttribute("aedb358b-a8b5-77b9-2b7f-5436d789a2b3")]
+    [HashAttribute(2068455624)]
     public enum TormetroSideLineCharacterType : int
     {
       /// <summary>
@@ -721,10 +721,10 @@ namespace Sdk
       TormetroSideLineCharacterType_ChoreoGenericVIP = 28,
       TormetroSideLineCharacterType_NumTypes = 29,
     }
-    [global::EbxClassMetaAttribute(0x6080, 0x08, 4, "TormetroCrowdShared")]
-    [global::GuidAttribute("93216125-68b9-8a16-7961-edd687944f5a")]
-    [global::TypeInfoGuidAttribute("8a1668b9-6179-d6ed-8794-4f5a68c8cf5d")]
-    [global::HashAttribute(-624645237)]
+    [EbxClassMetaAttribute(0x6080, 0x08, 4, "TormetroCrowdShared")]
+    [GuidAttribute("93216125-68b9-8a16-7961-edd687944f5a")]
+    [TypeInfoGuidAttribute("8a1668b9-6179-d6ed-8794-4f5a68c8cf5d")]
+    [HashAttribute(-624645237)]
     public enum TormetroSlcImportanceList : int
     {
       /// <summary>

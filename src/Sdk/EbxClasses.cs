@@ -10,19 +10,19 @@ namespace Sdk
 		/// with 16-byte alignment. The field offsets below (0, 16, 32, 36, 48, 64) must stay within
 		/// that size and alignment.
 		/// </summary>
-		[global::EbxClassMetaAttribute((global::System.UInt16)16416, (global::System.Byte)16, (global::System.UInt16)80, "AnimationDNNIK")]
-		[global::GuidAttribute("5cdb1547-3cae-90fe-1359-2effed76174a")]
-		[global::TypeInfoGuidAttribute("90fe3cae-5913-ff2e-ed76-174aff1a05e8")]
-		[global::HashAttribute(-909149512)]
+		[EbxClassMetaAttribute((global::System.UInt16)16416, (global::System.Byte)16, (global::System.UInt16)80, "AnimationDNNIK")]
+		[GuidAttribute("5cdb1547-3cae-90fe-1359-2effed76174a")]
+		[TypeInfoGuidAttribute("90fe3cae-5913-ff2e-ed76-174aff1a05e8")]
+		[HashAttribute(-909149512)]
 		public class DNNIKAngleConstraints
 		{
 			/// <summary>
 			/// Offset 0. Node is the first field, so reordering the fields would shift every offset
 			/// after it.
 			/// </summary>
-			[global::HashAttribute(-1305123970)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)16517, 0u, null, false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(0)]
+			[HashAttribute(-1305123970)]
+			[EbxFieldMetaAttribute((global::System.UInt16)16517, 0u, null, false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(0)]
 			public AngleConstraintsId Node
 			{
 				get
@@ -41,9 +41,9 @@ namespace Sdk
 			/// This direction is modified by TolNeg, TolPos and the DNN output before
 			/// being passed to the SceneOp.
 			/// </summary>
-			[global::HashAttribute(-1008534258)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)32, 16u, null, false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(1)]
+			[HashAttribute(-1008534258)]
+			[EbxFieldMetaAttribute((global::System.UInt16)32, 16u, null, false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(1)]
 			public Vec3 Direction
 			{
 				get
@@ -59,9 +59,9 @@ namespace Sdk
 			/// Offset 32 is right after the 16-byte Direction at 16. Angle and Rotation pack into
 			/// bytes 32..39, and TolNeg starts at the next 16-byte boundary, 48.
 			/// </summary>
-			[global::HashAttribute(-606814548)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)16691, 32u, null, false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(2)]
+			[HashAttribute(-606814548)]
+			[EbxFieldMetaAttribute((global::System.UInt16)16691, 32u, null, false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(2)]
 			public float Angle
 			{
 				get
@@ -73,9 +73,9 @@ namespace Sdk
 					_Angle = value;
 				}
 			}
-			[global::HashAttribute(-1931722067)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)16691, 36u, null, false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(3)]
+			[HashAttribute(-1931722067)]
+			[EbxFieldMetaAttribute((global::System.UInt16)16691, 36u, null, false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(3)]
 			public float Rotation
 			{
 				get
@@ -91,9 +91,9 @@ namespace Sdk
 			/// Offset 48 is 16-aligned for the SIMD vector. TolPos follows 16 bytes later, at 64,
 			/// ending at 80, which is the class size.
 			/// </summary>
-			[global::HashAttribute(1492458406)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)32, 48u, null, false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(4)]
+			[HashAttribute(1492458406)]
+			[EbxFieldMetaAttribute((global::System.UInt16)32, 48u, null, false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(4)]
 			public Vec2Simd TolNeg
 			{
 				get
@@ -105,9 +105,9 @@ namespace Sdk
 					_TolNeg = value;
 				}
 			}
-			[global::HashAttribute(-434895759)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)32, 64u, null, false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(5)]
+			[HashAttribute(-434895759)]
+			[EbxFieldMetaAttribute((global::System.UInt16)32, 64u, null, false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(5)]
 			public Vec2Simd TolPos
 			{
 				get
@@ -165,20 +165,20 @@ namespace Sdk
 		/// wide, running from offset 40 to 216. The field indices start at 1, presumably because
 		/// index 0 belongs to the base class.
 		/// </summary>
-		[global::EbxClassMetaAttribute((global::System.UInt16)48, (global::System.Byte)8, (global::System.UInt16)112, "AnimationTORMETRODataCodeGen")]
-		[global::GuidAttribute("0f47fe68-7272-37ee-0d95-fb99a9d57261")]
-		[global::TypeInfoGuidAttribute("37ee7272-950d-99fb-a9d5-7261d588b9b2")]
-		[global::HashAttribute(-1462453846)]
+		[EbxClassMetaAttribute((global::System.UInt16)48, (global::System.Byte)8, (global::System.UInt16)112, "AnimationTORMETRODataCodeGen")]
+		[GuidAttribute("0f47fe68-7272-37ee-0d95-fb99a9d57261")]
+		[TypeInfoGuidAttribute("37ee7272-950d-99fb-a9d5-7261d588b9b2")]
+		[HashAttribute(-1462453846)]
 		public class DNNIKAssetsInterface : AntAsset
 		{
 			/// <summary>
 			/// NOTE: @DifferentInstancePerASMInstance
 			/// This scene-op takes only foot or hand IK targets and applies foot and or shoulder height and or hand direction
 			/// </summary>
-			[global::HashAttribute(-790869164)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 40u, typeof(DNNIKSceneOpAsset), false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(1)]
-			public Sdk.PointerRef DNNIKSceneOpMain
+			[HashAttribute(-790869164)]
+			[EbxFieldMetaAttribute((global::System.UInt16)49, 40u, typeof(DNNIKSceneOpAsset), false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(1)]
+			public PointerRef DNNIKSceneOpMain
 			{
 				get
 				{
@@ -193,10 +193,10 @@ namespace Sdk
 			/// <summary>
 			/// This scene-op takes foot IK targets and applies foot and or shoulder height and or direction constraints. DOES NOT SUPPORT HANDS
 			/// </summary>
-			[global::HashAttribute(-1323052348)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 48u, typeof(DNNIKSceneOpAsset), false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(2)]
-			public Sdk.PointerRef DNNIKSceneOpPushPull
+			[HashAttribute(-1323052348)]
+			[EbxFieldMetaAttribute((global::System.UInt16)49, 48u, typeof(DNNIKSceneOpAsset), false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(2)]
+			public PointerRef DNNIKSceneOpPushPull
 			{
 				get
 				{
@@ -211,10 +211,10 @@ namespace Sdk
 			/// <summary>
 			/// This scene-op takes foot or hand IK targets and limb direction vectors for sandboxing purposes
 			/// </summary>
-			[global::HashAttribute(-343236813)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 56u, typeof(DNNIKSceneOpAsset), false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(3)]
-			public Sdk.PointerRef DNNIKSceneOpSandBox
+			[HashAttribute(-343236813)]
+			[EbxFieldMetaAttribute((global::System.UInt16)49, 56u, typeof(DNNIKSceneOpAsset), false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(3)]
+			public PointerRef DNNIKSceneOpSandBox
 			{
 				get
 				{
@@ -230,10 +230,10 @@ namespace Sdk
 			/// NOTE: @DifferentInstMinPerASMInstanceD
 			/// This scene-op applies perlin noise to limb direction vector.
 			/// </summary>
-			[global::HashAttribute(-43272531)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 64u, typeof(PostIKSceneOpAsset), false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(4)]
-			public Sdk.PointerRef PostIKSceneOp
+			[HashAttribute(-43272531)]
+			[EbxFieldMetaAttribute((global::System.UInt16)49, 64u, typeof(PostIKSceneOpAsset), false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(4)]
+			public PointerRef PostIKSceneOp
 			{
 				get
 				{
@@ -265,10 +265,10 @@ namespace Sdk
 			/// 1 - Forced to third
 			/// 2HandNet section - IK_TYPE_CTRL - IK-Limb + HandsObject 
 			/// </summary>
-			[global::HashAttribute(-1529610125)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 72u, typeof(DNNGroup), false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(5)]
-			public Sdk.PointerRef DribbleNN
+			[HashAttribute(-1529610125)]
+			[EbxFieldMetaAttribute((global::System.UInt16)49, 72u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(5)]
+			public PointerRef DribbleNN
 			{
 				get
 				{
@@ -285,10 +285,10 @@ namespace Sdk
 			/// <para>NOTE: @FeatureRenameSuffix="TypeNN"</para>
 			/// <para>This group should contain 4 DNNs. Used when using non-personalized animations in 1 or 2 hands. These animations are stylized but aren't generally exaggerated.</para>
 			/// </summary>
-			[global::HashAttribute(-264952464)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 80u, typeof(DNNGroup), false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(6)]
-			public Sdk.PointerRef DribbleTypeNN
+			[HashAttribute(-264952464)]
+			[EbxFieldMetaAttribute((global::System.UInt16)49, 80u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(6)]
+			public PointerRef DribbleTypeNN
 			{
 				get
 				{
@@ -305,10 +305,10 @@ namespace Sdk
 			/// <para>NOTE: @FeatureRenameSuffix="TypeNN"</para>
 			/// <para>This group should contain 4 DNNs. Not to be confused with the tiny network in the the DNNIKPassReachabilityAsset which is just for blocking</para>
 			/// </summary>
-			[global::HashAttribute(-636688022)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 88u, typeof(DNNGroup), false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(7)]
-			public Sdk.PointerRef PPReachablePassShotJogNN
+			[HashAttribute(-636688022)]
+			[EbxFieldMetaAttribute((global::System.UInt16)49, 88u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(7)]
+			public PointerRef PPReachablePassShotJogNN
 			{
 				get
 				{
@@ -325,10 +325,10 @@ namespace Sdk
 			/// Fast, Slow and SmallSided variants. The offsets climb by 8 in declaration order, so
 			/// keep new entries consistent with both the index and the offset.
 			/// </summary>
-			[global::HashAttribute(1273718991)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 96u, typeof(DNNGroup), false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(8)]
-			public Sdk.PointerRef PPReachablePassShotStandNN
+			[HashAttribute(1273718991)]
+			[EbxFieldMetaAttribute((global::System.UInt16)49, 96u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(8)]
+			public PointerRef PPReachablePassShotStandNN
 			{
 				get
 				{
@@ -340,10 +340,10 @@ namespace Sdk
 				}
 			}
 
-			[global::HashAttribute(1027440666)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 104u, typeof(DNNGroup), false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(9)]
-			public Sdk.PointerRef PPReachableTrapJogNN
+			[HashAttribute(1027440666)]
+			[EbxFieldMetaAttribute((global::System.UInt16)49, 104u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(9)]
+			public PointerRef PPReachableTrapJogNN
 			{
 				get
 				{
@@ -355,10 +355,10 @@ namespace Sdk
 				}
 			}
 
-			[global::HashAttribute(1727647721)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 112u, typeof(DNNGroup), false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(10)]
-			public Sdk.PointerRef PPReachableTrapStandNN
+			[HashAttribute(1727647721)]
+			[EbxFieldMetaAttribute((global::System.UInt16)49, 112u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(10)]
+			public PointerRef PPReachableTrapStandNN
 			{
 				get
 				{
@@ -374,10 +374,10 @@ namespace Sdk
 			/// Lies between the plain and Fast groups, at index 11 and offset 120. Moving it would
 			/// renumber every later field.
 			/// </summary>
-			[global::HashAttribute(-686367881)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 120u, typeof(DNNGroup), false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(11)]
-			public Sdk.PointerRef PPReachableTimeNN
+			[HashAttribute(-686367881)]
+			[EbxFieldMetaAttribute((global::System.UInt16)49, 120u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(11)]
+			public PointerRef PPReachableTimeNN
 			{
 				get
 				{
@@ -394,10 +394,10 @@ namespace Sdk
 			/// <para>NOTE: @FeatureRenameSuffix="TypeNN"</para>
 			/// <para>This group should contain 4 DNNs, to be used by blockers who have to run faster to block an angle. For example, blockers behind the ball, who are generally more likely to use an alt_smooth blocking animation.</para>
 			/// </summary>
-			[global::HashAttribute(-304163087)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 128u, typeof(DNNGroup), false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(12)]
-			public Sdk.PointerRef PPReachablePassShotJogFastNN
+			[HashAttribute(-304163087)]
+			[EbxFieldMetaAttribute((global::System.UInt16)49, 128u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(12)]
+			public PointerRef PPReachablePassShotJogFastNN
 			{
 				get
 				{
@@ -409,10 +409,10 @@ namespace Sdk
 				}
 			}
 
-			[global::HashAttribute(-192902739)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 136u, typeof(DNNGroup), false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(13)]
-			public Sdk.PointerRef PPReachablePassShotStandFastNN
+			[HashAttribute(-192902739)]
+			[EbxFieldMetaAttribute((global::System.UInt16)49, 136u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(13)]
+			public PointerRef PPReachablePassShotStandFastNN
 			{
 				get
 				{
@@ -424,10 +424,10 @@ namespace Sdk
 				}
 			}
 
-			[global::HashAttribute(431323180)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 144u, typeof(DNNGroup), false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(14)]
-			public Sdk.PointerRef PPReachableTrapJogFastNN
+			[HashAttribute(431323180)]
+			[EbxFieldMetaAttribute((global::System.UInt16)49, 144u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(14)]
+			public PointerRef PPReachableTrapJogFastNN
 			{
 				get
 				{
@@ -439,10 +439,10 @@ namespace Sdk
 				}
 			}
 
-			[global::HashAttribute(-1617261611)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 152u, typeof(DNNGroup), false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(15)]
-			public Sdk.PointerRef PPReachableTrapStandFastNN
+			[HashAttribute(-1617261611)]
+			[EbxFieldMetaAttribute((global::System.UInt16)49, 152u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(15)]
+			public PointerRef PPReachableTrapStandFastNN
 			{
 				get
 				{
@@ -459,10 +459,10 @@ namespace Sdk
 			/// <para>NOTE: @FeatureRenameSuffix="TypeNN"</para>
 			/// <para>This group should contain 4 DNNs, to be used by blockers who should run slower to block an angle. For example, back-blockers who are closer to the target player, who are generally more likely to use a blocking animation which comes to balance at the end.</para>
 			/// </summary>
-			[global::HashAttribute(933016455)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 160u, typeof(DNNGroup), false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(16)]
-			public Sdk.PointerRef PPReachablePassShotJogSlowNN
+			[HashAttribute(933016455)]
+			[EbxFieldMetaAttribute((global::System.UInt16)49, 160u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(16)]
+			public PointerRef PPReachablePassShotJogSlowNN
 			{
 				get
 				{
@@ -474,10 +474,10 @@ namespace Sdk
 				}
 			}
 
-			[global::HashAttribute(367447892)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 168u, typeof(DNNGroup), false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(17)]
-			public Sdk.PointerRef PPReachablePassShotStandSlowNN
+			[HashAttribute(367447892)]
+			[EbxFieldMetaAttribute((global::System.UInt16)49, 168u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(17)]
+			public PointerRef PPReachablePassShotStandSlowNN
 			{
 				get
 				{
@@ -489,10 +489,10 @@ namespace Sdk
 				}
 			}
 
-			[global::HashAttribute(1533296579)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 176u, typeof(DNNGroup), false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(18)]
-			public Sdk.PointerRef PPReachableTrapJogSlowNN
+			[HashAttribute(1533296579)]
+			[EbxFieldMetaAttribute((global::System.UInt16)49, 176u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(18)]
+			public PointerRef PPReachableTrapJogSlowNN
 			{
 				get
 				{
@@ -504,10 +504,10 @@ namespace Sdk
 				}
 			}
 
-			[global::HashAttribute(-519879210)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 184u, typeof(DNNGroup), false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(19)]
-			public Sdk.PointerRef PPReachableTrapStandSlowNN
+			[HashAttribute(-519879210)]
+			[EbxFieldMetaAttribute((global::System.UInt16)49, 184u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(19)]
+			public PointerRef PPReachableTrapStandSlowNN
 			{
 				get
 				{
@@ -524,10 +524,10 @@ namespace Sdk
 			/// <para>NOTE: @FeatureRenameSuffix="TypeNN"</para>
 			/// <para>This group should contain 4 DNNs. This is for players with a scaling > 0.95 in their physics module</para>
 			/// </summary>
-			[global::HashAttribute(-2036980707)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 192u, typeof(DNNGroup), false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(20)]
-			public Sdk.PointerRef PPReachablePassShotJogSmallSidedNN
+			[HashAttribute(-2036980707)]
+			[EbxFieldMetaAttribute((global::System.UInt16)49, 192u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(20)]
+			public PointerRef PPReachablePassShotJogSmallSidedNN
 			{
 				get
 				{
@@ -539,10 +539,10 @@ namespace Sdk
 				}
 			}
 
-			[global::HashAttribute(174004539)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 200u, typeof(DNNGroup), false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(21)]
-			public Sdk.PointerRef PPReachablePassShotStandSmallSidedNN
+			[HashAttribute(174004539)]
+			[EbxFieldMetaAttribute((global::System.UInt16)49, 200u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(21)]
+			public PointerRef PPReachablePassShotStandSmallSidedNN
 			{
 				get
 				{
@@ -554,10 +554,10 @@ namespace Sdk
 				}
 			}
 
-			[global::HashAttribute(1323235796)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 208u, typeof(DNNGroup), false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(22)]
-			public Sdk.PointerRef PPReachableTrapJogSmallSidedNN
+			[HashAttribute(1323235796)]
+			[EbxFieldMetaAttribute((global::System.UInt16)49, 208u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(22)]
+			public PointerRef PPReachableTrapJogSmallSidedNN
 			{
 				get
 				{
@@ -569,10 +569,10 @@ namespace Sdk
 				}
 			}
 
-			[global::HashAttribute(1226241037)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 216u, typeof(DNNGroup), false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(23)]
-			public Sdk.PointerRef PPReachableTrapStandSmallSidedNN
+			[HashAttribute(1226241037)]
+			[EbxFieldMetaAttribute((global::System.UInt16)49, 216u, typeof(DNNGroup), false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(23)]
+			public PointerRef PPReachableTrapStandSmallSidedNN
 			{
 				get
 				{
@@ -587,29 +587,29 @@ namespace Sdk
 			/// Reference fields default to the PointerRef default value. None are set up in the
 			/// constructor, so an unset reference stays at that default.
 			/// </summary>
-			protected Sdk.PointerRef _DNNIKSceneOpMain;
-			protected Sdk.PointerRef _DNNIKSceneOpPushPull;
-			protected Sdk.PointerRef _DNNIKSceneOpSandBox;
-			protected Sdk.PointerRef _PostIKSceneOp;
-			protected Sdk.PointerRef _DribbleNN;
-			protected Sdk.PointerRef _DribbleTypeNN;
-			protected Sdk.PointerRef _PPReachablePassShotJogNN;
-			protected Sdk.PointerRef _PPReachablePassShotStandNN;
-			protected Sdk.PointerRef _PPReachableTrapJogNN;
-			protected Sdk.PointerRef _PPReachableTrapStandNN;
-			protected Sdk.PointerRef _PPReachableTimeNN;
-			protected Sdk.PointerRef _PPReachablePassShotJogFastNN;
-			protected Sdk.PointerRef _PPReachablePassShotStandFastNN;
-			protected Sdk.PointerRef _PPReachableTrapJogFastNN;
-			protected Sdk.PointerRef _PPReachableTrapStandFastNN;
-			protected Sdk.PointerRef _PPReachablePassShotJogSlowNN;
-			protected Sdk.PointerRef _PPReachablePassShotStandSlowNN;
-			protected Sdk.PointerRef _PPReachableTrapJogSlowNN;
-			protected Sdk.PointerRef _PPReachableTrapStandSlowNN;
-			protected Sdk.PointerRef _PPReachablePassShotJogSmallSidedNN;
-			protected Sdk.PointerRef _PPReachablePassShotStandSmallSidedNN;
-			protected Sdk.PointerRef _PPReachableTrapJogSmallSidedNN;
-			protected Sdk.PointerRef _PPReachableTrapStandSmallSidedNN;
+			protected PointerRef _DNNIKSceneOpMain;
+			protected PointerRef _DNNIKSceneOpPushPull;
+			protected PointerRef _DNNIKSceneOpSandBox;
+			protected PointerRef _PostIKSceneOp;
+			protected PointerRef _DribbleNN;
+			protected PointerRef _DribbleTypeNN;
+			protected PointerRef _PPReachablePassShotJogNN;
+			protected PointerRef _PPReachablePassShotStandNN;
+			protected PointerRef _PPReachableTrapJogNN;
+			protected PointerRef _PPReachableTrapStandNN;
+			protected PointerRef _PPReachableTimeNN;
+			protected PointerRef _PPReachablePassShotJogFastNN;
+			protected PointerRef _PPReachablePassShotStandFastNN;
+			protected PointerRef _PPReachableTrapJogFastNN;
+			protected PointerRef _PPReachableTrapStandFastNN;
+			protected PointerRef _PPReachablePassShotJogSlowNN;
+			protected PointerRef _PPReachablePassShotStandSlowNN;
+			protected PointerRef _PPReachableTrapJogSlowNN;
+			protected PointerRef _PPReachableTrapStandSlowNN;
+			protected PointerRef _PPReachablePassShotJogSmallSidedNN;
+			protected PointerRef _PPReachablePassShotStandSmallSidedNN;
+			protected PointerRef _PPReachableTrapJogSmallSidedNN;
+			protected PointerRef _PPReachableTrapStandSmallSidedNN;
 
 			public DNNIKAssetsInterface()
 			{
@@ -624,10 +624,10 @@ namespace Sdk
 		/// NOTE: @ClassGroup="FeatureGroup"
 		/// </para>
 		/// </summary>
-		[global::EbxClassMetaAttribute((global::System.UInt16)48, (global::System.Byte)8, (global::System.UInt16)48, "AnimationMLCommon")]
-		[global::GuidAttribute("5e589262-3055-e261-8ae2-3ba79710de67")]
-		[global::TypeInfoGuidAttribute("e2613055-e28a-a73b-9710-de67ef254c29")]
-		[global::HashAttribute(1671723839)]
+		[EbxClassMetaAttribute((global::System.UInt16)48, (global::System.Byte)8, (global::System.UInt16)48, "AnimationMLCommon")]
+		[GuidAttribute("5e589262-3055-e261-8ae2-3ba79710de67")]
+		[TypeInfoGuidAttribute("e2613055-e28a-a73b-9710-de67ef254c29")]
+		[HashAttribute(1671723839)]
 		public class DNNIKFeatureAsset : RigFeatureAsset
 		{
 			/// <summary>
@@ -642,9 +642,9 @@ namespace Sdk
 			/// </para>
 			/// 
 			/// </summary>
-			[global::HashAttribute(-1633357741)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)68, 48u, null, true, (global::System.UInt16)16627)]
-			[global::FieldIndexAttribute(2)]
+			[HashAttribute(-1633357741)]
+			[EbxFieldMetaAttribute((global::System.UInt16)68, 48u, null, true, (global::System.UInt16)16627)]
+			[FieldIndexAttribute(2)]
 			public System.Collections.Generic.List<int> JointToNodeMap
 			{
 				get
@@ -656,9 +656,9 @@ namespace Sdk
 					_JointToNodeMap = value;
 				}
 			}
-			[global::HashAttribute(-436562286)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)68, 56u, null, true, (global::System.UInt16)16627)]
-			[global::FieldIndexAttribute(3)]
+			[HashAttribute(-436562286)]
+			[EbxFieldMetaAttribute((global::System.UInt16)68, 56u, null, true, (global::System.UInt16)16627)]
+			[FieldIndexAttribute(3)]
 			public System.Collections.Generic.List<int> NodeToJointMap
 			{
 				get
@@ -674,9 +674,9 @@ namespace Sdk
 			/// Array of ParticleMapping values with element type id 16416, the same id used by the
 			/// value-type classes in this file.
 			/// </summary>
-			[global::HashAttribute(1494800494)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)68, 64u, typeof(ParticleMapping), true, (global::System.UInt16)16416)]
-			[global::FieldIndexAttribute(4)]
+			[HashAttribute(1494800494)]
+			[EbxFieldMetaAttribute((global::System.UInt16)68, 64u, typeof(ParticleMapping), true, (global::System.UInt16)16416)]
+			[FieldIndexAttribute(4)]
 			public System.Collections.Generic.List<ParticleMapping> Joints
 			{
 				get
@@ -701,10 +701,10 @@ namespace Sdk
 			/// </para>
 			/// 
 			/// </summary>
-			[global::HashAttribute(-2080361399)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 72u, typeof(BaseJointMapTemplateAsset), false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(5)]
-			public Sdk.PointerRef TrajectoryTemplate
+			[HashAttribute(-2080361399)]
+			[EbxFieldMetaAttribute((global::System.UInt16)49, 72u, typeof(BaseJointMapTemplateAsset), false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(5)]
+			public PointerRef TrajectoryTemplate
 			{
 				get
 				{
@@ -715,10 +715,10 @@ namespace Sdk
 					_TrajectoryTemplate = value;
 				}
 			}
-			[global::HashAttribute(-1639535844)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 80u, typeof(BaseJointMapTemplateAsset), false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(6)]
-			public Sdk.PointerRef HumanoidTemplate
+			[HashAttribute(-1639535844)]
+			[EbxFieldMetaAttribute((global::System.UInt16)49, 80u, typeof(BaseJointMapTemplateAsset), false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(6)]
+			public PointerRef HumanoidTemplate
 			{
 				get
 				{
@@ -733,9 +733,9 @@ namespace Sdk
 			/// Two one-byte bools at offsets 88 and 89 fill the tail of the 48-byte-aligned layout.
 			/// Their order fixes their byte positions.
 			/// </summary>
-			[global::HashAttribute(-1929266001)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)16547, 88u, null, false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(7)]
+			[HashAttribute(-1929266001)]
+			[EbxFieldMetaAttribute((global::System.UInt16)16547, 88u, null, false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(7)]
 			public bool EnableFPS1pRigHack
 			{
 				get
@@ -747,9 +747,9 @@ namespace Sdk
 					_EnableFPS1pRigHack = value;
 				}
 			}
-			[global::HashAttribute(1007457984)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)16547, 89u, null, false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(8)]
+			[HashAttribute(1007457984)]
+			[EbxFieldMetaAttribute((global::System.UInt16)16547, 89u, null, false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(8)]
 			public bool EnableBFRollJointHack
 			{
 				get
@@ -768,8 +768,8 @@ namespace Sdk
 			protected System.Collections.Generic.List<int> _JointToNodeMap = new System.Collections.Generic.List<int>();
 			protected System.Collections.Generic.List<int> _NodeToJointMap = new System.Collections.Generic.List<int>();
 			protected System.Collections.Generic.List<ParticleMapping> _Joints = new System.Collections.Generic.List<ParticleMapping>();
-			protected Sdk.PointerRef _TrajectoryTemplate;
-			protected Sdk.PointerRef _HumanoidTemplate;
+			protected PointerRef _TrajectoryTemplate;
+			protected PointerRef _HumanoidTemplate;
 			protected bool _EnableFPS1pRigHack;
 			protected bool _EnableBFRollJointHack;
 
@@ -783,15 +783,15 @@ namespace Sdk
 		/// at 16 and 32. The four floats fill 48..63 in the order MaxAngle, TolPos, TolNeg,
 		/// MinAngle, which differs from the order their names might suggest.
 		/// </summary>
-		[global::EbxClassMetaAttribute((global::System.UInt16)16416, (global::System.Byte)16, (global::System.UInt16)64, "AnimationDNNIK")]
-		[global::GuidAttribute("11f4c1e4-a2af-84f9-c8db-e72cc9ff9835")]
-		[global::TypeInfoGuidAttribute("84f9a2af-dbc8-2ce7-c9ff-9835056b6fd2")]
-		[global::HashAttribute(1878637063)]
+		[EbxClassMetaAttribute((global::System.UInt16)16416, (global::System.Byte)16, (global::System.UInt16)64, "AnimationDNNIK")]
+		[GuidAttribute("11f4c1e4-a2af-84f9-c8db-e72cc9ff9835")]
+		[TypeInfoGuidAttribute("84f9a2af-dbc8-2ce7-c9ff-9835056b6fd2")]
+		[HashAttribute(1878637063)]
 		public class DNNIKHingeConstraints
 		{
-			[global::HashAttribute(-1305123970)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)16517, 0u, null, false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(0)]
+			[HashAttribute(-1305123970)]
+			[EbxFieldMetaAttribute((global::System.UInt16)16517, 0u, null, false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(0)]
 			public HingeConstraintsId Node
 			{
 				get
@@ -803,9 +803,9 @@ namespace Sdk
 					_Node = value;
 				}
 			}
-			[global::HashAttribute(-741681470)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)32, 16u, null, false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(1)]
+			[HashAttribute(-741681470)]
+			[EbxFieldMetaAttribute((global::System.UInt16)32, 16u, null, false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(1)]
 			public Vec3 InitialDirection
 			{
 				get
@@ -817,9 +817,9 @@ namespace Sdk
 					_InitialDirection = value;
 				}
 			}
-			[global::HashAttribute(2030548212)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)32, 32u, null, false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(2)]
+			[HashAttribute(2030548212)]
+			[EbxFieldMetaAttribute((global::System.UInt16)32, 32u, null, false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(2)]
 			public Vec3 Axis
 			{
 				get
@@ -835,9 +835,9 @@ namespace Sdk
 			/// <summary>
 			/// The maximum angle in which the limb is allowed to rotate about the Axis.
 			/// </summary>
-			[global::HashAttribute(-978100890)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)16691, 48u, null, false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(3)]
+			[HashAttribute(-978100890)]
+			[EbxFieldMetaAttribute((global::System.UInt16)16691, 48u, null, false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(3)]
 			public float MaxAngle
 			{
 				get
@@ -854,9 +854,9 @@ namespace Sdk
 			/// DNNIKAngleConstraints. They reuse the same field hashes, since the hash depends on
 			/// the name and not the type.
 			/// </summary>
-			[global::HashAttribute(-434895759)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)16691, 52u, null, false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(4)]
+			[HashAttribute(-434895759)]
+			[EbxFieldMetaAttribute((global::System.UInt16)16691, 52u, null, false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(4)]
 			public float TolPos
 			{
 				get
@@ -868,9 +868,9 @@ namespace Sdk
 					_TolPos = value;
 				}
 			}
-			[global::HashAttribute(1492458406)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)16691, 56u, null, false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(5)]
+			[HashAttribute(1492458406)]
+			[EbxFieldMetaAttribute((global::System.UInt16)16691, 56u, null, false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(5)]
 			public float TolNeg
 			{
 				get
@@ -882,9 +882,9 @@ namespace Sdk
 					_TolNeg = value;
 				}
 			}
-			[global::HashAttribute(1184839101)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)16691, 60u, null, false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(6)]
+			[HashAttribute(1184839101)]
+			[EbxFieldMetaAttribute((global::System.UInt16)16691, 60u, null, false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(6)]
 			public float MinAngle
 			{
 				get
@@ -937,16 +937,16 @@ namespace Sdk
 		/// Asset class of 32 bytes. Network sits at 40, which is past that size, so offsets are
 		/// counted from the start of the base-class data.
 		/// </summary>
-		[global::EbxClassMetaAttribute((global::System.UInt16)48, (global::System.Byte)8, (global::System.UInt16)32, "AnimationDNNIK")]
-		[global::GuidAttribute("bf28d4c9-e562-9527-d504-70d5d706a198")]
-		[global::TypeInfoGuidAttribute("9527e562-04d5-d570-d706-a198d2176e02")]
-		[global::HashAttribute(1275545770)]
+		[EbxClassMetaAttribute((global::System.UInt16)48, (global::System.Byte)8, (global::System.UInt16)32, "AnimationDNNIK")]
+		[GuidAttribute("bf28d4c9-e562-9527-d504-70d5d706a198")]
+		[TypeInfoGuidAttribute("9527e562-04d5-d570-d706-a198d2176e02")]
+		[HashAttribute(1275545770)]
 		public class DNNIKNetwork : AntAsset
 		{
-			[global::HashAttribute(-382559806)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)49, 40u, typeof(DNNAsset), false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(1)]
-			public Sdk.PointerRef Network
+			[HashAttribute(-382559806)]
+			[EbxFieldMetaAttribute((global::System.UInt16)49, 40u, typeof(DNNAsset), false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(1)]
+			public PointerRef Network
 			{
 				get
 				{
@@ -957,9 +957,9 @@ namespace Sdk
 					_Network = value;
 				}
 			}
-			[global::HashAttribute(-808929169)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)16517, 48u, null, false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(2)]
+			[HashAttribute(-808929169)]
+			[EbxFieldMetaAttribute((global::System.UInt16)16517, 48u, null, false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(2)]
 			public DNNIKNetworkType NetworkType
 			{
 				get
@@ -974,9 +974,9 @@ namespace Sdk
 			/// <summary>
 			/// A one-byte flag at 52, placed right after the 4-byte NetworkType at 48.
 			/// </summary>
-			[global::HashAttribute(1184992649)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)16547, 52u, null, false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(3)]
+			[HashAttribute(1184992649)]
+			[EbxFieldMetaAttribute((global::System.UInt16)16547, 52u, null, false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(3)]
 			public bool IsArm1Network
 			{
 				get
@@ -988,7 +988,7 @@ namespace Sdk
 					_IsArm1Network = value;
 				}
 			}
-			protected Sdk.PointerRef _Network;
+			protected PointerRef _Network;
 			protected DNNIKNetworkType _NetworkType;
 			protected bool _IsArm1Network;
 
@@ -997,20 +997,20 @@ namespace Sdk
 			}
 		}
 
-		[global::EbxClassMetaAttribute((global::System.UInt16)48, (global::System.Byte)8, (global::System.UInt16)24, "AnimationDNNIK")]
-		[global::GuidAttribute("2076b215-0a03-a255-bc01-4cb0bdb49ede")]
-		[global::TypeInfoGuidAttribute("a2550a03-01bc-b04c-bdb4-9ede6c5072be")]
-		[global::HashAttribute(-415687727)]
+		[EbxClassMetaAttribute((global::System.UInt16)48, (global::System.Byte)8, (global::System.UInt16)24, "AnimationDNNIK")]
+		[GuidAttribute("2076b215-0a03-a255-bc01-4cb0bdb49ede")]
+		[TypeInfoGuidAttribute("a2550a03-01bc-b04c-bdb4-9ede6c5072be")]
+		[HashAttribute(-415687727)]
 		public class DNNIKNetworkSet : AntAsset
 		{
 			/// <summary>
 			/// Shares its field hash with DNNIKNetwork.Network because the name is the same, even
 			/// though this field is a list of references.
 			/// </summary>
-			[global::HashAttribute(-382559806)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)68, 40u, typeof(DNNIKNetwork), true, (global::System.UInt16)48)]
-			[global::FieldIndexAttribute(1)]
-			public System.Collections.Generic.List<Sdk.PointerRef> Network
+			[HashAttribute(-382559806)]
+			[EbxFieldMetaAttribute((global::System.UInt16)68, 40u, typeof(DNNIKNetwork), true, (global::System.UInt16)48)]
+			[FieldIndexAttribute(1)]
+			public System.Collections.Generic.List<PointerRef> Network
 			{
 				get
 				{
@@ -1021,9 +1021,9 @@ namespace Sdk
 					_Network = value;
 				}
 			}
-			[global::HashAttribute(-616586365)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)16517, 48u, null, false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(2)]
+			[HashAttribute(-616586365)]
+			[EbxFieldMetaAttribute((global::System.UInt16)16517, 48u, null, false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(2)]
 			public DNNIKNetworkSetType NetworkSetType
 			{
 				get
@@ -1039,7 +1039,7 @@ namespace Sdk
 			/// Both reference lists start empty. The order of their elements is kept exactly as
 			/// stored.
 			/// </summary>
-			protected System.Collections.Generic.List<Sdk.PointerRef> _Network = new System.Collections.Generic.List<Sdk.PointerRef>();
+			protected System.Collections.Generic.List<PointerRef> _Network = new System.Collections.Generic.List<PointerRef>();
 			protected DNNIKNetworkSetType _NetworkSetType;
 
 			public DNNIKNetworkSet()
@@ -1047,20 +1047,20 @@ namespace Sdk
 			}
 		}
 
-		[global::EbxClassMetaAttribute((global::System.UInt16)48, (global::System.Byte)8, (global::System.UInt16)32, "AnimationDNNIK")]
-		[global::GuidAttribute("16e5ed9a-5308-78b7-a378-e77778082bac")]
-		[global::TypeInfoGuidAttribute("78b75308-78a3-77e7-7808-2bac2fc61a95")]
-		[global::HashAttribute(809831311)]
+		[EbxClassMetaAttribute((global::System.UInt16)48, (global::System.Byte)8, (global::System.UInt16)32, "AnimationDNNIK")]
+		[GuidAttribute("16e5ed9a-5308-78b7-a378-e77778082bac")]
+		[TypeInfoGuidAttribute("78b75308-78a3-77e7-7808-2bac2fc61a95")]
+		[HashAttribute(809831311)]
 		public class DNNIKNetworkSetList : AntAsset
 		{
 			/// <summary>
 			/// A list of references to DNNIKNetworkSet, which in turn holds references to
 			/// DNNIKNetwork. Together these form a three-level tree.
 			/// </summary>
-			[global::HashAttribute(1639906803)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)68, 40u, typeof(DNNIKNetworkSet), true, (global::System.UInt16)48)]
-			[global::FieldIndexAttribute(1)]
-			public System.Collections.Generic.List<Sdk.PointerRef> NetworkSet
+			[HashAttribute(1639906803)]
+			[EbxFieldMetaAttribute((global::System.UInt16)68, 40u, typeof(DNNIKNetworkSet), true, (global::System.UInt16)48)]
+			[FieldIndexAttribute(1)]
+			public System.Collections.Generic.List<PointerRef> NetworkSet
 			{
 				get
 				{
@@ -1071,10 +1071,10 @@ namespace Sdk
 					_NetworkSet = value;
 				}
 			}
-			[global::HashAttribute(874182451)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)68, 48u, typeof(SDNNAssetList), true, (global::System.UInt16)48)]
-			[global::FieldIndexAttribute(2)]
-			public System.Collections.Generic.List<Sdk.PointerRef> SDNNSet
+			[HashAttribute(874182451)]
+			[EbxFieldMetaAttribute((global::System.UInt16)68, 48u, typeof(SDNNAssetList), true, (global::System.UInt16)48)]
+			[FieldIndexAttribute(2)]
+			public System.Collections.Generic.List<PointerRef> SDNNSet
 			{
 				get
 				{
@@ -1085,9 +1085,9 @@ namespace Sdk
 					_SDNNSet = value;
 				}
 			}
-			[global::HashAttribute(545506971)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)16517, 56u, null, false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(3)]
+			[HashAttribute(545506971)]
+			[EbxFieldMetaAttribute((global::System.UInt16)16517, 56u, null, false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(3)]
 			public DNNIKNetworkSetListType NetworkSetListType
 			{
 				get
@@ -1102,8 +1102,8 @@ namespace Sdk
 			/// <summary>
 			/// Both lists start empty, never null, unless the setter replaces them.
 			/// </summary>
-			protected System.Collections.Generic.List<Sdk.PointerRef> _NetworkSet = new System.Collections.Generic.List<Sdk.PointerRef>();
-			protected System.Collections.Generic.List<Sdk.PointerRef> _SDNNSet = new System.Collections.Generic.List<Sdk.PointerRef>();
+			protected System.Collections.Generic.List<PointerRef> _NetworkSet = new System.Collections.Generic.List<PointerRef>();
+			protected System.Collections.Generic.List<PointerRef> _SDNNSet = new System.Collections.Generic.List<PointerRef>();
 			protected DNNIKNetworkSetListType _NetworkSetListType;
 
 			public DNNIKNetworkSetList()
@@ -1115,15 +1115,15 @@ namespace Sdk
 		/// Value type: 48 bytes with 16-byte alignment. Two Vec3 values at 0 and 16 are followed by
 		/// four floats packed into 32..47.
 		/// </summary>
-		[global::EbxClassMetaAttribute((global::System.UInt16)16416, (global::System.Byte)16, (global::System.UInt16)48, "AnimationDNNIK")]
-		[global::GuidAttribute("159fe525-629c-1348-efc6-36e41c6d012b")]
-		[global::TypeInfoGuidAttribute("1348629c-c6ef-e436-1c6d-012b9013a319")]
-		[global::HashAttribute(-359819354)]
+		[EbxClassMetaAttribute((global::System.UInt16)16416, (global::System.Byte)16, (global::System.UInt16)48, "AnimationDNNIK")]
+		[GuidAttribute("159fe525-629c-1348-efc6-36e41c6d012b")]
+		[TypeInfoGuidAttribute("1348629c-c6ef-e436-1c6d-012b9013a319")]
+		[HashAttribute(-359819354)]
 		public class PalmControlAsset
 		{
-			[global::HashAttribute(-1781167192)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)32, 0u, null, false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(0)]
+			[HashAttribute(-1781167192)]
+			[EbxFieldMetaAttribute((global::System.UInt16)32, 0u, null, false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(0)]
 			public Vec3 PalmDirection
 			{
 				get
@@ -1135,9 +1135,9 @@ namespace Sdk
 					_PalmDirection = value;
 				}
 			}
-			[global::HashAttribute(751546128)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)32, 16u, null, false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(1)]
+			[HashAttribute(751546128)]
+			[EbxFieldMetaAttribute((global::System.UInt16)32, 16u, null, false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(1)]
 			public Vec3 PalmOffset
 			{
 				get
@@ -1149,9 +1149,9 @@ namespace Sdk
 					_PalmOffset = value;
 				}
 			}
-			[global::HashAttribute(94684229)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)16691, 32u, null, false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(2)]
+			[HashAttribute(94684229)]
+			[EbxFieldMetaAttribute((global::System.UInt16)16691, 32u, null, false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(2)]
 			public float ForeArmWeight
 			{
 				get
@@ -1163,9 +1163,9 @@ namespace Sdk
 					_ForeArmWeight = value;
 				}
 			}
-			[global::HashAttribute(-1950739623)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)16691, 36u, null, false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(3)]
+			[HashAttribute(-1950739623)]
+			[EbxFieldMetaAttribute((global::System.UInt16)16691, 36u, null, false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(3)]
 			public float MaximumPalmAngle
 			{
 				get
@@ -1177,9 +1177,9 @@ namespace Sdk
 					_MaximumPalmAngle = value;
 				}
 			}
-			[global::HashAttribute(990743149)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)16691, 40u, null, false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(4)]
+			[HashAttribute(990743149)]
+			[EbxFieldMetaAttribute((global::System.UInt16)16691, 40u, null, false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(4)]
 			public float MaximumPalmInitAngle
 			{
 				get
@@ -1191,9 +1191,9 @@ namespace Sdk
 					_MaximumPalmInitAngle = value;
 				}
 			}
-			[global::HashAttribute(-1569563243)]
-			[global::EbxFieldMetaAttribute((global::System.UInt16)16691, 44u, null, false, (global::System.UInt16)0)]
-			[global::FieldIndexAttribute(5)]
+			[HashAttribute(-1569563243)]
+			[EbxFieldMetaAttribute((global::System.UInt16)16691, 44u, null, false, (global::System.UInt16)0)]
+			[FieldIndexAttribute(5)]
 			public float MaximumForeArmAngle
 			{
 				get

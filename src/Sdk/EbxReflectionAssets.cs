@@ -227,16 +227,16 @@ namespace Ebx {
 		/// The field indices in this class start at 2. Each list entry is a pointer reference whose
 		/// meta names InputActionData.
 		/// </summary>
-		protected List<Sdk.PointerRef> _FirstAxis = new List<Sdk.PointerRef>();
+		protected List<PointerRef> _FirstAxis = new List<PointerRef>();
 		[Hash(1397850194)]
 		[EbxFieldMeta(68, 40, typeof(InputActionData), true, 48)]
 		[FieldIndex(2)]
-		public List<Sdk.PointerRef> FirstAxis { get { return _FirstAxis; } set { _FirstAxis = value; } }
-		protected List<Sdk.PointerRef> _SecondAxis = new List<Sdk.PointerRef>();
+		public List<PointerRef> FirstAxis { get { return _FirstAxis; } set { _FirstAxis = value; } }
+		protected List<PointerRef> _SecondAxis = new List<PointerRef>();
 		[Hash(1224826502)]
 		[EbxFieldMeta(68, 48, typeof(InputActionData), true, 48)]
 		[FieldIndex(3)]
-		public List<Sdk.PointerRef> SecondAxis { get { return _SecondAxis; } set { _SecondAxis = value; } }
+		public List<PointerRef> SecondAxis { get { return _SecondAxis; } set { _SecondAxis = value; } }
 		/// <summary>
 		/// RepeatDelay and RepeatInterval only matter to readers as plain floats. Nothing here
 		/// checks their range or sign.
@@ -329,11 +329,11 @@ namespace Ebx {
 		/// It is not initialised, so it holds PointerRef's default until a reader or caller sets
 		/// it.
 		/// </summary>
-		protected Sdk.PointerRef _InitParams;
+		protected PointerRef _InitParams;
 		[Hash(-1259548540)]
 		[EbxFieldMeta(49, 48, typeof(GamepadSceneOpAssetInitParamsAsset), false, 0)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef InitParams { get { return _InitParams; } set { _InitParams = value; } }
+		public PointerRef InitParams { get { return _InitParams; } set { _InitParams = value; } }
 	}
 
 	/// <summary>

@@ -179,7 +179,7 @@ namespace Sdk
 					{
 						// GetType() is used so a subclass reports its own name and reads its own
 						// class attribute.
-						global::EbxClassMetaAttribute attribute = this.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+						EbxClassMetaAttribute attribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 						if (attribute != null && attribute.Namespace != "")
 						{
 							// With the flag on, this class yields

@@ -104,7 +104,7 @@ namespace FrostySdk.Ebx
             {
                 // With the global switch on, the EbxClassMeta namespace is put in front, giving
                 // "BattleAIShared.AIMeleeSettings".
-                if (Attributes.GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
                     var attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // Without the attribute, or when its namespace is empty, this falls through to

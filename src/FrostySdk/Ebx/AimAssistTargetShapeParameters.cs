@@ -25,7 +25,7 @@ public class AimAssistTargetShapeParameters : DataContainer
     {
         if (__id == "")
         {
-            if (Attributes.GlobalAttributes.DisplayModuleInClassId && GetType().GetCustomAttribute<EbxClassMetaAttribute>() is { Namespace: not "" } attrib)
+            if (GlobalAttributes.DisplayModuleInClassId && GetType().GetCustomAttribute<EbxClassMetaAttribute>() is { Namespace: not "" } attrib)
             {
                 return $"{attrib.Namespace}.{GetType().Name}";
             }

@@ -34,7 +34,7 @@ public class AimAssistTargetTransformParameters : DataContainer
     {
         if (__id == "")
         {
-            if (Attributes.GlobalAttributes.DisplayModuleInClassId && GetType().GetCustomAttribute<EbxClassMetaAttribute>() is { Namespace: not "" } attrib)
+            if (GlobalAttributes.DisplayModuleInClassId && GetType().GetCustomAttribute<EbxClassMetaAttribute>() is { Namespace: not "" } attrib)
             {
                 return $"{attrib.Namespace}.{GetType().Name}";
             }

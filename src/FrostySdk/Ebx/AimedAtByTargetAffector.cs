@@ -50,7 +50,7 @@ namespace FrostySdk.Ebx
         {
             if (__id == "")
             {
-                if (Attributes.GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
                     var attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (!(attr == null) && attr.Namespace != "")

@@ -238,7 +238,7 @@ namespace FrostySdk.Ebx
 		[FrostySdk.Attributes.HashAttribute(-918076880)]
 		[FrostySdk.Attributes.FieldIndexAttribute(16)]
 		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, 20u, typeof(FrostySdk.Ebx.FloatCurve), false, (ushort)0)]
-		public FrostySdk.Ebx.PointerRef ERROR_KickPower_PitchModifier
+		public PointerRef ERROR_KickPower_PitchModifier
 		{
 			get
 			{
@@ -441,7 +441,7 @@ namespace FrostySdk.Ebx
 		[FrostySdk.Attributes.FieldIndexAttribute(17)]
 		[FrostySdk.Attributes.HashAttribute(-454174307)]
 		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, 68u, typeof(FrostySdk.Ebx.FloatCurve), false, (ushort)0)]
-		public FrostySdk.Ebx.PointerRef ERROR_KickPower_RollModifier
+		public PointerRef ERROR_KickPower_RollModifier
 		{
 			get
 			{
@@ -541,7 +541,7 @@ namespace FrostySdk.Ebx
 		[FrostySdk.Attributes.FieldIndexAttribute(14)]
 		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, 92u, typeof(FrostySdk.Ebx.FloatCurve), false, (ushort)0)]
 		[FrostySdk.Attributes.HashAttribute(935776338)]
-		public FrostySdk.Ebx.PointerRef ERROR_DeflectShot_BallBounceSpeed_Shank_Probabiliy
+		public PointerRef ERROR_DeflectShot_BallBounceSpeed_Shank_Probabiliy
 		{
 			get
 			{
@@ -688,7 +688,7 @@ namespace FrostySdk.Ebx
 		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, 128u, typeof(FrostySdk.Ebx.FloatCurve), false, (ushort)0)]
 		[FrostySdk.Attributes.HashAttribute(1871013082)]
 		[FrostySdk.Attributes.FieldIndexAttribute(15)]
-		public FrostySdk.Ebx.PointerRef ERROR_DeflectShot_BallBounceTime_Shank_Probabiliy
+		public PointerRef ERROR_DeflectShot_BallBounceTime_Shank_Probabiliy
 		{
 			get
 			{

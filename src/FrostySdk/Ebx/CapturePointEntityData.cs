@@ -6,9 +6,9 @@ namespace FrostySdk.Ebx
     /// Lower offsets are not used by the fields declared here. Adding, removing or resizing a field
     /// means updating that value and the later offsets together.
     /// </summary>
-    [Attributes.ArrayGuid("0b094421-9f87-9b1c-53b6-112255d30ce6")]
-    [Attributes.Guid("228cb13e-2ab6-f799-6afe-df2d5c8edd71")]
-    [Attributes.EbxClassMeta(0x35, 0x10, 0x150, "CasablancaShared")]
+    [ArrayGuid("0b094421-9f87-9b1c-53b6-112255d30ce6")]
+    [Guid("228cb13e-2ab6-f799-6afe-df2d5c8edd71")]
+    [EbxClassMeta(0x35, 0x10, 0x150, "CasablancaShared")]
     public class CapturePointEntityData : SpatialEntityData
     {
         /// <summary>
@@ -105,24 +105,24 @@ namespace FrostySdk.Ebx
         /// 16-byte slot, so a fourth one would have to start at 0x80, which FlagTemplates already
         /// uses.
         /// </summary>
-        [Attributes.EbxFieldMeta(0xD029, 0x50, null, false, 0x0)]
-        [Attributes.FieldIndex(8)]
+        [EbxFieldMeta(0xD029, 0x50, null, false, 0x0)]
+        [FieldIndex(8)]
         public Vec3 FlagMeshBottomOffset
         {
             get => _FlagMeshBottomOffset;
             set => _FlagMeshBottomOffset = value;
         }
 
-        [Attributes.EbxFieldMeta(0xD029, 0x60, null, false, 0x0)]
-        [Attributes.FieldIndex(9)]
+        [EbxFieldMeta(0xD029, 0x60, null, false, 0x0)]
+        [FieldIndex(9)]
         public Vec3 FlagMeshTopOffset
         {
             get => _FlagMeshTopOffset;
             set => _FlagMeshTopOffset = value;
         }
 
-        [Attributes.EbxFieldMeta(0xD029, 0x70, null, false, 0x0)]
-        [Attributes.FieldIndex(10)]
+        [EbxFieldMeta(0xD029, 0x70, null, false, 0x0)]
+        [FieldIndex(10)]
         public Vec3 PennantMeshOffset
         {
             get => _PennantMeshOffset;
@@ -135,8 +135,8 @@ namespace FrostySdk.Ebx
         /// It has index 6, so it comes before the Vec3 offsets in logical order even though its
         /// bytes come after them.
         /// </summary>
-        [Attributes.EbxFieldMeta(0x48, 0x80, typeof(ObjectBlueprint), true, 0x35)]
-        [Attributes.FieldIndex(6)]
+        [EbxFieldMeta(0x48, 0x80, typeof(ObjectBlueprint), true, 0x35)]
+        [FieldIndex(6)]
         public System.Collections.Generic.List<PointerRef> FlagTemplates
         {
             get => _FlagTemplates;
@@ -148,8 +148,8 @@ namespace FrostySdk.Ebx
         /// Pointers, arrays and strings in this layout each take four bytes, so their offsets step
         /// by 4.
         /// </summary>
-        [Attributes.EbxFieldMeta(0x32, 0x84, typeof(ObjectBlueprint), false, 0x0)]
-        [Attributes.FieldIndex(11)]
+        [EbxFieldMeta(0x32, 0x84, typeof(ObjectBlueprint), false, 0x0)]
+        [FieldIndex(11)]
         public PointerRef CapturePoint
         {
             get => _CapturePoint;
@@ -160,16 +160,16 @@ namespace FrostySdk.Ebx
         /// A TeamId enum shares the type code used for UiType and IconType. Each is stored as a
         /// four-byte value at 0x88, 0xE8 and 0xEC respectively.
         /// </summary>
-        [Attributes.EbxFieldMeta(0x608A, 0x88, null, false, 0x0)]
-        [Attributes.FieldIndex(12)]
+        [EbxFieldMeta(0x608A, 0x88, null, false, 0x0)]
+        [FieldIndex(12)]
         public TeamId InitialOwnerTeam
         {
             get => _InitialOwnerTeam;
             set => _InitialOwnerTeam = value;
         }
 
-        [Attributes.EbxFieldMeta(0x6136, 0x8C, null, false, 0x0)]
-        [Attributes.FieldIndex(14)]
+        [EbxFieldMeta(0x6136, 0x8C, null, false, 0x0)]
+        [FieldIndex(14)]
         public float CaptureRadius
         {
             get => _CaptureRadius;
@@ -180,8 +180,8 @@ namespace FrostySdk.Ebx
         /// AreaValue (0x90) and AreaValues (0x94) are separate fields at adjacent offsets.
         /// UseAreaValuesPerTeam has index 17, between their indices 16 and 18.
         /// </summary>
-        [Attributes.EbxFieldMeta(0x60F6, 0x90, null, false, 0x0)]
-        [Attributes.FieldIndex(16)]
+        [EbxFieldMeta(0x60F6, 0x90, null, false, 0x0)]
+        [FieldIndex(16)]
         public int AreaValue
         {
             get => _AreaValue;
@@ -192,8 +192,8 @@ namespace FrostySdk.Ebx
         /// A list of AreaValueTeam structs. Its array flags match CaptureSpeedMultiplierTable, the
         /// other struct list.
         /// </summary>
-        [Attributes.EbxFieldMeta(0x48, 0x94, typeof(AreaValueTeam), true, 0x8029)]
-        [Attributes.FieldIndex(18)]
+        [EbxFieldMeta(0x48, 0x94, typeof(AreaValueTeam), true, 0x8029)]
+        [FieldIndex(18)]
         public System.Collections.Generic.List<AreaValueTeam> AreaValues
         {
             get => _AreaValues;
@@ -204,40 +204,40 @@ namespace FrostySdk.Ebx
         /// The control and fortification timings are stored as int, not float. Only whole values
         /// survive serialization.
         /// </summary>
-        [Attributes.EbxFieldMeta(0x60F6, 0x98, null, false, 0x0)]
-        [Attributes.FieldIndex(19)]
+        [EbxFieldMeta(0x60F6, 0x98, null, false, 0x0)]
+        [FieldIndex(19)]
         public int TimeToGetControl
         {
             get => _TimeToGetControl;
             set => _TimeToGetControl = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60F6, 0x9C, null, false, 0x0)]
-        [Attributes.FieldIndex(20)]
+        [EbxFieldMeta(0x60F6, 0x9C, null, false, 0x0)]
+        [FieldIndex(20)]
         public int TimeToLoseControl
         {
             get => _TimeToLoseControl;
             set => _TimeToLoseControl = value;
         }
 
-        [Attributes.EbxFieldMeta(0x608A, 0xA0, null, false, 0x0)]
-        [Attributes.FieldIndex(23)]
+        [EbxFieldMeta(0x608A, 0xA0, null, false, 0x0)]
+        [FieldIndex(23)]
         public TeamId FortificationEnabledForTeam
         {
             get => _FortificationEnabledForTeam;
             set => _FortificationEnabledForTeam = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60F6, 0xA4, null, false, 0x0)]
-        [Attributes.FieldIndex(24)]
+        [EbxFieldMeta(0x60F6, 0xA4, null, false, 0x0)]
+        [FieldIndex(24)]
         public int TimeToGetFortification
         {
             get => _TimeToGetFortification;
             set => _TimeToGetFortification = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60F6, 0xA8, null, false, 0x0)]
-        [Attributes.FieldIndex(25)]
+        [EbxFieldMeta(0x60F6, 0xA8, null, false, 0x0)]
+        [FieldIndex(25)]
         public int TimeToLoseFortification
         {
             get => _TimeToLoseFortification;
@@ -248,16 +248,16 @@ namespace FrostySdk.Ebx
         /// The float fields from here through MaxPlayerDistanceWeight share one type code. Each
         /// takes four bytes in the layout.
         /// </summary>
-        [Attributes.EbxFieldMeta(0x6136, 0xAC, null, false, 0x0)]
-        [Attributes.FieldIndex(26)]
+        [EbxFieldMeta(0x6136, 0xAC, null, false, 0x0)]
+        [FieldIndex(26)]
         public float ReturnMultiplier
         {
             get => _ReturnMultiplier;
             set => _ReturnMultiplier = value;
         }
 
-        [Attributes.EbxFieldMeta(0x6136, 0xB0, null, false, 0x0)]
-        [Attributes.FieldIndex(27)]
+        [EbxFieldMeta(0x6136, 0xB0, null, false, 0x0)]
+        [FieldIndex(27)]
         public float MaxPlayerDistanceWeight
         {
             get => _MaxPlayerDistanceWeight;
@@ -268,8 +268,8 @@ namespace FrostySdk.Ebx
         /// MaxDistanceSteps and SpawnMenuListOrdinal are the only unsigned fields. A negative value
         /// cannot be stored in them.
         /// </summary>
-        [Attributes.EbxFieldMeta(0x6106, 0xB4, null, false, 0x0)]
-        [Attributes.FieldIndex(28)]
+        [EbxFieldMeta(0x6106, 0xB4, null, false, 0x0)]
+        [FieldIndex(28)]
         public uint MaxDistanceSteps
         {
             get => _MaxDistanceSteps;
@@ -280,24 +280,24 @@ namespace FrostySdk.Ebx
         /// OnlyTakeableByTeam is an int, while InitialOwnerTeam and FortificationEnabledForTeam are
         /// TeamId. Any value written here is serialized as a plain integer.
         /// </summary>
-        [Attributes.EbxFieldMeta(0x60F6, 0xB8, null, false, 0x0)]
-        [Attributes.FieldIndex(29)]
+        [EbxFieldMeta(0x60F6, 0xB8, null, false, 0x0)]
+        [FieldIndex(29)]
         public int OnlyTakeableByTeam
         {
             get => _OnlyTakeableByTeam;
             set => _OnlyTakeableByTeam = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60F6, 0xBC, null, false, 0x0)]
-        [Attributes.FieldIndex(30)]
+        [EbxFieldMeta(0x60F6, 0xBC, null, false, 0x0)]
+        [FieldIndex(30)]
         public int MinNrToTakeControl
         {
             get => _MinNrToTakeControl;
             set => _MinNrToTakeControl = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60F6, 0xC0, null, false, 0x0)]
-        [Attributes.FieldIndex(31)]
+        [EbxFieldMeta(0x60F6, 0xC0, null, false, 0x0)]
+        [FieldIndex(31)]
         public int MaxCaptureMultiplier
         {
             get => _MaxCaptureMultiplier;
@@ -308,24 +308,24 @@ namespace FrostySdk.Ebx
         /// A list of CaptureSpeedMultiplierEntry structs. It is separate from the two per-team
         /// float multipliers at 0xE0 and 0xE4.
         /// </summary>
-        [Attributes.EbxFieldMeta(0x48, 0xC4, typeof(CaptureSpeedMultiplierEntry), true, 0x8029)]
-        [Attributes.FieldIndex(32)]
+        [EbxFieldMeta(0x48, 0xC4, typeof(CaptureSpeedMultiplierEntry), true, 0x8029)]
+        [FieldIndex(32)]
         public System.Collections.Generic.List<CaptureSpeedMultiplierEntry> CaptureSpeedMultiplierTable
         {
             get => _CaptureSpeedMultiplierTable;
             set => _CaptureSpeedMultiplierTable = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60F6, 0xC8, null, false, 0x0)]
-        [Attributes.FieldIndex(33)]
+        [EbxFieldMeta(0x60F6, 0xC8, null, false, 0x0)]
+        [FieldIndex(33)]
         public int EnemyTicketLossWhenCaptured
         {
             get => _EnemyTicketLossWhenCaptured;
             set => _EnemyTicketLossWhenCaptured = value;
         }
 
-        [Attributes.EbxFieldMeta(0x6106, 0xCC, null, false, 0x0)]
-        [Attributes.FieldIndex(34)]
+        [EbxFieldMeta(0x6106, 0xCC, null, false, 0x0)]
+        [FieldIndex(34)]
         public uint SpawnMenuListOrdinal
         {
             get => _SpawnMenuListOrdinal;
@@ -335,8 +335,8 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// CString fields share one type code. Like the pointers, each takes a four-byte slot.
         /// </summary>
-        [Attributes.EbxFieldMeta(0x2076, 0xD0, null, false, 0x0)]
-        [Attributes.FieldIndex(36)]
+        [EbxFieldMeta(0x2076, 0xD0, null, false, 0x0)]
+        [FieldIndex(36)]
         public CString IntruderWarningSID
         {
             get => _IntruderWarningSID;
@@ -348,8 +348,8 @@ namespace FrostySdk.Ebx
         /// and DisableIfEnemyInside through CanSpawnForAllTeams, which are stored much later at
         /// 0x132 to 0x137.
         /// </summary>
-        [Attributes.EbxFieldMeta(0x6136, 0xD4, null, false, 0x0)]
-        [Attributes.FieldIndex(42)]
+        [EbxFieldMeta(0x6136, 0xD4, null, false, 0x0)]
+        [FieldIndex(42)]
         public float IconAlpha
         {
             get => _IconAlpha;
@@ -360,16 +360,16 @@ namespace FrostySdk.Ebx
         /// ShowRadius and HideRadius are independent floats. Nothing here requires one to be larger
         /// than the other.
         /// </summary>
-        [Attributes.EbxFieldMeta(0x6136, 0xD8, null, false, 0x0)]
-        [Attributes.FieldIndex(43)]
+        [EbxFieldMeta(0x6136, 0xD8, null, false, 0x0)]
+        [FieldIndex(43)]
         public float ShowRadius
         {
             get => _ShowRadius;
             set => _ShowRadius = value;
         }
 
-        [Attributes.EbxFieldMeta(0x6136, 0xDC, null, false, 0x0)]
-        [Attributes.FieldIndex(44)]
+        [EbxFieldMeta(0x6136, 0xDC, null, false, 0x0)]
+        [FieldIndex(44)]
         public float HideRadius
         {
             get => _HideRadius;
@@ -380,40 +380,40 @@ namespace FrostySdk.Ebx
         /// Team1 and Team2 multipliers are fixed fields, so a capture speed can be set here for
         /// exactly two teams.
         /// </summary>
-        [Attributes.EbxFieldMeta(0x6136, 0xE0, null, false, 0x0)]
-        [Attributes.FieldIndex(46)]
+        [EbxFieldMeta(0x6136, 0xE0, null, false, 0x0)]
+        [FieldIndex(46)]
         public float Team1CaptureSpeedMultiplier
         {
             get => _Team1CaptureSpeedMultiplier;
             set => _Team1CaptureSpeedMultiplier = value;
         }
 
-        [Attributes.EbxFieldMeta(0x6136, 0xE4, null, false, 0x0)]
-        [Attributes.FieldIndex(47)]
+        [EbxFieldMeta(0x6136, 0xE4, null, false, 0x0)]
+        [FieldIndex(47)]
         public float Team2CaptureSpeedMultiplier
         {
             get => _Team2CaptureSpeedMultiplier;
             set => _Team2CaptureSpeedMultiplier = value;
         }
 
-        [Attributes.EbxFieldMeta(0x608A, 0xE8, null, false, 0x0)]
-        [Attributes.FieldIndex(48)]
+        [EbxFieldMeta(0x608A, 0xE8, null, false, 0x0)]
+        [FieldIndex(48)]
         public CapturePointUIType UiType
         {
             get => _UiType;
             set => _UiType = value;
         }
 
-        [Attributes.EbxFieldMeta(0x608A, 0xEC, null, false, 0x0)]
-        [Attributes.FieldIndex(50)]
+        [EbxFieldMeta(0x608A, 0xEC, null, false, 0x0)]
+        [FieldIndex(50)]
         public CapturePointIconType IconType
         {
             get => _IconType;
             set => _IconType = value;
         }
 
-        [Attributes.EbxFieldMeta(0x6136, 0xF0, null, false, 0x0)]
-        [Attributes.FieldIndex(51)]
+        [EbxFieldMeta(0x6136, 0xF0, null, false, 0x0)]
+        [FieldIndex(51)]
         public float VerticalOffset
         {
             get => _VerticalOffset;
@@ -423,8 +423,8 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Pointer to a UIWorldIconBehavior object.
         /// </summary>
-        [Attributes.EbxFieldMeta(0x32, 0xF4, typeof(UIWorldIconBehavior), false, 0x0)]
-        [Attributes.FieldIndex(52)]
+        [EbxFieldMeta(0x32, 0xF4, typeof(UIWorldIconBehavior), false, 0x0)]
+        [FieldIndex(52)]
         public PointerRef IconBehavior
         {
             get => _IconBehavior;
@@ -435,24 +435,24 @@ namespace FrostySdk.Ebx
         /// Indices jump from 52 to 63 here. Indices 53 to 62 belong to the bools stored at 0x13A to
         /// 0x143.
         /// </summary>
-        [Attributes.EbxFieldMeta(0x2076, 0xF8, null, false, 0x0)]
-        [Attributes.FieldIndex(63)]
+        [EbxFieldMeta(0x2076, 0xF8, null, false, 0x0)]
+        [FieldIndex(63)]
         public CString Team1IconName
         {
             get => _Team1IconName;
             set => _Team1IconName = value;
         }
 
-        [Attributes.EbxFieldMeta(0x2076, 0xFC, null, false, 0x0)]
-        [Attributes.FieldIndex(64)]
+        [EbxFieldMeta(0x2076, 0xFC, null, false, 0x0)]
+        [FieldIndex(64)]
         public CString Team2IconName
         {
             get => _Team2IconName;
             set => _Team2IconName = value;
         }
 
-        [Attributes.EbxFieldMeta(0x2076, 0x100, null, false, 0x0)]
-        [Attributes.FieldIndex(65)]
+        [EbxFieldMeta(0x2076, 0x100, null, false, 0x0)]
+        [FieldIndex(65)]
         public CString LockedIconName
         {
             get => _LockedIconName;
@@ -464,40 +464,40 @@ namespace FrostySdk.Ebx
         /// CString. They alternate at 0x104, 0x108, 0x10C and 0x110, and both halves of each pair
         /// are serialized separately.
         /// </summary>
-        [Attributes.EbxFieldMeta(0x32, 0x104, typeof(LocalizedStringId), false, 0x0)]
-        [Attributes.FieldIndex(66)]
+        [EbxFieldMeta(0x32, 0x104, typeof(LocalizedStringId), false, 0x0)]
+        [FieldIndex(66)]
         public PointerRef LocationNameStringId
         {
             get => _LocationNameStringId;
             set => _LocationNameStringId = value;
         }
 
-        [Attributes.EbxFieldMeta(0x2076, 0x108, null, false, 0x0)]
-        [Attributes.FieldIndex(67)]
+        [EbxFieldMeta(0x2076, 0x108, null, false, 0x0)]
+        [FieldIndex(67)]
         public CString LocationNameSid
         {
             get => _LocationNameSid;
             set => _LocationNameSid = value;
         }
 
-        [Attributes.EbxFieldMeta(0x32, 0x10C, typeof(LocalizedStringId), false, 0x0)]
-        [Attributes.FieldIndex(68)]
+        [EbxFieldMeta(0x32, 0x10C, typeof(LocalizedStringId), false, 0x0)]
+        [FieldIndex(68)]
         public PointerRef LocationTextStringId
         {
             get => _LocationTextStringId;
             set => _LocationTextStringId = value;
         }
 
-        [Attributes.EbxFieldMeta(0x2076, 0x110, null, false, 0x0)]
-        [Attributes.FieldIndex(69)]
+        [EbxFieldMeta(0x2076, 0x110, null, false, 0x0)]
+        [FieldIndex(69)]
         public CString LocationTextSid
         {
             get => _LocationTextSid;
             set => _LocationTextSid = value;
         }
 
-        [Attributes.EbxFieldMeta(0x2076, 0x114, null, false, 0x0)]
-        [Attributes.FieldIndex(70)]
+        [EbxFieldMeta(0x2076, 0x114, null, false, 0x0)]
+        [FieldIndex(70)]
         public CString FlagId
         {
             get => _FlagId;
@@ -508,16 +508,16 @@ namespace FrostySdk.Ebx
         /// Indices jump from 70 to 75 here. Indices 71 to 74 belong to the last four bools, CTFBase
         /// through IsLocked.
         /// </summary>
-        [Attributes.EbxFieldMeta(0x6136, 0x118, null, false, 0x0)]
-        [Attributes.FieldIndex(75)]
+        [EbxFieldMeta(0x6136, 0x118, null, false, 0x0)]
+        [FieldIndex(75)]
         public float FlagLocationOverride
         {
             get => _FlagLocationOverride;
             set => _FlagLocationOverride = value;
         }
 
-        [Attributes.EbxFieldMeta(0x6136, 0x11C, null, false, 0x0)]
-        [Attributes.FieldIndex(76)]
+        [EbxFieldMeta(0x6136, 0x11C, null, false, 0x0)]
+        [FieldIndex(76)]
         public float FortificationTimeOverride
         {
             get => _FortificationTimeOverride;
@@ -528,16 +528,16 @@ namespace FrostySdk.Ebx
         /// Health and MaxHealth are independent floats. Nothing here keeps Health at or below
         /// MaxHealth.
         /// </summary>
-        [Attributes.EbxFieldMeta(0x6136, 0x120, null, false, 0x0)]
-        [Attributes.FieldIndex(77)]
+        [EbxFieldMeta(0x6136, 0x120, null, false, 0x0)]
+        [FieldIndex(77)]
         public float Health
         {
             get => _Health;
             set => _Health = value;
         }
 
-        [Attributes.EbxFieldMeta(0x6136, 0x124, null, false, 0x0)]
-        [Attributes.FieldIndex(78)]
+        [EbxFieldMeta(0x6136, 0x124, null, false, 0x0)]
+        [FieldIndex(78)]
         public float MaxHealth
         {
             get => _MaxHealth;
@@ -549,248 +549,248 @@ namespace FrostySdk.Ebx
         /// value in the class metadata. Their indices are spread across the logical order rather
         /// than grouped together.
         /// </summary>
-        [Attributes.EbxFieldMeta(0x60A6, 0x128, null, false, 0x0)]
-        [Attributes.FieldIndex(2)]
+        [EbxFieldMeta(0x60A6, 0x128, null, false, 0x0)]
+        [FieldIndex(2)]
         public bool Enabled
         {
             get => _Enabled;
             set => _Enabled = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60A6, 0x129, null, false, 0x0)]
-        [Attributes.FieldIndex(3)]
+        [EbxFieldMeta(0x60A6, 0x129, null, false, 0x0)]
+        [FieldIndex(3)]
         public bool CaptureEnabled
         {
             get => _CaptureEnabled;
             set => _CaptureEnabled = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60A6, 0x12A, null, false, 0x0)]
-        [Attributes.FieldIndex(4)]
+        [EbxFieldMeta(0x60A6, 0x12A, null, false, 0x0)]
+        [FieldIndex(4)]
         public bool InitialSpawnersEnabled
         {
             get => _InitialSpawnersEnabled;
             set => _InitialSpawnersEnabled = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60A6, 0x12B, null, false, 0x0)]
-        [Attributes.FieldIndex(5)]
+        [EbxFieldMeta(0x60A6, 0x12B, null, false, 0x0)]
+        [FieldIndex(5)]
         public bool EnableSpawnersOnCapture
         {
             get => _EnableSpawnersOnCapture;
             set => _EnableSpawnersOnCapture = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60A6, 0x12C, null, false, 0x0)]
-        [Attributes.FieldIndex(7)]
+        [EbxFieldMeta(0x60A6, 0x12C, null, false, 0x0)]
+        [FieldIndex(7)]
         public bool TrackPlatoonContribution
         {
             get => _TrackPlatoonContribution;
             set => _TrackPlatoonContribution = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60A6, 0x12D, null, false, 0x0)]
-        [Attributes.FieldIndex(13)]
+        [EbxFieldMeta(0x60A6, 0x12D, null, false, 0x0)]
+        [FieldIndex(13)]
         public bool AlwaysOutputLocalTeamFlagDirection
         {
             get => _AlwaysOutputLocalTeamFlagDirection;
             set => _AlwaysOutputLocalTeamFlagDirection = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60A6, 0x12E, null, false, 0x0)]
-        [Attributes.FieldIndex(15)]
+        [EbxFieldMeta(0x60A6, 0x12E, null, false, 0x0)]
+        [FieldIndex(15)]
         public bool IsCapturedInUpperSphere
         {
             get => _IsCapturedInUpperSphere;
             set => _IsCapturedInUpperSphere = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60A6, 0x12F, null, false, 0x0)]
-        [Attributes.FieldIndex(17)]
+        [EbxFieldMeta(0x60A6, 0x12F, null, false, 0x0)]
+        [FieldIndex(17)]
         public bool UseAreaValuesPerTeam
         {
             get => _UseAreaValuesPerTeam;
             set => _UseAreaValuesPerTeam = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60A6, 0x130, null, false, 0x0)]
-        [Attributes.FieldIndex(21)]
+        [EbxFieldMeta(0x60A6, 0x130, null, false, 0x0)]
+        [FieldIndex(21)]
         public bool FortificationEnabled
         {
             get => _FortificationEnabled;
             set => _FortificationEnabled = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60A6, 0x131, null, false, 0x0)]
-        [Attributes.FieldIndex(22)]
+        [EbxFieldMeta(0x60A6, 0x131, null, false, 0x0)]
+        [FieldIndex(22)]
         public bool FrontLineSpawnEnabled
         {
             get => _FrontLineSpawnEnabled;
             set => _FrontLineSpawnEnabled = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60A6, 0x132, null, false, 0x0)]
-        [Attributes.FieldIndex(35)]
+        [EbxFieldMeta(0x60A6, 0x132, null, false, 0x0)]
+        [FieldIndex(35)]
         public bool IntruderWarning
         {
             get => _IntruderWarning;
             set => _IntruderWarning = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60A6, 0x133, null, false, 0x0)]
-        [Attributes.FieldIndex(37)]
+        [EbxFieldMeta(0x60A6, 0x133, null, false, 0x0)]
+        [FieldIndex(37)]
         public bool DisableIfEnemyInside
         {
             get => _DisableIfEnemyInside;
             set => _DisableIfEnemyInside = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60A6, 0x134, null, false, 0x0)]
-        [Attributes.FieldIndex(38)]
+        [EbxFieldMeta(0x60A6, 0x134, null, false, 0x0)]
+        [FieldIndex(38)]
         public bool DisableWhenLosingControl
         {
             get => _DisableWhenLosingControl;
             set => _DisableWhenLosingControl = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60A6, 0x135, null, false, 0x0)]
-        [Attributes.FieldIndex(39)]
+        [EbxFieldMeta(0x60A6, 0x135, null, false, 0x0)]
+        [FieldIndex(39)]
         public bool ResetTeamIdOnFlagReachingBottom
         {
             get => _ResetTeamIdOnFlagReachingBottom;
             set => _ResetTeamIdOnFlagReachingBottom = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60A6, 0x136, null, false, 0x0)]
-        [Attributes.FieldIndex(40)]
+        [EbxFieldMeta(0x60A6, 0x136, null, false, 0x0)]
+        [FieldIndex(40)]
         public bool LoseControlWhenNotClose
         {
             get => _LoseControlWhenNotClose;
             set => _LoseControlWhenNotClose = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60A6, 0x137, null, false, 0x0)]
-        [Attributes.FieldIndex(41)]
+        [EbxFieldMeta(0x60A6, 0x137, null, false, 0x0)]
+        [FieldIndex(41)]
         public bool CanSpawnForAllTeams
         {
             get => _CanSpawnForAllTeams;
             set => _CanSpawnForAllTeams = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60A6, 0x138, null, false, 0x0)]
-        [Attributes.FieldIndex(45)]
+        [EbxFieldMeta(0x60A6, 0x138, null, false, 0x0)]
+        [FieldIndex(45)]
         public bool ShowOnMinimap
         {
             get => _ShowOnMinimap;
             set => _ShowOnMinimap = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60A6, 0x139, null, false, 0x0)]
-        [Attributes.FieldIndex(49)]
+        [EbxFieldMeta(0x60A6, 0x139, null, false, 0x0)]
+        [FieldIndex(49)]
         public bool AlwaysVisibleToSpectators
         {
             get => _AlwaysVisibleToSpectators;
             set => _AlwaysVisibleToSpectators = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60A6, 0x13A, null, false, 0x0)]
-        [Attributes.FieldIndex(53)]
+        [EbxFieldMeta(0x60A6, 0x13A, null, false, 0x0)]
+        [FieldIndex(53)]
         public bool TreatCaptureDisabledAsBase
         {
             get => _TreatCaptureDisabledAsBase;
             set => _TreatCaptureDisabledAsBase = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60A6, 0x13B, null, false, 0x0)]
-        [Attributes.FieldIndex(54)]
+        [EbxFieldMeta(0x60A6, 0x13B, null, false, 0x0)]
+        [FieldIndex(54)]
         public bool DrawBaseAsForwardBase
         {
             get => _DrawBaseAsForwardBase;
             set => _DrawBaseAsForwardBase = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60A6, 0x13C, null, false, 0x0)]
-        [Attributes.FieldIndex(55)]
+        [EbxFieldMeta(0x60A6, 0x13C, null, false, 0x0)]
+        [FieldIndex(55)]
         public bool HoistFlag
         {
             get => _HoistFlag;
             set => _HoistFlag = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60A6, 0x13D, null, false, 0x0)]
-        [Attributes.FieldIndex(56)]
+        [EbxFieldMeta(0x60A6, 0x13D, null, false, 0x0)]
+        [FieldIndex(56)]
         public bool StartAtBottom
         {
             get => _StartAtBottom;
             set => _StartAtBottom = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60A6, 0x13E, null, false, 0x0)]
-        [Attributes.FieldIndex(57)]
+        [EbxFieldMeta(0x60A6, 0x13E, null, false, 0x0)]
+        [FieldIndex(57)]
         public bool RemoveWhenCaptured
         {
             get => _RemoveWhenCaptured;
             set => _RemoveWhenCaptured = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60A6, 0x13F, null, false, 0x0)]
-        [Attributes.FieldIndex(58)]
+        [EbxFieldMeta(0x60A6, 0x13F, null, false, 0x0)]
+        [FieldIndex(58)]
         public bool SeesawCapturing
         {
             get => _SeesawCapturing;
             set => _SeesawCapturing = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60A6, 0x140, null, false, 0x0)]
-        [Attributes.FieldIndex(59)]
+        [EbxFieldMeta(0x60A6, 0x140, null, false, 0x0)]
+        [FieldIndex(59)]
         public bool PreventCaptureWhenContested
         {
             get => _PreventCaptureWhenContested;
             set => _PreventCaptureWhenContested = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60A6, 0x141, null, false, 0x0)]
-        [Attributes.FieldIndex(60)]
+        [EbxFieldMeta(0x60A6, 0x141, null, false, 0x0)]
+        [FieldIndex(60)]
         public bool ForceSpawnAtVehicle
         {
             get => _ForceSpawnAtVehicle;
             set => _ForceSpawnAtVehicle = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60A6, 0x142, null, false, 0x0)]
-        [Attributes.FieldIndex(61)]
+        [EbxFieldMeta(0x60A6, 0x142, null, false, 0x0)]
+        [FieldIndex(61)]
         public bool UseMirroredVehicleLayout
         {
             get => _UseMirroredVehicleLayout;
             set => _UseMirroredVehicleLayout = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60A6, 0x143, null, false, 0x0)]
-        [Attributes.FieldIndex(62)]
+        [EbxFieldMeta(0x60A6, 0x143, null, false, 0x0)]
+        [FieldIndex(62)]
         public bool ForcedBlink
         {
             get => _ForcedBlink;
             set => _ForcedBlink = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60A6, 0x144, null, false, 0x0)]
-        [Attributes.FieldIndex(71)]
+        [EbxFieldMeta(0x60A6, 0x144, null, false, 0x0)]
+        [FieldIndex(71)]
         public bool CTFBase
         {
             get => _CTFBase;
             set => _CTFBase = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60A6, 0x145, null, false, 0x0)]
-        [Attributes.FieldIndex(72)]
+        [EbxFieldMeta(0x60A6, 0x145, null, false, 0x0)]
+        [FieldIndex(72)]
         public bool SetOwnerTeamTriggerCapture
         {
             get => _SetOwnerTeamTriggerCapture;
             set => _SetOwnerTeamTriggerCapture = value;
         }
 
-        [Attributes.EbxFieldMeta(0x60A6, 0x146, null, false, 0x0)]
-        [Attributes.FieldIndex(73)]
+        [EbxFieldMeta(0x60A6, 0x146, null, false, 0x0)]
+        [FieldIndex(73)]
         public bool UseCheckpoints
         {
             get => _UseCheckpoints;
@@ -801,8 +801,8 @@ namespace FrostySdk.Ebx
         /// This is the last bool at offset 0x147. Another bool would need offset 0x148, which is
         /// still inside the 0x150 value given in the class metadata.
         /// </summary>
-        [Attributes.EbxFieldMeta(0x60A6, 0x147, null, false, 0x0)]
-        [Attributes.FieldIndex(74)]
+        [EbxFieldMeta(0x60A6, 0x147, null, false, 0x0)]
+        [FieldIndex(74)]
         public bool IsLocked
         {
             get => _IsLocked;

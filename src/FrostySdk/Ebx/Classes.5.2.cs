@@ -381,7 +381,7 @@ namespace FrostySdk.Ebx {
 		/// </summary>
 		protected virtual CString GetId() {
 			if (__id == "") {
-				if (Attributes.GlobalAttributes.DisplayModuleInClassId) {
+				if (GlobalAttributes.DisplayModuleInClassId) {
 					EbxClassMetaAttribute attribute = base.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// A missing attribute or an empty namespace drops the prefix rather than
 					// producing a leading dot.
@@ -447,7 +447,7 @@ namespace FrostySdk.Ebx {
 		/// </summary>
 		protected virtual CString GetId() {
 			if (__id == "") {
-				if (Attributes.GlobalAttributes.DisplayModuleInClassId) {
+				if (GlobalAttributes.DisplayModuleInClassId) {
 					EbxClassMetaAttribute attribute = base.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (attribute != null && attribute.Namespace != "") {
 						return attribute.Namespace + "." + base.GetType().Name;
@@ -800,7 +800,7 @@ namespace FrostySdk.Ebx {
 		/// </summary>
 		protected virtual CString GetId() {
 			if (__id == "") {
-				if (Attributes.GlobalAttributes.DisplayModuleInClassId) {
+				if (GlobalAttributes.DisplayModuleInClassId) {
 					EbxClassMetaAttribute attribute = base.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (attribute != null && attribute.Namespace != "") {
 						return attribute.Namespace + "." + base.GetType().Name;

@@ -2,8 +2,8 @@ using System;
 
 namespace FrostySdk.Ebx
 {
-	[Attributes.EbxClassMeta(34, 8, 144, "AudioCore")]
-	[Attributes.Guid("78249ffc-49c4-8dcf-0b6c-e55cb5fd12ef")]
+	[EbxClassMeta(34, 8, 144, "AudioCore")]
+	[Guid("78249ffc-49c4-8dcf-0b6c-e55cb5fd12ef")]
 	public class DrcNodeState {
 		/// <summary>
 		/// Starts as a new instance so that a freshly created state never carries a null kernel
@@ -48,93 +48,93 @@ namespace FrostySdk.Ebx
 		/// Declaration order does not follow FieldIndex or the offsets. Reading and writing go by
 		/// the attributes, so editing one attribute without the others misplaces the field.
 		/// </summary>
-		[Attributes.Hash(-1441218161)]
-		[Attributes.EbxFieldMeta(34, 0, null)]
-		[Attributes.FieldIndex(2)]
+		[Hash(-1441218161)]
+		[EbxFieldMeta(34, 0, null)]
+		[FieldIndex(2)]
 		public DrcKernelState KernelState { get => _KernelState; set => _KernelState = value; }
 
-		[Attributes.Hash(271758925)]
-		[Attributes.EbxFieldMeta(24883, 96, null)]
-		[Attributes.FieldIndex(11)]
+		[Hash(271758925)]
+		[EbxFieldMeta(24883, 96, null)]
+		[FieldIndex(11)]
 		public float LookAheadDelay { get => _LookAheadDelay; set => _LookAheadDelay = value; }
 
-		[Attributes.Hash(-752067627)]
-		[Attributes.EbxFieldMeta(24709, 100, null)]
-		[Attributes.FieldIndex(1)]
+		[Hash(-752067627)]
+		[EbxFieldMeta(24709, 100, null)]
+		[FieldIndex(1)]
 		public AudioSignalFormat SidechainFormat { get => _SidechainFormat; set => _SidechainFormat = value; }
 
-		[Attributes.Hash(-724887344)]
-		[Attributes.EbxFieldMeta(24709, 104, null)]
-		[Attributes.FieldIndex(0)]
+		[Hash(-724887344)]
+		[EbxFieldMeta(24709, 104, null)]
+		[FieldIndex(0)]
 		public AudioSignalFormat SignalFormat { get => _SignalFormat; set => _SignalFormat = value; }
 
-		[Attributes.Hash(-722604104)]
-		[Attributes.EbxFieldMeta(24883, 108, null)]
-		[Attributes.FieldIndex(8)]
+		[Hash(-722604104)]
+		[EbxFieldMeta(24883, 108, null)]
+		[FieldIndex(8)]
 		public float MakeupGain { get => _MakeupGain; set => _MakeupGain = value; }
 
-		[Attributes.Hash(-684753168)]
-		[Attributes.EbxFieldMeta(24835, 112, null)]
-		[Attributes.FieldIndex(4)]
+		[Hash(-684753168)]
+		[EbxFieldMeta(24835, 112, null)]
+		[FieldIndex(4)]
 		public UInt32 RemainingDecaySampleCount { get => _RemainingDecaySampleCount; set => _RemainingDecaySampleCount = value; }
 
-		[Attributes.Hash(881444551)]
-		[Attributes.EbxFieldMeta(24819, 116, null)]
-		[Attributes.FieldIndex(14)]
+		[Hash(881444551)]
+		[EbxFieldMeta(24819, 116, null)]
+		[FieldIndex(14)]
 		public Int32 LookAheadDelaySamplesMaximum { get => _LookAheadDelaySamplesMaximum; set => _LookAheadDelaySamplesMaximum = value; }
 
-		[Attributes.Hash(2081107984)]
-		[Attributes.EbxFieldMeta(24883, 120, null)]
-		[Attributes.FieldIndex(7)]
+		[Hash(2081107984)]
+		[EbxFieldMeta(24883, 120, null)]
+		[FieldIndex(7)]
 		public float ReleaseTime { get => _ReleaseTime; set => _ReleaseTime = value; }
 
-		[Attributes.Hash(788486801)]
-		[Attributes.EbxFieldMeta(24883, 124, null)]
-		[Attributes.FieldIndex(6)]
+		[Hash(788486801)]
+		[EbxFieldMeta(24883, 124, null)]
+		[FieldIndex(6)]
 		public float AttackTime { get => _AttackTime; set => _AttackTime = value; }
 
-		[Attributes.Hash(-1562567623)]
-		[Attributes.EbxFieldMeta(24819, 128, null)]
-		[Attributes.FieldIndex(13)]
+		[Hash(-1562567623)]
+		[EbxFieldMeta(24819, 128, null)]
+		[FieldIndex(13)]
 		public Int32 LookAheadDelaySamples { get => _LookAheadDelaySamples; set => _LookAheadDelaySamples = value; }
 
-		[Attributes.Hash(460601577)]
-		[Attributes.EbxFieldMeta(24709, 132, null)]
-		[Attributes.FieldIndex(12)]
+		[Hash(460601577)]
+		[EbxFieldMeta(24709, 132, null)]
+		[FieldIndex(12)]
 		public DrcChannelMode ChannelMode { get => _ChannelMode; set => _ChannelMode = value; }
 
-		[Attributes.Hash(-1321018490)]
-		[Attributes.EbxFieldMeta(24883, 136, null)]
-		[Attributes.FieldIndex(5)]
+		[Hash(-1321018490)]
+		[EbxFieldMeta(24883, 136, null)]
+		[FieldIndex(5)]
 		public float Threshold { get => _Threshold; set => _Threshold = value; }
 
-		[Attributes.Hash(-1718263919)]
-		[Attributes.EbxFieldMeta(24709, 140, null)]
-		[Attributes.FieldIndex(10)]
+		[Hash(-1718263919)]
+		[EbxFieldMeta(24709, 140, null)]
+		[FieldIndex(10)]
 		public DrcLookAheadMode LookAheadMode { get => _LookAheadMode; set => _LookAheadMode = value; }
 
 		/// <summary>
 		/// The four bools sit at consecutive byte offsets, 144 to 147, right after the last 4-byte
 		/// field at 140.
 		/// </summary>
-		[Attributes.Hash(891503629)]
-		[Attributes.EbxFieldMeta(24739, 144, null)]
-		[Attributes.FieldIndex(9)]
+		[Hash(891503629)]
+		[EbxFieldMeta(24739, 144, null)]
+		[FieldIndex(9)]
 		public bool LookAheadDelayEnabled { get => _LookAheadDelayEnabled; set => _LookAheadDelayEnabled = value; }
 
-		[Attributes.Hash(295294779)]
-		[Attributes.EbxFieldMeta(24739, 145, null)]
-		[Attributes.FieldIndex(16)]
+		[Hash(295294779)]
+		[EbxFieldMeta(24739, 145, null)]
+		[FieldIndex(16)]
 		public bool DrcIsOn { get => _DrcIsOn; set => _DrcIsOn = value; }
 
-		[Attributes.Hash(333606909)]
-		[Attributes.EbxFieldMeta(24739, 146, null)]
-		[Attributes.FieldIndex(15)]
+		[Hash(333606909)]
+		[EbxFieldMeta(24739, 146, null)]
+		[FieldIndex(15)]
 		public bool GroupChannels { get => _GroupChannels; set => _GroupChannels = value; }
 
-		[Attributes.Hash(-786552853)]
-		[Attributes.EbxFieldMeta(24739, 147, null)]
-		[Attributes.FieldIndex(3)]
+		[Hash(-786552853)]
+		[EbxFieldMeta(24739, 147, null)]
+		[FieldIndex(3)]
 		public bool SidechainEnabled { get => _SidechainEnabled; set => _SidechainEnabled = value; }
 
 		/// <summary>

@@ -2,8 +2,8 @@ using System;
 
 namespace FrostySdk.Ebx
 {
-	[Attributes.EbxClassMeta(49, 16, 112, "ExampleGameplayShared")]
-	[Attributes.Guid("5e22ac91-35a4-e7d8-0935-852fe52169f6")]
+	[EbxClassMeta(49, 16, 112, "ExampleGameplayShared")]
+	[Guid("5e22ac91-35a4-e7d8-0935-852fe52169f6")]
 	public class DriverComponentData : GameComponentData
 	{
 		/// <summary>
@@ -21,19 +21,19 @@ namespace FrostySdk.Ebx
 		/// At offset 112 this is the first field after the base class data. The next field starts
 		/// at 120, which leaves room for an 8-byte reference.
 		/// </summary>
-		[Attributes.Hash(-923149274)]
-		[Attributes.EbxFieldMeta(49, 112, typeof(DriverSettings))]
-		[Attributes.FieldIndex(7)]
+		[Hash(-923149274)]
+		[EbxFieldMeta(49, 112, typeof(DriverSettings))]
+		[FieldIndex(7)]
 		public PointerRef Settings { get => _Settings; set => _Settings = value; }
 
-		[Attributes.Hash(2125560133)]
-		[Attributes.EbxFieldMeta(24883, 120, null)]
-		[Attributes.FieldIndex(6)]
+		[Hash(2125560133)]
+		[EbxFieldMeta(24883, 120, null)]
+		[FieldIndex(6)]
 		public float WantedSpeed { get => _WantedSpeed; set => _WantedSpeed = value; }
 
-		[Attributes.Hash(-152008301)]
-		[Attributes.EbxFieldMeta(24739, 124, null)]
-		[Attributes.FieldIndex(8)]
+		[Hash(-152008301)]
+		[EbxFieldMeta(24739, 124, null)]
+		[FieldIndex(8)]
 		public bool ControlVehicle { get => _ControlVehicle; set => _ControlVehicle = value; }
 	}
 }

@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
         /// FieldIndex sets display and serialization order and starts at 6 because earlier indices
         /// belong to the base component data.
         /// </summary>
-        [Attributes.FieldIndex(6)]
+        [FieldIndex(6)]
         [EbxFieldMeta(24742, 132, null, false, 0)]
         public bool Enable
         {
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
             set => _Enable = value;
         }
 
-        [Attributes.FieldIndex(7)]
+        [FieldIndex(7)]
         [EbxFieldMeta(24742, 133, null, false, 0)]
         public bool UsePrimaryFireForShock
         {
@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
             set => _UsePrimaryFireForShock = value;
         }
 
-        [Attributes.FieldIndex(8)]
+        [FieldIndex(8)]
         [EbxFieldMeta(24742, 134, null, false, 0)]
         public bool ControllableLegendaryShockEnabled
         {
@@ -57,7 +57,7 @@ namespace FrostySdk.Ebx
         /// Float fields sit at offsets 116 to 128 while the bools use 132 to 135, so offsets follow
         /// the native layout, not declaration order.
         /// </summary>
-        [Attributes.FieldIndex(9)]
+        [FieldIndex(9)]
         [EbxFieldMeta(24886, 116, null, false, 0)]
         public float TargetProximity
         {
@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
             set => _TargetProximity = value;
         }
 
-        [Attributes.FieldIndex(10)]
+        [FieldIndex(10)]
         [EbxFieldMeta(24886, 120, null, false, 0)]
         public float PreShockTargetProximity
         {
@@ -73,7 +73,7 @@ namespace FrostySdk.Ebx
             set => _PreShockTargetProximity = value;
         }
 
-        [Attributes.FieldIndex(11)]
+        [FieldIndex(11)]
         [EbxFieldMeta(24886, 124, null, false, 0)]
         public float DetectionConeAngle
         {
@@ -81,7 +81,7 @@ namespace FrostySdk.Ebx
             set => _DetectionConeAngle = value;
         }
 
-        [Attributes.FieldIndex(12)]
+        [FieldIndex(12)]
         [EbxFieldMeta(24886, 128, null, false, 0)]
         public float DetectionDistance
         {
@@ -89,7 +89,7 @@ namespace FrostySdk.Ebx
             set => _DetectionDistance = value;
         }
 
-        [Attributes.FieldIndex(13)]
+        [FieldIndex(13)]
         [EbxFieldMeta(24742, 135, null, false, 0)]
         public bool EnableUI
         {
@@ -97,7 +97,7 @@ namespace FrostySdk.Ebx
             set => _EnableUI = value;
         }
 
-        [Attributes.FieldIndex(14)]
+        [FieldIndex(14)]
         [EbxFieldMeta(26660, 96, null, false, 0)]
         public Vec3 UIColor
         {
@@ -109,7 +109,7 @@ namespace FrostySdk.Ebx
         /// Array field whose elements are DroidShockVariantParameters value records; the element
         /// type must match the struct meta of that class.
         /// </summary>
-        [Attributes.FieldIndex(15)]
+        [FieldIndex(15)]
         [EbxFieldMeta(72, 112, typeof(DroidShockVariantParameters), true, 18468)]
         public List<DroidShockVariantParameters> ParamsPerLevel
         {

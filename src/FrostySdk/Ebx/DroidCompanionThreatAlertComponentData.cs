@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
         protected float _PulseMinimumIntervals = 0.0f;
         protected List<DroidThreatAlertVariantParameters> _ParamsPerLevel = new List<DroidThreatAlertVariantParameters>();
 
-        [Attributes.FieldIndex(6)]
+        [FieldIndex(6)]
         [EbxFieldMeta(24742, 116, null, false, 0)]
         public bool Enable
         {
@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
         /// FieldIndex order differs from the field declaration order above, and the index, not
         /// declaration, decides the order used.
         /// </summary>
-        [Attributes.FieldIndex(7)]
+        [FieldIndex(7)]
         [EbxFieldMeta(72, 96, null, true, 24838)]
         public List<uint> SpottingTypeHash
         {
@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
             set => _SpottingTypeHash = value;
         }
 
-        [Attributes.FieldIndex(8)]
+        [FieldIndex(8)]
         [EbxFieldMeta(24742, 117, null, false, 0)]
         public bool ScanAlwaysActive
         {
@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
             set => _ScanAlwaysActive = value;
         }
 
-        [Attributes.FieldIndex(9)]
+        [FieldIndex(9)]
         [EbxFieldMeta(24886, 104, null, false, 0)]
         public float MinAliveTimeToGetScanned
         {
@@ -64,7 +64,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Per-level variants stored inline as DroidThreatAlertVariantParameters records.
         /// </summary>
-        [Attributes.FieldIndex(10)]
+        [FieldIndex(10)]
         [EbxFieldMeta(72, 100, typeof(DroidThreatAlertVariantParameters), true, 18468)]
         public List<DroidThreatAlertVariantParameters> ParamsPerLevel
         {
@@ -72,7 +72,7 @@ namespace FrostySdk.Ebx
             set => _ParamsPerLevel = value;
         }
 
-        [Attributes.FieldIndex(11)]
+        [FieldIndex(11)]
         [EbxFieldMeta(24742, 118, null, false, 0)]
         public bool EnableDebugHighlight
         {
@@ -80,7 +80,7 @@ namespace FrostySdk.Ebx
             set => _EnableDebugHighlight = value;
         }
 
-        [Attributes.FieldIndex(12)]
+        [FieldIndex(12)]
         [EbxFieldMeta(24742, 119, null, false, 0)]
         public bool EnableDebugPulse
         {
@@ -88,7 +88,7 @@ namespace FrostySdk.Ebx
             set => _EnableDebugPulse = value;
         }
 
-        [Attributes.FieldIndex(13)]
+        [FieldIndex(13)]
         [EbxFieldMeta(24886, 108, null, false, 0)]
         public float PulseDuration
         {
@@ -96,7 +96,7 @@ namespace FrostySdk.Ebx
             set => _PulseDuration = value;
         }
 
-        [Attributes.FieldIndex(14)]
+        [FieldIndex(14)]
         [EbxFieldMeta(24886, 112, null, false, 0)]
         public float PulseMinimumIntervals
         {

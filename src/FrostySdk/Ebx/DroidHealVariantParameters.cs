@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
         protected float _ExtraHitPointsDuration = 0.0f;
         protected float _Duration = 0.0f;
 
-        [Attributes.FieldIndex(0)]
+        [FieldIndex(0)]
         [EbxFieldMeta(24886, 0, null, false, 0)]
         public float CriticalHitPointsPercentage
         {
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
             set => _CriticalHitPointsPercentage = value;
         }
 
-        [Attributes.FieldIndex(1)]
+        [FieldIndex(1)]
         [EbxFieldMeta(24886, 4, null, false, 0)]
         public float BonusHitPointsRatio
         {
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
             set => _BonusHitPointsRatio = value;
         }
 
-        [Attributes.FieldIndex(2)]
+        [FieldIndex(2)]
         [EbxFieldMeta(24886, 8, null, false, 0)]
         public float TimeBeforeDecay
         {
@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
         /// The bool sits at offset 20 after all five floats, so offsets do not follow FieldIndex
         /// order.
         /// </summary>
-        [Attributes.FieldIndex(3)]
+        [FieldIndex(3)]
         [EbxFieldMeta(24742, 20, null, false, 0)]
         public bool HealToMaxBeforeDecay
         {
@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
             set => _HealToMaxBeforeDecay = value;
         }
 
-        [Attributes.FieldIndex(4)]
+        [FieldIndex(4)]
         [EbxFieldMeta(24886, 12, null, false, 0)]
         public float ExtraHitPointsDuration
         {
@@ -61,7 +61,7 @@ namespace FrostySdk.Ebx
             set => _ExtraHitPointsDuration = value;
         }
 
-        [Attributes.FieldIndex(5)]
+        [FieldIndex(5)]
         [EbxFieldMeta(24886, 16, null, false, 0)]
         public float Duration
         {

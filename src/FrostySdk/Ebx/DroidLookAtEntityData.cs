@@ -23,7 +23,7 @@ namespace FrostySdk.Ebx
         protected float _PitchUpLimit = 0.0f;
         protected float _PitchDownLimit = 0.0f;
 
-        [Attributes.FieldIndex(1)]
+        [FieldIndex(1)]
         [EbxFieldMeta(24714, 12, null, false, 0)]
         public DroidLookAtEntityBehavior Behavior
         {
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
             set => _Behavior = value;
         }
 
-        [Attributes.FieldIndex(2)]
+        [FieldIndex(2)]
         [EbxFieldMeta(24886, 80, null, false, 0)]
         public float LookAtRestrictionBlendingSpeed
         {
@@ -39,7 +39,7 @@ namespace FrostySdk.Ebx
             set => _LookAtRestrictionBlendingSpeed = value;
         }
 
-        [Attributes.FieldIndex(3)]
+        [FieldIndex(3)]
         [EbxFieldMeta(24886, 84, null, false, 0)]
         public float YawRightLimit
         {
@@ -47,7 +47,7 @@ namespace FrostySdk.Ebx
             set => _YawRightLimit = value;
         }
 
-        [Attributes.FieldIndex(4)]
+        [FieldIndex(4)]
         [EbxFieldMeta(24886, 88, null, false, 0)]
         public float YawLeftLimit
         {
@@ -55,7 +55,7 @@ namespace FrostySdk.Ebx
             set => _YawLeftLimit = value;
         }
 
-        [Attributes.FieldIndex(5)]
+        [FieldIndex(5)]
         [EbxFieldMeta(24886, 92, null, false, 0)]
         public float PitchUpLimit
         {
@@ -63,7 +63,7 @@ namespace FrostySdk.Ebx
             set => _PitchUpLimit = value;
         }
 
-        [Attributes.FieldIndex(6)]
+        [FieldIndex(6)]
         [EbxFieldMeta(24886, 96, null, false, 0)]
         public float PitchDownLimit
         {
@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// TargetTransform is declared second but has index 7, so it is shown and written last.
         /// </summary>
-        [Attributes.FieldIndex(7)]
+        [FieldIndex(7)]
         [EbxFieldMeta(26660, 16, null, false, 0)]
         public LinearTransform TargetTransform
         {

@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx
         protected float _SphereDetectionSpeed = 0.0f;
         protected float _SpherePulseCooldown = 0.0f;
 
-        [Attributes.FieldIndex(0)]
+        [FieldIndex(0)]
         [EbxFieldMeta(24886, 0, null, false, 0)]
         public float ScanDuration
         {
@@ -21,7 +21,7 @@ namespace FrostySdk.Ebx
             set => _ScanDuration = value;
         }
 
-        [Attributes.FieldIndex(1)]
+        [FieldIndex(1)]
         [EbxFieldMeta(24886, 4, null, false, 0)]
         public float SphereDetectionSpeed
         {
@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
             set => _SphereDetectionSpeed = value;
         }
 
-        [Attributes.FieldIndex(2)]
+        [FieldIndex(2)]
         [EbxFieldMeta(24886, 8, null, false, 0)]
         public float SpherePulseCooldown
         {

@@ -17,7 +17,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Index 0 but stored at offset 12, after the floats.
         /// </summary>
-        [Attributes.FieldIndex(0)]
+        [FieldIndex(0)]
         [EbxFieldMeta(24742, 12, null, false, 0)]
         public bool HideShieldWhenPlayerFires
         {
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
             set => _HideShieldWhenPlayerFires = value;
         }
 
-        [Attributes.FieldIndex(1)]
+        [FieldIndex(1)]
         [EbxFieldMeta(24886, 0, null, false, 0)]
         public float RegenWaitTime
         {
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
             set => _RegenWaitTime = value;
         }
 
-        [Attributes.FieldIndex(2)]
+        [FieldIndex(2)]
         [EbxFieldMeta(24886, 4, null, false, 0)]
         public float RegenRate
         {
@@ -41,7 +41,7 @@ namespace FrostySdk.Ebx
             set => _RegenRate = value;
         }
 
-        [Attributes.FieldIndex(3)]
+        [FieldIndex(3)]
         [EbxFieldMeta(24886, 8, null, false, 0)]
         public float MaxHealth
         {

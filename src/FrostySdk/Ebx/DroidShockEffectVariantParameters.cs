@@ -12,7 +12,7 @@ namespace FrostySdk.Ebx
         protected float _ShockDuration = 0.0f;
         protected float _DamagePerSeconds = 0.0f;
 
-        [Attributes.FieldIndex(0)]
+        [FieldIndex(0)]
         [EbxFieldMeta(24886, 0, null, false, 0)]
         public float ShockDuration
         {
@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
             set => _ShockDuration = value;
         }
 
-        [Attributes.FieldIndex(1)]
+        [FieldIndex(1)]
         [EbxFieldMeta(24886, 4, null, false, 0)]
         public float DamagePerSeconds
         {

@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
         protected float _ChainDistance = 0.0f;
         protected float _ChainDelayBetweenTargets = 0.0f;
 
-        [Attributes.FieldIndex(0)]
+        [FieldIndex(0)]
         [EbxFieldMeta(24886, 0, null, false, 0)]
         public float AreaOfEffectDistance
         {
@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// The two bools get indices 1 and 2 but come after every numeric field in memory.
         /// </summary>
-        [Attributes.FieldIndex(1)]
+        [FieldIndex(1)]
         [EbxFieldMeta(24742, 28, null, false, 0)]
         public bool WillBecomeAITarget
         {
@@ -43,7 +43,7 @@ namespace FrostySdk.Ebx
             set => _WillBecomeAITarget = value;
         }
 
-        [Attributes.FieldIndex(2)]
+        [FieldIndex(2)]
         [EbxFieldMeta(24742, 29, null, false, 0)]
         public bool WarnAIWhenApproaching
         {
@@ -51,7 +51,7 @@ namespace FrostySdk.Ebx
             set => _WarnAIWhenApproaching = value;
         }
 
-        [Attributes.FieldIndex(3)]
+        [FieldIndex(3)]
         [EbxFieldMeta(24886, 4, null, false, 0)]
         public float AITargetProximityDetection
         {
@@ -59,7 +59,7 @@ namespace FrostySdk.Ebx
             set => _AITargetProximityDetection = value;
         }
 
-        [Attributes.FieldIndex(4)]
+        [FieldIndex(4)]
         [EbxFieldMeta(24886, 8, null, false, 0)]
         public float AITargetAutomaticDetection
         {
@@ -67,7 +67,7 @@ namespace FrostySdk.Ebx
             set => _AITargetAutomaticDetection = value;
         }
 
-        [Attributes.FieldIndex(5)]
+        [FieldIndex(5)]
         [EbxFieldMeta(24886, 12, null, false, 0)]
         public float AITargetDetectionConeAngle
         {
@@ -75,7 +75,7 @@ namespace FrostySdk.Ebx
             set => _AITargetDetectionConeAngle = value;
         }
 
-        [Attributes.FieldIndex(6)]
+        [FieldIndex(6)]
         [EbxFieldMeta(24822, 16, null, false, 0)]
         public int ChainExtraTarget
         {
@@ -83,7 +83,7 @@ namespace FrostySdk.Ebx
             set => _ChainExtraTarget = value;
         }
 
-        [Attributes.FieldIndex(7)]
+        [FieldIndex(7)]
         [EbxFieldMeta(24886, 20, null, false, 0)]
         public float ChainDistance
         {
@@ -91,7 +91,7 @@ namespace FrostySdk.Ebx
             set => _ChainDistance = value;
         }
 
-        [Attributes.FieldIndex(8)]
+        [FieldIndex(8)]
         [EbxFieldMeta(24886, 24, null, false, 0)]
         public float ChainDelayBetweenTargets
         {

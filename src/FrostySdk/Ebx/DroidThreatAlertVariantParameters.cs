@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
         protected float _DetectionDistance = 0.0f;
         protected float _ReleaseDetectionDistance = 0.0f;
 
-        [Attributes.FieldIndex(0)]
+        [FieldIndex(0)]
         [EbxFieldMeta(24886, 0, null, false, 0)]
         public float DetectionDistance
         {
@@ -24,7 +24,7 @@ namespace FrostySdk.Ebx
             set => _DetectionDistance = value;
         }
 
-        [Attributes.FieldIndex(1)]
+        [FieldIndex(1)]
         [EbxFieldMeta(24886, 4, null, false, 0)]
         public float ReleaseDetectionDistance
         {

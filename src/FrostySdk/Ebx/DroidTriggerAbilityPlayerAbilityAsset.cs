@@ -20,7 +20,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// Enum stored at offset 112, ahead of Variant at 116 and the bool at 120.
         /// </summary>
-        [Attributes.FieldIndex(40)]
+        [FieldIndex(40)]
         [EbxFieldMeta(24714, 112, null, false, 0)]
         public DroidCompanionAbilities Ability
         {
@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
             set => _Ability = value;
         }
 
-        [Attributes.FieldIndex(41)]
+        [FieldIndex(41)]
         [EbxFieldMeta(24742, 120, null, false, 0)]
         public bool RequiresInputHold
         {
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
             set => _RequiresInputHold = value;
         }
 
-        [Attributes.FieldIndex(42)]
+        [FieldIndex(42)]
         [EbxFieldMeta(24822, 116, null, false, 0)]
         public int Variant
         {

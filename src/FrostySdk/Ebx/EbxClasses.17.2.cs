@@ -6,13 +6,13 @@ namespace FrostySdk.Ebx
  /// Weapon switching rules; field indices start at 1 and the list fields are all initialized empty,
  /// so a new instance has no switch maps, slots or clones.
  /// </summary>
- [Attributes.GuidAttribute("746ed67a-489e-e4f4-c826-df90edea5140")]
- [Attributes.EbxClassMetaAttribute(53, 4, 52, "SoldierShared")]
- [Attributes.ArrayGuidAttribute("512f22a3-fb5d-fa48-fa4d-324301f3188c")]
+ [GuidAttribute("746ed67a-489e-e4f4-c826-df90edea5140")]
+ [EbxClassMetaAttribute(53, 4, 52, "SoldierShared")]
+ [ArrayGuidAttribute("512f22a3-fb5d-fa48-fa4d-324301f3188c")]
  public class SoldierWeaponSwitchingData : Asset
  {
-  [Attributes.EbxFieldMetaAttribute(72, 0xc, typeof(WeaponSwitchingMapData), true, 41)]
-  [Attributes.FieldIndexAttribute(1)]
+  [EbxFieldMetaAttribute(72, 0xc, typeof(WeaponSwitchingMapData), true, 41)]
+  [FieldIndexAttribute(1)]
   public System.Collections.Generic.List<WeaponSwitchingMapData> SwitchMap
   {
    get
@@ -24,8 +24,8 @@ namespace FrostySdk.Ebx
     _SwitchMap = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(72, 0x10, typeof(DirectWeaponSwitchingMapData), true, 0x8029)]
-  [Attributes.FieldIndexAttribute(2)]
+  [EbxFieldMetaAttribute(72, 0x10, typeof(DirectWeaponSwitchingMapData), true, 0x8029)]
+  [FieldIndexAttribute(2)]
   public System.Collections.Generic.List<DirectWeaponSwitchingMapData> DirectSwitchMap
   {
    get
@@ -38,8 +38,8 @@ namespace FrostySdk.Ebx
    }
   }
 
-  [Attributes.EbxFieldMetaAttribute(72, 0x14, typeof(WeaponSwitchingEnum), true, 0xc089)]
-  [Attributes.FieldIndexAttribute(3)]
+  [EbxFieldMetaAttribute(72, 0x14, typeof(WeaponSwitchingEnum), true, 0xc089)]
+  [FieldIndexAttribute(3)]
   public System.Collections.Generic.List<WeaponSwitchingEnum> AutoDropSlots
   {
    get
@@ -52,8 +52,8 @@ namespace FrostySdk.Ebx
    }
   }
 
-  [Attributes.EbxFieldMetaAttribute(72, 0x18, typeof(WeaponSwitchingEnum), true, 0xc089)]
-  [Attributes.FieldIndexAttribute(4)]
+  [EbxFieldMetaAttribute(72, 0x18, typeof(WeaponSwitchingEnum), true, 0xc089)]
+  [FieldIndexAttribute(4)]
   public System.Collections.Generic.List<WeaponSwitchingEnum> ValidMouseWheelSlots
   {
    get
@@ -65,8 +65,8 @@ namespace FrostySdk.Ebx
     _ValidMouseWheelSlots = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(72, 0x1c, typeof(WeaponSlotClone), true, 0x8029)]
-  [Attributes.FieldIndexAttribute(5)]
+  [EbxFieldMetaAttribute(72, 0x1c, typeof(WeaponSlotClone), true, 0x8029)]
+  [FieldIndexAttribute(5)]
   public System.Collections.Generic.List<WeaponSlotClone> SlotClones
   {
    get
@@ -82,8 +82,8 @@ namespace FrostySdk.Ebx
   /// ToggleAction and ToggleSecondaryAction are plain ints, and no range is enforced by this class;
   /// any value assigned is stored as is.
   /// </summary>
-  [Attributes.EbxFieldMetaAttribute(0x60f6, 0x20, null, false, 0)]
-  [Attributes.FieldIndexAttribute(6)]
+  [EbxFieldMetaAttribute(0x60f6, 0x20, null, false, 0)]
+  [FieldIndexAttribute(6)]
   public int ToggleAction
   {
    get
@@ -95,8 +95,8 @@ namespace FrostySdk.Ebx
     _ToggleAction = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(72, 0x24, typeof(WeaponSwitchingEnum), true, 0xc089)]
-  [Attributes.FieldIndexAttribute(7)]
+  [EbxFieldMetaAttribute(72, 0x24, typeof(WeaponSwitchingEnum), true, 0xc089)]
+  [FieldIndexAttribute(7)]
   public System.Collections.Generic.List<WeaponSwitchingEnum> CycleSecondaryItems
   {
    get
@@ -108,8 +108,8 @@ namespace FrostySdk.Ebx
     _CycleSecondaryItems = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(0x60f6, 0x28, null, false, 0)]
-  [Attributes.FieldIndexAttribute(8)]
+  [EbxFieldMetaAttribute(0x60f6, 0x28, null, false, 0)]
+  [FieldIndexAttribute(8)]
   public int ToggleSecondaryAction
   {
    get
@@ -125,8 +125,8 @@ namespace FrostySdk.Ebx
   /// No bound is checked on ToggleMaxHoldTime; negative or NaN values pass through the setter
   /// unchanged.
   /// </summary>
-  [Attributes.EbxFieldMetaAttribute(0x6136, 0x2c, null, false, 0)]
-  [Attributes.FieldIndexAttribute(9)]
+  [EbxFieldMetaAttribute(0x6136, 0x2c, null, false, 0)]
+  [FieldIndexAttribute(9)]
   public float ToggleMaxHoldTime
   {
    get
@@ -138,8 +138,8 @@ namespace FrostySdk.Ebx
     _ToggleMaxHoldTime = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(0x60a6, 0x30, null, false, 0)]
-  [Attributes.FieldIndexAttribute(0xa)]
+  [EbxFieldMetaAttribute(0x60a6, 0x30, null, false, 0)]
+  [FieldIndexAttribute(0xa)]
   public bool AlwaysUseMaxHoldTimes
   {
    get
@@ -172,9 +172,9 @@ namespace FrostySdk.Ebx
  /// Adds no fields of its own; it exists so SoldierWeaponUnlockAsset can derive from it and share
  /// its metadata identity.
  /// </summary>
- [Attributes.EbxClassMetaAttribute(53, 4, 48, "WeaponShared")]
- [Attributes.GuidAttribute("8c791272-3c2f-8b4a-323a-b844cf4ecff3")]
- [Attributes.ArrayGuidAttribute("ec228429-8ab2-89b2-0d9c-7a9520e8c197")]
+ [EbxClassMetaAttribute(53, 4, 48, "WeaponShared")]
+ [GuidAttribute("8c791272-3c2f-8b4a-323a-b844cf4ecff3")]
+ [ArrayGuidAttribute("ec228429-8ab2-89b2-0d9c-7a9520e8c197")]
  public class WeaponUnlockAsset : UnlockAssetBase
  {
  }
@@ -183,17 +183,17 @@ namespace FrostySdk.Ebx
  /// Field indices in this class start at 13 and run to 28; a new field needs an index past 28 so
  /// existing ones keep theirs.
  /// </summary>
- [Attributes.EbxClassMetaAttribute(53, 4, 0xb8, "SoldierShared")]
- [Attributes.ArrayGuidAttribute("58d65cf7-b9a0-8e5e-4f5b-63ac48a4e5af")]
- [Attributes.GuidAttribute("1ac75ba3-c37f-3040-f328-abe8c5833e4f")]
+ [EbxClassMetaAttribute(53, 4, 0xb8, "SoldierShared")]
+ [ArrayGuidAttribute("58d65cf7-b9a0-8e5e-4f5b-63ac48a4e5af")]
+ [GuidAttribute("1ac75ba3-c37f-3040-f328-abe8c5833e4f")]
  public class SoldierWeaponUnlockAsset : WeaponUnlockAsset
  {
   /// <summary>
   /// The two bundle references and StoredWeaponData are created in the initializers, so a new
   /// instance never exposes null for them until a setter assigns null.
   /// </summary>
-  [Attributes.FieldIndexAttribute(13)]
-  [Attributes.EbxFieldMetaAttribute(0x29, 0x30, null, false, 0)]
+  [FieldIndexAttribute(13)]
+  [EbxFieldMetaAttribute(0x29, 0x30, null, false, 0)]
   public BlueprintBundleReference WeaponBlueprintBundleReference
   {
    get
@@ -205,8 +205,8 @@ namespace FrostySdk.Ebx
     _WeaponBlueprintBundleReference = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(0x29, 0x50, null, false, 0)]
-  [Attributes.FieldIndexAttribute(14)]
+  [EbxFieldMetaAttribute(0x29, 0x50, null, false, 0)]
+  [FieldIndexAttribute(14)]
   public BlueprintBundleReference Weapon1pBlueprintBundleReference
   {
    get
@@ -222,8 +222,8 @@ namespace FrostySdk.Ebx
   /// These PointerRef fields get no initializer and start at their default value; code reading them
   /// must handle an unset reference.
   /// </summary>
-  [Attributes.EbxFieldMetaAttribute(0x32, 0x70, typeof(Blueprint), false, 0)]
-  [Attributes.FieldIndexAttribute(15)]
+  [EbxFieldMetaAttribute(0x32, 0x70, typeof(Blueprint), false, 0)]
+  [FieldIndexAttribute(15)]
   public PointerRef NonStreamedBlueprint
   {
    get
@@ -235,8 +235,8 @@ namespace FrostySdk.Ebx
     _NonStreamedBlueprint = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(0x32, 0x74, typeof(SoldierWeaponCustomizationAsset), false, 0)]
-  [Attributes.FieldIndexAttribute(16)]
+  [EbxFieldMetaAttribute(0x32, 0x74, typeof(SoldierWeaponCustomizationAsset), false, 0)]
+  [FieldIndexAttribute(16)]
   public PointerRef Customization
   {
    get
@@ -248,8 +248,8 @@ namespace FrostySdk.Ebx
     _Customization = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(0x32, 0x78, typeof(UnlockAssetBase), false, 0)]
-  [Attributes.FieldIndexAttribute(17)]
+  [EbxFieldMetaAttribute(0x32, 0x78, typeof(UnlockAssetBase), false, 0)]
+  [FieldIndexAttribute(17)]
   public PointerRef Extra
   {
    get
@@ -261,8 +261,8 @@ namespace FrostySdk.Ebx
     _Extra = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(0x32, 0x7c, typeof(DataContainerPolicyAsset), false, 0)]
-  [Attributes.FieldIndexAttribute(18)]
+  [EbxFieldMetaAttribute(0x32, 0x7c, typeof(DataContainerPolicyAsset), false, 0)]
+  [FieldIndexAttribute(18)]
   public PointerRef WeaponClass
   {
    get
@@ -274,8 +274,8 @@ namespace FrostySdk.Ebx
     _WeaponClass = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(0x32, 0x80, typeof(UnlockAssetBase), false, 0)]
-  [Attributes.FieldIndexAttribute(19)]
+  [EbxFieldMetaAttribute(0x32, 0x80, typeof(UnlockAssetBase), false, 0)]
+  [FieldIndexAttribute(19)]
   public PointerRef UnlockToApplyToCloneWeapon
   {
    get
@@ -287,8 +287,8 @@ namespace FrostySdk.Ebx
     _UnlockToApplyToCloneWeapon = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(0x32, 0x84, typeof(UnlockAssetBase), false, 0)]
-  [Attributes.FieldIndexAttribute(20)]
+  [EbxFieldMetaAttribute(0x32, 0x84, typeof(UnlockAssetBase), false, 0)]
+  [FieldIndexAttribute(20)]
   public PointerRef CloneWeaponRequiredUnlock
   {
    get
@@ -300,8 +300,8 @@ namespace FrostySdk.Ebx
     _CloneWeaponRequiredUnlock = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(0x60f6, 0x88, null, false, 0)]
-  [Attributes.FieldIndexAttribute(21)]
+  [EbxFieldMetaAttribute(0x60f6, 0x88, null, false, 0)]
+  [FieldIndexAttribute(21)]
   public int AddCloneWeaponToSlot
   {
    get
@@ -313,8 +313,8 @@ namespace FrostySdk.Ebx
     _AddCloneWeaponToSlot = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(0x6106, 0x8c, null, false, 0)]
-  [Attributes.FieldIndexAttribute(22)]
+  [EbxFieldMetaAttribute(0x6106, 0x8c, null, false, 0)]
+  [FieldIndexAttribute(22)]
   public uint WeaponIdentifier
   {
    get
@@ -326,8 +326,8 @@ namespace FrostySdk.Ebx
     _WeaponIdentifier = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(0x6106, 0x90, null, false, 0)]
-  [Attributes.FieldIndexAttribute(23)]
+  [EbxFieldMetaAttribute(0x6106, 0x90, null, false, 0)]
+  [FieldIndexAttribute(23)]
   public uint Category
   {
    get
@@ -339,8 +339,8 @@ namespace FrostySdk.Ebx
     _Category = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(0x8029, 0x94, null, false, 0)]
-  [Attributes.FieldIndexAttribute(24)]
+  [EbxFieldMetaAttribute(0x8029, 0x94, null, false, 0)]
+  [FieldIndexAttribute(24)]
   public StoredWeaponData WeaponData
   {
    get
@@ -356,8 +356,8 @@ namespace FrostySdk.Ebx
   /// Every list property in this class starts as an empty list, so a freshly built asset writes
   /// empty arrays rather than missing ones.
   /// </summary>
-  [Attributes.EbxFieldMetaAttribute(72, 0xa8, typeof(UnlockToBlueprintBundle), true, 41)]
-  [Attributes.FieldIndexAttribute(25)]
+  [EbxFieldMetaAttribute(72, 0xa8, typeof(UnlockToBlueprintBundle), true, 41)]
+  [FieldIndexAttribute(25)]
   public System.Collections.Generic.List<UnlockToBlueprintBundle> UnlockToBlueprintBundle
   {
    get
@@ -369,8 +369,8 @@ namespace FrostySdk.Ebx
     _UnlockToBlueprintBundle = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(72, 0xac, typeof(UnlocksToUnlock), true, 41)]
-  [Attributes.FieldIndexAttribute(26)]
+  [EbxFieldMetaAttribute(72, 0xac, typeof(UnlocksToUnlock), true, 41)]
+  [FieldIndexAttribute(26)]
   public System.Collections.Generic.List<UnlocksToUnlock> RelatedWeaponParts
   {
    get
@@ -382,8 +382,8 @@ namespace FrostySdk.Ebx
     _RelatedWeaponParts = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(72, 0xb0, typeof(SoldierWeaponUnlockRemappingData), true, 41)]
-  [Attributes.FieldIndexAttribute(27)]
+  [EbxFieldMetaAttribute(72, 0xb0, typeof(SoldierWeaponUnlockRemappingData), true, 41)]
+  [FieldIndexAttribute(27)]
   public System.Collections.Generic.List<SoldierWeaponUnlockRemappingData> UnlockRemappings
   {
    get
@@ -395,8 +395,8 @@ namespace FrostySdk.Ebx
     _UnlockRemappings = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(72, 0xb4, typeof(OtherSoldierWeaponUnlockMappingData), true, 41)]
-  [Attributes.FieldIndexAttribute(28)]
+  [EbxFieldMetaAttribute(72, 0xb4, typeof(OtherSoldierWeaponUnlockMappingData), true, 41)]
+  [FieldIndexAttribute(28)]
   public System.Collections.Generic.List<OtherSoldierWeaponUnlockMappingData> OtherWeaponUnlockMappings
   {
    get
@@ -431,17 +431,17 @@ namespace FrostySdk.Ebx
  /// Plain data record with no base class; it is stored inline as list elements of
  /// SoldierWeaponUnlockAsset.UnlockRemappings rather than as a standalone asset.
  /// </summary>
- [Attributes.ArrayGuidAttribute("76cb0512-6b4b-e316-54d6-915c8460c7f3")]
- [Attributes.EbxClassMetaAttribute(41, 4, 8, "SoldierShared")]
- [Attributes.GuidAttribute("c2b927ec-0e21-e1c6-f656-727d3fd16cc2")]
+ [ArrayGuidAttribute("76cb0512-6b4b-e316-54d6-915c8460c7f3")]
+ [EbxClassMetaAttribute(41, 4, 8, "SoldierShared")]
+ [GuidAttribute("c2b927ec-0e21-e1c6-f656-727d3fd16cc2")]
  public class SoldierWeaponUnlockRemappingData
  {
   /// <summary>
   /// CurrentUnlocks and ReplacementUnlocks are separate lists with no shown rule tying their
   /// lengths together; code that pairs them by position must handle unequal counts itself.
   /// </summary>
-  [Attributes.EbxFieldMetaAttribute(72, 0, null, true, 0x6156)]
-  [Attributes.FieldIndexAttribute(0)]
+  [EbxFieldMetaAttribute(72, 0, null, true, 0x6156)]
+  [FieldIndexAttribute(0)]
   public System.Collections.Generic.List<System.Guid> CurrentUnlocks
   {
    get
@@ -453,8 +453,8 @@ namespace FrostySdk.Ebx
     _CurrentUnlocks = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(72, 4, null, true, 0x6156)]
-  [Attributes.FieldIndexAttribute(1)]
+  [EbxFieldMetaAttribute(72, 4, null, true, 0x6156)]
+  [FieldIndexAttribute(1)]
   public System.Collections.Generic.List<System.Guid> ReplacementUnlocks
   {
    get
@@ -519,13 +519,13 @@ namespace FrostySdk.Ebx
  /// Weathering settings record; the field indices start at 1, so index 0 is not used by any field
  /// declared in this class.
  /// </summary>
- [Attributes.EbxClassMetaAttribute(53, 4, 0x58, "CasablancaShared")]
- [Attributes.GuidAttribute("812bcc62-edb0-a1d5-3ce0-73bf906d6f03")]
- [Attributes.ArrayGuidAttribute("d39624e7-a95a-5efb-4a5c-79a0091defba")]
+ [EbxClassMetaAttribute(53, 4, 0x58, "CasablancaShared")]
+ [GuidAttribute("812bcc62-edb0-a1d5-3ce0-73bf906d6f03")]
+ [ArrayGuidAttribute("d39624e7-a95a-5efb-4a5c-79a0091defba")]
  public class SoldierWeatheringEntityData : EntityData
  {
-  [Attributes.EbxFieldMetaAttribute(0x608a, 0xc, null, false, 0)]
-  [Attributes.FieldIndexAttribute(1)]
+  [EbxFieldMetaAttribute(0x608a, 0xc, null, false, 0)]
+  [FieldIndexAttribute(1)]
   public Realm Realm
   {
    get
@@ -537,8 +537,8 @@ namespace FrostySdk.Ebx
     _Realm = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(0x6136, 0x10, null, false, 0)]
-  [Attributes.FieldIndexAttribute(2)]
+  [EbxFieldMetaAttribute(0x6136, 0x10, null, false, 0)]
+  [FieldIndexAttribute(2)]
   public float MudPerMeter
   {
    get
@@ -550,8 +550,8 @@ namespace FrostySdk.Ebx
     _MudPerMeter = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(0x6136, 0x14, null, false, 0)]
-  [Attributes.FieldIndexAttribute(3)]
+  [EbxFieldMetaAttribute(0x6136, 0x14, null, false, 0)]
+  [FieldIndexAttribute(3)]
   public float MudWaterFadeOutTime
   {
    get
@@ -563,8 +563,8 @@ namespace FrostySdk.Ebx
     _MudWaterFadeOutTime = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(0x6136, 0x18, null, false, 0)]
-  [Attributes.FieldIndexAttribute(4)]
+  [EbxFieldMetaAttribute(0x6136, 0x18, null, false, 0)]
+  [FieldIndexAttribute(4)]
   public float MudRainFadeOutTime
   {
    get
@@ -576,8 +576,8 @@ namespace FrostySdk.Ebx
     _MudRainFadeOutTime = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(0x6136, 0x1c, null, false, 0)]
-  [Attributes.FieldIndexAttribute(5)]
+  [EbxFieldMetaAttribute(0x6136, 0x1c, null, false, 0)]
+  [FieldIndexAttribute(5)]
   public float WetnessSwimmingFadeInTime
   {
    get
@@ -589,8 +589,8 @@ namespace FrostySdk.Ebx
     _WetnessSwimmingFadeInTime = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(0x6136, 0x20, null, false, 0)]
-  [Attributes.FieldIndexAttribute(6)]
+  [EbxFieldMetaAttribute(0x6136, 0x20, null, false, 0)]
+  [FieldIndexAttribute(6)]
   public float WetnessRainFadeInTime
   {
    get
@@ -602,8 +602,8 @@ namespace FrostySdk.Ebx
     _WetnessRainFadeInTime = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(0x6136, 0x24, null, false, 0)]
-  [Attributes.FieldIndexAttribute(7)]
+  [EbxFieldMetaAttribute(0x6136, 0x24, null, false, 0)]
+  [FieldIndexAttribute(7)]
   public float WetnessPerMeter
   {
    get
@@ -615,8 +615,8 @@ namespace FrostySdk.Ebx
     _WetnessPerMeter = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(0x6136, 0x28, null, false, 0)]
-  [Attributes.FieldIndexAttribute(8)]
+  [EbxFieldMetaAttribute(0x6136, 0x28, null, false, 0)]
+  [FieldIndexAttribute(8)]
   public float WetnessFadeOutTime
   {
    get
@@ -628,8 +628,8 @@ namespace FrostySdk.Ebx
     _WetnessFadeOutTime = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(0x6136, 0x2c, null, false, 0)]
-  [Attributes.FieldIndexAttribute(9)]
+  [EbxFieldMetaAttribute(0x6136, 0x2c, null, false, 0)]
+  [FieldIndexAttribute(9)]
   public float SnowPerMeter
   {
    get
@@ -641,8 +641,8 @@ namespace FrostySdk.Ebx
     _SnowPerMeter = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(0x6136, 0x30, null, false, 0)]
-  [Attributes.FieldIndexAttribute(10)]
+  [EbxFieldMetaAttribute(0x6136, 0x30, null, false, 0)]
+  [FieldIndexAttribute(10)]
   public float SnowWaterFadeOutTime
   {
    get
@@ -654,8 +654,8 @@ namespace FrostySdk.Ebx
     _SnowWaterFadeOutTime = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(0x6136, 0x34, null, false, 0)]
-  [Attributes.FieldIndexAttribute(11)]
+  [EbxFieldMetaAttribute(0x6136, 0x34, null, false, 0)]
+  [FieldIndexAttribute(11)]
   public float SnowRainFadeOutTime
   {
    get
@@ -667,8 +667,8 @@ namespace FrostySdk.Ebx
     _SnowRainFadeOutTime = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(0x6136, 0x38, null, false, 0)]
-  [Attributes.FieldIndexAttribute(12)]
+  [EbxFieldMetaAttribute(0x6136, 0x38, null, false, 0)]
+  [FieldIndexAttribute(12)]
   public float DustPerMeter
   {
    get
@@ -680,8 +680,8 @@ namespace FrostySdk.Ebx
     _DustPerMeter = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(0x6136, 0x3c, null, false, 0)]
-  [Attributes.FieldIndexAttribute(13)]
+  [EbxFieldMetaAttribute(0x6136, 0x3c, null, false, 0)]
+  [FieldIndexAttribute(13)]
   public float DustWaterFadeOutTime
   {
    get
@@ -693,8 +693,8 @@ namespace FrostySdk.Ebx
     _DustWaterFadeOutTime = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(0x6136, 0x40, null, false, 0)]
-  [Attributes.FieldIndexAttribute(14)]
+  [EbxFieldMetaAttribute(0x6136, 0x40, null, false, 0)]
+  [FieldIndexAttribute(14)]
   public float DustRainFadeOutTime
   {
    get
@@ -706,8 +706,8 @@ namespace FrostySdk.Ebx
     _DustRainFadeOutTime = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(0x6136, 0x44, null, false, 0)]
-  [Attributes.FieldIndexAttribute(15)]
+  [EbxFieldMetaAttribute(0x6136, 0x44, null, false, 0)]
+  [FieldIndexAttribute(15)]
   public float RecentlyProneOnBackFadeOutTime
   {
    get
@@ -719,8 +719,8 @@ namespace FrostySdk.Ebx
     _RecentlyProneOnBackFadeOutTime = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(0x6136, 0x48, null, false, 0)]
-  [Attributes.FieldIndexAttribute(16)]
+  [EbxFieldMetaAttribute(0x6136, 0x48, null, false, 0)]
+  [FieldIndexAttribute(16)]
   public float RecentlyProneOnFrontFadeOutTime
   {
    get
@@ -732,8 +732,8 @@ namespace FrostySdk.Ebx
     _RecentlyProneOnFrontFadeOutTime = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(0x6136, 0x4c, null, false, 0)]
-  [Attributes.FieldIndexAttribute(17)]
+  [EbxFieldMetaAttribute(0x6136, 0x4c, null, false, 0)]
+  [FieldIndexAttribute(17)]
   public float HighWaterMarkFadeOutTime
   {
    get
@@ -750,8 +750,8 @@ namespace FrostySdk.Ebx
   /// differs from the declaration order; keep each index with its field rather than renumbering by
   /// position.
   /// </summary>
-  [Attributes.EbxFieldMetaAttribute(0x6136, 0x50, null, false, 0)]
-  [Attributes.FieldIndexAttribute(19)]
+  [EbxFieldMetaAttribute(0x6136, 0x50, null, false, 0)]
+  [FieldIndexAttribute(19)]
   public float Rain
   {
    get
@@ -767,8 +767,8 @@ namespace FrostySdk.Ebx
   /// The two bools sit back to back after the last float; changing any field type here means
   /// revisiting every following offset in this class.
   /// </summary>
-  [Attributes.EbxFieldMetaAttribute(0x60a6, 0x54, null, false, 0)]
-  [Attributes.FieldIndexAttribute(18)]
+  [EbxFieldMetaAttribute(0x60a6, 0x54, null, false, 0)]
+  [FieldIndexAttribute(18)]
   public bool WeatheringEventsEnabled
   {
    get
@@ -780,8 +780,8 @@ namespace FrostySdk.Ebx
     _WeatheringEventsEnabled = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(0x60a6, 0x55, null, false, 0)]
-  [Attributes.FieldIndexAttribute(20)]
+  [EbxFieldMetaAttribute(0x60a6, 0x55, null, false, 0)]
+  [FieldIndexAttribute(20)]
   public bool Soldier_ProneOnBack
   {
    get
@@ -820,13 +820,13 @@ namespace FrostySdk.Ebx
  /// Port group for the value-sorting node; all three ports are created in the initializers so none
  /// is null on a new instance.
  /// </summary>
- [Attributes.EbxClassMetaAttribute(53, 4, 0x20, "DiceCommonsShared")]
- [Attributes.GuidAttribute("8e5f5a12-0516-d92c-6719-0849df224e22")]
- [Attributes.ArrayGuidAttribute("2f636a32-9867-2b71-b469-2857a252999e")]
+ [EbxClassMetaAttribute(53, 4, 0x20, "DiceCommonsShared")]
+ [GuidAttribute("8e5f5a12-0516-d92c-6719-0849df224e22")]
+ [ArrayGuidAttribute("2f636a32-9867-2b71-b469-2857a252999e")]
  public class SortValuesGroup : AudioGraphNodePortGroup
  {
-  [Attributes.EbxFieldMetaAttribute(0x8029, 8, null, false, 0)]
-  [Attributes.FieldIndexAttribute(0)]
+  [EbxFieldMetaAttribute(0x8029, 8, null, false, 0)]
+  [FieldIndexAttribute(0)]
   public AudioGraphNodePort In
   {
    get
@@ -838,8 +838,8 @@ namespace FrostySdk.Ebx
     _In = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(0x8029, 0x10, null, false, 0)]
-  [Attributes.FieldIndexAttribute(1)]
+  [EbxFieldMetaAttribute(0x8029, 0x10, null, false, 0)]
+  [FieldIndexAttribute(1)]
   public AudioGraphNodePort SortedValue
   {
    get
@@ -851,8 +851,8 @@ namespace FrostySdk.Ebx
     _SortedValue = value;
    }
   }
-  [Attributes.EbxFieldMetaAttribute(0x8029, 0x18, null, false, 0)]
-  [Attributes.FieldIndexAttribute(2)]
+  [EbxFieldMetaAttribute(0x8029, 0x18, null, false, 0)]
+  [FieldIndexAttribute(2)]
   public AudioGraphNodePort InputIndex
   {
    get
@@ -874,17 +874,17 @@ namespace FrostySdk.Ebx
  /// The node holds its groups through PointerRef entries typed as SortValuesGroup rather than
  /// embedding the groups directly.
  /// </summary>
- [Attributes.GuidAttribute("72e1ac72-bca1-b0c9-29b8-0aaaf5732baa")]
- [Attributes.ArrayGuidAttribute("a02cad26-357c-f6b8-2743-4555299ab1d1")]
- [Attributes.EbxClassMetaAttribute(53, 4, 12, "DiceCommonsShared")]
+ [GuidAttribute("72e1ac72-bca1-b0c9-29b8-0aaaf5732baa")]
+ [ArrayGuidAttribute("a02cad26-357c-f6b8-2743-4555299ab1d1")]
+ [EbxClassMetaAttribute(53, 4, 12, "DiceCommonsShared")]
  public class SortValuesNodeData : AudioGraphNodeData
  {
   /// <summary>
   /// Entries are references, so the same SortValuesGroup could appear more than once; nothing here
   /// rejects duplicates or an empty list.
   /// </summary>
-  [Attributes.EbxFieldMetaAttribute(72, 8, typeof(SortValuesGroup), true, 53)]
-  [Attributes.FieldIndexAttribute(0)]
+  [EbxFieldMetaAttribute(72, 8, typeof(SortValuesGroup), true, 53)]
+  [FieldIndexAttribute(0)]
   public System.Collections.Generic.List<PointerRef> SortValues
   {
    get

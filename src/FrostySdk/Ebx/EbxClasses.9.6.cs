@@ -3,8 +3,8 @@ using System.Collections.Generic;
 namespace FrostySdk.Ebx
 {
 
-[Attributes.GuidAttribute("dff637da-db2f-ab41-1a3f-e6d94bd41cd6")]
-[Attributes.EbxClassMetaAttribute(0x32, 8, 0x28, "RaceShared")]
+[GuidAttribute("dff637da-db2f-ab41-1a3f-e6d94bd41cd6")]
+[EbxClassMetaAttribute(0x32, 8, 0x28, "RaceShared")]
 public class ChannelSpontaneousDriftWaypointListProviderEntityData: ChannelWaypointListProviderEntityData
 {
 	protected float _MinDistanceBetweenWaypoints;
@@ -15,16 +15,16 @@ public class ChannelSpontaneousDriftWaypointListProviderEntityData: ChannelWaypo
 	/// Fields 3 to 5 continue after the inherited fields; offsets 0x18 to 0x20 follow the base
 	/// layout and end inside the declared 0x28 size.
 	/// </summary>
-	[Attributes.FieldIndexAttribute(3), Attributes.EbxFieldMetaAttribute(24886, 0x18, null, false, 0)]
+	[FieldIndexAttribute(3), EbxFieldMetaAttribute(24886, 0x18, null, false, 0)]
 	public float MinDistanceBetweenWaypoints { get => _MinDistanceBetweenWaypoints; set => _MinDistanceBetweenWaypoints = value; }
-	[Attributes.FieldIndexAttribute(4), Attributes.EbxFieldMetaAttribute(24886, 0x1c, null, false, 0)]
+	[FieldIndexAttribute(4), EbxFieldMetaAttribute(24886, 0x1c, null, false, 0)]
 	public float MaxDistanceBetweenWaypoints { get => _MaxDistanceBetweenWaypoints; set => _MaxDistanceBetweenWaypoints = value; }
-	[Attributes.FieldIndexAttribute(5), Attributes.EbxFieldMetaAttribute(24886, 0x20, null, false, 0)]
+	[FieldIndexAttribute(5), EbxFieldMetaAttribute(24886, 0x20, null, false, 0)]
 	public float DistanceToRaceEnd { get => _DistanceToRaceEnd; set => _DistanceToRaceEnd = value; }
 }
 
-[Attributes.GuidAttribute("7f1419cb-65d5-6b0e-d20a-b9c6ce73d139")]
-[Attributes.EbxClassMetaAttribute(0x32, 8, 0x28, "RaceShared")]
+[GuidAttribute("7f1419cb-65d5-6b0e-d20a-b9c6ce73d139")]
+[EbxClassMetaAttribute(0x32, 8, 0x28, "RaceShared")]
 public class ChannelSpontaneousRaceWaypointListProviderEntityData: ChannelWaypointListProviderEntityData
 {
 	protected float _MinDistanceToRaceEnd;
@@ -35,112 +35,112 @@ public class ChannelSpontaneousRaceWaypointListProviderEntityData: ChannelWaypoi
 	/// Same offsets and indices as the drift provider, so both subclasses share the base layout up
 	/// to 0x18.
 	/// </summary>
-	[Attributes.FieldIndexAttribute(3), Attributes.EbxFieldMetaAttribute(24886, 0x18, null, false, 0)]
+	[FieldIndexAttribute(3), EbxFieldMetaAttribute(24886, 0x18, null, false, 0)]
 	public float MinDistanceToRaceEnd { get => _MinDistanceToRaceEnd; set => _MinDistanceToRaceEnd = value; }
-	[Attributes.FieldIndexAttribute(4), Attributes.EbxFieldMetaAttribute(24886, 0x1c, null, false, 0)]
+	[FieldIndexAttribute(4), EbxFieldMetaAttribute(24886, 0x1c, null, false, 0)]
 	public float MaxDistanceToRaceEnd { get => _MaxDistanceToRaceEnd; set => _MaxDistanceToRaceEnd = value; }
-	[Attributes.FieldIndexAttribute(5), Attributes.EbxFieldMetaAttribute(24886, 0x20, null, false, 0)]
+	[FieldIndexAttribute(5), EbxFieldMetaAttribute(24886, 0x20, null, false, 0)]
 	public float AbsMinDistance { get => _AbsMinDistance; set => _AbsMinDistance = value; }
 }
 
-[Attributes.GuidAttribute("f21048c2-1942-9883-7f64-a1ed84be0f57")]
-[Attributes.EbxClassMetaAttribute(0x32, 4, 0, "RaceClient")]
+[GuidAttribute("f21048c2-1942-9883-7f64-a1ed84be0f57")]
+[EbxClassMetaAttribute(0x32, 4, 0, "RaceClient")]
 public class ChapterProgressionMenuItemWidget: MenuItemButtonWidget
 {
 }
 
-[Attributes.GuidAttribute("47006669-baf6-c779-072e-26c6884cfa73")]
-[Attributes.EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
+[GuidAttribute("47006669-baf6-c779-072e-26c6884cfa73")]
+[EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
 public class CharacterApplyGravityAction__ActionTreeActionCreatorTyped_CharacterApplyGravityAction: ActionTreeActionCreator
 {
 }
 
-[Attributes.GuidAttribute("85106f33-cfa4-b82d-b11c-7d2db5d1300f")]
-[Attributes.EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
+[GuidAttribute("85106f33-cfa4-b82d-b11c-7d2db5d1300f")]
+[EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
 public class CharacterBooleanToConditionCondition__ActionTreeConditionEvaluatorTyped_CharacterBooleanToConditionCondition: ActionTreeConditionEvaluator
 {
 }
 
-[Attributes.GuidAttribute("0c715687-c4b9-6408-84f3-498a507644e4")]
-[Attributes.EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
+[GuidAttribute("0c715687-c4b9-6408-84f3-498a507644e4")]
+[EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
 public class CharacterCalculateJumpVelocityValue__ActionTreeOutputEvaluatorTyped_CharacterCalculateJumpVelocityValue: ActionTreeOutputEvaluator
 {
 }
 
-[Attributes.GuidAttribute("5c900c2e-22f7-d5a7-49d6-8547d83022a8")]
-[Attributes.EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
+[GuidAttribute("5c900c2e-22f7-d5a7-49d6-8547d83022a8")]
+[EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
 public class CharacterCalculateVelocityFromInputValue__ActionTreeOutputEvaluatorTyped_CharacterCalculateVelocityFromInputValue: ActionTreeOutputEvaluator
 {
 }
 
-[Attributes.GuidAttribute("11f9d58a-23ec-cbd2-d7e7-51b258e818b0")]
-[Attributes.EbxClassMetaAttribute(0x32, 4, 0, "CharacterPhysics")]
+[GuidAttribute("11f9d58a-23ec-cbd2-d7e7-51b258e818b0")]
+[EbxClassMetaAttribute(0x32, 4, 0, "CharacterPhysics")]
 public class CharacterContext: Context
 {
 }
 
-[Attributes.GuidAttribute("6a7dbaf9-5a7c-3cc7-3785-f842c0fd288d")]
-[Attributes.EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
+[GuidAttribute("6a7dbaf9-5a7c-3cc7-3785-f842c0fd288d")]
+[EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
 public class CharacterForceToGroundValue__ActionTreeOutputEvaluatorTyped_CharacterForceToGroundValue: ActionTreeOutputEvaluator
 {
 }
 
-[Attributes.GuidAttribute("e0288070-45bc-49bf-b0bf-b38ee3de0152")]
-[Attributes.EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
+[GuidAttribute("e0288070-45bc-49bf-b0bf-b38ee3de0152")]
+[EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
 public class CharacterGetInputVectorValue__ActionTreeOutputEvaluatorTyped_CharacterGetInputVectorValue: ActionTreeOutputEvaluator
 {
 }
 
-[Attributes.GuidAttribute("f2a85a89-f937-3a1d-1b52-4f630c99a2e5")]
-[Attributes.EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
+[GuidAttribute("f2a85a89-f937-3a1d-1b52-4f630c99a2e5")]
+[EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
 public class CharacterGetPreviousStateValue__ActionTreeOutputEvaluatorTyped_CharacterGetPreviousStateValue: ActionTreeOutputEvaluator
 {
 }
 
-[Attributes.GuidAttribute("7240f1c9-407d-f9bf-d72f-3afffb240150")]
-[Attributes.EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
+[GuidAttribute("7240f1c9-407d-f9bf-d72f-3afffb240150")]
+[EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
 public class CharacterGetRigPositionValue__ActionTreeOutputEvaluatorTyped_CharacterGetRigPositionValue: ActionTreeOutputEvaluator
 {
 }
 
-[Attributes.GuidAttribute("0ed13ea3-99e2-14fd-29d2-99fd067e839d")]
-[Attributes.EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
+[GuidAttribute("0ed13ea3-99e2-14fd-29d2-99fd067e839d")]
+[EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
 public class CharacterGetStateTimeAction__ActionTreeActionCreatorTyped_CharacterGetStateTimeAction: ActionTreeActionCreator
 {
 }
 
-[Attributes.GuidAttribute("6f9196c7-b276-b80c-4a3d-edad3bd6d854")]
-[Attributes.EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
+[GuidAttribute("6f9196c7-b276-b80c-4a3d-edad3bd6d854")]
+[EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
 public class CharacterGetUpdateStateIndexValue__ActionTreeOutputEvaluatorTyped_CharacterGetUpdateStateIndexValue: ActionTreeOutputEvaluator
 {
 }
 
-[Attributes.GuidAttribute("6aba5e27-fcd3-73ee-c376-e7745fb44ce9")]
-[Attributes.EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
+[GuidAttribute("6aba5e27-fcd3-73ee-c376-e7745fb44ce9")]
+[EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
 public class CharacterGetUpdateStateValue__ActionTreeOutputEvaluatorTyped_CharacterGetUpdateStateValue: ActionTreeOutputEvaluator
 {
 }
 
-[Attributes.GuidAttribute("9dc07aea-a4d8-173e-1402-83f99b27a54a")]
-[Attributes.EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
+[GuidAttribute("9dc07aea-a4d8-173e-1402-83f99b27a54a")]
+[EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
 public class CharacterGetVelocityValue__ActionTreeOutputEvaluatorTyped_CharacterGetVelocityValue: ActionTreeOutputEvaluator
 {
 }
 
-[Attributes.GuidAttribute("8d389c03-aa66-45f6-ee3f-3dd5dbd25b50")]
-[Attributes.EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
+[GuidAttribute("8d389c03-aa66-45f6-ee3f-3dd5dbd25b50")]
+[EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
 public class CharacterGetYawValue__ActionTreeOutputEvaluatorTyped_CharacterGetYawValue: ActionTreeOutputEvaluator
 {
 }
 
-[Attributes.GuidAttribute("db256f22-3fa8-8882-ed6c-b84fe658b011")]
-[Attributes.EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
+[GuidAttribute("db256f22-3fa8-8882-ed6c-b84fe658b011")]
+[EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
 public class CharacterIsGroundCloseCondition__ActionTreeConditionEvaluatorTyped_CharacterIsGroundCloseCondition: ActionTreeConditionEvaluator
 {
 }
 
-[Attributes.GuidAttribute("607d8499-dd90-c225-a23f-0816863ebc36")]
-[Attributes.EbxClassMetaAttribute(0x24, 8, 0x18, "CharacterPhysics")]
+[GuidAttribute("607d8499-dd90-c225-a23f-0816863ebc36")]
+[EbxClassMetaAttribute(0x24, 8, 0x18, "CharacterPhysics")]
 public class CharacterProxyShapeData
 {
 	/// <summary>
@@ -162,17 +162,17 @@ public class CharacterProxyShapeData
 	/// Shape fields are packed in four-byte steps: name 0x0, three floats 0x4 to 0xc, index 0x10,
 	/// material 0x14, within the declared 0x24-byte struct.
 	/// </summary>
-	[Attributes.FieldIndexAttribute(0), Attributes.EbxFieldMetaAttribute(8310, 0x0, null, false, 0)]
+	[FieldIndexAttribute(0), EbxFieldMetaAttribute(8310, 0x0, null, false, 0)]
 	public CString Name { get => _Name; set => _Name = value; }
-	[Attributes.FieldIndexAttribute(1), Attributes.EbxFieldMetaAttribute(24886, 0x4, null, false, 0)]
+	[FieldIndexAttribute(1), EbxFieldMetaAttribute(24886, 0x4, null, false, 0)]
 	public float CharacterHeight { get => _CharacterHeight; set => _CharacterHeight = value; }
-	[Attributes.FieldIndexAttribute(2), Attributes.EbxFieldMetaAttribute(24886, 0x8, null, false, 0)]
+	[FieldIndexAttribute(2), EbxFieldMetaAttribute(24886, 0x8, null, false, 0)]
 	public float CharacterStepHeight { get => _CharacterStepHeight; set => _CharacterStepHeight = value; }
-	[Attributes.FieldIndexAttribute(3), Attributes.EbxFieldMetaAttribute(24886, 0xc, null, false, 0)]
+	[FieldIndexAttribute(3), EbxFieldMetaAttribute(24886, 0xc, null, false, 0)]
 	public float CharacterRadius { get => _CharacterRadius; set => _CharacterRadius = value; }
-	[Attributes.FieldIndexAttribute(4), Attributes.EbxFieldMetaAttribute(24822, 0x10, null, false, 0)]
+	[FieldIndexAttribute(4), EbxFieldMetaAttribute(24822, 0x10, null, false, 0)]
 	public int ShapeIndex { get => _ShapeIndex; set => _ShapeIndex = value; }
-	[Attributes.FieldIndexAttribute(5), Attributes.EbxFieldMetaAttribute(16420, 0x14, null, false, 0)]
+	[FieldIndexAttribute(5), EbxFieldMetaAttribute(16420, 0x14, null, false, 0)]
 	public MaterialDecl MaterialPair { get => _MaterialPair; set => _MaterialPair = value; }
 	public override bool Equals(object obj)
 	{
@@ -208,44 +208,44 @@ public class CharacterProxyShapeData
 	}
 }
 
-[Attributes.GuidAttribute("e33defdb-38d1-764a-b90c-bd79ec7438d1")]
-[Attributes.EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
+[GuidAttribute("e33defdb-38d1-764a-b90c-bd79ec7438d1")]
+[EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
 public class CharacterRootDriveEnabledAction__ActionTreeActionCreatorTyped_CharacterRootDriveEnabledAction: ActionTreeActionCreator
 {
 }
 
-[Attributes.GuidAttribute("d99f038d-b27f-1458-4991-5f4763fe2fe5")]
-[Attributes.EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
+[GuidAttribute("d99f038d-b27f-1458-4991-5f4763fe2fe5")]
+[EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
 public class CharacterSetUpdatedPoseAction__ActionTreeActionCreatorTyped_CharacterSetUpdatedPoseAction: ActionTreeActionCreator
 {
 }
 
-[Attributes.GuidAttribute("5b0a28bb-69c9-1dd3-dd4b-4eb5d6a32d92")]
-[Attributes.EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
+[GuidAttribute("5b0a28bb-69c9-1dd3-dd4b-4eb5d6a32d92")]
+[EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
 public class CharacterSetUpdatedStateAction__ActionTreeActionCreatorTyped_CharacterSetUpdatedStateAction: ActionTreeActionCreator
 {
 }
 
-[Attributes.GuidAttribute("0ef8cb94-3f25-ee4a-74d9-dffecf4c730d")]
-[Attributes.EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
+[GuidAttribute("0ef8cb94-3f25-ee4a-74d9-dffecf4c730d")]
+[EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
 public class CharacterSetUpdatedStateIndexAction__ActionTreeActionCreatorTyped_CharacterSetUpdatedStateIndexAction: ActionTreeActionCreator
 {
 }
 
-[Attributes.GuidAttribute("41777409-b48a-b406-9aeb-58af468d8225")]
-[Attributes.EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
+[GuidAttribute("41777409-b48a-b406-9aeb-58af468d8225")]
+[EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
 public class CharacterSetVelocityAction__ActionTreeActionCreatorTyped_CharacterSetVelocityAction: ActionTreeActionCreator
 {
 }
 
-[Attributes.GuidAttribute("116899e4-f282-0fff-939f-dddeae083cc8")]
-[Attributes.EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
+[GuidAttribute("116899e4-f282-0fff-939f-dddeae083cc8")]
+[EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
 public class CharacterShouldCharacterJumpCondition__ActionTreeConditionEvaluatorTyped_CharacterShouldCharacterJumpCondition: ActionTreeConditionEvaluator
 {
 }
 
-[Attributes.GuidAttribute("39aefb62-d0f9-6f1c-e6ce-902072db36ed")]
-[Attributes.EbxClassMetaAttribute(0x32, 0x10, 0x90, "CharacterPhysics")]
+[GuidAttribute("39aefb62-d0f9-6f1c-e6ce-902072db36ed")]
+[EbxClassMetaAttribute(0x32, 0x10, 0x90, "CharacterPhysics")]
 public class CharacterSimulationComponentData: GameComponentData
 {
 	/// <summary>
@@ -267,87 +267,87 @@ public class CharacterSimulationComponentData: GameComponentData
 	/// ProxyShapes is field index 7 but sits first in this layout: FieldIndex gives the logical
 	/// order, and the offset gives the byte position, so do not reorder one to match the other.
 	/// </summary>
-	[Attributes.FieldIndexAttribute(7), Attributes.EbxFieldMetaAttribute(72, 0x60, typeof(CharacterProxyShapeData), true, 36)]
+	[FieldIndexAttribute(7), EbxFieldMetaAttribute(72, 0x60, typeof(CharacterProxyShapeData), true, 36)]
 	public List<CharacterProxyShapeData> ProxyShapes { get => _ProxyShapes; set => _ProxyShapes = value; }
 	/// <summary>
 	/// Both state machine references are typed to CharacterStateMachineData, so only assets of that
 	/// type are expected at these pointers.
 	/// </summary>
-	[Attributes.FieldIndexAttribute(14), Attributes.EbxFieldMetaAttribute(50, 0x64, typeof(CharacterStateMachineData), false, 0)]
+	[FieldIndexAttribute(14), EbxFieldMetaAttribute(50, 0x64, typeof(CharacterStateMachineData), false, 0)]
 	public PointerRef CharacterStateMachine { get => _CharacterStateMachine; set => _CharacterStateMachine = value; }
-	[Attributes.FieldIndexAttribute(15), Attributes.EbxFieldMetaAttribute(50, 0x68, typeof(CharacterStateMachineData), false, 0)]
+	[FieldIndexAttribute(15), EbxFieldMetaAttribute(50, 0x68, typeof(CharacterStateMachineData), false, 0)]
 	public PointerRef PostPhysicsStateMachine { get => _PostPhysicsStateMachine; set => _PostPhysicsStateMachine = value; }
 	/// <summary>
 	/// Realm is field index 6, the lowest in this class, yet stored after the pointers at 0x6c.
 	/// </summary>
-	[Attributes.FieldIndexAttribute(6), Attributes.EbxFieldMetaAttribute(24714, 0x6c, null, false, 0)]
+	[FieldIndexAttribute(6), EbxFieldMetaAttribute(24714, 0x6c, null, false, 0)]
 	public Realm Realm { get => _Realm; set => _Realm = value; }
-	[Attributes.FieldIndexAttribute(8), Attributes.EbxFieldMetaAttribute(24886, 0x70, null, false, 0)]
+	[FieldIndexAttribute(8), EbxFieldMetaAttribute(24886, 0x70, null, false, 0)]
 	public float CharacterMass { get => _CharacterMass; set => _CharacterMass = value; }
-	[Attributes.FieldIndexAttribute(9), Attributes.EbxFieldMetaAttribute(24886, 0x74, null, false, 0)]
+	[FieldIndexAttribute(9), EbxFieldMetaAttribute(24886, 0x74, null, false, 0)]
 	public float MaxDriveLinearDisplacement { get => _MaxDriveLinearDisplacement; set => _MaxDriveLinearDisplacement = value; }
-	[Attributes.FieldIndexAttribute(10), Attributes.EbxFieldMetaAttribute(24886, 0x78, null, false, 0)]
+	[FieldIndexAttribute(10), EbxFieldMetaAttribute(24886, 0x78, null, false, 0)]
 	public float GravityModifier { get => _GravityModifier; set => _GravityModifier = value; }
-	[Attributes.FieldIndexAttribute(12), Attributes.EbxFieldMetaAttribute(24822, 0x7c, null, false, 0)]
+	[FieldIndexAttribute(12), EbxFieldMetaAttribute(24822, 0x7c, null, false, 0)]
 	public int BodyIndex { get => _BodyIndex; set => _BodyIndex = value; }
-	[Attributes.FieldIndexAttribute(13), Attributes.EbxFieldMetaAttribute(24822, 0x80, null, false, 0)]
+	[FieldIndexAttribute(13), EbxFieldMetaAttribute(24822, 0x80, null, false, 0)]
 	public int DriveIndex { get => _DriveIndex; set => _DriveIndex = value; }
 	/// <summary>
 	/// UseSimplifiedReplication is index 11 but stored last at 0x84, after the ints; the offsets
 	/// follow from byte layout, not from logical order.
 	/// </summary>
-	[Attributes.FieldIndexAttribute(11), Attributes.EbxFieldMetaAttribute(24742, 0x84, null, false, 0)]
+	[FieldIndexAttribute(11), EbxFieldMetaAttribute(24742, 0x84, null, false, 0)]
 	public bool UseSimplifiedReplication { get => _UseSimplifiedReplication; set => _UseSimplifiedReplication = value; }
 }
 
-[Attributes.GuidAttribute("aaf7a9b8-133b-2216-1d5d-ef4a9556de3e")]
-[Attributes.EbxClassMetaAttribute(0x32, 8, 0x10, "CharacterPhysics")]
+[GuidAttribute("aaf7a9b8-133b-2216-1d5d-ef4a9556de3e")]
+[EbxClassMetaAttribute(0x32, 8, 0x10, "CharacterPhysics")]
 public class CharacterSimulationComponentTestEntityData: EntityData
 {
 	protected Realm _Realm;
 
-	[Attributes.FieldIndexAttribute(1), Attributes.EbxFieldMetaAttribute(24714, 0xc, null, false, 0)]
+	[FieldIndexAttribute(1), EbxFieldMetaAttribute(24714, 0xc, null, false, 0)]
 	public Realm Realm { get => _Realm; set => _Realm = value; }
 }
 
-[Attributes.GuidAttribute("c373130e-4303-7c41-b0b7-7c31f23d0f28")]
-[Attributes.EbxClassMetaAttribute(0x32, 8, 0x10, "CharacterPhysics")]
+[GuidAttribute("c373130e-4303-7c41-b0b7-7c31f23d0f28")]
+[EbxClassMetaAttribute(0x32, 8, 0x10, "CharacterPhysics")]
 public class CharacterStateMachineData: ActionTreeData
 {
 }
 
-[Attributes.GuidAttribute("5233d7e1-70de-38ab-b737-8ecdf22ba247")]
-[Attributes.EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
+[GuidAttribute("5233d7e1-70de-38ab-b737-8ecdf22ba247")]
+[EbxClassMetaAttribute(0x32, 8, 0, "CharacterPhysics")]
 public class CharacterUpdateGroundInformationAction__ActionTreeActionCreatorTyped_CharacterUpdateGroundInformationAction: ActionTreeActionCreator
 {
 }
 
-[Attributes.GuidAttribute("562b750f-7588-2358-5ec8-037c710dfcd9")]
-[Attributes.EbxClassMetaAttribute(0x32, 4, 0, "RaceClient")]
+[GuidAttribute("562b750f-7588-2358-5ec8-037c710dfcd9")]
+[EbxClassMetaAttribute(0x32, 4, 0, "RaceClient")]
 public class ChaseTargetBehaviourExecutionUnit__State: ExecutionUnitStateObject
 {
 }
 
-[Attributes.GuidAttribute("94e3ded0-84cc-2fb9-e763-bdddbe21e6f5")]
-[Attributes.EbxClassMetaAttribute(0x32, 4, 0, "RaceServer")]
+[GuidAttribute("94e3ded0-84cc-2fb9-e763-bdddbe21e6f5")]
+[EbxClassMetaAttribute(0x32, 4, 0, "RaceServer")]
 public class ChaseTargetCommand: GoalCommand
 {
 }
 
-[Attributes.GuidAttribute("88ab0eea-44cd-da96-6b5b-ffbdb6945858")]
-[Attributes.EbxClassMetaAttribute(0x32, 4, 0, "RaceCommon")]
+[GuidAttribute("88ab0eea-44cd-da96-6b5b-ffbdb6945858")]
+[EbxClassMetaAttribute(0x32, 4, 0, "RaceCommon")]
 public class ChassisItem: VisualCustomizationItem
 {
 }
 
-[Attributes.GuidAttribute("742eb23a-c934-6229-9603-5fac79b22863")]
-[Attributes.EbxClassMetaAttribute(0x32, 8, 0x30, "RaceShared")]
+[GuidAttribute("742eb23a-c934-6229-9603-5fac79b22863")]
+[EbxClassMetaAttribute(0x32, 8, 0x30, "RaceShared")]
 public class CheckpointBlueprint: ObjectBlueprint
 {
 }
 
-[Attributes.GuidAttribute("297e22db-129e-adea-f232-2e7b452f2893")]
-[Attributes.EbxClassMetaAttribute(0x32, 8, 0x18, "RaceShared")]
+[GuidAttribute("297e22db-129e-adea-f232-2e7b452f2893")]
+[EbxClassMetaAttribute(0x32, 8, 0x18, "RaceShared")]
 public class CheckpointSpawnerEntityData: EntityData
 {
 	protected PointerRef _CheckpointBlueprint;
@@ -358,64 +358,64 @@ public class CheckpointSpawnerEntityData: EntityData
 	/// NumberToPresent is index 3 but placed at 0xc, before the blueprint pointer at 0x10, which
 	/// has index 1.
 	/// </summary>
-	[Attributes.FieldIndexAttribute(3), Attributes.EbxFieldMetaAttribute(24822, 0xc, null, false, 0)]
+	[FieldIndexAttribute(3), EbxFieldMetaAttribute(24822, 0xc, null, false, 0)]
 	public int NumberToPresent { get => _NumberToPresent; set => _NumberToPresent = value; }
-	[Attributes.FieldIndexAttribute(1), Attributes.EbxFieldMetaAttribute(50, 0x10, typeof(CheckpointBlueprint), false, 0)]
+	[FieldIndexAttribute(1), EbxFieldMetaAttribute(50, 0x10, typeof(CheckpointBlueprint), false, 0)]
 	public PointerRef CheckpointBlueprint { get => _CheckpointBlueprint; set => _CheckpointBlueprint = value; }
-	[Attributes.FieldIndexAttribute(2), Attributes.EbxFieldMetaAttribute(24742, 0x14, null, false, 0)]
+	[FieldIndexAttribute(2), EbxFieldMetaAttribute(24742, 0x14, null, false, 0)]
 	public bool PresentAllRemaining { get => _PresentAllRemaining; set => _PresentAllRemaining = value; }
 }
 
-[Attributes.GuidAttribute("40a3017f-5456-b5b7-1ba7-44facc1c11dc")]
-[Attributes.EbxClassMetaAttribute(0x32, 4, 0, "RaceCinebot")]
+[GuidAttribute("40a3017f-5456-b5b7-1ba7-44facc1c11dc")]
+[EbxClassMetaAttribute(0x32, 4, 0, "RaceCinebot")]
 public class CinebotSceneEntity: Entity
 {
 }
 
-[Attributes.GuidAttribute("c0a40b16-5761-bf55-da45-d3f970610097")]
-[Attributes.EbxClassMetaAttribute(0x32, 4, 0, "RaceCinebot")]
+[GuidAttribute("c0a40b16-5761-bf55-da45-d3f970610097")]
+[EbxClassMetaAttribute(0x32, 4, 0, "RaceCinebot")]
 public class CinebotBaseGlobalSceneEntity: CinebotSceneEntity
 {
 }
 
-[Attributes.GuidAttribute("995896a7-d9f4-ef54-b098-30291a1d6207")]
-[Attributes.EbxClassMetaAttribute(0x32, 8, 0x10, "RaceCinebotShared")]
+[GuidAttribute("995896a7-d9f4-ef54-b098-30291a1d6207")]
+[EbxClassMetaAttribute(0x32, 8, 0x10, "RaceCinebotShared")]
 public class CinebotSceneEntityData: EntityData
 {
 }
 
-[Attributes.GuidAttribute("d2a82677-4ebe-05d6-4ad6-63ed5e9440c6")]
-[Attributes.EbxClassMetaAttribute(0x32, 8, 0x10, "RaceCinebotShared")]
+[GuidAttribute("d2a82677-4ebe-05d6-4ad6-63ed5e9440c6")]
+[EbxClassMetaAttribute(0x32, 8, 0x10, "RaceCinebotShared")]
 public class CinebotBaseGlobalSceneEntityData: CinebotSceneEntityData
 {
 }
 
-[Attributes.GuidAttribute("321e2483-2dcc-9af2-c2b1-ca5aed356493")]
-[Attributes.EbxClassMetaAttribute(0x32, 4, 0, "RaceClient")]
+[GuidAttribute("321e2483-2dcc-9af2-c2b1-ca5aed356493")]
+[EbxClassMetaAttribute(0x32, 4, 0, "RaceClient")]
 public class CinebotCameraComponentManagerEntity: Entity
 {
 }
 
-[Attributes.GuidAttribute("6595d30d-d1c9-066d-a93f-ed706e052d81")]
-[Attributes.EbxClassMetaAttribute(0x32, 8, 0x10, "RaceShared")]
+[GuidAttribute("6595d30d-d1c9-066d-a93f-ed706e052d81")]
+[EbxClassMetaAttribute(0x32, 8, 0x10, "RaceShared")]
 public class CinebotCameraComponentManagerEntityData: EntityData
 {
 }
 
-[Attributes.GuidAttribute("bd47aabd-9899-67c7-eca1-90e55adc3a00")]
-[Attributes.EbxClassMetaAttribute(0x32, 4, 0, "RaceCinebot")]
+[GuidAttribute("bd47aabd-9899-67c7-eca1-90e55adc3a00")]
+[EbxClassMetaAttribute(0x32, 4, 0, "RaceCinebot")]
 public class CinebotCameraModeEntity: Entity
 {
 }
 
-[Attributes.GuidAttribute("ed93027c-245b-4024-e0cc-2804d306fd02")]
-[Attributes.EbxClassMetaAttribute(0x32, 4, 0, "RaceCinebot")]
+[GuidAttribute("ed93027c-245b-4024-e0cc-2804d306fd02")]
+[EbxClassMetaAttribute(0x32, 4, 0, "RaceCinebot")]
 public class CinebotComposerEntity: Entity
 {
 }
 
-[Attributes.GuidAttribute("9ea10ba3-4f21-9c0f-93ab-dea4edc4710b")]
-[Attributes.EbxClassMetaAttribute(0x32, 8, 0x10, "RaceCinebotShared")]
+[GuidAttribute("9ea10ba3-4f21-9c0f-93ab-dea4edc4710b")]
+[EbxClassMetaAttribute(0x32, 8, 0x10, "RaceCinebotShared")]
 public class CinebotControllerRigEntityData: EntityData
 {
 }

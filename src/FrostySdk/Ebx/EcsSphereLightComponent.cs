@@ -53,7 +53,7 @@ namespace FrostySdk.Ebx
     /// A pointer reference, not an inline value, so the profile is stored once and shared by
     /// whatever refers to it; the attribute restricts its target type to IesProfileAsset.
     /// </summary>
-    protected FrostySdk.Ebx.PointerRef _IESProfile;
+    protected PointerRef _IESProfile;
     
     /// <summary>
     /// Occupies offsets 40 to 47, which is why the next field starts at 48 rather than directly
@@ -62,7 +62,7 @@ namespace FrostySdk.Ebx
     [FrostySdk.Attributes.HashAttribute(625904344)]
     [FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)49, (uint)40, typeof(FrostySdk.Ebx.IesProfileAsset), false, (ushort)0)]
     [FrostySdk.Attributes.FieldIndexAttribute((int)2)]
-    public FrostySdk.Ebx.PointerRef IESProfile
+    public PointerRef IESProfile
     {
       get
       {

@@ -34,7 +34,7 @@ namespace FrostySdk.Ebx
 		{
 			if (__id == "")
 			{
-				if (Attributes.GlobalAttributes.DisplayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute attribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (attribute != null && attribute.Namespace != "")

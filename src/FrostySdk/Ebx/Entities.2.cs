@@ -178,7 +178,7 @@ namespace FrostySdk.Ebx
 		{
 			if (__id == "")
 			{
-				if (Attributes.GlobalAttributes.DisplayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (customAttribute != null && customAttribute.Namespace != "")

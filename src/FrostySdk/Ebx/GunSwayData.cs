@@ -37,7 +37,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// Left unassigned, so it holds the default PointerRef until a value is set.
 		/// </summary>
-		protected FrostySdk.Ebx.PointerRef _CameraRecoil;
+		protected PointerRef _CameraRecoil;
 
 		/// <summary>
 		/// The two arrays are 4-byte references at offsets 8 and 12, and the inline structs follow
@@ -185,7 +185,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[EbxFieldMeta(50, 868u, typeof(CameraRecoilData), false, 0)]
 		[FieldIndex(9)]
-		public FrostySdk.Ebx.PointerRef CameraRecoil
+		public PointerRef CameraRecoil
 		{
 			get
 			{

@@ -216,7 +216,7 @@ namespace FrostySdk.Ebx
 		{
 			if (__id == "")
 			{
-				if (Attributes.GlobalAttributes.DisplayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (customAttribute != null && customAttribute.Namespace != "")
@@ -364,7 +364,7 @@ namespace FrostySdk.Ebx
 		{
 			if (__id == "")
 			{
-				if (Attributes.GlobalAttributes.DisplayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (customAttribute != null && customAttribute.Namespace != "")
@@ -428,7 +428,7 @@ namespace FrostySdk.Ebx
 		{
 			if (__id == "")
 			{
-				if (Attributes.GlobalAttributes.DisplayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (customAttribute != null && customAttribute.Namespace != "")
@@ -491,7 +491,7 @@ namespace FrostySdk.Ebx
 		{
 			if (__id == "")
 			{
-				if (Attributes.GlobalAttributes.DisplayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (customAttribute != null && customAttribute.Namespace != "")

@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
 	{
 		#region Fields
 		protected FrostySdk.Ebx.LevelProductionState _ProductionState;
-		protected FrostySdk.CString _Owner = default;
+		protected CString _Owner = default;
 		protected bool _IsPerformanceReference;
 		#endregion
 
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndex(1)]
 		[FrostySdk.Attributes.EbxFieldMeta(0x407D, 12, null, false, 0)]
-		public FrostySdk.CString Owner
+		public CString Owner
 		{
 			get => _Owner;
 			set => _Owner = value;
@@ -194,8 +194,8 @@ namespace FrostySdk.Ebx
 	public class LineCooldownOverride : DataContainer
 	{
 		#region Fields
-		protected FrostySdk.CString __id = default;
-		protected FrostySdk.CString _ConversationLine = default;
+		protected CString __id = default;
+		protected CString _ConversationLine = default;
 		protected float _Cooldown;
 		#endregion
 
@@ -212,7 +212,7 @@ namespace FrostySdk.Ebx
 		[FrostySdk.Attributes.EbxFieldMeta(0x2076, 8, null, false, 0)]
 		[FrostySdk.Attributes.IsTransient()]
 		[FrostySdk.Attributes.Category("Annotations")]
-		public FrostySdk.CString __Id
+		public CString __Id
 		{
 			get => GetId();
 			set => __id = value;
@@ -220,7 +220,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndex(0)]
 		[FrostySdk.Attributes.EbxFieldMeta(0x407D, 8, null, false, 0)]
-		public FrostySdk.CString ConversationLine
+		public CString ConversationLine
 		{
 			get => _ConversationLine;
 			set => _ConversationLine = value;
@@ -240,7 +240,7 @@ namespace FrostySdk.Ebx
 		#pragma warning restore 0169, 1591, 1573
 	
 		#region Methods
-		protected virtual FrostySdk.CString GetId()
+		protected virtual CString GetId()
 		{
 			// An empty stored id means none was set, so a name is built from the type instead; any
 			// non-empty value set through __Id is returned unchanged.
@@ -331,10 +331,10 @@ namespace FrostySdk.Ebx
 	public class LoadingScreensData : DataContainerPolicyAsset
 	{
 		#region Fields
-		protected FrostySdk.CString _LoadScreenWidgetPath = default;
-		protected FrostySdk.CString _LoadScreenDataPath = default;
-		protected FrostySdk.CString _LoadIconWidgetPath = default;
-		protected FrostySdk.CString _LoadIconScreenDataPath = default;
+		protected CString _LoadScreenWidgetPath = default;
+		protected CString _LoadScreenDataPath = default;
+		protected CString _LoadIconWidgetPath = default;
+		protected CString _LoadIconScreenDataPath = default;
 		#endregion
 
 		#region Constructors
@@ -347,7 +347,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndex(1)]
 		[FrostySdk.Attributes.EbxFieldMeta(0x407D, 12, null, false, 0)]
-		public FrostySdk.CString LoadScreenWidgetPath
+		public CString LoadScreenWidgetPath
 		{
 			get => _LoadScreenWidgetPath;
 			set => _LoadScreenWidgetPath = value;
@@ -355,7 +355,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndex(2)]
 		[FrostySdk.Attributes.EbxFieldMeta(0x407D, 16, null, false, 0)]
-		public FrostySdk.CString LoadScreenDataPath
+		public CString LoadScreenDataPath
 		{
 			get => _LoadScreenDataPath;
 			set => _LoadScreenDataPath = value;
@@ -363,7 +363,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndex(3)]
 		[FrostySdk.Attributes.EbxFieldMeta(0x407D, 20, null, false, 0)]
-		public FrostySdk.CString LoadIconWidgetPath
+		public CString LoadIconWidgetPath
 		{
 			get => _LoadIconWidgetPath;
 			set => _LoadIconWidgetPath = value;
@@ -371,7 +371,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndex(4)]
 		[FrostySdk.Attributes.EbxFieldMeta(0x407D, 24, null, false, 0)]
-		public FrostySdk.CString LoadIconScreenDataPath
+		public CString LoadIconScreenDataPath
 		{
 			get => _LoadIconScreenDataPath;
 			set => _LoadIconScreenDataPath = value;
@@ -383,7 +383,7 @@ namespace FrostySdk.Ebx
 	public class LoadingScreenStateEntityData : EntityData
 	{
 		#region Fields
-		protected FrostySdk.CString _OptionalLevelID = default;
+		protected CString _OptionalLevelID = default;
 		protected int _ExtraDataIndex;
 		#endregion
 
@@ -396,7 +396,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FrostySdk.Attributes.FieldIndex(1)]
 		[FrostySdk.Attributes.EbxFieldMeta(0x407D, 12, null, false, 0)]
-		public FrostySdk.CString OptionalLevelID
+		public CString OptionalLevelID
 		{
 			get => _OptionalLevelID;
 			set => _OptionalLevelID = value;
@@ -756,8 +756,8 @@ namespace FrostySdk.Ebx
 	public class LoadScreenData : DataContainer
 	{
 		#region Fields
-		protected FrostySdk.CString __id = default;
-		protected FrostySdk.CString _LevelID = default;
+		protected CString __id = default;
+		protected CString _LevelID = default;
 		/// <summary>
 		/// Starts as an empty instance so the editor always has an inline record to show. The
 		/// setter does not guard against null.
@@ -780,7 +780,7 @@ namespace FrostySdk.Ebx
 		[FrostySdk.Attributes.EbxFieldMeta(0x2076, 8, null, false, 0)]
 		[FrostySdk.Attributes.IsTransient()]
 		[FrostySdk.Attributes.Category("Annotations")]
-		public FrostySdk.CString __Id
+		public CString __Id
 		{
 			get => GetId();
 			set => __id = value;
@@ -788,7 +788,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndex(0)]
 		[FrostySdk.Attributes.EbxFieldMeta(0x407D, 8, null, false, 0)]
-		public FrostySdk.CString LevelID
+		public CString LevelID
 		{
 			get => _LevelID;
 			set => _LevelID = value;
@@ -820,7 +820,7 @@ namespace FrostySdk.Ebx
 		#endregion
 
 		#region Methods
-		protected virtual FrostySdk.CString GetId()
+		protected virtual CString GetId()
 		{
 			// Same fallback as the other id getter: with the switch on this yields
 			// "Contact.LoadScreenData", otherwise "LoadScreenData".

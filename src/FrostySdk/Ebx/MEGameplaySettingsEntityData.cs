@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
 		/// resolved through that object.
 		/// </summary>
 		[FieldIndex(2), EbxFieldMeta(0x0035, 16, typeof(Ebx.FloatProvider), false, 0x0)]
-		public Ebx.PointerRef DestructibleHealthModifier
+		public PointerRef DestructibleHealthModifier
 		{
 			get { return _DestructibleHealthModifier; }
 			set { _DestructibleHealthModifier = value; }
@@ -40,7 +40,7 @@ namespace FrostySdk.Ebx
 
 		#region -- Fields --
 		protected uint _CurrencyItemHash;
-		protected Ebx.PointerRef _DestructibleHealthModifier;
+		protected PointerRef _DestructibleHealthModifier;
 		#endregion
 
 	}
@@ -139,7 +139,7 @@ namespace FrostySdk.Ebx
 	{
 		#region -- Properties --
 		[FieldIndex(1), EbxFieldMeta(0x0035, 12, typeof(Ebx.CommonAppearanceItemData), false, 0x0)]
-		public Ebx.PointerRef Appearance
+		public PointerRef Appearance
 		{
 			get { return _Appearance; }
 			set { _Appearance = value; }
@@ -150,7 +150,7 @@ namespace FrostySdk.Ebx
 		/// values (48, 64), not next to Appearance at 12. RotateWithLocalYAxis follows it at 84.
 		/// </summary>
 		[FieldIndex(2), EbxFieldMeta(0x0035, 80, typeof(Ebx.AppearanceSelector), false, 0x0)]
-		public Ebx.PointerRef AppearanceSelector
+		public PointerRef AppearanceSelector
 		{
 			get { return _AppearanceSelector; }
 			set { _AppearanceSelector = value; }
@@ -189,8 +189,8 @@ namespace FrostySdk.Ebx
 		#endregion
 
 		#region -- Fields --
-		protected Ebx.PointerRef _Appearance;
-		protected Ebx.PointerRef _AppearanceSelector;
+		protected PointerRef _Appearance;
+		protected PointerRef _AppearanceSelector;
 		/// <summary>
 		/// Struct-like values are pre-allocated so editors can set their members without a null
 		/// check.
@@ -213,7 +213,7 @@ namespace FrostySdk.Ebx
 		/// (112).
 		/// </summary>
 		[FieldIndex(7), EbxFieldMeta(0x0035, 96, typeof(Ebx.MEItemAppearanceData), false, 0x0)]
-		public Ebx.PointerRef ClothAppearance
+		public PointerRef ClothAppearance
 		{
 			get { return _ClothAppearance; }
 			set { _ClothAppearance = value; }
@@ -224,7 +224,7 @@ namespace FrostySdk.Ebx
 		#endregion
 
 		#region -- Fields --
-		protected Ebx.PointerRef _ClothAppearance;
+		protected PointerRef _ClothAppearance;
 		#endregion
 
 	}
@@ -252,7 +252,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(32), EbxFieldMeta(0x0035, 112, typeof(Ebx.SoundAsset), false, 0x0)]
-		public Ebx.PointerRef MovementSound
+		public PointerRef MovementSound
 		{
 			get { return _MovementSound; }
 			set { _MovementSound = value; }
@@ -266,14 +266,14 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(34), EbxFieldMeta(0x0035, 120, typeof(Ebx.MEVoiceOverParameters), false, 0x0)]
-		public Ebx.PointerRef VoiceOverParameters
+		public PointerRef VoiceOverParameters
 		{
 			get { return _VoiceOverParameters; }
 			set { _VoiceOverParameters = value; }
 		}
 
 		[FieldIndex(35), EbxFieldMeta(0x0035, 124, typeof(Ebx.BWAudioActionData), false, 0x0)]
-		public Ebx.PointerRef SoundActionData
+		public PointerRef SoundActionData
 		{
 			get { return _SoundActionData; }
 			set { _SoundActionData = value; }
@@ -306,14 +306,14 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(39), EbxFieldMeta(0x0035, 132, typeof(Ebx.IntegerProvider), false, 0x0)]
-		public Ebx.PointerRef ModSlotCount
+		public PointerRef ModSlotCount
 		{
 			get { return _ModSlotCount; }
 			set { _ModSlotCount = value; }
 		}
 
 		[FieldIndex(40), EbxFieldMeta(0x0035, 136, null, false, 0x0)]
-		public Ebx.PointerRef SupportedModPartTypes
+		public PointerRef SupportedModPartTypes
 		{
 			get { return _SupportedModPartTypes; }
 			set { _SupportedModPartTypes = value; }
@@ -326,16 +326,16 @@ namespace FrostySdk.Ebx
 		#region -- Fields --
 		protected Ebx.SocketId _BoneId = new Ebx.SocketId();
 		protected Ebx.MEGearSlot _GearSlot;
-		protected Ebx.PointerRef _MovementSound;
+		protected PointerRef _MovementSound;
 		protected Ebx.MaterialDecl _AudioMaterial = new Ebx.MaterialDecl();
-		protected Ebx.PointerRef _VoiceOverParameters;
-		protected Ebx.PointerRef _SoundActionData;
+		protected PointerRef _VoiceOverParameters;
+		protected PointerRef _SoundActionData;
 		/// <summary>
 		/// The list starts empty rather than null, so callers can add entries directly.
 		/// </summary>
 		protected List<Ebx.CustomShaderParameter> _ArmorShaderParameters = new List<Ebx.CustomShaderParameter>();
-		protected Ebx.PointerRef _ModSlotCount;
-		protected Ebx.PointerRef _SupportedModPartTypes;
+		protected PointerRef _ModSlotCount;
+		protected PointerRef _SupportedModPartTypes;
 		/// <summary>
 		/// These bools are declared last to follow the offset order (140, 141), not the FieldIndex
 		/// order.
@@ -355,14 +355,14 @@ namespace FrostySdk.Ebx
 		/// DebugCondition follows at 20, inside the 0x34 size.
 		/// </summary>
 		[FieldIndex(1), EbxFieldMeta(0x0041, 12, typeof(Ebx.MEGearItemData), true, 0x35)]
-		public List<Ebx.PointerRef> GearList
+		public List<PointerRef> GearList
 		{
 			get { return _GearList; }
 			set { _GearList = value; }
 		}
 
 		[FieldIndex(2), EbxFieldMeta(0x0041, 16, typeof(Ebx.MEGearItemData), true, 0x35)]
-		public List<Ebx.PointerRef> DebugGearList
+		public List<PointerRef> DebugGearList
 		{
 			get { return _DebugGearList; }
 			set { _DebugGearList = value; }
@@ -380,8 +380,8 @@ namespace FrostySdk.Ebx
 		#endregion
 
 		#region -- Fields --
-		protected List<Ebx.PointerRef> _GearList = new List<Ebx.PointerRef>();
-		protected List<Ebx.PointerRef> _DebugGearList = new List<Ebx.PointerRef>();
+		protected List<PointerRef> _GearList = new List<PointerRef>();
+		protected List<PointerRef> _DebugGearList = new List<PointerRef>();
 		protected Ebx.PlotConditionReference _DebugCondition = new Ebx.PlotConditionReference();
 		#endregion
 
@@ -483,7 +483,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(4), EbxFieldMeta(0x0035, 24, typeof(Ebx.TextureAsset), false, 0x0)]
-		public Ebx.PointerRef ModIcon
+		public PointerRef ModIcon
 		{
 			get { return _ModIcon; }
 			set { _ModIcon = value; }
@@ -495,7 +495,7 @@ namespace FrostySdk.Ebx
 
 		#region -- Fields --
 		protected int _GearPartType;
-		protected Ebx.PointerRef _ModIcon;
+		protected PointerRef _ModIcon;
 		#endregion
 
 	}
@@ -546,7 +546,7 @@ namespace FrostySdk.Ebx
 	{
 		#region -- Properties --
 		[FieldIndex(1), EbxFieldMeta(0x0041, 12, typeof(Ebx.MEGearItemData), true, 0x35)]
-		public List<Ebx.PointerRef> GearPreviewList
+		public List<PointerRef> GearPreviewList
 		{
 			get { return _GearPreviewList; }
 			set { _GearPreviewList = value; }
@@ -557,7 +557,7 @@ namespace FrostySdk.Ebx
 		#endregion
 
 		#region -- Fields --
-		protected List<Ebx.PointerRef> _GearPreviewList = new List<Ebx.PointerRef>();
+		protected List<PointerRef> _GearPreviewList = new List<PointerRef>();
 		#endregion
 
 	}
@@ -578,7 +578,7 @@ namespace FrostySdk.Ebx
 		}
 
 		[FieldIndex(4), EbxFieldMeta(0x0035, 24, typeof(Ebx.TextureAsset), false, 0x0)]
-		public Ebx.PointerRef EmptySlotTexture
+		public PointerRef EmptySlotTexture
 		{
 			get { return _EmptySlotTexture; }
 			set { _EmptySlotTexture = value; }
@@ -611,7 +611,7 @@ namespace FrostySdk.Ebx
 
 		#region -- Fields --
 		protected Ebx.MEGearSlot _GearType;
-		protected Ebx.PointerRef _EmptySlotTexture;
+		protected PointerRef _EmptySlotTexture;
 		protected float _MeshUIScale;
 		protected float _MeshYOffset;
 		protected float _MeshSpawnYAngle;
@@ -628,7 +628,7 @@ namespace FrostySdk.Ebx
 		/// hostility manager fields. The class ends at 0x14 (20).
 		/// </summary>
 		[FieldIndex(2), EbxFieldMeta(0x0041, 16, typeof(Ebx.HostilityGroupToTeamIdLink), true, 0x35)]
-		public List<Ebx.PointerRef> HostilityGroupToTeamIdLinks
+		public List<PointerRef> HostilityGroupToTeamIdLinks
 		{
 			get { return _HostilityGroupToTeamIdLinks; }
 			set { _HostilityGroupToTeamIdLinks = value; }
@@ -639,7 +639,7 @@ namespace FrostySdk.Ebx
 		#endregion
 
 		#region -- Fields --
-		protected List<Ebx.PointerRef> _HostilityGroupToTeamIdLinks = new List<Ebx.PointerRef>();
+		protected List<PointerRef> _HostilityGroupToTeamIdLinks = new List<PointerRef>();
 		#endregion
 
 	}
@@ -653,7 +653,7 @@ namespace FrostySdk.Ebx
 		/// after it.
 		/// </summary>
 		[FieldIndex(3), EbxFieldMeta(0x0041, 20, typeof(Ebx.HostilityOverride), true, 0x35)]
-		public List<Ebx.PointerRef> HostilityOverrides
+		public List<PointerRef> HostilityOverrides
 		{
 			get { return _HostilityOverrides; }
 			set { _HostilityOverrides = value; }
@@ -664,7 +664,7 @@ namespace FrostySdk.Ebx
 		#endregion
 
 		#region -- Fields --
-		protected List<Ebx.PointerRef> _HostilityOverrides = new List<Ebx.PointerRef>();
+		protected List<PointerRef> _HostilityOverrides = new List<PointerRef>();
 		#endregion
 
 	}
@@ -674,35 +674,35 @@ namespace FrostySdk.Ebx
 	{
 		#region -- Properties --
 		[FieldIndex(1), EbxFieldMeta(0x0035, 0, typeof(Ebx.BoolProvider), false, 0x0)]
-		public Ebx.PointerRef DoDetailedAreaCollisionForTarget
+		public PointerRef DoDetailedAreaCollisionForTarget
 		{
 			get { return _DoDetailedAreaCollisionForTarget; }
 			set { _DoDetailedAreaCollisionForTarget = value; }
 		}
 
 		[FieldIndex(2), EbxFieldMeta(0x0035, 4, typeof(Ebx.BoolProvider), false, 0x0)]
-		public Ebx.PointerRef ContributesToMaxTargetLimit
+		public PointerRef ContributesToMaxTargetLimit
 		{
 			get { return _ContributesToMaxTargetLimit; }
 			set { _ContributesToMaxTargetLimit = value; }
 		}
 
 		[FieldIndex(3), EbxFieldMeta(0x0035, 8, typeof(Ebx.FloatProvider), false, 0x0)]
-		public Ebx.PointerRef MaxTargets
+		public PointerRef MaxTargets
 		{
 			get { return _MaxTargets; }
 			set { _MaxTargets = value; }
 		}
 
 		[FieldIndex(4), EbxFieldMeta(0x0035, 12, typeof(Ebx.FloatProvider), false, 0x0)]
-		public Ebx.PointerRef DamageScaleAtEdge
+		public PointerRef DamageScaleAtEdge
 		{
 			get { return _DamageScaleAtEdge; }
 			set { _DamageScaleAtEdge = value; }
 		}
 
 		[FieldIndex(5), EbxFieldMeta(0x0035, 16, typeof(Ebx.MEImpactAreaShape), false, 0x0)]
-		public Ebx.PointerRef AreaShape
+		public PointerRef AreaShape
 		{
 			get { return _AreaShape; }
 			set { _AreaShape = value; }
@@ -773,11 +773,11 @@ namespace FrostySdk.Ebx
 		#endregion
 
 		#region -- Fields --
-		protected Ebx.PointerRef _DoDetailedAreaCollisionForTarget;
-		protected Ebx.PointerRef _ContributesToMaxTargetLimit;
-		protected Ebx.PointerRef _MaxTargets;
-		protected Ebx.PointerRef _DamageScaleAtEdge;
-		protected Ebx.PointerRef _AreaShape;
+		protected PointerRef _DoDetailedAreaCollisionForTarget;
+		protected PointerRef _ContributesToMaxTargetLimit;
+		protected PointerRef _MaxTargets;
+		protected PointerRef _DamageScaleAtEdge;
+		protected PointerRef _AreaShape;
 		protected bool _DoDetailedAreaCollision;
 		#endregion
 
@@ -792,21 +792,21 @@ namespace FrostySdk.Ebx
 		/// expected here.
 		/// </summary>
 		[FieldIndex(1), EbxFieldMeta(0x0035, 0, typeof(Ebx.MEGameplayTag), false, 0x0)]
-		public Ebx.PointerRef ComboSourceTag
+		public PointerRef ComboSourceTag
 		{
 			get { return _ComboSourceTag; }
 			set { _ComboSourceTag = value; }
 		}
 
 		[FieldIndex(2), EbxFieldMeta(0x0035, 4, typeof(Ebx.FloatProvider), false, 0x0)]
-		public Ebx.PointerRef ComboDetonationDamageModifier
+		public PointerRef ComboDetonationDamageModifier
 		{
 			get { return _ComboDetonationDamageModifier; }
 			set { _ComboDetonationDamageModifier = value; }
 		}
 
 		[FieldIndex(3), EbxFieldMeta(0x0035, 8, typeof(Ebx.FloatProvider), false, 0x0)]
-		public Ebx.PointerRef ComboDetonationForceModifier
+		public PointerRef ComboDetonationForceModifier
 		{
 			get { return _ComboDetonationForceModifier; }
 			set { _ComboDetonationForceModifier = value; }
@@ -869,9 +869,9 @@ namespace FrostySdk.Ebx
 		#endregion
 
 		#region -- Fields --
-		protected Ebx.PointerRef _ComboSourceTag;
-		protected Ebx.PointerRef _ComboDetonationDamageModifier;
-		protected Ebx.PointerRef _ComboDetonationForceModifier;
+		protected PointerRef _ComboSourceTag;
+		protected PointerRef _ComboDetonationDamageModifier;
+		protected PointerRef _ComboDetonationForceModifier;
 		protected bool _IsComboDetonator;
 		#endregion
 

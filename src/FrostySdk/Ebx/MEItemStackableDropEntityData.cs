@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
 	[FrostySdk.Attributes.EbxClassMetaAttribute(53u, 4, 20u, "Contact")]
 	public class MEItemStackableDropEntityData : MEItemActionEntityData
 	{
-		protected FrostySdk.PointerRef _Item;
+		protected PointerRef _Item;
 
 		/// <summary>
 		/// Serialized as a 32-bit int at offset 16, directly after the Item pointer at offset 12.
@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.EbxFieldMetaAttribute(53u, 12u, typeof(FrostySdk.Ebx.ItemData))]
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
-		public FrostySdk.PointerRef Item
+		public PointerRef Item
 		{
 			get
 			{

@@ -7,17 +7,17 @@ namespace FrostySdk.Ebx
 	[FrostySdk.Attributes.EbxClassMetaAttribute(53u, 4, 28u, "Contact")]
 	public class MEItemStackablePickupEntityData : MEItemActionEntityData
 	{
-		protected FrostySdk.PointerRef _Item;
+		protected PointerRef _Item;
 
 		protected int _Count;
 
-		protected FrostySdk.PointerRef _CountProvider;
+		protected PointerRef _CountProvider;
 
 		protected bool _AutoFireNotification;
 
 		[FrostySdk.Attributes.EbxFieldMetaAttribute(53u, 12u, typeof(FrostySdk.Ebx.ItemData))]
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
-		public FrostySdk.PointerRef Item
+		public PointerRef Item
 		{
 			get
 			{
@@ -49,7 +49,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[FrostySdk.Attributes.EbxFieldMetaAttribute(53u, 20u, typeof(FrostySdk.Ebx.FloatProvider))]
 		[FrostySdk.Attributes.FieldIndexAttribute(3)]
-		public FrostySdk.PointerRef CountProvider
+		public PointerRef CountProvider
 		{
 			get
 			{

@@ -14,7 +14,7 @@ namespace FrostySdk.Ebx
 
 		protected FrostySdk.Ebx.LocalizedStringReference _Description = new FrostySdk.Ebx.LocalizedStringReference();
 
-		protected FrostySdk.PointerRef _UITexture;
+		protected PointerRef _UITexture;
 
 		/// <summary>
 		/// Transient, so the id is shown under Annotations in the editor but is not part of the
@@ -81,7 +81,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.FieldIndexAttribute(3)]
 		[FrostySdk.Attributes.EbxFieldMetaAttribute(53u, 20u, typeof(FrostySdk.Ebx.TextureAsset))]
-		public FrostySdk.PointerRef UITexture
+		public PointerRef UITexture
 		{
 			get
 			{

@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
 
 		protected PointerRef _MaleTweakerOverride;
 
-		[Attributes.FieldIndex(7), EbxFieldMeta(24739, 12, null, false, 0), HashAttribute(-1377775483)]
+		[FieldIndex(7), EbxFieldMeta(24739, 12, null, false, 0), HashAttribute(-1377775483)]
 		public bool Enabled
 		{
 			get
@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Attributes.FieldIndex(6), EbxFieldMeta(24739, 13, null, false, 0), HashAttribute(1646677195)]
+		[FieldIndex(6), EbxFieldMeta(24739, 13, null, false, 0), HashAttribute(1646677195)]
 		public bool GenerateOnce
 		{
 			get
@@ -61,7 +61,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Attributes.FieldIndex(8), EbxFieldMeta(34, 16, null, false, 0), HashAttribute(-288049977)]
+		[FieldIndex(8), EbxFieldMeta(34, 16, null, false, 0), HashAttribute(-288049977)]
 		public MorphTargetInterface MaleBuiltTargets
 		{
 			get
@@ -74,7 +74,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(34, 28, null, false, 0), Attributes.FieldIndex(9), HashAttribute(301969553)]
+		[EbxFieldMeta(34, 28, null, false, 0), FieldIndex(9), HashAttribute(301969553)]
 		public MorphTargetInterface FemaleBuiltTargets
 		{
 			get
@@ -91,7 +91,7 @@ namespace FrostySdk.Ebx
 		/// Both tweaker overrides expect a MorphTweakerScaleAsset. MaleTargets and FemaleTargets
 		/// expect MorphTargets instead.
 		/// </summary>
-		[Attributes.FieldIndex(4), EbxFieldMeta(49, 40, typeof(MorphTweakerScaleAsset), false, 0), HashAttribute(-565554163)]
+		[FieldIndex(4), EbxFieldMeta(49, 40, typeof(MorphTweakerScaleAsset), false, 0), HashAttribute(-565554163)]
 		public PointerRef FemaleTweakerOverride
 		{
 			get
@@ -104,7 +104,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Attributes.FieldIndex(1), EbxFieldMeta(49, 44, typeof(MorphTargets), false, 0), HashAttribute(120883015)]
+		[FieldIndex(1), EbxFieldMeta(49, 44, typeof(MorphTargets), false, 0), HashAttribute(120883015)]
 		public PointerRef MaleTargets
 		{
 			get
@@ -120,7 +120,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// UserData accepts any DataContainer, so nothing here limits what it points at.
 		/// </summary>
-		[Attributes.FieldIndex(5), EbxFieldMeta(49, 48, typeof(DataContainer), false, 0), HashAttribute(-1822697301)]
+		[FieldIndex(5), EbxFieldMeta(49, 48, typeof(DataContainer), false, 0), HashAttribute(-1822697301)]
 		public PointerRef UserData
 		{
 			get
@@ -133,7 +133,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Attributes.FieldIndex(2), EbxFieldMeta(49, 52, typeof(MorphTargets), false, 0), HashAttribute(-1520042456)]
+		[FieldIndex(2), EbxFieldMeta(49, 52, typeof(MorphTargets), false, 0), HashAttribute(-1520042456)]
 		public PointerRef FemaleTargets
 		{
 			get
@@ -146,7 +146,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Attributes.FieldIndex(3), EbxFieldMeta(49, 56, typeof(MorphTweakerScaleAsset), false, 0), HashAttribute(571829553)]
+		[FieldIndex(3), EbxFieldMeta(49, 56, typeof(MorphTweakerScaleAsset), false, 0), HashAttribute(571829553)]
 		public PointerRef MaleTweakerOverride
 		{
 			get

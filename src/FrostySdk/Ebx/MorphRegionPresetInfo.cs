@@ -29,7 +29,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Attributes.FieldIndex(0), EbxFieldMeta(8307, 16, null, false, 0), HashAttribute(1311829619)]
+		[FieldIndex(0), EbxFieldMeta(8307, 16, null, false, 0), HashAttribute(1311829619)]
 		public CString Name
 		{
 			get

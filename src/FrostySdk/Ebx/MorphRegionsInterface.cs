@@ -35,7 +35,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[GuidAttribute("62d81400-9633-f885-84fb-6d557871a8bb"), Attributes.FieldIndex(2), EbxFieldMeta(68, 4, typeof(MorphRegionPresetInfo), true, 0x22), HashAttribute(1199521787)]
+		[GuidAttribute("62d81400-9633-f885-84fb-6d557871a8bb"), FieldIndex(2), EbxFieldMeta(68, 4, typeof(MorphRegionPresetInfo), true, 0x22), HashAttribute(1199521787)]
 		public List<MorphRegionPresetInfo> Presets
 		{
 			get
@@ -48,7 +48,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Attributes.FieldIndex(0), EbxFieldMeta(8307, 8, null, false, 0), HashAttribute(1311829619)]
+		[FieldIndex(0), EbxFieldMeta(8307, 8, null, false, 0), HashAttribute(1311829619)]
 		public CString Name
 		{
 			get

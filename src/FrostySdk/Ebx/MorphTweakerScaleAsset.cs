@@ -15,7 +15,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected List<TweakerScaleRegionParam> _TweakerScales = new List<TweakerScaleRegionParam>();
 
-		[GuidAttribute("2d058235-23ce-a8df-0b7a-913753630368"), Attributes.FieldIndex(1), EbxFieldMeta(68, 12, typeof(TweakerScaleRegionParam), true, 34), HashAttribute(138550975)]
+		[GuidAttribute("2d058235-23ce-a8df-0b7a-913753630368"), FieldIndex(1), EbxFieldMeta(68, 12, typeof(TweakerScaleRegionParam), true, 34), HashAttribute(138550975)]
 		public List<TweakerScaleRegionParam> TweakerScales
 		{
 			get

@@ -13,7 +13,7 @@ namespace FrostySdk.Ebx
 
 		protected float _maxSpeed;
 
-		[EbxFieldMeta(24709, 0, null, false, 0), Attributes.FieldIndex(0), HashAttribute(2022444451)]
+		[EbxFieldMeta(24709, 0, null, false, 0), FieldIndex(0), HashAttribute(2022444451)]
 		public AnimationPoolType MovementPoolType
 		{
 			get

@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
 		/// resn is declared first but sits after mode and diff in the layout, and has field index
 		/// 5.
 		/// </summary>
-		[EbxFieldMeta(24819, 20, null, false, 0), Attributes.FieldIndex(5), HashAttribute(-1934805152)]
+		[EbxFieldMeta(24819, 20, null, false, 0), FieldIndex(5), HashAttribute(-1934805152)]
 		public int resn
 		{
 			get

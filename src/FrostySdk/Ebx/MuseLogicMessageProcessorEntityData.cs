@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// The payload can point at any DataContainer.
 		/// </summary>
-		[HashAttribute(282505110), Attributes.FieldIndex(2), EbxFieldMeta(49, 24, typeof(DataContainer), false, 0)]
+		[HashAttribute(282505110), FieldIndex(2), EbxFieldMeta(49, 24, typeof(DataContainer), false, 0)]
 		public PointerRef MessageData
 		{
 			get

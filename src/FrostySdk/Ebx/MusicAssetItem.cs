@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
 		/// Expected to point at a MusicBaseAsset. It is index 1, while Id is index 0 even though it
 		/// sits after Asset in the layout.
 		/// </summary>
-		[EbxFieldMeta(49, 0, typeof(MusicBaseAsset), false, 0), HashAttribute(1826907089), Attributes.FieldIndex(1)]
+		[EbxFieldMeta(49, 0, typeof(MusicBaseAsset), false, 0), HashAttribute(1826907089), FieldIndex(1)]
 		public PointerRef Asset
 		{
 			get
@@ -32,7 +32,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Attributes.FieldIndex(0), EbxFieldMeta(24819, 4, null, false, 0), HashAttribute(1663446398)]
+		[FieldIndex(0), EbxFieldMeta(24819, 4, null, false, 0), HashAttribute(1663446398)]
 		public int Id
 		{
 			get
@@ -45,7 +45,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(24739, 8, null, false, 0), Attributes.FieldIndex(2), HashAttribute(673221982)]
+		[EbxFieldMeta(24739, 8, null, false, 0), FieldIndex(2), HashAttribute(673221982)]
 		public bool IsLimitedModePlayable
 		{
 			get

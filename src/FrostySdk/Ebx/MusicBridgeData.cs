@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[HashAttribute(336421250), Attributes.FieldIndex(2), EbxFieldMeta(8307, 20, null, false, 0)]
+		[HashAttribute(336421250), FieldIndex(2), EbxFieldMeta(8307, 20, null, false, 0)]
 		public CString EaTraxPatchName
 		{
 			get
@@ -78,7 +78,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Attributes.FieldIndex(3), HashAttribute(1005367442), EbxFieldMeta(8307, 24, null, false, 0)]
+		[FieldIndex(3), HashAttribute(1005367442), EbxFieldMeta(8307, 24, null, false, 0)]
 		public CString EaTraxInterfaceName
 		{
 			get
@@ -91,7 +91,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[HashAttribute(-1935221263), Attributes.FieldIndex(7), EbxFieldMeta(8307, 28, null, false, 0)]
+		[HashAttribute(-1935221263), FieldIndex(7), EbxFieldMeta(8307, 28, null, false, 0)]
 		public CString CurrentTrackIdParameterName
 		{
 			get
@@ -104,7 +104,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(8307, 32, null, false, 0), HashAttribute(365848334), Attributes.FieldIndex(9)]
+		[EbxFieldMeta(8307, 32, null, false, 0), HashAttribute(365848334), FieldIndex(9)]
 		public CString IdleParameterName
 		{
 			get
@@ -117,7 +117,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[HashAttribute(1432041437), Attributes.FieldIndex(8), EbxFieldMeta(8307, 36, null, false, 0)]
+		[HashAttribute(1432041437), FieldIndex(8), EbxFieldMeta(8307, 36, null, false, 0)]
 		public CString CurrentHighlightIdParameterName
 		{
 			get
@@ -130,7 +130,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[HashAttribute(152015843), EbxFieldMeta(8307, 40, null, false, 0), Attributes.FieldIndex(14)]
+		[HashAttribute(152015843), EbxFieldMeta(8307, 40, null, false, 0), FieldIndex(14)]
 		public CString TrackLengthParameterName
 		{
 			get
@@ -143,7 +143,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Attributes.FieldIndex(13), HashAttribute(-2059715663), EbxFieldMeta(8307, 44, null, false, 0)]
+		[FieldIndex(13), HashAttribute(-2059715663), EbxFieldMeta(8307, 44, null, false, 0)]
 		public CString TraxTypeParameterName
 		{
 			get
@@ -156,7 +156,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Attributes.FieldIndex(5), EbxFieldMeta(8307, 48, null, false, 0), HashAttribute(241682518)]
+		[FieldIndex(5), EbxFieldMeta(8307, 48, null, false, 0), HashAttribute(241682518)]
 		public CString StartEventName
 		{
 			get
@@ -169,7 +169,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(8307, 52, null, false, 0), HashAttribute(-1344964119), Attributes.FieldIndex(12)]
+		[EbxFieldMeta(8307, 52, null, false, 0), HashAttribute(-1344964119), FieldIndex(12)]
 		public CString TrackIdParameterName
 		{
 			get
@@ -182,7 +182,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Attributes.FieldIndex(11), HashAttribute(-839603357), EbxFieldMeta(8307, 56, null, false, 0)]
+		[FieldIndex(11), HashAttribute(-839603357), EbxFieldMeta(8307, 56, null, false, 0)]
 		public CString PercentCompleteParameterName
 		{
 			get
@@ -195,7 +195,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[HashAttribute(1348011610), Attributes.FieldIndex(4), EbxFieldMeta(8307, 60, null, false, 0)]
+		[HashAttribute(1348011610), FieldIndex(4), EbxFieldMeta(8307, 60, null, false, 0)]
 		public CString SkipEventName
 		{
 			get
@@ -208,7 +208,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[EbxFieldMeta(8307, 64, null, false, 0), Attributes.FieldIndex(6), HashAttribute(-1558702036)]
+		[EbxFieldMeta(8307, 64, null, false, 0), FieldIndex(6), HashAttribute(-1558702036)]
 		public CString StopEventName
 		{
 			get
@@ -221,7 +221,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Attributes.FieldIndex(10), EbxFieldMeta(8307, 68, null, false, 0), HashAttribute(-1500984064)]
+		[FieldIndex(10), EbxFieldMeta(8307, 68, null, false, 0), HashAttribute(-1500984064)]
 		public CString PauseParameterName
 		{
 			get

@@ -7,7 +7,7 @@ namespace FrostySdk.Ebx
     [FrostySdk.Attributes.EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplayClientServer")]
     public class OnlineManager
     {
-        protected FrostySdk.Ebx.AssetClassGuid __Guid;
+        protected AssetClassGuid __Guid;
 		
 		/// <summary>
 		/// Transient and read-only: shown under Annotations with index -1 so it is listed apart
@@ -19,7 +19,7 @@ namespace FrostySdk.Ebx
 		[FrostySdk.Attributes.DisplayNameAttribute("Guid")]
 		[FrostySdk.Attributes.FieldIndexAttribute(-1)]
 		[FrostySdk.Attributes.EbxFieldMetaAttribute((ushort)24918, (ushort)1, (System.Type)null, false, (ushort)0)]
-		public FrostySdk.Ebx.AssetClassGuid __InstanceGuid
+		public AssetClassGuid __InstanceGuid
         {
             get
             {
@@ -28,7 +28,7 @@ namespace FrostySdk.Ebx
 
         }
 
-        public FrostySdk.Ebx.AssetClassGuid GetInstanceGuid()
+        public AssetClassGuid GetInstanceGuid()
         {
             return this.__Guid;
         }
@@ -36,7 +36,7 @@ namespace FrostySdk.Ebx
         /// <summary>
         /// The only way to change the GUID, since the property has no setter.
         /// </summary>
-        public void SetInstanceGuid(FrostySdk.Ebx.AssetClassGuid newGuid)
+        public void SetInstanceGuid(AssetClassGuid newGuid)
         {
             this.__Guid = newGuid;
         }

@@ -5,13 +5,13 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Policy asset that lists the remote properties an event entity type exposes.
     /// </summary>
-    [Attributes.EbxClassMetaAttribute(50, 8, 16, "JalreToShared")]
-    [Attributes.ArrayGuidAttribute("733c06b2-c4a0-1bb9-19d2-35035d886469")]
-    [Attributes.GuidAttribute("2642c114-821b-41af-f683-21b0bcef4818")]
+    [EbxClassMetaAttribute(50, 8, 16, "JalreToShared")]
+    [ArrayGuidAttribute("733c06b2-c4a0-1bb9-19d2-35035d886469")]
+    [GuidAttribute("2642c114-821b-41af-f683-21b0bcef4818")]
     public class RemoteEventEntityTypeAsset : DataContainerPolicyAsset
     {
-        [Attributes.FieldIndexAttribute(1)]
-        [Attributes.EbxFieldMetaAttribute(72, 12, typeof(RemotePropertyDefinition), true, 16420)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(72, 12, typeof(RemotePropertyDefinition), true, 16420)]
         public List<RemotePropertyDefinition> Properties
         {
             get => _Properties; set => _Properties = value;

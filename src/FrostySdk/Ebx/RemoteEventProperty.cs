@@ -4,20 +4,20 @@ namespace FrostySdk.Ebx
     /// Value-like pair compared by both fields. Declaration order differs from field index order
     /// (PropertyId is index 0), so do not reorder members by index.
     /// </summary>
-    [Attributes.EbxClassMetaAttribute(18468, 8, 16, "JalreToShared")]
-    [Attributes.ArrayGuidAttribute("d22578a5-f8ae-8deb-2ccc-81482f4a4f0c")]
-    [Attributes.GuidAttribute("62fd00c1-8fbf-a34f-1789-9873f14b50f0")]
+    [EbxClassMetaAttribute(18468, 8, 16, "JalreToShared")]
+    [ArrayGuidAttribute("d22578a5-f8ae-8deb-2ccc-81482f4a4f0c")]
+    [GuidAttribute("62fd00c1-8fbf-a34f-1789-9873f14b50f0")]
     public class RemoteEventProperty
     {
-        [Attributes.FieldIndexAttribute(1)]
-        [Attributes.EbxFieldMetaAttribute(24870, 0, null, false, 0)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(24870, 0, null, false, 0)]
         public long PointerCastToInt
         {
             get => _PointerCastToInt; set => _PointerCastToInt = value;
         }
 
-        [Attributes.FieldIndexAttribute(0)]
-        [Attributes.EbxFieldMetaAttribute(24822, 8, null, false, 0)]
+        [FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute(24822, 8, null, false, 0)]
         public int PropertyId
         {
             get => _PropertyId; set => _PropertyId = value;

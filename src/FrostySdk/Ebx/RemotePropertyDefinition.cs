@@ -4,20 +4,20 @@ namespace FrostySdk.Ebx
     /// Describes one remote property: its id and value type. Two definitions are equal when both
     /// match.
     /// </summary>
-    [Attributes.EbxClassMetaAttribute(16420, 4, 8, "JalreToShared")]
-    [Attributes.ArrayGuidAttribute("14c192ef-f930-d0d3-79cb-12f8562e0b44")]
-    [Attributes.GuidAttribute("d3acbb75-fdfc-76af-f2ea-d0a7c6b670fd")]
+    [EbxClassMetaAttribute(16420, 4, 8, "JalreToShared")]
+    [ArrayGuidAttribute("14c192ef-f930-d0d3-79cb-12f8562e0b44")]
+    [GuidAttribute("d3acbb75-fdfc-76af-f2ea-d0a7c6b670fd")]
     public class RemotePropertyDefinition
     {
-        [Attributes.FieldIndexAttribute(0)]
-        [Attributes.EbxFieldMetaAttribute(24822, 0, null, false, 0)]
+        [FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute(24822, 0, null, false, 0)]
         public int PropertyId
         {
             get => _PropertyId; set => _PropertyId = value;
         }
 
-        [Attributes.FieldIndexAttribute(1)]
-        [Attributes.EbxFieldMetaAttribute(24714, 4, null, false, 0)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(24714, 4, null, false, 0)]
         public RemotePropertyType PropertyType
         {
             get => _PropertyType; set => _PropertyType = value;

@@ -59,8 +59,8 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// The PointerRef fields are left at their default, while DataType gets a new instance.
 		/// </summary>
-		protected FrostySdk.Ebx.PointerRef _Channel;
-		protected FrostySdk.Ebx.TypeRef _DataType = new FrostySdk.Ebx.TypeRef();
-		protected FrostySdk.Ebx.PointerRef _ItemTemplate;
+		protected PointerRef _Channel;
+		protected TypeRef _DataType = new TypeRef();
+		protected PointerRef _ItemTemplate;
 	}
 }

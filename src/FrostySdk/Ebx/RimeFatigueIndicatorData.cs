@@ -16,7 +16,7 @@ namespace FrostySdk.Ebx
 		/// Layout values step by 8 across the strings (48u, 56u), then by 4 across the floats (64u,
 		/// 68u).
 		/// </summary>
-		[Attributes.Hash(1852612990)]
+		[Hash(1852612990)]
 		[EbxFieldMeta(8307, 48u, null, false, 0)]
 		[FieldIndex(5)]
 		public CString CurrentFatigueString
@@ -31,7 +31,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Attributes.Hash(94537061)]
+		[Hash(94537061)]
 		[FieldIndex(6)]
 		[EbxFieldMeta(8307, 56u, null, false, 0)]
 		public CString DegradedFatigueString
@@ -52,7 +52,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		[EbxFieldMeta(24883, 64u, null, false, 0)]
 		[FieldIndex(8)]
-		[Attributes.Hash(1117573362)]
+		[Hash(1117573362)]
 		public float DegradedFatigue
 		{
 			get
@@ -65,7 +65,7 @@ namespace FrostySdk.Ebx
 			}
 		}
 
-		[Attributes.Hash(-909520330)]
+		[Hash(-909520330)]
 		[EbxFieldMeta(24883, 68u, null, false, 0)]
 		[FieldIndex(7)]
 		public float CurrentFatigue

@@ -1,10 +1,10 @@
 using System;
-using CString = FrostySdk.CString;
-using EbxClassMetaAttribute = FrostySdk.Attributes.EbxClassMetaAttribute;
-using FieldIndexAttribute = FrostySdk.Attributes.FieldIndexAttribute;
-using EbxFieldMetaAttribute = FrostySdk.Attributes.EbxFieldMetaAttribute;
-using HashAttribute = FrostySdk.Attributes.HashAttribute;
-using GuidAttribute = FrostySdk.Attributes.GuidAttribute;
+using CString = global::FrostySdk.IO.CString;
+using EbxClassMetaAttribute = global::FrostySdk.Attributes.EbxClassMetaAttribute;
+using FieldIndexAttribute = global::FrostySdk.Attributes.FieldIndexAttribute;
+using EbxFieldMetaAttribute = global::FrostySdk.Attributes.EbxFieldMetaAttribute;
+using HashAttribute = global::FrostySdk.Attributes.HashAttribute;
+using GuidAttribute = global::FrostySdk.Attributes.GuidAttribute;
 
 namespace FrostySdk.Ebx {
 	#region -- Classes, Interfaces --

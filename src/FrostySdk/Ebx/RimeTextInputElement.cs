@@ -1,6 +1,6 @@
 using System;
-using EbxClassMetaAttribute = FrostySdk.Attributes.EbxClassMetaAttribute;
-using GuidAttribute = FrostySdk.Attributes.GuidAttribute;
+using EbxClassMetaAttribute = global::FrostySdk.Attributes.EbxClassMetaAttribute;
+using GuidAttribute = global::FrostySdk.Attributes.GuidAttribute;
 
 namespace FrostySdk.Ebx {
 	#region -- Classes, Interfaces --

@@ -4,8 +4,8 @@ namespace FrostySdk.Ebx
     /// These values are not sequential and include negatives, so they must be kept exactly as
     /// written to match stored data.
     /// </summary>
-    [Attributes.GuidAttribute("3a2b91cc-b59e-da7e-e287-a84385ecdff4")]
-    [Attributes.EbxClassMetaAttribute((ushort)0x6085, 1, 4, "Rime")]
+    [GuidAttribute("3a2b91cc-b59e-da7e-e287-a84385ecdff4")]
+    [EbxClassMetaAttribute((ushort)0x6085, 1, 4, "Rime")]
     public enum RimeVertexType
     {
         RimeVertexType_Solid = 1311924996,

@@ -4,9 +4,9 @@ namespace FrostySdk.Ebx
     /// Declaration order does not follow value order, and Count shares 6 with Baseline, so
     /// formatting 6 may yield either name.
     /// </summary>
-    [Attributes.TypeInfoGuidAttribute("f6c82752-d9a8-bc85-4bd4-e129504e77fd")]
-    [Attributes.EbxClassMetaAttribute((ushort)0x6085, 0, 4, "RimeShared")]
-    [Attributes.GuidAttribute("e8e94139-2752-f6c8-a8d9-85bc4bd4e129")]
+    [TypeInfoGuidAttribute("f6c82752-d9a8-bc85-4bd4-e129504e77fd")]
+    [EbxClassMetaAttribute((ushort)0x6085, 0, 4, "RimeShared")]
+    [GuidAttribute("e8e94139-2752-f6c8-a8d9-85bc4bd4e129")]
     public enum RimeVerticalTextAlignment
     {
         RimeVerticalTextAlignment_Top = 3,

@@ -3,8 +3,8 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Files store the integer, not the name.
     /// </summary>
-    [Attributes.GuidAttribute("bf29b857-7458-725c-e1bc-2cf61b06035c")]
-    [Attributes.EbxClassMetaAttribute((ushort)0x6085, 1, 4, "Audio")]
+    [GuidAttribute("bf29b857-7458-725c-e1bc-2cf61b06035c")]
+    [EbxClassMetaAttribute((ushort)0x6085, 1, 4, "Audio")]
     public enum RouteChannel
     {
         RouteChannel_0 = 0,

@@ -3,8 +3,8 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Only two route kinds exist, stored as 0 and 1.
     /// </summary>
-    [Attributes.GuidAttribute("95e7d86a-dfc6-83cc-ef81-2a6206dcaeda")]
-    [Attributes.EbxClassMetaAttribute((ushort)0x6085, 1, 4, "PathfindingShared")]
+    [GuidAttribute("95e7d86a-dfc6-83cc-ef81-2a6206dcaeda")]
+    [EbxClassMetaAttribute((ushort)0x6085, 1, 4, "PathfindingShared")]
     public enum RouteType
     {
         RouteStop = 0,

@@ -3,8 +3,8 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Assets store these categories as plain integers, so every number must stay as written.
     /// </summary>
-    [Attributes.GuidAttribute("68c1f57b-8260-2ae9-4a25-eb1972b6822c")]
-    [Attributes.EbxClassMetaAttribute((ushort)0x6085, 1, 4, "FootballShared")]
+    [GuidAttribute("68c1f57b-8260-2ae9-4a25-eb1972b6822c")]
+    [EbxClassMetaAttribute((ushort)0x6085, 1, 4, "FootballShared")]
     public enum RuleCategory_DBE
     {
         /// <summary>

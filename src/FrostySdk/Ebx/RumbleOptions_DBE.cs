@@ -3,8 +3,8 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Normal and Default share 0, so both names read back as the same value.
     /// </summary>
-    [Attributes.GuidAttribute("8614602c-8bf4-4ea5-f10a-ed80c3101072")]
-    [Attributes.EbxClassMetaAttribute((ushort)0x6085, 1, 4, "FootballShared")]
+    [GuidAttribute("8614602c-8bf4-4ea5-f10a-ed80c3101072")]
+    [EbxClassMetaAttribute((ushort)0x6085, 1, 4, "FootballShared")]
     public enum RumbleOptions_DBE
     {
         RumbleOptions_Normal = 0,

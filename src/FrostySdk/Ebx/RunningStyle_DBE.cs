@@ -3,8 +3,8 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Several names alias one value, so formatting a value may give any of its names.
     /// </summary>
-    [Attributes.GuidAttribute("8965c71f-f5a1-2953-e347-d0800a943b9e")]
-    [Attributes.EbxClassMetaAttribute((ushort)0x6085, 1, 4, "FootballShared")]
+    [GuidAttribute("8965c71f-f5a1-2953-e347-d0800a943b9e")]
+    [EbxClassMetaAttribute((ushort)0x6085, 1, 4, "FootballShared")]
     public enum RunningStyle_DBE
     {
         /// <summary>

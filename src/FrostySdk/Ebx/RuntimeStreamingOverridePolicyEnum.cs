@@ -3,9 +3,9 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Count equals the number of real policies, 0 to 2, and is not itself a policy.
     /// </summary>
-    [Attributes.GuidAttribute("7a6877fe-5aee-a0ef-c532-0235699707e6")]
-    [Attributes.TypeInfoGuidAttribute("a0ef5aee-32c5-3502-6997-07e6b5415053")]
-    [Attributes.EbxClassMetaAttribute((ushort)0x6085, 0, 4, "FootballRenderingShared")]
+    [GuidAttribute("7a6877fe-5aee-a0ef-c532-0235699707e6")]
+    [TypeInfoGuidAttribute("a0ef5aee-32c5-3502-6997-07e6b5415053")]
+    [EbxClassMetaAttribute((ushort)0x6085, 0, 4, "FootballRenderingShared")]
     public enum RuntimeStreamingOverridePolicyEnum
     {
         /// <summary>

@@ -3,8 +3,8 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Only 0 and 1 are defined for the sampling origin.
     /// </summary>
-    [Attributes.GuidAttribute("115f5626-d66a-306d-74a1-f449ee8c8578")]
-    [Attributes.EbxClassMetaAttribute((ushort)0x6085, 1, 4, "TerrainBase")]
+    [GuidAttribute("115f5626-d66a-306d-74a1-f449ee8c8578")]
+    [EbxClassMetaAttribute((ushort)0x6085, 1, 4, "TerrainBase")]
     public enum SampleCenter
     {
         SampleCenter_Center = 0,

@@ -141,7 +141,7 @@ namespace FrostySdk.Ebx
 		{
 			if (__id == "")
 			{
-				if (Attributes.GlobalAttributes.DisplayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (attr != null && attr.Namespace != "")

@@ -3,9 +3,9 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Absolute is 0; the three relative modes follow at 1 to 3.
     /// </summary>
-    [Attributes.TypeInfoGuidAttribute("3764afdd-8158-8db3-bed0-bd036e74f7b5")]
-    [Attributes.EbxClassMetaAttribute((ushort)0x6085, 0, 4, "Audio")]
-    [Attributes.GuidAttribute("6ac24feb-afdd-3764-5881-b38dbed0bd03")]
+    [TypeInfoGuidAttribute("3764afdd-8158-8db3-bed0-bd036e74f7b5")]
+    [EbxClassMetaAttribute((ushort)0x6085, 0, 4, "Audio")]
+    [GuidAttribute("6ac24feb-afdd-3764-5881-b38dbed0bd03")]
     public enum SamplerOffsetMode
     {
         SamplerOffsetMode_Absolute = 0,

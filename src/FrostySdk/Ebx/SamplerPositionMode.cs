@@ -3,9 +3,9 @@ namespace FrostySdk.Ebx
     /// <summary>
     /// Values 0 to 3 come straight from asset data, so each must stay fixed.
     /// </summary>
-    [Attributes.TypeInfoGuidAttribute("b3408360-eb2c-ab84-0f85-4ab037ef4209")]
-    [Attributes.GuidAttribute("06d3ac6b-8360-b340-2ceb-84ab0f854ab0")]
-    [Attributes.EbxClassMetaAttribute((ushort)0x6085, 0, 4, "Audio")]
+    [TypeInfoGuidAttribute("b3408360-eb2c-ab84-0f85-4ab037ef4209")]
+    [GuidAttribute("06d3ac6b-8360-b340-2ceb-84ab0f854ab0")]
+    [EbxClassMetaAttribute((ushort)0x6085, 0, 4, "Audio")]
     public enum SamplerPositionMode
     {
         SamplerPositionMode_TimePlayed = 0,

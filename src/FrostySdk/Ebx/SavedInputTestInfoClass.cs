@@ -111,7 +111,7 @@ namespace FrostySdk.Ebx
 			{
 				// With the global switch on, the module is put first, for example
 				// "TORMETROGameplayGuiShared.SavedInputTestInfoClass".
-				if (Attributes.GlobalAttributes.DisplayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// A missing attribute or an empty namespace drops back to the bare type name.

@@ -11,7 +11,7 @@ namespace FrostySdk.Ebx
     // Referenced type : System.Collections.Generic.List<T>
     using System.Collections.Generic;
     
-    // Referenced type : FrostySdk.Ebx.PointerRef
+    // Referenced type : PointerRef
     using FrostySdk.Ebx;
     
     [EbxClassMetaAttribute((ushort)53, (byte)4, (ushort)20, (string)"AppearanceShared")]

@@ -15,12 +15,12 @@ namespace FrostySdk.Ebx
     [EbxClassMeta((ushort)53, 4, 32, "Contact")]
     public class HeadMorphDataProviderData : EntityData
     {
-    protected FrostySdk.Ebx.PointerRef _Sliders;
+    protected PointerRef _Sliders;
 
 
         [EbxFieldMeta((ushort)53, 12, typeof(MorphUISliderMap), false, 0)]
     [FieldIndex(1)]
-            public FrostySdk.Ebx.PointerRef Sliders
+            public PointerRef Sliders
     {
         get
         {
@@ -127,12 +127,12 @@ namespace FrostySdk.Ebx
     [EbxClassMeta((ushort)53, 4, 60, "Contact")]
     public class HeadMorphItemData : CommonAppearanceItemData
     {
-    protected FrostySdk.Ebx.PointerRef _HeadMeshData;
+    protected PointerRef _HeadMeshData;
 
 
         [EbxFieldMeta((ushort)53, 56, typeof(HeadMeshData), false, 0)]
     [FieldIndex(12)]
-            public FrostySdk.Ebx.PointerRef HeadMeshData
+            public PointerRef HeadMeshData
     {
         get
         {
@@ -156,15 +156,15 @@ namespace FrostySdk.Ebx
     [EbxClassMeta((ushort)53, 4, 32, "Contact")]
     public class HeadMorphGeneratorMeshData : HeadMeshData
     {
-    protected FrostySdk.Ebx.PointerRef _Targets;
+    protected PointerRef _Targets;
     protected List<uint> _VariationHashes = new List<uint>();
-    protected List<FrostySdk.Ebx.PointerRef> _DynamicMorphs = new List<FrostySdk.Ebx.PointerRef>();
+    protected List<PointerRef> _DynamicMorphs = new List<PointerRef>();
     protected List<FrostySdk.Ebx.StoredHeadTexture> _HeadTextures = new List<FrostySdk.Ebx.StoredHeadTexture>();
 
 
         [EbxFieldMeta((ushort)53, 16, typeof(MorphTargets), false, 0)]
     [FieldIndex(2)]
-            public FrostySdk.Ebx.PointerRef Targets
+            public PointerRef Targets
     {
         get
         {
@@ -201,7 +201,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [EbxFieldMeta((ushort)65, 24, typeof(DynamicMorphHeadData), true, 53)]
     [FieldIndex(4)]
-            public List<FrostySdk.Ebx.PointerRef> DynamicMorphs
+            public List<PointerRef> DynamicMorphs
     {
         get
         {
@@ -232,7 +232,7 @@ namespace FrostySdk.Ebx
     [EbxClassMeta((ushort)53, 4, 32, "Contact")]
     public class HeadMorphInterface : DataContainer
     {
-    protected FrostySdk.Ebx.CString __id = default(FrostySdk.Ebx.CString);
+    protected CString __id = default(CString);
     protected System.Guid _TargetsId;
     protected List<FrostySdk.Ebx.HeadMorphPresetInterface> _Presets = new List<FrostySdk.Ebx.HeadMorphPresetInterface>();
     protected List<FrostySdk.Ebx.HeadMorphBlendInterface> _Blends = new List<FrostySdk.Ebx.HeadMorphBlendInterface>();
@@ -246,7 +246,7 @@ namespace FrostySdk.Ebx
         [Category("Annotations")]
         [DisplayName("Id")]
         [EbxFieldMeta((ushort)8310, 8, null, false, 0)]
-        public FrostySdk.Ebx.CString __Id
+        public CString __Id
         {
             get
             {
@@ -311,7 +311,7 @@ namespace FrostySdk.Ebx
     /// Virtual so a subclass can build its own display id; the getter of __Id always goes through
     /// here.
     /// </summary>
-    protected virtual FrostySdk.Ebx.CString GetId()
+    protected virtual CString GetId()
     {
         // An empty stored id means none was set, so the id is built from the class name instead of
         // being returned as is.
@@ -326,12 +326,12 @@ namespace FrostySdk.Ebx
                 {
                     // For this class with module "Contact" the derived id reads
                     // "Contact.HeadMorphInterface".
-                    return (FrostySdk.Ebx.CString)(classMeta.Namespace + "." + GetType().Name);
+                    return (CString)(classMeta.Namespace + "." + GetType().Name);
                 }
             }
             // Without the prefix the derived id is the bare class name, for example
             // "HeadMorphInterface".
-            return (FrostySdk.Ebx.CString)GetType().Name;
+            return (CString)GetType().Name;
         }
         // A non-empty stored id always wins over the derived one.
         return __id;
@@ -462,7 +462,7 @@ namespace FrostySdk.Ebx
         }
 
     protected int _HeadTextureID;
-    protected FrostySdk.Ebx.PointerRef _HeadData;
+    protected PointerRef _HeadData;
 
         [EbxFieldMeta((ushort)49405, 0, null, false, 0)]
         [FieldIndex(0)]
@@ -481,7 +481,7 @@ namespace FrostySdk.Ebx
 
         [FieldIndex(1)]
         [EbxFieldMeta((ushort)53, 4, typeof(DynamicMorphHeadData), false, 0)]
-            public FrostySdk.Ebx.PointerRef HeadData
+            public PointerRef HeadData
     {
         get
         {
@@ -504,7 +504,7 @@ namespace FrostySdk.Ebx
     protected List<FrostySdk.Ebx.HeapBudgetInfo> _HeapBudgetInfos = new List<FrostySdk.Ebx.HeapBudgetInfo>();
     protected List<FrostySdk.Ebx.HeapBudgetInfo> _HeapBudgetInfosXboxOne = new List<FrostySdk.Ebx.HeapBudgetInfo>();
     protected List<FrostySdk.Ebx.HeapBudgetInfo> _HeapBudgetInfosPS4 = new List<FrostySdk.Ebx.HeapBudgetInfo>();
-    protected List<FrostySdk.Ebx.CString> _IgnoreHeapsContaining = new List<FrostySdk.Ebx.CString>();
+    protected List<CString> _IgnoreHeapsContaining = new List<CString>();
 
 
         [EbxFieldMeta((ushort)65, 16, typeof(HeapBudgetInfo), true, 41)]
@@ -557,7 +557,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [FieldIndex(5)]
         [EbxFieldMeta((ushort)65, 28, null, true, 16509)]
-            public List<FrostySdk.Ebx.CString> IgnoreHeapsContaining
+            public List<CString> IgnoreHeapsContaining
     {
         get
         {
@@ -621,14 +621,14 @@ namespace FrostySdk.Ebx
             _HeapMaxSize = value;
         }
     }
-    protected FrostySdk.Ebx.CString _HeapName = default(FrostySdk.Ebx.CString);
+    protected CString _HeapName = default(CString);
     protected long _HeapMaxSize;
     protected FrostySdk.Ebx.HeapBudgetSizeType _SizeType;
     protected FrostySdk.Ebx.HeapAssertType _AssertType;
 
         [EbxFieldMeta((ushort)16509, 8, null, false, 0)]
         [FieldIndex(0)]
-            public FrostySdk.Ebx.CString HeapName
+            public CString HeapName
     {
         get
         {
@@ -1051,7 +1051,7 @@ namespace FrostySdk.Ebx
     [EbxClassMeta((ushort)53, 4, 20, "HostilityShared")]
     public class HostilityDefinition : DataContainer
     {
-    protected FrostySdk.Ebx.CString __id = default(FrostySdk.Ebx.CString);
+    protected CString __id = default(CString);
     protected int _Source;
     protected int _Target;
     protected FrostySdk.Ebx.HostilityType _Hostility;
@@ -1065,7 +1065,7 @@ namespace FrostySdk.Ebx
         [Category("Annotations")]
         [DisplayName("Id")]
         [EbxFieldMeta((ushort)8310, 8, null, false, 0)]
-        public FrostySdk.Ebx.CString __Id
+        public CString __Id
         {
             get
             {
@@ -1125,7 +1125,7 @@ namespace FrostySdk.Ebx
     /// Same fallback rule as for head morph interfaces: an empty stored id gives the class name,
     /// prefixed with "HostilityShared." when module display is on.
     /// </summary>
-    protected virtual FrostySdk.Ebx.CString GetId()
+    protected virtual CString GetId()
     {
         if (__id == "")
         {
@@ -1136,10 +1136,10 @@ namespace FrostySdk.Ebx
                 {
                     // For this class the prefixed form reads
                     // "HostilityShared.HostilityDefinition".
-                    return (FrostySdk.Ebx.CString)(classMeta.Namespace + "." + GetType().Name);
+                    return (CString)(classMeta.Namespace + "." + GetType().Name);
                 }
             }
-            return (FrostySdk.Ebx.CString)GetType().Name;
+            return (CString)GetType().Name;
         }
         return __id;
     }
@@ -1190,12 +1190,12 @@ namespace FrostySdk.Ebx
     [EbxClassMeta((ushort)53, 4, 16, "HostilityShared")]
     public class HostilityManagerData : EntityData
     {
-    protected FrostySdk.Ebx.PointerRef _HostilityTable;
+    protected PointerRef _HostilityTable;
 
 
         [FieldIndex(1)]
         [EbxFieldMeta((ushort)53, 12, typeof(HostilityTable), false, 0)]
-            public FrostySdk.Ebx.PointerRef HostilityTable
+            public PointerRef HostilityTable
     {
         get
         {
@@ -1216,7 +1216,7 @@ namespace FrostySdk.Ebx
     public class HostilityTable : DataContainerPolicyAsset
     {
     protected FrostySdk.Ebx.HostilityType _DefaultHostility;
-    protected List<FrostySdk.Ebx.PointerRef> _Definitions = new List<FrostySdk.Ebx.PointerRef>();
+    protected List<PointerRef> _Definitions = new List<PointerRef>();
 
         [FieldIndex(1)]
         [EbxFieldMeta((ushort)49289, 12, null, false, 0)]
@@ -1239,7 +1239,7 @@ namespace FrostySdk.Ebx
         /// </summary>
         [FieldIndex(2)]
         [EbxFieldMeta((ushort)65, 16, typeof(HostilityDefinition), true, 53)]
-            public List<FrostySdk.Ebx.PointerRef> Definitions
+            public List<PointerRef> Definitions
     {
         get
         {

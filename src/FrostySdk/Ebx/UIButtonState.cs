@@ -10,7 +10,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [EbxClassMeta(41, 16, 32, "CasablancaShared")]
     [Guid("e591cb2e-df22-e55f-7e09-8878a3450cdd")]
-    [Attributes.ArrayGuid("c4a4f8a6-6bbc-4674-40f5-535dc8dca0bb")]
+    [ArrayGuid("c4a4f8a6-6bbc-4674-40f5-535dc8dca0bb")]
     public class UIButtonState
     {
         protected Vec3 _Color = new Vec3();
@@ -89,7 +89,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [EbxClassMeta(41, 4, 8, "CasablancaShared")]
     [Guid("622ed293-762c-bda0-be15-778af737eda8")]
-    [Attributes.ArrayGuid("5f03e489-383c-7f98-2728-d4d9fd014150")]
+    [ArrayGuid("5f03e489-383c-7f98-2728-d4d9fd014150")]
     public class UIButtonStateSet
     {
         protected CString _Prefix;
@@ -136,7 +136,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [EbxClassMeta(41, 4, 8, "CasablancaShared")]
     [Guid("6a4b261d-d5d1-f284-cdf1-fe2422571e87")]
-    [Attributes.ArrayGuid("a6886eaa-2a94-9c04-bc28-40ee38506384")]
+    [ArrayGuid("a6886eaa-2a94-9c04-bc28-40ee38506384")]
     public class UIPlatformOverrideTextures
     {
         protected List<UIAxesButtonTexture> _AxesTextures = new List<UIAxesButtonTexture>();
@@ -185,7 +185,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [EbxClassMeta(53, 4, 88, "CasablancaShared")]
     [Guid("4c7c4f74-86f6-3a84-d610-388c80789bc4")]
-    [Attributes.ArrayGuid("a9ae42b1-689c-09e6-c934-fb478ec0bf61")]
+    [ArrayGuid("a9ae42b1-689c-09e6-c934-fb478ec0bf61")]
     public class UIButtonsTextureAtlasAsset : Asset
     {
         protected PointerRef _TextureAtlas;
@@ -309,7 +309,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [EbxClassMeta(53, 16, 96, "CasablancaShared")]
     [Guid("be604273-6300-aa99-458e-33dfa76d6376")]
-    [Attributes.ArrayGuid("9be0e444-ce60-7e19-6b1f-c5e0d4eeed4c")]
+    [ArrayGuid("9be0e444-ce60-7e19-6b1f-c5e0d4eeed4c")]
     public class UIShapeBaseData : BFUIWidgetEntityData
     {
         protected float _MasterFade;
@@ -357,7 +357,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [EbxClassMeta(53, 16, 144, "CasablancaShared")]
     [Guid("e134f9e5-b5b1-ed57-a216-bf03625f22d2")]
-    [Attributes.ArrayGuid("7754d299-df9e-a250-1858-b09783da8fce")]
+    [ArrayGuid("7754d299-df9e-a250-1858-b09783da8fce")]
     public class UICapturePointShapeWidgetData : UIShapeBaseData
     {
         protected Vec3 _ContestedColor = new Vec3();
@@ -417,7 +417,7 @@ namespace FrostySdk.Ebx
 
     [EbxClassMeta(53, 4, 8, "DiceCommonsShared")]
     [Guid("a2f0f6e4-0ce0-33a8-4a3d-b96fc0848995")]
-    [Attributes.ArrayGuid("ecbf4e77-aa5f-9194-3518-4fadd1efa9b3")]
+    [ArrayGuid("ecbf4e77-aa5f-9194-3518-4fadd1efa9b3")]
     public class UIMeshDefinitionMetaData : DataContainer
     {
         /// <summary>
@@ -468,7 +468,7 @@ namespace FrostySdk.Ebx
 
     [EbxClassMeta(53, 4, 12, "CasablancaShared")]
     [Guid("ce7e09f3-ff90-ad43-8354-21e82f4969e5")]
-    [Attributes.ArrayGuid("e2302eb8-d127-a452-0c3e-e576fba8c057")]
+    [ArrayGuid("e2302eb8-d127-a452-0c3e-e576fba8c057")]
     public class UIChatDataProviderEntityData : EntityData
     {
     }
@@ -479,7 +479,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [EbxClassMeta(32809, 16, 80, "CasablancaShared")]
     [Guid("2dfd56d2-d0f8-deee-c5cf-91232efa4223")]
-    [Attributes.ArrayGuid("bd03c0fc-fded-69f9-da83-e85ac58267b5")]
+    [ArrayGuid("bd03c0fc-fded-69f9-da83-e85ac58267b5")]
     public class UIChatLogSetting
     {
         protected UIElementColor _ActiveBackgroundColor = new UIElementColor();
@@ -534,7 +534,7 @@ namespace FrostySdk.Ebx
     /// </summary>
     [EbxClassMeta(32809, 16, 96, "CasablancaShared")]
     [Guid("60f15ac2-6136-a79f-fa98-8835cc9f471f")]
-    [Attributes.ArrayGuid("1510a68d-c45f-8fda-1883-22d9d93e23b4")]
+    [ArrayGuid("1510a68d-c45f-8fda-1883-22d9d93e23b4")]
     public class UIChatLogSettings
     {
         protected UIChatLogSetting _Settings = new UIChatLogSetting();

@@ -9,7 +9,7 @@ namespace FrostySdk.Ebx
 	{
 		protected FrostySdk.Ebx.LocalizedStringReference _StatName = new FrostySdk.Ebx.LocalizedStringReference();
 
-		protected FrostySdk.PointerRef _StatIcon;
+		protected PointerRef _StatIcon;
 
 		protected float _MaxValue;
 
@@ -33,7 +33,7 @@ namespace FrostySdk.Ebx
 
 		[FrostySdk.Attributes.EbxFieldMetaAttribute(53u, 4u, typeof(FrostySdk.Ebx.TextureAsset))]
 		[FrostySdk.Attributes.FieldIndexAttribute(1)]
-		public FrostySdk.PointerRef StatIcon
+		public PointerRef StatIcon
 		{
 			get
 			{

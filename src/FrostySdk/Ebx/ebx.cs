@@ -7,12 +7,12 @@ using FrostySdk.Ebx;
 
 namespace FrostySdk.Ebx
 {
-	[Attributes.TypeInfoGuid("fdd1b9fa-4d8c-a1fe-0c8b-2154c4f29eb9"), Attributes.EbxClassMeta(49, 8, 72, "FootballMatchLifeShared"), Attributes.Guid("fa0d1f33-b9fa-fdd1-8c4d-fea10c8b2154")]
+	[TypeInfoGuid("fdd1b9fa-4d8c-a1fe-0c8b-2154c4f29eb9"), EbxClassMeta(49, 8, 72, "FootballMatchLifeShared"), Guid("fa0d1f33-b9fa-fdd1-8c4d-fea10c8b2154")]
 	public class FootballArrayIteratorData : FootballRefArrayData
 	{
 		protected bool _ManualIteration;
 
-		[Attributes.FieldIndex(2), Attributes.Hash(2116277502), Attributes.EbxFieldMeta(24739, 84, null, false, 0)]
+		[FieldIndex(2), Hash(2116277502), EbxFieldMeta(24739, 84, null, false, 0)]
 		public bool ManualIteration
 		{
 			get => _ManualIteration;
@@ -25,7 +25,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected PlatformScalableInt _MaxItemsPerFrame = new PlatformScalableInt();
 
-		[Attributes.FieldIndex(3), Attributes.Hash(-1515093208), Attributes.EbxFieldMeta(34, 40, null, false, 0)]
+		[FieldIndex(3), Hash(-1515093208), EbxFieldMeta(34, 40, null, false, 0)]
 		public PlatformScalableInt MaxItemsPerFrame
 		{
 			get => _MaxItemsPerFrame;
@@ -33,12 +33,12 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[Attributes.TypeInfoGuid("7ba76d2b-28b4-9e9c-38d1-a70a7f61c8db"), Attributes.EbxClassMeta(49, 8, 32, "FootballMatchLifeShared"), Attributes.Guid("d6734fd1-6d2b-7ba7-b428-9c9e38d1a70a")]
+	[TypeInfoGuid("7ba76d2b-28b4-9e9c-38d1-a70a7f61c8db"), EbxClassMeta(49, 8, 32, "FootballMatchLifeShared"), Guid("d6734fd1-6d2b-7ba7-b428-9c9e38d1a70a")]
 	public class FootballArraySelectItemData : FootballRefArrayData
 	{
 		protected int _Index;
 
-		[Attributes.FieldIndex(2), Attributes.Hash(891801661), Attributes.EbxFieldMeta(24819, 40, null, false, 0)]
+		[FieldIndex(2), Hash(891801661), EbxFieldMeta(24819, 40, null, false, 0)]
 		public int Index
 		{
 			get => _Index;
@@ -46,21 +46,21 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[Attributes.TypeInfoGuid("8fd52b69-659b-fef9-ad64-69cc4d19a0a9"), Attributes.EbxClassMeta(49, 8, 24, "FootballAudioExtensionShared"), Attributes.Guid("f6a70524-2b69-8fd5-9b65-f9fead6469cc")]
+	[TypeInfoGuid("8fd52b69-659b-fef9-ad64-69cc4d19a0a9"), EbxClassMeta(49, 8, 24, "FootballAudioExtensionShared"), Guid("f6a70524-2b69-8fd5-9b65-f9fead6469cc")]
 	public class FootballAudioCommonData : EntityData
 	{
 		protected PointerRef _EATraxMetaData;
 
 		protected PointerRef _EATraxDemoMetaData;
 
-		[Attributes.FieldIndex(1), Attributes.Hash(2040131501), Attributes.EbxFieldMeta(49, 32, typeof(FootballAudioEATraxMetaDataCollection), false, 0)]
+		[FieldIndex(1), Hash(2040131501), EbxFieldMeta(49, 32, typeof(FootballAudioEATraxMetaDataCollection), false, 0)]
 		public PointerRef EATraxMetaData
 		{
 			get => _EATraxMetaData;
 			set => _EATraxMetaData = value;
 		}
 
-		[Attributes.FieldIndex(2), Attributes.Hash(2015861585), Attributes.EbxFieldMeta(49, 40, typeof(FootballAudioEATraxMetaDataCollection), false, 0)]
+		[FieldIndex(2), Hash(2015861585), EbxFieldMeta(49, 40, typeof(FootballAudioEATraxMetaDataCollection), false, 0)]
 		public PointerRef EATraxDemoMetaData
 		{
 			get => _EATraxDemoMetaData;
@@ -68,7 +68,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[Attributes.TypeInfoGuid("7cdd7ebd-c93a-3877-e6f4-2b9f1349e536"), Attributes.EbxClassMeta(49, 8, 24, "FootballAudioExtensionShared"), Attributes.Guid("4a041ad8-7ebd-7cdd-3ac9-7738e6f42b9f")]
+	[TypeInfoGuid("7cdd7ebd-c93a-3877-e6f4-2b9f1349e536"), EbxClassMeta(49, 8, 24, "FootballAudioExtensionShared"), Guid("4a041ad8-7ebd-7cdd-3ac9-7738e6f42b9f")]
 	public class FootballAudioDoNotPlayListCollection : Asset
 	{
 		/// <summary>
@@ -81,7 +81,7 @@ namespace FrostySdk.Ebx
 		/// The same field hash is used by FootballAudioExtensionSystemEntityData.DoNotPlayList,
 		/// which holds a reference to this collection rather than a list.
 		/// </summary>
-		[Attributes.FieldIndex(1), Attributes.Hash(706326906), Attributes.EbxFieldMeta(68, 32, typeof(FootballAudioDoNotPlayListData), true, 49)]
+		[FieldIndex(1), Hash(706326906), EbxFieldMeta(68, 32, typeof(FootballAudioDoNotPlayListData), true, 49)]
 		public List<PointerRef> DoNotPlayList
 		{
 			get => _DoNotPlayList;
@@ -89,7 +89,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[Attributes.TypeInfoGuid("4b8a25c1-ab35-d0ff-3f89-76ba2ccf26b8"), Attributes.EbxClassMeta(49, 8, 48, "FootballAudioExtensionShared"), Attributes.Guid("62009c6c-25c1-4b8a-35ab-ffd03f8976ba")]
+	[TypeInfoGuid("4b8a25c1-ab35-d0ff-3f89-76ba2ccf26b8"), EbxClassMeta(49, 8, 48, "FootballAudioExtensionShared"), Guid("62009c6c-25c1-4b8a-35ab-ffd03f8976ba")]
 	public class FootballAudioEATraxMetaData : DataContainer
 	{
 		protected CString __id = default(CString);
@@ -99,7 +99,7 @@ namespace FrostySdk.Ebx
 		/// ordering. The getter is computed, so reading it may return a value that was never
 		/// assigned.
 		/// </summary>
-		[Attributes.FieldIndex(-2), Attributes.DisplayName("Id"), Attributes.IsTransient, Attributes.Category("Annotations"), Attributes.EbxFieldMeta(8310, 8, null, false, 0)]
+		[FieldIndex(-2), DisplayName("Id"), IsTransient, Category("Annotations"), EbxFieldMeta(8310, 8, null, false, 0)]
 		public CString __Id
 		{
 			// Reads go through GetId so an unset id still yields a readable label; writes store
@@ -115,7 +115,7 @@ namespace FrostySdk.Ebx
 		/// offset 24, while Name is index 0 at offset 32. Each attribute describes the stored
 		/// layout, so values must match that layout rather than this source order.
 		/// </summary>
-		[Attributes.FieldIndex(3), Attributes.Hash(300596402), Attributes.EbxFieldMeta(8307, 24, null, false, 0)]
+		[FieldIndex(3), Hash(300596402), EbxFieldMeta(8307, 24, null, false, 0)]
 		public CString MetaData1
 		{
 			get => _MetaData1;
@@ -124,7 +124,7 @@ namespace FrostySdk.Ebx
 
 		protected CString _Name = default(CString);
 
-		[Attributes.FieldIndex(0), Attributes.Hash(1835484523), Attributes.EbxFieldMeta(8307, 32, null, false, 0)]
+		[FieldIndex(0), Hash(1835484523), EbxFieldMeta(8307, 32, null, false, 0)]
 		public CString Name
 		{
 			get => _Name;
@@ -133,7 +133,7 @@ namespace FrostySdk.Ebx
 
 		protected CString _Chunk = default(CString);
 
-		[Attributes.FieldIndex(6), Attributes.Hash(-985632364), Attributes.EbxFieldMeta(8307, 40, null, false, 0)]
+		[FieldIndex(6), Hash(-985632364), EbxFieldMeta(8307, 40, null, false, 0)]
 		public CString Chunk
 		{
 			get => _Chunk;
@@ -142,7 +142,7 @@ namespace FrostySdk.Ebx
 
 		protected CString _MetaData2 = default(CString);
 
-		[Attributes.FieldIndex(4), Attributes.Hash(1135451293), Attributes.EbxFieldMeta(8307, 48, null, false, 0)]
+		[FieldIndex(4), Hash(1135451293), EbxFieldMeta(8307, 48, null, false, 0)]
 		public CString MetaData2
 		{
 			get => _MetaData2;
@@ -151,7 +151,7 @@ namespace FrostySdk.Ebx
 
 		protected CString _Artist = default(CString);
 
-		[Attributes.FieldIndex(1), Attributes.Hash(-1966262942), Attributes.EbxFieldMeta(8307, 56, null, false, 0)]
+		[FieldIndex(1), Hash(-1966262942), EbxFieldMeta(8307, 56, null, false, 0)]
 		public CString Artist
 		{
 			get => _Artist;
@@ -160,7 +160,7 @@ namespace FrostySdk.Ebx
 
 		protected CString _AlbumArtId = default(CString);
 
-		[Attributes.FieldIndex(2), Attributes.Hash(1859674711), Attributes.EbxFieldMeta(8307, 64, null, false, 0)]
+		[FieldIndex(2), Hash(1859674711), EbxFieldMeta(8307, 64, null, false, 0)]
 		public CString AlbumArtId
 		{
 			get => _AlbumArtId;
@@ -169,7 +169,7 @@ namespace FrostySdk.Ebx
 
 		protected CString _Genre = default(CString);
 
-		[Attributes.FieldIndex(5), Attributes.Hash(-615307102), Attributes.EbxFieldMeta(8307, 72, null, false, 0)]
+		[FieldIndex(5), Hash(-615307102), EbxFieldMeta(8307, 72, null, false, 0)]
 		public CString Genre
 		{
 			get => _Genre;
@@ -178,7 +178,7 @@ namespace FrostySdk.Ebx
 
 		protected int _Parameter;
 
-		[Attributes.FieldIndex(7), Attributes.Hash(-1696105177), Attributes.EbxFieldMeta(24819, 80, null, false, 0)]
+		[FieldIndex(7), Hash(-1696105177), EbxFieldMeta(24819, 80, null, false, 0)]
 		public int Parameter
 		{
 			get => _Parameter;
@@ -187,7 +187,7 @@ namespace FrostySdk.Ebx
 
 		protected SoundtrackType _Soundtrack;
 
-		[Attributes.FieldIndex(8), Attributes.Hash(-633224110), Attributes.EbxFieldMeta(24709, 84, null, false, 0)]
+		[FieldIndex(8), Hash(-633224110), EbxFieldMeta(24709, 84, null, false, 0)]
 		public SoundtrackType Soundtrack
 		{
 			get => _Soundtrack;
@@ -227,12 +227,12 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[Attributes.TypeInfoGuid("9344c05a-9252-dd49-c952-5474c03c6116"), Attributes.EbxClassMeta(49, 8, 24, "FootballAudioExtensionShared"), Attributes.Guid("c01617f8-c05a-9344-5292-49ddc9525474")]
+	[TypeInfoGuid("9344c05a-9252-dd49-c952-5474c03c6116"), EbxClassMeta(49, 8, 24, "FootballAudioExtensionShared"), Guid("c01617f8-c05a-9344-5292-49ddc9525474")]
 	public class FootballAudioFmvVolumeMappingCollection : Asset
 	{
 		protected List<PointerRef> _FmvVolumeMapping = new List<PointerRef>();
 
-		[Attributes.FieldIndex(1), Attributes.Hash(1596990854), Attributes.EbxFieldMeta(68, 32, typeof(FootballAudioFmvVolumeMapping), true, 49)]
+		[FieldIndex(1), Hash(1596990854), EbxFieldMeta(68, 32, typeof(FootballAudioFmvVolumeMapping), true, 49)]
 		public List<PointerRef> FmvVolumeMapping
 		{
 			get => _FmvVolumeMapping;
@@ -240,7 +240,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[Attributes.TypeInfoGuid("5ac2b511-f7ac-dbe3-2ec1-8bcc286e4760"), Attributes.EbxClassMeta(49, 8, 24, "FootballAudioExtensionShared"), Attributes.Guid("93d8a912-b511-5ac2-acf7-e3db2ec18bcc")]
+	[TypeInfoGuid("5ac2b511-f7ac-dbe3-2ec1-8bcc286e4760"), EbxClassMeta(49, 8, 24, "FootballAudioExtensionShared"), Guid("93d8a912-b511-5ac2-acf7-e3db2ec18bcc")]
 	public class FootballAudioEATraxMetaDataCollection : Asset
 	{
 		/// <summary>
@@ -251,14 +251,14 @@ namespace FrostySdk.Ebx
 
 		protected List<PointerRef> _MetaData = new List<PointerRef>();
 
-		[Attributes.FieldIndex(1), Attributes.Hash(-1291444558), Attributes.EbxFieldMeta(68, 32, typeof(SoundtrackMetadata), true, 34)]
+		[FieldIndex(1), Hash(-1291444558), EbxFieldMeta(68, 32, typeof(SoundtrackMetadata), true, 34)]
 		public List<SoundtrackMetadata> Soundtracks
 		{
 			get => _Soundtracks;
 			set => _Soundtracks = value;
 		}
 
-		[Attributes.FieldIndex(2), Attributes.Hash(708994524), Attributes.EbxFieldMeta(68, 40, typeof(FootballAudioEATraxMetaData), true, 49)]
+		[FieldIndex(2), Hash(708994524), EbxFieldMeta(68, 40, typeof(FootballAudioEATraxMetaData), true, 49)]
 		public List<PointerRef> MetaData
 		{
 			get => _MetaData;
@@ -266,7 +266,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[Attributes.TypeInfoGuid("19677662-2446-dc20-689b-033ccf0e1cdf"), Attributes.EbxClassMeta(49, 8, 40, "FootballAudioExtensionShared"), Attributes.Guid("83f6a6e4-7662-1967-4624-20dc689b033c")]
+	[TypeInfoGuid("19677662-2446-dc20-689b-033ccf0e1cdf"), EbxClassMeta(49, 8, 40, "FootballAudioExtensionShared"), Guid("83f6a6e4-7662-1967-4624-20dc689b033c")]
 	public class FootballAudioExtensionSystemEntityData : GameVarInterfaceData
 	{
 		protected PointerRef _PODCASTSelectionGroupCategory;
@@ -275,7 +275,7 @@ namespace FrostySdk.Ebx
 
 		protected PointerRef _TVCommentarySelectionGroupCategory;
 
-		[Attributes.FieldIndex(4), Attributes.Hash(973001552), Attributes.EbxFieldMeta(49, 40, typeof(NewWaveSelectionBehaviorGroup), false, 0)]
+		[FieldIndex(4), Hash(973001552), EbxFieldMeta(49, 40, typeof(NewWaveSelectionBehaviorGroup), false, 0)]
 		public PointerRef PODCASTSelectionGroupCategory
 		{
 			get => _PODCASTSelectionGroupCategory;
@@ -286,14 +286,14 @@ namespace FrostySdk.Ebx
 		/// Declared first in the class but stored at field index 2 and offset 48; the attributes,
 		/// not the order of declaration, decide the layout.
 		/// </summary>
-		[Attributes.FieldIndex(2), Attributes.Hash(706326906), Attributes.EbxFieldMeta(49, 48, typeof(FootballAudioDoNotPlayListCollection), false, 0)]
+		[FieldIndex(2), Hash(706326906), EbxFieldMeta(49, 48, typeof(FootballAudioDoNotPlayListCollection), false, 0)]
 		public PointerRef DoNotPlayList
 		{
 			get => _DoNotPlayList;
 			set => _DoNotPlayList = value;
 		}
 
-		[Attributes.FieldIndex(3), Attributes.Hash(-796932649), Attributes.EbxFieldMeta(49, 56, typeof(NewWaveSelectionBehaviorGroup), false, 0)]
+		[FieldIndex(3), Hash(-796932649), EbxFieldMeta(49, 56, typeof(NewWaveSelectionBehaviorGroup), false, 0)]
 		public PointerRef TVCommentarySelectionGroupCategory
 		{
 			get => _TVCommentarySelectionGroupCategory;
@@ -301,12 +301,12 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[Attributes.TypeInfoGuid("9df03edc-962f-a938-305a-9acdbc5772ba"), Attributes.EbxClassMeta(49, 8, 16, "FootballAudioExtensionShared"), Attributes.Guid("7934327e-3edc-9df0-2f96-38a9305a9acd")]
+	[TypeInfoGuid("9df03edc-962f-a938-305a-9acdbc5772ba"), EbxClassMeta(49, 8, 16, "FootballAudioExtensionShared"), Guid("7934327e-3edc-9df0-2f96-38a9305a9acd")]
 	public class FootballAudioDoNotPlayListData : DataContainer
 	{
 		protected CString __id = default(CString);
 
-		[Attributes.FieldIndex(-2), Attributes.DisplayName("Id"), Attributes.IsTransient, Attributes.Category("Annotations"), Attributes.EbxFieldMeta(8310, 8, null, false, 0)]
+		[FieldIndex(-2), DisplayName("Id"), IsTransient, Category("Annotations"), EbxFieldMeta(8310, 8, null, false, 0)]
 		public CString __Id
 		{
 			get => GetId();
@@ -315,7 +315,7 @@ namespace FrostySdk.Ebx
 
 		protected CString _ProjectName = default(CString);
 
-		[Attributes.FieldIndex(0), Attributes.Hash(1760500275), Attributes.EbxFieldMeta(8307, 24, null, false, 0)]
+		[FieldIndex(0), Hash(1760500275), EbxFieldMeta(8307, 24, null, false, 0)]
 		public CString ProjectName
 		{
 			get => _ProjectName;
@@ -324,7 +324,7 @@ namespace FrostySdk.Ebx
 
 		protected uint _SampleId;
 
-		[Attributes.FieldIndex(1), Attributes.Hash(-1046751578), Attributes.EbxFieldMeta(24835, 32, null, false, 0)]
+		[FieldIndex(1), Hash(-1046751578), EbxFieldMeta(24835, 32, null, false, 0)]
 		public uint SampleId
 		{
 			get => _SampleId;
@@ -353,12 +353,12 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[Attributes.TypeInfoGuid("9da72781-213b-b002-c5d9-9524889921ed"), Attributes.EbxClassMeta(49, 8, 16, "FootballAudioExtensionShared"), Attributes.Guid("a1cb3a3d-2781-9da7-3b21-02b0c5d99524")]
+	[TypeInfoGuid("9da72781-213b-b002-c5d9-9524889921ed"), EbxClassMeta(49, 8, 16, "FootballAudioExtensionShared"), Guid("a1cb3a3d-2781-9da7-3b21-02b0c5d99524")]
 	public class FootballAudioFmvVolumeMapping : DataContainer
 	{
 		protected CString __id = default(CString);
 
-		[Attributes.FieldIndex(-2), Attributes.DisplayName("Id"), Attributes.IsTransient, Attributes.Category("Annotations"), Attributes.EbxFieldMeta(8310, 8, null, false, 0)]
+		[FieldIndex(-2), DisplayName("Id"), IsTransient, Category("Annotations"), EbxFieldMeta(8310, 8, null, false, 0)]
 		public CString __Id
 		{
 			get => GetId();
@@ -367,7 +367,7 @@ namespace FrostySdk.Ebx
 
 		protected CString _Name = default(CString);
 
-		[Attributes.FieldIndex(0), Attributes.Hash(1835484523), Attributes.EbxFieldMeta(8307, 24, null, false, 0)]
+		[FieldIndex(0), Hash(1835484523), EbxFieldMeta(8307, 24, null, false, 0)]
 		public CString Name
 		{
 			get => _Name;
@@ -376,7 +376,7 @@ namespace FrostySdk.Ebx
 
 		protected float _Volume;
 
-		[Attributes.FieldIndex(1), Attributes.Hash(1157813222), Attributes.EbxFieldMeta(24883, 32, null, false, 0)]
+		[FieldIndex(1), Hash(1157813222), EbxFieldMeta(24883, 32, null, false, 0)]
 		public float Volume
 		{
 			get => _Volume;
@@ -409,19 +409,19 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[Attributes.TypeInfoGuid("53548199-44d1-a87f-55d5-85cb0268869c"), Attributes.EbxClassMeta(49, 8, 16, "FootballAudioExtensionShared"), Attributes.Guid("af37faab-8199-5354-d144-7fa855d585cb")]
+	[TypeInfoGuid("53548199-44d1-a87f-55d5-85cb0268869c"), EbxClassMeta(49, 8, 16, "FootballAudioExtensionShared"), Guid("af37faab-8199-5354-d144-7fa855d585cb")]
 	public class FootballAudioHalftimeListenerData : EntityData
 	{
 
 	}
 
-	[Attributes.TypeInfoGuid("98dc1026-11fe-4c69-f62b-1dcafcde5821"), Attributes.EbxClassMeta(49, 8, 16, "FootballAudioExtensionShared"), Attributes.Guid("2ca2a4f9-1026-98dc-fe11-694cf62b1dca")]
+	[TypeInfoGuid("98dc1026-11fe-4c69-f62b-1dcafcde5821"), EbxClassMeta(49, 8, 16, "FootballAudioExtensionShared"), Guid("2ca2a4f9-1026-98dc-fe11-694cf62b1dca")]
 	public class FootballAudioLoaderEntityData : EntityData
 	{
 
 	}
 
-	[Attributes.TypeInfoGuid("3c140737-38a2-e98c-fa37-be6d49ebd45b"), Attributes.EbxClassMeta(49, 8, 16, "FootballAudioExtensionShared"), Attributes.Guid("30a7b8a5-0737-3c14-a238-8ce9fa37be6d")]
+	[TypeInfoGuid("3c140737-38a2-e98c-fa37-be6d49ebd45b"), EbxClassMeta(49, 8, 16, "FootballAudioExtensionShared"), Guid("30a7b8a5-0737-3c14-a238-8ce9fa37be6d")]
 	public class FootballAudioPauseListenerData : EntityData
 	{
 
@@ -431,12 +431,12 @@ namespace FrostySdk.Ebx
 	/// A plain value type (category 34) with no id; it is stored inline inside
 	/// FootballAudioUISoundStyle.Events, and its offsets start at 0.
 	/// </summary>
-	[Attributes.TypeInfoGuid("73e09105-60d7-e589-94e2-4660a4d116f0"), Attributes.EbxClassMeta(34, 8, 8, "FootballAudioExtensionShared"), Attributes.Guid("ecffee81-9105-73e0-d760-89e594e24660")]
+	[TypeInfoGuid("73e09105-60d7-e589-94e2-4660a4d116f0"), EbxClassMeta(34, 8, 8, "FootballAudioExtensionShared"), Guid("ecffee81-9105-73e0-d760-89e594e24660")]
 	public class FootballAudioUISoundEvent
 	{
 		protected CString _Name = default(CString);
 
-		[Attributes.FieldIndex(0), Attributes.Hash(1835484523), Attributes.EbxFieldMeta(8307, 0, null, false, 0)]
+		[FieldIndex(0), Hash(1835484523), EbxFieldMeta(8307, 0, null, false, 0)]
 		public CString Name
 		{
 			get => _Name;
@@ -445,7 +445,7 @@ namespace FrostySdk.Ebx
 
 		protected int _UiSfxId;
 
-		[Attributes.FieldIndex(1), Attributes.Hash(-755377098), Attributes.EbxFieldMeta(24819, 8, null, false, 0)]
+		[FieldIndex(1), Hash(-755377098), EbxFieldMeta(24819, 8, null, false, 0)]
 		public int UiSfxId
 		{
 			get => _UiSfxId;
@@ -480,12 +480,12 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[Attributes.TypeInfoGuid("071fa1e5-93e3-af58-2498-3444c4c71ac1"), Attributes.EbxClassMeta(49, 8, 24, "FootballAudioExtensionShared"), Attributes.Guid("9d7e208c-a1e5-071f-e393-58af24983444")]
+	[TypeInfoGuid("071fa1e5-93e3-af58-2498-3444c4c71ac1"), EbxClassMeta(49, 8, 24, "FootballAudioExtensionShared"), Guid("9d7e208c-a1e5-071f-e393-58af24983444")]
 	public class FootballAudioUISoundStyle : DataContainer
 	{
 		protected CString __id = default(CString);
 
-		[Attributes.FieldIndex(-2), Attributes.DisplayName("Id"), Attributes.IsTransient, Attributes.Category("Annotations"), Attributes.EbxFieldMeta(8310, 8, null, false, 0)]
+		[FieldIndex(-2), DisplayName("Id"), IsTransient, Category("Annotations"), EbxFieldMeta(8310, 8, null, false, 0)]
 		public CString __Id
 		{
 			get => GetId();
@@ -494,7 +494,7 @@ namespace FrostySdk.Ebx
 
 		protected CString _Name = default(CString);
 
-		[Attributes.FieldIndex(0), Attributes.Hash(1835484523), Attributes.EbxFieldMeta(8307, 32, null, false, 0)]
+		[FieldIndex(0), Hash(1835484523), EbxFieldMeta(8307, 32, null, false, 0)]
 		public CString Name
 		{
 			get => _Name;
@@ -507,7 +507,7 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected PointerRef _Parent;
 
-		[Attributes.FieldIndex(2), Attributes.Hash(726775463), Attributes.EbxFieldMeta(49, 24, typeof(FootballAudioUISoundStyle), false, 0)]
+		[FieldIndex(2), Hash(726775463), EbxFieldMeta(49, 24, typeof(FootballAudioUISoundStyle), false, 0)]
 		public PointerRef Parent
 		{
 			get => _Parent;
@@ -516,7 +516,7 @@ namespace FrostySdk.Ebx
 
 		protected List<FootballAudioUISoundEvent> _Events = new List<FootballAudioUISoundEvent>();
 
-		[Attributes.FieldIndex(1), Attributes.Hash(-1008653411), Attributes.EbxFieldMeta(68, 40, typeof(FootballAudioUISoundEvent), true, 34)]
+		[FieldIndex(1), Hash(-1008653411), EbxFieldMeta(68, 40, typeof(FootballAudioUISoundEvent), true, 34)]
 		public List<FootballAudioUISoundEvent> Events
 		{
 			get => _Events;
@@ -549,7 +549,7 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[Attributes.TypeInfoGuid("de3556e6-3d49-365d-450f-b44617f36e83"), Attributes.EbxClassMeta(49, 8, 24, "FootballAudioExtensionShared"), Attributes.Guid("bf48e329-56e6-de35-493d-5d36450fb446")]
+	[TypeInfoGuid("de3556e6-3d49-365d-450f-b44617f36e83"), EbxClassMeta(49, 8, 24, "FootballAudioExtensionShared"), Guid("bf48e329-56e6-de35-493d-5d36450fb446")]
 	public class FootballAudioUISoundStyleCollection : Asset
 	{
 		protected PointerRef _DefaultStyle;
@@ -560,14 +560,14 @@ namespace FrostySdk.Ebx
 		/// </summary>
 		protected List<PointerRef> _Styles = new List<PointerRef>();
 
-		[Attributes.FieldIndex(1), Attributes.Hash(1957789216), Attributes.EbxFieldMeta(49, 32, typeof(FootballAudioUISoundStyle), false, 0)]
+		[FieldIndex(1), Hash(1957789216), EbxFieldMeta(49, 32, typeof(FootballAudioUISoundStyle), false, 0)]
 		public PointerRef DefaultStyle
 		{
 			get => _DefaultStyle;
 			set => _DefaultStyle = value;
 		}
 
-		[Attributes.FieldIndex(2), Attributes.Hash(884806024), Attributes.EbxFieldMeta(68, 40, typeof(FootballAudioUISoundStyle), true, 49)]
+		[FieldIndex(2), Hash(884806024), EbxFieldMeta(68, 40, typeof(FootballAudioUISoundStyle), true, 49)]
 		public List<PointerRef> Styles
 		{
 			get => _Styles;
@@ -575,24 +575,24 @@ namespace FrostySdk.Ebx
 		}
 	}
 
-	[Attributes.TypeInfoGuid("4ffe7f25-8032-6820-bd61-db76bf033421"), Attributes.EbxClassMeta(49, 8, 16, "FootballAudioExtensionShared"), Attributes.Guid("bb272489-7f25-4ffe-3280-2068bd61db76")]
+	[TypeInfoGuid("4ffe7f25-8032-6820-bd61-db76bf033421"), EbxClassMeta(49, 8, 16, "FootballAudioExtensionShared"), Guid("bb272489-7f25-4ffe-3280-2068bd61db76")]
 	public class FootballAudioPlaybackEntityData : EntityData
 	{
 
 	}
 
-	[Attributes.TypeInfoGuid("fd608a42-ddd1-2dc3-1636-f3a3bfb1f880"), Attributes.EbxClassMeta(49, 8, 16, "FootballShared"), Attributes.Guid("80806598-8a42-fd60-d1dd-c32d1636f3a3")]
+	[TypeInfoGuid("fd608a42-ddd1-2dc3-1636-f3a3bfb1f880"), EbxClassMeta(49, 8, 16, "FootballShared"), Guid("80806598-8a42-fd60-d1dd-c32d1636f3a3")]
 	public class FootballAutoSaveEntityData : EntityData
 	{
 
 	}
 
-	[Attributes.TypeInfoGuid("a6e00d0b-99ff-1035-5458-72fbee22d36e"), Attributes.EbxClassMeta(49, 8, 24, "IgniteAudioShared"), Attributes.Guid("322626c5-0d0b-a6e0-ff99-3510545872fb")]
+	[TypeInfoGuid("a6e00d0b-99ff-1035-5458-72fbee22d36e"), EbxClassMeta(49, 8, 24, "IgniteAudioShared"), Guid("322626c5-0d0b-a6e0-ff99-3510545872fb")]
 	public class GameVarInterfaceData : EntityData
 	{
 		protected bool _UseGameVarCache;
 
-		[Attributes.FieldIndex(1), Attributes.Hash(-1603721578), Attributes.EbxFieldMeta(24739, 32, null, false, 0)]
+		[FieldIndex(1), Hash(-1603721578), EbxFieldMeta(24739, 32, null, false, 0)]
 		public bool UseGameVarCache
 		{
 			get => _UseGameVarCache;

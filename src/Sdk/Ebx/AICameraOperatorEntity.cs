@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Carries no fields of its own; its identity for reading and writing rests on the class
     /// metadata, GUID and hash attributes.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroCameraSystem")]
-    [global::GuidAttribute("7ea61893-6c8d-9de7-d131-b156db1b2f20")]
-    [global::HashAttribute(436775924)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroCameraSystem")]
+    [GuidAttribute("7ea61893-6c8d-9de7-d131-b156db1b2f20")]
+    [HashAttribute(436775924)]
     public class AICameraOperatorEntity : Entity {
     }
 }

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Message type with no fields; only its metadata identifies it.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayServer")]
-    [global::GuidAttribute("111f4649-1177-d51d-ee62-5e54c1a81cc5")]
-    [global::HashAttribute(729371386)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayServer")]
+    [GuidAttribute("111f4649-1177-d51d-ee62-5e54c1a81cc5")]
+    [HashAttribute(729371386)]
     public class AIDirectorStateMessage {
     }
 }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// First and Player both equal zero, which lets loops run from First up to Count, which is 5.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
-    [global::GuidAttribute("16898ae4-759b-5910-f409-9785dc6d280d")]
-    [global::HashAttribute(-0x32560ef5)]
+    [EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
+    [GuidAttribute("16898ae4-759b-5910-f409-9785dc6d280d")]
+    [HashAttribute(-0x32560ef5)]
     public enum AITBAssetTypeFlag : int
     {
         AssetType_First = 0,

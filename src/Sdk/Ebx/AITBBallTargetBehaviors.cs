@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// The only member has the value 17 rather than zero, so a zero-initialised field holds no
     /// named value.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
-    [global::GuidAttribute("6fa2f011-afd7-f826-f52b-f3a9aaedb8b0")]
-    [global::HashAttribute(-0x416d9f81)]
+    [EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
+    [GuidAttribute("6fa2f011-afd7-f826-f52b-f3a9aaedb8b0")]
+    [HashAttribute(-0x416d9f81)]
     public enum AITBBallTargetBehaviors : int
     {
         BallTargetBehaviors_GetActiveBallId = 17,

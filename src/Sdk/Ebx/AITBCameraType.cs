@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Values 0 to 59 are contiguous, so Num equals 60, the count of camera types.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
-    [global::GuidAttribute("3d09e073-55c4-9313-093c-0ff85289557f")]
-    [global::HashAttribute(0x72309e35)]
+    [EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
+    [GuidAttribute("3d09e073-55c4-9313-093c-0ff85289557f")]
+    [HashAttribute(0x72309e35)]
     public enum AITBCameraType : int
     {
         CameraType_Gameplay = 0,

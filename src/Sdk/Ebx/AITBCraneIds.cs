@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// These two ids index the two cranes, which matches the crane count of 2 in AITBNumSlcs.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
-    [global::GuidAttribute("49d4ac23-b298-8532-b145-acc61ae2cf53")]
-    [global::HashAttribute(-0x7209e948)]
+    [EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
+    [GuidAttribute("49d4ac23-b298-8532-b145-acc61ae2cf53")]
+    [HashAttribute(-0x7209e948)]
     public enum AITBCraneIds : int
     {
         CraneIds_PosX = 0,

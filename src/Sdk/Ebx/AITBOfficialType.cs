@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Zero means no official, so the real roles are numbered from 1.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
-    [global::GuidAttribute("b0ba4c63-22d4-362c-b6a8-4c9cc280cf33")]
-    [global::HashAttribute(0x0f1c6335)]
+    [EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
+    [GuidAttribute("b0ba4c63-22d4-362c-b6a8-4c9cc280cf33")]
+    [HashAttribute(0x0f1c6335)]
     public enum AITBOfficialType : int
     {
         AITBOfficialType_None = 0,

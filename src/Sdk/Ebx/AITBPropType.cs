@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Values are not contiguous, so Invalid (1008) cannot be used as a count and gaps such as 14
     /// to 16 have no name.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
-    [global::GuidAttribute("72da87d5-eac3-0665-95bf-52da2e946be3")]
-    [global::HashAttribute(0x639722c7)]
+    [EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
+    [GuidAttribute("72da87d5-eac3-0665-95bf-52da2e946be3")]
+    [HashAttribute(0x639722c7)]
     public enum AITBPropType : int
     {
         AITBPropType_LowCone = 0,

@@ -1,8 +1,8 @@
 namespace Sdk.Ebx
 {
-    [global::EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
-    [global::GuidAttribute("aac32fd9-a9ac-56ca-56cf-0b9c64122dd1")]
-    [global::HashAttribute(0x68d38aaa)]
+    [EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
+    [GuidAttribute("aac32fd9-a9ac-56ca-56cf-0b9c64122dd1")]
+    [HashAttribute(0x68d38aaa)]
     public enum AITBRenderableCollectionType : int
     {
         /// <summary>

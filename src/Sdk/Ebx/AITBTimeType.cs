@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Zero selects game time, so an unset field reads as game time rather than seconds.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
-    [global::GuidAttribute("806d4814-b636-4ae8-49e5-4ee226c5b476")]
-    [global::HashAttribute(0x1aebbb61)]
+    [EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "TORMETROGameplayTestbedShared")]
+    [GuidAttribute("806d4814-b636-4ae8-49e5-4ee226c5b476")]
+    [HashAttribute(0x1aebbb61)]
     public enum AITBTimeType : int
     {
         TimeType_GameTime = 0x00,

@@ -3,13 +3,13 @@ namespace Sdk.Ebx {
     /// The list field is flagged as an array whose element type code matches the float fields
     /// elsewhere.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Swarm")]
-    [global::GuidAttribute("1a403f44-deb5-6731-cc47-f7958aef9325")]
-    [global::HashAttribute(-1177382137)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Swarm")]
+    [GuidAttribute("1a403f44-deb5-6731-cc47-f7958aef9325")]
+    [HashAttribute(-1177382137)]
     public class AIValronoDef {
-        [global::HashAttribute(-1217269919)]
-        [global::EbxFieldMetaAttribute((ushort)68, 0u, (System.Type)null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1217269919)]
+        [EbxFieldMetaAttribute((ushort)68, 0u, (System.Type)null, true, (ushort)16691)]
+        [FieldIndexAttribute(0)]
         public System.Collections.Generic.List<float> ValronoDistances {
             get {
                 return _ValronoDistances;

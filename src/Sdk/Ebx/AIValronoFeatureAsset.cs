@@ -3,23 +3,23 @@ namespace Sdk.Ebx {
     /// Fields begin at offset 40, after the base asset's data; offsets advance in 8-byte steps for
     /// each reference.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "AnimationFrostbite")]
-    [global::GuidAttribute("4458208a-dd50-415b-3490-07c28e780d5f")]
-    [global::HashAttribute(-333165848)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "AnimationFrostbite")]
+    [GuidAttribute("4458208a-dd50-415b-3490-07c28e780d5f")]
+    [HashAttribute(-333165848)]
     public class AIValronoFeatureAsset : AnimatableFeatureAsset {
-        protected Sdk.PointerRef _ToggleLocomotionOnly;
-        protected Sdk.PointerRef _LocoCommandHandle;
-        protected Sdk.PointerRef _CommandQueue;
-        protected Sdk.PointerRef _FullRigOpList;
-        protected Sdk.PointerRef _DeltaTrajectoryRigOpList;
+        protected PointerRef _ToggleLocomotionOnly;
+        protected PointerRef _LocoCommandHandle;
+        protected PointerRef _CommandQueue;
+        protected PointerRef _FullRigOpList;
+        protected PointerRef _DeltaTrajectoryRigOpList;
         /// <summary>
         /// Each reference's metadata names the asset type it is expected to point to, here
         /// BoolAsset.
         /// </summary>
-        [global::HashAttribute(-259625403)]
-        [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(BoolAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef ToggleLocomotionOnly {
+        [HashAttribute(-259625403)]
+        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(BoolAsset), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef ToggleLocomotionOnly {
             get {
                 return _ToggleLocomotionOnly;
             }
@@ -27,10 +27,10 @@ namespace Sdk.Ebx {
                 _ToggleLocomotionOnly = value;
             }
         }
-        [global::HashAttribute(1752936478)]
-        [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(PointerAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef LocoCommandHandle {
+        [HashAttribute(1752936478)]
+        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(PointerAsset), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef LocoCommandHandle {
             get {
                 return _LocoCommandHandle;
             }
@@ -38,10 +38,10 @@ namespace Sdk.Ebx {
                 _LocoCommandHandle = value;
             }
         }
-        [global::HashAttribute(-1965508066)]
-        [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(PointerAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public Sdk.PointerRef CommandQueue {
+        [HashAttribute(-1965508066)]
+        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(PointerAsset), false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef CommandQueue {
             get {
                 return _CommandQueue;
             }
@@ -52,10 +52,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Both rig op lists reference AntAsset; the two differ only in offset and index.
         /// </summary>
-        [global::HashAttribute(-1193213472)]
-        [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
-        public Sdk.PointerRef FullRigOpList {
+        [HashAttribute(-1193213472)]
+        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef FullRigOpList {
             get {
                 return _FullRigOpList;
             }
@@ -63,10 +63,10 @@ namespace Sdk.Ebx {
                 _FullRigOpList = value;
             }
         }
-        [global::HashAttribute(1197284685)]
-        [global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
-        public Sdk.PointerRef DeltaTrajectoryRigOpList {
+        [HashAttribute(1197284685)]
+        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(5)]
+        public PointerRef DeltaTrajectoryRigOpList {
             get {
                 return _DeltaTrajectoryRigOpList;
             }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Bit flags that may be combined, for example MIRRORED plus FREEZE_ROOT_END gives 1 | 4 = 5.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "AnimationSbu")]
-    [global::GuidAttribute("df550fdb-b050-f760-e44a-5fdd4a94fc1e")]
-    [global::HashAttribute(-0x32a65a90)]
+    [EbxClassMetaAttribute(0x4085, (byte)0x04u, (ushort)0x04, "AnimationSbu")]
+    [GuidAttribute("df550fdb-b050-f760-e44a-5fdd4a94fc1e")]
+    [HashAttribute(-0x32a65a90)]
     public enum ANIMFLAG : int
     {
         ANIMFLAG_MIRRORED = 1 << 0x00,

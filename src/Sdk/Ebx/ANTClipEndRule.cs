@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// Invalid is the highest value, 7; any rule added before it would shift the sentinel and
     /// change stored data.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x6080, (byte)0x08u, (ushort)0x04, "GameplayTimeline")]
-    [global::GuidAttribute("3335695a-07d5-b8c4-9273-7be8de779192")]
-    [global::TypeInfoGuidAttribute("b8c407d5-7392-e87b-de77-91926bfbb90c")]
-    [global::HashAttribute(-0x3a49b796)]
+    [EbxClassMetaAttribute(0x6080, (byte)0x08u, (ushort)0x04, "GameplayTimeline")]
+    [GuidAttribute("3335695a-07d5-b8c4-9273-7be8de779192")]
+    [TypeInfoGuidAttribute("b8c407d5-7392-e87b-de77-91926bfbb90c")]
+    [HashAttribute(-0x3a49b796)]
     public enum ANTClipEndRule : int
     {
         ANTClipEndRule_None = 0x00,

@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
-	[global::GuidAttribute("84d24748-9f5b-e826-457f-940cae92570f")]
-	[global::TypeInfoGuidAttribute("e8269f5b-7f45-0c94-ae92-570fb01fb7d2")]
-	[global::HashAttribute(557370338)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+	[GuidAttribute("84d24748-9f5b-e826-457f-940cae92570f")]
+	[TypeInfoGuidAttribute("e8269f5b-7f45-0c94-ae92-570fb01fb7d2")]
+	[HashAttribute(557370338)]
 	public class AROverlayDeleted
 		: global::Sdk.Ebx.MessageCenter_MessageBase
 	{
@@ -12,9 +12,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected CString _OverlayId;
 
-		[global::HashAttribute(-226535714)]
-		[global::EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-226535714)]
+		[EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public CString OverlayId
 		{
 			get
@@ -32,9 +32,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected CString _OverlayLayer;
 
-		[global::HashAttribute(-1692864572)]
-		[global::EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1692864572)]
+		[EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public CString OverlayLayer
 		{
 			get

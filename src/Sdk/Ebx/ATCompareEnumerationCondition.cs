@@ -3,21 +3,21 @@ namespace Sdk.Ebx {
     /// Layout metadata for this node; the third value (40) is taken here as the record size, and
     /// each field's offset below must fall inside it.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "ActionTreeShared")]
-    [global::GuidAttribute("d521adf1-386f-7006-e927-098f10f1c95e")]
-    [global::HashAttribute(-1413030559)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "ActionTreeShared")]
+    [GuidAttribute("d521adf1-386f-7006-e927-098f10f1c95e")]
+    [HashAttribute(-1413030559)]
     public class ATCompareEnumerationCondition : ATConditionNode {
         /// <summary>
         /// Stored field order differs from both the offset order and the field-index order, so
         /// matching goes by the attributes, not by declaration order.
         /// </summary>
-        protected Sdk.PointerRef _TestValue;
-        protected Sdk.PointerRef _Value;
+        protected PointerRef _TestValue;
+        protected PointerRef _Value;
         protected ATComparator _Comparator;
-        [global::HashAttribute(-358308747)]
-        [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(ATEnumerationInput), false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
-        public Sdk.PointerRef TestValue {
+        [HashAttribute(-358308747)]
+        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(ATEnumerationInput), false, (ushort)0)]
+        [FieldIndexAttribute(5)]
+        public PointerRef TestValue {
             get {
                 return _TestValue;
             }
@@ -25,10 +25,10 @@ namespace Sdk.Ebx {
                 _TestValue = value;
             }
         }
-        [global::HashAttribute(883009459)]
-        [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(ATEnumerationInput), false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public Sdk.PointerRef Value {
+        [HashAttribute(883009459)]
+        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(ATEnumerationInput), false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef Value {
             get {
                 return _Value;
             }
@@ -40,9 +40,9 @@ namespace Sdk.Ebx {
         /// Comparator holds an enum value inline at offset 56, so it has no target type, unlike the
         /// two pointer fields.
         /// </summary>
-        [global::HashAttribute(2119026586)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 56u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(2119026586)]
+        [EbxFieldMetaAttribute((ushort)16517, 56u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public ATComparator Comparator {
             get {
                 return _Comparator;

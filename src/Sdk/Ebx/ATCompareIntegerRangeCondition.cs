@@ -3,22 +3,22 @@ namespace Sdk.Ebx {
     /// Mirrors the float range condition field for field; only the input type differs, so keep both
     /// in step when either layout changes.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "ActionTreeShared")]
-    [global::GuidAttribute("3bb935c8-4c98-b7e2-eee8-dec856b793b6")]
-    [global::HashAttribute(247325812)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "ActionTreeShared")]
+    [GuidAttribute("3bb935c8-4c98-b7e2-eee8-dec856b793b6")]
+    [HashAttribute(247325812)]
     public class ATCompareIntegerRangeCondition : ATConditionNode {
-        protected Sdk.PointerRef _MaxValue;
-        protected Sdk.PointerRef _Value;
-        protected Sdk.PointerRef _MinValue;
+        protected PointerRef _MaxValue;
+        protected PointerRef _Value;
+        protected PointerRef _MinValue;
         protected ATComparator _MaxComparator;
         protected ATComparator _MinComparator;
         /// <summary>
         /// The hash matches the float range MaxValue, because hashes follow field names.
         /// </summary>
-        [global::HashAttribute(-327206549)]
-        [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(ATIntegerInput), false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
-        public Sdk.PointerRef MaxValue {
+        [HashAttribute(-327206549)]
+        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(ATIntegerInput), false, (ushort)0)]
+        [FieldIndexAttribute(7)]
+        public PointerRef MaxValue {
             get {
                 return _MaxValue;
             }
@@ -26,10 +26,10 @@ namespace Sdk.Ebx {
                 _MaxValue = value;
             }
         }
-        [global::HashAttribute(883009459)]
-        [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(ATIntegerInput), false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public Sdk.PointerRef Value {
+        [HashAttribute(883009459)]
+        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(ATIntegerInput), false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef Value {
             get {
                 return _Value;
             }
@@ -37,10 +37,10 @@ namespace Sdk.Ebx {
                 _Value = value;
             }
         }
-        [global::HashAttribute(-566907732)]
-        [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(ATIntegerInput), false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
-        public Sdk.PointerRef MinValue {
+        [HashAttribute(-566907732)]
+        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(ATIntegerInput), false, (ushort)0)]
+        [FieldIndexAttribute(5)]
+        public PointerRef MinValue {
             get {
                 return _MinValue;
             }
@@ -51,9 +51,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Inline enum at 64; MinComparator follows at 68, a 4-byte step.
         /// </summary>
-        [global::HashAttribute(1890925132)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 64u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1890925132)]
+        [EbxFieldMetaAttribute((ushort)16517, 64u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public ATComparator MaxComparator {
             get {
                 return _MaxComparator;
@@ -62,9 +62,9 @@ namespace Sdk.Ebx {
                 _MaxComparator = value;
             }
         }
-        [global::HashAttribute(313495376)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 68u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(313495376)]
+        [EbxFieldMetaAttribute((ushort)16517, 68u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public ATComparator MinComparator {
             get {
                 return _MinComparator;

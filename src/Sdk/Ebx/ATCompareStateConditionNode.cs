@@ -3,18 +3,18 @@ namespace Sdk.Ebx {
     /// Declared in a different module from most nodes here, yet it still derives from the shared
     /// condition node.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "CharacterPhysicsActionTree")]
-    [global::GuidAttribute("4e191184-c58d-0a23-2649-5fe54cdb656d")]
-    [global::HashAttribute(-866586197)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "CharacterPhysicsActionTree")]
+    [GuidAttribute("4e191184-c58d-0a23-2649-5fe54cdb656d")]
+    [HashAttribute(-866586197)]
     public class ATCompareStateConditionNode : ATConditionNode {
         protected FBCharacterStateType _TestValue;
         /// <summary>
         /// The same TestValue hash as the other compare nodes, but here it is an inline enum at
         /// offset 40, not a pointer.
         /// </summary>
-        [global::HashAttribute(-358308747)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 40u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-358308747)]
+        [EbxFieldMetaAttribute((ushort)16517, 40u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public FBCharacterStateType TestValue {
             get {
                 return _TestValue;

@@ -2,19 +2,19 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Size 40 with Curve at offset 48 implies inherited action-node fields come before it.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "ActionTreeShared")]
-    [global::GuidAttribute("41e11643-254b-010b-fc0a-2e53e951e65e")]
-    [global::HashAttribute(609601496)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "ActionTreeShared")]
+    [GuidAttribute("41e11643-254b-010b-fc0a-2e53e951e65e")]
+    [HashAttribute(609601496)]
     public class ATCurveAction : ATActionNode {
-        protected Sdk.PointerRef _Curve;
+        protected PointerRef _Curve;
         /// <summary>
         /// This points to a float curve object, not to an action-tree input, so it cannot be wired
         /// from another node.
         /// </summary>
-        [global::HashAttribute(-964337067)]
-        [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(FloatCurve), false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
-        public Sdk.PointerRef Curve {
+        [HashAttribute(-964337067)]
+        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(FloatCurve), false, (ushort)0)]
+        [FieldIndexAttribute(6)]
+        public PointerRef Curve {
             get {
                 return _Curve;
             }

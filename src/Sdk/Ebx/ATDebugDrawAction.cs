@@ -3,19 +3,19 @@ namespace Sdk.Ebx {
     /// Alignment 16 is likely due to the Vec3 fields at offsets 48 and 64, which are 16 bytes
     /// apart.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)112, "ActionTreeShared")]
-    [global::GuidAttribute("813e795d-f608-9221-2414-81f94d73bfe9")]
-    [global::HashAttribute(1566071318)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)112, "ActionTreeShared")]
+    [GuidAttribute("813e795d-f608-9221-2414-81f94d73bfe9")]
+    [HashAttribute(1566071318)]
     public class ATDebugDrawAction : ATActionNode {
         /// <summary>
         /// Pointer fields are declared in the order Offset, UpVector, Length, ForwardVector,
         /// WorldPosition, matching their offsets 80 to 112 in 8-byte steps.
         /// </summary>
-        protected Sdk.PointerRef _Offset;
-        protected Sdk.PointerRef _UpVector;
-        protected Sdk.PointerRef _Length;
-        protected Sdk.PointerRef _ForwardVector;
-        protected Sdk.PointerRef _WorldPosition;
+        protected PointerRef _Offset;
+        protected PointerRef _UpVector;
+        protected PointerRef _Length;
+        protected PointerRef _ForwardVector;
+        protected PointerRef _WorldPosition;
         protected DebugDrawShape _Shape;
         protected float _Alpha;
         protected float _Radius;
@@ -24,9 +24,9 @@ namespace Sdk.Ebx {
         /// Colour and BoxExtents are inline vectors, stored before the pointer fields (48 and 64,
         /// then 80 onwards).
         /// </summary>
-        [global::HashAttribute(-1276547421)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 48u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-1276547421)]
+        [EbxFieldMetaAttribute((ushort)16418, 48u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public Vec3 Colour {
             get {
                 return _Colour;
@@ -38,9 +38,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Index 9 comes before Colour's 10, although its offset (64) comes after Colour's 48.
         /// </summary>
-        [global::HashAttribute(-1195491678)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 64u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1195491678)]
+        [EbxFieldMetaAttribute((ushort)16418, 64u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public Vec3 BoxExtents {
             get {
                 return _BoxExtents;
@@ -52,10 +52,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// This offset input is a vector, but UpVector and ForwardVector use the direction subtype.
         /// </summary>
-        [global::HashAttribute(-1081845765)]
-        [global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(ATVectorInput), false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
-        public Sdk.PointerRef Offset {
+        [HashAttribute(-1081845765)]
+        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(ATVectorInput), false, (ushort)0)]
+        [FieldIndexAttribute(15)]
+        public PointerRef Offset {
             get {
                 return _Offset;
             }
@@ -63,10 +63,10 @@ namespace Sdk.Ebx {
                 _Offset = value;
             }
         }
-        [global::HashAttribute(137374905)]
-        [global::EbxFieldMetaAttribute((ushort)49, 88u, typeof(ATDirectionInput), false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
-        public Sdk.PointerRef UpVector {
+        [HashAttribute(137374905)]
+        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(ATDirectionInput), false, (ushort)0)]
+        [FieldIndexAttribute(14)]
+        public PointerRef UpVector {
             get {
                 return _UpVector;
             }
@@ -77,10 +77,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The only scalar input wired by pointer; Radius and Height below are fixed floats.
         /// </summary>
-        [global::HashAttribute(1206998001)]
-        [global::EbxFieldMetaAttribute((ushort)49, 96u, typeof(ATFloatInput), false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
-        public Sdk.PointerRef Length {
+        [HashAttribute(1206998001)]
+        [EbxFieldMetaAttribute((ushort)49, 96u, typeof(ATFloatInput), false, (ushort)0)]
+        [FieldIndexAttribute(16)]
+        public PointerRef Length {
             get {
                 return _Length;
             }
@@ -88,10 +88,10 @@ namespace Sdk.Ebx {
                 _Length = value;
             }
         }
-        [global::HashAttribute(1620129770)]
-        [global::EbxFieldMetaAttribute((ushort)49, 104u, typeof(ATDirectionInput), false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
-        public Sdk.PointerRef ForwardVector {
+        [HashAttribute(1620129770)]
+        [EbxFieldMetaAttribute((ushort)49, 104u, typeof(ATDirectionInput), false, (ushort)0)]
+        [FieldIndexAttribute(13)]
+        public PointerRef ForwardVector {
             get {
                 return _ForwardVector;
             }
@@ -99,10 +99,10 @@ namespace Sdk.Ebx {
                 _ForwardVector = value;
             }
         }
-        [global::HashAttribute(-182894657)]
-        [global::EbxFieldMetaAttribute((ushort)49, 112u, typeof(ATVectorInput), false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
-        public Sdk.PointerRef WorldPosition {
+        [HashAttribute(-182894657)]
+        [EbxFieldMetaAttribute((ushort)49, 112u, typeof(ATVectorInput), false, (ushort)0)]
+        [FieldIndexAttribute(12)]
+        public PointerRef WorldPosition {
             get {
                 return _WorldPosition;
             }
@@ -114,9 +114,9 @@ namespace Sdk.Ebx {
         /// Shape is an inline enum at 120, and the floats follow at 124, 128 and 132 in 4-byte
         /// steps.
         /// </summary>
-        [global::HashAttribute(370432442)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 120u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(370432442)]
+        [EbxFieldMetaAttribute((ushort)16517, 120u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public DebugDrawShape Shape {
             get {
                 return _Shape;
@@ -128,9 +128,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Alpha is a plain float, not an input, so it cannot be driven by another node.
         /// </summary>
-        [global::HashAttribute(-1778745337)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 124u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1778745337)]
+        [EbxFieldMetaAttribute((ushort)16691, 124u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public float Alpha {
             get {
                 return _Alpha;
@@ -139,9 +139,9 @@ namespace Sdk.Ebx {
                 _Alpha = value;
             }
         }
-        [global::HashAttribute(1234192038)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 128u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1234192038)]
+        [EbxFieldMetaAttribute((ushort)16691, 128u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float Radius {
             get {
                 return _Radius;
@@ -150,9 +150,9 @@ namespace Sdk.Ebx {
                 _Radius = value;
             }
         }
-        [global::HashAttribute(62218918)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 132u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(62218918)]
+        [EbxFieldMetaAttribute((ushort)16691, 132u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public float Height {
             get {
                 return _Height;

@@ -2,21 +2,21 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Similar to ATDebugDrawAction, but the shape is a string at offset 64 rather than an enum.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "ActionTreeShared")]
-    [global::GuidAttribute("5e38b550-7324-c7be-ac13-b687955398dd")]
-    [global::HashAttribute(-2039906656)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "ActionTreeShared")]
+    [GuidAttribute("5e38b550-7324-c7be-ac13-b687955398dd")]
+    [HashAttribute(-2039906656)]
     public class ATDebugDrawShapeAction : ATActionNode {
         /// <summary>
         /// Declared in the order Shape, DataPoint0, WorldPosition, Offset, DataPoint1, UpVector,
         /// ForwardVector, which follows the offsets 64 to 112.
         /// </summary>
         protected CString _Shape;
-        protected Sdk.PointerRef _DataPoint0;
-        protected Sdk.PointerRef _WorldPosition;
-        protected Sdk.PointerRef _Offset;
-        protected Sdk.PointerRef _DataPoint1;
-        protected Sdk.PointerRef _UpVector;
-        protected Sdk.PointerRef _ForwardVector;
+        protected PointerRef _DataPoint0;
+        protected PointerRef _WorldPosition;
+        protected PointerRef _Offset;
+        protected PointerRef _DataPoint1;
+        protected PointerRef _UpVector;
+        protected PointerRef _ForwardVector;
         protected float _Alpha;
         protected float _Scale;
         protected bool _Depth;
@@ -24,9 +24,9 @@ namespace Sdk.Ebx {
         /// Spelled Color here but Colour in the other debug actions; the hashes differ, so the two
         /// are distinct stored fields.
         /// </summary>
-        [global::HashAttribute(-274670312)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 48u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-274670312)]
+        [EbxFieldMetaAttribute((ushort)16418, 48u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public Vec3 Color {
             get {
                 return _Color;
@@ -39,9 +39,9 @@ namespace Sdk.Ebx {
         /// This Shape hash equals ATDebugDrawAction.Shape, but the stored type is a string, not an
         /// enum.
         /// </summary>
-        [global::HashAttribute(370432442)]
-        [global::EbxFieldMetaAttribute((ushort)115, 64u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(370432442)]
+        [EbxFieldMetaAttribute((ushort)115, 64u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public CString Shape {
             get {
                 return _Shape;
@@ -54,10 +54,10 @@ namespace Sdk.Ebx {
         /// DataPoint0 has index 15 and DataPoint1 has 16, although other fields sit between them in
         /// offset order.
         /// </summary>
-        [global::HashAttribute(791866113)]
-        [global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(ATVectorInput), false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
-        public Sdk.PointerRef DataPoint0 {
+        [HashAttribute(791866113)]
+        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(ATVectorInput), false, (ushort)0)]
+        [FieldIndexAttribute(15)]
+        public PointerRef DataPoint0 {
             get {
                 return _DataPoint0;
             }
@@ -65,10 +65,10 @@ namespace Sdk.Ebx {
                 _DataPoint0 = value;
             }
         }
-        [global::HashAttribute(-182894657)]
-        [global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(ATVectorInput), false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
-        public Sdk.PointerRef WorldPosition {
+        [HashAttribute(-182894657)]
+        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(ATVectorInput), false, (ushort)0)]
+        [FieldIndexAttribute(11)]
+        public PointerRef WorldPosition {
             get {
                 return _WorldPosition;
             }
@@ -76,10 +76,10 @@ namespace Sdk.Ebx {
                 _WorldPosition = value;
             }
         }
-        [global::HashAttribute(-1081845765)]
-        [global::EbxFieldMetaAttribute((ushort)49, 88u, typeof(ATVectorInput), false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
-        public Sdk.PointerRef Offset {
+        [HashAttribute(-1081845765)]
+        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(ATVectorInput), false, (ushort)0)]
+        [FieldIndexAttribute(14)]
+        public PointerRef Offset {
             get {
                 return _Offset;
             }
@@ -87,10 +87,10 @@ namespace Sdk.Ebx {
                 _Offset = value;
             }
         }
-        [global::HashAttribute(-1448989083)]
-        [global::EbxFieldMetaAttribute((ushort)49, 96u, typeof(ATVectorInput), false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
-        public Sdk.PointerRef DataPoint1 {
+        [HashAttribute(-1448989083)]
+        [EbxFieldMetaAttribute((ushort)49, 96u, typeof(ATVectorInput), false, (ushort)0)]
+        [FieldIndexAttribute(16)]
+        public PointerRef DataPoint1 {
             get {
                 return _DataPoint1;
             }
@@ -101,10 +101,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Direction subtype, as in ATDebugDrawAction; ForwardVector follows at 112.
         /// </summary>
-        [global::HashAttribute(137374905)]
-        [global::EbxFieldMetaAttribute((ushort)49, 104u, typeof(ATDirectionInput), false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
-        public Sdk.PointerRef UpVector {
+        [HashAttribute(137374905)]
+        [EbxFieldMetaAttribute((ushort)49, 104u, typeof(ATDirectionInput), false, (ushort)0)]
+        [FieldIndexAttribute(13)]
+        public PointerRef UpVector {
             get {
                 return _UpVector;
             }
@@ -112,10 +112,10 @@ namespace Sdk.Ebx {
                 _UpVector = value;
             }
         }
-        [global::HashAttribute(1620129770)]
-        [global::EbxFieldMetaAttribute((ushort)49, 112u, typeof(ATDirectionInput), false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
-        public Sdk.PointerRef ForwardVector {
+        [HashAttribute(1620129770)]
+        [EbxFieldMetaAttribute((ushort)49, 112u, typeof(ATDirectionInput), false, (ushort)0)]
+        [FieldIndexAttribute(12)]
+        public PointerRef ForwardVector {
             get {
                 return _ForwardVector;
             }
@@ -127,9 +127,9 @@ namespace Sdk.Ebx {
         /// Alpha, Scale and Depth are inline at 120, 124 and 128; Depth is a bool in its own stored
         /// type.
         /// </summary>
-        [global::HashAttribute(-1778745337)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 120u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-1778745337)]
+        [EbxFieldMetaAttribute((ushort)16691, 120u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public float Alpha {
             get {
                 return _Alpha;
@@ -138,9 +138,9 @@ namespace Sdk.Ebx {
                 _Alpha = value;
             }
         }
-        [global::HashAttribute(1235997583)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 124u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1235997583)]
+        [EbxFieldMetaAttribute((ushort)16691, 124u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float Scale {
             get {
                 return _Scale;
@@ -152,9 +152,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Depth is stored as a bool at offset 128, after the two 4-byte floats.
         /// </summary>
-        [global::HashAttribute(1109609635)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 128u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(1109609635)]
+        [EbxFieldMetaAttribute((ushort)16547, 128u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public bool Depth {
             get {
                 return _Depth;

@@ -2,20 +2,20 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Size 64 with alignment 16 suits the Vec3 Colour at offset 48.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)64, "ActionTreeShared")]
-    [global::GuidAttribute("27d35910-6323-94ee-b02e-019b0566df72")]
-    [global::HashAttribute(-1310006329)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)64, "ActionTreeShared")]
+    [GuidAttribute("27d35910-6323-94ee-b02e-019b0566df72")]
+    [HashAttribute(-1310006329)]
     public class ATDebugDrawTrailAction : ATActionNode {
-        protected Sdk.PointerRef _WorldPosition;
-        protected Sdk.PointerRef _Lifetime;
+        protected PointerRef _WorldPosition;
+        protected PointerRef _Lifetime;
         protected float _Radius;
         protected bool _UseSpheres;
         /// <summary>
         /// The same Colour hash as ATDebugDrawAction, so the field name is shared.
         /// </summary>
-        [global::HashAttribute(-1276547421)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 48u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1276547421)]
+        [EbxFieldMetaAttribute((ushort)16418, 48u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public Vec3 Colour {
             get {
                 return _Colour;
@@ -24,10 +24,10 @@ namespace Sdk.Ebx {
                 _Colour = value;
             }
         }
-        [global::HashAttribute(-182894657)]
-        [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(ATVectorInput), false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
-        public Sdk.PointerRef WorldPosition {
+        [HashAttribute(-182894657)]
+        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(ATVectorInput), false, (ushort)0)]
+        [FieldIndexAttribute(10)]
+        public PointerRef WorldPosition {
             get {
                 return _WorldPosition;
             }
@@ -38,10 +38,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Lifetime is an input wired by pointer, while Radius is a fixed float.
         /// </summary>
-        [global::HashAttribute(1921749666)]
-        [global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(ATFloatInput), false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
-        public Sdk.PointerRef Lifetime {
+        [HashAttribute(1921749666)]
+        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(ATFloatInput), false, (ushort)0)]
+        [FieldIndexAttribute(8)]
+        public PointerRef Lifetime {
             get {
                 return _Lifetime;
             }
@@ -49,9 +49,9 @@ namespace Sdk.Ebx {
                 _Lifetime = value;
             }
         }
-        [global::HashAttribute(1234192038)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 80u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1234192038)]
+        [EbxFieldMetaAttribute((ushort)16691, 80u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float Radius {
             get {
                 return _Radius;
@@ -63,9 +63,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Bool at 84, right after Radius at 80.
         /// </summary>
-        [global::HashAttribute(-588044879)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 84u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-588044879)]
+        [EbxFieldMetaAttribute((ushort)16547, 84u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public bool UseSpheres {
             get {
                 return _UseSpheres;

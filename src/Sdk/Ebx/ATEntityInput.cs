@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Adds no fields; it is the target type of all the Entity pointers.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "ActionTreeShared")]
-    [global::GuidAttribute("988c456f-c34b-100e-4abe-7fe63c013cb1")]
-    [global::HashAttribute(81007728)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "ActionTreeShared")]
+    [GuidAttribute("988c456f-c34b-100e-4abe-7fe63c013cb1")]
+    [HashAttribute(81007728)]
     public class ATEntityInput : ATInputProperty {
         public ATEntityInput() {
         }

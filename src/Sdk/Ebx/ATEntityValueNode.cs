@@ -2,15 +2,15 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Value-node variant; its base leaves Entity at offset 32.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ActionTreeShared")]
-    [global::GuidAttribute("58ce5b75-01cd-faac-0ac6-fbd45bdf8ee1")]
-    [global::HashAttribute(1868770372)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ActionTreeShared")]
+    [GuidAttribute("58ce5b75-01cd-faac-0ac6-fbd45bdf8ee1")]
+    [HashAttribute(1868770372)]
     public class ATEntityValueNode : ATValueNode {
-        protected Sdk.PointerRef _Entity;
-        [global::HashAttribute(-95375946)]
-        [global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(ATEntityInput), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef Entity {
+        protected PointerRef _Entity;
+        [HashAttribute(-95375946)]
+        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(ATEntityInput), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef Entity {
             get {
                 return _Entity;
             }

@@ -2,17 +2,17 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Size 24 holds the base input plus a 4-byte default at offset 32.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ActionTreeShared")]
-    [global::GuidAttribute("5a2c9d44-e87a-0cb7-2e35-052fa365064a")]
-    [global::HashAttribute(1718666818)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ActionTreeShared")]
+    [GuidAttribute("5a2c9d44-e87a-0cb7-2e35-052fa365064a")]
+    [HashAttribute(1718666818)]
     public class ATEnumerationInput : ATInputProperty {
         protected int _DefaultValue;
         /// <summary>
         /// The default is stored as a plain int, so no enum type is checked here.
         /// </summary>
-        [global::HashAttribute(-1191034173)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 32u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1191034173)]
+        [EbxFieldMetaAttribute((ushort)16627, 32u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int DefaultValue {
             get {
                 return _DefaultValue;

@@ -2,16 +2,16 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Branch is at 48 and If at 56; both are pointers to their typed targets.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "ActionTreeShared")]
-    [global::GuidAttribute("e3a5a256-8b2f-080f-8feb-bc8853cf7762")]
-    [global::HashAttribute(1586072921)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "ActionTreeShared")]
+    [GuidAttribute("e3a5a256-8b2f-080f-8feb-bc8853cf7762")]
+    [HashAttribute(1586072921)]
     public class ATExecuteAction : ATActionNode {
-        protected Sdk.PointerRef _Branch;
-        protected Sdk.PointerRef _If;
-        [global::HashAttribute(-1983558637)]
-        [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(ATBranchReference), false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
-        public Sdk.PointerRef Branch {
+        protected PointerRef _Branch;
+        protected PointerRef _If;
+        [HashAttribute(-1983558637)]
+        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(ATBranchReference), false, (ushort)0)]
+        [FieldIndexAttribute(6)]
+        public PointerRef Branch {
             get {
                 return _Branch;
             }
@@ -23,10 +23,10 @@ namespace Sdk.Ebx {
         /// Takes a condition input; the name matches a C# keyword only as a property name, which is
         /// legal because it is capitalised.
         /// </summary>
-        [global::HashAttribute(484609332)]
-        [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(ATConditionInput), false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
-        public Sdk.PointerRef If {
+        [HashAttribute(484609332)]
+        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(ATConditionInput), false, (ushort)0)]
+        [FieldIndexAttribute(7)]
+        public PointerRef If {
             get {
                 return _If;
             }

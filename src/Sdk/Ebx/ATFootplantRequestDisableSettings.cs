@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationSbu")]
-    [global::GuidAttribute("ff321079-c8a5-f33a-2f08-1d4d1dcf39a2")]
-    [global::HashAttribute(496116782)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationSbu")]
+    [GuidAttribute("ff321079-c8a5-f33a-2f08-1d4d1dcf39a2")]
+    [HashAttribute(496116782)]
     public enum ATFootplantRequestDisableSettings : int {
         /// <summary>
         /// Values act as bits: BOTH_FEET (3) equals LEFT_FOOT (1) combined with RIGHT_FOOT (2).

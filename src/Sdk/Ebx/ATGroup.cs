@@ -12,7 +12,7 @@ namespace Sdk.Ebx
     [Hash(-1275596639)]
     public class ATGroup : ATBranch
     {
-        protected Sdk.PointerRef _ConditionGraph;
+        protected PointerRef _ConditionGraph;
         protected bool _DirectQueriesOnly;
 
         /// <summary>
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         [Hash(-1481644216)]
         [EbxFieldMeta(0x31,0x80,typeof(ATConditionGraph),false,0)]
         [FieldIndex(5)]
-        public Sdk.PointerRef ConditionGraph
+        public PointerRef ConditionGraph
         {
             get
             {

@@ -8,21 +8,21 @@ namespace Sdk.Ebx {
 	[EbxClassMeta(49, 8, 48, "ActionTreeShared"), Guid("e84456e6-15a7-6f3b-5f6b-4660f2ba0415"), Hash(1884564802)]
 	public class ATHandleInterruptAction : Sdk.Ebx.ATActionNode
 	{
-		protected Sdk.PointerRef _If;
+		protected PointerRef _If;
 		[EbxFieldMeta(49, 48, typeof(Sdk.Ebx.ATConditionInput), false, 0), Hash(484609332)]
 		[FieldIndex(9)]
-		public Sdk.PointerRef If {
+		public PointerRef If {
 			get { return _If; }
 			set { _If = value; }
 		}
 
-		protected Sdk.PointerRef _Branch;
+		protected PointerRef _Branch;
 		/// <summary>
 		/// Typed as a nullable branch reference, unlike ATIncludeAction's plain branch reference.
 		/// </summary>
 		[EbxFieldMeta(49, 56, typeof(Sdk.Ebx.ATNullableBranchReference), false, 0), Hash(-1983558637)]
 		[FieldIndex(6)]
-		public Sdk.PointerRef Branch {
+		public PointerRef Branch {
 			get { return _Branch; }
 			set { _Branch = value; }
 		}

@@ -11,18 +11,18 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Unlike ATHandleInterruptAction, this field requires a plain ATBranchReference.
 		/// </summary>
-		protected Sdk.PointerRef _Branch;
+		protected PointerRef _Branch;
 		[EbxFieldMeta(49, 48, typeof(Sdk.Ebx.ATBranchReference), false, 0), Hash(-1983558637)]
 		[FieldIndex(6)]
-		public Sdk.PointerRef Branch {
+		public PointerRef Branch {
 			get { return _Branch; }
 			set { _Branch = value; }
 		}
 
-		protected Sdk.PointerRef _If;
+		protected PointerRef _If;
 		[EbxFieldMeta(49, 56, typeof(Sdk.Ebx.ATConditionInput), false, 0), Hash(484609332)]
 		[FieldIndex(7)]
-		public Sdk.PointerRef If {
+		public PointerRef If {
 			get { return _If; }
 			set { _If = value; }
 		}

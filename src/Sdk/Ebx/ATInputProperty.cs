@@ -11,12 +11,12 @@ namespace Sdk.Ebx
     [Hash(1719994461)]
     public class ATInputProperty : ATProperty
     {
-        protected Sdk.PointerRef _ConnectedNode;
+        protected PointerRef _ConnectedNode;
 
         [Hash(-1258307522)]
         [EbxFieldMeta(0x31,0x18,typeof(ATNode),false,0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef ConnectedNode
+        public PointerRef ConnectedNode
         {
             get
             {

@@ -11,26 +11,26 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Translation comes first by offset (32) but is FieldIndex 3. Forward and Up are 1 and 2.
 		/// </summary>
-		protected Sdk.PointerRef _Translation;
+		protected PointerRef _Translation;
 		[EbxFieldMeta(49, 32, typeof(Sdk.Ebx.ATVectorInput), false, 0), Hash(-2113819449)]
 		[FieldIndex(3)]
-		public Sdk.PointerRef Translation {
+		public PointerRef Translation {
 			get { return _Translation; }
 			set { _Translation = value; }
 		}
 
-		protected Sdk.PointerRef _Forward;
+		protected PointerRef _Forward;
 		[EbxFieldMeta(49, 40, typeof(Sdk.Ebx.ATVectorInput), false, 0), Hash(974695790)]
 		[FieldIndex(1)]
-		public Sdk.PointerRef Forward {
+		public PointerRef Forward {
 			get { return _Forward; }
 			set { _Forward = value; }
 		}
 
-		protected Sdk.PointerRef _Up;
+		protected PointerRef _Up;
 		[EbxFieldMeta(49, 48, typeof(Sdk.Ebx.ATVectorInput), false, 0), Hash(1625099261)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef Up {
+		public PointerRef Up {
 			get { return _Up; }
 			set { _Up = value; }
 		}

@@ -11,18 +11,18 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Fields start at offset 40 and index 3, after those inherited from ATConditionNode.
 		/// </summary>
-		protected Sdk.PointerRef _Camera;
+		protected PointerRef _Camera;
 		[EbxFieldMeta(49, 40, typeof(Sdk.Ebx.CameraAsset), false, 0), Hash(1712321021)]
 		[FieldIndex(3)]
-		public Sdk.PointerRef Camera {
+		public PointerRef Camera {
 			get { return _Camera; }
 			set { _Camera = value; }
 		}
 
-		protected Sdk.PointerRef _Category;
+		protected PointerRef _Category;
 		[EbxFieldMeta(49, 48, typeof(Sdk.Ebx.CameraCategoryAsset), false, 0), Hash(-501003359)]
 		[FieldIndex(4)]
-		public Sdk.PointerRef Category {
+		public PointerRef Category {
 			get { return _Category; }
 			set { _Category = value; }
 		}

@@ -11,18 +11,18 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Fields start at offset 40 and index 3, following the ATConditionNode base.
 		/// </summary>
-		protected Sdk.PointerRef _CameraMode;
+		protected PointerRef _CameraMode;
 		[EbxFieldMeta(49, 40, typeof(Sdk.Ebx.CameraModeAsset), false, 0), Hash(-1276365319)]
 		[FieldIndex(3)]
-		public Sdk.PointerRef CameraMode {
+		public PointerRef CameraMode {
 			get { return _CameraMode; }
 			set { _CameraMode = value; }
 		}
 
-		protected Sdk.PointerRef _Category;
+		protected PointerRef _Category;
 		[EbxFieldMeta(49, 48, typeof(Sdk.Ebx.CameraCategoryAsset), false, 0), Hash(-501003359)]
 		[FieldIndex(4)]
-		public Sdk.PointerRef Category {
+		public PointerRef Category {
 			get { return _Category; }
 			set { _Category = value; }
 		}

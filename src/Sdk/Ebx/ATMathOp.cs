@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Numeric values are persisted, so new operations must be appended after Max.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ActionTreeShared")]
-    [global::GuidAttribute("6baeb1fb-0d7a-b462-4c9f-e652a5bbd1fa")]
-    [global::HashAttribute(-611605003)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ActionTreeShared")]
+    [GuidAttribute("6baeb1fb-0d7a-b462-4c9f-e652a5bbd1fa")]
+    [HashAttribute(-611605003)]
     public enum ATMathOp : int {
         Add = 0,
         Subtract = 1,

@@ -8,10 +8,10 @@ namespace Sdk.Ebx {
 	[EbxClassMeta(49, 8, 32, "ActionTreeShared"), Guid("6c40d8b4-5d30-ebf5-47fd-42e27f6ffa5b"), Hash(-1048455001)]
 	public class ATNotCondition : Sdk.Ebx.ATConditionNode
 	{
-		protected Sdk.PointerRef _Conditions;
+		protected PointerRef _Conditions;
 		[EbxFieldMeta(49, 40, typeof(Sdk.Ebx.ATConditionArrayInput), false, 0), Hash(-769096592)]
 		[FieldIndex(3)]
-		public Sdk.PointerRef Conditions {
+		public PointerRef Conditions {
 			get { return _Conditions; }
 			set { _Conditions = value; }
 		}

@@ -8,10 +8,10 @@ namespace Sdk.Ebx {
 	[EbxClassMeta(49, 8, 32, "ActionTreeShared"), Guid("b311ae63-5598-0f9a-efa2-e8a8aa2bc190"), Hash(-441644301)]
 	public class ATOrCondition : Sdk.Ebx.ATConditionNode
 	{
-		protected Sdk.PointerRef _Conditions;
+		protected PointerRef _Conditions;
 		[EbxFieldMeta(49, 40, typeof(Sdk.Ebx.ATConditionArrayInput), false, 0), Hash(-769096592)]
 		[FieldIndex(3)]
-		public Sdk.PointerRef Conditions {
+		public PointerRef Conditions {
 			get { return _Conditions; }
 			set { _Conditions = value; }
 		}

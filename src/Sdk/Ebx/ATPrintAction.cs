@@ -44,10 +44,10 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// VectorVal carries the highest index, 19, but sits at offset 72.
 		/// </summary>
-		protected Sdk.PointerRef _VectorVal;
+		protected PointerRef _VectorVal;
 		[EbxFieldMeta(49, 72, typeof(Sdk.Ebx.ATVectorInput), false, 0), Hash(-1712346010)]
 		[FieldIndex(19)]
-		public Sdk.PointerRef VectorVal {
+		public PointerRef VectorVal {
 			get { return _VectorVal; }
 			set { _VectorVal = value; }
 		}
@@ -68,18 +68,18 @@ namespace Sdk.Ebx {
 		/// Screen coordinates are separate float inputs, ScreenX at offset 88 and ScreenY at offset
 		/// 160.
 		/// </summary>
-		protected Sdk.PointerRef _ScreenX;
+		protected PointerRef _ScreenX;
 		[EbxFieldMeta(49, 88, typeof(Sdk.Ebx.ATFloatInput), false, 0), Hash(-1698135149)]
 		[FieldIndex(13)]
-		public Sdk.PointerRef ScreenX {
+		public PointerRef ScreenX {
 			get { return _ScreenX; }
 			set { _ScreenX = value; }
 		}
 
-		protected Sdk.PointerRef _Position;
+		protected PointerRef _Position;
 		[EbxFieldMeta(49, 96, typeof(Sdk.Ebx.ATVectorInput), false, 0), Hash(-612271407)]
 		[FieldIndex(12)]
-		public Sdk.PointerRef Position {
+		public PointerRef Position {
 			get { return _Position; }
 			set { _Position = value; }
 		}
@@ -87,18 +87,18 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// The angle value takes an ATAngleInput, not a float input.
 		/// </summary>
-		protected Sdk.PointerRef _AngleVal;
+		protected PointerRef _AngleVal;
 		[EbxFieldMeta(49, 104, typeof(Sdk.Ebx.ATAngleInput), false, 0), Hash(-1700085033)]
 		[FieldIndex(18)]
-		public Sdk.PointerRef AngleVal {
+		public PointerRef AngleVal {
 			get { return _AngleVal; }
 			set { _AngleVal = value; }
 		}
 
-		protected Sdk.PointerRef _FloatVal;
+		protected PointerRef _FloatVal;
 		[EbxFieldMeta(49, 112, typeof(Sdk.Ebx.ATFloatInput), false, 0), Hash(-529612216)]
 		[FieldIndex(17)]
-		public Sdk.PointerRef FloatVal {
+		public PointerRef FloatVal {
 			get { return _FloatVal; }
 			set { _FloatVal = value; }
 		}
@@ -111,18 +111,18 @@ namespace Sdk.Ebx {
 			set { _AngleText = value; }
 		}
 
-		protected Sdk.PointerRef _BoolVal;
+		protected PointerRef _BoolVal;
 		[EbxFieldMeta(49, 128, typeof(Sdk.Ebx.ATBoolInput), false, 0), Hash(838825538)]
 		[FieldIndex(16)]
-		public Sdk.PointerRef BoolVal {
+		public PointerRef BoolVal {
 			get { return _BoolVal; }
 			set { _BoolVal = value; }
 		}
 
-		protected Sdk.PointerRef _Scale;
+		protected PointerRef _Scale;
 		[EbxFieldMeta(49, 136, typeof(Sdk.Ebx.ATFloatInput), false, 0), Hash(1235997583)]
 		[FieldIndex(15)]
-		public Sdk.PointerRef Scale {
+		public PointerRef Scale {
 			get { return _Scale; }
 			set { _Scale = value; }
 		}
@@ -146,10 +146,10 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Last field, at offset 160. It is 8 bytes wide like the other references.
 		/// </summary>
-		protected Sdk.PointerRef _ScreenY;
+		protected PointerRef _ScreenY;
 		[EbxFieldMeta(49, 160, typeof(Sdk.Ebx.ATFloatInput), false, 0), Hash(1364784043)]
 		[FieldIndex(14)]
-		public Sdk.PointerRef ScreenY {
+		public PointerRef ScreenY {
 			get { return _ScreenY; }
 			set { _ScreenY = value; }
 		}

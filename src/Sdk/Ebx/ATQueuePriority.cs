@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ActionTreeShared")]
-    [global::GuidAttribute("379edef3-33d1-1ca7-4259-6af21e7776bb")]
-    [global::HashAttribute(-1135236388)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ActionTreeShared")]
+    [GuidAttribute("379edef3-33d1-1ca7-4259-6af21e7776bb")]
+    [HashAttribute(-1135236388)]
     public enum ATQueuePriority : int {
         /// <summary>
         /// Queue priorities occupy 0 to 2 and transition priorities 3 to 5, with Interrupt highest

@@ -12,12 +12,12 @@ namespace Sdk.Ebx
     [Hash(1282521571)]
     public class ATSchematicReadIntValue : ATValueNode
     {
-        protected Sdk.PointerRef _Property;
+        protected PointerRef _Property;
 
         [Hash(1611738118)]
         [EbxFieldMeta(0x31,0x20,typeof(SchematicTreeInputProperty),false,0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef Property
+        public PointerRef Property
         {
             get
             {

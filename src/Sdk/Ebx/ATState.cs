@@ -12,8 +12,8 @@ namespace Sdk.Ebx
     [Hash(555200413)]
     public class ATStateBase : ATBranch
     {
-        protected Sdk.PointerRef _ConditionGraph;
-        protected Sdk.PointerRef _ActionGraph;
+        protected PointerRef _ConditionGraph;
+        protected PointerRef _ActionGraph;
 
         /// <summary>
         /// The hash and offset match ATGroup.ConditionGraph, but the FieldIndex here is 4, not 5.
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         [Hash(-1481644216)]
         [EbxFieldMeta(0x31,0x80,typeof(ATConditionGraph),false,0)]
         [FieldIndex(4)]
-        public Sdk.PointerRef ConditionGraph
+        public PointerRef ConditionGraph
         {
             get
             {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         [Hash(508668436)]
         [EbxFieldMeta(0x31,0x88,typeof(ATActionGraph),false,0)]
         [FieldIndex(5)]
-        public Sdk.PointerRef ActionGraph
+        public PointerRef ActionGraph
         {
             get
             {

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ActionTreeShared")]
-    [global::GuidAttribute("c02e1bf9-9ca4-9470-23f2-857050436623")]
-    [global::HashAttribute(-1643232555)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ActionTreeShared")]
+    [GuidAttribute("c02e1bf9-9ca4-9470-23f2-857050436623")]
+    [HashAttribute(-1643232555)]
     public enum ATTransformComponent : int {
         /// <summary>
         /// Left, Up and Forward are axes, while Translation (3) selects position rather than

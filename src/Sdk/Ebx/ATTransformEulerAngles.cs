@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ActionTreeShared")]
-    [global::GuidAttribute("3aed31bd-1dfc-2bf8-8dce-435e6378e1a8")]
-    [global::HashAttribute(813440698)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ActionTreeShared")]
+    [GuidAttribute("3aed31bd-1dfc-2bf8-8dce-435e6378e1a8")]
+    [HashAttribute(813440698)]
     public enum ATTransformEulerAngles : int {
         /// <summary>
         /// Numeric values are saved in assets, so keep X, Y and Z at 0, 1 and 2.

@@ -11,9 +11,9 @@ namespace Sdk.Ebx
     [Hash(1622171122)]
     public class ATVectorAngleBetweenOnPlaneFunction : ATFunctionNode
     {
-        protected Sdk.PointerRef _PlaneNormal;
-        protected Sdk.PointerRef _Input1;
-        protected Sdk.PointerRef _Input2;
+        protected PointerRef _PlaneNormal;
+        protected PointerRef _Input1;
+        protected PointerRef _Input2;
 
         /// <summary>
         /// Typed ATVectorInput like the two operands, so any vector source can supply the normal.
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 32, typeof(ATVectorInput), false, 0)]
         [FieldIndex(3)]
         [Hash(1185926124)]
-        public Sdk.PointerRef PlaneNormal
+        public PointerRef PlaneNormal
         {
             get => _PlaneNormal;
             set => _PlaneNormal = value;
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 40, typeof(ATVectorInput), false, 0)]
         [FieldIndex(1)]
         [Hash(-742899185)]
-        public Sdk.PointerRef Input1
+        public PointerRef Input1
         {
             get => _Input1;
             set => _Input1 = value;
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 48, typeof(ATVectorInput), false, 0)]
         [FieldIndex(2)]
         [Hash(-883707413)]
-        public Sdk.PointerRef Input2
+        public PointerRef Input2
         {
             get => _Input2;
             set => _Input2 = value;

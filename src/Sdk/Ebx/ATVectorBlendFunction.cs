@@ -11,9 +11,9 @@ namespace Sdk.Ebx
     [Hash(1081688647)]
     public class ATVectorBlendFunction : ATFunctionNode
     {
-        protected Sdk.PointerRef _VectorAtZero;
-        protected Sdk.PointerRef _VectorAtOne;
-        protected Sdk.PointerRef _Blend;
+        protected PointerRef _VectorAtZero;
+        protected PointerRef _VectorAtOne;
+        protected PointerRef _Blend;
         protected bool _BlendRotation;
 
         /// <summary>
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 32, typeof(ATVectorInput), false, 0)]
         [FieldIndex(1)]
         [Hash(509710032)]
-        public Sdk.PointerRef VectorAtZero
+        public PointerRef VectorAtZero
         {
             get => _VectorAtZero;
             set => _VectorAtZero = value;
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 40, typeof(ATVectorInput), false, 0)]
         [FieldIndex(2)]
         [Hash(-1132848451)]
-        public Sdk.PointerRef VectorAtOne
+        public PointerRef VectorAtOne
         {
             get => _VectorAtOne;
             set => _VectorAtOne = value;
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 48, typeof(ATFloatInput), false, 0)]
         [FieldIndex(3)]
         [Hash(1518975378)]
-        public Sdk.PointerRef Blend
+        public PointerRef Blend
         {
             get => _Blend;
             set => _Blend = value;

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ActionTreeShared")]
-    [global::GuidAttribute("1fd45769-348f-f302-43d7-ba348de6a75d")]
-    [global::HashAttribute(695174931)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ActionTreeShared")]
+    [GuidAttribute("1fd45769-348f-f302-43d7-ba348de6a75d")]
+    [HashAttribute(695174931)]
     public enum ATVectorComponent : int {
         /// <summary>
         /// Magnitude is 0 and X, Y, Z are 1 to 3, not 0 to 2.

@@ -7,13 +7,13 @@ namespace Sdk.Ebx
     [Hash(-1270796678)]
     public class ATVectorComponentFunction : ATFunctionNode
     {
-        protected Sdk.PointerRef _Vector;
+        protected PointerRef _Vector;
         protected ATVectorComponent _Component;
 
         [EbxFieldMeta(49, 32, typeof(ATVectorInput), false, 0)]
         [FieldIndex(1)]
         [Hash(-225767855)]
-        public Sdk.PointerRef Vector
+        public PointerRef Vector
         {
             get => _Vector;
             set => _Vector = value;

@@ -11,10 +11,10 @@ namespace Sdk.Ebx
     [Hash(1520012205)]
     public class ATVectorDeltaBlendFunction : ATFunctionNode
     {
-        protected Sdk.PointerRef _BlendRatio;
-        protected Sdk.PointerRef _CurrentValue;
-        protected Sdk.PointerRef _TargetValue;
-        protected Sdk.PointerRef _MaxDelta;
+        protected PointerRef _BlendRatio;
+        protected PointerRef _CurrentValue;
+        protected PointerRef _TargetValue;
+        protected PointerRef _MaxDelta;
         protected bool _BlendRotation;
 
         /// <summary>
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 32, typeof(ATFloatInput), false, 0)]
         [FieldIndex(4)]
         [Hash(531108374)]
-        public Sdk.PointerRef BlendRatio
+        public PointerRef BlendRatio
         {
             get => _BlendRatio;
             set => _BlendRatio = value;
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 40, typeof(ATVectorInput), false, 0)]
         [FieldIndex(1)]
         [Hash(1037398636)]
-        public Sdk.PointerRef CurrentValue
+        public PointerRef CurrentValue
         {
             get => _CurrentValue;
             set => _CurrentValue = value;
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 48, typeof(ATVectorInput), false, 0)]
         [FieldIndex(2)]
         [Hash(1959664517)]
-        public Sdk.PointerRef TargetValue
+        public PointerRef TargetValue
         {
             get => _TargetValue;
             set => _TargetValue = value;
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 56, typeof(ATFloatInput), false, 0)]
         [FieldIndex(3)]
         [Hash(554066518)]
-        public Sdk.PointerRef MaxDelta
+        public PointerRef MaxDelta
         {
             get => _MaxDelta;
             set => _MaxDelta = value;

@@ -10,13 +10,13 @@ namespace Sdk.Ebx
     [Hash(-565389349)]
     public class ATVectorDirectionFunction : ATFunctionNode
     {
-        protected Sdk.PointerRef _Vector;
-        protected Sdk.PointerRef _ZeroLengthDefault;
+        protected PointerRef _Vector;
+        protected PointerRef _ZeroLengthDefault;
 
         [EbxFieldMeta(49, 32, typeof(ATVectorInput), false, 0)]
         [FieldIndex(1)]
         [Hash(-225767855)]
-        public Sdk.PointerRef Vector
+        public PointerRef Vector
         {
             get => _Vector;
             set => _Vector = value;
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 40, typeof(ATVectorInput), false, 0)]
         [FieldIndex(2)]
         [Hash(-1743729245)]
-        public Sdk.PointerRef ZeroLengthDefault
+        public PointerRef ZeroLengthDefault
         {
             get => _ZeroLengthDefault;
             set => _ZeroLengthDefault = value;

@@ -10,13 +10,13 @@ namespace Sdk.Ebx
     [Hash(-1657645037)]
     public class ATVectorDotFunction : ATFunctionNode
     {
-        protected Sdk.PointerRef _Input1;
-        protected Sdk.PointerRef _Input2;
+        protected PointerRef _Input1;
+        protected PointerRef _Input2;
 
         [EbxFieldMeta(49, 32, typeof(ATVectorInput), false, 0)]
         [FieldIndex(1)]
         [Hash(-742899185)]
-        public Sdk.PointerRef Input1
+        public PointerRef Input1
         {
             get => _Input1;
             set => _Input1 = value;
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 40, typeof(ATVectorInput), false, 0)]
         [FieldIndex(2)]
         [Hash(-883707413)]
-        public Sdk.PointerRef Input2
+        public PointerRef Input2
         {
             get => _Input2;
             set => _Input2 = value;

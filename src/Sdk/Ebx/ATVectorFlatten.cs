@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ActionTreeShared")]
-    [global::GuidAttribute("ebb1ceae-f7af-6f5f-70b2-bf49f69221f3")]
-    [global::HashAttribute(128388310)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ActionTreeShared")]
+    [GuidAttribute("ebb1ceae-f7af-6f5f-70b2-bf49f69221f3")]
+    [HashAttribute(128388310)]
     public enum ATVectorFlatten : int {
         /// <summary>
         /// Numeric values are saved in assets; Flatten_XZ must stay 0.

@@ -11,14 +11,14 @@ namespace Sdk.Ebx
     [Hash(-986404792)]
     public class ATVectorFlattenFunction : ATFunctionNode
     {
-        protected Sdk.PointerRef _Vector;
+        protected PointerRef _Vector;
         protected ATVectorFlatten _Flatten;
         protected bool _NormalizeResult;
 
         [EbxFieldMeta(49, 32, typeof(ATVectorInput), false, 0)]
         [FieldIndex(1)]
         [Hash(-225767855)]
-        public Sdk.PointerRef Vector
+        public PointerRef Vector
         {
             get => _Vector;
             set => _Vector = value;

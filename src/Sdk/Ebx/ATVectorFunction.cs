@@ -10,15 +10,15 @@ namespace Sdk.Ebx
     [Hash(-1903086933)]
     public class ATVectorFunction : ATFunctionNode
     {
-        protected Sdk.PointerRef _X;
-        protected Sdk.PointerRef _Y;
-        protected Sdk.PointerRef _Z;
+        protected PointerRef _X;
+        protected PointerRef _Y;
+        protected PointerRef _Z;
         protected bool _Normalize;
 
         [EbxFieldMeta(49, 32, typeof(ATFloatInput), false, 0)]
         [FieldIndex(1)]
         [Hash(-1551432223)]
-        public Sdk.PointerRef X
+        public PointerRef X
         {
             get => _X;
             set => _X = value;
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 40, typeof(ATFloatInput), false, 0)]
         [FieldIndex(2)]
         [Hash(1847424879)]
-        public Sdk.PointerRef Y
+        public PointerRef Y
         {
             get => _Y;
             set => _Y = value;
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 48, typeof(ATFloatInput), false, 0)]
         [FieldIndex(3)]
         [Hash(-1667036976)]
-        public Sdk.PointerRef Z
+        public PointerRef Z
         {
             get => _Z;
             set => _Z = value;

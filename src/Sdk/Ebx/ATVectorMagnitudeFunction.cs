@@ -10,13 +10,13 @@ namespace Sdk.Ebx
     [Hash(-443003821)]
     public class ATVectorMagnitudeFunction : ATFunctionNode
     {
-        protected Sdk.PointerRef _Vector;
-        protected Sdk.PointerRef _Scale;
+        protected PointerRef _Vector;
+        protected PointerRef _Scale;
 
         [EbxFieldMeta(49, 32, typeof(ATVectorInput), false, 0)]
         [FieldIndex(1)]
         [Hash(-225767855)]
-        public Sdk.PointerRef Vector
+        public PointerRef Vector
         {
             get => _Vector;
             set => _Vector = value;
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 40, typeof(ATFloatInput), false, 0)]
         [FieldIndex(2)]
         [Hash(1235997583)]
-        public Sdk.PointerRef Scale
+        public PointerRef Scale
         {
             get => _Scale;
             set => _Scale = value;

@@ -11,14 +11,14 @@ namespace Sdk.Ebx
     [Hash(-1758357875)]
     public class ATVectorMathFunction : ATFunctionNode
     {
-        protected Sdk.PointerRef _Input1;
-        protected Sdk.PointerRef _Input2;
+        protected PointerRef _Input1;
+        protected PointerRef _Input2;
         protected ATMathOp _Operation;
 
         [EbxFieldMeta(49, 32, typeof(ATVectorInput), false, 0)]
         [FieldIndex(1)]
         [Hash(-742899185)]
-        public Sdk.PointerRef Input1
+        public PointerRef Input1
         {
             get => _Input1;
             set => _Input1 = value;
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 40, typeof(ATVectorInput), false, 0)]
         [FieldIndex(2)]
         [Hash(-883707413)]
-        public Sdk.PointerRef Input2
+        public PointerRef Input2
         {
             get => _Input2;
             set => _Input2 = value;

@@ -11,14 +11,14 @@ namespace Sdk.Ebx
     [Hash(1310266479)]
     public class ATVectorRotateFunction : ATFunctionNode
     {
-        protected Sdk.PointerRef _RotationAngle;
-        protected Sdk.PointerRef _Vector;
-        protected Sdk.PointerRef _RotationAxis;
+        protected PointerRef _RotationAngle;
+        protected PointerRef _Vector;
+        protected PointerRef _RotationAxis;
 
         [EbxFieldMeta(49, 32, typeof(ATAngleInput), false, 0)]
         [FieldIndex(3)]
         [Hash(-1606057869)]
-        public Sdk.PointerRef RotationAngle
+        public PointerRef RotationAngle
         {
             get => _RotationAngle;
             set => _RotationAngle = value;
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 40, typeof(ATVectorInput), false, 0)]
         [FieldIndex(1)]
         [Hash(-225767855)]
-        public Sdk.PointerRef Vector
+        public PointerRef Vector
         {
             get => _Vector;
             set => _Vector = value;
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 48, typeof(ATVectorInput), false, 0)]
         [FieldIndex(2)]
         [Hash(-1714892129)]
-        public Sdk.PointerRef RotationAxis
+        public PointerRef RotationAxis
         {
             get => _RotationAxis;
             set => _RotationAxis = value;

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroJuegoShared")]
-    [global::GuidAttribute("d13a7b67-756d-427e-56c9-c36a841ff3b8")]
-    [global::HashAttribute(-1285238309)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroJuegoShared")]
+    [GuidAttribute("d13a7b67-756d-427e-56c9-c36a841ff3b8")]
+    [HashAttribute(-1285238309)]
     public enum AardvarkDataType : int {
         /// <summary>
         /// None is 0, so a zeroed field reads as no data type.

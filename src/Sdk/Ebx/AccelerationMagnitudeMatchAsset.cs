@@ -13,11 +13,11 @@ namespace Sdk.Ebx
 		[EbxFieldMeta(49, 48, typeof(Sdk.Ebx.AccelerationValueAsset), false, 0)]
 		[FieldIndex(3)]
 		[Hash(1990131731)]
-		public Sdk.PointerRef Input { get { return _Input; } set { _Input = value; } }
+		public PointerRef Input { get { return _Input; } set { _Input = value; } }
 		[EbxFieldMeta(49, 56, typeof(Sdk.Ebx.AntAsset), false, 0)]
 		[FieldIndex(4)]
 		[Hash(668369889)]
-		public Sdk.PointerRef OutputTo { get { return _OutputTo; } set { _OutputTo = value; } }
+		public PointerRef OutputTo { get { return _OutputTo; } set { _OutputTo = value; } }
 		/// <summary>
 		/// The 4-byte fields follow the pointers: MatchType at 64, the two magnitudes at 68 and 72,
 		/// and OutputValue at 76. They end at 80 within an 8-byte alignment.
@@ -42,8 +42,8 @@ namespace Sdk.Ebx
 		[Hash(-790460522)]
 		public Sdk.Ebx.AccelerationMagnitudeOutputValue OutputValue { get { return _OutputValue; } set { _OutputValue = value; } }
 
-		protected Sdk.PointerRef _Input;
-		protected Sdk.PointerRef _OutputTo;
+		protected PointerRef _Input;
+		protected PointerRef _OutputTo;
 		protected Sdk.Ebx.AccelerationMagnitudeMatchType _MatchType;
 		protected float _MinMagnitude;
 		protected float _MaxMagnitude;

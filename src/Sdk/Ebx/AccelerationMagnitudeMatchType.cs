@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
-    [global::GuidAttribute("a7c7b2f2-c52a-c6fb-6bb4-49a15ef993c6")]
-    [global::HashAttribute(985422658)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
+    [GuidAttribute("a7c7b2f2-c52a-c6fb-6bb4-49a15ef993c6")]
+    [HashAttribute(985422658)]
     public enum AccelerationMagnitudeMatchType : int {
         /// <summary>
         /// Value 4 is skipped; ALWAYS is 5, so a contiguous range check would be wrong here.

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
-    [global::GuidAttribute("fb9d8b44-8d53-ddd3-cd46-4f959d9b37f1")]
-    [global::HashAttribute(1432967818)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
+    [GuidAttribute("fb9d8b44-8d53-ddd3-cd46-4f959d9b37f1")]
+    [HashAttribute(1432967818)]
     public enum AccelerationMagnitudeOutputValue : int {
         /// <summary>
         /// None is 0 and Magnitude is 1, so the axis outputs start at 2.

@@ -13,11 +13,11 @@ namespace Sdk.Ebx
 		[EbxFieldMeta(49, 48, typeof(Sdk.Ebx.AccelerationValueAsset), false, 0)]
 		[FieldIndex(3)]
 		[Hash(1990131731)]
-		public Sdk.PointerRef Input { get { return _Input; } set { _Input = value; } }
+		public PointerRef Input { get { return _Input; } set { _Input = value; } }
 		[EbxFieldMeta(49, 56, typeof(Sdk.Ebx.ValueAsset), false, 0)]
 		[FieldIndex(4)]
 		[Hash(668369889)]
-		public Sdk.PointerRef OutputTo { get { return _OutputTo; } set { _OutputTo = value; } }
+		public PointerRef OutputTo { get { return _OutputTo; } set { _OutputTo = value; } }
 		/// <summary>
 		/// MatchType at 64 is followed by three min/max float pairs for X, Y and Z at offsets 68 to
 		/// 88, each 4 bytes apart. OutputValue at 92 closes the 96-byte range.
@@ -58,8 +58,8 @@ namespace Sdk.Ebx
 		[Hash(-790460522)]
 		public Sdk.Ebx.AccelerationOutputValue OutputValue { get { return _OutputValue; } set { _OutputValue = value; } }
 
-		protected Sdk.PointerRef _Input;
-		protected Sdk.PointerRef _OutputTo;
+		protected PointerRef _Input;
+		protected PointerRef _OutputTo;
 		protected Sdk.Ebx.AccelerationMatchType _MatchType;
 		protected float _MinAccelX;
 		protected float _MaxAccelX;

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
-    [global::GuidAttribute("de0a32df-28fe-33cd-0d03-e1abc7c40d80")]
-    [global::HashAttribute(-1137176566)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
+    [GuidAttribute("de0a32df-28fe-33cd-0d03-e1abc7c40d80")]
+    [HashAttribute(-1137176566)]
     public enum AccelerationMatchType : int {
         /// <summary>
         /// Value 4 is unused; ALWAYS is 5, matching the other match-type lists.

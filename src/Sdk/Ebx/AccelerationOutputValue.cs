@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
-    [global::GuidAttribute("67a56613-03d3-0761-4967-54136e1de8e9")]
-    [global::HashAttribute(536251605)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
+    [GuidAttribute("67a56613-03d3-0761-4967-54136e1de8e9")]
+    [HashAttribute(536251605)]
     public enum AccelerationOutputValue : int {
         /// <summary>
         /// MATCH occupies 1 here, so each axis value is one higher than in the magnitude list.

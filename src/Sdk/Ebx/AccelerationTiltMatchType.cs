@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
-    [global::GuidAttribute("08863a5c-c532-68ae-f4ce-493db124189b")]
-    [global::HashAttribute(1333933997)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
+    [GuidAttribute("08863a5c-c532-68ae-f4ce-493db124189b")]
+    [HashAttribute(1333933997)]
     public enum AccelerationTiltMatchType : int {
         /// <summary>
         /// No member has value 4; ALWAYS is 5, the same gap as the other match-type lists.

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
-    [global::GuidAttribute("195815e4-5a40-790d-934a-dd24528ce852")]
-    [global::HashAttribute(-700776715)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
+    [GuidAttribute("195815e4-5a40-790d-934a-dd24528ce852")]
+    [HashAttribute(-700776715)]
     public enum AccelerationTiltOutputValue : int {
         /// <summary>
         /// None is 0; Pitch, Yaw and Roll take 1 to 3 in that order.

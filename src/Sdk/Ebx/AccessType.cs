@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Reflection")]
-    [global::GuidAttribute("27b12af3-c6b2-24c7-bc2d-7794ffd0b133")]
-    [global::TypeInfoGuidAttribute("24c7c6b2-2dbc-9477-ffd0-b133d44f41f5")]
-    [global::HashAttribute(-582174774)]
+    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Reflection")]
+    [GuidAttribute("27b12af3-c6b2-24c7-bc2d-7794ffd0b133")]
+    [TypeInfoGuidAttribute("24c7c6b2-2dbc-9477-ffd0-b133d44f41f5")]
+    [HashAttribute(-582174774)]
     public enum AccessType : int {
         /// <summary>
         /// Stored as int in reflection data; Member must stay 0 and Const 1.

@@ -20,7 +20,7 @@ namespace Sdk.Ebx
 		[Hash(1742747641)]
 		[EbxFieldMeta(49, 32, typeof(TwoDimensionalInputCameraControllerData), false, 0)]
 		[FieldIndex(1)]
-		public Sdk.PointerRef InputController
+		public PointerRef InputController
 		{
 			get
 			{
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 				_InputController = value;
 			}
 		}
-		protected Sdk.PointerRef _InputController;
+		protected PointerRef _InputController;
 		
 		/// <summary>
 		/// Each Bounds starts as a new instance, so instances never share the same Bounds object.

@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		[Hash(2125382573)]
 		[EbxFieldMeta(49, 64, typeof(MotionInfoTag), false, 0)]
 		[FieldIndex(5)]
-		public Sdk.PointerRef MotionInfoTag
+		public PointerRef MotionInfoTag
 		{
 			get
 			{
@@ -30,6 +30,6 @@ namespace Sdk.Ebx
 				_MotionInfoTag = value;
 			}
 		}
-		protected Sdk.PointerRef _MotionInfoTag;
+		protected PointerRef _MotionInfoTag;
 	}
 }

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ExpressionStateMachine")]
-    [global::GuidAttribute("4f8a3485-ee67-6eeb-0826-5a051c4a3a27")]
-    [global::HashAttribute(-2083220871)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ExpressionStateMachine")]
+    [GuidAttribute("4f8a3485-ee67-6eeb-0826-5a051c4a3a27")]
+    [HashAttribute(-2083220871)]
     public enum ActionEventPass : int {
         /// <summary>
         /// Invalid is -1 rather than 0, so a zeroed value reads as OnBegin, not Invalid.

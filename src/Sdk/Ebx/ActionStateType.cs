@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationTORMETROPhysicsBase")]
-    [global::GuidAttribute("8e11103d-ad0a-d964-5c41-6586f9a57a3d")]
-    [global::HashAttribute(988261307)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationTORMETROPhysicsBase")]
+    [GuidAttribute("8e11103d-ad0a-d964-5c41-6586f9a57a3d")]
+    [HashAttribute(988261307)]
     public enum ActionStateType : int {
         /// <summary>
         /// Values run contiguously from 0 to 49, with UNKNOWN last at 49 rather than 0, so a

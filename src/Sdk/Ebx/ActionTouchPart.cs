@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationTORMETROPhysicsBase")]
-    [global::GuidAttribute("0d7feb4b-f905-20dc-47d8-f821b749a493")]
-    [global::HashAttribute(-909306507)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationTORMETROPhysicsBase")]
+    [GuidAttribute("0d7feb4b-f905-20dc-47d8-f821b749a493")]
+    [HashAttribute(-909306507)]
     public enum ActionTouchPart : int {
         /// <summary>
         /// NONE is 8, the last member, so a zeroed field reads as the right foot rather than as no

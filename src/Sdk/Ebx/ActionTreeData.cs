@@ -15,8 +15,8 @@ namespace Sdk.Ebx
 		[Hash(-1280638394)]
 		[EbxFieldMeta((ushort)49, 32u, typeof(ATBranch), false, (ushort)0)]
 		[FieldIndex(1)]
-		public global::Sdk.PointerRef Root { get { return _Root; } set { _Root = value; }}
-		protected global::Sdk.PointerRef _Root;
+		public PointerRef Root { get { return _Root; } set { _Root = value; }}
+		protected PointerRef _Root;
 		/// <summary>
 		/// The list is flagged with a true argument and typed as ActionTreeData, so each entry is a
 		/// reference to another tree, not an inline copy.
@@ -24,11 +24,11 @@ namespace Sdk.Ebx
 		[Hash(-471715602)]
 		[EbxFieldMeta((ushort)68, 40u, typeof(ActionTreeData), true, (ushort)0x30)]
 		[FieldIndex(2)]
-		public List<global::Sdk.PointerRef> Subtrees { get { return _Subtrees; } set { _Subtrees = value; }}
+		public List<PointerRef> Subtrees { get { return _Subtrees; } set { _Subtrees = value; }}
 		/// <summary>
 		/// Starts as an empty list so reading or adding entries never needs a null check unless a
 		/// caller assigns null.
 		/// </summary>
-		protected List<global::Sdk.PointerRef> _Subtrees = new List<global::Sdk.PointerRef>();
+		protected List<PointerRef> _Subtrees = new List<PointerRef>();
 	}
 }

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ExpressionStateMachine")]
-    [global::GuidAttribute("9fa1fd64-feca-4c3c-9c20-080536452b0e")]
-    [global::HashAttribute(1984792003)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ExpressionStateMachine")]
+    [GuidAttribute("9fa1fd64-feca-4c3c-9c20-080536452b0e")]
+    [HashAttribute(1984792003)]
     public enum ActionUpdatePass : int {
         /// <summary>
         /// Stored as int; Normal must stay 0 and Transition 1.

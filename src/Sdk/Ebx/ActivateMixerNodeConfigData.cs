@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 		[Hash(2110910493)]
 		[EbxFieldMeta(49, 40, typeof(MixerAsset), false, 0)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef Mixer
+		public PointerRef Mixer
 		{
 			get
 			{
@@ -27,6 +27,6 @@ namespace Sdk.Ebx
 				_Mixer = value;
 			}
 		}
-		protected Sdk.PointerRef _Mixer;
+		protected PointerRef _Mixer;
 	}
 }

@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		[Hash(2110910493)]
 		[EbxFieldMeta(49, 24, typeof(MixerAsset), false, 0)]
 		[FieldIndex(0)]
-		public Sdk.PointerRef Mixer
+		public PointerRef Mixer
 		{
 			get
 			{
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 				_Mixer = value;
 			}
 		}
-		protected Sdk.PointerRef _Mixer;
+		protected PointerRef _Mixer;
 		
 		[Hash(-1454421149)]
 		[EbxFieldMeta(16418, 32, null, false, 0)]

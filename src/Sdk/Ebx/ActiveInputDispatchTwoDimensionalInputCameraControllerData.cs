@@ -20,7 +20,7 @@ namespace Sdk.Ebx
 		[Hash(-241079676)]
 		[EbxFieldMeta(49, 32, typeof(TwoDimensionalInputCameraControllerData), false, 0)]
 		[FieldIndex(1)]
-		public Sdk.PointerRef IfGamepadActive
+		public PointerRef IfGamepadActive
 		{
 			get
 			{
@@ -32,12 +32,12 @@ namespace Sdk.Ebx
 				_IfGamepadActive = value;
 			}
 		}
-		protected Sdk.PointerRef _IfGamepadActive;
+		protected PointerRef _IfGamepadActive;
 		
 		[Hash(724288751)]
 		[EbxFieldMeta(49, 40, typeof(TwoDimensionalInputCameraControllerData), false, 0)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef IfMouseActive
+		public PointerRef IfMouseActive
 		{
 			get
 			{
@@ -49,6 +49,6 @@ namespace Sdk.Ebx
 				_IfMouseActive = value;
 			}
 		}
-		protected Sdk.PointerRef _IfMouseActive;
+		protected PointerRef _IfMouseActive;
 	}
 }

@@ -14,8 +14,8 @@ namespace Sdk.Ebx
 		[Hash(1073141397)]
 		[EbxFieldMeta((ushort)49, 48u, typeof(AnimatableAsset), false, (ushort)0)]
 		[FieldIndex(1)]
-		public global::Sdk.PointerRef AnimatableAsset { get { return _AnimatableAsset; } set { _AnimatableAsset = value; }}
-		protected global::Sdk.PointerRef _AnimatableAsset;
+		public PointerRef AnimatableAsset { get { return _AnimatableAsset; } set { _AnimatableAsset = value; }}
+		protected PointerRef _AnimatableAsset;
 		/// <summary>
 		/// ConfigAsset is a separate reference from AnimatableAsset, so either can be empty on its
 		/// own.
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
 		[Hash(1615246214)]
 		[EbxFieldMeta((ushort)49, 56u, typeof(AnimatableConfigAsset), false, (ushort)0)]
 		[FieldIndex(2)]
-		public global::Sdk.PointerRef ConfigAsset { get { return _ConfigAsset; } set { _ConfigAsset = value; }}
-		protected global::Sdk.PointerRef _ConfigAsset;
+		public PointerRef ConfigAsset { get { return _ConfigAsset; } set { _ConfigAsset = value; }}
+		protected PointerRef _ConfigAsset;
 	}
 }

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationSbu")]
-    [global::GuidAttribute("5fb6eaf8-f409-0d13-12bb-80b20f8c1937")]
-    [global::HashAttribute(618888677)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationSbu")]
+    [GuidAttribute("5fb6eaf8-f409-0d13-12bb-80b20f8c1937")]
+    [HashAttribute(618888677)]
     public enum ActorContentFlags : int {
         /// <summary>
         /// Each member is a distinct power of two, so values can be combined with bitwise OR; None

@@ -16,8 +16,8 @@ namespace Sdk.Ebx
 		[Hash(1090506515)]
 		[EbxFieldMeta((ushort)49, 80u, typeof(EnumerationValueAsset), false, (ushort)0)]
 		[FieldIndex(2)]
-		public global::Sdk.PointerRef TrackSelectionEnumerator { get { return _TrackSelectionEnumerator; } set { _TrackSelectionEnumerator = value; }}
-		protected global::Sdk.PointerRef _TrackSelectionEnumerator;
+		public PointerRef TrackSelectionEnumerator { get { return _TrackSelectionEnumerator; } set { _TrackSelectionEnumerator = value; }}
+		protected PointerRef _TrackSelectionEnumerator;
 		/// <summary>
 		/// Tracks entries are SequenceAnimTrack values held inline. The reference fields around
 		/// them are PointerRef.
@@ -30,13 +30,13 @@ namespace Sdk.Ebx
 		[Hash(-198127884)]
 		[EbxFieldMeta((ushort)49, 96u, typeof(JointState), false, (ushort)0)]
 		[FieldIndex(4)]
-		public global::Sdk.PointerRef JointState { get { return _JointState; } set { _JointState = value; }}
-		protected global::Sdk.PointerRef _JointState;
+		public PointerRef JointState { get { return _JointState; } set { _JointState = value; }}
+		protected PointerRef _JointState;
 		[Hash(-1243314923)]
 		[EbxFieldMeta((ushort)49, 104u, typeof(ActorControllerInitParams), false, (ushort)0)]
 		[FieldIndex(5)]
-		public global::Sdk.PointerRef DefaultInitParams { get { return _DefaultInitParams; } set { _DefaultInitParams = value; }}
-		protected global::Sdk.PointerRef _DefaultInitParams;
+		public PointerRef DefaultInitParams { get { return _DefaultInitParams; } set { _DefaultInitParams = value; }}
+		protected PointerRef _DefaultInitParams;
 		/// <summary>
 		/// LoopPoint and Length are plain floats. Nothing here keeps LoopPoint within Length.
 		/// </summary>

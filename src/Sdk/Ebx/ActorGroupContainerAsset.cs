@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		[Hash(596588447)]
 		[EbxFieldMeta((ushort)68, 40u, typeof(ActorGroupAsset), true, (ushort)0x30)]
 		[FieldIndex(1)]
-		public List<global::Sdk.PointerRef> Group { get { return _Group; } set { _Group = value; }}
-		protected List<global::Sdk.PointerRef> _Group = new List<global::Sdk.PointerRef>();
+		public List<PointerRef> Group { get { return _Group; } set { _Group = value; }}
+		protected List<PointerRef> _Group = new List<PointerRef>();
 	}
 }

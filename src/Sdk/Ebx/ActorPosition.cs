@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationTORMETROPhysicsBase")]
-    [global::GuidAttribute("82c20f1d-1b4f-8974-2cfd-cfccd1556dc1")]
-    [global::HashAttribute(-2057932774)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationTORMETROPhysicsBase")]
+    [GuidAttribute("82c20f1d-1b4f-8974-2cfd-cfccd1556dc1")]
+    [HashAttribute(-2057932774)]
     public enum ActorPosition : int {
         /// <summary>
         /// INVALID is -1, so a zero-initialised value reads as GK rather than invalid.

@@ -16,11 +16,11 @@ namespace Sdk.Ebx
 		/// The three controller references target ControllerAsset instances, at offsets 56, 64 and
 		/// 72.
 		/// </summary>
-		protected global::Sdk.PointerRef _ActorController;
+		protected PointerRef _ActorController;
 		[FieldIndex(2)]
 		[Hash(-19928561)]
 		[EbxFieldMeta(49, 56, typeof(ControllerAsset), false, 0)]
-		public global::Sdk.PointerRef ActorController
+		public PointerRef ActorController
 		{
 			get
 			{
@@ -32,11 +32,11 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected global::Sdk.PointerRef _BranchInPreviewAsset;
+		protected PointerRef _BranchInPreviewAsset;
 		[FieldIndex(3)]
 		[Hash(1162952600)]
 		[EbxFieldMeta(49, 64, typeof(ControllerAsset), false, 0)]
-		public global::Sdk.PointerRef BranchInPreviewAsset
+		public PointerRef BranchInPreviewAsset
 		{
 			get
 			{
@@ -48,11 +48,11 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected global::Sdk.PointerRef _BranchOutPreviewAsset;
+		protected PointerRef _BranchOutPreviewAsset;
 		[FieldIndex(4)]
 		[Hash(-599732415)]
 		[EbxFieldMeta(49, 72, typeof(ControllerAsset), false, 0)]
-		public global::Sdk.PointerRef BranchOutPreviewAsset
+		public PointerRef BranchOutPreviewAsset
 		{
 			get
 			{

@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TormetroGPCommonShared")]
-    [global::GuidAttribute("c90355fa-a953-6a37-2283-aba4e641751e")]
-    [global::TypeInfoGuidAttribute("6a37a953-8322-a4ab-e641-751e285e4ec3")]
-    [global::HashAttribute(1416107499)]
+    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TormetroGPCommonShared")]
+    [GuidAttribute("c90355fa-a953-6a37-2283-aba4e641751e")]
+    [TypeInfoGuidAttribute("6a37a953-8322-a4ab-e641-751e285e4ec3")]
+    [HashAttribute(1416107499)]
     public enum ActorRoleFilter : int {
         /// <summary>
         /// Invalid is -1, so a zeroed field selects SpecificActor, not Invalid.

@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TormetroGPCommonShared")]
-    [global::GuidAttribute("ec067e02-0c37-4149-6feb-4293bae2c212")]
-    [global::TypeInfoGuidAttribute("41490c37-eb6f-9342-bae2-c212d34e11ab")]
-    [global::HashAttribute(-217561493)]
+    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TormetroGPCommonShared")]
+    [GuidAttribute("ec067e02-0c37-4149-6feb-4293bae2c212")]
+    [TypeInfoGuidAttribute("41490c37-eb6f-9342-bae2-c212d34e11ab")]
+    [HashAttribute(-217561493)]
     public enum ActorTeamFilter : int {
         /// <summary>
         /// None is 0, so a zeroed field applies no team filter.

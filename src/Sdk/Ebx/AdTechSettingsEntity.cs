@@ -155,7 +155,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(971988411)]
 		[EbxFieldMeta(0x31, 0x0, typeof(MeshAsset), false, 0x0)]
 		[FieldIndex(0x0)]
-		public Sdk.PointerRef ModelMeshAsset {
+		public PointerRef ModelMeshAsset {
 			get => _ModelMeshAsset;
 			set => _ModelMeshAsset = value;
 		}
@@ -177,7 +177,7 @@ namespace Sdk.Ebx {
 			get => _FieldFlagChanged0;
 			set => _FieldFlagChanged0 = value;
 		}
-		protected Sdk.PointerRef _ModelMeshAsset;
+		protected PointerRef _ModelMeshAsset;
 		protected UInt32 _CriticalRenderDataHandle;
 		protected Byte _FieldFlagChanged0;
 

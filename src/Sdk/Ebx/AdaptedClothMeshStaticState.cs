@@ -33,11 +33,11 @@ namespace Sdk.Ebx
 			return num;
 		}
 
-		protected global::Sdk.PointerRef _ClothAsset;
+		protected PointerRef _ClothAsset;
 		[FieldIndex(1)]
 		[Hash(-1314730195)]
 		[EbxFieldMeta(49, 0, typeof(ClothAsset), false, 0)]
-		public global::Sdk.PointerRef ClothAsset
+		public PointerRef ClothAsset
 		{
 			get
 			{

@@ -11,11 +11,11 @@ namespace Sdk.Ebx
 	[Hash(-1151757592)]
 	public class AdboardInfoUpdate : MessageCenter_MessageBase
 	{
-		protected global::Sdk.PointerRef _adboardStadiumInfoData;
+		protected PointerRef _adboardStadiumInfoData;
 		[FieldIndex(1)]
 		[Hash(-163686016)]
 		[EbxFieldMeta(49, 32, typeof(AdboardLoadStadiumInfo), false, 0)]
-		public global::Sdk.PointerRef adboardStadiumInfoData
+		public PointerRef adboardStadiumInfoData
 		{
 			get
 			{

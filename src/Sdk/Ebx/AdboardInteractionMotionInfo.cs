@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationTORMETRODataCodeGen")]
-    [global::GuidAttribute("b4295389-d670-aec0-91bb-729d73993016")]
-    [global::HashAttribute(1782305378)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationTORMETRODataCodeGen")]
+    [GuidAttribute("b4295389-d670-aec0-91bb-729d73993016")]
+    [HashAttribute(1782305378)]
     public enum AdboardInteractionMotionInfo : int {
         /// <summary>
         /// NONEVALUE is -1, so a zero-initialised field reads as DEFAULT rather than no value.

@@ -14,21 +14,21 @@ namespace Sdk.Ebx {
 		[HashAttribute(-1993250944)]
 		[EbxFieldMeta(0x31, 0x28, typeof(AntAsset), false, 0x0)]
 		[FieldIndex(0x1)]
-		public Sdk.PointerRef AttachmentJointId {
+		public PointerRef AttachmentJointId {
 			get => _AttachmentJointId;
 			set => _AttachmentJointId = value;
 		}
 		[HashAttribute(-899496445)]
 		[EbxFieldMeta(0x31, 0x30, typeof(ActorAsset), false, 0x0)]
 		[FieldIndex(0x2)]
-		public Sdk.PointerRef AttachedActorAsset {
+		public PointerRef AttachedActorAsset {
 			get => _AttachedActorAsset;
 			set => _AttachedActorAsset = value;
 		}
 		[HashAttribute(-1125465457)]
 		[EbxFieldMeta(0x31, 0x38, typeof(CompositeActorGameStateContextAsset), false, 0x0)]
 		[FieldIndex(0x3)]
-		public Sdk.PointerRef GameStateContextAsset {
+		public PointerRef GameStateContextAsset {
 			get => _GameStateContextAsset;
 			set => _GameStateContextAsset = value;
 		}
@@ -49,9 +49,9 @@ namespace Sdk.Ebx {
 			get => _AttachmentJointIndex;
 			set => _AttachmentJointIndex = value;
 		}
-		protected Sdk.PointerRef _AttachmentJointId;
-		protected Sdk.PointerRef _AttachedActorAsset;
-		protected Sdk.PointerRef _GameStateContextAsset;
+		protected PointerRef _AttachmentJointId;
+		protected PointerRef _AttachedActorAsset;
+		protected PointerRef _GameStateContextAsset;
 		protected CString _Alias;
 		protected Int32 _AttachmentJointIndex;
 

@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationMotionSynthesis")]
-    [global::GuidAttribute("df308e51-d4e3-69a6-0669-894f16f1f50d")]
-    [global::TypeInfoGuidAttribute("69a6d4e3-6906-4f89-16f1-f50dba466947")]
-    [global::HashAttribute(-1806931683)]
+    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationMotionSynthesis")]
+    [GuidAttribute("df308e51-d4e3-69a6-0669-894f16f1f50d")]
+    [TypeInfoGuidAttribute("69a6d4e3-6906-4f89-16f1-f50dba466947")]
+    [HashAttribute(-1806931683)]
     public enum AdditiveUpdateMode : int {
         /// <summary>
         /// Stored as int; FirstUpdate must stay 0 so zeroed data keeps its current meaning.

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "GameplaySim")]
-    [global::GuidAttribute("cf8d6c3f-f495-fb67-47e6-71cc2978fec1")]
-    [global::HashAttribute(1350383110)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "GameplaySim")]
+    [GuidAttribute("cf8d6c3f-f495-fb67-47e6-71cc2978fec1")]
+    [HashAttribute(1350383110)]
     public enum AdministrationEventType : int {
         /// <summary>
         /// Numeric values are persisted, so new event types must be appended after Save (5).

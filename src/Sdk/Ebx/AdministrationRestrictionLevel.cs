@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "GameplaySim")]
-    [global::GuidAttribute("5da98b03-5913-9a52-f866-b34fe1028f6d")]
-    [global::HashAttribute(-1526117071)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "GameplaySim")]
+    [GuidAttribute("5da98b03-5913-9a52-f866-b34fe1028f6d")]
+    [HashAttribute(-1526117071)]
     public enum AdministrationRestrictionLevel : int {
         /// <summary>
         /// Count equals the number of levels, 4, covering Zero to Three; it is not a level.

@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "SportsAudioUtilShared")]
-    [global::GuidAttribute("cd95056e-f4d0-800c-7a8e-123040d0931e")]
-    [global::TypeInfoGuidAttribute("800cf4d0-8e7a-3012-40d0-931e81eb958e")]
-    [global::HashAttribute(1782599059)]
+    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "SportsAudioUtilShared")]
+    [GuidAttribute("cd95056e-f4d0-800c-7a8e-123040d0931e")]
+    [TypeInfoGuidAttribute("800cf4d0-8e7a-3012-40d0-931e81eb958e")]
+    [HashAttribute(1782599059)]
     public enum AfwCrowdPlayerType : int {
         /// <summary>
         /// Stored as int; reordering would change which player type saved assets select.

@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "SportsAudioUtilShared")]
-    [global::GuidAttribute("408d13d8-4cf8-ba2f-0432-2dcea58f775b")]
-    [global::TypeInfoGuidAttribute("ba2f4cf8-3204-ce2d-a58f-775b4daa91df")]
-    [global::HashAttribute(-226992596)]
+    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "SportsAudioUtilShared")]
+    [GuidAttribute("408d13d8-4cf8-ba2f-0432-2dcea58f775b")]
+    [TypeInfoGuidAttribute("ba2f4cf8-3204-ce2d-a58f-775b4daa91df")]
+    [HashAttribute(-226992596)]
     public enum AfwDataType : int {
         /// <summary>
         /// Unknown is 0, so a zero-initialised field reads as an unknown data type.

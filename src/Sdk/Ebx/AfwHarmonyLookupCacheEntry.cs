@@ -1,12 +1,12 @@
 using System.ComponentModel;
 using System.Reflection;
-using Attrib=EbxClassMetaAttribute;
+using Attrib=global::FrostySdk.Attributes.EbxClassMetaAttribute;
 
 namespace Sdk.Ebx
 {
-	[Attrib(48, 8, 24, "SportsAudioUtilShared")]
-	[global::GuidAttribute("38f825cc-ff0a-663e-5f2b-13e4b1a76b63")]
-	[global::TypeInfoGuidAttribute("663eff0a-2b5f-e413-b1a7-6b63e9198862")]
+	[EbxClassMeta(48, 8, 24, "SportsAudioUtilShared")]
+	[GuidAttribute("38f825cc-ff0a-663e-5f2b-13e4b1a76b63")]
+	[TypeInfoGuidAttribute("663eff0a-2b5f-e413-b1a7-6b63e9198862")]
 	[HashAttribute(2022962325)]
 	public class AfwHarmonyLookupCacheEntry : DataContainer
 	{

@@ -1,13 +1,13 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Reflection;
-using Attrib=EbxClassMetaAttribute;
+using Attrib=global::FrostySdk.Attributes.EbxClassMetaAttribute;
 
 namespace Sdk.Ebx
 {
-	[Attrib(48, 8, 24, "SportsAudioUtilShared")]
-	[global::GuidAttribute("a9f316ea-d701-fcb0-a61c-43f7a6e8cf41")]
-	[global::TypeInfoGuidAttribute("fcb0d701-1ca6-f743-a6e8-cf41920416a1")]
+	[EbxClassMeta(48, 8, 24, "SportsAudioUtilShared")]
+	[GuidAttribute("a9f316ea-d701-fcb0-a61c-43f7a6e8cf41")]
+	[TypeInfoGuidAttribute("fcb0d701-1ca6-f743-a6e8-cf41920416a1")]
 	[HashAttribute(-175491631)]
 	public class AfwNarCommand : DataContainer
 	{

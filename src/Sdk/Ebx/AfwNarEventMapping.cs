@@ -1,13 +1,13 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Reflection;
-using Attrib=EbxClassMetaAttribute;
+using Attrib=global::FrostySdk.Attributes.EbxClassMetaAttribute;
 
 namespace Sdk.Ebx
 {
-	[Attrib(48, 8, 24, "SportsAudioUtilShared")]
-	[global::GuidAttribute("3b86a110-d786-4a04-0b90-54a04e5b5b3b")]
-	[global::TypeInfoGuidAttribute("4a04d786-900b-a054-4e5b-5b3b9e3a54d6")]
+	[EbxClassMeta(48, 8, 24, "SportsAudioUtilShared")]
+	[GuidAttribute("3b86a110-d786-4a04-0b90-54a04e5b5b3b")]
+	[TypeInfoGuidAttribute("4a04d786-900b-a054-4e5b-5b3b9e3a54d6")]
 	[HashAttribute(1252735724)]
 	public class AfwNarEventMapping : DataContainer
 	{

@@ -1,10 +1,10 @@
-using Attrib=EbxClassMetaAttribute;
+using Attrib=global::FrostySdk.Attributes.EbxClassMetaAttribute;
 
 namespace Sdk.Ebx
 {
-	[Attrib(32, 8, 8, "SportsAudioUtilShared")]
-	[global::GuidAttribute("aef01b9c-54b2-3b92-c1b6-b32a1a6db4fd")]
-	[global::TypeInfoGuidAttribute("3b9254b2-b6c1-2ab3-1a6d-b4fdee38962a")]
+	[EbxClassMeta(32, 8, 8, "SportsAudioUtilShared")]
+	[GuidAttribute("aef01b9c-54b2-3b92-c1b6-b32a1a6db4fd")]
+	[TypeInfoGuidAttribute("3b9254b2-b6c1-2ab3-1a6d-b4fdee38962a")]
 	[HashAttribute(-1999267275)]
 	public class AfwNarInstanceMapEntry
 	{

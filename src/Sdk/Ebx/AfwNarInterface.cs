@@ -1,13 +1,13 @@
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Reflection;
-using Attrib=EbxClassMetaAttribute;
+using Attrib=global::FrostySdk.Attributes.EbxClassMetaAttribute;
 
 namespace Sdk.Ebx
 {
-	[Attrib(48, 8, 16, "SportsAudioUtilShared")]
-	[global::GuidAttribute("a36f5649-a04b-fd15-ac59-be21f5589d4e")]
-	[global::TypeInfoGuidAttribute("fd15a04b-59ac-21be-f558-9d4e43d2055a")]
+	[EbxClassMeta(48, 8, 16, "SportsAudioUtilShared")]
+	[GuidAttribute("a36f5649-a04b-fd15-ac59-be21f5589d4e")]
+	[TypeInfoGuidAttribute("fd15a04b-59ac-21be-f558-9d4e43d2055a")]
 	[HashAttribute(1592022949)]
 	public class AfwNarInterface : DataContainer
 	{

@@ -1,12 +1,12 @@
 using System.ComponentModel;
 using System.Reflection;
-using Attrib=EbxClassMetaAttribute;
+using Attrib=global::FrostySdk.Attributes.EbxClassMetaAttribute;
 
 namespace Sdk.Ebx
 {
-	[Attrib(48, 8, 16, "SportsAudioUtilShared")]
-	[global::GuidAttribute("9b8ee482-12aa-7601-4087-565f73dcb073")]
-	[global::TypeInfoGuidAttribute("760112aa-8740-5f56-73dc-b073900e1eae")]
+	[EbxClassMeta(48, 8, 16, "SportsAudioUtilShared")]
+	[GuidAttribute("9b8ee482-12aa-7601-4087-565f73dcb073")]
+	[TypeInfoGuidAttribute("760112aa-8740-5f56-73dc-b073900e1eae")]
 	[HashAttribute(775654445)]
 	public class AfwNarInterfaceParameter : DataContainer
 	{

@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "SportsAudioUtilShared")]
-    [global::GuidAttribute("a54c46b7-d097-b284-1ffe-a5f890506873")]
-    [global::TypeInfoGuidAttribute("b284d097-fe1f-f8a5-9050-6873866d86c2")]
-    [global::HashAttribute(-637851676)]
+    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "SportsAudioUtilShared")]
+    [GuidAttribute("a54c46b7-d097-b284-1ffe-a5f890506873")]
+    [TypeInfoGuidAttribute("b284d097-fe1f-f8a5-9050-6873866d86c2")]
+    [HashAttribute(-637851676)]
     public enum AfwNarPatchParameterType : int {
         /// <summary>
         /// Numeric values are saved in assets, so keep the existing order and append new types at

@@ -1,12 +1,12 @@
 using System.ComponentModel;
 using System.Reflection;
-using Attrib=EbxClassMetaAttribute;
+using Attrib=global::FrostySdk.Attributes.EbxClassMetaAttribute;
 
 namespace Sdk.Ebx
 {
-	[Attrib(48, 8, 16, "SportsAudioUtilShared")]
-	[global::GuidAttribute("75ce92e6-cfc6-fb95-fa66-93343f595575")]
-	[global::TypeInfoGuidAttribute("fb95cfc6-66fa-3493-3f59-557503f26c90")]
+	[EbxClassMeta(48, 8, 16, "SportsAudioUtilShared")]
+	[GuidAttribute("75ce92e6-cfc6-fb95-fa66-93343f595575")]
+	[TypeInfoGuidAttribute("fb95cfc6-66fa-3493-3f59-557503f26c90")]
 	[HashAttribute(-1453110401)]
 	public class AfwNarPatchParameterValue : DataContainer
 	{

@@ -1,10 +1,10 @@
-using Attrib=EbxClassMetaAttribute;
+using Attrib=global::FrostySdk.Attributes.EbxClassMetaAttribute;
 
 namespace Sdk.Ebx
 {
-	[Attrib(48, 8, 24, "SportsAudioUtilShared")]
-	[global::GuidAttribute("da14bdc5-0ad1-8ce5-c315-3c61f5a331f9")]
-	[global::TypeInfoGuidAttribute("8ce50ad1-15c3-613c-f5a3-31f947932057")]
+	[EbxClassMeta(48, 8, 24, "SportsAudioUtilShared")]
+	[GuidAttribute("da14bdc5-0ad1-8ce5-c315-3c61f5a331f9")]
+	[TypeInfoGuidAttribute("8ce50ad1-15c3-613c-f5a3-31f947932057")]
 	[HashAttribute(-606612663)]
 	public class AfwNarPatchParameterValueEventReference : AfwNarPatchParameterValue
 	{

@@ -1,10 +1,10 @@
-using Attrib=EbxClassMetaAttribute;
+using Attrib=global::FrostySdk.Attributes.EbxClassMetaAttribute;
 
 namespace Sdk.Ebx
 {
-	[Attrib(48, 8, 32, "SportsAudioUtilShared")]
-	[global::GuidAttribute("0734f095-2223-3ddc-123a-384e407062ff")]
-	[global::TypeInfoGuidAttribute("3ddc2223-3a12-4e38-4070-62ff4014be89")]
+	[EbxClassMeta(48, 8, 32, "SportsAudioUtilShared")]
+	[GuidAttribute("0734f095-2223-3ddc-123a-384e407062ff")]
+	[TypeInfoGuidAttribute("3ddc2223-3a12-4e38-4070-62ff4014be89")]
 	[HashAttribute(1234375470)]
 	public class AfwNarPatchParameterValueNarValue : AfwNarPatchParameterValue
 	{

@@ -1,10 +1,10 @@
-using Attrib=EbxClassMetaAttribute;
+using Attrib=global::FrostySdk.Attributes.EbxClassMetaAttribute;
 
 namespace Sdk.Ebx
 {
-	[Attrib(48, 8, 32, "SportsAudioUtilShared")]
-	[global::GuidAttribute("7e9d8562-7267-6849-b06d-e3aacef0ce1f")]
-	[global::TypeInfoGuidAttribute("68497267-6db0-aae3-cef0-ce1fbf9162b7")]
+	[EbxClassMeta(48, 8, 32, "SportsAudioUtilShared")]
+	[GuidAttribute("7e9d8562-7267-6849-b06d-e3aacef0ce1f")]
+	[TypeInfoGuidAttribute("68497267-6db0-aae3-cef0-ce1fbf9162b7")]
 	[HashAttribute(-764182274)]
 	public class AfwReactionPlayer : AfwCrowdPlayer
 	{

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AudioCore")]
-    [global::GuidAttribute("9604e2b6-635d-2151-aed8-188204fb8ef0")]
-    [global::HashAttribute(64745736)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AudioCore")]
+    [GuidAttribute("9604e2b6-635d-2151-aed8-188204fb8ef0")]
+    [HashAttribute(64745736)]
     public enum AhdsrEnvelopeKernelEasingFunction : int {
         /// <summary>
         /// Linear is 0; the eased variants then come in groups of four per family (In, Out, InOut,

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Value type for lookups: two keys are equal when body type and sex match, and the hash
     /// follows the same two fields, so it suits dictionary keys.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "TormetroGPCommonShared")]
-    [global::GuidAttribute("66dd4ae7-16da-1831-c714-b8e1340bb530")]
-    [global::HashAttribute(-902699028)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "TormetroGPCommonShared")]
+    [GuidAttribute("66dd4ae7-16da-1831-c714-b8e1340bb530")]
+    [HashAttribute(-902699028)]
     public class AiBodyScaleKey {
         protected int _BodyType;
         protected bool _IsFemale;
@@ -13,9 +13,9 @@ namespace Sdk.Ebx {
         /// The metadata offset is the field's byte position in the asset record: BodyType sits at 0
         /// and IsFemale at 4.
         /// </summary>
-        [global::HashAttribute(-379896518)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 0u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-379896518)]
+        [EbxFieldMetaAttribute((ushort)16627, 0u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public int BodyType {
             get {
                 return _BodyType;
@@ -24,9 +24,9 @@ namespace Sdk.Ebx {
                 _BodyType = value;
             }
         }
-        [global::HashAttribute(1682978180)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 4u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1682978180)]
+        [EbxFieldMetaAttribute((ushort)16547, 4u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public bool IsFemale {
             get {
                 return _IsFemale;

@@ -2,13 +2,13 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Holds separate offense and defense settings, stored at offsets 0 and 8 of a 16-byte record.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)16, "TormetroGPBaseShared")]
-    [global::GuidAttribute("8cb16f3d-251d-3d34-4e44-fd15c95bcefb")]
-    [global::HashAttribute(-1982441658)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)16, "TormetroGPBaseShared")]
+    [GuidAttribute("8cb16f3d-251d-3d34-4e44-fd15c95bcefb")]
+    [HashAttribute(-1982441658)]
     public class AiDifficultyData {
-        [global::HashAttribute(-1527958063)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1527958063)]
+        [EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public AiDifficultySettingsData Offense {
             get {
                 return _Offense;
@@ -17,9 +17,9 @@ namespace Sdk.Ebx {
                 _Offense = value;
             }
         }
-        [global::HashAttribute(-1475166157)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 8u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1475166157)]
+        [EbxFieldMetaAttribute((ushort)16418, 8u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public AiDifficultySettingsData Defense {
             get {
                 return _Defense;

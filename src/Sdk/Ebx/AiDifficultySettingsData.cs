@@ -3,16 +3,16 @@ namespace Sdk.Ebx {
     /// Field index and byte offset differ here: CompetitorMode is index 1 at offset 5,
     /// PlayerBasedDifficulty index 2 at offset 4. Keep both attributes when reordering.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "TormetroGPBaseShared")]
-    [global::GuidAttribute("43ff361e-f236-8093-2681-a5991ac62862")]
-    [global::HashAttribute(-1887904948)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "TormetroGPBaseShared")]
+    [GuidAttribute("43ff361e-f236-8093-2681-a5991ac62862")]
+    [HashAttribute(-1887904948)]
     public class AiDifficultySettingsData {
         protected GameDifficulty _Difficulty;
         protected bool _PlayerBasedDifficulty;
         protected bool _CompetitorMode;
-        [global::HashAttribute(1671882651)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 0u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1671882651)]
+        [EbxFieldMetaAttribute((ushort)16517, 0u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public GameDifficulty Difficulty {
             get {
                 return _Difficulty;
@@ -21,9 +21,9 @@ namespace Sdk.Ebx {
                 _Difficulty = value;
             }
         }
-        [global::HashAttribute(1413170028)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 4u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1413170028)]
+        [EbxFieldMetaAttribute((ushort)16547, 4u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public bool PlayerBasedDifficulty {
             get {
                 return _PlayerBasedDifficulty;
@@ -32,9 +32,9 @@ namespace Sdk.Ebx {
                 _PlayerBasedDifficulty = value;
             }
         }
-        [global::HashAttribute(-1304565131)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 5u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1304565131)]
+        [EbxFieldMetaAttribute((ushort)16547, 5u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public bool CompetitorMode {
             get {
                 return _CompetitorMode;

@@ -3,16 +3,16 @@ namespace Sdk.Ebx {
     /// Index order is Start, Mid, End, but byte order is End at 0, Start at 4, Mid at 8; the reader
     /// relies on both attributes, not on declaration order.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "ExampleGameplayShared")]
-    [global::GuidAttribute("dc7e4e8d-6f3a-ab6c-1813-66de1c854644")]
-    [global::HashAttribute(1446942954)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "ExampleGameplayShared")]
+    [GuidAttribute("dc7e4e8d-6f3a-ab6c-1813-66de1c854644")]
+    [HashAttribute(1446942954)]
     public class AimAssistCollisionBonePrioritiesData {
         protected int _EndPriority;
         protected int _StartPriority;
         protected int _MidPriority;
-        [global::HashAttribute(842816981)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 0u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(842816981)]
+        [EbxFieldMetaAttribute((ushort)16627, 0u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int EndPriority {
             get {
                 return _EndPriority;
@@ -21,9 +21,9 @@ namespace Sdk.Ebx {
                 _EndPriority = value;
             }
         }
-        [global::HashAttribute(371451813)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 4u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(371451813)]
+        [EbxFieldMetaAttribute((ushort)16627, 4u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public int StartPriority {
             get {
                 return _StartPriority;
@@ -32,9 +32,9 @@ namespace Sdk.Ebx {
                 _StartPriority = value;
             }
         }
-        [global::HashAttribute(-1497315384)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 8u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1497315384)]
+        [EbxFieldMetaAttribute((ushort)16627, 8u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int MidPriority {
             get {
                 return _MidPriority;

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// The two nested priority records take 12 bytes each at offsets 0 and 12, and the three floats
     /// follow at 24, 28 and 32, for 36 bytes in all.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)36, "ExampleGameplayShared")]
-    [global::GuidAttribute("0ed1c6b1-c147-5989-6af3-b08bf7f45e5c")]
-    [global::HashAttribute(1789439916)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)36, "ExampleGameplayShared")]
+    [GuidAttribute("0ed1c6b1-c147-5989-6af3-b08bf7f45e5c")]
+    [HashAttribute(1789439916)]
     public class AimAssistCollisionBoneSnapAimData {
         protected float _Bounding_LengthScale;
         protected float _Bounding_RadiusScale;
@@ -13,9 +13,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Field index 4 although it is stored first in the record.
         /// </summary>
-        [global::HashAttribute(867710206)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(867710206)]
+        [EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public AimAssistCollisionBonePrioritiesData Point_Priorities_BoneUnderReticle {
             get {
                 return _Point_Priorities_BoneUnderReticle;
@@ -24,9 +24,9 @@ namespace Sdk.Ebx {
                 _Point_Priorities_BoneUnderReticle = value;
             }
         }
-        [global::HashAttribute(94293109)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 12u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(94293109)]
+        [EbxFieldMetaAttribute((ushort)16418, 12u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public AimAssistCollisionBonePrioritiesData Point_Priorities {
             get {
                 return _Point_Priorities;
@@ -35,9 +35,9 @@ namespace Sdk.Ebx {
                 _Point_Priorities = value;
             }
         }
-        [global::HashAttribute(1923668282)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 24u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1923668282)]
+        [EbxFieldMetaAttribute((ushort)16691, 24u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public float Bounding_LengthScale {
             get {
                 return _Bounding_LengthScale;
@@ -46,9 +46,9 @@ namespace Sdk.Ebx {
                 _Bounding_LengthScale = value;
             }
         }
-        [global::HashAttribute(350423062)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 28u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(350423062)]
+        [EbxFieldMetaAttribute((ushort)16691, 28u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float Bounding_RadiusScale {
             get {
                 return _Bounding_RadiusScale;
@@ -57,9 +57,9 @@ namespace Sdk.Ebx {
                 _Bounding_RadiusScale = value;
             }
         }
-        [global::HashAttribute(206870517)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 32u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(206870517)]
+        [EbxFieldMetaAttribute((ushort)16691, 32u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float Point_LengthScale {
             get {
                 return _Point_LengthScale;

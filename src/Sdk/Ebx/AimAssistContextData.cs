@@ -9,7 +9,7 @@ namespace Sdk.Ebx
 	[Hash(1343944603)]
 	public class AimAssistContextData : DataContainerPolicyAsset
 	{
-        protected Sdk.PointerRef _FrictionParameters;
+        protected PointerRef _FrictionParameters;
         protected DynamicCameraFloat _OuterReticleSize = new DynamicCameraFloat();
         protected DynamicCameraFloat _InnerReticleSize = new DynamicCameraFloat();
 
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
 		[Hash(-1823039363)]
 		[EbxFieldMeta(49, 64, typeof(AimAssistContextFrictionParameters), false, 0)]
 		[FieldIndex(3)]
-		public Sdk.PointerRef FrictionParameters
+		public PointerRef FrictionParameters
 		{
 			get
 			{

@@ -12,10 +12,10 @@ namespace Sdk.Ebx
 	public class AimAssistContextFrictionParameters : DataContainer
 	{
         protected CString __id;
-        protected Sdk.PointerRef _ReticleMultiplierCurve;
-        protected Sdk.PointerRef _InputMagnitudeMultiplierCurve;
-        protected Sdk.PointerRef _DistanceMultiplierCurve;
-        protected Sdk.PointerRef _AngularSpeedMultiplierCurve;
+        protected PointerRef _ReticleMultiplierCurve;
+        protected PointerRef _InputMagnitudeMultiplierCurve;
+        protected PointerRef _DistanceMultiplierCurve;
+        protected PointerRef _AngularSpeedMultiplierCurve;
         protected EntryInputAction _InputMagnitudeActionY;
         protected EntryInputAction _InputMagnitudeActionX;
         protected bool _AutoDetectInputAction;
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 		[Hash(460118695)]
 		[EbxFieldMeta(49, 24, typeof(FloatCurve), false, 0)]
 		[FieldIndex(0)]
-		public Sdk.PointerRef ReticleMultiplierCurve
+		public PointerRef ReticleMultiplierCurve
 		{
 			get
 			{
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
 		[Hash(-849885630)]
 		[EbxFieldMeta(49, 32, typeof(FloatCurve), false, 0)]
 		[FieldIndex(3)]
-		public Sdk.PointerRef InputMagnitudeMultiplierCurve
+		public PointerRef InputMagnitudeMultiplierCurve
 		{
 			get
 			{
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
 		[Hash(1630061455)]
 		[EbxFieldMeta(49, 40, typeof(FloatCurve), false, 0)]
 		[FieldIndex(1)]
-		public Sdk.PointerRef DistanceMultiplierCurve
+		public PointerRef DistanceMultiplierCurve
 		{
 			get
 			{
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
 		[Hash(608293367)]
 		[EbxFieldMeta(49, 48, typeof(FloatCurve), false, 0)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef AngularSpeedMultiplierCurve
+		public PointerRef AngularSpeedMultiplierCurve
 		{
 			get
 			{

@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	[Hash(-626947777)]
 	public class AimAssistFrictionTwoDimensionalInputCameraControllerData : TwoDimensionalInputCameraControllerData
 	{
-        protected Sdk.PointerRef _ContextData;
+        protected PointerRef _ContextData;
 
 		/// <summary>
 		/// Must point at an AimAssistContextData asset; the typed metadata lets the editor restrict
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		[Hash(832382612)]
 		[EbxFieldMeta(49, 32, typeof(AimAssistContextData), false, 0)]
 		[FieldIndex(1)]
-		public Sdk.PointerRef ContextData
+		public PointerRef ContextData
 		{
 			get
 			{

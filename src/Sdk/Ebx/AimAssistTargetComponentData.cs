@@ -9,12 +9,12 @@ namespace Sdk.Ebx
         /// List of pointers to AimAssistTargetData, at offset 112 after the inherited component
         /// data.
         /// </summary>
-        protected System.Collections.Generic.List<Sdk.PointerRef> _Targets = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _Targets = new System.Collections.Generic.List<PointerRef>();
 
 		[Hash(809896805)]
 		[EbxFieldMeta(68, 112, typeof(AimAssistTargetData), true, 49)]
 		[FieldIndex(6)]
-		public System.Collections.Generic.List<Sdk.PointerRef> Targets
+		public System.Collections.Generic.List<PointerRef> Targets
 		{
 			get
 			{

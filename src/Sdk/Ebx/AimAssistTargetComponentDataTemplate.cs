@@ -8,14 +8,14 @@ namespace Sdk.Ebx
 	[Hash(-664842486)]
 	public class AimAssistTargetComponentDataTemplate : Template
 	{
-        protected System.Collections.Generic.List<Sdk.PointerRef> _Targets = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _Targets = new System.Collections.Generic.List<PointerRef>();
         protected bool _HasTargets;
         protected bool _AppendTargets;
 
 		[Hash(809896805)]
 		[EbxFieldMeta(68, 24, typeof(AimAssistTargetData), true, 49)]
 		[FieldIndex(0)]
-		public System.Collections.Generic.List<Sdk.PointerRef> Targets
+		public System.Collections.Generic.List<PointerRef> Targets
 		{
 			get
 			{

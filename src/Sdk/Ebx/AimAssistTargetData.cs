@@ -11,9 +11,9 @@ namespace Sdk.Ebx
 	public class AimAssistTargetData : DataContainer
 	{
         protected CString __id;
-        protected Sdk.PointerRef _FrictionParameters;
-        protected Sdk.PointerRef _Shape;
-        protected Sdk.PointerRef _Transform;
+        protected PointerRef _FrictionParameters;
+        protected PointerRef _Shape;
+        protected PointerRef _Transform;
 
         [IsTransient()]
         [DisplayName("Id")]
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
 		[Hash(-1823039363)]
 		[EbxFieldMeta(49, 24, typeof(AimAssistTargetFrictionParameters), false, 0)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef FrictionParameters
+		public PointerRef FrictionParameters
 		{
 			get
 			{
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 		[Hash(370432442)]
 		[EbxFieldMeta(49, 32, typeof(AimAssistTargetShapeParameters), false, 0)]
 		[FieldIndex(0)]
-		public Sdk.PointerRef Shape
+		public PointerRef Shape
 		{
 			get
 			{
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
 		[Hash(-34316162)]
 		[EbxFieldMeta(49, 40, typeof(AimAssistTargetTransformParameters), false, 0)]
 		[FieldIndex(1)]
-		public Sdk.PointerRef Transform
+		public PointerRef Transform
 		{
 			get
 			{

@@ -9,7 +9,7 @@ namespace Sdk.Ebx
 	public class AimAssistTargetEntityData : EntityData
 	{
         protected Realm _Realm;
-        protected System.Collections.Generic.List<Sdk.PointerRef> _Targets = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _Targets = new System.Collections.Generic.List<PointerRef>();
 
 		/// <summary>
 		/// Listed after Realm because of its higher field index, though it sits earlier at offset
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		[Hash(809896805)]
 		[EbxFieldMeta(68, 32, typeof(AimAssistTargetData), true, 49)]
 		[FieldIndex(2)]
-		public System.Collections.Generic.List<Sdk.PointerRef> Targets
+		public System.Collections.Generic.List<PointerRef> Targets
 		{
 			get
 			{

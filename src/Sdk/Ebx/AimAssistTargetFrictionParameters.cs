@@ -8,8 +8,8 @@ namespace Sdk.Ebx
 	[Hash(-616033066)]
 	public class AimAssistTargetFrictionParameters : DataContainerPolicyAsset
 	{
-        protected Sdk.PointerRef _AngleMultiplierCurve;
-        protected Sdk.PointerRef _DistanceMultiplierCurve;
+        protected PointerRef _AngleMultiplierCurve;
+        protected PointerRef _DistanceMultiplierCurve;
         protected float _RayCastHitEntityScoreBoostRampTime;
         protected float _RayCastHitEntityScoreBoostMultiplier;
         protected DynamicCameraFloat _FrictionFactor = new DynamicCameraFloat();
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 		[Hash(-1631125441)]
 		[EbxFieldMeta(49, 48, typeof(FloatCurve), false, 0)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef AngleMultiplierCurve
+		public PointerRef AngleMultiplierCurve
 		{
 			get
 			{
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
 		[Hash(1630061455)]
 		[EbxFieldMeta(49, 56, typeof(FloatCurve), false, 0)]
 		[FieldIndex(3)]
-		public Sdk.PointerRef DistanceMultiplierCurve
+		public PointerRef DistanceMultiplierCurve
 		{
 			get
 			{

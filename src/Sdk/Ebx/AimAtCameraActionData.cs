@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 	[Hash(1486632591)]
 	public class AimAtCameraActionData : CameraActionData
 	{
-        protected Sdk.PointerRef _Interpolation;
+        protected PointerRef _Interpolation;
         protected float _LockOnAngleTolerance;
         protected AimAtCameraActionLockOnPolicy _LockOnPolicy;
         protected bool _IsPersistent;
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		[Hash(-1511827930)]
 		[EbxFieldMeta(49, 24, typeof(CameraValueInterpolatorData), false, 0)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef Interpolation
+		public PointerRef Interpolation
 		{
 			get
 			{

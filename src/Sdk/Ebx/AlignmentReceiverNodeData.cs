@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Attribute-node data that adds two four-byte fields at offsets 80 and 84 after the base node
     /// fields; field indices continue at 10 and 11.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
-    [global::GuidAttribute("93bd30c0-5347-4268-df0c-adb8ed00ce7f")]
-    [global::HashAttribute(-412831096)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [GuidAttribute("93bd30c0-5347-4268-df0c-adb8ed00ce7f")]
+    [HashAttribute(-412831096)]
     public class AlignmentReceiverNodeData : global::Sdk.Ebx.FootballAttributeNodeData {
         protected global::Sdk.Ebx.BtReadWrite _ReadWrite;
         protected global::Sdk.Ebx.BlackboardPlayerId _AlignmentReceiver;
@@ -13,9 +13,9 @@ namespace Sdk.Ebx {
         /// Has the same field hash as ArmMovingForwardRequiredNodeData.ReadWrite because the hash
         /// is computed from the field name.
         /// </summary>
-        [global::HashAttribute(2065448924)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 80u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(2065448924)]
+        [EbxFieldMetaAttribute((ushort)24709, 80u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public global::Sdk.Ebx.BtReadWrite ReadWrite {
             get {
                 return _ReadWrite;
@@ -27,9 +27,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Stored right after ReadWrite at offset 84, which means both values take four bytes.
         /// </summary>
-        [global::HashAttribute(808853198)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 84u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(808853198)]
+        [EbxFieldMetaAttribute((ushort)24709, 84u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public global::Sdk.Ebx.BlackboardPlayerId AlignmentReceiver {
             get {
                 return _AlignmentReceiver;

@@ -3,11 +3,11 @@ namespace Sdk.Ebx {
     /// Input-mapping record that ties one mapped analog input to device inputs: a positive one, a
     /// separate negative one, and an invert flag.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
-    [global::GuidAttribute("6b1340e6-5c1b-1558-5b85-2b8680ae24bf")]
-    [global::HashAttribute(-1679419162)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+    [GuidAttribute("6b1340e6-5c1b-1558-5b85-2b8680ae24bf")]
+    [HashAttribute(-1679419162)]
     public class AnalogMapping : global::Sdk.Ebx.DataContainer {
-        protected global::Sdk.CString __id;
+        protected CString __id;
         protected global::Sdk.Ebx.MappedAnalogInput _MappedInputId;
         protected global::Sdk.Ebx.FootballInputId _DeviceInputId;
         protected global::Sdk.Ebx.FootballInputId _DeviceInputIdNegative;
@@ -16,12 +16,12 @@ namespace Sdk.Ebx {
         /// This is editor-only: the transient Id is not part of the serialized layout, as its field
         /// index of -2 shows.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
-        public global::Sdk.CString __Id {
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
+        public CString __Id {
             // Reading the value goes through GetId, so an empty stored id still comes back as a
             // name generated from the type.
             get {
@@ -31,9 +31,9 @@ namespace Sdk.Ebx {
                 __id = value;
             }
         }
-        [global::HashAttribute(-256878488)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 24u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-256878488)]
+        [EbxFieldMetaAttribute((ushort)24709, 24u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.MappedAnalogInput MappedInputId {
             get {
                 return _MappedInputId;
@@ -42,9 +42,9 @@ namespace Sdk.Ebx {
                 _MappedInputId = value;
             }
         }
-        [global::HashAttribute(741040554)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 28u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(741040554)]
+        [EbxFieldMetaAttribute((ushort)24709, 28u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.FootballInputId DeviceInputId {
             get {
                 return _DeviceInputId;
@@ -57,9 +57,9 @@ namespace Sdk.Ebx {
         /// Second device input, probably for the opposite direction of the axis; it lives at offset
         /// 32, right after DeviceInputId.
         /// </summary>
-        [global::HashAttribute(-797858725)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 32u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-797858725)]
+        [EbxFieldMetaAttribute((ushort)24709, 32u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.FootballInputId DeviceInputIdNegative {
             get {
                 return _DeviceInputIdNegative;
@@ -72,9 +72,9 @@ namespace Sdk.Ebx {
         /// The bool takes offset 36 even though the fields before it are four bytes each; the class
         /// size of 24 is the declared metadata size, not this offset.
         /// </summary>
-        [global::HashAttribute(-1680497365)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 36u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1680497365)]
+        [EbxFieldMetaAttribute((ushort)24739, 36u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool Invert {
             get {
                 return _Invert;
@@ -88,17 +88,17 @@ namespace Sdk.Ebx {
         /// "FootballShared.AnalogMapping" when DisplayModuleInClassId is set and the class
         /// attribute has a namespace.
         /// </summary>
-        protected virtual global::Sdk.CString GetId() {
+        protected virtual CString GetId() {
             if ((string)__id == "") {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
-                    global::EbxClassMetaAttribute a = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>((global::System.Reflection.MemberInfo)base.GetType());
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    EbxClassMetaAttribute a = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((global::System.Reflection.MemberInfo)base.GetType());
                     // If the attribute is missing or its namespace is empty, the code falls
                     // through to the plain type name.
                     if ((object)a != null && a.Namespace != "") {
-                        return (global::Sdk.CString)(a.Namespace + "." + ((global::System.Reflection.MemberInfo)base.GetType()).Name);
+                        return (CString)(a.Namespace + "." + ((global::System.Reflection.MemberInfo)base.GetType()).Name);
                     }
                 }
-                return (global::Sdk.CString)((global::System.Reflection.MemberInfo)base.GetType()).Name;
+                return (CString)((global::System.Reflection.MemberInfo)base.GetType()).Name;
             }
             return __id;
         }

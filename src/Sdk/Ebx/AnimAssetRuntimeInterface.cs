@@ -5,10 +5,10 @@ namespace Sdk.Ebx
     /// every pointer takes 8 bytes. A field added or moved must keep offsets unique and in step
     /// with FieldIndex order, or reads and writes land on the wrong bytes.
     /// </summary>
-    [global::EbxClassMetaAttribute(48, 8, 160, "AnimationTORMETRODataCodeGen")]
-    [global::GuidAttribute("7edcdc26-7db4-91b2-9246-f632d9514937")]
-    [global::TypeInfoGuidAttribute("91b27db4-4692-32f6-d951-4937e25a7c6d")]
-    [global::HashAttribute(-2085057727)]
+    [EbxClassMetaAttribute(48, 8, 160, "AnimationTORMETRODataCodeGen")]
+    [GuidAttribute("7edcdc26-7db4-91b2-9246-f632d9514937")]
+    [TypeInfoGuidAttribute("91b27db4-4692-32f6-d951-4937e25a7c6d")]
+    [HashAttribute(-2085057727)]
     public class AnimAssetRuntimeInterface : Sdk.Ebx.AntAsset
     {
         /// <summary>
@@ -16,88 +16,88 @@ namespace Sdk.Ebx
         /// properties, from 1 to 35; keeping the two orders aligned makes the layout easy to check
         /// by eye.
         /// </summary>
-        protected Sdk.PointerRef _SceneOpAssets;
+        protected PointerRef _SceneOpAssets;
         
-        protected Sdk.PointerRef _AnimatabldaldaTix;
+        protected PointerRef _AnimatabldaldaTix;
         
-        protected Sdk.PointerRef _DatabasdaldaTix;
+        protected PointerRef _DatabasdaldaTix;
         
-        protected Sdk.PointerRef _BlendMaskAssets;
+        protected PointerRef _BlendMaskAssets;
         
         /// <summary>
         /// The misspelt name is kept as it stands, since the property name and its hash identify
         /// the field in stored data and renaming would break that match.
         /// </summary>
-        protected Sdk.PointerRef _ActionSytemAssets;
+        protected PointerRef _ActionSytemAssets;
         
-        protected Sdk.PointerRef _PlayerGameStatdaldaTix;
+        protected PointerRef _PlayerGameStatdaldaTix;
         
-        protected Sdk.PointerRef _PlayerCollisionAssets;
+        protected PointerRef _PlayerCollisionAssets;
         
-        protected Sdk.PointerRef _PhysicalPlayAssets;
+        protected PointerRef _PhysicalPlayAssets;
 
-        protected Sdk.PointerRef _CrowdAssets;
+        protected PointerRef _CrowdAssets;
 
-        protected Sdk.PointerRef _BallAssets;
+        protected PointerRef _BallAssets;
 
-        protected Sdk.PointerRef _UCCAssets;
+        protected PointerRef _UCCAssets;
 
-        protected Sdk.PointerRef _BogusLocoAssets;
+        protected PointerRef _BogusLocoAssets;
 
-        protected Sdk.PointerRef _LocoAssets;
+        protected PointerRef _LocoAssets;
 
-        protected Sdk.PointerRef _SkillMovdaldaTix;
+        protected PointerRef _SkillMovdaldaTix;
 
-        protected Sdk.PointerRef _ProceduralHeaderAssets;
+        protected PointerRef _ProceduralHeaderAssets;
 
-        protected Sdk.PointerRef _WarpAssetLists;
+        protected PointerRef _WarpAssetLists;
 
-        protected Sdk.PointerRef _SLCAssets;
+        protected PointerRef _SLCAssets;
 
-        protected Sdk.PointerRef _SetPlayAssets;
+        protected PointerRef _SetPlayAssets;
 
-        protected Sdk.PointerRef _ReactionAssets;
+        protected PointerRef _ReactionAssets;
 
-        protected Sdk.PointerRef _FEAnimAssets;
+        protected PointerRef _FEAnimAssets;
 
-        protected Sdk.PointerRef _PAAssets;
+        protected PointerRef _PAAssets;
 
-        protected Sdk.PointerRef _IKAssets;
+        protected PointerRef _IKAssets;
 
-        protected Sdk.PointerRef _CurvdaldaTix;
+        protected PointerRef _CurvdaldaTix;
 
-        protected Sdk.PointerRef _BranchTypdaldaTix;
+        protected PointerRef _BranchTypdaldaTix;
 
-        protected Sdk.PointerRef _BlendAssets;
+        protected PointerRef _BlendAssets;
 
-        protected Sdk.PointerRef _HipsToTrajAssets;
+        protected PointerRef _HipsToTrajAssets;
 
-        protected Sdk.PointerRef _PresentationInfoAssets;
+        protected PointerRef _PresentationInfoAssets;
 
-        protected Sdk.PointerRef _PTMAssets;
+        protected PointerRef _PTMAssets;
 
-        protected Sdk.PointerRef _UpperBodyAssets;
+        protected PointerRef _UpperBodyAssets;
 
-        protected Sdk.PointerRef _SkillMoveDribbldaldaTix;
+        protected PointerRef _SkillMoveDribbldaldaTix;
 
-        protected Sdk.PointerRef _ChoreoAssets;
+        protected PointerRef _ChoreoAssets;
         
-        protected Sdk.PointerRef _LocoPerGenerationAssets;
+        protected PointerRef _LocoPerGenerationAssets;
         
-        protected Sdk.PointerRef _AnimStreamGameStatdaldaTix;
+        protected PointerRef _AnimStreamGameStatdaldaTix;
         
-        protected Sdk.PointerRef _MIMICAssets;
+        protected PointerRef _MIMICAssets;
         
-        protected Sdk.PointerRef _DIGameStatesAsset;
+        protected PointerRef _DIGameStatesAsset;
         
         /// <summary>
         /// Offset 40 is the first field slot, right after the data the base class holds; each
         /// following property sits 8 bytes further on.
         /// </summary>
-        [global::HashAttribute(229238353)]
-        [global::EbxFieldMetaAttribute(49, 40u, typeof(Sdk.Ebx.SceneOpAssetsInterface), false, 0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef SceneOpAssets
+        [HashAttribute(229238353)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(Sdk.Ebx.SceneOpAssetsInterface), false, 0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef SceneOpAssets
         {
             get
             {
@@ -109,10 +109,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(179324361)]
-        [global::EbxFieldMetaAttribute(49, 48u, typeof(Sdk.Ebx.AnimatabldaldaTixInterface), false, 0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef AnimatabldaldaTix
+        [HashAttribute(179324361)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(Sdk.Ebx.AnimatabldaldaTixInterface), false, 0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef AnimatabldaldaTix
         {
             get
             {
@@ -124,10 +124,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(699983074)]
-        [global::EbxFieldMetaAttribute(49, 56u, typeof(Sdk.Ebx.DatabasdaldaTixInterface), false, 0)]
-        [global::FieldIndexAttribute(3)]
-        public Sdk.PointerRef DatabasdaldaTix
+        [HashAttribute(699983074)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(Sdk.Ebx.DatabasdaldaTixInterface), false, 0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef DatabasdaldaTix
         {
             get
             {
@@ -139,10 +139,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1088406566)]
-        [global::EbxFieldMetaAttribute(49, 64u, typeof(Sdk.Ebx.BlendMaskListAssetsInterface), false, 0)]
-        [global::FieldIndexAttribute(4)]
-        public Sdk.PointerRef BlendMaskAssets
+        [HashAttribute(-1088406566)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(Sdk.Ebx.BlendMaskListAssetsInterface), false, 0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef BlendMaskAssets
         {
             get
             {
@@ -159,10 +159,10 @@ namespace Sdk.Ebx
         /// ties it to the stored field, so correcting the name alone would leave the two out of
         /// step.
         /// </summary>
-        [global::HashAttribute(-1186873195)]
-        [global::EbxFieldMetaAttribute(49, 72u, typeof(Sdk.Ebx.ActionSystemAssetsInterface), false, 0)]
-        [global::FieldIndexAttribute(5)]
-        public Sdk.PointerRef ActionSytemAssets
+        [HashAttribute(-1186873195)]
+        [EbxFieldMetaAttribute(49, 72u, typeof(Sdk.Ebx.ActionSystemAssetsInterface), false, 0)]
+        [FieldIndexAttribute(5)]
+        public PointerRef ActionSytemAssets
         {
             get
             {
@@ -174,10 +174,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1598792746)]
-        [global::EbxFieldMetaAttribute(49, 80u, typeof(Sdk.Ebx.PlayerGameStatdaldaTixInterface), false, 0)]
-        [global::FieldIndexAttribute(6)]
-        public Sdk.PointerRef PlayerGameStatdaldaTix
+        [HashAttribute(1598792746)]
+        [EbxFieldMetaAttribute(49, 80u, typeof(Sdk.Ebx.PlayerGameStatdaldaTixInterface), false, 0)]
+        [FieldIndexAttribute(6)]
+        public PointerRef PlayerGameStatdaldaTix
         {
             get
             {
@@ -189,10 +189,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(471522072)]
-        [global::EbxFieldMetaAttribute(49, 88u, typeof(Sdk.Ebx.PlayerCollisionAssetsInterface), false, 0)]
-        [global::FieldIndexAttribute(7)]
-        public Sdk.PointerRef PlayerCollisionAssets
+        [HashAttribute(471522072)]
+        [EbxFieldMetaAttribute(49, 88u, typeof(Sdk.Ebx.PlayerCollisionAssetsInterface), false, 0)]
+        [FieldIndexAttribute(7)]
+        public PointerRef PlayerCollisionAssets
         {
             get
             {
@@ -204,10 +204,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(18420299)]
-        [global::EbxFieldMetaAttribute(49, 96u, typeof(Sdk.Ebx.PhysicalPlayAssetsInterface), false, 0)]
-        [global::FieldIndexAttribute(8)]
-        public Sdk.PointerRef PhysicalPlayAssets
+        [HashAttribute(18420299)]
+        [EbxFieldMetaAttribute(49, 96u, typeof(Sdk.Ebx.PhysicalPlayAssetsInterface), false, 0)]
+        [FieldIndexAttribute(8)]
+        public PointerRef PhysicalPlayAssets
         {
             get
             {
@@ -219,10 +219,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1125798335)]
-        [global::EbxFieldMetaAttribute(49, 104u, typeof(Sdk.Ebx.CrowdAssetsInterface), false, 0)]
-        [global::FieldIndexAttribute(9)]
-        public Sdk.PointerRef CrowdAssets
+        [HashAttribute(1125798335)]
+        [EbxFieldMetaAttribute(49, 104u, typeof(Sdk.Ebx.CrowdAssetsInterface), false, 0)]
+        [FieldIndexAttribute(9)]
+        public PointerRef CrowdAssets
         {
             get
             {
@@ -234,10 +234,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1350810648)]
-        [global::EbxFieldMetaAttribute(49, 112u, typeof(Sdk.Ebx.BallAssetsInterface), false, 0)]
-        [global::FieldIndexAttribute(10)]
-        public Sdk.PointerRef BallAssets
+        [HashAttribute(1350810648)]
+        [EbxFieldMetaAttribute(49, 112u, typeof(Sdk.Ebx.BallAssetsInterface), false, 0)]
+        [FieldIndexAttribute(10)]
+        public PointerRef BallAssets
         {
             get
             {
@@ -249,10 +249,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(2090220745)]
-        [global::EbxFieldMetaAttribute(49, 120u, typeof(Sdk.Ebx.UCCAssetsInterface), false, 0)]
-        [global::FieldIndexAttribute(11)]
-        public Sdk.PointerRef UCCAssets
+        [HashAttribute(2090220745)]
+        [EbxFieldMetaAttribute(49, 120u, typeof(Sdk.Ebx.UCCAssetsInterface), false, 0)]
+        [FieldIndexAttribute(11)]
+        public PointerRef UCCAssets
         {
             get
             {
@@ -268,10 +268,10 @@ namespace Sdk.Ebx
         /// The referenced type must match the interface type the stored pointer points to; a wrong
         /// type here lets the tool accept or show objects of the wrong kind.
         /// </summary>
-        [global::HashAttribute(1760733888)]
-        [global::EbxFieldMetaAttribute(49, 128u, typeof(Sdk.Ebx.BogusLocoAssetsInterface), false, 0)]
-        [global::FieldIndexAttribute(12)]
-        public Sdk.PointerRef BogusLocoAssets
+        [HashAttribute(1760733888)]
+        [EbxFieldMetaAttribute(49, 128u, typeof(Sdk.Ebx.BogusLocoAssetsInterface), false, 0)]
+        [FieldIndexAttribute(12)]
+        public PointerRef BogusLocoAssets
         {
             get
             {
@@ -283,10 +283,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1088887568)]
-        [global::EbxFieldMetaAttribute(49, 136u, typeof(Sdk.Ebx.LocoAssetsInterface), false, 0)]
-        [global::FieldIndexAttribute(13)]
-        public Sdk.PointerRef LocoAssets
+        [HashAttribute(-1088887568)]
+        [EbxFieldMetaAttribute(49, 136u, typeof(Sdk.Ebx.LocoAssetsInterface), false, 0)]
+        [FieldIndexAttribute(13)]
+        public PointerRef LocoAssets
         {
             get
             {
@@ -298,10 +298,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1729256174)]
-        [global::EbxFieldMetaAttribute(49, 144u, typeof(Sdk.Ebx.SkillMovdaldaTixInterface), false, 0)]
-        [global::FieldIndexAttribute(14)]
-        public Sdk.PointerRef SkillMovdaldaTix
+        [HashAttribute(1729256174)]
+        [EbxFieldMetaAttribute(49, 144u, typeof(Sdk.Ebx.SkillMovdaldaTixInterface), false, 0)]
+        [FieldIndexAttribute(14)]
+        public PointerRef SkillMovdaldaTix
         {
             get
             {
@@ -313,10 +313,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1403464713)]
-        [global::EbxFieldMetaAttribute(49, 152u, typeof(Sdk.Ebx.ProceduralHeaderAssetsInterface), false, 0)]
-        [global::FieldIndexAttribute(15)]
-        public Sdk.PointerRef ProceduralHeaderAssets
+        [HashAttribute(-1403464713)]
+        [EbxFieldMetaAttribute(49, 152u, typeof(Sdk.Ebx.ProceduralHeaderAssetsInterface), false, 0)]
+        [FieldIndexAttribute(15)]
+        public PointerRef ProceduralHeaderAssets
         {
             get
             {
@@ -328,10 +328,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1183986361)]
-        [global::EbxFieldMetaAttribute(49, 160u, typeof(Sdk.Ebx.WarpAssetListsInterface), false, 0)]
-        [global::FieldIndexAttribute(16)]
-        public Sdk.PointerRef WarpAssetLists
+        [HashAttribute(-1183986361)]
+        [EbxFieldMetaAttribute(49, 160u, typeof(Sdk.Ebx.WarpAssetListsInterface), false, 0)]
+        [FieldIndexAttribute(16)]
+        public PointerRef WarpAssetLists
         {
             get
             {
@@ -343,10 +343,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1650317354)]
-        [global::EbxFieldMetaAttribute(49, 168u, typeof(Sdk.Ebx.SLCAssetsInterface), false, 0)]
-        [global::FieldIndexAttribute(17)]
-        public Sdk.PointerRef SLCAssets
+        [HashAttribute(-1650317354)]
+        [EbxFieldMetaAttribute(49, 168u, typeof(Sdk.Ebx.SLCAssetsInterface), false, 0)]
+        [FieldIndexAttribute(17)]
+        public PointerRef SLCAssets
         {
             get
             {
@@ -358,10 +358,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1765325528)]
-        [global::EbxFieldMetaAttribute(49, 176u, typeof(Sdk.Ebx.SetPlayAssetsInterface), false, 0)]
-        [global::FieldIndexAttribute(18)]
-        public Sdk.PointerRef SetPlayAssets
+        [HashAttribute(-1765325528)]
+        [EbxFieldMetaAttribute(49, 176u, typeof(Sdk.Ebx.SetPlayAssetsInterface), false, 0)]
+        [FieldIndexAttribute(18)]
+        public PointerRef SetPlayAssets
         {
             get
             {
@@ -373,10 +373,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1317225199)]
-        [global::EbxFieldMetaAttribute(49, 184u, typeof(Sdk.Ebx.ReactionAssetsInterface), false, 0)]
-        [global::FieldIndexAttribute(19)]
-        public Sdk.PointerRef ReactionAssets
+        [HashAttribute(1317225199)]
+        [EbxFieldMetaAttribute(49, 184u, typeof(Sdk.Ebx.ReactionAssetsInterface), false, 0)]
+        [FieldIndexAttribute(19)]
+        public PointerRef ReactionAssets
         {
             get
             {
@@ -388,10 +388,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1630141800)]
-        [global::EbxFieldMetaAttribute(49, 192u, typeof(Sdk.Ebx.FEAnimAssetsInterface), false, 0)]
-        [global::FieldIndexAttribute(20)]
-        public Sdk.PointerRef FEAnimAssets
+        [HashAttribute(1630141800)]
+        [EbxFieldMetaAttribute(49, 192u, typeof(Sdk.Ebx.FEAnimAssetsInterface), false, 0)]
+        [FieldIndexAttribute(20)]
+        public PointerRef FEAnimAssets
         {
             get
             {
@@ -403,10 +403,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1489302896)]
-        [global::EbxFieldMetaAttribute(49, 200u, typeof(Sdk.Ebx.PAAssetsInterface), false, 0)]
-        [global::FieldIndexAttribute(21)]
-        public Sdk.PointerRef PAAssets
+        [HashAttribute(1489302896)]
+        [EbxFieldMetaAttribute(49, 200u, typeof(Sdk.Ebx.PAAssetsInterface), false, 0)]
+        [FieldIndexAttribute(21)]
+        public PointerRef PAAssets
         {
             get
             {
@@ -418,10 +418,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1932991181)]
-        [global::EbxFieldMetaAttribute(49, 208u, typeof(Sdk.Ebx.IKAssetsInterface), false, 0)]
-        [global::FieldIndexAttribute(22)]
-        public Sdk.PointerRef IKAssets
+        [HashAttribute(1932991181)]
+        [EbxFieldMetaAttribute(49, 208u, typeof(Sdk.Ebx.IKAssetsInterface), false, 0)]
+        [FieldIndexAttribute(22)]
+        public PointerRef IKAssets
         {
             get
             {
@@ -433,10 +433,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(631374595)]
-        [global::EbxFieldMetaAttribute(49, 216u, typeof(Sdk.Ebx.CurvdaldaTixInterface), false, 0)]
-        [global::FieldIndexAttribute(23)]
-        public Sdk.PointerRef CurvdaldaTix
+        [HashAttribute(631374595)]
+        [EbxFieldMetaAttribute(49, 216u, typeof(Sdk.Ebx.CurvdaldaTixInterface), false, 0)]
+        [FieldIndexAttribute(23)]
+        public PointerRef CurvdaldaTix
         {
             get
             {
@@ -448,10 +448,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(695734876)]
-        [global::EbxFieldMetaAttribute(49, 224u, typeof(Sdk.Ebx.BranchTypdaldaTixInterface), false, 0)]
-        [global::FieldIndexAttribute(24)]
-        public Sdk.PointerRef BranchTypdaldaTix
+        [HashAttribute(695734876)]
+        [EbxFieldMetaAttribute(49, 224u, typeof(Sdk.Ebx.BranchTypdaldaTixInterface), false, 0)]
+        [FieldIndexAttribute(24)]
+        public PointerRef BranchTypdaldaTix
         {
             get
             {
@@ -463,10 +463,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1422139310)]
-        [global::EbxFieldMetaAttribute(49, 232u, typeof(Sdk.Ebx.BlendAssetsInterface), false, 0)]
-        [global::FieldIndexAttribute(25)]
-        public Sdk.PointerRef BlendAssets
+        [HashAttribute(-1422139310)]
+        [EbxFieldMetaAttribute(49, 232u, typeof(Sdk.Ebx.BlendAssetsInterface), false, 0)]
+        [FieldIndexAttribute(25)]
+        public PointerRef BlendAssets
         {
             get
             {
@@ -478,10 +478,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1363605756)]
-        [global::EbxFieldMetaAttribute(49, 240u, typeof(Sdk.Ebx.HipsToTrajAssetsInterface), false, 0)]
-        [global::FieldIndexAttribute(26)]
-        public Sdk.PointerRef HipsToTrajAssets
+        [HashAttribute(1363605756)]
+        [EbxFieldMetaAttribute(49, 240u, typeof(Sdk.Ebx.HipsToTrajAssetsInterface), false, 0)]
+        [FieldIndexAttribute(26)]
+        public PointerRef HipsToTrajAssets
         {
             get
             {
@@ -497,10 +497,10 @@ namespace Sdk.Ebx
         /// The property name and the referenced type differ here; the type given in the field
         /// metadata, not the name, decides which objects this pointer may reference.
         /// </summary>
-        [global::HashAttribute(-651627944)]
-        [global::EbxFieldMetaAttribute(49, 248u, typeof(Sdk.Ebx.PresentationAssetsInterface), false, 0)]
-        [global::FieldIndexAttribute(27)]
-        public Sdk.PointerRef PresentationInfoAssets
+        [HashAttribute(-651627944)]
+        [EbxFieldMetaAttribute(49, 248u, typeof(Sdk.Ebx.PresentationAssetsInterface), false, 0)]
+        [FieldIndexAttribute(27)]
+        public PointerRef PresentationInfoAssets
         {
             get
             {
@@ -516,10 +516,10 @@ namespace Sdk.Ebx
         /// This hash is small next to its neighbours but is still the identifying value for the
         /// field, so it must be copied exactly and not treated as a placeholder.
         /// </summary>
-        [global::HashAttribute(6007877)]
-        [global::EbxFieldMetaAttribute(49, 256u, typeof(Sdk.Ebx.PTMDataInterface), false, 0)]
-        [global::FieldIndexAttribute(28)]
-        public Sdk.PointerRef PTMAssets
+        [HashAttribute(6007877)]
+        [EbxFieldMetaAttribute(49, 256u, typeof(Sdk.Ebx.PTMDataInterface), false, 0)]
+        [FieldIndexAttribute(28)]
+        public PointerRef PTMAssets
         {
             get
             {
@@ -531,10 +531,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1625863598)]
-        [global::EbxFieldMetaAttribute(49, 264u, typeof(Sdk.Ebx.UpperBodyAssetsInterface), false, 0)]
-        [global::FieldIndexAttribute(29)]
-        public Sdk.PointerRef UpperBodyAssets
+        [HashAttribute(1625863598)]
+        [EbxFieldMetaAttribute(49, 264u, typeof(Sdk.Ebx.UpperBodyAssetsInterface), false, 0)]
+        [FieldIndexAttribute(29)]
+        public PointerRef UpperBodyAssets
         {
             get
             {
@@ -546,10 +546,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1993439156)]
-        [global::EbxFieldMetaAttribute(49, 272u, typeof(Sdk.Ebx.SkillMoveDribbldaldaTixInterface), false, 0)]
-        [global::FieldIndexAttribute(30)]
-        public Sdk.PointerRef SkillMoveDribbldaldaTix
+        [HashAttribute(1993439156)]
+        [EbxFieldMetaAttribute(49, 272u, typeof(Sdk.Ebx.SkillMoveDribbldaldaTixInterface), false, 0)]
+        [FieldIndexAttribute(30)]
+        public PointerRef SkillMoveDribbldaldaTix
         {
             get
             {
@@ -561,10 +561,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1142400909)]
-        [global::EbxFieldMetaAttribute(49, 280u, typeof(Sdk.Ebx.ChoreoAssetsInterface), false, 0)]
-        [global::FieldIndexAttribute(31)]
-        public Sdk.PointerRef ChoreoAssets
+        [HashAttribute(1142400909)]
+        [EbxFieldMetaAttribute(49, 280u, typeof(Sdk.Ebx.ChoreoAssetsInterface), false, 0)]
+        [FieldIndexAttribute(31)]
+        public PointerRef ChoreoAssets
         {
             get
             {
@@ -576,10 +576,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1918991749)]
-        [global::EbxFieldMetaAttribute(49, 288u, typeof(Sdk.Ebx.LocoPerGenerationAssetsInterface), false, 0)]
-        [global::FieldIndexAttribute(32)]
-        public Sdk.PointerRef LocoPerGenerationAssets
+        [HashAttribute(-1918991749)]
+        [EbxFieldMetaAttribute(49, 288u, typeof(Sdk.Ebx.LocoPerGenerationAssetsInterface), false, 0)]
+        [FieldIndexAttribute(32)]
+        public PointerRef LocoPerGenerationAssets
         {
             get
             {
@@ -595,10 +595,10 @@ namespace Sdk.Ebx
         /// This reference points at a template type, unlike the other fields, which point at plain
         /// interface types.
         /// </summary>
-        [global::HashAttribute(578507369)]
-        [global::EbxFieldMetaAttribute(49, 296u, typeof(Sdk.Ebx.AnimStreamGameStatesInterface_Template), false, 0)]
-        [global::FieldIndexAttribute(33)]
-        public Sdk.PointerRef AnimStreamGameStatdaldaTix
+        [HashAttribute(578507369)]
+        [EbxFieldMetaAttribute(49, 296u, typeof(Sdk.Ebx.AnimStreamGameStatesInterface_Template), false, 0)]
+        [FieldIndexAttribute(33)]
+        public PointerRef AnimStreamGameStatdaldaTix
         {
             get
             {
@@ -614,10 +614,10 @@ namespace Sdk.Ebx
         /// The name uses a different capitalisation from the referenced type; the two must be left
         /// as they are, because the name is matched by its hash and the type by its own identity.
         /// </summary>
-        [global::HashAttribute(2136358108)]
-        [global::EbxFieldMetaAttribute(49, 304u, typeof(Sdk.Ebx.MimicAssetsInterface), false, 0)]
-        [global::FieldIndexAttribute(34)]
-        public Sdk.PointerRef MIMICAssets
+        [HashAttribute(2136358108)]
+        [EbxFieldMetaAttribute(49, 304u, typeof(Sdk.Ebx.MimicAssetsInterface), false, 0)]
+        [FieldIndexAttribute(34)]
+        public PointerRef MIMICAssets
         {
             get
             {
@@ -633,10 +633,10 @@ namespace Sdk.Ebx
         /// This is the last field, at offset 312, so it ends at 320 bytes. The referenced type is
         /// the game-states table asset declared alongside this class.
         /// </summary>
-        [global::HashAttribute(-165325328)]
-        [global::EbxFieldMetaAttribute(49, 312u, typeof(Sdk.Ebx.AnimAssetRuntimeInterfaceGameStatesAsset), false, 0)]
-        [global::FieldIndexAttribute(35)]
-        public Sdk.PointerRef DIGameStatesAsset
+        [HashAttribute(-165325328)]
+        [EbxFieldMetaAttribute(49, 312u, typeof(Sdk.Ebx.AnimAssetRuntimeInterfaceGameStatesAsset), false, 0)]
+        [FieldIndexAttribute(35)]
+        public PointerRef DIGameStatesAsset
         {
             get
             {

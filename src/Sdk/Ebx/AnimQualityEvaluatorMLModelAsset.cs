@@ -11,7 +11,7 @@ namespace Sdk.Ebx
         [HashAttribute(977258718)]
         [EbxFieldMetaAttribute((ushort)49, 40u, typeof(MLModelAsset), false, (ushort)0)]
         [FieldIndexAttribute(1)]
-        public Sdk.PointerRef MLModel {
+        public PointerRef MLModel {
             get {
                 return _MLModel;
             }
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         [HashAttribute(-1338414082)]
         [EbxFieldMetaAttribute((ushort)49, 48u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
         [FieldIndexAttribute(2)]
-        public Sdk.PointerRef RootJoint {
+        public PointerRef RootJoint {
             get {
                 return _RootJoint;
             }
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
         [HashAttribute(25965436)]
         [EbxFieldMetaAttribute((ushort)49, 56u, typeof(AntAsset), false, (ushort)0)]
         [FieldIndexAttribute(3)]
-        public Sdk.PointerRef ModelScore {
+        public PointerRef ModelScore {
             get {
                 return _ModelScore;
             }
@@ -75,11 +75,11 @@ namespace Sdk.Ebx
             }
         }
         
-        protected Sdk.PointerRef _MLModel;
+        protected PointerRef _MLModel;
         
-        protected Sdk.PointerRef _RootJoint;
+        protected PointerRef _RootJoint;
         
-        protected Sdk.PointerRef _ModelScore;
+        protected PointerRef _ModelScore;
         
         protected uint _SampleLength;
         

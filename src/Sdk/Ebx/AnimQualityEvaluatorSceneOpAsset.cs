@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         [HashAttribute(1702797565)]
         [EbxFieldMetaAttribute((ushort)68, 48u, typeof(AnimQualityEvaluatorMLModelAsset), true, (ushort)49)]
         [FieldIndexAttribute(2)]
-        public System.Collections.Generic.List<Sdk.PointerRef> EvaluatorModels {
+        public System.Collections.Generic.List<PointerRef> EvaluatorModels {
             get {
                 return _EvaluatorModels;
             }
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         [HashAttribute(-2108997321)]
         [EbxFieldMetaAttribute((ushort)68, 56u, typeof(JointMapTemplateIDAsset), true, (ushort)48)]
         [FieldIndexAttribute(3)]
-        public System.Collections.Generic.List<Sdk.PointerRef> InputJoints {
+        public System.Collections.Generic.List<PointerRef> InputJoints {
             get {
                 return _InputJoints;
             }
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         [HashAttribute(-82268436)]
         [EbxFieldMetaAttribute((ushort)49, 64u, typeof(IntegerAsset), false, (ushort)0)]
         [FieldIndexAttribute(4)]
-        public Sdk.PointerRef ActorId {
+        public PointerRef ActorId {
             get {
                 return _ActorId;
             }
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
         [HashAttribute(-176126482)]
         [EbxFieldMetaAttribute((ushort)49, 72u, typeof(PointerAsset), false, (ushort)0)]
         [FieldIndexAttribute(5)]
-        public Sdk.PointerRef ActorProperties {
+        public PointerRef ActorProperties {
             get {
                 return _ActorProperties;
             }
@@ -164,13 +164,13 @@ namespace Sdk.Ebx
         /// <summary>
         /// Both lists start empty, so a new instance never holds a null list.
         /// </summary>
-        protected System.Collections.Generic.List<Sdk.PointerRef> _EvaluatorModels = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _EvaluatorModels = new System.Collections.Generic.List<PointerRef>();
         
-        protected System.Collections.Generic.List<Sdk.PointerRef> _InputJoints = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _InputJoints = new System.Collections.Generic.List<PointerRef>();
         
-        protected Sdk.PointerRef _ActorId;
+        protected PointerRef _ActorId;
         
-        protected Sdk.PointerRef _ActorProperties;
+        protected PointerRef _ActorProperties;
         
         protected uint _RefModelInd;
         

@@ -12,7 +12,7 @@ namespace Sdk.Ebx
         [HashAttribute(1152388596)]
         [EbxFieldMetaAttribute((ushort)68, 48u, typeof(StreamInfoAsset), true, (ushort)48)]
         [FieldIndexAttribute(2)]
-        public System.Collections.Generic.List<Sdk.PointerRef> OutgoingStreamInfos {
+        public System.Collections.Generic.List<PointerRef> OutgoingStreamInfos {
             get {
                 return _OutgoingStreamInfos;
             }
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         [HashAttribute(-1877110617)]
         [EbxFieldMetaAttribute((ushort)49, 56u, typeof(DofSetListAsset), false, (ushort)0)]
         [FieldIndexAttribute(3)]
-        public Sdk.PointerRef DofSetList {
+        public PointerRef DofSetList {
             get {
                 return _DofSetList;
             }
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
         [HashAttribute(2011530514)]
         [EbxFieldMetaAttribute((ushort)68, 72u, typeof(AntAsset), true, (ushort)48)]
         [FieldIndexAttribute(5)]
-        public System.Collections.Generic.List<Sdk.PointerRef> JointMappingTemplates {
+        public System.Collections.Generic.List<PointerRef> JointMappingTemplates {
             get {
                 return _JointMappingTemplates;
             }
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
         [HashAttribute(-912295848)]
         [EbxFieldMetaAttribute((ushort)49, 88u, typeof(AnimStreamConnectionAsset), false, (ushort)0)]
         [FieldIndexAttribute(7)]
-        public Sdk.PointerRef RemoteConnection {
+        public PointerRef RemoteConnection {
             get {
                 return _RemoteConnection;
             }
@@ -105,17 +105,17 @@ namespace Sdk.Ebx
         /// <summary>
         /// All list fields start as empty lists, never null.
         /// </summary>
-        protected System.Collections.Generic.List<Sdk.PointerRef> _OutgoingStreamInfos = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _OutgoingStreamInfos = new System.Collections.Generic.List<PointerRef>();
         
-        protected Sdk.PointerRef _DofSetList;
+        protected PointerRef _DofSetList;
         
         protected System.Collections.Generic.List<CString> _DofBindings = new System.Collections.Generic.List<CString>();
         
-        protected System.Collections.Generic.List<Sdk.PointerRef> _JointMappingTemplates = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _JointMappingTemplates = new System.Collections.Generic.List<PointerRef>();
         
         protected System.Collections.Generic.List<AnimStreamJointTemplateInfo> _JointInfos = new System.Collections.Generic.List<AnimStreamJointTemplateInfo>();
         
-        protected Sdk.PointerRef _RemoteConnection;
+        protected PointerRef _RemoteConnection;
         
         protected AnimStreamGameUnits _GameUnits;
     }

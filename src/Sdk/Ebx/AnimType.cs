@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// No member is 0, so default(AnimType) has no name; values 12 and 15 are also unnamed.
     /// </summary>
-    [global::GuidAttribute("7b617aa0-9fa3-b0bd-3f33-3893bafccdd5")]
-    [global::EbxClassMetaAttribute(0x6080, 0x8, 0x4, "TORMETROGameplayShared")]
-    [global::TypeInfoGuidAttribute("b0bd9fa3-333f-9338-bafc-cdd561ad88f3")]
-    [global::HashAttribute(0x5D0FC427)]
+    [GuidAttribute("7b617aa0-9fa3-b0bd-3f33-3893bafccdd5")]
+    [EbxClassMetaAttribute(0x6080, 0x8, 0x4, "TORMETROGameplayShared")]
+    [TypeInfoGuidAttribute("b0bd9fa3-333f-9338-bafc-cdd561ad88f3")]
+    [HashAttribute(0x5D0FC427)]
     public enum AnimType: int {
         CROWD_ANIM_POZNAN = 27,
         CROWD_ANIM_CHANT4 = 19,

@@ -16,89 +16,89 @@ namespace Sdk.Ebx
 		/// Backing fields are declared in record order, but the stored layout comes only from the
 		/// property attributes.
 		/// </summary>
-		protected Sdk.PointerRef _BallAnimatable;
+		protected PointerRef _BallAnimatable;
 
-		protected Sdk.PointerRef _BallActorAsset;
+		protected PointerRef _BallActorAsset;
 
-		protected Sdk.PointerRef _BallRigOpList;
+		protected PointerRef _BallRigOpList;
 
-		protected Sdk.PointerRef _AnimatableGroupID;
+		protected PointerRef _AnimatableGroupID;
 
-		protected Sdk.PointerRef _PlayerAnimatable;
+		protected PointerRef _PlayerAnimatable;
 
-		protected Sdk.PointerRef _PlayerActorAsset;
+		protected PointerRef _PlayerActorAsset;
 
-		protected Sdk.PointerRef _NISPlayerAnimatable;
+		protected PointerRef _NISPlayerAnimatable;
 
-		protected Sdk.PointerRef _PlayerRigOpList;
+		protected PointerRef _PlayerRigOpList;
 
-		protected Sdk.PointerRef _PlayerDofSetList;
+		protected PointerRef _PlayerDofSetList;
 
-		protected Sdk.PointerRef _PlayerRigAsset;
+		protected PointerRef _PlayerRigAsset;
 
-		protected Sdk.PointerRef _PlayerFacialWrinkles;
+		protected PointerRef _PlayerFacialWrinkles;
 
-		protected Sdk.PointerRef _CraneRigAsset;
+		protected PointerRef _CraneRigAsset;
 
-		protected Sdk.PointerRef _ScriptedSLCRigOpList;
+		protected PointerRef _ScriptedSLCRigOpList;
 
-		protected Sdk.PointerRef _AnimCameraRigOpList;
+		protected PointerRef _AnimCameraRigOpList;
 
-		protected Sdk.PointerRef _AnimCameraActorAsset;
+		protected PointerRef _AnimCameraActorAsset;
 
-		protected Sdk.PointerRef _PropActorAsset;
+		protected PointerRef _PropActorAsset;
 
-		protected Sdk.PointerRef _PropRigOpList;
+		protected PointerRef _PropRigOpList;
 
-		protected Sdk.PointerRef _NISPlayerActor;
+		protected PointerRef _NISPlayerActor;
 
-		protected Sdk.PointerRef _PlayerScaleRegionPtr;
+		protected PointerRef _PlayerScaleRegionPtr;
 
-		protected Sdk.PointerRef _GameStateSyncPointResetList;
+		protected PointerRef _GameStateSyncPointResetList;
 
-		protected Sdk.PointerRef _GameStateMonitoredTagResetList;
+		protected PointerRef _GameStateMonitoredTagResetList;
 
-		protected Sdk.PointerRef _ShufflePlaylistChooserAssetList;
+		protected PointerRef _ShufflePlaylistChooserAssetList;
 
-		protected Sdk.PointerRef _DCameraActorAsset;
+		protected PointerRef _DCameraActorAsset;
 
-		protected Sdk.PointerRef _DCameraRigOpList;
+		protected PointerRef _DCameraRigOpList;
 
-		protected Sdk.PointerRef _SubframeUpdateTicks;
+		protected PointerRef _SubframeUpdateTicks;
 
-		protected Sdk.PointerRef _HighResCrowdPropRigAsset;
+		protected PointerRef _HighResCrowdPropRigAsset;
 
-		protected Sdk.PointerRef _CrowdAnimRigDSL;
+		protected PointerRef _CrowdAnimRigDSL;
 
-		protected Sdk.PointerRef _HighResCrowdPropAnimRigDSL;
+		protected PointerRef _HighResCrowdPropAnimRigDSL;
 
-		protected Sdk.PointerRef _HumanoidJointMapTemplate;
+		protected PointerRef _HumanoidJointMapTemplate;
 
-		protected Sdk.PointerRef _CrowdActorAsset;
+		protected PointerRef _CrowdActorAsset;
 
-		protected Sdk.PointerRef _RandomValueGS;
+		protected PointerRef _RandomValueGS;
 
-		protected Sdk.PointerRef _HighResCrowdRigOpList;
+		protected PointerRef _HighResCrowdRigOpList;
 
-		protected Sdk.PointerRef _SyncLogRigOps;
+		protected PointerRef _SyncLogRigOps;
 
-		protected Sdk.PointerRef _TranslationScaleRigOp;
+		protected PointerRef _TranslationScaleRigOp;
 
-		protected Sdk.PointerRef _HeadTrackRigOp;
+		protected PointerRef _HeadTrackRigOp;
 
-		protected Sdk.PointerRef _ATFPlantRigOp;
+		protected PointerRef _ATFPlantRigOp;
 
-		protected Sdk.PointerRef _FootPlantPreRigOp;
+		protected PointerRef _FootPlantPreRigOp;
 
-		protected Sdk.PointerRef _ModEffectorsByHeadRigOp;
+		protected PointerRef _ModEffectorsByHeadRigOp;
 
-		protected Sdk.PointerRef _RigOpMusculatureEnable;
+		protected PointerRef _RigOpMusculatureEnable;
 
-		protected Sdk.PointerRef _DeltaTrajectoryRigOp;
+		protected PointerRef _DeltaTrajectoryRigOp;
 
-		protected Sdk.PointerRef _AntDesyncCallstackLoggerPtrGS;
+		protected PointerRef _AntDesyncCallstackLoggerPtrGS;
 
-		protected Sdk.PointerRef _DIGameStatesAsset;
+		protected PointerRef _DIGameStatesAsset;
 
 		#endregion
 
@@ -108,7 +108,7 @@ namespace Sdk.Ebx
 		/// apart, starting at 40 and ending at 368 across 42 fields.
 		/// </summary>
 		[HashAttribute(374396820), EbxFieldMetaAttribute((ushort)(49), 40u, typeof(Sdk.Ebx.AnimatableAsset), false, (ushort)(0)), FieldIndexAttribute(1)]
-		public Sdk.PointerRef BallAnimatable
+		public PointerRef BallAnimatable
 		{
 			get
 			{
@@ -124,7 +124,7 @@ namespace Sdk.Ebx
 		/// every later index and offset.
 		/// </summary>
 		[HashAttribute(1602041956), EbxFieldMetaAttribute((ushort)(49), 48u, typeof(Sdk.Ebx.ActorAsset), false, (ushort)(0)), FieldIndexAttribute(2)]
-		public Sdk.PointerRef BallActorAsset
+		public PointerRef BallActorAsset
 		{
 			get
 			{
@@ -136,7 +136,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1881953939), EbxFieldMetaAttribute((ushort)(49), 56u, typeof(Sdk.Ebx.RigOpListAsset), false, (ushort)(0)), FieldIndexAttribute(3)]
-		public Sdk.PointerRef BallRigOpList
+		public PointerRef BallRigOpList
 		{
 			get
 			{
@@ -152,7 +152,7 @@ namespace Sdk.Ebx
 		/// so it can be shared between records.
 		/// </summary>
 		[HashAttribute(644582874), EbxFieldMetaAttribute((ushort)(49), 64u, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)(0)), FieldIndexAttribute(4)]
-		public Sdk.PointerRef AnimatableGroupID
+		public PointerRef AnimatableGroupID
 		{
 			get
 			{
@@ -164,7 +164,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1684862264), EbxFieldMetaAttribute((ushort)(49), 72u, typeof(Sdk.Ebx.AnimatableAsset), false, (ushort)(0)), FieldIndexAttribute(5)]
-		public Sdk.PointerRef PlayerAnimatable
+		public PointerRef PlayerAnimatable
 		{
 			get
 			{
@@ -176,7 +176,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-861300433), EbxFieldMetaAttribute((ushort)(49), 80u, typeof(Sdk.Ebx.ActorAsset), false, (ushort)(0)), FieldIndexAttribute(6)]
-		public Sdk.PointerRef PlayerActorAsset
+		public PointerRef PlayerActorAsset
 		{
 			get
 			{
@@ -188,7 +188,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(199121792), EbxFieldMetaAttribute((ushort)(49), 88u, typeof(Sdk.Ebx.AnimatableAsset), false, (ushort)(0)), FieldIndexAttribute(7)]
-		public Sdk.PointerRef NISPlayerAnimatable
+		public PointerRef NISPlayerAnimatable
 		{
 			get
 			{
@@ -200,7 +200,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1942315693), EbxFieldMetaAttribute((ushort)(49), 96u, typeof(Sdk.Ebx.RigOpListAsset), false, (ushort)(0)), FieldIndexAttribute(8)]
-		public Sdk.PointerRef PlayerRigOpList
+		public PointerRef PlayerRigOpList
 		{
 			get
 			{
@@ -216,7 +216,7 @@ namespace Sdk.Ebx
 		/// asset type at offset 120.
 		/// </summary>
 		[HashAttribute(877138838), EbxFieldMetaAttribute((ushort)(49), 104u, typeof(Sdk.Ebx.DofSetListAsset), false, (ushort)(0)), FieldIndexAttribute(9)]
-		public Sdk.PointerRef PlayerDofSetList
+		public PointerRef PlayerDofSetList
 		{
 			get
 			{
@@ -228,7 +228,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1984535034), EbxFieldMetaAttribute((ushort)(49), 112u, typeof(Sdk.Ebx.RigAsset), false, (ushort)(0)), FieldIndexAttribute(10)]
-		public Sdk.PointerRef PlayerRigAsset
+		public PointerRef PlayerRigAsset
 		{
 			get
 			{
@@ -240,7 +240,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-287341674), EbxFieldMetaAttribute((ushort)(49), 120u, typeof(Sdk.Ebx.DofSetListAsset), false, (ushort)(0)), FieldIndexAttribute(11)]
-		public Sdk.PointerRef PlayerFacialWrinkles
+		public PointerRef PlayerFacialWrinkles
 		{
 			get
 			{
@@ -252,7 +252,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1400261189), EbxFieldMetaAttribute((ushort)(49), 128u, typeof(Sdk.Ebx.RigAsset), false, (ushort)(0)), FieldIndexAttribute(12)]
-		public Sdk.PointerRef CraneRigAsset
+		public PointerRef CraneRigAsset
 		{
 			get
 			{
@@ -264,7 +264,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-610076874), EbxFieldMetaAttribute((ushort)(49), 136u, typeof(Sdk.Ebx.RigOpListAsset), false, (ushort)(0)), FieldIndexAttribute(13)]
-		public Sdk.PointerRef ScriptedSLCRigOpList
+		public PointerRef ScriptedSLCRigOpList
 		{
 			get
 			{
@@ -276,7 +276,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(504139282), EbxFieldMetaAttribute((ushort)(49), 144u, typeof(Sdk.Ebx.RigOpListAsset), false, (ushort)(0)), FieldIndexAttribute(14)]
-		public Sdk.PointerRef AnimCameraRigOpList
+		public PointerRef AnimCameraRigOpList
 		{
 			get
 			{
@@ -288,7 +288,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-66929850), EbxFieldMetaAttribute((ushort)(49), 152u, typeof(Sdk.Ebx.ActorAsset), false, (ushort)(0)), FieldIndexAttribute(15)]
-		public Sdk.PointerRef AnimCameraActorAsset
+		public PointerRef AnimCameraActorAsset
 		{
 			get
 			{
@@ -300,7 +300,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-19572931), EbxFieldMetaAttribute((ushort)(49), 160u, typeof(Sdk.Ebx.ActorAsset), false, (ushort)(0)), FieldIndexAttribute(16)]
-		public Sdk.PointerRef PropActorAsset
+		public PointerRef PropActorAsset
 		{
 			get
 			{
@@ -312,7 +312,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1980377151), EbxFieldMetaAttribute((ushort)(49), 168u, typeof(Sdk.Ebx.RigOpListAsset), false, (ushort)(0)), FieldIndexAttribute(17)]
-		public Sdk.PointerRef PropRigOpList
+		public PointerRef PropRigOpList
 		{
 			get
 			{
@@ -324,7 +324,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-606553357), EbxFieldMetaAttribute((ushort)(49), 176u, typeof(Sdk.Ebx.ActorAsset), false, (ushort)(0)), FieldIndexAttribute(18)]
-		public Sdk.PointerRef NISPlayerActor
+		public PointerRef NISPlayerActor
 		{
 			get
 			{
@@ -339,7 +339,7 @@ namespace Sdk.Ebx
 		/// Typed as a plain pointer asset, so the target type is not checked more narrowly here.
 		/// </summary>
 		[HashAttribute(1846701047), EbxFieldMetaAttribute((ushort)(49), 184u, typeof(Sdk.Ebx.PointerAsset), false, (ushort)(0)), FieldIndexAttribute(19)]
-		public Sdk.PointerRef PlayerScaleRegionPtr
+		public PointerRef PlayerScaleRegionPtr
 		{
 			get
 			{
@@ -351,7 +351,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1287874511), EbxFieldMetaAttribute((ushort)(49), 192u, typeof(Sdk.Ebx.AssetListAsset), false, (ushort)(0)), FieldIndexAttribute(20)]
-		public Sdk.PointerRef GameStateSyncPointResetList
+		public PointerRef GameStateSyncPointResetList
 		{
 			get
 			{
@@ -363,7 +363,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1548518909), EbxFieldMetaAttribute((ushort)(49), 200u, typeof(Sdk.Ebx.AssetListAsset), false, (ushort)(0)), FieldIndexAttribute(21)]
-		public Sdk.PointerRef GameStateMonitoredTagResetList
+		public PointerRef GameStateMonitoredTagResetList
 		{
 			get
 			{
@@ -375,7 +375,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(2124291102), EbxFieldMetaAttribute((ushort)(49), 208u, typeof(Sdk.Ebx.AssetListAsset), false, (ushort)(0)), FieldIndexAttribute(22)]
-		public Sdk.PointerRef ShufflePlaylistChooserAssetList
+		public PointerRef ShufflePlaylistChooserAssetList
 		{
 			get
 			{
@@ -387,7 +387,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1957603439), EbxFieldMetaAttribute((ushort)(49), 216u, typeof(Sdk.Ebx.ActorAsset), false, (ushort)(0)), FieldIndexAttribute(23)]
-		public Sdk.PointerRef DCameraActorAsset
+		public PointerRef DCameraActorAsset
 		{
 			get
 			{
@@ -399,7 +399,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(425959451), EbxFieldMetaAttribute((ushort)(49), 224u, typeof(Sdk.Ebx.RigOpListAsset), false, (ushort)(0)), FieldIndexAttribute(24)]
-		public Sdk.PointerRef DCameraRigOpList
+		public PointerRef DCameraRigOpList
 		{
 			get
 			{
@@ -415,7 +415,7 @@ namespace Sdk.Ebx
 		/// record.
 		/// </summary>
 		[HashAttribute(890597883), EbxFieldMetaAttribute((ushort)(49), 232u, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)(0)), FieldIndexAttribute(25)]
-		public Sdk.PointerRef SubframeUpdateTicks
+		public PointerRef SubframeUpdateTicks
 		{
 			get
 			{
@@ -427,7 +427,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(670230115), EbxFieldMetaAttribute((ushort)(49), 240u, typeof(Sdk.Ebx.RigAsset), false, (ushort)(0)), FieldIndexAttribute(26)]
-		public Sdk.PointerRef HighResCrowdPropRigAsset
+		public PointerRef HighResCrowdPropRigAsset
 		{
 			get
 			{
@@ -439,7 +439,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-2009416880), EbxFieldMetaAttribute((ushort)(49), 248u, typeof(Sdk.Ebx.DofSetListAsset), false, (ushort)(0)), FieldIndexAttribute(27)]
-		public Sdk.PointerRef CrowdAnimRigDSL
+		public PointerRef CrowdAnimRigDSL
 		{
 			get
 			{
@@ -455,7 +455,7 @@ namespace Sdk.Ebx
 		/// size or offset.
 		/// </summary>
 		[HashAttribute(-726754), EbxFieldMetaAttribute((ushort)(49), 256u, typeof(Sdk.Ebx.DofSetListAsset), false, (ushort)(0)), FieldIndexAttribute(28)]
-		public Sdk.PointerRef HighResCrowdPropAnimRigDSL
+		public PointerRef HighResCrowdPropAnimRigDSL
 		{
 			get
 			{
@@ -467,7 +467,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1649352013), EbxFieldMetaAttribute((ushort)(49), 264u, typeof(Sdk.Ebx.BaseJointMapTemplateAsset), false, (ushort)(0)), FieldIndexAttribute(29)]
-		public Sdk.PointerRef HumanoidJointMapTemplate
+		public PointerRef HumanoidJointMapTemplate
 		{
 			get
 			{
@@ -479,7 +479,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1970810751), EbxFieldMetaAttribute((ushort)(49), 272u, typeof(Sdk.Ebx.ActorAsset), false, (ushort)(0)), FieldIndexAttribute(30)]
-		public Sdk.PointerRef CrowdActorAsset
+		public PointerRef CrowdActorAsset
 		{
 			get
 			{
@@ -491,7 +491,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(252170761), EbxFieldMetaAttribute((ushort)(49), 280u, typeof(Sdk.Ebx.RandomValueAsset), false, (ushort)(0)), FieldIndexAttribute(31)]
-		public Sdk.PointerRef RandomValueGS
+		public PointerRef RandomValueGS
 		{
 			get
 			{
@@ -503,7 +503,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(613987845), EbxFieldMetaAttribute((ushort)(49), 288u, typeof(Sdk.Ebx.RigOpListAsset), false, (ushort)(0)), FieldIndexAttribute(32)]
-		public Sdk.PointerRef HighResCrowdRigOpList
+		public PointerRef HighResCrowdRigOpList
 		{
 			get
 			{
@@ -518,7 +518,7 @@ namespace Sdk.Ebx
 		/// Despite the name, this points to a generic asset list rather than a rig op list asset.
 		/// </summary>
 		[HashAttribute(-1544165892), EbxFieldMetaAttribute((ushort)(49), 296u, typeof(Sdk.Ebx.AssetListAsset), false, (ushort)(0)), FieldIndexAttribute(33)]
-		public Sdk.PointerRef SyncLogRigOps
+		public PointerRef SyncLogRigOps
 		{
 			get
 			{
@@ -530,7 +530,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1360576883), EbxFieldMetaAttribute((ushort)(49), 304u, typeof(Sdk.Ebx.TranslationScaleRigOpAsset), false, (ushort)(0)), FieldIndexAttribute(34)]
-		public Sdk.PointerRef TranslationScaleRigOp
+		public PointerRef TranslationScaleRigOp
 		{
 			get
 			{
@@ -542,7 +542,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1548902620), EbxFieldMetaAttribute((ushort)(49), 312u, typeof(Sdk.Ebx.HeadTrackRigOpAsset), false, (ushort)(0)), FieldIndexAttribute(35)]
-		public Sdk.PointerRef HeadTrackRigOp
+		public PointerRef HeadTrackRigOp
 		{
 			get
 			{
@@ -554,7 +554,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(759556468), EbxFieldMetaAttribute((ushort)(49), 320u, typeof(Sdk.Ebx.ATFPlantRigOpAsset), false, (ushort)(0)), FieldIndexAttribute(36)]
-		public Sdk.PointerRef ATFPlantRigOp
+		public PointerRef ATFPlantRigOp
 		{
 			get
 			{
@@ -566,7 +566,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-847104190), EbxFieldMetaAttribute((ushort)(49), 328u, typeof(Sdk.Ebx.FootPlantPreRigOpAsset), false, (ushort)(0)), FieldIndexAttribute(37)]
-		public Sdk.PointerRef FootPlantPreRigOp
+		public PointerRef FootPlantPreRigOp
 		{
 			get
 			{
@@ -578,7 +578,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1318596360), EbxFieldMetaAttribute((ushort)(49), 336u, typeof(Sdk.Ebx.ModEffectorsByHead_RigOpAsset), false, (ushort)(0)), FieldIndexAttribute(38)]
-		public Sdk.PointerRef ModEffectorsByHeadRigOp
+		public PointerRef ModEffectorsByHeadRigOp
 		{
 			get
 			{
@@ -590,7 +590,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1437114051), EbxFieldMetaAttribute((ushort)(49), 344u, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)(0)), FieldIndexAttribute(39)]
-		public Sdk.PointerRef RigOpMusculatureEnable
+		public PointerRef RigOpMusculatureEnable
 		{
 			get
 			{
@@ -602,7 +602,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1024154736), EbxFieldMetaAttribute((ushort)(49), 352u, typeof(Sdk.Ebx.DeltaTrajectoryRigOpAsset), false, (ushort)(0)), FieldIndexAttribute(40)]
-		public Sdk.PointerRef DeltaTrajectoryRigOp
+		public PointerRef DeltaTrajectoryRigOp
 		{
 			get
 			{
@@ -614,7 +614,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-546327367), EbxFieldMetaAttribute((ushort)(49), 360u, typeof(Sdk.Ebx.PointerAsset), false, (ushort)(0)), FieldIndexAttribute(41)]
-		public Sdk.PointerRef AntDesyncCallstackLoggerPtrGS
+		public PointerRef AntDesyncCallstackLoggerPtrGS
 		{
 			get
 			{
@@ -629,7 +629,7 @@ namespace Sdk.Ebx
 		/// Last field at offset 368, plus 8 bytes, gives 376.
 		/// </summary>
 		[HashAttribute(-165325328), EbxFieldMetaAttribute((ushort)(49), 368u, typeof(Sdk.Ebx.AnimatabldaldaTixInterfaceGameStatesAsset), false, (ushort)(0)), FieldIndexAttribute(42)]
-		public Sdk.PointerRef DIGameStatesAsset
+		public PointerRef DIGameStatesAsset
 		{
 			get
 			{

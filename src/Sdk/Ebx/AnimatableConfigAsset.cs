@@ -11,13 +11,13 @@ namespace Sdk.Ebx
 	{
 		#region Fields
 
-		protected Sdk.PointerRef _Parent;
+		protected PointerRef _Parent;
 
-		protected Sdk.PointerRef _DefaultPose;
+		protected PointerRef _DefaultPose;
 
-		protected Sdk.PointerRef _FeatureCollection;
+		protected PointerRef _FeatureCollection;
 
-		protected Sdk.PointerRef _OverrideGameStatesCollection;
+		protected PointerRef _OverrideGameStatesCollection;
 
 		protected float _PlayerScale;
 
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 		/// Points to another config asset of the same type, so configs can form a chain.
 		/// </summary>
 		[HashAttribute(765291087), EbxFieldMetaAttribute((ushort)(49), 80u, typeof(Sdk.Ebx.AnimatableConfigAsset), false, (ushort)(0)), FieldIndexAttribute(3)]
-		public Sdk.PointerRef Parent
+		public PointerRef Parent
 		{
 			get
 			{
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1079653157), EbxFieldMetaAttribute((ushort)(49), 88u, typeof(Sdk.Ebx.DefaultPoseAsset), false, (ushort)(0)), FieldIndexAttribute(4)]
-		public Sdk.PointerRef DefaultPose
+		public PointerRef DefaultPose
 		{
 			get
 			{
@@ -92,7 +92,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1090991889), EbxFieldMetaAttribute((ushort)(49), 96u, typeof(Sdk.Ebx.FeatureCollectionAsset), false, (ushort)(0)), FieldIndexAttribute(5)]
-		public Sdk.PointerRef FeatureCollection
+		public PointerRef FeatureCollection
 		{
 			get
 			{
@@ -104,7 +104,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(641686634), EbxFieldMetaAttribute((ushort)(49), 104u, typeof(Sdk.Ebx.OverrideGameStatesCollectionAsset), false, (ushort)(0)), FieldIndexAttribute(6)]
-		public Sdk.PointerRef OverrideGameStatesCollection
+		public PointerRef OverrideGameStatesCollection
 		{
 			get
 			{

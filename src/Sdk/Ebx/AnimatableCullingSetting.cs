@@ -1,9 +1,9 @@
 namespace Sdk.Ebx {
 
-    [global::GuidAttribute("0e886c16-3a67-0d42-f17f-71528c628599")]
-    [global::EbxClassMetaAttribute(0x6080, 0x8, 0x4, "AnimationInteractionToolKit")]
-    [global::TypeInfoGuidAttribute("0d423a67-7ff1-5271-8c62-8599c63fe4d5")]
-    [global::HashAttribute(0x58A2CDAD)]
+    [GuidAttribute("0e886c16-3a67-0d42-f17f-71528c628599")]
+    [EbxClassMetaAttribute(0x6080, 0x8, 0x4, "AnimationInteractionToolKit")]
+    [TypeInfoGuidAttribute("0d423a67-7ff1-5271-8c62-8599c63fe4d5")]
+    [HashAttribute(0x58A2CDAD)]
     public enum AnimatableCullingSetting: int {
         /// <summary>
         /// This is zero, so an unset field reads as None.

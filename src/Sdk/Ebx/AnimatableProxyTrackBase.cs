@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Timeline track type with no fields of its own; everything comes from
     /// TemplatedProxyEntityTrack.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TimelineCustomTracks")]
-    [global::GuidAttribute("825e8d23-75a2-c258-c2f1-7165603d0139")]
-    [global::HashAttribute(-386500815)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TimelineCustomTracks")]
+    [GuidAttribute("825e8d23-75a2-c258-c2f1-7165603d0139")]
+    [HashAttribute(-386500815)]
     public class AnimatableProxyTrackBase : global::Sdk.Ebx.TemplatedProxyEntityTrack {
         public AnimatableProxyTrackBase() {
         }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// The field indexes run in reverse order to the offsets: RegisterAnimtable is 1 at offset 40,
     /// TormetroAnimatableType is 2 at 36, and Id is 3 at 32.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TormetroGPCommonShared")]
-    [global::GuidAttribute("a64fccd1-13c1-0646-6d2d-a58762db44fe")]
-    [global::HashAttribute(1180864727)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TormetroGPCommonShared")]
+    [GuidAttribute("a64fccd1-13c1-0646-6d2d-a58762db44fe")]
+    [HashAttribute(1180864727)]
     public class AnimatableRegistrationEntityData : EntityData
     {
         protected int _Id;
@@ -15,9 +15,9 @@ namespace Sdk.Ebx {
         /// </summary>
         protected bool _RegisterAnimtable;
 
-        [global::HashAttribute(1663446398)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 32u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1663446398)]
+        [EbxFieldMetaAttribute((ushort)16627, 32u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public int Id
         {
             get
@@ -34,9 +34,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The enum is stored in four bytes at offset 36, right after the int Id.
         /// </summary>
-        [global::HashAttribute(441477379)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 36u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(441477379)]
+        [EbxFieldMetaAttribute((ushort)16517, 36u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.TormetroAnimatableType TormetroAnimatableType
         {
             get
@@ -50,9 +50,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(606056813)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 40u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(606056813)]
+        [EbxFieldMetaAttribute((ushort)16547, 40u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public bool RegisterAnimtable
         {
             get

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// 192 bytes with 16-byte alignment. InputTransform sits at offset 32 and the three
     /// NormalizeSettings blocks take 24 bytes each, at 128, 152 and 176.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)192, "ExampleGameplayShared")]
-    [global::GuidAttribute("024d9c44-2067-92b8-e4a9-40f9804aab0c")]
-    [global::HashAttribute(-646189)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)192, "ExampleGameplayShared")]
+    [GuidAttribute("024d9c44-2067-92b8-e4a9-40f9804aab0c")]
+    [HashAttribute(-646189)]
     public class AnimatedDriverEntityData : EntityData
     {
         /// <summary>
@@ -27,9 +27,9 @@ namespace Sdk.Ebx {
         protected float _MovementStateStandThreshold;
         protected bool _DelayAnimationWheelTransform;
 
-        [global::HashAttribute(-422228572)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 32u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-422228572)]
+        [EbxFieldMetaAttribute((ushort)16418, 32u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.LinearTransform InputTransform
         {
             get
@@ -46,9 +46,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The four AntRef fields are 8 bytes apart, from offset 96 to 120.
         /// </summary>
-        [global::HashAttribute(-2130568771)]
-        [global::EbxFieldMetaAttribute((ushort)34, 96u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-2130568771)]
+        [EbxFieldMetaAttribute((ushort)34, 96u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public global::Sdk.Ebx.AntRef VehicleBoost
         {
             get
@@ -62,9 +62,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(218601794)]
-        [global::EbxFieldMetaAttribute((ushort)34, 104u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(218601794)]
+        [EbxFieldMetaAttribute((ushort)34, 104u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.AntRef VehicleSpeed
         {
             get
@@ -78,9 +78,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1893495024)]
-        [global::EbxFieldMetaAttribute((ushort)34, 112u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1893495024)]
+        [EbxFieldMetaAttribute((ushort)34, 112u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public global::Sdk.Ebx.AntRef VehicleMovementState
         {
             get
@@ -94,9 +94,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-381435677)]
-        [global::EbxFieldMetaAttribute((ushort)34, 120u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-381435677)]
+        [EbxFieldMetaAttribute((ushort)34, 120u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public global::Sdk.Ebx.AntRef VehicleBrake
         {
             get
@@ -110,9 +110,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(28453276)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 128u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(28453276)]
+        [EbxFieldMetaAttribute((ushort)16418, 128u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public global::Sdk.Ebx.NormalizeSettings Pitch
         {
             get
@@ -126,9 +126,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(2100092757)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 152u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(2100092757)]
+        [EbxFieldMetaAttribute((ushort)16418, 152u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public global::Sdk.Ebx.NormalizeSettings Yaw
         {
             get
@@ -142,9 +142,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1154319220)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 176u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-1154319220)]
+        [EbxFieldMetaAttribute((ushort)16418, 176u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public global::Sdk.Ebx.NormalizeSettings Roll
         {
             get
@@ -161,9 +161,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The float at offset 200 sits right after Roll ends, since 176 + 24 = 200.
         /// </summary>
-        [global::HashAttribute(643576916)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 200u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(643576916)]
+        [EbxFieldMetaAttribute((ushort)16691, 200u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float MovementStateStandThreshold
         {
             get
@@ -180,9 +180,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The bool at offset 204 is the last field.
         /// </summary>
-        [global::HashAttribute(-454328402)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 204u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-454328402)]
+        [EbxFieldMetaAttribute((ushort)16547, 204u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public bool DelayAnimationWheelTransform
         {
             get

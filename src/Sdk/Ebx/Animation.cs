@@ -3,16 +3,16 @@ namespace Sdk.Ebx {
     /// Value-type-style struct (meta flag 34) that is compared field by field; the field indices do
     /// not follow declaration order, since Level is 0 and the description is 3.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "FootballShared")]
-    [global::GuidAttribute("ed02ed22-244c-fd99-d99d-6410f7b6d778")]
-    [global::HashAttribute(270223502)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "FootballShared")]
+    [GuidAttribute("ed02ed22-244c-fd99-d99d-6410f7b6d778")]
+    [HashAttribute(270223502)]
     public class AnimationUnlockCriteria {
-        protected global::Sdk.CString _UnlockMethodDescription;
+        protected CString _UnlockMethodDescription;
         protected uint _Level;
-        [global::HashAttribute(-1473941265)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 0u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public global::Sdk.CString UnlockMethodDescription {
+        [HashAttribute(-1473941265)]
+        [EbxFieldMetaAttribute((ushort)8307, 0u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public CString UnlockMethodDescription {
             get {
                 return _UnlockMethodDescription;
             }
@@ -24,9 +24,9 @@ namespace Sdk.Ebx {
         /// Marked as an array of Rating structs stored at offset 8; the list is created at
         /// construction, so it is never null by default.
         /// </summary>
-        [global::HashAttribute(-1281470380)]
-        [global::EbxFieldMetaAttribute((ushort)68, 8u, typeof(global::Sdk.Ebx.Rating), true, (ushort)34)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1281470380)]
+        [EbxFieldMetaAttribute((ushort)68, 8u, typeof(global::Sdk.Ebx.Rating), true, (ushort)34)]
+        [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.Rating> Ratings {
             get {
                 return _Ratings;
@@ -38,10 +38,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Holds pointer references whose element type is recorded in the metadata as Ability.
         /// </summary>
-        [global::HashAttribute(-1407784459)]
-        [global::EbxFieldMetaAttribute((ushort)68, 16u, typeof(global::Sdk.Ebx.Ability), true, (ushort)49)]
-        [global::FieldIndexAttribute(2)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> EquippedAbilities {
+        [HashAttribute(-1407784459)]
+        [EbxFieldMetaAttribute((ushort)68, 16u, typeof(global::Sdk.Ebx.Ability), true, (ushort)49)]
+        [FieldIndexAttribute(2)]
+        public global::System.Collections.Generic.List<PointerRef> EquippedAbilities {
             get {
                 return _EquippedAbilities;
             }
@@ -49,9 +49,9 @@ namespace Sdk.Ebx {
                 _EquippedAbilities = value;
             }
         }
-        [global::HashAttribute(-1883113265)]
-        [global::EbxFieldMetaAttribute((ushort)24835, 24u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1883113265)]
+        [EbxFieldMetaAttribute((ushort)24835, 24u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public uint Level {
             get {
                 return _Level;
@@ -82,7 +82,7 @@ namespace Sdk.Ebx {
         /// empty lists.
         /// </summary>
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.Rating> _Ratings = new global::System.Collections.Generic.List<global::Sdk.Ebx.Rating>();
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _EquippedAbilities = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _EquippedAbilities = new global::System.Collections.Generic.List<PointerRef>();
         public AnimationUnlockCriteria() {
         }
     }
@@ -91,16 +91,16 @@ namespace Sdk.Ebx {
     /// Pairs a tier group name at offset 0 with its index at offset 8, which fits the declared
     /// size.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballShared")]
-    [global::GuidAttribute("94496040-bd46-7f64-dcf2-7bcc4f3e54bc")]
-    [global::HashAttribute(-1041404435)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballShared")]
+    [GuidAttribute("94496040-bd46-7f64-dcf2-7bcc4f3e54bc")]
+    [HashAttribute(-1041404435)]
     public class TierGroupDefinition {
-        protected global::Sdk.CString _TierGroupName;
+        protected CString _TierGroupName;
         protected uint _TierGroupIndex;
-        [global::HashAttribute(-706932076)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 0u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
-        public global::Sdk.CString TierGroupName {
+        [HashAttribute(-706932076)]
+        [EbxFieldMetaAttribute((ushort)8307, 0u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public CString TierGroupName {
             get {
                 return _TierGroupName;
             }
@@ -108,9 +108,9 @@ namespace Sdk.Ebx {
                 _TierGroupName = value;
             }
         }
-        [global::HashAttribute(324875807)]
-        [global::EbxFieldMetaAttribute((ushort)24835, 8u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(324875807)]
+        [EbxFieldMetaAttribute((ushort)24835, 8u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public uint TierGroupIndex {
             get {
                 return _TierGroupIndex;
@@ -137,14 +137,14 @@ namespace Sdk.Ebx {
     /// Four-byte struct that holds a single enum; its flags (16418) differ from the eight-byte
     /// structs.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "FootballShared")]
-    [global::GuidAttribute("da94d7ca-5f51-4e6c-4776-2df291362ad2")]
-    [global::HashAttribute(349531640)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "FootballShared")]
+    [GuidAttribute("da94d7ca-5f51-4e6c-4776-2df291362ad2")]
+    [HashAttribute(349531640)]
     public class AnimationGameplayModifiers {
         protected global::Sdk.Ebx.AnimationPassingStyle _PassingStyle;
-        [global::HashAttribute(803162665)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 0u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(803162665)]
+        [EbxFieldMetaAttribute((ushort)24709, 0u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.AnimationPassingStyle PassingStyle {
             get {
                 return _PassingStyle;
@@ -169,9 +169,9 @@ namespace Sdk.Ebx {
     /// Marketplace item whose own fields begin at offset 160, after MarketplaceItemData; the
     /// declared 160 is the base size that these offsets build on.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)160, "FootballShared")]
-    [global::GuidAttribute("b3481263-406c-373d-c419-4c94750cd019")]
-    [global::HashAttribute(927237292)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)160, "FootballShared")]
+    [GuidAttribute("b3481263-406c-373d-c419-4c94750cd019")]
+    [HashAttribute(927237292)]
     public class Animation : global::Sdk.Ebx.MarketplaceItemData {
         /// <summary>
         /// The struct members are created eagerly so their getters never return null on a new
@@ -179,16 +179,16 @@ namespace Sdk.Ebx {
         /// </summary>
         protected global::Sdk.Ebx.AnimationUnlockCriteria _UnlockCriteria = new global::Sdk.Ebx.AnimationUnlockCriteria();
         protected global::Sdk.Ebx.TierGroupDefinition _TierGroupDefinition = new global::Sdk.Ebx.TierGroupDefinition();
-        protected global::Sdk.PointerRef _Icon;
-        protected global::Sdk.CString _AnimationName;
-        protected global::Sdk.CString _AnimationDescription;
-        protected global::Sdk.PointerRef _Image;
+        protected PointerRef _Icon;
+        protected CString _AnimationName;
+        protected CString _AnimationDescription;
+        protected PointerRef _Image;
         protected global::Sdk.Ebx.PlatformGens _ValidPlatforms;
         protected global::Sdk.Ebx.AnimationType _AnimationType;
         protected global::Sdk.Ebx.AnimationGameplayModifiers _GameplayModifiers = new global::Sdk.Ebx.AnimationGameplayModifiers();
-        [global::HashAttribute(-752850979)]
-        [global::EbxFieldMetaAttribute((ushort)34, 160u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(-752850979)]
+        [EbxFieldMetaAttribute((ushort)34, 160u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(25)]
         public global::Sdk.Ebx.AnimationUnlockCriteria UnlockCriteria {
             get {
                 return _UnlockCriteria;
@@ -201,9 +201,9 @@ namespace Sdk.Ebx {
         /// The field hash is the same as the hash on the TierGroupDefinition class, because the
         /// field and the type share a name.
         /// </summary>
-        [global::HashAttribute(-1041404435)]
-        [global::EbxFieldMetaAttribute((ushort)34, 192u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(-1041404435)]
+        [EbxFieldMetaAttribute((ushort)34, 192u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(27)]
         public global::Sdk.Ebx.TierGroupDefinition TierGroupDefinition {
             get {
                 return _TierGroupDefinition;
@@ -215,10 +215,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Icon and Image both point to CalririoItemSwappableImage, at offsets 208 and 232.
         /// </summary>
-        [global::HashAttribute(1164686261)]
-        [global::EbxFieldMetaAttribute((ushort)49, 208u, typeof(global::Sdk.Ebx.CalririoItemSwappableImage), false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
-        public global::Sdk.PointerRef Icon {
+        [HashAttribute(1164686261)]
+        [EbxFieldMetaAttribute((ushort)49, 208u, typeof(global::Sdk.Ebx.CalririoItemSwappableImage), false, (ushort)0)]
+        [FieldIndexAttribute(22)]
+        public PointerRef Icon {
             get {
                 return _Icon;
             }
@@ -226,10 +226,10 @@ namespace Sdk.Ebx {
                 _Icon = value;
             }
         }
-        [global::HashAttribute(879497178)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 216u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
-        public global::Sdk.CString AnimationName {
+        [HashAttribute(879497178)]
+        [EbxFieldMetaAttribute((ushort)8307, 216u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
+        public CString AnimationName {
             get {
                 return _AnimationName;
             }
@@ -237,10 +237,10 @@ namespace Sdk.Ebx {
                 _AnimationName = value;
             }
         }
-        [global::HashAttribute(-915226481)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 224u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
-        public global::Sdk.CString AnimationDescription {
+        [HashAttribute(-915226481)]
+        [EbxFieldMetaAttribute((ushort)8307, 224u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(20)]
+        public CString AnimationDescription {
             get {
                 return _AnimationDescription;
             }
@@ -248,10 +248,10 @@ namespace Sdk.Ebx {
                 _AnimationDescription = value;
             }
         }
-        [global::HashAttribute(-1194160807)]
-        [global::EbxFieldMetaAttribute((ushort)49, 232u, typeof(global::Sdk.Ebx.CalririoItemSwappableImage), false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
-        public global::Sdk.PointerRef Image {
+        [HashAttribute(-1194160807)]
+        [EbxFieldMetaAttribute((ushort)49, 232u, typeof(global::Sdk.Ebx.CalririoItemSwappableImage), false, (ushort)0)]
+        [FieldIndexAttribute(21)]
+        public PointerRef Image {
             get {
                 return _Image;
             }
@@ -259,9 +259,9 @@ namespace Sdk.Ebx {
                 _Image = value;
             }
         }
-        [global::HashAttribute(641158758)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 240u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(641158758)]
+        [EbxFieldMetaAttribute((ushort)24709, 240u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(26)]
         public global::Sdk.Ebx.PlatformGens ValidPlatforms {
             get {
                 return _ValidPlatforms;
@@ -270,9 +270,9 @@ namespace Sdk.Ebx {
                 _ValidPlatforms = value;
             }
         }
-        [global::HashAttribute(31134923)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 244u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(31134923)]
+        [EbxFieldMetaAttribute((ushort)24709, 244u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(23)]
         public global::Sdk.Ebx.AnimationType AnimationType {
             get {
                 return _AnimationType;
@@ -284,9 +284,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Embedded four-byte struct at offset 248, the last field of the layout.
         /// </summary>
-        [global::HashAttribute(1619170993)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 248u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(1619170993)]
+        [EbxFieldMetaAttribute((ushort)16418, 248u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(24)]
         public global::Sdk.Ebx.AnimationGameplayModifiers GameplayModifiers {
             get {
                 return _GameplayModifiers;

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballMatchLife")]
-    [global::GuidAttribute("170f7f97-e6ab-e525-cd0d-bd58c93242ee")]
-    [global::HashAttribute(-512324204)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballMatchLife")]
+    [GuidAttribute("170f7f97-e6ab-e525-cd0d-bd58c93242ee")]
+    [HashAttribute(-512324204)]
     public class AnimationBankEntity : global::Sdk.Ebx.Entity {
         public AnimationBankEntity() {
         }
@@ -11,18 +11,18 @@ namespace Sdk.Ebx {
     /// Data for the animation bank; it holds two AntRef structs of 16 bytes each at offsets 32 and
     /// 48.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "FootballMatchLifeShared")]
-    [global::GuidAttribute("1b24399e-d2fb-ba01-2af6-6e718ec47555")]
-    [global::HashAttribute(145075208)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "FootballMatchLifeShared")]
+    [GuidAttribute("1b24399e-d2fb-ba01-2af6-6e718ec47555")]
+    [HashAttribute(145075208)]
     public class AnimationBankEntityData : global::Sdk.Ebx.EntityData {
         /// <summary>
         /// Created eagerly so that both references exist even before anything is loaded into them.
         /// </summary>
         protected global::Sdk.Ebx.AntRef _MasterAssetList = new global::Sdk.Ebx.AntRef();
         protected global::Sdk.Ebx.AntRef _ProxyPointerGameState = new global::Sdk.Ebx.AntRef();
-        [global::HashAttribute(-368690003)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 32u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-368690003)]
+        [EbxFieldMetaAttribute((ushort)16418, 32u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.AntRef MasterAssetList {
             get {
                 return _MasterAssetList;
@@ -31,9 +31,9 @@ namespace Sdk.Ebx {
                 _MasterAssetList = value;
             }
         }
-        [global::HashAttribute(-780983462)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 48u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-780983462)]
+        [EbxFieldMetaAttribute((ushort)16418, 48u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.AntRef ProxyPointerGameState {
             get {
                 return _ProxyPointerGameState;
@@ -49,17 +49,17 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Runtime resolver with no fields; its data class adds nothing beyond EntityData.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballMatchLife")]
-    [global::GuidAttribute("d12d886d-f957-3156-8b00-a3d192120c2c")]
-    [global::HashAttribute(-1289826839)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballMatchLife")]
+    [GuidAttribute("d12d886d-f957-3156-8b00-a3d192120c2c")]
+    [HashAttribute(-1289826839)]
     public class AnimationBankPointerGameStateProxyResolver : global::Sdk.Ebx.Entity {
         public AnimationBankPointerGameStateProxyResolver() {
         }
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "FootballMatchLifeShared")]
-    [global::GuidAttribute("c0b60d4d-5cbe-737e-369f-2b05014d1514")]
-    [global::HashAttribute(-1671564392)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "FootballMatchLifeShared")]
+    [GuidAttribute("c0b60d4d-5cbe-737e-369f-2b05014d1514")]
+    [HashAttribute(-1671564392)]
     public class AnimationBankPointerGameStateProxyResolverData : global::Sdk.Ebx.EntityData {
         public AnimationBankPointerGameStateProxyResolverData() {
         }

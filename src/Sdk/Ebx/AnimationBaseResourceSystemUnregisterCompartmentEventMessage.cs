@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// An empty message type that only registers its identity.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "AnimationBase")]
-    [global::GuidAttribute("d98ff34f-db4c-0572-4d93-20e9e545fdf4")]
-    [global::HashAttribute(1514384954)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "AnimationBase")]
+    [GuidAttribute("d98ff34f-db4c-0572-4d93-20e9e545fdf4")]
+    [HashAttribute(1514384954)]
     public class AnimationBaseResourceSystemUnregisterCompartmentEventMessage
     {
     }

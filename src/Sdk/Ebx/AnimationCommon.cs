@@ -14,12 +14,12 @@ namespace Sdk.Ebx
         /// 48. Each property's EbxFieldMeta offset, not the order of these declarations, fixes
         /// where the value is read and written.
         /// </summary>
-        protected Sdk.PointerRef _BranchTunerAsset;
+        protected PointerRef _BranchTunerAsset;
         /// <summary>
         /// Its metadata names BranchTunerAsset as the target type, the same as the field above.
         /// Only the offset, 48 rather than 40, and the FieldIndex tell the two apart.
         /// </summary>
-        protected Sdk.PointerRef _BufferTunerAsset;
+        protected PointerRef _BufferTunerAsset;
         /// <summary>
         /// A 4-byte uint at offset 56, right after the second 8-byte pointer (48 + 8 = 56).
         /// </summary>
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         [Hash(-1556212090)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/40u, typeof(BranchTunerAsset))]
         [FieldIndex(1)]
-        public Sdk.PointerRef BranchTunerAsset
+        public PointerRef BranchTunerAsset
         {
             // The getter and setter only hold the reference. They run no checks on the target's
             // type, or on whether it is set at all.
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         [Hash(768055425)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/48u, typeof(BranchTunerAsset))]
         [FieldIndex(2)]
-        public Sdk.PointerRef BufferTunerAsset
+        public PointerRef BufferTunerAsset
         {
             get { return _BufferTunerAsset; }
             set { _BufferTunerAsset = value; }
@@ -99,96 +99,96 @@ namespace Sdk.Ebx
         /// 59 gives 40 + 58 * 8 = 504. Adding, removing or reordering a slot changes every later
         /// offset, so the attributes must change with it.
         /// </summary>
-        protected Sdk.PointerRef _ContinuousTackle;
-        protected Sdk.PointerRef _EarlyExitFromSealOut;
-        protected Sdk.PointerRef _DribbleDefault;
-        protected Sdk.PointerRef _DribbleCombo;
-        protected Sdk.PointerRef _DribbleEarlyExit;
-        protected Sdk.PointerRef _DribbleSpecificComboExit1;
-        protected Sdk.PointerRef _DribbleSpecificComboExit2;
-        protected Sdk.PointerRef _DribbleSpecificComboExit3;
-        protected Sdk.PointerRef _DribbleSameFootCombo;
-        protected Sdk.PointerRef _DribbleLateExit;
-        protected Sdk.PointerRef _EarlyInterruptExit;
-        protected Sdk.PointerRef _PreGameIdleBranchOut;
-        protected Sdk.PointerRef _ExitToKick;
+        protected PointerRef _ContinuousTackle;
+        protected PointerRef _EarlyExitFromSealOut;
+        protected PointerRef _DribbleDefault;
+        protected PointerRef _DribbleCombo;
+        protected PointerRef _DribbleEarlyExit;
+        protected PointerRef _DribbleSpecificComboExit1;
+        protected PointerRef _DribbleSpecificComboExit2;
+        protected PointerRef _DribbleSpecificComboExit3;
+        protected PointerRef _DribbleSameFootCombo;
+        protected PointerRef _DribbleLateExit;
+        protected PointerRef _EarlyInterruptExit;
+        protected PointerRef _PreGameIdleBranchOut;
+        protected PointerRef _ExitToKick;
         /// <summary>
         /// This slot and the three after it, FieldIndex 14 to 17 at offsets 144 to 168, point to
         /// AssetListAsset rather than BranchTypeAsset. Their targets are lists of assets, not
         /// single branch types.
         /// </summary>
-        protected Sdk.PointerRef _BranchoutToGenericTypeList;
-        protected Sdk.PointerRef _BranchoutToMoveTypeList;
-        protected Sdk.PointerRef _BranchoutToPassShotList;
-        protected Sdk.PointerRef _BranchoutToAvoidanceTypeList;
-        protected Sdk.PointerRef _EarlyExitFromAvoid;
-        protected Sdk.PointerRef _EarlyExitFromDragBack;
-        protected Sdk.PointerRef _EarlyExitFromSlide;
-        protected Sdk.PointerRef _FeintEarlyExit;
+        protected PointerRef _BranchoutToGenericTypeList;
+        protected PointerRef _BranchoutToMoveTypeList;
+        protected PointerRef _BranchoutToPassShotList;
+        protected PointerRef _BranchoutToAvoidanceTypeList;
+        protected PointerRef _EarlyExitFromAvoid;
+        protected PointerRef _EarlyExitFromDragBack;
+        protected PointerRef _EarlyExitFromSlide;
+        protected PointerRef _FeintEarlyExit;
         /// <summary>
         /// Back to BranchTypeAsset targets from FieldIndex 22 at offset 208 onward. The name starts
         /// with Branchout like the list slots above, but the declared type here is a single
         /// BranchTypeAsset.
         /// </summary>
-        protected Sdk.PointerRef _BranchoutFromChip;
-        protected Sdk.PointerRef _EarlyExitFromInteraction;
-        protected Sdk.PointerRef _EarlyExitFromGetupToLoco;
+        protected PointerRef _BranchoutFromChip;
+        protected PointerRef _EarlyExitFromInteraction;
+        protected PointerRef _EarlyExitFromGetupToLoco;
         /// <summary>
         /// The seven OnlyCancelCatch slots, FieldIndex 25 to 31 at offsets 232 to 280, follow the
         /// same pose order as the OnGroundPose slots at 352 to 400: Back, BothKnees, Chest, LKnee,
         /// LSide, RKnee, RSide.
         /// </summary>
-        protected Sdk.PointerRef _OnlyCancelCatchBack;
-        protected Sdk.PointerRef _OnlyCancelCatchBothKnees;
-        protected Sdk.PointerRef _OnlyCancelCatchChest;
-        protected Sdk.PointerRef _OnlyCancelCatchLKnee;
-        protected Sdk.PointerRef _OnlyCancelCatchLSide;
-        protected Sdk.PointerRef _OnlyCancelCatchRKnee;
-        protected Sdk.PointerRef _OnlyCancelCatchRSide;
-        protected Sdk.PointerRef _ThrowInCancelExit;
-        protected Sdk.PointerRef _ChoreoDefault;
-        protected Sdk.PointerRef _AvoidStumble;
-        protected Sdk.PointerRef _ExitToInjuryIdleLoop;
-        protected Sdk.PointerRef _EarlyExitFromGetupToSave;
-        protected Sdk.PointerRef _EarlyExitFromSlipTurn;
-        protected Sdk.PointerRef _SetplayBranchToStutter;
-        protected Sdk.PointerRef _SetplayBranchToKick;
+        protected PointerRef _OnlyCancelCatchBack;
+        protected PointerRef _OnlyCancelCatchBothKnees;
+        protected PointerRef _OnlyCancelCatchChest;
+        protected PointerRef _OnlyCancelCatchLKnee;
+        protected PointerRef _OnlyCancelCatchLSide;
+        protected PointerRef _OnlyCancelCatchRKnee;
+        protected PointerRef _OnlyCancelCatchRSide;
+        protected PointerRef _ThrowInCancelExit;
+        protected PointerRef _ChoreoDefault;
+        protected PointerRef _AvoidStumble;
+        protected PointerRef _ExitToInjuryIdleLoop;
+        protected PointerRef _EarlyExitFromGetupToSave;
+        protected PointerRef _EarlyExitFromSlipTurn;
+        protected PointerRef _SetplayBranchToStutter;
+        protected PointerRef _SetplayBranchToKick;
         /// <summary>
         /// The OnGroundPose slots are not contiguous. KneeStand comes at 408, right after RSide,
         /// but Acrobatic is far later at 456, FieldIndex 53.
         /// </summary>
-        protected Sdk.PointerRef _OnGroundPoseBack;
-        protected Sdk.PointerRef _OnGroundPoseBothKnees;
-        protected Sdk.PointerRef _OnGroundPoseChest;
-        protected Sdk.PointerRef _OnGroundPoseLKnee;
-        protected Sdk.PointerRef _OnGroundPoseLSide;
-        protected Sdk.PointerRef _OnGroundPoseRKnee;
-        protected Sdk.PointerRef _OnGroundPoseRSide;
-        protected Sdk.PointerRef _OnGroundPoseKneeStand;
-        protected Sdk.PointerRef _WriggleRollToQuickGetup;
-        protected Sdk.PointerRef _QuickFreeKickHold;
-        protected Sdk.PointerRef _EarlyExitShoulderCharge;
-        protected Sdk.PointerRef _EarlyExitFromNPTMHeader;
+        protected PointerRef _OnGroundPoseBack;
+        protected PointerRef _OnGroundPoseBothKnees;
+        protected PointerRef _OnGroundPoseChest;
+        protected PointerRef _OnGroundPoseLKnee;
+        protected PointerRef _OnGroundPoseLSide;
+        protected PointerRef _OnGroundPoseRKnee;
+        protected PointerRef _OnGroundPoseRSide;
+        protected PointerRef _OnGroundPoseKneeStand;
+        protected PointerRef _WriggleRollToQuickGetup;
+        protected PointerRef _QuickFreeKickHold;
+        protected PointerRef _EarlyExitShoulderCharge;
+        protected PointerRef _EarlyExitFromNPTMHeader;
         /// <summary>
         /// The field name is kept exactly as it appears in the data's naming, as is the property
         /// name below. Renaming the property can break matching by name, even though the Hash
         /// attribute still identifies it.
         /// </summary>
-        protected Sdk.PointerRef _EarlyExitFromShieldNteract;
-        protected Sdk.PointerRef _OnGroundPoseAcrobatic;
-        protected Sdk.PointerRef _EarlyExitFromKick;
-        protected Sdk.PointerRef _EarlyExitFromRunningShield;
+        protected PointerRef _EarlyExitFromShieldNteract;
+        protected PointerRef _OnGroundPoseAcrobatic;
+        protected PointerRef _EarlyExitFromKick;
+        protected PointerRef _EarlyExitFromRunningShield;
         /// <summary>
         /// The three generic slots EarlyExitBranch, DefaultBranch and EarlyStumbleBranch sit at
         /// offsets 480, 488 and 496, near the end, not beside the specific early-exit slots.
         /// </summary>
-        protected Sdk.PointerRef _EarlyExitBranch;
-        protected Sdk.PointerRef _DefaultBranch;
-        protected Sdk.PointerRef _EarlyStumbleBranch;
+        protected PointerRef _EarlyExitBranch;
+        protected PointerRef _DefaultBranch;
+        protected PointerRef _EarlyStumbleBranch;
         /// <summary>
         /// The last slot, at offset 504, so the pointer block ends at 512 (504 + 8).
         /// </summary>
-        protected Sdk.PointerRef _SlipTurnInterruptExit;
+        protected PointerRef _SlipTurnInterruptExit;
 
         /// <summary>
         /// <code>EBX: [0x31] BranchTypeAsset.</code>
@@ -196,7 +196,7 @@ namespace Sdk.Ebx
         [Hash(349857841)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/40u, typeof(BranchTypeAsset))]
         [FieldIndex(1)]
-        public Sdk.PointerRef ContinuousTackle
+        public PointerRef ContinuousTackle
         {
             // Like every accessor in this class, this getter and setter only store and return the
             // reference. Nothing here checks that the target is actually a BranchTypeAsset.
@@ -210,7 +210,7 @@ namespace Sdk.Ebx
         [Hash(-836754203)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/48u, typeof(BranchTypeAsset))]
         [FieldIndex(2)]
-        public Sdk.PointerRef EarlyExitFromSealOut
+        public PointerRef EarlyExitFromSealOut
         {
             get { return _EarlyExitFromSealOut; }
             set { _EarlyExitFromSealOut = value; }
@@ -222,7 +222,7 @@ namespace Sdk.Ebx
         [Hash(524042275)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/56u, typeof(BranchTypeAsset))]
         [FieldIndex(3)]
-        public Sdk.PointerRef DribbleDefault
+        public PointerRef DribbleDefault
         {
             get { return _DribbleDefault; }
             set { _DribbleDefault = value; }
@@ -234,7 +234,7 @@ namespace Sdk.Ebx
         [Hash(161851431)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/64u, typeof(BranchTypeAsset))]
         [FieldIndex(4)]
-        public Sdk.PointerRef DribbleCombo
+        public PointerRef DribbleCombo
         {
             get { return _DribbleCombo; }
             set { _DribbleCombo = value; }
@@ -246,7 +246,7 @@ namespace Sdk.Ebx
         [Hash(497559689)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/72u, typeof(BranchTypeAsset))]
         [FieldIndex(5)]
-        public Sdk.PointerRef DribbleEarlyExit
+        public PointerRef DribbleEarlyExit
         {
             get { return _DribbleEarlyExit; }
             set { _DribbleEarlyExit = value; }
@@ -258,7 +258,7 @@ namespace Sdk.Ebx
         [Hash(-1015211773)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/80u, typeof(BranchTypeAsset))]
         [FieldIndex(6)]
-        public Sdk.PointerRef DribbleSpecificComboExit1
+        public PointerRef DribbleSpecificComboExit1
         {
             get { return _DribbleSpecificComboExit1; }
             set { _DribbleSpecificComboExit1 = value; }
@@ -270,7 +270,7 @@ namespace Sdk.Ebx
         [Hash(-329506532)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/88u, typeof(BranchTypeAsset))]
         [FieldIndex(7)]
-        public Sdk.PointerRef DribbleSpecificComboExit2
+        public PointerRef DribbleSpecificComboExit2
         {
             get { return _DribbleSpecificComboExit2; }
             set { _DribbleSpecificComboExit2 = value; }
@@ -282,7 +282,7 @@ namespace Sdk.Ebx
         [Hash(-831793711)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/96u, typeof(BranchTypeAsset))]
         [FieldIndex(8)]
-        public Sdk.PointerRef DribbleSpecificComboExit3
+        public PointerRef DribbleSpecificComboExit3
         {
             get { return _DribbleSpecificComboExit3; }
             set { _DribbleSpecificComboExit3 = value; }
@@ -294,7 +294,7 @@ namespace Sdk.Ebx
         [Hash(-1786330753)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/104u, typeof(BranchTypeAsset))]
         [FieldIndex(9)]
-        public Sdk.PointerRef DribbleSameFootCombo
+        public PointerRef DribbleSameFootCombo
         {
             get { return _DribbleSameFootCombo; }
             set { _DribbleSameFootCombo = value; }
@@ -306,7 +306,7 @@ namespace Sdk.Ebx
         [Hash(343087175)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/112u, typeof(BranchTypeAsset))]
         [FieldIndex(10)]
-        public Sdk.PointerRef DribbleLateExit
+        public PointerRef DribbleLateExit
         {
             get { return _DribbleLateExit; }
             set { _DribbleLateExit = value; }
@@ -318,7 +318,7 @@ namespace Sdk.Ebx
         [Hash(-736170683)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/120u, typeof(BranchTypeAsset))]
         [FieldIndex(11)]
-        public Sdk.PointerRef EarlyInterruptExit
+        public PointerRef EarlyInterruptExit
         {
             get { return _EarlyInterruptExit; }
             set { _EarlyInterruptExit = value; }
@@ -330,7 +330,7 @@ namespace Sdk.Ebx
         [Hash(691463445)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/128u, typeof(BranchTypeAsset))]
         [FieldIndex(12)]
-        public Sdk.PointerRef PreGameIdleBranchOut
+        public PointerRef PreGameIdleBranchOut
         {
             get { return _PreGameIdleBranchOut; }
             set { _PreGameIdleBranchOut = value; }
@@ -342,7 +342,7 @@ namespace Sdk.Ebx
         [Hash(2044628853)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/136u, typeof(BranchTypeAsset))]
         [FieldIndex(13)]
-        public Sdk.PointerRef ExitToKick
+        public PointerRef ExitToKick
         {
             get { return _ExitToKick; }
             set { _ExitToKick = value; }
@@ -354,7 +354,7 @@ namespace Sdk.Ebx
         [Hash(729509880)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/144u, typeof(AssetListAsset))]
         [FieldIndex(14)]
-        public Sdk.PointerRef BranchoutToGenericTypeList
+        public PointerRef BranchoutToGenericTypeList
         {
             // This getter and setter pass the reference through unchanged. The AssetListAsset type
             // comes only from the metadata and is not enforced when a value is set.
@@ -368,7 +368,7 @@ namespace Sdk.Ebx
         [Hash(-141095118)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/152u, typeof(AssetListAsset))]
         [FieldIndex(15)]
-        public Sdk.PointerRef BranchoutToMoveTypeList
+        public PointerRef BranchoutToMoveTypeList
         {
             get { return _BranchoutToMoveTypeList; }
             set { _BranchoutToMoveTypeList = value; }
@@ -380,7 +380,7 @@ namespace Sdk.Ebx
         [Hash(607218769)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/160u, typeof(AssetListAsset))]
         [FieldIndex(16)]
-        public Sdk.PointerRef BranchoutToPassShotList
+        public PointerRef BranchoutToPassShotList
         {
             get { return _BranchoutToPassShotList; }
             set { _BranchoutToPassShotList = value; }
@@ -392,7 +392,7 @@ namespace Sdk.Ebx
         [Hash(-1801163464)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/168u, typeof(AssetListAsset))]
         [FieldIndex(17)]
-        public Sdk.PointerRef BranchoutToAvoidanceTypeList
+        public PointerRef BranchoutToAvoidanceTypeList
         {
             get { return _BranchoutToAvoidanceTypeList; }
             set { _BranchoutToAvoidanceTypeList = value; }
@@ -404,7 +404,7 @@ namespace Sdk.Ebx
         [Hash(733240059)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/176u, typeof(BranchTypeAsset))]
         [FieldIndex(18)]
-        public Sdk.PointerRef EarlyExitFromAvoid
+        public PointerRef EarlyExitFromAvoid
         {
             get { return _EarlyExitFromAvoid; }
             set { _EarlyExitFromAvoid = value; }
@@ -416,7 +416,7 @@ namespace Sdk.Ebx
         [Hash(1105860067)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/184u, typeof(BranchTypeAsset))]
         [FieldIndex(19)]
-        public Sdk.PointerRef EarlyExitFromDragBack
+        public PointerRef EarlyExitFromDragBack
         {
             get { return _EarlyExitFromDragBack; }
             set { _EarlyExitFromDragBack = value; }
@@ -428,7 +428,7 @@ namespace Sdk.Ebx
         [Hash(1145888610)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/192u, typeof(BranchTypeAsset))]
         [FieldIndex(20)]
-        public Sdk.PointerRef EarlyExitFromSlide
+        public PointerRef EarlyExitFromSlide
         {
             get { return _EarlyExitFromSlide; }
             set { _EarlyExitFromSlide = value; }
@@ -440,7 +440,7 @@ namespace Sdk.Ebx
         [Hash(849492552)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/200u, typeof(BranchTypeAsset))]
         [FieldIndex(21)]
-        public Sdk.PointerRef FeintEarlyExit
+        public PointerRef FeintEarlyExit
         {
             get { return _FeintEarlyExit; }
             set { _FeintEarlyExit = value; }
@@ -452,7 +452,7 @@ namespace Sdk.Ebx
         [Hash(-932419299)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/208u, typeof(BranchTypeAsset))]
         [FieldIndex(22)]
-        public Sdk.PointerRef BranchoutFromChip
+        public PointerRef BranchoutFromChip
         {
             get { return _BranchoutFromChip; }
             set { _BranchoutFromChip = value; }
@@ -464,7 +464,7 @@ namespace Sdk.Ebx
         [Hash(-141785889)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/216u, typeof(BranchTypeAsset))]
         [FieldIndex(23)]
-        public Sdk.PointerRef EarlyExitFromInteraction
+        public PointerRef EarlyExitFromInteraction
         {
             get { return _EarlyExitFromInteraction; }
             set { _EarlyExitFromInteraction = value; }
@@ -476,7 +476,7 @@ namespace Sdk.Ebx
         [Hash(3055477)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/224u, typeof(BranchTypeAsset))]
         [FieldIndex(24)]
-        public Sdk.PointerRef EarlyExitFromGetupToLoco
+        public PointerRef EarlyExitFromGetupToLoco
         {
             get { return _EarlyExitFromGetupToLoco; }
             set { _EarlyExitFromGetupToLoco = value; }
@@ -488,7 +488,7 @@ namespace Sdk.Ebx
         [Hash(396025178)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/232u, typeof(BranchTypeAsset))]
         [FieldIndex(25)]
-        public Sdk.PointerRef OnlyCancelCatchBack
+        public PointerRef OnlyCancelCatchBack
         {
             get { return _OnlyCancelCatchBack; }
             set { _OnlyCancelCatchBack = value; }
@@ -500,7 +500,7 @@ namespace Sdk.Ebx
         [Hash(-67907913)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/240u, typeof(BranchTypeAsset))]
         [FieldIndex(26)]
-        public Sdk.PointerRef OnlyCancelCatchBothKnees
+        public PointerRef OnlyCancelCatchBothKnees
         {
             get { return _OnlyCancelCatchBothKnees; }
             set { _OnlyCancelCatchBothKnees = value; }
@@ -512,7 +512,7 @@ namespace Sdk.Ebx
         [Hash(347068408)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/248u, typeof(BranchTypeAsset))]
         [FieldIndex(27)]
-        public Sdk.PointerRef OnlyCancelCatchChest
+        public PointerRef OnlyCancelCatchChest
         {
             get { return _OnlyCancelCatchChest; }
             set { _OnlyCancelCatchChest = value; }
@@ -524,7 +524,7 @@ namespace Sdk.Ebx
         [Hash(-1446409005)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/256u, typeof(BranchTypeAsset))]
         [FieldIndex(28)]
-        public Sdk.PointerRef OnlyCancelCatchLKnee
+        public PointerRef OnlyCancelCatchLKnee
         {
             get { return _OnlyCancelCatchLKnee; }
             set { _OnlyCancelCatchLKnee = value; }
@@ -536,7 +536,7 @@ namespace Sdk.Ebx
         [Hash(572422079)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/264u, typeof(BranchTypeAsset))]
         [FieldIndex(29)]
-        public Sdk.PointerRef OnlyCancelCatchLSide
+        public PointerRef OnlyCancelCatchLSide
         {
             get { return _OnlyCancelCatchLSide; }
             set { _OnlyCancelCatchLSide = value; }
@@ -548,7 +548,7 @@ namespace Sdk.Ebx
         [Hash(32679707)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/272u, typeof(BranchTypeAsset))]
         [FieldIndex(30)]
-        public Sdk.PointerRef OnlyCancelCatchRKnee
+        public PointerRef OnlyCancelCatchRKnee
         {
             get { return _OnlyCancelCatchRKnee; }
             set { _OnlyCancelCatchRKnee = value; }
@@ -560,7 +560,7 @@ namespace Sdk.Ebx
         [Hash(749903930)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/280u, typeof(BranchTypeAsset))]
         [FieldIndex(31)]
-        public Sdk.PointerRef OnlyCancelCatchRSide
+        public PointerRef OnlyCancelCatchRSide
         {
             get { return _OnlyCancelCatchRSide; }
             set { _OnlyCancelCatchRSide = value; }
@@ -572,7 +572,7 @@ namespace Sdk.Ebx
         [Hash(382595423)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/288u, typeof(BranchTypeAsset))]
         [FieldIndex(32)]
-        public Sdk.PointerRef ThrowInCancelExit
+        public PointerRef ThrowInCancelExit
         {
             get { return _ThrowInCancelExit; }
             set { _ThrowInCancelExit = value; }
@@ -584,7 +584,7 @@ namespace Sdk.Ebx
         [Hash(875388087)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/296u, typeof(BranchTypeAsset))]
         [FieldIndex(33)]
-        public Sdk.PointerRef ChoreoDefault
+        public PointerRef ChoreoDefault
         {
             get { return _ChoreoDefault; }
             set { _ChoreoDefault = value; }
@@ -596,7 +596,7 @@ namespace Sdk.Ebx
         [Hash(-931372901)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/304u, typeof(BranchTypeAsset))]
         [FieldIndex(34)]
-        public Sdk.PointerRef AvoidStumble
+        public PointerRef AvoidStumble
         {
             get { return _AvoidStumble; }
             set { _AvoidStumble = value; }
@@ -608,7 +608,7 @@ namespace Sdk.Ebx
         [Hash(-1986912027)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/312u, typeof(BranchTypeAsset))]
         [FieldIndex(35)]
-        public Sdk.PointerRef ExitToInjuryIdleLoop
+        public PointerRef ExitToInjuryIdleLoop
         {
             get { return _ExitToInjuryIdleLoop; }
             set { _ExitToInjuryIdleLoop = value; }
@@ -620,7 +620,7 @@ namespace Sdk.Ebx
         [Hash(562147963)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/320u, typeof(BranchTypeAsset))]
         [FieldIndex(36)]
-        public Sdk.PointerRef EarlyExitFromGetupToSave
+        public PointerRef EarlyExitFromGetupToSave
         {
             get { return _EarlyExitFromGetupToSave; }
             set { _EarlyExitFromGetupToSave = value; }
@@ -632,7 +632,7 @@ namespace Sdk.Ebx
         [Hash(-837312067)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/328u, typeof(BranchTypeAsset))]
         [FieldIndex(37)]
-        public Sdk.PointerRef EarlyExitFromSlipTurn
+        public PointerRef EarlyExitFromSlipTurn
         {
             get { return _EarlyExitFromSlipTurn; }
             set { _EarlyExitFromSlipTurn = value; }
@@ -644,7 +644,7 @@ namespace Sdk.Ebx
         [Hash(-282426525)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/336u, typeof(BranchTypeAsset))]
         [FieldIndex(38)]
-        public Sdk.PointerRef SetplayBranchToStutter
+        public PointerRef SetplayBranchToStutter
         {
             get { return _SetplayBranchToStutter; }
             set { _SetplayBranchToStutter = value; }
@@ -656,7 +656,7 @@ namespace Sdk.Ebx
         [Hash(-971811788)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/344u, typeof(BranchTypeAsset))]
         [FieldIndex(39)]
-        public Sdk.PointerRef SetplayBranchToKick
+        public PointerRef SetplayBranchToKick
         {
             get { return _SetplayBranchToKick; }
             set { _SetplayBranchToKick = value; }
@@ -668,7 +668,7 @@ namespace Sdk.Ebx
         [Hash(-25000007)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/352u, typeof(BranchTypeAsset))]
         [FieldIndex(40)]
-        public Sdk.PointerRef OnGroundPoseBack
+        public PointerRef OnGroundPoseBack
         {
             get { return _OnGroundPoseBack; }
             set { _OnGroundPoseBack = value; }
@@ -680,7 +680,7 @@ namespace Sdk.Ebx
         [Hash(749919040)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/360u, typeof(BranchTypeAsset))]
         [FieldIndex(41)]
-        public Sdk.PointerRef OnGroundPoseBothKnees
+        public PointerRef OnGroundPoseBothKnees
         {
             get { return _OnGroundPoseBothKnees; }
             set { _OnGroundPoseBothKnees = value; }
@@ -692,7 +692,7 @@ namespace Sdk.Ebx
         [Hash(1095331911)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/368u, typeof(BranchTypeAsset))]
         [FieldIndex(42)]
-        public Sdk.PointerRef OnGroundPoseChest
+        public PointerRef OnGroundPoseChest
         {
             get { return _OnGroundPoseChest; }
             set { _OnGroundPoseChest = value; }
@@ -704,7 +704,7 @@ namespace Sdk.Ebx
         [Hash(1764193659)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/376u, typeof(BranchTypeAsset))]
         [FieldIndex(43)]
-        public Sdk.PointerRef OnGroundPoseLKnee
+        public PointerRef OnGroundPoseLKnee
         {
             get { return _OnGroundPoseLKnee; }
             set { _OnGroundPoseLKnee = value; }
@@ -716,7 +716,7 @@ namespace Sdk.Ebx
         [Hash(2031528913)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/384u, typeof(BranchTypeAsset))]
         [FieldIndex(44)]
-        public Sdk.PointerRef OnGroundPoseLSide
+        public PointerRef OnGroundPoseLSide
         {
             get { return _OnGroundPoseLSide; }
             set { _OnGroundPoseLSide = value; }
@@ -728,7 +728,7 @@ namespace Sdk.Ebx
         [Hash(1554250579)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/392u, typeof(BranchTypeAsset))]
         [FieldIndex(45)]
-        public Sdk.PointerRef OnGroundPoseRKnee
+        public PointerRef OnGroundPoseRKnee
         {
             get { return _OnGroundPoseRKnee; }
             set { _OnGroundPoseRKnee = value; }
@@ -740,7 +740,7 @@ namespace Sdk.Ebx
         [Hash(-367764284)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/400u, typeof(BranchTypeAsset))]
         [FieldIndex(46)]
-        public Sdk.PointerRef OnGroundPoseRSide
+        public PointerRef OnGroundPoseRSide
         {
             get { return _OnGroundPoseRSide; }
             set { _OnGroundPoseRSide = value; }
@@ -752,7 +752,7 @@ namespace Sdk.Ebx
         [Hash(-1491187936)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/408u, typeof(BranchTypeAsset))]
         [FieldIndex(47)]
-        public Sdk.PointerRef OnGroundPoseKneeStand
+        public PointerRef OnGroundPoseKneeStand
         {
             get { return _OnGroundPoseKneeStand; }
             set { _OnGroundPoseKneeStand = value; }
@@ -764,7 +764,7 @@ namespace Sdk.Ebx
         [Hash(257069638)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/416u, typeof(BranchTypeAsset))]
         [FieldIndex(48)]
-        public Sdk.PointerRef WriggleRollToQuickGetup
+        public PointerRef WriggleRollToQuickGetup
         {
             get { return _WriggleRollToQuickGetup; }
             set { _WriggleRollToQuickGetup = value; }
@@ -776,7 +776,7 @@ namespace Sdk.Ebx
         [Hash(-271591551)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/424u, typeof(BranchTypeAsset))]
         [FieldIndex(49)]
-        public Sdk.PointerRef QuickFreeKickHold
+        public PointerRef QuickFreeKickHold
         {
             get { return _QuickFreeKickHold; }
             set { _QuickFreeKickHold = value; }
@@ -788,7 +788,7 @@ namespace Sdk.Ebx
         [Hash(1884084508)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/432u, typeof(BranchTypeAsset))]
         [FieldIndex(50)]
-        public Sdk.PointerRef EarlyExitShoulderCharge
+        public PointerRef EarlyExitShoulderCharge
         {
             get { return _EarlyExitShoulderCharge; }
             set { _EarlyExitShoulderCharge = value; }
@@ -800,7 +800,7 @@ namespace Sdk.Ebx
         [Hash(1068492637)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/440u, typeof(BranchTypeAsset))]
         [FieldIndex(51)]
-        public Sdk.PointerRef EarlyExitFromNPTMHeader
+        public PointerRef EarlyExitFromNPTMHeader
         {
             get { return _EarlyExitFromNPTMHeader; }
             set { _EarlyExitFromNPTMHeader = value; }
@@ -812,7 +812,7 @@ namespace Sdk.Ebx
         [Hash(-435037082)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/448u, typeof(BranchTypeAsset))]
         [FieldIndex(52)]
-        public Sdk.PointerRef EarlyExitFromShieldNteract
+        public PointerRef EarlyExitFromShieldNteract
         {
             get { return _EarlyExitFromShieldNteract; }
             set { _EarlyExitFromShieldNteract = value; }
@@ -824,7 +824,7 @@ namespace Sdk.Ebx
         [Hash(861982563)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/456u, typeof(BranchTypeAsset))]
         [FieldIndex(53)]
-        public Sdk.PointerRef OnGroundPoseAcrobatic
+        public PointerRef OnGroundPoseAcrobatic
         {
             get { return _OnGroundPoseAcrobatic; }
             set { _OnGroundPoseAcrobatic = value; }
@@ -836,7 +836,7 @@ namespace Sdk.Ebx
         [Hash(1663026542)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/464u, typeof(BranchTypeAsset))]
         [FieldIndex(54)]
-        public Sdk.PointerRef EarlyExitFromKick
+        public PointerRef EarlyExitFromKick
         {
             get { return _EarlyExitFromKick; }
             set { _EarlyExitFromKick = value; }
@@ -848,7 +848,7 @@ namespace Sdk.Ebx
         [Hash(1429851180)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/472u, typeof(BranchTypeAsset))]
         [FieldIndex(55)]
-        public Sdk.PointerRef EarlyExitFromRunningShield
+        public PointerRef EarlyExitFromRunningShield
         {
             get { return _EarlyExitFromRunningShield; }
             set { _EarlyExitFromRunningShield = value; }
@@ -860,7 +860,7 @@ namespace Sdk.Ebx
         [Hash(897285751)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/480u, typeof(BranchTypeAsset))]
         [FieldIndex(56)]
-        public Sdk.PointerRef EarlyExitBranch
+        public PointerRef EarlyExitBranch
         {
             get { return _EarlyExitBranch; }
             set { _EarlyExitBranch = value; }
@@ -872,7 +872,7 @@ namespace Sdk.Ebx
         [Hash(837684981)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/488u, typeof(BranchTypeAsset))]
         [FieldIndex(57)]
-        public Sdk.PointerRef DefaultBranch
+        public PointerRef DefaultBranch
         {
             get { return _DefaultBranch; }
             set { _DefaultBranch = value; }
@@ -884,7 +884,7 @@ namespace Sdk.Ebx
         [Hash(-892900082)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/496u, typeof(BranchTypeAsset))]
         [FieldIndex(58)]
-        public Sdk.PointerRef EarlyStumbleBranch
+        public PointerRef EarlyStumbleBranch
         {
             get { return _EarlyStumbleBranch; }
             set { _EarlyStumbleBranch = value; }
@@ -896,7 +896,7 @@ namespace Sdk.Ebx
         [Hash(-1408914369)]
         [EbxFieldMeta(/*data*/(ushort)0x31, /*offset*/504u, typeof(BranchTypeAsset))]
         [FieldIndex(59)]
-        public Sdk.PointerRef SlipTurnInterruptExit
+        public PointerRef SlipTurnInterruptExit
         {
             // The accessors pass the value straight through. An unset reference is stored and
             // returned as it is.

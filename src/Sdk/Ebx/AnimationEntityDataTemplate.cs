@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Animatable holds 56 bytes from offset 24, followed by the HasAnimatable flag at 80.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "GameplaySim")]
-    [global::GuidAttribute("387b1724-3fdd-ee74-dbd2-a4b546617c0f")]
-    [global::HashAttribute(1036784947)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "GameplaySim")]
+    [GuidAttribute("387b1724-3fdd-ee74-dbd2-a4b546617c0f")]
+    [HashAttribute(1036784947)]
     public class AnimationEntityDataTemplate : Template
     {
         protected global::Sdk.Ebx.AntAnimatableData _Animatable = new global::Sdk.Ebx.AntAnimatableData();
@@ -13,9 +13,9 @@ namespace Sdk.Ebx {
         /// </summary>
         protected bool _HasAnimatable;
 
-        [global::HashAttribute(1122212973)]
-        [global::EbxFieldMetaAttribute((ushort)34, 24u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1122212973)]
+        [EbxFieldMetaAttribute((ushort)34, 24u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.AntAnimatableData Animatable
         {
             get
@@ -29,9 +29,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(416713441)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 80u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(416713441)]
+        [EbxFieldMetaAttribute((ushort)16547, 80u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public bool HasAnimatable
         {
             get

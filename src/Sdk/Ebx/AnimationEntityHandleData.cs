@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Extends the owner handle with two 16-byte GUIDs at offsets 24 and 40.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "GameplaySim")]
-    [global::GuidAttribute("5396ce87-2cb4-af9a-52da-cd014a994510")]
-    [global::HashAttribute(-49483375)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "GameplaySim")]
+    [GuidAttribute("5396ce87-2cb4-af9a-52da-cd014a994510")]
+    [HashAttribute(-49483375)]
     public class AnimationEntityHandleData : AnimatableOwnerHandleData
     {
         /// <summary>
@@ -13,9 +13,9 @@ namespace Sdk.Ebx {
         protected global::System.Guid _PartitionGuid;
         protected global::System.Guid _InstanceGuid;
 
-        [global::HashAttribute(1906814920)]
-        [global::EbxFieldMetaAttribute((ushort)16723, 24u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1906814920)]
+        [EbxFieldMetaAttribute((ushort)16723, 24u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public global::System.Guid PartitionGuid
         {
             get
@@ -29,9 +29,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-447415041)]
-        [global::EbxFieldMetaAttribute((ushort)16723, 40u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-447415041)]
+        [EbxFieldMetaAttribute((ushort)16723, 40u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public global::System.Guid InstanceGuid
         {
             get

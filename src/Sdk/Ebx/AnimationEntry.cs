@@ -4,8 +4,8 @@ namespace Sdk.Ebx
 	/// Holds one tween entry: its trigger and completion events, an optional TweenAsset reference,
 	/// and its loop and timing settings.
 	/// </summary>
-	[global::EbxClassMeta(0x20, 8, 0x78, "TweenShared"), global::TypeInfoGuid("b2f28784-8c6d-16ea-9b2c-3dc65e81b672"), global::Hash(-123391911)]
-	[global::Guid("1a48e2b6-8784-b2f2-6d8c-ea169b2c3dc6")]
+	[EbxClassMeta(0x20, 8, 0x78, "TweenShared"), TypeInfoGuid("b2f28784-8c6d-16ea-9b2c-3dc65e81b672"), Hash(-123391911)]
+	[Guid("1a48e2b6-8784-b2f2-6d8c-ea169b2c3dc6")]
 	public class AnimationEntry
 	{
 
@@ -15,58 +15,58 @@ namespace Sdk.Ebx
 		/// EventSequence fills the 0x30 bytes from offset 0, and CompletionEvent follows at 0x30,
 		/// matching EventSequenceData's declared size of 0x30.
 		/// </summary>
-		[global::Hash(-1981309691), global::EbxFieldMeta(0x20, 0u, null, false, 0), global::FieldIndex(2)]
+		[Hash(-1981309691), EbxFieldMeta(0x20, 0u, null, false, 0), FieldIndex(2)]
 		public EventSequenceData EventSequence { get => _EventSequence; set => _EventSequence = value; }
 
 		/// <summary>
 		/// Takes 0x18 bytes, matching CompletionEventData's declared size, so TriggerEvent starts
 		/// at 0x48.
 		/// </summary>
-		[global::Hash(310397363), global::EbxFieldMeta(0x20, 0x30u, null, false, 0), global::FieldIndex(6)]
+		[Hash(310397363), EbxFieldMeta(0x20, 0x30u, null, false, 0), FieldIndex(6)]
 		public CompletionEventData CompletionEvent { get => _CompletionEvent; set => _CompletionEvent = value; }
 
-		[global::Hash(1219411742), global::EbxFieldMeta(0x20, 0x48u, null, false, 0), global::FieldIndex(4)]
+		[Hash(1219411742), EbxFieldMeta(0x20, 0x48u, null, false, 0), FieldIndex(4)]
 		public TypeInfoRef TriggerEvent { get => _TriggerEvent; set => _TriggerEvent = value; }
 
-		[global::Hash(1647842552), global::EbxFieldMeta(0x31, 0x58u, typeof(TweenAsset), false, 0), global::FieldIndex(1)]
-		public Sdk.PointerRef Animation { get => _Animation; set => _Animation = value; }
+		[Hash(1647842552), EbxFieldMeta(0x31, 0x58u, typeof(TweenAsset), false, 0), FieldIndex(1)]
+		public PointerRef Animation { get => _Animation; set => _Animation = value; }
 
-		[global::Hash(-2049348775), global::EbxFieldMeta(0x4085, 0x60u, null, false, 0), global::FieldIndex(0)]
+		[Hash(-2049348775), EbxFieldMeta(0x4085, 0x60u, null, false, 0), FieldIndex(0)]
 		public AnimationEntryType AnimationType { get => _AnimationType; set => _AnimationType = value; }
 
-		[global::Hash(1128047097), global::EbxFieldMeta(0x4133, 0x64u, null, false, 0), global::FieldIndex(13)]
+		[Hash(1128047097), EbxFieldMeta(0x4133, 0x64u, null, false, 0), FieldIndex(13)]
 		public float LoopDelay { get => _LoopDelay; set => _LoopDelay = value; }
 
-		[global::Hash(1955862634), global::EbxFieldMeta(0x4133, 0x68u, null, false, 0), global::FieldIndex(7)]
+		[Hash(1955862634), EbxFieldMeta(0x4133, 0x68u, null, false, 0), FieldIndex(7)]
 		public float TimeScale { get => _TimeScale; set => _TimeScale = value; }
 
 		/// <summary>
 		/// Unlike EventSequenceData.LoopCount, which is a uint, this count is signed, so a negative
 		/// value can be stored here.
 		/// </summary>
-		[global::Hash(-1101602499), global::EbxFieldMeta(0x40F3, 0x6Cu, null, false, 0), global::FieldIndex(12)]
+		[Hash(-1101602499), EbxFieldMeta(0x40F3, 0x6Cu, null, false, 0), FieldIndex(12)]
 		public int LoopCount { get => _LoopCount; set => _LoopCount = value; }
 
-		[global::Hash(-732475497), global::EbxFieldMeta(0x4133, 0x70u, null, false, 0), global::FieldIndex(8)]
+		[Hash(-732475497), EbxFieldMeta(0x4133, 0x70u, null, false, 0), FieldIndex(8)]
 		public float StartDelay { get => _StartDelay; set => _StartDelay = value; }
 
-		[global::Hash(-672491641), global::EbxFieldMeta(0x40A3, 0x74u, null, false, 0), global::FieldIndex(5)]
+		[Hash(-672491641), EbxFieldMeta(0x40A3, 0x74u, null, false, 0), FieldIndex(5)]
 		public bool ConsumeTrigger { get => _ConsumeTrigger; set => _ConsumeTrigger = value; }
 
-		[global::Hash(-1920730647), global::EbxFieldMeta(0x40A3, 0x75u, null, false, 0), global::FieldIndex(11)]
+		[Hash(-1920730647), EbxFieldMeta(0x40A3, 0x75u, null, false, 0), FieldIndex(11)]
 		public bool LoopInfinite { get => _LoopInfinite; set => _LoopInfinite = value; }
 
-		[global::Hash(1699336562), global::EbxFieldMeta(0x40A3, 0x76u, null, false, 0), global::FieldIndex(3)]
+		[Hash(1699336562), EbxFieldMeta(0x40A3, 0x76u, null, false, 0), FieldIndex(3)]
 		public bool AutoStart { get => _AutoStart; set => _AutoStart = value; }
 
-		[global::Hash(-2142408810), global::EbxFieldMeta(0x40A3, 0x77u, null, false, 0), global::FieldIndex(10)]
+		[Hash(-2142408810), EbxFieldMeta(0x40A3, 0x77u, null, false, 0), FieldIndex(10)]
 		public bool Looping { get => _Looping; set => _Looping = value; }
 
 		/// <summary>
 		/// Offset 0x78 equals the class size 0x78 declared in EbxClassMeta, so this byte falls past
 		/// the declared end.
 		/// </summary>
-		[global::Hash(-1134097384), global::EbxFieldMeta(0x40A3, 0x78u, null, false, 0), global::FieldIndex(9)]
+		[Hash(-1134097384), EbxFieldMeta(0x40A3, 0x78u, null, false, 0), FieldIndex(9)]
 		public bool Reverse { get => _Reverse; set => _Reverse = value; }
 		#endregion
 
@@ -117,7 +117,7 @@ namespace Sdk.Ebx
 		protected EventSequenceData _EventSequence = new EventSequenceData();
 		protected CompletionEventData _CompletionEvent = new CompletionEventData();
 		protected TypeInfoRef _TriggerEvent = new TypeInfoRef();
-		protected Sdk.PointerRef _Animation;
+		protected PointerRef _Animation;
 		protected AnimationEntryType _AnimationType;
 		protected float _LoopDelay;
 		protected float _TimeScale;

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Keeps its own copy of the Id fallback logic instead of inheriting it from
     /// AnimatableOwnerHandleData.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Swarm")]
-    [global::GuidAttribute("d93d6aef-0cfd-2ea1-054f-12c97885492a")]
-    [global::HashAttribute(-1462834120)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Swarm")]
+    [GuidAttribute("d93d6aef-0cfd-2ea1-054f-12c97885492a")]
+    [HashAttribute(-1462834120)]
     public class AnimationIndicesArray : DataContainer
     {
         /// <summary>
@@ -13,11 +13,11 @@ namespace Sdk.Ebx {
         /// </summary>
         protected global::System.Collections.Generic.List<ushort> _AnimIndices = new global::System.Collections.Generic.List<ushort>();
         protected CString __id;
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id
         {
             get
@@ -34,9 +34,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Is marked as an array field whose element type is 16611, matching the ushort list.
         /// </summary>
-        [global::HashAttribute(314870194)]
-        [global::EbxFieldMetaAttribute((ushort)68, 24u, (System.Type)null, true, (ushort)16611)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(314870194)]
+        [EbxFieldMetaAttribute((ushort)68, 24u, (System.Type)null, true, (ushort)16611)]
+        [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<ushort> AnimIndices
         {
             get
@@ -58,9 +58,9 @@ namespace Sdk.Ebx {
         {
             if ((string)__id == "")
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    global::EbxClassMetaAttribute classAttribute = (global::EbxClassMetaAttribute)global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+                    EbxClassMetaAttribute classAttribute = (EbxClassMetaAttribute)global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
                     if (classAttribute != null && classAttribute.Namespace != "")
                     {
                         return classAttribute.Namespace + "." + GetType().Name;

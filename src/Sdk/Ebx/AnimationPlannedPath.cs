@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
 /// The third argument, 52, equals the byte size of the thirteen 4-byte fields below (13 × 4), and
 /// it must change if a field is added or removed. The field offsets all step by 4, from 0 to 48.
 /// </summary>
-[global::EbxClassMetaAttribute(16418, 4, 52, "AnimationPlannedPath")]
-[global::GuidAttribute("2135504c-f149-34b3-a72b-c262c0641363")]
-[global::HashAttribute(-1843132524)]
+[EbxClassMetaAttribute(16418, 4, 52, "AnimationPlannedPath")]
+[GuidAttribute("2135504c-f149-34b3-a72b-c262c0641363")]
+[HashAttribute(-1843132524)]
 public class PreviewPlannedPathPlayerAttributeGroup
 {
     protected float _mAgilityScore_X000;
@@ -40,8 +40,8 @@ public class PreviewPlannedPathPlayerAttributeGroup
     /// The FieldIndex values run 0 to 12 in the same order as the byte offsets. A new field needs
     /// both a fresh index and an offset that does not overlap an existing one.
     /// </summary>
-    [global::HashAttribute(-1498579359)]
-    [global::EbxFieldMetaAttribute(16691, 0U, null, false, 0)]
+    [HashAttribute(-1498579359)]
+    [EbxFieldMetaAttribute(16691, 0U, null, false, 0)]
 [FieldIndexAttribute(0)]
     public float mAgilityScore_X000
     {
@@ -55,8 +55,8 @@ public class PreviewPlannedPathPlayerAttributeGroup
         }
     }
 
-    [global::HashAttribute(1688154670)]
-    [global::EbxFieldMetaAttribute(16691, 4U, null, false, 0)]
+    [HashAttribute(1688154670)]
+    [EbxFieldMetaAttribute(16691, 4U, null, false, 0)]
 
 [FieldIndexAttribute(1)]
     public float mAgilityScore_X001
@@ -71,8 +71,8 @@ public class PreviewPlannedPathPlayerAttributeGroup
         }
     }
 
-    [global::HashAttribute(462391993)]
-    [global::EbxFieldMetaAttribute(16691, 8U, null, false, 0)]
+    [HashAttribute(462391993)]
+    [EbxFieldMetaAttribute(16691, 8U, null, false, 0)]
 
 [FieldIndexAttribute(2)]
     public float mFancyScore_X000
@@ -87,8 +87,8 @@ public class PreviewPlannedPathPlayerAttributeGroup
         }
     }
 
-    [global::HashAttribute(-615167364)]
-    [global::EbxFieldMetaAttribute(16691, 12U, null, false, 0)]
+    [HashAttribute(-615167364)]
+    [EbxFieldMetaAttribute(16691, 12U, null, false, 0)]
 
 [FieldIndexAttribute(3)]
     public float mFancyScore_X001
@@ -103,8 +103,8 @@ public class PreviewPlannedPathPlayerAttributeGroup
         }
     }
 
-    [global::HashAttribute(1716444974)]
-    [global::EbxFieldMetaAttribute(16691, 16U, null, false, 0)]
+    [HashAttribute(1716444974)]
+    [EbxFieldMetaAttribute(16691, 16U, null, false, 0)]
 
 [FieldIndexAttribute(4)]
     public float mJumpingScore_X000
@@ -119,8 +119,8 @@ public class PreviewPlannedPathPlayerAttributeGroup
         }
     }
 
-    [global::HashAttribute(2123684380)]
-    [global::EbxFieldMetaAttribute(16691, 20U, null, false, 0)]
+    [HashAttribute(2123684380)]
+    [EbxFieldMetaAttribute(16691, 20U, null, false, 0)]
 
 [FieldIndexAttribute(5)]
     public float mJumpingScore_X001
@@ -135,8 +135,8 @@ public class PreviewPlannedPathPlayerAttributeGroup
         }
     }
 
-    [global::HashAttribute(-79014775)]
-    [global::EbxFieldMetaAttribute(16691, 24U, null, false, 0)]
+    [HashAttribute(-79014775)]
+    [EbxFieldMetaAttribute(16691, 24U, null, false, 0)]
 
 [FieldIndexAttribute(6)]
     public float mBalanceScore_X000
@@ -151,8 +151,8 @@ public class PreviewPlannedPathPlayerAttributeGroup
         }
     }
 
-    [global::HashAttribute(-1150760011)]
-    [global::EbxFieldMetaAttribute(16691, 28U, null, false, 0)]
+    [HashAttribute(-1150760011)]
+    [EbxFieldMetaAttribute(16691, 28U, null, false, 0)]
 
 [FieldIndexAttribute(7)]
     public float mBalanceScore_X001
@@ -167,8 +167,8 @@ public class PreviewPlannedPathPlayerAttributeGroup
         }
     }
 
-    [global::HashAttribute(-1599714752)]
-    [global::EbxFieldMetaAttribute(16627, 32U, null, false, 0)]
+    [HashAttribute(-1599714752)]
+    [EbxFieldMetaAttribute(16627, 32U, null, false, 0)]
 
 [FieldIndexAttribute(8)]
     public int mStarSpecific
@@ -183,8 +183,8 @@ public class PreviewPlannedPathPlayerAttributeGroup
         }
     }
 
-    [global::HashAttribute(-422716777)]
-    [global::EbxFieldMetaAttribute(16627, 36U, null, false, 0)]
+    [HashAttribute(-422716777)]
+    [EbxFieldMetaAttribute(16627, 36U, null, false, 0)]
 
 [FieldIndexAttribute(9)]
     public int mStarSpecificForScoring
@@ -199,8 +199,8 @@ public class PreviewPlannedPathPlayerAttributeGroup
         }
     }
 
-    [global::HashAttribute(-859948240)]
-    [global::EbxFieldMetaAttribute(16691, 40U, null, false, 0)]
+    [HashAttribute(-859948240)]
+    [EbxFieldMetaAttribute(16691, 40U, null, false, 0)]
 
 [FieldIndexAttribute(10)]
     public float mBallControlScore_X000
@@ -215,8 +215,8 @@ public class PreviewPlannedPathPlayerAttributeGroup
         }
     }
 
-    [global::HashAttribute(931640323)]
-    [global::EbxFieldMetaAttribute(16691, 44U, null, false, 0)]
+    [HashAttribute(931640323)]
+    [EbxFieldMetaAttribute(16691, 44U, null, false, 0)]
 
 [FieldIndexAttribute(11)]
     public float mBallControlScore_X001
@@ -231,8 +231,8 @@ public class PreviewPlannedPathPlayerAttributeGroup
         }
     }
 
-    [global::HashAttribute(-1661014408)]
-    [global::EbxFieldMetaAttribute(16627, 48U, null, false, 0)]
+    [HashAttribute(-1661014408)]
+    [EbxFieldMetaAttribute(16627, 48U, null, false, 0)]
 
 [FieldIndexAttribute(12)]
     public int mGender
@@ -295,9 +295,9 @@ public class PreviewPlannedPathPlayerAttributeGroup
 /// <summary>
 /// The size is 12 bytes: three 4-byte fields at offsets 0, 4 and 8.
 /// </summary>
-[global::EbxClassMetaAttribute(16418, 4, 12, "AnimationPlannedPath")]
-[global::GuidAttribute("86059630-752b-672b-dc91-da1be0bc3cff")]
-[global::HashAttribute(-1117193266)]
+[EbxClassMetaAttribute(16418, 4, 12, "AnimationPlannedPath")]
+[GuidAttribute("86059630-752b-672b-dc91-da1be0bc3cff")]
+[HashAttribute(-1117193266)]
 public class PreviewPlannedPathOpponentGroup
 {
     protected float _mOpponentAngle_X000;
@@ -311,8 +311,8 @@ public class PreviewPlannedPathOpponentGroup
     /// face-angle fields of PreviewPlannedPathMoveOutGroup and PreviewPlannedPathMoveGroup carry
     /// identical hash values.
     /// </summary>
-    [global::HashAttribute(457480654)]
-    [global::EbxFieldMetaAttribute(16691, 0U, null, false, 0)]
+    [HashAttribute(457480654)]
+    [EbxFieldMetaAttribute(16691, 0U, null, false, 0)]
 
 [FieldIndexAttribute(0)]
     public float mOpponentAngle_X000
@@ -327,8 +327,8 @@ public class PreviewPlannedPathOpponentGroup
         }
     }
 
-    [global::HashAttribute(104720547)]
-    [global::EbxFieldMetaAttribute(16691, 4U, null, false, 0)]
+    [HashAttribute(104720547)]
+    [EbxFieldMetaAttribute(16691, 4U, null, false, 0)]
 
 [FieldIndexAttribute(1)]
     public float mOpponentAngle_X001
@@ -346,8 +346,8 @@ public class PreviewPlannedPathOpponentGroup
     /// <summary>
     /// This field is stored as an int with code 16627, and equality compares it as a plain integer.
     /// </summary>
-    [global::HashAttribute(-1803035944)]
-    [global::EbxFieldMetaAttribute(16627, 8U, null, false, 0)]
+    [HashAttribute(-1803035944)]
+    [EbxFieldMetaAttribute(16627, 8U, null, false, 0)]
 
 [FieldIndexAttribute(2)]
     public int mOpponentInteraction
@@ -389,9 +389,9 @@ public class PreviewPlannedPathOpponentGroup
 /// <summary>
 /// The size is 36 bytes: eight floats at offsets 0 to 28 and one int at 32, with 9 × 4 = 36.
 /// </summary>
-[global::EbxClassMetaAttribute(16418, 4, 36, "AnimationPlannedPath")]
-[global::GuidAttribute("c0226ce6-30eb-514a-5e16-cc54a28183a0")]
-[global::HashAttribute(1210684303)]
+[EbxClassMetaAttribute(16418, 4, 36, "AnimationPlannedPath")]
+[GuidAttribute("c0226ce6-30eb-514a-5e16-cc54a28183a0")]
+[HashAttribute(1210684303)]
 public class PreviewPlannedPathMoveOutGroup
 {
     protected float _mMoveAngle_X000;
@@ -416,8 +416,8 @@ public class PreviewPlannedPathMoveOutGroup
     /// </summary>
     protected int _mRequestedSpeed;
 
-    [global::HashAttribute(1045432383)]
-    [global::EbxFieldMetaAttribute(16691, 0U, null, false, 0)]
+    [HashAttribute(1045432383)]
+    [EbxFieldMetaAttribute(16691, 0U, null, false, 0)]
 
 [FieldIndexAttribute(0)]
     public float mMoveAngle_X000
@@ -432,8 +432,8 @@ public class PreviewPlannedPathMoveOutGroup
         }
     }
 
-    [global::HashAttribute(376705973)]
-    [global::EbxFieldMetaAttribute(16691, 4U, null, false, 0)]
+    [HashAttribute(376705973)]
+    [EbxFieldMetaAttribute(16691, 4U, null, false, 0)]
 
 [FieldIndexAttribute(1)]
     public float mMoveAngle_X001
@@ -452,8 +452,8 @@ public class PreviewPlannedPathMoveOutGroup
     /// The hash value and type code here are repeated unchanged on mMoveSpeed_X000 in
     /// PreviewPlannedPathMoveGroup, where only the offset differs (8 here, 0 there).
     /// </summary>
-    [global::HashAttribute(-1572610111)]
-    [global::EbxFieldMetaAttribute(16691, 8U, null, false, 0)]
+    [HashAttribute(-1572610111)]
+    [EbxFieldMetaAttribute(16691, 8U, null, false, 0)]
 
 [FieldIndexAttribute(2)]
     public float mMoveSpeed_X000
@@ -468,8 +468,8 @@ public class PreviewPlannedPathMoveOutGroup
         }
     }
 
-    [global::HashAttribute(1625098701)]
-    [global::EbxFieldMetaAttribute(16691, 12U, null, false, 0)]
+    [HashAttribute(1625098701)]
+    [EbxFieldMetaAttribute(16691, 12U, null, false, 0)]
 
 [FieldIndexAttribute(3)]
     public float mMoveSpeed_X001
@@ -484,8 +484,8 @@ public class PreviewPlannedPathMoveOutGroup
         }
     }
 
-    [global::HashAttribute(255669916)]
-    [global::EbxFieldMetaAttribute(16691, 16U, null, false, 0)]
+    [HashAttribute(255669916)]
+    [EbxFieldMetaAttribute(16691, 16U, null, false, 0)]
 
 [FieldIndexAttribute(4)]
     public float mFaceAngle_X000
@@ -500,8 +500,8 @@ public class PreviewPlannedPathMoveOutGroup
         }
     }
 
-    [global::HashAttribute(-1233457385)]
-    [global::EbxFieldMetaAttribute(16691, 20U, null, false, 0)]
+    [HashAttribute(-1233457385)]
+    [EbxFieldMetaAttribute(16691, 20U, null, false, 0)]
 
 [FieldIndexAttribute(5)]
     public float mFaceAngle_X001
@@ -516,8 +516,8 @@ public class PreviewPlannedPathMoveOutGroup
         }
     }
 
-    [global::HashAttribute(448345571)]
-    [global::EbxFieldMetaAttribute(16691, 24U, null, false, 0)]
+    [HashAttribute(448345571)]
+    [EbxFieldMetaAttribute(16691, 24U, null, false, 0)]
 
 [FieldIndexAttribute(6)]
     public float mInterestAngle_X000
@@ -532,8 +532,8 @@ public class PreviewPlannedPathMoveOutGroup
         }
     }
 
-    [global::HashAttribute(140408811)]
-    [global::EbxFieldMetaAttribute(16691, 28U, null, false, 0)]
+    [HashAttribute(140408811)]
+    [EbxFieldMetaAttribute(16691, 28U, null, false, 0)]
 
 [FieldIndexAttribute(7)]
     public float mInterestAngle_X001
@@ -548,8 +548,8 @@ public class PreviewPlannedPathMoveOutGroup
         }
     }
 
-    [global::HashAttribute(-1021048549)]
-    [global::EbxFieldMetaAttribute(16627, 32U, null, false, 0)]
+    [HashAttribute(-1021048549)]
+    [EbxFieldMetaAttribute(16627, 32U, null, false, 0)]
 
 [FieldIndexAttribute(8)]
     public int mRequestedSpeed
@@ -595,9 +595,9 @@ public class PreviewPlannedPathMoveOutGroup
 /// The size is 16 bytes: four floats at offsets 0, 4, 8 and 12. The group reuses the speed and
 /// face-angle fields of PreviewPlannedPathMoveOutGroup with the same hashes, packed from offset 0.
 /// </summary>
-[global::EbxClassMetaAttribute(16418, 4, 16, "AnimationPlannedPath")]
-[global::GuidAttribute("4270cf90-7be1-9ba4-b05e-fb95a8b433ba")]
-[global::HashAttribute(-753844286)]
+[EbxClassMetaAttribute(16418, 4, 16, "AnimationPlannedPath")]
+[GuidAttribute("4270cf90-7be1-9ba4-b05e-fb95a8b433ba")]
+[HashAttribute(-753844286)]
 public class PreviewPlannedPathMoveGroup
 {
     /// <summary>
@@ -613,8 +613,8 @@ public class PreviewPlannedPathMoveGroup
 
     protected float _mFaceAngle_X001;
 
-    [global::HashAttribute(-1572610111)]
-    [global::EbxFieldMetaAttribute(16691, 0U, null, false, 0)]
+    [HashAttribute(-1572610111)]
+    [EbxFieldMetaAttribute(16691, 0U, null, false, 0)]
 
 [FieldIndexAttribute(0)]
     public float mMoveSpeed_X000
@@ -629,8 +629,8 @@ public class PreviewPlannedPathMoveGroup
         }
     }
 
-    [global::HashAttribute(1625098701)]
-    [global::EbxFieldMetaAttribute(16691, 4U, null, false, 0)]
+    [HashAttribute(1625098701)]
+    [EbxFieldMetaAttribute(16691, 4U, null, false, 0)]
 
 [FieldIndexAttribute(1)]
     public float mMoveSpeed_X001
@@ -645,8 +645,8 @@ public class PreviewPlannedPathMoveGroup
         }
     }
 
-    [global::HashAttribute(255669916)]
-    [global::EbxFieldMetaAttribute(16691, 8U, null, false, 0)]
+    [HashAttribute(255669916)]
+    [EbxFieldMetaAttribute(16691, 8U, null, false, 0)]
 
 [FieldIndexAttribute(2)]
     public float mFaceAngle_X000
@@ -661,8 +661,8 @@ public class PreviewPlannedPathMoveGroup
         }
     }
 
-    [global::HashAttribute(-1233457385)]
-    [global::EbxFieldMetaAttribute(16691, 12U, null, false, 0)]
+    [HashAttribute(-1233457385)]
+    [EbxFieldMetaAttribute(16691, 12U, null, false, 0)]
 
 [FieldIndexAttribute(3)]
     public float mFaceAngle_X001
@@ -702,9 +702,9 @@ public class PreviewPlannedPathMoveGroup
 /// Offsets in this group are not uniform. The bools take one byte each (24, 25), and the next float
 /// starts at 28, the next multiple of 4.
 /// </summary>
-[global::EbxClassMetaAttribute(16418, 4, 36, "AnimationPlannedPath")]
-[global::GuidAttribute("f4ab8fb0-0d5f-edee-fcda-0703c25e1b7c")]
-[global::HashAttribute(-1314299376)]
+[EbxClassMetaAttribute(16418, 4, 36, "AnimationPlannedPath")]
+[GuidAttribute("f4ab8fb0-0d5f-edee-fcda-0703c25e1b7c")]
+[HashAttribute(-1314299376)]
 public class PreviewPlannedPathOtherGroup
 {
     protected float _TouchDistanceX_X000;
@@ -729,8 +729,8 @@ public class PreviewPlannedPathOtherGroup
 
     protected float _ContactMBIdealRangeScale;
 
-    [global::HashAttribute(-1803638490)]
-    [global::EbxFieldMetaAttribute(16691, 0U, null, false, 0)]
+    [HashAttribute(-1803638490)]
+    [EbxFieldMetaAttribute(16691, 0U, null, false, 0)]
 
 [FieldIndexAttribute(0)]
     public float TouchDistanceX_X000
@@ -745,8 +745,8 @@ public class PreviewPlannedPathOtherGroup
         }
     }
 
-    [global::HashAttribute(1928834565)]
-    [global::EbxFieldMetaAttribute(16691, 4U, null, false, 0)]
+    [HashAttribute(1928834565)]
+    [EbxFieldMetaAttribute(16691, 4U, null, false, 0)]
 
 [FieldIndexAttribute(1)]
     public float TouchDistanceX_X001
@@ -761,8 +761,8 @@ public class PreviewPlannedPathOtherGroup
         }
     }
 
-    [global::HashAttribute(1402576838)]
-    [global::EbxFieldMetaAttribute(16691, 8U, null, false, 0)]
+    [HashAttribute(1402576838)]
+    [EbxFieldMetaAttribute(16691, 8U, null, false, 0)]
 
 [FieldIndexAttribute(2)]
     public float TouchDistanceZ_X000
@@ -777,8 +777,8 @@ public class PreviewPlannedPathOtherGroup
         }
     }
 
-    [global::HashAttribute(-2010615656)]
-    [global::EbxFieldMetaAttribute(16691, 12U, null, false, 0)]
+    [HashAttribute(-2010615656)]
+    [EbxFieldMetaAttribute(16691, 12U, null, false, 0)]
 
 [FieldIndexAttribute(3)]
     public float TouchDistanceZ_X001
@@ -793,8 +793,8 @@ public class PreviewPlannedPathOtherGroup
         }
     }
 
-    [global::HashAttribute(-78204061)]
-    [global::EbxFieldMetaAttribute(16691, 16U, null, false, 0)]
+    [HashAttribute(-78204061)]
+    [EbxFieldMetaAttribute(16691, 16U, null, false, 0)]
 
 [FieldIndexAttribute(4)]
     public float TouchDistanceY_X000
@@ -809,8 +809,8 @@ public class PreviewPlannedPathOtherGroup
         }
     }
 
-    [global::HashAttribute(865101064)]
-    [global::EbxFieldMetaAttribute(16691, 20U, null, false, 0)]
+    [HashAttribute(865101064)]
+    [EbxFieldMetaAttribute(16691, 20U, null, false, 0)]
 
 [FieldIndexAttribute(5)]
     public float TouchDistanceY_X001
@@ -829,8 +829,8 @@ public class PreviewPlannedPathOtherGroup
     /// Type code 16547 marks the bool fields. HideMirrored and ShouldShade sit in adjacent bytes 24
     /// and 25, so moving either one means checking the padding before the float at 28.
     /// </summary>
-    [global::HashAttribute(808286224)]
-    [global::EbxFieldMetaAttribute(16547, 24U, null, false, 0)]
+    [HashAttribute(808286224)]
+    [EbxFieldMetaAttribute(16547, 24U, null, false, 0)]
 
 [FieldIndexAttribute(6)]
     public bool HideMirrored
@@ -845,8 +845,8 @@ public class PreviewPlannedPathOtherGroup
         }
     }
 
-    [global::HashAttribute(-552432720)]
-    [global::EbxFieldMetaAttribute(16547, 25U, null, false, 0)]
+    [HashAttribute(-552432720)]
+    [EbxFieldMetaAttribute(16547, 25U, null, false, 0)]
 
 [FieldIndexAttribute(7)]
     public bool ShouldShade
@@ -865,8 +865,8 @@ public class PreviewPlannedPathOtherGroup
     /// This count is held as a float, not an int, so whole-number values compare exactly but
     /// fractional values are also accepted by the setter.
     /// </summary>
-    [global::HashAttribute(-1555485209)]
-    [global::EbxFieldMetaAttribute(16691, 28U, null, false, 0)]
+    [HashAttribute(-1555485209)]
+    [EbxFieldMetaAttribute(16691, 28U, null, false, 0)]
 
 [FieldIndexAttribute(8)]
     public float MaxNumberOfSamples
@@ -884,8 +884,8 @@ public class PreviewPlannedPathOtherGroup
     /// <summary>
     /// This bool gets its own 4-byte slot at 32, because the float after it must start at 36.
     /// </summary>
-    [global::HashAttribute(-415524116)]
-    [global::EbxFieldMetaAttribute(16547, 32U, null, false, 0)]
+    [HashAttribute(-415524116)]
+    [EbxFieldMetaAttribute(16547, 32U, null, false, 0)]
 
 [FieldIndexAttribute(9)]
     public bool UseMBWarpDefaultControlParameters
@@ -900,8 +900,8 @@ public class PreviewPlannedPathOtherGroup
         }
     }
 
-    [global::HashAttribute(-1063909139)]
-    [global::EbxFieldMetaAttribute(16691, 36U, null, false, 0)]
+    [HashAttribute(-1063909139)]
+    [EbxFieldMetaAttribute(16691, 36U, null, false, 0)]
 
 [FieldIndexAttribute(10)]
     public float ContactMBIdealRangeScale
@@ -951,9 +951,9 @@ public class PreviewPlannedPathOtherGroup
 /// <summary>
 /// The size is 20 bytes: five 4-byte ints at offsets 0 to 16.
 /// </summary>
-[global::EbxClassMetaAttribute(16418, 4, 20, "AnimationPlannedPath")]
-[global::GuidAttribute("ba80c9f9-fb46-fe03-8327-357e4b1308bd")]
-[global::HashAttribute(1440021286)]
+[EbxClassMetaAttribute(16418, 4, 20, "AnimationPlannedPath")]
+[GuidAttribute("ba80c9f9-fb46-fe03-8327-357e4b1308bd")]
+[HashAttribute(1440021286)]
 public class PreviewPlannedPathInteractionGroup
 {
     protected int _mTouchTypes;
@@ -970,8 +970,8 @@ public class PreviewPlannedPathInteractionGroup
     /// All five fields of this group are ints with code 16627. None is a float, so Equals here has
     /// no NaN or signed-zero cases.
     /// </summary>
-    [global::HashAttribute(-1384797137)]
-    [global::EbxFieldMetaAttribute(16627, 0U, null, false, 0)]
+    [HashAttribute(-1384797137)]
+    [EbxFieldMetaAttribute(16627, 0U, null, false, 0)]
 
 [FieldIndexAttribute(0)]
     public int mTouchTypes
@@ -986,8 +986,8 @@ public class PreviewPlannedPathInteractionGroup
         }
     }
 
-    [global::HashAttribute(907659374)]
-    [global::EbxFieldMetaAttribute(16627, 4U, null, false, 0)]
+    [HashAttribute(907659374)]
+    [EbxFieldMetaAttribute(16627, 4U, null, false, 0)]
 
 [FieldIndexAttribute(1)]
     public int mPhysicsTypes
@@ -1002,8 +1002,8 @@ public class PreviewPlannedPathInteractionGroup
         }
     }
 
-    [global::HashAttribute(-1163958888)]
-    [global::EbxFieldMetaAttribute(16627, 8U, null, false, 0)]
+    [HashAttribute(-1163958888)]
+    [EbxFieldMetaAttribute(16627, 8U, null, false, 0)]
 
 [FieldIndexAttribute(2)]
     public int mContactPositions
@@ -1018,8 +1018,8 @@ public class PreviewPlannedPathInteractionGroup
         }
     }
 
-    [global::HashAttribute(-2126253152)]
-    [global::EbxFieldMetaAttribute(16627, 12U, null, false, 0)]
+    [HashAttribute(-2126253152)]
+    [EbxFieldMetaAttribute(16627, 12U, null, false, 0)]
 
 [FieldIndexAttribute(3)]
     public int mUrgencies
@@ -1034,8 +1034,8 @@ public class PreviewPlannedPathInteractionGroup
         }
     }
 
-    [global::HashAttribute(-279806518)]
-    [global::EbxFieldMetaAttribute(16627, 16U, null, false, 0)]
+    [HashAttribute(-279806518)]
+    [EbxFieldMetaAttribute(16627, 16U, null, false, 0)]
 
 [FieldIndexAttribute(4)]
     public int mEffortTypes

@@ -3,8 +3,8 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// (ebxclass) Keyframe containing pose data, the order of SqtData matches the bone indices array.
 	/// </summary>
-	[global::EbxClassMeta(0x30, 8, 0x18, "GameplayTimeline"), global::TypeInfoGuid("549abdbc-878f-3701-5468-5d48f7da1694"), global::Hash(-111301438)]
-	[global::Guid("cbb8d08e-bdbc-549a-8f87-013754685d48")]
+	[EbxClassMeta(0x30, 8, 0x18, "GameplayTimeline"), TypeInfoGuid("549abdbc-878f-3701-5468-5d48f7da1694"), Hash(-111301438)]
+	[Guid("cbb8d08e-bdbc-549a-8f87-013754685d48")]
 	public class AnimationPoseKeyframe : global::Sdk.Ebx.TimelineKeyframeData
 	{
 
@@ -13,25 +13,25 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Pose data stored as an array of SqtData.
 		/// </summary>
-		[global::Hash(244233405), global::EbxFieldMeta(0x44, 0x18u, typeof(SqtData), true, 0x4020), global::FieldIndex(1)]
+		[Hash(244233405), EbxFieldMeta(0x44, 0x18u, typeof(SqtData), true, 0x4020), FieldIndex(1)]
 		public global::System.Collections.Generic.List<SqtData> Pose { get => _Pose; set => _Pose = value; }
 
 		/// <summary>
 		/// Bone indices of bones stored in pose.
 		/// </summary>
-		[global::Hash(933457904), global::EbxFieldMeta(0x44, 0x20u, null, true, 0x40F3), global::FieldIndex(2)]
+		[Hash(933457904), EbxFieldMeta(0x44, 0x20u, null, true, 0x40F3), FieldIndex(2)]
 		public global::System.Collections.Generic.List<int> BoneIndices { get => _BoneIndices; set => _BoneIndices = value; }
 
 		/// <summary>
 		/// Size of bone array, equals to the size of the pose array.
 		/// </summary>
-		[global::Hash(1174117996), global::EbxFieldMeta(0x40F3, 0x28u, null, false, 0), global::FieldIndex(3)]
+		[Hash(1174117996), EbxFieldMeta(0x40F3, 0x28u, null, false, 0), FieldIndex(3)]
 		public int NumBones { get => _NumBones; set => _NumBones = value; }
 
 		/// <summary>
 		/// Time of the keyframe, defines the position in the animation.
 		/// </summary>
-		[global::Hash(-147690574), global::EbxFieldMeta(0x4133, 0x2Cu, null, false, 0), global::FieldIndex(0)]
+		[Hash(-147690574), EbxFieldMeta(0x4133, 0x2Cu, null, false, 0), FieldIndex(0)]
 		public float Time { get => _Time; set => _Time = value; }
 		#endregion
 		/// <summary>

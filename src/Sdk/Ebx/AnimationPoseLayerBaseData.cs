@@ -3,8 +3,8 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// (ebxclass) Contains data for the pose layer.
 	/// </summary>
-	[global::EbxClassMeta(0x30, 8, 0x40, "GameplayTimeline"), global::TypeInfoGuid("dde7bfe3-a6e0-8bc0-e526-4ddeb0b319c6"), global::Hash(-411636689)]
-	[global::Guid("163ccdf3-bfe3-dde7-e0a6-c08be5264dde")]
+	[EbxClassMeta(0x30, 8, 0x40, "GameplayTimeline"), TypeInfoGuid("dde7bfe3-a6e0-8bc0-e526-4ddeb0b319c6"), Hash(-411636689)]
+	[Guid("163ccdf3-bfe3-dde7-e0a6-c08be5264dde")]
 	public class AnimationPoseLayerBaseData : global::Sdk.Ebx.ANTLayerData
 	{
 		#region -- Properties --
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		/// The field offsets continue from those of the ANTLayerData base, starting at 0x48, and
 		/// the list elements are stored as floats.
 		/// </summary>
-		[global::Hash(-240244865), global::EbxFieldMeta(0x44, 0x48u, null, true, 0x4133), global::FieldIndex(13)]
+		[Hash(-240244865), EbxFieldMeta(0x44, 0x48u, null, true, 0x4133), FieldIndex(13)]
 		public global::System.Collections.Generic.List<float> BlendMaskData
 		{
 			get => _BlendMaskData;
@@ -23,14 +23,14 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Points to a FloatTrackData and can be null, because no default is assigned.
 		/// </summary>
-		[global::Hash(151438394), global::EbxFieldMeta(0x31, 0x50u, typeof(FloatTrackData), false, 0), global::FieldIndex(11)]
-		public global::Sdk.PointerRef Weight
+		[Hash(151438394), EbxFieldMeta(0x31, 0x50u, typeof(FloatTrackData), false, 0), FieldIndex(11)]
+		public PointerRef Weight
 		{
 			get => _Weight;
 			set => _Weight = value;
 		}
 
-		[global::Hash(1231535258), global::EbxFieldMeta(0x40A3, 0x58u, null, false, 0), global::FieldIndex(12)]
+		[Hash(1231535258), EbxFieldMeta(0x40A3, 0x58u, null, false, 0), FieldIndex(12)]
 		public bool UseAbsoluteTrajectory
 		{
 			get => _UseAbsoluteTrajectory;
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
 		/// directly.
 		/// </summary>
 		protected global::System.Collections.Generic.List<float> _BlendMaskData = new global::System.Collections.Generic.List<float>();
-		protected global::Sdk.PointerRef _Weight;
+		protected PointerRef _Weight;
 		protected bool _UseAbsoluteTrajectory;
 	}
 }

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// A control track with no fields, reaching TimelineTrack through LinkTrack.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplayTimeline")]
-    [global::GuidAttribute("b513c0d2-ace9-315e-c925-cfd6a709c21e")]
-    [global::HashAttribute(1907060479)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplayTimeline")]
+    [GuidAttribute("b513c0d2-ace9-315e-c925-cfd6a709c21e")]
+    [HashAttribute(1907060479)]
     public class AnimationPoseTrack : ANTControlTrack
     {
     }

@@ -2,16 +2,16 @@ namespace Sdk.Ebx {
     /// <summary>
     /// The list starts empty; each element is an 8-byte AntRef, and the array sits at offset 32.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationEcs")]
-    [global::GuidAttribute("8ebf7a28-9a55-b0cd-f223-3050846daa07")]
-    [global::HashAttribute(1018257658)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationEcs")]
+    [GuidAttribute("8ebf7a28-9a55-b0cd-f223-3050846daa07")]
+    [HashAttribute(1018257658)]
     public class AnimationPreviewAssets : DataContainerPolicyAsset
     {
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.AntRef> _Assets = new global::System.Collections.Generic.List<global::Sdk.Ebx.AntRef>();
 
-        [global::HashAttribute(2038316291)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(AntRef), true, (ushort)32)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(2038316291)]
+        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(AntRef), true, (ushort)32)]
+        [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.AntRef> Assets
         {
             get

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "GameplayAnimation")]
-    [global::GuidAttribute("55720985-58e5-3f86-0845-6e1f56e4b9e7")]
-    [global::HashAttribute(-911627784)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "GameplayAnimation")]
+    [GuidAttribute("55720985-58e5-3f86-0845-6e1f56e4b9e7")]
+    [HashAttribute(-911627784)]
     public class AnimationProxyBankDataTemplate : Template
     {
         /// <summary>
@@ -11,9 +11,9 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.AntRef _ProxyBank = new global::Sdk.Ebx.AntRef();
         protected bool _HasProxyBank;
 
-        [global::HashAttribute(-476481621)]
-        [global::EbxFieldMetaAttribute((ushort)34, 24u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-476481621)]
+        [EbxFieldMetaAttribute((ushort)34, 24u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.AntRef ProxyBank
         {
             get
@@ -27,9 +27,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1310770461)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 32u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1310770461)]
+        [EbxFieldMetaAttribute((ushort)16547, 32u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public bool HasProxyBank
         {
             get

@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         [HashAttribute(399050827)]
         [EbxFieldMetaAttribute((ushort)49, 24u, typeof(AntEnumeration), false, (ushort)0)]
         [FieldIndexAttribute(0)]
-        public Sdk.PointerRef RunStyle {
+        public PointerRef RunStyle {
             get {
                 return _RunStyle;
             }
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
             }
         }
         
-        protected Sdk.PointerRef _RunStyle;
+        protected PointerRef _RunStyle;
         
         /// <summary>
         /// Resolves the id shown for the asset. Example: with an empty id and the module flag set,

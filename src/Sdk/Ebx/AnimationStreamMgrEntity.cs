@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Football-module entity with no fields.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
-    [global::GuidAttribute("fb31b446-0777-65ec-1e5e-d9da061f924e")]
-    [global::HashAttribute(491006903)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
+    [GuidAttribute("fb31b446-0777-65ec-1e5e-d9da061f924e")]
+    [HashAttribute(491006903)]
     public class AnimationStreamMgrEntity : global::Sdk.Ebx.Entity {
         public AnimationStreamMgrEntity() {
         }

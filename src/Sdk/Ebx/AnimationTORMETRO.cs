@@ -9,10 +9,10 @@ namespace Sdk.Ebx
 	/// vectors at 0x0 and 0xC, the floats and joint values from 0x18, and the last bool at 0x44.
 	/// Changing an offset or index moves where the value sits in that layout.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x4020, 0x4, 0x48, "AnimationTORMETRO")]
-	[global::GuidAttribute("e449a601-f50e-1342-547e-fed3f7e78150")]
-	[global::TypeInfoGuidAttribute("1342f50e-7e54-d3fe-f7e7-8150bedcaa5a")]
-	[global::HashAttribute(-2103863933)]
+	[EbxClassMetaAttribute(0x4020, 0x4, 0x48, "AnimationTORMETRO")]
+	[GuidAttribute("e449a601-f50e-1342-547e-fed3f7e78150")]
+	[TypeInfoGuidAttribute("1342f50e-7e54-d3fe-f7e7-8150bedcaa5a")]
+	[HashAttribute(-2103863933)]
 	public class MBWarpTORMETROContactInfo
 	{
 		protected float _TouchTimeStart;
@@ -43,9 +43,9 @@ namespace Sdk.Ebx
 		/// FieldIndex values run 0 to 13 in declaration order. Keep them contiguous and in step
 		/// with the offsets when adding or reordering properties.
 		/// </summary>
-		[global::HashAttribute(-1578368535)]
-		[global::EbxFieldMetaAttribute(0x20, 0x0, null, false, 0x0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1578368535)]
+		[EbxFieldMetaAttribute(0x20, 0x0, null, false, 0x0)]
+		[FieldIndexAttribute(0)]
 		public MBWarpTORMETROVectorXYZ ContactPositionOffset
 		{
 			get
@@ -62,9 +62,9 @@ namespace Sdk.Ebx
 		/// Starts at 0xC, directly after the first offset vector. That gives the vector three
 		/// 4-byte components (0x0 + 12 = 0xC).
 		/// </summary>
-		[global::HashAttribute(-1941544406)]
-		[global::EbxFieldMetaAttribute(0x20, 0xC, null, false, 0x0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1941544406)]
+		[EbxFieldMetaAttribute(0x20, 0xC, null, false, 0x0)]
+		[FieldIndexAttribute(1)]
 		public MBWarpTORMETROVectorXYZ SecondaryContactPositionOffset
 		{
 			get
@@ -80,9 +80,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// 0x18 = 0xC + 12, the first byte after the second vector.
 		/// </summary>
-		[global::HashAttribute(1669390596)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x18, null, false, 0x0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1669390596)]
+		[EbxFieldMetaAttribute(0x4133, 0x18, null, false, 0x0)]
+		[FieldIndexAttribute(2)]
 		public float TouchTimeStart
 		{
 			get
@@ -95,9 +95,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1107795129)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x1C, null, false, 0x0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1107795129)]
+		[EbxFieldMetaAttribute(0x4133, 0x1C, null, false, 0x0)]
+		[FieldIndexAttribute(3)]
 		public float TouchTimeWindow
 		{
 			get
@@ -114,9 +114,9 @@ namespace Sdk.Ebx
 		/// The enum-typed fields sit at 0x20, 0x24 and 0x28, four bytes apart, so each is stored in
 		/// 4 bytes.
 		/// </summary>
-		[global::HashAttribute(-1431171490)]
-		[global::EbxFieldMetaAttribute(0x4085, 0x20, null, false, 0x0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-1431171490)]
+		[EbxFieldMetaAttribute(0x4085, 0x20, null, false, 0x0)]
+		[FieldIndexAttribute(4)]
 		public MBWarpJoints ContactJoint
 		{
 			get
@@ -129,9 +129,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1704845015)]
-		[global::EbxFieldMetaAttribute(0x4085, 0x24, null, false, 0x0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(1704845015)]
+		[EbxFieldMetaAttribute(0x4085, 0x24, null, false, 0x0)]
+		[FieldIndexAttribute(5)]
 		public MBWarpGroundSupportType ContactTimeGroundSupportType
 		{
 			get
@@ -144,9 +144,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1115551667)]
-		[global::EbxFieldMetaAttribute(0x4085, 0x28, null, false, 0x0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(1115551667)]
+		[EbxFieldMetaAttribute(0x4085, 0x28, null, false, 0x0)]
+		[FieldIndexAttribute(6)]
 		public MBWarpJoints SecondaryContactJoint
 		{
 			get
@@ -159,9 +159,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(127724482)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x2C, null, false, 0x0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(127724482)]
+		[EbxFieldMetaAttribute(0x4133, 0x2C, null, false, 0x0)]
+		[FieldIndexAttribute(7)]
 		public float TakeOffCOMHeight
 		{
 			get
@@ -174,9 +174,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-294743103)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x30, null, false, 0x0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-294743103)]
+		[EbxFieldMetaAttribute(0x4133, 0x30, null, false, 0x0)]
+		[FieldIndexAttribute(8)]
 		public float PeakCOMHeight
 		{
 			get
@@ -189,9 +189,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1176552665)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x34, null, false, 0x0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(1176552665)]
+		[EbxFieldMetaAttribute(0x4133, 0x34, null, false, 0x0)]
+		[FieldIndexAttribute(9)]
 		public float LandingCOMHeight
 		{
 			get
@@ -204,9 +204,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1378573946)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x38, null, false, 0x0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(-1378573946)]
+		[EbxFieldMetaAttribute(0x4133, 0x38, null, false, 0x0)]
+		[FieldIndexAttribute(10)]
 		public float TakeOffTime
 		{
 			get
@@ -219,9 +219,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1017611905)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x3C, null, false, 0x0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(1017611905)]
+		[EbxFieldMetaAttribute(0x4133, 0x3C, null, false, 0x0)]
+		[FieldIndexAttribute(11)]
 		public float PeakTime
 		{
 			get
@@ -234,9 +234,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1277871156)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x40, null, false, 0x0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(-1277871156)]
+		[EbxFieldMetaAttribute(0x4133, 0x40, null, false, 0x0)]
+		[FieldIndexAttribute(12)]
 		public float LandingTime
 		{
 			get
@@ -252,9 +252,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// A one-byte bool at 0x44. The class size of 0x48 leaves the remaining bytes as padding.
 		/// </summary>
-		[global::HashAttribute(553357236)]
-		[global::EbxFieldMetaAttribute(0x40A3, 0x44, null, false, 0x0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(553357236)]
+		[EbxFieldMetaAttribute(0x40A3, 0x44, null, false, 0x0)]
+		[FieldIndexAttribute(13)]
 		public bool LandingWithBody
 		{
 			get
@@ -323,17 +323,17 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Single-field record, four bytes in size, holding only the planted-range count.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x4020, 0x4, 0x4, "AnimationTORMETRO")]
-	[global::GuidAttribute("69dc3387-bafe-b3f3-231f-98b53a092068")]
-	[global::TypeInfoGuidAttribute("b3f3bafe-1f23-b598-3a09-20686567b979")]
-	[global::HashAttribute(-702115932)]
+	[EbxClassMetaAttribute(0x4020, 0x4, 0x4, "AnimationTORMETRO")]
+	[GuidAttribute("69dc3387-bafe-b3f3-231f-98b53a092068")]
+	[TypeInfoGuidAttribute("b3f3bafe-1f23-b598-3a09-20686567b979")]
+	[HashAttribute(-702115932)]
 	public class MBWarpSimpleStepCoverageMeta
 	{
 		protected int _NumPlantedRanges;
 
-		[global::HashAttribute(-1543190218)]
-		[global::EbxFieldMetaAttribute(0x40F3, 0x0, null, false, 0x0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1543190218)]
+		[EbxFieldMetaAttribute(0x40F3, 0x0, null, false, 0x0)]
+		[FieldIndexAttribute(0)]
 		public int NumPlantedRanges
 		{
 			get
@@ -373,10 +373,10 @@ namespace Sdk.Ebx
 	/// FieldIndex values start at 4, so indices 0 to 3 are not declared in this class. It has no
 	/// Equals or GetHashCode override, so instances compare by reference.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x30, 0x8, 0x70, "AnimationTORMETRO")]
-	[global::GuidAttribute("ed1398e5-d570-4d36-e53c-602d75eeb0bc")]
-	[global::TypeInfoGuidAttribute("4d36d570-3ce5-2d60-75ee-b0bcb241c40d")]
-	[global::HashAttribute(-1705542003)]
+	[EbxClassMetaAttribute(0x30, 0x8, 0x70, "AnimationTORMETRO")]
+	[GuidAttribute("ed1398e5-d570-4d36-e53c-602d75eeb0bc")]
+	[TypeInfoGuidAttribute("4d36d570-3ce5-2d60-75ee-b0bcb241c40d")]
+	[HashAttribute(-1705542003)]
 	public class MBWarpTORMETROGenericContact : IMBWarpTORMETROContactFeature
 	{
 		/// <summary>
@@ -418,9 +418,9 @@ namespace Sdk.Ebx
 		/// MBWarpTORMETROGenericContactCommonData as the expected target type, so several contacts can
 		/// point at one shared common-data asset.
 		/// </summary>
-		[global::HashAttribute(-786564219)]
-		[global::EbxFieldMetaAttribute(0x31, 0x50, typeof(MBWarpTORMETROGenericContactCommonData), false, 0x0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-786564219)]
+		[EbxFieldMetaAttribute(0x31, 0x50, typeof(MBWarpTORMETROGenericContactCommonData), false, 0x0)]
+		[FieldIndexAttribute(4)]
 		public PointerRef CommonData
 		{
 			get
@@ -437,9 +437,9 @@ namespace Sdk.Ebx
 		/// Also a reference: CoverageConfigData points to a
 		/// MBWarpTORMETROGenericContactCoverageConfigData asset.
 		/// </summary>
-		[global::HashAttribute(1883891806)]
-		[global::EbxFieldMetaAttribute(0x31, 0x58, typeof(MBWarpTORMETROGenericContactCoverageConfigData), false, 0x0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(1883891806)]
+		[EbxFieldMetaAttribute(0x31, 0x58, typeof(MBWarpTORMETROGenericContactCoverageConfigData), false, 0x0)]
+		[FieldIndexAttribute(5)]
 		public PointerRef CoverageConfigData
 		{
 			get
@@ -456,9 +456,9 @@ namespace Sdk.Ebx
 		/// Array fields use type code 0x44 and the array flag set to true. The last attribute
 		/// argument gives the element type code: 0x4133 here, the same code the float fields use.
 		/// </summary>
-		[global::HashAttribute(1452096355)]
-		[global::EbxFieldMetaAttribute(0x44, 0x60, null, true, 0x4133)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(1452096355)]
+		[EbxFieldMetaAttribute(0x44, 0x60, null, true, 0x4133)]
+		[FieldIndexAttribute(6)]
 		public List<float> ScalarCache
 		{
 			get
@@ -475,9 +475,9 @@ namespace Sdk.Ebx
 		/// Element type code 0x4020 matches the struct-like records in this module, such as
 		/// MBWarpTORMETROContactInfo.
 		/// </summary>
-		[global::HashAttribute(391965698)]
-		[global::EbxFieldMetaAttribute(0x44, 0x68, typeof(MBWarpPlantedRange), true, 0x4020)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(391965698)]
+		[EbxFieldMetaAttribute(0x44, 0x68, typeof(MBWarpPlantedRange), true, 0x4020)]
+		[FieldIndexAttribute(7)]
 		public List<MBWarpPlantedRange> StepBasedPlantedRanges
 		{
 			get
@@ -490,9 +490,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1242282899)]
-		[global::EbxFieldMetaAttribute(0x44, 0x70, typeof(MBWarpSimpleStepCoverageXZ8), true, 0x4020)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-1242282899)]
+		[EbxFieldMetaAttribute(0x44, 0x70, typeof(MBWarpSimpleStepCoverageXZ8), true, 0x4020)]
+		[FieldIndexAttribute(8)]
 		public List<MBWarpSimpleStepCoverageXZ8> StepBasedCoverage
 		{
 			get
@@ -509,9 +509,9 @@ namespace Sdk.Ebx
 		/// An array of references whose targets are typed as CompiledModelTableAsset. Each element
 		/// is a PointerRef, not an embedded table.
 		/// </summary>
-		[global::HashAttribute(1728780602)]
-		[global::EbxFieldMetaAttribute(0x44, 0x78, typeof(CompiledModelTableAsset), true, 0x30)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(1728780602)]
+		[EbxFieldMetaAttribute(0x44, 0x78, typeof(CompiledModelTableAsset), true, 0x30)]
+		[FieldIndexAttribute(9)]
 		public List<PointerRef> DNNCoverageTables
 		{
 			get
@@ -524,9 +524,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1363753605)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x80, null, false, 0x0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(-1363753605)]
+		[EbxFieldMetaAttribute(0x4133, 0x80, null, false, 0x0)]
+		[FieldIndexAttribute(10)]
 		public float LowSpeedRate
 		{
 			get
@@ -539,9 +539,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(838114381)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x84, null, false, 0x0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(838114381)]
+		[EbxFieldMetaAttribute(0x4133, 0x84, null, false, 0x0)]
+		[FieldIndexAttribute(11)]
 		public float HighSpeedRate
 		{
 			get
@@ -554,9 +554,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1166394398)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x88, null, false, 0x0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(1166394398)]
+		[EbxFieldMetaAttribute(0x4133, 0x88, null, false, 0x0)]
+		[FieldIndexAttribute(12)]
 		public float SideSpeedRate
 		{
 			get
@@ -569,9 +569,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-148925186)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x8C, null, false, 0x0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(-148925186)]
+		[EbxFieldMetaAttribute(0x4133, 0x8C, null, false, 0x0)]
+		[FieldIndexAttribute(13)]
 		public float StepAccelRate
 		{
 			get
@@ -584,9 +584,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1701589327)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x90, null, false, 0x0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(1701589327)]
+		[EbxFieldMetaAttribute(0x4133, 0x90, null, false, 0x0)]
+		[FieldIndexAttribute(14)]
 		public float NoStepRate
 		{
 			get
@@ -599,9 +599,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1643332605)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x94, null, false, 0x0)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(-1643332605)]
+		[EbxFieldMetaAttribute(0x4133, 0x94, null, false, 0x0)]
+		[FieldIndexAttribute(15)]
 		public float FollowAnimRate
 		{
 			get
@@ -614,9 +614,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1663278066)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x98, null, false, 0x0)]
-		[global::FieldIndexAttribute(16)]
+		[HashAttribute(1663278066)]
+		[EbxFieldMetaAttribute(0x4133, 0x98, null, false, 0x0)]
+		[FieldIndexAttribute(16)]
 		public float CoverageXZScalar
 		{
 			get
@@ -632,9 +632,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Type code 0x4103 is used for this uint; the float fields use 0x4133.
 		/// </summary>
-		[global::HashAttribute(2049395692)]
-		[global::EbxFieldMetaAttribute(0x4103, 0x9C, null, false, 0x0)]
-		[global::FieldIndexAttribute(17)]
+		[HashAttribute(2049395692)]
+		[EbxFieldMetaAttribute(0x4103, 0x9C, null, false, 0x0)]
+		[FieldIndexAttribute(17)]
 		public uint CoverageHash
 		{
 			get
@@ -651,9 +651,9 @@ namespace Sdk.Ebx
 		/// Embedded at 0xA0 rather than held by reference, and initialised to a fresh instance so
 		/// it is never null by default.
 		/// </summary>
-		[global::HashAttribute(1272952309)]
-		[global::EbxFieldMetaAttribute(0x20, 0xA0, null, false, 0x0)]
-		[global::FieldIndexAttribute(18)]
+		[HashAttribute(1272952309)]
+		[EbxFieldMetaAttribute(0x20, 0xA0, null, false, 0x0)]
+		[FieldIndexAttribute(18)]
 		public MBWarpSimpleStepCoverageMeta StepBasedCoverageMeta
 		{
 			get
@@ -671,10 +671,10 @@ namespace Sdk.Ebx
 	/// Shared asset data referenced from MBWarpTORMETROGenericContact.CommonData. Its own FieldIndex
 	/// values start at 1 and its offsets at 0x28.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x30, 0x8, 0x18, "AnimationTORMETRO")]
-	[global::GuidAttribute("9cbb5333-cb4d-993e-51c6-d90f045e16a7")]
-	[global::TypeInfoGuidAttribute("993ecb4d-c651-0fd9-045e-16a7c2073886")]
-	[global::HashAttribute(1533667864)]
+	[EbxClassMetaAttribute(0x30, 0x8, 0x18, "AnimationTORMETRO")]
+	[GuidAttribute("9cbb5333-cb4d-993e-51c6-d90f045e16a7")]
+	[TypeInfoGuidAttribute("993ecb4d-c651-0fd9-045e-16a7c2073886")]
+	[HashAttribute(1533667864)]
 	public class MBWarpTORMETROGenericContactCommonData : AntAsset
 	{
 		protected PointerRef _RunCurveAsset;
@@ -687,9 +687,9 @@ namespace Sdk.Ebx
 		/// The offsets 0x28, 0x30 and 0x31 show that the reference takes 8 bytes and each bool
 		/// takes one byte.
 		/// </summary>
-		[global::HashAttribute(-1620789422)]
-		[global::EbxFieldMetaAttribute(0x31, 0x28, typeof(RunCurveWrapperAsset), false, 0x0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1620789422)]
+		[EbxFieldMetaAttribute(0x31, 0x28, typeof(RunCurveWrapperAsset), false, 0x0)]
+		[FieldIndexAttribute(1)]
 		public PointerRef RunCurveAsset
 		{
 			get
@@ -702,9 +702,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1575735150)]
-		[global::EbxFieldMetaAttribute(0x40A3, 0x30, null, false, 0x0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1575735150)]
+		[EbxFieldMetaAttribute(0x40A3, 0x30, null, false, 0x0)]
+		[FieldIndexAttribute(2)]
 		public bool TargetSpeedEnabled
 		{
 			get
@@ -717,9 +717,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1986695070)]
-		[global::EbxFieldMetaAttribute(0x40A3, 0x31, null, false, 0x0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1986695070)]
+		[EbxFieldMetaAttribute(0x40A3, 0x31, null, false, 0x0)]
+		[FieldIndexAttribute(3)]
 		public bool DNNCoverageEnabled
 		{
 			get
@@ -737,17 +737,17 @@ namespace Sdk.Ebx
 	/// Asset referenced from MBWarpTORMETROGenericContact.CoverageConfigData. It holds a single float
 	/// at 0x28, inside a 0x18 size attribute.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x30, 0x8, 0x18, "AnimationTORMETRO")]
-	[global::GuidAttribute("8dde008f-147b-50a2-2682-d208c9b5afaf")]
-	[global::TypeInfoGuidAttribute("50a2147b-8226-08d2-c9b5-afaf621707d3")]
-	[global::HashAttribute(161843915)]
+	[EbxClassMetaAttribute(0x30, 0x8, 0x18, "AnimationTORMETRO")]
+	[GuidAttribute("8dde008f-147b-50a2-2682-d208c9b5afaf")]
+	[TypeInfoGuidAttribute("50a2147b-8226-08d2-c9b5-afaf621707d3")]
+	[HashAttribute(161843915)]
 	public class MBWarpTORMETROGenericContactCoverageConfigData : AntAsset
 	{
 		protected float _CoverageXZScale;
 
-		[global::HashAttribute(-1929324911)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x28, null, false, 0x0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1929324911)]
+		[EbxFieldMetaAttribute(0x4133, 0x28, null, false, 0x0)]
+		[FieldIndexAttribute(1)]
 		public float CoverageXZScale
 		{
 			get

@@ -5,19 +5,19 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// 2D position on the X/Z plane, eight bytes in size: X at 0x0 and Z at 0x4.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x4020, 0x4, 0x8, "AnimationTORMETROMomentumIK")]
-	[global::GuidAttribute("329a4ab4-5ee3-b0f9-beac-12ef44facf8b")]
-	[global::TypeInfoGuidAttribute("b0f95ee3-acbe-ef12-44fa-cf8b16a3326d")]
-	[global::HashAttribute(438633621)]
+	[EbxClassMetaAttribute(0x4020, 0x4, 0x8, "AnimationTORMETROMomentumIK")]
+	[GuidAttribute("329a4ab4-5ee3-b0f9-beac-12ef44facf8b")]
+	[TypeInfoGuidAttribute("b0f95ee3-acbe-ef12-44fa-cf8b16a3326d")]
+	[HashAttribute(438633621)]
 	public class MBWarpPositionXZ
 	{
 		protected float _X;
 
 		protected float _Z;
 
-		[global::HashAttribute(-1551432223)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x0, null, false, 0x0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1551432223)]
+		[EbxFieldMetaAttribute(0x4133, 0x0, null, false, 0x0)]
+		[FieldIndexAttribute(0)]
 		public float X
 		{
 			get
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1667036976)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x4, null, false, 0x0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1667036976)]
+		[EbxFieldMetaAttribute(0x4133, 0x4, null, false, 0x0)]
+		[FieldIndexAttribute(1)]
 		public float Z
 		{
 			get
@@ -77,10 +77,10 @@ namespace Sdk.Ebx
 	/// positions at 0x8 and 0x10. The positions start as fresh instances; GetHashCode would throw
 	/// on a null one.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x4020, 0x4, 0x18, "AnimationTORMETROMomentumIK")]
-	[global::GuidAttribute("3bf84961-b334-c5d3-42d6-fe78e0a347da")]
-	[global::TypeInfoGuidAttribute("c5d3b334-d642-78fe-e0a3-47da67748a28")]
-	[global::HashAttribute(-2035158589)]
+	[EbxClassMetaAttribute(0x4020, 0x4, 0x18, "AnimationTORMETROMomentumIK")]
+	[GuidAttribute("3bf84961-b334-c5d3-42d6-fe78e0a347da")]
+	[TypeInfoGuidAttribute("c5d3b334-d642-78fe-e0a3-47da67748a28")]
+	[HashAttribute(-2035158589)]
 	public class MBWarpFootStep
 	{
 		protected float _StartTicks;
@@ -91,9 +91,9 @@ namespace Sdk.Ebx
 
 		protected MBWarpPositionXZ _AverageCOMPos = new MBWarpPositionXZ();
 
-		[global::HashAttribute(-1112597619)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x0, null, false, 0x0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1112597619)]
+		[EbxFieldMetaAttribute(0x4133, 0x0, null, false, 0x0)]
+		[FieldIndexAttribute(0)]
 		public float StartTicks
 		{
 			get
@@ -106,9 +106,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(928888939)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x4, null, false, 0x0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(928888939)]
+		[EbxFieldMetaAttribute(0x4133, 0x4, null, false, 0x0)]
+		[FieldIndexAttribute(1)]
 		public float EndTicks
 		{
 			get
@@ -121,9 +121,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1743352147)]
-		[global::EbxFieldMetaAttribute(0x20, 0x8, null, false, 0x0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1743352147)]
+		[EbxFieldMetaAttribute(0x20, 0x8, null, false, 0x0)]
+		[FieldIndexAttribute(2)]
 		public MBWarpPositionXZ StepPos
 		{
 			get
@@ -136,9 +136,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1179943166)]
-		[global::EbxFieldMetaAttribute(0x20, 0x10, null, false, 0x0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1179943166)]
+		[EbxFieldMetaAttribute(0x20, 0x10, null, false, 0x0)]
+		[FieldIndexAttribute(3)]
 		public MBWarpPositionXZ AverageCOMPos
 		{
 			get
@@ -178,19 +178,19 @@ namespace Sdk.Ebx
 	/// Distance pair, eight bytes in size. Nothing here requires MinDist to be no greater than
 	/// MaxDist; both properties accept any float.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x4020, 0x4, 0x8, "AnimationTORMETROMomentumIK")]
-	[global::GuidAttribute("bd8e57b5-f715-c32b-ad1e-797255a4a674")]
-	[global::TypeInfoGuidAttribute("c32bf715-1ead-7279-55a4-a6744dcc86d1")]
-	[global::HashAttribute(630881873)]
+	[EbxClassMetaAttribute(0x4020, 0x4, 0x8, "AnimationTORMETROMomentumIK")]
+	[GuidAttribute("bd8e57b5-f715-c32b-ad1e-797255a4a674")]
+	[TypeInfoGuidAttribute("c32bf715-1ead-7279-55a4-a6744dcc86d1")]
+	[HashAttribute(630881873)]
 	public class MBWarpJointLimit
 	{
 		protected float _MinDist;
 
 		protected float _MaxDist;
 
-		[global::HashAttribute(601335532)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x0, null, false, 0x0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(601335532)]
+		[EbxFieldMetaAttribute(0x4133, 0x0, null, false, 0x0)]
+		[FieldIndexAttribute(0)]
 		public float MinDist
 		{
 			get
@@ -203,9 +203,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1106456046)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x4, null, false, 0x0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1106456046)]
+		[EbxFieldMetaAttribute(0x4133, 0x4, null, false, 0x0)]
+		[FieldIndexAttribute(1)]
 		public float MaxDist
 		{
 			get

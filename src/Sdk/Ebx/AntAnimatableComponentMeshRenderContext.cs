@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
 
-    [global::GuidAttribute("7d99b0b9-4cde-a7c1-3571-ac04ac323652")]
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "GameplaySim")]
-    [global::HashAttribute(-812749643)]
+    [GuidAttribute("7d99b0b9-4cde-a7c1-3571-ac04ac323652")]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "GameplaySim")]
+    [HashAttribute(-812749643)]
     public enum AntAnimatableComponentMeshRenderContext: int {
         /// <summary>
         /// This is zero, so an unset context reads as World.

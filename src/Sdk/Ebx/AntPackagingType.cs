@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
 
-    [global::GuidAttribute("9b916a9d-9206-1bb5-ce6f-86a4c86aa208")]
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "Ant")]
-    [global::HashAttribute(0x0682057A)]
+    [GuidAttribute("9b916a9d-9206-1bb5-ce6f-86a4c86aa208")]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "Ant")]
+    [HashAttribute(0x0682057A)]
     public enum AntPackagingType: int {
         /// <summary>
         /// Values run 0 to 8 with no count member; ForceResolve is the highest defined value.

@@ -14,8 +14,8 @@ namespace Sdk.Ebx
 		[Hash(-2108425269)]
 		[EbxFieldMeta((ushort)49, 0u, typeof(Asset), false, (ushort)0)]
 		[FieldIndex(0)]
-		public global::Sdk.PointerRef AssetRef { get { return _AssetRef; } set { _AssetRef = value; }}
-		protected global::Sdk.PointerRef _AssetRef;
+		public PointerRef AssetRef { get { return _AssetRef; } set { _AssetRef = value; }}
+		protected PointerRef _AssetRef;
 		/// <summary>
 		/// Null and non-AntRef objects are never equal. Otherwise the result follows PointerRef ==.
 		/// </summary>

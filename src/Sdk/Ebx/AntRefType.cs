@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
 
-    [global::GuidAttribute("184800b7-393b-d25b-945b-20b52d7c8a1b")]
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "AnimationBase")]
-    [global::HashAttribute(-696021078)]
+    [GuidAttribute("184800b7-393b-d25b-945b-20b52d7c8a1b")]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "AnimationBase")]
+    [HashAttribute(-696021078)]
     public enum AntRefType: int {
         /// <summary>
         /// This is zero, so an unset reference type reads as None.

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Layers are numbered 0 to 25 with no gaps, so a value can index a table of Size entries.
     /// </summary>
-    [global::GuidAttribute("6b2f32fc-46bb-1612-b179-2902e75bee26")]
-    [global::EbxClassMetaAttribute(0x6080, 0x8, 0x4, "AnimationInteractionToolKit")]
-    [global::TypeInfoGuidAttribute("161246bb-79b1-0229-e75b-ee2674093d4e")]
-    [global::HashAttribute(0x29ACA0B5)]
+    [GuidAttribute("6b2f32fc-46bb-1612-b179-2902e75bee26")]
+    [EbxClassMetaAttribute(0x6080, 0x8, 0x4, "AnimationInteractionToolKit")]
+    [TypeInfoGuidAttribute("161246bb-79b1-0229-e75b-ee2674093d4e")]
+    [HashAttribute(0x29ACA0B5)]
     public enum AntRigidBodyCollisionLayer: int {
         /// <summary>
         /// This is zero, so an unset layer reads as Invalid rather than a real layer.

@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
 
-    [global::GuidAttribute("61a573eb-40a6-ff87-ffde-07e28beac411")]
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroGPBaseShared")]
-    [global::HashAttribute(0x6A63739B)]
+    [GuidAttribute("61a573eb-40a6-ff87-ffde-07e28beac411")]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroGPBaseShared")]
+    [HashAttribute(0x6A63739B)]
     public enum AnticipationType: int {
         /// <summary>
         /// -1 lies outside 0 to 7; check for it before using a value as an index.

@@ -2,14 +2,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Wraps the list of events that an appearance comparison checks.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballRenderingShared")]
-    [global::GuidAttribute("dbc7720a-1f82-d283-1124-2b52b03cf9a9")]
-    [global::HashAttribute(1257303656)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballRenderingShared")]
+    [GuidAttribute("dbc7720a-1f82-d283-1124-2b52b03cf9a9")]
+    [HashAttribute(1257303656)]
     public class AppearanceEventCompareData {
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.AppearanceEventItemDescription> _Events = new global::System.Collections.Generic.List<global::Sdk.Ebx.AppearanceEventItemDescription>();
-        [global::HashAttribute(-1008653411)]
-        [global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.AppearanceEventItemDescription), true, (ushort)34)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1008653411)]
+        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.AppearanceEventItemDescription), true, (ushort)34)]
+        [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.AppearanceEventItemDescription> Events {
             get {
                 return _Events;
@@ -39,14 +39,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Entity data that embeds the comparison struct at offset 32.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballRenderingShared")]
-    [global::GuidAttribute("4b1844cf-94d8-08d7-2708-f37f45d3da29")]
-    [global::HashAttribute(1807995769)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballRenderingShared")]
+    [GuidAttribute("4b1844cf-94d8-08d7-2708-f37f45d3da29")]
+    [HashAttribute(1807995769)]
     public class AppearanceEventCompareEntityData : global::Sdk.Ebx.EntityData {
         protected global::Sdk.Ebx.AppearanceEventCompareData _EventComparisonData = new global::Sdk.Ebx.AppearanceEventCompareData();
-        [global::HashAttribute(-1844767079)]
-        [global::EbxFieldMetaAttribute((ushort)34, 32u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1844767079)]
+        [EbxFieldMetaAttribute((ushort)34, 32u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.AppearanceEventCompareData EventComparisonData {
             get {
                 return _EventComparisonData;
@@ -62,16 +62,16 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Describes one appearance slot and the part data expected for it.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballRenderingShared")]
-    [global::GuidAttribute("ad5fcc7d-e496-a72b-af08-885b6f0da145")]
-    [global::HashAttribute(-484138705)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballRenderingShared")]
+    [GuidAttribute("ad5fcc7d-e496-a72b-af08-885b6f0da145")]
+    [HashAttribute(-484138705)]
     public class AppearanceEventItemDescription {
-        protected global::Sdk.PointerRef _Slot;
+        protected PointerRef _Slot;
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.AppearanceItemExpectedData> _ExpectedPartData = new global::System.Collections.Generic.List<global::Sdk.Ebx.AppearanceItemExpectedData>();
-        [global::HashAttribute(-1404727156)]
-        [global::EbxFieldMetaAttribute((ushort)49, 0u, typeof(global::Sdk.Ebx.AppearanceSlot), false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
-        public global::Sdk.PointerRef Slot {
+        [HashAttribute(-1404727156)]
+        [EbxFieldMetaAttribute((ushort)49, 0u, typeof(global::Sdk.Ebx.AppearanceSlot), false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public PointerRef Slot {
             get {
                 return _Slot;
             }
@@ -79,9 +79,9 @@ namespace Sdk.Ebx {
                 _Slot = value;
             }
         }
-        [global::HashAttribute(1882955172)]
-        [global::EbxFieldMetaAttribute((ushort)68, 8u, typeof(global::Sdk.Ebx.AppearanceItemExpectedData), true, (ushort)34)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1882955172)]
+        [EbxFieldMetaAttribute((ushort)68, 8u, typeof(global::Sdk.Ebx.AppearanceItemExpectedData), true, (ushort)34)]
+        [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.AppearanceItemExpectedData> ExpectedPartData {
             get {
                 return _ExpectedPartData;
@@ -107,15 +107,15 @@ namespace Sdk.Ebx {
     /// An expected type paired with a name; the TypeInfoRef at offset 0 takes 16 bytes, so the name
     /// begins at 16.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "FootballRenderingShared")]
-    [global::GuidAttribute("cc93c624-24d4-f941-d1dc-ba920403c937")]
-    [global::HashAttribute(-884855267)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "FootballRenderingShared")]
+    [GuidAttribute("cc93c624-24d4-f941-d1dc-ba920403c937")]
+    [HashAttribute(-884855267)]
     public class AppearanceItemExpectedData {
         protected global::Sdk.Ebx.TypeInfoRef _ExpectedType = new global::Sdk.Ebx.TypeInfoRef();
-        protected global::Sdk.CString _ExpectedName;
-        [global::HashAttribute(-1939245976)]
-        [global::EbxFieldMetaAttribute((ushort)34, 0u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        protected CString _ExpectedName;
+        [HashAttribute(-1939245976)]
+        [EbxFieldMetaAttribute((ushort)34, 0u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.TypeInfoRef ExpectedType {
             get {
                 return _ExpectedType;
@@ -124,10 +124,10 @@ namespace Sdk.Ebx {
                 _ExpectedType = value;
             }
         }
-        [global::HashAttribute(-1186162986)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 16u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public global::Sdk.CString ExpectedName {
+        [HashAttribute(-1186162986)]
+        [EbxFieldMetaAttribute((ushort)8307, 16u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public CString ExpectedName {
             get {
                 return _ExpectedName;
             }

@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
 
-    [global::GuidAttribute("de99013b-d738-fbe7-5a35-a9aef7e9698d")]
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "AppearanceShared")]
-    [global::HashAttribute(-55563266)]
+    [GuidAttribute("de99013b-d738-fbe7-5a35-a9aef7e9698d")]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "AppearanceShared")]
+    [HashAttribute(-55563266)]
     public enum AppearanceExpressionShaderParamFlags: int {
         AppearanceExpressionShaderParamFlags_None = 0,
         /// <summary>

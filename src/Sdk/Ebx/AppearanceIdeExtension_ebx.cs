@@ -6,18 +6,18 @@ namespace Sdk.Ebx
 	/// Neither follows declaration order, so editing or reordering members must keep both values as
 	/// they are.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Appearance")]
-	[global::GuidAttribute("09c3b034-0745-eba4-d666-974e5057a623")]
-	[global::HashAttribute(-356547836)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Appearance")]
+	[GuidAttribute("09c3b034-0745-eba4-d666-974e5057a623")]
+	[HashAttribute(-356547836)]
 	public class MeshVariationDynamicState
 	{
 		/// <summary>
 		/// This field sits at offset 0 and FieldFlagChanged0 at offset 16. If an offset changes,
 		/// the other must still be placed so the two do not overlap.
 		/// </summary>
-		[global::HashAttribute(1147697825)]
-		[global::EbxFieldMetaAttribute((ushort)34, 0u, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1147697825)]
+		[EbxFieldMetaAttribute((ushort)34, 0u, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public MeshVariationMaterialData DynamicMaterials
 		{
 			get
@@ -40,9 +40,9 @@ namespace Sdk.Ebx
 		/// The same field hash appears on every FieldFlagChanged0 in these types. Only its width
 		/// and offset differ from class to class.
 		/// </summary>
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute((ushort)16579, 16u, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute((ushort)16579, 16u, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -99,18 +99,18 @@ namespace Sdk.Ebx
 	/// Offsets run in 8-byte steps across the seven lists, from 0 to 48. The uint follows at 56 and
 	/// the handle at 60. FieldIndex runs 0 to 8 in a different order from declaration.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "Appearance")]
-	[global::GuidAttribute("7044e5c2-e9e1-26d0-ffd5-3c51152a6016")]
-	[global::HashAttribute(-1617872415)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "Appearance")]
+	[GuidAttribute("7044e5c2-e9e1-26d0-ffd5-3c51152a6016")]
+	[HashAttribute(-1617872415)]
 	public class MeshVariationMaterial
 	{
 		/// <summary>
 		/// EsGeneratedTextures and GeneratedTextures share the element type but are separate lists,
 		/// at offsets 0 and 48.
 		/// </summary>
-		[global::HashAttribute(405892725)]
-		[global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(ShaderBlockGeneratedTexture), true, 16418)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(405892725)]
+		[EbxFieldMetaAttribute((ushort)68, 0u, typeof(ShaderBlockGeneratedTexture), true, 16418)]
+		[FieldIndexAttribute(7)]
 		public System.Collections.Generic.List<ShaderBlockGeneratedTexture> EsGeneratedTextures
 		{
 			get
@@ -129,9 +129,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected System.Collections.Generic.List<ShaderBlockGeneratedTexture> _EsGeneratedTextures = new System.Collections.Generic.List<ShaderBlockGeneratedTexture>();
 
-		[global::HashAttribute(-1940527993)]
-		[global::EbxFieldMetaAttribute((ushort)68, 8u, typeof(AppearanceShaderBlockConditional), true, 16418)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1940527993)]
+		[EbxFieldMetaAttribute((ushort)68, 8u, typeof(AppearanceShaderBlockConditional), true, 16418)]
+		[FieldIndexAttribute(3)]
 		public System.Collections.Generic.List<AppearanceShaderBlockConditional> Conditionals
 		{
 			get
@@ -146,9 +146,9 @@ namespace Sdk.Ebx
 
 		protected System.Collections.Generic.List<AppearanceShaderBlockConditional> _Conditionals = new System.Collections.Generic.List<AppearanceShaderBlockConditional>();
 
-		[global::HashAttribute(1316941956)]
-		[global::EbxFieldMetaAttribute((ushort)68, 16u, typeof(AppearanceShaderBlockTexture), true, 34)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1316941956)]
+		[EbxFieldMetaAttribute((ushort)68, 16u, typeof(AppearanceShaderBlockTexture), true, 34)]
+		[FieldIndexAttribute(4)]
 		public System.Collections.Generic.List<AppearanceShaderBlockTexture> Textures
 		{
 			get
@@ -167,9 +167,9 @@ namespace Sdk.Ebx
 		/// ExternalVecs and Vecs have the same element type but distinct hashes, offsets and
 		/// indices. Swapping them would swap their serialized slots.
 		/// </summary>
-		[global::HashAttribute(1812388799)]
-		[global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(AppearanceShaderBlockVec), true, 34)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(1812388799)]
+		[EbxFieldMetaAttribute((ushort)68, 24u, typeof(AppearanceShaderBlockVec), true, 34)]
+		[FieldIndexAttribute(8)]
 		public System.Collections.Generic.List<AppearanceShaderBlockVec> ExternalVecs
 		{
 			get
@@ -184,9 +184,9 @@ namespace Sdk.Ebx
 
 		protected System.Collections.Generic.List<AppearanceShaderBlockVec> _ExternalVecs = new System.Collections.Generic.List<AppearanceShaderBlockVec>();
 
-		[global::HashAttribute(1532009403)]
-		[global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(AppearanceShaderBlockVec), true, 34)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1532009403)]
+		[EbxFieldMetaAttribute((ushort)68, 32u, typeof(AppearanceShaderBlockVec), true, 34)]
+		[FieldIndexAttribute(1)]
 		public System.Collections.Generic.List<AppearanceShaderBlockVec> Vecs
 		{
 			get
@@ -201,9 +201,9 @@ namespace Sdk.Ebx
 
 		protected System.Collections.Generic.List<AppearanceShaderBlockVec> _Vecs = new System.Collections.Generic.List<AppearanceShaderBlockVec>();
 
-		[global::HashAttribute(1672270138)]
-		[global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(AppearanceShaderBlockBool), true, 16418)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1672270138)]
+		[EbxFieldMetaAttribute((ushort)68, 40u, typeof(AppearanceShaderBlockBool), true, 16418)]
+		[FieldIndexAttribute(2)]
 		public System.Collections.Generic.List<AppearanceShaderBlockBool> Bools
 		{
 			get
@@ -218,9 +218,9 @@ namespace Sdk.Ebx
 
 		protected System.Collections.Generic.List<AppearanceShaderBlockBool> _Bools = new System.Collections.Generic.List<AppearanceShaderBlockBool>();
 
-		[global::HashAttribute(1616112274)]
-		[global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(ShaderBlockGeneratedTexture), true, 16418)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(1616112274)]
+		[EbxFieldMetaAttribute((ushort)68, 48u, typeof(ShaderBlockGeneratedTexture), true, 16418)]
+		[FieldIndexAttribute(5)]
 		public System.Collections.Generic.List<ShaderBlockGeneratedTexture> GeneratedTextures
 		{
 			get
@@ -238,9 +238,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// This member has index 0 even though it is declared eighth.
 		/// </summary>
-		[global::HashAttribute(1746307637)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 56u, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1746307637)]
+		[EbxFieldMetaAttribute((ushort)16643, 56u, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public uint MaterialHashName
 		{
 			get
@@ -255,9 +255,9 @@ namespace Sdk.Ebx
 
 		protected uint _MaterialHashName;
 
-		[global::HashAttribute(-1651538741)]
-		[global::EbxFieldMetaAttribute((ushort)34, 60u, null, false, 0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-1651538741)]
+		[EbxFieldMetaAttribute((ushort)34, 60u, null, false, 0)]
+		[FieldIndexAttribute(6)]
 		public ParamDbBlockHandle EsBlock
 		{
 			get
@@ -320,14 +320,14 @@ namespace Sdk.Ebx
 	/// Field index 0 is Mesh, not the first declared member. Offsets climb through 0, 16, 24, 32,
 	/// 36, 44 and 52.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "Appearance")]
-	[global::GuidAttribute("c9dd8a31-09e7-33ae-ca41-629620776b18")]
-	[global::HashAttribute(-1781122519)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "Appearance")]
+	[GuidAttribute("c9dd8a31-09e7-33ae-ca41-629620776b18")]
+	[HashAttribute(-1781122519)]
 	public class MeshVariationStaticState
 	{
-		[global::HashAttribute(-802790979)]
-		[global::EbxFieldMetaAttribute((ushort)34, 0u, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-802790979)]
+		[EbxFieldMetaAttribute((ushort)34, 0u, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public MeshVariationMaterialData StaticMaterials
 		{
 			get
@@ -343,14 +343,14 @@ namespace Sdk.Ebx
 		protected MeshVariationMaterialData _StaticMaterials = new MeshVariationMaterialData();
 
 		/// <summary>
-		/// This is a reference stored as Sdk.PointerRef, with MeshBaseAsset named as its target
+		/// This is a reference stored as PointerRef, with MeshBaseAsset named as its target
 		/// type in the metadata. It has no initializer, so it holds the struct or default value of
 		/// PointerRef.
 		/// </summary>
-		[global::HashAttribute(-638242945)]
-		[global::EbxFieldMetaAttribute((ushort)49, 16u, typeof(MeshBaseAsset), false, 0)]
-		[global::FieldIndexAttribute(0)]
-		public Sdk.PointerRef Mesh
+		[HashAttribute(-638242945)]
+		[EbxFieldMetaAttribute((ushort)49, 16u, typeof(MeshBaseAsset), false, 0)]
+		[FieldIndexAttribute(0)]
+		public PointerRef Mesh
 		{
 			get
 			{
@@ -362,16 +362,16 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected Sdk.PointerRef _Mesh;
+		protected PointerRef _Mesh;
 
 		/// <summary>
 		/// The metadata lists AppearanceRigamateChannelsAsset as the element type, while the list
-		/// itself holds Sdk.PointerRef entries.
+		/// itself holds PointerRef entries.
 		/// </summary>
-		[global::HashAttribute(-56181126)]
-		[global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(AppearanceRigamateChannelsAsset), true, 49)]
-		[global::FieldIndexAttribute(5)]
-		public System.Collections.Generic.List<Sdk.PointerRef> RigamateChannelData
+		[HashAttribute(-56181126)]
+		[EbxFieldMetaAttribute((ushort)68, 24u, typeof(AppearanceRigamateChannelsAsset), true, 49)]
+		[FieldIndexAttribute(5)]
+		public System.Collections.Generic.List<PointerRef> RigamateChannelData
 		{
 			get
 			{
@@ -383,14 +383,14 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected System.Collections.Generic.List<Sdk.PointerRef> _RigamateChannelData = new System.Collections.Generic.List<Sdk.PointerRef>();
+		protected System.Collections.Generic.List<PointerRef> _RigamateChannelData = new System.Collections.Generic.List<PointerRef>();
 
 		/// <summary>
 		/// FieldFlagChanged0 is a byte at offset 32. The handle after it starts at 36.
 		/// </summary>
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute((ushort)16579, 32u, null, false, 0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute((ushort)16579, 32u, null, false, 0)]
+		[FieldIndexAttribute(6)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -405,9 +405,9 @@ namespace Sdk.Ebx
 
 		protected byte _FieldFlagChanged0;
 
-		[global::HashAttribute(-42334739)]
-		[global::EbxFieldMetaAttribute((ushort)34, 36u, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-42334739)]
+		[EbxFieldMetaAttribute((ushort)34, 36u, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public MeshHandle MeshHandle
 		{
 			get
@@ -422,9 +422,9 @@ namespace Sdk.Ebx
 
 		protected MeshHandle _MeshHandle = new MeshHandle();
 
-		[global::HashAttribute(-943001309)]
-		[global::EbxFieldMetaAttribute((ushort)34, 44u, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-943001309)]
+		[EbxFieldMetaAttribute((ushort)34, 44u, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public TransformSpaceHandle TransformSpaceHandle
 		{
 			get
@@ -439,9 +439,9 @@ namespace Sdk.Ebx
 
 		protected TransformSpaceHandle _TransformSpaceHandle = new TransformSpaceHandle();
 
-		[global::HashAttribute(-51880589)]
-		[global::EbxFieldMetaAttribute((ushort)34, 52u, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-51880589)]
+		[EbxFieldMetaAttribute((ushort)34, 52u, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public RigamateExpressionHandle RigamateHandle
 		{
 			get

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
 	/// The class has no members of its own. Its metadata gives a size of 0, and all data comes from
 	/// Component.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "WindSim")]
-	[global::GuidAttribute("daf662ed-6f45-1f9a-eba2-abbfd33673b2")]
-	[global::HashAttribute(-1356734085)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "WindSim")]
+	[GuidAttribute("daf662ed-6f45-1f9a-eba2-abbfd33673b2")]
+	[HashAttribute(-1356734085)]
 	public class MeshWindComponent : Component
 	{
 	}
@@ -16,18 +16,18 @@ namespace Sdk.Ebx
 	/// under different indices. The two types are not interchangeable layouts, and renumbering one
 	/// does not carry over to the other.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)160, "WindSim")]
-	[global::GuidAttribute("630dda6a-b339-3907-7715-92ffce3e055e")]
-	[global::HashAttribute(-291547332)]
+	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)160, "WindSim")]
+	[GuidAttribute("630dda6a-b339-3907-7715-92ffce3e055e")]
+	[HashAttribute(-291547332)]
 	public class MeshWindComponentData : ComponentData
 	{
 		/// <summary>
 		/// The offset of 112 is past the fields inherited from ComponentData, and this class's size
 		/// is 160. Keep the new fields clear of the inherited ones.
 		/// </summary>
-		[global::HashAttribute(-2088092162)]
-		[global::EbxFieldMetaAttribute((ushort)68, 112u, typeof(Vec4), true, 26656)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-2088092162)]
+		[EbxFieldMetaAttribute((ushort)68, 112u, typeof(Vec4), true, 26656)]
+		[FieldIndexAttribute(6)]
 		public System.Collections.Generic.List<Vec4> BonePositions
 		{
 			get
@@ -45,9 +45,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// A Guid takes 16 bytes, so it runs from 120 up to 136, where Area begins.
 		/// </summary>
-		[global::HashAttribute(-760323534)]
-		[global::EbxFieldMetaAttribute((ushort)16723, 120u, null, false, 0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-760323534)]
+		[EbxFieldMetaAttribute((ushort)16723, 120u, null, false, 0)]
+		[FieldIndexAttribute(7)]
 		public System.Guid SkeletonID
 		{
 			get
@@ -66,9 +66,9 @@ namespace Sdk.Ebx
 		/// The floats occupy consecutive 4-byte slots from 136 to 172. VectorFieldMask is a uint
 		/// placed between them at 164.
 		/// </summary>
-		[global::HashAttribute(1663639465)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 136u, null, false, 0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(1663639465)]
+		[EbxFieldMetaAttribute((ushort)16691, 136u, null, false, 0)]
+		[FieldIndexAttribute(12)]
 		public float Area
 		{
 			get
@@ -83,9 +83,9 @@ namespace Sdk.Ebx
 
 		protected float _Area;
 
-		[global::HashAttribute(1583954514)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 140u, null, false, 0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(1583954514)]
+		[EbxFieldMetaAttribute((ushort)16691, 140u, null, false, 0)]
+		[FieldIndexAttribute(11)]
 		public float Damping
 		{
 			get
@@ -100,9 +100,9 @@ namespace Sdk.Ebx
 
 		protected float _Damping;
 
-		[global::HashAttribute(-1408430265)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 144u, null, false, 0)]
-		[global::FieldIndexAttribute(16)]
+		[HashAttribute(-1408430265)]
+		[EbxFieldMetaAttribute((ushort)16691, 144u, null, false, 0)]
+		[FieldIndexAttribute(16)]
 		public float SecondaryArea
 		{
 			get
@@ -117,9 +117,9 @@ namespace Sdk.Ebx
 
 		protected float _SecondaryArea;
 
-		[global::HashAttribute(-1711044118)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 148u, null, false, 0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-1711044118)]
+		[EbxFieldMetaAttribute((ushort)16691, 148u, null, false, 0)]
+		[FieldIndexAttribute(9)]
 		public float WindInfluenceExponent
 		{
 			get
@@ -134,9 +134,9 @@ namespace Sdk.Ebx
 
 		protected float _WindInfluenceExponent;
 
-		[global::HashAttribute(-1089460099)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 152u, null, false, 0)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(-1089460099)]
+		[EbxFieldMetaAttribute((ushort)16691, 152u, null, false, 0)]
+		[FieldIndexAttribute(15)]
 		public float SecondaryDamping
 		{
 			get
@@ -151,9 +151,9 @@ namespace Sdk.Ebx
 
 		protected float _SecondaryDamping;
 
-		[global::HashAttribute(-1009167526)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 156u, null, false, 0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(-1009167526)]
+		[EbxFieldMetaAttribute((ushort)16691, 156u, null, false, 0)]
+		[FieldIndexAttribute(14)]
 		public float SecondaryStiffness
 		{
 			get
@@ -168,9 +168,9 @@ namespace Sdk.Ebx
 
 		protected float _SecondaryStiffness;
 
-		[global::HashAttribute(1968761574)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 160u, null, false, 0)]
-		[global::FieldIndexAttribute(17)]
+		[HashAttribute(1968761574)]
+		[EbxFieldMetaAttribute((ushort)16691, 160u, null, false, 0)]
+		[FieldIndexAttribute(17)]
 		public float SecondaryMass
 		{
 			get
@@ -189,9 +189,9 @@ namespace Sdk.Ebx
 		/// This uint is placed among the floats at offset 164, so replacing it with a wider type
 		/// would shift Stiffness and Mass.
 		/// </summary>
-		[global::HashAttribute(1895957880)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 164u, null, false, 0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(1895957880)]
+		[EbxFieldMetaAttribute((ushort)16643, 164u, null, false, 0)]
+		[FieldIndexAttribute(8)]
 		public uint VectorFieldMask
 		{
 			get
@@ -206,9 +206,9 @@ namespace Sdk.Ebx
 
 		protected uint _VectorFieldMask;
 
-		[global::HashAttribute(910009295)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 168u, null, false, 0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(910009295)]
+		[EbxFieldMetaAttribute((ushort)16691, 168u, null, false, 0)]
+		[FieldIndexAttribute(10)]
 		public float Stiffness
 		{
 			get
@@ -223,9 +223,9 @@ namespace Sdk.Ebx
 
 		protected float _Stiffness;
 
-		[global::HashAttribute(-2103000600)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 172u, null, false, 0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(-2103000600)]
+		[EbxFieldMetaAttribute((ushort)16691, 172u, null, false, 0)]
+		[FieldIndexAttribute(13)]
 		public float Mass
 		{
 			get
@@ -250,18 +250,18 @@ namespace Sdk.Ebx
 	/// places its next field at 56, and 16 + 40 = 56. Changing this size would collide with that
 	/// layout.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)40, "WindBase")]
-	[global::GuidAttribute("15aa493c-9161-2f76-5bc6-42ad1f6fa72c")]
-	[global::HashAttribute(-1271027575)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)40, "WindBase")]
+	[GuidAttribute("15aa493c-9161-2f76-5bc6-42ad1f6fa72c")]
+	[HashAttribute(-1271027575)]
 	public class MeshWindData
 	{
 		/// <summary>
 		/// Nine floats fill offsets 0 to 32 in 4-byte steps. The ushort FieldFlagChanged0 follows
 		/// at 36, inside the 40-byte size.
 		/// </summary>
-		[global::HashAttribute(-1711044118)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0u, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1711044118)]
+		[EbxFieldMetaAttribute((ushort)16691, 0u, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public float WindInfluenceExponent
 		{
 			get
@@ -276,9 +276,9 @@ namespace Sdk.Ebx
 
 		protected float _WindInfluenceExponent;
 
-		[global::HashAttribute(-2103000600)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 4u, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-2103000600)]
+		[EbxFieldMetaAttribute((ushort)16691, 4u, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public float Mass
 		{
 			get
@@ -293,9 +293,9 @@ namespace Sdk.Ebx
 
 		protected float _Mass;
 
-		[global::HashAttribute(1968761574)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 8u, null, false, 0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(1968761574)]
+		[EbxFieldMetaAttribute((ushort)16691, 8u, null, false, 0)]
+		[FieldIndexAttribute(8)]
 		public float SecondaryMass
 		{
 			get
@@ -310,9 +310,9 @@ namespace Sdk.Ebx
 
 		protected float _SecondaryMass;
 
-		[global::HashAttribute(-1408430265)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 12u, null, false, 0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-1408430265)]
+		[EbxFieldMetaAttribute((ushort)16691, 12u, null, false, 0)]
+		[FieldIndexAttribute(7)]
 		public float SecondaryArea
 		{
 			get
@@ -327,9 +327,9 @@ namespace Sdk.Ebx
 
 		protected float _SecondaryArea;
 
-		[global::HashAttribute(1583954514)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 16u, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1583954514)]
+		[EbxFieldMetaAttribute((ushort)16691, 16u, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public float Damping
 		{
 			get
@@ -344,9 +344,9 @@ namespace Sdk.Ebx
 
 		protected float _Damping;
 
-		[global::HashAttribute(-1089460099)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 20u, null, false, 0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-1089460099)]
+		[EbxFieldMetaAttribute((ushort)16691, 20u, null, false, 0)]
+		[FieldIndexAttribute(6)]
 		public float SecondaryDamping
 		{
 			get
@@ -361,9 +361,9 @@ namespace Sdk.Ebx
 
 		protected float _SecondaryDamping;
 
-		[global::HashAttribute(910009295)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 24u, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(910009295)]
+		[EbxFieldMetaAttribute((ushort)16691, 24u, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public float Stiffness
 		{
 			get
@@ -378,9 +378,9 @@ namespace Sdk.Ebx
 
 		protected float _Stiffness;
 
-		[global::HashAttribute(1663639465)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 28u, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1663639465)]
+		[EbxFieldMetaAttribute((ushort)16691, 28u, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public float Area
 		{
 			get
@@ -395,9 +395,9 @@ namespace Sdk.Ebx
 
 		protected float _Area;
 
-		[global::HashAttribute(-1009167526)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 32u, null, false, 0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-1009167526)]
+		[EbxFieldMetaAttribute((ushort)16691, 32u, null, false, 0)]
+		[FieldIndexAttribute(5)]
 		public float SecondaryStiffness
 		{
 			get
@@ -416,9 +416,9 @@ namespace Sdk.Ebx
 		/// Here FieldFlagChanged0 is a ushort with its own type code, not the byte used in the
 		/// other types. Its field hash is the same.
 		/// </summary>
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute((ushort)16611, 36u, null, false, 0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute((ushort)16611, 36u, null, false, 0)]
+		[FieldIndexAttribute(9)]
 		public ushort FieldFlagChanged0
 		{
 			get
@@ -484,9 +484,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// This type has no data, and its metadata size is 0.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)0, "GameplayClientServer")]
-	[global::GuidAttribute("9798fbc6-4661-5805-03a0-087c97f50e89")]
-	[global::HashAttribute(1805919906)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)0, "GameplayClientServer")]
+	[GuidAttribute("9798fbc6-4661-5805-03a0-087c97f50e89")]
+	[HashAttribute(1805919906)]
 	public class MeshWindGroupComponent : IGroupComponent
 	{
 	}
@@ -494,16 +494,16 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// This handle type has no members. Its metadata gives a size of 0 and an alignment of 2.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WindBase")]
-	[global::GuidAttribute("69866d54-ca37-f477-a15d-a4a9b1b86816")]
-	[global::HashAttribute(-549701594)]
+	[EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WindBase")]
+	[GuidAttribute("69866d54-ca37-f477-a15d-a4a9b1b86816")]
+	[HashAttribute(-549701594)]
 	public class MeshWindHandle
 	{
 	}
 
-	[global::EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "RenderBase")]
-	[global::GuidAttribute("f1983a21-783e-ca4a-b3d0-dc76a5d94ba2")]
-	[global::HashAttribute(1252570294)]
+	[EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "RenderBase")]
+	[GuidAttribute("f1983a21-783e-ca4a-b3d0-dc76a5d94ba2")]
+	[HashAttribute(1252570294)]
 	public class RenderBufferHandle
 	{
 	}
@@ -513,14 +513,14 @@ namespace Sdk.Ebx
 	/// 60 and byte at 62 follow, with the handles at 64 and 68. FieldIndex runs 0 to 6, with Buffer
 	/// first.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)64, "WindBase")]
-	[global::GuidAttribute("ab6db8dd-4afc-049b-41d1-4cc588da9643")]
-	[global::HashAttribute(-1144752641)]
+	[EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)64, "WindBase")]
+	[GuidAttribute("ab6db8dd-4afc-049b-41d1-4cc588da9643")]
+	[HashAttribute(-1144752641)]
 	public class MeshWindStaticState
 	{
-		[global::HashAttribute(1132353439)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 0u, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1132353439)]
+		[EbxFieldMetaAttribute((ushort)16418, 0u, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public Vec3 LocalSamplePosition
 		{
 			get
@@ -539,9 +539,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected Vec3 _LocalSamplePosition = new Vec3();
 
-		[global::HashAttribute(1063978093)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 16u, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1063978093)]
+		[EbxFieldMetaAttribute((ushort)16418, 16u, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public MeshWindData ObjectData
 		{
 			get
@@ -560,9 +560,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected MeshWindData _ObjectData = new MeshWindData();
 
-		[global::HashAttribute(1895957880)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 56u, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1895957880)]
+		[EbxFieldMetaAttribute((ushort)16643, 56u, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public uint VectorFieldMask
 		{
 			get
@@ -580,9 +580,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Index is a ushort, so it holds values from 0 to 65535.
 		/// </summary>
-		[global::HashAttribute(-403637590)]
-		[global::EbxFieldMetaAttribute((ushort)16611, 60u, null, false, 0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-403637590)]
+		[EbxFieldMetaAttribute((ushort)16611, 60u, null, false, 0)]
+		[FieldIndexAttribute(5)]
 		public ushort Index
 		{
 			get
@@ -597,9 +597,9 @@ namespace Sdk.Ebx
 
 		protected ushort _Index;
 
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute((ushort)16579, 62u, null, false, 0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute((ushort)16579, 62u, null, false, 0)]
+		[FieldIndexAttribute(6)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -614,9 +614,9 @@ namespace Sdk.Ebx
 
 		protected byte _FieldFlagChanged0;
 
-		[global::HashAttribute(506521970)]
-		[global::EbxFieldMetaAttribute((ushort)34, 64u, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(506521970)]
+		[EbxFieldMetaAttribute((ushort)34, 64u, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public RenderBufferHandle Buffer
 		{
 			get
@@ -631,9 +631,9 @@ namespace Sdk.Ebx
 
 		protected RenderBufferHandle _Buffer = new RenderBufferHandle();
 
-		[global::HashAttribute(969480692)]
-		[global::EbxFieldMetaAttribute((ushort)34, 68u, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(969480692)]
+		[EbxFieldMetaAttribute((ushort)34, 68u, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public ModelHandle Model
 		{
 			get
@@ -688,16 +688,16 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "MeshWrap")]
-	[global::GuidAttribute("a5cc1771-c1d0-70cc-6e7a-06d4446cde5c")]
-	[global::HashAttribute(13876475)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "MeshWrap")]
+	[GuidAttribute("a5cc1771-c1d0-70cc-6e7a-06d4446cde5c")]
+	[HashAttribute(13876475)]
 	public class MeshWrapBindComponent : ClientGameComponentBase
 	{
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GpuDeform")]
-	[global::GuidAttribute("2890bcbd-313f-777d-2408-888bf22bce17")]
-	[global::HashAttribute(-1294230389)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GpuDeform")]
+	[GuidAttribute("2890bcbd-313f-777d-2408-888bf22bce17")]
+	[HashAttribute(-1294230389)]
 	public class MeshWrapComponent : ClientGameComponentBase
 	{
 	}
@@ -706,14 +706,14 @@ namespace Sdk.Ebx
 	/// Declaration order differs from layout. Name is at offset 8, EditorPropertyType is at 0, and
 	/// IsArray is at 16. FieldIndex gives Name 0, IsArray 1 and EditorPropertyType 2.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "MessageCenterShared")]
-	[global::GuidAttribute("f462d41a-6731-dff5-8f49-52d4852df719")]
-	[global::HashAttribute(-1462226771)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "MessageCenterShared")]
+	[GuidAttribute("f462d41a-6731-dff5-8f49-52d4852df719")]
+	[HashAttribute(-1462226771)]
 	public class MessageCenter_DataFieldDefinition
 	{
-		[global::HashAttribute(1311829619)]
-		[global::EbxFieldMetaAttribute((ushort)115, 8u, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1311829619)]
+		[EbxFieldMetaAttribute((ushort)115, 8u, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public CString Name
 		{
 			get
@@ -731,9 +731,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected CString _Name;
 
-		[global::HashAttribute(-1384857736)]
-		[global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1384857736)]
+		[EbxFieldMetaAttribute((ushort)115, 0u, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public CString EditorPropertyType
 		{
 			get
@@ -748,9 +748,9 @@ namespace Sdk.Ebx
 
 		protected CString _EditorPropertyType;
 
-		[global::HashAttribute(1533724579)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 16u, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1533724579)]
+		[EbxFieldMetaAttribute((ushort)16547, 16u, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public bool IsArray
 		{
 			get

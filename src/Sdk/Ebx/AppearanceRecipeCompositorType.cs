@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
 
-    [global::GuidAttribute("c391f39a-d9b1-75ee-314b-3edc044cb377")]
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "Appearance")]
-    [global::HashAttribute(0x63052D25)]
+    [GuidAttribute("c391f39a-d9b1-75ee-314b-3edc044cb377")]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "Appearance")]
+    [HashAttribute(0x63052D25)]
     public enum AppearanceRecipeCompositorType: int {
         /// <summary>
         /// Values run 0 to 6 with no count member. An unset field is 0, which is TextureComposite.

@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
 
-    [global::GuidAttribute("6c7ae87c-a6ce-cf99-53d0-8493b8ec4985")]
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "AppearanceShared")]
-    [global::HashAttribute(0x5A328F52)]
+    [GuidAttribute("6c7ae87c-a6ce-cf99-53d0-8493b8ec4985")]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "AppearanceShared")]
+    [HashAttribute(0x5A328F52)]
     public enum AppearanceShaderMode: int {
         /// <summary>
         /// This is zero, so an unset mode reads as PropertyChanged.

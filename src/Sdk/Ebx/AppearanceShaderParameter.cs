@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "AppearanceShared")]
-	[global::GuidAttribute("cac4f2bf-a9d9-5bb3-1c22-8c917d521f3d")]
-	[global::TypeInfoGuidAttribute("5bb3a9d9-221c-918c-7d52-1f3df867bc23")]
-	[global::HashAttribute(1305911281)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "AppearanceShared")]
+	[GuidAttribute("cac4f2bf-a9d9-5bb3-1c22-8c917d521f3d")]
+	[TypeInfoGuidAttribute("5bb3a9d9-221c-918c-7d52-1f3df867bc23")]
+	[HashAttribute(1305911281)]
 	public class AppearanceShaderParameter
 		: DataContainer
 	{
@@ -13,11 +13,11 @@ namespace Sdk.Ebx
 		/// Transient and indexed -2, so this id is for display in tools and is not one of the
 		/// serialized fields.
 		/// </summary>
-		[global::IsTransientAttribute]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(-2)]
+		[IsTransientAttribute]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
 			get
@@ -31,9 +31,9 @@ namespace Sdk.Ebx
 		}
 		protected CString _PropertyName;
 
-		[global::HashAttribute(1910481304)]
-		[global::EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1910481304)]
+		[EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public CString PropertyName
 		{
 			get
@@ -47,9 +47,9 @@ namespace Sdk.Ebx
 		}
 		protected CString _MaterialName;
 
-		[global::HashAttribute(1461108106)]
-		[global::EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1461108106)]
+		[EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public CString MaterialName
 		{
 			get
@@ -63,9 +63,9 @@ namespace Sdk.Ebx
 		}
 		protected CString _ParameterName;
 
-		[global::HashAttribute(-94586065)]
-		[global::EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-94586065)]
+		[EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public CString ParameterName
 		{
 			get
@@ -83,9 +83,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected int _ValueIndex;
 
-		[global::HashAttribute(-1485878505)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 48u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1485878505)]
+		[EbxFieldMetaAttribute((ushort)16627, 48u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public int ValueIndex
 		{
 			get

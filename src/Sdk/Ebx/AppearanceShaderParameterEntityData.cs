@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "AppearanceShared")]
-	[global::GuidAttribute("4bf799d6-b52e-0e6b-4493-3834404e953d")]
-	[global::TypeInfoGuidAttribute("0e6bb52e-9344-3438-404e-953d3e9fa975")]
-	[global::HashAttribute(2103776471)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "AppearanceShared")]
+	[GuidAttribute("4bf799d6-b52e-0e6b-4493-3834404e953d")]
+	[TypeInfoGuidAttribute("0e6bb52e-9344-3438-404e-953d3e9fa975")]
+	[HashAttribute(2103776471)]
 	public class AppearanceShaderParameterEntityData
 		: global::Sdk.Ebx.EntityData
 	{
@@ -13,9 +13,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected global::System.Collections.Generic.List<uint> _ValueNameHashes = new global::System.Collections.Generic.List<uint>();
 
-		[global::HashAttribute(1660664924)]
-		[global::EbxFieldMetaAttribute((ushort)68, 32u, null, true, (ushort)16643)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(1660664924)]
+		[EbxFieldMetaAttribute((ushort)68, 32u, null, true, (ushort)16643)]
+		[FieldIndexAttribute(8)]
 		public global::System.Collections.Generic.List<uint> ValueNameHashes
 		{
 			get
@@ -27,16 +27,16 @@ namespace Sdk.Ebx
 				_ValueNameHashes = value;
 			}
 		}
-		protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Parameters = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+		protected global::System.Collections.Generic.List<PointerRef> _Parameters = new global::System.Collections.Generic.List<PointerRef>();
 
 		/// <summary>
 		/// Each entry points to an AppearanceShaderParameter; the field metadata marks it as an
 		/// array, unlike the single ItemAsset and Slot references.
 		/// </summary>
-		[global::HashAttribute(471115663)]
-		[global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(global::Sdk.Ebx.AppearanceShaderParameter), true, (ushort)48)]
-		[global::FieldIndexAttribute(4)]
-		public global::System.Collections.Generic.List<global::Sdk.PointerRef> Parameters
+		[HashAttribute(471115663)]
+		[EbxFieldMetaAttribute((ushort)68, 40u, typeof(global::Sdk.Ebx.AppearanceShaderParameter), true, (ushort)48)]
+		[FieldIndexAttribute(4)]
+		public global::System.Collections.Generic.List<PointerRef> Parameters
 		{
 			get
 			{
@@ -47,12 +47,12 @@ namespace Sdk.Ebx
 				_Parameters = value;
 			}
 		}
-		protected global::Sdk.PointerRef _ItemAsset;
+		protected PointerRef _ItemAsset;
 
-		[global::HashAttribute(-1944953774)]
-		[global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.AppearanceItemData), false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
-		public global::Sdk.PointerRef ItemAsset
+		[HashAttribute(-1944953774)]
+		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.AppearanceItemData), false, (ushort)0)]
+		[FieldIndexAttribute(1)]
+		public PointerRef ItemAsset
 		{
 			get
 			{
@@ -65,9 +65,9 @@ namespace Sdk.Ebx
 		}
 		protected global::System.Collections.Generic.List<uint> _ParameterNameHashes = new global::System.Collections.Generic.List<uint>();
 
-		[global::HashAttribute(1099146404)]
-		[global::EbxFieldMetaAttribute((ushort)68, 56u, (System.Type)null, true, (ushort)16643)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(1099146404)]
+		[EbxFieldMetaAttribute((ushort)68, 56u, (System.Type)null, true, (ushort)16643)]
+		[FieldIndexAttribute(7)]
 		public global::System.Collections.Generic.List<uint> ParameterNameHashes
 		{
 			get
@@ -81,9 +81,9 @@ namespace Sdk.Ebx
 		}
 		protected global::System.Collections.Generic.List<uint> _ValueIndexHashes = new global::System.Collections.Generic.List<uint>();
 
-		[global::HashAttribute(813167733)]
-		[global::EbxFieldMetaAttribute((ushort)68, 64u, (System.Type)null, true, (ushort)16643)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(813167733)]
+		[EbxFieldMetaAttribute((ushort)68, 64u, (System.Type)null, true, (ushort)16643)]
+		[FieldIndexAttribute(9)]
 		public global::System.Collections.Generic.List<uint> ValueIndexHashes
 		{
 			get
@@ -97,9 +97,9 @@ namespace Sdk.Ebx
 		}
 		protected CString _ItemName;
 
-		[global::HashAttribute(-930322669)]
-		[global::EbxFieldMetaAttribute((ushort)115, 72u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-930322669)]
+		[EbxFieldMetaAttribute((ushort)115, 72u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public CString ItemName
 		{
 			get
@@ -111,12 +111,12 @@ namespace Sdk.Ebx
 				_ItemName = value;
 			}
 		}
-		protected global::Sdk.PointerRef _Slot;
+		protected PointerRef _Slot;
 
-		[global::HashAttribute(1203776178)]
-		[global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(global::Sdk.Ebx.AppearanceSlot), false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
-		public global::Sdk.PointerRef Slot
+		[HashAttribute(1203776178)]
+		[EbxFieldMetaAttribute((ushort)49, 80u, typeof(global::Sdk.Ebx.AppearanceSlot), false, (ushort)0)]
+		[FieldIndexAttribute(3)]
+		public PointerRef Slot
 		{
 			get
 			{
@@ -129,9 +129,9 @@ namespace Sdk.Ebx
 		}
 		protected global::System.Collections.Generic.List<uint> _MaterialNameHashes = new global::System.Collections.Generic.List<uint>();
 
-		[global::HashAttribute(-311780813)]
-		[global::EbxFieldMetaAttribute((ushort)68, 88u, (System.Type)null, true, (ushort)16643)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-311780813)]
+		[EbxFieldMetaAttribute((ushort)68, 88u, (System.Type)null, true, (ushort)16643)]
+		[FieldIndexAttribute(6)]
 		public global::System.Collections.Generic.List<uint> MaterialNameHashes
 		{
 			get
@@ -149,9 +149,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected bool _UseSecondaryLane;
 
-		[global::HashAttribute(1870459276)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 96u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(1870459276)]
+		[EbxFieldMetaAttribute((ushort)16547, 96u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public bool UseSecondaryLane
 		{
 			get

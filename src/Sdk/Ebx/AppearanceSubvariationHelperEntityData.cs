@@ -4,19 +4,19 @@ namespace Sdk.Ebx
 	/// Unlike AppearanceShaderParameterEntityData, Slot here is a list of AppearanceSlot
 	/// references, with item data at offset 32 instead of 48.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "AppearanceShared")]
-	[global::GuidAttribute("0a216e80-ced0-b599-6efb-9a14f3c71bfd")]
-	[global::TypeInfoGuidAttribute("b599ced0-fb6e-149a-f3c7-1bfd03d44b60")]
-	[global::HashAttribute(-1121967852)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "AppearanceShared")]
+	[GuidAttribute("0a216e80-ced0-b599-6efb-9a14f3c71bfd")]
+	[TypeInfoGuidAttribute("b599ced0-fb6e-149a-f3c7-1bfd03d44b60")]
+	[HashAttribute(-1121967852)]
 	public class AppearanceSubvariationHelperEntityData
 		: global::Sdk.Ebx.EntityData
 	{
-		protected global::Sdk.PointerRef _ItemAsset;
+		protected PointerRef _ItemAsset;
 
-		[global::HashAttribute(-1944953774)]
-		[global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.AppearanceItemData), false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
-		public global::Sdk.PointerRef ItemAsset
+		[HashAttribute(-1944953774)]
+		[EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.AppearanceItemData), false, (ushort)0)]
+		[FieldIndexAttribute(1)]
+		public PointerRef ItemAsset
 		{
 			get
 			{
@@ -29,9 +29,9 @@ namespace Sdk.Ebx
 		}
 		protected CString _ItemName;
 
-		[global::HashAttribute(-930322669)]
-		[global::EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-930322669)]
+		[EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public CString ItemName
 		{
 			get
@@ -46,12 +46,12 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Starts empty rather than null so callers can append slots directly.
 		/// </summary>
-		protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Slot = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+		protected global::System.Collections.Generic.List<PointerRef> _Slot = new global::System.Collections.Generic.List<PointerRef>();
 
-		[global::HashAttribute(1203776178)]
-		[global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(global::Sdk.Ebx.AppearanceSlot), true, (ushort)48)]
-		[global::FieldIndexAttribute(3)]
-		public global::System.Collections.Generic.List<global::Sdk.PointerRef> Slot
+		[HashAttribute(1203776178)]
+		[EbxFieldMetaAttribute((ushort)68, 48u, typeof(global::Sdk.Ebx.AppearanceSlot), true, (ushort)48)]
+		[FieldIndexAttribute(3)]
+		public global::System.Collections.Generic.List<PointerRef> Slot
 		{
 			get
 			{
@@ -67,9 +67,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected uint _ObjectSubVariation;
 
-		[global::HashAttribute(44349109)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 56u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(44349109)]
+		[EbxFieldMetaAttribute((ushort)16643, 56u, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public uint ObjectSubVariation
 		{
 			get

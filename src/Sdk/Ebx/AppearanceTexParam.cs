@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 		[EbxFieldMeta(49, 0, typeof(TextureBaseAsset), false, 0)]
 		[Hash(1826907089)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef Asset
+		public PointerRef Asset
 		{
 			get
 			{
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
 		/// Field declaration order has no effect on the serialized layout. The offsets in the meta
 		/// attributes decide it.
 		/// </summary>
-		protected Sdk.PointerRef _Asset;
+		protected PointerRef _Asset;
 		protected CString _Name;
 		protected ParamDbKeySerialized _Key = new ParamDbKeySerialized();
 

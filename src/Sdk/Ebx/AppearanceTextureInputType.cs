@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
 
-    [global::GuidAttribute("35940cba-3909-115d-2428-78de5b005546")]
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "AppearanceShared")]
-    [global::HashAttribute(0x118F73E1)]
+    [GuidAttribute("35940cba-3909-115d-2428-78de5b005546")]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "AppearanceShared")]
+    [HashAttribute(0x118F73E1)]
     public enum AppearanceTextureInputType: int {
         AppearanceTextureInputType_Asset = 0,
         AppearanceTextureInputType_ResourceHandle = 1,

@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
 
-    [global::GuidAttribute("69c80213-78fe-f074-858b-381fbef8f0ae")]
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "Core")]
-    [global::HashAttribute(0x0CCD0142)]
+    [GuidAttribute("69c80213-78fe-f074-858b-381fbef8f0ae")]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "Core")]
+    [HashAttribute(0x0CCD0142)]
     public enum ApplicationActivationState: int {
         ApplicationActivationState_CodeActivated = 0,
         ApplicationActivationState_Deactivated = 1,

@@ -10,24 +10,24 @@ namespace Sdk.Ebx
     [HashAttribute(317731613)]
     public class ApplyGsOverrides : SceneOpAsset
     {
-        protected Sdk.PointerRef _OverrideTablePtr;
-        protected Sdk.PointerRef _OverrideOnceTablePtr;
-        protected Sdk.PointerRef _MutexGsPtr;
+        protected PointerRef _OverrideTablePtr;
+        protected PointerRef _OverrideOnceTablePtr;
+        protected PointerRef _MutexGsPtr;
         /// <summary>
         /// Field indices start at 2, leaving 0 and 1 to the base class.
         /// </summary>
         [FieldIndex(2)]
         [EbxFieldMeta(0x31, 48, typeof(PointerAsset), false, 0)]
         [Hash(-523264208)]
-        public Sdk.PointerRef OverrideTablePtr { get => _OverrideTablePtr; set => _OverrideTablePtr = (Sdk.PointerRef)value; }
+        public PointerRef OverrideTablePtr { get => _OverrideTablePtr; set => _OverrideTablePtr = (PointerRef)value; }
         [FieldIndex(3)]
         [EbxFieldMeta(0x31, 56, typeof(PointerAsset), false, 0)]
         [Hash(1846543449)]
-        public Sdk.PointerRef OverrideOnceTablePtr { get => _OverrideOnceTablePtr; set => _OverrideOnceTablePtr = (Sdk.PointerRef)value; }
+        public PointerRef OverrideOnceTablePtr { get => _OverrideOnceTablePtr; set => _OverrideOnceTablePtr = (PointerRef)value; }
         [FieldIndex(4)]
         [EbxFieldMeta(0x31, 64, typeof(PointerAsset), false, 0)]
         [Hash(1544095051)]
-        public Sdk.PointerRef MutexGsPtr { get => _MutexGsPtr; set => _MutexGsPtr = (Sdk.PointerRef)value; }
+        public PointerRef MutexGsPtr { get => _MutexGsPtr; set => _MutexGsPtr = (PointerRef)value; }
     }
 }
 #pragma warning restore CS1591

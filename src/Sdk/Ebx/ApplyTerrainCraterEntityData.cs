@@ -10,7 +10,7 @@ namespace Sdk.Ebx
     [HashAttribute(-1247295486)]
     public class ApplyTerrainCraterEntityData : SpatialEntityData
     {
-        protected Sdk.PointerRef _DynamicDecalTemplate;
+        protected PointerRef _DynamicDecalTemplate;
         protected Realm _Realm;
         /// <summary>
         /// Pointer field typed to TerrainDynamicDecalTemplateData, 8 bytes, so Realm follows at
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         [FieldIndex(3)]
         [EbxFieldMeta(0x31, 96, typeof(TerrainDynamicDecalTemplateData), false, 0)]
         [Hash(-194752502)]
-        public Sdk.PointerRef DynamicDecalTemplate { get => _DynamicDecalTemplate; set => _DynamicDecalTemplate = (Sdk.PointerRef)value; }
+        public PointerRef DynamicDecalTemplate { get => _DynamicDecalTemplate; set => _DynamicDecalTemplate = (PointerRef)value; }
         [FieldIndex(2)]
         [EbxFieldMeta(0x4085, 104, null, false, 0)]
         [Hash(1006414986)]

@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "FraptShared")]
-	[global::GuidAttribute("be5b43fd-f5e2-1691-b41c-a0b8d4d22f05")]
-	[global::TypeInfoGuidAttribute("1691f5e2-1cb4-b8a0-d4d2-2f05d9d7ab67")]
-	[global::HashAttribute(-1085372188)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "FraptShared")]
+	[GuidAttribute("be5b43fd-f5e2-1691-b41c-a0b8d4d22f05")]
+	[TypeInfoGuidAttribute("1691f5e2-1cb4-b8a0-d4d2-2f05d9d7ab67")]
+	[HashAttribute(-1085372188)]
 	public class AptExternalTextureEntityData
 		: global::Sdk.Ebx.EntityData
 	{
@@ -13,9 +13,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected CString _TextureId;
 
-		[global::HashAttribute(98448636)]
-		[global::EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(98448636)]
+		[EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public CString TextureId
 		{
 			get
@@ -27,12 +27,12 @@ namespace Sdk.Ebx
 				_TextureId = value;
 			}
 		}
-		protected global::Sdk.PointerRef _Texture;
+		protected PointerRef _Texture;
 
-		[global::HashAttribute(-1942493112)]
-		[global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
-		public global::Sdk.PointerRef Texture
+		[HashAttribute(-1942493112)]
+		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+		[FieldIndexAttribute(2)]
+		public PointerRef Texture
 		{
 			get
 			{
@@ -49,9 +49,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected bool _AutoActivate;
 
-		[global::HashAttribute(-1377713726)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 48u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1377713726)]
+		[EbxFieldMetaAttribute((ushort)16547, 48u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public bool AutoActivate
 		{
 			get

@@ -10,7 +10,7 @@ namespace Sdk.Ebx
     [HashAttribute(-929131783)]
     public class AptExternalTextureStaticState
     {
-        protected Sdk.PointerRef _Texture;
+        protected PointerRef _Texture;
         protected CString _TextureId;
         protected byte _FieldFlagChanged0;
         public override bool Equals(object obj)
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         [FieldIndex(0)]
         [EbxFieldMeta(0x31, 0, typeof(TextureBaseAsset), false, 0)]
         [Hash(-1942493112)]
-        public Sdk.PointerRef Texture { get => _Texture; set => _Texture = (Sdk.PointerRef)value; }
+        public PointerRef Texture { get => _Texture; set => _Texture = (PointerRef)value; }
         [FieldIndex(1)]
         [EbxFieldMeta(0x73, 8, null, false, 0)]
         [Hash(98448636)]

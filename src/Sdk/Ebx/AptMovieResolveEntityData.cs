@@ -13,14 +13,14 @@ namespace Sdk.Ebx
         /// <summary>
         /// Starts as an empty list, never null, so readers can append to it without a null check.
         /// </summary>
-        protected List<Sdk.PointerRef> _MovieBundleRefTables = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _MovieBundleRefTables = new List<PointerRef>();
         /// <summary>
         /// The array flag is true and each element is typed to BundleRefTable.
         /// </summary>
         [FieldIndex(1)]
         [EbxFieldMeta(0x44, 32, typeof(BundleRefTable), true, 48)]
         [Hash(425788642)]
-        public List<Sdk.PointerRef> MovieBundleRefTables { get => _MovieBundleRefTables; set => _MovieBundleRefTables = (List<Sdk.PointerRef>)value; }
+        public List<PointerRef> MovieBundleRefTables { get => _MovieBundleRefTables; set => _MovieBundleRefTables = (List<PointerRef>)value; }
     }
 }
 #pragma warning restore CS1591

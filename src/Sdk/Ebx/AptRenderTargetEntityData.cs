@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "FraptShared")]
-	[global::GuidAttribute("97233ef4-dbfc-e16a-3c7b-4c80c47f7eaa")]
-	[global::TypeInfoGuidAttribute("e16adbfc-7b3c-804c-c47f-7eaa8c7fa009")]
-	[global::HashAttribute(141764554)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "FraptShared")]
+	[GuidAttribute("97233ef4-dbfc-e16a-3c7b-4c80c47f7eaa")]
+	[TypeInfoGuidAttribute("e16adbfc-7b3c-804c-c47f-7eaa8c7fa009")]
+	[HashAttribute(141764554)]
 	public class AptRenderTargetEntityData
 		: global::Sdk.Ebx.EntityData
 	{
@@ -11,12 +11,12 @@ namespace Sdk.Ebx
 		/// Field index 10 while laid out first at offset 32: serialized order and memory layout are
 		/// independent here.
 		/// </summary>
-		protected global::Sdk.PointerRef _RenderTextureAsset;
+		protected PointerRef _RenderTextureAsset;
 
-		[global::HashAttribute(-1531002848)]
-		[global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
-		public global::Sdk.PointerRef RenderTextureAsset
+		[HashAttribute(-1531002848)]
+		[EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+		[FieldIndexAttribute(10)]
+		public PointerRef RenderTextureAsset
 		{
 			get
 			{
@@ -29,9 +29,9 @@ namespace Sdk.Ebx
 		}
 		protected CString _RenderTargetName;
 
-		[global::HashAttribute(1226448498)]
-		[global::EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1226448498)]
+		[EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public CString RenderTargetName
 		{
 			get
@@ -48,9 +48,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected int _MaxMips;
 
-		[global::HashAttribute(-1519220901)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 48u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-1519220901)]
+		[EbxFieldMetaAttribute((ushort)16627, 48u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public int MaxMips
 		{
 			get
@@ -68,9 +68,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected int _RenderTargetWidth;
 
-		[global::HashAttribute(-1764539929)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 52u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1764539929)]
+		[EbxFieldMetaAttribute((ushort)16627, 52u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public int RenderTargetWidth
 		{
 			get
@@ -84,9 +84,9 @@ namespace Sdk.Ebx
 		}
 		protected int _RenderTargetHeight;
 
-		[global::HashAttribute(51133467)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 56u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(51133467)]
+		[EbxFieldMetaAttribute((ushort)16627, 56u, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public int RenderTargetHeight
 		{
 			get
@@ -100,9 +100,9 @@ namespace Sdk.Ebx
 		}
 		protected int _AptLevel;
 
-		[global::HashAttribute(-2124070310)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 60u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-2124070310)]
+		[EbxFieldMetaAttribute((ushort)16627, 60u, null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public int AptLevel
 		{
 			get
@@ -119,9 +119,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected bool _UseCustomRenderTarget;
 
-		[global::HashAttribute(-2134987418)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 64u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-2134987418)]
+		[EbxFieldMetaAttribute((ushort)16547, 64u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public bool UseCustomRenderTarget
 		{
 			get
@@ -135,9 +135,9 @@ namespace Sdk.Ebx
 		}
 		protected bool _UseSecondaryLane;
 
-		[global::HashAttribute(1870459276)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 65u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(1870459276)]
+		[EbxFieldMetaAttribute((ushort)16547, 65u, null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public bool UseSecondaryLane
 		{
 			get
@@ -151,9 +151,9 @@ namespace Sdk.Ebx
 		}
 		protected bool _AutoActivate;
 
-		[global::HashAttribute(-1377713726)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 66u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-1377713726)]
+		[EbxFieldMetaAttribute((ushort)16547, 66u, null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public bool AutoActivate
 		{
 			get
@@ -167,9 +167,9 @@ namespace Sdk.Ebx
 		}
 		protected bool _EnableDepthBuffer;
 
-		[global::HashAttribute(-166727421)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 67u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-166727421)]
+		[EbxFieldMetaAttribute((ushort)16547, 67u, null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public bool EnableDepthBuffer
 		{
 			get

@@ -10,7 +10,7 @@ namespace Sdk.Ebx
     [HashAttribute(-358746188)]
     public class AptRenderTargetStaticState
     {
-        protected Sdk.PointerRef _TargetTexture;
+        protected PointerRef _TargetTexture;
         protected CString _Name;
         protected int _Width;
         protected uint _AptLevelMask;
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         [FieldIndex(6)]
         [EbxFieldMeta(0x31, 0, typeof(TextureBaseAsset), false, 0)]
         [Hash(-1380236405)]
-        public Sdk.PointerRef TargetTexture { get => _TargetTexture; set => _TargetTexture = (Sdk.PointerRef)value; }
+        public PointerRef TargetTexture { get => _TargetTexture; set => _TargetTexture = (PointerRef)value; }
         [FieldIndex(4)]
         [EbxFieldMeta(0x73, 8, null, false, 0)]
         [Hash(1311829619)]

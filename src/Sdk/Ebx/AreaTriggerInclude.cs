@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
 
-    [global::GuidAttribute("9cf27b65-bc12-4bfb-9364-a644b158ecd1")]
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "ExampleGameplayShared")]
-    [global::HashAttribute(0x7188F63C)]
+    [GuidAttribute("9cf27b65-bc12-4bfb-9364-a644b158ecd1")]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "ExampleGameplayShared")]
+    [HashAttribute(0x7188F63C)]
     public enum AreaTriggerInclude: int {
         /// <summary>
         /// This is zero, so an unset field reads as ATNone.

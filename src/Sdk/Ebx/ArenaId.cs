@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// Keep every value exactly as written, because the values cannot be regenerated from the order
     /// of members. They span the full signed 32-bit range, so any storage for them must be int.
     /// </summary>
-    [global::GuidAttribute("362dd29e-777b-0f3e-2366-5d7d3ef8731f")]
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "Core")]
-    [global::HashAttribute(-1263149373)]
+    [GuidAttribute("362dd29e-777b-0f3e-2366-5d7d3ef8731f")]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "Core")]
+    [HashAttribute(-1263149373)]
     public enum ArenaId: int {
         /// <summary>
         /// Values are not sequential and are listed in ascending order. None is 0, so

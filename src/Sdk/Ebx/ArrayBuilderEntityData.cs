@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "Entity")]
-	[global::GuidAttribute("afc72613-5b39-0ca7-587e-64497ee98ae2")]
-	[global::TypeInfoGuidAttribute("0ca75b39-7e58-4964-7ee9-8ae2f675d0a2")]
-	[global::HashAttribute(1961853570)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "Entity")]
+	[GuidAttribute("afc72613-5b39-0ca7-587e-64497ee98ae2")]
+	[TypeInfoGuidAttribute("0ca75b39-7e58-4964-7ee9-8ae2f675d0a2")]
+	[HashAttribute(1961853570)]
 	public class ArrayBuilderEntityData
 		: global::Sdk.Ebx.EntityData
 	{
@@ -12,9 +12,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected TypeRef _DataType = new TypeRef();
 
-		[global::HashAttribute(1671678851)]
-		[global::EbxFieldMetaAttribute((ushort)403, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1671678851)]
+		[EbxFieldMetaAttribute((ushort)403, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public TypeRef DataType
 		{
 			get
@@ -32,9 +32,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected int _ElementIndex;
 
-		[global::HashAttribute(248462382)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(248462382)]
+		[EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public int ElementIndex
 		{
 			get
@@ -48,9 +48,9 @@ namespace Sdk.Ebx
 		}
 		protected int _ElementCount;
 
-		[global::HashAttribute(-1126676725)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 44u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-1126676725)]
+		[EbxFieldMetaAttribute((ushort)16627, 44u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public int ElementCount
 		{
 			get
@@ -64,9 +64,9 @@ namespace Sdk.Ebx
 		}
 		protected Realm _Realm;
 
-		[global::HashAttribute(1006414986)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 48u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1006414986)]
+		[EbxFieldMetaAttribute((ushort)16517, 48u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public Realm Realm
 		{
 			get
@@ -84,9 +84,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected bool _RefreshOnPropertyChanged;
 
-		[global::HashAttribute(839537443)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 52u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(839537443)]
+		[EbxFieldMetaAttribute((ushort)16547, 52u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public bool RefreshOnPropertyChanged
 		{
 			get
@@ -100,9 +100,9 @@ namespace Sdk.Ebx
 		}
 		protected bool _RefreshOnInit;
 
-		[global::HashAttribute(1293080139)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 53u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1293080139)]
+		[EbxFieldMetaAttribute((ushort)16547, 53u, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public bool RefreshOnInit
 		{
 			get

@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "Entity")]
-	[global::GuidAttribute("64c6d47e-4a24-3218-6670-8f0e6dc6987b")]
-	[global::TypeInfoGuidAttribute("32184a24-7066-0e8f-6dc6-987bc79cf47a")]
-	[global::HashAttribute(-1293516675)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "Entity")]
+	[GuidAttribute("64c6d47e-4a24-3218-6670-8f0e6dc6987b")]
+	[TypeInfoGuidAttribute("32184a24-7066-0e8f-6dc6-987bc79cf47a")]
+	[HashAttribute(-1293516675)]
 	public class ArrayElementEntityData
 		: global::Sdk.Ebx.EntityData
 	{
@@ -13,9 +13,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected TypeRef _DataType = new TypeRef();
 
-		[global::HashAttribute(1671678851)]
-		[global::EbxFieldMetaAttribute((ushort)403, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1671678851)]
+		[EbxFieldMetaAttribute((ushort)403, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public TypeRef DataType
 		{
 			get
@@ -33,9 +33,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected int _Index;
 
-		[global::HashAttribute(-403637590)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-403637590)]
+		[EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public int Index
 		{
 			get
@@ -53,9 +53,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected Realm _Realm;
 
-		[global::HashAttribute(1006414986)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 44u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1006414986)]
+		[EbxFieldMetaAttribute((ushort)16517, 44u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public Realm Realm
 		{
 			get
@@ -73,9 +73,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected bool _UseLegacyPropertyWrapperInput;
 
-		[global::HashAttribute(2036446462)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 48u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(2036446462)]
+		[EbxFieldMetaAttribute((ushort)16547, 48u, null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public bool UseLegacyPropertyWrapperInput
 		{
 			get
@@ -89,9 +89,9 @@ namespace Sdk.Ebx
 		}
 		protected bool _RefreshOnInit;
 
-		[global::HashAttribute(1293080139)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 49u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1293080139)]
+		[EbxFieldMetaAttribute((ushort)16547, 49u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public bool RefreshOnInit
 		{
 			get
@@ -105,9 +105,9 @@ namespace Sdk.Ebx
 		}
 		protected bool _RefreshOnPropertyChanged;
 
-		[global::HashAttribute(839537443)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 50u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(839537443)]
+		[EbxFieldMetaAttribute((ushort)16547, 50u, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public bool RefreshOnPropertyChanged
 		{
 			get

@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
 
-    [global::GuidAttribute("d7ec2c3e-0827-a8c6-229a-f0b3b51f068f")]
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "AnimationCommon")]
-    [global::HashAttribute(-1524534571)]
+    [GuidAttribute("d7ec2c3e-0827-a8c6-229a-f0b3b51f068f")]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "AnimationCommon")]
+    [HashAttribute(-1524534571)]
     public enum AssetRefID: int {
         /// <summary>
         /// Values run 0 to 25 with no gaps, so they can index an array of NBASSETREFS entries.

@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
 
-    [global::GuidAttribute("2673b0cc-44fb-56ef-9b8b-82ac49614af0")]
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "AppearanceShared")]
-    [global::HashAttribute(-833939478)]
+    [GuidAttribute("2673b0cc-44fb-56ef-9b8b-82ac49614af0")]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "AppearanceShared")]
+    [HashAttribute(-833939478)]
     public enum AssetRefOrString: int {
         /// <summary>
         /// This is zero, so an unset field selects Asset.

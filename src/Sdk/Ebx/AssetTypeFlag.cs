@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
 
-    [global::GuidAttribute("acff6ed5-4af5-290f-bc0d-d2418feac847")]
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroRenderingShared")]
-    [global::HashAttribute(-1263587054)]
+    [GuidAttribute("acff6ed5-4af5-290f-bc0d-d2418feac847")]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroRenderingShared")]
+    [HashAttribute(-1263587054)]
     public enum AssetTypeFlag: int {
         /// <summary>
         /// First and Player are both 0, so ToString of 0 may give either name.

@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
 
-    [global::GuidAttribute("50fee607-c26c-7c27-891f-d99e34ac33c4")]
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroJuegoShared")]
-    [global::HashAttribute(-1299710630)]
+    [GuidAttribute("50fee607-c26c-7c27-891f-d99e34ac33c4")]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroJuegoShared")]
+    [HashAttribute(-1299710630)]
     public enum AssignmentFactoryType: int {
         /// <summary>
         /// Values run 0 to 9 with no gaps. Num_AssignmentFactoryType (10) is the count, one past

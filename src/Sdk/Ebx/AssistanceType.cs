@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
 
-    [global::GuidAttribute("fc41fa45-06b9-3e2f-9885-8272e0549993")]
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroGPBaseShared")]
-    [global::HashAttribute(0x78B13287)]
+    [GuidAttribute("fc41fa45-06b9-3e2f-9885-8272e0549993")]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroGPBaseShared")]
+    [HashAttribute(0x78B13287)]
     public enum AssistanceType: int {
         AssistanceType_Assisted = 0,
         AssistanceType_SemiAssisted = 1,

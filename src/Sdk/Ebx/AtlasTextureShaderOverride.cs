@@ -12,7 +12,7 @@ namespace Sdk.Ebx
     [Hash(355250852)]
     public class AtlasTextureShaderOverride
     {
-        protected Sdk.PointerRef _Value;
+        protected PointerRef _Value;
         protected CString _ParameterName;
         /// <summary>
         /// Kept beside ParameterName. Nothing here makes the two agree, so anyone editing one must
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         [Hash(883009459)]
         [EbxFieldMeta(0x31,0x0,typeof(AtlasTextureBaseAsset),false,0)]
         [FieldIndex(2)]
-        public Sdk.PointerRef Value
+        public PointerRef Value
         {
             get
             {

@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
 
-    [global::GuidAttribute("0aff733b-2964-cad7-bf82-f1a112876a29")]
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroBroadcastingShared")]
-    [global::HashAttribute(0x402BE67A)]
+    [GuidAttribute("0aff733b-2964-cad7-bf82-f1a112876a29")]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroBroadcastingShared")]
+    [HashAttribute(0x402BE67A)]
     public enum AttachDampingSetting: int {
         /// <summary>
         /// This is zero, so an unset field reads as Default.

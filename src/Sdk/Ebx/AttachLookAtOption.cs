@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
 
-    [global::GuidAttribute("1b5b29cb-d548-a7ac-b593-748faddfb10e")]
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroBroadcastingShared")]
-    [global::HashAttribute(0x4A8A4E96)]
+    [GuidAttribute("1b5b29cb-d548-a7ac-b593-748faddfb10e")]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroBroadcastingShared")]
+    [HashAttribute(0x4A8A4E96)]
     public enum AttachLookAtOption: int {
         /// <summary>
         /// This is zero, so an unset option reads as NotUsed.

@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
 
-    [global::GuidAttribute("dd774d59-7852-dc45-76e1-b820ce0f793f")]
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroBroadcastingShared")]
-    [global::HashAttribute(-860573217)]
+    [GuidAttribute("dd774d59-7852-dc45-76e1-b820ce0f793f")]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroBroadcastingShared")]
+    [HashAttribute(-860573217)]
     public enum AttachOffsetOption: int {
         /// <summary>
         /// This is zero, so an unset option reads as NotUsed.

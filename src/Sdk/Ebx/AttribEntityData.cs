@@ -15,13 +15,13 @@ namespace Sdk.Ebx
         /// Pointer is typed as AttribDB by the field meta, so only AttribDB-derived objects, such
         /// as AttribChildDB, belong here.
         /// </summary>
-        protected Sdk.PointerRef _AttribDBData;
+        protected PointerRef _AttribDBData;
         protected Realm _Realm;
 
         [EbxFieldMeta(49, 32, typeof(AttribDB), false, 0)]
         [FieldIndex(2)]
         [Hash(-789085936)]
-        public Sdk.PointerRef AttribDBData
+        public PointerRef AttribDBData
         {
             get => _AttribDBData;
             set => _AttribDBData = value;

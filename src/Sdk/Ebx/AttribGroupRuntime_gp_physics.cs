@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(30)]
         [HashAttribute(-1191444743)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x18, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernetmininetcurved
+        public PointerRef gp_physics_soccernetmininetcurved
         {
             // The accessors only pass the value through. There is no null handling, validation or
             // change notification, and the same holds for every property below.
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(22)]
         [HashAttribute(596801890)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x20, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernetboxnormalg4loose
+        public PointerRef gp_physics_soccernetboxnormalg4loose
         {
             get { return  _gp_physics_soccernetboxnormalg4loose; }
             set { _gp_physics_soccernetboxnormalg4loose = value; }
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(21)]
         [HashAttribute(-927203399)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x28, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernetboxnormalg4
+        public PointerRef gp_physics_soccernetboxnormalg4
         {
             get { return  _gp_physics_soccernetboxnormalg4; }
             set { _gp_physics_soccernetboxnormalg4 = value; }
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(74)]
         [HashAttribute(-1795654250)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x30, typeof(AttribSchema_gp_physics_touchcontacts_common), false, 0x0)]
-        public Sdk.PointerRef gp_physics_touchcontacts_common
+        public PointerRef gp_physics_touchcontacts_common
         {
             get { return  _gp_physics_touchcontacts_common; }
             set { _gp_physics_touchcontacts_common = value; }
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(73)]
         [HashAttribute(-1109104009)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x38, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
-        public Sdk.PointerRef gp_physics_touchcontactsshotinsidefootright_playstylelowdriven
+        public PointerRef gp_physics_touchcontactsshotinsidefootright_playstylelowdriven
         {
             get { return  _gp_physics_touchcontactsshotinsidefootright_playstylelowdriven; }
             set { _gp_physics_touchcontactsshotinsidefootright_playstylelowdriven = value; }
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(68)]
         [HashAttribute(1199962993)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x40, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
-        public Sdk.PointerRef gp_physics_touchcontactstrap
+        public PointerRef gp_physics_touchcontactstrap
         {
             get { return  _gp_physics_touchcontactstrap; }
             set { _gp_physics_touchcontactstrap = value; }
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(1)]
         [HashAttribute(-1063508269)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x48, typeof(AttribSchema_gp_physics_airflow), false, 0x0)]
-        public Sdk.PointerRef gp_physics_airflow
+        public PointerRef gp_physics_airflow
         {
             get { return  _gp_physics_airflow; }
             set { _gp_physics_airflow = value; }
@@ -92,7 +92,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(5)]
         [HashAttribute(-453163533)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x50, typeof(AttribSchema_gp_physics_physics), false, 0x0)]
-        public Sdk.PointerRef gp_physics_physics
+        public PointerRef gp_physics_physics
         {
             get { return  _gp_physics_physics; }
             set { _gp_physics_physics = value; }
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(41)]
         [HashAttribute(973161275)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x58, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernettrinormalg4loose
+        public PointerRef gp_physics_soccernettrinormalg4loose
         {
             get { return  _gp_physics_soccernettrinormalg4loose; }
             set { _gp_physics_soccernettrinormalg4loose = value; }
@@ -108,7 +108,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(19)]
         [HashAttribute(-1055684927)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x60, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernetboxnormaltense
+        public PointerRef gp_physics_soccernetboxnormaltense
         {
             get { return  _gp_physics_soccernetboxnormaltense; }
             set { _gp_physics_soccernetboxnormaltense = value; }
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(4)]
         [HashAttribute(-15749703)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x68, typeof(AttribSchema_gp_physics_environment), false, 0x0)]
-        public Sdk.PointerRef gp_physics_environment
+        public PointerRef gp_physics_environment
         {
             get { return  _gp_physics_environment; }
             set { _gp_physics_environment = value; }
@@ -128,7 +128,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(0)]
         [HashAttribute(1752128325)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x70, typeof(AttribSchema_gp_physics_adboard), false, 0x0)]
-        public Sdk.PointerRef gp_physics_adboard
+        public PointerRef gp_physics_adboard
         {
             get { return  _gp_physics_adboard; }
             set { _gp_physics_adboard = value; }
@@ -136,7 +136,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(42)]
         [HashAttribute(-1942636456)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x78, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernettrinormalg4normal
+        public PointerRef gp_physics_soccernettrinormalg4normal
         {
             get { return  _gp_physics_soccernettrinormalg4normal; }
             set { _gp_physics_soccernettrinormalg4normal = value; }
@@ -144,7 +144,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(24)]
         [HashAttribute(758411657)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x80, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernetboxnormalg4tense
+        public PointerRef gp_physics_soccernetboxnormalg4tense
         {
             get { return  _gp_physics_soccernetboxnormalg4tense; }
             set { _gp_physics_soccernetboxnormalg4tense = value; }
@@ -152,7 +152,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(70)]
         [HashAttribute(386435659)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x88, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
-        public Sdk.PointerRef gp_physics_touchcontactsshotinsidefootleft
+        public PointerRef gp_physics_touchcontactsshotinsidefootleft
         {
             get { return  _gp_physics_touchcontactsshotinsidefootleft; }
             set { _gp_physics_touchcontactsshotinsidefootleft = value; }
@@ -163,7 +163,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(6)]
         [HashAttribute(-330902903)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x90, typeof(AttribSchema_gp_physics_soccerball), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccerball
+        public PointerRef gp_physics_soccerball
         {
             get { return  _gp_physics_soccerball; }
             set { _gp_physics_soccerball = value; }
@@ -171,7 +171,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(52)]
         [HashAttribute(600944405)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x98, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernetstreetnormal
+        public PointerRef gp_physics_soccernetstreetnormal
         {
             get { return  _gp_physics_soccernetstreetnormal; }
             set { _gp_physics_soccernetstreetnormal = value; }
@@ -183,7 +183,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(11)]
         [HashAttribute(-1830663297)]
         [EbxFieldMetaAttribute((byte)(0x31), 0xA0, typeof(AttribSchema_gp_physics_soccerfield), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccerfield_snow
+        public PointerRef gp_physics_soccerfield_snow
         {
             get { return  _gp_physics_soccerfield_snow; }
             set { _gp_physics_soccerfield_snow = value; }
@@ -191,7 +191,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(34)]
         [HashAttribute(1048284783)]
         [EbxFieldMetaAttribute((byte)(0x31), 0xA8, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernetadjustable
+        public PointerRef gp_physics_soccernetadjustable
         {
             get { return  _gp_physics_soccernetadjustable; }
             set { _gp_physics_soccernetadjustable = value; }
@@ -199,7 +199,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(36)]
         [HashAttribute(-1849231178)]
         [EbxFieldMetaAttribute((byte)(0x31), 0xB0, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernettrinormal
+        public PointerRef gp_physics_soccernettrinormal
         {
             get { return  _gp_physics_soccernettrinormal; }
             set { _gp_physics_soccernettrinormal = value; }
@@ -207,7 +207,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(32)]
         [HashAttribute(-1750770967)]
         [EbxFieldMetaAttribute((byte)(0x31), 0xB8, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernetmininetcurvedmedium
+        public PointerRef gp_physics_soccernetmininetcurvedmedium
         {
             get { return  _gp_physics_soccernetmininetcurvedmedium; }
             set { _gp_physics_soccernetmininetcurvedmedium = value; }
@@ -215,7 +215,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(61)]
         [HashAttribute(2128749648)]
         [EbxFieldMetaAttribute((byte)(0x31), 0xC0, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
-        public Sdk.PointerRef gp_physics_touchcontactspass
+        public PointerRef gp_physics_touchcontactspass
         {
             get { return  _gp_physics_touchcontactspass; }
             set { _gp_physics_touchcontactspass = value; }
@@ -223,7 +223,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(66)]
         [HashAttribute(148426142)]
         [EbxFieldMetaAttribute((byte)(0x31), 0xC8, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
-        public Sdk.PointerRef gp_physics_touchcontactsshotchest
+        public PointerRef gp_physics_touchcontactsshotchest
         {
             get { return  _gp_physics_touchcontactsshotchest; }
             set { _gp_physics_touchcontactsshotchest = value; }
@@ -231,7 +231,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(15)]
         [HashAttribute(1156895748)]
         [EbxFieldMetaAttribute((byte)(0x31), 0xD0, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernetboxnormalloose
+        public PointerRef gp_physics_soccernetboxnormalloose
         {
             get { return  _gp_physics_soccernetboxnormalloose; }
             set { _gp_physics_soccernetboxnormalloose = value; }
@@ -239,7 +239,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(37)]
         [HashAttribute(-1266017303)]
         [EbxFieldMetaAttribute((byte)(0x31), 0xD8, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernettrinormalloose
+        public PointerRef gp_physics_soccernettrinormalloose
         {
             get { return  _gp_physics_soccernettrinormalloose; }
             set { _gp_physics_soccernettrinormalloose = value; }
@@ -247,7 +247,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(44)]
         [HashAttribute(-991800265)]
         [EbxFieldMetaAttribute((byte)(0x31), 0xE0, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernettrinormalg4lowspec
+        public PointerRef gp_physics_soccernettrinormalg4lowspec
         {
             get { return  _gp_physics_soccernettrinormalg4lowspec; }
             set { _gp_physics_soccernettrinormalg4lowspec = value; }
@@ -255,7 +255,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(62)]
         [HashAttribute(756923756)]
         [EbxFieldMetaAttribute((byte)(0x31), 0xE8, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
-        public Sdk.PointerRef gp_physics_touchcontactspasschest
+        public PointerRef gp_physics_touchcontactspasschest
         {
             get { return  _gp_physics_touchcontactspasschest; }
             set { _gp_physics_touchcontactspasschest = value; }
@@ -263,7 +263,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(69)]
         [HashAttribute(1957578045)]
         [EbxFieldMetaAttribute((byte)(0x31), 0xF0, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
-        public Sdk.PointerRef gp_physics_touchcontactstrapchest
+        public PointerRef gp_physics_touchcontactstrapchest
         {
             get { return  _gp_physics_touchcontactstrapchest; }
             set { _gp_physics_touchcontactstrapchest = value; }
@@ -275,7 +275,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(54)]
         [HashAttribute(2025940289)]
         [EbxFieldMetaAttribute((byte)(0x31), 0xF8, typeof(AttribSchema_gp_physics_soccerposts), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccerposts
+        public PointerRef gp_physics_soccerposts
         {
             get { return  _gp_physics_soccerposts; }
             set { _gp_physics_soccerposts = value; }
@@ -287,7 +287,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(26)]
         [HashAttribute(-2104299446)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x100, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernetboxnormalg4lowspecloose
+        public PointerRef gp_physics_soccernetboxnormalg4lowspecloose
         {
             get { return  _gp_physics_soccernetboxnormalg4lowspecloose; }
             set { _gp_physics_soccernetboxnormalg4lowspecloose = value; }
@@ -295,7 +295,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(16)]
         [HashAttribute(-2094908169)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x108, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernetboxnormalloose2supports
+        public PointerRef gp_physics_soccernetboxnormalloose2supports
         {
             get { return  _gp_physics_soccernetboxnormalloose2supports; }
             set { _gp_physics_soccernetboxnormalloose2supports = value; }
@@ -303,7 +303,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(47)]
         [HashAttribute(-1112133216)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x110, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernettrinormalg4lowspectense
+        public PointerRef gp_physics_soccernettrinormalg4lowspectense
         {
             get { return  _gp_physics_soccernettrinormalg4lowspectense; }
             set { _gp_physics_soccernettrinormalg4lowspectense = value; }
@@ -311,7 +311,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(72)]
         [HashAttribute(-272113472)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x118, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
-        public Sdk.PointerRef gp_physics_touchcontactsshotinsidefootright
+        public PointerRef gp_physics_touchcontactsshotinsidefootright
         {
             get { return  _gp_physics_touchcontactsshotinsidefootright; }
             set { _gp_physics_touchcontactsshotinsidefootright = value; }
@@ -319,7 +319,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(60)]
         [HashAttribute(1097010036)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x120, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
-        public Sdk.PointerRef gp_physics_touchcontactsdribble
+        public PointerRef gp_physics_touchcontactsdribble
         {
             get { return  _gp_physics_touchcontactsdribble; }
             set { _gp_physics_touchcontactsdribble = value; }
@@ -327,7 +327,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(9)]
         [HashAttribute(617633711)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x128, typeof(AttribSchema_gp_physics_soccerfield), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccerfield_wet
+        public PointerRef gp_physics_soccerfield_wet
         {
             get { return  _gp_physics_soccerfield_wet; }
             set { _gp_physics_soccerfield_wet = value; }
@@ -335,7 +335,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(27)]
         [HashAttribute(1607500366)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x130, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernetboxnormalg4lowspecnormal
+        public PointerRef gp_physics_soccernetboxnormalg4lowspecnormal
         {
             get { return  _gp_physics_soccernetboxnormalg4lowspecnormal; }
             set { _gp_physics_soccernetboxnormalg4lowspecnormal = value; }
@@ -343,7 +343,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(38)]
         [HashAttribute(-1098625262)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x138, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernettrinormalnormal
+        public PointerRef gp_physics_soccernettrinormalnormal
         {
             get { return  _gp_physics_soccernettrinormalnormal; }
             set { _gp_physics_soccernettrinormalnormal = value; }
@@ -351,7 +351,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(10)]
         [HashAttribute(-1903352020)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x140, typeof(AttribSchema_gp_physics_soccerfield), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccerfield_mud
+        public PointerRef gp_physics_soccerfield_mud
         {
             get { return  _gp_physics_soccerfield_mud; }
             set { _gp_physics_soccerfield_mud = value; }
@@ -359,7 +359,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(23)]
         [HashAttribute(-444632379)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x148, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernetboxnormalg4normal
+        public PointerRef gp_physics_soccernetboxnormalg4normal
         {
             get { return  _gp_physics_soccernetboxnormalg4normal; }
             set { _gp_physics_soccernetboxnormalg4normal = value; }
@@ -367,7 +367,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(2)]
         [HashAttribute(1836489239)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x150, typeof(AttribSchema_gp_physics_chainlink), false, 0x0)]
-        public Sdk.PointerRef gp_physics_chainlink
+        public PointerRef gp_physics_chainlink
         {
             get { return  _gp_physics_chainlink; }
             set { _gp_physics_chainlink = value; }
@@ -375,7 +375,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(51)]
         [HashAttribute(-1319019201)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x158, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernetstreet
+        public PointerRef gp_physics_soccernetstreet
         {
             get { return  _gp_physics_soccernetstreet; }
             set { _gp_physics_soccernetstreet = value; }
@@ -383,7 +383,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(14)]
         [HashAttribute(1446449637)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x160, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernetboxnormal
+        public PointerRef gp_physics_soccernetboxnormal
         {
             get { return  _gp_physics_soccernetboxnormal; }
             set { _gp_physics_soccernetboxnormal = value; }
@@ -391,7 +391,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(57)]
         [HashAttribute(1885374231)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x168, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
-        public Sdk.PointerRef gp_physics_touchcontactsclearance
+        public PointerRef gp_physics_touchcontactsclearance
         {
             get { return  _gp_physics_touchcontactsclearance; }
             set { _gp_physics_touchcontactsclearance = value; }
@@ -399,7 +399,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(53)]
         [HashAttribute(1356856635)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x170, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernetstreetchain
+        public PointerRef gp_physics_soccernetstreetchain
         {
             get { return  _gp_physics_soccernetstreetchain; }
             set { _gp_physics_soccernetstreetchain = value; }
@@ -407,7 +407,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(67)]
         [HashAttribute(-1415169111)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x178, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
-        public Sdk.PointerRef gp_physics_touchcontactsshotheaders
+        public PointerRef gp_physics_touchcontactsshotheaders
         {
             get { return  _gp_physics_touchcontactsshotheaders; }
             set { _gp_physics_touchcontactsshotheaders = value; }
@@ -415,7 +415,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(58)]
         [HashAttribute(-636634748)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x180, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
-        public Sdk.PointerRef gp_physics_touchcontactsclearancechest
+        public PointerRef gp_physics_touchcontactsclearancechest
         {
             get { return  _gp_physics_touchcontactsclearancechest; }
             set { _gp_physics_touchcontactsclearancechest = value; }
@@ -423,7 +423,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(7)]
         [HashAttribute(2047216541)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x188, typeof(AttribSchema_gp_physics_soccerfield), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccerfield
+        public PointerRef gp_physics_soccerfield
         {
             get { return  _gp_physics_soccerfield; }
             set { _gp_physics_soccerfield = value; }
@@ -431,7 +431,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(50)]
         [HashAttribute(-624317074)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x190, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernetfutsalchain
+        public PointerRef gp_physics_soccernetfutsalchain
         {
             get { return  _gp_physics_soccernetfutsalchain; }
             set { _gp_physics_soccernetfutsalchain = value; }
@@ -439,7 +439,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(48)]
         [HashAttribute(211078538)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x198, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernetfutsal
+        public PointerRef gp_physics_soccernetfutsal
         {
             get { return  _gp_physics_soccernetfutsal; }
             set { _gp_physics_soccernetfutsal = value; }
@@ -447,7 +447,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(56)]
         [HashAttribute(860009038)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x1A0, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
-        public Sdk.PointerRef gp_physics_touchcontacts
+        public PointerRef gp_physics_touchcontacts
         {
             get { return  _gp_physics_touchcontacts; }
             set { _gp_physics_touchcontacts = value; }
@@ -455,7 +455,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(43)]
         [HashAttribute(1563724612)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x1A8, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernettrinormalg4tense
+        public PointerRef gp_physics_soccernettrinormalg4tense
         {
             get { return  _gp_physics_soccernettrinormalg4tense; }
             set { _gp_physics_soccernettrinormalg4tense = value; }
@@ -467,7 +467,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(12)]
         [HashAttribute(1527308880)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x1B0, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernet
+        public PointerRef gp_physics_soccernet
         {
             get { return  _gp_physics_soccernet; }
             set { _gp_physics_soccernet = value; }
@@ -475,7 +475,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(65)]
         [HashAttribute(-692499469)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x1B8, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
-        public Sdk.PointerRef gp_physics_touchcontactsshot_playstylelowdriven
+        public PointerRef gp_physics_touchcontactsshot_playstylelowdriven
         {
             get { return  _gp_physics_touchcontactsshot_playstylelowdriven; }
             set { _gp_physics_touchcontactsshot_playstylelowdriven = value; }
@@ -483,7 +483,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(33)]
         [HashAttribute(-820931736)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x1C0, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernetmininetcurvedsmall
+        public PointerRef gp_physics_soccernetmininetcurvedsmall
         {
             get { return  _gp_physics_soccernetmininetcurvedsmall; }
             set { _gp_physics_soccernetmininetcurvedsmall = value; }
@@ -491,7 +491,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(13)]
         [HashAttribute(993063665)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x1C8, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernetbox
+        public PointerRef gp_physics_soccernetbox
         {
             get { return  _gp_physics_soccernetbox; }
             set { _gp_physics_soccernetbox = value; }
@@ -499,7 +499,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(46)]
         [HashAttribute(-320558644)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x1D0, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernettrinormalg4lowspecnormal
+        public PointerRef gp_physics_soccernettrinormalg4lowspecnormal
         {
             get { return  _gp_physics_soccernettrinormalg4lowspecnormal; }
             set { _gp_physics_soccernettrinormalg4lowspecnormal = value; }
@@ -507,7 +507,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(49)]
         [HashAttribute(2047026991)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x1D8, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernetfutsalnormal
+        public PointerRef gp_physics_soccernetfutsalnormal
         {
             get { return  _gp_physics_soccernetfutsalnormal; }
             set { _gp_physics_soccernetfutsalnormal = value; }
@@ -515,7 +515,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(8)]
         [HashAttribute(859671836)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x1E0, typeof(AttribSchema_gp_physics_soccerfield), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccerfield_dry
+        public PointerRef gp_physics_soccerfield_dry
         {
             get { return  _gp_physics_soccerfield_dry; }
             set { _gp_physics_soccerfield_dry = value; }
@@ -523,7 +523,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(20)]
         [HashAttribute(950896157)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x1E8, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernetboxnormaltense2supports
+        public PointerRef gp_physics_soccernetboxnormaltense2supports
         {
             get { return  _gp_physics_soccernetboxnormaltense2supports; }
             set { _gp_physics_soccernetboxnormaltense2supports = value; }
@@ -531,7 +531,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(63)]
         [HashAttribute(1828619420)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x1F0, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
-        public Sdk.PointerRef gp_physics_touchcontactspassheaders
+        public PointerRef gp_physics_touchcontactspassheaders
         {
             get { return  _gp_physics_touchcontactspassheaders; }
             set { _gp_physics_touchcontactspassheaders = value; }
@@ -539,7 +539,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(59)]
         [HashAttribute(-2009949952)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x1F8, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
-        public Sdk.PointerRef gp_physics_touchcontactsclearanceheaders
+        public PointerRef gp_physics_touchcontactsclearanceheaders
         {
             get { return  _gp_physics_touchcontactsclearanceheaders; }
             set { _gp_physics_touchcontactsclearanceheaders = value; }
@@ -547,7 +547,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(35)]
         [HashAttribute(207981107)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x200, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernettri
+        public PointerRef gp_physics_soccernettri
         {
             get { return  _gp_physics_soccernettri; }
             set { _gp_physics_soccernettri = value; }
@@ -555,7 +555,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(3)]
         [HashAttribute(475171920)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x208, typeof(AttribSchema_gp_physics_clipping), false, 0x0)]
-        public Sdk.PointerRef gp_physics_clipping
+        public PointerRef gp_physics_clipping
         {
             get { return  _gp_physics_clipping; }
             set { _gp_physics_clipping = value; }
@@ -563,7 +563,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(40)]
         [HashAttribute(1710564407)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x210, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernettrinormalg4
+        public PointerRef gp_physics_soccernettrinormalg4
         {
             get { return  _gp_physics_soccernettrinormalg4; }
             set { _gp_physics_soccernettrinormalg4 = value; }
@@ -571,7 +571,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(25)]
         [HashAttribute(781870281)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x218, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernetboxnormalg4lowspec
+        public PointerRef gp_physics_soccernetboxnormalg4lowspec
         {
             get { return  _gp_physics_soccernetboxnormalg4lowspec; }
             set { _gp_physics_soccernetboxnormalg4lowspec = value; }
@@ -579,7 +579,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(39)]
         [HashAttribute(1783183915)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x220, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernettrinormaltense
+        public PointerRef gp_physics_soccernettrinormaltense
         {
             get { return  _gp_physics_soccernettrinormaltense; }
             set { _gp_physics_soccernettrinormaltense = value; }
@@ -587,7 +587,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(31)]
         [HashAttribute(-1862860615)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x228, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernetmininetcurvedlarge
+        public PointerRef gp_physics_soccernetmininetcurvedlarge
         {
             get { return  _gp_physics_soccernetmininetcurvedlarge; }
             set { _gp_physics_soccernetmininetcurvedlarge = value; }
@@ -595,7 +595,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(55)]
         [HashAttribute(1182233125)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x230, typeof(AttribSchema_gp_physics_soccerposts), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccerpostsg4lowspec
+        public PointerRef gp_physics_soccerpostsg4lowspec
         {
             get { return  _gp_physics_soccerpostsg4lowspec; }
             set { _gp_physics_soccerpostsg4lowspec = value; }
@@ -607,7 +607,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(75)]
         [HashAttribute(1439592383)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x238, typeof(AttribSchema_gp_physics_ragdoll), false, 0x0)]
-        public Sdk.PointerRef gp_physics_ragdoll
+        public PointerRef gp_physics_ragdoll
         {
             get { return  _gp_physics_ragdoll; }
             set { _gp_physics_ragdoll = value; }
@@ -615,7 +615,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(18)]
         [HashAttribute(1912539781)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x240, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernetboxnormalnormal2supports
+        public PointerRef gp_physics_soccernetboxnormalnormal2supports
         {
             get { return  _gp_physics_soccernetboxnormalnormal2supports; }
             set { _gp_physics_soccernetboxnormalnormal2supports = value; }
@@ -623,7 +623,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(29)]
         [HashAttribute(824232821)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x248, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernetmininet
+        public PointerRef gp_physics_soccernetmininet
         {
             get { return  _gp_physics_soccernetmininet; }
             set { _gp_physics_soccernetmininet = value; }
@@ -631,7 +631,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(71)]
         [HashAttribute(-2000037546)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x250, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
-        public Sdk.PointerRef gp_physics_touchcontactsshotinsidefootleft_playstylelowdriven
+        public PointerRef gp_physics_touchcontactsshotinsidefootleft_playstylelowdriven
         {
             get { return  _gp_physics_touchcontactsshotinsidefootleft_playstylelowdriven; }
             set { _gp_physics_touchcontactsshotinsidefootleft_playstylelowdriven = value; }
@@ -639,7 +639,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(64)]
         [HashAttribute(-407511407)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x258, typeof(AttribSchema_gp_physics_touchcontacts), false, 0x0)]
-        public Sdk.PointerRef gp_physics_touchcontactsshot
+        public PointerRef gp_physics_touchcontactsshot
         {
             get { return  _gp_physics_touchcontactsshot; }
             set { _gp_physics_touchcontactsshot = value; }
@@ -647,7 +647,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(17)]
         [HashAttribute(-91646197)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x260, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernetboxnormalnormal
+        public PointerRef gp_physics_soccernetboxnormalnormal
         {
             get { return  _gp_physics_soccernetboxnormalnormal; }
             set { _gp_physics_soccernetboxnormalnormal = value; }
@@ -655,7 +655,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(28)]
         [HashAttribute(1032640908)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x268, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernetboxnormalg4lowspectense
+        public PointerRef gp_physics_soccernetboxnormalg4lowspectense
         {
             get { return  _gp_physics_soccernetboxnormalg4lowspectense; }
             set { _gp_physics_soccernetboxnormalg4lowspectense = value; }
@@ -667,7 +667,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(45)]
         [HashAttribute(-1018263901)]
         [EbxFieldMetaAttribute((byte)(0x31), 0x270, typeof(AttribSchema_gp_physics_soccernet), false, 0x0)]
-        public Sdk.PointerRef gp_physics_soccernettrinormalg4lowspecloose
+        public PointerRef gp_physics_soccernettrinormalg4lowspecloose
         {
             get { return  _gp_physics_soccernettrinormalg4lowspecloose; }
             set { _gp_physics_soccernettrinormalg4lowspecloose = value; }
@@ -678,85 +678,85 @@ namespace Sdk.Ebx
         /// They are listed in the same order as the properties above, which makes it easy to check
         /// that every property has its field.
         /// </summary>
-        protected Sdk.PointerRef _gp_physics_soccernetmininetcurved;
-        protected Sdk.PointerRef _gp_physics_soccernetboxnormalg4loose;
-        protected Sdk.PointerRef _gp_physics_soccernetboxnormalg4;
-        protected Sdk.PointerRef _gp_physics_touchcontacts_common;
-        protected Sdk.PointerRef _gp_physics_touchcontactsshotinsidefootright_playstylelowdriven;
-        protected Sdk.PointerRef _gp_physics_touchcontactstrap;
-        protected Sdk.PointerRef _gp_physics_airflow;
-        protected Sdk.PointerRef _gp_physics_physics;
-        protected Sdk.PointerRef _gp_physics_soccernettrinormalg4loose;
-        protected Sdk.PointerRef _gp_physics_soccernetboxnormaltense;
-        protected Sdk.PointerRef _gp_physics_environment;
-        protected Sdk.PointerRef _gp_physics_adboard;
-        protected Sdk.PointerRef _gp_physics_soccernettrinormalg4normal;
-        protected Sdk.PointerRef _gp_physics_soccernetboxnormalg4tense;
-        protected Sdk.PointerRef _gp_physics_touchcontactsshotinsidefootleft;
-        protected Sdk.PointerRef _gp_physics_soccerball;
-        protected Sdk.PointerRef _gp_physics_soccernetstreetnormal;
-        protected Sdk.PointerRef _gp_physics_soccerfield_snow;
-        protected Sdk.PointerRef _gp_physics_soccernetadjustable;
-        protected Sdk.PointerRef _gp_physics_soccernettrinormal;
-        protected Sdk.PointerRef _gp_physics_soccernetmininetcurvedmedium;
-        protected Sdk.PointerRef _gp_physics_touchcontactspass;
-        protected Sdk.PointerRef _gp_physics_touchcontactsshotchest;
-        protected Sdk.PointerRef _gp_physics_soccernetboxnormalloose;
-        protected Sdk.PointerRef _gp_physics_soccernettrinormalloose;
-        protected Sdk.PointerRef _gp_physics_soccernettrinormalg4lowspec;
-        protected Sdk.PointerRef _gp_physics_touchcontactspasschest;
-        protected Sdk.PointerRef _gp_physics_touchcontactstrapchest;
-        protected Sdk.PointerRef _gp_physics_soccerposts;
-        protected Sdk.PointerRef _gp_physics_soccernetboxnormalg4lowspecloose;
-        protected Sdk.PointerRef _gp_physics_soccernetboxnormalloose2supports;
-        protected Sdk.PointerRef _gp_physics_soccernettrinormalg4lowspectense;
-        protected Sdk.PointerRef _gp_physics_touchcontactsshotinsidefootright;
-        protected Sdk.PointerRef _gp_physics_touchcontactsdribble;
-        protected Sdk.PointerRef _gp_physics_soccerfield_wet;
-        protected Sdk.PointerRef _gp_physics_soccernetboxnormalg4lowspecnormal;
-        protected Sdk.PointerRef _gp_physics_soccernettrinormalnormal;
-        protected Sdk.PointerRef _gp_physics_soccerfield_mud;
-        protected Sdk.PointerRef _gp_physics_soccernetboxnormalg4normal;
-        protected Sdk.PointerRef _gp_physics_chainlink;
-        protected Sdk.PointerRef _gp_physics_soccernetstreet;
-        protected Sdk.PointerRef _gp_physics_soccernetboxnormal;
-        protected Sdk.PointerRef _gp_physics_touchcontactsclearance;
-        protected Sdk.PointerRef _gp_physics_soccernetstreetchain;
-        protected Sdk.PointerRef _gp_physics_touchcontactsshotheaders;
-        protected Sdk.PointerRef _gp_physics_touchcontactsclearancechest;
-        protected Sdk.PointerRef _gp_physics_soccerfield;
-        protected Sdk.PointerRef _gp_physics_soccernetfutsalchain;
-        protected Sdk.PointerRef _gp_physics_soccernetfutsal;
-        protected Sdk.PointerRef _gp_physics_touchcontacts;
-        protected Sdk.PointerRef _gp_physics_soccernettrinormalg4tense;
-        protected Sdk.PointerRef _gp_physics_soccernet;
-        protected Sdk.PointerRef _gp_physics_touchcontactsshot_playstylelowdriven;
-        protected Sdk.PointerRef _gp_physics_soccernetmininetcurvedsmall;
-        protected Sdk.PointerRef _gp_physics_soccernetbox;
-        protected Sdk.PointerRef _gp_physics_soccernettrinormalg4lowspecnormal;
-        protected Sdk.PointerRef _gp_physics_soccernetfutsalnormal;
-        protected Sdk.PointerRef _gp_physics_soccerfield_dry;
-        protected Sdk.PointerRef _gp_physics_soccernetboxnormaltense2supports;
-        protected Sdk.PointerRef _gp_physics_touchcontactspassheaders;
-        protected Sdk.PointerRef _gp_physics_touchcontactsclearanceheaders;
-        protected Sdk.PointerRef _gp_physics_soccernettri;
-        protected Sdk.PointerRef _gp_physics_clipping;
-        protected Sdk.PointerRef _gp_physics_soccernettrinormalg4;
-        protected Sdk.PointerRef _gp_physics_soccernetboxnormalg4lowspec;
-        protected Sdk.PointerRef _gp_physics_soccernettrinormaltense;
-        protected Sdk.PointerRef _gp_physics_soccernetmininetcurvedlarge;
-        protected Sdk.PointerRef _gp_physics_soccerpostsg4lowspec;
-        protected Sdk.PointerRef _gp_physics_ragdoll;
-        protected Sdk.PointerRef _gp_physics_soccernetboxnormalnormal2supports;
-        protected Sdk.PointerRef _gp_physics_soccernetmininet;
-        protected Sdk.PointerRef _gp_physics_touchcontactsshotinsidefootleft_playstylelowdriven;
-        protected Sdk.PointerRef _gp_physics_touchcontactsshot;
-        protected Sdk.PointerRef _gp_physics_soccernetboxnormalnormal;
-        protected Sdk.PointerRef _gp_physics_soccernetboxnormalg4lowspectense;
+        protected PointerRef _gp_physics_soccernetmininetcurved;
+        protected PointerRef _gp_physics_soccernetboxnormalg4loose;
+        protected PointerRef _gp_physics_soccernetboxnormalg4;
+        protected PointerRef _gp_physics_touchcontacts_common;
+        protected PointerRef _gp_physics_touchcontactsshotinsidefootright_playstylelowdriven;
+        protected PointerRef _gp_physics_touchcontactstrap;
+        protected PointerRef _gp_physics_airflow;
+        protected PointerRef _gp_physics_physics;
+        protected PointerRef _gp_physics_soccernettrinormalg4loose;
+        protected PointerRef _gp_physics_soccernetboxnormaltense;
+        protected PointerRef _gp_physics_environment;
+        protected PointerRef _gp_physics_adboard;
+        protected PointerRef _gp_physics_soccernettrinormalg4normal;
+        protected PointerRef _gp_physics_soccernetboxnormalg4tense;
+        protected PointerRef _gp_physics_touchcontactsshotinsidefootleft;
+        protected PointerRef _gp_physics_soccerball;
+        protected PointerRef _gp_physics_soccernetstreetnormal;
+        protected PointerRef _gp_physics_soccerfield_snow;
+        protected PointerRef _gp_physics_soccernetadjustable;
+        protected PointerRef _gp_physics_soccernettrinormal;
+        protected PointerRef _gp_physics_soccernetmininetcurvedmedium;
+        protected PointerRef _gp_physics_touchcontactspass;
+        protected PointerRef _gp_physics_touchcontactsshotchest;
+        protected PointerRef _gp_physics_soccernetboxnormalloose;
+        protected PointerRef _gp_physics_soccernettrinormalloose;
+        protected PointerRef _gp_physics_soccernettrinormalg4lowspec;
+        protected PointerRef _gp_physics_touchcontactspasschest;
+        protected PointerRef _gp_physics_touchcontactstrapchest;
+        protected PointerRef _gp_physics_soccerposts;
+        protected PointerRef _gp_physics_soccernetboxnormalg4lowspecloose;
+        protected PointerRef _gp_physics_soccernetboxnormalloose2supports;
+        protected PointerRef _gp_physics_soccernettrinormalg4lowspectense;
+        protected PointerRef _gp_physics_touchcontactsshotinsidefootright;
+        protected PointerRef _gp_physics_touchcontactsdribble;
+        protected PointerRef _gp_physics_soccerfield_wet;
+        protected PointerRef _gp_physics_soccernetboxnormalg4lowspecnormal;
+        protected PointerRef _gp_physics_soccernettrinormalnormal;
+        protected PointerRef _gp_physics_soccerfield_mud;
+        protected PointerRef _gp_physics_soccernetboxnormalg4normal;
+        protected PointerRef _gp_physics_chainlink;
+        protected PointerRef _gp_physics_soccernetstreet;
+        protected PointerRef _gp_physics_soccernetboxnormal;
+        protected PointerRef _gp_physics_touchcontactsclearance;
+        protected PointerRef _gp_physics_soccernetstreetchain;
+        protected PointerRef _gp_physics_touchcontactsshotheaders;
+        protected PointerRef _gp_physics_touchcontactsclearancechest;
+        protected PointerRef _gp_physics_soccerfield;
+        protected PointerRef _gp_physics_soccernetfutsalchain;
+        protected PointerRef _gp_physics_soccernetfutsal;
+        protected PointerRef _gp_physics_touchcontacts;
+        protected PointerRef _gp_physics_soccernettrinormalg4tense;
+        protected PointerRef _gp_physics_soccernet;
+        protected PointerRef _gp_physics_touchcontactsshot_playstylelowdriven;
+        protected PointerRef _gp_physics_soccernetmininetcurvedsmall;
+        protected PointerRef _gp_physics_soccernetbox;
+        protected PointerRef _gp_physics_soccernettrinormalg4lowspecnormal;
+        protected PointerRef _gp_physics_soccernetfutsalnormal;
+        protected PointerRef _gp_physics_soccerfield_dry;
+        protected PointerRef _gp_physics_soccernetboxnormaltense2supports;
+        protected PointerRef _gp_physics_touchcontactspassheaders;
+        protected PointerRef _gp_physics_touchcontactsclearanceheaders;
+        protected PointerRef _gp_physics_soccernettri;
+        protected PointerRef _gp_physics_clipping;
+        protected PointerRef _gp_physics_soccernettrinormalg4;
+        protected PointerRef _gp_physics_soccernetboxnormalg4lowspec;
+        protected PointerRef _gp_physics_soccernettrinormaltense;
+        protected PointerRef _gp_physics_soccernetmininetcurvedlarge;
+        protected PointerRef _gp_physics_soccerpostsg4lowspec;
+        protected PointerRef _gp_physics_ragdoll;
+        protected PointerRef _gp_physics_soccernetboxnormalnormal2supports;
+        protected PointerRef _gp_physics_soccernetmininet;
+        protected PointerRef _gp_physics_touchcontactsshotinsidefootleft_playstylelowdriven;
+        protected PointerRef _gp_physics_touchcontactsshot;
+        protected PointerRef _gp_physics_soccernetboxnormalnormal;
+        protected PointerRef _gp_physics_soccernetboxnormalg4lowspectense;
         /// <summary>
         /// This is the last of the 76 backing fields. The count must equal the number of properties
         /// and the number of distinct field indices, which is 0 through 75.
         /// </summary>
-        protected Sdk.PointerRef _gp_physics_soccernettrinormalg4lowspecloose;
+        protected PointerRef _gp_physics_soccernettrinormalg4lowspecloose;
     }
 }

@@ -23,7 +23,7 @@ namespace Sdk.Ebx
     [EbxFieldMeta(49, 24, typeof(AttribSchema_perks_trigger_timersettings), false, 0)]
     [FieldIndex((int)4)]
     [Hash((int)-1451291710)]
-    public global::Sdk.PointerRef perks_trigger_enterboxfrommiddle
+    public PointerRef perks_trigger_enterboxfrommiddle
     {
       get
       {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
     [EbxFieldMeta(49, 32, typeof(AttribSchema_perks_trigger_timersettings), false, 0)]
     [FieldIndex((int)3)]
     [Hash((int)1826185256)]
-    public global::Sdk.PointerRef perks_trigger_enterboxfromwing
+    public PointerRef perks_trigger_enterboxfromwing
     {
       get
       {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
     [EbxFieldMeta(49, 40, typeof(AttribSchema_perks_trigger_gkoneononedefending), false, 0)]
     [FieldIndex((int)0)]
     [Hash((int)-1399437159)]
-    public global::Sdk.PointerRef perks_trigger_gkoneononedefending
+    public PointerRef perks_trigger_gkoneononedefending
     {
       get
       {
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
     [EbxFieldMeta(49, 48, typeof(AttribSchema_perks_trigger_oneononedefending), false, 0)]
     [FieldIndex((int)1)]
     [Hash((int)757216216)]
-    public global::Sdk.PointerRef perks_trigger_oneononedefending
+    public PointerRef perks_trigger_oneononedefending
     {
       get
       {
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
     [EbxFieldMeta(49, 56, typeof(AttribSchema_perks_trigger_oneonone), false, 0)]
     [FieldIndex((int)2)]
     [Hash((int)1071096779)]
-    public global::Sdk.PointerRef perks_trigger_oneonone
+    public PointerRef perks_trigger_oneonone
     {
       get
       {
@@ -116,23 +116,23 @@ namespace Sdk.Ebx
 
 
 
-    protected global::Sdk.PointerRef _perks_trigger_enterboxfrommiddle;
+    protected PointerRef _perks_trigger_enterboxfrommiddle;
 
 
 
-    protected global::Sdk.PointerRef _perks_trigger_enterboxfromwing;
+    protected PointerRef _perks_trigger_enterboxfromwing;
 
 
 
-    protected global::Sdk.PointerRef _perks_trigger_gkoneononedefending;
+    protected PointerRef _perks_trigger_gkoneononedefending;
 
 
 
-    protected global::Sdk.PointerRef _perks_trigger_oneononedefending;
+    protected PointerRef _perks_trigger_oneononedefending;
 
 
 
-    protected global::Sdk.PointerRef _perks_trigger_oneonone;
+    protected PointerRef _perks_trigger_oneonone;
   }
 
   

@@ -23,7 +23,7 @@ namespace Sdk.Ebx
     [EbxFieldMeta(49, 24, typeof(AttribSchema_pm_attributeboosts_overrides), false, 0)]
     [FieldIndex((int)0)]
     [Hash((int)-1161854262)]
-    public global::Sdk.PointerRef pm_attributeboosts_overrides
+    public PointerRef pm_attributeboosts_overrides
     {
       get
       {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
     [EbxFieldMeta(49, 32, typeof(AttribSchema_pm_attributeboosts_goalie), false, 0)]
     [FieldIndex((int)13)]
     [Hash((int)-1567660575)]
-    public global::Sdk.PointerRef pm_attributeboosts_goalie
+    public PointerRef pm_attributeboosts_goalie
     {
       get
       {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
     [EbxFieldMeta(49, 40, typeof(AttribSchema_pm_attributeboosts_player), false, 0)]
     [FieldIndex((int)1)]
     [Hash((int)2004312845)]
-    public global::Sdk.PointerRef pm_attributeboosts_player
+    public PointerRef pm_attributeboosts_player
     {
       get
       {
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
     [EbxFieldMeta(49, 48, typeof(AttribSchema_pm_attributeboosts_player), false, 0)]
     [FieldIndex((int)5)]
     [Hash((int)-283656397)]
-    public global::Sdk.PointerRef pm_attributeboosts_midfielder
+    public PointerRef pm_attributeboosts_midfielder
     {
       get
       {
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
     [EbxFieldMeta(49, 56, typeof(AttribSchema_pm_attributeboosts_player), false, 0)]
     [FieldIndex((int)7)]
     [Hash((int)828746822)]
-    public global::Sdk.PointerRef pm_attributeboosts_defendingmidfielder
+    public PointerRef pm_attributeboosts_defendingmidfielder
     {
       get
       {
@@ -119,7 +119,7 @@ namespace Sdk.Ebx
     [EbxFieldMeta(49, 64, typeof(AttribSchema_pm_attributeboosts_player), false, 0)]
     [FieldIndex((int)6)]
     [Hash((int)121568987)]
-    public global::Sdk.PointerRef pm_attributeboosts_centralmidfielder
+    public PointerRef pm_attributeboosts_centralmidfielder
     {
       get
       {
@@ -139,7 +139,7 @@ namespace Sdk.Ebx
     [EbxFieldMeta(49, 72, typeof(AttribSchema_pm_attributeboosts_player), false, 0)]
     [FieldIndex((int)12)]
     [Hash((int)1490907337)]
-    public global::Sdk.PointerRef pm_attributeboosts_fullback
+    public PointerRef pm_attributeboosts_fullback
     {
       get
       {
@@ -156,7 +156,7 @@ namespace Sdk.Ebx
     [EbxFieldMeta(49, 80, typeof(AttribSchema_pm_attributeboosts_player), false, 0)]
     [FieldIndex((int)11)]
     [Hash((int)-2022431335)]
-    public global::Sdk.PointerRef pm_attributeboosts_centerback
+    public PointerRef pm_attributeboosts_centerback
     {
       get
       {
@@ -173,7 +173,7 @@ namespace Sdk.Ebx
     [EbxFieldMeta(49, 88, typeof(AttribSchema_pm_attributeboosts_player), false, 0)]
     [FieldIndex((int)3)]
     [Hash((int)-698452189)]
-    public global::Sdk.PointerRef pm_attributeboosts_forward
+    public PointerRef pm_attributeboosts_forward
     {
       get
       {
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
     [EbxFieldMeta(49, 96, typeof(AttribSchema_pm_attributeboosts_player), false, 0)]
     [FieldIndex((int)10)]
     [Hash((int)-2065597322)]
-    public global::Sdk.PointerRef pm_attributeboosts_defender
+    public PointerRef pm_attributeboosts_defender
     {
       get
       {
@@ -207,7 +207,7 @@ namespace Sdk.Ebx
     [EbxFieldMeta(49, 104, typeof(AttribSchema_pm_attributeboosts_player), false, 0)]
     [FieldIndex((int)9)]
     [Hash((int)-1105351596)]
-    public global::Sdk.PointerRef pm_attributeboosts_sidemidfielder
+    public PointerRef pm_attributeboosts_sidemidfielder
     {
       get
       {
@@ -224,7 +224,7 @@ namespace Sdk.Ebx
     [EbxFieldMeta(49, 112, typeof(AttribSchema_pm_attributeboosts_player), false, 0)]
     [FieldIndex((int)2)]
     [Hash((int)135740943)]
-    public global::Sdk.PointerRef pm_attributeboosts_attacker
+    public PointerRef pm_attributeboosts_attacker
     {
       get
       {
@@ -241,7 +241,7 @@ namespace Sdk.Ebx
     [EbxFieldMeta(49, 120, typeof(AttribSchema_pm_attributeboosts_player), false, 0)]
     [FieldIndex((int)4)]
     [Hash((int)-2069698721)]
-    public global::Sdk.PointerRef pm_attributeboosts_winger
+    public PointerRef pm_attributeboosts_winger
     {
       get
       {
@@ -261,7 +261,7 @@ namespace Sdk.Ebx
     [EbxFieldMeta(49, 128, typeof(AttribSchema_pm_attributeboosts_player), false, 0)]
     [FieldIndex((int)8)]
     [Hash((int)632379205)]
-    public global::Sdk.PointerRef pm_attributeboosts_attackingmidfielder
+    public PointerRef pm_attributeboosts_attackingmidfielder
     {
       get
       {
@@ -275,59 +275,59 @@ namespace Sdk.Ebx
 
 
 
-    protected global::Sdk.PointerRef _pm_attributeboosts_overrides;
+    protected PointerRef _pm_attributeboosts_overrides;
 
 
 
-    protected global::Sdk.PointerRef _pm_attributeboosts_goalie;
+    protected PointerRef _pm_attributeboosts_goalie;
 
 
 
-    protected global::Sdk.PointerRef _pm_attributeboosts_player;
+    protected PointerRef _pm_attributeboosts_player;
 
 
 
-    protected global::Sdk.PointerRef _pm_attributeboosts_midfielder;
+    protected PointerRef _pm_attributeboosts_midfielder;
 
 
 
-    protected global::Sdk.PointerRef _pm_attributeboosts_defendingmidfielder;
+    protected PointerRef _pm_attributeboosts_defendingmidfielder;
 
 
 
-    protected global::Sdk.PointerRef _pm_attributeboosts_centralmidfielder;
+    protected PointerRef _pm_attributeboosts_centralmidfielder;
 
 
 
-    protected global::Sdk.PointerRef _pm_attributeboosts_fullback;
+    protected PointerRef _pm_attributeboosts_fullback;
 
 
 
-    protected global::Sdk.PointerRef _pm_attributeboosts_centerback;
+    protected PointerRef _pm_attributeboosts_centerback;
 
 
 
-    protected global::Sdk.PointerRef _pm_attributeboosts_forward;
+    protected PointerRef _pm_attributeboosts_forward;
 
 
 
-    protected global::Sdk.PointerRef _pm_attributeboosts_defender;
+    protected PointerRef _pm_attributeboosts_defender;
 
 
 
-    protected global::Sdk.PointerRef _pm_attributeboosts_sidemidfielder;
+    protected PointerRef _pm_attributeboosts_sidemidfielder;
 
 
 
-    protected global::Sdk.PointerRef _pm_attributeboosts_attacker;
+    protected PointerRef _pm_attributeboosts_attacker;
 
 
 
-    protected global::Sdk.PointerRef _pm_attributeboosts_winger;
+    protected PointerRef _pm_attributeboosts_winger;
 
 
 
-    protected global::Sdk.PointerRef _pm_attributeboosts_attackingmidfielder;
+    protected PointerRef _pm_attributeboosts_attackingmidfielder;
   }
 
   

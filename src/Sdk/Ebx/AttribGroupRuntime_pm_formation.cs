@@ -23,7 +23,7 @@ namespace Sdk.Ebx
     [EbxFieldMeta(49, 24, typeof(AttribSchema_pm_formation_normpos), false, 0)]
     [FieldIndex((int)0)]
     [Hash((int)777247818)]
-    public global::Sdk.PointerRef pm_formation_normpos
+    public PointerRef pm_formation_normpos
     {
       get
       {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
 
 
 
-    protected global::Sdk.PointerRef _pm_formation_normpos;
+    protected PointerRef _pm_formation_normpos;
   }
 
   

@@ -23,7 +23,7 @@ namespace Sdk.Ebx
     [EbxFieldMeta(49, 24, typeof(AttribSchema_pm_killswitches_ucc), false, 0)]
     [FieldIndex((int)0)]
     [Hash((int)-1463042938)]
-    public global::Sdk.PointerRef pm_killswitches_ucc
+    public PointerRef pm_killswitches_ucc
     {
       get
       {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
     [EbxFieldMeta(49, 32, typeof(AttribSchema_pm_killswitches_mimic), false, 0)]
     [FieldIndex((int)1)]
     [Hash((int)850769790)]
-    public global::Sdk.PointerRef pm_killswitches_mimic
+    public PointerRef pm_killswitches_mimic
     {
       get
       {
@@ -58,11 +58,11 @@ namespace Sdk.Ebx
 
 
 
-    protected global::Sdk.PointerRef _pm_killswitches_ucc;
+    protected PointerRef _pm_killswitches_ucc;
 
 
 
-    protected global::Sdk.PointerRef _pm_killswitches_mimic;
+    protected PointerRef _pm_killswitches_mimic;
   }
 
   

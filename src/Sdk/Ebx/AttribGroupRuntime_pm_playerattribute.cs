@@ -23,7 +23,7 @@ namespace Sdk.Ebx
     [EbxFieldMeta(49, 24, typeof(AttribSchema_pm_playerattribute_attributes), false, 0)]
     [FieldIndex((int)0)]
     [Hash((int)-2113992709)]
-    public global::Sdk.PointerRef pm_playerattribute_attributes
+    public PointerRef pm_playerattribute_attributes
     {
       get
       {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
     [EbxFieldMeta(49, 32, typeof(AttribSchema_pm_playerattribute_accelcurvetype), false, 0)]
     [FieldIndex((int)1)]
     [Hash((int)-1191137953)]
-    public global::Sdk.PointerRef pm_playerattribute_accelcurvetype
+    public PointerRef pm_playerattribute_accelcurvetype
     {
       get
       {
@@ -58,11 +58,11 @@ namespace Sdk.Ebx
 
 
 
-    protected global::Sdk.PointerRef _pm_playerattribute_attributes;
+    protected PointerRef _pm_playerattribute_attributes;
 
 
 
-    protected global::Sdk.PointerRef _pm_playerattribute_accelcurvetype;
+    protected PointerRef _pm_playerattribute_accelcurvetype;
   }
 
   

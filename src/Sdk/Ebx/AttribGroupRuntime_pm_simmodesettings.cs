@@ -23,7 +23,7 @@ namespace Sdk.Ebx
     [EbxFieldMeta(49, 24, typeof(AttribSchema_pm_simmodesettings), false, 0)]
     [FieldIndex((int)0)]
     [Hash((int)-1439909253)]
-    public global::Sdk.PointerRef simmodesettings
+    public PointerRef simmodesettings
     {
       get
       {
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
 
 
 
-    protected global::Sdk.PointerRef _simmodesettings;
+    protected PointerRef _simmodesettings;
   }
 
   

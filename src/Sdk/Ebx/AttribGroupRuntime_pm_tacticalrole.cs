@@ -20,96 +20,96 @@ namespace Sdk.Ebx {
 		/// updating the property that wraps it, because the metadata sits on the property and not
 		/// on the field.
 		/// </summary>
-		protected Sdk.PointerRef _pm_tacticalrole_CM_DeepLyingPlaymaker_BuildUp;
-		protected Sdk.PointerRef _pm_tacticalrole_ST_RoamingStriker_Versatile;
-		protected Sdk.PointerRef _pm_tacticalrole_CM_BoxToBox_Balanced;
-		protected Sdk.PointerRef _pm_tacticalrole_DM_Holding_Defend;
-		protected Sdk.PointerRef _pm_tacticalrole_ST_RoamingStriker_Attack;
-		protected Sdk.PointerRef _pm_tacticalrole_FB_Fullback_Defend;
-		protected Sdk.PointerRef _pm_tacticalrole_ST_TargetForward_Balanced;
-		protected Sdk.PointerRef _pm_tacticalrole_GK_SweeperKeeper_Balanced;
-		protected Sdk.PointerRef _pm_tacticalrole_CM_HalfWinger_Balanced;
-		protected Sdk.PointerRef _pm_tacticalrole_CB_BallPlayingDefender_BuildUp;
-		protected Sdk.PointerRef _pm_tacticalrole_FB_OffensiveWingback_Attack;
-		protected Sdk.PointerRef _pm_tacticalrole_DM_Holding_Roaming;
-		protected Sdk.PointerRef _pm_tacticalrole_CM_Holding_Defend;
-		protected Sdk.PointerRef _pm_tacticalrole_DM_WideHalf_Defend;
-		protected Sdk.PointerRef _pm_tacticalrole_ST_False9_Attack;
-		protected Sdk.PointerRef _pm_tacticalrole_AM_Playmaker_Roaming;
-		protected Sdk.PointerRef _pm_tacticalrole_FB_Fullback_Versatile;
-		protected Sdk.PointerRef _pm_tacticalrole_WG_InsideForward_Attack;
-		protected Sdk.PointerRef _pm_tacticalrole_GK_Goalkeeper_Balanced;
-		protected Sdk.PointerRef _pm_tacticalrole_CM_HalfWinger_Attack;
-		protected Sdk.PointerRef _pm_tacticalrole_CM_Holding_BallWinning;
-		protected Sdk.PointerRef _pm_tacticalrole_WG_InsideForward_Roaming;
-		protected Sdk.PointerRef _pm_tacticalrole_AM_Playmaker_Balanced;
-		protected Sdk.PointerRef _pm_tacticalrole_WG_FalseWinger_BuildUp;
-		protected Sdk.PointerRef _pm_tacticalrole_AM_ShadowStriker_Attack;
-		protected Sdk.PointerRef _pm_tacticalrole_GK_Goalkeeper_Defend;
-		protected Sdk.PointerRef _pm_tacticalrole_ST_Poacher_Attack;
-		protected Sdk.PointerRef _pm_tacticalrole_ST_Poacher_Support;
-		protected Sdk.PointerRef _pm_tacticalrole_FB_Fullback_Balanced;
-		protected Sdk.PointerRef _pm_tacticalrole_ST_TargetForward_Attack;
-		protected Sdk.PointerRef _pm_tacticalrole_ST_AdvancedForward_Support;
-		protected Sdk.PointerRef _pm_tacticalrole_DM_BoxCrasher_Balanced;
-		protected Sdk.PointerRef _pm_tacticalrole_ST_TargetForward_Wide;
-		protected Sdk.PointerRef _pm_tacticalrole_WG_WidePlaymaker_Attack;
-		protected Sdk.PointerRef _pm_tacticalrole_FB_Falseback_Balanced;
-		protected Sdk.PointerRef _pm_tacticalrole_DM_Holding_BallWinning;
-		protected Sdk.PointerRef _pm_tacticalrole_ST_AdvancedForward_Versatile;
-		protected Sdk.PointerRef _pm_tacticalrole_CB_WideBack_Defend;
-		protected Sdk.PointerRef _pm_tacticalrole_FB_OffensiveFalseback_BuildUp;
-		protected Sdk.PointerRef _pm_tacticalrole_WM_InsideForward_Attack;
-		protected Sdk.PointerRef _pm_tacticalrole_GK_BallPlayingKeeper_Attack;
-		protected Sdk.PointerRef _pm_tacticalrole_DM_CentreHalf_Defend;
-		protected Sdk.PointerRef _pm_tacticalrole_CB_Stopper_Balanced;
-		protected Sdk.PointerRef _pm_tacticalrole_WG_WidePlaymaker_BuildUp;
-		protected Sdk.PointerRef _pm_tacticalrole_CB_BallPlayingDefender_Aggressive;
-		protected Sdk.PointerRef _pm_tacticalrole_AM_HalfWinger_Attack;
-		protected Sdk.PointerRef _pm_tacticalrole_ST_Poacher_Versatile;
-		protected Sdk.PointerRef _pm_tacticalrole_AM_StaticPlaymaker_Wide;
-		protected Sdk.PointerRef _pm_tacticalrole_WM_WidePlaymaker_Attack;
-		protected Sdk.PointerRef _pm_tacticalrole_ST_False9_BuildUp;
-		protected Sdk.PointerRef _pm_tacticalrole_WM_Wide_Support;
-		protected Sdk.PointerRef _pm_tacticalrole_FB_OffensiveWingback_Support;
-		protected Sdk.PointerRef _pm_tacticalrole_DM_DeepLyingPlaymaker_Defend;
-		protected Sdk.PointerRef _pm_tacticalrole_GK_SweeperKeeper_BuildUp;
-		protected Sdk.PointerRef _pm_tacticalrole_WG_InsideForward_Balanced;
-		protected Sdk.PointerRef _pm_tacticalrole_CB_Defender_Balanced;
-		protected Sdk.PointerRef _pm_tacticalrole_FB_Falseback_Defend;
-		protected Sdk.PointerRef _pm_tacticalrole_CM_Playmaker_Roaming;
-		protected Sdk.PointerRef _pm_tacticalrole_FB_Wingback_Balanced;
-		protected Sdk.PointerRef _pm_tacticalrole_CB_WideBack_Support;
-		protected Sdk.PointerRef _pm_tacticalrole_WG_Winger_Attack;
-		protected Sdk.PointerRef _pm_tacticalrole_AM_StaticPlaymaker_Attack;
-		protected Sdk.PointerRef _pm_tacticalrole_AM_HalfWinger_Roaming;
-		protected Sdk.PointerRef _pm_tacticalrole_WG_Winger_Balanced;
-		protected Sdk.PointerRef _pm_tacticalrole_WM_InsideForward_Balanced;
-		protected Sdk.PointerRef _pm_tacticalrole_FB_OffensiveFalseback_Attack;
-		protected Sdk.PointerRef _pm_tacticalrole_WM_WidePlaymaker_BuildUp;
-		protected Sdk.PointerRef _pm_tacticalrole_CM_DeepLyingPlaymaker_Defend;
-		protected Sdk.PointerRef _pm_tacticalrole_CB_Defender_Defend;
-		protected Sdk.PointerRef _pm_tacticalrole_AM_Playmaker_BuildUp;
-		protected Sdk.PointerRef _pm_tacticalrole_AM_HalfWinger_Balanced;
-		protected Sdk.PointerRef _pm_tacticalrole_FB_Wingback_Support;
-		protected Sdk.PointerRef _pm_tacticalrole_CB_WideBack_Aggressive;
-		protected Sdk.PointerRef _pm_tacticalrole_WM_Winger_Attack;
-		protected Sdk.PointerRef _pm_tacticalrole_WG_Winger_Versatile;
-		protected Sdk.PointerRef _pm_tacticalrole_CM_Playmaker_Attack;
-		protected Sdk.PointerRef _pm_tacticalrole_GK_BallPlayingKeeper_BuildUp;
-		protected Sdk.PointerRef _pm_tacticalrole_WM_Winger_Balanced;
-		protected Sdk.PointerRef _pm_tacticalrole_DM_DeepLyingPlaymaker_BuildUp;
-		protected Sdk.PointerRef _pm_tacticalrole_CM_HalfWinger_Support;
-		protected Sdk.PointerRef _pm_tacticalrole_CM_BoxToBox_BallWinning;
-		protected Sdk.PointerRef _pm_tacticalrole_AM_StaticPlaymaker_Versatile;
-		protected Sdk.PointerRef _pm_tacticalrole_WM_Wide_BuildUp;
-		protected Sdk.PointerRef _pm_tacticalrole_CB_BallPlayingDefender_Defend;
-		protected Sdk.PointerRef _pm_tacticalrole_DM_WideHalf_BuildUp;
-		protected Sdk.PointerRef _pm_tacticalrole_ST_AdvancedForward_Attack;
-		protected Sdk.PointerRef _pm_tacticalrole_WG_FalseWinger_Attack;
-		protected Sdk.PointerRef _pm_tacticalrole_CB_Stopper_Aggressive;
-		protected Sdk.PointerRef _pm_tacticalrole_DM_DeepLyingPlaymaker_Roaming;
-		protected Sdk.PointerRef _pm_tacticalrole_WM_Wide_Defend;
+		protected PointerRef _pm_tacticalrole_CM_DeepLyingPlaymaker_BuildUp;
+		protected PointerRef _pm_tacticalrole_ST_RoamingStriker_Versatile;
+		protected PointerRef _pm_tacticalrole_CM_BoxToBox_Balanced;
+		protected PointerRef _pm_tacticalrole_DM_Holding_Defend;
+		protected PointerRef _pm_tacticalrole_ST_RoamingStriker_Attack;
+		protected PointerRef _pm_tacticalrole_FB_Fullback_Defend;
+		protected PointerRef _pm_tacticalrole_ST_TargetForward_Balanced;
+		protected PointerRef _pm_tacticalrole_GK_SweeperKeeper_Balanced;
+		protected PointerRef _pm_tacticalrole_CM_HalfWinger_Balanced;
+		protected PointerRef _pm_tacticalrole_CB_BallPlayingDefender_BuildUp;
+		protected PointerRef _pm_tacticalrole_FB_OffensiveWingback_Attack;
+		protected PointerRef _pm_tacticalrole_DM_Holding_Roaming;
+		protected PointerRef _pm_tacticalrole_CM_Holding_Defend;
+		protected PointerRef _pm_tacticalrole_DM_WideHalf_Defend;
+		protected PointerRef _pm_tacticalrole_ST_False9_Attack;
+		protected PointerRef _pm_tacticalrole_AM_Playmaker_Roaming;
+		protected PointerRef _pm_tacticalrole_FB_Fullback_Versatile;
+		protected PointerRef _pm_tacticalrole_WG_InsideForward_Attack;
+		protected PointerRef _pm_tacticalrole_GK_Goalkeeper_Balanced;
+		protected PointerRef _pm_tacticalrole_CM_HalfWinger_Attack;
+		protected PointerRef _pm_tacticalrole_CM_Holding_BallWinning;
+		protected PointerRef _pm_tacticalrole_WG_InsideForward_Roaming;
+		protected PointerRef _pm_tacticalrole_AM_Playmaker_Balanced;
+		protected PointerRef _pm_tacticalrole_WG_FalseWinger_BuildUp;
+		protected PointerRef _pm_tacticalrole_AM_ShadowStriker_Attack;
+		protected PointerRef _pm_tacticalrole_GK_Goalkeeper_Defend;
+		protected PointerRef _pm_tacticalrole_ST_Poacher_Attack;
+		protected PointerRef _pm_tacticalrole_ST_Poacher_Support;
+		protected PointerRef _pm_tacticalrole_FB_Fullback_Balanced;
+		protected PointerRef _pm_tacticalrole_ST_TargetForward_Attack;
+		protected PointerRef _pm_tacticalrole_ST_AdvancedForward_Support;
+		protected PointerRef _pm_tacticalrole_DM_BoxCrasher_Balanced;
+		protected PointerRef _pm_tacticalrole_ST_TargetForward_Wide;
+		protected PointerRef _pm_tacticalrole_WG_WidePlaymaker_Attack;
+		protected PointerRef _pm_tacticalrole_FB_Falseback_Balanced;
+		protected PointerRef _pm_tacticalrole_DM_Holding_BallWinning;
+		protected PointerRef _pm_tacticalrole_ST_AdvancedForward_Versatile;
+		protected PointerRef _pm_tacticalrole_CB_WideBack_Defend;
+		protected PointerRef _pm_tacticalrole_FB_OffensiveFalseback_BuildUp;
+		protected PointerRef _pm_tacticalrole_WM_InsideForward_Attack;
+		protected PointerRef _pm_tacticalrole_GK_BallPlayingKeeper_Attack;
+		protected PointerRef _pm_tacticalrole_DM_CentreHalf_Defend;
+		protected PointerRef _pm_tacticalrole_CB_Stopper_Balanced;
+		protected PointerRef _pm_tacticalrole_WG_WidePlaymaker_BuildUp;
+		protected PointerRef _pm_tacticalrole_CB_BallPlayingDefender_Aggressive;
+		protected PointerRef _pm_tacticalrole_AM_HalfWinger_Attack;
+		protected PointerRef _pm_tacticalrole_ST_Poacher_Versatile;
+		protected PointerRef _pm_tacticalrole_AM_StaticPlaymaker_Wide;
+		protected PointerRef _pm_tacticalrole_WM_WidePlaymaker_Attack;
+		protected PointerRef _pm_tacticalrole_ST_False9_BuildUp;
+		protected PointerRef _pm_tacticalrole_WM_Wide_Support;
+		protected PointerRef _pm_tacticalrole_FB_OffensiveWingback_Support;
+		protected PointerRef _pm_tacticalrole_DM_DeepLyingPlaymaker_Defend;
+		protected PointerRef _pm_tacticalrole_GK_SweeperKeeper_BuildUp;
+		protected PointerRef _pm_tacticalrole_WG_InsideForward_Balanced;
+		protected PointerRef _pm_tacticalrole_CB_Defender_Balanced;
+		protected PointerRef _pm_tacticalrole_FB_Falseback_Defend;
+		protected PointerRef _pm_tacticalrole_CM_Playmaker_Roaming;
+		protected PointerRef _pm_tacticalrole_FB_Wingback_Balanced;
+		protected PointerRef _pm_tacticalrole_CB_WideBack_Support;
+		protected PointerRef _pm_tacticalrole_WG_Winger_Attack;
+		protected PointerRef _pm_tacticalrole_AM_StaticPlaymaker_Attack;
+		protected PointerRef _pm_tacticalrole_AM_HalfWinger_Roaming;
+		protected PointerRef _pm_tacticalrole_WG_Winger_Balanced;
+		protected PointerRef _pm_tacticalrole_WM_InsideForward_Balanced;
+		protected PointerRef _pm_tacticalrole_FB_OffensiveFalseback_Attack;
+		protected PointerRef _pm_tacticalrole_WM_WidePlaymaker_BuildUp;
+		protected PointerRef _pm_tacticalrole_CM_DeepLyingPlaymaker_Defend;
+		protected PointerRef _pm_tacticalrole_CB_Defender_Defend;
+		protected PointerRef _pm_tacticalrole_AM_Playmaker_BuildUp;
+		protected PointerRef _pm_tacticalrole_AM_HalfWinger_Balanced;
+		protected PointerRef _pm_tacticalrole_FB_Wingback_Support;
+		protected PointerRef _pm_tacticalrole_CB_WideBack_Aggressive;
+		protected PointerRef _pm_tacticalrole_WM_Winger_Attack;
+		protected PointerRef _pm_tacticalrole_WG_Winger_Versatile;
+		protected PointerRef _pm_tacticalrole_CM_Playmaker_Attack;
+		protected PointerRef _pm_tacticalrole_GK_BallPlayingKeeper_BuildUp;
+		protected PointerRef _pm_tacticalrole_WM_Winger_Balanced;
+		protected PointerRef _pm_tacticalrole_DM_DeepLyingPlaymaker_BuildUp;
+		protected PointerRef _pm_tacticalrole_CM_HalfWinger_Support;
+		protected PointerRef _pm_tacticalrole_CM_BoxToBox_BallWinning;
+		protected PointerRef _pm_tacticalrole_AM_StaticPlaymaker_Versatile;
+		protected PointerRef _pm_tacticalrole_WM_Wide_BuildUp;
+		protected PointerRef _pm_tacticalrole_CB_BallPlayingDefender_Defend;
+		protected PointerRef _pm_tacticalrole_DM_WideHalf_BuildUp;
+		protected PointerRef _pm_tacticalrole_ST_AdvancedForward_Attack;
+		protected PointerRef _pm_tacticalrole_WG_FalseWinger_Attack;
+		protected PointerRef _pm_tacticalrole_CB_Stopper_Aggressive;
+		protected PointerRef _pm_tacticalrole_DM_DeepLyingPlaymaker_Roaming;
+		protected PointerRef _pm_tacticalrole_WM_Wide_Defend;
 
 		#endregion
 
@@ -125,7 +125,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x5091DD6E)]
 		[EbxFieldMetaAttribute(0x0031, 0x0018, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(41)]
-		public Sdk.PointerRef pm_tacticalrole_CM_DeepLyingPlaymaker_BuildUp {
+		public PointerRef pm_tacticalrole_CM_DeepLyingPlaymaker_BuildUp {
 			// The getter returns the stored reference exactly as set. No default is substituted,
 			// and no lookup happens here.
 			get { return _pm_tacticalrole_CM_DeepLyingPlaymaker_BuildUp; }
@@ -141,7 +141,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-1825308194)]
 		[EbxFieldMetaAttribute(0x0031, 0x0020, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(89)]
-		public Sdk.PointerRef pm_tacticalrole_ST_RoamingStriker_Versatile {
+		public PointerRef pm_tacticalrole_ST_RoamingStriker_Versatile {
 			get { return _pm_tacticalrole_ST_RoamingStriker_Versatile; }
 			set { _pm_tacticalrole_ST_RoamingStriker_Versatile = value; }
 		}
@@ -149,7 +149,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-1756784141)]
 		[EbxFieldMetaAttribute(0x0031, 0x0028, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(37)]
-		public Sdk.PointerRef pm_tacticalrole_CM_BoxToBox_Balanced {
+		public PointerRef pm_tacticalrole_CM_BoxToBox_Balanced {
 			get { return _pm_tacticalrole_CM_BoxToBox_Balanced; }
 			set { _pm_tacticalrole_CM_BoxToBox_Balanced = value; }
 		}
@@ -157,7 +157,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x0AC2EE2C)]
 		[EbxFieldMetaAttribute(0x0031, 0x0030, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(28)]
-		public Sdk.PointerRef pm_tacticalrole_DM_Holding_Defend {
+		public PointerRef pm_tacticalrole_DM_Holding_Defend {
 			get { return _pm_tacticalrole_DM_Holding_Defend; }
 			set { _pm_tacticalrole_DM_Holding_Defend = value; }
 		}
@@ -165,7 +165,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-1383802345)]
 		[EbxFieldMetaAttribute(0x0031, 0x0038, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(88)]
-		public Sdk.PointerRef pm_tacticalrole_ST_RoamingStriker_Attack {
+		public PointerRef pm_tacticalrole_ST_RoamingStriker_Attack {
 			get { return _pm_tacticalrole_ST_RoamingStriker_Attack; }
 			set { _pm_tacticalrole_ST_RoamingStriker_Attack = value; }
 		}
@@ -177,7 +177,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-2108982796)]
 		[EbxFieldMetaAttribute(0x0031, 0x0040, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(6)]
-		public Sdk.PointerRef pm_tacticalrole_FB_Fullback_Defend {
+		public PointerRef pm_tacticalrole_FB_Fullback_Defend {
 			get { return _pm_tacticalrole_FB_Fullback_Defend; }
 			set { _pm_tacticalrole_FB_Fullback_Defend = value; }
 		}
@@ -185,7 +185,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-1424635140)]
 		[EbxFieldMetaAttribute(0x0031, 0x0048, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(78)]
-		public Sdk.PointerRef pm_tacticalrole_ST_TargetForward_Balanced {
+		public PointerRef pm_tacticalrole_ST_TargetForward_Balanced {
 			get { return _pm_tacticalrole_ST_TargetForward_Balanced; }
 			set { _pm_tacticalrole_ST_TargetForward_Balanced = value; }
 		}
@@ -197,7 +197,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-1123731308)]
 		[EbxFieldMetaAttribute(0x0031, 0x0050, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef pm_tacticalrole_GK_SweeperKeeper_Balanced {
+		public PointerRef pm_tacticalrole_GK_SweeperKeeper_Balanced {
 			get { return _pm_tacticalrole_GK_SweeperKeeper_Balanced; }
 			set { _pm_tacticalrole_GK_SweeperKeeper_Balanced = value; }
 		}
@@ -205,7 +205,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-33332667)]
 		[EbxFieldMetaAttribute(0x0031, 0x0058, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(46)]
-		public Sdk.PointerRef pm_tacticalrole_CM_HalfWinger_Balanced {
+		public PointerRef pm_tacticalrole_CM_HalfWinger_Balanced {
 			get { return _pm_tacticalrole_CM_HalfWinger_Balanced; }
 			set { _pm_tacticalrole_CM_HalfWinger_Balanced = value; }
 		}
@@ -213,7 +213,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-1884752942)]
 		[EbxFieldMetaAttribute(0x0031, 0x0060, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(22)]
-		public Sdk.PointerRef pm_tacticalrole_CB_BallPlayingDefender_BuildUp {
+		public PointerRef pm_tacticalrole_CB_BallPlayingDefender_BuildUp {
 			get { return _pm_tacticalrole_CB_BallPlayingDefender_BuildUp; }
 			set { _pm_tacticalrole_CB_BallPlayingDefender_BuildUp = value; }
 		}
@@ -221,7 +221,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-558220639)]
 		[EbxFieldMetaAttribute(0x0031, 0x0068, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(14)]
-		public Sdk.PointerRef pm_tacticalrole_FB_OffensiveWingback_Attack {
+		public PointerRef pm_tacticalrole_FB_OffensiveWingback_Attack {
 			get { return _pm_tacticalrole_FB_OffensiveWingback_Attack; }
 			set { _pm_tacticalrole_FB_OffensiveWingback_Attack = value; }
 		}
@@ -229,7 +229,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-2069879463)]
 		[EbxFieldMetaAttribute(0x0031, 0x0070, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(30)]
-		public Sdk.PointerRef pm_tacticalrole_DM_Holding_Roaming {
+		public PointerRef pm_tacticalrole_DM_Holding_Roaming {
 			get { return _pm_tacticalrole_DM_Holding_Roaming; }
 			set { _pm_tacticalrole_DM_Holding_Roaming = value; }
 		}
@@ -237,7 +237,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x777F6A85)]
 		[EbxFieldMetaAttribute(0x0031, 0x0078, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(39)]
-		public Sdk.PointerRef pm_tacticalrole_CM_Holding_Defend {
+		public PointerRef pm_tacticalrole_CM_Holding_Defend {
 			get { return _pm_tacticalrole_CM_Holding_Defend; }
 			set { _pm_tacticalrole_CM_Holding_Defend = value; }
 		}
@@ -245,7 +245,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-2027428310)]
 		[EbxFieldMetaAttribute(0x0031, 0x0080, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(34)]
-		public Sdk.PointerRef pm_tacticalrole_DM_WideHalf_Defend {
+		public PointerRef pm_tacticalrole_DM_WideHalf_Defend {
 			get { return _pm_tacticalrole_DM_WideHalf_Defend; }
 			set { _pm_tacticalrole_DM_WideHalf_Defend = value; }
 		}
@@ -253,7 +253,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x7219D7FC)]
 		[EbxFieldMetaAttribute(0x0031, 0x0088, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(81)]
-		public Sdk.PointerRef pm_tacticalrole_ST_False9_Attack {
+		public PointerRef pm_tacticalrole_ST_False9_Attack {
 			get { return _pm_tacticalrole_ST_False9_Attack; }
 			set { _pm_tacticalrole_ST_False9_Attack = value; }
 		}
@@ -261,7 +261,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-1369903212)]
 		[EbxFieldMetaAttribute(0x0031, 0x0090, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(59)]
-		public Sdk.PointerRef pm_tacticalrole_AM_Playmaker_Roaming {
+		public PointerRef pm_tacticalrole_AM_Playmaker_Roaming {
 			get { return _pm_tacticalrole_AM_Playmaker_Roaming; }
 			set { _pm_tacticalrole_AM_Playmaker_Roaming = value; }
 		}
@@ -269,7 +269,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-2034995252)]
 		[EbxFieldMetaAttribute(0x0031, 0x0098, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(8)]
-		public Sdk.PointerRef pm_tacticalrole_FB_Fullback_Versatile {
+		public PointerRef pm_tacticalrole_FB_Fullback_Versatile {
 			get { return _pm_tacticalrole_FB_Fullback_Versatile; }
 			set { _pm_tacticalrole_FB_Fullback_Versatile = value; }
 		}
@@ -277,7 +277,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x7E918959)]
 		[EbxFieldMetaAttribute(0x0031, 0x00A0, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(67)]
-		public Sdk.PointerRef pm_tacticalrole_WG_InsideForward_Attack {
+		public PointerRef pm_tacticalrole_WG_InsideForward_Attack {
 			get { return _pm_tacticalrole_WG_InsideForward_Attack; }
 			set { _pm_tacticalrole_WG_InsideForward_Attack = value; }
 		}
@@ -285,7 +285,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-1621065542)]
 		[EbxFieldMetaAttribute(0x0031, 0x00A8, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(1)]
-		public Sdk.PointerRef pm_tacticalrole_GK_Goalkeeper_Balanced {
+		public PointerRef pm_tacticalrole_GK_Goalkeeper_Balanced {
 			get { return _pm_tacticalrole_GK_Goalkeeper_Balanced; }
 			set { _pm_tacticalrole_GK_Goalkeeper_Balanced = value; }
 		}
@@ -293,7 +293,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-1752217373)]
 		[EbxFieldMetaAttribute(0x0031, 0x00B0, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(45)]
-		public Sdk.PointerRef pm_tacticalrole_CM_HalfWinger_Attack {
+		public PointerRef pm_tacticalrole_CM_HalfWinger_Attack {
 			get { return _pm_tacticalrole_CM_HalfWinger_Attack; }
 			set { _pm_tacticalrole_CM_HalfWinger_Attack = value; }
 		}
@@ -301,7 +301,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x125D8D10)]
 		[EbxFieldMetaAttribute(0x0031, 0x00B8, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(40)]
-		public Sdk.PointerRef pm_tacticalrole_CM_Holding_BallWinning {
+		public PointerRef pm_tacticalrole_CM_Holding_BallWinning {
 			get { return _pm_tacticalrole_CM_Holding_BallWinning; }
 			set { _pm_tacticalrole_CM_Holding_BallWinning = value; }
 		}
@@ -309,7 +309,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x563DC0AB)]
 		[EbxFieldMetaAttribute(0x0031, 0x00C0, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(69)]
-		public Sdk.PointerRef pm_tacticalrole_WG_InsideForward_Roaming {
+		public PointerRef pm_tacticalrole_WG_InsideForward_Roaming {
 			get { return _pm_tacticalrole_WG_InsideForward_Roaming; }
 			set { _pm_tacticalrole_WG_InsideForward_Roaming = value; }
 		}
@@ -317,7 +317,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x061B0039)]
 		[EbxFieldMetaAttribute(0x0031, 0x00C8, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(58)]
-		public Sdk.PointerRef pm_tacticalrole_AM_Playmaker_Balanced {
+		public PointerRef pm_tacticalrole_AM_Playmaker_Balanced {
 			get { return _pm_tacticalrole_AM_Playmaker_Balanced; }
 			set { _pm_tacticalrole_AM_Playmaker_Balanced = value; }
 		}
@@ -325,7 +325,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-1464942053)]
 		[EbxFieldMetaAttribute(0x0031, 0x00D0, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(75)]
-		public Sdk.PointerRef pm_tacticalrole_WG_FalseWinger_BuildUp {
+		public PointerRef pm_tacticalrole_WG_FalseWinger_BuildUp {
 			get { return _pm_tacticalrole_WG_FalseWinger_BuildUp; }
 			set { _pm_tacticalrole_WG_FalseWinger_BuildUp = value; }
 		}
@@ -333,7 +333,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x5A9D6AFC)]
 		[EbxFieldMetaAttribute(0x0031, 0x00D8, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(60)]
-		public Sdk.PointerRef pm_tacticalrole_AM_ShadowStriker_Attack {
+		public PointerRef pm_tacticalrole_AM_ShadowStriker_Attack {
 			get { return _pm_tacticalrole_AM_ShadowStriker_Attack; }
 			set { _pm_tacticalrole_AM_ShadowStriker_Attack = value; }
 		}
@@ -344,7 +344,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-398047886)]
 		[EbxFieldMetaAttribute(0x0031, 0x00E0, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(0)]
-		public Sdk.PointerRef pm_tacticalrole_GK_Goalkeeper_Defend {
+		public PointerRef pm_tacticalrole_GK_Goalkeeper_Defend {
 			get { return _pm_tacticalrole_GK_Goalkeeper_Defend; }
 			set { _pm_tacticalrole_GK_Goalkeeper_Defend = value; }
 		}
@@ -352,7 +352,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-496901008)]
 		[EbxFieldMetaAttribute(0x0031, 0x00E8, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(82)]
-		public Sdk.PointerRef pm_tacticalrole_ST_Poacher_Attack {
+		public PointerRef pm_tacticalrole_ST_Poacher_Attack {
 			get { return _pm_tacticalrole_ST_Poacher_Attack; }
 			set { _pm_tacticalrole_ST_Poacher_Attack = value; }
 		}
@@ -360,7 +360,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x195644CA)]
 		[EbxFieldMetaAttribute(0x0031, 0x00F0, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(83)]
-		public Sdk.PointerRef pm_tacticalrole_ST_Poacher_Support {
+		public PointerRef pm_tacticalrole_ST_Poacher_Support {
 			get { return _pm_tacticalrole_ST_Poacher_Support; }
 			set { _pm_tacticalrole_ST_Poacher_Support = value; }
 		}
@@ -368,7 +368,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x5719FC43)]
 		[EbxFieldMetaAttribute(0x0031, 0x00F8, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(7)]
-		public Sdk.PointerRef pm_tacticalrole_FB_Fullback_Balanced {
+		public PointerRef pm_tacticalrole_FB_Fullback_Balanced {
 			get { return _pm_tacticalrole_FB_Fullback_Balanced; }
 			set { _pm_tacticalrole_FB_Fullback_Balanced = value; }
 		}
@@ -376,7 +376,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x57785798)]
 		[EbxFieldMetaAttribute(0x0031, 0x0100, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(77)]
-		public Sdk.PointerRef pm_tacticalrole_ST_TargetForward_Attack {
+		public PointerRef pm_tacticalrole_ST_TargetForward_Attack {
 			get { return _pm_tacticalrole_ST_TargetForward_Attack; }
 			set { _pm_tacticalrole_ST_TargetForward_Attack = value; }
 		}
@@ -384,7 +384,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x1D1792A0)]
 		[EbxFieldMetaAttribute(0x0031, 0x0108, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(86)]
-		public Sdk.PointerRef pm_tacticalrole_ST_AdvancedForward_Support {
+		public PointerRef pm_tacticalrole_ST_AdvancedForward_Support {
 			get { return _pm_tacticalrole_ST_AdvancedForward_Support; }
 			set { _pm_tacticalrole_ST_AdvancedForward_Support = value; }
 		}
@@ -392,7 +392,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-857568152)]
 		[EbxFieldMetaAttribute(0x0031, 0x0110, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(36)]
-		public Sdk.PointerRef pm_tacticalrole_DM_BoxCrasher_Balanced {
+		public PointerRef pm_tacticalrole_DM_BoxCrasher_Balanced {
 			get { return _pm_tacticalrole_DM_BoxCrasher_Balanced; }
 			set { _pm_tacticalrole_DM_BoxCrasher_Balanced = value; }
 		}
@@ -400,7 +400,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-17806515)]
 		[EbxFieldMetaAttribute(0x0031, 0x0118, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(79)]
-		public Sdk.PointerRef pm_tacticalrole_ST_TargetForward_Wide {
+		public PointerRef pm_tacticalrole_ST_TargetForward_Wide {
 			get { return _pm_tacticalrole_ST_TargetForward_Wide; }
 			set { _pm_tacticalrole_ST_TargetForward_Wide = value; }
 		}
@@ -408,7 +408,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x1351545A)]
 		[EbxFieldMetaAttribute(0x0031, 0x0120, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(74)]
-		public Sdk.PointerRef pm_tacticalrole_WG_WidePlaymaker_Attack {
+		public PointerRef pm_tacticalrole_WG_WidePlaymaker_Attack {
 			get { return _pm_tacticalrole_WG_WidePlaymaker_Attack; }
 			set { _pm_tacticalrole_WG_WidePlaymaker_Attack = value; }
 		}
@@ -416,7 +416,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-1684952030)]
 		[EbxFieldMetaAttribute(0x0031, 0x0128, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(12)]
-		public Sdk.PointerRef pm_tacticalrole_FB_Falseback_Balanced {
+		public PointerRef pm_tacticalrole_FB_Falseback_Balanced {
 			get { return _pm_tacticalrole_FB_Falseback_Balanced; }
 			set { _pm_tacticalrole_FB_Falseback_Balanced = value; }
 		}
@@ -424,7 +424,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-1263860821)]
 		[EbxFieldMetaAttribute(0x0031, 0x0130, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(29)]
-		public Sdk.PointerRef pm_tacticalrole_DM_Holding_BallWinning {
+		public PointerRef pm_tacticalrole_DM_Holding_BallWinning {
 			get { return _pm_tacticalrole_DM_Holding_BallWinning; }
 			set { _pm_tacticalrole_DM_Holding_BallWinning = value; }
 		}
@@ -432,7 +432,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-296235893)]
 		[EbxFieldMetaAttribute(0x0031, 0x0138, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(87)]
-		public Sdk.PointerRef pm_tacticalrole_ST_AdvancedForward_Versatile {
+		public PointerRef pm_tacticalrole_ST_AdvancedForward_Versatile {
 			get { return _pm_tacticalrole_ST_AdvancedForward_Versatile; }
 			set { _pm_tacticalrole_ST_AdvancedForward_Versatile = value; }
 		}
@@ -444,7 +444,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x0D762338)]
 		[EbxFieldMetaAttribute(0x0031, 0x0140, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(24)]
-		public Sdk.PointerRef pm_tacticalrole_CB_WideBack_Defend {
+		public PointerRef pm_tacticalrole_CB_WideBack_Defend {
 			get { return _pm_tacticalrole_CB_WideBack_Defend; }
 			set { _pm_tacticalrole_CB_WideBack_Defend = value; }
 		}
@@ -452,7 +452,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x44DC566C)]
 		[EbxFieldMetaAttribute(0x0031, 0x0148, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(15)]
-		public Sdk.PointerRef pm_tacticalrole_FB_OffensiveFalseback_BuildUp {
+		public PointerRef pm_tacticalrole_FB_OffensiveFalseback_BuildUp {
 			get { return _pm_tacticalrole_FB_OffensiveFalseback_BuildUp; }
 			set { _pm_tacticalrole_FB_OffensiveFalseback_BuildUp = value; }
 		}
@@ -464,7 +464,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-18289607)]
 		[EbxFieldMetaAttribute(0x0031, 0x0150, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(56)]
-		public Sdk.PointerRef pm_tacticalrole_WM_InsideForward_Attack {
+		public PointerRef pm_tacticalrole_WM_InsideForward_Attack {
 			get { return _pm_tacticalrole_WM_InsideForward_Attack; }
 			set { _pm_tacticalrole_WM_InsideForward_Attack = value; }
 		}
@@ -472,7 +472,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x3B9C95F6)]
 		[EbxFieldMetaAttribute(0x0031, 0x0158, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(5)]
-		public Sdk.PointerRef pm_tacticalrole_GK_BallPlayingKeeper_Attack {
+		public PointerRef pm_tacticalrole_GK_BallPlayingKeeper_Attack {
 			get { return _pm_tacticalrole_GK_BallPlayingKeeper_Attack; }
 			set { _pm_tacticalrole_GK_BallPlayingKeeper_Attack = value; }
 		}
@@ -480,7 +480,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-547129382)]
 		[EbxFieldMetaAttribute(0x0031, 0x0160, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(27)]
-		public Sdk.PointerRef pm_tacticalrole_DM_CentreHalf_Defend {
+		public PointerRef pm_tacticalrole_DM_CentreHalf_Defend {
 			get { return _pm_tacticalrole_DM_CentreHalf_Defend; }
 			set { _pm_tacticalrole_DM_CentreHalf_Defend = value; }
 		}
@@ -488,7 +488,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x1FB9ECC6)]
 		[EbxFieldMetaAttribute(0x0031, 0x0168, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(19)]
-		public Sdk.PointerRef pm_tacticalrole_CB_Stopper_Balanced {
+		public PointerRef pm_tacticalrole_CB_Stopper_Balanced {
 			get { return _pm_tacticalrole_CB_Stopper_Balanced; }
 			set { _pm_tacticalrole_CB_Stopper_Balanced = value; }
 		}
@@ -501,7 +501,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-1302391656)]
 		[EbxFieldMetaAttribute(0x0031, 0x0170, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(73)]
-		public Sdk.PointerRef pm_tacticalrole_WG_WidePlaymaker_BuildUp {
+		public PointerRef pm_tacticalrole_WG_WidePlaymaker_BuildUp {
 			get { return _pm_tacticalrole_WG_WidePlaymaker_BuildUp; }
 			set { _pm_tacticalrole_WG_WidePlaymaker_BuildUp = value; }
 		}
@@ -509,7 +509,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-1622484476)]
 		[EbxFieldMetaAttribute(0x0031, 0x0178, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(23)]
-		public Sdk.PointerRef pm_tacticalrole_CB_BallPlayingDefender_Aggressive {
+		public PointerRef pm_tacticalrole_CB_BallPlayingDefender_Aggressive {
 			get { return _pm_tacticalrole_CB_BallPlayingDefender_Aggressive; }
 			set { _pm_tacticalrole_CB_BallPlayingDefender_Aggressive = value; }
 		}
@@ -517,7 +517,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x0E039C57)]
 		[EbxFieldMetaAttribute(0x0031, 0x0180, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(61)]
-		public Sdk.PointerRef pm_tacticalrole_AM_HalfWinger_Attack {
+		public PointerRef pm_tacticalrole_AM_HalfWinger_Attack {
 			get { return _pm_tacticalrole_AM_HalfWinger_Attack; }
 			set { _pm_tacticalrole_AM_HalfWinger_Attack = value; }
 		}
@@ -525,7 +525,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x61CFF641)]
 		[EbxFieldMetaAttribute(0x0031, 0x0188, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(84)]
-		public Sdk.PointerRef pm_tacticalrole_ST_Poacher_Versatile {
+		public PointerRef pm_tacticalrole_ST_Poacher_Versatile {
 			get { return _pm_tacticalrole_ST_Poacher_Versatile; }
 			set { _pm_tacticalrole_ST_Poacher_Versatile = value; }
 		}
@@ -533,7 +533,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-871887807)]
 		[EbxFieldMetaAttribute(0x0031, 0x0190, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(65)]
-		public Sdk.PointerRef pm_tacticalrole_AM_StaticPlaymaker_Wide {
+		public PointerRef pm_tacticalrole_AM_StaticPlaymaker_Wide {
 			get { return _pm_tacticalrole_AM_StaticPlaymaker_Wide; }
 			set { _pm_tacticalrole_AM_StaticPlaymaker_Wide = value; }
 		}
@@ -541,7 +541,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x4E432640)]
 		[EbxFieldMetaAttribute(0x0031, 0x0198, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(51)]
-		public Sdk.PointerRef pm_tacticalrole_WM_WidePlaymaker_Attack {
+		public PointerRef pm_tacticalrole_WM_WidePlaymaker_Attack {
 			get { return _pm_tacticalrole_WM_WidePlaymaker_Attack; }
 			set { _pm_tacticalrole_WM_WidePlaymaker_Attack = value; }
 		}
@@ -549,7 +549,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x325D6962)]
 		[EbxFieldMetaAttribute(0x0031, 0x01A0, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(80)]
-		public Sdk.PointerRef pm_tacticalrole_ST_False9_BuildUp {
+		public PointerRef pm_tacticalrole_ST_False9_BuildUp {
 			get { return _pm_tacticalrole_ST_False9_BuildUp; }
 			set { _pm_tacticalrole_ST_False9_BuildUp = value; }
 		}
@@ -557,7 +557,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-1503210398)]
 		[EbxFieldMetaAttribute(0x0031, 0x01A8, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(52)]
-		public Sdk.PointerRef pm_tacticalrole_WM_Wide_Support {
+		public PointerRef pm_tacticalrole_WM_Wide_Support {
 			get { return _pm_tacticalrole_WM_Wide_Support; }
 			set { _pm_tacticalrole_WM_Wide_Support = value; }
 		}
@@ -565,7 +565,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x2175D843)]
 		[EbxFieldMetaAttribute(0x0031, 0x01B0, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(13)]
-		public Sdk.PointerRef pm_tacticalrole_FB_OffensiveWingback_Support {
+		public PointerRef pm_tacticalrole_FB_OffensiveWingback_Support {
 			get { return _pm_tacticalrole_FB_OffensiveWingback_Support; }
 			set { _pm_tacticalrole_FB_OffensiveWingback_Support = value; }
 		}
@@ -573,7 +573,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-2092254961)]
 		[EbxFieldMetaAttribute(0x0031, 0x01B8, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(32)]
-		public Sdk.PointerRef pm_tacticalrole_DM_DeepLyingPlaymaker_Defend {
+		public PointerRef pm_tacticalrole_DM_DeepLyingPlaymaker_Defend {
 			get { return _pm_tacticalrole_DM_DeepLyingPlaymaker_Defend; }
 			set { _pm_tacticalrole_DM_DeepLyingPlaymaker_Defend = value; }
 		}
@@ -581,7 +581,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x34FA1420)]
 		[EbxFieldMetaAttribute(0x0031, 0x01C0, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(3)]
-		public Sdk.PointerRef pm_tacticalrole_GK_SweeperKeeper_BuildUp {
+		public PointerRef pm_tacticalrole_GK_SweeperKeeper_BuildUp {
 			get { return _pm_tacticalrole_GK_SweeperKeeper_BuildUp; }
 			set { _pm_tacticalrole_GK_SweeperKeeper_BuildUp = value; }
 		}
@@ -589,7 +589,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x1ADBC2EF)]
 		[EbxFieldMetaAttribute(0x0031, 0x01C8, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(68)]
-		public Sdk.PointerRef pm_tacticalrole_WG_InsideForward_Balanced {
+		public PointerRef pm_tacticalrole_WG_InsideForward_Balanced {
 			get { return _pm_tacticalrole_WG_InsideForward_Balanced; }
 			set { _pm_tacticalrole_WG_InsideForward_Balanced = value; }
 		}
@@ -597,7 +597,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x7FE4EEE5)]
 		[EbxFieldMetaAttribute(0x0031, 0x01D0, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(18)]
-		public Sdk.PointerRef pm_tacticalrole_CB_Defender_Balanced {
+		public PointerRef pm_tacticalrole_CB_Defender_Balanced {
 			get { return _pm_tacticalrole_CB_Defender_Balanced; }
 			set { _pm_tacticalrole_CB_Defender_Balanced = value; }
 		}
@@ -605,7 +605,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-154353878)]
 		[EbxFieldMetaAttribute(0x0031, 0x01D8, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(11)]
-		public Sdk.PointerRef pm_tacticalrole_FB_Falseback_Defend {
+		public PointerRef pm_tacticalrole_FB_Falseback_Defend {
 			get { return _pm_tacticalrole_FB_Falseback_Defend; }
 			set { _pm_tacticalrole_FB_Falseback_Defend = value; }
 		}
@@ -613,7 +613,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x5E75C9F2)]
 		[EbxFieldMetaAttribute(0x0031, 0x01E0, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(44)]
-		public Sdk.PointerRef pm_tacticalrole_CM_Playmaker_Roaming {
+		public PointerRef pm_tacticalrole_CM_Playmaker_Roaming {
 			get { return _pm_tacticalrole_CM_Playmaker_Roaming; }
 			set { _pm_tacticalrole_CM_Playmaker_Roaming = value; }
 		}
@@ -621,7 +621,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x0D5616BD)]
 		[EbxFieldMetaAttribute(0x0031, 0x01E8, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(9)]
-		public Sdk.PointerRef pm_tacticalrole_FB_Wingback_Balanced {
+		public PointerRef pm_tacticalrole_FB_Wingback_Balanced {
 			get { return _pm_tacticalrole_FB_Wingback_Balanced; }
 			set { _pm_tacticalrole_FB_Wingback_Balanced = value; }
 		}
@@ -629,7 +629,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x69E378C0)]
 		[EbxFieldMetaAttribute(0x0031, 0x01F0, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(26)]
-		public Sdk.PointerRef pm_tacticalrole_CB_WideBack_Support {
+		public PointerRef pm_tacticalrole_CB_WideBack_Support {
 			get { return _pm_tacticalrole_CB_WideBack_Support; }
 			set { _pm_tacticalrole_CB_WideBack_Support = value; }
 		}
@@ -637,7 +637,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x20E27CCB)]
 		[EbxFieldMetaAttribute(0x0031, 0x01F8, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(71)]
-		public Sdk.PointerRef pm_tacticalrole_WG_Winger_Attack {
+		public PointerRef pm_tacticalrole_WG_Winger_Attack {
 			get { return _pm_tacticalrole_WG_Winger_Attack; }
 			set { _pm_tacticalrole_WG_Winger_Attack = value; }
 		}
@@ -645,7 +645,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-102855967)]
 		[EbxFieldMetaAttribute(0x0031, 0x0200, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(64)]
-		public Sdk.PointerRef pm_tacticalrole_AM_StaticPlaymaker_Attack {
+		public PointerRef pm_tacticalrole_AM_StaticPlaymaker_Attack {
 			get { return _pm_tacticalrole_AM_StaticPlaymaker_Attack; }
 			set { _pm_tacticalrole_AM_StaticPlaymaker_Attack = value; }
 		}
@@ -653,7 +653,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x77247D07)]
 		[EbxFieldMetaAttribute(0x0031, 0x0208, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(63)]
-		public Sdk.PointerRef pm_tacticalrole_AM_HalfWinger_Roaming {
+		public PointerRef pm_tacticalrole_AM_HalfWinger_Roaming {
 			get { return _pm_tacticalrole_AM_HalfWinger_Roaming; }
 			set { _pm_tacticalrole_AM_HalfWinger_Roaming = value; }
 		}
@@ -661,7 +661,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x20C07BB9)]
 		[EbxFieldMetaAttribute(0x0031, 0x0210, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(70)]
-		public Sdk.PointerRef pm_tacticalrole_WG_Winger_Balanced {
+		public PointerRef pm_tacticalrole_WG_Winger_Balanced {
 			get { return _pm_tacticalrole_WG_Winger_Balanced; }
 			set { _pm_tacticalrole_WG_Winger_Balanced = value; }
 		}
@@ -669,7 +669,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-1110847236)]
 		[EbxFieldMetaAttribute(0x0031, 0x0218, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(55)]
-		public Sdk.PointerRef pm_tacticalrole_WM_InsideForward_Balanced {
+		public PointerRef pm_tacticalrole_WM_InsideForward_Balanced {
 			get { return _pm_tacticalrole_WM_InsideForward_Balanced; }
 			set { _pm_tacticalrole_WM_InsideForward_Balanced = value; }
 		}
@@ -677,7 +677,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-1598778810)]
 		[EbxFieldMetaAttribute(0x0031, 0x0220, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(16)]
-		public Sdk.PointerRef pm_tacticalrole_FB_OffensiveFalseback_Attack {
+		public PointerRef pm_tacticalrole_FB_OffensiveFalseback_Attack {
 			get { return _pm_tacticalrole_FB_OffensiveFalseback_Attack; }
 			set { _pm_tacticalrole_FB_OffensiveFalseback_Attack = value; }
 		}
@@ -685,7 +685,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-2144667004)]
 		[EbxFieldMetaAttribute(0x0031, 0x0228, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(50)]
-		public Sdk.PointerRef pm_tacticalrole_WM_WidePlaymaker_BuildUp {
+		public PointerRef pm_tacticalrole_WM_WidePlaymaker_BuildUp {
 			get { return _pm_tacticalrole_WM_WidePlaymaker_BuildUp; }
 			set { _pm_tacticalrole_WM_WidePlaymaker_BuildUp = value; }
 		}
@@ -693,7 +693,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x26D759AF)]
 		[EbxFieldMetaAttribute(0x0031, 0x0230, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(42)]
-		public Sdk.PointerRef pm_tacticalrole_CM_DeepLyingPlaymaker_Defend {
+		public PointerRef pm_tacticalrole_CM_DeepLyingPlaymaker_Defend {
 			get { return _pm_tacticalrole_CM_DeepLyingPlaymaker_Defend; }
 			set { _pm_tacticalrole_CM_DeepLyingPlaymaker_Defend = value; }
 		}
@@ -701,7 +701,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x20020038)]
 		[EbxFieldMetaAttribute(0x0031, 0x0238, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(17)]
-		public Sdk.PointerRef pm_tacticalrole_CB_Defender_Defend {
+		public PointerRef pm_tacticalrole_CB_Defender_Defend {
 			get { return _pm_tacticalrole_CB_Defender_Defend; }
 			set { _pm_tacticalrole_CB_Defender_Defend = value; }
 		}
@@ -709,7 +709,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-403565894)]
 		[EbxFieldMetaAttribute(0x0031, 0x0240, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(57)]
-		public Sdk.PointerRef pm_tacticalrole_AM_Playmaker_BuildUp {
+		public PointerRef pm_tacticalrole_AM_Playmaker_BuildUp {
 			get { return _pm_tacticalrole_AM_Playmaker_BuildUp; }
 			set { _pm_tacticalrole_AM_Playmaker_BuildUp = value; }
 		}
@@ -717,7 +717,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-1563025814)]
 		[EbxFieldMetaAttribute(0x0031, 0x0248, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(62)]
-		public Sdk.PointerRef pm_tacticalrole_AM_HalfWinger_Balanced {
+		public PointerRef pm_tacticalrole_AM_HalfWinger_Balanced {
 			get { return _pm_tacticalrole_AM_HalfWinger_Balanced; }
 			set { _pm_tacticalrole_AM_HalfWinger_Balanced = value; }
 		}
@@ -725,7 +725,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-654945512)]
 		[EbxFieldMetaAttribute(0x0031, 0x0250, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(10)]
-		public Sdk.PointerRef pm_tacticalrole_FB_Wingback_Support {
+		public PointerRef pm_tacticalrole_FB_Wingback_Support {
 			get { return _pm_tacticalrole_FB_Wingback_Support; }
 			set { _pm_tacticalrole_FB_Wingback_Support = value; }
 		}
@@ -733,7 +733,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-311650896)]
 		[EbxFieldMetaAttribute(0x0031, 0x0258, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(25)]
-		public Sdk.PointerRef pm_tacticalrole_CB_WideBack_Aggressive {
+		public PointerRef pm_tacticalrole_CB_WideBack_Aggressive {
 			get { return _pm_tacticalrole_CB_WideBack_Aggressive; }
 			set { _pm_tacticalrole_CB_WideBack_Aggressive = value; }
 		}
@@ -741,7 +741,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x32869224)]
 		[EbxFieldMetaAttribute(0x0031, 0x0260, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(49)]
-		public Sdk.PointerRef pm_tacticalrole_WM_Winger_Attack {
+		public PointerRef pm_tacticalrole_WM_Winger_Attack {
 			get { return _pm_tacticalrole_WM_Winger_Attack; }
 			set { _pm_tacticalrole_WM_Winger_Attack = value; }
 		}
@@ -749,7 +749,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-801134129)]
 		[EbxFieldMetaAttribute(0x0031, 0x0268, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(72)]
-		public Sdk.PointerRef pm_tacticalrole_WG_Winger_Versatile {
+		public PointerRef pm_tacticalrole_WG_Winger_Versatile {
 			get { return _pm_tacticalrole_WG_Winger_Versatile; }
 			set { _pm_tacticalrole_WG_Winger_Versatile = value; }
 		}
@@ -757,7 +757,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-851931403)]
 		[EbxFieldMetaAttribute(0x0031, 0x0270, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(43)]
-		public Sdk.PointerRef pm_tacticalrole_CM_Playmaker_Attack {
+		public PointerRef pm_tacticalrole_CM_Playmaker_Attack {
 			get { return _pm_tacticalrole_CM_Playmaker_Attack; }
 			set { _pm_tacticalrole_CM_Playmaker_Attack = value; }
 		}
@@ -765,7 +765,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-1229318824)]
 		[EbxFieldMetaAttribute(0x0031, 0x0278, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(4)]
-		public Sdk.PointerRef pm_tacticalrole_GK_BallPlayingKeeper_BuildUp {
+		public PointerRef pm_tacticalrole_GK_BallPlayingKeeper_BuildUp {
 			get { return _pm_tacticalrole_GK_BallPlayingKeeper_BuildUp; }
 			set { _pm_tacticalrole_GK_BallPlayingKeeper_BuildUp = value; }
 		}
@@ -773,7 +773,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-175562619)]
 		[EbxFieldMetaAttribute(0x0031, 0x0280, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(48)]
-		public Sdk.PointerRef pm_tacticalrole_WM_Winger_Balanced {
+		public PointerRef pm_tacticalrole_WM_Winger_Balanced {
 			get { return _pm_tacticalrole_WM_Winger_Balanced; }
 			set { _pm_tacticalrole_WM_Winger_Balanced = value; }
 		}
@@ -781,7 +781,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-2129339424)]
 		[EbxFieldMetaAttribute(0x0031, 0x0288, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(31)]
-		public Sdk.PointerRef pm_tacticalrole_DM_DeepLyingPlaymaker_BuildUp {
+		public PointerRef pm_tacticalrole_DM_DeepLyingPlaymaker_BuildUp {
 			get { return _pm_tacticalrole_DM_DeepLyingPlaymaker_BuildUp; }
 			set { _pm_tacticalrole_DM_DeepLyingPlaymaker_BuildUp = value; }
 		}
@@ -789,7 +789,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x70B94B0E)]
 		[EbxFieldMetaAttribute(0x0031, 0x0290, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(47)]
-		public Sdk.PointerRef pm_tacticalrole_CM_HalfWinger_Support {
+		public PointerRef pm_tacticalrole_CM_HalfWinger_Support {
 			get { return _pm_tacticalrole_CM_HalfWinger_Support; }
 			set { _pm_tacticalrole_CM_HalfWinger_Support = value; }
 		}
@@ -797,7 +797,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x14B97404)]
 		[EbxFieldMetaAttribute(0x0031, 0x0298, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(38)]
-		public Sdk.PointerRef pm_tacticalrole_CM_BoxToBox_BallWinning {
+		public PointerRef pm_tacticalrole_CM_BoxToBox_BallWinning {
 			get { return _pm_tacticalrole_CM_BoxToBox_BallWinning; }
 			set { _pm_tacticalrole_CM_BoxToBox_BallWinning = value; }
 		}
@@ -805,7 +805,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-1876908333)]
 		[EbxFieldMetaAttribute(0x0031, 0x02A0, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(66)]
-		public Sdk.PointerRef pm_tacticalrole_AM_StaticPlaymaker_Versatile {
+		public PointerRef pm_tacticalrole_AM_StaticPlaymaker_Versatile {
 			get { return _pm_tacticalrole_AM_StaticPlaymaker_Versatile; }
 			set { _pm_tacticalrole_AM_StaticPlaymaker_Versatile = value; }
 		}
@@ -813,7 +813,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x492374B5)]
 		[EbxFieldMetaAttribute(0x0031, 0x02A8, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(54)]
-		public Sdk.PointerRef pm_tacticalrole_WM_Wide_BuildUp {
+		public PointerRef pm_tacticalrole_WM_Wide_BuildUp {
 			get { return _pm_tacticalrole_WM_Wide_BuildUp; }
 			set { _pm_tacticalrole_WM_Wide_BuildUp = value; }
 		}
@@ -821,7 +821,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x5E8603A5)]
 		[EbxFieldMetaAttribute(0x0031, 0x02B0, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(21)]
-		public Sdk.PointerRef pm_tacticalrole_CB_BallPlayingDefender_Defend {
+		public PointerRef pm_tacticalrole_CB_BallPlayingDefender_Defend {
 			get { return _pm_tacticalrole_CB_BallPlayingDefender_Defend; }
 			set { _pm_tacticalrole_CB_BallPlayingDefender_Defend = value; }
 		}
@@ -829,7 +829,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x372EBA91)]
 		[EbxFieldMetaAttribute(0x0031, 0x02B8, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(35)]
-		public Sdk.PointerRef pm_tacticalrole_DM_WideHalf_BuildUp {
+		public PointerRef pm_tacticalrole_DM_WideHalf_BuildUp {
 			get { return _pm_tacticalrole_DM_WideHalf_BuildUp; }
 			set { _pm_tacticalrole_DM_WideHalf_BuildUp = value; }
 		}
@@ -837,7 +837,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x4F964B7A)]
 		[EbxFieldMetaAttribute(0x0031, 0x02C0, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(85)]
-		public Sdk.PointerRef pm_tacticalrole_ST_AdvancedForward_Attack {
+		public PointerRef pm_tacticalrole_ST_AdvancedForward_Attack {
 			get { return _pm_tacticalrole_ST_AdvancedForward_Attack; }
 			set { _pm_tacticalrole_ST_AdvancedForward_Attack = value; }
 		}
@@ -845,7 +845,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(0x58C81E0E)]
 		[EbxFieldMetaAttribute(0x0031, 0x02C8, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(76)]
-		public Sdk.PointerRef pm_tacticalrole_WG_FalseWinger_Attack {
+		public PointerRef pm_tacticalrole_WG_FalseWinger_Attack {
 			get { return _pm_tacticalrole_WG_FalseWinger_Attack; }
 			set { _pm_tacticalrole_WG_FalseWinger_Attack = value; }
 		}
@@ -853,7 +853,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-2132588004)]
 		[EbxFieldMetaAttribute(0x0031, 0x02D0, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(20)]
-		public Sdk.PointerRef pm_tacticalrole_CB_Stopper_Aggressive {
+		public PointerRef pm_tacticalrole_CB_Stopper_Aggressive {
 			get { return _pm_tacticalrole_CB_Stopper_Aggressive; }
 			set { _pm_tacticalrole_CB_Stopper_Aggressive = value; }
 		}
@@ -861,7 +861,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-160171714)]
 		[EbxFieldMetaAttribute(0x0031, 0x02D8, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(33)]
-		public Sdk.PointerRef pm_tacticalrole_DM_DeepLyingPlaymaker_Roaming {
+		public PointerRef pm_tacticalrole_DM_DeepLyingPlaymaker_Roaming {
 			get { return _pm_tacticalrole_DM_DeepLyingPlaymaker_Roaming; }
 			set { _pm_tacticalrole_DM_DeepLyingPlaymaker_Roaming = value; }
 		}
@@ -874,7 +874,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-421574101)]
 		[EbxFieldMetaAttribute(0x0031, 0x02E0, typeof(AttribSchema_pm_tacticalrole), false, 0x0000)]
 		[FieldIndex(53)]
-		public Sdk.PointerRef pm_tacticalrole_WM_Wide_Defend {
+		public PointerRef pm_tacticalrole_WM_Wide_Defend {
 			get { return _pm_tacticalrole_WM_Wide_Defend; }
 			set { _pm_tacticalrole_WM_Wide_Defend = value; }
 		}

@@ -3,25 +3,25 @@ namespace Sdk.Ebx {
     /// Group that holds one link to a tactical summary schema. The type code 49 on its field is
     /// also used by the team tactics group, so links are read and written the same way in both.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "TormetroGPAttribulatorShared")]
-    [global::GuidAttribute("eab35330-367a-48ab-355e-06a22e9ba016")]
-    [global::TypeInfoGuidAttribute("48ab367a-5e35-a206-2e9b-a016a07caec3")]
-    [global::HashAttribute(1716974103)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "TormetroGPAttribulatorShared")]
+    [GuidAttribute("eab35330-367a-48ab-355e-06a22e9ba016")]
+    [TypeInfoGuidAttribute("48ab367a-5e35-a206-2e9b-a016a07caec3")]
+    [HashAttribute(1716974103)]
     public class AttribGroupRuntime_pm_tacticalsummary : AttribGroupRuntime {
         /// <summary>
         /// Backing store for the link. It starts as the default PointerRef until a value is read in
         /// or assigned.
         /// </summary>
-        protected Sdk.PointerRef _tacticalsummary;
+        protected PointerRef _tacticalsummary;
         
         /// <summary>
         /// Field index 0 is this class's only serialized field. It sits at byte offset 24, and the
         /// typeof argument limits what the link may point to.
         /// </summary>
-        [global::HashAttribute(-451080147)]
-        [global::EbxFieldMetaAttribute((ushort)49, 24, typeof(AttribSchema_pm_tacticalsummary), false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
-        public Sdk.PointerRef tacticalsummary {
+        [HashAttribute(-451080147)]
+        [EbxFieldMetaAttribute((ushort)49, 24, typeof(AttribSchema_pm_tacticalsummary), false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public PointerRef tacticalsummary {
             get {
                 return this._tacticalsummary;
             }

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// Base of every attribute schema. Subclasses number their own fields from index 2 up, because
     /// this class takes index 1.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "AttribulatorShared")]
-    [global::GuidAttribute("69fabe31-6f06-cfc2-f883-2cc73ce35b03")]
-    [global::TypeInfoGuidAttribute("cfc26f06-83f8-c72c-3ce3-5b03fe8d1cad")]
-    [global::HashAttribute(-1179341205)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "AttribulatorShared")]
+    [GuidAttribute("69fabe31-6f06-cfc2-f883-2cc73ce35b03")]
+    [TypeInfoGuidAttribute("cfc26f06-83f8-c72c-3ce3-5b03fe8d1cad")]
+    [HashAttribute(-1179341205)]
     public class AttribSchema : Asset {
         /// <summary>
         /// Plain int with no range check, so any value passed in is stored as it is.
@@ -17,9 +17,9 @@ namespace Sdk.Ebx {
         /// Type code 16627 marks this int. Field index 1 must not clash with any index in a
         /// subclass.
         /// </summary>
-        [global::HashAttribute(-683290673)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 32, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-683290673)]
+        [EbxFieldMetaAttribute((ushort)16627, 32, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int BaseField {
             get {
                 return this._BaseField;

@@ -4,10 +4,10 @@ namespace Sdk.Ebx {
     /// run from 2 to 33 with no gaps, in alphabetical order of field name, not in declaration or
     /// offset order.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)152, "TormetroGPAttribulatorShared")]
-    [global::GuidAttribute("5d0fde57-5f7c-8545-23ca-30c3542c77ad")]
-    [global::TypeInfoGuidAttribute("85455f7c-ca23-c330-542c-77ada2b4a080")]
-    [global::HashAttribute(1344965732)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)152, "TormetroGPAttribulatorShared")]
+    [GuidAttribute("5d0fde57-5f7c-8545-23ca-30c3542c77ad")]
+    [TypeInfoGuidAttribute("85455f7c-ca23-c330-542c-77ada2b4a080")]
+    [HashAttribute(1344965732)]
     public class AttribSchema_gp_actor_action : AttribSchema {
         /// <summary>
         /// Every list starts out empty, not null, so a reader can add items without creating it
@@ -89,9 +89,9 @@ namespace Sdk.Ebx {
         /// List fields use type code 68 with element code 16691, the code every scalar float here
         /// carries, so each element is a float. The true flag appears only on the list fields.
         /// </summary>
-        [global::HashAttribute(-1417477829)]
-        [global::EbxFieldMetaAttribute((ushort)68, 40, (System.Type)null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1417477829)]
+        [EbxFieldMetaAttribute((ushort)68, 40, (System.Type)null, true, (ushort)16691)]
+        [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<float> ACTION_IntensityToAccel {
             get {
                 return this._ACTION_IntensityToAccel;
@@ -105,9 +105,9 @@ namespace Sdk.Ebx {
         /// Lists are laid out 8 bytes apart in declaration order, for example 40, 48, 56 and so on
         /// up to 88. Adding a list in the middle would shift every offset after it.
         /// </summary>
-        [global::HashAttribute(892934912)]
-        [global::EbxFieldMetaAttribute((ushort)68, 48, (System.Type)null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(892934912)]
+        [EbxFieldMetaAttribute((ushort)68, 48, (System.Type)null, true, (ushort)16691)]
+        [FieldIndexAttribute(5)]
         public System.Collections.Generic.List<float> ACTION_IntensityToTurnSpeedSlow {
             get {
                 return this._ACTION_IntensityToTurnSpeedSlow;
@@ -121,9 +121,9 @@ namespace Sdk.Ebx {
         /// Index 6 comes after index 5 above but before index 4 below. Indices follow the field
         /// names, not this order, so both must be checked when reordering.
         /// </summary>
-        [global::HashAttribute(-1698931386)]
-        [global::EbxFieldMetaAttribute((ushort)68, 56, (System.Type)null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1698931386)]
+        [EbxFieldMetaAttribute((ushort)68, 56, (System.Type)null, true, (ushort)16691)]
+        [FieldIndexAttribute(6)]
         public System.Collections.Generic.List<float> ACTION_MaxCycleLength {
             get {
                 return this._ACTION_MaxCycleLength;
@@ -133,9 +133,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(454170990)]
-        [global::EbxFieldMetaAttribute((ushort)68, 64, (System.Type)null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(454170990)]
+        [EbxFieldMetaAttribute((ushort)68, 64, (System.Type)null, true, (ushort)16691)]
+        [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<float> ACTION_IntensityToTurnSpeed {
             get {
                 return this._ACTION_IntensityToTurnSpeed;
@@ -145,9 +145,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-156855406)]
-        [global::EbxFieldMetaAttribute((ushort)68, 72, (System.Type)null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-156855406)]
+        [EbxFieldMetaAttribute((ushort)68, 72, (System.Type)null, true, (ushort)16691)]
+        [FieldIndexAttribute(7)]
         public System.Collections.Generic.List<float> ACTION_MinCycleLength {
             get {
                 return this._ACTION_MinCycleLength;
@@ -161,9 +161,9 @@ namespace Sdk.Ebx {
         /// Offset 80, but index 26. The index is far from its neighbours because the list sits with
         /// the ACTION_ fields in memory while its name sorts with the Stop fields.
         /// </summary>
-        [global::HashAttribute(-441278680)]
-        [global::EbxFieldMetaAttribute((ushort)68, 80, (System.Type)null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(-441278680)]
+        [EbxFieldMetaAttribute((ushort)68, 80, (System.Type)null, true, (ushort)16691)]
+        [FieldIndexAttribute(26)]
         public System.Collections.Generic.List<float> StopDistanceFn {
             get {
                 return this._StopDistanceFn;
@@ -176,9 +176,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Last list, at offset 88. The first scalar follows at 96, 8 bytes later.
         /// </summary>
-        [global::HashAttribute(-1199581267)]
-        [global::EbxFieldMetaAttribute((ushort)68, 88, (System.Type)null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1199581267)]
+        [EbxFieldMetaAttribute((ushort)68, 88, (System.Type)null, true, (ushort)16691)]
+        [FieldIndexAttribute(3)]
         public System.Collections.Generic.List<float> ACTION_IntensityToSpeed {
             get {
                 return this._ACTION_IntensityToSpeed;
@@ -192,9 +192,9 @@ namespace Sdk.Ebx {
         /// First scalar float, at offset 96. Index 31 places it among the other TimeTo fields, not
         /// at the front.
         /// </summary>
-        [global::HashAttribute(-1913540178)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 96, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(31)]
+        [HashAttribute(-1913540178)]
+        [EbxFieldMetaAttribute((ushort)16691, 96, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(31)]
         public float TimeToChangeDirectionAtFullSpeed {
             get {
                 return this._TimeToChangeDirectionAtFullSpeed;
@@ -207,9 +207,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Offset 100 is 96 plus 4, one float further on.
         /// </summary>
-        [global::HashAttribute(-1641531101)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 100, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-1641531101)]
+        [EbxFieldMetaAttribute((ushort)16691, 100, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public float MaxSpeedHalvedRelMoveAngleSpeed {
             get {
                 return this._MaxSpeedHalvedRelMoveAngleSpeed;
@@ -219,9 +219,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1999351488)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 104, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(-1999351488)]
+        [EbxFieldMetaAttribute((ushort)16691, 104, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(22)]
         public float RunnerAcceleration {
             get {
                 return this._RunnerAcceleration;
@@ -231,9 +231,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-2056726256)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 108, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-2056726256)]
+        [EbxFieldMetaAttribute((ushort)16691, 108, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public float MaxOversteerAngle {
             get {
                 return this._MaxOversteerAngle;
@@ -243,9 +243,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-773465334)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 112, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(-773465334)]
+        [EbxFieldMetaAttribute((ushort)16691, 112, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(23)]
         public float RunnerDeceleration {
             get {
                 return this._RunnerDeceleration;
@@ -255,9 +255,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(925059874)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 116, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(925059874)]
+        [EbxFieldMetaAttribute((ushort)16691, 116, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(25)]
         public float StopAngleSpeed {
             get {
                 return this._StopAngleSpeed;
@@ -267,9 +267,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-142462787)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 120, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(30)]
+        [HashAttribute(-142462787)]
+        [EbxFieldMetaAttribute((ushort)16691, 120, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(30)]
         public float StopRadiusSpeed {
             get {
                 return this._StopRadiusSpeed;
@@ -283,9 +283,9 @@ namespace Sdk.Ebx {
         /// Offset 124 follows 120 for StopRadiusSpeed. Index 11 sits between
         /// DistanceChangeDirectionCoefficient at 10 and DistanceToChangeDirectionAtStop at 12.
         /// </summary>
-        [global::HashAttribute(525428769)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 124, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(525428769)]
+        [EbxFieldMetaAttribute((ushort)16691, 124, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public float DistanceToChangeDirectionAtFullSpeed {
             get {
                 return this._DistanceToChangeDirectionAtFullSpeed;
@@ -295,9 +295,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1771263269)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 128, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(1771263269)]
+        [EbxFieldMetaAttribute((ushort)16691, 128, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(28)]
         public float StopDistanceStrafeFactor {
             get {
                 return this._StopDistanceStrafeFactor;
@@ -307,9 +307,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(162341561)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 132, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(162341561)]
+        [EbxFieldMetaAttribute((ushort)16691, 132, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(20)]
         public float OversteerDistanceDampener {
             get {
                 return this._OversteerDistanceDampener;
@@ -319,9 +319,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-232530649)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 136, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(-232530649)]
+        [EbxFieldMetaAttribute((ushort)16691, 136, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public float NoSuddenTurnSpeed {
             get {
                 return this._NoSuddenTurnSpeed;
@@ -335,9 +335,9 @@ namespace Sdk.Ebx {
         /// StopAngle at index 24 and StopAngleSpeed at 25 are paired by name, although their
         /// offsets 140 and 116 are not next to each other.
         /// </summary>
-        [global::HashAttribute(1674175030)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 140, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(1674175030)]
+        [EbxFieldMetaAttribute((ushort)16691, 140, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(24)]
         public float StopAngle {
             get {
                 return this._StopAngle;
@@ -347,9 +347,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-750393378)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 144, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-750393378)]
+        [EbxFieldMetaAttribute((ushort)16691, 144, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public float EstimateTaskScale {
             get {
                 return this._EstimateTaskScale;
@@ -359,9 +359,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1093718317)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 148, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(1093718317)]
+        [EbxFieldMetaAttribute((ushort)16691, 148, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public float DistanceChangeDirectionCoefficient {
             get {
                 return this._DistanceChangeDirectionCoefficient;
@@ -371,9 +371,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-753268452)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 152, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-753268452)]
+        [EbxFieldMetaAttribute((ushort)16691, 152, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public float EstimateTaskTimeScale {
             get {
                 return this._EstimateTaskTimeScale;
@@ -383,9 +383,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(2053436647)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 156, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(2053436647)]
+        [EbxFieldMetaAttribute((ushort)16691, 156, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public float DistanceToChangeDirectionAtStop {
             get {
                 return this._DistanceToChangeDirectionAtStop;
@@ -399,9 +399,9 @@ namespace Sdk.Ebx {
         /// Index 33 is the highest in this class. Together with index 2 it marks both ends of the
         /// unbroken 2 to 33 range.
         /// </summary>
-        [global::HashAttribute(513045795)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 160, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(33)]
+        [HashAttribute(513045795)]
+        [EbxFieldMetaAttribute((ushort)16691, 160, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(33)]
         public float TimeToStopAtFullSpeed {
             get {
                 return this._TimeToStopAtFullSpeed;
@@ -411,9 +411,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-2002575989)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 164, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-2002575989)]
+        [EbxFieldMetaAttribute((ushort)16691, 164, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public float NoSuddenTurnDistance {
             get {
                 return this._NoSuddenTurnDistance;
@@ -426,9 +426,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Index 8 is the first scalar after the seven lists at indices 2 to 7 in name order.
         /// </summary>
-        [global::HashAttribute(980902237)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 168, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(980902237)]
+        [EbxFieldMetaAttribute((ushort)16691, 168, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public float ActorBaseMaxAcceleration {
             get {
                 return this._ActorBaseMaxAcceleration;
@@ -438,9 +438,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-5419937)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 172, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(32)]
+        [HashAttribute(-5419937)]
+        [EbxFieldMetaAttribute((ushort)16691, 172, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(32)]
         public float TimeToChangeDirectionAtStop {
             get {
                 return this._TimeToChangeDirectionAtStop;
@@ -454,9 +454,9 @@ namespace Sdk.Ebx {
         /// StopRadius at index 29 comes before StopRadiusSpeed at 30 by name, while its offset 176
         /// comes after 120.
         /// </summary>
-        [global::HashAttribute(992903452)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 176, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(29)]
+        [HashAttribute(992903452)]
+        [EbxFieldMetaAttribute((ushort)16691, 176, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(29)]
         public float StopRadius {
             get {
                 return this._StopRadius;
@@ -470,9 +470,9 @@ namespace Sdk.Ebx {
         /// Scalar partner of the StopDistanceFn list, at index 27 right after it. Changing how one
         /// is read without the other could make them disagree.
         /// </summary>
-        [global::HashAttribute(-1702859195)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 180, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(-1702859195)]
+        [EbxFieldMetaAttribute((ushort)16691, 180, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(27)]
         public float StopDistanceFnUnit {
             get {
                 return this._StopDistanceFnUnit;
@@ -482,9 +482,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-53970042)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 184, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-53970042)]
+        [EbxFieldMetaAttribute((ushort)16691, 184, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public float ActorBaseMaxSpeed {
             get {
                 return this._ActorBaseMaxSpeed;
@@ -494,9 +494,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1136145256)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 188, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-1136145256)]
+        [EbxFieldMetaAttribute((ushort)16691, 188, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public float DistanceToStopAtFullSpeed {
             get {
                 return this._DistanceToStopAtFullSpeed;
@@ -509,9 +509,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Last field, at offset 192. Adding a field at the end would start at 196.
         /// </summary>
-        [global::HashAttribute(-1424795650)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 192, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(-1424795650)]
+        [EbxFieldMetaAttribute((ushort)16691, 192, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(21)]
         public float OversteerMagnification {
             get {
                 return this._OversteerMagnification;

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// Facial animation thresholds. It holds seven floats at offsets 40 to 64, 4 bytes apart, with
     /// indices 2 to 8 in alphabetical order of name.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "TormetroGPAttribulatorShared")]
-    [global::GuidAttribute("e1517495-48dd-11c7-bf92-696944061e8c")]
-    [global::TypeInfoGuidAttribute("11c748dd-92bf-6969-4406-1e8caa96674f")]
-    [global::HashAttribute(2082094922)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "TormetroGPAttribulatorShared")]
+    [GuidAttribute("e1517495-48dd-11c7-bf92-696944061e8c")]
+    [TypeInfoGuidAttribute("11c748dd-92bf-6969-4406-1e8caa96674f")]
+    [HashAttribute(2082094922)]
     public class AttribSchema_gp_actor_facialanim : AttribSchema {
         /// <summary>
         /// Plain floats with no range checks. Zero or negative values are stored just as they are
@@ -30,9 +30,9 @@ namespace Sdk.Ebx {
         /// The first field by offset has index 8, the last by name. Offset order and index order
         /// are independent.
         /// </summary>
-        [global::HashAttribute(-618433473)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 40, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-618433473)]
+        [EbxFieldMetaAttribute((ushort)16691, 40, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public float FACE_ShortTermFatigueThreshold {
             get {
                 return this._FACE_ShortTermFatigueThreshold;
@@ -45,9 +45,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Index 2, the lowest here, follows the base class's index 1.
         /// </summary>
-        [global::HashAttribute(1973962996)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 44, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1973962996)]
+        [EbxFieldMetaAttribute((ushort)16691, 44, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float FACE_AnticipationDistance {
             get {
                 return this._FACE_AnticipationDistance;
@@ -61,9 +61,9 @@ namespace Sdk.Ebx {
         /// The short-term threshold comes first in memory while this long-term threshold is second.
         /// The names alone do not show which comes first.
         /// </summary>
-        [global::HashAttribute(545657308)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 48, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(545657308)]
+        [EbxFieldMetaAttribute((ushort)16691, 48, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float FACE_LongTermFatigueThreshold {
             get {
                 return this._FACE_LongTermFatigueThreshold;
@@ -73,9 +73,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1383723351)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 52, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1383723351)]
+        [EbxFieldMetaAttribute((ushort)16691, 52, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float FACE_GameFaceSpeedThreshold {
             get {
                 return this._FACE_GameFaceSpeedThreshold;
@@ -85,9 +85,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1220233130)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 56, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1220233130)]
+        [EbxFieldMetaAttribute((ushort)16691, 56, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float FACE_EffortSpeedThreshold {
             get {
                 return this._FACE_EffortSpeedThreshold;
@@ -97,9 +97,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1435441056)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 60, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1435441056)]
+        [EbxFieldMetaAttribute((ushort)16691, 60, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float FACE_FatiguedSpeedThreshold {
             get {
                 return this._FACE_FatiguedSpeedThreshold;
@@ -113,9 +113,9 @@ namespace Sdk.Ebx {
         /// Last float, at offset 64. Its index 6 sits between FACE_GameFaceSpeedThreshold at 5 and
         /// FACE_LongTermFatigueThreshold at 7.
         /// </summary>
-        [global::HashAttribute(856348697)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 64, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(856348697)]
+        [EbxFieldMetaAttribute((ushort)16691, 64, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public float FACE_JostlingEffortSpeedThreshold {
             get {
                 return this._FACE_JostlingEffortSpeedThreshold;

@@ -15,18 +15,18 @@ namespace Sdk.Ebx
 		/// The PointerRef fields are stored under EbxFieldMeta first argument 49 with
 		/// typeof(FloatCurve). They refer to curve objects rather than holding values inline.
 		/// </summary>
-		protected Sdk.PointerRef _ATTR_AccelerationShortTermFatigueReduction;
-		protected Sdk.PointerRef _ATTR_SprintSpeedShortTermFatigueReduction;
-		protected Sdk.PointerRef _ATTR_SprintAcceleration;
-		protected Sdk.PointerRef _DribbleControlledSprintSpeed;
-		protected Sdk.PointerRef _ATTR_AnimationPlaybackTimeRatioScaleByHeightDribbling;
-		protected Sdk.PointerRef _ATTR_SprintSpeed;
-		protected Sdk.PointerRef _DribbleControlledSprintBallDist;
-		protected Sdk.PointerRef _TrapFlickUpPowerGraph;
-		protected Sdk.PointerRef _AnimationPlaybackTimeRatioScaleByShortTermFatigueDribbling;
-		protected Sdk.PointerRef _DribbleSprintTouchSlowdownSpeedByAngle;
-		protected Sdk.PointerRef _ATTR_AnimationPlaybackTimeRatioScaleByHeight;
-		protected Sdk.PointerRef _ATTR_DribbleMinTouchTime;
+		protected PointerRef _ATTR_AccelerationShortTermFatigueReduction;
+		protected PointerRef _ATTR_SprintSpeedShortTermFatigueReduction;
+		protected PointerRef _ATTR_SprintAcceleration;
+		protected PointerRef _DribbleControlledSprintSpeed;
+		protected PointerRef _ATTR_AnimationPlaybackTimeRatioScaleByHeightDribbling;
+		protected PointerRef _ATTR_SprintSpeed;
+		protected PointerRef _DribbleControlledSprintBallDist;
+		protected PointerRef _TrapFlickUpPowerGraph;
+		protected PointerRef _AnimationPlaybackTimeRatioScaleByShortTermFatigueDribbling;
+		protected PointerRef _DribbleSprintTouchSlowdownSpeedByAngle;
+		protected PointerRef _ATTR_AnimationPlaybackTimeRatioScaleByHeight;
+		protected PointerRef _ATTR_DribbleMinTouchTime;
 		/// <summary>
 		/// The float backing fields are declared in the same order as their properties appear
 		/// below. That order follows increasing EbxFieldMeta offsets from 504 to 968 in steps of 4,
@@ -239,7 +239,7 @@ namespace Sdk.Ebx
 		[Hash(640691871)]
 		[EbxFieldMeta(49, 88, typeof(FloatCurve), false, 0)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef ATTR_AccelerationShortTermFatigueReduction
+		public PointerRef ATTR_AccelerationShortTermFatigueReduction
 		{
 			get { return _ATTR_AccelerationShortTermFatigueReduction; }
 			set { _ATTR_AccelerationShortTermFatigueReduction = value; }
@@ -317,7 +317,7 @@ namespace Sdk.Ebx
 		[Hash(-858154257)]
 		[EbxFieldMeta(49, 144, typeof(FloatCurve), false, 0)]
 		[FieldIndex(27)]
-		public Sdk.PointerRef ATTR_SprintSpeedShortTermFatigueReduction
+		public PointerRef ATTR_SprintSpeedShortTermFatigueReduction
 		{
 			get { return _ATTR_SprintSpeedShortTermFatigueReduction; }
 			set { _ATTR_SprintSpeedShortTermFatigueReduction = value; }
@@ -360,7 +360,7 @@ namespace Sdk.Ebx
 		[Hash(2024458677)]
 		[EbxFieldMeta(49, 176, typeof(FloatCurve), false, 0)]
 		[FieldIndex(25)]
-		public Sdk.PointerRef ATTR_SprintAcceleration
+		public PointerRef ATTR_SprintAcceleration
 		{
 			get { return _ATTR_SprintAcceleration; }
 			set { _ATTR_SprintAcceleration = value; }
@@ -373,7 +373,7 @@ namespace Sdk.Ebx
 		[Hash(-1965973707)]
 		[EbxFieldMeta(49, 184, typeof(FloatCurve), false, 0)]
 		[FieldIndex(131)]
-		public Sdk.PointerRef DribbleControlledSprintSpeed
+		public PointerRef DribbleControlledSprintSpeed
 		{
 			get { return _DribbleControlledSprintSpeed; }
 			set { _DribbleControlledSprintSpeed = value; }
@@ -402,7 +402,7 @@ namespace Sdk.Ebx
 		[Hash(1339825145)]
 		[EbxFieldMeta(49, 208, typeof(FloatCurve), false, 0)]
 		[FieldIndex(59)]
-		public Sdk.PointerRef ATTR_AnimationPlaybackTimeRatioScaleByHeightDribbling
+		public PointerRef ATTR_AnimationPlaybackTimeRatioScaleByHeightDribbling
 		{
 			get { return _ATTR_AnimationPlaybackTimeRatioScaleByHeightDribbling; }
 			set { _ATTR_AnimationPlaybackTimeRatioScaleByHeightDribbling = value; }
@@ -421,7 +421,7 @@ namespace Sdk.Ebx
 		[Hash(2060873684)]
 		[EbxFieldMeta(49, 224, typeof(FloatCurve), false, 0)]
 		[FieldIndex(29)]
-		public Sdk.PointerRef ATTR_SprintSpeed
+		public PointerRef ATTR_SprintSpeed
 		{
 			get { return _ATTR_SprintSpeed; }
 			set { _ATTR_SprintSpeed = value; }
@@ -440,7 +440,7 @@ namespace Sdk.Ebx
 		[Hash(-1048851746)]
 		[EbxFieldMeta(49, 240, typeof(FloatCurve), false, 0)]
 		[FieldIndex(132)]
-		public Sdk.PointerRef DribbleControlledSprintBallDist
+		public PointerRef DribbleControlledSprintBallDist
 		{
 			get { return _DribbleControlledSprintBallDist; }
 			set { _DribbleControlledSprintBallDist = value; }
@@ -589,7 +589,7 @@ namespace Sdk.Ebx
 		[Hash(204894745)]
 		[EbxFieldMeta(49, 360, typeof(FloatCurve), false, 0)]
 		[FieldIndex(88)]
-		public Sdk.PointerRef TrapFlickUpPowerGraph
+		public PointerRef TrapFlickUpPowerGraph
 		{
 			get { return _TrapFlickUpPowerGraph; }
 			set { _TrapFlickUpPowerGraph = value; }
@@ -618,7 +618,7 @@ namespace Sdk.Ebx
 		[Hash(338313574)]
 		[EbxFieldMeta(49, 384, typeof(FloatCurve), false, 0)]
 		[FieldIndex(60)]
-		public Sdk.PointerRef AnimationPlaybackTimeRatioScaleByShortTermFatigueDribbling
+		public PointerRef AnimationPlaybackTimeRatioScaleByShortTermFatigueDribbling
 		{
 			get { return _AnimationPlaybackTimeRatioScaleByShortTermFatigueDribbling; }
 			set { _AnimationPlaybackTimeRatioScaleByShortTermFatigueDribbling = value; }
@@ -677,7 +677,7 @@ namespace Sdk.Ebx
 		[Hash(-2049994728)]
 		[EbxFieldMeta(49, 432, typeof(FloatCurve), false, 0)]
 		[FieldIndex(38)]
-		public Sdk.PointerRef DribbleSprintTouchSlowdownSpeedByAngle
+		public PointerRef DribbleSprintTouchSlowdownSpeedByAngle
 		{
 			get { return _DribbleSprintTouchSlowdownSpeedByAngle; }
 			set { _DribbleSprintTouchSlowdownSpeedByAngle = value; }
@@ -750,7 +750,7 @@ namespace Sdk.Ebx
 		[Hash(163466389)]
 		[EbxFieldMeta(49, 488, typeof(FloatCurve), false, 0)]
 		[FieldIndex(58)]
-		public Sdk.PointerRef ATTR_AnimationPlaybackTimeRatioScaleByHeight
+		public PointerRef ATTR_AnimationPlaybackTimeRatioScaleByHeight
 		{
 			get { return _ATTR_AnimationPlaybackTimeRatioScaleByHeight; }
 			set { _ATTR_AnimationPlaybackTimeRatioScaleByHeight = value; }
@@ -759,7 +759,7 @@ namespace Sdk.Ebx
 		[Hash(1971314779)]
 		[EbxFieldMeta(49, 496, typeof(FloatCurve), false, 0)]
 		[FieldIndex(12)]
-		public Sdk.PointerRef ATTR_DribbleMinTouchTime
+		public PointerRef ATTR_DribbleMinTouchTime
 		{
 			get { return _ATTR_DribbleMinTouchTime; }
 			set { _ATTR_DribbleMinTouchTime = value; }

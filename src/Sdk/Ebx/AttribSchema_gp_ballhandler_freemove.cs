@@ -16,8 +16,8 @@ namespace Sdk.Ebx
         /// Backing fields are listed in stored-offset order, not FieldIndex order. Keep the two
         /// orders separate when adding or moving a field.
         /// </summary>
-        protected Sdk.PointerRef _FreeMove_StayInFreeMove_LooseBallIntercept_PadTowardsTouchMinToDribble;
-        protected Sdk.PointerRef _TrackBackAssistance_AssistPositionBias;
+        protected PointerRef _FreeMove_StayInFreeMove_LooseBallIntercept_PadTowardsTouchMinToDribble;
+        protected PointerRef _TrackBackAssistance_AssistPositionBias;
         protected float _TrackBackAssistance_DribbleDecisionWinningBufferWhenInContextRisky;
         protected float _Cancel_FreeMove_TimeToTrapPosDiff;
         protected float _Cancel_FreeMove_TimeToTrapThreshold;
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         [Hash(-1696649089)]
         [EbxFieldMeta(49, 40, typeof(FloatCurve))]
         [FieldIndex(18)]
-        public Sdk.PointerRef FreeMove_StayInFreeMove_LooseBallIntercept_PadTowardsTouchMinToDribble
+        public PointerRef FreeMove_StayInFreeMove_LooseBallIntercept_PadTowardsTouchMinToDribble
         {
             get { return _FreeMove_StayInFreeMove_LooseBallIntercept_PadTowardsTouchMinToDribble; }
             set { _FreeMove_StayInFreeMove_LooseBallIntercept_PadTowardsTouchMinToDribble = value; }
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
         [Hash(731894659)]
         [EbxFieldMeta(49, 48, typeof(FloatCurve))]
         [FieldIndex(9)]
-        public Sdk.PointerRef TrackBackAssistance_AssistPositionBias
+        public PointerRef TrackBackAssistance_AssistPositionBias
         {
             get { return _TrackBackAssistance_AssistPositionBias; }
             set { _TrackBackAssistance_AssistPositionBias = value; }

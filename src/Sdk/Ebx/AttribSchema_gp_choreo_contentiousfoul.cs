@@ -14,15 +14,15 @@ namespace Sdk.Ebx
         /// The nine pointer fields occupy 8 bytes each, from 40 to 104. The first scalar therefore
         /// starts at 40 + 9 × 8 = 112.
         /// </summary>
-        protected Sdk.PointerRef _contentious_foul_base_intensity;
-        protected Sdk.PointerRef _contentious_foul_component_contact_score_location;
-        protected Sdk.PointerRef _contentious_foul_component_match_importance;
-        protected Sdk.PointerRef _contentious_foul_emotion_fouler_team_scale;
-        protected Sdk.PointerRef _contentious_foul_remap_distance_from_spot;
-        protected Sdk.PointerRef _contentious_foul_component_fouler_emotion_state;
-        protected Sdk.PointerRef _contentious_foul_component_fouler_attitude;
-        protected Sdk.PointerRef _contentious_foul_component_goal_diff;
-        protected Sdk.PointerRef _contentious_foul_emotion_victim_team_scale;
+        protected PointerRef _contentious_foul_base_intensity;
+        protected PointerRef _contentious_foul_component_contact_score_location;
+        protected PointerRef _contentious_foul_component_match_importance;
+        protected PointerRef _contentious_foul_emotion_fouler_team_scale;
+        protected PointerRef _contentious_foul_remap_distance_from_spot;
+        protected PointerRef _contentious_foul_component_fouler_emotion_state;
+        protected PointerRef _contentious_foul_component_fouler_attitude;
+        protected PointerRef _contentious_foul_component_goal_diff;
+        protected PointerRef _contentious_foul_emotion_victim_team_scale;
         protected float _contentious_rate_threshold_for_high_intensity_reaction;
         protected float _contentious_foul_component_rival_match;
         protected float _contentious_foul_threshold;
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         [Hash(390377042)]
         [EbxFieldMeta(49, 40, typeof(FloatCurve))]
         [FieldIndex(2)]
-        public Sdk.PointerRef contentious_foul_base_intensity
+        public PointerRef contentious_foul_base_intensity
         {
             get { return _contentious_foul_base_intensity; }
             set { _contentious_foul_base_intensity = value; }
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         [Hash(-1070315274)]
         [EbxFieldMeta(49, 48, typeof(FloatCurve))]
         [FieldIndex(3)]
-        public Sdk.PointerRef contentious_foul_component_contact_score_location
+        public PointerRef contentious_foul_component_contact_score_location
         {
             get { return _contentious_foul_component_contact_score_location; }
             set { _contentious_foul_component_contact_score_location = value; }
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
         [Hash(738000376)]
         [EbxFieldMeta(49, 56, typeof(FloatCurve))]
         [FieldIndex(7)]
-        public Sdk.PointerRef contentious_foul_component_match_importance
+        public PointerRef contentious_foul_component_match_importance
         {
             get { return _contentious_foul_component_match_importance; }
             set { _contentious_foul_component_match_importance = value; }
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
         [Hash(296706787)]
         [EbxFieldMeta(49, 64, typeof(FloatCurve))]
         [FieldIndex(9)]
-        public Sdk.PointerRef contentious_foul_emotion_fouler_team_scale
+        public PointerRef contentious_foul_emotion_fouler_team_scale
         {
             get { return _contentious_foul_emotion_fouler_team_scale; }
             set { _contentious_foul_emotion_fouler_team_scale = value; }
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
         [Hash(1684669516)]
         [EbxFieldMeta(49, 72, typeof(FloatCurve))]
         [FieldIndex(13)]
-        public Sdk.PointerRef contentious_foul_remap_distance_from_spot
+        public PointerRef contentious_foul_remap_distance_from_spot
         {
             get { return _contentious_foul_remap_distance_from_spot; }
             set { _contentious_foul_remap_distance_from_spot = value; }
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
         [Hash(-1628029869)]
         [EbxFieldMeta(49, 80, typeof(FloatCurve))]
         [FieldIndex(5)]
-        public Sdk.PointerRef contentious_foul_component_fouler_emotion_state
+        public PointerRef contentious_foul_component_fouler_emotion_state
         {
             get { return _contentious_foul_component_fouler_emotion_state; }
             set { _contentious_foul_component_fouler_emotion_state = value; }
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
         [Hash(-1856760955)]
         [EbxFieldMeta(49, 88, typeof(FloatCurve))]
         [FieldIndex(4)]
-        public Sdk.PointerRef contentious_foul_component_fouler_attitude
+        public PointerRef contentious_foul_component_fouler_attitude
         {
             get { return _contentious_foul_component_fouler_attitude; }
             set { _contentious_foul_component_fouler_attitude = value; }
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
         [Hash(-1774056910)]
         [EbxFieldMeta(49, 96, typeof(FloatCurve))]
         [FieldIndex(6)]
-        public Sdk.PointerRef contentious_foul_component_goal_diff
+        public PointerRef contentious_foul_component_goal_diff
         {
             get { return _contentious_foul_component_goal_diff; }
             set { _contentious_foul_component_goal_diff = value; }
@@ -111,7 +111,7 @@ namespace Sdk.Ebx
         [Hash(-1564920301)]
         [EbxFieldMeta(49, 104, typeof(FloatCurve))]
         [FieldIndex(10)]
-        public Sdk.PointerRef contentious_foul_emotion_victim_team_scale
+        public PointerRef contentious_foul_emotion_victim_team_scale
         {
             get { return _contentious_foul_emotion_victim_team_scale; }
             set { _contentious_foul_emotion_victim_team_scale = value; }

@@ -4,10 +4,10 @@ namespace Sdk.Ebx {
     /// that size; a reader that trusts either value alone will disagree with the other, so check
     /// both before relying on the record length.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x30, 0x8, 0x90, "TormetroGPAttribulatorShared")]
-    [global::GuidAttribute("e8e09fa0-21f4-233c-38f0-80e8d7e190c6")]
-    [global::TypeInfoGuidAttribute("233c21f4-f038-e880-d7e1-90c603e6dc04")]
-    [global::HashAttribute(-710395396)]
+    [EbxClassMetaAttribute(0x30, 0x8, 0x90, "TormetroGPAttribulatorShared")]
+    [GuidAttribute("e8e09fa0-21f4-233c-38f0-80e8d7e190c6")]
+    [TypeInfoGuidAttribute("233c21f4-f038-e880-d7e1-90c603e6dc04")]
+    [HashAttribute(-710395396)]
     public class AttribSchema_gp_cpuai_dribbledecision : AttribSchema {
         
         #region Field Declaration
@@ -16,34 +16,34 @@ namespace Sdk.Ebx {
         /// position and FieldIndex its serialized order, and neither follows this declaration
         /// order.
         /// </summary>
-        protected global::Sdk.PointerRef _dribbleToStopThresholdBasedOnScaleDistToAttackGoal;
-        protected global::Sdk.PointerRef _maxDribbleAngleError;
-        protected global::Sdk.PointerRef _dribbleUpdateFrequencyMinCapByAttribute;
-        protected global::Sdk.PointerRef _dribbleAggressivenessByDistFromAttackingGoalMappingCurve;
-        protected global::Sdk.PointerRef _dribbleToStopThresholdModBasedOnSpeed;
-        protected global::Sdk.PointerRef _maxDribbleRandomErrorDifficultyLevelTable;
-        protected global::Sdk.PointerRef _dribbleUpdateFrequencyMaxDifficulty;
-        protected global::Sdk.PointerRef _dribbleAggressivenessByDistFromAttackingGoalForMinSkill;
-        protected global::Sdk.PointerRef _dribbleUpdateFrequencyMinDifficulty;
-        protected global::Sdk.PointerRef _dribbleTargetUpdateFrequencyMaxDifficulty;
-        protected global::Sdk.PointerRef _dribbleAggressivenessByDistFromAttackingGoalForMaxSkill;
-        protected global::Sdk.PointerRef _dribbleAggressivenessByDistFromDefensiveLineForMaxSkill;
-        protected global::Sdk.PointerRef _dribblingSafetyMax;
-        protected global::Sdk.PointerRef _dribbleTargetUpdateFrequencyMinDifficulty;
-        protected global::Sdk.PointerRef _dribbleSafetyChanceToPredictDefenderFuturePosDifficultyForMinSkill;
-        protected global::Sdk.PointerRef _dribbleAggressivenessByDistFromAttackingGoalDifficultyModifier;
-        protected global::Sdk.PointerRef _dribblingSafetyMin;
-        protected global::Sdk.PointerRef _dribbleSafetyChanceToPredictDefenderFuturePosDifficultyForMaxSkill;
-        protected global::Sdk.PointerRef _dribbleTargetUpdateFrequencyDifficultyTable;
-        protected global::Sdk.PointerRef _dribbleSafetyChanceToPredictDefenderFuturePosDifficultyMappingCurve;
-        protected global::Sdk.PointerRef _maxDribbleRandomErrorMappingTableMinDifficulty;
-        protected global::Sdk.PointerRef _dribbleToStopBallPosPPDribbleRatingModThreshold;
-        protected global::Sdk.PointerRef _dribbleAggressivenessByDistFromDefensiveLineForMinSkill;
-        protected global::Sdk.PointerRef _maxDribbleRandomErrorMappingTableMaxDifficulty;
-        protected global::Sdk.PointerRef _dribblingSafetyMinSprint;
-        protected global::Sdk.PointerRef _dribblingSafetyMaxSprint;
-        protected global::Sdk.PointerRef _dribbleAggressivenessByDistFromDefensiveLineMappingCurve;
-        protected global::Sdk.PointerRef _dribbleUpdateFrequencyDifficultyTable;
+        protected PointerRef _dribbleToStopThresholdBasedOnScaleDistToAttackGoal;
+        protected PointerRef _maxDribbleAngleError;
+        protected PointerRef _dribbleUpdateFrequencyMinCapByAttribute;
+        protected PointerRef _dribbleAggressivenessByDistFromAttackingGoalMappingCurve;
+        protected PointerRef _dribbleToStopThresholdModBasedOnSpeed;
+        protected PointerRef _maxDribbleRandomErrorDifficultyLevelTable;
+        protected PointerRef _dribbleUpdateFrequencyMaxDifficulty;
+        protected PointerRef _dribbleAggressivenessByDistFromAttackingGoalForMinSkill;
+        protected PointerRef _dribbleUpdateFrequencyMinDifficulty;
+        protected PointerRef _dribbleTargetUpdateFrequencyMaxDifficulty;
+        protected PointerRef _dribbleAggressivenessByDistFromAttackingGoalForMaxSkill;
+        protected PointerRef _dribbleAggressivenessByDistFromDefensiveLineForMaxSkill;
+        protected PointerRef _dribblingSafetyMax;
+        protected PointerRef _dribbleTargetUpdateFrequencyMinDifficulty;
+        protected PointerRef _dribbleSafetyChanceToPredictDefenderFuturePosDifficultyForMinSkill;
+        protected PointerRef _dribbleAggressivenessByDistFromAttackingGoalDifficultyModifier;
+        protected PointerRef _dribblingSafetyMin;
+        protected PointerRef _dribbleSafetyChanceToPredictDefenderFuturePosDifficultyForMaxSkill;
+        protected PointerRef _dribbleTargetUpdateFrequencyDifficultyTable;
+        protected PointerRef _dribbleSafetyChanceToPredictDefenderFuturePosDifficultyMappingCurve;
+        protected PointerRef _maxDribbleRandomErrorMappingTableMinDifficulty;
+        protected PointerRef _dribbleToStopBallPosPPDribbleRatingModThreshold;
+        protected PointerRef _dribbleAggressivenessByDistFromDefensiveLineForMinSkill;
+        protected PointerRef _maxDribbleRandomErrorMappingTableMaxDifficulty;
+        protected PointerRef _dribblingSafetyMinSprint;
+        protected PointerRef _dribblingSafetyMaxSprint;
+        protected PointerRef _dribbleAggressivenessByDistFromDefensiveLineMappingCurve;
+        protected PointerRef _dribbleUpdateFrequencyDifficultyTable;
         protected bool _dribbleSkillMoveDisable;
         #endregion
         
@@ -52,8 +52,8 @@ namespace Sdk.Ebx {
         /// Offsets for the curve references step by 8 from 0x28, so each PointerRef occupies one
         /// 8-byte slot; inserting or resizing a field shifts every later offset.
         /// </summary>
-        [global::HashAttribute(955413165)][global::EbxFieldMetaAttribute(0x31, 0x28, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(17)]
-        public global::Sdk.PointerRef dribbleToStopThresholdBasedOnScaleDistToAttackGoal {
+        [HashAttribute(955413165)][EbxFieldMetaAttribute(0x31, 0x28, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(17)]
+        public PointerRef dribbleToStopThresholdBasedOnScaleDistToAttackGoal {
             get {
                 return _dribbleToStopThresholdBasedOnScaleDistToAttackGoal;
             }
@@ -66,8 +66,8 @@ namespace Sdk.Ebx {
         /// FieldIndex values in this class run from 2 to 30 with no gaps and no repeats; a new
         /// field needs an unused index and an offset that does not overlap a neighbour.
         /// </summary>
-        [global::HashAttribute(-746930807)][global::EbxFieldMetaAttribute(0x31, 0x30, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(27)]
-        public global::Sdk.PointerRef maxDribbleAngleError {
+        [HashAttribute(-746930807)][EbxFieldMetaAttribute(0x31, 0x30, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(27)]
+        public PointerRef maxDribbleAngleError {
             get {
                 return _maxDribbleAngleError;
             }
@@ -76,8 +76,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(983418215)][global::EbxFieldMetaAttribute(0x31, 0x38, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(21)]
-        public global::Sdk.PointerRef dribbleUpdateFrequencyMinCapByAttribute {
+        [HashAttribute(983418215)][EbxFieldMetaAttribute(0x31, 0x38, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(21)]
+        public PointerRef dribbleUpdateFrequencyMinCapByAttribute {
             get {
                 return _dribbleUpdateFrequencyMinCapByAttribute;
             }
@@ -91,8 +91,8 @@ namespace Sdk.Ebx {
         /// skill, one for minimum skill, and this mapping curve, with a separate difficulty
         /// modifier at index 2.
         /// </summary>
-        [global::HashAttribute(-675864647)][global::EbxFieldMetaAttribute(0x31, 0x40, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(5)]
-        public global::Sdk.PointerRef dribbleAggressivenessByDistFromAttackingGoalMappingCurve {
+        [HashAttribute(-675864647)][EbxFieldMetaAttribute(0x31, 0x40, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(5)]
+        public PointerRef dribbleAggressivenessByDistFromAttackingGoalMappingCurve {
             get {
                 return _dribbleAggressivenessByDistFromAttackingGoalMappingCurve;
             }
@@ -101,8 +101,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1159631671)][global::EbxFieldMetaAttribute(0x31, 0x48, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(18)]
-        public global::Sdk.PointerRef dribbleToStopThresholdModBasedOnSpeed {
+        [HashAttribute(-1159631671)][EbxFieldMetaAttribute(0x31, 0x48, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(18)]
+        public PointerRef dribbleToStopThresholdModBasedOnSpeed {
             get {
                 return _dribbleToStopThresholdModBasedOnSpeed;
             }
@@ -115,8 +115,8 @@ namespace Sdk.Ebx {
         /// Every PointerRef property in this class is tagged with FloatCurve as its target type, so
         /// an editor should only assign references to FloatCurve data here.
         /// </summary>
-        [global::HashAttribute(-268360936)][global::EbxFieldMetaAttribute(0x31, 0x50, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(28)]
-        public global::Sdk.PointerRef maxDribbleRandomErrorDifficultyLevelTable {
+        [HashAttribute(-268360936)][EbxFieldMetaAttribute(0x31, 0x50, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(28)]
+        public PointerRef maxDribbleRandomErrorDifficultyLevelTable {
             get {
                 return _maxDribbleRandomErrorDifficultyLevelTable;
             }
@@ -125,8 +125,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1863602966)][global::EbxFieldMetaAttribute(0x31, 0x58, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(20)]
-        public global::Sdk.PointerRef dribbleUpdateFrequencyMaxDifficulty {
+        [HashAttribute(1863602966)][EbxFieldMetaAttribute(0x31, 0x58, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(20)]
+        public PointerRef dribbleUpdateFrequencyMaxDifficulty {
             get {
                 return _dribbleUpdateFrequencyMaxDifficulty;
             }
@@ -135,8 +135,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(167503185)][global::EbxFieldMetaAttribute(0x31, 0x60, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(4)]
-        public global::Sdk.PointerRef dribbleAggressivenessByDistFromAttackingGoalForMinSkill {
+        [HashAttribute(167503185)][EbxFieldMetaAttribute(0x31, 0x60, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(4)]
+        public PointerRef dribbleAggressivenessByDistFromAttackingGoalForMinSkill {
             get {
                 return _dribbleAggressivenessByDistFromAttackingGoalForMinSkill;
             }
@@ -145,8 +145,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(554070437)][global::EbxFieldMetaAttribute(0x31, 0x68, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(22)]
-        public global::Sdk.PointerRef dribbleUpdateFrequencyMinDifficulty {
+        [HashAttribute(554070437)][EbxFieldMetaAttribute(0x31, 0x68, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(22)]
+        public PointerRef dribbleUpdateFrequencyMinDifficulty {
             get {
                 return _dribbleUpdateFrequencyMinDifficulty;
             }
@@ -155,8 +155,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1987572909)][global::EbxFieldMetaAttribute(0x31, 0x70, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(14)]
-        public global::Sdk.PointerRef dribbleTargetUpdateFrequencyMaxDifficulty {
+        [HashAttribute(1987572909)][EbxFieldMetaAttribute(0x31, 0x70, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(14)]
+        public PointerRef dribbleTargetUpdateFrequencyMaxDifficulty {
             get {
                 return _dribbleTargetUpdateFrequencyMaxDifficulty;
             }
@@ -165,8 +165,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1962470849)][global::EbxFieldMetaAttribute(0x31, 0x78, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(3)]
-        public global::Sdk.PointerRef dribbleAggressivenessByDistFromAttackingGoalForMaxSkill {
+        [HashAttribute(1962470849)][EbxFieldMetaAttribute(0x31, 0x78, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(3)]
+        public PointerRef dribbleAggressivenessByDistFromAttackingGoalForMaxSkill {
             get {
                 return _dribbleAggressivenessByDistFromAttackingGoalForMaxSkill;
             }
@@ -175,8 +175,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1640581808)][global::EbxFieldMetaAttribute(0x31, 0x80, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(6)]
-        public global::Sdk.PointerRef dribbleAggressivenessByDistFromDefensiveLineForMaxSkill {
+        [HashAttribute(-1640581808)][EbxFieldMetaAttribute(0x31, 0x80, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(6)]
+        public PointerRef dribbleAggressivenessByDistFromDefensiveLineForMaxSkill {
             get {
                 return _dribbleAggressivenessByDistFromDefensiveLineForMaxSkill;
             }
@@ -185,8 +185,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1496548824)][global::EbxFieldMetaAttribute(0x31, 0x88, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(23)]
-        public global::Sdk.PointerRef dribblingSafetyMax {
+        [HashAttribute(1496548824)][EbxFieldMetaAttribute(0x31, 0x88, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(23)]
+        public PointerRef dribblingSafetyMax {
             get {
                 return _dribblingSafetyMax;
             }
@@ -195,8 +195,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(277266489)][global::EbxFieldMetaAttribute(0x31, 0x90, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(15)]
-        public global::Sdk.PointerRef dribbleTargetUpdateFrequencyMinDifficulty {
+        [HashAttribute(277266489)][EbxFieldMetaAttribute(0x31, 0x90, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(15)]
+        public PointerRef dribbleTargetUpdateFrequencyMinDifficulty {
             get {
                 return _dribbleTargetUpdateFrequencyMinDifficulty;
             }
@@ -209,8 +209,8 @@ namespace Sdk.Ebx {
         /// The defender-prediction chance follows the same min-skill, max-skill and mapping-curve
         /// pattern as the aggressiveness curves, at indices 9 to 11.
         /// </summary>
-        [global::HashAttribute(157299258)][global::EbxFieldMetaAttribute(0x31, 0x98, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(10)]
-        public global::Sdk.PointerRef dribbleSafetyChanceToPredictDefenderFuturePosDifficultyForMinSkill {
+        [HashAttribute(157299258)][EbxFieldMetaAttribute(0x31, 0x98, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(10)]
+        public PointerRef dribbleSafetyChanceToPredictDefenderFuturePosDifficultyForMinSkill {
             get {
                 return _dribbleSafetyChanceToPredictDefenderFuturePosDifficultyForMinSkill;
             }
@@ -219,8 +219,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(407166417)][global::EbxFieldMetaAttribute(0x31, 0xA0, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(2)]
-        public global::Sdk.PointerRef dribbleAggressivenessByDistFromAttackingGoalDifficultyModifier {
+        [HashAttribute(407166417)][EbxFieldMetaAttribute(0x31, 0xA0, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(2)]
+        public PointerRef dribbleAggressivenessByDistFromAttackingGoalDifficultyModifier {
             get {
                 return _dribbleAggressivenessByDistFromAttackingGoalDifficultyModifier;
             }
@@ -229,8 +229,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1531229042)][global::EbxFieldMetaAttribute(0x31, 0xA8, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(25)]
-        public global::Sdk.PointerRef dribblingSafetyMin {
+        [HashAttribute(-1531229042)][EbxFieldMetaAttribute(0x31, 0xA8, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(25)]
+        public PointerRef dribblingSafetyMin {
             get {
                 return _dribblingSafetyMin;
             }
@@ -239,8 +239,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1561779278)][global::EbxFieldMetaAttribute(0x31, 0xB0, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(9)]
-        public global::Sdk.PointerRef dribbleSafetyChanceToPredictDefenderFuturePosDifficultyForMaxSkill {
+        [HashAttribute(-1561779278)][EbxFieldMetaAttribute(0x31, 0xB0, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(9)]
+        public PointerRef dribbleSafetyChanceToPredictDefenderFuturePosDifficultyForMaxSkill {
             get {
                 return _dribbleSafetyChanceToPredictDefenderFuturePosDifficultyForMaxSkill;
             }
@@ -249,8 +249,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1841935190)][global::EbxFieldMetaAttribute(0x31, 0xB8, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(13)]
-        public global::Sdk.PointerRef dribbleTargetUpdateFrequencyDifficultyTable {
+        [HashAttribute(1841935190)][EbxFieldMetaAttribute(0x31, 0xB8, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(13)]
+        public PointerRef dribbleTargetUpdateFrequencyDifficultyTable {
             get {
                 return _dribbleTargetUpdateFrequencyDifficultyTable;
             }
@@ -259,8 +259,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(753060360)][global::EbxFieldMetaAttribute(0x31, 0xC0, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(11)]
-        public global::Sdk.PointerRef dribbleSafetyChanceToPredictDefenderFuturePosDifficultyMappingCurve {
+        [HashAttribute(753060360)][EbxFieldMetaAttribute(0x31, 0xC0, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(11)]
+        public PointerRef dribbleSafetyChanceToPredictDefenderFuturePosDifficultyMappingCurve {
             get {
                 return _dribbleSafetyChanceToPredictDefenderFuturePosDifficultyMappingCurve;
             }
@@ -269,8 +269,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(919833013)][global::EbxFieldMetaAttribute(0x31, 0xC8, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(30)]
-        public global::Sdk.PointerRef maxDribbleRandomErrorMappingTableMinDifficulty {
+        [HashAttribute(919833013)][EbxFieldMetaAttribute(0x31, 0xC8, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(30)]
+        public PointerRef maxDribbleRandomErrorMappingTableMinDifficulty {
             get {
                 return _maxDribbleRandomErrorMappingTableMinDifficulty;
             }
@@ -279,8 +279,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1813338682)][global::EbxFieldMetaAttribute(0x31, 0xD0, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(16)]
-        public global::Sdk.PointerRef dribbleToStopBallPosPPDribbleRatingModThreshold {
+        [HashAttribute(1813338682)][EbxFieldMetaAttribute(0x31, 0xD0, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(16)]
+        public PointerRef dribbleToStopBallPosPPDribbleRatingModThreshold {
             get {
                 return _dribbleToStopBallPosPPDribbleRatingModThreshold;
             }
@@ -289,8 +289,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1755173492)][global::EbxFieldMetaAttribute(0x31, 0xD8, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(7)]
-        public global::Sdk.PointerRef dribbleAggressivenessByDistFromDefensiveLineForMinSkill {
+        [HashAttribute(1755173492)][EbxFieldMetaAttribute(0x31, 0xD8, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(7)]
+        public PointerRef dribbleAggressivenessByDistFromDefensiveLineForMinSkill {
             get {
                 return _dribbleAggressivenessByDistFromDefensiveLineForMinSkill;
             }
@@ -299,8 +299,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(527517495)][global::EbxFieldMetaAttribute(0x31, 0xE0, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(29)]
-        public global::Sdk.PointerRef maxDribbleRandomErrorMappingTableMaxDifficulty {
+        [HashAttribute(527517495)][EbxFieldMetaAttribute(0x31, 0xE0, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(29)]
+        public PointerRef maxDribbleRandomErrorMappingTableMaxDifficulty {
             get {
                 return _maxDribbleRandomErrorMappingTableMaxDifficulty;
             }
@@ -313,8 +313,8 @@ namespace Sdk.Ebx {
         /// The sprint variants of safety min and max are separate curves from the plain ones at
         /// 0x88 and 0xA8, so edits to one pair leave the other pair untouched.
         /// </summary>
-        [global::HashAttribute(1556662736)][global::EbxFieldMetaAttribute(0x31, 0xE8, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(26)]
-        public global::Sdk.PointerRef dribblingSafetyMinSprint {
+        [HashAttribute(1556662736)][EbxFieldMetaAttribute(0x31, 0xE8, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(26)]
+        public PointerRef dribblingSafetyMinSprint {
             get {
                 return _dribblingSafetyMinSprint;
             }
@@ -323,8 +323,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1059604712)][global::EbxFieldMetaAttribute(0x31, 0xF0, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(24)]
-        public global::Sdk.PointerRef dribblingSafetyMaxSprint {
+        [HashAttribute(-1059604712)][EbxFieldMetaAttribute(0x31, 0xF0, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(24)]
+        public PointerRef dribblingSafetyMaxSprint {
             get {
                 return _dribblingSafetyMaxSprint;
             }
@@ -333,8 +333,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1810625898)][global::EbxFieldMetaAttribute(0x31, 0xF8, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(8)]
-        public global::Sdk.PointerRef dribbleAggressivenessByDistFromDefensiveLineMappingCurve {
+        [HashAttribute(1810625898)][EbxFieldMetaAttribute(0x31, 0xF8, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(8)]
+        public PointerRef dribbleAggressivenessByDistFromDefensiveLineMappingCurve {
             get {
                 return _dribbleAggressivenessByDistFromDefensiveLineMappingCurve;
             }
@@ -343,8 +343,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-176756193)][global::EbxFieldMetaAttribute(0x31, 0x100, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(19)]
-        public global::Sdk.PointerRef dribbleUpdateFrequencyDifficultyTable {
+        [HashAttribute(-176756193)][EbxFieldMetaAttribute(0x31, 0x100, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(19)]
+        public PointerRef dribbleUpdateFrequencyDifficultyTable {
             get {
                 return _dribbleUpdateFrequencyDifficultyTable;
             }
@@ -357,7 +357,7 @@ namespace Sdk.Ebx {
         /// Only the bool uses type code 0x40A3 rather than 0x31 and carries no target type; it sits
         /// at 0x108, directly after the last 8-byte curve slot at 0x100.
         /// </summary>
-        [global::HashAttribute(2145344890)][global::EbxFieldMetaAttribute(0x40A3, 0x108, null, false, 0x0)][global::FieldIndexAttribute(12)]
+        [HashAttribute(2145344890)][EbxFieldMetaAttribute(0x40A3, 0x108, null, false, 0x0)][FieldIndexAttribute(12)]
         public bool dribbleSkillMoveDisable {
             get {
                 return _dribbleSkillMoveDisable;

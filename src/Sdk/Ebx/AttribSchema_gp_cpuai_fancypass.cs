@@ -3,15 +3,15 @@ namespace Sdk.Ebx {
     /// Size 0x20 is smaller than the second field's offset of 0x30, so the stated size does not
     /// bound the field offsets in this class either.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x30, 0x8, 0x20, "TormetroGPAttribulatorShared")]
-    [global::GuidAttribute("f1fb69e1-7dbf-984b-227d-631770f4817b")]
-    [global::TypeInfoGuidAttribute("984b7dbf-7d22-1763-70f4-817b0b3b2012")]
-    [global::HashAttribute(879014124)]
+    [EbxClassMetaAttribute(0x30, 0x8, 0x20, "TormetroGPAttribulatorShared")]
+    [GuidAttribute("f1fb69e1-7dbf-984b-227d-631770f4817b")]
+    [TypeInfoGuidAttribute("984b7dbf-7d22-1763-70f4-817b0b3b2012")]
+    [HashAttribute(879014124)]
     public class AttribSchema_gp_cpuai_fancypass : AttribSchema {
         
         #region Field Declaration
-        protected global::Sdk.PointerRef _fancyPassOpponentDistanceThresholdWeight;
-        protected global::Sdk.PointerRef _fancyPassOpponentDistanceWinningThresholdWeight;
+        protected PointerRef _fancyPassOpponentDistanceThresholdWeight;
+        protected PointerRef _fancyPassOpponentDistanceWinningThresholdWeight;
         #endregion
         
         #region Property Declaration
@@ -19,8 +19,8 @@ namespace Sdk.Ebx {
         /// Indices start at 2 in every schema shown, which suggests the lower indices are taken by
         /// members outside these classes; keep new ones from 2 upward.
         /// </summary>
-        [global::HashAttribute(-467852615)][global::EbxFieldMetaAttribute(0x31, 0x28, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(2)]
-        public global::Sdk.PointerRef fancyPassOpponentDistanceThresholdWeight {
+        [HashAttribute(-467852615)][EbxFieldMetaAttribute(0x31, 0x28, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(2)]
+        public PointerRef fancyPassOpponentDistanceThresholdWeight {
             get {
                 return _fancyPassOpponentDistanceThresholdWeight;
             }
@@ -29,8 +29,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1757109813)][global::EbxFieldMetaAttribute(0x31, 0x30, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(3)]
-        public global::Sdk.PointerRef fancyPassOpponentDistanceWinningThresholdWeight {
+        [HashAttribute(-1757109813)][EbxFieldMetaAttribute(0x31, 0x30, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(3)]
+        public PointerRef fancyPassOpponentDistanceWinningThresholdWeight {
             get {
                 return _fancyPassOpponentDistanceWinningThresholdWeight;
             }

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// Four floats fill 0x28 through 0x34 in 4-byte steps, and the 0x28 class size matches the
     /// first offset rather than the end of the last float.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x30, 0x8, 0x28, "TormetroGPAttribulatorShared")]
-    [global::GuidAttribute("2fa279ad-9295-479c-c122-2a49fd37b8de")]
-    [global::TypeInfoGuidAttribute("479c9295-22c1-492a-fd37-b8de9b2a5cfb")]
-    [global::HashAttribute(1437643979)]
+    [EbxClassMetaAttribute(0x30, 0x8, 0x28, "TormetroGPAttribulatorShared")]
+    [GuidAttribute("2fa279ad-9295-479c-c122-2a49fd37b8de")]
+    [TypeInfoGuidAttribute("479c9295-22c1-492a-fd37-b8de9b2a5cfb")]
+    [HashAttribute(1437643979)]
     public class AttribSchema_gp_cpuai_goalkeeperrushtocenter : AttribSchema {
         
         #region Field Declaration
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
         #endregion
         
         #region Property Declaration
-        [global::HashAttribute(-1889035796)][global::EbxFieldMetaAttribute(0x4133, 0x28, null, false, 0x0)][global::FieldIndexAttribute(5)]
+        [HashAttribute(-1889035796)][EbxFieldMetaAttribute(0x4133, 0x28, null, false, 0x0)][FieldIndexAttribute(5)]
         public float threatPlayerMaxX {
             get {
                 return _threatPlayerMaxX;
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
         /// maxXFromGoalline; the shown code stores them as plain floats and enforces no ordering
         /// between them.
         /// </summary>
-        [global::HashAttribute(-1935703080)][global::EbxFieldMetaAttribute(0x4133, 0x2C, null, false, 0x0)][global::FieldIndexAttribute(2)]
+        [HashAttribute(-1935703080)][EbxFieldMetaAttribute(0x4133, 0x2C, null, false, 0x0)][FieldIndexAttribute(2)]
         public float minZAtGoalline {
             get {
                 return _minZAtGoalline;
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1035791119)][global::EbxFieldMetaAttribute(0x4133, 0x30, null, false, 0x0)][global::FieldIndexAttribute(3)]
+        [HashAttribute(1035791119)][EbxFieldMetaAttribute(0x4133, 0x30, null, false, 0x0)][FieldIndexAttribute(3)]
         public float minZAtMaxX {
             get {
                 return _minZAtMaxX;
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1090697117)][global::EbxFieldMetaAttribute(0x4133, 0x34, null, false, 0x0)][global::FieldIndexAttribute(4)]
+        [HashAttribute(-1090697117)][EbxFieldMetaAttribute(0x4133, 0x34, null, false, 0x0)][FieldIndexAttribute(4)]
         public float maxXFromGoalline {
             get {
                 return _maxXFromGoalline;

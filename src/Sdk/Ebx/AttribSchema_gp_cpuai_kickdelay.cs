@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// Five curve references occupy 0x28 to 0x48 in 8-byte steps, and FieldIndex runs from 2 to 6
     /// in an order unrelated to their offsets.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x30, 0x8, 0x30, "TormetroGPAttribulatorShared")]
-    [global::GuidAttribute("ffd5bbbf-fca8-73d1-3cb9-ca021ee8f9b0")]
-    [global::TypeInfoGuidAttribute("73d1fca8-b93c-02ca-1ee8-f9b0fb4caca3")]
-    [global::HashAttribute(-1451301542)]
+    [EbxClassMetaAttribute(0x30, 0x8, 0x30, "TormetroGPAttribulatorShared")]
+    [GuidAttribute("ffd5bbbf-fca8-73d1-3cb9-ca021ee8f9b0")]
+    [TypeInfoGuidAttribute("73d1fca8-b93c-02ca-1ee8-f9b0fb4caca3")]
+    [HashAttribute(-1451301542)]
     public class AttribSchema_gp_cpuai_kickdelay : AttribSchema {
         
         #region Field Declaration
@@ -14,16 +14,16 @@ namespace Sdk.Ebx {
         /// Pass delay probability uses two end curves, one for minimum and one for maximum skill,
         /// plus a skill mapping curve, so a change to one end can leave the other unchanged.
         /// </summary>
-        protected global::Sdk.PointerRef _passDelayProbabilitySkillMapping;
-        protected global::Sdk.PointerRef _passDelayProbabilityMinSkill;
-        protected global::Sdk.PointerRef _passDelayDifficultyMod;
-        protected global::Sdk.PointerRef _passDelayMax;
-        protected global::Sdk.PointerRef _passDelayProbabilityMaxSkill;
+        protected PointerRef _passDelayProbabilitySkillMapping;
+        protected PointerRef _passDelayProbabilityMinSkill;
+        protected PointerRef _passDelayDifficultyMod;
+        protected PointerRef _passDelayMax;
+        protected PointerRef _passDelayProbabilityMaxSkill;
         #endregion
         
         #region Property Declaration
-        [global::HashAttribute(428380038)][global::EbxFieldMetaAttribute(0x31, 0x28, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(6)]
-        public global::Sdk.PointerRef passDelayProbabilitySkillMapping {
+        [HashAttribute(428380038)][EbxFieldMetaAttribute(0x31, 0x28, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(6)]
+        public PointerRef passDelayProbabilitySkillMapping {
             get {
                 return _passDelayProbabilitySkillMapping;
             }
@@ -32,8 +32,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(944989774)][global::EbxFieldMetaAttribute(0x31, 0x30, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(5)]
-        public global::Sdk.PointerRef passDelayProbabilityMinSkill {
+        [HashAttribute(944989774)][EbxFieldMetaAttribute(0x31, 0x30, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(5)]
+        public PointerRef passDelayProbabilityMinSkill {
             get {
                 return _passDelayProbabilityMinSkill;
             }
@@ -42,8 +42,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1120885588)][global::EbxFieldMetaAttribute(0x31, 0x38, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(2)]
-        public global::Sdk.PointerRef passDelayDifficultyMod {
+        [HashAttribute(1120885588)][EbxFieldMetaAttribute(0x31, 0x38, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(2)]
+        public PointerRef passDelayDifficultyMod {
             get {
                 return _passDelayDifficultyMod;
             }
@@ -52,8 +52,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-2011180648)][global::EbxFieldMetaAttribute(0x31, 0x40, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(3)]
-        public global::Sdk.PointerRef passDelayMax {
+        [HashAttribute(-2011180648)][EbxFieldMetaAttribute(0x31, 0x40, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(3)]
+        public PointerRef passDelayMax {
             get {
                 return _passDelayMax;
             }
@@ -62,8 +62,8 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1479537369)][global::EbxFieldMetaAttribute(0x31, 0x48, typeof(global::FloatCurve), false, 0x0)][global::FieldIndexAttribute(4)]
-        public global::Sdk.PointerRef passDelayProbabilityMaxSkill {
+        [HashAttribute(1479537369)][EbxFieldMetaAttribute(0x31, 0x48, typeof(global::FloatCurve), false, 0x0)][FieldIndexAttribute(4)]
+        public PointerRef passDelayProbabilityMaxSkill {
             get {
                 return _passDelayProbabilityMaxSkill;
             }

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// Three 4-byte ints sit at 0x28, 0x2C and 0x30, followed by a bool at 0x34; int fields use
     /// type code 0x40F3.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x30, 0x8, 0x28, "TormetroGPAttribulatorShared")]
-    [global::GuidAttribute("2bc9a2f2-0c30-12ca-e76a-7367305efe44")]
-    [global::TypeInfoGuidAttribute("12ca0c30-6ae7-6773-305e-fe44d3e738f1")]
-    [global::HashAttribute(-698083885)]
+    [EbxClassMetaAttribute(0x30, 0x8, 0x28, "TormetroGPAttribulatorShared")]
+    [GuidAttribute("2bc9a2f2-0c30-12ca-e76a-7367305efe44")]
+    [TypeInfoGuidAttribute("12ca0c30-6ae7-6773-305e-fe44d3e738f1")]
+    [HashAttribute(-698083885)]
     public class AttribSchema_gp_cpuai_limited_ai : AttribSchema {
         
         #region Field Declaration
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         #endregion
         
         #region Property Declaration
-        [global::HashAttribute(534803579)][global::EbxFieldMetaAttribute(0x40F3, 0x28, null, false, 0x0)][global::FieldIndexAttribute(5)]
+        [HashAttribute(534803579)][EbxFieldMetaAttribute(0x40F3, 0x28, null, false, 0x0)][FieldIndexAttribute(5)]
         public int LimitedAiGKDifficulty {
             get {
                 return _LimitedAiGKDifficulty;
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-515505006)][global::EbxFieldMetaAttribute(0x40F3, 0x2C, null, false, 0x0)][global::FieldIndexAttribute(3)]
+        [HashAttribute(-515505006)][EbxFieldMetaAttribute(0x40F3, 0x2C, null, false, 0x0)][FieldIndexAttribute(3)]
         public int LimitedAiMaxDurationSeconds {
             get {
                 return _LimitedAiMaxDurationSeconds;
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1336762849)][global::EbxFieldMetaAttribute(0x40F3, 0x30, null, false, 0x0)][global::FieldIndexAttribute(4)]
+        [HashAttribute(-1336762849)][EbxFieldMetaAttribute(0x40F3, 0x30, null, false, 0x0)][FieldIndexAttribute(4)]
         public int LimitedAiDribblerShieldTicks {
             get {
                 return _LimitedAiDribblerShieldTicks;
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(938886832)][global::EbxFieldMetaAttribute(0x40A3, 0x34, null, false, 0x0)][global::FieldIndexAttribute(2)]
+        [HashAttribute(938886832)][EbxFieldMetaAttribute(0x40A3, 0x34, null, false, 0x0)][FieldIndexAttribute(2)]
         public bool UseLimitedAiWhenFixedToNeutralUser {
             get {
                 return _UseLimitedAiWhenFixedToNeutralUser;

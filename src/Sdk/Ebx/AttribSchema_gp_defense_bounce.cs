@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		[Hash(-1710356352)]
 		[FieldIndex(4)]
 		[EbxFieldMeta(49, 40, typeof(FloatCurve), false, 0)]
-		public Sdk.PointerRef Bounce_StrengthDiffScale
+		public PointerRef Bounce_StrengthDiffScale
 		{
 			// Plain pass-through accessors: nothing is validated, so any PointerRef, including an
 			// empty one, is stored as given.
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 		/// Backing field is protected so derived schema types can reach the stored reference
 		/// directly.
 		/// </summary>
-		protected Sdk.PointerRef _Bounce_StrengthDiffScale;
+		protected PointerRef _Bounce_StrengthDiffScale;
 		
 		/// <summary>Member Name: Bounce_ShoulderBargeArmForceFactor</summary>
 		[Hash(-394018547)]

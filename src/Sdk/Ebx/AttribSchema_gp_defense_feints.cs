@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 		[Hash(-1246813741)]
 		[FieldIndex(8)]
 		[EbxFieldMeta(49, 40, typeof(FloatCurve), false, 0)]
-		public Sdk.PointerRef FeintLookAheadModifier
+		public PointerRef FeintLookAheadModifier
 		{
 			// The four curve references come first in the layout, 8 bytes apart at 40, 48, 56 and
 			// 64, even though FieldIndex runs 8, 2, 3, 4.
@@ -34,13 +34,13 @@ namespace Sdk.Ebx
 		/// Typed as FloatCurve in its field metadata; the setter does not check that the reference
 		/// actually points to one.
 		/// </summary>
-		protected Sdk.PointerRef _FeintLookAheadModifier;
+		protected PointerRef _FeintLookAheadModifier;
 		
 		/// <summary>Member Name: FeintAngleScalarVsAttribute</summary>
 		[Hash(-1668521050)]
 		[FieldIndex(2)]
 		[EbxFieldMeta(49, 48, typeof(FloatCurve), false, 0)]
-		public Sdk.PointerRef FeintAngleScalarVsAttribute
+		public PointerRef FeintAngleScalarVsAttribute
 		{
 			get
 			{
@@ -54,13 +54,13 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// At offset 48, directly after the 8-byte reference at 40.
 		/// </summary>
-		protected Sdk.PointerRef _FeintAngleScalarVsAttribute;
+		protected PointerRef _FeintAngleScalarVsAttribute;
 		
 		/// <summary>Member Name: FeintReactionTimeVsAttribute</summary>
 		[Hash(-2084291315)]
 		[FieldIndex(3)]
 		[EbxFieldMeta(49, 56, typeof(FloatCurve), false, 0)]
-		public Sdk.PointerRef FeintReactionTimeVsAttribute
+		public PointerRef FeintReactionTimeVsAttribute
 		{
 			get
 			{
@@ -71,13 +71,13 @@ namespace Sdk.Ebx
 				this._FeintReactionTimeVsAttribute = value;
 			}
 		}
-		protected Sdk.PointerRef _FeintReactionTimeVsAttribute;
+		protected PointerRef _FeintReactionTimeVsAttribute;
 		
 		/// <summary>Member Name: FeintAnglePercentVsAttribute</summary>
 		[Hash(-1846856266)]
 		[FieldIndex(4)]
 		[EbxFieldMeta(49, 64, typeof(FloatCurve), false, 0)]
-		public Sdk.PointerRef FeintAnglePercentVsAttribute
+		public PointerRef FeintAnglePercentVsAttribute
 		{
 			get
 			{
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Last curve slot at 64; the floats start at 72 (64 + 8).
 		/// </summary>
-		protected Sdk.PointerRef _FeintAnglePercentVsAttribute;
+		protected PointerRef _FeintAnglePercentVsAttribute;
 		
 		/// <summary>Member Name: FeintZoneOffset</summary>
 		[Hash(886006209)]

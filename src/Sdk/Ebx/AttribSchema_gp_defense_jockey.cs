@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 		[Hash(-2130196308)]
 		[FieldIndex(2)]
 		[EbxFieldMeta(49, 40, typeof(FloatCurve), false, 0)]
-		public Sdk.PointerRef Jockey_PadEffectJockeyModifyAngle
+		public PointerRef Jockey_PadEffectJockeyModifyAngle
 		{
 			// Nine curve references fill offsets 40 to 104 in steps of 8. FieldIndex values in
 			// this block run 2, 3, 15, 16, 4, 6, 14, 5, 7, so the index is not the storage order.
@@ -34,13 +34,13 @@ namespace Sdk.Ebx
 		/// Each curve member pairs a reference with FloatCurve metadata; nothing here checks that
 		/// the target exists.
 		/// </summary>
-		protected Sdk.PointerRef _Jockey_PadEffectJockeyModifyAngle;
+		protected PointerRef _Jockey_PadEffectJockeyModifyAngle;
 		
 		/// <summary>Member Name: Jockey_PadEffectJockeyModifyDistance</summary>
 		[Hash(-552133491)]
 		[FieldIndex(3)]
 		[EbxFieldMeta(49, 48, typeof(FloatCurve), false, 0)]
-		public Sdk.PointerRef Jockey_PadEffectJockeyModifyDistance
+		public PointerRef Jockey_PadEffectJockeyModifyDistance
 		{
 			get
 			{
@@ -51,13 +51,13 @@ namespace Sdk.Ebx
 				this._Jockey_PadEffectJockeyModifyDistance = value;
 			}
 		}
-		protected Sdk.PointerRef _Jockey_PadEffectJockeyModifyDistance;
+		protected PointerRef _Jockey_PadEffectJockeyModifyDistance;
 		
 		/// <summary>Member Name: Jockey_SpeedTrait</summary>
 		[Hash(-1888249324)]
 		[FieldIndex(15)]
 		[EbxFieldMeta(49, 56, typeof(FloatCurve), false, 0)]
-		public Sdk.PointerRef Jockey_SpeedTrait
+		public PointerRef Jockey_SpeedTrait
 		{
 			// FieldIndex 15 but stored third, at offset 56, between the pad-effect curves.
 			get
@@ -69,13 +69,13 @@ namespace Sdk.Ebx
 				this._Jockey_SpeedTrait = value;
 			}
 		}
-		protected Sdk.PointerRef _Jockey_SpeedTrait;
+		protected PointerRef _Jockey_SpeedTrait;
 		
 		/// <summary>Member Name: Jockey_SpeedIcon</summary>
 		[Hash(1748024492)]
 		[FieldIndex(16)]
 		[EbxFieldMeta(49, 64, typeof(FloatCurve), false, 0)]
-		public Sdk.PointerRef Jockey_SpeedIcon
+		public PointerRef Jockey_SpeedIcon
 		{
 			// Offset 64, following Jockey_SpeedTrait at 56.
 			get
@@ -87,13 +87,13 @@ namespace Sdk.Ebx
 				this._Jockey_SpeedIcon = value;
 			}
 		}
-		protected Sdk.PointerRef _Jockey_SpeedIcon;
+		protected PointerRef _Jockey_SpeedIcon;
 		
 		/// <summary>Member Name: Jockey_PadEffectJockeyShieldedModifyAngle</summary>
 		[Hash(-163336293)]
 		[FieldIndex(4)]
 		[EbxFieldMeta(49, 72, typeof(FloatCurve), false, 0)]
-		public Sdk.PointerRef Jockey_PadEffectJockeyShieldedModifyAngle
+		public PointerRef Jockey_PadEffectJockeyShieldedModifyAngle
 		{
 			// Shielded variant of the angle curve, kept at its own offset (72) rather than next to
 			// the unshielded one at 40.
@@ -106,13 +106,13 @@ namespace Sdk.Ebx
 				this._Jockey_PadEffectJockeyShieldedModifyAngle = value;
 			}
 		}
-		protected Sdk.PointerRef _Jockey_PadEffectJockeyShieldedModifyAngle;
+		protected PointerRef _Jockey_PadEffectJockeyShieldedModifyAngle;
 		
 		/// <summary>Member Name: Jockey_ReactionTime</summary>
 		[Hash(2022891203)]
 		[FieldIndex(6)]
 		[EbxFieldMeta(49, 80, typeof(FloatCurve), false, 0)]
-		public Sdk.PointerRef Jockey_ReactionTime
+		public PointerRef Jockey_ReactionTime
 		{
 			get
 			{
@@ -123,13 +123,13 @@ namespace Sdk.Ebx
 				this._Jockey_ReactionTime = value;
 			}
 		}
-		protected Sdk.PointerRef _Jockey_ReactionTime;
+		protected PointerRef _Jockey_ReactionTime;
 		
 		/// <summary>Member Name: Jockey_SpeedNormal</summary>
 		[Hash(659324617)]
 		[FieldIndex(14)]
 		[EbxFieldMeta(49, 88, typeof(FloatCurve), false, 0)]
-		public Sdk.PointerRef Jockey_SpeedNormal
+		public PointerRef Jockey_SpeedNormal
 		{
 			// FieldIndex 14 at offset 88; the speed-related members are spread across the layout
 			// rather than grouped.
@@ -142,13 +142,13 @@ namespace Sdk.Ebx
 				this._Jockey_SpeedNormal = value;
 			}
 		}
-		protected Sdk.PointerRef _Jockey_SpeedNormal;
+		protected PointerRef _Jockey_SpeedNormal;
 		
 		/// <summary>Member Name: Jockey_PadEffectJockeyShieldedModifyDistance</summary>
 		[Hash(-985929898)]
 		[FieldIndex(5)]
 		[EbxFieldMeta(49, 96, typeof(FloatCurve), false, 0)]
-		public Sdk.PointerRef Jockey_PadEffectJockeyShieldedModifyDistance
+		public PointerRef Jockey_PadEffectJockeyShieldedModifyDistance
 		{
 			get
 			{
@@ -159,13 +159,13 @@ namespace Sdk.Ebx
 				this._Jockey_PadEffectJockeyShieldedModifyDistance = value;
 			}
 		}
-		protected Sdk.PointerRef _Jockey_PadEffectJockeyShieldedModifyDistance;
+		protected PointerRef _Jockey_PadEffectJockeyShieldedModifyDistance;
 		
 		/// <summary>Member Name: Jockey_ReactionTimeModifier</summary>
 		[Hash(893866630)]
 		[FieldIndex(7)]
 		[EbxFieldMeta(49, 104, typeof(FloatCurve), false, 0)]
-		public Sdk.PointerRef Jockey_ReactionTimeModifier
+		public PointerRef Jockey_ReactionTimeModifier
 		{
 			// Last curve reference, at 104. The 8-byte slot ends at 112, where the floats begin.
 			get
@@ -177,7 +177,7 @@ namespace Sdk.Ebx
 				this._Jockey_ReactionTimeModifier = value;
 			}
 		}
-		protected Sdk.PointerRef _Jockey_ReactionTimeModifier;
+		protected PointerRef _Jockey_ReactionTimeModifier;
 		
 		/// <summary>Member Name: FastJockey_FuturePlayerTime</summary>
 		[Hash(355648701)]

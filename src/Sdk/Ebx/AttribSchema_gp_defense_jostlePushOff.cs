@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 		[Hash(-2087182784)]
 		[FieldIndex(4)]
 		[EbxFieldMeta(49, 40, typeof(FloatCurve), false, 0)]
-		public Sdk.PointerRef JostlePushOff_StrengthFactor
+		public PointerRef JostlePushOff_StrengthFactor
 		{
 			// Curve references first: offset 40, then 48. FieldIndex order is 4, then 3.
 			get
@@ -30,13 +30,13 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The setter stores the reference without checking its target type.
 		/// </summary>
-		protected Sdk.PointerRef _JostlePushOff_StrengthFactor;
+		protected PointerRef _JostlePushOff_StrengthFactor;
 		
 		/// <summary>Member Name: JostlePushOff_PushOffDelay</summary>
 		[Hash(-1969828960)]
 		[FieldIndex(3)]
 		[EbxFieldMeta(49, 48, typeof(FloatCurve), false, 0)]
-		public Sdk.PointerRef JostlePushOff_PushOffDelay
+		public PointerRef JostlePushOff_PushOffDelay
 		{
 			// Stored at 48, right after the 8-byte reference at 40.
 			get
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
 				this._JostlePushOff_PushOffDelay = value;
 			}
 		}
-		protected Sdk.PointerRef _JostlePushOff_PushOffDelay;
+		protected PointerRef _JostlePushOff_PushOffDelay;
 		
 		/// <summary>Member Name: JostlePushOff_StrengthWeight</summary>
 		[Hash(-852305910)]

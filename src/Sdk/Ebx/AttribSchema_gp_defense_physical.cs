@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		[Hash(-754416137)]
 		[FieldIndex(21)]
 		[EbxFieldMeta(49, 40, typeof(FloatCurve), false, 0)]
-		public Sdk.PointerRef Physical_AssistanceTicks
+		public PointerRef Physical_AssistanceTicks
 		{
 			// FieldIndex 21 but first in the layout. Declaration order tracks offsets, not
 			// indices.
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Typed as FloatCurve in metadata; the reference is stored without checking its target.
 		/// </summary>
-		protected Sdk.PointerRef _Physical_AssistanceTicks;
+		protected PointerRef _Physical_AssistanceTicks;
 		
 		/// <summary>Member Name: Physical_MaxTouchTimeForDribble</summary>
 		[Hash(-1036752635)]

@@ -3,26 +3,26 @@ namespace Sdk.Ebx {
     /// typeinfo: AttribSchema~546d2ff1-1797-f8f3-4ae5-e3650cd2217f
     /// guid: 61a62331-2ff1-546d-9717-f3f84ae5e365
     /// </summary>
-    [global::EbxClassMetaAttribute(48, 8, 112, "TormetroGPAttribulatorShared")]
-    [global::GuidAttribute("61a62331-2ff1-546d-9717-f3f84ae5e365")]
-    [global::TypeInfoGuidAttribute("546d2ff1-1797-f8f3-4ae5-e3650cd2217f")]
-    [global::HashAttribute(1982248194)]
+    [EbxClassMetaAttribute(48, 8, 112, "TormetroGPAttribulatorShared")]
+    [GuidAttribute("61a62331-2ff1-546d-9717-f3f84ae5e365")]
+    [TypeInfoGuidAttribute("546d2ff1-1797-f8f3-4ae5-e3650cd2217f")]
+    [HashAttribute(1982248194)]
     public class AttribSchema_gp_defense_pushpull : AttribSchema {
         /// <summary>
         /// The pointer fields are each expected to reference a FloatCurve, as the type in each
         /// property's field metadata says; the field gives no check of that.
         /// </summary>
-        protected Sdk.PointerRef _PushPull_FallHarassmentIncreaseHold;
-        protected Sdk.PointerRef _PushPull_HeldSpeedAdjust_Strength;
-        protected Sdk.PointerRef _PushPull_BalanceIntensityScale;
-        protected Sdk.PointerRef _PushPull_MashRateIntensityRampUp;
-        protected Sdk.PointerRef _PushPull_PullSpeedAdjust_Strength;
-        protected Sdk.PointerRef _PushPull_StrengthDiffReductionScale;
-        protected Sdk.PointerRef _PushPull_HarassmentIncreaseShirtPulled;
-        protected Sdk.PointerRef _PushPull_StumbleTouchThreshold;
-        protected Sdk.PointerRef _PushPull_StrengthDiffIntensityScale;
-        protected Sdk.PointerRef _PushPull_ReactionIntensityBalanceEffect;
-        protected Sdk.PointerRef _PushPull_MashRateIntensityScale;
+        protected PointerRef _PushPull_FallHarassmentIncreaseHold;
+        protected PointerRef _PushPull_HeldSpeedAdjust_Strength;
+        protected PointerRef _PushPull_BalanceIntensityScale;
+        protected PointerRef _PushPull_MashRateIntensityRampUp;
+        protected PointerRef _PushPull_PullSpeedAdjust_Strength;
+        protected PointerRef _PushPull_StrengthDiffReductionScale;
+        protected PointerRef _PushPull_HarassmentIncreaseShirtPulled;
+        protected PointerRef _PushPull_StumbleTouchThreshold;
+        protected PointerRef _PushPull_StrengthDiffIntensityScale;
+        protected PointerRef _PushPull_ReactionIntensityBalanceEffect;
+        protected PointerRef _PushPull_MashRateIntensityScale;
         /// <summary>
         /// These floats sit after the pointer fields in the layout, at offsets 160 to 184 in steps
         /// of 4, so the class ends at 188 before padding to the declared size of 112 is not
@@ -41,9 +41,9 @@ namespace Sdk.Ebx {
         /// the order of properties in this file differs from both; reordering the C# members
         /// changes neither.
         /// </summary>
-        [global::HashAttribute(-1441740760)]
-        [global::EbxFieldMetaAttribute(68, 40U, null, true, 16691)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1441740760)]
+        [EbxFieldMetaAttribute(68, 40U, null, true, 16691)]
+        [FieldIndexAttribute(5)]
         public System.Collections.Generic.List<float> PushPull_FallContextRecoverBalance
         {
             get
@@ -59,10 +59,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// A pointer field at offset 48 takes 8 bytes, which is why the next field starts at 56.
         /// </summary>
-        [global::HashAttribute(-527305805)]
-        [global::EbxFieldMetaAttribute(49, 48U, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(7)]
-        public Sdk.PointerRef PushPull_FallHarassmentIncreaseHold
+        [HashAttribute(-527305805)]
+        [EbxFieldMetaAttribute(49, 48U, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(7)]
+        public PointerRef PushPull_FallHarassmentIncreaseHold
         {
             get
             {
@@ -78,9 +78,9 @@ namespace Sdk.Ebx {
         /// List fields use the same element type code (16691) as the plain float fields, marking
         /// them as arrays of float.
         /// </summary>
-        [global::HashAttribute(1601305055)]
-        [global::EbxFieldMetaAttribute(68, 56U, null, true, 16691)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1601305055)]
+        [EbxFieldMetaAttribute(68, 56U, null, true, 16691)]
+        [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<float> PushPull_FallContextIncreaseStrength
         {
             get
@@ -97,9 +97,9 @@ namespace Sdk.Ebx {
         /// Field indexes run from 2 upward across the class; index 3 here, 4 and 5 above, keep the
         /// three list pairs grouped in index order.
         /// </summary>
-        [global::HashAttribute(-1940570404)]
-        [global::EbxFieldMetaAttribute(68, 64U, null, true, 16691)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1940570404)]
+        [EbxFieldMetaAttribute(68, 64U, null, true, 16691)]
+        [FieldIndexAttribute(3)]
         public System.Collections.Generic.List<float> PushPull_FallContextIncreaseBalance
         {
             get
@@ -115,10 +115,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Offsets of the pointer and list fields step by 8 from 48 through 152 with no gaps.
         /// </summary>
-        [global::HashAttribute(1821109118)]
-        [global::EbxFieldMetaAttribute(49, 72U, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(12)]
-        public Sdk.PointerRef PushPull_HeldSpeedAdjust_Strength
+        [HashAttribute(1821109118)]
+        [EbxFieldMetaAttribute(49, 72U, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(12)]
+        public PointerRef PushPull_HeldSpeedAdjust_Strength
         {
             get
             {
@@ -130,10 +130,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(312461642)]
-        [global::EbxFieldMetaAttribute(49, 80U, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef PushPull_BalanceIntensityScale
+        [HashAttribute(312461642)]
+        [EbxFieldMetaAttribute(49, 80U, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef PushPull_BalanceIntensityScale
         {
             get
             {
@@ -145,10 +145,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(2071399149)]
-        [global::EbxFieldMetaAttribute(49, 88U, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(14)]
-        public Sdk.PointerRef PushPull_MashRateIntensityRampUp
+        [HashAttribute(2071399149)]
+        [EbxFieldMetaAttribute(49, 88U, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(14)]
+        public PointerRef PushPull_MashRateIntensityRampUp
         {
             get
             {
@@ -160,10 +160,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-69122665)]
-        [global::EbxFieldMetaAttribute(49, 96U, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(17)]
-        public Sdk.PointerRef PushPull_PullSpeedAdjust_Strength
+        [HashAttribute(-69122665)]
+        [EbxFieldMetaAttribute(49, 96U, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(17)]
+        public PointerRef PushPull_PullSpeedAdjust_Strength
         {
             get
             {
@@ -175,10 +175,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1677681765)]
-        [global::EbxFieldMetaAttribute(49, 104U, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(20)]
-        public Sdk.PointerRef PushPull_StrengthDiffReductionScale
+        [HashAttribute(-1677681765)]
+        [EbxFieldMetaAttribute(49, 104U, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(20)]
+        public PointerRef PushPull_StrengthDiffReductionScale
         {
             get
             {
@@ -190,10 +190,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1545170631)]
-        [global::EbxFieldMetaAttribute(49, 112U, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(11)]
-        public Sdk.PointerRef PushPull_HarassmentIncreaseShirtPulled
+        [HashAttribute(1545170631)]
+        [EbxFieldMetaAttribute(49, 112U, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(11)]
+        public PointerRef PushPull_HarassmentIncreaseShirtPulled
         {
             get
             {
@@ -205,10 +205,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-286626634)]
-        [global::EbxFieldMetaAttribute(49, 120U, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(21)]
-        public Sdk.PointerRef PushPull_StumbleTouchThreshold
+        [HashAttribute(-286626634)]
+        [EbxFieldMetaAttribute(49, 120U, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(21)]
+        public PointerRef PushPull_StumbleTouchThreshold
         {
             get
             {
@@ -220,10 +220,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1903915288)]
-        [global::EbxFieldMetaAttribute(49, 128U, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(19)]
-        public Sdk.PointerRef PushPull_StrengthDiffIntensityScale
+        [HashAttribute(1903915288)]
+        [EbxFieldMetaAttribute(49, 128U, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(19)]
+        public PointerRef PushPull_StrengthDiffIntensityScale
         {
             get
             {
@@ -235,10 +235,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-847088590)]
-        [global::EbxFieldMetaAttribute(49, 136U, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(18)]
-        public Sdk.PointerRef PushPull_ReactionIntensityBalanceEffect
+        [HashAttribute(-847088590)]
+        [EbxFieldMetaAttribute(49, 136U, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(18)]
+        public PointerRef PushPull_ReactionIntensityBalanceEffect
         {
             get
             {
@@ -254,9 +254,9 @@ namespace Sdk.Ebx {
         /// This list sits at offset 144 between pointer fields, so the serialized layout
         /// interleaves lists and pointers regardless of the order of backing fields.
         /// </summary>
-        [global::HashAttribute(1721597147)]
-        [global::EbxFieldMetaAttribute(68, 144U, null, true, 16691)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1721597147)]
+        [EbxFieldMetaAttribute(68, 144U, null, true, 16691)]
+        [FieldIndexAttribute(6)]
         public System.Collections.Generic.List<float> PushPull_FallContextRecoverStrength
         {
             get
@@ -269,10 +269,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1998468701)]
-        [global::EbxFieldMetaAttribute(49, 152U, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(15)]
-        public Sdk.PointerRef PushPull_MashRateIntensityScale
+        [HashAttribute(-1998468701)]
+        [EbxFieldMetaAttribute(49, 152U, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(15)]
+        public PointerRef PushPull_MashRateIntensityScale
         {
             get
             {
@@ -287,9 +287,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The first plain float lands at 160, right after the last 8-byte pointer at 152.
         /// </summary>
-        [global::HashAttribute(-848444680)]
-        [global::EbxFieldMetaAttribute(16691, 160U, null, false, 0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-848444680)]
+        [EbxFieldMetaAttribute(16691, 160U, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public float PushPull_FallThreshold
         {
             get
@@ -305,9 +305,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Ticks are stored as a float, not an integer, so fractional values are representable.
         /// </summary>
-        [global::HashAttribute(-633739415)]
-        [global::EbxFieldMetaAttribute(16691, 164U, null, false, 0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(-633739415)]
+        [EbxFieldMetaAttribute(16691, 164U, null, false, 0)]
+        [FieldIndexAttribute(23)]
         public float PushPull_TicksIntoReactForStumble
         {
             get
@@ -320,9 +320,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1548770862)]
-        [global::EbxFieldMetaAttribute(16691, 168U, null, false, 0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(1548770862)]
+        [EbxFieldMetaAttribute(16691, 168U, null, false, 0)]
+        [FieldIndexAttribute(16)]
         public float PushPull_MedIntensityThreshold
         {
             get
@@ -335,9 +335,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(2145348004)]
-        [global::EbxFieldMetaAttribute(16691, 172U, null, false, 0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(2145348004)]
+        [EbxFieldMetaAttribute(16691, 172U, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public float PushPull_FallHarassmentIncreaseRate
         {
             get
@@ -350,9 +350,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1224808316)]
-        [global::EbxFieldMetaAttribute(16691, 176U, null, false, 0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(1224808316)]
+        [EbxFieldMetaAttribute(16691, 176U, null, false, 0)]
+        [FieldIndexAttribute(13)]
         public float PushPull_HighIntensityThreshold
         {
             get
@@ -365,9 +365,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(337401053)]
-        [global::EbxFieldMetaAttribute(16691, 180U, null, false, 0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(337401053)]
+        [EbxFieldMetaAttribute(16691, 180U, null, false, 0)]
+        [FieldIndexAttribute(22)]
         public float PushPull_TicksBeforeTouchForStumble
         {
             get
@@ -380,9 +380,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(635804075)]
-        [global::EbxFieldMetaAttribute(16691, 184U, null, false, 0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(635804075)]
+        [EbxFieldMetaAttribute(16691, 184U, null, false, 0)]
+        [FieldIndexAttribute(9)]
         public float PushPull_FallHarassmentRecoverRate
         {
             get

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// typeinfo: AttribSchema~4a42326a-d5a9-2e40-2f84-fb898bfdad4f
     /// guid: bbd3513a-326a-4a42-a9d5-402e2f84fb89
     /// </summary>
-    [global::EbxClassMetaAttribute(48, 8, 96, "TormetroGPAttribulatorShared")]
-    [global::GuidAttribute("bbd3513a-326a-4a42-a9d5-402e2f84fb89")]
-    [global::TypeInfoGuidAttribute("4a42326a-d5a9-2e40-2f84-fb898bfdad4f")]
-    [global::HashAttribute(-829168186)]
+    [EbxClassMetaAttribute(48, 8, 96, "TormetroGPAttribulatorShared")]
+    [GuidAttribute("bbd3513a-326a-4a42-a9d5-402e2f84fb89")]
+    [TypeInfoGuidAttribute("4a42326a-d5a9-2e40-2f84-fb898bfdad4f")]
+    [HashAttribute(-829168186)]
     public class AttribSchema_gp_defense_sealout : AttribSchema {
         /// <summary>
         /// Every field in this class is a 4-byte float, laid out at offsets 40 through 108 in steps
@@ -35,9 +35,9 @@ namespace Sdk.Ebx {
         /// Field index 19 is the highest in this class; indexes run from 2 to 19 for eighteen
         /// fields, so each index is used once.
         /// </summary>
-        [global::HashAttribute(-1575827764)]
-        [global::EbxFieldMetaAttribute(16691, 40U, null, false, 0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(-1575827764)]
+        [EbxFieldMetaAttribute(16691, 40U, null, false, 0)]
+        [FieldIndexAttribute(19)]
         public float SealOut_TouchTimeThreshold
         {
             get
@@ -54,9 +54,9 @@ namespace Sdk.Ebx {
         /// The unit of the angle is not fixed by this type; readers and writers only move the raw
         /// float.
         /// </summary>
-        [global::HashAttribute(-2117400782)]
-        [global::EbxFieldMetaAttribute(16691, 44U, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-2117400782)]
+        [EbxFieldMetaAttribute(16691, 44U, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public float SealOut_ContextualInterestAngle
         {
             get
@@ -73,9 +73,9 @@ namespace Sdk.Ebx {
         /// Fields come in Min/Max pairs for forward distance, and the tackle variants repeat the
         /// set; nothing here enforces that a Min value is at most its Max.
         /// </summary>
-        [global::HashAttribute(-1007846461)]
-        [global::EbxFieldMetaAttribute(16691, 48U, null, false, 0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-1007846461)]
+        [EbxFieldMetaAttribute(16691, 48U, null, false, 0)]
+        [FieldIndexAttribute(14)]
         public float SealOut_MinFwdDistBadRelVelocity
         {
             get
@@ -88,9 +88,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1369223915)]
-        [global::EbxFieldMetaAttribute(16691, 52U, null, false, 0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-1369223915)]
+        [EbxFieldMetaAttribute(16691, 52U, null, false, 0)]
+        [FieldIndexAttribute(18)]
         public float SealOut_TackleTouchTimeThreshold
         {
             get
@@ -103,9 +103,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(70725163)]
-        [global::EbxFieldMetaAttribute(16691, 56U, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(70725163)]
+        [EbxFieldMetaAttribute(16691, 56U, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public float SealOut_AttackingTouchTimeThreshold
         {
             get
@@ -122,9 +122,9 @@ namespace Sdk.Ebx {
         /// The cutoff-to-ball pair, like the other Min/Max pairs, is stored as two independent
         /// floats with no ordering check.
         /// </summary>
-        [global::HashAttribute(-1039692800)]
-        [global::EbxFieldMetaAttribute(16691, 60U, null, false, 0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-1039692800)]
+        [EbxFieldMetaAttribute(16691, 60U, null, false, 0)]
+        [FieldIndexAttribute(13)]
         public float SealOut_MinCutoffToBallDist
         {
             get
@@ -137,9 +137,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1987145522)]
-        [global::EbxFieldMetaAttribute(16691, 64U, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1987145522)]
+        [EbxFieldMetaAttribute(16691, 64U, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public float SealOut_MaxCutoffToBallDist
         {
             get
@@ -156,9 +156,9 @@ namespace Sdk.Ebx {
         /// The lateral limits are keyed to the minimum and maximum forward distance, and each has a
         /// tackle variant at a separate offset.
         /// </summary>
-        [global::HashAttribute(-113741529)]
-        [global::EbxFieldMetaAttribute(16691, 68U, null, false, 0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-113741529)]
+        [EbxFieldMetaAttribute(16691, 68U, null, false, 0)]
+        [FieldIndexAttribute(11)]
         public float SealOut_MaxLateralDistMinFwd
         {
             get
@@ -171,9 +171,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-185793179)]
-        [global::EbxFieldMetaAttribute(16691, 72U, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-185793179)]
+        [EbxFieldMetaAttribute(16691, 72U, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public float SealOut_MaxFwdDistBadRelVelocityTackle
         {
             get
@@ -186,9 +186,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-154513854)]
-        [global::EbxFieldMetaAttribute(16691, 76U, null, false, 0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-154513854)]
+        [EbxFieldMetaAttribute(16691, 76U, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public float SealOut_MaxLateralDistMaxFwdTackle
         {
             get
@@ -201,9 +201,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1549827829)]
-        [global::EbxFieldMetaAttribute(16691, 80U, null, false, 0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1549827829)]
+        [EbxFieldMetaAttribute(16691, 80U, null, false, 0)]
+        [FieldIndexAttribute(9)]
         public float SealOut_MaxLateralDistMaxFwd
         {
             get
@@ -216,9 +216,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-752070188)]
-        [global::EbxFieldMetaAttribute(16691, 84U, null, false, 0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-752070188)]
+        [EbxFieldMetaAttribute(16691, 84U, null, false, 0)]
+        [FieldIndexAttribute(17)]
         public float SealOut_MinFwdDistGoodRelVelocityTackle
         {
             get
@@ -231,9 +231,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(764838996)]
-        [global::EbxFieldMetaAttribute(16691, 88U, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(764838996)]
+        [EbxFieldMetaAttribute(16691, 88U, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public float SealOut_MaxFwdDistGoodRelVelocity
         {
             get
@@ -246,9 +246,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1835012435)]
-        [global::EbxFieldMetaAttribute(16691, 92U, null, false, 0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-1835012435)]
+        [EbxFieldMetaAttribute(16691, 92U, null, false, 0)]
+        [FieldIndexAttribute(16)]
         public float SealOut_MinFwdDistGoodRelVelocity
         {
             get
@@ -265,9 +265,9 @@ namespace Sdk.Ebx {
         /// Offsets 96 through 108 fall inside the declared size of 96 in the class metadata only as
         /// far as that metadata defines size; the offsets here are as given.
         /// </summary>
-        [global::HashAttribute(434972581)]
-        [global::EbxFieldMetaAttribute(16691, 96U, null, false, 0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(434972581)]
+        [EbxFieldMetaAttribute(16691, 96U, null, false, 0)]
+        [FieldIndexAttribute(15)]
         public float SealOut_MinFwdDistBadRelVelocityTackle
         {
             get
@@ -280,9 +280,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-860223977)]
-        [global::EbxFieldMetaAttribute(16691, 100U, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-860223977)]
+        [EbxFieldMetaAttribute(16691, 100U, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public float SealOut_MaxFwdDistBadRelVelocity
         {
             get
@@ -295,9 +295,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-268111965)]
-        [global::EbxFieldMetaAttribute(16691, 104U, null, false, 0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-268111965)]
+        [EbxFieldMetaAttribute(16691, 104U, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public float SealOut_MaxFwdDistGoodRelVelocityTackle
         {
             get
@@ -310,9 +310,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1434432747)]
-        [global::EbxFieldMetaAttribute(16691, 108U, null, false, 0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(1434432747)]
+        [EbxFieldMetaAttribute(16691, 108U, null, false, 0)]
+        [FieldIndexAttribute(12)]
         public float SealOut_MaxLateralDistMinFwdTackle
         {
             get

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// typeinfo: AttribSchema~e277aed1-8754-8000-73ae-e8e337620976
     /// guid: 0449e1d0-aed1-e277-5487-008073aee8e3
     /// </summary>
-    [global::EbxClassMetaAttribute(48, 8, 40, "TormetroGPAttribulatorShared")]
-    [global::GuidAttribute("0449e1d0-aed1-e277-5487-008073aee8e3")]
-    [global::TypeInfoGuidAttribute("e277aed1-8754-8000-73ae-e8e337620976")]
-    [global::HashAttribute(-1172107569)]
+    [EbxClassMetaAttribute(48, 8, 40, "TormetroGPAttribulatorShared")]
+    [GuidAttribute("0449e1d0-aed1-e277-5487-008073aee8e3")]
+    [TypeInfoGuidAttribute("e277aed1-8754-8000-73ae-e8e337620976")]
+    [HashAttribute(-1172107569)]
     public class AttribSchema_gp_defense_stepin : AttribSchema {
         /// <summary>
         /// All three fields are floats at offsets 40, 44 and 48.
@@ -19,9 +19,9 @@ namespace Sdk.Ebx {
         /// Field index 4 is listed first here although its offset is lowest; index and offset are
         /// independent.
         /// </summary>
-        [global::HashAttribute(-1004534951)]
-        [global::EbxFieldMetaAttribute(16691, 40U, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1004534951)]
+        [EbxFieldMetaAttribute(16691, 40U, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public float StepIn_maxTicksToTriggerAfterLTRelease
         {
             // The tick count is stored as float, so fractional tick limits can be held.
@@ -35,9 +35,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-481699951)]
-        [global::EbxFieldMetaAttribute(16691, 44U, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-481699951)]
+        [EbxFieldMetaAttribute(16691, 44U, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public float StepIn_oppDistToBallFuture
         {
             get
@@ -50,9 +50,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-39594228)]
-        [global::EbxFieldMetaAttribute(16691, 48U, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-39594228)]
+        [EbxFieldMetaAttribute(16691, 48U, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public float StepIn_maxRunOutAngle
         {
             get

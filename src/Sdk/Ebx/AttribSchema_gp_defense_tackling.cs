@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         /// 82 with gaps and are scattered through the class, so sort by index, never by position in
         /// the file, when something needs the schema's field order.
         /// </summary>
-        protected Sdk.PointerRef _Tackle_SlideForceTackleTicks;
+        protected PointerRef _Tackle_SlideForceTackleTicks;
         /// <summary>
         /// The hash identifies this field when records are matched by name hash. Renaming the
         /// property does not change it, and changing the hash breaks the match even if the name
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
         [HashAttribute(-1917857706)]
         [EbxFieldMetaAttribute(49, 0x28, typeof(Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(68)]
-        public Sdk.PointerRef Tackle_SlideForceTackleTicks
+        public PointerRef Tackle_SlideForceTackleTicks
         {
             get
             {
@@ -45,11 +45,11 @@ namespace Sdk.Ebx
         /// separate Min and Max members. Nothing in this class keeps a Min at or below its Max; an
         /// editor writing both should keep that order itself.
         /// </summary>
-        protected Sdk.PointerRef _Tackle_BallOut_Stand_MaxDistance;
+        protected PointerRef _Tackle_BallOut_Stand_MaxDistance;
         [HashAttribute(445766917)]
         [EbxFieldMetaAttribute(49, 0x30, typeof(Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(3)]
-        public Sdk.PointerRef Tackle_BallOut_Stand_MaxDistance
+        public PointerRef Tackle_BallOut_Stand_MaxDistance
         {
             get
             {
@@ -62,11 +62,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _Tackle_BallOut_Stand_MaxAngle;
+        protected PointerRef _Tackle_BallOut_Stand_MaxAngle;
         [HashAttribute(-1375829399)]
         [EbxFieldMetaAttribute(49, 0x38, typeof(Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(9)]
-        public Sdk.PointerRef Tackle_BallOut_Stand_MaxAngle
+        public PointerRef Tackle_BallOut_Stand_MaxAngle
         {
             get
             {
@@ -79,11 +79,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _Tackle_BallOut_Slide_MaxAngle;
+        protected PointerRef _Tackle_BallOut_Slide_MaxAngle;
         [HashAttribute(794684549)]
         [EbxFieldMetaAttribute(49, 0x40, typeof(Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(12)]
-        public Sdk.PointerRef Tackle_BallOut_Slide_MaxAngle
+        public PointerRef Tackle_BallOut_Slide_MaxAngle
         {
             get
             {
@@ -101,11 +101,11 @@ namespace Sdk.Ebx
         /// curves; the HardSlide versions further down are plain ints at their own offsets. Editing
         /// one set does not affect the other.
         /// </summary>
-        protected Sdk.PointerRef _Tackle_BallOut_OutForCornerScore;
+        protected PointerRef _Tackle_BallOut_OutForCornerScore;
         [HashAttribute(-551657294)]
         [EbxFieldMetaAttribute(49, 0x48, typeof(Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(26)]
-        public Sdk.PointerRef Tackle_BallOut_OutForCornerScore
+        public PointerRef Tackle_BallOut_OutForCornerScore
         {
             get
             {
@@ -118,11 +118,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _Tackle_BallOut_Slide_MaxDistance;
+        protected PointerRef _Tackle_BallOut_Slide_MaxDistance;
         [HashAttribute(1903468404)]
         [EbxFieldMetaAttribute(49, 0x50, typeof(Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(8)]
-        public Sdk.PointerRef Tackle_BallOut_Slide_MaxDistance
+        public PointerRef Tackle_BallOut_Slide_MaxDistance
         {
             get
             {
@@ -135,11 +135,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _Tackle_BallOut_Stand_MinDistance;
+        protected PointerRef _Tackle_BallOut_Stand_MinDistance;
         [HashAttribute(-1780358826)]
         [EbxFieldMetaAttribute(49, 0x58, typeof(Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(2)]
-        public Sdk.PointerRef Tackle_BallOut_Stand_MinDistance
+        public PointerRef Tackle_BallOut_Stand_MinDistance
         {
             get
             {
@@ -152,11 +152,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _Tackle_BallOut_OutForGoalKickScore;
+        protected PointerRef _Tackle_BallOut_OutForGoalKickScore;
         [HashAttribute(65779557)]
         [EbxFieldMetaAttribute(49, 0x60, typeof(Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(25)]
-        public Sdk.PointerRef Tackle_BallOut_OutForGoalKickScore
+        public PointerRef Tackle_BallOut_OutForGoalKickScore
         {
             get
             {
@@ -169,11 +169,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _Tackle_BallOut_Slide_MinDistance;
+        protected PointerRef _Tackle_BallOut_Slide_MinDistance;
         [HashAttribute(517595842)]
         [EbxFieldMetaAttribute(49, 0x68, typeof(Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(7)]
-        public Sdk.PointerRef Tackle_BallOut_Slide_MinDistance
+        public PointerRef Tackle_BallOut_Slide_MinDistance
         {
             get
             {
@@ -186,11 +186,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _Tackle_BallOut_Hard_MinDistance;
+        protected PointerRef _Tackle_BallOut_Hard_MinDistance;
         [HashAttribute(-596964594)]
         [EbxFieldMetaAttribute(49, 0x70, typeof(Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(5)]
-        public Sdk.PointerRef Tackle_BallOut_Hard_MinDistance
+        public PointerRef Tackle_BallOut_Hard_MinDistance
         {
             get
             {
@@ -208,11 +208,11 @@ namespace Sdk.Ebx
         /// is also stored as a float in the AutoTackle possession members and as an int in
         /// Tackle_SlideTicksAfterAutoSwitch, so check the declared type before writing a value.
         /// </summary>
-        protected Sdk.PointerRef _Tackle_StandLaunchEffortTicks;
+        protected PointerRef _Tackle_StandLaunchEffortTicks;
         [HashAttribute(679638397)]
         [EbxFieldMetaAttribute(49, 0x78, typeof(Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(60)]
-        public Sdk.PointerRef Tackle_StandLaunchEffortTicks
+        public PointerRef Tackle_StandLaunchEffortTicks
         {
             get
             {
@@ -225,11 +225,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _Tackle_StandEffortTicksToExit;
+        protected PointerRef _Tackle_StandEffortTicksToExit;
         [HashAttribute(-1447832343)]
         [EbxFieldMetaAttribute(49, 0x80, typeof(Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(62)]
-        public Sdk.PointerRef Tackle_StandEffortTicksToExit
+        public PointerRef Tackle_StandEffortTicksToExit
         {
             get
             {
@@ -242,11 +242,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _Tackle_SlideLaunchEffortTicks;
+        protected PointerRef _Tackle_SlideLaunchEffortTicks;
         [HashAttribute(-760450375)]
         [EbxFieldMetaAttribute(49, 0x88, typeof(Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(69)]
-        public Sdk.PointerRef Tackle_SlideLaunchEffortTicks
+        public PointerRef Tackle_SlideLaunchEffortTicks
         {
             get
             {
@@ -259,11 +259,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _Tackle_BallOut_HardSlide_InterceptRelevantDistance;
+        protected PointerRef _Tackle_BallOut_HardSlide_InterceptRelevantDistance;
         [HashAttribute(1621922961)]
         [EbxFieldMetaAttribute(49, 0x90, typeof(Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(32)]
-        public Sdk.PointerRef Tackle_BallOut_HardSlide_InterceptRelevantDistance
+        public PointerRef Tackle_BallOut_HardSlide_InterceptRelevantDistance
         {
             get
             {
@@ -276,11 +276,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _Tackle_StandForceTackleTicks;
+        protected PointerRef _Tackle_StandForceTackleTicks;
         [HashAttribute(576337986)]
         [EbxFieldMetaAttribute(49, 0x98, typeof(Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(59)]
-        public Sdk.PointerRef Tackle_StandForceTackleTicks
+        public PointerRef Tackle_StandForceTackleTicks
         {
             get
             {
@@ -293,11 +293,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _Tackle_BallOut_Slide_Distance;
+        protected PointerRef _Tackle_BallOut_Slide_Distance;
         [HashAttribute(-92452130)]
         [EbxFieldMetaAttribute(49, 0xA0, typeof(Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(4)]
-        public Sdk.PointerRef Tackle_BallOut_Slide_Distance
+        public PointerRef Tackle_BallOut_Slide_Distance
         {
             get
             {
@@ -310,11 +310,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _Tackle_BlockMinimumContactTimeVsAttribute;
+        protected PointerRef _Tackle_BlockMinimumContactTimeVsAttribute;
         [HashAttribute(-1663304411)]
         [EbxFieldMetaAttribute(49, 0xA8, typeof(Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(74)]
-        public Sdk.PointerRef Tackle_BlockMinimumContactTimeVsAttribute
+        public PointerRef Tackle_BlockMinimumContactTimeVsAttribute
         {
             get
             {
@@ -327,11 +327,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _Tackle_BallOut_Hard_MaxAngle;
+        protected PointerRef _Tackle_BallOut_Hard_MaxAngle;
         [HashAttribute(-1567957721)]
         [EbxFieldMetaAttribute(49, 0xB0, typeof(Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(11)]
-        public Sdk.PointerRef Tackle_BallOut_Hard_MaxAngle
+        public PointerRef Tackle_BallOut_Hard_MaxAngle
         {
             get
             {
@@ -344,11 +344,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _Tackle_AutoTackle_TicksToLookAhead;
+        protected PointerRef _Tackle_AutoTackle_TicksToLookAhead;
         [HashAttribute(1166141119)]
         [EbxFieldMetaAttribute(49, 0xB8, typeof(Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(39)]
-        public Sdk.PointerRef Tackle_AutoTackle_TicksToLookAhead
+        public PointerRef Tackle_AutoTackle_TicksToLookAhead
         {
             get
             {
@@ -361,11 +361,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _Tackle_SlideTicksToLookAhead;
+        protected PointerRef _Tackle_SlideTicksToLookAhead;
         [HashAttribute(949959117)]
         [EbxFieldMetaAttribute(49, 0xC0, typeof(Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(67)]
-        public Sdk.PointerRef Tackle_SlideTicksToLookAhead
+        public PointerRef Tackle_SlideTicksToLookAhead
         {
             get
             {
@@ -378,11 +378,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _Tackle_FromBehindvsPlayerAttribute;
+        protected PointerRef _Tackle_FromBehindvsPlayerAttribute;
         [HashAttribute(-293626833)]
         [EbxFieldMetaAttribute(49, 0xC8, typeof(Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(55)]
-        public Sdk.PointerRef Tackle_FromBehindvsPlayerAttribute
+        public PointerRef Tackle_FromBehindvsPlayerAttribute
         {
             get
             {
@@ -395,11 +395,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _Tackle_HardEffortTicksToExit;
+        protected PointerRef _Tackle_HardEffortTicksToExit;
         [HashAttribute(-986854948)]
         [EbxFieldMetaAttribute(49, 0xD0, typeof(Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(63)]
-        public Sdk.PointerRef Tackle_HardEffortTicksToExit
+        public PointerRef Tackle_HardEffortTicksToExit
         {
             get
             {
@@ -412,11 +412,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _Tackle_BallOut_OutForThrowScore;
+        protected PointerRef _Tackle_BallOut_OutForThrowScore;
         [HashAttribute(-862071712)]
         [EbxFieldMetaAttribute(49, 0xD8, typeof(Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(24)]
-        public Sdk.PointerRef Tackle_BallOut_OutForThrowScore
+        public PointerRef Tackle_BallOut_OutForThrowScore
         {
             get
             {
@@ -455,11 +455,11 @@ namespace Sdk.Ebx
         /// Curve pointers resume at 0xE8 right after the list slot. Offsets stay 8-byte aligned up
         /// to 0x100, the last pointer slot.
         /// </summary>
-        protected Sdk.PointerRef _Tackle_AutoTackle_Reach;
+        protected PointerRef _Tackle_AutoTackle_Reach;
         [HashAttribute(943198592)]
         [EbxFieldMetaAttribute(49, 0xE8, typeof(Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(40)]
-        public Sdk.PointerRef Tackle_AutoTackle_Reach
+        public PointerRef Tackle_AutoTackle_Reach
         {
             get
             {
@@ -472,11 +472,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _Tackle_BallOut_Hard_MaxDistance;
+        protected PointerRef _Tackle_BallOut_Hard_MaxDistance;
         [HashAttribute(1802741680)]
         [EbxFieldMetaAttribute(49, 0xF0, typeof(Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(6)]
-        public Sdk.PointerRef Tackle_BallOut_Hard_MaxDistance
+        public PointerRef Tackle_BallOut_Hard_MaxDistance
         {
             get
             {
@@ -489,11 +489,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _Tackle_BallOut_HardSlide_MaxAngle;
+        protected PointerRef _Tackle_BallOut_HardSlide_MaxAngle;
         [HashAttribute(-63819751)]
         [EbxFieldMetaAttribute(49, 0xF8, typeof(Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(29)]
-        public Sdk.PointerRef Tackle_BallOut_HardSlide_MaxAngle
+        public PointerRef Tackle_BallOut_HardSlide_MaxAngle
         {
             get
             {
@@ -506,11 +506,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _Tackle_StandTicksToLookAhead;
+        protected PointerRef _Tackle_StandTicksToLookAhead;
         [HashAttribute(-32926568)]
         [EbxFieldMetaAttribute(49, 0x100, typeof(Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndexAttribute(61)]
-        public Sdk.PointerRef Tackle_StandTicksToLookAhead
+        public PointerRef Tackle_StandTicksToLookAhead
         {
             get
             {

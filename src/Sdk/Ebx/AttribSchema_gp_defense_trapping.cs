@@ -5,10 +5,10 @@ namespace Sdk.Ebx
 	/// carry the identity and layout used to read and write this type in the binary asset, so edit
 	/// them only together with the asset format.
 	/// </summary>
-	[global::EbxClassMeta((ushort)48, (byte)8, (ushort)56, "TormetroGPAttribulatorShared")]
-	[global::Guid("a9b8ff3a-a7c8-bca1-bf40-5dc789bdfdc3")]
-	[global::TypeInfoGuid("bca1a7c8-40bf-c75d-89bd-fdc3523ffddc")]
-	[global::Hash(-782593394)]
+	[EbxClassMeta((ushort)48, (byte)8, (ushort)56, "TormetroGPAttribulatorShared")]
+	[Guid("a9b8ff3a-a7c8-bca1-bf40-5dc789bdfdc3")]
+	[TypeInfoGuid("bca1a7c8-40bf-c75d-89bd-fdc3523ffddc")]
+	[Hash(-782593394)]
 	public class AttribSchema_gp_defense_trapping : global::Sdk.Ebx.AttribSchema
 	{
 		/// <summary>
@@ -16,9 +16,9 @@ namespace Sdk.Ebx
 		/// renaming the property alone keeps the link. The second EbxFieldMeta number rises by 4
 		/// from one float to the next, starting at 40.
 		/// </summary>
-		[global::Hash(-658301137)]
-		[global::EbxFieldMeta((ushort)16691, 40u, null, false, (ushort)0)]
-		[global::FieldIndex(8)]
+		[Hash(-658301137)]
+		[EbxFieldMeta((ushort)16691, 40u, null, false, (ushort)0)]
+		[FieldIndex(8)]
 		public float Tackleback_PreferedSideDeltaMin
 		{
 			get
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
 				_Tackleback_PreferedSideDeltaMin = value;
 			}
 		}
-		[global::Hash(-1133432577)]
-		[global::EbxFieldMeta((ushort)16691, 44u, null, false, (ushort)0)]
-		[global::FieldIndex(2)]
+		[Hash(-1133432577)]
+		[EbxFieldMeta((ushort)16691, 44u, null, false, (ushort)0)]
+		[FieldIndex(2)]
 		public float Tackleback_OppToTouchDeltaMax
 		{
 			get
@@ -44,9 +44,9 @@ namespace Sdk.Ebx
 				_Tackleback_OppToTouchDeltaMax = value;
 			}
 		}
-		[global::Hash(-501575208)]
-		[global::EbxFieldMeta((ushort)16691, 48u, null, false, (ushort)0)]
-		[global::FieldIndex(7)]
+		[Hash(-501575208)]
+		[EbxFieldMeta((ushort)16691, 48u, null, false, (ushort)0)]
+		[FieldIndex(7)]
 		public float Tackleback_OppApproachAngleDeltaMin
 		{
 			get
@@ -58,9 +58,9 @@ namespace Sdk.Ebx
 				_Tackleback_OppApproachAngleDeltaMin = value;
 			}
 		}
-		[global::Hash(671119379)]
-		[global::EbxFieldMeta((ushort)16691, 52u, null, false, (ushort)0)]
-		[global::FieldIndex(5)]
+		[Hash(671119379)]
+		[EbxFieldMeta((ushort)16691, 52u, null, false, (ushort)0)]
+		[FieldIndex(5)]
 		public float Tackleback_BalloutOnlineDeltaMax
 		{
 			get
@@ -72,9 +72,9 @@ namespace Sdk.Ebx
 				_Tackleback_BalloutOnlineDeltaMax = value;
 			}
 		}
-		[global::Hash(1687479900)]
-		[global::EbxFieldMeta((ushort)16691, 56u, null, false, (ushort)0)]
-		[global::FieldIndex(3)]
+		[Hash(1687479900)]
+		[EbxFieldMeta((ushort)16691, 56u, null, false, (ushort)0)]
+		[FieldIndex(3)]
 		public float Tackleback_FacingAngleDeltaMin
 		{
 			get
@@ -86,9 +86,9 @@ namespace Sdk.Ebx
 				_Tackleback_FacingAngleDeltaMin = value;
 			}
 		}
-		[global::Hash(120669640)]
-		[global::EbxFieldMeta((ushort)16691, 60u, null, false, (ushort)0)]
-		[global::FieldIndex(4)]
+		[Hash(120669640)]
+		[EbxFieldMeta((ushort)16691, 60u, null, false, (ushort)0)]
+		[FieldIndex(4)]
 		public float Tackleback_ReachDeltaMax
 		{
 			get
@@ -100,9 +100,9 @@ namespace Sdk.Ebx
 				_Tackleback_ReachDeltaMax = value;
 			}
 		}
-		[global::Hash(-289694728)]
-		[global::EbxFieldMeta((ushort)16691, 64u, null, false, (ushort)0)]
-		[global::FieldIndex(6)]
+		[Hash(-289694728)]
+		[EbxFieldMeta((ushort)16691, 64u, null, false, (ushort)0)]
+		[FieldIndex(6)]
 		public float Tackleback_OppApproachSpeedMin
 		{
 			get

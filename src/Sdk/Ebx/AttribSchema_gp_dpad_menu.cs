@@ -4,19 +4,19 @@ namespace Sdk.Ebx
 	/// Menu timing values, mostly counted in ticks as the names say. The setters store the values
 	/// as given, so zero or negative counts are not rejected here.
 	/// </summary>
-	[global::EbxClassMeta((ushort)48, (byte)8, (ushort)72, "TormetroGPAttribulatorShared")]
-	[global::Guid("10ab33c2-4167-3994-bb93-5226ef6a07bf")]
-	[global::TypeInfoGuid("39944167-93bb-2652-ef6a-07bf8c7a1e58")]
-	[global::Hash(-1306638350)]
+	[EbxClassMeta((ushort)48, (byte)8, (ushort)72, "TormetroGPAttribulatorShared")]
+	[Guid("10ab33c2-4167-3994-bb93-5226ef6a07bf")]
+	[TypeInfoGuid("39944167-93bb-2652-ef6a-07bf8c7a1e58")]
+	[Hash(-1306638350)]
 	public class AttribSchema_gp_dpad_menu : global::Sdk.Ebx.AttribSchema
 	{
 		/// <summary>
 		/// The EbxFieldMeta layout numbers for the int fields step by 4, from 40 through 80. The
 		/// two bool fields that follow use 84 and 85, one apart.
 		/// </summary>
-		[global::Hash(1103587430)]
-		[global::EbxFieldMeta((ushort)16627, 40u, null, false, (ushort)0)]
-		[global::FieldIndex(12)]
+		[Hash(1103587430)]
+		[EbxFieldMeta((ushort)16627, 40u, null, false, (ushort)0)]
+		[FieldIndex(12)]
 		public int Dpad_TicksToWaitForComms
 		{
 			get
@@ -28,9 +28,9 @@ namespace Sdk.Ebx
 				_Dpad_TicksToWaitForComms = value;
 			}
 		}
-		[global::Hash(-1401935577)]
-		[global::EbxFieldMeta((ushort)16627, 44u, null, false, (ushort)0)]
-		[global::FieldIndex(2)]
+		[Hash(-1401935577)]
+		[EbxFieldMeta((ushort)16627, 44u, null, false, (ushort)0)]
+		[FieldIndex(2)]
 		public int Dpad_TicksToStayInState
 		{
 			get
@@ -42,9 +42,9 @@ namespace Sdk.Ebx
 				_Dpad_TicksToStayInState = value;
 			}
 		}
-		[global::Hash(-1855985297)]
-		[global::EbxFieldMeta((ushort)16627, 48u, null, false, (ushort)0)]
-		[global::FieldIndex(7)]
+		[Hash(-1855985297)]
+		[EbxFieldMeta((ushort)16627, 48u, null, false, (ushort)0)]
+		[FieldIndex(7)]
 		public int Dpad_TacticsExecutionDelay
 		{
 			get
@@ -60,9 +60,9 @@ namespace Sdk.Ebx
 		/// Paired with Dpad_TacticsExecutionDelay; each delay is a separate stored value, so
 		/// changing one does not affect the other.
 		/// </summary>
-		[global::Hash(-1026676683)]
-		[global::EbxFieldMeta((ushort)16627, 52u, null, false, (ushort)0)]
-		[global::FieldIndex(8)]
+		[Hash(-1026676683)]
+		[EbxFieldMeta((ushort)16627, 52u, null, false, (ushort)0)]
+		[FieldIndex(8)]
 		public int Dpad_TacticsExecutionDelayInSetplay
 		{
 			get
@@ -74,9 +74,9 @@ namespace Sdk.Ebx
 				_Dpad_TacticsExecutionDelayInSetplay = value;
 			}
 		}
-		[global::Hash(-568655873)]
-		[global::EbxFieldMeta((ushort)16627, 56u, null, false, (ushort)0)]
-		[global::FieldIndex(3)]
+		[Hash(-568655873)]
+		[EbxFieldMeta((ushort)16627, 56u, null, false, (ushort)0)]
+		[FieldIndex(3)]
 		public int Dpad_TicksToStayInStateAfterExecution
 		{
 			get
@@ -88,9 +88,9 @@ namespace Sdk.Ebx
 				_Dpad_TicksToStayInStateAfterExecution = value;
 			}
 		}
-		[global::Hash(-2026512580)]
-		[global::EbxFieldMeta((ushort)16627, 60u, null, false, (ushort)0)]
-		[global::FieldIndex(5)]
+		[Hash(-2026512580)]
+		[EbxFieldMeta((ushort)16627, 60u, null, false, (ushort)0)]
+		[FieldIndex(5)]
 		public int Dpad_MentalityExecutionDelay
 		{
 			get
@@ -102,9 +102,9 @@ namespace Sdk.Ebx
 				_Dpad_MentalityExecutionDelay = value;
 			}
 		}
-		[global::Hash(1810917613)]
-		[global::EbxFieldMeta((ushort)16627, 64u, null, false, (ushort)0)]
-		[global::FieldIndex(11)]
+		[Hash(1810917613)]
+		[EbxFieldMeta((ushort)16627, 64u, null, false, (ushort)0)]
+		[FieldIndex(11)]
 		public int Dpad_TicksToWaitNotificationAfterKickOff
 		{
 			get
@@ -116,9 +116,9 @@ namespace Sdk.Ebx
 				_Dpad_TicksToWaitNotificationAfterKickOff = value;
 			}
 		}
-		[global::Hash(2032676588)]
-		[global::EbxFieldMeta((ushort)16627, 68u, null, false, (ushort)0)]
-		[global::FieldIndex(10)]
+		[Hash(2032676588)]
+		[EbxFieldMeta((ushort)16627, 68u, null, false, (ushort)0)]
+		[FieldIndex(10)]
 		public int Dpad_TicksToWaitDPadMenuAfterKickOff
 		{
 			get
@@ -130,9 +130,9 @@ namespace Sdk.Ebx
 				_Dpad_TicksToWaitDPadMenuAfterKickOff = value;
 			}
 		}
-		[global::Hash(-1142250868)]
-		[global::EbxFieldMeta((ushort)16627, 72u, null, false, (ushort)0)]
-		[global::FieldIndex(4)]
+		[Hash(-1142250868)]
+		[EbxFieldMeta((ushort)16627, 72u, null, false, (ushort)0)]
+		[FieldIndex(4)]
 		public int Dpad_TicksToDebounceDPad
 		{
 			get
@@ -147,9 +147,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Paired with Dpad_MentalityExecutionDelay; each is stored and edited independently.
 		/// </summary>
-		[global::Hash(539716687)]
-		[global::EbxFieldMeta((ushort)16627, 76u, null, false, (ushort)0)]
-		[global::FieldIndex(6)]
+		[Hash(539716687)]
+		[EbxFieldMeta((ushort)16627, 76u, null, false, (ushort)0)]
+		[FieldIndex(6)]
 		public int Dpad_MentalityExecutionDelayInSetplay
 		{
 			get
@@ -161,9 +161,9 @@ namespace Sdk.Ebx
 				_Dpad_MentalityExecutionDelayInSetplay = value;
 			}
 		}
-		[global::Hash(1844694392)]
-		[global::EbxFieldMeta((ushort)16627, 80u, null, false, (ushort)0)]
-		[global::FieldIndex(9)]
+		[Hash(1844694392)]
+		[EbxFieldMeta((ushort)16627, 80u, null, false, (ushort)0)]
+		[FieldIndex(9)]
 		public int Dpad_SuggestionNotificationDisplayLength
 		{
 			get
@@ -180,9 +180,9 @@ namespace Sdk.Ebx
 		/// (16627). Changing the C# type without updating that code would misdescribe the stored
 		/// field.
 		/// </summary>
-		[global::Hash(-1914680742)]
-		[global::EbxFieldMeta((ushort)16547, 84u, null, false, (ushort)0)]
-		[global::FieldIndex(13)]
+		[Hash(-1914680742)]
+		[EbxFieldMeta((ushort)16547, 84u, null, false, (ushort)0)]
+		[FieldIndex(13)]
 		public bool Dpad_CommsEnabled
 		{
 			get
@@ -194,9 +194,9 @@ namespace Sdk.Ebx
 				_Dpad_CommsEnabled = value;
 			}
 		}
-		[global::Hash(1540051128)]
-		[global::EbxFieldMeta((ushort)16547, 85u, null, false, (ushort)0)]
-		[global::FieldIndex(14)]
+		[Hash(1540051128)]
+		[EbxFieldMeta((ushort)16547, 85u, null, false, (ushort)0)]
+		[FieldIndex(14)]
 		public bool Dpad_CommsReactionsEnabled
 		{
 			get

@@ -3,19 +3,19 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Three red-card emotion values, all floats at layout numbers 40, 44 and 48.
 	/// </summary>
-	[global::EbxClassMeta((ushort)48, (byte)8, (ushort)40, "TormetroGPAttribulatorShared")]
-	[global::Guid("692f6859-c728-a540-c5ed-825b87f8d4b3")]
-	[global::TypeInfoGuid("a540c728-edc5-5b82-87f8-d4b33b13d282")]
-	[global::Hash(1139888639)]
+	[EbxClassMeta((ushort)48, (byte)8, (ushort)40, "TormetroGPAttribulatorShared")]
+	[Guid("692f6859-c728-a540-c5ed-825b87f8d4b3")]
+	[TypeInfoGuid("a540c728-edc5-5b82-87f8-d4b33b13d282")]
+	[Hash(1139888639)]
 	public class AttribSchema_gp_emotionengine2_choreo : global::Sdk.Ebx.AttribSchema
 	{
 		/// <summary>
 		/// FieldIndex 4 is declared first, while the two thresholds use 2 and 3. Keep each index
 		/// attached to its own property.
 		/// </summary>
-		[global::Hash(-1241981790)]
-		[global::EbxFieldMeta((ushort)16691, 40u, null, false, (ushort)0)]
-		[global::FieldIndex(4)]
+		[Hash(-1241981790)]
+		[EbxFieldMeta((ushort)16691, 40u, null, false, (ushort)0)]
+		[FieldIndex(4)]
 		public float EE2_Choreo_EmotionScoreWeight_RedCard
 		{
 			get
@@ -27,9 +27,9 @@ namespace Sdk.Ebx
 				_EE2_Choreo_EmotionScoreWeight_RedCard = value;
 			}
 		}
-		[global::Hash(1224057759)]
-		[global::EbxFieldMeta((ushort)16691, 44u, null, false, (ushort)0)]
-		[global::FieldIndex(2)]
+		[Hash(1224057759)]
+		[EbxFieldMeta((ushort)16691, 44u, null, false, (ushort)0)]
+		[FieldIndex(2)]
 		public float EE2_Choreo_EmotionScoreThreshold_RedCardOpponent
 		{
 			get
@@ -41,9 +41,9 @@ namespace Sdk.Ebx
 				_EE2_Choreo_EmotionScoreThreshold_RedCardOpponent = value;
 			}
 		}
-		[global::Hash(822553132)]
-		[global::EbxFieldMeta((ushort)16691, 48u, null, false, (ushort)0)]
-		[global::FieldIndex(3)]
+		[Hash(822553132)]
+		[EbxFieldMeta((ushort)16691, 48u, null, false, (ushort)0)]
+		[FieldIndex(3)]
 		public float EE2_Choreo_EmotionScoreThreshold_RedCardTeam
 		{
 			get

@@ -4,10 +4,10 @@ namespace Sdk.Ebx
 	/// Emotion evaluation settings mixing two curve references, int counts and float weights. Each
 	/// property's FieldIndex (2 to 29) is unrelated to its declaration order.
 	/// </summary>
-	[global::EbxClassMeta((ushort)48, (byte)8, (ushort)136, "TormetroGPAttribulatorShared")]
-	[global::Guid("88e969b2-d0da-0d71-8105-e632ccfe27b3")]
-	[global::TypeInfoGuid("0d71d0da-0581-32e6-ccfe-27b3a4d39844")]
-	[global::Hash(633940885)]
+	[EbxClassMeta((ushort)48, (byte)8, (ushort)136, "TormetroGPAttribulatorShared")]
+	[Guid("88e969b2-d0da-0d71-8105-e632ccfe27b3")]
+	[TypeInfoGuid("0d71d0da-0581-32e6-ccfe-27b3a4d39844")]
+	[Hash(633940885)]
 	public class AttribSchema_gp_emotionengine2_evaluation : global::Sdk.Ebx.AttribSchema
 	{
 		/// <summary>
@@ -15,10 +15,10 @@ namespace Sdk.Ebx
 		/// FloatCurve object rather than an inline value. It takes 8 layout units, so the next
 		/// field starts at 56.
 		/// </summary>
-		[global::Hash(-1073431308)]
-		[global::EbxFieldMeta((ushort)49, 40u, typeof(global::Sdk.Ebx.FloatCurve), false, (ushort)0)]
-		[global::FieldIndex(11)]
-		public global::Sdk.PointerRef personalityEffectTable
+		[Hash(-1073431308)]
+		[EbxFieldMeta((ushort)49, 40u, typeof(global::Sdk.Ebx.FloatCurve), false, (ushort)0)]
+		[FieldIndex(11)]
+		public PointerRef personalityEffectTable
 		{
 			get
 			{
@@ -29,10 +29,10 @@ namespace Sdk.Ebx
 				_personalityEffectTable = value;
 			}
 		}
-		[global::Hash(-596185327)]
-		[global::EbxFieldMeta((ushort)49, 48u, typeof(global::Sdk.Ebx.FloatCurve), false, (ushort)0)]
-		[global::FieldIndex(12)]
-		public global::Sdk.PointerRef xGtoScoringChanceTable
+		[Hash(-596185327)]
+		[EbxFieldMeta((ushort)49, 48u, typeof(global::Sdk.Ebx.FloatCurve), false, (ushort)0)]
+		[FieldIndex(12)]
+		public PointerRef xGtoScoringChanceTable
 		{
 			get
 			{
@@ -47,9 +47,9 @@ namespace Sdk.Ebx
 		/// From here the layout numbers step by 4 for both ints (16627) and floats (16691).
 		/// Changing a property's C# type requires the matching type code.
 		/// </summary>
-		[global::Hash(54662716)]
-		[global::EbxFieldMeta((ushort)16627, 56u, null, false, (ushort)0)]
-		[global::FieldIndex(6)]
+		[Hash(54662716)]
+		[EbxFieldMeta((ushort)16627, 56u, null, false, (ushort)0)]
+		[FieldIndex(6)]
 		public int numFoulsToBeConsideredPersistent
 		{
 			get
@@ -61,9 +61,9 @@ namespace Sdk.Ebx
 				_numFoulsToBeConsideredPersistent = value;
 			}
 		}
-		[global::Hash(-49724819)]
-		[global::EbxFieldMeta((ushort)16691, 60u, null, false, (ushort)0)]
-		[global::FieldIndex(13)]
+		[Hash(-49724819)]
+		[EbxFieldMeta((ushort)16691, 60u, null, false, (ushort)0)]
+		[FieldIndex(13)]
 		public float teamCommonHappinessWeight
 		{
 			get
@@ -75,9 +75,9 @@ namespace Sdk.Ebx
 				_teamCommonHappinessWeight = value;
 			}
 		}
-		[global::Hash(-1576011516)]
-		[global::EbxFieldMeta((ushort)16691, 64u, null, false, (ushort)0)]
-		[global::FieldIndex(4)]
+		[Hash(-1576011516)]
+		[EbxFieldMeta((ushort)16691, 64u, null, false, (ushort)0)]
+		[FieldIndex(4)]
 		public float foulInfluenceFoulerEvalBreakawayDiscount
 		{
 			get
@@ -93,9 +93,9 @@ namespace Sdk.Ebx
 		/// threatDistanceNear and threatDistanceFar, like threatLevelMin and threatLevelMax, are
 		/// separate fields. No ordering between them is checked here.
 		/// </summary>
-		[global::Hash(1257146605)]
-		[global::EbxFieldMeta((ushort)16691, 68u, null, false, (ushort)0)]
-		[global::FieldIndex(16)]
+		[Hash(1257146605)]
+		[EbxFieldMeta((ushort)16691, 68u, null, false, (ushort)0)]
+		[FieldIndex(16)]
 		public float threatDistanceNear
 		{
 			get
@@ -107,9 +107,9 @@ namespace Sdk.Ebx
 				_threatDistanceNear = value;
 			}
 		}
-		[global::Hash(1812397834)]
-		[global::EbxFieldMeta((ushort)16691, 72u, null, false, (ushort)0)]
-		[global::FieldIndex(26)]
+		[Hash(1812397834)]
+		[EbxFieldMeta((ushort)16691, 72u, null, false, (ushort)0)]
+		[FieldIndex(26)]
 		public float MaxMagnitudeOfAttitude
 		{
 			get
@@ -121,9 +121,9 @@ namespace Sdk.Ebx
 				_MaxMagnitudeOfAttitude = value;
 			}
 		}
-		[global::Hash(-1252520348)]
-		[global::EbxFieldMeta((ushort)16691, 76u, null, false, (ushort)0)]
-		[global::FieldIndex(17)]
+		[Hash(-1252520348)]
+		[EbxFieldMeta((ushort)16691, 76u, null, false, (ushort)0)]
+		[FieldIndex(17)]
 		public float threatLevelMax
 		{
 			get
@@ -135,9 +135,9 @@ namespace Sdk.Ebx
 				_threatLevelMax = value;
 			}
 		}
-		[global::Hash(-467918736)]
-		[global::EbxFieldMeta((ushort)16691, 80u, null, false, (ushort)0)]
-		[global::FieldIndex(20)]
+		[Hash(-467918736)]
+		[EbxFieldMeta((ushort)16691, 80u, null, false, (ushort)0)]
+		[FieldIndex(20)]
 		public float thresholdHardChallengeFallSeverity
 		{
 			get
@@ -149,9 +149,9 @@ namespace Sdk.Ebx
 				_thresholdHardChallengeFallSeverity = value;
 			}
 		}
-		[global::Hash(826680569)]
-		[global::EbxFieldMeta((ushort)16691, 84u, null, false, (ushort)0)]
-		[global::FieldIndex(21)]
+		[Hash(826680569)]
+		[EbxFieldMeta((ushort)16691, 84u, null, false, (ushort)0)]
+		[FieldIndex(21)]
 		public float thresholdIgnoredMissedShot
 		{
 			get
@@ -163,9 +163,9 @@ namespace Sdk.Ebx
 				_thresholdIgnoredMissedShot = value;
 			}
 		}
-		[global::Hash(1581128377)]
-		[global::EbxFieldMeta((ushort)16627, 88u, null, false, (ushort)0)]
-		[global::FieldIndex(9)]
+		[Hash(1581128377)]
+		[EbxFieldMeta((ushort)16627, 88u, null, false, (ushort)0)]
+		[FieldIndex(9)]
 		public int numPlayersToEvaluateIgnoredMissedShot
 		{
 			get
@@ -177,9 +177,9 @@ namespace Sdk.Ebx
 				_numPlayersToEvaluateIgnoredMissedShot = value;
 			}
 		}
-		[global::Hash(2137760566)]
-		[global::EbxFieldMeta((ushort)16691, 92u, null, false, (ushort)0)]
-		[global::FieldIndex(3)]
+		[Hash(2137760566)]
+		[EbxFieldMeta((ushort)16691, 92u, null, false, (ushort)0)]
+		[FieldIndex(3)]
 		public float badPassPasserReceiverPersonalityThreshold
 		{
 			get
@@ -191,9 +191,9 @@ namespace Sdk.Ebx
 				_badPassPasserReceiverPersonalityThreshold = value;
 			}
 		}
-		[global::Hash(-1117155806)]
-		[global::EbxFieldMeta((ushort)16691, 96u, null, false, (ushort)0)]
-		[global::FieldIndex(5)]
+		[Hash(-1117155806)]
+		[EbxFieldMeta((ushort)16691, 96u, null, false, (ushort)0)]
+		[FieldIndex(5)]
 		public float foulInfluenceFoulerEvalWeightOnCardType
 		{
 			get
@@ -205,9 +205,9 @@ namespace Sdk.Ebx
 				_foulInfluenceFoulerEvalWeightOnCardType = value;
 			}
 		}
-		[global::Hash(1168481104)]
-		[global::EbxFieldMeta((ushort)16691, 100u, null, false, (ushort)0)]
-		[global::FieldIndex(22)]
+		[Hash(1168481104)]
+		[EbxFieldMeta((ushort)16691, 100u, null, false, (ushort)0)]
+		[FieldIndex(22)]
 		public float generalTuningRatioForTimeLength
 		{
 			get
@@ -219,9 +219,9 @@ namespace Sdk.Ebx
 				_generalTuningRatioForTimeLength = value;
 			}
 		}
-		[global::Hash(-783635638)]
-		[global::EbxFieldMeta((ushort)16691, 104u, null, false, (ushort)0)]
-		[global::FieldIndex(14)]
+		[Hash(-783635638)]
+		[EbxFieldMeta((ushort)16691, 104u, null, false, (ushort)0)]
+		[FieldIndex(14)]
 		public float teamCommonIntensityWeight
 		{
 			get
@@ -233,9 +233,9 @@ namespace Sdk.Ebx
 				_teamCommonIntensityWeight = value;
 			}
 		}
-		[global::Hash(712730223)]
-		[global::EbxFieldMeta((ushort)16691, 108u, null, false, (ushort)0)]
-		[global::FieldIndex(10)]
+		[Hash(712730223)]
+		[EbxFieldMeta((ushort)16691, 108u, null, false, (ushort)0)]
+		[FieldIndex(10)]
 		public float offsideInfluenceGoodOpportunityBonus
 		{
 			get
@@ -247,9 +247,9 @@ namespace Sdk.Ebx
 				_offsideInfluenceGoodOpportunityBonus = value;
 			}
 		}
-		[global::Hash(1900339759)]
-		[global::EbxFieldMeta((ushort)16691, 112u, null, false, (ushort)0)]
-		[global::FieldIndex(2)]
+		[Hash(1900339759)]
+		[EbxFieldMeta((ushort)16691, 112u, null, false, (ushort)0)]
+		[FieldIndex(2)]
 		public float badPassPasserReceiverHappinessThreshold
 		{
 			get
@@ -264,9 +264,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Named as a threshold but stored as an int, unlike the float thresholds around it.
 		/// </summary>
-		[global::Hash(-263779594)]
-		[global::EbxFieldMeta((ushort)16627, 116u, null, false, (ushort)0)]
-		[global::FieldIndex(19)]
+		[Hash(-263779594)]
+		[EbxFieldMeta((ushort)16627, 116u, null, false, (ushort)0)]
+		[FieldIndex(19)]
 		public int thresholdGreatSaveScore
 		{
 			get
@@ -278,9 +278,9 @@ namespace Sdk.Ebx
 				_thresholdGreatSaveScore = value;
 			}
 		}
-		[global::Hash(-966919607)]
-		[global::EbxFieldMeta((ushort)16691, 120u, null, false, (ushort)0)]
-		[global::FieldIndex(27)]
+		[Hash(-966919607)]
+		[EbxFieldMeta((ushort)16691, 120u, null, false, (ushort)0)]
+		[FieldIndex(27)]
 		public float WeightForPersonalHappiness
 		{
 			get
@@ -292,9 +292,9 @@ namespace Sdk.Ebx
 				_WeightForPersonalHappiness = value;
 			}
 		}
-		[global::Hash(-1656497549)]
-		[global::EbxFieldMeta((ushort)16691, 124u, null, false, (ushort)0)]
-		[global::FieldIndex(28)]
+		[Hash(-1656497549)]
+		[EbxFieldMeta((ushort)16691, 124u, null, false, (ushort)0)]
+		[FieldIndex(28)]
 		public float WeightForPersonalIntensity
 		{
 			get
@@ -310,9 +310,9 @@ namespace Sdk.Ebx
 		/// MaxDistThresholdForAttitudeScale and MinDistThresholdForAttitudeScale are stored
 		/// independently; the setters do not enforce min ≤ max.
 		/// </summary>
-		[global::Hash(-1877806168)]
-		[global::EbxFieldMeta((ushort)16691, 128u, null, false, (ushort)0)]
-		[global::FieldIndex(24)]
+		[Hash(-1877806168)]
+		[EbxFieldMeta((ushort)16691, 128u, null, false, (ushort)0)]
+		[FieldIndex(24)]
 		public float MaxDistThresholdForAttitudeScale
 		{
 			get
@@ -324,9 +324,9 @@ namespace Sdk.Ebx
 				_MaxDistThresholdForAttitudeScale = value;
 			}
 		}
-		[global::Hash(-2065009319)]
-		[global::EbxFieldMeta((ushort)16691, 132u, null, false, (ushort)0)]
-		[global::FieldIndex(29)]
+		[Hash(-2065009319)]
+		[EbxFieldMeta((ushort)16691, 132u, null, false, (ushort)0)]
+		[FieldIndex(29)]
 		public float WeightForRelationshipBias
 		{
 			get
@@ -338,9 +338,9 @@ namespace Sdk.Ebx
 				_WeightForRelationshipBias = value;
 			}
 		}
-		[global::Hash(2088642888)]
-		[global::EbxFieldMeta((ushort)16691, 136u, null, false, (ushort)0)]
-		[global::FieldIndex(15)]
+		[Hash(2088642888)]
+		[EbxFieldMeta((ushort)16691, 136u, null, false, (ushort)0)]
+		[FieldIndex(15)]
 		public float threatDistanceFar
 		{
 			get
@@ -352,9 +352,9 @@ namespace Sdk.Ebx
 				_threatDistanceFar = value;
 			}
 		}
-		[global::Hash(-151233668)]
-		[global::EbxFieldMeta((ushort)16627, 140u, null, false, (ushort)0)]
-		[global::FieldIndex(7)]
+		[Hash(-151233668)]
+		[EbxFieldMeta((ushort)16627, 140u, null, false, (ushort)0)]
+		[FieldIndex(7)]
 		public int numMissedShotToBeConsideredPersistent
 		{
 			get
@@ -366,9 +366,9 @@ namespace Sdk.Ebx
 				_numMissedShotToBeConsideredPersistent = value;
 			}
 		}
-		[global::Hash(-37935788)]
-		[global::EbxFieldMeta((ushort)16691, 144u, null, false, (ushort)0)]
-		[global::FieldIndex(25)]
+		[Hash(-37935788)]
+		[EbxFieldMeta((ushort)16691, 144u, null, false, (ushort)0)]
+		[FieldIndex(25)]
 		public float ConversionRateOfEmotionalInfluenceToAttitudeBias
 		{
 			get
@@ -380,9 +380,9 @@ namespace Sdk.Ebx
 				_ConversionRateOfEmotionalInfluenceToAttitudeBias = value;
 			}
 		}
-		[global::Hash(-763720096)]
-		[global::EbxFieldMeta((ushort)16691, 148u, null, false, (ushort)0)]
-		[global::FieldIndex(23)]
+		[Hash(-763720096)]
+		[EbxFieldMeta((ushort)16691, 148u, null, false, (ushort)0)]
+		[FieldIndex(23)]
 		public float MinDistThresholdForAttitudeScale
 		{
 			get
@@ -394,9 +394,9 @@ namespace Sdk.Ebx
 				_MinDistThresholdForAttitudeScale = value;
 			}
 		}
-		[global::Hash(398575554)]
-		[global::EbxFieldMeta((ushort)16627, 152u, null, false, (ushort)0)]
-		[global::FieldIndex(8)]
+		[Hash(398575554)]
+		[EbxFieldMeta((ushort)16627, 152u, null, false, (ushort)0)]
+		[FieldIndex(8)]
 		public int numOffsideToBeConsideredPersistent
 		{
 			get
@@ -408,9 +408,9 @@ namespace Sdk.Ebx
 				_numOffsideToBeConsideredPersistent = value;
 			}
 		}
-		[global::Hash(-825886193)]
-		[global::EbxFieldMeta((ushort)16691, 156u, null, false, (ushort)0)]
-		[global::FieldIndex(18)]
+		[Hash(-825886193)]
+		[EbxFieldMeta((ushort)16691, 156u, null, false, (ushort)0)]
+		[FieldIndex(18)]
 		public float threatLevelMin
 		{
 			get
@@ -427,8 +427,8 @@ namespace Sdk.Ebx
 		/// The PointerRef fields take the default value of the type until assigned; the others
 		/// start at 0.
 		/// </summary>
-		protected global::Sdk.PointerRef _personalityEffectTable;
-		protected global::Sdk.PointerRef _xGtoScoringChanceTable;
+		protected PointerRef _personalityEffectTable;
+		protected PointerRef _xGtoScoringChanceTable;
 		protected int _numFoulsToBeConsideredPersistent;
 		protected float _teamCommonHappinessWeight;
 		protected float _foulInfluenceFoulerEvalBreakawayDiscount;

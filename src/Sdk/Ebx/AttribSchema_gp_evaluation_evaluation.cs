@@ -10,10 +10,10 @@ namespace Sdk.Ebx
     /// moving or renaming a member does not move its data; only the attribute values decide where
     /// it is read and written.
     /// </summary>
-    [global::EbxClassMetaAttribute(48, 8, 304, "TormetroGPAttribulatorShared")]
-    [global::HashAttribute(-1650309027)]
-    [global::GuidAttribute("2ccf36ba-7e86-6559-8d2a-442c63aec9a2")]
-    [global::TypeInfoGuidAttribute("65597e86-2a8d-2c44-63ae-c9a2eabf1f99")]
+    [EbxClassMetaAttribute(48, 8, 304, "TormetroGPAttribulatorShared")]
+    [HashAttribute(-1650309027)]
+    [GuidAttribute("2ccf36ba-7e86-6559-8d2a-442c63aec9a2")]
+    [TypeInfoGuidAttribute("65597e86-2a8d-2c44-63ae-c9a2eabf1f99")]
     public class AttribSchema_gp_evaluation_evaluation : AttribSchema
     {
         /// <summary>
@@ -21,19 +21,19 @@ namespace Sdk.Ebx
         /// in steps of 8, interleaved with the list properties. Declaration order in C# plays no
         /// part in that layout.
         /// </summary>
-        protected Sdk.PointerRef _EVAL_XG_DistToNetPenaltyFK;
-        protected Sdk.PointerRef _EVAL_PressureMinDistVsComposure;
-        protected Sdk.PointerRef _EVAL_XG_DistToNetBonusFK;
-        protected Sdk.PointerRef _EVAL_XG_AngleBetweenScore;
-        protected Sdk.PointerRef _EVAL_PressureVsNormalizedDistance;
-        protected Sdk.PointerRef _EVAL_XG_OpenAngleScoreFK;
-        protected Sdk.PointerRef _EVAL_XG_DistToNetPenalty;
-        protected Sdk.PointerRef _EVAL_XG_DistToNetBonus;
-        protected Sdk.PointerRef _EVAL_XG_HeightPenalty;
-        protected Sdk.PointerRef _EVAL_XG_OpenAngleScore;
-        protected Sdk.PointerRef _EVAL_PressureMaxDistVsComposure;
-        protected Sdk.PointerRef _EVAL_PR_CalcRating_MinimumRatingBasedOnMinutesPlayed;
-        protected Sdk.PointerRef _EVAL_XG_AngleBetweenScoreFK;
+        protected PointerRef _EVAL_XG_DistToNetPenaltyFK;
+        protected PointerRef _EVAL_PressureMinDistVsComposure;
+        protected PointerRef _EVAL_XG_DistToNetBonusFK;
+        protected PointerRef _EVAL_XG_AngleBetweenScore;
+        protected PointerRef _EVAL_PressureVsNormalizedDistance;
+        protected PointerRef _EVAL_XG_OpenAngleScoreFK;
+        protected PointerRef _EVAL_XG_DistToNetPenalty;
+        protected PointerRef _EVAL_XG_DistToNetBonus;
+        protected PointerRef _EVAL_XG_HeightPenalty;
+        protected PointerRef _EVAL_XG_OpenAngleScore;
+        protected PointerRef _EVAL_PressureMaxDistVsComposure;
+        protected PointerRef _EVAL_PR_CalcRating_MinimumRatingBasedOnMinutesPlayed;
+        protected PointerRef _EVAL_XG_AngleBetweenScoreFK;
         /// <summary>
         /// The scalar fields below take offsets 192 to 384 in steps of 4, with the one bool at 388.
         /// Int and float members share that 4-byte stride, so changing a member's C# type without
@@ -119,9 +119,9 @@ namespace Sdk.Ebx
         /// field index 40. Offsets and field indexes are independent numbers that merely coincide
         /// here.
         /// </summary>
-        [global::EbxFieldMetaAttribute(68, 40, null, true, 16691, null)]
-        [global::FieldIndexAttribute(40)]
-        [global::HashAttribute(-1974498499)]
+        [EbxFieldMetaAttribute(68, 40, null, true, 16691, null)]
+        [FieldIndexAttribute(40)]
+        [HashAttribute(-1974498499)]
         public System.Collections.Generic.List<float> EVAL_ShotMissedClose {
             get {
                 return _EVAL_ShotMissedClose;
@@ -138,10 +138,10 @@ namespace Sdk.Ebx
         /// inline data. The curve's values live in the referenced object, so editing the curve
         /// affects every record that points at it.
         /// </summary>
-        [global::EbxFieldMetaAttribute(49, 48, typeof(global::FloatCurve), false, 0, null)]
-        [global::FieldIndexAttribute(57)]
-        [global::HashAttribute(-1027024498)]
-        public Sdk.PointerRef EVAL_XG_DistToNetPenaltyFK {
+        [EbxFieldMetaAttribute(49, 48, typeof(global::FloatCurve), false, 0, null)]
+        [FieldIndexAttribute(57)]
+        [HashAttribute(-1027024498)]
+        public PointerRef EVAL_XG_DistToNetPenaltyFK {
             get {
                 return _EVAL_XG_DistToNetPenaltyFK;
             }
@@ -155,10 +155,10 @@ namespace Sdk.Ebx
         /// order. Tools that address fields by index must use the attribute value, not the member's
         /// position in the file.
         /// </summary>
-        [global::EbxFieldMetaAttribute(49, 56, typeof(global::FloatCurve), false, 0, null)]
-        [global::FieldIndexAttribute(34)]
-        [global::HashAttribute(1367565175)]
-        public Sdk.PointerRef EVAL_PressureMinDistVsComposure {
+        [EbxFieldMetaAttribute(49, 56, typeof(global::FloatCurve), false, 0, null)]
+        [FieldIndexAttribute(34)]
+        [HashAttribute(1367565175)]
+        public PointerRef EVAL_PressureMinDistVsComposure {
             get {
                 return _EVAL_PressureMinDistVsComposure;
             }
@@ -167,10 +167,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(49, 64, typeof(global::FloatCurve), false, 0, null)]
-        [global::FieldIndexAttribute(62)]
-        [global::HashAttribute(-1777749114)]
-        public Sdk.PointerRef EVAL_XG_DistToNetBonusFK {
+        [EbxFieldMetaAttribute(49, 64, typeof(global::FloatCurve), false, 0, null)]
+        [FieldIndexAttribute(62)]
+        [HashAttribute(-1777749114)]
+        public PointerRef EVAL_XG_DistToNetBonusFK {
             get {
                 return _EVAL_XG_DistToNetBonusFK;
             }
@@ -179,10 +179,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(49, 72, typeof(global::FloatCurve), false, 0, null)]
-        [global::FieldIndexAttribute(59)]
-        [global::HashAttribute(234101111)]
-        public Sdk.PointerRef EVAL_XG_AngleBetweenScore {
+        [EbxFieldMetaAttribute(49, 72, typeof(global::FloatCurve), false, 0, null)]
+        [FieldIndexAttribute(59)]
+        [HashAttribute(234101111)]
+        public PointerRef EVAL_XG_AngleBetweenScore {
             get {
                 return _EVAL_XG_AngleBetweenScore;
             }
@@ -191,10 +191,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(49, 80, typeof(global::FloatCurve), false, 0, null)]
-        [global::FieldIndexAttribute(35)]
-        [global::HashAttribute(-1043175231)]
-        public Sdk.PointerRef EVAL_PressureVsNormalizedDistance {
+        [EbxFieldMetaAttribute(49, 80, typeof(global::FloatCurve), false, 0, null)]
+        [FieldIndexAttribute(35)]
+        [HashAttribute(-1043175231)]
+        public PointerRef EVAL_PressureVsNormalizedDistance {
             get {
                 return _EVAL_PressureVsNormalizedDistance;
             }
@@ -203,10 +203,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(49, 88, typeof(global::FloatCurve), false, 0, null)]
-        [global::FieldIndexAttribute(55)]
-        [global::HashAttribute(292080456)]
-        public Sdk.PointerRef EVAL_XG_OpenAngleScoreFK {
+        [EbxFieldMetaAttribute(49, 88, typeof(global::FloatCurve), false, 0, null)]
+        [FieldIndexAttribute(55)]
+        [HashAttribute(292080456)]
+        public PointerRef EVAL_XG_OpenAngleScoreFK {
             get {
                 return _EVAL_XG_OpenAngleScoreFK;
             }
@@ -215,10 +215,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(49, 96, typeof(global::FloatCurve), false, 0, null)]
-        [global::FieldIndexAttribute(56)]
-        [global::HashAttribute(-652356994)]
-        public Sdk.PointerRef EVAL_XG_DistToNetPenalty {
+        [EbxFieldMetaAttribute(49, 96, typeof(global::FloatCurve), false, 0, null)]
+        [FieldIndexAttribute(56)]
+        [HashAttribute(-652356994)]
+        public PointerRef EVAL_XG_DistToNetPenalty {
             get {
                 return _EVAL_XG_DistToNetPenalty;
             }
@@ -227,10 +227,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(49, 104, typeof(global::FloatCurve), false, 0, null)]
-        [global::FieldIndexAttribute(61)]
-        [global::HashAttribute(482756913)]
-        public Sdk.PointerRef EVAL_XG_DistToNetBonus {
+        [EbxFieldMetaAttribute(49, 104, typeof(global::FloatCurve), false, 0, null)]
+        [FieldIndexAttribute(61)]
+        [HashAttribute(482756913)]
+        public PointerRef EVAL_XG_DistToNetBonus {
             get {
                 return _EVAL_XG_DistToNetBonus;
             }
@@ -243,9 +243,9 @@ namespace Sdk.Ebx
         /// This is the same list layout as EVAL_ShotMissedClose, at offset 112. The getter again
         /// returns the live list, and the setter accepts null.
         /// </summary>
-        [global::EbxFieldMetaAttribute(68, 112, null, true, 16691, null)]
-        [global::FieldIndexAttribute(41)]
-        [global::HashAttribute(-1043282196)]
+        [EbxFieldMetaAttribute(68, 112, null, true, 16691, null)]
+        [FieldIndexAttribute(41)]
+        [HashAttribute(-1043282196)]
         public System.Collections.Generic.List<float> EVAL_ShotMissedExtremelyClose {
             get {
                 return _EVAL_ShotMissedExtremelyClose;
@@ -259,9 +259,9 @@ namespace Sdk.Ebx
         /// This is a float list like the other ShotMissed tables. Nothing here ties its length to
         /// the length of the other tables.
         /// </summary>
-        [global::EbxFieldMetaAttribute(68, 120, null, true, 16691, null)]
-        [global::FieldIndexAttribute(44)]
-        [global::HashAttribute(-973652641)]
+        [EbxFieldMetaAttribute(68, 120, null, true, 16691, null)]
+        [FieldIndexAttribute(44)]
+        [HashAttribute(-973652641)]
         public System.Collections.Generic.List<float> EVAL_ShotMissedFar_Penalty {
             get {
                 return _EVAL_ShotMissedFar_Penalty;
@@ -271,10 +271,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(49, 128, typeof(global::FloatCurve), false, 0, null)]
-        [global::FieldIndexAttribute(58)]
-        [global::HashAttribute(567553053)]
-        public Sdk.PointerRef EVAL_XG_HeightPenalty {
+        [EbxFieldMetaAttribute(49, 128, typeof(global::FloatCurve), false, 0, null)]
+        [FieldIndexAttribute(58)]
+        [HashAttribute(567553053)]
+        public PointerRef EVAL_XG_HeightPenalty {
             get {
                 return _EVAL_XG_HeightPenalty;
             }
@@ -283,10 +283,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(49, 136, typeof(global::FloatCurve), false, 0, null)]
-        [global::FieldIndexAttribute(54)]
-        [global::HashAttribute(-879818922)]
-        public Sdk.PointerRef EVAL_XG_OpenAngleScore {
+        [EbxFieldMetaAttribute(49, 136, typeof(global::FloatCurve), false, 0, null)]
+        [FieldIndexAttribute(54)]
+        [HashAttribute(-879818922)]
+        public PointerRef EVAL_XG_OpenAngleScore {
             get {
                 return _EVAL_XG_OpenAngleScore;
             }
@@ -295,10 +295,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(49, 144, typeof(global::FloatCurve), false, 0, null)]
-        [global::FieldIndexAttribute(33)]
-        [global::HashAttribute(2040208477)]
-        public Sdk.PointerRef EVAL_PressureMaxDistVsComposure {
+        [EbxFieldMetaAttribute(49, 144, typeof(global::FloatCurve), false, 0, null)]
+        [FieldIndexAttribute(33)]
+        [HashAttribute(2040208477)]
+        public PointerRef EVAL_PressureMaxDistVsComposure {
             get {
                 return _EVAL_PressureMaxDistVsComposure;
             }
@@ -312,9 +312,9 @@ namespace Sdk.Ebx
         /// applied to its entries here, so any grouping the name suggests is up to the code that
         /// reads it.
         /// </summary>
-        [global::EbxFieldMetaAttribute(68, 152, null, true, 16691, null)]
-        [global::FieldIndexAttribute(5)]
-        [global::HashAttribute(-1374048810)]
+        [EbxFieldMetaAttribute(68, 152, null, true, 16691, null)]
+        [FieldIndexAttribute(5)]
+        [HashAttribute(-1374048810)]
         public System.Collections.Generic.List<float> EVAL_BreakawayMinMaxFacingAngleBasedOnDistanceInDegrees {
             get {
                 return _EVAL_BreakawayMinMaxFacingAngleBasedOnDistanceInDegrees;
@@ -324,9 +324,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(68, 160, null, true, 16691, null)]
-        [global::FieldIndexAttribute(42)]
-        [global::HashAttribute(-1546573780)]
+        [EbxFieldMetaAttribute(68, 160, null, true, 16691, null)]
+        [FieldIndexAttribute(42)]
+        [HashAttribute(-1546573780)]
         public System.Collections.Generic.List<float> EVAL_ShotMissedExtremelyFar {
             get {
                 return _EVAL_ShotMissedExtremelyFar;
@@ -341,10 +341,10 @@ namespace Sdk.Ebx
         /// other rating settings (OverTimeScale at 69, UseGeneralFieldPosition at 68) by index
         /// rather than by offset.
         /// </summary>
-        [global::EbxFieldMetaAttribute(49, 168, typeof(global::FloatCurve), false, 0, null)]
-        [global::FieldIndexAttribute(66)]
-        [global::HashAttribute(668135782)]
-        public Sdk.PointerRef EVAL_PR_CalcRating_MinimumRatingBasedOnMinutesPlayed {
+        [EbxFieldMetaAttribute(49, 168, typeof(global::FloatCurve), false, 0, null)]
+        [FieldIndexAttribute(66)]
+        [HashAttribute(668135782)]
+        public PointerRef EVAL_PR_CalcRating_MinimumRatingBasedOnMinutesPlayed {
             get {
                 return _EVAL_PR_CalcRating_MinimumRatingBasedOnMinutesPlayed;
             }
@@ -353,10 +353,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(49, 176, typeof(global::FloatCurve), false, 0, null)]
-        [global::FieldIndexAttribute(60)]
-        [global::HashAttribute(804744175)]
-        public Sdk.PointerRef EVAL_XG_AngleBetweenScoreFK {
+        [EbxFieldMetaAttribute(49, 176, typeof(global::FloatCurve), false, 0, null)]
+        [FieldIndexAttribute(60)]
+        [HashAttribute(804744175)]
+        public PointerRef EVAL_XG_AngleBetweenScoreFK {
             get {
                 return _EVAL_XG_AngleBetweenScoreFK;
             }
@@ -365,9 +365,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(68, 184, null, true, 16691, null)]
-        [global::FieldIndexAttribute(43)]
-        [global::HashAttribute(165352044)]
+        [EbxFieldMetaAttribute(68, 184, null, true, 16691, null)]
+        [FieldIndexAttribute(43)]
+        [HashAttribute(165352044)]
         public System.Collections.Generic.List<float> EVAL_ShotMissedFar {
             get {
                 return _EVAL_ShotMissedFar;
@@ -381,9 +381,9 @@ namespace Sdk.Ebx
         /// This is the first inline scalar, at offset 192, which follows the last 8-byte slot at
         /// 184. The float is stored as given; NaN and infinities are not rejected.
         /// </summary>
-        [global::EbxFieldMetaAttribute(16691, 192, null, false, 0, null)]
-        [global::FieldIndexAttribute(50)]
-        [global::HashAttribute(-43555783)]
+        [EbxFieldMetaAttribute(16691, 192, null, false, 0, null)]
+        [FieldIndexAttribute(50)]
+        [HashAttribute(-43555783)]
         public float EVAL_xPercentIncreaseForLobUpPitch {
             get {
                 return _EVAL_xPercentIncreaseForLobUpPitch;
@@ -396,9 +396,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// This float is stored as is. No range check keeps it within any bound.
         /// </summary>
-        [global::EbxFieldMetaAttribute(16691, 196, null, false, 0, null)]
-        [global::FieldIndexAttribute(64)]
-        [global::HashAttribute(-2001454959)]
+        [EbxFieldMetaAttribute(16691, 196, null, false, 0, null)]
+        [FieldIndexAttribute(64)]
+        [HashAttribute(-2001454959)]
         public float EVAL_XG_PK {
             get {
                 return _EVAL_XG_PK;
@@ -408,9 +408,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 200, null, false, 0, null)]
-        [global::FieldIndexAttribute(16)]
-        [global::HashAttribute(1483281401)]
+        [EbxFieldMetaAttribute(16691, 200, null, false, 0, null)]
+        [FieldIndexAttribute(16)]
+        [HashAttribute(1483281401)]
         public float EVAL_DribbleLongRunDistance {
             get {
                 return _EVAL_DribbleLongRunDistance;
@@ -425,9 +425,9 @@ namespace Sdk.Ebx
         /// independently. Neither setter compares with its partner, so a min above the max can be
         /// stored.
         /// </summary>
-        [global::EbxFieldMetaAttribute(16691, 204, null, false, 0, null)]
-        [global::FieldIndexAttribute(2)]
-        [global::HashAttribute(-1280333516)]
+        [EbxFieldMetaAttribute(16691, 204, null, false, 0, null)]
+        [FieldIndexAttribute(2)]
+        [HashAttribute(-1280333516)]
         public float EVAL_BreakawayMaxAngleInDegrees {
             get {
                 return _EVAL_BreakawayMaxAngleInDegrees;
@@ -437,9 +437,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 208, null, false, 0, null)]
-        [global::FieldIndexAttribute(32)]
-        [global::HashAttribute(847337194)]
+        [EbxFieldMetaAttribute(16691, 208, null, false, 0, null)]
+        [FieldIndexAttribute(32)]
+        [HashAttribute(847337194)]
         public float EVAL_PlayerIsFatigued {
             get {
                 return _EVAL_PlayerIsFatigued;
@@ -449,9 +449,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 212, null, false, 0, null)]
-        [global::FieldIndexAttribute(47)]
-        [global::HashAttribute(-2054956450)]
+        [EbxFieldMetaAttribute(16691, 212, null, false, 0, null)]
+        [FieldIndexAttribute(47)]
+        [HashAttribute(-2054956450)]
         public float EVAL_SupportMiddleMarginInYards {
             get {
                 return _EVAL_SupportMiddleMarginInYards;
@@ -461,9 +461,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 216, null, false, 0, null)]
-        [global::FieldIndexAttribute(69)]
-        [global::HashAttribute(1238319799)]
+        [EbxFieldMetaAttribute(16691, 216, null, false, 0, null)]
+        [FieldIndexAttribute(69)]
+        [HashAttribute(1238319799)]
         public float EVAL_PlayerRating_OverTimeScale {
             get {
                 return _EVAL_PlayerRating_OverTimeScale;
@@ -473,9 +473,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 220, null, false, 0, null)]
-        [global::FieldIndexAttribute(53)]
-        [global::HashAttribute(-1998990553)]
+        [EbxFieldMetaAttribute(16691, 220, null, false, 0, null)]
+        [FieldIndexAttribute(53)]
+        [HashAttribute(-1998990553)]
         public float EVAL_zPercentForWideOnPitch {
             get {
                 return _EVAL_zPercentForWideOnPitch;
@@ -489,9 +489,9 @@ namespace Sdk.Ebx
         /// This minimum distance and EVAL_BreakawayMaxDistanceInYards (offset 284) are independent
         /// fields. They are not checked against each other.
         /// </summary>
-        [global::EbxFieldMetaAttribute(16691, 224, null, false, 0, null)]
-        [global::FieldIndexAttribute(6)]
-        [global::HashAttribute(1396520011)]
+        [EbxFieldMetaAttribute(16691, 224, null, false, 0, null)]
+        [FieldIndexAttribute(6)]
+        [HashAttribute(1396520011)]
         public float EVAL_BreakawayMinDistanceInYards {
             get {
                 return _EVAL_BreakawayMinDistanceInYards;
@@ -501,9 +501,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 228, null, false, 0, null)]
-        [global::FieldIndexAttribute(26)]
-        [global::HashAttribute(1961164249)]
+        [EbxFieldMetaAttribute(16691, 228, null, false, 0, null)]
+        [FieldIndexAttribute(26)]
+        [HashAttribute(1961164249)]
         public float EVAL_PassForwardSpaceMaxDistanceYards {
             get {
                 return _EVAL_PassForwardSpaceMaxDistanceYards;
@@ -517,9 +517,9 @@ namespace Sdk.Ebx
         /// This is an int count of seconds at offset 232. Negative values are accepted by the
         /// setter.
         /// </summary>
-        [global::EbxFieldMetaAttribute(16627, 232, null, false, 0, null)]
-        [global::FieldIndexAttribute(23)]
-        [global::HashAttribute(2068094090)]
+        [EbxFieldMetaAttribute(16627, 232, null, false, 0, null)]
+        [FieldIndexAttribute(23)]
+        [HashAttribute(2068094090)]
         public int EVAL_NumSecondsForOtherRecentlySaved {
             get {
                 return _EVAL_NumSecondsForOtherRecentlySaved;
@@ -533,9 +533,9 @@ namespace Sdk.Ebx
         /// The threshold is an int, so pass scores compared against it are only matched at whole
         /// numbers unless the reader converts.
         /// </summary>
-        [global::EbxFieldMetaAttribute(16627, 236, null, false, 0, null)]
-        [global::FieldIndexAttribute(29)]
-        [global::HashAttribute(-32608620)]
+        [EbxFieldMetaAttribute(16627, 236, null, false, 0, null)]
+        [FieldIndexAttribute(29)]
+        [HashAttribute(-32608620)]
         public int EVAL_PassScoreNeedForGoodPass {
             get {
                 return _EVAL_PassScoreNeedForGoodPass;
@@ -545,9 +545,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 240, null, false, 0, null)]
-        [global::FieldIndexAttribute(7)]
-        [global::HashAttribute(-1391321120)]
+        [EbxFieldMetaAttribute(16691, 240, null, false, 0, null)]
+        [FieldIndexAttribute(7)]
+        [HashAttribute(-1391321120)]
         public float EVAL_BreakawayRadiusBehindInYards {
             get {
                 return _EVAL_BreakawayRadiusBehindInYards;
@@ -557,9 +557,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 244, null, false, 0, null)]
-        [global::FieldIndexAttribute(4)]
-        [global::HashAttribute(1905264276)]
+        [EbxFieldMetaAttribute(16691, 244, null, false, 0, null)]
+        [FieldIndexAttribute(4)]
+        [HashAttribute(1905264276)]
         public float EVAL_BreakawayMinAngleInDegrees {
             get {
                 return _EVAL_BreakawayMinAngleInDegrees;
@@ -569,9 +569,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 248, null, false, 0, null)]
-        [global::FieldIndexAttribute(15)]
-        [global::HashAttribute(2114498213)]
+        [EbxFieldMetaAttribute(16691, 248, null, false, 0, null)]
+        [FieldIndexAttribute(15)]
+        [HashAttribute(2114498213)]
         public float EVAL_CrossWastedRadiusInYards {
             get {
                 return _EVAL_CrossWastedRadiusInYards;
@@ -581,9 +581,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16627, 252, null, false, 0, null)]
-        [global::FieldIndexAttribute(22)]
-        [global::HashAttribute(-138605321)]
+        [EbxFieldMetaAttribute(16627, 252, null, false, 0, null)]
+        [FieldIndexAttribute(22)]
+        [HashAttribute(-138605321)]
         public int EVAL_NumSecondsForAfterASkillMove {
             get {
                 return _EVAL_NumSecondsForAfterASkillMove;
@@ -593,9 +593,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 256, null, false, 0, null)]
-        [global::FieldIndexAttribute(49)]
-        [global::HashAttribute(447259944)]
+        [EbxFieldMetaAttribute(16691, 256, null, false, 0, null)]
+        [FieldIndexAttribute(49)]
+        [HashAttribute(447259944)]
         public float EVAL_UpfieldPassMinDistanceYards {
             get {
                 return _EVAL_UpfieldPassMinDistanceYards;
@@ -609,9 +609,9 @@ namespace Sdk.Ebx
         /// The name gives feet while neighbouring distances give yards. The setter applies no
         /// conversion; the stored number is used in whatever unit the reader assumes.
         /// </summary>
-        [global::EbxFieldMetaAttribute(16691, 260, null, false, 0, null)]
-        [global::FieldIndexAttribute(65)]
-        [global::HashAttribute(1868356614)]
+        [EbxFieldMetaAttribute(16691, 260, null, false, 0, null)]
+        [FieldIndexAttribute(65)]
+        [HashAttribute(1868356614)]
         public float EVAL_SaveMaxDistanceStraightIntoHandsInFeet {
             get {
                 return _EVAL_SaveMaxDistanceStraightIntoHandsInFeet;
@@ -621,9 +621,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 264, null, false, 0, null)]
-        [global::FieldIndexAttribute(48)]
-        [global::HashAttribute(311873794)]
+        [EbxFieldMetaAttribute(16691, 264, null, false, 0, null)]
+        [FieldIndexAttribute(48)]
+        [HashAttribute(311873794)]
         public float EVAL_TackleEndedADribbleDistance {
             get {
                 return _EVAL_TackleEndedADribbleDistance;
@@ -633,9 +633,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 268, null, false, 0, null)]
-        [global::FieldIndexAttribute(11)]
-        [global::HashAttribute(-1414972419)]
+        [EbxFieldMetaAttribute(16691, 268, null, false, 0, null)]
+        [FieldIndexAttribute(11)]
+        [HashAttribute(-1414972419)]
         public float EVAL_BreakawayTargetDistanceRatioInShootArea {
             get {
                 return _EVAL_BreakawayTargetDistanceRatioInShootArea;
@@ -645,9 +645,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16627, 272, null, false, 0, null)]
-        [global::FieldIndexAttribute(24)]
-        [global::HashAttribute(-709541375)]
+        [EbxFieldMetaAttribute(16627, 272, null, false, 0, null)]
+        [FieldIndexAttribute(24)]
+        [HashAttribute(-709541375)]
         public int EVAL_NumSecondsForScoringAfterBeatingPlayers {
             get {
                 return _EVAL_NumSecondsForScoringAfterBeatingPlayers;
@@ -657,9 +657,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 276, null, false, 0, null)]
-        [global::FieldIndexAttribute(10)]
-        [global::HashAttribute(-859085687)]
+        [EbxFieldMetaAttribute(16691, 276, null, false, 0, null)]
+        [FieldIndexAttribute(10)]
+        [HashAttribute(-859085687)]
         public float EVAL_BreakawayShootAreaDistanceInYards {
             get {
                 return _EVAL_BreakawayShootAreaDistanceInYards;
@@ -669,9 +669,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16627, 280, null, false, 0, null)]
-        [global::FieldIndexAttribute(21)]
-        [global::HashAttribute(-35016531)]
+        [EbxFieldMetaAttribute(16627, 280, null, false, 0, null)]
+        [FieldIndexAttribute(21)]
+        [HashAttribute(-35016531)]
         public int EVAL_NumSecondsForAfterAGiveaway {
             get {
                 return _EVAL_NumSecondsForAfterAGiveaway;
@@ -681,9 +681,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 284, null, false, 0, null)]
-        [global::FieldIndexAttribute(3)]
-        [global::HashAttribute(1503397949)]
+        [EbxFieldMetaAttribute(16691, 284, null, false, 0, null)]
+        [FieldIndexAttribute(3)]
+        [HashAttribute(1503397949)]
         public float EVAL_BreakawayMaxDistanceInYards {
             get {
                 return _EVAL_BreakawayMaxDistanceInYards;
@@ -693,9 +693,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 288, null, false, 0, null)]
-        [global::FieldIndexAttribute(12)]
-        [global::HashAttribute(422413351)]
+        [EbxFieldMetaAttribute(16691, 288, null, false, 0, null)]
+        [FieldIndexAttribute(12)]
+        [HashAttribute(422413351)]
         public float EVAL_BreakawayDistanceRatioForDefender {
             get {
                 return _EVAL_BreakawayDistanceRatioForDefender;
@@ -709,9 +709,9 @@ namespace Sdk.Ebx
         /// This is an int count at offset 292. Zero and negative values are stored without
         /// complaint.
         /// </summary>
-        [global::EbxFieldMetaAttribute(16627, 292, null, false, 0, null)]
-        [global::FieldIndexAttribute(46)]
-        [global::HashAttribute(1026520759)]
+        [EbxFieldMetaAttribute(16627, 292, null, false, 0, null)]
+        [FieldIndexAttribute(46)]
+        [HashAttribute(1026520759)]
         public int EVAL_SupportMaxOpponentsAgainst {
             get {
                 return _EVAL_SupportMaxOpponentsAgainst;
@@ -721,9 +721,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 296, null, false, 0, null)]
-        [global::FieldIndexAttribute(52)]
-        [global::HashAttribute(-468201988)]
+        [EbxFieldMetaAttribute(16691, 296, null, false, 0, null)]
+        [FieldIndexAttribute(52)]
+        [HashAttribute(-468201988)]
         public float EVAL_zPercentForCentreOfPitch {
             get {
                 return _EVAL_zPercentForCentreOfPitch;
@@ -733,9 +733,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 300, null, false, 0, null)]
-        [global::FieldIndexAttribute(19)]
-        [global::HashAttribute(-1531630074)]
+        [EbxFieldMetaAttribute(16691, 300, null, false, 0, null)]
+        [FieldIndexAttribute(19)]
+        [HashAttribute(-1531630074)]
         public float EVAL_MinKeeperTooFarDistanceInYards {
             get {
                 return _EVAL_MinKeeperTooFarDistanceInYards;
@@ -749,9 +749,9 @@ namespace Sdk.Ebx
         /// This float at offset 304 is the same number as the third argument of the class meta
         /// attribute. The two values are independent, so changing one does not change the other.
         /// </summary>
-        [global::EbxFieldMetaAttribute(16691, 304, null, false, 0, null)]
-        [global::FieldIndexAttribute(8)]
-        [global::HashAttribute(1676270868)]
+        [EbxFieldMetaAttribute(16691, 304, null, false, 0, null)]
+        [FieldIndexAttribute(8)]
+        [HashAttribute(1676270868)]
         public float EVAL_BreakawayRadiusInYards {
             get {
                 return _EVAL_BreakawayRadiusInYards;
@@ -761,9 +761,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 308, null, false, 0, null)]
-        [global::FieldIndexAttribute(38)]
-        [global::HashAttribute(1936084094)]
+        [EbxFieldMetaAttribute(16691, 308, null, false, 0, null)]
+        [FieldIndexAttribute(38)]
+        [HashAttribute(1936084094)]
         public float EVAL_ShotDistanceFarOut {
             get {
                 return _EVAL_ShotDistanceFarOut;
@@ -777,9 +777,9 @@ namespace Sdk.Ebx
         /// This is field index 70, the highest in the record. The float is stored unchecked, so
         /// nothing here caps it to any range.
         /// </summary>
-        [global::EbxFieldMetaAttribute(16691, 312, null, false, 0, null)]
-        [global::FieldIndexAttribute(70)]
-        [global::HashAttribute(-1901994144)]
+        [EbxFieldMetaAttribute(16691, 312, null, false, 0, null)]
+        [FieldIndexAttribute(70)]
+        [HashAttribute(-1901994144)]
         public float EVAL_Max_XG_For_ConcededGoal {
             get {
                 return _EVAL_Max_XG_For_ConcededGoal;
@@ -789,9 +789,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 316, null, false, 0, null)]
-        [global::FieldIndexAttribute(39)]
-        [global::HashAttribute(-733446353)]
+        [EbxFieldMetaAttribute(16691, 316, null, false, 0, null)]
+        [FieldIndexAttribute(39)]
+        [HashAttribute(-733446353)]
         public float EVAL_ShotMaxSpeed {
             get {
                 return _EVAL_ShotMaxSpeed;
@@ -801,9 +801,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 320, null, false, 0, null)]
-        [global::FieldIndexAttribute(13)]
-        [global::HashAttribute(-587987686)]
+        [EbxFieldMetaAttribute(16691, 320, null, false, 0, null)]
+        [FieldIndexAttribute(13)]
+        [HashAttribute(-587987686)]
         public float EVAL_BreakawayAdditionBlockableAngleInDegrees {
             get {
                 return _EVAL_BreakawayAdditionBlockableAngleInDegrees;
@@ -813,9 +813,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 324, null, false, 0, null)]
-        [global::FieldIndexAttribute(36)]
-        [global::HashAttribute(1297556158)]
+        [EbxFieldMetaAttribute(16691, 324, null, false, 0, null)]
+        [FieldIndexAttribute(36)]
+        [HashAttribute(1297556158)]
         public float EVAL_ShotCloseToPost {
             get {
                 return _EVAL_ShotCloseToPost;
@@ -825,9 +825,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 328, null, false, 0, null)]
-        [global::FieldIndexAttribute(31)]
-        [global::HashAttribute(-2097942073)]
+        [EbxFieldMetaAttribute(16691, 328, null, false, 0, null)]
+        [FieldIndexAttribute(31)]
+        [HashAttribute(-2097942073)]
         public float EVAL_PassUnmarkedRadiusInYards {
             get {
                 return _EVAL_PassUnmarkedRadiusInYards;
@@ -837,9 +837,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 332, null, false, 0, null)]
-        [global::FieldIndexAttribute(14)]
-        [global::HashAttribute(-398956480)]
+        [EbxFieldMetaAttribute(16691, 332, null, false, 0, null)]
+        [FieldIndexAttribute(14)]
+        [HashAttribute(-398956480)]
         public float EVAL_DistThresholdNoPressure {
             get {
                 return _EVAL_DistThresholdNoPressure;
@@ -849,9 +849,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 336, null, false, 0, null)]
-        [global::FieldIndexAttribute(63)]
-        [global::HashAttribute(-1152566356)]
+        [EbxFieldMetaAttribute(16691, 336, null, false, 0, null)]
+        [FieldIndexAttribute(63)]
+        [HashAttribute(-1152566356)]
         public float EVAL_XG_PlayerControlDist {
             get {
                 return _EVAL_XG_PlayerControlDist;
@@ -861,9 +861,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 340, null, false, 0, null)]
-        [global::FieldIndexAttribute(45)]
-        [global::HashAttribute(1770734465)]
+        [EbxFieldMetaAttribute(16691, 340, null, false, 0, null)]
+        [FieldIndexAttribute(45)]
+        [HashAttribute(1770734465)]
         public float EVAL_SupportMarginInYards {
             get {
                 return _EVAL_SupportMarginInYards;
@@ -873,9 +873,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 344, null, false, 0, null)]
-        [global::FieldIndexAttribute(9)]
-        [global::HashAttribute(-1446547950)]
+        [EbxFieldMetaAttribute(16691, 344, null, false, 0, null)]
+        [FieldIndexAttribute(9)]
+        [HashAttribute(-1446547950)]
         public float EVAL_BreakawayFacingAngleToGoalInDegrees {
             get {
                 return _EVAL_BreakawayFacingAngleToGoalInDegrees;
@@ -885,9 +885,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16627, 348, null, false, 0, null)]
-        [global::FieldIndexAttribute(20)]
-        [global::HashAttribute(1087633443)]
+        [EbxFieldMetaAttribute(16627, 348, null, false, 0, null)]
+        [FieldIndexAttribute(20)]
+        [HashAttribute(1087633443)]
         public int EVAL_NumSecondsForAfterACorner {
             get {
                 return _EVAL_NumSecondsForAfterACorner;
@@ -901,9 +901,9 @@ namespace Sdk.Ebx
         /// This int is read and written whole at offset 352. Setting it overwrites every flag at
         /// once, so change one bit by reading, masking and writing back.
         /// </summary>
-        [global::EbxFieldMetaAttribute(16627, 352, null, false, 0, null)]
-        [global::FieldIndexAttribute(67)]
-        [global::HashAttribute(-478464459)]
+        [EbxFieldMetaAttribute(16627, 352, null, false, 0, null)]
+        [FieldIndexAttribute(67)]
+        [HashAttribute(-478464459)]
         public int EVAL_Stats_OptionBitSet {
             get {
                 return _EVAL_Stats_OptionBitSet;
@@ -913,9 +913,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 356, null, false, 0, null)]
-        [global::FieldIndexAttribute(25)]
-        [global::HashAttribute(-32856715)]
+        [EbxFieldMetaAttribute(16691, 356, null, false, 0, null)]
+        [FieldIndexAttribute(25)]
+        [HashAttribute(-32856715)]
         public float EVAL_PassForwardSpaceMaxAngle {
             get {
                 return _EVAL_PassForwardSpaceMaxAngle;
@@ -925,9 +925,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 360, null, false, 0, null)]
-        [global::FieldIndexAttribute(37)]
-        [global::HashAttribute(-1440264088)]
+        [EbxFieldMetaAttribute(16691, 360, null, false, 0, null)]
+        [FieldIndexAttribute(37)]
+        [HashAttribute(-1440264088)]
         public float EVAL_ShotDistanceClose {
             get {
                 return _EVAL_ShotDistanceClose;
@@ -937,9 +937,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 364, null, false, 0, null)]
-        [global::FieldIndexAttribute(30)]
-        [global::HashAttribute(538226021)]
+        [EbxFieldMetaAttribute(16691, 364, null, false, 0, null)]
+        [FieldIndexAttribute(30)]
+        [HashAttribute(538226021)]
         public float EVAL_PassUnderMinPressure {
             get {
                 return _EVAL_PassUnderMinPressure;
@@ -949,9 +949,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 368, null, false, 0, null)]
-        [global::FieldIndexAttribute(51)]
-        [global::HashAttribute(-1252032348)]
+        [EbxFieldMetaAttribute(16691, 368, null, false, 0, null)]
+        [FieldIndexAttribute(51)]
+        [HashAttribute(-1252032348)]
         public float EVAL_xPercentIncreaseToBeHeadedOn {
             get {
                 return _EVAL_xPercentIncreaseToBeHeadedOn;
@@ -961,9 +961,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 372, null, false, 0, null)]
-        [global::FieldIndexAttribute(18)]
-        [global::HashAttribute(-1252206814)]
+        [EbxFieldMetaAttribute(16691, 372, null, false, 0, null)]
+        [FieldIndexAttribute(18)]
+        [HashAttribute(-1252206814)]
         public float EVAL_KeeperOutOfPositionAngle {
             get {
                 return _EVAL_KeeperOutOfPositionAngle;
@@ -977,9 +977,9 @@ namespace Sdk.Ebx
         /// The count is an int with no lower bound enforced. A value of zero or below is stored as
         /// given.
         /// </summary>
-        [global::EbxFieldMetaAttribute(16627, 376, null, false, 0, null)]
-        [global::FieldIndexAttribute(28)]
-        [global::HashAttribute(-515911245)]
+        [EbxFieldMetaAttribute(16627, 376, null, false, 0, null)]
+        [FieldIndexAttribute(28)]
+        [HashAttribute(-515911245)]
         public int EVAL_PassNumNeededForStringOfPasses {
             get {
                 return _EVAL_PassNumNeededForStringOfPasses;
@@ -989,9 +989,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 380, null, false, 0, null)]
-        [global::FieldIndexAttribute(17)]
-        [global::HashAttribute(-582814159)]
+        [EbxFieldMetaAttribute(16691, 380, null, false, 0, null)]
+        [FieldIndexAttribute(17)]
+        [HashAttribute(-582814159)]
         public float EVAL_DribbleMinAngleToBeConsideredATurn {
             get {
                 return _EVAL_DribbleMinAngleToBeConsideredATurn;
@@ -1001,9 +1001,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::EbxFieldMetaAttribute(16691, 384, null, false, 0, null)]
-        [global::FieldIndexAttribute(27)]
-        [global::HashAttribute(-1149006083)]
+        [EbxFieldMetaAttribute(16691, 384, null, false, 0, null)]
+        [FieldIndexAttribute(27)]
+        [HashAttribute(-1149006083)]
         public float EVAL_PassMaxSpeed {
             get {
                 return _EVAL_PassMaxSpeed;
@@ -1017,9 +1017,9 @@ namespace Sdk.Ebx
         /// This bool occupies offset 388 with type code 16547. It is the last field in the record's
         /// layout.
         /// </summary>
-        [global::EbxFieldMetaAttribute(16547, 388, null, false, 0, null)]
-        [global::FieldIndexAttribute(68)]
-        [global::HashAttribute(1132100527)]
+        [EbxFieldMetaAttribute(16547, 388, null, false, 0, null)]
+        [FieldIndexAttribute(68)]
+        [HashAttribute(1132100527)]
         public bool EVAL_PlayerRating_UseGeneralFieldPosition {
             get {
                 return _EVAL_PlayerRating_UseGeneralFieldPosition;

@@ -16,10 +16,10 @@ namespace Sdk.Ebx
 		/// The four PointerRef fields point to FloatCurve assets, one per restart type. They sit
 		/// first, 8 bytes apart, at offsets 40 to 64.
 		/// </summary>
-		protected Sdk.PointerRef _ProbabilityForGoalKick;
-		protected Sdk.PointerRef _ProbabilityForCornerKick;
-		protected Sdk.PointerRef _ProbabilityForFreeKick;
-		protected Sdk.PointerRef _ProbabilityForThrowIn;
+		protected PointerRef _ProbabilityForGoalKick;
+		protected PointerRef _ProbabilityForCornerKick;
+		protected PointerRef _ProbabilityForFreeKick;
+		protected PointerRef _ProbabilityForThrowIn;
 		/// <summary>
 		/// The six floats follow the pointers at 4-byte steps, from offset 72 up to 92.
 		/// </summary>
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 		[Hash(1303313403)]
 		[EbxFieldMeta(49, 40U, typeof(FloatCurve), false, 0)]
 		[FieldIndex(10)]
-		public Sdk.PointerRef ProbabilityForGoalKick
+		public PointerRef ProbabilityForGoalKick
 		{
 			get
 			{
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 		[Hash(723368817)]
 		[EbxFieldMeta(49, 48U, typeof(FloatCurve), false, 0)]
 		[FieldIndex(9)]
-		public Sdk.PointerRef ProbabilityForCornerKick
+		public PointerRef ProbabilityForCornerKick
 		{
 			get
 			{
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
 		[Hash(-1337655236)]
 		[EbxFieldMeta(49, 56U, typeof(FloatCurve), false, 0)]
 		[FieldIndex(11)]
-		public Sdk.PointerRef ProbabilityForFreeKick
+		public PointerRef ProbabilityForFreeKick
 		{
 			get
 			{
@@ -78,7 +78,7 @@ namespace Sdk.Ebx
 		[Hash(134265752)]
 		[EbxFieldMeta(49, 64U, typeof(FloatCurve), false, 0)]
 		[FieldIndex(8)]
-		public Sdk.PointerRef ProbabilityForThrowIn
+		public PointerRef ProbabilityForThrowIn
 		{
 			get
 			{

@@ -15,10 +15,10 @@ namespace Sdk.Ebx
 		/// The same four curve fields appear as in the ground-pass schema, in a different source
 		/// order. Hashes match by name, while offsets and FieldIndex differ.
 		/// </summary>
-		protected Sdk.PointerRef _ProbabilityForThrowIn;
-		protected Sdk.PointerRef _ProbabilityForCornerKick;
-		protected Sdk.PointerRef _ProbabilityForFreeKick;
-		protected Sdk.PointerRef _ProbabilityForGoalKick;
+		protected PointerRef _ProbabilityForThrowIn;
+		protected PointerRef _ProbabilityForCornerKick;
+		protected PointerRef _ProbabilityForFreeKick;
+		protected PointerRef _ProbabilityForGoalKick;
 		protected float _MinEstimatedPassTime;
 		protected float _MaxAbsAngleDifferencePossessorAndPlayer;
 		protected float _MaxSpeed;
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 		[Hash(134265752)]
 		[EbxFieldMeta(49, 40U, typeof(FloatCurve), false, 0)]
 		[FieldIndex(7)]
-		public Sdk.PointerRef ProbabilityForThrowIn
+		public PointerRef ProbabilityForThrowIn
 		{
 			get
 			{
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 		[Hash(723368817)]
 		[EbxFieldMeta(49, 48U, typeof(FloatCurve), false, 0)]
 		[FieldIndex(9)]
-		public Sdk.PointerRef ProbabilityForCornerKick
+		public PointerRef ProbabilityForCornerKick
 		{
 			get
 			{
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 		[Hash(-1337655236)]
 		[EbxFieldMeta(49, 56U, typeof(FloatCurve), false, 0)]
 		[FieldIndex(13)]
-		public Sdk.PointerRef ProbabilityForFreeKick
+		public PointerRef ProbabilityForFreeKick
 		{
 			get
 			{
@@ -82,7 +82,7 @@ namespace Sdk.Ebx
 		[Hash(1303313403)]
 		[EbxFieldMeta(49, 64U, typeof(FloatCurve), false, 0)]
 		[FieldIndex(11)]
-		public Sdk.PointerRef ProbabilityForGoalKick
+		public PointerRef ProbabilityForGoalKick
 		{
 			get
 			{

@@ -15,9 +15,9 @@ namespace Sdk.Ebx
 		/// There are three score curves, at offsets 40 to 56. The floats start at 64, which is
 		/// earlier than in the restart schemas.
 		/// </summary>
-		protected Sdk.PointerRef _DistanceToPossessorScore;
-		protected Sdk.PointerRef _AngleFromPossessorScore;
-		protected Sdk.PointerRef _AngleToPossessorScore;
+		protected PointerRef _DistanceToPossessorScore;
+		protected PointerRef _AngleFromPossessorScore;
+		protected PointerRef _AngleToPossessorScore;
 		/// <summary>
 		/// This is a tick count stored as a float. Whole numbers stay exact in a float up to about
 		/// 16.7 million.
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
 		[Hash(-870713071)]
 		[EbxFieldMeta(49, 40U, typeof(FloatCurve), false, 0)]
 		[FieldIndex(12)]
-		public Sdk.PointerRef DistanceToPossessorScore
+		public PointerRef DistanceToPossessorScore
 		{
 			get
 			{
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
 		[Hash(2136886323)]
 		[EbxFieldMeta(49, 48U, typeof(FloatCurve), false, 0)]
 		[FieldIndex(11)]
-		public Sdk.PointerRef AngleFromPossessorScore
+		public PointerRef AngleFromPossessorScore
 		{
 			get
 			{
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
 		[Hash(-1759688296)]
 		[EbxFieldMeta(49, 56U, typeof(FloatCurve), false, 0)]
 		[FieldIndex(10)]
-		public Sdk.PointerRef AngleToPossessorScore
+		public PointerRef AngleToPossessorScore
 		{
 			get
 			{

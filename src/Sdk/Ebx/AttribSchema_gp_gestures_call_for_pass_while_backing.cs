@@ -15,9 +15,9 @@ namespace Sdk.Ebx
 		/// The three curves are in a different source order from the long-pass schema, yet they
 		/// keep the same hashes.
 		/// </summary>
-		protected Sdk.PointerRef _DistanceToPossessorScore;
-		protected Sdk.PointerRef _AngleToPossessorScore;
-		protected Sdk.PointerRef _AngleFromPossessorScore;
+		protected PointerRef _DistanceToPossessorScore;
+		protected PointerRef _AngleToPossessorScore;
+		protected PointerRef _AngleFromPossessorScore;
 		/// <summary>
 		/// The six floats sit at offsets 64 to 84, in 4-byte steps, after the curves.
 		/// </summary>
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 		[Hash(-870713071)]
 		[EbxFieldMeta(49, 40U, typeof(FloatCurve), false, 0)]
 		[FieldIndex(8)]
-		public Sdk.PointerRef DistanceToPossessorScore
+		public PointerRef DistanceToPossessorScore
 		{
 			get
 			{
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 		[Hash(-1759688296)]
 		[EbxFieldMeta(49, 48U, typeof(FloatCurve), false, 0)]
 		[FieldIndex(6)]
-		public Sdk.PointerRef AngleToPossessorScore
+		public PointerRef AngleToPossessorScore
 		{
 			get
 			{
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
 		[Hash(2136886323)]
 		[EbxFieldMeta(49, 56U, typeof(FloatCurve), false, 0)]
 		[FieldIndex(7)]
-		public Sdk.PointerRef AngleFromPossessorScore
+		public PointerRef AngleFromPossessorScore
 		{
 			get
 			{

@@ -12,8 +12,8 @@ namespace Sdk.Ebx
 	[Hash(2101167986)]
 	public class AttribSchema_gp_gestures_frustration : AttribSchema
 	{
-		protected Sdk.PointerRef _IntensityProbability;
-		protected Sdk.PointerRef _ImportanceProbability;
+		protected PointerRef _IntensityProbability;
+		protected PointerRef _ImportanceProbability;
 		protected float _MaxSpeed;
 		protected float _MinDistanceToBall;
 		protected float _MaxProbability;
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 		[Hash(153734689)]
 		[EbxFieldMeta(49, 40, typeof(FloatCurve), false, 0)]
 		[FieldIndex(8)]
-		public Sdk.PointerRef IntensityProbability
+		public PointerRef IntensityProbability
 		{
 			get => _IntensityProbability;
 			set => _IntensityProbability = value;
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
 		[Hash(-1341164443)]
 		[EbxFieldMeta(49, 48, typeof(FloatCurve), false, 0)]
 		[FieldIndex(7)]
-		public Sdk.PointerRef ImportanceProbability
+		public PointerRef ImportanceProbability
 		{
 			get => _ImportanceProbability;
 			set => _ImportanceProbability = value;

@@ -12,7 +12,7 @@ namespace Sdk.Ebx
 	[Hash(607209440)]
 	public class AttribSchema_gp_gestures_generic_possession_oop : AttribSchema
 	{
-		protected Sdk.PointerRef _ProbabilityFromDistanceToRestartPos;
+		protected PointerRef _ProbabilityFromDistanceToRestartPos;
 		protected float _MinPressureOnPossessor;
 		protected float _MinMatchIntensity;
 		protected float _MaxSpeed;
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 		[Hash(19102913)]
 		[EbxFieldMeta(49, 40, typeof(FloatCurve), false, 0)]
 		[FieldIndex(7)]
-		public Sdk.PointerRef ProbabilityFromDistanceToRestartPos
+		public PointerRef ProbabilityFromDistanceToRestartPos
 		{
 			get => _ProbabilityFromDistanceToRestartPos;
 			set => _ProbabilityFromDistanceToRestartPos = value;

@@ -1,11 +1,11 @@
-using EbxClassMetaAttribute = global::EbxClassMetaAttribute;
+using EbxClassMetaAttribute = global::FrostySdk.Attributes.EbxClassMetaAttribute;
 using EbxSecurityInfoAttribute = global::EbxSecurityInfoAttribute;
 using EbxSourceAttribute = global::EbxSourceAttribute;
-using FieldIndexAttribute = global::FieldIndexAttribute;
-using GuidAttribute = global::GuidAttribute;
-using HashAttribute = global::HashAttribute;
-using TypeInfoGuidAttribute = global::TypeInfoGuidAttribute;
-using EbxFieldMetaAttribute = global::EbxFieldMetaAttribute;
+using FieldIndexAttribute = global::FrostySdk.Attributes.FieldIndexAttribute;
+using GuidAttribute = global::FrostySdk.Attributes.GuidAttribute;
+using HashAttribute = global::FrostySdk.Attributes.HashAttribute;
+using TypeInfoGuidAttribute = global::FrostySdk.Attributes.TypeInfoGuidAttribute;
+using EbxFieldMetaAttribute = global::FrostySdk.Attributes.EbxFieldMetaAttribute;
 using System;
 
 namespace Sdk.Ebx
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         /// Backing fields are protected so derived schema classes can reach them. Their order here
         /// does not follow the offsets or the field indices.
         /// </summary>
-        protected Sdk.PointerRef _ProbabilityFromOpponentSpeed;
+        protected PointerRef _ProbabilityFromOpponentSpeed;
         protected System.Single _MaxAbsAngleDifferencePlayerAndPossessor;
         protected System.Single _MaxAbsAngleDifferenceMoveAndTarget;
         protected System.Single _MinSpeedIfAlreadyMarking;
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(9)]
         [HashAttribute(138458990)]
         [EbxFieldMetaAttribute(49, 0x28, typeof(Sdk.Ebx.FloatCurve), false, 0)]
-        public Sdk.PointerRef ProbabilityFromOpponentSpeed { get => _ProbabilityFromOpponentSpeed; set => _ProbabilityFromOpponentSpeed = value; }
+        public PointerRef ProbabilityFromOpponentSpeed { get => _ProbabilityFromOpponentSpeed; set => _ProbabilityFromOpponentSpeed = value; }
         /// <summary>
         /// Field indices in this class run from 2 to 12 with no gaps, assigned independently of
         /// offset order. A new field needs an unused index.

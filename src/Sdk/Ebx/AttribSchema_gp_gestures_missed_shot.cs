@@ -1,11 +1,11 @@
-using EbxClassMetaAttribute = global::EbxClassMetaAttribute;
+using EbxClassMetaAttribute = global::FrostySdk.Attributes.EbxClassMetaAttribute;
 using EbxSecurityInfoAttribute = global::EbxSecurityInfoAttribute;
 using EbxSourceAttribute = global::EbxSourceAttribute;
-using FieldIndexAttribute = global::FieldIndexAttribute;
-using GuidAttribute = global::GuidAttribute;
-using HashAttribute = global::HashAttribute;
-using TypeInfoGuidAttribute = global::TypeInfoGuidAttribute;
-using EbxFieldMetaAttribute = global::EbxFieldMetaAttribute;
+using FieldIndexAttribute = global::FrostySdk.Attributes.FieldIndexAttribute;
+using GuidAttribute = global::FrostySdk.Attributes.GuidAttribute;
+using HashAttribute = global::FrostySdk.Attributes.HashAttribute;
+using TypeInfoGuidAttribute = global::FrostySdk.Attributes.TypeInfoGuidAttribute;
+using EbxFieldMetaAttribute = global::FrostySdk.Attributes.EbxFieldMetaAttribute;
 using System;
 
 namespace Sdk.Ebx

@@ -1,11 +1,11 @@
-using EbxClassMetaAttribute = global::EbxClassMetaAttribute;
+using EbxClassMetaAttribute = global::FrostySdk.Attributes.EbxClassMetaAttribute;
 using EbxSecurityInfoAttribute = global::EbxSecurityInfoAttribute;
 using EbxSourceAttribute = global::EbxSourceAttribute;
-using FieldIndexAttribute = global::FieldIndexAttribute;
-using GuidAttribute = global::GuidAttribute;
-using HashAttribute = global::HashAttribute;
-using TypeInfoGuidAttribute = global::TypeInfoGuidAttribute;
-using EbxFieldMetaAttribute = global::EbxFieldMetaAttribute;
+using FieldIndexAttribute = global::FrostySdk.Attributes.FieldIndexAttribute;
+using GuidAttribute = global::FrostySdk.Attributes.GuidAttribute;
+using HashAttribute = global::FrostySdk.Attributes.HashAttribute;
+using TypeInfoGuidAttribute = global::FrostySdk.Attributes.TypeInfoGuidAttribute;
+using EbxFieldMetaAttribute = global::FrostySdk.Attributes.EbxFieldMetaAttribute;
 using System;
 
 namespace Sdk.Ebx
@@ -24,15 +24,15 @@ namespace Sdk.Ebx
         /// All the ReceiverScoreFrom fields are FloatCurve references. They are packed 8 bytes
         /// apart, from 0x28 to 0x68.
         /// </summary>
-        protected Sdk.PointerRef _ReceiverScoreFromDistanceToSideline;
-        protected Sdk.PointerRef _ReceiverScoreFromSpeed;
-        protected Sdk.PointerRef _ReceiverScoreFromDistanceToSuggester;
-        protected Sdk.PointerRef _ReceiverScoreFromAngleDifferenceFromPossessorAndFace;
-        protected Sdk.PointerRef _ReceiverScoreFromFreeMoveForwardDistance;
-        protected Sdk.PointerRef _ReceiverScoreFromDistanceToClosestDefender;
-        protected Sdk.PointerRef _ReceiverScoreFromDistanceToPossessor;
-        protected Sdk.PointerRef _ReceiverScoreFromDistanceToPossessorZ;
-        protected Sdk.PointerRef _ReceiverScoreFromAngleDifferenceFromSuggesterAndFace;
+        protected PointerRef _ReceiverScoreFromDistanceToSideline;
+        protected PointerRef _ReceiverScoreFromSpeed;
+        protected PointerRef _ReceiverScoreFromDistanceToSuggester;
+        protected PointerRef _ReceiverScoreFromAngleDifferenceFromPossessorAndFace;
+        protected PointerRef _ReceiverScoreFromFreeMoveForwardDistance;
+        protected PointerRef _ReceiverScoreFromDistanceToClosestDefender;
+        protected PointerRef _ReceiverScoreFromDistanceToPossessor;
+        protected PointerRef _ReceiverScoreFromDistanceToPossessorZ;
+        protected PointerRef _ReceiverScoreFromAngleDifferenceFromSuggesterAndFace;
         /// <summary>
         /// The floats begin at 0x70, which is 0x68 + 8 after the last curve reference. From there
         /// they step by 4 bytes up to 0xb8.
@@ -64,31 +64,31 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(26)]
         [HashAttribute(1925591132)]
         [EbxFieldMetaAttribute(49, 0x28, typeof(Sdk.Ebx.FloatCurve), false, 0)]
-        public Sdk.PointerRef ReceiverScoreFromDistanceToSideline { get => _ReceiverScoreFromDistanceToSideline; set => _ReceiverScoreFromDistanceToSideline = value; }
+        public PointerRef ReceiverScoreFromDistanceToSideline { get => _ReceiverScoreFromDistanceToSideline; set => _ReceiverScoreFromDistanceToSideline = value; }
         [FieldIndexAttribute(20)]
         [HashAttribute(-209591658)]
         [EbxFieldMetaAttribute(49, 0x30, typeof(Sdk.Ebx.FloatCurve), false, 0)]
-        public Sdk.PointerRef ReceiverScoreFromSpeed { get => _ReceiverScoreFromSpeed; set => _ReceiverScoreFromSpeed = value; }
+        public PointerRef ReceiverScoreFromSpeed { get => _ReceiverScoreFromSpeed; set => _ReceiverScoreFromSpeed = value; }
         [FieldIndexAttribute(21)]
         [HashAttribute(1809446371)]
         [EbxFieldMetaAttribute(49, 0x38, typeof(Sdk.Ebx.FloatCurve), false, 0)]
-        public Sdk.PointerRef ReceiverScoreFromDistanceToSuggester { get => _ReceiverScoreFromDistanceToSuggester; set => _ReceiverScoreFromDistanceToSuggester = value; }
+        public PointerRef ReceiverScoreFromDistanceToSuggester { get => _ReceiverScoreFromDistanceToSuggester; set => _ReceiverScoreFromDistanceToSuggester = value; }
         [FieldIndexAttribute(22)]
         [HashAttribute(1350159216)]
         [EbxFieldMetaAttribute(49, 0x40, typeof(Sdk.Ebx.FloatCurve), false, 0)]
-        public Sdk.PointerRef ReceiverScoreFromAngleDifferenceFromPossessorAndFace { get => _ReceiverScoreFromAngleDifferenceFromPossessorAndFace; set => _ReceiverScoreFromAngleDifferenceFromPossessorAndFace = value; }
+        public PointerRef ReceiverScoreFromAngleDifferenceFromPossessorAndFace { get => _ReceiverScoreFromAngleDifferenceFromPossessorAndFace; set => _ReceiverScoreFromAngleDifferenceFromPossessorAndFace = value; }
         [FieldIndexAttribute(19)]
         [HashAttribute(2134014823)]
         [EbxFieldMetaAttribute(49, 0x48, typeof(Sdk.Ebx.FloatCurve), false, 0)]
-        public Sdk.PointerRef ReceiverScoreFromFreeMoveForwardDistance { get => _ReceiverScoreFromFreeMoveForwardDistance; set => _ReceiverScoreFromFreeMoveForwardDistance = value; }
+        public PointerRef ReceiverScoreFromFreeMoveForwardDistance { get => _ReceiverScoreFromFreeMoveForwardDistance; set => _ReceiverScoreFromFreeMoveForwardDistance = value; }
         [FieldIndexAttribute(27)]
         [HashAttribute(2138410395)]
         [EbxFieldMetaAttribute(49, 0x50, typeof(Sdk.Ebx.FloatCurve), false, 0)]
-        public Sdk.PointerRef ReceiverScoreFromDistanceToClosestDefender { get => _ReceiverScoreFromDistanceToClosestDefender; set => _ReceiverScoreFromDistanceToClosestDefender = value; }
+        public PointerRef ReceiverScoreFromDistanceToClosestDefender { get => _ReceiverScoreFromDistanceToClosestDefender; set => _ReceiverScoreFromDistanceToClosestDefender = value; }
         [FieldIndexAttribute(24)]
         [HashAttribute(-735196874)]
         [EbxFieldMetaAttribute(49, 0x58, typeof(Sdk.Ebx.FloatCurve), false, 0)]
-        public Sdk.PointerRef ReceiverScoreFromDistanceToPossessor { get => _ReceiverScoreFromDistanceToPossessor; set => _ReceiverScoreFromDistanceToPossessor = value; }
+        public PointerRef ReceiverScoreFromDistanceToPossessor { get => _ReceiverScoreFromDistanceToPossessor; set => _ReceiverScoreFromDistanceToPossessor = value; }
         /// <summary>
         /// The Z variant is a separate curve with its own hash and offset, 0x60. Replacing the
         /// plain distance curve does not affect it.
@@ -96,11 +96,11 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(25)]
         [HashAttribute(-1619569206)]
         [EbxFieldMetaAttribute(49, 0x60, typeof(Sdk.Ebx.FloatCurve), false, 0)]
-        public Sdk.PointerRef ReceiverScoreFromDistanceToPossessorZ { get => _ReceiverScoreFromDistanceToPossessorZ; set => _ReceiverScoreFromDistanceToPossessorZ = value; }
+        public PointerRef ReceiverScoreFromDistanceToPossessorZ { get => _ReceiverScoreFromDistanceToPossessorZ; set => _ReceiverScoreFromDistanceToPossessorZ = value; }
         [FieldIndexAttribute(23)]
         [HashAttribute(-694040390)]
         [EbxFieldMetaAttribute(49, 0x68, typeof(Sdk.Ebx.FloatCurve), false, 0)]
-        public Sdk.PointerRef ReceiverScoreFromAngleDifferenceFromSuggesterAndFace { get => _ReceiverScoreFromAngleDifferenceFromSuggesterAndFace; set => _ReceiverScoreFromAngleDifferenceFromSuggesterAndFace = value; }
+        public PointerRef ReceiverScoreFromAngleDifferenceFromSuggesterAndFace { get => _ReceiverScoreFromAngleDifferenceFromSuggesterAndFace; set => _ReceiverScoreFromAngleDifferenceFromSuggesterAndFace = value; }
         /// <summary>
         /// IfAlreadyDoing limits sit apart from their base values. For example, this one is at
         /// 0x70, while MaxAbsAngleDifferencePossessorFaceAndToPlayer is at 0xa8.

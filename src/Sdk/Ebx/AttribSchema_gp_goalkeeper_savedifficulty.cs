@@ -19,10 +19,10 @@ namespace Sdk.Ebx
         /// 0x70. The gap at 0x48 belongs to the threshold list. Changing one of these offsets moves
         /// where the value is read and written, not only how the member is listed.
         /// </summary>
-        [global::HashAttribute(-510422)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0x28, typeof(Sdk.Ebx.FloatCurve), false)]
-        [global::FieldIndexAttribute(17)]
-        public Sdk.PointerRef GK_Save_Difficulty_ScenarioContext_xGoT_ZDelta_Graph
+        [HashAttribute(-510422)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0x28, typeof(Sdk.Ebx.FloatCurve), false)]
+        [FieldIndexAttribute(17)]
+        public PointerRef GK_Save_Difficulty_ScenarioContext_xGoT_ZDelta_Graph
         {
             get { return _GK_Save_Difficulty_ScenarioContext_xGoT_ZDelta_Graph; }
             set { _GK_Save_Difficulty_ScenarioContext_xGoT_ZDelta_Graph = value; }
@@ -31,51 +31,51 @@ namespace Sdk.Ebx
         /// A default PointerRef means the curve is not set. Nothing in this class fills it in, so
         /// readers must allow for an unset graph.
         /// </summary>
-        protected Sdk.PointerRef _GK_Save_Difficulty_ScenarioContext_xGoT_ZDelta_Graph;
+        protected PointerRef _GK_Save_Difficulty_ScenarioContext_xGoT_ZDelta_Graph;
 
-        [global::HashAttribute(586328192)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0x30, typeof(Sdk.Ebx.FloatCurve), false)]
-        [global::FieldIndexAttribute(20)]
-        public Sdk.PointerRef GK_Save_Difficulty_BallContext_Spin_Graph
+        [HashAttribute(586328192)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0x30, typeof(Sdk.Ebx.FloatCurve), false)]
+        [FieldIndexAttribute(20)]
+        public PointerRef GK_Save_Difficulty_BallContext_Spin_Graph
         {
             get { return _GK_Save_Difficulty_BallContext_Spin_Graph; }
             set { _GK_Save_Difficulty_BallContext_Spin_Graph = value; }
         }
-        protected Sdk.PointerRef _GK_Save_Difficulty_BallContext_Spin_Graph;
+        protected PointerRef _GK_Save_Difficulty_BallContext_Spin_Graph;
 
         /// <summary>
         /// The YDelta curve is at offset 0x38 but has index 18, one more than ZDelta at 0x28. This
         /// is one of the places where offset order and index order disagree.
         /// </summary>
-        [global::HashAttribute(-2140924961)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0x38, typeof(Sdk.Ebx.FloatCurve), false)]
-        [global::FieldIndexAttribute(18)]
-        public Sdk.PointerRef GK_Save_Difficulty_ScenarioContext_xGoT_YDelta_Graph
+        [HashAttribute(-2140924961)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0x38, typeof(Sdk.Ebx.FloatCurve), false)]
+        [FieldIndexAttribute(18)]
+        public PointerRef GK_Save_Difficulty_ScenarioContext_xGoT_YDelta_Graph
         {
             get { return _GK_Save_Difficulty_ScenarioContext_xGoT_YDelta_Graph; }
             set { _GK_Save_Difficulty_ScenarioContext_xGoT_YDelta_Graph = value; }
         }
-        protected Sdk.PointerRef _GK_Save_Difficulty_ScenarioContext_xGoT_YDelta_Graph;
+        protected PointerRef _GK_Save_Difficulty_ScenarioContext_xGoT_YDelta_Graph;
 
-        [global::HashAttribute(1191870165)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0x40, typeof(Sdk.Ebx.FloatCurve), false)]
-        [global::FieldIndexAttribute(19)]
-        public Sdk.PointerRef GK_Save_Difficulty_ScenarioContext_xGoT_GKDistanceToKickPlacement_Graph
+        [HashAttribute(1191870165)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0x40, typeof(Sdk.Ebx.FloatCurve), false)]
+        [FieldIndexAttribute(19)]
+        public PointerRef GK_Save_Difficulty_ScenarioContext_xGoT_GKDistanceToKickPlacement_Graph
         {
             get { return _GK_Save_Difficulty_ScenarioContext_xGoT_GKDistanceToKickPlacement_Graph; }
             set { _GK_Save_Difficulty_ScenarioContext_xGoT_GKDistanceToKickPlacement_Graph = value; }
         }
-        protected Sdk.PointerRef _GK_Save_Difficulty_ScenarioContext_xGoT_GKDistanceToKickPlacement_Graph;
+        protected PointerRef _GK_Save_Difficulty_ScenarioContext_xGoT_GKDistanceToKickPlacement_Graph;
 
         /// <summary>
         /// This is the only member flagged as an array (true) in its metadata, and the extra 0x30
         /// argument goes with that flag. The list occupies offset 0x48, between the
         /// ZDelta/YDelta/GKDistance curves and the environment curves.
         /// </summary>
-        [global::HashAttribute(-1279010003)]
-        [global::EbxFieldMetaAttribute((ushort)0x44, 0x48, typeof(Sdk.Ebx.FloatCurve), true, (ushort)0x30)]
-        [global::FieldIndexAttribute(26)]
-        public System.Collections.Generic.List<Sdk.PointerRef> GK_Save_Difficulty_Level_Threshold
+        [HashAttribute(-1279010003)]
+        [EbxFieldMetaAttribute((ushort)0x44, 0x48, typeof(Sdk.Ebx.FloatCurve), true, (ushort)0x30)]
+        [FieldIndexAttribute(26)]
+        public System.Collections.Generic.List<PointerRef> GK_Save_Difficulty_Level_Threshold
         {
             get { return _GK_Save_Difficulty_Level_Threshold; }
             // The setter stores the given list itself, so later changes by the caller show up
@@ -87,66 +87,66 @@ namespace Sdk.Ebx
         /// entries or count it without a null check. Assigning null through the setter removes that
         /// guarantee.
         /// </summary>
-        protected System.Collections.Generic.List<Sdk.PointerRef> _GK_Save_Difficulty_Level_Threshold = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _GK_Save_Difficulty_Level_Threshold = new System.Collections.Generic.List<PointerRef>();
 
-        [global::HashAttribute(471005524)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0x50, typeof(Sdk.Ebx.FloatCurve), false)]
-        [global::FieldIndexAttribute(24)]
-        public Sdk.PointerRef GK_Save_Difficulty_EnvironmentContext_Obstacle_Graph
+        [HashAttribute(471005524)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0x50, typeof(Sdk.Ebx.FloatCurve), false)]
+        [FieldIndexAttribute(24)]
+        public PointerRef GK_Save_Difficulty_EnvironmentContext_Obstacle_Graph
         {
             get { return _GK_Save_Difficulty_EnvironmentContext_Obstacle_Graph; }
             set { _GK_Save_Difficulty_EnvironmentContext_Obstacle_Graph = value; }
         }
-        protected Sdk.PointerRef _GK_Save_Difficulty_EnvironmentContext_Obstacle_Graph;
+        protected PointerRef _GK_Save_Difficulty_EnvironmentContext_Obstacle_Graph;
 
-        [global::HashAttribute(-1600396753)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0x58, typeof(Sdk.Ebx.FloatCurve), false)]
-        [global::FieldIndexAttribute(23)]
-        public Sdk.PointerRef GK_Save_Difficulty_EnvironmentContext_Pressure_Graph
+        [HashAttribute(-1600396753)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0x58, typeof(Sdk.Ebx.FloatCurve), false)]
+        [FieldIndexAttribute(23)]
+        public PointerRef GK_Save_Difficulty_EnvironmentContext_Pressure_Graph
         {
             get { return _GK_Save_Difficulty_EnvironmentContext_Pressure_Graph; }
             set { _GK_Save_Difficulty_EnvironmentContext_Pressure_Graph = value; }
         }
-        protected Sdk.PointerRef _GK_Save_Difficulty_EnvironmentContext_Pressure_Graph;
+        protected PointerRef _GK_Save_Difficulty_EnvironmentContext_Pressure_Graph;
 
-        [global::HashAttribute(-346085569)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0x60, typeof(Sdk.Ebx.FloatCurve), false)]
-        [global::FieldIndexAttribute(25)]
-        public Sdk.PointerRef GK_Save_Difficulty_EnvironmentContext_Wind_Graph
+        [HashAttribute(-346085569)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0x60, typeof(Sdk.Ebx.FloatCurve), false)]
+        [FieldIndexAttribute(25)]
+        public PointerRef GK_Save_Difficulty_EnvironmentContext_Wind_Graph
         {
             get { return _GK_Save_Difficulty_EnvironmentContext_Wind_Graph; }
             set { _GK_Save_Difficulty_EnvironmentContext_Wind_Graph = value; }
         }
-        protected Sdk.PointerRef _GK_Save_Difficulty_EnvironmentContext_Wind_Graph;
+        protected PointerRef _GK_Save_Difficulty_EnvironmentContext_Wind_Graph;
 
-        [global::HashAttribute(1482901904)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0x68, typeof(Sdk.Ebx.FloatCurve), false)]
-        [global::FieldIndexAttribute(22)]
-        public Sdk.PointerRef GK_Save_Difficulty_BallContext_BallInAngle_Graph
+        [HashAttribute(1482901904)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0x68, typeof(Sdk.Ebx.FloatCurve), false)]
+        [FieldIndexAttribute(22)]
+        public PointerRef GK_Save_Difficulty_BallContext_BallInAngle_Graph
         {
             get { return _GK_Save_Difficulty_BallContext_BallInAngle_Graph; }
             set { _GK_Save_Difficulty_BallContext_BallInAngle_Graph = value; }
         }
-        protected Sdk.PointerRef _GK_Save_Difficulty_BallContext_BallInAngle_Graph;
+        protected PointerRef _GK_Save_Difficulty_BallContext_BallInAngle_Graph;
 
-        [global::HashAttribute(1275556966)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0x70, typeof(Sdk.Ebx.FloatCurve), false)]
-        [global::FieldIndexAttribute(21)]
-        public Sdk.PointerRef GK_Save_Difficulty_BallContext_Speed_Graph
+        [HashAttribute(1275556966)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0x70, typeof(Sdk.Ebx.FloatCurve), false)]
+        [FieldIndexAttribute(21)]
+        public PointerRef GK_Save_Difficulty_BallContext_Speed_Graph
         {
             get { return _GK_Save_Difficulty_BallContext_Speed_Graph; }
             set { _GK_Save_Difficulty_BallContext_Speed_Graph = value; }
         }
-        protected Sdk.PointerRef _GK_Save_Difficulty_BallContext_Speed_Graph;
+        protected PointerRef _GK_Save_Difficulty_BallContext_Speed_Graph;
 
         /// <summary>
         /// The float weights are packed in 4-byte steps from 0x78 to 0xB0: 0x78, 0x7C, 0x80, and so
         /// on. Fifteen floats end at 0xB4, after the last curve slot, which ends at 0x78. Inserting
         /// a weight shifts every following offset by 4.
         /// </summary>
-        [global::HashAttribute(-621300440)]
-        [global::EbxFieldMetaAttribute((ushort)0x4133, 0x78, null, false)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-621300440)]
+        [EbxFieldMetaAttribute((ushort)0x4133, 0x78, null, false)]
+        [FieldIndexAttribute(14)]
         public System.Single GK_Save_Difficulty_EnvironmentContext_Obstacle_Weight
         {
             get { return _GK_Save_Difficulty_EnvironmentContext_Obstacle_Weight; }
@@ -160,9 +160,9 @@ namespace Sdk.Ebx
         /// list 26. Offsets follow a different order, so the index cannot be worked out from the
         /// offset.
         /// </summary>
-        [global::HashAttribute(819890184)]
-        [global::EbxFieldMetaAttribute((ushort)0x4133, 0x7C, null, false)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(819890184)]
+        [EbxFieldMetaAttribute((ushort)0x4133, 0x7C, null, false)]
+        [FieldIndexAttribute(5)]
         public System.Single GK_Save_Difficulty_ScenarioContext_xGoT_Weight
         {
             get { return _GK_Save_Difficulty_ScenarioContext_xGoT_Weight; }
@@ -174,9 +174,9 @@ namespace Sdk.Ebx
         /// Ball context weight, index 3. The ball factor weights have indices 9 to 12: Spin, Speed,
         /// BallInAngle and KickType.
         /// </summary>
-        [global::HashAttribute(-690105234)]
-        [global::EbxFieldMetaAttribute((ushort)0x4133, 0x80, null, false)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-690105234)]
+        [EbxFieldMetaAttribute((ushort)0x4133, 0x80, null, false)]
+        [FieldIndexAttribute(3)]
         public System.Single GK_Save_Difficulty_BallContext_Weight
         {
             get { return _GK_Save_Difficulty_BallContext_Weight; }
@@ -188,9 +188,9 @@ namespace Sdk.Ebx
         /// Environment context weight, index 4. Its factor weights are Pressure, Obstacle, Weather
         /// and Wind, indices 13 to 16. Weather has a weight but no matching curve in this class.
         /// </summary>
-        [global::HashAttribute(510307169)]
-        [global::EbxFieldMetaAttribute((ushort)0x4133, 0x84, null, false)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(510307169)]
+        [EbxFieldMetaAttribute((ushort)0x4133, 0x84, null, false)]
+        [FieldIndexAttribute(4)]
         public System.Single GK_Save_Difficulty_EnvironmentContext_Weight
         {
             get { return _GK_Save_Difficulty_EnvironmentContext_Weight; }
@@ -201,9 +201,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// KickType, like Weather, has a weight but no curve member here.
         /// </summary>
-        [global::HashAttribute(-1006791149)]
-        [global::EbxFieldMetaAttribute((ushort)0x4133, 0x88, null, false)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-1006791149)]
+        [EbxFieldMetaAttribute((ushort)0x4133, 0x88, null, false)]
+        [FieldIndexAttribute(12)]
         public System.Single GK_Save_Difficulty_BallContext_KickType_Weight
         {
             get { return _GK_Save_Difficulty_BallContext_KickType_Weight; }
@@ -211,9 +211,9 @@ namespace Sdk.Ebx
         }
         protected System.Single _GK_Save_Difficulty_BallContext_KickType_Weight;
 
-        [global::HashAttribute(-1727263070)]
-        [global::EbxFieldMetaAttribute((ushort)0x4133, 0x8C, null, false)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1727263070)]
+        [EbxFieldMetaAttribute((ushort)0x4133, 0x8C, null, false)]
+        [FieldIndexAttribute(11)]
         public System.Single GK_Save_Difficulty_BallContext_BallInAngle_Weight
         {
             get { return _GK_Save_Difficulty_BallContext_BallInAngle_Weight; }
@@ -221,9 +221,9 @@ namespace Sdk.Ebx
         }
         protected System.Single _GK_Save_Difficulty_BallContext_BallInAngle_Weight;
 
-        [global::HashAttribute(714607514)]
-        [global::EbxFieldMetaAttribute((ushort)0x4133, 0x90, null, false)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(714607514)]
+        [EbxFieldMetaAttribute((ushort)0x4133, 0x90, null, false)]
+        [FieldIndexAttribute(8)]
         public System.Single GK_Save_Difficulty_ScenarioContext_xGoT_GKDistanceToKickPlacement_Weight
         {
             get { return _GK_Save_Difficulty_ScenarioContext_xGoT_GKDistanceToKickPlacement_Weight; }
@@ -235,9 +235,9 @@ namespace Sdk.Ebx
         /// Scenario context weight, index 2, the lowest index in this class. The scenario factor
         /// weights run from 5 (xGoT) to 8 (GKDistanceToKickPlacement).
         /// </summary>
-        [global::HashAttribute(-1065631424)]
-        [global::EbxFieldMetaAttribute((ushort)0x4133, 0x94, null, false)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1065631424)]
+        [EbxFieldMetaAttribute((ushort)0x4133, 0x94, null, false)]
+        [FieldIndexAttribute(2)]
         public System.Single GK_Save_Difficulty_ScenarioContext_Weight
         {
             get { return _GK_Save_Difficulty_ScenarioContext_Weight; }
@@ -245,9 +245,9 @@ namespace Sdk.Ebx
         }
         protected System.Single _GK_Save_Difficulty_ScenarioContext_Weight;
 
-        [global::HashAttribute(-1560937782)]
-        [global::EbxFieldMetaAttribute((ushort)0x4133, 0x98, null, false)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1560937782)]
+        [EbxFieldMetaAttribute((ushort)0x4133, 0x98, null, false)]
+        [FieldIndexAttribute(9)]
         public System.Single GK_Save_Difficulty_BallContext_Spin_Weight
         {
             get { return _GK_Save_Difficulty_BallContext_Spin_Weight; }
@@ -255,9 +255,9 @@ namespace Sdk.Ebx
         }
         protected System.Single _GK_Save_Difficulty_BallContext_Spin_Weight;
 
-        [global::HashAttribute(1835904056)]
-        [global::EbxFieldMetaAttribute((ushort)0x4133, 0x9C, null, false)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(1835904056)]
+        [EbxFieldMetaAttribute((ushort)0x4133, 0x9C, null, false)]
+        [FieldIndexAttribute(15)]
         public System.Single GK_Save_Difficulty_EnvironmentContext_Weather_Weight
         {
             get { return _GK_Save_Difficulty_EnvironmentContext_Weather_Weight; }
@@ -265,9 +265,9 @@ namespace Sdk.Ebx
         }
         protected System.Single _GK_Save_Difficulty_EnvironmentContext_Weather_Weight;
 
-        [global::HashAttribute(220272338)]
-        [global::EbxFieldMetaAttribute((ushort)0x4133, 0xA0, null, false)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(220272338)]
+        [EbxFieldMetaAttribute((ushort)0x4133, 0xA0, null, false)]
+        [FieldIndexAttribute(13)]
         public System.Single GK_Save_Difficulty_EnvironmentContext_Pressure_Weight
         {
             get { return _GK_Save_Difficulty_EnvironmentContext_Pressure_Weight; }
@@ -279,9 +279,9 @@ namespace Sdk.Ebx
         /// The xG weight and the KickPlacement weight have no matching curve. Only ZDelta, YDelta
         /// and GKDistanceToKickPlacement have curves under xGoT.
         /// </summary>
-        [global::HashAttribute(2103734107)]
-        [global::EbxFieldMetaAttribute((ushort)0x4133, 0xA4, null, false)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(2103734107)]
+        [EbxFieldMetaAttribute((ushort)0x4133, 0xA4, null, false)]
+        [FieldIndexAttribute(6)]
         public System.Single GK_Save_Difficulty_ScenarioContext_xG_Weight
         {
             get { return _GK_Save_Difficulty_ScenarioContext_xG_Weight; }
@@ -289,9 +289,9 @@ namespace Sdk.Ebx
         }
         protected System.Single _GK_Save_Difficulty_ScenarioContext_xG_Weight;
 
-        [global::HashAttribute(459511013)]
-        [global::EbxFieldMetaAttribute((ushort)0x4133, 0xA8, null, false)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(459511013)]
+        [EbxFieldMetaAttribute((ushort)0x4133, 0xA8, null, false)]
+        [FieldIndexAttribute(7)]
         public System.Single GK_Save_Difficulty_ScenarioContext_xGoT_KickPlacement_Weight
         {
             get { return _GK_Save_Difficulty_ScenarioContext_xGoT_KickPlacement_Weight; }
@@ -299,9 +299,9 @@ namespace Sdk.Ebx
         }
         protected System.Single _GK_Save_Difficulty_ScenarioContext_xGoT_KickPlacement_Weight;
 
-        [global::HashAttribute(-1359540564)]
-        [global::EbxFieldMetaAttribute((ushort)0x4133, 0xAC, null, false)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-1359540564)]
+        [EbxFieldMetaAttribute((ushort)0x4133, 0xAC, null, false)]
+        [FieldIndexAttribute(10)]
         public System.Single GK_Save_Difficulty_BallContext_Speed_Weight
         {
             get { return _GK_Save_Difficulty_BallContext_Speed_Weight; }
@@ -312,9 +312,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Last member by offset. It ends at 0xB4, so a field appended after it would start there.
         /// </summary>
-        [global::HashAttribute(402254211)]
-        [global::EbxFieldMetaAttribute((ushort)0x4133, 0xB0, null, false)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(402254211)]
+        [EbxFieldMetaAttribute((ushort)0x4133, 0xB0, null, false)]
+        [FieldIndexAttribute(16)]
         public System.Single GK_Save_Difficulty_EnvironmentContext_Wind_Weight
         {
             get { return _GK_Save_Difficulty_EnvironmentContext_Wind_Weight; }

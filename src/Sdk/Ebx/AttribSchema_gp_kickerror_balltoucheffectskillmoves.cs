@@ -3,19 +3,19 @@ namespace Sdk.Ebx {
     /// The attribute values are layout metadata the editing tool uses to read and write this type,
     /// so changing them or adding fields breaks reading of existing data files.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "TormetroGPAttribulatorShared")]
-    [global::GuidAttribute("4ecc916f-2bc2-40f1-260e-a76882648765")]
-    [global::TypeInfoGuidAttribute("40f12bc2-0e26-68a7-8264-876576bcded6")]
-    [global::HashAttribute(179772660)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "TormetroGPAttribulatorShared")]
+    [GuidAttribute("4ecc916f-2bc2-40f1-260e-a76882648765")]
+    [TypeInfoGuidAttribute("40f12bc2-0e26-68a7-8264-876576bcded6")]
+    [HashAttribute(179772660)]
     public class AttribSchema_gp_kickerror_balltoucheffectskillmoves : AttribSchema {
         /// <summary>
         /// The field's byte offset in the attribute must match where the data files keep the value;
         /// declaration order here does not set the layout.
         /// </summary>
-        [global::HashAttribute(-1186600450)]
-        [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(FloatCurve), false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
-        public Sdk.PointerRef ERROR_SkillMove_Attribute_Range_Remap
+        [HashAttribute(-1186600450)]
+        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(FloatCurve), false, (ushort)0)]
+        [FieldIndexAttribute(8)]
+        public PointerRef ERROR_SkillMove_Attribute_Range_Remap
         {
             get
             {
@@ -31,9 +31,9 @@ namespace Sdk.Ebx {
         /// Marked as an array of element type 16691, the same type code the plain float fields in
         /// the other schemas carry, so the list is written as a float array.
         /// </summary>
-        [global::HashAttribute(1533191891)]
-        [global::EbxFieldMetaAttribute((ushort)68, 48u, (System.Type)null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1533191891)]
+        [EbxFieldMetaAttribute((ushort)68, 48u, (System.Type)null, true, (ushort)16691)]
+        [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<float> ERROR_MISS_SkillMove_ElevationRange
         {
             get
@@ -46,10 +46,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1595569863)]
-        [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(FloatCurve), false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
-        public Sdk.PointerRef ERROR_SkillMove_Attribute_Random_Range
+        [HashAttribute(-1595569863)]
+        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(FloatCurve), false, (ushort)0)]
+        [FieldIndexAttribute(7)]
+        public PointerRef ERROR_SkillMove_Attribute_Random_Range
         {
             get
             {
@@ -61,9 +61,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-86242216)]
-        [global::EbxFieldMetaAttribute((ushort)68, 64u, (System.Type)null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-86242216)]
+        [EbxFieldMetaAttribute((ushort)68, 64u, (System.Type)null, true, (ushort)16691)]
+        [FieldIndexAttribute(5)]
         public System.Collections.Generic.List<float> ERROR_MISS_SkillMove_SpeedRange
         {
             get
@@ -76,9 +76,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(215765546)]
-        [global::EbxFieldMetaAttribute((ushort)68, 72u, (System.Type)null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(215765546)]
+        [EbxFieldMetaAttribute((ushort)68, 72u, (System.Type)null, true, (ushort)16691)]
+        [FieldIndexAttribute(3)]
         public System.Collections.Generic.List<float> ERROR_MISS_SkillMove_PitchRotateRange
         {
             get
@@ -91,9 +91,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(501663265)]
-        [global::EbxFieldMetaAttribute((ushort)68, 80u, (System.Type)null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(501663265)]
+        [EbxFieldMetaAttribute((ushort)68, 80u, (System.Type)null, true, (ushort)16691)]
+        [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<float> ERROR_MISS_SkillMove_RollRotateRange
         {
             get
@@ -106,9 +106,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(651312939)]
-        [global::EbxFieldMetaAttribute((ushort)68, 88u, (System.Type)null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(651312939)]
+        [EbxFieldMetaAttribute((ushort)68, 88u, (System.Type)null, true, (ushort)16691)]
+        [FieldIndexAttribute(6)]
         public System.Collections.Generic.List<float> ERROR_MISS_SkillMove_XZAngleRange
         {
             get
@@ -126,7 +126,7 @@ namespace Sdk.Ebx {
         /// fields start empty rather than null, so a type read with no entries still hands back a
         /// usable list.
         /// </summary>
-        protected Sdk.PointerRef _ERROR_SkillMove_Attribute_Range_Remap;
+        protected PointerRef _ERROR_SkillMove_Attribute_Range_Remap;
         
         /// <summary>
         /// Replacing the list through the setter swaps the instance, so any caller holding the old
@@ -134,7 +134,7 @@ namespace Sdk.Ebx {
         /// </summary>
         protected System.Collections.Generic.List<float> _ERROR_MISS_SkillMove_ElevationRange = new System.Collections.Generic.List<float>();
         
-        protected Sdk.PointerRef _ERROR_SkillMove_Attribute_Random_Range;
+        protected PointerRef _ERROR_SkillMove_Attribute_Random_Range;
         
         protected System.Collections.Generic.List<float> _ERROR_MISS_SkillMove_SpeedRange = new System.Collections.Generic.List<float>();
         

@@ -3,18 +3,18 @@ namespace Sdk.Ebx {
     /// Same layout scheme as the other kick-error schemas; the 48 here differs from the 56 and 64
     /// of its siblings, so those values are not interchangeable between types.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "TormetroGPAttribulatorShared")]
-    [global::GuidAttribute("188b9d86-8774-c43a-2579-1b3dd5878f42")]
-    [global::TypeInfoGuidAttribute("c43a8774-7925-3d1b-d587-8f42c567dde6")]
-    [global::HashAttribute(-1310137325)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "TormetroGPAttribulatorShared")]
+    [GuidAttribute("188b9d86-8774-c43a-2579-1b3dd5878f42")]
+    [TypeInfoGuidAttribute("c43a8774-7925-3d1b-d587-8f42c567dde6")]
+    [HashAttribute(-1310137325)]
     public class AttribSchema_gp_kickerror_dribblecontextmodifiers : AttribSchema {
         /// <summary>
         /// The two miss-rate fields are float arrays at offsets 40 and 48, eight bytes apart, ahead
         /// of the scalar floats.
         /// </summary>
-        [global::HashAttribute(187304424)]
-        [global::EbxFieldMetaAttribute((ushort)68, 40u, (System.Type)null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(187304424)]
+        [EbxFieldMetaAttribute((ushort)68, 40u, (System.Type)null, true, (ushort)16691)]
+        [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<float> DRIBBLE_ERROR_FarKick_MaxRandMissRate
         {
             get
@@ -27,9 +27,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-2032343827)]
-        [global::EbxFieldMetaAttribute((ushort)68, 48u, (System.Type)null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-2032343827)]
+        [EbxFieldMetaAttribute((ushort)68, 48u, (System.Type)null, true, (ushort)16691)]
+        [FieldIndexAttribute(5)]
         public System.Collections.Generic.List<float> DRIBBLE_ERROR_LowPressure_MaxRandMissRate
         {
             get
@@ -46,9 +46,9 @@ namespace Sdk.Ebx {
         /// Single floats sit four bytes apart from offset 56 up to 68, unlike the eight-byte steps
         /// between list and reference fields.
         /// </summary>
-        [global::HashAttribute(-496653702)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 56u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-496653702)]
+        [EbxFieldMetaAttribute((ushort)16691, 56u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float DRIBBLE_ERROR_LowPressure_Value_Threshold
         {
             get
@@ -65,9 +65,9 @@ namespace Sdk.Ebx {
         /// Field index order differs from offset order: this is index 6 but placed before index 2,
         /// so neither can be inferred from the other.
         /// </summary>
-        [global::HashAttribute(370055338)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 60u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(370055338)]
+        [EbxFieldMetaAttribute((ushort)16691, 60u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public float DRIBBLE_ERROR_LowPressure_RelAngle_Threshold
         {
             get
@@ -80,9 +80,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1581879745)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 64u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1581879745)]
+        [EbxFieldMetaAttribute((ushort)16691, 64u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float DRIBBLE_ERROR_FarKick_Distance_Threshold
         {
             get
@@ -95,9 +95,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(502114194)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 68u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(502114194)]
+        [EbxFieldMetaAttribute((ushort)16691, 68u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float DRIBBLE_ERROR_FarKick_IgnorePressure_Threshold
         {
             get

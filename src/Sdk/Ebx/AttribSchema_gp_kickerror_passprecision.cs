@@ -3,15 +3,15 @@ namespace Sdk.Ebx {
     /// Mixes single curve references, lists of curve references and one scalar float, each with its
     /// own type code in the field metadata.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "TormetroGPAttribulatorShared")]
-    [global::GuidAttribute("75ed3819-c487-48b5-2f8c-2181ac414fe9")]
-    [global::TypeInfoGuidAttribute("48b5c487-8c2f-8121-ac41-4fe9628af271")]
-    [global::HashAttribute(2102557658)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "TormetroGPAttribulatorShared")]
+    [GuidAttribute("75ed3819-c487-48b5-2f8c-2181ac414fe9")]
+    [TypeInfoGuidAttribute("48b5c487-8c2f-8121-ac41-4fe9628af271")]
+    [HashAttribute(2102557658)]
     public class AttribSchema_gp_kickerror_passprecision : AttribSchema {
-        [global::HashAttribute(848722454)]
-        [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(FloatCurve), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef PASSPRECISION_LOB_DiffToErrorRadius
+        [HashAttribute(848722454)]
+        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(FloatCurve), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef PASSPRECISION_LOB_DiffToErrorRadius
         {
             get
             {
@@ -23,10 +23,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1643324556)]
-        [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(FloatCurve), false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
-        public Sdk.PointerRef PASSPRECISION_LOB_AttributeToDiffMultiplier
+        [HashAttribute(1643324556)]
+        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(FloatCurve), false, (ushort)0)]
+        [FieldIndexAttribute(6)]
+        public PointerRef PASSPRECISION_LOB_AttributeToDiffMultiplier
         {
             get
             {
@@ -42,10 +42,10 @@ namespace Sdk.Ebx {
         /// A list of curve references: the array flag is set and the element type code is 48, while
         /// its offset steps eight bytes like the single references.
         /// </summary>
-        [global::HashAttribute(1249618496)]
-        [global::EbxFieldMetaAttribute((ushort)68, 56u, typeof(FloatCurve), true, (ushort)48)]
-        [global::FieldIndexAttribute(10)]
-        public System.Collections.Generic.List<Sdk.PointerRef> PASSPRECISION_LOB_ErrorRadiusToActualErrorSysDiff
+        [HashAttribute(1249618496)]
+        [EbxFieldMetaAttribute((ushort)68, 56u, typeof(FloatCurve), true, (ushort)48)]
+        [FieldIndexAttribute(10)]
+        public System.Collections.Generic.List<PointerRef> PASSPRECISION_LOB_ErrorRadiusToActualErrorSysDiff
         {
             get
             {
@@ -57,10 +57,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(54659404)]
-        [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(FloatCurve), false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
-        public Sdk.PointerRef PASSPRECISION_LOB_KickAngleToDiff
+        [HashAttribute(54659404)]
+        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(FloatCurve), false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef PASSPRECISION_LOB_KickAngleToDiff
         {
             get
             {
@@ -76,10 +76,10 @@ namespace Sdk.Ebx {
         /// Like the field above, several curves are kept in one list, so its entries are read by
         /// position and reordering them changes which curve is used for each slot.
         /// </summary>
-        [global::HashAttribute(-1512646736)]
-        [global::EbxFieldMetaAttribute((ushort)68, 72u, typeof(FloatCurve), true, (ushort)48)]
-        [global::FieldIndexAttribute(11)]
-        public System.Collections.Generic.List<Sdk.PointerRef> PASSPRECISION_LOB_DifficultyScalarVsDistance
+        [HashAttribute(-1512646736)]
+        [EbxFieldMetaAttribute((ushort)68, 72u, typeof(FloatCurve), true, (ushort)48)]
+        [FieldIndexAttribute(11)]
+        public System.Collections.Generic.List<PointerRef> PASSPRECISION_LOB_DifficultyScalarVsDistance
         {
             get
             {
@@ -91,10 +91,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-430627777)]
-        [global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(FloatCurve), false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
-        public Sdk.PointerRef PASSPRECISION_LOB_DistanceToAttributeEffectOnDiff
+        [HashAttribute(-430627777)]
+        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(FloatCurve), false, (ushort)0)]
+        [FieldIndexAttribute(8)]
+        public PointerRef PASSPRECISION_LOB_DistanceToAttributeEffectOnDiff
         {
             get
             {
@@ -106,10 +106,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1783349941)]
-        [global::EbxFieldMetaAttribute((ushort)49, 88u, typeof(FloatCurve), false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public Sdk.PointerRef PASSPRECISION_LOB_DistToErrorRadiusScalar
+        [HashAttribute(1783349941)]
+        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(FloatCurve), false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef PASSPRECISION_LOB_DistToErrorRadiusScalar
         {
             get
             {
@@ -121,10 +121,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1796696498)]
-        [global::EbxFieldMetaAttribute((ushort)49, 96u, typeof(FloatCurve), false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
-        public Sdk.PointerRef PASSPRECISION_LOB_DistanceToDiff
+        [HashAttribute(1796696498)]
+        [EbxFieldMetaAttribute((ushort)49, 96u, typeof(FloatCurve), false, (ushort)0)]
+        [FieldIndexAttribute(5)]
+        public PointerRef PASSPRECISION_LOB_DistanceToDiff
         {
             get
             {
@@ -136,10 +136,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1890266349)]
-        [global::EbxFieldMetaAttribute((ushort)49, 104u, typeof(FloatCurve), false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
-        public Sdk.PointerRef PASSPRECISION_LOB_KickAngleToAttributeEffectOnDiff
+        [HashAttribute(-1890266349)]
+        [EbxFieldMetaAttribute((ushort)49, 104u, typeof(FloatCurve), false, (ushort)0)]
+        [FieldIndexAttribute(7)]
+        public PointerRef PASSPRECISION_LOB_KickAngleToAttributeEffectOnDiff
         {
             get
             {
@@ -155,9 +155,9 @@ namespace Sdk.Ebx {
         /// The only plain float here, at offset 112 right after the last reference at 104; it
         /// defaults to zero when not set.
         /// </summary>
-        [global::HashAttribute(-488830547)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 112u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-488830547)]
+        [EbxFieldMetaAttribute((ushort)16691, 112u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public float PASSPRECISION_LOB_FirstTimeDiffBonus
         {
             get
@@ -170,27 +170,27 @@ namespace Sdk.Ebx {
             }
         }
         
-        protected Sdk.PointerRef _PASSPRECISION_LOB_DiffToErrorRadius;
+        protected PointerRef _PASSPRECISION_LOB_DiffToErrorRadius;
         
-        protected Sdk.PointerRef _PASSPRECISION_LOB_AttributeToDiffMultiplier;
+        protected PointerRef _PASSPRECISION_LOB_AttributeToDiffMultiplier;
         
         /// <summary>
         /// Both curve lists start as empty lists so an entry with no curves still reads back as a
         /// list, not null.
         /// </summary>
-        protected System.Collections.Generic.List<Sdk.PointerRef> _PASSPRECISION_LOB_ErrorRadiusToActualErrorSysDiff = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _PASSPRECISION_LOB_ErrorRadiusToActualErrorSysDiff = new System.Collections.Generic.List<PointerRef>();
         
-        protected Sdk.PointerRef _PASSPRECISION_LOB_KickAngleToDiff;
+        protected PointerRef _PASSPRECISION_LOB_KickAngleToDiff;
         
-        protected System.Collections.Generic.List<Sdk.PointerRef> _PASSPRECISION_LOB_DifficultyScalarVsDistance = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _PASSPRECISION_LOB_DifficultyScalarVsDistance = new System.Collections.Generic.List<PointerRef>();
         
-        protected Sdk.PointerRef _PASSPRECISION_LOB_DistanceToAttributeEffectOnDiff;
+        protected PointerRef _PASSPRECISION_LOB_DistanceToAttributeEffectOnDiff;
         
-        protected Sdk.PointerRef _PASSPRECISION_LOB_DistToErrorRadiusScalar;
+        protected PointerRef _PASSPRECISION_LOB_DistToErrorRadiusScalar;
         
-        protected Sdk.PointerRef _PASSPRECISION_LOB_DistanceToDiff;
+        protected PointerRef _PASSPRECISION_LOB_DistanceToDiff;
         
-        protected Sdk.PointerRef _PASSPRECISION_LOB_KickAngleToAttributeEffectOnDiff;
+        protected PointerRef _PASSPRECISION_LOB_KickAngleToAttributeEffectOnDiff;
         
         protected float _PASSPRECISION_LOB_FirstTimeDiffBonus;
     }

@@ -7,10 +7,10 @@ namespace Sdk.Ebx
     /// inconsistent is stored as given. Properties are declared in stored-offset order, not in
     /// FieldIndex order.
     /// </summary>
-    [global::TypeInfoGuidAttribute("b489237e-369b-358b-a76d-7226d8a24752")]
-    [global::HashAttribute(590468060)]
-    [global::EbxClassMetaAttribute(48, 8, 760, "TormetroGPAttribulatorShared")]
-    [global::GuidAttribute("4b99a136-237e-b489-9b36-8b35a76d7226")]
+    [TypeInfoGuidAttribute("b489237e-369b-358b-a76d-7226d8a24752")]
+    [HashAttribute(590468060)]
+    [EbxClassMetaAttribute(48, 8, 760, "TormetroGPAttribulatorShared")]
+    [GuidAttribute("4b99a136-237e-b489-9b36-8b35a76d7226")]
     public class AttribSchema_gp_kickpass_passing : global::Sdk.Ebx.AttribSchema
     {
         /// <summary>
@@ -20,10 +20,10 @@ namespace Sdk.Ebx
         /// gives the field's slot in the schema's field order. When renaming a property, keep its
         /// attributes unchanged, because lookups go by hash and index, not by the C# name.
         /// </summary>
-        [global::HashAttribute(43428094)]
-        [global::EbxFieldMetaAttribute(49, 40u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(150)]
-        public global::Sdk.PointerRef PASS_TravelTimeGroundPass
+        [HashAttribute(43428094)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(150)]
+        public PointerRef PASS_TravelTimeGroundPass
         {
             get
             {
@@ -37,10 +37,10 @@ namespace Sdk.Ebx
         /// <summary>
         /// Same layout as the field above, at offset 48, the next 8-byte slot.
         /// </summary>
-        [global::HashAttribute(1780564199)]
-        [global::EbxFieldMetaAttribute(49, 48u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(16)]
-        public global::Sdk.PointerRef PASS_EvalAngleMedium
+        [HashAttribute(1780564199)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(16)]
+        public PointerRef PASS_EvalAngleMedium
         {
             get
             {
@@ -51,10 +51,10 @@ namespace Sdk.Ebx
                 this._PASS_EvalAngleMedium = value;
             }
         }
-        [global::HashAttribute(-1858876909)]
-        [global::EbxFieldMetaAttribute(49, 56u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(149)]
-        public global::Sdk.PointerRef PASS_TravelTimeGKThrowVsDist
+        [HashAttribute(-1858876909)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(149)]
+        public PointerRef PASS_TravelTimeGKThrowVsDist
         {
             get
             {
@@ -65,10 +65,10 @@ namespace Sdk.Ebx
                 this._PASS_TravelTimeGKThrowVsDist = value;
             }
         }
-        [global::HashAttribute(-1080751445)]
-        [global::EbxFieldMetaAttribute(49, 64u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(167)]
-        public global::Sdk.PointerRef PASS_TravelTimeLob_MaxSkill
+        [HashAttribute(-1080751445)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(167)]
+        public PointerRef PASS_TravelTimeLob_MaxSkill
         {
             get
             {
@@ -79,10 +79,10 @@ namespace Sdk.Ebx
                 this._PASS_TravelTimeLob_MaxSkill = value;
             }
         }
-        [global::HashAttribute(-1234468590)]
-        [global::EbxFieldMetaAttribute(49, 72u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(147)]
-        public global::Sdk.PointerRef PASS_TravelTimeGKGroundPassLong
+        [HashAttribute(-1234468590)]
+        [EbxFieldMetaAttribute(49, 72u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(147)]
+        public PointerRef PASS_TravelTimeGKGroundPassLong
         {
             get
             {
@@ -93,10 +93,10 @@ namespace Sdk.Ebx
                 this._PASS_TravelTimeGKGroundPassLong = value;
             }
         }
-        [global::HashAttribute(1350149061)]
-        [global::EbxFieldMetaAttribute(49, 80u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(97)]
-        public global::Sdk.PointerRef PASS_GKKick_ReceiverSearchRadiusVsPassDistance
+        [HashAttribute(1350149061)]
+        [EbxFieldMetaAttribute(49, 80u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(97)]
+        public PointerRef PASS_GKKick_ReceiverSearchRadiusVsPassDistance
         {
             get
             {
@@ -107,10 +107,10 @@ namespace Sdk.Ebx
                 this._PASS_GKKick_ReceiverSearchRadiusVsPassDistance = value;
             }
         }
-        [global::HashAttribute(-1242183037)]
-        [global::EbxFieldMetaAttribute(49, 88u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(169)]
-        public global::Sdk.PointerRef PASS_TravelTimeLobHigh
+        [HashAttribute(-1242183037)]
+        [EbxFieldMetaAttribute(49, 88u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(169)]
+        public PointerRef PASS_TravelTimeLobHigh
         {
             get
             {
@@ -121,10 +121,10 @@ namespace Sdk.Ebx
                 this._PASS_TravelTimeLobHigh = value;
             }
         }
-        [global::HashAttribute(648070061)]
-        [global::EbxFieldMetaAttribute(49, 96u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(75)]
-        public global::Sdk.PointerRef PASS_MaxHeightGroundThroughVsDist
+        [HashAttribute(648070061)]
+        [EbxFieldMetaAttribute(49, 96u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(75)]
+        public PointerRef PASS_MaxHeightGroundThroughVsDist
         {
             get
             {
@@ -135,10 +135,10 @@ namespace Sdk.Ebx
                 this._PASS_MaxHeightGroundThroughVsDist = value;
             }
         }
-        [global::HashAttribute(-728347455)]
-        [global::EbxFieldMetaAttribute(49, 104u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(83)]
-        public global::Sdk.PointerRef PASS_ForceSwerve_MaxHeightVsDist
+        [HashAttribute(-728347455)]
+        [EbxFieldMetaAttribute(49, 104u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(83)]
+        public PointerRef PASS_ForceSwerve_MaxHeightVsDist
         {
             get
             {
@@ -149,10 +149,10 @@ namespace Sdk.Ebx
                 this._PASS_ForceSwerve_MaxHeightVsDist = value;
             }
         }
-        [global::HashAttribute(-875455008)]
-        [global::EbxFieldMetaAttribute(49, 112u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(50)]
-        public global::Sdk.PointerRef PASS_LobTargetHeightVsDist
+        [HashAttribute(-875455008)]
+        [EbxFieldMetaAttribute(49, 112u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(50)]
+        public PointerRef PASS_LobTargetHeightVsDist
         {
             get
             {
@@ -163,10 +163,10 @@ namespace Sdk.Ebx
                 this._PASS_LobTargetHeightVsDist = value;
             }
         }
-        [global::HashAttribute(2041328445)]
-        [global::EbxFieldMetaAttribute(49, 120u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(67)]
-        public global::Sdk.PointerRef PASS_MaxHeightGroundCrossVsDist
+        [HashAttribute(2041328445)]
+        [EbxFieldMetaAttribute(49, 120u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(67)]
+        public PointerRef PASS_MaxHeightGroundCrossVsDist
         {
             get
             {
@@ -177,10 +177,10 @@ namespace Sdk.Ebx
                 this._PASS_MaxHeightGroundCrossVsDist = value;
             }
         }
-        [global::HashAttribute(-315957467)]
-        [global::EbxFieldMetaAttribute(49, 128u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(49)]
-        public global::Sdk.PointerRef PASS_LobEvaluationDistWeightVsPower
+        [HashAttribute(-315957467)]
+        [EbxFieldMetaAttribute(49, 128u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(49)]
+        public PointerRef PASS_LobEvaluationDistWeightVsPower
         {
             get
             {
@@ -191,10 +191,10 @@ namespace Sdk.Ebx
                 this._PASS_LobEvaluationDistWeightVsPower = value;
             }
         }
-        [global::HashAttribute(-2031108509)]
-        [global::EbxFieldMetaAttribute(49, 136u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(17)]
-        public global::Sdk.PointerRef PASS_EvalAngleScalarVsDistLong
+        [HashAttribute(-2031108509)]
+        [EbxFieldMetaAttribute(49, 136u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(17)]
+        public PointerRef PASS_EvalAngleScalarVsDistLong
         {
             get
             {
@@ -205,10 +205,10 @@ namespace Sdk.Ebx
                 this._PASS_EvalAngleScalarVsDistLong = value;
             }
         }
-        [global::HashAttribute(203150574)]
-        [global::EbxFieldMetaAttribute(49, 144u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(140)]
-        public global::Sdk.PointerRef PASS_ThroughTargetPenVsDistErr
+        [HashAttribute(203150574)]
+        [EbxFieldMetaAttribute(49, 144u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(140)]
+        public PointerRef PASS_ThroughTargetPenVsDistErr
         {
             get
             {
@@ -225,9 +225,9 @@ namespace Sdk.Ebx
         /// be the element's type code: it matches the code used by the plain float fields further
         /// down.
         /// </summary>
-        [global::HashAttribute(691912325)]
-        [global::EbxFieldMetaAttribute(68, 152u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(104)]
+        [HashAttribute(691912325)]
+        [EbxFieldMetaAttribute(68, 152u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(104)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxSearchDistanceLob
         {
             get
@@ -241,10 +241,10 @@ namespace Sdk.Ebx
                 this._PASS_MinMaxSearchDistanceLob = value;
             }
         }
-        [global::HashAttribute(-879456817)]
-        [global::EbxFieldMetaAttribute(49, 160u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(71)]
-        public global::Sdk.PointerRef PASS_PlayerAttributeToHighAttributeRateForPassHeight
+        [HashAttribute(-879456817)]
+        [EbxFieldMetaAttribute(49, 160u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(71)]
+        public PointerRef PASS_PlayerAttributeToHighAttributeRateForPassHeight
         {
             get
             {
@@ -255,10 +255,10 @@ namespace Sdk.Ebx
                 this._PASS_PlayerAttributeToHighAttributeRateForPassHeight = value;
             }
         }
-        [global::HashAttribute(-2033042579)]
-        [global::EbxFieldMetaAttribute(49, 168u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(138)]
-        public global::Sdk.PointerRef PASS_ThroughTargetOpennessScalarVsAngle
+        [HashAttribute(-2033042579)]
+        [EbxFieldMetaAttribute(49, 168u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(138)]
+        public PointerRef PASS_ThroughTargetOpennessScalarVsAngle
         {
             get
             {
@@ -269,10 +269,10 @@ namespace Sdk.Ebx
                 this._PASS_ThroughTargetOpennessScalarVsAngle = value;
             }
         }
-        [global::HashAttribute(-1238402317)]
-        [global::EbxFieldMetaAttribute(49, 176u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(7)]
-        public global::Sdk.PointerRef PASS_DistanceThroughGroundGraph
+        [HashAttribute(-1238402317)]
+        [EbxFieldMetaAttribute(49, 176u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(7)]
+        public PointerRef PASS_DistanceThroughGroundGraph
         {
             get
             {
@@ -287,9 +287,9 @@ namespace Sdk.Ebx
         /// A float list with the same array metadata as PASS_MinMaxSearchDistanceLob. Its length is
         /// not fixed by this class.
         /// </summary>
-        [global::HashAttribute(2014098652)]
-        [global::EbxFieldMetaAttribute(68, 184u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(127)]
+        [HashAttribute(2014098652)]
+        [EbxFieldMetaAttribute(68, 184u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(127)]
         public global::System.Collections.Generic.List<float> PASS_SpinLob
         {
             get
@@ -301,9 +301,9 @@ namespace Sdk.Ebx
                 this._PASS_SpinLob = value;
             }
         }
-        [global::HashAttribute(-1942457002)]
-        [global::EbxFieldMetaAttribute(68, 192u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(99)]
+        [HashAttribute(-1942457002)]
+        [EbxFieldMetaAttribute(68, 192u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(99)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxDistanceLobPlaceKick
         {
             get
@@ -315,10 +315,10 @@ namespace Sdk.Ebx
                 this._PASS_MinMaxDistanceLobPlaceKick = value;
             }
         }
-        [global::HashAttribute(-541638681)]
-        [global::EbxFieldMetaAttribute(49, 200u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(164)]
-        public global::Sdk.PointerRef PASS_TravelTimeKickOff
+        [HashAttribute(-541638681)]
+        [EbxFieldMetaAttribute(49, 200u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(164)]
+        public PointerRef PASS_TravelTimeKickOff
         {
             get
             {
@@ -329,10 +329,10 @@ namespace Sdk.Ebx
                 this._PASS_TravelTimeKickOff = value;
             }
         }
-        [global::HashAttribute(-822391533)]
-        [global::EbxFieldMetaAttribute(49, 208u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(134)]
-        public global::Sdk.PointerRef PASS_ForceSwerve_SwerveAmountScalarVsDistance
+        [HashAttribute(-822391533)]
+        [EbxFieldMetaAttribute(49, 208u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(134)]
+        public PointerRef PASS_ForceSwerve_SwerveAmountScalarVsDistance
         {
             get
             {
@@ -343,10 +343,10 @@ namespace Sdk.Ebx
                 this._PASS_ForceSwerve_SwerveAmountScalarVsDistance = value;
             }
         }
-        [global::HashAttribute(-437135188)]
-        [global::EbxFieldMetaAttribute(49, 216u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(2)]
-        public global::Sdk.PointerRef PASS_DinkRateVsAttribute
+        [HashAttribute(-437135188)]
+        [EbxFieldMetaAttribute(49, 216u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef PASS_DinkRateVsAttribute
         {
             get
             {
@@ -357,10 +357,10 @@ namespace Sdk.Ebx
                 this._PASS_DinkRateVsAttribute = value;
             }
         }
-        [global::HashAttribute(-2033381199)]
-        [global::EbxFieldMetaAttribute(49, 224u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(15)]
-        public global::Sdk.PointerRef PASS_EvalAngleLong
+        [HashAttribute(-2033381199)]
+        [EbxFieldMetaAttribute(49, 224u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(15)]
+        public PointerRef PASS_EvalAngleLong
         {
             get
             {
@@ -371,10 +371,10 @@ namespace Sdk.Ebx
                 this._PASS_EvalAngleLong = value;
             }
         }
-        [global::HashAttribute(354245342)]
-        [global::EbxFieldMetaAttribute(49, 232u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(38)]
-        public global::Sdk.PointerRef PASS_FanScoreVsPadAngle
+        [HashAttribute(354245342)]
+        [EbxFieldMetaAttribute(49, 232u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(38)]
+        public PointerRef PASS_FanScoreVsPadAngle
         {
             get
             {
@@ -385,10 +385,10 @@ namespace Sdk.Ebx
                 this._PASS_FanScoreVsPadAngle = value;
             }
         }
-        [global::HashAttribute(649815421)]
-        [global::EbxFieldMetaAttribute(49, 240u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(24)]
-        public global::Sdk.PointerRef PASS_EvalFirstTimeAngleScalar
+        [HashAttribute(649815421)]
+        [EbxFieldMetaAttribute(49, 240u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(24)]
+        public PointerRef PASS_EvalFirstTimeAngleScalar
         {
             get
             {
@@ -399,9 +399,9 @@ namespace Sdk.Ebx
                 this._PASS_EvalFirstTimeAngleScalar = value;
             }
         }
-        [global::HashAttribute(-53665108)]
-        [global::EbxFieldMetaAttribute(68, 248u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(116)]
+        [HashAttribute(-53665108)]
+        [EbxFieldMetaAttribute(68, 248u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(116)]
         public global::System.Collections.Generic.List<float> PASS_ReceiverSelectionScoreBasedOnDistanceDifference
         {
             get
@@ -413,10 +413,10 @@ namespace Sdk.Ebx
                 this._PASS_ReceiverSelectionScoreBasedOnDistanceDifference = value;
             }
         }
-        [global::HashAttribute(1903943932)]
-        [global::EbxFieldMetaAttribute(49, 256u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(162)]
-        public global::Sdk.PointerRef PASS_TravelTimeGroundThroughMinLeading
+        [HashAttribute(1903943932)]
+        [EbxFieldMetaAttribute(49, 256u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(162)]
+        public PointerRef PASS_TravelTimeGroundThroughMinLeading
         {
             get
             {
@@ -427,10 +427,10 @@ namespace Sdk.Ebx
                 this._PASS_TravelTimeGroundThroughMinLeading = value;
             }
         }
-        [global::HashAttribute(1864030189)]
-        [global::EbxFieldMetaAttribute(49, 264u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(159)]
-        public global::Sdk.PointerRef PASS_TravelTimeGroundSetplay
+        [HashAttribute(1864030189)]
+        [EbxFieldMetaAttribute(49, 264u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(159)]
+        public PointerRef PASS_TravelTimeGroundSetplay
         {
             get
             {
@@ -441,10 +441,10 @@ namespace Sdk.Ebx
                 this._PASS_TravelTimeGroundSetplay = value;
             }
         }
-        [global::HashAttribute(-533194370)]
-        [global::EbxFieldMetaAttribute(49, 272u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(77)]
-        public global::Sdk.PointerRef PASS_MaxHeightGroundThroughVsDistOld
+        [HashAttribute(-533194370)]
+        [EbxFieldMetaAttribute(49, 272u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(77)]
+        public PointerRef PASS_MaxHeightGroundThroughVsDistOld
         {
             get
             {
@@ -455,10 +455,10 @@ namespace Sdk.Ebx
                 this._PASS_MaxHeightGroundThroughVsDistOld = value;
             }
         }
-        [global::HashAttribute(-697130496)]
-        [global::EbxFieldMetaAttribute(49, 280u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(4)]
-        public global::Sdk.PointerRef PASS_DistanceGroundManualGraph
+        [HashAttribute(-697130496)]
+        [EbxFieldMetaAttribute(49, 280u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef PASS_DistanceGroundManualGraph
         {
             get
             {
@@ -469,10 +469,10 @@ namespace Sdk.Ebx
                 this._PASS_DistanceGroundManualGraph = value;
             }
         }
-        [global::HashAttribute(-1833475469)]
-        [global::EbxFieldMetaAttribute(49, 288u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(51)]
-        public global::Sdk.PointerRef PASS_LobDrivenTargetHeightVsDist
+        [HashAttribute(-1833475469)]
+        [EbxFieldMetaAttribute(49, 288u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(51)]
+        public PointerRef PASS_LobDrivenTargetHeightVsDist
         {
             get
             {
@@ -483,10 +483,10 @@ namespace Sdk.Ebx
                 this._PASS_LobDrivenTargetHeightVsDist = value;
             }
         }
-        [global::HashAttribute(1016587818)]
-        [global::EbxFieldMetaAttribute(49, 296u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(69)]
-        public global::Sdk.PointerRef PASS_MaxHeightGroundHardVsDist
+        [HashAttribute(1016587818)]
+        [EbxFieldMetaAttribute(49, 296u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(69)]
+        public PointerRef PASS_MaxHeightGroundHardVsDist
         {
             get
             {
@@ -497,10 +497,10 @@ namespace Sdk.Ebx
                 this._PASS_MaxHeightGroundHardVsDist = value;
             }
         }
-        [global::HashAttribute(-1131137534)]
-        [global::EbxFieldMetaAttribute(49, 304u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(23)]
-        public global::Sdk.PointerRef PASS_EvalDistShort
+        [HashAttribute(-1131137534)]
+        [EbxFieldMetaAttribute(49, 304u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(23)]
+        public PointerRef PASS_EvalDistShort
         {
             get
             {
@@ -511,10 +511,10 @@ namespace Sdk.Ebx
                 this._PASS_EvalDistShort = value;
             }
         }
-        [global::HashAttribute(975407801)]
-        [global::EbxFieldMetaAttribute(49, 312u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(88)]
-        public global::Sdk.PointerRef PASS_MaxHeightLobVsDistBlocked
+        [HashAttribute(975407801)]
+        [EbxFieldMetaAttribute(49, 312u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(88)]
+        public PointerRef PASS_MaxHeightLobVsDistBlocked
         {
             get
             {
@@ -530,9 +530,9 @@ namespace Sdk.Ebx
         /// references. Keep the list metadata if you edit it, since the stored representation
         /// differs.
         /// </summary>
-        [global::HashAttribute(-1517204095)]
-        [global::EbxFieldMetaAttribute(68, 320u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(177)]
+        [HashAttribute(-1517204095)]
+        [EbxFieldMetaAttribute(68, 320u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(177)]
         public global::System.Collections.Generic.List<float> PASS_TravelTimeThrowInLong
         {
             get
@@ -544,10 +544,10 @@ namespace Sdk.Ebx
                 this._PASS_TravelTimeThrowInLong = value;
             }
         }
-        [global::HashAttribute(1985168035)]
-        [global::EbxFieldMetaAttribute(49, 328u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(82)]
-        public global::Sdk.PointerRef PASS_MaxHeightGroundVsDistHighAttOld
+        [HashAttribute(1985168035)]
+        [EbxFieldMetaAttribute(49, 328u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(82)]
+        public PointerRef PASS_MaxHeightGroundVsDistHighAttOld
         {
             get
             {
@@ -558,10 +558,10 @@ namespace Sdk.Ebx
                 this._PASS_MaxHeightGroundVsDistHighAttOld = value;
             }
         }
-        [global::HashAttribute(-2075501577)]
-        [global::EbxFieldMetaAttribute(49, 336u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(152)]
-        public global::Sdk.PointerRef PASS_PlayerAttributeToLowToHighAttributeWeight
+        [HashAttribute(-2075501577)]
+        [EbxFieldMetaAttribute(49, 336u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(152)]
+        public PointerRef PASS_PlayerAttributeToLowToHighAttributeWeight
         {
             get
             {
@@ -572,9 +572,9 @@ namespace Sdk.Ebx
                 this._PASS_PlayerAttributeToLowToHighAttributeWeight = value;
             }
         }
-        [global::HashAttribute(-499274288)]
-        [global::EbxFieldMetaAttribute(68, 344u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(115)]
+        [HashAttribute(-499274288)]
+        [EbxFieldMetaAttribute(68, 344u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(115)]
         public global::System.Collections.Generic.List<float> PASS_ReceiverSelectionRemappedLobPassPower
         {
             get
@@ -586,10 +586,10 @@ namespace Sdk.Ebx
                 this._PASS_ReceiverSelectionRemappedLobPassPower = value;
             }
         }
-        [global::HashAttribute(-1733525453)]
-        [global::EbxFieldMetaAttribute(49, 352u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(89)]
-        public global::Sdk.PointerRef PASS_MaxHeightLobHardVsDist
+        [HashAttribute(-1733525453)]
+        [EbxFieldMetaAttribute(49, 352u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(89)]
+        public PointerRef PASS_MaxHeightLobHardVsDist
         {
             get
             {
@@ -600,10 +600,10 @@ namespace Sdk.Ebx
                 this._PASS_MaxHeightLobHardVsDist = value;
             }
         }
-        [global::HashAttribute(629331816)]
-        [global::EbxFieldMetaAttribute(49, 360u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(154)]
-        public global::Sdk.PointerRef PASS_TravelTimeGroundScalVsFaceAngle
+        [HashAttribute(629331816)]
+        [EbxFieldMetaAttribute(49, 360u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(154)]
+        public PointerRef PASS_TravelTimeGroundScalVsFaceAngle
         {
             get
             {
@@ -614,9 +614,9 @@ namespace Sdk.Ebx
                 this._PASS_TravelTimeGroundScalVsFaceAngle = value;
             }
         }
-        [global::HashAttribute(-1574951145)]
-        [global::EbxFieldMetaAttribute(68, 368u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(110)]
+        [HashAttribute(-1574951145)]
+        [EbxFieldMetaAttribute(68, 368u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(110)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxSearchDistanceThrowinLong
         {
             get
@@ -628,9 +628,9 @@ namespace Sdk.Ebx
                 this._PASS_MinMaxSearchDistanceThrowinLong = value;
             }
         }
-        [global::HashAttribute(-1266423418)]
-        [global::EbxFieldMetaAttribute(68, 376u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(131)]
+        [HashAttribute(-1266423418)]
+        [EbxFieldMetaAttribute(68, 376u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(131)]
         public global::System.Collections.Generic.List<float> PASS_ForceSwerve_SwerveAbilityPlayStyleBonusPassIntoSpace
         {
             get
@@ -642,10 +642,10 @@ namespace Sdk.Ebx
                 this._PASS_ForceSwerve_SwerveAbilityPlayStyleBonusPassIntoSpace = value;
             }
         }
-        [global::HashAttribute(-1252590651)]
-        [global::EbxFieldMetaAttribute(49, 384u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(9)]
-        public global::Sdk.PointerRef PASS_GKAttributeRemap_LongPass
+        [HashAttribute(-1252590651)]
+        [EbxFieldMetaAttribute(49, 384u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(9)]
+        public PointerRef PASS_GKAttributeRemap_LongPass
         {
             get
             {
@@ -656,9 +656,9 @@ namespace Sdk.Ebx
                 this._PASS_GKAttributeRemap_LongPass = value;
             }
         }
-        [global::HashAttribute(943297736)]
-        [global::EbxFieldMetaAttribute(68, 392u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(106)]
+        [HashAttribute(943297736)]
+        [EbxFieldMetaAttribute(68, 392u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(106)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxSearchDistanceLobPlaceKick
         {
             get
@@ -670,10 +670,10 @@ namespace Sdk.Ebx
                 this._PASS_MinMaxSearchDistanceLobPlaceKick = value;
             }
         }
-        [global::HashAttribute(-2085598893)]
-        [global::EbxFieldMetaAttribute(49, 400u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(3)]
-        public global::Sdk.PointerRef PASS_DistanceGroundGraph
+        [HashAttribute(-2085598893)]
+        [EbxFieldMetaAttribute(49, 400u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef PASS_DistanceGroundGraph
         {
             get
             {
@@ -684,10 +684,10 @@ namespace Sdk.Ebx
                 this._PASS_DistanceGroundGraph = value;
             }
         }
-        [global::HashAttribute(-512096963)]
-        [global::EbxFieldMetaAttribute(49, 408u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(34)]
-        public global::Sdk.PointerRef PASS_FanScalarVsAttribute
+        [HashAttribute(-512096963)]
+        [EbxFieldMetaAttribute(49, 408u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(34)]
+        public PointerRef PASS_FanScalarVsAttribute
         {
             get
             {
@@ -698,10 +698,10 @@ namespace Sdk.Ebx
                 this._PASS_FanScalarVsAttribute = value;
             }
         }
-        [global::HashAttribute(1843805235)]
-        [global::EbxFieldMetaAttribute(49, 416u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(18)]
-        public global::Sdk.PointerRef PASS_EvalAngleScalarVsDistMedium
+        [HashAttribute(1843805235)]
+        [EbxFieldMetaAttribute(49, 416u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(18)]
+        public PointerRef PASS_EvalAngleScalarVsDistMedium
         {
             get
             {
@@ -712,10 +712,10 @@ namespace Sdk.Ebx
                 this._PASS_EvalAngleScalarVsDistMedium = value;
             }
         }
-        [global::HashAttribute(1380742090)]
-        [global::EbxFieldMetaAttribute(49, 424u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(141)]
-        public global::Sdk.PointerRef PASS_ThroughTargetPenVsDistErrSemiAssist
+        [HashAttribute(1380742090)]
+        [EbxFieldMetaAttribute(49, 424u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(141)]
+        public PointerRef PASS_ThroughTargetPenVsDistErrSemiAssist
         {
             get
             {
@@ -726,10 +726,10 @@ namespace Sdk.Ebx
                 this._PASS_ThroughTargetPenVsDistErrSemiAssist = value;
             }
         }
-        [global::HashAttribute(-1262228417)]
-        [global::EbxFieldMetaAttribute(49, 432u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(6)]
-        public global::Sdk.PointerRef PASS_DistanceLobGraph
+        [HashAttribute(-1262228417)]
+        [EbxFieldMetaAttribute(49, 432u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(6)]
+        public PointerRef PASS_DistanceLobGraph
         {
             get
             {
@@ -740,10 +740,10 @@ namespace Sdk.Ebx
                 this._PASS_DistanceLobGraph = value;
             }
         }
-        [global::HashAttribute(-2064672083)]
-        [global::EbxFieldMetaAttribute(49, 440u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(85)]
-        public global::Sdk.PointerRef PASS_MaxHeightLobThroughVsDistance
+        [HashAttribute(-2064672083)]
+        [EbxFieldMetaAttribute(49, 440u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(85)]
+        public PointerRef PASS_MaxHeightLobThroughVsDistance
         {
             get
             {
@@ -754,10 +754,10 @@ namespace Sdk.Ebx
                 this._PASS_MaxHeightLobThroughVsDistance = value;
             }
         }
-        [global::HashAttribute(-1501995412)]
-        [global::EbxFieldMetaAttribute(49, 448u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(130)]
-        public global::Sdk.PointerRef PASS_ForceSwerve_SwerveAbilityVsAttribute
+        [HashAttribute(-1501995412)]
+        [EbxFieldMetaAttribute(49, 448u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(130)]
+        public PointerRef PASS_ForceSwerve_SwerveAbilityVsAttribute
         {
             get
             {
@@ -768,10 +768,10 @@ namespace Sdk.Ebx
                 this._PASS_ForceSwerve_SwerveAbilityVsAttribute = value;
             }
         }
-        [global::HashAttribute(1821652856)]
-        [global::EbxFieldMetaAttribute(49, 456u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(171)]
-        public global::Sdk.PointerRef PASS_TravelTimeLobThrough_Regular
+        [HashAttribute(1821652856)]
+        [EbxFieldMetaAttribute(49, 456u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(171)]
+        public PointerRef PASS_TravelTimeLobThrough_Regular
         {
             get
             {
@@ -782,9 +782,9 @@ namespace Sdk.Ebx
                 this._PASS_TravelTimeLobThrough_Regular = value;
             }
         }
-        [global::HashAttribute(-701446497)]
-        [global::EbxFieldMetaAttribute(68, 464u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(59)]
+        [HashAttribute(-701446497)]
+        [EbxFieldMetaAttribute(68, 464u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(59)]
         public global::System.Collections.Generic.List<float> PASS_MaxHeightGKGroundLong
         {
             get
@@ -796,10 +796,10 @@ namespace Sdk.Ebx
                 this._PASS_MaxHeightGKGroundLong = value;
             }
         }
-        [global::HashAttribute(535685415)]
-        [global::EbxFieldMetaAttribute(49, 472u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(72)]
-        public global::Sdk.PointerRef PASS_PlayerAttributeToHighAttributeRateForPassHeightOld
+        [HashAttribute(535685415)]
+        [EbxFieldMetaAttribute(49, 472u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(72)]
+        public PointerRef PASS_PlayerAttributeToHighAttributeRateForPassHeightOld
         {
             get
             {
@@ -810,10 +810,10 @@ namespace Sdk.Ebx
                 this._PASS_PlayerAttributeToHighAttributeRateForPassHeightOld = value;
             }
         }
-        [global::HashAttribute(-1344406640)]
-        [global::EbxFieldMetaAttribute(49, 480u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(153)]
-        public global::Sdk.PointerRef PASS_TravelTimeGroundPassHard
+        [HashAttribute(-1344406640)]
+        [EbxFieldMetaAttribute(49, 480u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(153)]
+        public PointerRef PASS_TravelTimeGroundPassHard
         {
             get
             {
@@ -824,10 +824,10 @@ namespace Sdk.Ebx
                 this._PASS_TravelTimeGroundPassHard = value;
             }
         }
-        [global::HashAttribute(-2021100116)]
-        [global::EbxFieldMetaAttribute(49, 488u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(68)]
-        public global::Sdk.PointerRef PASS_MaxHeightGroundDinkVsDist
+        [HashAttribute(-2021100116)]
+        [EbxFieldMetaAttribute(49, 488u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(68)]
+        public PointerRef PASS_MaxHeightGroundDinkVsDist
         {
             get
             {
@@ -838,10 +838,10 @@ namespace Sdk.Ebx
                 this._PASS_MaxHeightGroundDinkVsDist = value;
             }
         }
-        [global::HashAttribute(-1242510764)]
-        [global::EbxFieldMetaAttribute(49, 496u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(155)]
-        public global::Sdk.PointerRef PASS_TravelTimeGroundScalVsFaceAngleFirstTime
+        [HashAttribute(-1242510764)]
+        [EbxFieldMetaAttribute(49, 496u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(155)]
+        public PointerRef PASS_TravelTimeGroundScalVsFaceAngleFirstTime
         {
             get
             {
@@ -852,10 +852,10 @@ namespace Sdk.Ebx
                 this._PASS_TravelTimeGroundScalVsFaceAngleFirstTime = value;
             }
         }
-        [global::HashAttribute(-1502868870)]
-        [global::EbxFieldMetaAttribute(49, 504u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(133)]
-        public global::Sdk.PointerRef PASS_ForceSwerve_SwerveAmountVsSwerveAbility
+        [HashAttribute(-1502868870)]
+        [EbxFieldMetaAttribute(49, 504u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(133)]
+        public PointerRef PASS_ForceSwerve_SwerveAmountVsSwerveAbility
         {
             get
             {
@@ -866,9 +866,9 @@ namespace Sdk.Ebx
                 this._PASS_ForceSwerve_SwerveAmountVsSwerveAbility = value;
             }
         }
-        [global::HashAttribute(-793158617)]
-        [global::EbxFieldMetaAttribute(68, 512u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-793158617)]
+        [EbxFieldMetaAttribute(68, 512u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(14)]
         public global::System.Collections.Generic.List<float> PASS_ElevationAngleGroundThroughLong
         {
             get
@@ -880,10 +880,10 @@ namespace Sdk.Ebx
                 this._PASS_ElevationAngleGroundThroughLong = value;
             }
         }
-        [global::HashAttribute(-1496121172)]
-        [global::EbxFieldMetaAttribute(49, 520u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(74)]
-        public global::Sdk.PointerRef PASS_PlayerAttributeToHighAttributeRateForPassHeightSAIconLevel
+        [HashAttribute(-1496121172)]
+        [EbxFieldMetaAttribute(49, 520u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(74)]
+        public PointerRef PASS_PlayerAttributeToHighAttributeRateForPassHeightSAIconLevel
         {
             get
             {
@@ -894,9 +894,9 @@ namespace Sdk.Ebx
                 this._PASS_PlayerAttributeToHighAttributeRateForPassHeightSAIconLevel = value;
             }
         }
-        [global::HashAttribute(1018175835)]
-        [global::EbxFieldMetaAttribute(68, 528u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(1018175835)]
+        [EbxFieldMetaAttribute(68, 528u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(11)]
         public global::System.Collections.Generic.List<float> PASS_ElevationAngleGround
         {
             get
@@ -908,10 +908,10 @@ namespace Sdk.Ebx
                 this._PASS_ElevationAngleGround = value;
             }
         }
-        [global::HashAttribute(-526411185)]
-        [global::EbxFieldMetaAttribute(49, 536u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(35)]
-        public global::Sdk.PointerRef PASS_FanScalarVsVision
+        [HashAttribute(-526411185)]
+        [EbxFieldMetaAttribute(49, 536u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(35)]
+        public PointerRef PASS_FanScalarVsVision
         {
             get
             {
@@ -922,10 +922,10 @@ namespace Sdk.Ebx
                 this._PASS_FanScalarVsVision = value;
             }
         }
-        [global::HashAttribute(445763655)]
-        [global::EbxFieldMetaAttribute(49, 544u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(22)]
-        public global::Sdk.PointerRef PASS_EvalDistMedium
+        [HashAttribute(445763655)]
+        [EbxFieldMetaAttribute(49, 544u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(22)]
+        public PointerRef PASS_EvalDistMedium
         {
             get
             {
@@ -936,10 +936,10 @@ namespace Sdk.Ebx
                 this._PASS_EvalDistMedium = value;
             }
         }
-        [global::HashAttribute(-859378880)]
-        [global::EbxFieldMetaAttribute(49, 552u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(36)]
-        public global::Sdk.PointerRef PASS_FanScoreVsAngleFromIdeal
+        [HashAttribute(-859378880)]
+        [EbxFieldMetaAttribute(49, 552u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(36)]
+        public PointerRef PASS_FanScoreVsAngleFromIdeal
         {
             get
             {
@@ -950,10 +950,10 @@ namespace Sdk.Ebx
                 this._PASS_FanScoreVsAngleFromIdeal = value;
             }
         }
-        [global::HashAttribute(159808896)]
-        [global::EbxFieldMetaAttribute(49, 560u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(113)]
-        public global::Sdk.PointerRef PASS_QualityScalarVsAng
+        [HashAttribute(159808896)]
+        [EbxFieldMetaAttribute(49, 560u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(113)]
+        public PointerRef PASS_QualityScalarVsAng
         {
             get
             {
@@ -964,9 +964,9 @@ namespace Sdk.Ebx
                 this._PASS_QualityScalarVsAng = value;
             }
         }
-        [global::HashAttribute(-1636405395)]
-        [global::EbxFieldMetaAttribute(68, 568u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(126)]
+        [HashAttribute(-1636405395)]
+        [EbxFieldMetaAttribute(68, 568u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(126)]
         public global::System.Collections.Generic.List<float> PASS_SpinGroundThrough
         {
             get
@@ -978,9 +978,9 @@ namespace Sdk.Ebx
                 this._PASS_SpinGroundThrough = value;
             }
         }
-        [global::HashAttribute(464479549)]
-        [global::EbxFieldMetaAttribute(68, 576u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(91)]
+        [HashAttribute(464479549)]
+        [EbxFieldMetaAttribute(68, 576u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(91)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxDistanceClearance
         {
             get
@@ -992,10 +992,10 @@ namespace Sdk.Ebx
                 this._PASS_MinMaxDistanceClearance = value;
             }
         }
-        [global::HashAttribute(-1912588405)]
-        [global::EbxFieldMetaAttribute(49, 584u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(139)]
-        public global::Sdk.PointerRef PASS_ThroughTargetOpennessScalarVsAngleFar
+        [HashAttribute(-1912588405)]
+        [EbxFieldMetaAttribute(49, 584u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(139)]
+        public PointerRef PASS_ThroughTargetOpennessScalarVsAngleFar
         {
             get
             {
@@ -1006,9 +1006,9 @@ namespace Sdk.Ebx
                 this._PASS_ThroughTargetOpennessScalarVsAngleFar = value;
             }
         }
-        [global::HashAttribute(1251048215)]
-        [global::EbxFieldMetaAttribute(68, 592u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(107)]
+        [HashAttribute(1251048215)]
+        [EbxFieldMetaAttribute(68, 592u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(107)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxSearchDistanceThroughGround
         {
             get
@@ -1020,9 +1020,9 @@ namespace Sdk.Ebx
                 this._PASS_MinMaxSearchDistanceThroughGround = value;
             }
         }
-        [global::HashAttribute(-1140627121)]
-        [global::EbxFieldMetaAttribute(68, 600u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(119)]
+        [HashAttribute(-1140627121)]
+        [EbxFieldMetaAttribute(68, 600u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(119)]
         public global::System.Collections.Generic.List<float> PASS_SpinGKDrivenKick
         {
             get
@@ -1038,9 +1038,9 @@ namespace Sdk.Ebx
         /// Throw-in travel time, also held as a float list rather than a curve. Its sibling
         /// PASS_TravelTimeThrowInLong uses the same form.
         /// </summary>
-        [global::HashAttribute(-1382340550)]
-        [global::EbxFieldMetaAttribute(68, 608u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(176)]
+        [HashAttribute(-1382340550)]
+        [EbxFieldMetaAttribute(68, 608u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(176)]
         public global::System.Collections.Generic.List<float> PASS_TravelTimeThrowIn
         {
             get
@@ -1052,9 +1052,9 @@ namespace Sdk.Ebx
                 this._PASS_TravelTimeThrowIn = value;
             }
         }
-        [global::HashAttribute(87260654)]
-        [global::EbxFieldMetaAttribute(68, 616u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(128)]
+        [HashAttribute(87260654)]
+        [EbxFieldMetaAttribute(68, 616u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(128)]
         public global::System.Collections.Generic.List<float> PASS_SpinLobThrough
         {
             get
@@ -1066,9 +1066,9 @@ namespace Sdk.Ebx
                 this._PASS_SpinLobThrough = value;
             }
         }
-        [global::HashAttribute(296330942)]
-        [global::EbxFieldMetaAttribute(68, 624u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(101)]
+        [HashAttribute(296330942)]
+        [EbxFieldMetaAttribute(68, 624u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(101)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxDistanceThrowinLong
         {
             get
@@ -1080,9 +1080,9 @@ namespace Sdk.Ebx
                 this._PASS_MinMaxDistanceThrowinLong = value;
             }
         }
-        [global::HashAttribute(-92340069)]
-        [global::EbxFieldMetaAttribute(68, 632u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(179)]
+        [HashAttribute(-92340069)]
+        [EbxFieldMetaAttribute(68, 632u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(179)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxErrorXLobPlaceKick
         {
             get
@@ -1094,10 +1094,10 @@ namespace Sdk.Ebx
                 this._PASS_MinMaxErrorXLobPlaceKick = value;
             }
         }
-        [global::HashAttribute(1646929033)]
-        [global::EbxFieldMetaAttribute(49, 640u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(136)]
-        public global::Sdk.PointerRef PASS_ThroughAttributeEffect
+        [HashAttribute(1646929033)]
+        [EbxFieldMetaAttribute(49, 640u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(136)]
+        public PointerRef PASS_ThroughAttributeEffect
         {
             get
             {
@@ -1108,9 +1108,9 @@ namespace Sdk.Ebx
                 this._PASS_ThroughAttributeEffect = value;
             }
         }
-        [global::HashAttribute(-76527354)]
-        [global::EbxFieldMetaAttribute(68, 648u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(185)]
+        [HashAttribute(-76527354)]
+        [EbxFieldMetaAttribute(68, 648u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(185)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxSearchRadiusLobGoalKick
         {
             get
@@ -1122,10 +1122,10 @@ namespace Sdk.Ebx
                 this._PASS_MinMaxSearchRadiusLobGoalKick = value;
             }
         }
-        [global::HashAttribute(930046538)]
-        [global::EbxFieldMetaAttribute(49, 656u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(148)]
-        public global::Sdk.PointerRef PASS_TravelTimeGKShortThrowVsDist
+        [HashAttribute(930046538)]
+        [EbxFieldMetaAttribute(49, 656u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(148)]
+        public PointerRef PASS_TravelTimeGKShortThrowVsDist
         {
             get
             {
@@ -1136,9 +1136,9 @@ namespace Sdk.Ebx
                 this._PASS_TravelTimeGKShortThrowVsDist = value;
             }
         }
-        [global::HashAttribute(976256913)]
-        [global::EbxFieldMetaAttribute(68, 664u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(95)]
+        [HashAttribute(976256913)]
+        [EbxFieldMetaAttribute(68, 664u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(95)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxDistanceGKKick
         {
             get
@@ -1150,9 +1150,9 @@ namespace Sdk.Ebx
                 this._PASS_MinMaxDistanceGKKick = value;
             }
         }
-        [global::HashAttribute(-784617112)]
-        [global::EbxFieldMetaAttribute(68, 672u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(96)]
+        [HashAttribute(-784617112)]
+        [EbxFieldMetaAttribute(68, 672u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(96)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxDistanceGKSideKick
         {
             get
@@ -1164,10 +1164,10 @@ namespace Sdk.Ebx
                 this._PASS_MinMaxDistanceGKSideKick = value;
             }
         }
-        [global::HashAttribute(-1869020361)]
-        [global::EbxFieldMetaAttribute(49, 680u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(163)]
-        public global::Sdk.PointerRef PASS_TravelTimeManualGroundThroughToSpace
+        [HashAttribute(-1869020361)]
+        [EbxFieldMetaAttribute(49, 680u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(163)]
+        public PointerRef PASS_TravelTimeManualGroundThroughToSpace
         {
             get
             {
@@ -1178,10 +1178,10 @@ namespace Sdk.Ebx
                 this._PASS_TravelTimeManualGroundThroughToSpace = value;
             }
         }
-        [global::HashAttribute(570968416)]
-        [global::EbxFieldMetaAttribute(49, 688u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(21)]
-        public global::Sdk.PointerRef PASS_EvalDistLong
+        [HashAttribute(570968416)]
+        [EbxFieldMetaAttribute(49, 688u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(21)]
+        public PointerRef PASS_EvalDistLong
         {
             get
             {
@@ -1192,9 +1192,9 @@ namespace Sdk.Ebx
                 this._PASS_EvalDistLong = value;
             }
         }
-        [global::HashAttribute(1189517596)]
-        [global::EbxFieldMetaAttribute(68, 696u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(121)]
+        [HashAttribute(1189517596)]
+        [EbxFieldMetaAttribute(68, 696u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(121)]
         public global::System.Collections.Generic.List<float> PASS_SpinGKKick
         {
             get
@@ -1206,10 +1206,10 @@ namespace Sdk.Ebx
                 this._PASS_SpinGKKick = value;
             }
         }
-        [global::HashAttribute(84460598)]
-        [global::EbxFieldMetaAttribute(49, 704u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(160)]
-        public global::Sdk.PointerRef PASS_TravelTimeGroundHardSetplay
+        [HashAttribute(84460598)]
+        [EbxFieldMetaAttribute(49, 704u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(160)]
+        public PointerRef PASS_TravelTimeGroundHardSetplay
         {
             get
             {
@@ -1220,10 +1220,10 @@ namespace Sdk.Ebx
                 this._PASS_TravelTimeGroundHardSetplay = value;
             }
         }
-        [global::HashAttribute(-1244308998)]
-        [global::EbxFieldMetaAttribute(49, 712u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(79)]
-        public global::Sdk.PointerRef PASS_MaxHeightGroundVsDist
+        [HashAttribute(-1244308998)]
+        [EbxFieldMetaAttribute(49, 712u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(79)]
+        public PointerRef PASS_MaxHeightGroundVsDist
         {
             get
             {
@@ -1234,10 +1234,10 @@ namespace Sdk.Ebx
                 this._PASS_MaxHeightGroundVsDist = value;
             }
         }
-        [global::HashAttribute(446878795)]
-        [global::EbxFieldMetaAttribute(49, 720u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(37)]
-        public global::Sdk.PointerRef PASS_FanScoreVsBlockRate
+        [HashAttribute(446878795)]
+        [EbxFieldMetaAttribute(49, 720u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(37)]
+        public PointerRef PASS_FanScoreVsBlockRate
         {
             get
             {
@@ -1248,9 +1248,9 @@ namespace Sdk.Ebx
                 this._PASS_FanScoreVsBlockRate = value;
             }
         }
-        [global::HashAttribute(-532732466)]
-        [global::EbxFieldMetaAttribute(68, 728u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(125)]
+        [HashAttribute(-532732466)]
+        [EbxFieldMetaAttribute(68, 728u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(125)]
         public global::System.Collections.Generic.List<float> PASS_SpinGroundLong
         {
             get
@@ -1262,9 +1262,9 @@ namespace Sdk.Ebx
                 this._PASS_SpinGroundLong = value;
             }
         }
-        [global::HashAttribute(1584761287)]
-        [global::EbxFieldMetaAttribute(68, 736u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(102)]
+        [HashAttribute(1584761287)]
+        [EbxFieldMetaAttribute(68, 736u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(102)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxSearchDistanceGround
         {
             get
@@ -1276,10 +1276,10 @@ namespace Sdk.Ebx
                 this._PASS_MinMaxSearchDistanceGround = value;
             }
         }
-        [global::HashAttribute(-1879331536)]
-        [global::EbxFieldMetaAttribute(49, 744u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(78)]
-        public global::Sdk.PointerRef PASS_MaxHeightGroundThroughVsDistHAOld
+        [HashAttribute(-1879331536)]
+        [EbxFieldMetaAttribute(49, 744u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(78)]
+        public PointerRef PASS_MaxHeightGroundThroughVsDistHAOld
         {
             get
             {
@@ -1290,9 +1290,9 @@ namespace Sdk.Ebx
                 this._PASS_MaxHeightGroundThroughVsDistHAOld = value;
             }
         }
-        [global::HashAttribute(1347884847)]
-        [global::EbxFieldMetaAttribute(68, 752u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(135)]
+        [HashAttribute(1347884847)]
+        [EbxFieldMetaAttribute(68, 752u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(135)]
         public global::System.Collections.Generic.List<float> PASS_SpinThrowIn
         {
             get
@@ -1304,9 +1304,9 @@ namespace Sdk.Ebx
                 this._PASS_SpinThrowIn = value;
             }
         }
-        [global::HashAttribute(-1398981638)]
-        [global::EbxFieldMetaAttribute(68, 760u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(123)]
+        [HashAttribute(-1398981638)]
+        [EbxFieldMetaAttribute(68, 760u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(123)]
         public global::System.Collections.Generic.List<float> PASS_SpinGKThrow
         {
             get
@@ -1318,10 +1318,10 @@ namespace Sdk.Ebx
                 this._PASS_SpinGKThrow = value;
             }
         }
-        [global::HashAttribute(1399689597)]
-        [global::EbxFieldMetaAttribute(49, 768u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(129)]
-        public global::Sdk.PointerRef PASS_SpinRollRotateForSwerving
+        [HashAttribute(1399689597)]
+        [EbxFieldMetaAttribute(49, 768u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(129)]
+        public PointerRef PASS_SpinRollRotateForSwerving
         {
             get
             {
@@ -1332,10 +1332,10 @@ namespace Sdk.Ebx
                 this._PASS_SpinRollRotateForSwerving = value;
             }
         }
-        [global::HashAttribute(994202365)]
-        [global::EbxFieldMetaAttribute(49, 776u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(168)]
-        public global::Sdk.PointerRef PASS_TravelTimeLobDriven
+        [HashAttribute(994202365)]
+        [EbxFieldMetaAttribute(49, 776u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(168)]
+        public PointerRef PASS_TravelTimeLobDriven
         {
             get
             {
@@ -1346,9 +1346,9 @@ namespace Sdk.Ebx
                 this._PASS_TravelTimeLobDriven = value;
             }
         }
-        [global::HashAttribute(-1052914911)]
-        [global::EbxFieldMetaAttribute(68, 784u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-1052914911)]
+        [EbxFieldMetaAttribute(68, 784u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(13)]
         public global::System.Collections.Generic.List<float> PASS_ElevationAngleGroundThrough
         {
             get
@@ -1360,9 +1360,9 @@ namespace Sdk.Ebx
                 this._PASS_ElevationAngleGroundThrough = value;
             }
         }
-        [global::HashAttribute(1216828367)]
-        [global::EbxFieldMetaAttribute(68, 792u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(58)]
+        [HashAttribute(1216828367)]
+        [EbxFieldMetaAttribute(68, 792u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(58)]
         public global::System.Collections.Generic.List<float> PASS_MaxHeightGKGround
         {
             get
@@ -1374,10 +1374,10 @@ namespace Sdk.Ebx
                 this._PASS_MaxHeightGKGround = value;
             }
         }
-        [global::HashAttribute(870925464)]
-        [global::EbxFieldMetaAttribute(49, 800u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(172)]
-        public global::Sdk.PointerRef PASS_TravelTimeLobThrough_RegularMaxLeading
+        [HashAttribute(870925464)]
+        [EbxFieldMetaAttribute(49, 800u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(172)]
+        public PointerRef PASS_TravelTimeLobThrough_RegularMaxLeading
         {
             get
             {
@@ -1388,10 +1388,10 @@ namespace Sdk.Ebx
                 this._PASS_TravelTimeLobThrough_RegularMaxLeading = value;
             }
         }
-        [global::HashAttribute(382030531)]
-        [global::EbxFieldMetaAttribute(49, 808u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(8)]
-        public global::Sdk.PointerRef PASS_GKAttributeRemap_ShortPass
+        [HashAttribute(382030531)]
+        [EbxFieldMetaAttribute(49, 808u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(8)]
+        public PointerRef PASS_GKAttributeRemap_ShortPass
         {
             get
             {
@@ -1402,10 +1402,10 @@ namespace Sdk.Ebx
                 this._PASS_GKAttributeRemap_ShortPass = value;
             }
         }
-        [global::HashAttribute(1121618532)]
-        [global::EbxFieldMetaAttribute(49, 816u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(32)]
-        public global::Sdk.PointerRef PASS_FanFirstTimeScalarVsAngle
+        [HashAttribute(1121618532)]
+        [EbxFieldMetaAttribute(49, 816u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(32)]
+        public PointerRef PASS_FanFirstTimeScalarVsAngle
         {
             get
             {
@@ -1416,10 +1416,10 @@ namespace Sdk.Ebx
                 this._PASS_FanFirstTimeScalarVsAngle = value;
             }
         }
-        [global::HashAttribute(803769427)]
-        [global::EbxFieldMetaAttribute(49, 824u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(86)]
-        public global::Sdk.PointerRef PASS_MaxHeightLobThroughHardVsDistance
+        [HashAttribute(803769427)]
+        [EbxFieldMetaAttribute(49, 824u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(86)]
+        public PointerRef PASS_MaxHeightLobThroughHardVsDistance
         {
             get
             {
@@ -1430,9 +1430,9 @@ namespace Sdk.Ebx
                 this._PASS_MaxHeightLobThroughHardVsDistance = value;
             }
         }
-        [global::HashAttribute(-701628976)]
-        [global::EbxFieldMetaAttribute(68, 832u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(120)]
+        [HashAttribute(-701628976)]
+        [EbxFieldMetaAttribute(68, 832u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(120)]
         public global::System.Collections.Generic.List<float> PASS_SpinGKDrivenThrow
         {
             get
@@ -1448,9 +1448,9 @@ namespace Sdk.Ebx
         /// Clearance travel time is a float list, unlike the curve-based ground and lob travel
         /// times.
         /// </summary>
-        [global::HashAttribute(2030072811)]
-        [global::EbxFieldMetaAttribute(68, 840u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(143)]
+        [HashAttribute(2030072811)]
+        [EbxFieldMetaAttribute(68, 840u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(143)]
         public global::System.Collections.Generic.List<float> PASS_TravelTimeClearance
         {
             get
@@ -1462,10 +1462,10 @@ namespace Sdk.Ebx
                 this._PASS_TravelTimeClearance = value;
             }
         }
-        [global::HashAttribute(836720386)]
-        [global::EbxFieldMetaAttribute(49, 848u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(5)]
-        public global::Sdk.PointerRef PASS_DistanceKickOffGraph
+        [HashAttribute(836720386)]
+        [EbxFieldMetaAttribute(49, 848u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(5)]
+        public PointerRef PASS_DistanceKickOffGraph
         {
             get
             {
@@ -1476,10 +1476,10 @@ namespace Sdk.Ebx
                 this._PASS_DistanceKickOffGraph = value;
             }
         }
-        [global::HashAttribute(1427754708)]
-        [global::EbxFieldMetaAttribute(49, 856u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(80)]
-        public global::Sdk.PointerRef PASS_MaxHeightGroundVsDistHighAtt
+        [HashAttribute(1427754708)]
+        [EbxFieldMetaAttribute(49, 856u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(80)]
+        public PointerRef PASS_MaxHeightGroundVsDistHighAtt
         {
             get
             {
@@ -1490,10 +1490,10 @@ namespace Sdk.Ebx
                 this._PASS_MaxHeightGroundVsDistHighAtt = value;
             }
         }
-        [global::HashAttribute(807362430)]
-        [global::EbxFieldMetaAttribute(49, 864u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(166)]
-        public global::Sdk.PointerRef PASS_TravelTimeLob_AttributeBlend
+        [HashAttribute(807362430)]
+        [EbxFieldMetaAttribute(49, 864u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(166)]
+        public PointerRef PASS_TravelTimeLob_AttributeBlend
         {
             get
             {
@@ -1504,10 +1504,10 @@ namespace Sdk.Ebx
                 this._PASS_TravelTimeLob_AttributeBlend = value;
             }
         }
-        [global::HashAttribute(-1799694328)]
-        [global::EbxFieldMetaAttribute(49, 872u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(33)]
-        public global::Sdk.PointerRef PASS_FanScalarVsAngle
+        [HashAttribute(-1799694328)]
+        [EbxFieldMetaAttribute(49, 872u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(33)]
+        public PointerRef PASS_FanScalarVsAngle
         {
             get
             {
@@ -1518,10 +1518,10 @@ namespace Sdk.Ebx
                 this._PASS_FanScalarVsAngle = value;
             }
         }
-        [global::HashAttribute(752293217)]
-        [global::EbxFieldMetaAttribute(49, 880u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(19)]
-        public global::Sdk.PointerRef PASS_EvalAngleScalarVsDistShort
+        [HashAttribute(752293217)]
+        [EbxFieldMetaAttribute(49, 880u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(19)]
+        public PointerRef PASS_EvalAngleScalarVsDistShort
         {
             get
             {
@@ -1532,10 +1532,10 @@ namespace Sdk.Ebx
                 this._PASS_EvalAngleScalarVsDistShort = value;
             }
         }
-        [global::HashAttribute(533194642)]
-        [global::EbxFieldMetaAttribute(49, 888u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(81)]
-        public global::Sdk.PointerRef PASS_MaxHeightGroundVsDistOld
+        [HashAttribute(533194642)]
+        [EbxFieldMetaAttribute(49, 888u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(81)]
+        public PointerRef PASS_MaxHeightGroundVsDistOld
         {
             get
             {
@@ -1546,9 +1546,9 @@ namespace Sdk.Ebx
                 this._PASS_MaxHeightGroundVsDistOld = value;
             }
         }
-        [global::HashAttribute(293434291)]
-        [global::EbxFieldMetaAttribute(68, 896u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(98)]
+        [HashAttribute(293434291)]
+        [EbxFieldMetaAttribute(68, 896u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(98)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxDistanceLobGoalKick
         {
             get
@@ -1560,10 +1560,10 @@ namespace Sdk.Ebx
                 this._PASS_MinMaxDistanceLobGoalKick = value;
             }
         }
-        [global::HashAttribute(166723833)]
-        [global::EbxFieldMetaAttribute(49, 904u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(173)]
-        public global::Sdk.PointerRef PASS_TravelTimeLobThrough_Hard
+        [HashAttribute(166723833)]
+        [EbxFieldMetaAttribute(49, 904u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(173)]
+        public PointerRef PASS_TravelTimeLobThrough_Hard
         {
             get
             {
@@ -1574,9 +1574,9 @@ namespace Sdk.Ebx
                 this._PASS_TravelTimeLobThrough_Hard = value;
             }
         }
-        [global::HashAttribute(1320311617)]
-        [global::EbxFieldMetaAttribute(68, 912u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(180)]
+        [HashAttribute(1320311617)]
+        [EbxFieldMetaAttribute(68, 912u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(180)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxErrorZLobPlaceKick
         {
             get
@@ -1588,10 +1588,10 @@ namespace Sdk.Ebx
                 this._PASS_MinMaxErrorZLobPlaceKick = value;
             }
         }
-        [global::HashAttribute(1815718401)]
-        [global::EbxFieldMetaAttribute(49, 920u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(87)]
-        public global::Sdk.PointerRef PASS_MaxHeightLobVsDist
+        [HashAttribute(1815718401)]
+        [EbxFieldMetaAttribute(49, 920u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(87)]
+        public PointerRef PASS_MaxHeightLobVsDist
         {
             get
             {
@@ -1602,10 +1602,10 @@ namespace Sdk.Ebx
                 this._PASS_MaxHeightLobVsDist = value;
             }
         }
-        [global::HashAttribute(-1798847441)]
-        [global::EbxFieldMetaAttribute(49, 928u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(56)]
-        public global::Sdk.PointerRef PASS_MaxGroundYNoiseVsDist
+        [HashAttribute(-1798847441)]
+        [EbxFieldMetaAttribute(49, 928u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(56)]
+        public PointerRef PASS_MaxGroundYNoiseVsDist
         {
             get
             {
@@ -1616,10 +1616,10 @@ namespace Sdk.Ebx
                 this._PASS_MaxGroundYNoiseVsDist = value;
             }
         }
-        [global::HashAttribute(-1125917771)]
-        [global::EbxFieldMetaAttribute(49, 936u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(39)]
-        public global::Sdk.PointerRef PASS_FanScoreVsThreat
+        [HashAttribute(-1125917771)]
+        [EbxFieldMetaAttribute(49, 936u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(39)]
+        public PointerRef PASS_FanScoreVsThreat
         {
             get
             {
@@ -1630,10 +1630,10 @@ namespace Sdk.Ebx
                 this._PASS_FanScoreVsThreat = value;
             }
         }
-        [global::HashAttribute(1776898477)]
-        [global::EbxFieldMetaAttribute(49, 944u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(20)]
-        public global::Sdk.PointerRef PASS_EvalAngleShort
+        [HashAttribute(1776898477)]
+        [EbxFieldMetaAttribute(49, 944u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(20)]
+        public PointerRef PASS_EvalAngleShort
         {
             get
             {
@@ -1644,10 +1644,10 @@ namespace Sdk.Ebx
                 this._PASS_EvalAngleShort = value;
             }
         }
-        [global::HashAttribute(-1402586183)]
-        [global::EbxFieldMetaAttribute(49, 952u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(90)]
-        public global::Sdk.PointerRef PASS_MaxHeightLobHighVsDist
+        [HashAttribute(-1402586183)]
+        [EbxFieldMetaAttribute(49, 952u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(90)]
+        public PointerRef PASS_MaxHeightLobHighVsDist
         {
             get
             {
@@ -1658,9 +1658,9 @@ namespace Sdk.Ebx
                 this._PASS_MaxHeightLobHighVsDist = value;
             }
         }
-        [global::HashAttribute(1703552849)]
-        [global::EbxFieldMetaAttribute(68, 960u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(124)]
+        [HashAttribute(1703552849)]
+        [EbxFieldMetaAttribute(68, 960u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(124)]
         public global::System.Collections.Generic.List<float> PASS_SpinGround
         {
             get
@@ -1672,10 +1672,10 @@ namespace Sdk.Ebx
                 this._PASS_SpinGround = value;
             }
         }
-        [global::HashAttribute(-1022477241)]
-        [global::EbxFieldMetaAttribute(49, 968u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(73)]
-        public global::Sdk.PointerRef PASS_PlayerAttributeToHighAttributeRateForPassHeightSARegularLevel
+        [HashAttribute(-1022477241)]
+        [EbxFieldMetaAttribute(49, 968u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(73)]
+        public PointerRef PASS_PlayerAttributeToHighAttributeRateForPassHeightSARegularLevel
         {
             get
             {
@@ -1686,9 +1686,9 @@ namespace Sdk.Ebx
                 this._PASS_PlayerAttributeToHighAttributeRateForPassHeightSARegularLevel = value;
             }
         }
-        [global::HashAttribute(-135718162)]
-        [global::EbxFieldMetaAttribute(68, 976u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(108)]
+        [HashAttribute(-135718162)]
+        [EbxFieldMetaAttribute(68, 976u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(108)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxSearchDistanceThroughLob
         {
             get
@@ -1700,10 +1700,10 @@ namespace Sdk.Ebx
                 this._PASS_MinMaxSearchDistanceThroughLob = value;
             }
         }
-        [global::HashAttribute(665384763)]
-        [global::EbxFieldMetaAttribute(49, 984u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(151)]
-        public global::Sdk.PointerRef PASS_PlayerAttributeToHighAttributeRate
+        [HashAttribute(665384763)]
+        [EbxFieldMetaAttribute(49, 984u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(151)]
+        public PointerRef PASS_PlayerAttributeToHighAttributeRate
         {
             get
             {
@@ -1714,10 +1714,10 @@ namespace Sdk.Ebx
                 this._PASS_PlayerAttributeToHighAttributeRate = value;
             }
         }
-        [global::HashAttribute(59522226)]
-        [global::EbxFieldMetaAttribute(49, 992u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(112)]
-        public global::Sdk.PointerRef PASS_PitchRotate_LobThrough_Regular
+        [HashAttribute(59522226)]
+        [EbxFieldMetaAttribute(49, 992u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(112)]
+        public PointerRef PASS_PitchRotate_LobThrough_Regular
         {
             get
             {
@@ -1728,9 +1728,9 @@ namespace Sdk.Ebx
                 this._PASS_PitchRotate_LobThrough_Regular = value;
             }
         }
-        [global::HashAttribute(219702418)]
-        [global::EbxFieldMetaAttribute(68, 1000u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(94)]
+        [HashAttribute(219702418)]
+        [EbxFieldMetaAttribute(68, 1000u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(94)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxDistanceGKDrivenKick
         {
             get
@@ -1742,10 +1742,10 @@ namespace Sdk.Ebx
                 this._PASS_MinMaxDistanceGKDrivenKick = value;
             }
         }
-        [global::HashAttribute(-387191417)]
-        [global::EbxFieldMetaAttribute(49, 1008u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(10)]
-        public global::Sdk.PointerRef PASS_DistanceThroughLobGraph
+        [HashAttribute(-387191417)]
+        [EbxFieldMetaAttribute(49, 1008u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(10)]
+        public PointerRef PASS_DistanceThroughLobGraph
         {
             get
             {
@@ -1756,10 +1756,10 @@ namespace Sdk.Ebx
                 this._PASS_DistanceThroughLobGraph = value;
             }
         }
-        [global::HashAttribute(10232642)]
-        [global::EbxFieldMetaAttribute(49, 1016u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(48)]
-        public global::Sdk.PointerRef PASS_GroundMaxLeadingVsDistHard
+        [HashAttribute(10232642)]
+        [EbxFieldMetaAttribute(49, 1016u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(48)]
+        public PointerRef PASS_GroundMaxLeadingVsDistHard
         {
             get
             {
@@ -1770,10 +1770,10 @@ namespace Sdk.Ebx
                 this._PASS_GroundMaxLeadingVsDistHard = value;
             }
         }
-        [global::HashAttribute(-1611056141)]
-        [global::EbxFieldMetaAttribute(49, 1024u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(52)]
-        public global::Sdk.PointerRef PASS_MaxDistLobVsSpeed
+        [HashAttribute(-1611056141)]
+        [EbxFieldMetaAttribute(49, 1024u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(52)]
+        public PointerRef PASS_MaxDistLobVsSpeed
         {
             get
             {
@@ -1784,10 +1784,10 @@ namespace Sdk.Ebx
                 this._PASS_MaxDistLobVsSpeed = value;
             }
         }
-        [global::HashAttribute(322891003)]
-        [global::EbxFieldMetaAttribute(49, 1032u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(31)]
-        public global::Sdk.PointerRef PASS_FanOpennessScalarVsAttribute
+        [HashAttribute(322891003)]
+        [EbxFieldMetaAttribute(49, 1032u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(31)]
+        public PointerRef PASS_FanOpennessScalarVsAttribute
         {
             get
             {
@@ -1798,10 +1798,10 @@ namespace Sdk.Ebx
                 this._PASS_FanOpennessScalarVsAttribute = value;
             }
         }
-        [global::HashAttribute(1739774964)]
-        [global::EbxFieldMetaAttribute(49, 1040u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(178)]
-        public global::Sdk.PointerRef PASS_VisionAtMaxComplexityVsAttribute
+        [HashAttribute(1739774964)]
+        [EbxFieldMetaAttribute(49, 1040u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(178)]
+        public PointerRef PASS_VisionAtMaxComplexityVsAttribute
         {
             get
             {
@@ -1812,10 +1812,10 @@ namespace Sdk.Ebx
                 this._PASS_VisionAtMaxComplexityVsAttribute = value;
             }
         }
-        [global::HashAttribute(-1521860213)]
-        [global::EbxFieldMetaAttribute(49, 1048u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(156)]
-        public global::Sdk.PointerRef PASS_TravelTimeGroundScalarRateVsDist
+        [HashAttribute(-1521860213)]
+        [EbxFieldMetaAttribute(49, 1048u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(156)]
+        public PointerRef PASS_TravelTimeGroundScalarRateVsDist
         {
             get
             {
@@ -1826,10 +1826,10 @@ namespace Sdk.Ebx
                 this._PASS_TravelTimeGroundScalarRateVsDist = value;
             }
         }
-        [global::HashAttribute(-702663696)]
-        [global::EbxFieldMetaAttribute(49, 1056u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(174)]
-        public global::Sdk.PointerRef PASS_TravelTimeLobThrough_HardMaxLeading
+        [HashAttribute(-702663696)]
+        [EbxFieldMetaAttribute(49, 1056u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(174)]
+        public PointerRef PASS_TravelTimeLobThrough_HardMaxLeading
         {
             get
             {
@@ -1840,10 +1840,10 @@ namespace Sdk.Ebx
                 this._PASS_TravelTimeLobThrough_HardMaxLeading = value;
             }
         }
-        [global::HashAttribute(-1317572585)]
-        [global::EbxFieldMetaAttribute(49, 1064u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(142)]
-        public global::Sdk.PointerRef PASS_ThroughTargetOpennessScalarVsPerpDist
+        [HashAttribute(-1317572585)]
+        [EbxFieldMetaAttribute(49, 1064u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(142)]
+        public PointerRef PASS_ThroughTargetOpennessScalarVsPerpDist
         {
             get
             {
@@ -1854,10 +1854,10 @@ namespace Sdk.Ebx
                 this._PASS_ThroughTargetOpennessScalarVsPerpDist = value;
             }
         }
-        [global::HashAttribute(-1864196152)]
-        [global::EbxFieldMetaAttribute(49, 1072u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(158)]
-        public global::Sdk.PointerRef PASS_TravelTimeGroundPassHighAtt
+        [HashAttribute(-1864196152)]
+        [EbxFieldMetaAttribute(49, 1072u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(158)]
+        public PointerRef PASS_TravelTimeGroundPassHighAtt
         {
             get
             {
@@ -1868,10 +1868,10 @@ namespace Sdk.Ebx
                 this._PASS_TravelTimeGroundPassHighAtt = value;
             }
         }
-        [global::HashAttribute(-1265135577)]
-        [global::EbxFieldMetaAttribute(49, 1080u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(157)]
-        public global::Sdk.PointerRef PASS_TravelTimeGroundPassHardHighAtt
+        [HashAttribute(-1265135577)]
+        [EbxFieldMetaAttribute(49, 1080u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(157)]
+        public PointerRef PASS_TravelTimeGroundPassHardHighAtt
         {
             get
             {
@@ -1882,10 +1882,10 @@ namespace Sdk.Ebx
                 this._PASS_TravelTimeGroundPassHardHighAtt = value;
             }
         }
-        [global::HashAttribute(1864619372)]
-        [global::EbxFieldMetaAttribute(49, 1088u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(170)]
-        public global::Sdk.PointerRef PASS_TravelTimeLobHigh_MaxSkill
+        [HashAttribute(1864619372)]
+        [EbxFieldMetaAttribute(49, 1088u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(170)]
+        public PointerRef PASS_TravelTimeLobHigh_MaxSkill
         {
             get
             {
@@ -1896,9 +1896,9 @@ namespace Sdk.Ebx
                 this._PASS_TravelTimeLobHigh_MaxSkill = value;
             }
         }
-        [global::HashAttribute(-1964934295)]
-        [global::EbxFieldMetaAttribute(68, 1096u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(122)]
+        [HashAttribute(-1964934295)]
+        [EbxFieldMetaAttribute(68, 1096u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(122)]
         public global::System.Collections.Generic.List<float> PASS_SpinGKSideKick
         {
             get
@@ -1910,9 +1910,9 @@ namespace Sdk.Ebx
                 this._PASS_SpinGKSideKick = value;
             }
         }
-        [global::HashAttribute(1069517791)]
-        [global::EbxFieldMetaAttribute(68, 1104u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(103)]
+        [HashAttribute(1069517791)]
+        [EbxFieldMetaAttribute(68, 1104u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(103)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxSearchDistanceKickOff
         {
             get
@@ -1924,10 +1924,10 @@ namespace Sdk.Ebx
                 this._PASS_MinMaxSearchDistanceKickOff = value;
             }
         }
-        [global::HashAttribute(-751157105)]
-        [global::EbxFieldMetaAttribute(49, 1112u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(137)]
-        public global::Sdk.PointerRef PASS_ThroughTargetAngleRangeVsDist
+        [HashAttribute(-751157105)]
+        [EbxFieldMetaAttribute(49, 1112u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(137)]
+        public PointerRef PASS_ThroughTargetAngleRangeVsDist
         {
             get
             {
@@ -1938,10 +1938,10 @@ namespace Sdk.Ebx
                 this._PASS_ThroughTargetAngleRangeVsDist = value;
             }
         }
-        [global::HashAttribute(-2095020155)]
-        [global::EbxFieldMetaAttribute(49, 1120u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(146)]
-        public global::Sdk.PointerRef PASS_TravelTimeGKGroundPass
+        [HashAttribute(-2095020155)]
+        [EbxFieldMetaAttribute(49, 1120u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(146)]
+        public PointerRef PASS_TravelTimeGKGroundPass
         {
             get
             {
@@ -1952,10 +1952,10 @@ namespace Sdk.Ebx
                 this._PASS_TravelTimeGKGroundPass = value;
             }
         }
-        [global::HashAttribute(-711096565)]
-        [global::EbxFieldMetaAttribute(49, 1128u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(25)]
-        public global::Sdk.PointerRef PASS_EvalFirstTimeScalar
+        [HashAttribute(-711096565)]
+        [EbxFieldMetaAttribute(49, 1128u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(25)]
+        public PointerRef PASS_EvalFirstTimeScalar
         {
             get
             {
@@ -1966,9 +1966,9 @@ namespace Sdk.Ebx
                 this._PASS_EvalFirstTimeScalar = value;
             }
         }
-        [global::HashAttribute(1674422600)]
-        [global::EbxFieldMetaAttribute(68, 1136u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(114)]
+        [HashAttribute(1674422600)]
+        [EbxFieldMetaAttribute(68, 1136u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(114)]
         public global::System.Collections.Generic.List<float> PASS_ReceiverSelectionRemappedGroundPassPower
         {
             get
@@ -1980,10 +1980,10 @@ namespace Sdk.Ebx
                 this._PASS_ReceiverSelectionRemappedGroundPassPower = value;
             }
         }
-        [global::HashAttribute(-273257453)]
-        [global::EbxFieldMetaAttribute(49, 1144u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(165)]
-        public global::Sdk.PointerRef PASS_TravelTimeLob
+        [HashAttribute(-273257453)]
+        [EbxFieldMetaAttribute(49, 1144u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(165)]
+        public PointerRef PASS_TravelTimeLob
         {
             get
             {
@@ -1994,9 +1994,9 @@ namespace Sdk.Ebx
                 this._PASS_TravelTimeLob = value;
             }
         }
-        [global::HashAttribute(1972706545)]
-        [global::EbxFieldMetaAttribute(68, 1152u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(100)]
+        [HashAttribute(1972706545)]
+        [EbxFieldMetaAttribute(68, 1152u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(100)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxDistanceThrowin
         {
             get
@@ -2008,9 +2008,9 @@ namespace Sdk.Ebx
                 this._PASS_MinMaxDistanceThrowin = value;
             }
         }
-        [global::HashAttribute(-91525474)]
-        [global::EbxFieldMetaAttribute(68, 1160u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-91525474)]
+        [EbxFieldMetaAttribute(68, 1160u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(12)]
         public global::System.Collections.Generic.List<float> PASS_ElevationAngleGroundLong
         {
             get
@@ -2022,9 +2022,9 @@ namespace Sdk.Ebx
                 this._PASS_ElevationAngleGroundLong = value;
             }
         }
-        [global::HashAttribute(821216973)]
-        [global::EbxFieldMetaAttribute(68, 1168u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(109)]
+        [HashAttribute(821216973)]
+        [EbxFieldMetaAttribute(68, 1168u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(109)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxSearchDistanceThrowin
         {
             get
@@ -2036,9 +2036,9 @@ namespace Sdk.Ebx
                 this._PASS_MinMaxSearchDistanceThrowin = value;
             }
         }
-        [global::HashAttribute(-1895924728)]
-        [global::EbxFieldMetaAttribute(68, 1176u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(105)]
+        [HashAttribute(-1895924728)]
+        [EbxFieldMetaAttribute(68, 1176u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(105)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxSearchDistanceLobGoalKick
         {
             get
@@ -2050,10 +2050,10 @@ namespace Sdk.Ebx
                 this._PASS_MinMaxSearchDistanceLobGoalKick = value;
             }
         }
-        [global::HashAttribute(1632031148)]
-        [global::EbxFieldMetaAttribute(49, 1184u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(84)]
-        public global::Sdk.PointerRef PASS_ForceSwerve_MaxHeightVsDistHighAtt
+        [HashAttribute(1632031148)]
+        [EbxFieldMetaAttribute(49, 1184u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(84)]
+        public PointerRef PASS_ForceSwerve_MaxHeightVsDistHighAtt
         {
             get
             {
@@ -2064,10 +2064,10 @@ namespace Sdk.Ebx
                 this._PASS_ForceSwerve_MaxHeightVsDistHighAtt = value;
             }
         }
-        [global::HashAttribute(1832356819)]
-        [global::EbxFieldMetaAttribute(49, 1192u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(145)]
-        public global::Sdk.PointerRef PASS_TravelTimeGKDrivenThrowVsDist
+        [HashAttribute(1832356819)]
+        [EbxFieldMetaAttribute(49, 1192u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(145)]
+        public PointerRef PASS_TravelTimeGKDrivenThrowVsDist
         {
             get
             {
@@ -2078,9 +2078,9 @@ namespace Sdk.Ebx
                 this._PASS_TravelTimeGKDrivenThrowVsDist = value;
             }
         }
-        [global::HashAttribute(917487801)]
-        [global::EbxFieldMetaAttribute(68, 1200u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(118)]
+        [HashAttribute(917487801)]
+        [EbxFieldMetaAttribute(68, 1200u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(118)]
         public global::System.Collections.Generic.List<float> PASS_SpinClearance
         {
             get
@@ -2092,10 +2092,10 @@ namespace Sdk.Ebx
                 this._PASS_SpinClearance = value;
             }
         }
-        [global::HashAttribute(309658891)]
-        [global::EbxFieldMetaAttribute(49, 1208u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(47)]
-        public global::Sdk.PointerRef PASS_GroundMaxLeadingVsDist
+        [HashAttribute(309658891)]
+        [EbxFieldMetaAttribute(49, 1208u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(47)]
+        public PointerRef PASS_GroundMaxLeadingVsDist
         {
             get
             {
@@ -2106,10 +2106,10 @@ namespace Sdk.Ebx
                 this._PASS_GroundMaxLeadingVsDist = value;
             }
         }
-        [global::HashAttribute(1261435624)]
-        [global::EbxFieldMetaAttribute(49, 1216u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(76)]
-        public global::Sdk.PointerRef PASS_MaxHeightGroundThroughVsDistHA
+        [HashAttribute(1261435624)]
+        [EbxFieldMetaAttribute(49, 1216u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(76)]
+        public PointerRef PASS_MaxHeightGroundThroughVsDistHA
         {
             get
             {
@@ -2120,9 +2120,9 @@ namespace Sdk.Ebx
                 this._PASS_MaxHeightGroundThroughVsDistHA = value;
             }
         }
-        [global::HashAttribute(37606911)]
-        [global::EbxFieldMetaAttribute(68, 1224u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(181)]
+        [HashAttribute(37606911)]
+        [EbxFieldMetaAttribute(68, 1224u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(181)]
         public global::System.Collections.Generic.List<float> PASS_MinMaxSearchRadiusLobPlaceKick
         {
             get
@@ -2134,10 +2134,10 @@ namespace Sdk.Ebx
                 this._PASS_MinMaxSearchRadiusLobPlaceKick = value;
             }
         }
-        [global::HashAttribute(1564776376)]
-        [global::EbxFieldMetaAttribute(49, 1232u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(161)]
-        public global::Sdk.PointerRef PASS_TravelTimeGroundThroughMaxLeading
+        [HashAttribute(1564776376)]
+        [EbxFieldMetaAttribute(49, 1232u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(161)]
+        public PointerRef PASS_TravelTimeGroundThroughMaxLeading
         {
             get
             {
@@ -2148,10 +2148,10 @@ namespace Sdk.Ebx
                 this._PASS_TravelTimeGroundThroughMaxLeading = value;
             }
         }
-        [global::HashAttribute(1138929986)]
-        [global::EbxFieldMetaAttribute(49, 1240u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(70)]
-        public global::Sdk.PointerRef PASS_MaxHeightGroundHardVsDistHighAtt
+        [HashAttribute(1138929986)]
+        [EbxFieldMetaAttribute(49, 1240u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(70)]
+        public PointerRef PASS_MaxHeightGroundHardVsDistHighAtt
         {
             get
             {
@@ -2166,10 +2166,10 @@ namespace Sdk.Ebx
         /// This is the last 8-byte slot, at offset 1248. Scalar fields begin at 1256, which is 1248
         /// + 8.
         /// </summary>
-        [global::HashAttribute(-719110796)]
-        [global::EbxFieldMetaAttribute(49, 1248u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(111)]
-        public global::Sdk.PointerRef PASS_PitchRotate_LobThrough_Finesse
+        [HashAttribute(-719110796)]
+        [EbxFieldMetaAttribute(49, 1248u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(111)]
+        public PointerRef PASS_PitchRotate_LobThrough_Finesse
         {
             get
             {
@@ -2185,9 +2185,9 @@ namespace Sdk.Ebx
         /// float list above. From here on, offsets rise by 4, not 8. For example, 1256, 1260 and
         /// 1264 are the first three floats.
         /// </summary>
-        [global::HashAttribute(1990937791)]
-        [global::EbxFieldMetaAttribute(16691, 1256u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(29)]
+        [HashAttribute(1990937791)]
+        [EbxFieldMetaAttribute(16691, 1256u, null, false, (ushort)0)]
+        [FieldIndexAttribute(29)]
         public float PASS_FancyPassRate
         {
             get
@@ -2203,9 +2203,9 @@ namespace Sdk.Ebx
         /// Paired with PASS_FancyPassRate. Both are separate stored values, and nothing here
         /// derives one from the other.
         /// </summary>
-        [global::HashAttribute(907573547)]
-        [global::EbxFieldMetaAttribute(16691, 1260u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(30)]
+        [HashAttribute(907573547)]
+        [EbxFieldMetaAttribute(16691, 1260u, null, false, (ushort)0)]
+        [FieldIndexAttribute(30)]
         public float PASS_FancyPassRateWithTrait
         {
             get
@@ -2217,9 +2217,9 @@ namespace Sdk.Ebx
                 this._PASS_FancyPassRateWithTrait = value;
             }
         }
-        [global::HashAttribute(-601196965)]
-        [global::EbxFieldMetaAttribute(16691, 1264u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(144)]
+        [HashAttribute(-601196965)]
+        [EbxFieldMetaAttribute(16691, 1264u, null, false, (ushort)0)]
+        [FieldIndexAttribute(144)]
         public float PASS_TransitionErrorScalar
         {
             get
@@ -2235,9 +2235,9 @@ namespace Sdk.Ebx
         /// One of three goalkeeper throw range limits, with PASS_Goalkeeper_DrivenThrowMaxRange and
         /// PASS_Goalkeeper_ShortThrowMaxRange. Nothing here enforces any ordering between them.
         /// </summary>
-        [global::HashAttribute(11342368)]
-        [global::EbxFieldMetaAttribute(16691, 1268u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(43)]
+        [HashAttribute(11342368)]
+        [EbxFieldMetaAttribute(16691, 1268u, null, false, (ushort)0)]
+        [FieldIndexAttribute(43)]
         public float PASS_Goalkeeper_SideArmThrowMaxRange
         {
             get
@@ -2249,9 +2249,9 @@ namespace Sdk.Ebx
                 this._PASS_Goalkeeper_SideArmThrowMaxRange = value;
             }
         }
-        [global::HashAttribute(-999155448)]
-        [global::EbxFieldMetaAttribute(16691, 1272u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(93)]
+        [HashAttribute(-999155448)]
+        [EbxFieldMetaAttribute(16691, 1272u, null, false, (ushort)0)]
+        [FieldIndexAttribute(93)]
         public float PASS_InitialSpeedForDrivenClearance
         {
             get
@@ -2267,9 +2267,9 @@ namespace Sdk.Ebx
         /// The goalkeeper throw heights are split into normal and "Low" variants, such as HighThrow
         /// and HighThrowLow. Each is a separate float, and no relation between a pair is checked.
         /// </summary>
-        [global::HashAttribute(-354794391)]
-        [global::EbxFieldMetaAttribute(16691, 1276u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(60)]
+        [HashAttribute(-354794391)]
+        [EbxFieldMetaAttribute(16691, 1276u, null, false, (ushort)0)]
+        [FieldIndexAttribute(60)]
         public float PASS_MaxHeightGKHighThrow
         {
             get
@@ -2281,9 +2281,9 @@ namespace Sdk.Ebx
                 this._PASS_MaxHeightGKHighThrow = value;
             }
         }
-        [global::HashAttribute(482562019)]
-        [global::EbxFieldMetaAttribute(16691, 1280u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(117)]
+        [HashAttribute(482562019)]
+        [EbxFieldMetaAttribute(16691, 1280u, null, false, (ushort)0)]
+        [FieldIndexAttribute(117)]
         public float PASS_SpeedReduceRateByAttr
         {
             get
@@ -2295,9 +2295,9 @@ namespace Sdk.Ebx
                 this._PASS_SpeedReduceRateByAttr = value;
             }
         }
-        [global::HashAttribute(1778533197)]
-        [global::EbxFieldMetaAttribute(16691, 1284u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(44)]
+        [HashAttribute(1778533197)]
+        [EbxFieldMetaAttribute(16691, 1284u, null, false, (ushort)0)]
+        [FieldIndexAttribute(44)]
         public float PASS_GoalkeeperDrivenThrowBounceDistance
         {
             get
@@ -2313,9 +2313,9 @@ namespace Sdk.Ebx
         /// The short, long and medium evaluation distances are separate floats at 1288, 1296 and
         /// 1356. The class does not require short &lt; medium &lt; long.
         /// </summary>
-        [global::HashAttribute(-295141907)]
-        [global::EbxFieldMetaAttribute(16691, 1288u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(-295141907)]
+        [EbxFieldMetaAttribute(16691, 1288u, null, false, (ushort)0)]
+        [FieldIndexAttribute(28)]
         public float PASS_EvalShortDistance
         {
             get
@@ -2327,9 +2327,9 @@ namespace Sdk.Ebx
                 this._PASS_EvalShortDistance = value;
             }
         }
-        [global::HashAttribute(-1388354331)]
-        [global::EbxFieldMetaAttribute(16691, 1292u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(66)]
+        [HashAttribute(-1388354331)]
+        [EbxFieldMetaAttribute(16691, 1292u, null, false, (ushort)0)]
+        [FieldIndexAttribute(66)]
         public float PASS_MaxHeightGKStandingThrowLow
         {
             get
@@ -2341,9 +2341,9 @@ namespace Sdk.Ebx
                 this._PASS_MaxHeightGKStandingThrowLow = value;
             }
         }
-        [global::HashAttribute(474794357)]
-        [global::EbxFieldMetaAttribute(16691, 1296u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(474794357)]
+        [EbxFieldMetaAttribute(16691, 1296u, null, false, (ushort)0)]
+        [FieldIndexAttribute(26)]
         public float PASS_EvalLongDistance
         {
             get
@@ -2355,9 +2355,9 @@ namespace Sdk.Ebx
                 this._PASS_EvalLongDistance = value;
             }
         }
-        [global::HashAttribute(-530342188)]
-        [global::EbxFieldMetaAttribute(16691, 1300u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(62)]
+        [HashAttribute(-530342188)]
+        [EbxFieldMetaAttribute(16691, 1300u, null, false, (ushort)0)]
+        [FieldIndexAttribute(62)]
         public float PASS_MaxHeightGKShortThrow
         {
             get
@@ -2369,9 +2369,9 @@ namespace Sdk.Ebx
                 this._PASS_MaxHeightGKShortThrow = value;
             }
         }
-        [global::HashAttribute(120844947)]
-        [global::EbxFieldMetaAttribute(16691, 1304u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(63)]
+        [HashAttribute(120844947)]
+        [EbxFieldMetaAttribute(16691, 1304u, null, false, (ushort)0)]
+        [FieldIndexAttribute(63)]
         public float PASS_MaxHeightGKShortThrowLow
         {
             get
@@ -2387,9 +2387,9 @@ namespace Sdk.Ebx
         /// The maximum expected ground pass distance for manual play sits next to the general one
         /// at 1312. They are independent values.
         /// </summary>
-        [global::HashAttribute(-1195907594)]
-        [global::EbxFieldMetaAttribute(16691, 1308u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(54)]
+        [HashAttribute(-1195907594)]
+        [EbxFieldMetaAttribute(16691, 1308u, null, false, (ushort)0)]
+        [FieldIndexAttribute(54)]
         public float PASS_MaxExpectedGroundPassDistForManual
         {
             get
@@ -2401,9 +2401,9 @@ namespace Sdk.Ebx
                 this._PASS_MaxExpectedGroundPassDistForManual = value;
             }
         }
-        [global::HashAttribute(1119972104)]
-        [global::EbxFieldMetaAttribute(16691, 1312u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(53)]
+        [HashAttribute(1119972104)]
+        [EbxFieldMetaAttribute(16691, 1312u, null, false, (ushort)0)]
+        [FieldIndexAttribute(53)]
         public float PASS_MaxExpectedGroundPassDist
         {
             get
@@ -2415,9 +2415,9 @@ namespace Sdk.Ebx
                 this._PASS_MaxExpectedGroundPassDist = value;
             }
         }
-        [global::HashAttribute(-123655087)]
-        [global::EbxFieldMetaAttribute(16691, 1316u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(175)]
+        [HashAttribute(-123655087)]
+        [EbxFieldMetaAttribute(16691, 1316u, null, false, (ushort)0)]
+        [FieldIndexAttribute(175)]
         public float PASS_TravelTimeReduceRateByAttr
         {
             get
@@ -2429,9 +2429,9 @@ namespace Sdk.Ebx
                 this._PASS_TravelTimeReduceRateByAttr = value;
             }
         }
-        [global::HashAttribute(-1338615243)]
-        [global::EbxFieldMetaAttribute(16691, 1320u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(132)]
+        [HashAttribute(-1338615243)]
+        [EbxFieldMetaAttribute(16691, 1320u, null, false, (ushort)0)]
+        [FieldIndexAttribute(132)]
         public float PASS_ForceSwerve_CurveAttributeWeight
         {
             get
@@ -2443,9 +2443,9 @@ namespace Sdk.Ebx
                 this._PASS_ForceSwerve_CurveAttributeWeight = value;
             }
         }
-        [global::HashAttribute(1922422576)]
-        [global::EbxFieldMetaAttribute(16691, 1324u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(55)]
+        [HashAttribute(1922422576)]
+        [EbxFieldMetaAttribute(16691, 1324u, null, false, (ushort)0)]
+        [FieldIndexAttribute(55)]
         public float PASS_MaxExpectedLobPassDist
         {
             get
@@ -2457,9 +2457,9 @@ namespace Sdk.Ebx
                 this._PASS_MaxExpectedLobPassDist = value;
             }
         }
-        [global::HashAttribute(-36557982)]
-        [global::EbxFieldMetaAttribute(16691, 1328u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(64)]
+        [HashAttribute(-36557982)]
+        [EbxFieldMetaAttribute(16691, 1328u, null, false, (ushort)0)]
+        [FieldIndexAttribute(64)]
         public float PASS_MaxHeightGKSideArmThrow
         {
             get
@@ -2475,9 +2475,9 @@ namespace Sdk.Ebx
         /// A threshold value. Nothing in this class states what it is compared against, and nothing
         /// here limits its range.
         /// </summary>
-        [global::HashAttribute(-749633391)]
-        [global::EbxFieldMetaAttribute(16691, 1332u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(46)]
+        [HashAttribute(-749633391)]
+        [EbxFieldMetaAttribute(16691, 1332u, null, false, (ushort)0)]
+        [FieldIndexAttribute(46)]
         public float PASS_GoalkeeperThrowTypeThreshold
         {
             get
@@ -2489,9 +2489,9 @@ namespace Sdk.Ebx
                 this._PASS_GoalkeeperThrowTypeThreshold = value;
             }
         }
-        [global::HashAttribute(2041810308)]
-        [global::EbxFieldMetaAttribute(16691, 1336u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(65)]
+        [HashAttribute(2041810308)]
+        [EbxFieldMetaAttribute(16691, 1336u, null, false, (ushort)0)]
+        [FieldIndexAttribute(65)]
         public float PASS_MaxHeightGKStandingThrow
         {
             get
@@ -2503,9 +2503,9 @@ namespace Sdk.Ebx
                 this._PASS_MaxHeightGKStandingThrow = value;
             }
         }
-        [global::HashAttribute(-1298281082)]
-        [global::EbxFieldMetaAttribute(16691, 1340u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(57)]
+        [HashAttribute(-1298281082)]
+        [EbxFieldMetaAttribute(16691, 1340u, null, false, (ushort)0)]
+        [FieldIndexAttribute(57)]
         public float PASS_MaxHeightGKDrivenThrow
         {
             get
@@ -2522,9 +2522,9 @@ namespace Sdk.Ebx
         /// in the same record at offset 1344. Keep its name and hash as they are so lookups still
         /// resolve.
         /// </summary>
-        [global::HashAttribute(-1054150870)]
-        [global::EbxFieldMetaAttribute(16691, 1344u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(182)]
+        [HashAttribute(-1054150870)]
+        [EbxFieldMetaAttribute(16691, 1344u, null, false, (ushort)0)]
+        [FieldIndexAttribute(182)]
         public float SlippingLocomotionContextSelectionThreshold
         {
             get
@@ -2541,9 +2541,9 @@ namespace Sdk.Ebx
         /// correcting the C# spelling alone would not change what the editor matches. Still, leave
         /// it as it stands to stay consistent with the stored schema.
         /// </summary>
-        [global::HashAttribute(-1708518179)]
-        [global::EbxFieldMetaAttribute(16691, 1348u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(40)]
+        [HashAttribute(-1708518179)]
+        [EbxFieldMetaAttribute(16691, 1348u, null, false, (ushort)0)]
+        [FieldIndexAttribute(40)]
         public float PASS_GeneralPassRecieverSelectionLeadingTime
         {
             get
@@ -2555,9 +2555,9 @@ namespace Sdk.Ebx
                 this._PASS_GeneralPassRecieverSelectionLeadingTime = value;
             }
         }
-        [global::HashAttribute(1782286569)]
-        [global::EbxFieldMetaAttribute(16691, 1352u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(92)]
+        [HashAttribute(1782286569)]
+        [EbxFieldMetaAttribute(16691, 1352u, null, false, (ushort)0)]
+        [FieldIndexAttribute(92)]
         public float PASS_InitialSpeedForRegularClearance
         {
             get
@@ -2569,9 +2569,9 @@ namespace Sdk.Ebx
                 this._PASS_InitialSpeedForRegularClearance = value;
             }
         }
-        [global::HashAttribute(-1771390985)]
-        [global::EbxFieldMetaAttribute(16691, 1356u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(-1771390985)]
+        [EbxFieldMetaAttribute(16691, 1356u, null, false, (ushort)0)]
+        [FieldIndexAttribute(27)]
         public float PASS_EvalMediumDistance
         {
             get
@@ -2583,9 +2583,9 @@ namespace Sdk.Ebx
                 this._PASS_EvalMediumDistance = value;
             }
         }
-        [global::HashAttribute(2056736714)]
-        [global::EbxFieldMetaAttribute(16691, 1360u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(41)]
+        [HashAttribute(2056736714)]
+        [EbxFieldMetaAttribute(16691, 1360u, null, false, (ushort)0)]
+        [FieldIndexAttribute(41)]
         public float PASS_Goalkeeper_DrivenThrowMaxRange
         {
             get
@@ -2597,9 +2597,9 @@ namespace Sdk.Ebx
                 this._PASS_Goalkeeper_DrivenThrowMaxRange = value;
             }
         }
-        [global::HashAttribute(-1946909678)]
-        [global::EbxFieldMetaAttribute(16691, 1364u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(42)]
+        [HashAttribute(-1946909678)]
+        [EbxFieldMetaAttribute(16691, 1364u, null, false, (ushort)0)]
+        [FieldIndexAttribute(42)]
         public float PASS_Goalkeeper_ShortThrowMaxRange
         {
             get
@@ -2611,9 +2611,9 @@ namespace Sdk.Ebx
                 this._PASS_Goalkeeper_ShortThrowMaxRange = value;
             }
         }
-        [global::HashAttribute(-689163289)]
-        [global::EbxFieldMetaAttribute(16691, 1368u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(61)]
+        [HashAttribute(-689163289)]
+        [EbxFieldMetaAttribute(16691, 1368u, null, false, (ushort)0)]
+        [FieldIndexAttribute(61)]
         public float PASS_MaxHeightGKHighThrowLow
         {
             get
@@ -2629,9 +2629,9 @@ namespace Sdk.Ebx
         /// A single distance value. No relation to PASS_MinMaxDistanceLobGoalKick or
         /// PASS_MinMaxSearchDistanceLobGoalKick is enforced.
         /// </summary>
-        [global::HashAttribute(-906488337)]
-        [global::EbxFieldMetaAttribute(16691, 1372u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(184)]
+        [HashAttribute(-906488337)]
+        [EbxFieldMetaAttribute(16691, 1372u, null, false, (ushort)0)]
+        [FieldIndexAttribute(184)]
         public float PASS_MinDistanceToRequestLobGoalKick
         {
             get
@@ -2643,9 +2643,9 @@ namespace Sdk.Ebx
                 this._PASS_MinDistanceToRequestLobGoalKick = value;
             }
         }
-        [global::HashAttribute(1147864072)]
-        [global::EbxFieldMetaAttribute(16691, 1376u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(45)]
+        [HashAttribute(1147864072)]
+        [EbxFieldMetaAttribute(16691, 1376u, null, false, (ushort)0)]
+        [FieldIndexAttribute(45)]
         public float PASS_GoalkeeperSideArmThrowBounceDistance
         {
             get
@@ -2661,9 +2661,9 @@ namespace Sdk.Ebx
         /// The only boolean, with its own type code, 16547. It sits at offset 1380, directly after
         /// the last float at 1376, which is 1376 + 4.
         /// </summary>
-        [global::HashAttribute(1784500885)]
-        [global::EbxFieldMetaAttribute(16547, 1380u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(183)]
+        [HashAttribute(1784500885)]
+        [EbxFieldMetaAttribute(16547, 1380u, null, false, (ushort)0)]
+        [FieldIndexAttribute(183)]
         public bool PASS_DisableLobPassHeightBoostForGK
         {
             get
@@ -2679,80 +2679,80 @@ namespace Sdk.Ebx
         /// Backing fields are declared in a different order from the properties. Their order here
         /// has no effect on the offsets, which come only from the attributes on the properties.
         /// </summary>
-        protected global::Sdk.PointerRef _PASS_TravelTimeGroundPass;
-        protected global::Sdk.PointerRef _PASS_EvalAngleMedium;
-        protected global::Sdk.PointerRef _PASS_TravelTimeGKThrowVsDist;
-        protected global::Sdk.PointerRef _PASS_TravelTimeLob_MaxSkill;
-        protected global::Sdk.PointerRef _PASS_TravelTimeGKGroundPassLong;
-        protected global::Sdk.PointerRef _PASS_GKKick_ReceiverSearchRadiusVsPassDistance;
-        protected global::Sdk.PointerRef _PASS_TravelTimeLobHigh;
-        protected global::Sdk.PointerRef _PASS_MaxHeightGroundThroughVsDist;
-        protected global::Sdk.PointerRef _PASS_ForceSwerve_MaxHeightVsDist;
-        protected global::Sdk.PointerRef _PASS_LobTargetHeightVsDist;
-        protected global::Sdk.PointerRef _PASS_MaxHeightGroundCrossVsDist;
-        protected global::Sdk.PointerRef _PASS_LobEvaluationDistWeightVsPower;
-        protected global::Sdk.PointerRef _PASS_EvalAngleScalarVsDistLong;
-        protected global::Sdk.PointerRef _PASS_ThroughTargetPenVsDistErr;
+        protected PointerRef _PASS_TravelTimeGroundPass;
+        protected PointerRef _PASS_EvalAngleMedium;
+        protected PointerRef _PASS_TravelTimeGKThrowVsDist;
+        protected PointerRef _PASS_TravelTimeLob_MaxSkill;
+        protected PointerRef _PASS_TravelTimeGKGroundPassLong;
+        protected PointerRef _PASS_GKKick_ReceiverSearchRadiusVsPassDistance;
+        protected PointerRef _PASS_TravelTimeLobHigh;
+        protected PointerRef _PASS_MaxHeightGroundThroughVsDist;
+        protected PointerRef _PASS_ForceSwerve_MaxHeightVsDist;
+        protected PointerRef _PASS_LobTargetHeightVsDist;
+        protected PointerRef _PASS_MaxHeightGroundCrossVsDist;
+        protected PointerRef _PASS_LobEvaluationDistWeightVsPower;
+        protected PointerRef _PASS_EvalAngleScalarVsDistLong;
+        protected PointerRef _PASS_ThroughTargetPenVsDistErr;
         /// <summary>
         /// Each list backing field starts as an empty list, so a freshly constructed record returns
         /// an empty list, not null, until a setter assigns something else. Curve references and
         /// floats get their type's default value instead.
         /// </summary>
         protected global::System.Collections.Generic.List<float> _PASS_MinMaxSearchDistanceLob = new global::System.Collections.Generic.List<float>();
-        protected global::Sdk.PointerRef _PASS_PlayerAttributeToHighAttributeRateForPassHeight;
-        protected global::Sdk.PointerRef _PASS_ThroughTargetOpennessScalarVsAngle;
-        protected global::Sdk.PointerRef _PASS_DistanceThroughGroundGraph;
+        protected PointerRef _PASS_PlayerAttributeToHighAttributeRateForPassHeight;
+        protected PointerRef _PASS_ThroughTargetOpennessScalarVsAngle;
+        protected PointerRef _PASS_DistanceThroughGroundGraph;
         protected global::System.Collections.Generic.List<float> _PASS_SpinLob = new global::System.Collections.Generic.List<float>();
         protected global::System.Collections.Generic.List<float> _PASS_MinMaxDistanceLobPlaceKick = new global::System.Collections.Generic.List<float>();
-        protected global::Sdk.PointerRef _PASS_TravelTimeKickOff;
-        protected global::Sdk.PointerRef _PASS_ForceSwerve_SwerveAmountScalarVsDistance;
-        protected global::Sdk.PointerRef _PASS_DinkRateVsAttribute;
-        protected global::Sdk.PointerRef _PASS_EvalAngleLong;
-        protected global::Sdk.PointerRef _PASS_FanScoreVsPadAngle;
-        protected global::Sdk.PointerRef _PASS_EvalFirstTimeAngleScalar;
+        protected PointerRef _PASS_TravelTimeKickOff;
+        protected PointerRef _PASS_ForceSwerve_SwerveAmountScalarVsDistance;
+        protected PointerRef _PASS_DinkRateVsAttribute;
+        protected PointerRef _PASS_EvalAngleLong;
+        protected PointerRef _PASS_FanScoreVsPadAngle;
+        protected PointerRef _PASS_EvalFirstTimeAngleScalar;
         protected global::System.Collections.Generic.List<float> _PASS_ReceiverSelectionScoreBasedOnDistanceDifference = new global::System.Collections.Generic.List<float>();
-        protected global::Sdk.PointerRef _PASS_TravelTimeGroundThroughMinLeading;
-        protected global::Sdk.PointerRef _PASS_TravelTimeGroundSetplay;
-        protected global::Sdk.PointerRef _PASS_MaxHeightGroundThroughVsDistOld;
-        protected global::Sdk.PointerRef _PASS_DistanceGroundManualGraph;
-        protected global::Sdk.PointerRef _PASS_LobDrivenTargetHeightVsDist;
-        protected global::Sdk.PointerRef _PASS_MaxHeightGroundHardVsDist;
-        protected global::Sdk.PointerRef _PASS_EvalDistShort;
-        protected global::Sdk.PointerRef _PASS_MaxHeightLobVsDistBlocked;
+        protected PointerRef _PASS_TravelTimeGroundThroughMinLeading;
+        protected PointerRef _PASS_TravelTimeGroundSetplay;
+        protected PointerRef _PASS_MaxHeightGroundThroughVsDistOld;
+        protected PointerRef _PASS_DistanceGroundManualGraph;
+        protected PointerRef _PASS_LobDrivenTargetHeightVsDist;
+        protected PointerRef _PASS_MaxHeightGroundHardVsDist;
+        protected PointerRef _PASS_EvalDistShort;
+        protected PointerRef _PASS_MaxHeightLobVsDistBlocked;
         protected global::System.Collections.Generic.List<float> _PASS_TravelTimeThrowInLong = new global::System.Collections.Generic.List<float>();
-        protected global::Sdk.PointerRef _PASS_MaxHeightGroundVsDistHighAttOld;
-        protected global::Sdk.PointerRef _PASS_PlayerAttributeToLowToHighAttributeWeight;
+        protected PointerRef _PASS_MaxHeightGroundVsDistHighAttOld;
+        protected PointerRef _PASS_PlayerAttributeToLowToHighAttributeWeight;
         protected global::System.Collections.Generic.List<float> _PASS_ReceiverSelectionRemappedLobPassPower = new global::System.Collections.Generic.List<float>();
-        protected global::Sdk.PointerRef _PASS_MaxHeightLobHardVsDist;
-        protected global::Sdk.PointerRef _PASS_TravelTimeGroundScalVsFaceAngle;
+        protected PointerRef _PASS_MaxHeightLobHardVsDist;
+        protected PointerRef _PASS_TravelTimeGroundScalVsFaceAngle;
         protected global::System.Collections.Generic.List<float> _PASS_MinMaxSearchDistanceThrowinLong = new global::System.Collections.Generic.List<float>();
         protected global::System.Collections.Generic.List<float> _PASS_ForceSwerve_SwerveAbilityPlayStyleBonusPassIntoSpace = new global::System.Collections.Generic.List<float>();
-        protected global::Sdk.PointerRef _PASS_GKAttributeRemap_LongPass;
+        protected PointerRef _PASS_GKAttributeRemap_LongPass;
         protected global::System.Collections.Generic.List<float> _PASS_MinMaxSearchDistanceLobPlaceKick = new global::System.Collections.Generic.List<float>();
-        protected global::Sdk.PointerRef _PASS_DistanceGroundGraph;
-        protected global::Sdk.PointerRef _PASS_FanScalarVsAttribute;
-        protected global::Sdk.PointerRef _PASS_EvalAngleScalarVsDistMedium;
-        protected global::Sdk.PointerRef _PASS_ThroughTargetPenVsDistErrSemiAssist;
-        protected global::Sdk.PointerRef _PASS_DistanceLobGraph;
-        protected global::Sdk.PointerRef _PASS_MaxHeightLobThroughVsDistance;
-        protected global::Sdk.PointerRef _PASS_ForceSwerve_SwerveAbilityVsAttribute;
-        protected global::Sdk.PointerRef _PASS_TravelTimeLobThrough_Regular;
+        protected PointerRef _PASS_DistanceGroundGraph;
+        protected PointerRef _PASS_FanScalarVsAttribute;
+        protected PointerRef _PASS_EvalAngleScalarVsDistMedium;
+        protected PointerRef _PASS_ThroughTargetPenVsDistErrSemiAssist;
+        protected PointerRef _PASS_DistanceLobGraph;
+        protected PointerRef _PASS_MaxHeightLobThroughVsDistance;
+        protected PointerRef _PASS_ForceSwerve_SwerveAbilityVsAttribute;
+        protected PointerRef _PASS_TravelTimeLobThrough_Regular;
         protected global::System.Collections.Generic.List<float> _PASS_MaxHeightGKGroundLong = new global::System.Collections.Generic.List<float>();
-        protected global::Sdk.PointerRef _PASS_PlayerAttributeToHighAttributeRateForPassHeightOld;
-        protected global::Sdk.PointerRef _PASS_TravelTimeGroundPassHard;
-        protected global::Sdk.PointerRef _PASS_MaxHeightGroundDinkVsDist;
-        protected global::Sdk.PointerRef _PASS_TravelTimeGroundScalVsFaceAngleFirstTime;
-        protected global::Sdk.PointerRef _PASS_ForceSwerve_SwerveAmountVsSwerveAbility;
+        protected PointerRef _PASS_PlayerAttributeToHighAttributeRateForPassHeightOld;
+        protected PointerRef _PASS_TravelTimeGroundPassHard;
+        protected PointerRef _PASS_MaxHeightGroundDinkVsDist;
+        protected PointerRef _PASS_TravelTimeGroundScalVsFaceAngleFirstTime;
+        protected PointerRef _PASS_ForceSwerve_SwerveAmountVsSwerveAbility;
         protected global::System.Collections.Generic.List<float> _PASS_ElevationAngleGroundThroughLong = new global::System.Collections.Generic.List<float>();
-        protected global::Sdk.PointerRef _PASS_PlayerAttributeToHighAttributeRateForPassHeightSAIconLevel;
+        protected PointerRef _PASS_PlayerAttributeToHighAttributeRateForPassHeightSAIconLevel;
         protected global::System.Collections.Generic.List<float> _PASS_ElevationAngleGround = new global::System.Collections.Generic.List<float>();
-        protected global::Sdk.PointerRef _PASS_FanScalarVsVision;
-        protected global::Sdk.PointerRef _PASS_EvalDistMedium;
-        protected global::Sdk.PointerRef _PASS_FanScoreVsAngleFromIdeal;
-        protected global::Sdk.PointerRef _PASS_QualityScalarVsAng;
+        protected PointerRef _PASS_FanScalarVsVision;
+        protected PointerRef _PASS_EvalDistMedium;
+        protected PointerRef _PASS_FanScoreVsAngleFromIdeal;
+        protected PointerRef _PASS_QualityScalarVsAng;
         protected global::System.Collections.Generic.List<float> _PASS_SpinGroundThrough = new global::System.Collections.Generic.List<float>();
         protected global::System.Collections.Generic.List<float> _PASS_MinMaxDistanceClearance = new global::System.Collections.Generic.List<float>();
-        protected global::Sdk.PointerRef _PASS_ThroughTargetOpennessScalarVsAngleFar;
+        protected PointerRef _PASS_ThroughTargetOpennessScalarVsAngleFar;
         protected global::System.Collections.Generic.List<float> _PASS_MinMaxSearchDistanceThroughGround = new global::System.Collections.Generic.List<float>();
         protected global::System.Collections.Generic.List<float> _PASS_SpinGKDrivenKick = new global::System.Collections.Generic.List<float>();
         protected global::System.Collections.Generic.List<float> _PASS_TravelTimeThrowIn = new global::System.Collections.Generic.List<float>();
@@ -2766,52 +2766,52 @@ namespace Sdk.Ebx
         protected float _PASS_FancyPassRate;
         protected float _PASS_FancyPassRateWithTrait;
         protected float _PASS_TransitionErrorScalar;
-        protected global::Sdk.PointerRef _PASS_ThroughAttributeEffect;
+        protected PointerRef _PASS_ThroughAttributeEffect;
         protected global::System.Collections.Generic.List<float> _PASS_MinMaxSearchRadiusLobGoalKick = new global::System.Collections.Generic.List<float>();
-        protected global::Sdk.PointerRef _PASS_TravelTimeGKShortThrowVsDist;
+        protected PointerRef _PASS_TravelTimeGKShortThrowVsDist;
         protected global::System.Collections.Generic.List<float> _PASS_MinMaxDistanceGKKick = new global::System.Collections.Generic.List<float>();
         protected global::System.Collections.Generic.List<float> _PASS_MinMaxDistanceGKSideKick = new global::System.Collections.Generic.List<float>();
-        protected global::Sdk.PointerRef _PASS_TravelTimeManualGroundThroughToSpace;
-        protected global::Sdk.PointerRef _PASS_EvalDistLong;
+        protected PointerRef _PASS_TravelTimeManualGroundThroughToSpace;
+        protected PointerRef _PASS_EvalDistLong;
         protected global::System.Collections.Generic.List<float> _PASS_SpinGKKick = new global::System.Collections.Generic.List<float>();
-        protected global::Sdk.PointerRef _PASS_TravelTimeGroundHardSetplay;
-        protected global::Sdk.PointerRef _PASS_MaxHeightGroundVsDist;
-        protected global::Sdk.PointerRef _PASS_FanScoreVsBlockRate;
+        protected PointerRef _PASS_TravelTimeGroundHardSetplay;
+        protected PointerRef _PASS_MaxHeightGroundVsDist;
+        protected PointerRef _PASS_FanScoreVsBlockRate;
         protected global::System.Collections.Generic.List<float> _PASS_SpinGroundLong = new global::System.Collections.Generic.List<float>();
         protected global::System.Collections.Generic.List<float> _PASS_MinMaxSearchDistanceGround = new global::System.Collections.Generic.List<float>();
-        protected global::Sdk.PointerRef _PASS_MaxHeightGroundThroughVsDistHAOld;
+        protected PointerRef _PASS_MaxHeightGroundThroughVsDistHAOld;
         protected global::System.Collections.Generic.List<float> _PASS_SpinThrowIn = new global::System.Collections.Generic.List<float>();
         protected global::System.Collections.Generic.List<float> _PASS_SpinGKThrow = new global::System.Collections.Generic.List<float>();
         protected float _PASS_Goalkeeper_SideArmThrowMaxRange;
-        protected global::Sdk.PointerRef _PASS_SpinRollRotateForSwerving;
+        protected PointerRef _PASS_SpinRollRotateForSwerving;
         protected float _PASS_InitialSpeedForDrivenClearance;
         protected float _PASS_MaxHeightGKHighThrow;
-        protected global::Sdk.PointerRef _PASS_TravelTimeLobDriven;
+        protected PointerRef _PASS_TravelTimeLobDriven;
         protected global::System.Collections.Generic.List<float> _PASS_ElevationAngleGroundThrough = new global::System.Collections.Generic.List<float>();
-        protected global::Sdk.PointerRef _PASS_TravelTimeLobThrough_RegularMaxLeading;
-        protected global::Sdk.PointerRef _PASS_GKAttributeRemap_ShortPass;
+        protected PointerRef _PASS_TravelTimeLobThrough_RegularMaxLeading;
+        protected PointerRef _PASS_GKAttributeRemap_ShortPass;
         protected float _PASS_SpeedReduceRateByAttr;
-        protected global::Sdk.PointerRef _PASS_FanFirstTimeScalarVsAngle;
+        protected PointerRef _PASS_FanFirstTimeScalarVsAngle;
         protected float _PASS_GoalkeeperDrivenThrowBounceDistance;
         protected float _PASS_EvalShortDistance;
         protected float _PASS_MaxHeightGKStandingThrowLow;
-        protected global::Sdk.PointerRef _PASS_MaxHeightLobThroughHardVsDistance;
+        protected PointerRef _PASS_MaxHeightLobThroughHardVsDistance;
         protected global::System.Collections.Generic.List<float> _PASS_SpinGKDrivenThrow = new global::System.Collections.Generic.List<float>();
         protected global::System.Collections.Generic.List<float> _PASS_TravelTimeClearance = new global::System.Collections.Generic.List<float>();
         protected float _PASS_EvalLongDistance;
-        protected global::Sdk.PointerRef _PASS_DistanceKickOffGraph;
+        protected PointerRef _PASS_DistanceKickOffGraph;
         protected float _PASS_MaxHeightGKShortThrow;
-        protected global::Sdk.PointerRef _PASS_MaxHeightGroundVsDistHighAtt;
+        protected PointerRef _PASS_MaxHeightGroundVsDistHighAtt;
         protected float _PASS_MaxHeightGKShortThrowLow;
         protected float _PASS_MaxExpectedGroundPassDistForManual;
         protected float _PASS_MaxExpectedGroundPassDist;
-        protected global::Sdk.PointerRef _PASS_TravelTimeLob_AttributeBlend;
-        protected global::Sdk.PointerRef _PASS_FanScalarVsAngle;
-        protected global::Sdk.PointerRef _PASS_EvalAngleScalarVsDistShort;
-        protected global::Sdk.PointerRef _PASS_MaxHeightGroundVsDistOld;
+        protected PointerRef _PASS_TravelTimeLob_AttributeBlend;
+        protected PointerRef _PASS_FanScalarVsAngle;
+        protected PointerRef _PASS_EvalAngleScalarVsDistShort;
+        protected PointerRef _PASS_MaxHeightGroundVsDistOld;
         protected global::System.Collections.Generic.List<float> _PASS_MinMaxDistanceLobGoalKick = new global::System.Collections.Generic.List<float>();
         protected float _PASS_TravelTimeReduceRateByAttr;
-        protected global::Sdk.PointerRef _PASS_TravelTimeLobThrough_Hard;
+        protected PointerRef _PASS_TravelTimeLobThrough_Hard;
         protected float _PASS_ForceSwerve_CurveAttributeWeight;
         protected float _PASS_MaxExpectedLobPassDist;
         protected float _PASS_MaxHeightGKSideArmThrow;
@@ -2832,52 +2832,52 @@ namespace Sdk.Ebx
         protected float _PASS_MaxHeightGKHighThrowLow;
         protected global::System.Collections.Generic.List<float> _PASS_MinMaxErrorZLobPlaceKick = new global::System.Collections.Generic.List<float>();
         protected float _PASS_MinDistanceToRequestLobGoalKick;
-        protected global::Sdk.PointerRef _PASS_MaxHeightLobVsDist;
-        protected global::Sdk.PointerRef _PASS_MaxGroundYNoiseVsDist;
-        protected global::Sdk.PointerRef _PASS_FanScoreVsThreat;
+        protected PointerRef _PASS_MaxHeightLobVsDist;
+        protected PointerRef _PASS_MaxGroundYNoiseVsDist;
+        protected PointerRef _PASS_FanScoreVsThreat;
         protected float _PASS_GoalkeeperSideArmThrowBounceDistance;
-        protected global::Sdk.PointerRef _PASS_EvalAngleShort;
-        protected global::Sdk.PointerRef _PASS_MaxHeightLobHighVsDist;
+        protected PointerRef _PASS_EvalAngleShort;
+        protected PointerRef _PASS_MaxHeightLobHighVsDist;
         protected global::System.Collections.Generic.List<float> _PASS_SpinGround = new global::System.Collections.Generic.List<float>();
-        protected global::Sdk.PointerRef _PASS_PlayerAttributeToHighAttributeRateForPassHeightSARegularLevel;
+        protected PointerRef _PASS_PlayerAttributeToHighAttributeRateForPassHeightSARegularLevel;
         protected global::System.Collections.Generic.List<float> _PASS_MinMaxSearchDistanceThroughLob = new global::System.Collections.Generic.List<float>();
-        protected global::Sdk.PointerRef _PASS_PlayerAttributeToHighAttributeRate;
-        protected global::Sdk.PointerRef _PASS_PitchRotate_LobThrough_Regular;
+        protected PointerRef _PASS_PlayerAttributeToHighAttributeRate;
+        protected PointerRef _PASS_PitchRotate_LobThrough_Regular;
         protected global::System.Collections.Generic.List<float> _PASS_MinMaxDistanceGKDrivenKick = new global::System.Collections.Generic.List<float>();
-        protected global::Sdk.PointerRef _PASS_DistanceThroughLobGraph;
-        protected global::Sdk.PointerRef _PASS_GroundMaxLeadingVsDistHard;
-        protected global::Sdk.PointerRef _PASS_MaxDistLobVsSpeed;
+        protected PointerRef _PASS_DistanceThroughLobGraph;
+        protected PointerRef _PASS_GroundMaxLeadingVsDistHard;
+        protected PointerRef _PASS_MaxDistLobVsSpeed;
         /// <summary>
         /// The boolean defaults to false until it is set.
         /// </summary>
         protected bool _PASS_DisableLobPassHeightBoostForGK;
-        protected global::Sdk.PointerRef _PASS_FanOpennessScalarVsAttribute;
-        protected global::Sdk.PointerRef _PASS_VisionAtMaxComplexityVsAttribute;
-        protected global::Sdk.PointerRef _PASS_TravelTimeGroundScalarRateVsDist;
-        protected global::Sdk.PointerRef _PASS_TravelTimeLobThrough_HardMaxLeading;
-        protected global::Sdk.PointerRef _PASS_ThroughTargetOpennessScalarVsPerpDist;
-        protected global::Sdk.PointerRef _PASS_TravelTimeGroundPassHighAtt;
-        protected global::Sdk.PointerRef _PASS_TravelTimeGroundPassHardHighAtt;
-        protected global::Sdk.PointerRef _PASS_TravelTimeLobHigh_MaxSkill;
+        protected PointerRef _PASS_FanOpennessScalarVsAttribute;
+        protected PointerRef _PASS_VisionAtMaxComplexityVsAttribute;
+        protected PointerRef _PASS_TravelTimeGroundScalarRateVsDist;
+        protected PointerRef _PASS_TravelTimeLobThrough_HardMaxLeading;
+        protected PointerRef _PASS_ThroughTargetOpennessScalarVsPerpDist;
+        protected PointerRef _PASS_TravelTimeGroundPassHighAtt;
+        protected PointerRef _PASS_TravelTimeGroundPassHardHighAtt;
+        protected PointerRef _PASS_TravelTimeLobHigh_MaxSkill;
         protected global::System.Collections.Generic.List<float> _PASS_SpinGKSideKick = new global::System.Collections.Generic.List<float>();
         protected global::System.Collections.Generic.List<float> _PASS_MinMaxSearchDistanceKickOff = new global::System.Collections.Generic.List<float>();
-        protected global::Sdk.PointerRef _PASS_ThroughTargetAngleRangeVsDist;
-        protected global::Sdk.PointerRef _PASS_TravelTimeGKGroundPass;
-        protected global::Sdk.PointerRef _PASS_EvalFirstTimeScalar;
+        protected PointerRef _PASS_ThroughTargetAngleRangeVsDist;
+        protected PointerRef _PASS_TravelTimeGKGroundPass;
+        protected PointerRef _PASS_EvalFirstTimeScalar;
         protected global::System.Collections.Generic.List<float> _PASS_ReceiverSelectionRemappedGroundPassPower = new global::System.Collections.Generic.List<float>();
-        protected global::Sdk.PointerRef _PASS_TravelTimeLob;
+        protected PointerRef _PASS_TravelTimeLob;
         protected global::System.Collections.Generic.List<float> _PASS_MinMaxDistanceThrowin = new global::System.Collections.Generic.List<float>();
         protected global::System.Collections.Generic.List<float> _PASS_ElevationAngleGroundLong = new global::System.Collections.Generic.List<float>();
         protected global::System.Collections.Generic.List<float> _PASS_MinMaxSearchDistanceThrowin = new global::System.Collections.Generic.List<float>();
         protected global::System.Collections.Generic.List<float> _PASS_MinMaxSearchDistanceLobGoalKick = new global::System.Collections.Generic.List<float>();
-        protected global::Sdk.PointerRef _PASS_ForceSwerve_MaxHeightVsDistHighAtt;
-        protected global::Sdk.PointerRef _PASS_TravelTimeGKDrivenThrowVsDist;
+        protected PointerRef _PASS_ForceSwerve_MaxHeightVsDistHighAtt;
+        protected PointerRef _PASS_TravelTimeGKDrivenThrowVsDist;
         protected global::System.Collections.Generic.List<float> _PASS_SpinClearance = new global::System.Collections.Generic.List<float>();
-        protected global::Sdk.PointerRef _PASS_GroundMaxLeadingVsDist;
-        protected global::Sdk.PointerRef _PASS_MaxHeightGroundThroughVsDistHA;
+        protected PointerRef _PASS_GroundMaxLeadingVsDist;
+        protected PointerRef _PASS_MaxHeightGroundThroughVsDistHA;
         protected global::System.Collections.Generic.List<float> _PASS_MinMaxSearchRadiusLobPlaceKick = new global::System.Collections.Generic.List<float>();
-        protected global::Sdk.PointerRef _PASS_TravelTimeGroundThroughMaxLeading;
-        protected global::Sdk.PointerRef _PASS_MaxHeightGroundHardVsDistHighAtt;
-        protected global::Sdk.PointerRef _PASS_PitchRotate_LobThrough_Finesse;
+        protected PointerRef _PASS_TravelTimeGroundThroughMaxLeading;
+        protected PointerRef _PASS_MaxHeightGroundHardVsDistHighAtt;
+        protected PointerRef _PASS_PitchRotate_LobThrough_Finesse;
     }
 }

@@ -1,31 +1,31 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "TormetroGPAttribulatorShared")]
-    [global::GuidAttribute("32e77464-7139-5b50-1bbf-14696e09bbc7")]
-    [global::TypeInfoGuidAttribute("5b507139-bf1b-6914-6e09-bbc72c91e13a")]
-    [global::HashAttribute(637788291)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "TormetroGPAttribulatorShared")]
+    [GuidAttribute("32e77464-7139-5b50-1bbf-14696e09bbc7")]
+    [TypeInfoGuidAttribute("5b507139-bf1b-6914-6e09-bbc72c91e13a")]
+    [HashAttribute(637788291)]
     public class AttribSchema_gp_kickpass_passing_precisionpass : AttribSchema
     {
         /// <summary>
         /// Field declaration order is free. The file layout comes from each property's offset and
         /// field index, not from the order of these members.
         /// </summary>
-        protected Sdk.PointerRef _PASS_MaxHeightPrecisionLobGraph;
+        protected PointerRef _PASS_MaxHeightPrecisionLobGraph;
 
-        protected Sdk.PointerRef _PASS_TravelTimePrecisionLob;
+        protected PointerRef _PASS_TravelTimePrecisionLob;
 
-        protected Sdk.PointerRef _PASS_DistancePrecisionGroundGraph;
+        protected PointerRef _PASS_DistancePrecisionGroundGraph;
 
-        protected Sdk.PointerRef _PASS_DistancePrecisionLobGraph;
+        protected PointerRef _PASS_DistancePrecisionLobGraph;
 
-        protected Sdk.PointerRef _PASS_TravelTimePrecisionGround;
+        protected PointerRef _PASS_TravelTimePrecisionGround;
         /// <summary>
         /// Curve references sit in 8-byte slots from offset 40. The field index differs from the
         /// declaration order, so keep both values as they are when reordering properties.
         /// </summary>
-        [global::HashAttribute(668422759)]
-        [global::EbxFieldMetaAttribute((ushort)49, 40, typeof(FloatCurve), false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
-        public Sdk.PointerRef PASS_MaxHeightPrecisionLobGraph {
+        [HashAttribute(668422759)]
+        [EbxFieldMetaAttribute((ushort)49, 40, typeof(FloatCurve), false, (ushort)0)]
+        [FieldIndexAttribute(6)]
+        public PointerRef PASS_MaxHeightPrecisionLobGraph {
             get {
                 return this._PASS_MaxHeightPrecisionLobGraph;
             }
@@ -37,10 +37,10 @@ namespace Sdk.Ebx {
         /// Offset 48 follows 40 by one 8-byte pointer slot. Travel time for lobs is stored ahead of
         /// the ground distance curve even though its field index is higher.
         /// </summary>
-        [global::HashAttribute(-1474903291)]
-        [global::EbxFieldMetaAttribute((ushort)49, 48, typeof(FloatCurve), false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
-        public Sdk.PointerRef PASS_TravelTimePrecisionLob {
+        [HashAttribute(-1474903291)]
+        [EbxFieldMetaAttribute((ushort)49, 48, typeof(FloatCurve), false, (ushort)0)]
+        [FieldIndexAttribute(5)]
+        public PointerRef PASS_TravelTimePrecisionLob {
             get {
                 return this._PASS_TravelTimePrecisionLob;
             }
@@ -48,10 +48,10 @@ namespace Sdk.Ebx {
                 this._PASS_TravelTimePrecisionLob = value;
             }
         }
-        [global::HashAttribute(-2134089565)]
-        [global::EbxFieldMetaAttribute((ushort)49, 56, typeof(FloatCurve), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef PASS_DistancePrecisionGroundGraph {
+        [HashAttribute(-2134089565)]
+        [EbxFieldMetaAttribute((ushort)49, 56, typeof(FloatCurve), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef PASS_DistancePrecisionGroundGraph {
             get {
                 return this._PASS_DistancePrecisionGroundGraph;
             }
@@ -59,10 +59,10 @@ namespace Sdk.Ebx {
                 this._PASS_DistancePrecisionGroundGraph = value;
             }
         }
-        [global::HashAttribute(522683046)]
-        [global::EbxFieldMetaAttribute((ushort)49, 64, typeof(FloatCurve), false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public Sdk.PointerRef PASS_DistancePrecisionLobGraph {
+        [HashAttribute(522683046)]
+        [EbxFieldMetaAttribute((ushort)49, 64, typeof(FloatCurve), false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef PASS_DistancePrecisionLobGraph {
             get {
                 return this._PASS_DistancePrecisionLobGraph;
             }
@@ -74,10 +74,10 @@ namespace Sdk.Ebx {
         /// Last slot at offset 72 ends at 80. That leaves 48 bytes of fields above the 32-byte
         /// base, matching the class size declared above.
         /// </summary>
-        [global::HashAttribute(1221792015)]
-        [global::EbxFieldMetaAttribute((ushort)49, 72, typeof(FloatCurve), false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
-        public Sdk.PointerRef PASS_TravelTimePrecisionGround {
+        [HashAttribute(1221792015)]
+        [EbxFieldMetaAttribute((ushort)49, 72, typeof(FloatCurve), false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef PASS_TravelTimePrecisionGround {
             get {
                 return this._PASS_TravelTimePrecisionGround;
             }

@@ -3,29 +3,29 @@ namespace Sdk.Ebx {
     /// The class size of 80 here is smaller than the highest offset used (128). Do not derive one
     /// value from the other when editing this type.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)80, "TormetroGPAttribulatorShared")]
-    [global::GuidAttribute("e067b007-ffe5-dde4-e5b7-5675d00e707b")]
-    [global::TypeInfoGuidAttribute("dde4ffe5-b7e5-7556-d00e-707b3db464fc")]
-    [global::HashAttribute(290660310)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)80, "TormetroGPAttribulatorShared")]
+    [GuidAttribute("e067b007-ffe5-dde4-e5b7-5675d00e707b")]
+    [TypeInfoGuidAttribute("dde4ffe5-b7e5-7556-d00e-707b3db464fc")]
+    [HashAttribute(290660310)]
     public class AttribSchema_gp_kickpass_receiverselection : AttribSchema
     {
-        protected Sdk.PointerRef _RecSel_PowerErrorScalarVsPower;
+        protected PointerRef _RecSel_PowerErrorScalarVsPower;
 
-        protected Sdk.PointerRef _RecSel_AngleErrorScalarVsPower;
+        protected PointerRef _RecSel_AngleErrorScalarVsPower;
 
-        protected Sdk.PointerRef _RecSel_UnderPowerScalarVsPower;
+        protected PointerRef _RecSel_UnderPowerScalarVsPower;
 
-        protected Sdk.PointerRef _RecSel_ScoreVsFaceAngle;
+        protected PointerRef _RecSel_ScoreVsFaceAngle;
 
-        protected Sdk.PointerRef _RecSel_OverPowerScalarVsPower;
+        protected PointerRef _RecSel_OverPowerScalarVsPower;
 
-        protected Sdk.PointerRef _RecSel_ScoreVsPadPowerError;
+        protected PointerRef _RecSel_ScoreVsPadPowerError;
 
-        protected Sdk.PointerRef _RecSel_ScoreVsAngleError;
+        protected PointerRef _RecSel_ScoreVsAngleError;
 
-        protected Sdk.PointerRef _RecSel_ScoreVsDistBehindPasser;
+        protected PointerRef _RecSel_ScoreVsDistBehindPasser;
 
-        protected Sdk.PointerRef _RecSel_ScoreVsSpeedTowardIdealTarget;
+        protected PointerRef _RecSel_ScoreVsSpeedTowardIdealTarget;
 
         /// <summary>
         /// The plain float and bool values follow the nine curve slots (offsets 40 to 104) in the
@@ -50,10 +50,10 @@ namespace Sdk.Ebx {
         /// Curve slots step by 8 bytes, from 40 for this one to 104 for the ninth. Field indexes 2
         /// to 10 are assigned independently of those offsets.
         /// </summary>
-        [global::HashAttribute(1110387807)]
-        [global::EbxFieldMetaAttribute((ushort)49, 40, typeof(FloatCurve), false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public Sdk.PointerRef RecSel_PowerErrorScalarVsPower {
+        [HashAttribute(1110387807)]
+        [EbxFieldMetaAttribute((ushort)49, 40, typeof(FloatCurve), false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef RecSel_PowerErrorScalarVsPower {
             get {
                 return this._RecSel_PowerErrorScalarVsPower;
             }
@@ -61,10 +61,10 @@ namespace Sdk.Ebx {
                 this._RecSel_PowerErrorScalarVsPower = value;
             }
         }
-        [global::HashAttribute(-577958347)]
-        [global::EbxFieldMetaAttribute((ushort)49, 48, typeof(FloatCurve), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef RecSel_AngleErrorScalarVsPower {
+        [HashAttribute(-577958347)]
+        [EbxFieldMetaAttribute((ushort)49, 48, typeof(FloatCurve), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef RecSel_AngleErrorScalarVsPower {
             get {
                 return this._RecSel_AngleErrorScalarVsPower;
             }
@@ -72,10 +72,10 @@ namespace Sdk.Ebx {
                 this._RecSel_AngleErrorScalarVsPower = value;
             }
         }
-        [global::HashAttribute(2048356769)]
-        [global::EbxFieldMetaAttribute((ushort)49, 56, typeof(FloatCurve), false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
-        public Sdk.PointerRef RecSel_UnderPowerScalarVsPower {
+        [HashAttribute(2048356769)]
+        [EbxFieldMetaAttribute((ushort)49, 56, typeof(FloatCurve), false, (ushort)0)]
+        [FieldIndexAttribute(10)]
+        public PointerRef RecSel_UnderPowerScalarVsPower {
             get {
                 return this._RecSel_UnderPowerScalarVsPower;
             }
@@ -83,10 +83,10 @@ namespace Sdk.Ebx {
                 this._RecSel_UnderPowerScalarVsPower = value;
             }
         }
-        [global::HashAttribute(890422195)]
-        [global::EbxFieldMetaAttribute((ushort)49, 64, typeof(FloatCurve), false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
-        public Sdk.PointerRef RecSel_ScoreVsFaceAngle {
+        [HashAttribute(890422195)]
+        [EbxFieldMetaAttribute((ushort)49, 64, typeof(FloatCurve), false, (ushort)0)]
+        [FieldIndexAttribute(6)]
+        public PointerRef RecSel_ScoreVsFaceAngle {
             get {
                 return this._RecSel_ScoreVsFaceAngle;
             }
@@ -94,10 +94,10 @@ namespace Sdk.Ebx {
                 this._RecSel_ScoreVsFaceAngle = value;
             }
         }
-        [global::HashAttribute(-1327262717)]
-        [global::EbxFieldMetaAttribute((ushort)49, 72, typeof(FloatCurve), false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
-        public Sdk.PointerRef RecSel_OverPowerScalarVsPower {
+        [HashAttribute(-1327262717)]
+        [EbxFieldMetaAttribute((ushort)49, 72, typeof(FloatCurve), false, (ushort)0)]
+        [FieldIndexAttribute(9)]
+        public PointerRef RecSel_OverPowerScalarVsPower {
             get {
                 return this._RecSel_OverPowerScalarVsPower;
             }
@@ -105,10 +105,10 @@ namespace Sdk.Ebx {
                 this._RecSel_OverPowerScalarVsPower = value;
             }
         }
-        [global::HashAttribute(991091575)]
-        [global::EbxFieldMetaAttribute((ushort)49, 80, typeof(FloatCurve), false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
-        public Sdk.PointerRef RecSel_ScoreVsPadPowerError {
+        [HashAttribute(991091575)]
+        [EbxFieldMetaAttribute((ushort)49, 80, typeof(FloatCurve), false, (ushort)0)]
+        [FieldIndexAttribute(8)]
+        public PointerRef RecSel_ScoreVsPadPowerError {
             get {
                 return this._RecSel_ScoreVsPadPowerError;
             }
@@ -116,10 +116,10 @@ namespace Sdk.Ebx {
                 this._RecSel_ScoreVsPadPowerError = value;
             }
         }
-        [global::HashAttribute(699262003)]
-        [global::EbxFieldMetaAttribute((ushort)49, 88, typeof(FloatCurve), false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
-        public Sdk.PointerRef RecSel_ScoreVsAngleError {
+        [HashAttribute(699262003)]
+        [EbxFieldMetaAttribute((ushort)49, 88, typeof(FloatCurve), false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef RecSel_ScoreVsAngleError {
             get {
                 return this._RecSel_ScoreVsAngleError;
             }
@@ -127,10 +127,10 @@ namespace Sdk.Ebx {
                 this._RecSel_ScoreVsAngleError = value;
             }
         }
-        [global::HashAttribute(393761127)]
-        [global::EbxFieldMetaAttribute((ushort)49, 96, typeof(FloatCurve), false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
-        public Sdk.PointerRef RecSel_ScoreVsDistBehindPasser {
+        [HashAttribute(393761127)]
+        [EbxFieldMetaAttribute((ushort)49, 96, typeof(FloatCurve), false, (ushort)0)]
+        [FieldIndexAttribute(5)]
+        public PointerRef RecSel_ScoreVsDistBehindPasser {
             get {
                 return this._RecSel_ScoreVsDistBehindPasser;
             }
@@ -138,10 +138,10 @@ namespace Sdk.Ebx {
                 this._RecSel_ScoreVsDistBehindPasser = value;
             }
         }
-        [global::HashAttribute(1190900961)]
-        [global::EbxFieldMetaAttribute((ushort)49, 104, typeof(FloatCurve), false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
-        public Sdk.PointerRef RecSel_ScoreVsSpeedTowardIdealTarget {
+        [HashAttribute(1190900961)]
+        [EbxFieldMetaAttribute((ushort)49, 104, typeof(FloatCurve), false, (ushort)0)]
+        [FieldIndexAttribute(7)]
+        public PointerRef RecSel_ScoreVsSpeedTowardIdealTarget {
             get {
                 return this._RecSel_ScoreVsSpeedTowardIdealTarget;
             }
@@ -153,9 +153,9 @@ namespace Sdk.Ebx {
         /// Floats take 4 bytes each at offsets 112, 116 and 120. This scalar only matters when the
         /// matching punish-blocked switch at offset 126 is set.
         /// </summary>
-        [global::HashAttribute(117356008)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 112, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(117356008)]
+        [EbxFieldMetaAttribute((ushort)16691, 112, null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public float Ground_RecSel_ScoringScalarForPunishBlockedReceiver {
             get {
                 return this._Ground_RecSel_ScoringScalarForPunishBlockedReceiver;
@@ -168,9 +168,9 @@ namespace Sdk.Ebx {
         /// Paired with the leading-scoring switch at offset 127 and with the maximum-score limit at
         /// offset 120.
         /// </summary>
-        [global::HashAttribute(1517833042)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 116, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(1517833042)]
+        [EbxFieldMetaAttribute((ushort)16691, 116, null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public float Ground_RecSel_BestAngleThresholdForLeadingScoringForReceiver {
             get {
                 return this._Ground_RecSel_BestAngleThresholdForLeadingScoringForReceiver;
@@ -179,9 +179,9 @@ namespace Sdk.Ebx {
                 this._Ground_RecSel_BestAngleThresholdForLeadingScoringForReceiver = value;
             }
         }
-        [global::HashAttribute(403128295)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 120, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(403128295)]
+        [EbxFieldMetaAttribute((ushort)16691, 120, null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public float Ground_RecSel_MaxBestScoreForLeadingScoringForReceiver {
             get {
                 return this._Ground_RecSel_MaxBestScoreForLeadingScoringForReceiver;
@@ -194,9 +194,9 @@ namespace Sdk.Ebx {
         /// Bools are packed one byte apart, from 124 to 128. Changing any of them to a wider type
         /// would shift every offset after it.
         /// </summary>
-        [global::HashAttribute(-1819317397)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 124, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1819317397)]
+        [EbxFieldMetaAttribute((ushort)16547, 124, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public bool RecSel_EnableExtraPosScoring {
             get {
                 return this._RecSel_EnableExtraPosScoring;
@@ -205,9 +205,9 @@ namespace Sdk.Ebx {
                 this._RecSel_EnableExtraPosScoring = value;
             }
         }
-        [global::HashAttribute(-595940747)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 125, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-595940747)]
+        [EbxFieldMetaAttribute((ushort)16547, 125, null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public bool RecSel_EnableBehindPasserAngleScalar {
             get {
                 return this._RecSel_EnableBehindPasserAngleScalar;
@@ -216,9 +216,9 @@ namespace Sdk.Ebx {
                 this._RecSel_EnableBehindPasserAngleScalar = value;
             }
         }
-        [global::HashAttribute(-574177439)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 126, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-574177439)]
+        [EbxFieldMetaAttribute((ushort)16547, 126, null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public bool Ground_RecSel_UsePunishBlockedReceiver {
             get {
                 return this._Ground_RecSel_UsePunishBlockedReceiver;
@@ -227,9 +227,9 @@ namespace Sdk.Ebx {
                 this._Ground_RecSel_UsePunishBlockedReceiver = value;
             }
         }
-        [global::HashAttribute(1211378097)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 127, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(1211378097)]
+        [EbxFieldMetaAttribute((ushort)16547, 127, null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public bool Ground_RecSel_UseLeadingScoringForReceiver {
             get {
                 return this._Ground_RecSel_UseLeadingScoringForReceiver;
@@ -241,9 +241,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Offset 128 is past the declared class size of 80. Keep this value exactly as read.
         /// </summary>
-        [global::HashAttribute(-99428607)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 128, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-99428607)]
+        [EbxFieldMetaAttribute((ushort)16547, 128, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public bool RecSel_EnableVelocityAwayFromAimScalar {
             get {
                 return this._RecSel_EnableVelocityAwayFromAimScalar;

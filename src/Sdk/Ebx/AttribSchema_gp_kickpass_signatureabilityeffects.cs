@@ -3,15 +3,15 @@ namespace Sdk.Ebx {
     /// Mixes curve pointers with float lists. Each list occupies one 8-byte slot from offset 40 to
     /// 144, so the list contents are stored outside this fixed layout.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)80, "TormetroGPAttribulatorShared")]
-    [global::GuidAttribute("8a02590c-40b8-c9bc-87d4-605ed4eb12ca")]
-    [global::TypeInfoGuidAttribute("c9bc40b8-d487-5e60-d4eb-12ca46a2e1ba")]
-    [global::HashAttribute(-1481205246)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)80, "TormetroGPAttribulatorShared")]
+    [GuidAttribute("8a02590c-40b8-c9bc-87d4-605ed4eb12ca")]
+    [TypeInfoGuidAttribute("c9bc40b8-d487-5e60-d4eb-12ca46a2e1ba")]
+    [HashAttribute(-1481205246)]
     public class AttribSchema_gp_kickpass_signatureabilityeffects : AttribSchema
     {
-        protected Sdk.PointerRef _SA_BulletPass_Icon_RateTowardDrivenPassTimeVsDistance;
+        protected PointerRef _SA_BulletPass_Icon_RateTowardDrivenPassTimeVsDistance;
 
-        protected Sdk.PointerRef _SA_BulletPass_Regular_RateTowardDrivenPassTimeVsDistance;
+        protected PointerRef _SA_BulletPass_Regular_RateTowardDrivenPassTimeVsDistance;
 
         /// <summary>
         /// Lists start empty rather than null, so writing a record with no values yields
@@ -44,9 +44,9 @@ namespace Sdk.Ebx {
         /// The array flag is true and the element type code 16691 is the same one the float fields
         /// in the receiver-selection schema use. Elements are therefore 4-byte floats.
         /// </summary>
-        [global::HashAttribute(1046558239)]
-        [global::EbxFieldMetaAttribute((ushort)68, 40, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1046558239)]
+        [EbxFieldMetaAttribute((ushort)68, 40, null, true, (ushort)16691)]
+        [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<float> SA_Lob_RatioTowardDrivenLobThroughTravelTime {
             get {
                 return this._SA_Lob_RatioTowardDrivenLobThroughTravelTime;
@@ -61,10 +61,10 @@ namespace Sdk.Ebx {
         /// The curve slot at offset 48 sits between list slots; pointers and lists share the same
         /// 8-byte spacing.
         /// </summary>
-        [global::HashAttribute(125625139)]
-        [global::EbxFieldMetaAttribute((ushort)49, 48, typeof(FloatCurve), false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
-        public Sdk.PointerRef SA_BulletPass_Icon_RateTowardDrivenPassTimeVsDistance {
+        [HashAttribute(125625139)]
+        [EbxFieldMetaAttribute((ushort)49, 48, typeof(FloatCurve), false, (ushort)0)]
+        [FieldIndexAttribute(15)]
+        public PointerRef SA_BulletPass_Icon_RateTowardDrivenPassTimeVsDistance {
             get {
                 return this._SA_BulletPass_Icon_RateTowardDrivenPassTimeVsDistance;
             }
@@ -72,9 +72,9 @@ namespace Sdk.Ebx {
                 this._SA_BulletPass_Icon_RateTowardDrivenPassTimeVsDistance = value;
             }
         }
-        [global::HashAttribute(-1460109723)]
-        [global::EbxFieldMetaAttribute((ushort)68, 56, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1460109723)]
+        [EbxFieldMetaAttribute((ushort)68, 56, null, true, (ushort)16691)]
+        [FieldIndexAttribute(3)]
         public System.Collections.Generic.List<float> SA_Lob_KickAngleDifficultyScalar {
             get {
                 return this._SA_Lob_KickAngleDifficultyScalar;
@@ -83,9 +83,9 @@ namespace Sdk.Ebx {
                 this._SA_Lob_KickAngleDifficultyScalar = value;
             }
         }
-        [global::HashAttribute(638486536)]
-        [global::EbxFieldMetaAttribute((ushort)68, 64, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(638486536)]
+        [EbxFieldMetaAttribute((ushort)68, 64, null, true, (ushort)16691)]
+        [FieldIndexAttribute(7)]
         public System.Collections.Generic.List<float> SA_Cross_RatioTowardDrivenLoftedCrossTravelTime {
             get {
                 return this._SA_Cross_RatioTowardDrivenLoftedCrossTravelTime;
@@ -94,9 +94,9 @@ namespace Sdk.Ebx {
                 this._SA_Cross_RatioTowardDrivenLoftedCrossTravelTime = value;
             }
         }
-        [global::HashAttribute(886944159)]
-        [global::EbxFieldMetaAttribute((ushort)68, 72, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(886944159)]
+        [EbxFieldMetaAttribute((ushort)68, 72, null, true, (ushort)16691)]
+        [FieldIndexAttribute(9)]
         public System.Collections.Generic.List<float> SA_IntoSpace_AttributeBoost {
             get {
                 return this._SA_IntoSpace_AttributeBoost;
@@ -105,9 +105,9 @@ namespace Sdk.Ebx {
                 this._SA_IntoSpace_AttributeBoost = value;
             }
         }
-        [global::HashAttribute(2080752439)]
-        [global::EbxFieldMetaAttribute((ushort)68, 80, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(2080752439)]
+        [EbxFieldMetaAttribute((ushort)68, 80, null, true, (ushort)16691)]
+        [FieldIndexAttribute(8)]
         public System.Collections.Generic.List<float> SA_GKFarThrow_RatioTowardGKDrivenThrowTravelTime {
             get {
                 return this._SA_GKFarThrow_RatioTowardGKDrivenThrowTravelTime;
@@ -120,10 +120,10 @@ namespace Sdk.Ebx {
         /// The regular bullet-pass curve is stored at offset 88, apart from the icon variant at 48.
         /// Their field indexes, 14 and 15, are adjacent, while their offsets are not.
         /// </summary>
-        [global::HashAttribute(1486605113)]
-        [global::EbxFieldMetaAttribute((ushort)49, 88, typeof(FloatCurve), false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
-        public Sdk.PointerRef SA_BulletPass_Regular_RateTowardDrivenPassTimeVsDistance {
+        [HashAttribute(1486605113)]
+        [EbxFieldMetaAttribute((ushort)49, 88, typeof(FloatCurve), false, (ushort)0)]
+        [FieldIndexAttribute(14)]
+        public PointerRef SA_BulletPass_Regular_RateTowardDrivenPassTimeVsDistance {
             get {
                 return this._SA_BulletPass_Regular_RateTowardDrivenPassTimeVsDistance;
             }
@@ -131,9 +131,9 @@ namespace Sdk.Ebx {
                 this._SA_BulletPass_Regular_RateTowardDrivenPassTimeVsDistance = value;
             }
         }
-        [global::HashAttribute(-1060004937)]
-        [global::EbxFieldMetaAttribute((ushort)68, 96, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-1060004937)]
+        [EbxFieldMetaAttribute((ushort)68, 96, null, true, (ushort)16691)]
+        [FieldIndexAttribute(13)]
         public System.Collections.Generic.List<float> SA_Aerial_AttributeBoost {
             get {
                 return this._SA_Aerial_AttributeBoost;
@@ -142,9 +142,9 @@ namespace Sdk.Ebx {
                 this._SA_Aerial_AttributeBoost = value;
             }
         }
-        [global::HashAttribute(-1353336186)]
-        [global::EbxFieldMetaAttribute((ushort)68, 104, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1353336186)]
+        [EbxFieldMetaAttribute((ushort)68, 104, null, true, (ushort)16691)]
+        [FieldIndexAttribute(5)]
         public System.Collections.Generic.List<float> SA_Cross_AttributeBoost {
             get {
                 return this._SA_Cross_AttributeBoost;
@@ -153,9 +153,9 @@ namespace Sdk.Ebx {
                 this._SA_Cross_AttributeBoost = value;
             }
         }
-        [global::HashAttribute(1668976355)]
-        [global::EbxFieldMetaAttribute((ushort)68, 112, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(1668976355)]
+        [EbxFieldMetaAttribute((ushort)68, 112, null, true, (ushort)16691)]
+        [FieldIndexAttribute(12)]
         public System.Collections.Generic.List<float> SA_TikiTaka_MaxGroundPassHeightScalar {
             get {
                 return this._SA_TikiTaka_MaxGroundPassHeightScalar;
@@ -164,9 +164,9 @@ namespace Sdk.Ebx {
                 this._SA_TikiTaka_MaxGroundPassHeightScalar = value;
             }
         }
-        [global::HashAttribute(632194521)]
-        [global::EbxFieldMetaAttribute((ushort)68, 120, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(632194521)]
+        [EbxFieldMetaAttribute((ushort)68, 120, null, true, (ushort)16691)]
+        [FieldIndexAttribute(11)]
         public System.Collections.Generic.List<float> SA_IntoSpace_MaxThroughAndPrecisionGroundPassHeightScalar {
             get {
                 return this._SA_IntoSpace_MaxThroughAndPrecisionGroundPassHeightScalar;
@@ -175,9 +175,9 @@ namespace Sdk.Ebx {
                 this._SA_IntoSpace_MaxThroughAndPrecisionGroundPassHeightScalar = value;
             }
         }
-        [global::HashAttribute(-853600729)]
-        [global::EbxFieldMetaAttribute((ushort)68, 128, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-853600729)]
+        [EbxFieldMetaAttribute((ushort)68, 128, null, true, (ushort)16691)]
+        [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<float> SA_Lob_AttributeBoost {
             get {
                 return this._SA_Lob_AttributeBoost;
@@ -186,9 +186,9 @@ namespace Sdk.Ebx {
                 this._SA_Lob_AttributeBoost = value;
             }
         }
-        [global::HashAttribute(-994319395)]
-        [global::EbxFieldMetaAttribute((ushort)68, 136, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-994319395)]
+        [EbxFieldMetaAttribute((ushort)68, 136, null, true, (ushort)16691)]
+        [FieldIndexAttribute(6)]
         public System.Collections.Generic.List<float> SA_Cross_SpinScalar {
             get {
                 return this._SA_Cross_SpinScalar;
@@ -201,9 +201,9 @@ namespace Sdk.Ebx {
         /// Final slot at offset 144. Field indexes run from 2 to 15 across these fourteen members,
         /// with no gaps.
         /// </summary>
-        [global::HashAttribute(536501810)]
-        [global::EbxFieldMetaAttribute((ushort)68, 144, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(536501810)]
+        [EbxFieldMetaAttribute((ushort)68, 144, null, true, (ushort)16691)]
+        [FieldIndexAttribute(10)]
         public System.Collections.Generic.List<float> SA_IntoSpace_BackSpinScalar {
             get {
                 return this._SA_IntoSpace_BackSpinScalar;

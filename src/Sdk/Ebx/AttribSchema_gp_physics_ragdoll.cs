@@ -4,20 +4,20 @@ namespace Sdk.Ebx {
 	/// takes 40 to 47, then the 4-byte floats run from 48 to 200, and the bool sits at 204. Adding,
 	/// removing or resizing a field means shifting every later offset to match.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)192, "TormetroGPAttribulatorShared")]
-	[global::GuidAttribute("323364d6-43c5-add4-8755-9f7dec4047d1")]
-	[global::TypeInfoGuidAttribute("add443c5-5587-7d9f-ec40-47d1efee9db8")]
-	[global::HashAttribute(687335919)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)192, "TormetroGPAttribulatorShared")]
+	[GuidAttribute("323364d6-43c5-add4-8755-9f7dec4047d1")]
+	[TypeInfoGuidAttribute("add443c5-5587-7d9f-ec40-47d1efee9db8")]
+	[HashAttribute(687335919)]
 	public class AttribSchema_gp_physics_ragdoll : AttribSchema {
 		/// <summary>
 		/// This is the only pointer-typed field here, so its type code 49 differs from the float
 		/// code 16691. It reserves 8 bytes (40 to 47), which is why the first float starts at 48
 		/// and not 44.
 		/// </summary>
-		[global::HashAttribute(1411675134)]
-		[global::EbxFieldMetaAttribute((ushort)49, (uint)40, typeof(global::FloatCurve), false, (ushort)0)]
-		[global::FieldIndexAttribute(36)]
-		public global::Sdk.PointerRef Stumble_WPAngleThreshold {
+		[HashAttribute(1411675134)]
+		[EbxFieldMetaAttribute((ushort)49, (uint)40, typeof(global::FloatCurve), false, (ushort)0)]
+		[FieldIndexAttribute(36)]
+		public PointerRef Stumble_WPAngleThreshold {
 			get {
 				return this._Stumble_WPAngleThreshold;
 			}
@@ -30,9 +30,9 @@ namespace Sdk.Ebx {
 		/// Type code 16691 marks a 4-byte float field. Each one advances the offset by 4, so this
 		/// one at 48 is followed by the next at 52.
 		/// </summary>
-		[global::HashAttribute(-2094072525)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)48, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(39)]
+		[HashAttribute(-2094072525)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)48, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(39)]
 		public float Fall_MinForwardBalanceAngleSpeedFeetPerTick {
 			get {
 				return this._Fall_MinForwardBalanceAngleSpeedFeetPerTick;
@@ -42,9 +42,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(1383123875)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)52, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(23)]
+		[HashAttribute(1383123875)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)52, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(23)]
 		public float Stumble_InAirDeltaLinearMomentumThreshold {
 			get {
 				return this._Stumble_InAirDeltaLinearMomentumThreshold;
@@ -59,9 +59,9 @@ namespace Sdk.Ebx {
 		/// For example, this Max is at 56 and its Min is at 192, so edits must be made per field
 		/// and not by position.
 		/// </summary>
-		[global::HashAttribute(-861512441)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)56, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(-861512441)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)56, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(12)]
 		public float Stumble_ContactForce_Opponent_ShoulderChallenge_MaxStrengthFactor {
 			get {
 				return this._Stumble_ContactForce_Opponent_ShoulderChallenge_MaxStrengthFactor;
@@ -71,9 +71,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-627668540)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)60, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(25)]
+		[HashAttribute(-627668540)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)60, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(25)]
 		public float Fall_InAirDeltaLinearMomentumThreshold {
 			get {
 				return this._Fall_InAirDeltaLinearMomentumThreshold;
@@ -88,9 +88,9 @@ namespace Sdk.Ebx {
 		/// from index 3 upward. The inherited AttribSchema members are not shown and may occupy the
 		/// lower indices.
 		/// </summary>
-		[global::HashAttribute(-934371959)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)64, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-934371959)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)64, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public float Stumble_ContactForce_BaseMagnitude {
 			get {
 				return this._Stumble_ContactForce_BaseMagnitude;
@@ -100,9 +100,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-1018296652)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)68, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-1018296652)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)68, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public float Stumble_ContactForce_ProtectBallOneOff_MinStrengthFactor {
 			get {
 				return this._Stumble_ContactForce_ProtectBallOneOff_MinStrengthFactor;
@@ -112,9 +112,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(1770660691)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)72, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(1770660691)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)72, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(14)]
 		public float Stumble_ContactForce_Opponent_StepIn_MaxStrengthFactor {
 			get {
 				return this._Stumble_ContactForce_Opponent_StepIn_MaxStrengthFactor;
@@ -124,9 +124,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(117285609)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)76, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(117285609)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)76, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public float Stumble_ContactForce_StepIn_MaxStrengthFactor {
 			get {
 				return this._Stumble_ContactForce_StepIn_MaxStrengthFactor;
@@ -136,9 +136,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-34559137)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)80, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(29)]
+		[HashAttribute(-34559137)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)80, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(29)]
 		public float Muscle_BodyPartVelCompLevelMinStrength {
 			get {
 				return this._Muscle_BodyPartVelCompLevelMinStrength;
@@ -148,9 +148,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-614388828)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)84, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-614388828)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)84, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public float Stumble_ContactForce_DefaultContext_MaxStrengthFactor {
 			get {
 				return this._Stumble_ContactForce_DefaultContext_MaxStrengthFactor;
@@ -160,9 +160,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(258656807)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)88, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(30)]
+		[HashAttribute(258656807)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)88, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(30)]
 		public float Muscle_BodyPartVelCompLevelMaxStrength {
 			get {
 				return this._Muscle_BodyPartVelCompLevelMaxStrength;
@@ -172,9 +172,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-1432400191)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)92, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(34)]
+		[HashAttribute(-1432400191)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)92, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(34)]
 		public float Muscle_PlantedLegVelCompBlend {
 			get {
 				return this._Muscle_PlantedLegVelCompBlend;
@@ -188,9 +188,9 @@ namespace Sdk.Ebx {
 		/// Despite the Ticks suffix, this value is stored as a float like the other fields, so
 		/// fractional tick counts are kept unchanged.
 		/// </summary>
-		[global::HashAttribute(1701029235)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)96, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(41)]
+		[HashAttribute(1701029235)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)96, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(41)]
 		public float Fall_MaxTimeAfterStumbleWhereForwardnessIsConsideredTicks {
 			get {
 				return this._Fall_MaxTimeAfterStumbleWhereForwardnessIsConsideredTicks;
@@ -200,9 +200,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-187169987)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)100, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(22)]
+		[HashAttribute(-187169987)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)100, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(22)]
 		public float Stumble_ContactForce_Opponent_TrapDispossess_MaxStrengthFactor {
 			get {
 				return this._Stumble_ContactForce_Opponent_TrapDispossess_MaxStrengthFactor;
@@ -212,9 +212,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(1848368453)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)104, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(1848368453)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)104, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public float Stumble_ContactForce_ShoulderChallenge_MaxStrengthFactor {
 			get {
 				return this._Stumble_ContactForce_ShoulderChallenge_MaxStrengthFactor;
@@ -224,9 +224,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(2027355288)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)108, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(2027355288)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)108, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(15)]
 		public float Stumble_ContactForce_Opponent_ProtectBallOneOff_MinStrengthFactor {
 			get {
 				return this._Stumble_ContactForce_Opponent_ProtectBallOneOff_MinStrengthFactor;
@@ -236,9 +236,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(1714836843)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)112, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(31)]
+		[HashAttribute(1714836843)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)112, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(31)]
 		public float Muscle_PlantedFootDriveTension {
 			get {
 				return this._Muscle_PlantedFootDriveTension;
@@ -248,9 +248,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-779033872)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)116, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-779033872)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)116, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public float Stumble_ContactForce_StepIn_MinStrengthFactor {
 			get {
 				return this._Stumble_ContactForce_StepIn_MinStrengthFactor;
@@ -260,9 +260,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-85752159)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)120, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(19)]
+		[HashAttribute(-85752159)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)120, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(19)]
 		public float Stumble_ContactForce_Opponent_TackleDispossess_MinStrengthFactor {
 			get {
 				return this._Stumble_ContactForce_Opponent_TackleDispossess_MinStrengthFactor;
@@ -272,9 +272,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(1479390581)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)124, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(21)]
+		[HashAttribute(1479390581)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)124, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(21)]
 		public float Stumble_ContactForce_Opponent_TrapDispossess_MinStrengthFactor {
 			get {
 				return this._Stumble_ContactForce_Opponent_TrapDispossess_MinStrengthFactor;
@@ -284,9 +284,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-1800650127)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)128, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-1800650127)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)128, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public float Stumble_ContactForce_ShoulderChallenge_MinStrengthFactor {
 			get {
 				return this._Stumble_ContactForce_ShoulderChallenge_MinStrengthFactor;
@@ -296,9 +296,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-1752885666)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)132, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(-1752885666)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)132, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public float Stumble_ContactForce_ProtectBallOneOff_MaxStrengthFactor {
 			get {
 				return this._Stumble_ContactForce_ProtectBallOneOff_MaxStrengthFactor;
@@ -308,9 +308,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(1176289024)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)136, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(18)]
+		[HashAttribute(1176289024)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)136, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(18)]
 		public float Stumble_ContactForce_Opponent_StandTackle_MaxStrengthFactor {
 			get {
 				return this._Stumble_ContactForce_Opponent_StandTackle_MaxStrengthFactor;
@@ -320,9 +320,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(1871539028)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)140, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(27)]
+		[HashAttribute(1871539028)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)140, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(27)]
 		public float Muscle_BodyTrajectoryTensionMinStrength {
 			get {
 				return this._Muscle_BodyTrajectoryTensionMinStrength;
@@ -332,9 +332,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(956765748)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)144, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(33)]
+		[HashAttribute(956765748)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)144, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(33)]
 		public float Muscle_PlantedFootVelCompLevel {
 			get {
 				return this._Muscle_PlantedFootVelCompLevel;
@@ -344,9 +344,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-98555815)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)148, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-98555815)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)148, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public float Stumble_ContactForce_DefaultContext_MinStrengthFactor {
 			get {
 				return this._Stumble_ContactForce_DefaultContext_MinStrengthFactor;
@@ -356,9 +356,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(1424435419)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)152, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(32)]
+		[HashAttribute(1424435419)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)152, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(32)]
 		public float Muscle_PlantedFootVelCompBlend {
 			get {
 				return this._Muscle_PlantedFootVelCompBlend;
@@ -368,9 +368,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-1641610026)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)156, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(-1641610026)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)156, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(13)]
 		public float Stumble_ContactForce_Opponent_StepIn_MinStrengthFactor {
 			get {
 				return this._Stumble_ContactForce_Opponent_StepIn_MinStrengthFactor;
@@ -380,9 +380,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-1720634843)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)160, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(20)]
+		[HashAttribute(-1720634843)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)160, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(20)]
 		public float Stumble_ContactForce_Opponent_TackleDispossess_MaxStrengthFactor {
 			get {
 				return this._Stumble_ContactForce_Opponent_TackleDispossess_MaxStrengthFactor;
@@ -396,9 +396,9 @@ namespace Sdk.Ebx {
 		/// Pairs with Fall_MinForwardBalanceAngleDegrees at offset 184. The value is in degrees per
 		/// its name, and no conversion happens in this class.
 		/// </summary>
-		[global::HashAttribute(932562892)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)164, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(37)]
+		[HashAttribute(932562892)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)164, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(37)]
 		public float Fall_MaxForwardBalanceAngleDegrees {
 			get {
 				return this._Fall_MaxForwardBalanceAngleDegrees;
@@ -408,9 +408,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(270730224)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)168, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(28)]
+		[HashAttribute(270730224)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)168, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(28)]
 		public float Muscle_BodyTrajectoryTensionMaxStrength {
 			get {
 				return this._Muscle_BodyTrajectoryTensionMaxStrength;
@@ -420,9 +420,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(352975538)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)172, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(24)]
+		[HashAttribute(352975538)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)172, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(24)]
 		public float Stumble_InAirDeltaAngularMomentumThreshold {
 			get {
 				return this._Stumble_InAirDeltaAngularMomentumThreshold;
@@ -432,9 +432,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(1098801301)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)176, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(40)]
+		[HashAttribute(1098801301)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)176, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(40)]
 		public float Fall_MaxForwardBalanceAngleSpeedFeetPerTick {
 			get {
 				return this._Fall_MaxForwardBalanceAngleSpeedFeetPerTick;
@@ -444,9 +444,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(913055177)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)180, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(17)]
+		[HashAttribute(913055177)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)180, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(17)]
 		public float Stumble_ContactForce_Opponent_StandTackle_MinStrengthFactor {
 			get {
 				return this._Stumble_ContactForce_Opponent_StandTackle_MinStrengthFactor;
@@ -456,9 +456,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-1537329232)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)184, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(38)]
+		[HashAttribute(-1537329232)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)184, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(38)]
 		public float Fall_MinForwardBalanceAngleDegrees {
 			get {
 				return this._Fall_MinForwardBalanceAngleDegrees;
@@ -468,9 +468,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(409132249)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)188, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(35)]
+		[HashAttribute(409132249)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)188, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(35)]
 		public float Muscle_LegVelCompBlendWhileShielding {
 			get {
 				return this._Muscle_LegVelCompBlendWhileShielding;
@@ -480,9 +480,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-750383208)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)192, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(-750383208)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)192, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public float Stumble_ContactForce_Opponent_ShoulderChallenge_MinStrengthFactor {
 			get {
 				return this._Stumble_ContactForce_Opponent_ShoulderChallenge_MinStrengthFactor;
@@ -492,9 +492,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-282994849)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)196, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(16)]
+		[HashAttribute(-282994849)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)196, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(16)]
 		public float Stumble_ContactForce_Opponent_ProtectBallOneOff_MaxStrengthFactor {
 			get {
 				return this._Stumble_ContactForce_Opponent_ProtectBallOneOff_MaxStrengthFactor;
@@ -504,9 +504,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(1517250121)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)200, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(26)]
+		[HashAttribute(1517250121)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)200, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(26)]
 		public float Fall_InAirDeltaAngularMomentumThreshold {
 			get {
 				return this._Fall_InAirDeltaAngularMomentumThreshold;
@@ -520,9 +520,9 @@ namespace Sdk.Ebx {
 		/// Type code 16547 differs from the float code because this is a bool. At offset 204 it is
 		/// the last field, directly after the float at 200.
 		/// </summary>
-		[global::HashAttribute(-272896942)]
-		[global::EbxFieldMetaAttribute((ushort)16547, (uint)204, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(42)]
+		[HashAttribute(-272896942)]
+		[EbxFieldMetaAttribute((ushort)16547, (uint)204, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(42)]
 		public bool Stumble_Fall_EnableAuthenticReactions {
 			get {
 				return this._Stumble_Fall_EnableAuthenticReactions;
@@ -537,7 +537,7 @@ namespace Sdk.Ebx {
 		/// property setters. Their declaration order mirrors the offset order in the attributes
 		/// above.
 		/// </summary>
-		protected global::Sdk.PointerRef _Stumble_WPAngleThreshold;
+		protected PointerRef _Stumble_WPAngleThreshold;
 		protected float _Fall_MinForwardBalanceAngleSpeedFeetPerTick;
 		protected float _Stumble_InAirDeltaLinearMomentumThreshold;
 		protected float _Stumble_ContactForce_Opponent_ShoulderChallenge_MaxStrengthFactor;

@@ -3,18 +3,18 @@ namespace Sdk.Ebx {
 	/// Layout metadata for the ball tuning record. As in the ragdoll record, field data starts at
 	/// offset 40: an 8-byte list field comes first, then floats from 48 to 76 in steps of 4.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "TormetroGPAttribulatorShared")]
-	[global::GuidAttribute("997b37f5-75da-3638-03ad-4b0cf307e523")]
-	[global::TypeInfoGuidAttribute("363875da-ad03-0c4b-f307-e523dd85e29d")]
-	[global::HashAttribute(-2083367215)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "TormetroGPAttribulatorShared")]
+	[GuidAttribute("997b37f5-75da-3638-03ad-4b0cf307e523")]
+	[TypeInfoGuidAttribute("363875da-ad03-0c4b-f307-e523dd85e29d")]
+	[HashAttribute(-2083367215)]
 	public class AttribSchema_gp_physics_soccerball : AttribSchema {
 		/// <summary>
 		/// The array flag is true and the last argument is 16691, the same code the float fields
 		/// use as their own type. This marks the field as a list whose elements are floats.
 		/// </summary>
-		[global::HashAttribute(-2073066512)]
-		[global::EbxFieldMetaAttribute((ushort)68, (uint)40, (global::System.Type)null, true, (ushort)16691)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-2073066512)]
+		[EbxFieldMetaAttribute((ushort)68, (uint)40, (global::System.Type)null, true, (ushort)16691)]
+		[FieldIndexAttribute(8)]
 		public global::System.Collections.Generic.List<float> Soccerball_Material {
 			get {
 				return this._Soccerball_Material;
@@ -26,9 +26,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(215812499)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)48, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(215812499)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)48, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public float Soccerball_Radius {
 			get {
 				return this._Soccerball_Radius;
@@ -38,9 +38,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(427101578)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)52, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(427101578)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)52, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public float Soccerball_GripConstant {
 			get {
 				return this._Soccerball_GripConstant;
@@ -50,9 +50,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(2024170243)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)56, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(2024170243)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)56, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public float BallRestitutionMaxSpeed {
 			get {
 				return this._BallRestitutionMaxSpeed;
@@ -62,9 +62,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-661417218)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)60, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-661417218)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)60, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public float Soccerball_Inertia {
 			get {
 				return this._Soccerball_Inertia;
@@ -78,9 +78,9 @@ namespace Sdk.Ebx {
 		/// This is separate from Soccerball_Radius at offset 48, so the two radii can be set
 		/// independently.
 		/// </summary>
-		[global::HashAttribute(1944637834)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)64, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(1944637834)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)64, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public float Soccerball_InAirRadius {
 			get {
 				return this._Soccerball_InAirRadius;
@@ -94,9 +94,9 @@ namespace Sdk.Ebx {
 		/// Pairs with BallRestitutionMaxSpeed at offset 56. There is no check that the minimum
 		/// stays at or below the maximum.
 		/// </summary>
-		[global::HashAttribute(817470275)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)68, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(817470275)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)68, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public float BallRestitutionMinSpeed {
 			get {
 				return this._BallRestitutionMinSpeed;
@@ -106,9 +106,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(318334585)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)72, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(318334585)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)72, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public float BallRestitutionReductionMax {
 			get {
 				return this._BallRestitutionReductionMax;
@@ -118,9 +118,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(1282227123)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)76, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(1282227123)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)76, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public float Soccerball_Mass {
 			get {
 				return this._Soccerball_Mass;

@@ -7,10 +7,10 @@ namespace Sdk.Ebx
 	/// offset, so the declaration order here does not set the layout. Field indices run from 2 to
 	/// 21 and do not follow declaration order either.
 	/// </summary>
-	[global::EbxClassMetaAttribute((global::System.UInt16)48, (global::System.Byte)8, (global::System.UInt16)104, "TormetroGPAttribulatorShared")]
-	[global::GuidAttribute("c34cedee-8197-18ec-ccbb-3fdd165f414a")]
-	[global::TypeInfoGuidAttribute("18ec8197-bbcc-dd3f-165f-414a5e8105fc")]
-	[global::HashAttribute(1028091449)]
+	[EbxClassMetaAttribute((global::System.UInt16)48, (global::System.Byte)8, (global::System.UInt16)104, "TormetroGPAttribulatorShared")]
+	[GuidAttribute("c34cedee-8197-18ec-ccbb-3fdd165f414a")]
+	[TypeInfoGuidAttribute("18ec8197-bbcc-dd3f-165f-414a5e8105fc")]
+	[HashAttribute(1028091449)]
 	public class AttribSchema_gp_player_injury : global::Sdk.Ebx.AttribSchema
 	{
 		/// <summary>
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
 		/// inline values. Each one takes a 24-byte slot (112, 136, 160), compared with 8 bytes per
 		/// list.
 		/// </summary>
-		protected global::Sdk.PointerRef _Injury_AOGStretchInjuryProbabilityByFatigue;
-		protected global::Sdk.PointerRef _Injury_AOGPowerKickInjuryProbabilityByFatigue;
-		protected global::Sdk.PointerRef _Injury_AOGSprintInjuryProbabilityByFatigue;
+		protected PointerRef _Injury_AOGStretchInjuryProbabilityByFatigue;
+		protected PointerRef _Injury_AOGPowerKickInjuryProbabilityByFatigue;
+		protected PointerRef _Injury_AOGSprintInjuryProbabilityByFatigue;
 		/// <summary>
 		/// These two scalars sit after all lists and pointers, at offsets 184 and 188, four bytes
 		/// apart.
@@ -57,9 +57,9 @@ namespace Sdk.Ebx
 		/// Single list below uses 0x4133. If the element type changes, the code must change with
 		/// it.
 		/// </summary>
-		[global::FieldIndexAttribute(20)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)68, 40U, null, true, (global::System.UInt16)0x4103)]
-		[global::HashAttribute(152311101)]
+		[FieldIndexAttribute(20)]
+		[EbxFieldMetaAttribute((global::System.UInt16)68, 40U, null, true, (global::System.UInt16)0x4103)]
+		[HashAttribute(152311101)]
 		public global::System.Collections.Generic.List<global::System.UInt32> Injury_SprintMinMaxTime
 		{
 			get
@@ -76,9 +76,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::FieldIndexAttribute(18)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)68, 48U, null, true, (global::System.UInt16)0x4133)]
-		[global::HashAttribute(1152008177)]
+		[FieldIndexAttribute(18)]
+		[EbxFieldMetaAttribute((global::System.UInt16)68, 48U, null, true, (global::System.UInt16)0x4133)]
+		[HashAttribute(1152008177)]
 		public global::System.Collections.Generic.List<global::System.Single> Injury_probabilityTableForMiddle
 		{
 			get
@@ -95,9 +95,9 @@ namespace Sdk.Ebx
 		/// List offsets step by 8 from 40 up to 176, skipping the pointer slots at 112, 136 and
 		/// 160. A new list field needs a free 8-byte slot that overlaps none of these.
 		/// </summary>
-		[global::FieldIndexAttribute(3)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)68, 56U, null, true, (global::System.UInt16)0x4133)]
-		[global::HashAttribute(-2086346597)]
+		[FieldIndexAttribute(3)]
+		[EbxFieldMetaAttribute((global::System.UInt16)68, 56U, null, true, (global::System.UInt16)0x4133)]
+		[HashAttribute(-2086346597)]
 		public global::System.Collections.Generic.List<global::System.Single> ATTR_InjuryProbabilityModifierByFatigue
 		{
 			get
@@ -115,10 +115,10 @@ namespace Sdk.Ebx
 		/// attribute argument is 0x0. The list fields pass null there and give an element code
 		/// instead.
 		/// </summary>
-		[global::FieldIndexAttribute(7)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)49, 112U, typeof(global::Sdk.Ebx.FloatCurve), false, (global::System.UInt16)0x0)]
-		[global::HashAttribute(1796958637)]
-		public global::Sdk.PointerRef Injury_AOGStretchInjuryProbabilityByFatigue
+		[FieldIndexAttribute(7)]
+		[EbxFieldMetaAttribute((global::System.UInt16)49, 112U, typeof(global::Sdk.Ebx.FloatCurve), false, (global::System.UInt16)0x0)]
+		[HashAttribute(1796958637)]
+		public PointerRef Injury_AOGStretchInjuryProbabilityByFatigue
 		{
 			get
 			{
@@ -130,10 +130,10 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::FieldIndexAttribute(5)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)49, 136U, typeof(global::Sdk.Ebx.FloatCurve), false, (global::System.UInt16)0x0)]
-		[global::HashAttribute(-512300220)]
-		public global::Sdk.PointerRef Injury_AOGPowerKickInjuryProbabilityByFatigue
+		[FieldIndexAttribute(5)]
+		[EbxFieldMetaAttribute((global::System.UInt16)49, 136U, typeof(global::Sdk.Ebx.FloatCurve), false, (global::System.UInt16)0x0)]
+		[HashAttribute(-512300220)]
+		public PointerRef Injury_AOGPowerKickInjuryProbabilityByFatigue
 		{
 			get
 			{
@@ -145,10 +145,10 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::FieldIndexAttribute(6)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)49, 160U, typeof(global::Sdk.Ebx.FloatCurve), false, (global::System.UInt16)0x0)]
-		[global::HashAttribute(-1426086326)]
-		public global::Sdk.PointerRef Injury_AOGSprintInjuryProbabilityByFatigue
+		[FieldIndexAttribute(6)]
+		[EbxFieldMetaAttribute((global::System.UInt16)49, 160U, typeof(global::Sdk.Ebx.FloatCurve), false, (global::System.UInt16)0x0)]
+		[HashAttribute(-1426086326)]
+		public PointerRef Injury_AOGSprintInjuryProbabilityByFatigue
 		{
 			get
 			{
@@ -164,9 +164,9 @@ namespace Sdk.Ebx
 		/// This is a single float. Its type code 0x4133 matches the element code used by the float
 		/// lists, and its flag argument is false where the lists have true.
 		/// </summary>
-		[global::FieldIndexAttribute(4)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)0x4133, 184U, null, false, (global::System.UInt16)0x0)]
-		[global::HashAttribute(-498355847)]
+		[FieldIndexAttribute(4)]
+		[EbxFieldMetaAttribute((global::System.UInt16)0x4133, 184U, null, false, (global::System.UInt16)0x0)]
+		[HashAttribute(-498355847)]
 		public global::System.Single ATTR_InjuryProbabilityModifierByTraits
 		{
 			get
@@ -184,9 +184,9 @@ namespace Sdk.Ebx
 		/// tables are therefore numbered 17, 18, 19 in light, middle, severe order, although they
 		/// are declared out of that order.
 		/// </summary>
-		[global::FieldIndexAttribute(19)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)68, 64U, null, true, (global::System.UInt16)0x4133)]
-		[global::HashAttribute(1290601961)]
+		[FieldIndexAttribute(19)]
+		[EbxFieldMetaAttribute((global::System.UInt16)68, 64U, null, true, (global::System.UInt16)0x4133)]
+		[HashAttribute(1290601961)]
 		public global::System.Collections.Generic.List<global::System.Single> Injury_probabilityTableForSevere
 		{
 			get
@@ -203,9 +203,9 @@ namespace Sdk.Ebx
 		/// The min and max force and torque lists are independent. Nothing here enforces that a min
 		/// entry is below its max, or that the part and joint lists have matching lengths.
 		/// </summary>
-		[global::FieldIndexAttribute(14)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)68, 72U, null, true, (global::System.UInt16)0x4133)]
-		[global::HashAttribute(1296973056)]
+		[FieldIndexAttribute(14)]
+		[EbxFieldMetaAttribute((global::System.UInt16)68, 72U, null, true, (global::System.UInt16)0x4133)]
+		[HashAttribute(1296973056)]
 		public global::System.Collections.Generic.List<global::System.Single> Injury_MinForceForBodyPart
 		{
 			get
@@ -218,9 +218,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::FieldIndexAttribute(2)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)68, 80U, null, true, (global::System.UInt16)0x4133)]
-		[global::HashAttribute(-362073445)]
+		[FieldIndexAttribute(2)]
+		[EbxFieldMetaAttribute((global::System.UInt16)68, 80U, null, true, (global::System.UInt16)0x4133)]
+		[HashAttribute(-362073445)]
 		public global::System.Collections.Generic.List<global::System.Single> ATTR_InjuryProbabilityModifierByAngle
 		{
 			get
@@ -233,9 +233,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::FieldIndexAttribute(21)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)68, 88U, null, true, (global::System.UInt16)0x4133)]
-		[global::HashAttribute(-2038430210)]
+		[FieldIndexAttribute(21)]
+		[EbxFieldMetaAttribute((global::System.UInt16)68, 88U, null, true, (global::System.UInt16)0x4133)]
+		[HashAttribute(-2038430210)]
 		public global::System.Collections.Generic.List<global::System.Single> Injury_ModifierRateInRedCardSituation
 		{
 			get
@@ -248,9 +248,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::FieldIndexAttribute(15)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)68, 96U, null, true, (global::System.UInt16)0x4133)]
-		[global::HashAttribute(27917596)]
+		[FieldIndexAttribute(15)]
+		[EbxFieldMetaAttribute((global::System.UInt16)68, 96U, null, true, (global::System.UInt16)0x4133)]
+		[HashAttribute(27917596)]
 		public global::System.Collections.Generic.List<global::System.Single> Injury_MinTorqueForBodyJoint
 		{
 			get
@@ -263,9 +263,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::FieldIndexAttribute(12)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)68, 104U, null, true, (global::System.UInt16)0x4133)]
-		[global::HashAttribute(-1537926004)]
+		[FieldIndexAttribute(12)]
+		[EbxFieldMetaAttribute((global::System.UInt16)68, 104U, null, true, (global::System.UInt16)0x4133)]
+		[HashAttribute(-1537926004)]
 		public global::System.Collections.Generic.List<global::System.Single> Injury_MaxTorqueForBodyJoint
 		{
 			get
@@ -283,9 +283,9 @@ namespace Sdk.Ebx
 		/// overlap it). That suggests the 24-byte pointer slot size is not contiguous in the
 		/// layout, so read offsets from the attributes rather than deriving them.
 		/// </summary>
-		[global::FieldIndexAttribute(11)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)68, 120U, null, true, (global::System.UInt16)0x4133)]
-		[global::HashAttribute(1690047784)]
+		[FieldIndexAttribute(11)]
+		[EbxFieldMetaAttribute((global::System.UInt16)68, 120U, null, true, (global::System.UInt16)0x4133)]
+		[HashAttribute(1690047784)]
 		public global::System.Collections.Generic.List<global::System.Single> Injury_MaxForceForBodyPart
 		{
 			get
@@ -298,9 +298,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::FieldIndexAttribute(10)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)68, 128U, null, true, (global::System.UInt16)0x4133)]
-		[global::HashAttribute(-1693823680)]
+		[FieldIndexAttribute(10)]
+		[EbxFieldMetaAttribute((global::System.UInt16)68, 128U, null, true, (global::System.UInt16)0x4133)]
+		[HashAttribute(-1693823680)]
 		public global::System.Collections.Generic.List<global::System.Single> Injury_MaxForceForBodyJoint
 		{
 			get
@@ -313,9 +313,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::FieldIndexAttribute(8)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)68, 144U, null, true, (global::System.UInt16)0x4133)]
-		[global::HashAttribute(-2056052031)]
+		[FieldIndexAttribute(8)]
+		[EbxFieldMetaAttribute((global::System.UInt16)68, 144U, null, true, (global::System.UInt16)0x4133)]
+		[HashAttribute(-2056052031)]
 		public global::System.Collections.Generic.List<global::System.Single> Injury_LongTermFatigueInjuryProbability
 		{
 			get
@@ -328,9 +328,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::FieldIndexAttribute(17)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)68, 152U, null, true, (global::System.UInt16)0x4133)]
-		[global::HashAttribute(1969573890)]
+		[FieldIndexAttribute(17)]
+		[EbxFieldMetaAttribute((global::System.UInt16)68, 152U, null, true, (global::System.UInt16)0x4133)]
+		[HashAttribute(1969573890)]
 		public global::System.Collections.Generic.List<global::System.Single> Injury_probabilityTableForLight
 		{
 			get
@@ -347,9 +347,9 @@ namespace Sdk.Ebx
 		/// The thresholds list and the long-term probability list (index 8) are separate lists.
 		/// Nothing in this class keeps their counts paired.
 		/// </summary>
-		[global::FieldIndexAttribute(9)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)68, 168U, null, true, (global::System.UInt16)0x4133)]
-		[global::HashAttribute(1515705617)]
+		[FieldIndexAttribute(9)]
+		[EbxFieldMetaAttribute((global::System.UInt16)68, 168U, null, true, (global::System.UInt16)0x4133)]
+		[HashAttribute(1515705617)]
 		public global::System.Collections.Generic.List<global::System.Single> Injury_LongTermFatigueThresholds
 		{
 			get
@@ -362,9 +362,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::FieldIndexAttribute(13)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)68, 176U, null, true, (global::System.UInt16)0x4133)]
-		[global::HashAttribute(1772925608)]
+		[FieldIndexAttribute(13)]
+		[EbxFieldMetaAttribute((global::System.UInt16)68, 176U, null, true, (global::System.UInt16)0x4133)]
+		[HashAttribute(1772925608)]
 		public global::System.Collections.Generic.List<global::System.Single> Injury_MinForceForBodyJoint
 		{
 			get
@@ -381,9 +381,9 @@ namespace Sdk.Ebx
 		/// This is the last field, at offset 188. With 4 bytes it ends at 192. No range is enforced
 		/// on the value, so any float, including negative values or NaN, can be stored.
 		/// </summary>
-		[global::FieldIndexAttribute(16)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)0x4133, 188U, null, false, (global::System.UInt16)0x0)]
-		[global::HashAttribute(-1209987892)]
+		[FieldIndexAttribute(16)]
+		[EbxFieldMetaAttribute((global::System.UInt16)0x4133, 188U, null, false, (global::System.UInt16)0x0)]
+		[HashAttribute(-1209987892)]
 		public global::System.Single Injury_PlayerAttributesMaximumReductionRate
 		{
 			get

@@ -13,13 +13,13 @@ namespace Sdk.Ebx
     [HashAttribute(1146602472)]
     public class AttribSchema_gp_playerattribute_attributes : AttribSchema
     {
-        protected Sdk.PointerRef _ATTR_FatigueModifier;
-        protected Sdk.PointerRef _ATTR_FatigueLongTermAffectOnShort;
-        protected Sdk.PointerRef _ATTR_ShortTermFatigueIncreaseRate;
-        protected Sdk.PointerRef _ATTR_shortTermFatigueRecoveryRateByStamina;
-        protected Sdk.PointerRef _ATTR_LongTermFatigueIncreaseRate;
-        protected Sdk.PointerRef _skillMoveTraitNone;
-        protected Sdk.PointerRef _skillMoveTraitRegular;
+        protected PointerRef _ATTR_FatigueModifier;
+        protected PointerRef _ATTR_FatigueLongTermAffectOnShort;
+        protected PointerRef _ATTR_ShortTermFatigueIncreaseRate;
+        protected PointerRef _ATTR_shortTermFatigueRecoveryRateByStamina;
+        protected PointerRef _ATTR_LongTermFatigueIncreaseRate;
+        protected PointerRef _skillMoveTraitNone;
+        protected PointerRef _skillMoveTraitRegular;
         protected float _DefAwarenessWeightForOffBallMarkingAccel;
         protected float _fatigueModifierForBallOverloading;
         protected float _ATTR_MinSkillFor45ComboTurns;
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
         [HashAttribute(536320701)]
         [EbxFieldMetaAttribute(49, 56, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(5)]
-        public Sdk.PointerRef ATTR_FatigueModifier { get { return _ATTR_FatigueModifier; } set { _ATTR_FatigueModifier = value; } }
+        public PointerRef ATTR_FatigueModifier { get { return _ATTR_FatigueModifier; } set { _ATTR_FatigueModifier = value; } }
         
         [HashAttribute(1888045353)]
         [EbxFieldMetaAttribute(68, 64, null, true, 16691)]
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
         [HashAttribute(-267220063)]
         [EbxFieldMetaAttribute(49, 80, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(4)]
-        public Sdk.PointerRef ATTR_FatigueLongTermAffectOnShort { get { return _ATTR_FatigueLongTermAffectOnShort; } set { _ATTR_FatigueLongTermAffectOnShort = value; } }
+        public PointerRef ATTR_FatigueLongTermAffectOnShort { get { return _ATTR_FatigueLongTermAffectOnShort; } set { _ATTR_FatigueLongTermAffectOnShort = value; } }
         
         [HashAttribute(-1640206612)]
         [EbxFieldMetaAttribute(68, 88, null, true, 16691)]
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
         [HashAttribute(141156334)]
         [EbxFieldMetaAttribute(49, 96, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(15)]
-        public Sdk.PointerRef ATTR_ShortTermFatigueIncreaseRate { get { return _ATTR_ShortTermFatigueIncreaseRate; } set { _ATTR_ShortTermFatigueIncreaseRate = value; } }
+        public PointerRef ATTR_ShortTermFatigueIncreaseRate { get { return _ATTR_ShortTermFatigueIncreaseRate; } set { _ATTR_ShortTermFatigueIncreaseRate = value; } }
         
         [HashAttribute(1738535983)]
         [EbxFieldMetaAttribute(68, 104, null, true, 16691)]
@@ -104,7 +104,7 @@ namespace Sdk.Ebx
         [HashAttribute(-1419136247)]
         [EbxFieldMetaAttribute(49, 112, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(16)]
-        public Sdk.PointerRef ATTR_shortTermFatigueRecoveryRateByStamina { get { return _ATTR_shortTermFatigueRecoveryRateByStamina; } set { _ATTR_shortTermFatigueRecoveryRateByStamina = value; } }
+        public PointerRef ATTR_shortTermFatigueRecoveryRateByStamina { get { return _ATTR_shortTermFatigueRecoveryRateByStamina; } set { _ATTR_shortTermFatigueRecoveryRateByStamina = value; } }
         
         [HashAttribute(-492739342)]
         [EbxFieldMetaAttribute(68, 120, null, true, 16691)]
@@ -124,7 +124,7 @@ namespace Sdk.Ebx
         [HashAttribute(-1226095630)]
         [EbxFieldMetaAttribute(49, 144, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(13)]
-        public Sdk.PointerRef ATTR_LongTermFatigueIncreaseRate { get { return _ATTR_LongTermFatigueIncreaseRate; } set { _ATTR_LongTermFatigueIncreaseRate = value; } }
+        public PointerRef ATTR_LongTermFatigueIncreaseRate { get { return _ATTR_LongTermFatigueIncreaseRate; } set { _ATTR_LongTermFatigueIncreaseRate = value; } }
         
         [HashAttribute(629883304)]
         [EbxFieldMetaAttribute(68, 152, null, true, 16691)]
@@ -139,12 +139,12 @@ namespace Sdk.Ebx
         [HashAttribute(572995027)]
         [EbxFieldMetaAttribute(49, 160, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(29)]
-        public Sdk.PointerRef skillMoveTraitNone { get { return _skillMoveTraitNone; } set { _skillMoveTraitNone = value; } }
+        public PointerRef skillMoveTraitNone { get { return _skillMoveTraitNone; } set { _skillMoveTraitNone = value; } }
         
         [HashAttribute(-1665360048)]
         [EbxFieldMetaAttribute(49, 168, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(30)]
-        public Sdk.PointerRef skillMoveTraitRegular { get { return _skillMoveTraitRegular; } set { _skillMoveTraitRegular = value; } }
+        public PointerRef skillMoveTraitRegular { get { return _skillMoveTraitRegular; } set { _skillMoveTraitRegular = value; } }
         
         [HashAttribute(1754595921)]
         [EbxFieldMetaAttribute(68, 176, null, true, 16691)]

@@ -14,12 +14,12 @@ public class AttribSchema_gp_positioning_attacker_droptodfforsupport : AttribSch
     /// Each PointerRef field points at a FloatCurve, as the type argument of its EbxFieldMeta
     /// states. It is not an inline value.
     /// </summary>
-    protected Sdk.PointerRef _zDistanceScore;
-    protected Sdk.PointerRef _closeDistanceScore;
-    protected Sdk.PointerRef _offsetXToAdjustMinSignedXDistance;
-    protected Sdk.PointerRef _relationScoreFromXPosForSupport;
-    protected Sdk.PointerRef _xDistanceScore;
-    protected Sdk.PointerRef _relationScoreFromZPosForSupport;
+    protected PointerRef _zDistanceScore;
+    protected PointerRef _closeDistanceScore;
+    protected PointerRef _offsetXToAdjustMinSignedXDistance;
+    protected PointerRef _relationScoreFromXPosForSupport;
+    protected PointerRef _xDistanceScore;
+    protected PointerRef _relationScoreFromZPosForSupport;
     protected int _numXBackward;
     protected float _distanceFromGoalLineForSpaceCreation;
     protected float _maxOffsetZFromCentreForSupport;
@@ -51,7 +51,7 @@ public class AttribSchema_gp_positioning_attacker_droptodfforsupport : AttribSch
     [Hash(1237400765)]
     [EbxFieldMeta(49, 40, typeof(FloatCurve), false, 0)]
     [FieldIndex(17)]
-    public Sdk.PointerRef zDistanceScore
+    public PointerRef zDistanceScore
     {
         get => _zDistanceScore;
         set => _zDistanceScore = value;
@@ -60,7 +60,7 @@ public class AttribSchema_gp_positioning_attacker_droptodfforsupport : AttribSch
     [Hash(-814152785)]
     [EbxFieldMeta(49, 48, typeof(FloatCurve), false, 0)]
     [FieldIndex(20)]
-    public Sdk.PointerRef closeDistanceScore
+    public PointerRef closeDistanceScore
     {
         get => _closeDistanceScore;
         set => _closeDistanceScore = value;
@@ -69,7 +69,7 @@ public class AttribSchema_gp_positioning_attacker_droptodfforsupport : AttribSch
     [Hash(-857281083)]
     [EbxFieldMeta(49, 56, typeof(FloatCurve), false, 0)]
     [FieldIndex(14)]
-    public Sdk.PointerRef offsetXToAdjustMinSignedXDistance
+    public PointerRef offsetXToAdjustMinSignedXDistance
     {
         get => _offsetXToAdjustMinSignedXDistance;
         set => _offsetXToAdjustMinSignedXDistance = value;
@@ -78,7 +78,7 @@ public class AttribSchema_gp_positioning_attacker_droptodfforsupport : AttribSch
     [Hash(-571360134)]
     [EbxFieldMeta(49, 64, typeof(FloatCurve), false, 0)]
     [FieldIndex(6)]
-    public Sdk.PointerRef relationScoreFromXPosForSupport
+    public PointerRef relationScoreFromXPosForSupport
     {
         get => _relationScoreFromXPosForSupport;
         set => _relationScoreFromXPosForSupport = value;
@@ -87,7 +87,7 @@ public class AttribSchema_gp_positioning_attacker_droptodfforsupport : AttribSch
     [Hash(18326506)]
     [EbxFieldMeta(49, 72, typeof(FloatCurve), false, 0)]
     [FieldIndex(10)]
-    public Sdk.PointerRef xDistanceScore
+    public PointerRef xDistanceScore
     {
         get => _xDistanceScore;
         set => _xDistanceScore = value;
@@ -96,7 +96,7 @@ public class AttribSchema_gp_positioning_attacker_droptodfforsupport : AttribSch
     [Hash(1435041740)]
     [EbxFieldMeta(49, 80, typeof(FloatCurve), false, 0)]
     [FieldIndex(7)]
-    public Sdk.PointerRef relationScoreFromZPosForSupport
+    public PointerRef relationScoreFromZPosForSupport
     {
         get => _relationScoreFromZPosForSupport;
         set => _relationScoreFromZPosForSupport = value;

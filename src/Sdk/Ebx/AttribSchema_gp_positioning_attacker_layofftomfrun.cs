@@ -14,8 +14,8 @@ public class AttribSchema_gp_positioning_attacker_layofftomfrun : AttribSchema
     /// Both curve references are PointerRefs typed as FloatCurve. The getter returns the reference
     /// as held, not a resolved curve.
     /// </summary>
-    protected Sdk.PointerRef _scoreForGreaterAngleDiffTouchToAttackerAndForward;
-    protected Sdk.PointerRef _scoreForLowerAngleDiffTouchToAttackerAndForward;
+    protected PointerRef _scoreForGreaterAngleDiffTouchToAttackerAndForward;
+    protected PointerRef _scoreForLowerAngleDiffTouchToAttackerAndForward;
     protected float _MaxDistFromAttacker;
     protected float _angleDiffTouchToAttackerAndForwardMaxThreshold;
     protected float _MinDistFromAttacker;
@@ -30,7 +30,7 @@ public class AttribSchema_gp_positioning_attacker_layofftomfrun : AttribSchema
     [Hash(-318018994)]
     [EbxFieldMeta(49, 40, typeof(FloatCurve), false, 0)]
     [FieldIndex(5)]
-    public Sdk.PointerRef scoreForGreaterAngleDiffTouchToAttackerAndForward
+    public PointerRef scoreForGreaterAngleDiffTouchToAttackerAndForward
     {
         get => _scoreForGreaterAngleDiffTouchToAttackerAndForward;
         set => _scoreForGreaterAngleDiffTouchToAttackerAndForward = value;
@@ -39,7 +39,7 @@ public class AttribSchema_gp_positioning_attacker_layofftomfrun : AttribSchema
     [Hash(-368046031)]
     [EbxFieldMeta(49, 48, typeof(FloatCurve), false, 0)]
     [FieldIndex(6)]
-    public Sdk.PointerRef scoreForLowerAngleDiffTouchToAttackerAndForward
+    public PointerRef scoreForLowerAngleDiffTouchToAttackerAndForward
     {
         get => _scoreForLowerAngleDiffTouchToAttackerAndForward;
         set => _scoreForLowerAngleDiffTouchToAttackerAndForward = value;

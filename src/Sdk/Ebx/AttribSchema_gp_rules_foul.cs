@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 	/// Type 'TormetroGPAttribulatorShared'.
 	/// <para>Hash: 106244264.</para>
 	/// </summary>
-	[global::EbxClassMetaAttribute(48, 8, 264, "TormetroGPAttribulatorShared"), global::GuidAttribute("4844bbd5-a2f1-ad82-97a3-8657505e5424"), global::TypeInfoGuidAttribute("ad82a2f1-a397-5786-505e-5424927e1a82"), global::HashAttribute(106244264)]
+	[EbxClassMetaAttribute(48, 8, 264, "TormetroGPAttribulatorShared"), GuidAttribute("4844bbd5-a2f1-ad82-97a3-8657505e5424"), TypeInfoGuidAttribute("ad82a2f1-a397-5786-505e-5424927e1a82"), HashAttribute(106244264)]
 	public class AttribSchema_gp_rules_foul : AttribSchema
 	{
 		#region Fields
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_PlayerContactScore_Remapping'.
 		/// <para>Hash: 823402964. Comment: "Don't specify Params in DOCK1".</para>
 		/// </summary>
-		protected global::Sdk.PointerRef _Foul_PlayerContactScore_Remapping;
+		protected PointerRef _Foul_PlayerContactScore_Remapping;
 		
 		/// <summary>
 		/// Field 'FOUL_CollisionMinForceGetupAfterSlideTackle'.
@@ -388,8 +388,8 @@ namespace Sdk.Ebx
 		/// Field 'Foul_PlayerContactScore_Remapping'.
 		/// <para>Hash: 823402964. Comment: "Don't specify Params in DOCK1".</para>
 		/// </summary>
-		[global::FieldIndexAttribute(21), global::HashAttribute(823402964), global::EbxFieldMetaAttribute(49, 72, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
-		public global::Sdk.PointerRef Foul_PlayerContactScore_Remapping
+		[FieldIndexAttribute(21), HashAttribute(823402964), EbxFieldMetaAttribute(49, 72, typeof(global::Sdk.Ebx.FloatCurve), false, 0)]
+		public PointerRef Foul_PlayerContactScore_Remapping
 		{
 			get
 			{
@@ -405,7 +405,7 @@ namespace Sdk.Ebx
 		/// Field 'FOUL_CollisionMinForceGetupAfterSlideTackle'.
 		/// <para>Hash: 530401769.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(20), global::HashAttribute(530401769), global::EbxFieldMetaAttribute(68, 40, null, true, 16691)]
+		[FieldIndexAttribute(20), HashAttribute(530401769), EbxFieldMetaAttribute(68, 40, null, true, 16691)]
 		public global::System.Collections.Generic.List<float> FOUL_CollisionMinForceGetupAfterSlideTackle
 		{
 			get
@@ -422,7 +422,7 @@ namespace Sdk.Ebx
 		/// Field 'FOUL_CollisionMinForceBallTouchDangerousKick'.
 		/// <para>Hash: -968978561.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(18), global::HashAttribute(-968978561), global::EbxFieldMetaAttribute(68, 48, null, true, 16691)]
+		[FieldIndexAttribute(18), HashAttribute(-968978561), EbxFieldMetaAttribute(68, 48, null, true, 16691)]
 		public global::System.Collections.Generic.List<float> FOUL_CollisionMinForceBallTouchDangerousKick
 		{
 			get
@@ -439,7 +439,7 @@ namespace Sdk.Ebx
 		/// Field 'FOUL_CollisionMinForceDefault'.
 		/// <para>Hash: -1277247601.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(19), global::HashAttribute(-1277247601), global::EbxFieldMetaAttribute(68, 56, null, true, 16691)]
+		[FieldIndexAttribute(19), HashAttribute(-1277247601), EbxFieldMetaAttribute(68, 56, null, true, 16691)]
 		public global::System.Collections.Generic.List<float> FOUL_CollisionMinForceDefault
 		{
 			get
@@ -456,7 +456,7 @@ namespace Sdk.Ebx
 		/// Field 'FOUL_CollisionMinForceBallTouchCancelled'.
 		/// <para>Hash: 375028152.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(17), global::HashAttribute(375028152), global::EbxFieldMetaAttribute(68, 64, null, true, 16691)]
+		[FieldIndexAttribute(17), HashAttribute(375028152), EbxFieldMetaAttribute(68, 64, null, true, 16691)]
 		public global::System.Collections.Generic.List<float> FOUL_CollisionMinForceBallTouchCancelled
 		{
 			get
@@ -473,7 +473,7 @@ namespace Sdk.Ebx
 		/// Field 'FOUL_AvailableBetweenTicks'.
 		/// <para>Hash: -43306558. Comment: "[s]".</para>
 		/// </summary>
-		[global::FieldIndexAttribute(2), global::HashAttribute(-43306558), global::EbxFieldMetaAttribute(16691, 80, null, false, 0)]
+		[FieldIndexAttribute(2), HashAttribute(-43306558), EbxFieldMetaAttribute(16691, 80, null, false, 0)]
 		public float FOUL_AvailableBetweenTicks
 		{
 			get
@@ -490,7 +490,7 @@ namespace Sdk.Ebx
 		/// Field 'CloseFoulPenaltyBoxOffset'.
 		/// <para>Hash: -1524425049.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(40), global::HashAttribute(-1524425049), global::EbxFieldMetaAttribute(16691, 84, null, false, 0)]
+		[FieldIndexAttribute(40), HashAttribute(-1524425049), EbxFieldMetaAttribute(16691, 84, null, false, 0)]
 		public float CloseFoulPenaltyBoxOffset
 		{
 			get
@@ -507,7 +507,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_BargeTackle_MaxAngleDiffAvgFaceAvgMove'.
 		/// <para>Hash: 100020524.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(13), global::HashAttribute(100020524), global::EbxFieldMetaAttribute(16691, 88, null, false, 0)]
+		[FieldIndexAttribute(13), HashAttribute(100020524), EbxFieldMetaAttribute(16691, 88, null, false, 0)]
 		public float Foul_BargeTackle_MaxAngleDiffAvgFaceAvgMove
 		{
 			get
@@ -524,7 +524,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_StaleTackle_BaseCheckDistance'.
 		/// <para>Hash: -680814135. Comment: "As the distance is far, this will be the base distance along the movement vector away from the victim towards the tackler to perform collision checks."</para>
 		/// </summary>
-		[global::FieldIndexAttribute(22), global::HashAttribute(-680814135), global::EbxFieldMetaAttribute(16691, 92, null, false, 0)]
+		[FieldIndexAttribute(22), HashAttribute(-680814135), EbxFieldMetaAttribute(16691, 92, null, false, 0)]
 		public float Foul_StaleTackle_BaseCheckDistance
 		{
 			get
@@ -541,7 +541,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_BargeTackle_DurationAccidentalBarge'.
 		/// <para>Hash: -2049256068. Comment: "[Frames]".</para>
 		/// </summary>
-		[global::FieldIndexAttribute(12), global::HashAttribute(-2049256068), global::EbxFieldMetaAttribute(16627, 96, null, false, 0)]
+		[FieldIndexAttribute(12), HashAttribute(-2049256068), EbxFieldMetaAttribute(16627, 96, null, false, 0)]
 		public int Foul_BargeTackle_DurationAccidentalBarge
 		{
 			get
@@ -558,7 +558,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_StaleTackle_PotentialShotBlockShotPositionOffset'.
 		/// <para>Hash: 2115301637.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(33), global::HashAttribute(2115301637), global::EbxFieldMetaAttribute(16691, 100, null, false, 0)]
+		[FieldIndexAttribute(33), HashAttribute(2115301637), EbxFieldMetaAttribute(16691, 100, null, false, 0)]
 		public float Foul_StaleTackle_PotentialShotBlockShotPositionOffset
 		{
 			get
@@ -575,7 +575,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_StaleTackle_PassMinAngle'.
 		/// <para>Hash: 1993043381.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(27), global::HashAttribute(1993043381), global::EbxFieldMetaAttribute(16691, 104, null, false, 0)]
+		[FieldIndexAttribute(27), HashAttribute(1993043381), EbxFieldMetaAttribute(16691, 104, null, false, 0)]
 		public float Foul_StaleTackle_PassMinAngle
 		{
 			get
@@ -592,7 +592,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_BallContact_MinAngleDiffFromIdealTraj'.
 		/// <para>Hash: -1100071344.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(5), global::HashAttribute(-1100071344), global::EbxFieldMetaAttribute(16691, 108, null, false, 0)]
+		[FieldIndexAttribute(5), HashAttribute(-1100071344), EbxFieldMetaAttribute(16691, 108, null, false, 0)]
 		public float Foul_BallContact_MinAngleDiffFromIdealTraj
 		{
 			get
@@ -609,7 +609,7 @@ namespace Sdk.Ebx
 		/// Field 'AdvantageWindowTimeLength'.
 		/// <para>Hash: 2073277334. Comment: "Must be greater than 0."</para>
 		/// </summary>
-		[global::FieldIndexAttribute(48), global::HashAttribute(2073277334), global::EbxFieldMetaAttribute(16627, 112, null, false, 0)]
+		[FieldIndexAttribute(48), HashAttribute(2073277334), EbxFieldMetaAttribute(16627, 112, null, false, 0)]
 		public int AdvantageWindowTimeLength
 		{
 			get
@@ -626,7 +626,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_TimeElapsedFromLatestTackleCollisionToOnGroundCollision'.
 		/// <para>Hash: 392259315.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(39), global::HashAttribute(392259315), global::EbxFieldMetaAttribute(16627, 116, null, false, 0)]
+		[FieldIndexAttribute(39), HashAttribute(392259315), EbxFieldMetaAttribute(16627, 116, null, false, 0)]
 		public int Foul_TimeElapsedFromLatestTackleCollisionToOnGroundCollision
 		{
 			get
@@ -643,7 +643,7 @@ namespace Sdk.Ebx
 		/// Field 'PersistentProfessionalFoul_TimeToCount'.
 		/// <para>Hash: -643361173. Comment: "30 Sec".</para>
 		/// </summary>
-		[global::FieldIndexAttribute(56), global::HashAttribute(-643361173), global::EbxFieldMetaAttribute(16691, 120, null, false, 0)]
+		[FieldIndexAttribute(56), HashAttribute(-643361173), EbxFieldMetaAttribute(16691, 120, null, false, 0)]
 		public float PersistentProfessionalFoul_TimeToCount
 		{
 			get
@@ -660,7 +660,7 @@ namespace Sdk.Ebx
 		/// Field 'MaxSimultaneousBlueCardsPerTeam'.
 		/// <para>Hash: 1442939883. Comment: "out of 3 - if a Blue occurs during the discount/suspension window."</para>
 		/// </summary>
-		[global::FieldIndexAttribute(50), global::HashAttribute(1442939883), global::EbxFieldMetaAttribute(16627, 124, null, false, 0)]
+		[FieldIndexAttribute(50), HashAttribute(1442939883), EbxFieldMetaAttribute(16627, 124, null, false, 0)]
 		public int MaxSimultaneousBlueCardsPerTeam
 		{
 			get
@@ -677,7 +677,7 @@ namespace Sdk.Ebx
 		/// Field 'IsVictimBehindTacklerInClose_AngleThreshold'.
 		/// <para>Hash: -803045460. Comment: "0.95 call guilty; 0.5 -At90; *0.4 At70".</para>
 		/// </summary>
-		[global::FieldIndexAttribute(58), global::HashAttribute(-803045460), global::EbxFieldMetaAttribute(16691, 128, null, false, 0)]
+		[FieldIndexAttribute(58), HashAttribute(-803045460), EbxFieldMetaAttribute(16691, 128, null, false, 0)]
 		public float IsVictimBehindTacklerInClose_AngleThreshold
 		{
 			get
@@ -694,7 +694,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_BargeTackle_MaxAngleDiffTargetAvgMove'.
 		/// <para>Hash: -1340184316.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(14), global::HashAttribute(-1340184316), global::EbxFieldMetaAttribute(16691, 132, null, false, 0)]
+		[FieldIndexAttribute(14), HashAttribute(-1340184316), EbxFieldMetaAttribute(16691, 132, null, false, 0)]
 		public float Foul_BargeTackle_MaxAngleDiffTargetAvgMove
 		{
 			get
@@ -711,7 +711,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_BargeTackle_AngleDiffTargetAvgMove'.
 		/// <para>Hash: 1049815140.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(8), global::HashAttribute(1049815140), global::EbxFieldMetaAttribute(16691, 136, null, false, 0)]
+		[FieldIndexAttribute(8), HashAttribute(1049815140), EbxFieldMetaAttribute(16691, 136, null, false, 0)]
 		public float Foul_BargeTackle_AngleDiffTargetAvgMove
 		{
 			get
@@ -728,7 +728,7 @@ namespace Sdk.Ebx
 		/// Field 'FOULADVANTAGE_CoverThreshold'.
 		/// <para>Hash: -1156981845.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(38), global::HashAttribute(-1156981845), global::EbxFieldMetaAttribute(16691, 140, null, false, 0)]
+		[FieldIndexAttribute(38), HashAttribute(-1156981845), EbxFieldMetaAttribute(16691, 140, null, false, 0)]
 		public float FOULADVANTAGE_CoverThreshold
 		{
 			get
@@ -745,7 +745,7 @@ namespace Sdk.Ebx
 		/// Field 'BlueCardGoalDiscountSeconds'.
 		/// <para>Hash: -375559435. Comment: "If Out-of-Box cancels a non-dogso, it shall resume for its duration". Comment: "[Sec]".</para>
 		/// </summary>
-		[global::FieldIndexAttribute(53), global::HashAttribute(-375559435), global::EbxFieldMetaAttribute(16627, 144, null, false, 0)]
+		[FieldIndexAttribute(53), HashAttribute(-375559435), EbxFieldMetaAttribute(16627, 144, null, false, 0)]
 		public int BlueCardGoalDiscountSeconds
 		{
 			get
@@ -762,7 +762,7 @@ namespace Sdk.Ebx
 		/// Field 'ShoulderChallengesAngleGapThreshold'.
 		/// <para>Hash: -1612902152.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(47), global::HashAttribute(-1612902152), global::EbxFieldMetaAttribute(16691, 148, null, false, 0)]
+		[FieldIndexAttribute(47), HashAttribute(-1612902152), EbxFieldMetaAttribute(16691, 148, null, false, 0)]
 		public float ShoulderChallengesAngleGapThreshold
 		{
 			get
@@ -779,7 +779,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_BargeTackle_MovementStateHistoryMinFrames'.
 		/// <para>Hash: -1071150722.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(16), global::HashAttribute(-1071150722), global::EbxFieldMetaAttribute(16627, 152, null, false, 0)]
+		[FieldIndexAttribute(16), HashAttribute(-1071150722), EbxFieldMetaAttribute(16627, 152, null, false, 0)]
 		public int Foul_BargeTackle_MovementStateHistoryMinFrames
 		{
 			get
@@ -796,7 +796,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_BallContact_MaxAngleDiffFromIdealTraj'.
 		/// <para>Hash: -10168855.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(3), global::HashAttribute(-10168855), global::EbxFieldMetaAttribute(16691, 156, null, false, 0)]
+		[FieldIndexAttribute(3), HashAttribute(-10168855), EbxFieldMetaAttribute(16691, 156, null, false, 0)]
 		public float Foul_BallContact_MaxAngleDiffFromIdealTraj
 		{
 			get
@@ -813,7 +813,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_BargeTackle_DistanceAtMaxAngleDiff'.
 		/// <para>Hash: 2117997406.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(9), global::HashAttribute(2117997406), global::EbxFieldMetaAttribute(16691, 160, null, false, 0)]
+		[FieldIndexAttribute(9), HashAttribute(2117997406), EbxFieldMetaAttribute(16691, 160, null, false, 0)]
 		public float Foul_BargeTackle_DistanceAtMaxAngleDiff
 		{
 			get
@@ -830,7 +830,7 @@ namespace Sdk.Ebx
 		/// Field 'CloseFoulPointMarginAtHighBallContactScore'.
 		/// <para>Hash: -2063214767.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(42), global::HashAttribute(-2063214767), global::EbxFieldMetaAttribute(16691, 164, null, false, 0)]
+		[FieldIndexAttribute(42), HashAttribute(-2063214767), EbxFieldMetaAttribute(16691, 164, null, false, 0)]
 		public float CloseFoulPointMarginAtHighBallContactScore
 		{
 			get
@@ -847,7 +847,7 @@ namespace Sdk.Ebx
 		/// Field 'AdvantageWindowExtraTimeLength'.
 		/// <para>Hash: -1198222122. Comment: "Must be greater than 0."</para>
 		/// </summary>
-		[global::FieldIndexAttribute(49), global::HashAttribute(-1198222122), global::EbxFieldMetaAttribute(16627, 168, null, false, 0)]
+		[FieldIndexAttribute(49), HashAttribute(-1198222122), EbxFieldMetaAttribute(16627, 168, null, false, 0)]
 		public int AdvantageWindowExtraTimeLength
 		{
 			get
@@ -864,7 +864,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_StaleTackle_PassMaxAngle'.
 		/// <para>Hash: 467743969.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(23), global::HashAttribute(467743969), global::EbxFieldMetaAttribute(16691, 172, null, false, 0)]
+		[FieldIndexAttribute(23), HashAttribute(467743969), EbxFieldMetaAttribute(16691, 172, null, false, 0)]
 		public float Foul_StaleTackle_PassMaxAngle
 		{
 			get
@@ -881,7 +881,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_BallContact_MinReduceRateByIdealTraj'.
 		/// <para>Hash: 1092556502.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(6), global::HashAttribute(1092556502), global::EbxFieldMetaAttribute(16691, 176, null, false, 0)]
+		[FieldIndexAttribute(6), HashAttribute(1092556502), EbxFieldMetaAttribute(16691, 176, null, false, 0)]
 		public float Foul_BallContact_MinReduceRateByIdealTraj
 		{
 			get
@@ -898,7 +898,7 @@ namespace Sdk.Ebx
 		/// Field 'PersistentProfessionalFoul_CountToGiveARed'.
 		/// <para>Hash: 2107699124.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(55), global::HashAttribute(2107699124), global::EbxFieldMetaAttribute(16627, 180, null, false, 0)]
+		[FieldIndexAttribute(55), HashAttribute(2107699124), EbxFieldMetaAttribute(16627, 180, null, false, 0)]
 		public int PersistentProfessionalFoul_CountToGiveARed
 		{
 			get
@@ -915,7 +915,7 @@ namespace Sdk.Ebx
 		/// Field 'CloseFoulMinPlayerContactScoreAtDive'.
 		/// <para>Hash: -2051166048. Comment: "Normalised".</para>
 		/// </summary>
-		[global::FieldIndexAttribute(43), global::HashAttribute(-2051166048), global::EbxFieldMetaAttribute(16691, 184, null, false, 0)]
+		[FieldIndexAttribute(43), HashAttribute(-2051166048), EbxFieldMetaAttribute(16691, 184, null, false, 0)]
 		public float CloseFoulMinPlayerContactScoreAtDive
 		{
 			get
@@ -932,7 +932,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_StaleTackle_PassMinLengthRate'.
 		/// <para>Hash: 20861090.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(30), global::HashAttribute(20861090), global::EbxFieldMetaAttribute(16691, 188, null, false, 0)]
+		[FieldIndexAttribute(30), HashAttribute(20861090), EbxFieldMetaAttribute(16691, 188, null, false, 0)]
 		public float Foul_StaleTackle_PassMinLengthRate
 		{
 			get
@@ -949,7 +949,7 @@ namespace Sdk.Ebx
 		/// Field 'CloseFoulPointMarginAtDangerousZone'.
 		/// <para>Hash: -1078099307.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(41), global::HashAttribute(-1078099307), global::EbxFieldMetaAttribute(16691, 192, null, false, 0)]
+		[FieldIndexAttribute(41), HashAttribute(-1078099307), EbxFieldMetaAttribute(16691, 192, null, false, 0)]
 		public float CloseFoulPointMarginAtDangerousZone
 		{
 			get
@@ -966,7 +966,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_StaleTackle_PotentialDribblePathBlockShotPositionOffset'.
 		/// <para>Hash: 1346017285.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(35), global::HashAttribute(1346017285), global::EbxFieldMetaAttribute(16691, 196, null, false, 0)]
+		[FieldIndexAttribute(35), HashAttribute(1346017285), EbxFieldMetaAttribute(16691, 196, null, false, 0)]
 		public float Foul_StaleTackle_PotentialDribblePathBlockShotPositionOffset
 		{
 			get
@@ -983,7 +983,7 @@ namespace Sdk.Ebx
 		/// Field 'CloseFoulIntensityAtMaxPlayerContactScoreAtDive'.
 		/// <para>Hash: -1296010472. Comment: "Referee chooses an intensity within the Min - Max range".</para>
 		/// </summary>
-		[global::FieldIndexAttribute(46), global::HashAttribute(-1296010472), global::EbxFieldMetaAttribute(16691, 200, null, false, 0)]
+		[FieldIndexAttribute(46), HashAttribute(-1296010472), EbxFieldMetaAttribute(16691, 200, null, false, 0)]
 		public float CloseFoulIntensityAtMaxPlayerContactScoreAtDive
 		{
 			get
@@ -1000,7 +1000,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_BargeTackle_DistanceAtMinAngleDiff'.
 		/// <para>Hash: 1487184354.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(10), global::HashAttribute(1487184354), global::EbxFieldMetaAttribute(16691, 204, null, false, 0)]
+		[FieldIndexAttribute(10), HashAttribute(1487184354), EbxFieldMetaAttribute(16691, 204, null, false, 0)]
 		public float Foul_BargeTackle_DistanceAtMinAngleDiff
 		{
 			get
@@ -1017,7 +1017,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_StaleTackle_PassMinLength'.
 		/// <para>Hash: -1113931458.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(29), global::HashAttribute(-1113931458), global::EbxFieldMetaAttribute(16691, 208, null, false, 0)]
+		[FieldIndexAttribute(29), HashAttribute(-1113931458), EbxFieldMetaAttribute(16691, 208, null, false, 0)]
 		public float Foul_StaleTackle_PassMinLength
 		{
 			get
@@ -1034,7 +1034,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_StaleTackle_PassMaxLength'.
 		/// <para>Hash: -379182597.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(25), global::HashAttribute(-379182597), global::EbxFieldMetaAttribute(16691, 212, null, false, 0)]
+		[FieldIndexAttribute(25), HashAttribute(-379182597), EbxFieldMetaAttribute(16691, 212, null, false, 0)]
 		public float Foul_StaleTackle_PassMaxLength
 		{
 			get
@@ -1051,7 +1051,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_BargeTackle_DurationAfterPotentialTackleFound'.
 		/// <para>Hash: 630514348. Comment: "[Frames]".</para>
 		/// </summary>
-		[global::FieldIndexAttribute(11), global::HashAttribute(630514348), global::EbxFieldMetaAttribute(16627, 216, null, false, 0)]
+		[FieldIndexAttribute(11), HashAttribute(630514348), EbxFieldMetaAttribute(16627, 216, null, false, 0)]
 		public int Foul_BargeTackle_DurationAfterPotentialTackleFound
 		{
 			get
@@ -1068,7 +1068,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_StaleTackle_PotentialDribblePathBlockAngleThreshold'.
 		/// <para>Hash: -1033924862. Comment: "Between Tackler-Player -> Player-Ball and Player-Ball".</para>
 		/// </summary>
-		[global::FieldIndexAttribute(34), global::HashAttribute(-1033924862), global::EbxFieldMetaAttribute(16691, 220, null, false, 0)]
+		[FieldIndexAttribute(34), HashAttribute(-1033924862), EbxFieldMetaAttribute(16691, 220, null, false, 0)]
 		public float Foul_StaleTackle_PotentialDribblePathBlockAngleThreshold
 		{
 			get
@@ -1085,7 +1085,7 @@ namespace Sdk.Ebx
 		/// Field 'AfterPassInSec_TreatPasserAsPossessor'.
 		/// <para>Hash: -527032952. Comment: "If not 0, it will override the PhysicsState.PassLock availability - which is normally only 1-2 seconds".</para>
 		/// </summary>
-		[global::FieldIndexAttribute(61), global::HashAttribute(-527032952), global::EbxFieldMetaAttribute(16691, 224, null, false, 0)]
+		[FieldIndexAttribute(61), HashAttribute(-527032952), EbxFieldMetaAttribute(16691, 224, null, false, 0)]
 		public float AfterPassInSec_TreatPasserAsPossessor
 		{
 			get
@@ -1102,7 +1102,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_BargeTackle_AngleDiffAvgFaceAvgMove'.
 		/// <para>Hash: 1541691760.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(7), global::HashAttribute(1541691760), global::EbxFieldMetaAttribute(16691, 228, null, false, 0)]
+		[FieldIndexAttribute(7), HashAttribute(1541691760), EbxFieldMetaAttribute(16691, 228, null, false, 0)]
 		public float Foul_BargeTackle_AngleDiffAvgFaceAvgMove
 		{
 			get
@@ -1119,7 +1119,7 @@ namespace Sdk.Ebx
 		/// Field 'CloseFoulIntensityAtMinPlayerContactScoreAtDive'.
 		/// <para>Hash: -802601362. Comment: "Referee chooses an intensity within the Min - Max range".</para>
 		/// </summary>
-		[global::FieldIndexAttribute(45), global::HashAttribute(-802601362), global::EbxFieldMetaAttribute(16691, 232, null, false, 0)]
+		[FieldIndexAttribute(45), HashAttribute(-802601362), EbxFieldMetaAttribute(16691, 232, null, false, 0)]
 		public float CloseFoulIntensityAtMinPlayerContactScoreAtDive
 		{
 			get
@@ -1136,7 +1136,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_StaleTackle_PassMinAngleRate'.
 		/// <para>Hash: 1639592054.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(28), global::HashAttribute(1639592054), global::EbxFieldMetaAttribute(16691, 236, null, false, 0)]
+		[FieldIndexAttribute(28), HashAttribute(1639592054), EbxFieldMetaAttribute(16691, 236, null, false, 0)]
 		public float Foul_StaleTackle_PassMinAngleRate
 		{
 			get
@@ -1153,7 +1153,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_BallContact_MaxReduceRateByIdealTraj'.
 		/// <para>Hash: 659653824.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(4), global::HashAttribute(659653824), global::EbxFieldMetaAttribute(16691, 240, null, false, 0)]
+		[FieldIndexAttribute(4), HashAttribute(659653824), EbxFieldMetaAttribute(16691, 240, null, false, 0)]
 		public float Foul_BallContact_MaxReduceRateByIdealTraj
 		{
 			get
@@ -1170,7 +1170,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_StaleTackle_PotentialShotBlockAngleThreshold'.
 		/// <para>Hash: -73537462. Comment: "Between Tackler-Player -> Player-Ball and Player-Ball -> Player-goalpost".</para>
 		/// </summary>
-		[global::FieldIndexAttribute(32), global::HashAttribute(-73537462), global::EbxFieldMetaAttribute(16691, 244, null, false, 0)]
+		[FieldIndexAttribute(32), HashAttribute(-73537462), EbxFieldMetaAttribute(16691, 244, null, false, 0)]
 		public float Foul_StaleTackle_PotentialShotBlockAngleThreshold
 		{
 			get
@@ -1187,7 +1187,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_staleTacklePassBallTicks'.
 		/// <para>Hash: -61989263. Comment: "How time (in ticks) to check whether he ball has moved a set distance - to determine if a dribble is active".</para>
 		/// </summary>
-		[global::FieldIndexAttribute(31), global::HashAttribute(-61989263), global::EbxFieldMetaAttribute(16691, 248, null, false, 0)]
+		[FieldIndexAttribute(31), HashAttribute(-61989263), EbxFieldMetaAttribute(16691, 248, null, false, 0)]
 		public float Foul_staleTacklePassBallTicks
 		{
 			get
@@ -1204,7 +1204,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_StaleTackle_PassMaxLengthRate'.
 		/// <para>Hash: 1541275271.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(26), global::HashAttribute(1541275271), global::EbxFieldMetaAttribute(16691, 252, null, false, 0)]
+		[FieldIndexAttribute(26), HashAttribute(1541275271), EbxFieldMetaAttribute(16691, 252, null, false, 0)]
 		public float Foul_StaleTackle_PassMaxLengthRate
 		{
 			get
@@ -1221,7 +1221,7 @@ namespace Sdk.Ebx
 		/// Field 'CloseFoulMaxPlayerContactScoreAtDive'.
 		/// <para>Hash: -1349230424.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(44), global::HashAttribute(-1349230424), global::EbxFieldMetaAttribute(16691, 256, null, false, 0)]
+		[FieldIndexAttribute(44), HashAttribute(-1349230424), EbxFieldMetaAttribute(16691, 256, null, false, 0)]
 		public float CloseFoulMaxPlayerContactScoreAtDive
 		{
 			get
@@ -1238,7 +1238,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_TackleExtendTicksForOtherTackle'.
 		/// <para>Hash: 54740746. Comment: "How many ticks to extend the keeping of a TackleExtendTicks for the non'slide tackle'. Larger means collisions are less likely missed.".</para>
 		/// </summary>
-		[global::FieldIndexAttribute(36), global::HashAttribute(54740746), global::EbxFieldMetaAttribute(16627, 260, null, false, 0)]
+		[FieldIndexAttribute(36), HashAttribute(54740746), EbxFieldMetaAttribute(16627, 260, null, false, 0)]
 		public int Foul_TackleExtendTicksForOtherTackle
 		{
 			get
@@ -1255,7 +1255,7 @@ namespace Sdk.Ebx
 		/// Field 'AngleThresholdVictimFacingTowardNetInBox'.
 		/// <para>Hash: 678750178. Comment: "2507 fix added for this, otherwise Player in full charge towards a diving keeper is more likely to foul.".</para>
 		/// </summary>
-		[global::FieldIndexAttribute(59), global::HashAttribute(678750178), global::EbxFieldMetaAttribute(16691, 264, null, false, 0)]
+		[FieldIndexAttribute(59), HashAttribute(678750178), EbxFieldMetaAttribute(16691, 264, null, false, 0)]
 		public float AngleThresholdVictimFacingTowardNetInBox
 		{
 			get
@@ -1272,7 +1272,7 @@ namespace Sdk.Ebx
 		/// Field 'BargeTackle_OpponentSpeedDeltaToPlayerSpeedRatio'.
 		/// <para>Hash: -1954653768. Comment: "Tune player speed influence on the barge tackle - ratio of speed change required/bonus per extra KMh".</para>
 		/// </summary>
-		[global::FieldIndexAttribute(60), global::HashAttribute(-1954653768), global::EbxFieldMetaAttribute(16691, 268, null, false, 0)]
+		[FieldIndexAttribute(60), HashAttribute(-1954653768), EbxFieldMetaAttribute(16691, 268, null, false, 0)]
 		public float BargeTackle_OpponentSpeedDeltaToPlayerSpeedRatio
 		{
 			get
@@ -1289,7 +1289,7 @@ namespace Sdk.Ebx
 		/// Field 'IsVictimBehindTacklerInClose_DistanceThreshold'.
 		/// <para>Hash: -1545757987.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(57), global::HashAttribute(-1545757987), global::EbxFieldMetaAttribute(16691, 272, null, false, 0)]
+		[FieldIndexAttribute(57), HashAttribute(-1545757987), EbxFieldMetaAttribute(16691, 272, null, false, 0)]
 		public float IsVictimBehindTacklerInClose_DistanceThreshold
 		{
 			get
@@ -1306,7 +1306,7 @@ namespace Sdk.Ebx
 		/// Field 'BlueCardSuspensionSeconds'.
 		/// <para>Hash: -826062688. Comment: "[Sec]".</para>
 		/// </summary>
-		[global::FieldIndexAttribute(52), global::HashAttribute(-826062688), global::EbxFieldMetaAttribute(16627, 276, null, false, 0)]
+		[FieldIndexAttribute(52), HashAttribute(-826062688), EbxFieldMetaAttribute(16627, 276, null, false, 0)]
 		public int BlueCardSuspensionSeconds
 		{
 			get
@@ -1323,7 +1323,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_BargeTackle_MovementStateHistoryMaxFrames'.
 		/// <para>Hash: -473457227.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(15), global::HashAttribute(-473457227), global::EbxFieldMetaAttribute(16627, 280, null, false, 0)]
+		[FieldIndexAttribute(15), HashAttribute(-473457227), EbxFieldMetaAttribute(16627, 280, null, false, 0)]
 		public int Foul_BargeTackle_MovementStateHistoryMaxFrames
 		{
 			get
@@ -1340,7 +1340,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_StaleTackle_PassMaxAngleRate'.
 		/// <para>Hash: 1274578150.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(24), global::HashAttribute(1274578150), global::EbxFieldMetaAttribute(16691, 284, null, false, 0)]
+		[FieldIndexAttribute(24), HashAttribute(1274578150), EbxFieldMetaAttribute(16691, 284, null, false, 0)]
 		public float Foul_StaleTackle_PassMaxAngleRate
 		{
 			get
@@ -1357,7 +1357,7 @@ namespace Sdk.Ebx
 		/// Field 'Foul_TackleExtendTicksForSlide'.
 		/// <para>Hash: -1839762715. Comment: "How many ticks to extend the keeping of a TackleExtendTicks. Determines how close a slide tackle collision is to the foot, before missing the tackle". Comment: "Has been tested on London Ph.4 replay1 where latest Slide tackle occurs ~20 ticks from verdict".</para>
 		/// </summary>
-		[global::FieldIndexAttribute(37), global::HashAttribute(-1839762715), global::EbxFieldMetaAttribute(16627, 288, null, false, 0)]
+		[FieldIndexAttribute(37), HashAttribute(-1839762715), EbxFieldMetaAttribute(16627, 288, null, false, 0)]
 		public int Foul_TackleExtendTicksForSlide
 		{
 			get
@@ -1374,7 +1374,7 @@ namespace Sdk.Ebx
 		/// Field 'RestrictBookingsForCPUGK'.
 		/// <para>Hash: -353297584.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(54), global::HashAttribute(-353297584), global::EbxFieldMetaAttribute(16547, 292, null, false, 0)]
+		[FieldIndexAttribute(54), HashAttribute(-353297584), EbxFieldMetaAttribute(16547, 292, null, false, 0)]
 		public bool RestrictBookingsForCPUGK
 		{
 			get
@@ -1391,7 +1391,7 @@ namespace Sdk.Ebx
 		/// Field 'UseForfeitForBlueCardsPastLimit'.
 		/// <para>Hash: -2077705116.</para>
 		/// </summary>
-		[global::FieldIndexAttribute(51), global::HashAttribute(-2077705116), global::EbxFieldMetaAttribute(16547, 293, null, false, 0)]
+		[FieldIndexAttribute(51), HashAttribute(-2077705116), EbxFieldMetaAttribute(16547, 293, null, false, 0)]
 		public bool UseForfeitForBlueCardsPastLimit
 		{
 			get

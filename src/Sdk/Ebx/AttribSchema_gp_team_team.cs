@@ -8,10 +8,10 @@ namespace Sdk.Ebx
     /// 1U-4U and 1D-4D by Start/Regular/End, each with EmotionalValue, Min and Max. The rest are
     /// per-event values, such as saves, misses, cards, corners and turnovers.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)664, "TormetroGPAttribulatorShared")]
-    [global::GuidAttribute("f96d61dd-faa9-1151-0924-21e03e880c59")]
-    [global::TypeInfoGuidAttribute("1151faa9-2409-e021-3e88-0c593a361069")]
-    [global::HashAttribute(-311813485)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)664, "TormetroGPAttribulatorShared")]
+    [GuidAttribute("f96d61dd-faa9-1151-0924-21e03e880c59")]
+    [TypeInfoGuidAttribute("1151faa9-2409-e021-3e88-0c593a361069")]
+    [HashAttribute(-311813485)]
     public class AttribSchema_gp_team_team : global::Sdk.Ebx.AttribSchema
     {
         /// <summary>
@@ -202,9 +202,9 @@ namespace Sdk.Ebx
         /// of them must be kept in step together. For example, 40, 44, 48 and so on up to 672 for
         /// the last property.
         /// </summary>
-        [global::HashAttribute(-687712960)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(-687712960)]
+        [EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(24)]
         public global::System.Single EMOTIONAL_EVS_Regular_NeutralEnd
         {
             get
@@ -222,9 +222,9 @@ namespace Sdk.Ebx
         /// while the previous property is 24, so the index and the offset are independent keys and
         /// each must be kept unique on its own.
         /// </summary>
-        [global::HashAttribute(795972831)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(83)]
+        [HashAttribute(795972831)]
+        [EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
+        [FieldIndexAttribute(83)]
         public global::System.Single EMOTIONAL_GEM_3D_End_EmotionalValue
         {
             get
@@ -237,9 +237,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_3D_End_EmotionalValue = value;
             }
         }
-        [global::HashAttribute(-963325144)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(69)]
+        [HashAttribute(-963325144)]
+        [EbxFieldMetaAttribute((ushort)16691, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(69)]
         public global::System.Single EMOTIONAL_GEM_2D_Regular_Max
         {
             get
@@ -252,9 +252,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_2D_Regular_Max = value;
             }
         }
-        [global::HashAttribute(-151956812)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 52u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(111)]
+        [HashAttribute(-151956812)]
+        [EbxFieldMetaAttribute((ushort)16691, 52u, null, false, (ushort)0)]
+        [FieldIndexAttribute(111)]
         public global::System.Single EMOTIONAL_GEM_4U_End_Max
         {
             get
@@ -271,9 +271,9 @@ namespace Sdk.Ebx
         /// Save values are split into Goalie and Shooter variants for each difficulty: ReallyEasy,
         /// Easy, Medium, Hard and ReallyHard. That makes ten values, at field indices 140-149.
         /// </summary>
-        [global::HashAttribute(-1728291366)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(142)]
+        [HashAttribute(-1728291366)]
+        [EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
+        [FieldIndexAttribute(142)]
         public global::System.Single EMOTIONAL_SaveHardGoalie
         {
             get
@@ -286,9 +286,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_SaveHardGoalie = value;
             }
         }
-        [global::HashAttribute(157962665)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(62)]
+        [HashAttribute(157962665)]
+        [EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0)]
+        [FieldIndexAttribute(62)]
         public global::System.Single EMOTIONAL_GEM_1U_Start_EmotionalValue
         {
             get
@@ -301,9 +301,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_1U_Start_EmotionalValue = value;
             }
         }
-        [global::HashAttribute(836813212)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 64u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(31)]
+        [HashAttribute(836813212)]
+        [EbxFieldMetaAttribute((ushort)16691, 64u, null, false, (ushort)0)]
+        [FieldIndexAttribute(31)]
         public global::System.Single EMOTIONAL_EVS_Stronger_ShameEnd
         {
             get
@@ -316,9 +316,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_EVS_Stronger_ShameEnd = value;
             }
         }
-        [global::HashAttribute(1401300452)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 68u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(117)]
+        [HashAttribute(1401300452)]
+        [EbxFieldMetaAttribute((ushort)16691, 68u, null, false, (ushort)0)]
+        [FieldIndexAttribute(117)]
         public global::System.Single EMOTIONAL_GEM_4U_Start_Max
         {
             get
@@ -331,9 +331,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_4U_Start_Max = value;
             }
         }
-        [global::HashAttribute(-1017846567)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 72u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(158)]
+        [HashAttribute(-1017846567)]
+        [EbxFieldMetaAttribute((ushort)16691, 72u, null, false, (ushort)0)]
+        [FieldIndexAttribute(158)]
         public global::System.Single EMOTIONAL_TurnoverDefendingThirdNonPossessor
         {
             get
@@ -346,9 +346,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_TurnoverDefendingThirdNonPossessor = value;
             }
         }
-        [global::HashAttribute(-1130244884)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 76u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(144)]
+        [HashAttribute(-1130244884)]
+        [EbxFieldMetaAttribute((ushort)16691, 76u, null, false, (ushort)0)]
+        [FieldIndexAttribute(144)]
         public global::System.Single EMOTIONAL_SaveMediumGoalie
         {
             get
@@ -365,9 +365,9 @@ namespace Sdk.Ebx
         /// MissedShot values likewise pair Goalie and Shooter for ExtremelyClose, Close, Wide,
         /// TooWide and ExtremelyWide, at field indices 125-134.
         /// </summary>
-        [global::HashAttribute(727318645)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 80u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(128)]
+        [HashAttribute(727318645)]
+        [EbxFieldMetaAttribute((ushort)16691, 80u, null, false, (ushort)0)]
+        [FieldIndexAttribute(128)]
         public global::System.Single EMOTIONAL_MissedShotExtremelyCloseShooter
         {
             get
@@ -380,9 +380,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_MissedShotExtremelyCloseShooter = value;
             }
         }
-        [global::HashAttribute(210923637)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 84u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(150)]
+        [HashAttribute(210923637)]
+        [EbxFieldMetaAttribute((ushort)16691, 84u, null, false, (ushort)0)]
+        [FieldIndexAttribute(150)]
         public global::System.Single EMOTIONAL_SuperSubOpposite
         {
             get
@@ -395,9 +395,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_SuperSubOpposite = value;
             }
         }
-        [global::HashAttribute(1972982675)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 88u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(29)]
+        [HashAttribute(1972982675)]
+        [EbxFieldMetaAttribute((ushort)16691, 88u, null, false, (ushort)0)]
+        [FieldIndexAttribute(29)]
         public global::System.Single EMOTIONAL_EVS_Stronger_HopeEnd
         {
             get
@@ -410,9 +410,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_EVS_Stronger_HopeEnd = value;
             }
         }
-        [global::HashAttribute(-739226948)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 92u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(110)]
+        [HashAttribute(-739226948)]
+        [EbxFieldMetaAttribute((ushort)16691, 92u, null, false, (ushort)0)]
+        [FieldIndexAttribute(110)]
         public global::System.Single EMOTIONAL_GEM_4U_End_EmotionalValue
         {
             get
@@ -429,9 +429,9 @@ namespace Sdk.Ebx
         /// EIV properties cover Home and Away, each with Derby, HomeStronger, HomeWeaker and
         /// Regular. That makes eight values, at field indices 6-13.
         /// </summary>
-        [global::HashAttribute(-129428955)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 96u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-129428955)]
+        [EbxFieldMetaAttribute((ushort)16691, 96u, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public global::System.Single EMOTIONAL_EIV_Home_Derby
         {
             get
@@ -444,9 +444,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_EIV_Home_Derby = value;
             }
         }
-        [global::HashAttribute(-2013296200)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 100u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-2013296200)]
+        [EbxFieldMetaAttribute((ushort)16691, 100u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public global::System.Single EMOTIONAL_BreakawayDefender
         {
             get
@@ -459,9 +459,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_BreakawayDefender = value;
             }
         }
-        [global::HashAttribute(-2082014989)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 104u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(143)]
+        [HashAttribute(-2082014989)]
+        [EbxFieldMetaAttribute((ushort)16691, 104u, null, false, (ushort)0)]
+        [FieldIndexAttribute(143)]
         public global::System.Single EMOTIONAL_SaveHardShooter
         {
             get
@@ -474,9 +474,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_SaveHardShooter = value;
             }
         }
-        [global::HashAttribute(835663755)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 108u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(48)]
+        [HashAttribute(835663755)]
+        [EbxFieldMetaAttribute((ushort)16691, 108u, null, false, (ushort)0)]
+        [FieldIndexAttribute(48)]
         public global::System.Single EMOTIONAL_GEM_1D_End_Max
         {
             get
@@ -489,9 +489,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_1D_End_Max = value;
             }
         }
-        [global::HashAttribute(2106099640)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(2106099640)]
+        [EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
+        [FieldIndexAttribute(21)]
         public global::System.Single EMOTIONAL_EVS_Regular_FearEnd
         {
             get
@@ -504,9 +504,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_EVS_Regular_FearEnd = value;
             }
         }
-        [global::HashAttribute(649150373)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 116u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(137)]
+        [HashAttribute(649150373)]
+        [EbxFieldMetaAttribute((ushort)16691, 116u, null, false, (ushort)0)]
+        [FieldIndexAttribute(137)]
         public global::System.Single EMOTIONAL_PenaltyKickFouler
         {
             get
@@ -519,9 +519,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_PenaltyKickFouler = value;
             }
         }
-        [global::HashAttribute(766052981)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 120u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(136)]
+        [HashAttribute(766052981)]
+        [EbxFieldMetaAttribute((ushort)16691, 120u, null, false, (ushort)0)]
+        [FieldIndexAttribute(136)]
         public global::System.Single EMOTIONAL_PenaltyKickFoulee
         {
             get
@@ -534,9 +534,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_PenaltyKickFoulee = value;
             }
         }
-        [global::HashAttribute(1633721582)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 124u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(157)]
+        [HashAttribute(1633721582)]
+        [EbxFieldMetaAttribute((ushort)16691, 124u, null, false, (ushort)0)]
+        [FieldIndexAttribute(157)]
         public global::System.Single EMOTIONAL_TurnoverAttackingThirdPossessor
         {
             get
@@ -549,9 +549,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_TurnoverAttackingThirdPossessor = value;
             }
         }
-        [global::HashAttribute(-1700266627)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 128u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(-1700266627)]
+        [EbxFieldMetaAttribute((ushort)16691, 128u, null, false, (ushort)0)]
+        [FieldIndexAttribute(20)]
         public global::System.Single EMOTIONAL_EVS_Regular_AchievementEnd
         {
             get
@@ -564,9 +564,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_EVS_Regular_AchievementEnd = value;
             }
         }
-        [global::HashAttribute(-731911716)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 132u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(55)]
+        [HashAttribute(-731911716)]
+        [EbxFieldMetaAttribute((ushort)16691, 132u, null, false, (ushort)0)]
+        [FieldIndexAttribute(55)]
         public global::System.Single EMOTIONAL_GEM_1D_Start_Min
         {
             get
@@ -584,9 +584,9 @@ namespace Sdk.Ebx
         /// layout as GEM_0. That gives 9 labels × 3 phases × 3 values, or 81 properties, and their
         /// FieldIndex values run from 38 to 118.
         /// </summary>
-        [global::HashAttribute(-1385175233)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 136u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(50)]
+        [HashAttribute(-1385175233)]
+        [EbxFieldMetaAttribute((ushort)16691, 136u, null, false, (ushort)0)]
+        [FieldIndexAttribute(50)]
         public global::System.Single EMOTIONAL_GEM_1D_Regular_EmotionalValue
         {
             get
@@ -599,9 +599,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_1D_Regular_EmotionalValue = value;
             }
         }
-        [global::HashAttribute(780298062)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 140u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(780298062)]
+        [EbxFieldMetaAttribute((ushort)16691, 140u, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public global::System.Single EMOTIONAL_EIV_Home_HomeWeaker
         {
             get
@@ -614,9 +614,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_EIV_Home_HomeWeaker = value;
             }
         }
-        [global::HashAttribute(-770974431)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 144u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(160)]
+        [HashAttribute(-770974431)]
+        [EbxFieldMetaAttribute((ushort)16691, 144u, null, false, (ushort)0)]
+        [FieldIndexAttribute(160)]
         public global::System.Single EMOTIONAL_YellowCardFoulee
         {
             get
@@ -629,9 +629,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_YellowCardFoulee = value;
             }
         }
-        [global::HashAttribute(-1340625474)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 148u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-1340625474)]
+        [EbxFieldMetaAttribute((ushort)16691, 148u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public global::System.Single EMOTIONAL_EIV_Away_HomeStronger
         {
             get
@@ -644,9 +644,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_EIV_Away_HomeStronger = value;
             }
         }
-        [global::HashAttribute(-1389646148)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 152u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1389646148)]
+        [EbxFieldMetaAttribute((ushort)16691, 152u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public global::System.Single EMOTIONAL_BreakawayAttacker
         {
             get
@@ -659,9 +659,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_BreakawayAttacker = value;
             }
         }
-        [global::HashAttribute(-1125313948)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 156u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(-1125313948)]
+        [EbxFieldMetaAttribute((ushort)16691, 156u, null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public global::System.Single EMOTIONAL_EVS_Derby_ShameEnd
         {
             get
@@ -674,9 +674,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_EVS_Derby_ShameEnd = value;
             }
         }
-        [global::HashAttribute(-202651311)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 160u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(86)]
+        [HashAttribute(-202651311)]
+        [EbxFieldMetaAttribute((ushort)16691, 160u, null, false, (ushort)0)]
+        [FieldIndexAttribute(86)]
         public global::System.Single EMOTIONAL_GEM_3D_Regular_EmotionalValue
         {
             get
@@ -689,9 +689,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_3D_Regular_EmotionalValue = value;
             }
         }
-        [global::HashAttribute(283861326)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 164u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(63)]
+        [HashAttribute(283861326)]
+        [EbxFieldMetaAttribute((ushort)16691, 164u, null, false, (ushort)0)]
+        [FieldIndexAttribute(63)]
         public global::System.Single EMOTIONAL_GEM_1U_Start_Max
         {
             get
@@ -704,9 +704,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_1U_Start_Max = value;
             }
         }
-        [global::HashAttribute(-1951015536)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 168u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(38)]
+        [HashAttribute(-1951015536)]
+        [EbxFieldMetaAttribute((ushort)16691, 168u, null, false, (ushort)0)]
+        [FieldIndexAttribute(38)]
         public global::System.Single EMOTIONAL_GEM_0_End_EmotionalValue
         {
             get
@@ -719,9 +719,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_0_End_EmotionalValue = value;
             }
         }
-        [global::HashAttribute(610215440)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 172u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(610215440)]
+        [EbxFieldMetaAttribute((ushort)16691, 172u, null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public global::System.Single EMOTIONAL_EIV_Home_Regular
         {
             get
@@ -734,9 +734,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_EIV_Home_Regular = value;
             }
         }
-        [global::HashAttribute(458287620)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 176u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(91)]
+        [HashAttribute(458287620)]
+        [EbxFieldMetaAttribute((ushort)16691, 176u, null, false, (ushort)0)]
+        [FieldIndexAttribute(91)]
         public global::System.Single EMOTIONAL_GEM_3D_Start_Min
         {
             get
@@ -749,9 +749,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_3D_Start_Min = value;
             }
         }
-        [global::HashAttribute(-897363772)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 180u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(77)]
+        [HashAttribute(-897363772)]
+        [EbxFieldMetaAttribute((ushort)16691, 180u, null, false, (ushort)0)]
+        [FieldIndexAttribute(77)]
         public global::System.Single EMOTIONAL_GEM_2U_Regular_EmotionalValue
         {
             get
@@ -764,9 +764,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_2U_Regular_EmotionalValue = value;
             }
         }
-        [global::HashAttribute(-1614714129)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 184u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(98)]
+        [HashAttribute(-1614714129)]
+        [EbxFieldMetaAttribute((ushort)16691, 184u, null, false, (ushort)0)]
+        [FieldIndexAttribute(98)]
         public global::System.Single EMOTIONAL_GEM_3U_Start_EmotionalValue
         {
             get
@@ -779,9 +779,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_3U_Start_EmotionalValue = value;
             }
         }
-        [global::HashAttribute(1522892611)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 188u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(107)]
+        [HashAttribute(1522892611)]
+        [EbxFieldMetaAttribute((ushort)16691, 188u, null, false, (ushort)0)]
+        [FieldIndexAttribute(107)]
         public global::System.Single EMOTIONAL_GEM_4D_Start_EmotionalValue
         {
             get
@@ -794,9 +794,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_4D_Start_EmotionalValue = value;
             }
         }
-        [global::HashAttribute(-1947608019)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 192u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(105)]
+        [HashAttribute(-1947608019)]
+        [EbxFieldMetaAttribute((ushort)16691, 192u, null, false, (ushort)0)]
+        [FieldIndexAttribute(105)]
         public global::System.Single EMOTIONAL_GEM_4D_Regular_Max
         {
             get
@@ -809,9 +809,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_4D_Regular_Max = value;
             }
         }
-        [global::HashAttribute(472561785)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 196u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(49)]
+        [HashAttribute(472561785)]
+        [EbxFieldMetaAttribute((ushort)16691, 196u, null, false, (ushort)0)]
+        [FieldIndexAttribute(49)]
         public global::System.Single EMOTIONAL_GEM_1D_End_Min
         {
             get
@@ -829,9 +829,9 @@ namespace Sdk.Ebx
         /// properties, but the offset still advances by 4, because Int32 and Single are the same
         /// size. The next offset is 204.
         /// </summary>
-        [global::HashAttribute(-1575255488)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 200u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(122)]
+        [HashAttribute(-1575255488)]
+        [EbxFieldMetaAttribute((ushort)16627, 200u, null, false, (ushort)0)]
+        [FieldIndexAttribute(122)]
         public global::System.Int32 EMOTIONAL_InternationalPrestigeTolerance
         {
             get
@@ -844,9 +844,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_InternationalPrestigeTolerance = value;
             }
         }
-        [global::HashAttribute(-841554678)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 204u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(146)]
+        [HashAttribute(-841554678)]
+        [EbxFieldMetaAttribute((ushort)16691, 204u, null, false, (ushort)0)]
+        [FieldIndexAttribute(146)]
         public global::System.Single EMOTIONAL_SaveReallyEasyGoalie
         {
             get
@@ -859,9 +859,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_SaveReallyEasyGoalie = value;
             }
         }
-        [global::HashAttribute(1893657510)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 208u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(134)]
+        [HashAttribute(1893657510)]
+        [EbxFieldMetaAttribute((ushort)16691, 208u, null, false, (ushort)0)]
+        [FieldIndexAttribute(134)]
         public global::System.Single EMOTIONAL_MissedShotWideShooter
         {
             get
@@ -874,9 +874,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_MissedShotWideShooter = value;
             }
         }
-        [global::HashAttribute(1270364282)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 212u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(104)]
+        [HashAttribute(1270364282)]
+        [EbxFieldMetaAttribute((ushort)16691, 212u, null, false, (ushort)0)]
+        [FieldIndexAttribute(104)]
         public global::System.Single EMOTIONAL_GEM_4D_Regular_EmotionalValue
         {
             get
@@ -889,9 +889,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_4D_Regular_EmotionalValue = value;
             }
         }
-        [global::HashAttribute(649463862)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 216u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(113)]
+        [HashAttribute(649463862)]
+        [EbxFieldMetaAttribute((ushort)16691, 216u, null, false, (ushort)0)]
+        [FieldIndexAttribute(113)]
         public global::System.Single EMOTIONAL_GEM_4U_Regular_EmotionalValue
         {
             get
@@ -904,9 +904,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_4U_Regular_EmotionalValue = value;
             }
         }
-        [global::HashAttribute(-147828574)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 220u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(118)]
+        [HashAttribute(-147828574)]
+        [EbxFieldMetaAttribute((ushort)16691, 220u, null, false, (ushort)0)]
+        [FieldIndexAttribute(118)]
         public global::System.Single EMOTIONAL_GEM_4U_Start_Min
         {
             get
@@ -919,9 +919,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_4U_Start_Min = value;
             }
         }
-        [global::HashAttribute(1844024021)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 224u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(1844024021)]
+        [EbxFieldMetaAttribute((ushort)16691, 224u, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public global::System.Single EMOTIONAL_EIV_Away_HomeWeaker
         {
             get
@@ -934,9 +934,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_EIV_Away_HomeWeaker = value;
             }
         }
-        [global::HashAttribute(926187609)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 228u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(58)]
+        [HashAttribute(926187609)]
+        [EbxFieldMetaAttribute((ushort)16691, 228u, null, false, (ushort)0)]
+        [FieldIndexAttribute(58)]
         public global::System.Single EMOTIONAL_GEM_1U_End_Min
         {
             get
@@ -949,9 +949,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_1U_End_Min = value;
             }
         }
-        [global::HashAttribute(1196862384)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 232u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(57)]
+        [HashAttribute(1196862384)]
+        [EbxFieldMetaAttribute((ushort)16691, 232u, null, false, (ushort)0)]
+        [FieldIndexAttribute(57)]
         public global::System.Single EMOTIONAL_GEM_1U_End_Max
         {
             get
@@ -964,9 +964,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_1U_End_Max = value;
             }
         }
-        [global::HashAttribute(1032645159)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 236u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(114)]
+        [HashAttribute(1032645159)]
+        [EbxFieldMetaAttribute((ushort)16691, 236u, null, false, (ushort)0)]
+        [FieldIndexAttribute(114)]
         public global::System.Single EMOTIONAL_GEM_4U_Regular_Max
         {
             get
@@ -979,9 +979,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_4U_Regular_Max = value;
             }
         }
-        [global::HashAttribute(876096280)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 240u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(876096280)]
+        [EbxFieldMetaAttribute((ushort)16691, 240u, null, false, (ushort)0)]
+        [FieldIndexAttribute(25)]
         public global::System.Single EMOTIONAL_EVS_Regular_ShameEnd
         {
             get
@@ -994,9 +994,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_EVS_Regular_ShameEnd = value;
             }
         }
-        [global::HashAttribute(1042587749)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 244u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(84)]
+        [HashAttribute(1042587749)]
+        [EbxFieldMetaAttribute((ushort)16691, 244u, null, false, (ushort)0)]
+        [FieldIndexAttribute(84)]
         public global::System.Single EMOTIONAL_GEM_3D_End_Max
         {
             get
@@ -1009,9 +1009,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_3D_End_Max = value;
             }
         }
-        [global::HashAttribute(1164874832)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 248u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(1164874832)]
+        [EbxFieldMetaAttribute((ushort)16691, 248u, null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public global::System.Single EMOTIONAL_EVS_Derby_NeutralEnd
         {
             get
@@ -1024,9 +1024,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_EVS_Derby_NeutralEnd = value;
             }
         }
-        [global::HashAttribute(1133948650)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 252u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(56)]
+        [HashAttribute(1133948650)]
+        [EbxFieldMetaAttribute((ushort)16691, 252u, null, false, (ushort)0)]
+        [FieldIndexAttribute(56)]
         public global::System.Single EMOTIONAL_GEM_1U_End_EmotionalValue
         {
             get
@@ -1045,9 +1045,9 @@ namespace Sdk.Ebx
         /// group without adding it to the others breaks the symmetry the field indices 14-37
         /// follow.
         /// </summary>
-        [global::HashAttribute(1538621036)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 256u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(1538621036)]
+        [EbxFieldMetaAttribute((ushort)16691, 256u, null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public global::System.Single EMOTIONAL_EVS_Derby_AchievementEnd
         {
             get
@@ -1060,9 +1060,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_EVS_Derby_AchievementEnd = value;
             }
         }
-        [global::HashAttribute(-12304520)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 260u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(129)]
+        [HashAttribute(-12304520)]
+        [EbxFieldMetaAttribute((ushort)16691, 260u, null, false, (ushort)0)]
+        [FieldIndexAttribute(129)]
         public global::System.Single EMOTIONAL_MissedShotExtremelyWideGoalie
         {
             get
@@ -1075,9 +1075,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_MissedShotExtremelyWideGoalie = value;
             }
         }
-        [global::HashAttribute(748555857)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 264u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(100)]
+        [HashAttribute(748555857)]
+        [EbxFieldMetaAttribute((ushort)16691, 264u, null, false, (ushort)0)]
+        [FieldIndexAttribute(100)]
         public global::System.Single EMOTIONAL_GEM_3U_Start_Min
         {
             get
@@ -1090,9 +1090,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_3U_Start_Min = value;
             }
         }
-        [global::HashAttribute(-1931070987)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 268u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(72)]
+        [HashAttribute(-1931070987)]
+        [EbxFieldMetaAttribute((ushort)16691, 268u, null, false, (ushort)0)]
+        [FieldIndexAttribute(72)]
         public global::System.Single EMOTIONAL_GEM_2D_Start_Max
         {
             get
@@ -1105,9 +1105,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_2D_Start_Max = value;
             }
         }
-        [global::HashAttribute(1358632190)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 272u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(54)]
+        [HashAttribute(1358632190)]
+        [EbxFieldMetaAttribute((ushort)16691, 272u, null, false, (ushort)0)]
+        [FieldIndexAttribute(54)]
         public global::System.Single EMOTIONAL_GEM_1D_Start_Max
         {
             get
@@ -1120,9 +1120,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_1D_Start_Max = value;
             }
         }
-        [global::HashAttribute(537760673)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 276u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(81)]
+        [HashAttribute(537760673)]
+        [EbxFieldMetaAttribute((ushort)16691, 276u, null, false, (ushort)0)]
+        [FieldIndexAttribute(81)]
         public global::System.Single EMOTIONAL_GEM_2U_Start_Max
         {
             get
@@ -1135,9 +1135,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_2U_Start_Max = value;
             }
         }
-        [global::HashAttribute(-529751635)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 280u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(109)]
+        [HashAttribute(-529751635)]
+        [EbxFieldMetaAttribute((ushort)16691, 280u, null, false, (ushort)0)]
+        [FieldIndexAttribute(109)]
         public global::System.Single EMOTIONAL_GEM_4D_Start_Min
         {
             get
@@ -1150,9 +1150,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_4D_Start_Min = value;
             }
         }
-        [global::HashAttribute(893016011)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 284u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(138)]
+        [HashAttribute(893016011)]
+        [EbxFieldMetaAttribute((ushort)16691, 284u, null, false, (ushort)0)]
+        [FieldIndexAttribute(138)]
         public global::System.Single EMOTIONAL_RedCardFoulee
         {
             get
@@ -1165,9 +1165,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_RedCardFoulee = value;
             }
         }
-        [global::HashAttribute(15042436)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 288u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(65)]
+        [HashAttribute(15042436)]
+        [EbxFieldMetaAttribute((ushort)16691, 288u, null, false, (ushort)0)]
+        [FieldIndexAttribute(65)]
         public global::System.Single EMOTIONAL_GEM_2D_End_EmotionalValue
         {
             get
@@ -1180,9 +1180,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_2D_End_EmotionalValue = value;
             }
         }
-        [global::HashAttribute(-290162638)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 292u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(119)]
+        [HashAttribute(-290162638)]
+        [EbxFieldMetaAttribute((ushort)16691, 292u, null, false, (ushort)0)]
+        [FieldIndexAttribute(119)]
         public global::System.Single EMOTIONAL_HitPostAttacker
         {
             get
@@ -1195,9 +1195,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_HitPostAttacker = value;
             }
         }
-        [global::HashAttribute(44691186)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 296u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(44691186)]
+        [EbxFieldMetaAttribute((ushort)16691, 296u, null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public global::System.Single EMOTIONAL_EVS_Derby_FearEnd
         {
             get
@@ -1210,9 +1210,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_EVS_Derby_FearEnd = value;
             }
         }
-        [global::HashAttribute(1401189627)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 300u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(106)]
+        [HashAttribute(1401189627)]
+        [EbxFieldMetaAttribute((ushort)16691, 300u, null, false, (ushort)0)]
+        [FieldIndexAttribute(106)]
         public global::System.Single EMOTIONAL_GEM_4D_Regular_Min
         {
             get
@@ -1225,9 +1225,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_4D_Regular_Min = value;
             }
         }
-        [global::HashAttribute(-1891303471)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 304u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(92)]
+        [HashAttribute(-1891303471)]
+        [EbxFieldMetaAttribute((ushort)16691, 304u, null, false, (ushort)0)]
+        [FieldIndexAttribute(92)]
         public global::System.Single EMOTIONAL_GEM_3U_End_EmotionalValue
         {
             get
@@ -1240,9 +1240,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_3U_End_EmotionalValue = value;
             }
         }
-        [global::HashAttribute(-1584952512)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 308u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(108)]
+        [HashAttribute(-1584952512)]
+        [EbxFieldMetaAttribute((ushort)16691, 308u, null, false, (ushort)0)]
+        [FieldIndexAttribute(108)]
         public global::System.Single EMOTIONAL_GEM_4D_Start_Max
         {
             get
@@ -1255,9 +1255,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_4D_Start_Max = value;
             }
         }
-        [global::HashAttribute(-1785760794)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 312u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(112)]
+        [HashAttribute(-1785760794)]
+        [EbxFieldMetaAttribute((ushort)16691, 312u, null, false, (ushort)0)]
+        [FieldIndexAttribute(112)]
         public global::System.Single EMOTIONAL_GEM_4U_End_Min
         {
             get
@@ -1270,9 +1270,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_4U_End_Min = value;
             }
         }
-        [global::HashAttribute(1884925707)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 316u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(71)]
+        [HashAttribute(1884925707)]
+        [EbxFieldMetaAttribute((ushort)16691, 316u, null, false, (ushort)0)]
+        [FieldIndexAttribute(71)]
         public global::System.Single EMOTIONAL_GEM_2D_Start_EmotionalValue
         {
             get
@@ -1285,9 +1285,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_2D_Start_EmotionalValue = value;
             }
         }
-        [global::HashAttribute(1949161597)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 320u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(80)]
+        [HashAttribute(1949161597)]
+        [EbxFieldMetaAttribute((ushort)16691, 320u, null, false, (ushort)0)]
+        [FieldIndexAttribute(80)]
         public global::System.Single EMOTIONAL_GEM_2U_Start_EmotionalValue
         {
             get
@@ -1304,9 +1304,9 @@ namespace Sdk.Ebx
         /// Int32 upper time bound, at offset 324. It follows the Single at 320 and comes before the
         /// Single at 328, so the 4-byte stride continues unbroken across the type change.
         /// </summary>
-        [global::HashAttribute(-320974375)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 324u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(153)]
+        [HashAttribute(-320974375)]
+        [EbxFieldMetaAttribute((ushort)16627, 324u, null, false, (ushort)0)]
+        [FieldIndexAttribute(153)]
         public global::System.Int32 EMOTIONAL_TimeUpperBound
         {
             get
@@ -1319,9 +1319,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_TimeUpperBound = value;
             }
         }
-        [global::HashAttribute(-636296706)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 328u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(125)]
+        [HashAttribute(-636296706)]
+        [EbxFieldMetaAttribute((ushort)16691, 328u, null, false, (ushort)0)]
+        [FieldIndexAttribute(125)]
         public global::System.Single EMOTIONAL_MissedShotCloseGoalie
         {
             get
@@ -1334,9 +1334,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_MissedShotCloseGoalie = value;
             }
         }
-        [global::HashAttribute(-2105859128)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 332u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-2105859128)]
+        [EbxFieldMetaAttribute((ushort)16691, 332u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public global::System.Single EMOTIONAL_CornerAttacker
         {
             get
@@ -1349,9 +1349,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_CornerAttacker = value;
             }
         }
-        [global::HashAttribute(142928330)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 336u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(68)]
+        [HashAttribute(142928330)]
+        [EbxFieldMetaAttribute((ushort)16691, 336u, null, false, (ushort)0)]
+        [FieldIndexAttribute(68)]
         public global::System.Single EMOTIONAL_GEM_2D_Regular_EmotionalValue
         {
             get
@@ -1364,9 +1364,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_2D_Regular_EmotionalValue = value;
             }
         }
-        [global::HashAttribute(-1661120928)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 340u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(130)]
+        [HashAttribute(-1661120928)]
+        [EbxFieldMetaAttribute((ushort)16691, 340u, null, false, (ushort)0)]
+        [FieldIndexAttribute(130)]
         public global::System.Single EMOTIONAL_MissedShotExtremelyWideShooter
         {
             get
@@ -1379,9 +1379,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_MissedShotExtremelyWideShooter = value;
             }
         }
-        [global::HashAttribute(-69822611)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 344u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(-69822611)]
+        [EbxFieldMetaAttribute((ushort)16691, 344u, null, false, (ushort)0)]
+        [FieldIndexAttribute(28)]
         public global::System.Single EMOTIONAL_EVS_Stronger_FrustrationEnd
         {
             get
@@ -1398,9 +1398,9 @@ namespace Sdk.Ebx
         /// GEM_0 values come as Start/Regular/End triples, each with EmotionalValue, Min and Max.
         /// No check here keeps Min at or below Max, or keeps EmotionalValue between them.
         /// </summary>
-        [global::HashAttribute(1168295211)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 348u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(42)]
+        [HashAttribute(1168295211)]
+        [EbxFieldMetaAttribute((ushort)16691, 348u, null, false, (ushort)0)]
+        [FieldIndexAttribute(42)]
         public global::System.Single EMOTIONAL_GEM_0_Regular_Max
         {
             get
@@ -1413,9 +1413,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_0_Regular_Max = value;
             }
         }
-        [global::HashAttribute(965561503)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 352u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(121)]
+        [HashAttribute(965561503)]
+        [EbxFieldMetaAttribute((ushort)16691, 352u, null, false, (ushort)0)]
+        [FieldIndexAttribute(121)]
         public global::System.Single EMOTIONAL_InjuryFoulee
         {
             get
@@ -1428,9 +1428,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_InjuryFoulee = value;
             }
         }
-        [global::HashAttribute(-1897417858)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 356u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(148)]
+        [HashAttribute(-1897417858)]
+        [EbxFieldMetaAttribute((ushort)16691, 356u, null, false, (ushort)0)]
+        [FieldIndexAttribute(148)]
         public global::System.Single EMOTIONAL_SaveReallyHardGoalie
         {
             get
@@ -1443,9 +1443,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_SaveReallyHardGoalie = value;
             }
         }
-        [global::HashAttribute(175002573)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 360u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(30)]
+        [HashAttribute(175002573)]
+        [EbxFieldMetaAttribute((ushort)16691, 360u, null, false, (ushort)0)]
+        [FieldIndexAttribute(30)]
         public global::System.Single EMOTIONAL_EVS_Stronger_NeutralEnd
         {
             get
@@ -1458,9 +1458,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_EVS_Stronger_NeutralEnd = value;
             }
         }
-        [global::HashAttribute(1743345375)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 364u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(151)]
+        [HashAttribute(1743345375)]
+        [EbxFieldMetaAttribute((ushort)16691, 364u, null, false, (ushort)0)]
+        [FieldIndexAttribute(151)]
         public global::System.Single EMOTIONAL_SuperSubSubbing
         {
             get
@@ -1473,9 +1473,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_SuperSubSubbing = value;
             }
         }
-        [global::HashAttribute(-40550189)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 368u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(123)]
+        [HashAttribute(-40550189)]
+        [EbxFieldMetaAttribute((ushort)16691, 368u, null, false, (ushort)0)]
+        [FieldIndexAttribute(123)]
         public global::System.Single EMOTIONAL_MissedPenaltyKickGoalie
         {
             get
@@ -1488,9 +1488,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_MissedPenaltyKickGoalie = value;
             }
         }
-        [global::HashAttribute(204964376)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 372u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(135)]
+        [HashAttribute(204964376)]
+        [EbxFieldMetaAttribute((ushort)16691, 372u, null, false, (ushort)0)]
+        [FieldIndexAttribute(135)]
         public global::System.Single EMOTIONAL_OffsideFouler
         {
             get
@@ -1503,9 +1503,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_OffsideFouler = value;
             }
         }
-        [global::HashAttribute(243148678)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 376u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(147)]
+        [HashAttribute(243148678)]
+        [EbxFieldMetaAttribute((ushort)16691, 376u, null, false, (ushort)0)]
+        [FieldIndexAttribute(147)]
         public global::System.Single EMOTIONAL_SaveReallyEasyShooter
         {
             get
@@ -1518,9 +1518,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_SaveReallyEasyShooter = value;
             }
         }
-        [global::HashAttribute(-1216923476)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 380u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(45)]
+        [HashAttribute(-1216923476)]
+        [EbxFieldMetaAttribute((ushort)16691, 380u, null, false, (ushort)0)]
+        [FieldIndexAttribute(45)]
         public global::System.Single EMOTIONAL_GEM_0_Start_Max
         {
             get
@@ -1533,9 +1533,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_0_Start_Max = value;
             }
         }
-        [global::HashAttribute(176796945)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 384u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(145)]
+        [HashAttribute(176796945)]
+        [EbxFieldMetaAttribute((ushort)16691, 384u, null, false, (ushort)0)]
+        [FieldIndexAttribute(145)]
         public global::System.Single EMOTIONAL_SaveMediumShooter
         {
             get
@@ -1548,9 +1548,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_SaveMediumShooter = value;
             }
         }
-        [global::HashAttribute(-1972725942)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 388u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1972725942)]
+        [EbxFieldMetaAttribute((ushort)16691, 388u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public global::System.Single EMOTIONAL_EIV_Away_Derby
         {
             get
@@ -1563,9 +1563,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_EIV_Away_Derby = value;
             }
         }
-        [global::HashAttribute(1001046446)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 392u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(82)]
+        [HashAttribute(1001046446)]
+        [EbxFieldMetaAttribute((ushort)16691, 392u, null, false, (ushort)0)]
+        [FieldIndexAttribute(82)]
         public global::System.Single EMOTIONAL_GEM_2U_Start_Min
         {
             get
@@ -1578,9 +1578,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_2U_Start_Min = value;
             }
         }
-        [global::HashAttribute(-1308912231)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 396u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(127)]
+        [HashAttribute(-1308912231)]
+        [EbxFieldMetaAttribute((ushort)16691, 396u, null, false, (ushort)0)]
+        [FieldIndexAttribute(127)]
         public global::System.Single EMOTIONAL_MissedShotExtremelyCloseGoalie
         {
             get
@@ -1593,9 +1593,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_MissedShotExtremelyCloseGoalie = value;
             }
         }
-        [global::HashAttribute(768484485)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 400u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(67)]
+        [HashAttribute(768484485)]
+        [EbxFieldMetaAttribute((ushort)16691, 400u, null, false, (ushort)0)]
+        [FieldIndexAttribute(67)]
         public global::System.Single EMOTIONAL_GEM_2D_End_Min
         {
             get
@@ -1608,9 +1608,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_2D_End_Min = value;
             }
         }
-        [global::HashAttribute(-1090084812)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 404u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(95)]
+        [HashAttribute(-1090084812)]
+        [EbxFieldMetaAttribute((ushort)16691, 404u, null, false, (ushort)0)]
+        [FieldIndexAttribute(95)]
         public global::System.Single EMOTIONAL_GEM_3U_Regular_EmotionalValue
         {
             get
@@ -1623,9 +1623,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_3U_Regular_EmotionalValue = value;
             }
         }
-        [global::HashAttribute(-982329250)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 408u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(115)]
+        [HashAttribute(-982329250)]
+        [EbxFieldMetaAttribute((ushort)16691, 408u, null, false, (ushort)0)]
+        [FieldIndexAttribute(115)]
         public global::System.Single EMOTIONAL_GEM_4U_Regular_Min
         {
             get
@@ -1638,9 +1638,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_4U_Regular_Min = value;
             }
         }
-        [global::HashAttribute(1017879476)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 412u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(154)]
+        [HashAttribute(1017879476)]
+        [EbxFieldMetaAttribute((ushort)16691, 412u, null, false, (ushort)0)]
+        [FieldIndexAttribute(154)]
         public global::System.Single EMOTIONAL_TrapNonPossessor
         {
             get
@@ -1653,9 +1653,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_TrapNonPossessor = value;
             }
         }
-        [global::HashAttribute(57437404)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 416u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(57437404)]
+        [EbxFieldMetaAttribute((ushort)16691, 416u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public global::System.Single EMOTIONAL_CornerDefender
         {
             get
@@ -1668,9 +1668,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_CornerDefender = value;
             }
         }
-        [global::HashAttribute(-1694896914)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 420u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(64)]
+        [HashAttribute(-1694896914)]
+        [EbxFieldMetaAttribute((ushort)16691, 420u, null, false, (ushort)0)]
+        [FieldIndexAttribute(64)]
         public global::System.Single EMOTIONAL_GEM_1U_Start_Min
         {
             get
@@ -1683,9 +1683,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_1U_Start_Min = value;
             }
         }
-        [global::HashAttribute(1777221906)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 424u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(75)]
+        [HashAttribute(1777221906)]
+        [EbxFieldMetaAttribute((ushort)16691, 424u, null, false, (ushort)0)]
+        [FieldIndexAttribute(75)]
         public global::System.Single EMOTIONAL_GEM_2U_End_Max
         {
             get
@@ -1698,9 +1698,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_2U_End_Max = value;
             }
         }
-        [global::HashAttribute(-411315817)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 428u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(-411315817)]
+        [EbxFieldMetaAttribute((ushort)16691, 428u, null, false, (ushort)0)]
+        [FieldIndexAttribute(27)]
         public global::System.Single EMOTIONAL_EVS_Stronger_FearEnd
         {
             get
@@ -1713,9 +1713,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_EVS_Stronger_FearEnd = value;
             }
         }
-        [global::HashAttribute(1251813496)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 432u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(126)]
+        [HashAttribute(1251813496)]
+        [EbxFieldMetaAttribute((ushort)16691, 432u, null, false, (ushort)0)]
+        [FieldIndexAttribute(126)]
         public global::System.Single EMOTIONAL_MissedShotCloseShooter
         {
             get
@@ -1728,9 +1728,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_MissedShotCloseShooter = value;
             }
         }
-        [global::HashAttribute(-1958790774)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 436u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-1958790774)]
+        [EbxFieldMetaAttribute((ushort)16691, 436u, null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public global::System.Single EMOTIONAL_EVS_Derby_FrustrationEnd
         {
             get
@@ -1743,9 +1743,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_EVS_Derby_FrustrationEnd = value;
             }
         }
-        [global::HashAttribute(-10684164)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 440u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(155)]
+        [HashAttribute(-10684164)]
+        [EbxFieldMetaAttribute((ushort)16691, 440u, null, false, (ushort)0)]
+        [FieldIndexAttribute(155)]
         public global::System.Single EMOTIONAL_TrapPossessor
         {
             get
@@ -1758,9 +1758,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_TrapPossessor = value;
             }
         }
-        [global::HashAttribute(183876989)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 444u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(51)]
+        [HashAttribute(183876989)]
+        [EbxFieldMetaAttribute((ushort)16691, 444u, null, false, (ushort)0)]
+        [FieldIndexAttribute(51)]
         public global::System.Single EMOTIONAL_GEM_1D_Regular_Max
         {
             get
@@ -1773,9 +1773,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_1D_Regular_Max = value;
             }
         }
-        [global::HashAttribute(1700456255)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 448u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(79)]
+        [HashAttribute(1700456255)]
+        [EbxFieldMetaAttribute((ushort)16691, 448u, null, false, (ushort)0)]
+        [FieldIndexAttribute(79)]
         public global::System.Single EMOTIONAL_GEM_2U_Regular_Min
         {
             get
@@ -1788,9 +1788,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_2U_Regular_Min = value;
             }
         }
-        [global::HashAttribute(-1966032774)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 452u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(37)]
+        [HashAttribute(-1966032774)]
+        [EbxFieldMetaAttribute((ushort)16691, 452u, null, false, (ushort)0)]
+        [FieldIndexAttribute(37)]
         public global::System.Single EMOTIONAL_EVS_Weaker_ShameEnd
         {
             get
@@ -1803,9 +1803,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_EVS_Weaker_ShameEnd = value;
             }
         }
-        [global::HashAttribute(-437984697)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 456u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(88)]
+        [HashAttribute(-437984697)]
+        [EbxFieldMetaAttribute((ushort)16691, 456u, null, false, (ushort)0)]
+        [FieldIndexAttribute(88)]
         public global::System.Single EMOTIONAL_GEM_3D_Regular_Min
         {
             get
@@ -1818,9 +1818,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_3D_Regular_Min = value;
             }
         }
-        [global::HashAttribute(1780742370)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 460u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(149)]
+        [HashAttribute(1780742370)]
+        [EbxFieldMetaAttribute((ushort)16691, 460u, null, false, (ushort)0)]
+        [FieldIndexAttribute(149)]
         public global::System.Single EMOTIONAL_SaveReallyHardShooter
         {
             get
@@ -1833,9 +1833,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_SaveReallyHardShooter = value;
             }
         }
-        [global::HashAttribute(156341974)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 464u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(70)]
+        [HashAttribute(156341974)]
+        [EbxFieldMetaAttribute((ushort)16691, 464u, null, false, (ushort)0)]
+        [FieldIndexAttribute(70)]
         public global::System.Single EMOTIONAL_GEM_2D_Regular_Min
         {
             get
@@ -1848,9 +1848,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_2D_Regular_Min = value;
             }
         }
-        [global::HashAttribute(-371867602)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 468u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(46)]
+        [HashAttribute(-371867602)]
+        [EbxFieldMetaAttribute((ushort)16691, 468u, null, false, (ushort)0)]
+        [FieldIndexAttribute(46)]
         public global::System.Single EMOTIONAL_GEM_0_Start_Min
         {
             get
@@ -1863,9 +1863,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_0_Start_Min = value;
             }
         }
-        [global::HashAttribute(50618117)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 472u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(32)]
+        [HashAttribute(50618117)]
+        [EbxFieldMetaAttribute((ushort)16691, 472u, null, false, (ushort)0)]
+        [FieldIndexAttribute(32)]
         public global::System.Single EMOTIONAL_EVS_Weaker_AchievementEnd
         {
             get
@@ -1878,9 +1878,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_EVS_Weaker_AchievementEnd = value;
             }
         }
-        [global::HashAttribute(171058241)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 476u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(171058241)]
+        [EbxFieldMetaAttribute((ushort)16691, 476u, null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public global::System.Single EMOTIONAL_EVS_Derby_HopeEnd
         {
             get
@@ -1893,9 +1893,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_EVS_Derby_HopeEnd = value;
             }
         }
-        [global::HashAttribute(44217767)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 480u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(74)]
+        [HashAttribute(44217767)]
+        [EbxFieldMetaAttribute((ushort)16691, 480u, null, false, (ushort)0)]
+        [FieldIndexAttribute(74)]
         public global::System.Single EMOTIONAL_GEM_2U_End_EmotionalValue
         {
             get
@@ -1908,9 +1908,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_2U_End_EmotionalValue = value;
             }
         }
-        [global::HashAttribute(-253410455)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 484u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(53)]
+        [HashAttribute(-253410455)]
+        [EbxFieldMetaAttribute((ushort)16691, 484u, null, false, (ushort)0)]
+        [FieldIndexAttribute(53)]
         public global::System.Single EMOTIONAL_GEM_1D_Start_EmotionalValue
         {
             get
@@ -1923,9 +1923,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_1D_Start_EmotionalValue = value;
             }
         }
-        [global::HashAttribute(-515649886)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 488u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(102)]
+        [HashAttribute(-515649886)]
+        [EbxFieldMetaAttribute((ushort)16691, 488u, null, false, (ushort)0)]
+        [FieldIndexAttribute(102)]
         public global::System.Single EMOTIONAL_GEM_4D_End_Max
         {
             get
@@ -1938,9 +1938,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_4D_End_Max = value;
             }
         }
-        [global::HashAttribute(759052425)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 492u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(60)]
+        [HashAttribute(759052425)]
+        [EbxFieldMetaAttribute((ushort)16691, 492u, null, false, (ushort)0)]
+        [FieldIndexAttribute(60)]
         public global::System.Single EMOTIONAL_GEM_1U_Regular_Max
         {
             get
@@ -1953,9 +1953,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_1U_Regular_Max = value;
             }
         }
-        [global::HashAttribute(848733795)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 496u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(47)]
+        [HashAttribute(848733795)]
+        [EbxFieldMetaAttribute((ushort)16691, 496u, null, false, (ushort)0)]
+        [FieldIndexAttribute(47)]
         public global::System.Single EMOTIONAL_GEM_1D_End_EmotionalValue
         {
             get
@@ -1968,9 +1968,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_1D_End_EmotionalValue = value;
             }
         }
-        [global::HashAttribute(-975871152)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 500u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(89)]
+        [HashAttribute(-975871152)]
+        [EbxFieldMetaAttribute((ushort)16691, 500u, null, false, (ushort)0)]
+        [FieldIndexAttribute(89)]
         public global::System.Single EMOTIONAL_GEM_3D_Start_EmotionalValue
         {
             get
@@ -1983,9 +1983,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_3D_Start_EmotionalValue = value;
             }
         }
-        [global::HashAttribute(905159989)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 504u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(43)]
+        [HashAttribute(905159989)]
+        [EbxFieldMetaAttribute((ushort)16691, 504u, null, false, (ushort)0)]
+        [FieldIndexAttribute(43)]
         public global::System.Single EMOTIONAL_GEM_0_Regular_Min
         {
             get
@@ -1998,9 +1998,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_0_Regular_Min = value;
             }
         }
-        [global::HashAttribute(-368906525)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 508u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(34)]
+        [HashAttribute(-368906525)]
+        [EbxFieldMetaAttribute((ushort)16691, 508u, null, false, (ushort)0)]
+        [FieldIndexAttribute(34)]
         public global::System.Single EMOTIONAL_EVS_Weaker_FrustrationEnd
         {
             get
@@ -2013,9 +2013,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_EVS_Weaker_FrustrationEnd = value;
             }
         }
-        [global::HashAttribute(2078994820)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 512u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(93)]
+        [HashAttribute(2078994820)]
+        [EbxFieldMetaAttribute((ushort)16691, 512u, null, false, (ushort)0)]
+        [FieldIndexAttribute(93)]
         public global::System.Single EMOTIONAL_GEM_3U_End_Max
         {
             get
@@ -2028,9 +2028,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_3U_End_Max = value;
             }
         }
-        [global::HashAttribute(-332702198)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 516u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(78)]
+        [HashAttribute(-332702198)]
+        [EbxFieldMetaAttribute((ushort)16691, 516u, null, false, (ushort)0)]
+        [FieldIndexAttribute(78)]
         public global::System.Single EMOTIONAL_GEM_2U_Regular_Max
         {
             get
@@ -2043,9 +2043,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_2U_Regular_Max = value;
             }
         }
-        [global::HashAttribute(162803828)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 520u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(33)]
+        [HashAttribute(162803828)]
+        [EbxFieldMetaAttribute((ushort)16691, 520u, null, false, (ushort)0)]
+        [FieldIndexAttribute(33)]
         public global::System.Single EMOTIONAL_EVS_Weaker_FearEnd
         {
             get
@@ -2058,9 +2058,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_EVS_Weaker_FearEnd = value;
             }
         }
-        [global::HashAttribute(-1049299379)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 524u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(76)]
+        [HashAttribute(-1049299379)]
+        [EbxFieldMetaAttribute((ushort)16691, 524u, null, false, (ushort)0)]
+        [FieldIndexAttribute(76)]
         public global::System.Single EMOTIONAL_GEM_2U_End_Min
         {
             get
@@ -2073,9 +2073,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_2U_End_Min = value;
             }
         }
-        [global::HashAttribute(-1110733203)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 528u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1110733203)]
+        [EbxFieldMetaAttribute((ushort)16691, 528u, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public global::System.Single EMOTIONAL_EIV_Away_Regular
         {
             get
@@ -2088,9 +2088,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_EIV_Away_Regular = value;
             }
         }
-        [global::HashAttribute(1380914875)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 532u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(40)]
+        [HashAttribute(1380914875)]
+        [EbxFieldMetaAttribute((ushort)16691, 532u, null, false, (ushort)0)]
+        [FieldIndexAttribute(40)]
         public global::System.Single EMOTIONAL_GEM_0_End_Min
         {
             get
@@ -2103,9 +2103,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_0_End_Min = value;
             }
         }
-        [global::HashAttribute(-1138938284)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 536u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(44)]
+        [HashAttribute(-1138938284)]
+        [EbxFieldMetaAttribute((ushort)16691, 536u, null, false, (ushort)0)]
+        [FieldIndexAttribute(44)]
         public global::System.Single EMOTIONAL_GEM_0_Start_EmotionalValue
         {
             get
@@ -2118,9 +2118,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_0_Start_EmotionalValue = value;
             }
         }
-        [global::HashAttribute(1760889068)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 540u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(1760889068)]
+        [EbxFieldMetaAttribute((ushort)16691, 540u, null, false, (ushort)0)]
+        [FieldIndexAttribute(26)]
         public global::System.Single EMOTIONAL_EVS_Stronger_AchievementEnd
         {
             get
@@ -2133,9 +2133,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_EVS_Stronger_AchievementEnd = value;
             }
         }
-        [global::HashAttribute(-1995727006)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 544u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(99)]
+        [HashAttribute(-1995727006)]
+        [EbxFieldMetaAttribute((ushort)16691, 544u, null, false, (ushort)0)]
+        [FieldIndexAttribute(99)]
         public global::System.Single EMOTIONAL_GEM_3U_Start_Max
         {
             get
@@ -2148,9 +2148,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_3U_Start_Max = value;
             }
         }
-        [global::HashAttribute(281806787)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 548u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(131)]
+        [HashAttribute(281806787)]
+        [EbxFieldMetaAttribute((ushort)16691, 548u, null, false, (ushort)0)]
+        [FieldIndexAttribute(131)]
         public global::System.Single EMOTIONAL_MissedShotTooWideGoalie
         {
             get
@@ -2163,9 +2163,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_MissedShotTooWideGoalie = value;
             }
         }
-        [global::HashAttribute(-978406827)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 552u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(59)]
+        [HashAttribute(-978406827)]
+        [EbxFieldMetaAttribute((ushort)16691, 552u, null, false, (ushort)0)]
+        [FieldIndexAttribute(59)]
         public global::System.Single EMOTIONAL_GEM_1U_Regular_EmotionalValue
         {
             get
@@ -2178,9 +2178,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_1U_Regular_EmotionalValue = value;
             }
         }
-        [global::HashAttribute(2108758544)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 556u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(2108758544)]
+        [EbxFieldMetaAttribute((ushort)16691, 556u, null, false, (ushort)0)]
+        [FieldIndexAttribute(23)]
         public global::System.Single EMOTIONAL_EVS_Regular_HopeEnd
         {
             get
@@ -2193,9 +2193,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_EVS_Regular_HopeEnd = value;
             }
         }
-        [global::HashAttribute(-752285045)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 560u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(120)]
+        [HashAttribute(-752285045)]
+        [EbxFieldMetaAttribute((ushort)16691, 560u, null, false, (ushort)0)]
+        [FieldIndexAttribute(120)]
         public global::System.Single EMOTIONAL_HitPostDefender
         {
             get
@@ -2208,9 +2208,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_HitPostDefender = value;
             }
         }
-        [global::HashAttribute(-1995172109)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 564u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(133)]
+        [HashAttribute(-1995172109)]
+        [EbxFieldMetaAttribute((ushort)16691, 564u, null, false, (ushort)0)]
+        [FieldIndexAttribute(133)]
         public global::System.Single EMOTIONAL_MissedShotWideGoalie
         {
             get
@@ -2223,9 +2223,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_MissedShotWideGoalie = value;
             }
         }
-        [global::HashAttribute(1980737433)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 568u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(132)]
+        [HashAttribute(1980737433)]
+        [EbxFieldMetaAttribute((ushort)16691, 568u, null, false, (ushort)0)]
+        [FieldIndexAttribute(132)]
         public global::System.Single EMOTIONAL_MissedShotTooWideShooter
         {
             get
@@ -2238,9 +2238,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_MissedShotTooWideShooter = value;
             }
         }
-        [global::HashAttribute(-1645640263)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 572u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(140)]
+        [HashAttribute(-1645640263)]
+        [EbxFieldMetaAttribute((ushort)16691, 572u, null, false, (ushort)0)]
+        [FieldIndexAttribute(140)]
         public global::System.Single EMOTIONAL_SaveEasyGoalie
         {
             get
@@ -2253,9 +2253,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_SaveEasyGoalie = value;
             }
         }
-        [global::HashAttribute(412970077)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 576u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(35)]
+        [HashAttribute(412970077)]
+        [EbxFieldMetaAttribute((ushort)16691, 576u, null, false, (ushort)0)]
+        [FieldIndexAttribute(35)]
         public global::System.Single EMOTIONAL_EVS_Weaker_HopeEnd
         {
             get
@@ -2268,9 +2268,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_EVS_Weaker_HopeEnd = value;
             }
         }
-        [global::HashAttribute(-849017966)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 580u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(103)]
+        [HashAttribute(-849017966)]
+        [EbxFieldMetaAttribute((ushort)16691, 580u, null, false, (ushort)0)]
+        [FieldIndexAttribute(103)]
         public global::System.Single EMOTIONAL_GEM_4D_End_Min
         {
             get
@@ -2283,9 +2283,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_4D_End_Min = value;
             }
         }
-        [global::HashAttribute(-648185624)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 584u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(87)]
+        [HashAttribute(-648185624)]
+        [EbxFieldMetaAttribute((ushort)16691, 584u, null, false, (ushort)0)]
+        [FieldIndexAttribute(87)]
         public global::System.Single EMOTIONAL_GEM_3D_Regular_Max
         {
             get
@@ -2298,9 +2298,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_3D_Regular_Max = value;
             }
         }
-        [global::HashAttribute(-3073551)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 588u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(36)]
+        [HashAttribute(-3073551)]
+        [EbxFieldMetaAttribute((ushort)16691, 588u, null, false, (ushort)0)]
+        [FieldIndexAttribute(36)]
         public global::System.Single EMOTIONAL_EVS_Weaker_NeutralEnd
         {
             get
@@ -2313,9 +2313,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_EVS_Weaker_NeutralEnd = value;
             }
         }
-        [global::HashAttribute(-610913708)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 592u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(116)]
+        [HashAttribute(-610913708)]
+        [EbxFieldMetaAttribute((ushort)16691, 592u, null, false, (ushort)0)]
+        [FieldIndexAttribute(116)]
         public global::System.Single EMOTIONAL_GEM_4U_Start_EmotionalValue
         {
             get
@@ -2332,9 +2332,9 @@ namespace Sdk.Ebx
         /// Int32 lower time bound, at offset 596, with the same 16627 type code as the other two
         /// Int32 properties. Its FieldIndex of 152 sits directly before the upper bound's 153.
         /// </summary>
-        [global::HashAttribute(1827875328)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 596u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(152)]
+        [HashAttribute(1827875328)]
+        [EbxFieldMetaAttribute((ushort)16627, 596u, null, false, (ushort)0)]
+        [FieldIndexAttribute(152)]
         public global::System.Int32 EMOTIONAL_TimeLowerBound
         {
             get
@@ -2347,9 +2347,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_TimeLowerBound = value;
             }
         }
-        [global::HashAttribute(809511435)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 600u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(809511435)]
+        [EbxFieldMetaAttribute((ushort)16691, 600u, null, false, (ushort)0)]
+        [FieldIndexAttribute(22)]
         public global::System.Single EMOTIONAL_EVS_Regular_FrustrationEnd
         {
             get
@@ -2362,9 +2362,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_EVS_Regular_FrustrationEnd = value;
             }
         }
-        [global::HashAttribute(1472253449)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 604u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(52)]
+        [HashAttribute(1472253449)]
+        [EbxFieldMetaAttribute((ushort)16691, 604u, null, false, (ushort)0)]
+        [FieldIndexAttribute(52)]
         public global::System.Single EMOTIONAL_GEM_1D_Regular_Min
         {
             get
@@ -2377,9 +2377,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_1D_Regular_Min = value;
             }
         }
-        [global::HashAttribute(-231321180)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 608u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(97)]
+        [HashAttribute(-231321180)]
+        [EbxFieldMetaAttribute((ushort)16691, 608u, null, false, (ushort)0)]
+        [FieldIndexAttribute(97)]
         public global::System.Single EMOTIONAL_GEM_3U_Regular_Min
         {
             get
@@ -2392,9 +2392,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_3U_Regular_Min = value;
             }
         }
-        [global::HashAttribute(-709579860)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 612u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(141)]
+        [HashAttribute(-709579860)]
+        [EbxFieldMetaAttribute((ushort)16691, 612u, null, false, (ushort)0)]
+        [FieldIndexAttribute(141)]
         public global::System.Single EMOTIONAL_SaveEasyShooter
         {
             get
@@ -2407,9 +2407,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_SaveEasyShooter = value;
             }
         }
-        [global::HashAttribute(1570661891)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 616u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(85)]
+        [HashAttribute(1570661891)]
+        [EbxFieldMetaAttribute((ushort)16691, 616u, null, false, (ushort)0)]
+        [FieldIndexAttribute(85)]
         public global::System.Single EMOTIONAL_GEM_3D_End_Min
         {
             get
@@ -2422,9 +2422,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_3D_End_Min = value;
             }
         }
-        [global::HashAttribute(-2121717633)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 620u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-2121717633)]
+        [EbxFieldMetaAttribute((ushort)16691, 620u, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public global::System.Single EMOTIONAL_EIV_Home_HomeStronger
         {
             get
@@ -2437,9 +2437,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_EIV_Home_HomeStronger = value;
             }
         }
-        [global::HashAttribute(1905802808)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 624u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(94)]
+        [HashAttribute(1905802808)]
+        [EbxFieldMetaAttribute((ushort)16691, 624u, null, false, (ushort)0)]
+        [FieldIndexAttribute(94)]
         public global::System.Single EMOTIONAL_GEM_3U_End_Min
         {
             get
@@ -2452,9 +2452,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_3U_End_Min = value;
             }
         }
-        [global::HashAttribute(1467933590)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 628u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(159)]
+        [HashAttribute(1467933590)]
+        [EbxFieldMetaAttribute((ushort)16691, 628u, null, false, (ushort)0)]
+        [FieldIndexAttribute(159)]
         public global::System.Single EMOTIONAL_TurnoverDefendingThirdPossessor
         {
             get
@@ -2467,9 +2467,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_TurnoverDefendingThirdPossessor = value;
             }
         }
-        [global::HashAttribute(-1579233800)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 632u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(90)]
+        [HashAttribute(-1579233800)]
+        [EbxFieldMetaAttribute((ushort)16691, 632u, null, false, (ushort)0)]
+        [FieldIndexAttribute(90)]
         public global::System.Single EMOTIONAL_GEM_3D_Start_Max
         {
             get
@@ -2482,9 +2482,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_3D_Start_Max = value;
             }
         }
-        [global::HashAttribute(-1916183397)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 636u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(73)]
+        [HashAttribute(-1916183397)]
+        [EbxFieldMetaAttribute((ushort)16691, 636u, null, false, (ushort)0)]
+        [FieldIndexAttribute(73)]
         public global::System.Single EMOTIONAL_GEM_2D_Start_Min
         {
             get
@@ -2497,9 +2497,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_2D_Start_Min = value;
             }
         }
-        [global::HashAttribute(-1662410260)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 640u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(124)]
+        [HashAttribute(-1662410260)]
+        [EbxFieldMetaAttribute((ushort)16691, 640u, null, false, (ushort)0)]
+        [FieldIndexAttribute(124)]
         public global::System.Single EMOTIONAL_MissedPenaltyKickShooter
         {
             get
@@ -2512,9 +2512,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_MissedPenaltyKickShooter = value;
             }
         }
-        [global::HashAttribute(634309067)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 644u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(101)]
+        [HashAttribute(634309067)]
+        [EbxFieldMetaAttribute((ushort)16691, 644u, null, false, (ushort)0)]
+        [FieldIndexAttribute(101)]
         public global::System.Single EMOTIONAL_GEM_4D_End_EmotionalValue
         {
             get
@@ -2527,9 +2527,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_4D_End_EmotionalValue = value;
             }
         }
-        [global::HashAttribute(2068223139)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 648u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(41)]
+        [HashAttribute(2068223139)]
+        [EbxFieldMetaAttribute((ushort)16691, 648u, null, false, (ushort)0)]
+        [FieldIndexAttribute(41)]
         public global::System.Single EMOTIONAL_GEM_0_Regular_EmotionalValue
         {
             get
@@ -2542,9 +2542,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_0_Regular_EmotionalValue = value;
             }
         }
-        [global::HashAttribute(-177911007)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 652u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(66)]
+        [HashAttribute(-177911007)]
+        [EbxFieldMetaAttribute((ushort)16691, 652u, null, false, (ushort)0)]
+        [FieldIndexAttribute(66)]
         public global::System.Single EMOTIONAL_GEM_2D_End_Max
         {
             get
@@ -2557,9 +2557,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_2D_End_Max = value;
             }
         }
-        [global::HashAttribute(-766886887)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 656u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(156)]
+        [HashAttribute(-766886887)]
+        [EbxFieldMetaAttribute((ushort)16691, 656u, null, false, (ushort)0)]
+        [FieldIndexAttribute(156)]
         public global::System.Single EMOTIONAL_TurnoverAttackingThirdNonPossessor
         {
             get
@@ -2572,9 +2572,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_TurnoverAttackingThirdNonPossessor = value;
             }
         }
-        [global::HashAttribute(742196817)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 660u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(139)]
+        [HashAttribute(742196817)]
+        [EbxFieldMetaAttribute((ushort)16691, 660u, null, false, (ushort)0)]
+        [FieldIndexAttribute(139)]
         public global::System.Single EMOTIONAL_RedCardFouler
         {
             get
@@ -2591,9 +2591,9 @@ namespace Sdk.Ebx
         /// Offset 664 here matches the third value in the class-level EbxClassMetaAttribute.
         /// Changing either one without the other changes which property sits at that position.
         /// </summary>
-        [global::HashAttribute(-670275808)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 664u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(39)]
+        [HashAttribute(-670275808)]
+        [EbxFieldMetaAttribute((ushort)16691, 664u, null, false, (ushort)0)]
+        [FieldIndexAttribute(39)]
         public global::System.Single EMOTIONAL_GEM_0_End_Max
         {
             get
@@ -2606,9 +2606,9 @@ namespace Sdk.Ebx
                 this._EMOTIONAL_GEM_0_End_Max = value;
             }
         }
-        [global::HashAttribute(1861886972)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 668u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(61)]
+        [HashAttribute(1861886972)]
+        [EbxFieldMetaAttribute((ushort)16691, 668u, null, false, (ushort)0)]
+        [FieldIndexAttribute(61)]
         public global::System.Single EMOTIONAL_GEM_1U_Regular_Min
         {
             get
@@ -2626,9 +2626,9 @@ namespace Sdk.Ebx
         /// appended after it must take offset 676, and a new FieldIndex value that is not already
         /// used.
         /// </summary>
-        [global::HashAttribute(407567792)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 672u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(96)]
+        [HashAttribute(407567792)]
+        [EbxFieldMetaAttribute((ushort)16691, 672u, null, false, (ushort)0)]
+        [FieldIndexAttribute(96)]
         public global::System.Single EMOTIONAL_GEM_3U_Regular_Max
         {
             get

@@ -6,19 +6,19 @@ namespace Sdk.Ebx
     /// Schema for the player-attribute conversion table. It holds a single list of floats and adds
     /// no members beyond those of AttribSchema.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TormetroGPAttribulatorShared")]
-	[global::GuidAttribute("9d5aa3dc-e0f0-2607-e64d-ef93ba1b78d4")]
-	[global::TypeInfoGuidAttribute("2607e0f0-4de6-93ef-ba1b-78d48ec07bf5")]
-	[global::HashAttribute(-97322453)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TormetroGPAttribulatorShared")]
+	[GuidAttribute("9d5aa3dc-e0f0-2607-e64d-ef93ba1b78d4")]
+	[TypeInfoGuidAttribute("2607e0f0-4de6-93ef-ba1b-78d48ec07bf5")]
+	[HashAttribute(-97322453)]
 	public class AttribSchema_pm_playerattribute_attributes : global::Sdk.Ebx.AttribSchema
 	{
 		/// <summary>
 		/// The fourth metadata argument is true here and false on every int field in the settings
 		/// schema, matching that this is the only list-typed member shown.
 		/// </summary>
-		[global::HashAttribute(-1993089792)]
-		[global::EbxFieldMetaAttribute((ushort)68, 40u, (global::System.Type)null, true, (ushort)16691)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1993089792)]
+		[EbxFieldMetaAttribute((ushort)68, 40u, (global::System.Type)null, true, (ushort)16691)]
+		[FieldIndexAttribute(2)]
 		public global::System.Collections.Generic.List<float> ATTR_GeneralConvertTbl
 		{
 			get
@@ -42,10 +42,10 @@ namespace Sdk.Ebx
     /// pair. All members are plain ints with no range checks, so negatives and any other int pass
     /// through unchanged.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)208, "TormetroGPAttribulatorShared")]
-	[global::GuidAttribute("b211c83a-f6f8-df71-3f66-719dff3eeae3")]
-	[global::TypeInfoGuidAttribute("df71f6f8-663f-9d71-ff3e-eae39bffc4cd")]
-	[global::HashAttribute(208105476)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)208, "TormetroGPAttribulatorShared")]
+	[GuidAttribute("b211c83a-f6f8-df71-3f66-719dff3eeae3")]
+	[TypeInfoGuidAttribute("df71f6f8-663f-9d71-ff3e-eae39bffc4cd")]
+	[HashAttribute(208105476)]
 	public class AttribSchema_pm_simmodesettings : global::Sdk.Ebx.AttribSchema
 	{
 		/// <summary>
@@ -102,9 +102,9 @@ namespace Sdk.Ebx
 		/// step is the size of an int. A new int field would break the pattern unless it took the
 		/// next free step.
 		/// </summary>
-		[global::HashAttribute(674344553)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 40u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(674344553)]
+		[EbxFieldMetaAttribute((ushort)16627, 40u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public int SimModeHeaderShotErrorUser
 		{
 			// The accessors only read and write the backing field. Any value limits must be
@@ -118,9 +118,9 @@ namespace Sdk.Ebx
 				_SimModeHeaderShotErrorUser = value;
 			}
 		}
-		[global::HashAttribute(370397482)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 44u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(370397482)]
+		[EbxFieldMetaAttribute((ushort)16627, 44u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(13)]
 		public int SimModeHeaderPassErrorCpu
 		{
 			get
@@ -132,9 +132,9 @@ namespace Sdk.Ebx
 				_SimModeHeaderPassErrorCpu = value;
 			}
 		}
-		[global::HashAttribute(1468036368)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 48u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(1468036368)]
+		[EbxFieldMetaAttribute((ushort)16627, 48u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public int SimModeHeaderShotErrorCpu
 		{
 			get
@@ -146,9 +146,9 @@ namespace Sdk.Ebx
 				_SimModeHeaderShotErrorCpu = value;
 			}
 		}
-		[global::HashAttribute(323702337)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 52u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(27)]
+		[HashAttribute(323702337)]
+		[EbxFieldMetaAttribute((ushort)16627, 52u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(27)]
 		public int SimModeRunFrequencyCpu
 		{
 			get
@@ -160,9 +160,9 @@ namespace Sdk.Ebx
 				_SimModeRunFrequencyCpu = value;
 			}
 		}
-		[global::HashAttribute(639153668)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 56u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(39)]
+		[HashAttribute(639153668)]
+		[EbxFieldMetaAttribute((ushort)16627, 56u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(39)]
 		public int SimModeTrapErrorCpu
 		{
 			get
@@ -174,9 +174,9 @@ namespace Sdk.Ebx
 				_SimModeTrapErrorCpu = value;
 			}
 		}
-		[global::HashAttribute(-1794678743)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 60u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(-1794678743)]
+		[EbxFieldMetaAttribute((ushort)16627, 60u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(14)]
 		public int SimModeHeaderPassErrorUser
 		{
 			get
@@ -188,9 +188,9 @@ namespace Sdk.Ebx
 				_SimModeHeaderPassErrorUser = value;
 			}
 		}
-		[global::HashAttribute(555308319)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 64u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(33)]
+		[HashAttribute(555308319)]
+		[EbxFieldMetaAttribute((ushort)16627, 64u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(33)]
 		public int SimModeInjuryFrequencyCpu
 		{
 			get
@@ -202,9 +202,9 @@ namespace Sdk.Ebx
 				_SimModeInjuryFrequencyCpu = value;
 			}
 		}
-		[global::HashAttribute(668706574)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 68u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(668706574)]
+		[EbxFieldMetaAttribute((ushort)16627, 68u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public int SimModeAccelerationUser
 		{
 			get
@@ -220,9 +220,9 @@ namespace Sdk.Ebx
 		/// SimModeVersion has index 2, the lowest index in this class, although it sits ninth in
 		/// declaration order.
 		/// </summary>
-		[global::HashAttribute(-1781473559)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 72u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1781473559)]
+		[EbxFieldMetaAttribute((ushort)16627, 72u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public int SimModeVersion
 		{
 			get
@@ -234,9 +234,9 @@ namespace Sdk.Ebx
 				_SimModeVersion = value;
 			}
 		}
-		[global::HashAttribute(1999023827)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 76u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(40)]
+		[HashAttribute(1999023827)]
+		[EbxFieldMetaAttribute((ushort)16627, 76u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(40)]
 		public int SimModeTrapErrorUser
 		{
 			get
@@ -252,9 +252,9 @@ namespace Sdk.Ebx
 		/// The BallDeflectionError pair holds the two highest indices, 45 and 46. The User entry
 		/// takes 46 and the Cpu entry takes 45.
 		/// </summary>
-		[global::HashAttribute(1350116500)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 80u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(46)]
+		[HashAttribute(1350116500)]
+		[EbxFieldMetaAttribute((ushort)16627, 80u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(46)]
 		public int SimModeBallDeflectionErrorUser
 		{
 			get
@@ -266,9 +266,9 @@ namespace Sdk.Ebx
 				_SimModeBallDeflectionErrorUser = value;
 			}
 		}
-		[global::HashAttribute(-1984499404)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 84u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(35)]
+		[HashAttribute(-1984499404)]
+		[EbxFieldMetaAttribute((ushort)16627, 84u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(35)]
 		public int SimModeGkAbilityCpu
 		{
 			get
@@ -280,9 +280,9 @@ namespace Sdk.Ebx
 				_SimModeGkAbilityCpu = value;
 			}
 		}
-		[global::HashAttribute(-1086734645)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 88u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(29)]
+		[HashAttribute(-1086734645)]
+		[EbxFieldMetaAttribute((ushort)16627, 88u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(29)]
 		public int SimModeFullbackPositioningCpu
 		{
 			get
@@ -294,9 +294,9 @@ namespace Sdk.Ebx
 				_SimModeFullbackPositioningCpu = value;
 			}
 		}
-		[global::HashAttribute(1715436137)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 92u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(23)]
+		[HashAttribute(1715436137)]
+		[EbxFieldMetaAttribute((ushort)16627, 92u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(23)]
 		public int SimModePosLineWidthCpu
 		{
 			get
@@ -308,9 +308,9 @@ namespace Sdk.Ebx
 				_SimModePosLineWidthCpu = value;
 			}
 		}
-		[global::HashAttribute(-2143681422)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 96u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(25)]
+		[HashAttribute(-2143681422)]
+		[EbxFieldMetaAttribute((ushort)16627, 96u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(25)]
 		public int SimModePosLineHeightCpu
 		{
 			get
@@ -322,9 +322,9 @@ namespace Sdk.Ebx
 				_SimModePosLineHeightCpu = value;
 			}
 		}
-		[global::HashAttribute(-1029737818)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 100u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-1029737818)]
+		[EbxFieldMetaAttribute((ushort)16627, 100u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public int SimModeSprintSpeedUser
 		{
 			get
@@ -342,9 +342,9 @@ namespace Sdk.Ebx
 		/// User 6 and Cpu 5, and HeaderShotError is User 10 and Cpu 9. Check the index per property
 		/// rather than assuming an order.
 		/// </summary>
-		[global::HashAttribute(1140708272)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 104u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(17)]
+		[HashAttribute(1140708272)]
+		[EbxFieldMetaAttribute((ushort)16627, 104u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(17)]
 		public int SimModePassSpeedCpu
 		{
 			get
@@ -356,9 +356,9 @@ namespace Sdk.Ebx
 				_SimModePassSpeedCpu = value;
 			}
 		}
-		[global::HashAttribute(303503220)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 108u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(30)]
+		[HashAttribute(303503220)]
+		[EbxFieldMetaAttribute((ushort)16627, 108u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(30)]
 		public int SimModeFullbackPositioningUser
 		{
 			get
@@ -370,9 +370,9 @@ namespace Sdk.Ebx
 				_SimModeFullbackPositioningUser = value;
 			}
 		}
-		[global::HashAttribute(1050169080)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 112u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(20)]
+		[HashAttribute(1050169080)]
+		[EbxFieldMetaAttribute((ushort)16627, 112u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(20)]
 		public int SimModeMarkingUser
 		{
 			get
@@ -384,9 +384,9 @@ namespace Sdk.Ebx
 				_SimModeMarkingUser = value;
 			}
 		}
-		[global::HashAttribute(-471095548)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 116u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(43)]
+		[HashAttribute(-471095548)]
+		[EbxFieldMetaAttribute((ushort)16627, 116u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(43)]
 		public int SimModeTackleErrorCpu
 		{
 			get
@@ -398,9 +398,9 @@ namespace Sdk.Ebx
 				_SimModeTackleErrorCpu = value;
 			}
 		}
-		[global::HashAttribute(-1676694203)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 120u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-1676694203)]
+		[EbxFieldMetaAttribute((ushort)16627, 120u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public int SimModeShotErrorCpu
 		{
 			get
@@ -412,9 +412,9 @@ namespace Sdk.Ebx
 				_SimModeShotErrorCpu = value;
 			}
 		}
-		[global::HashAttribute(-395771655)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 124u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(41)]
+		[HashAttribute(-395771655)]
+		[EbxFieldMetaAttribute((ushort)16627, 124u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(41)]
 		public int SimModeInterceptTrapErrorCpu
 		{
 			get
@@ -426,9 +426,9 @@ namespace Sdk.Ebx
 				_SimModeInterceptTrapErrorCpu = value;
 			}
 		}
-		[global::HashAttribute(-2037421274)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 128u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(16)]
+		[HashAttribute(-2037421274)]
+		[EbxFieldMetaAttribute((ushort)16627, 128u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(16)]
 		public int SimModeShotSpeedUser
 		{
 			get
@@ -440,9 +440,9 @@ namespace Sdk.Ebx
 				_SimModeShotSpeedUser = value;
 			}
 		}
-		[global::HashAttribute(-490109537)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 132u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-490109537)]
+		[EbxFieldMetaAttribute((ushort)16627, 132u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public int SimModeShotErrorUser
 		{
 			get
@@ -454,9 +454,9 @@ namespace Sdk.Ebx
 				_SimModeShotErrorUser = value;
 			}
 		}
-		[global::HashAttribute(-1120486731)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 136u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(34)]
+		[HashAttribute(-1120486731)]
+		[EbxFieldMetaAttribute((ushort)16627, 136u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(34)]
 		public int SimModeInjuryFrequencyUser
 		{
 			get
@@ -468,9 +468,9 @@ namespace Sdk.Ebx
 				_SimModeInjuryFrequencyUser = value;
 			}
 		}
-		[global::HashAttribute(-1946410633)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 140u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(24)]
+		[HashAttribute(-1946410633)]
+		[EbxFieldMetaAttribute((ushort)16627, 140u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(24)]
 		public int SimModePosLineWidthUser
 		{
 			get
@@ -482,9 +482,9 @@ namespace Sdk.Ebx
 				_SimModePosLineWidthUser = value;
 			}
 		}
-		[global::HashAttribute(252079370)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 144u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(252079370)]
+		[EbxFieldMetaAttribute((ushort)16627, 144u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public int SimModeAccelerationCpu
 		{
 			get
@@ -496,9 +496,9 @@ namespace Sdk.Ebx
 				_SimModeAccelerationCpu = value;
 			}
 		}
-		[global::HashAttribute(-1543264761)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 148u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(-1543264761)]
+		[EbxFieldMetaAttribute((ushort)16627, 148u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public int SimModePassErrorCpu
 		{
 			get
@@ -510,9 +510,9 @@ namespace Sdk.Ebx
 				_SimModePassErrorCpu = value;
 			}
 		}
-		[global::HashAttribute(-239633033)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 152u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(21)]
+		[HashAttribute(-239633033)]
+		[EbxFieldMetaAttribute((ushort)16627, 152u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(21)]
 		public int SimModePosLineLengthCpu
 		{
 			get
@@ -524,9 +524,9 @@ namespace Sdk.Ebx
 				_SimModePosLineLengthCpu = value;
 			}
 		}
-		[global::HashAttribute(838147027)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 156u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(31)]
+		[HashAttribute(838147027)]
+		[EbxFieldMetaAttribute((ushort)16627, 156u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(31)]
 		public int SimModeInjurySeverityCpu
 		{
 			get
@@ -538,9 +538,9 @@ namespace Sdk.Ebx
 				_SimModeInjurySeverityCpu = value;
 			}
 		}
-		[global::HashAttribute(826055684)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 160u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(37)]
+		[HashAttribute(826055684)]
+		[EbxFieldMetaAttribute((ushort)16627, 160u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(37)]
 		public int SimModePowerBarCpu
 		{
 			get
@@ -552,9 +552,9 @@ namespace Sdk.Ebx
 				_SimModePowerBarCpu = value;
 			}
 		}
-		[global::HashAttribute(-1837804536)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 164u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1837804536)]
+		[EbxFieldMetaAttribute((ushort)16627, 164u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public int SimModeSprintSpeedCpu
 		{
 			get
@@ -566,9 +566,9 @@ namespace Sdk.Ebx
 				_SimModeSprintSpeedCpu = value;
 			}
 		}
-		[global::HashAttribute(2081845983)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 168u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(36)]
+		[HashAttribute(2081845983)]
+		[EbxFieldMetaAttribute((ushort)16627, 168u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(36)]
 		public int SimModeGkAbilityUser
 		{
 			get
@@ -580,9 +580,9 @@ namespace Sdk.Ebx
 				_SimModeGkAbilityUser = value;
 			}
 		}
-		[global::HashAttribute(23881549)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 172u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(23881549)]
+		[EbxFieldMetaAttribute((ushort)16627, 172u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(15)]
 		public int SimModeShotSpeedCpu
 		{
 			get
@@ -594,9 +594,9 @@ namespace Sdk.Ebx
 				_SimModeShotSpeedCpu = value;
 			}
 		}
-		[global::HashAttribute(-234370014)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 176u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(22)]
+		[HashAttribute(-234370014)]
+		[EbxFieldMetaAttribute((ushort)16627, 176u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(22)]
 		public int SimModePosLineLengthUser
 		{
 			get
@@ -608,9 +608,9 @@ namespace Sdk.Ebx
 				_SimModePosLineLengthUser = value;
 			}
 		}
-		[global::HashAttribute(-1887581141)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 180u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(19)]
+		[HashAttribute(-1887581141)]
+		[EbxFieldMetaAttribute((ushort)16627, 180u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(19)]
 		public int SimModeMarkingCpu
 		{
 			get
@@ -622,9 +622,9 @@ namespace Sdk.Ebx
 				_SimModeMarkingCpu = value;
 			}
 		}
-		[global::HashAttribute(-844178648)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 184u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(32)]
+		[HashAttribute(-844178648)]
+		[EbxFieldMetaAttribute((ushort)16627, 184u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(32)]
 		public int SimModeInjurySeverityUser
 		{
 			get
@@ -636,9 +636,9 @@ namespace Sdk.Ebx
 				_SimModeInjurySeverityUser = value;
 			}
 		}
-		[global::HashAttribute(833159553)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 188u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(26)]
+		[HashAttribute(833159553)]
+		[EbxFieldMetaAttribute((ushort)16627, 188u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(26)]
 		public int SimModePosLineHeightUser
 		{
 			get
@@ -650,9 +650,9 @@ namespace Sdk.Ebx
 				_SimModePosLineHeightUser = value;
 			}
 		}
-		[global::HashAttribute(-1606023935)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 192u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(44)]
+		[HashAttribute(-1606023935)]
+		[EbxFieldMetaAttribute((ushort)16627, 192u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(44)]
 		public int SimModeTackleErrorUser
 		{
 			get
@@ -664,9 +664,9 @@ namespace Sdk.Ebx
 				_SimModeTackleErrorUser = value;
 			}
 		}
-		[global::HashAttribute(616175696)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 196u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(45)]
+		[HashAttribute(616175696)]
+		[EbxFieldMetaAttribute((ushort)16627, 196u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(45)]
 		public int SimModeBallDeflectionErrorCpu
 		{
 			get
@@ -678,9 +678,9 @@ namespace Sdk.Ebx
 				_SimModeBallDeflectionErrorCpu = value;
 			}
 		}
-		[global::HashAttribute(-1811149593)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 200u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(42)]
+		[HashAttribute(-1811149593)]
+		[EbxFieldMetaAttribute((ushort)16627, 200u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(42)]
 		public int SimModeInterceptTrapErrorUser
 		{
 			get
@@ -692,9 +692,9 @@ namespace Sdk.Ebx
 				_SimModeInterceptTrapErrorUser = value;
 			}
 		}
-		[global::HashAttribute(2015390691)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 204u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(38)]
+		[HashAttribute(2015390691)]
+		[EbxFieldMetaAttribute((ushort)16627, 204u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(38)]
 		public int SimModePowerBarUser
 		{
 			get
@@ -710,9 +710,9 @@ namespace Sdk.Ebx
 		/// Offset 208 is the same number as the third class metadata argument, yet two more int
 		/// fields follow at 212 and 216.
 		/// </summary>
-		[global::HashAttribute(2009715248)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 208u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(2009715248)]
+		[EbxFieldMetaAttribute((ushort)16627, 208u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(12)]
 		public int SimModePassErrorUser
 		{
 			get
@@ -724,9 +724,9 @@ namespace Sdk.Ebx
 				_SimModePassErrorUser = value;
 			}
 		}
-		[global::HashAttribute(197737963)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 212u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(18)]
+		[HashAttribute(197737963)]
+		[EbxFieldMetaAttribute((ushort)16627, 212u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(18)]
 		public int SimModePassSpeedUser
 		{
 			get
@@ -741,9 +741,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The final field sits at offset 216, so the int data runs from 40 through 219.
 		/// </summary>
-		[global::HashAttribute(314798094)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 216u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(28)]
+		[HashAttribute(314798094)]
+		[EbxFieldMetaAttribute((ushort)16627, 216u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(28)]
 		public int SimModeRunFrequencyUser
 		{
 			get

@@ -6,10 +6,10 @@ namespace Sdk.Ebx
     /// Reaction message carrying a player's identity and position; the layout metadata must stay
     /// aligned with the serialized data, or reads and writes shift.
     /// </summary>
-    [global::GuidAttribute("481df958-0b64-1e8e-7f12-53c2464e5eb3")]
-    [global::TypeInfoGuidAttribute("1e8e0b64-127f-c253-464e-5eb3d9e2d0cd")]
-    [global::EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)48, "TormetroGameplayToolsShared")]
-    [global::HashAttribute(-991229838)]
+    [GuidAttribute("481df958-0b64-1e8e-7f12-53c2464e5eb3")]
+    [TypeInfoGuidAttribute("1e8e0b64-127f-c253-464e-5eb3d9e2d0cd")]
+    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)48, "TormetroGameplayToolsShared")]
+    [HashAttribute(-991229838)]
     public class AudioPlayerReaction : GamePlay_MessageBase
     {
         protected int _Id;
@@ -27,9 +27,9 @@ namespace Sdk.Ebx
         /// Field index 4 but offset 32, ahead of the int fields at 48 to 56, so declaration order
         /// here says nothing about the stored order.
         /// </summary>
-        [global::FieldIndexAttribute(4)]
-        [global::HashAttribute(-612271407)]
-        [global::EbxFieldMetaAttribute(32, 32u, null, false, 0)]
+        [FieldIndexAttribute(4)]
+        [HashAttribute(-612271407)]
+        [EbxFieldMetaAttribute(32, 32u, null, false, 0)]
         public Vec3 Position
         {
             get
@@ -46,9 +46,9 @@ namespace Sdk.Ebx
         /// Id, PlayerDbId and PlayerGender sit 4 bytes apart at 48, 52 and 56; changing one offset
         /// means checking the others.
         /// </summary>
-        [global::FieldIndexAttribute(1)]
-        [global::HashAttribute(1663446398)]
-        [global::EbxFieldMetaAttribute(16627, 48u, null, false, 0)]
+        [FieldIndexAttribute(1)]
+        [HashAttribute(1663446398)]
+        [EbxFieldMetaAttribute(16627, 48u, null, false, 0)]
         public int Id
         {
             get
@@ -61,9 +61,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::FieldIndexAttribute(2)]
-        [global::HashAttribute(701776748)]
-        [global::EbxFieldMetaAttribute(16627, 52u, null, false, 0)]
+        [FieldIndexAttribute(2)]
+        [HashAttribute(701776748)]
+        [EbxFieldMetaAttribute(16627, 52u, null, false, 0)]
         public int PlayerDbId
         {
             get
@@ -76,9 +76,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::FieldIndexAttribute(3)]
-        [global::HashAttribute(1580966638)]
-        [global::EbxFieldMetaAttribute(16627, 56u, null, false, 0)]
+        [FieldIndexAttribute(3)]
+        [HashAttribute(1580966638)]
+        [EbxFieldMetaAttribute(16627, 56u, null, false, 0)]
         public int PlayerGender
         {
             get

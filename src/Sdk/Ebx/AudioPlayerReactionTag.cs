@@ -5,10 +5,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// Timeline tag that adds only an Id on top of what TimelineTag already carries.
     /// </summary>
-    [global::GuidAttribute("26a40b1b-7876-95af-e8c4-c71db55c8f71")]
-    [global::TypeInfoGuidAttribute("95af7876-c4e8-1dc7-b55c-8f7116fff1dc")]
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "AnimationTORMETRO")]
-    [global::HashAttribute(-1506804201)]
+    [GuidAttribute("26a40b1b-7876-95af-e8c4-c71db55c8f71")]
+    [TypeInfoGuidAttribute("95af7876-c4e8-1dc7-b55c-8f7116fff1dc")]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "AnimationTORMETRO")]
+    [HashAttribute(-1506804201)]
     public class AudioPlayerReactionTag : TimelineTag
     {
         protected int _Id;
@@ -17,9 +17,9 @@ namespace Sdk.Ebx
         /// Field index 5 continues after the base class fields, and offset 56 lies past the base
         /// data.
         /// </summary>
-        [global::HashAttribute(1663446398)]
-        [global::EbxFieldMetaAttribute(16627, 56u, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1663446398)]
+        [EbxFieldMetaAttribute(16627, 56u, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public int Id
         {
             get

@@ -5,20 +5,20 @@ namespace Sdk.Ebx
     /// <summary>
     /// Pairs an object reference with an offset; equality and hashing use both fields.
     /// </summary>
-    [global::GuidAttribute("f65481b9-43ac-13a6-582f-3b9a5eb1bc32")]
-    [global::TypeInfoGuidAttribute("13a643ac-2f58-9a3b-5eb1-bc32b57115bb")]
-    [global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "AudioBase")]
-    [global::HashAttribute(1375702394)]
+    [GuidAttribute("f65481b9-43ac-13a6-582f-3b9a5eb1bc32")]
+    [TypeInfoGuidAttribute("13a643ac-2f58-9a3b-5eb1-bc32b57115bb")]
+    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "AudioBase")]
+    [HashAttribute(1375702394)]
     public class AudioResourceReferenceFixupInfo
     {
-        protected Sdk.PointerRef _Object;
+        protected PointerRef _Object;
 
         protected uint _Offset;
 
-        [global::FieldIndexAttribute(0)]
-        [global::HashAttribute(-140973031)]
-        [global::EbxFieldMetaAttribute(49, 0u, typeof(DataContainer), false, 0)]
-        public Sdk.PointerRef Object
+        [FieldIndexAttribute(0)]
+        [HashAttribute(-140973031)]
+        [EbxFieldMetaAttribute(49, 0u, typeof(DataContainer), false, 0)]
+        public PointerRef Object
         {
             get
             {
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::FieldIndexAttribute(1)]
-        [global::HashAttribute(-1081845765)]
-        [global::EbxFieldMetaAttribute(16643, 8u, null, false, 0)]
+        [FieldIndexAttribute(1)]
+        [HashAttribute(-1081845765)]
+        [EbxFieldMetaAttribute(16643, 8u, null, false, 0)]
         public uint Offset
         {
             get

@@ -6,10 +6,10 @@ namespace Sdk.Ebx
     /// Adds no fields; it exists so this scene operation has its own type identity and metadata on
     /// top of SceneOpAsset.
     /// </summary>
-    [global::GuidAttribute("abfb7e4e-6006-0803-ca7f-f29ee5f4641a")]
-    [global::TypeInfoGuidAttribute("08036006-7fca-9ef2-e5f4-641a9b9cf483")]
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "AnimationTORMETRO")]
-    [global::HashAttribute(1343570427)]
+    [GuidAttribute("abfb7e4e-6006-0803-ca7f-f29ee5f4641a")]
+    [TypeInfoGuidAttribute("08036006-7fca-9ef2-e5f4-641a9b9cf483")]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "AnimationTORMETRO")]
+    [HashAttribute(1343570427)]
     public class AudioSchedulerSceneOpAsset : SceneOpAsset
     {
     }

@@ -5,10 +5,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// Binds a slew function to one snapshot parameter by index.
     /// </summary>
-    [global::GuidAttribute("64281f4c-dfef-567e-b08b-236476970617")]
-    [global::TypeInfoGuidAttribute("567edfef-8bb0-6423-7697-0617f745fa2c")]
-    [global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)16, "AudioCore")]
-    [global::HashAttribute(1562277544)]
+    [GuidAttribute("64281f4c-dfef-567e-b08b-236476970617")]
+    [TypeInfoGuidAttribute("567edfef-8bb0-6423-7697-0617f745fa2c")]
+    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)16, "AudioCore")]
+    [HashAttribute(1562277544)]
     public class AudioSnapshotCustomSlewFunction
     {
         /// <summary>
@@ -21,9 +21,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Field index 1 is stored at offset 0, before ParameterIndex (index 0, offset 8).
         /// </summary>
-        [global::FieldIndexAttribute(1)]
-        [global::HashAttribute(-1225243257)]
-        [global::EbxFieldMetaAttribute(32, 0u, null, false, 0)]
+        [FieldIndexAttribute(1)]
+        [HashAttribute(-1225243257)]
+        [EbxFieldMetaAttribute(32, 0u, null, false, 0)]
         public AudioSnapshotSlewFunction SlewFunction
         {
             get
@@ -36,9 +36,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1041554890)]
-        [global::EbxFieldMetaAttribute(16643, 8u, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1041554890)]
+        [EbxFieldMetaAttribute(16643, 8u, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public uint ParameterIndex
         {
             get

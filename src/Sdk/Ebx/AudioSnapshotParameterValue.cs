@@ -5,10 +5,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// Assigns a boxed value to one snapshot parameter by index.
     /// </summary>
-    [global::GuidAttribute("bdb18884-9b8a-3ec5-132b-7b40a12affd3")]
-    [global::TypeInfoGuidAttribute("3ec59b8a-2b13-407b-a12a-ffd34c445693")]
-    [global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)24, "AudioCore")]
-    [global::HashAttribute(-2006297777)]
+    [GuidAttribute("bdb18884-9b8a-3ec5-132b-7b40a12affd3")]
+    [TypeInfoGuidAttribute("3ec59b8a-2b13-407b-a12a-ffd34c445693")]
+    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)24, "AudioCore")]
+    [HashAttribute(-2006297777)]
     public class AudioSnapshotParameterValue
     {
         /// <summary>
@@ -19,9 +19,9 @@ namespace Sdk.Ebx
 
         protected uint _ParameterIndex;
 
-        [global::FieldIndexAttribute(1)]
-        [global::HashAttribute(-109131998)]
-        [global::EbxFieldMetaAttribute(419, 0u, null, false, 0)]
+        [FieldIndexAttribute(1)]
+        [HashAttribute(-109131998)]
+        [EbxFieldMetaAttribute(419, 0u, null, false, 0)]
         public BoxedValueRef BoxedValue
         {
             get
@@ -37,9 +37,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Field index 0 but offset 16; BoxedValue (index 1) occupies offset 0.
         /// </summary>
-        [global::FieldIndexAttribute(0)]
-        [global::HashAttribute(-1041554890)]
-        [global::EbxFieldMetaAttribute(16643, 16u, null, false, 0)]
+        [FieldIndexAttribute(0)]
+        [HashAttribute(-1041554890)]
+        [EbxFieldMetaAttribute(16643, 16u, null, false, 0)]
         public uint ParameterIndex
         {
             get

@@ -5,10 +5,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// Wraps a single TypeRef that selects the slew method type.
     /// </summary>
-    [global::GuidAttribute("9da8905c-f67a-a8f8-53a1-453a219354b8")]
-    [global::TypeInfoGuidAttribute("a8f8f67a-a153-3a45-2193-54b8c2e2e067")]
-    [global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "AudioCore")]
-    [global::HashAttribute(1321958270)]
+    [GuidAttribute("9da8905c-f67a-a8f8-53a1-453a219354b8")]
+    [TypeInfoGuidAttribute("a8f8f67a-a153-3a45-2193-54b8c2e2e067")]
+    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "AudioCore")]
+    [HashAttribute(1321958270)]
     public class AudioSnapshotSlewFunction
     {
         /// <summary>
@@ -16,9 +16,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected TypeRef _MethodType = new TypeRef();
 
-        [global::FieldIndexAttribute(0)]
-        [global::HashAttribute(-18883196)]
-        [global::EbxFieldMetaAttribute(403, 0u, null, false, 0)]
+        [FieldIndexAttribute(0)]
+        [HashAttribute(-18883196)]
+        [EbxFieldMetaAttribute(403, 0u, null, false, 0)]
         public TypeRef MethodType
         {
             get

@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// Describes one audio track of a movie: codec, format numbers, private data range and
     /// per-frame info.
     /// </summary>
-    [global::GuidAttribute("55a39a52-55e8-f2cb-ccd9-32276c1d2072")]
-    [global::TypeInfoGuidAttribute("f2cb55e8-d9cc-2732-6c1d-2072a31a6b70")]
-    [global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)40, "MovieBase")]
-    [global::HashAttribute(2041066930)]
+    [GuidAttribute("55a39a52-55e8-f2cb-ccd9-32276c1d2072")]
+    [TypeInfoGuidAttribute("f2cb55e8-d9cc-2732-6c1d-2072a31a6b70")]
+    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)40, "MovieBase")]
+    [HashAttribute(2041066930)]
     public class AudioStream
     {
         protected CString _Language;
@@ -38,9 +38,9 @@ namespace Sdk.Ebx
         /// The true flag and the element type mark this as an array of MovieFrameInfo at offset 0.
         /// The scalar fields follow from offset 8.
         /// </summary>
-        [global::FieldIndexAttribute(9)]
-        [global::HashAttribute(-583720194)]
-        [global::EbxFieldMetaAttribute(68, 0u, typeof(MovieFrameInfo), true, 16416)]
+        [FieldIndexAttribute(9)]
+        [HashAttribute(-583720194)]
+        [EbxFieldMetaAttribute(68, 0u, typeof(MovieFrameInfo), true, 16416)]
         public System.Collections.Generic.List<MovieFrameInfo> FrameInfos
         {
             get
@@ -57,9 +57,9 @@ namespace Sdk.Ebx
         /// Field indices run 0 to 9 in a different order from the offsets, so both must be updated
         /// together when editing metadata.
         /// </summary>
-        [global::FieldIndexAttribute(1)]
-        [global::HashAttribute(650654827)]
-        [global::EbxFieldMetaAttribute(115, 8u, null, false, 0)]
+        [FieldIndexAttribute(1)]
+        [HashAttribute(650654827)]
+        [EbxFieldMetaAttribute(115, 8u, null, false, 0)]
         public CString Language
         {
             get
@@ -75,9 +75,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Codec is stored at offset 16, after Language at 8, even though its field index is 0.
         /// </summary>
-        [global::HashAttribute(-1485764011)]
-        [global::EbxFieldMetaAttribute(16517, 16u, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1485764011)]
+        [EbxFieldMetaAttribute(16517, 16u, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public AudioCodecType Codec
         {
             get
@@ -90,9 +90,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1187477919)]
-        [global::EbxFieldMetaAttribute(16643, 20u, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1187477919)]
+        [EbxFieldMetaAttribute(16643, 20u, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public uint BitRate
         {
             get
@@ -108,9 +108,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// PrivateDataOffset and PrivateDataSize are stored next to each other at 24 and 28.
         /// </summary>
-        [global::FieldIndexAttribute(8)]
-        [global::HashAttribute(1354948158)]
-        [global::EbxFieldMetaAttribute(16643, 24u, null, false, 0)]
+        [FieldIndexAttribute(8)]
+        [HashAttribute(1354948158)]
+        [EbxFieldMetaAttribute(16643, 24u, null, false, 0)]
         public uint PrivateDataOffset
         {
             get
@@ -123,9 +123,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-465501130)]
-        [global::EbxFieldMetaAttribute(16643, 28u, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-465501130)]
+        [EbxFieldMetaAttribute(16643, 28u, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public uint PrivateDataSize
         {
             get
@@ -141,9 +141,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Length is the only float field; 32 is 4 bytes past PrivateDataSize at 28.
         /// </summary>
-        [global::FieldIndexAttribute(2)]
-        [global::HashAttribute(1206998001)]
-        [global::EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
+        [FieldIndexAttribute(2)]
+        [HashAttribute(1206998001)]
+        [EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
         public float Length
         {
             get
@@ -156,9 +156,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::FieldIndexAttribute(6)]
-        [global::HashAttribute(-1389869072)]
-        [global::EbxFieldMetaAttribute(16643, 36u, null, false, 0)]
+        [FieldIndexAttribute(6)]
+        [HashAttribute(-1389869072)]
+        [EbxFieldMetaAttribute(16643, 36u, null, false, 0)]
         public uint Channels
         {
             get
@@ -171,9 +171,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::FieldIndexAttribute(3)]
-        [global::HashAttribute(495436450)]
-        [global::EbxFieldMetaAttribute(16643, 40u, null, false, 0)]
+        [FieldIndexAttribute(3)]
+        [HashAttribute(495436450)]
+        [EbxFieldMetaAttribute(16643, 40u, null, false, 0)]
         public uint SampleRate
         {
             get
@@ -186,9 +186,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::FieldIndexAttribute(5)]
-        [global::HashAttribute(-1043316193)]
-        [global::EbxFieldMetaAttribute(16643, 44u, null, false, 0)]
+        [FieldIndexAttribute(5)]
+        [HashAttribute(-1043316193)]
+        [EbxFieldMetaAttribute(16643, 44u, null, false, 0)]
         public uint BitsPerSample
         {
             get

@@ -17,7 +17,7 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 	[HashAttribute(1084538599)]
 	[EbxFieldMetaAttribute((ushort)49, 32, typeof(MatchSituation))]
 	[FieldIndexAttribute(1)]
-	public Sdk.PointerRef MatchSituation
+	public PointerRef MatchSituation
 	{
 		// The declared order of these properties follows the byte offsets, starting at 32 and
 		// advancing by 8 for each pointer reference. Reordering them does not change the layout,
@@ -25,207 +25,207 @@ public class BCTormetroGameDatabaseData : BCGameDatabaseData
 		get => _MatchSituation;
 		set => _MatchSituation = value;
 	}
-	protected Sdk.PointerRef _MatchSituation;
+	protected PointerRef _MatchSituation;
 
 	// Field
 	[HashAttribute(1287328761)]
 	[EbxFieldMetaAttribute((ushort)49, 40, typeof(ToggleSetplayAimIndicator))]
 	[FieldIndexAttribute(28)]
-	public Sdk.PointerRef ToggleSetplayAimIndicator
+	public PointerRef ToggleSetplayAimIndicator
 	{
 		get => _ToggleSetplayAimIndicator;
 		set => _ToggleSetplayAimIndicator = value;
 	}
-	protected Sdk.PointerRef _ToggleSetplayAimIndicator;
+	protected PointerRef _ToggleSetplayAimIndicator;
 
 	// Field
 	[HashAttribute(-264533292)]
 	[EbxFieldMetaAttribute((ushort)49, 48, typeof(UserDummyEvent))]
 	[FieldIndexAttribute(63)]
-	public Sdk.PointerRef UserDummyEvent
+	public PointerRef UserDummyEvent
 	{
 		get => _UserDummyEvent;
 		set => _UserDummyEvent = value;
 	}
-	protected Sdk.PointerRef _UserDummyEvent;
+	protected PointerRef _UserDummyEvent;
 
 	// Field
 	[HashAttribute(-466150155)]
 	[EbxFieldMetaAttribute((ushort)49, 56)]
 	[FieldIndexAttribute(3)]
-	public Sdk.PointerRef CommsChatWheelArray
+	public PointerRef CommsChatWheelArray
 	{
 		// This field's metadata names no target type, unlike its neighbours, so any reference type
 		// may sit here as far as these attributes say.
 		get => _CommsChatWheelArray;
 		set => _CommsChatWheelArray = value;
 	}
-	protected Sdk.PointerRef _CommsChatWheelArray;
+	protected PointerRef _CommsChatWheelArray;
 
 	// Field
 	[HashAttribute(-167783265)]
 	[EbxFieldMetaAttribute((ushort)49, 64, typeof(GameSettingsChanged))]
 	[FieldIndexAttribute(50)]
-	public Sdk.PointerRef GameSettingsChanged
+	public PointerRef GameSettingsChanged
 	{
 		get => _GameSettingsChanged;
 		set => _GameSettingsChanged = value;
 	}
-	protected Sdk.PointerRef _GameSettingsChanged;
+	protected PointerRef _GameSettingsChanged;
 
 	// Field
 	[HashAttribute(-1320502189)]
 	[EbxFieldMetaAttribute((ushort)49, 72, typeof(FlowSetPieceInstructionOverlay))]
 	[FieldIndexAttribute(27)]
-	public Sdk.PointerRef FlowSetPieceInstructionOverlay
+	public PointerRef FlowSetPieceInstructionOverlay
 	{
 		get => _FlowSetPieceInstructionOverlay;
 		set => _FlowSetPieceInstructionOverlay = value;
 	}
-	protected Sdk.PointerRef _FlowSetPieceInstructionOverlay;
+	protected PointerRef _FlowSetPieceInstructionOverlay;
 
 	// Field
 	[HashAttribute(980535579)]
 	[EbxFieldMetaAttribute((ushort)49, 80, typeof(ShotAttempt))]
 	[FieldIndexAttribute(58)]
-	public Sdk.PointerRef ShotAttemptEvent
+	public PointerRef ShotAttemptEvent
 	{
 		get => _ShotAttemptEvent;
 		set => _ShotAttemptEvent = value;
 	}
-	protected Sdk.PointerRef _ShotAttemptEvent;
+	protected PointerRef _ShotAttemptEvent;
 
 	// Field
 	[HashAttribute(1947259166)]
 	[EbxFieldMetaAttribute((ushort)49, 88, typeof(SkillGameCameraChange))]
 	[FieldIndexAttribute(55)]
-	public Sdk.PointerRef SkillGameCameraChangeEvent
+	public PointerRef SkillGameCameraChangeEvent
 	{
 		get => _SkillGameCameraChangeEvent;
 		set => _SkillGameCameraChangeEvent = value;
 	}
-	protected Sdk.PointerRef _SkillGameCameraChangeEvent;
+	protected PointerRef _SkillGameCameraChangeEvent;
 
 	// Field
 	[HashAttribute(1101207311)]
 	[EbxFieldMetaAttribute((ushort)49, 96, typeof(PlayerStats))]
 	[FieldIndexAttribute(2)]
-	public Sdk.PointerRef PlayerStats
+	public PointerRef PlayerStats
 	{
 		get => _PlayerStats;
 		set => _PlayerStats = value;
 	}
-	protected Sdk.PointerRef _PlayerStats;
+	protected PointerRef _PlayerStats;
 
 	// Field
 	[HashAttribute(351263840)]
 	[EbxFieldMetaAttribute((ushort)49, 104, typeof(TurnStopEvent))]
 	[FieldIndexAttribute(62)]
-	public Sdk.PointerRef TurnStopEvent
+	public PointerRef TurnStopEvent
 	{
 		get => _TurnStopEvent;
 		set => _TurnStopEvent = value;
 	}
-	protected Sdk.PointerRef _TurnStopEvent;
+	protected PointerRef _TurnStopEvent;
 
 	// Field
 	[HashAttribute(-1159334873)]
 	[EbxFieldMetaAttribute((ushort)49, 112, typeof(VPSMeterChargeEventMessage))]
 	[FieldIndexAttribute(57)]
-	public Sdk.PointerRef VPSMeterChargeEvent
+	public PointerRef VPSMeterChargeEvent
 	{
 		get => _VPSMeterChargeEvent;
 		set => _VPSMeterChargeEvent = value;
 	}
-	protected Sdk.PointerRef _VPSMeterChargeEvent;
+	protected PointerRef _VPSMeterChargeEvent;
 
 	// Field
 	[HashAttribute(415794658)]
 	[EbxFieldMetaAttribute((ushort)49, 120, typeof(IsTeamSwapped))]
 	[FieldIndexAttribute(6)]
-	public Sdk.PointerRef IsTeamSwapped
+	public PointerRef IsTeamSwapped
 	{
 		get => _IsTeamSwapped;
 		set => _IsTeamSwapped = value;
 	}
-	protected Sdk.PointerRef _IsTeamSwapped;
+	protected PointerRef _IsTeamSwapped;
 
 	// Field
 	[HashAttribute(457294871)]
 	[EbxFieldMetaAttribute((ushort)49, 128, typeof(TogglePenaltyKickAimIndicator))]
 	[FieldIndexAttribute(29)]
-	public Sdk.PointerRef TogglePenaltyKickAimIndicator
+	public PointerRef TogglePenaltyKickAimIndicator
 	{
 		get => _TogglePenaltyKickAimIndicator;
 		set => _TogglePenaltyKickAimIndicator = value;
 	}
-	protected Sdk.PointerRef _TogglePenaltyKickAimIndicator;
+	protected PointerRef _TogglePenaltyKickAimIndicator;
 
 	// Field
 	[HashAttribute(1037884004)]
 	[EbxFieldMetaAttribute((ushort)49, 136)]
 	[FieldIndexAttribute(4)]
-	public Sdk.PointerRef CommsMessageArray
+	public PointerRef CommsMessageArray
 	{
 		get => _CommsMessageArray;
 		set => _CommsMessageArray = value;
 	}
-	protected Sdk.PointerRef _CommsMessageArray;
+	protected PointerRef _CommsMessageArray;
 
 	// Field
 	[HashAttribute(1179961756)]
 	[EbxFieldMetaAttribute((ushort)49, 144, typeof(SkillMoveFact))]
 	[FieldIndexAttribute(60)]
-	public Sdk.PointerRef SkillMoveFactEvent
+	public PointerRef SkillMoveFactEvent
 	{
 		get => _SkillMoveFactEvent;
 		set => _SkillMoveFactEvent = value;
 	}
-	protected Sdk.PointerRef _SkillMoveFactEvent;
+	protected PointerRef _SkillMoveFactEvent;
 
 	// Field
 	[HashAttribute(821058534)]
 	[EbxFieldMetaAttribute((ushort)49, 152, typeof(PenaltyKickState))]
 	[FieldIndexAttribute(26)]
-	public Sdk.PointerRef PenaltyKickState
+	public PointerRef PenaltyKickState
 	{
 		get => _PenaltyKickState;
 		set => _PenaltyKickState = value;
 	}
-	protected Sdk.PointerRef _PenaltyKickState;
+	protected PointerRef _PenaltyKickState;
 
 	// Field
 	[HashAttribute(788524209)]
 	[EbxFieldMetaAttribute((ushort)49, 160, typeof(SkillMoveEvaluation))]
 	[FieldIndexAttribute(61)]
-	public Sdk.PointerRef SkillMoveEvaluationEvent
+	public PointerRef SkillMoveEvaluationEvent
 	{
 		get => _SkillMoveEvaluationEvent;
 		set => _SkillMoveEvaluationEvent = value;
 	}
-	protected Sdk.PointerRef _SkillMoveEvaluationEvent;
+	protected PointerRef _SkillMoveEvaluationEvent;
 
 	// Field
 	[HashAttribute(-1159365942)]
 	[EbxFieldMetaAttribute((ushort)49, 168, typeof(GameStateChange))]
 	[FieldIndexAttribute(25)]
-	public Sdk.PointerRef GameStateChange
+	public PointerRef GameStateChange
 	{
 		get => _GameStateChange;
 		set => _GameStateChange = value;
 	}
-	protected Sdk.PointerRef _GameStateChange;
+	protected PointerRef _GameStateChange;
 
 	// Field
 	[HashAttribute(1694545518)]
 	[EbxFieldMetaAttribute((ushort)49, 176, typeof(ShotFact))]
 	[FieldIndexAttribute(59)]
-	public Sdk.PointerRef ShotFactEvent
+	public PointerRef ShotFactEvent
 	{
 		get => _ShotFactEvent;
 		set => _ShotFactEvent = value;
 	}
-	protected Sdk.PointerRef _ShotFactEvent;
+	protected PointerRef _ShotFactEvent;
 
 	// Field
 	[HashAttribute(-1906493334)]

@@ -15,25 +15,25 @@ public class BCTormetroSpawnerData : EntityData
 	[HashAttribute(26801012)]
 	[EbxFieldMetaAttribute((ushort)49, 32, typeof(DataContainer))]
 	[FieldIndexAttribute(1)]
-	public Sdk.PointerRef InArray
+	public PointerRef InArray
 	{
 		// The metadata types this field as DataContainer, which is broader than the
 		// PrefabBlueprint named on the field below.
 		get => _InArray;
 		set => _InArray = value;
 	}
-	protected Sdk.PointerRef _InArray;
+	protected PointerRef _InArray;
 
 	// Field
 	[HashAttribute(-983993619)]
 	[EbxFieldMetaAttribute((ushort)49, 40, typeof(PrefabBlueprint))]
 	[FieldIndexAttribute(2)]
-	public Sdk.PointerRef Blueprint
+	public PointerRef Blueprint
 	{
 		get => _Blueprint;
 		set => _Blueprint = value;
 	}
-	protected Sdk.PointerRef _Blueprint;
+	protected PointerRef _Blueprint;
 
 	// Field
 	[HashAttribute(254074916)]

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Node of 1312 bytes with 16-byte alignment. Each value struct is 144 bytes apart, for example
     /// 80, 224 and 368, and each binding is 48 bytes apart, from 1088 to 1280.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)1312, "BTree")]
-    [global::GuidAttribute("0f715282-135e-7fb8-42c6-dc4e4bc2f56c")]
-    [global::HashAttribute(1205286642)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)1312, "BTree")]
+    [GuidAttribute("0f715282-135e-7fb8-42c6-dc4e4bc2f56c")]
+    [HashAttribute(1205286642)]
     public class BTBindingsExampleNodeData : BTNodeDataWithChildren {
     	/// <summary>
     	/// Field indices continue from 11 after the base class's 10 and are not in offset order.
@@ -13,9 +13,9 @@ namespace Sdk.Ebx {
     	/// </summary>
     	protected BTBlackboardValueData _ValueInitEnum = new BTBlackboardValueData();
 
-        [global::HashAttribute(-100813378)]
-        [global::FieldIndexAttribute(21)]
-        [global::EbxFieldMetaAttribute((ushort)34, 80u)]
+        [HashAttribute(-100813378)]
+        [FieldIndexAttribute(21)]
+        [EbxFieldMetaAttribute((ushort)34, 80u)]
         public BTBlackboardValueData ValueInitEnum {
             get {
                 return _ValueInitEnum;
@@ -26,9 +26,9 @@ namespace Sdk.Ebx {
         }
     	protected BTBlackboardValueData _ValueNormal = new BTBlackboardValueData();
 
-        [global::HashAttribute(-644275584)]
-        [global::FieldIndexAttribute(17)]
-        [global::EbxFieldMetaAttribute((ushort)34, 224u)]
+        [HashAttribute(-644275584)]
+        [FieldIndexAttribute(17)]
+        [EbxFieldMetaAttribute((ushort)34, 224u)]
         public BTBlackboardValueData ValueNormal {
             get {
                 return _ValueNormal;
@@ -39,9 +39,9 @@ namespace Sdk.Ebx {
         }
     	protected BTBlackboardValueData _ValueInitData = new BTBlackboardValueData();
 
-        [global::HashAttribute(-45225849)]
-        [global::FieldIndexAttribute(22)]
-        [global::EbxFieldMetaAttribute((ushort)34, 368u)]
+        [HashAttribute(-45225849)]
+        [FieldIndexAttribute(22)]
+        [EbxFieldMetaAttribute((ushort)34, 368u)]
         public BTBlackboardValueData ValueInitData {
             get {
                 return _ValueInitData;
@@ -52,9 +52,9 @@ namespace Sdk.Ebx {
         }
     	protected BTBlackboardValueData _ValueFilterBasedOnVarX = new BTBlackboardValueData();
 
-        [global::HashAttribute(615063197)]
-        [global::FieldIndexAttribute(12)]
-        [global::EbxFieldMetaAttribute((ushort)34, 512u)]
+        [HashAttribute(615063197)]
+        [FieldIndexAttribute(12)]
+        [EbxFieldMetaAttribute((ushort)34, 512u)]
         public BTBlackboardValueData ValueFilterBasedOnVarX {
             get {
                 return _ValueFilterBasedOnVarX;
@@ -65,9 +65,9 @@ namespace Sdk.Ebx {
         }
     	protected BTBlackboardValueData _ValueOutput = new BTBlackboardValueData();
 
-        [global::HashAttribute(1481659478)]
-        [global::FieldIndexAttribute(20)]
-        [global::EbxFieldMetaAttribute((ushort)34, 656u)]
+        [HashAttribute(1481659478)]
+        [FieldIndexAttribute(20)]
+        [EbxFieldMetaAttribute((ushort)34, 656u)]
         public BTBlackboardValueData ValueOutput {
             get {
                 return _ValueOutput;
@@ -81,9 +81,9 @@ namespace Sdk.Ebx {
     	/// </summary>
     	protected BTBlackboardValueData _ValueDefault = new BTBlackboardValueData();
 
-        [global::HashAttribute(-1839470547)]
-        [global::FieldIndexAttribute(19)]
-        [global::EbxFieldMetaAttribute((ushort)34, 800u)]
+        [HashAttribute(-1839470547)]
+        [FieldIndexAttribute(19)]
+        [EbxFieldMetaAttribute((ushort)34, 800u)]
         public BTBlackboardValueData ValueDefault {
             get {
                 return _ValueDefault;
@@ -94,9 +94,9 @@ namespace Sdk.Ebx {
         }
     	protected BTBlackboardValueData _ValueFilter = new BTBlackboardValueData();
 
-        [global::HashAttribute(705522762)]
-        [global::FieldIndexAttribute(18)]
-        [global::EbxFieldMetaAttribute((ushort)34, 944u)]
+        [HashAttribute(705522762)]
+        [FieldIndexAttribute(18)]
+        [EbxFieldMetaAttribute((ushort)34, 944u)]
         public BTBlackboardValueData ValueFilter {
             get {
                 return _ValueFilter;
@@ -110,9 +110,9 @@ namespace Sdk.Ebx {
     	/// </summary>
     	protected BTBlackboardVarBindingData _VarX = new BTBlackboardVarBindingData();
 
-        [global::HashAttribute(2088484484)]
-        [global::FieldIndexAttribute(11)]
-        [global::EbxFieldMetaAttribute((ushort)34, 1088u)]
+        [HashAttribute(2088484484)]
+        [FieldIndexAttribute(11)]
+        [EbxFieldMetaAttribute((ushort)34, 1088u)]
         public BTBlackboardVarBindingData VarX {
             get {
                 return _VarX;
@@ -123,9 +123,9 @@ namespace Sdk.Ebx {
         }
     	protected BTBlackboardVarBindingData _VarInitData = new BTBlackboardVarBindingData();
 
-        [global::HashAttribute(403314315)]
-        [global::FieldIndexAttribute(16)]
-        [global::EbxFieldMetaAttribute((ushort)34, 1136u)]
+        [HashAttribute(403314315)]
+        [FieldIndexAttribute(16)]
+        [EbxFieldMetaAttribute((ushort)34, 1136u)]
         public BTBlackboardVarBindingData VarInitData {
             get {
                 return _VarInitData;
@@ -136,9 +136,9 @@ namespace Sdk.Ebx {
         }
     	protected BTBlackboardVarBindingData _VarFilter = new BTBlackboardVarBindingData();
 
-        [global::HashAttribute(-1560043991)]
-        [global::FieldIndexAttribute(14)]
-        [global::EbxFieldMetaAttribute((ushort)34, 1184u)]
+        [HashAttribute(-1560043991)]
+        [FieldIndexAttribute(14)]
+        [EbxFieldMetaAttribute((ushort)34, 1184u)]
         public BTBlackboardVarBindingData VarFilter {
             get {
                 return _VarFilter;
@@ -149,9 +149,9 @@ namespace Sdk.Ebx {
         }
     	protected BTBlackboardVarBindingData _VarNormal = new BTBlackboardVarBindingData();
 
-        [global::HashAttribute(1799873566)]
-        [global::FieldIndexAttribute(13)]
-        [global::EbxFieldMetaAttribute((ushort)34, 1232u)]
+        [HashAttribute(1799873566)]
+        [FieldIndexAttribute(13)]
+        [EbxFieldMetaAttribute((ushort)34, 1232u)]
         public BTBlackboardVarBindingData VarNormal {
             get {
                 return _VarNormal;
@@ -162,9 +162,9 @@ namespace Sdk.Ebx {
         }
     	protected BTBlackboardVarBindingData _VarInitEnum = new BTBlackboardVarBindingData();
 
-        [global::HashAttribute(-215037501)]
-        [global::FieldIndexAttribute(15)]
-        [global::EbxFieldMetaAttribute((ushort)34, 1280u)]
+        [HashAttribute(-215037501)]
+        [FieldIndexAttribute(15)]
+        [EbxFieldMetaAttribute((ushort)34, 1280u)]
         public BTBlackboardVarBindingData VarInitEnum {
             get {
                 return _VarInitEnum;
@@ -176,12 +176,12 @@ namespace Sdk.Ebx {
     	/// <summary>
     	/// A single, non-array pointer to another object. It is null until assigned.
     	/// </summary>
-    	protected Sdk.PointerRef _TestOwnedInstance;
+    	protected PointerRef _TestOwnedInstance;
 
-        [global::HashAttribute(-691867464)]
-        [global::FieldIndexAttribute(23)]
-        [global::EbxFieldMetaAttribute((ushort)49, 1328u, typeof(BTNodeBindingsExampleClass), false, (ushort)0)]
-        public Sdk.PointerRef TestOwnedInstance {
+        [HashAttribute(-691867464)]
+        [FieldIndexAttribute(23)]
+        [EbxFieldMetaAttribute((ushort)49, 1328u, typeof(BTNodeBindingsExampleClass), false, (ushort)0)]
+        public PointerRef TestOwnedInstance {
             get {
                 return _TestOwnedInstance;
             }

@@ -3,15 +3,15 @@ namespace Sdk.Ebx {
     /// Embedded value type of 144 bytes with 16-byte alignment that wraps a single nested structure
     /// at offset 0.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)144, "BTree")]
-    [global::GuidAttribute("ae02f672-b322-e891-bd30-7015c41e6920")]
-    [global::HashAttribute(300518597)]
+    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)144, "BTree")]
+    [GuidAttribute("ae02f672-b322-e891-bd30-7015c41e6920")]
+    [HashAttribute(300518597)]
     public class BTBlackboardValueData {
     	protected BlackboardValueData _ValueData = new BlackboardValueData();
 
-        [global::HashAttribute(-1739971822)]
-        [global::FieldIndexAttribute(0)]
-        [global::EbxFieldMetaAttribute((ushort)34, 0u)]
+        [HashAttribute(-1739971822)]
+        [FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute((ushort)34, 0u)]
         public BlackboardValueData ValueData {
             get {
                 return _ValueData;

@@ -2,15 +2,15 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Embedded value type of 48 bytes that wraps one binding structure at offset 0.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)48, "BTree")]
-    [global::GuidAttribute("f175d915-259d-9b0a-f113-509054e720cd")]
-    [global::HashAttribute(-135385703)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)48, "BTree")]
+    [GuidAttribute("f175d915-259d-9b0a-f113-509054e720cd")]
+    [HashAttribute(-135385703)]
     public class BTBlackboardVarBindingData {
     	protected BlackboardVariableBindingData _VariableBindingData = new BlackboardVariableBindingData();
 
-        [global::HashAttribute(1903798233)]
-        [global::FieldIndexAttribute(0)]
-        [global::EbxFieldMetaAttribute((ushort)34, 0u)]
+        [HashAttribute(1903798233)]
+        [FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute((ushort)34, 0u)]
         public BlackboardVariableBindingData VariableBindingData {
             get {
                 return _VariableBindingData;

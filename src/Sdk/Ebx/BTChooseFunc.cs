@@ -4,17 +4,17 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Base data object in the BTree module with no serialized fields, only the transient Id.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "BTree")]
-    [global::GuidAttribute("20b072ca-a8c7-52ce-fb0d-3d574e0dbbb1")]
-    [global::HashAttribute(-1257531158)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "BTree")]
+    [GuidAttribute("20b072ca-a8c7-52ce-fb0d-3d574e0dbbb1")]
+    [HashAttribute(-1257531158)]
     public class BTChooseFunc : DataContainer {
     	protected CString __id;
 
-        [global::FieldIndexAttribute(-2)]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u)]
-        [global::DisplayNameAttribute("Id")]
-        [global::IsTransientAttribute]
-        [global::CategoryAttribute("Annotations")]
+        [FieldIndexAttribute(-2)]
+        [EbxFieldMetaAttribute((ushort)8310, 8u)]
+        [DisplayNameAttribute("Id")]
+        [IsTransientAttribute]
+        [CategoryAttribute("Annotations")]
         public CString __Id {
             get {
                 return GetId();

@@ -3,15 +3,15 @@ namespace Sdk.Ebx {
     /// Extends the parent class, so Comparison begins at 272, just past the parent's 240 + 16...
     /// rather at 272, after Variable ends, and is followed by a bool at 276.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)256, "BTree")]
-    [global::GuidAttribute("c50086be-1e73-b114-90ed-e71b625f0c68")]
-    [global::HashAttribute(-1956592797)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)256, "BTree")]
+    [GuidAttribute("c50086be-1e73-b114-90ed-e71b625f0c68")]
+    [HashAttribute(-1956592797)]
     public class BTCompareBlackboardVarData : BTSetBlackboardVarData {
     	protected NumericComparison _Comparison;
     
-        [global::HashAttribute(-894758143)]
-        [global::FieldIndexAttribute(13)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 272u)]
+        [HashAttribute(-894758143)]
+        [FieldIndexAttribute(13)]
+        [EbxFieldMetaAttribute((ushort)16517, 272u)]
         public NumericComparison Comparison {
             get {
                 return _Comparison;
@@ -25,9 +25,9 @@ namespace Sdk.Ebx {
     	/// </summary>
     	protected bool _CheckContinously;
     
-        [global::HashAttribute(1807733266)]
-        [global::FieldIndexAttribute(14)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 276u)]
+        [HashAttribute(1807733266)]
+        [FieldIndexAttribute(14)]
+        [EbxFieldMetaAttribute((ushort)16547, 276u)]
         public bool CheckContinously {
             get {
                 return _CheckContinously;

@@ -6,20 +6,20 @@ namespace Sdk.Ebx {
     /// and the index values are what order the fields, so they must stay unique across subclasses,
     /// which continue from index 9.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "BTree")]
-    [global::GuidAttribute("fadac178-bd10-4ebb-8128-e4064beba2a6")]
-    [global::HashAttribute(1441411518)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "BTree")]
+    [GuidAttribute("fadac178-bd10-4ebb-8128-e4064beba2a6")]
+    [HashAttribute(1441411518)]
     public class BTNodeData : DataContainer {    
     	protected CString __id;
 
         /// <summary>
         /// Transient display Id, kept apart from serialized data by its field index of -2.
         /// </summary>
-        [global::FieldIndexAttribute(-2)]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u)]
-        [global::DisplayNameAttribute("Id")]
-        [global::IsTransientAttribute]
-        [global::CategoryAttribute("Annotations")]
+        [FieldIndexAttribute(-2)]
+        [EbxFieldMetaAttribute((ushort)8310, 8u)]
+        [DisplayNameAttribute("Id")]
+        [IsTransientAttribute]
+        [CategoryAttribute("Annotations")]
         public CString __Id {
             get {
                 return GetId();
@@ -30,9 +30,9 @@ namespace Sdk.Ebx {
         }
     	protected CString _Title;
     
-        [global::HashAttribute(-840889572)]
-        [global::FieldIndexAttribute(0)]
-        [global::EbxFieldMetaAttribute((ushort)115, 24u)]
+        [HashAttribute(-840889572)]
+        [FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute((ushort)115, 24u)]
         public CString Title {
             get {
                 return _Title;
@@ -46,9 +46,9 @@ namespace Sdk.Ebx {
     	/// </summary>
     	protected System.Collections.Generic.List<int> _ChildIndices = new System.Collections.Generic.List<int>();
 
-        [global::HashAttribute(1245165111)]
-        [global::FieldIndexAttribute(6)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32u, null, true, (ushort)16627)]
+        [HashAttribute(1245165111)]
+        [FieldIndexAttribute(6)]
+        [EbxFieldMetaAttribute((ushort)68, 32u, null, true, (ushort)16627)]
         public System.Collections.Generic.List<int> ChildIndices {
             get {
                 return _ChildIndices;
@@ -62,9 +62,9 @@ namespace Sdk.Ebx {
     	/// </summary>
     	protected System.Collections.Generic.List<BtreeNodeOutputEventEntry> _ExposedEvents = new System.Collections.Generic.List<BtreeNodeOutputEventEntry>();
 
-        [global::HashAttribute(-1145349779)]
-        [global::FieldIndexAttribute(8)]
-        [global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(BtreeNodeOutputEventEntry), true, (ushort)34)]
+        [HashAttribute(-1145349779)]
+        [FieldIndexAttribute(8)]
+        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(BtreeNodeOutputEventEntry), true, (ushort)34)]
         public System.Collections.Generic.List<BtreeNodeOutputEventEntry> ExposedEvents {
             get {
                 return _ExposedEvents;
@@ -79,9 +79,9 @@ namespace Sdk.Ebx {
     	/// </summary>
     	protected BreakOnRunType _BreakOnNodeRun;
     
-        [global::HashAttribute(-1450914996)]
-        [global::FieldIndexAttribute(7)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 48u)]
+        [HashAttribute(-1450914996)]
+        [FieldIndexAttribute(7)]
+        [EbxFieldMetaAttribute((ushort)16517, 48u)]
         public BreakOnRunType BreakOnNodeRun {
             get {
                 return _BreakOnNodeRun;
@@ -92,9 +92,9 @@ namespace Sdk.Ebx {
         }
     	protected DisabledNodeStatus _ReturnedStatusForDisabled;
     
-        [global::HashAttribute(757422600)]
-        [global::FieldIndexAttribute(4)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 52u)]
+        [HashAttribute(757422600)]
+        [FieldIndexAttribute(4)]
+        [EbxFieldMetaAttribute((ushort)16517, 52u)]
         public DisabledNodeStatus ReturnedStatusForDisabled {
             get {
                 return _ReturnedStatusForDisabled;
@@ -105,9 +105,9 @@ namespace Sdk.Ebx {
         }
     	protected ENodeType _NodeType;
     
-        [global::HashAttribute(-1027583693)]
-        [global::FieldIndexAttribute(5)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 56u)]
+        [HashAttribute(-1027583693)]
+        [FieldIndexAttribute(5)]
+        [EbxFieldMetaAttribute((ushort)16517, 56u)]
         public ENodeType NodeType {
             get {
                 return _NodeType;
@@ -122,9 +122,9 @@ namespace Sdk.Ebx {
     	/// </summary>
     	protected bool _LockRecursiveEnable;
     
-        [global::HashAttribute(807165239)]
-        [global::FieldIndexAttribute(3)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 60u)]
+        [HashAttribute(807165239)]
+        [FieldIndexAttribute(3)]
+        [EbxFieldMetaAttribute((ushort)16547, 60u)]
         public bool LockRecursiveEnable {
             get {
                 return _LockRecursiveEnable;
@@ -135,9 +135,9 @@ namespace Sdk.Ebx {
         }
     	protected bool _Enabled;
     
-        [global::HashAttribute(-1377775483)]
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 61u)]
+        [HashAttribute(-1377775483)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute((ushort)16547, 61u)]
         public bool Enabled {
             get {
                 return _Enabled;
@@ -148,9 +148,9 @@ namespace Sdk.Ebx {
         }
     	protected bool _Injectable;
     
-        [global::HashAttribute(-547991132)]
-        [global::FieldIndexAttribute(2)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 62u)]
+        [HashAttribute(-547991132)]
+        [FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute((ushort)16547, 62u)]
         public bool Injectable {
             get {
                 return _Injectable;

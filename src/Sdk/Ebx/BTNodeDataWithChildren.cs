@@ -3,20 +3,20 @@ namespace Sdk.Ebx {
     /// Adds child node pointers and a single-child flag after the base node fields, continuing from
     /// index 9.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "BTree")]
-    [global::GuidAttribute("a2cd346d-2c72-16d8-83e8-f6e39583a04e")]
-    [global::HashAttribute(1529735275)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "BTree")]
+    [GuidAttribute("a2cd346d-2c72-16d8-83e8-f6e39583a04e")]
+    [HashAttribute(1529735275)]
     public class BTNodeDataWithChildren : BTNodeData {
     	/// <summary>
     	/// Holds references to other node objects, type code 49, instead of embedded copies, so
     	/// nodes can be shared and the tree can nest.
     	/// </summary>
-    	protected System.Collections.Generic.List<Sdk.PointerRef> _Nodes = new System.Collections.Generic.List<Sdk.PointerRef>();
+    	protected System.Collections.Generic.List<PointerRef> _Nodes = new System.Collections.Generic.List<PointerRef>();
 
-        [global::HashAttribute(436363231)]
-        [global::FieldIndexAttribute(9)]
-        [global::EbxFieldMetaAttribute((ushort)68, 64u, typeof(BTNodeData), true, (ushort)49)]
-        public System.Collections.Generic.List<Sdk.PointerRef> Nodes {
+        [HashAttribute(436363231)]
+        [FieldIndexAttribute(9)]
+        [EbxFieldMetaAttribute((ushort)68, 64u, typeof(BTNodeData), true, (ushort)49)]
+        public System.Collections.Generic.List<PointerRef> Nodes {
             get {
                 return _Nodes;
             }
@@ -29,9 +29,9 @@ namespace Sdk.Ebx {
     	/// </summary>
     	protected bool _SingleChild;
     
-        [global::HashAttribute(-1516214861)]
-        [global::FieldIndexAttribute(10)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 72u)]
+        [HashAttribute(-1516214861)]
+        [FieldIndexAttribute(10)]
+        [EbxFieldMetaAttribute((ushort)16547, 72u)]
         public bool SingleChild {
             get {
                 return _SingleChild;

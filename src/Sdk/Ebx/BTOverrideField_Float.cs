@@ -1,17 +1,17 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "BTree")]
-	[global::GuidAttribute("25227fe0-0e2f-e385-4cc2-b2764f2d73c2")]
-	[global::HashAttribute(-1884903633)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "BTree")]
+	[GuidAttribute("25227fe0-0e2f-e385-4cc2-b2764f2d73c2")]
+	[HashAttribute(-1884903633)]
 	public  partial class BTOverrideField_Float : BTOverrideField
 	{
 		/// <summary>
 		/// Shares field hash 883009459 with BTParameter_Float.Value, but sits at field index 2
 		/// instead of 1. The float stays 0 until it is set.
 		/// </summary>
-		[global::HashAttribute(883009459)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(883009459)]
+		[EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public  float Value
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]

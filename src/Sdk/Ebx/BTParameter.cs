@@ -2,9 +2,9 @@ using System.Reflection;
 
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "BTree")]
-	[global::GuidAttribute("32878723-4d6c-e11a-7fe1-f7eb76e8be6c")]
-	[global::HashAttribute(-1408330435)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "BTree")]
+	[GuidAttribute("32878723-4d6c-e11a-7fe1-f7eb76e8be6c")]
+	[HashAttribute(-1408330435)]
 	public partial class BTParameter : DataContainer
 	{
 		/// <summary>
@@ -12,11 +12,11 @@ namespace Sdk.Ebx
 		/// so reading it and writing it back stores that name in __id, which then stops following
 		/// the type.
 		/// </summary>
-		[global::IsTransientAttribute]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(-2)]
+		[IsTransientAttribute]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[FieldIndexAttribute(-2)]
 		public  CString __Id
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -31,9 +31,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(1311829619)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 24u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1311829619)]
+		[EbxFieldMetaAttribute((ushort)16627, 24u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public  int Name
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -57,9 +57,9 @@ namespace Sdk.Ebx
 		{
 			if (this.__id == "")
 			{
-				if (global::GlobalAttributes.DisplayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					global::EbxClassMetaAttribute classAttrib = this.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+					EbxClassMetaAttribute classAttrib = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// A type without the attribute, or with an empty namespace, gets the bare type
 					// name.
 					if (classAttrib != null && classAttrib.Namespace != "")

@@ -1,17 +1,17 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "BTree")]
-	[global::GuidAttribute("17b81754-45b2-e99d-5302-85e2b7d4f5f5")]
-	[global::HashAttribute(247049095)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "BTree")]
+	[GuidAttribute("17b81754-45b2-e99d-5302-85e2b7d4f5f5")]
+	[HashAttribute(247049095)]
 	public  partial class BTParameter_Float : BTParameter
 	{
 		/// <summary>
 		/// Field index 1 comes after the inherited Name at index 0. Shares its field hash with
 		/// BTOverrideField_Float.Value.
 		/// </summary>
-		[global::HashAttribute(883009459)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(883009459)]
+		[EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public  float Value
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]

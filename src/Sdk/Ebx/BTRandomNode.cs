@@ -1,17 +1,17 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "BTree")]
-	[global::GuidAttribute("7099f8ba-6d43-eb29-7d63-9adb5a2c87a2")]
-	[global::HashAttribute(-626636358)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "BTree")]
+	[GuidAttribute("7099f8ba-6d43-eb29-7d63-9adb5a2c87a2")]
+	[HashAttribute(-626636358)]
 	public  partial class BTRandomNode : BTNodeDataWithChildren
 	{
 		/// <summary>
 		/// The getter returns the live list, so edits through it change this node directly. Its
 		/// element code 16691 is the same code the float fields use.
 		/// </summary>
-		[global::HashAttribute(-199708691)]
-		[global::EbxFieldMetaAttribute((ushort)68, 80u, null, true, (ushort)16691)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(-199708691)]
+		[EbxFieldMetaAttribute((ushort)68, 80u, null, true, (ushort)16691)]
+		[FieldIndexAttribute(11)]
 		public  global::System.Collections.Generic.List<float> Weights
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -26,9 +26,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(1681484215)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 88u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(1681484215)]
+		[EbxFieldMetaAttribute((ushort)16691, 88u, null, false, (ushort)0)]
+		[FieldIndexAttribute(12)]
 		public  float InjectionValue
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -43,9 +43,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-723008002)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 92u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(-723008002)]
+		[EbxFieldMetaAttribute((ushort)16547, 92u, null, false, (ushort)0)]
+		[FieldIndexAttribute(13)]
 		public  bool RandomizeUntilSuccess
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]

@@ -1,16 +1,16 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "BTree")]
-	[global::GuidAttribute("00adb770-df91-f5cd-0083-0390e7af5b27")]
-	[global::HashAttribute(-946555282)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "BTree")]
+	[GuidAttribute("00adb770-df91-f5cd-0083-0390e7af5b27")]
+	[HashAttribute(-946555282)]
 	public  partial class BTResultsOverrideNode : BTNodeDataWithChildren
 	{
 		/// <summary>
 		/// Declared first but at field index 13. SuccessValue is 11 and RunningValue is 12.
 		/// </summary>
-		[global::HashAttribute(-326061763)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 80u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(-326061763)]
+		[EbxFieldMetaAttribute((ushort)16517, 80u, null, false, (ushort)0)]
+		[FieldIndexAttribute(13)]
 		public  global::Sdk.Ebx.ENodeState FailValue
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -25,9 +25,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-822376074)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 84u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(-822376074)]
+		[EbxFieldMetaAttribute((ushort)16517, 84u, null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public  global::Sdk.Ebx.ENodeState SuccessValue
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -42,9 +42,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(1188667529)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 88u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(1188667529)]
+		[EbxFieldMetaAttribute((ushort)16517, 88u, null, false, (ushort)0)]
+		[FieldIndexAttribute(12)]
 		public  global::Sdk.Ebx.ENodeState RunningValue
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]

@@ -1,16 +1,16 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)208, "BTree")]
-	[global::GuidAttribute("bdbe0a21-7d7e-349a-1f8c-2bf0590c8745")]
-	[global::HashAttribute(2003437492)]
+	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)208, "BTree")]
+	[GuidAttribute("bdbe0a21-7d7e-349a-1f8c-2bf0590c8745")]
+	[HashAttribute(2003437492)]
 	public  partial class BTRunUntil : BTNodeDataWithChildren
 	{
 		/// <summary>
 		/// Field index 11, followed by FailOnCyclesLimit at 12.
 		/// </summary>
-		[global::HashAttribute(755356672)]
-		[global::EbxFieldMetaAttribute((ushort)34, 80u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(755356672)]
+		[EbxFieldMetaAttribute((ushort)34, 80u, null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public  global::Sdk.Ebx.BTBlackboardValueData CyclesLimit
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -25,9 +25,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(153097755)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 224u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(153097755)]
+		[EbxFieldMetaAttribute((ushort)16547, 224u, null, false, (ushort)0)]
+		[FieldIndexAttribute(12)]
 		public  bool FailOnCyclesLimit
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]

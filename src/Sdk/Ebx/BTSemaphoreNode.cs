@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// <br/>Alignment: 8
     /// <br/>Flags: 49
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "BTree")]
-    [global::GuidAttribute("164ddafb-3dcb-6ccd-5b7f-0b408fc83f94")]
-    [global::HashAttribute(996422087)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "BTree")]
+    [GuidAttribute("164ddafb-3dcb-6ccd-5b7f-0b408fc83f94")]
+    [HashAttribute(996422087)]
     public class BTSemaphoreNode : global::Sdk.Ebx.BTNodeData
     {
     }

@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// <br/>Alignment: 8
     /// <br/>Flags: 49
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "BTree")]
-    [global::GuidAttribute("c9595119-fe58-4315-db3d-fcbbde310bff")]
-    [global::HashAttribute(214141863)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "BTree")]
+    [GuidAttribute("c9595119-fe58-4315-db3d-fcbbde310bff")]
+    [HashAttribute(214141863)]
     public class BT_RunUntil : global::Sdk.Ebx.BTNodeDataWithChildren
     {
     }

@@ -1,13 +1,13 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "BTree")]
-	[global::GuidAttribute("3ce24727-c20a-bc9a-75db-9480454dfb93")]
-	[global::HashAttribute(181582362)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "BTree")]
+	[GuidAttribute("3ce24727-c20a-bc9a-75db-9480454dfb93")]
+	[HashAttribute(181582362)]
 	public  partial class BTreeAgentHandle
 	{
-		[global::HashAttribute(-969773703)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-969773703)]
+		[EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public  uint agentId
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -25,9 +25,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Declared second but holds field index 0, so declaration order is not index order here.
 		/// </summary>
-		[global::HashAttribute(-1466118836)]
-		[global::EbxFieldMetaAttribute((ushort)16611, 4u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1466118836)]
+		[EbxFieldMetaAttribute((ushort)16611, 4u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public  ushort behaviorTreeId
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]

@@ -1,18 +1,18 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "BTree")]
-	[global::GuidAttribute("11828e63-af45-ec29-f63a-4ff4ed6b009a")]
-	[global::HashAttribute(1735817412)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "BTree")]
+	[GuidAttribute("11828e63-af45-ec29-f63a-4ff4ed6b009a")]
+	[HashAttribute(1735817412)]
 	public  partial class BTreeEcsComponent : EcsComponent
 	{
 		/// <summary>
 		/// The reference is typed to BehaviorTreeData. It has the same field hash, 71507535, as
 		/// BTreeInjectionEcsComponent.BehaviorTreeAsset.
 		/// </summary>
-		[global::HashAttribute(71507535)]
-		[global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(global::Sdk.Ebx.BehaviorTreeData), false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
-		public  global::Sdk.PointerRef BehaviorTreeAsset
+		[HashAttribute(71507535)]
+		[EbxFieldMetaAttribute((ushort)49, 24u, typeof(global::Sdk.Ebx.BehaviorTreeData), false, (ushort)0)]
+		[FieldIndexAttribute(0)]
+		public  PointerRef BehaviorTreeAsset
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
 			get
@@ -26,6 +26,6 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		protected  global::Sdk.PointerRef _BehaviorTreeAsset;
+		protected  PointerRef _BehaviorTreeAsset;
 	}
 }

@@ -1,8 +1,8 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "BTree")]
-	[global::GuidAttribute("60b9c0b5-bf1a-cd2b-c8b4-affff1a032b0")]
-	[global::HashAttribute(1036770492)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "BTree")]
+	[GuidAttribute("60b9c0b5-bf1a-cd2b-c8b4-affff1a032b0")]
+	[HashAttribute(1036770492)]
 	public  partial class BTreeEcsRuntimeComponent : EcsComponent
 	{
 	}

@@ -1,17 +1,17 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "BTree")]
-	[global::GuidAttribute("5c8a87e4-1b74-1fe2-c232-e3d61e1454c9")]
-	[global::HashAttribute(1475308534)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "BTree")]
+	[GuidAttribute("5c8a87e4-1b74-1fe2-c232-e3d61e1454c9")]
+	[HashAttribute(1475308534)]
 	public  partial class BTreeNodeTraceData
 	{
 		/// <summary>
 		/// Field indices run NodeId 0, NodeTraceId 1, ChildrenNodesIds 2, NodeKey 3, NodeTitle 4,
 		/// NodeType 5, which is not the declaration order.
 		/// </summary>
-		[global::HashAttribute(527360657)]
-		[global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(527360657)]
+		[EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public  CString NodeTitle
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
 		/// Starts as an empty list, and the getter returns the live list. Its element code 16611 is
 		/// the same code the ushort fields here use.
 		/// </summary>
-		[global::HashAttribute(-1466741419)]
-		[global::EbxFieldMetaAttribute((ushort)68, 8u, null, true, (ushort)16611)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1466741419)]
+		[EbxFieldMetaAttribute((ushort)68, 8u, null, true, (ushort)16611)]
+		[FieldIndexAttribute(2)]
 		public  global::System.Collections.Generic.List<ushort> ChildrenNodesIds
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -51,9 +51,9 @@ namespace Sdk.Ebx
 		/// This is a uint, while BTreeResultMapping.NodeId, with the same field hash -1526156454,
 		/// is a ushort.
 		/// </summary>
-		[global::HashAttribute(-1526156454)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 16u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1526156454)]
+		[EbxFieldMetaAttribute((ushort)16643, 16u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public  uint NodeId
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -68,9 +68,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(1071916886)]
-		[global::EbxFieldMetaAttribute((ushort)16611, 20u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1071916886)]
+		[EbxFieldMetaAttribute((ushort)16611, 20u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public  ushort NodeTraceId
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -85,9 +85,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(1949224953)]
-		[global::EbxFieldMetaAttribute((ushort)16611, 22u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1949224953)]
+		[EbxFieldMetaAttribute((ushort)16611, 22u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public  ushort NodeKey
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -102,9 +102,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-1027583693)]
-		[global::EbxFieldMetaAttribute((ushort)16579, 24u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-1027583693)]
+		[EbxFieldMetaAttribute((ushort)16579, 24u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public  byte NodeType
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]

@@ -1,17 +1,17 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)2, (ushort)4, "BTree")]
-	[global::GuidAttribute("7b8d0fd1-ee43-8a37-f7d9-9592f971c9f9")]
-	[global::HashAttribute(553965697)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)2, (ushort)4, "BTree")]
+	[GuidAttribute("7b8d0fd1-ee43-8a37-f7d9-9592f971c9f9")]
+	[HashAttribute(553965697)]
 	public  partial class BTreeResultMapping
 	{
 		/// <summary>
 		/// Shares field hash -1526156454 with BTreeNodeTraceData.NodeId, but is a ushort rather
 		/// than a uint.
 		/// </summary>
-		[global::HashAttribute(-1526156454)]
-		[global::EbxFieldMetaAttribute((ushort)16611, 0u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1526156454)]
+		[EbxFieldMetaAttribute((ushort)16611, 0u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public  ushort NodeId
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -26,9 +26,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-2045679269)]
-		[global::EbxFieldMetaAttribute((ushort)16579, 2u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-2045679269)]
+		[EbxFieldMetaAttribute((ushort)16579, 2u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public  byte Result
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]

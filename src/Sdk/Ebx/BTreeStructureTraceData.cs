@@ -1,17 +1,17 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "BTree")]
-	[global::GuidAttribute("1e0cc9ef-2df3-0d8f-5479-6e937056ef06")]
-	[global::HashAttribute(718188035)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "BTree")]
+	[GuidAttribute("1e0cc9ef-2df3-0d8f-5479-6e937056ef06")]
+	[HashAttribute(718188035)]
 	public  partial class BTreeStructureTraceData
 	{
 		/// <summary>
 		/// Starts empty, and the getter returns the live list, so nodes added through it change
 		/// this record. Element code 34 is BTreeNodeTraceData's class code.
 		/// </summary>
-		[global::HashAttribute(436363231)]
-		[global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.BTreeNodeTraceData), true, (ushort)34)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(436363231)]
+		[EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.BTreeNodeTraceData), true, (ushort)34)]
+		[FieldIndexAttribute(2)]
 		public  global::System.Collections.Generic.List<BTreeNodeTraceData> Nodes
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
 		/// Shares field hash -339996703 with BTreeTraceData.TreeEntryId, which sits at field index
 		/// 1 instead of 0.
 		/// </summary>
-		[global::HashAttribute(-339996703)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 8u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-339996703)]
+		[EbxFieldMetaAttribute((ushort)16643, 8u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public  uint TreeEntryId
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -47,9 +47,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(907003070)]
-		[global::EbxFieldMetaAttribute((ushort)16611, 12u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(907003070)]
+		[EbxFieldMetaAttribute((ushort)16611, 12u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public  ushort TreeId
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]

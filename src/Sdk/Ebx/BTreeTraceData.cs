@@ -1,17 +1,17 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "BTree")]
-	[global::GuidAttribute("4f557b11-ea43-9333-b004-f5b1ccdb9355")]
-	[global::HashAttribute(-255735217)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "BTree")]
+	[GuidAttribute("4f557b11-ea43-9333-b004-f5b1ccdb9355")]
+	[HashAttribute(-255735217)]
 	public  partial class BTreeTraceData
 	{
 		/// <summary>
 		/// Starts empty, so it is not null by default, though the setter accepts null. Element code
 		/// 16418 is BTreeResultMapping's class code.
 		/// </summary>
-		[global::HashAttribute(-1131802327)]
-		[global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.BTreeResultMapping), true, (ushort)16418)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1131802327)]
+		[EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.BTreeResultMapping), true, (ushort)16418)]
+		[FieldIndexAttribute(0)]
 		public  global::System.Collections.Generic.List<BTreeResultMapping> Results
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -29,9 +29,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Field index 1 here, while BTreeStructureTraceData keeps TreeEntryId at 0.
 		/// </summary>
-		[global::HashAttribute(-339996703)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 8u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-339996703)]
+		[EbxFieldMetaAttribute((ushort)16643, 8u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public  uint TreeEntryId
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]

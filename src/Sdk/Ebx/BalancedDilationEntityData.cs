@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
   /// order, gives each field's position.
   /// </summary>
   [
-  global::EbxClassMetaAttribute(49,8,40,"Entity"),
-  global::GuidAttribute("61a3f71f-4280-496b-a4b3-bd0743fabb03"),
-  global::HashAttribute(-236129886)
+  EbxClassMetaAttribute(49,8,40,"Entity"),
+  GuidAttribute("61a3f71f-4280-496b-a4b3-bd0743fabb03"),
+  HashAttribute(-236129886)
   ]
   public class BalancedDilationEntityData : EntityData {
     protected TimeShape _RecoveryShape;
@@ -23,22 +23,22 @@ namespace Sdk.Ebx {
     /// Offsets run 32, 36, 40, 44, 48, 52, each field four bytes after the previous one.
     /// </summary>
     [
-    global::HashAttribute(1331759324),
-    global::EbxFieldMetaAttribute((ushort)16517,32,null,false,(ushort)0),
+    HashAttribute(1331759324),
+    EbxFieldMetaAttribute((ushort)16517,32,null,false,(ushort)0),
     FieldIndexAttribute(6)
     ]
     public TimeShape RecoveryShape { get {return _RecoveryShape;} set {_RecoveryShape = value;} }
 
     [
-    global::HashAttribute(1722983968),
-    global::EbxFieldMetaAttribute((ushort)16517,36,null,false,(ushort)0),
+    HashAttribute(1722983968),
+    EbxFieldMetaAttribute((ushort)16517,36,null,false,(ushort)0),
     FieldIndexAttribute(5)
     ]
     public TimeShape DilationShape { get {return _DilationShape;} set {_DilationShape = value;} }
 
     [
-    global::HashAttribute(389124772),
-    global::EbxFieldMetaAttribute((ushort)16691,40,null,false,(ushort)0),
+    HashAttribute(389124772),
+    EbxFieldMetaAttribute((ushort)16691,40,null,false,(ushort)0),
     FieldIndexAttribute(3)
     ]
     public float RealTimeDuration { get {return _RealTimeDuration;} set {_RealTimeDuration = value;} }
@@ -47,22 +47,22 @@ namespace Sdk.Ebx {
     /// Realm shares the type code 16517 with the two TimeShape fields, while the floats use 16691.
     /// </summary>
     [
-    global::HashAttribute(1006414986),
-    global::EbxFieldMetaAttribute((ushort)16517,44,null,false,(ushort)0),
+    HashAttribute(1006414986),
+    EbxFieldMetaAttribute((ushort)16517,44,null,false,(ushort)0),
     FieldIndexAttribute(1)
     ]
     public Realm Realm { get {return _Realm;} set {_Realm = value;} }
 
     [
-    global::HashAttribute(-841200033),
-    global::EbxFieldMetaAttribute((ushort)16691,48,null,false,(ushort)0),
+    HashAttribute(-841200033),
+    EbxFieldMetaAttribute((ushort)16691,48,null,false,(ushort)0),
     FieldIndexAttribute(2)
     ]
     public float DilationValue { get {return _DilationValue;} set {_DilationValue = value;} }
 
     [
-    global::HashAttribute(480485620),
-    global::EbxFieldMetaAttribute((ushort)16691,52,null,false,(ushort)0),
+    HashAttribute(480485620),
+    EbxFieldMetaAttribute((ushort)16691,52,null,false,(ushort)0),
     FieldIndexAttribute(4)
     ]
     public float RecoveryTime { get {return _RecoveryTime;} set {_RecoveryTime = value;} }

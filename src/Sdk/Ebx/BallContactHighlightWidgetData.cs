@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
   /// Value-like struct: equality compares both fields rather than references.
   /// </summary>
   [
-  global::EbxClassMetaAttribute(16418,16,48,"TormetroIndicatorSystemShared"),
-  global::GuidAttribute("2a30192f-00e3-9886-4f75-1cda42ae171b"),
-  global::HashAttribute(1399894084)
+  EbxClassMetaAttribute(16418,16,48,"TormetroIndicatorSystemShared"),
+  GuidAttribute("2a30192f-00e3-9886-4f75-1cda42ae171b"),
+  HashAttribute(1399894084)
   ]
   public class BallContactHighlightWidgetData {
     /// <summary>
@@ -15,15 +15,15 @@ namespace Sdk.Ebx {
     protected CommonWidgetData _CommonWidgetData = new CommonWidgetData();
 
     [
-    global::HashAttribute(-76022792),
-    global::EbxFieldMetaAttribute((ushort)16418,0,null,false,(ushort)0),
+    HashAttribute(-76022792),
+    EbxFieldMetaAttribute((ushort)16418,0,null,false,(ushort)0),
     FieldIndexAttribute(1)
     ]
     public Vec3 BallPosition { get {return _BallPosition;} set {_BallPosition = value;} }
 
     [
-    global::HashAttribute(-554451280),
-    global::EbxFieldMetaAttribute((ushort)16418,16,null,false,(ushort)0),
+    HashAttribute(-554451280),
+    EbxFieldMetaAttribute((ushort)16418,16,null,false,(ushort)0),
     FieldIndexAttribute(0)
     ]
     public CommonWidgetData CommonWidgetData { get {return _CommonWidgetData;} set {_CommonWidgetData = value;} }

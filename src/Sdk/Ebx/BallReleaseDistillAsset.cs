@@ -14,20 +14,20 @@ public class BallReleaseDistillAsset : AntAsset{
 [FieldIndexAttribute(1)]
 [EbxFieldMetaAttribute(49, 48, typeof(ControllerAsset), false, 0)]
 [HashAttribute(226562986)]
-public Sdk.PointerRef ControllerAsset { get { return _ControllerAsset; } set { _ControllerAsset = value; } }
+public PointerRef ControllerAsset { get { return _ControllerAsset; } set { _ControllerAsset = value; } }
 
 [FieldIndexAttribute(2)]
 [EbxFieldMetaAttribute(49, 56, typeof(PointerAsset), false, 0)]
 [HashAttribute(177476745)]
-public Sdk.PointerRef AnimationTriggeredCB { get { return _AnimationTriggeredCB; } set { _AnimationTriggeredCB = value; } }
+public PointerRef AnimationTriggeredCB { get { return _AnimationTriggeredCB; } set { _AnimationTriggeredCB = value; } }
 
 [FieldIndexAttribute(3)]
 [EbxFieldMetaAttribute(49, 64, typeof(PointerAsset), false, 0)]
 [HashAttribute(-280310668)]
-public Sdk.PointerRef QueueTouch { get { return _QueueTouch; } set { _QueueTouch = value; } }
+public PointerRef QueueTouch { get { return _QueueTouch; } set { _QueueTouch = value; } }
 
-protected Sdk.PointerRef _ControllerAsset;
-protected Sdk.PointerRef _AnimationTriggeredCB;
-protected Sdk.PointerRef _QueueTouch;
+protected PointerRef _ControllerAsset;
+protected PointerRef _AnimationTriggeredCB;
+protected PointerRef _QueueTouch;
 }
 }

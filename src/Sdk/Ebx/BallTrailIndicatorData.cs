@@ -45,7 +45,7 @@ protected Vec3 _HighlightColor = new Vec3();
 [HashAttribute(992965006)]
 public Vec3 HighlightColor { get { return _HighlightColor; } set { _HighlightColor = value; } }
 
-protected Sdk.PointerRef _LineTexture;
+protected PointerRef _LineTexture;
 protected float _Width;
 protected float _HighlightSize;
 protected float _ShadowAlpha0;
@@ -66,7 +66,7 @@ protected bool _DrawArrow;
 [FieldIndexAttribute(2)]
 [EbxFieldMetaAttribute(49, 176, typeof(TextureBaseAsset), false, 0)]
 [HashAttribute(727784198)]
-public Sdk.PointerRef LineTexture { get { return _LineTexture; } set { _LineTexture = value; } }
+public PointerRef LineTexture { get { return _LineTexture; } set { _LineTexture = value; } }
 
 /// <summary>
 /// The scalar floats run in 4-byte steps from 184 to 228, so changing one field's type would shift

@@ -11,25 +11,25 @@ namespace Sdk.Ebx {
 [EbxClassMetaAttribute(48, 8, 48, "AnimationTORMETROPhysics")]
 [HashAttribute(-340527281)]
 public class BallTrajPosProcessorAsset : QueryProcessorAsset{
-protected Sdk.PointerRef _TargetId;
-protected Sdk.PointerRef _TrajectoryPosition;
-protected Sdk.PointerRef _BallPhysicsInfo;
+protected PointerRef _TargetId;
+protected PointerRef _TrajectoryPosition;
+protected PointerRef _BallPhysicsInfo;
 protected float _FutureTicks;
 protected bool _AutoCalcFutureTicksFromWarpDriverTag;
 [FieldIndexAttribute(3)]
 [EbxFieldMetaAttribute(49, 56, typeof(AnimatableIdAsset), false, 0)]
 [HashAttribute(1235160064)]
-public Sdk.PointerRef TargetId { get { return _TargetId; } set { _TargetId = value; } }
+public PointerRef TargetId { get { return _TargetId; } set { _TargetId = value; } }
 
 [FieldIndexAttribute(4)]
 [EbxFieldMetaAttribute(49, 64, typeof(AntAsset), false, 0)]
 [HashAttribute(671913249)]
-public Sdk.PointerRef TrajectoryPosition { get { return _TrajectoryPosition; } set { _TrajectoryPosition = value; } }
+public PointerRef TrajectoryPosition { get { return _TrajectoryPosition; } set { _TrajectoryPosition = value; } }
 
 [FieldIndexAttribute(5)]
 [EbxFieldMetaAttribute(49, 72, typeof(PointerAsset), false, 0)]
 [HashAttribute(-328280904)]
-public Sdk.PointerRef BallPhysicsInfo { get { return _BallPhysicsInfo; } set { _BallPhysicsInfo = value; } }
+public PointerRef BallPhysicsInfo { get { return _BallPhysicsInfo; } set { _BallPhysicsInfo = value; } }
 
 /// <summary>
 /// The float at 80 and the bool at 84 fit in the remaining space after the pointers at 56 to 72.

@@ -22,10 +22,10 @@ public override int GetHashCode() {
 return unchecked((int)2166136261 * (int)16777619) ^ ProxyBank.GetHashCode();
 }
 
-protected Sdk.PointerRef _ProxyBank;
+protected PointerRef _ProxyBank;
 [FieldIndexAttribute(0)]
 [EbxFieldMetaAttribute(49, 0, typeof(ProxyBankAsset), false, 0)]
 [HashAttribute(-476481621)]
-public Sdk.PointerRef ProxyBank { get { return _ProxyBank; } set { _ProxyBank = value; } }
+public PointerRef ProxyBank { get { return _ProxyBank; } set { _ProxyBank = value; } }
 }
 }

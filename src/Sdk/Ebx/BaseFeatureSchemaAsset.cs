@@ -18,31 +18,31 @@ protected Vec4 _DebugColor = new Vec4();
 [HashAttribute(1324088404)]
 public Vec4 DebugColor { get { return _DebugColor; } set { _DebugColor = value; } }
 
-protected Sdk.PointerRef _Joint;
-protected Sdk.PointerRef _GameStateDriver;
-protected Sdk.PointerRef _UpdateFromGameState;
+protected PointerRef _Joint;
+protected PointerRef _GameStateDriver;
+protected PointerRef _UpdateFromGameState;
 protected List<bool> _StrippedComponents = new List<bool>();
-protected Sdk.PointerRef _SlotValue;
-protected Sdk.PointerRef _ReferenceJoint;
-protected Sdk.PointerRef _ReferenceSlotValue;
-protected Sdk.PointerRef _OverrideFilter;
+protected PointerRef _SlotValue;
+protected PointerRef _ReferenceJoint;
+protected PointerRef _ReferenceSlotValue;
+protected PointerRef _OverrideFilter;
 protected PTMPoseFeatureSource _FeatureSource;
 protected PoseTime _PoseTime;
 protected bool _Connect;
 [FieldIndexAttribute(1)]
 [EbxFieldMetaAttribute(49, 48, typeof(JointMapTemplateIDAsset), false, 0)]
 [HashAttribute(603413525)]
-public Sdk.PointerRef Joint { get { return _Joint; } set { _Joint = value; } }
+public PointerRef Joint { get { return _Joint; } set { _Joint = value; } }
 
 [FieldIndexAttribute(2)]
 [EbxFieldMetaAttribute(49, 56, typeof(AntAsset), false, 0)]
 [HashAttribute(-665752171)]
-public Sdk.PointerRef GameStateDriver { get { return _GameStateDriver; } set { _GameStateDriver = value; } }
+public PointerRef GameStateDriver { get { return _GameStateDriver; } set { _GameStateDriver = value; } }
 
 [FieldIndexAttribute(3)]
 [EbxFieldMetaAttribute(49, 64, typeof(BoolAsset), false, 0)]
 [HashAttribute(25552770)]
-public Sdk.PointerRef UpdateFromGameState { get { return _UpdateFromGameState; } set { _UpdateFromGameState = value; } }
+public PointerRef UpdateFromGameState { get { return _UpdateFromGameState; } set { _UpdateFromGameState = value; } }
 
 /// <summary>
 /// This is an array of bools. The true flag and element type code 16547 describe the element type,
@@ -56,22 +56,22 @@ public List<bool> StrippedComponents { get { return _StrippedComponents; } set {
 [FieldIndexAttribute(5)]
 [EbxFieldMetaAttribute(49, 80, typeof(EnumerationValueAsset), false, 0)]
 [HashAttribute(887600121)]
-public Sdk.PointerRef SlotValue { get { return _SlotValue; } set { _SlotValue = value; } }
+public PointerRef SlotValue { get { return _SlotValue; } set { _SlotValue = value; } }
 
 [FieldIndexAttribute(6)]
 [EbxFieldMetaAttribute(49, 88, typeof(JointMapTemplateIDAsset), false, 0)]
 [HashAttribute(639393899)]
-public Sdk.PointerRef ReferenceJoint { get { return _ReferenceJoint; } set { _ReferenceJoint = value; } }
+public PointerRef ReferenceJoint { get { return _ReferenceJoint; } set { _ReferenceJoint = value; } }
 
 [FieldIndexAttribute(7)]
 [EbxFieldMetaAttribute(49, 96, typeof(EnumerationValueAsset), false, 0)]
 [HashAttribute(534923983)]
-public Sdk.PointerRef ReferenceSlotValue { get { return _ReferenceSlotValue; } set { _ReferenceSlotValue = value; } }
+public PointerRef ReferenceSlotValue { get { return _ReferenceSlotValue; } set { _ReferenceSlotValue = value; } }
 
 [FieldIndexAttribute(8)]
 [EbxFieldMetaAttribute(49, 104, typeof(AntAsset), false, 0)]
 [HashAttribute(-232944368)]
-public Sdk.PointerRef OverrideFilter { get { return _OverrideFilter; } set { _OverrideFilter = value; } }
+public PointerRef OverrideFilter { get { return _OverrideFilter; } set { _OverrideFilter = value; } }
 
 /// <summary>
 /// There is a gap from 112 to 128 before DebugColor. A change in the FeatureSource size would have

@@ -11,10 +11,10 @@ public class BaseJointMapTemplateAsset : AntAsset{
 /// <summary>
 /// The element code 48 marks each list entry as an asset pointer to JointMapTemplateIDAsset.
 /// </summary>
-protected List<Sdk.PointerRef> _IDList = new List<Sdk.PointerRef>();
+protected List<PointerRef> _IDList = new List<PointerRef>();
 [FieldIndexAttribute(1)]
 [EbxFieldMetaAttribute(68, 48, typeof(JointMapTemplateIDAsset), true, 48)]
 [HashAttribute(-11440043)]
-public List<Sdk.PointerRef> IDList { get { return _IDList; } set { _IDList = value; } }
+public List<PointerRef> IDList { get { return _IDList; } set { _IDList = value; } }
 }
 }

@@ -7,27 +7,27 @@ namespace Sdk.Ebx
     /// separate lists, so Values, Labels, Images and Colors are not forced to the same length by
     /// this class.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
-    [global::GuidAttribute("7e4efa66-1b5c-ca60-2dc9-834e292a6b38")]
-    [global::HashAttribute(-1626479832)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
+    [GuidAttribute("7e4efa66-1b5c-ca60-2dc9-834e292a6b38")]
+    [HashAttribute(-1626479832)]
     public class BaseListItemInfo : global::DataContainer
     {
-        protected global::CString @__id;
+        protected CString @__id;
         protected global::System.Collections.Generic.List<float> _Values = new global::System.Collections.Generic.List<float>();
-        protected global::System.Collections.Generic.List<global::CString> _Labels = new global::System.Collections.Generic.List<global::CString>();
-        protected global::System.Collections.Generic.List<Sdk.PointerRef> _Images = new global::System.Collections.Generic.List<Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<CString> _Labels = new global::System.Collections.Generic.List<CString>();
+        protected global::System.Collections.Generic.List<PointerRef> _Images = new global::System.Collections.Generic.List<PointerRef>();
         protected global::System.Collections.Generic.List<global::Vec3> _Colors = new global::System.Collections.Generic.List<global::Vec3>();
         protected bool _IsVisible = false;
         /// <summary>
         /// Transient and placed in the Annotations category with index -2, so the editor lists the
         /// Id apart from the serialized fields, which are numbered from 0.
         /// </summary>
-        [global::IsTransientAttribute()]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
-        public global::CString __Id
+        [IsTransientAttribute()]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
+        public CString __Id
         {
             get
             {
@@ -46,9 +46,9 @@ namespace Sdk.Ebx
         /// Field index 3 puts Values after Labels, Images and Colors in editor order, although its
         /// offset of 24 comes first.
         /// </summary>
-        [global::HashAttribute(1922034604)]
-        [global::EbxFieldMetaAttribute((ushort)68, 24u, (global::System.Type)null, true, (ushort)24883)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1922034604)]
+        [EbxFieldMetaAttribute((ushort)68, 24u, (global::System.Type)null, true, (ushort)24883)]
+        [FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<float> Values
         {
             get
@@ -61,10 +61,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1876168313)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32u, (global::System.Type)null, true, (ushort)8307)]
-        [global::FieldIndexAttribute(0)]
-        public global::System.Collections.Generic.List<global::CString> Labels
+        [HashAttribute(-1876168313)]
+        [EbxFieldMetaAttribute((ushort)68, 32u, (global::System.Type)null, true, (ushort)8307)]
+        [FieldIndexAttribute(0)]
+        public global::System.Collections.Generic.List<CString> Labels
         {
             get
             {
@@ -79,10 +79,10 @@ namespace Sdk.Ebx
         /// <summary>
         /// Each entry is a pointer reference whose target type is SwappableImageInfo.
         /// </summary>
-        [global::HashAttribute(-1926218657)]
-        [global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(SwappableImageInfo), true, (ushort)49)]
-        [global::FieldIndexAttribute(1)]
-        public global::System.Collections.Generic.List<Sdk.PointerRef> Images
+        [HashAttribute(-1926218657)]
+        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(SwappableImageInfo), true, (ushort)49)]
+        [FieldIndexAttribute(1)]
+        public global::System.Collections.Generic.List<PointerRef> Images
         {
             get
             {
@@ -94,9 +94,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1873659173)]
-        [global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(Vec3), true, (ushort)26658)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1873659173)]
+        [EbxFieldMetaAttribute((ushort)68, 48u, typeof(Vec3), true, (ushort)26658)]
+        [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<global::Vec3> Colors
         {
             get
@@ -109,9 +109,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1767847886)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 56u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1767847886)]
+        [EbxFieldMetaAttribute((ushort)24739, 56u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public bool IsVisible
         {
             get
@@ -129,21 +129,21 @@ namespace Sdk.Ebx
         /// on and a non-empty class namespace, the result is "FootballShared.BaseListItemInfo".
         /// Otherwise it is "BaseListItemInfo".
         /// </summary>
-        protected virtual global::CString GetId()
+        protected virtual CString GetId()
         {
             if (this.@__id == "")
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    global::EbxClassMetaAttribute ebxclass = this.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                    EbxClassMetaAttribute ebxclass = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // The attribute may be absent from a subclass, so it is checked for null
                     // before its namespace is read.
                     if ((object)ebxclass != null && ebxclass.Namespace != "")
                     {
-                        return (global::CString)(ebxclass.Namespace + "." + GetType().Name);
+                        return (CString)(ebxclass.Namespace + "." + GetType().Name);
                     }
                 }
-                return (global::CString)(GetType().Name);
+                return (CString)(GetType().Name);
             }
             return @__id;
         }

@@ -7,9 +7,9 @@ using Sdk.Ebx;
 namespace Sdk.Ebx
 {
 	//  C# representation of the TypeInfo for Type BezierSplineDecalControlPoint
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)64, "TerrainBase")]
-	[global::GuidAttribute("630e5942-cf03-87c5-2c5d-fb88ecb0d884")]
-	[global::HashAttribute((int)-1269027702)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)64, "TerrainBase")]
+	[GuidAttribute("630e5942-cf03-87c5-2c5d-fb88ecb0d884")]
+	[HashAttribute((int)-1269027702)]
 	public class BezierSplineDecalControlPoint
 	{
 		/// <summary>
@@ -17,9 +17,9 @@ namespace Sdk.Ebx
 		/// 16-byte vectors at 0, 16, 32 and 48 fill the 64-byte class size.
 		/// </summary>
 		protected Vec3 _UpVector = new Vec3();
-		[global::HashAttribute((int)137374905)]
-		[global::EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, (ushort)0)] //field offset: 0, type category: Primitive, flags: 0, alignment: 16
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute((int)137374905)]
+		[EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, (ushort)0)] //field offset: 0, type category: Primitive, flags: 0, alignment: 16
+		[FieldIndexAttribute(3)]
 		public Vec3 UpVector
 		{
 			get => _UpVector;
@@ -27,9 +27,9 @@ namespace Sdk.Ebx
 		}
 
 		protected Vec3 _Position = new Vec3();
-		[global::HashAttribute((int)-612271407)]
-		[global::EbxFieldMetaAttribute((ushort)16418, (uint)16, null, false, (ushort)0)] //field offset: 16, type category: Primitive, flags: 0, alignment: 16
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute((int)-612271407)]
+		[EbxFieldMetaAttribute((ushort)16418, (uint)16, null, false, (ushort)0)] //field offset: 16, type category: Primitive, flags: 0, alignment: 16
+		[FieldIndexAttribute(0)]
 		public Vec3 Position
 		{
 			get => _Position;
@@ -37,9 +37,9 @@ namespace Sdk.Ebx
 		}
 
 		protected Vec3 _InTangent = new Vec3();
-		[global::HashAttribute((int)81415547)]
-		[global::EbxFieldMetaAttribute((ushort)16418, (uint)32, null, false, (ushort)0)] //field offset: 32, type category: Primitive, flags: 0, alignment: 16
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute((int)81415547)]
+		[EbxFieldMetaAttribute((ushort)16418, (uint)32, null, false, (ushort)0)] //field offset: 32, type category: Primitive, flags: 0, alignment: 16
+		[FieldIndexAttribute(1)]
 		public Vec3 InTangent
 		{
 			get => _InTangent;
@@ -47,9 +47,9 @@ namespace Sdk.Ebx
 		}
 
 		protected Vec3 _OutTangent = new Vec3();
-		[global::HashAttribute((int)-1153385736)]
-		[global::EbxFieldMetaAttribute((ushort)16418, (uint)48, null, false, (ushort)0)] //field offset: 48, type category: Primitive, flags: 0, alignment: 16
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute((int)-1153385736)]
+		[EbxFieldMetaAttribute((ushort)16418, (uint)48, null, false, (ushort)0)] //field offset: 48, type category: Primitive, flags: 0, alignment: 16
+		[FieldIndexAttribute(2)]
 		public Vec3 OutTangent
 		{
 			get => _OutTangent;

@@ -7,9 +7,9 @@ using Sdk.Ebx;
 namespace Sdk.Ebx
 {
 	//  C# representation of the TypeInfo for Type BezierSplineDecalDataPoint
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)64, "TerrainBase")]
-	[global::GuidAttribute("d0b15cf7-3114-a87a-e503-cdd459a50067")]
-	[global::HashAttribute((int)726057280)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)64, "TerrainBase")]
+	[GuidAttribute("d0b15cf7-3114-a87a-e503-cdd459a50067")]
+	[HashAttribute((int)726057280)]
 	public class BezierSplineDecalDataPoint
 	{
 		/// <summary>
@@ -17,9 +17,9 @@ namespace Sdk.Ebx
 		/// The 4-byte scalars then pack from offset 32.
 		/// </summary>
 		protected Vec4 _UserMaskRight = new Vec4();
-		[global::HashAttribute((int)-1230092885)]
-		[global::EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, (ushort)0)] //field offset: 0, type category: Primitive, flags: 0, alignment: 16
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute((int)-1230092885)]
+		[EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, (ushort)0)] //field offset: 0, type category: Primitive, flags: 0, alignment: 16
+		[FieldIndexAttribute(6)]
 		public Vec4 UserMaskRight
 		{
 			get => _UserMaskRight;
@@ -27,9 +27,9 @@ namespace Sdk.Ebx
 		}
 
 		protected Vec4 _UserMaskLeft = new Vec4();
-		[global::HashAttribute((int)1225412109)]
-		[global::EbxFieldMetaAttribute((ushort)16418, (uint)16, null, false, (ushort)0)] //field offset: 16, type category: Primitive, flags: 0, alignment: 16
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute((int)1225412109)]
+		[EbxFieldMetaAttribute((ushort)16418, (uint)16, null, false, (ushort)0)] //field offset: 16, type category: Primitive, flags: 0, alignment: 16
+		[FieldIndexAttribute(5)]
 		public Vec4 UserMaskLeft
 		{
 			get => _UserMaskLeft;
@@ -41,9 +41,9 @@ namespace Sdk.Ebx
 		/// by index must not assume index order matches offset order.
 		/// </summary>
 		protected float _Lambda;
-		[global::HashAttribute((int)1152767624)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)32, null, false, (ushort)0)] //field offset: 32, type category: Primitive, flags: 0, alignment: 0
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute((int)1152767624)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)32, null, false, (ushort)0)] //field offset: 32, type category: Primitive, flags: 0, alignment: 0
+		[FieldIndexAttribute(0)]
 		public float Lambda
 		{
 			get => _Lambda;
@@ -51,9 +51,9 @@ namespace Sdk.Ebx
 		}
 
 		protected float _Right;
-		[global::HashAttribute((int)519993196)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)36, null, false, (ushort)0)] //field offset: 36, type category: Primitive, flags: 0, alignment: 0
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute((int)519993196)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)36, null, false, (ushort)0)] //field offset: 36, type category: Primitive, flags: 0, alignment: 0
+		[FieldIndexAttribute(3)]
 		public float Right
 		{
 			get => _Right;
@@ -65,9 +65,9 @@ namespace Sdk.Ebx
 		/// Each member takes 4 bytes.
 		/// </summary>
 		protected SplineDecalDataPointCombineMode _WidthCombine;
-		[global::HashAttribute((int)1821383717)]
-		[global::EbxFieldMetaAttribute((ushort)16517, (uint)40, null, false, (ushort)0)] //field offset: 40, type category: Primitive, flags: 0, alignment: 0
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute((int)1821383717)]
+		[EbxFieldMetaAttribute((ushort)16517, (uint)40, null, false, (ushort)0)] //field offset: 40, type category: Primitive, flags: 0, alignment: 0
+		[FieldIndexAttribute(1)]
 		public SplineDecalDataPointCombineMode WidthCombine
 		{
 			get => _WidthCombine;
@@ -75,9 +75,9 @@ namespace Sdk.Ebx
 		}
 
 		protected float _Left;
-		[global::HashAttribute((int)1728903584)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)44, null, false, (ushort)0)] //field offset: 44, type category: Primitive, flags: 0, alignment: 0
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute((int)1728903584)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)44, null, false, (ushort)0)] //field offset: 44, type category: Primitive, flags: 0, alignment: 0
+		[FieldIndexAttribute(2)]
 		public float Left
 		{
 			get => _Left;
@@ -89,9 +89,9 @@ namespace Sdk.Ebx
 		/// 16-byte class alignment.
 		/// </summary>
 		protected SplineDecalDataPointCombineMode _UserMaskCombine;
-		[global::HashAttribute((int)793853033)]
-		[global::EbxFieldMetaAttribute((ushort)16517, (uint)48, null, false, (ushort)0)] //field offset: 48, type category: Primitive, flags: 0, alignment: 0
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute((int)793853033)]
+		[EbxFieldMetaAttribute((ushort)16517, (uint)48, null, false, (ushort)0)] //field offset: 48, type category: Primitive, flags: 0, alignment: 0
+		[FieldIndexAttribute(4)]
 		public SplineDecalDataPointCombineMode UserMaskCombine
 		{
 			get => _UserMaskCombine;

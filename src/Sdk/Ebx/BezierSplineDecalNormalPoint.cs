@@ -7,9 +7,9 @@ using Sdk.Ebx;
 namespace Sdk.Ebx
 {
 	//  C# representation of the TypeInfo for Type BezierSplineDecalNormalPoint
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "TerrainBase")]
-	[global::GuidAttribute("89e7eb50-86a1-92f6-2e05-c11ab00aa08b")]
-	[global::HashAttribute((int)-1839249046)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "TerrainBase")]
+	[GuidAttribute("89e7eb50-86a1-92f6-2e05-c11ab00aa08b")]
+	[HashAttribute((int)-1839249046)]
 	public class BezierSplineDecalNormalPoint
 	{
 		/// <summary>
@@ -17,9 +17,9 @@ namespace Sdk.Ebx
 		/// vector members means no 16-byte alignment.
 		/// </summary>
 		protected float _Lambda;
-		[global::HashAttribute((int)1152767624)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)0, null, false, (ushort)0)] //field offset: 0, type category: Primitive, flags: 0, alignment: 0
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute((int)1152767624)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)0, null, false, (ushort)0)] //field offset: 0, type category: Primitive, flags: 0, alignment: 0
+		[FieldIndexAttribute(0)]
 		public float Lambda
 		{
 			get => _Lambda;
@@ -27,9 +27,9 @@ namespace Sdk.Ebx
 		}
 
 		protected float _AngleOffset;
-		[global::HashAttribute((int)1059509956)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)4, null, false, (ushort)0)] //field offset: 4, type category: Primitive, flags: 0, alignment: 0
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute((int)1059509956)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)4, null, false, (ushort)0)] //field offset: 4, type category: Primitive, flags: 0, alignment: 0
+		[FieldIndexAttribute(1)]
 		public float AngleOffset
 		{
 			get => _AngleOffset;

@@ -192,7 +192,7 @@ namespace Sdk.Ebx
             // was assigned.
             if (__id == "")
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
                     // When the class has EbxClassMeta with a module, the id becomes e.g.
                     // "AudioLegacyGameplay.BigWorldSetting"; with no attribute or an empty module

@@ -7,9 +7,9 @@ using Sdk.Ebx;
 namespace Sdk.Ebx
 {
 	//  C# representation of the TypeInfo for Type BillboardTransformEntityData
-	[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)160, "ExampleGameplayShared")]
-	[global::GuidAttribute("eda36bf3-ceee-f137-a879-5dfc705b1b03")]
-	[global::HashAttribute((int)626174230)]
+	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)160, "ExampleGameplayShared")]
+	[GuidAttribute("eda36bf3-ceee-f137-a879-5dfc705b1b03")]
+	[HashAttribute((int)626174230)]
 	public class BillboardTransformEntityData : SpatialEntityData
 	{
 		/// <summary>
@@ -17,9 +17,9 @@ namespace Sdk.Ebx
 		/// therefore start at 160, right after it.
 		/// </summary>
 		protected LinearTransform _In = new LinearTransform();
-		[global::HashAttribute((int)-936973949)]
-		[global::EbxFieldMetaAttribute((ushort)16418, (uint)96, null, false, (ushort)0)] //field offset: 96, type category: Primitive, flags: 0, alignment: 16
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute((int)-936973949)]
+		[EbxFieldMetaAttribute((ushort)16418, (uint)96, null, false, (ushort)0)] //field offset: 96, type category: Primitive, flags: 0, alignment: 16
+		[FieldIndexAttribute(5)]
 		public LinearTransform In
 		{
 			get => _In;
@@ -31,9 +31,9 @@ namespace Sdk.Ebx
 		/// FieldIndex 2 to 4, and In carries 5.
 		/// </summary>
 		protected Realm _Realm;
-		[global::HashAttribute((int)1006414986)]
-		[global::EbxFieldMetaAttribute((ushort)16517, (uint)160, null, false, (ushort)0)] //field offset: 160, type category: Primitive, flags: 0, alignment: 0
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute((int)1006414986)]
+		[EbxFieldMetaAttribute((ushort)16517, (uint)160, null, false, (ushort)0)] //field offset: 160, type category: Primitive, flags: 0, alignment: 0
+		[FieldIndexAttribute(2)]
 		public Realm Realm
 		{
 			get => _Realm;
@@ -41,9 +41,9 @@ namespace Sdk.Ebx
 		}
 
 		protected BillboardTransformRotationAxis _RotationAxis;
-		[global::HashAttribute((int)-1714892129)]
-		[global::EbxFieldMetaAttribute((ushort)16517, (uint)164, null, false, (ushort)0)] //field offset: 164, type category: Primitive, flags: 0, alignment: 0
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute((int)-1714892129)]
+		[EbxFieldMetaAttribute((ushort)16517, (uint)164, null, false, (ushort)0)] //field offset: 164, type category: Primitive, flags: 0, alignment: 0
+		[FieldIndexAttribute(3)]
 		public BillboardTransformRotationAxis RotationAxis
 		{
 			get => _RotationAxis;
@@ -55,9 +55,9 @@ namespace Sdk.Ebx
 		/// through this member.
 		/// </summary>
 		protected bool _IgnoreTranslation;
-		[global::HashAttribute((int)1015486599)]
-		[global::EbxFieldMetaAttribute((ushort)16547, (uint)168, null, false, (ushort)0)] //field offset: 168, type category: Primitive, flags: 0, alignment: 0
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute((int)1015486599)]
+		[EbxFieldMetaAttribute((ushort)16547, (uint)168, null, false, (ushort)0)] //field offset: 168, type category: Primitive, flags: 0, alignment: 0
+		[FieldIndexAttribute(4)]
 		public bool IgnoreTranslation
 		{
 			get => _IgnoreTranslation;

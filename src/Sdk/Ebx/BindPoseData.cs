@@ -8,9 +8,9 @@ using global::Sdk;
 namespace Sdk.Ebx
 {
 	// Namespace: Sdk.Ebx
-	[global::EbxClassMetaAttribute(0x22, 0x8, 0x10, "AnimationCommon")]
-	[global::GuidAttribute("04de93ef-041f-e9a5-a278-94b77a5f2553")]
-	[global::HashAttribute(1003663027)]
+	[EbxClassMetaAttribute(0x22, 0x8, 0x10, "AnimationCommon")]
+	[GuidAttribute("04de93ef-041f-e9a5-a278-94b77a5f2553")]
+	[HashAttribute(1003663027)]
 	public class BindPoseData
 	{
 		// Namespace: Sdk.Ebx
@@ -20,9 +20,9 @@ namespace Sdk.Ebx
 		/// Each count is a single byte at offsets 0x0 to 0x5, so values stop at 255. Setting a
 		/// larger value needs a different field type, which would also change the layout.
 		/// </summary>
-		[global::HashAttribute(-1835433830)]
-		[global::EbxFieldMetaAttribute(0x40C3, 0x0, null, false, 0x0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1835433830)]
+		[EbxFieldMetaAttribute(0x40C3, 0x0, null, false, 0x0)]
+		[FieldIndexAttribute(0)]
 		public  Byte NumPoseScales
 		{
 			get
@@ -38,9 +38,9 @@ namespace Sdk.Ebx
 		// Namespace: Sdk.Ebx
 		protected  Byte _NumPoseQuaternions;
 
-		[global::HashAttribute(-1801588127)]
-		[global::EbxFieldMetaAttribute(0x40C3, 0x1, null, false, 0x0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1801588127)]
+		[EbxFieldMetaAttribute(0x40C3, 0x1, null, false, 0x0)]
+		[FieldIndexAttribute(1)]
 		public  Byte NumPoseQuaternions
 		{
 			get
@@ -56,9 +56,9 @@ namespace Sdk.Ebx
 		// Namespace: Sdk.Ebx
 		protected  Byte _NumPoseTranslations;
 
-		[global::HashAttribute(1234420040)]
-		[global::EbxFieldMetaAttribute(0x40C3, 0x2, null, false, 0x0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1234420040)]
+		[EbxFieldMetaAttribute(0x40C3, 0x2, null, false, 0x0)]
+		[FieldIndexAttribute(2)]
 		public  Byte NumPoseTranslations
 		{
 			get
@@ -74,9 +74,9 @@ namespace Sdk.Ebx
 		// Namespace: Sdk.Ebx
 		protected  Byte _NumUniquePoseScales;
 
-		[global::HashAttribute(1022358879)]
-		[global::EbxFieldMetaAttribute(0x40C3, 0x3, null, false, 0x0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1022358879)]
+		[EbxFieldMetaAttribute(0x40C3, 0x3, null, false, 0x0)]
+		[FieldIndexAttribute(3)]
 		public  Byte NumUniquePoseScales
 		{
 			get
@@ -92,9 +92,9 @@ namespace Sdk.Ebx
 		// Namespace: Sdk.Ebx
 		protected  Byte _NumUniquePoseQuaternions;
 
-		[global::HashAttribute(-2080047587)]
-		[global::EbxFieldMetaAttribute(0x40C3, 0x4, null, false, 0x0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-2080047587)]
+		[EbxFieldMetaAttribute(0x40C3, 0x4, null, false, 0x0)]
+		[FieldIndexAttribute(4)]
 		public  Byte NumUniquePoseQuaternions
 		{
 			get
@@ -110,9 +110,9 @@ namespace Sdk.Ebx
 		// Namespace: Sdk.Ebx
 		protected  Byte _NumUniquePoseTranslations;
 
-		[global::HashAttribute(-1729847858)]
-		[global::EbxFieldMetaAttribute(0x40C3, 0x5, null, false, 0x0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-1729847858)]
+		[EbxFieldMetaAttribute(0x40C3, 0x5, null, false, 0x0)]
+		[FieldIndexAttribute(5)]
 		public  Byte NumUniquePoseTranslations
 		{
 			get
@@ -132,9 +132,9 @@ namespace Sdk.Ebx
 		/// PoseData starts at offset 0x8 after the six count bytes. Its element type is Vec4, and
 		/// the true flag marks it as an array field.
 		/// </summary>
-		[global::HashAttribute(1599754414)]
-		[global::EbxFieldMetaAttribute(0x44, 0x8, typeof(Vec4), true, 0x6820)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(1599754414)]
+		[EbxFieldMetaAttribute(0x44, 0x8, typeof(Vec4), true, 0x6820)]
+		[FieldIndexAttribute(6)]
 		public  List<Vec4> PoseData
 		{
 			get
@@ -154,9 +154,9 @@ namespace Sdk.Ebx
 		/// Indices starts at offset 0x10 and holds bytes, using the same element type code 0x40C3
 		/// as the counts.
 		/// </summary>
-		[global::HashAttribute(81797143)]
-		[global::EbxFieldMetaAttribute(0x44, 0x10, null, true, 0x40C3)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(81797143)]
+		[EbxFieldMetaAttribute(0x44, 0x10, null, true, 0x40C3)]
+		[FieldIndexAttribute(7)]
 		public  List<Byte> Indices
 		{
 			get

@@ -7,18 +7,18 @@ using Sdk.Ebx;
 namespace Sdk.Ebx
 {
 	//  C# representation of the TypeInfo for Type BindingBaseEntityData
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "BindingEngineShared")]
-	[global::GuidAttribute("c55680ba-5ffd-7545-8881-f221be49b36a")]
-	[global::HashAttribute((int)-80201454)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "BindingEngineShared")]
+	[GuidAttribute("c55680ba-5ffd-7545-8881-f221be49b36a")]
+	[HashAttribute((int)-80201454)]
 	public class BindingBaseEntityData : EntityData
 	{
 		/// <summary>
 		/// Realm starts at offset 32, after the EntityData members. FieldIndex starts at 1 here.
 		/// </summary>
 		protected Realm _Realm;
-		[global::HashAttribute((int)1006414986)]
-		[global::EbxFieldMetaAttribute((ushort)16517, (uint)32, null, false, (ushort)0)] //field offset: 32, type category: Primitive, flags: 0, alignment: 0
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute((int)1006414986)]
+		[EbxFieldMetaAttribute((ushort)16517, (uint)32, null, false, (ushort)0)] //field offset: 32, type category: Primitive, flags: 0, alignment: 0
+		[FieldIndexAttribute(1)]
 		public Realm Realm
 		{
 			get => _Realm;
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
 		/// FieldIndex 3, after BindOnInit at 2.
 		/// </summary>
 		protected bool _Logging;
-		[global::HashAttribute((int)156160)]
-		[global::EbxFieldMetaAttribute((ushort)16547, (uint)36, null, false, (ushort)0)] //field offset: 36, type category: Primitive, flags: 0, alignment: 0
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute((int)156160)]
+		[EbxFieldMetaAttribute((ushort)16547, (uint)36, null, false, (ushort)0)] //field offset: 36, type category: Primitive, flags: 0, alignment: 0
+		[FieldIndexAttribute(3)]
 		public bool Logging
 		{
 			get => _Logging;
@@ -40,9 +40,9 @@ namespace Sdk.Ebx
 		}
 
 		protected bool _BindOnInit;
-		[global::HashAttribute((int)197907477)]
-		[global::EbxFieldMetaAttribute((ushort)16547, (uint)37, null, false, (ushort)0)] //field offset: 37, type category: Primitive, flags: 0, alignment: 0
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute((int)197907477)]
+		[EbxFieldMetaAttribute((ushort)16547, (uint)37, null, false, (ushort)0)] //field offset: 37, type category: Primitive, flags: 0, alignment: 0
+		[FieldIndexAttribute(2)]
 		public bool BindOnInit
 		{
 			get => _BindOnInit;

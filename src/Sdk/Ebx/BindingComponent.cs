@@ -8,9 +8,9 @@ using Sdk.Ebx;
 namespace Sdk.Ebx
 {
 	//  C# representation of the TypeInfo for Type BindingComponent
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "BindingEngineShared")]
-	[global::GuidAttribute("164b9e79-a2b3-e852-e4b9-57872ab50269")]
-	[global::HashAttribute((int)-214610206)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "BindingEngineShared")]
+	[GuidAttribute("164b9e79-a2b3-e852-e4b9-57872ab50269")]
+	[HashAttribute((int)-214610206)]
 	public class BindingComponent : EcsComponent
 	{
 		/// <summary>
@@ -18,9 +18,9 @@ namespace Sdk.Ebx
 		/// not FieldIndex order, which runs 3, 0, 1, 2.
 		/// </summary>
 		protected System.Collections.Generic.List<CommandBindingDescriptionRuntime> _CommandBindingsRuntime = new System.Collections.Generic.List<CommandBindingDescriptionRuntime>();
-		[global::HashAttribute((int)-171254888)]
-		[global::EbxFieldMetaAttribute((ushort)68, (uint)24, typeof(CommandBindingDescriptionRuntime), true, (ushort)32)] //field offset: 24, type category: Array, flags: 0, alignment: 0
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute((int)-171254888)]
+		[EbxFieldMetaAttribute((ushort)68, (uint)24, typeof(CommandBindingDescriptionRuntime), true, (ushort)32)] //field offset: 24, type category: Array, flags: 0, alignment: 0
+		[FieldIndexAttribute(3)]
 		public System.Collections.Generic.List<CommandBindingDescriptionRuntime> CommandBindingsRuntime
 		{
 			get => _CommandBindingsRuntime;
@@ -31,9 +31,9 @@ namespace Sdk.Ebx
 		/// Bindings has FieldIndex 0 but sits at offset 32, second in layout.
 		/// </summary>
 		protected System.Collections.Generic.List<BindingDescription> _Bindings = new System.Collections.Generic.List<BindingDescription>();
-		[global::HashAttribute((int)-1138259488)]
-		[global::EbxFieldMetaAttribute((ushort)68, (uint)32, typeof(BindingDescription), true, (ushort)32)] //field offset: 32, type category: Array, flags: 0, alignment: 0
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute((int)-1138259488)]
+		[EbxFieldMetaAttribute((ushort)68, (uint)32, typeof(BindingDescription), true, (ushort)32)] //field offset: 32, type category: Array, flags: 0, alignment: 0
+		[FieldIndexAttribute(0)]
 		public System.Collections.Generic.List<BindingDescription> Bindings
 		{
 			get => _Bindings;
@@ -44,9 +44,9 @@ namespace Sdk.Ebx
 		/// Each list starts empty rather than null. A setter can still replace it with null.
 		/// </summary>
 		protected System.Collections.Generic.List<CommandBindingDescription> _CommandBindings = new System.Collections.Generic.List<CommandBindingDescription>();
-		[global::HashAttribute((int)1733969429)]
-		[global::EbxFieldMetaAttribute((ushort)68, (uint)40, typeof(CommandBindingDescription), true, (ushort)32)] //field offset: 40, type category: Array, flags: 0, alignment: 0
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute((int)1733969429)]
+		[EbxFieldMetaAttribute((ushort)68, (uint)40, typeof(CommandBindingDescription), true, (ushort)32)] //field offset: 40, type category: Array, flags: 0, alignment: 0
+		[FieldIndexAttribute(1)]
 		public System.Collections.Generic.List<CommandBindingDescription> CommandBindings
 		{
 			get => _CommandBindings;
@@ -57,9 +57,9 @@ namespace Sdk.Ebx
 		/// BindingsRuntime is the last array at offset 48, ending at byte 56.
 		/// </summary>
 		protected System.Collections.Generic.List<BindingDescriptionRuntime> _BindingsRuntime = new System.Collections.Generic.List<BindingDescriptionRuntime>();
-		[global::HashAttribute((int)1579012493)]
-		[global::EbxFieldMetaAttribute((ushort)68, (uint)48, typeof(BindingDescriptionRuntime), true, (ushort)32)] //field offset: 48, type category: Array, flags: 0, alignment: 0
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute((int)1579012493)]
+		[EbxFieldMetaAttribute((ushort)68, (uint)48, typeof(BindingDescriptionRuntime), true, (ushort)32)] //field offset: 48, type category: Array, flags: 0, alignment: 0
+		[FieldIndexAttribute(2)]
 		public System.Collections.Generic.List<BindingDescriptionRuntime> BindingsRuntime
 		{
 			get => _BindingsRuntime;

@@ -8,9 +8,9 @@ using Sdk.Ebx;
 namespace Sdk.Ebx
 {
 	//  C# representation of the TypeInfo for Type BindingEntityData
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "BindingEngineShared")]
-	[global::GuidAttribute("303c2f4f-19ce-cc43-8d88-5eec4bbae075")]
-	[global::HashAttribute((int)-1587651548)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "BindingEngineShared")]
+	[GuidAttribute("303c2f4f-19ce-cc43-8d88-5eec4bbae075")]
+	[HashAttribute((int)-1587651548)]
 	public class BindingEntityData : BindingBaseEntityData
 	{
 		/// <summary>
@@ -18,9 +18,9 @@ namespace Sdk.Ebx
 		/// start non-null.
 		/// </summary>
 		protected TypeInfoRef _OutputType = new TypeInfoRef();
-		[global::HashAttribute((int)2088675670)]
-		[global::EbxFieldMetaAttribute((ushort)34, (uint)40, null, false, (ushort)0)] //field offset: 40, type category: Class, flags: 0, alignment: 0
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute((int)2088675670)]
+		[EbxFieldMetaAttribute((ushort)34, (uint)40, null, false, (ushort)0)] //field offset: 40, type category: Class, flags: 0, alignment: 0
+		[FieldIndexAttribute(6)]
 		public TypeInfoRef OutputType
 		{
 			get => _OutputType;
@@ -31,9 +31,9 @@ namespace Sdk.Ebx
 		/// ValueConverter has FieldIndex 5 and OutputType has 6, the reverse of their layout order.
 		/// </summary>
 		protected FunctionTypeInfoRef _ValueConverter = new FunctionTypeInfoRef();
-		[global::HashAttribute((int)-446263833)]
-		[global::EbxFieldMetaAttribute((ushort)34, (uint)56, null, false, (ushort)0)] //field offset: 56, type category: Class, flags: 0, alignment: 0
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute((int)-446263833)]
+		[EbxFieldMetaAttribute((ushort)34, (uint)56, null, false, (ushort)0)] //field offset: 56, type category: Class, flags: 0, alignment: 0
+		[FieldIndexAttribute(5)]
 		public FunctionTypeInfoRef ValueConverter
 		{
 			get => _ValueConverter;
@@ -45,9 +45,9 @@ namespace Sdk.Ebx
 		/// the 32 used by the BindingComponent lists.
 		/// </summary>
 		protected System.Collections.Generic.List<BindingEntitySourceDescription> _Sources = new System.Collections.Generic.List<BindingEntitySourceDescription>();
-		[global::HashAttribute((int)-1196860189)]
-		[global::EbxFieldMetaAttribute((ushort)68, (uint)72, typeof(BindingEntitySourceDescription), true, (ushort)34)] //field offset: 72, type category: Array, flags: 0, alignment: 0
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute((int)-1196860189)]
+		[EbxFieldMetaAttribute((ushort)68, (uint)72, typeof(BindingEntitySourceDescription), true, (ushort)34)] //field offset: 72, type category: Array, flags: 0, alignment: 0
+		[FieldIndexAttribute(4)]
 		public System.Collections.Generic.List<BindingEntitySourceDescription> Sources
 		{
 			get => _Sources;

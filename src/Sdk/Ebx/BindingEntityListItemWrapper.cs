@@ -8,19 +8,19 @@ using global::Sdk;
 namespace Sdk.Ebx
 {
 	// Namespace: Sdk.Ebx
-	[global::EbxClassMetaAttribute(0x31, 0x8, 0x10, "BindingEngineShared")]
-	[global::GuidAttribute("fe670924-54c0-9ee1-d48d-dcfc2a365d66")]
-	[global::HashAttribute(1733500388)]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x10, "BindingEngineShared")]
+	[GuidAttribute("fe670924-54c0-9ee1-d48d-dcfc2a365d66")]
+	[HashAttribute(1733500388)]
 	public class BindingEntityListItemWrapper : DataContainer
 	{
 		// Namespace: Sdk.Ebx
 		protected  CString __id;
 
-		[global::IsTransientAttribute()]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute(0x2076, 0x8, null, false, 0x0)]
-		[global::FieldIndexAttribute(-2)]
+		[IsTransientAttribute()]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute(0x2076, 0x8, null, false, 0x0)]
+		[FieldIndexAttribute(-2)]
 		public  CString __Id
 		{
 			// Goes through GetId, so the getter can differ from the stored field while the setter
@@ -38,9 +38,9 @@ namespace Sdk.Ebx
 		// Namespace: Sdk.Ebx
 		protected  UInt32 _Index;
 
-		[global::HashAttribute(-403637590)]
-		[global::EbxFieldMetaAttribute(0x4103, 0x18, null, false, 0x0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-403637590)]
+		[EbxFieldMetaAttribute(0x4103, 0x18, null, false, 0x0)]
+		[FieldIndexAttribute(0)]
 		public  UInt32 Index
 		{
 			get
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 		}
 
 		// Namespace: Sdk.Ebx
-		protected virtual global::Sdk.CString GetId()
+		protected virtual CString GetId()
 		{
 			// An empty id is never returned. It falls back to the class name, so reading __Id and
 			// assigning the result back stores that name and stops the fallback from tracking
@@ -64,10 +64,10 @@ namespace Sdk.Ebx
 				// With the global flag on, the module string from this type's
 				// EbxClassMetaAttribute is prefixed. For BindingEntityListItemWrapperImpl that
 				// gives "BindingEngine.BindingEntityListItemWrapperImpl".
-				if ((bool) global::GlobalAttributes.DisplayModuleInClassId)
+				if ((bool) GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute  metaData;
-					metaData = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+					metaData = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
 					// A missing attribute or an empty module string drops the prefix, not the
 					// name.
 					if (metaData != (object) null && (string) metaData.Namespace != "")

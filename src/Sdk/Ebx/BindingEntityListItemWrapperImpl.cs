@@ -8,9 +8,9 @@ using global::Sdk;
 namespace Sdk.Ebx
 {
 	// Namespace: Sdk.Ebx
-	[global::EbxClassMetaAttribute(0x31, 0x8, 0x10, "BindingEngine")]
-	[global::GuidAttribute("089148d5-b04d-bcc2-aede-5432003f0ad9")]
-	[global::HashAttribute(1172422250)]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x10, "BindingEngine")]
+	[GuidAttribute("089148d5-b04d-bcc2-aede-5432003f0ad9")]
+	[HashAttribute(1172422250)]
 	public class BindingEntityListItemWrapperImpl : BindingEntityListItemWrapper
 	{
 	}

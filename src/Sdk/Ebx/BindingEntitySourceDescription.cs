@@ -8,17 +8,17 @@ using global::Sdk;
 namespace Sdk.Ebx
 {
 	// Namespace: Sdk.Ebx
-	[global::EbxClassMetaAttribute(0x22, 0x8, 0x8, "BindingEngineShared")]
-	[global::GuidAttribute("5dd965d4-369f-b753-6b8e-0882cbfe967d")]
-	[global::HashAttribute(1234226221)]
+	[EbxClassMetaAttribute(0x22, 0x8, 0x8, "BindingEngineShared")]
+	[GuidAttribute("5dd965d4-369f-b753-6b8e-0882cbfe967d")]
+	[HashAttribute(1234226221)]
 	public class BindingEntitySourceDescription
 	{
 		// Namespace: Sdk.Ebx
 		protected  CString _Expression;
 
-		[global::HashAttribute(457993325)]
-		[global::EbxFieldMetaAttribute(0x73, 0x0, null, false, 0x0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(457993325)]
+		[EbxFieldMetaAttribute(0x73, 0x0, null, false, 0x0)]
+		[FieldIndexAttribute(1)]
 		public  CString Expression
 		{
 			get
@@ -34,9 +34,9 @@ namespace Sdk.Ebx
 		// Namespace: Sdk.Ebx
 		protected  BindingEntityObjectType _ObjectType;
 
-		[global::HashAttribute(1087024564)]
-		[global::EbxFieldMetaAttribute(0x4085, 0x8, null, false, 0x0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1087024564)]
+		[EbxFieldMetaAttribute(0x4085, 0x8, null, false, 0x0)]
+		[FieldIndexAttribute(0)]
 		public  BindingEntityObjectType ObjectType
 		{
 			get

@@ -8,9 +8,9 @@ using global::Sdk;
 namespace Sdk.Ebx
 {
 	// Namespace: Sdk.Ebx
-	[global::EbxClassMetaAttribute(0x31, 0x4, 0x0, "BindingEngine")]
-	[global::GuidAttribute("1a71f4a8-f5f9-466d-b2ad-46667bcb5ce8")]
-	[global::HashAttribute(-26661376)]
+	[EbxClassMetaAttribute(0x31, 0x4, 0x0, "BindingEngine")]
+	[GuidAttribute("1a71f4a8-f5f9-466d-b2ad-46667bcb5ce8")]
+	[HashAttribute(-26661376)]
 	public class BindingInternalSystemData : RealmObject
 	{
 	}

@@ -8,9 +8,9 @@ using global::Sdk;
 namespace Sdk.Ebx
 {
 	// Namespace: Sdk.Ebx
-	[global::EbxClassMetaAttribute(0x22, 0x8, 0x0, "BindingEngineShared")]
-	[global::GuidAttribute("a3b8e243-cdda-d4d4-1958-ea448f784d53")]
-	[global::HashAttribute(-1462396638)]
+	[EbxClassMetaAttribute(0x22, 0x8, 0x0, "BindingEngineShared")]
+	[GuidAttribute("a3b8e243-cdda-d4d4-1958-ea448f784d53")]
+	[HashAttribute(-1462396638)]
 	public class BindingNotifierData
 	{
 	}

@@ -8,9 +8,9 @@ using global::Sdk;
 namespace Sdk.Ebx
 {
 	// Namespace: Sdk.Ebx
-	[global::EbxClassMetaAttribute(0x4022, 0x1, 0x0, "BindingEngineShared")]
-	[global::GuidAttribute("a1a32dec-5122-cb68-62ec-98b09c2cf7e7")]
-	[global::HashAttribute(885454508)]
+	[EbxClassMetaAttribute(0x4022, 0x1, 0x0, "BindingEngineShared")]
+	[GuidAttribute("a1a32dec-5122-cb68-62ec-98b09c2cf7e7")]
+	[HashAttribute(885454508)]
 	public class BindingsAreDirtiedInEditor
 	{
 	}

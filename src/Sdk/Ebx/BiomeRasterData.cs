@@ -10,9 +10,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// The size grows from 0x18 in the parent to 0x20 here to fit the Biomes list at offset 0x28.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x31, 0x8, 0x20, "TerrainBase")]
-	[global::GuidAttribute("d8c790ae-12c5-8dd9-0859-d5a46046b677")]
-	[global::HashAttribute(1140658133)]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x20, "TerrainBase")]
+	[GuidAttribute("d8c790ae-12c5-8dd9-0859-d5a46046b677")]
+	[HashAttribute(1140658133)]
 	public class BiomeRasterData : IndexedRasterData
 	{
 		// Namespace: Sdk.Ebx
@@ -22,9 +22,9 @@ namespace Sdk.Ebx
 		/// Biomes starts as an empty list, never null, on a new instance, and the setter can
 		/// replace it with any list.
 		/// </summary>
-		[global::HashAttribute(-93864576)]
-		[global::EbxFieldMetaAttribute(0x44, 0x28, typeof(BiomeSpec), true, 0x22)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-93864576)]
+		[EbxFieldMetaAttribute(0x44, 0x28, typeof(BiomeSpec), true, 0x22)]
+		[FieldIndexAttribute(2)]
 		public  List<BiomeSpec> Biomes
 		{
 			get

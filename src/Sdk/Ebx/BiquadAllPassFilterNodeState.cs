@@ -8,17 +8,17 @@ using global::Sdk;
 namespace Sdk.Ebx
 {
 	// Namespace: Sdk.Ebx
-	[global::EbxClassMetaAttribute(0x4022, 0x8, 0x18, "AudioCore")]
-	[global::GuidAttribute("4c578f12-b1f7-0049-d815-1e0295069f32")]
-	[global::HashAttribute(-614633607)]
+	[EbxClassMetaAttribute(0x4022, 0x8, 0x18, "AudioCore")]
+	[GuidAttribute("4c578f12-b1f7-0049-d815-1e0295069f32")]
+	[HashAttribute(-614633607)]
 	public class BiquadAllPassFilterNodeState
 	{
 		// Namespace: Sdk.Ebx
 		protected  UInt64 _BiquadKernel;
 
-		[global::HashAttribute(-272907201)]
-		[global::EbxFieldMetaAttribute(0x4123, 0x0, null, false, 0x0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-272907201)]
+		[EbxFieldMetaAttribute(0x4123, 0x0, null, false, 0x0)]
+		[FieldIndexAttribute(0)]
 		public  UInt64 BiquadKernel
 		{
 			get
@@ -38,9 +38,9 @@ namespace Sdk.Ebx
 		/// FieldIndex 4 sets the field order, while offset 0x8 sets the byte position. The two are
 		/// independent, so editing one does not move the other.
 		/// </summary>
-		[global::HashAttribute(1091602630)]
-		[global::EbxFieldMetaAttribute(0x4103, 0x8, null, false, 0x0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1091602630)]
+		[EbxFieldMetaAttribute(0x4103, 0x8, null, false, 0x0)]
+		[FieldIndexAttribute(4)]
 		public  UInt32 RemainingDecaySampleCount
 		{
 			get
@@ -56,9 +56,9 @@ namespace Sdk.Ebx
 		// Namespace: Sdk.Ebx
 		protected  Single _Q;
 
-		[global::HashAttribute(-536083147)]
-		[global::EbxFieldMetaAttribute(0x4133, 0xC, null, false, 0x0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-536083147)]
+		[EbxFieldMetaAttribute(0x4133, 0xC, null, false, 0x0)]
+		[FieldIndexAttribute(3)]
 		public  Single Q
 		{
 			get
@@ -74,9 +74,9 @@ namespace Sdk.Ebx
 		// Namespace: Sdk.Ebx
 		protected  AudioSignalFormat _SignalFormat;
 
-		[global::HashAttribute(644500752)]
-		[global::EbxFieldMetaAttribute(0x4085, 0x10, null, false, 0x0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(644500752)]
+		[EbxFieldMetaAttribute(0x4085, 0x10, null, false, 0x0)]
+		[FieldIndexAttribute(1)]
 		public  AudioSignalFormat SignalFormat
 		{
 			get
@@ -92,9 +92,9 @@ namespace Sdk.Ebx
 		// Namespace: Sdk.Ebx
 		protected  Single _NormalizedCenterFrequency;
 
-		[global::HashAttribute(1991322419)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x14, null, false, 0x0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1991322419)]
+		[EbxFieldMetaAttribute(0x4133, 0x14, null, false, 0x0)]
+		[FieldIndexAttribute(2)]
 		public  Single NormalizedCenterFrequency
 		{
 			get

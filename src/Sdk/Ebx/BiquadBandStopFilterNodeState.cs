@@ -8,17 +8,17 @@ using global::Sdk;
 namespace Sdk.Ebx
 {
 	// Namespace: Sdk.Ebx
-	[global::EbxClassMetaAttribute(0x4022, 0x8, 0x18, "AudioCore")]
-	[global::GuidAttribute("2fd968d1-6f4e-a424-d617-41871fe411f5")]
-	[global::HashAttribute(-1388597752)]
+	[EbxClassMetaAttribute(0x4022, 0x8, 0x18, "AudioCore")]
+	[GuidAttribute("2fd968d1-6f4e-a424-d617-41871fe411f5")]
+	[HashAttribute(-1388597752)]
 	public class BiquadBandStopFilterNodeState
 	{
 		// Namespace: Sdk.Ebx
 		protected  UInt64 _BiquadKernel;
 
-		[global::HashAttribute(-272907201)]
-		[global::EbxFieldMetaAttribute(0x4123, 0x0, null, false, 0x0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-272907201)]
+		[EbxFieldMetaAttribute(0x4123, 0x0, null, false, 0x0)]
+		[FieldIndexAttribute(0)]
 		public  UInt64 BiquadKernel
 		{
 			get
@@ -38,9 +38,9 @@ namespace Sdk.Ebx
 		/// The count sits at offset 0x8 after the 64-bit kernel at 0x0, while FieldIndex 4 lists it
 		/// last.
 		/// </summary>
-		[global::HashAttribute(1091602630)]
-		[global::EbxFieldMetaAttribute(0x4103, 0x8, null, false, 0x0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1091602630)]
+		[EbxFieldMetaAttribute(0x4103, 0x8, null, false, 0x0)]
+		[FieldIndexAttribute(4)]
 		public  UInt32 RemainingDecaySampleCount
 		{
 			get
@@ -60,9 +60,9 @@ namespace Sdk.Ebx
 		/// The float offset 0xC fills the gap before SignalFormat at 0x10, keeping the declared
 		/// size at 0x18.
 		/// </summary>
-		[global::HashAttribute(-1739500026)]
-		[global::EbxFieldMetaAttribute(0x4133, 0xC, null, false, 0x0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1739500026)]
+		[EbxFieldMetaAttribute(0x4133, 0xC, null, false, 0x0)]
+		[FieldIndexAttribute(3)]
 		public  Single NormalizedBandwidth
 		{
 			get
@@ -78,9 +78,9 @@ namespace Sdk.Ebx
 		// Namespace: Sdk.Ebx
 		protected  AudioSignalFormat _SignalFormat;
 
-		[global::HashAttribute(644500752)]
-		[global::EbxFieldMetaAttribute(0x4085, 0x10, null, false, 0x0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(644500752)]
+		[EbxFieldMetaAttribute(0x4085, 0x10, null, false, 0x0)]
+		[FieldIndexAttribute(1)]
 		public  AudioSignalFormat SignalFormat
 		{
 			get
@@ -96,9 +96,9 @@ namespace Sdk.Ebx
 		// Namespace: Sdk.Ebx
 		protected  Single _NormalizedCenterFrequency;
 
-		[global::HashAttribute(1991322419)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x14, null, false, 0x0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1991322419)]
+		[EbxFieldMetaAttribute(0x4133, 0x14, null, false, 0x0)]
+		[FieldIndexAttribute(2)]
 		public  Single NormalizedCenterFrequency
 		{
 			get

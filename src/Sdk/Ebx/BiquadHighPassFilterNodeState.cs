@@ -8,17 +8,17 @@ using global::Sdk;
 namespace Sdk.Ebx
 {
 	// Namespace: Sdk.Ebx
-	[global::EbxClassMetaAttribute(0x4022, 0x8, 0x18, "AudioCore")]
-	[global::GuidAttribute("63e84b54-5328-9e90-7544-ee11621a51d7")]
-	[global::HashAttribute(349933013)]
+	[EbxClassMetaAttribute(0x4022, 0x8, 0x18, "AudioCore")]
+	[GuidAttribute("63e84b54-5328-9e90-7544-ee11621a51d7")]
+	[HashAttribute(349933013)]
 	public class BiquadHighPassFilterNodeState
 	{
 		// Namespace: Sdk.Ebx
 		protected  UInt64 _BiquadKernel;
 
-		[global::HashAttribute(-272907201)]
-		[global::EbxFieldMetaAttribute(0x4123, 0x0, null, false, 0x0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-272907201)]
+		[EbxFieldMetaAttribute(0x4123, 0x0, null, false, 0x0)]
+		[FieldIndexAttribute(0)]
 		public  UInt64 BiquadKernel
 		{
 			get
@@ -38,9 +38,9 @@ namespace Sdk.Ebx
 		/// The byte offset 0x8 and FieldIndex 4 are separate orders. Only the offset fixes the
 		/// position in memory.
 		/// </summary>
-		[global::HashAttribute(1091602630)]
-		[global::EbxFieldMetaAttribute(0x4103, 0x8, null, false, 0x0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1091602630)]
+		[EbxFieldMetaAttribute(0x4103, 0x8, null, false, 0x0)]
+		[FieldIndexAttribute(4)]
 		public  UInt32 RemainingDecaySampleCount
 		{
 			get
@@ -56,9 +56,9 @@ namespace Sdk.Ebx
 		// Namespace: Sdk.Ebx
 		protected  Single _Q;
 
-		[global::HashAttribute(-536083147)]
-		[global::EbxFieldMetaAttribute(0x4133, 0xC, null, false, 0x0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-536083147)]
+		[EbxFieldMetaAttribute(0x4133, 0xC, null, false, 0x0)]
+		[FieldIndexAttribute(3)]
 		public  Single Q
 		{
 			get
@@ -74,9 +74,9 @@ namespace Sdk.Ebx
 		// Namespace: Sdk.Ebx
 		protected  AudioSignalFormat _SignalFormat;
 
-		[global::HashAttribute(644500752)]
-		[global::EbxFieldMetaAttribute(0x4085, 0x10, null, false, 0x0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(644500752)]
+		[EbxFieldMetaAttribute(0x4085, 0x10, null, false, 0x0)]
+		[FieldIndexAttribute(1)]
 		public  AudioSignalFormat SignalFormat
 		{
 			get
@@ -95,9 +95,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The cutoff sits at 0x14, the last slot of the 0x18-byte layout, with field index 2.
 		/// </summary>
-		[global::HashAttribute(1277023992)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x14, null, false, 0x0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1277023992)]
+		[EbxFieldMetaAttribute(0x4133, 0x14, null, false, 0x0)]
+		[FieldIndexAttribute(2)]
 		public  Single NormalizedCutoffFrequency
 		{
 			get

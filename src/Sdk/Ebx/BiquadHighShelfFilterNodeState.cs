@@ -8,17 +8,17 @@ using global::Sdk;
 namespace Sdk.Ebx
 {
 	// Namespace: Sdk.Ebx
-	[global::EbxClassMetaAttribute(0x4022, 0x8, 0x20, "AudioCore")]
-	[global::GuidAttribute("5eae91ff-59f9-7bef-73d6-71644a398300")]
-	[global::HashAttribute(-1417201206)]
+	[EbxClassMetaAttribute(0x4022, 0x8, 0x20, "AudioCore")]
+	[GuidAttribute("5eae91ff-59f9-7bef-73d6-71644a398300")]
+	[HashAttribute(-1417201206)]
 	public class BiquadHighShelfFilterNodeState
 	{
 		// Namespace: Sdk.Ebx
 		protected  UInt64 _BiquadKernel;
 
-		[global::HashAttribute(-272907201)]
-		[global::EbxFieldMetaAttribute(0x4123, 0x0, null, false, 0x0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-272907201)]
+		[EbxFieldMetaAttribute(0x4123, 0x0, null, false, 0x0)]
+		[FieldIndexAttribute(0)]
 		public  UInt64 BiquadKernel
 		{
 			get
@@ -38,9 +38,9 @@ namespace Sdk.Ebx
 		/// The extra LinearGain field shifts the field indices here, putting this count at index 5
 		/// rather than 4 as in the other filter states.
 		/// </summary>
-		[global::HashAttribute(1091602630)]
-		[global::EbxFieldMetaAttribute(0x4103, 0x8, null, false, 0x0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(1091602630)]
+		[EbxFieldMetaAttribute(0x4103, 0x8, null, false, 0x0)]
+		[FieldIndexAttribute(5)]
 		public  UInt32 RemainingDecaySampleCount
 		{
 			get
@@ -56,9 +56,9 @@ namespace Sdk.Ebx
 		// Namespace: Sdk.Ebx
 		protected  Single _Q;
 
-		[global::HashAttribute(-536083147)]
-		[global::EbxFieldMetaAttribute(0x4133, 0xC, null, false, 0x0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-536083147)]
+		[EbxFieldMetaAttribute(0x4133, 0xC, null, false, 0x0)]
+		[FieldIndexAttribute(4)]
 		public  Single Q
 		{
 			get
@@ -78,9 +78,9 @@ namespace Sdk.Ebx
 		/// Unlike the high-pass state, the cutoff here comes before SignalFormat in the layout at
 		/// 0x10, with SignalFormat at 0x14 and the gain at 0x18.
 		/// </summary>
-		[global::HashAttribute(1277023992)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x10, null, false, 0x0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1277023992)]
+		[EbxFieldMetaAttribute(0x4133, 0x10, null, false, 0x0)]
+		[FieldIndexAttribute(2)]
 		public  Single NormalizedCutoffFrequency
 		{
 			get
@@ -96,9 +96,9 @@ namespace Sdk.Ebx
 		// Namespace: Sdk.Ebx
 		protected  AudioSignalFormat _SignalFormat;
 
-		[global::HashAttribute(644500752)]
-		[global::EbxFieldMetaAttribute(0x4085, 0x14, null, false, 0x0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(644500752)]
+		[EbxFieldMetaAttribute(0x4085, 0x14, null, false, 0x0)]
+		[FieldIndexAttribute(1)]
 		public  AudioSignalFormat SignalFormat
 		{
 			get
@@ -114,9 +114,9 @@ namespace Sdk.Ebx
 		// Namespace: Sdk.Ebx
 		protected  Single _LinearGain;
 
-		[global::HashAttribute(-407416414)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x18, null, false, 0x0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-407416414)]
+		[EbxFieldMetaAttribute(0x4133, 0x18, null, false, 0x0)]
+		[FieldIndexAttribute(3)]
 		public  Single LinearGain
 		{
 			get

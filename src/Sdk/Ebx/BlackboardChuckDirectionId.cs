@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
-    [global::EbxClassMeta(unchecked((global::System.UInt16)(24709)), (global::System.Byte)(8), unchecked((global::System.UInt16)(4)), "FootballShared")]
-    [global::Guid("3acad5ec-a6f1-e335-25c4-2405ce4a7791")]
-    [global::TypeInfoGuidAttribute("e335a6f1-c425-0524-ce4a-77917a651281")]
-    [global::HashAttribute(unchecked((int)(-1821094151)))]
+    [EbxClassMeta(unchecked((global::System.UInt16)(24709)), (global::System.Byte)(8), unchecked((global::System.UInt16)(4)), "FootballShared")]
+    [Guid("3acad5ec-a6f1-e335-25c4-2405ce4a7791")]
+    [TypeInfoGuidAttribute("e335a6f1-c425-0524-ce4a-77917a651281")]
+    [HashAttribute(unchecked((int)(-1821094151)))]
     public enum BlackboardChuckDirectionId : int
     {
         /// <summary>

@@ -17,7 +17,7 @@ public class BlendMaskChooserControllerAsset : BlendMaskControllerAsset
     [HashAttribute(378093109)]
     [EbxFieldMetaAttribute((ushort)68, 40u, typeof(ChooserEntryAsset), true, (ushort)48)]
     [FieldIndexAttribute(1)]
-    public System.Collections.Generic.List<Sdk.PointerRef> Entries
+    public System.Collections.Generic.List<PointerRef> Entries
     {
         get
         {
@@ -33,7 +33,7 @@ public class BlendMaskChooserControllerAsset : BlendMaskControllerAsset
     [HashAttribute(485547572)]
     [EbxFieldMetaAttribute((ushort)49, 48u, typeof(ChooserPolicyAsset), false, (ushort)0)]
     [FieldIndexAttribute(2)]
-    public Sdk.PointerRef PolicyRef
+    public PointerRef PolicyRef
     {
         get
         {
@@ -49,7 +49,7 @@ public class BlendMaskChooserControllerAsset : BlendMaskControllerAsset
     [HashAttribute(7653135)]
     [EbxFieldMetaAttribute((ushort)49, 56u, typeof(AntAsset), false, (ushort)0)]
     [FieldIndexAttribute(3)]
-    public Sdk.PointerRef CurrentChoice
+    public PointerRef CurrentChoice
     {
         get
         {
@@ -146,12 +146,12 @@ public class BlendMaskChooserControllerAsset : BlendMaskControllerAsset
     /// Lists start empty rather than null so that reading an asset can append entries without a
     /// null check.
     /// </summary>
-    protected System.Collections.Generic.List<Sdk.PointerRef> _Entries = new System.Collections.Generic.List<Sdk.PointerRef>();
+    protected System.Collections.Generic.List<PointerRef> _Entries = new System.Collections.Generic.List<PointerRef>();
     /// <summary>
     /// Pointer references default to the PointerRef default value until a reader assigns them.
     /// </summary>
-    protected Sdk.PointerRef _PolicyRef;
-    protected Sdk.PointerRef _CurrentChoice;
+    protected PointerRef _PolicyRef;
+    protected PointerRef _CurrentChoice;
     protected SeqCurveType _BlendCurveType;
     protected float _BlendDuration;
     protected bool _ChooseOnReset;

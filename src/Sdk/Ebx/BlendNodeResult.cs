@@ -4,21 +4,21 @@ namespace Sdk.Ebx
     /// Value type holding a blend node's name, field and range. Equality and hashing compare all
     /// five fields.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "FootballCharacterExtensionShared")]
-    [global::GuidAttribute("1bb851f4-635e-f96e-58da-299b09563a2b")]
-    [global::HashAttribute(423370430)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "FootballCharacterExtensionShared")]
+    [GuidAttribute("1bb851f4-635e-f96e-58da-299b09563a2b")]
+    [HashAttribute(423370430)]
     public class BlendNodeResult
     {
-        protected global::CString _NodeName;
-        protected global::CString _FieldName;
+        protected CString _NodeName;
+        protected CString _FieldName;
         protected float _MaximumValue;
         protected float _MinimumValue;
         protected float _Value;
 
-        [global::HashAttribute(-1087510229)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 0u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
-        public global::CString NodeName
+        [HashAttribute(-1087510229)]
+        [EbxFieldMetaAttribute((ushort)8307, 0u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public CString NodeName
         {
             get
             {
@@ -30,10 +30,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1613398896)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 8u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public global::CString FieldName
+        [HashAttribute(-1613398896)]
+        [EbxFieldMetaAttribute((ushort)8307, 8u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public CString FieldName
         {
             get
             {
@@ -49,9 +49,9 @@ namespace Sdk.Ebx
         /// Field indices run Value, MinimumValue, MaximumValue, which is the reverse of the offset
         /// order 16, 20, 24.
         /// </summary>
-        [global::HashAttribute(-1268108717)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 16u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1268108717)]
+        [EbxFieldMetaAttribute((ushort)24883, 16u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float MaximumValue
         {
             get
@@ -64,9 +64,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-191726940)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 20u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-191726940)]
+        [EbxFieldMetaAttribute((ushort)24883, 20u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float MinimumValue
         {
             get
@@ -79,9 +79,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(154159519)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 24u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(154159519)]
+        [EbxFieldMetaAttribute((ushort)24883, 24u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float Value
         {
             get

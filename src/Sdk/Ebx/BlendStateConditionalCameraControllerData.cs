@@ -12,7 +12,7 @@ public class BlendStateConditionalCameraControllerData : CameraControllerData
     [HashAttribute(1375264508)]
     [EbxFieldMetaAttribute((ushort)49, 32u, typeof(CameraControllerData), false, (ushort)0)]
     [FieldIndexAttribute(4)]
-    public Sdk.PointerRef OnDifferentBlendState
+    public PointerRef OnDifferentBlendState
     {
         get
         {
@@ -28,7 +28,7 @@ public class BlendStateConditionalCameraControllerData : CameraControllerData
     [HashAttribute(-825507690)]
     [EbxFieldMetaAttribute((ushort)49, 40u, typeof(CameraControllerData), false, (ushort)0)]
     [FieldIndexAttribute(3)]
-    public Sdk.PointerRef OnMatchingBlendState
+    public PointerRef OnMatchingBlendState
     {
         get
         {
@@ -76,8 +76,8 @@ public class BlendStateConditionalCameraControllerData : CameraControllerData
         }
     }
 
-    protected Sdk.PointerRef _OnDifferentBlendState;
-    protected Sdk.PointerRef _OnMatchingBlendState;
+    protected PointerRef _OnDifferentBlendState;
+    protected PointerRef _OnMatchingBlendState;
     protected bool _IfBlendIsFull;
     protected bool _IfBlendIsFinished;
 }

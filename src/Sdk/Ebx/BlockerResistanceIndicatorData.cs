@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Extends the indicator with four resistance-bar enums and a display flag, laid out at offsets
     /// 48 to 64, after the base fields.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballPlayerIndicatorsShared")]
-    [global::GuidAttribute("fc17621b-c648-a025-20de-323d78d4022b")]
-    [global::HashAttribute(1491892210)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballPlayerIndicatorsShared")]
+    [GuidAttribute("fc17621b-c648-a025-20de-323d78d4022b")]
+    [HashAttribute(1491892210)]
     public class BlockerResistanceIndicatorData : global::Sdk.Ebx.CalririoIndicatorData
     {
         protected Sdk.Ebx.BlockerResistanceBarsEnum _LeftResistance;
@@ -19,9 +19,9 @@ namespace Sdk.Ebx
         /// Indices 5 to 9 continue after the base's 0 to 4. LeftResistance takes index 8 despite
         /// having the lowest offset.
         /// </summary>
-        [global::HashAttribute(-1680326392)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 48u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-1680326392)]
+        [EbxFieldMetaAttribute((ushort)24709, 48u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public Sdk.Ebx.BlockerResistanceBarsEnum LeftResistance
         {
             get
@@ -34,9 +34,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1090216280)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 52u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1090216280)]
+        [EbxFieldMetaAttribute((ushort)24709, 52u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public Sdk.Ebx.BlockerResistanceBarsEnum MaxRightResistance
         {
             get
@@ -49,9 +49,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(264878172)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 56u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(264878172)]
+        [EbxFieldMetaAttribute((ushort)24709, 56u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public Sdk.Ebx.BlockerResistanceBarsEnum MaxLeftResistance
         {
             get
@@ -64,9 +64,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-57868527)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 60u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-57868527)]
+        [EbxFieldMetaAttribute((ushort)24709, 60u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public Sdk.Ebx.BlockerResistanceBarsEnum RightResistance
         {
             get
@@ -82,9 +82,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// The one-byte flag sits at offset 64, after the four 4-byte enums at 48, 52, 56 and 60.
         /// </summary>
-        [global::HashAttribute(-327714742)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 64u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-327714742)]
+        [EbxFieldMetaAttribute((ushort)24739, 64u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public bool IsDisplayMinimal
         {
             get

@@ -12,7 +12,7 @@ public class BlockoutProceduralDataDefinitionAsset : Asset
     [HashAttribute(1887671687)]
     [EbxFieldMetaAttribute((ushort)49, 32u, typeof(ValueTypeInfoAsset), false, (ushort)0)]
     [FieldIndexAttribute(1)]
-    public Sdk.PointerRef VertexData
+    public PointerRef VertexData
     {
         get
         {
@@ -28,7 +28,7 @@ public class BlockoutProceduralDataDefinitionAsset : Asset
     [HashAttribute(-937728844)]
     [EbxFieldMetaAttribute((ushort)49, 40u, typeof(ValueTypeInfoAsset), false, (ushort)0)]
     [FieldIndexAttribute(2)]
-    public Sdk.PointerRef FaceData
+    public PointerRef FaceData
     {
         get
         {
@@ -41,6 +41,6 @@ public class BlockoutProceduralDataDefinitionAsset : Asset
         }
     }
 
-    protected Sdk.PointerRef _VertexData;
-    protected Sdk.PointerRef _FaceData;
+    protected PointerRef _VertexData;
+    protected PointerRef _FaceData;
 }

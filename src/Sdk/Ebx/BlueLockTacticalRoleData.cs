@@ -11,7 +11,7 @@ public class BlueLockTacticalRoleData : Asset
     [HashAttribute(-683908358)]
     [EbxFieldMetaAttribute((ushort)49, 32u, typeof(BlueLockShiftData), false, (ushort)0)]
     [FieldIndexAttribute(4)]
-    public Sdk.PointerRef Shift
+    public PointerRef Shift
     {
         get
         {
@@ -81,5 +81,5 @@ public class BlueLockTacticalRoleData : Asset
     /// <summary>
     /// Declared last but serialized first by offset at 32.
     /// </summary>
-    protected Sdk.PointerRef _Shift;
+    protected PointerRef _Shift;
 }

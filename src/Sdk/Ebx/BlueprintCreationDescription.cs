@@ -4,23 +4,23 @@ namespace Sdk.Ebx
     /// Asset that ties a creation blueprint, visual data and a character blueprint together by
     /// pointer reference.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "FootballCharacterExtensionShared")]
-    [global::GuidAttribute("2921a4be-7cfd-a69c-d4d1-069b50baf103")]
-    [global::HashAttribute(1103143701)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "FootballCharacterExtensionShared")]
+    [GuidAttribute("2921a4be-7cfd-a69c-d4d1-069b50baf103")]
+    [HashAttribute(1103143701)]
     public class BlueprintCreationDescription : global::Asset
     {
-        protected Sdk.PointerRef _CreationBlueprint;
-        protected Sdk.PointerRef _VisualData;
-        protected Sdk.PointerRef _CharacterBlueprint;
+        protected PointerRef _CreationBlueprint;
+        protected PointerRef _VisualData;
+        protected PointerRef _CharacterBlueprint;
 
         /// <summary>
         /// The typeof argument restricts this reference to CreationBlueprint targets, and
         /// VisualData to any Asset.
         /// </summary>
-        [global::HashAttribute(-542080657)]
-        [global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(Sdk.Ebx.CreationBlueprint), false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public Sdk.PointerRef CreationBlueprint
+        [HashAttribute(-542080657)]
+        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(Sdk.Ebx.CreationBlueprint), false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef CreationBlueprint
         {
             get
             {
@@ -32,10 +32,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1919573496)]
-        [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Asset), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef VisualData
+        [HashAttribute(-1919573496)]
+        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Asset), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef VisualData
         {
             get
             {
@@ -47,10 +47,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(466162369)]
-        [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(Sdk.Ebx.ObjectBlueprint), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef CharacterBlueprint
+        [HashAttribute(466162369)]
+        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(Sdk.Ebx.ObjectBlueprint), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef CharacterBlueprint
         {
             get
             {

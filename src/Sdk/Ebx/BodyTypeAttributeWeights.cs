@@ -5,17 +5,17 @@ namespace Sdk.Ebx
     /// <summary>
     /// Pairs a body type with its list of attribute weights.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballShared")]
-    [global::GuidAttribute("651ce181-2aa0-e642-7618-e97ac93c8a27")]
-    [global::HashAttribute(-1264493786)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballShared")]
+    [GuidAttribute("651ce181-2aa0-e642-7618-e97ac93c8a27")]
+    [HashAttribute(-1264493786)]
     public class BodyTypeAttributeWeights
     {
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.AttributeWeights> _AttributeWeights = new System.Collections.Generic.List<Sdk.Ebx.AttributeWeights>();
         protected Sdk.Ebx.AvatarBodyType _BodyType;
 
-        [global::HashAttribute(-2062974658)]
-        [global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(Sdk.Ebx.AttributeWeights), true, (ushort)16418)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-2062974658)]
+        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(Sdk.Ebx.AttributeWeights), true, (ushort)16418)]
+        [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.AttributeWeights> AttributeWeights
         {
             get
@@ -28,9 +28,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-65796468)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 8u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-65796468)]
+        [EbxFieldMetaAttribute((ushort)24709, 8u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public Sdk.Ebx.AvatarBodyType BodyType
         {
             get

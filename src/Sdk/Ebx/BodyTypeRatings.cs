@@ -5,17 +5,17 @@ namespace Sdk.Ebx
     /// <summary>
     /// Pairs a body type with its list of ratings.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballShared")]
-    [global::GuidAttribute("d81c942b-cf06-92e5-a473-555317bd3412")]
-    [global::HashAttribute(-1806799093)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballShared")]
+    [GuidAttribute("d81c942b-cf06-92e5-a473-555317bd3412")]
+    [HashAttribute(-1806799093)]
     public class BodyTypeRatings
     {
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.Rating> _Ratings = new System.Collections.Generic.List<Sdk.Ebx.Rating>();
         protected Sdk.Ebx.AvatarBodyType _BodyType;
 
-        [global::HashAttribute(-1281470380)]
-        [global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(Sdk.Ebx.Rating), true, (ushort)34)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1281470380)]
+        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(Sdk.Ebx.Rating), true, (ushort)34)]
+        [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.Rating> Ratings
         {
             get
@@ -28,9 +28,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-65796468)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 8u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-65796468)]
+        [EbxFieldMetaAttribute((ushort)24709, 8u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public Sdk.Ebx.AvatarBodyType BodyType
         {
             get

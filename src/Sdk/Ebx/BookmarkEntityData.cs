@@ -3,21 +3,21 @@ namespace Sdk.Ebx
     /// <summary>
     /// Settings for a bookmark entity. All four flags default to false.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
-    [global::GuidAttribute("26c4ec5a-f559-95ee-2318-90ef4bb174f2")]
-    [global::HashAttribute(1571256450)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+    [GuidAttribute("26c4ec5a-f559-95ee-2318-90ef4bb174f2")]
+    [HashAttribute(1571256450)]
     public class BookmarkEntityData : global::EntityData
     {
-        protected global::CString _BookmarkName;
+        protected CString _BookmarkName;
         protected bool _Memory = false;
         protected bool _DumpMeshes = false;
         protected bool _DumpTextures = false;
         protected bool _FbBookmark = false;
 
-        [global::HashAttribute(-1800873267)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 32u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public global::CString BookmarkName
+        [HashAttribute(-1800873267)]
+        [EbxFieldMetaAttribute((ushort)8307, 32u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public CString BookmarkName
         {
             get
             {
@@ -33,9 +33,9 @@ namespace Sdk.Ebx
         /// The four flags each take one byte at offsets 40 to 43, but their field indices order
         /// them Memory, FbBookmark, DumpMeshes, DumpTextures.
         /// </summary>
-        [global::HashAttribute(-1694096596)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 40u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1694096596)]
+        [EbxFieldMetaAttribute((ushort)24739, 40u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public bool DumpTextures
         {
             get
@@ -48,9 +48,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1127037482)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 41u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1127037482)]
+        [EbxFieldMetaAttribute((ushort)24739, 41u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public bool DumpMeshes
         {
             get
@@ -63,9 +63,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-808019265)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 42u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-808019265)]
+        [EbxFieldMetaAttribute((ushort)24739, 42u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public bool Memory
         {
             get
@@ -78,9 +78,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(106044317)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 43u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(106044317)]
+        [EbxFieldMetaAttribute((ushort)24739, 43u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool FbBookmark
         {
             get

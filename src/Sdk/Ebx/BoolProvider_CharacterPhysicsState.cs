@@ -3,22 +3,22 @@ namespace Sdk.Ebx
     /// <summary>
     /// Bool provider configured by a character reference and the state to test.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "DataProviders")]
-    [global::GuidAttribute("f910108b-2de4-f3ed-a5b8-c1f6077bb352")]
-    [global::HashAttribute(-985330464)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "DataProviders")]
+    [GuidAttribute("f910108b-2de4-f3ed-a5b8-c1f6077bb352")]
+    [HashAttribute(-985330464)]
     public class BoolProvider_CharacterPhysicsState : global::Sdk.Ebx.BoolProvider
     {
-        protected Sdk.PointerRef _Character;
+        protected PointerRef _Character;
         protected Sdk.Ebx.CharacterStateType _State;
 
         /// <summary>
         /// The reference must point to an EntityProvider; the state enum sits at offset 32, after
         /// the 8-byte reference.
         /// </summary>
-        [global::HashAttribute(-793198201)]
-        [global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(global::Sdk.Ebx.EntityProvider), false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
-        public Sdk.PointerRef Character
+        [HashAttribute(-793198201)]
+        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(global::Sdk.Ebx.EntityProvider), false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public PointerRef Character
         {
             get
             {
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-703272824)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 32u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-703272824)]
+        [EbxFieldMetaAttribute((ushort)24709, 32u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public Sdk.Ebx.CharacterStateType State
         {
             get

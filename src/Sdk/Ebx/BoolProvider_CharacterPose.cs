@@ -3,22 +3,22 @@ namespace Sdk.Ebx
     /// <summary>
     /// Bool provider configured by a character reference and the pose to test.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "DataProviders")]
-    [global::GuidAttribute("cdacf0b5-ec24-5a3f-7579-94f55b425eb5")]
-    [global::HashAttribute(468390517)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "DataProviders")]
+    [GuidAttribute("cdacf0b5-ec24-5a3f-7579-94f55b425eb5")]
+    [HashAttribute(468390517)]
     public class BoolProvider_CharacterPose : global::Sdk.Ebx.BoolProvider
     {
-        protected Sdk.PointerRef _Character;
+        protected PointerRef _Character;
         protected Sdk.Ebx.CharacterPoseType _Pose;
 
         /// <summary>
         /// The reference is restricted to EntityProvider targets, the same layout as the
         /// physics-state provider.
         /// </summary>
-        [global::HashAttribute(-793198201)]
-        [global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(global::Sdk.Ebx.EntityProvider), false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
-        public Sdk.PointerRef Character
+        [HashAttribute(-793198201)]
+        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(global::Sdk.Ebx.EntityProvider), false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public PointerRef Character
         {
             get
             {
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(88425362)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 32u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(88425362)]
+        [EbxFieldMetaAttribute((ushort)24709, 32u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public Sdk.Ebx.CharacterPoseType Pose
         {
             get

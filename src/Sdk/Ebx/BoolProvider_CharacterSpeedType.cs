@@ -4,9 +4,9 @@ namespace Sdk.Ebx
 	/// Values are stored in asset files as plain integers, so renumbering a member changes what
 	/// existing data means.
 	/// </summary>
-	[global::GuidAttribute("fa60c255-2a1c-c685-e2aa-611e175fcc45")]
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "DataProviders")]
-	[global::HashAttribute(-1416876052)]
+	[GuidAttribute("fa60c255-2a1c-c685-e2aa-611e175fcc45")]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "DataProviders")]
+	[HashAttribute(-1416876052)]
 	public enum BoolProvider_CharacterSpeedType : int
 	{
 		/// <summary>

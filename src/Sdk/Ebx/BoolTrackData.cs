@@ -4,19 +4,19 @@ namespace Sdk.Ebx
     /// Timeline track that holds boolean keyframes plus the values used before the first keyframe
     /// and after the last one.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "Timeline")]
-    [global::GuidAttribute("ec6d55d5-7a1d-59bc-6fd2-40eec8a97a9f")]
-    [global::TypeInfoGuidAttribute("59bc7a1d-d26f-ee40-c8a9-7a9f429a029e")]
-    [global::HashAttribute(-553256277)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "Timeline")]
+    [GuidAttribute("ec6d55d5-7a1d-59bc-6fd2-40eec8a97a9f")]
+    [TypeInfoGuidAttribute("59bc7a1d-d26f-ee40-c8a9-7a9f429a029e")]
+    [HashAttribute(-553256277)]
     public class BoolTrackData : PropertyTrackBaseData
     {
         /// <summary>
         /// Field indexes are not in offset order here: Keyframes is 14 at offset 88, DefaultValue
         /// is 15 at 97, and PostTimelineValue is 16 at 96.
         /// </summary>
-        [global::HashAttribute(-1057688033)]
-        [global::EbxFieldMetaAttribute((ushort)68, 88u, typeof(global::Sdk.Ebx.BoolKeyframe), true, (ushort)16416)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-1057688033)]
+        [EbxFieldMetaAttribute((ushort)68, 88u, typeof(global::Sdk.Ebx.BoolKeyframe), true, (ushort)16416)]
+        [FieldIndexAttribute(14)]
         public System.Collections.Generic.List<global::Sdk.Ebx.BoolKeyframe> Keyframes
         {
             get
@@ -32,9 +32,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Shares an 8-byte slot with DefaultValue: offset 96 here and 97 there, one byte per bool.
         /// </summary>
-        [global::HashAttribute(1626644238)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 96u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(1626644238)]
+        [EbxFieldMetaAttribute((ushort)16547, 96u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public bool PostTimelineValue
         {
             get
@@ -47,9 +47,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1191034173)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 97u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-1191034173)]
+        [EbxFieldMetaAttribute((ushort)16547, 97u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public bool DefaultValue
         {
             get

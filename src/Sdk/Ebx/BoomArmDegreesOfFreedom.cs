@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Stored as an int, so the number of each member has to stay fixed.
 	/// </summary>
-	[global::GuidAttribute("13482364-cbb4-1557-38b9-f56f8ef89396")]
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "CamerasShared")]
-	[global::HashAttribute(1163384632)]
+	[GuidAttribute("13482364-cbb4-1557-38b9-f56f8ef89396")]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "CamerasShared")]
+	[HashAttribute(1163384632)]
 	public enum BoomArmDegreesOfFreedom : int
 	{
 		/// <summary>

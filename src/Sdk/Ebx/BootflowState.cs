@@ -3,10 +3,10 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Stored as an int in the asset data.
 	/// </summary>
-	[global::GuidAttribute("39056491-49f8-94fe-c08d-2bc9986fb844")]
-	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TormetroBroadcastingShared")]
-	[global::HashAttribute(-1888502870)]
-	[global::TypeInfoGuidAttribute("94fe49f8-8dc0-c92b-986f-b844bd336778")]
+	[GuidAttribute("39056491-49f8-94fe-c08d-2bc9986fb844")]
+	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TormetroBroadcastingShared")]
+	[HashAttribute(-1888502870)]
+	[TypeInfoGuidAttribute("94fe49f8-8dc0-c92b-986f-b844bd336778")]
 	public enum BootflowState : int
 	{
 		/// <summary>

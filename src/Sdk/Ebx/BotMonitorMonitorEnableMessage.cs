@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Message type with zero declared size and no fields.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
-    [global::GuidAttribute("a6219081-5803-c08a-be10-ab9ae5fa9790")]
-    [global::HashAttribute(-1100823414)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [GuidAttribute("a6219081-5803-c08a-be10-ab9ae5fa9790")]
+    [HashAttribute(-1100823414)]
     public class BotMonitorMonitorEnableMessage
     {
     }

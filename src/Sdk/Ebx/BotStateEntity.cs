@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Runtime entity that declares no data fields.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
-    [global::GuidAttribute("08f073ff-d059-d92d-d38c-0f46b40faca5")]
-    [global::HashAttribute(-894516571)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
+    [GuidAttribute("08f073ff-d059-d92d-d38c-0f46b40faca5")]
+    [HashAttribute(-894516571)]
     public class BotStateEntity : global::Entity
     {
     }

@@ -3,18 +3,18 @@ namespace Sdk.Ebx
     /// <summary>
     /// Telemetry event that records a bought item by its integer id.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "TORMETROGameShared")]
-    [global::GuidAttribute("8e6a4d67-f520-15ff-d6f2-28dbd671dea5")]
-    [global::TypeInfoGuidAttribute("15fff520-f2d6-db28-d671-dea59b210f67")]
-    [global::HashAttribute(-1358626287)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "TORMETROGameShared")]
+    [GuidAttribute("8e6a4d67-f520-15ff-d6f2-28dbd671dea5")]
+    [TypeInfoGuidAttribute("15fff520-f2d6-db28-d671-dea59b210f67")]
+    [HashAttribute(-1358626287)]
     public class BoughtItem_ReferenceEvent : TelemetryLogEvent
     {
         /// <summary>
         /// The only field; it sits at offset 24, after the base event data.
         /// </summary>
-        [global::HashAttribute(594906902)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 24u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(594906902)]
+        [EbxFieldMetaAttribute((ushort)16627, 24u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public int item_id
         {
             get

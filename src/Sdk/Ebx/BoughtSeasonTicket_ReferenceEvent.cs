@@ -3,18 +3,18 @@ namespace Sdk.Ebx
     /// <summary>
     /// Telemetry event that records a season ticket purchase by its duration.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "TORMETROGameShared")]
-    [global::GuidAttribute("135d9237-9bd3-76a6-489b-63af188a93db")]
-    [global::TypeInfoGuidAttribute("76a69bd3-9b48-af63-188a-93db3e3e3f61")]
-    [global::HashAttribute(-750666505)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "TORMETROGameShared")]
+    [GuidAttribute("135d9237-9bd3-76a6-489b-63af188a93db")]
+    [TypeInfoGuidAttribute("76a69bd3-9b48-af63-188a-93db3e3e3f61")]
+    [HashAttribute(-750666505)]
     public class BoughtSeasonTicket_ReferenceEvent : TelemetryLogEvent
     {
         /// <summary>
         /// A plain int at offset 24; the unit is not given by this type.
         /// </summary>
-        [global::HashAttribute(255643120)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 24u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(255643120)]
+        [EbxFieldMetaAttribute((ushort)16627, 24u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public int duration
         {
             get

@@ -3,18 +3,18 @@ namespace Sdk.Ebx
     /// <summary>
     /// Value type holding a list of float boundary values; it is embedded by BoundariesVector.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "AnimationMotionSynthesis")]
-    [global::GuidAttribute("a98aff6c-7e7d-ea0f-882e-2dfa318b08a3")]
-    [global::TypeInfoGuidAttribute("ea0f7e7d-2e88-fa2d-318b-08a32a1b778a")]
-    [global::HashAttribute(350839134)]
+    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "AnimationMotionSynthesis")]
+    [GuidAttribute("a98aff6c-7e7d-ea0f-882e-2dfa318b08a3")]
+    [TypeInfoGuidAttribute("ea0f7e7d-2e88-fa2d-318b-08a32a1b778a")]
+    [HashAttribute(350839134)]
     public class Boundaries
     {
         /// <summary>
         /// Offset 0, because the list is this struct's only member.
         /// </summary>
-        [global::HashAttribute(-1993161060)]
-        [global::EbxFieldMetaAttribute((ushort)68, 0u, (global::System.Type)null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1993161060)]
+        [EbxFieldMetaAttribute((ushort)68, 0u, (global::System.Type)null, true, (ushort)16691)]
+        [FieldIndexAttribute(0)]
         public System.Collections.Generic.List<float> Values
         {
             get

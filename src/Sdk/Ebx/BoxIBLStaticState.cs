@@ -1,16 +1,16 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)96, "WorldBase")]
-	[global::GuidAttribute("c4bff9ee-71cd-15ee-9645-b43fe0aab226")]
-	[global::HashAttribute(-726092877)]
+	[EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)96, "WorldBase")]
+	[GuidAttribute("c4bff9ee-71cd-15ee-9645-b43fe0aab226")]
+	[HashAttribute(-726092877)]
 	public class BoxIBLStaticState
 	{
 		/// <summary>
 		/// The two PointerRef fields sit at offsets 16 and 24, right after the 16-byte Vec3 at
 		/// offset 0.
 		/// </summary>
-		protected Sdk.PointerRef _BakedTexture;
-		protected Sdk.PointerRef _StaticIblGroup;
+		protected PointerRef _BakedTexture;
+		protected PointerRef _StaticIblGroup;
 		protected System.Guid _Guid;
 		protected float _InfluenceExpandDistance;
 		protected LocalIBLMode _Mode;
@@ -47,132 +47,132 @@ namespace Sdk.Ebx
 		/// serialized field order, so reordering these properties changes nothing on disk, but
 		/// editing an index or offset does.
 		/// </summary>
-		[global::HashAttribute(-1487121637)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1487121637)]
+		[EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public Vec3 LocalOffset { get => _LocalOffset; set => _LocalOffset = value; }
 
-		[global::HashAttribute(1529941012)]
-		[global::EbxFieldMetaAttribute((ushort)49, (uint)16, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(21)]
-		public Sdk.PointerRef BakedTexture { get => _BakedTexture; set => _BakedTexture = value; }
+		[HashAttribute(1529941012)]
+		[EbxFieldMetaAttribute((ushort)49, (uint)16, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+		[FieldIndexAttribute(21)]
+		public PointerRef BakedTexture { get => _BakedTexture; set => _BakedTexture = value; }
 
-		[global::HashAttribute(-1698625425)]
-		[global::EbxFieldMetaAttribute((ushort)49, (uint)24, typeof(global::Sdk.Ebx.PbrReflectionVolumeEntityGroup), false, (ushort)0)]
-		[global::FieldIndexAttribute(18)]
-		public Sdk.PointerRef StaticIblGroup { get => _StaticIblGroup; set => _StaticIblGroup = value; }
+		[HashAttribute(-1698625425)]
+		[EbxFieldMetaAttribute((ushort)49, (uint)24, typeof(global::Sdk.Ebx.PbrReflectionVolumeEntityGroup), false, (ushort)0)]
+		[FieldIndexAttribute(18)]
+		public PointerRef StaticIblGroup { get => _StaticIblGroup; set => _StaticIblGroup = value; }
 
-		[global::HashAttribute(-411641986)]
-		[global::EbxFieldMetaAttribute((ushort)16723, (uint)32, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-411641986)]
+		[EbxFieldMetaAttribute((ushort)16723, (uint)32, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public System.Guid Guid { get => _Guid; set => _Guid = value; }
 
-		[global::HashAttribute(1438807820)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)48, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(1438807820)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)48, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public float InfluenceExpandDistance { get => _InfluenceExpandDistance; set => _InfluenceExpandDistance = value; }
 
-		[global::HashAttribute(-742115394)]
-		[global::EbxFieldMetaAttribute((ushort)16517, (uint)52, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-742115394)]
+		[EbxFieldMetaAttribute((ushort)16517, (uint)52, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public LocalIBLMode Mode { get => _Mode; set => _Mode = value; }
 
-		[global::HashAttribute(1244775765)]
-		[global::EbxFieldMetaAttribute((ushort)16643, (uint)56, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(1244775765)]
+		[EbxFieldMetaAttribute((ushort)16643, (uint)56, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public uint RenderPriority { get => _RenderPriority; set => _RenderPriority = value; }
 
-		[global::HashAttribute(-903817631)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)60, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-903817631)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)60, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public float UpdatePriorityBias { get => _UpdatePriorityBias; set => _UpdatePriorityBias = value; }
 
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute((ushort)16643, (uint)64, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(23)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute((ushort)16643, (uint)64, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(23)]
 		public uint FieldFlagChanged0 { get => _FieldFlagChanged0; set => _FieldFlagChanged0 = value; }
 
-		[global::HashAttribute(-496711533)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)68, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-496711533)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)68, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public float CaptureDistance { get => _CaptureDistance; set => _CaptureDistance = value; }
 
-		[global::HashAttribute(-670306575)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)72, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-670306575)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)72, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public float InfluenceFadeDistance { get => _InfluenceFadeDistance; set => _InfluenceFadeDistance = value; }
 
-		[global::HashAttribute(-2059187817)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)76, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-2059187817)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)76, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public float CaptureFadeDistance { get => _CaptureFadeDistance; set => _CaptureFadeDistance = value; }
 
 		/// <summary>
 		/// ObjectLayers and StaticIblGroupPriority are two-byte values at offsets 80 and 82, and
 		/// the nine flags that follow each take one byte, from 84 to 92.
 		/// </summary>
-		[global::HashAttribute(-1566111378)]
-		[global::EbxFieldMetaAttribute((ushort)16611, (uint)80, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(22)]
+		[HashAttribute(-1566111378)]
+		[EbxFieldMetaAttribute((ushort)16611, (uint)80, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(22)]
 		public ushort ObjectLayers { get => _ObjectLayers; set => _ObjectLayers = value; }
 
-		[global::HashAttribute(-1731456877)]
-		[global::EbxFieldMetaAttribute((ushort)16611, (uint)82, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(19)]
+		[HashAttribute(-1731456877)]
+		[EbxFieldMetaAttribute((ushort)16611, (uint)82, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(19)]
 		public ushort StaticIblGroupPriority { get => _StaticIblGroupPriority; set => _StaticIblGroupPriority = value; }
 
-		[global::HashAttribute(-1431731201)]
-		[global::EbxFieldMetaAttribute((ushort)16547, (uint)84, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(16)]
+		[HashAttribute(-1431731201)]
+		[EbxFieldMetaAttribute((ushort)16547, (uint)84, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(16)]
 		public bool CaptureGBuffer { get => _CaptureGBuffer; set => _CaptureGBuffer = value; }
 
-		[global::HashAttribute(-40559937)]
-		[global::EbxFieldMetaAttribute((ushort)16547, (uint)85, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(17)]
+		[HashAttribute(-40559937)]
+		[EbxFieldMetaAttribute((ushort)16547, (uint)85, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(17)]
 		public bool CaptureIndirectLighting { get => _CaptureIndirectLighting; set => _CaptureIndirectLighting = value; }
 
-		[global::HashAttribute(1648842316)]
-		[global::EbxFieldMetaAttribute((ushort)16547, (uint)86, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(1648842316)]
+		[EbxFieldMetaAttribute((ushort)16547, (uint)86, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(15)]
 		public bool CaptureFog { get => _CaptureFog; set => _CaptureFog = value; }
 
-		[global::HashAttribute(146663501)]
-		[global::EbxFieldMetaAttribute((ushort)16547, (uint)87, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(146663501)]
+		[EbxFieldMetaAttribute((ushort)16547, (uint)87, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(12)]
 		public bool CaptureSkyMask { get => _CaptureSkyMask; set => _CaptureSkyMask = value; }
 
-		[global::HashAttribute(1408327002)]
-		[global::EbxFieldMetaAttribute((ushort)16547, (uint)88, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(20)]
+		[HashAttribute(1408327002)]
+		[EbxFieldMetaAttribute((ushort)16547, (uint)88, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(20)]
 		public bool DoNotUpdateBakedTexture { get => _DoNotUpdateBakedTexture; set => _DoNotUpdateBakedTexture = value; }
 
-		[global::HashAttribute(-274563178)]
-		[global::EbxFieldMetaAttribute((ushort)16547, (uint)89, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(-274563178)]
+		[EbxFieldMetaAttribute((ushort)16547, (uint)89, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(13)]
 		public bool UseProxyReprojection { get => _UseProxyReprojection; set => _UseProxyReprojection = value; }
 
-		[global::HashAttribute(-1318742772)]
-		[global::EbxFieldMetaAttribute((ushort)16547, (uint)90, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(-1318742772)]
+		[EbxFieldMetaAttribute((ushort)16547, (uint)90, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public bool CaptureSky { get => _CaptureSky; set => _CaptureSky = value; }
 
-		[global::HashAttribute(538083383)]
-		[global::EbxFieldMetaAttribute((ushort)16547, (uint)91, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(538083383)]
+		[EbxFieldMetaAttribute((ushort)16547, (uint)91, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public bool UpdateWhenMoving { get => _UpdateWhenMoving; set => _UpdateWhenMoving = value; }
 
-		[global::HashAttribute(-203572070)]
-		[global::EbxFieldMetaAttribute((ushort)16547, (uint)92, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(-203572070)]
+		[EbxFieldMetaAttribute((ushort)16547, (uint)92, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(14)]
 		public bool AllowEnergyIncreaseInNormalization { get => _AllowEnergyIncreaseInNormalization; set => _AllowEnergyIncreaseInNormalization = value; }
 
 		/// <summary>
 		/// TransformSpace sits at offset 96, which is the size recorded in the class meta, even
 		/// though its field index is 1.
 		/// </summary>
-		[global::HashAttribute(55499087)]
-		[global::EbxFieldMetaAttribute((ushort)34, (uint)96, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(55499087)]
+		[EbxFieldMetaAttribute((ushort)34, (uint)96, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public TransformSpaceHandle TransformSpace { get => _TransformSpace; set => _TransformSpace = value; }
 
 		/// <summary>

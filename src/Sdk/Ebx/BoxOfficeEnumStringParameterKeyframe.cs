@@ -1,21 +1,21 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "IgniteAudioShared")]
-	[global::GuidAttribute("5e216dd1-ba13-3982-2043-9183f42961a0")]
-	[global::HashAttribute(-330860245)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "IgniteAudioShared")]
+	[GuidAttribute("5e216dd1-ba13-3982-2043-9183f42961a0")]
+	[HashAttribute(-330860245)]
 	public class BoxOfficeEnumStringParameterKeyframe
 	{
 		protected CString _Value;
 		protected float _Time;
 
-		[global::HashAttribute(883009459)]
-		[global::EbxFieldMetaAttribute((ushort)115, 0u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(883009459)]
+		[EbxFieldMetaAttribute((ushort)115, 0u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public CString Value { get => _Value; set => _Value = value; }
 
-		[global::HashAttribute(-147690574)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)8, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-147690574)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)8, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public float Time { get => _Time; set => _Time = value; }
 
 		public override bool Equals(object obj)

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// This audio event record carries only an instance guid.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "IgniteAudio")]
-	[global::GuidAttribute("ec5cf42f-2a8a-f0a9-aeb5-67f2961a8de2")]
-	[global::HashAttribute(-1666250100)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "IgniteAudio")]
+	[GuidAttribute("ec5cf42f-2a8a-f0a9-aeb5-67f2961a8de2")]
+	[HashAttribute(-1666250100)]
 	public class BoxOfficeEvent
 	{
 		/// <summary>
@@ -14,13 +14,13 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected AssetClassGuid __Guid;
 
-		[global::IsTransientAttribute()]
-		[global::IsReadOnlyAttribute()]
-		[global::DisplayNameAttribute("Guid")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EditorAttribute("Struct")]
-		[global::EbxFieldMetaAttribute((ushort)24918, (uint)1, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(-1)]
+		[IsTransientAttribute()]
+		[IsReadOnlyAttribute()]
+		[DisplayNameAttribute("Guid")]
+		[CategoryAttribute("Annotations")]
+		[EditorAttribute("Struct")]
+		[EbxFieldMetaAttribute((ushort)24918, (uint)1, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(-1)]
 		public AssetClassGuid __InstanceGuid => __Guid;
 
 		public AssetClassGuid GetInstanceGuid() => __Guid;

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// This entity type adds no fields.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "IgniteAudio")]
-	[global::GuidAttribute("1850b013-df20-08e9-9deb-bf25f21ef6e6")]
-	[global::HashAttribute(-707672063)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "IgniteAudio")]
+	[GuidAttribute("1850b013-df20-08e9-9deb-bf25f21ef6e6")]
+	[HashAttribute(-707672063)]
 	public class BoxOfficeEventClientEntity : global::Sdk.Ebx.Entity
 	{
 	}

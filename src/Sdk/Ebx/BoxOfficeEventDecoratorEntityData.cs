@@ -3,20 +3,20 @@ namespace Sdk.Ebx
     /// <summary>
     /// Entity that lists the event system descriptions it decorates.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "IgniteAudioShared")]
-    [global::GuidAttribute("66551487-f754-aac7-7988-e2723c5e4189")]
-    [global::TypeInfoGuidAttribute("aac7f754-8879-72e2-3c5e-4189e87fdfb3")]
-    [global::HashAttribute(116246871)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "IgniteAudioShared")]
+    [GuidAttribute("66551487-f754-aac7-7988-e2723c5e4189")]
+    [TypeInfoGuidAttribute("aac7f754-8879-72e2-3c5e-4189e87fdfb3")]
+    [HashAttribute(116246871)]
     public class BoxOfficeEventDecoratorEntityData : EntityData
     {
         /// <summary>
         /// Each element is a pointer to a BoxOfficeEventSystemDescription; 48 is the pointer
         /// element type code.
         /// </summary>
-        [global::HashAttribute(-849840929)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.BoxOfficeEventSystemDescription), true, (ushort)48)]
-        [global::FieldIndexAttribute(1)]
-        public System.Collections.Generic.List<global::Sdk.PointerRef> BoxOfficeEventSystemSet
+        [HashAttribute(-849840929)]
+        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.BoxOfficeEventSystemDescription), true, (ushort)48)]
+        [FieldIndexAttribute(1)]
+        public System.Collections.Generic.List<PointerRef> BoxOfficeEventSystemSet
         {
             get
             {
@@ -28,6 +28,6 @@ namespace Sdk.Ebx
             }
         }
 
-        protected System.Collections.Generic.List<global::Sdk.PointerRef> _BoxOfficeEventSystemSet = new System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _BoxOfficeEventSystemSet = new System.Collections.Generic.List<PointerRef>();
     }
 }

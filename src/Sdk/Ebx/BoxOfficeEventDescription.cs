@@ -5,21 +5,21 @@ namespace Sdk.Ebx
     /// <summary>
     /// Describes one event in an event system: its name, ids, parameters and global event type.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "IgniteAudioShared")]
-    [global::GuidAttribute("74d1867f-5663-1004-ab91-4e9fb33a87b2")]
-    [global::TypeInfoGuidAttribute("10045663-91ab-9f4e-b33a-87b259bff33d")]
-    [global::HashAttribute(-1018681325)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "IgniteAudioShared")]
+    [GuidAttribute("74d1867f-5663-1004-ab91-4e9fb33a87b2")]
+    [TypeInfoGuidAttribute("10045663-91ab-9f4e-b33a-87b259bff33d")]
+    [HashAttribute(-1018681325)]
 	public class BoxOfficeEventDescription : DataContainer
 	{
 		/// <summary>
 		/// Editor-only id that is transient and never stored; index -2 keeps it out of the stored
 		/// fields.
 		/// </summary>
-		[global::IsTransientAttribute()]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(-2)]
+		[IsTransientAttribute()]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
 			 get
@@ -36,9 +36,9 @@ namespace Sdk.Ebx
         /// TypeInfo reference to the global event type; it is initialised to a fresh reference
         /// rather than null.
         /// </summary>
-        [global::HashAttribute(-603670754)]
-        [global::EbxFieldMetaAttribute((ushort)32, 24u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-603670754)]
+        [EbxFieldMetaAttribute((ushort)32, 24u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public global::Sdk.TypeInfoRef GlobalEventType
         {
             get
@@ -55,10 +55,10 @@ namespace Sdk.Ebx
         /// Pointers to BoxOfficeParameterDescription objects; the shown code does not keep this
         /// list in step with ParameterNames.
         /// </summary>
-        [global::HashAttribute(2060392710)]
-        [global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(global::Sdk.Ebx.BoxOfficeParameterDescription), true, (ushort)48)]
-        [global::FieldIndexAttribute(4)]
-        public System.Collections.Generic.List<global::Sdk.PointerRef> ParameterDescriptions
+        [HashAttribute(2060392710)]
+        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(global::Sdk.Ebx.BoxOfficeParameterDescription), true, (ushort)48)]
+        [FieldIndexAttribute(4)]
+        public System.Collections.Generic.List<PointerRef> ParameterDescriptions
         {
             get
             {
@@ -74,9 +74,9 @@ namespace Sdk.Ebx
         /// Parameter names stored as CStrings, element type 115; any pairing with
         /// ParameterDescriptions must be kept by callers.
         /// </summary>
-        [global::HashAttribute(-1509693609)]
-        [global::EbxFieldMetaAttribute((ushort)68, 48u, (global::System.Type)null, true, (ushort)115)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1509693609)]
+        [EbxFieldMetaAttribute((ushort)68, 48u, (global::System.Type)null, true, (ushort)115)]
+        [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<CString> ParameterNames
         {
             get
@@ -92,9 +92,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Field index 0, so this is the first field in index order, although its offset is 56.
         /// </summary>
-        [global::HashAttribute(-224134868)]
-        [global::EbxFieldMetaAttribute((ushort)115, 56u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-224134868)]
+        [EbxFieldMetaAttribute((ushort)115, 56u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public CString EventName
         {
             get
@@ -111,9 +111,9 @@ namespace Sdk.Ebx
         /// Ties the event to its owning system; the same field hash appears on
         /// BoxOfficeEventSystemDescription.EventSystemId.
         /// </summary>
-        [global::HashAttribute(1144925454)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 64u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1144925454)]
+        [EbxFieldMetaAttribute((ushort)16643, 64u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public uint EventSystemId
         {
             get
@@ -129,9 +129,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Unsigned id at offset 68, right after the 4-byte EventSystemId at 64.
         /// </summary>
-        [global::HashAttribute(-1457539313)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 68u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1457539313)]
+        [EbxFieldMetaAttribute((ushort)16643, 68u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public uint EventId
         {
             get
@@ -167,7 +167,7 @@ namespace Sdk.Ebx
 
         protected CString __id;
         protected global::Sdk.TypeInfoRef _GlobalEventType = new global::Sdk.TypeInfoRef();
-        protected System.Collections.Generic.List<global::Sdk.PointerRef> _ParameterDescriptions = new System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _ParameterDescriptions = new System.Collections.Generic.List<PointerRef>();
         protected System.Collections.Generic.List<CString> _ParameterNames = new System.Collections.Generic.List<CString>();
         protected CString _EventName;
         protected uint _EventSystemId;

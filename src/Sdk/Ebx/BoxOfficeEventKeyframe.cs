@@ -5,21 +5,21 @@ namespace Sdk.Ebx
     /// <summary>
     /// Keyframe data container that holds only the time of a BoxOffice event.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "IgniteAudioShared")]
-    [global::GuidAttribute("72e6ba5d-d1e5-204c-84ae-080f2e4380a9")]
-    [global::TypeInfoGuidAttribute("204cd1e5-ae84-0f08-2e43-80a90e6ac9ac")]
-    [global::HashAttribute(-572035053)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "IgniteAudioShared")]
+    [GuidAttribute("72e6ba5d-d1e5-204c-84ae-080f2e4380a9")]
+    [TypeInfoGuidAttribute("204cd1e5-ae84-0f08-2e43-80a90e6ac9ac")]
+    [HashAttribute(-572035053)]
 	public class BoxOfficeEventKeyframe : DataContainer
 	{
 		/// <summary>
 		/// Transient editor id that is never saved; index -2 puts it outside the stored field
 		/// order.
 		/// </summary>
-		[global::IsTransientAttribute()]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(-2)]
+		[IsTransientAttribute()]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
 			 get
@@ -35,9 +35,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Float time at offset 24, the first byte after the base container data.
         /// </summary>
-        [global::HashAttribute(-147690574)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 24u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-147690574)]
+        [EbxFieldMetaAttribute((ushort)16691, 24u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public float Time
         {
             get

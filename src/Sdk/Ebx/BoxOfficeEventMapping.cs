@@ -6,21 +6,21 @@ namespace Sdk.Ebx
     /// Maps an event in a named event system to an output event and an output value setting, all by
     /// name.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "IgniteAudioShared")]
-    [global::GuidAttribute("b99b551b-1314-884e-8ee5-eb3e17f78b1b")]
-    [global::TypeInfoGuidAttribute("884e1314-e58e-3eeb-17f7-8b1b6d53ca39")]
-    [global::HashAttribute(-132288373)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "IgniteAudioShared")]
+    [GuidAttribute("b99b551b-1314-884e-8ee5-eb3e17f78b1b")]
+    [TypeInfoGuidAttribute("884e1314-e58e-3eeb-17f7-8b1b6d53ca39")]
+    [HashAttribute(-132288373)]
 	public class BoxOfficeEventMapping : DataContainer
 	{
 		/// <summary>
 		/// Transient display id that is not stored; index -2 keeps it out of the stored field
 		/// order.
 		/// </summary>
-		[global::IsTransientAttribute()]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(-2)]
+		[IsTransientAttribute()]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
 			 get
@@ -36,9 +36,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Field index 3 but the lowest offset, 24; indexes and offsets follow different orders.
         /// </summary>
-        [global::HashAttribute(1059302579)]
-        [global::EbxFieldMetaAttribute((ushort)115, 24u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1059302579)]
+        [EbxFieldMetaAttribute((ushort)115, 24u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public CString OutputEventName
         {
             get
@@ -54,9 +54,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Name of the event system, matched by name rather than by EventSystemId.
         /// </summary>
-        [global::HashAttribute(-828773199)]
-        [global::EbxFieldMetaAttribute((ushort)115, 32u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-828773199)]
+        [EbxFieldMetaAttribute((ushort)115, 32u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public CString EventSystemName
         {
             get
@@ -72,9 +72,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Same field hash as BoxOfficeEventDescription.EventName.
         /// </summary>
-        [global::HashAttribute(-224134868)]
-        [global::EbxFieldMetaAttribute((ushort)115, 40u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-224134868)]
+        [EbxFieldMetaAttribute((ushort)115, 40u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public CString EventName
         {
             get
@@ -90,9 +90,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Name of an output value setting, given as a string rather than a pointer.
         /// </summary>
-        [global::HashAttribute(-1535849849)]
-        [global::EbxFieldMetaAttribute((ushort)115, 48u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1535849849)]
+        [EbxFieldMetaAttribute((ushort)115, 48u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public CString OutputValueSettingName
         {
             get

@@ -4,19 +4,19 @@ namespace Sdk.Ebx
     /// Asset that groups event descriptions and parameter descriptions under one system name and
     /// id.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "IgniteAudioShared")]
-    [global::GuidAttribute("14f4f5b7-6b89-6c4d-df98-1441920b9ada")]
-    [global::TypeInfoGuidAttribute("6c4d6b89-98df-4114-920b-9adac8f5a90f")]
-    [global::HashAttribute(1234106296)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "IgniteAudioShared")]
+    [GuidAttribute("14f4f5b7-6b89-6c4d-df98-1441920b9ada")]
+    [TypeInfoGuidAttribute("6c4d6b89-98df-4114-920b-9adac8f5a90f")]
+    [HashAttribute(1234106296)]
 	public class BoxOfficeEventSystemDescription : Asset
 	{
         /// <summary>
         /// Pointers to BoxOfficeEventDescription; each of those also carries its own EventSystemId.
         /// </summary>
-        [global::HashAttribute(1455078595)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.BoxOfficeEventDescription), true, (ushort)48)]
-        [global::FieldIndexAttribute(4)]
-        public System.Collections.Generic.List<global::Sdk.PointerRef> EventDescriptions
+        [HashAttribute(1455078595)]
+        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.BoxOfficeEventDescription), true, (ushort)48)]
+        [FieldIndexAttribute(4)]
+        public System.Collections.Generic.List<PointerRef> EventDescriptions
         {
             get
             {
@@ -28,9 +28,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-828773199)]
-        [global::EbxFieldMetaAttribute((ushort)115, 40u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-828773199)]
+        [EbxFieldMetaAttribute((ushort)115, 40u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public CString EventSystemName
         {
             get
@@ -47,10 +47,10 @@ namespace Sdk.Ebx
         /// Uses the same field hash as BoxOfficeEventDescription.ParameterDescriptions but sits at
         /// offset 48 here instead of 40.
         /// </summary>
-        [global::HashAttribute(2060392710)]
-        [global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(global::Sdk.Ebx.BoxOfficeParameterDescription), true, (ushort)48)]
-        [global::FieldIndexAttribute(3)]
-        public System.Collections.Generic.List<global::Sdk.PointerRef> ParameterDescriptions
+        [HashAttribute(2060392710)]
+        [EbxFieldMetaAttribute((ushort)68, 48u, typeof(global::Sdk.Ebx.BoxOfficeParameterDescription), true, (ushort)48)]
+        [FieldIndexAttribute(3)]
+        public System.Collections.Generic.List<PointerRef> ParameterDescriptions
         {
             get
             {
@@ -66,9 +66,9 @@ namespace Sdk.Ebx
         /// Field hash shared with BoxOfficeEventDescription.EventSystemId, so both refer to the
         /// same id.
         /// </summary>
-        [global::HashAttribute(1144925454)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 56u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1144925454)]
+        [EbxFieldMetaAttribute((ushort)16643, 56u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public uint EventSystemId
         {
             get
@@ -84,9 +84,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// One-byte bool at offset 60, directly after the 4-byte EventSystemId at 56.
         /// </summary>
-        [global::HashAttribute(-1770267573)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 60u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1770267573)]
+        [EbxFieldMetaAttribute((ushort)16547, 60u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public bool CreateGlobalEventTypes
         {
             get
@@ -99,8 +99,8 @@ namespace Sdk.Ebx
             }
         }
 
-        protected System.Collections.Generic.List<global::Sdk.PointerRef> _EventDescriptions = new System.Collections.Generic.List<global::Sdk.PointerRef>();
-        protected System.Collections.Generic.List<global::Sdk.PointerRef> _ParameterDescriptions = new System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _EventDescriptions = new System.Collections.Generic.List<PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _ParameterDescriptions = new System.Collections.Generic.List<PointerRef>();
         protected CString _EventSystemName;
         protected uint _EventSystemId;
         protected bool _CreateGlobalEventTypes;

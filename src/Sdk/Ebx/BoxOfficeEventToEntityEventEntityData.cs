@@ -3,19 +3,19 @@ namespace Sdk.Ebx
     /// <summary>
     /// Client entity that turns BoxOffice events into entity events through a mapping table.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "IgniteAudioShared")]
-    [global::GuidAttribute("50ea9a6c-0b22-276e-3a16-62c60063448c")]
-    [global::TypeInfoGuidAttribute("276e0b22-163a-c662-0063-448c3a68d018")]
-    [global::HashAttribute(-87413068)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "IgniteAudioShared")]
+    [GuidAttribute("50ea9a6c-0b22-276e-3a16-62c60063448c")]
+    [TypeInfoGuidAttribute("276e0b22-163a-c662-0063-448c3a68d018")]
+    [HashAttribute(-87413068)]
     public class BoxOfficeEventToEntityEventEntityData : BoxOfficeEventClientEntityData
     {
         /// <summary>
         /// Pointer to the BoxOfficeEventToEntityEventTable asset that holds the mappings.
         /// </summary>
-        [global::HashAttribute(-1713189961)]
-        [global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.BoxOfficeEventToEntityEventTable), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public global::Sdk.PointerRef EventsToEntityTable
+        [HashAttribute(-1713189961)]
+        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.BoxOfficeEventToEntityEventTable), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef EventsToEntityTable
         {
             get
             {
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Bool at offset 40, after the 8-byte pointer at 32.
         /// </summary>
-        [global::HashAttribute(-1031649642)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 40u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1031649642)]
+        [EbxFieldMetaAttribute((ushort)16547, 40u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public bool placeholder
         {
             get
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
             }
         }
 
-        protected global::Sdk.PointerRef _EventsToEntityTable;
+        protected PointerRef _EventsToEntityTable;
         protected bool _placeholder;
     }
 }

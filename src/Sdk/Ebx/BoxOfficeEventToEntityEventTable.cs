@@ -3,19 +3,19 @@ namespace Sdk.Ebx
     /// <summary>
     /// Asset that holds the event mappings and the output value and event names they refer to.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "IgniteAudioShared")]
-    [global::GuidAttribute("cf918b21-7405-8cf4-c4d8-2302f424f61c")]
-    [global::TypeInfoGuidAttribute("8cf47405-d8c4-0223-f424-f61c5603b2a0")]
-    [global::HashAttribute(-806704232)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "IgniteAudioShared")]
+    [GuidAttribute("cf918b21-7405-8cf4-c4d8-2302f424f61c")]
+    [TypeInfoGuidAttribute("8cf47405-d8c4-0223-f424-f61c5603b2a0")]
+    [HashAttribute(-806704232)]
     public class BoxOfficeEventToEntityEventTable : Asset
     {
         /// <summary>
         /// Pointers to BoxOfficeEventMapping objects; each mapping names its outputs by string.
         /// </summary>
-        [global::HashAttribute(1980099135)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.BoxOfficeEventMapping), true, (ushort)48)]
-        [global::FieldIndexAttribute(4)]
-        public System.Collections.Generic.List<global::Sdk.PointerRef> BoxOfficeEventMappings
+        [HashAttribute(1980099135)]
+        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.BoxOfficeEventMapping), true, (ushort)48)]
+        [FieldIndexAttribute(4)]
+        public System.Collections.Generic.List<PointerRef> BoxOfficeEventMappings
         {
             get
             {
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Both output name lists are CString lists with element type 115.
         /// </summary>
-        [global::HashAttribute(-807285660)]
-        [global::EbxFieldMetaAttribute((ushort)68, 40u, (global::System.Type)null, true, (ushort)115)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-807285660)]
+        [EbxFieldMetaAttribute((ushort)68, 40u, (global::System.Type)null, true, (ushort)115)]
+        [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<CString> OutputValueNames
         {
             get
@@ -45,9 +45,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1938685874)]
-        [global::EbxFieldMetaAttribute((ushort)68, 48u, (global::System.Type)null, true, (ushort)115)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1938685874)]
+        [EbxFieldMetaAttribute((ushort)68, 48u, (global::System.Type)null, true, (ushort)115)]
+        [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<CString> OutputEventNames
         {
             get
@@ -64,10 +64,10 @@ namespace Sdk.Ebx
         /// Pointers to OutputValueSetting objects, kept separate from the names in
         /// OutputValueNames.
         /// </summary>
-        [global::HashAttribute(-1595028290)]
-        [global::EbxFieldMetaAttribute((ushort)68, 56u, typeof(global::Sdk.Ebx.OutputValueSetting), true, (ushort)48)]
-        [global::FieldIndexAttribute(3)]
-        public System.Collections.Generic.List<global::Sdk.PointerRef> OutputValueSettings
+        [HashAttribute(-1595028290)]
+        [EbxFieldMetaAttribute((ushort)68, 56u, typeof(global::Sdk.Ebx.OutputValueSetting), true, (ushort)48)]
+        [FieldIndexAttribute(3)]
+        public System.Collections.Generic.List<PointerRef> OutputValueSettings
         {
             get
             {
@@ -82,9 +82,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Every list starts empty rather than null, so a new table can be filled directly.
         /// </summary>
-        protected System.Collections.Generic.List<global::Sdk.PointerRef> _BoxOfficeEventMappings = new System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _BoxOfficeEventMappings = new System.Collections.Generic.List<PointerRef>();
         protected System.Collections.Generic.List<CString> _OutputValueNames = new System.Collections.Generic.List<CString>();
         protected System.Collections.Generic.List<CString> _OutputEventNames = new System.Collections.Generic.List<CString>();
-        protected System.Collections.Generic.List<global::Sdk.PointerRef> _OutputValueSettings = new System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _OutputValueSettings = new System.Collections.Generic.List<PointerRef>();
     }
 }

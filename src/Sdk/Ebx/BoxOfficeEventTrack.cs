@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// This track type adds no fields.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "IgniteAudio")]
-	[global::GuidAttribute("5666e425-8912-b36a-10c0-abbcfe078de4")]
-	[global::HashAttribute(-1865283120)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "IgniteAudio")]
+	[GuidAttribute("5666e425-8912-b36a-10c0-abbcfe078de4")]
+	[HashAttribute(-1865283120)]
 	public class BoxOfficeEventTrack : global::Sdk.Ebx.TimelineTrack
 	{
 	}

@@ -2,9 +2,9 @@ using System.Collections.Generic;
 
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "IgniteAudioShared")]
-	[global::GuidAttribute("8da59d5d-0495-1c88-10ce-d238e35bb1a6")]
-	[global::HashAttribute(320030837)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "IgniteAudioShared")]
+	[GuidAttribute("8da59d5d-0495-1c88-10ce-d238e35bb1a6")]
+	[HashAttribute(320030837)]
 	public class BoxOfficeEventTrackEnumStringParameterLayerData : global::Sdk.Ebx.BoxOfficeEventTrackParameterLayerData
 	{
 		/// <summary>
@@ -17,9 +17,9 @@ namespace Sdk.Ebx
 		/// The list is marked as an array of 34-flagged value records, so each keyframe is stored
 		/// inline.
 		/// </summary>
-		[global::HashAttribute(-1057688033)]
-		[global::EbxFieldMetaAttribute((ushort)68, (uint)88, typeof(global::Sdk.Ebx.BoxOfficeEnumStringParameterKeyframe), true, (ushort)34)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(-1057688033)]
+		[EbxFieldMetaAttribute((ushort)68, (uint)88, typeof(global::Sdk.Ebx.BoxOfficeEnumStringParameterKeyframe), true, (ushort)34)]
+		[FieldIndexAttribute(14)]
 		public List<global::Sdk.Ebx.BoxOfficeEnumStringParameterKeyframe> Keyframes { get => _Keyframes; set => _Keyframes = value; }
 	}
 }

@@ -2,9 +2,9 @@ using System.Collections.Generic;
 
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "IgniteAudioShared")]
-	[global::GuidAttribute("ec232964-043c-476d-eaa0-bc5af34e1fa0")]
-	[global::HashAttribute(-1773805177)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "IgniteAudioShared")]
+	[GuidAttribute("ec232964-043c-476d-eaa0-bc5af34e1fa0")]
+	[HashAttribute(-1773805177)]
 	public class BoxOfficeEventTrackStringParameterLayerData : global::Sdk.Ebx.BoxOfficeEventTrackParameterLayerData
 	{
 		/// <summary>
@@ -17,9 +17,9 @@ namespace Sdk.Ebx
 		/// The string keyframes are stored inline as value records, the same as in the enum
 		/// variant.
 		/// </summary>
-		[global::HashAttribute(-1057688033)]
-		[global::EbxFieldMetaAttribute((ushort)68, (uint)88, typeof(global::Sdk.Ebx.BoxOfficeStringParameterKeyframe), true, (ushort)34)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(-1057688033)]
+		[EbxFieldMetaAttribute((ushort)68, (uint)88, typeof(global::Sdk.Ebx.BoxOfficeStringParameterKeyframe), true, (ushort)34)]
+		[FieldIndexAttribute(14)]
 		public List<global::Sdk.Ebx.BoxOfficeStringParameterKeyframe> Keyframes { get => _Keyframes; set => _Keyframes = value; }
 	}
 }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// This audio message record carries only an instance guid.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "IgniteAudio")]
-	[global::GuidAttribute("e6ca6bff-a3c7-0fb5-b208-79ba7ba62897")]
-	[global::HashAttribute(1217735273)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "IgniteAudio")]
+	[GuidAttribute("e6ca6bff-a3c7-0fb5-b208-79ba7ba62897")]
+	[HashAttribute(1217735273)]
 	public class BoxOfficeMessage
 	{
 		/// <summary>
@@ -14,13 +14,13 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected AssetClassGuid __Guid;
 
-		[global::IsTransientAttribute()]
-		[global::IsReadOnlyAttribute()]
-		[global::DisplayNameAttribute("Guid")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EditorAttribute("Struct")]
-		[global::EbxFieldMetaAttribute((ushort)24918, (uint)1, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(-1)]
+		[IsTransientAttribute()]
+		[IsReadOnlyAttribute()]
+		[DisplayNameAttribute("Guid")]
+		[CategoryAttribute("Annotations")]
+		[EditorAttribute("Struct")]
+		[EbxFieldMetaAttribute((ushort)24918, (uint)1, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(-1)]
 		public AssetClassGuid __InstanceGuid => __Guid;
 
 		public AssetClassGuid GetInstanceGuid() => __Guid;

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// This entity type adds no fields.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "IgniteAudio")]
-	[global::GuidAttribute("56bfe02f-0366-d214-276a-2633436d04ec")]
-	[global::HashAttribute(967960896)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "IgniteAudio")]
+	[GuidAttribute("56bfe02f-0366-d214-276a-2633436d04ec")]
+	[HashAttribute(967960896)]
 	public class BoxOfficeMessageClientEntity : global::Sdk.Ebx.Entity
 	{
 	}

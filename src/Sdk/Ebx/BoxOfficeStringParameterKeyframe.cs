@@ -4,22 +4,22 @@ namespace Sdk.Ebx
 	/// This record has the same layout as the enum keyframe: the string at offset 0 and the time at
 	/// offset 8.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "IgniteAudioShared")]
-	[global::GuidAttribute("e31f2f32-6ab3-a03a-95b6-6a195789ad48")]
-	[global::HashAttribute(900842879)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "IgniteAudioShared")]
+	[GuidAttribute("e31f2f32-6ab3-a03a-95b6-6a195789ad48")]
+	[HashAttribute(900842879)]
 	public class BoxOfficeStringParameterKeyframe
 	{
 		protected CString _Value;
 		protected float _Time;
 
-		[global::HashAttribute(883009459)]
-		[global::EbxFieldMetaAttribute((ushort)115, 0u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(883009459)]
+		[EbxFieldMetaAttribute((ushort)115, 0u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public CString Value { get => _Value; set => _Value = value; }
 
-		[global::HashAttribute(-147690574)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)8, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-147690574)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)8, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public float Time { get => _Time; set => _Time = value; }
 
 		public override bool Equals(object obj)

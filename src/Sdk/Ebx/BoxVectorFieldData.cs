@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// This vector field type adds no fields.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)176, "WindBase")]
-	[global::GuidAttribute("ebe18f40-c269-c7fb-872f-d716ee132938")]
-	[global::HashAttribute(-116449034)]
+	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)176, "WindBase")]
+	[GuidAttribute("ebe18f40-c269-c7fb-872f-d716ee132938")]
+	[HashAttribute(-116449034)]
 	public class BoxVectorFieldData : global::Sdk.Ebx.VectorFieldData
 	{
 	}

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// This branch tag type adds no fields.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "AnimationTORMETRO")]
-	[global::GuidAttribute("aee98a12-fb61-37b5-c397-942e9a08f9f2")]
-	[global::HashAttribute(1271334581)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "AnimationTORMETRO")]
+	[GuidAttribute("aee98a12-fb61-37b5-c397-942e9a08f9f2")]
+	[HashAttribute(1271334581)]
 	public class BranchFromSaveToMissTag : global::Sdk.Ebx.BranchOutPointTag
 	{
 	}

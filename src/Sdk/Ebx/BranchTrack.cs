@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Timeline track subtype that adds no fields.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
-    [global::GuidAttribute("132e07bf-9a2c-714e-cc2a-cdf31aefa1a2")]
-    [global::HashAttribute(780494019)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
+    [GuidAttribute("132e07bf-9a2c-714e-cc2a-cdf31aefa1a2")]
+    [HashAttribute(780494019)]
     public class BranchTrack : global::TimelineTrack
     {
     }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Runtime entity that declares no data fields.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
-    [global::GuidAttribute("3659707b-c854-76a4-e1f3-17b963439aeb")]
-    [global::HashAttribute(2048455405)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
+    [GuidAttribute("3659707b-c854-76a4-e1f3-17b963439aeb")]
+    [HashAttribute(2048455405)]
     public class BranchTrackGuardEntity : global::Entity
     {
     }

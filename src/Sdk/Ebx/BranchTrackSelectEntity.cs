@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Runtime entity that declares no data fields.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
-    [global::GuidAttribute("dbd14c1d-bc13-4bd0-a329-e3da7d7508f5")]
-    [global::HashAttribute(2078211198)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
+    [GuidAttribute("dbd14c1d-bc13-4bd0-a329-e3da7d7508f5")]
+    [HashAttribute(2078211198)]
     public class BranchTrackSelectEntity : global::Entity
     {
     }

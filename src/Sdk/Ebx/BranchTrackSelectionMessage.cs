@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Message type with zero declared size and no fields.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
-    [global::GuidAttribute("4cd3f5ea-2855-5ba2-dd38-7dc07bbc76ef")]
-    [global::HashAttribute(-670248539)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [GuidAttribute("4cd3f5ea-2855-5ba2-dd38-7dc07bbc76ef")]
+    [HashAttribute(-670248539)]
     public class BranchTrackSelectionMessage
     {
     }

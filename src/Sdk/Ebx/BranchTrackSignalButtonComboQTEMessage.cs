@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Message type with zero declared size and no fields.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
-    [global::GuidAttribute("f958c9d6-d873-36f3-1d34-278d3710a03c")]
-    [global::HashAttribute(-583274222)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [GuidAttribute("f958c9d6-d873-36f3-1d34-278d3710a03c")]
+    [HashAttribute(-583274222)]
     public class BranchTrackSignalButtonComboQTEMessage
     {
     }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Message type with zero declared size and no fields.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
-    [global::GuidAttribute("d3867223-b749-e5fc-2c30-113b0d4a2303")]
-    [global::HashAttribute(-53566036)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [GuidAttribute("d3867223-b749-e5fc-2c30-113b0d4a2303")]
+    [HashAttribute(-53566036)]
     public class BranchTrackSignalClassroomMechanicMessage
     {
     }

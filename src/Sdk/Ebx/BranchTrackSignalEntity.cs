@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Runtime entity that declares no data fields.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
-    [global::GuidAttribute("0acff478-4182-0847-cb6b-435c0dc107cf")]
-    [global::HashAttribute(-144180992)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
+    [GuidAttribute("0acff478-4182-0847-cb6b-435c0dc107cf")]
+    [HashAttribute(-144180992)]
     public class BranchTrackSignalEntity : global::Entity
     {
     }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Message type with zero declared size and no fields.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
-    [global::GuidAttribute("8731806a-d5a6-66a2-f281-5f2a6736ae06")]
-    [global::HashAttribute(-1864226771)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [GuidAttribute("8731806a-d5a6-66a2-f281-5f2a6736ae06")]
+    [HashAttribute(-1864226771)]
     public class BranchTrackSignalMessage
     {
     }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Message type with zero declared size and no fields.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
-    [global::GuidAttribute("ab3a83de-2e33-c5dc-8ab5-30500ac0669e")]
-    [global::HashAttribute(-1344765316)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [GuidAttribute("ab3a83de-2e33-c5dc-8ab5-30500ac0669e")]
+    [HashAttribute(-1344765316)]
     public class BranchTrackSignalPerfectThrowMessage
     {
     }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Message type with zero declared size and no fields.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
-    [global::GuidAttribute("b94b030f-6acd-e88c-6f07-745d1ebd1738")]
-    [global::HashAttribute(1235652592)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [GuidAttribute("b94b030f-6acd-e88c-6f07-745d1ebd1738")]
+    [HashAttribute(1235652592)]
     public class BranchTrackSignalPlayCallKaraokeMessage
     {
     }

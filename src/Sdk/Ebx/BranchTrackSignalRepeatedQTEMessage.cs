@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Message type with zero declared size and no fields.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
-    [global::GuidAttribute("14ee8d06-9677-91e6-0ad1-29ea059347e3")]
-    [global::HashAttribute(-414883995)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [GuidAttribute("14ee8d06-9677-91e6-0ad1-29ea059347e3")]
+    [HashAttribute(-414883995)]
     public class BranchTrackSignalRepeatedQTEMessage
     {
     }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Message type with zero declared size and no fields.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
-    [global::GuidAttribute("830d6fbf-c0a1-3b75-c1bb-9b7c6bd9461e")]
-    [global::HashAttribute(1786357325)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [GuidAttribute("830d6fbf-c0a1-3b75-c1bb-9b7c6bd9461e")]
+    [HashAttribute(1786357325)]
     public class BranchTrackSignalSteerTheBallMessage
     {
     }

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Message with no fields; its first meta value, 34, differs from the sibling messages, which
     /// use 16418.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)0, "FootballShared")]
-    [global::GuidAttribute("847cfaf9-4018-253b-6807-a80de7d91e7f")]
-    [global::HashAttribute(-1843629957)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)0, "FootballShared")]
+    [GuidAttribute("847cfaf9-4018-253b-6807-a80de7d91e7f")]
+    [HashAttribute(-1843629957)]
     public class BranchTrackSignalTextMessageChoiceMessage
     {
     }

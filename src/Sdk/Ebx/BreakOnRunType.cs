@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Stored as an int.
 	/// </summary>
-	[global::GuidAttribute("72279c6f-bcc4-4b66-8de1-bce938eb882b")]
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "BTree")]
-	[global::HashAttribute(1906550796)]
+	[GuidAttribute("72279c6f-bcc4-4b66-8de1-bce938eb882b")]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "BTree")]
+	[HashAttribute(1906550796)]
 	public enum BreakOnRunType : int
 	{
 		/// <summary>

@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// <br/>Alignment: 16
     /// <br/>Flags: 49
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)128, "GameShared")]
-    [global::GuidAttribute("12d6410d-9893-5da2-a1c8-06357ebc8e40")]
-    [global::HashAttribute(426062881)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)128, "GameShared")]
+    [GuidAttribute("12d6410d-9893-5da2-a1c8-06357ebc8e40")]
+    [HashAttribute(426062881)]
     public class BreakablePartComponentData : global::Sdk.Ebx.DestructionPartComponentData
     {
         /// <summary>
@@ -21,23 +21,23 @@ namespace Sdk.Ebx
         /// HealthPercentage is a uint, so a negative value can never be stored; nothing in this
         /// type limits the upper end.
         /// </summary>
-        [global::HashAttribute(-419277266)]
-        [global::EbxFieldMetaAttribute((ushort)24835, 128, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-419277266)]
+        [EbxFieldMetaAttribute((ushort)24835, 128, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public uint HealthPercentage { get { return _HealthPercentage; } set { _HealthPercentage = value; } }
 
         /// <summary>
         /// Indexes 11 and 12 are swapped against declaration order: Collapsable is 11 and
         /// DestroyNearbyStaticEntities is 12.
         /// </summary>
-        [global::HashAttribute(834086206)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 132, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(834086206)]
+        [EbxFieldMetaAttribute((ushort)24739, 132, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public bool DestroyNearbyStaticEntities { get { return _DestroyNearbyStaticEntities; } set { _DestroyNearbyStaticEntities = value; } }
 
-        [global::HashAttribute(-757180901)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 133, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-757180901)]
+        [EbxFieldMetaAttribute((ushort)24739, 133, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public bool Collapsable { get { return _Collapsable; } set { _Collapsable = value; } }
     }
 }

@@ -4,17 +4,17 @@ namespace Sdk.Ebx
 	/// This wrapper holds one pointer to a DataContainer. Its equality and hash depend only on that
 	/// pointer.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Reflection")]
-	[global::GuidAttribute("b737bf66-24b2-0bb6-3118-34aece303898")]
-	[global::HashAttribute(1718101536)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Reflection")]
+	[GuidAttribute("b737bf66-24b2-0bb6-3118-34aece303898")]
+	[HashAttribute(1718101536)]
 	public class BreakableReference
 	{
-		protected Sdk.PointerRef _ResolvedReference;
+		protected PointerRef _ResolvedReference;
 
-		[global::HashAttribute(1034747618)]
-		[global::EbxFieldMetaAttribute((ushort)49, (uint)0, typeof(global::Sdk.Ebx.DataContainer), false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
-		public Sdk.PointerRef ResolvedReference { get => _ResolvedReference; set => _ResolvedReference = value; }
+		[HashAttribute(1034747618)]
+		[EbxFieldMetaAttribute((ushort)49, (uint)0, typeof(global::Sdk.Ebx.DataContainer), false, (ushort)0)]
+		[FieldIndexAttribute(0)]
+		public PointerRef ResolvedReference { get => _ResolvedReference; set => _ResolvedReference = value; }
 
 		public override bool Equals(object obj)
 		{

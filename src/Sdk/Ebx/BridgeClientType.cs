@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Only one member is defined, so every stored value other than 0 has no name.
 	/// </summary>
-	[global::GuidAttribute("96ce497a-5915-faae-8a2f-5b19bb79dc8a")]
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "IgniteAudioShared")]
-	[global::HashAttribute(-2082940417)]
+	[GuidAttribute("96ce497a-5915-faae-8a2f-5b19bb79dc8a")]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "IgniteAudioShared")]
+	[HashAttribute(-2082940417)]
 	public enum BridgeClientType : int
 	{
 		BridgeClientType_Undefined = 0,

@@ -3,15 +3,15 @@ namespace Sdk.Ebx {
     /// Embedded value type with two string fields at offsets 0 and 8, and an 8-byte alignment.
     /// Equality and hashing cover both fields, so two instances with the same text compare equal.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "IgniteAudioShared")]
-    [global::GuidAttribute("ec60f92a-58a9-6eb1-b991-e03a67124779")]
-    [global::HashAttribute(-2048510330)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "IgniteAudioShared")]
+    [GuidAttribute("ec60f92a-58a9-6eb1-b991-e03a67124779")]
+    [HashAttribute(-2048510330)]
     public class BridgeLink {
     	protected CString _Name;
     
-        [global::HashAttribute(1311829619)]
-        [global::FieldIndexAttribute(0)]
-        [global::EbxFieldMetaAttribute((ushort)115, 0u)]
+        [HashAttribute(1311829619)]
+        [FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute((ushort)115, 0u)]
         public CString Name {
             get {
                 return _Name;
@@ -22,9 +22,9 @@ namespace Sdk.Ebx {
         }
     	protected CString _LinkType;
     
-        [global::HashAttribute(1948572828)]
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute((ushort)115, 8u)]
+        [HashAttribute(1948572828)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute((ushort)115, 8u)]
         public CString LinkType {
             get {
                 return _LinkType;

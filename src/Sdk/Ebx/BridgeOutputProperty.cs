@@ -4,15 +4,15 @@ namespace Sdk.Ebx {
     /// puts Name at 0, PropertyType at 1 and DefaultValue at 2, while the offsets follow
     /// declaration order.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "IgniteAudioShared")]
-    [global::GuidAttribute("66513635-c1b4-0e8f-31e3-64c9b31c8184")]
-    [global::HashAttribute(-203792803)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "IgniteAudioShared")]
+    [GuidAttribute("66513635-c1b4-0e8f-31e3-64c9b31c8184")]
+    [HashAttribute(-203792803)]
     public class BridgeOutputProperty {
     	protected CString _DefaultValue;
     
-        [global::HashAttribute(-1191034173)]
-        [global::FieldIndexAttribute(2)]
-        [global::EbxFieldMetaAttribute((ushort)115, 0u)]
+        [HashAttribute(-1191034173)]
+        [FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute((ushort)115, 0u)]
         public CString DefaultValue {
             get {
                 return _DefaultValue;
@@ -23,9 +23,9 @@ namespace Sdk.Ebx {
         }
     	protected CString _Name;
     
-        [global::HashAttribute(1311829619)]
-        [global::FieldIndexAttribute(0)]
-        [global::EbxFieldMetaAttribute((ushort)115, 8u)]
+        [HashAttribute(1311829619)]
+        [FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute((ushort)115, 8u)]
         public CString Name {
             get {
                 return _Name;
@@ -36,9 +36,9 @@ namespace Sdk.Ebx {
         }
     	protected BridgePropertyType _PropertyType;
     
-        [global::HashAttribute(-589142311)]
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 16u)]
+        [HashAttribute(-589142311)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute((ushort)16517, 16u)]
         public BridgePropertyType PropertyType {
             get {
                 return _PropertyType;

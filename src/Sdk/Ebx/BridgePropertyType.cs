@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Stored as an int.
 	/// </summary>
-	[global::GuidAttribute("c85642ce-b909-6bb8-376e-e575a16ebe0f")]
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "IgniteAudioShared")]
-	[global::HashAttribute(-937997309)]
+	[GuidAttribute("c85642ce-b909-6bb8-376e-e575a16ebe0f")]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "IgniteAudioShared")]
+	[HashAttribute(-937997309)]
 	public enum BridgePropertyType : int
 	{
 		BridgePropertyType_Int = 0,

@@ -3,18 +3,18 @@ namespace Sdk.Ebx {
     /// Data object of 80 bytes with 16-byte alignment, which suits the Vec3 fields at 48 and 64.
     /// Field index 0 is taken by the base asset, so these fields start at 1.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)80, "AnimationGK")]
-    [global::GuidAttribute("43056bab-9205-3c4f-25eb-9c45f3e02a80")]
-    [global::HashAttribute(449917126)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)80, "AnimationGK")]
+    [GuidAttribute("43056bab-9205-3c4f-25eb-9c45f3e02a80")]
+    [HashAttribute(449917126)]
     public class BridgeSequenceBlendScaledMap : AntAsset {
     	/// <summary>
     	/// Initialised to a fresh Vec3 so a new instance never holds null before loading.
     	/// </summary>
     	protected Vec3 _MinPosition = new Vec3();
 
-        [global::HashAttribute(-1256130461)]
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 48u)]
+        [HashAttribute(-1256130461)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute((ushort)16418, 48u)]
         public Vec3 MinPosition {
             get {
                 return _MinPosition;
@@ -25,9 +25,9 @@ namespace Sdk.Ebx {
         }
     	protected Vec3 _MaxPosition = new Vec3();
 
-        [global::HashAttribute(1487215311)]
-        [global::FieldIndexAttribute(2)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 64u)]
+        [HashAttribute(1487215311)]
+        [FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute((ushort)16418, 64u)]
         public Vec3 MaxPosition {
             get {
                 return _MaxPosition;
@@ -42,9 +42,9 @@ namespace Sdk.Ebx {
     	/// </summary>
     	protected System.Collections.Generic.List<GKBridgeSequenceBlendMapDataBlend> _Blend = new System.Collections.Generic.List<GKBridgeSequenceBlendMapDataBlend>();
 
-        [global::HashAttribute(1518975378)]
-        [global::FieldIndexAttribute(3)]
-        [global::EbxFieldMetaAttribute((ushort)68, 80u, typeof(GKBridgeSequenceBlendMapDataBlend), true, (ushort)16418)]
+        [HashAttribute(1518975378)]
+        [FieldIndexAttribute(3)]
+        [EbxFieldMetaAttribute((ushort)68, 80u, typeof(GKBridgeSequenceBlendMapDataBlend), true, (ushort)16418)]
         public System.Collections.Generic.List<GKBridgeSequenceBlendMapDataBlend> Blend {
             get {
                 return _Blend;
@@ -58,9 +58,9 @@ namespace Sdk.Ebx {
     	/// </summary>
     	protected System.Collections.Generic.List<GKBridgeSequenceBlendMapDataEvaluation> _Evaluation = new System.Collections.Generic.List<GKBridgeSequenceBlendMapDataEvaluation>();
 
-        [global::HashAttribute(137821635)]
-        [global::FieldIndexAttribute(4)]
-        [global::EbxFieldMetaAttribute((ushort)68, 88u, typeof(GKBridgeSequenceBlendMapDataEvaluation), true, (ushort)16418)]
+        [HashAttribute(137821635)]
+        [FieldIndexAttribute(4)]
+        [EbxFieldMetaAttribute((ushort)68, 88u, typeof(GKBridgeSequenceBlendMapDataEvaluation), true, (ushort)16418)]
         public System.Collections.Generic.List<GKBridgeSequenceBlendMapDataEvaluation> Evaluation {
             get {
                 return _Evaluation;
@@ -71,9 +71,9 @@ namespace Sdk.Ebx {
         }
     	protected GKBridgeSequenceBlendMapScaleType _ScaleType;
     
-        [global::HashAttribute(828370445)]
-        [global::FieldIndexAttribute(5)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 96u)]
+        [HashAttribute(828370445)]
+        [FieldIndexAttribute(5)]
+        [EbxFieldMetaAttribute((ushort)16517, 96u)]
         public GKBridgeSequenceBlendMapScaleType ScaleType {
             get {
                 return _ScaleType;
@@ -88,9 +88,9 @@ namespace Sdk.Ebx {
     	/// </summary>
     	protected float _LegScale;
     
-        [global::HashAttribute(-327957623)]
-        [global::FieldIndexAttribute(6)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 100u)]
+        [HashAttribute(-327957623)]
+        [FieldIndexAttribute(6)]
+        [EbxFieldMetaAttribute((ushort)16691, 100u)]
         public float LegScale {
             get {
                 return _LegScale;
@@ -101,9 +101,9 @@ namespace Sdk.Ebx {
         }
     	protected float _ArmScale;
     
-        [global::HashAttribute(-1015898889)]
-        [global::FieldIndexAttribute(7)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 104u)]
+        [HashAttribute(-1015898889)]
+        [FieldIndexAttribute(7)]
+        [EbxFieldMetaAttribute((ushort)16691, 104u)]
         public float ArmScale {
             get {
                 return _ArmScale;

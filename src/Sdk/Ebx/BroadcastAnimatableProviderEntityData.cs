@@ -2,15 +2,15 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Its fields continue after the base data, starting at field index 1 and offset 32.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroCameraSystemShared")]
-    [global::GuidAttribute("e6a10615-734b-dea4-ce47-336f16056a03")]
-    [global::HashAttribute(1854810442)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroCameraSystemShared")]
+    [GuidAttribute("e6a10615-734b-dea4-ce47-336f16056a03")]
+    [HashAttribute(1854810442)]
     public class BroadcastAnimatableProviderEntityData : EntityData {
     	protected TormetroAnimatableType _AnimatableType;
     
-        [global::HashAttribute(381922681)]
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 32u)]
+        [HashAttribute(381922681)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute((ushort)16517, 32u)]
         public TormetroAnimatableType AnimatableType {
             get {
                 return _AnimatableType;
@@ -24,9 +24,9 @@ namespace Sdk.Ebx {
     	/// </summary>
     	protected int _AniamtableId;
     
-        [global::HashAttribute(950088359)]
-        [global::FieldIndexAttribute(2)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 36u)]
+        [HashAttribute(950088359)]
+        [FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute((ushort)16627, 36u)]
         public int AniamtableId {
             get {
                 return _AniamtableId;

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Stored as an int.
 	/// </summary>
-	[global::GuidAttribute("b0df2e13-2c6c-355d-5564-a1d8761be7a2")]
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
-	[global::HashAttribute(-101746664)]
+	[GuidAttribute("b0df2e13-2c6c-355d-5564-a1d8761be7a2")]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+	[HashAttribute(-101746664)]
 	public enum BroadcastCameraLensPreset : int
 	{
 		/// <summary>

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Stored as an int; the members are numbered 0 to 16 with no gaps.
 	/// </summary>
-	[global::GuidAttribute("48c28963-edf6-eb02-0044-c9cc2f2df479")]
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
-	[global::HashAttribute(-1148035790)]
+	[GuidAttribute("48c28963-edf6-eb02-0044-c9cc2f2df479")]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+	[HashAttribute(-1148035790)]
 	public enum BroadcastStoryCategory : int
 	{
 		/// <summary>

@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
     /// Top-level data object. It carries a transient Id used for display, along with two 4-byte
     /// ints at offsets 24 and 28.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("c3111038-2240-95ed-d5ef-3b8daae02a4a")]
-    [global::HashAttribute(1117940743)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "TormetroBroadcastingShared")]
+    [GuidAttribute("c3111038-2240-95ed-d5ef-3b8daae02a4a")]
+    [HashAttribute(1117940743)]
     public class BroadcastStoryInfo : DataContainer {    
     	protected CString __id;
 
@@ -15,11 +15,11 @@ namespace Sdk.Ebx {
         /// Field index -2 and the transient flag keep this annotation apart from the serialized
         /// fields.
         /// </summary>
-        [global::FieldIndexAttribute(-2)]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u)]
-        [global::DisplayNameAttribute("Id")]
-        [global::IsTransientAttribute]
-        [global::CategoryAttribute("Annotations")]
+        [FieldIndexAttribute(-2)]
+        [EbxFieldMetaAttribute((ushort)8310, 8u)]
+        [DisplayNameAttribute("Id")]
+        [IsTransientAttribute]
+        [CategoryAttribute("Annotations")]
         public CString __Id {
             // The getter falls back to a type-derived name, so reading never returns an empty Id.
             get {
@@ -31,9 +31,9 @@ namespace Sdk.Ebx {
         }
     	protected int _StoryId;
     
-        [global::HashAttribute(522521153)]
-        [global::FieldIndexAttribute(0)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 24u)]
+        [HashAttribute(522521153)]
+        [FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute((ushort)16627, 24u)]
         public int StoryId {
             get {
                 return _StoryId;
@@ -44,9 +44,9 @@ namespace Sdk.Ebx {
         }
     	protected int _StoryHeat;
     
-        [global::HashAttribute(-490383737)]
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 28u)]
+        [HashAttribute(-490383737)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute((ushort)16627, 28u)]
         public int StoryHeat {
             get {
                 return _StoryHeat;

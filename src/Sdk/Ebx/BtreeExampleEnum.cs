@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Stored as an int.
 	/// </summary>
-	[global::GuidAttribute("8368d2da-ed64-7dd8-fcdf-83292eeb2342")]
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "BTree")]
-	[global::HashAttribute(-360960365)]
+	[GuidAttribute("8368d2da-ed64-7dd8-fcdf-83292eeb2342")]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "BTree")]
+	[HashAttribute(-360960365)]
 	public enum BtreeExampleEnum : int
 	{
 		/// <summary>

@@ -1,13 +1,13 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "BTree")]
-	[global::GuidAttribute("956e6949-1a51-a6c2-2df0-9c5e91337bed")]
-	[global::HashAttribute(-451944384)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "BTree")]
+	[GuidAttribute("956e6949-1a51-a6c2-2df0-9c5e91337bed")]
+	[HashAttribute(-451944384)]
 	public  partial class BtreeNodeOutputEventEntry
 	{
-		[global::HashAttribute(-224134868)]
-		[global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-224134868)]
+		[EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public  CString EventName
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -22,9 +22,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-1092791574)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 8u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1092791574)]
+		[EbxFieldMetaAttribute((ushort)16517, 8u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public  global::Sdk.Ebx.BTreeNodeOutputEventType EventType
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]

@@ -1,8 +1,8 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "BTree")]
-	[global::GuidAttribute("59cc2aef-4a6f-8d33-7fa0-f3eaa430ed65")]
-	[global::HashAttribute(428476919)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "BTree")]
+	[GuidAttribute("59cc2aef-4a6f-8d33-7fa0-f3eaa430ed65")]
+	[HashAttribute(428476919)]
 	public  partial class BtreeSettings : SystemSettings
 	{
 		/// <summary>
@@ -10,9 +10,9 @@ namespace Sdk.Ebx
 		/// JobsPerThreadLimitCount 3, EstimatedDeferredActions 4, Realm 5. No field here takes
 		/// index 0.
 		/// </summary>
-		[global::HashAttribute(1006414986)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(1006414986)]
+		[EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public  global::Sdk.Ebx.BTreeRealm Realm
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// A uint, so it ranges from 0 to 4294967295 and stays 0 until set.
 		/// </summary>
-		[global::HashAttribute(837983538)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 36u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(837983538)]
+		[EbxFieldMetaAttribute((ushort)16643, 36u, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public  uint EstimatedDeferredActions
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -51,9 +51,9 @@ namespace Sdk.Ebx
 		/// The setter stores any int, negatives included, and does not check
 		/// JobsPerThreadLimitEnabled.
 		/// </summary>
-		[global::HashAttribute(1288254098)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1288254098)]
+		[EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public  int JobsPerThreadLimitCount
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -71,9 +71,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Both flags are false until set.
 		/// </summary>
-		[global::HashAttribute(-1863018544)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 44u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1863018544)]
+		[EbxFieldMetaAttribute((ushort)16547, 44u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public  bool RunAgentsOnJobs
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]
@@ -88,9 +88,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-823832720)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 45u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-823832720)]
+		[EbxFieldMetaAttribute((ushort)16547, 45u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public  bool JobsPerThreadLimitEnabled
 		{
 			[global::System.Diagnostics.DebuggerStepThrough]

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Stored as an int.
 	/// </summary>
-	[global::GuidAttribute("882dfa3f-ce9d-5c30-49ad-46cddb5128cf")]
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Core")]
-	[global::HashAttribute(1058068229)]
+	[GuidAttribute("882dfa3f-ce9d-5c30-49ad-46cddb5128cf")]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Core")]
+	[HashAttribute(1058068229)]
 	public enum BugSubmitTool : int
 	{
 		/// <summary>

@@ -3,11 +3,11 @@ namespace Sdk.Ebx {
     /// Field offsets in this class start at 224, so the base type's layout occupies the bytes
     /// before them; FieldIndex order differs from declaration order.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)248, "RuntimeGeneratedTexturesShared")]
-    [global::GuidAttribute("d6e1c609-6741-cf57-0c89-d3f3f096c2f3")]
-    [global::HashAttribute(-1508170942)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)248, "RuntimeGeneratedTexturesShared")]
+    [GuidAttribute("d6e1c609-6741-cf57-0c89-d3f3f096c2f3")]
+    [HashAttribute(-1508170942)]
     public class BuildIndirectTextEntityData : GeneratedTextureEntityAbstractData {
-        protected Sdk.PointerRef _ArrayFont;
+        protected PointerRef _ArrayFont;
         protected CString _Text;
         protected int _TextId;
         protected float _ScaleAtMin;
@@ -21,10 +21,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Offset 224 with an 8-byte slot before Text at 232, matching a pointer-sized reference.
         /// </summary>
-        [global::HashAttribute(1398656630)]
-        [global::EbxFieldMetaAttribute((ushort)49, (uint)224, typeof(global::Sdk.Ebx.ArrayFontAsset))]
-        [global::FieldIndexAttribute(14)]
-        public Sdk.PointerRef ArrayFont {
+        [HashAttribute(1398656630)]
+        [EbxFieldMetaAttribute((ushort)49, (uint)224, typeof(global::Sdk.Ebx.ArrayFontAsset))]
+        [FieldIndexAttribute(14)]
+        public PointerRef ArrayFont {
             get {
                 return this._ArrayFont;
             }
@@ -37,9 +37,9 @@ namespace Sdk.Ebx {
         /// Offsets below advance by 4 for each int or float, e.g. TextId at 240, ScaleAtMin at 244,
         /// ending with FieldWidth at 268.
         /// </summary>
-        [global::HashAttribute(1105271190)]
-        [global::EbxFieldMetaAttribute((ushort)115, (uint)232)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(1105271190)]
+        [EbxFieldMetaAttribute((ushort)115, (uint)232)]
+        [FieldIndexAttribute(11)]
         public CString Text {
             get {
                 return this._Text;
@@ -53,9 +53,9 @@ namespace Sdk.Ebx {
         /// FieldIndex values here run from 10 to 19 and are not in declaration order, so reordering
         /// properties does not change serialized indices.
         /// </summary>
-        [global::HashAttribute(-298806526)]
-        [global::EbxFieldMetaAttribute((ushort)16627, (uint)240)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-298806526)]
+        [EbxFieldMetaAttribute((ushort)16627, (uint)240)]
+        [FieldIndexAttribute(10)]
         public int TextId {
             get {
                 return this._TextId;
@@ -65,9 +65,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-462653179)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)244)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-462653179)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)244)]
+        [FieldIndexAttribute(18)]
         public float ScaleAtMin {
             get {
                 return this._ScaleAtMin;
@@ -77,9 +77,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-965241329)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)248)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-965241329)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)248)]
+        [FieldIndexAttribute(17)]
         public float MinTextCoverage {
             get {
                 return this._MinTextCoverage;
@@ -89,9 +89,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(98448636)]
-        [global::EbxFieldMetaAttribute((ushort)16627, (uint)252)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(98448636)]
+        [EbxFieldMetaAttribute((ushort)16627, (uint)252)]
+        [FieldIndexAttribute(12)]
         public int TextureId {
             get {
                 return this._TextureId;
@@ -101,9 +101,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(194917294)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)256)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(194917294)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)256)]
+        [FieldIndexAttribute(19)]
         public float TargetScale {
             get {
                 return this._TargetScale;
@@ -113,9 +113,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-413712266)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)260)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-413712266)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)260)]
+        [FieldIndexAttribute(16)]
         public float MaxTextCoverage {
             get {
                 return this._MaxTextCoverage;
@@ -125,9 +125,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1936830069)]
-        [global::EbxFieldMetaAttribute((ushort)16627, (uint)264)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-1936830069)]
+        [EbxFieldMetaAttribute((ushort)16627, (uint)264)]
+        [FieldIndexAttribute(13)]
         public int KerningGap {
             get {
                 return this._KerningGap;
@@ -137,9 +137,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1621537040)]
-        [global::EbxFieldMetaAttribute((ushort)16627, (uint)268)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(1621537040)]
+        [EbxFieldMetaAttribute((ushort)16627, (uint)268)]
+        [FieldIndexAttribute(15)]
         public int FieldWidth {
             get {
                 return this._FieldWidth;

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// The class size is 24 while Indices sits at offset 0 and FieldFlagChanged0 at 24, so the
     /// declared size and field offsets must stay consistent with the engine layout.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "RuntimeGeneratedTextures")]
-    [global::GuidAttribute("6182eb0e-785b-121f-5628-7feb058a1b8c")]
-    [global::HashAttribute(-407016860)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "RuntimeGeneratedTextures")]
+    [GuidAttribute("6182eb0e-785b-121f-5628-7feb058a1b8c")]
+    [HashAttribute(-407016860)]
     public class BuildIndirectTextEntry {
         protected int _Y;
         protected int _Id;
@@ -17,9 +17,9 @@ namespace Sdk.Ebx {
         /// Array field with element type code 16627, the same code used for the int fields, so
         /// Indices holds ints.
         /// </summary>
-        [global::HashAttribute(81797143)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)0, (System.Type)null, true, (ushort)16627)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(81797143)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)0, (System.Type)null, true, (ushort)16627)]
+        [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<int> Indices {
             get {
                 return this._Indices;
@@ -29,9 +29,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1847424879)]
-        [global::EbxFieldMetaAttribute((ushort)16627, (uint)8)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1847424879)]
+        [EbxFieldMetaAttribute((ushort)16627, (uint)8)]
+        [FieldIndexAttribute(2)]
         public int Y {
             get {
                 return this._Y;
@@ -41,9 +41,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1663446398)]
-        [global::EbxFieldMetaAttribute((ushort)16627, (uint)12)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1663446398)]
+        [EbxFieldMetaAttribute((ushort)16627, (uint)12)]
+        [FieldIndexAttribute(0)]
         public int Id {
             get {
                 return this._Id;
@@ -53,9 +53,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1551432223)]
-        [global::EbxFieldMetaAttribute((ushort)16627, (uint)16)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1551432223)]
+        [EbxFieldMetaAttribute((ushort)16627, (uint)16)]
+        [FieldIndexAttribute(1)]
         public int X {
             get {
                 return this._X;
@@ -65,9 +65,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(436303289)]
-        [global::EbxFieldMetaAttribute((ushort)16627, (uint)20)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(436303289)]
+        [EbxFieldMetaAttribute((ushort)16627, (uint)20)]
+        [FieldIndexAttribute(3)]
         public int TextWidth {
             get {
                 return this._TextWidth;
@@ -77,9 +77,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16579, (uint)24)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16579, (uint)24)]
+        [FieldIndexAttribute(5)]
         public byte FieldFlagChanged0 {
             get {
                 return this._FieldFlagChanged0;

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Empty handle type with size 0; it carries no fields to serialize.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "RuntimeGeneratedTextures")]
-    [global::GuidAttribute("fea27a87-a0da-831f-9ad0-94d9f9c016ec")]
-    [global::HashAttribute(-91155436)]
+    [EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "RuntimeGeneratedTextures")]
+    [GuidAttribute("fea27a87-a0da-831f-9ad0-94d9f9c016ec")]
+    [HashAttribute(-91155436)]
     public class BuildIndirectTextHandle {
     }
 }

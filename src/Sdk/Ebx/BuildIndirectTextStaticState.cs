@@ -3,21 +3,21 @@ namespace Sdk.Ebx {
     /// ArrayFont is at offset 0 with an 8-byte slot, and TextArray follows at 8; GeneratedTexture
     /// sits at 36, past the declared size of 32.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "RuntimeGeneratedTextures")]
-    [global::GuidAttribute("ef01c7cb-b2e0-2a1e-26d4-fed4cd912822")]
-    [global::HashAttribute(-789663246)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "RuntimeGeneratedTextures")]
+    [GuidAttribute("ef01c7cb-b2e0-2a1e-26d4-fed4cd912822")]
+    [HashAttribute(-789663246)]
     public class BuildIndirectTextStaticState {
-        protected Sdk.PointerRef _ArrayFont;
+        protected PointerRef _ArrayFont;
         protected int _KerningGap;
         protected int _PixelRatio;
         protected int _FontWidth;
         protected int _FieldWidth;
         protected byte _FieldFlagChanged0;
 
-        [global::HashAttribute(1398656630)]
-        [global::EbxFieldMetaAttribute((ushort)49, (uint)0, typeof(global::Sdk.Ebx.ArrayFontAsset), false, 0)]
-        [global::FieldIndexAttribute(6)]
-        public Sdk.PointerRef ArrayFont {
+        [HashAttribute(1398656630)]
+        [EbxFieldMetaAttribute((ushort)49, (uint)0, typeof(global::Sdk.Ebx.ArrayFontAsset), false, 0)]
+        [FieldIndexAttribute(6)]
+        public PointerRef ArrayFont {
             get {
                 return this._ArrayFont;
             }
@@ -29,9 +29,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Element type code 34 matches the class meta code of BuildIndirectTextEntry.
         /// </summary>
-        [global::HashAttribute(1251455071)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)8, typeof(global::Sdk.Ebx.BuildIndirectTextEntry), true, (ushort)34)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1251455071)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)8, typeof(global::Sdk.Ebx.BuildIndirectTextEntry), true, (ushort)34)]
+        [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<Sdk.Ebx.BuildIndirectTextEntry> TextArray {
             get {
                 return this._TextArray;
@@ -41,9 +41,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1936830069)]
-        [global::EbxFieldMetaAttribute((ushort)16627, (uint)16)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1936830069)]
+        [EbxFieldMetaAttribute((ushort)16627, (uint)16)]
+        [FieldIndexAttribute(5)]
         public int KerningGap {
             get {
                 return this._KerningGap;
@@ -53,9 +53,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(283593930)]
-        [global::EbxFieldMetaAttribute((ushort)16627, (uint)20)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(283593930)]
+        [EbxFieldMetaAttribute((ushort)16627, (uint)20)]
+        [FieldIndexAttribute(3)]
         public int PixelRatio {
             get {
                 return this._PixelRatio;
@@ -65,9 +65,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1886157144)]
-        [global::EbxFieldMetaAttribute((ushort)16627, (uint)24)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1886157144)]
+        [EbxFieldMetaAttribute((ushort)16627, (uint)24)]
+        [FieldIndexAttribute(2)]
         public int FontWidth {
             get {
                 return this._FontWidth;
@@ -77,9 +77,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1621537040)]
-        [global::EbxFieldMetaAttribute((ushort)16627, (uint)28)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1621537040)]
+        [EbxFieldMetaAttribute((ushort)16627, (uint)28)]
+        [FieldIndexAttribute(4)]
         public int FieldWidth {
             get {
                 return this._FieldWidth;
@@ -89,9 +89,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16579, (uint)32)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16579, (uint)32)]
+        [FieldIndexAttribute(7)]
         public byte FieldFlagChanged0 {
             get {
                 return this._FieldFlagChanged0;
@@ -105,9 +105,9 @@ namespace Sdk.Ebx {
         /// Type code 34 matches GeneratedTextureHandle's class meta; the property is compared by
         /// reference in Equals.
         /// </summary>
-        [global::HashAttribute(-1061498619)]
-        [global::EbxFieldMetaAttribute((ushort)34, (uint)36)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1061498619)]
+        [EbxFieldMetaAttribute((ushort)34, (uint)36)]
+        [FieldIndexAttribute(0)]
         public Sdk.Ebx.GeneratedTextureHandle GeneratedTexture {
             get {
                 return this._GeneratedTexture;

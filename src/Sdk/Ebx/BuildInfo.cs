@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// DataVersion is a 16-byte Guid at offset 0, so Platform starts at 16 and the ints follow at
     /// 4-byte steps up to 28.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)32, "SavedInputsShared")]
-    [global::GuidAttribute("6332270d-1d7f-419f-7d1e-784c2a39a849")]
-    [global::HashAttribute(1533280507)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)32, "SavedInputsShared")]
+    [GuidAttribute("6332270d-1d7f-419f-7d1e-784c2a39a849")]
+    [HashAttribute(1533280507)]
     public class BuildInfo {
         protected System.Guid _DataVersion;
         protected GamePlatform _Platform;
@@ -13,9 +13,9 @@ namespace Sdk.Ebx {
         protected int _CompilerVersion;
         protected CompilerType _CompilerType;
 
-        [global::HashAttribute(-892082228)]
-        [global::EbxFieldMetaAttribute((ushort)16723, (uint)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-892082228)]
+        [EbxFieldMetaAttribute((ushort)16723, (uint)0)]
+        [FieldIndexAttribute(4)]
         public System.Guid DataVersion {
             get {
                 return this._DataVersion;
@@ -25,9 +25,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(49369492)]
-        [global::EbxFieldMetaAttribute((ushort)16517, (uint)16)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(49369492)]
+        [EbxFieldMetaAttribute((ushort)16517, (uint)16)]
+        [FieldIndexAttribute(3)]
         public GamePlatform Platform {
             get {
                 return this._Platform;
@@ -37,9 +37,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1125090573)]
-        [global::EbxFieldMetaAttribute((ushort)16627, (uint)20)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1125090573)]
+        [EbxFieldMetaAttribute((ushort)16627, (uint)20)]
+        [FieldIndexAttribute(0)]
         public int Changelist {
             get {
                 return this._Changelist;
@@ -49,9 +49,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1304220682)]
-        [global::EbxFieldMetaAttribute((ushort)16627, (uint)24)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1304220682)]
+        [EbxFieldMetaAttribute((ushort)16627, (uint)24)]
+        [FieldIndexAttribute(1)]
         public int CompilerVersion {
             get {
                 return this._CompilerVersion;
@@ -61,9 +61,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(896562986)]
-        [global::EbxFieldMetaAttribute((ushort)16517, (uint)28)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(896562986)]
+        [EbxFieldMetaAttribute((ushort)16517, (uint)28)]
+        [FieldIndexAttribute(2)]
         public CompilerType CompilerType {
             get {
                 return this._CompilerType;

@@ -3,10 +3,10 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Stored as an int.
 	/// </summary>
-	[global::GuidAttribute("b5af2bc9-ecac-f2be-aaaa-f3df65b8dcc7")]
-	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationSbu")]
-	[global::HashAttribute(1117860391)]
-	[global::TypeInfoGuidAttribute("f2beecac-aaaa-dff3-65b8-dcc74d4bb18a")]
+	[GuidAttribute("b5af2bc9-ecac-f2be-aaaa-f3df65b8dcc7")]
+	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationSbu")]
+	[HashAttribute(1117860391)]
+	[TypeInfoGuidAttribute("f2beecac-aaaa-dff3-65b8-dcc74d4bb18a")]
 	public enum BumbleBerryLimbTagProcessingOptions : int
 	{
 		/// <summary>

@@ -3,16 +3,16 @@ namespace Sdk.Ebx {
     /// Size 2: IsLoaded at offset 0 and FieldFlagChanged0 at offset 1, each one byte with byte
     /// alignment 1.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)2, "StateStream")]
-    [global::GuidAttribute("18358000-2cb3-dcbf-9d8c-f73624622e53")]
-    [global::HashAttribute(2144606120)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)2, "StateStream")]
+    [GuidAttribute("18358000-2cb3-dcbf-9d8c-f73624622e53")]
+    [HashAttribute(2144606120)]
     public class BundleDynamicState {
         protected bool _IsLoaded;
         protected byte _FieldFlagChanged0;
 
-        [global::HashAttribute(398837234)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(398837234)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)0)]
+        [FieldIndexAttribute(0)]
         public bool IsLoaded {
             get {
                 return this._IsLoaded;
@@ -22,9 +22,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16579, (uint)1)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16579, (uint)1)]
+        [FieldIndexAttribute(1)]
         public byte FieldFlagChanged0 {
             get {
                 return this._FieldFlagChanged0;

@@ -4,10 +4,10 @@ namespace Sdk.Ebx
 	/// Most members carry large signed 32-bit values rather than a sequence, so each one has to be
 	/// kept exactly as written.
 	/// </summary>
-	[global::GuidAttribute("0b59d16c-b071-9ffc-a1be-08b28a99811e")]
-	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Resource")]
-	[global::HashAttribute(-854219567)]
-	[global::TypeInfoGuidAttribute("9ffcb071-bea1-b208-8a99-811e3e0b26f6")]
+	[GuidAttribute("0b59d16c-b071-9ffc-a1be-08b28a99811e")]
+	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Resource")]
+	[HashAttribute(-854219567)]
+	[TypeInfoGuidAttribute("9ffcb071-bea1-b208-8a99-811e3e0b26f6")]
 	public enum BundleHeapType : int
 	{
 		BundleHeapType_OwnWithSmallblock = -1910928952,

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Message type with no fields, size 0.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "Resource")]
-    [global::GuidAttribute("92f23615-82c8-e4fe-646d-16bbaf7e0535")]
-    [global::HashAttribute(860097558)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "Resource")]
+    [GuidAttribute("92f23615-82c8-e4fe-646d-16bbaf7e0535")]
+    [HashAttribute(860097558)]
     public class BundleManagerBundleSuperbundleUnmountedMessage {
     }
 }

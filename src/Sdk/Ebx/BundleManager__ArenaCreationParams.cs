@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Alignment 255 and size 0 mark a type with no serialized fields here.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)255, (ushort)0, "Resource")]
-    [global::GuidAttribute("30eec9ce-f10f-65a3-2490-a2779dff7bc6")]
-    [global::HashAttribute(-1122986330)]
+    [EbxClassMetaAttribute((ushort)34, (byte)255, (ushort)0, "Resource")]
+    [GuidAttribute("30eec9ce-f10f-65a3-2490-a2779dff7bc6")]
+    [HashAttribute(-1122986330)]
     public class BundleManager__ArenaCreationParams {
     }
 }

@@ -3,16 +3,16 @@ namespace Sdk.Ebx {
     /// Value occupies 16 bytes from offset 0, so Key follows at 16; Key has FieldIndex 0 although
     /// declared second.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "Resource")]
-    [global::GuidAttribute("df174ee6-f70c-3ae9-23f1-2004c63362e9")]
-    [global::HashAttribute(-1216208270)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "Resource")]
+    [GuidAttribute("df174ee6-f70c-3ae9-23f1-2004c63362e9")]
+    [HashAttribute(-1216208270)]
     public class BundleMetaData {
         protected BoxedValueRef _Value = new BoxedValueRef();
         protected CString _Key;
 
-        [global::HashAttribute(883009459)]
-        [global::EbxFieldMetaAttribute((ushort)419, (uint)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(883009459)]
+        [EbxFieldMetaAttribute((ushort)419, (uint)0)]
+        [FieldIndexAttribute(1)]
         public BoxedValueRef Value {
             get {
                 return this._Value;
@@ -22,9 +22,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-632997922)]
-        [global::EbxFieldMetaAttribute((ushort)115, (uint)16)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-632997922)]
+        [EbxFieldMetaAttribute((ushort)115, (uint)16)]
+        [FieldIndexAttribute(0)]
         public CString Key {
             get {
                 return this._Key;

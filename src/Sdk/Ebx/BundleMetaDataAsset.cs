@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Declares no own fields; size 16 comes from Asset.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Resource")]
-    [global::GuidAttribute("6b36e8b4-60f5-5b55-cc95-c815240bd49a")]
-    [global::HashAttribute(1339747064)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Resource")]
+    [GuidAttribute("6b36e8b4-60f5-5b55-cc95-c815240bd49a")]
+    [HashAttribute(1339747064)]
     public class BundleMetaDataAsset : Asset {
     }
 }

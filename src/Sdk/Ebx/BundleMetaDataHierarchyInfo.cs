@@ -2,18 +2,18 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Value takes 16 bytes at 0, then the three names at 8-byte steps: 16, 24, 32.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "Resource")]
-    [global::GuidAttribute("6ef87188-8b08-f718-e966-a728a0983824")]
-    [global::HashAttribute(-664100882)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "Resource")]
+    [GuidAttribute("6ef87188-8b08-f718-e966-a728a0983824")]
+    [HashAttribute(-664100882)]
     public class BundleMetaDataHierarchyInfo {
         protected BoxedValueRef _Value = new BoxedValueRef();
         protected CString _InstallChunkName;
         protected CString _SuperBundleName;
         protected CString _BundleName;
 
-        [global::HashAttribute(883009459)]
-        [global::EbxFieldMetaAttribute((ushort)419, (uint)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(883009459)]
+        [EbxFieldMetaAttribute((ushort)419, (uint)0)]
+        [FieldIndexAttribute(3)]
         public BoxedValueRef Value {
             get {
                 return this._Value;
@@ -23,9 +23,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1064782132)]
-        [global::EbxFieldMetaAttribute((ushort)115, (uint)16)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1064782132)]
+        [EbxFieldMetaAttribute((ushort)115, (uint)16)]
+        [FieldIndexAttribute(0)]
         public CString InstallChunkName {
             get {
                 return this._InstallChunkName;
@@ -35,9 +35,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1140055016)]
-        [global::EbxFieldMetaAttribute((ushort)115, (uint)24)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1140055016)]
+        [EbxFieldMetaAttribute((ushort)115, (uint)24)]
+        [FieldIndexAttribute(1)]
         public CString SuperBundleName {
             get {
                 return this._SuperBundleName;
@@ -47,9 +47,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-755661148)]
-        [global::EbxFieldMetaAttribute((ushort)115, (uint)32)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-755661148)]
+        [EbxFieldMetaAttribute((ushort)115, (uint)32)]
+        [FieldIndexAttribute(2)]
         public CString BundleName {
             get {
                 return this._BundleName;

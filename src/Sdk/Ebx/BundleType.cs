@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Stored as an int.
 	/// </summary>
-	[global::GuidAttribute("9dfcd845-48a6-071b-28b9-a70170b9ee5b")]
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Resource")]
-	[global::HashAttribute(1887933385)]
+	[GuidAttribute("9dfcd845-48a6-071b-28b9-a70170b9ee5b")]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Resource")]
+	[HashAttribute(1887933385)]
 	public enum BundleType : int
 	{
 		/// <summary>

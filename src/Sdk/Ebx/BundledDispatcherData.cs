@@ -3,21 +3,21 @@ namespace Sdk.Ebx {
     /// Extends DispatcherBuildInstructions, whose fields end at 48, so the two lists start at 48
     /// and 56.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "RubberDispatchersShared")]
-    [global::GuidAttribute("f57f6242-0a3c-3415-4c05-380cc0eb0571")]
-    [global::HashAttribute(1998683832)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "RubberDispatchersShared")]
+    [GuidAttribute("f57f6242-0a3c-3415-4c05-380cc0eb0571")]
+    [HashAttribute(1998683832)]
     public class BundledDispatcherData : global::Sdk.Ebx.DispatcherBuildInstructions {
-        protected global::System.Collections.Generic.List<Sdk.PointerRef> _Dispatchers = new global::System.Collections.Generic.List<Sdk.PointerRef>();
-        protected global::System.Collections.Generic.List<Sdk.PointerRef> _BypassMessageTypes = new global::System.Collections.Generic.List<Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _Dispatchers = new global::System.Collections.Generic.List<PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _BypassMessageTypes = new global::System.Collections.Generic.List<PointerRef>();
 
         /// <summary>
         /// Element type is DispatcherBuildInstructions, so each reference points to another
         /// dispatcher build setting, possibly a bundled one.
         /// </summary>
-        [global::HashAttribute(-281277778)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)48, typeof(global::Sdk.Ebx.DispatcherBuildInstructions), true, (ushort)49)]
-        [global::FieldIndexAttribute(4)]
-        public global::System.Collections.Generic.List<Sdk.PointerRef> Dispatchers {
+        [HashAttribute(-281277778)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)48, typeof(global::Sdk.Ebx.DispatcherBuildInstructions), true, (ushort)49)]
+        [FieldIndexAttribute(4)]
+        public global::System.Collections.Generic.List<PointerRef> Dispatchers {
             get {
                 return this._Dispatchers;
             }
@@ -29,10 +29,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// References to RubberTypeId entries; the list starts empty rather than null.
         /// </summary>
-        [global::HashAttribute(-435690910)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)56, typeof(global::Sdk.Ebx.RubberTypeId), true, (ushort)49)]
-        [global::FieldIndexAttribute(5)]
-        public global::System.Collections.Generic.List<Sdk.PointerRef> BypassMessageTypes {
+        [HashAttribute(-435690910)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)56, typeof(global::Sdk.Ebx.RubberTypeId), true, (ushort)49)]
+        [FieldIndexAttribute(5)]
+        public global::System.Collections.Generic.List<PointerRef> BypassMessageTypes {
             get {
                 return this._BypassMessageTypes;
             }

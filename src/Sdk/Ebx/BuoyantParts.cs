@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Stored as an int.
 	/// </summary>
-	[global::GuidAttribute("73765270-6c63-a6c9-1df4-7bc7f4e921e3")]
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ExampleGameplayShared")]
-	[global::HashAttribute(1118798578)]
+	[GuidAttribute("73765270-6c63-a6c9-1df4-7bc7f4e921e3")]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ExampleGameplayShared")]
+	[HashAttribute(1118798578)]
 	public enum BuoyantParts : int
 	{
 		/// <summary>

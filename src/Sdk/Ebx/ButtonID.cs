@@ -3,10 +3,10 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Stored as an int.
 	/// </summary>
-	[global::GuidAttribute("eae053e7-ece3-8e0f-f0be-f435af3cbae1")]
-	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationCommon")]
-	[global::HashAttribute(239850308)]
-	[global::TypeInfoGuidAttribute("8e0fece3-bef0-35f4-af3c-bae1c66d8b79")]
+	[GuidAttribute("eae053e7-ece3-8e0f-f0be-f435af3cbae1")]
+	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationCommon")]
+	[HashAttribute(239850308)]
+	[TypeInfoGuidAttribute("8e0fece3-bef0-35f4-af3c-bae1c66d8b79")]
 	public enum ButtonID : int
 	{
 		/// <summary>

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Stored as an int.
 	/// </summary>
-	[global::GuidAttribute("068eeaca-cba2-d6c1-dad2-c4f4a8de725c")]
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
-	[global::HashAttribute(740649195)]
+	[GuidAttribute("068eeaca-cba2-d6c1-dad2-c4f4a8de725c")]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+	[HashAttribute(740649195)]
 	public enum ButtonMapConcept : int
 	{
 		/// <summary>

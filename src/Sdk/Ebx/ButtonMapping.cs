@@ -5,14 +5,14 @@ namespace Sdk.Ebx
     /// match. Records with equal fields must hash alike, so Equals and GetHashCode have to list the
     /// same fields.
     /// </summary>
-    [global::EbxClassMetaAttribute(16418, 4, 8, "TormetroGPBaseShared")]
-    [global::GuidAttribute("7ffdcd08-c804-1099-91b0-000114af8916")]
-    [global::HashAttribute(736326540)]
+    [EbxClassMetaAttribute(16418, 4, 8, "TormetroGPBaseShared")]
+    [GuidAttribute("7ffdcd08-c804-1099-91b0-000114af8916")]
+    [HashAttribute(736326540)]
     public class ButtonMapping
     {
-        [global::HashAttribute(740649195)]
-        [global::EbxFieldMetaAttribute(16517, 0, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(740649195)]
+        [EbxFieldMetaAttribute(16517, 0, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public ButtonMapConcept ButtonMapConcept
         {
             get
@@ -25,9 +25,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1743013762)]
-        [global::EbxFieldMetaAttribute(16517, 4, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1743013762)]
+        [EbxFieldMetaAttribute(16517, 4, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public KeyId KeyId
         {
             get

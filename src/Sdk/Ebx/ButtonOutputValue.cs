@@ -3,10 +3,10 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Stored as an int.
 	/// </summary>
-	[global::GuidAttribute("bd468992-8476-d5d9-3193-09a374afc8a8")]
-	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationCommon")]
-	[global::HashAttribute(-232763607)]
-	[global::TypeInfoGuidAttribute("d5d98476-9331-a309-74af-c8a88fb55243")]
+	[GuidAttribute("bd468992-8476-d5d9-3193-09a374afc8a8")]
+	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationCommon")]
+	[HashAttribute(-232763607)]
+	[TypeInfoGuidAttribute("d5d98476-9331-a309-74af-c8a88fb55243")]
 	public enum ButtonOutputValue : int
 	{
 		/// <summary>

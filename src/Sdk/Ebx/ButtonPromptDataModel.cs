@@ -4,20 +4,20 @@ namespace Sdk.Ebx
     /// Data container holding the list of prompt entries; the Id shown in the editor is derived
     /// unless one was set explicitly.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 16, "EcsPromptSystemShared")]
-    [global::GuidAttribute("98e9824b-a304-5f5a-2796-05f4b12cd1a7")]
-    [global::HashAttribute(652453908)]
+    [EbxClassMetaAttribute(49, 8, 16, "EcsPromptSystemShared")]
+    [GuidAttribute("98e9824b-a304-5f5a-2796-05f4b12cd1a7")]
+    [HashAttribute(652453908)]
     public class ButtonPromptDataModel : global::Sdk.Ebx.DataContainer
     {
         /// <summary>
         /// Transient annotation: the editor shows it under Annotations, and setting it overrides
         /// the derived name returned by GetId.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute(8310, 8, null, false, 0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id
         {
             get
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-773217480)]
-        [global::EbxFieldMetaAttribute(68, 24, typeof(ButtonPromptSystemData), true, 34)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-773217480)]
+        [EbxFieldMetaAttribute(68, 24, typeof(ButtonPromptSystemData), true, 34)]
+        [FieldIndexAttribute(0)]
         public System.Collections.Generic.List<ButtonPromptSystemData> ButtonPrompts
         {
             get
@@ -53,9 +53,9 @@ namespace Sdk.Ebx
         {
             if ((this.__id == ""))
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    global::EbxClassMetaAttribute attr = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                    EbxClassMetaAttribute attr = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     if (((attr != null) 
                                 && (attr.Namespace != "")))
                     {

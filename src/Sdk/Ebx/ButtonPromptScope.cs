@@ -3,10 +3,10 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Stored as an int.
 	/// </summary>
-	[global::GuidAttribute("f96eec44-6626-95f9-5326-71329f6aad10")]
-	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "EcsPromptSystemShared")]
-	[global::HashAttribute(753708200)]
-	[global::TypeInfoGuidAttribute("95f96626-2653-3271-9f6a-ad109257aedc")]
+	[GuidAttribute("f96eec44-6626-95f9-5326-71329f6aad10")]
+	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "EcsPromptSystemShared")]
+	[HashAttribute(753708200)]
+	[TypeInfoGuidAttribute("95f96626-2653-3271-9f6a-ad109257aedc")]
 	public enum ButtonPromptScope : int
 	{
 		/// <summary>

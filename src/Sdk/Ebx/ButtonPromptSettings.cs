@@ -3,15 +3,15 @@ namespace Sdk.Ebx
     /// <summary>
     /// Settings holding references to input actions; each element points at a PlayerInputAction.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 24, "EcsPromptSystemShared")]
-    [global::GuidAttribute("ed7ee1ae-7056-6bfb-64c0-09cdb93fb7aa")]
-    [global::HashAttribute(788006098)]
+    [EbxClassMetaAttribute(49, 8, 24, "EcsPromptSystemShared")]
+    [GuidAttribute("ed7ee1ae-7056-6bfb-64c0-09cdb93fb7aa")]
+    [HashAttribute(788006098)]
     public class ButtonPromptSettings : global::Sdk.Ebx.SystemSettings
     {
-        [global::HashAttribute(1535313905)]
-        [global::EbxFieldMetaAttribute(68, 32, typeof(PlayerInputAction), true, 48)]
-        [global::FieldIndexAttribute(1)]
-        public System.Collections.Generic.List<Sdk.PointerRef> playerInputActionArray
+        [HashAttribute(1535313905)]
+        [EbxFieldMetaAttribute(68, 32, typeof(PlayerInputAction), true, 48)]
+        [FieldIndexAttribute(1)]
+        public System.Collections.Generic.List<PointerRef> playerInputActionArray
         {
             get
             {
@@ -26,6 +26,6 @@ namespace Sdk.Ebx
         /// <summary>
         /// Initialised empty so an asset with no actions enumerates as zero items.
         /// </summary>
-        protected global::System.Collections.Generic.List<Sdk.PointerRef> _playerInputActionArray = new global::System.Collections.Generic.List<Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _playerInputActionArray = new global::System.Collections.Generic.List<PointerRef>();
     }
 }

@@ -4,15 +4,15 @@ namespace Sdk.Ebx
     /// One prompt entry. Field order in the class differs from FieldIndex order, and the metadata
     /// offsets, not the declaration order, fix the layout.
     /// </summary>
-    [global::EbxClassMetaAttribute(34, 8, 32, "EcsPromptSystemShared")]
-    [global::GuidAttribute("2d1a05d4-2ff0-1a53-4367-0bca5e74b78e")]
-    [global::HashAttribute(-15882075)]
+    [EbxClassMetaAttribute(34, 8, 32, "EcsPromptSystemShared")]
+    [GuidAttribute("2d1a05d4-2ff0-1a53-4367-0bca5e74b78e")]
+    [HashAttribute(-15882075)]
     public class ButtonPromptSystemData
     {
-        [global::HashAttribute(-1424633516)]
-        [global::EbxFieldMetaAttribute(49, 0, typeof(PlayerInputAction), false, 0)]
-        [global::FieldIndexAttribute(4)]
-        public Sdk.PointerRef InputAction
+        [HashAttribute(-1424633516)]
+        [EbxFieldMetaAttribute(49, 0, typeof(PlayerInputAction), false, 0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef InputAction
         {
             get
             {
@@ -24,9 +24,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1999671286)]
-        [global::EbxFieldMetaAttribute(16675, 8, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1999671286)]
+        [EbxFieldMetaAttribute(16675, 8, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public System.UInt64 HelpTextHash
         {
             get
@@ -39,10 +39,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-499884080)]
-        [global::EbxFieldMetaAttribute(68, 16, typeof(ButtonPromptData), true, 48)]
-        [global::FieldIndexAttribute(0)]
-        public System.Collections.Generic.List<Sdk.PointerRef> Icons
+        [HashAttribute(-499884080)]
+        [EbxFieldMetaAttribute(68, 16, typeof(ButtonPromptData), true, 48)]
+        [FieldIndexAttribute(0)]
+        public System.Collections.Generic.List<PointerRef> Icons
         {
             get
             {
@@ -54,9 +54,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(572917659)]
-        [global::EbxFieldMetaAttribute(115, 24, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(572917659)]
+        [EbxFieldMetaAttribute(115, 24, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public CString HelpText
         {
             get
@@ -72,9 +72,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Mask of player ids, stored as a raw 32-bit value.
         /// </summary>
-        [global::HashAttribute(2129130217)]
-        [global::EbxFieldMetaAttribute(16643, 32, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(2129130217)]
+        [EbxFieldMetaAttribute(16643, 32, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public System.UInt32 PlayerIdMask
         {
             get
@@ -87,9 +87,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1241373347)]
-        [global::EbxFieldMetaAttribute(16547, 36, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1241373347)]
+        [EbxFieldMetaAttribute(16547, 36, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public bool CanExecute
         {
             get
@@ -135,9 +135,9 @@ namespace Sdk.Ebx
             return ((((((((((unchecked(((int)(-2128831035)) * 16777619) ^ this.@InputAction.GetHashCode()) * 16777619) ^ this.HelpTextHash.GetHashCode()) * 16777619) ^ ((object)(this.Icons)).GetHashCode()) * 16777619) ^ this.HelpText.GetHashCode()) * 16777619) ^ this.PlayerIdMask.GetHashCode()) * 16777619) ^ this.CanExecute.GetHashCode();
         }
         
-        protected global::System.Collections.Generic.List<Sdk.PointerRef> _Icons = new global::System.Collections.Generic.List<Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _Icons = new global::System.Collections.Generic.List<PointerRef>();
         
-        protected Sdk.PointerRef _InputAction;
+        protected PointerRef _InputAction;
         
         protected System.UInt64 _HelpTextHash;
         

@@ -6,10 +6,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// Sdk.Ebx.CCCameraData is an authored EBX type.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "CamCreator3Shared")]
-    [global::GuidAttribute("401d8633-890f-b72a-2f83-4622c3c5dd87")]
-    [global::TypeInfoGuidAttribute("b72a890f-832f-2246-c3c5-dd8712f38da7")]
-    [global::HashAttribute(-469239055)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "CamCreator3Shared")]
+    [GuidAttribute("401d8633-890f-b72a-2f83-4622c3c5dd87")]
+    [TypeInfoGuidAttribute("b72a890f-832f-2246-c3c5-dd8712f38da7")]
+    [HashAttribute(-469239055)]
     public class CCCameraData : DataContainer
     {
         /// <summary>
@@ -20,11 +20,11 @@ namespace Sdk.Ebx
         /// The __id field holds the class id. When it is empty, the class name
         /// is returned instead, optionally in the form of "Module.ClassName".
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id { get => GetId(); set => __id = value; }
 
         /// <summary>
@@ -49,9 +49,9 @@ namespace Sdk.Ebx
         protected float _MinLensAngle;
         protected bool _Lock;
 
-        [global::HashAttribute(-1549620563)]
-        [global::EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1549620563)]
+        [EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public CString CameraName
         {
             get => _CameraName;
@@ -62,18 +62,18 @@ namespace Sdk.Ebx
         /// Array field whose elements are CCWorldOverloadData; the trailing 16416 matches the class
         /// type code on CCWorldOverloadData.
         /// </summary>
-        [global::HashAttribute(776703655)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.CCWorldOverloadData), true, (ushort)16416)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(776703655)]
+        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.CCWorldOverloadData), true, (ushort)16416)]
+        [FieldIndexAttribute(12)]
         public List<CCWorldOverloadData> WorldOverloads
         {
             get => _WorldOverloads;
             set => _WorldOverloads = value;
         }
 
-        [global::HashAttribute(-572359165)]
-        [global::EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-572359165)]
+        [EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public CString Metadata
         {
             get => _Metadata;
@@ -84,36 +84,36 @@ namespace Sdk.Ebx
         /// Array of uint; the trailing element code 16643 describes the element kind for each
         /// entry.
         /// </summary>
-        [global::HashAttribute(-707544517)]
-        [global::EbxFieldMetaAttribute((ushort)68, 48u, null, true, (ushort)16643)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-707544517)]
+        [EbxFieldMetaAttribute((ushort)68, 48u, null, true, (ushort)16643)]
+        [FieldIndexAttribute(10)]
         public List<uint> RegionFlags
         {
             get => _RegionFlags;
             set => _RegionFlags = value;
         }
 
-        [global::HashAttribute(-1821930261)]
-        [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.CameraLensPreset), false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1821930261)]
+        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.CameraLensPreset), false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public PointerRef PhysicalCameraLens
         {
             get => _PhysicalCameraLens;
             set => _PhysicalCameraLens = value;
         }
 
-        [global::HashAttribute(-393756654)]
-        [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(global::Sdk.Ebx.CameraBodyPreset), false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-393756654)]
+        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(global::Sdk.Ebx.CameraBodyPreset), false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public PointerRef PhysicalCameraBody
         {
             get => _PhysicalCameraBody;
             set => _PhysicalCameraBody = value;
         }
 
-        [global::HashAttribute(117658933)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 72u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(117658933)]
+        [EbxFieldMetaAttribute((ushort)16517, 72u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public CCCameraType CameraType
         {
             get => _CameraType;
@@ -124,18 +124,18 @@ namespace Sdk.Ebx
         /// MaxLensAngle sits at offset 76 and MinLensAngle at 96; nothing in this type checks that
         /// min is below max.
         /// </summary>
-        [global::HashAttribute(2013784217)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 76u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(2013784217)]
+        [EbxFieldMetaAttribute((ushort)16691, 76u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float MaxLensAngle
         {
             get => _MaxLensAngle;
             set => _MaxLensAngle = value;
         }
 
-        [global::HashAttribute(-2028301997)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 80u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-2028301997)]
+        [EbxFieldMetaAttribute((ushort)16627, 80u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public int CameraVESelection
         {
             get => _CameraVESelection;
@@ -145,36 +145,36 @@ namespace Sdk.Ebx
         /// <summary>
         /// Stored as int rather than bool, so any integer value is kept unchanged.
         /// </summary>
-        [global::HashAttribute(2045182816)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 84u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(2045182816)]
+        [EbxFieldMetaAttribute((ushort)16627, 84u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public int DisableHighCostRenderEffects
         {
             get => _DisableHighCostRenderEffects;
             set => _DisableHighCostRenderEffects = value;
         }
 
-        [global::HashAttribute(1441521385)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 88u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1441521385)]
+        [EbxFieldMetaAttribute((ushort)16627, 88u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public int MoveSpeedValue
         {
             get => _MoveSpeedValue;
             set => _MoveSpeedValue = value;
         }
 
-        [global::HashAttribute(156537626)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 92u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(156537626)]
+        [EbxFieldMetaAttribute((ushort)16627, 92u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int ValronoValue
         {
             get => _ValronoValue;
             set => _ValronoValue = value;
         }
 
-        [global::HashAttribute(789879307)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 96u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(789879307)]
+        [EbxFieldMetaAttribute((ushort)16691, 96u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float MinLensAngle
         {
             get => _MinLensAngle;
@@ -184,9 +184,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// A bool occupies a single byte at offset 100.
         /// </summary>
-        [global::HashAttribute(-592439357)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 100u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-592439357)]
+        [EbxFieldMetaAttribute((ushort)16547, 100u, null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public bool Lock
         {
             get => _Lock;

@@ -3,10 +3,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// Sdk.Ebx.CCOffsetData is an authored EBX type.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16416, (byte)16, (ushort)64, "CamCreator3Shared")]
-    [global::GuidAttribute("c2ed5201-ee7d-1864-19e0-838875fb51bb")]
-    [global::TypeInfoGuidAttribute("1864ee7d-e019-8883-75fb-51bb0d1b34fc")]
-    [global::HashAttribute(64264348)]
+    [EbxClassMetaAttribute((ushort)16416, (byte)16, (ushort)64, "CamCreator3Shared")]
+    [GuidAttribute("c2ed5201-ee7d-1864-19e0-838875fb51bb")]
+    [TypeInfoGuidAttribute("1864ee7d-e019-8883-75fb-51bb0d1b34fc")]
+    [HashAttribute(64264348)]
     public class CCOffsetData
     {
         /// <summary>
@@ -24,72 +24,72 @@ namespace Sdk.Ebx
         protected bool _MirrorL;
         protected bool _MirrorW;
 
-        [global::HashAttribute(-108241198)]
-        [global::EbxFieldMetaAttribute((ushort)32, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-108241198)]
+        [EbxFieldMetaAttribute((ushort)32, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public Vec3 PositionOffset
         {
             get => _PositionOffset;
             set => _PositionOffset = value;
         }
 
-        [global::HashAttribute(492763672)]
-        [global::EbxFieldMetaAttribute((ushort)32, 16u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(492763672)]
+        [EbxFieldMetaAttribute((ushort)32, 16u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public Vec3 FocusOffset
         {
             get => _FocusOffset;
             set => _FocusOffset = value;
         }
 
-        [global::HashAttribute(-1163653110)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1163653110)]
+        [EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float FarClipOffset
         {
             get => _FarClipOffset;
             set => _FarClipOffset = value;
         }
 
-        [global::HashAttribute(-2002960809)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-2002960809)]
+        [EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float LensAngleOffset
         {
             get => _LensAngleOffset;
             set => _LensAngleOffset = value;
         }
 
-        [global::HashAttribute(-1664149144)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1664149144)]
+        [EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float TiltOffset
         {
             get => _TiltOffset;
             set => _TiltOffset = value;
         }
 
-        [global::HashAttribute(-1772542391)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1772542391)]
+        [EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float NearClipOffset
         {
             get => _NearClipOffset;
             set => _NearClipOffset = value;
         }
 
-        [global::HashAttribute(-69296992)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-69296992)]
+        [EbxFieldMetaAttribute((ushort)16547, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public bool MirrorL
         {
             get => _MirrorL;
             set => _MirrorL = value;
         }
 
-        [global::HashAttribute(-1752449904)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 49u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-1752449904)]
+        [EbxFieldMetaAttribute((ushort)16547, 49u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public bool MirrorW
         {
             get => _MirrorW;

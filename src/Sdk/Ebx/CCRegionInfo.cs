@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// These members are constants, not choices; several share the value 32.
 	/// </summary>
-	[global::GuidAttribute("6a670348-5cbd-3608-600f-efb758238c81")]
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "CamCreator3Shared")]
-	[global::HashAttribute(-1412233388)]
+	[GuidAttribute("6a670348-5cbd-3608-600f-efb758238c81")]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "CamCreator3Shared")]
+	[HashAttribute(-1412233388)]
 	public enum CCRegionInfo : int
 	{
 		/// <summary>

@@ -3,10 +3,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// Sdk.Ebx.CCTimelineTangent is an authored EBX type.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)24, "CamCreator3Shared")]
-    [global::GuidAttribute("d630cb65-1c89-e5ff-903e-d1baf943d1f5")]
-    [global::TypeInfoGuidAttribute("e5ff1c89-3e90-bad1-f943-d1f5f3dd22a2")]
-    [global::HashAttribute(203772262)]
+    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)24, "CamCreator3Shared")]
+    [GuidAttribute("d630cb65-1c89-e5ff-903e-d1baf943d1f5")]
+    [TypeInfoGuidAttribute("e5ff1c89-3e90-bad1-f943-d1f5f3dd22a2")]
+    [HashAttribute(203772262)]
     public class CCTimelineTangent
     {
         /// <summary>
@@ -23,54 +23,54 @@ namespace Sdk.Ebx
         protected CCTimelineTangentType _OutTangentType;
         protected float _InY;
 
-        [global::HashAttribute(-1879714841)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1879714841)]
+        [EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float OutY
         {
             get => _OutY;
             set => _OutY = value;
         }
 
-        [global::HashAttribute(-173154526)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-173154526)]
+        [EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float OutX
         {
             get => _OutX;
             set => _OutX = value;
         }
 
-        [global::HashAttribute(2080292133)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(2080292133)]
+        [EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float InX
         {
             get => _InX;
             set => _InX = value;
         }
 
-        [global::HashAttribute(191134021)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 12u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(191134021)]
+        [EbxFieldMetaAttribute((ushort)16517, 12u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public CCTimelineTangentType InTangentType
         {
             get => _InTangentType;
             set => _InTangentType = value;
         }
 
-        [global::HashAttribute(378840988)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 16u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(378840988)]
+        [EbxFieldMetaAttribute((ushort)16517, 16u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public CCTimelineTangentType OutTangentType
         {
             get => _OutTangentType;
             set => _OutTangentType = value;
         }
 
-        [global::HashAttribute(1252378375)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1252378375)]
+        [EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float InY
         {
             get => _InY;

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Stored as an int.
 	/// </summary>
-	[global::GuidAttribute("effcb9f1-5dce-3a9c-087d-346f8c6a6cae")]
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "CamCreator3Shared")]
-	[global::HashAttribute(1588778893)]
+	[GuidAttribute("effcb9f1-5dce-3a9c-087d-346f8c6a6cae")]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "CamCreator3Shared")]
+	[HashAttribute(1588778893)]
 	public enum CCTimelineTrackType : int
 	{
 		/// <summary>

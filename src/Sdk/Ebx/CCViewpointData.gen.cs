@@ -5,10 +5,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// Sdk.Ebx.CCViewpointData is an authored EBX type.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)64, "CamCreator3Shared")]
-    [global::GuidAttribute("3c8a60d6-86cd-accb-be45-2084b99b7849")]
-    [global::TypeInfoGuidAttribute("accb86cd-45be-8420-b99b-78498cc37cdd")]
-    [global::HashAttribute(58329838)]
+    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)64, "CamCreator3Shared")]
+    [GuidAttribute("3c8a60d6-86cd-accb-be45-2084b99b7849")]
+    [TypeInfoGuidAttribute("accb86cd-45be-8420-b99b-78498cc37cdd")]
+    [HashAttribute(58329838)]
     public class CCViewpointData : DataContainer
     {
         /// <summary>
@@ -19,11 +19,11 @@ namespace Sdk.Ebx
         /// The __id field holds the class id. When it is empty, the class name
         /// is returned instead, optionally in the form of "Module.ClassName".
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id { get => GetId(); set => __id = value; }
 
         /// <summary>
@@ -45,72 +45,72 @@ namespace Sdk.Ebx
         /// </summary>
         protected bool _EnableDOF;
 
-        [global::HashAttribute(-1042493303)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 24u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1042493303)]
+        [EbxFieldMetaAttribute((ushort)16691, 24u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float FarClip
         {
             get => _FarClip;
             set => _FarClip = value;
         }
 
-        [global::HashAttribute(1597574892)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 28u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1597574892)]
+        [EbxFieldMetaAttribute((ushort)16691, 28u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float LensAngle
         {
             get => _LensAngle;
             set => _LensAngle = value;
         }
 
-        [global::HashAttribute(-612271407)]
-        [global::EbxFieldMetaAttribute((ushort)32, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-612271407)]
+        [EbxFieldMetaAttribute((ushort)32, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public Vec3 Position
         {
             get => _Position;
             set => _Position = value;
         }
 
-        [global::HashAttribute(643029815)]
-        [global::EbxFieldMetaAttribute((ushort)32, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(643029815)]
+        [EbxFieldMetaAttribute((ushort)32, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public Vec3 Focus
         {
             get => _Focus;
             set => _Focus = value;
         }
 
-        [global::HashAttribute(-893861952)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 64u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-893861952)]
+        [EbxFieldMetaAttribute((ushort)16691, 64u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float FstopMod
         {
             get => _FstopMod;
             set => _FstopMod = value;
         }
 
-        [global::HashAttribute(1745699562)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 68u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1745699562)]
+        [EbxFieldMetaAttribute((ushort)16691, 68u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float Tilt
         {
             get => _Tilt;
             set => _Tilt = value;
         }
 
-        [global::HashAttribute(2020333281)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 72u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(2020333281)]
+        [EbxFieldMetaAttribute((ushort)16691, 72u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float NearClip
         {
             get => _NearClip;
             set => _NearClip = value;
         }
 
-        [global::HashAttribute(-1873789677)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 76u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1873789677)]
+        [EbxFieldMetaAttribute((ushort)16547, 76u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public bool EnableDOF
         {
             get => _EnableDOF;

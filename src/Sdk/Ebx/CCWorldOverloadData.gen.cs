@@ -3,10 +3,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// Sdk.Ebx.CCWorldOverloadData is an authored EBX type.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16416, (byte)16, (ushort)80, "CamCreator3Shared")]
-    [global::GuidAttribute("ab8d49bf-fe50-94d1-3c87-b296d954c76f")]
-    [global::TypeInfoGuidAttribute("94d1fe50-873c-96b2-d954-c76fa12662fd")]
-    [global::HashAttribute(-2137371573)]
+    [EbxClassMetaAttribute((ushort)16416, (byte)16, (ushort)80, "CamCreator3Shared")]
+    [GuidAttribute("ab8d49bf-fe50-94d1-3c87-b296d954c76f")]
+    [TypeInfoGuidAttribute("94d1fe50-873c-96b2-d954-c76fa12662fd")]
+    [HashAttribute(-2137371573)]
     public class CCWorldOverloadData
     {
         /// <summary>
@@ -16,18 +16,18 @@ namespace Sdk.Ebx
         protected CCOffsetData _OffsetData = new CCOffsetData();
         protected int _WorldId;
 
-        [global::HashAttribute(1148814874)]
-        [global::EbxFieldMetaAttribute((ushort)32, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1148814874)]
+        [EbxFieldMetaAttribute((ushort)32, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public CCOffsetData OffsetData
         {
             get => _OffsetData;
             set => _OffsetData = value;
         }
 
-        [global::HashAttribute(1875753575)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 64u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1875753575)]
+        [EbxFieldMetaAttribute((ushort)16627, 64u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public int WorldId
         {
             get => _WorldId;

@@ -6,9 +6,9 @@
 
 namespace Sdk.Ebx
 {
-	[Sdk.EbxClassMeta((ushort)49, 4, 0, "TORMETROGameModes")]
+	[EbxClassMeta((ushort)49, 4, 0, "TORMETROGameModes")]
 	[System.Runtime.InteropServices.Guid("0ae9ed32-6c94-fe01-c6d1-f1d1cf4af539")]
-	[Sdk.Hash(-1815523816)]
+	[Hash(-1815523816)]
 	public partial class CMCutSceneEntity : Sdk.Ebx.Entity
 	{
 	}

@@ -6,9 +6,9 @@
 
 namespace Sdk.Ebx
 {
-	[Sdk.EbxClassMeta((ushort)49, 8, 16, "TORMETROGameModesShared")]
+	[EbxClassMeta((ushort)49, 8, 16, "TORMETROGameModesShared")]
 	[System.Runtime.InteropServices.Guid("8582e546-8ffa-7d09-9133-c306fa3fd979")]
-	[Sdk.Hash(-443199713)]
+	[Hash(-443199713)]
 	public partial class CMCutSceneEntityData : Sdk.Ebx.EntityData
 	{
 	}

@@ -8,9 +8,9 @@ using System.Reflection;
 
 namespace Sdk.Ebx
 {
-	[Sdk.EbxClassMeta((ushort)49, 8, 40, "TormetroBroadcastingShared")]
+	[EbxClassMeta((ushort)49, 8, 40, "TormetroBroadcastingShared")]
 	[System.Runtime.InteropServices.Guid("0578ab76-f93a-4776-bc2c-bfe1c527bc82")]
-	[Sdk.Hash(1524399676)]
+	[Hash(1524399676)]
 	public partial class CMDualManagerStory : Sdk.Ebx.DataContainer
 	{
 		/// <summary>
@@ -29,11 +29,11 @@ namespace Sdk.Ebx
 		/// Transient and shown under Annotations. The getter goes through GetId, so reading it can
 		/// return a generated name, while the setter stores the raw value.
 		/// </summary>
-		[Sdk.IsTransient]
-		[Sdk.DisplayName("Id")]
-		[Sdk.Category("Annotations")]
-		[Sdk.EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0)]
-		[Sdk.FieldIndex(-2)]
+		[IsTransient]
+		[DisplayName("Id")]
+		[Category("Annotations")]
+		[EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0)]
+		[FieldIndex(-2)]
 		public new CString __Id
 		{
 			get
@@ -49,9 +49,9 @@ namespace Sdk.Ebx
 		/// Offsets in EbxFieldMeta run 24 to 52 in steps of 4, one int each, but FieldIndex follows
 		/// a separate order. Both must stay consistent when fields are added or moved.
 		/// </summary>
-		[Sdk.Hash(-1349062480)]
-		[Sdk.EbxFieldMeta((ushort)16627, 24, null, false, (ushort)0)]
-		[Sdk.FieldIndex(6)]
+		[Hash(-1349062480)]
+		[EbxFieldMeta((ushort)16627, 24, null, false, (ushort)0)]
+		[FieldIndex(6)]
 		public int DualManagerStoryLastResult
 		{
 			get { return _DualManagerStoryLastResult; }
@@ -61,57 +61,57 @@ namespace Sdk.Ebx
 		/// HomeManagerId and AwayManagerId hold indices 0 and 1 and are the first entries in field
 		/// order.
 		/// </summary>
-		[Sdk.Hash(1885911529)]
-		[Sdk.EbxFieldMeta((ushort)16627, 28, null, false, (ushort)0)]
-		[Sdk.FieldIndex(0)]
+		[Hash(1885911529)]
+		[EbxFieldMeta((ushort)16627, 28, null, false, (ushort)0)]
+		[FieldIndex(0)]
 		public int HomeManagerId
 		{
 			get { return _HomeManagerId; }
 			set { _HomeManagerId = value; }
 		}
-		[Sdk.Hash(-1717797041)]
-		[Sdk.EbxFieldMeta((ushort)16627, 32, null, false, (ushort)0)]
-		[Sdk.FieldIndex(5)]
+		[Hash(-1717797041)]
+		[EbxFieldMeta((ushort)16627, 32, null, false, (ushort)0)]
+		[FieldIndex(5)]
 		public int DualManagerStoryType
 		{
 			get { return _DualManagerStoryType; }
 			set { _DualManagerStoryType = value; }
 		}
-		[Sdk.Hash(-216539105)]
-		[Sdk.EbxFieldMeta((ushort)16627, 36, null, false, (ushort)0)]
-		[Sdk.FieldIndex(3)]
+		[Hash(-216539105)]
+		[EbxFieldMeta((ushort)16627, 36, null, false, (ushort)0)]
+		[FieldIndex(3)]
 		public int HomeManagerDraws
 		{
 			get { return _HomeManagerDraws; }
 			set { _HomeManagerDraws = value; }
 		}
-		[Sdk.Hash(-412419015)]
-		[Sdk.EbxFieldMeta((ushort)16627, 40, null, false, (ushort)0)]
-		[Sdk.FieldIndex(7)]
+		[Hash(-412419015)]
+		[EbxFieldMeta((ushort)16627, 40, null, false, (ushort)0)]
+		[FieldIndex(7)]
 		public int UserTeam
 		{
 			get { return _UserTeam; }
 			set { _UserTeam = value; }
 		}
-		[Sdk.Hash(-1958140731)]
-		[Sdk.EbxFieldMeta((ushort)16627, 44, null, false, (ushort)0)]
-		[Sdk.FieldIndex(1)]
+		[Hash(-1958140731)]
+		[EbxFieldMeta((ushort)16627, 44, null, false, (ushort)0)]
+		[FieldIndex(1)]
 		public int AwayManagerId
 		{
 			get { return _AwayManagerId; }
 			set { _AwayManagerId = value; }
 		}
-		[Sdk.Hash(-1773084756)]
-		[Sdk.EbxFieldMeta((ushort)16627, 48, null, false, (ushort)0)]
-		[Sdk.FieldIndex(2)]
+		[Hash(-1773084756)]
+		[EbxFieldMeta((ushort)16627, 48, null, false, (ushort)0)]
+		[FieldIndex(2)]
 		public int HomeManagerWins
 		{
 			get { return _HomeManagerWins; }
 			set { _HomeManagerWins = value; }
 		}
-		[Sdk.Hash(-1677811024)]
-		[Sdk.EbxFieldMeta((ushort)16627, 52, null, false, (ushort)0)]
-		[Sdk.FieldIndex(4)]
+		[Hash(-1677811024)]
+		[EbxFieldMeta((ushort)16627, 52, null, false, (ushort)0)]
+		[FieldIndex(4)]
 		public int HomeManagerLosses
 		{
 			get { return _HomeManagerLosses; }
@@ -128,7 +128,7 @@ namespace Sdk.Ebx
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					var classAttr = GetType().GetCustomAttribute<Sdk.EbxClassMetaAttribute>();
+					var classAttr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (classAttr != null && classAttr.Namespace != "")
 					{
 						return classAttr.Namespace + "." + GetType().Name;

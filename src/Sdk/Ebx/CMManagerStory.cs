@@ -8,9 +8,9 @@ using System.Reflection;
 
 namespace Sdk.Ebx
 {
-	[Sdk.EbxClassMeta((ushort)49, 8, 48, "TormetroBroadcastingShared")]
+	[EbxClassMeta((ushort)49, 8, 48, "TormetroBroadcastingShared")]
 	[System.Runtime.InteropServices.Guid("724c62a6-5321-e8c6-f7d9-92475a15aa24")]
-	[Sdk.Hash(212310554)]
+	[Hash(212310554)]
 	public partial class CMManagerStory : Sdk.Ebx.DataContainer
 	{
 		/// <summary>
@@ -32,11 +32,11 @@ namespace Sdk.Ebx
 		/// The getter may return a name generated from the type, so a read followed by a write can
 		/// change the stored id from empty to that generated name.
 		/// </summary>
-		[Sdk.IsTransient]
-		[Sdk.DisplayName("Id")]
-		[Sdk.Category("Annotations")]
-		[Sdk.EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0)]
-		[Sdk.FieldIndex(-2)]
+		[IsTransient]
+		[DisplayName("Id")]
+		[Category("Annotations")]
+		[EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0)]
+		[FieldIndex(-2)]
 		public new CString __Id
 		{
 			get
@@ -53,73 +53,73 @@ namespace Sdk.Ebx
 		/// one byte each. FieldIndex values 0 to 10 follow another order, for example TeamId is 0
 		/// although it sits at offset 28.
 		/// </summary>
-		[Sdk.Hash(-1387606422)]
-		[Sdk.EbxFieldMeta((ushort)16627, 24, null, false, (ushort)0)]
-		[Sdk.FieldIndex(4)]
+		[Hash(-1387606422)]
+		[EbxFieldMeta((ushort)16627, 24, null, false, (ushort)0)]
+		[FieldIndex(4)]
 		public int StartingObjective
 		{
 			get { return _StartingObjective; }
 			set { _StartingObjective = value; }
 		}
-		[Sdk.Hash(1009982918)]
-		[Sdk.EbxFieldMeta((ushort)16627, 28, null, false, (ushort)0)]
-		[Sdk.FieldIndex(0)]
+		[Hash(1009982918)]
+		[EbxFieldMeta((ushort)16627, 28, null, false, (ushort)0)]
+		[FieldIndex(0)]
 		public int TeamId
 		{
 			get { return _TeamId; }
 			set { _TeamId = value; }
 		}
-		[Sdk.Hash(-1177699751)]
-		[Sdk.EbxFieldMeta((ushort)16627, 32, null, false, (ushort)0)]
-		[Sdk.FieldIndex(9)]
+		[Hash(-1177699751)]
+		[EbxFieldMeta((ushort)16627, 32, null, false, (ushort)0)]
+		[FieldIndex(9)]
 		public int CurrentObjectiveStatus
 		{
 			get { return _CurrentObjectiveStatus; }
 			set { _CurrentObjectiveStatus = value; }
 		}
-		[Sdk.Hash(1452982675)]
-		[Sdk.EbxFieldMeta((ushort)16627, 36, null, false, (ushort)0)]
-		[Sdk.FieldIndex(5)]
+		[Hash(1452982675)]
+		[EbxFieldMeta((ushort)16627, 36, null, false, (ushort)0)]
+		[FieldIndex(5)]
 		public int TimeInSeason
 		{
 			get { return _TimeInSeason; }
 			set { _TimeInSeason = value; }
 		}
-		[Sdk.Hash(-2143952302)]
-		[Sdk.EbxFieldMeta((ushort)16627, 40, null, false, (ushort)0)]
-		[Sdk.FieldIndex(1)]
+		[Hash(-2143952302)]
+		[EbxFieldMeta((ushort)16627, 40, null, false, (ushort)0)]
+		[FieldIndex(1)]
 		public int ManagerId
 		{
 			get { return _ManagerId; }
 			set { _ManagerId = value; }
 		}
-		[Sdk.Hash(1980895497)]
-		[Sdk.EbxFieldMeta((ushort)16627, 44, null, false, (ushort)0)]
-		[Sdk.FieldIndex(10)]
+		[Hash(1980895497)]
+		[EbxFieldMeta((ushort)16627, 44, null, false, (ushort)0)]
+		[FieldIndex(10)]
 		public int ManagerStoryType
 		{
 			get { return _ManagerStoryType; }
 			set { _ManagerStoryType = value; }
 		}
-		[Sdk.Hash(599979990)]
-		[Sdk.EbxFieldMeta((ushort)16627, 48, null, false, (ushort)0)]
-		[Sdk.FieldIndex(2)]
+		[Hash(599979990)]
+		[EbxFieldMeta((ushort)16627, 48, null, false, (ushort)0)]
+		[FieldIndex(2)]
 		public int MileStoneValue
 		{
 			get { return _MileStoneValue; }
 			set { _MileStoneValue = value; }
 		}
-		[Sdk.Hash(-1633421423)]
-		[Sdk.EbxFieldMeta((ushort)16627, 52, null, false, (ushort)0)]
-		[Sdk.FieldIndex(3)]
+		[Hash(-1633421423)]
+		[EbxFieldMeta((ushort)16627, 52, null, false, (ushort)0)]
+		[FieldIndex(3)]
 		public int CurrentObjective
 		{
 			get { return _CurrentObjective; }
 			set { _CurrentObjective = value; }
 		}
-		[Sdk.Hash(733712900)]
-		[Sdk.EbxFieldMeta((ushort)16627, 56, null, false, (ushort)0)]
-		[Sdk.FieldIndex(6)]
+		[Hash(733712900)]
+		[EbxFieldMeta((ushort)16627, 56, null, false, (ushort)0)]
+		[FieldIndex(6)]
 		public int LeaguePosition
 		{
 			get { return _LeaguePosition; }
@@ -129,17 +129,17 @@ namespace Sdk.Ebx
 		/// This bool is packed at byte 61 directly after ClinchedCurrentObjective at 60. Changing
 		/// the size of either field shifts the other.
 		/// </summary>
-		[Sdk.Hash(-1042657113)]
-		[Sdk.EbxFieldMeta((ushort)16547, 60, null, false, (ushort)0)]
-		[Sdk.FieldIndex(8)]
+		[Hash(-1042657113)]
+		[EbxFieldMeta((ushort)16547, 60, null, false, (ushort)0)]
+		[FieldIndex(8)]
 		public bool ClinchedCurrentObjective
 		{
 			get { return _ClinchedCurrentObjective; }
 			set { _ClinchedCurrentObjective = value; }
 		}
-		[Sdk.Hash(2044960878)]
-		[Sdk.EbxFieldMeta((ushort)16547, 61, null, false, (ushort)0)]
-		[Sdk.FieldIndex(7)]
+		[Hash(2044960878)]
+		[EbxFieldMeta((ushort)16547, 61, null, false, (ushort)0)]
+		[FieldIndex(7)]
 		public bool ClinchedObjective
 		{
 			get { return _ClinchedObjective; }
@@ -156,7 +156,7 @@ namespace Sdk.Ebx
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					var classAttr = GetType().GetCustomAttribute<Sdk.EbxClassMetaAttribute>();
+					var classAttr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (classAttr != null && classAttr.Namespace != "")
 					{
 						return classAttr.Namespace + "." + GetType().Name;

@@ -4,10 +4,10 @@ namespace Sdk.Ebx
 	/// Stored as an int. Scene ids are dense from 0 to 105, and every stored id depends on its
 	/// position in this list.
 	/// </summary>
-	[global::GuidAttribute("6fd6f37a-44c3-b231-a159-81405d1c4c96")]
-	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TORMETROGameModesShared")]
-	[global::HashAttribute(-1383531213)]
-	[global::TypeInfoGuidAttribute("b23144c3-59a1-4081-5d1c-4c96b4407ece")]
+	[GuidAttribute("6fd6f37a-44c3-b231-a159-81405d1c4c96")]
+	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TORMETROGameModesShared")]
+	[HashAttribute(-1383531213)]
+	[TypeInfoGuidAttribute("b23144c3-59a1-4081-5d1c-4c96b4407ece")]
 	public enum CMNewsCinematicSceneId : int
 	{
 		/// <summary>

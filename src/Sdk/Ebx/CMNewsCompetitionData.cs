@@ -8,9 +8,9 @@ using System.Reflection;
 
 namespace Sdk.Ebx
 {
-	[Sdk.EbxClassMeta((ushort)49, 16, 64, "TORMETROGameModesShared")]
+	[EbxClassMeta((ushort)49, 16, 64, "TORMETROGameModesShared")]
 	[System.Runtime.InteropServices.Guid("86aab8f9-41b7-eee9-ba3c-02a9911c90b0")]
-	[Sdk.Hash(-822593804)]
+	[Hash(-822593804)]
 	public partial class CMNewsCompetitionData : Sdk.Ebx.DataContainer
 	{
 		/// <summary>
@@ -27,11 +27,11 @@ namespace Sdk.Ebx
 		protected Vec4 _SecondaryColour = new Vec4();
 		protected bool _IsNeutralStadium;
 		protected bool _IsGenericDressing;
-		[Sdk.IsTransient]
-		[Sdk.DisplayName("Id")]
-		[Sdk.Category("Annotations")]
-		[Sdk.EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0)]
-		[Sdk.FieldIndex(-2)]
+		[IsTransient]
+		[DisplayName("Id")]
+		[Category("Annotations")]
+		[EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0)]
+		[FieldIndex(-2)]
 		public new CString __Id
 		{
 			get
@@ -43,17 +43,17 @@ namespace Sdk.Ebx
 				__id = value;
 			}
 		}
-		[Sdk.Hash(-2046148414)]
-		[Sdk.EbxFieldMeta((ushort)16627, 24, null, false, (ushort)0)]
-		[Sdk.FieldIndex(0)]
+		[Hash(-2046148414)]
+		[EbxFieldMeta((ushort)16627, 24, null, false, (ushort)0)]
+		[FieldIndex(0)]
 		public int CompetitionId
 		{
 			get { return _CompetitionId; }
 			set { _CompetitionId = value; }
 		}
-		[Sdk.Hash(-2095834940)]
-		[Sdk.EbxFieldMeta((ushort)16627, 28, null, false, (ushort)0)]
-		[Sdk.FieldIndex(1)]
+		[Hash(-2095834940)]
+		[EbxFieldMeta((ushort)16627, 28, null, false, (ushort)0)]
+		[FieldIndex(1)]
 		public int CompetitionBallId
 		{
 			get { return _CompetitionBallId; }
@@ -63,17 +63,17 @@ namespace Sdk.Ebx
 		/// Each Vec4 occupies 16 bytes: primary covers offsets 32 to 47 and secondary covers 48 to
 		/// 63. This matches the 16-byte alignment declared on the class.
 		/// </summary>
-		[Sdk.Hash(1055797726)]
-		[Sdk.EbxFieldMeta((ushort)16418, 32, null, false, (ushort)0)]
-		[Sdk.FieldIndex(2)]
+		[Hash(1055797726)]
+		[EbxFieldMeta((ushort)16418, 32, null, false, (ushort)0)]
+		[FieldIndex(2)]
 		public Vec4 PrimaryColour
 		{
 			get { return _PrimaryColour; }
 			set { _PrimaryColour = value; }
 		}
-		[Sdk.Hash(-642952183)]
-		[Sdk.EbxFieldMeta((ushort)16418, 48, null, false, (ushort)0)]
-		[Sdk.FieldIndex(3)]
+		[Hash(-642952183)]
+		[EbxFieldMeta((ushort)16418, 48, null, false, (ushort)0)]
+		[FieldIndex(3)]
 		public Vec4 SecondaryColour
 		{
 			get { return _SecondaryColour; }
@@ -83,17 +83,17 @@ namespace Sdk.Ebx
 		/// The two bools are at 64 and 65, right after the colours, while their FieldIndex order is
 		/// swapped (neutral 5, dressing 4).
 		/// </summary>
-		[Sdk.Hash(1740983530)]
-		[Sdk.EbxFieldMeta((ushort)16547, 64, null, false, (ushort)0)]
-		[Sdk.FieldIndex(5)]
+		[Hash(1740983530)]
+		[EbxFieldMeta((ushort)16547, 64, null, false, (ushort)0)]
+		[FieldIndex(5)]
 		public bool IsNeutralStadium
 		{
 			get { return _IsNeutralStadium; }
 			set { _IsNeutralStadium = value; }
 		}
-		[Sdk.Hash(-939264316)]
-		[Sdk.EbxFieldMeta((ushort)16547, 65, null, false, (ushort)0)]
-		[Sdk.FieldIndex(4)]
+		[Hash(-939264316)]
+		[EbxFieldMeta((ushort)16547, 65, null, false, (ushort)0)]
+		[FieldIndex(4)]
 		public bool IsGenericDressing
 		{
 			get { return _IsGenericDressing; }
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					var classAttr = GetType().GetCustomAttribute<Sdk.EbxClassMetaAttribute>();
+					var classAttr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (classAttr != null && classAttr.Namespace != "")
 					{
 						return classAttr.Namespace + "." + GetType().Name;

@@ -8,9 +8,9 @@ using System.Reflection;
 
 namespace Sdk.Ebx
 {
-	[Sdk.EbxClassMeta((ushort)49, 8, 48, "TORMETROGameModesShared")]
+	[EbxClassMeta((ushort)49, 8, 48, "TORMETROGameModesShared")]
 	[System.Runtime.InteropServices.Guid("86866022-06a7-ae78-17cb-2fd9fe964f94")]
-	[Sdk.Hash(-1397270349)]
+	[Hash(-1397270349)]
 	public partial class CMNewsKitData : Sdk.Ebx.DataContainer
 	{
 		/// <summary>
@@ -27,11 +27,11 @@ namespace Sdk.Ebx
 		protected int _KitType;
 		protected int _KitYear;
 		protected int _KitBadgeChestId;
-		[Sdk.IsTransient]
-		[Sdk.DisplayName("Id")]
-		[Sdk.Category("Annotations")]
-		[Sdk.EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0)]
-		[Sdk.FieldIndex(-2)]
+		[IsTransient]
+		[DisplayName("Id")]
+		[Category("Annotations")]
+		[EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0)]
+		[FieldIndex(-2)]
 		public new CString __Id
 		{
 			get
@@ -47,41 +47,41 @@ namespace Sdk.Ebx
 		/// Nine ints fill offsets 24 to 56, four bytes apart. FieldIndex puts KitId first (0) even
 		/// though it is stored third, at offset 32. Keep offsets and indices in step when editing.
 		/// </summary>
-		[Sdk.Hash(312477447)]
-		[Sdk.EbxFieldMeta((ushort)16627, 24, null, false, (ushort)0)]
-		[Sdk.FieldIndex(7)]
+		[Hash(312477447)]
+		[EbxFieldMeta((ushort)16627, 24, null, false, (ushort)0)]
+		[FieldIndex(7)]
 		public int KitArmbandType
 		{
 			get { return _KitArmbandType; }
 			set { _KitArmbandType = value; }
 		}
-		[Sdk.Hash(1196369969)]
-		[Sdk.EbxFieldMeta((ushort)16627, 28, null, false, (ushort)0)]
-		[Sdk.FieldIndex(3)]
+		[Hash(1196369969)]
+		[EbxFieldMeta((ushort)16627, 28, null, false, (ushort)0)]
+		[FieldIndex(3)]
 		public int KitBadgeLeftSleeveId
 		{
 			get { return _KitBadgeLeftSleeveId; }
 			set { _KitBadgeLeftSleeveId = value; }
 		}
-		[Sdk.Hash(1663940812)]
-		[Sdk.EbxFieldMeta((ushort)16627, 32, null, false, (ushort)0)]
-		[Sdk.FieldIndex(0)]
+		[Hash(1663940812)]
+		[EbxFieldMeta((ushort)16627, 32, null, false, (ushort)0)]
+		[FieldIndex(0)]
 		public int KitId
 		{
 			get { return _KitId; }
 			set { _KitId = value; }
 		}
-		[Sdk.Hash(1372019090)]
-		[Sdk.EbxFieldMeta((ushort)16627, 36, null, false, (ushort)0)]
-		[Sdk.FieldIndex(6)]
+		[Hash(1372019090)]
+		[EbxFieldMeta((ushort)16627, 36, null, false, (ushort)0)]
+		[FieldIndex(6)]
 		public int KitArmbandId
 		{
 			get { return _KitArmbandId; }
 			set { _KitArmbandId = value; }
 		}
-		[Sdk.Hash(755654909)]
-		[Sdk.EbxFieldMeta((ushort)16627, 40, null, false, (ushort)0)]
-		[Sdk.FieldIndex(4)]
+		[Hash(755654909)]
+		[EbxFieldMeta((ushort)16627, 40, null, false, (ushort)0)]
+		[FieldIndex(4)]
 		public int KitBadgeRightSleeveId
 		{
 			get { return _KitBadgeRightSleeveId; }
@@ -90,33 +90,33 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// KitCompetitionId has the highest FieldIndex (8) but sits at offset 44, not last.
 		/// </summary>
-		[Sdk.Hash(-640298862)]
-		[Sdk.EbxFieldMeta((ushort)16627, 44, null, false, (ushort)0)]
-		[Sdk.FieldIndex(8)]
+		[Hash(-640298862)]
+		[EbxFieldMeta((ushort)16627, 44, null, false, (ushort)0)]
+		[FieldIndex(8)]
 		public int KitCompetitionId
 		{
 			get { return _KitCompetitionId; }
 			set { _KitCompetitionId = value; }
 		}
-		[Sdk.Hash(362472656)]
-		[Sdk.EbxFieldMeta((ushort)16627, 48, null, false, (ushort)0)]
-		[Sdk.FieldIndex(1)]
+		[Hash(362472656)]
+		[EbxFieldMeta((ushort)16627, 48, null, false, (ushort)0)]
+		[FieldIndex(1)]
 		public int KitType
 		{
 			get { return _KitType; }
 			set { _KitType = value; }
 		}
-		[Sdk.Hash(268488400)]
-		[Sdk.EbxFieldMeta((ushort)16627, 52, null, false, (ushort)0)]
-		[Sdk.FieldIndex(2)]
+		[Hash(268488400)]
+		[EbxFieldMeta((ushort)16627, 52, null, false, (ushort)0)]
+		[FieldIndex(2)]
 		public int KitYear
 		{
 			get { return _KitYear; }
 			set { _KitYear = value; }
 		}
-		[Sdk.Hash(1184789424)]
-		[Sdk.EbxFieldMeta((ushort)16627, 56, null, false, (ushort)0)]
-		[Sdk.FieldIndex(5)]
+		[Hash(1184789424)]
+		[EbxFieldMeta((ushort)16627, 56, null, false, (ushort)0)]
+		[FieldIndex(5)]
 		public int KitBadgeChestId
 		{
 			get { return _KitBadgeChestId; }
@@ -132,7 +132,7 @@ namespace Sdk.Ebx
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					var classAttr = GetType().GetCustomAttribute<Sdk.EbxClassMetaAttribute>();
+					var classAttr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (classAttr != null && classAttr.Namespace != "")
 					{
 						return classAttr.Namespace + "." + GetType().Name;

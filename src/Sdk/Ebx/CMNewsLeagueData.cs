@@ -8,9 +8,9 @@ using System.Reflection;
 
 namespace Sdk.Ebx
 {
-	[Sdk.EbxClassMeta((ushort)49, 16, 48, "TORMETROGameModesShared")]
+	[EbxClassMeta((ushort)49, 16, 48, "TORMETROGameModesShared")]
 	[System.Runtime.InteropServices.Guid("8679cede-172c-7147-b3d7-f979f578677b")]
-	[Sdk.Hash(1393435854)]
+	[Hash(1393435854)]
 	public partial class CMNewsLeagueData : Sdk.Ebx.DataContainer
 	{
 		/// <summary>
@@ -24,11 +24,11 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected Vec4 _LeaguePrimaryColour = new Vec4();
 		protected int _TrophyId;
-		[Sdk.IsTransient]
-		[Sdk.DisplayName("Id")]
-		[Sdk.Category("Annotations")]
-		[Sdk.EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0)]
-		[Sdk.FieldIndex(-2)]
+		[IsTransient]
+		[DisplayName("Id")]
+		[Category("Annotations")]
+		[EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0)]
+		[FieldIndex(-2)]
 		public new CString __Id
 		{
 			get
@@ -40,17 +40,17 @@ namespace Sdk.Ebx
 				__id = value;
 			}
 		}
-		[Sdk.Hash(1623583461)]
-		[Sdk.EbxFieldMeta((ushort)16627, 24, null, false, (ushort)0)]
-		[Sdk.FieldIndex(0)]
+		[Hash(1623583461)]
+		[EbxFieldMeta((ushort)16627, 24, null, false, (ushort)0)]
+		[FieldIndex(0)]
 		public int LeagueId
 		{
 			get { return _LeagueId; }
 			set { _LeagueId = value; }
 		}
-		[Sdk.Hash(1977398956)]
-		[Sdk.EbxFieldMeta((ushort)16627, 28, null, false, (ushort)0)]
-		[Sdk.FieldIndex(1)]
+		[Hash(1977398956)]
+		[EbxFieldMeta((ushort)16627, 28, null, false, (ushort)0)]
+		[FieldIndex(1)]
 		public int BallId
 		{
 			get { return _BallId; }
@@ -60,17 +60,17 @@ namespace Sdk.Ebx
 		/// The 16-byte Vec4 at offset 32 is why TrophyId lands at 48. FieldIndex still places the
 		/// colour after TrophyId (3 against 2).
 		/// </summary>
-		[Sdk.Hash(-1590178263)]
-		[Sdk.EbxFieldMeta((ushort)16418, 32, null, false, (ushort)0)]
-		[Sdk.FieldIndex(3)]
+		[Hash(-1590178263)]
+		[EbxFieldMeta((ushort)16418, 32, null, false, (ushort)0)]
+		[FieldIndex(3)]
 		public Vec4 LeaguePrimaryColour
 		{
 			get { return _LeaguePrimaryColour; }
 			set { _LeaguePrimaryColour = value; }
 		}
-		[Sdk.Hash(-1200252067)]
-		[Sdk.EbxFieldMeta((ushort)16627, 48, null, false, (ushort)0)]
-		[Sdk.FieldIndex(2)]
+		[Hash(-1200252067)]
+		[EbxFieldMeta((ushort)16627, 48, null, false, (ushort)0)]
+		[FieldIndex(2)]
 		public int TrophyId
 		{
 			get { return _TrophyId; }
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					var classAttr = GetType().GetCustomAttribute<Sdk.EbxClassMetaAttribute>();
+					var classAttr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (classAttr != null && classAttr.Namespace != "")
 					{
 						return classAttr.Namespace + "." + GetType().Name;

@@ -8,9 +8,9 @@ using System.Reflection;
 
 namespace Sdk.Ebx
 {
-	[Sdk.EbxClassMeta((ushort)49, 8, 40, "TORMETROGameModesShared")]
+	[EbxClassMeta((ushort)49, 8, 40, "TORMETROGameModesShared")]
 	[System.Runtime.InteropServices.Guid("278eec8d-3bf9-d2bc-4aac-eb9e3dff4e53")]
-	[Sdk.Hash(-403843844)]
+	[Hash(-403843844)]
 	public partial class CMNewsManagerData : Sdk.Ebx.DataContainer
 	{
 		protected CString __id;
@@ -25,11 +25,11 @@ namespace Sdk.Ebx
 		protected int _HeadId;
 		protected int _BodyId;
 		protected int _ManagerTeamCrestAssetId;
-		[Sdk.IsTransient]
-		[Sdk.DisplayName("Id")]
-		[Sdk.Category("Annotations")]
-		[Sdk.EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0)]
-		[Sdk.FieldIndex(-2)]
+		[IsTransient]
+		[DisplayName("Id")]
+		[Category("Annotations")]
+		[EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0)]
+		[FieldIndex(-2)]
 		public new CString __Id
 		{
 			get
@@ -45,9 +45,9 @@ namespace Sdk.Ebx
 		/// CString at offset 24, 8 bytes wide, with the first int following at 32. Unlike the ints
 		/// it uses type code 115.
 		/// </summary>
-		[Sdk.Hash(1311829619)]
-		[Sdk.EbxFieldMeta((ushort)115, 24, null, false, (ushort)0)]
-		[Sdk.FieldIndex(7)]
+		[Hash(1311829619)]
+		[EbxFieldMeta((ushort)115, 24, null, false, (ushort)0)]
+		[FieldIndex(7)]
 		public CString Name
 		{
 			get { return _Name; }
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
 			}
 			if (GlobalAttributes.DisplayModuleInClassId)
 			{
-				var classAttr = GetType().GetCustomAttribute<Sdk.EbxClassMetaAttribute>();
+				var classAttr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 				if (classAttr != null && classAttr.Namespace != "")
 				{
 					return classAttr.Namespace + "." + GetType().Name;
@@ -79,9 +79,9 @@ namespace Sdk.Ebx
 			}
 			return GetType().Name;
 		}
-		[Sdk.Hash(1130116860)]
-		[Sdk.EbxFieldMeta((ushort)16627, 32, null, false, (ushort)0)]
-		[Sdk.FieldIndex(6)]
+		[Hash(1130116860)]
+		[EbxFieldMeta((ushort)16627, 32, null, false, (ushort)0)]
+		[FieldIndex(6)]
 		public int Gender
 		{
 			get { return _Gender; }
@@ -90,49 +90,49 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Shares the hash of CMManagerStory.ManagerId, since both fields carry the same name.
 		/// </summary>
-		[Sdk.Hash(-2143952302)]
-		[Sdk.EbxFieldMeta((ushort)16627, 36, null, false, (ushort)0)]
-		[Sdk.FieldIndex(0)]
+		[Hash(-2143952302)]
+		[EbxFieldMeta((ushort)16627, 36, null, false, (ushort)0)]
+		[FieldIndex(0)]
 		public int ManagerId
 		{
 			get { return _ManagerId; }
 			set { _ManagerId = value; }
 		}
-		[Sdk.Hash(1526064011)]
-		[Sdk.EbxFieldMeta((ushort)16627, 40, null, false, (ushort)0)]
-		[Sdk.FieldIndex(5)]
+		[Hash(1526064011)]
+		[EbxFieldMeta((ushort)16627, 40, null, false, (ushort)0)]
+		[FieldIndex(5)]
 		public int ManagerOutfitId
 		{
 			get { return _ManagerOutfitId; }
 			set { _ManagerOutfitId = value; }
 		}
-		[Sdk.Hash(-678867383)]
-		[Sdk.EbxFieldMeta((ushort)16627, 44, null, false, (ushort)0)]
-		[Sdk.FieldIndex(3)]
+		[Hash(-678867383)]
+		[EbxFieldMeta((ushort)16627, 44, null, false, (ushort)0)]
+		[FieldIndex(3)]
 		public int ManagerTeamId
 		{
 			get { return _ManagerTeamId; }
 			set { _ManagerTeamId = value; }
 		}
-		[Sdk.Hash(1397918196)]
-		[Sdk.EbxFieldMeta((ushort)16627, 48, null, false, (ushort)0)]
-		[Sdk.FieldIndex(1)]
+		[Hash(1397918196)]
+		[EbxFieldMeta((ushort)16627, 48, null, false, (ushort)0)]
+		[FieldIndex(1)]
 		public int HeadId
 		{
 			get { return _HeadId; }
 			set { _HeadId = value; }
 		}
-		[Sdk.Hash(273810457)]
-		[Sdk.EbxFieldMeta((ushort)16627, 52, null, false, (ushort)0)]
-		[Sdk.FieldIndex(2)]
+		[Hash(273810457)]
+		[EbxFieldMeta((ushort)16627, 52, null, false, (ushort)0)]
+		[FieldIndex(2)]
 		public int BodyId
 		{
 			get { return _BodyId; }
 			set { _BodyId = value; }
 		}
-		[Sdk.Hash(-96035368)]
-		[Sdk.EbxFieldMeta((ushort)16627, 56, null, false, (ushort)0)]
-		[Sdk.FieldIndex(4)]
+		[Hash(-96035368)]
+		[EbxFieldMeta((ushort)16627, 56, null, false, (ushort)0)]
+		[FieldIndex(4)]
 		public int ManagerTeamCrestAssetId
 		{
 			get { return _ManagerTeamCrestAssetId; }

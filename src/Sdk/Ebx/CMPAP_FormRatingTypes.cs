@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Stored as an int.
 	/// </summary>
-	[global::GuidAttribute("eae507be-1479-0196-1ae3-ceedb55c44a2")]
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
-	[global::HashAttribute(1800104843)]
+	[GuidAttribute("eae507be-1479-0196-1ae3-ceedb55c44a2")]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
+	[HashAttribute(1800104843)]
 	public enum CMPAP_FormRatingTypes : int
 	{
 		/// <summary>

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Stored as an int.
 	/// </summary>
-	[global::GuidAttribute("920034cd-bc65-29ec-9430-f61dc256b69d")]
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
-	[global::HashAttribute(-1746637484)]
+	[GuidAttribute("920034cd-bc65-29ec-9430-f61dc256b69d")]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
+	[HashAttribute(-1746637484)]
 	public enum CMPAP_GameResult : int
 	{
 		/// <summary>

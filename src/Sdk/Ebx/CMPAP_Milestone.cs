@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Stored as an int.
 	/// </summary>
-	[global::GuidAttribute("69094b57-6397-2c81-91a9-57c9d08d54ed")]
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
-	[global::HashAttribute(1619791502)]
+	[GuidAttribute("69094b57-6397-2c81-91a9-57c9d08d54ed")]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
+	[HashAttribute(1619791502)]
 	public enum CMPAP_Milestone : int
 	{
 		/// <summary>

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Stored as an int.
 	/// </summary>
-	[global::GuidAttribute("80cd24ec-e995-3779-41d5-e6255555696e")]
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
-	[global::HashAttribute(-841959695)]
+	[GuidAttribute("80cd24ec-e995-3779-41d5-e6255555696e")]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
+	[HashAttribute(-841959695)]
 	public enum CMPAP_VoiceType : int
 	{
 		/// <summary>

@@ -3,10 +3,10 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Stored as an int.
 	/// </summary>
-	[global::GuidAttribute("78bf91e5-6aa3-a608-203d-74472bdf6d90")]
-	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TORMETROGameModesShared")]
-	[global::HashAttribute(1330389192)]
-	[global::TypeInfoGuidAttribute("a6086aa3-3d20-4774-2bdf-6d90d197a154")]
+	[GuidAttribute("78bf91e5-6aa3-a608-203d-74472bdf6d90")]
+	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TORMETROGameModesShared")]
+	[HashAttribute(1330389192)]
+	[TypeInfoGuidAttribute("a6086aa3-3d20-4774-2bdf-6d90d197a154")]
 	public enum CMPressConfKeyAnswerMurmurType : int
 	{
 		/// <summary>

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Stored as an int.
 	/// </summary>
-	[global::GuidAttribute("5821e53f-98ac-eaa1-ecbf-7aa6254a5bd5")]
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ContentManagerShared")]
-	[global::HashAttribute(611842877)]
+	[GuidAttribute("5821e53f-98ac-eaa1-ecbf-7aa6254a5bd5")]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ContentManagerShared")]
+	[HashAttribute(611842877)]
 	public enum CMState : int
 	{
 		/// <summary>

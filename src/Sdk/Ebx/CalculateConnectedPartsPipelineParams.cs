@@ -4,19 +4,19 @@ namespace Sdk.Ebx
     /// Input parameters for the destruction step that finds connected parts: a single component
     /// reference, an optional list of several, and a hierarchy flag.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 24, "Destruction")]
-    [global::GuidAttribute("79257ada-dcd8-ff9e-6c91-af7c3722e1dd")]
-    [global::HashAttribute(563195824)]
+    [EbxClassMetaAttribute(49, 8, 24, "Destruction")]
+    [GuidAttribute("79257ada-dcd8-ff9e-6c91-af7c3722e1dd")]
+    [HashAttribute(563195824)]
     public class CalculateConnectedPartsPipelineParams : global::Sdk.Ebx.DataContainer
     {
         /// <summary>
         /// Editor-only name; an empty value means the derived class name is shown.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute(8310, 8, null, false, 0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id
         {
             get
@@ -29,10 +29,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1292920668)]
-        [global::EbxFieldMetaAttribute(68, 24, typeof(ComponentData), true, 48)]
-        [global::FieldIndexAttribute(2)]
-        public System.Collections.Generic.List<Sdk.PointerRef> MultipleConnectionComponent
+        [HashAttribute(-1292920668)]
+        [EbxFieldMetaAttribute(68, 24, typeof(ComponentData), true, 48)]
+        [FieldIndexAttribute(2)]
+        public System.Collections.Generic.List<PointerRef> MultipleConnectionComponent
         {
             get
             {
@@ -44,10 +44,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1833457183)]
-        [global::EbxFieldMetaAttribute(49, 32, typeof(ComponentData), false, 0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef ConnectionComponent
+        [HashAttribute(-1833457183)]
+        [EbxFieldMetaAttribute(49, 32, typeof(ComponentData), false, 0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef ConnectionComponent
         {
             get
             {
@@ -59,9 +59,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-88995313)]
-        [global::EbxFieldMetaAttribute(16547, 40, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-88995313)]
+        [EbxFieldMetaAttribute(16547, 40, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public bool UseHierarchy
         {
             get
@@ -82,9 +82,9 @@ namespace Sdk.Ebx
         {
             if ((this.__id == ""))
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    global::EbxClassMetaAttribute attr = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                    EbxClassMetaAttribute attr = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     if (((attr != null) 
                                 && (attr.Namespace != "")))
                     {
@@ -104,9 +104,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Empty by default, so a lone ConnectionComponent can be used with no entries here.
         /// </summary>
-        protected global::System.Collections.Generic.List<Sdk.PointerRef> _MultipleConnectionComponent = new global::System.Collections.Generic.List<Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _MultipleConnectionComponent = new global::System.Collections.Generic.List<PointerRef>();
         
-        protected Sdk.PointerRef _ConnectionComponent;
+        protected PointerRef _ConnectionComponent;
         
         protected bool _UseHierarchy;
     }

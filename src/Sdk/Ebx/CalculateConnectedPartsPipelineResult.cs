@@ -3,16 +3,16 @@ namespace Sdk.Ebx
     /// <summary>
     /// Result of the connected-parts step: a success flag and the pairs of touching parts found.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 16, "Destruction")]
-    [global::GuidAttribute("da0072ad-158d-74a7-b150-bea798477777")]
-    [global::HashAttribute(1784957803)]
+    [EbxClassMetaAttribute(49, 8, 16, "Destruction")]
+    [GuidAttribute("da0072ad-158d-74a7-b150-bea798477777")]
+    [HashAttribute(1784957803)]
     public class CalculateConnectedPartsPipelineResult : global::Sdk.Ebx.DataContainer
     {
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute(8310, 8, null, false, 0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id
         {
             get
@@ -29,9 +29,9 @@ namespace Sdk.Ebx
         /// Elements are stored inline as values rather than as pointers, unlike the pointer lists
         /// elsewhere.
         /// </summary>
-        [global::HashAttribute(1708788582)]
-        [global::EbxFieldMetaAttribute(68, 24, typeof(TouchingPartPair), true, 16418)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1708788582)]
+        [EbxFieldMetaAttribute(68, 24, typeof(TouchingPartPair), true, 16418)]
+        [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<TouchingPartPair> TouchingPartPairs
         {
             get
@@ -44,9 +44,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1646410789)]
-        [global::EbxFieldMetaAttribute(16547, 32, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1646410789)]
+        [EbxFieldMetaAttribute(16547, 32, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public bool Success
         {
             get
@@ -67,9 +67,9 @@ namespace Sdk.Ebx
         {
             if ((this.__id == ""))
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    global::EbxClassMetaAttribute attr = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                    EbxClassMetaAttribute attr = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     if (((attr != null) 
                                 && (attr.Namespace != "")))
                     {

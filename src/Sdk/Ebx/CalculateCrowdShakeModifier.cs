@@ -4,14 +4,14 @@ namespace Sdk.Ebx
     /// Broadcast query with an input game time and a single output value. The in_ and out_ prefixes
     /// mark the direction the query uses for each value.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 24, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("e268d66d-52e3-45af-e0da-23ea66433000")]
-    [global::HashAttribute(-894258550)]
+    [EbxClassMetaAttribute(49, 8, 24, "TormetroBroadcastingShared")]
+    [GuidAttribute("e268d66d-52e3-45af-e0da-23ea66433000")]
+    [HashAttribute(-894258550)]
     public class CalculateCrowdShakeModifier : global::Sdk.Ebx.BCGameQuery
     {
-        [global::HashAttribute(-1853124952)]
-        [global::EbxFieldMetaAttribute(16691, 32, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1853124952)]
+        [EbxFieldMetaAttribute(16691, 32, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public System.Single in_gameTime
         {
             get
@@ -24,9 +24,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1012004814)]
-        [global::EbxFieldMetaAttribute(16691, 36, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1012004814)]
+        [EbxFieldMetaAttribute(16691, 36, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public System.Single out_output
         {
             get

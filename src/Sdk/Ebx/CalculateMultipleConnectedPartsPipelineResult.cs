@@ -3,16 +3,16 @@ namespace Sdk.Ebx
     /// <summary>
     /// Collects several results, each a pointer to a CalculateConnectedPartsPipelineResult.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 16, "Destruction")]
-    [global::GuidAttribute("3741e5ed-54a2-0498-ff68-25c41ed4a312")]
-    [global::HashAttribute(1985962655)]
+    [EbxClassMetaAttribute(49, 8, 16, "Destruction")]
+    [GuidAttribute("3741e5ed-54a2-0498-ff68-25c41ed4a312")]
+    [HashAttribute(1985962655)]
     public class CalculateMultipleConnectedPartsPipelineResult : global::Sdk.Ebx.DataContainer
     {
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute(8310, 8, null, false, 0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id
         {
             get
@@ -25,10 +25,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1131802327)]
-        [global::EbxFieldMetaAttribute(68, 24, typeof(CalculateConnectedPartsPipelineResult), true, 49)]
-        [global::FieldIndexAttribute(0)]
-        public System.Collections.Generic.List<Sdk.PointerRef> Results
+        [HashAttribute(-1131802327)]
+        [EbxFieldMetaAttribute(68, 24, typeof(CalculateConnectedPartsPipelineResult), true, 49)]
+        [FieldIndexAttribute(0)]
+        public System.Collections.Generic.List<PointerRef> Results
         {
             get
             {
@@ -48,9 +48,9 @@ namespace Sdk.Ebx
         {
             if ((this.__id == ""))
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    global::EbxClassMetaAttribute attr = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                    EbxClassMetaAttribute attr = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     if (((attr != null) 
                                 && (attr.Namespace != "")))
                     {
@@ -70,6 +70,6 @@ namespace Sdk.Ebx
         /// <summary>
         /// Empty by default; holds references, not copies, of the results.
         /// </summary>
-        protected global::System.Collections.Generic.List<Sdk.PointerRef> _Results = new global::System.Collections.Generic.List<Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _Results = new global::System.Collections.Generic.List<PointerRef>();
     }
 }

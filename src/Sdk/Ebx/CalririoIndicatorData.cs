@@ -6,12 +6,12 @@ namespace Sdk.Ebx
     /// Base indicator data that subclasses extend. Its fields end at offset 40, and
     /// BlockerResistanceIndicatorData starts its own fields at 48.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballPlayerIndicatorsShared")]
-    [global::GuidAttribute("50533494-f16f-0ebf-fce3-eed2b7513d11")]
-    [global::HashAttribute(-1666734512)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballPlayerIndicatorsShared")]
+    [GuidAttribute("50533494-f16f-0ebf-fce3-eed2b7513d11")]
+    [HashAttribute(-1666734512)]
     public class CalririoIndicatorData : global::DataContainer
     {
-        protected global::CString @__id;
+        protected CString @__id;
         protected bool _IsVisible = false;
         protected int _PlayerId;
         protected Sdk.Ebx.CalririoIndicatorTypeEnum _IndicatorType;
@@ -21,12 +21,12 @@ namespace Sdk.Ebx
         /// <summary>
         /// A transient editor-only Id with index -2, kept out of the numbered field order.
         /// </summary>
-        [global::IsTransientAttribute()]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
-        public global::CString __Id
+        [IsTransientAttribute()]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
+        public CString __Id
         {
             get
             {
@@ -44,9 +44,9 @@ namespace Sdk.Ebx
         /// Index order is IndicatorType, OrientationRad, TargetId, PlayerId, IsVisible, while the
         /// offsets run PlayerId first at 24.
         /// </summary>
-        [global::HashAttribute(495263778)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 24u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(495263778)]
+        [EbxFieldMetaAttribute((ushort)24819, 24u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public int PlayerId
         {
             get
@@ -59,9 +59,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1272786547)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 28u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1272786547)]
+        [EbxFieldMetaAttribute((ushort)24709, 28u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public Sdk.Ebx.CalririoIndicatorTypeEnum IndicatorType
         {
             get
@@ -77,9 +77,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Going by its name, the orientation is in radians.
         /// </summary>
-        [global::HashAttribute(-44891176)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 32u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-44891176)]
+        [EbxFieldMetaAttribute((ushort)24883, 32u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float OrientationRad
         {
             get
@@ -92,9 +92,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1715733948)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 36u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1715733948)]
+        [EbxFieldMetaAttribute((ushort)24819, 36u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int TargetId
         {
             get
@@ -107,9 +107,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1767847886)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 40u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1767847886)]
+        [EbxFieldMetaAttribute((ushort)24739, 40u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public bool IsVisible
         {
             get
@@ -127,21 +127,21 @@ namespace Sdk.Ebx
         /// "FootballPlayerIndicatorsShared.CalririoIndicatorData", or the subclass name with its own
         /// namespace. Otherwise it yields the bare type name.
         /// </summary>
-        protected virtual global::CString GetId()
+        protected virtual CString GetId()
         {
             if (this.@__id == "")
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
                     // The attribute is read from the runtime type, so a subclass reports its own
                     // namespace, and a subclass without the attribute falls back to the bare name.
-                    global::EbxClassMetaAttribute ebxclass = this.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                    EbxClassMetaAttribute ebxclass = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if ((object)ebxclass != null && ebxclass.Namespace != "")
                     {
-                        return (global::CString)(ebxclass.Namespace + "." + GetType().Name);
+                        return (CString)(ebxclass.Namespace + "." + GetType().Name);
                     }
                 }
-                return (global::CString)(GetType().Name);
+                return (CString)(GetType().Name);
             }
             return @__id;
         }

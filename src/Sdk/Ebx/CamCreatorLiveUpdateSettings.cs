@@ -5,16 +5,16 @@ namespace Sdk.Ebx
     /// feature toggles. Offsets run from 24 to 68, and the five bools sit in consecutive single
     /// bytes at 64 to 68.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 56, "CamCreator3Shared")]
-    [global::GuidAttribute("3bce1441-e73d-f3cf-6cff-4831888eb20b")]
-    [global::HashAttribute(966347357)]
+    [EbxClassMetaAttribute(49, 8, 56, "CamCreator3Shared")]
+    [GuidAttribute("3bce1441-e73d-f3cf-6cff-4831888eb20b")]
+    [HashAttribute(966347357)]
     public class CamCreatorLiveUpdateSettings : global::Sdk.Ebx.DataContainer
     {
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute(8310, 8, null, false, 0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id
         {
             get
@@ -31,9 +31,9 @@ namespace Sdk.Ebx
         /// Pivot fields mirror the target fields (type, id, component) but have their own
         /// FieldIndex range, 8 to 14.
         /// </summary>
-        [global::HashAttribute(-688664403)]
-        [global::EbxFieldMetaAttribute(16627, 24, null, false, 0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-688664403)]
+        [EbxFieldMetaAttribute(16627, 24, null, false, 0)]
+        [FieldIndexAttribute(9)]
         public System.Int32 PivotTargetId
         {
             get
@@ -46,9 +46,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-298025946)]
-        [global::EbxFieldMetaAttribute(16691, 28, null, false, 0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-298025946)]
+        [EbxFieldMetaAttribute(16691, 28, null, false, 0)]
+        [FieldIndexAttribute(12)]
         public System.Single PivotRotationOffset
         {
             get
@@ -61,9 +61,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1834158628)]
-        [global::EbxFieldMetaAttribute(16627, 32, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1834158628)]
+        [EbxFieldMetaAttribute(16627, 32, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public System.Int32 TargetType
         {
             get
@@ -79,9 +79,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Dampening factors are plain floats with no range check in this class.
         /// </summary>
-        [global::HashAttribute(-978495736)]
-        [global::EbxFieldMetaAttribute(16691, 36, null, false, 0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-978495736)]
+        [EbxFieldMetaAttribute(16691, 36, null, false, 0)]
+        [FieldIndexAttribute(14)]
         public System.Single PivotTranslationDampeningFactor
         {
             get
@@ -94,9 +94,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(212763366)]
-        [global::EbxFieldMetaAttribute(16691, 40, null, false, 0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(212763366)]
+        [EbxFieldMetaAttribute(16691, 40, null, false, 0)]
+        [FieldIndexAttribute(13)]
         public System.Single PivotRotationDampeningFactor
         {
             get
@@ -109,9 +109,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1235160064)]
-        [global::EbxFieldMetaAttribute(16627, 44, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1235160064)]
+        [EbxFieldMetaAttribute(16627, 44, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public System.Int32 TargetId
         {
             get
@@ -124,9 +124,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(161746196)]
-        [global::EbxFieldMetaAttribute(16627, 48, null, false, 0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(161746196)]
+        [EbxFieldMetaAttribute(16627, 48, null, false, 0)]
+        [FieldIndexAttribute(11)]
         public System.Int32 PivotRotationOption
         {
             get
@@ -139,9 +139,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1439730200)]
-        [global::EbxFieldMetaAttribute(16627, 52, null, false, 0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(1439730200)]
+        [EbxFieldMetaAttribute(16627, 52, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public System.Int32 PivotTargetComponent
         {
             get
@@ -154,9 +154,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1739971016)]
-        [global::EbxFieldMetaAttribute(16627, 56, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1739971016)]
+        [EbxFieldMetaAttribute(16627, 56, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public System.Int32 TargetComponent
         {
             get
@@ -169,9 +169,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1339537889)]
-        [global::EbxFieldMetaAttribute(16627, 60, null, false, 0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-1339537889)]
+        [EbxFieldMetaAttribute(16627, 60, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public System.Int32 PivotTargetType
         {
             get
@@ -188,9 +188,9 @@ namespace Sdk.Ebx
         /// Byte offsets 64 to 68 are single-byte booleans; moving one would shift the ones after
         /// it.
         /// </summary>
-        [global::HashAttribute(-141184423)]
-        [global::EbxFieldMetaAttribute(16547, 64, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-141184423)]
+        [EbxFieldMetaAttribute(16547, 64, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public bool UserTargetActive
         {
             get
@@ -203,9 +203,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-885799316)]
-        [global::EbxFieldMetaAttribute(16547, 65, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-885799316)]
+        [EbxFieldMetaAttribute(16547, 65, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public bool UseGameTimeForMotionPreview
         {
             get
@@ -218,9 +218,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-301380603)]
-        [global::EbxFieldMetaAttribute(16547, 66, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-301380603)]
+        [EbxFieldMetaAttribute(16547, 66, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public bool AttachPivotActive
         {
             get
@@ -233,9 +233,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1706064790)]
-        [global::EbxFieldMetaAttribute(16547, 67, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1706064790)]
+        [EbxFieldMetaAttribute(16547, 67, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public bool LiveEditDOFActive
         {
             get
@@ -248,9 +248,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-463109977)]
-        [global::EbxFieldMetaAttribute(16547, 68, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-463109977)]
+        [EbxFieldMetaAttribute(16547, 68, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public bool LiveEditTgtCorrection
         {
             get
@@ -271,9 +271,9 @@ namespace Sdk.Ebx
         {
             if ((this.__id == ""))
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    global::EbxClassMetaAttribute attr = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                    EbxClassMetaAttribute attr = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     if (((attr != null) 
                                 && (attr.Namespace != "")))
                     {

@@ -3,16 +3,16 @@ namespace Sdk.Ebx
     /// <summary>
     /// Container wrapping one notification value for the camera editor.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 16, "CamCreator3Shared")]
-    [global::GuidAttribute("16da41f1-9cef-3c74-e474-119a80e752da")]
-    [global::HashAttribute(873021911)]
+    [EbxClassMetaAttribute(49, 8, 16, "CamCreator3Shared")]
+    [GuidAttribute("16da41f1-9cef-3c74-e474-119a80e752da")]
+    [HashAttribute(873021911)]
     public class CamCreatorNotificationMessage : global::Sdk.Ebx.DataContainer
     {
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute(8310, 8, null, false, 0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id
         {
             get
@@ -25,9 +25,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(789346988)]
-        [global::EbxFieldMetaAttribute(16517, 24, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(789346988)]
+        [EbxFieldMetaAttribute(16517, 24, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public CamCreatorNotification Notification
         {
             get
@@ -47,9 +47,9 @@ namespace Sdk.Ebx
         {
             if ((this.__id == ""))
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    global::EbxClassMetaAttribute attr = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                    EbxClassMetaAttribute attr = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     if (((attr != null) 
                                 && (attr.Namespace != "")))
                     {

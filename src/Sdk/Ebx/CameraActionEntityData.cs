@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
     [GuidAttribute("c2b16017-7798-19e3-be28-1701c62ab6b8")]
     [HashAttribute(-2005169501)]
     public class CameraActionEntityData : EntityData {
-        protected Sdk.PointerRef _Action;
+        protected PointerRef _Action;
         protected CameraActionRetriggerMode _RetriggerMode;
         protected Realm _Realm;
         /// <summary>
@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         [HashAttribute(654672423)]
         [EbxFieldMetaAttribute((ushort)49, 32, typeof(CameraActionData), false, (ushort)0)]
         [FieldIndexAttribute(2)]
-        public Sdk.PointerRef Action {
+        public PointerRef Action {
             get {
                 return _Action;
             }

@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
     [GuidAttribute("4c2e85e7-571d-c1c3-42e8-91e3a74ebeb1")]
     [HashAttribute(-1164735906)]
     public class CameraAssetComponentData : GameComponentData {
-        protected Sdk.PointerRef _Camera;
+        protected PointerRef _Camera;
         protected CString _ParentAnimatableBoneName;
         protected Realm _Realm;
         protected CameraForceDisablePolicy _ForceDisablePolicy;
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         [HashAttribute(1712321021)]
         [EbxFieldMetaAttribute((ushort)49, 112, typeof(CameraAsset), false, (ushort)0)]
         [FieldIndexAttribute(15)]
-        public Sdk.PointerRef Camera {
+        public PointerRef Camera {
             get {
                 return _Camera;
             }

@@ -8,7 +8,7 @@ namespace Sdk.Ebx {
     [GuidAttribute("7564765a-fc22-9a98-8967-e25bfe574610")]
     [HashAttribute(-9896840)]
     public class CameraAssetComponentDataTemplate : Template {
-        protected Sdk.PointerRef _Camera;
+        protected PointerRef _Camera;
         protected CString _ParentAnimatableBoneName;
         protected CameraForceDisablePolicy _ForceDisablePolicy;
         protected CameraActivationPolicy _ActivationPolicy;
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
         [HashAttribute(1712321021)]
         [EbxFieldMetaAttribute((ushort)49, 24, typeof(CameraAsset), false, (ushort)0)]
         [FieldIndexAttribute(18)]
-        public Sdk.PointerRef Camera {
+        public PointerRef Camera {
             get {
                 return _Camera;
             }

@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
     [GuidAttribute("2496e283-11b2-2495-6367-1cb94a1264d2")]
     [HashAttribute(170385941)]
     public class CameraAssetEcsComponent : EcsComponent {
-        protected Sdk.PointerRef _Camera;
+        protected PointerRef _Camera;
         protected CameraActivationPolicy _ActivationPolicy;
         protected CameraDeactivationPolicy _DeactivationPolicy;
         protected CameraForceDisablePolicy _ForceDisablePolicy;
@@ -19,14 +19,14 @@ namespace Sdk.Ebx {
         /// marks an inline value of 16 bytes, from 48 to 64.
         /// </summary>
         protected EcsPropertyBagEdit _ExtendableStoragePrototype = new EcsPropertyBagEdit();
-        protected Sdk.PointerRef _ExitTransition;
-        protected Sdk.PointerRef _EnterTransition;
+        protected PointerRef _ExitTransition;
+        protected PointerRef _EnterTransition;
         protected CameraAutoEnablePolicy _AutoEnablePolicy;
         protected float _FieldOfView;
         [HashAttribute(1712321021)]
         [EbxFieldMetaAttribute((ushort)49, 24, typeof(CameraAsset), false, (ushort)0)]
         [FieldIndexAttribute(3)]
-        public Sdk.PointerRef Camera {
+        public PointerRef Camera {
             get {
                 return _Camera;
             }
@@ -122,7 +122,7 @@ namespace Sdk.Ebx {
         [HashAttribute(454348563)]
         [EbxFieldMetaAttribute((ushort)49, 64, typeof(CameraTransitionData), false, (ushort)0)]
         [FieldIndexAttribute(10)]
-        public Sdk.PointerRef ExitTransition {
+        public PointerRef ExitTransition {
             get {
                 return _ExitTransition;
             }
@@ -133,7 +133,7 @@ namespace Sdk.Ebx {
         [HashAttribute(765707831)]
         [EbxFieldMetaAttribute((ushort)49, 72, typeof(CameraTransitionData), false, (ushort)0)]
         [FieldIndexAttribute(9)]
-        public Sdk.PointerRef EnterTransition {
+        public PointerRef EnterTransition {
             get {
                 return _EnterTransition;
             }

@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         protected LinearTransform _Transform2 = new LinearTransform();
         protected LinearTransform _Transform1 = new LinearTransform();
         protected ulong _SimStatesBufferPtr;
-        protected Sdk.PointerRef _BehaviourData;
+        protected PointerRef _BehaviourData;
         protected float _SimpleBlendFactor;
         /// <summary>
         /// Type code 16611 marks a 2-byte ushort; it ends at 278, where IsFrozen starts.
@@ -84,7 +84,7 @@ namespace Sdk.Ebx {
         [HashAttribute(722700879)]
         [EbxFieldMetaAttribute((ushort)49, 264, typeof(CameraBehaviourAsset), false, (ushort)0)]
         [FieldIndexAttribute(5)]
-        public Sdk.PointerRef BehaviourData {
+        public PointerRef BehaviourData {
             get {
                 return _BehaviourData;
             }

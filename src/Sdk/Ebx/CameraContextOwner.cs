@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Class: CameraContextOwner
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Cameras")]
-	[global::GuidAttribute("a9646c35-5c45-e6ef-17ad-ab417e0f703a")]
-	[global::HashAttribute(-853768290)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Cameras")]
+	[GuidAttribute("a9646c35-5c45-e6ef-17ad-ab417e0f703a")]
+	[HashAttribute(-853768290)]
 
 	public class CameraContextOwner : EntityAccessor
 	{

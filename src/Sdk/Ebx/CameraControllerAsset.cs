@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Class: CameraControllerAsset
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)88, "AnimationSbu")]
-	[global::GuidAttribute("fa20b103-d1d4-d8cc-460b-7b46653ca438")]
-	[global::HashAttribute(-874785778)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)88, "AnimationSbu")]
+	[GuidAttribute("fa20b103-d1d4-d8cc-460b-7b46653ca438")]
+	[HashAttribute(-874785778)]
 
 	public class CameraControllerAsset : ActorControllerAsset
 	{
@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		/// Field indices 11 to 18 continue on from the fields of ActorControllerAsset. The offsets
 		/// start at 0x80, after the base class data.
 		/// </summary>
-		protected Sdk.PointerRef _Target;
+		protected PointerRef _Target;
 		protected int _TargetBoneIndex;
 		protected float _TargetStartX;
 		protected float _TargetStartY;
@@ -26,10 +26,10 @@ namespace Sdk.Ebx
 		/// Target is a pointer limited to ActorControllerAsset, which is the same base type as this
 		/// class.
 		/// </summary>
-		[global::HashAttribute(-1387760025)]
-		[global::EbxFieldMetaAttribute((ushort)49, 0x80, typeof(ActorControllerAsset), false, (ushort)0x0)]
-		[global::FieldIndexAttribute(11)]
-		public Sdk.PointerRef Target
+		[HashAttribute(-1387760025)]
+		[EbxFieldMetaAttribute((ushort)49, 0x80, typeof(ActorControllerAsset), false, (ushort)0x0)]
+		[FieldIndexAttribute(11)]
+		public PointerRef Target
 		{
 			get { return _Target; }
 			set { _Target = value; }
@@ -39,9 +39,9 @@ namespace Sdk.Ebx
 		/// This int sits at 0x88. The floats that follow are packed 4 bytes apart from 0x8c to
 		/// 0xa0, so keep the offsets in step with the types.
 		/// </summary>
-		[global::HashAttribute(0x38788815)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 0x88, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(0x38788815)]
+		[EbxFieldMetaAttribute((ushort)16627, 0x88, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(12)]
 		public int TargetBoneIndex
 		{
 			get { return _TargetBoneIndex; }
@@ -52,54 +52,54 @@ namespace Sdk.Ebx
 		/// TargetStartX, TargetStartY and TargetStartZ are stored as three separate floats at 0x8c,
 		/// 0x90 and 0x94, not as one vector.
 		/// </summary>
-		[global::HashAttribute(0x6cb88bad)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x8c, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(0x6cb88bad)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x8c, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(13)]
 		public float TargetStartX
 		{
 			get { return _TargetStartX; }
 			set { _TargetStartX = value; }
 		}
 
-		[global::HashAttribute(0x104b2e29)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x90, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(0x104b2e29)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x90, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(14)]
 		public float TargetStartY
 		{
 			get { return _TargetStartY; }
 			set { _TargetStartY = value; }
 		}
 
-		[global::HashAttribute(-289607059)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x94, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(-289607059)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x94, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(15)]
 		public float TargetStartZ
 		{
 			get { return _TargetStartZ; }
 			set { _TargetStartZ = value; }
 		}
 
-		[global::HashAttribute(-1253353171)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x98, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(16)]
+		[HashAttribute(-1253353171)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x98, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(16)]
 		public float FocalDistance
 		{
 			get { return _FocalDistance; }
 			set { _FocalDistance = value; }
 		}
 
-		[global::HashAttribute(0x00a13c2c)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x9c, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(17)]
+		[HashAttribute(0x00a13c2c)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x9c, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(17)]
 		public float DepthOfField
 		{
 			get { return _DepthOfField; }
 			set { _DepthOfField = value; }
 		}
 
-		[global::HashAttribute(-1226153862)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0xa0, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(18)]
+		[HashAttribute(-1226153862)]
+		[EbxFieldMetaAttribute((ushort)16691, 0xa0, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(18)]
 		public float CircleOfConfusion
 		{
 			get { return _CircleOfConfusion; }

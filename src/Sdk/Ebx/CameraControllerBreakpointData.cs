@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Class: CameraControllerBreakpointData
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "CamerasShared")]
-	[global::GuidAttribute("5085e384-daba-2849-a3a4-5f4aa04e2365")]
-	[global::HashAttribute(0x03426397)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "CamerasShared")]
+	[GuidAttribute("5085e384-daba-2849-a3a4-5f4aa04e2365")]
+	[HashAttribute(0x03426397)]
 
 	public class CameraControllerBreakpointData : CameraBreakpointData
 	{
@@ -19,27 +19,27 @@ namespace Sdk.Ebx
 		protected CameraControllerBreakpointComparisonType _ComparisonType;
 		protected bool _ExactNameMatch;
 
-		[global::HashAttribute(-1807775386)]
-		[global::EbxFieldMetaAttribute((ushort)115, 0x28, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1807775386)]
+		[EbxFieldMetaAttribute((ushort)115, 0x28, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(3)]
 		public CString ControllerNameFilter
 		{
 			get { return _ControllerNameFilter; }
 			set { _ControllerNameFilter = value; }
 		}
 
-		[global::HashAttribute(0x3cca1a59)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 0x30, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(0x3cca1a59)]
+		[EbxFieldMetaAttribute((ushort)16517, 0x30, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(6)]
 		public CameraControllerBreakpointConditionProperty ConditionProperty
 		{
 			get { return _ConditionProperty; }
 			set { _ConditionProperty = value; }
 		}
 
-		[global::HashAttribute(0x7e3b6531)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 0x34, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(0x7e3b6531)]
+		[EbxFieldMetaAttribute((ushort)16517, 0x34, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(5)]
 		public CameraControllerBreakpointComparisonType ComparisonType
 		{
 			get { return _ComparisonType; }
@@ -49,9 +49,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// This one-byte bool at 0x38 comes last in the layout even though its field index is 4.
 		/// </summary>
-		[global::HashAttribute(-482605506)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 0x38, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-482605506)]
+		[EbxFieldMetaAttribute((ushort)16547, 0x38, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(4)]
 		public bool ExactNameMatch
 		{
 			get { return _ExactNameMatch; }

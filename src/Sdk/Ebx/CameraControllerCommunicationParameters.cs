@@ -3,27 +3,27 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Class: CameraControllerCommunicationParameters
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "CamerasShared")]
-	[global::GuidAttribute("fd41b499-3fa2-4780-5cb4-133fb1af4643")]
-	[global::HashAttribute(0x5962d0b4)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "CamerasShared")]
+	[GuidAttribute("fd41b499-3fa2-4780-5cb4-133fb1af4643")]
+	[HashAttribute(0x5962d0b4)]
 
 	public class CameraControllerCommunicationParameters
 	{
 		protected CameraControllerCommunicationMode _CommunicationMode;
 		protected uint _CommunicationKeyHash;
 
-		[global::HashAttribute(0x5b993b83)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 0x0, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(0x5b993b83)]
+		[EbxFieldMetaAttribute((ushort)16517, 0x0, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(0)]
 		public CameraControllerCommunicationMode CommunicationMode
 		{
 			get { return _CommunicationMode; }
 			set { _CommunicationMode = value; }
 		}
 
-		[global::HashAttribute(0x7653e12c)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 0x4, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(0x7653e12c)]
+		[EbxFieldMetaAttribute((ushort)16643, 0x4, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(1)]
 		public uint CommunicationKeyHash
 		{
 			get { return _CommunicationKeyHash; }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Class: CameraCullIdControlEntityData
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ExampleGameplayShared")]
-	[global::GuidAttribute("b0362162-92b7-95bf-87f9-83265ceea1ff")]
-	[global::HashAttribute(0x4e550b1b)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ExampleGameplayShared")]
+	[GuidAttribute("b0362162-92b7-95bf-87f9-83265ceea1ff")]
+	[HashAttribute(0x4e550b1b)]
 
 	public class CameraCullIdControlEntityData : EntityData
 	{
@@ -15,9 +15,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected CString _CullIdName;
 
-		[global::HashAttribute(0x5f7cd63c)]
-		[global::EbxFieldMetaAttribute((ushort)115, 0x20, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(0x5f7cd63c)]
+		[EbxFieldMetaAttribute((ushort)115, 0x20, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(1)]
 		public CString CullIdName
 		{
 			get { return _CullIdName; }

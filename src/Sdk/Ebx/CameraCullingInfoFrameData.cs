@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Class: CameraCullingInfoFrameData
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)80, "TormetroBroadcastingShared")]
-	[global::GuidAttribute("91f64544-cca0-eb10-cd53-4c368403f109")]
-	[global::HashAttribute(-1033187701)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)80, "TormetroBroadcastingShared")]
+	[GuidAttribute("91f64544-cca0-eb10-cd53-4c368403f109")]
+	[HashAttribute(-1033187701)]
 
 	public class CameraCullingInfoFrameData : Asset
 	{
@@ -50,18 +50,18 @@ namespace Sdk.Ebx
 		/// the same element type: int lists use 0x40f3, uint 0x4103, CustomizableObjCullId 0x4022
 		/// and bool 0x40a3.
 		/// </summary>
-		[global::HashAttribute(0x27cfc3aa)]
-		[global::EbxFieldMetaAttribute((ushort)68, 0x20, null, true, (ushort)0x40f3)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(0x27cfc3aa)]
+		[EbxFieldMetaAttribute((ushort)68, 0x20, null, true, (ushort)0x40f3)]
+		[FieldIndexAttribute(1)]
 		public System.Collections.Generic.List<int> HideBalls
 		{
 			get { return _HideBalls; }
 			set { _HideBalls = value; }
 		}
 
-		[global::HashAttribute(0x7dbf809f)]
-		[global::EbxFieldMetaAttribute((ushort)68, 0x28, null, true, (ushort)0x40f3)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(0x7dbf809f)]
+		[EbxFieldMetaAttribute((ushort)68, 0x28, null, true, (ushort)0x40f3)]
+		[FieldIndexAttribute(4)]
 		public System.Collections.Generic.List<int> HideReferees
 		{
 			get { return _HideReferees; }
@@ -72,9 +72,9 @@ namespace Sdk.Ebx
 		/// This is the only list with uint elements, and the only one with its own metadata value
 		/// 0x4103.
 		/// </summary>
-		[global::HashAttribute(0x41736dad)]
-		[global::EbxFieldMetaAttribute((ushort)68, 0x30, null, true, (ushort)0x4103)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(0x41736dad)]
+		[EbxFieldMetaAttribute((ushort)68, 0x30, null, true, (ushort)0x4103)]
+		[FieldIndexAttribute(6)]
 		public System.Collections.Generic.List<uint> HideSLCs
 		{
 			get { return _HideSLCs; }
@@ -84,36 +84,36 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// HideManagers and HidePlayers hold CustomizableObjCullId entries rather than plain ints.
 		/// </summary>
-		[global::HashAttribute(0x4cd27186)]
-		[global::EbxFieldMetaAttribute((ushort)68, 0x38, typeof(CustomizableObjCullId), true, (ushort)0x4022)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(0x4cd27186)]
+		[EbxFieldMetaAttribute((ushort)68, 0x38, typeof(CustomizableObjCullId), true, (ushort)0x4022)]
+		[FieldIndexAttribute(3)]
 		public System.Collections.Generic.List<CustomizableObjCullId> HideManagers
 		{
 			get { return _HideManagers; }
 			set { _HideManagers = value; }
 		}
 
-		[global::HashAttribute(-1361951843)]
-		[global::EbxFieldMetaAttribute((ushort)68, 0x40, null, true, (ushort)0x40f3)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-1361951843)]
+		[EbxFieldMetaAttribute((ushort)68, 0x40, null, true, (ushort)0x40f3)]
+		[FieldIndexAttribute(5)]
 		public System.Collections.Generic.List<int> HideCraneCams
 		{
 			get { return _HideCraneCams; }
 			set { _HideCraneCams = value; }
 		}
 
-		[global::HashAttribute(-650201186)]
-		[global::EbxFieldMetaAttribute((ushort)68, 0x48, typeof(CustomizableObjCullId), true, (ushort)0x4022)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-650201186)]
+		[EbxFieldMetaAttribute((ushort)68, 0x48, typeof(CustomizableObjCullId), true, (ushort)0x4022)]
+		[FieldIndexAttribute(2)]
 		public System.Collections.Generic.List<CustomizableObjCullId> HidePlayers
 		{
 			get { return _HidePlayers; }
 			set { _HidePlayers = value; }
 		}
 
-		[global::HashAttribute(-380173890)]
-		[global::EbxFieldMetaAttribute((ushort)68, 0x50, null, true, (ushort)0x40f3)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-380173890)]
+		[EbxFieldMetaAttribute((ushort)68, 0x50, null, true, (ushort)0x40f3)]
+		[FieldIndexAttribute(7)]
 		public System.Collections.Generic.List<int> HideScriptedSLCsOfType
 		{
 			get { return _HideScriptedSLCsOfType; }
@@ -124,9 +124,9 @@ namespace Sdk.Ebx
 		/// HideInflatables has field index 19, which falls inside the range used by the bool flags,
 		/// not next to the other lists.
 		/// </summary>
-		[global::HashAttribute(0x05309c63)]
-		[global::EbxFieldMetaAttribute((ushort)68, 0x58, null, true, (ushort)0x40a3)]
-		[global::FieldIndexAttribute(19)]
+		[HashAttribute(0x05309c63)]
+		[EbxFieldMetaAttribute((ushort)68, 0x58, null, true, (ushort)0x40a3)]
+		[FieldIndexAttribute(19)]
 		public System.Collections.Generic.List<bool> HideInflatables
 		{
 			get { return _HideInflatables; }
@@ -137,18 +137,18 @@ namespace Sdk.Ebx
 		/// The two float fields sit at 0x60 and 0x64, right after the eight 8-byte list slots from
 		/// 0x20 to 0x58.
 		/// </summary>
-		[global::HashAttribute(0x517b5f27)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x60, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(30)]
+		[HashAttribute(0x517b5f27)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x60, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(30)]
 		public float HomeAttendancePercent
 		{
 			get { return _HomeAttendancePercent; }
 			set { _HomeAttendancePercent = value; }
 		}
 
-		[global::HashAttribute(-81220113)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x64, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(31)]
+		[HashAttribute(-81220113)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x64, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(31)]
 		public float StairWalkerCrowdAttendancePercent
 		{
 			get { return _StairWalkerCrowdAttendancePercent; }
@@ -159,45 +159,45 @@ namespace Sdk.Ebx
 		/// The bool flags are packed one byte each, from 0x68 to 0x7c, which is 21 flags with no
 		/// gaps. Adding or reordering one shifts every offset after it.
 		/// </summary>
-		[global::HashAttribute(0x7cd6cf7b)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 0x68, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(28)]
+		[HashAttribute(0x7cd6cf7b)]
+		[EbxFieldMetaAttribute((ushort)16547, 0x68, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(28)]
 		public bool HidePitchMicrophones
 		{
 			get { return _HidePitchMicrophones; }
 			set { _HidePitchMicrophones = value; }
 		}
 
-		[global::HashAttribute(-54017866)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 0x69, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(23)]
+		[HashAttribute(-54017866)]
+		[EbxFieldMetaAttribute((ushort)16547, 0x69, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(23)]
 		public bool HideMediaPenLeft
 		{
 			get { return _HideMediaPenLeft; }
 			set { _HideMediaPenLeft = value; }
 		}
 
-		[global::HashAttribute(-1944105527)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 0x6a, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(-1944105527)]
+		[EbxFieldMetaAttribute((ushort)16547, 0x6a, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(14)]
 		public bool HideLowerRoof
 		{
 			get { return _HideLowerRoof; }
 			set { _HideLowerRoof = value; }
 		}
 
-		[global::HashAttribute(-1117143436)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 0x6b, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(20)]
+		[HashAttribute(-1117143436)]
+		[EbxFieldMetaAttribute((ushort)16547, 0x6b, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(20)]
 		public bool HideSkinnyFlags
 		{
 			get { return _HideSkinnyFlags; }
 			set { _HideSkinnyFlags = value; }
 		}
 
-		[global::HashAttribute(0x31d6976f)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 0x6c, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(21)]
+		[HashAttribute(0x31d6976f)]
+		[EbxFieldMetaAttribute((ushort)16547, 0x6c, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(21)]
 		public bool HideTifo
 		{
 			get { return _HideTifo; }
@@ -208,63 +208,63 @@ namespace Sdk.Ebx
 		/// Field indices for the flags are scattered from 8 to 29 and do not follow offset order.
 		/// The grid orders by index, while the layout follows offset.
 		/// </summary>
-		[global::HashAttribute(-647557291)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 0x6d, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-647557291)]
+		[EbxFieldMetaAttribute((ushort)16547, 0x6d, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(9)]
 		public bool HideStadium_NorthZone
 		{
 			get { return _HideStadium_NorthZone; }
 			set { _HideStadium_NorthZone = value; }
 		}
 
-		[global::HashAttribute(0x6a780948)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 0x6e, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(17)]
+		[HashAttribute(0x6a780948)]
+		[EbxFieldMetaAttribute((ushort)16547, 0x6e, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(17)]
 		public bool HidePitchFlagHome
 		{
 			get { return _HidePitchFlagHome; }
 			set { _HidePitchFlagHome = value; }
 		}
 
-		[global::HashAttribute(-895639526)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 0x6f, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(-895639526)]
+		[EbxFieldMetaAttribute((ushort)16547, 0x6f, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(15)]
 		public bool HideArchway
 		{
 			get { return _HideArchway; }
 			set { _HideArchway = value; }
 		}
 
-		[global::HashAttribute(-145986218)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 0x70, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(18)]
+		[HashAttribute(-145986218)]
+		[EbxFieldMetaAttribute((ushort)16547, 0x70, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(18)]
 		public bool HidePitchFlagAway
 		{
 			get { return _HidePitchFlagAway; }
 			set { _HidePitchFlagAway = value; }
 		}
 
-		[global::HashAttribute(-365766433)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 0x71, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(22)]
+		[HashAttribute(-365766433)]
+		[EbxFieldMetaAttribute((ushort)16547, 0x71, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(22)]
 		public bool HidePitchBranding
 		{
 			get { return _HidePitchBranding; }
 			set { _HidePitchBranding = value; }
 		}
 
-		[global::HashAttribute(0x41788afc)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 0x72, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(24)]
+		[HashAttribute(0x41788afc)]
+		[EbxFieldMetaAttribute((ushort)16547, 0x72, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(24)]
 		public bool HideMediaPenRight
 		{
 			get { return _HideMediaPenRight; }
 			set { _HideMediaPenRight = value; }
 		}
 
-		[global::HashAttribute(-1888885641)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 0x73, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(-1888885641)]
+		[EbxFieldMetaAttribute((ushort)16547, 0x73, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(10)]
 		public bool HideStadium_SouthZone
 		{
 			get { return _HideStadium_SouthZone; }
@@ -275,45 +275,45 @@ namespace Sdk.Ebx
 		/// HideAllSLCs and the HideSLCs list are separate fields. Nothing here keeps them
 		/// consistent with each other.
 		/// </summary>
-		[global::HashAttribute(0x147dab42)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 0x74, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(0x147dab42)]
+		[EbxFieldMetaAttribute((ushort)16547, 0x74, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(8)]
 		public bool HideAllSLCs
 		{
 			get { return _HideAllSLCs; }
 			set { _HideAllSLCs = value; }
 		}
 
-		[global::HashAttribute(0x0e8483f2)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 0x75, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(0x0e8483f2)]
+		[EbxFieldMetaAttribute((ushort)16547, 0x75, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(13)]
 		public bool HideRoof
 		{
 			get { return _HideRoof; }
 			set { _HideRoof = value; }
 		}
 
-		[global::HashAttribute(0x137f2535)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 0x76, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(26)]
+		[HashAttribute(0x137f2535)]
+		[EbxFieldMetaAttribute((ushort)16547, 0x76, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(26)]
 		public bool HideStadium_SidelinePos
 		{
 			get { return _HideStadium_SidelinePos; }
 			set { _HideStadium_SidelinePos = value; }
 		}
 
-		[global::HashAttribute(0x2bda0649)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 0x77, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(16)]
+		[HashAttribute(0x2bda0649)]
+		[EbxFieldMetaAttribute((ushort)16547, 0x77, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(16)]
 		public bool HideCenterFlag
 		{
 			get { return _HideCenterFlag; }
 			set { _HideCenterFlag = value; }
 		}
 
-		[global::HashAttribute(0x13b0cf13)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 0x78, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(29)]
+		[HashAttribute(0x13b0cf13)]
+		[EbxFieldMetaAttribute((ushort)16547, 0x78, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(29)]
 		public bool HideTelstarOpenWorldObstructions
 		{
 			get { return _HideTelstarOpenWorldObstructions; }
@@ -324,36 +324,36 @@ namespace Sdk.Ebx
 		/// The North and South goal net flags are not adjacent in the layout (0x79 and 0x7c) or in
 		/// index (11 and 12 against 0x79 and 0x7c).
 		/// </summary>
-		[global::HashAttribute(-977862934)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 0x79, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(-977862934)]
+		[EbxFieldMetaAttribute((ushort)16547, 0x79, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(11)]
 		public bool HideGoalNet_North
 		{
 			get { return _HideGoalNet_North; }
 			set { _HideGoalNet_North = value; }
 		}
 
-		[global::HashAttribute(-943129994)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 0x7a, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(27)]
+		[HashAttribute(-943129994)]
+		[EbxFieldMetaAttribute((ushort)16547, 0x7a, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(27)]
 		public bool HideStadium_SidelineNeg
 		{
 			get { return _HideStadium_SidelineNeg; }
 			set { _HideStadium_SidelineNeg = value; }
 		}
 
-		[global::HashAttribute(-1532183769)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 0x7b, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(25)]
+		[HashAttribute(-1532183769)]
+		[EbxFieldMetaAttribute((ushort)16547, 0x7b, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(25)]
 		public bool HideHandshakeBoard
 		{
 			get { return _HideHandshakeBoard; }
 			set { _HideHandshakeBoard = value; }
 		}
 
-		[global::HashAttribute(-1479584366)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 0x7c, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(-1479584366)]
+		[EbxFieldMetaAttribute((ushort)16547, 0x7c, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(12)]
 		public bool HideGoalNet_South
 		{
 			get { return _HideGoalNet_South; }

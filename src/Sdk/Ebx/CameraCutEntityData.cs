@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Class: CameraCutEntityData
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "CamerasShared")]
-	[global::GuidAttribute("8c43da4f-6064-7107-f5e5-3b3a180c6679")]
-	[global::HashAttribute(0x5fccca4f)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "CamerasShared")]
+	[GuidAttribute("8c43da4f-6064-7107-f5e5-3b3a180c6679")]
+	[HashAttribute(0x5fccca4f)]
 
 	public class CameraCutEntityData : EntityData
 	{
@@ -17,9 +17,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// This is field index 1, the first field after those of EntityData.
 		/// </summary>
-		[global::HashAttribute(0x3bfcac8a)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 0x20, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(0x3bfcac8a)]
+		[EbxFieldMetaAttribute((ushort)16517, 0x20, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(1)]
 		public Realm Realm
 		{
 			get { return _Realm; }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Class: CameraCutVisibilityTrack
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplayTimeline")]
-	[global::GuidAttribute("d2d03629-4574-e8b1-b11f-4db6426d44b2")]
-	[global::HashAttribute(0x163f7506)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplayTimeline")]
+	[GuidAttribute("d2d03629-4574-e8b1-b11f-4db6426d44b2")]
+	[HashAttribute(0x163f7506)]
 
 	public class CameraCutVisibilityTrack : TimelineTrack
 	{

@@ -3,10 +3,10 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Class: CameraData
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "GameplaySim")]
-	[global::GuidAttribute("42ce79d1-f73e-2138-951d-8410e11d2bb8")]
-	[global::HashAttribute(0x4418f37c)]
-	[global::IsAbstractAttribute()]
+	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "GameplaySim")]
+	[GuidAttribute("42ce79d1-f73e-2138-951d-8410e11d2bb8")]
+	[HashAttribute(0x4418f37c)]
+	[IsAbstractAttribute()]
 
 	public class CameraData : GameObjectData
 	{
@@ -32,9 +32,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The Vec3 fields take 16 bytes each, at 0x20 and 0x30. The enum ViewId follows at 0x40.
 		/// </summary>
-		[global::HashAttribute(-1923809447)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 0x20, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1923809447)]
+		[EbxFieldMetaAttribute((ushort)16418, 0x20, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(1)]
 		public Vec3 OcclusionRayOffset
 		{
 			get { return _OcclusionRayOffset; }
@@ -45,18 +45,18 @@ namespace Sdk.Ebx
 		/// CameraShakeLimits has field index 13, next to EnableCameraShakeLimits at 12. Its offset,
 		/// though, is far from that bool's offset at 0x68.
 		/// </summary>
-		[global::HashAttribute(-1185600052)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 0x30, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(-1185600052)]
+		[EbxFieldMetaAttribute((ushort)16418, 0x30, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(13)]
 		public Vec3 CameraShakeLimits
 		{
 			get { return _CameraShakeLimits; }
 			set { _CameraShakeLimits = value; }
 		}
 
-		[global::HashAttribute(-1814698439)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 0x40, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(-1814698439)]
+		[EbxFieldMetaAttribute((ushort)16517, 0x40, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(14)]
 		public LocalPlayerViewId ViewId
 		{
 			get { return _ViewId; }
@@ -67,81 +67,81 @@ namespace Sdk.Ebx
 		/// The floats run 4 bytes apart from 0x44 to 0x64. Their field indices (2 to 11) do not
 		/// follow offset order.
 		/// </summary>
-		[global::HashAttribute(0x62b76508)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x44, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(0x62b76508)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x44, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(2)]
 		public float PreFadeTime
 		{
 			get { return _PreFadeTime; }
 			set { _PreFadeTime = value; }
 		}
 
-		[global::HashAttribute(0x3f15e929)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x48, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(0x3f15e929)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x48, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(6)]
 		public float NearPlane
 		{
 			get { return _NearPlane; }
 			set { _NearPlane = value; }
 		}
 
-		[global::HashAttribute(0x1344e896)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x4c, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(0x1344e896)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x4c, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(8)]
 		public float SoundOcclusion
 		{
 			get { return _SoundOcclusion; }
 			set { _SoundOcclusion = value; }
 		}
 
-		[global::HashAttribute(0x51f70386)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x50, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(0x51f70386)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x50, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(7)]
 		public float ShadowViewDistanceScale
 		{
 			get { return _ShadowViewDistanceScale; }
 			set { _ShadowViewDistanceScale = value; }
 		}
 
-		[global::HashAttribute(-1099719195)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x54, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-1099719195)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x54, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(4)]
 		public float FadeWaitTime
 		{
 			get { return _FadeWaitTime; }
 			set { _FadeWaitTime = value; }
 		}
 
-		[global::HashAttribute(-1818659309)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x58, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(-1818659309)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x58, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(11)]
 		public float ShakeFactor
 		{
 			get { return _ShakeFactor; }
 			set { _ShakeFactor = value; }
 		}
 
-		[global::HashAttribute(-1339956727)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x5c, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(-1339956727)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x5c, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(10)]
 		public float SoundListenerFov
 		{
 			get { return _SoundListenerFov; }
 			set { _SoundListenerFov = value; }
 		}
 
-		[global::HashAttribute(-2137707140)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x60, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-2137707140)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x60, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(3)]
 		public float FadeTime
 		{
 			get { return _FadeTime; }
 			set { _FadeTime = value; }
 		}
 
-		[global::HashAttribute(-1142746613)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x64, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-1142746613)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x64, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(9)]
 		public float SoundListenerRadius
 		{
 			get { return _SoundListenerRadius; }
@@ -151,18 +151,18 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The two bools take one byte each, at 0x68 and 0x69, and close the layout.
 		/// </summary>
-		[global::HashAttribute(-1392336410)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 0x68, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(-1392336410)]
+		[EbxFieldMetaAttribute((ushort)16547, 0x68, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(12)]
 		public bool EnableCameraShakeLimits
 		{
 			get { return _EnableCameraShakeLimits; }
 			set { _EnableCameraShakeLimits = value; }
 		}
 
-		[global::HashAttribute(0x1593b32e)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 0x69, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(0x1593b32e)]
+		[EbxFieldMetaAttribute((ushort)16547, 0x69, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(5)]
 		public bool StayFadedWhileStreaming
 		{
 			get { return _StayFadedWhileStreaming; }

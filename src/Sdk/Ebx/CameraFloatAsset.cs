@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// Class metadata on a shared base; this asset stores one float at offset 48, after the fields
     /// inherited from AngularCameraVariableAsset.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "CamerasShared")]
-    [global::GuidAttribute("650d38b8-da17-e340-b259-48935e22ec64")]
-    [global::TypeInfoGuidAttribute("e340da17-59b2-9348-5e22-ec6435dd6adc")]
-    [global::HashAttribute(621089158)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "CamerasShared")]
+    [GuidAttribute("650d38b8-da17-e340-b259-48935e22ec64")]
+    [TypeInfoGuidAttribute("e340da17-59b2-9348-5e22-ec6435dd6adc")]
+    [HashAttribute(621089158)]
     public class CameraFloatAsset : AngularCameraVariableAsset {
         protected float _DefaultValue;
 
@@ -14,9 +14,9 @@ namespace Sdk.Ebx {
         /// Same field hash as CameraIntegerAsset.DefaultValue; the name matches while the stored
         /// type and offset differ.
         /// </summary>
-        [global::HashAttribute(-1191034173)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 48u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1191034173)]
+        [EbxFieldMetaAttribute((ushort)16691, 48u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float DefaultValue {
             get {
                 return _DefaultValue;

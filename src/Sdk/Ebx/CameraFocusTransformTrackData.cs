@@ -3,22 +3,22 @@ namespace Sdk.Ebx {
     /// Holds a transform pointer at 56 and a float at 64, so the stored order differs from the
     /// field index order.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "GameplayTimeline")]
-    [global::GuidAttribute("82e245cb-f605-e9e5-86c5-d66a9cfbc74e")]
-    [global::TypeInfoGuidAttribute("e9e5f605-c586-6ad6-9cfb-c74e7eb7e90d")]
-    [global::HashAttribute(-1177072864)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "GameplayTimeline")]
+    [GuidAttribute("82e245cb-f605-e9e5-86c5-d66a9cfbc74e")]
+    [TypeInfoGuidAttribute("e9e5f605-c586-6ad6-9cfb-c74e7eb7e90d")]
+    [HashAttribute(-1177072864)]
     public class CameraFocusTransformTrackData : CameraFocusTrackBaseData {
-        protected global::Sdk.PointerRef _FocusTransform;
+        protected PointerRef _FocusTransform;
         protected float _DefaultFocusDistance;
 
         /// <summary>
         /// Field index 10 places this after DefaultFocusDistance in index order, although its
         /// offset comes first.
         /// </summary>
-        [global::HashAttribute(595947866)]
-        [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(LayeredTransformTrackData), false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
-        public global::Sdk.PointerRef FocusTransform {
+        [HashAttribute(595947866)]
+        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(LayeredTransformTrackData), false, (ushort)0)]
+        [FieldIndexAttribute(10)]
+        public PointerRef FocusTransform {
             get {
                 return _FocusTransform;
             }
@@ -29,9 +29,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Index 9 sorts before FocusTransform, yet it is stored 8 bytes later at offset 64.
         /// </summary>
-        [global::HashAttribute(1532874451)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 64u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1532874451)]
+        [EbxFieldMetaAttribute((ushort)16691, 64u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public float DefaultFocusDistance {
             get {
                 return _DefaultFocusDistance;

@@ -2,12 +2,12 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Lens preset: a pointer at 32, two floats at 40 and 44, then a bool at 48.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "GameplaySim")]
-    [global::GuidAttribute("8b503040-b80b-443c-dd0b-d7475456796c")]
-    [global::TypeInfoGuidAttribute("443cb80b-0bdd-47d7-5456-796c39cf799b")]
-    [global::HashAttribute(1879584562)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "GameplaySim")]
+    [GuidAttribute("8b503040-b80b-443c-dd0b-d7475456796c")]
+    [TypeInfoGuidAttribute("443cb80b-0bdd-47d7-5456-796c39cf799b")]
+    [HashAttribute(1879584562)]
     public class CameraLensPreset : Asset {
-        protected global::Sdk.PointerRef _VisualEnvironment;
+        protected PointerRef _VisualEnvironment;
         protected float _DefaultFocalLength;
         protected float _DefaultAperture;
         protected bool _EnableLensBreathing;
@@ -16,10 +16,10 @@ namespace Sdk.Ebx {
         /// Field index 4 is the highest here, yet this field has the lowest offset; offsets decide
         /// the layout, indices do not.
         /// </summary>
-        [global::HashAttribute(-1884923809)]
-        [global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(VisualEnvironmentBlueprint), false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
-        public global::Sdk.PointerRef VisualEnvironment {
+        [HashAttribute(-1884923809)]
+        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(VisualEnvironmentBlueprint), false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef VisualEnvironment {
             get {
                 return _VisualEnvironment;
             }
@@ -30,9 +30,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// A float at offset 40 follows the 8-byte pointer at 32.
         /// </summary>
-        [global::HashAttribute(-444800749)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 40u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-444800749)]
+        [EbxFieldMetaAttribute((ushort)16691, 40u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float DefaultFocalLength {
             get {
                 return _DefaultFocalLength;
@@ -44,9 +44,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Placed 4 bytes after DefaultFocalLength, so the two floats are packed back to back.
         /// </summary>
-        [global::HashAttribute(-1598457919)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 44u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1598457919)]
+        [EbxFieldMetaAttribute((ushort)16691, 44u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float DefaultAperture {
             get {
                 return _DefaultAperture;
@@ -59,9 +59,9 @@ namespace Sdk.Ebx {
         /// Type code 16547 marks a one-byte bool, also used by FovIsHorizontal at 244 and
         /// FovInDegrees at 245.
         /// </summary>
-        [global::HashAttribute(1773651596)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 48u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1773651596)]
+        [EbxFieldMetaAttribute((ushort)16547, 48u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool EnableLensBreathing {
             get {
                 return _EnableLensBreathing;

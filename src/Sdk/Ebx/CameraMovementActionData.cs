@@ -7,8 +7,8 @@ namespace Sdk.Ebx
     /// value-compared state records.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("b8513e94-1048-0cc8-56cf-3225eba8f8b5")]
-    [global::EbxClassMetaAttribute(((ushort)(49)), 8, 32, "ExampleGameplayShared")]
-    [global::HashAttribute(763379488)]
+    [EbxClassMetaAttribute(((ushort)(49)), 8, 32, "ExampleGameplayShared")]
+    [HashAttribute(763379488)]
     public class CameraMovementActionData : global::Sdk.Ebx.SimpleMovementActionBaseData
     {
         
@@ -17,9 +17,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Index 2 here; lower indices are not declared in this class.
         /// </summary>
-        [global::HashAttribute(1484038436)]
-        [global::FieldIndexAttribute(2)]
-        [global::EbxFieldMetaAttribute(((ushort)(16517)), ((uint)(40)), null, false, ((ushort)(0)))]
+        [HashAttribute(1484038436)]
+        [FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute(((ushort)(16517)), ((uint)(40)), null, false, ((ushort)(0)))]
         public global::Sdk.Ebx.CameraMovementActionMode ActionMode
         {
             get

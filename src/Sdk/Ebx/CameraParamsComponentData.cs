@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// Alignment is 16 here. Fields start at 128, past the fields inherited from
     /// VisualEnvironmentComponentData.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)128, "WorldSim")]
-    [global::GuidAttribute("075bd7a1-4082-0dfa-2db8-1f7175a641f0")]
-    [global::TypeInfoGuidAttribute("0dfa4082-b82d-711f-75a6-41f09df45988")]
-    [global::HashAttribute(-96560737)]
+    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)128, "WorldSim")]
+    [GuidAttribute("075bd7a1-4082-0dfa-2db8-1f7175a641f0")]
+    [TypeInfoGuidAttribute("0dfa4082-b82d-711f-75a6-41f09df45988")]
+    [HashAttribute(-96560737)]
     public class CameraParamsComponentData : VisualEnvironmentComponentData {
         /// <summary>
         /// The stored order is ViewDistance at 128, NearPlane at 132, then the override byte at
@@ -16,9 +16,9 @@ namespace Sdk.Ebx {
         protected float _NearPlane;
         protected byte _FieldFlagOverride0;
 
-        [global::HashAttribute(1140067921)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 128u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1140067921)]
+        [EbxFieldMetaAttribute((ushort)16691, 128u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float ViewDistance {
             get {
                 return _ViewDistance;
@@ -27,9 +27,9 @@ namespace Sdk.Ebx {
                 _ViewDistance = value;
             }
         }
-        [global::HashAttribute(1058400553)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 132u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(1058400553)]
+        [EbxFieldMetaAttribute((ushort)16691, 132u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public float NearPlane {
             get {
                 return _NearPlane;
@@ -41,9 +41,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// One byte placed right after the two floats; 128 + 4 + 4 = 136.
         /// </summary>
-        [global::HashAttribute(-479240043)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 136u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-479240043)]
+        [EbxFieldMetaAttribute((ushort)16579, 136u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public byte FieldFlagOverride0 {
             get {
                 return _FieldFlagOverride0;

@@ -7,8 +7,8 @@ namespace Sdk.Ebx
     /// keep both in step when fields change.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("32b623b6-8dce-8f4b-be35-d12e1b6a180b")]
-    [global::EbxClassMetaAttribute(((ushort)(34)), 8, 24, "CamerasShared")]
-    [global::HashAttribute(1375431849)]
+    [EbxClassMetaAttribute(((ushort)(34)), 8, 24, "CamerasShared")]
+    [HashAttribute(1375431849)]
     public class CameraPerlinNoiseData
     {
         
@@ -25,9 +25,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Field indices run opposite to declaration order: Enabled is 0, Magnitude 1, Frequency 2.
         /// </summary>
-        [global::HashAttribute(289633748)]
-        [global::FieldIndexAttribute(2)]
-        [global::EbxFieldMetaAttribute(((ushort)(34)), ((uint)(0)), null, false, ((ushort)(0)))]
+        [HashAttribute(289633748)]
+        [FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute(((ushort)(34)), ((uint)(0)), null, false, ((ushort)(0)))]
         public global::Sdk.Ebx.DynamicCameraFloat Frequency
         {
             get
@@ -40,9 +40,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-774008796)]
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute(((ushort)(34)), ((uint)(16)), null, false, ((ushort)(0)))]
+        [HashAttribute(-774008796)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(((ushort)(34)), ((uint)(16)), null, false, ((ushort)(0)))]
         public global::Sdk.Ebx.DynamicCameraFloat Magnitude
         {
             get
@@ -55,9 +55,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1377775483)]
-        [global::FieldIndexAttribute(0)]
-        [global::EbxFieldMetaAttribute(((ushort)(16547)), ((uint)(32)), null, false, ((ushort)(0)))]
+        [HashAttribute(-1377775483)]
+        [FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute(((ushort)(16547)), ((uint)(32)), null, false, ((ushort)(0)))]
         public bool Enabled
         {
             get

@@ -3,23 +3,23 @@ namespace Sdk.Ebx {
     /// Alignment is 16 and fields start at 64. There are two Vec3s, twelve pointers, thirteen
     /// four-byte values, then two bools.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)176, "AnimationCommon")]
-    [global::GuidAttribute("fc6ef2fe-2b01-ea72-db03-a7d3dde1f379")]
-    [global::TypeInfoGuidAttribute("ea722b01-03db-d3a7-dde1-f3793d4f39c4")]
-    [global::HashAttribute(465288268)]
+    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)176, "AnimationCommon")]
+    [GuidAttribute("fc6ef2fe-2b01-ea72-db03-a7d3dde1f379")]
+    [TypeInfoGuidAttribute("ea722b01-03db-d3a7-dde1-f3793d4f39c4")]
+    [HashAttribute(465288268)]
     public class CameraRigFeatureAsset : CameraRigFeatureBaseAsset {
-        protected global::Sdk.PointerRef _AspectRatioAsset;
-        protected global::Sdk.PointerRef _FovAsset;
-        protected global::Sdk.PointerRef _NearClipPlaneAsset;
-        protected global::Sdk.PointerRef _FarClipPlaneAsset;
-        protected global::Sdk.PointerRef _ViewMatrixAsset;
-        protected global::Sdk.PointerRef _ProjectionMatrixAsset;
-        protected global::Sdk.PointerRef _NearBlurStartAsset;
-        protected global::Sdk.PointerRef _NearBlurEndAsset;
-        protected global::Sdk.PointerRef _NearBlurScaleAsset;
-        protected global::Sdk.PointerRef _FarBlurStartAsset;
-        protected global::Sdk.PointerRef _FarBlurEndAsset;
-        protected global::Sdk.PointerRef _FarBlurScaleAsset;
+        protected PointerRef _AspectRatioAsset;
+        protected PointerRef _FovAsset;
+        protected PointerRef _NearClipPlaneAsset;
+        protected PointerRef _FarClipPlaneAsset;
+        protected PointerRef _ViewMatrixAsset;
+        protected PointerRef _ProjectionMatrixAsset;
+        protected PointerRef _NearBlurStartAsset;
+        protected PointerRef _NearBlurEndAsset;
+        protected PointerRef _NearBlurScaleAsset;
+        protected PointerRef _FarBlurStartAsset;
+        protected PointerRef _FarBlurEndAsset;
+        protected PointerRef _FarBlurScaleAsset;
         protected int _CameraJointIndex;
         protected float _ForcedAspectRatio;
         protected int _FovDofIndex;
@@ -39,9 +39,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type code 32 marks an inline Vec3 at offset 64, with the next one 16 bytes later at 80.
         /// </summary>
-        [global::HashAttribute(1865265127)]
-        [global::EbxFieldMetaAttribute((ushort)32, 64u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1865265127)]
+        [EbxFieldMetaAttribute((ushort)32, 64u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.Vec3 ForwardAxis {
             // The backing field is declared near the end of the class and starts as a new Vec3, so
             // the getter never sees null before a read.
@@ -55,9 +55,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Stored 16 bytes after ForwardAxis, so each Vec3 takes 16 bytes including padding.
         /// </summary>
-        [global::HashAttribute(1029088530)]
-        [global::EbxFieldMetaAttribute((ushort)32, 80u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1029088530)]
+        [EbxFieldMetaAttribute((ushort)32, 80u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public global::Sdk.Ebx.Vec3 UpAxis {
             get {
                 return _UpAxis;
@@ -69,10 +69,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// This is the only pointer here that targets FloatAsset; the other eleven target AntAsset.
         /// </summary>
-        [global::HashAttribute(-311406700)]
-        [global::EbxFieldMetaAttribute((ushort)49, 96u, typeof(FloatAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
-        public global::Sdk.PointerRef AspectRatioAsset {
+        [HashAttribute(-311406700)]
+        [EbxFieldMetaAttribute((ushort)49, 96u, typeof(FloatAsset), false, (ushort)0)]
+        [FieldIndexAttribute(5)]
+        public PointerRef AspectRatioAsset {
             get {
                 return _AspectRatioAsset;
             }
@@ -83,10 +83,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The pointers run in 8-byte steps from 96 to 184; 96 + 11 × 8 = 184.
         /// </summary>
-        [global::HashAttribute(386303586)]
-        [global::EbxFieldMetaAttribute((ushort)49, 104u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
-        public global::Sdk.PointerRef FovAsset {
+        [HashAttribute(386303586)]
+        [EbxFieldMetaAttribute((ushort)49, 104u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(6)]
+        public PointerRef FovAsset {
             get {
                 return _FovAsset;
             }
@@ -94,10 +94,10 @@ namespace Sdk.Ebx {
                 _FovAsset = value;
             }
         }
-        [global::HashAttribute(2140360432)]
-        [global::EbxFieldMetaAttribute((ushort)49, 112u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
-        public global::Sdk.PointerRef NearClipPlaneAsset {
+        [HashAttribute(2140360432)]
+        [EbxFieldMetaAttribute((ushort)49, 112u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(7)]
+        public PointerRef NearClipPlaneAsset {
             get {
                 return _NearClipPlaneAsset;
             }
@@ -105,10 +105,10 @@ namespace Sdk.Ebx {
                 _NearClipPlaneAsset = value;
             }
         }
-        [global::HashAttribute(-164991275)]
-        [global::EbxFieldMetaAttribute((ushort)49, 120u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
-        public global::Sdk.PointerRef FarClipPlaneAsset {
+        [HashAttribute(-164991275)]
+        [EbxFieldMetaAttribute((ushort)49, 120u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(8)]
+        public PointerRef FarClipPlaneAsset {
             get {
                 return _FarClipPlaneAsset;
             }
@@ -116,10 +116,10 @@ namespace Sdk.Ebx {
                 _FarClipPlaneAsset = value;
             }
         }
-        [global::HashAttribute(-383454169)]
-        [global::EbxFieldMetaAttribute((ushort)49, 128u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
-        public global::Sdk.PointerRef ViewMatrixAsset {
+        [HashAttribute(-383454169)]
+        [EbxFieldMetaAttribute((ushort)49, 128u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(9)]
+        public PointerRef ViewMatrixAsset {
             get {
                 return _ViewMatrixAsset;
             }
@@ -127,10 +127,10 @@ namespace Sdk.Ebx {
                 _ViewMatrixAsset = value;
             }
         }
-        [global::HashAttribute(1019429930)]
-        [global::EbxFieldMetaAttribute((ushort)49, 136u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
-        public global::Sdk.PointerRef ProjectionMatrixAsset {
+        [HashAttribute(1019429930)]
+        [EbxFieldMetaAttribute((ushort)49, 136u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(10)]
+        public PointerRef ProjectionMatrixAsset {
             get {
                 return _ProjectionMatrixAsset;
             }
@@ -138,10 +138,10 @@ namespace Sdk.Ebx {
                 _ProjectionMatrixAsset = value;
             }
         }
-        [global::HashAttribute(1438848477)]
-        [global::EbxFieldMetaAttribute((ushort)49, 144u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
-        public global::Sdk.PointerRef NearBlurStartAsset {
+        [HashAttribute(1438848477)]
+        [EbxFieldMetaAttribute((ushort)49, 144u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(11)]
+        public PointerRef NearBlurStartAsset {
             get {
                 return _NearBlurStartAsset;
             }
@@ -149,10 +149,10 @@ namespace Sdk.Ebx {
                 _NearBlurStartAsset = value;
             }
         }
-        [global::HashAttribute(1104743553)]
-        [global::EbxFieldMetaAttribute((ushort)49, 152u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
-        public global::Sdk.PointerRef NearBlurEndAsset {
+        [HashAttribute(1104743553)]
+        [EbxFieldMetaAttribute((ushort)49, 152u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(12)]
+        public PointerRef NearBlurEndAsset {
             get {
                 return _NearBlurEndAsset;
             }
@@ -160,10 +160,10 @@ namespace Sdk.Ebx {
                 _NearBlurEndAsset = value;
             }
         }
-        [global::HashAttribute(1752976952)]
-        [global::EbxFieldMetaAttribute((ushort)49, 160u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
-        public global::Sdk.PointerRef NearBlurScaleAsset {
+        [HashAttribute(1752976952)]
+        [EbxFieldMetaAttribute((ushort)49, 160u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(13)]
+        public PointerRef NearBlurScaleAsset {
             get {
                 return _NearBlurScaleAsset;
             }
@@ -171,10 +171,10 @@ namespace Sdk.Ebx {
                 _NearBlurScaleAsset = value;
             }
         }
-        [global::HashAttribute(-896169610)]
-        [global::EbxFieldMetaAttribute((ushort)49, 168u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
-        public global::Sdk.PointerRef FarBlurStartAsset {
+        [HashAttribute(-896169610)]
+        [EbxFieldMetaAttribute((ushort)49, 168u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(14)]
+        public PointerRef FarBlurStartAsset {
             get {
                 return _FarBlurStartAsset;
             }
@@ -182,10 +182,10 @@ namespace Sdk.Ebx {
                 _FarBlurStartAsset = value;
             }
         }
-        [global::HashAttribute(50467397)]
-        [global::EbxFieldMetaAttribute((ushort)49, 176u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
-        public global::Sdk.PointerRef FarBlurEndAsset {
+        [HashAttribute(50467397)]
+        [EbxFieldMetaAttribute((ushort)49, 176u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(15)]
+        public PointerRef FarBlurEndAsset {
             get {
                 return _FarBlurEndAsset;
             }
@@ -193,10 +193,10 @@ namespace Sdk.Ebx {
                 _FarBlurEndAsset = value;
             }
         }
-        [global::HashAttribute(-2067312755)]
-        [global::EbxFieldMetaAttribute((ushort)49, 184u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
-        public global::Sdk.PointerRef FarBlurScaleAsset {
+        [HashAttribute(-2067312755)]
+        [EbxFieldMetaAttribute((ushort)49, 184u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(16)]
+        public PointerRef FarBlurScaleAsset {
             get {
                 return _FarBlurScaleAsset;
             }
@@ -207,9 +207,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Four-byte values start at 192, right after the last pointer at 184.
         /// </summary>
-        [global::HashAttribute(-1708264576)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 192u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-1708264576)]
+        [EbxFieldMetaAttribute((ushort)16627, 192u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public int CameraJointIndex {
             get {
                 return _CameraJointIndex;
@@ -221,9 +221,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// A float placed among the int indices at offset 196.
         /// </summary>
-        [global::HashAttribute(72189285)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 196u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(72189285)]
+        [EbxFieldMetaAttribute((ushort)16691, 196u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public float ForcedAspectRatio {
             get {
                 return _ForcedAspectRatio;
@@ -235,9 +235,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Each DofIndex follows the matching pointer's order, in 4-byte steps from 200 to 240.
         /// </summary>
-        [global::HashAttribute(1290309529)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 200u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(1290309529)]
+        [EbxFieldMetaAttribute((ushort)16627, 200u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public int FovDofIndex {
             get {
                 return _FovDofIndex;
@@ -246,9 +246,9 @@ namespace Sdk.Ebx {
                 _FovDofIndex = value;
             }
         }
-        [global::HashAttribute(-180219483)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 204u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(-180219483)]
+        [EbxFieldMetaAttribute((ushort)16627, 204u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(20)]
         public int NearClipPlaneDofIndex {
             get {
                 return _NearClipPlaneDofIndex;
@@ -257,9 +257,9 @@ namespace Sdk.Ebx {
                 _NearClipPlaneDofIndex = value;
             }
         }
-        [global::HashAttribute(-1735761651)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 208u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(-1735761651)]
+        [EbxFieldMetaAttribute((ushort)16627, 208u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(21)]
         public int FarClipPlaneDofIndex {
             get {
                 return _FarClipPlaneDofIndex;
@@ -268,9 +268,9 @@ namespace Sdk.Ebx {
                 _FarClipPlaneDofIndex = value;
             }
         }
-        [global::HashAttribute(-1007968471)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 212u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(-1007968471)]
+        [EbxFieldMetaAttribute((ushort)16627, 212u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(22)]
         public int ViewMatrixDofIndex {
             get {
                 return _ViewMatrixDofIndex;
@@ -279,9 +279,9 @@ namespace Sdk.Ebx {
                 _ViewMatrixDofIndex = value;
             }
         }
-        [global::HashAttribute(-646449369)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 216u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(-646449369)]
+        [EbxFieldMetaAttribute((ushort)16627, 216u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(23)]
         public int ProjectionMatrixDofIndex {
             get {
                 return _ProjectionMatrixDofIndex;
@@ -290,9 +290,9 @@ namespace Sdk.Ebx {
                 _ProjectionMatrixDofIndex = value;
             }
         }
-        [global::HashAttribute(991205161)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 220u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(991205161)]
+        [EbxFieldMetaAttribute((ushort)16627, 220u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(24)]
         public int NearBlurStartDofIndex {
             get {
                 return _NearBlurStartDofIndex;
@@ -301,9 +301,9 @@ namespace Sdk.Ebx {
                 _NearBlurStartDofIndex = value;
             }
         }
-        [global::HashAttribute(-1611721890)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 224u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(-1611721890)]
+        [EbxFieldMetaAttribute((ushort)16627, 224u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(25)]
         public int NearBlurEndDofIndex {
             get {
                 return _NearBlurEndDofIndex;
@@ -312,9 +312,9 @@ namespace Sdk.Ebx {
                 _NearBlurEndDofIndex = value;
             }
         }
-        [global::HashAttribute(-1730217850)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 228u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(-1730217850)]
+        [EbxFieldMetaAttribute((ushort)16627, 228u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(26)]
         public int NearBlurScaleDofIndex {
             get {
                 return _NearBlurScaleDofIndex;
@@ -323,9 +323,9 @@ namespace Sdk.Ebx {
                 _NearBlurScaleDofIndex = value;
             }
         }
-        [global::HashAttribute(2036543040)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 232u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(2036543040)]
+        [EbxFieldMetaAttribute((ushort)16627, 232u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(27)]
         public int FarBlurStartDofIndex {
             get {
                 return _FarBlurStartDofIndex;
@@ -334,9 +334,9 @@ namespace Sdk.Ebx {
                 _FarBlurStartDofIndex = value;
             }
         }
-        [global::HashAttribute(-515983515)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 236u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(-515983515)]
+        [EbxFieldMetaAttribute((ushort)16627, 236u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(28)]
         public int FarBlurEndDofIndex {
             get {
                 return _FarBlurEndDofIndex;
@@ -345,9 +345,9 @@ namespace Sdk.Ebx {
                 _FarBlurEndDofIndex = value;
             }
         }
-        [global::HashAttribute(-1380100465)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 240u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(29)]
+        [HashAttribute(-1380100465)]
+        [EbxFieldMetaAttribute((ushort)16627, 240u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(29)]
         public int FarBlurScaleDofIndex {
             get {
                 return _FarBlurScaleDofIndex;
@@ -359,9 +359,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The bools sit at 244 and 245 after the last int at 240.
         /// </summary>
-        [global::HashAttribute(-643579722)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 244u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(30)]
+        [HashAttribute(-643579722)]
+        [EbxFieldMetaAttribute((ushort)16547, 244u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(30)]
         public bool FovIsHorizontal {
             get {
                 return _FovIsHorizontal;
@@ -370,9 +370,9 @@ namespace Sdk.Ebx {
                 _FovIsHorizontal = value;
             }
         }
-        [global::HashAttribute(-2594841)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 245u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(31)]
+        [HashAttribute(-2594841)]
+        [EbxFieldMetaAttribute((ushort)16547, 245u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(31)]
         public bool FovInDegrees {
             get {
                 return _FovInDegrees;

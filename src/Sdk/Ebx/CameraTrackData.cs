@@ -3,21 +3,21 @@ namespace Sdk.Ebx {
     /// Extends PhysicalCameraTrackData with a pointer at 96 and a bool at 104, after the enums
     /// ending at 96.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)72, "GameplayTimeline")]
-    [global::GuidAttribute("94877283-613a-422d-2984-8f673b1b6ab5")]
-    [global::TypeInfoGuidAttribute("422d613a-8429-678f-3b1b-6ab5a3b9d68f")]
-    [global::HashAttribute(1143155437)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)72, "GameplayTimeline")]
+    [GuidAttribute("94877283-613a-422d-2984-8f673b1b6ab5")]
+    [TypeInfoGuidAttribute("422d613a-8429-678f-3b1b-6ab5a3b9d68f")]
+    [HashAttribute(1143155437)]
     public class CameraTrackData : PhysicalCameraTrackData {
-        protected global::Sdk.PointerRef _LayeredTransformTrack;
+        protected PointerRef _LayeredTransformTrack;
         protected bool _IgnoreTranslationDeltaCuts;
 
         /// <summary>
         /// Index 16 sorts after IgnoreTranslationDeltaCuts, at 15, despite the lower offset.
         /// </summary>
-        [global::HashAttribute(1639738704)]
-        [global::EbxFieldMetaAttribute((ushort)49, 96u, typeof(LayeredTransformTrackData), false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
-        public global::Sdk.PointerRef LayeredTransformTrack {
+        [HashAttribute(1639738704)]
+        [EbxFieldMetaAttribute((ushort)49, 96u, typeof(LayeredTransformTrackData), false, (ushort)0)]
+        [FieldIndexAttribute(16)]
+        public PointerRef LayeredTransformTrack {
             get {
                 return _LayeredTransformTrack;
             }
@@ -25,9 +25,9 @@ namespace Sdk.Ebx {
                 _LayeredTransformTrack = value;
             }
         }
-        [global::HashAttribute(-1881412623)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 104u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-1881412623)]
+        [EbxFieldMetaAttribute((ushort)16547, 104u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public bool IgnoreTranslationDeltaCuts {
             get {
                 return _IgnoreTranslationDeltaCuts;

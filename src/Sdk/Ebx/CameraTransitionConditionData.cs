@@ -2,10 +2,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Fields start at offset 8, where __id sits as a transient annotation.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)8, "CamerasShared")]
-    [global::GuidAttribute("d2ff1aac-268c-420c-997e-03206228d2f5")]
-    [global::TypeInfoGuidAttribute("420c268c-7e99-2003-6228-d2f59916ec25")]
-    [global::HashAttribute(-1216748012)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)8, "CamerasShared")]
+    [GuidAttribute("d2ff1aac-268c-420c-997e-03206228d2f5")]
+    [TypeInfoGuidAttribute("420c268c-7e99-2003-6228-d2f59916ec25")]
+    [HashAttribute(-1216748012)]
     public class CameraTransitionConditionData : DataContainer {
         protected CString __id;
 
@@ -13,11 +13,11 @@ namespace Sdk.Ebx {
         /// Marked transient and shown under Annotations, so this is an editor label rather than
         /// data in the asset.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
                 return GetId();
@@ -36,8 +36,8 @@ namespace Sdk.Ebx {
                 // Prefixes the module from the class metadata only when the global setting is on
                 // and a namespace is set; for example
                 // "CamerasShared.CameraTransitionConditionData".
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
-                    global::EbxClassMetaAttribute d = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>((System.Reflection.MemberInfo)base.GetType());
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    EbxClassMetaAttribute d = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((System.Reflection.MemberInfo)base.GetType());
                     if ((object)d != null && d.Namespace != "") {
                         return (CString)(d.Namespace + "." + ((System.Reflection.MemberInfo)base.GetType()).Name);
                     }

@@ -7,9 +7,9 @@ namespace Sdk.Ebx
     /// Layout and field order here must match the engine's binary data; changing offsets, alignment
     /// or size breaks reading and writing of stored assets.
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)16418, (global::System.Byte)16, (global::System.UInt16)144, "TormetroUpdateLoopShared")]
-    [global::GuidAttribute("68578717-5d9d-80b7-34a5-f3b527713215")]
-    [global::HashAttribute(1674716052)]
+    [EbxClassMetaAttribute((global::System.UInt16)16418, (global::System.Byte)16, (global::System.UInt16)144, "TormetroUpdateLoopShared")]
+    [GuidAttribute("68578717-5d9d-80b7-34a5-f3b527713215")]
+    [HashAttribute(1674716052)]
     public class CameraViewInfo
     {
         protected global::Sdk.Mat4 _ViewProjMatrix = new global::Sdk.Mat4();
@@ -20,27 +20,27 @@ namespace Sdk.Ebx
         /// Field index sets serialization order, which differs from declaration order: Screen is
         /// written first, ViewProjMatrix last.
         /// </summary>
-        [global::HashAttribute(861688380)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)0, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(861688380)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)0, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(2)]
         public global::Sdk.Mat4 ViewProjMatrix
         {
             get => _ViewProjMatrix;
             set => _ViewProjMatrix = value;
         }
 
-        [global::HashAttribute(-34316162)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)64, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-34316162)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)64, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.LinearTransform Transform
         {
             get => _Transform;
             set => _Transform = value;
         }
 
-        [global::HashAttribute(-408712186)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)128, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-408712186)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)128, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(0)]
         public global::Sdk.Vec2 Screen
         {
             get => _Screen;

@@ -7,26 +7,26 @@ namespace Sdk.Ebx
     /// Both fields fit in the declared 8 bytes only together with the pointer at offset 0 and the
     /// int at offset 8 as recorded.
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)34, (global::System.Byte)8, (global::System.UInt16)8, "ExampleGameplayShared")]
-    [global::GuidAttribute("cfa85ddf-4dae-f880-1562-2e1db33ba8b2")]
-    [global::HashAttribute(1070333750)]
+    [EbxClassMetaAttribute((global::System.UInt16)34, (global::System.Byte)8, (global::System.UInt16)8, "ExampleGameplayShared")]
+    [GuidAttribute("cfa85ddf-4dae-f880-1562-2e1db33ba8b2")]
+    [HashAttribute(1070333750)]
     public class CamoUnlockSelection
     {
-        protected global::Sdk.PointerRef _Asset;
+        protected PointerRef _Asset;
         protected int _Category;
 
-        [global::HashAttribute(1826907089)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)0, typeof(global::Sdk.Ebx.UnlockAssetBase), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(1)]
-        public global::Sdk.PointerRef Asset
+        [HashAttribute(1826907089)]
+        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)0, typeof(global::Sdk.Ebx.UnlockAssetBase), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef Asset
         {
             get => _Asset;
             set => _Asset = value;
         }
 
-        [global::HashAttribute(-501003359)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)8, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-501003359)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)8, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(0)]
         public int Category
         {
             get => _Category;

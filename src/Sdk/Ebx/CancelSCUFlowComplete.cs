@@ -7,9 +7,9 @@ namespace Sdk.Ebx
     /// Fieldless message paired with CancelSCUFlow; the hash and guid, not the name, identify it in
     /// data.
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)16, "TORMETROGameModesShared")]
-    [global::GuidAttribute("1fa41dfb-7c2d-021c-8869-be9ff4da26f5")]
-    [global::HashAttribute(1893594492)]
+    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)16, "TORMETROGameModesShared")]
+    [GuidAttribute("1fa41dfb-7c2d-021c-8869-be9ff4da26f5")]
+    [HashAttribute(1893594492)]
     public class CancelSCUFlowComplete : global::Sdk.Ebx.MessageCenter_MessageBase
     {
     }

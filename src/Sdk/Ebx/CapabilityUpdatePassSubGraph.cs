@@ -3,9 +3,9 @@ using Sdk.Ebx;
 
 namespace Sdk.Ebx
 {
-    [global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)56, "UpdateLoop")]
-    [global::GuidAttribute("7c6b8efd-4be1-f8d0-5a6d-c968c944197c")]
-    [global::HashAttribute(-1133334500)]
+    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)56, "UpdateLoop")]
+    [GuidAttribute("7c6b8efd-4be1-f8d0-5a6d-c968c944197c")]
+    [HashAttribute(-1133334500)]
     public class CapabilityUpdatePassSubGraph : global::Sdk.Ebx.UpdatePassSubGraph
     {
         /// <summary>
@@ -14,9 +14,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.Capability> _RequiredCapabilities = new global::System.Collections.Generic.List<global::Sdk.Ebx.Capability>();
 
-        [global::HashAttribute(378390953)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)88, typeof(global::Sdk.Ebx.Capability), true, (global::System.UInt16)24704)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(378390953)]
+        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)88, typeof(global::Sdk.Ebx.Capability), true, (global::System.UInt16)24704)]
+        [FieldIndexAttribute(8)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.Capability> RequiredCapabilities
         {
             get => _RequiredCapabilities;

@@ -6,26 +6,26 @@ namespace Sdk.Ebx
     /// <summary>
     /// 16-byte alignment; the own fields begin at offset 128, after the base geometry data.
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)16, (global::System.UInt16)112, "ClothBase")]
-    [global::GuidAttribute("a061e5e6-062d-00c1-b5db-4ecf4671944b")]
-    [global::HashAttribute(1354396521)]
+    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)16, (global::System.UInt16)112, "ClothBase")]
+    [GuidAttribute("a061e5e6-062d-00c1-b5db-4ecf4671944b")]
+    [HashAttribute(1354396521)]
     public class CapsuleClothCollision : global::Sdk.Ebx.ClothCollisionGeometry
     {
         protected float _Radius;
         protected float _HalfLength;
 
-        [global::HashAttribute(1234192038)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)128, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1234192038)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)128, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(5)]
         public float Radius
         {
             get => _Radius;
             set => _Radius = value;
         }
 
-        [global::HashAttribute(-1555023043)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)132, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1555023043)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)132, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(6)]
         public float HalfLength
         {
             get => _HalfLength;

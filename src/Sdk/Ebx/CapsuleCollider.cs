@@ -6,9 +6,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// 16-byte aligned value type of 96 bytes; the transform occupies the first 64 bytes.
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)34, (global::System.Byte)16, (global::System.UInt16)96, "ClothAndHairCommon")]
-    [global::GuidAttribute("1082b036-1aa4-9af9-0de2-05d9313ae983")]
-    [global::HashAttribute(2139273077)]
+    [EbxClassMetaAttribute((global::System.UInt16)34, (global::System.Byte)16, (global::System.UInt16)96, "ClothAndHairCommon")]
+    [GuidAttribute("1082b036-1aa4-9af9-0de2-05d9313ae983")]
+    [HashAttribute(2139273077)]
     public class CapsuleCollider
     {
         protected global::Sdk.LinearTransform _Transform = new global::Sdk.LinearTransform();
@@ -22,63 +22,63 @@ namespace Sdk.Ebx
         protected float _Radius;
         protected float _HalfLength;
 
-        [global::HashAttribute(-34316162)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)0, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-34316162)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)0, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.LinearTransform Transform
         {
             get => _Transform;
             set => _Transform = value;
         }
 
-        [global::HashAttribute(856983778)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)64, null, true, (global::System.UInt16)16691)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(856983778)]
+        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)64, null, true, (global::System.UInt16)16691)]
+        [FieldIndexAttribute(6)]
         public global::System.Collections.Generic.List<float> SkinningJointWeightsSecondEnd
         {
             get => _SkinningJointWeightsSecondEnd;
             set => _SkinningJointWeightsSecondEnd = value;
         }
 
-        [global::HashAttribute(1688043727)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)72, null, true, (global::System.UInt16)16643)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1688043727)]
+        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)72, null, true, (global::System.UInt16)16643)]
+        [FieldIndexAttribute(5)]
         public global::System.Collections.Generic.List<uint> SkinningJointIdsSecondEnd
         {
             get => _SkinningJointIdsSecondEnd;
             set => _SkinningJointIdsSecondEnd = value;
         }
 
-        [global::HashAttribute(-1525841093)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)80, null, true, (global::System.UInt16)16643)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1525841093)]
+        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)80, null, true, (global::System.UInt16)16643)]
+        [FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<uint> SkinningJointIds
         {
             get => _SkinningJointIds;
             set => _SkinningJointIds = value;
         }
 
-        [global::HashAttribute(-126474218)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)88, null, true, (global::System.UInt16)16691)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-126474218)]
+        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)88, null, true, (global::System.UInt16)16691)]
+        [FieldIndexAttribute(4)]
         public global::System.Collections.Generic.List<float> SkinningJointWeights
         {
             get => _SkinningJointWeights;
             set => _SkinningJointWeights = value;
         }
 
-        [global::HashAttribute(1234192038)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)96, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1234192038)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)96, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(0)]
         public float Radius
         {
             get => _Radius;
             set => _Radius = value;
         }
 
-        [global::HashAttribute(-1555023043)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)100, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1555023043)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)100, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(2)]
         public float HalfLength
         {
             get => _HalfLength;

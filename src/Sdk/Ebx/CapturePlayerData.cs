@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// Empty means no stored id, so the getter builds one from the type.
         /// </summary>
         protected CString __id;
-        protected Sdk.PointerRef _PlayerInitData;
+        protected PointerRef _PlayerInitData;
         protected int _CameraId;
         protected int _CustomCrestId;
         protected int _PlayerId;
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
         [Hash(-1737484234)]
         [EbxFieldMetaAttribute((ushort)49, 24, typeof(TormetroPlayerInitData), false, (ushort)0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef PlayerInitData { get { return _PlayerInitData; } set { _PlayerInitData = value; } }
+        public PointerRef PlayerInitData { get { return _PlayerInitData; } set { _PlayerInitData = value; } }
 
         /// <summary>
         /// Field index follows a separate order from the offsets; offsets rise by 4 here, from 32

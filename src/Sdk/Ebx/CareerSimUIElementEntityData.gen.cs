@@ -3,10 +3,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// Sdk.Ebx.CareerSimUIElementEntityData is an authored EBX type.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)336, "TORMETROGameModesShared")]
-    [global::GuidAttribute("a5a3ad78-b6f0-6d5d-6485-6fdf4906ad91")]
-    [global::TypeInfoGuidAttribute("6d5db6f0-8564-df6f-4906-ad91b85195e4")]
-    [global::HashAttribute(1208054375)]
+    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)336, "TORMETROGameModesShared")]
+    [GuidAttribute("a5a3ad78-b6f0-6d5d-6485-6fdf4906ad91")]
+    [TypeInfoGuidAttribute("6d5db6f0-8564-df6f-4906-ad91b85195e4")]
+    [HashAttribute(1208054375)]
     public class CareerSimUIElementEntityData : RimeElementBaseData
     {
         /// <summary>
@@ -34,9 +34,9 @@ namespace Sdk.Ebx
         /// declared position in the type, while 320 places it first in the record body after the
         /// base data.
         /// </summary>
-        [global::HashAttribute(305673817)]
-        [global::EbxFieldMetaAttribute((ushort)49, 320u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(305673817)]
+        [EbxFieldMetaAttribute((ushort)49, 320u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(27)]
         public PointerRef OpponentOutline
         {
             get => _OpponentOutline;
@@ -48,9 +48,9 @@ namespace Sdk.Ebx
         /// reordering properties does not change the stored layout, but editing either attribute
         /// value does.
         /// </summary>
-        [global::HashAttribute(-618301555)]
-        [global::EbxFieldMetaAttribute((ushort)49, 328u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-618301555)]
+        [EbxFieldMetaAttribute((ushort)49, 328u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public PointerRef Pitch_2DLandscape
         {
             get => _Pitch_2DLandscape;
@@ -61,27 +61,27 @@ namespace Sdk.Ebx
         /// Offset 336 coincides with the class alignment size given on the type attribute; fields
         /// still continue past it up to 432.
         /// </summary>
-        [global::HashAttribute(-726620491)]
-        [global::EbxFieldMetaAttribute((ushort)49, 336u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(30)]
+        [HashAttribute(-726620491)]
+        [EbxFieldMetaAttribute((ushort)49, 336u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(30)]
         public PointerRef SquareIcon
         {
             get => _SquareIcon;
             set => _SquareIcon = value;
         }
 
-        [global::HashAttribute(-914501702)]
-        [global::EbxFieldMetaAttribute((ushort)49, 344u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(-914501702)]
+        [EbxFieldMetaAttribute((ushort)49, 344u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public PointerRef PitchGoal
         {
             get => _PitchGoal;
             set => _PitchGoal = value;
         }
 
-        [global::HashAttribute(349970811)]
-        [global::EbxFieldMetaAttribute((ushort)49, 352u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(349970811)]
+        [EbxFieldMetaAttribute((ushort)49, 352u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(24)]
         public PointerRef Primary
         {
             get => _Primary;
@@ -92,36 +92,36 @@ namespace Sdk.Ebx
         /// Every texture field shares the same metadata shape: type code 49, target type
         /// TextureBaseAsset, not an array, no element type.
         /// </summary>
-        [global::HashAttribute(1863600328)]
-        [global::EbxFieldMetaAttribute((ushort)49, 360u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(32)]
+        [HashAttribute(1863600328)]
+        [EbxFieldMetaAttribute((ushort)49, 360u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(32)]
         public PointerRef SquareIconGlare
         {
             get => _SquareIconGlare;
             set => _SquareIconGlare = value;
         }
 
-        [global::HashAttribute(-566702274)]
-        [global::EbxFieldMetaAttribute((ushort)49, 368u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(-566702274)]
+        [EbxFieldMetaAttribute((ushort)49, 368u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(25)]
         public PointerRef PrimaryOutline
         {
             get => _PrimaryOutline;
             set => _PrimaryOutline = value;
         }
 
-        [global::HashAttribute(417932035)]
-        [global::EbxFieldMetaAttribute((ushort)49, 376u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(31)]
+        [HashAttribute(417932035)]
+        [EbxFieldMetaAttribute((ushort)49, 376u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(31)]
         public PointerRef SquareIconShadow
         {
             get => _SquareIconShadow;
             set => _SquareIconShadow = value;
         }
 
-        [global::HashAttribute(803251086)]
-        [global::EbxFieldMetaAttribute((ushort)49, 384u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(803251086)]
+        [EbxFieldMetaAttribute((ushort)49, 384u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(20)]
         public PointerRef PenaltyViewBg
         {
             get => _PenaltyViewBg;
@@ -132,45 +132,45 @@ namespace Sdk.Ebx
         /// A null or empty PointerRef is stored as-is; the setter performs no validation of the
         /// referenced asset type.
         /// </summary>
-        [global::HashAttribute(1618020049)]
-        [global::EbxFieldMetaAttribute((ushort)49, 392u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(1618020049)]
+        [EbxFieldMetaAttribute((ushort)49, 392u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(22)]
         public PointerRef Ball
         {
             get => _Ball;
             set => _Ball = value;
         }
 
-        [global::HashAttribute(1190201573)]
-        [global::EbxFieldMetaAttribute((ushort)49, 400u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(29)]
+        [HashAttribute(1190201573)]
+        [EbxFieldMetaAttribute((ushort)49, 400u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(29)]
         public PointerRef KitNumbers
         {
             get => _KitNumbers;
             set => _KitNumbers = value;
         }
 
-        [global::HashAttribute(-620531247)]
-        [global::EbxFieldMetaAttribute((ushort)49, 408u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(-620531247)]
+        [EbxFieldMetaAttribute((ushort)49, 408u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(28)]
         public PointerRef PitchBacking
         {
             get => _PitchBacking;
             set => _PitchBacking = value;
         }
 
-        [global::HashAttribute(1000190965)]
-        [global::EbxFieldMetaAttribute((ushort)49, 416u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(1000190965)]
+        [EbxFieldMetaAttribute((ushort)49, 416u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(21)]
         public PointerRef PenaltyViewGoal
         {
             get => _PenaltyViewGoal;
             set => _PenaltyViewGoal = value;
         }
 
-        [global::HashAttribute(1546622840)]
-        [global::EbxFieldMetaAttribute((ushort)49, 424u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(1546622840)]
+        [EbxFieldMetaAttribute((ushort)49, 424u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(23)]
         public PointerRef BallOutline
         {
             get => _BallOutline;
@@ -180,9 +180,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Last slot at offset 432 plus 8 bytes ends the record at 440 bytes.
         /// </summary>
-        [global::HashAttribute(-1539565633)]
-        [global::EbxFieldMetaAttribute((ushort)49, 432u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(-1539565633)]
+        [EbxFieldMetaAttribute((ushort)49, 432u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(26)]
         public PointerRef Opponent
         {
             get => _Opponent;

@@ -7,12 +7,12 @@ namespace Sdk.Ebx
     /// Declared size 272 with 16-byte alignment, yet fields run to offset 300; the offsets, not the
     /// size, place each field.
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)34, (global::System.Byte)16, (global::System.UInt16)272, "TORMETROGameModes")]
-    [global::GuidAttribute("0fb417ed-27ec-ab62-6226-c4a31b9c5f23")]
-    [global::HashAttribute(-62956533)]
+    [EbxClassMetaAttribute((global::System.UInt16)34, (global::System.Byte)16, (global::System.UInt16)272, "TORMETROGameModes")]
+    [GuidAttribute("0fb417ed-27ec-ab62-6226-c4a31b9c5f23")]
+    [HashAttribute(-62956533)]
     public class CareerTormetroRadarUIDynamicState
     {
-        protected global::Sdk.PointerRef _CareerRadarFrameData;
+        protected PointerRef _CareerRadarFrameData;
         protected int _PenaltyBallColorSuccess;
         protected int _PenaltyViewColor;
         protected int _FrameDataCounter;
@@ -28,108 +28,108 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::Sdk.Ebx.RimeBaseLayoutData _BaseLayoutData = new global::Sdk.Ebx.RimeBaseLayoutData();
 
-        [global::HashAttribute(1595168748)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)34, (global::System.UInt32)0, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1595168748)]
+        [EbxFieldMetaAttribute((global::System.UInt16)34, (global::System.UInt32)0, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.RimeBaseLayoutData BaseLayoutData
         {
             get => _BaseLayoutData;
             set => _BaseLayoutData = value;
         }
 
-        [global::HashAttribute(438373427)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)256, typeof(global::Sdk.Ebx.CareerRadarFrame), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(9)]
-        public global::Sdk.PointerRef CareerRadarFrameData
+        [HashAttribute(438373427)]
+        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)256, typeof(global::Sdk.Ebx.CareerRadarFrame), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(9)]
+        public PointerRef CareerRadarFrameData
         {
             get => _CareerRadarFrameData;
             set => _CareerRadarFrameData = value;
         }
 
-        [global::HashAttribute(2092576992)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)264, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(2092576992)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)264, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(6)]
         public int PenaltyBallColorSuccess
         {
             get => _PenaltyBallColorSuccess;
             set => _PenaltyBallColorSuccess = value;
         }
 
-        [global::HashAttribute(-1426217415)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)268, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1426217415)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)268, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(5)]
         public int PenaltyViewColor
         {
             get => _PenaltyViewColor;
             set => _PenaltyViewColor = value;
         }
 
-        [global::HashAttribute(994999974)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)272, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(994999974)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)272, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(10)]
         public int FrameDataCounter
         {
             get => _FrameDataCounter;
             set => _FrameDataCounter = value;
         }
 
-        [global::HashAttribute(36530653)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)276, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(36530653)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)276, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(3)]
         public int PitchColor
         {
             get => _PitchColor;
             set => _PitchColor = value;
         }
 
-        [global::HashAttribute(-262633596)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)280, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-262633596)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)280, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(1)]
         public int PrimaryUserSide
         {
             get => _PrimaryUserSide;
             set => _PrimaryUserSide = value;
         }
 
-        [global::HashAttribute(-170968421)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)284, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-170968421)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)284, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(8)]
         public int ThemeId
         {
             get => _ThemeId;
             set => _ThemeId = value;
         }
 
-        [global::HashAttribute(-1899405804)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)288, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1899405804)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)288, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(2)]
         public int BackingColor
         {
             get => _BackingColor;
             set => _BackingColor = value;
         }
 
-        [global::HashAttribute(-2065032683)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)292, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-2065032683)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)292, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(4)]
         public int GoalColor
         {
             get => _GoalColor;
             set => _GoalColor = value;
         }
 
-        [global::HashAttribute(2096940015)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)296, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(2096940015)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)296, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(7)]
         public int PenaltyBallColorFail
         {
             get => _PenaltyBallColorFail;
             set => _PenaltyBallColorFail = value;
         }
 
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16611, (global::System.UInt32)300, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16611, (global::System.UInt32)300, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(11)]
         public ushort FieldFlagChanged0
         {
             get => _FieldFlagChanged0;

@@ -7,166 +7,166 @@ namespace Sdk.Ebx
     /// Fifteen texture pointers of 8 bytes each fill offsets 0 to 112, followed by the flag word at
     /// 120.
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)34, (global::System.Byte)8, (global::System.UInt16)64, "TORMETROGameModes")]
-    [global::GuidAttribute("c1193ab9-e05b-a211-e253-3ec4e52ff168")]
-    [global::HashAttribute(-1674870322)]
+    [EbxClassMetaAttribute((global::System.UInt16)34, (global::System.Byte)8, (global::System.UInt16)64, "TORMETROGameModes")]
+    [GuidAttribute("c1193ab9-e05b-a211-e253-3ec4e52ff168")]
+    [HashAttribute(-1674870322)]
     public class CareerTormetroRadarUIStaticState
     {
-        protected global::Sdk.PointerRef _Opponent;
-        protected global::Sdk.PointerRef _PitchBacking;
-        protected global::Sdk.PointerRef _Pitch_2DLandscape;
-        protected global::Sdk.PointerRef _PitchGoal;
-        protected global::Sdk.PointerRef _PrimaryOutline;
-        protected global::Sdk.PointerRef _SquareIconShadow;
-        protected global::Sdk.PointerRef _Primary;
-        protected global::Sdk.PointerRef _SquareIconGlare;
-        protected global::Sdk.PointerRef _PenaltyViewBg;
-        protected global::Sdk.PointerRef _Ball;
-        protected global::Sdk.PointerRef _SquareIcon;
-        protected global::Sdk.PointerRef _KitNumbers;
-        protected global::Sdk.PointerRef _PenaltyViewGoal;
-        protected global::Sdk.PointerRef _BallOutline;
-        protected global::Sdk.PointerRef _OpponentOutline;
+        protected PointerRef _Opponent;
+        protected PointerRef _PitchBacking;
+        protected PointerRef _Pitch_2DLandscape;
+        protected PointerRef _PitchGoal;
+        protected PointerRef _PrimaryOutline;
+        protected PointerRef _SquareIconShadow;
+        protected PointerRef _Primary;
+        protected PointerRef _SquareIconGlare;
+        protected PointerRef _PenaltyViewBg;
+        protected PointerRef _Ball;
+        protected PointerRef _SquareIcon;
+        protected PointerRef _KitNumbers;
+        protected PointerRef _PenaltyViewGoal;
+        protected PointerRef _BallOutline;
+        protected PointerRef _OpponentOutline;
         protected ushort _FieldFlagChanged0;
 
-        [global::HashAttribute(-1539565633)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)0, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(8)]
-        public global::Sdk.PointerRef Opponent
+        [HashAttribute(-1539565633)]
+        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)0, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(8)]
+        public PointerRef Opponent
         {
             get => _Opponent;
             set => _Opponent = value;
         }
 
-        [global::HashAttribute(-620531247)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)8, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(10)]
-        public global::Sdk.PointerRef PitchBacking
+        [HashAttribute(-620531247)]
+        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)8, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(10)]
+        public PointerRef PitchBacking
         {
             get => _PitchBacking;
             set => _PitchBacking = value;
         }
 
-        [global::HashAttribute(-618301555)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)16, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(0)]
-        public global::Sdk.PointerRef Pitch_2DLandscape
+        [HashAttribute(-618301555)]
+        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)16, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(0)]
+        public PointerRef Pitch_2DLandscape
         {
             get => _Pitch_2DLandscape;
             set => _Pitch_2DLandscape = value;
         }
 
-        [global::HashAttribute(-914501702)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)24, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(1)]
-        public global::Sdk.PointerRef PitchGoal
+        [HashAttribute(-914501702)]
+        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)24, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef PitchGoal
         {
             get => _PitchGoal;
             set => _PitchGoal = value;
         }
 
-        [global::HashAttribute(-566702274)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)32, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(7)]
-        public global::Sdk.PointerRef PrimaryOutline
+        [HashAttribute(-566702274)]
+        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)32, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(7)]
+        public PointerRef PrimaryOutline
         {
             get => _PrimaryOutline;
             set => _PrimaryOutline = value;
         }
 
-        [global::HashAttribute(417932035)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)40, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(13)]
-        public global::Sdk.PointerRef SquareIconShadow
+        [HashAttribute(417932035)]
+        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)40, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(13)]
+        public PointerRef SquareIconShadow
         {
             get => _SquareIconShadow;
             set => _SquareIconShadow = value;
         }
 
-        [global::HashAttribute(349970811)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)48, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(6)]
-        public global::Sdk.PointerRef Primary
+        [HashAttribute(349970811)]
+        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)48, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(6)]
+        public PointerRef Primary
         {
             get => _Primary;
             set => _Primary = value;
         }
 
-        [global::HashAttribute(1863600328)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)56, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(14)]
-        public global::Sdk.PointerRef SquareIconGlare
+        [HashAttribute(1863600328)]
+        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)56, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(14)]
+        public PointerRef SquareIconGlare
         {
             get => _SquareIconGlare;
             set => _SquareIconGlare = value;
         }
 
-        [global::HashAttribute(803251086)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)64, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(2)]
-        public global::Sdk.PointerRef PenaltyViewBg
+        [HashAttribute(803251086)]
+        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)64, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef PenaltyViewBg
         {
             get => _PenaltyViewBg;
             set => _PenaltyViewBg = value;
         }
 
-        [global::HashAttribute(1618020049)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)72, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(4)]
-        public global::Sdk.PointerRef Ball
+        [HashAttribute(1618020049)]
+        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)72, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef Ball
         {
             get => _Ball;
             set => _Ball = value;
         }
 
-        [global::HashAttribute(-726620491)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)80, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(12)]
-        public global::Sdk.PointerRef SquareIcon
+        [HashAttribute(-726620491)]
+        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)80, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(12)]
+        public PointerRef SquareIcon
         {
             get => _SquareIcon;
             set => _SquareIcon = value;
         }
 
-        [global::HashAttribute(1190201573)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)88, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(11)]
-        public global::Sdk.PointerRef KitNumbers
+        [HashAttribute(1190201573)]
+        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)88, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(11)]
+        public PointerRef KitNumbers
         {
             get => _KitNumbers;
             set => _KitNumbers = value;
         }
 
-        [global::HashAttribute(1000190965)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)96, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(3)]
-        public global::Sdk.PointerRef PenaltyViewGoal
+        [HashAttribute(1000190965)]
+        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)96, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef PenaltyViewGoal
         {
             get => _PenaltyViewGoal;
             set => _PenaltyViewGoal = value;
         }
 
-        [global::HashAttribute(1546622840)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)104, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(5)]
-        public global::Sdk.PointerRef BallOutline
+        [HashAttribute(1546622840)]
+        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)104, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(5)]
+        public PointerRef BallOutline
         {
             get => _BallOutline;
             set => _BallOutline = value;
         }
 
-        [global::HashAttribute(305673817)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)112, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(9)]
-        public global::Sdk.PointerRef OpponentOutline
+        [HashAttribute(305673817)]
+        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)112, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(9)]
+        public PointerRef OpponentOutline
         {
             get => _OpponentOutline;
             set => _OpponentOutline = value;
         }
 
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16611, (global::System.UInt32)120, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16611, (global::System.UInt32)120, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(15)]
         public ushort FieldFlagChanged0
         {
             get => _FieldFlagChanged0;

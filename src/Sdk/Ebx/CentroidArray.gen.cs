@@ -5,10 +5,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// Sdk.Ebx.CentroidArray is an authored EBX type.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "RiggingShared")]
-    [global::GuidAttribute("ddbbcb21-f2af-0854-c4a3-401c676a1f0c")]
-    [global::TypeInfoGuidAttribute("0854f2af-a3c4-1c40-676a-1f0c617de91b")]
-    [global::HashAttribute(-1903947225)]
+    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "RiggingShared")]
+    [GuidAttribute("ddbbcb21-f2af-0854-c4a3-401c676a1f0c")]
+    [TypeInfoGuidAttribute("0854f2af-a3c4-1c40-676a-1f0c617de91b")]
+    [HashAttribute(-1903947225)]
     public class CentroidArray
     {
         /// <summary>
@@ -16,9 +16,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected List<float> _Centroids = new List<float>();
 
-        [global::HashAttribute(-127571266)]
-        [global::EbxFieldMetaAttribute((ushort)68, 0u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-127571266)]
+        [EbxFieldMetaAttribute((ushort)68, 0u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(0)]
         public List<float> Centroids
         {
             get => _Centroids;

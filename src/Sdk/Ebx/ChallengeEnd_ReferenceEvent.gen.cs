@@ -3,10 +3,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// Sdk.Ebx.ChallengeEnd_ReferenceEvent is an authored EBX type.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "TORMETROGameShared")]
-    [global::GuidAttribute("e2a02b61-1609-1667-1b8b-033cf1152c18")]
-    [global::TypeInfoGuidAttribute("16671609-8b1b-3c03-f115-2c18bedcc1cf")]
-    [global::HashAttribute(-412954189)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "TORMETROGameShared")]
+    [GuidAttribute("e2a02b61-1609-1667-1b8b-033cf1152c18")]
+    [TypeInfoGuidAttribute("16671609-8b1b-3c03-f115-2c18bedcc1cf")]
+    [HashAttribute(-412954189)]
     public class ChallengeEnd_ReferenceEvent : TelemetrySdk3Event
     {
         /// <summary>
@@ -24,45 +24,45 @@ namespace Sdk.Ebx
         /// <summary>
         /// A 64-bit value occupying offsets 40 to 47, with the string following at 48.
         /// </summary>
-        [global::HashAttribute(1443136298)]
-        [global::EbxFieldMetaAttribute((ushort)16659, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1443136298)]
+        [EbxFieldMetaAttribute((ushort)16659, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public long user_id
         {
             get => _user_id;
             set => _user_id = value;
         }
 
-        [global::HashAttribute(-383351003)]
-        [global::EbxFieldMetaAttribute((ushort)115, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-383351003)]
+        [EbxFieldMetaAttribute((ushort)115, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public CString squad_name
         {
             get => _squad_name;
             set => _squad_name = value;
         }
 
-        [global::HashAttribute(375294100)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 56u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(375294100)]
+        [EbxFieldMetaAttribute((ushort)16627, 56u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public int evnt
         {
             get => _evnt;
             set => _evnt = value;
         }
 
-        [global::HashAttribute(1569446041)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 60u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1569446041)]
+        [EbxFieldMetaAttribute((ushort)16627, 60u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public int status
         {
             get => _status;
             set => _status = value;
         }
 
-        [global::HashAttribute(2039547969)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 64u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(2039547969)]
+        [EbxFieldMetaAttribute((ushort)16627, 64u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public int session
         {
             get => _session;

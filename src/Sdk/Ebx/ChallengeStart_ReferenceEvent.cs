@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// Fields are laid out by offset, not by declaration or index: user_id at 40, squad_name at 48,
     /// then five 4-byte ints from 56 to 72, ending at the declared size of 56 past the base.
     /// </summary>
-    [global::EbxClassMetaAttribute(48, 8, 56, "TORMETROGameShared")]
-    [global::GuidAttribute("e32d7090-a24b-a1e8-e954-9598a6a24b07")]
-    [global::TypeInfoGuidAttribute("a1e8a24b-54e9-9895-a6a2-4b07460fad10")]
-    [global::HashAttribute(-1831252608)]
+    [EbxClassMetaAttribute(48, 8, 56, "TORMETROGameShared")]
+    [GuidAttribute("e32d7090-a24b-a1e8-e954-9598a6a24b07")]
+    [TypeInfoGuidAttribute("a1e8a24b-54e9-9895-a6a2-4b07460fad10")]
+    [HashAttribute(-1831252608)]
     public class ChallengeStart_ReferenceEvent : TelemetrySdk3Event
     {
         protected long _user_id;
@@ -22,9 +22,9 @@ namespace Sdk.Ebx
         /// The hash identifies the field in the binary file; renaming the property is fine,
         /// changing the hash is not.
         /// </summary>
-        [global::HashAttribute(1443136298)]
-        [global::EbxFieldMetaAttribute(16659, 40, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1443136298)]
+        [EbxFieldMetaAttribute(16659, 40, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public long user_id
         {
             get { return _user_id; }
@@ -35,9 +35,9 @@ namespace Sdk.Ebx
         /// Type code 115 marks a string field, the same code used for CString list elements
         /// elsewhere.
         /// </summary>
-        [global::HashAttribute(-383351003)]
-        [global::EbxFieldMetaAttribute(115, 48, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-383351003)]
+        [EbxFieldMetaAttribute(115, 48, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public CString squad_name
         {
             get { return _squad_name; }
@@ -48,45 +48,45 @@ namespace Sdk.Ebx
         /// FieldIndex values here are out of offset order, so reordering properties must keep each
         /// index attribute with its own field.
         /// </summary>
-        [global::HashAttribute(1671882651)]
-        [global::EbxFieldMetaAttribute(16627, 56, null, false, 0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1671882651)]
+        [EbxFieldMetaAttribute(16627, 56, null, false, 0)]
+        [FieldIndexAttribute(9)]
         public int difficulty
         {
             get { return _difficulty; }
             set { _difficulty = value; }
         }
 
-        [global::HashAttribute(2039547969)]
-        [global::EbxFieldMetaAttribute(16627, 60, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(2039547969)]
+        [EbxFieldMetaAttribute(16627, 60, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public int session
         {
             get { return _session; }
             set { _session = value; }
         }
 
-        [global::HashAttribute(420069235)]
-        [global::EbxFieldMetaAttribute(16627, 64, null, false, 0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(420069235)]
+        [EbxFieldMetaAttribute(16627, 64, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public int start_point
         {
             get { return _start_point; }
             set { _start_point = value; }
         }
 
-        [global::HashAttribute(889753733)]
-        [global::EbxFieldMetaAttribute(16627, 68, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(889753733)]
+        [EbxFieldMetaAttribute(16627, 68, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public int type
         {
             get { return _type; }
             set { _type = value; }
         }
 
-        [global::HashAttribute(1569446041)]
-        [global::EbxFieldMetaAttribute(16627, 72, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1569446041)]
+        [EbxFieldMetaAttribute(16627, 72, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public int status
         {
             get { return _status; }

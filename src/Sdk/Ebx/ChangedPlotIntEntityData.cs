@@ -8,7 +8,7 @@ namespace Sdk.Ebx {
     [HashAttribute(2091482439)]
     public class ChangedPlotIntEntityData : EntityData {
         
-        protected Sdk.PointerRef _Variable;
+        protected PointerRef _Variable;
         
         /// <summary>
         /// The type argument restricts the pointer target to PlotInt.
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-815740857)]
         [FieldIndexAttribute(1)]
         [EbxFieldMetaAttribute(0x0031, 32, typeof(PlotInt), false, 0)]
-        public Sdk.PointerRef Variable {
+        public PointerRef Variable {
             get {
                 return this._Variable;
             }

@@ -6,10 +6,10 @@ namespace Sdk.Ebx
     /// Five list fields sit at 8-byte steps from 32 to 64, and the two bools pack into bytes 72 and
     /// 73.
     /// </summary>
-    [global::EbxClassMetaAttribute(48, 8, 40, "PoseSpaceDeformerShared")]
-    [global::GuidAttribute("72702baf-d7a4-eb13-3588-332af392cf22")]
-    [global::TypeInfoGuidAttribute("eb13d7a4-8835-2a33-f392-cf2209a4ba57")]
-    [global::HashAttribute(1503193248)]
+    [EbxClassMetaAttribute(48, 8, 40, "PoseSpaceDeformerShared")]
+    [GuidAttribute("72702baf-d7a4-eb13-3588-332af392cf22")]
+    [TypeInfoGuidAttribute("eb13d7a4-8835-2a33-f392-cf2209a4ba57")]
+    [HashAttribute(1503193248)]
     public class ChannelGroupEntityData : EntityData
     {
         /// <summary>
@@ -27,9 +27,9 @@ namespace Sdk.Ebx
         /// The last two arguments mark an array and give its element type code; AntRef and
         /// ChannelRemapEntry elements use code 32 with the element type given.
         /// </summary>
-        [global::HashAttribute(-1624971409)]
-        [global::EbxFieldMetaAttribute(68, 32, typeof(AntRef), true, 32)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1624971409)]
+        [EbxFieldMetaAttribute(68, 32, typeof(AntRef), true, 32)]
+        [FieldIndexAttribute(1)]
         public List<AntRef> DofSets
         {
             get { return _DofSets; }
@@ -39,36 +39,36 @@ namespace Sdk.Ebx
         /// <summary>
         /// String lists use element code 115 and pass no element type.
         /// </summary>
-        [global::HashAttribute(-682854253)]
-        [global::EbxFieldMetaAttribute(68, 40, null, true, 115)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-682854253)]
+        [EbxFieldMetaAttribute(68, 40, null, true, 115)]
+        [FieldIndexAttribute(4)]
         public List<CString> FloatPropertyInputNames
         {
             get { return _FloatPropertyInputNames; }
             set { _FloatPropertyInputNames = value; }
         }
 
-        [global::HashAttribute(358938716)]
-        [global::EbxFieldMetaAttribute(68, 48, null, true, 115)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(358938716)]
+        [EbxFieldMetaAttribute(68, 48, null, true, 115)]
+        [FieldIndexAttribute(2)]
         public List<CString> DofNames
         {
             get { return _DofNames; }
             set { _DofNames = value; }
         }
 
-        [global::HashAttribute(-1697799077)]
-        [global::EbxFieldMetaAttribute(68, 56, null, true, 115)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1697799077)]
+        [EbxFieldMetaAttribute(68, 56, null, true, 115)]
+        [FieldIndexAttribute(3)]
         public List<CString> QuatToEulerDofNames
         {
             get { return _QuatToEulerDofNames; }
             set { _QuatToEulerDofNames = value; }
         }
 
-        [global::HashAttribute(-1298820437)]
-        [global::EbxFieldMetaAttribute(68, 64, typeof(ChannelRemapEntry), true, 32)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1298820437)]
+        [EbxFieldMetaAttribute(68, 64, typeof(ChannelRemapEntry), true, 32)]
+        [FieldIndexAttribute(5)]
         public List<ChannelRemapEntry> ChannelRemaps
         {
             get { return _ChannelRemaps; }
@@ -79,18 +79,18 @@ namespace Sdk.Ebx
         /// Enabled has a higher field index than RemoveJointNameOnCustomDofs, though it sits one
         /// byte earlier.
         /// </summary>
-        [global::HashAttribute(-1377775483)]
-        [global::EbxFieldMetaAttribute(16547, 72, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-1377775483)]
+        [EbxFieldMetaAttribute(16547, 72, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public bool Enabled
         {
             get { return _Enabled; }
             set { _Enabled = value; }
         }
 
-        [global::HashAttribute(1029570735)]
-        [global::EbxFieldMetaAttribute(16547, 73, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1029570735)]
+        [EbxFieldMetaAttribute(16547, 73, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public bool RemoveJointNameOnCustomDofs
         {
             get { return _RemoveJointNameOnCustomDofs; }

@@ -5,27 +5,27 @@ namespace Sdk.Ebx
     /// <summary>
     /// A value record with no base class; its fields start at offset 0.
     /// </summary>
-    [global::EbxClassMeta(32, 8, 8, "PoseSpaceDeformerShared")]
-    [global::GuidAttribute("7a694f9b-eb32-4363-a6ea-601e9128c8a1")]
-    [global::TypeInfoGuidAttribute("4363eb32-eaa6-1e60-9128-c8a125ee6526")]
-    [global::HashAttribute(309369104)]
+    [EbxClassMeta(32, 8, 8, "PoseSpaceDeformerShared")]
+    [GuidAttribute("7a694f9b-eb32-4363-a6ea-601e9128c8a1")]
+    [TypeInfoGuidAttribute("4363eb32-eaa6-1e60-9128-c8a125ee6526")]
+    [HashAttribute(309369104)]
     public class ChannelRemapEntry
     {
         protected CString _InputName;
         protected List<CString> _OutputNames = new List<CString>();
 
-        [global::HashAttribute(-439694350)]
-        [global::EbxFieldMetaAttribute(115, 0, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-439694350)]
+        [EbxFieldMetaAttribute(115, 0, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public CString InputName
         {
             get { return _InputName; }
             set { _InputName = value; }
         }
 
-        [global::HashAttribute(-1623681958)]
-        [global::EbxFieldMetaAttribute(68, 8, null, true, 115)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1623681958)]
+        [EbxFieldMetaAttribute(68, 8, null, true, 115)]
+        [FieldIndexAttribute(1)]
         public List<CString> OutputNames
         {
             get { return _OutputNames; }

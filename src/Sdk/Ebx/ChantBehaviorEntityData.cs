@@ -3,10 +3,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// Declared alignment is 16, unlike the 8 used by most records here.
     /// </summary>
-    [global::EbxClassMetaAttribute(48, 16, 96, "SportsCrowdShared")]
-    [global::GuidAttribute("21a63f21-e0be-d527-dfe2-f1502825d7e4")]
-    [global::TypeInfoGuidAttribute("d527e0be-e2df-50f1-2825-d7e4b3bdec9e")]
-    [global::HashAttribute(-1571514697)]
+    [EbxClassMetaAttribute(48, 16, 96, "SportsCrowdShared")]
+    [GuidAttribute("21a63f21-e0be-d527-dfe2-f1502825d7e4")]
+    [TypeInfoGuidAttribute("d527e0be-e2df-50f1-2825-d7e4b3bdec9e")]
+    [HashAttribute(-1571514697)]
     public class ChantBehaviorEntityData : SportsCrowdBehaviorEntityData
     {
         /// <summary>
@@ -24,27 +24,27 @@ namespace Sdk.Ebx
         /// Field indices 6 to 11 continue after those of the base type, so new fields must not
         /// reuse a lower index.
         /// </summary>
-        [global::HashAttribute(119252589)]
-        [global::EbxFieldMetaAttribute(32, 80, null, false, 0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(119252589)]
+        [EbxFieldMetaAttribute(32, 80, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public AntRef ShowScarfGS
         {
             get { return _ShowScarfGS; }
             set { _ShowScarfGS = value; }
         }
 
-        [global::HashAttribute(1984440020)]
-        [global::EbxFieldMetaAttribute(32, 88, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1984440020)]
+        [EbxFieldMetaAttribute(32, 88, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public AntRef AssetCDB
         {
             get { return _AssetCDB; }
             set { _AssetCDB = value; }
         }
 
-        [global::HashAttribute(1133713325)]
-        [global::EbxFieldMetaAttribute(32, 96, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1133713325)]
+        [EbxFieldMetaAttribute(32, 96, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public AntRef PlayRateGS
         {
             get { return _PlayRateGS; }
@@ -55,27 +55,27 @@ namespace Sdk.Ebx
         /// The three floats follow at 104, 108 and 112, with field indices counting down as offsets
         /// rise.
         /// </summary>
-        [global::HashAttribute(-1192487997)]
-        [global::EbxFieldMetaAttribute(16691, 104, null, false, 0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1192487997)]
+        [EbxFieldMetaAttribute(16691, 104, null, false, 0)]
+        [FieldIndexAttribute(11)]
         public float MaxStreamBlend
         {
             get { return _MaxStreamBlend; }
             set { _MaxStreamBlend = value; }
         }
 
-        [global::HashAttribute(831726542)]
-        [global::EbxFieldMetaAttribute(16691, 108, null, false, 0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(831726542)]
+        [EbxFieldMetaAttribute(16691, 108, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public float MaxExitDelay
         {
             get { return _MaxExitDelay; }
             set { _MaxExitDelay = value; }
         }
 
-        [global::HashAttribute(1572566707)]
-        [global::EbxFieldMetaAttribute(16691, 112, null, false, 0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1572566707)]
+        [EbxFieldMetaAttribute(16691, 112, null, false, 0)]
+        [FieldIndexAttribute(9)]
         public float MaxEntryDelay
         {
             get { return _MaxEntryDelay; }

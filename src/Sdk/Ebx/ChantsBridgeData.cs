@@ -3,10 +3,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// The one float sits at offset 40, past the base type's fields.
     /// </summary>
-    [global::EbxClassMeta(48, 8, 32, "TormetroAudioBridgeShared")]
-    [global::GuidAttribute("71412999-c793-fe9e-e982-a430d4ebc4f7")]
-    [global::TypeInfoGuidAttribute("fe9ec793-82e9-30a4-d4eb-c4f70fa1a91f")]
-    [global::HashAttribute(1134660653)]
+    [EbxClassMeta(48, 8, 32, "TormetroAudioBridgeShared")]
+    [GuidAttribute("71412999-c793-fe9e-e982-a430d4ebc4f7")]
+    [TypeInfoGuidAttribute("fe9ec793-82e9-30a4-d4eb-c4f70fa1a91f")]
+    [HashAttribute(1134660653)]
     public class ChantsBridgeData : BridgeEntityData
     {
         /// <summary>
@@ -14,9 +14,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected float _FadeTimeIn;
 
-        [global::HashAttribute(-1681393918)]
-        [global::EbxFieldMetaAttribute(16691, 40, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1681393918)]
+        [EbxFieldMetaAttribute(16691, 40, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public float FadeTimeIn
         {
             get { return _FadeTimeIn; }

@@ -5,10 +5,10 @@ namespace Sdk.Ebx {
     /// Asset that holds extra data about a defined character
     /// or combination of character parts.
     /// </description>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
-    [global::GuidAttribute("f5ac80ef-976b-b5a7-b005-50056104cbc2")]
-    [global::TypeInfoGuidAttribute("b5a7976b-05b0-0550-6104-cbc27bcc5734")]
-    [global::HashAttribute(-837982119)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
+    [GuidAttribute("f5ac80ef-976b-b5a7-b005-50056104cbc2")]
+    [TypeInfoGuidAttribute("b5a7976b-05b0-0550-6104-cbc27bcc5734")]
+    [HashAttribute(-837982119)]
     public class CharacterLoadoutConstData : global::Sdk.Ebx.Asset {
         
         #region -- Properties --
@@ -16,10 +16,10 @@ namespace Sdk.Ebx {
         /// Each entry is a pointer to a CharacterPartInstanceConstData; the true flag and element
         /// type 49 in the metadata mark it as an array of references.
         /// </summary>
-        [global::HashAttribute(-169121385)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32, typeof(global::Sdk.Ebx.CharacterPartInstanceConstData), true, (ushort)49)]
-        [global::FieldIndexAttribute(4)]
-        public List<global::Sdk.PointerRef> PartInstances {
+        [HashAttribute(-169121385)]
+        [EbxFieldMetaAttribute((ushort)68, 32, typeof(global::Sdk.Ebx.CharacterPartInstanceConstData), true, (ushort)49)]
+        [FieldIndexAttribute(4)]
+        public List<PointerRef> PartInstances {
             get {
                 return this._PartInstances;
             }
@@ -28,9 +28,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-191116125)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 40, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-191116125)]
+        [EbxFieldMetaAttribute((ushort)8307, 40, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public CString LoadoutTag {
             get {
                 return this._LoadoutTag;
@@ -40,9 +40,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1978359960)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 48, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1978359960)]
+        [EbxFieldMetaAttribute((ushort)8307, 48, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public CString LoadoutName {
             get {
                 return this._LoadoutName;
@@ -55,9 +55,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Stored as one byte at offset 56, so values are limited to 0 through 255.
         /// </summary>
-        [global::HashAttribute(-1603574989)]
-        [global::EbxFieldMetaAttribute((ushort)24771, 56, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1603574989)]
+        [EbxFieldMetaAttribute((ushort)24771, 56, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public byte LoadoutType {
             get {
                 return this._LoadoutType;
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
         /// Initialized to an empty list so a new asset serializes an empty array rather than a null
         /// one; setting the property to null bypasses that.
         /// </summary>
-        protected List<global::Sdk.PointerRef> _PartInstances = new List<global::Sdk.PointerRef>();
+        protected List<PointerRef> _PartInstances = new List<PointerRef>();
         protected CString _LoadoutTag;
         protected CString _LoadoutName;
         protected byte _LoadoutType;

@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
     [EbxClassMeta(49, 8, 64, "CharacterPhysics")]
     [Hash(-211736235), Guid("eb4be004-e96b-919d-fd36-066b3eb8139f")]
     public class CharacterSimulationComponentBaseDataTemplate : Template {
-        protected Sdk.PointerRef _PhysicsAsset;
+        protected PointerRef _PhysicsAsset;
         protected float _CharacterMass;
         protected float _MaxDownwardAcceleration;
         protected float _MaxHorizontalAcceleration;
@@ -57,7 +57,7 @@ namespace Sdk.Ebx {
         /// The pointer occupies offset 40, right after the two 8-byte list slots at 24 and 32.
         /// </summary>
         [Hash(2130824162), EbxFieldMeta(49, 40, typeof(PhysicsAsset), false, 0), FieldIndex(20)]
-        public Sdk.PointerRef PhysicsAsset {
+        public PointerRef PhysicsAsset {
             get { return _PhysicsAsset; }
             set { _PhysicsAsset = value; }
         }

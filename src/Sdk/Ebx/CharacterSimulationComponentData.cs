@@ -8,21 +8,21 @@ namespace Sdk.Ebx {
     [EbxClassMeta(49, 16, 160, "CharacterPhysicsActionTree")]
     [Hash(2096650975), Guid("f41aaf80-b52e-f09a-bbc5-5b56322c7679")]
     public class CharacterSimulationComponentData : CharacterSimulationComponentBaseData {
-        protected Sdk.PointerRef _CharacterStateMachine;
-        protected Sdk.PointerRef _PostPhysicsStateMachine;
+        protected PointerRef _CharacterStateMachine;
+        protected PointerRef _PostPhysicsStateMachine;
         protected bool _RunPostPhysicsStateMachineForReplicated;
 
         /// <summary>
         /// Pointer fields use 8 bytes each, at 176 and 184, and the flag takes the byte at 192.
         /// </summary>
         [Hash(-1372915409), EbxFieldMeta(49, 176, typeof(CharacterStateMachineData), false, 0), FieldIndex(16)]
-        public Sdk.PointerRef CharacterStateMachine {
+        public PointerRef CharacterStateMachine {
             get { return _CharacterStateMachine; }
             set { _CharacterStateMachine = value; }
         }
 
         [Hash(-1919384022), EbxFieldMeta(49, 184, typeof(CharacterStateMachineData), false, 0), FieldIndex(17)]
-        public Sdk.PointerRef PostPhysicsStateMachine {
+        public PointerRef PostPhysicsStateMachine {
             get { return _PostPhysicsStateMachine; }
             set { _PostPhysicsStateMachine = value; }
         }

@@ -9,8 +9,8 @@ namespace Sdk.Ebx {
     [EbxClassMeta(49, 8, 80, "CharacterPhysicsActionTree")]
     [Hash(1665975726), Guid("31232b6b-b7af-9313-be56-40f6b9b48296")]
     public class CharacterSimulationComponentDataTemplate : CharacterSimulationComponentBaseDataTemplate {
-        protected Sdk.PointerRef _PostPhysicsStateMachine;
-        protected Sdk.PointerRef _CharacterStateMachine;
+        protected PointerRef _PostPhysicsStateMachine;
+        protected PointerRef _CharacterStateMachine;
         protected bool _HasRunPostPhysicsStateMachineForReplicated;
         protected bool _RunPostPhysicsStateMachineForReplicated;
         protected bool _HasCharacterStateMachine;
@@ -21,13 +21,13 @@ namespace Sdk.Ebx {
         /// CharacterStateMachine is 22, and each Has flag follows its value, at 23 and 25.
         /// </summary>
         [Hash(-1919384022), EbxFieldMeta(49, 88, typeof(CharacterStateMachineData), false, 0), FieldIndex(24)]
-        public Sdk.PointerRef PostPhysicsStateMachine {
+        public PointerRef PostPhysicsStateMachine {
             get { return _PostPhysicsStateMachine; }
             set { _PostPhysicsStateMachine = value; }
         }
 
         [Hash(-1372915409), EbxFieldMeta(49, 96, typeof(CharacterStateMachineData), false, 0), FieldIndex(22)]
-        public Sdk.PointerRef CharacterStateMachine {
+        public PointerRef CharacterStateMachine {
             get { return _CharacterStateMachine; }
             set { _CharacterStateMachine = value; }
         }

@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
         /// An empty id means none is set, and GetId then makes up a name from the type.
         /// </summary>
         protected CString __id;
-        protected Sdk.PointerRef _Movement;
+        protected PointerRef _Movement;
 
         /// <summary>
         /// The id is transient and has index -2, so it is shown for editing and never counted among
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         }
 
         [Hash(1067041749), EbxFieldMeta(49, 24, typeof(LegacyBaseSoundAsset), false, 0), FieldIndex(0)]
-        public Sdk.PointerRef Movement {
+        public PointerRef Movement {
             get { return _Movement; }
             set { _Movement = value; }
         }

@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// Pointer field at offset 480 (0x1e0), given in decimal unlike the other offsets here; it
         /// may refer only to a CharacterSpawnTemplateData.
         /// </summary>
-        protected Sdk.PointerRef _LegacyTemplate;
+        protected PointerRef _LegacyTemplate;
         protected uint _VehicleEntryIndex;
         protected float _HumanTargetPreference;
         protected int _MenuShowOrder;
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         [FieldIndex(56)]
         [HashAttribute(-848755033)]
         [EbxFieldMeta(0x31, 480u, typeof(Sdk.Ebx.CharacterSpawnTemplateData), false, 0)]
-        public Sdk.PointerRef LegacyTemplate
+        public PointerRef LegacyTemplate
         {
             get
             {

@@ -4,16 +4,16 @@ namespace Sdk.Ebx {
     /// <description>
     /// Asset that holds cosmetic/vanity data about a defined character.
     /// </description>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "FootballShared")]
-    [global::GuidAttribute("91451f5b-cd2f-4c2e-ecb1-8d7b0467b6c1")]
-    [global::TypeInfoGuidAttribute("4c2ecd2f-b1ec-7b8d-0467-b6c1883f8b91")]
-    [global::HashAttribute(-356133305)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "FootballShared")]
+    [GuidAttribute("91451f5b-cd2f-4c2e-ecb1-8d7b0467b6c1")]
+    [TypeInfoGuidAttribute("4c2ecd2f-b1ec-7b8d-0467-b6c1883f8b91")]
+    [HashAttribute(-356133305)]
     public class CharacterVanityConstData : global::Sdk.Ebx.Asset {
         
         #region -- Properties --
-        [global::HashAttribute(1545169787)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 32, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(1545169787)]
+        [EbxFieldMetaAttribute((ushort)8307, 32, null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public CString AvatarInstanceId {
             get {
                 return this._AvatarInstanceId;
@@ -27,10 +27,10 @@ namespace Sdk.Ebx {
         /// Reference to a CharacterLoadoutConstData, whose PartInstances give the parts of the
         /// combined look.
         /// </summary>
-        [global::HashAttribute(1427963995)]
-        [global::EbxFieldMetaAttribute((ushort)49, 88, typeof(global::Sdk.Ebx.CharacterLoadoutConstData), false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
-        public global::Sdk.PointerRef CombinedLoadout {
+        [HashAttribute(1427963995)]
+        [EbxFieldMetaAttribute((ushort)49, 88, typeof(global::Sdk.Ebx.CharacterLoadoutConstData), false, (ushort)0)]
+        [FieldIndexAttribute(16)]
+        public PointerRef CombinedLoadout {
             get {
                 return this._CombinedLoadout;
             }
@@ -43,9 +43,9 @@ namespace Sdk.Ebx {
         /// ContainerId is field index 1 but lives at offset 104; offsets and indices are
         /// independent.
         /// </summary>
-        [global::HashAttribute(-62991437)]
-        [global::EbxFieldMetaAttribute((ushort)24835, 104, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-62991437)]
+        [EbxFieldMetaAttribute((ushort)24835, 104, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public uint ContainerId {
             get {
                 return this._ContainerId;
@@ -59,9 +59,9 @@ namespace Sdk.Ebx {
         /// Array of strings, flagged as an array in the metadata and holding element type 8307, the
         /// same type code used by the single CString fields.
         /// </summary>
-        [global::HashAttribute(-1549309454)]
-        [global::EbxFieldMetaAttribute((ushort)68, 40, null, true, (ushort)8307)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(-1549309454)]
+        [EbxFieldMetaAttribute((ushort)68, 40, null, true, (ushort)8307)]
+        [FieldIndexAttribute(19)]
         public List<CString> CulledRegions {
             get {
                 return this._CulledRegions;
@@ -71,9 +71,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(975773265)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 96, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(975773265)]
+        [EbxFieldMetaAttribute((ushort)8307, 96, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public CString AssetName {
             get {
                 return this._AssetName;
@@ -87,9 +87,9 @@ namespace Sdk.Ebx {
         /// Byte fields pack offsets 112 through 118 one after another; adding a byte field needs a
         /// free offset that does not overlap the ushorts at 108 and 110.
         /// </summary>
-        [global::HashAttribute(-540914842)]
-        [global::EbxFieldMetaAttribute((ushort)24771, 117, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-540914842)]
+        [EbxFieldMetaAttribute((ushort)24771, 117, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public byte SkinTone {
             get {
                 return this._SkinTone;
@@ -99,9 +99,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1337071999)]
-        [global::EbxFieldMetaAttribute((ushort)24803, 110, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1337071999)]
+        [EbxFieldMetaAttribute((ushort)24803, 110, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public ushort TeamId {
             get {
                 return this._TeamId;
@@ -111,9 +111,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(428983313)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 48, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(428983313)]
+        [EbxFieldMetaAttribute((ushort)8307, 48, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public CString TeamAssetName {
             get {
                 return this._TeamAssetName;
@@ -123,9 +123,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-65796468)]
-        [global::EbxFieldMetaAttribute((ushort)24771, 114, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-65796468)]
+        [EbxFieldMetaAttribute((ushort)24771, 114, null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public byte BodyType {
             get {
                 return this._BodyType;
@@ -135,9 +135,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1622403242)]
-        [global::EbxFieldMetaAttribute((ushort)24771, 112, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1622403242)]
+        [EbxFieldMetaAttribute((ushort)24771, 112, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public byte CharacterType {
             get {
                 return this._CharacterType;
@@ -147,9 +147,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1914657403)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 56, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(1914657403)]
+        [EbxFieldMetaAttribute((ushort)8307, 56, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public CString FirstName {
             get {
                 return this._FirstName;
@@ -159,9 +159,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1640637847)]
-        [global::EbxFieldMetaAttribute((ushort)24771, 116, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-1640637847)]
+        [EbxFieldMetaAttribute((ushort)24771, 116, null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public byte AvatarType {
             get {
                 return this._AvatarType;
@@ -171,9 +171,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1850163203)]
-        [global::EbxFieldMetaAttribute((ushort)24771, 115, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1850163203)]
+        [EbxFieldMetaAttribute((ushort)24771, 115, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public byte GenericHead {
             get {
                 return this._GenericHead;
@@ -183,9 +183,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(670798938)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 80, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(670798938)]
+        [EbxFieldMetaAttribute((ushort)8307, 80, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public CString GenericHeadAssetName {
             get {
                 return this._GenericHeadAssetName;
@@ -198,9 +198,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Stored in one byte, so heights above 255 inches cannot be represented.
         /// </summary>
-        [global::HashAttribute(730058166)]
-        [global::EbxFieldMetaAttribute((ushort)24771, 118, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(730058166)]
+        [EbxFieldMetaAttribute((ushort)24771, 118, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public byte HeightInches {
             get {
                 return this._HeightInches;
@@ -213,9 +213,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// One byte, so numbers range 0 through 255 with no check against a smaller jersey range.
         /// </summary>
-        [global::HashAttribute(957709758)]
-        [global::EbxFieldMetaAttribute((ushort)24771, 113, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(957709758)]
+        [EbxFieldMetaAttribute((ushort)24771, 113, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public byte JerseyNumber {
             get {
                 return this._JerseyNumber;
@@ -225,9 +225,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(679509184)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 72, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(679509184)]
+        [EbxFieldMetaAttribute((ushort)8307, 72, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public CString LastName {
             get {
                 return this._LastName;
@@ -237,9 +237,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(662117975)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 64, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(662117975)]
+        [EbxFieldMetaAttribute((ushort)8307, 64, null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public CString VanityTag {
             get {
                 return this._VanityTag;
@@ -252,9 +252,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Two bytes, so weights range 0 through 65535 pounds.
         /// </summary>
-        [global::HashAttribute(1859552729)]
-        [global::EbxFieldMetaAttribute((ushort)24803, 108, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(1859552729)]
+        [EbxFieldMetaAttribute((ushort)24803, 108, null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public ushort WeightPounds {
             get {
                 return this._WeightPounds;
@@ -276,7 +276,7 @@ namespace Sdk.Ebx {
         protected CString _VanityTag;
         protected CString _LastName;
         protected CString _GenericHeadAssetName;
-        protected global::Sdk.PointerRef _CombinedLoadout;
+        protected PointerRef _CombinedLoadout;
         protected CString _AssetName;
         protected uint _ContainerId;
         protected ushort _WeightPounds;

@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// A 16-byte-aligned value record: the transform fills 0 to 63, the pointer sits at 64, and the
     /// three bools at 72 to 74.
     /// </summary>
-    [global::EbxClassMeta(32, 16, 80, "TORMETROGameModesShared")]
-    [global::GuidAttribute("9382f27f-fc3a-fcd6-f9f4-1610ab14d0e9")]
-    [global::TypeInfoGuidAttribute("fcd6fc3a-f4f9-1016-ab14-d0e992fabfef")]
-    [global::HashAttribute(430745988)]
+    [EbxClassMeta(32, 16, 80, "TORMETROGameModesShared")]
+    [GuidAttribute("9382f27f-fc3a-fcd6-f9f4-1610ab14d0e9")]
+    [TypeInfoGuidAttribute("fcd6fc3a-f4f9-1016-ab14-d0e992fabfef")]
+    [HashAttribute(430745988)]
     public class CharacterVisualizationInfo
     {
         protected LinearTransform _Transform = new LinearTransform();
@@ -16,9 +16,9 @@ namespace Sdk.Ebx
         protected bool _IsVisible;
         protected bool _EnableVfx;
 
-        [global::HashAttribute(-34316162)]
-        [global::EbxFieldMetaAttribute(32, 0, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-34316162)]
+        [EbxFieldMetaAttribute(32, 0, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public LinearTransform Transform
         {
             get { return _Transform; }
@@ -28,36 +28,36 @@ namespace Sdk.Ebx
         /// <summary>
         /// Type code 49 marks a pointer; the type argument names what it points to.
         /// </summary>
-        [global::HashAttribute(-1737484234)]
-        [global::EbxFieldMetaAttribute(49, 64, typeof(TormetroPlayerInitData), false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1737484234)]
+        [EbxFieldMetaAttribute(49, 64, typeof(TormetroPlayerInitData), false, 0)]
+        [FieldIndexAttribute(4)]
         public PointerRef PlayerInitData
         {
             get { return _PlayerInitData; }
             set { _PlayerInitData = value; }
         }
 
-        [global::HashAttribute(1006933623)]
-        [global::EbxFieldMetaAttribute(16547, 72, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1006933623)]
+        [EbxFieldMetaAttribute(16547, 72, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public bool IsEnabled
         {
             get { return _IsEnabled; }
             set { _IsEnabled = value; }
         }
 
-        [global::HashAttribute(-1532746847)]
-        [global::EbxFieldMetaAttribute(16547, 73, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1532746847)]
+        [EbxFieldMetaAttribute(16547, 73, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public bool IsVisible
         {
             get { return _IsVisible; }
             set { _IsVisible = value; }
         }
 
-        [global::HashAttribute(-929451629)]
-        [global::EbxFieldMetaAttribute(16547, 74, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-929451629)]
+        [EbxFieldMetaAttribute(16547, 74, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public bool EnableVfx
         {
             get { return _EnableVfx; }

@@ -7,17 +7,17 @@ namespace Sdk.Ebx {
 	/// match the binary layout, so reordering the C# members is harmless but changing an offset
 	/// breaks reading and writing.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 16, 240, "ExampleGameplayShared")]
-	[global::GuidAttribute("98a281dd-0e13-cbf1-4988-65d577353fc2")]
-	[global::HashAttribute(-1395917840)]
+	[EbxClassMetaAttribute(49, 16, 240, "ExampleGameplayShared")]
+	[GuidAttribute("98a281dd-0e13-cbf1-4988-65d577353fc2")]
+	[HashAttribute(-1395917840)]
 	public class ChaseCameraData : global::Sdk.Ebx.TargetCameraData {
 		/// <summary>
 		/// FieldIndex values are not in declaration order; the index, not the position in this
 		/// file, ties a property to its slot, so keep it when moving members.
 		/// </summary>
-		[global::HashAttribute(-23254046)]
-		[global::EbxFieldMetaAttribute(16418, 128, null, false, 0)]
-		[global::FieldIndexAttribute(19)]
+		[HashAttribute(-23254046)]
+		[EbxFieldMetaAttribute(16418, 128, null, false, 0)]
+		[FieldIndexAttribute(19)]
 		public global::Sdk.Vec3 ToWantedPositionScale {
 			get => _ToWantedPositionScale;
 			set => _ToWantedPositionScale = value;
@@ -28,9 +28,9 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected global::Sdk.Vec3 _ToWantedPositionScale = new global::Sdk.Vec3();
 
-		[global::HashAttribute(1133342139)]
-		[global::EbxFieldMetaAttribute(16418, 144, null, false, 0)]
-		[global::FieldIndexAttribute(16)]
+		[HashAttribute(1133342139)]
+		[EbxFieldMetaAttribute(16418, 144, null, false, 0)]
+		[FieldIndexAttribute(16)]
 		public global::Sdk.Vec3 TargetOffset {
 			get => _TargetOffset;
 			set => _TargetOffset = value;
@@ -45,144 +45,144 @@ namespace Sdk.Ebx {
 		/// The float fields sit four bytes apart, from 160 up to 236, with no gaps; inserting a
 		/// field means shifting every later offset.
 		/// </summary>
-		[global::HashAttribute(506962830)]
-		[global::EbxFieldMetaAttribute(16691, 160, null, false, 0)]
-		[global::FieldIndexAttribute(31)]
+		[HashAttribute(506962830)]
+		[EbxFieldMetaAttribute(16691, 160, null, false, 0)]
+		[FieldIndexAttribute(31)]
 		public float MaxVelocity {
 			get => _MaxVelocity;
 			set => _MaxVelocity = value;
 		}
 		protected float _MaxVelocity;
 
-		[global::HashAttribute(-2052582584)]
-		[global::EbxFieldMetaAttribute(16691, 164, null, false, 0)]
-		[global::FieldIndexAttribute(35)]
+		[HashAttribute(-2052582584)]
+		[EbxFieldMetaAttribute(16691, 164, null, false, 0)]
+		[FieldIndexAttribute(35)]
 		public float PillExpandSizeSpeedAcceleration {
 			get => _PillExpandSizeSpeedAcceleration;
 			set => _PillExpandSizeSpeedAcceleration = value;
 		}
 		protected float _PillExpandSizeSpeedAcceleration;
 
-		[global::HashAttribute(-705389831)]
-		[global::EbxFieldMetaAttribute(16691, 168, null, false, 0)]
-		[global::FieldIndexAttribute(32)]
+		[HashAttribute(-705389831)]
+		[EbxFieldMetaAttribute(16691, 168, null, false, 0)]
+		[FieldIndexAttribute(32)]
 		public float PillMinimumCollisionRadius {
 			get => _PillMinimumCollisionRadius;
 			set => _PillMinimumCollisionRadius = value;
 		}
 		protected float _PillMinimumCollisionRadius;
 
-		[global::HashAttribute(-1678372932)]
-		[global::EbxFieldMetaAttribute(16691, 172, null, false, 0)]
-		[global::FieldIndexAttribute(34)]
+		[HashAttribute(-1678372932)]
+		[EbxFieldMetaAttribute(16691, 172, null, false, 0)]
+		[FieldIndexAttribute(34)]
 		public float PillMinimumCollisionLength {
 			get => _PillMinimumCollisionLength;
 			set => _PillMinimumCollisionLength = value;
 		}
 		protected float _PillMinimumCollisionLength;
 
-		[global::HashAttribute(1042123619)]
-		[global::EbxFieldMetaAttribute(16691, 176, null, false, 0)]
-		[global::FieldIndexAttribute(36)]
+		[HashAttribute(1042123619)]
+		[EbxFieldMetaAttribute(16691, 176, null, false, 0)]
+		[FieldIndexAttribute(36)]
 		public float LookDistanceScale {
 			get => _LookDistanceScale;
 			set => _LookDistanceScale = value;
 		}
 		protected float _LookDistanceScale;
 
-		[global::HashAttribute(-305780665)]
-		[global::EbxFieldMetaAttribute(16691, 180, null, false, 0)]
-		[global::FieldIndexAttribute(28)]
+		[HashAttribute(-305780665)]
+		[EbxFieldMetaAttribute(16691, 180, null, false, 0)]
+		[FieldIndexAttribute(28)]
 		public float ForceFieldForceScale {
 			get => _ForceFieldForceScale;
 			set => _ForceFieldForceScale = value;
 		}
 		protected float _ForceFieldForceScale;
 
-		[global::HashAttribute(2047305711)]
-		[global::EbxFieldMetaAttribute(16691, 184, null, false, 0)]
-		[global::FieldIndexAttribute(17)]
+		[HashAttribute(2047305711)]
+		[EbxFieldMetaAttribute(16691, 184, null, false, 0)]
+		[FieldIndexAttribute(17)]
 		public float TargetRotationOffset {
 			get => _TargetRotationOffset;
 			set => _TargetRotationOffset = value;
 		}
 		protected float _TargetRotationOffset;
 
-		[global::HashAttribute(-1288527513)]
-		[global::EbxFieldMetaAttribute(16691, 188, null, false, 0)]
-		[global::FieldIndexAttribute(20)]
+		[HashAttribute(-1288527513)]
+		[EbxFieldMetaAttribute(16691, 188, null, false, 0)]
+		[FieldIndexAttribute(20)]
 		public float MaxViewRotationAngleDeg {
 			get => _MaxViewRotationAngleDeg;
 			set => _MaxViewRotationAngleDeg = value;
 		}
 		protected float _MaxViewRotationAngleDeg;
 
-		[global::HashAttribute(-1436537408)]
-		[global::EbxFieldMetaAttribute(16691, 192, null, false, 0)]
-		[global::FieldIndexAttribute(37)]
+		[HashAttribute(-1436537408)]
+		[EbxFieldMetaAttribute(16691, 192, null, false, 0)]
+		[FieldIndexAttribute(37)]
 		public float LookDistanceInFrontOfTarget {
 			get => _LookDistanceInFrontOfTarget;
 			set => _LookDistanceInFrontOfTarget = value;
 		}
 		protected float _LookDistanceInFrontOfTarget;
 
-		[global::HashAttribute(-397961984)]
-		[global::EbxFieldMetaAttribute(16691, 196, null, false, 0)]
-		[global::FieldIndexAttribute(29)]
+		[HashAttribute(-397961984)]
+		[EbxFieldMetaAttribute(16691, 196, null, false, 0)]
+		[FieldIndexAttribute(29)]
 		public float AwayFromTargetForceScale {
 			get => _AwayFromTargetForceScale;
 			set => _AwayFromTargetForceScale = value;
 		}
 		protected float _AwayFromTargetForceScale;
 
-		[global::HashAttribute(-2043517992)]
-		[global::EbxFieldMetaAttribute(16691, 200, null, false, 0)]
-		[global::FieldIndexAttribute(24)]
+		[HashAttribute(-2043517992)]
+		[EbxFieldMetaAttribute(16691, 200, null, false, 0)]
+		[FieldIndexAttribute(24)]
 		public float SnapDistance {
 			get => _SnapDistance;
 			set => _SnapDistance = value;
 		}
 		protected float _SnapDistance;
 
-		[global::HashAttribute(1353280228)]
-		[global::EbxFieldMetaAttribute(16691, 204, null, false, 0)]
-		[global::FieldIndexAttribute(23)]
+		[HashAttribute(1353280228)]
+		[EbxFieldMetaAttribute(16691, 204, null, false, 0)]
+		[FieldIndexAttribute(23)]
 		public float MaxDistance {
 			get => _MaxDistance;
 			set => _MaxDistance = value;
 		}
 		protected float _MaxDistance;
 
-		[global::HashAttribute(-1355761126)]
-		[global::EbxFieldMetaAttribute(16691, 208, null, false, 0)]
-		[global::FieldIndexAttribute(27)]
+		[HashAttribute(-1355761126)]
+		[EbxFieldMetaAttribute(16691, 208, null, false, 0)]
+		[FieldIndexAttribute(27)]
 		public float CollisionRadius {
 			get => _CollisionRadius;
 			set => _CollisionRadius = value;
 		}
 		protected float _CollisionRadius;
 
-		[global::HashAttribute(2023943934)]
-		[global::EbxFieldMetaAttribute(16691, 212, null, false, 0)]
-		[global::FieldIndexAttribute(25)]
+		[HashAttribute(2023943934)]
+		[EbxFieldMetaAttribute(16691, 212, null, false, 0)]
+		[FieldIndexAttribute(25)]
 		public float ResetDistance {
 			get => _ResetDistance;
 			set => _ResetDistance = value;
 		}
 		protected float _ResetDistance;
 
-		[global::HashAttribute(-1973043199)]
-		[global::EbxFieldMetaAttribute(16691, 216, null, false, 0)]
-		[global::FieldIndexAttribute(30)]
+		[HashAttribute(-1973043199)]
+		[EbxFieldMetaAttribute(16691, 216, null, false, 0)]
+		[FieldIndexAttribute(30)]
 		public float VelocityDrag {
 			get => _VelocityDrag;
 			set => _VelocityDrag = value;
 		}
 		protected float _VelocityDrag;
 
-		[global::HashAttribute(-149922613)]
-		[global::EbxFieldMetaAttribute(16691, 220, null, false, 0)]
-		[global::FieldIndexAttribute(21)]
+		[HashAttribute(-149922613)]
+		[EbxFieldMetaAttribute(16691, 220, null, false, 0)]
+		[FieldIndexAttribute(21)]
 		public float WantedAngleDeg {
 			get => _WantedAngleDeg;
 			set => _WantedAngleDeg = value;
@@ -193,36 +193,36 @@ namespace Sdk.Ebx {
 		/// The only unsigned integer in the block, at offset 224 between floats, so it must stay
 		/// four bytes wide to keep WantedDistance at 228.
 		/// </summary>
-		[global::HashAttribute(671408231)]
-		[global::EbxFieldMetaAttribute(16643, 224, null, false, 0)]
-		[global::FieldIndexAttribute(40)]
+		[HashAttribute(671408231)]
+		[EbxFieldMetaAttribute(16643, 224, null, false, 0)]
+		[FieldIndexAttribute(40)]
 		public uint UpdateRate {
 			get => _UpdateRate;
 			set => _UpdateRate = value;
 		}
 		protected uint _UpdateRate;
 
-		[global::HashAttribute(-858595943)]
-		[global::EbxFieldMetaAttribute(16691, 228, null, false, 0)]
-		[global::FieldIndexAttribute(22)]
+		[HashAttribute(-858595943)]
+		[EbxFieldMetaAttribute(16691, 228, null, false, 0)]
+		[FieldIndexAttribute(22)]
 		public float WantedDistance {
 			get => _WantedDistance;
 			set => _WantedDistance = value;
 		}
 		protected float _WantedDistance;
 
-		[global::HashAttribute(987652699)]
-		[global::EbxFieldMetaAttribute(16691, 232, null, false, 0)]
-		[global::FieldIndexAttribute(26)]
+		[HashAttribute(987652699)]
+		[EbxFieldMetaAttribute(16691, 232, null, false, 0)]
+		[FieldIndexAttribute(26)]
 		public float ForceFieldRadius {
 			get => _ForceFieldRadius;
 			set => _ForceFieldRadius = value;
 		}
 		protected float _ForceFieldRadius;
 
-		[global::HashAttribute(-259049016)]
-		[global::EbxFieldMetaAttribute(16691, 236, null, false, 0)]
-		[global::FieldIndexAttribute(33)]
+		[HashAttribute(-259049016)]
+		[EbxFieldMetaAttribute(16691, 236, null, false, 0)]
+		[FieldIndexAttribute(33)]
 		public float PillMaximumCollisionRadius {
 			get => _PillMaximumCollisionRadius;
 			set => _PillMaximumCollisionRadius = value;
@@ -232,63 +232,63 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// The bool fields take one byte each at 240 to 246, after the last float ends at 240.
 		/// </summary>
-		[global::HashAttribute(304644580)]
-		[global::EbxFieldMetaAttribute(16547, 240, null, false, 0)]
-		[global::FieldIndexAttribute(41)]
+		[HashAttribute(304644580)]
+		[EbxFieldMetaAttribute(16547, 240, null, false, 0)]
+		[FieldIndexAttribute(41)]
 		public bool BypassChaseCalculations {
 			get => _BypassChaseCalculations;
 			set => _BypassChaseCalculations = value;
 		}
 		protected bool _BypassChaseCalculations;
 
-		[global::HashAttribute(215856633)]
-		[global::EbxFieldMetaAttribute(16547, 241, null, false, 0)]
-		[global::FieldIndexAttribute(42)]
+		[HashAttribute(215856633)]
+		[EbxFieldMetaAttribute(16547, 241, null, false, 0)]
+		[FieldIndexAttribute(42)]
 		public bool HasCollisionAgainstTarget {
 			get => _HasCollisionAgainstTarget;
 			set => _HasCollisionAgainstTarget = value;
 		}
 		protected bool _HasCollisionAgainstTarget;
 
-		[global::HashAttribute(-1007391058)]
-		[global::EbxFieldMetaAttribute(16547, 242, null, false, 0)]
-		[global::FieldIndexAttribute(18)]
+		[HashAttribute(-1007391058)]
+		[EbxFieldMetaAttribute(16547, 242, null, false, 0)]
+		[FieldIndexAttribute(18)]
 		public bool KeepTargetPitch {
 			get => _KeepTargetPitch;
 			set => _KeepTargetPitch = value;
 		}
 		protected bool _KeepTargetPitch;
 
-		[global::HashAttribute(1863460564)]
-		[global::EbxFieldMetaAttribute(16547, 243, null, false, 0)]
-		[global::FieldIndexAttribute(39)]
+		[HashAttribute(1863460564)]
+		[EbxFieldMetaAttribute(16547, 243, null, false, 0)]
+		[FieldIndexAttribute(39)]
 		public bool InheritTargetVelocity {
 			get => _InheritTargetVelocity;
 			set => _InheritTargetVelocity = value;
 		}
 		protected bool _InheritTargetVelocity;
 
-		[global::HashAttribute(-1717164065)]
-		[global::EbxFieldMetaAttribute(16547, 244, null, false, 0)]
-		[global::FieldIndexAttribute(44)]
+		[HashAttribute(-1717164065)]
+		[EbxFieldMetaAttribute(16547, 244, null, false, 0)]
+		[FieldIndexAttribute(44)]
 		public bool HasCollision {
 			get => _HasCollision;
 			set => _HasCollision = value;
 		}
 		protected bool _HasCollision;
 
-		[global::HashAttribute(1898217379)]
-		[global::EbxFieldMetaAttribute(16547, 245, null, false, 0)]
-		[global::FieldIndexAttribute(43)]
+		[HashAttribute(1898217379)]
+		[EbxFieldMetaAttribute(16547, 245, null, false, 0)]
+		[FieldIndexAttribute(43)]
 		public bool IgnoreCollisionInChaseCalculations {
 			get => _IgnoreCollisionInChaseCalculations;
 			set => _IgnoreCollisionInChaseCalculations = value;
 		}
 		protected bool _IgnoreCollisionInChaseCalculations;
 
-		[global::HashAttribute(-896022502)]
-		[global::EbxFieldMetaAttribute(16547, 246, null, false, 0)]
-		[global::FieldIndexAttribute(38)]
+		[HashAttribute(-896022502)]
+		[EbxFieldMetaAttribute(16547, 246, null, false, 0)]
+		[FieldIndexAttribute(38)]
 		public bool ShouldRollWithTarget {
 			get => _ShouldRollWithTarget;
 			set => _ShouldRollWithTarget = value;

@@ -6,9 +6,9 @@ namespace Sdk.Ebx {
 	/// Runtime entity type with no serialised fields of its own; the zero in the class meta
 	/// attribute matches the empty body.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 4, 0, "RimeElements")]
-	[global::GuidAttribute("a6228838-570b-5dae-f510-3daa9eaa86f3")]
-	[global::HashAttribute(1321737742)]
+	[EbxClassMetaAttribute(49, 4, 0, "RimeElements")]
+	[GuidAttribute("a6228838-570b-5dae-f510-3daa9eaa86f3")]
+	[HashAttribute(1321737742)]
 	public class ChatDataProviderDataEntity : global::Sdk.Ebx.Entity {
 	}
 }

@@ -6,9 +6,9 @@ namespace Sdk.Ebx {
 	/// Runtime entity with no serialised fields; its settings live in
 	/// ChatMessageGeneratorEntityData.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 4, 0, "RimeElements")]
-	[global::GuidAttribute("ccf2fa58-930b-cdb8-fe38-44c1caf7f39a")]
-	[global::HashAttribute(1002699664)]
+	[EbxClassMetaAttribute(49, 4, 0, "RimeElements")]
+	[GuidAttribute("ccf2fa58-930b-cdb8-fe38-44c1caf7f39a")]
+	[HashAttribute(1002699664)]
 	public class ChatMessageGeneratorEntity : global::Sdk.Ebx.Entity {
 	}
 }

@@ -6,26 +6,26 @@ namespace Sdk.Ebx {
 	/// Same field layout and hashes as CheckCameraMetadata; only the class guid and hash tell the
 	/// two apart.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 24, "TormetroBroadcastingShared")]
-	[global::GuidAttribute("e1f55288-f509-a622-f644-3607f4975827")]
-	[global::HashAttribute(-1533922858)]
+	[EbxClassMetaAttribute(49, 8, 24, "TormetroBroadcastingShared")]
+	[GuidAttribute("e1f55288-f509-a622-f644-3607f4975827")]
+	[HashAttribute(-1533922858)]
 	public class CheckCameraMetadataExclusion : global::Sdk.Ebx.BCGameQuery {
 		/// <summary>
 		/// Keep this offset and hash equal to the matching CheckCameraMetadata field so both
 		/// queries stay readable by the same logic.
 		/// </summary>
-		[global::HashAttribute(-1238150946)]
-		[global::EbxFieldMetaAttribute(115, 32, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
-		public global::Sdk.CString in_metadataString {
+		[HashAttribute(-1238150946)]
+		[EbxFieldMetaAttribute(115, 32, null, false, 0)]
+		[FieldIndexAttribute(1)]
+		public CString in_metadataString {
 			get => _in_metadataString;
 			set => _in_metadataString = value;
 		}
-		protected global::Sdk.CString _in_metadataString;
+		protected CString _in_metadataString;
 
-		[global::HashAttribute(1012004814)]
-		[global::EbxFieldMetaAttribute(16627, 40, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1012004814)]
+		[EbxFieldMetaAttribute(16627, 40, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public int out_output {
 			get => _out_output;
 			set => _out_output = value;

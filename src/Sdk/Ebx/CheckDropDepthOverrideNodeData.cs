@@ -1,9 +1,9 @@
 namespace Sdk.Ebx {
     /// <ebx name="FootballShared/CheckDropDepthOverrideNodeData" guid="68b9b801-c741-6dbb-3da6-d131cdc4bfa5" type="Class">
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
-    [global::GuidAttribute("510a39bc-b801-68b9-41c7-bb6d3da6d131")]
-    [global::TypeInfoGuidAttribute("68b9b801-c741-6dbb-3da6-d131cdc4bfa5")]
-    [global::HashAttribute(-62525841)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [GuidAttribute("510a39bc-b801-68b9-41c7-bb6d3da6d131")]
+    [TypeInfoGuidAttribute("68b9b801-c741-6dbb-3da6-d131cdc4bfa5")]
+    [HashAttribute(-62525841)]
     public class CheckDropDepthOverrideNodeData : global::Sdk.Ebx.FootballAttributeNodeData {
         
         #region -- Properties --
@@ -11,9 +11,9 @@ namespace Sdk.Ebx {
         /// Identifies a float slot on the blackboard rather than holding the depth itself, so the
         /// value is read from the blackboard at run time.
         /// </summary>
-        [global::HashAttribute(-1843226080)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 80, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-1843226080)]
+        [EbxFieldMetaAttribute((ushort)24709, 80, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public global::Sdk.Ebx.BlackboardFloatId DropDepthOverride {
             get {
                 return this._DropDepthOverride;

@@ -5,10 +5,10 @@ namespace Sdk.Ebx {
     /// technique (into a block or release) due to a rushed defender at the
     /// line of scrimmage and ball is not in the air yet.
     /// </description>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "FootballShared")]
-    [global::GuidAttribute("ead39d72-ec76-ae3a-061c-940a4241ae5d")]
-    [global::TypeInfoGuidAttribute("ae3aec76-1c06-0a94-4241-ae5da283b049")]
-    [global::HashAttribute(611032032)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "FootballShared")]
+    [GuidAttribute("ead39d72-ec76-ae3a-061c-940a4241ae5d")]
+    [TypeInfoGuidAttribute("ae3aec76-1c06-0a94-4241-ae5da283b049")]
+    [HashAttribute(611032032)]
     public class CheckInitTechniqueNodeData : global::Sdk.Ebx.FootballTaskNodeData {
         
         #region -- Properties --
@@ -16,9 +16,9 @@ namespace Sdk.Ebx {
         /// Like the other ids here, these name blackboard entries; the node reads or writes through
         /// them and holds no state of its own.
         /// </summary>
-        [global::HashAttribute(-988364551)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 72, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-988364551)]
+        [EbxFieldMetaAttribute((ushort)24709, 72, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public global::Sdk.Ebx.BlackboardManCoverageStateId CoverageState {
             get {
                 return this._CoverageState;
@@ -28,9 +28,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(808469398)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 84, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(808469398)]
+        [EbxFieldMetaAttribute((ushort)24709, 84, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public global::Sdk.Ebx.BlackboardBoolId IsInInitTechnique {
             // Bool blackboard entry that receives the result of the check.
             get {
@@ -41,9 +41,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1084251153)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 80, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-1084251153)]
+        [EbxFieldMetaAttribute((ushort)24709, 80, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public global::Sdk.Ebx.BlackboardManCoverageTechniqueId InitTechnique {
             get {
                 return this._InitTechnique;
@@ -57,9 +57,9 @@ namespace Sdk.Ebx {
         /// Field index 9 and offset 76 come first in this node's own fields; lower indices belong
         /// to the base node type.
         /// </summary>
-        [global::HashAttribute(-1372607298)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 76, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1372607298)]
+        [EbxFieldMetaAttribute((ushort)24709, 76, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public global::Sdk.Ebx.BlackboardPlayerId Receiver {
             get {
                 return this._Receiver;

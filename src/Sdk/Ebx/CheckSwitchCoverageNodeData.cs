@@ -1,9 +1,9 @@
 namespace Sdk.Ebx {
     /// <ebx name="FootballShared/CheckSwitchCoverageNodeData" guid="8b53425f-762b-03af-fb2a-e9a6296fa07d" type="Class">
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
-    [global::GuidAttribute("356c6f37-425f-8b53-2b76-af03fb2ae9a6")]
-    [global::TypeInfoGuidAttribute("8b53425f-762b-03af-fb2a-e9a6296fa07d")]
-    [global::HashAttribute(-593441881)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [GuidAttribute("356c6f37-425f-8b53-2b76-af03fb2ae9a6")]
+    [TypeInfoGuidAttribute("8b53425f-762b-03af-fb2a-e9a6296fa07d")]
+    [HashAttribute(-593441881)]
     public class CheckSwitchCoverageNodeData : global::Sdk.Ebx.FootballTaskNodeData {
         
         #region -- Properties --
@@ -11,9 +11,9 @@ namespace Sdk.Ebx {
         /// Bool blackboard entry for the block-and-release rush result; it shares its hash with
         /// nothing else in this class.
         /// </summary>
-        [global::HashAttribute(47741419)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 76, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(47741419)]
+        [EbxFieldMetaAttribute((ushort)24709, 76, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public global::Sdk.Ebx.BlackboardBoolId IsBlockNReleaseRush {
             get {
                 return this._IsBlockNReleaseRush;
@@ -27,9 +27,9 @@ namespace Sdk.Ebx {
         /// Same hash as Receiver in CheckInitTechniqueNodeData, because the hash is derived from
         /// the field name, not the owning class.
         /// </summary>
-        [global::HashAttribute(-1372607298)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 72, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1372607298)]
+        [EbxFieldMetaAttribute((ushort)24709, 72, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public global::Sdk.Ebx.BlackboardPlayerId Receiver {
             get {
                 return this._Receiver;

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Adds no fields; only its type identity and metadata set it apart from
     /// BranchTrackSignalEntity.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
-    [global::GuidAttribute("1f74edd4-019f-2b9c-b63d-b8beacd487ad")]
-    [global::HashAttribute(747665262)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
+    [GuidAttribute("1f74edd4-019f-2b9c-b63d-b8beacd487ad")]
+    [HashAttribute(747665262)]
     public class ChoiceQTESignalEntity : BranchTrackSignalEntity {
         public ChoiceQTESignalEntity() {
         }

@@ -1,16 +1,16 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballShared")]
-    [global::GuidAttribute("2626f4a2-44b3-c1db-8b70-2742fdbb53a0")]
-    [global::HashAttribute(2090252753)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballShared")]
+    [GuidAttribute("2626f4a2-44b3-c1db-8b70-2742fdbb53a0")]
+    [HashAttribute(2090252753)]
     public class ChoiceTraitDeltas {
         /// <summary>
         /// Starts as an empty list so callers can append without a null check; the setter may still
         /// put null back.
         /// </summary>
         protected System.Collections.Generic.List<int> _TraitDeltas = new System.Collections.Generic.List<int>();
-        [global::HashAttribute(467312166)]
-        [global::EbxFieldMetaAttribute((ushort)68, 0u, null, true, (ushort)24819)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(467312166)]
+        [EbxFieldMetaAttribute((ushort)68, 0u, null, true, (ushort)24819)]
+        [FieldIndexAttribute(0)]
         public System.Collections.Generic.List<int> TraitDeltas {
             get { return _TraitDeltas; }
             set { _TraitDeltas = value; }

@@ -9,10 +9,10 @@ namespace Sdk.Ebx {
 		/// property is moved, added or removed, the offsets after it must still follow that 8-byte
 		/// step.
 		/// </summary>
-		[global::EbxFieldMetaAttribute(0x31, 0x550, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(166)]
-		[global::HashAttribute(-1140598487)]
-		public Sdk.PointerRef IsAppealForPK {
+		[EbxFieldMetaAttribute(0x31, 0x550, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(166)]
+		[HashAttribute(-1140598487)]
+		public PointerRef IsAppealForPK {
 			// The accessors only pass the reference through. Nothing is checked on the way in or
 			// out, and a default reference is stored and returned unchanged.
 			get {
@@ -27,10 +27,10 @@ namespace Sdk.Ebx {
 		/// The offset is written in decimal here. 1368 is 0x558, the slot 8 bytes after
 		/// IsAppealForPK, so the step from the previous property holds.
 		/// </summary>
-		[global::EbxFieldMetaAttribute(0x31, 1368, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(167)]
-		[global::HashAttribute(-1110967044)]
-		public Sdk.PointerRef PenaltySpot {
+		[EbxFieldMetaAttribute(0x31, 1368, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(167)]
+		[HashAttribute(-1110967044)]
+		public PointerRef PenaltySpot {
 			get {
 				return _PenaltySpot;
 			}
@@ -42,10 +42,10 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// 1376 is 0x560, the next 8-byte slot after PenaltySpot.
 		/// </summary>
-		[global::EbxFieldMetaAttribute(0x31, 1376, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(168)]
-		[global::HashAttribute(-215209925)]
-		public Sdk.PointerRef IsWeakPKCall {
+		[EbxFieldMetaAttribute(0x31, 1376, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(168)]
+		[HashAttribute(-215209925)]
+		public PointerRef IsWeakPKCall {
 			get {
 				return _IsWeakPKCall;
 			}
@@ -57,10 +57,10 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// 1384 is 0x568. The offsets return to hex with ChoreoGestureType at 0x570.
 		/// </summary>
-		[global::EbxFieldMetaAttribute(0x31, 1384, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(169)]
-		[global::HashAttribute(1058310301)]
-		public Sdk.PointerRef IsAskingForBall {
+		[EbxFieldMetaAttribute(0x31, 1384, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(169)]
+		[HashAttribute(1058310301)]
+		public PointerRef IsAskingForBall {
 			get {
 				return _IsAskingForBall;
 			}
@@ -69,10 +69,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x570, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(170)]
-		[global::HashAttribute(-788027622)]
-		public Sdk.PointerRef ChoreoGestureType {
+		[EbxFieldMetaAttribute(0x31, 0x570, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(170)]
+		[HashAttribute(-788027622)]
+		public PointerRef ChoreoGestureType {
 			get {
 				return _ChoreoGestureType;
 			}
@@ -81,10 +81,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x578, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(171)]
-		[global::HashAttribute(-1678180402)]
-		public Sdk.PointerRef IsWallExist {
+		[EbxFieldMetaAttribute(0x31, 0x578, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(171)]
+		[HashAttribute(-1678180402)]
+		public PointerRef IsWallExist {
 			get {
 				return _IsWallExist;
 			}
@@ -93,10 +93,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x580, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(172)]
-		[global::HashAttribute(-1962504914)]
-		public Sdk.PointerRef IsWallFormed {
+		[EbxFieldMetaAttribute(0x31, 0x580, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(172)]
+		[HashAttribute(-1962504914)]
+		public PointerRef IsWallFormed {
 			get {
 				return _IsWallFormed;
 			}
@@ -105,10 +105,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x588, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(173)]
-		[global::HashAttribute(702955500)]
-		public Sdk.PointerRef IsAssignedToHuddle {
+		[EbxFieldMetaAttribute(0x31, 0x588, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(173)]
+		[HashAttribute(702955500)]
+		public PointerRef IsAssignedToHuddle {
 			get {
 				return _IsAssignedToHuddle;
 			}
@@ -117,10 +117,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x590, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(174)]
-		[global::HashAttribute(16301136)]
-		public Sdk.PointerRef AvoidStadium {
+		[EbxFieldMetaAttribute(0x31, 0x590, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(174)]
+		[HashAttribute(16301136)]
+		public PointerRef AvoidStadium {
 			get {
 				return _AvoidStadium;
 			}
@@ -129,10 +129,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x598, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(175)]
-		[global::HashAttribute(-28929690)]
-		public Sdk.PointerRef AvoidStadiumPosition {
+		[EbxFieldMetaAttribute(0x31, 0x598, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(175)]
+		[HashAttribute(-28929690)]
+		public PointerRef AvoidStadiumPosition {
 			get {
 				return _AvoidStadiumPosition;
 			}
@@ -141,10 +141,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x5A0, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(176)]
-		[global::HashAttribute(85176057)]
-		public Sdk.PointerRef TargetBallID {
+		[EbxFieldMetaAttribute(0x31, 0x5A0, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(176)]
+		[HashAttribute(85176057)]
+		public PointerRef TargetBallID {
 			get {
 				return _TargetBallID;
 			}
@@ -153,10 +153,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x5A8, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(177)]
-		[global::HashAttribute(1787341457)]
-		public Sdk.PointerRef IsKeeperInteractingWithPost {
+		[EbxFieldMetaAttribute(0x31, 0x5A8, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(177)]
+		[HashAttribute(1787341457)]
+		public PointerRef IsKeeperInteractingWithPost {
 			get {
 				return _IsKeeperInteractingWithPost;
 			}
@@ -165,10 +165,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x5B0, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(178)]
-		[global::HashAttribute(2020885106)]
-		public Sdk.PointerRef IsTooFarFromTarget {
+		[EbxFieldMetaAttribute(0x31, 0x5B0, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(178)]
+		[HashAttribute(2020885106)]
+		public PointerRef IsTooFarFromTarget {
 			get {
 				return _IsTooFarFromTarget;
 			}
@@ -177,10 +177,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x5B8, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(179)]
-		[global::HashAttribute(1527323089)]
-		public Sdk.PointerRef DistToLocoTarget {
+		[EbxFieldMetaAttribute(0x31, 0x5B8, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(179)]
+		[HashAttribute(1527323089)]
+		public PointerRef DistToLocoTarget {
 			get {
 				return _DistToLocoTarget;
 			}
@@ -189,10 +189,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x5C0, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(180)]
-		[global::HashAttribute(-859518085)]
-		public Sdk.PointerRef ShouldNotMirrorCornerSetup {
+		[EbxFieldMetaAttribute(0x31, 0x5C0, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(180)]
+		[HashAttribute(-859518085)]
+		public PointerRef ShouldNotMirrorCornerSetup {
 			get {
 				return _ShouldNotMirrorCornerSetup;
 			}
@@ -201,10 +201,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x5C8, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(181)]
-		[global::HashAttribute(1507665057)]
-		public Sdk.PointerRef ShouldSkipChoreoEmotionEndHalf {
+		[EbxFieldMetaAttribute(0x31, 0x5C8, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(181)]
+		[HashAttribute(1507665057)]
+		public PointerRef ShouldSkipChoreoEmotionEndHalf {
 			get {
 				return _ShouldSkipChoreoEmotionEndHalf;
 			}
@@ -213,10 +213,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x5D0, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(182)]
-		[global::HashAttribute(1207006905)]
-		public Sdk.PointerRef IsChoreoStartSent {
+		[EbxFieldMetaAttribute(0x31, 0x5D0, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(182)]
+		[HashAttribute(1207006905)]
+		public PointerRef IsChoreoStartSent {
 			get {
 				return _IsChoreoStartSent;
 			}
@@ -225,10 +225,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x5D8, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(183)]
-		[global::HashAttribute(-1236508722)]
-		public Sdk.PointerRef IsAppealForRed {
+		[EbxFieldMetaAttribute(0x31, 0x5D8, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(183)]
+		[HashAttribute(-1236508722)]
+		public PointerRef IsAppealForRed {
 			get {
 				return _IsAppealForRed;
 			}
@@ -237,10 +237,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x5E0, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(184)]
-		[global::HashAttribute(-880187362)]
-		public Sdk.PointerRef GatheringLocoBaseSpeed {
+		[EbxFieldMetaAttribute(0x31, 0x5E0, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(184)]
+		[HashAttribute(-880187362)]
+		public PointerRef GatheringLocoBaseSpeed {
 			get {
 				return _GatheringLocoBaseSpeed;
 			}
@@ -249,10 +249,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x5E8, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(185)]
-		[global::HashAttribute(-247912882)]
-		public Sdk.PointerRef LookAtTargetAngle {
+		[EbxFieldMetaAttribute(0x31, 0x5E8, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(185)]
+		[HashAttribute(-247912882)]
+		public PointerRef LookAtTargetAngle {
 			get {
 				return _LookAtTargetAngle;
 			}
@@ -261,10 +261,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x5F0, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(186)]
-		[global::HashAttribute(-1425364859)]
-		public Sdk.PointerRef ShouldUseSteadyCamMovement {
+		[EbxFieldMetaAttribute(0x31, 0x5F0, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(186)]
+		[HashAttribute(-1425364859)]
+		public PointerRef ShouldUseSteadyCamMovement {
 			get {
 				return _ShouldUseSteadyCamMovement;
 			}
@@ -273,10 +273,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x5F8, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(187)]
-		[global::HashAttribute(2061563877)]
-		public Sdk.PointerRef IsBallStoppedAtRestartPos {
+		[EbxFieldMetaAttribute(0x31, 0x5F8, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(187)]
+		[HashAttribute(2061563877)]
+		public PointerRef IsBallStoppedAtRestartPos {
 			get {
 				return _IsBallStoppedAtRestartPos;
 			}
@@ -291,10 +291,10 @@ namespace Sdk.Ebx {
 		/// property name, ties the field to the file, so the name can look odd without affecting
 		/// reads and writes.
 		/// </summary>
-		[global::EbxFieldMetaAttribute(0x31, 0x600, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(188)]
-		[global::HashAttribute(2055966079)]
-		public Sdk.PointerRef _4ThRefDefaultPos {
+		[EbxFieldMetaAttribute(0x31, 0x600, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(188)]
+		[HashAttribute(2055966079)]
+		public PointerRef _4ThRefDefaultPos {
 			// The getter reads the double-underscore backing field, the one-underscore form plus
 			// the usual prefix. Dropping an underscore would name the property itself and recurse.
 			get {
@@ -305,10 +305,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x608, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(189)]
-		[global::HashAttribute(808323814)]
-		public Sdk.PointerRef IsLongFK {
+		[EbxFieldMetaAttribute(0x31, 0x608, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(189)]
+		[HashAttribute(808323814)]
+		public PointerRef IsLongFK {
 			get {
 				return _IsLongFK;
 			}
@@ -317,10 +317,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x610, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(190)]
-		[global::HashAttribute(628714902)]
-		public Sdk.PointerRef IsTrappingDisabled {
+		[EbxFieldMetaAttribute(0x31, 0x610, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(190)]
+		[HashAttribute(628714902)]
+		public PointerRef IsTrappingDisabled {
 			get {
 				return _IsTrappingDisabled;
 			}
@@ -329,10 +329,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x618, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(191)]
-		[global::HashAttribute(11095896)]
-		public Sdk.PointerRef IsInEmotionalUpperBody {
+		[EbxFieldMetaAttribute(0x31, 0x618, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(191)]
+		[HashAttribute(11095896)]
+		public PointerRef IsInEmotionalUpperBody {
 			get {
 				return _IsInEmotionalUpperBody;
 			}
@@ -341,10 +341,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x620, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(192)]
-		[global::HashAttribute(445615352)]
-		public Sdk.PointerRef IsPlayerOnTheSeat {
+		[EbxFieldMetaAttribute(0x31, 0x620, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(192)]
+		[HashAttribute(445615352)]
+		public PointerRef IsPlayerOnTheSeat {
 			get {
 				return _IsPlayerOnTheSeat;
 			}
@@ -353,10 +353,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x628, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(193)]
-		[global::HashAttribute(1964606565)]
-		public Sdk.PointerRef IsAmplifiedFacialActor {
+		[EbxFieldMetaAttribute(0x31, 0x628, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(193)]
+		[HashAttribute(1964606565)]
+		public PointerRef IsAmplifiedFacialActor {
 			get {
 				return _IsAmplifiedFacialActor;
 			}
@@ -365,10 +365,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x630, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(194)]
-		[global::HashAttribute(524100876)]
-		public Sdk.PointerRef CanBlendOutDueToCollision {
+		[EbxFieldMetaAttribute(0x31, 0x630, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(194)]
+		[HashAttribute(524100876)]
+		public PointerRef CanBlendOutDueToCollision {
 			get {
 				return _CanBlendOutDueToCollision;
 			}
@@ -377,10 +377,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x638, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(195)]
-		[global::HashAttribute(-1261246006)]
-		public Sdk.PointerRef WarmupPlayerShouldAvoidBall {
+		[EbxFieldMetaAttribute(0x31, 0x638, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(195)]
+		[HashAttribute(-1261246006)]
+		public PointerRef WarmupPlayerShouldAvoidBall {
 			get {
 				return _WarmupPlayerShouldAvoidBall;
 			}
@@ -389,10 +389,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x640, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(196)]
-		[global::HashAttribute(927669816)]
-		public Sdk.PointerRef NoLongerRetrievingBall {
+		[EbxFieldMetaAttribute(0x31, 0x640, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(196)]
+		[HashAttribute(927669816)]
+		public PointerRef NoLongerRetrievingBall {
 			get {
 				return _NoLongerRetrievingBall;
 			}
@@ -401,10 +401,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x648, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(197)]
-		[global::HashAttribute(-629415196)]
-		public Sdk.PointerRef IsExtraSub {
+		[EbxFieldMetaAttribute(0x31, 0x648, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(197)]
+		[HashAttribute(-629415196)]
+		public PointerRef IsExtraSub {
 			get {
 				return _IsExtraSub;
 			}
@@ -418,10 +418,10 @@ namespace Sdk.Ebx {
 		/// FoulerId and BookingType. Each pair is read and written on its own, so updating one does
 		/// not touch the other.
 		/// </summary>
-		[global::EbxFieldMetaAttribute(0x31, 0x650, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(198)]
-		[global::HashAttribute(1761752237)]
-		public Sdk.PointerRef DeferredBookingStatus {
+		[EbxFieldMetaAttribute(0x31, 0x650, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(198)]
+		[HashAttribute(1761752237)]
+		public PointerRef DeferredBookingStatus {
 			get {
 				return _DeferredBookingStatus;
 			}
@@ -430,10 +430,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x658, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(199)]
-		[global::HashAttribute(525443412)]
-		public Sdk.PointerRef FoulerId {
+		[EbxFieldMetaAttribute(0x31, 0x658, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(199)]
+		[HashAttribute(525443412)]
+		public PointerRef FoulerId {
 			get {
 				return _FoulerId;
 			}
@@ -442,10 +442,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x660, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(200)]
-		[global::HashAttribute(-414804445)]
-		public Sdk.PointerRef DeferredFoulerId {
+		[EbxFieldMetaAttribute(0x31, 0x660, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(200)]
+		[HashAttribute(-414804445)]
+		public PointerRef DeferredFoulerId {
 			get {
 				return _DeferredFoulerId;
 			}
@@ -454,10 +454,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x668, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(201)]
-		[global::HashAttribute(-1861531356)]
-		public Sdk.PointerRef BookingType {
+		[EbxFieldMetaAttribute(0x31, 0x668, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(201)]
+		[HashAttribute(-1861531356)]
+		public PointerRef BookingType {
 			get {
 				return _BookingType;
 			}
@@ -466,10 +466,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x670, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(202)]
-		[global::HashAttribute(-1963471123)]
-		public Sdk.PointerRef IsFoulerBeingEjected {
+		[EbxFieldMetaAttribute(0x31, 0x670, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(202)]
+		[HashAttribute(-1963471123)]
+		public PointerRef IsFoulerBeingEjected {
 			get {
 				return _IsFoulerBeingEjected;
 			}
@@ -478,10 +478,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x678, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(203)]
-		[global::HashAttribute(-994976805)]
-		public Sdk.PointerRef DeferredBookingType {
+		[EbxFieldMetaAttribute(0x31, 0x678, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(203)]
+		[HashAttribute(-994976805)]
+		public PointerRef DeferredBookingType {
 			get {
 				return _DeferredBookingType;
 			}
@@ -490,10 +490,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x680, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(204)]
-		[global::HashAttribute(489990274)]
-		public Sdk.PointerRef ChoreoPhase {
+		[EbxFieldMetaAttribute(0x31, 0x680, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(204)]
+		[HashAttribute(489990274)]
+		public PointerRef ChoreoPhase {
 			get {
 				return _ChoreoPhase;
 			}
@@ -502,10 +502,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x688, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(205)]
-		[global::HashAttribute(199342782)]
-		public Sdk.PointerRef WarmupPlayerShouldCelebrate {
+		[EbxFieldMetaAttribute(0x31, 0x688, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(205)]
+		[HashAttribute(199342782)]
+		public PointerRef WarmupPlayerShouldCelebrate {
 			get {
 				return _WarmupPlayerShouldCelebrate;
 			}
@@ -514,10 +514,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x690, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(206)]
-		[global::HashAttribute(1604263915)]
-		public Sdk.PointerRef WarmupPlayerCelebrate {
+		[EbxFieldMetaAttribute(0x31, 0x690, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(206)]
+		[HashAttribute(1604263915)]
+		public PointerRef WarmupPlayerCelebrate {
 			get {
 				return _WarmupPlayerCelebrate;
 			}
@@ -530,10 +530,10 @@ namespace Sdk.Ebx {
 		/// 1688 is decimal for 0x698, the slot between 0x690 (WarmupPlayerCelebrate) and 0x6A0
 		/// (EmotionalStateHappiness).
 		/// </summary>
-		[global::EbxFieldMetaAttribute(0x31, 1688, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(207)]
-		[global::HashAttribute(-552702347)]
-		public Sdk.PointerRef IsPlayerCloseToWarmupArea {
+		[EbxFieldMetaAttribute(0x31, 1688, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(207)]
+		[HashAttribute(-552702347)]
+		public PointerRef IsPlayerCloseToWarmupArea {
 			get {
 				return _IsPlayerCloseToWarmupArea;
 			}
@@ -542,10 +542,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x6A0, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(208)]
-		[global::HashAttribute(80336449)]
-		public Sdk.PointerRef EmotionalStateHappiness {
+		[EbxFieldMetaAttribute(0x31, 0x6A0, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(208)]
+		[HashAttribute(80336449)]
+		public PointerRef EmotionalStateHappiness {
 			get {
 				return _EmotionalStateHappiness;
 			}
@@ -554,10 +554,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x6A8, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(209)]
-		[global::HashAttribute(807134899)]
-		public Sdk.PointerRef EmotionalStateIntensity {
+		[EbxFieldMetaAttribute(0x31, 0x6A8, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(209)]
+		[HashAttribute(807134899)]
+		public PointerRef EmotionalStateIntensity {
 			get {
 				return _EmotionalStateIntensity;
 			}
@@ -566,10 +566,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x6B0, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(210)]
-		[global::HashAttribute(938296566)]
-		public Sdk.PointerRef PlayerRelationships {
+		[EbxFieldMetaAttribute(0x31, 0x6B0, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(210)]
+		[HashAttribute(938296566)]
+		public PointerRef PlayerRelationships {
 			get {
 				return _PlayerRelationships;
 			}
@@ -578,10 +578,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x6B8, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(211)]
-		[global::HashAttribute(-377666741)]
-		public Sdk.PointerRef ShouldPopulateHandshakeConditions {
+		[EbxFieldMetaAttribute(0x31, 0x6B8, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(211)]
+		[HashAttribute(-377666741)]
+		public PointerRef ShouldPopulateHandshakeConditions {
 			get {
 				return _ShouldPopulateHandshakeConditions;
 			}
@@ -590,10 +590,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x6C0, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(212)]
-		[global::HashAttribute(1601426077)]
-		public Sdk.PointerRef HandShakeActorID {
+		[EbxFieldMetaAttribute(0x31, 0x6C0, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(212)]
+		[HashAttribute(1601426077)]
+		public PointerRef HandShakeActorID {
 			get {
 				return _HandShakeActorID;
 			}
@@ -608,10 +608,10 @@ namespace Sdk.Ebx {
 		/// attributes state, but keeping source order equal to offset order lets the
 		/// index-to-offset rule above stay checkable by eye.
 		/// </summary>
-		[global::EbxFieldMetaAttribute(0x31, 0x6C8, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(213)]
-		[global::HashAttribute(-598249140)]
-		public Sdk.PointerRef ShouldJoinContentiousFoul {
+		[EbxFieldMetaAttribute(0x31, 0x6C8, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(213)]
+		[HashAttribute(-598249140)]
+		public PointerRef ShouldJoinContentiousFoul {
 			get {
 				return _ShouldJoinContentiousFoul;
 			}
@@ -620,10 +620,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x6D0, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(214)]
-		[global::HashAttribute(1573496935)]
-		public Sdk.PointerRef EnableContentiousFoulSupportInteraction {
+		[EbxFieldMetaAttribute(0x31, 0x6D0, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(214)]
+		[HashAttribute(1573496935)]
+		public PointerRef EnableContentiousFoulSupportInteraction {
 			get {
 				return _EnableContentiousFoulSupportInteraction;
 			}
@@ -632,10 +632,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x6D8, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(215)]
-		[global::HashAttribute(1354021286)]
-		public Sdk.PointerRef ContentiousFoulInteractionActorId {
+		[EbxFieldMetaAttribute(0x31, 0x6D8, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(215)]
+		[HashAttribute(1354021286)]
+		public PointerRef ContentiousFoulInteractionActorId {
 			get {
 				return _ContentiousFoulInteractionActorId;
 			}
@@ -644,10 +644,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x6E0, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(216)]
-		[global::HashAttribute(1377286882)]
-		public Sdk.PointerRef HasRefStartedContentiousFoulInteraction {
+		[EbxFieldMetaAttribute(0x31, 0x6E0, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(216)]
+		[HashAttribute(1377286882)]
+		public PointerRef HasRefStartedContentiousFoulInteraction {
 			get {
 				return _HasRefStartedContentiousFoulInteraction;
 			}
@@ -656,10 +656,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x6E8, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(217)]
-		[global::HashAttribute(1217166257)]
-		public Sdk.PointerRef FacingTarget {
+		[EbxFieldMetaAttribute(0x31, 0x6E8, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(217)]
+		[HashAttribute(1217166257)]
+		public PointerRef FacingTarget {
 			get {
 				return _FacingTarget;
 			}
@@ -668,10 +668,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x6F0, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(218)]
-		[global::HashAttribute(-15602567)]
-		public Sdk.PointerRef ContentiousFoulCalculateSupportTarget {
+		[EbxFieldMetaAttribute(0x31, 0x6F0, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(218)]
+		[HashAttribute(-15602567)]
+		public PointerRef ContentiousFoulCalculateSupportTarget {
 			get {
 				return _ContentiousFoulCalculateSupportTarget;
 			}
@@ -680,10 +680,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x6F8, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(219)]
-		[global::HashAttribute(-173408060)]
-		public Sdk.PointerRef DisableContentiousFoulInteractions {
+		[EbxFieldMetaAttribute(0x31, 0x6F8, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(219)]
+		[HashAttribute(-173408060)]
+		public PointerRef DisableContentiousFoulInteractions {
 			get {
 				return _DisableContentiousFoulInteractions;
 			}
@@ -692,10 +692,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x700, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(220)]
-		[global::HashAttribute(802208730)]
-		public Sdk.PointerRef SubInIdleWaypointID {
+		[EbxFieldMetaAttribute(0x31, 0x700, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(220)]
+		[HashAttribute(802208730)]
+		public PointerRef SubInIdleWaypointID {
 			get {
 				return _SubInIdleWaypointID;
 			}
@@ -704,10 +704,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x708, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(221)]
-		[global::HashAttribute(-201227442)]
-		public Sdk.PointerRef AreAvoidanceAttractorsDisabled {
+		[EbxFieldMetaAttribute(0x31, 0x708, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(221)]
+		[HashAttribute(-201227442)]
+		public PointerRef AreAvoidanceAttractorsDisabled {
 			get {
 				return _AreAvoidanceAttractorsDisabled;
 			}
@@ -716,10 +716,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x710, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(222)]
-		[global::HashAttribute(-1999694586)]
-		public Sdk.PointerRef AvoidanceAttractorIgnoreActorID {
+		[EbxFieldMetaAttribute(0x31, 0x710, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(222)]
+		[HashAttribute(-1999694586)]
+		public PointerRef AvoidanceAttractorIgnoreActorID {
 			get {
 				return _AvoidanceAttractorIgnoreActorID;
 			}
@@ -728,10 +728,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x718, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(223)]
-		[global::HashAttribute(1592845694)]
-		public Sdk.PointerRef WallCentrePosition {
+		[EbxFieldMetaAttribute(0x31, 0x718, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(223)]
+		[HashAttribute(1592845694)]
+		public PointerRef WallCentrePosition {
 			get {
 				return _WallCentrePosition;
 			}
@@ -740,10 +740,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x720, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(224)]
-		[global::HashAttribute(-1022097929)]
-		public Sdk.PointerRef IsTooCloseToRestartPos {
+		[EbxFieldMetaAttribute(0x31, 0x720, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(224)]
+		[HashAttribute(-1022097929)]
+		public PointerRef IsTooCloseToRestartPos {
 			get {
 				return _IsTooCloseToRestartPos;
 			}
@@ -752,10 +752,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x728, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(225)]
-		[global::HashAttribute(-479103082)]
-		public Sdk.PointerRef AvoidAnimatables {
+		[EbxFieldMetaAttribute(0x31, 0x728, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(225)]
+		[HashAttribute(-479103082)]
+		public PointerRef AvoidAnimatables {
 			get {
 				return _AvoidAnimatables;
 			}
@@ -764,10 +764,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x730, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(226)]
-		[global::HashAttribute(-996979019)]
-		public Sdk.PointerRef UseVanishingSpray {
+		[EbxFieldMetaAttribute(0x31, 0x730, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(226)]
+		[HashAttribute(-996979019)]
+		public PointerRef UseVanishingSpray {
 			get {
 				return _UseVanishingSpray;
 			}
@@ -776,10 +776,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x738, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(227)]
-		[global::HashAttribute(1580966638)]
-		public Sdk.PointerRef PlayerGender {
+		[EbxFieldMetaAttribute(0x31, 0x738, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(227)]
+		[HashAttribute(1580966638)]
+		public PointerRef PlayerGender {
 			get {
 				return _PlayerGender;
 			}
@@ -788,10 +788,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x740, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(228)]
-		[global::HashAttribute(-1536647413)]
-		public Sdk.PointerRef SteadyCamCelebration {
+		[EbxFieldMetaAttribute(0x31, 0x740, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(228)]
+		[HashAttribute(-1536647413)]
+		public PointerRef SteadyCamCelebration {
 			get {
 				return _SteadyCamCelebration;
 			}
@@ -805,10 +805,10 @@ namespace Sdk.Ebx {
 		/// 0x748 to 0x7A8. MatchResult, AllowExitingInteraction and ClinchedScenario are placed
 		/// among them, so the order here is the layout order and not a grouping by name.
 		/// </summary>
-		[global::EbxFieldMetaAttribute(0x31, 0x748, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(229)]
-		[global::HashAttribute(-1564594763)]
-		public Sdk.PointerRef NumMillingReactions {
+		[EbxFieldMetaAttribute(0x31, 0x748, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(229)]
+		[HashAttribute(-1564594763)]
+		public PointerRef NumMillingReactions {
 			get {
 				return _NumMillingReactions;
 			}
@@ -817,10 +817,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x750, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(230)]
-		[global::HashAttribute(1442366477)]
-		public Sdk.PointerRef MillingGridIndex {
+		[EbxFieldMetaAttribute(0x31, 0x750, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(230)]
+		[HashAttribute(1442366477)]
+		public PointerRef MillingGridIndex {
 			get {
 				return _MillingGridIndex;
 			}
@@ -829,10 +829,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x758, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(231)]
-		[global::HashAttribute(596064352)]
-		public Sdk.PointerRef MillingInteractionActorId {
+		[EbxFieldMetaAttribute(0x31, 0x758, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(231)]
+		[HashAttribute(596064352)]
+		public PointerRef MillingInteractionActorId {
 			get {
 				return _MillingInteractionActorId;
 			}
@@ -841,10 +841,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x760, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(232)]
-		[global::HashAttribute(772527557)]
-		public Sdk.PointerRef RecalculateMillingTarget {
+		[EbxFieldMetaAttribute(0x31, 0x760, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(232)]
+		[HashAttribute(772527557)]
+		public PointerRef RecalculateMillingTarget {
 			get {
 				return _RecalculateMillingTarget;
 			}
@@ -853,10 +853,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x768, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(233)]
-		[global::HashAttribute(-1757880904)]
-		public Sdk.PointerRef HasValidMillingTeammate {
+		[EbxFieldMetaAttribute(0x31, 0x768, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(233)]
+		[HashAttribute(-1757880904)]
+		public PointerRef HasValidMillingTeammate {
 			get {
 				return _HasValidMillingTeammate;
 			}
@@ -865,10 +865,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x770, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(234)]
-		[global::HashAttribute(795691424)]
-		public Sdk.PointerRef IsStillMilling {
+		[EbxFieldMetaAttribute(0x31, 0x770, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(234)]
+		[HashAttribute(795691424)]
+		public PointerRef IsStillMilling {
 			get {
 				return _IsStillMilling;
 			}
@@ -877,10 +877,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x778, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(235)]
-		[global::HashAttribute(-1312757844)]
-		public Sdk.PointerRef HasStartedMilling {
+		[EbxFieldMetaAttribute(0x31, 0x778, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(235)]
+		[HashAttribute(-1312757844)]
+		public PointerRef HasStartedMilling {
 			get {
 				return _HasStartedMilling;
 			}
@@ -889,10 +889,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x780, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(236)]
-		[global::HashAttribute(-1940928568)]
-		public Sdk.PointerRef MatchResult {
+		[EbxFieldMetaAttribute(0x31, 0x780, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(236)]
+		[HashAttribute(-1940928568)]
+		public PointerRef MatchResult {
 			get {
 				return _MatchResult;
 			}
@@ -901,10 +901,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x788, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(237)]
-		[global::HashAttribute(255185338)]
-		public Sdk.PointerRef AllowMillingInteraction {
+		[EbxFieldMetaAttribute(0x31, 0x788, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(237)]
+		[HashAttribute(255185338)]
+		public PointerRef AllowMillingInteraction {
 			get {
 				return _AllowMillingInteraction;
 			}
@@ -913,10 +913,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x790, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(238)]
-		[global::HashAttribute(-686107392)]
-		public Sdk.PointerRef IsMillingMaster {
+		[EbxFieldMetaAttribute(0x31, 0x790, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(238)]
+		[HashAttribute(-686107392)]
+		public PointerRef IsMillingMaster {
 			get {
 				return _IsMillingMaster;
 			}
@@ -925,10 +925,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x798, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(239)]
-		[global::HashAttribute(319022523)]
-		public Sdk.PointerRef AllowExitingInteraction {
+		[EbxFieldMetaAttribute(0x31, 0x798, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(239)]
+		[HashAttribute(319022523)]
+		public PointerRef AllowExitingInteraction {
 			get {
 				return _AllowExitingInteraction;
 			}
@@ -937,10 +937,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x7A0, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(240)]
-		[global::HashAttribute(2004866852)]
-		public Sdk.PointerRef ClinchedScenario {
+		[EbxFieldMetaAttribute(0x31, 0x7A0, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(240)]
+		[HashAttribute(2004866852)]
+		public PointerRef ClinchedScenario {
 			get {
 				return _ClinchedScenario;
 			}
@@ -949,10 +949,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x7A8, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(241)]
-		[global::HashAttribute(695239562)]
-		public Sdk.PointerRef MillingInteractionSameTeam {
+		[EbxFieldMetaAttribute(0x31, 0x7A8, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(241)]
+		[HashAttribute(695239562)]
+		public PointerRef MillingInteractionSameTeam {
 			get {
 				return _MillingInteractionSameTeam;
 			}
@@ -964,10 +964,10 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// 1968 is decimal for 0x7B0, the slot between 0x7A8 and 0x7B8.
 		/// </summary>
-		[global::EbxFieldMetaAttribute(0x31, 1968, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(242)]
-		[global::HashAttribute(-34539190)]
-		public Sdk.PointerRef IsHatTrickHero {
+		[EbxFieldMetaAttribute(0x31, 1968, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(242)]
+		[HashAttribute(-34539190)]
+		public PointerRef IsHatTrickHero {
 			get {
 				return _IsHatTrickHero;
 			}
@@ -976,10 +976,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(0x31, 0x7B8, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(243)]
-		[global::HashAttribute(-42551080)]
-		public Sdk.PointerRef WaypointDirection {
+		[EbxFieldMetaAttribute(0x31, 0x7B8, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(243)]
+		[HashAttribute(-42551080)]
+		public PointerRef WaypointDirection {
 			get {
 				return _WaypointDirection;
 			}
@@ -993,10 +993,10 @@ namespace Sdk.Ebx {
 		/// appended after it would take index 245 and offset 0x7C8, unless the layout continues
 		/// with other members.
 		/// </summary>
-		[global::EbxFieldMetaAttribute(0x31, 0x7C0, typeof(LayoutValueAsset), false, 0)]
-		[global::FieldIndexAttribute(244)]
-		[global::HashAttribute(-582355995)]
-		public Sdk.PointerRef IsRelayPointSkipped {
+		[EbxFieldMetaAttribute(0x31, 0x7C0, typeof(LayoutValueAsset), false, 0)]
+		[FieldIndexAttribute(244)]
+		[HashAttribute(-582355995)]
+		public PointerRef IsRelayPointSkipped {
 			get {
 				return _IsRelayPointSkipped;
 			}

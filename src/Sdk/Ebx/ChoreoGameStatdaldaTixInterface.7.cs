@@ -9,10 +9,10 @@ namespace Sdk.Ebx
 		/// 394, and the next field sits at 0xc78 with index 395. Inserting, removing or reordering
 		/// a property means renumbering every later offset and index to keep that spacing.
 		/// </summary>
-		[global::HashAttribute(489764652)]
-		[global::EbxFieldMetaAttribute(0x31, 0xc70, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(394)]
-		public Sdk.PointerRef FKSetupKickerType
+		[HashAttribute(489764652)]
+		[EbxFieldMetaAttribute(0x31, 0xc70, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(394)]
+		public PointerRef FKSetupKickerType
 		{
 			// The getter returns the stored reference as is. Nothing is resolved or checked here,
 			// so whatever the setter last stored comes back unchanged.
@@ -33,10 +33,10 @@ namespace Sdk.Ebx
 		/// The offset is 0xc78, which is 8 past FKSetupKickerType. That keeps the 8-byte stride
 		/// between neighbouring reference fields.
 		/// </summary>
-		[global::HashAttribute(343024188)]
-		[global::EbxFieldMetaAttribute(0x31, 0xc78, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(395)]
-		public Sdk.PointerRef FKSetupNetPosition
+		[HashAttribute(343024188)]
+		[EbxFieldMetaAttribute(0x31, 0xc78, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(395)]
+		public PointerRef FKSetupNetPosition
 		{
 			get
 			{
@@ -52,10 +52,10 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The index is 396, continuing the run that starts at 394 in this class.
 		/// </summary>
-		[global::HashAttribute(-1278755231)]
-		[global::EbxFieldMetaAttribute(0x31, 0xc80, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(396)]
-		public Sdk.PointerRef FKSetupNumOfWallPlayers
+		[HashAttribute(-1278755231)]
+		[EbxFieldMetaAttribute(0x31, 0xc80, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(396)]
+		public PointerRef FKSetupNumOfWallPlayers
 		{
 			get
 			{
@@ -68,10 +68,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-550270136)]
-		[global::EbxFieldMetaAttribute(0x31, 0xc88, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(397)]
-		public Sdk.PointerRef IsFKSetupTriggered
+		[HashAttribute(-550270136)]
+		[EbxFieldMetaAttribute(0x31, 0xc88, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(397)]
+		public PointerRef IsFKSetupTriggered
 		{
 			get
 			{
@@ -84,10 +84,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1096863536)]
-		[global::EbxFieldMetaAttribute(0x31, 0xc90, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(398)]
-		public Sdk.PointerRef JoinFKSetupGroupSequence
+		[HashAttribute(-1096863536)]
+		[EbxFieldMetaAttribute(0x31, 0xc90, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(398)]
+		public PointerRef JoinFKSetupGroupSequence
 		{
 			get
 			{
@@ -100,10 +100,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1641772140)]
-		[global::EbxFieldMetaAttribute(0x31, 0xc98, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(399)]
-		public Sdk.PointerRef ManagerEOGSeqType
+		[HashAttribute(-1641772140)]
+		[EbxFieldMetaAttribute(0x31, 0xc98, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(399)]
+		public PointerRef ManagerEOGSeqType
 		{
 			get
 			{
@@ -116,10 +116,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1107538575)]
-		[global::EbxFieldMetaAttribute(0x31, 0xca0, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(400)]
-		public Sdk.PointerRef MediaPenSeqType
+		[HashAttribute(1107538575)]
+		[EbxFieldMetaAttribute(0x31, 0xca0, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(400)]
+		public PointerRef MediaPenSeqType
 		{
 			get
 			{
@@ -136,10 +136,10 @@ namespace Sdk.Ebx
 		/// MediaPenDBIndex is a reference to a layout value, not an integer index. Its numeric
 		/// meaning lives in the referenced asset.
 		/// </summary>
-		[global::HashAttribute(-1258159334)]
-		[global::EbxFieldMetaAttribute(0x31, 0xca8, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(401)]
-		public Sdk.PointerRef MediaPenDBIndex
+		[HashAttribute(-1258159334)]
+		[EbxFieldMetaAttribute(0x31, 0xca8, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(401)]
+		public PointerRef MediaPenDBIndex
 		{
 			get
 			{
@@ -152,10 +152,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-500081453)]
-		[global::EbxFieldMetaAttribute(0x31, 0xcb0, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(402)]
-		public Sdk.PointerRef JoinMediaPen
+		[HashAttribute(-500081453)]
+		[EbxFieldMetaAttribute(0x31, 0xcb0, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(402)]
+		public PointerRef JoinMediaPen
 		{
 			get
 			{
@@ -168,10 +168,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1176619067)]
-		[global::EbxFieldMetaAttribute(0x31, 0xcb8, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(403)]
-		public Sdk.PointerRef IsOnePlayerKickOff
+		[HashAttribute(1176619067)]
+		[EbxFieldMetaAttribute(0x31, 0xcb8, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(403)]
+		public PointerRef IsOnePlayerKickOff
 		{
 			get
 			{
@@ -184,10 +184,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(313540790)]
-		[global::EbxFieldMetaAttribute(0x31, 0xcc0, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(404)]
-		public Sdk.PointerRef MakePropInvisible
+		[HashAttribute(313540790)]
+		[EbxFieldMetaAttribute(0x31, 0xcc0, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(404)]
+		public PointerRef MakePropInvisible
 		{
 			get
 			{
@@ -200,10 +200,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1776218796)]
-		[global::EbxFieldMetaAttribute(0x31, 0xcc8, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(405)]
-		public Sdk.PointerRef ShouldEndScriptOnBranch
+		[HashAttribute(1776218796)]
+		[EbxFieldMetaAttribute(0x31, 0xcc8, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(405)]
+		public PointerRef ShouldEndScriptOnBranch
 		{
 			get
 			{
@@ -216,10 +216,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-601973406)]
-		[global::EbxFieldMetaAttribute(0x31, 0xcd0, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(406)]
-		public Sdk.PointerRef SendStartPlayHeadsUpOnExit
+		[HashAttribute(-601973406)]
+		[EbxFieldMetaAttribute(0x31, 0xcd0, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(406)]
+		public PointerRef SendStartPlayHeadsUpOnExit
 		{
 			get
 			{
@@ -236,10 +236,10 @@ namespace Sdk.Ebx
 		/// ChoreoState sits at 0xcd8 with index 407, midway through the run. Neighbouring offsets
 		/// differ by exactly 8.
 		/// </summary>
-		[global::HashAttribute(950374878)]
-		[global::EbxFieldMetaAttribute(0x31, 0xcd8, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(407)]
-		public Sdk.PointerRef ChoreoState
+		[HashAttribute(950374878)]
+		[EbxFieldMetaAttribute(0x31, 0xcd8, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(407)]
+		public PointerRef ChoreoState
 		{
 			get
 			{
@@ -252,10 +252,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1076811413)]
-		[global::EbxFieldMetaAttribute(0x31, 0xce0, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(408)]
-		public Sdk.PointerRef JoinBallPlinthScene
+		[HashAttribute(-1076811413)]
+		[EbxFieldMetaAttribute(0x31, 0xce0, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(408)]
+		public PointerRef JoinBallPlinthScene
 		{
 			get
 			{
@@ -268,10 +268,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1082987689)]
-		[global::EbxFieldMetaAttribute(0x31, 0xce8, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(409)]
-		public Sdk.PointerRef IsCurrentGroupSequenceEnded
+		[HashAttribute(-1082987689)]
+		[EbxFieldMetaAttribute(0x31, 0xce8, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(409)]
+		public PointerRef IsCurrentGroupSequenceEnded
 		{
 			get
 			{
@@ -284,10 +284,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-2038281226)]
-		[global::EbxFieldMetaAttribute(0x31, 0xcf0, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(410)]
-		public Sdk.PointerRef IntroState
+		[HashAttribute(-2038281226)]
+		[EbxFieldMetaAttribute(0x31, 0xcf0, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(410)]
+		public PointerRef IntroState
 		{
 			get
 			{
@@ -300,10 +300,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1920064974)]
-		[global::EbxFieldMetaAttribute(0x31, 0xcf8, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(411)]
-		public Sdk.PointerRef WasDCamTrajectoryModified
+		[HashAttribute(-1920064974)]
+		[EbxFieldMetaAttribute(0x31, 0xcf8, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(411)]
+		public PointerRef WasDCamTrajectoryModified
 		{
 			get
 			{
@@ -316,10 +316,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1689015549)]
-		[global::EbxFieldMetaAttribute(0x31, 0xd00, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(412)]
-		public Sdk.PointerRef DCamTarget
+		[HashAttribute(-1689015549)]
+		[EbxFieldMetaAttribute(0x31, 0xd00, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(412)]
+		public PointerRef DCamTarget
 		{
 			get
 			{
@@ -332,10 +332,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1968886637)]
-		[global::EbxFieldMetaAttribute(0x31, 0xd08, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(413)]
-		public Sdk.PointerRef SevereInjuryRefereeAnimID
+		[HashAttribute(1968886637)]
+		[EbxFieldMetaAttribute(0x31, 0xd08, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(413)]
+		public PointerRef SevereInjuryRefereeAnimID
 		{
 			get
 			{
@@ -348,10 +348,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(617363443)]
-		[global::EbxFieldMetaAttribute(0x31, 0xd10, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(414)]
-		public Sdk.PointerRef SevereInjuryVictimAnimID
+		[HashAttribute(617363443)]
+		[EbxFieldMetaAttribute(0x31, 0xd10, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(414)]
+		public PointerRef SevereInjuryVictimAnimID
 		{
 			get
 			{
@@ -364,10 +364,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(2028541665)]
-		[global::EbxFieldMetaAttribute(0x31, 0xd18, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(415)]
-		public Sdk.PointerRef SevereInjuryVictimTeammate1AnimID
+		[HashAttribute(2028541665)]
+		[EbxFieldMetaAttribute(0x31, 0xd18, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(415)]
+		public PointerRef SevereInjuryVictimTeammate1AnimID
 		{
 			get
 			{
@@ -380,10 +380,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1712691770)]
-		[global::EbxFieldMetaAttribute(0x31, 0xd20, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(416)]
-		public Sdk.PointerRef SevereInjuryVictimTeammate2AnimID
+		[HashAttribute(1712691770)]
+		[EbxFieldMetaAttribute(0x31, 0xd20, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(416)]
+		public PointerRef SevereInjuryVictimTeammate2AnimID
 		{
 			get
 			{
@@ -401,10 +401,10 @@ namespace Sdk.Ebx
 		/// SevereInjuryVictimTeammate2AnimID plus 8, so the stride is unbroken despite the change
 		/// of notation.
 		/// </summary>
-		[global::HashAttribute(-155235154)]
-		[global::EbxFieldMetaAttribute(0x31, 3368, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(417)]
-		public Sdk.PointerRef SevereInjuryFoulerTeammate1AnimID
+		[HashAttribute(-155235154)]
+		[EbxFieldMetaAttribute(0x31, 3368, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(417)]
+		public PointerRef SevereInjuryFoulerTeammate1AnimID
 		{
 			get
 			{
@@ -420,10 +420,10 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// 3376 is 0xd30, continuing the 8-byte step after 3368.
 		/// </summary>
-		[global::HashAttribute(-1367942495)]
-		[global::EbxFieldMetaAttribute(0x31, 3376, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(418)]
-		public Sdk.PointerRef UseTeamPhoto
+		[HashAttribute(-1367942495)]
+		[EbxFieldMetaAttribute(0x31, 3376, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(418)]
+		public PointerRef UseTeamPhoto
 		{
 			get
 			{
@@ -436,10 +436,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(756780321)]
-		[global::EbxFieldMetaAttribute(0x31, 3384, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(419)]
-		public Sdk.PointerRef DCamPreRIKTranslation
+		[HashAttribute(756780321)]
+		[EbxFieldMetaAttribute(0x31, 3384, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(419)]
+		public PointerRef DCamPreRIKTranslation
 		{
 			get
 			{
@@ -452,10 +452,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1678401382)]
-		[global::EbxFieldMetaAttribute(0x31, 3392, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(420)]
-		public Sdk.PointerRef IsIcelandClapAwaySide
+		[HashAttribute(-1678401382)]
+		[EbxFieldMetaAttribute(0x31, 3392, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(420)]
+		public PointerRef IsIcelandClapAwaySide
 		{
 			get
 			{
@@ -468,10 +468,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-746038736)]
-		[global::EbxFieldMetaAttribute(0x31, 3400, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(421)]
-		public Sdk.PointerRef IntroTunnelPart
+		[HashAttribute(-746038736)]
+		[EbxFieldMetaAttribute(0x31, 3400, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(421)]
+		public PointerRef IntroTunnelPart
 		{
 			get
 			{
@@ -484,10 +484,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1116691561)]
-		[global::EbxFieldMetaAttribute(0x31, 3408, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(422)]
-		public Sdk.PointerRef JoinTunnelScene
+		[HashAttribute(-1116691561)]
+		[EbxFieldMetaAttribute(0x31, 3408, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(422)]
+		public PointerRef JoinTunnelScene
 		{
 			get
 			{
@@ -500,10 +500,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-294183730)]
-		[global::EbxFieldMetaAttribute(0x31, 3416, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(423)]
-		public Sdk.PointerRef IsIntroTunnelFirstPartSkipped
+		[HashAttribute(-294183730)]
+		[EbxFieldMetaAttribute(0x31, 3416, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(423)]
+		public PointerRef IsIntroTunnelFirstPartSkipped
 		{
 			get
 			{
@@ -516,10 +516,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1313309708)]
-		[global::EbxFieldMetaAttribute(0x31, 3424, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(424)]
-		public Sdk.PointerRef IsIntroTunnelSecondPartSkipped
+		[HashAttribute(1313309708)]
+		[EbxFieldMetaAttribute(0x31, 3424, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(424)]
+		public PointerRef IsIntroTunnelSecondPartSkipped
 		{
 			get
 			{
@@ -532,10 +532,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(533438488)]
-		[global::EbxFieldMetaAttribute(0x31, 3432, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(425)]
-		public Sdk.PointerRef IsIntroBallPlinthSkipped
+		[HashAttribute(533438488)]
+		[EbxFieldMetaAttribute(0x31, 3432, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(425)]
+		public PointerRef IsIntroBallPlinthSkipped
 		{
 			get
 			{
@@ -548,10 +548,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(668238047)]
-		[global::EbxFieldMetaAttribute(0x31, 3440, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(426)]
-		public Sdk.PointerRef IsIntroLineupWalkSkipped
+		[HashAttribute(668238047)]
+		[EbxFieldMetaAttribute(0x31, 3440, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(426)]
+		public PointerRef IsIntroLineupWalkSkipped
 		{
 			get
 			{
@@ -564,10 +564,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1531191742)]
-		[global::EbxFieldMetaAttribute(0x31, 3448, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(427)]
-		public Sdk.PointerRef IsIntroLineupIdleSkipped
+		[HashAttribute(-1531191742)]
+		[EbxFieldMetaAttribute(0x31, 3448, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(427)]
+		public PointerRef IsIntroLineupIdleSkipped
 		{
 			get
 			{
@@ -580,10 +580,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1428460888)]
-		[global::EbxFieldMetaAttribute(0x31, 3456, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(428)]
-		public Sdk.PointerRef IsIntroHandShakeSkipped
+		[HashAttribute(1428460888)]
+		[EbxFieldMetaAttribute(0x31, 3456, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(428)]
+		public PointerRef IsIntroHandShakeSkipped
 		{
 			get
 			{
@@ -596,10 +596,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1956485962)]
-		[global::EbxFieldMetaAttribute(0x31, 3464, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(429)]
-		public Sdk.PointerRef IsIntroTeamGatheringSkipped
+		[HashAttribute(-1956485962)]
+		[EbxFieldMetaAttribute(0x31, 3464, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(429)]
+		public PointerRef IsIntroTeamGatheringSkipped
 		{
 			get
 			{
@@ -612,10 +612,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-2058477917)]
-		[global::EbxFieldMetaAttribute(0x31, 3472, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(430)]
-		public Sdk.PointerRef UseTeamPhotoWithGKScene
+		[HashAttribute(-2058477917)]
+		[EbxFieldMetaAttribute(0x31, 3472, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(430)]
+		public PointerRef UseTeamPhotoWithGKScene
 		{
 			get
 			{
@@ -628,10 +628,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-890633144)]
-		[global::EbxFieldMetaAttribute(0x31, 3480, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(431)]
-		public Sdk.PointerRef GroupSeqPlayArea
+		[HashAttribute(-890633144)]
+		[EbxFieldMetaAttribute(0x31, 3480, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(431)]
+		public PointerRef GroupSeqPlayArea
 		{
 			get
 			{
@@ -644,10 +644,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1035826562)]
-		[global::EbxFieldMetaAttribute(0x31, 3488, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(432)]
-		public Sdk.PointerRef IsHistoricStoryMatch
+		[HashAttribute(-1035826562)]
+		[EbxFieldMetaAttribute(0x31, 3488, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(432)]
+		public PointerRef IsHistoricStoryMatch
 		{
 			get
 			{
@@ -660,10 +660,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(168508582)]
-		[global::EbxFieldMetaAttribute(0x31, 3496, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(433)]
-		public Sdk.PointerRef SlcIdleType
+		[HashAttribute(168508582)]
+		[EbxFieldMetaAttribute(0x31, 3496, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(433)]
+		public PointerRef SlcIdleType
 		{
 			get
 			{
@@ -676,10 +676,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-278404744)]
-		[global::EbxFieldMetaAttribute(0x31, 3504, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(434)]
-		public Sdk.PointerRef GoToSeatWithShuffle
+		[HashAttribute(-278404744)]
+		[EbxFieldMetaAttribute(0x31, 3504, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(434)]
+		public PointerRef GoToSeatWithShuffle
 		{
 			get
 			{
@@ -692,10 +692,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-491181373)]
-		[global::EbxFieldMetaAttribute(0x31, 3512, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(435)]
-		public Sdk.PointerRef DefaultStateFlowController
+		[HashAttribute(-491181373)]
+		[EbxFieldMetaAttribute(0x31, 3512, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(435)]
+		public PointerRef DefaultStateFlowController
 		{
 			get
 			{
@@ -712,10 +712,10 @@ namespace Sdk.Ebx
 		/// PrevWPID keeps its name as given. Like the others, it only holds a reference to a layout
 		/// value asset.
 		/// </summary>
-		[global::HashAttribute(-424596578)]
-		[global::EbxFieldMetaAttribute(0x31, 3520, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(436)]
-		public Sdk.PointerRef PrevWPID
+		[HashAttribute(-424596578)]
+		[EbxFieldMetaAttribute(0x31, 3520, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(436)]
+		public PointerRef PrevWPID
 		{
 			get
 			{
@@ -728,10 +728,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1616451863)]
-		[global::EbxFieldMetaAttribute(0x31, 3528, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(437)]
-		public Sdk.PointerRef IsIntroWalkRequired
+		[HashAttribute(-1616451863)]
+		[EbxFieldMetaAttribute(0x31, 3528, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(437)]
+		public PointerRef IsIntroWalkRequired
 		{
 			get
 			{
@@ -744,10 +744,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1093500595)]
-		[global::EbxFieldMetaAttribute(0x31, 3536, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(438)]
-		public Sdk.PointerRef IntroPoseType
+		[HashAttribute(-1093500595)]
+		[EbxFieldMetaAttribute(0x31, 3536, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(438)]
+		public PointerRef IntroPoseType
 		{
 			get
 			{
@@ -760,10 +760,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(2082497668)]
-		[global::EbxFieldMetaAttribute(0x31, 3544, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(439)]
-		public Sdk.PointerRef IntroPoseSeqType
+		[HashAttribute(2082497668)]
+		[EbxFieldMetaAttribute(0x31, 3544, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(439)]
+		public PointerRef IntroPoseSeqType
 		{
 			get
 			{
@@ -776,10 +776,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1919772513)]
-		[global::EbxFieldMetaAttribute(0x31, 3552, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(440)]
-		public Sdk.PointerRef IntroSpecialWalkSeqType
+		[HashAttribute(-1919772513)]
+		[EbxFieldMetaAttribute(0x31, 3552, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(440)]
+		public PointerRef IntroSpecialWalkSeqType
 		{
 			get
 			{
@@ -795,10 +795,10 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// IntroPoseDBIndex is a reference like MediaPenDBIndex, not a stored number.
 		/// </summary>
-		[global::HashAttribute(-648098685)]
-		[global::EbxFieldMetaAttribute(0x31, 3560, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(441)]
-		public Sdk.PointerRef IntroPoseDBIndex
+		[HashAttribute(-648098685)]
+		[EbxFieldMetaAttribute(0x31, 3560, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(441)]
+		public PointerRef IntroPoseDBIndex
 		{
 			get
 			{
@@ -811,10 +811,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1791623605)]
-		[global::EbxFieldMetaAttribute(0x31, 3568, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(442)]
-		public Sdk.PointerRef IsPlayerEjectionForSSFRequired
+		[HashAttribute(1791623605)]
+		[EbxFieldMetaAttribute(0x31, 3568, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(442)]
+		public PointerRef IsPlayerEjectionForSSFRequired
 		{
 			get
 			{
@@ -831,10 +831,10 @@ namespace Sdk.Ebx
 		/// At 3576 this is the last decimal offset of this run. The next field continues at 3576 +
 		/// 8 = 3584.
 		/// </summary>
-		[global::HashAttribute(1886622587)]
-		[global::EbxFieldMetaAttribute(0x31, 3576, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(443)]
-		public Sdk.PointerRef IsLinesmanFlagEnabled
+		[HashAttribute(1886622587)]
+		[EbxFieldMetaAttribute(0x31, 3576, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(443)]
+		public PointerRef IsLinesmanFlagEnabled
 		{
 			get
 			{
@@ -851,10 +851,10 @@ namespace Sdk.Ebx
 		/// 0xe00 is 3584, exactly 8 past IsLinesmanFlagEnabled at 3576. The return to hex notation
 		/// does not skip or overlap any bytes.
 		/// </summary>
-		[global::HashAttribute(70412008)]
-		[global::EbxFieldMetaAttribute(0x31, 0xe00, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(444)]
-		public Sdk.PointerRef HalfTimeReactionIndex
+		[HashAttribute(70412008)]
+		[EbxFieldMetaAttribute(0x31, 0xe00, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(444)]
+		public PointerRef HalfTimeReactionIndex
 		{
 			get
 			{
@@ -867,10 +867,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(942515731)]
-		[global::EbxFieldMetaAttribute(0x31, 0xe08, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(445)]
-		public Sdk.PointerRef UseHalfTimeReaction
+		[HashAttribute(942515731)]
+		[EbxFieldMetaAttribute(0x31, 0xe08, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(445)]
+		public PointerRef UseHalfTimeReaction
 		{
 			get
 			{
@@ -887,10 +887,10 @@ namespace Sdk.Ebx
 		/// ActorScaleFactor refers to a layout value rather than holding a float. Any scaling
 		/// number comes from the referenced asset.
 		/// </summary>
-		[global::HashAttribute(482773966)]
-		[global::EbxFieldMetaAttribute(0x31, 0xe10, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(446)]
-		public Sdk.PointerRef ActorScaleFactor
+		[HashAttribute(482773966)]
+		[EbxFieldMetaAttribute(0x31, 0xe10, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(446)]
+		public PointerRef ActorScaleFactor
 		{
 			get
 			{
@@ -903,10 +903,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-963020106)]
-		[global::EbxFieldMetaAttribute(0x31, 0xe18, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(447)]
-		public Sdk.PointerRef BallBoyLookAt
+		[HashAttribute(-963020106)]
+		[EbxFieldMetaAttribute(0x31, 0xe18, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(447)]
+		public PointerRef BallBoyLookAt
 		{
 			get
 			{
@@ -919,10 +919,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-506405613)]
-		[global::EbxFieldMetaAttribute(0x31, 0xe20, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(448)]
-		public Sdk.PointerRef IsBallBoyDefaultLookAtEnabled
+		[HashAttribute(-506405613)]
+		[EbxFieldMetaAttribute(0x31, 0xe20, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(448)]
+		public PointerRef IsBallBoyDefaultLookAtEnabled
 		{
 			get
 			{
@@ -935,10 +935,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(2071566413)]
-		[global::EbxFieldMetaAttribute(0x31, 0xe28, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(449)]
-		public Sdk.PointerRef IsPlayerRelAngleToTargetCalculationEnabled
+		[HashAttribute(2071566413)]
+		[EbxFieldMetaAttribute(0x31, 0xe28, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(449)]
+		public PointerRef IsPlayerRelAngleToTargetCalculationEnabled
 		{
 			get
 			{
@@ -951,10 +951,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(744809784)]
-		[global::EbxFieldMetaAttribute(0x31, 0xe30, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(450)]
-		public Sdk.PointerRef IsUccState
+		[HashAttribute(744809784)]
+		[EbxFieldMetaAttribute(0x31, 0xe30, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(450)]
+		public PointerRef IsUccState
 		{
 			get
 			{
@@ -967,10 +967,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(616822063)]
-		[global::EbxFieldMetaAttribute(0x31, 0xe38, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(451)]
-		public Sdk.PointerRef GoalSide
+		[HashAttribute(616822063)]
+		[EbxFieldMetaAttribute(0x31, 0xe38, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(451)]
+		public PointerRef GoalSide
 		{
 			get
 			{
@@ -983,10 +983,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-820719779)]
-		[global::EbxFieldMetaAttribute(0x31, 0xe40, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(452)]
-		public Sdk.PointerRef IsBigGoalMoment
+		[HashAttribute(-820719779)]
+		[EbxFieldMetaAttribute(0x31, 0xe40, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(452)]
+		public PointerRef IsBigGoalMoment
 		{
 			get
 			{
@@ -999,10 +999,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-819826230)]
-		[global::EbxFieldMetaAttribute(0x31, 0xe48, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(453)]
-		public Sdk.PointerRef RelAngleToSideline
+		[HashAttribute(-819826230)]
+		[EbxFieldMetaAttribute(0x31, 0xe48, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(453)]
+		public PointerRef RelAngleToSideline
 		{
 			get
 			{
@@ -1015,10 +1015,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1899296940)]
-		[global::EbxFieldMetaAttribute(0x31, 0xe50, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(454)]
-		public Sdk.PointerRef IsHighIntensityWalkBackTriggered
+		[HashAttribute(-1899296940)]
+		[EbxFieldMetaAttribute(0x31, 0xe50, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(454)]
+		public PointerRef IsHighIntensityWalkBackTriggered
 		{
 			get
 			{
@@ -1035,10 +1035,10 @@ namespace Sdk.Ebx
 		/// 3672 is 0xe58, which is 0xe50 from IsHighIntensityWalkBackTriggered plus 8. The lone
 		/// decimal value still fits the stride.
 		/// </summary>
-		[global::HashAttribute(2009348660)]
-		[global::EbxFieldMetaAttribute(0x31, 3672, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(455)]
-		public Sdk.PointerRef StayInIdle
+		[HashAttribute(2009348660)]
+		[EbxFieldMetaAttribute(0x31, 3672, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(455)]
+		public PointerRef StayInIdle
 		{
 			get
 			{
@@ -1054,10 +1054,10 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// 0xe60 is 8 past StayInIdle at 3672 (0xe58).
 		/// </summary>
-		[global::HashAttribute(-1196211453)]
-		[global::EbxFieldMetaAttribute(0x31, 0xe60, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(456)]
-		public Sdk.PointerRef IsPitchDirectionSwapped
+		[HashAttribute(-1196211453)]
+		[EbxFieldMetaAttribute(0x31, 0xe60, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(456)]
+		public PointerRef IsPitchDirectionSwapped
 		{
 			get
 			{
@@ -1070,10 +1070,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-736029371)]
-		[global::EbxFieldMetaAttribute(0x31, 0xe68, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(457)]
-		public Sdk.PointerRef MediaPenSide
+		[HashAttribute(-736029371)]
+		[EbxFieldMetaAttribute(0x31, 0xe68, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(457)]
+		public PointerRef MediaPenSide
 		{
 			get
 			{
@@ -1092,10 +1092,10 @@ namespace Sdk.Ebx
 		/// one is a separate reference with its own offset, so no value is shared between the
 		/// groups.
 		/// </summary>
-		[global::HashAttribute(-14578681)]
-		[global::EbxFieldMetaAttribute(0x31, 0xe70, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(458)]
-		public Sdk.PointerRef BallTossRestartMaxDistForMaxHeight
+		[HashAttribute(-14578681)]
+		[EbxFieldMetaAttribute(0x31, 0xe70, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(458)]
+		public PointerRef BallTossRestartMaxDistForMaxHeight
 		{
 			get
 			{
@@ -1108,10 +1108,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(359288253)]
-		[global::EbxFieldMetaAttribute(0x31, 0xe78, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(459)]
-		public Sdk.PointerRef BallTossRestartMaxDistForTargetTime
+		[HashAttribute(359288253)]
+		[EbxFieldMetaAttribute(0x31, 0xe78, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(459)]
+		public PointerRef BallTossRestartMaxDistForTargetTime
 		{
 			get
 			{
@@ -1124,10 +1124,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-353212517)]
-		[global::EbxFieldMetaAttribute(0x31, 0xe80, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(460)]
-		public Sdk.PointerRef BallTossRestartMaxMaxHeight
+		[HashAttribute(-353212517)]
+		[EbxFieldMetaAttribute(0x31, 0xe80, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(460)]
+		public PointerRef BallTossRestartMaxMaxHeight
 		{
 			get
 			{
@@ -1140,10 +1140,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-517180852)]
-		[global::EbxFieldMetaAttribute(0x31, 0xe88, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(461)]
-		public Sdk.PointerRef BallTossRestartMaxTargetTime
+		[HashAttribute(-517180852)]
+		[EbxFieldMetaAttribute(0x31, 0xe88, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(461)]
+		public PointerRef BallTossRestartMaxTargetTime
 		{
 			get
 			{
@@ -1159,10 +1159,10 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// 3728 is 0xe90, which is 0xe88 from BallTossRestartMaxTargetTime plus 8.
 		/// </summary>
-		[global::HashAttribute(481532911)]
-		[global::EbxFieldMetaAttribute(0x31, 3728, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(462)]
-		public Sdk.PointerRef BallTossRestartMinDistForMaxHeight
+		[HashAttribute(481532911)]
+		[EbxFieldMetaAttribute(0x31, 3728, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(462)]
+		public PointerRef BallTossRestartMinDistForMaxHeight
 		{
 			get
 			{
@@ -1178,10 +1178,10 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// 0xe98 continues 8 past 3728 (0xe90).
 		/// </summary>
-		[global::HashAttribute(-1065588004)]
-		[global::EbxFieldMetaAttribute(0x31, 0xe98, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(463)]
-		public Sdk.PointerRef BallTossRestartMinDistForTargetTime
+		[HashAttribute(-1065588004)]
+		[EbxFieldMetaAttribute(0x31, 0xe98, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(463)]
+		public PointerRef BallTossRestartMinDistForTargetTime
 		{
 			get
 			{
@@ -1194,10 +1194,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1851066929)]
-		[global::EbxFieldMetaAttribute(0x31, 0xea0, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(464)]
-		public Sdk.PointerRef BallTossRestartMinMaxHeight
+		[HashAttribute(-1851066929)]
+		[EbxFieldMetaAttribute(0x31, 0xea0, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(464)]
+		public PointerRef BallTossRestartMinMaxHeight
 		{
 			get
 			{
@@ -1210,10 +1210,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-88723881)]
-		[global::EbxFieldMetaAttribute(0x31, 0xea8, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(465)]
-		public Sdk.PointerRef BallTossRestartMinTargetTime
+		[HashAttribute(-88723881)]
+		[EbxFieldMetaAttribute(0x31, 0xea8, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(465)]
+		public PointerRef BallTossRestartMinTargetTime
 		{
 			get
 			{
@@ -1226,10 +1226,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1251640712)]
-		[global::EbxFieldMetaAttribute(0x31, 0xeb0, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(466)]
-		public Sdk.PointerRef BallTossPlayerMaxDistForMaxHeight
+		[HashAttribute(-1251640712)]
+		[EbxFieldMetaAttribute(0x31, 0xeb0, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(466)]
+		public PointerRef BallTossPlayerMaxDistForMaxHeight
 		{
 			get
 			{
@@ -1242,10 +1242,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(166504120)]
-		[global::EbxFieldMetaAttribute(0x31, 0xeb8, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(467)]
-		public Sdk.PointerRef BallTossPlayerMaxDistForTargetTime
+		[HashAttribute(166504120)]
+		[EbxFieldMetaAttribute(0x31, 0xeb8, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(467)]
+		public PointerRef BallTossPlayerMaxDistForTargetTime
 		{
 			get
 			{
@@ -1258,10 +1258,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1412439454)]
-		[global::EbxFieldMetaAttribute(0x31, 0xec0, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(468)]
-		public Sdk.PointerRef BallTossPlayerMaxMaxHeight
+		[HashAttribute(1412439454)]
+		[EbxFieldMetaAttribute(0x31, 0xec0, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(468)]
+		public PointerRef BallTossPlayerMaxMaxHeight
 		{
 			get
 			{
@@ -1279,10 +1279,10 @@ namespace Sdk.Ebx
 		/// consecutive references spanning 0xc70 to 0xecf, and any field added after it would start
 		/// at 0xed0 with index 470.
 		/// </summary>
-		[global::HashAttribute(-1321603370)]
-		[global::EbxFieldMetaAttribute(0x31, 0xec8, typeof(LayoutValueAsset), false, 0x0)]
-		[global::FieldIndexAttribute(469)]
-		public Sdk.PointerRef BallTossPlayerMaxTargetTime
+		[HashAttribute(-1321603370)]
+		[EbxFieldMetaAttribute(0x31, 0xec8, typeof(LayoutValueAsset), false, 0x0)]
+		[FieldIndexAttribute(469)]
+		public PointerRef BallTossPlayerMaxTargetTime
 		{
 			get
 			{

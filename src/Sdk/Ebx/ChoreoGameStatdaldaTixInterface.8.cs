@@ -12,7 +12,7 @@ namespace Sdk.Ebx
 		[Hash(1771402370)]
 		[FieldIndex(470)]
 		[EbxFieldMeta(49, 0x0ED0, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef BallTossPlayerMinDistForMaxHeight
+		public PointerRef BallTossPlayerMinDistForMaxHeight
 		{
 			// Accessors only read and write the backing field. They do no validation, so a null or
 			// empty PointerRef is stored exactly as given.
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 		[Hash(-905481998)]
 		[FieldIndex(471)]
 		[EbxFieldMeta(49, 0x0ED8, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef BallTossPlayerMinDistForTargetTime
+		public PointerRef BallTossPlayerMinDistForTargetTime
 		{
 			get => _BallTossPlayerMinDistForTargetTime;
 			set => _BallTossPlayerMinDistForTargetTime = value;
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
 		[Hash(402554849)]
 		[FieldIndex(472)]
 		[EbxFieldMeta(49, 0x0EE0, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef BallTossPlayerMinMaxHeight
+		public PointerRef BallTossPlayerMinMaxHeight
 		{
 			get => _BallTossPlayerMinMaxHeight;
 			set => _BallTossPlayerMinMaxHeight = value;
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 		[Hash(-1387066601)]
 		[FieldIndex(473)]
 		[EbxFieldMeta(49, 0x0EE8, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef BallTossPlayerMinTargetTime
+		public PointerRef BallTossPlayerMinTargetTime
 		{
 			get => _BallTossPlayerMinTargetTime;
 			set => _BallTossPlayerMinTargetTime = value;
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
 		[Hash(-509489776)]
 		[FieldIndex(474)]
 		[EbxFieldMeta(49, 0x0EF0, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef IsReadyForWarmup
+		public PointerRef IsReadyForWarmup
 		{
 			get => _IsReadyForWarmup;
 			set => _IsReadyForWarmup = value;
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
 		[Hash(653371050)]
 		[FieldIndex(475)]
 		[EbxFieldMeta(49, 0x0EF8, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef IsWarmupStartFromIdle
+		public PointerRef IsWarmupStartFromIdle
 		{
 			get => _IsWarmupStartFromIdle;
 			set => _IsWarmupStartFromIdle = value;
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
 		[Hash(-1535809816)]
 		[FieldIndex(476)]
 		[EbxFieldMeta(49, 0x0F00, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef TransitionByTeleport
+		public PointerRef TransitionByTeleport
 		{
 			get => _TransitionByTeleport;
 			set => _TransitionByTeleport = value;
@@ -82,7 +82,7 @@ namespace Sdk.Ebx
 		[Hash(145002224)]
 		[FieldIndex(477)]
 		[EbxFieldMeta(49, 0x0F08, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef IsIntroWithKids
+		public PointerRef IsIntroWithKids
 		{
 			get => _IsIntroWithKids;
 			set => _IsIntroWithKids = value;
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
 		[Hash(1709008698)]
 		[FieldIndex(478)]
 		[EbxFieldMeta(49, 0x0F10, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef OOPShortCutSceneDBIndex
+		public PointerRef OOPShortCutSceneDBIndex
 		{
 			get => _OOPShortCutSceneDBIndex;
 			set => _OOPShortCutSceneDBIndex = value;
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
 		[Hash(-1715692277)]
 		[FieldIndex(479)]
 		[EbxFieldMeta(49, 0x0F18, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef OOPShortCutSceneSeqType
+		public PointerRef OOPShortCutSceneSeqType
 		{
 			get => _OOPShortCutSceneSeqType;
 			set => _OOPShortCutSceneSeqType = value;
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
 		[Hash(44825130)]
 		[FieldIndex(480)]
 		[EbxFieldMeta(49, 0x0F20, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef IsCrowdInteraction
+		public PointerRef IsCrowdInteraction
 		{
 			get => _IsCrowdInteraction;
 			set => _IsCrowdInteraction = value;
@@ -117,7 +117,7 @@ namespace Sdk.Ebx
 		[Hash(-2005113145)]
 		[FieldIndex(481)]
 		[EbxFieldMeta(49, 0x0F28, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef SubstitutionSubEventType
+		public PointerRef SubstitutionSubEventType
 		{
 			get => _SubstitutionSubEventType;
 			set => _SubstitutionSubEventType = value;
@@ -125,7 +125,7 @@ namespace Sdk.Ebx
 		[Hash(-1927360935)]
 		[FieldIndex(482)]
 		[EbxFieldMeta(49, 0x0F30, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef OOPShortCutSceneType
+		public PointerRef OOPShortCutSceneType
 		{
 			get => _OOPShortCutSceneType;
 			set => _OOPShortCutSceneType = value;
@@ -137,7 +137,7 @@ namespace Sdk.Ebx
 		[Hash(267655456)]
 		[FieldIndex(483)]
 		[EbxFieldMeta(49, 0x0F38, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef IsLeftCorner
+		public PointerRef IsLeftCorner
 		{
 			get => _IsLeftCorner;
 			set => _IsLeftCorner = value;
@@ -145,7 +145,7 @@ namespace Sdk.Ebx
 		[Hash(-2008551118)]
 		[FieldIndex(484)]
 		[EbxFieldMeta(49, 0x0F40, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef IsIntroLastHomePlayer
+		public PointerRef IsIntroLastHomePlayer
 		{
 			get => _IsIntroLastHomePlayer;
 			set => _IsIntroLastHomePlayer = value;
@@ -153,7 +153,7 @@ namespace Sdk.Ebx
 		[Hash(188922411)]
 		[FieldIndex(485)]
 		[EbxFieldMeta(49, 0x0F48, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef IsIntroLastAwayPlayer
+		public PointerRef IsIntroLastAwayPlayer
 		{
 			get => _IsIntroLastAwayPlayer;
 			set => _IsIntroLastAwayPlayer = value;
@@ -161,7 +161,7 @@ namespace Sdk.Ebx
 		[Hash(-920365714)]
 		[FieldIndex(486)]
 		[EbxFieldMeta(49, 0x0F50, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef UseXSensSeq
+		public PointerRef UseXSensSeq
 		{
 			get => _UseXSensSeq;
 			set => _UseXSensSeq = value;
@@ -169,7 +169,7 @@ namespace Sdk.Ebx
 		[Hash(-1227573856)]
 		[FieldIndex(487)]
 		[EbxFieldMeta(49, 0x0F58, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef IsKickoffPosCloseToCentre
+		public PointerRef IsKickoffPosCloseToCentre
 		{
 			get => _IsKickoffPosCloseToCentre;
 			set => _IsKickoffPosCloseToCentre = value;
@@ -177,7 +177,7 @@ namespace Sdk.Ebx
 		[Hash(1972550388)]
 		[FieldIndex(488)]
 		[EbxFieldMeta(49, 0x0F60, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef LocoIdleIndexMax
+		public PointerRef LocoIdleIndexMax
 		{
 			get => _LocoIdleIndexMax;
 			set => _LocoIdleIndexMax = value;
@@ -185,7 +185,7 @@ namespace Sdk.Ebx
 		[Hash(-324907751)]
 		[FieldIndex(489)]
 		[EbxFieldMeta(49, 0x0F68, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef PKStyle
+		public PointerRef PKStyle
 		{
 			get => _PKStyle;
 			set => _PKStyle = value;
@@ -193,7 +193,7 @@ namespace Sdk.Ebx
 		[Hash(2102506316)]
 		[FieldIndex(490)]
 		[EbxFieldMeta(49, 0x0F70, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef SendChoreoEventIntroStart
+		public PointerRef SendChoreoEventIntroStart
 		{
 			get => _SendChoreoEventIntroStart;
 			set => _SendChoreoEventIntroStart = value;
@@ -201,7 +201,7 @@ namespace Sdk.Ebx
 		[Hash(-512480799)]
 		[FieldIndex(491)]
 		[EbxFieldMeta(49, 0x0F78, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef ChooseShortSequence
+		public PointerRef ChooseShortSequence
 		{
 			get => _ChooseShortSequence;
 			set => _ChooseShortSequence = value;
@@ -209,7 +209,7 @@ namespace Sdk.Ebx
 		[Hash(732939480)]
 		[FieldIndex(492)]
 		[EbxFieldMeta(49, 0x0F80, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef ChoreoCollide
+		public PointerRef ChoreoCollide
 		{
 			get => _ChoreoCollide;
 			set => _ChoreoCollide = value;
@@ -221,7 +221,7 @@ namespace Sdk.Ebx
 		[Hash(1624404529)]
 		[FieldIndex(493)]
 		[EbxFieldMeta(49, 0x0F88, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef BallBoyHandCatchMinDistance
+		public PointerRef BallBoyHandCatchMinDistance
 		{
 			get => _BallBoyHandCatchMinDistance;
 			set => _BallBoyHandCatchMinDistance = value;
@@ -229,7 +229,7 @@ namespace Sdk.Ebx
 		[Hash(-92414011)]
 		[FieldIndex(494)]
 		[EbxFieldMeta(49, 0x0F90, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef BallBoyTossCatchMinDistance
+		public PointerRef BallBoyTossCatchMinDistance
 		{
 			get => _BallBoyTossCatchMinDistance;
 			set => _BallBoyTossCatchMinDistance = value;
@@ -237,7 +237,7 @@ namespace Sdk.Ebx
 		[Hash(355040289)]
 		[FieldIndex(495)]
 		[EbxFieldMeta(49, 0x0F98, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef BallBoyHandToPlayerDistance
+		public PointerRef BallBoyHandToPlayerDistance
 		{
 			get => _BallBoyHandToPlayerDistance;
 			set => _BallBoyHandToPlayerDistance = value;
@@ -245,7 +245,7 @@ namespace Sdk.Ebx
 		[Hash(1101115223)]
 		[FieldIndex(496)]
 		[EbxFieldMeta(49, 0x0FA0, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef BallBoyTossToPlayerDistance
+		public PointerRef BallBoyTossToPlayerDistance
 		{
 			get => _BallBoyTossToPlayerDistance;
 			set => _BallBoyTossToPlayerDistance = value;
@@ -253,7 +253,7 @@ namespace Sdk.Ebx
 		[Hash(-1776638165)]
 		[FieldIndex(497)]
 		[EbxFieldMeta(49, 0x0FA8, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef BallHandPlayerMinMaxHeight
+		public PointerRef BallHandPlayerMinMaxHeight
 		{
 			get => _BallHandPlayerMinMaxHeight;
 			set => _BallHandPlayerMinMaxHeight = value;
@@ -261,7 +261,7 @@ namespace Sdk.Ebx
 		[Hash(1248384174)]
 		[FieldIndex(498)]
 		[EbxFieldMeta(49, 0x0FB0, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef BallHandPlayerMinTargetTime
+		public PointerRef BallHandPlayerMinTargetTime
 		{
 			get => _BallHandPlayerMinTargetTime;
 			set => _BallHandPlayerMinTargetTime = value;
@@ -269,7 +269,7 @@ namespace Sdk.Ebx
 		[Hash(2055107693)]
 		[FieldIndex(499)]
 		[EbxFieldMeta(49, 0x0FB8, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef IsBallboyReadyForPlayer
+		public PointerRef IsBallboyReadyForPlayer
 		{
 			get => _IsBallboyReadyForPlayer;
 			set => _IsBallboyReadyForPlayer = value;
@@ -280,7 +280,7 @@ namespace Sdk.Ebx
 		[Hash(1325686416)]
 		[FieldIndex(500)]
 		[EbxFieldMeta(49, 0x0FC0, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef DistPlayerRestartPosForBallboyThrow
+		public PointerRef DistPlayerRestartPosForBallboyThrow
 		{
 			get => _DistPlayerRestartPosForBallboyThrow;
 			set => _DistPlayerRestartPosForBallboyThrow = value;
@@ -288,7 +288,7 @@ namespace Sdk.Ebx
 		[Hash(-524160821)]
 		[FieldIndex(501)]
 		[EbxFieldMeta(49, 0x0FC8, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef DistanceTakerRestartPosition
+		public PointerRef DistanceTakerRestartPosition
 		{
 			get => _DistanceTakerRestartPosition;
 			set => _DistanceTakerRestartPosition = value;
@@ -296,7 +296,7 @@ namespace Sdk.Ebx
 		[Hash(878655467)]
 		[FieldIndex(502)]
 		[EbxFieldMeta(49, 0x0FD0, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef BallboyToTakerDistance
+		public PointerRef BallboyToTakerDistance
 		{
 			get => _BallboyToTakerDistance;
 			set => _BallboyToTakerDistance = value;
@@ -304,7 +304,7 @@ namespace Sdk.Ebx
 		[Hash(-522021048)]
 		[FieldIndex(503)]
 		[EbxFieldMeta(49, 0x0FD8, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef IsSafeToReceiveBallFromBallboy
+		public PointerRef IsSafeToReceiveBallFromBallboy
 		{
 			get => _IsSafeToReceiveBallFromBallboy;
 			set => _IsSafeToReceiveBallFromBallboy = value;
@@ -312,7 +312,7 @@ namespace Sdk.Ebx
 		[Hash(2068125032)]
 		[FieldIndex(504)]
 		[EbxFieldMeta(49, 0x0FE0, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef UpdateCameraTarget
+		public PointerRef UpdateCameraTarget
 		{
 			get => _UpdateCameraTarget;
 			set => _UpdateCameraTarget = value;
@@ -320,7 +320,7 @@ namespace Sdk.Ebx
 		[Hash(628679370)]
 		[FieldIndex(505)]
 		[EbxFieldMeta(49, 0x0FE8, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef ThrowInPosition
+		public PointerRef ThrowInPosition
 		{
 			get => _ThrowInPosition;
 			set => _ThrowInPosition = value;
@@ -328,7 +328,7 @@ namespace Sdk.Ebx
 		[Hash(-1987152979)]
 		[FieldIndex(506)]
 		[EbxFieldMeta(49, 0x0FF0, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef PlayerReadyForBallBoy
+		public PointerRef PlayerReadyForBallBoy
 		{
 			get => _PlayerReadyForBallBoy;
 			set => _PlayerReadyForBallBoy = value;
@@ -336,7 +336,7 @@ namespace Sdk.Ebx
 		[Hash(-1361941992)]
 		[FieldIndex(507)]
 		[EbxFieldMeta(49, 0x0FF8, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef BallBoyNeedsOffset
+		public PointerRef BallBoyNeedsOffset
 		{
 			get => _BallBoyNeedsOffset;
 			set => _BallBoyNeedsOffset = value;
@@ -348,7 +348,7 @@ namespace Sdk.Ebx
 		[Hash(1742556331)]
 		[FieldIndex(508)]
 		[EbxFieldMeta(49, 0x1000, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef BallBoyToWp1
+		public PointerRef BallBoyToWp1
 		{
 			get => _BallBoyToWp1;
 			set => _BallBoyToWp1 = value;
@@ -356,7 +356,7 @@ namespace Sdk.Ebx
 		[Hash(-2062998791)]
 		[FieldIndex(509)]
 		[EbxFieldMeta(49, 0x1008, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef BallBoyPosWithOffset
+		public PointerRef BallBoyPosWithOffset
 		{
 			get => _BallBoyPosWithOffset;
 			set => _BallBoyPosWithOffset = value;
@@ -364,7 +364,7 @@ namespace Sdk.Ebx
 		[Hash(1616670392)]
 		[FieldIndex(510)]
 		[EbxFieldMeta(49, 0x1010, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef BallBoyToWp1Distance
+		public PointerRef BallBoyToWp1Distance
 		{
 			get => _BallBoyToWp1Distance;
 			set => _BallBoyToWp1Distance = value;
@@ -372,7 +372,7 @@ namespace Sdk.Ebx
 		[Hash(-1824376021)]
 		[FieldIndex(511)]
 		[EbxFieldMeta(49, 0x1018, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef IsThrowInPositionSet
+		public PointerRef IsThrowInPositionSet
 		{
 			get => _IsThrowInPositionSet;
 			set => _IsThrowInPositionSet = value;
@@ -380,7 +380,7 @@ namespace Sdk.Ebx
 		[Hash(1443300204)]
 		[FieldIndex(512)]
 		[EbxFieldMeta(49, 0x1020, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef BallBoyOffset
+		public PointerRef BallBoyOffset
 		{
 			get => _BallBoyOffset;
 			set => _BallBoyOffset = value;
@@ -388,7 +388,7 @@ namespace Sdk.Ebx
 		[Hash(-427953186)]
 		[FieldIndex(513)]
 		[EbxFieldMeta(49, 0x1028, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef FoulerTemperamentType
+		public PointerRef FoulerTemperamentType
 		{
 			get => _FoulerTemperamentType;
 			set => _FoulerTemperamentType = value;
@@ -396,7 +396,7 @@ namespace Sdk.Ebx
 		[Hash(1248970314)]
 		[FieldIndex(514)]
 		[EbxFieldMeta(49, 0x1030, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef IsGettingSubBoard
+		public PointerRef IsGettingSubBoard
 		{
 			get => _IsGettingSubBoard;
 			set => _IsGettingSubBoard = value;
@@ -404,7 +404,7 @@ namespace Sdk.Ebx
 		[Hash(-1066581991)]
 		[FieldIndex(515)]
 		[EbxFieldMeta(49, 0x1038, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef GoBackToDefaultPos
+		public PointerRef GoBackToDefaultPos
 		{
 			get => _GoBackToDefaultPos;
 			set => _GoBackToDefaultPos = value;
@@ -416,7 +416,7 @@ namespace Sdk.Ebx
 		[Hash(-189511238)]
 		[FieldIndex(516)]
 		[EbxFieldMeta(49, 0x1040, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef MaxAllowedDistLeft
+		public PointerRef MaxAllowedDistLeft
 		{
 			get => _MaxAllowedDistLeft;
 			set => _MaxAllowedDistLeft = value;
@@ -424,7 +424,7 @@ namespace Sdk.Ebx
 		[Hash(-655039565)]
 		[FieldIndex(517)]
 		[EbxFieldMeta(49, 0x1048, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef MaxAllowedDistRight
+		public PointerRef MaxAllowedDistRight
 		{
 			get => _MaxAllowedDistRight;
 			set => _MaxAllowedDistRight = value;
@@ -432,7 +432,7 @@ namespace Sdk.Ebx
 		[Hash(-2146529939)]
 		[FieldIndex(518)]
 		[EbxFieldMeta(49, 0x1050, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef MaxAllowedDistFront
+		public PointerRef MaxAllowedDistFront
 		{
 			get => _MaxAllowedDistFront;
 			set => _MaxAllowedDistFront = value;
@@ -440,7 +440,7 @@ namespace Sdk.Ebx
 		[Hash(-471274995)]
 		[FieldIndex(519)]
 		[EbxFieldMeta(49, 0x1058, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef MaxAllowedDistRear
+		public PointerRef MaxAllowedDistRear
 		{
 			get => _MaxAllowedDistRear;
 			set => _MaxAllowedDistRear = value;
@@ -448,7 +448,7 @@ namespace Sdk.Ebx
 		[Hash(-672590159)]
 		[FieldIndex(520)]
 		[EbxFieldMeta(49, 0x1060, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef KitSelectState
+		public PointerRef KitSelectState
 		{
 			get => _KitSelectState;
 			set => _KitSelectState = value;
@@ -456,7 +456,7 @@ namespace Sdk.Ebx
 		[Hash(2074209042)]
 		[FieldIndex(521)]
 		[EbxFieldMeta(49, 0x1068, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef IsProfessionalFoul
+		public PointerRef IsProfessionalFoul
 		{
 			get => _IsProfessionalFoul;
 			set => _IsProfessionalFoul = value;
@@ -464,7 +464,7 @@ namespace Sdk.Ebx
 		[Hash(1829205457)]
 		[FieldIndex(522)]
 		[EbxFieldMeta(49, 0x1070, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef ManagerPerformance
+		public PointerRef ManagerPerformance
 		{
 			get => _ManagerPerformance;
 			set => _ManagerPerformance = value;
@@ -472,7 +472,7 @@ namespace Sdk.Ebx
 		[Hash(-1655798759)]
 		[FieldIndex(523)]
 		[EbxFieldMeta(49, 0x1078, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef SubstitutionImpactType
+		public PointerRef SubstitutionImpactType
 		{
 			get => _SubstitutionImpactType;
 			set => _SubstitutionImpactType = value;
@@ -484,7 +484,7 @@ namespace Sdk.Ebx
 		[Hash(-1232059062)]
 		[FieldIndex(524)]
 		[EbxFieldMeta(49, 0x1080, typeof(global::Sdk.Ebx.LayoutValueAsset), false, 0)]
-		public global::Sdk.PointerRef ClubsRushLiveEvent
+		public PointerRef ClubsRushLiveEvent
 		{
 			get => _ClubsRushLiveEvent;
 			set => _ClubsRushLiveEvent = value;
@@ -498,7 +498,7 @@ namespace Sdk.Ebx
 		[Hash(-165325328)]
 		[FieldIndex(525)]
 		[EbxFieldMeta(49, 0x1088, typeof(global::Sdk.Ebx.ChoreoGameStatdaldaTixInterfaceGameStatesAsset), false, 0)]
-		public global::Sdk.PointerRef DIGameStatesAsset
+		public PointerRef DIGameStatesAsset
 		{
 			// The getter returns the stored reference as is. Nothing here checks that the
 			// referenced object has the declared table type.

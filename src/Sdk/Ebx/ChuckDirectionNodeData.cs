@@ -1,10 +1,10 @@
 namespace Sdk.Ebx {
     /// <ebx name="FootballShared/ChuckDirectionNodeData" guid="000eaa3e-1c5e-08c4-1f5b-3d9214283fd9" type="Class">
     /// <description>Node data class for Chuck direction read/write.</description>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
-    [global::GuidAttribute("1b27b448-aa3e-000e-5e1c-c4081f5b3d92")]
-    [global::TypeInfoGuidAttribute("000eaa3e-1c5e-08c4-1f5b-3d9214283fd9")]
-    [global::HashAttribute(1038935649)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [GuidAttribute("1b27b448-aa3e-000e-5e1c-c4081f5b3d92")]
+    [TypeInfoGuidAttribute("000eaa3e-1c5e-08c4-1f5b-3d9214283fd9")]
+    [HashAttribute(1038935649)]
     public class ChuckDirectionNodeData : global::Sdk.Ebx.FootballAttributeNodeData {
         
         #region -- Properties --
@@ -12,9 +12,9 @@ namespace Sdk.Ebx {
         /// Direction value used when ReadWrite selects a write; the two fields are meant to be read
         /// together.
         /// </summary>
-        [global::HashAttribute(-504691492)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 84, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-504691492)]
+        [EbxFieldMetaAttribute((ushort)24709, 84, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public global::Sdk.Ebx.BtChuckDirection InputValue {
             get {
                 return this._InputValue;
@@ -27,9 +27,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Offset 80 comes before InputValue at 84 even though it is declared second.
         /// </summary>
-        [global::HashAttribute(2065448924)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 80, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(2065448924)]
+        [EbxFieldMetaAttribute((ushort)24709, 80, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public global::Sdk.Ebx.BtReadWrite ReadWrite {
             get {
                 return this._ReadWrite;

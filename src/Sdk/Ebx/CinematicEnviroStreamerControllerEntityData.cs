@@ -8,16 +8,16 @@ namespace Sdk.Ebx
 	/// Reflection-built record type; the class meta and per-field attributes fix its layout, so
 	/// keep offsets, field indexes and hashes in step with each other when editing.
 	/// </summary>
-	[global::EbxClassMetaAttribute(48, 8, 48, "TORMETROCinematicsShared")]
-	[global::GuidAttribute("0bfc0a4d-dfe7-87d9-1585-0a37f22ae9e8")]
-	[global::TypeInfoGuidAttribute("87d9dfe7-8515-370a-f22a-e9e8dd5ee8b0")]
-	[global::HashAttribute(1494260053)]
+	[EbxClassMetaAttribute(48, 8, 48, "TORMETROCinematicsShared")]
+	[GuidAttribute("0bfc0a4d-dfe7-87d9-1585-0a37f22ae9e8")]
+	[TypeInfoGuidAttribute("87d9dfe7-8515-370a-f22a-e9e8dd5ee8b0")]
+	[HashAttribute(1494260053)]
 	public class CinematicEnviroStreamerControllerEntityData : global::Sdk.Ebx.EntityData
 	{
 		// [OFFSET: 32] [FieldIndex: 8]
-		[global::HashAttribute(186401230)]
-		[global::EbxFieldMetaAttribute((ushort)68, 32, typeof(global::Sdk.Ebx.DetachedSubWorldData), true, 48)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(186401230)]
+		[EbxFieldMetaAttribute((ushort)68, 32, typeof(global::Sdk.Ebx.DetachedSubWorldData), true, 48)]
+		[FieldIndexAttribute(8)]
 		public List<PointerRef> SequencePeristentList
 		{
 			get {
@@ -35,9 +35,9 @@ namespace Sdk.Ebx
 		protected List<PointerRef> _SequencePeristentList = new List<PointerRef>();
 
 		// [OFFSET: 40] [FieldIndex: 7]
-		[global::HashAttribute(176295765)]
-		[global::EbxFieldMetaAttribute((ushort)68, 40, typeof(global::Sdk.Ebx.CinematicStreamItem), true, 32)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(176295765)]
+		[EbxFieldMetaAttribute((ushort)68, 40, typeof(global::Sdk.Ebx.CinematicStreamItem), true, 32)]
+		[FieldIndexAttribute(7)]
 		public List<global::Sdk.Ebx.CinematicStreamItem> SequenceStreamItemList
 		{
 			get {
@@ -55,9 +55,9 @@ namespace Sdk.Ebx
 		protected List<global::Sdk.Ebx.CinematicStreamItem> _SequenceStreamItemList = new List<global::Sdk.Ebx.CinematicStreamItem>();
 
 		// [OFFSET: 48] [FieldIndex: 9]
-		[global::HashAttribute(1091197948)]
-		[global::EbxFieldMetaAttribute((ushort)68, 48, typeof(global::Sdk.Ebx.SubWorldReferenceObjectData), true, 48)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(1091197948)]
+		[EbxFieldMetaAttribute((ushort)68, 48, typeof(global::Sdk.Ebx.SubWorldReferenceObjectData), true, 48)]
+		[FieldIndexAttribute(9)]
 		public List<PointerRef> PersistentSubLevelRefs
 		{
 			get {
@@ -75,9 +75,9 @@ namespace Sdk.Ebx
 		protected List<PointerRef> _PersistentSubLevelRefs = new List<PointerRef>();
 
 		// [OFFSET: 56] [FieldIndex: 4]
-		[global::HashAttribute(-614476044)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 56, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-614476044)]
+		[EbxFieldMetaAttribute((ushort)16643, 56, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public UInt32 SequenceTimelinePlaybackCount
 		{
 			get {
@@ -95,9 +95,9 @@ namespace Sdk.Ebx
 		protected UInt32 _SequenceTimelinePlaybackCount;
 
 		// [OFFSET: 60] [FieldIndex: 5]
-		[global::HashAttribute(-684925905)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 60, null, false, 0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-684925905)]
+		[EbxFieldMetaAttribute((ushort)16643, 60, null, false, 0)]
+		[FieldIndexAttribute(5)]
 		public UInt32 StreamAheadCount
 		{
 			get {
@@ -111,9 +111,9 @@ namespace Sdk.Ebx
 		protected UInt32 _StreamAheadCount;
 
 		// [OFFSET: 64] [FieldIndex: 3]
-		[global::HashAttribute(-197757273)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 64, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-197757273)]
+		[EbxFieldMetaAttribute((ushort)16643, 64, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public UInt32 SequenceTimelinePlaybackIndex
 		{
 			get {
@@ -127,9 +127,9 @@ namespace Sdk.Ebx
 		protected UInt32 _SequenceTimelinePlaybackIndex;
 
 		// [OFFSET: 68] [FieldIndex: 6]
-		[global::HashAttribute(-1566111378)]
-		[global::EbxFieldMetaAttribute((ushort)16611, 68, null, false, 0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-1566111378)]
+		[EbxFieldMetaAttribute((ushort)16611, 68, null, false, 0)]
+		[FieldIndexAttribute(6)]
 		public UInt16 ObjectLayers
 		{
 			get {
@@ -146,9 +146,9 @@ namespace Sdk.Ebx
 		protected UInt16 _ObjectLayers;
 
 		// [OFFSET: 70] [FieldIndex: 1]
-		[global::HashAttribute(-1377775483)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 70, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1377775483)]
+		[EbxFieldMetaAttribute((ushort)16547, 70, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public bool Enabled
 		{
 			get {
@@ -162,9 +162,9 @@ namespace Sdk.Ebx
 		protected bool _Enabled;
 
 		// [OFFSET: 71] [FieldIndex: 2]
-		[global::HashAttribute(-1066315608)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 71, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1066315608)]
+		[EbxFieldMetaAttribute((ushort)16547, 71, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public bool DebugDraw
 		{
 			get {

@@ -7,16 +7,16 @@ namespace Sdk.Ebx
 	/// Extends the common cinematic entity data, so fields before offset 48 come from that base
 	/// type.
 	/// </summary>
-	[global::EbxClassMetaAttribute(48, 8, 40, "CinematicManagerShared")]
-	[global::GuidAttribute("bb08de68-44aa-d881-4c28-0403c6c203be")]
-	[global::TypeInfoGuidAttribute("d88144aa-284c-0304-c6c2-03be6d7c303e")]
-	[global::HashAttribute(1253890043)]
+	[EbxClassMetaAttribute(48, 8, 40, "CinematicManagerShared")]
+	[GuidAttribute("bb08de68-44aa-d881-4c28-0403c6c203be")]
+	[TypeInfoGuidAttribute("d88144aa-284c-0304-c6c2-03be6d7c303e")]
+	[HashAttribute(1253890043)]
 	public class CinematicInEntityData : global::Sdk.Ebx.CinematicCommonEntityData
 	{
 		// [OFFSET: 48] [FieldIndex: 3]
-		[global::HashAttribute(1836170883)]
-		[global::EbxFieldMetaAttribute((ushort)115, 48, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1836170883)]
+		[EbxFieldMetaAttribute((ushort)115, 48, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public CString InstanceName
 		{
 			get {
@@ -34,9 +34,9 @@ namespace Sdk.Ebx
 		protected CString _InstanceName;
 
 		// [OFFSET: 56] [FieldIndex: 6]
-		[global::HashAttribute(1244563341)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 56, null, false, 0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(1244563341)]
+		[EbxFieldMetaAttribute((ushort)16691, 56, null, false, 0)]
+		[FieldIndexAttribute(6)]
 		public Single SkipRequestTimerOverride
 		{
 			get {
@@ -53,9 +53,9 @@ namespace Sdk.Ebx
 		protected Single _SkipRequestTimerOverride;
 
 		// [OFFSET: 60] [FieldIndex: 4]
-		[global::HashAttribute(330728944)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 60, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(330728944)]
+		[EbxFieldMetaAttribute((ushort)16547, 60, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public bool InstantFadeIfCinematicNotLoaded
 		{
 			get {
@@ -69,9 +69,9 @@ namespace Sdk.Ebx
 		protected bool _InstantFadeIfCinematicNotLoaded;
 
 		// [OFFSET: 61] [FieldIndex: 5]
-		[global::HashAttribute(-79480959)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 61, null, false, 0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-79480959)]
+		[EbxFieldMetaAttribute((ushort)16547, 61, null, false, 0)]
+		[FieldIndexAttribute(5)]
 		public bool IsDeferredRenderModeOverride
 		{
 			get {

@@ -8,16 +8,16 @@ namespace Sdk.Ebx
 	/// The largest record here; declaration order follows offset, while FieldIndex gives a separate
 	/// ordering that must stay unique per field.
 	/// </summary>
-	[global::EbxClassMetaAttribute(48, 8, 136, "CinematicManagerShared")]
-	[global::GuidAttribute("a1abc743-2056-5e92-ac6f-d68ddb7f57e0")]
-	[global::TypeInfoGuidAttribute("5e922056-6fac-8dd6-db7f-57e08363edda")]
-	[global::HashAttribute(84705294)]
+	[EbxClassMetaAttribute(48, 8, 136, "CinematicManagerShared")]
+	[GuidAttribute("a1abc743-2056-5e92-ac6f-d68ddb7f57e0")]
+	[TypeInfoGuidAttribute("5e922056-6fac-8dd6-db7f-57e08363edda")]
+	[HashAttribute(84705294)]
 	public class CinematicInstance : global::Sdk.Ebx.DataContainerPolicyAsset
 	{
 		// [OFFSET: 32] [FieldIndex: 31]
-		[global::HashAttribute(343583646)]
-		[global::EbxFieldMetaAttribute((ushort)68, 32, typeof(global::Sdk.Ebx.DofVisualQuality), true, 24704)]
-		[global::FieldIndexAttribute(31)]
+		[HashAttribute(343583646)]
+		[EbxFieldMetaAttribute((ushort)68, 32, typeof(global::Sdk.Ebx.DofVisualQuality), true, 24704)]
+		[FieldIndexAttribute(31)]
 		public List<global::Sdk.Ebx.DofVisualQuality> DofQualityRuntime
 		{
 			get {
@@ -35,9 +35,9 @@ namespace Sdk.Ebx
 		protected List<global::Sdk.Ebx.DofVisualQuality> _DofQualityRuntime = new List<global::Sdk.Ebx.DofVisualQuality>();
 
 		// [OFFSET: 40] [FieldIndex: 18]
-		[global::HashAttribute(1736793314)]
-		[global::EbxFieldMetaAttribute((ushort)68, 40, null, true, 115)]
-		[global::FieldIndexAttribute(18)]
+		[HashAttribute(1736793314)]
+		[EbxFieldMetaAttribute((ushort)68, 40, null, true, 115)]
+		[FieldIndexAttribute(18)]
 		public List<CString> EventNames
 		{
 			get {
@@ -54,9 +54,9 @@ namespace Sdk.Ebx
 		protected List<CString> _EventNames = new List<CString>();
 
 		// [OFFSET: 48] [FieldIndex: 4]
-		[global::HashAttribute(-1590246803)]
-		[global::EbxFieldMetaAttribute((ushort)68, 48, typeof(global::Sdk.Ebx.CMSoundAsset), true, 32)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-1590246803)]
+		[EbxFieldMetaAttribute((ushort)68, 48, typeof(global::Sdk.Ebx.CMSoundAsset), true, 32)]
+		[FieldIndexAttribute(4)]
 		public List<global::Sdk.Ebx.CMSoundAsset> SoundAssets
 		{
 			get {
@@ -70,9 +70,9 @@ namespace Sdk.Ebx
 		protected List<global::Sdk.Ebx.CMSoundAsset> _SoundAssets = new List<global::Sdk.Ebx.CMSoundAsset>();
 
 		// [OFFSET: 56] [FieldIndex: 2]
-		[global::HashAttribute(1006203450)]
-		[global::EbxFieldMetaAttribute((ushort)49, 56, typeof(global::Sdk.Ebx.CinematicSettings), false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1006203450)]
+		[EbxFieldMetaAttribute((ushort)49, 56, typeof(global::Sdk.Ebx.CinematicSettings), false, 0)]
+		[FieldIndexAttribute(2)]
 		public PointerRef Settings
 		{
 			get {
@@ -89,9 +89,9 @@ namespace Sdk.Ebx
 		protected PointerRef _Settings;
 
 		// [OFFSET: 64] [FieldIndex: 29]
-		[global::HashAttribute(172334262)]
-		[global::EbxFieldMetaAttribute((ushort)68, 64, typeof(global::Sdk.Ebx.DeferredRenderModeSetting), true, 16416)]
-		[global::FieldIndexAttribute(29)]
+		[HashAttribute(172334262)]
+		[EbxFieldMetaAttribute((ushort)68, 64, typeof(global::Sdk.Ebx.DeferredRenderModeSetting), true, 16416)]
+		[FieldIndexAttribute(29)]
 		public List<global::Sdk.Ebx.DeferredRenderModeSetting> OverrideDeferredRenderModeByPlatformMappings
 		{
 			get {
@@ -109,9 +109,9 @@ namespace Sdk.Ebx
 		protected List<global::Sdk.Ebx.DeferredRenderModeSetting> _OverrideDeferredRenderModeByPlatformMappings = new List<global::Sdk.Ebx.DeferredRenderModeSetting>();
 
 		// [OFFSET: 72] [FieldIndex: 41]
-		[global::HashAttribute(803618748)]
-		[global::EbxFieldMetaAttribute((ushort)49, 72, typeof(global::Sdk.Ebx.CinematicProductionState), false, 0)]
-		[global::FieldIndexAttribute(41)]
+		[HashAttribute(803618748)]
+		[EbxFieldMetaAttribute((ushort)49, 72, typeof(global::Sdk.Ebx.CinematicProductionState), false, 0)]
+		[FieldIndexAttribute(41)]
 		public PointerRef ProductionStateData
 		{
 			get {
@@ -129,9 +129,9 @@ namespace Sdk.Ebx
 		protected PointerRef _ProductionStateData;
 
 		// [OFFSET: 80] [FieldIndex: 42]
-		[global::HashAttribute(154921591)]
-		[global::EbxFieldMetaAttribute((ushort)68, 80, typeof(global::Sdk.Ebx.TimelineDebugMobu), true, 32)]
-		[global::FieldIndexAttribute(42)]
+		[HashAttribute(154921591)]
+		[EbxFieldMetaAttribute((ushort)68, 80, typeof(global::Sdk.Ebx.TimelineDebugMobu), true, 32)]
+		[FieldIndexAttribute(42)]
 		public List<global::Sdk.Ebx.TimelineDebugMobu> TimelineDebugMobu
 		{
 			get {
@@ -145,9 +145,9 @@ namespace Sdk.Ebx
 		protected List<global::Sdk.Ebx.TimelineDebugMobu> _TimelineDebugMobu = new List<global::Sdk.Ebx.TimelineDebugMobu>();
 
 		// [OFFSET: 88] [FieldIndex: 39]
-		[global::HashAttribute(-436724870)]
-		[global::EbxFieldMetaAttribute((ushort)115, 88, null, false, 0)]
-		[global::FieldIndexAttribute(39)]
+		[HashAttribute(-436724870)]
+		[EbxFieldMetaAttribute((ushort)115, 88, null, false, 0)]
+		[FieldIndexAttribute(39)]
 		public CString SceneLoadContext
 		{
 			get {
@@ -161,9 +161,9 @@ namespace Sdk.Ebx
 		protected CString _SceneLoadContext;
 
 		// [OFFSET: 96] [FieldIndex: 36]
-		[global::HashAttribute(1836170883)]
-		[global::EbxFieldMetaAttribute((ushort)115, 96, null, false, 0)]
-		[global::FieldIndexAttribute(36)]
+		[HashAttribute(1836170883)]
+		[EbxFieldMetaAttribute((ushort)115, 96, null, false, 0)]
+		[FieldIndexAttribute(36)]
 		public CString InstanceName
 		{
 			get {
@@ -180,9 +180,9 @@ namespace Sdk.Ebx
 		protected CString _InstanceName;
 
 		// [OFFSET: 104] [FieldIndex: 7]
-		[global::HashAttribute(-1958900192)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 104, null, false, 0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-1958900192)]
+		[EbxFieldMetaAttribute((ushort)16691, 104, null, false, 0)]
+		[FieldIndexAttribute(7)]
 		public Single FadeTimeOnRequestStart
 		{
 			get {
@@ -199,9 +199,9 @@ namespace Sdk.Ebx
 		protected Single _FadeTimeOnRequestStart;
 
 		// [OFFSET: 108] [FieldIndex: 32]
-		[global::HashAttribute(982973847)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 108, null, false, 0)]
-		[global::FieldIndexAttribute(32)]
+		[HashAttribute(982973847)]
+		[EbxFieldMetaAttribute((ushort)16643, 108, null, false, 0)]
+		[FieldIndexAttribute(32)]
 		public UInt32 TeleportRampDownFrameCount
 		{
 			get {
@@ -218,9 +218,9 @@ namespace Sdk.Ebx
 		protected UInt32 _TeleportRampDownFrameCount;
 
 		// [OFFSET: 112] [FieldIndex: 8]
-		[global::HashAttribute(-2116376180)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 112, null, false, 0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-2116376180)]
+		[EbxFieldMetaAttribute((ushort)16691, 112, null, false, 0)]
+		[FieldIndexAttribute(8)]
 		public Single OnFadeOutTime
 		{
 			get {
@@ -234,9 +234,9 @@ namespace Sdk.Ebx
 		protected Single _OnFadeOutTime;
 
 		// [OFFSET: 116] [FieldIndex: 1]
-		[global::HashAttribute(71424311)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 116, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(71424311)]
+		[EbxFieldMetaAttribute((ushort)16517, 116, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public StreamRealm StreamRealm
 		{
 			get {
@@ -253,9 +253,9 @@ namespace Sdk.Ebx
 		protected StreamRealm _StreamRealm;
 
 		// [OFFSET: 120] [FieldIndex: 40]
-		[global::HashAttribute(25638783)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 120, null, false, 0)]
-		[global::FieldIndexAttribute(40)]
+		[HashAttribute(25638783)]
+		[EbxFieldMetaAttribute((ushort)16517, 120, null, false, 0)]
+		[FieldIndexAttribute(40)]
 		public ProductionStatus PerformanceProductionStatusOverride
 		{
 			get {
@@ -269,9 +269,9 @@ namespace Sdk.Ebx
 		protected ProductionStatus _PerformanceProductionStatusOverride;
 
 		// [OFFSET: 124] [FieldIndex: 3]
-		[global::HashAttribute(1386762524)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 124, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1386762524)]
+		[EbxFieldMetaAttribute((ushort)16517, 124, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public CMAudioBufferOption BufferOption
 		{
 			get {
@@ -285,9 +285,9 @@ namespace Sdk.Ebx
 		protected CMAudioBufferOption _BufferOption;
 
 		// [OFFSET: 128] [FieldIndex: 35]
-		[global::HashAttribute(-1482101048)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 128, null, false, 0)]
-		[global::FieldIndexAttribute(35)]
+		[HashAttribute(-1482101048)]
+		[EbxFieldMetaAttribute((ushort)16643, 128, null, false, 0)]
+		[FieldIndexAttribute(35)]
 		public UInt32 InstanceHash
 		{
 			get {
@@ -305,9 +305,9 @@ namespace Sdk.Ebx
 		protected UInt32 _InstanceHash;
 
 		// [OFFSET: 132] [FieldIndex: 5]
-		[global::HashAttribute(1765352675)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 132, null, false, 0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(1765352675)]
+		[EbxFieldMetaAttribute((ushort)16691, 132, null, false, 0)]
+		[FieldIndexAttribute(5)]
 		public Single RequestSkipHoldDownTime
 		{
 			get {
@@ -321,9 +321,9 @@ namespace Sdk.Ebx
 		protected Single _RequestSkipHoldDownTime;
 
 		// [OFFSET: 136] [FieldIndex: 6]
-		[global::HashAttribute(-1620773598)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 136, null, false, 0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-1620773598)]
+		[EbxFieldMetaAttribute((ushort)16691, 136, null, false, 0)]
+		[FieldIndexAttribute(6)]
 		public Single PrepFadeTime
 		{
 			get {
@@ -337,9 +337,9 @@ namespace Sdk.Ebx
 		protected Single _PrepFadeTime;
 
 		// [OFFSET: 140] [FieldIndex: 27]
-		[global::HashAttribute(-443562414)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 140, null, false, 0)]
-		[global::FieldIndexAttribute(27)]
+		[HashAttribute(-443562414)]
+		[EbxFieldMetaAttribute((ushort)16517, 140, null, false, 0)]
+		[FieldIndexAttribute(27)]
 		public CinematicPillarboxType PillarboxType
 		{
 			get {
@@ -353,9 +353,9 @@ namespace Sdk.Ebx
 		protected CinematicPillarboxType _PillarboxType;
 
 		// [OFFSET: 144] [FieldIndex: 28]
-		[global::HashAttribute(-1898354736)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 144, null, false, 0)]
-		[global::FieldIndexAttribute(28)]
+		[HashAttribute(-1898354736)]
+		[EbxFieldMetaAttribute((ushort)16517, 144, null, false, 0)]
+		[FieldIndexAttribute(28)]
 		public CinematicWarpClothQualityType WarpClothQualityType
 		{
 			get {
@@ -369,9 +369,9 @@ namespace Sdk.Ebx
 		protected CinematicWarpClothQualityType _WarpClothQualityType;
 
 		// [OFFSET: 148] [FieldIndex: 34]
-		[global::HashAttribute(1429861767)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 148, null, false, 0)]
-		[global::FieldIndexAttribute(34)]
+		[HashAttribute(1429861767)]
+		[EbxFieldMetaAttribute((ushort)16643, 148, null, false, 0)]
+		[FieldIndexAttribute(34)]
 		public UInt32 ClothCameraTransitionBehavior
 		{
 			get {
@@ -388,9 +388,9 @@ namespace Sdk.Ebx
 		protected UInt32 _ClothCameraTransitionBehavior;
 
 		// [OFFSET: 152] [FieldIndex: 33]
-		[global::HashAttribute(-170293649)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 152, null, false, 0)]
-		[global::FieldIndexAttribute(33)]
+		[HashAttribute(-170293649)]
+		[EbxFieldMetaAttribute((ushort)16643, 152, null, false, 0)]
+		[FieldIndexAttribute(33)]
 		public UInt32 PostPreSimClothSimTicks
 		{
 			get {
@@ -404,9 +404,9 @@ namespace Sdk.Ebx
 		protected UInt32 _PostPreSimClothSimTicks;
 
 		// [OFFSET: 156] [FieldIndex: 17]
-		[global::HashAttribute(-1632237925)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 156, null, false, 0)]
-		[global::FieldIndexAttribute(17)]
+		[HashAttribute(-1632237925)]
+		[EbxFieldMetaAttribute((ushort)16627, 156, null, false, 0)]
+		[FieldIndexAttribute(17)]
 		public Int32 ExtraVisualObjectLayerMask
 		{
 			get {
@@ -423,9 +423,9 @@ namespace Sdk.Ebx
 		protected Int32 _ExtraVisualObjectLayerMask;
 
 		// [OFFSET: 160] [FieldIndex: 26]
-		[global::HashAttribute(1218927144)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 160, null, false, 0)]
-		[global::FieldIndexAttribute(26)]
+		[HashAttribute(1218927144)]
+		[EbxFieldMetaAttribute((ushort)16517, 160, null, false, 0)]
+		[FieldIndexAttribute(26)]
 		public CinematicLetterboxType LetterboxType
 		{
 			get {
@@ -439,9 +439,9 @@ namespace Sdk.Ebx
 		protected CinematicLetterboxType _LetterboxType;
 
 		// [OFFSET: 164] [FieldIndex: 23]
-		[global::HashAttribute(230017943)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 164, null, false, 0)]
-		[global::FieldIndexAttribute(23)]
+		[HashAttribute(230017943)]
+		[EbxFieldMetaAttribute((ushort)16547, 164, null, false, 0)]
+		[FieldIndexAttribute(23)]
 		public bool IsConstrainedPauseEnabled
 		{
 			get {
@@ -459,9 +459,9 @@ namespace Sdk.Ebx
 		protected bool _IsConstrainedPauseEnabled;
 
 		// [OFFSET: 165] [FieldIndex: 43]
-		[global::HashAttribute(-555184583)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 165, null, false, 0)]
-		[global::FieldIndexAttribute(43)]
+		[HashAttribute(-555184583)]
+		[EbxFieldMetaAttribute((ushort)16547, 165, null, false, 0)]
+		[FieldIndexAttribute(43)]
 		public bool EnableTelemetry
 		{
 			get {
@@ -475,9 +475,9 @@ namespace Sdk.Ebx
 		protected bool _EnableTelemetry;
 
 		// [OFFSET: 166] [FieldIndex: 11]
-		[global::HashAttribute(218944275)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 166, null, false, 0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(218944275)]
+		[EbxFieldMetaAttribute((ushort)16547, 166, null, false, 0)]
+		[FieldIndexAttribute(11)]
 		public bool AutomaticPrepSchematics
 		{
 			get {
@@ -491,9 +491,9 @@ namespace Sdk.Ebx
 		protected bool _AutomaticPrepSchematics;
 
 		// [OFFSET: 167] [FieldIndex: 12]
-		[global::HashAttribute(853571030)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 167, null, false, 0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(853571030)]
+		[EbxFieldMetaAttribute((ushort)16547, 167, null, false, 0)]
+		[FieldIndexAttribute(12)]
 		public bool SkipLRVPrepStep
 		{
 			get {
@@ -507,9 +507,9 @@ namespace Sdk.Ebx
 		protected bool _SkipLRVPrepStep;
 
 		// [OFFSET: 168] [FieldIndex: 25]
-		[global::HashAttribute(-111064778)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 168, null, false, 0)]
-		[global::FieldIndexAttribute(25)]
+		[HashAttribute(-111064778)]
+		[EbxFieldMetaAttribute((ushort)16547, 168, null, false, 0)]
+		[FieldIndexAttribute(25)]
 		public bool AlwaysFireOnStartedCallback
 		{
 			get {
@@ -523,9 +523,9 @@ namespace Sdk.Ebx
 		protected bool _AlwaysFireOnStartedCallback;
 
 		// [OFFSET: 169] [FieldIndex: 30]
-		[global::HashAttribute(118525021)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 169, null, false, 0)]
-		[global::FieldIndexAttribute(30)]
+		[HashAttribute(118525021)]
+		[EbxFieldMetaAttribute((ushort)16547, 169, null, false, 0)]
+		[FieldIndexAttribute(30)]
 		public bool IsDeferredRenderMode
 		{
 			get {
@@ -539,9 +539,9 @@ namespace Sdk.Ebx
 		protected bool _IsDeferredRenderMode;
 
 		// [OFFSET: 170] [FieldIndex: 9]
-		[global::HashAttribute(-1197085186)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 170, null, false, 0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-1197085186)]
+		[EbxFieldMetaAttribute((ushort)16547, 170, null, false, 0)]
+		[FieldIndexAttribute(9)]
 		public bool SkipUseAutoFades
 		{
 			get {
@@ -555,9 +555,9 @@ namespace Sdk.Ebx
 		protected bool _SkipUseAutoFades;
 
 		// [OFFSET: 171] [FieldIndex: 21]
-		[global::HashAttribute(-1995815997)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 171, null, false, 0)]
-		[global::FieldIndexAttribute(21)]
+		[HashAttribute(-1995815997)]
+		[EbxFieldMetaAttribute((ushort)16547, 171, null, false, 0)]
+		[FieldIndexAttribute(21)]
 		public bool IsPausingEnabled
 		{
 			get {
@@ -571,9 +571,9 @@ namespace Sdk.Ebx
 		protected bool _IsPausingEnabled;
 
 		// [OFFSET: 172] [FieldIndex: 38]
-		[global::HashAttribute(2091103018)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 172, null, false, 0)]
-		[global::FieldIndexAttribute(38)]
+		[HashAttribute(2091103018)]
+		[EbxFieldMetaAttribute((ushort)16547, 172, null, false, 0)]
+		[FieldIndexAttribute(38)]
 		public bool DisableRTVCapture
 		{
 			get {
@@ -587,9 +587,9 @@ namespace Sdk.Ebx
 		protected bool _DisableRTVCapture;
 
 		// [OFFSET: 173] [FieldIndex: 15]
-		[global::HashAttribute(640482592)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 173, null, false, 0)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(640482592)]
+		[EbxFieldMetaAttribute((ushort)16547, 173, null, false, 0)]
+		[FieldIndexAttribute(15)]
 		public bool DefaultTimelineStartOnLightingPrep
 		{
 			get {
@@ -603,9 +603,9 @@ namespace Sdk.Ebx
 		protected bool _DefaultTimelineStartOnLightingPrep;
 
 		// [OFFSET: 174] [FieldIndex: 14]
-		[global::HashAttribute(-577149184)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 174, null, false, 0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(-577149184)]
+		[EbxFieldMetaAttribute((ushort)16547, 174, null, false, 0)]
+		[FieldIndexAttribute(14)]
 		public bool PauseOnLightingPrep
 		{
 			get {
@@ -619,9 +619,9 @@ namespace Sdk.Ebx
 		protected bool _PauseOnLightingPrep;
 
 		// [OFFSET: 175] [FieldIndex: 22]
-		[global::HashAttribute(-963396697)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 175, null, false, 0)]
-		[global::FieldIndexAttribute(22)]
+		[HashAttribute(-963396697)]
+		[EbxFieldMetaAttribute((ushort)16547, 175, null, false, 0)]
+		[FieldIndexAttribute(22)]
 		public bool IsSkippingEnabled
 		{
 			get {
@@ -635,9 +635,9 @@ namespace Sdk.Ebx
 		protected bool _IsSkippingEnabled;
 
 		// [OFFSET: 176] [FieldIndex: 37]
-		[global::HashAttribute(1291934017)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 176, null, false, 0)]
-		[global::FieldIndexAttribute(37)]
+		[HashAttribute(1291934017)]
+		[EbxFieldMetaAttribute((ushort)16547, 176, null, false, 0)]
+		[FieldIndexAttribute(37)]
 		public bool IgnorePrepTimeout
 		{
 			get {
@@ -651,9 +651,9 @@ namespace Sdk.Ebx
 		protected bool _IgnorePrepTimeout;
 
 		// [OFFSET: 177] [FieldIndex: 19]
-		[global::HashAttribute(-156899515)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 177, null, false, 0)]
-		[global::FieldIndexAttribute(19)]
+		[HashAttribute(-156899515)]
+		[EbxFieldMetaAttribute((ushort)16547, 177, null, false, 0)]
+		[FieldIndexAttribute(19)]
 		public bool IsSceneInGameNIS
 		{
 			get {
@@ -667,9 +667,9 @@ namespace Sdk.Ebx
 		protected bool _IsSceneInGameNIS;
 
 		// [OFFSET: 178] [FieldIndex: 13]
-		[global::HashAttribute(-41574530)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 178, null, false, 0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(-41574530)]
+		[EbxFieldMetaAttribute((ushort)16547, 178, null, false, 0)]
+		[FieldIndexAttribute(13)]
 		public bool SkipEnlightenPrepStep
 		{
 			get {
@@ -683,9 +683,9 @@ namespace Sdk.Ebx
 		protected bool _SkipEnlightenPrepStep;
 
 		// [OFFSET: 179] [FieldIndex: 20]
-		[global::HashAttribute(-1619060517)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 179, null, false, 0)]
-		[global::FieldIndexAttribute(20)]
+		[HashAttribute(-1619060517)]
+		[EbxFieldMetaAttribute((ushort)16547, 179, null, false, 0)]
+		[FieldIndexAttribute(20)]
 		public bool IsOffScreenRenderScene
 		{
 			get {
@@ -699,9 +699,9 @@ namespace Sdk.Ebx
 		protected bool _IsOffScreenRenderScene;
 
 		// [OFFSET: 180] [FieldIndex: 24]
-		[global::HashAttribute(-148629032)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 180, null, false, 0)]
-		[global::FieldIndexAttribute(24)]
+		[HashAttribute(-148629032)]
+		[EbxFieldMetaAttribute((ushort)16547, 180, null, false, 0)]
+		[FieldIndexAttribute(24)]
 		public bool ResetSkipStateOnEnd
 		{
 			get {
@@ -715,9 +715,9 @@ namespace Sdk.Ebx
 		protected bool _ResetSkipStateOnEnd;
 
 		// [OFFSET: 181] [FieldIndex: 10]
-		[global::HashAttribute(-2087440974)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 181, null, false, 0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(-2087440974)]
+		[EbxFieldMetaAttribute((ushort)16547, 181, null, false, 0)]
+		[FieldIndexAttribute(10)]
 		public bool FadeDownOnStartIfNotLoaded
 		{
 			get {
@@ -731,9 +731,9 @@ namespace Sdk.Ebx
 		protected bool _FadeDownOnStartIfNotLoaded;
 
 		// [OFFSET: 182] [FieldIndex: 16]
-		[global::HashAttribute(-1232700515)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 182, null, false, 0)]
-		[global::FieldIndexAttribute(16)]
+		[HashAttribute(-1232700515)]
+		[EbxFieldMetaAttribute((ushort)16547, 182, null, false, 0)]
+		[FieldIndexAttribute(16)]
 		public bool UseOffscreenObjectLayersForLighting
 		{
 			get {

@@ -6,16 +6,16 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// The size of 32 is below the StreamRealm offset of 48, as in the other small types.
 	/// </summary>
-	[global::EbxClassMetaAttribute(48, 8, 32, "CinematicManagerShared")]
-	[global::GuidAttribute("db10bccf-4818-ab6c-76ea-8b9e049973d7")]
-	[global::TypeInfoGuidAttribute("ab6c4818-ea76-9e8b-0499-73d70803d95c")]
-	[global::HashAttribute(-478104404)]
+	[EbxClassMetaAttribute(48, 8, 32, "CinematicManagerShared")]
+	[GuidAttribute("db10bccf-4818-ab6c-76ea-8b9e049973d7")]
+	[TypeInfoGuidAttribute("ab6c4818-ea76-9e8b-0499-73d70803d95c")]
+	[HashAttribute(-478104404)]
 	public class CinematicInstanceGroupData : global::Sdk.Ebx.EntityData
 	{
 		// [OFFSET: 32] [FieldIndex: 3]
-		[global::HashAttribute(-788585522)]
-		[global::EbxFieldMetaAttribute((ushort)115, 32, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-788585522)]
+		[EbxFieldMetaAttribute((ushort)115, 32, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public CString DebugSceneName
 		{
 			get {
@@ -29,9 +29,9 @@ namespace Sdk.Ebx
 		protected CString _DebugSceneName;
 
 		// [OFFSET: 40] [FieldIndex: 2]
-		[global::HashAttribute(-1512467897)]
-		[global::EbxFieldMetaAttribute((ushort)68, 40, typeof(global::Sdk.Ebx.CinematicInstanceList), true, 48)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1512467897)]
+		[EbxFieldMetaAttribute((ushort)68, 40, typeof(global::Sdk.Ebx.CinematicInstanceList), true, 48)]
+		[FieldIndexAttribute(2)]
 		public List<PointerRef> CinematicsLists
 		{
 			get {
@@ -49,9 +49,9 @@ namespace Sdk.Ebx
 		protected List<PointerRef> _CinematicsLists = new List<PointerRef>();
 
 		// [OFFSET: 48] [FieldIndex: 1]
-		[global::HashAttribute(71424311)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 48, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(71424311)]
+		[EbxFieldMetaAttribute((ushort)16517, 48, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public StreamRealm StreamRealm
 		{
 			get {

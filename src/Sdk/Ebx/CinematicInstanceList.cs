@@ -6,16 +6,16 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// A plain asset that groups instances; it adds only the one list.
 	/// </summary>
-	[global::EbxClassMetaAttribute(48, 8, 24, "CinematicManagerShared")]
-	[global::GuidAttribute("104d7848-4cf0-c75f-79b5-8232b1861a9b")]
-	[global::TypeInfoGuidAttribute("c75f4cf0-b579-3282-b186-1a9b4338f36d")]
-	[global::HashAttribute(848887313)]
+	[EbxClassMetaAttribute(48, 8, 24, "CinematicManagerShared")]
+	[GuidAttribute("104d7848-4cf0-c75f-79b5-8232b1861a9b")]
+	[TypeInfoGuidAttribute("c75f4cf0-b579-3282-b186-1a9b4338f36d")]
+	[HashAttribute(848887313)]
 	public class CinematicInstanceList : global::Sdk.Ebx.DataContainerPolicyAsset
 	{
 		// [OFFSET: 32] [FieldIndex: 1]
-		[global::HashAttribute(-197905671)]
-		[global::EbxFieldMetaAttribute((ushort)68, 32, typeof(global::Sdk.Ebx.CinematicInstance), true, 48)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-197905671)]
+		[EbxFieldMetaAttribute((ushort)68, 32, typeof(global::Sdk.Ebx.CinematicInstance), true, 48)]
+		[FieldIndexAttribute(1)]
 		public List<PointerRef> CinematicsList
 		{
 			get {

@@ -6,16 +6,16 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Links an entity to one instance asset and a hash.
 	/// </summary>
-	[global::EbxClassMetaAttribute(48, 8, 24, "CinematicManagerShared")]
-	[global::GuidAttribute("399e8413-23e2-7ebe-8b3a-0d41f63fcf18")]
-	[global::TypeInfoGuidAttribute("7ebe23e2-3a8b-410d-f63f-cf18577278f3")]
-	[global::HashAttribute(-1003852915)]
+	[EbxClassMetaAttribute(48, 8, 24, "CinematicManagerShared")]
+	[GuidAttribute("399e8413-23e2-7ebe-8b3a-0d41f63fcf18")]
+	[TypeInfoGuidAttribute("7ebe23e2-3a8b-410d-f63f-cf18577278f3")]
+	[HashAttribute(-1003852915)]
 	public class CinematicInstanceRuntimeEntityData : global::Sdk.Ebx.EntityData
 	{
 		// [OFFSET: 32] [FieldIndex: 1]
-		[global::HashAttribute(-1030475817)]
-		[global::EbxFieldMetaAttribute((ushort)49, 32, typeof(global::Sdk.Ebx.CinematicInstance), false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1030475817)]
+		[EbxFieldMetaAttribute((ushort)49, 32, typeof(global::Sdk.Ebx.CinematicInstance), false, 0)]
+		[FieldIndexAttribute(1)]
 		public PointerRef Instance
 		{
 			get {
@@ -32,9 +32,9 @@ namespace Sdk.Ebx
 		protected PointerRef _Instance;
 
 		// [OFFSET: 40] [FieldIndex: 2]
-		[global::HashAttribute(-1482101048)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 40, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1482101048)]
+		[EbxFieldMetaAttribute((ushort)16643, 40, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public UInt32 InstanceHash
 		{
 			get {

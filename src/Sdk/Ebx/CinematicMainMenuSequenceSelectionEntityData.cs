@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// Entity data that picks the main-menu cinematic. Its fields sit from offset 32 onward, after
     /// the base EntityData part.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
-    [global::GuidAttribute("993085cb-c3b0-140c-fb03-e90efca9c63d")]
-    [global::TypeInfoGuidAttribute("140cc3b0-03fb-0ee9-fca9-c63d7f4cbee2")]
-    [global::HashAttribute(-1157809769)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+    [GuidAttribute("993085cb-c3b0-140c-fb03-e90efca9c63d")]
+    [TypeInfoGuidAttribute("140cc3b0-03fb-0ee9-fca9-c63d7f4cbee2")]
+    [HashAttribute(-1157809769)]
     public class CinematicMainMenuSequenceSelectionEntityData : EntityData {
         
         protected int _StadiumId;
@@ -18,9 +18,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// A four-byte int at offset 32, so the two bools below begin at 36.
         /// </summary>
-        [global::HashAttribute(544744097)]
-        [global::EbxFieldMetaAttribute(((ushort)(16627)), 32U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(544744097)]
+        [EbxFieldMetaAttribute(((ushort)(16627)), 32U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(1)]
         public int StadiumId {
             get {
                 return this._StadiumId;
@@ -34,9 +34,9 @@ namespace Sdk.Ebx {
         /// FieldIndex 3 but offset 36: the field index and the byte offset follow separate orders,
         /// so change neither to match the other.
         /// </summary>
-        [global::HashAttribute(397089659)]
-        [global::EbxFieldMetaAttribute(((ushort)(16547)), 36U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(397089659)]
+        [EbxFieldMetaAttribute(((ushort)(16547)), 36U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(3)]
         public bool UseStillFrames {
             get {
                 return this._UseStillFrames;
@@ -50,9 +50,9 @@ namespace Sdk.Ebx {
         /// A one-byte bool packed right after UseStillFrames at offset 37. Widening either field
         /// would shift this offset.
         /// </summary>
-        [global::HashAttribute(1657724199)]
-        [global::EbxFieldMetaAttribute(((ushort)(16547)), 37U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1657724199)]
+        [EbxFieldMetaAttribute(((ushort)(16547)), 37U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(2)]
         public bool UseFirstBoot {
             get {
                 return this._UseFirstBoot;

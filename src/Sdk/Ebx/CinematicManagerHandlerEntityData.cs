@@ -2,10 +2,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Names a cinematic for the manager handler. The string reference is at 32 and the uint at 40.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "CinematicManagerShared")]
-    [global::GuidAttribute("8b4a7a9e-4e31-389f-0844-c74af118dcb3")]
-    [global::TypeInfoGuidAttribute("389f4e31-4408-4ac7-f118-dcb38919bcd2")]
-    [global::HashAttribute(-595303834)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "CinematicManagerShared")]
+    [GuidAttribute("8b4a7a9e-4e31-389f-0844-c74af118dcb3")]
+    [TypeInfoGuidAttribute("389f4e31-4408-4ac7-f118-dcb38919bcd2")]
+    [HashAttribute(-595303834)]
     public class CinematicManagerHandlerEntityData : EntityData {
         
         protected CString _CinematicName;
@@ -16,9 +16,9 @@ namespace Sdk.Ebx {
         /// The string reference takes eight bytes (32 to 40), which is why the next field starts at
         /// 40.
         /// </summary>
-        [global::HashAttribute(-2021767787)]
-        [global::EbxFieldMetaAttribute(((ushort)(115)), 32U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-2021767787)]
+        [EbxFieldMetaAttribute(((ushort)(115)), 32U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(2)]
         public CString CinematicName {
             get {
                 return this._CinematicName;
@@ -32,9 +32,9 @@ namespace Sdk.Ebx {
         /// FieldIndex 1 although it is stored after CinematicName, so the index order does not
         /// follow the storage order.
         /// </summary>
-        [global::HashAttribute(-1432245175)]
-        [global::EbxFieldMetaAttribute(((ushort)(16643)), 40U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1432245175)]
+        [EbxFieldMetaAttribute(((ushort)(16643)), 40U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(1)]
         public uint OverrideClothCameraTransitionBehavior {
             get {
                 return this._OverrideClothCameraTransitionBehavior;

@@ -2,10 +2,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Declares no fields of its own; all of its data comes from EntityData.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "TORMETROGameModesShared")]
-    [global::GuidAttribute("29f9c137-0a1a-588d-e4e8-54f7aff24ed1")]
-    [global::TypeInfoGuidAttribute("588d0a1a-e8e4-f754-aff2-4ed19e414932")]
-    [global::HashAttribute(1249835814)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "TORMETROGameModesShared")]
+    [GuidAttribute("29f9c137-0a1a-588d-e4e8-54f7aff24ed1")]
+    [TypeInfoGuidAttribute("588d0a1a-e8e4-f754-aff2-4ed19e414932")]
+    [HashAttribute(1249835814)]
     public class CinematicOnboardingReceiveEntityData : EntityData {
     }
 }

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// Derives from CinematicCommonEntityData, so its own fields start later, at offset 48 instead
     /// of 32.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "CinematicManagerShared")]
-    [global::GuidAttribute("836d02d0-2aa3-102e-67f4-9fad35eeca4c")]
-    [global::TypeInfoGuidAttribute("102e2aa3-f467-ad9f-35ee-ca4c6f3bf3b6")]
-    [global::HashAttribute(538709942)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "CinematicManagerShared")]
+    [GuidAttribute("836d02d0-2aa3-102e-67f4-9fad35eeca4c")]
+    [TypeInfoGuidAttribute("102e2aa3-f467-ad9f-35ee-ca4c6f3bf3b6")]
+    [HashAttribute(538709942)]
     public class CinematicOutEntityData : CinematicCommonEntityData {
         
         protected bool _HandleDoStart;
@@ -16,9 +16,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Two adjacent one-byte bools at 48 and 49; keep them in this order.
         /// </summary>
-        [global::HashAttribute(-504131297)]
-        [global::EbxFieldMetaAttribute(((ushort)(16547)), 48U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-504131297)]
+        [EbxFieldMetaAttribute(((ushort)(16547)), 48U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(3)]
         public bool HandleDoStart {
             get {
                 return this._HandleDoStart;
@@ -28,9 +28,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1875914384)]
-        [global::EbxFieldMetaAttribute(((ushort)(16547)), 49U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1875914384)]
+        [EbxFieldMetaAttribute(((ushort)(16547)), 49U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(4)]
         public bool HandleDefaultTimelineStart {
             get {
                 return this._HandleDefaultTimelineStart;

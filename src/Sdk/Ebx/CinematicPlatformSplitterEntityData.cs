@@ -2,17 +2,17 @@ namespace Sdk.Ebx {
     /// <summary>
     /// A platform splitter with one flag, stored at offset 32.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TormetroCinematicManagerShared")]
-    [global::GuidAttribute("baec3a3e-8d10-5817-2d67-df567c7d85b3")]
-    [global::TypeInfoGuidAttribute("58178d10-672d-56df-7c7d-85b38b271174")]
-    [global::HashAttribute(-323002508)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TormetroCinematicManagerShared")]
+    [GuidAttribute("baec3a3e-8d10-5817-2d67-df567c7d85b3")]
+    [TypeInfoGuidAttribute("58178d10-672d-56df-7c7d-85b38b271174")]
+    [HashAttribute(-323002508)]
     public class CinematicPlatformSplitterEntityData : EntityData {
         
         protected bool _FireDefaultOnOtherPlatforms;
 
-        [global::HashAttribute(-374609022)]
-        [global::EbxFieldMetaAttribute(((ushort)(16547)), 32U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-374609022)]
+        [EbxFieldMetaAttribute(((ushort)(16547)), 32U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(1)]
         public bool FireDefaultOnOtherPlatforms {
             get {
                 return this._FireDefaultOnOtherPlatforms;

@@ -2,10 +2,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// A policy asset that lists per-role sort data for player indices under a named sort list.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROCinematicsShared")]
-    [global::GuidAttribute("264b2b51-49da-8d0b-e760-cf847f0af1cf")]
-    [global::TypeInfoGuidAttribute("8d0b49da-60e7-84cf-7f0a-f1cfa23c7479")]
-    [global::HashAttribute(662392406)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROCinematicsShared")]
+    [GuidAttribute("264b2b51-49da-8d0b-e760-cf847f0af1cf")]
+    [TypeInfoGuidAttribute("8d0b49da-60e7-84cf-7f0a-f1cfa23c7479")]
+    [HashAttribute(662392406)]
     public class CinematicPlayerIndexSortAsset : DataContainerPolicyAsset {
         
         /// <summary>
@@ -21,9 +21,9 @@ namespace Sdk.Ebx {
         /// The string reference sits at 32, ahead of the list at 40, although the list is declared
         /// first in the class.
         /// </summary>
-        [global::HashAttribute(-1737585462)]
-        [global::EbxFieldMetaAttribute(((ushort)(115)), 32U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1737585462)]
+        [EbxFieldMetaAttribute(((ushort)(115)), 32U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(1)]
         public CString SortAssetListName {
             get {
                 return this._SortAssetListName;
@@ -37,9 +37,9 @@ namespace Sdk.Ebx {
         /// An array of PlayerIndexIndividualSortData held inline by value (the true flag), eight
         /// bytes wide in this layout, so SortListPriority starts at 48.
         /// </summary>
-        [global::HashAttribute(-1190136095)]
-        [global::EbxFieldMetaAttribute(((ushort)(68)), 40U, typeof(PlayerIndexIndividualSortData), true, ((ushort)(16416)))]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1190136095)]
+        [EbxFieldMetaAttribute(((ushort)(68)), 40U, typeof(PlayerIndexIndividualSortData), true, ((ushort)(16416)))]
+        [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<PlayerIndexIndividualSortData> IndividualRoles {
             get {
                 return this._IndividualRoles;
@@ -49,9 +49,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1312717318)]
-        [global::EbxFieldMetaAttribute(((ushort)(16517)), 48U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1312717318)]
+        [EbxFieldMetaAttribute(((ushort)(16517)), 48U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(3)]
         public SortListPositionPriority SortListPriority {
             get {
                 return this._SortListPriority;

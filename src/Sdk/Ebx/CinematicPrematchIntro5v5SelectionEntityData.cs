@@ -3,17 +3,17 @@ namespace Sdk.Ebx {
     /// The 5v5 variant of the pre-match intro selection. It carries only the scene enum, at offset
     /// 32.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
-    [global::GuidAttribute("15ba2686-407c-b431-6de4-e5cd6d56551f")]
-    [global::TypeInfoGuidAttribute("b431407c-e46d-cde5-6d56-551f70d7cf4f")]
-    [global::HashAttribute(-713707350)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+    [GuidAttribute("15ba2686-407c-b431-6de4-e5cd6d56551f")]
+    [TypeInfoGuidAttribute("b431407c-e46d-cde5-6d56-551f70d7cf4f")]
+    [HashAttribute(-713707350)]
     public class CinematicPrematchIntro5v5SelectionEntityData : EntityData {
         
         protected SceneEnum _SceneEnumId;
 
-        [global::HashAttribute(-2063883455)]
-        [global::EbxFieldMetaAttribute(((ushort)(16517)), 32U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-2063883455)]
+        [EbxFieldMetaAttribute(((ushort)(16517)), 32U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(1)]
         public SceneEnum SceneEnumId {
             get {
                 return this._SceneEnumId;

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// Same shape as the 5v5 selection plus a stadium id. The extra int at 32 pushes SceneEnumId to
     /// 36.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
-    [global::GuidAttribute("efe94a08-5a1f-1214-6290-544e18057029")]
-    [global::TypeInfoGuidAttribute("12145a1f-9062-4e54-1805-70294b1715be")]
-    [global::HashAttribute(1745351064)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+    [GuidAttribute("efe94a08-5a1f-1214-6290-544e18057029")]
+    [TypeInfoGuidAttribute("12145a1f-9062-4e54-1805-70294b1715be")]
+    [HashAttribute(1745351064)]
     public class CinematicPrematchIntroSelectionEntityData : EntityData {
         
         protected int _StadiumId;
@@ -17,9 +17,9 @@ namespace Sdk.Ebx {
         /// Carries the same hash as StadiumId on the main-menu selection, so both resolve to one
         /// field name.
         /// </summary>
-        [global::HashAttribute(544744097)]
-        [global::EbxFieldMetaAttribute(((ushort)(16627)), 32U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(544744097)]
+        [EbxFieldMetaAttribute(((ushort)(16627)), 32U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(1)]
         public int StadiumId {
             get {
                 return this._StadiumId;
@@ -29,9 +29,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-2063883455)]
-        [global::EbxFieldMetaAttribute(((ushort)(16517)), 36U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-2063883455)]
+        [EbxFieldMetaAttribute(((ushort)(16517)), 36U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(2)]
         public SceneEnum SceneEnumId {
             get {
                 return this._SceneEnumId;

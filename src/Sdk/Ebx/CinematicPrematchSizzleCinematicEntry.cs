@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// A value-type entry that pairs one cinematic instance with the team selections that trigger
     /// it. Offsets start at 0 because it has no base class.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "TORMETROGameModesShared")]
-    [global::GuidAttribute("990de783-dfa8-df2c-c21e-ae192a80d1d5")]
-    [global::TypeInfoGuidAttribute("df2cdfa8-1ec2-19ae-2a80-d1d534247669")]
-    [global::HashAttribute(716919236)]
+    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "TORMETROGameModesShared")]
+    [GuidAttribute("990de783-dfa8-df2c-c21e-ae192a80d1d5")]
+    [TypeInfoGuidAttribute("df2cdfa8-1ec2-19ae-2a80-d1d534247669")]
+    [HashAttribute(716919236)]
     public class CinematicPrematchSizzleCinematicEntry {
         
         /// <summary>
@@ -15,15 +15,15 @@ namespace Sdk.Ebx {
         /// </summary>
         protected global::System.Collections.Generic.List<CinematicPrematchSizzleTeamSelectionEntry> _CinematicTeamSelectEntry = new global::System.Collections.Generic.List<CinematicPrematchSizzleTeamSelectionEntry>();
 
-        protected global::Sdk.PointerRef _CinematicInstanceEntry;
+        protected PointerRef _CinematicInstanceEntry;
 
         /// <summary>
         /// A pointer reference at offset 0, eight bytes wide, so the list starts at 8.
         /// </summary>
-        [global::HashAttribute(-398407643)]
-        [global::EbxFieldMetaAttribute(((ushort)(49)), 0U, typeof(CinematicInstance), false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(0)]
-        public global::Sdk.PointerRef CinematicInstanceEntry {
+        [HashAttribute(-398407643)]
+        [EbxFieldMetaAttribute(((ushort)(49)), 0U, typeof(CinematicInstance), false, ((ushort)(0)))]
+        [FieldIndexAttribute(0)]
+        public PointerRef CinematicInstanceEntry {
             get {
                 return this._CinematicInstanceEntry;
             }
@@ -32,9 +32,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(623803338)]
-        [global::EbxFieldMetaAttribute(((ushort)(68)), 8U, typeof(CinematicPrematchSizzleTeamSelectionEntry), true, ((ushort)(16416)))]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(623803338)]
+        [EbxFieldMetaAttribute(((ushort)(68)), 8U, typeof(CinematicPrematchSizzleTeamSelectionEntry), true, ((ushort)(16416)))]
+        [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<CinematicPrematchSizzleTeamSelectionEntry> CinematicTeamSelectEntry {
             get {
                 return this._CinematicTeamSelectEntry;

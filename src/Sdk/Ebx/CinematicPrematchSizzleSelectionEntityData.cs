@@ -2,10 +2,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Pre-match sizzle selection, keyed by competition and by home and away story triggers.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROGameModesShared")]
-    [global::GuidAttribute("d014f42a-f9db-becb-ba24-71656ee2b4db")]
-    [global::TypeInfoGuidAttribute("becbf9db-24ba-6571-6ee2-b4db6ce31279")]
-    [global::HashAttribute(423578000)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROGameModesShared")]
+    [GuidAttribute("d014f42a-f9db-becb-ba24-71656ee2b4db")]
+    [TypeInfoGuidAttribute("becbf9db-24ba-6571-6ee2-b4db6ce31279")]
+    [HashAttribute(423578000)]
     public class CinematicPrematchSizzleSelectionEntityData : EntityData {
         
         protected int _CompetitionId;
@@ -18,9 +18,9 @@ namespace Sdk.Ebx {
         /// FieldIndex 3 at offset 32, while home (index 1) and away (index 2) follow at 36 and 40.
         /// Storage order and index order differ on purpose and must both stay.
         /// </summary>
-        [global::HashAttribute(-2046148414)]
-        [global::EbxFieldMetaAttribute(((ushort)(16627)), 32U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-2046148414)]
+        [EbxFieldMetaAttribute(((ushort)(16627)), 32U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(3)]
         public int CompetitionId {
             get {
                 return this._CompetitionId;
@@ -30,9 +30,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-2092904542)]
-        [global::EbxFieldMetaAttribute(((ushort)(16627)), 36U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-2092904542)]
+        [EbxFieldMetaAttribute(((ushort)(16627)), 36U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(1)]
         public int HomeStoryTriggerId {
             get {
                 return this._HomeStoryTriggerId;
@@ -42,9 +42,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(487761490)]
-        [global::EbxFieldMetaAttribute(((ushort)(16627)), 40U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(487761490)]
+        [EbxFieldMetaAttribute(((ushort)(16627)), 40U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(2)]
         public int AwayStoryTriggerId {
             get {
                 return this._AwayStoryTriggerId;

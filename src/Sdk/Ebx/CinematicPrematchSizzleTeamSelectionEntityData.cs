@@ -3,15 +3,15 @@ namespace Sdk.Ebx {
     /// Chooses a sizzle sequence for a focus team. It references the team list and a cinematic
     /// instance.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "TORMETROGameModesShared")]
-    [global::GuidAttribute("832bd3de-acee-0ae5-2650-bcaa3c2ff8f4")]
-    [global::TypeInfoGuidAttribute("0ae5acee-5026-aabc-3c2f-f8f43cf5de0a")]
-    [global::HashAttribute(1936921526)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "TORMETROGameModesShared")]
+    [GuidAttribute("832bd3de-acee-0ae5-2650-bcaa3c2ff8f4")]
+    [TypeInfoGuidAttribute("0ae5acee-5026-aabc-3c2f-f8f43cf5de0a")]
+    [HashAttribute(1936921526)]
     public class CinematicPrematchSizzleTeamSelectionEntityData : EntityData {
         
-        protected global::Sdk.PointerRef _TeamSelectList;
+        protected PointerRef _TeamSelectList;
 
-        protected global::Sdk.PointerRef _CinematicInstance;
+        protected PointerRef _CinematicInstance;
 
         protected SizzleSequenceTypes _SelectedSequenceType;
 
@@ -23,10 +23,10 @@ namespace Sdk.Ebx {
         /// Typed as a pointer to CinematicPrematchSizzleTeamList; it carries FieldIndex 5 even
         /// though it is stored first.
         /// </summary>
-        [global::HashAttribute(-1505144631)]
-        [global::EbxFieldMetaAttribute(((ushort)(49)), 32U, typeof(CinematicPrematchSizzleTeamList), false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(5)]
-        public global::Sdk.PointerRef TeamSelectList {
+        [HashAttribute(-1505144631)]
+        [EbxFieldMetaAttribute(((ushort)(49)), 32U, typeof(CinematicPrematchSizzleTeamList), false, ((ushort)(0)))]
+        [FieldIndexAttribute(5)]
+        public PointerRef TeamSelectList {
             get {
                 return this._TeamSelectList;
             }
@@ -38,10 +38,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The second eight-byte pointer, at offset 40, so the enum lands at 48.
         /// </summary>
-        [global::HashAttribute(84705294)]
-        [global::EbxFieldMetaAttribute(((ushort)(49)), 40U, typeof(CinematicInstance), false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(1)]
-        public global::Sdk.PointerRef CinematicInstance {
+        [HashAttribute(84705294)]
+        [EbxFieldMetaAttribute(((ushort)(49)), 40U, typeof(CinematicInstance), false, ((ushort)(0)))]
+        [FieldIndexAttribute(1)]
+        public PointerRef CinematicInstance {
             get {
                 return this._CinematicInstance;
             }
@@ -50,9 +50,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(506696770)]
-        [global::EbxFieldMetaAttribute(((ushort)(16517)), 48U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(506696770)]
+        [EbxFieldMetaAttribute(((ushort)(16517)), 48U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(2)]
         public SizzleSequenceTypes SelectedSequenceType {
             get {
                 return this._SelectedSequenceType;
@@ -65,9 +65,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// A four-byte int at 52, right after the four-byte enum at 48.
         /// </summary>
-        [global::HashAttribute(-196415394)]
-        [global::EbxFieldMetaAttribute(((ushort)(16627)), 52U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-196415394)]
+        [EbxFieldMetaAttribute(((ushort)(16627)), 52U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(3)]
         public int FocusTeam {
             get {
                 return this._FocusTeam;
@@ -80,9 +80,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Same hash as IsWomensMatch on the team selection entry, so both map to one field name.
         /// </summary>
-        [global::HashAttribute(71640573)]
-        [global::EbxFieldMetaAttribute(((ushort)(16547)), 56U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(71640573)]
+        [EbxFieldMetaAttribute(((ushort)(16547)), 56U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(4)]
         public bool IsWomensMatch {
             get {
                 return this._IsWomensMatch;

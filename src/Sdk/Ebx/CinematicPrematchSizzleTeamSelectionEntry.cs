@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// A small 12-byte value entry aligned to four: two four-byte enums at 0 and 4, and a bool at
     /// 8.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)12, "TORMETROGameModesShared")]
-    [global::GuidAttribute("f98ea3c0-9758-c5ca-919d-a4ea81987d9f")]
-    [global::TypeInfoGuidAttribute("c5ca9758-9d91-eaa4-8198-7d9f91632e8a")]
-    [global::HashAttribute(1171645604)]
+    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)12, "TORMETROGameModesShared")]
+    [GuidAttribute("f98ea3c0-9758-c5ca-919d-a4ea81987d9f")]
+    [TypeInfoGuidAttribute("c5ca9758-9d91-eaa4-8198-7d9f91632e8a")]
+    [HashAttribute(1171645604)]
     public class CinematicPrematchSizzleTeamSelectionEntry {
         
         protected SizzleSequenceTypes _SequenceType;
@@ -15,9 +15,9 @@ namespace Sdk.Ebx {
 
         protected bool _IsWomensMatch;
 
-        [global::HashAttribute(-994246091)]
-        [global::EbxFieldMetaAttribute(((ushort)(16517)), 0U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-994246091)]
+        [EbxFieldMetaAttribute(((ushort)(16517)), 0U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(0)]
         public SizzleSequenceTypes SequenceType {
             get {
                 return this._SequenceType;
@@ -27,9 +27,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-723279482)]
-        [global::EbxFieldMetaAttribute(((ushort)(16517)), 4U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-723279482)]
+        [EbxFieldMetaAttribute(((ushort)(16517)), 4U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(1)]
         public CinematicSizzle_TeamSide TeamA {
             get {
                 return this._TeamA;
@@ -39,9 +39,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(71640573)]
-        [global::EbxFieldMetaAttribute(((ushort)(16547)), 8U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(71640573)]
+        [EbxFieldMetaAttribute(((ushort)(16547)), 8U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(2)]
         public bool IsWomensMatch {
             get {
                 return this._IsWomensMatch;

@@ -2,17 +2,17 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Production state of a cinematic, with a list of per-timeline statuses.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "CinematicManagerShared")]
-    [global::GuidAttribute("a9cb4075-c310-eff1-a097-747b578d4fa0")]
-    [global::TypeInfoGuidAttribute("eff1c310-97a0-7b74-578d-4fa0f5da62b4")]
-    [global::HashAttribute(-1022046085)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "CinematicManagerShared")]
+    [GuidAttribute("a9cb4075-c310-eff1-a097-747b578d4fa0")]
+    [TypeInfoGuidAttribute("eff1c310-97a0-7b74-578d-4fa0f5da62b4")]
+    [HashAttribute(-1022046085)]
     public class CinematicProductionState : DataContainerPolicyAsset {
         
         /// <summary>
         /// A list of pointers to TimelineProductionStatus rather than inline values; it starts
         /// empty.
         /// </summary>
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _TimelineProductionStatusList = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _TimelineProductionStatusList = new global::System.Collections.Generic.List<PointerRef>();
 
         protected ProductionStatus _ProductionStatus;
 
@@ -21,10 +21,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// FieldIndex 3 but stored first, at offset 32; the enum and the int follow at 40 and 44.
         /// </summary>
-        [global::HashAttribute(690884306)]
-        [global::EbxFieldMetaAttribute(((ushort)(68)), 32U, typeof(TimelineProductionStatus), true, ((ushort)(48)))]
-        [global::FieldIndexAttribute(3)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> TimelineProductionStatusList {
+        [HashAttribute(690884306)]
+        [EbxFieldMetaAttribute(((ushort)(68)), 32U, typeof(TimelineProductionStatus), true, ((ushort)(48)))]
+        [FieldIndexAttribute(3)]
+        public global::System.Collections.Generic.List<PointerRef> TimelineProductionStatusList {
             get {
                 return this._TimelineProductionStatusList;
             }
@@ -33,9 +33,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1510840022)]
-        [global::EbxFieldMetaAttribute(((ushort)(16517)), 40U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1510840022)]
+        [EbxFieldMetaAttribute(((ushort)(16517)), 40U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(1)]
         public ProductionStatus ProductionStatus {
             get {
                 return this._ProductionStatus;
@@ -45,9 +45,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1422644816)]
-        [global::EbxFieldMetaAttribute(((ushort)(16627)), 44U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1422644816)]
+        [EbxFieldMetaAttribute(((ushort)(16627)), 44U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(2)]
         public int ProductionGroup {
             get {
                 return this._ProductionGroup;

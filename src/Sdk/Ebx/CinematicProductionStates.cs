@@ -2,21 +2,21 @@ namespace Sdk.Ebx {
     /// <summary>
     /// A top-level asset that collects references to CinematicProductionState objects.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "CinematicManagerShared")]
-    [global::GuidAttribute("9067dd47-848f-526a-80a1-92aaa9d345d9")]
-    [global::TypeInfoGuidAttribute("526a848f-a180-aa92-a9d3-45d959d7e4e5")]
-    [global::HashAttribute(385463967)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "CinematicManagerShared")]
+    [GuidAttribute("9067dd47-848f-526a-80a1-92aaa9d345d9")]
+    [TypeInfoGuidAttribute("526a848f-a180-aa92-a9d3-45d959d7e4e5")]
+    [HashAttribute(385463967)]
     public class CinematicProductionStates : Asset {
 
         /// <summary>
         /// Starts empty, and each element points to a CinematicProductionState.
         /// </summary>
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _ProductionStates = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _ProductionStates = new global::System.Collections.Generic.List<PointerRef>();
 
-        [global::HashAttribute(317023457)]
-        [global::EbxFieldMetaAttribute(((ushort)(68)), 32U, typeof(CinematicProductionState), true, ((ushort)(48)))]
-        [global::FieldIndexAttribute(1)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> ProductionStates {
+        [HashAttribute(317023457)]
+        [EbxFieldMetaAttribute(((ushort)(68)), 32U, typeof(CinematicProductionState), true, ((ushort)(48)))]
+        [FieldIndexAttribute(1)]
+        public global::System.Collections.Generic.List<PointerRef> ProductionStates {
             get {
                 return this._ProductionStates;
             }

@@ -2,10 +2,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// A prompt input entity with no fields of its own beyond EntityData.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("5933eb3d-0e57-7c4e-35d9-1358a82e0aec")]
-    [global::TypeInfoGuidAttribute("7c4e0e57-d935-5813-a82e-0aec20f24111")]
-    [global::HashAttribute(1099222165)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "TormetroBroadcastingShared")]
+    [GuidAttribute("5933eb3d-0e57-7c4e-35d9-1358a82e0aec")]
+    [TypeInfoGuidAttribute("7c4e0e57-d935-5813-a82e-0aec20f24111")]
+    [HashAttribute(1099222165)]
     public class CinematicPromptInputEntityData : EntityData {
     }
 }

@@ -2,10 +2,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// A named sequence and its ordered list of shots.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
-    [global::GuidAttribute("8a1aecf3-304f-fbe7-ffc2-1067868abe5b")]
-    [global::TypeInfoGuidAttribute("fbe7304f-c2ff-6710-868a-be5b579cc435")]
-    [global::HashAttribute(1968657582)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+    [GuidAttribute("8a1aecf3-304f-fbe7-ffc2-1067868abe5b")]
+    [TypeInfoGuidAttribute("fbe7304f-c2ff-6710-868a-be5b579cc435")]
+    [HashAttribute(1968657582)]
     public class CinematicSequenceData : DataContainerPolicyAsset {
         
         /// <summary>
@@ -15,9 +15,9 @@ namespace Sdk.Ebx {
 
         protected CString _SequenceName;
 
-        [global::HashAttribute(695225964)]
-        [global::EbxFieldMetaAttribute(((ushort)(115)), 32U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(695225964)]
+        [EbxFieldMetaAttribute(((ushort)(115)), 32U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(1)]
         public CString SequenceName {
             get {
                 return this._SequenceName;
@@ -30,9 +30,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Inline shot data of element type code 32. It sits at 40, after the name reference at 32.
         /// </summary>
-        [global::HashAttribute(-1645591653)]
-        [global::EbxFieldMetaAttribute(((ushort)(68)), 40U, typeof(CinematicSequenceShotData), true, ((ushort)(32)))]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1645591653)]
+        [EbxFieldMetaAttribute(((ushort)(68)), 40U, typeof(CinematicSequenceShotData), true, ((ushort)(32)))]
+        [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<CinematicSequenceShotData> CinematicSequenceShots {
             get {
                 return this._CinematicSequenceShots;

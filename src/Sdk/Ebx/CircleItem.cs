@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Adds no fields; a marker under ShapeItem.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GstItemsCommon")]
-    [global::GuidAttribute("fcb2f820-9618-c752-7a7b-8b36014cba55")]
-    [global::HashAttribute(-2081829967)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GstItemsCommon")]
+    [GuidAttribute("fcb2f820-9618-c752-7a7b-8b36014cba55")]
+    [HashAttribute(-2081829967)]
     public class CircleItem : ShapeItem {
         public CircleItem() {
         }

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Adds no fields; same size as ShapeItemData.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "GstItemsCommon")]
-    [global::GuidAttribute("6beb2c4a-0f8d-1e47-fbdd-87b8400779cd")]
-    [global::HashAttribute(-1598502159)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "GstItemsCommon")]
+    [GuidAttribute("6beb2c4a-0f8d-1e47-fbdd-87b8400779cd")]
+    [HashAttribute(-1598502159)]
     public class CircleItemData : ShapeItemData {
         public CircleItemData() {
         }

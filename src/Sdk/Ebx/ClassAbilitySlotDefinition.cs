@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "FootballShared")]
-    [global::GuidAttribute("6f3360ee-603e-9731-3796-a04f8be5b946")]
-    [global::HashAttribute(1129725419)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "FootballShared")]
+    [GuidAttribute("6f3360ee-603e-9731-3796-a04f8be5b946")]
+    [HashAttribute(1129725419)]
     public class ClassAbilitySlotDefinition {
         protected CString _Description;
         protected CString _Name;
@@ -10,23 +10,23 @@ namespace Sdk.Ebx {
         /// index 0.
         /// </summary>
         protected uint _Index;
-        [global::HashAttribute(1874231661)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1874231661)]
+        [EbxFieldMetaAttribute((ushort)8307, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public CString Description {
             get { return _Description; }
             set { _Description = value; }
         }
-        [global::HashAttribute(1835484523)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1835484523)]
+        [EbxFieldMetaAttribute((ushort)8307, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public CString Name {
             get { return _Name; }
             set { _Name = value; }
         }
-        [global::HashAttribute(891801661)]
-        [global::EbxFieldMetaAttribute((ushort)24835, 16u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(891801661)]
+        [EbxFieldMetaAttribute((ushort)24835, 16u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public uint Index {
             get { return _Index; }
             set { _Index = value; }

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "FootballShared")]
-    [global::GuidAttribute("cda78440-9b8a-1692-5308-adb4a8c5fbdf")]
-    [global::HashAttribute(-1917729999)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "FootballShared")]
+    [GuidAttribute("cda78440-9b8a-1692-5308-adb4a8c5fbdf")]
+    [HashAttribute(-1917729999)]
     public class ClassBodyTypeDefinition {
         /// <summary>
         /// All three lists start empty so entries can be added at once; replacing them through a
@@ -12,32 +12,32 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Entries are pointer references whose target type, per the metadata, is Animation.
         /// </summary>
-        protected System.Collections.Generic.List<Sdk.PointerRef> _UniqueAnimations = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _UniqueAnimations = new System.Collections.Generic.List<PointerRef>();
         protected AvatarBodyType _BodyType;
-        [global::HashAttribute(-1331303754)]
-        [global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.AttributeWeights), true, (ushort)16418)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1331303754)]
+        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.AttributeWeights), true, (ushort)16418)]
+        [FieldIndexAttribute(3)]
         public System.Collections.Generic.List<AttributeWeights> KeyRatings {
             get { return _KeyRatings; }
             set { _KeyRatings = value; }
         }
-        [global::HashAttribute(-1281470380)]
-        [global::EbxFieldMetaAttribute((ushort)68, 8u, typeof(global::Sdk.Ebx.Rating), true, (ushort)34)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1281470380)]
+        [EbxFieldMetaAttribute((ushort)68, 8u, typeof(global::Sdk.Ebx.Rating), true, (ushort)34)]
+        [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<Rating> Ratings {
             get { return _Ratings; }
             set { _Ratings = value; }
         }
-        [global::HashAttribute(1605284740)]
-        [global::EbxFieldMetaAttribute((ushort)68, 16u, typeof(global::Sdk.Ebx.Animation), true, (ushort)49)]
-        [global::FieldIndexAttribute(2)]
-        public System.Collections.Generic.List<Sdk.PointerRef> UniqueAnimations {
+        [HashAttribute(1605284740)]
+        [EbxFieldMetaAttribute((ushort)68, 16u, typeof(global::Sdk.Ebx.Animation), true, (ushort)49)]
+        [FieldIndexAttribute(2)]
+        public System.Collections.Generic.List<PointerRef> UniqueAnimations {
             get { return _UniqueAnimations; }
             set { _UniqueAnimations = value; }
         }
-        [global::HashAttribute(-65796468)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 24u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-65796468)]
+        [EbxFieldMetaAttribute((ushort)24709, 24u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public AvatarBodyType BodyType {
             get { return _BodyType; }
             set { _BodyType = value; }

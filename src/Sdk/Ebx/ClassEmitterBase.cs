@@ -73,13 +73,13 @@ namespace Sdk.Ebx
 		/// Field meta puts this reference at offset 24 and the curve at offset 32, inside the
 		/// 16-aligned class layout declared above.
 		/// </summary>
-		protected Sdk.PointerRef _EffectParameter;
-		protected Sdk.PointerRef _Curve;
+		protected PointerRef _EffectParameter;
+		protected PointerRef _Curve;
 
 		[HashAttribute(1280520278)]
 		[FieldIndexAttribute(0)]
 		[EbxFieldMetaAttribute((ushort)49, 24u, typeof(EffectParameter), false, (ushort)0)]
-		public Sdk.PointerRef EffectParameter
+		public PointerRef EffectParameter
 		{
 			get
 			{
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-964337067)]
 		[FieldIndexAttribute(1)]
 		[EbxFieldMetaAttribute((ushort)49, 32u, typeof(FloatCurve), false, (ushort)0)]
-		public Sdk.PointerRef Curve
+		public PointerRef Curve
 		{
 			get
 			{

@@ -118,7 +118,7 @@ namespace Sdk.Ebx
         [EbxFieldMetaAttribute(49, 200, typeof(CalririoItemSwappableImage), false, 0)]
         [FieldIndexAttribute(23)]
         [HashAttribute(1164686261)]
-        public Sdk.PointerRef Icon
+        public PointerRef Icon
         {
             get
             {
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _Icon;
+        protected PointerRef _Icon;
 
         /// <summary>
         /// A 4-byte slot at 208. Color follows at 212 with no gap between them.

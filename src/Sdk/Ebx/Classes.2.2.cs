@@ -9,22 +9,22 @@ namespace Sdk.Ebx
 	[EbxClassMeta(0x0031, 0x08, 48, "MetaMorphShared"), Guid("9285b1f3-d361-fc50-a43e-d150bbbfa5af"), TypeInfoGuid("fc50d361-3ea4-50d1-bbbf-a5aff89a222a"), Hash(-1010726676)]
 	public class MetaMorphInputTargetReferenceNodeData : MetaMorphNodeData
 	{
-		protected Sdk.PointerRef _Target;
-		protected Sdk.PointerRef _OutputTarget;
+		protected PointerRef _Target;
+		protected PointerRef _OutputTarget;
 
 		/// <summary>
 		/// Offsets 56 and 64 continue after the 48-byte base record, and FieldIndex starts at 4
 		/// after the base fields. Both must stay in step with MetaMorphNodeData.
 		/// </summary>
 		[FieldIndex(4), Hash(153169265), EbxFieldMeta(0x0031, 56U, typeof(ObjectBlueprint), false, 0x0000)]
-		public Sdk.PointerRef Target
+		public PointerRef Target
 		{
 			get { return _Target; }
 			set { _Target = value; }
 		}
 
 		[FieldIndex(5), Hash(-816142490), EbxFieldMeta(0x0031, 64U, typeof(MetaMorphMeshProvider), false, 0x0000)]
-		public Sdk.PointerRef OutputTarget
+		public PointerRef OutputTarget
 		{
 			get { return _OutputTarget; }
 			set { _OutputTarget = value; }
@@ -84,14 +84,14 @@ namespace Sdk.Ebx
 	[EbxClassMeta(0x0031, 0x08, 16, "MetaMorphShared"), Guid("de9fcf55-9125-d628-93a4-579073be4cd3"), TypeInfoGuid("d6289125-a493-9057-73be-4cd36c8235ea"), Hash(1133237498)]
 	public class MetaMorphMeshAssetProvider : MetaMorphMeshProvider
 	{
-		protected Sdk.PointerRef _Mesh;
+		protected PointerRef _Mesh;
 
 		/// <summary>
 		/// Offset 24 follows the 8-byte provider header plus its 16-byte class size. FieldIndex
 		/// restarts at 0 because the base declares no indexed fields of its own.
 		/// </summary>
 		[FieldIndex(0), Hash(1230419148), EbxFieldMeta(0x0031, 24U, typeof(MeshAsset), false, 0x0000)]
-		public Sdk.PointerRef Mesh
+		public PointerRef Mesh
 		{
 			get { return _Mesh; }
 			set { _Mesh = value; }
@@ -101,10 +101,10 @@ namespace Sdk.Ebx
 	[EbxClassMeta(0x0031, 0x08, 16, "MetaMorphShared"), Guid("e0880910-3d7c-398f-df46-ff92a06f7403"), TypeInfoGuid("398f3d7c-46df-92ff-a06f-7403dc53e31c"), Hash(-695871994)]
 	public class MetaMorphMeshResourceAssetProvider : MetaMorphMeshProvider
 	{
-		protected Sdk.PointerRef _ResourceAsset;
+		protected PointerRef _ResourceAsset;
 
 		[FieldIndex(0), Hash(-1911862910), EbxFieldMeta(0x0031, 24U, typeof(MetaMorphTargetMeshResourceAsset), false, 0x0000)]
-		public Sdk.PointerRef ResourceAsset
+		public PointerRef ResourceAsset
 		{
 			get { return _ResourceAsset; }
 			set { _ResourceAsset = value; }
@@ -114,10 +114,10 @@ namespace Sdk.Ebx
 	[EbxClassMeta(0x0031, 0x08, 24, "MetaMorphShared"), Guid("111e7880-c687-a3a3-2c49-1cc0d4ca1217"), TypeInfoGuid("a3a3c687-492c-c01c-d4ca-1217933e86d2"), Hash(576021412)]
 	public class MetaMorphNodeGraph : NodeGraph
 	{
-		protected Sdk.PointerRef _RuntimeGraph;
+		protected PointerRef _RuntimeGraph;
 
 		[FieldIndex(1), Hash(-1731863957), EbxFieldMeta(0x0031, 32U, typeof(MetaMorphGraphData), false, 0x0000)]
-		public Sdk.PointerRef RuntimeGraph
+		public PointerRef RuntimeGraph
 		{
 			get { return _RuntimeGraph; }
 			set { _RuntimeGraph = value; }
@@ -127,13 +127,13 @@ namespace Sdk.Ebx
 	[EbxClassMeta(0x0031, 0x08, 48, "MetaMorphShared"), Guid("f3f5d0a0-c948-f0d7-1c97-675c81e453f9"), TypeInfoGuid("f0d7c948-971c-5c67-81e4-53f99c2a2574"), Hash(312848550)]
 	public class MetaMorphOutputTargetNodeData : MetaMorphNodeData
 	{
-		protected Sdk.PointerRef _ResultData;
+		protected PointerRef _ResultData;
 
 		/// <summary>
 		/// No target type is given for ResultData, so the reference is not restricted to one class.
 		/// </summary>
 		[FieldIndex(4), Hash(-1518423445), EbxFieldMeta(0x0031, 56U, null, false, 0x0000)]
-		public Sdk.PointerRef ResultData
+		public PointerRef ResultData
 		{
 			get { return _ResultData; }
 			set { _ResultData = value; }
@@ -143,10 +143,10 @@ namespace Sdk.Ebx
 	[EbxClassMeta(0x0031, 0x08, 24, "MetaMorphShared"), Guid("939ba4e1-ee23-6007-d67a-065bdf0cfa15"), TypeInfoGuid("6007ee23-7ad6-5b06-df0c-fa1552a7fd8d"), Hash(-878907544)]
 	public class MetaMorphPreset : Asset
 	{
-		protected Sdk.PointerRef _Preset;
+		protected PointerRef _Preset;
 
 		[FieldIndex(1), Hash(-749831891), EbxFieldMeta(0x0031, 32U, typeof(MetaMorphPresetInstanceData), false, 0x0000)]
-		public Sdk.PointerRef Preset
+		public PointerRef Preset
 		{
 			get { return _Preset; }
 			set { _Preset = value; }
@@ -157,11 +157,11 @@ namespace Sdk.Ebx
 	public class MetaMorphPresetInstanceData : DataContainer
 	{
 		protected CString __id;
-		protected List<Sdk.PointerRef> _ResourcdaldaTix = new List<Sdk.PointerRef>();
-		protected List<Sdk.PointerRef> _FloatParameters = new List<Sdk.PointerRef>();
-		protected List<Sdk.PointerRef> _Parameters = new List<Sdk.PointerRef>();
-		protected Sdk.PointerRef _ReferenceMesh;
-		protected Sdk.PointerRef _Graph;
+		protected List<PointerRef> _ResourcdaldaTix = new List<PointerRef>();
+		protected List<PointerRef> _FloatParameters = new List<PointerRef>();
+		protected List<PointerRef> _Parameters = new List<PointerRef>();
+		protected PointerRef _ReferenceMesh;
+		protected PointerRef _Graph;
 
 		/// <summary>
 		/// Editor-only id as in MetaMorphMeshProvider. It is transient and is kept out of the
@@ -188,35 +188,35 @@ namespace Sdk.Ebx
 		/// EbxFieldMeta, not source order, decides where a field sits in the record.
 		/// </summary>
 		[FieldIndex(4), Hash(497332002), EbxFieldMeta(0x0044, 24U, typeof(MetaMorphResourceAsset), true, 0x0031)]
-		public List<Sdk.PointerRef> ResourcdaldaTix
+		public List<PointerRef> ResourcdaldaTix
 		{
 			get { return _ResourcdaldaTix; }
 			set { _ResourcdaldaTix = value; }
 		}
 
 		[FieldIndex(0), Hash(1723260254), EbxFieldMeta(0x0044, 40U, typeof(MetaMorphFloatParameter), true, 0x0031)]
-		public List<Sdk.PointerRef> FloatParameters
+		public List<PointerRef> FloatParameters
 		{
 			get { return _FloatParameters; }
 			set { _FloatParameters = value; }
 		}
 
 		[FieldIndex(1), Hash(1007868049), EbxFieldMeta(0x0044, 48U, typeof(MetaMorphPresetParameter), true, 0x0031)]
-		public List<Sdk.PointerRef> Parameters
+		public List<PointerRef> Parameters
 		{
 			get { return _Parameters; }
 			set { _Parameters = value; }
 		}
 
 		[FieldIndex(3), Hash(-1930367103), EbxFieldMeta(0x0031, 32U, typeof(MeshAsset), false, 0x0000)]
-		public Sdk.PointerRef ReferenceMesh
+		public PointerRef ReferenceMesh
 		{
 			get { return _ReferenceMesh; }
 			set { _ReferenceMesh = value; }
 		}
 
 		[FieldIndex(2), Hash(-1660718372), EbxFieldMeta(0x0031, 56U, typeof(MetaMorphNodeGraph), false, 0x0000)]
-		public Sdk.PointerRef Graph
+		public PointerRef Graph
 		{
 			get { return _Graph; }
 			set { _Graph = value; }
@@ -245,22 +245,22 @@ namespace Sdk.Ebx
 	[EbxClassMeta(0x0031, 0x08, 48, "MetaMorphShared"), Guid("caf1e5c5-f78a-336d-e8de-564caf8eab6c"), TypeInfoGuid("336df78a-dee8-4c56-af8e-ab6cabfe2c21"), Hash(-2099934264)]
 	public class MetaMorphResultDataMeshConverterNodeData : MetaMorphNodeData
 	{
-		protected Sdk.PointerRef _ResultData;
-		protected Sdk.PointerRef _OutputTarget;
+		protected PointerRef _ResultData;
+		protected PointerRef _OutputTarget;
 
 		/// <summary>
 		/// ResultData and OutputTarget reuse the same hashes and offsets as the fields of the same
 		/// name in the other node classes. Field hashes identify a name, not a class.
 		/// </summary>
 		[FieldIndex(4), Hash(-1518423445), EbxFieldMeta(0x0031, 56U, null, false, 0x0000)]
-		public Sdk.PointerRef ResultData
+		public PointerRef ResultData
 		{
 			get { return _ResultData; }
 			set { _ResultData = value; }
 		}
 
 		[FieldIndex(5), Hash(-816142490), EbxFieldMeta(0x0031, 64U, typeof(MetaMorphMeshProvider), false, 0x0000)]
-		public Sdk.PointerRef OutputTarget
+		public PointerRef OutputTarget
 		{
 			get { return _OutputTarget; }
 			set { _OutputTarget = value; }
@@ -270,10 +270,10 @@ namespace Sdk.Ebx
 	[EbxClassMeta(0x0031, 0x08, 48, "MetaMorphShared"), Guid("03fe9cb0-cf64-73b2-eeaa-dc7ffadf76cf"), TypeInfoGuid("73b2cf64-aaee-7fdc-fadf-76cf09cead22"), Hash(-1076029528)]
 	public class MetaMorphResultNodeData : MetaMorphNodeData
 	{
-		protected Sdk.PointerRef _BlendData;
+		protected PointerRef _BlendData;
 
 		[FieldIndex(4), Hash(2133327714), EbxFieldMeta(0x0031, 56U, null, false, 0x0000)]
-		public Sdk.PointerRef BlendData
+		public PointerRef BlendData
 		{
 			get { return _BlendData; }
 			set { _BlendData = value; }
@@ -573,7 +573,7 @@ namespace Sdk.Ebx
 	public class MonitorInputEntry
 	{
 		protected CString _InputName;
-		protected Sdk.PointerRef _TextureInput;
+		protected PointerRef _TextureInput;
 		protected int _TextureHandleInput;
 
 		[FieldIndex(0), Hash(-333605381), EbxFieldMeta(0x2073, 0U, null, false, 0x0000)]
@@ -584,7 +584,7 @@ namespace Sdk.Ebx
 		}
 
 		[FieldIndex(1), Hash(-1995634141), EbxFieldMeta(0x0031, 8U, typeof(TextureAsset), false, 0x0000)]
-		public Sdk.PointerRef TextureInput
+		public PointerRef TextureInput
 		{
 			get { return _TextureInput; }
 			set { _TextureInput = value; }

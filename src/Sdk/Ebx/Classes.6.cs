@@ -926,7 +926,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(68, 32, typeof(CinematicInstanceList), true, 48)]
         [FieldIndex(1)]
         [Hash(-1512467897)]
-        public List<Sdk.PointerRef> CinematicsLists
+        public List<PointerRef> CinematicsLists
         {
             get
             {
@@ -937,7 +937,7 @@ namespace Sdk.Ebx
                 _CinematicsLists = value;
             }
         }
-        protected List<Sdk.PointerRef> _CinematicsLists = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _CinematicsLists = new List<PointerRef>();
 
         /// <summary>
         /// A string field at offset 40, eight bytes after the list at 32; a null CString here is
@@ -977,7 +977,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(68, 32, typeof(Blueprint), true, 48)]
         [FieldIndex(2)]
         [Hash(1302463660)]
-        public List<Sdk.PointerRef> ActorBlueprints
+        public List<PointerRef> ActorBlueprints
         {
             get
             {
@@ -988,7 +988,7 @@ namespace Sdk.Ebx
                 _ActorBlueprints = value;
             }
         }
-        protected List<Sdk.PointerRef> _ActorBlueprints = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _ActorBlueprints = new List<PointerRef>();
 
         [EbxFieldMeta(16517, 40, null, false, 0)]
         [FieldIndex(1)]

@@ -132,8 +132,8 @@ namespace Sdk.Ebx
         /// to point at, here AgentClassData.
         /// </summary>
         [Hash(-1596464640), FieldIndex(10), EbxFieldMeta(49, 144, typeof(AgentClassData), false, 0)]
-        public Sdk.PointerRef AgentClass { get { return _AgentClass; } set { _AgentClass = value; } }
-        protected Sdk.PointerRef _AgentClass;
+        public PointerRef AgentClass { get { return _AgentClass; } set { _AgentClass = value; } }
+        protected PointerRef _AgentClass;
     }
 
     [EbxClassMeta(49, 4, 0, "Swarm")]
@@ -153,8 +153,8 @@ namespace Sdk.Ebx
         /// fields inherited from GameComponentEntityData.
         /// </summary>
         [Hash(-511063294), FieldIndex(10), EbxFieldMeta(49, 144, typeof(SwarmAppearanceItemAsset), false, 0)]
-        public Sdk.PointerRef Item { get { return _Item; } set { _Item = value; } }
-        protected Sdk.PointerRef _Item;
+        public PointerRef Item { get { return _Item; } set { _Item = value; } }
+        protected PointerRef _Item;
     }
 
     [EbxClassMeta(34, 8, 8, "Swarm")]

@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
     /// moving a member means shifting every later offset to match.
     /// </summary>
     [Hash(-2017026661), EbxFieldMeta(49, 32, typeof(RegulatedSteering)), FieldIndex(5)]
-    public Sdk.PointerRef RegulatedSteering { get => _RegulatedSteering; set => _RegulatedSteering = value; }
+    public PointerRef RegulatedSteering { get => _RegulatedSteering; set => _RegulatedSteering = value; }
     /// <summary>
     /// FieldIndex values here run up to 46 and are not contiguous or sorted, so other indices
     /// belong to the base type or are unused. Never renumber them to close gaps, because they
@@ -117,7 +117,7 @@ namespace Sdk.Ebx {
     /// The backing fields keep the same order as the properties above. The attributes, not this
     /// declaration order, decide where each value is read from and written to.
     /// </summary>
-    protected Sdk.PointerRef _RegulatedSteering;
+    protected PointerRef _RegulatedSteering;
     protected float _D;
     protected float _AngleDiffForFullSlowdown;
     protected float _MaxAcc;
@@ -298,8 +298,8 @@ namespace Sdk.Ebx {
     /// other asset types do not match this metadata.
     /// </summary>
     [Hash(-754432025), EbxFieldMeta(49, 32, typeof(DetachedSetBlueprint)), FieldIndex(1)]
-    public Sdk.PointerRef SubWorldRefsBlueprint { get => _SubWorldRefsBlueprint; set => _SubWorldRefsBlueprint = value; }
-    protected Sdk.PointerRef _SubWorldRefsBlueprint;
+    public PointerRef SubWorldRefsBlueprint { get => _SubWorldRefsBlueprint; set => _SubWorldRefsBlueprint = value; }
+    protected PointerRef _SubWorldRefsBlueprint;
   }
 
   /// <summary>

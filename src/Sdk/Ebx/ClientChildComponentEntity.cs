@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
     /// Derives from ClientGameComponentBase and adds no fields. The GUID and hash attributes
     /// identify the type.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x31, 4, 0, "ExampleGameplayClient")]
-    [global::GuidAttribute("715487f2-50af-b505-581d-02d38ed0c407")]
-    [global::HashAttribute(-1004387385)]
+    [EbxClassMetaAttribute(0x31, 4, 0, "ExampleGameplayClient")]
+    [GuidAttribute("715487f2-50af-b505-581d-02d38ed0c407")]
+    [HashAttribute(-1004387385)]
     public class ClientChildComponent: ClientGameComponentBase {
 
         public ClientChildComponent() {
@@ -17,9 +17,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Takes everything from ClientChildComponent and differs only in its GUID and hash.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x31, 4, 0, "ExampleGameplayClient")]
-    [global::GuidAttribute("1aa76680-9a77-7b3f-a1fb-1e0b94e28a9f")]
-    [global::HashAttribute(-809285907)]
+    [EbxClassMetaAttribute(0x31, 4, 0, "ExampleGameplayClient")]
+    [GuidAttribute("1aa76680-9a77-7b3f-a1fb-1e0b94e28a9f")]
+    [HashAttribute(-809285907)]
     public class ClientChildBarrelComponent: ClientChildComponent {
 
         public ClientChildBarrelComponent() {

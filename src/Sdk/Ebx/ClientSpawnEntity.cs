@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// <br/>Alignment: 4
     /// <br/>Flags: 49
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplayClientServer")]
-    [global::GuidAttribute("dd89c242-6a89-641c-9b31-180bb63a94f0")]
-    [global::HashAttribute(199838720)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplayClientServer")]
+    [GuidAttribute("dd89c242-6a89-641c-9b31-180bb63a94f0")]
+    [HashAttribute(199838720)]
     public class ClientSpawnEntity : global::Sdk.Ebx.SpatialEntity
     {
     }

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Field order is set by the field index values; the layout comes from each field's meta
     /// offset.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "ClothBase")]
-    [global::GuidAttribute("ef7e5e2c-d380-a22c-aab6-a8602dd9f352")]
-    [global::HashAttribute(859922551)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "ClothBase")]
+    [GuidAttribute("ef7e5e2c-d380-a22c-aab6-a8602dd9f352")]
+    [HashAttribute(859922551)]
     public class ClothColliderSet
     {
         /// <summary>
@@ -14,40 +14,40 @@ namespace Sdk.Ebx
         /// </summary>
         protected uint _CollisionLayerHash;
         
-        [global::HashAttribute(973219601)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(973219601)]
+        [EbxFieldMetaAttribute(
             (ushort)(ushort)68,
             (uint)0,
             typeof(Sdk.Ebx.ClothCollisionGeometryDesc),
             (bool)true,
             (ushort)(ushort)34
         )]
-        [global::FieldIndexAttribute((int)0)]
+        [FieldIndexAttribute((int)0)]
         public System.Collections.Generic.List<Sdk.Ebx.ClothCollisionGeometryDesc> Colliders { get { return _Colliders; } set { _Colliders = value; } }
         
         /// <summary>
         /// Holds one transform id per entry; nothing here ties its length to Colliders.
         /// </summary>
-        [global::HashAttribute(789859797)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(789859797)]
+        [EbxFieldMetaAttribute(
             (ushort)(ushort)68,
             (uint)8,
             null,
             (bool)true,
             (ushort)16611
         )]
-        [global::FieldIndexAttribute((int)1)]
+        [FieldIndexAttribute((int)1)]
         public System.Collections.Generic.List<ushort> ColliderRequiredTransformIds { get { return _ColliderRequiredTransformIds; } set { _ColliderRequiredTransformIds = value; } }
         
-        [global::HashAttribute(-1639977722)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-1639977722)]
+        [EbxFieldMetaAttribute(
             (ushort)16643,
             (uint)16,
             null,
             (bool)false,
             (ushort)0
         )]
-        [global::FieldIndexAttribute((int)2)]
+        [FieldIndexAttribute((int)2)]
         public uint CollisionLayerHash { get { return _CollisionLayerHash; } set { _CollisionLayerHash = value; } }
         
         public ClothColliderSet() : base()

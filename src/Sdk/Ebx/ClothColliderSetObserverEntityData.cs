@@ -3,29 +3,29 @@ namespace Sdk.Ebx
     /// <summary>
     /// Entity data that observes a collider set asset through one reference field.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ClothSim")]
-    [global::GuidAttribute("050b5b93-b40c-fc53-a3a6-12cc6bacfd1c")]
-    [global::HashAttribute(-472182282)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ClothSim")]
+    [GuidAttribute("050b5b93-b40c-fc53-a3a6-12cc6bacfd1c")]
+    [HashAttribute(-472182282)]
     public class ClothColliderSetObserverEntityData : Sdk.Ebx.EntityData
     {
         /// <summary>
         /// Stored as a PointerRef, so it may refer to an asset held elsewhere rather than embed it.
         /// </summary>
-        protected Sdk.PointerRef _ColliderSetAssetIn;
+        protected PointerRef _ColliderSetAssetIn;
         
         /// <summary>
         /// The field meta names ClothColliderSetAsset as the referenced type; its field index is 1.
         /// </summary>
-        [global::HashAttribute(517669877)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(517669877)]
+        [EbxFieldMetaAttribute(
             (ushort)49,
             (uint)32,
             typeof(Sdk.Ebx.ClothColliderSetAsset),
             (bool)false,
             (ushort)0
         )]
-        [global::FieldIndexAttribute((int)1)]
-        public Sdk.PointerRef ColliderSetAssetIn { get { return _ColliderSetAssetIn; } set { _ColliderSetAssetIn = value; } }
+        [FieldIndexAttribute((int)1)]
+        public PointerRef ColliderSetAssetIn { get { return _ColliderSetAssetIn; } set { _ColliderSetAssetIn = value; } }
         
         public ClothColliderSetObserverEntityData() : base()
         {

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// One collision shape for cloth: its type, placement, joint bindings for two ends, and size
     /// values.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)112, "ClothBase")]
-    [global::GuidAttribute("e4443465-a6a6-664a-3b56-234f08152772")]
-    [global::HashAttribute(-374143479)]
+    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)112, "ClothBase")]
+    [GuidAttribute("e4443465-a6a6-664a-3b56-234f08152772")]
+    [HashAttribute(-374143479)]
     public class ClothCollisionGeometryDesc
     {
         /// <summary>
@@ -23,147 +23,147 @@ namespace Sdk.Ebx
         /// Field index 5 although it sits first in memory at offset 0; indices and offsets follow
         /// separate orders.
         /// </summary>
-        [global::HashAttribute(-34316162)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-34316162)]
+        [EbxFieldMetaAttribute(
             (ushort)16418,
             (uint)0,
             null,
             (bool)false,
             (ushort)0
         )]
-        [global::FieldIndexAttribute((int)5)]
+        [FieldIndexAttribute((int)5)]
         public Sdk.Ebx.LinearTransform Transform { get { return _Transform; } set { _Transform = value; } }
         
         /// <summary>
         /// Weights for the second end's joints, presumably matched by position with
         /// JointIdsSecondEnd; no code here checks the lengths.
         /// </summary>
-        [global::HashAttribute(1342318797)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(1342318797)]
+        [EbxFieldMetaAttribute(
             (ushort)68,
             (uint)64,
             null,
             (bool)true,
             (ushort)16691
         )]
-        [global::FieldIndexAttribute((int)4)]
+        [FieldIndexAttribute((int)4)]
         public System.Collections.Generic.List<float> JointWeightsSecondEnd { get { return _JointWeightsSecondEnd; } set { _JointWeightsSecondEnd = value; } }
         
         /// <summary>
         /// Joint ids for the first end; JointWeights holds the matching weights.
         /// </summary>
-        [global::HashAttribute(-1683055155)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-1683055155)]
+        [EbxFieldMetaAttribute(
             (ushort)68,
             (uint)72,
             null,
             (bool)true,
             (ushort)16643
         )]
-        [global::FieldIndexAttribute((int)1)]
+        [FieldIndexAttribute((int)1)]
         public System.Collections.Generic.List<uint> JointIds { get { return _JointIds; } set { _JointIds = value; } }
         
         /// <summary>
         /// Weights for the first end's joints, taken in the same order as JointIds.
         /// </summary>
-        [global::HashAttribute(-2067080175)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-2067080175)]
+        [EbxFieldMetaAttribute(
             (ushort)68,
             (uint)80,
             null,
             (bool)true,
             (ushort)16691
         )]
-        [global::FieldIndexAttribute((int)2)]
+        [FieldIndexAttribute((int)2)]
         public System.Collections.Generic.List<float> JointWeights { get { return _JointWeights; } set { _JointWeights = value; } }
         
         /// <summary>
         /// Joint ids for the second end, paired with JointWeightsSecondEnd.
         /// </summary>
-        [global::HashAttribute(-71561017)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-71561017)]
+        [EbxFieldMetaAttribute(
             (ushort)68,
             (uint)88,
             null,
             (bool)true,
             (ushort)16643
         )]
-        [global::FieldIndexAttribute((int)3)]
+        [FieldIndexAttribute((int)3)]
         public System.Collections.Generic.List<uint> JointIdsSecondEnd { get { return _JointIdsSecondEnd; } set { _JointIdsSecondEnd = value; } }
         
         /// <summary>
         /// Field index 0, so tools list the shape type first even though it is stored at offset 96.
         /// </summary>
-        [global::HashAttribute(-1499394027)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-1499394027)]
+        [EbxFieldMetaAttribute(
             (ushort)16517,
             (uint)96,
             null,
             (bool)false,
             (ushort)0
         )]
-        [global::FieldIndexAttribute((int)0)]
+        [FieldIndexAttribute((int)0)]
         public Sdk.Ebx.ClothCollisionGeometryType ColliderType { get { return _ColliderType; } set { _ColliderType = value; } }
         
         /// <summary>
         /// Half lengths are stored B, A, C in memory while their field indices run A=8, B=9, C=10.
         /// </summary>
-        [global::HashAttribute(-710612012)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-710612012)]
+        [EbxFieldMetaAttribute(
             (ushort)16691,
             (uint)100,
             null,
             (bool)false,
             (ushort)0
         )]
-        [global::FieldIndexAttribute((int)9)]
+        [FieldIndexAttribute((int)9)]
         public float HalfLengthB { get { return _HalfLengthB; } set { _HalfLengthB = value; } }
         
-        [global::HashAttribute(1477120820)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(1477120820)]
+        [EbxFieldMetaAttribute(
             (ushort)16691,
             (uint)104,
             null,
             (bool)false,
             (ushort)0
         )]
-        [global::FieldIndexAttribute((int)8)]
+        [FieldIndexAttribute((int)8)]
         public float HalfLengthA { get { return _HalfLengthA; } set { _HalfLengthA = value; } }
         
-        [global::HashAttribute(-1336877302)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-1336877302)]
+        [EbxFieldMetaAttribute(
             (ushort)16691,
             (uint)108,
             null,
             (bool)false,
             (ushort)0
         )]
-        [global::FieldIndexAttribute((int)10)]
+        [FieldIndexAttribute((int)10)]
         public float HalfLengthC { get { return _HalfLengthC; } set { _HalfLengthC = value; } }
         
         /// <summary>
         /// Radii are stored B then A, while field indices give A=6 and B=7.
         /// </summary>
-        [global::HashAttribute(116157656)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(116157656)]
+        [EbxFieldMetaAttribute(
             (ushort)16691,
             (uint)112,
             null,
             (bool)false,
             (ushort)0
         )]
-        [global::FieldIndexAttribute((int)7)]
+        [FieldIndexAttribute((int)7)]
         public float RadiusB { get { return _RadiusB; } set { _RadiusB = value; } }
         
-        [global::HashAttribute(1453583633)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(1453583633)]
+        [EbxFieldMetaAttribute(
             (ushort)16691,
             (uint)116,
             null,
             (bool)false,
             (ushort)0
         )]
-        [global::FieldIndexAttribute((int)6)]
+        [FieldIndexAttribute((int)6)]
         public float RadiusA { get { return _RadiusA; } set { _RadiusA = value; } }
         
         public ClothCollisionGeometryDesc() : base()

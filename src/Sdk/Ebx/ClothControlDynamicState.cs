@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// serialiser. Properties carry attributes that give each field a hash and a field index, and
     /// the class defines value-style Equals and GetHashCode across all of them.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)304, "ClothBase")]
-    [global::GuidAttribute("26e74426-33ae-04fe-6a64-71b537f9a3e7")]
-    [global::HashAttribute(1331709755)]
+    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)304, "ClothBase")]
+    [GuidAttribute("26e74426-33ae-04fe-6a64-71b537f9a3e7")]
+    [HashAttribute(1331709755)]
     public class ClothControlDynamicState {
         protected float _SpeedDampingAttenuation;
         protected float _ActivationRadius;
@@ -72,9 +72,9 @@ namespace Sdk.Ebx {
         /// in this file does not change its index. Each index appears only once across the class
         /// and must stay that way.
         /// </summary>
-        [global::HashAttribute(-853477420)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 0u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-853477420)]
+        [EbxFieldMetaAttribute((ushort)16418, 0u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public global::Sdk.Ebx.LinearTransform GroundPlaneTransform {
             get {
                 return _GroundPlaneTransform;
@@ -84,9 +84,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1716933081)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 64u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(1716933081)]
+        [EbxFieldMetaAttribute((ushort)16418, 64u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(22)]
         public global::Sdk.Ebx.Vec3 Gravity {
             get {
                 return _Gravity;
@@ -96,9 +96,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1054723311)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 80u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1054723311)]
+        [EbxFieldMetaAttribute((ushort)16418, 80u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.Vec3 AnchorPointsOffset {
             get {
                 return _AnchorPointsOffset;
@@ -113,9 +113,9 @@ namespace Sdk.Ebx {
         /// to that list show up in this state, and Equals and GetHashCode compare and hash that
         /// same object.
         /// </summary>
-        [global::HashAttribute(157854140)]
-        [global::EbxFieldMetaAttribute((ushort)68, 96u, (global::System.Type)null, true, (ushort)16547)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(157854140)]
+        [EbxFieldMetaAttribute((ushort)68, 96u, (global::System.Type)null, true, (ushort)16547)]
+        [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<bool> AuthoredColliderEnabled {
             get {
                 return _AuthoredColliderEnabled;
@@ -129,9 +129,9 @@ namespace Sdk.Ebx {
         /// The setter keeps the caller's list by reference, so this state and the caller share one
         /// list.
         /// </summary>
-        [global::HashAttribute(-720881423)]
-        [global::EbxFieldMetaAttribute((ushort)68, 104u, typeof(global::Sdk.Ebx.Vec3), true, (ushort)26656)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-720881423)]
+        [EbxFieldMetaAttribute((ushort)68, 104u, typeof(global::Sdk.Ebx.Vec3), true, (ushort)26656)]
+        [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.Vec3> AnchorPoints {
             get {
                 return _AnchorPoints;
@@ -145,9 +145,9 @@ namespace Sdk.Ebx {
         /// The setter keeps the caller's list by reference. Equality against another state holds
         /// only if both point at the same list object.
         /// </summary>
-        [global::HashAttribute(1228076744)]
-        [global::EbxFieldMetaAttribute((ushort)68, 112u, typeof(global::Sdk.Ebx.ClothColliderSet), true, (ushort)34)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1228076744)]
+        [EbxFieldMetaAttribute((ushort)68, 112u, typeof(global::Sdk.Ebx.ClothColliderSet), true, (ushort)34)]
+        [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.ClothColliderSet> ExternalColliders {
             get {
                 return _ExternalColliders;
@@ -162,9 +162,9 @@ namespace Sdk.Ebx {
         /// setters perform no range or sign checks, so zero, negative or NaN values are stored
         /// exactly as given.
         /// </summary>
-        [global::HashAttribute(74379987)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 120u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(42)]
+        [HashAttribute(74379987)]
+        [EbxFieldMetaAttribute((ushort)16691, 120u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(42)]
         public float SpeedDampingAttenuation {
             get {
                 return _SpeedDampingAttenuation;
@@ -174,9 +174,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1576424230)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 124u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(1576424230)]
+        [EbxFieldMetaAttribute((ushort)16691, 124u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(28)]
         public float ActivationRadius {
             get {
                 return _ActivationRadius;
@@ -186,9 +186,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-354614095)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 128u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(39)]
+        [HashAttribute(-354614095)]
+        [EbxFieldMetaAttribute((ushort)16691, 128u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(39)]
         public float AnchorSpringAttenuation {
             get {
                 return _AnchorSpringAttenuation;
@@ -198,9 +198,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1218441488)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 132u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(-1218441488)]
+        [EbxFieldMetaAttribute((ushort)16691, 132u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(24)]
         public float AnchorScale {
             get {
                 return _AnchorScale;
@@ -210,9 +210,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1930559493)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 136u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-1930559493)]
+        [EbxFieldMetaAttribute((ushort)16643, 136u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public uint PoseTeleportTickCount {
             get {
                 return _PoseTeleportTickCount;
@@ -222,9 +222,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1308869361)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 140u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(50)]
+        [HashAttribute(-1308869361)]
+        [EbxFieldMetaAttribute((ushort)16643, 140u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(50)]
         public uint NumColliderPasses {
             get {
                 return _NumColliderPasses;
@@ -238,9 +238,9 @@ namespace Sdk.Ebx {
         /// This flag word is stored and compared like any other uint. Nothing in this class sets it
         /// when another property changes.
         /// </summary>
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 144u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(63)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16643, 144u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(63)]
         public uint FieldFlagChanged0 {
             get {
                 return _FieldFlagChanged0;
@@ -250,9 +250,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(802873800)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 148u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(802873800)]
+        [EbxFieldMetaAttribute((ushort)16691, 148u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(27)]
         public float AerodynamicEffectScale {
             get {
                 return _AerodynamicEffectScale;
@@ -262,9 +262,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-163877872)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 152u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(36)]
+        [HashAttribute(-163877872)]
+        [EbxFieldMetaAttribute((ushort)16691, 152u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(36)]
         public float BodyFriction {
             get {
                 return _BodyFriction;
@@ -274,9 +274,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1258880671)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 156u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(43)]
+        [HashAttribute(1258880671)]
+        [EbxFieldMetaAttribute((ushort)16691, 156u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(43)]
         public float DistanceDampingAttenuation {
             get {
                 return _DistanceDampingAttenuation;
@@ -286,9 +286,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-467027749)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 160u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(-467027749)]
+        [EbxFieldMetaAttribute((ushort)16643, 160u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(20)]
         public uint ImmediateSettledTeleportTickCount {
             get {
                 return _ImmediateSettledTeleportTickCount;
@@ -298,9 +298,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1101101325)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 164u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(53)]
+        [HashAttribute(1101101325)]
+        [EbxFieldMetaAttribute((ushort)16691, 164u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(53)]
         public float ExternalWindScale {
             get {
                 return _ExternalWindScale;
@@ -310,9 +310,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1431978490)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 168u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(30)]
+        [HashAttribute(-1431978490)]
+        [EbxFieldMetaAttribute((ushort)16691, 168u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(30)]
         public float StructuralFactor {
             get {
                 return _StructuralFactor;
@@ -322,9 +322,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1676303512)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 172u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(49)]
+        [HashAttribute(-1676303512)]
+        [EbxFieldMetaAttribute((ushort)16643, 172u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(49)]
         public uint NumPenetrationPasses {
             get {
                 return _NumPenetrationPasses;
@@ -334,9 +334,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-255769886)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 176u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(41)]
+        [HashAttribute(-255769886)]
+        [EbxFieldMetaAttribute((ushort)16691, 176u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(41)]
         public float VerticalDamping {
             get {
                 return _VerticalDamping;
@@ -346,9 +346,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1885418562)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 180u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(1885418562)]
+        [EbxFieldMetaAttribute((ushort)16691, 180u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public float PoseTeleportTimeStep {
             get {
                 return _PoseTeleportTimeStep;
@@ -358,9 +358,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-703834638)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 184u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(47)]
+        [HashAttribute(-703834638)]
+        [EbxFieldMetaAttribute((ushort)16643, 184u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(47)]
         public uint NumLRAPasses {
             get {
                 return _NumLRAPasses;
@@ -370,9 +370,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(911614736)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 188u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(45)]
+        [HashAttribute(911614736)]
+        [EbxFieldMetaAttribute((ushort)16643, 188u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(45)]
         public uint NumShearPasses {
             get {
                 return _NumShearPasses;
@@ -382,9 +382,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1233770753)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 192u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(35)]
+        [HashAttribute(1233770753)]
+        [EbxFieldMetaAttribute((ushort)16691, 192u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(35)]
         public float PenetrationFactor {
             get {
                 return _PenetrationFactor;
@@ -394,9 +394,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(491894713)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 196u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(59)]
+        [HashAttribute(491894713)]
+        [EbxFieldMetaAttribute((ushort)16691, 196u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(59)]
         public float StaticCollisionRadius {
             get {
                 return _StaticCollisionRadius;
@@ -406,9 +406,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-632388770)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 200u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-632388770)]
+        [EbxFieldMetaAttribute((ushort)16517, 200u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public global::Sdk.Ebx.ClothProcessingMode NextProcessingMode {
             get {
                 return _NextProcessingMode;
@@ -418,9 +418,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-167161907)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 204u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(58)]
+        [HashAttribute(-167161907)]
+        [EbxFieldMetaAttribute((ushort)16691, 204u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(58)]
         public float MaximumCollisionRadius {
             get {
                 return _MaximumCollisionRadius;
@@ -430,9 +430,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(2137665476)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 208u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(56)]
+        [HashAttribute(2137665476)]
+        [EbxFieldMetaAttribute((ushort)16691, 208u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(56)]
         public float TargetTimeStep {
             get {
                 return _TargetTimeStep;
@@ -442,9 +442,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1731434229)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 212u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(52)]
+        [HashAttribute(-1731434229)]
+        [EbxFieldMetaAttribute((ushort)16517, 212u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(52)]
         public global::Sdk.Ebx.ForceFinalPassType ForceFinalPassConfig {
             get {
                 return _ForceFinalPassConfig;
@@ -454,9 +454,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1967861220)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 216u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(44)]
+        [HashAttribute(1967861220)]
+        [EbxFieldMetaAttribute((ushort)16643, 216u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(44)]
         public uint NumStretchPasses {
             get {
                 return _NumStretchPasses;
@@ -466,9 +466,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1772688232)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 220u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(57)]
+        [HashAttribute(1772688232)]
+        [EbxFieldMetaAttribute((ushort)16643, 220u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(57)]
         public uint MaximumAutomaticSubsteps {
             get {
                 return _MaximumAutomaticSubsteps;
@@ -478,9 +478,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1645358560)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 224u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(34)]
+        [HashAttribute(1645358560)]
+        [EbxFieldMetaAttribute((ushort)16691, 224u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(34)]
         public float PenetrationScale {
             get {
                 return _PenetrationScale;
@@ -490,9 +490,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(20421107)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 228u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(31)]
+        [HashAttribute(20421107)]
+        [EbxFieldMetaAttribute((ushort)16691, 228u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(31)]
         public float ShearFactor {
             get {
                 return _ShearFactor;
@@ -502,9 +502,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-30072618)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 232u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(37)]
+        [HashAttribute(-30072618)]
+        [EbxFieldMetaAttribute((ushort)16691, 232u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(37)]
         public float CPCSpringFactor {
             get {
                 return _CPCSpringFactor;
@@ -514,9 +514,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(275662831)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 236u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(40)]
+        [HashAttribute(275662831)]
+        [EbxFieldMetaAttribute((ushort)16691, 236u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(40)]
         public float HorizontalDamping {
             get {
                 return _HorizontalDamping;
@@ -526,9 +526,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(449702188)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 240u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(48)]
+        [HashAttribute(449702188)]
+        [EbxFieldMetaAttribute((ushort)16643, 240u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(48)]
         public uint NumAnchorPasses {
             get {
                 return _NumAnchorPasses;
@@ -538,9 +538,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(937888583)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 244u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(29)]
+        [HashAttribute(937888583)]
+        [EbxFieldMetaAttribute((ushort)16691, 244u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(29)]
         public float SmoothBlendOutDistance {
             get {
                 return _SmoothBlendOutDistance;
@@ -550,9 +550,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1325465516)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 248u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(33)]
+        [HashAttribute(1325465516)]
+        [EbxFieldMetaAttribute((ushort)16691, 248u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(33)]
         public float LRAFactor {
             get {
                 return _LRAFactor;
@@ -562,9 +562,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(444916980)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 252u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(32)]
+        [HashAttribute(444916980)]
+        [EbxFieldMetaAttribute((ushort)16691, 252u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(32)]
         public float FoldFactor {
             get {
                 return _FoldFactor;
@@ -574,9 +574,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1670595217)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 256u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(-1670595217)]
+        [EbxFieldMetaAttribute((ushort)16691, 256u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(26)]
         public float ClothArealDensity {
             get {
                 return _ClothArealDensity;
@@ -586,9 +586,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1237501399)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 260u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(46)]
+        [HashAttribute(-1237501399)]
+        [EbxFieldMetaAttribute((ushort)16643, 260u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(46)]
         public uint NumFoldPasses {
             get {
                 return _NumFoldPasses;
@@ -602,9 +602,9 @@ namespace Sdk.Ebx {
         /// This is the second flag word, and it is kept separately from FieldFlagChanged0. Like the
         /// first, no setter in this class updates it.
         /// </summary>
-        [global::HashAttribute(-1942098821)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 264u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(64)]
+        [HashAttribute(-1942098821)]
+        [EbxFieldMetaAttribute((ushort)16643, 264u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(64)]
         public uint FieldFlagChanged1 {
             get {
                 return _FieldFlagChanged1;
@@ -614,9 +614,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-643546515)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 268u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(62)]
+        [HashAttribute(-643546515)]
+        [EbxFieldMetaAttribute((ushort)16517, 268u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(62)]
         public global::Sdk.Ebx.TimeDeltaType TimeDeltaType {
             get {
                 return _TimeDeltaType;
@@ -626,9 +626,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-402550141)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 272u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(-402550141)]
+        [EbxFieldMetaAttribute((ushort)16691, 272u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(25)]
         public float MediumDensity {
             get {
                 return _MediumDensity;
@@ -638,9 +638,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-439161872)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 276u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(60)]
+        [HashAttribute(-439161872)]
+        [EbxFieldMetaAttribute((ushort)16691, 276u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(60)]
         public float ContactCapacityMultiplier {
             get {
                 return _ContactCapacityMultiplier;
@@ -650,9 +650,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(71292906)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 280u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(54)]
+        [HashAttribute(71292906)]
+        [EbxFieldMetaAttribute((ushort)16691, 280u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(54)]
         public float LiftToDragRatio {
             get {
                 return _LiftToDragRatio;
@@ -662,9 +662,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1308964082)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 284u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(-1308964082)]
+        [EbxFieldMetaAttribute((ushort)16691, 284u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(23)]
         public float AnchorFactor {
             get {
                 return _AnchorFactor;
@@ -674,9 +674,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1048010603)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 288u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(38)]
+        [HashAttribute(-1048010603)]
+        [EbxFieldMetaAttribute((ushort)16691, 288u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(38)]
         public float AnchorSpringFactor {
             get {
                 return _AnchorSpringFactor;
@@ -690,9 +690,9 @@ namespace Sdk.Ebx {
         /// The trigger properties are bytes rather than bools, so any value from 0 to 255 is stored
         /// and compared exactly. Equality distinguishes, for example, 1 from 2.
         /// </summary>
-        [global::HashAttribute(1839901736)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 292u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(1839901736)]
+        [EbxFieldMetaAttribute((ushort)16579, 292u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public byte TriggerSecondaryPoseInitialization {
             get {
                 return _TriggerSecondaryPoseInitialization;
@@ -702,9 +702,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(237994085)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 293u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(237994085)]
+        [EbxFieldMetaAttribute((ushort)16579, 293u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public byte TriggerTeleport {
             get {
                 return _TriggerTeleport;
@@ -714,9 +714,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(202498029)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 294u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(202498029)]
+        [EbxFieldMetaAttribute((ushort)16579, 294u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public byte TriggerSecondaryPoseTeleport {
             get {
                 return _TriggerSecondaryPoseTeleport;
@@ -726,9 +726,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1207736374)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 295u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(51)]
+        [HashAttribute(-1207736374)]
+        [EbxFieldMetaAttribute((ushort)16547, 295u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(51)]
         public bool ForceFinalPass {
             get {
                 return _ForceFinalPass;
@@ -738,9 +738,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-75085432)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 296u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-75085432)]
+        [EbxFieldMetaAttribute((ushort)16547, 296u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public bool UseAuthoredGroundPlane {
             get {
                 return _UseAuthoredGroundPlane;
@@ -750,9 +750,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-176617890)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 297u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-176617890)]
+        [EbxFieldMetaAttribute((ushort)16579, 297u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public byte TriggerSecondaryPosePrepare {
             get {
                 return _TriggerSecondaryPosePrepare;
@@ -762,9 +762,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-271962339)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 298u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-271962339)]
+        [EbxFieldMetaAttribute((ushort)16547, 298u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public bool EnableGroundPlane {
             get {
                 return _EnableGroundPlane;
@@ -774,9 +774,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1935888807)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 299u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1935888807)]
+        [EbxFieldMetaAttribute((ushort)16547, 299u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public bool ForceSkipInterpolation {
             get {
                 return _ForceSkipInterpolation;
@@ -786,9 +786,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(205538625)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 300u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(205538625)]
+        [EbxFieldMetaAttribute((ushort)16579, 300u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public byte TriggerReInitialize {
             get {
                 return _TriggerReInitialize;
@@ -798,9 +798,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(578502381)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 301u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(55)]
+        [HashAttribute(578502381)]
+        [EbxFieldMetaAttribute((ushort)16547, 301u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(55)]
         public bool EnableAutomaticSubstepping {
             get {
                 return _EnableAutomaticSubstepping;
@@ -810,9 +810,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1211202381)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 302u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1211202381)]
+        [EbxFieldMetaAttribute((ushort)16579, 302u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public byte TriggerRetarget {
             get {
                 return _TriggerRetarget;
@@ -822,9 +822,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-992785028)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 303u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-992785028)]
+        [EbxFieldMetaAttribute((ushort)16547, 303u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public bool ProcessingModeOverridden {
             get {
                 return _ProcessingModeOverridden;
@@ -834,9 +834,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1837029453)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 304u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(1837029453)]
+        [EbxFieldMetaAttribute((ushort)16579, 304u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public byte TriggerClearExternalColliderTransforms {
             get {
                 return _TriggerClearExternalColliderTransforms;
@@ -846,9 +846,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-2133049474)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 305u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(61)]
+        [HashAttribute(-2133049474)]
+        [EbxFieldMetaAttribute((ushort)16547, 305u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(61)]
         public bool UseTemporalFactors {
             get {
                 return _UseTemporalFactors;
@@ -858,9 +858,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1095350557)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 306u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(1095350557)]
+        [EbxFieldMetaAttribute((ushort)16547, 306u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(21)]
         public bool EnableRootMotionContribution {
             get {
                 return _EnableRootMotionContribution;
@@ -870,9 +870,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1867782105)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 307u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-1867782105)]
+        [EbxFieldMetaAttribute((ushort)16579, 307u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public byte TriggerImmediateSettledTeleport {
             get {
                 return _TriggerImmediateSettledTeleport;

@@ -9,9 +9,9 @@ using System.Reflection;
 
 namespace Sdk.Ebx
 {
-	[Sdk.EbxClassMeta((ushort)49, 8, 16, "SportsCrowdShared")]
+	[EbxClassMeta((ushort)49, 8, 16, "SportsCrowdShared")]
 	[System.Runtime.InteropServices.Guid("9645283d-c4d1-ba40-1f87-727e55b616e1")]
-	[Sdk.Hash(276292102)]
+	[Hash(276292102)]
 	public partial class ClusterArray : Sdk.Ebx.DataContainer
 	{
 		/// <summary>
@@ -19,11 +19,11 @@ namespace Sdk.Ebx
 		/// non-empty string.
 		/// </summary>
 		protected CString __id;
-		[Sdk.IsTransient]
-		[Sdk.DisplayName("Id")]
-		[Sdk.Category("Annotations")]
-		[Sdk.EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0)]
-		[Sdk.FieldIndex(-2)]
+		[IsTransient]
+		[DisplayName("Id")]
+		[Category("Annotations")]
+		[EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0)]
+		[FieldIndex(-2)]
 		public new CString __Id
 		{
 			get
@@ -35,9 +35,9 @@ namespace Sdk.Ebx
 				__id = value;
 			}
 		}
-		[Sdk.Hash(-237271571)]
-		[Sdk.EbxFieldMeta((ushort)68, 24, typeof(Sdk.Ebx.Cluster), true, (ushort)16418)]
-		[Sdk.FieldIndex(0)]
+		[Hash(-237271571)]
+		[EbxFieldMeta((ushort)68, 24, typeof(Sdk.Ebx.Cluster), true, (ushort)16418)]
+		[FieldIndex(0)]
 		public List<Cluster> clusters
 		{
 			get { return _clusters; }
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					var classAttr = GetType().GetCustomAttribute<Sdk.EbxClassMetaAttribute>();
+					var classAttr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (classAttr != null && classAttr.Namespace != "")
 					{
 						return classAttr.Namespace + "." + GetType().Name;

@@ -6,36 +6,36 @@
 
 namespace Sdk.Ebx
 {
-	[Sdk.EbxClassMeta((ushort)49, 8, 32, "Render")]
+	[EbxClassMeta((ushort)49, 8, 32, "Render")]
 	[System.Runtime.InteropServices.Guid("e0297a24-da76-7ab7-3a58-a049f5ad2136")]
-	[Sdk.Hash(-1652394448)]
+	[Hash(-1652394448)]
 	public partial class ClusterBlendShapeCompressionSettings : Sdk.Ebx.BlendShapeCompressionSettings
 	{
 		/// <summary>
 		/// FieldIndex gives the declared order (DecodeType 0 through PositionFormat 4). It differs
 		/// from the byte offsets 24 to 40, so neither can be inferred from the other.
 		/// </summary>
-		[Sdk.Hash(-339722454)]
-		[Sdk.EbxFieldMeta((ushort)16517, 24, null, false, (ushort)0)]
-		[Sdk.FieldIndex(4)]
+		[Hash(-339722454)]
+		[EbxFieldMeta((ushort)16517, 24, null, false, (ushort)0)]
+		[FieldIndex(4)]
 		public BlendShapePositionFormat PositionFormat
 		{
 			get { return _PositionFormat; }
 			set { _PositionFormat = value; }
 		}
 		protected BlendShapePositionFormat _PositionFormat;
-		[Sdk.Hash(-1706591580)]
-		[Sdk.EbxFieldMeta((ushort)16643, 28, null, false, (ushort)0)]
-		[Sdk.FieldIndex(3)]
+		[Hash(-1706591580)]
+		[EbxFieldMeta((ushort)16643, 28, null, false, (ushort)0)]
+		[FieldIndex(3)]
 		public uint VertexClusterSize
 		{
 			get { return _VertexClusterSize; }
 			set { _VertexClusterSize = value; }
 		}
 		protected uint _VertexClusterSize;
-		[Sdk.Hash(-342244686)]
-		[Sdk.EbxFieldMeta((ushort)16517, 32, null, false, (ushort)0)]
-		[Sdk.FieldIndex(0)]
+		[Hash(-342244686)]
+		[EbxFieldMeta((ushort)16517, 32, null, false, (ushort)0)]
+		[FieldIndex(0)]
 		public BlendShapeDecodeType DecodeType
 		{
 			get { return _DecodeType; }
@@ -45,9 +45,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Float stored at offset 36, between the two enum fields and the bool at 40.
 		/// </summary>
-		[Sdk.Hash(1908318605)]
-		[Sdk.EbxFieldMeta((ushort)16691, 36, null, false, (ushort)0)]
-		[Sdk.FieldIndex(2)]
+		[Hash(1908318605)]
+		[EbxFieldMeta((ushort)16691, 36, null, false, (ushort)0)]
+		[FieldIndex(2)]
 		public float ZeroEpsilon
 		{
 			get { return _ZeroEpsilon; }
@@ -57,9 +57,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// One-byte bool at offset 40, the last field in this class's 32-byte-aligned layout.
 		/// </summary>
-		[Sdk.Hash(585889279)]
-		[Sdk.EbxFieldMeta((ushort)16547, 40, null, false, (ushort)0)]
-		[Sdk.FieldIndex(1)]
+		[Hash(585889279)]
+		[EbxFieldMeta((ushort)16547, 40, null, false, (ushort)0)]
+		[FieldIndex(1)]
 		public bool NormalizeDeltas
 		{
 			get { return _NormalizeDeltas; }

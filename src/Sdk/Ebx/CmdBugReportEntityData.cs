@@ -6,9 +6,9 @@
 
 namespace Sdk.Ebx
 {
-	[Sdk.EbxClassMeta((ushort)49, 8, 16, "TORMETROGameplayGuiShared")]
+	[EbxClassMeta((ushort)49, 8, 16, "TORMETROGameplayGuiShared")]
 	[System.Runtime.InteropServices.Guid("263c6c3d-34bb-1e49-adb5-1ef918a454ce")]
-	[Sdk.Hash(-1784522468)]
+	[Hash(-1784522468)]
 	public partial class CmdBugReportEntityData : Sdk.Ebx.EntityData
 	{
 	}

@@ -15,69 +15,69 @@ namespace Sdk.Ebx {
 		/// Each PointerRef field takes an 8-byte slot, which is why offsets step by 8 from 48 to
 		/// 120; the typeof argument names the asset type the reference is expected to point at.
 		/// </summary>
-		protected Sdk.PointerRef _ActorId;
+		protected PointerRef _ActorId;
 		[HashAttribute(-82268436)]
 		[EbxFieldMetaAttribute(0x31, 48, typeof(IntegerAsset), false, 0)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef ActorId { get => _ActorId; set => _ActorId = value; }
+		public PointerRef ActorId { get => _ActorId; set => _ActorId = value; }
 
-		protected Sdk.PointerRef _AiClockTickCount;
+		protected PointerRef _AiClockTickCount;
 		[HashAttribute(-216439380)]
 		[EbxFieldMetaAttribute(0x31, 56, typeof(IntegerAsset), false, 0)]
 		[FieldIndex(3)]
-		public Sdk.PointerRef AiClockTickCount { get => _AiClockTickCount; set => _AiClockTickCount = value; }
+		public PointerRef AiClockTickCount { get => _AiClockTickCount; set => _AiClockTickCount = value; }
 
-		protected Sdk.PointerRef _DNNIKImpl;
+		protected PointerRef _DNNIKImpl;
 		[HashAttribute(1752607417)]
 		[EbxFieldMetaAttribute(0x31, 64, typeof(PointerAsset), false, 0)]
 		[FieldIndex(4)]
-		public Sdk.PointerRef DNNIKImpl { get => _DNNIKImpl; set => _DNNIKImpl = value; }
+		public PointerRef DNNIKImpl { get => _DNNIKImpl; set => _DNNIKImpl = value; }
 
-		protected Sdk.PointerRef _PlayerAttachmentParams;
+		protected PointerRef _PlayerAttachmentParams;
 		[HashAttribute(-833677029)]
 		[EbxFieldMetaAttribute(0x31, 72, typeof(PointerAsset), false, 0)]
 		[FieldIndex(5)]
-		public Sdk.PointerRef PlayerAttachmentParams { get => _PlayerAttachmentParams; set => _PlayerAttachmentParams = value; }
+		public PointerRef PlayerAttachmentParams { get => _PlayerAttachmentParams; set => _PlayerAttachmentParams = value; }
 
-		protected Sdk.PointerRef _ModEffectorsByMoment;
+		protected PointerRef _ModEffectorsByMoment;
 		[HashAttribute(378987637)]
 		[EbxFieldMetaAttribute(0x31, 80, typeof(PointerAsset), false, 0)]
 		[FieldIndex(6)]
-		public Sdk.PointerRef ModEffectorsByMoment { get => _ModEffectorsByMoment; set => _ModEffectorsByMoment = value; }
+		public PointerRef ModEffectorsByMoment { get => _ModEffectorsByMoment; set => _ModEffectorsByMoment = value; }
 
-		protected Sdk.PointerRef _DNNIKNodeImpl;
+		protected PointerRef _DNNIKNodeImpl;
 		[HashAttribute(-503907579)]
 		[EbxFieldMetaAttribute(0x31, 88, typeof(PointerAsset), false, 0)]
 		[FieldIndex(7)]
-		public Sdk.PointerRef DNNIKNodeImpl { get => _DNNIKNodeImpl; set => _DNNIKNodeImpl = value; }
+		public PointerRef DNNIKNodeImpl { get => _DNNIKNodeImpl; set => _DNNIKNodeImpl = value; }
 
 		/// <summary>
 		/// SDNN and PoseEvalDNN both point at SDNNAssetList; the two are told apart only by their
 		/// hash, offset and field index, so none of these may be swapped.
 		/// </summary>
-		protected Sdk.PointerRef _SDNN;
+		protected PointerRef _SDNN;
 		[HashAttribute(114113249)]
 		[EbxFieldMetaAttribute(0x31, 96, typeof(SDNNAssetList), false, 0)]
 		[FieldIndex(8)]
-		public Sdk.PointerRef SDNN { get => _SDNN; set => _SDNN = value; }
+		public PointerRef SDNN { get => _SDNN; set => _SDNN = value; }
 
-		protected Sdk.PointerRef _PoseEvalDNN;
+		protected PointerRef _PoseEvalDNN;
 		[HashAttribute(1862227999)]
 		[EbxFieldMetaAttribute(0x31, 104, typeof(SDNNAssetList), false, 0)]
 		[FieldIndex(9)]
-		public Sdk.PointerRef PoseEvalDNN { get => _PoseEvalDNN; set => _PoseEvalDNN = value; }
+		public PointerRef PoseEvalDNN { get => _PoseEvalDNN; set => _PoseEvalDNN = value; }
 
-		protected Sdk.PointerRef _PoseEvaluatorImpl;
+		protected PointerRef _PoseEvaluatorImpl;
 		[HashAttribute(531020278)]
 		[EbxFieldMetaAttribute(0x31, 112, typeof(PointerAsset), false, 0)]
 		[FieldIndex(10)]
-		public Sdk.PointerRef PoseEvaluatorImpl { get => _PoseEvaluatorImpl; set => _PoseEvaluatorImpl = value; }
+		public PointerRef PoseEvaluatorImpl { get => _PoseEvaluatorImpl; set => _PoseEvaluatorImpl = value; }
 
-		protected Sdk.PointerRef _AnimEvaluatorTracker;
+		protected PointerRef _AnimEvaluatorTracker;
 		[HashAttribute(-272013453)]
 		[EbxFieldMetaAttribute(0x31, 120, typeof(PointerAsset), false, 0)]
 		[FieldIndex(11)]
-		public Sdk.PointerRef AnimEvaluatorTracker { get => _AnimEvaluatorTracker; set => _AnimEvaluatorTracker = value; }
+		public PointerRef AnimEvaluatorTracker { get => _AnimEvaluatorTracker; set => _AnimEvaluatorTracker = value; }
 	}
 }
 #pragma warning restore 1591

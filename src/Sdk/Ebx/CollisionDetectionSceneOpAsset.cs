@@ -38,23 +38,23 @@ namespace Sdk.Ebx {
 		[FieldIndex(5)]
 		public Vec3 RightFinger { get => _RightFinger; set => _RightFinger = value; }
 
-		protected Sdk.PointerRef _ActorId;
+		protected PointerRef _ActorId;
 		[HashAttribute(-82268436)]
 		[EbxFieldMetaAttribute(0x31, 112, typeof(IntegerAsset), false, 0)]
 		[FieldIndex(6)]
-		public Sdk.PointerRef ActorId { get => _ActorId; set => _ActorId = value; }
+		public PointerRef ActorId { get => _ActorId; set => _ActorId = value; }
 
-		protected Sdk.PointerRef _AiClockTickCount;
+		protected PointerRef _AiClockTickCount;
 		[HashAttribute(-216439380)]
 		[EbxFieldMetaAttribute(0x31, 120, typeof(IntegerAsset), false, 0)]
 		[FieldIndex(7)]
-		public Sdk.PointerRef AiClockTickCount { get => _AiClockTickCount; set => _AiClockTickCount = value; }
+		public PointerRef AiClockTickCount { get => _AiClockTickCount; set => _AiClockTickCount = value; }
 
-		protected Sdk.PointerRef _CollisionDetectionImpl;
+		protected PointerRef _CollisionDetectionImpl;
 		[HashAttribute(-504632933)]
 		[EbxFieldMetaAttribute(0x31, 128, typeof(PointerAsset), false, 0)]
 		[FieldIndex(8)]
-		public Sdk.PointerRef CollisionDetectionImpl { get => _CollisionDetectionImpl; set => _CollisionDetectionImpl = value; }
+		public PointerRef CollisionDetectionImpl { get => _CollisionDetectionImpl; set => _CollisionDetectionImpl = value; }
 
 		/// <summary>
 		/// An array field of type 0x44 is stored as one 8-byte slot at offset 136, and its element
@@ -67,11 +67,11 @@ namespace Sdk.Ebx {
 		[FieldIndex(9)]
 		public System.Collections.Generic.List<CollisionVolumeSetting> VolumeSetting { get => _VolumeSetting; set => _VolumeSetting = value; }
 
-		protected Sdk.PointerRef _CollisionDetectionParams;
+		protected PointerRef _CollisionDetectionParams;
 		[HashAttribute(-202611645)]
 		[EbxFieldMetaAttribute(0x31, 144, typeof(PointerAsset), false, 0)]
 		[FieldIndex(10)]
-		public Sdk.PointerRef CollisionDetectionParams { get => _CollisionDetectionParams; set => _CollisionDetectionParams = value; }
+		public PointerRef CollisionDetectionParams { get => _CollisionDetectionParams; set => _CollisionDetectionParams = value; }
 
 		protected System.Collections.Generic.List<DebugInfo> _DebugSelections = new System.Collections.Generic.List<DebugInfo>();
 		[HashAttribute(-1847639508)]
@@ -79,11 +79,11 @@ namespace Sdk.Ebx {
 		[FieldIndex(11)]
 		public System.Collections.Generic.List<DebugInfo> DebugSelections { get => _DebugSelections; set => _DebugSelections = value; }
 
-		protected Sdk.PointerRef _CollisionDetectionControlParams;
+		protected PointerRef _CollisionDetectionControlParams;
 		[HashAttribute(-557079485)]
 		[EbxFieldMetaAttribute(0x31, 160, typeof(PointerAsset), false, 0)]
 		[FieldIndex(12)]
-		public Sdk.PointerRef CollisionDetectionControlParams { get => _CollisionDetectionControlParams; set => _CollisionDetectionControlParams = value; }
+		public PointerRef CollisionDetectionControlParams { get => _CollisionDetectionControlParams; set => _CollisionDetectionControlParams = value; }
 
 		/// <summary>
 		/// TestMode at 168 takes 4 bytes, so the inline Chest struct starts at 172.

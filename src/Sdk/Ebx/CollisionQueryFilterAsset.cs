@@ -11,55 +11,55 @@ namespace Sdk.Ebx {
 	[HashAttribute(-1059106189)]
 	public class CollisionQueryFilterAsset : CommandQueryFilterAsset {
 
-		protected Sdk.PointerRef _FromInput;
+		protected PointerRef _FromInput;
 		[HashAttribute(-1134307761)]
 		[EbxFieldMetaAttribute(0x31, 64, typeof(FilterInputAsset), false, 0)]
 		[FieldIndex(6)]
-		public Sdk.PointerRef FromInput { get => _FromInput; set => _FromInput = value; }
+		public PointerRef FromInput { get => _FromInput; set => _FromInput = value; }
 
-		protected Sdk.PointerRef _ToInput;
+		protected PointerRef _ToInput;
 		[HashAttribute(-553738228)]
 		[EbxFieldMetaAttribute(0x31, 72, typeof(FilterInputAsset), false, 0)]
 		[FieldIndex(7)]
-		public Sdk.PointerRef ToInput { get => _ToInput; set => _ToInput = value; }
+		public PointerRef ToInput { get => _ToInput; set => _ToInput = value; }
 
 		/// <summary>
 		/// These are references to FloatAsset objects rather than inline floats, so each one takes
 		/// an 8-byte pointer slot.
 		/// </summary>
-		protected Sdk.PointerRef _MinNormalForce;
+		protected PointerRef _MinNormalForce;
 		[HashAttribute(1327738788)]
 		[EbxFieldMetaAttribute(0x31, 80, typeof(FloatAsset), false, 0)]
 		[FieldIndex(8)]
-		public Sdk.PointerRef MinNormalForce { get => _MinNormalForce; set => _MinNormalForce = value; }
+		public PointerRef MinNormalForce { get => _MinNormalForce; set => _MinNormalForce = value; }
 
-		protected Sdk.PointerRef _MinFrictionForce;
+		protected PointerRef _MinFrictionForce;
 		[HashAttribute(-1906135666)]
 		[EbxFieldMetaAttribute(0x31, 88, typeof(FloatAsset), false, 0)]
 		[FieldIndex(9)]
-		public Sdk.PointerRef MinFrictionForce { get => _MinFrictionForce; set => _MinFrictionForce = value; }
+		public PointerRef MinFrictionForce { get => _MinFrictionForce; set => _MinFrictionForce = value; }
 
-		protected Sdk.PointerRef _MinSumNormalForce;
+		protected PointerRef _MinSumNormalForce;
 		[HashAttribute(1419883835)]
 		[EbxFieldMetaAttribute(0x31, 96, typeof(FloatAsset), false, 0)]
 		[FieldIndex(10)]
-		public Sdk.PointerRef MinSumNormalForce { get => _MinSumNormalForce; set => _MinSumNormalForce = value; }
+		public PointerRef MinSumNormalForce { get => _MinSumNormalForce; set => _MinSumNormalForce = value; }
 
 		/// <summary>
 		/// CollisionBus and ForcesBus have no target type in their metadata, unlike the other
 		/// references in this class.
 		/// </summary>
-		protected Sdk.PointerRef _CollisionBus;
+		protected PointerRef _CollisionBus;
 		[HashAttribute(374044348)]
 		[EbxFieldMetaAttribute(0x31, 104, null, false, 0)]
 		[FieldIndex(11)]
-		public Sdk.PointerRef CollisionBus { get => _CollisionBus; set => _CollisionBus = value; }
+		public PointerRef CollisionBus { get => _CollisionBus; set => _CollisionBus = value; }
 
-		protected Sdk.PointerRef _ForcesBus;
+		protected PointerRef _ForcesBus;
 		[HashAttribute(-1410349706)]
 		[EbxFieldMetaAttribute(0x31, 112, null, false, 0)]
 		[FieldIndex(12)]
-		public Sdk.PointerRef ForcesBus { get => _ForcesBus; set => _ForcesBus = value; }
+		public PointerRef ForcesBus { get => _ForcesBus; set => _ForcesBus = value; }
 
 		/// <summary>
 		/// VolumeGroupId is an enum stored in 4 bytes at offset 120, which leaves offset 124 for

@@ -183,7 +183,7 @@ namespace Sdk.Ebx {
         [Hash(-1587547997)]
         [EbxFieldMeta(49, 0u, typeof(LocalLightEntityData), false, 0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef Light { get => _Light; set => _Light = value; }
+        public PointerRef Light { get => _Light; set => _Light = value; }
         [Hash(-1008321107)]
         [EbxFieldMeta(16691, 8u, null, false, 0)]
         [FieldIndex(5)]
@@ -235,7 +235,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Left unassigned. It holds its default until set by a reader or caller.
         /// </summary>
-        protected Sdk.PointerRef _Light;
+        protected PointerRef _Light;
         protected float _LeftRightAngleBias;
         protected float _Height;
         protected float _FadeOutAngleEnd;
@@ -435,7 +435,7 @@ namespace Sdk.Ebx {
         [Hash(1865219537)]
         [EbxFieldMeta(49, 32u, typeof(TextureBaseAsset), false, 0)]
         [FieldIndex(3)]
-        public Sdk.PointerRef OutputTexture { get => _OutputTexture; set => _OutputTexture = value; }
+        public PointerRef OutputTexture { get => _OutputTexture; set => _OutputTexture = value; }
         [Hash(986898085)]
         [EbxFieldMeta(115, 40u, null, false, 0)]
         [FieldIndex(0)]
@@ -447,15 +447,15 @@ namespace Sdk.Ebx {
         [Hash(1942034215)]
         [EbxFieldMeta(49, 48u, typeof(TextureBaseAsset), false, 0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef DefaultTexture { get => _DefaultTexture; set => _DefaultTexture = value; }
+        public PointerRef DefaultTexture { get => _DefaultTexture; set => _DefaultTexture = value; }
         [Hash(-1741072025)]
         [EbxFieldMeta(115, 56u, null, false, 0)]
         [FieldIndex(2)]
         public CString DefaultImagePath { get => _DefaultImagePath; set => _DefaultImagePath = value; }
 
-        protected Sdk.PointerRef _OutputTexture;
+        protected PointerRef _OutputTexture;
         protected CString _InputImagePath;
-        protected Sdk.PointerRef _DefaultTexture;
+        protected PointerRef _DefaultTexture;
         protected CString _DefaultImagePath;
     }
 }

@@ -4,10 +4,10 @@ namespace Sdk.Ebx {
     /// offset; properties are declared in offset order, while FieldIndex gives a separate ordering,
     /// so neither may be reordered without the other.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)24, "TormetroIndicatorSystemShared")]
-    [global::GuidAttribute("06ba7ce2-5e05-c6f9-6bac-9933ae27e566")]
-    [global::TypeInfoGuidAttribute("c6f95e05-ac6b-3399-ae27-e5662c97dd66")]
-    [global::HashAttribute(-554451280)]
+    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)24, "TormetroIndicatorSystemShared")]
+    [GuidAttribute("06ba7ce2-5e05-c6f9-6bac-9933ae27e566")]
+    [TypeInfoGuidAttribute("c6f95e05-ac6b-3399-ae27-e5662c97dd66")]
+    [HashAttribute(-554451280)]
     public class CommonWidgetData
     {
         protected int _PlayerId;
@@ -16,9 +16,9 @@ namespace Sdk.Ebx {
         protected IndicatorNodeReplayType _ReplayType;
         protected float _ShotPosZ;
         protected bool _IsEnabled;
-        [global::HashAttribute(1646638844)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 0, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1646638844)]
+        [EbxFieldMetaAttribute((ushort)16627, 0, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public int PlayerId
         {
             get
@@ -31,9 +31,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(784993967)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 4, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(784993967)]
+        [EbxFieldMetaAttribute((ushort)16627, 4, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public int ShotFromFoot
         {
             get
@@ -46,9 +46,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(2084006820)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 8, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(2084006820)]
+        [EbxFieldMetaAttribute((ushort)16691, 8, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float ShotPosX
         {
             get
@@ -61,9 +61,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1120780667)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 12, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1120780667)]
+        [EbxFieldMetaAttribute((ushort)16517, 12, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public IndicatorNodeReplayType ReplayType
         {
             get
@@ -76,9 +76,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1104029685)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 16, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1104029685)]
+        [EbxFieldMetaAttribute((ushort)16691, 16, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float ShotPosZ
         {
             get
@@ -91,9 +91,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1006933623)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 20, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1006933623)]
+        [EbxFieldMetaAttribute((ushort)16547, 20, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public bool IsEnabled
         {
             get

@@ -1,17 +1,17 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "Entity")]
-    [global::GuidAttribute("ac5c2cc6-a99e-ef31-bc82-82d273eac9e3")]
-    [global::TypeInfoGuidAttribute("ef31a99e-82bc-d282-73ea-c9e3b1ff91bd")]
-    [global::HashAttribute(-225434401)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "Entity")]
+    [GuidAttribute("ac5c2cc6-a99e-ef31-bc82-82d273eac9e3")]
+    [TypeInfoGuidAttribute("ef31a99e-82bc-d282-73ea-c9e3b1ff91bd")]
+    [HashAttribute(-225434401)]
     public class CompareBoolEntityData : CompareEntityBaseData
     {
         /// <summary>
         /// The single operand sits at offset 40, right after the base flags.
         /// </summary>
         protected bool _Bool;
-        [global::HashAttribute(-320418469)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 40, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-320418469)]
+        [EbxFieldMetaAttribute((ushort)16547, 40, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public bool Bool
         {
             get

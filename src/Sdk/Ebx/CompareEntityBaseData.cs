@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// Shared settings for the typed compare nodes; subclasses place their operands from offset 40,
     /// after these fields.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "Entity")]
-    [global::GuidAttribute("a59fc55c-e5e9-814d-5598-21d4d7a3e118")]
-    [global::TypeInfoGuidAttribute("814de5e9-9855-d421-d7a3-e118cfa9f201")]
-    [global::HashAttribute(-112612464)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "Entity")]
+    [GuidAttribute("a59fc55c-e5e9-814d-5598-21d4d7a3e118")]
+    [TypeInfoGuidAttribute("814de5e9-9855-d421-d7a3-e118cfa9f201")]
+    [HashAttribute(-112612464)]
     public class CompareEntityBaseData : EntityData
     {
         protected Realm _Realm;
@@ -20,9 +20,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Realm is stored as an enum at offset 32, before the flags.
         /// </summary>
-        [global::HashAttribute(1006414986)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 32, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1006414986)]
+        [EbxFieldMetaAttribute((ushort)16517, 32, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public Realm Realm
         {
             get
@@ -35,9 +35,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(357530855)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 36, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(357530855)]
+        [EbxFieldMetaAttribute((ushort)16547, 36, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public bool AlwaysSend
         {
             get
@@ -50,9 +50,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1788633062)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 37, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1788633062)]
+        [EbxFieldMetaAttribute((ushort)16547, 37, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public bool TriggerOnPropertyChange
         {
             get
@@ -65,9 +65,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1676153197)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 38, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1676153197)]
+        [EbxFieldMetaAttribute((ushort)16547, 38, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool TriggerOnStart
         {
             get

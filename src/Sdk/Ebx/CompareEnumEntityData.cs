@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// Base for enum logic nodes; the enum type is held as a type reference rather than a generic
     /// parameter.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "Entity")]
-    [global::GuidAttribute("aeb3018e-6b64-4b31-a328-7b62d20fc1b2")]
-    [global::TypeInfoGuidAttribute("4b316b64-28a3-627b-d20f-c1b2a77d6942")]
-    [global::HashAttribute(-288954639)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "Entity")]
+    [GuidAttribute("aeb3018e-6b64-4b31-a328-7b62d20fc1b2")]
+    [TypeInfoGuidAttribute("4b316b64-28a3-627b-d20f-c1b2a77d6942")]
+    [HashAttribute(-288954639)]
     public class EnumLogicEntityBaseData : EntityData
     {
         protected Realm _Realm;
@@ -15,9 +15,9 @@ namespace Sdk.Ebx {
         /// reference.
         /// </summary>
         protected TypeInfoRef _EnumTypeTypeInfoRef = new TypeInfoRef();
-        [global::HashAttribute(369415043)]
-        [global::EbxFieldMetaAttribute((ushort)32, 32, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(369415043)]
+        [EbxFieldMetaAttribute((ushort)32, 32, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public TypeInfoRef EnumTypeTypeInfoRef
         {
             get
@@ -30,9 +30,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1006414986)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 48, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1006414986)]
+        [EbxFieldMetaAttribute((ushort)16517, 48, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public Realm Realm
         {
             get
@@ -49,10 +49,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Adds no fields; it only separates implied-type enum nodes in the hierarchy.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "Entity")]
-    [global::GuidAttribute("a1cb1e91-6872-232f-019d-102e14efc0b1")]
-    [global::TypeInfoGuidAttribute("232f6872-9d01-2e10-14ef-c0b10479e56c")]
-    [global::HashAttribute(1531642925)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "Entity")]
+    [GuidAttribute("a1cb1e91-6872-232f-019d-102e14efc0b1")]
+    [TypeInfoGuidAttribute("232f6872-9d01-2e10-14ef-c0b10479e56c")]
+    [HashAttribute(1531642925)]
     public class ImpliedEnumTypeLogicEntityData : EnumLogicEntityBaseData
     {
     }
@@ -61,10 +61,10 @@ namespace Sdk.Ebx {
     /// Repeats Realm-adjacent flags from CompareEntityBaseData under the same hashes because it
     /// derives from the enum base instead, so these copies live at offsets 60 to 62.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "Entity")]
-    [global::GuidAttribute("2debc3bf-b7d7-ddb6-6bac-7b3b312d7a47")]
-    [global::TypeInfoGuidAttribute("ddb6b7d7-ac6b-3b7b-312d-7a470ed224d9")]
-    [global::HashAttribute(1814340946)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "Entity")]
+    [GuidAttribute("2debc3bf-b7d7-ddb6-6bac-7b3b312d7a47")]
+    [TypeInfoGuidAttribute("ddb6b7d7-ac6b-3b7b-312d-7a470ed224d9")]
+    [HashAttribute(1814340946)]
     public class CompareEnumEntityData : ImpliedEnumTypeLogicEntityData
     {
         /// <summary>
@@ -75,9 +75,9 @@ namespace Sdk.Ebx {
         protected bool _TriggerOnPropertyChange;
         protected bool _TriggerOnStart;
         protected bool _AlwaysSend;
-        [global::HashAttribute(-1272775080)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 56, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1272775080)]
+        [EbxFieldMetaAttribute((ushort)16627, 56, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public int EnumDefaultValue
         {
             get
@@ -90,9 +90,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1788633062)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 60, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1788633062)]
+        [EbxFieldMetaAttribute((ushort)16547, 60, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool TriggerOnPropertyChange
         {
             get
@@ -105,9 +105,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1676153197)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 61, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1676153197)]
+        [EbxFieldMetaAttribute((ushort)16547, 61, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public bool TriggerOnStart
         {
             get
@@ -120,9 +120,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(357530855)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 62, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(357530855)]
+        [EbxFieldMetaAttribute((ushort)16547, 62, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public bool AlwaysSend
         {
             get

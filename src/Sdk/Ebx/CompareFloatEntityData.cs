@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "Entity")]
-    [global::GuidAttribute("e8252d49-9b2b-88d3-053e-181777f46128")]
-    [global::TypeInfoGuidAttribute("88d39b2b-3e05-1718-77f4-6128f1f1b11b")]
-    [global::HashAttribute(-589855293)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "Entity")]
+    [GuidAttribute("e8252d49-9b2b-88d3-053e-181777f46128")]
+    [TypeInfoGuidAttribute("88d39b2b-3e05-1718-77f4-6128f1f1b11b")]
+    [HashAttribute(-589855293)]
     public class CompareFloatEntityData : CompareEntityBaseData
     {
         /// <summary>
@@ -15,9 +15,9 @@ namespace Sdk.Ebx {
         /// A and B share their name hashes with the other compare nodes, so tools can match
         /// operands across numeric types.
         /// </summary>
-        [global::HashAttribute(-1010228625)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 40, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1010228625)]
+        [EbxFieldMetaAttribute((ushort)16691, 40, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float A
         {
             get
@@ -30,9 +30,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1143981540)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 44, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1143981540)]
+        [EbxFieldMetaAttribute((ushort)16691, 44, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public float B
         {
             get

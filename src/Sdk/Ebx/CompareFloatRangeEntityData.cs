@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "Entity")]
-    [global::GuidAttribute("e308721d-e01d-904b-4de1-6b751f0a0e56")]
-    [global::TypeInfoGuidAttribute("904be01d-e14d-756b-1f0a-0e56feb850c0")]
-    [global::HashAttribute(-1335120266)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "Entity")]
+    [GuidAttribute("e308721d-e01d-904b-4de1-6b751f0a0e56")]
+    [TypeInfoGuidAttribute("904be01d-e14d-756b-1f0a-0e56feb850c0")]
+    [HashAttribute(-1335120266)]
     public class CompareFloatRangeEntityData : CompareEntityBaseData
     {
         protected float _Max;
@@ -12,9 +12,9 @@ namespace Sdk.Ebx {
         /// Max is at offset 40 but FieldIndex 7, after Value and Min; nothing here enforces Min not
         /// exceeding Max.
         /// </summary>
-        [global::HashAttribute(-215036120)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 40, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-215036120)]
+        [EbxFieldMetaAttribute((ushort)16691, 40, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float Max
         {
             get
@@ -30,9 +30,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Value is the quantity tested against Min and Max, shown first by FieldIndex 5.
         /// </summary>
-        [global::HashAttribute(883009459)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 44, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(883009459)]
+        [EbxFieldMetaAttribute((ushort)16691, 44, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float Value
         {
             get
@@ -45,9 +45,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1318782178)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 48, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1318782178)]
+        [EbxFieldMetaAttribute((ushort)16691, 48, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public float Min
         {
             get

@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "Entity")]
-    [global::GuidAttribute("9d343c19-6404-8c58-d0f0-52a4cc71fdb5")]
-    [global::TypeInfoGuidAttribute("8c586404-f0d0-a452-cc71-fdb53dc319d0")]
-    [global::HashAttribute(-838413012)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "Entity")]
+    [GuidAttribute("9d343c19-6404-8c58-d0f0-52a4cc71fdb5")]
+    [TypeInfoGuidAttribute("8c586404-f0d0-a452-cc71-fdb53dc319d0")]
+    [HashAttribute(-838413012)]
     public class CompareIntRangeEntityData : CompareEntityBaseData
     {
         protected int _Max;
@@ -12,9 +12,9 @@ namespace Sdk.Ebx {
         /// Same layout as the float range node, with ints at offsets 40, 44 and 48; Min greater
         /// than Max is not rejected.
         /// </summary>
-        [global::HashAttribute(-215036120)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 40, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-215036120)]
+        [EbxFieldMetaAttribute((ushort)16627, 40, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public int Max
         {
             get
@@ -30,9 +30,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Value is shown first, then Min, then Max, regardless of storage order.
         /// </summary>
-        [global::HashAttribute(883009459)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 44, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(883009459)]
+        [EbxFieldMetaAttribute((ushort)16627, 44, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public int Value
         {
             get
@@ -45,9 +45,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1318782178)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 48, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1318782178)]
+        [EbxFieldMetaAttribute((ushort)16627, 48, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public int Min
         {
             get

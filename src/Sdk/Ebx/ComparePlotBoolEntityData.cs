@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Holds a reference to a PlotBool record rather than an inline value.
 		/// </summary>
-		protected Sdk.PointerRef _Variable;
+		protected PointerRef _Variable;
 
 		/// <summary>
 		/// Serialized at byte offset 32, straight after the fields inherited from EntityData.
@@ -17,12 +17,12 @@ namespace Sdk.Ebx {
 		[HashAttribute(-815740857)]
 		[FieldIndex(1)]
 		[EbxFieldMeta(49, 32, typeof(PlotBool), false, 0)]
-		public Sdk.PointerRef Variable {
+		public PointerRef Variable {
 			get {
 				return _Variable;
 			}
 			set {
-				_Variable = (Sdk.PointerRef)value;
+				_Variable = (PointerRef)value;
 			}
 		}
 	}

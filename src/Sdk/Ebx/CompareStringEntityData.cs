@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "Entity")]
-    [global::GuidAttribute("7227a117-9ce2-1af2-7027-5339047943d5")]
-    [global::TypeInfoGuidAttribute("1af29ce2-2770-3953-0479-43d5d1637ba8")]
-    [global::HashAttribute(-762579261)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "Entity")]
+    [GuidAttribute("7227a117-9ce2-1af2-7027-5339047943d5")]
+    [TypeInfoGuidAttribute("1af29ce2-2770-3953-0479-43d5d1637ba8")]
+    [HashAttribute(-762579261)]
     public class CompareStringEntityData : CompareEntityBaseData
     {
         /// <summary>
@@ -13,9 +13,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Strings take eight bytes each, so B starts at offset 48 rather than 44.
         /// </summary>
-        [global::HashAttribute(-1010228625)]
-        [global::EbxFieldMetaAttribute((ushort)115, 40, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1010228625)]
+        [EbxFieldMetaAttribute((ushort)115, 40, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public CString A
         {
             get
@@ -28,9 +28,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1143981540)]
-        [global::EbxFieldMetaAttribute((ushort)115, 48, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1143981540)]
+        [EbxFieldMetaAttribute((ushort)115, 48, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public CString B
         {
             get

@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "Entity")]
-    [global::GuidAttribute("b156c890-1f56-6d73-9f9d-ac7f691ddf15")]
-    [global::TypeInfoGuidAttribute("6d731f56-9d9f-7fac-691d-df1546303930")]
-    [global::HashAttribute(-1069790945)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "Entity")]
+    [GuidAttribute("b156c890-1f56-6d73-9f9d-ac7f691ddf15")]
+    [TypeInfoGuidAttribute("6d731f56-9d9f-7fac-691d-df1546303930")]
+    [HashAttribute(-1069790945)]
     public class CompareUint64EntityData : CompareEntityBaseData
     {
         protected ulong _A;
@@ -10,9 +10,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Eight-byte operands put B at offset 48 and enlarge the record to 40 bytes.
         /// </summary>
-        [global::HashAttribute(-1010228625)]
-        [global::EbxFieldMetaAttribute((ushort)16675, 40, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1010228625)]
+        [EbxFieldMetaAttribute((ushort)16675, 40, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public ulong A
         {
             get
@@ -25,9 +25,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1143981540)]
-        [global::EbxFieldMetaAttribute((ushort)16675, 48, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1143981540)]
+        [EbxFieldMetaAttribute((ushort)16675, 48, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public ulong B
         {
             get

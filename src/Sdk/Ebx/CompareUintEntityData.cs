@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "Entity")]
-    [global::GuidAttribute("e0f3478a-7767-9620-2b5e-fc38347cc493")]
-    [global::TypeInfoGuidAttribute("96207767-5e2b-38fc-347c-c4931d93d416")]
-    [global::HashAttribute(-718790907)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "Entity")]
+    [GuidAttribute("e0f3478a-7767-9620-2b5e-fc38347cc493")]
+    [TypeInfoGuidAttribute("96207767-5e2b-38fc-347c-c4931d93d416")]
+    [HashAttribute(-718790907)]
     public class CompareUintEntityData : CompareEntityBaseData
     {
         protected uint _A;
@@ -10,9 +10,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Unsigned 32-bit operands at offsets 40 and 44, matching the signed int node's layout.
         /// </summary>
-        [global::HashAttribute(-1010228625)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 40, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1010228625)]
+        [EbxFieldMetaAttribute((ushort)16643, 40, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public uint A
         {
             get
@@ -25,9 +25,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1143981540)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 44, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1143981540)]
+        [EbxFieldMetaAttribute((ushort)16643, 44, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public uint B
         {
             get

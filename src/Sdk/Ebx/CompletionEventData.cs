@@ -3,8 +3,8 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// (meta) Triggers a CompletionEvent after specified delay.
 	/// </summary>
-	[global::EbxClassMeta(0x20, 8, 0x18, "TweenShared"), global::TypeInfoGuid("63e24e17-a2c6-299f-5831-3c94dcbdbe9f"), global::Hash(-1618407736)]
-	[global::Guid("2b907bde-4e17-63e2-c6a2-9f2958313c94")]
+	[EbxClassMeta(0x20, 8, 0x18, "TweenShared"), TypeInfoGuid("63e24e17-a2c6-299f-5831-3c94dcbdbe9f"), Hash(-1618407736)]
+	[Guid("2b907bde-4e17-63e2-c6a2-9f2958313c94")]
 	public class CompletionEventData
 	{
 
@@ -13,13 +13,13 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// TypeInfoRef to Event to be sent.
 		/// </summary>
-		[global::Hash(349593598), global::EbxFieldMeta(0x20, 0u, null, false, 0), global::FieldIndex(0)]
+		[Hash(349593598), EbxFieldMeta(0x20, 0u, null, false, 0), FieldIndex(0)]
 		public TypeInfoRef EventToSend { get => _EventToSend; set => _EventToSend = value; }
 
 		/// <summary>
 		/// Delay until event will be triggered.
 		/// </summary>
-		[global::Hash(-732475497), global::EbxFieldMeta(0x4133, 0x10u, null, false, 0), global::FieldIndex(1)]
+		[Hash(-732475497), EbxFieldMeta(0x4133, 0x10u, null, false, 0), FieldIndex(1)]
 		public float StartDelay { get => _StartDelay; set => _StartDelay = value; }
 		#endregion
 

@@ -4,14 +4,14 @@ namespace Sdk.Ebx
 	/// The pointer fields occupy offsets 56 to 96 at 8 bytes each. The scalar fields follow at 104
 	/// to 116 at 4 bytes each.
 	/// </summary>
-	[global::EbxClassMeta(48, 8, 64, "AnimationInteractionToolKit"), global::Guid("9c81f6b2-e6be-9298-2faa-bb376cae5cc1"), global::TypeInfoGuid("9298e6be-aa2f-37bb-6cae-5cc1dd71fbf2"), global::Hash(-2014575926)]
+	[EbxClassMeta(48, 8, 64, "AnimationInteractionToolKit"), Guid("9c81f6b2-e6be-9298-2faa-bb376cae5cc1"), TypeInfoGuid("9298e6be-aa2f-37bb-6cae-5cc1dd71fbf2"), Hash(-2014575926)]
 	public class ComputeAngleToTargetProcessorAsset : QueryProcessorAsset
 	{
 		/// <summary>
 		/// Of all the pointer fields here, only TargetId is typed as AnimatableIdAsset. The others
 		/// all point to AntAsset.
 		/// </summary>
-		[global::Hash(1133852319), global::EbxFieldMeta(49, 56, typeof(AntAsset), false, 0), global::FieldIndex(3)]
+		[Hash(1133852319), EbxFieldMeta(49, 56, typeof(AntAsset), false, 0), FieldIndex(3)]
 		public PointerRef EnableFlag
 		{
 			get
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(1235160064), global::EbxFieldMeta(49, 64, typeof(AnimatableIdAsset), false, 0), global::FieldIndex(4)]
+		[Hash(1235160064), EbxFieldMeta(49, 64, typeof(AnimatableIdAsset), false, 0), FieldIndex(4)]
 		public PointerRef TargetId
 		{
 			get
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(-1618402036), global::EbxFieldMeta(49, 72, typeof(AntAsset), false, 0), global::FieldIndex(5)]
+		[Hash(-1618402036), EbxFieldMeta(49, 72, typeof(AntAsset), false, 0), FieldIndex(5)]
 		public PointerRef AngleOffsetGameState
 		{
 			get
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(-309082128), global::EbxFieldMeta(49, 80, typeof(AntAsset), false, 0), global::FieldIndex(6)]
+		[Hash(-309082128), EbxFieldMeta(49, 80, typeof(AntAsset), false, 0), FieldIndex(6)]
 		public PointerRef AngleToTarget
 		{
 			get
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(852801581), global::EbxFieldMeta(49, 88, typeof(AntAsset), false, 0), global::FieldIndex(7)]
+		[Hash(852801581), EbxFieldMeta(49, 88, typeof(AntAsset), false, 0), FieldIndex(7)]
 		public PointerRef VecToTarget
 		{
 			get
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(-811144343), global::EbxFieldMeta(49, 96, typeof(AntAsset), false, 0), global::FieldIndex(8)]
+		[Hash(-811144343), EbxFieldMeta(49, 96, typeof(AntAsset), false, 0), FieldIndex(8)]
 		public PointerRef DistanceToTarget
 		{
 			get
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
 		/// The float offset at 104 sits alongside AngleOffsetGameState. Which one takes effect
 		/// depends on runtime code, not on this class.
 		/// </summary>
-		[global::Hash(1059509956), global::EbxFieldMeta(16691, 104, null, false, 0), global::FieldIndex(9)]
+		[Hash(1059509956), EbxFieldMeta(16691, 104, null, false, 0), FieldIndex(9)]
 		public float AngleOffset
 		{
 			get
@@ -106,7 +106,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(-733493319), global::EbxFieldMeta(16517, 108, null, false, 0), global::FieldIndex(10)]
+		[Hash(-733493319), EbxFieldMeta(16517, 108, null, false, 0), FieldIndex(10)]
 		public CoordinateSpace VecToTargetSpace
 		{
 			get
@@ -119,7 +119,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(2117752565), global::EbxFieldMeta(16517, 112, null, false, 0), global::FieldIndex(11)]
+		[Hash(2117752565), EbxFieldMeta(16517, 112, null, false, 0), FieldIndex(11)]
 		public EAngleMode AngleMode
 		{
 			get
@@ -132,7 +132,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(-1984404706), global::EbxFieldMeta(16547, 116, null, false, 0), global::FieldIndex(12)]
+		[Hash(-1984404706), EbxFieldMeta(16547, 116, null, false, 0), FieldIndex(12)]
 		public bool NormalizeAngle
 		{
 			get

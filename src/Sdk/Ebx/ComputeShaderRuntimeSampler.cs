@@ -4,7 +4,7 @@ namespace Sdk.Ebx
 	/// Small value-like record of 12 bytes at 4-byte alignment. BindPoint is one byte at offset 8,
 	/// and the remaining bytes are padding.
 	/// </summary>
-	[global::EbxClassMeta(16416, 4, 12, "Render"), global::Guid("77042631-7065-fbec-57fa-02243ec9ebe3"), global::TypeInfoGuid("fbec7065-fa57-2402-3ec9-ebe3155719c9"), global::Hash(263028723)]
+	[EbxClassMeta(16416, 4, 12, "Render"), Guid("77042631-7065-fbec-57fa-02243ec9ebe3"), TypeInfoGuid("fbec7065-fa57-2402-3ec9-ebe3155719c9"), Hash(263028723)]
 	public class ComputeShaderRuntimeSampler
 	{
 		/// <summary>
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 			return ((unchecked(-2128831035 * 16777619) ^ this.Filter.GetHashCode()) * 16777619 ^ this.Address.GetHashCode()) * 16777619 ^ this.BindPoint.GetHashCode();
 		}
 
-		[global::Hash(-1956402868), global::EbxFieldMeta(16517, 0, null, false, 0), global::FieldIndex(0)]
+		[Hash(-1956402868), EbxFieldMeta(16517, 0, null, false, 0), FieldIndex(0)]
 		public TextureFilter Filter
 		{
 			get
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(-1205755602), global::EbxFieldMeta(16517, 4, null, false, 0), global::FieldIndex(1)]
+		[Hash(-1205755602), EbxFieldMeta(16517, 4, null, false, 0), FieldIndex(1)]
 		public TextureAddress Address
 		{
 			get
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(-1791158982), global::EbxFieldMeta(16579, 8, null, false, 0), global::FieldIndex(2)]
+		[Hash(-1791158982), EbxFieldMeta(16579, 8, null, false, 0), FieldIndex(2)]
 		public byte BindPoint
 		{
 			get

@@ -3,10 +3,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// A gameplay test: an operator applied between a target value and the float RefValue.
     /// </summary>
-    [global::EbxClassMetaAttribute(16416, 4, 12, "TORMETROGameplayShared")]
-    [global::GuidAttribute("53750363-6552-bc92-7a42-5b21508939aa")]
-    [global::TypeInfoGuidAttribute("bc926552-427a-215b-5089-39aae3434cf5")]
-    [global::HashAttribute(1287583259)]
+    [EbxClassMetaAttribute(16416, 4, 12, "TORMETROGameplayShared")]
+    [GuidAttribute("53750363-6552-bc92-7a42-5b21508939aa")]
+    [TypeInfoGuidAttribute("bc926552-427a-215b-5089-39aae3434cf5")]
+    [HashAttribute(1287583259)]
     public class Condition
     {
         protected float _RefValue;
@@ -16,9 +16,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// RefValue carries FieldIndex 2 but offset 0; the index order is Op, Target, RefValue.
         /// </summary>
-        [global::HashAttribute(-365716054)]
-        [global::EbxFieldMetaAttribute(16691, 0, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-365716054)]
+        [EbxFieldMetaAttribute(16691, 0, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public float RefValue
         {
             get
@@ -31,9 +31,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-111190379)]
-        [global::EbxFieldMetaAttribute(16517, 4, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-111190379)]
+        [EbxFieldMetaAttribute(16517, 4, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public ConditionOperator Op
         {
             get
@@ -46,9 +46,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1387760025)]
-        [global::EbxFieldMetaAttribute(16517, 8, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1387760025)]
+        [EbxFieldMetaAttribute(16517, 8, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public ConditionValue Target
         {
             get

@@ -3,29 +3,29 @@ using System.Reflection;
 
 namespace Sdk.Ebx
 {
-    [global::EbxClassMetaAttribute(48, 8, 24, "AudioContextShared")]
-    [global::GuidAttribute("f24cf81e-81d2-88ce-928f-d3dd0bcbae63")]
-    [global::TypeInfoGuidAttribute("88ce81d2-8f92-ddd3-0bcb-ae63d99d3abe")]
-    [global::HashAttribute(550431838)]
+    [EbxClassMetaAttribute(48, 8, 24, "AudioContextShared")]
+    [GuidAttribute("f24cf81e-81d2-88ce-928f-d3dd0bcbae63")]
+    [TypeInfoGuidAttribute("88ce81d2-8f92-ddd3-0bcb-ae63d99d3abe")]
+    [HashAttribute(550431838)]
     public class ConditionReference : DataContainer
     {
         /// <summary>
         /// Backing store for the editor display id; it is not one of the serialized data fields.
         /// </summary>
         protected CString __id;
-        protected Sdk.PointerRef _Script;
+        protected PointerRef _Script;
         protected bool _ExpectedResult;
-        protected List<Sdk.PointerRef> _Parameters = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _Parameters = new List<PointerRef>();
 
         /// <summary>
         /// Transient and indexed -2, so it sits outside the indexed data fields and appears in the
         /// editor under Annotations.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute(8310, 8, null, false, 0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id
         {
             get
@@ -43,10 +43,10 @@ namespace Sdk.Ebx
         /// <summary>
         /// Holds references whose target type in the field meta is ContextParameterReference.
         /// </summary>
-        [global::HashAttribute(471115663)]
-        [global::EbxFieldMetaAttribute(68, 24, typeof(ContextParameterReference), true, 48)]
-        [global::FieldIndexAttribute(0)]
-        public List<Sdk.PointerRef> Parameters
+        [HashAttribute(471115663)]
+        [EbxFieldMetaAttribute(68, 24, typeof(ContextParameterReference), true, 48)]
+        [FieldIndexAttribute(0)]
+        public List<PointerRef> Parameters
         {
             get
             {
@@ -58,10 +58,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1448528145)]
-        [global::EbxFieldMetaAttribute(49, 32, typeof(GasScriptData), false, 0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef Script
+        [HashAttribute(1448528145)]
+        [EbxFieldMetaAttribute(49, 32, typeof(GasScriptData), false, 0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef Script
         {
             get
             {
@@ -73,9 +73,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-374047900)]
-        [global::EbxFieldMetaAttribute(16547, 40, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-374047900)]
+        [EbxFieldMetaAttribute(16547, 40, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public bool ExpectedResult
         {
             get
@@ -97,9 +97,9 @@ namespace Sdk.Ebx
         {
             if ((string)__id == "")
             {   
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    global::EbxClassMetaAttribute classattr = this.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                    EbxClassMetaAttribute classattr = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // A missing attribute or an empty namespace falls back to the bare type name.
                     if (classattr != null && classattr.Namespace != "")
                     {

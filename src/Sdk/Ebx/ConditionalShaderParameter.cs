@@ -3,18 +3,18 @@ namespace Sdk.Ebx
     /// <summary>
     /// Pairs a shader parameter value string with a reference to a conditional asset.
     /// </summary>
-    [global::EbxClassMetaAttribute(32, 8, 8, "RenderBase")]
-    [global::GuidAttribute("1cf3ac51-dce2-db93-3483-62edd321e850")]
-    [global::TypeInfoGuidAttribute("db93dce2-8334-ed62-d321-e850a21a8850")]
-    [global::HashAttribute(1541491100)]
+    [EbxClassMetaAttribute(32, 8, 8, "RenderBase")]
+    [GuidAttribute("1cf3ac51-dce2-db93-3483-62edd321e850")]
+    [TypeInfoGuidAttribute("db93dce2-8334-ed62-d321-e850a21a8850")]
+    [HashAttribute(1541491100)]
     public class ConditionalShaderParameter
     {
         protected CString _Value;
-        protected Sdk.PointerRef _ConditionalAsset;
+        protected PointerRef _ConditionalAsset;
 
-        [global::HashAttribute(883009459)]
-        [global::EbxFieldMetaAttribute(115, 0, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(883009459)]
+        [EbxFieldMetaAttribute(115, 0, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public CString Value
         {
             get
@@ -27,10 +27,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(791608618)]
-        [global::EbxFieldMetaAttribute(49, 8, typeof(ExternalShaderConditionalAsset), false, 0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef ConditionalAsset
+        [HashAttribute(791608618)]
+        [EbxFieldMetaAttribute(49, 8, typeof(ExternalShaderConditionalAsset), false, 0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef ConditionalAsset
         {
             get
             {

@@ -4,18 +4,18 @@ namespace Sdk.Ebx
     /// String variant of the conditional entity. Each string field takes 8 bytes, so ValueIfFalse
     /// sits at 48 rather than 44, and the size stays 32.
     /// </summary>
-    [global::EbxClassMetaAttribute(48, 8, 32, "Entity")]
-    [global::GuidAttribute("95d74465-de18-dfd1-70ad-fd90739765b5")]
-    [global::TypeInfoGuidAttribute("dfd1de18-ad70-90fd-7397-65b5f5e41a77")]
-    [global::HashAttribute(-467224703)]
+    [EbxClassMetaAttribute(48, 8, 32, "Entity")]
+    [GuidAttribute("95d74465-de18-dfd1-70ad-fd90739765b5")]
+    [TypeInfoGuidAttribute("dfd1de18-ad70-90fd-7397-65b5f5e41a77")]
+    [HashAttribute(-467224703)]
     public class ConditionalStringEntityData : ConditionalStateEntityData
     {
         protected CString _ValueIfTrue;
         protected CString _ValueIfFalse;
 
-        [global::HashAttribute(-1010789378)]
-        [global::EbxFieldMetaAttribute(115, 40, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1010789378)]
+        [EbxFieldMetaAttribute(115, 40, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public CString ValueIfTrue
         {
             get
@@ -28,9 +28,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(884607023)]
-        [global::EbxFieldMetaAttribute(115, 48, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(884607023)]
+        [EbxFieldMetaAttribute(115, 48, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public CString ValueIfFalse
         {
             get

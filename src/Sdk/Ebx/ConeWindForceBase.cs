@@ -4,17 +4,17 @@ namespace Sdk.Ebx
     /// Structure-like record whose fields are laid out by byte offset, not by declaration or field
     /// index; offsets run 0 to 76 inside a declared size of 80 with 16-byte alignment.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)80, "WindBase")]
-    [global::GuidAttribute("e3e6ea9c-5bed-c870-a1c2-1ef8351d336c")]
-    [global::HashAttribute(804901614)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)80, "WindBase")]
+    [GuidAttribute("e3e6ea9c-5bed-c870-a1c2-1ef8351d336c")]
+    [HashAttribute(804901614)]
     public class ConeWindForceBase
     {
         /// <summary>
         /// Offset 0 and field index 0; the two Vec3 values fill the first 32 bytes, 16 bytes each.
         /// </summary>
-        [global::HashAttribute(-612271407)]
-        [global::EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-612271407)]
+        [EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public global::Sdk.Vec3 Position
         {
             get
@@ -32,9 +32,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::Sdk.Vec3 _Position = new global::Sdk.Vec3();
 
-        [global::HashAttribute(-1008534258)]
-        [global::EbxFieldMetaAttribute((ushort)16418, (uint)16, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1008534258)]
+        [EbxFieldMetaAttribute((ushort)16418, (uint)16, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Vec3 Direction
         {
             get
@@ -55,9 +55,9 @@ namespace Sdk.Ebx
         /// Field index 5 while sitting at offset 32: field index and byte offset follow separate
         /// orders, so neither can be derived from the other.
         /// </summary>
-        [global::HashAttribute(1122654419)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)32, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1122654419)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)32, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public float CosOuterAngle
         {
             get
@@ -75,9 +75,9 @@ namespace Sdk.Ebx
         /// Groups and Id are four-byte unsigned values at offsets 36 and 40; their indices (7 and
         /// 6) are swapped relative to their offsets.
         /// </summary>
-        [global::HashAttribute(450087344)]
-        [global::EbxFieldMetaAttribute((ushort)16643, (uint)36, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(450087344)]
+        [EbxFieldMetaAttribute((ushort)16643, (uint)36, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public uint Groups
         {
             get
@@ -91,9 +91,9 @@ namespace Sdk.Ebx
         }
         protected uint _Groups;
 
-        [global::HashAttribute(1663446398)]
-        [global::EbxFieldMetaAttribute((ushort)16643, (uint)40, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1663446398)]
+        [EbxFieldMetaAttribute((ushort)16643, (uint)40, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public uint Id
         {
             get
@@ -107,9 +107,9 @@ namespace Sdk.Ebx
         }
         protected uint _Id;
 
-        [global::HashAttribute(369267909)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)44, null, false, 0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(369267909)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)44, null, false, 0)]
+        [FieldIndexAttribute(12)]
         public float Hardness
         {
             get
@@ -123,9 +123,9 @@ namespace Sdk.Ebx
         }
         protected float _Hardness;
 
-        [global::HashAttribute(535519903)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)48, null, false, 0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(535519903)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)48, null, false, 0)]
+        [FieldIndexAttribute(11)]
         public float MicroVariation
         {
             get
@@ -139,9 +139,9 @@ namespace Sdk.Ebx
         }
         protected float _MicroVariation;
 
-        [global::HashAttribute(338230514)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)52, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(338230514)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)52, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public float OuterRadius
         {
             get
@@ -155,9 +155,9 @@ namespace Sdk.Ebx
         }
         protected float _OuterRadius;
 
-        [global::HashAttribute(166348277)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)56, null, false, 0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(166348277)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)56, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public float VariationRate
         {
             get
@@ -171,9 +171,9 @@ namespace Sdk.Ebx
         }
         protected float _VariationRate;
 
-        [global::HashAttribute(-23559038)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)60, null, false, 0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-23559038)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)60, null, false, 0)]
+        [FieldIndexAttribute(9)]
         public float Variation
         {
             get
@@ -187,9 +187,9 @@ namespace Sdk.Ebx
         }
         protected float _Variation;
 
-        [global::HashAttribute(-1301997768)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)64, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1301997768)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)64, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public float InnerRadius
         {
             get
@@ -203,9 +203,9 @@ namespace Sdk.Ebx
         }
         protected float _InnerRadius;
 
-        [global::HashAttribute(566018528)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)68, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(566018528)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)68, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public float CosInnerAngle
         {
             get
@@ -219,9 +219,9 @@ namespace Sdk.Ebx
         }
         protected float _CosInnerAngle;
 
-        [global::HashAttribute(-1752483411)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)72, null, false, 0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-1752483411)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)72, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public float Strength
         {
             get
@@ -239,9 +239,9 @@ namespace Sdk.Ebx
         /// Last field, at offset 76; two bytes end it at 78, and the remaining two bytes pad the
         /// record to its declared size of 80.
         /// </summary>
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16611, (uint)76, null, false, 0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16611, (uint)76, null, false, 0)]
+        [FieldIndexAttribute(13)]
         public ushort FieldFlagChanged0
         {
             get

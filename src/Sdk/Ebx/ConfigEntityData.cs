@@ -3,19 +3,19 @@ namespace Sdk.Ebx
     /// <summary>
     /// Adds three fields after the base data, starting at offset 32.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "GameplaySim")]
-    [global::GuidAttribute("818c2463-0b17-624d-377d-8139aaec7a36")]
-    [global::HashAttribute(475343769)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "GameplaySim")]
+    [GuidAttribute("818c2463-0b17-624d-377d-8139aaec7a36")]
+    [HashAttribute(475343769)]
     public class ConfigEntityData : global::Sdk.Ebx.EntityData
     {
         /// <summary>
         /// Holds a reference whose target is typed as ConfigEntityAssetData in the field metadata
         /// rather than in the property type.
         /// </summary>
-        [global::HashAttribute(342251069)]
-        [global::EbxFieldMetaAttribute((ushort)49, (uint)32, typeof(global::Sdk.Ebx.ConfigEntityAssetData), false, 0)]
-        [global::FieldIndexAttribute(2)]
-        public global::Sdk.PointerRef AssetToOutput
+        [HashAttribute(342251069)]
+        [EbxFieldMetaAttribute((ushort)49, (uint)32, typeof(global::Sdk.Ebx.ConfigEntityAssetData), false, 0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef AssetToOutput
         {
             get
             {
@@ -26,15 +26,15 @@ namespace Sdk.Ebx
                 _AssetToOutput = value;
             }
         }
-        protected global::Sdk.PointerRef _AssetToOutput;
+        protected PointerRef _AssetToOutput;
 
         /// <summary>
         /// Name kept as it is; the hash attribute identifies the field, so renaming the property
         /// alone would not match it.
         /// </summary>
-        [global::HashAttribute(-449108876)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)40, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-449108876)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)40, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public float neededToCreateOuputs
         {
             get
@@ -51,9 +51,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Offset 44 directly after the float at 40.
         /// </summary>
-        [global::HashAttribute(1006414986)]
-        [global::EbxFieldMetaAttribute((ushort)16517, (uint)44, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1006414986)]
+        [EbxFieldMetaAttribute((ushort)16517, (uint)44, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Realm Realm
         {
             get

@@ -3,18 +3,18 @@ namespace Sdk.Ebx
     /// <summary>
     /// Fields start at offset 32 and the declared size is 48 bytes beyond the base.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "GameplaySim")]
-    [global::GuidAttribute("1433c9a8-932f-4449-271b-a1c961de10fa")]
-    [global::HashAttribute(-1355840283)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "GameplaySim")]
+    [GuidAttribute("1433c9a8-932f-4449-271b-a1c961de10fa")]
+    [HashAttribute(-1355840283)]
     public class ConfigListLookupEntityData : global::Sdk.Ebx.EntityData
     {
         /// <summary>
         /// Key text at offset 32; field index 4 even though it comes first by offset.
         /// </summary>
-        [global::HashAttribute(-75106850)]
-        [global::EbxFieldMetaAttribute((ushort)115, (uint)32, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
-        public global::Sdk.CString LookupKey
+        [HashAttribute(-75106850)]
+        [EbxFieldMetaAttribute((ushort)115, (uint)32, null, false, 0)]
+        [FieldIndexAttribute(4)]
+        public CString LookupKey
         {
             get
             {
@@ -25,15 +25,15 @@ namespace Sdk.Ebx
                 _LookupKey = value;
             }
         }
-        protected global::Sdk.CString _LookupKey;
+        protected CString _LookupKey;
 
         /// <summary>
         /// Initialised so a fresh record carries a TypeRef instead of null.
         /// </summary>
-        [global::HashAttribute(1671678851)]
-        [global::EbxFieldMetaAttribute((ushort)403, (uint)40, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
-        public global::Sdk.TypeRef DataType
+        [HashAttribute(1671678851)]
+        [EbxFieldMetaAttribute((ushort)403, (uint)40, null, false, 0)]
+        [FieldIndexAttribute(2)]
+        public TypeRef DataType
         {
             get
             {
@@ -44,15 +44,15 @@ namespace Sdk.Ebx
                 _DataType = value;
             }
         }
-        protected global::Sdk.TypeRef _DataType = new global::Sdk.TypeRef();
+        protected TypeRef _DataType = new TypeRef();
 
         /// <summary>
         /// Reference target is typed ConfigListAsset through the field metadata only.
         /// </summary>
-        [global::HashAttribute(-527552577)]
-        [global::EbxFieldMetaAttribute((ushort)49, (uint)48, typeof(global::Sdk.Ebx.ConfigListAsset), false, 0)]
-        [global::FieldIndexAttribute(3)]
-        public global::Sdk.PointerRef ConfigListForLookup
+        [HashAttribute(-527552577)]
+        [EbxFieldMetaAttribute((ushort)49, (uint)48, typeof(global::Sdk.Ebx.ConfigListAsset), false, 0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef ConfigListForLookup
         {
             get
             {
@@ -63,15 +63,15 @@ namespace Sdk.Ebx
                 _ConfigListForLookup = value;
             }
         }
-        protected global::Sdk.PointerRef _ConfigListForLookup;
+        protected PointerRef _ConfigListForLookup;
 
         /// <summary>
         /// Carries the same hash as the field in ConfigEntityData, so one hash can name fields in
         /// different classes.
         /// </summary>
-        [global::HashAttribute(-449108876)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)56, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-449108876)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)56, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public float neededToCreateOuputs
         {
             get
@@ -88,9 +88,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Realm has field index 1 but the last offset, 60.
         /// </summary>
-        [global::HashAttribute(1006414986)]
-        [global::EbxFieldMetaAttribute((ushort)16517, (uint)60, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1006414986)]
+        [EbxFieldMetaAttribute((ushort)16517, (uint)60, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Realm Realm
         {
             get

@@ -3,15 +3,15 @@ namespace Sdk.Ebx
     /// <summary>
     /// Single-string record; the declared size of 8 bytes is exactly one string field at offset 0.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SportsZALLENIXCraniumShared")]
-    [global::GuidAttribute("63ea19eb-bbeb-f7c1-4eed-7e3ffb841970")]
-    [global::HashAttribute(-1347759617)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SportsZALLENIXCraniumShared")]
+    [GuidAttribute("63ea19eb-bbeb-f7c1-4eed-7e3ffb841970")]
+    [HashAttribute(-1347759617)]
     public class ConfirmModalText
     {
-        [global::HashAttribute(1716484043)]
-        [global::EbxFieldMetaAttribute((ushort)115, (uint)0, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
-        public global::Sdk.CString LocStringId
+        [HashAttribute(1716484043)]
+        [EbxFieldMetaAttribute((ushort)115, (uint)0, null, false, 0)]
+        [FieldIndexAttribute(0)]
+        public CString LocStringId
         {
             get
             {
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
                 _LocStringId = value;
             }
         }
-        protected global::Sdk.CString _LocStringId;
+        protected CString _LocStringId;
 
         /// <summary>
         /// Comparison uses string.Equals on the string member, so two null ids compare equal.

@@ -3,14 +3,14 @@ namespace Sdk.Ebx
     /// <summary>
     /// One-byte record: a single bool at offset 0 fills the declared size of 1.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)1, "LiveStream")]
-    [global::GuidAttribute("b667372a-d126-ebff-21ba-83b8ff731b3e")]
-    [global::HashAttribute(1458061112)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)1, "LiveStream")]
+    [GuidAttribute("b667372a-d126-ebff-21ba-83b8ff731b3e")]
+    [HashAttribute(1458061112)]
     public class ConnectedChangedStreamMessage
     {
-        [global::HashAttribute(1217512183)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)0, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1217512183)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)0, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public bool IsConnected
         {
             get

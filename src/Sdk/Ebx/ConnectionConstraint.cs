@@ -3,26 +3,26 @@ namespace Sdk.Ebx
     /// <summary>
     /// Base for constraint records; it carries an editor-only id instead of stored fields.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "Destruction")]
-    [global::GuidAttribute("b72348c4-c254-7a15-1ef7-e7535498c4b1")]
-    [global::HashAttribute(1874017201)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "Destruction")]
+    [GuidAttribute("b72348c4-c254-7a15-1ef7-e7535498c4b1")]
+    [HashAttribute(1874017201)]
     public class SupportConstraint : global::Sdk.DataContainer
     {
         /// <summary>
         /// Empty means "not set"; GetId then builds a name from the type.
         /// </summary>
-        protected global::Sdk.CString __id;
+        protected CString __id;
 
         /// <summary>
         /// Transient, so it is not part of saved data; field index -2 keeps it apart from real
         /// fields.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, 0)]
-        [global::FieldIndexAttribute(-2)]
-        public global::Sdk.CString __Id
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, 0)]
+        [FieldIndexAttribute(-2)]
+        public CString __Id
         {
             get
             {
@@ -38,15 +38,15 @@ namespace Sdk.Ebx
         /// Resolution order: an explicit id wins; otherwise "Namespace.TypeName" when the global
         /// switch is on and the class meta has a non-empty namespace; otherwise the bare type name.
         /// </summary>
-        protected virtual global::Sdk.CString GetId()
+        protected virtual CString GetId()
         {
             if (__id == "")
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
                     // Reads from the runtime type, so a subclass gets its own meta namespace and
                     // name.
-                    global::EbxClassMetaAttribute? attribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                    EbxClassMetaAttribute? attribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     if ((attribute != null) && (attribute.Namespace != ""))
                     {
                         return attribute.Namespace + "." + this.GetType().Name;
@@ -61,15 +61,15 @@ namespace Sdk.Ebx
     /// <summary>
     /// Fields run from offset 24 up to 88; the interface struct takes the 48 bytes from 32 to 80.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)80, "Destruction")]
-    [global::GuidAttribute("ba727c6d-bc40-1e75-413a-16300be53ab3")]
-    [global::HashAttribute(362949747)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)80, "Destruction")]
+    [GuidAttribute("ba727c6d-bc40-1e75-413a-16300be53ab3")]
+    [HashAttribute(362949747)]
     public class ConnectionConstraint : global::Sdk.Ebx.SupportConstraint
     {
-        [global::HashAttribute(-1250413706)]
-        [global::EbxFieldMetaAttribute((ushort)49, (uint)24, typeof(global::Sdk.Ebx.PartData), false, 0)]
-        [global::FieldIndexAttribute(0)]
-        public global::Sdk.PointerRef ConnectedPart1
+        [HashAttribute(-1250413706)]
+        [EbxFieldMetaAttribute((ushort)49, (uint)24, typeof(global::Sdk.Ebx.PartData), false, 0)]
+        [FieldIndexAttribute(0)]
+        public PointerRef ConnectedPart1
         {
             get
             {
@@ -80,14 +80,14 @@ namespace Sdk.Ebx
                 _ConnectedPart1 = value;
             }
         }
-        protected global::Sdk.PointerRef _ConnectedPart1;
+        protected PointerRef _ConnectedPart1;
 
         /// <summary>
         /// Field index 3 but placed between the two part references by offset.
         /// </summary>
-        [global::HashAttribute(-1668141806)]
-        [global::EbxFieldMetaAttribute((ushort)16418, (uint)32, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1668141806)]
+        [EbxFieldMetaAttribute((ushort)16418, (uint)32, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.DestructionConnectionInterface Interface
         {
             get
@@ -104,10 +104,10 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::Sdk.Ebx.DestructionConnectionInterface _Interface = new global::Sdk.Ebx.DestructionConnectionInterface();
 
-        [global::HashAttribute(-1286947251)]
-        [global::EbxFieldMetaAttribute((ushort)49, (uint)80, typeof(global::Sdk.Ebx.PartData), false, 0)]
-        [global::FieldIndexAttribute(1)]
-        public global::Sdk.PointerRef ConnectedPart2
+        [HashAttribute(-1286947251)]
+        [EbxFieldMetaAttribute((ushort)49, (uint)80, typeof(global::Sdk.Ebx.PartData), false, 0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef ConnectedPart2
         {
             get
             {
@@ -118,11 +118,11 @@ namespace Sdk.Ebx
                 _ConnectedPart2 = value;
             }
         }
-        protected global::Sdk.PointerRef _ConnectedPart2;
+        protected PointerRef _ConnectedPart2;
 
-        [global::HashAttribute(1227787253)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)88, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1227787253)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)88, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public float Delay
         {
             get

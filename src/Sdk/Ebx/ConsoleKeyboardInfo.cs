@@ -3,15 +3,15 @@ namespace Sdk.Ebx
     /// <summary>
     /// Two strings at offsets 0 and 8 and an enum at 16 within a declared size of 16.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "RimeElements")]
-    [global::GuidAttribute("2b9bf037-44a5-2cf4-6efd-114e243888f0")]
-    [global::HashAttribute(242177775)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "RimeElements")]
+    [GuidAttribute("2b9bf037-44a5-2cf4-6efd-114e243888f0")]
+    [HashAttribute(242177775)]
     public class ConsoleKeyboardInfo
     {
-        [global::HashAttribute(1627128261)]
-        [global::EbxFieldMetaAttribute((ushort)115, (uint)0, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
-        public global::Sdk.CString KeyboardTitle
+        [HashAttribute(1627128261)]
+        [EbxFieldMetaAttribute((ushort)115, (uint)0, null, false, 0)]
+        [FieldIndexAttribute(0)]
+        public CString KeyboardTitle
         {
             get
             {
@@ -22,12 +22,12 @@ namespace Sdk.Ebx
                 _KeyboardTitle = value;
             }
         }
-        protected global::Sdk.CString _KeyboardTitle;
+        protected CString _KeyboardTitle;
 
-        [global::HashAttribute(-435709270)]
-        [global::EbxFieldMetaAttribute((ushort)115, (uint)8, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
-        public global::Sdk.CString KeyboardDescription
+        [HashAttribute(-435709270)]
+        [EbxFieldMetaAttribute((ushort)115, (uint)8, null, false, 0)]
+        [FieldIndexAttribute(1)]
+        public CString KeyboardDescription
         {
             get
             {
@@ -38,14 +38,14 @@ namespace Sdk.Ebx
                 _KeyboardDescription = value;
             }
         }
-        protected global::Sdk.CString _KeyboardDescription;
+        protected CString _KeyboardDescription;
 
         /// <summary>
         /// The enum sits at offset 16, equal to the declared size.
         /// </summary>
-        [global::HashAttribute(1435661796)]
-        [global::EbxFieldMetaAttribute((ushort)16517, (uint)16, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1435661796)]
+        [EbxFieldMetaAttribute((ushort)16517, (uint)16, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.RimeTextInputKeyboardType KeyboardType
         {
             get

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Accessor type with no fields of its own; its declared size is 0.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "BindingEngine")]
-    [global::GuidAttribute("7a6ee6d4-7f40-a470-1090-f665171fadbb")]
-    [global::HashAttribute(281648985)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "BindingEngine")]
+    [GuidAttribute("7a6ee6d4-7f40-a470-1090-f665171fadbb")]
+    [HashAttribute(281648985)]
     public class ConstantAccessor : global::Sdk.Ebx.DataAccessorBase
     {
     }

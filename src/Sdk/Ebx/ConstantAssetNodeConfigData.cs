@@ -3,18 +3,18 @@ namespace Sdk.Ebx
     /// <summary>
     /// Holds a list of group structures that are stored inline, not as references.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "AudioLegacy")]
-    [global::GuidAttribute("afa82530-dabc-066b-4e8c-c73074fccfd2")]
-    [global::HashAttribute(1333003007)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "AudioLegacy")]
+    [GuidAttribute("afa82530-dabc-066b-4e8c-c73074fccfd2")]
+    [HashAttribute(1333003007)]
     public class ConstantAssetNodeConfigData : global::Sdk.Ebx.AudioGraphNodeConfigData
     {
         /// <summary>
         /// Element type comes from the field metadata; the list flag is true and the element kind
         /// is 34.
         /// </summary>
-        [global::HashAttribute(252547408)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)40, typeof(global::Sdk.Ebx.ConstantAssetConfigGroup), true, 34)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(252547408)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)40, typeof(global::Sdk.Ebx.ConstantAssetConfigGroup), true, 34)]
+        [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.ConstantAssetConfigGroup> ConstantAssetGroups
         {
             get

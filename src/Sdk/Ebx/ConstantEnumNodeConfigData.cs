@@ -5,17 +5,17 @@ namespace Sdk.Ebx {
 	///    Size: 32
 	///    Partition: AudioLegacy (49)
 	///</summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "AudioLegacy")]
-	[global::GuidAttribute("d93ad5d3-d0d7-cda5-248b-21dc82c071c9")]
-	[global::HashAttribute((int)1626457055)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "AudioLegacy")]
+	[GuidAttribute("d93ad5d3-d0d7-cda5-248b-21dc82c071c9")]
+	[HashAttribute((int)1626457055)]
 	public class ConstantEnumNodeConfigData : AudioGraphNodeConfigData {
 		/// <summary>
 		/// Each group is stored inline as a value of ConstantEnumConfigGroup, not as a pointer. The
 		/// list starts empty, so a new config has no groups until some are added.
 		/// </summary>
-		[global::HashAttribute((int)-2011175736)]
-		[global::EbxFieldMetaAttribute(index=(ushort)68,offset=40U,type=typeof(global::Sdk.Ebx.ConstantEnumConfigGroup),isArray=true,flags=(ushort)16418)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute((int)-2011175736)]
+		[EbxFieldMetaAttribute(index=(ushort)68,offset=40U,type=typeof(global::Sdk.Ebx.ConstantEnumConfigGroup),isArray=true,flags=(ushort)16418)]
+		[FieldIndexAttribute(2)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.ConstantEnumConfigGroup> ConstantEnumGroups {
 			get => _ConstantEnumGroups;
 			set => _ConstantEnumGroups = value;

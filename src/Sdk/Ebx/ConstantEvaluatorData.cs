@@ -5,17 +5,17 @@ namespace Sdk.Ebx {
 	///    Size: 24
 	///    Partition: Emitter (49)
 	///</summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Emitter")]
-	[global::GuidAttribute("3bd152c5-f304-a0cb-a96b-10739cfa6f30")]
-	[global::HashAttribute((int)1851033937)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Emitter")]
+	[GuidAttribute("3bd152c5-f304-a0cb-a96b-10739cfa6f30")]
+	[HashAttribute((int)1851033937)]
 	public class ConstantEvaluatorData : EvaluatorData {
 		/// <summary>
 		/// Offset 40 is past this class's declared size of 24, so the offset cannot be relative to
 		/// this class alone. It likely counts from the start of the inherited layout.
 		/// </summary>
-		[global::HashAttribute((int)1235997583)]
-		[global::EbxFieldMetaAttribute(index=(ushort)16691,offset=40U,type=null,isArray=false,flags=(ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute((int)1235997583)]
+		[EbxFieldMetaAttribute(index=(ushort)16691,offset=40U,type=null,isArray=false,flags=(ushort)0)]
+		[FieldIndexAttribute(2)]
 		public float Scale {
 			get => _Scale;
 			set => _Scale = value;

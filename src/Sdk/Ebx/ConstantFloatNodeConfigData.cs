@@ -5,17 +5,17 @@ namespace Sdk.Ebx {
 	///    Size: 32
 	///    Partition: AudioLegacy (49)
 	///</summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "AudioLegacy")]
-	[global::GuidAttribute("36065b3d-b45d-7f23-8639-c9c34baef773")]
-	[global::HashAttribute((int)615365999)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "AudioLegacy")]
+	[GuidAttribute("36065b3d-b45d-7f23-8639-c9c34baef773")]
+	[HashAttribute((int)615365999)]
 	public class ConstantFloatNodeConfigData : AudioGraphNodeConfigData {
 		/// <summary>
 		/// Groups are held inline as ConstantFloatConfigGroup values. The hash matches
 		/// ConstantFloatNodeData.ConstantFloatGroups, which stores pointers instead.
 		/// </summary>
-		[global::HashAttribute((int)966921745)]
-		[global::EbxFieldMetaAttribute(index=(ushort)68,offset=40U,type=typeof(global::Sdk.Ebx.ConstantFloatConfigGroup),isArray=true,flags=(ushort)16418)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute((int)966921745)]
+		[EbxFieldMetaAttribute(index=(ushort)68,offset=40U,type=typeof(global::Sdk.Ebx.ConstantFloatConfigGroup),isArray=true,flags=(ushort)16418)]
+		[FieldIndexAttribute(2)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.ConstantFloatConfigGroup> ConstantFloatGroups {
 			get => _ConstantFloatGroups;
 			set => _ConstantFloatGroups = value;

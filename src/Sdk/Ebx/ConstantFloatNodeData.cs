@@ -5,24 +5,24 @@ namespace Sdk.Ebx {
 	///    Size: 16
 	///    Partition: AudioLegacy (49)
 	///</summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "AudioLegacy")]
-	[global::GuidAttribute("d1749669-fe99-47c2-8d0e-872bc1598e89")]
-	[global::HashAttribute((int)-629224438)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "AudioLegacy")]
+	[GuidAttribute("d1749669-fe99-47c2-8d0e-872bc1598e89")]
+	[HashAttribute((int)-629224438)]
 	public class ConstantFloatNodeData : AudioGraphNodeData {
 		/// <summary>
 		/// Each entry is a PointerRef that should point to a ConstantFloatGroup. The list starts
 		/// empty, so a new node refers to no groups.
 		/// </summary>
-		[global::HashAttribute((int)966921745)]
-		[global::EbxFieldMetaAttribute(index=(ushort)68,offset=24U,type=typeof(global::Sdk.Ebx.ConstantFloatGroup),isArray=true,flags=(ushort)49)]
-		[global::FieldIndexAttribute(0)]
-		public global::System.Collections.Generic.List<global::Sdk.PointerRef> ConstantFloatGroups {
+		[HashAttribute((int)966921745)]
+		[EbxFieldMetaAttribute(index=(ushort)68,offset=24U,type=typeof(global::Sdk.Ebx.ConstantFloatGroup),isArray=true,flags=(ushort)49)]
+		[FieldIndexAttribute(0)]
+		public global::System.Collections.Generic.List<PointerRef> ConstantFloatGroups {
 			get => _ConstantFloatGroups;
 			set => _ConstantFloatGroups = value;
 		}
 
 
-		protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _ConstantFloatGroups = new global::System.Collections.Generic.List<global::Sdk.PointerRef> {
+		protected global::System.Collections.Generic.List<PointerRef> _ConstantFloatGroups = new global::System.Collections.Generic.List<PointerRef> {
 		};
 
 

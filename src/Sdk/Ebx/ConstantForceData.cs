@@ -5,18 +5,18 @@ namespace Sdk.Ebx {
 	///    Size: 32
 	///    Partition: ExampleGameplayShared (16418)
 	///</summary>
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)32, "ExampleGameplayShared")]
-	[global::GuidAttribute("a09b47fa-b8c6-72e4-12d3-1ac7bc3b937c")]
-	[global::HashAttribute((int)315258754)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)32, "ExampleGameplayShared")]
+	[GuidAttribute("a09b47fa-b8c6-72e4-12d3-1ac7bc3b937c")]
+	[HashAttribute((int)315258754)]
 	public class ConstantForceData {
 		/// <summary>
 		/// The Vec3 fills offsets 0 to 15, so Space starts at 16. FieldIndex order (Condition 0,
 		/// TypeOfForce 1, Value 2, Space 3) differs from offset order, so the two must not be
 		/// swapped when editing.
 		/// </summary>
-		[global::HashAttribute((int)883009459)]
-		[global::EbxFieldMetaAttribute(index=(ushort)16418,offset=0U,type=null,isArray=false,flags=(ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute((int)883009459)]
+		[EbxFieldMetaAttribute(index=(ushort)16418,offset=0U,type=null,isArray=false,flags=(ushort)0)]
+		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.Vec3 Value {
 			get => _Value;
 			set => _Value = value;
@@ -27,9 +27,9 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected global::Sdk.Ebx.Vec3 _Value = new global::Sdk.Ebx.Vec3();
 
-		[global::HashAttribute((int)-1899338523)]
-		[global::EbxFieldMetaAttribute(index=(ushort)16517,offset=16U,type=null,isArray=false,flags=(ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute((int)-1899338523)]
+		[EbxFieldMetaAttribute(index=(ushort)16517,offset=16U,type=null,isArray=false,flags=(ushort)0)]
+		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.SpaceType Space {
 			get => _Space;
 			set => _Space = value;
@@ -37,9 +37,9 @@ namespace Sdk.Ebx {
 
 		protected global::Sdk.Ebx.SpaceType _Space = default(global::Sdk.Ebx.SpaceType);
 
-		[global::HashAttribute((int)1287583259)]
-		[global::EbxFieldMetaAttribute(index=(ushort)16517,offset=20U,type=null,isArray=false,flags=(ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute((int)1287583259)]
+		[EbxFieldMetaAttribute(index=(ushort)16517,offset=20U,type=null,isArray=false,flags=(ushort)0)]
+		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.ForceCondition Condition {
 			get => _Condition;
 			set => _Condition = value;
@@ -47,9 +47,9 @@ namespace Sdk.Ebx {
 
 		protected global::Sdk.Ebx.ForceCondition _Condition = default(global::Sdk.Ebx.ForceCondition);
 
-		[global::HashAttribute((int)1253187858)]
-		[global::EbxFieldMetaAttribute(index=(ushort)16517,offset=24U,type=null,isArray=false,flags=(ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute((int)1253187858)]
+		[EbxFieldMetaAttribute(index=(ushort)16517,offset=24U,type=null,isArray=false,flags=(ushort)0)]
+		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.ForceType TypeOfForce {
 			get => _TypeOfForce;
 			set => _TypeOfForce = value;

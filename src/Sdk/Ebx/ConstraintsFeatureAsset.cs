@@ -5,17 +5,17 @@ namespace Sdk.Ebx {
 	///    Size: 56
 	///    Partition: AnimationParticleIK (49)
 	///</summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "AnimationParticleIK")]
-	[global::GuidAttribute("6c51e010-ca95-cbbf-2596-16ecb43d02f0")]
-	[global::HashAttribute((int)-85011059)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "AnimationParticleIK")]
+	[GuidAttribute("6c51e010-ca95-cbbf-2596-16ecb43d02f0")]
+	[HashAttribute((int)-85011059)]
 	public class ConstraintsFeatureAsset : global::Sdk.Ebx.RigFeatureAsset {
 		/// <summary>
 		/// Offsets go from 48 up to 104 in steps of 8, one list per body region. FieldIndex runs
 		/// from 2 to 9 in the same order.
 		/// </summary>
-		[global::HashAttribute((int)-1341868808)]
-		[global::EbxFieldMetaAttribute(index=(ushort)68,offset=48U,type=typeof(global::Sdk.Ebx.SphereAvoiderData),isArray=true,flags=(ushort)16418)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute((int)-1341868808)]
+		[EbxFieldMetaAttribute(index=(ushort)68,offset=48U,type=typeof(global::Sdk.Ebx.SphereAvoiderData),isArray=true,flags=(ushort)16418)]
+		[FieldIndexAttribute(2)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.SphereAvoiderData> Avoiders {
 			get => _Avoiders;
 			set => _Avoiders = value;
@@ -33,9 +33,9 @@ namespace Sdk.Ebx {
 		/// EllipsoidVolumeData values of the same type. They differ only by hash, offset and
 		/// FieldIndex.
 		/// </summary>
-		[global::HashAttribute((int)2025304751)]
-		[global::EbxFieldMetaAttribute(index=(ushort)68,offset=56U,type=typeof(global::Sdk.Ebx.EllipsoidVolumeData),isArray=true,flags=(ushort)16418)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute((int)2025304751)]
+		[EbxFieldMetaAttribute(index=(ushort)68,offset=56U,type=typeof(global::Sdk.Ebx.EllipsoidVolumeData),isArray=true,flags=(ushort)16418)]
+		[FieldIndexAttribute(3)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> HeadVolume {
 			get => _HeadVolume;
 			set => _HeadVolume = value;
@@ -47,9 +47,9 @@ namespace Sdk.Ebx {
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> _HeadVolume = new global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> {
 		};
 
-		[global::HashAttribute((int)1064535007)]
-		[global::EbxFieldMetaAttribute(index=(ushort)68,offset=64U,type=typeof(global::Sdk.Ebx.EllipsoidVolumeData),isArray=true,flags=(ushort)16418)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute((int)1064535007)]
+		[EbxFieldMetaAttribute(index=(ushort)68,offset=64U,type=typeof(global::Sdk.Ebx.EllipsoidVolumeData),isArray=true,flags=(ushort)16418)]
+		[FieldIndexAttribute(4)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> ShoulderVolume {
 			get => _ShoulderVolume;
 			set => _ShoulderVolume = value;
@@ -58,9 +58,9 @@ namespace Sdk.Ebx {
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> _ShoulderVolume = new global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> {
 		};
 
-		[global::HashAttribute((int)-1019764916)]
-		[global::EbxFieldMetaAttribute(index=(ushort)68,offset=72U,type=typeof(global::Sdk.Ebx.EllipsoidVolumeData),isArray=true,flags=(ushort)16418)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute((int)-1019764916)]
+		[EbxFieldMetaAttribute(index=(ushort)68,offset=72U,type=typeof(global::Sdk.Ebx.EllipsoidVolumeData),isArray=true,flags=(ushort)16418)]
+		[FieldIndexAttribute(5)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> HipsVolume {
 			get => _HipsVolume;
 			set => _HipsVolume = value;
@@ -69,9 +69,9 @@ namespace Sdk.Ebx {
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> _HipsVolume = new global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> {
 		};
 
-		[global::HashAttribute((int)-1972528029)]
-		[global::EbxFieldMetaAttribute(index=(ushort)68,offset=80U,type=typeof(global::Sdk.Ebx.EllipsoidVolumeData),isArray=true,flags=(ushort)16418)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute((int)-1972528029)]
+		[EbxFieldMetaAttribute(index=(ushort)68,offset=80U,type=typeof(global::Sdk.Ebx.EllipsoidVolumeData),isArray=true,flags=(ushort)16418)]
+		[FieldIndexAttribute(6)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> HandVolume {
 			get => _HandVolume;
 			set => _HandVolume = value;
@@ -80,9 +80,9 @@ namespace Sdk.Ebx {
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> _HandVolume = new global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> {
 		};
 
-		[global::HashAttribute((int)1958534772)]
-		[global::EbxFieldMetaAttribute(index=(ushort)68,offset=88U,type=typeof(global::Sdk.Ebx.EllipsoidVolumeData),isArray=true,flags=(ushort)16418)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute((int)1958534772)]
+		[EbxFieldMetaAttribute(index=(ushort)68,offset=88U,type=typeof(global::Sdk.Ebx.EllipsoidVolumeData),isArray=true,flags=(ushort)16418)]
+		[FieldIndexAttribute(7)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> FootVolume {
 			get => _FootVolume;
 			set => _FootVolume = value;
@@ -91,9 +91,9 @@ namespace Sdk.Ebx {
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> _FootVolume = new global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> {
 		};
 
-		[global::HashAttribute((int)2121948955)]
-		[global::EbxFieldMetaAttribute(index=(ushort)68,offset=96U,type=typeof(global::Sdk.Ebx.EllipsoidVolumeData),isArray=true,flags=(ushort)16418)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute((int)2121948955)]
+		[EbxFieldMetaAttribute(index=(ushort)68,offset=96U,type=typeof(global::Sdk.Ebx.EllipsoidVolumeData),isArray=true,flags=(ushort)16418)]
+		[FieldIndexAttribute(8)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> ElbowVolume {
 			get => _ElbowVolume;
 			set => _ElbowVolume = value;
@@ -102,9 +102,9 @@ namespace Sdk.Ebx {
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> _ElbowVolume = new global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> {
 		};
 
-		[global::HashAttribute((int)1624127025)]
-		[global::EbxFieldMetaAttribute(index=(ushort)68,offset=104U,type=typeof(global::Sdk.Ebx.EllipsoidVolumeData),isArray=true,flags=(ushort)16418)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute((int)1624127025)]
+		[EbxFieldMetaAttribute(index=(ushort)68,offset=104U,type=typeof(global::Sdk.Ebx.EllipsoidVolumeData),isArray=true,flags=(ushort)16418)]
+		[FieldIndexAttribute(9)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.EllipsoidVolumeData> KneeVolume {
 			get => _KneeVolume;
 			set => _KneeVolume = value;

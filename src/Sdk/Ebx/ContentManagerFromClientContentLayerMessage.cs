@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
 	///    Size: 0
 	///    Partition: ContentManagerShared (34)
 	///</summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)0, "ContentManagerShared")]
-	[global::GuidAttribute("8cd44caa-9a42-6092-1b6d-376b2ef1b82f")]
-	[global::HashAttribute((int)1676924608)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)0, "ContentManagerShared")]
+	[GuidAttribute("8cd44caa-9a42-6092-1b6d-376b2ef1b82f")]
+	[HashAttribute((int)1676924608)]
 	public class ContentManagerFromClientContentLayerMessage {
 	}
 }

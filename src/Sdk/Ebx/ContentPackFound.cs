@@ -5,18 +5,18 @@ namespace Sdk.Ebx {
 	///    Size: 8
 	///    Partition: PatchBackend (34)
 	///</summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "PatchBackend")]
-	[global::GuidAttribute("1f5e1307-dfd9-2acb-287d-04da7eeb7d32")]
-	[global::HashAttribute((int)-1768303003)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "PatchBackend")]
+	[GuidAttribute("1f5e1307-dfd9-2acb-287d-04da7eeb7d32")]
+	[HashAttribute((int)-1768303003)]
 	public class ContentPackFound {
 		/// <summary>
 		/// The CString at offset 0 fills the whole 8-byte size of the class.
 		/// </summary>
-		protected global::Sdk.Ebx.CString _ContentPack;
-		[global::HashAttribute((int)-718014466)]
-		[global::EbxFieldMetaAttribute(index=(ushort)115,offset=0U,type=null,isArray=false,flags=(ushort)0)]
-		[global::FieldIndexAttribute(0)]
-		public global::Sdk.Ebx.CString ContentPack {
+		protected CString _ContentPack;
+		[HashAttribute((int)-718014466)]
+		[EbxFieldMetaAttribute(index=(ushort)115,offset=0U,type=null,isArray=false,flags=(ushort)0)]
+		[FieldIndexAttribute(0)]
+		public CString ContentPack {
 			get => _ContentPack;
 			set => _ContentPack = value;
 		}

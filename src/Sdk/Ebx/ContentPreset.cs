@@ -6,19 +6,19 @@ namespace Sdk.Ebx {
 	///    Size: 32
 	///    Partition: Core (49)
 	///</summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "Core")]
-	[global::GuidAttribute("b936c0e7-71a0-f91d-54cc-dbb02e238251")]
-	[global::HashAttribute((int)-97807419)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "Core")]
+	[GuidAttribute("b936c0e7-71a0-f91d-54cc-dbb02e238251")]
+	[HashAttribute((int)-97807419)]
 	public class ContentPreset : global::Sdk.Ebx.Asset {
 		/// <summary>
 		/// Should point to any DataContainer. Offset 32 sits right after the inherited Asset data
 		/// given by the 32-byte size.
 		/// </summary>
-		protected global::Sdk.PointerRef _ContentParameters;
-		[global::HashAttribute((int)-417569685)]
-		[global::EbxFieldMetaAttribute(index=(ushort)49,offset=32U,type=typeof(global::Sdk.Ebx.DataContainer),isArray=false,flags=(ushort)0)]
-		[global::FieldIndexAttribute(3)]
-		public global::Sdk.PointerRef ContentParameters {
+		protected PointerRef _ContentParameters;
+		[HashAttribute((int)-417569685)]
+		[EbxFieldMetaAttribute(index=(ushort)49,offset=32U,type=typeof(global::Sdk.Ebx.DataContainer),isArray=false,flags=(ushort)0)]
+		[FieldIndexAttribute(3)]
+		public PointerRef ContentParameters {
 			get => _ContentParameters;
 			set => _ContentParameters = value;
 		}
@@ -28,11 +28,11 @@ namespace Sdk.Ebx {
 		/// ContentName has FieldIndex 1 and ContentType has 2, while ContentParameters has 3
 		/// despite having the lowest offset.
 		/// </summary>
-		protected global::Sdk.Ebx.CString _ContentName;
-		[global::HashAttribute((int)7635741)]
-		[global::EbxFieldMetaAttribute(index=(ushort)115,offset=40U,type=null,isArray=false,flags=(ushort)0)]
-		[global::FieldIndexAttribute(1)]
-		public global::Sdk.Ebx.CString ContentName {
+		protected CString _ContentName;
+		[HashAttribute((int)7635741)]
+		[EbxFieldMetaAttribute(index=(ushort)115,offset=40U,type=null,isArray=false,flags=(ushort)0)]
+		[FieldIndexAttribute(1)]
+		public CString ContentName {
 			get => _ContentName;
 			set => _ContentName = value;
 		}
@@ -42,11 +42,11 @@ namespace Sdk.Ebx {
 		/// This is a CString name field. It shares its hash with the ContentType class but does not
 		/// store that class.
 		/// </summary>
-		protected global::Sdk.Ebx.CString _ContentType;
-		[global::HashAttribute((int)-491549335)]
-		[global::EbxFieldMetaAttribute(index=(ushort)115,offset=48U,type=null,isArray=false,flags=(ushort)0)]
-		[global::FieldIndexAttribute(2)]
-		public global::Sdk.Ebx.CString ContentType {
+		protected CString _ContentType;
+		[HashAttribute((int)-491549335)]
+		[EbxFieldMetaAttribute(index=(ushort)115,offset=48U,type=null,isArray=false,flags=(ushort)0)]
+		[FieldIndexAttribute(2)]
+		public CString ContentType {
 			get => _ContentType;
 			set => _ContentType = value;
 		}

@@ -5,17 +5,17 @@ namespace Sdk.Ebx {
 	///    Size: 2
 	///    Partition: SavedInputsShared (16418)
 	///</summary>
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)2, "SavedInputsShared")]
-	[global::GuidAttribute("35bc94dc-03f7-fd9a-f22e-c8618424e9b2")]
-	[global::HashAttribute((int)-491549335)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)2, "SavedInputsShared")]
+	[GuidAttribute("35bc94dc-03f7-fd9a-f22e-c8618424e9b2")]
+	[HashAttribute((int)-491549335)]
 	public class ContentType {
 		/// <summary>
 		/// Two one-byte flags at offsets 0 and 1 make up the declared 2-byte size with alignment 1.
 		/// </summary>
 		protected bool _Inputs;
-		[global::HashAttribute((int)916924876)]
-		[global::EbxFieldMetaAttribute(index=(ushort)16547,offset=0U,type=null,isArray=false,flags=(ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute((int)916924876)]
+		[EbxFieldMetaAttribute(index=(ushort)16547,offset=0U,type=null,isArray=false,flags=(ushort)0)]
+		[FieldIndexAttribute(0)]
 		public bool Inputs {
 			get => _Inputs;
 			set => _Inputs = value;
@@ -23,9 +23,9 @@ namespace Sdk.Ebx {
 
 
 		protected bool _SetplayData;
-		[global::HashAttribute((int)348078929)]
-		[global::EbxFieldMetaAttribute(index=(ushort)16547,offset=1U,type=null,isArray=false,flags=(ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute((int)348078929)]
+		[EbxFieldMetaAttribute(index=(ushort)16547,offset=1U,type=null,isArray=false,flags=(ushort)0)]
+		[FieldIndexAttribute(1)]
 		public bool SetplayData {
 			get => _SetplayData;
 			set => _SetplayData = value;

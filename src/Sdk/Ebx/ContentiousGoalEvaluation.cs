@@ -6,9 +6,9 @@ namespace Sdk.Ebx {
 	///    Size: 56
 	///    Partition: TormetroGameplayToolsShared (49)
 	///</summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "TormetroGameplayToolsShared")]
-	[global::GuidAttribute("554b90dc-267d-084e-b9fe-692638f5f761")]
-	[global::HashAttribute((int)-449384270)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "TormetroGameplayToolsShared")]
+	[GuidAttribute("554b90dc-267d-084e-b9fe-692638f5f761")]
+	[HashAttribute((int)-449384270)]
 	public class ContentiousGoalEvaluation : global::Sdk.Ebx.GamePlay_MessageBase {
 		/// <summary>
 		/// Fields are declared in offset order (32 to 64), but FieldIndex order differs;
@@ -16,9 +16,9 @@ namespace Sdk.Ebx {
 		/// reordering.
 		/// </summary>
 		protected int _EventClockTimeMin;
-		[global::HashAttribute((int)827558099)]
-		[global::EbxFieldMetaAttribute(index=(ushort)16627,offset=32U,type=null,isArray=false,flags=(ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute((int)827558099)]
+		[EbxFieldMetaAttribute(index=(ushort)16627,offset=32U,type=null,isArray=false,flags=(ushort)0)]
+		[FieldIndexAttribute(8)]
 		public int EventClockTimeMin {
 			get => _EventClockTimeMin;
 			set => _EventClockTimeMin = value;
@@ -29,9 +29,9 @@ namespace Sdk.Ebx {
 		/// The name says ticks, but the value is stored as a float, not an int.
 		/// </summary>
 		protected float _ContentiousBallHitTicksFloat;
-		[global::HashAttribute((int)-836738173)]
-		[global::EbxFieldMetaAttribute(index=(ushort)16691,offset=36U,type=null,isArray=false,flags=(ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute((int)-836738173)]
+		[EbxFieldMetaAttribute(index=(ushort)16691,offset=36U,type=null,isArray=false,flags=(ushort)0)]
+		[FieldIndexAttribute(4)]
 		public float ContentiousBallHitTicksFloat {
 			get => _ContentiousBallHitTicksFloat;
 			set => _ContentiousBallHitTicksFloat = value;
@@ -39,9 +39,9 @@ namespace Sdk.Ebx {
 
 
 		protected int _ContentiousDefender;
-		[global::HashAttribute((int)1853605371)]
-		[global::EbxFieldMetaAttribute(index=(ushort)16627,offset=40U,type=null,isArray=false,flags=(ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute((int)1853605371)]
+		[EbxFieldMetaAttribute(index=(ushort)16627,offset=40U,type=null,isArray=false,flags=(ushort)0)]
+		[FieldIndexAttribute(7)]
 		public int ContentiousDefender {
 			get => _ContentiousDefender;
 			set => _ContentiousDefender = value;
@@ -49,9 +49,9 @@ namespace Sdk.Ebx {
 
 
 		protected int _ContentiousGoalType;
-		[global::HashAttribute((int)-1203394332)]
-		[global::EbxFieldMetaAttribute(index=(ushort)16627,offset=44U,type=null,isArray=false,flags=(ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute((int)-1203394332)]
+		[EbxFieldMetaAttribute(index=(ushort)16627,offset=44U,type=null,isArray=false,flags=(ushort)0)]
+		[FieldIndexAttribute(5)]
 		public int ContentiousGoalType {
 			get => _ContentiousGoalType;
 			set => _ContentiousGoalType = value;
@@ -63,9 +63,9 @@ namespace Sdk.Ebx {
 		/// each other in this class.
 		/// </summary>
 		protected int _EventClockTimeMin_SSF;
-		[global::HashAttribute((int)-2116865313)]
-		[global::EbxFieldMetaAttribute(index=(ushort)16627,offset=48U,type=null,isArray=false,flags=(ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute((int)-2116865313)]
+		[EbxFieldMetaAttribute(index=(ushort)16627,offset=48U,type=null,isArray=false,flags=(ushort)0)]
+		[FieldIndexAttribute(9)]
 		public int EventClockTimeMin_SSF {
 			get => _EventClockTimeMin_SSF;
 			set => _EventClockTimeMin_SSF = value;
@@ -73,9 +73,9 @@ namespace Sdk.Ebx {
 
 
 		protected float _ContentiousTime;
-		[global::HashAttribute((int)-1331695484)]
-		[global::EbxFieldMetaAttribute(index=(ushort)16691,offset=52U,type=null,isArray=false,flags=(ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute((int)-1331695484)]
+		[EbxFieldMetaAttribute(index=(ushort)16691,offset=52U,type=null,isArray=false,flags=(ushort)0)]
+		[FieldIndexAttribute(2)]
 		public float ContentiousTime {
 			get => _ContentiousTime;
 			set => _ContentiousTime = value;
@@ -83,9 +83,9 @@ namespace Sdk.Ebx {
 
 
 		protected float _ContentiousDistToGoalLine;
-		[global::HashAttribute((int)192850425)]
-		[global::EbxFieldMetaAttribute(index=(ushort)16691,offset=56U,type=null,isArray=false,flags=(ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute((int)192850425)]
+		[EbxFieldMetaAttribute(index=(ushort)16691,offset=56U,type=null,isArray=false,flags=(ushort)0)]
+		[FieldIndexAttribute(3)]
 		public float ContentiousDistToGoalLine {
 			get => _ContentiousDistToGoalLine;
 			set => _ContentiousDistToGoalLine = value;
@@ -96,9 +96,9 @@ namespace Sdk.Ebx {
 		/// The shooter and the defender are stored as plain ints.
 		/// </summary>
 		protected int _ContentiousShooter;
-		[global::HashAttribute((int)1904291889)]
-		[global::EbxFieldMetaAttribute(index=(ushort)16627,offset=60U,type=null,isArray=false,flags=(ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute((int)1904291889)]
+		[EbxFieldMetaAttribute(index=(ushort)16627,offset=60U,type=null,isArray=false,flags=(ushort)0)]
+		[FieldIndexAttribute(6)]
 		public int ContentiousShooter {
 			get => _ContentiousShooter;
 			set => _ContentiousShooter = value;
@@ -110,9 +110,9 @@ namespace Sdk.Ebx {
 		/// declared size of 56.
 		/// </summary>
 		protected bool _ContentiousEvalIsGoal;
-		[global::HashAttribute((int)1594773033)]
-		[global::EbxFieldMetaAttribute(index=(ushort)16547,offset=64U,type=null,isArray=false,flags=(ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute((int)1594773033)]
+		[EbxFieldMetaAttribute(index=(ushort)16547,offset=64U,type=null,isArray=false,flags=(ushort)0)]
+		[FieldIndexAttribute(1)]
 		public bool ContentiousEvalIsGoal {
 			get => _ContentiousEvalIsGoal;
 			set => _ContentiousEvalIsGoal = value;

@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         [HashAttribute(450087344)]
         [EbxFieldMetaAttribute(68, 24, typeof(ContextDataGroup), true, 48)]
         [FieldIndexAttribute(20)]
-        public List<Sdk.PointerRef> Groups
+        public List<PointerRef> Groups
         {
             get
             {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
         [HashAttribute(-1021345372)]
         [EbxFieldMetaAttribute(68, 32, typeof(ConditionReference), true, 48)]
         [FieldIndexAttribute(19)]
-        public List<Sdk.PointerRef> DelayedConditionList
+        public List<PointerRef> DelayedConditionList
         {
             get
             {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
         [HashAttribute(-1800451538)]
         [EbxFieldMetaAttribute(49, 40, typeof(ContextOutputEvent), false, 0)]
         [FieldIndexAttribute(13)]
-        public Sdk.PointerRef Output
+        public PointerRef Output
         {
             get
             {
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
         [HashAttribute(966143756)]
         [EbxFieldMetaAttribute(68, 48, typeof(ConditionReference), true, 48)]
         [FieldIndexAttribute(18)]
-        public List<Sdk.PointerRef> ConditionList
+        public List<PointerRef> ConditionList
         {
             get
             {
@@ -152,7 +152,7 @@ namespace Sdk.Ebx
         [HashAttribute(1098036589)]
         [EbxFieldMetaAttribute(68, 64, typeof(ContextOutputEvent), true, 48)]
         [FieldIndexAttribute(14)]
-        public List<Sdk.PointerRef> OutputEvents
+        public List<PointerRef> OutputEvents
         {
             get
             {
@@ -167,7 +167,7 @@ namespace Sdk.Ebx
         [HashAttribute(-876434138)]
         [EbxFieldMetaAttribute(68, 72, typeof(SimpleCondition), true, 48)]
         [FieldIndexAttribute(17)]
-        public List<Sdk.PointerRef> SimpleConditions
+        public List<PointerRef> SimpleConditions
         {
             get
             {
@@ -182,7 +182,7 @@ namespace Sdk.Ebx
         [HashAttribute(-96339653)]
         [EbxFieldMetaAttribute(68, 80, typeof(ContextOutputEvent), true, 48)]
         [FieldIndexAttribute(16)]
-        public List<Sdk.PointerRef> FollowEvents
+        public List<PointerRef> FollowEvents
         {
             get
             {
@@ -197,7 +197,7 @@ namespace Sdk.Ebx
         [HashAttribute(-1021020462)]
         [EbxFieldMetaAttribute(49, 88, typeof(ContextOutputEvent), false, 0)]
         [FieldIndexAttribute(15)]
-        public Sdk.PointerRef Follow
+        public PointerRef Follow
         {
             get
             {
@@ -212,7 +212,7 @@ namespace Sdk.Ebx
         [HashAttribute(1056055796)]
         [EbxFieldMetaAttribute(49, 96, typeof(ContextTriggerEvent), false, 0)]
         [FieldIndexAttribute(4)]
-        public Sdk.PointerRef Trigger
+        public PointerRef Trigger
         {
             get
             {
@@ -403,16 +403,16 @@ namespace Sdk.Ebx
         /// keep their default value, and the id and Name strings start unassigned.
         /// </summary>
         protected CString __id;
-        protected List<Sdk.PointerRef> _Groups = new List<Sdk.PointerRef>();
-        protected List<Sdk.PointerRef> _DelayedConditionList = new List<Sdk.PointerRef>();
-        protected Sdk.PointerRef _Output;
-        protected List<Sdk.PointerRef> _ConditionList = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _Groups = new List<PointerRef>();
+        protected List<PointerRef> _DelayedConditionList = new List<PointerRef>();
+        protected PointerRef _Output;
+        protected List<PointerRef> _ConditionList = new List<PointerRef>();
         protected CString _Name;
-        protected List<Sdk.PointerRef> _OutputEvents = new List<Sdk.PointerRef>();
-        protected List<Sdk.PointerRef> _SimpleConditions = new List<Sdk.PointerRef>();
-        protected List<Sdk.PointerRef> _FollowEvents = new List<Sdk.PointerRef>();
-        protected Sdk.PointerRef _Follow;
-        protected Sdk.PointerRef _Trigger;
+        protected List<PointerRef> _OutputEvents = new List<PointerRef>();
+        protected List<PointerRef> _SimpleConditions = new List<PointerRef>();
+        protected List<PointerRef> _FollowEvents = new List<PointerRef>();
+        protected PointerRef _Follow;
+        protected PointerRef _Trigger;
         protected uint _TrackingId;
         protected uint _Delay;
         protected uint _Priority;

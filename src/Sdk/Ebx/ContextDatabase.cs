@@ -120,7 +120,7 @@ namespace Sdk.Ebx
         [HashAttribute(-1283488385)]
         [EbxFieldMetaAttribute(49, 40, typeof(ContextDatabaseAsset), false, 0)]
         [FieldIndexAttribute(1)]
-        public Sdk.PointerRef CDBAsset
+        public PointerRef CDBAsset
         {
             get
             {
@@ -135,7 +135,7 @@ namespace Sdk.Ebx
         [HashAttribute(2038316291)]
         [EbxFieldMetaAttribute(68, 48, typeof(AntAsset), true, 48)]
         [FieldIndexAttribute(2)]
-        public List<Sdk.PointerRef> Assets
+        public List<PointerRef> Assets
         {
             get
             {
@@ -445,8 +445,8 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _CDBAsset;
-        protected List<Sdk.PointerRef> _Assets = new List<Sdk.PointerRef>();
+        protected PointerRef _CDBAsset;
+        protected List<PointerRef> _Assets = new List<PointerRef>();
         protected List<ushort> _QueryToField = new List<ushort>();
         protected List<ContextClassMap> _Classes = new List<ContextClassMap>();
         protected List<ContextFieldMap> _FieldMap = new List<ContextFieldMap>();

@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         [HashAttribute(947036103)]
         [EbxFieldMetaAttribute(49, 56, typeof(DebugCategoryAsset), false, 0)]
         [FieldIndexAttribute(1)]
-        public Sdk.PointerRef DebugCategory
+        public PointerRef DebugCategory
         {
             get
             {
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         [HashAttribute(-979611220)]
         [EbxFieldMetaAttribute(49, 64, typeof(ContextDatabase), false, 0)]
         [FieldIndexAttribute(2)]
-        public Sdk.PointerRef ContextDB
+        public PointerRef ContextDB
         {
             get
             {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         [HashAttribute(-1381239752)]
         [EbxFieldMetaAttribute(49, 72, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(3)]
-        public Sdk.PointerRef MirrorBool
+        public PointerRef MirrorBool
         {
             get
             {
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
         [HashAttribute(-571293587)]
         [EbxFieldMetaAttribute(68, 80, typeof(AntAsset), true, 48)]
         [FieldIndexAttribute(4)]
-        public List<Sdk.PointerRef> HACK_ownedAssets
+        public List<PointerRef> HACK_ownedAssets
         {
             get
             {
@@ -113,10 +113,10 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _DebugCategory;
-        protected Sdk.PointerRef _ContextDB;
-        protected Sdk.PointerRef _MirrorBool;
-        protected List<Sdk.PointerRef> _HACK_ownedAssets = new List<Sdk.PointerRef>();
+        protected PointerRef _DebugCategory;
+        protected PointerRef _ContextDB;
+        protected PointerRef _MirrorBool;
+        protected List<PointerRef> _HACK_ownedAssets = new List<PointerRef>();
         protected List<PerValueAssetInfo> _PerValueAssetInfo = new List<PerValueAssetInfo>();
         protected bool _HasLongBitmaps;
     }

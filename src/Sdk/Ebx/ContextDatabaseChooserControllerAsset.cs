@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         [HashAttribute(-1850149583)]
         [EbxFieldMetaAttribute(49, 56, typeof(ContextDatabaseAsset), false, 0)]
         [FieldIndexAttribute(2)]
-        public Sdk.PointerRef ContextDatabaseAsset
+        public PointerRef ContextDatabaseAsset
         {
             get
             {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         [HashAttribute(1518975378)]
         [EbxFieldMetaAttribute(49, 64, typeof(AntAsset), false, 0)]
         [FieldIndexAttribute(3)]
-        public Sdk.PointerRef Blend
+        public PointerRef Blend
         {
             get
             {
@@ -157,8 +157,8 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _ContextDatabaseAsset;
-        protected Sdk.PointerRef _Blend;
+        protected PointerRef _ContextDatabaseAsset;
+        protected PointerRef _Blend;
         protected int _MaximumActiveBlends;
         protected bool _ChooseOnReset;
         protected bool _ChooseEveryUpdate;

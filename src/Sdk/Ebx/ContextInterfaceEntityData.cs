@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         [FieldIndex(3)]
         [EbxFieldMeta(49, 32, typeof(ContextTriggerEvent), false, 0)]
         [Hash(1056055796)]
-        public Sdk.PointerRef Trigger
+        public PointerRef Trigger
         {
             get
             {
@@ -30,13 +30,13 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _Trigger;
+        protected PointerRef _Trigger;
 
 
         [FieldIndex(1)]
         [EbxFieldMeta(49, 40, typeof(ContextSystem), false, 0)]
         [Hash(-776220812)]
-        public Sdk.PointerRef ContextSystem
+        public PointerRef ContextSystem
         {
             get
             {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _ContextSystem;
+        protected PointerRef _ContextSystem;
 
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         [FieldIndex(1)]
         [EbxFieldMeta(49, 32, typeof(ContextSystem), false, 0)]
         [Hash(-776220812)]
-        public Sdk.PointerRef ContextSystem
+        public PointerRef ContextSystem
         {
             get
             {
@@ -26,13 +26,13 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _ContextSystem;
+        protected PointerRef _ContextSystem;
 
 
         [FieldIndex(2)]
         [EbxFieldMeta(49, 40, typeof(ContextData), false, 0)]
         [Hash(832382612)]
-        public Sdk.PointerRef ContextData
+        public PointerRef ContextData
         {
             get
             {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _ContextData;
+        protected PointerRef _ContextData;
 
 
         /// <summary>

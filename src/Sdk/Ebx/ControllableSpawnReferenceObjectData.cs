@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// value.
         /// </summary>
         protected LinearTransform _ControllableTransform = new LinearTransform();
-        protected List<Sdk.PointerRef> _ExtraSpawnData = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _ExtraSpawnData = new List<PointerRef>();
         protected CString _LocationNameSid;
         protected CString _LocationTextSid;
         protected float _SpawnDelay;
@@ -41,7 +41,7 @@ namespace Sdk.Ebx {
         /// place of the inline struct code used for the shape lists.
         /// </summary>
         [Hash(1017280155), EbxFieldMeta(68, 288, typeof(ExtraSpawnData), true, 49), FieldIndex(18)]
-        public List<Sdk.PointerRef> ExtraSpawnData {
+        public List<PointerRef> ExtraSpawnData {
             get { return _ExtraSpawnData; }
             set { _ExtraSpawnData = value; }
         }

@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		[Hash(1784392032)]
 		[EbxFieldMeta((ushort)49, 48u, typeof(TagCollectionSetAsset), false, (ushort)0)]
 		[FieldIndex(1)]
-		public global::Sdk.PointerRef TagCollectionSetAsset { get { return _TagCollectionSetAsset; } set { _TagCollectionSetAsset = value; }}
-		protected global::Sdk.PointerRef _TagCollectionSetAsset;
+		public PointerRef TagCollectionSetAsset { get { return _TagCollectionSetAsset; } set { _TagCollectionSetAsset = value; }}
+		protected PointerRef _TagCollectionSetAsset;
 	}
 }

@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         [EbxFieldMetaAttribute(68, 32, typeof(Loadout), true, 49)]
         [FieldIndexAttribute(1)]
         [HashAttribute(-1844313909)]
-        public System.Collections.Generic.List<Sdk.PointerRef> DefaultLoadouts
+        public System.Collections.Generic.List<PointerRef> DefaultLoadouts
         {
             get
             {
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
             }
         }
 
-        protected System.Collections.Generic.List<Sdk.PointerRef> _DefaultLoadouts = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _DefaultLoadouts = new System.Collections.Generic.List<PointerRef>();
 
         /// <summary>
         /// A single byte directly after the 8-byte list slot.

@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Initialized to an empty list so the list can be added to before any assignment.
 		/// </summary>
-		protected List<Sdk.PointerRef> _DefaultLoadouts = new List<Sdk.PointerRef>();
+		protected List<PointerRef> _DefaultLoadouts = new List<PointerRef>();
 		protected Boolean _ForceReplaceCache;
 
 		/// <summary>
@@ -20,14 +20,14 @@ namespace Sdk.Ebx {
 		[HashAttribute(-1844313909)]
 		[FieldIndex(1)]
 		[EbxFieldMeta(68, 32, typeof(Loadout), true, 49)]
-		public List<Sdk.PointerRef> DefaultLoadouts {
+		public List<PointerRef> DefaultLoadouts {
 			get {
 				return _DefaultLoadouts;
 			}
 			// The setter replaces the whole list and accepts null, so code reading it must not
 			// assume it is non-null.
 			set {
-				_DefaultLoadouts = (List<Sdk.PointerRef>)value;
+				_DefaultLoadouts = (List<PointerRef>)value;
 			}
 		}
 

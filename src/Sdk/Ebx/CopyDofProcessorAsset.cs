@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		[HashAttribute(0x499F0C00)]
 		[EbxFieldMeta(0x31, 56, typeof(AnimatableIdAsset), false, 0)]
 		[FieldIndex(3)]
-		public Sdk.PointerRef TargetId
+		public PointerRef TargetId
 		{
 			get => _TargetId;
 			set => _TargetId = value;
@@ -28,15 +28,15 @@ namespace Sdk.Ebx
 		[HashAttribute(0x7E9FBA35)]
 		[EbxFieldMeta(0x44, 64, typeof(CopyDofProcessorMappingAsset), true, 0x31)]
 		[FieldIndex(4)]
-		public List<Sdk.PointerRef> Mappings
+		public List<PointerRef> Mappings
 		{
 			get => _Mappings;
 			set => _Mappings = value;
 		}
 
 
-		protected Sdk.PointerRef _TargetId;
-		protected List<Sdk.PointerRef> _Mappings = new List<Sdk.PointerRef>();
+		protected PointerRef _TargetId;
+		protected List<PointerRef> _Mappings = new List<PointerRef>();
 
 
 	}

@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		[HashAttribute(0x68E0E6CA)]
 		[EbxFieldMeta(0x31, 40, typeof(DofSetAsset), false, 0)]
 		[FieldIndex(1)]
-		public Sdk.PointerRef SourceLayoutAsset
+		public PointerRef SourceLayoutAsset
 		{
 			get => _SourceLayoutAsset;
 			set => _SourceLayoutAsset = value;
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
 		[HashAttribute(0x9DC30E7B)]
 		[EbxFieldMeta(0x31, 48, typeof(DofSetAsset), false, 0)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef DestinationLayoutAsset
+		public PointerRef DestinationLayoutAsset
 		{
 			get => _DestinationLayoutAsset;
 			set => _DestinationLayoutAsset = value;
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 		[HashAttribute(0xB955CF9E)]
 		[EbxFieldMeta(0x31, 56, typeof(ValueAsset), false, 0)]
 		[FieldIndex(3)]
-		public Sdk.PointerRef DestinationGameStateAsset
+		public PointerRef DestinationGameStateAsset
 		{
 			get => _DestinationGameStateAsset;
 			set => _DestinationGameStateAsset = value;
@@ -63,9 +63,9 @@ namespace Sdk.Ebx
 		}
 
 
-		protected Sdk.PointerRef _SourceLayoutAsset;
-		protected Sdk.PointerRef _DestinationLayoutAsset;
-		protected Sdk.PointerRef _DestinationGameStateAsset;
+		protected PointerRef _SourceLayoutAsset;
+		protected PointerRef _DestinationLayoutAsset;
+		protected PointerRef _DestinationGameStateAsset;
 		protected int _SourceDofIndex;
 		protected int _DestinationDofIndex;
 

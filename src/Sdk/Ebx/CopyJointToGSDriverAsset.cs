@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 		[HashAttribute(0xF7DF0F9C)]
 		[EbxFieldMeta(0x31, 144, typeof(AntAsset), false, 0)]
 		[FieldIndex(12)]
-		public Sdk.PointerRef TranslationGS
+		public PointerRef TranslationGS
 		{
 			get => _TranslationGS;
 			set => _TranslationGS = value;
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 		[HashAttribute(0x8F76242D)]
 		[EbxFieldMeta(0x31, 152, typeof(AntAsset), false, 0)]
 		[FieldIndex(13)]
-		public Sdk.PointerRef RotationGS
+		public PointerRef RotationGS
 		{
 			get => _RotationGS;
 			set => _RotationGS = value;
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 		[HashAttribute(0x9132BA8F)]
 		[EbxFieldMeta(0x31, 160, typeof(AntAsset), false, 0)]
 		[FieldIndex(14)]
-		public Sdk.PointerRef OtherAnimatableIdAsset
+		public PointerRef OtherAnimatableIdAsset
 		{
 			get => _OtherAnimatableIdAsset;
 			set => _OtherAnimatableIdAsset = value;
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
 		[HashAttribute(0xCD6D4D70)]
 		[EbxFieldMeta(0x31, 168, typeof(JointMapTemplateIDAsset), false, 0)]
 		[FieldIndex(15)]
-		public Sdk.PointerRef FromTemplateId
+		public PointerRef FromTemplateId
 		{
 			get => _FromTemplateId;
 			set => _FromTemplateId = value;
@@ -92,10 +92,10 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected Vec3 _Translation = new Vec3();
 		protected Quat _Rotation = new Quat();
-		protected Sdk.PointerRef _TranslationGS;
-		protected Sdk.PointerRef _RotationGS;
-		protected Sdk.PointerRef _OtherAnimatableIdAsset;
-		protected Sdk.PointerRef _FromTemplateId;
+		protected PointerRef _TranslationGS;
+		protected PointerRef _RotationGS;
+		protected PointerRef _OtherAnimatableIdAsset;
+		protected PointerRef _FromTemplateId;
 		protected JointToGSCopyMode _Mode;
 
 

@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		[HashAttribute(0x4A726D83)]
 		[EbxFieldMeta(0x31, 32, typeof(VariableRef), false, 0)]
 		[FieldIndex(3)]
-		public Sdk.PointerRef TargetVariable
+		public PointerRef TargetVariable
 		{
 			get => _TargetVariable;
 			set => _TargetVariable = value;
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
 		[HashAttribute(0xFAFBADC5)]
 		[EbxFieldMeta(0x31, 40, typeof(VariableRef), false, 0)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef SourceVariable
+		public PointerRef SourceVariable
 		{
 			get => _SourceVariable;
 			set => _SourceVariable = value;
@@ -41,8 +41,8 @@ namespace Sdk.Ebx
 		}
 
 
-		protected Sdk.PointerRef _TargetVariable;
-		protected Sdk.PointerRef _SourceVariable;
+		protected PointerRef _TargetVariable;
+		protected PointerRef _SourceVariable;
 		protected Realm _Realm;
 
 

@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		[HashAttribute(0x7A3EC9E7)]
 		[EbxFieldMeta(0x31, 56, typeof(AntAsset), false, 0)]
 		[FieldIndex(3)]
-		public Sdk.PointerRef MyGameState
+		public PointerRef MyGameState
 		{
 			get => _MyGameState;
 			set => _MyGameState = value;
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
 		[HashAttribute(0x12EFE56C)]
 		[EbxFieldMeta(0x31, 64, typeof(AntAsset), false, 0)]
 		[FieldIndex(4)]
-		public Sdk.PointerRef TheirGameState
+		public PointerRef TheirGameState
 		{
 			get => _TheirGameState;
 			set => _TheirGameState = value;
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 		[HashAttribute(0xD22F9F61)]
 		[EbxFieldMeta(0x31, 72, typeof(RayCastResultBusAsset), false, 0)]
 		[FieldIndex(5)]
-		public Sdk.PointerRef RayCastBus
+		public PointerRef RayCastBus
 		{
 			get => _RayCastBus;
 			set => _RayCastBus = value;
@@ -43,17 +43,17 @@ namespace Sdk.Ebx
 		[HashAttribute(0x164B76BC)]
 		[EbxFieldMeta(0x31, 80, typeof(CollisionResultBusAsset), false, 0)]
 		[FieldIndex(6)]
-		public Sdk.PointerRef CollisionBus
+		public PointerRef CollisionBus
 		{
 			get => _CollisionBus;
 			set => _CollisionBus = value;
 		}
 
 
-		protected Sdk.PointerRef _MyGameState;
-		protected Sdk.PointerRef _TheirGameState;
-		protected Sdk.PointerRef _RayCastBus;
-		protected Sdk.PointerRef _CollisionBus;
+		protected PointerRef _MyGameState;
+		protected PointerRef _TheirGameState;
+		protected PointerRef _RayCastBus;
+		protected PointerRef _CollisionBus;
 
 
 	}

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// This enum starts at 1, not 0. A zero-filled field is not a valid level.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
-    [global::GuidAttribute("85948cef-4a1a-cf32-7408-deedfaa844b4")]
-    [global::HashAttribute(-439378531)]
+    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [GuidAttribute("85948cef-4a1a-cf32-7408-deedfaa844b4")]
+    [HashAttribute(-439378531)]
     public enum CoverBallLevel_DBE: int
     {
         CoverBallLevel_Never = 1,

@@ -5,19 +5,19 @@ namespace Sdk.Ebx
 	/// data, and that offset does not follow the declaration order, so it must not be reordered to
 	/// match.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)20, "SportsZALLENIXCoreShared")]
-	[global::GuidAttribute("3a14e1d2-96fe-6ee1-258c-70309aa8aaea")]
-	[global::TypeInfoGuidAttribute("6ee196fe-8c25-3070-9aa8-aaea05d13792")]
-	[global::HashAttribute(725112190)]
+	[EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)20, "SportsZALLENIXCoreShared")]
+	[GuidAttribute("3a14e1d2-96fe-6ee1-258c-70309aa8aaea")]
+	[TypeInfoGuidAttribute("6ee196fe-8c25-3070-9aa8-aaea05d13792")]
+	[HashAttribute(725112190)]
 	public class CraniumAdjustmentLevels {
 		protected float _OutWhitePoint;
 		/// <summary>
 		/// The offset in EbxFieldMeta, 0x00, places this value first in the stored data, although
 		/// its FieldIndex is 4.
 		/// </summary>
-		[global::HashAttribute(-1763461935)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000000, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-1763461935)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x00000000, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public float OutWhitePoint {
 			get => _OutWhitePoint;
 			set{
@@ -25,9 +25,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected float _OutBlackPoint;
-		[global::HashAttribute(572944011)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000004, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(572944011)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x00000004, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public float OutBlackPoint {
 			get => _OutBlackPoint;
 			set{
@@ -35,9 +35,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected float _InBlackPoint;
-		[global::HashAttribute(-828595912)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000008, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-828595912)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x00000008, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public float InBlackPoint {
 			get => _InBlackPoint;
 			set{
@@ -45,9 +45,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected float _InWhitePoint;
-		[global::HashAttribute(192159137)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x0000000c, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(192159137)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x0000000c, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public float InWhitePoint {
 			get => _InWhitePoint;
 			set{
@@ -55,9 +55,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected float _InMidTone;
-		[global::HashAttribute(1339519975)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000010, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1339519975)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x00000010, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public float InMidTone {
 			get => _InMidTone;
 			set{

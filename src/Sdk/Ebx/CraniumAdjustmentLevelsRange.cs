@@ -4,19 +4,19 @@ namespace Sdk.Ebx
 	/// Groups the five range blocks, each 8 bytes at offsets 0x00, 0x08, 0x10, 0x18 and 0x20, for a
 	/// 40-byte total.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)40, "SportsZALLENIXCoreShared")]
-	[global::GuidAttribute("686c71b3-0113-4af2-4e7d-145623d91953")]
-	[global::TypeInfoGuidAttribute("4af20113-7d4e-5614-23d9-1953d5e80403")]
-	[global::HashAttribute(1674595917)]
+	[EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)40, "SportsZALLENIXCoreShared")]
+	[GuidAttribute("686c71b3-0113-4af2-4e7d-145623d91953")]
+	[TypeInfoGuidAttribute("4af20113-7d4e-5614-23d9-1953d5e80403")]
+	[HashAttribute(1674595917)]
 	public class CraniumAdjustmentLevelsRange {
 		/// <summary>
 		/// Each range starts as a fresh instance, so a new object never holds null sub-ranges.
 		/// Setting one to null makes GetHashCode throw.
 		/// </summary>
 		protected CraniumOutWhitePointRange _OutWhitePoint = new CraniumOutWhitePointRange();
-		[global::HashAttribute(-1763461935)]
-		[global::EbxFieldMetaAttribute((ushort)32, 0x00000000, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-1763461935)]
+		[EbxFieldMetaAttribute((ushort)32, 0x00000000, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public CraniumOutWhitePointRange OutWhitePoint {
 			get => _OutWhitePoint;
 			set{
@@ -24,9 +24,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected CraniumOutBlackPointRange _OutBlackPoint = new CraniumOutBlackPointRange();
-		[global::HashAttribute(572944011)]
-		[global::EbxFieldMetaAttribute((ushort)32, 0x00000008, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(572944011)]
+		[EbxFieldMetaAttribute((ushort)32, 0x00000008, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public CraniumOutBlackPointRange OutBlackPoint {
 			get => _OutBlackPoint;
 			set{
@@ -34,9 +34,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected CraniumInBlackPointRange _InBlackPoint = new CraniumInBlackPointRange();
-		[global::HashAttribute(-828595912)]
-		[global::EbxFieldMetaAttribute((ushort)32, 0x00000010, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-828595912)]
+		[EbxFieldMetaAttribute((ushort)32, 0x00000010, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public CraniumInBlackPointRange InBlackPoint {
 			get => _InBlackPoint;
 			set{
@@ -44,9 +44,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected CraniumInWhitePointRange _InWhitePoint = new CraniumInWhitePointRange();
-		[global::HashAttribute(192159137)]
-		[global::EbxFieldMetaAttribute((ushort)32, 0x00000018, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(192159137)]
+		[EbxFieldMetaAttribute((ushort)32, 0x00000018, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public CraniumInWhitePointRange InWhitePoint {
 			get => _InWhitePoint;
 			set{
@@ -54,9 +54,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected CraniumInMidToneRange _InMidTone = new CraniumInMidToneRange();
-		[global::HashAttribute(1339519975)]
-		[global::EbxFieldMetaAttribute((ushort)32, 0x00000020, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1339519975)]
+		[EbxFieldMetaAttribute((ushort)32, 0x00000020, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public CraniumInMidToneRange InMidTone {
 			get => _InMidTone;
 			set{

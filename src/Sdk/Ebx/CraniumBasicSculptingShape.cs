@@ -4,15 +4,15 @@ namespace Sdk.Ebx
 	/// Names one sculpting control. ControllerName sits at offset 0, even though its FieldIndex is
 	/// 3.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)16, "SportsZALLENIXCraniumShared")]
-	[global::GuidAttribute("2e87c702-dce5-7b4a-9adb-4eb6bdce1b64")]
-	[global::TypeInfoGuidAttribute("7b4adce5-db9a-b64e-bdce-1b641265ac79")]
-	[global::HashAttribute(382703666)]
+	[EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)16, "SportsZALLENIXCraniumShared")]
+	[GuidAttribute("2e87c702-dce5-7b4a-9adb-4eb6bdce1b64")]
+	[TypeInfoGuidAttribute("7b4adce5-db9a-b64e-bdce-1b641265ac79")]
+	[HashAttribute(382703666)]
 	public class CraniumBasicSculptingShape {
 		protected CString _DisplayName;
-		[global::HashAttribute(-1407044512)]
-		[global::EbxFieldMetaAttribute((ushort)115, 0x00000008, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1407044512)]
+		[EbxFieldMetaAttribute((ushort)115, 0x00000008, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public CString DisplayName {
 			get => _DisplayName;
 			set{
@@ -20,9 +20,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected CString _UniqueId;
-		[global::HashAttribute(-1400639963)]
-		[global::EbxFieldMetaAttribute((ushort)115, 0x00000010, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1400639963)]
+		[EbxFieldMetaAttribute((ushort)115, 0x00000010, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public CString UniqueId {
 			get => _UniqueId;
 			set{
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected CString _PresetSlotTag;
-		[global::HashAttribute(-2019216588)]
-		[global::EbxFieldMetaAttribute((ushort)115, 0x00000018, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-2019216588)]
+		[EbxFieldMetaAttribute((ushort)115, 0x00000018, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public CString PresetSlotTag {
 			get => _PresetSlotTag;
 			set{
@@ -40,9 +40,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected CString _ControllerName;
-		[global::HashAttribute(-1870673617)]
-		[global::EbxFieldMetaAttribute((ushort)115, 0x00000000, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1870673617)]
+		[EbxFieldMetaAttribute((ushort)115, 0x00000000, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public CString ControllerName {
 			get => _ControllerName;
 			set{

@@ -5,19 +5,19 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// An asset holding the list of sculpting shapes. The list starts empty, not null.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "SportsZALLENIXCraniumShared")]
-	[global::GuidAttribute("92251304-6432-6b82-01b2-972c69ed5cb1")]
-	[global::TypeInfoGuidAttribute("6b826432-b201-2c97-69ed-5cb1de3abc2c")]
-	[global::HashAttribute(1983914546)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "SportsZALLENIXCraniumShared")]
+	[GuidAttribute("92251304-6432-6b82-01b2-972c69ed5cb1")]
+	[TypeInfoGuidAttribute("6b826432-b201-2c97-69ed-5cb1de3abc2c")]
+	[HashAttribute(1983914546)]
 	public class CraniumBasicSculptingShapeMapping : Asset {
 		protected System.Collections.Generic.List<CraniumBasicSculptingShape> _ControlShapes = new System.Collections.Generic.List<CraniumBasicSculptingShape>();
 		/// <summary>
 		/// The metadata marks this field as an array of CraniumBasicSculptingShape, with 32 given
 		/// as the element size.
 		/// </summary>
-		[global::HashAttribute(-1662564103)]
-		[global::EbxFieldMetaAttribute((ushort)68, 0x00000020, typeof(CraniumBasicSculptingShape), true, (ushort)32)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1662564103)]
+		[EbxFieldMetaAttribute((ushort)68, 0x00000020, typeof(CraniumBasicSculptingShape), true, (ushort)32)]
+		[FieldIndexAttribute(1)]
 		public System.Collections.Generic.List<CraniumBasicSculptingShape> ControlShapes {
 			get => _ControlShapes;
 			set{

@@ -4,18 +4,18 @@ namespace Sdk.Ebx
 	/// Blend settings for each map layer in a 72-byte block. The nested blend desc takes offsets 0
 	/// to 0x17, and the plain fields start at 0x18.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)72, "SportsZALLENIXCoreShared")]
-	[global::GuidAttribute("9ca7d545-bb20-643d-a885-7da36ccec2a4")]
-	[global::TypeInfoGuidAttribute("643dbb20-85a8-a37d-6cce-c2a4aa43d15d")]
-	[global::HashAttribute(-600085839)]
+	[EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)72, "SportsZALLENIXCoreShared")]
+	[GuidAttribute("9ca7d545-bb20-643d-a885-7da36ccec2a4")]
+	[TypeInfoGuidAttribute("643dbb20-85a8-a37d-6cce-c2a4aa43d15d")]
+	[HashAttribute(-600085839)]
 	public class CraniumBlendAdjustments {
 		/// <summary>
 		/// The blend desc starts as a new instance, so GetHashCode does not throw on a new object.
 		/// </summary>
 		protected CraniumCustomBlendDesc _ColorMapCustomBlendDesc = new CraniumCustomBlendDesc();
-		[global::HashAttribute(-1412702404)]
-		[global::EbxFieldMetaAttribute((ushort)32, 0x00000000, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1412702404)]
+		[EbxFieldMetaAttribute((ushort)32, 0x00000000, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public CraniumCustomBlendDesc ColorMapCustomBlendDesc {
 			get => _ColorMapCustomBlendDesc;
 			set{
@@ -23,9 +23,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected CraniumRecolorMode _ColorMapRecolorMode;
-		[global::HashAttribute(214320771)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 0x00000018, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(214320771)]
+		[EbxFieldMetaAttribute((ushort)16517, 0x00000018, null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public CraniumRecolorMode ColorMapRecolorMode {
 			get => _ColorMapRecolorMode;
 			set{
@@ -33,9 +33,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected CraniumBlendMode _ColorMapBlendMode;
-		[global::HashAttribute(-1334574148)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 0x0000001c, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1334574148)]
+		[EbxFieldMetaAttribute((ushort)16517, 0x0000001c, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public CraniumBlendMode ColorMapBlendMode {
 			get => _ColorMapBlendMode;
 			set{
@@ -43,9 +43,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected float _ColorOpacity;
-		[global::HashAttribute(2141330525)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000020, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(2141330525)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x00000020, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public float ColorOpacity {
 			get => _ColorOpacity;
 			set{
@@ -53,9 +53,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected float _NormalOpacity;
-		[global::HashAttribute(1411659328)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000024, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(1411659328)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x00000024, null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public float NormalOpacity {
 			get => _NormalOpacity;
 			set{
@@ -63,9 +63,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected float _HeightUvOffset;
-		[global::HashAttribute(-1258062937)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000028, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(-1258062937)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x00000028, null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public float HeightUvOffset {
 			get => _HeightUvOffset;
 			set{
@@ -73,9 +73,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected float _HeightExtrusion;
-		[global::HashAttribute(-996725573)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x0000002c, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(-996725573)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x0000002c, null, false, (ushort)0)]
+		[FieldIndexAttribute(12)]
 		public float HeightExtrusion {
 			get => _HeightExtrusion;
 			set{
@@ -83,9 +83,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected CraniumBlendMode _NormalMapBlendMode;
-		[global::HashAttribute(908932026)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 0x00000030, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(908932026)]
+		[EbxFieldMetaAttribute((ushort)16517, 0x00000030, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public CraniumBlendMode NormalMapBlendMode {
 			get => _NormalMapBlendMode;
 			set{
@@ -93,9 +93,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected float _Opacity;
-		[global::HashAttribute(1275067034)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000034, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(1275067034)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x00000034, null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public float Opacity {
 			get => _Opacity;
 			set{
@@ -103,9 +103,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected float _CoeffOpacity;
-		[global::HashAttribute(2018629042)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000038, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(2018629042)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x00000038, null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public float CoeffOpacity {
 			get => _CoeffOpacity;
 			set{
@@ -113,9 +113,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected CraniumBlendMode _CoeffMapBlendMode;
-		[global::HashAttribute(1797454516)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 0x0000003c, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1797454516)]
+		[EbxFieldMetaAttribute((ushort)16517, 0x0000003c, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public CraniumBlendMode CoeffMapBlendMode {
 			get => _CoeffMapBlendMode;
 			set{
@@ -123,9 +123,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected CraniumBlendMode _HeightMapBlendMode;
-		[global::HashAttribute(1884691275)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 0x00000040, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1884691275)]
+		[EbxFieldMetaAttribute((ushort)16517, 0x00000040, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public CraniumBlendMode HeightMapBlendMode {
 			get => _HeightMapBlendMode;
 			set{
@@ -133,9 +133,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected float _HeightOpacity;
-		[global::HashAttribute(306018666)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000044, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(306018666)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x00000044, null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public float HeightOpacity {
 			get => _HeightOpacity;
 			set{

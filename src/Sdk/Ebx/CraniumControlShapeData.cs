@@ -6,19 +6,19 @@ namespace Sdk.Ebx {
   /// Field declaration order follows the byte offsets in EbxFieldMetaAttribute (second argument),
   /// not FieldIndexAttribute. Keep the two consistent when adding or moving fields.
   /// </summary>
-  [global::TypeInfoGuidAttribute("da71d97f-1abd-dd1d-428c-f8ad4d6c5209")]
-  [global::EbxClassMetaAttribute(0x0020, 8, 0x0168, "SportsZALLENIXCraniumShared")]
-  [global::GuidAttribute("24e02cb8-d97f-da71-bd1a-1ddd428cf8ad")]
-  [global::HashAttribute(-2103859693)]
+  [TypeInfoGuidAttribute("da71d97f-1abd-dd1d-428c-f8ad4d6c5209")]
+  [EbxClassMetaAttribute(0x0020, 8, 0x0168, "SportsZALLENIXCraniumShared")]
+  [GuidAttribute("24e02cb8-d97f-da71-bd1a-1ddd428cf8ad")]
+  [HashAttribute(-2103859693)]
   public class CraniumControlShapeData {
 
     /// <summary>
     /// The thirteen slider structs sit back to back, 32 bytes apart: FSlider at 0, NSlider at 32,
     /// and so on up to USlider at 384.
     /// </summary>
-    [global::FieldIndexAttribute(17)]
-    [global::EbxFieldMetaAttribute(32, 0, null, false, 0)]
-    [global::HashAttribute(-761312477)]
+    [FieldIndexAttribute(17)]
+    [EbxFieldMetaAttribute(32, 0, null, false, 0)]
+    [HashAttribute(-761312477)]
     public CraniumSculptSlider FSlider { get { return _FSlider; } set { _FSlider = value; } }
     /// <summary>
     /// Embedded sliders start as fresh instances so that Equals and GetHashCode can read them
@@ -26,75 +26,75 @@ namespace Sdk.Ebx {
     /// </summary>
     protected CraniumSculptSlider _FSlider = new CraniumSculptSlider();
 
-    [global::FieldIndexAttribute(18)]
-    [global::EbxFieldMetaAttribute(32, 32, null, false, 0)]
-    [global::HashAttribute(-796332781)]
+    [FieldIndexAttribute(18)]
+    [EbxFieldMetaAttribute(32, 32, null, false, 0)]
+    [HashAttribute(-796332781)]
     public CraniumSculptSlider NSlider { get { return _NSlider; } set { _NSlider = value; } }
     protected CraniumSculptSlider _NSlider = new CraniumSculptSlider();
 
-    [global::FieldIndexAttribute(13)]
-    [global::EbxFieldMetaAttribute(32, 64, null, false, 0)]
-    [global::HashAttribute(-1179753444)]
+    [FieldIndexAttribute(13)]
+    [EbxFieldMetaAttribute(32, 64, null, false, 0)]
+    [HashAttribute(-1179753444)]
     public CraniumSculptSlider MSlider { get { return _MSlider; } set { _MSlider = value; } }
     protected CraniumSculptSlider _MSlider = new CraniumSculptSlider();
 
-    [global::FieldIndexAttribute(11)]
-    [global::EbxFieldMetaAttribute(32, 96, null, false, 0)]
-    [global::HashAttribute(-1700800692)]
+    [FieldIndexAttribute(11)]
+    [EbxFieldMetaAttribute(32, 96, null, false, 0)]
+    [HashAttribute(-1700800692)]
     public CraniumSculptSlider LMSlider { get { return _LMSlider; } set { _LMSlider = value; } }
     protected CraniumSculptSlider _LMSlider = new CraniumSculptSlider();
 
-    [global::FieldIndexAttribute(10)]
-    [global::EbxFieldMetaAttribute(32, 128, null, false, 0)]
-    [global::HashAttribute(-1639258490)]
+    [FieldIndexAttribute(10)]
+    [EbxFieldMetaAttribute(32, 128, null, false, 0)]
+    [HashAttribute(-1639258490)]
     public CraniumSculptSlider DUSlider { get { return _DUSlider; } set { _DUSlider = value; } }
     protected CraniumSculptSlider _DUSlider = new CraniumSculptSlider();
 
-    [global::FieldIndexAttribute(16)]
-    [global::EbxFieldMetaAttribute(32, 160, null, false, 0)]
-    [global::HashAttribute(-420285672)]
+    [FieldIndexAttribute(16)]
+    [EbxFieldMetaAttribute(32, 160, null, false, 0)]
+    [HashAttribute(-420285672)]
     public CraniumSculptSlider DSlider { get { return _DSlider; } set { _DSlider = value; } }
     protected CraniumSculptSlider _DSlider = new CraniumSculptSlider();
 
-    [global::FieldIndexAttribute(19)]
-    [global::EbxFieldMetaAttribute(32, 192, null, false, 0)]
-    [global::HashAttribute(810796539)]
+    [FieldIndexAttribute(19)]
+    [EbxFieldMetaAttribute(32, 192, null, false, 0)]
+    [HashAttribute(810796539)]
     public CraniumSculptSlider RASlider { get { return _RASlider; } set { _RASlider = value; } }
     protected CraniumSculptSlider _RASlider = new CraniumSculptSlider();
 
-    [global::FieldIndexAttribute(14)]
-    [global::EbxFieldMetaAttribute(32, 224, null, false, 0)]
-    [global::HashAttribute(168122250)]
+    [FieldIndexAttribute(14)]
+    [EbxFieldMetaAttribute(32, 224, null, false, 0)]
+    [HashAttribute(168122250)]
     public CraniumSculptSlider LSlider { get { return _LSlider; } set { _LSlider = value; } }
     protected CraniumSculptSlider _LSlider = new CraniumSculptSlider();
 
-    [global::FieldIndexAttribute(12)]
-    [global::EbxFieldMetaAttribute(32, 256, null, false, 0)]
-    [global::HashAttribute(-1515509395)]
+    [FieldIndexAttribute(12)]
+    [EbxFieldMetaAttribute(32, 256, null, false, 0)]
+    [HashAttribute(-1515509395)]
     public CraniumSculptSlider BFSlider { get { return _BFSlider; } set { _BFSlider = value; } }
     protected CraniumSculptSlider _BFSlider = new CraniumSculptSlider();
 
-    [global::FieldIndexAttribute(21)]
-    [global::EbxFieldMetaAttribute(32, 288, null, false, 0)]
-    [global::HashAttribute(-647692937)]
+    [FieldIndexAttribute(21)]
+    [EbxFieldMetaAttribute(32, 288, null, false, 0)]
+    [HashAttribute(-647692937)]
     public CraniumSculptSlider SLSRSlider { get { return _SLSRSlider; } set { _SLSRSlider = value; } }
     protected CraniumSculptSlider _SLSRSlider = new CraniumSculptSlider();
 
-    [global::FieldIndexAttribute(20)]
-    [global::EbxFieldMetaAttribute(32, 320, null, false, 0)]
-    [global::HashAttribute(401298537)]
+    [FieldIndexAttribute(20)]
+    [EbxFieldMetaAttribute(32, 320, null, false, 0)]
+    [HashAttribute(401298537)]
     public CraniumSculptSlider RSlider { get { return _RSlider; } set { _RSlider = value; } }
     protected CraniumSculptSlider _RSlider = new CraniumSculptSlider();
 
-    [global::FieldIndexAttribute(9)]
-    [global::EbxFieldMetaAttribute(32, 352, null, false, 0)]
-    [global::HashAttribute(1170821132)]
+    [FieldIndexAttribute(9)]
+    [EbxFieldMetaAttribute(32, 352, null, false, 0)]
+    [HashAttribute(1170821132)]
     public CraniumSculptSlider NWSlider { get { return _NWSlider; } set { _NWSlider = value; } }
     protected CraniumSculptSlider _NWSlider = new CraniumSculptSlider();
 
-    [global::FieldIndexAttribute(15)]
-    [global::EbxFieldMetaAttribute(32, 384, null, false, 0)]
-    [global::HashAttribute(992795596)]
+    [FieldIndexAttribute(15)]
+    [EbxFieldMetaAttribute(32, 384, null, false, 0)]
+    [HashAttribute(992795596)]
     public CraniumSculptSlider USlider { get { return _USlider; } set { _USlider = value; } }
     protected CraniumSculptSlider _USlider = new CraniumSculptSlider();
 
@@ -102,21 +102,21 @@ namespace Sdk.Ebx {
     /// The CString fields take 8 bytes each, from 416 to 456, after the last slider (384 + 32 =
     /// 416).
     /// </summary>
-    [global::FieldIndexAttribute(2)]
-    [global::EbxFieldMetaAttribute(115, 416, null, false, 0)]
-    [global::HashAttribute(881282742)]
+    [FieldIndexAttribute(2)]
+    [EbxFieldMetaAttribute(115, 416, null, false, 0)]
+    [HashAttribute(881282742)]
     public CString SymmetricControllerName { get { return _SymmetricControllerName; } set { _SymmetricControllerName = value; } }
     protected CString _SymmetricControllerName;
 
-    [global::FieldIndexAttribute(7)]
-    [global::EbxFieldMetaAttribute(115, 424, null, false, 0)]
-    [global::HashAttribute(1461108106)]
+    [FieldIndexAttribute(7)]
+    [EbxFieldMetaAttribute(115, 424, null, false, 0)]
+    [HashAttribute(1461108106)]
     public CString MaterialName { get { return _MaterialName; } set { _MaterialName = value; } }
     protected CString _MaterialName;
 
-    [global::FieldIndexAttribute(4)]
-    [global::EbxFieldMetaAttribute(115, 432, null, false, 0)]
-    [global::HashAttribute(-918914825)]
+    [FieldIndexAttribute(4)]
+    [EbxFieldMetaAttribute(115, 432, null, false, 0)]
+    [HashAttribute(-918914825)]
     public CString ControlType { get { return _ControlType; } set { _ControlType = value; } }
     protected CString _ControlType;
 
@@ -124,21 +124,21 @@ namespace Sdk.Ebx {
     /// Array of CString: the last two arguments mark it as an array and give the element type code
     /// 115, the same code the single CString fields use.
     /// </summary>
-    [global::FieldIndexAttribute(3)]
-    [global::EbxFieldMetaAttribute(68, 440, null, true, 115)]
-    [global::HashAttribute(1642293654)]
+    [FieldIndexAttribute(3)]
+    [EbxFieldMetaAttribute(68, 440, null, true, 115)]
+    [HashAttribute(1642293654)]
     public System.Collections.Generic.List<CString> RegionNames { get { return _RegionNames; } set { _RegionNames = value; } }
     protected System.Collections.Generic.List<CString> _RegionNames = new System.Collections.Generic.List<CString>();
 
-    [global::FieldIndexAttribute(0)]
-    [global::EbxFieldMetaAttribute(115, 448, null, false, 0)]
-    [global::HashAttribute(-1870673617)]
+    [FieldIndexAttribute(0)]
+    [EbxFieldMetaAttribute(115, 448, null, false, 0)]
+    [HashAttribute(-1870673617)]
     public CString ControllerName { get { return _ControllerName; } set { _ControllerName = value; } }
     protected CString _ControllerName;
 
-    [global::FieldIndexAttribute(5)]
-    [global::EbxFieldMetaAttribute(115, 456, null, false, 0)]
-    [global::HashAttribute(-1407044512)]
+    [FieldIndexAttribute(5)]
+    [EbxFieldMetaAttribute(115, 456, null, false, 0)]
+    [HashAttribute(-1407044512)]
     public CString DisplayName { get { return _DisplayName; } set { _DisplayName = value; } }
     protected CString _DisplayName;
 
@@ -146,48 +146,48 @@ namespace Sdk.Ebx {
     /// Side and SecondaryFormRegion are 4-byte values at 464 and 468, so ConstraintMultiplier
     /// starts at 472.
     /// </summary>
-    [global::FieldIndexAttribute(25)]
-    [global::EbxFieldMetaAttribute(16517, 464, null, false, 0)]
-    [global::HashAttribute(110051292)]
+    [FieldIndexAttribute(25)]
+    [EbxFieldMetaAttribute(16517, 464, null, false, 0)]
+    [HashAttribute(110051292)]
     public CraniumControlShapeSideFlags Side { get { return _Side; } set { _Side = value; } }
     protected CraniumControlShapeSideFlags _Side;
 
-    [global::FieldIndexAttribute(6)]
-    [global::EbxFieldMetaAttribute(16517, 468, null, false, 0)]
-    [global::HashAttribute(1768519269)]
+    [FieldIndexAttribute(6)]
+    [EbxFieldMetaAttribute(16517, 468, null, false, 0)]
+    [HashAttribute(1768519269)]
     public CraniumSecondaryFormRegion SecondaryFormRegion { get { return _SecondaryFormRegion; } set { _SecondaryFormRegion = value; } }
     protected CraniumSecondaryFormRegion _SecondaryFormRegion;
 
-    [global::FieldIndexAttribute(24)]
-    [global::EbxFieldMetaAttribute(16691, 472, null, false, 0)]
-    [global::HashAttribute(277720338)]
+    [FieldIndexAttribute(24)]
+    [EbxFieldMetaAttribute(16691, 472, null, false, 0)]
+    [HashAttribute(277720338)]
     public float ConstraintMultiplier { get { return _ConstraintMultiplier; } set { _ConstraintMultiplier = value; } }
     protected float _ConstraintMultiplier;
 
-    [global::FieldIndexAttribute(8)]
-    [global::EbxFieldMetaAttribute(16643, 476, null, false, 0)]
-    [global::HashAttribute(1628046305)]
+    [FieldIndexAttribute(8)]
+    [EbxFieldMetaAttribute(16643, 476, null, false, 0)]
+    [HashAttribute(1628046305)]
     public uint PickingId { get { return _PickingId; } set { _PickingId = value; } }
     protected uint _PickingId;
 
     /// <summary>
     /// The three bools are packed one byte apart, at 480, 481 and 482.
     /// </summary>
-    [global::FieldIndexAttribute(1)]
-    [global::EbxFieldMetaAttribute(16547, 480, null, false, 0)]
-    [global::HashAttribute(-1377775483)]
+    [FieldIndexAttribute(1)]
+    [EbxFieldMetaAttribute(16547, 480, null, false, 0)]
+    [HashAttribute(-1377775483)]
     public bool Enabled { get { return _Enabled; } set { _Enabled = value; } }
     protected bool _Enabled;
 
-    [global::FieldIndexAttribute(22)]
-    [global::EbxFieldMetaAttribute(16547, 481, null, false, 0)]
-    [global::HashAttribute(-2078867403)]
+    [FieldIndexAttribute(22)]
+    [EbxFieldMetaAttribute(16547, 481, null, false, 0)]
+    [HashAttribute(-2078867403)]
     public bool Invert { get { return _Invert; } set { _Invert = value; } }
     protected bool _Invert;
 
-    [global::FieldIndexAttribute(23)]
-    [global::EbxFieldMetaAttribute(16547, 482, null, false, 0)]
-    [global::HashAttribute(-594934584)]
+    [FieldIndexAttribute(23)]
+    [EbxFieldMetaAttribute(16547, 482, null, false, 0)]
+    [HashAttribute(-594934584)]
     public bool ForceSymmetry { get { return _ForceSymmetry; } set { _ForceSymmetry = value; } }
     protected bool _ForceSymmetry;
 

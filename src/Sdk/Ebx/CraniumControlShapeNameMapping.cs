@@ -5,25 +5,25 @@ namespace Sdk.Ebx {
   /// <summary>
   /// Holds the lookup tables that give display names to region and control-type identifiers.
   /// </summary>
-  [global::TypeInfoGuidAttribute("8265ee45-5fed-e5b0-b23f-a728f1d80998")]
-  [global::EbxClassMetaAttribute(0x0020, 8, 0x0008, "SportsZALLENIXCraniumShared")]
-  [global::GuidAttribute("8253f286-ee45-8265-ed5f-b0e5b23fa728")]
-  [global::HashAttribute(-2360539)]
+  [TypeInfoGuidAttribute("8265ee45-5fed-e5b0-b23f-a728f1d80998")]
+  [EbxClassMetaAttribute(0x0020, 8, 0x0008, "SportsZALLENIXCraniumShared")]
+  [GuidAttribute("8253f286-ee45-8265-ed5f-b0e5b23fa728")]
+  [HashAttribute(-2360539)]
   public class CraniumControlShapeNameMapping {
 
     /// <summary>
     /// Array of embedded structs: each element is 32 bytes wide, per the last attribute argument.
     /// ControlTypes follows 8 bytes later.
     /// </summary>
-    [global::FieldIndexAttribute(0)]
-    [global::EbxFieldMetaAttribute(68, 0, typeof(CraniumControlShapeRegion), true, 32)]
-    [global::HashAttribute(1158418512)]
+    [FieldIndexAttribute(0)]
+    [EbxFieldMetaAttribute(68, 0, typeof(CraniumControlShapeRegion), true, 32)]
+    [HashAttribute(1158418512)]
     public System.Collections.Generic.List<CraniumControlShapeRegion> Regions { get { return _Regions; } set { _Regions = value; } }
     protected System.Collections.Generic.List<CraniumControlShapeRegion> _Regions = new System.Collections.Generic.List<CraniumControlShapeRegion>();
 
-    [global::FieldIndexAttribute(1)]
-    [global::EbxFieldMetaAttribute(68, 8, typeof(CraniumControlShapeControlType), true, 32)]
-    [global::HashAttribute(304451215)]
+    [FieldIndexAttribute(1)]
+    [EbxFieldMetaAttribute(68, 8, typeof(CraniumControlShapeControlType), true, 32)]
+    [HashAttribute(304451215)]
     public System.Collections.Generic.List<CraniumControlShapeControlType> ControlTypes { get { return _ControlTypes; } set { _ControlTypes = value; } }
     protected System.Collections.Generic.List<CraniumControlShapeControlType> _ControlTypes = new System.Collections.Generic.List<CraniumControlShapeControlType>();
 

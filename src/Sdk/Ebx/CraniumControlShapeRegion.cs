@@ -5,21 +5,21 @@ namespace Sdk.Ebx {
   /// <summary>
   /// Pairs an internal region name with the text shown for it. Each field is one 8-byte CString.
   /// </summary>
-  [global::TypeInfoGuidAttribute("82fef904-0371-17d2-6602-c40c1d8997d1")]
-  [global::EbxClassMetaAttribute(0x0020, 8, 0x0008, "SportsZALLENIXCraniumShared")]
-  [global::GuidAttribute("698592e3-f904-82fe-7103-d2176602c40c")]
-  [global::HashAttribute(130296721)]
+  [TypeInfoGuidAttribute("82fef904-0371-17d2-6602-c40c1d8997d1")]
+  [EbxClassMetaAttribute(0x0020, 8, 0x0008, "SportsZALLENIXCraniumShared")]
+  [GuidAttribute("698592e3-f904-82fe-7103-d2176602c40c")]
+  [HashAttribute(130296721)]
   public class CraniumControlShapeRegion {
 
-    [global::FieldIndexAttribute(0)]
-    [global::EbxFieldMetaAttribute(115, 0, null, false, 0)]
-    [global::HashAttribute(-852313356)]
+    [FieldIndexAttribute(0)]
+    [EbxFieldMetaAttribute(115, 0, null, false, 0)]
+    [HashAttribute(-852313356)]
     public CString RegionName { get { return _RegionName; } set { _RegionName = value; } }
     protected CString _RegionName;
 
-    [global::FieldIndexAttribute(1)]
-    [global::EbxFieldMetaAttribute(115, 8, null, false, 0)]
-    [global::HashAttribute(-1407044512)]
+    [FieldIndexAttribute(1)]
+    [EbxFieldMetaAttribute(115, 8, null, false, 0)]
+    [HashAttribute(-1407044512)]
     public CString DisplayName { get { return _DisplayName; } set { _DisplayName = value; } }
     protected CString _DisplayName;
 

@@ -8,10 +8,10 @@ namespace Sdk.Ebx
     [HashAttribute(1075700954)]
     public class CraniumControllerVisibilityEntityData : EntityData
     {
-        protected Sdk.PointerRef _SkeletalControllerSlot;
+        protected PointerRef _SkeletalControllerSlot;
         protected CString _ControllerName;
-        protected Sdk.PointerRef _FatControllerSlot;
-        protected Sdk.PointerRef _FleshControllerSlot;
+        protected PointerRef _FatControllerSlot;
+        protected PointerRef _FleshControllerSlot;
 
         /// <summary>
         /// Field index 4 puts this pointer after the name and the fat and flesh slots, even though
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         [HashAttribute(1394664343)]
         [EbxFieldMetaAttribute(49, 32, typeof(AppearanceSlot), false, 0)]
         [FieldIndexAttribute(4)]
-        public Sdk.PointerRef SkeletalControllerSlot
+        public PointerRef SkeletalControllerSlot
         {
             get
             {
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
         [HashAttribute(-1550011036)]
         [EbxFieldMetaAttribute(49, 48, typeof(AppearanceSlot), false, 0)]
         [FieldIndexAttribute(2)]
-        public Sdk.PointerRef FatControllerSlot
+        public PointerRef FatControllerSlot
         {
             get
             {
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
         [HashAttribute(-2078972665)]
         [EbxFieldMetaAttribute(49, 56, typeof(AppearanceSlot), false, 0)]
         [FieldIndexAttribute(3)]
-        public Sdk.PointerRef FleshControllerSlot
+        public PointerRef FleshControllerSlot
         {
             get
             {

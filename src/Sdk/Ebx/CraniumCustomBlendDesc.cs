@@ -4,15 +4,15 @@ namespace Sdk.Ebx
 	/// Colour and alpha blend settings, each stored at its own offset. The alpha blend op is at
 	/// offset 0 and the colour blend op at offset 8.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)24, "SportsZALLENIXCoreShared")]
-	[global::GuidAttribute("a60ba1b8-d262-af1f-37a9-2f468858c1be")]
-	[global::TypeInfoGuidAttribute("af1fd262-a937-462f-8858-c1bea8252c3f")]
-	[global::HashAttribute(1013354649)]
+	[EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)24, "SportsZALLENIXCoreShared")]
+	[GuidAttribute("a60ba1b8-d262-af1f-37a9-2f468858c1be")]
+	[TypeInfoGuidAttribute("af1fd262-a937-462f-8858-c1bea8252c3f")]
+	[HashAttribute(1013354649)]
 	public class CraniumCustomBlendDesc {
 		protected RenderBlendMode _SrcBlend;
-		[global::HashAttribute(-1983603633)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 0x0000000c, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1983603633)]
+		[EbxFieldMetaAttribute((ushort)16517, 0x0000000c, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public RenderBlendMode SrcBlend {
 			get => _SrcBlend;
 			set{
@@ -20,9 +20,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected RenderBlendMode _DestBlend;
-		[global::HashAttribute(-2002762032)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 0x00000010, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-2002762032)]
+		[EbxFieldMetaAttribute((ushort)16517, 0x00000010, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public RenderBlendMode DestBlend {
 			get => _DestBlend;
 			set{
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected RenderBlendOp _BlendOp;
-		[global::HashAttribute(89284334)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 0x00000008, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(89284334)]
+		[EbxFieldMetaAttribute((ushort)16517, 0x00000008, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public RenderBlendOp BlendOp {
 			get => _BlendOp;
 			set{
@@ -40,9 +40,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected RenderBlendMode _SrcBlendAlpha;
-		[global::HashAttribute(101532132)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 0x00000014, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(101532132)]
+		[EbxFieldMetaAttribute((ushort)16517, 0x00000014, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public RenderBlendMode SrcBlendAlpha {
 			get => _SrcBlendAlpha;
 			set{
@@ -50,9 +50,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected RenderBlendMode _DestBlendAlpha;
-		[global::HashAttribute(-1046564367)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 0x00000004, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-1046564367)]
+		[EbxFieldMetaAttribute((ushort)16517, 0x00000004, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public RenderBlendMode DestBlendAlpha {
 			get => _DestBlendAlpha;
 			set{
@@ -60,9 +60,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected RenderBlendOp _BlendOpAlpha;
-		[global::HashAttribute(-485175529)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 0x00000000, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-485175529)]
+		[EbxFieldMetaAttribute((ushort)16517, 0x00000000, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public RenderBlendOp BlendOpAlpha {
 			get => _BlendOpAlpha;
 			set{

@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// A reference to a decal; equality compares this pointer, not the decal it points to.
         /// </summary>
-        protected Sdk.PointerRef _Decal;
+        protected PointerRef _Decal;
         protected CraniumBlendAdjustments _BlendAdjustments = new CraniumBlendAdjustments();
         protected CraniumTransform2D _Transform = new CraniumTransform2D();
 
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
         [HashAttribute(2127398849)]
         [EbxFieldMetaAttribute(49, 64, typeof(CraniumDecal), false, 0)]
         [FieldIndexAttribute(3)]
-        public Sdk.PointerRef Decal
+        public PointerRef Decal
         {
             get
             {

@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
         [Hash(1109618873)]
         [EbxFieldMeta(49, 104, typeof(global::Sdk.Ebx.CraniumDecalBase), false, 0)]
         [FieldIndex(2)]
-        public  global::Sdk.PointerRef DecalTemplate {
+        public  PointerRef DecalTemplate {
             get {
                 return _DecalTemplate;
             }
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
         [Hash(-2106292886)]
         [EbxFieldMeta(49, 112, typeof(global::Sdk.Ebx.CraniumDecalCategory), false, 0)]
         [FieldIndex(3)]
-        public  global::Sdk.PointerRef categoryInfo {
+        public  PointerRef categoryInfo {
             get {
                 return _categoryInfo;
             }
@@ -120,8 +120,8 @@ namespace Sdk.Ebx {
         /// </summary>
         protected  global::Sdk.Ebx.CraniumCommonAdjustments _PresetAdjustments = new global::Sdk.Ebx.CraniumCommonAdjustments();
         protected  CString _DecalInfoId;
-        protected  global::Sdk.PointerRef _DecalTemplate;
-        protected  global::Sdk.PointerRef _categoryInfo;
+        protected  PointerRef _DecalTemplate;
+        protected  PointerRef _categoryInfo;
         protected  global::Sdk.Ebx.CraniumTransform2D _Transform = new global::Sdk.Ebx.CraniumTransform2D();
         protected  bool _CombineHSL;
         protected  bool _CombineTransform;

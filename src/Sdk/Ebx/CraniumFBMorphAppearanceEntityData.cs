@@ -8,12 +8,12 @@ namespace Sdk.Ebx
     [HashAttribute(156072740)]
     public class CraniumFBMorphAppearanceEntityData : FBMorphAppearanceEntityData
     {
-        protected Sdk.PointerRef _Head;
+        protected PointerRef _Head;
 
         [HashAttribute(69548025)]
         [EbxFieldMetaAttribute(49, 88, typeof(CraniumRecipe), false, 0)]
         [FieldIndexAttribute(9)]
-        public Sdk.PointerRef Head
+        public PointerRef Head
         {
             get
             {

@@ -4,15 +4,15 @@ namespace Sdk.Ebx
 	/// Min and max bounds for the input mid tone, stored as two floats at offsets 0 and 4. No rule
 	/// here keeps min at or below max.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)8, "SportsZALLENIXCoreShared")]
-	[global::GuidAttribute("a2843d16-86dd-40cd-cd90-faf2f4a47ac5")]
-	[global::TypeInfoGuidAttribute("40cd86dd-90cd-f2fa-f4a4-7ac5a404317f")]
-	[global::HashAttribute(1320244296)]
+	[EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)8, "SportsZALLENIXCoreShared")]
+	[GuidAttribute("a2843d16-86dd-40cd-cd90-faf2f4a47ac5")]
+	[TypeInfoGuidAttribute("40cd86dd-90cd-f2fa-f4a4-7ac5a404317f")]
+	[HashAttribute(1320244296)]
 	public class CraniumInMidToneRange {
 		protected float _InMidToneMin;
-		[global::HashAttribute(1000370651)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000000, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1000370651)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x00000000, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public float InMidToneMin {
 			get => _InMidToneMin;
 			set{
@@ -20,9 +20,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected float _InMidToneMax;
-		[global::HashAttribute(-1490340848)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000004, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1490340848)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x00000004, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public float InMidToneMax {
 			get => _InMidToneMax;
 			set{

@@ -4,15 +4,15 @@ namespace Sdk.Ebx
 	/// Min and max bounds for the output white point, stored as two floats at offsets 0 and 4
 	/// within an 8-byte block. Nothing here keeps min at or below max.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)8, "SportsZALLENIXCoreShared")]
-	[global::GuidAttribute("5e16da21-b34e-0c50-2c74-e01b4f3af0c3")]
-	[global::TypeInfoGuidAttribute("0c50b34e-742c-1be0-4f3a-f0c378306d85")]
-	[global::HashAttribute(207550364)]
+	[EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)8, "SportsZALLENIXCoreShared")]
+	[GuidAttribute("5e16da21-b34e-0c50-2c74-e01b4f3af0c3")]
+	[TypeInfoGuidAttribute("0c50b34e-742c-1be0-4f3a-f0c378306d85")]
+	[HashAttribute(207550364)]
 	public class CraniumOutWhitePointRange {
 		protected float _OutWhitePointMin;
-		[global::HashAttribute(658593300)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000000, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(658593300)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x00000000, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public float OutWhitePointMin {
 			get => _OutWhitePointMin;
 			set{
@@ -20,9 +20,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected float _OutWhitePointMax;
-		[global::HashAttribute(270728466)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0x00000004, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(270728466)]
+		[EbxFieldMetaAttribute((ushort)16691, 0x00000004, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public float OutWhitePointMax {
 			get => _OutWhitePointMax;
 			set{

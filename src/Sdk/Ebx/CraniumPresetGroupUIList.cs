@@ -13,13 +13,13 @@ namespace Sdk.Ebx {
 		/// The list starts empty rather than null, so an object that was never assigned still
 		/// hashes and compares without throwing.
 		/// </summary>
-		protected List<global::Sdk.PointerRef> _PresetGroups=new List<PointerRef>();
+		protected List<PointerRef> _PresetGroups=new List<PointerRef>();
 		// (NestedType) | PresetGroups | List<PointerRef>
 
 		[Hash(0x539E501E)]
 [EbxFieldMeta(0x0044, 0x00000000, typeof(global::Sdk.Ebx.CraniumPresetGroupUI), true, 0x0031)]
 		[FieldIndex(0)]
-		public List<global::Sdk.PointerRef> PresetGroups
+		public List<PointerRef> PresetGroups
 		{
 			get {
 				return _PresetGroups;

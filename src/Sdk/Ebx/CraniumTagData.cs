@@ -6,39 +6,39 @@ namespace Sdk.Ebx {
   /// Four parallel-looking arrays of 8 bytes each, at offsets 0, 8, 16 and 24. FieldIndex order
   /// differs from layout order, so follow the offsets when writing.
   /// </summary>
-  [global::TypeInfoGuidAttribute("715a7ea6-c652-3edf-0f1b-6ead3b7817f0")]
-  [global::EbxClassMetaAttribute(0x0020, 8, 0x0010, "SportsZALLENIXCraniumShared")]
-  [global::GuidAttribute("01c99741-7ea6-715a-52c6-df3e0f1b6ead")]
-  [global::HashAttribute(-1654718358)]
+  [TypeInfoGuidAttribute("715a7ea6-c652-3edf-0f1b-6ead3b7817f0")]
+  [EbxClassMetaAttribute(0x0020, 8, 0x0010, "SportsZALLENIXCraniumShared")]
+  [GuidAttribute("01c99741-7ea6-715a-52c6-df3e0f1b6ead")]
+  [HashAttribute(-1654718358)]
   public class CraniumTagData {
 
-    [global::FieldIndexAttribute(3)]
-    [global::EbxFieldMetaAttribute(68, 0, null, true, 115)]
-    [global::HashAttribute(-416809650)]
+    [FieldIndexAttribute(3)]
+    [EbxFieldMetaAttribute(68, 0, null, true, 115)]
+    [HashAttribute(-416809650)]
     public System.Collections.Generic.List<CString> TagNames { get { return _TagNames; } set { _TagNames = value; } }
     protected System.Collections.Generic.List<CString> _TagNames = new System.Collections.Generic.List<CString>();
 
     /// <summary>
     /// Element type code 16643 is the one used for uint fields elsewhere in these files.
     /// </summary>
-    [global::FieldIndexAttribute(0)]
-    [global::EbxFieldMetaAttribute(68, 8, null, true, 16643)]
-    [global::HashAttribute(2030422390)]
+    [FieldIndexAttribute(0)]
+    [EbxFieldMetaAttribute(68, 8, null, true, 16643)]
+    [HashAttribute(2030422390)]
     public System.Collections.Generic.List<uint> TagNameHashes { get { return _TagNameHashes; } set { _TagNameHashes = value; } }
     protected System.Collections.Generic.List<uint> _TagNameHashes = new System.Collections.Generic.List<uint>();
 
-    [global::FieldIndexAttribute(1)]
-    [global::EbxFieldMetaAttribute(68, 16, null, true, 16643)]
-    [global::HashAttribute(1507804441)]
+    [FieldIndexAttribute(1)]
+    [EbxFieldMetaAttribute(68, 16, null, true, 16643)]
+    [HashAttribute(1507804441)]
     public System.Collections.Generic.List<uint> DataReferences { get { return _DataReferences; } set { _DataReferences = value; } }
     protected System.Collections.Generic.List<uint> _DataReferences = new System.Collections.Generic.List<uint>();
 
     /// <summary>
     /// Indices are ushort (code 16611), so any single index is limited to 0..65535.
     /// </summary>
-    [global::FieldIndexAttribute(2)]
-    [global::EbxFieldMetaAttribute(68, 24, null, true, 16611)]
-    [global::HashAttribute(-1310160041)]
+    [FieldIndexAttribute(2)]
+    [EbxFieldMetaAttribute(68, 24, null, true, 16611)]
+    [HashAttribute(-1310160041)]
     public System.Collections.Generic.List<ushort> DataIndices { get { return _DataIndices; } set { _DataIndices = value; } }
     protected System.Collections.Generic.List<ushort> _DataIndices = new System.Collections.Generic.List<ushort>();
 

@@ -6,31 +6,31 @@ namespace Sdk.Ebx {
   /// The 0x4020 flags differ from the other data classes. Size is 0x14 = 20 bytes: two 8-byte Vec2
   /// plus one bool, with alignment 4.
   /// </summary>
-  [global::TypeInfoGuidAttribute("a3c39aa9-ff87-0a14-c9f9-39d3da1e5d66")]
-  [global::EbxClassMetaAttribute(0x4020, 4, 0x0014, "SportsZALLENIXCoreShared")]
-  [global::GuidAttribute("97d78fc3-9aa9-a3c3-87ff-140ac9f939d3")]
-  [global::HashAttribute(1044467668)]
+  [TypeInfoGuidAttribute("a3c39aa9-ff87-0a14-c9f9-39d3da1e5d66")]
+  [EbxClassMetaAttribute(0x4020, 4, 0x0014, "SportsZALLENIXCoreShared")]
+  [GuidAttribute("97d78fc3-9aa9-a3c3-87ff-140ac9f939d3")]
+  [HashAttribute(1044467668)]
   public class CraniumTilingParameters {
 
     /// <summary>
     /// TilingOffset is at 0 and TilingScale at 8, each one 8-byte Vec2. TilingEnabled follows at
     /// 16.
     /// </summary>
-    [global::FieldIndexAttribute(2)]
-    [global::EbxFieldMetaAttribute(32, 0, null, false, 0)]
-    [global::HashAttribute(-979636982)]
+    [FieldIndexAttribute(2)]
+    [EbxFieldMetaAttribute(32, 0, null, false, 0)]
+    [HashAttribute(-979636982)]
     public Vec2 TilingOffset { get { return _TilingOffset; } set { _TilingOffset = value; } }
     protected Vec2 _TilingOffset = new Vec2();
 
-    [global::FieldIndexAttribute(1)]
-    [global::EbxFieldMetaAttribute(32, 8, null, false, 0)]
-    [global::HashAttribute(-884768678)]
+    [FieldIndexAttribute(1)]
+    [EbxFieldMetaAttribute(32, 8, null, false, 0)]
+    [HashAttribute(-884768678)]
     public Vec2 TilingScale { get { return _TilingScale; } set { _TilingScale = value; } }
     protected Vec2 _TilingScale = new Vec2();
 
-    [global::FieldIndexAttribute(0)]
-    [global::EbxFieldMetaAttribute(16547, 16, null, false, 0)]
-    [global::HashAttribute(448093600)]
+    [FieldIndexAttribute(0)]
+    [EbxFieldMetaAttribute(16547, 16, null, false, 0)]
+    [HashAttribute(448093600)]
     public bool TilingEnabled { get { return _TilingEnabled; } set { _TilingEnabled = value; } }
     protected bool _TilingEnabled;
 

@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// Camera shot framings for the character creator. Count is 11 and bounds indexing.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "FootballShared")]
-    [global::GuidAttribute("1c644dd3-e2a3-246a-ab5a-3c8534810038")]
-    [global::TypeInfoGuidAttribute("246ae2a3-5aab-853c-3481-003869c30410")]
-    [global::HashAttribute(1851773077)]
+    [EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "FootballShared")]
+    [GuidAttribute("1c644dd3-e2a3-246a-ab5a-3c8534810038")]
+    [TypeInfoGuidAttribute("246ae2a3-5aab-853c-3481-003869c30410")]
+    [HashAttribute(1851773077)]
     public enum CreateACharacterShotType: int
     {
         CreateACharacterShot_Normal = 0,

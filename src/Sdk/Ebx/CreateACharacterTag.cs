@@ -5,10 +5,10 @@ namespace Sdk.Ebx
     /// The tag used in timeline tracks. None is -1, so the value is signed and a zero-filled field
     /// means PlayerA, not None.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "TimelineCustomTracksShared")]
-    [global::GuidAttribute("644aa906-91a0-a031-7b66-391b05a0c24f")]
-    [global::TypeInfoGuidAttribute("a03191a0-667b-1b39-05a0-c24f190aff03")]
-    [global::HashAttribute(1997287195)]
+    [EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "TimelineCustomTracksShared")]
+    [GuidAttribute("644aa906-91a0-a031-7b66-391b05a0c24f")]
+    [TypeInfoGuidAttribute("a03191a0-667b-1b39-05a0-c24f190aff03")]
+    [HashAttribute(1997287195)]
     public enum CreateACharacterTag: int
     {
         CreateACharacterTag_None = -1,

@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         [HashAttribute(1826907089)]
         [EbxFieldMeta(49, 32, typeof(SchematicsBaseAsset), false, 0)]
         [FieldIndexAttribute(2)]
-        public Sdk.PointerRef Asset {
+        public PointerRef Asset {
             get {
                 return _Asset;
             }
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
             }
         }
 
-        protected Sdk.PointerRef _Asset;
+        protected PointerRef _Asset;
         protected Realm _Realm;
     }
 }

@@ -6,76 +6,76 @@ namespace Sdk.Ebx
     /// Runtime state of one crowd animation. Equals and GetHashCode below compare the lists and
     /// OffsetManagement by instance, not by contents.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)56, "Swarm")]
-    [global::GuidAttribute("277f3462-dfcc-595e-3ddd-ec284a62b7bd")]
-    [global::HashAttribute(-71086514)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)56, "Swarm")]
+    [GuidAttribute("277f3462-dfcc-595e-3ddd-ec284a62b7bd")]
+    [HashAttribute(-71086514)]
     public class CrowdAnimDynamicState
     {
         #region -Properties-
 
-        [global::HashAttribute(-404025949)]
-        [global::EbxFieldMetaAttribute((ushort)68, 0, typeof(CrowdAnimationOffsetDataShadow), true, (ushort)16418)]
-        [global::FieldIndexAttribute((byte)10)]
+        [HashAttribute(-404025949)]
+        [EbxFieldMetaAttribute((ushort)68, 0, typeof(CrowdAnimationOffsetDataShadow), true, (ushort)16418)]
+        [FieldIndexAttribute((byte)10)]
         public List<CrowdAnimationOffsetDataShadow> AnimationOffsetData { get { return _AnimationOffsetData; } set { _AnimationOffsetData = value; } }
 
-        [global::HashAttribute(-1418898144)]
-        [global::EbxFieldMetaAttribute((ushort)68, 8, typeof(Vec3), true, (ushort)26656)]
-        [global::FieldIndexAttribute((byte)0)]
+        [HashAttribute(-1418898144)]
+        [EbxFieldMetaAttribute((ushort)68, 8, typeof(Vec3), true, (ushort)26656)]
+        [FieldIndexAttribute((byte)0)]
         public List<Vec3> TargetTrackingFocalPoint { get { return _TargetTrackingFocalPoint; } set { _TargetTrackingFocalPoint = value; } }
 
-        [global::HashAttribute(-2039622817)]
-        [global::EbxFieldMetaAttribute((ushort)68, 16, typeof(CrowdMorphWeightData), true, (ushort)34)]
-        [global::FieldIndexAttribute((byte)11)]
+        [HashAttribute(-2039622817)]
+        [EbxFieldMetaAttribute((ushort)68, 16, typeof(CrowdMorphWeightData), true, (ushort)34)]
+        [FieldIndexAttribute((byte)11)]
         public List<CrowdMorphWeightData> MorphWeightStreams { get { return _MorphWeightStreams; } set { _MorphWeightStreams = value; } }
 
-        [global::HashAttribute(1572130205)]
-        [global::EbxFieldMetaAttribute((ushort)68, 24, typeof(CrowdAnimationStreamData), true, (ushort)34)]
-        [global::FieldIndexAttribute((byte)9)]
+        [HashAttribute(1572130205)]
+        [EbxFieldMetaAttribute((ushort)68, 24, typeof(CrowdAnimationStreamData), true, (ushort)34)]
+        [FieldIndexAttribute((byte)9)]
         public List<CrowdAnimationStreamData> AnimationStreams { get { return _AnimationStreams; } set { _AnimationStreams = value; } }
 
-        [global::HashAttribute(-1004473095)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 32, null, false, (ushort)0)]
-        [global::FieldIndexAttribute((byte)4)]
+        [HashAttribute(-1004473095)]
+        [EbxFieldMetaAttribute((ushort)16418, 32, null, false, (ushort)0)]
+        [FieldIndexAttribute((byte)4)]
         public OffsetManagementData OffsetManagement { get { return _OffsetManagement; } set { _OffsetManagement = value; } }
 
-        [global::HashAttribute(-661640696)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 44, null, false, (ushort)0)]
-        [global::FieldIndexAttribute((byte)5)]
+        [HashAttribute(-661640696)]
+        [EbxFieldMetaAttribute((ushort)16691, 44, null, false, (ushort)0)]
+        [FieldIndexAttribute((byte)5)]
         public float GlobalAnimationTime { get { return _GlobalAnimationTime; } set { _GlobalAnimationTime = value; } }
 
-        [global::HashAttribute(-238242523)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 48, null, false, (ushort)0)]
-        [global::FieldIndexAttribute((byte)6)]
+        [HashAttribute(-238242523)]
+        [EbxFieldMetaAttribute((ushort)16691, 48, null, false, (ushort)0)]
+        [FieldIndexAttribute((byte)6)]
         public float TickUpdateScale { get { return _TickUpdateScale; } set { _TickUpdateScale = value; } }
 
-        [global::HashAttribute(-1415717316)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 52, null, false, (ushort)0)]
-        [global::FieldIndexAttribute((byte)1)]
+        [HashAttribute(-1415717316)]
+        [EbxFieldMetaAttribute((ushort)16643, 52, null, false, (ushort)0)]
+        [FieldIndexAttribute((byte)1)]
         public uint ResetAnimationOffsetTimeCount { get { return _ResetAnimationOffsetTimeCount; } set { _ResetAnimationOffsetTimeCount = value; } }
 
-        [global::HashAttribute(-785574061)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 56, null, false, (ushort)0)]
-        [global::FieldIndexAttribute((byte)8)]
+        [HashAttribute(-785574061)]
+        [EbxFieldMetaAttribute((ushort)16691, 56, null, false, (ushort)0)]
+        [FieldIndexAttribute((byte)8)]
         public float InterpolationFactor { get { return _InterpolationFactor; } set { _InterpolationFactor = value; } }
 
-        [global::HashAttribute(1104607529)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 60, null, false, (ushort)0)]
-        [global::FieldIndexAttribute((byte)7)]
+        [HashAttribute(1104607529)]
+        [EbxFieldMetaAttribute((ushort)16691, 60, null, false, (ushort)0)]
+        [FieldIndexAttribute((byte)7)]
         public float DebugSimCounter { get { return _DebugSimCounter; } set { _DebugSimCounter = value; } }
 
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16611, 64, null, false, (ushort)0)]
-        [global::FieldIndexAttribute((byte)12)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16611, 64, null, false, (ushort)0)]
+        [FieldIndexAttribute((byte)12)]
         public ushort FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 
-        [global::HashAttribute(-925064637)]
-        [global::EbxFieldMetaAttribute((ushort)16611, 66, null, false, (ushort)0)]
-        [global::FieldIndexAttribute((byte)3)]
+        [HashAttribute(-925064637)]
+        [EbxFieldMetaAttribute((ushort)16611, 66, null, false, (ushort)0)]
+        [FieldIndexAttribute((byte)3)]
         public ushort TransitionAnimationStreamCount { get { return _TransitionAnimationStreamCount; } set { _TransitionAnimationStreamCount = value; } }
 
-        [global::HashAttribute(1827407997)]
-        [global::EbxFieldMetaAttribute((ushort)16611, 68, null, false, (ushort)0)]
-        [global::FieldIndexAttribute((byte)2)]
+        [HashAttribute(1827407997)]
+        [EbxFieldMetaAttribute((ushort)16611, 68, null, false, (ushort)0)]
+        [FieldIndexAttribute((byte)2)]
         public ushort PooledAnimationStreamCount { get { return _PooledAnimationStreamCount; } set { _PooledAnimationStreamCount = value; } }
 
         #endregion

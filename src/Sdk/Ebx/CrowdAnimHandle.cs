@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Declares no members, so equality and hashing are the object reference defaults.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "Swarm")]
-    [global::GuidAttribute("239388b1-556e-d6f1-f023-567343679dec")]
-    [global::HashAttribute(-524789661)]
+    [EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "Swarm")]
+    [GuidAttribute("239388b1-556e-d6f1-f023-567343679dec")]
+    [HashAttribute(-524789661)]
     public class CrowdAnimHandle
     {
         #region -Methods-

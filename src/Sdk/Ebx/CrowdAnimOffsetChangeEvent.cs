@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Declares nothing beyond what EntityEvent provides.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Swarm")]
-    [global::GuidAttribute("9e5d4521-00c7-7797-b6ce-e5440c5b72f0")]
-    [global::HashAttribute(1734130023)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Swarm")]
+    [GuidAttribute("9e5d4521-00c7-7797-b6ce-e5440c5b72f0")]
+    [HashAttribute(1734130023)]
     public class CrowdAnimOffsetChangeEvent : EntityEvent
     {
         #region -Methods-

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Per-frame agent data of a crowd data store. The FieldIndex order (count first, then user
     /// data, visibility, flags) differs from declaration order and from the byte offsets.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Swarm")]
-    [global::GuidAttribute("7d5ec738-f3b0-50b5-1945-142b5f592425")]
-    [global::HashAttribute(1622990264)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Swarm")]
+    [GuidAttribute("7d5ec738-f3b0-50b5-1945-142b5f592425")]
+    [HashAttribute(1622990264)]
     public class CrowdDataStoreDynamicState {
         protected uint _AgentCount;
 
@@ -22,9 +22,9 @@ namespace Sdk.Ebx {
         public CrowdDataStoreDynamicState() {
         }
 
-        [global::HashAttribute(-623419761)]
-        [global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(CrowdUserDataShadow), true, (ushort)16418)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-623419761)]
+        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(CrowdUserDataShadow), true, (ushort)16418)]
+        [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<CrowdUserDataShadow> AgentUserData {
             get {
                 return _AgentUserData;
@@ -35,9 +35,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(384199146)]
-        [global::EbxFieldMetaAttribute((ushort)68, 8u, typeof(CrowdAgentVisibilityDataShadow), true, (ushort)16418)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(384199146)]
+        [EbxFieldMetaAttribute((ushort)68, 8u, typeof(CrowdAgentVisibilityDataShadow), true, (ushort)16418)]
+        [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<CrowdAgentVisibilityDataShadow> AgentVisibilityData {
             get {
                 return _AgentVisibilityData;
@@ -51,9 +51,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Offset 16 sits after the two 8-byte list slots at 0 and 8.
         /// </summary>
-        [global::HashAttribute(-932306091)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 16u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-932306091)]
+        [EbxFieldMetaAttribute((ushort)16643, 16u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public uint AgentCount {
             get {
                 return _AgentCount;
@@ -67,9 +67,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The flag byte follows the 4-byte count, at 16 + 4 = 20.
         /// </summary>
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 20u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16579, 20u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public byte FieldFlagChanged0 {
             get {
                 return _FieldFlagChanged0;

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Static counterpart of the dynamic state. It holds a CrowdHandle in place of an agent count,
     /// so the flag byte moves to offset 16.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Swarm")]
-    [global::GuidAttribute("ba160d5b-600b-21c7-15cb-0a29dd14ca1a")]
-    [global::HashAttribute(1355893259)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Swarm")]
+    [GuidAttribute("ba160d5b-600b-21c7-15cb-0a29dd14ca1a")]
+    [HashAttribute(1355893259)]
     public class CrowdDataStoreStaticState {
         protected byte _FieldFlagChanged0;
 
@@ -21,9 +21,9 @@ namespace Sdk.Ebx {
         public CrowdDataStoreStaticState() {
         }
 
-        [global::HashAttribute(-623419761)]
-        [global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(CrowdUserDataShadow), true, (ushort)16418)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-623419761)]
+        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(CrowdUserDataShadow), true, (ushort)16418)]
+        [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<CrowdUserDataShadow> AgentUserData {
             get {
                 return _AgentUserData;
@@ -34,9 +34,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(384199146)]
-        [global::EbxFieldMetaAttribute((ushort)68, 8u, typeof(CrowdAgentVisibilityDataShadow), true, (ushort)16418)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(384199146)]
+        [EbxFieldMetaAttribute((ushort)68, 8u, typeof(CrowdAgentVisibilityDataShadow), true, (ushort)16418)]
+        [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<CrowdAgentVisibilityDataShadow> AgentVisibilityData {
             get {
                 return _AgentVisibilityData;
@@ -47,9 +47,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 16u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16579, 16u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public byte FieldFlagChanged0 {
             get {
                 return _FieldFlagChanged0;
@@ -63,9 +63,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Offset 18, right after the flag byte at 16 and padding.
         /// </summary>
-        [global::HashAttribute(-1953283272)]
-        [global::EbxFieldMetaAttribute((ushort)34, 18u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1953283272)]
+        [EbxFieldMetaAttribute((ushort)34, 18u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public CrowdHandle CrowdHandle {
             get {
                 return _CrowdHandle;

@@ -2,11 +2,11 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Asset container holding crowd placement entries.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "SportsCrowdShared")]
-    [global::GuidAttribute("0b9609b6-1fce-0c25-deb4-6a741e684753")]
-    [global::HashAttribute(1164492867)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "SportsCrowdShared")]
+    [GuidAttribute("0b9609b6-1fce-0c25-deb4-6a741e684753")]
+    [HashAttribute(1164492867)]
     public class CrowdDataWrapper : global::Sdk.Ebx.DataContainer {
-        protected global::Sdk.Ebx.CString __id;
+        protected CString __id;
 
         protected System.Collections.Generic.List<CrowdPlacementInfo> _PlacementInfo = new System.Collections.Generic.List<CrowdPlacementInfo>();
 
@@ -17,12 +17,12 @@ namespace Sdk.Ebx {
         /// Transient, so the id is not a stored field. FieldIndex -2 keeps it apart from the real
         /// fields.
         /// </summary>
-        [global::IsTransientAttribute()]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
-        public global::Sdk.Ebx.CString __Id {
+        [IsTransientAttribute()]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
+        public CString __Id {
             get {
                 return this.GetId();
             }
@@ -32,9 +32,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(666103125)]
-        [global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(CrowdPlacementInfo), true, (ushort)16418)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(666103125)]
+        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(CrowdPlacementInfo), true, (ushort)16418)]
+        [FieldIndexAttribute(0)]
         public System.Collections.Generic.List<CrowdPlacementInfo> PlacementInfo {
             get {
                 return _PlacementInfo;
@@ -49,10 +49,10 @@ namespace Sdk.Ebx {
         /// When no id is set, the type name is used. With DisplayModuleInClassId on and a non-empty
         /// namespace, this gives, for example, "SportsCrowdShared.CrowdDataWrapper".
         /// </summary>
-        protected virtual global::Sdk.Ebx.CString GetId() {
+        protected virtual CString GetId() {
             if ((((string)(this.__id)) == "")) {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
-                    global::EbxClassMetaAttribute classAttrib = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    EbxClassMetaAttribute classAttrib = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     if (((classAttrib != null)
                                 && (classAttrib.Namespace != ""))) {
                         return (classAttrib.Namespace + ("." + this.GetType().Name));

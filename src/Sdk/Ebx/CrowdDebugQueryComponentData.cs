@@ -3,11 +3,11 @@ namespace Sdk.Ebx {
     /// Debug query settings: a box query (min/max), a sphere query (pos/radius), a result cap and
     /// optional forced animation. Offsets start at 112, after the base class data.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)176, "Swarm")]
-    [global::GuidAttribute("38d8f191-eff3-3680-b9d9-e7c33181450c")]
-    [global::HashAttribute(-916183209)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)176, "Swarm")]
+    [GuidAttribute("38d8f191-eff3-3680-b9d9-e7c33181450c")]
+    [HashAttribute(-916183209)]
     public class CrowdDebugQueryComponentData : global::Sdk.Ebx.BaseSwarmComponentData {
-        protected global::Sdk.PointerRef _QueryAnimationPool;
+        protected PointerRef _QueryAnimationPool;
 
         protected uint _MaxResults;
 
@@ -29,9 +29,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Vec3 fields take 16-byte slots: 112, 128, 144.
         /// </summary>
-        [global::HashAttribute(144226340)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 112u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(144226340)]
+        [EbxFieldMetaAttribute((ushort)16418, 112u, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public global::Sdk.Ebx.Vec3 AABBQueryMax {
             get {
                 return _AABBQueryMax;
@@ -42,9 +42,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1464269546)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 128u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1464269546)]
+        [EbxFieldMetaAttribute((ushort)16418, 128u, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public global::Sdk.Ebx.Vec3 AABBQueryMin {
             get {
                 return _AABBQueryMin;
@@ -55,9 +55,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1827368652)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 144u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1827368652)]
+        [EbxFieldMetaAttribute((ushort)16418, 144u, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public global::Sdk.Ebx.Vec3 SphereQueryPos {
             get {
                 return _SphereQueryPos;
@@ -71,10 +71,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Reference to a SwarmAnimationPool, 8 bytes at 160, before the 4-byte scalars.
         /// </summary>
-        [global::HashAttribute(-1077183595)]
-        [global::EbxFieldMetaAttribute((ushort)49, 160u, typeof(SwarmAnimationPool), false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
-        public global::Sdk.PointerRef QueryAnimationPool {
+        [HashAttribute(-1077183595)]
+        [EbxFieldMetaAttribute((ushort)49, 160u, typeof(SwarmAnimationPool), false, (ushort)0)]
+        [FieldIndexAttribute(13)]
+        public PointerRef QueryAnimationPool {
             get {
                 return _QueryAnimationPool;
             }
@@ -84,9 +84,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1756073533)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 168u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1756073533)]
+        [EbxFieldMetaAttribute((ushort)16643, 168u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public uint MaxResults {
             get {
                 return _MaxResults;
@@ -100,9 +100,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Index presumably into QueryAnimationPool; no range check is done here.
         /// </summary>
-        [global::HashAttribute(398591227)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 172u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(398591227)]
+        [EbxFieldMetaAttribute((ushort)16643, 172u, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public uint AnimationIndexToForce {
             get {
                 return _AnimationIndexToForce;
@@ -113,9 +113,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1414023107)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 176u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(1414023107)]
+        [EbxFieldMetaAttribute((ushort)16691, 176u, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public float SphereQueryRadius {
             get {
                 return _SphereQueryRadius;
@@ -130,9 +130,9 @@ namespace Sdk.Ebx {
         /// The bool at 180 ends the data; the class size 176 in metadata excludes it only if
         /// measured differently, so keep offsets in sync with the metadata.
         /// </summary>
-        [global::HashAttribute(402262023)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 180u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(402262023)]
+        [EbxFieldMetaAttribute((ushort)16547, 180u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public bool ForceAnimationOnQueryResult {
             get {
                 return _ForceAnimationOnQueryResult;

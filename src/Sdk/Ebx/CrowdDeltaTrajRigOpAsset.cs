@@ -4,20 +4,20 @@ namespace Sdk.Ebx
     /// Rig op that links a face target flag, a current facing value and a target position through
     /// PointerRef fields. It also holds two angle limits stored inline as plain floats.
     /// </summary>
-    [global::EbxClassMeta(48, 8, 40, "AnimationTORMETRO")]
-    [global::Guid("9baaca2c-a66b-6ab7-a5e7-37db5b06d039")]
-    [global::TypeInfoGuid("6ab7a66b-e7a5-db37-5b06-d03955df04a0")]
-    [global::Hash(1915489050)]
+    [EbxClassMeta(48, 8, 40, "AnimationTORMETRO")]
+    [Guid("9baaca2c-a66b-6ab7-a5e7-37db5b06d039")]
+    [TypeInfoGuid("6ab7a66b-e7a5-db37-5b06-d03955df04a0")]
+    [Hash(1915489050)]
     public class CrowdDeltaTrajRigOpAsset : global::Sdk.Ebx.RigOpAsset
     {
         /// <summary>
         /// The three PointerRef fields sit 8 bytes apart, at offsets 40, 48 and 56. A new reference
         /// field must not overlap these slots.
         /// </summary>
-        [global::Hash(197976265)]
-        [global::EbxFieldMeta(49, 40u, typeof(global::Sdk.Ebx.BoolAsset), false, 0)]
-        [global::FieldIndex(1)]
-        public global::Sdk.PointerRef FaceTarget
+        [Hash(197976265)]
+        [EbxFieldMeta(49, 40u, typeof(global::Sdk.Ebx.BoolAsset), false, 0)]
+        [FieldIndex(1)]
+        public PointerRef FaceTarget
         {
             get
             {
@@ -28,16 +28,16 @@ namespace Sdk.Ebx
                 _FaceTarget = value;
             }
         }
-        protected global::Sdk.PointerRef _FaceTarget;
+        protected PointerRef _FaceTarget;
 
         /// <summary>
         /// EbxFieldMeta types this reference as FloatAsset. Only an asset of that kind is expected
         /// here.
         /// </summary>
-        [global::Hash(-337489957)]
-        [global::EbxFieldMeta(49, 48u, typeof(global::Sdk.Ebx.FloatAsset), false, 0)]
-        [global::FieldIndex(2)]
-        public global::Sdk.PointerRef CurrentFacing
+        [Hash(-337489957)]
+        [EbxFieldMeta(49, 48u, typeof(global::Sdk.Ebx.FloatAsset), false, 0)]
+        [FieldIndex(2)]
+        public PointerRef CurrentFacing
         {
             get
             {
@@ -48,15 +48,15 @@ namespace Sdk.Ebx
                 _CurrentFacing = value;
             }
         }
-        protected global::Sdk.PointerRef _CurrentFacing;
+        protected PointerRef _CurrentFacing;
 
         /// <summary>
         /// EbxFieldMeta types this reference as Vector3Asset, not as a plain vector value.
         /// </summary>
-        [global::Hash(-634592077)]
-        [global::EbxFieldMeta(49, 56u, typeof(global::Sdk.Ebx.Vector3Asset), false, 0)]
-        [global::FieldIndex(3)]
-        public global::Sdk.PointerRef TargetPosition
+        [Hash(-634592077)]
+        [EbxFieldMeta(49, 56u, typeof(global::Sdk.Ebx.Vector3Asset), false, 0)]
+        [FieldIndex(3)]
+        public PointerRef TargetPosition
         {
             get
             {
@@ -67,15 +67,15 @@ namespace Sdk.Ebx
                 _TargetPosition = value;
             }
         }
-        protected global::Sdk.PointerRef _TargetPosition;
+        protected PointerRef _TargetPosition;
 
         /// <summary>
         /// The two angle floats take 4 bytes each, at offsets 64 and 68, directly after the last
         /// pointer slot at 56 plus 8.
         /// </summary>
-        [global::Hash(-2011161087)]
-        [global::EbxFieldMeta(16691, 64u, (System.Type) null, false, 0)]
-        [global::FieldIndex(4)]
+        [Hash(-2011161087)]
+        [EbxFieldMeta(16691, 64u, (System.Type) null, false, 0)]
+        [FieldIndex(4)]
         public float MaxFacingRotationAngle
         {
             get
@@ -89,9 +89,9 @@ namespace Sdk.Ebx
         }
         protected float _MaxFacingRotationAngle;
 
-        [global::Hash(-1366276664)]
-        [global::EbxFieldMeta(16691, 68u, (System.Type) null, false, 0)]
-        [global::FieldIndex(5)]
+        [Hash(-1366276664)]
+        [EbxFieldMeta(16691, 68u, (System.Type) null, false, 0)]
+        [FieldIndex(5)]
         public float MaxFacingAdjustmentAngle
         {
             get

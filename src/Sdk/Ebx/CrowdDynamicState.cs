@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Full per-crowd runtime state: kit configuration, subregions, visibility and counters. The
     /// class is 8-aligned with a size of 40.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)40, "Swarm")]
-    [global::GuidAttribute("5798978a-f6c5-59b7-6033-e8e934c8f468")]
-    [global::HashAttribute(365481990)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)40, "Swarm")]
+    [GuidAttribute("5798978a-f6c5-59b7-6033-e8e934c8f468")]
+    [HashAttribute(365481990)]
     public class CrowdDynamicState {
         protected uint _UpdateLightingCount;
 
@@ -40,9 +40,9 @@ namespace Sdk.Ebx {
         public CrowdDynamicState() {
         }
 
-        [global::HashAttribute(-131010406)]
-        [global::EbxFieldMetaAttribute((ushort)34, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-131010406)]
+        [EbxFieldMetaAttribute((ushort)34, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public CrowdKitConfig KitConfig {
             get {
                 return _KitConfig;
@@ -56,9 +56,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The three list slots sit at 16, 24 and 32, each 8 bytes, after KitConfig at 0.
         /// </summary>
-        [global::HashAttribute(-161277266)]
-        [global::EbxFieldMetaAttribute((ushort)68, 16u, typeof(SubregionBoundsState), true, (ushort)16418)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-161277266)]
+        [EbxFieldMetaAttribute((ushort)68, 16u, typeof(SubregionBoundsState), true, (ushort)16418)]
+        [FieldIndexAttribute(3)]
         public System.Collections.Generic.List<SubregionBoundsState> SubregionBounds {
             get {
                 return _SubregionBounds;
@@ -73,9 +73,9 @@ namespace Sdk.Ebx {
         /// List of raw bytes: element type code 16579 with no element class, unlike the struct
         /// lists.
         /// </summary>
-        [global::HashAttribute(1307424241)]
-        [global::EbxFieldMetaAttribute((ushort)68, 24u, null, true, (ushort)16579)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1307424241)]
+        [EbxFieldMetaAttribute((ushort)68, 24u, null, true, (ushort)16579)]
+        [FieldIndexAttribute(9)]
         public System.Collections.Generic.List<byte> VisibilityMasks {
             get {
                 return _VisibilityMasks;
@@ -86,9 +86,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1974683258)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(SubregionState), true, (ushort)16418)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1974683258)]
+        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(SubregionState), true, (ushort)16418)]
+        [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<SubregionState> Subregions {
             get {
                 return _Subregions;
@@ -103,9 +103,9 @@ namespace Sdk.Ebx {
         /// The uint counters pack at 40, 44 and 48. The flags follow at 52, then the single bytes
         /// at 54, 55 and 56.
         /// </summary>
-        [global::HashAttribute(1999240452)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1999240452)]
+        [EbxFieldMetaAttribute((ushort)16643, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public uint UpdateLightingCount {
             get {
                 return _UpdateLightingCount;
@@ -116,9 +116,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-80130063)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 44u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-80130063)]
+        [EbxFieldMetaAttribute((ushort)16643, 44u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public uint KitConfigVersionID {
             get {
                 return _KitConfigVersionID;
@@ -129,9 +129,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(683454694)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(683454694)]
+        [EbxFieldMetaAttribute((ushort)16643, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public uint SpawnCount {
             get {
                 return _SpawnCount;
@@ -142,9 +142,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16611, 52u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16611, 52u, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public ushort FieldFlagChanged0 {
             get {
                 return _FieldFlagChanged0;
@@ -155,9 +155,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1708185385)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 54u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1708185385)]
+        [EbxFieldMetaAttribute((ushort)16547, 54u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public bool DrawThisFrame {
             get {
                 return _DrawThisFrame;
@@ -172,9 +172,9 @@ namespace Sdk.Ebx {
         /// The single mask byte stands beside the per-entry VisibilityMasks list; the two are
         /// stored independently.
         /// </summary>
-        [global::HashAttribute(-576366821)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 55u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-576366821)]
+        [EbxFieldMetaAttribute((ushort)16579, 55u, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public byte VisibilityMask {
             get {
                 return _VisibilityMask;
@@ -185,9 +185,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1893233157)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 56u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1893233157)]
+        [EbxFieldMetaAttribute((ushort)16547, 56u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public bool IsPaused {
             get {
                 return _IsPaused;
@@ -201,9 +201,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Placed at 60 after padding from the bool at 56.
         /// </summary>
-        [global::HashAttribute(-409999550)]
-        [global::EbxFieldMetaAttribute((ushort)34, 60u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-409999550)]
+        [EbxFieldMetaAttribute((ushort)34, 60u, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public SimSignalHandle DynamicTexturesReleasedCallback {
             get {
                 return _DynamicTexturesReleasedCallback;

@@ -3,11 +3,11 @@ namespace Sdk.Ebx {
     /// Named Vec4 parameter with a ParamDb key. It is 16-aligned, so the Vec4 comes first at offset
     /// 0.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)32, "Swarm")]
-    [global::GuidAttribute("1857ef5b-7b8c-985e-7eb2-781a0566b5c3")]
-    [global::HashAttribute(-2074980317)]
+    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)32, "Swarm")]
+    [GuidAttribute("1857ef5b-7b8c-985e-7eb2-781a0566b5c3")]
+    [HashAttribute(-2074980317)]
     public class CrowdDynamicVec4Param {
-        protected global::Sdk.Ebx.CString _ParamName;
+        protected CString _ParamName;
 
         protected global::Sdk.Ebx.Vec4 _ParamValue = new global::Sdk.Ebx.Vec4();
 
@@ -16,9 +16,9 @@ namespace Sdk.Ebx {
         public CrowdDynamicVec4Param() {
         }
 
-        [global::HashAttribute(-73862708)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-73862708)]
+        [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.Vec4 ParamValue {
             get {
                 return _ParamValue;
@@ -32,10 +32,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The name follows the 16-byte vector, at offset 16.
         /// </summary>
-        [global::HashAttribute(-908200103)]
-        [global::EbxFieldMetaAttribute((ushort)115, 16u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
-        public global::Sdk.Ebx.CString ParamName {
+        [HashAttribute(-908200103)]
+        [EbxFieldMetaAttribute((ushort)115, 16u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public CString ParamName {
             get {
                 return _ParamName;
             }
@@ -45,9 +45,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1706766707)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1706766707)]
+        [EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.ParamDbKeyData EsParamKey {
             get {
                 return _EsParamKey;

@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// Inline row of seven floats, one for each supporter group plus a Global value. They sit at
     /// 4-byte steps from offset 0 to 24, which makes up the 28-byte size in EbxClassMeta.
     /// </summary>
-    [global::EbxClassMeta(16416, 4, 28, "SportsCrowdShared")]
-    [global::Guid("5d40eb4d-15e9-2332-e998-dbe9bce4dee4")]
-    [global::TypeInfoGuid("233215e9-98e9-e9db-bce4-dee41d8b7cbc")]
-    [global::Hash(765504708)]
+    [EbxClassMeta(16416, 4, 28, "SportsCrowdShared")]
+    [Guid("5d40eb4d-15e9-2332-e998-dbe9bce4dee4")]
+    [TypeInfoGuid("233215e9-98e9-e9db-bce4-dee41d8b7cbc")]
+    [Hash(765504708)]
     public class CrowdFlagDistributionTunableRow
     {
         /// <summary>
@@ -39,9 +39,9 @@ namespace Sdk.Ebx
         /// index 6, and UltraHome has index 0. Offsets and indices must be kept as they are, not
         /// renumbered to match.
         /// </summary>
-        [global::Hash(-1836094344)]
-        [global::EbxFieldMeta(16691, 0u, (System.Type) null, false, 0)]
-        [global::FieldIndex(6)]
+        [Hash(-1836094344)]
+        [EbxFieldMeta(16691, 0u, (System.Type) null, false, 0)]
+        [FieldIndex(6)]
         public float Global
         {
             get
@@ -55,9 +55,9 @@ namespace Sdk.Ebx
         }
         protected float _Global;
 
-        [global::Hash(26623487)]
-        [global::EbxFieldMeta(16691, 4u, (System.Type) null, false, 0)]
-        [global::FieldIndex(0)]
+        [Hash(26623487)]
+        [EbxFieldMeta(16691, 4u, (System.Type) null, false, 0)]
+        [FieldIndex(0)]
         public float UltraHome
         {
             get
@@ -71,9 +71,9 @@ namespace Sdk.Ebx
         }
         protected float _UltraHome;
 
-        [global::Hash(-1203093897)]
-        [global::EbxFieldMeta(16691, 8u, (System.Type) null, false, 0)]
-        [global::FieldIndex(5)]
+        [Hash(-1203093897)]
+        [EbxFieldMeta(16691, 8u, (System.Type) null, false, 0)]
+        [FieldIndex(5)]
         public float NeutralAway
         {
             get
@@ -87,9 +87,9 @@ namespace Sdk.Ebx
         }
         protected float _NeutralAway;
 
-        [global::Hash(-385322073)]
-        [global::EbxFieldMeta(16691, 12u, (System.Type) null, false, 0)]
-        [global::FieldIndex(3)]
+        [Hash(-385322073)]
+        [EbxFieldMeta(16691, 12u, (System.Type) null, false, 0)]
+        [FieldIndex(3)]
         public float RegularAway
         {
             get
@@ -103,9 +103,9 @@ namespace Sdk.Ebx
         }
         protected float _RegularAway;
 
-        [global::Hash(757365557)]
-        [global::EbxFieldMeta(16691, 16u, (System.Type) null, false, 0)]
-        [global::FieldIndex(1)]
+        [Hash(757365557)]
+        [EbxFieldMeta(16691, 16u, (System.Type) null, false, 0)]
+        [FieldIndex(1)]
         public float UltraAway
         {
             get
@@ -119,9 +119,9 @@ namespace Sdk.Ebx
         }
         protected float _UltraAway;
 
-        [global::Hash(311167280)]
-        [global::EbxFieldMeta(16691, 20u, (System.Type) null, false, 0)]
-        [global::FieldIndex(2)]
+        [Hash(311167280)]
+        [EbxFieldMeta(16691, 20u, (System.Type) null, false, 0)]
+        [FieldIndex(2)]
         public float RegularHome
         {
             get
@@ -135,9 +135,9 @@ namespace Sdk.Ebx
         }
         protected float _RegularHome;
 
-        [global::Hash(-1595397380)]
-        [global::EbxFieldMeta(16691, 24u, (System.Type) null, false, 0)]
-        [global::FieldIndex(4)]
+        [Hash(-1595397380)]
+        [EbxFieldMeta(16691, 24u, (System.Type) null, false, 0)]
+        [FieldIndex(4)]
         public float NeutralHome
         {
             get

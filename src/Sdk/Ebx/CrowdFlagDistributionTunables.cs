@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// Holds one distribution row per flag size. The rows are stored inline, 28 bytes each, at
     /// offsets 0, 28, 56 and 84, which gives the 112-byte size in EbxClassMeta.
     /// </summary>
-    [global::EbxClassMeta(16416, 4, 112, "SportsCrowdShared")]
-    [global::Guid("7298ca03-d625-4c02-4e8e-cc7eb48c72c1")]
-    [global::TypeInfoGuid("4c02d625-8e4e-7ecc-b48c-72c15f588113")]
-    [global::Hash(-368819521)]
+    [EbxClassMeta(16416, 4, 112, "SportsCrowdShared")]
+    [Guid("7298ca03-d625-4c02-4e8e-cc7eb48c72c1")]
+    [TypeInfoGuid("4c02d625-8e4e-7ecc-b48c-72c15f588113")]
+    [Hash(-368819521)]
     public class CrowdFlagDistributionTunables
     {
         /// <summary>
@@ -36,9 +36,9 @@ namespace Sdk.Ebx
         /// The row type has no EbxFieldMeta type argument, because the struct is embedded at the
         /// offset rather than referenced.
         /// </summary>
-        [global::Hash(-1575986543)]
-        [global::EbxFieldMeta(32, 0u, (System.Type) null, false, 0)]
-        [global::FieldIndex(3)]
+        [Hash(-1575986543)]
+        [EbxFieldMeta(32, 0u, (System.Type) null, false, 0)]
+        [FieldIndex(3)]
         public global::Sdk.Ebx.CrowdFlagDistributionTunableRow DoubleFlag
         {
             get
@@ -54,9 +54,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Index 0 belongs to OversizeFlag even though DoubleFlag comes first in memory.
         /// </summary>
-        [global::Hash(-1951125121)]
-        [global::EbxFieldMeta(32, 28u, (System.Type) null, false, 0)]
-        [global::FieldIndex(0)]
+        [Hash(-1951125121)]
+        [EbxFieldMeta(32, 28u, (System.Type) null, false, 0)]
+        [FieldIndex(0)]
         public global::Sdk.Ebx.CrowdFlagDistributionTunableRow OversizeFlag
         {
             get
@@ -69,9 +69,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(936109890)]
-        [global::EbxFieldMeta(32, 56u, (System.Type) null, false, 0)]
-        [global::FieldIndex(1)]
+        [Hash(936109890)]
+        [EbxFieldMeta(32, 56u, (System.Type) null, false, 0)]
+        [FieldIndex(1)]
         public global::Sdk.Ebx.CrowdFlagDistributionTunableRow LargeFlag
         {
             get
@@ -84,9 +84,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1526253422)]
-        [global::EbxFieldMeta(32, 84u, (System.Type) null, false, 0)]
-        [global::FieldIndex(2)]
+        [Hash(-1526253422)]
+        [EbxFieldMeta(32, 84u, (System.Type) null, false, 0)]
+        [FieldIndex(2)]
         public global::Sdk.Ebx.CrowdFlagDistributionTunableRow StandardFlag
         {
             get

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Entity type with no fields in the broadcasting module.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroBroadcasting")]
-    [global::GuidAttribute("320bbf33-de03-6b7e-c7e4-b251f84cf72a")]
-    [global::HashAttribute(-1882688532)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroBroadcasting")]
+    [GuidAttribute("320bbf33-de03-6b7e-c7e4-b251f84cf72a")]
+    [HashAttribute(-1882688532)]
     public class CrowdFlagsToggleEntity : global::Sdk.Ebx.Entity {
         public CrowdFlagsToggleEntity() {
         }

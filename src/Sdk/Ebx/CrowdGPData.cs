@@ -3,11 +3,11 @@ namespace Sdk.Ebx {
     /// Gameplay data holding the two goal positions. The Vec3 values start at 32 and 48 in 16-byte
     /// slots.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)48, "TORMETROGameplayShared")]
-    [global::GuidAttribute("0a9a6fe0-0249-8224-3e7a-298d2eed1a0b")]
-    [global::HashAttribute(-1626366331)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)48, "TORMETROGameplayShared")]
+    [GuidAttribute("0a9a6fe0-0249-8224-3e7a-298d2eed1a0b")]
+    [HashAttribute(-1626366331)]
     public class CrowdGPData : global::Sdk.Ebx.DataContainer {
-        protected global::Sdk.Ebx.CString __id;
+        protected CString __id;
 
         protected global::Sdk.Ebx.Vec3 _HomeGoalPos = new global::Sdk.Ebx.Vec3();
 
@@ -19,12 +19,12 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Transient id; it is derived from the type when left empty.
         /// </summary>
-        [global::IsTransientAttribute()]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
-        public global::Sdk.Ebx.CString __Id {
+        [IsTransientAttribute()]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
+        public CString __Id {
             get {
                 return this.GetId();
             }
@@ -34,9 +34,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1385042300)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1385042300)]
+        [EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.Vec3 HomeGoalPos {
             get {
                 return _HomeGoalPos;
@@ -47,9 +47,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(312906496)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(312906496)]
+        [EbxFieldMetaAttribute((ushort)16418, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Vec3 AwayGoalPos {
             get {
                 return _AwayGoalPos;
@@ -64,10 +64,10 @@ namespace Sdk.Ebx {
         /// Same fallback as CrowdDataWrapper. An unset id becomes "TORMETROGameplayShared.CrowdGPData"
         /// when module display is on, else "CrowdGPData".
         /// </summary>
-        protected virtual global::Sdk.Ebx.CString GetId() {
+        protected virtual CString GetId() {
             if ((((string)(this.__id)) == "")) {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
-                    global::EbxClassMetaAttribute classAttrib = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    EbxClassMetaAttribute classAttrib = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     if (((classAttrib != null)
                                 && (classAttrib.Namespace != ""))) {
                         return (classAttrib.Namespace + ("." + this.GetType().Name));

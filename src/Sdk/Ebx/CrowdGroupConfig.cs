@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// One group's part list.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Swarm")]
-    [global::GuidAttribute("b2ac06c2-fe09-f131-d4ea-a8bda85ca87d")]
-    [global::HashAttribute(-1023835787)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Swarm")]
+    [GuidAttribute("b2ac06c2-fe09-f131-d4ea-a8bda85ca87d")]
+    [HashAttribute(-1023835787)]
     public class CrowdGroupConfig {
         /// <summary>
         /// Byte list with element type code 16579 and no element class.
@@ -14,9 +14,9 @@ namespace Sdk.Ebx {
         public CrowdGroupConfig() {
         }
 
-        [global::HashAttribute(94519048)]
-        [global::EbxFieldMetaAttribute((ushort)68, 0u, null, true, (ushort)16579)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(94519048)]
+        [EbxFieldMetaAttribute((ushort)68, 0u, null, true, (ushort)16579)]
+        [FieldIndexAttribute(0)]
         public System.Collections.Generic.List<byte> PartsInGroup {
             get {
                 return _PartsInGroup;

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Locator entity with no fields; its data is in CrowdIndividualLocatorData.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Swarm")]
-    [global::GuidAttribute("5e2ac6d6-4577-a996-d189-57eb96232b67")]
-    [global::HashAttribute(-2082083541)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Swarm")]
+    [GuidAttribute("5e2ac6d6-4577-a996-d189-57eb96232b67")]
+    [HashAttribute(-2082083541)]
     public class CrowdIndividualLocator : global::Sdk.Ebx.Entity {
         public CrowdIndividualLocator() {
         }

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Event type with no payload, raised in the Swarm module.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Swarm")]
-    [global::GuidAttribute("8dbe7664-d3bd-e2f0-4b4c-87d17bc676dd")]
-    [global::HashAttribute(1533656552)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Swarm")]
+    [GuidAttribute("8dbe7664-d3bd-e2f0-4b4c-87d17bc676dd")]
+    [HashAttribute(1533656552)]
     public class CrowdInitCompletePoseHookEvent : global::Sdk.Ebx.EntityEvent {
         public CrowdInitCompletePoseHookEvent() {
         }

@@ -248,17 +248,17 @@ namespace Sdk.Ebx {
             // A null __id cast to string is not equal to "", so this check only catches an Id set
             // to the empty string.
             if (((string)(this.__id)) == "") {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
-                    global::EbxClassMetaAttribute customAttribute = ((global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(((global::System.Reflection.MemberInfo)(this.GetType())))));
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    EbxClassMetaAttribute customAttribute = ((global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(((global::System.Reflection.MemberInfo)(this.GetType())))));
                     if (((customAttribute != null) 
                                 && (customAttribute.Namespace != ""))) {
                         // GetType() returns the runtime type, so a subclass without its own
                         // EbxClassMeta may still pick up this one's namespace through attribute
                         // inheritance.
-                        return ((global::CString)((customAttribute.Namespace + ("." + ((global::System.Reflection.MemberInfo)(this.GetType())).Name))));
+                        return ((CString)((customAttribute.Namespace + ("." + ((global::System.Reflection.MemberInfo)(this.GetType())).Name))));
                     }
                 }
-                return ((global::CString)(((global::System.Reflection.MemberInfo)(this.GetType())).Name));
+                return ((CString)(((global::System.Reflection.MemberInfo)(this.GetType())).Name));
             }
             return this.__id;
         }

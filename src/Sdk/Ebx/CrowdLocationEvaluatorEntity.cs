@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Entity with no fields in the SportsCrowd module.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "SportsCrowd")]
-    [global::GuidAttribute("f943780a-f752-ea15-d2e4-60194064c815")]
-    [global::HashAttribute(-689194738)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "SportsCrowd")]
+    [GuidAttribute("f943780a-f752-ea15-d2e4-60194064c815")]
+    [HashAttribute(-689194738)]
     public class CrowdLocationEvaluatorEntity : global::Sdk.Ebx.Entity {
         public CrowdLocationEvaluatorEntity() {
         }

@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
         /// This field has the highest FieldIndex (6) but the lowest offset (32). The fields below
         /// follow at offsets 40 to 53.
         /// </summary>
-        protected global::Sdk.PointerRef _CrowdData;
+        protected PointerRef _CrowdData;
         protected int _CrowdMapType;
         protected CrowdSection _SectionOverride;
         protected float _HomeAwayThresh;
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-1640564956)]
         [EbxFieldMetaAttribute(49, 32, null, false, 0)]
         [FieldIndexAttribute(6)]
-        public global::Sdk.PointerRef CrowdData {
+        public PointerRef CrowdData {
             get {
                 return this._CrowdData;
             }

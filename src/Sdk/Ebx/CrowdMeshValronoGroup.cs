@@ -8,7 +8,7 @@ namespace Sdk.Ebx {
     [TypeInfoGuidAttribute("12f78954-98b0-cd5a-4c2b-8bb23376744b")]
     [HashAttribute(2046733747)]
     public class CrowdMeshValronoGroup {
-        protected global::Sdk.PointerRef _ValronoGroup;
+        protected PointerRef _ValronoGroup;
         protected CrowdMeshValronoGroupType _CrowdMeshValronoType;
         /// <summary>
         /// The field meta names MeshValronoGroup as the expected target type of this reference.
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-222342772)]
         [EbxFieldMetaAttribute(49, 0, typeof(global::Sdk.Ebx.MeshValronoGroup), false, 0)]
         [FieldIndexAttribute(1)]
-        public global::Sdk.PointerRef ValronoGroup {
+        public PointerRef ValronoGroup {
             get {
                 return this._ValronoGroup;
             }

@@ -3,16 +3,16 @@ namespace Sdk.Ebx
     /// <summary>
     /// A single-byte shadow record. Equality and hash depend on SwapPartIndex alone.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)1, "Swarm")]
-    [global::GuidAttribute("d205b559-11ef-9085-c963-7d44884189d4")]
-    [global::HashAttribute(702404929)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)1, "Swarm")]
+    [GuidAttribute("d205b559-11ef-9085-c963-7d44884189d4")]
+    [HashAttribute(702404929)]
     public class CrowdMeshVariationDataShadow
     {
         protected byte _SwapPartIndex;
 
-        [global::HashAttribute(1419941264)]
-        [global::EbxFieldMetaAttribute((ushort)16579, (uint)0, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1419941264)]
+        [EbxFieldMetaAttribute((ushort)16579, (uint)0, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public byte SwapPartIndex
         {
             get

@@ -4,17 +4,17 @@ namespace Sdk.Ebx
     /// Two bytes whose offsets are 0 and 1, packed with no padding between them. Both bytes take
     /// part in equality and hashing.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)2, "Swarm")]
-    [global::GuidAttribute("2746fc1c-4864-65d3-f624-afea482d5ef1")]
-    [global::HashAttribute(-23104300)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)2, "Swarm")]
+    [GuidAttribute("2746fc1c-4864-65d3-f624-afea482d5ef1")]
+    [HashAttribute(-23104300)]
     public class CrowdMeshVariationTypeDataShadow
     {
         protected byte _MeshType;
         protected byte _HideFlags;
 
-        [global::HashAttribute(1850495012)]
-        [global::EbxFieldMetaAttribute((ushort)16579, (uint)0, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1850495012)]
+        [EbxFieldMetaAttribute((ushort)16579, (uint)0, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public byte MeshType
         {
             get
@@ -27,9 +27,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-753817444)]
-        [global::EbxFieldMetaAttribute((ushort)16579, (uint)1, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-753817444)]
+        [EbxFieldMetaAttribute((ushort)16579, (uint)1, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public byte HideFlags
         {
             get

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// This type does not override Equals or GetHashCode, so instances compare by reference, unlike
     /// the small value records around it.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)88, "AnimationMotionSynthesis")]
-    [global::GuidAttribute("713410b7-2e09-9d51-179b-fd59e56ebadf")]
-    [global::HashAttribute(-839448655)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)88, "AnimationMotionSynthesis")]
+    [GuidAttribute("713410b7-2e09-9d51-179b-fd59e56ebadf")]
+    [HashAttribute(-839448655)]
     public class CrowdModelAsset : global::Sdk.Ebx.AntAsset
     {
         /// <summary>
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// A pointer to an AssetListAsset. It is the only non-list reference in the asset.
         /// </summary>
-        protected Sdk.PointerRef _ClipList;
+        protected PointerRef _ClipList;
         /// <summary>
         /// ControllerStartTick and ControllerEndTick are separate lists with the same element type.
         /// Nothing here forces them to have equal lengths.
@@ -54,9 +54,9 @@ namespace Sdk.Ebx
         /// The offsets advance by 8 per list (40, 48 ... 112), then by 4 for each scalar from 120
         /// to 148. Inserting a field means shifting every later offset.
         /// </summary>
-        [global::HashAttribute(634990923)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)40, (System.Type)null, true, (ushort)16643)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(634990923)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)40, (System.Type)null, true, (ushort)16643)]
+        [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<uint> AnimCatMap
         {
             get
@@ -69,9 +69,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(589641154)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)48, (System.Type)null, true, (ushort)16643)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(589641154)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)48, (System.Type)null, true, (ushort)16643)]
+        [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<uint> ReactionMap
         {
             get
@@ -84,9 +84,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1595489492)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)56, (System.Type)null, true, (ushort)16579)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1595489492)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)56, (System.Type)null, true, (ushort)16579)]
+        [FieldIndexAttribute(3)]
         public System.Collections.Generic.List<byte> qTableData
         {
             get
@@ -99,9 +99,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1981958248)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)64, (System.Type)null, true, (ushort)16643)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1981958248)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)64, (System.Type)null, true, (ushort)16643)]
+        [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<uint> FrameIdtoChunkId
         {
             get
@@ -114,9 +114,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-409131719)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)72, (System.Type)null, true, (ushort)16643)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-409131719)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)72, (System.Type)null, true, (ushort)16643)]
+        [FieldIndexAttribute(5)]
         public System.Collections.Generic.List<uint> ChunkIdtoFrame0
         {
             get
@@ -129,9 +129,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1382209201)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)80, (System.Type)null, true, (ushort)16627)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1382209201)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)80, (System.Type)null, true, (ushort)16627)]
+        [FieldIndexAttribute(6)]
         public System.Collections.Generic.List<int> NeighbourListData
         {
             get
@@ -144,9 +144,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-259333817)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)88, (System.Type)null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-259333817)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)88, (System.Type)null, true, (ushort)16691)]
+        [FieldIndexAttribute(7)]
         public System.Collections.Generic.List<float> NeighbourDistData
         {
             get
@@ -159,10 +159,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-769509550)]
-        [global::EbxFieldMetaAttribute((ushort)49, (uint)96, typeof(global::Sdk.Ebx.AssetListAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
-        public Sdk.PointerRef ClipList
+        [HashAttribute(-769509550)]
+        [EbxFieldMetaAttribute((ushort)49, (uint)96, typeof(global::Sdk.Ebx.AssetListAsset), false, (ushort)0)]
+        [FieldIndexAttribute(8)]
+        public PointerRef ClipList
         {
             get
             {
@@ -174,9 +174,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(387170556)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)104, (System.Type)null, true, (ushort)16627)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(387170556)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)104, (System.Type)null, true, (ushort)16627)]
+        [FieldIndexAttribute(9)]
         public System.Collections.Generic.List<int> ControllerStartTick
         {
             get
@@ -189,9 +189,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(153828291)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)112, (System.Type)null, true, (ushort)16627)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(153828291)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)112, (System.Type)null, true, (ushort)16627)]
+        [FieldIndexAttribute(10)]
         public System.Collections.Generic.List<int> ControllerEndTick
         {
             get
@@ -208,9 +208,9 @@ namespace Sdk.Ebx
         /// ChunkSize, the neighbour count and the reaction counts are unsigned, so negative values
         /// cannot be stored. Nothing here checks them against the list lengths.
         /// </summary>
-        [global::HashAttribute(296479684)]
-        [global::EbxFieldMetaAttribute((ushort)16643, (uint)120, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(296479684)]
+        [EbxFieldMetaAttribute((ushort)16643, (uint)120, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public uint ChunkSize
         {
             get
@@ -223,9 +223,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1801297669)]
-        [global::EbxFieldMetaAttribute((ushort)16643, (uint)124, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(1801297669)]
+        [EbxFieldMetaAttribute((ushort)16643, (uint)124, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public uint NumberOfNeighbours
         {
             get
@@ -238,9 +238,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-235203499)]
-        [global::EbxFieldMetaAttribute((ushort)16643, (uint)128, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-235203499)]
+        [EbxFieldMetaAttribute((ushort)16643, (uint)128, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public uint NumberOfModelReactionTypes
         {
             get
@@ -253,9 +253,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(455388134)]
-        [global::EbxFieldMetaAttribute((ushort)16643, (uint)132, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(455388134)]
+        [EbxFieldMetaAttribute((ushort)16643, (uint)132, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public uint NumberOfGameReactionTypes
         {
             get
@@ -268,9 +268,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1940998347)]
-        [global::EbxFieldMetaAttribute((ushort)16643, (uint)136, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-1940998347)]
+        [EbxFieldMetaAttribute((ushort)16643, (uint)136, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public uint NumberOfGameReactionProfiles
         {
             get
@@ -286,9 +286,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// The float parameters are stored as plain values, with no range enforced on set.
         /// </summary>
-        [global::HashAttribute(-1601598520)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)140, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-1601598520)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)140, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public float RandomQActionProbability
         {
             get
@@ -301,9 +301,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(231502799)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)144, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(231502799)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)144, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public float Temperature
         {
             get
@@ -316,9 +316,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-708816921)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)148, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-708816921)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)148, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public float ActionWeight
         {
             get

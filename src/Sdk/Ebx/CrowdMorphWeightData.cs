@@ -3,16 +3,16 @@ namespace Sdk.Ebx
     /// <summary>
     /// A wrapper around a single float list.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Swarm")]
-    [global::GuidAttribute("f953c31c-f186-5ed7-b83a-7d57917d5317")]
-    [global::HashAttribute(-1785585369)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Swarm")]
+    [GuidAttribute("f953c31c-f186-5ed7-b83a-7d57917d5317")]
+    [HashAttribute(-1785585369)]
     public class CrowdMorphWeightData
     {
         protected global::System.Collections.Generic.List<float> _Weights =  new global::System.Collections.Generic.List<float>();
 
-        [global::HashAttribute(-199708691)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)0, (System.Type)null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-199708691)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)0, (System.Type)null, true, (ushort)16691)]
+        [FieldIndexAttribute(0)]
         public System.Collections.Generic.List<float> Weights
         {
             get

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// The transform occupies offsets 0 to 63, and Radius follows at 64.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)80, "Swarm")]
-    [global::GuidAttribute("517f52d0-bdf6-b548-07e1-f60f73b33081")]
-    [global::HashAttribute(-1898451081)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)80, "Swarm")]
+    [GuidAttribute("517f52d0-bdf6-b548-07e1-f60f73b33081")]
+    [HashAttribute(-1898451081)]
     public class CrowdObstacle
     {
         protected float _Radius;
@@ -14,9 +14,9 @@ namespace Sdk.Ebx
         /// Transform is declared first but is index 1, and Radius is index 0. Serialization order
         /// follows FieldIndex, not source order.
         /// </summary>
-        [global::HashAttribute(-34316162)]
-        [global::EbxFieldMetaAttribute((ushort)16418, (uint)0, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-34316162)]
+        [EbxFieldMetaAttribute((ushort)16418, (uint)0, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public LinearTransform Transform
         {
             get
@@ -29,9 +29,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1234192038)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)64, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1234192038)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)64, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public float Radius
         {
             get

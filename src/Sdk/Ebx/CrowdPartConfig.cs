@@ -3,12 +3,12 @@ namespace Sdk.Ebx {
     /// Layout record for one crowd part. Field offsets in the metadata run from 0 to 159, so list
     /// fields take 8 bytes each and the scalar flags pack into single bytes at the end.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)96, "Swarm")]
-    [global::GuidAttribute("ab7fb4a8-9b7e-454b-a449-6b33b64726dd")]
-    [global::HashAttribute(-1793649630)]
+    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)96, "Swarm")]
+    [GuidAttribute("ab7fb4a8-9b7e-454b-a449-6b33b64726dd")]
+    [HashAttribute(-1793649630)]
     public class CrowdPartConfig
     {
-        protected global::Sdk.PointerRef _PropSkeleton;
+        protected PointerRef _PropSkeleton;
         protected bool _IsInitialized;
         protected byte _NormalizedPartTypeId;
         protected byte _StencilBits;
@@ -21,9 +21,9 @@ namespace Sdk.Ebx {
         /// The field index sets the logical order (3), which differs from the declaration order.
         /// Keep it unchanged when reordering properties.
         /// </summary>
-        [global::HashAttribute(-579761406)]
-        [global::EbxFieldMetaAttribute((ushort)34, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-579761406)]
+        [EbxFieldMetaAttribute((ushort)34, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.CrowdTextureArray StaticTextureArray
 		{
             get
@@ -39,10 +39,10 @@ namespace Sdk.Ebx {
         /// The list fields here carry their element type and an element type code in the metadata.
         /// The offsets step by 8 from 64 to 144.
         /// </summary>
-        [global::HashAttribute(-1555500891)]
-        [global::EbxFieldMetaAttribute((ushort)68, 64u, typeof(global::Sdk.Ebx.FBMorphBlendsAsset), true, (ushort)48)]
-        [global::FieldIndexAttribute(1)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> MorphTargets
+        [HashAttribute(-1555500891)]
+        [EbxFieldMetaAttribute((ushort)68, 64u, typeof(global::Sdk.Ebx.FBMorphBlendsAsset), true, (ushort)48)]
+        [FieldIndexAttribute(1)]
+        public global::System.Collections.Generic.List<PointerRef> MorphTargets
 		{
             get
 			{
@@ -53,9 +53,9 @@ namespace Sdk.Ebx {
                 _MorphTargets = value;
             }
         }
-        [global::HashAttribute(-186806788)]
-        [global::EbxFieldMetaAttribute((ushort)68, 72u, typeof(global::Sdk.Ebx.BoolOverride), true, (ushort)24704)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-186806788)]
+        [EbxFieldMetaAttribute((ushort)68, 72u, typeof(global::Sdk.Ebx.BoolOverride), true, (ushort)24704)]
+        [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.BoolOverride> ClampMaximumValrono
 		{
             get
@@ -70,10 +70,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Field index 0 is the first logical field, even though it is declared fourth.
         /// </summary>
-        [global::HashAttribute(-638242945)]
-        [global::EbxFieldMetaAttribute((ushort)68, 80u, typeof(global::Sdk.Ebx.MeshBaseAsset), true, (ushort)48)]
-        [global::FieldIndexAttribute(0)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> Mesh
+        [HashAttribute(-638242945)]
+        [EbxFieldMetaAttribute((ushort)68, 80u, typeof(global::Sdk.Ebx.MeshBaseAsset), true, (ushort)48)]
+        [FieldIndexAttribute(0)]
+        public global::System.Collections.Generic.List<PointerRef> Mesh
 		{
             get
 			{
@@ -84,9 +84,9 @@ namespace Sdk.Ebx {
                 _Mesh = value;
             }
         }
-        [global::HashAttribute(757427813)]
-        [global::EbxFieldMetaAttribute((ushort)68, 88u, typeof(global::Sdk.Ebx.CrowdVertexAnimationType), true, (ushort)16517)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(757427813)]
+        [EbxFieldMetaAttribute((ushort)68, 88u, typeof(global::Sdk.Ebx.CrowdVertexAnimationType), true, (ushort)16517)]
+        [FieldIndexAttribute(13)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdVertexAnimationType> VertexAnimationType
 		{
             get
@@ -98,9 +98,9 @@ namespace Sdk.Ebx {
                 _VertexAnimationType = value;
             }
         }
-        [global::HashAttribute(1036170159)]
-        [global::EbxFieldMetaAttribute((ushort)68, 96u, null, true, (ushort)16579)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(1036170159)]
+        [EbxFieldMetaAttribute((ushort)68, 96u, null, true, (ushort)16579)]
+        [FieldIndexAttribute(10)]
         public global::System.Collections.Generic.List<byte> Priority
 		{
             get
@@ -112,9 +112,9 @@ namespace Sdk.Ebx {
                 _Priority = value;
             }
         }
-        [global::HashAttribute(-674220763)]
-        [global::EbxFieldMetaAttribute((ushort)68, 104u, typeof(global::Sdk.Ebx.CrowdDynamicVec4Param), true, (ushort)34)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-674220763)]
+        [EbxFieldMetaAttribute((ushort)68, 104u, typeof(global::Sdk.Ebx.CrowdDynamicVec4Param), true, (ushort)34)]
+        [FieldIndexAttribute(5)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdDynamicVec4Param> DynamicVec4Params
 		{
             get
@@ -126,9 +126,9 @@ namespace Sdk.Ebx {
                 _DynamicVec4Params = value;
             }
         }
-        [global::HashAttribute(-827949705)]
-        [global::EbxFieldMetaAttribute((ushort)68, 112u, typeof(global::Sdk.Ebx.CrowdPropData), true, (ushort)34)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-827949705)]
+        [EbxFieldMetaAttribute((ushort)68, 112u, typeof(global::Sdk.Ebx.CrowdPropData), true, (ushort)34)]
+        [FieldIndexAttribute(9)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdPropData> PropDataArray
 		{
             get
@@ -144,10 +144,10 @@ namespace Sdk.Ebx {
         /// This is a single pointer, not a list. It sits at offset 120 between the list fields, and
         /// Equals compares it without a reference cast.
         /// </summary>
-        [global::HashAttribute(58325620)]
-        [global::EbxFieldMetaAttribute((ushort)49, 120u, typeof(global::Sdk.Ebx.SkeletonAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
-        public global::Sdk.PointerRef PropSkeleton
+        [HashAttribute(58325620)]
+        [EbxFieldMetaAttribute((ushort)49, 120u, typeof(global::Sdk.Ebx.SkeletonAsset), false, (ushort)0)]
+        [FieldIndexAttribute(8)]
+        public PointerRef PropSkeleton
 		{
             get
 			{
@@ -158,9 +158,9 @@ namespace Sdk.Ebx {
                 _PropSkeleton = value;
             }
         }
-        [global::HashAttribute(-1629216827)]
-        [global::EbxFieldMetaAttribute((ushort)68, 128u, null, true, (ushort)16547)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1629216827)]
+        [EbxFieldMetaAttribute((ushort)68, 128u, null, true, (ushort)16547)]
+        [FieldIndexAttribute(6)]
         public global::System.Collections.Generic.List<bool> TargetTrackingEnabled
 		{
             get
@@ -172,9 +172,9 @@ namespace Sdk.Ebx {
                 _TargetTrackingEnabled = value;
             }
         }
-        [global::HashAttribute(-1232232501)]
-        [global::EbxFieldMetaAttribute((ushort)68, 136u, null, true, (ushort)16643)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-1232232501)]
+        [EbxFieldMetaAttribute((ushort)68, 136u, null, true, (ushort)16643)]
+        [FieldIndexAttribute(14)]
         public global::System.Collections.Generic.List<uint> VariationHash
 		{
             get
@@ -186,9 +186,9 @@ namespace Sdk.Ebx {
                 _VariationHash = value;
             }
         }
-        [global::HashAttribute(1739990771)]
-        [global::EbxFieldMetaAttribute((ushort)68, 144u, typeof(global::Sdk.Ebx.CrowdTextureArray), true, (ushort)34)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1739990771)]
+        [EbxFieldMetaAttribute((ushort)68, 144u, typeof(global::Sdk.Ebx.CrowdTextureArray), true, (ushort)34)]
+        [FieldIndexAttribute(4)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdTextureArray> DynamicTextureArrays
 		{
             get
@@ -204,9 +204,9 @@ namespace Sdk.Ebx {
         /// The scalars take one byte each, at offsets 152 through 159. Changing a type here would
         /// shift every later offset.
         /// </summary>
-        [global::HashAttribute(-286103536)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 152u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-286103536)]
+        [EbxFieldMetaAttribute((ushort)16547, 152u, null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public bool IsInitialized
 		{
             get
@@ -218,9 +218,9 @@ namespace Sdk.Ebx {
                 _IsInitialized = value;
             }
         }
-        [global::HashAttribute(1563644688)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 153u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(1563644688)]
+        [EbxFieldMetaAttribute((ushort)16579, 153u, null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public byte NormalizedPartTypeId
 		{
             get
@@ -232,9 +232,9 @@ namespace Sdk.Ebx {
                 _NormalizedPartTypeId = value;
             }
         }
-        [global::HashAttribute(-62842622)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 154u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-62842622)]
+        [EbxFieldMetaAttribute((ushort)16579, 154u, null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public byte StencilBits
 		{
             get
@@ -246,9 +246,9 @@ namespace Sdk.Ebx {
                 _StencilBits = value;
             }
         }
-        [global::HashAttribute(823073564)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 155u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(823073564)]
+        [EbxFieldMetaAttribute((ushort)16547, 155u, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public bool RenderInLrv
 		{
             get
@@ -260,9 +260,9 @@ namespace Sdk.Ebx {
                 _RenderInLrv = value;
             }
         }
-        [global::HashAttribute(968870641)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 156u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(968870641)]
+        [EbxFieldMetaAttribute((ushort)16579, 156u, null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public byte SharedShadowPartIndex
 		{
             get
@@ -274,9 +274,9 @@ namespace Sdk.Ebx {
                 _SharedShadowPartIndex = value;
             }
         }
-        [global::HashAttribute(105749026)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 157u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(105749026)]
+        [EbxFieldMetaAttribute((ushort)16579, 157u, null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public byte MinShadowValrono
 		{
             get
@@ -288,9 +288,9 @@ namespace Sdk.Ebx {
                 _MinShadowValrono = value;
             }
         }
-        [global::HashAttribute(1043776303)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 158u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1043776303)]
+        [EbxFieldMetaAttribute((ushort)16547, 158u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public bool PropSkinningEnabled
 		{
             get
@@ -302,9 +302,9 @@ namespace Sdk.Ebx {
                 _PropSkinningEnabled = value;
             }
         }
-        [global::HashAttribute(-757252236)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 159u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-757252236)]
+        [EbxFieldMetaAttribute((ushort)16547, 159u, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public bool ApplyScaleAndJitter
 		{
             get
@@ -322,9 +322,9 @@ namespace Sdk.Ebx {
 		/// GetHashCode on each list without a null check, unless a setter stores null.
 		/// </summary>
 		protected global::Sdk.Ebx.CrowdTextureArray _StaticTextureArray = new global::Sdk.Ebx.CrowdTextureArray();
-		protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _MorphTargets = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+		protected global::System.Collections.Generic.List<PointerRef> _MorphTargets = new global::System.Collections.Generic.List<PointerRef>();
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.BoolOverride> _ClampMaximumValrono = new global::System.Collections.Generic.List<global::Sdk.Ebx.BoolOverride>();
-		protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Mesh = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+		protected global::System.Collections.Generic.List<PointerRef> _Mesh = new global::System.Collections.Generic.List<PointerRef>();
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdVertexAnimationType> _VertexAnimationType = new global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdVertexAnimationType>();
 		protected global::System.Collections.Generic.List<byte> _Priority = new global::System.Collections.Generic.List<byte>();
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdDynamicVec4Param> _DynamicVec4Params = new global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdDynamicVec4Param>();

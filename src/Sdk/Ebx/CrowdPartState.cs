@@ -2,16 +2,16 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Size 8 with alignment 4. CrowdPart sits at offset 0 and Show at offset 4.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "Swarm")]
-    [global::GuidAttribute("e1c6ff13-9ba1-61ca-60d8-26dd5e29f1e5")]
-    [global::HashAttribute(-1034015007)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "Swarm")]
+    [GuidAttribute("e1c6ff13-9ba1-61ca-60d8-26dd5e29f1e5")]
+    [HashAttribute(-1034015007)]
     public class CrowdPartState
     {
         protected global::Sdk.Ebx.CrowdPartType _CrowdPart;
         protected bool _Show;
-        [global::HashAttribute(478282657)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(478282657)]
+        [EbxFieldMetaAttribute((ushort)16517, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.CrowdPartType CrowdPart
 		{
             get
@@ -23,9 +23,9 @@ namespace Sdk.Ebx {
                 _CrowdPart = value;
             }
         }
-        [global::HashAttribute(-1467170728)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 4u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1467170728)]
+        [EbxFieldMetaAttribute((ushort)16547, 4u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public bool Show
 		{
             get

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// This is a data container, so it carries an editor-only Id that is not stored with the
     /// record's own fields.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "SportsCrowdShared")]
-    [global::GuidAttribute("8c75dcbd-ca58-1a6a-70d7-1f2e62f7d3d6")]
-    [global::HashAttribute(1662480955)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "SportsCrowdShared")]
+    [GuidAttribute("8c75dcbd-ca58-1a6a-70d7-1f2e62f7d3d6")]
+    [HashAttribute(1662480955)]
     public class CrowdPartTypeAndRadiusArray : global::Sdk.Ebx.DataContainer
     {
         protected CString __id;
@@ -13,11 +13,11 @@ namespace Sdk.Ebx {
         /// The transient Id shows under Annotations. The getter falls back to a name derived from
         /// the type when no Id has been set.
         /// </summary>
-        [global::IsTransientAttribute()]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute()]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id
 		{
             get
@@ -29,9 +29,9 @@ namespace Sdk.Ebx {
                 __id = value;
             }
         }
-        [global::HashAttribute(156941969)]
-        [global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.CrowdPartTypeAndRadius), true, (ushort)16416)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(156941969)]
+        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.CrowdPartTypeAndRadius), true, (ushort)16416)]
+        [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdPartTypeAndRadius> CrowdPartTypes
 		{
             get
@@ -50,8 +50,8 @@ namespace Sdk.Ebx {
         /// </summary>
         protected virtual CString GetId() {
             if ((string)__id == "") {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
-                    global::EbxClassMetaAttribute ebxClassMetaAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>((System.Reflection.MemberInfo)((object)this).GetType());
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    EbxClassMetaAttribute ebxClassMetaAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((System.Reflection.MemberInfo)((object)this).GetType());
                     if ((object)ebxClassMetaAttribute != null && ebxClassMetaAttribute.Namespace != "") {
                         return (CString)(ebxClassMetaAttribute.Namespace + "." + ((System.Reflection.MemberInfo)((object)this).GetType()).Name);
                     }

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Adds one material field, placed at offset 112 after the base component data.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)112, "Swarm")]
-    [global::GuidAttribute("b7a07371-e3ef-1475-8ad4-fc89c9b93b0d")]
-    [global::HashAttribute(-514192116)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)112, "Swarm")]
+    [GuidAttribute("b7a07371-e3ef-1475-8ad4-fc89c9b93b0d")]
+    [HashAttribute(-514192116)]
     public class CrowdPhysicsComponentData : global::Sdk.Ebx.BaseSwarmComponentData
     {
         /// <summary>
@@ -12,9 +12,9 @@ namespace Sdk.Ebx {
         /// object.
         /// </summary>
         protected global::Sdk.Ebx.MaterialDecl _MaterialPair = new global::Sdk.Ebx.MaterialDecl();
-        [global::HashAttribute(-2066124701)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 112u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-2066124701)]
+        [EbxFieldMetaAttribute((ushort)16418, 112u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public global::Sdk.Ebx.MaterialDecl MaterialPair
 		{
             get

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Size 32 with alignment 8. The three list fields sit at offsets 0, 8 and 16, followed by four
     /// uint counters and one flag byte.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "Swarm")]
-    [global::GuidAttribute("e7649c4d-80a4-a346-ec75-3fa5bf725285")]
-    [global::HashAttribute(-1024810012)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "Swarm")]
+    [GuidAttribute("e7649c4d-80a4-a346-ec75-3fa5bf725285")]
+    [HashAttribute(-1024810012)]
     public class CrowdPlacementDataDynamicState
     {
         protected uint _PlacementDataDirtyFromDynamicCount;
@@ -17,9 +17,9 @@ namespace Sdk.Ebx {
         /// The field index order (3, 1, 2) differs from the declaration order. This list shares its
         /// hash and offset with the same field in the static state.
         /// </summary>
-        [global::HashAttribute(1757351879)]
-        [global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.CrowdPlacementFlagsDataShadow), true, (ushort)16418)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1757351879)]
+        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.CrowdPlacementFlagsDataShadow), true, (ushort)16418)]
+        [FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdPlacementFlagsDataShadow> PlacementFlagsData
 		{
             get
@@ -31,9 +31,9 @@ namespace Sdk.Ebx {
                 _PlacementFlagsData = value;
             }
         }
-        [global::HashAttribute(-1865033645)]
-        [global::EbxFieldMetaAttribute((ushort)68, 8u, typeof(global::Sdk.Ebx.CrowdPlacementDataShadow), true, (ushort)16418)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1865033645)]
+        [EbxFieldMetaAttribute((ushort)68, 8u, typeof(global::Sdk.Ebx.CrowdPlacementDataShadow), true, (ushort)16418)]
+        [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdPlacementDataShadow> PlacementData
 		{
             get
@@ -45,9 +45,9 @@ namespace Sdk.Ebx {
                 _PlacementData = value;
             }
         }
-        [global::HashAttribute(-2135882972)]
-        [global::EbxFieldMetaAttribute((ushort)68, 16u, typeof(global::Sdk.Ebx.CrowdQuatDataShadow), true, (ushort)16418)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-2135882972)]
+        [EbxFieldMetaAttribute((ushort)68, 16u, typeof(global::Sdk.Ebx.CrowdQuatDataShadow), true, (ushort)16418)]
+        [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdQuatDataShadow> QuatData
 		{
             get
@@ -63,9 +63,9 @@ namespace Sdk.Ebx {
         /// The counters are 4-byte uints at offsets 24 to 36. The flag byte at offset 40 comes
         /// last, after them.
         /// </summary>
-        [global::HashAttribute(-1047864721)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 24u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1047864721)]
+        [EbxFieldMetaAttribute((ushort)16643, 24u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public uint PlacementDataDirtyFromDynamicCount
 		{
             get
@@ -77,9 +77,9 @@ namespace Sdk.Ebx {
                 _PlacementDataDirtyFromDynamicCount = value;
             }
         }
-        [global::HashAttribute(-932306091)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 28u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-932306091)]
+        [EbxFieldMetaAttribute((ushort)16643, 28u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public uint AgentCount
 		{
             get
@@ -91,9 +91,9 @@ namespace Sdk.Ebx {
                 _AgentCount = value;
             }
         }
-        [global::HashAttribute(1981610094)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1981610094)]
+        [EbxFieldMetaAttribute((ushort)16643, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public uint PlacementDataDirtyFromStaticCount
 		{
             get
@@ -105,9 +105,9 @@ namespace Sdk.Ebx {
                 _PlacementDataDirtyFromStaticCount = value;
             }
         }
-        [global::HashAttribute(211671104)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 36u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(211671104)]
+        [EbxFieldMetaAttribute((ushort)16643, 36u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public uint BuildSqpCount
 		{
             get
@@ -119,9 +119,9 @@ namespace Sdk.Ebx {
                 _BuildSqpCount = value;
             }
         }
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16579, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public byte FieldFlagChanged0
 		{
             get

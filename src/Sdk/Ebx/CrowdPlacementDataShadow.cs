@@ -2,15 +2,15 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Size 16 with alignment 16, holding one Vec4 at offset 0.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)16, "Swarm")]
-    [global::GuidAttribute("d8244c80-594b-66e5-add5-0ba7efdd656e")]
-    [global::HashAttribute(-1143202027)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)16, "Swarm")]
+    [GuidAttribute("d8244c80-594b-66e5-add5-0ba7efdd656e")]
+    [HashAttribute(-1143202027)]
     public class CrowdPlacementDataShadow
     {
         protected global::Sdk.Vec4 _PosRotationHalfScaleHalf = new global::Sdk.Vec4();
-        [global::HashAttribute(-1383782208)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1383782208)]
+        [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public global::Sdk.Vec4 PosRotationHalfScaleHalf
 		{
             get

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Size 16 with alignment 8. The lists are at offsets 0, 8 and 16, the flag byte at 24, and the
     /// handle at 26.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Swarm")]
-    [global::GuidAttribute("16ba435f-a52d-fe3b-ccb2-e15ea5149166")]
-    [global::HashAttribute(1547828542)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Swarm")]
+    [GuidAttribute("16ba435f-a52d-fe3b-ccb2-e15ea5149166")]
+    [HashAttribute(1547828542)]
     public class CrowdPlacementDataStaticState
     {
         protected byte _FieldFlagChanged0;
@@ -13,9 +13,9 @@ namespace Sdk.Ebx {
         /// The handle is initialised to a new instance so it is never null by default.
         /// </summary>
         protected global::Sdk.Ebx.CrowdHandle _CrowdHandle = new global::Sdk.Ebx.CrowdHandle();
-        [global::HashAttribute(1757351879)]
-        [global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.CrowdPlacementFlagsDataShadow), true, (ushort)16418)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1757351879)]
+        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.CrowdPlacementFlagsDataShadow), true, (ushort)16418)]
+        [FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdPlacementFlagsDataShadow> PlacementFlagsData
 		{
             get
@@ -27,9 +27,9 @@ namespace Sdk.Ebx {
                 _PlacementFlagsData = value;
             }
         }
-        [global::HashAttribute(-1865033645)]
-        [global::EbxFieldMetaAttribute((ushort)68, 8u, typeof(global::Sdk.Ebx.CrowdPlacementDataShadow), true, (ushort)16418)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1865033645)]
+        [EbxFieldMetaAttribute((ushort)68, 8u, typeof(global::Sdk.Ebx.CrowdPlacementDataShadow), true, (ushort)16418)]
+        [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdPlacementDataShadow> PlacementData
 		{
             get
@@ -41,9 +41,9 @@ namespace Sdk.Ebx {
                 _PlacementData = value;
             }
         }
-        [global::HashAttribute(-2135882972)]
-        [global::EbxFieldMetaAttribute((ushort)68, 16u, typeof(global::Sdk.Ebx.CrowdQuatDataShadow), true, (ushort)16418)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-2135882972)]
+        [EbxFieldMetaAttribute((ushort)68, 16u, typeof(global::Sdk.Ebx.CrowdQuatDataShadow), true, (ushort)16418)]
+        [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.CrowdQuatDataShadow> QuatData
 		{
             get
@@ -55,9 +55,9 @@ namespace Sdk.Ebx {
                 _QuatData = value;
             }
         }
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 24u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16579, 24u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public byte FieldFlagChanged0
 		{
             get
@@ -72,9 +72,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// CrowdHandle has field index 0 but the highest offset, 26.
         /// </summary>
-        [global::HashAttribute(-1953283272)]
-        [global::EbxFieldMetaAttribute((ushort)34, 26u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1953283272)]
+        [EbxFieldMetaAttribute((ushort)34, 26u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.CrowdHandle CrowdHandle
 		{
             get

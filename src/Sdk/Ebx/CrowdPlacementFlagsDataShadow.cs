@@ -2,15 +2,15 @@ namespace Sdk.Ebx {
     /// <summary>
     /// This one-byte record holds a single flags byte.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)1, "Swarm")]
-    [global::GuidAttribute("a4eeb807-ab3b-c58e-85a7-5d8b6bc6db34")]
-    [global::HashAttribute(1485084038)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)1, "Swarm")]
+    [GuidAttribute("a4eeb807-ab3b-c58e-85a7-5d8b6bc6db34")]
+    [HashAttribute(1485084038)]
     public class CrowdPlacementFlagsDataShadow
     {
         protected byte _PlacementFlags;
-        [global::HashAttribute(1343536864)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1343536864)]
+        [EbxFieldMetaAttribute((ushort)16579, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public byte PlacementFlags
 		{
             get

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Individual placement entity type with no fields of its own.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Swarm")]
-    [global::GuidAttribute("788caa87-dfaa-8879-e51e-63e9ccf091f7")]
-    [global::HashAttribute(1356542621)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Swarm")]
+    [GuidAttribute("788caa87-dfaa-8879-e51e-63e9ccf091f7")]
+    [HashAttribute(1356542621)]
     public class CrowdPlacementIndividualEntity : global::Sdk.Ebx.CrowdPlacementBaseEntity
     {
     }

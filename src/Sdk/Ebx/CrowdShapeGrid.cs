@@ -19,7 +19,7 @@ namespace Sdk.Ebx
 		[Hash(961678139)]
 		[EbxFieldMeta((ushort)EbxFieldType.Inherited | (ushort)EbxFieldType.Pointer, 0x30, typeof(VectorShapeData), false)]
 		[FieldIndex(0)]
-		public Sdk.PointerRef GridShape { get { return _GridShape; } set { _GridShape = value;} }
+		public PointerRef GridShape { get { return _GridShape; } set { _GridShape = value;} }
 		[Hash(302690622)]
 		[EbxFieldMeta((ushort)EbxFieldType.Struct, 0x0, null, false)]
 		[FieldIndex(1)]
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 		[FieldIndex(2)]
 		public Vec2 firstValidCellTopLeftPos { get { return _firstValidCellTopLeftPos; } set { _firstValidCellTopLeftPos = value;} }
 
-		protected Sdk.PointerRef _GridShape;
+		protected PointerRef _GridShape;
 		protected CompressedCrowdShapeGridData _GridData = new CompressedCrowdShapeGridData();
 		protected Vec2 _firstValidCellTopLeftPos = new Vec2();
 

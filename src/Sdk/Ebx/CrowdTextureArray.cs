@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Equals compares the lists by reference, so copies with identical contents are unequal.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)32, "Swarm")]
-    [global::GuidAttribute("234a8957-9e26-3258-bcd4-7e0c2a6085dc")]
-    [global::HashAttribute(-548779355)]
+    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)32, "Swarm")]
+    [GuidAttribute("234a8957-9e26-3258-bcd4-7e0c2a6085dc")]
+    [HashAttribute(-548779355)]
     public class CrowdTextureArray
     {
         /// <summary>
@@ -28,9 +28,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::Sdk.Ebx.ParamDbKeyData _EsParamKey =  new global::Sdk.Ebx.ParamDbKeyData();
 
-        [global::HashAttribute(-820653964)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)0, (System.Type)null, true, (ushort)16627)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-820653964)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)0, (System.Type)null, true, (ushort)16627)]
+        [FieldIndexAttribute(6)]
         public System.Collections.Generic.List<int> SliceIndices
         {
             get
@@ -43,9 +43,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-908200103)]
-        [global::EbxFieldMetaAttribute((ushort)115, (uint)8, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-908200103)]
+        [EbxFieldMetaAttribute((ushort)115, (uint)8, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public CString ParamName
         {
             get
@@ -58,9 +58,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1316941956)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)16, typeof(global::Sdk.Ebx.CrowdTextureEntry), true, (ushort)34)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1316941956)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)16, typeof(global::Sdk.Ebx.CrowdTextureEntry), true, (ushort)34)]
+        [FieldIndexAttribute(5)]
         public System.Collections.Generic.List<CrowdTextureEntry> Textures
         {
             get
@@ -77,9 +77,9 @@ namespace Sdk.Ebx
         /// The width and height sit at offsets 24 and 32, with ArrayIndex between them at 28. Their
         /// indices are 3, 2 and 4.
         /// </summary>
-        [global::HashAttribute(1007053962)]
-        [global::EbxFieldMetaAttribute((ushort)16627, (uint)24, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1007053962)]
+        [EbxFieldMetaAttribute((ushort)16627, (uint)24, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public int MaxWidth
         {
             get
@@ -92,9 +92,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(537544809)]
-        [global::EbxFieldMetaAttribute((ushort)16627, (uint)28, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(537544809)]
+        [EbxFieldMetaAttribute((ushort)16627, (uint)28, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int ArrayIndex
         {
             get
@@ -107,9 +107,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1387161827)]
-        [global::EbxFieldMetaAttribute((ushort)16627, (uint)32, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1387161827)]
+        [EbxFieldMetaAttribute((ushort)16627, (uint)32, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public int MaxHeight
         {
             get
@@ -125,9 +125,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// At offset 48 the struct-like key leaves a gap after MaxHeight, which ends at 36.
         /// </summary>
-        [global::HashAttribute(-1706766707)]
-        [global::EbxFieldMetaAttribute((ushort)16418, (uint)48, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1706766707)]
+        [EbxFieldMetaAttribute((ushort)16418, (uint)48, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public ParamDbKeyData EsParamKey
         {
             get

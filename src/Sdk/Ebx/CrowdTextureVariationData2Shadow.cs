@@ -4,18 +4,18 @@ namespace Sdk.Ebx
     /// Record holding two packed uint tints. Equality and hashing use both fields, in declaration
     /// order.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "Swarm")]
-    [global::GuidAttribute("e373e735-19ef-4c68-5a98-a6d63f36cc04")]
-    [global::HashAttribute(269978835)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "Swarm")]
+    [GuidAttribute("e373e735-19ef-4c68-5a98-a6d63f36cc04")]
+    [HashAttribute(269978835)]
     public class CrowdTextureVariationData2Shadow
     {
         /// <summary>
         /// Field index 0 comes first in the index order, even though the properties here appear in
         /// declaration order.
         /// </summary>
-        [global::HashAttribute(-1650490230)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1650490230)]
+        [EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public uint TintColor2
         {
             get
@@ -27,9 +27,9 @@ namespace Sdk.Ebx
                 _TintColor2 = value;
             }
         }
-        [global::HashAttribute(-1757116222)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 4u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1757116222)]
+        [EbxFieldMetaAttribute((ushort)16643, 4u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public uint TintColor3
         {
             get

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Crowd audio types. Invalid is -1, so a zero-filled field selects the indoor crowd.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballAudioExtensionShared")]
-    [global::GuidAttribute("35257ed8-caa2-2f11-5ff0-805696c11490")]
-    [global::HashAttribute(883353460)]
+    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballAudioExtensionShared")]
+    [GuidAttribute("35257ed8-caa2-2f11-5ff0-805696c11490")]
+    [HashAttribute(883353460)]
     public enum CrowdType: int
     {
         CrowdType_Invalid = -1,

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Runtime entity type with no members of its own. Its contents come only from Entity.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Swarm")]
-    [global::GuidAttribute("f293b509-ce77-8726-e6fa-0eda49fe4997")]
-    [global::HashAttribute(-2015898613)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Swarm")]
+    [GuidAttribute("f293b509-ce77-8726-e6fa-0eda49fe4997")]
+    [HashAttribute(-2015898613)]
     public class CrowdUniqueBehaviorEntity : Entity
     {
     }

@@ -5,18 +5,18 @@ namespace Sdk.Ebx
     /// Entity data for a crowd behaviour. It adds lists and tuning values on top of EntityData.
     /// Field indexes start at 1 here, not 0.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "Swarm")]
-    [global::GuidAttribute("41b43d73-ad4a-9e56-20cc-2b0dc614feee")]
-    [global::HashAttribute(654285464)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "Swarm")]
+    [GuidAttribute("41b43d73-ad4a-9e56-20cc-2b0dc614feee")]
+    [HashAttribute(654285464)]
     public class CrowdUniqueBehaviorEntityData : EntityData
     {
         /// <summary>
         /// Field index 6 is the highest in this class, yet this property is declared first. Don't
         /// rely on declaration order to match the index order.
         /// </summary>
-        [global::HashAttribute(-230159992)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(BehaviorAnimPoolPerAgentClass), true, (ushort)32)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-230159992)]
+        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(BehaviorAnimPoolPerAgentClass), true, (ushort)32)]
+        [FieldIndexAttribute(6)]
         public List<BehaviorAnimPoolPerAgentClass> AgentClassesAndAnimPools
         {
             get
@@ -31,9 +31,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Starts as an empty list, not null, so readers can add to it without checking first.
         /// </summary>
-        [global::HashAttribute(-10051031)]
-        [global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(AntRef), true, (ushort)32)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-10051031)]
+        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(AntRef), true, (ushort)32)]
+        [FieldIndexAttribute(3)]
         public List<AntRef> UniqueControllers
         {
             get
@@ -48,9 +48,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// No range is enforced here. Any int, including negative values, is stored as given.
         /// </summary>
-        [global::HashAttribute(1036170159)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1036170159)]
+        [EbxFieldMetaAttribute((ushort)16627, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public int Priority
         {
             get
@@ -65,9 +65,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Stored as given. Nothing here rejects negative values or NaN.
         /// </summary>
-        [global::HashAttribute(-903489809)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 52u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-903489809)]
+        [EbxFieldMetaAttribute((ushort)16691, 52u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float SphereRadius
         {
             get
@@ -79,9 +79,9 @@ namespace Sdk.Ebx
                 _SphereRadius = value;
             }
         }
-        [global::HashAttribute(129710320)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(129710320)]
+        [EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float SphereSpeed
         {
             get
@@ -96,9 +96,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Defaults to false, so a fresh instance starts disabled until it is set.
         /// </summary>
-        [global::HashAttribute(-1377775483)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1377775483)]
+        [EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public bool Enabled
         {
             get

@@ -3,14 +3,14 @@ namespace Sdk.Ebx
     /// <summary>
     /// Wraps a single uint. Equality and hash depend only on that value.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "Swarm")]
-    [global::GuidAttribute("f91e4386-25dc-adfe-136d-b1cd2b863c0b")]
-    [global::HashAttribute(-269617448)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "Swarm")]
+    [GuidAttribute("f91e4386-25dc-adfe-136d-b1cd2b863c0b")]
+    [HashAttribute(-269617448)]
     public class CrowdUserDataShadow
     {
-        [global::HashAttribute(-1679679814)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1679679814)]
+        [EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public uint value32
         {
             get

@@ -4,20 +4,20 @@ namespace Sdk.Ebx
     /// Holds the per-instance level-of-detail (VALRONO) choice: two mesh VALRONO group references and a
     /// scale. Equals and GetHashCode use all four fields, so a new field must be added to both.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Swarm")]
-    [global::GuidAttribute("98ec0315-d5d6-0b13-6e65-b79bae82e502")]
-    [global::HashAttribute(-436098956)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Swarm")]
+    [GuidAttribute("98ec0315-d5d6-0b13-6e65-b79bae82e502")]
+    [HashAttribute(-436098956)]
     public class CrowdValronoDynamicState
     {
-        protected Sdk.PointerRef _ValronoGroup;
-        protected Sdk.PointerRef _PlanarShadowValronoGroup;
+        protected PointerRef _ValronoGroup;
+        protected PointerRef _PlanarShadowValronoGroup;
         protected float _ValronoScale;
         protected byte _FieldFlagChanged0;
 
-        [global::HashAttribute(-222342772)]
-        [global::EbxFieldMetaAttribute((ushort)49, (uint)0, typeof(global::Sdk.Ebx.MeshValronoGroup), false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
-        public Sdk.PointerRef ValronoGroup
+        [HashAttribute(-222342772)]
+        [EbxFieldMetaAttribute((ushort)49, (uint)0, typeof(global::Sdk.Ebx.MeshValronoGroup), false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public PointerRef ValronoGroup
         {
             get
             {
@@ -30,10 +30,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(29706992)]
-        [global::EbxFieldMetaAttribute((ushort)49, (uint)8, typeof(global::Sdk.Ebx.MeshValronoGroup), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef PlanarShadowValronoGroup
+        [HashAttribute(29706992)]
+        [EbxFieldMetaAttribute((ushort)49, (uint)8, typeof(global::Sdk.Ebx.MeshValronoGroup), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef PlanarShadowValronoGroup
         {
             get
             {
@@ -50,9 +50,9 @@ namespace Sdk.Ebx
         /// The float is compared with ==, so NaN never equals itself and an instance holding NaN is
         /// unequal even to itself.
         /// </summary>
-        [global::HashAttribute(1076054121)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)16, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1076054121)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)16, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float ValronoScale
         {
             get
@@ -65,9 +65,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16579, (uint)20, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16579, (uint)20, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public byte FieldFlagChanged0
         {
             get

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// FieldIndex order differs from declaration order: CrowdHandle is index 0 though it is
     /// declared last. Keep the attribute values when moving members.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)12, "Swarm")]
-    [global::GuidAttribute("27742f7d-6e8f-59cd-1580-19dfb0e7f7b3")]
-    [global::HashAttribute(-92283304)]
+    [EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)12, "Swarm")]
+    [GuidAttribute("27742f7d-6e8f-59cd-1580-19dfb0e7f7b3")]
+    [HashAttribute(-92283304)]
     public class CrowdValronoStaticState
     {
         protected uint _MinimumValrono;
@@ -14,9 +14,9 @@ namespace Sdk.Ebx
         protected byte _FieldFlagChanged0;
         protected bool _ClampMaxValrono;
 
-        [global::HashAttribute(-1309862414)]
-        [global::EbxFieldMetaAttribute((ushort)16643, (uint)0, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1309862414)]
+        [EbxFieldMetaAttribute((ushort)16643, (uint)0, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public uint MinimumValrono
         {
             get
@@ -29,9 +29,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1088646663)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)4, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1088646663)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)4, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float GlobalValronoScale
         {
             get
@@ -48,9 +48,9 @@ namespace Sdk.Ebx
         /// The flag byte sits at index 4, after ClampMaxValrono at 3, even though its offset column is
         /// lower (8 against 9).
         /// </summary>
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16579, (uint)8, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16579, (uint)8, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public byte FieldFlagChanged0
         {
             get
@@ -63,9 +63,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1093177133)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)9, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1093177133)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)9, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool ClampMaxValrono
         {
             get
@@ -82,9 +82,9 @@ namespace Sdk.Ebx
         /// CrowdHandle is compared with == in Equals, so this is reference equality unless the type
         /// defines an operator.
         /// </summary>
-        [global::HashAttribute(-1953283272)]
-        [global::EbxFieldMetaAttribute((ushort)34, (uint)10, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1953283272)]
+        [EbxFieldMetaAttribute((ushort)34, (uint)10, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public CrowdHandle CrowdHandle
         {
             get

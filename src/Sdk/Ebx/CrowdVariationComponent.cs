@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Swarm component with no members of its own. It relies on BaseSwarmComponent for everything.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Swarm")]
-    [global::GuidAttribute("aa5b79b9-a2c5-9f04-d6f8-6a66646836c1")]
-    [global::HashAttribute(45846900)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Swarm")]
+    [GuidAttribute("aa5b79b9-a2c5-9f04-d6f8-6a66646836c1")]
+    [HashAttribute(45846900)]
     public class CrowdVariationComponent : BaseSwarmComponent
     {
     }

@@ -6,18 +6,18 @@ namespace Sdk.Ebx
     /// and flags. It has the same list layout as CrowdVariationDataStoreStaticState, which lets
     /// code treat the two alike.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "Swarm")]
-    [global::GuidAttribute("5f088ef0-3738-2584-af4a-adfe628d2f15")]
-    [global::HashAttribute(-2086784262)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "Swarm")]
+    [GuidAttribute("5f088ef0-3738-2584-af4a-adfe628d2f15")]
+    [HashAttribute(-2086784262)]
     public class CrowdVariationDataStoreDynamicState
     {
         /// <summary>
         /// Field index 5 is declared first. The index order (1 agent, 2 mesh, 3 mesh type, 4 tex1,
         /// 5 tex2) differs from the declaration order.
         /// </summary>
-        [global::HashAttribute(-1944112031)]
-        [global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(CrowdTextureVariationData2Shadow), true, (ushort)16418)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1944112031)]
+        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(CrowdTextureVariationData2Shadow), true, (ushort)16418)]
+        [FieldIndexAttribute(5)]
         public List<CrowdTextureVariationData2Shadow> TexVariationData2
         {
             get
@@ -29,9 +29,9 @@ namespace Sdk.Ebx
                 _TexVariationData2 = value;
             }
         }
-        [global::HashAttribute(28445413)]
-        [global::EbxFieldMetaAttribute((ushort)68, 8u, typeof(CrowdMeshVariationTypeDataShadow), true, (ushort)16418)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(28445413)]
+        [EbxFieldMetaAttribute((ushort)68, 8u, typeof(CrowdMeshVariationTypeDataShadow), true, (ushort)16418)]
+        [FieldIndexAttribute(3)]
         public List<CrowdMeshVariationTypeDataShadow> MeshVariationTypeData
         {
             get
@@ -43,9 +43,9 @@ namespace Sdk.Ebx
                 _MeshVariationTypeData = value;
             }
         }
-        [global::HashAttribute(602736257)]
-        [global::EbxFieldMetaAttribute((ushort)68, 16u, typeof(CrowdAgentVariationDataShadow), true, (ushort)16418)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(602736257)]
+        [EbxFieldMetaAttribute((ushort)68, 16u, typeof(CrowdAgentVariationDataShadow), true, (ushort)16418)]
+        [FieldIndexAttribute(1)]
         public List<CrowdAgentVariationDataShadow> AgentVariationData
         {
             get
@@ -57,9 +57,9 @@ namespace Sdk.Ebx
                 _AgentVariationData = value;
             }
         }
-        [global::HashAttribute(1286768875)]
-        [global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(CrowdMeshVariationDataShadow), true, (ushort)16418)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1286768875)]
+        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(CrowdMeshVariationDataShadow), true, (ushort)16418)]
+        [FieldIndexAttribute(2)]
         public List<CrowdMeshVariationDataShadow> MeshVariationData
         {
             get
@@ -71,9 +71,9 @@ namespace Sdk.Ebx
                 _MeshVariationData = value;
             }
         }
-        [global::HashAttribute(1499509077)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(CrowdTextureVariationData1Shadow), true, (ushort)16418)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1499509077)]
+        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(CrowdTextureVariationData1Shadow), true, (ushort)16418)]
+        [FieldIndexAttribute(4)]
         public List<CrowdTextureVariationData1Shadow> TexVariationData1
         {
             get
@@ -89,9 +89,9 @@ namespace Sdk.Ebx
         /// AgentCount is a separate value. Nothing here keeps it in step with the length of
         /// AgentVariationData.
         /// </summary>
-        [global::HashAttribute(-932306091)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-932306091)]
+        [EbxFieldMetaAttribute((ushort)16643, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public uint AgentCount
         {
             get
@@ -106,9 +106,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Field index 6 puts this after all five lists in the index order.
         /// </summary>
-        [global::HashAttribute(-1536024721)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 44u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1536024721)]
+        [EbxFieldMetaAttribute((ushort)16547, 44u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public bool MeshesLoaded
         {
             get
@@ -124,9 +124,9 @@ namespace Sdk.Ebx
         /// Last entry in the index order, at index 7. It is a single byte of flags and carries no
         /// meaning enforced by this class.
         /// </summary>
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 45u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16579, 45u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public byte FieldFlagChanged0
         {
             get

@@ -5,18 +5,18 @@ namespace Sdk.Ebx
     /// Static-side counterpart of the dynamic store. It has the same five lists, followed by a flag
     /// byte and a crowd handle. Unlike the dynamic store, it has no AgentCount and no MeshesLoaded.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "Swarm")]
-    [global::GuidAttribute("b9f43579-9c2c-54a1-2655-4f4e93008f7e")]
-    [global::HashAttribute(211943708)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "Swarm")]
+    [GuidAttribute("b9f43579-9c2c-54a1-2655-4f4e93008f7e")]
+    [HashAttribute(211943708)]
     public class CrowdVariationDataStoreStaticState
     {
         /// <summary>
         /// Has the same hash attribute and type as the matching property in the dynamic state, so
         /// both map to the same named field.
         /// </summary>
-        [global::HashAttribute(-1944112031)]
-        [global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(CrowdTextureVariationData2Shadow), true, (ushort)16418)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1944112031)]
+        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(CrowdTextureVariationData2Shadow), true, (ushort)16418)]
+        [FieldIndexAttribute(5)]
         public List<CrowdTextureVariationData2Shadow> TexVariationData2
         {
             get
@@ -28,9 +28,9 @@ namespace Sdk.Ebx
                 _TexVariationData2 = value;
             }
         }
-        [global::HashAttribute(28445413)]
-        [global::EbxFieldMetaAttribute((ushort)68, 8u, typeof(CrowdMeshVariationTypeDataShadow), true, (ushort)16418)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(28445413)]
+        [EbxFieldMetaAttribute((ushort)68, 8u, typeof(CrowdMeshVariationTypeDataShadow), true, (ushort)16418)]
+        [FieldIndexAttribute(3)]
         public List<CrowdMeshVariationTypeDataShadow> MeshVariationTypeData
         {
             get
@@ -42,9 +42,9 @@ namespace Sdk.Ebx
                 _MeshVariationTypeData = value;
             }
         }
-        [global::HashAttribute(602736257)]
-        [global::EbxFieldMetaAttribute((ushort)68, 16u, typeof(CrowdAgentVariationDataShadow), true, (ushort)16418)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(602736257)]
+        [EbxFieldMetaAttribute((ushort)68, 16u, typeof(CrowdAgentVariationDataShadow), true, (ushort)16418)]
+        [FieldIndexAttribute(1)]
         public List<CrowdAgentVariationDataShadow> AgentVariationData
         {
             get
@@ -56,9 +56,9 @@ namespace Sdk.Ebx
                 _AgentVariationData = value;
             }
         }
-        [global::HashAttribute(1286768875)]
-        [global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(CrowdMeshVariationDataShadow), true, (ushort)16418)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1286768875)]
+        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(CrowdMeshVariationDataShadow), true, (ushort)16418)]
+        [FieldIndexAttribute(2)]
         public List<CrowdMeshVariationDataShadow> MeshVariationData
         {
             get
@@ -70,9 +70,9 @@ namespace Sdk.Ebx
                 _MeshVariationData = value;
             }
         }
-        [global::HashAttribute(1499509077)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(CrowdTextureVariationData1Shadow), true, (ushort)16418)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1499509077)]
+        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(CrowdTextureVariationData1Shadow), true, (ushort)16418)]
+        [FieldIndexAttribute(4)]
         public List<CrowdTextureVariationData1Shadow> TexVariationData1
         {
             get
@@ -84,9 +84,9 @@ namespace Sdk.Ebx
                 _TexVariationData1 = value;
             }
         }
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16579, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public byte FieldFlagChanged0
         {
             get
@@ -101,9 +101,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Field index 0, declared last. It is the first field in the index order.
         /// </summary>
-        [global::HashAttribute(-1953283272)]
-        [global::EbxFieldMetaAttribute((ushort)34, 42u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1953283272)]
+        [EbxFieldMetaAttribute((ushort)34, 42u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public CrowdHandle CrowdHandle
         {
             get

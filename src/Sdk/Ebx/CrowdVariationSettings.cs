@@ -19,7 +19,7 @@ namespace Sdk.Ebx
 		[Hash(42683560)]
 		[EbxFieldMeta((ushort)EbxFieldType.Inherited | (ushort)EbxFieldType.Pointer, 0x30, null, false)]
 		[FieldIndex(4)]
-		public Sdk.PointerRef SharedShadowsSettings { get { return _SharedShadowsSettings; } set { _SharedShadowsSettings = value;} }
+		public PointerRef SharedShadowsSettings { get { return _SharedShadowsSettings; } set { _SharedShadowsSettings = value;} }
 		/// <summary>
 		/// The two scale floats sit back to back at 0x38 and 0x3C; nothing here checks that the
 		/// minimum stays below the maximum.
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		public float MaxUniformScale { get { return _MaxUniformScale; } set { _MaxUniformScale = value;} }
 
 		protected CrowdOutfitSet _CrowdOutfit = new CrowdOutfitSet();
-		protected Sdk.PointerRef _SharedShadowsSettings;
+		protected PointerRef _SharedShadowsSettings;
 		protected float _MinUniformScale;
 		protected float _MaxUniformScale;
 

@@ -4,17 +4,17 @@ namespace Sdk.Ebx
     /// Three float HSL adjustments. The index order is Hue 0, Saturation 1, Lightness 2, which is
     /// not the declaration order.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "RuntimeGeneratedTexturesShared")]
-    [global::GuidAttribute("3976a1fa-02cc-72fc-3d39-f6d176c14c1f")]
-    [global::HashAttribute(1719657052)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "RuntimeGeneratedTexturesShared")]
+    [GuidAttribute("3976a1fa-02cc-72fc-3d39-f6d176c14c1f")]
+    [HashAttribute(1719657052)]
     public class CryoAdjustmentHSL
     {
         /// <summary>
         /// Lightness is declared first but has field index 2.
         /// </summary>
-        [global::HashAttribute(-854194310)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-854194310)]
+        [EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float Lightness
         {
             get
@@ -26,9 +26,9 @@ namespace Sdk.Ebx
                 _Lightness = value;
             }
         }
-        [global::HashAttribute(-1919883276)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1919883276)]
+        [EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public float Hue
         {
             get
@@ -40,9 +40,9 @@ namespace Sdk.Ebx
                 _Hue = value;
             }
         }
-        [global::HashAttribute(378035999)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(378035999)]
+        [EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float Saturation
         {
             get

@@ -4,17 +4,17 @@ namespace Sdk.Ebx
     /// Blend settings for a runtime texture pass. They cover two swizzle masks, the colour and
     /// alpha blend factors and ops, and per-channel write enables.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)64, "RuntimeGeneratedTexturesShared")]
-    [global::GuidAttribute("d2e40fae-47a7-ab78-6c2e-18f5710de906")]
-    [global::HashAttribute(-1221022365)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)64, "RuntimeGeneratedTexturesShared")]
+    [GuidAttribute("d2e40fae-47a7-ab78-6c2e-18f5710de906")]
+    [HashAttribute(-1221022365)]
     public class CryoBlendDesc
     {
         /// <summary>
         /// Field index 8, after all the blend enums. It is declared first.
         /// </summary>
-        [global::HashAttribute(1040478652)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(1040478652)]
+        [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public CryoTextureSwizzleMask BackbufferSwizzleMask
         {
             get
@@ -29,9 +29,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Field index 7, just before BackbufferSwizzleMask in the index order.
         /// </summary>
-        [global::HashAttribute(1148385641)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1148385641)]
+        [EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public CryoTextureSwizzleMask TextureSwizzleMask
         {
             get
@@ -46,9 +46,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Field index 0 makes BlendMode first in the index order.
         /// </summary>
-        [global::HashAttribute(-529133940)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-529133940)]
+        [EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public CryoBlendMode BlendMode
         {
             get
@@ -64,9 +64,9 @@ namespace Sdk.Ebx
         /// Alpha factors and ops have their own indexes, 4 to 6, separate from the colour ones, 1
         /// to 3.
         /// </summary>
-        [global::HashAttribute(-1046564367)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 36u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1046564367)]
+        [EbxFieldMetaAttribute((ushort)16517, 36u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public RenderBlendMode DestBlendAlpha
         {
             get
@@ -78,9 +78,9 @@ namespace Sdk.Ebx
                 _DestBlendAlpha = value;
             }
         }
-        [global::HashAttribute(-485175529)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-485175529)]
+        [EbxFieldMetaAttribute((ushort)16517, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public RenderBlendOp BlendOpAlpha
         {
             get
@@ -92,9 +92,9 @@ namespace Sdk.Ebx
                 _BlendOpAlpha = value;
             }
         }
-        [global::HashAttribute(-1983603633)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 44u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1983603633)]
+        [EbxFieldMetaAttribute((ushort)16517, 44u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public RenderBlendMode SrcBlend
         {
             get
@@ -106,9 +106,9 @@ namespace Sdk.Ebx
                 _SrcBlend = value;
             }
         }
-        [global::HashAttribute(89284334)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(89284334)]
+        [EbxFieldMetaAttribute((ushort)16517, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public RenderBlendOp BlendOp
         {
             get
@@ -120,9 +120,9 @@ namespace Sdk.Ebx
                 _BlendOp = value;
             }
         }
-        [global::HashAttribute(-2002762032)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 52u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-2002762032)]
+        [EbxFieldMetaAttribute((ushort)16517, 52u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public RenderBlendMode DestBlend
         {
             get
@@ -134,9 +134,9 @@ namespace Sdk.Ebx
                 _DestBlend = value;
             }
         }
-        [global::HashAttribute(101532132)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 56u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(101532132)]
+        [EbxFieldMetaAttribute((ushort)16517, 56u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public RenderBlendMode SrcBlendAlpha
         {
             get
@@ -152,9 +152,9 @@ namespace Sdk.Ebx
         /// The four write enables take indexes 9 to 12 in R, G, B, A order. Their declaration order
         /// is G, B, A, R.
         /// </summary>
-        [global::HashAttribute(-1188276947)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-1188276947)]
+        [EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public bool ColorWriteGreenEnable
         {
             get
@@ -166,9 +166,9 @@ namespace Sdk.Ebx
                 _ColorWriteGreenEnable = value;
             }
         }
-        [global::HashAttribute(435580303)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 61u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(435580303)]
+        [EbxFieldMetaAttribute((ushort)16547, 61u, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public bool ColorWriteBlueEnable
         {
             get
@@ -180,9 +180,9 @@ namespace Sdk.Ebx
                 _ColorWriteBlueEnable = value;
             }
         }
-        [global::HashAttribute(-885586413)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 62u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-885586413)]
+        [EbxFieldMetaAttribute((ushort)16547, 62u, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public bool ColorWriteAlphaEnable
         {
             get
@@ -197,9 +197,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Red is declared last but has the lowest write-enable index, 9.
         /// </summary>
-        [global::HashAttribute(742711981)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 63u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(742711981)]
+        [EbxFieldMetaAttribute((ushort)16547, 63u, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public bool ColorWriteRedEnable
         {
             get

@@ -8,9 +8,9 @@ namespace Sdk.Ebx
 	/// Field data for a projection. The properties are listed in rising second-argument order of
 	/// their field metadata (0, 16, 32, 48, 56, 60), not in FieldIndex order.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)64, "RuntimeGeneratedTexturesShared")]
-	[global::GuidAttribute("77b10c86-d8a1-0904-fc7b-efe79195f9f7")]
-	[global::HashAttribute(-1867756912)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)64, "RuntimeGeneratedTexturesShared")]
+	[GuidAttribute("77b10c86-d8a1-0904-fc7b-efe79195f9f7")]
+	[HashAttribute(-1867756912)]
 	public class CryoProjectionTransform
 	{
 		/// <summary>
@@ -19,29 +19,29 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected float _Rotation;
 		protected float _DistanceScale;
-		[global::HashAttribute(1672851936)]
-		[global::EbxFieldMetaAttribute((ushort)16418, (System.UInt32)0u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1672851936)]
+		[EbxFieldMetaAttribute((ushort)16418, (System.UInt32)0u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public global::Sdk.Ebx.Vec3 Upward { get { return _Upward; } set { _Upward = value; } }
-		[global::HashAttribute(-2113819449)]
-		[global::EbxFieldMetaAttribute((ushort)16418, (System.UInt32)16, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-2113819449)]
+		[EbxFieldMetaAttribute((ushort)16418, (System.UInt32)16, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.Vec3 Translation { get { return _Translation; } set { _Translation = value; } }
-		[global::HashAttribute(974695790)]
-		[global::EbxFieldMetaAttribute((ushort)16418, (System.UInt32)32, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(974695790)]
+		[EbxFieldMetaAttribute((ushort)16418, (System.UInt32)32, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.Vec3 Forward { get { return _Forward; } set { _Forward = value; } }
-		[global::HashAttribute(1235997583)]
-		[global::EbxFieldMetaAttribute((ushort)16418, (System.UInt32)48, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1235997583)]
+		[EbxFieldMetaAttribute((ushort)16418, (System.UInt32)48, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.Vec2 Scale { get { return _Scale; } set { _Scale = value; } }
-		[global::HashAttribute(-1931722067)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (System.UInt32)56, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-1931722067)]
+		[EbxFieldMetaAttribute((ushort)16691, (System.UInt32)56, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public float Rotation { get { return _Rotation; } set { _Rotation = value; } }
-		[global::HashAttribute(-527481119)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (System.UInt32)60, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-527481119)]
+		[EbxFieldMetaAttribute((ushort)16691, (System.UInt32)60, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public float DistanceScale { get { return _DistanceScale; } set { _DistanceScale = value; } }
 
 		/// <summary>

@@ -8,14 +8,14 @@ namespace Sdk.Ebx
 	/// A composite layer with a quad transform. It uses the same FieldIndex 32 and hash attribute
 	/// as the projected layer's Transform.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)368, "RuntimeGeneratedTexturesShared")]
-	[global::GuidAttribute("7dd296e5-ade5-2e62-923e-7afb72bed4cd")]
-	[global::HashAttribute(-1108461772)]
+	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)368, "RuntimeGeneratedTexturesShared")]
+	[GuidAttribute("7dd296e5-ade5-2e62-923e-7afb72bed4cd")]
+	[HashAttribute(-1108461772)]
 	public class CryoQuadLayer : global::Sdk.Ebx.CryoTextureCompositeLayer
 	{
-		[global::HashAttribute(-34316162)]
-		[global::EbxFieldMetaAttribute((ushort)16418, (System.UInt32)352, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(32)]
+		[HashAttribute(-34316162)]
+		[EbxFieldMetaAttribute((ushort)16418, (System.UInt32)352, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(32)]
 		public global::Sdk.Ebx.CryoQuadTransform Transform { get { return _Transform; } set { _Transform = value; } }
 		/// <summary>
 		/// Created at construction, so Transform starts non-null.

@@ -8,47 +8,47 @@ namespace Sdk.Ebx
 	/// Runtime state of a texture composite. The two PointerRef fields name their target types in
 	/// the field metadata, not in their C# type.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "RuntimeGeneratedTextures")]
-	[global::GuidAttribute("6cfc975d-95a5-af5e-bc58-5cf3aaaf2380")]
-	[global::HashAttribute(1901939039)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "RuntimeGeneratedTextures")]
+	[GuidAttribute("6cfc975d-95a5-af5e-bc58-5cf3aaaf2380")]
+	[HashAttribute(1901939039)]
 	public class CryoTextureCompositeDynamicState
 	{
-		protected global::Sdk.PointerRef _TextureResourceMap;
-		protected global::Sdk.PointerRef _RecipeData;
+		protected PointerRef _TextureResourceMap;
+		protected PointerRef _RecipeData;
 		protected uint _Hash;
 		protected global::Sdk.Ebx.RenderFormat _UncompressedFormat;
 		/// <summary>
 		/// Stored as a byte rather than a bool, with its own field metadata.
 		/// </summary>
 		protected byte _FieldFlagChanged0;
-		[global::HashAttribute(1675448587)]
-		[global::EbxFieldMetaAttribute((ushort)49, (System.UInt32)0, typeof(global::Sdk.Ebx.CryoTextureResourceMap), false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
-		public global::Sdk.PointerRef TextureResourceMap { get { return _TextureResourceMap; } set { _TextureResourceMap = value; } }
-		[global::HashAttribute(592564108)]
-		[global::EbxFieldMetaAttribute((ushort)49, (System.UInt32)8, typeof(global::Sdk.Ebx.CryoCompositeRecipeData), false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
-		public global::Sdk.PointerRef RecipeData { get { return _RecipeData; } set { _RecipeData = value; } }
-		[global::HashAttribute(-351179651)]
-		[global::EbxFieldMetaAttribute((ushort)16643, (System.UInt32)16, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1675448587)]
+		[EbxFieldMetaAttribute((ushort)49, (System.UInt32)0, typeof(global::Sdk.Ebx.CryoTextureResourceMap), false, (ushort)0)]
+		[FieldIndexAttribute(0)]
+		public PointerRef TextureResourceMap { get { return _TextureResourceMap; } set { _TextureResourceMap = value; } }
+		[HashAttribute(592564108)]
+		[EbxFieldMetaAttribute((ushort)49, (System.UInt32)8, typeof(global::Sdk.Ebx.CryoCompositeRecipeData), false, (ushort)0)]
+		[FieldIndexAttribute(1)]
+		public PointerRef RecipeData { get { return _RecipeData; } set { _RecipeData = value; } }
+		[HashAttribute(-351179651)]
+		[EbxFieldMetaAttribute((ushort)16643, (System.UInt32)16, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public uint Hash { get { return _Hash; } set { _Hash = value; } }
-		[global::HashAttribute(710498234)]
-		[global::EbxFieldMetaAttribute((ushort)16517, (System.UInt32)20, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(710498234)]
+		[EbxFieldMetaAttribute((ushort)16517, (System.UInt32)20, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.RenderFormat UncompressedFormat { get { return _UncompressedFormat; } set { _UncompressedFormat = value; } }
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute((ushort)16579, (System.UInt32)24, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute((ushort)16579, (System.UInt32)24, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 		/// <summary>
 		/// Created at construction. Its field metadata comes last in the layout even though its
 		/// FieldIndex is 2.
 		/// </summary>
 		protected global::Sdk.Ebx.MeshHandle _ProjectionMeshHandle = new global::Sdk.Ebx.MeshHandle();
-		[global::HashAttribute(724011979)]
-		[global::EbxFieldMetaAttribute((ushort)34, (System.UInt32)28, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(724011979)]
+		[EbxFieldMetaAttribute((ushort)34, (System.UInt32)28, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.MeshHandle ProjectionMeshHandle { get { return _ProjectionMeshHandle; } set { _ProjectionMeshHandle = value; } }
 
 		/// <summary>

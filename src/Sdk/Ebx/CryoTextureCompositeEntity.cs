@@ -5,9 +5,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Declares no fields of its own. All of its state comes from the base entity.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "RuntimeGeneratedTextures")]
-	[global::GuidAttribute("8d261df6-1717-fbf4-f621-00beffbee03c")]
-	[global::HashAttribute(1242513691)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "RuntimeGeneratedTextures")]
+	[GuidAttribute("8d261df6-1717-fbf4-f621-00beffbee03c")]
+	[HashAttribute(1242513691)]
 	public class CryoTextureCompositeEntity : global::Sdk.Ebx.GeneratedTextureEntityAbstract
 	{
 	}

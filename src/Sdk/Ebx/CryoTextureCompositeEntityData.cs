@@ -8,38 +8,38 @@ namespace Sdk.Ebx
 	/// Adds texture identity, encoding and format to the base entity data. Its first field metadata
 	/// value, 224, equals the size the class attribute declares.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)224, "RuntimeGeneratedTexturesShared")]
-	[global::GuidAttribute("4e312d4d-7733-a5c4-862e-ad8d798e707c")]
-	[global::HashAttribute(1743914301)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)224, "RuntimeGeneratedTexturesShared")]
+	[GuidAttribute("4e312d4d-7733-a5c4-862e-ad8d798e707c")]
+	[HashAttribute(1743914301)]
 	public class CryoTextureCompositeEntityData : global::Sdk.Ebx.GeneratedTextureEntityAbstractData
 	{
 		/// <summary>
 		/// TextureStringId and TextureId are separate fields. Setting one does not update the
 		/// other.
 		/// </summary>
-		protected global::Sdk.Ebx.CString _TextureStringId;
+		protected CString _TextureStringId;
 		protected global::Sdk.Ebx.CryoColorEncoding _ColorEncoding;
 		protected int _TextureId;
 		protected global::Sdk.Ebx.RenderFormat _UncompressedFormat;
-		[global::HashAttribute(885409761)]
-		[global::EbxFieldMetaAttribute((ushort)115, (System.UInt32)224, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
-		public global::Sdk.Ebx.CString TextureStringId { get { return _TextureStringId; } set { _TextureStringId = value; } }
-		[global::HashAttribute(-978101441)]
-		[global::EbxFieldMetaAttribute((ushort)16517, (System.UInt32)232, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(885409761)]
+		[EbxFieldMetaAttribute((ushort)115, (System.UInt32)224, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
+		public CString TextureStringId { get { return _TextureStringId; } set { _TextureStringId = value; } }
+		[HashAttribute(-978101441)]
+		[EbxFieldMetaAttribute((ushort)16517, (System.UInt32)232, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(13)]
 		public global::Sdk.Ebx.CryoColorEncoding ColorEncoding { get { return _ColorEncoding; } set { _ColorEncoding = value; } }
-		[global::HashAttribute(98448636)]
-		[global::EbxFieldMetaAttribute((ushort)16627, (System.UInt32)236, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(98448636)]
+		[EbxFieldMetaAttribute((ushort)16627, (System.UInt32)236, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public int TextureId { get { return _TextureId; } set { _TextureId = value; } }
 		/// <summary>
 		/// Shares its hash attribute with the dynamic state's UncompressedFormat, so both map to
 		/// the same field name.
 		/// </summary>
-		[global::HashAttribute(710498234)]
-		[global::EbxFieldMetaAttribute((ushort)16517, (System.UInt32)240, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(710498234)]
+		[EbxFieldMetaAttribute((ushort)16517, (System.UInt32)240, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(12)]
 		public global::Sdk.Ebx.RenderFormat UncompressedFormat { get { return _UncompressedFormat; } set { _UncompressedFormat = value; } }
 	}
 }

@@ -5,9 +5,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Carries no fields and declares no size.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "RuntimeGeneratedTextures")]
-	[global::GuidAttribute("311f6ca9-823d-0bf4-d974-907d857c2654")]
-	[global::HashAttribute(850467573)]
+	[EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "RuntimeGeneratedTextures")]
+	[GuidAttribute("311f6ca9-823d-0bf4-d974-907d857c2654")]
+	[HashAttribute(850467573)]
 	public class CryoTextureCompositeHandle
 	{
 	}

@@ -7,9 +7,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Fixed texture parameters. The three scalable ints have field metadata 44 apart (0, 44, 88).
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)140, "RuntimeGeneratedTextures")]
-	[global::GuidAttribute("d07e3d86-d1fd-ad57-8ef7-939314443738")]
-	[global::HashAttribute(1307498478)]
+	[EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)140, "RuntimeGeneratedTextures")]
+	[GuidAttribute("d07e3d86-d1fd-ad57-8ef7-939314443738")]
+	[HashAttribute(1307498478)]
 	public class CryoTextureCompositeStaticState
 	{
 		protected global::Sdk.Ebx.CryoColorEncoding _ColorEncoding;
@@ -18,40 +18,40 @@ namespace Sdk.Ebx
 		/// Each scalable value is created at construction, so the properties start non-null.
 		/// </summary>
 		protected global::Sdk.Ebx.PlatformScalableInt _MipMapCount = new global::Sdk.Ebx.PlatformScalableInt();
-		[global::HashAttribute(-367070660)]
-		[global::EbxFieldMetaAttribute((ushort)16418, (System.UInt32)0, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-367070660)]
+		[EbxFieldMetaAttribute((ushort)16418, (System.UInt32)0, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public global::Sdk.Ebx.PlatformScalableInt MipMapCount { get { return _MipMapCount; } set { _MipMapCount = value; } }
 		protected global::Sdk.Ebx.PlatformScalableInt _Width = new global::Sdk.Ebx.PlatformScalableInt();
-		[global::HashAttribute(218186221)]
-		[global::EbxFieldMetaAttribute((ushort)16418, (System.UInt32)44, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(218186221)]
+		[EbxFieldMetaAttribute((ushort)16418, (System.UInt32)44, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.PlatformScalableInt Width { get { return _Width; } set { _Width = value; } }
 		protected global::Sdk.Ebx.PlatformScalableInt _Height = new global::Sdk.Ebx.PlatformScalableInt();
-		[global::HashAttribute(62218918)]
-		[global::EbxFieldMetaAttribute((ushort)16418, (System.UInt32)88, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(62218918)]
+		[EbxFieldMetaAttribute((ushort)16418, (System.UInt32)88, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.PlatformScalableInt Height { get { return _Height; } set { _Height = value; } }
-		[global::HashAttribute(-978101441)]
-		[global::EbxFieldMetaAttribute((ushort)16517, (System.UInt32)132, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-978101441)]
+		[EbxFieldMetaAttribute((ushort)16517, (System.UInt32)132, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.CryoColorEncoding ColorEncoding { get { return _ColorEncoding; } set { _ColorEncoding = value; } }
 		/// <summary>
 		/// Same hash attribute as the other FieldFlagChanged0 fields, here with a field metadata
 		/// value of 136.
 		/// </summary>
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute((ushort)16579, (System.UInt32)136, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute((ushort)16579, (System.UInt32)136, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 		/// <summary>
 		/// Created at construction. Its field metadata value of 140 equals the size the class
 		/// attribute declares.
 		/// </summary>
 		protected global::Sdk.Ebx.GeneratedTextureHandle _GeneratedTexture = new global::Sdk.Ebx.GeneratedTextureHandle();
-		[global::HashAttribute(-1061498619)]
-		[global::EbxFieldMetaAttribute((ushort)34, (System.UInt32)140, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1061498619)]
+		[EbxFieldMetaAttribute((ushort)34, (System.UInt32)140, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.GeneratedTextureHandle GeneratedTexture { get { return _GeneratedTexture; } set { _GeneratedTexture = value; } }
 
 		/// <summary>

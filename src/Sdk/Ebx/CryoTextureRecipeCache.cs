@@ -8,27 +8,27 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// An asset holding a global ID and a list of recipe wrappers.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "RuntimeGeneratedTexturesShared")]
-	[global::GuidAttribute("83652095-acbe-9dea-2435-da87163fa874")]
-	[global::HashAttribute(-169760352)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "RuntimeGeneratedTexturesShared")]
+	[GuidAttribute("83652095-acbe-9dea-2435-da87163fa874")]
+	[HashAttribute(-169760352)]
 	public class CryoTextureRecipeCache : global::Sdk.Ebx.Asset
 	{
-		protected global::Sdk.Ebx.CString _GlobalID;
+		protected CString _GlobalID;
 		/// <summary>
 		/// Starts as an empty list rather than null. A setter can replace it with null.
 		/// </summary>
 		protected List<global::Sdk.Ebx.CryoTextureRecipeWrapper> _RecipeList = new List<global::Sdk.Ebx.CryoTextureRecipeWrapper>();
-		[global::HashAttribute(731273446)]
-		[global::EbxFieldMetaAttribute((ushort)115, (System.UInt32)32, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
-		public global::Sdk.Ebx.CString GlobalID { get { return _GlobalID; } set { _GlobalID = value; } }
+		[HashAttribute(731273446)]
+		[EbxFieldMetaAttribute((ushort)115, (System.UInt32)32, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
+		public CString GlobalID { get { return _GlobalID; } set { _GlobalID = value; } }
 		/// <summary>
 		/// The true flag and the 34 in the field metadata mark this property as an array of
 		/// CryoTextureRecipeWrapper.
 		/// </summary>
-		[global::HashAttribute(-962397309)]
-		[global::EbxFieldMetaAttribute((ushort)68, (System.UInt32)40, typeof(global::Sdk.Ebx.CryoTextureRecipeWrapper), true, (ushort)34)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-962397309)]
+		[EbxFieldMetaAttribute((ushort)68, (System.UInt32)40, typeof(global::Sdk.Ebx.CryoTextureRecipeWrapper), true, (ushort)34)]
+		[FieldIndexAttribute(2)]
 		public List<global::Sdk.Ebx.CryoTextureRecipeWrapper> RecipeList {
 			get {
 				return _RecipeList;

@@ -8,25 +8,25 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Groups resource maps, presets and cached recipes as lists of references.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "RuntimeGeneratedTexturesShared")]
-	[global::GuidAttribute("8ccddbf2-b2d0-c350-a1b1-43968611d18e")]
-	[global::HashAttribute(-1479711520)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "RuntimeGeneratedTexturesShared")]
+	[GuidAttribute("8ccddbf2-b2d0-c350-a1b1-43968611d18e")]
+	[HashAttribute(-1479711520)]
 	public class CryoTextureRecipeDatabase : global::Sdk.Ebx.Asset
 	{
 		/// <summary>
 		/// Each list starts empty. Their field metadata values step by 8 (32, 40, 48).
 		/// </summary>
-		protected List<global::Sdk.PointerRef> _TextureResourceMaps = new List<global::Sdk.PointerRef>();
-		protected List<global::Sdk.PointerRef> _Presets = new List<global::Sdk.PointerRef>();
-		protected List<global::Sdk.PointerRef> _HeadRecipesCached = new List<global::Sdk.PointerRef>();
+		protected List<PointerRef> _TextureResourceMaps = new List<PointerRef>();
+		protected List<PointerRef> _Presets = new List<PointerRef>();
+		protected List<PointerRef> _HeadRecipesCached = new List<PointerRef>();
 		/// <summary>
 		/// Every element is a PointerRef, and the element type each one targets is named only in
 		/// the field metadata.
 		/// </summary>
-		[global::HashAttribute(-1300527093)]
-		[global::EbxFieldMetaAttribute((ushort)68, (System.UInt32)32, typeof(global::Sdk.Ebx.CryoTextureResourceMap), true, (ushort)49)]
-		[global::FieldIndexAttribute(3)]
-		public List<global::Sdk.PointerRef> TextureResourceMaps {
+		[HashAttribute(-1300527093)]
+		[EbxFieldMetaAttribute((ushort)68, (System.UInt32)32, typeof(global::Sdk.Ebx.CryoTextureResourceMap), true, (ushort)49)]
+		[FieldIndexAttribute(3)]
+		public List<PointerRef> TextureResourceMaps {
 			get {
 				return _TextureResourceMaps;
 			}
@@ -34,10 +34,10 @@ namespace Sdk.Ebx
 				_TextureResourceMaps = value;
 			}
 		}
-		[global::HashAttribute(1199521787)]
-		[global::EbxFieldMetaAttribute((ushort)68, (System.UInt32)40, typeof(global::Sdk.Ebx.CryoCompositeRecipePreset), true, (ushort)49)]
-		[global::FieldIndexAttribute(1)]
-		public List<global::Sdk.PointerRef> Presets {
+		[HashAttribute(1199521787)]
+		[EbxFieldMetaAttribute((ushort)68, (System.UInt32)40, typeof(global::Sdk.Ebx.CryoCompositeRecipePreset), true, (ushort)49)]
+		[FieldIndexAttribute(1)]
+		public List<PointerRef> Presets {
 			get {
 				return _Presets;
 			}
@@ -49,10 +49,10 @@ namespace Sdk.Ebx
 		/// Entries are PointerRefs whose target type, per the field metadata, is
 		/// CryoTextureRecipeCache.
 		/// </summary>
-		[global::HashAttribute(-145852692)]
-		[global::EbxFieldMetaAttribute((ushort)68, (System.UInt32)48, typeof(global::Sdk.Ebx.CryoTextureRecipeCache), true, (ushort)49)]
-		[global::FieldIndexAttribute(2)]
-		public List<global::Sdk.PointerRef> HeadRecipesCached {
+		[HashAttribute(-145852692)]
+		[EbxFieldMetaAttribute((ushort)68, (System.UInt32)48, typeof(global::Sdk.Ebx.CryoTextureRecipeCache), true, (ushort)49)]
+		[FieldIndexAttribute(2)]
+		public List<PointerRef> HeadRecipesCached {
 			get {
 				return _HeadRecipesCached;
 			}

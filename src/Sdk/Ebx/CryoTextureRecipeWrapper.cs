@@ -8,31 +8,31 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Ties a tag list and a recipe reference to an integer handle.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "RuntimeGeneratedTexturesShared")]
-	[global::GuidAttribute("c97af76e-bfa0-4dfd-03e2-e9b1df3c0f22")]
-	[global::HashAttribute(1640447769)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "RuntimeGeneratedTexturesShared")]
+	[GuidAttribute("c97af76e-bfa0-4dfd-03e2-e9b1df3c0f22")]
+	[HashAttribute(1640447769)]
 	public class CryoTextureRecipeWrapper
 	{
 		/// <summary>
 		/// Starts as an empty list, not null.
 		/// </summary>
-		protected List<global::Sdk.Ebx.CString> _Tags = new List<global::Sdk.Ebx.CString>();
-		[global::HashAttribute(306190954)]
-		[global::EbxFieldMetaAttribute((ushort)68, (System.UInt32)0, (System.Type)null, true, (ushort)115)]
-		[global::FieldIndexAttribute(0)]
-		public List<global::Sdk.Ebx.CString> Tags { get { return _Tags; } set { _Tags = value; } }
-		protected global::Sdk.PointerRef _TextureRecipe;
-		[global::HashAttribute(-412129879)]
-		[global::EbxFieldMetaAttribute((ushort)49, (System.UInt32)8, typeof(global::Sdk.Ebx.CryoCompositeRecipeData), false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
-		public global::Sdk.PointerRef TextureRecipe { get { return _TextureRecipe; } set { _TextureRecipe = value; } }
+		protected List<CString> _Tags = new List<CString>();
+		[HashAttribute(306190954)]
+		[EbxFieldMetaAttribute((ushort)68, (System.UInt32)0, (System.Type)null, true, (ushort)115)]
+		[FieldIndexAttribute(0)]
+		public List<CString> Tags { get { return _Tags; } set { _Tags = value; } }
+		protected PointerRef _TextureRecipe;
+		[HashAttribute(-412129879)]
+		[EbxFieldMetaAttribute((ushort)49, (System.UInt32)8, typeof(global::Sdk.Ebx.CryoCompositeRecipeData), false, (ushort)0)]
+		[FieldIndexAttribute(1)]
+		public PointerRef TextureRecipe { get { return _TextureRecipe; } set { _TextureRecipe = value; } }
 		/// <summary>
 		/// Plain int, stored after the reference in the layout.
 		/// </summary>
 		protected int _TextureHandle;
-		[global::HashAttribute(-1016756030)]
-		[global::EbxFieldMetaAttribute((ushort)16627, (System.UInt32)16, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1016756030)]
+		[EbxFieldMetaAttribute((ushort)16627, (System.UInt32)16, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public int TextureHandle { get { return _TextureHandle; } set { _TextureHandle = value; } }
 
 		/// <summary>

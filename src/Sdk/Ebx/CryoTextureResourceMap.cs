@@ -8,18 +8,18 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// A policy asset holding keyed texture entries.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "RuntimeGeneratedTexturesShared")]
-	[global::GuidAttribute("f6dc6f64-252d-380c-840b-f67d3cc6fba2")]
-	[global::HashAttribute(1039795127)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "RuntimeGeneratedTexturesShared")]
+	[GuidAttribute("f6dc6f64-252d-380c-840b-f67d3cc6fba2")]
+	[HashAttribute(1039795127)]
 	public class CryoTextureResourceMap : global::Sdk.Ebx.DataContainerPolicyAsset
 	{
 		/// <summary>
 		/// Starts empty. Duplicate keys are not rejected by this class.
 		/// </summary>
 		protected List<global::Sdk.Ebx.CryoTextureResourceMapItem> _TextureResourceMapItems = new List<global::Sdk.Ebx.CryoTextureResourceMapItem>();
-		[global::HashAttribute(1238599790)]
-		[global::EbxFieldMetaAttribute((ushort)68, (System.UInt32)32, typeof(global::Sdk.Ebx.CryoTextureResourceMapItem), true, (ushort)34)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1238599790)]
+		[EbxFieldMetaAttribute((ushort)68, (System.UInt32)32, typeof(global::Sdk.Ebx.CryoTextureResourceMapItem), true, (ushort)34)]
+		[FieldIndexAttribute(1)]
 		public List<global::Sdk.Ebx.CryoTextureResourceMapItem> TextureResourceMapItems {
 			get {
 				return _TextureResourceMapItems;

@@ -7,21 +7,21 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// One key/texture pair. The texture reference targets TextureBaseAsset.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "RuntimeGeneratedTexturesShared")]
-	[global::GuidAttribute("cf696ea4-bd62-ad6d-e185-a6743909a4bb")]
-	[global::HashAttribute(-325742281)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "RuntimeGeneratedTexturesShared")]
+	[GuidAttribute("cf696ea4-bd62-ad6d-e185-a6743909a4bb")]
+	[HashAttribute(-325742281)]
 	public class CryoTextureResourceMapItem
 	{
-		protected global::Sdk.Ebx.CString _Key;
-		[global::HashAttribute(-632997922)]
-		[global::EbxFieldMetaAttribute((ushort)115, (System.UInt32)0, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
-		public global::Sdk.Ebx.CString Key { get { return _Key; } set { _Key = value; } }
-		protected global::Sdk.PointerRef _Texture;
-		[global::HashAttribute(-1942493112)]
-		[global::EbxFieldMetaAttribute((ushort)49, (System.UInt32)8, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
-		public global::Sdk.PointerRef Texture { get { return _Texture; } set { _Texture = value; } }
+		protected CString _Key;
+		[HashAttribute(-632997922)]
+		[EbxFieldMetaAttribute((ushort)115, (System.UInt32)0, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
+		public CString Key { get { return _Key; } set { _Key = value; } }
+		protected PointerRef _Texture;
+		[HashAttribute(-1942493112)]
+		[EbxFieldMetaAttribute((ushort)49, (System.UInt32)8, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+		[FieldIndexAttribute(1)]
+		public PointerRef Texture { get { return _Texture; } set { _Texture = value; } }
 
 		/// <summary>
 		/// Equal when both Key and Texture compare equal by their own operators.

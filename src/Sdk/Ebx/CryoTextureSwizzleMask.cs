@@ -4,17 +4,17 @@ namespace Sdk.Ebx
     /// Maps each output channel to a source colour channel. The index order is R 0, G 1, B 2, A 3,
     /// while the declaration order puts A first.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)16, "RuntimeGeneratedTexturesShared")]
-    [global::GuidAttribute("6a64a462-0862-6446-32fc-6eb9c628d238")]
-    [global::HashAttribute(-1492030361)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)16, "RuntimeGeneratedTexturesShared")]
+    [GuidAttribute("6a64a462-0862-6446-32fc-6eb9c628d238")]
+    [HashAttribute(-1492030361)]
     public class CryoTextureSwizzleMask
     {
         /// <summary>
         /// SwizzleA is declared first but has the last index, 3.
         /// </summary>
-        [global::HashAttribute(-946158502)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-946158502)]
+        [EbxFieldMetaAttribute((ushort)16517, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public CryoTextureColorChannel SwizzleA
         {
             get
@@ -26,9 +26,9 @@ namespace Sdk.Ebx
                 _SwizzleA = value;
             }
         }
-        [global::HashAttribute(551963558)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 4u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(551963558)]
+        [EbxFieldMetaAttribute((ushort)16517, 4u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public CryoTextureColorChannel SwizzleR
         {
             get
@@ -40,9 +40,9 @@ namespace Sdk.Ebx
                 _SwizzleR = value;
             }
         }
-        [global::HashAttribute(-2019371491)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-2019371491)]
+        [EbxFieldMetaAttribute((ushort)16517, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public CryoTextureColorChannel SwizzleG
         {
             get
@@ -54,9 +54,9 @@ namespace Sdk.Ebx
                 _SwizzleG = value;
             }
         }
-        [global::HashAttribute(1843209303)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 12u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1843209303)]
+        [EbxFieldMetaAttribute((ushort)16517, 12u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public CryoTextureColorChannel SwizzleB
         {
             get

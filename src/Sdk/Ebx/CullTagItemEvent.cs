@@ -5,9 +5,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Declares no fields of its own.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Appearance")]
-	[global::GuidAttribute("20b3bfef-b487-6207-33c1-6acc73dc3a34")]
-	[global::HashAttribute(643126885)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Appearance")]
+	[GuidAttribute("20b3bfef-b487-6207-33c1-6acc73dc3a34")]
+	[HashAttribute(643126885)]
 	public class CullTagItemEvent : global::Sdk.Ebx.BaseItemEvent
 	{
 	}

@@ -5,9 +5,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Declares no fields of its own.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Interact")]
-	[global::GuidAttribute("0e91b820-ebb0-cb94-2b14-13ba3c400695")]
-	[global::HashAttribute(-780058973)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Interact")]
+	[GuidAttribute("0e91b820-ebb0-cb94-2b14-13ba3c400695")]
+	[HashAttribute(-780058973)]
 	public class CursorModeEntity : global::Sdk.Ebx.Entity
 	{
 	}

@@ -7,9 +7,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Player, cursor style and an auto-enable flag, with field metadata values 32, 36 and 40.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "InteractShared")]
-	[global::GuidAttribute("a4be130d-3f85-7a02-933d-f3b4b4352935")]
-	[global::HashAttribute(1906044110)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "InteractShared")]
+	[GuidAttribute("a4be130d-3f85-7a02-933d-f3b4b4352935")]
+	[HashAttribute(1906044110)]
 	public class CursorModeEntityData : global::Sdk.Ebx.EntityData
 	{
 		protected global::Sdk.Ebx.LocalPlayerId _PlayerId;
@@ -18,17 +18,17 @@ namespace Sdk.Ebx
 		/// The bool has its own field metadata value, 16547, which differs from the enums' 16517.
 		/// </summary>
 		protected bool _AutoEnabled;
-		[global::HashAttribute(1646638844)]
-		[global::EbxFieldMetaAttribute((ushort)16517, (System.UInt32)32, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1646638844)]
+		[EbxFieldMetaAttribute((ushort)16517, (System.UInt32)32, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.LocalPlayerId PlayerId { get { return _PlayerId; } set { _PlayerId = value; } }
-		[global::HashAttribute(-789195848)]
-		[global::EbxFieldMetaAttribute((ushort)16517, (System.UInt32)36, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-789195848)]
+		[EbxFieldMetaAttribute((ushort)16517, (System.UInt32)36, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.CursorStyle CursorStyle { get { return _CursorStyle; } set { _CursorStyle = value; } }
-		[global::HashAttribute(-1049239733)]
-		[global::EbxFieldMetaAttribute((ushort)16547, (System.UInt32)40, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1049239733)]
+		[EbxFieldMetaAttribute((ushort)16547, (System.UInt32)40, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public bool AutoEnabled { get { return _AutoEnabled; } set { _AutoEnabled = value; } }
 	}
 }

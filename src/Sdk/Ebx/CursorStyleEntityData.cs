@@ -8,20 +8,20 @@ namespace Sdk.Ebx
 	/// Same PlayerId and CursorStyle fields as CursorModeEntityData, but without AutoEnabled, and
 	/// it declares a size of 24 instead of 32.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "InteractShared")]
-	[global::GuidAttribute("ead799fb-3af0-8fbc-7e4b-21578225847e")]
-	[global::HashAttribute(1337005383)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "InteractShared")]
+	[GuidAttribute("ead799fb-3af0-8fbc-7e4b-21578225847e")]
+	[HashAttribute(1337005383)]
 	public class CursorStyleEntityData : global::Sdk.Ebx.EntityData
 	{
 		protected global::Sdk.Ebx.LocalPlayerId _PlayerId;
 		protected global::Sdk.Ebx.CursorStyle _CursorStyle;
-		[global::HashAttribute(1646638844)]
-		[global::EbxFieldMetaAttribute((ushort)16517, (System.UInt32)32, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1646638844)]
+		[EbxFieldMetaAttribute((ushort)16517, (System.UInt32)32, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.LocalPlayerId PlayerId { get { return _PlayerId; } set { _PlayerId = value; } }
-		[global::HashAttribute(-789195848)]
-		[global::EbxFieldMetaAttribute((ushort)16517, (System.UInt32)36, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-789195848)]
+		[EbxFieldMetaAttribute((ushort)16517, (System.UInt32)36, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.CursorStyle CursorStyle { get { return _CursorStyle; } set { _CursorStyle = value; } }
 	}
 }

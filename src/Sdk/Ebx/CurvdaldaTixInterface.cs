@@ -19,28 +19,28 @@ namespace Sdk.Ebx
 		[Hash(1426129506)]
 		[EbxFieldMeta((ushort)EbxFieldType.Inherited | (ushort)EbxFieldType.Pointer, 0x28, typeof(DofWeightCurvesAsset), false)]
 		[FieldIndex(1)]
-		public Sdk.PointerRef SlideCancelWeightCurves { get { return _SlideCancelWeightCurves; } set { _SlideCancelWeightCurves = value;} }
+		public PointerRef SlideCancelWeightCurves { get { return _SlideCancelWeightCurves; } set { _SlideCancelWeightCurves = value;} }
 		[Hash(-458834406)]
 		[EbxFieldMeta((ushort)EbxFieldType.Inherited | (ushort)EbxFieldType.Pointer, 0x30, typeof(DofWeightCurvesAsset), false)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef DribbleVelocityBlendDofWeightCurves { get { return _DribbleVelocityBlendDofWeightCurves; } set { _DribbleVelocityBlendDofWeightCurves = value;} }
+		public PointerRef DribbleVelocityBlendDofWeightCurves { get { return _DribbleVelocityBlendDofWeightCurves; } set { _DribbleVelocityBlendDofWeightCurves = value;} }
 		[Hash(1552524964)]
 		[EbxFieldMeta((ushort)EbxFieldType.Inherited | (ushort)EbxFieldType.Pointer, 0x38, typeof(DofWeightCurvesAsset), false)]
 		[FieldIndex(3)]
-		public Sdk.PointerRef GetupAlignedBlenddofWeightCurves { get { return _GetupAlignedBlenddofWeightCurves; } set { _GetupAlignedBlenddofWeightCurves = value;} }
+		public PointerRef GetupAlignedBlenddofWeightCurves { get { return _GetupAlignedBlenddofWeightCurves; } set { _GetupAlignedBlenddofWeightCurves = value;} }
 		[Hash(-1666305356)]
 		[EbxFieldMeta((ushort)EbxFieldType.Inherited | (ushort)EbxFieldType.Pointer, 0x40, typeof(DofWeightCurvesAsset), false)]
 		[FieldIndex(4)]
-		public Sdk.PointerRef GetupDofWeightCurves { get { return _GetupDofWeightCurves; } set { _GetupDofWeightCurves = value;} }
+		public PointerRef GetupDofWeightCurves { get { return _GetupDofWeightCurves; } set { _GetupDofWeightCurves = value;} }
 
 		/// <summary>
 		/// PointerRef fields get no initializer here, so they hold the type's default until
 		/// assigned.
 		/// </summary>
-		protected Sdk.PointerRef _SlideCancelWeightCurves;
-		protected Sdk.PointerRef _DribbleVelocityBlendDofWeightCurves;
-		protected Sdk.PointerRef _GetupAlignedBlenddofWeightCurves;
-		protected Sdk.PointerRef _GetupDofWeightCurves;
+		protected PointerRef _SlideCancelWeightCurves;
+		protected PointerRef _DribbleVelocityBlendDofWeightCurves;
+		protected PointerRef _GetupAlignedBlenddofWeightCurves;
+		protected PointerRef _GetupDofWeightCurves;
 
 	}
 }

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Fields sit in memory in offset order (0, 8, 12, 16) but FieldIndex orders them 0, 3, 1, 2,
     /// so offset and index are separate rules.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "AudioLegacy")]
-    [global::GuidAttribute("e4bde4ec-3014-6a40-3d58-cae80db64ce7")]
-    [global::HashAttribute(553224358)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "AudioLegacy")]
+    [GuidAttribute("e4bde4ec-3014-6a40-3d58-cae80db64ce7")]
+    [HashAttribute(553224358)]
     public class CurveExtentProperties
     {
         /// <summary>
@@ -18,9 +18,9 @@ namespace Sdk.Ebx
         protected float _CurveMin;
         protected float _CurveMax;
         
-        [global::HashAttribute(-94586065)]
-		[global::EbxFieldMetaAttribute((ushort)115, (uint)0, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-94586065)]
+		[EbxFieldMetaAttribute((ushort)115, (uint)0, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public CString ParameterName
         {
             get
@@ -36,9 +36,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Offset 8 directly follows the 8-byte string slot at 0; floats then step by 4.
         /// </summary>
-        [global::HashAttribute(1406180076)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)8, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1406180076)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)8, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float CurveDefault
         {
             get
@@ -51,9 +51,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1900030173)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)12, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1900030173)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)12, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float CurveMin
         {
             get
@@ -66,9 +66,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1944979645)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)16, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1944979645)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)16, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float CurveMax
         {
             get

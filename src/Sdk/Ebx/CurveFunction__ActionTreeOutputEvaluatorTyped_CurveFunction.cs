@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Empty typed evaluator; all fields come from ActionTreeOutputEvaluator.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)0, "ActionTree")]
-    [global::GuidAttribute("e3ab1461-95a7-2d2a-5d60-61e4f66af779")]
-    [global::HashAttribute(-1711893165)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)0, "ActionTree")]
+    [GuidAttribute("e3ab1461-95a7-2d2a-5d60-61e4f66af779")]
+    [HashAttribute(-1711893165)]
     public class CurveFunction__ActionTreeOutputEvaluatorTyped_CurveFunction : ActionTreeOutputEvaluator
     {
     }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Vector fields are 16 bytes apart (0, 16, 32) and the enum follows at 48.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)64, "AnimationCommon")]
-    [global::GuidAttribute("a96a188e-df17-6b36-2467-1ae0289b463a")]
-    [global::HashAttribute(1446116056)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)64, "AnimationCommon")]
+    [GuidAttribute("a96a188e-df17-6b36-2467-1ae0289b463a")]
+    [HashAttribute(1446116056)]
     public class CurvePoint
     {
         /// <summary>
@@ -17,9 +17,9 @@ namespace Sdk.Ebx
         protected Vec2Simd _OutTangent = new Vec2Simd();
         protected CurveInterpolationType _InterpolationType;
         
-        [global::HashAttribute(-612271407)]
-		[global::EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-612271407)]
+		[EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public Vec2Simd Position
         {
             get
@@ -32,9 +32,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(81415547)]
-		[global::EbxFieldMetaAttribute((ushort)16418, (uint)16, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(81415547)]
+		[EbxFieldMetaAttribute((ushort)16418, (uint)16, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public Vec2Simd InTangent
         {
             get
@@ -47,9 +47,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1153385736)]
-		[global::EbxFieldMetaAttribute((ushort)16418, (uint)32, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1153385736)]
+		[EbxFieldMetaAttribute((ushort)16418, (uint)32, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public Vec2Simd OutTangent
         {
             get
@@ -62,9 +62,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-479526339)]
-		[global::EbxFieldMetaAttribute((ushort)16517, (uint)48, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-479526339)]
+		[EbxFieldMetaAttribute((ushort)16517, (uint)48, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public CurveInterpolationType InterpolationType
         {
             get

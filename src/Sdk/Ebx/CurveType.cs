@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// Values are fixed integers; stored data refers to members by number, so renumbering or
     /// reordering changes how existing assets read.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Core")]
-    [global::GuidAttribute("5cefd7bc-5062-7e4a-750f-366df2416ca3")]
-    [global::TypeInfoGuidAttribute("7e4a5062-0f75-6d36-f241-6ca3ac7670ac")]
-    [global::HashAttribute(-427653801)]
+    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Core")]
+    [GuidAttribute("5cefd7bc-5062-7e4a-750f-366df2416ca3")]
+    [TypeInfoGuidAttribute("7e4a5062-0f75-6d36-f241-6ca3ac7670ac")]
+    [HashAttribute(-427653801)]
     public enum CurveType : int
     {
         CurveType_Zero = 0,

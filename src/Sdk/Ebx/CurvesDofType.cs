@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Members map to integer values held in asset data, so keep each number unchanged when
     /// editing.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
-    [global::GuidAttribute("1e77b59d-f749-8589-a5dd-0562744ab7fc")]
-    [global::HashAttribute(525887001)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
+    [GuidAttribute("1e77b59d-f749-8589-a5dd-0562744ab7fc")]
+    [HashAttribute(525887001)]
     public enum CurvesDofType : int
     {
         CurvesDofType_Translation = 0,

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Numbers are persisted; None at zero means a zeroed field selects no custom model.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
-    [global::GuidAttribute("ead87c5e-8254-2cd0-c582-b6755326d47f")]
-    [global::HashAttribute(-1608830999)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
+    [GuidAttribute("ead87c5e-8254-2cd0-c582-b6755326d47f")]
+    [HashAttribute(-1608830999)]
     public enum CustomForwardMaterialModel : int
     {
         CustomForwardMaterialModel_None = 0,

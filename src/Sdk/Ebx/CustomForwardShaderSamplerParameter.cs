@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Memory layout and FieldIndex order differ widely here; for example, SampleCount sits at
     /// offset 28 but has index 14, the last one.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)64, "Render")]
-    [global::GuidAttribute("5aa624cd-3c32-f0e9-924f-79371be1a8e9")]
-    [global::HashAttribute(1620794126)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)64, "Render")]
+    [GuidAttribute("5aa624cd-3c32-f0e9-924f-79371be1a8e9")]
+    [HashAttribute(1620794126)]
     public class CustomForwardShaderSamplerParameter
     {
         /// <summary>
@@ -36,9 +36,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected bool _HwPcfFilterEnable;
         
-        [global::HashAttribute(585677261)]
-		[global::EbxFieldMetaAttribute((ushort)115, (uint)0, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(585677261)]
+		[EbxFieldMetaAttribute((ushort)115, (uint)0, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public CString Description
         {
             get
@@ -55,9 +55,9 @@ namespace Sdk.Ebx
         /// Name has index 2 while TextureType at offset 20 has index 1, so do not infer index from
         /// offset.
         /// </summary>
-        [global::HashAttribute(1311829619)]
-		[global::EbxFieldMetaAttribute((ushort)115, (uint)8, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1311829619)]
+		[EbxFieldMetaAttribute((ushort)115, (uint)8, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public CString Name
         {
             get
@@ -70,9 +70,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1706783609)]
-		[global::EbxFieldMetaAttribute((ushort)16517, (uint)16, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1706783609)]
+		[EbxFieldMetaAttribute((ushort)16517, (uint)16, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public QualityScalableEnabled AnisotropicQuality
         {
             get
@@ -85,9 +85,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1168441446)]
-		[global::EbxFieldMetaAttribute((ushort)16517, (uint)20, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1168441446)]
+		[EbxFieldMetaAttribute((ushort)16517, (uint)20, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public TextureType TextureType
         {
             get
@@ -100,9 +100,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1699033660)]
-		[global::EbxFieldMetaAttribute((ushort)16517, (uint)24, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1699033660)]
+		[EbxFieldMetaAttribute((ushort)16517, (uint)24, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public TextureAddress AddressU
         {
             get
@@ -118,9 +118,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Highest field index (14) despite a middle offset.
         /// </summary>
-        [global::HashAttribute(-455609551)]
-		[global::EbxFieldMetaAttribute((ushort)16643, (uint)28, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-455609551)]
+		[EbxFieldMetaAttribute((ushort)16643, (uint)28, null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public uint SampleCount
         {
             get
@@ -133,9 +133,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1946724967)]
-		[global::EbxFieldMetaAttribute((ushort)16517, (uint)32, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1946724967)]
+		[EbxFieldMetaAttribute((ushort)16517, (uint)32, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public TextureAddress AddressV
         {
             get
@@ -148,9 +148,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1532521405)]
-		[global::EbxFieldMetaAttribute((ushort)16517, (uint)36, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-1532521405)]
+		[EbxFieldMetaAttribute((ushort)16517, (uint)36, null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public ShaderValueType ValueType
         {
             get
@@ -163,9 +163,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1910843043)]
-		[global::EbxFieldMetaAttribute((ushort)16517, (uint)40, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1910843043)]
+		[EbxFieldMetaAttribute((ushort)16517, (uint)40, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public TextureFilter MagFilter
         {
             get
@@ -178,9 +178,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1848161854)]
-		[global::EbxFieldMetaAttribute((ushort)16517, (uint)44, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1848161854)]
+		[EbxFieldMetaAttribute((ushort)16517, (uint)44, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public RenderFormat TextureFormat
         {
             get
@@ -193,9 +193,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1021211873)]
-		[global::EbxFieldMetaAttribute((ushort)16517, (uint)48, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(1021211873)]
+		[EbxFieldMetaAttribute((ushort)16517, (uint)48, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public RenderBorderColor BorderColor
         {
             get
@@ -208,9 +208,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(852670204)]
-		[global::EbxFieldMetaAttribute((ushort)16517, (uint)52, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(852670204)]
+		[EbxFieldMetaAttribute((ushort)16517, (uint)52, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public TextureFilter MinFilter
         {
             get
@@ -223,9 +223,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-842140990)]
-		[global::EbxFieldMetaAttribute((ushort)16517, (uint)56, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-842140990)]
+		[EbxFieldMetaAttribute((ushort)16517, (uint)56, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public TextureFilter MipFilter
         {
             get
@@ -238,9 +238,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1259342490)]
-		[global::EbxFieldMetaAttribute((ushort)16517, (uint)60, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-1259342490)]
+		[EbxFieldMetaAttribute((ushort)16517, (uint)60, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public TextureAddress AddressW
         {
             get
@@ -256,9 +256,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Offset 64 is the last slot; the field index is 12.
         /// </summary>
-        [global::HashAttribute(-1839694772)]
-		[global::EbxFieldMetaAttribute((ushort)16547, (uint)64, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-1839694772)]
+		[EbxFieldMetaAttribute((ushort)16547, (uint)64, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public bool HwPcfFilterEnable
         {
             get

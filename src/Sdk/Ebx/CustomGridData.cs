@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// The list slot is at offset 0 and the two ints follow at 8 and 12; the list has field index
     /// 2.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "TORMETROGameModesShared")]
-    [global::GuidAttribute("be442581-e6cb-4ce7-831d-a7ec0f4efad4")]
-    [global::HashAttribute(1147598627)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "TORMETROGameModesShared")]
+    [GuidAttribute("be442581-e6cb-4ce7-831d-a7ec0f4efad4")]
+    [HashAttribute(1147598627)]
     public class CustomGridData
     {
         /// <summary>
@@ -21,9 +21,9 @@ namespace Sdk.Ebx
         /// Array field of EcsVectorShapeData; the last attribute arguments give the element type
         /// and its code.
         /// </summary>
-        [global::HashAttribute(2048085640)]
-		[global::EbxFieldMetaAttribute((ushort)68, (uint)0, typeof(EcsVectorShapeData), true, (ushort)16418)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(2048085640)]
+		[EbxFieldMetaAttribute((ushort)68, (uint)0, typeof(EcsVectorShapeData), true, (ushort)16418)]
+        [FieldIndexAttribute(2)]
         public List<EcsVectorShapeData> VectorShapeData
         {
             get
@@ -36,9 +36,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-212983684)]
-		[global::EbxFieldMetaAttribute((ushort)16627, (uint)8, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-212983684)]
+		[EbxFieldMetaAttribute((ushort)16627, (uint)8, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public int RowsCount
         {
             get
@@ -51,9 +51,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-220027393)]
-		[global::EbxFieldMetaAttribute((ushort)16627, (uint)12, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-220027393)]
+		[EbxFieldMetaAttribute((ushort)16627, (uint)12, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int ColumnsCount
         {
             get

@@ -3,18 +3,18 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// __Id falls back to a name built from the type when no id is stored.
 	/// </summary>
-	[global::EbxClassMetaAttribute((global::System.UInt16)0x0031, (byte)0x08, (ushort)0x0008, "PathfindingShared")]
-	[global::GuidAttribute("155714f7-7dc3-dd80-abf3-23a234972d85")]
-	[global::HashAttribute(-2017567776)]
+	[EbxClassMetaAttribute((global::System.UInt16)0x0031, (byte)0x08, (ushort)0x0008, "PathfindingShared")]
+	[GuidAttribute("155714f7-7dc3-dd80-abf3-23a234972d85")]
+	[HashAttribute(-2017567776)]
 	public class CustomPathLinkData : global::Sdk.Ebx.DataContainer
 	{
-		protected global::Sdk.Ebx.CString __id;
-		[global::IsTransientAttribute]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)0x2076, 8, null, false, (ushort)0x0000)]
-		[global::FieldIndexAttribute(-2)]
-		public global::Sdk.Ebx.CString __Id
+		protected CString __id;
+		[IsTransientAttribute]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute((global::System.UInt16)0x2076, 8, null, false, (ushort)0x0000)]
+		[FieldIndexAttribute(-2)]
+		public CString __Id
 		{
 			get
 			{
@@ -29,21 +29,21 @@ namespace Sdk.Ebx
 		/// Empty id becomes "Namespace.TypeName" when DisplayModuleInClassId is set and a namespace
 		/// exists, or else the bare type name; a stored id is returned unchanged.
 		/// </summary>
-		protected virtual global::Sdk.Ebx.CString GetId()
+		protected virtual CString GetId()
 		{
 			if ((string)__id == "")
 			{
-				if (global::GlobalAttributes.DisplayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					global::EbxClassMetaAttribute metaAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+					EbxClassMetaAttribute metaAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
 					// A missing attribute or an empty namespace falls through to the bare type
 					// name.
 					if (metaAttribute != null && metaAttribute.Namespace != System.String.Empty)
 					{
-						return (global::Sdk.Ebx.CString)(metaAttribute.Namespace + "." + GetType().Name);
+						return (CString)(metaAttribute.Namespace + "." + GetType().Name);
 					}
 				}
-				return (global::Sdk.Ebx.CString)GetType().Name;
+				return (CString)GetType().Name;
 			}
 			return __id;
 		}

@@ -4,28 +4,28 @@ namespace Sdk.Ebx
 	/// Every map holds references, not inline values; the lists start empty and only TrackName is a
 	/// plain string.
 	/// </summary>
-	[global::EbxClassMetaAttribute((global::System.UInt16)0x0031, (byte)0x08, (ushort)0x0030, "Entity")]
-	[global::GuidAttribute("7fee1ef1-b777-c3d0-abb7-a4e12e7c321f")]
-	[global::HashAttribute(447675408)]
+	[EbxClassMetaAttribute((global::System.UInt16)0x0031, (byte)0x08, (ushort)0x0030, "Entity")]
+	[GuidAttribute("7fee1ef1-b777-c3d0-abb7-a4e12e7c321f")]
+	[HashAttribute(447675408)]
 	public class CustomSequenceTrackData : global::Sdk.Ebx.EntityData
 	{
 		/// <summary>
 		/// Offsets go 32, then 40 for TrackName, then 48 to 80 in steps of 8 for the other maps.
 		/// </summary>
-		protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _SourceAndTargetPropertyMap = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
-		protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _TargetPropertyMap = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
-		protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _EventMap = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
-		protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _InputLinkMap = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
-		protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _OutputLinkMap = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
-		protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _SourcePropertyMap = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
-		protected global::Sdk.Ebx.CString _TrackName;
+		protected global::System.Collections.Generic.List<PointerRef> _SourceAndTargetPropertyMap = new global::System.Collections.Generic.List<PointerRef>();
+		protected global::System.Collections.Generic.List<PointerRef> _TargetPropertyMap = new global::System.Collections.Generic.List<PointerRef>();
+		protected global::System.Collections.Generic.List<PointerRef> _EventMap = new global::System.Collections.Generic.List<PointerRef>();
+		protected global::System.Collections.Generic.List<PointerRef> _InputLinkMap = new global::System.Collections.Generic.List<PointerRef>();
+		protected global::System.Collections.Generic.List<PointerRef> _OutputLinkMap = new global::System.Collections.Generic.List<PointerRef>();
+		protected global::System.Collections.Generic.List<PointerRef> _SourcePropertyMap = new global::System.Collections.Generic.List<PointerRef>();
+		protected CString _TrackName;
 		/// <summary>
 		/// Uses the same mapping type as TargetPropertyMap and SourcePropertyMap.
 		/// </summary>
-		[global::HashAttribute(1818485174)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)0x0044, 32, typeof(global::Sdk.Ebx.CustomSequenceTrackPropertyMapping), true, (ushort)0x0031)]
-		[global::FieldIndexAttribute(7)]
-		public global::System.Collections.Generic.List<global::Sdk.PointerRef> SourceAndTargetPropertyMap
+		[HashAttribute(1818485174)]
+		[EbxFieldMetaAttribute((global::System.UInt16)0x0044, 32, typeof(global::Sdk.Ebx.CustomSequenceTrackPropertyMapping), true, (ushort)0x0031)]
+		[FieldIndexAttribute(7)]
+		public global::System.Collections.Generic.List<PointerRef> SourceAndTargetPropertyMap
 		{
 			get
 			{
@@ -39,10 +39,10 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Field index 1 although stored second; index and offset orders differ.
 		/// </summary>
-		[global::HashAttribute(14182555)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)0x0073, 40, null, false, (ushort)0x0000)]
-		[global::FieldIndexAttribute(1)]
-		public global::Sdk.Ebx.CString TrackName
+		[HashAttribute(14182555)]
+		[EbxFieldMetaAttribute((global::System.UInt16)0x0073, 40, null, false, (ushort)0x0000)]
+		[FieldIndexAttribute(1)]
+		public CString TrackName
 		{
 			get
 			{
@@ -53,10 +53,10 @@ namespace Sdk.Ebx
 				_TrackName = value;
 			}
 		}
-		[global::HashAttribute(-1236138532)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)0x0044, 48, typeof(global::Sdk.Ebx.CustomSequenceTrackPropertyMapping), true, (ushort)0x0031)]
-		[global::FieldIndexAttribute(6)]
-		public global::System.Collections.Generic.List<global::Sdk.PointerRef> TargetPropertyMap
+		[HashAttribute(-1236138532)]
+		[EbxFieldMetaAttribute((global::System.UInt16)0x0044, 48, typeof(global::Sdk.Ebx.CustomSequenceTrackPropertyMapping), true, (ushort)0x0031)]
+		[FieldIndexAttribute(6)]
+		public global::System.Collections.Generic.List<PointerRef> TargetPropertyMap
 		{
 			get
 			{
@@ -67,10 +67,10 @@ namespace Sdk.Ebx
 				_TargetPropertyMap = value;
 			}
 		}
-		[global::HashAttribute(593880928)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)0x0044, 56, typeof(global::Sdk.Ebx.CustomSequenceTrackEventMapping), true, (ushort)0x0031)]
-		[global::FieldIndexAttribute(4)]
-		public global::System.Collections.Generic.List<global::Sdk.PointerRef> EventMap
+		[HashAttribute(593880928)]
+		[EbxFieldMetaAttribute((global::System.UInt16)0x0044, 56, typeof(global::Sdk.Ebx.CustomSequenceTrackEventMapping), true, (ushort)0x0031)]
+		[FieldIndexAttribute(4)]
+		public global::System.Collections.Generic.List<PointerRef> EventMap
 		{
 			get
 			{
@@ -85,10 +85,10 @@ namespace Sdk.Ebx
 		/// Input and output links both use CustomSequenceTrackLinkMapping; only the field tells
 		/// them apart.
 		/// </summary>
-		[global::HashAttribute(997907407)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)0x0044, 64, typeof(global::Sdk.Ebx.CustomSequenceTrackLinkMapping), true, (ushort)0x0031)]
-		[global::FieldIndexAttribute(2)]
-		public global::System.Collections.Generic.List<global::Sdk.PointerRef> InputLinkMap
+		[HashAttribute(997907407)]
+		[EbxFieldMetaAttribute((global::System.UInt16)0x0044, 64, typeof(global::Sdk.Ebx.CustomSequenceTrackLinkMapping), true, (ushort)0x0031)]
+		[FieldIndexAttribute(2)]
+		public global::System.Collections.Generic.List<PointerRef> InputLinkMap
 		{
 			get
 			{
@@ -99,10 +99,10 @@ namespace Sdk.Ebx
 				_InputLinkMap = value;
 			}
 		}
-		[global::HashAttribute(-347826393)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)0x0044, 72, typeof(global::Sdk.Ebx.CustomSequenceTrackLinkMapping), true, (ushort)0x0031)]
-		[global::FieldIndexAttribute(3)]
-		public global::System.Collections.Generic.List<global::Sdk.PointerRef> OutputLinkMap
+		[HashAttribute(-347826393)]
+		[EbxFieldMetaAttribute((global::System.UInt16)0x0044, 72, typeof(global::Sdk.Ebx.CustomSequenceTrackLinkMapping), true, (ushort)0x0031)]
+		[FieldIndexAttribute(3)]
+		public global::System.Collections.Generic.List<PointerRef> OutputLinkMap
 		{
 			get
 			{
@@ -113,10 +113,10 @@ namespace Sdk.Ebx
 				_OutputLinkMap = value;
 			}
 		}
-		[global::HashAttribute(-937907231)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)0x0044, 80, typeof(global::Sdk.Ebx.CustomSequenceTrackPropertyMapping), true, (ushort)0x0031)]
-		[global::FieldIndexAttribute(5)]
-		public global::System.Collections.Generic.List<global::Sdk.PointerRef> SourcePropertyMap
+		[HashAttribute(-937907231)]
+		[EbxFieldMetaAttribute((global::System.UInt16)0x0044, 80, typeof(global::Sdk.Ebx.CustomSequenceTrackPropertyMapping), true, (ushort)0x0031)]
+		[FieldIndexAttribute(5)]
+		public global::System.Collections.Generic.List<PointerRef> SourcePropertyMap
 		{
 			get
 			{

@@ -3,23 +3,23 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Pairs a track link ID with a sequence link ID, as two ints at offsets 24 and 28.
 	/// </summary>
-	[global::EbxClassMetaAttribute((global::System.UInt16)0x0031, (byte)0x08, (ushort)0x0010, "Entity")]
-	[global::GuidAttribute("b03a573b-d281-7065-6b87-09f2d0ed7b91")]
-	[global::HashAttribute(-1972202908)]
+	[EbxClassMetaAttribute((global::System.UInt16)0x0031, (byte)0x08, (ushort)0x0010, "Entity")]
+	[GuidAttribute("b03a573b-d281-7065-6b87-09f2d0ed7b91")]
+	[HashAttribute(-1972202908)]
 	public class CustomSequenceTrackLinkMapping : global::Sdk.Ebx.DataContainer
 	{
-		protected global::Sdk.Ebx.CString __id;
+		protected CString __id;
 		protected int _TrackLinkID;
 		protected int _SequenceLinkID;
 		/// <summary>
 		/// Transient; reads go through GetId, so an empty stored id never comes back empty.
 		/// </summary>
-		[global::IsTransientAttribute]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)0x2076, 8, null, false, (ushort)0x0000)]
-		[global::FieldIndexAttribute(-2)]
-		public global::Sdk.Ebx.CString __Id
+		[IsTransientAttribute]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute((global::System.UInt16)0x2076, 8, null, false, (ushort)0x0000)]
+		[FieldIndexAttribute(-2)]
+		public CString __Id
 		{
 			get
 			{
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
 				__id = value;
 			}
 		}
-		[global::HashAttribute(-525307985)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)0x40F3, 24, null, false, (ushort)0x0000)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-525307985)]
+		[EbxFieldMetaAttribute((global::System.UInt16)0x40F3, 24, null, false, (ushort)0x0000)]
+		[FieldIndexAttribute(0)]
 		public int TrackLinkID
 		{
 			get
@@ -44,9 +44,9 @@ namespace Sdk.Ebx
 				_TrackLinkID = value;
 			}
 		}
-		[global::HashAttribute(1679825286)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)0x40F3, 28, null, false, (ushort)0x0000)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1679825286)]
+		[EbxFieldMetaAttribute((global::System.UInt16)0x40F3, 28, null, false, (ushort)0x0000)]
+		[FieldIndexAttribute(1)]
 		public int SequenceLinkID
 		{
 			get
@@ -62,19 +62,19 @@ namespace Sdk.Ebx
 		/// Empty id becomes "Namespace.TypeName" when DisplayModuleInClassId is set, for example
 		/// "Entity.CustomSequenceTrackLinkMapping"; otherwise the bare type name.
 		/// </summary>
-		protected virtual global::Sdk.Ebx.CString GetId()
+		protected virtual CString GetId()
 		{
 			if ((string)__id == "")
 			{
-				if (global::GlobalAttributes.DisplayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					global::EbxClassMetaAttribute metaAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+					EbxClassMetaAttribute metaAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
 					if (metaAttribute != null && metaAttribute.Namespace != System.String.Empty)
 					{
-						return (global::Sdk.Ebx.CString)(metaAttribute.Namespace + "." + GetType().Name);
+						return (CString)(metaAttribute.Namespace + "." + GetType().Name);
 					}
 				}
-				return (global::Sdk.Ebx.CString)GetType().Name;
+				return (CString)GetType().Name;
 			}
 			return __id;
 		}

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// The only own field starts at offset 32, past the fields of EntityData.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "CustomizableObjectShared")]
-    [global::GuidAttribute("2f20856b-2dfa-8df4-f9da-8b1b5c8e40e8")]
-    [global::HashAttribute(1426525147)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "CustomizableObjectShared")]
+    [GuidAttribute("2f20856b-2dfa-8df4-f9da-8b1b5c8e40e8")]
+    [HashAttribute(1426525147)]
     public class CustomizableObjectReaperData : EntityData
     {
         /// <summary>
@@ -14,9 +14,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected uint _CObjHandle;
         
-        [global::HashAttribute(-234634698)]
-		[global::EbxFieldMetaAttribute((ushort)16643, (uint)32, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-234634698)]
+		[EbxFieldMetaAttribute((ushort)16643, (uint)32, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public uint CObjHandle
         {
             get

@@ -4,18 +4,18 @@ namespace Sdk.Ebx
     /// Own fields start at offset 32, after EntityData; the highest index, 7, belongs to InitData
     /// even though it is first in memory.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "CustomizableObjectShared")]
-    [global::GuidAttribute("23d4eaac-0191-5e96-458b-79cb91907b2e")]
-    [global::HashAttribute(-985977322)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "CustomizableObjectShared")]
+    [GuidAttribute("23d4eaac-0191-5e96-458b-79cb91907b2e")]
+    [HashAttribute(-985977322)]
     public class CustomizableObjectSpawnerData : EntityData
     {
         /// <summary>
         /// Pointer fields use 8-byte slots (32 and 48); the CString takes the 8 bytes between them
         /// at 40.
         /// </summary>
-        protected Sdk.PointerRef _InitData;
+        protected PointerRef _InitData;
         protected CString _CObjType;
-        protected Sdk.PointerRef _Blueprint;
+        protected PointerRef _Blueprint;
         protected int _TeamSide;
         protected int _GameType;
         protected int _Id;
@@ -25,10 +25,10 @@ namespace Sdk.Ebx
         /// The typeof argument names DataContainer as the type expected at the far end of this
         /// pointer.
         /// </summary>
-        [global::HashAttribute(1781840567)]
-		[global::EbxFieldMetaAttribute((ushort)49, (uint)32, typeof(DataContainer), false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
-        public Sdk.PointerRef InitData
+        [HashAttribute(1781840567)]
+		[EbxFieldMetaAttribute((ushort)49, (uint)32, typeof(DataContainer), false, (ushort)0)]
+        [FieldIndexAttribute(7)]
+        public PointerRef InitData
         {
             get
             {
@@ -40,9 +40,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(386942500)]
-		[global::EbxFieldMetaAttribute((ushort)115, (uint)40, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(386942500)]
+		[EbxFieldMetaAttribute((ushort)115, (uint)40, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public CString CObjType
         {
             get
@@ -58,10 +58,10 @@ namespace Sdk.Ebx
         /// <summary>
         /// The pointer is typed to RenderableBlueprint instead of the general DataContainer.
         /// </summary>
-        [global::HashAttribute(-983993619)]
-		[global::EbxFieldMetaAttribute((ushort)49, (uint)48, typeof(RenderableBlueprint), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef Blueprint
+        [HashAttribute(-983993619)]
+		[EbxFieldMetaAttribute((ushort)49, (uint)48, typeof(RenderableBlueprint), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef Blueprint
         {
             get
             {
@@ -76,9 +76,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Ints step by 4 from 56; TeamSide has index 4 but GameType, one slot later, has index 3.
         /// </summary>
-        [global::HashAttribute(892484179)]
-		[global::EbxFieldMetaAttribute((ushort)16627, (uint)56, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(892484179)]
+		[EbxFieldMetaAttribute((ushort)16627, (uint)56, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public int TeamSide
         {
             get
@@ -91,9 +91,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-712189124)]
-		[global::EbxFieldMetaAttribute((ushort)16627, (uint)60, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-712189124)]
+		[EbxFieldMetaAttribute((ushort)16627, (uint)60, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public int GameType
         {
             get
@@ -106,9 +106,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1663446398)]
-		[global::EbxFieldMetaAttribute((ushort)16627, (uint)64, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1663446398)]
+		[EbxFieldMetaAttribute((ushort)16627, (uint)64, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public int Id
         {
             get
@@ -124,9 +124,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// The bool at offset 68 is the last field.
         /// </summary>
-        [global::HashAttribute(1870459276)]
-		[global::EbxFieldMetaAttribute((ushort)16547, (uint)68, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1870459276)]
+		[EbxFieldMetaAttribute((ushort)16547, (uint)68, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public bool UseSecondaryLane
         {
             get

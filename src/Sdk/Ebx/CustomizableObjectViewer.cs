@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Runtime entity type with no fields; its data lives in CustomizableObjectViewerData.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "CustomizableObject")]
-    [global::GuidAttribute("ddb3fd4c-e373-7c81-afaf-a8947e19a9a7")]
-    [global::HashAttribute(753237337)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "CustomizableObject")]
+    [GuidAttribute("ddb3fd4c-e373-7c81-afaf-a8947e19a9a7")]
+    [HashAttribute(753237337)]
     public class CustomizableObjectViewer : Entity
     {
     }

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// The transform needs 16-byte alignment (the class meta byte is 16), and it fills offsets 32
     /// to 95, so the scalars start at 96.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "CustomizableObjectShared")]
-    [global::GuidAttribute("a12fc0db-a7ee-6e5a-1256-016fbb28ebac")]
-    [global::HashAttribute(-1355818233)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "CustomizableObjectShared")]
+    [GuidAttribute("a12fc0db-a7ee-6e5a-1256-016fbb28ebac")]
+    [HashAttribute(-1355818233)]
     public class CustomizableObjectViewerData : EntityData
     {
         /// <summary>
@@ -19,9 +19,9 @@ namespace Sdk.Ebx
         protected bool _SpawnInGrid;
         protected bool _UseDynamicSpawnLocation;
         
-        [global::HashAttribute(-34316162)]
-		[global::EbxFieldMetaAttribute((ushort)16418, (uint)32, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-34316162)]
+		[EbxFieldMetaAttribute((ushort)16418, (uint)32, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public LinearTransform Transform
         {
             get
@@ -34,9 +34,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1530040155)]
-		[global::EbxFieldMetaAttribute((ushort)16643, (uint)96, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1530040155)]
+		[EbxFieldMetaAttribute((ushort)16643, (uint)96, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public uint Handle
         {
             get
@@ -49,9 +49,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-187048851)]
-		[global::EbxFieldMetaAttribute((ushort)16627, (uint)100, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-187048851)]
+		[EbxFieldMetaAttribute((ushort)16627, (uint)100, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int RowLength
         {
             get
@@ -64,9 +64,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-348591245)]
-		[global::EbxFieldMetaAttribute((ushort)16691, (uint)104, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-348591245)]
+		[EbxFieldMetaAttribute((ushort)16691, (uint)104, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float DynamicSpawnWidth
         {
             get
@@ -82,9 +82,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// The two bools share adjacent bytes, 108 and 109, with no padding between them.
         /// </summary>
-        [global::HashAttribute(1537649048)]
-		[global::EbxFieldMetaAttribute((ushort)16547, (uint)108, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1537649048)]
+		[EbxFieldMetaAttribute((ushort)16547, (uint)108, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool SpawnInGrid
         {
             get
@@ -100,9 +100,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Index 1 although this is the last field in memory.
         /// </summary>
-        [global::HashAttribute(561724397)]
-		[global::EbxFieldMetaAttribute((ushort)16547, (uint)109, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(561724397)]
+		[EbxFieldMetaAttribute((ushort)16547, (uint)109, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public bool UseDynamicSpawnLocation
         {
             get

@@ -1,8 +1,8 @@
 namespace Sdk.Ebx
 {
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ExampleGameplayShared")]
-    [global::GuidAttribute("bee3ec5f-c5d3-77fa-4965-bbf58a1ab390")]
-    [global::HashAttribute(-1841458242)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ExampleGameplayShared")]
+    [GuidAttribute("bee3ec5f-c5d3-77fa-4965-bbf58a1ab390")]
+    [HashAttribute(-1841458242)]
     public enum CustomizationConstants : int
     {
         /// <summary>

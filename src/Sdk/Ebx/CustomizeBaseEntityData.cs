@@ -3,19 +3,19 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Abstract base; only subclasses such as CustomizeCharacterEntityData are instantiated.
 	/// </summary>
-	[global::EbxClassMetaAttribute((global::System.UInt16)0x0031, (byte)0x08, (ushort)0x0018, "ExampleGameplayShared")]
-	[global::GuidAttribute("390a7683-066d-70e7-cdb4-a8e46ad2070b")]
-	[global::HashAttribute(592422995)]
-	[global::IsAbstractAttribute]
+	[EbxClassMetaAttribute((global::System.UInt16)0x0031, (byte)0x08, (ushort)0x0018, "ExampleGameplayShared")]
+	[GuidAttribute("390a7683-066d-70e7-cdb4-a8e46ad2070b")]
+	[HashAttribute(592422995)]
+	[IsAbstractAttribute]
 	public class CustomizeBaseEntityData : global::Sdk.Ebx.EntityData
 	{
 		protected global::Sdk.Ebx.Realm _Realm;
 		/// <summary>
 		/// Realm is stored at offset 32, ahead of fields that subclasses add.
 		/// </summary>
-		[global::HashAttribute(1006414986)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)0x4085, 32, null, false, (ushort)0x0000)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1006414986)]
+		[EbxFieldMetaAttribute((global::System.UInt16)0x4085, 32, null, false, (ushort)0x0000)]
+		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.Realm Realm
 		{
 			get

@@ -4,16 +4,16 @@ namespace Sdk.Ebx
 	/// Field index order differs from offset order; keep both values in step when adding or moving
 	/// a field.
 	/// </summary>
-	[global::EbxClassMetaAttribute((global::System.UInt16)0x0031, (byte)0x08, (ushort)0x0028, "ExampleGameplayShared")]
-	[global::GuidAttribute("85249717-6e9b-3986-61cb-20ef46ea93f6")]
-	[global::HashAttribute(2053566986)]
+	[EbxClassMetaAttribute((global::System.UInt16)0x0031, (byte)0x08, (ushort)0x0028, "ExampleGameplayShared")]
+	[GuidAttribute("85249717-6e9b-3986-61cb-20ef46ea93f6")]
+	[HashAttribute(2053566986)]
 	public class CustomizeCharacterData : global::Sdk.Ebx.Asset
 	{
 		/// <summary>
 		/// Lists start empty rather than null, so callers can add to them right away; assigning
 		/// null through the setters breaks that.
 		/// </summary>
-		protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Unlocks = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+		protected global::System.Collections.Generic.List<PointerRef> _Unlocks = new global::System.Collections.Generic.List<PointerRef>();
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.CustomizeVisual> _VisualGroups = new global::System.Collections.Generic.List<global::Sdk.Ebx.CustomizeVisual>();
 		protected float _OverrideCriticalHealthThreshold;
 		protected float _OverrideTimeForCorpse;
@@ -23,10 +23,10 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Holds references whose target type is UnlockAssetBase, not inline objects.
 		/// </summary>
-		[global::HashAttribute(-420413811)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)0x0044, 32, typeof(global::Sdk.Ebx.UnlockAssetBase), true, (ushort)0x0031)]
-		[global::FieldIndexAttribute(4)]
-		public global::System.Collections.Generic.List<global::Sdk.PointerRef> Unlocks
+		[HashAttribute(-420413811)]
+		[EbxFieldMetaAttribute((global::System.UInt16)0x0044, 32, typeof(global::Sdk.Ebx.UnlockAssetBase), true, (ushort)0x0031)]
+		[FieldIndexAttribute(4)]
+		public global::System.Collections.Generic.List<PointerRef> Unlocks
 		{
 			get
 			{
@@ -40,9 +40,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Holds inline CustomizeVisual values, unlike Unlocks, which holds references.
 		/// </summary>
-		[global::HashAttribute(836017640)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)0x0044, 40, typeof(global::Sdk.Ebx.CustomizeVisual), true, (ushort)0x0022)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(836017640)]
+		[EbxFieldMetaAttribute((global::System.UInt16)0x0044, 40, typeof(global::Sdk.Ebx.CustomizeVisual), true, (ushort)0x0022)]
+		[FieldIndexAttribute(3)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.CustomizeVisual> VisualGroups
 		{
 			get
@@ -57,9 +57,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The three floats sit at offsets 48, 52 and 56, four bytes apart.
 		/// </summary>
-		[global::HashAttribute(-2074021264)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)0x4133, 48, null, false, (ushort)0x0000)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-2074021264)]
+		[EbxFieldMetaAttribute((global::System.UInt16)0x4133, 48, null, false, (ushort)0x0000)]
+		[FieldIndexAttribute(7)]
 		public float OverrideCriticalHealthThreshold
 		{
 			get
@@ -71,9 +71,9 @@ namespace Sdk.Ebx
 				_OverrideCriticalHealthThreshold = value;
 			}
 		}
-		[global::HashAttribute(253827991)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)0x4133, 52, null, false, (ushort)0x0000)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(253827991)]
+		[EbxFieldMetaAttribute((global::System.UInt16)0x4133, 52, null, false, (ushort)0x0000)]
+		[FieldIndexAttribute(6)]
 		public float OverrideTimeForCorpse
 		{
 			get
@@ -85,9 +85,9 @@ namespace Sdk.Ebx
 				_OverrideTimeForCorpse = value;
 			}
 		}
-		[global::HashAttribute(-1435111228)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)0x4133, 56, null, false, (ushort)0x0000)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-1435111228)]
+		[EbxFieldMetaAttribute((global::System.UInt16)0x4133, 56, null, false, (ushort)0x0000)]
+		[FieldIndexAttribute(5)]
 		public float OverrideMaxHealth
 		{
 			get
@@ -102,9 +102,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The two bools are one byte each, at offsets 60 and 61.
 		/// </summary>
-		[global::HashAttribute(202836470)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)0x40A3, 60, null, false, (ushort)0x0000)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(202836470)]
+		[EbxFieldMetaAttribute((global::System.UInt16)0x40A3, 60, null, false, (ushort)0x0000)]
+		[FieldIndexAttribute(1)]
 		public bool RestoreToOriginalVisualState
 		{
 			get
@@ -116,9 +116,9 @@ namespace Sdk.Ebx
 				_RestoreToOriginalVisualState = value;
 			}
 		}
-		[global::HashAttribute(1712750488)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)0x40A3, 61, null, false, (ushort)0x0000)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1712750488)]
+		[EbxFieldMetaAttribute((global::System.UInt16)0x40A3, 61, null, false, (ushort)0x0000)]
+		[FieldIndexAttribute(2)]
 		public bool ClearVisualState
 		{
 			get

@@ -3,19 +3,19 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Adds only a reference to a CustomizeCharacterData asset.
 	/// </summary>
-	[global::EbxClassMetaAttribute((global::System.UInt16)0x0031, (byte)0x08, (ushort)0x0020, "ExampleGameplayShared")]
-	[global::GuidAttribute("0d6718ec-ee80-3189-3ac3-4f8a90eef1ea")]
-	[global::HashAttribute(-538788033)]
+	[EbxClassMetaAttribute((global::System.UInt16)0x0031, (byte)0x08, (ushort)0x0020, "ExampleGameplayShared")]
+	[GuidAttribute("0d6718ec-ee80-3189-3ac3-4f8a90eef1ea")]
+	[HashAttribute(-538788033)]
 	public class CustomizeCharacterEntityData : global::Sdk.Ebx.CustomizeBaseEntityData
 	{
-		protected global::Sdk.PointerRef _CustomizeCharacterData;
+		protected PointerRef _CustomizeCharacterData;
 		/// <summary>
 		/// Same hash as the CustomizeCharacterData class, since the field takes the class name.
 		/// </summary>
-		[global::HashAttribute(2053566986)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)0x0031, 40, typeof(global::Sdk.Ebx.CustomizeCharacterData), false, (ushort)0x0000)]
-		[global::FieldIndexAttribute(2)]
-		public global::Sdk.PointerRef CustomizeCharacterData
+		[HashAttribute(2053566986)]
+		[EbxFieldMetaAttribute((global::System.UInt16)0x0031, 40, typeof(global::Sdk.Ebx.CustomizeCharacterData), false, (ushort)0x0000)]
+		[FieldIndexAttribute(2)]
+		public PointerRef CustomizeCharacterData
 		{
 			get
 			{

@@ -1,8 +1,8 @@
 namespace Sdk.Ebx
 {
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "GameplayTimeline")]
-    [global::GuidAttribute("ce7975d3-f975-0753-0644-bd0fd5c7834f")]
-    [global::HashAttribute(-1471426088)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "GameplayTimeline")]
+    [GuidAttribute("ce7975d3-f975-0753-0644-bd0fd5c7834f")]
+    [HashAttribute(-1471426088)]
     public enum CutsceneActorType : int
     {
         /// <summary>

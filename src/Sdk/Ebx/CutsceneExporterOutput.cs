@@ -1,8 +1,8 @@
 namespace Sdk.Ebx
 {
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "GameplayTimeline")]
-    [global::GuidAttribute("0c09506d-ba02-a1ca-97cf-1d22ab483f08")]
-    [global::HashAttribute(-748392118)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "GameplayTimeline")]
+    [GuidAttribute("0c09506d-ba02-a1ca-97cf-1d22ab483f08")]
+    [HashAttribute(-748392118)]
     public enum CutsceneExporterOutput : int
     {
         /// <summary>

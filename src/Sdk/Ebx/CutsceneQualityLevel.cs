@@ -1,8 +1,8 @@
 namespace Sdk.Ebx
 {
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "GameplayTimeline")]
-    [global::GuidAttribute("ed852fe8-a927-4500-ca04-1db6425be7f2")]
-    [global::HashAttribute(-204334935)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "GameplayTimeline")]
+    [GuidAttribute("ed852fe8-a927-4500-ca04-1db6425be7f2")]
+    [HashAttribute(-204334935)]
     public enum CutsceneQualityLevel : int
     {
         /// <summary>

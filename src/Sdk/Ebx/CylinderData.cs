@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Adds nothing to OBBData; the type alone marks the shape as a cylinder.
 	/// </summary>
-	[global::EbxClassMetaAttribute((global::System.UInt16)0x0031, (byte)0x10, (ushort)0x0060, "Entity")]
-	[global::GuidAttribute("2791b06a-fe10-42bc-5782-f63f14a907c3")]
-	[global::HashAttribute(-2102356811)]
+	[EbxClassMetaAttribute((global::System.UInt16)0x0031, (byte)0x10, (ushort)0x0060, "Entity")]
+	[GuidAttribute("2791b06a-fe10-42bc-5782-f63f14a907c3")]
+	[HashAttribute(-2102356811)]
 	public class CylinderData : global::Sdk.Ebx.OBBData
 	{
 	}

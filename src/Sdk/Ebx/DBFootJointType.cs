@@ -1,8 +1,8 @@
 namespace Sdk.Ebx
 {
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationMotionSynthesis")]
-    [global::GuidAttribute("49bff5c6-85e7-8dcc-a0d2-e19e6957cc38")]
-    [global::HashAttribute(-1428139157)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationMotionSynthesis")]
+    [GuidAttribute("49bff5c6-85e7-8dcc-a0d2-e19e6957cc38")]
+    [HashAttribute(-1428139157)]
     public enum DBFootJointType : int
     {
         /// <summary>

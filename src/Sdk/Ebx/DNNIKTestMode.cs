@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// The asset files store these numbers, so keep each value as it is. Off is 0, so a zero field
     /// selects no test mode.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationDNNIK")]
-    [global::GuidAttribute("7f97b38d-3b56-42e6-73f4-4dcfa395919b")]
-    [global::HashAttribute(-41635473)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationDNNIK")]
+    [GuidAttribute("7f97b38d-3b56-42e6-73f4-4dcfa395919b")]
+    [HashAttribute(-41635473)]
     public enum DNNIKTestMode : int {
         DNNIKTestMode_Off = 0,
         DNNIKTestMode_FullBodyIK = 1,

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// The values are the stored layer kinds, so keep the numbering. Invalid (6) and Undefined (7)
     /// come after the real layer kinds.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationDNN")]
-    [global::GuidAttribute("ef02b322-f839-9cd4-81fc-fbec64c2a521")]
-    [global::TypeInfoGuidAttribute("9cd4f839-fc81-ecfb-64c2-a521281eeb3f")]
-    [global::HashAttribute(-832243040)]
+    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationDNN")]
+    [GuidAttribute("ef02b322-f839-9cd4-81fc-fbec64c2a521")]
+    [TypeInfoGuidAttribute("9cd4f839-fc81-ecfb-64c2-a521281eeb3f")]
+    [HashAttribute(-832243040)]
     public enum DNNLayerType : int {
         DNNLayerType_Dense = 0,
         DNNLayerType_LeakyReLU = 1,

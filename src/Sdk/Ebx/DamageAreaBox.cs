@@ -4,14 +4,14 @@ namespace Sdk.Ebx
 	/// Struct-like type whose Equals and hash combine both fields; changing either field changes
 	/// equality and the hash.
 	/// </summary>
-	[global::EbxClassMetaAttribute((global::System.UInt16)0x4000 | (global::System.UInt16)0x0022, (byte)0x10, (ushort)0x0050, "ExampleGameplayShared")]
-	[global::GuidAttribute("ce2e5991-36cb-100b-bbc1-376846fffede")]
-	[global::HashAttribute(926516396)]
+	[EbxClassMetaAttribute((global::System.UInt16)0x4000 | (global::System.UInt16)0x0022, (byte)0x10, (ushort)0x0050, "ExampleGameplayShared")]
+	[GuidAttribute("ce2e5991-36cb-100b-bbc1-376846fffede")]
+	[HashAttribute(926516396)]
 	public class DamageAreaBox
 	{
-		[global::HashAttribute(-34316162)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)0x4000 | (global::System.UInt16)0x0022, (uint)0, null, false, (ushort)0x0000)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-34316162)]
+		[EbxFieldMetaAttribute((global::System.UInt16)0x4000 | (global::System.UInt16)0x0022, (uint)0, null, false, (ushort)0x0000)]
+		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.LinearTransform Transform
 		{
 			get
@@ -27,9 +27,9 @@ namespace Sdk.Ebx
 		/// Field index 0 with offset 64, after the transform at offset 0, so index order differs
 		/// from layout order.
 		/// </summary>
-		[global::HashAttribute(-1435137634)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)0x4000 | (global::System.UInt16)0x0022, (uint)64, null, false, (ushort)0x0000)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1435137634)]
+		[EbxFieldMetaAttribute((global::System.UInt16)0x4000 | (global::System.UInt16)0x0022, (uint)64, null, false, (ushort)0x0000)]
+		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.Vec3 HalfExtent
 		{
 			get

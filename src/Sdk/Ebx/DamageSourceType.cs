@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// Impulse (2) comes after SpeedAndImpulse (1), so the values do not follow the order of a bit
     /// flag combination. Keep the numbering as stored.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "GameplaySim")]
-    [global::GuidAttribute("f9b32bb7-3140-6977-0e27-04012cacce50")]
-    [global::TypeInfoGuidAttribute("69773140-270e-0104-2cac-ce509ed0056b")]
-    [global::HashAttribute(-915726766)]
+    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "GameplaySim")]
+    [GuidAttribute("f9b32bb7-3140-6977-0e27-04012cacce50")]
+    [TypeInfoGuidAttribute("69773140-270e-0104-2cac-ce509ed0056b")]
+    [HashAttribute(-915726766)]
     public enum DamageSourceType : int {
         DamageSourceType_Speed = 0,
         DamageSourceType_SpeedAndImpulse = 1,

@@ -7,12 +7,12 @@ namespace Sdk.Ebx {
     [GuidAttribute("b13ad7ca-9833-3b82-fcd4-5dd40b29dc0b")]
     [Hash(510231893)]
     public class DataContainerAsset : Asset {
-        protected Sdk.PointerRef _Data;
+        protected PointerRef _Data;
         
         [Hash(-648855821)]
         [EbxFieldMeta(49, 32, typeof(DataContainer), false, 0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef Data {
+        public PointerRef Data {
             get {
                 return _Data;
             }

@@ -7,12 +7,12 @@ namespace Sdk.Ebx {
         /// SecondaryResult is at offset 24, which is directly after the 24 bytes
         /// SetDataResultListener reports.
         /// </summary>
-        protected Sdk.PointerRef _SecondaryResult;
+        protected PointerRef _SecondaryResult;
         
         [Hash(1692032181)]
         [EbxFieldMeta(49, 24, typeof(DataContainer), false, 0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef SecondaryResult {
+        public PointerRef SecondaryResult {
             get {
                 return _SecondaryResult;
             }

@@ -6,13 +6,13 @@ namespace Sdk.Ebx {
     [GuidAttribute("c2678fac-1893-f4ae-6e91-b51436c2d70a")]
     [Hash(-242364621)]
     public class DataContainerProviderChooserChoice {
-        protected Sdk.PointerRef _Condition;
-        protected Sdk.PointerRef _Value;
+        protected PointerRef _Condition;
+        protected PointerRef _Value;
         
         [Hash(1287583259)]
         [EbxFieldMeta(49, 0, typeof(BoolProvider), false, 0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef Condition {
+        public PointerRef Condition {
             get {
                 return _Condition;
             }
@@ -24,7 +24,7 @@ namespace Sdk.Ebx {
         [Hash(883009459)]
         [EbxFieldMeta(49, 8, typeof(DataContainerProvider), false, 0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef Value {
+        public PointerRef Value {
             get {
                 return _Value;
             }

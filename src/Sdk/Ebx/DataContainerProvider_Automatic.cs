@@ -7,9 +7,9 @@ namespace Sdk.Ebx {
     [GuidAttribute("54a86a70-ab8c-14f3-f90f-803818c82698")]
     [Hash(1993256628)]
     public class DataContainerProvider_Automatic : DataContainerProvider {
-        protected Sdk.PointerRef _IndexProvider;
+        protected PointerRef _IndexProvider;
         protected CString _Property;
-        protected Sdk.PointerRef _DataContainerProvider;
+        protected PointerRef _DataContainerProvider;
         /// <summary>
         /// The three UInt32 hashes at offsets 56, 60 and 64 are packed 4 bytes apart, after the
         /// 8-byte pointer and string fields at 32, 40 and 48.
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
         [Hash(-2074112643)]
         [EbxFieldMeta(49, 32, typeof(IntegerProvider), false, 0)]
         [FieldIndex(6)]
-        public Sdk.PointerRef IndexProvider {
+        public PointerRef IndexProvider {
             get {
                 return _IndexProvider;
             }
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
         [Hash(1978955687)]
         [EbxFieldMeta(49, 48, typeof(DataContainerProvider), false, 0)]
         [FieldIndex(4)]
-        public Sdk.PointerRef DataContainerProvider {
+        public PointerRef DataContainerProvider {
             get {
                 return _DataContainerProvider;
             }

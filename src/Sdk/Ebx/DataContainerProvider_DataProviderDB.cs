@@ -3,12 +3,12 @@ namespace Sdk.Ebx {
     [GuidAttribute("91cd6327-ca94-f1c4-ab48-0c9422918807")]
     [Hash(-289653039)]
     public class DataContainerProvider_DataProviderDB : DataContainerProvider {
-        protected Sdk.PointerRef _Database;
+        protected PointerRef _Database;
         
         [Hash(-1045028527)]
         [EbxFieldMeta(49, 32, typeof(DataProviderDB), false, 0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef Database {
+        public PointerRef Database {
             get {
                 return _Database;
             }

@@ -3,12 +3,12 @@ namespace Sdk.Ebx {
     [GuidAttribute("4e6f81bc-a69e-be01-c7de-762f2c208604")]
     [Hash(1292579024)]
     public class DataContainerProvider_FromAsset : DataContainerProvider {
-        protected Sdk.PointerRef _Asset;
+        protected PointerRef _Asset;
         
         [Hash(1826907089)]
         [EbxFieldMeta(49, 32, typeof(DataProviderAsset), false, 0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef Asset {
+        public PointerRef Asset {
             get {
                 return _Asset;
             }

@@ -7,12 +7,12 @@ namespace Sdk.Ebx {
         /// The setter's value is a reference to a DataContainerProvider, not to a container
         /// directly.
         /// </summary>
-        protected Sdk.PointerRef _DataContainerValue;
+        protected PointerRef _DataContainerValue;
         
         [Hash(549899139)]
         [EbxFieldMeta(49, 24, typeof(DataContainerProvider), false, 0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef DataContainerValue {
+        public PointerRef DataContainerValue {
             get {
                 return _DataContainerValue;
             }

@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// FieldTypeNull (8) and FieldValueNull (9), are the last entries, so their numbers must stay
     /// fixed when entries are added.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Reflection")]
-    [global::GuidAttribute("a9a85b1e-d001-c098-a835-24f19661a437")]
-    [global::HashAttribute(1958970593)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Reflection")]
+    [GuidAttribute("a9a85b1e-d001-c098-a835-24f19661a437")]
+    [HashAttribute(1958970593)]
     public enum DataDefinedTypeInstanceValidation : int {
         DataDefinedTypeInstanceValidation_UnresolvedType = 0,
         DataDefinedTypeInstanceValidation_UnresolvedField = 1,

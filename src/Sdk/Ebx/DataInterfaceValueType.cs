@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// Vector4 is 4, Vector3 is 5 and Vector2 is 6. Keep these stored numbers even though they do
     /// not match the component counts.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
-    [global::GuidAttribute("13c81b56-732c-9039-74c2-e060a8b7f355")]
-    [global::HashAttribute(143316184)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
+    [GuidAttribute("13c81b56-732c-9039-74c2-e060a8b7f355")]
+    [HashAttribute(143316184)]
     public enum DataInterfaceValueType : int {
         DataInterfaceValueType_ValueType_None = 0,
         DataInterfaceValueType_ValueType_Bool = 1,

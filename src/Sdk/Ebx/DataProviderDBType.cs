@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// The order here differs from DataInterfaceValueType. Bool is 0 here but 1 there, so values
     /// must not be copied from one enum to the other.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "DataProviders")]
-    [global::GuidAttribute("d159051f-21b6-3212-2a5b-c0b421050a11")]
-    [global::HashAttribute(917451691)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "DataProviders")]
+    [GuidAttribute("d159051f-21b6-3212-2a5b-c0b421050a11")]
+    [HashAttribute(917451691)]
     public enum DataProviderDBType : int {
         DataProviderDBType_Bool = 0,
         DataProviderDBType_Int = 1,

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// The member names have no enum prefix, unlike most types here. The stored values run from 0
     /// to 6.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "DataProviders")]
-    [global::GuidAttribute("a5648a2d-664d-eea3-2495-ea6cf8bc5424")]
-    [global::HashAttribute(-863427311)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "DataProviders")]
+    [GuidAttribute("a5648a2d-664d-eea3-2495-ea6cf8bc5424")]
+    [HashAttribute(-863427311)]
     public enum DataProvider_InputActionConditions : int {
         InputAction_IsDown = 0,
         InputAction_BeenDown = 1,

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// DebugData is 0, so a zeroed field reads as DebugData, not RetailData.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "GameplayTimeline")]
-    [global::GuidAttribute("71552fe8-9bdd-011c-dafb-f0b71e5bcb06")]
-    [global::HashAttribute(1483877285)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "GameplayTimeline")]
+    [GuidAttribute("71552fe8-9bdd-011c-dafb-f0b71e5bcb06")]
+    [HashAttribute(1483877285)]
     public enum DataTypeEnum : int {
         DebugData = 0,
         RetailData = 1

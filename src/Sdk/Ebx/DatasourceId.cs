@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// Kinds of records a datasource can supply, stored by number. Keep existing values when adding
     /// kinds.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
-    [global::GuidAttribute("255437d5-a12c-98a0-6928-878fc8f26d91")]
-    [global::HashAttribute(808720767)]
+    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [GuidAttribute("255437d5-a12c-98a0-6928-878fc8f26d91")]
+    [HashAttribute(808720767)]
     public enum DatasourceId: int
     {
         Datasource_Id_Player = 0,

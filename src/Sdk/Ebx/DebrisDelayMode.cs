@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Disabled is 0, so a zeroed field turns the delay off.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Debris")]
-    [global::GuidAttribute("8059f2dc-e69d-cd5a-e4e1-8060d1fdad58")]
-    [global::HashAttribute(-2057511725)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Debris")]
+    [GuidAttribute("8059f2dc-e69d-cd5a-e4e1-8060d1fdad58")]
+    [HashAttribute(-2057511725)]
     public enum DebrisDelayMode : int {
         DebrisDelayMode_Disabled = 0,
         DebrisDelayMode_Authored = 1,

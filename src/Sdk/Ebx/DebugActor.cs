@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// The member names carry no enum prefix. The values are stored as 0 to 2.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
-    [global::GuidAttribute("937858e2-0361-7381-655e-4b204f6da479")]
-    [global::HashAttribute(984731273)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
+    [GuidAttribute("937858e2-0361-7381-655e-4b204f6da479")]
+    [HashAttribute(984731273)]
     public enum DebugActor : int {
         ActorAlex = 0,
         ActorDanny = 1,

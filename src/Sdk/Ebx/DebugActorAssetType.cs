@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// The member names carry no enum prefix. The stored values run from 0 to 3.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
-    [global::GuidAttribute("bb37f489-04a3-feaa-3e95-bbd5e4c8888a")]
-    [global::HashAttribute(-870273980)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
+    [GuidAttribute("bb37f489-04a3-feaa-3e95-bbd5e4c8888a")]
+    [HashAttribute(-870273980)]
     public enum DebugActorAssetType : int {
         ActorAssetTypePants = 0,
         ActorAssetTypeShirt = 1,

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// The stored values run from 0 to 6, and LineArrow (6) is a separate shape from Arrow (5).
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ActionTreeShared")]
-    [global::GuidAttribute("0b0c2c11-b1a8-36b5-db26-cf932699cf8a")]
-    [global::HashAttribute(586199279)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ActionTreeShared")]
+    [GuidAttribute("0b0c2c11-b1a8-36b5-db26-cf932699cf8a")]
+    [HashAttribute(586199279)]
     public enum DebugDrawShape : int {
         DebugDrawShape_Cone = 0,
         DebugDrawShape_Cylinder = 1,

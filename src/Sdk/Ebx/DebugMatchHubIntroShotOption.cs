@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// DefaultLogic is 0 and leaves the choice alone. ForceIntroShot (1) and ForceSkipIntroShot (2)
     /// override it.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROCinematicsShared")]
-    [global::GuidAttribute("995bfa28-d7cc-93d9-b7c9-b50ad7e826ea")]
-    [global::HashAttribute(-689818719)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROCinematicsShared")]
+    [GuidAttribute("995bfa28-d7cc-93d9-b7c9-b50ad7e826ea")]
+    [HashAttribute(-689818719)]
     public enum DebugMatchHubIntroShotOption : int {
         DebugMatchHubIntroShotOption_DefaultLogic = 0,
         DebugMatchHubIntroShotOption_ForceIntroShot = 1,

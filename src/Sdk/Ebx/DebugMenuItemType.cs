@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// The member names carry no enum prefix. Item is 0 and Toggle is 1.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "GameplaySim")]
-    [global::GuidAttribute("e71009ba-ab42-ac99-206f-928f451d39fb")]
-    [global::HashAttribute(-1976525291)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "GameplaySim")]
+    [GuidAttribute("e71009ba-ab42-ac99-206f-928f451d39fb")]
+    [HashAttribute(-1976525291)]
     public enum DebugMenuItemType : int {
         DmitItem = 0,
         DmitToggle = 1

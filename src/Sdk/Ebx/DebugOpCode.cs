@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// order, not grouped by shape. Each one must stay exactly as it is stored, because none of
     /// them can be derived from a position in the list.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Core")]
-    [global::GuidAttribute("e167c364-1294-8604-e119-8813dd5fbbcd")]
-    [global::HashAttribute(-1714584924)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Core")]
+    [GuidAttribute("e167c364-1294-8604-e119-8813dd5fbbcd")]
+    [HashAttribute(-1714584924)]
     public enum DebugOpCode : int {
         DebugOpCode_DrawLine3D = -1674244992,
         DebugOpCode_DrawLine2D = -1674244959,

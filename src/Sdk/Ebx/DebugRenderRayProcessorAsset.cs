@@ -13,19 +13,19 @@ namespace Sdk.Ebx
         [HashAttribute(1130660904)]
         [EbxFieldMeta(49, 56, typeof(FilterInputAsset), false, 0)]
         [FieldIndexAttribute(3)]
-        public Sdk.PointerRef RayInput { get { return _RayInput; } set { _RayInput = value; } }
+        public PointerRef RayInput { get { return _RayInput; } set { _RayInput = value; } }
         /// <summary>
         /// Held as a pointer reference rather than an object, so the reference is kept as stored
         /// instead of being resolved here.
         /// </summary>
-        protected Sdk.PointerRef _RayInput;
+        protected PointerRef _RayInput;
 
         /// <summary>Hash: -768630943</summary>
         [HashAttribute(-768630943)]
         [EbxFieldMeta(49, 64, typeof(RayCastResultBusAsset), false, 0)]
         [FieldIndexAttribute(4)]
-        public Sdk.PointerRef RayCastBus { get { return _RayCastBus; } set { _RayCastBus = value; } }
-        protected Sdk.PointerRef _RayCastBus;
+        public PointerRef RayCastBus { get { return _RayCastBus; } set { _RayCastBus = value; } }
+        protected PointerRef _RayCastBus;
 
         /// <summary>Hash: -274670312</summary>
         [HashAttribute(-274670312)]

@@ -22,8 +22,8 @@ namespace Sdk.Ebx
         [HashAttribute(910101466)]
         [EbxFieldMeta(49, 24, typeof(DebugSceneSelectKitData), false, 0)]
         [FieldIndexAttribute(5)]
-        public Sdk.PointerRef KitData { get { return _KitData; } set { _KitData = value; } }
-        protected Sdk.PointerRef _KitData;
+        public PointerRef KitData { get { return _KitData; } set { _KitData = value; } }
+        protected PointerRef _KitData;
 
         /// <summary>Hash: 892484179</summary>
         [HashAttribute(892484179)]

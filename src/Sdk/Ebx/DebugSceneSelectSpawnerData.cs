@@ -25,15 +25,15 @@ namespace Sdk.Ebx
         [HashAttribute(1029758858)]
         [EbxFieldMeta(68, 24, typeof(DebugSceneSelectManagerData), true, 49)]
         [FieldIndexAttribute(6)]
-        public System.Collections.Generic.List<Sdk.PointerRef> ManagerData { get { return _ManagerData; } set { _ManagerData = value; } }
-        protected System.Collections.Generic.List<Sdk.PointerRef> _ManagerData = new System.Collections.Generic.List<Sdk.PointerRef>();
+        public System.Collections.Generic.List<PointerRef> ManagerData { get { return _ManagerData; } set { _ManagerData = value; } }
+        protected System.Collections.Generic.List<PointerRef> _ManagerData = new System.Collections.Generic.List<PointerRef>();
 
         /// <summary>Hash: -307892744</summary>
         [HashAttribute(-307892744)]
         [EbxFieldMeta(68, 32, typeof(DebugSceneSelectPlayerData), true, 49)]
         [FieldIndexAttribute(2)]
-        public System.Collections.Generic.List<Sdk.PointerRef> PlayerData { get { return _PlayerData; } set { _PlayerData = value; } }
-        protected System.Collections.Generic.List<Sdk.PointerRef> _PlayerData = new System.Collections.Generic.List<Sdk.PointerRef>();
+        public System.Collections.Generic.List<PointerRef> PlayerData { get { return _PlayerData; } set { _PlayerData = value; } }
+        protected System.Collections.Generic.List<PointerRef> _PlayerData = new System.Collections.Generic.List<PointerRef>();
 
         /// <summary>Hash: 670225494</summary>
         [HashAttribute(670225494)]

@@ -4,18 +4,18 @@ namespace Sdk.Ebx
     /// Field offsets below start at 32, past the inherited EntityData layout; the byte and ushort
     /// values in this attribute are kept as the engine metadata gives them.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "SportsZALLENIXCoreShared")]
-    [global::GuidAttribute("6cdf6348-3f89-9a23-8fed-cc9b73df7cd5")]
-    [global::HashAttribute(709168871)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "SportsZALLENIXCoreShared")]
+    [GuidAttribute("6cdf6348-3f89-9a23-8fed-cc9b73df7cd5")]
+    [HashAttribute(709168871)]
     public class DecalToRecipeEntityData : EntityData
     {
         /// <summary>
         /// Offset 32 and DecalBrt at 40 sit eight bytes apart, one pointer reference each.
         /// </summary>
-        [global::HashAttribute(-78204411)]
-        [global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(CraniumMaterialDecalLibrary), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef DecalLibrary
+        [HashAttribute(-78204411)]
+        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(CraniumMaterialDecalLibrary), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef DecalLibrary
         {
             get
             {
@@ -27,10 +27,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(669374269)]
-        [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(BundleRefTable), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef DecalBrt
+        [HashAttribute(669374269)]
+        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(BundleRefTable), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef DecalBrt
         {
             get
             {
@@ -46,8 +46,8 @@ namespace Sdk.Ebx
         /// Backing fields have no initializer, so both references start as the default PointerRef
         /// until read or set.
         /// </summary>
-        protected Sdk.PointerRef _DecalLibrary;
+        protected PointerRef _DecalLibrary;
 
-        protected Sdk.PointerRef _DecalBrt;
+        protected PointerRef _DecalBrt;
     }
 }

@@ -2,10 +2,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Count (3) is the number of real decal types, so it must stay last. New types go before it.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "RenderBase")]
-    [global::GuidAttribute("72bd9fcb-3d64-3077-3b97-2d4cf1dd0fc0")]
-    [global::TypeInfoGuidAttribute("30773d64-973b-4c2d-f1dd-0fc0aaca7f3f")]
-    [global::HashAttribute(-788226763)]
+    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "RenderBase")]
+    [GuidAttribute("72bd9fcb-3d64-3077-3b97-2d4cf1dd0fc0")]
+    [TypeInfoGuidAttribute("30773d64-973b-4c2d-f1dd-0fc0aaca7f3f")]
+    [HashAttribute(-788226763)]
     public enum DecalType : int {
         DecalType_VolumeDecal = 0,
         DecalType_ProjectedMeshDecal = 1,

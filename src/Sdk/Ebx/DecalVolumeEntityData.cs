@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// All layout comes from RenderVolumeEntityData; this type only carries its own GUID and hash.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)144, "Decal")]
-    [global::GuidAttribute("ebdf6b33-4c19-c60c-3789-b8ca21059e55")]
-    [global::HashAttribute(1203403159)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)144, "Decal")]
+    [GuidAttribute("ebdf6b33-4c19-c60c-3789-b8ca21059e55")]
+    [HashAttribute(1203403159)]
     public class DecalVolumeEntityData : RenderVolumeEntityData
     {
     }

@@ -4,18 +4,18 @@ namespace Sdk.Ebx
     /// Value type embedded inline in DecaySignalAsset; the 24 in the attribute covers the five
     /// floats and two bools below.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)24, "AnimationStateflow")]
-    [global::GuidAttribute("1cc2fb72-b1a6-415c-e1c2-4cb7fa5f1f07")]
-    [global::HashAttribute(625474378)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)24, "AnimationStateflow")]
+    [GuidAttribute("1cc2fb72-b1a6-415c-e1c2-4cb7fa5f1f07")]
+    [HashAttribute(625474378)]
     public class DecaySignal
     {
         /// <summary>
         /// Offsets pack tightly: five four-byte floats at 0, 4, 8, 12 and 16, then two one-byte
         /// bools at 20 and 21.
         /// </summary>
-        [global::HashAttribute(883009459)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(883009459)]
+        [EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public float Value
         {
             get
@@ -28,9 +28,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(959310772)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 4u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(959310772)]
+        [EbxFieldMetaAttribute((ushort)16691, 4u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float Ticks
         {
             get
@@ -43,9 +43,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(355759654)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 8u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(355759654)]
+        [EbxFieldMetaAttribute((ushort)16691, 8u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float GoalValue
         {
             get
@@ -58,9 +58,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1240677697)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 12u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1240677697)]
+        [EbxFieldMetaAttribute((ushort)16691, 12u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float PrevValue
         {
             get
@@ -73,9 +73,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-2145106169)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 16u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-2145106169)]
+        [EbxFieldMetaAttribute((ushort)16691, 16u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float CurGrowthTime
         {
             get
@@ -92,9 +92,9 @@ namespace Sdk.Ebx
         /// The bools use a different type code from the floats, so moving one to another offset
         /// also needs its type code kept.
         /// </summary>
-        [global::HashAttribute(918742322)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 20u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(918742322)]
+        [EbxFieldMetaAttribute((ushort)16547, 20u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public bool UpdateTick
         {
             get
@@ -107,9 +107,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1377775483)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 21u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1377775483)]
+        [EbxFieldMetaAttribute((ushort)16547, 21u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public bool Enabled
         {
             get

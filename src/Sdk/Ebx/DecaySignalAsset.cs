@@ -3,18 +3,18 @@ namespace Sdk.Ebx
     /// <summary>
     /// Field indexes start at 2 because lower indexes belong to TableValueAsset.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)96, "AnimationStateflow")]
-    [global::GuidAttribute("752bd991-5fe4-61ec-b08b-d652873c4f29")]
-    [global::HashAttribute(-953279996)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)96, "AnimationStateflow")]
+    [GuidAttribute("752bd991-5fe4-61ec-b08b-d652873c4f29")]
+    [HashAttribute(-953279996)]
     public class DecaySignalAsset : TableValueAsset
     {
         /// <summary>
         /// Stored inline at offset 112, not by reference, so the initializer below always gives a
         /// non-null instance.
         /// </summary>
-        [global::HashAttribute(502923214)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 112u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(502923214)]
+        [EbxFieldMetaAttribute((ushort)16418, 112u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public DecaySignal Default
         {
             get
@@ -30,10 +30,10 @@ namespace Sdk.Ebx
         /// <summary>
         /// The three references sit eight bytes apart at 136, 144 and 152.
         /// </summary>
-        [global::HashAttribute(1794365891)]
-        [global::EbxFieldMetaAttribute((ushort)49, 136u, typeof(ValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public Sdk.PointerRef SignalModifierAsset
+        [HashAttribute(1794365891)]
+        [EbxFieldMetaAttribute((ushort)49, 136u, typeof(ValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef SignalModifierAsset
         {
             get
             {
@@ -45,10 +45,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-111300198)]
-        [global::EbxFieldMetaAttribute((ushort)49, 144u, typeof(ValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
-        public Sdk.PointerRef ModifierAmountGameStateRef
+        [HashAttribute(-111300198)]
+        [EbxFieldMetaAttribute((ushort)49, 144u, typeof(ValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef ModifierAmountGameStateRef
         {
             get
             {
@@ -60,10 +60,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1311359829)]
-        [global::EbxFieldMetaAttribute((ushort)49, 152u, typeof(ValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
-        public Sdk.PointerRef GrowthTimeGameStateRef
+        [HashAttribute(1311359829)]
+        [EbxFieldMetaAttribute((ushort)49, 152u, typeof(ValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(5)]
+        public PointerRef GrowthTimeGameStateRef
         {
             get
             {
@@ -79,9 +79,9 @@ namespace Sdk.Ebx
         /// Array field: the true flag marks it as an array and the trailing code gives the element
         /// type, the same code the float fields use.
         /// </summary>
-        [global::HashAttribute(-311525007)]
-        [global::EbxFieldMetaAttribute((ushort)68, 160u, (System.Type)null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-311525007)]
+        [EbxFieldMetaAttribute((ushort)68, 160u, (System.Type)null, true, (ushort)16691)]
+        [FieldIndexAttribute(6)]
         public System.Collections.Generic.List<float> ControlPoints
         {
             get
@@ -97,9 +97,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Enum read as four bytes at 168, so the floats that follow start at 172.
         /// </summary>
-        [global::HashAttribute(-60346887)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 168u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-60346887)]
+        [EbxFieldMetaAttribute((ushort)16517, 168u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public DecayThresholdEnableRule EnableRule
         {
             get
@@ -115,9 +115,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Six floats from 172 to 192 step by four, then four bools at 196 through 199.
         /// </summary>
-        [global::HashAttribute(1314325487)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 172u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(1314325487)]
+        [EbxFieldMetaAttribute((ushort)16691, 172u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public float ThresholdMax
         {
             get
@@ -130,9 +130,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(298658144)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 176u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(298658144)]
+        [EbxFieldMetaAttribute((ushort)16691, 176u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public float ThresholdMin
         {
             get
@@ -145,9 +145,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1539494768)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 180u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-1539494768)]
+        [EbxFieldMetaAttribute((ushort)16691, 180u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public float MaxGrowth
         {
             get
@@ -160,9 +160,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-120917932)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 184u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-120917932)]
+        [EbxFieldMetaAttribute((ushort)16691, 184u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public float MaxModifier
         {
             get
@@ -175,9 +175,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1237576415)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 188u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(1237576415)]
+        [EbxFieldMetaAttribute((ushort)16691, 188u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public float GrowthTime
         {
             get
@@ -190,9 +190,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1629191335)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 192u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-1629191335)]
+        [EbxFieldMetaAttribute((ushort)16691, 192u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public float ModifierTime
         {
             get
@@ -205,9 +205,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(730026059)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 196u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(730026059)]
+        [EbxFieldMetaAttribute((ushort)16547, 196u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public bool DeactivateAfterUpdate
         {
             get
@@ -220,9 +220,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1223925934)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 197u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(1223925934)]
+        [EbxFieldMetaAttribute((ushort)16547, 197u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public bool DeactivateAfterTransition
         {
             get
@@ -235,9 +235,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-252695120)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 198u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-252695120)]
+        [EbxFieldMetaAttribute((ushort)16547, 198u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public bool Buffered
         {
             get
@@ -250,9 +250,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1324075877)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 199u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-1324075877)]
+        [EbxFieldMetaAttribute((ushort)16547, 199u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public bool UsePercent
         {
             get
@@ -265,11 +265,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _SignalModifierAsset;
+        protected PointerRef _SignalModifierAsset;
 
-        protected Sdk.PointerRef _ModifierAmountGameStateRef;
+        protected PointerRef _ModifierAmountGameStateRef;
 
-        protected Sdk.PointerRef _GrowthTimeGameStateRef;
+        protected PointerRef _GrowthTimeGameStateRef;
 
         protected DecayThresholdEnableRule _EnableRule;
 

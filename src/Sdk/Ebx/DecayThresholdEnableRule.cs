@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// DoNotAutoEnable is 0, so a zeroed field never enables automatically. The remaining values
     /// choose which threshold region enables it.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationStateflow")]
-    [global::GuidAttribute("e2a51157-730b-481c-1c88-de95aae49300")]
-    [global::HashAttribute(1140085863)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationStateflow")]
+    [GuidAttribute("e2a51157-730b-481c-1c88-de95aae49300")]
+    [HashAttribute(1140085863)]
     public enum DecayThresholdEnableRule : int {
         DecayThresholdEnableRule_DoNotAutoEnable = 0,
         DecayThresholdEnableRule_EnableAboveMin = 1,

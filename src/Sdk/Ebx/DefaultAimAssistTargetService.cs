@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Adds nothing to AimAssistTargetService beyond its own identity.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Cameras")]
-    [global::GuidAttribute("e5373a13-bc96-4586-c3c2-c336295cfb20")]
-    [global::HashAttribute(-1559919993)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Cameras")]
+    [GuidAttribute("e5373a13-bc96-4586-c3c2-c336295cfb20")]
+    [HashAttribute(-1559919993)]
     public class DefaultAimAssistTargetService : AimAssistTargetService
     {
     }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Field-free subclass; only the GUID and hash distinguish it from GameComponentContext.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Cameras")]
-    [global::GuidAttribute("3f37d0f3-3580-55fe-2fbd-bd33fc837623")]
-    [global::HashAttribute(936977063)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Cameras")]
+    [GuidAttribute("3f37d0f3-3580-55fe-2fbd-bd33fc837623")]
+    [HashAttribute(936977063)]
     public class DefaultCameraDirectorActionTreeContext : GameComponentContext
     {
     }

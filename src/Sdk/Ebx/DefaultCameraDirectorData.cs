@@ -4,25 +4,25 @@ namespace Sdk.Ebx {
     /// _Guid: ab29d110-2616-6698-f9a4-0fe3bd4387b5
     /// _Type: class
     ///</summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "CamerasShared")]
-    [global::GuidAttribute("ab29d110-2616-6698-f9a4-0fe3bd4387b5")]
-    [global::TypeInfoGuidAttribute("66982616-a4f9-e30f-bd43-87b5f0944a97")]
-    [global::HashAttribute(1371149759)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "CamerasShared")]
+    [GuidAttribute("ab29d110-2616-6698-f9a4-0fe3bd4387b5")]
+    [TypeInfoGuidAttribute("66982616-a4f9-e30f-bd43-87b5f0944a97")]
+    [HashAttribute(1371149759)]
     public class DefaultCameraDirectorData: CameraDirectorData {
         /// <summary>
         /// BehaviourTree is the only single pointer here; the two list fields are initialised
         /// further down so a fresh instance never has null lists.
         /// </summary>
-        protected global::Sdk.PointerRef _BehaviourTree;
+        protected PointerRef _BehaviourTree;
 
         /// <summary>
         /// ProxyInfos sits at offset 24 with FieldIndex 2, yet precedes BehaviourTree at 32;
         /// property order in this file follows neither offset nor field index.
         /// </summary>
-        [global::HashAttribute(1708007936)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)24, typeof(global::Sdk.Ebx.DefaultCameraDirectorProxyData), true, (ushort)49)]
-        [global::FieldIndexAttribute(2)]
-        public System.Collections.Generic.List<global::Sdk.PointerRef> ProxyInfos  {
+        [HashAttribute(1708007936)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)24, typeof(global::Sdk.Ebx.DefaultCameraDirectorProxyData), true, (ushort)49)]
+        [FieldIndexAttribute(2)]
+        public System.Collections.Generic.List<PointerRef> ProxyInfos  {
             get {
                 return _ProxyInfos;
             }
@@ -35,10 +35,10 @@ namespace Sdk.Ebx {
         /// Offsets 24, 32 and 40 are each 8 bytes apart, so a pointer and a list reference are
         /// treated as 8-byte slots in this layout.
         /// </summary>
-        [global::HashAttribute(-1642771307)]
-        [global::EbxFieldMetaAttribute((ushort)49, (uint)32, typeof(global::Sdk.Ebx.CameraDirectorTreeData), false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
-        public global::Sdk.PointerRef BehaviourTree  {
+        [HashAttribute(-1642771307)]
+        [EbxFieldMetaAttribute((ushort)49, (uint)32, typeof(global::Sdk.Ebx.CameraDirectorTreeData), false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public PointerRef BehaviourTree  {
             get {
                 return _BehaviourTree;
             }
@@ -47,10 +47,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-575060877)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)40, typeof(global::Sdk.Ebx.CameraModeAsset), true, (ushort)48)]
-        [global::FieldIndexAttribute(1)]
-        public System.Collections.Generic.List<global::Sdk.PointerRef> CameraModes  {
+        [HashAttribute(-575060877)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)40, typeof(global::Sdk.Ebx.CameraModeAsset), true, (ushort)48)]
+        [FieldIndexAttribute(1)]
+        public System.Collections.Generic.List<PointerRef> CameraModes  {
             get {
                 return _CameraModes;
             }
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
         /// Both lists start empty rather than null, so reading code can append without checking for
         /// null first.
         /// </summary>
-        protected System.Collections.Generic.List<global::Sdk.PointerRef> _ProxyInfos = new System.Collections.Generic.List<global::Sdk.PointerRef>();
-        protected System.Collections.Generic.List<global::Sdk.PointerRef> _CameraModes = new System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _ProxyInfos = new System.Collections.Generic.List<PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _CameraModes = new System.Collections.Generic.List<PointerRef>();
     }
 }

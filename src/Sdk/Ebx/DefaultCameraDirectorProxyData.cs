@@ -4,20 +4,20 @@ namespace Sdk.Ebx
     /// Field indexes do not follow offset order: Category is index 3 at offset 24 while
     /// ParentBranch is index 0 at 32.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "CamerasShared")]
-    [global::GuidAttribute("e2d2b782-0924-3a89-1b40-9b206fd70b99")]
-    [global::HashAttribute(269542123)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "CamerasShared")]
+    [GuidAttribute("e2d2b782-0924-3a89-1b40-9b206fd70b99")]
+    [HashAttribute(269542123)]
     public class DefaultCameraDirectorProxyData : DataContainer
     {
         /// <summary>
         /// Transient and indexed -2, so the Id is shown under Annotations but is not one of the
         /// asset's own indexed fields.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id
         {
             get
@@ -32,10 +32,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-501003359)]
-        [global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(CameraCategoryAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public Sdk.PointerRef Category
+        [HashAttribute(-501003359)]
+        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(CameraCategoryAsset), false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef Category
         {
             get
             {
@@ -47,10 +47,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1545832342)]
-        [global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(ATBranch), false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
-        public Sdk.PointerRef ParentBranch
+        [HashAttribute(-1545832342)]
+        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(ATBranch), false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public PointerRef ParentBranch
         {
             get
             {
@@ -62,10 +62,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1473408173)]
-        [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(ATIsCameraProxyConnectedCondition), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef ProxyCondition
+        [HashAttribute(1473408173)]
+        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(ATIsCameraProxyConnectedCondition), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef ProxyCondition
         {
             get
             {
@@ -77,10 +77,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-2133310891)]
-        [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(ATCameraProxyAction), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef ProxyAction
+        [HashAttribute(-2133310891)]
+        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(ATCameraProxyAction), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef ProxyAction
         {
             get
             {
@@ -94,13 +94,13 @@ namespace Sdk.Ebx
 
         protected CString __id;
 
-        protected Sdk.PointerRef _Category;
+        protected PointerRef _Category;
 
-        protected Sdk.PointerRef _ParentBranch;
+        protected PointerRef _ParentBranch;
 
-        protected Sdk.PointerRef _ProxyCondition;
+        protected PointerRef _ProxyCondition;
 
-        protected Sdk.PointerRef _ProxyAction;
+        protected PointerRef _ProxyAction;
 
         /// <summary>
         /// An empty stored id falls back to the class name, prefixed with the module when the
@@ -111,11 +111,11 @@ namespace Sdk.Ebx
         {
             if ((string)__id == "")
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
                     // Looks up the metadata on the runtime type, so a subclass reports its own
                     // module and name.
-                    global::EbxClassMetaAttribute attr = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                    EbxClassMetaAttribute attr = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     if (attr != null && attr.Namespace != "")
                     {
                         return (CString)(attr.Namespace + "." + this.GetType().Name);

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Adds no fields; identity only.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)48, "Destruction")]
-    [global::GuidAttribute("c81eee42-4d95-39fb-6284-f56322d98824")]
-    [global::HashAttribute(36148116)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)48, "Destruction")]
+    [GuidAttribute("c81eee42-4d95-39fb-6284-f56322d98824")]
+    [HashAttribute(36148116)]
     public class DefaultDynamicSpawnCallback : DynamicSpawnCallback
     {
     }

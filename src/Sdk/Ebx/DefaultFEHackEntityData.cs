@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Adds no fields over EntityData; identity only.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("0e5a38be-6190-8df4-9cb5-a95484badf02")]
-    [global::HashAttribute(1850335705)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "TormetroBroadcastingShared")]
+    [GuidAttribute("0e5a38be-6190-8df4-9cb5-a95484badf02")]
+    [HashAttribute(1850335705)]
     public class DefaultFEHackEntityData : EntityData
     {
     }

@@ -4,15 +4,15 @@ namespace Sdk.Ebx {
     /// _Guid: 20021771-ee2f-4ef7-a7c0-51b9a3819245
     /// _Type: class
     ///</summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "SceneSetupShared")]
-    [global::GuidAttribute("20021771-ee2f-4ef7-a7c0-51b9a3819245")]
-    [global::TypeInfoGuidAttribute("4ef7ee2f-c0a7-b951-a381-92455e0ae5b7")]
-    [global::HashAttribute(-1117300607)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "SceneSetupShared")]
+    [GuidAttribute("20021771-ee2f-4ef7-a7c0-51b9a3819245")]
+    [TypeInfoGuidAttribute("4ef7ee2f-c0a7-b951-a381-92455e0ae5b7")]
+    [HashAttribute(-1117300607)]
     public class DefaultGameObjectEntityData: EntityData {
         /// <summary>
         /// DefaultBlueprint is a single pointer at offset 40, after the override list at offset 32.
         /// </summary>
-        protected global::Sdk.PointerRef _DefaultBlueprint;
+        protected PointerRef _DefaultBlueprint;
         /// <summary>
         /// Realm and AutoActivate share the kind code 16517 used for enum fields across these
         /// files, and each takes a 4-byte slot.
@@ -40,9 +40,9 @@ namespace Sdk.Ebx {
         /// The override list holds DefaultBlueprintOverride values inline rather than as
         /// PointerRef, unlike the camera lists above.
         /// </summary>
-        [global::HashAttribute(864243550)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)32, typeof(global::Sdk.Ebx.DefaultBlueprintOverride), true, (ushort)32)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(864243550)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)32, typeof(global::Sdk.Ebx.DefaultBlueprintOverride), true, (ushort)32)]
+        [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<global::Sdk.Ebx.DefaultBlueprintOverride> DefaultBlueprintOverrides  {
             get {
                 return _DefaultBlueprintOverrides;
@@ -52,10 +52,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1321422592)]
-        [global::EbxFieldMetaAttribute((ushort)49, (uint)40, typeof(global::Sdk.Ebx.Blueprint), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public global::Sdk.PointerRef DefaultBlueprint  {
+        [HashAttribute(-1321422592)]
+        [EbxFieldMetaAttribute((ushort)49, (uint)40, typeof(global::Sdk.Ebx.Blueprint), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef DefaultBlueprint  {
             get {
                 return _DefaultBlueprint;
             }
@@ -68,9 +68,9 @@ namespace Sdk.Ebx {
         /// FieldIndex follows neither declaration order nor offset; Realm is index 1 at offset 48
         /// while the override list is index 4 at offset 32.
         /// </summary>
-        [global::HashAttribute(1006414986)]
-        [global::EbxFieldMetaAttribute((ushort)16517, (uint)48, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1006414986)]
+        [EbxFieldMetaAttribute((ushort)16517, (uint)48, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Realm Realm  {
             get {
                 return _Realm;
@@ -80,9 +80,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1121522416)]
-        [global::EbxFieldMetaAttribute((ushort)16627, (uint)52, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-1121522416)]
+        [EbxFieldMetaAttribute((ushort)16627, (uint)52, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public int ScalingBodyTypeOverride  {
             get {
                 return _ScalingBodyTypeOverride;
@@ -92,9 +92,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1377713726)]
-        [global::EbxFieldMetaAttribute((ushort)16517, (uint)56, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1377713726)]
+        [EbxFieldMetaAttribute((ushort)16517, (uint)56, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.AutoActivateState AutoActivate  {
             get {
                 return _AutoActivate;
@@ -104,9 +104,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-53296235)]
-        [global::EbxFieldMetaAttribute((ushort)16627, (uint)60, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-53296235)]
+        [EbxFieldMetaAttribute((ushort)16627, (uint)60, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public int TormetroCharacterSubVariationOverride  {
             get {
                 return _TormetroCharacterSubVariationOverride;
@@ -116,9 +116,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1502629300)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)64, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1502629300)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)64, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public bool OverrideSetForceDisableScale  {
             get {
                 return _OverrideSetForceDisableScale;
@@ -132,9 +132,9 @@ namespace Sdk.Ebx {
         /// DisallowDefaultSpawn has index 11 but offset 65; serialisation order is set by the
         /// offset and index attributes, not by the order of the properties.
         /// </summary>
-        [global::HashAttribute(1898922729)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)65, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(1898922729)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)65, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public bool DisallowDefaultSpawn  {
             get {
                 return _DisallowDefaultSpawn;
@@ -144,9 +144,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1956066599)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)66, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(1956066599)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)66, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public bool DefaultVisibility  {
             get {
                 return _DefaultVisibility;
@@ -156,9 +156,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1395192050)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)67, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1395192050)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)67, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public bool EnableScalingSceneOp  {
             get {
                 return _EnableScalingSceneOp;
@@ -168,9 +168,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1893946874)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)68, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(1893946874)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)68, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public bool DefaultSLCHandAccessoryVisibility  {
             get {
                 return _DefaultSLCHandAccessoryVisibility;
@@ -180,9 +180,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-396513354)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)69, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-396513354)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)69, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public bool ScalingAdjustHipHeight  {
             get {
                 return _ScalingAdjustHipHeight;

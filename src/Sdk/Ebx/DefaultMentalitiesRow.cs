@@ -8,18 +8,18 @@ namespace Sdk.Ebx
     /// 8-byte list slots come first at 0..40, then the scalars packed from 48. FieldIndex gives a
     /// separate order, running 0..20 from MentalityId to PlayersInBoxFk.
     /// </summary>
-    [global::EbxClassMetaAttribute(34, 8, 48, "TormetroDatabaseShared")]
-    [global::GuidAttribute("2d7a8fb8-8593-9738-0d0d-40236f4d5433")]
-    [global::HashAttribute(1643514017)]
+    [EbxClassMetaAttribute(34, 8, 48, "TormetroDatabaseShared")]
+    [GuidAttribute("2d7a8fb8-8593-9738-0d0d-40236f4d5433")]
+    [HashAttribute(1643514017)]
     public class DefaultMentalitiesRow
     {
         /// <summary>
         /// Array field (flag true). Its element type code 16691 matches the one on the scalar
         /// floats elsewhere in these files.
         /// </summary>
-        [global::HashAttribute(-866588198)]
-        [global::EbxFieldMetaAttribute(68, 0, null, true, 16691)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-866588198)]
+        [EbxFieldMetaAttribute(68, 0, null, true, 16691)]
+        [FieldIndexAttribute(8)]
         public List<float> OffsetY
         {
             get
@@ -37,9 +37,9 @@ namespace Sdk.Ebx
         /// Element code 16627 is the same code TeamId uses, so the list holds values of the int
         /// kind.
         /// </summary>
-        [global::HashAttribute(1646638844)]
-        [global::EbxFieldMetaAttribute(68, 8, null, true, 16627)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1646638844)]
+        [EbxFieldMetaAttribute(68, 8, null, true, 16627)]
+        [FieldIndexAttribute(5)]
         public List<int> PlayerId
         {
             get
@@ -53,9 +53,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1140402273)]
-        [global::EbxFieldMetaAttribute(68, 16, null, true, 16627)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(1140402273)]
+        [EbxFieldMetaAttribute(68, 16, null, true, 16627)]
+        [FieldIndexAttribute(10)]
         public List<int> PlayerInstruction2
         {
             get
@@ -69,9 +69,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-739719375)]
-        [global::EbxFieldMetaAttribute(68, 24, null, true, 16627)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-739719375)]
+        [EbxFieldMetaAttribute(68, 24, null, true, 16627)]
+        [FieldIndexAttribute(9)]
         public List<int> PlayerInstruction1
         {
             get
@@ -88,9 +88,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Element code 16563 matches the sbyte scalars below, such as FormationFullNameId.
         /// </summary>
-        [global::HashAttribute(-612271407)]
-        [global::EbxFieldMetaAttribute(68, 32, null, true, 16563)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-612271407)]
+        [EbxFieldMetaAttribute(68, 32, null, true, 16563)]
+        [FieldIndexAttribute(6)]
         public List<sbyte> Position
         {
             get
@@ -104,9 +104,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(994990550)]
-        [global::EbxFieldMetaAttribute(68, 40, null, true, 16691)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(994990550)]
+        [EbxFieldMetaAttribute(68, 40, null, true, 16691)]
+        [FieldIndexAttribute(7)]
         public List<float> OffsetX
         {
             get
@@ -123,9 +123,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// First scalar after the six list slots. Its offset is 6 × 8 = 48.
         /// </summary>
-        [global::HashAttribute(1009982918)]
-        [global::EbxFieldMetaAttribute(16627, 48, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1009982918)]
+        [EbxFieldMetaAttribute(16627, 48, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public int TeamId
         {
             get
@@ -143,9 +143,9 @@ namespace Sdk.Ebx
         /// FieldIndex 0 makes this the first field in index order, although it sits at offset 52,
         /// after TeamId's 4 bytes.
         /// </summary>
-        [global::HashAttribute(1249889976)]
-        [global::EbxFieldMetaAttribute(16611, 52, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1249889976)]
+        [EbxFieldMetaAttribute(16611, 52, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public ushort MentalityId
         {
             get
@@ -162,9 +162,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Offset 54 follows the 2-byte ushort at 52.
         /// </summary>
-        [global::HashAttribute(-973773446)]
-        [global::EbxFieldMetaAttribute(16595, 54, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-973773446)]
+        [EbxFieldMetaAttribute(16595, 54, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public short SourceFormationId
         {
             get
@@ -182,9 +182,9 @@ namespace Sdk.Ebx
         /// Offset 56 follows the 2-byte short at 54. The sbyte and byte fields after it take one
         /// byte each, up to 67.
         /// </summary>
-        [global::HashAttribute(874181635)]
-        [global::EbxFieldMetaAttribute(16563, 56, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(874181635)]
+        [EbxFieldMetaAttribute(16563, 56, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public sbyte FormationFullNameId
         {
             get
@@ -198,9 +198,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1953520063)]
-        [global::EbxFieldMetaAttribute(16579, 57, null, false, 0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(1953520063)]
+        [EbxFieldMetaAttribute(16579, 57, null, false, 0)]
+        [FieldIndexAttribute(20)]
         public byte PlayersInBoxFk
         {
             get
@@ -214,9 +214,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1367238749)]
-        [global::EbxFieldMetaAttribute(16579, 58, null, false, 0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(-1367238749)]
+        [EbxFieldMetaAttribute(16579, 58, null, false, 0)]
+        [FieldIndexAttribute(19)]
         public byte PlayersInBoxCross
         {
             get
@@ -230,9 +230,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-420017471)]
-        [global::EbxFieldMetaAttribute(16579, 59, null, false, 0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-420017471)]
+        [EbxFieldMetaAttribute(16579, 59, null, false, 0)]
+        [FieldIndexAttribute(13)]
         public byte OffensiveStyle
         {
             get
@@ -246,9 +246,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1406759797)]
-        [global::EbxFieldMetaAttribute(16579, 60, null, false, 0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-1406759797)]
+        [EbxFieldMetaAttribute(16579, 60, null, false, 0)]
+        [FieldIndexAttribute(18)]
         public byte PlayersInBoxCorner
         {
             get
@@ -262,9 +262,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(236412056)]
-        [global::EbxFieldMetaAttribute(16579, 61, null, false, 0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(236412056)]
+        [EbxFieldMetaAttribute(16579, 61, null, false, 0)]
+        [FieldIndexAttribute(11)]
         public byte BuildUpPlay
         {
             get
@@ -278,9 +278,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1288924990)]
-        [global::EbxFieldMetaAttribute(16579, 62, null, false, 0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(1288924990)]
+        [EbxFieldMetaAttribute(16579, 62, null, false, 0)]
+        [FieldIndexAttribute(14)]
         public byte OffensiveWidth
         {
             get
@@ -294,9 +294,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(84284188)]
-        [global::EbxFieldMetaAttribute(16579, 63, null, false, 0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(84284188)]
+        [EbxFieldMetaAttribute(16579, 63, null, false, 0)]
+        [FieldIndexAttribute(17)]
         public byte DefensiveWidth
         {
             get
@@ -314,9 +314,9 @@ namespace Sdk.Ebx
         /// Signed byte at 64, set between the unsigned bytes at 63 and 65. Changing its type would
         /// break the shared 16563 code.
         /// </summary>
-        [global::HashAttribute(-375002629)]
-        [global::EbxFieldMetaAttribute(16563, 64, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-375002629)]
+        [EbxFieldMetaAttribute(16563, 64, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public sbyte FormationAudioId
         {
             get
@@ -330,9 +330,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1392864611)]
-        [global::EbxFieldMetaAttribute(16579, 65, null, false, 0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-1392864611)]
+        [EbxFieldMetaAttribute(16579, 65, null, false, 0)]
+        [FieldIndexAttribute(16)]
         public byte DefensiveStyle
         {
             get
@@ -346,9 +346,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(50317044)]
-        [global::EbxFieldMetaAttribute(16579, 66, null, false, 0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(50317044)]
+        [EbxFieldMetaAttribute(16579, 66, null, false, 0)]
+        [FieldIndexAttribute(15)]
         public byte DefensiveDepth
         {
             get
@@ -362,9 +362,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(2067629845)]
-        [global::EbxFieldMetaAttribute(16579, 67, null, false, 0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(2067629845)]
+        [EbxFieldMetaAttribute(16579, 67, null, false, 0)]
+        [FieldIndexAttribute(12)]
         public byte ChanceCreation
         {
             get

@@ -4,18 +4,18 @@ namespace Sdk.Ebx {
     /// _Guid: c48a5717-ce39-6dd7-7da2-c18beea247b9
     /// _Type: class
     ///</summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "Skeleton")]
-    [global::GuidAttribute("c48a5717-ce39-6dd7-7da2-c18beea247b9")]
-    [global::TypeInfoGuidAttribute("6dd7ce39-a27d-8bc1-eea2-47b99517be18")]
-    [global::HashAttribute(1734679845)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "Skeleton")]
+    [GuidAttribute("c48a5717-ce39-6dd7-7da2-c18beea247b9")]
+    [TypeInfoGuidAttribute("6dd7ce39-a27d-8bc1-eea2-47b99517be18")]
+    [HashAttribute(1734679845)]
     public class DefaultPoseAsset: AntAsset {
         /// <summary>
         /// Each value list pairs with the DofIds list that follows, and the two should keep equal
         /// length so the nth value maps to the nth id.
         /// </summary>
-        [global::HashAttribute(-1179286389)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)40, null, true, (ushort)16627)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1179286389)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)40, null, true, (ushort)16627)]
+        [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<System.Int32> IntValues  {
             get {
                 return _IntValues;
@@ -29,9 +29,9 @@ namespace Sdk.Ebx {
         /// The element kind 16643 is shared by all four id lists, matching their UInt32 element
         /// type.
         /// </summary>
-        [global::HashAttribute(611277580)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)48, null, true, (ushort)16643)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(611277580)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)48, null, true, (ushort)16643)]
+        [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<System.UInt32> IntDofIds  {
             get {
                 return _IntDofIds;
@@ -45,9 +45,9 @@ namespace Sdk.Ebx {
         /// The last argument gives the element kind of a primitive array, for example 16627 for
         /// Int32 and 16691 for Single, while the type argument stays null.
         /// </summary>
-        [global::HashAttribute(774281457)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)56, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(774281457)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)56, null, true, (ushort)16691)]
+        [FieldIndexAttribute(3)]
         public System.Collections.Generic.List<System.Single> FloatValues  {
             get {
                 return _FloatValues;
@@ -57,9 +57,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-2109847914)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)64, null, true, (ushort)16643)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-2109847914)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)64, null, true, (ushort)16643)]
+        [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<System.UInt32> FloatDofIds  {
             get {
                 return _FloatDofIds;
@@ -73,9 +73,9 @@ namespace Sdk.Ebx {
         /// Vec3 and Vec4 lists pass a type and element kind 26656 instead, because their elements
         /// are structured values.
         /// </summary>
-        [global::HashAttribute(-994474416)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)72, typeof(global::Sdk.Vec3), true, (ushort)26656)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-994474416)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)72, typeof(global::Sdk.Vec3), true, (ushort)26656)]
+        [FieldIndexAttribute(5)]
         public System.Collections.Generic.List<global::Sdk.Vec3> Vector3Values  {
             get {
                 return _Vector3Values;
@@ -85,9 +85,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1212567858)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)80, null, true, (ushort)16643)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1212567858)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)80, null, true, (ushort)16643)]
+        [FieldIndexAttribute(6)]
         public System.Collections.Generic.List<System.UInt32> Vector3DofIds  {
             get {
                 return _Vector3DofIds;
@@ -97,9 +97,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(692663135)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)88, typeof(global::Sdk.Vec4), true, (ushort)26656)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(692663135)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)88, typeof(global::Sdk.Vec4), true, (ushort)26656)]
+        [FieldIndexAttribute(7)]
         public System.Collections.Generic.List<global::Sdk.Vec4> Vector4Values  {
             get {
                 return _Vector4Values;
@@ -109,9 +109,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(468306992)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)96, null, true, (ushort)16643)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(468306992)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)96, null, true, (ushort)16643)]
+        [FieldIndexAttribute(8)]
         public System.Collections.Generic.List<System.UInt32> Vector4DofIds  {
             get {
                 return _Vector4DofIds;

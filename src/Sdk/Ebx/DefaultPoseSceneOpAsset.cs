@@ -4,21 +4,21 @@ namespace Sdk.Ebx {
     /// _Guid: 08cb2a96-7999-c008-b696-86b50a259cf7
     /// _Type: class
     ///</summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "AnimationTORMETRO")]
-    [global::GuidAttribute("08cb2a96-7999-c008-b696-86b50a259cf7")]
-    [global::TypeInfoGuidAttribute("c0087999-96b6-b586-0a25-9cf77f7dc660")]
-    [global::HashAttribute(368175348)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "AnimationTORMETRO")]
+    [GuidAttribute("08cb2a96-7999-c008-b696-86b50a259cf7")]
+    [TypeInfoGuidAttribute("c0087999-96b6-b586-0a25-9cf77f7dc660")]
+    [HashAttribute(368175348)]
     public class DefaultPoseSceneOpAsset: SceneOpAsset {
         /// <summary>
         /// The property shares its name and hash 1734679845 with the DefaultPoseAsset class, but
         /// its declared target type is the AntAsset base.
         /// </summary>
-        protected global::Sdk.PointerRef _DefaultPoseAsset;
+        protected PointerRef _DefaultPoseAsset;
 
-        [global::HashAttribute(1734679845)]
-        [global::EbxFieldMetaAttribute((ushort)49, (uint)48, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public global::Sdk.PointerRef DefaultPoseAsset  {
+        [HashAttribute(1734679845)]
+        [EbxFieldMetaAttribute((ushort)49, (uint)48, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef DefaultPoseAsset  {
             get {
                 return _DefaultPoseAsset;
             }

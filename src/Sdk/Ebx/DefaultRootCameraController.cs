@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Adds no fields to RootCameraController.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 4, 0, "Cameras")]
-    [global::GuidAttribute("6e0461f1-1631-8e80-2e88-9d54ccde6791")]
-    [global::HashAttribute(744876523)]
+    [EbxClassMetaAttribute(49, 4, 0, "Cameras")]
+    [GuidAttribute("6e0461f1-1631-8e80-2e88-9d54ccde6791")]
+    [HashAttribute(744876523)]
     public class DefaultRootCameraController : RootCameraController
     {
     }

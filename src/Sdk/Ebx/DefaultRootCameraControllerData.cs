@@ -6,18 +6,18 @@ namespace Sdk.Ebx
     /// The four stack references start at offset 32 and use 8 bytes each, reaching 32 + 4 × 8 = 64.
     /// Their FieldIndex runs 1..4 in a different order from their offsets.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 32, "CamerasShared")]
-    [global::GuidAttribute("5c1c1418-e40a-93b7-0059-66f97ffeeeb5")]
-    [global::HashAttribute(1434723186)]
+    [EbxClassMetaAttribute(49, 8, 32, "CamerasShared")]
+    [GuidAttribute("5c1c1418-e40a-93b7-0059-66f97ffeeeb5")]
+    [HashAttribute(1434723186)]
     public class DefaultRootCameraControllerData : RootCameraControllerData
     {
         /// <summary>
         /// The typeof argument names the class the reference must resolve to. VisualStack,
         /// BaseStack and GlobalStack use BlendingCameraBehaviourStackData.
         /// </summary>
-        [global::HashAttribute(207438028)]
-        [global::EbxFieldMetaAttribute(49, 32, typeof(BlendingCameraBehaviourStackData), false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(207438028)]
+        [EbxFieldMetaAttribute(49, 32, typeof(BlendingCameraBehaviourStackData), false, 0)]
+        [FieldIndexAttribute(4)]
         public PointerRef VisualStack
         {
             get
@@ -31,9 +31,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1620850444)]
-        [global::EbxFieldMetaAttribute(49, 40, typeof(BlendingCameraBehaviourStackData), false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1620850444)]
+        [EbxFieldMetaAttribute(49, 40, typeof(BlendingCameraBehaviourStackData), false, 0)]
+        [FieldIndexAttribute(1)]
         public PointerRef BaseStack
         {
             get
@@ -50,9 +50,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Only BlendStack points at CameraModeStackData rather than the blending behaviour stack.
         /// </summary>
-        [global::HashAttribute(-987452644)]
-        [global::EbxFieldMetaAttribute(49, 48, typeof(CameraModeStackData), false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-987452644)]
+        [EbxFieldMetaAttribute(49, 48, typeof(CameraModeStackData), false, 0)]
+        [FieldIndexAttribute(2)]
         public PointerRef BlendStack
         {
             get
@@ -66,9 +66,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1090719739)]
-        [global::EbxFieldMetaAttribute(49, 56, typeof(BlendingCameraBehaviourStackData), false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1090719739)]
+        [EbxFieldMetaAttribute(49, 56, typeof(BlendingCameraBehaviourStackData), false, 0)]
+        [FieldIndexAttribute(3)]
         public PointerRef GlobalStack
         {
             get

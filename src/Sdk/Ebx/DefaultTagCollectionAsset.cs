@@ -4,10 +4,10 @@ namespace Sdk.Ebx {
     /// _Guid: 8bc46fdf-b473-2274-ace9-93233216ae79
     /// _Type: class
     ///</summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "AnimationCore")]
-    [global::GuidAttribute("8bc46fdf-b473-2274-ace9-93233216ae79")]
-    [global::TypeInfoGuidAttribute("2274b473-e9ac-2393-3216-ae79351bd7a3")]
-    [global::HashAttribute(268114841)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "AnimationCore")]
+    [GuidAttribute("8bc46fdf-b473-2274-ace9-93233216ae79")]
+    [TypeInfoGuidAttribute("2274b473-e9ac-2393-3216-ae79351bd7a3")]
+    [HashAttribute(268114841)]
     public class DefaultTagCollectionAsset: TagCollectionAsset {
         /// <summary>
         /// This is the only field the subclass adds, placed at offset 48 after the inherited data
@@ -15,9 +15,9 @@ namespace Sdk.Ebx {
         /// </summary>
         protected bool _HasExitTags;
 
-        [global::HashAttribute(784761207)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)48, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(784761207)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)48, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public bool HasExitTags  {
             get {
                 return _HasExitTags;

@@ -5,17 +5,17 @@ namespace Sdk.Ebx
     /// <summary>
     /// Frame record for TormetroIndicatorSystemShared, with the Vec3 first and the scalars after it.
     /// </summary>
-    [global::EbxClassMetaAttribute(16418, 16, 32, "TormetroIndicatorSystemShared")]
-    [global::GuidAttribute("27574903-f103-82ed-c0c1-a9fd7b8ee20d")]
-    [global::HashAttribute(263710274)]
+    [EbxClassMetaAttribute(16418, 16, 32, "TormetroIndicatorSystemShared")]
+    [GuidAttribute("27574903-f103-82ed-c0c1-a9fd7b8ee20d")]
+    [HashAttribute(263710274)]
     public class DefendingTrainerFrame
     {
         /// <summary>
         /// Vec3 at offset 0 takes 16 bytes, so the first float starts at 16.
         /// </summary>
-        [global::HashAttribute(-237786204)]
-        [global::EbxFieldMetaAttribute(16418, 0, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-237786204)]
+        [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public Vec3 DefendingTrainerPos
         {
             get
@@ -32,9 +32,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Float at 16, the angle follows at 20, and the two bools take 24 and 25.
         /// </summary>
-        [global::HashAttribute(-1715116888)]
-        [global::EbxFieldMetaAttribute(16691, 16, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1715116888)]
+        [EbxFieldMetaAttribute(16691, 16, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public float DefendingTrainerArcLength_Degree
         {
             get
@@ -48,9 +48,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-361419693)]
-        [global::EbxFieldMetaAttribute(16691, 20, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-361419693)]
+        [EbxFieldMetaAttribute(16691, 20, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public float DefendingTrainerAngle_Degree
         {
             get
@@ -67,9 +67,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// FieldIndex 0 and 1 go to the two bools, even though they sit at the highest offsets.
         /// </summary>
-        [global::HashAttribute(-111313704)]
-        [global::EbxFieldMetaAttribute(16547, 24, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-111313704)]
+        [EbxFieldMetaAttribute(16547, 24, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public bool DrawDefendingTrainer
         {
             get
@@ -83,9 +83,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1958657569)]
-        [global::EbxFieldMetaAttribute(16547, 25, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1958657569)]
+        [EbxFieldMetaAttribute(16547, 25, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public bool DefendingTrainerInGoodPosition
         {
             get

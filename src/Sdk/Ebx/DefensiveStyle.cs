@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// DefensiveStyle_Num (5) counts the styles 0 to 4 and must stay last.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroDatabaseShared")]
-    [global::GuidAttribute("d466c8d2-c992-b4c1-47e4-4bb26565ca0d")]
-    [global::HashAttribute(-1392864611)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroDatabaseShared")]
+    [GuidAttribute("d466c8d2-c992-b4c1-47e4-4bb26565ca0d")]
+    [HashAttribute(-1392864611)]
     public enum DefensiveStyle : int {
         DefensiveStyle_DropBack = 0,
         DefensiveStyle_Balanced = 1,

@@ -4,10 +4,10 @@ namespace Sdk.Ebx {
     /// _Guid: 1e02bcd6-edec-e1c3-c896-8adc1f655a9a
     /// _Type: class
     ///</summary>
-    [global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)8, "CinematicManagerShared")]
-    [global::GuidAttribute("1e02bcd6-edec-e1c3-c896-8adc1f655a9a")]
-    [global::TypeInfoGuidAttribute("e1c3edec-96c8-dc8a-1f65-5a9a03e5a1fe")]
-    [global::HashAttribute(-1774466697)]
+    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)8, "CinematicManagerShared")]
+    [GuidAttribute("1e02bcd6-edec-e1c3-c896-8adc1f655a9a")]
+    [TypeInfoGuidAttribute("e1c3edec-96c8-dc8a-1f65-5a9a03e5a1fe")]
+    [HashAttribute(-1774466697)]
     public class DeferredRenderModeSetting {
         /// <summary>
         /// Platform takes bytes 0 to 3 and the bool byte 4, which fits the 8-byte size given in the
@@ -16,9 +16,9 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.GamePlatform _Platform;
         protected bool _DeferredRenderMode;
 
-        [global::HashAttribute(49369492)]
-        [global::EbxFieldMetaAttribute((ushort)16517, (uint)0, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(49369492)]
+        [EbxFieldMetaAttribute((ushort)16517, (uint)0, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.GamePlatform Platform  {
             get {
                 return _Platform;
@@ -28,9 +28,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1697001778)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)4, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1697001778)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)4, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public bool DeferredRenderMode  {
             get {
                 return _DeferredRenderMode;

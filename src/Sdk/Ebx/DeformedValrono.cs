@@ -4,24 +4,24 @@ namespace Sdk.Ebx {
     /// _Guid: efaa544b-162f-896f-8e0f-7331f64e73b8
     /// _Type: class
     ///</summary>
-    [global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)24, "GpuDeformShared")]
-    [global::GuidAttribute("efaa544b-162f-896f-8e0f-7331f64e73b8")]
-    [global::TypeInfoGuidAttribute("896f162f-0f8e-3173-f64e-73b8ef0baa0d")]
-    [global::HashAttribute(-1275059469)]
+    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)24, "GpuDeformShared")]
+    [GuidAttribute("efaa544b-162f-896f-8e0f-7331f64e73b8")]
+    [TypeInfoGuidAttribute("896f162f-0f8e-3173-f64e-73b8ef0baa0d")]
+    [HashAttribute(-1275059469)]
     public class DeformedValrono {
         /// <summary>
         /// The layout is a pointer at 0, a resource ref at 8 and two ints at 16 and 20, which adds
         /// up to the 24-byte size.
         /// </summary>
-        protected global::Sdk.PointerRef _BaseMesh;
-        protected global::Sdk.ResourceRef _WrapResource;
+        protected PointerRef _BaseMesh;
+        protected ResourceRef _WrapResource;
         protected int _SubsetId;
         protected int _BaseSubsetId;
 
-        [global::HashAttribute(-823528548)]
-        [global::EbxFieldMetaAttribute((ushort)49, (uint)0, typeof(global::Sdk.Ebx.GpuDeformBaseMeshAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public global::Sdk.PointerRef BaseMesh  {
+        [HashAttribute(-823528548)]
+        [EbxFieldMetaAttribute((ushort)49, (uint)0, typeof(global::Sdk.Ebx.GpuDeformBaseMeshAsset), false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef BaseMesh  {
             get {
                 return _BaseMesh;
             }
@@ -30,10 +30,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1512910321)]
-        [global::EbxFieldMetaAttribute((ushort)371, (uint)8, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
-        public global::Sdk.ResourceRef WrapResource  {
+        [HashAttribute(-1512910321)]
+        [EbxFieldMetaAttribute((ushort)371, (uint)8, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public ResourceRef WrapResource  {
             get {
                 return _WrapResource;
             }
@@ -42,9 +42,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1482025030)]
-        [global::EbxFieldMetaAttribute((ushort)16627, (uint)16, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1482025030)]
+        [EbxFieldMetaAttribute((ushort)16627, (uint)16, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int SubsetId  {
             get {
                 return _SubsetId;
@@ -54,9 +54,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-2117613456)]
-        [global::EbxFieldMetaAttribute((ushort)16627, (uint)20, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-2117613456)]
+        [EbxFieldMetaAttribute((ushort)16627, (uint)20, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int BaseSubsetId  {
             get {
                 return _BaseSubsetId;

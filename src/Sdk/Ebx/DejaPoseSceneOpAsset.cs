@@ -10,11 +10,11 @@ namespace Sdk.Ebx
         /// </summary>
         protected System.Collections.Generic.List<CString> _LayoutNames = new System.Collections.Generic.List<CString>();
         protected CString _PlaybackName;
-        protected global::Sdk.PointerRef _DejaMemoryForRecording;
-        protected global::Sdk.PointerRef _DejaMemoryForPlayback;
-        protected global::Sdk.PointerRef _PlayerIdx;
-        protected global::Sdk.PointerRef _PlaybackTime;
-        protected global::Sdk.PointerRef _SlotBindingCache;
+        protected PointerRef _DejaMemoryForRecording;
+        protected PointerRef _DejaMemoryForPlayback;
+        protected PointerRef _PlayerIdx;
+        protected PointerRef _PlaybackTime;
+        protected PointerRef _SlotBindingCache;
         protected int _NumLayouts;
         protected uint _PlaybackGuid;
         /// <summary>
@@ -34,15 +34,15 @@ namespace Sdk.Ebx
         /// reference takes 8 bytes.
         /// </summary>
         [Hash(-832379105), EbxFieldMeta((ushort)49, 64, typeof(global::Sdk.Ebx.PointerAsset), false, (ushort)0), FieldIndex(4)]
-        public global::Sdk.PointerRef DejaMemoryForRecording { get { return _DejaMemoryForRecording; } set { _DejaMemoryForRecording = value; } }
+        public PointerRef DejaMemoryForRecording { get { return _DejaMemoryForRecording; } set { _DejaMemoryForRecording = value; } }
         [Hash(-1865950650), EbxFieldMeta((ushort)49, 72, typeof(global::Sdk.Ebx.PointerAsset), false, (ushort)0), FieldIndex(5)]
-        public global::Sdk.PointerRef DejaMemoryForPlayback { get { return _DejaMemoryForPlayback; } set { _DejaMemoryForPlayback = value; } }
+        public PointerRef DejaMemoryForPlayback { get { return _DejaMemoryForPlayback; } set { _DejaMemoryForPlayback = value; } }
         [Hash(1214679319), EbxFieldMeta((ushort)49, 80, typeof(global::Sdk.Ebx.IntegerAsset), false, (ushort)0), FieldIndex(6)]
-        public global::Sdk.PointerRef PlayerIdx { get { return _PlayerIdx; } set { _PlayerIdx = value; } }
+        public PointerRef PlayerIdx { get { return _PlayerIdx; } set { _PlayerIdx = value; } }
         [Hash(-1511039985), EbxFieldMeta((ushort)49, 88, typeof(global::Sdk.Ebx.IntegerAsset), false, (ushort)0), FieldIndex(7)]
-        public global::Sdk.PointerRef PlaybackTime { get { return _PlaybackTime; } set { _PlaybackTime = value; } }
+        public PointerRef PlaybackTime { get { return _PlaybackTime; } set { _PlaybackTime = value; } }
         [Hash(882484308), EbxFieldMeta((ushort)49, 96, typeof(global::Sdk.Ebx.PointerAsset), false, (ushort)0), FieldIndex(8)]
-        public global::Sdk.PointerRef SlotBindingCache { get { return _SlotBindingCache; } set { _SlotBindingCache = value; } }
+        public PointerRef SlotBindingCache { get { return _SlotBindingCache; } set { _SlotBindingCache = value; } }
         /// <summary>
         /// NumLayouts is stored apart from the LayoutNames list, and nothing here keeps the two
         /// counts in step.

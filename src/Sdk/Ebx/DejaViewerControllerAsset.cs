@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     [EbxClassMeta((ushort)49, 8, 48, "AnimationDejaVu"), Guid("33eef8b8-98a2-e7a3-df6f-5222b5d9df27"), Hash(500591794)]
     public class DejaViewerControllerAsset : global::Sdk.Ebx.ControllerAsset
     {
-        protected global::Sdk.PointerRef _DejaMemory;
-        protected global::Sdk.PointerRef _PlaybackTime;
-        protected global::Sdk.PointerRef _PlayerIndex;
+        protected PointerRef _DejaMemory;
+        protected PointerRef _PlaybackTime;
+        protected PointerRef _PlayerIndex;
         protected int _EndTime;
         protected int _PlaybackIndex;
         protected int _ObjectIndex;
@@ -15,18 +15,18 @@ namespace Sdk.Ebx
         /// 88, 4 bytes each.
         /// </summary>
         [Hash(2075120674), EbxFieldMeta((ushort)49, 56, typeof(global::Sdk.Ebx.PointerAsset), false, (ushort)0), FieldIndex(2)]
-        public global::Sdk.PointerRef DejaMemory { get { return _DejaMemory; } set { _DejaMemory = value; } }
+        public PointerRef DejaMemory { get { return _DejaMemory; } set { _DejaMemory = value; } }
         /// <summary>
         /// This has the same field hash as PlaybackTime on DejaPoseSceneOpAsset, because the hash
         /// comes from the field name, not the owning type.
         /// </summary>
         [Hash(-1511039985), EbxFieldMeta((ushort)49, 64, typeof(global::Sdk.Ebx.IntegerAsset), false, (ushort)0), FieldIndex(3)]
-        public global::Sdk.PointerRef PlaybackTime { get { return _PlaybackTime; } set { _PlaybackTime = value; } }
+        public PointerRef PlaybackTime { get { return _PlaybackTime; } set { _PlaybackTime = value; } }
         /// <summary>
         /// PlayerIndex has a different hash from PlayerIdx elsewhere, since the names differ.
         /// </summary>
         [Hash(563753650), EbxFieldMeta((ushort)49, 72, typeof(global::Sdk.Ebx.IntegerAsset), false, (ushort)0), FieldIndex(4)]
-        public global::Sdk.PointerRef PlayerIndex { get { return _PlayerIndex; } set { _PlayerIndex = value; } }
+        public PointerRef PlayerIndex { get { return _PlayerIndex; } set { _PlayerIndex = value; } }
         [Hash(-1295877423), EbxFieldMeta((ushort)16627, 80, null, false, (ushort)0), FieldIndex(5)]
         public int EndTime { get { return _EndTime; } set { _EndTime = value; } }
         [Hash(1867906958), EbxFieldMeta((ushort)16627, 84, null, false, (ushort)0), FieldIndex(6)]

@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected System.Collections.Generic.List<Vec3> _Triangulation = new System.Collections.Generic.List<Vec3>();
         protected System.Collections.Generic.List<float> _AreaWeights = new System.Collections.Generic.List<float>();
-        protected global::Sdk.PointerRef _OBB;
+        protected PointerRef _OBB;
         /// <summary>
         /// The last argument differs between lists (26656 for Vec3, 16691 for float), so it tells
         /// what kind of element the list holds.
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
             set { _AreaWeights = value; }
         }
         [Hash(1665835689), EbxFieldMeta((ushort)49, 24, typeof(global::Sdk.Ebx.OBBData), false, (ushort)0), FieldIndex(2)]
-        public global::Sdk.PointerRef OBB { get { return _OBB; } set { _OBB = value; } }
+        public PointerRef OBB { get { return _OBB; } set { _OBB = value; } }
 
         [IsTransient, DisplayName("Id"), Category("Annotations"), EbxFieldMeta((ushort)8310, 8, null, false, (ushort)0), FieldIndex(-2)]
         public CString __Id

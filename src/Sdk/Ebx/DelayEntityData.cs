@@ -4,10 +4,10 @@ namespace Sdk.Ebx {
     /// _Guid: 525c59e7-70e9-85ed-c5b3-b2dad4a1702c
     /// _Type: class
     ///</summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "Entity")]
-    [global::GuidAttribute("525c59e7-70e9-85ed-c5b3-b2dad4a1702c")]
-    [global::TypeInfoGuidAttribute("85ed70e9-b3c5-dab2-d4a1-702c2d91a097")]
-    [global::HashAttribute(1658143305)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "Entity")]
+    [GuidAttribute("525c59e7-70e9-85ed-c5b3-b2dad4a1702c")]
+    [TypeInfoGuidAttribute("85ed70e9-b3c5-dab2-d4a1-702c2d91a097")]
+    [HashAttribute(1658143305)]
     public class DelayEntityData: EntityData {
         /// <summary>
         /// TimeDeltaType has FieldIndex 6 but comes first at offset 32; the index does not track
@@ -26,9 +26,9 @@ namespace Sdk.Ebx {
         protected bool _AutoStart;
         protected bool _RunOnce;
 
-        [global::HashAttribute(-643546515)]
-        [global::EbxFieldMetaAttribute((ushort)16517, (uint)32, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-643546515)]
+        [EbxFieldMetaAttribute((ushort)16517, (uint)32, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public global::Sdk.Ebx.TimeDeltaType TimeDeltaType  {
             get {
                 return _TimeDeltaType;
@@ -38,9 +38,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1227787253)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)36, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1227787253)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)36, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float Delay  {
             get {
                 return _Delay;
@@ -54,9 +54,9 @@ namespace Sdk.Ebx {
         /// This uses the same hash 1006414986 as Realm in DefaultGameObjectEntityData, so identical
         /// field names share a hash across classes.
         /// </summary>
-        [global::HashAttribute(1006414986)]
-        [global::EbxFieldMetaAttribute((ushort)16517, (uint)40, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1006414986)]
+        [EbxFieldMetaAttribute((ushort)16517, (uint)40, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.Realm Realm  {
             get {
                 return _Realm;
@@ -66,9 +66,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1484919863)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)44, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1484919863)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)44, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public bool RemoveDuplicateEvents  {
             get {
                 return _RemoveDuplicateEvents;
@@ -78,9 +78,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1699336562)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)45, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1699336562)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)45, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool AutoStart  {
             get {
                 return _AutoStart;
@@ -90,9 +90,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1863558261)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)46, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1863558261)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)46, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public bool RunOnce  {
             get {
                 return _RunOnce;

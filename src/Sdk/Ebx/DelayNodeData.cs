@@ -4,10 +4,10 @@ namespace Sdk.Ebx {
     /// _Guid: c7fa15c5-9e31-126d-e4c9-39ff03e0d0b6
     /// _Type: class
     ///</summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "AudioLegacy")]
-    [global::GuidAttribute("c7fa15c5-9e31-126d-e4c9-39ff03e0d0b6")]
-    [global::TypeInfoGuidAttribute("126d9e31-c9e4-ff39-03e0-d0b6e404c1b1")]
-    [global::HashAttribute(-1785255197)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "AudioLegacy")]
+    [GuidAttribute("c7fa15c5-9e31-126d-e4c9-39ff03e0d0b6")]
+    [TypeInfoGuidAttribute("126d9e31-c9e4-ff39-03e0-d0b6e404c1b1")]
+    [HashAttribute(-1785255197)]
     public class DelayNodeData: AudioGraphNodeData {
         /// <summary>
         /// Every port and the plugin ref is created up front, so no port property is null on a
@@ -27,9 +27,9 @@ namespace Sdk.Ebx {
         /// The ports are structured values (kind 32) placed 8 bytes apart at offsets 24, 32, 40 and
         /// 48.
         /// </summary>
-        [global::HashAttribute(1085955394)]
-        [global::EbxFieldMetaAttribute((ushort)32, (uint)24, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1085955394)]
+        [EbxFieldMetaAttribute((ushort)32, (uint)24, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.AudioGraphNodePort Feedback  {
             get {
                 return _Feedback;
@@ -39,9 +39,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-936973949)]
-        [global::EbxFieldMetaAttribute((ushort)32, (uint)32, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-936973949)]
+        [EbxFieldMetaAttribute((ushort)32, (uint)32, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.AudioGraphNodePort In  {
             get {
                 return _In;
@@ -51,9 +51,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1103172410)]
-        [global::EbxFieldMetaAttribute((ushort)32, (uint)40, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1103172410)]
+        [EbxFieldMetaAttribute((ushort)32, (uint)40, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.AudioGraphNodePort DelayTime  {
             get {
                 return _DelayTime;
@@ -63,9 +63,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(819489031)]
-        [global::EbxFieldMetaAttribute((ushort)32, (uint)48, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(819489031)]
+        [EbxFieldMetaAttribute((ushort)32, (uint)48, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.AudioGraphNodePort Out  {
             get {
                 return _Out;
@@ -78,9 +78,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// MaxDelayTime is the float at offset 56.
         /// </summary>
-        [global::HashAttribute(-1815653551)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)56, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1815653551)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)56, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float MaxDelayTime  {
             get {
                 return _MaxDelayTime;
@@ -94,9 +94,9 @@ namespace Sdk.Ebx {
         /// The plugin ref starts at 60, four bytes after the float, so its offset is not a multiple
         /// of 8 like the ports.
         /// </summary>
-        [global::HashAttribute(1504452611)]
-        [global::EbxFieldMetaAttribute((ushort)32, (uint)60, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1504452611)]
+        [EbxFieldMetaAttribute((ushort)32, (uint)60, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public global::Sdk.Ebx.SoundGraphPluginRef Plugin  {
             get {
                 return _Plugin;

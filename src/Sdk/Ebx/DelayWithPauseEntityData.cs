@@ -4,10 +4,10 @@ namespace Sdk.Ebx {
     /// _Guid: e5dad8e3-4aa1-feef-64b3-ff8e2b102c2c
     /// _Type: class
     ///</summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TormetroGPCommonShared")]
-    [global::GuidAttribute("e5dad8e3-4aa1-feef-64b3-ff8e2b102c2c")]
-    [global::TypeInfoGuidAttribute("feef4aa1-b364-8eff-2b10-2c2c46704be5")]
-    [global::HashAttribute(1393118887)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TormetroGPCommonShared")]
+    [GuidAttribute("e5dad8e3-4aa1-feef-64b3-ff8e2b102c2c")]
+    [TypeInfoGuidAttribute("feef4aa1-b364-8eff-2b10-2c2c46704be5")]
+    [HashAttribute(1393118887)]
     public class DelayWithPauseEntityData: EntityData {
         /// <summary>
         /// The type keeps the hashes of DelayEntityData for the fields they share but has no Realm,
@@ -18,9 +18,9 @@ namespace Sdk.Ebx {
         protected bool _AutoStart;
         protected bool _RunOnce;
 
-        [global::HashAttribute(-643546515)]
-        [global::EbxFieldMetaAttribute((ushort)16517, (uint)32, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-643546515)]
+        [EbxFieldMetaAttribute((ushort)16517, (uint)32, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public global::Sdk.Ebx.TimeDeltaType TimeDeltaType  {
             get {
                 return _TimeDeltaType;
@@ -34,9 +34,9 @@ namespace Sdk.Ebx {
         /// Delay has the same hash and offset 36 as in DelayEntityData, but a different class, so
         /// the two cannot be read as each other.
         /// </summary>
-        [global::HashAttribute(1227787253)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)36, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1227787253)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)36, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float Delay  {
             get {
                 return _Delay;
@@ -46,9 +46,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1699336562)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)40, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1699336562)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)40, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public bool AutoStart  {
             get {
                 return _AutoStart;
@@ -58,9 +58,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1863558261)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)41, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1863558261)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)41, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool RunOnce  {
             get {
                 return _RunOnce;

@@ -7,19 +7,19 @@ namespace Sdk.Ebx
         /// <summary>
         /// Parameters starts empty. Each entry points at a TypeInfoParameterDataContainer.
         /// </summary>
-        protected System.Collections.Generic.List<global::Sdk.PointerRef> _Parameters = new System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _Parameters = new System.Collections.Generic.List<PointerRef>();
         /// <summary>
         /// The TypeRef is created up front, so Delegate is non-null until something assigns null to
         /// it.
         /// </summary>
-        protected global::Sdk.TypeRef _Delegate = new global::Sdk.TypeRef();
+        protected TypeRef _Delegate = new TypeRef();
         [Hash(471115663), EbxFieldMeta((ushort)68, 72, typeof(global::Sdk.Ebx.TypeInfoParameterDataContainer), true, (ushort)48), FieldIndex(9)]
-        public System.Collections.Generic.List<global::Sdk.PointerRef> Parameters
+        public System.Collections.Generic.List<PointerRef> Parameters
         {
             get { return _Parameters; }
             set { _Parameters = value; }
         }
         [Hash(2104955219), EbxFieldMeta((ushort)403, 80, null, false, (ushort)0), FieldIndex(10)]
-        public global::Sdk.TypeRef Delegate { get { return _Delegate; } set { _Delegate = value; } }
+        public TypeRef Delegate { get { return _Delegate; } set { _Delegate = value; } }
     }
 }

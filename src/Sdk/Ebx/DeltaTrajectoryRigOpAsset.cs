@@ -4,26 +4,26 @@ namespace Sdk.Ebx {
     /// _Guid: bd06a754-e920-46a2-e70d-518c1faec27d
     /// _Type: class
     ///</summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "AnimationCommon")]
-    [global::GuidAttribute("bd06a754-e920-46a2-e70d-518c1faec27d")]
-    [global::TypeInfoGuidAttribute("46a2e920-0de7-8c51-1fae-c27dea059b30")]
-    [global::HashAttribute(-47473241)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "AnimationCommon")]
+    [GuidAttribute("bd06a754-e920-46a2-e70d-518c1faec27d")]
+    [TypeInfoGuidAttribute("46a2e920-0de7-8c51-1fae-c27dea059b30")]
+    [HashAttribute(-47473241)]
     public class DeltaTrajectoryRigOpAsset: RigOpAsset {
         /// <summary>
         /// The pointer target is FloatAsset; DeltaTicks is read through that asset rather than
         /// stored as a number.
         /// </summary>
-        protected global::Sdk.PointerRef _DeltaTicks;
+        protected PointerRef _DeltaTicks;
         /// <summary>
         /// VelocityMode is a 4-byte enum at 48, and ScaleDeltaTraj follows at 52.
         /// </summary>
         protected global::Sdk.Ebx.DeltaTrajectoryVelocityMode _VelocityMode;
         protected bool _ScaleDeltaTraj;
 
-        [global::HashAttribute(2061008891)]
-        [global::EbxFieldMetaAttribute((ushort)49, (uint)40, typeof(global::Sdk.Ebx.FloatAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public global::Sdk.PointerRef DeltaTicks  {
+        [HashAttribute(2061008891)]
+        [EbxFieldMetaAttribute((ushort)49, (uint)40, typeof(global::Sdk.Ebx.FloatAsset), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef DeltaTicks  {
             get {
                 return _DeltaTicks;
             }
@@ -32,9 +32,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1800786113)]
-        [global::EbxFieldMetaAttribute((ushort)16517, (uint)48, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1800786113)]
+        [EbxFieldMetaAttribute((ushort)16517, (uint)48, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.DeltaTrajectoryVelocityMode VelocityMode  {
             get {
                 return _VelocityMode;
@@ -44,9 +44,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1533363828)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)52, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1533363828)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)52, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool ScaleDeltaTraj  {
             get {
                 return _ScaleDeltaTraj;

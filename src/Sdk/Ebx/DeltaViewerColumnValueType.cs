@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Count (4) is the number of column types, so new types go before it.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Entity")]
-    [global::GuidAttribute("ace52692-3080-dbe5-7897-046e85312dda")]
-    [global::HashAttribute(1026851365)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Entity")]
+    [GuidAttribute("ace52692-3080-dbe5-7897-046e85312dda")]
+    [HashAttribute(1026851365)]
     public enum DeltaViewerColumnValueType : int {
         DeltaViewerColumnValueType_Bool = 0,
         DeltaViewerColumnValueType_Float = 1,

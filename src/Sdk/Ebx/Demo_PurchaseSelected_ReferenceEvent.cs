@@ -4,10 +4,10 @@ namespace Sdk.Ebx {
     /// _Guid: 2c70f8ad-8264-fd11-ed95-83eafb943fc6
     /// _Type: class
     ///</summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROGameShared")]
-    [global::GuidAttribute("2c70f8ad-8264-fd11-ed95-83eafb943fc6")]
-    [global::TypeInfoGuidAttribute("fd118264-95ed-ea83-fb94-3fc6cc7872fa")]
-    [global::HashAttribute(-230022967)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROGameShared")]
+    [GuidAttribute("2c70f8ad-8264-fd11-ed95-83eafb943fc6")]
+    [TypeInfoGuidAttribute("fd118264-95ed-ea83-fb94-3fc6cc7872fa")]
+    [HashAttribute(-230022967)]
     public class Demo_PurchaseSelected_ReferenceEvent: TelemetrySdk3Event {
         /// <summary>
         /// The field's name is lowercase as it stands, and its hash 515606896 is tied to that exact
@@ -19,9 +19,9 @@ namespace Sdk.Ebx {
         /// At offset 40 the class is 32-byte aligned, while the subclass without fields uses
         /// alignment 24.
         /// </summary>
-        [global::HashAttribute(515606896)]
-        [global::EbxFieldMetaAttribute((ushort)16627, (uint)40, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(515606896)]
+        [EbxFieldMetaAttribute((ushort)16627, (uint)40, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public int menu  {
             get {
                 return _menu;

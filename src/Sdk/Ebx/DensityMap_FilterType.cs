@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// These members use the DensityMapFilter_ prefix, not the type name. The values are stored
     /// from 0 to 4.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TerrainBase")]
-    [global::GuidAttribute("efafa73d-6d07-9441-71dd-3490870616ba")]
-    [global::HashAttribute(1396886284)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TerrainBase")]
+    [GuidAttribute("efafa73d-6d07-9441-71dd-3490870616ba")]
+    [HashAttribute(1396886284)]
     public enum DensityMap_FilterType : int {
         DensityMapFilter_SecondOrderDifference = 0,
         DensityMapFilter_GaussianCurvature = 1,

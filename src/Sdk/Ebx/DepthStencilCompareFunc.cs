@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// NotEqual, GreaterEqual, Always. Any mapping to a graphics API must go by name, not by
     /// assuming the same numbers.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "RenderBase")]
-    [global::GuidAttribute("ccf20652-d804-d15d-faaf-c061de6601ca")]
-    [global::HashAttribute(-2003383112)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "RenderBase")]
+    [GuidAttribute("ccf20652-d804-d15d-faaf-c061de6601ca")]
+    [HashAttribute(-2003383112)]
     public enum DepthStencilCompareFunc : int {
         DepthStencilCompareFunc_Never = 0,
         DepthStencilCompareFunc_Less = 1,

@@ -4,10 +4,10 @@ namespace Sdk.Ebx {
     /// _Guid: 7fc08fd1-63e5-eaae-32f3-edb93ae8781b
     /// _Type: class
     ///</summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "Core")]
-    [global::GuidAttribute("7fc08fd1-63e5-eaae-32f3-edb93ae8781b")]
-    [global::TypeInfoGuidAttribute("eaae63e5-f332-b9ed-3ae8-781bc27381b9")]
-    [global::HashAttribute(1808098564)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "Core")]
+    [GuidAttribute("7fc08fd1-63e5-eaae-32f3-edb93ae8781b")]
+    [TypeInfoGuidAttribute("eaae63e5-f332-b9ed-3ae8-781bc27381b9")]
+    [HashAttribute(1808098564)]
     public class DesignerEnumeration: Asset {
         /// <summary>
         /// SortDisplay appears before Entries here but sits at offset 40, after the list at offset
@@ -24,9 +24,9 @@ namespace Sdk.Ebx {
         /// Entries are stored inline as DesignerEnumerationEntry values, not as pointers, so they
         /// are copied with the asset.
         /// </summary>
-        [global::HashAttribute(378093109)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)32, typeof(global::Sdk.Ebx.DesignerEnumerationEntry), true, (ushort)32)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(378093109)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)32, typeof(global::Sdk.Ebx.DesignerEnumerationEntry), true, (ushort)32)]
+        [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<global::Sdk.Ebx.DesignerEnumerationEntry> Entries  {
             get {
                 return _Entries;
@@ -36,9 +36,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1938220943)]
-        [global::EbxFieldMetaAttribute((ushort)16517, (uint)40, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1938220943)]
+        [EbxFieldMetaAttribute((ushort)16517, (uint)40, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.DesignerEnumerationSortType SortDisplay  {
             get {
                 return _SortDisplay;

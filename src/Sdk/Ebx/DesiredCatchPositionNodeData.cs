@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// The field offsets start at 80, not 32, because FootballAttributeNodeData takes up the space
     /// before that. The field indices start at 10 for the same reason.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
-    [global::GuidAttribute("bfa48ee5-8833-51b0-8de9-45ac6dd05793")]
-    [global::TypeInfoGuidAttribute("51b08833-e98d-ac45-6dd0-5793453a936d")]
-    [global::HashAttribute(1896772500)]
+    [EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
+    [GuidAttribute("bfa48ee5-8833-51b0-8de9-45ac6dd05793")]
+    [TypeInfoGuidAttribute("51b08833-e98d-ac45-6dd0-5793453a936d")]
+    [HashAttribute(1896772500)]
     public class DesiredCatchPositionNodeData : FootballAttributeNodeData
     {
         /// <summary>
@@ -18,9 +18,9 @@ namespace Sdk.Ebx
         protected BtReadWrite _ReadWrite;
         protected BlackboardSimVecId _InputValue;
 
-        [global::HashAttribute(2065448924)]
-        [global::EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(2065448924)]
+        [EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public BtReadWrite ReadWrite
         {
             get
@@ -33,9 +33,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-504691492)]
-        [global::EbxFieldMetaAttribute(24709, 84u, null, false, 0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-504691492)]
+        [EbxFieldMetaAttribute(24709, 84u, null, false, 0)]
+        [FieldIndexAttribute(11)]
         public BlackboardSimVecId InputValue
         {
             get

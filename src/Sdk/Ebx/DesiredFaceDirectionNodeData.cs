@@ -4,18 +4,18 @@ namespace Sdk.Ebx
     /// This class has the same layout as DesiredCatchPositionNodeData. Only InputValue's type is
     /// different, and it is BlackboardSimFaceId here.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
-    [global::GuidAttribute("fcd90e56-1004-fde9-6562-711b9d93c648")]
-    [global::TypeInfoGuidAttribute("fde91004-6265-1b71-9d93-c6487b5d0b4a")]
-    [global::HashAttribute(2068385425)]
+    [EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
+    [GuidAttribute("fcd90e56-1004-fde9-6562-711b9d93c648")]
+    [TypeInfoGuidAttribute("fde91004-6265-1b71-9d93-c6487b5d0b4a")]
+    [HashAttribute(2068385425)]
     public class DesiredFaceDirectionNodeData : FootballAttributeNodeData
     {
         protected BtReadWrite _ReadWrite;
         protected BlackboardSimFaceId _InputValue;
 
-        [global::HashAttribute(2065448924)]
-        [global::EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(2065448924)]
+        [EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public BtReadWrite ReadWrite
         {
             get
@@ -28,9 +28,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-504691492)]
-        [global::EbxFieldMetaAttribute(24709, 84u, null, false, 0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-504691492)]
+        [EbxFieldMetaAttribute(24709, 84u, null, false, 0)]
+        [FieldIndexAttribute(11)]
         public BlackboardSimFaceId InputValue
         {
             get

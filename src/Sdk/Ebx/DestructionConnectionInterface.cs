@@ -3,14 +3,14 @@ namespace Sdk.Ebx
     /// <summary>
     /// 48-byte record: two Vec3 values at 0 and 16, then Area at 32.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "Destruction")]
-    [global::GuidAttribute("a95eb9bc-a4b1-9350-98e2-b87cf4dd1337")]
-    [global::HashAttribute(989235981)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "Destruction")]
+    [GuidAttribute("a95eb9bc-a4b1-9350-98e2-b87cf4dd1337")]
+    [HashAttribute(989235981)]
     public class DestructionConnectionInterface
     {
-        [global::HashAttribute(-612271407)]
-        [global::EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-612271407)]
+        [EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public global::Sdk.Vec3 Position
         {
             get
@@ -24,9 +24,9 @@ namespace Sdk.Ebx
         }
         protected global::Sdk.Vec3 _Position = new global::Sdk.Vec3();
 
-        [global::HashAttribute(-1565515348)]
-        [global::EbxFieldMetaAttribute((ushort)16418, (uint)16, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1565515348)]
+        [EbxFieldMetaAttribute((ushort)16418, (uint)16, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Vec3 Normal
         {
             get
@@ -40,9 +40,9 @@ namespace Sdk.Ebx
         }
         protected global::Sdk.Vec3 _Normal = new global::Sdk.Vec3();
 
-        [global::HashAttribute(1663639465)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)32, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1663639465)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)32, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public float Area
         {
             get

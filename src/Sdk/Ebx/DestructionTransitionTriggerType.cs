@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// converting the value 0 to a name can give either name. Count (7) counts the distinct values
     /// 0 to 6.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Destruction")]
-    [global::GuidAttribute("da5268f1-bddc-81e3-a64c-7a2af96c85f9")]
-    [global::HashAttribute(-332704704)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Destruction")]
+    [GuidAttribute("da5268f1-bddc-81e3-a64c-7a2af96c85f9")]
+    [HashAttribute(-332704704)]
     public enum DestructionTransitionTriggerType : int {
         DestructionTransitionTriggerType_LocalDamage = 0,
         DestructionTransitionTriggerType_LocalExplicit = 1,

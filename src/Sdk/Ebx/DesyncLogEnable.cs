@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Default is 0 and is separate from On and Off. Off is 2, not 0.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "DebugStream")]
-    [global::GuidAttribute("cf8a7965-8ff3-3804-0740-d4e2a30a79c0")]
-    [global::HashAttribute(1618147968)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "DebugStream")]
+    [GuidAttribute("cf8a7965-8ff3-3804-0740-d4e2a30a79c0")]
+    [HashAttribute(1618147968)]
     public enum DesyncLogEnable : int {
         DesyncLogEnable_Default = 0,
         DesyncLogEnable_On = 1,

@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// Type Info GUID: 3fa40738-894b-84e6-fa83-1844de48f76f
     /// GUID: a06bf54a-0738-3fa4-4b89-e684fa831844
     /// </summary>
-    [global::EbxClassMetaAttribute(48, 16, 192, "Entity")]
-    [global::GuidAttribute("a06bf54a-0738-3fa4-4b89-e684fa831844")]
-    [global::TypeInfoGuidAttribute("3fa40738-894b-84e6-fa83-1844de48f76f")]
-    [global::HashAttribute(200941231)]
+    [EbxClassMetaAttribute(48, 16, 192, "Entity")]
+    [GuidAttribute("a06bf54a-0738-3fa4-4b89-e684fa831844")]
+    [TypeInfoGuidAttribute("3fa40738-894b-84e6-fa83-1844de48f76f")]
+    [HashAttribute(200941231)]
     public class DetachedSubWorldData : WorldData
     {
         /// <summary>
@@ -19,9 +19,9 @@ namespace Sdk.Ebx
         /// Offset 240 lies past WorldData's last flag at 225, and index 27 follows its highest
         /// index, 26.
         /// </summary>
-        [global::HashAttribute(-501954769)]
-        [global::EbxFieldMetaAttribute(16547, 240, null, false, 0)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(-501954769)]
+        [EbxFieldMetaAttribute(16547, 240, null, false, 0)]
+        [FieldIndexAttribute(27)]
         public bool UseExtendedStartPoints { get => _UseExtendedStartPoints; set => _UseExtendedStartPoints = value; }
     }
 }

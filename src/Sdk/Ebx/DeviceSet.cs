@@ -6,10 +6,10 @@ namespace Sdk.Ebx
     /// Type Info GUID: 3eb29262-fa40-5b74-e180-0cc76d3b8c29
     /// GUID: c8790e00-9262-3eb2-40fa-745be1800cc7
     /// </summary>
-    [global::EbxClassMetaAttribute(48, 8, 24, "InputShared")]
-    [global::GuidAttribute("c8790e00-9262-3eb2-40fa-745be1800cc7")]
-    [global::TypeInfoGuidAttribute("3eb29262-fa40-5b74-e180-0cc76d3b8c29")]
-    [global::HashAttribute(58866805)]
+    [EbxClassMetaAttribute(48, 8, 24, "InputShared")]
+    [GuidAttribute("c8790e00-9262-3eb2-40fa-745be1800cc7")]
+    [TypeInfoGuidAttribute("3eb29262-fa40-5b74-e180-0cc76d3b8c29")]
+    [HashAttribute(58866805)]
     public class DeviceSet : DataContainer
     {
         /// <summary>
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
 
         protected CString _Title;
 
-        protected List<Sdk.PointerRef> _Schemes = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _Schemes = new List<PointerRef>();
 
         protected List<InputDeviceType> _AllowedDevices = new List<InputDeviceType>();
 
@@ -28,30 +28,30 @@ namespace Sdk.Ebx
         /// Index -2 and the transient mark keep this editor-only name apart from the stored fields,
         /// which use indices 0 to 2.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute(8310, 8, null, false, 0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id { get => GetId(); set => __id = value; }
 
         /// <summary>
         /// Index 2 comes after Title (0) and AllowedDevices (1) even though its offset, 24, is the
         /// lowest of the three.
         /// </summary>
-        [global::HashAttribute(1179290691)]
-        [global::EbxFieldMetaAttribute(68, 24, typeof(InputScheme), true, 48)]
-        [global::FieldIndexAttribute(2)]
-        public List<Sdk.PointerRef> Schemes { get => _Schemes; set => _Schemes = value; }
+        [HashAttribute(1179290691)]
+        [EbxFieldMetaAttribute(68, 24, typeof(InputScheme), true, 48)]
+        [FieldIndexAttribute(2)]
+        public List<PointerRef> Schemes { get => _Schemes; set => _Schemes = value; }
 
-        [global::HashAttribute(-840889572)]
-        [global::EbxFieldMetaAttribute(115, 32, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-840889572)]
+        [EbxFieldMetaAttribute(115, 32, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public CString Title { get => _Title; set => _Title = value; }
 
-        [global::HashAttribute(1254156626)]
-        [global::EbxFieldMetaAttribute(68, 40, typeof(InputDeviceType), true, 24704)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1254156626)]
+        [EbxFieldMetaAttribute(68, 40, typeof(InputDeviceType), true, 24704)]
+        [FieldIndexAttribute(1)]
         public List<InputDeviceType> AllowedDevices { get => _AllowedDevices; set => _AllowedDevices = value; }
 
         /// <summary>
@@ -62,11 +62,11 @@ namespace Sdk.Ebx
         {
             if (__id == "")
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
                     // Reads the attribute from the runtime type, so a subclass reports its own
                     // namespace and name.
-                    var attribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+                    var attribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
                     // A missing attribute or an empty namespace falls back to the bare type name
                     // below.
                     if (attribute != null && attribute.Namespace != "")

@@ -5,26 +5,26 @@ namespace Sdk.Ebx
 	/// the base class's fields, so adding, removing or reordering fields here requires matching
 	/// changes to the offsets and the size in this attribute.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "AnimationLocomotion")]
-	[global::GuidAttribute("e55ad247-af59-7584-6a4d-ffb54324b134")]
-	[global::TypeInfoGuidAttribute("7584af59-4d6a-b5ff-4324-b1342898838b")]
-	[global::HashAttribute(1617316072)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "AnimationLocomotion")]
+	[GuidAttribute("e55ad247-af59-7584-6a4d-ffb54324b134")]
+	[TypeInfoGuidAttribute("7584af59-4d6a-b5ff-4324-b1342898838b")]
+	[HashAttribute(1617316072)]
 	public class DiffTrajBlendAsset : BlendAsset
 	{
         /// <summary>
         /// The backing fields are in offset order (48, 56, 64, 72), each pointer taking 8 bytes.
         /// </summary>
-        protected global::Sdk.PointerRef _HipsJoint;
-        protected global::Sdk.PointerRef _LeftAuxJoint;
-        protected global::Sdk.PointerRef _RightAuxJoint;
-        protected global::Sdk.PointerRef _DofWeightCurvesRef;
+        protected PointerRef _HipsJoint;
+        protected PointerRef _LeftAuxJoint;
+        protected PointerRef _RightAuxJoint;
+        protected PointerRef _DofWeightCurvesRef;
         protected global::Sdk.DiffTrajBlendCurveType _Curve;
         protected global::Sdk.DiffTrajBlendMode _BlendMode;
         protected bool _UseSlaveInsteadOfPose;
-		[global::HashAttribute(2015990334)]
-		[global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
-		public global::Sdk.PointerRef HipsJoint
+		[HashAttribute(2015990334)]
+		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+		[FieldIndexAttribute(3)]
+		public PointerRef HipsJoint
 		{
 			get
 			{
@@ -35,10 +35,10 @@ namespace Sdk.Ebx
 				this._HipsJoint = value;
 			}
 		}
-		[global::HashAttribute(-1306658689)]
-		[global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
-		public global::Sdk.PointerRef LeftAuxJoint
+		[HashAttribute(-1306658689)]
+		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+		[FieldIndexAttribute(4)]
+		public PointerRef LeftAuxJoint
 		{
 			get
 			{
@@ -49,10 +49,10 @@ namespace Sdk.Ebx
 				this._LeftAuxJoint = value;
 			}
 		}
-		[global::HashAttribute(607952703)]
-		[global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
-		public global::Sdk.PointerRef RightAuxJoint
+		[HashAttribute(607952703)]
+		[EbxFieldMetaAttribute((ushort)49, 64u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+		[FieldIndexAttribute(5)]
+		public PointerRef RightAuxJoint
 		{
 			get
 			{
@@ -67,10 +67,10 @@ namespace Sdk.Ebx
 		/// Unlike the three joint references above, this pointer is typed to AntAsset in its field
 		/// metadata, not to JointMapTemplateIDAsset.
 		/// </summary>
-		[global::HashAttribute(-1002273265)]
-		[global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
-		public global::Sdk.PointerRef DofWeightCurvesRef
+		[HashAttribute(-1002273265)]
+		[EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
+		[FieldIndexAttribute(6)]
+		public PointerRef DofWeightCurvesRef
 		{
 			get
 			{
@@ -85,9 +85,9 @@ namespace Sdk.Ebx
 		/// The two enums are packed at 4-byte offsets (80, 84), so each is stored as a 4-byte
 		/// value.
 		/// </summary>
-		[global::HashAttribute(-964337067)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 80u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-964337067)]
+		[EbxFieldMetaAttribute((ushort)16517, 80u, null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public global::Sdk.DiffTrajBlendCurveType Curve
 		{
 			get
@@ -99,9 +99,9 @@ namespace Sdk.Ebx
 				this._Curve = value;
 			}
 		}
-		[global::HashAttribute(-529133940)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 84u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-529133940)]
+		[EbxFieldMetaAttribute((ushort)16517, 84u, null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public global::Sdk.DiffTrajBlendMode BlendMode
 		{
 			get
@@ -116,9 +116,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The bool sits at offset 88, after the two 4-byte enums.
 		/// </summary>
-		[global::HashAttribute(1366413579)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 88u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(1366413579)]
+		[EbxFieldMetaAttribute((ushort)16547, 88u, null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public bool UseSlaveInsteadOfPose
 		{
 			get

@@ -5,10 +5,10 @@ namespace Sdk.Ebx
 	/// DilationValue is at offset 36 but has field index 6, and FadeInTime is at offset 48 but has
 	/// index 2. Keep both sets of numbers as they are when editing.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "Entity")]
-	[global::GuidAttribute("b347d9f9-30f6-6b62-b9f2-41cc59b2c632")]
-	[global::TypeInfoGuidAttribute("6b6230f6-f2b9-cc41-59b2-c63273867002")]
-	[global::HashAttribute(827211619)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "Entity")]
+	[GuidAttribute("b347d9f9-30f6-6b62-b9f2-41cc59b2c632")]
+	[TypeInfoGuidAttribute("6b6230f6-f2b9-cc41-59b2-c63273867002")]
+	[HashAttribute(827211619)]
 	public class DilationEntityData : EntityData
 	{
         /// <summary>
@@ -23,9 +23,9 @@ namespace Sdk.Ebx
         protected float _FadeOutTime;
         protected global::Sdk.DilationPriority _Priority;
         protected bool _ContinuouslyUpdateDilationValue;
-		[global::HashAttribute(1006414986)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1006414986)]
+		[EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public global::Sdk.Realm Realm
 		{
 			get
@@ -41,9 +41,9 @@ namespace Sdk.Ebx
 		/// The index jumps between neighbouring fields (1, 6, 4, 8, 2, 3, 5, 7), so the index
 		/// cannot be worked out from declaration position.
 		/// </summary>
-		[global::HashAttribute(-841200033)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-841200033)]
+		[EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public float DilationValue
 		{
 			get
@@ -55,9 +55,9 @@ namespace Sdk.Ebx
 				this._DilationValue = value;
 			}
 		}
-		[global::HashAttribute(389124772)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(389124772)]
+		[EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public float RealTimeDuration
 		{
 			get
@@ -69,9 +69,9 @@ namespace Sdk.Ebx
 				this._RealTimeDuration = value;
 			}
 		}
-		[global::HashAttribute(-643546515)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 44u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-643546515)]
+		[EbxFieldMetaAttribute((ushort)16517, 44u, null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public global::Sdk.TimeDeltaType TimeDeltaType
 		{
 			get
@@ -83,9 +83,9 @@ namespace Sdk.Ebx
 				this._TimeDeltaType = value;
 			}
 		}
-		[global::HashAttribute(-2079530383)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 48u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-2079530383)]
+		[EbxFieldMetaAttribute((ushort)16691, 48u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public float FadeInTime
 		{
 			get
@@ -97,9 +97,9 @@ namespace Sdk.Ebx
 				this._FadeInTime = value;
 			}
 		}
-		[global::HashAttribute(579052361)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 52u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(579052361)]
+		[EbxFieldMetaAttribute((ushort)16691, 52u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public float FadeOutTime
 		{
 			get
@@ -111,9 +111,9 @@ namespace Sdk.Ebx
 				this._FadeOutTime = value;
 			}
 		}
-		[global::HashAttribute(1036170159)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 56u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(1036170159)]
+		[EbxFieldMetaAttribute((ushort)16517, 56u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public global::Sdk.DilationPriority Priority
 		{
 			get
@@ -125,9 +125,9 @@ namespace Sdk.Ebx
 				this._Priority = value;
 			}
 		}
-		[global::HashAttribute(1672004219)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(1672004219)]
+		[EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public bool ContinuouslyUpdateDilationValue
 		{
 			get

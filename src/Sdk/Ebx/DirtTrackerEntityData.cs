@@ -4,21 +4,21 @@ namespace Sdk.Ebx
 	/// Three CString fields each take 8 bytes (offsets 32, 40, 48). The two floats follow at 56 and
 	/// 60.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "TormetroRenderingShared")]
-	[global::GuidAttribute("53ffcb44-203f-8783-f5d3-fb427352732e")]
-	[global::TypeInfoGuidAttribute("8783203f-d3f5-42fb-7352-732ef771ecfa")]
-	[global::HashAttribute(-1069303343)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "TormetroRenderingShared")]
+	[GuidAttribute("53ffcb44-203f-8783-f5d3-fb427352732e")]
+	[TypeInfoGuidAttribute("8783203f-d3f5-42fb-7352-732ef771ecfa")]
+	[HashAttribute(-1069303343)]
 	public class DirtTrackerEntityData : EntityData
 	{
-        protected global::Sdk.CString _HipBone;
-        protected global::Sdk.CString _RightThigh;
-        protected global::Sdk.CString _LeftThigh;
+        protected CString _HipBone;
+        protected CString _RightThigh;
+        protected CString _LeftThigh;
         protected float _ContactRate;
         protected float _AccumulationRate;
-		[global::HashAttribute(-712066688)]
-		[global::EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
-		public global::Sdk.CString HipBone
+		[HashAttribute(-712066688)]
+		[EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
+		public CString HipBone
 		{
 			get
 			{
@@ -29,10 +29,10 @@ namespace Sdk.Ebx
 				this._HipBone = value;
 			}
 		}
-		[global::HashAttribute(714904119)]
-		[global::EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
-		public global::Sdk.CString RightThigh
+		[HashAttribute(714904119)]
+		[EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
+		public CString RightThigh
 		{
 			get
 			{
@@ -43,10 +43,10 @@ namespace Sdk.Ebx
 				this._RightThigh = value;
 			}
 		}
-		[global::HashAttribute(570546143)]
-		[global::EbxFieldMetaAttribute((ushort)115, 48u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
-		public global::Sdk.CString LeftThigh
+		[HashAttribute(570546143)]
+		[EbxFieldMetaAttribute((ushort)115, 48u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
+		public CString LeftThigh
 		{
 			get
 			{
@@ -61,9 +61,9 @@ namespace Sdk.Ebx
 		/// ContactRate has index 5 but comes before AccumulationRate, which has index 4. The offset
 		/// decides the byte position, not the index.
 		/// </summary>
-		[global::HashAttribute(258276392)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(258276392)]
+		[EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public float ContactRate
 		{
 			get
@@ -75,9 +75,9 @@ namespace Sdk.Ebx
 				this._ContactRate = value;
 			}
 		}
-		[global::HashAttribute(1578726083)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1578726083)]
+		[EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public float AccumulationRate
 		{
 			get

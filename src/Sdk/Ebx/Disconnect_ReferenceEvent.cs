@@ -4,10 +4,10 @@ namespace Sdk.Ebx
 	/// Nine 4-byte ints run from offset 40 to 72, so the last one ends at byte 76. Their field
 	/// indices (3 through 11) are not in offset order.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "TORMETROGameShared")]
-	[global::GuidAttribute("ee722bef-b344-98da-1b39-17aee3f0d98d")]
-	[global::TypeInfoGuidAttribute("98dab344-391b-ae17-e3f0-d98d84199f90")]
-	[global::HashAttribute(120892855)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "TORMETROGameShared")]
+	[GuidAttribute("ee722bef-b344-98da-1b39-17aee3f0d98d")]
+	[TypeInfoGuidAttribute("98dab344-391b-ae17-e3f0-d98d84199f90")]
+	[HashAttribute(120892855)]
 	public class Disconnect_ReferenceEvent : TelemetrySdk3Event
 	{
         /// <summary>
@@ -27,9 +27,9 @@ namespace Sdk.Ebx
 		/// The first field, gcpt, has the highest index but one (10), while the lowest index (3)
 		/// belongs to gmod at offset 48.
 		/// </summary>
-		[global::HashAttribute(-2011409885)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(-2011409885)]
+		[EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public int gcpt
 		{
 			get
@@ -41,9 +41,9 @@ namespace Sdk.Ebx
 				this._gcpt = value;
 			}
 		}
-		[global::HashAttribute(-1747962082)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 44u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-1747962082)]
+		[EbxFieldMetaAttribute((ushort)16627, 44u, null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public int igdb
 		{
 			get
@@ -55,9 +55,9 @@ namespace Sdk.Ebx
 				this._igdb = value;
 			}
 		}
-		[global::HashAttribute(2093397497)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 48u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(2093397497)]
+		[EbxFieldMetaAttribute((ushort)16627, 48u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public int gmod
 		{
 			get
@@ -69,9 +69,9 @@ namespace Sdk.Ebx
 				this._gmod = value;
 			}
 		}
-		[global::HashAttribute(-1308844218)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 52u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-1308844218)]
+		[EbxFieldMetaAttribute((ushort)16627, 52u, null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public int kick
 		{
 			get
@@ -83,9 +83,9 @@ namespace Sdk.Ebx
 				this._kick = value;
 			}
 		}
-		[global::HashAttribute(1934029596)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 56u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(1934029596)]
+		[EbxFieldMetaAttribute((ushort)16627, 56u, null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public int rend
 		{
 			get
@@ -101,9 +101,9 @@ namespace Sdk.Ebx
 		/// paus has the highest index, 11, even though it sits in the middle of the layout at
 		/// offset 60.
 		/// </summary>
-		[global::HashAttribute(-1055237048)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 60u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(-1055237048)]
+		[EbxFieldMetaAttribute((ushort)16627, 60u, null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public int paus
 		{
 			get
@@ -115,9 +115,9 @@ namespace Sdk.Ebx
 				this._paus = value;
 			}
 		}
-		[global::HashAttribute(-1809731337)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 64u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-1809731337)]
+		[EbxFieldMetaAttribute((ushort)16627, 64u, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public int disc
 		{
 			get
@@ -129,9 +129,9 @@ namespace Sdk.Ebx
 				this._disc = value;
 			}
 		}
-		[global::HashAttribute(179541088)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 68u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(179541088)]
+		[EbxFieldMetaAttribute((ushort)16627, 68u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public int subs
 		{
 			get
@@ -143,9 +143,9 @@ namespace Sdk.Ebx
 				this._subs = value;
 			}
 		}
-		[global::HashAttribute(1577333485)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 72u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(1577333485)]
+		[EbxFieldMetaAttribute((ushort)16627, 72u, null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public int dsyn
 		{
 			get

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Fields begin at offset 32, after the base asset's data; Options and DispatcherId are 4-byte
     /// enum slots at 40 and 44.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "RubberDispatchersShared")]
-    [global::GuidAttribute("6600378a-01cf-196d-6711-fd87de5ddebf")]
-    [global::HashAttribute(-1433791937)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "RubberDispatchersShared")]
+    [GuidAttribute("6600378a-01cf-196d-6711-fd87de5ddebf")]
+    [HashAttribute(-1433791937)]
     public class DispatcherBuildInstructions : DataContainerPolicyAsset {
         protected CString _RubberDispatcherName;
         protected RubberOptions _Options;
@@ -14,9 +14,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type code 115 is the same code used for other CString fields here.
         /// </summary>
-        [global::HashAttribute(-314827435)]
-        [global::EbxFieldMetaAttribute((ushort)115, (uint)32)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-314827435)]
+        [EbxFieldMetaAttribute((ushort)115, (uint)32)]
+        [FieldIndexAttribute(1)]
         public CString RubberDispatcherName {
             get {
                 return this._RubberDispatcherName;
@@ -26,9 +26,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1732351982)]
-        [global::EbxFieldMetaAttribute((ushort)16517, (uint)40)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1732351982)]
+        [EbxFieldMetaAttribute((ushort)16517, (uint)40)]
+        [FieldIndexAttribute(3)]
         public RubberOptions Options {
             get {
                 return this._Options;
@@ -38,9 +38,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1153598583)]
-        [global::EbxFieldMetaAttribute((ushort)16517, (uint)44)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1153598583)]
+        [EbxFieldMetaAttribute((ushort)16517, (uint)44)]
+        [FieldIndexAttribute(2)]
         public RubberDispatcherId DispatcherId {
             get {
                 return this._DispatcherId;

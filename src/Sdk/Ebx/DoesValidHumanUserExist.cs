@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Ebx type for a gameplay query that carries one integer output. The class attribute holds the
     /// type metadata, and the field attribute below holds where the field sits.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("73b418b5-d45b-7dd4-3845-53e25bc5e83e")]
-    [global::HashAttribute(1745605194)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
+    [GuidAttribute("73b418b5-d45b-7dd4-3845-53e25bc5e83e")]
+    [HashAttribute(1745605194)]
     public class DoesValidHumanUserExist : BCGameQuery {
         
         /// <summary>
@@ -14,9 +14,9 @@ namespace Sdk.Ebx {
         /// </summary>
         protected int _out_output;
         
-        [global::HashAttribute(1012004814)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1012004814)]
+        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public int out_output {
             get {
                 return this._out_output;

@@ -6,9 +6,9 @@ namespace Sdk.Ebx {
     /// the field attributes below run 40, 48, 56, 64, 68 and 72, so each list takes an 8-byte slot
     /// in the binary layout.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "AnimationCommon")]
-    [global::GuidAttribute("1c53852f-6f00-5b73-ffbd-35d706305e83")]
-    [global::HashAttribute(1027696350)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "AnimationCommon")]
+    [GuidAttribute("1c53852f-6f00-5b73-ffbd-35d706305e83")]
+    [HashAttribute(1027696350)]
     public class DofAnimationCurvesAsset : AntAsset {
         
         /// <summary>
@@ -31,9 +31,9 @@ namespace Sdk.Ebx {
         /// The true flag together with the element type marks this field as an array of CurvePoint.
         /// The element type code 16418 is the same code DofIndex declares for itself.
         /// </summary>
-        [global::HashAttribute(-1546647642)]
-        [global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(global::Sdk.Ebx.CurvePoint), true, 16418)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1546647642)]
+        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(global::Sdk.Ebx.CurvePoint), true, 16418)]
+        [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.CurvePoint> XPoints {
             get {
                 return this._XPoints;
@@ -43,9 +43,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1499698988)]
-        [global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(global::Sdk.Ebx.CurvePoint), true, 16418)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1499698988)]
+        [EbxFieldMetaAttribute((ushort)68, 48u, typeof(global::Sdk.Ebx.CurvePoint), true, 16418)]
+        [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.CurvePoint> YPoints {
             get {
                 return this._YPoints;
@@ -55,9 +55,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1385661667)]
-        [global::EbxFieldMetaAttribute((ushort)68, 56u, typeof(global::Sdk.Ebx.CurvePoint), true, 16418)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1385661667)]
+        [EbxFieldMetaAttribute((ushort)68, 56u, typeof(global::Sdk.Ebx.CurvePoint), true, 16418)]
+        [FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.CurvePoint> ZPoints {
             get {
                 return this._ZPoints;
@@ -71,9 +71,9 @@ namespace Sdk.Ebx {
         /// The type code for this enum field, 16517, is the same one that SimpleDofBlurFilter uses
         /// in DofComponentState.
         /// </summary>
-        [global::HashAttribute(1888139927)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 64u, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1888139927)]
+        [EbxFieldMetaAttribute((ushort)16517, 64u, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public global::Sdk.Ebx.CurvesDofType TypeOfDof {
             get {
                 return this._TypeOfDof;
@@ -87,9 +87,9 @@ namespace Sdk.Ebx {
         /// A 4-byte unsigned field at offset 68, which sits between the enum at 64 and the bool at
         /// 72.
         /// </summary>
-        [global::HashAttribute(1201215799)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 68u, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1201215799)]
+        [EbxFieldMetaAttribute((ushort)16643, 68u, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public uint DofID {
             get {
                 return this._DofID;
@@ -99,9 +99,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1391400046)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 72u, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1391400046)]
+        [EbxFieldMetaAttribute((ushort)16547, 72u, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public bool IsPartOfTrajectory {
             get {
                 return this._IsPartOfTrajectory;

@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         /// Declaration order of these backing fields does not follow offsets or FieldIndex; only
         /// the attributes on each property describe the binary layout.
         /// </summary>
-        protected Sdk.PointerRef _SpriteDofBokehTexture;
+        protected PointerRef _SpriteDofBokehTexture;
         protected float _IronsightsDofStartFadeOut;
         protected float _BlurFactor;
         protected float _FocusDistance;
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
         [Hash(875258717)]
         [EbxFieldMeta(0x31, 0x80, typeof(TextureBaseAsset), false, 0x0)]
         [FieldIndex(35)]
-        public Sdk.PointerRef SpriteDofBokehTexture { get { return _SpriteDofBokehTexture; } set { _SpriteDofBokehTexture = value; } }
+        public PointerRef SpriteDofBokehTexture { get { return _SpriteDofBokehTexture; } set { _SpriteDofBokehTexture = value; } }
         [Hash(530901925)]
         [EbxFieldMeta(0x4133, 0x88, null, false, 0x0)]
         [FieldIndex(25)]

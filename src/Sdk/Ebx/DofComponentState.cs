@@ -4,16 +4,16 @@ namespace Sdk.Ebx {
     /// while FieldIndexAttribute gives a separate logical order. A change to either ordering must
     /// keep both attributes consistent.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)120, "RenderBase")]
-    [global::GuidAttribute("5714a369-0d0a-b28c-8e29-7ebe337cebb0")]
-    [global::HashAttribute(-2085301775)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)120, "RenderBase")]
+    [GuidAttribute("5714a369-0d0a-b28c-8e29-7ebe337cebb0")]
+    [HashAttribute(-2085301775)]
     public class DofComponentState {
         
         /// <summary>
         /// A reference to a TextureBaseAsset rather than an embedded value. Equality compares it
         /// with ==, so the result depends on how PointerRef defines equality.
         /// </summary>
-        protected global::Sdk.PointerRef _SpriteDofBokehTexture;
+        protected PointerRef _SpriteDofBokehTexture;
         
         /// <summary>
         /// Paired with FieldFlagOverride1 and FieldFlagChanged0 and 1. Each pair is a 32-bit word
@@ -96,10 +96,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Offset 0 with 8 bytes reserved before the uint at offset 8.
         /// </summary>
-        [global::HashAttribute(875258717)]
-        [global::EbxFieldMetaAttribute((ushort)49, 0u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
-        [global::FieldIndexAttribute(28)]
-        public global::Sdk.PointerRef SpriteDofBokehTexture {
+        [HashAttribute(875258717)]
+        [EbxFieldMetaAttribute((ushort)49, 0u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
+        [FieldIndexAttribute(28)]
+        public PointerRef SpriteDofBokehTexture {
             get {
                 return this._SpriteDofBokehTexture;
             }
@@ -108,9 +108,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-479240043)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 8u, null, false, 0)]
-        [global::FieldIndexAttribute(34)]
+        [HashAttribute(-479240043)]
+        [EbxFieldMetaAttribute((ushort)16643, 8u, null, false, 0)]
+        [FieldIndexAttribute(34)]
         public uint FieldFlagOverride0 {
             get {
                 return this._FieldFlagOverride0;
@@ -124,9 +124,9 @@ namespace Sdk.Ebx {
         /// From here to offset 108, the floats are packed 4 bytes apart. Inserting a field would
         /// shift every offset after it.
         /// </summary>
-        [global::HashAttribute(1426433196)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 12u, null, false, 0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(1426433196)]
+        [EbxFieldMetaAttribute((ushort)16691, 12u, null, false, 0)]
+        [FieldIndexAttribute(19)]
         public float IronsightsDofEndFadeOut {
             get {
                 return this._IronsightsDofEndFadeOut;
@@ -136,9 +136,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-299327218)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 16u, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-299327218)]
+        [EbxFieldMetaAttribute((ushort)16691, 16u, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public float BlurFactor {
             get {
                 return this._BlurFactor;
@@ -148,9 +148,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1739600174)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 20u, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1739600174)]
+        [EbxFieldMetaAttribute((ushort)16691, 20u, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public float BlurAdd {
             get {
                 return this._BlurAdd;
@@ -160,9 +160,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(530901925)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 24u, null, false, 0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(530901925)]
+        [EbxFieldMetaAttribute((ushort)16691, 24u, null, false, 0)]
+        [FieldIndexAttribute(18)]
         public float IronsightsDofStartFadeOut {
             get {
                 return this._IronsightsDofStartFadeOut;
@@ -172,9 +172,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(664778927)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 28u, null, false, 0)]
-        [global::FieldIndexAttribute(31)]
+        [HashAttribute(664778927)]
+        [EbxFieldMetaAttribute((ushort)16691, 28u, null, false, 0)]
+        [FieldIndexAttribute(31)]
         public float OpticalVignetting {
             get {
                 return this._OpticalVignetting;
@@ -184,9 +184,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1086000596)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 32u, null, false, 0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(-1086000596)]
+        [EbxFieldMetaAttribute((ushort)16691, 32u, null, false, 0)]
+        [FieldIndexAttribute(23)]
         public float SpriteDofNearStart {
             get {
                 return this._SpriteDofNearStart;
@@ -196,9 +196,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1549653308)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 36u, null, false, 0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-1549653308)]
+        [EbxFieldMetaAttribute((ushort)16691, 36u, null, false, 0)]
+        [FieldIndexAttribute(15)]
         public float HipToIronsightsFade {
             get {
                 return this._HipToIronsightsFade;
@@ -208,9 +208,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-2123920232)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 40u, null, false, 0)]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(-2123920232)]
+        [EbxFieldMetaAttribute((ushort)16691, 40u, null, false, 0)]
+        [FieldIndexAttribute(26)]
         public float SpriteDofFarEnd {
             get {
                 return this._SpriteDofFarEnd;
@@ -220,9 +220,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(261695559)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 44u, null, false, 0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(261695559)]
+        [EbxFieldMetaAttribute((ushort)16691, 44u, null, false, 0)]
+        [FieldIndexAttribute(12)]
         public float SimpleDofFarStart {
             get {
                 return this._SimpleDofFarStart;
@@ -232,9 +232,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1876425209)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 48u, null, false, 0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(1876425209)]
+        [EbxFieldMetaAttribute((ushort)16691, 48u, null, false, 0)]
+        [FieldIndexAttribute(17)]
         public float IronsightsFocalDistance {
             get {
                 return this._IronsightsFocalDistance;
@@ -244,9 +244,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-748566522)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 52u, null, false, 0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-748566522)]
+        [EbxFieldMetaAttribute((ushort)16691, 52u, null, false, 0)]
+        [FieldIndexAttribute(11)]
         public float SimpleDofNearEnd {
             get {
                 return this._SimpleDofNearEnd;
@@ -256,9 +256,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(284517345)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 56u, null, false, 0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(284517345)]
+        [EbxFieldMetaAttribute((ushort)16691, 56u, null, false, 0)]
+        [FieldIndexAttribute(9)]
         public float SimpleDofPhysicalCameraApertureOverride {
             get {
                 return this._SimpleDofPhysicalCameraApertureOverride;
@@ -268,9 +268,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1164348854)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 60u, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1164348854)]
+        [EbxFieldMetaAttribute((ushort)16691, 60u, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public float FocusDistance {
             get {
                 return this._FocusDistance;
@@ -280,9 +280,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1458988012)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 64u, null, false, 0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(1458988012)]
+        [EbxFieldMetaAttribute((ushort)16691, 64u, null, false, 0)]
+        [FieldIndexAttribute(21)]
         public float IronsightsDofCircleDistance {
             get {
                 return this._IronsightsDofCircleDistance;
@@ -292,9 +292,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1419883733)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 68u, null, false, 0)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(1419883733)]
+        [EbxFieldMetaAttribute((ushort)16691, 68u, null, false, 0)]
+        [FieldIndexAttribute(25)]
         public float SpriteDofFarStart {
             get {
                 return this._SpriteDofFarStart;
@@ -307,9 +307,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// This enum sits at offset 72, between floats, and uses the same 4-byte step.
         /// </summary>
-        [global::HashAttribute(1061618454)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 72u, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1061618454)]
+        [EbxFieldMetaAttribute((ushort)16517, 72u, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public global::Sdk.Ebx.BlurFilter SimpleDofBlurFilter {
             get {
                 return this._SimpleDofBlurFilter;
@@ -319,9 +319,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-416856655)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 76u, null, false, 0)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(-416856655)]
+        [EbxFieldMetaAttribute((ushort)16691, 76u, null, false, 0)]
+        [FieldIndexAttribute(27)]
         public float SpriteDofMaxBlur {
             get {
                 return this._SpriteDofMaxBlur;
@@ -331,9 +331,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-66934040)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 80u, null, false, 0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-66934040)]
+        [EbxFieldMetaAttribute((ushort)16691, 80u, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public float SimpleDofNearStart {
             get {
                 return this._SimpleDofNearStart;
@@ -343,9 +343,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-817024628)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 84u, null, false, 0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-817024628)]
+        [EbxFieldMetaAttribute((ushort)16691, 84u, null, false, 0)]
+        [FieldIndexAttribute(16)]
         public float IronsightsDofStartFade {
             get {
                 return this._IronsightsDofStartFade;
@@ -355,9 +355,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-71840981)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 88u, null, false, 0)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(-71840981)]
+        [EbxFieldMetaAttribute((ushort)16691, 88u, null, false, 0)]
+        [FieldIndexAttribute(24)]
         public float SpriteDofNearEnd {
             get {
                 return this._SpriteDofNearEnd;
@@ -370,9 +370,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Although it is declared among the floats, this flag word has the high field index 36.
         /// </summary>
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 92u, null, false, 0)]
-        [global::FieldIndexAttribute(36)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16643, 92u, null, false, 0)]
+        [FieldIndexAttribute(36)]
         public uint FieldFlagChanged0 {
             get {
                 return this._FieldFlagChanged0;
@@ -382,9 +382,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(2113408491)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 96u, null, false, 0)]
-        [global::FieldIndexAttribute(30)]
+        [HashAttribute(2113408491)]
+        [EbxFieldMetaAttribute((ushort)16691, 96u, null, false, 0)]
+        [FieldIndexAttribute(30)]
         public float Anisotropy {
             get {
                 return this._Anisotropy;
@@ -394,9 +394,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(903550632)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 100u, null, false, 0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(903550632)]
+        [EbxFieldMetaAttribute((ushort)16691, 100u, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public float SimpleDofMaxBlur {
             get {
                 return this._SimpleDofMaxBlur;
@@ -406,9 +406,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(396056310)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 104u, null, false, 0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(396056310)]
+        [EbxFieldMetaAttribute((ushort)16691, 104u, null, false, 0)]
+        [FieldIndexAttribute(13)]
         public float SimpleDofFarEnd {
             get {
                 return this._SimpleDofFarEnd;
@@ -418,9 +418,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(847376003)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 108u, null, false, 0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(847376003)]
+        [EbxFieldMetaAttribute((ushort)16691, 108u, null, false, 0)]
+        [FieldIndexAttribute(22)]
         public float IronsightsDofCircleFadeDistance {
             get {
                 return this._IronsightsDofCircleFadeDistance;
@@ -433,9 +433,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// From offset 112, the bools and flag bytes take one byte each, up to offset 122.
         /// </summary>
-        [global::HashAttribute(1801454726)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 112u, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1801454726)]
+        [EbxFieldMetaAttribute((ushort)16547, 112u, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public bool Enable {
             get {
                 return this._Enable;
@@ -445,9 +445,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(161906250)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 113u, null, false, 0)]
-        [global::FieldIndexAttribute(29)]
+        [HashAttribute(161906250)]
+        [EbxFieldMetaAttribute((ushort)16547, 113u, null, false, 0)]
+        [FieldIndexAttribute(29)]
         public bool CompositeEnableNearBlur {
             get {
                 return this._CompositeEnableNearBlur;
@@ -457,9 +457,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-253122548)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 114u, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-253122548)]
+        [EbxFieldMetaAttribute((ushort)16547, 114u, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public bool DebugDrawFocusPlane {
             get {
                 return this._DebugDrawFocusPlane;
@@ -469,9 +469,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-456184701)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 115u, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-456184701)]
+        [EbxFieldMetaAttribute((ushort)16547, 115u, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public bool UseCameraSettings {
             get {
                 return this._UseCameraSettings;
@@ -481,9 +481,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(165213690)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 116u, null, false, 0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(165213690)]
+        [EbxFieldMetaAttribute((ushort)16547, 116u, null, false, 0)]
+        [FieldIndexAttribute(14)]
         public bool IronsightsDofActive {
             get {
                 return this._IronsightsDofActive;
@@ -496,9 +496,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// A byte-sized flag at offset 117, placed between single-byte bools.
         /// </summary>
-        [global::HashAttribute(-1942098821)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 117u, null, false, 0)]
-        [global::FieldIndexAttribute(37)]
+        [HashAttribute(-1942098821)]
+        [EbxFieldMetaAttribute((ushort)16579, 117u, null, false, 0)]
+        [FieldIndexAttribute(37)]
         public byte FieldFlagChanged1 {
             get {
                 return this._FieldFlagChanged1;
@@ -508,9 +508,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1816735907)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 118u, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1816735907)]
+        [EbxFieldMetaAttribute((ushort)16547, 118u, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public bool TransparentEdgePostDoFEnable {
             get {
                 return this._TransparentEdgePostDoFEnable;
@@ -520,9 +520,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1234189668)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 119u, null, false, 0)]
-        [global::FieldIndexAttribute(32)]
+        [HashAttribute(-1234189668)]
+        [EbxFieldMetaAttribute((ushort)16547, 119u, null, false, 0)]
+        [FieldIndexAttribute(32)]
         public bool ChromaticAbberationEnable {
             get {
                 return this._ChromaticAbberationEnable;
@@ -532,9 +532,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1217276142)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 120u, null, false, 0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(1217276142)]
+        [EbxFieldMetaAttribute((ushort)16547, 120u, null, false, 0)]
+        [FieldIndexAttribute(20)]
         public bool IronsightsDofCircleBlur {
             get {
                 return this._IronsightsDofCircleBlur;
@@ -544,9 +544,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1994821776)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 121u, null, false, 0)]
-        [global::FieldIndexAttribute(35)]
+        [HashAttribute(-1994821776)]
+        [EbxFieldMetaAttribute((ushort)16579, 121u, null, false, 0)]
+        [FieldIndexAttribute(35)]
         public byte FieldFlagOverride1 {
             get {
                 return this._FieldFlagOverride1;
@@ -556,9 +556,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1033046896)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 122u, null, false, 0)]
-        [global::FieldIndexAttribute(33)]
+        [HashAttribute(-1033046896)]
+        [EbxFieldMetaAttribute((ushort)16547, 122u, null, false, 0)]
+        [FieldIndexAttribute(33)]
         public bool OverBlurringUpsampleEnable {
             get {
                 return this._OverBlurringUpsampleEnable;

@@ -3,18 +3,18 @@ namespace Sdk.Ebx {
     /// Two-int index pair, with a size of 8 and fields at offsets 0 and 4. Other types use its type
     /// code, 16418, as an array element type.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "AnimationCommon")]
-    [global::GuidAttribute("f2641b04-cdde-96a9-ea71-f84b5b276a65")]
-    [global::HashAttribute(1451007074)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "AnimationCommon")]
+    [GuidAttribute("f2641b04-cdde-96a9-ea71-f84b5b276a65")]
+    [HashAttribute(1451007074)]
     public class DofIndex {
         
         protected int _LayoutArrayIndex;
         
         protected int _SlotIndex;
         
-        [global::HashAttribute(-15604489)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 0u, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-15604489)]
+        [EbxFieldMetaAttribute((ushort)16627, 0u, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public int LayoutArrayIndex {
             get {
                 return this._LayoutArrayIndex;
@@ -24,9 +24,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1353537147)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 4u, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1353537147)]
+        [EbxFieldMetaAttribute((ushort)16627, 4u, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public int SlotIndex {
             get {
                 return this._SlotIndex;

@@ -3,12 +3,12 @@ namespace Sdk.Ebx {
     /// Mapping id asset that points at a template asset and an index. The field offsets start at
     /// 40, after the base-type data.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Skeleton")]
-    [global::GuidAttribute("ce19575e-5d2f-c13c-8061-11c00dba1250")]
-    [global::HashAttribute(794742824)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Skeleton")]
+    [GuidAttribute("ce19575e-5d2f-c13c-8061-11c00dba1250")]
+    [HashAttribute(794742824)]
     public class DofListIDAsset : MappingIDAsset {
         
-        protected global::Sdk.PointerRef _TemplateAsset;
+        protected PointerRef _TemplateAsset;
         
         protected int _TemplateIndex;
         
@@ -16,10 +16,10 @@ namespace Sdk.Ebx {
         /// Typed reference to a BaseDofListTemplateAsset. The 8-byte slot runs from offset 40 to
         /// 48, where TemplateIndex starts.
         /// </summary>
-        [global::HashAttribute(1152199070)]
-        [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.BaseDofListTemplateAsset), false, 0)]
-        [global::FieldIndexAttribute(1)]
-        public global::Sdk.PointerRef TemplateAsset {
+        [HashAttribute(1152199070)]
+        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.BaseDofListTemplateAsset), false, 0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef TemplateAsset {
             get {
                 return this._TemplateAsset;
             }
@@ -28,9 +28,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(967307423)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 48u, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(967307423)]
+        [EbxFieldMetaAttribute((ushort)16627, 48u, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public int TemplateIndex {
             get {
                 return this._TemplateIndex;

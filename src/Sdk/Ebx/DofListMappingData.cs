@@ -5,22 +5,22 @@ namespace Sdk.Ebx {
     /// Pairs one template reference with a list of DofSetListAsset references. The size is 8, the
     /// same as one pointer slot.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "AnimationCore")]
-    [global::GuidAttribute("316509c0-63bd-1acf-538e-fa0e2dbaf40b")]
-    [global::HashAttribute(660961257)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "AnimationCore")]
+    [GuidAttribute("316509c0-63bd-1acf-538e-fa0e2dbaf40b")]
+    [HashAttribute(660961257)]
     public class DofListMappingData {
         
-        protected global::Sdk.PointerRef _DofListTemplate;
+        protected PointerRef _DofListTemplate;
         
         /// <summary>
         /// Starts as an empty list rather than null, but the setter accepts null.
         /// </summary>
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _DofLists = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _DofLists = new global::System.Collections.Generic.List<PointerRef>();
         
-        [global::HashAttribute(-2085714345)]
-        [global::EbxFieldMetaAttribute((ushort)49, 0u, typeof(global::Sdk.Ebx.BaseDofListTemplateAsset), false, 0)]
-        [global::FieldIndexAttribute(0)]
-        public global::Sdk.PointerRef DofListTemplate {
+        [HashAttribute(-2085714345)]
+        [EbxFieldMetaAttribute((ushort)49, 0u, typeof(global::Sdk.Ebx.BaseDofListTemplateAsset), false, 0)]
+        [FieldIndexAttribute(0)]
+        public PointerRef DofListTemplate {
             get {
                 return this._DofListTemplate;
             }
@@ -33,10 +33,10 @@ namespace Sdk.Ebx {
         /// An array of references. Here the element code is 48, unlike the 16418 used for
         /// CurvePoint arrays.
         /// </summary>
-        [global::HashAttribute(1977417384)]
-        [global::EbxFieldMetaAttribute((ushort)68, 8u, typeof(global::Sdk.Ebx.DofSetListAsset), true, 48)]
-        [global::FieldIndexAttribute(1)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> DofLists {
+        [HashAttribute(1977417384)]
+        [EbxFieldMetaAttribute((ushort)68, 8u, typeof(global::Sdk.Ebx.DofSetListAsset), true, 48)]
+        [FieldIndexAttribute(1)]
+        public global::System.Collections.Generic.List<PointerRef> DofLists {
             get {
                 return this._DofLists;
             }

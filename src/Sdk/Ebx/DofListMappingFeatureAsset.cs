@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Rig feature asset that holds a list of DofListMappingData entries.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "AnimationCore")]
-    [global::GuidAttribute("5200be3c-d8a0-ef8f-203f-57a80285a2e7")]
-    [global::HashAttribute(-299131687)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "AnimationCore")]
+    [GuidAttribute("5200be3c-d8a0-ef8f-203f-57a80285a2e7")]
+    [HashAttribute(-299131687)]
     public class DofListMappingFeatureAsset : RigFeatureAsset {
         
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.DofListMappingData> _DofListMappingData = new global::System.Collections.Generic.List<global::Sdk.Ebx.DofListMappingData>();
@@ -15,9 +15,9 @@ namespace Sdk.Ebx {
         /// This field's hash, 660961257, matches the class hash of DofListMappingData, because the
         /// field name and the type name are the same.
         /// </summary>
-        [global::HashAttribute(660961257)]
-        [global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(global::Sdk.Ebx.DofListMappingData), true, 34)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(660961257)]
+        [EbxFieldMetaAttribute((ushort)68, 48u, typeof(global::Sdk.Ebx.DofListMappingData), true, 34)]
+        [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.DofListMappingData> DofListMappingData {
             get {
                 return this._DofListMappingData;

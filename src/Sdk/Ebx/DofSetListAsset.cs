@@ -15,14 +15,14 @@ namespace Sdk.Ebx
     [Hash(-990057148)]
     public class DofSetListAsset : AntAsset
     {
-        protected List<Sdk.PointerRef> _DofSetAssets = new List<Sdk.PointerRef>();
-        protected List<Sdk.PointerRef> _DofSetListAssets = new List<Sdk.PointerRef>();
-        protected Sdk.PointerRef _DofListIdRef;
+        protected List<PointerRef> _DofSetAssets = new List<PointerRef>();
+        protected List<PointerRef> _DofSetListAssets = new List<PointerRef>();
+        protected PointerRef _DofListIdRef;
         protected CString _DofSetListName;
         [Hash(-673072156)]
         [EbxFieldMeta(0x44, 0x28, typeof(DofSetAsset), true, 0x30)]
         [FieldIndex(1)]
-        public List<Sdk.PointerRef> DofSetAssets { get { return _DofSetAssets; } set { _DofSetAssets = value; } }
+        public List<PointerRef> DofSetAssets { get { return _DofSetAssets; } set { _DofSetAssets = value; } }
         /// <summary>
         /// References to this same type; anything that walks these lists should be ready for
         /// cycles, which the types allow.
@@ -30,11 +30,11 @@ namespace Sdk.Ebx
         [Hash(-123452481)]
         [EbxFieldMeta(0x44, 0x30, typeof(DofSetListAsset), true, 0x30)]
         [FieldIndex(2)]
-        public List<Sdk.PointerRef> DofSetListAssets { get { return _DofSetListAssets; } set { _DofSetListAssets = value; } }
+        public List<PointerRef> DofSetListAssets { get { return _DofSetListAssets; } set { _DofSetListAssets = value; } }
         [Hash(740112781)]
         [EbxFieldMeta(0x31, 0x38, null, false, 0x0)]
         [FieldIndex(3)]
-        public Sdk.PointerRef DofListIdRef { get { return _DofListIdRef; } set { _DofListIdRef = value; } }
+        public PointerRef DofListIdRef { get { return _DofListIdRef; } set { _DofListIdRef = value; } }
         /// <summary>
         /// CString at 0x40, after the three eight-byte slots at 0x28, 0x30 and 0x38.
         /// </summary>

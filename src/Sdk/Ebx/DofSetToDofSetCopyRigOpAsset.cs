@@ -15,18 +15,18 @@ namespace Sdk.Ebx
     [Hash(-1673935190)]
     public class DofSetToDofSetCopyRigOpAsset : RigOpAsset
     {
-        protected Sdk.PointerRef _SourceLayoutAsset;
-        protected Sdk.PointerRef _TargetLayoutAsset;
+        protected PointerRef _SourceLayoutAsset;
+        protected PointerRef _TargetLayoutAsset;
         protected List<int> _SourceDOFIndices = new List<int>();
         protected List<int> _TargetDOFIndices = new List<int>();
         [Hash(1759569610)]
         [EbxFieldMeta(0x31, 0x28, typeof(DofSetAsset), false, 0x0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef SourceLayoutAsset { get { return _SourceLayoutAsset; } set { _SourceLayoutAsset = value; } }
+        public PointerRef SourceLayoutAsset { get { return _SourceLayoutAsset; } set { _SourceLayoutAsset = value; } }
         [Hash(-1741180861)]
         [EbxFieldMeta(0x31, 0x30, typeof(DofSetAsset), false, 0x0)]
         [FieldIndex(2)]
-        public Sdk.PointerRef TargetLayoutAsset { get { return _TargetLayoutAsset; } set { _TargetLayoutAsset = value; } }
+        public PointerRef TargetLayoutAsset { get { return _TargetLayoutAsset; } set { _TargetLayoutAsset = value; } }
         /// <summary>
         /// Source and target index lists are separate lists with no length check here, so paired
         /// entries stay aligned only if both lists are edited together.

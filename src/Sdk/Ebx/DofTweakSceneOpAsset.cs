@@ -15,14 +15,14 @@ namespace Sdk.Ebx
     [Hash(2113121172)]
     public class DofTweakSceneOpAsset : SceneOpAsset
     {
-        protected List<Sdk.PointerRef> _TweakerItems = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _TweakerItems = new List<PointerRef>();
         /// <summary>
         /// Each entry is expected to reference a DofTweakerAsset.
         /// </summary>
         [Hash(1873813517)]
         [EbxFieldMeta(0x44, 0x30, typeof(DofTweakerAsset), true, 0x30)]
         [FieldIndex(2)]
-        public List<Sdk.PointerRef> TweakerItems { get { return _TweakerItems; } set { _TweakerItems = value; } }
+        public List<PointerRef> TweakerItems { get { return _TweakerItems; } set { _TweakerItems = value; } }
     }
 }
 #pragma warning restore CS0108, CS1591

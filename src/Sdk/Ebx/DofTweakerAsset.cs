@@ -13,25 +13,25 @@ namespace Sdk.Ebx
     [Hash(-1570088000)]
     public class DofTweakerAsset : AntAsset
     {
-        protected Sdk.PointerRef _TargetDofLayoutAsset;
-        protected Sdk.PointerRef _InputFloat;
-        protected Sdk.PointerRef _Disabled;
+        protected PointerRef _TargetDofLayoutAsset;
+        protected PointerRef _InputFloat;
+        protected PointerRef _Disabled;
         protected int _TargetDofIndex;
         [Hash(-1677724620)]
         [EbxFieldMeta(0x31, 0x28, typeof(DofSetAsset), false, 0x0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef TargetDofLayoutAsset { get { return _TargetDofLayoutAsset; } set { _TargetDofLayoutAsset = value; } }
+        public PointerRef TargetDofLayoutAsset { get { return _TargetDofLayoutAsset; } set { _TargetDofLayoutAsset = value; } }
         /// <summary>
         /// Typed to FloatAsset through the metadata; the PointerRef itself carries no type check.
         /// </summary>
         [Hash(-521496693)]
         [EbxFieldMeta(0x31, 0x30, typeof(FloatAsset), false, 0x0)]
         [FieldIndex(2)]
-        public Sdk.PointerRef InputFloat { get { return _InputFloat; } set { _InputFloat = value; } }
+        public PointerRef InputFloat { get { return _InputFloat; } set { _InputFloat = value; } }
         [Hash(1406015159)]
         [EbxFieldMeta(0x31, 0x38, typeof(EnumerationEnumeratorPair), false, 0x0)]
         [FieldIndex(3)]
-        public Sdk.PointerRef Disabled { get { return _Disabled; } set { _Disabled = value; } }
+        public PointerRef Disabled { get { return _Disabled; } set { _Disabled = value; } }
         /// <summary>
         /// Index into the layout given by TargetDofLayoutAsset, stored as a plain int with no range
         /// check here.

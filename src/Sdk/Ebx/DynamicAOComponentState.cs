@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
 	/// which rises from 0 to 227, not the FieldIndexAttribute order. Keep new or moved fields in
 	/// that ascending order so the two stay in step.
 	/// </summary>
-	[global::EbxClassMetaAttribute(16418, 4, 228, "WorldBase")]
-	[global::GuidAttribute("585ed512-4135-4e34-f61d-13cca9b287d6")]
-	[global::HashAttribute(1983500516)]
+	[EbxClassMetaAttribute(16418, 4, 228, "WorldBase")]
+	[GuidAttribute("585ed512-4135-4e34-f61d-13cca9b287d6")]
+	[HashAttribute(1983500516)]
 	public class DynamicAOComponentState {
 		public DynamicAOComponentState() {
 		}
@@ -15,9 +15,9 @@ namespace Sdk.Ebx {
 		/// still replace it with any reference, including null.
 		/// </summary>
 		protected QualityScalableAo _OverrideAoMethods = new QualityScalableAo();
-		[global::HashAttribute(-803087389)]
-		[global::EbxFieldMetaAttribute(16418, 0, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-803087389)]
+		[EbxFieldMetaAttribute(16418, 0, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public QualityScalableAo OverrideAoMethods
 		{
 			get
@@ -30,9 +30,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _HbaoRadius;
-		[global::HashAttribute(899350794)]
-		[global::EbxFieldMetaAttribute(16691, 16, null, false, 0)]
-		[global::FieldIndexAttribute(17)]
+		[HashAttribute(899350794)]
+		[EbxFieldMetaAttribute(16691, 16, null, false, 0)]
+		[FieldIndexAttribute(17)]
 		public float HbaoRadius
 		{
 			get
@@ -45,9 +45,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _SsaoBiasClipFadeDistance;
-		[global::HashAttribute(597595794)]
-		[global::EbxFieldMetaAttribute(16691, 20, null, false, 0)]
-		[global::FieldIndexAttribute(16)]
+		[HashAttribute(597595794)]
+		[EbxFieldMetaAttribute(16691, 20, null, false, 0)]
+		[FieldIndexAttribute(16)]
 		public float SsaoBiasClipFadeDistance
 		{
 			get
@@ -60,9 +60,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected uint _GtaoSteps;
-		[global::HashAttribute(1785232577)]
-		[global::EbxFieldMetaAttribute(16643, 24, null, false, 0)]
-		[global::FieldIndexAttribute(49)]
+		[HashAttribute(1785232577)]
+		[EbxFieldMetaAttribute(16643, 24, null, false, 0)]
+		[FieldIndexAttribute(49)]
 		public uint GtaoSteps
 		{
 			get
@@ -75,9 +75,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _DynamicAOFactor;
-		[global::HashAttribute(-705565205)]
-		[global::EbxFieldMetaAttribute(16691, 28, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-705565205)]
+		[EbxFieldMetaAttribute(16691, 28, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public float DynamicAOFactor
 		{
 			get
@@ -90,9 +90,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _AaoBlurDepthThreshold;
-		[global::HashAttribute(-522096210)]
-		[global::EbxFieldMetaAttribute(16691, 32, null, false, 0)]
-		[global::FieldIndexAttribute(43)]
+		[HashAttribute(-522096210)]
+		[EbxFieldMetaAttribute(16691, 32, null, false, 0)]
+		[FieldIndexAttribute(43)]
 		public float AaoBlurDepthThreshold
 		{
 			get
@@ -110,9 +110,9 @@ namespace Sdk.Ebx {
 		/// 55/56). Edit both words of a pair together when their bits span more than 32 settings.
 		/// </summary>
 		protected uint _FieldFlagOverride0;
-		[global::HashAttribute(-479240043)]
-		[global::EbxFieldMetaAttribute(16643, 36, null, false, 0)]
-		[global::FieldIndexAttribute(53)]
+		[HashAttribute(-479240043)]
+		[EbxFieldMetaAttribute(16643, 36, null, false, 0)]
+		[FieldIndexAttribute(53)]
 		public uint FieldFlagOverride0
 		{
 			get
@@ -125,9 +125,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected uint _FieldFlagChanged0;
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute(16643, 40, null, false, 0)]
-		[global::FieldIndexAttribute(55)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute(16643, 40, null, false, 0)]
+		[FieldIndexAttribute(55)]
 		public uint FieldFlagChanged0
 		{
 			get
@@ -140,9 +140,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _AaoClipFadeDistance;
-		[global::HashAttribute(-85809611)]
-		[global::EbxFieldMetaAttribute(16691, 44, null, false, 0)]
-		[global::FieldIndexAttribute(42)]
+		[HashAttribute(-85809611)]
+		[EbxFieldMetaAttribute(16691, 44, null, false, 0)]
+		[FieldIndexAttribute(42)]
 		public float AaoClipFadeDistance
 		{
 			get
@@ -155,9 +155,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _SsaoBiasClipDistance;
-		[global::HashAttribute(454591156)]
-		[global::EbxFieldMetaAttribute(16691, 48, null, false, 0)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(454591156)]
+		[EbxFieldMetaAttribute(16691, 48, null, false, 0)]
+		[FieldIndexAttribute(15)]
 		public float SsaoBiasClipDistance
 		{
 			get
@@ -170,9 +170,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _AaoBias;
-		[global::HashAttribute(-1275389402)]
-		[global::EbxFieldMetaAttribute(16691, 52, null, false, 0)]
-		[global::FieldIndexAttribute(35)]
+		[HashAttribute(-1275389402)]
+		[EbxFieldMetaAttribute(16691, 52, null, false, 0)]
+		[FieldIndexAttribute(35)]
 		public float AaoBias
 		{
 			get
@@ -185,9 +185,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected uint _FieldFlagChanged1;
-		[global::HashAttribute(-1942098821)]
-		[global::EbxFieldMetaAttribute(16643, 56, null, false, 0)]
-		[global::FieldIndexAttribute(56)]
+		[HashAttribute(-1942098821)]
+		[EbxFieldMetaAttribute(16643, 56, null, false, 0)]
+		[FieldIndexAttribute(56)]
 		public uint FieldFlagChanged1
 		{
 			get
@@ -200,9 +200,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected uint _GtaoSlices;
-		[global::HashAttribute(-1266463347)]
-		[global::EbxFieldMetaAttribute(16643, 60, null, false, 0)]
-		[global::FieldIndexAttribute(48)]
+		[HashAttribute(-1266463347)]
+		[EbxFieldMetaAttribute(16643, 60, null, false, 0)]
+		[FieldIndexAttribute(48)]
 		public uint GtaoSlices
 		{
 			get
@@ -215,9 +215,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _SsaoMaxDistanceOuter;
-		[global::HashAttribute(210373366)]
-		[global::EbxFieldMetaAttribute(16691, 64, null, false, 0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(210373366)]
+		[EbxFieldMetaAttribute(16691, 64, null, false, 0)]
+		[FieldIndexAttribute(10)]
 		public float SsaoMaxDistanceOuter
 		{
 			get
@@ -230,9 +230,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _GtaoRadius;
-		[global::HashAttribute(-1956489317)]
-		[global::EbxFieldMetaAttribute(16691, 68, null, false, 0)]
-		[global::FieldIndexAttribute(45)]
+		[HashAttribute(-1956489317)]
+		[EbxFieldMetaAttribute(16691, 68, null, false, 0)]
+		[FieldIndexAttribute(45)]
 		public float GtaoRadius
 		{
 			get
@@ -245,9 +245,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _RtaoMaxDistance;
-		[global::HashAttribute(43314077)]
-		[global::EbxFieldMetaAttribute(16691, 72, null, false, 0)]
-		[global::FieldIndexAttribute(23)]
+		[HashAttribute(43314077)]
+		[EbxFieldMetaAttribute(16691, 72, null, false, 0)]
+		[FieldIndexAttribute(23)]
 		public float RtaoMaxDistance
 		{
 			get
@@ -260,9 +260,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _GtaoThinOccluderCompensation;
-		[global::HashAttribute(-1578153945)]
-		[global::EbxFieldMetaAttribute(16691, 76, null, false, 0)]
-		[global::FieldIndexAttribute(50)]
+		[HashAttribute(-1578153945)]
+		[EbxFieldMetaAttribute(16691, 76, null, false, 0)]
+		[FieldIndexAttribute(50)]
 		public float GtaoThinOccluderCompensation
 		{
 			get
@@ -275,9 +275,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _AaoBlurConstFalloff;
-		[global::HashAttribute(796817316)]
-		[global::EbxFieldMetaAttribute(16691, 80, null, false, 0)]
-		[global::FieldIndexAttribute(44)]
+		[HashAttribute(796817316)]
+		[EbxFieldMetaAttribute(16691, 80, null, false, 0)]
+		[FieldIndexAttribute(44)]
 		public float AaoBlurConstFalloff
 		{
 			get
@@ -290,9 +290,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _AaoScreenRadius;
-		[global::HashAttribute(1231143239)]
-		[global::EbxFieldMetaAttribute(16691, 84, null, false, 0)]
-		[global::FieldIndexAttribute(38)]
+		[HashAttribute(1231143239)]
+		[EbxFieldMetaAttribute(16691, 84, null, false, 0)]
+		[FieldIndexAttribute(38)]
 		public float AaoScreenRadius
 		{
 			get
@@ -305,9 +305,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _SsaoClipFadeDistance;
-		[global::HashAttribute(-1639817606)]
-		[global::EbxFieldMetaAttribute(16691, 88, null, false, 0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(-1639817606)]
+		[EbxFieldMetaAttribute(16691, 88, null, false, 0)]
+		[FieldIndexAttribute(12)]
 		public float SsaoClipFadeDistance
 		{
 			get
@@ -320,9 +320,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _IblLightDynamicAOFactor;
-		[global::HashAttribute(1366335056)]
-		[global::EbxFieldMetaAttribute(16691, 92, null, false, 0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(1366335056)]
+		[EbxFieldMetaAttribute(16691, 92, null, false, 0)]
+		[FieldIndexAttribute(6)]
 		public float IblLightDynamicAOFactor
 		{
 			get
@@ -335,9 +335,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _SsaoFade;
-		[global::HashAttribute(-1215863443)]
-		[global::EbxFieldMetaAttribute(16691, 96, null, false, 0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-1215863443)]
+		[EbxFieldMetaAttribute(16691, 96, null, false, 0)]
+		[FieldIndexAttribute(7)]
 		public float SsaoFade
 		{
 			get
@@ -350,9 +350,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _AaoContrast;
-		[global::HashAttribute(-1218486849)]
-		[global::EbxFieldMetaAttribute(16691, 100, null, false, 0)]
-		[global::FieldIndexAttribute(37)]
+		[HashAttribute(-1218486849)]
+		[EbxFieldMetaAttribute(16691, 100, null, false, 0)]
+		[FieldIndexAttribute(37)]
 		public float AaoContrast
 		{
 			get
@@ -365,9 +365,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _HbaoAttenuation;
-		[global::HashAttribute(-892860667)]
-		[global::EbxFieldMetaAttribute(16691, 104, null, false, 0)]
-		[global::FieldIndexAttribute(19)]
+		[HashAttribute(-892860667)]
+		[EbxFieldMetaAttribute(16691, 104, null, false, 0)]
+		[FieldIndexAttribute(19)]
 		public float HbaoAttenuation
 		{
 			get
@@ -380,9 +380,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _RtaoBlendContrast;
-		[global::HashAttribute(1640644031)]
-		[global::EbxFieldMetaAttribute(16691, 108, null, false, 0)]
-		[global::FieldIndexAttribute(31)]
+		[HashAttribute(1640644031)]
+		[EbxFieldMetaAttribute(16691, 108, null, false, 0)]
+		[FieldIndexAttribute(31)]
 		public float RtaoBlendContrast
 		{
 			get
@@ -395,9 +395,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _SsaoClipDistance;
-		[global::HashAttribute(1567756522)]
-		[global::EbxFieldMetaAttribute(16691, 112, null, false, 0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(1567756522)]
+		[EbxFieldMetaAttribute(16691, 112, null, false, 0)]
+		[FieldIndexAttribute(11)]
 		public float SsaoClipDistance
 		{
 			get
@@ -410,9 +410,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _OutdoorLightDynamicAOFactor;
-		[global::HashAttribute(-1546628513)]
-		[global::EbxFieldMetaAttribute(16691, 116, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-1546628513)]
+		[EbxFieldMetaAttribute(16691, 116, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public float OutdoorLightDynamicAOFactor
 		{
 			get
@@ -425,9 +425,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _RtaoImportanceBalance;
-		[global::HashAttribute(1529328617)]
-		[global::EbxFieldMetaAttribute(16691, 120, null, false, 0)]
-		[global::FieldIndexAttribute(29)]
+		[HashAttribute(1529328617)]
+		[EbxFieldMetaAttribute(16691, 120, null, false, 0)]
+		[FieldIndexAttribute(29)]
 		public float RtaoImportanceBalance
 		{
 			get
@@ -440,9 +440,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _AaoIntensity;
-		[global::HashAttribute(127093924)]
-		[global::EbxFieldMetaAttribute(16691, 124, null, false, 0)]
-		[global::FieldIndexAttribute(36)]
+		[HashAttribute(127093924)]
+		[EbxFieldMetaAttribute(16691, 124, null, false, 0)]
+		[FieldIndexAttribute(36)]
 		public float AaoIntensity
 		{
 			get
@@ -455,9 +455,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _AaoClipDistance;
-		[global::HashAttribute(1731526701)]
-		[global::EbxFieldMetaAttribute(16691, 128, null, false, 0)]
-		[global::FieldIndexAttribute(41)]
+		[HashAttribute(1731526701)]
+		[EbxFieldMetaAttribute(16691, 128, null, false, 0)]
+		[FieldIndexAttribute(41)]
 		public float AaoClipDistance
 		{
 			get
@@ -470,9 +470,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _SsaoRadius;
-		[global::HashAttribute(894418425)]
-		[global::EbxFieldMetaAttribute(16691, 132, null, false, 0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(894418425)]
+		[EbxFieldMetaAttribute(16691, 132, null, false, 0)]
+		[FieldIndexAttribute(8)]
 		public float SsaoRadius
 		{
 			get
@@ -485,9 +485,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _RtaoRayBias;
-		[global::HashAttribute(2134875108)]
-		[global::EbxFieldMetaAttribute(16691, 136, null, false, 0)]
-		[global::FieldIndexAttribute(25)]
+		[HashAttribute(2134875108)]
+		[EbxFieldMetaAttribute(16691, 136, null, false, 0)]
+		[FieldIndexAttribute(25)]
 		public float RtaoRayBias
 		{
 			get
@@ -500,9 +500,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected GtaoDenoisePassesType _GtaoDenoisePasses;
-		[global::HashAttribute(2127141540)]
-		[global::EbxFieldMetaAttribute(16517, 140, null, false, 0)]
-		[global::FieldIndexAttribute(51)]
+		[HashAttribute(2127141540)]
+		[EbxFieldMetaAttribute(16517, 140, null, false, 0)]
+		[FieldIndexAttribute(51)]
 		public GtaoDenoisePassesType GtaoDenoisePasses
 		{
 			get
@@ -515,9 +515,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _SsaoMaxDistanceInner;
-		[global::HashAttribute(-1066424701)]
-		[global::EbxFieldMetaAttribute(16691, 144, null, false, 0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-1066424701)]
+		[EbxFieldMetaAttribute(16691, 144, null, false, 0)]
+		[FieldIndexAttribute(9)]
 		public float SsaoMaxDistanceInner
 		{
 			get
@@ -530,9 +530,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected uint _RtaoResampleCount;
-		[global::HashAttribute(-1134967702)]
-		[global::EbxFieldMetaAttribute(16643, 148, null, false, 0)]
-		[global::FieldIndexAttribute(30)]
+		[HashAttribute(-1134967702)]
+		[EbxFieldMetaAttribute(16643, 148, null, false, 0)]
+		[FieldIndexAttribute(30)]
 		public uint RtaoResampleCount
 		{
 			get
@@ -545,9 +545,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _RtaoBlendLighten;
-		[global::HashAttribute(-1072843517)]
-		[global::EbxFieldMetaAttribute(16691, 152, null, false, 0)]
-		[global::FieldIndexAttribute(33)]
+		[HashAttribute(-1072843517)]
+		[EbxFieldMetaAttribute(16691, 152, null, false, 0)]
+		[FieldIndexAttribute(33)]
 		public float RtaoBlendLighten
 		{
 			get
@@ -560,9 +560,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _LocalLightDynamicAOFactor;
-		[global::HashAttribute(-1994210695)]
-		[global::EbxFieldMetaAttribute(16691, 156, null, false, 0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-1994210695)]
+		[EbxFieldMetaAttribute(16691, 156, null, false, 0)]
+		[FieldIndexAttribute(5)]
 		public float LocalLightDynamicAOFactor
 		{
 			get
@@ -575,9 +575,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _SsaoAngleBias;
-		[global::HashAttribute(-1239347202)]
-		[global::EbxFieldMetaAttribute(16691, 160, null, false, 0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(-1239347202)]
+		[EbxFieldMetaAttribute(16691, 160, null, false, 0)]
+		[FieldIndexAttribute(14)]
 		public float SsaoAngleBias
 		{
 			get
@@ -590,9 +590,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _GtaoPower;
-		[global::HashAttribute(1766459107)]
-		[global::EbxFieldMetaAttribute(16691, 164, null, false, 0)]
-		[global::FieldIndexAttribute(46)]
+		[HashAttribute(1766459107)]
+		[EbxFieldMetaAttribute(16691, 164, null, false, 0)]
+		[FieldIndexAttribute(46)]
 		public float GtaoPower
 		{
 			get
@@ -605,9 +605,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _AaoNearFalloffThreshold;
-		[global::HashAttribute(1838023922)]
-		[global::EbxFieldMetaAttribute(16691, 168, null, false, 0)]
-		[global::FieldIndexAttribute(40)]
+		[HashAttribute(1838023922)]
+		[EbxFieldMetaAttribute(16691, 168, null, false, 0)]
+		[FieldIndexAttribute(40)]
 		public float AaoNearFalloffThreshold
 		{
 			get
@@ -620,9 +620,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _RtaoRayLength;
-		[global::HashAttribute(-1193702697)]
-		[global::EbxFieldMetaAttribute(16691, 172, null, false, 0)]
-		[global::FieldIndexAttribute(24)]
+		[HashAttribute(-1193702697)]
+		[EbxFieldMetaAttribute(16691, 172, null, false, 0)]
+		[FieldIndexAttribute(24)]
 		public float RtaoRayLength
 		{
 			get
@@ -635,9 +635,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected RaytraceAoSamplingMethod _RtaoSamplingMethod;
-		[global::HashAttribute(-2122648763)]
-		[global::EbxFieldMetaAttribute(16517, 176, null, false, 0)]
-		[global::FieldIndexAttribute(28)]
+		[HashAttribute(-2122648763)]
+		[EbxFieldMetaAttribute(16517, 176, null, false, 0)]
+		[FieldIndexAttribute(28)]
 		public RaytraceAoSamplingMethod RtaoSamplingMethod
 		{
 			get
@@ -650,9 +650,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _HbaoAngleBias;
-		[global::HashAttribute(563788727)]
-		[global::EbxFieldMetaAttribute(16691, 180, null, false, 0)]
-		[global::FieldIndexAttribute(18)]
+		[HashAttribute(563788727)]
+		[EbxFieldMetaAttribute(16691, 180, null, false, 0)]
+		[FieldIndexAttribute(18)]
 		public float HbaoAngleBias
 		{
 			get
@@ -665,9 +665,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected RaytraceAoObscuranceMethod _RtaoObscuranceMethod;
-		[global::HashAttribute(148348599)]
-		[global::EbxFieldMetaAttribute(16517, 184, null, false, 0)]
-		[global::FieldIndexAttribute(27)]
+		[HashAttribute(148348599)]
+		[EbxFieldMetaAttribute(16517, 184, null, false, 0)]
+		[FieldIndexAttribute(27)]
 		public RaytraceAoObscuranceMethod RtaoObscuranceMethod
 		{
 			get
@@ -680,9 +680,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _HbaoPowerExponent;
-		[global::HashAttribute(-246929811)]
-		[global::EbxFieldMetaAttribute(16691, 188, null, false, 0)]
-		[global::FieldIndexAttribute(22)]
+		[HashAttribute(-246929811)]
+		[EbxFieldMetaAttribute(16691, 188, null, false, 0)]
+		[FieldIndexAttribute(22)]
 		public float HbaoPowerExponent
 		{
 			get
@@ -695,9 +695,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _AaoNearOcclusionMax;
-		[global::HashAttribute(1599100342)]
-		[global::EbxFieldMetaAttribute(16691, 192, null, false, 0)]
-		[global::FieldIndexAttribute(39)]
+		[HashAttribute(1599100342)]
+		[EbxFieldMetaAttribute(16691, 192, null, false, 0)]
+		[FieldIndexAttribute(39)]
 		public float AaoNearOcclusionMax
 		{
 			get
@@ -710,9 +710,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _RtaoBlendMultiply;
-		[global::HashAttribute(424168290)]
-		[global::EbxFieldMetaAttribute(16691, 196, null, false, 0)]
-		[global::FieldIndexAttribute(32)]
+		[HashAttribute(424168290)]
+		[EbxFieldMetaAttribute(16691, 196, null, false, 0)]
+		[FieldIndexAttribute(32)]
 		public float RtaoBlendMultiply
 		{
 			get
@@ -725,9 +725,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected uint _FieldFlagOverride1;
-		[global::HashAttribute(-1994821776)]
-		[global::EbxFieldMetaAttribute(16643, 200, null, false, 0)]
-		[global::FieldIndexAttribute(54)]
+		[HashAttribute(-1994821776)]
+		[EbxFieldMetaAttribute(16643, 200, null, false, 0)]
+		[FieldIndexAttribute(54)]
 		public uint FieldFlagOverride1
 		{
 			get
@@ -740,9 +740,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _HbaoMaxFootprintRadius;
-		[global::HashAttribute(2093206576)]
-		[global::EbxFieldMetaAttribute(16691, 204, null, false, 0)]
-		[global::FieldIndexAttribute(21)]
+		[HashAttribute(2093206576)]
+		[EbxFieldMetaAttribute(16691, 204, null, false, 0)]
+		[FieldIndexAttribute(21)]
 		public float HbaoMaxFootprintRadius
 		{
 			get
@@ -755,9 +755,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _DisocclusionRejectionFactor;
-		[global::HashAttribute(1448981055)]
-		[global::EbxFieldMetaAttribute(16691, 208, null, false, 0)]
-		[global::FieldIndexAttribute(52)]
+		[HashAttribute(1448981055)]
+		[EbxFieldMetaAttribute(16691, 208, null, false, 0)]
+		[FieldIndexAttribute(52)]
 		public float DisocclusionRejectionFactor
 		{
 			get
@@ -770,9 +770,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _SsaoDistanceBias;
-		[global::HashAttribute(-1633912150)]
-		[global::EbxFieldMetaAttribute(16691, 212, null, false, 0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(-1633912150)]
+		[EbxFieldMetaAttribute(16691, 212, null, false, 0)]
+		[FieldIndexAttribute(13)]
 		public float SsaoDistanceBias
 		{
 			get
@@ -785,9 +785,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected float _HbaoContrast;
-		[global::HashAttribute(-30936546)]
-		[global::EbxFieldMetaAttribute(16691, 216, null, false, 0)]
-		[global::FieldIndexAttribute(20)]
+		[HashAttribute(-30936546)]
+		[EbxFieldMetaAttribute(16691, 216, null, false, 0)]
+		[FieldIndexAttribute(20)]
 		public float HbaoContrast
 		{
 			get
@@ -804,9 +804,9 @@ namespace Sdk.Ebx {
 		/// a new instance without a null check.
 		/// </summary>
 		protected QualityScalableBool _OverrideAoMethodEnable = new QualityScalableBool();
-		[global::HashAttribute(773728972)]
-		[global::EbxFieldMetaAttribute(16418, 220, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(773728972)]
+		[EbxFieldMetaAttribute(16418, 220, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public QualityScalableBool OverrideAoMethodEnable
 		{
 			get
@@ -824,9 +824,9 @@ namespace Sdk.Ebx {
 		/// class attribute.
 		/// </summary>
 		protected bool _Enable;
-		[global::HashAttribute(1801454726)]
-		[global::EbxFieldMetaAttribute(16547, 224, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1801454726)]
+		[EbxFieldMetaAttribute(16547, 224, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public bool Enable
 		{
 			get
@@ -839,9 +839,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected bool _RtaoScreenSpaceCombine;
-		[global::HashAttribute(-256814996)]
-		[global::EbxFieldMetaAttribute(16547, 225, null, false, 0)]
-		[global::FieldIndexAttribute(26)]
+		[HashAttribute(-256814996)]
+		[EbxFieldMetaAttribute(16547, 225, null, false, 0)]
+		[FieldIndexAttribute(26)]
 		public bool RtaoScreenSpaceCombine
 		{
 			get
@@ -854,9 +854,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected bool _GtaoQualityOverride;
-		[global::HashAttribute(-1431046201)]
-		[global::EbxFieldMetaAttribute(16547, 226, null, false, 0)]
-		[global::FieldIndexAttribute(47)]
+		[HashAttribute(-1431046201)]
+		[EbxFieldMetaAttribute(16547, 226, null, false, 0)]
+		[FieldIndexAttribute(47)]
 		public bool GtaoQualityOverride
 		{
 			get
@@ -869,9 +869,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected bool _AaoDynamicWeight;
-		[global::HashAttribute(-1714939765)]
-		[global::EbxFieldMetaAttribute(16547, 227, null, false, 0)]
-		[global::FieldIndexAttribute(34)]
+		[HashAttribute(-1714939765)]
+		[EbxFieldMetaAttribute(16547, 227, null, false, 0)]
+		[FieldIndexAttribute(34)]
 		public bool AaoDynamicWeight
 		{
 			get

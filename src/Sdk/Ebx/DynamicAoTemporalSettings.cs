@@ -3,18 +3,18 @@ namespace Sdk.Ebx {
     /// Serialized layout. Thirteen 4-byte fields fill offsets 0 to 51 (13 × 4 = 52), and the seven
     /// bools follow at one byte each, from 52 to 58.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)60, "Render")]
-    [global::GuidAttribute("f8009339-a891-9b03-567e-5cc6a6abca38")]
-    [global::HashAttribute(-1050187916)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)60, "Render")]
+    [GuidAttribute("f8009339-a891-9b03-567e-5cc6a6abca38")]
+    [HashAttribute(-1050187916)]
     public class DynamicAoTemporalSettings {
         /// <summary>
         /// FieldIndexAttribute gives the field's ordinal, separate from its byte offset.
         /// DrawDebugMode sits at offset 0 but has index 18, so reordering properties must keep both
         /// attribute values unchanged.
         /// </summary>
-        [global::HashAttribute(-1071310999)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-1071310999)]
+        [EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public uint DrawDebugMode
         {
             get {
@@ -24,9 +24,9 @@ namespace Sdk.Ebx {
                 _DrawDebugMode = value;
             }
         }
-        [global::HashAttribute(1051986300)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 4u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1051986300)]
+        [EbxFieldMetaAttribute((ushort)16643, 4u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public uint AaQuality
         {
             get {
@@ -36,9 +36,9 @@ namespace Sdk.Ebx {
                 _AaQuality = value;
             }
         }
-        [global::HashAttribute(-152650454)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-152650454)]
+        [EbxFieldMetaAttribute((ushort)16643, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public uint DrawDebugAccumulationCount
         {
             get {
@@ -51,9 +51,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Floats start at offset 12, right after the three uints at 0, 4 and 8.
         /// </summary>
-        [global::HashAttribute(612244089)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(612244089)]
+        [EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public float MotionSharpeningFactor
         {
             get {
@@ -63,9 +63,9 @@ namespace Sdk.Ebx {
                 _MotionSharpeningFactor = value;
             }
         }
-        [global::HashAttribute(1319645102)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 16u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(1319645102)]
+        [EbxFieldMetaAttribute((ushort)16691, 16u, null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public float DrawDebugMaxDistance
         {
             get {
@@ -75,9 +75,9 @@ namespace Sdk.Ebx {
                 _DrawDebugMaxDistance = value;
             }
         }
-        [global::HashAttribute(688769529)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(688769529)]
+        [EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public float Responsiveness
         {
             get {
@@ -87,9 +87,9 @@ namespace Sdk.Ebx {
                 _Responsiveness = value;
             }
         }
-        [global::HashAttribute(1448981055)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 24u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(1448981055)]
+        [EbxFieldMetaAttribute((ushort)16691, 24u, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public float DisocclusionRejectionFactor
         {
             get {
@@ -99,9 +99,9 @@ namespace Sdk.Ebx {
                 _DisocclusionRejectionFactor = value;
             }
         }
-        [global::HashAttribute(303164806)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 28u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(303164806)]
+        [EbxFieldMetaAttribute((ushort)16691, 28u, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public float VarianceNeighborhoodMaxVelocity
         {
             get {
@@ -111,9 +111,9 @@ namespace Sdk.Ebx {
                 _VarianceNeighborhoodMaxVelocity = value;
             }
         }
-        [global::HashAttribute(681859504)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(681859504)]
+        [EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public float VarianceNeighborhoodStrength
         {
             get {
@@ -123,9 +123,9 @@ namespace Sdk.Ebx {
                 _VarianceNeighborhoodStrength = value;
             }
         }
-        [global::HashAttribute(-1398126951)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-1398126951)]
+        [EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public float AntiflickerStrength
         {
             get {
@@ -135,9 +135,9 @@ namespace Sdk.Ebx {
                 _AntiflickerStrength = value;
             }
         }
-        [global::HashAttribute(164222555)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(164222555)]
+        [EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public float DepthRejectionThreshold
         {
             get {
@@ -147,9 +147,9 @@ namespace Sdk.Ebx {
                 _DepthRejectionThreshold = value;
             }
         }
-        [global::HashAttribute(-717138893)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-717138893)]
+        [EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float VarianceNeighborhoodMinSize
         {
             get {
@@ -159,9 +159,9 @@ namespace Sdk.Ebx {
                 _VarianceNeighborhoodMinSize = value;
             }
         }
-        [global::HashAttribute(1171278782)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(1171278782)]
+        [EbxFieldMetaAttribute((ushort)16691, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public float DisocclusionRejectionBinaryThreshold
         {
             get {
@@ -175,9 +175,9 @@ namespace Sdk.Ebx {
         /// The bools are packed one byte apart with no padding, so a new 4-byte field placed after
         /// them would shift every later offset.
         /// </summary>
-        [global::HashAttribute(274996066)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 52u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(274996066)]
+        [EbxFieldMetaAttribute((ushort)16547, 52u, null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public bool DrawDebugEnable
         {
             get {
@@ -187,9 +187,9 @@ namespace Sdk.Ebx {
                 _DrawDebugEnable = value;
             }
         }
-        [global::HashAttribute(1459464479)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 53u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1459464479)]
+        [EbxFieldMetaAttribute((ushort)16547, 53u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public bool HistorySharpening
         {
             get {
@@ -199,9 +199,9 @@ namespace Sdk.Ebx {
                 _HistorySharpening = value;
             }
         }
-        [global::HashAttribute(210657818)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 54u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(210657818)]
+        [EbxFieldMetaAttribute((ushort)16547, 54u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public bool FilterEnable
         {
             get {
@@ -211,9 +211,9 @@ namespace Sdk.Ebx {
                 _FilterEnable = value;
             }
         }
-        [global::HashAttribute(-735977927)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 55u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-735977927)]
+        [EbxFieldMetaAttribute((ushort)16547, 55u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public bool VarianceNeighborhoodEnable
         {
             get {
@@ -223,9 +223,9 @@ namespace Sdk.Ebx {
                 _VarianceNeighborhoodEnable = value;
             }
         }
-        [global::HashAttribute(866252295)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 56u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(866252295)]
+        [EbxFieldMetaAttribute((ushort)16547, 56u, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public bool PreBlur
         {
             get {
@@ -235,9 +235,9 @@ namespace Sdk.Ebx {
                 _PreBlur = value;
             }
         }
-        [global::HashAttribute(1559562552)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 57u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1559562552)]
+        [EbxFieldMetaAttribute((ushort)16547, 57u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool DisocclusionRejectionStencilIdEnable
         {
             get {
@@ -247,9 +247,9 @@ namespace Sdk.Ebx {
                 _DisocclusionRejectionStencilIdEnable = value;
             }
         }
-        [global::HashAttribute(-1547069425)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 58u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1547069425)]
+        [EbxFieldMetaAttribute((ushort)16547, 58u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public bool DisocclusionRejectionDepthEnable
         {
             get {

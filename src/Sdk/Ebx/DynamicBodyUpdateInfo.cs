@@ -1,15 +1,15 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Destruction")]
-    [global::GuidAttribute("df311005-5147-bea2-44fc-4df9ba972fd9")]
-    [global::HashAttribute(263055617)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Destruction")]
+    [GuidAttribute("df311005-5147-bea2-44fc-4df9ba972fd9")]
+    [HashAttribute(263055617)]
     public class DynamicBodyUpdateInfo {
         /// <summary>
         /// Declared first at offset 0 even though its field index is 1. BodyIndex follows at offset
         /// 8.
         /// </summary>
-        [global::HashAttribute(1053318753)]
-        [global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(Mat4), true, (ushort)16418)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1053318753)]
+        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(Mat4), true, (ushort)16418)]
+        [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<Mat4> PartStateMoments
         {
             get {
@@ -19,9 +19,9 @@ namespace Sdk.Ebx {
                 _PartStateMoments = value;
             }
         }
-        [global::HashAttribute(-1270650113)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1270650113)]
+        [EbxFieldMetaAttribute((ushort)16627, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public int BodyIndex
         {
             get {

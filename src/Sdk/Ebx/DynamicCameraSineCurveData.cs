@@ -2,13 +2,13 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Three 16-byte members at offsets 0, 16 and 32.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "CamerasShared")]
-    [global::GuidAttribute("898a1aa2-7214-2e95-4d6c-195fe853d85f")]
-    [global::HashAttribute(1371788750)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "CamerasShared")]
+    [GuidAttribute("898a1aa2-7214-2e95-4d6c-195fe853d85f")]
+    [HashAttribute(1371788750)]
     public class DynamicCameraSineCurveData {
-        [global::HashAttribute(1695335641)]
-        [global::EbxFieldMetaAttribute((ushort)34, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1695335641)]
+        [EbxFieldMetaAttribute((ushort)34, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public DynamicCameraFloat PhaseShift
         {
             get {
@@ -18,9 +18,9 @@ namespace Sdk.Ebx {
                 _PhaseShift = value;
             }
         }
-        [global::HashAttribute(289633748)]
-        [global::EbxFieldMetaAttribute((ushort)34, 16u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(289633748)]
+        [EbxFieldMetaAttribute((ushort)34, 16u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public DynamicCameraFloat Frequency
         {
             get {
@@ -30,9 +30,9 @@ namespace Sdk.Ebx {
                 _Frequency = value;
             }
         }
-        [global::HashAttribute(1693704427)]
-        [global::EbxFieldMetaAttribute((ushort)34, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1693704427)]
+        [EbxFieldMetaAttribute((ushort)34, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public DynamicCameraFloat Amplitude
         {
             get {

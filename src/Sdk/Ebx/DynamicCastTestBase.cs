@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Identifier fallback: when no explicit id is set, the id is built from the class name,
     /// optionally prefixed with the module name.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Entity")]
-    [global::GuidAttribute("ef8b0000-7a66-918a-0aa6-9c327ac5c425")]
-    [global::HashAttribute(-1930682441)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Entity")]
+    [GuidAttribute("ef8b0000-7a66-918a-0aa6-9c327ac5c425")]
+    [HashAttribute(-1930682441)]
     public class DynamicCastTestBase : DataContainer {
         protected CString __id;
 
@@ -14,11 +14,11 @@ namespace Sdk.Ebx {
         /// Transient and indexed -2, so this is an editor annotation and not a serialized data
         /// field. Reading returns the computed id, while writing stores only the explicit id.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
                 return GetId();
@@ -27,9 +27,9 @@ namespace Sdk.Ebx {
                 __id = value;
             }
         }
-        [global::HashAttribute(-214603958)]
-        [global::EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-214603958)]
+        [EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public CString Foo
         {
             get {
@@ -46,8 +46,8 @@ namespace Sdk.Ebx {
         /// </summary>
         protected virtual CString GetId() {
             if ((string)__id == "") {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
-                    global::EbxClassMetaAttribute d = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    EbxClassMetaAttribute d = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
                     // A missing attribute or an empty module name falls back to the bare type
                     // name.
                     if (d != null && d.Namespace != "") {

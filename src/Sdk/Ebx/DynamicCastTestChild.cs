@@ -3,17 +3,17 @@ namespace Sdk.Ebx {
     /// Adds Bar at offset 32, after the base Foo at 24, growing the size in the class meta from 16
     /// to 24.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Entity")]
-    [global::GuidAttribute("63330c14-a0ec-00de-eb19-fe30a3cd174c")]
-    [global::HashAttribute(862866286)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Entity")]
+    [GuidAttribute("63330c14-a0ec-00de-eb19-fe30a3cd174c")]
+    [HashAttribute(862866286)]
     public class DynamicCastTestChild : DynamicCastTestBase {
         /// <summary>
         /// The id handling is inherited from DynamicCastTestBase.
         /// </summary>
         protected CString _Bar;
-        [global::HashAttribute(1827993321)]
-        [global::EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1827993321)]
+        [EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public CString Bar
         {
             get {

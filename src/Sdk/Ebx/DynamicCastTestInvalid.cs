@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Uses the same layout shape as DynamicCastTestBase, but with an int at offset 24 in place of
     /// a string.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Entity")]
-    [global::GuidAttribute("7be4c035-f488-2fbd-e95b-7a61a0b4ccb2")]
-    [global::HashAttribute(852390431)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Entity")]
+    [GuidAttribute("7be4c035-f488-2fbd-e95b-7a61a0b4ccb2")]
+    [HashAttribute(852390431)]
     public class DynamicCastTestInvalid : DataContainer {
         protected CString __id;
 
@@ -14,11 +14,11 @@ namespace Sdk.Ebx {
         /// The getter returns a computed id when none was set. The setter stores only the explicit
         /// value, so reading after setting "" yields the derived name.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
                 return GetId();
@@ -27,9 +27,9 @@ namespace Sdk.Ebx {
                 __id = value;
             }
         }
-        [global::HashAttribute(1557797887)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 24u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1557797887)]
+        [EbxFieldMetaAttribute((ushort)16627, 24u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public int Pak
         {
             get {
@@ -45,8 +45,8 @@ namespace Sdk.Ebx {
         /// </summary>
         protected virtual CString GetId() {
             if ((string)__id == "") {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
-                    global::EbxClassMetaAttribute d = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    EbxClassMetaAttribute d = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
                     if (d != null && d.Namespace != "") {
                         return d.Namespace + "." + GetType().Name;
                     }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// A tag paired with a visibility flag. The tag sits at offset 24 and the bool at 28, which
     /// implies a 4-byte tag.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("d104c433-dd5c-a4ad-d5a5-e83c518a4e5b")]
-    [global::HashAttribute(993868415)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "TormetroBroadcastingShared")]
+    [GuidAttribute("d104c433-dd5c-a4ad-d5a5-e83c518a4e5b")]
+    [HashAttribute(993868415)]
     public class DynamicCullTagEntry : DataContainer {
         protected CString __id;
 
@@ -19,11 +19,11 @@ namespace Sdk.Ebx {
         /// This is not written as data (transient, index -2). The getter derives a name whenever
         /// the explicit id equals "".
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
                 return GetId();
@@ -32,9 +32,9 @@ namespace Sdk.Ebx {
                 __id = value;
             }
         }
-        [global::HashAttribute(-136437521)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 24u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-136437521)]
+        [EbxFieldMetaAttribute((ushort)16418, 24u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public CullTag Tag
         {
             get {
@@ -44,9 +44,9 @@ namespace Sdk.Ebx {
                 _Tag = value;
             }
         }
-        [global::HashAttribute(-1532746847)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 28u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1532746847)]
+        [EbxFieldMetaAttribute((ushort)16547, 28u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public bool IsVisible
         {
             get {
@@ -64,8 +64,8 @@ namespace Sdk.Ebx {
             // This compares against "" through the CString-to-string conversion, so the result
             // depends on what that conversion yields for an unset CString.
             if ((string)__id == "") {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
-                    global::EbxClassMetaAttribute d = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    EbxClassMetaAttribute d = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
                     if (d != null && d.Namespace != "") {
                         return d.Namespace + "." + GetType().Name;
                     }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// The field offsets are tightly packed: int at 0, byte at 4, bool at 5, then two handles at 6
     /// and 10, which are 4 bytes apart.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)8, "WorldBase")]
-    [global::GuidAttribute("2f686598-83a4-be56-e86f-1a1013a0477b")]
-    [global::HashAttribute(1008872539)]
+    [EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)8, "WorldBase")]
+    [GuidAttribute("2f686598-83a4-be56-e86f-1a1013a0477b")]
+    [HashAttribute(1008872539)]
     public class DynamicEnlightenDynamicState {
         /// <summary>
         /// Both handles start as new instances, so Equals and GetHashCode can dereference them on a
@@ -20,9 +20,9 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagChanged0;
 
         protected bool _Enable;
-        [global::HashAttribute(-2119896695)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-2119896695)]
+        [EbxFieldMetaAttribute((ushort)16627, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int DatabaseVersion
         {
             get {
@@ -36,9 +36,9 @@ namespace Sdk.Ebx {
         /// The byte sits at offset 4, right after the int, and the bool follows at 5 with no
         /// padding in between.
         /// </summary>
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 4u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16579, 4u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public byte FieldFlagChanged0
         {
             get {
@@ -48,9 +48,9 @@ namespace Sdk.Ebx {
                 _FieldFlagChanged0 = value;
             }
         }
-        [global::HashAttribute(1801454726)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 5u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1801454726)]
+        [EbxFieldMetaAttribute((ushort)16547, 5u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public bool Enable
         {
             get {
@@ -60,9 +60,9 @@ namespace Sdk.Ebx {
                 _Enable = value;
             }
         }
-        [global::HashAttribute(-674072422)]
-        [global::EbxFieldMetaAttribute((ushort)34, 6u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-674072422)]
+        [EbxFieldMetaAttribute((ushort)34, 6u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public WasVisibleHandle RenderSyncCountdownVisibleEnd
         {
             get {
@@ -72,9 +72,9 @@ namespace Sdk.Ebx {
                 _RenderSyncCountdownVisibleEnd = value;
             }
         }
-        [global::HashAttribute(681472485)]
-        [global::EbxFieldMetaAttribute((ushort)34, 10u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(681472485)]
+        [EbxFieldMetaAttribute((ushort)34, 10u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public WasVisibleHandle RenderVisibleBegin
         {
             get {

@@ -8,7 +8,7 @@ namespace Sdk.Ebx {
     [TypeInfoGuidAttribute("22ba02e7-6f32-5da3-f27b-d82a87d90fd3")]
     [HashAttribute(132805277)]
     public class DynamicEnlightenEntityData : GlobalIlluminationEntityData {
-        protected Sdk.PointerRef _EnlightenData;
+        protected PointerRef _EnlightenData;
         /// <summary>
         /// Offset 32 falls right after the inherited data, and FieldIndex 2 rather than declaration
         /// order decides where this field appears in the field order.
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         [EbxFieldMetaAttribute((ushort)0x31, 32, typeof(EnlightenBaseAsset), false, (ushort)0)]
         [HashAttribute(-1342671765)]
         [FieldIndexAttribute(2)]
-        public Sdk.PointerRef EnlightenData {
+        public PointerRef EnlightenData {
             get { return _EnlightenData; }
             set {
                 _EnlightenData = value;

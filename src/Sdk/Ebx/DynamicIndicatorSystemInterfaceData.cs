@@ -7,14 +7,14 @@ namespace Sdk.Ebx {
     [TypeInfoGuidAttribute("b4246b07-b7c5-c801-12f9-6bda6819864b")]
     [HashAttribute(1661854314)]
     public class DynamicIndicatorSystemInterfaceData : EntityData {
-        protected Sdk.PointerRef _Commands;
+        protected PointerRef _Commands;
         /// <summary>
         /// Unlike EnlightenData, this pointer names no target type in its metadata.
         /// </summary>
         [EbxFieldMetaAttribute((ushort)0x31, 32, null, false, (ushort)0)]
         [HashAttribute(-966651382)]
         [FieldIndexAttribute(1)]
-        public Sdk.PointerRef Commands {
+        public PointerRef Commands {
             get { return _Commands; }
             set {
                 _Commands = value;

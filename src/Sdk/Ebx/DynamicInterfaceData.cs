@@ -39,7 +39,7 @@ namespace Sdk.Ebx
                 // With the global flag on, the id gains the module from EbxClassMeta, e.g.
                 // "Entity.DynamicInterfaceData"; subclasses report their own type name because
                 // GetType is used.
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
                     EbxClassMetaAttribute classMeta = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (classMeta != null && classMeta.Namespace != "")

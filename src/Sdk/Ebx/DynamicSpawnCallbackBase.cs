@@ -3,19 +3,19 @@ namespace Sdk.Ebx
     /// <summary>
     /// Same Id fallback as other data containers; derived callbacks inherit it.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "Destruction")]
-    [global::GuidAttribute("de181d2d-ea4d-51a7-f029-2cc79f6b6373")]
-    [global::HashAttribute(-347456330)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "Destruction")]
+    [GuidAttribute("de181d2d-ea4d-51a7-f029-2cc79f6b6373")]
+    [HashAttribute(-347456330)]
     public class DynamicSpawnCallbackBase : DataContainer
     {
         /// <summary>
         /// Transient display-only Id; the getter derives a name when none was stored.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id
         {
             get
@@ -38,9 +38,9 @@ namespace Sdk.Ebx
         {
             if ((string)__id == "")
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    global::EbxClassMetaAttribute attr = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                    EbxClassMetaAttribute attr = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     if (attr != null && attr.Namespace != "")
                     {
                         return (CString)(attr.Namespace + "." + this.GetType().Name);

@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(1897799003)]
         [EbxFieldMeta(115, 40, null, false, 0)]
-        [global::FieldIndex(8)]
+        [FieldIndex(8)]
         public CString region
         {
             get
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
 
         [Hash(1143769061)]
         [EbxFieldMeta(115, 48, null, false, 0)]
-        [global::FieldIndex(7)]
+        [FieldIndex(7)]
         public CString lang
         {
             get
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
 
         [Hash(-1651333423)]
         [EbxFieldMeta(115, 56, null, false, 0)]
-        [global::FieldIndex(5)]
+        [FieldIndex(5)]
         public CString topic
         {
             get
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(-413691022)]
         [EbxFieldMeta(16659, 64, null, false, 0)]
-        [global::FieldIndex(3)]
+        [FieldIndex(3)]
         public long vdid
         {
             get
@@ -92,7 +92,7 @@ namespace Sdk.Ebx
 
         [Hash(-1477287007)]
         [EbxFieldMeta(115, 72, null, false, 0)]
-        [global::FieldIndex(4)]
+        [FieldIndex(4)]
         public CString scrn
         {
             get
@@ -107,7 +107,7 @@ namespace Sdk.Ebx
 
         [Hash(-1950922225)]
         [EbxFieldMeta(115, 80, null, false, 0)]
-        [global::FieldIndex(6)]
+        [FieldIndex(6)]
         public CString gmode
         {
             get

@@ -20,7 +20,7 @@ namespace Sdk.Ebx
 
         [Hash(1897799003)]
         [EbxFieldMeta(115, 40, null, false, 0)]
-        [global::FieldIndex(9)]
+        [FieldIndex(9)]
         public CString region
         {
             get
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(-413691022)]
         [EbxFieldMeta(16659, 48, null, false, 0)]
-        [global::FieldIndex(3)]
+        [FieldIndex(3)]
         public long vdid
         {
             get
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 
         [Hash(1143769061)]
         [EbxFieldMeta(115, 56, null, false, 0)]
-        [global::FieldIndex(8)]
+        [FieldIndex(8)]
         public CString lang
         {
             get
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
 
         [Hash(-1651333423)]
         [EbxFieldMeta(115, 64, null, false, 0)]
-        [global::FieldIndex(6)]
+        [FieldIndex(6)]
         public CString topic
         {
             get
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(-2031593555)]
         [EbxFieldMeta(115, 72, null, false, 0)]
-        [global::FieldIndex(4)]
+        [FieldIndex(4)]
         public CString qual
         {
             get
@@ -103,7 +103,7 @@ namespace Sdk.Ebx
 
         [Hash(394554744)]
         [EbxFieldMeta(115, 80, null, false, 0)]
-        [global::FieldIndex(5)]
+        [FieldIndex(5)]
         public CString rson
         {
             get
@@ -118,7 +118,7 @@ namespace Sdk.Ebx
 
         [Hash(-1950922225)]
         [EbxFieldMeta(115, 88, null, false, 0)]
-        [global::FieldIndex(7)]
+        [FieldIndex(7)]
         public CString gmode
         {
             get

@@ -1,21 +1,21 @@
 namespace Sdk.Ebx {
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "ExpressionStateMachine")]
-	[global::GuidAttribute("a7de91c0-3746-8dd8-e2ee-1151af4ad424")]
-	[global::HashAttribute(1077522800)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "ExpressionStateMachine")]
+	[GuidAttribute("a7de91c0-3746-8dd8-e2ee-1151af4ad424")]
+	[HashAttribute(1077522800)]
 	public class ESMRootContext
 	{
 		/// <summary>
 		/// Index -1 and the transient flag keep this outside the ordered fields. It is read-only
 		/// here and changes only through SetInstanceGuid.
 		/// </summary>
-		[global::IsTransientAttribute]
-		[global::IsReadOnlyAttribute]
-		[global::DisplayNameAttribute("Guid")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EditorAttribute("Struct")]
-		[global::EbxFieldMetaAttribute((ushort)24918, 1u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(-1)]
+		[IsTransientAttribute]
+		[IsReadOnlyAttribute]
+		[DisplayNameAttribute("Guid")]
+		[CategoryAttribute("Annotations")]
+		[EditorAttribute("Struct")]
+		[EbxFieldMetaAttribute((ushort)24918, 1u, null, false, (ushort)0)]
+		[FieldIndexAttribute(-1)]
 		public AssetClassGuid __InstanceGuid
 		{
 			get

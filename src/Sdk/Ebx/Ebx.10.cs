@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// FieldIndex order. Keep the offsets when reordering, because the editor reads and writes by
     /// offset.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)240, "TelemetryShared")]
-    [global::GuidAttribute("8652b974-e31c-f431-2d44-e9ab7a6f6a74")]
-    [global::HashAttribute(-960934032)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)240, "TelemetryShared")]
+    [GuidAttribute("8652b974-e31c-f431-2d44-e9ab7a6f6a74")]
+    [HashAttribute(-960934032)]
     public class TelemetrySdkPinTransctionEvent : TelemetrySDKPinEvent {
         protected CString _code;
         
@@ -48,9 +48,9 @@ namespace Sdk.Ebx {
         /// </summary>
         protected ushort _FieldFlagChanged0;
         
-        [global::HashAttribute(-1911010089)]
-        [global::EbxFieldMetaAttribute((ushort)34, 256, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1911010089)]
+        [EbxFieldMetaAttribute((ushort)34, 256, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public RawJsonString asset_out {
             get {
                 return this._asset_out;
@@ -60,9 +60,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(337969439)]
-        [global::EbxFieldMetaAttribute((ushort)34, 264, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(337969439)]
+        [EbxFieldMetaAttribute((ushort)34, 264, null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public RawJsonString bal1 {
             get {
                 return this._bal1;
@@ -72,9 +72,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(915080381)]
-        [global::EbxFieldMetaAttribute((ushort)115, 272, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(915080381)]
+        [EbxFieldMetaAttribute((ushort)115, 272, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public CString code {
             get {
                 return this._code;
@@ -84,9 +84,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(889753733)]
-        [global::EbxFieldMetaAttribute((ushort)115, 280, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(889753733)]
+        [EbxFieldMetaAttribute((ushort)115, 280, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public CString type {
             get {
                 return this._type;
@@ -96,9 +96,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-35790671)]
-        [global::EbxFieldMetaAttribute((ushort)34, 288, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-35790671)]
+        [EbxFieldMetaAttribute((ushort)34, 288, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public RawJsonString party2id {
             get {
                 return this._party2id;
@@ -108,9 +108,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1953136791)]
-        [global::EbxFieldMetaAttribute((ushort)115, 296, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(1953136791)]
+        [EbxFieldMetaAttribute((ushort)115, 296, null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public CString txid {
             get {
                 return this._txid;
@@ -120,9 +120,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(27647517)]
-        [global::EbxFieldMetaAttribute((ushort)34, 304, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(27647517)]
+        [EbxFieldMetaAttribute((ushort)34, 304, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public RawJsonString party1id {
             get {
                 return this._party1id;
@@ -132,9 +132,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-831822764)]
-        [global::EbxFieldMetaAttribute((ushort)115, 312, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-831822764)]
+        [EbxFieldMetaAttribute((ushort)115, 312, null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public CString sub_type {
             get {
                 return this._sub_type;
@@ -144,9 +144,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-349102464)]
-        [global::EbxFieldMetaAttribute((ushort)115, 320, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-349102464)]
+        [EbxFieldMetaAttribute((ushort)115, 320, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public CString source {
             get {
                 return this._source;
@@ -156,9 +156,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1569446041)]
-        [global::EbxFieldMetaAttribute((ushort)115, 328, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1569446041)]
+        [EbxFieldMetaAttribute((ushort)115, 328, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public CString status {
             get {
                 return this._status;
@@ -172,9 +172,9 @@ namespace Sdk.Ebx {
         /// The property is named _meta, so its backing field gets a double underscore, __meta, to
         /// keep the two names apart.
         /// </summary>
-        [global::HashAttribute(-80069393)]
-        [global::EbxFieldMetaAttribute((ushort)34, 336, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-80069393)]
+        [EbxFieldMetaAttribute((ushort)34, 336, null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public RawJsonString _meta {
             get {
                 return this.__meta;
@@ -184,9 +184,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(2022739535)]
-        [global::EbxFieldMetaAttribute((ushort)34, 344, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(2022739535)]
+        [EbxFieldMetaAttribute((ushort)34, 344, null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public RawJsonString bal2 {
             get {
                 return this._bal2;
@@ -196,9 +196,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1705082096)]
-        [global::EbxFieldMetaAttribute((ushort)115, 352, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1705082096)]
+        [EbxFieldMetaAttribute((ushort)115, 352, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public CString revenue_model {
             get {
                 return this._revenue_model;
@@ -208,9 +208,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-684825881)]
-        [global::EbxFieldMetaAttribute((ushort)115, 360, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-684825881)]
+        [EbxFieldMetaAttribute((ushort)115, 360, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public CString status_code {
             get {
                 return this._status_code;
@@ -220,9 +220,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-374680308)]
-        [global::EbxFieldMetaAttribute((ushort)34, 368, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-374680308)]
+        [EbxFieldMetaAttribute((ushort)34, 368, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public RawJsonString asset_in {
             get {
                 return this._asset_in;
@@ -237,9 +237,9 @@ namespace Sdk.Ebx {
         /// type and status also reuse their hashes across classes. Renaming the property without
         /// its hash would break matching.
         /// </summary>
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16611, 376, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16611, 376, null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public ushort FieldFlagChanged0 {
             get {
                 return this._FieldFlagChanged0;
@@ -253,9 +253,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Root for transport types. It holds only the instance guid and no event data.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Telemetry")]
-    [global::GuidAttribute("38f298e3-eb7d-ad1a-88e4-3a307ccfb46e")]
-    [global::HashAttribute(664474623)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Telemetry")]
+    [GuidAttribute("38f298e3-eb7d-ad1a-88e4-3a307ccfb46e")]
+    [HashAttribute(664474623)]
     public class TelemetryTransport {
         /// <summary>
         /// Backing field for the read-only __InstanceGuid. SetInstanceGuid is the only way to
@@ -267,13 +267,13 @@ namespace Sdk.Ebx {
         /// Marked transient and read-only, and FieldIndex is -1 rather than a data index, so the
         /// editor shows this guid under Annotations without treating it as a serialized field.
         /// </summary>
-        [global::IsTransientAttribute()]
-        [global::IsReadOnlyAttribute()]
-        [global::DisplayNameAttribute("Guid")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EditorAttribute("Struct")]
-        [global::EbxFieldMetaAttribute((ushort)24918, 1, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-1)]
+        [IsTransientAttribute()]
+        [IsReadOnlyAttribute()]
+        [DisplayNameAttribute("Guid")]
+        [CategoryAttribute("Annotations")]
+        [EditorAttribute("Struct")]
+        [EbxFieldMetaAttribute((ushort)24918, 1, null, false, (ushort)0)]
+        [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid {
             get {
                 return this.__Guid;
@@ -298,18 +298,18 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Adds no members and differs from TelemetryTransport only in its own guid and hash.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Telemetry")]
-    [global::GuidAttribute("2a9ef200-9878-9633-105d-a5d09476dc15")]
-    [global::HashAttribute(374118927)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Telemetry")]
+    [GuidAttribute("2a9ef200-9878-9633-105d-a5d09476dc15")]
+    [HashAttribute(374118927)]
     public class TelemetrySDKPinTransport : TelemetryTransport {
     }
     
     /// <summary>
     /// Travel event with five data fields, FieldIndex 3 to 7, with the flag word at index 8.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)160, "TelemetryShared")]
-    [global::GuidAttribute("0d47c8ad-3e5a-9423-13a5-1be3480b470e")]
-    [global::HashAttribute(-975505828)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)160, "TelemetryShared")]
+    [GuidAttribute("0d47c8ad-3e5a-9423-13a5-1be3480b470e")]
+    [HashAttribute(-975505828)]
     public class TelemetrySdkPinTravelEvent : TelemetrySDKPinEvent {
         protected CString _type;
         
@@ -331,9 +331,9 @@ namespace Sdk.Ebx {
         /// </summary>
         protected byte _FieldFlagChanged0;
         
-        [global::HashAttribute(889753733)]
-        [global::EbxFieldMetaAttribute((ushort)115, 256, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(889753733)]
+        [EbxFieldMetaAttribute((ushort)115, 256, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public CString type {
             get {
                 return this._type;
@@ -343,9 +343,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1380325882)]
-        [global::EbxFieldMetaAttribute((ushort)115, 264, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1380325882)]
+        [EbxFieldMetaAttribute((ushort)115, 264, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public CString start_loc {
             get {
                 return this._start_loc;
@@ -355,9 +355,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-586291883)]
-        [global::EbxFieldMetaAttribute((ushort)115, 272, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-586291883)]
+        [EbxFieldMetaAttribute((ushort)115, 272, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public CString end_loc {
             get {
                 return this._end_loc;
@@ -367,9 +367,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1569446041)]
-        [global::EbxFieldMetaAttribute((ushort)115, 280, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1569446041)]
+        [EbxFieldMetaAttribute((ushort)115, 280, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public CString status {
             get {
                 return this._status;
@@ -382,9 +382,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// A negative count cannot be stored. Values from 0 to 4294967295 fit.
         /// </summary>
-        [global::HashAttribute(-1975409855)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 288, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1975409855)]
+        [EbxFieldMetaAttribute((ushort)16643, 288, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public uint travel_dur {
             get {
                 return this._travel_dur;
@@ -394,9 +394,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 292, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16579, 292, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public byte FieldFlagChanged0 {
             get {
                 return this._FieldFlagChanged0;
@@ -410,9 +410,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Menu interaction event with nine data fields, FieldIndex 3 to 11, and the flag at 12.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)184, "TelemetryShared")]
-    [global::GuidAttribute("55ce9b13-7e33-3594-975d-5dfc1ef3645a")]
-    [global::HashAttribute(1997198204)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)184, "TelemetryShared")]
+    [GuidAttribute("55ce9b13-7e33-3594-975d-5dfc1ef3645a")]
+    [HashAttribute(1997198204)]
     public class TelemetrySdkPinUiInteractionEvent : TelemetrySDKPinEvent {
         protected CString _action;
         
@@ -442,9 +442,9 @@ namespace Sdk.Ebx {
         /// </summary>
         protected ushort _FieldFlagChanged0;
         
-        [global::HashAttribute(654672423)]
-        [global::EbxFieldMetaAttribute((ushort)115, 256, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(654672423)]
+        [EbxFieldMetaAttribute((ushort)115, 256, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public CString action {
             get {
                 return this._action;
@@ -454,9 +454,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1865292216)]
-        [global::EbxFieldMetaAttribute((ushort)115, 264, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1865292216)]
+        [EbxFieldMetaAttribute((ushort)115, 264, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public CString pgid {
             get {
                 return this._pgid;
@@ -466,9 +466,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1150410933)]
-        [global::EbxFieldMetaAttribute((ushort)115, 272, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-1150410933)]
+        [EbxFieldMetaAttribute((ushort)115, 272, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public CString fromid {
             get {
                 return this._fromid;
@@ -478,9 +478,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(2032908329)]
-        [global::EbxFieldMetaAttribute((ushort)115, 280, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(2032908329)]
+        [EbxFieldMetaAttribute((ushort)115, 280, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public CString object_type {
             get {
                 return this._object_type;
@@ -490,9 +490,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-77318608)]
-        [global::EbxFieldMetaAttribute((ushort)115, 288, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-77318608)]
+        [EbxFieldMetaAttribute((ushort)115, 288, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public CString object_id {
             get {
                 return this._object_id;
@@ -506,9 +506,9 @@ namespace Sdk.Ebx {
         /// The single RawJsonString sits between the CStrings and the uints because layout follows
         /// offset. Its index 6 has nothing to do with that placement.
         /// </summary>
-        [global::HashAttribute(1929514194)]
-        [global::EbxFieldMetaAttribute((ushort)34, 296, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1929514194)]
+        [EbxFieldMetaAttribute((ushort)34, 296, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public RawJsonString custom {
             get {
                 return this._custom;
@@ -518,9 +518,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1916267477)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 304, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1916267477)]
+        [EbxFieldMetaAttribute((ushort)16643, 304, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public uint pgdur {
             get {
                 return this._pgdur;
@@ -530,9 +530,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1674575099)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 308, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1674575099)]
+        [EbxFieldMetaAttribute((ushort)16643, 308, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public uint mdur {
             get {
                 return this._mdur;
@@ -542,9 +542,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(789956609)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 312, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(789956609)]
+        [EbxFieldMetaAttribute((ushort)16643, 312, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public uint sdur {
             get {
                 return this._sdur;
@@ -554,9 +554,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16611, 316, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16611, 316, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public ushort FieldFlagChanged0 {
             get {
                 return this._FieldFlagChanged0;
@@ -571,9 +571,9 @@ namespace Sdk.Ebx {
     /// Control statistics event with fifteen data fields (indexes 3 to 17) and the flag at 18. Same
     /// shape as the transaction event: ushort flag at 376.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)256, "TormetroGameplayToolsShared")]
-    [global::GuidAttribute("d8c1980d-a0c0-7d73-85b7-bc6697d1f4eb")]
-    [global::HashAttribute(-127506266)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)256, "TormetroGameplayToolsShared")]
+    [GuidAttribute("d8c1980d-a0c0-7d73-85b7-bc6697d1f4eb")]
+    [HashAttribute(-127506266)]
     public class TelemetrySdkPinUserControlStatsEvent : TelemetrySDKPinEvent {
         /// <summary>
         /// Only mid and alt_mode_type are CStrings here. Every stats field is a RawJsonString with
@@ -616,9 +616,9 @@ namespace Sdk.Ebx {
         /// mid and alt_mode_type match the same-named fields in the onboarding event. The hashes
         /// are equal, but the indexes and offsets are not.
         /// </summary>
-        [global::HashAttribute(1267566340)]
-        [global::EbxFieldMetaAttribute((ushort)34, 256, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(1267566340)]
+        [EbxFieldMetaAttribute((ushort)34, 256, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public RawJsonString tackle_stats {
             get {
                 return this._tackle_stats;
@@ -628,9 +628,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-615019655)]
-        [global::EbxFieldMetaAttribute((ushort)34, 264, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-615019655)]
+        [EbxFieldMetaAttribute((ushort)34, 264, null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public RawJsonString skillmove_stats {
             get {
                 return this._skillmove_stats;
@@ -644,9 +644,9 @@ namespace Sdk.Ebx {
         /// mid is at offset 272 with index 3. The two CStrings sit among the RawJsonStrings by
         /// offset.
         /// </summary>
-        [global::HashAttribute(708969799)]
-        [global::EbxFieldMetaAttribute((ushort)115, 272, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(708969799)]
+        [EbxFieldMetaAttribute((ushort)115, 272, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public CString mid {
             get {
                 return this._mid;
@@ -656,9 +656,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(2129666276)]
-        [global::EbxFieldMetaAttribute((ushort)115, 280, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(2129666276)]
+        [EbxFieldMetaAttribute((ushort)115, 280, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public CString alt_mode_type {
             get {
                 return this._alt_mode_type;
@@ -668,9 +668,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-2026636331)]
-        [global::EbxFieldMetaAttribute((ushort)34, 288, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-2026636331)]
+        [EbxFieldMetaAttribute((ushort)34, 288, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public RawJsonString offball_def_stats {
             get {
                 return this._offball_def_stats;
@@ -680,9 +680,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-242715798)]
-        [global::EbxFieldMetaAttribute((ushort)34, 296, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-242715798)]
+        [EbxFieldMetaAttribute((ushort)34, 296, null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public RawJsonString shot_failure_stats {
             get {
                 return this._shot_failure_stats;
@@ -692,9 +692,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1369181578)]
-        [global::EbxFieldMetaAttribute((ushort)34, 304, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1369181578)]
+        [EbxFieldMetaAttribute((ushort)34, 304, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public RawJsonString offball_att_stats {
             get {
                 return this._offball_att_stats;
@@ -704,9 +704,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1808385796)]
-        [global::EbxFieldMetaAttribute((ushort)34, 312, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(1808385796)]
+        [EbxFieldMetaAttribute((ushort)34, 312, null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public RawJsonString tackle_failure_stats {
             get {
                 return this._tackle_failure_stats;
@@ -716,9 +716,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-961267256)]
-        [global::EbxFieldMetaAttribute((ushort)34, 320, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-961267256)]
+        [EbxFieldMetaAttribute((ushort)34, 320, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public RawJsonString user_type {
             get {
                 return this._user_type;
@@ -728,9 +728,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1138853562)]
-        [global::EbxFieldMetaAttribute((ushort)34, 328, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1138853562)]
+        [EbxFieldMetaAttribute((ushort)34, 328, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public RawJsonString pass_stats {
             get {
                 return this._pass_stats;
@@ -740,9 +740,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-72843780)]
-        [global::EbxFieldMetaAttribute((ushort)34, 336, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-72843780)]
+        [EbxFieldMetaAttribute((ushort)34, 336, null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public RawJsonString pass_failure_stats {
             get {
                 return this._pass_failure_stats;
@@ -752,9 +752,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1889768844)]
-        [global::EbxFieldMetaAttribute((ushort)34, 344, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(1889768844)]
+        [EbxFieldMetaAttribute((ushort)34, 344, null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public RawJsonString dribble_failure_stats {
             get {
                 return this._dribble_failure_stats;
@@ -764,9 +764,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1718088291)]
-        [global::EbxFieldMetaAttribute((ushort)34, 352, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1718088291)]
+        [EbxFieldMetaAttribute((ushort)34, 352, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public RawJsonString dribble_stats {
             get {
                 return this._dribble_stats;
@@ -776,9 +776,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(608026817)]
-        [global::EbxFieldMetaAttribute((ushort)34, 360, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(608026817)]
+        [EbxFieldMetaAttribute((ushort)34, 360, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public RawJsonString shot_stats {
             get {
                 return this._shot_stats;
@@ -788,9 +788,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-215118901)]
-        [global::EbxFieldMetaAttribute((ushort)34, 368, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-215118901)]
+        [EbxFieldMetaAttribute((ushort)34, 368, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public RawJsonString action_stats {
             get {
                 return this._action_stats;
@@ -800,9 +800,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16611, 376, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16611, 376, null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public ushort FieldFlagChanged0 {
             get {
                 return this._FieldFlagChanged0;
@@ -817,9 +817,9 @@ namespace Sdk.Ebx {
     /// A smaller version of the control statistics event with seven data fields (indexes 3 to 9).
     /// The flag is at 10.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)200, "TormetroGameplayToolsShared")]
-    [global::GuidAttribute("db1e010d-c541-8b3a-5dfa-6c7bfcdd12c7")]
-    [global::HashAttribute(428278594)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)200, "TormetroGameplayToolsShared")]
+    [GuidAttribute("db1e010d-c541-8b3a-5dfa-6c7bfcdd12c7")]
+    [HashAttribute(428278594)]
     public class TelemetrySdkPinUserOnboardingStatsEvent : TelemetrySDKPinEvent {
         protected CString _mid;
         
@@ -845,9 +845,9 @@ namespace Sdk.Ebx {
         /// Same hash as tackle_stats in the control statistics event, but index 9 here against 11
         /// there. Look up indexes per class.
         /// </summary>
-        [global::HashAttribute(1267566340)]
-        [global::EbxFieldMetaAttribute((ushort)34, 256, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1267566340)]
+        [EbxFieldMetaAttribute((ushort)34, 256, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public RawJsonString tackle_stats {
             get {
                 return this._tackle_stats;
@@ -857,9 +857,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(708969799)]
-        [global::EbxFieldMetaAttribute((ushort)115, 264, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(708969799)]
+        [EbxFieldMetaAttribute((ushort)115, 264, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public CString mid {
             get {
                 return this._mid;
@@ -869,9 +869,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(608026817)]
-        [global::EbxFieldMetaAttribute((ushort)34, 272, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(608026817)]
+        [EbxFieldMetaAttribute((ushort)34, 272, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public RawJsonString shot_stats {
             get {
                 return this._shot_stats;
@@ -881,9 +881,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1718088291)]
-        [global::EbxFieldMetaAttribute((ushort)34, 280, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1718088291)]
+        [EbxFieldMetaAttribute((ushort)34, 280, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public RawJsonString dribble_stats {
             get {
                 return this._dribble_stats;
@@ -893,9 +893,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(2129666276)]
-        [global::EbxFieldMetaAttribute((ushort)115, 288, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(2129666276)]
+        [EbxFieldMetaAttribute((ushort)115, 288, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public CString alt_mode_type {
             get {
                 return this._alt_mode_type;
@@ -905,9 +905,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-961267256)]
-        [global::EbxFieldMetaAttribute((ushort)34, 296, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-961267256)]
+        [EbxFieldMetaAttribute((ushort)34, 296, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public RawJsonString user_type {
             get {
                 return this._user_type;
@@ -917,9 +917,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1138853562)]
-        [global::EbxFieldMetaAttribute((ushort)34, 304, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1138853562)]
+        [EbxFieldMetaAttribute((ushort)34, 304, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public RawJsonString pass_stats {
             get {
                 return this._pass_stats;
@@ -932,9 +932,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Offset 312 comes right after pass_stats at 304 plus 8.
         /// </summary>
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 312, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16579, 312, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public byte FieldFlagChanged0 {
             get {
                 return this._FieldFlagChanged0;
@@ -950,9 +950,9 @@ namespace Sdk.Ebx {
     /// Its class meta is the only one here with 16 in the second position, where the other classes
     /// have 8 or 4.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)288, "TelemetryShared")]
-    [global::GuidAttribute("5263b207-ffea-89c4-97d4-126abe7dd961")]
-    [global::HashAttribute(-1938682727)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)288, "TelemetryShared")]
+    [GuidAttribute("5263b207-ffea-89c4-97d4-126abe7dd961")]
+    [HashAttribute(-1938682727)]
     public class TelemetrySdkPinVehicleDestructionEvent : TelemetrySDKPinEvent {
         protected CString _k_veh_id;
         
@@ -1006,9 +1006,9 @@ namespace Sdk.Ebx {
         /// The five Vec3 fields come first, at 256 to 320 in steps of 16. The CStrings therefore
         /// start at 336.
         /// </summary>
-        [global::HashAttribute(-2098959473)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 256, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-2098959473)]
+        [EbxFieldMetaAttribute((ushort)16418, 256, null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public Vec3 k_loc {
             get {
                 return this._k_loc;
@@ -1018,9 +1018,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1346229840)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 272, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(1346229840)]
+        [EbxFieldMetaAttribute((ushort)16418, 272, null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public Vec3 k_dir {
             get {
                 return this._k_dir;
@@ -1030,9 +1030,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(807924658)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 288, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(807924658)]
+        [EbxFieldMetaAttribute((ushort)16418, 288, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public Vec3 pilot_dir {
             get {
                 return this._pilot_dir;
@@ -1042,9 +1042,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-981168923)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 304, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-981168923)]
+        [EbxFieldMetaAttribute((ushort)16418, 304, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public Vec3 pilot_loc {
             get {
                 return this._pilot_loc;
@@ -1054,9 +1054,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(695010686)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 320, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(695010686)]
+        [EbxFieldMetaAttribute((ushort)16418, 320, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public Vec3 veh_loc {
             get {
                 return this._veh_loc;
@@ -1066,9 +1066,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1434785778)]
-        [global::EbxFieldMetaAttribute((ushort)115, 336, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(-1434785778)]
+        [EbxFieldMetaAttribute((ushort)115, 336, null, false, (ushort)0)]
+        [FieldIndexAttribute(21)]
         public CString k_veh_id {
             get {
                 return this._k_veh_id;
@@ -1078,9 +1078,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1629985092)]
-        [global::EbxFieldMetaAttribute((ushort)115, 344, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(-1629985092)]
+        [EbxFieldMetaAttribute((ushort)115, 344, null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public CString veh_instance_id {
             get {
                 return this._veh_instance_id;
@@ -1090,9 +1090,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-770097226)]
-        [global::EbxFieldMetaAttribute((ushort)115, 352, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-770097226)]
+        [EbxFieldMetaAttribute((ushort)115, 352, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public CString veh_id {
             get {
                 return this._veh_id;
@@ -1102,9 +1102,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1795061943)]
-        [global::EbxFieldMetaAttribute((ushort)115, 360, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(-1795061943)]
+        [EbxFieldMetaAttribute((ushort)115, 360, null, false, (ushort)0)]
+        [FieldIndexAttribute(20)]
         public CString k_weap {
             get {
                 return this._k_weap;
@@ -1114,9 +1114,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(147571963)]
-        [global::EbxFieldMetaAttribute((ushort)115, 368, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(147571963)]
+        [EbxFieldMetaAttribute((ushort)115, 368, null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public CString k_id {
             get {
                 return this._k_id;
@@ -1126,9 +1126,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-554321748)]
-        [global::EbxFieldMetaAttribute((ushort)115, 376, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-554321748)]
+        [EbxFieldMetaAttribute((ushort)115, 376, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public CString veh_type {
             get {
                 return this._veh_type;
@@ -1138,9 +1138,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-548238692)]
-        [global::EbxFieldMetaAttribute((ushort)115, 384, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-548238692)]
+        [EbxFieldMetaAttribute((ushort)115, 384, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public CString cause {
             get {
                 return this._cause;
@@ -1150,9 +1150,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1377202627)]
-        [global::EbxFieldMetaAttribute((ushort)115, 392, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1377202627)]
+        [EbxFieldMetaAttribute((ushort)115, 392, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public CString pilot_id {
             get {
                 return this._pilot_id;
@@ -1162,9 +1162,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(610404628)]
-        [global::EbxFieldMetaAttribute((ushort)115, 400, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(610404628)]
+        [EbxFieldMetaAttribute((ushort)115, 400, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public CString pilot_type {
             get {
                 return this._pilot_type;
@@ -1174,9 +1174,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(552328848)]
-        [global::EbxFieldMetaAttribute((ushort)115, 408, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(552328848)]
+        [EbxFieldMetaAttribute((ushort)115, 408, null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public CString k_type {
             get {
                 return this._k_type;
@@ -1190,9 +1190,9 @@ namespace Sdk.Ebx {
         /// The four uints are at 416 to 428, 4 bytes apart. FieldFlagChanged0 is at 424, between
         /// gdur and veh_dur.
         /// </summary>
-        [global::HashAttribute(340340723)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 416, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(340340723)]
+        [EbxFieldMetaAttribute((ushort)16643, 416, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public uint rdur {
             get {
                 return this._rdur;
@@ -1202,9 +1202,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1250589424)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 420, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1250589424)]
+        [EbxFieldMetaAttribute((ushort)16643, 420, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public uint gdur {
             get {
                 return this._gdur;
@@ -1214,9 +1214,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 424, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16643, 424, null, false, (ushort)0)]
+        [FieldIndexAttribute(22)]
         public uint FieldFlagChanged0 {
             get {
                 return this._FieldFlagChanged0;
@@ -1226,9 +1226,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-204185655)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 428, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-204185655)]
+        [EbxFieldMetaAttribute((ushort)16643, 428, null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public uint veh_dur {
             get {
                 return this._veh_dur;
@@ -1241,9 +1241,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The bool is the last slot, at 432, after the uint at 428.
         /// </summary>
-        [global::HashAttribute(-717300991)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 432, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-717300991)]
+        [EbxFieldMetaAttribute((ushort)16547, 432, null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public bool is_eject {
             get {
                 return this._is_eject;

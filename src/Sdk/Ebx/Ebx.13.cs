@@ -4,25 +4,25 @@ namespace Sdk.Ebx;
 /// GetTeamStat, 24 for HasMadeCatch), so keep it matched to this class's own stored fields when
 /// fields are added or removed.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
-[global::GuidAttribute("c7dbf10d-cbf7-5e73-639b-053318b839ee")]
-[global::TypeInfoGuidAttribute("5e73cbf7-9b63-3305-18b8-39ee00c74e1f")]
-[global::HashAttribute(-1094130307)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
+[GuidAttribute("c7dbf10d-cbf7-5e73-639b-053318b839ee")]
+[TypeInfoGuidAttribute("5e73cbf7-9b63-3305-18b8-39ee00c74e1f")]
+[HashAttribute(-1094130307)]
 public class GetTeamData : FootballIntegerProvider
 {
-	protected Sdk.PointerRef _TeamId;
+	protected PointerRef _TeamId;
 
-	protected Sdk.PointerRef _TeamDataType;
+	protected PointerRef _TeamDataType;
 
 	/// <summary>
 	/// The same hash, 1337071999, labels TeamId in every type in this file, so the hash follows the
 	/// field name and not the owning class; renaming the property without keeping this hash would
 	/// stop the reader matching the stored field.
 	/// </summary>
-	[global::HashAttribute(1337071999)]
-	[global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(IntegerProvider), false, (ushort)0)]
-	[global::FieldIndexAttribute(4)]
-	public Sdk.PointerRef TeamId
+	[HashAttribute(1337071999)]
+	[EbxFieldMetaAttribute((ushort)49, 40u, typeof(IntegerProvider), false, (ushort)0)]
+	[FieldIndexAttribute(4)]
+	public PointerRef TeamId
 	{
 		get
 		{
@@ -38,10 +38,10 @@ public class GetTeamData : FootballIntegerProvider
 	/// TeamDataType follows TeamId at offset 48, 8 bytes on, and has field index 5 after TeamId's
 	/// 4; both numbers must change together if a field is inserted between them.
 	/// </summary>
-	[global::HashAttribute(1830613671)]
-	[global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(IntegerProvider), false, (ushort)0)]
-	[global::FieldIndexAttribute(5)]
-	public Sdk.PointerRef TeamDataType
+	[HashAttribute(1830613671)]
+	[EbxFieldMetaAttribute((ushort)49, 48u, typeof(IntegerProvider), false, (ushort)0)]
+	[FieldIndexAttribute(5)]
+	public PointerRef TeamDataType
 	{
 		get
 		{
@@ -53,18 +53,18 @@ public class GetTeamData : FootballIntegerProvider
 		}
 	}
 }
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
-[global::GuidAttribute("5c959e86-5322-c518-9465-2cb0b1600726")]
-[global::TypeInfoGuidAttribute("c5185322-6594-b02c-b160-07264eb0f348")]
-[global::HashAttribute(1586229956)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
+[GuidAttribute("5c959e86-5322-c518-9465-2cb0b1600726")]
+[TypeInfoGuidAttribute("c5185322-6594-b02c-b160-07264eb0f348")]
+[HashAttribute(1586229956)]
 public class GetTeamIdentity : FootballIntegerProvider
 {
-	protected Sdk.PointerRef _TeamId;
+	protected PointerRef _TeamId;
 
-	[global::HashAttribute(1337071999)]
-	[global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(IntegerProvider), false, (ushort)0)]
-	[global::FieldIndexAttribute(4)]
-	public Sdk.PointerRef TeamId
+	[HashAttribute(1337071999)]
+	[EbxFieldMetaAttribute((ushort)49, 40u, typeof(IntegerProvider), false, (ushort)0)]
+	[FieldIndexAttribute(4)]
+	public PointerRef TeamId
 	{
 		get
 		{
@@ -76,18 +76,18 @@ public class GetTeamIdentity : FootballIntegerProvider
 		}
 	}
 }
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
-[global::GuidAttribute("89478991-d837-50b2-dde8-e107157465cf")]
-[global::TypeInfoGuidAttribute("50b2d837-e8dd-07e1-1574-65cf9282f016")]
-[global::HashAttribute(641738356)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
+[GuidAttribute("89478991-d837-50b2-dde8-e107157465cf")]
+[TypeInfoGuidAttribute("50b2d837-e8dd-07e1-1574-65cf9282f016")]
+[HashAttribute(641738356)]
 public class GetTeamIdFromActorName : FootballIntegerProvider
 {
-	protected Sdk.PointerRef _ActorName;
+	protected PointerRef _ActorName;
 
-	[global::HashAttribute(-228910294)]
-	[global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(StringProvider), false, (ushort)0)]
-	[global::FieldIndexAttribute(4)]
-	public Sdk.PointerRef ActorName
+	[HashAttribute(-228910294)]
+	[EbxFieldMetaAttribute((ushort)49, 40u, typeof(StringProvider), false, (ushort)0)]
+	[FieldIndexAttribute(4)]
+	public PointerRef ActorName
 	{
 		get
 		{
@@ -99,25 +99,25 @@ public class GetTeamIdFromActorName : FootballIntegerProvider
 		}
 	}
 }
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
-[global::GuidAttribute("e60efc13-3775-c488-261a-9b5bb6da227c")]
-[global::TypeInfoGuidAttribute("c4883775-1a26-5b9b-b6da-227c3db97632")]
-[global::HashAttribute(608865995)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
+[GuidAttribute("e60efc13-3775-c488-261a-9b5bb6da227c")]
+[TypeInfoGuidAttribute("c4883775-1a26-5b9b-b6da-227c3db97632")]
+[HashAttribute(608865995)]
 public class GetTeamName : FootballStringProvider
 {
-	protected Sdk.PointerRef _TeamId;
+	protected PointerRef _TeamId;
 
-	protected Sdk.PointerRef _TeamNameType;
+	protected PointerRef _TeamNameType;
 
 	/// <summary>
 	/// In this string provider the first field sits at offset 48, not the 40 used by the integer
 	/// providers above, so the offset cannot be copied from GetTeamData even though the hash and
 	/// field index are the same.
 	/// </summary>
-	[global::HashAttribute(1337071999)]
-	[global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(IntegerProvider), false, (ushort)0)]
-	[global::FieldIndexAttribute(4)]
-	public Sdk.PointerRef TeamId
+	[HashAttribute(1337071999)]
+	[EbxFieldMetaAttribute((ushort)49, 48u, typeof(IntegerProvider), false, (ushort)0)]
+	[FieldIndexAttribute(4)]
+	public PointerRef TeamId
 	{
 		get
 		{
@@ -129,10 +129,10 @@ public class GetTeamName : FootballStringProvider
 		}
 	}
 
-	[global::HashAttribute(-1398506275)]
-	[global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(IntegerProvider), false, (ushort)0)]
-	[global::FieldIndexAttribute(5)]
-	public Sdk.PointerRef TeamNameType
+	[HashAttribute(-1398506275)]
+	[EbxFieldMetaAttribute((ushort)49, 56u, typeof(IntegerProvider), false, (ushort)0)]
+	[FieldIndexAttribute(5)]
+	public PointerRef TeamNameType
 	{
 		get
 		{
@@ -144,27 +144,27 @@ public class GetTeamName : FootballStringProvider
 		}
 	}
 }
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "FootballDataProviders")]
-[global::GuidAttribute("d3821cf5-ee0a-2510-e302-3af2356ad219")]
-[global::TypeInfoGuidAttribute("2510ee0a-02e3-f23a-356a-d219aa66c5df")]
-[global::HashAttribute(-590858702)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "FootballDataProviders")]
+[GuidAttribute("d3821cf5-ee0a-2510-e302-3af2356ad219")]
+[TypeInfoGuidAttribute("2510ee0a-02e3-f23a-356a-d219aa66c5df")]
+[HashAttribute(-590858702)]
 public class GetTeamStat : FootballIntegerProvider
 {
-	protected Sdk.PointerRef _TeamStatPeriod;
+	protected PointerRef _TeamStatPeriod;
 
-	protected Sdk.PointerRef _TeamId;
+	protected PointerRef _TeamId;
 
-	protected Sdk.PointerRef _TeamStatType;
+	protected PointerRef _TeamStatType;
 
 	/// <summary>
 	/// TeamStatPeriod is stored first, at offset 40, yet carries field index 6, the highest of the
 	/// three; offset order and field index order are independent, so neither can be inferred from
 	/// the other or from declaration order.
 	/// </summary>
-	[global::HashAttribute(206492247)]
-	[global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(IntegerProvider), false, (ushort)0)]
-	[global::FieldIndexAttribute(6)]
-	public Sdk.PointerRef TeamStatPeriod
+	[HashAttribute(206492247)]
+	[EbxFieldMetaAttribute((ushort)49, 40u, typeof(IntegerProvider), false, (ushort)0)]
+	[FieldIndexAttribute(6)]
+	public PointerRef TeamStatPeriod
 	{
 		get
 		{
@@ -180,10 +180,10 @@ public class GetTeamStat : FootballIntegerProvider
 	/// TeamId keeps index 4 and the shared hash, as in the other team lookups, but moves to offset
 	/// 48 because TeamStatPeriod occupies 40.
 	/// </summary>
-	[global::HashAttribute(1337071999)]
-	[global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(IntegerProvider), false, (ushort)0)]
-	[global::FieldIndexAttribute(4)]
-	public Sdk.PointerRef TeamId
+	[HashAttribute(1337071999)]
+	[EbxFieldMetaAttribute((ushort)49, 48u, typeof(IntegerProvider), false, (ushort)0)]
+	[FieldIndexAttribute(4)]
+	public PointerRef TeamId
 	{
 		get
 		{
@@ -195,10 +195,10 @@ public class GetTeamStat : FootballIntegerProvider
 		}
 	}
 
-	[global::HashAttribute(1876801244)]
-	[global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(IntegerProvider), false, (ushort)0)]
-	[global::FieldIndexAttribute(5)]
-	public Sdk.PointerRef TeamStatType
+	[HashAttribute(1876801244)]
+	[EbxFieldMetaAttribute((ushort)49, 56u, typeof(IntegerProvider), false, (ushort)0)]
+	[FieldIndexAttribute(5)]
+	public PointerRef TeamStatType
 	{
 		get
 		{
@@ -210,13 +210,13 @@ public class GetTeamStat : FootballIntegerProvider
 		}
 	}
 }
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
-[global::GuidAttribute("e4210433-4e9b-7824-8019-543888824f0b")]
-[global::TypeInfoGuidAttribute("78244e9b-1980-3854-8882-4f0bbf24b34b")]
-[global::HashAttribute(44858355)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+[GuidAttribute("e4210433-4e9b-7824-8019-543888824f0b")]
+[TypeInfoGuidAttribute("78244e9b-1980-3854-8882-4f0bbf24b34b")]
+[HashAttribute(44858355)]
 public class GetTextureInfoEntityData : EntityData
 {
-	protected Sdk.PointerRef _Texture;
+	protected PointerRef _Texture;
 
 	protected Realm _Realm;
 
@@ -224,10 +224,10 @@ public class GetTextureInfoEntityData : EntityData
 	/// Texture is at offset 32 with field index 2, while Realm after it is at 40 with index 1; as
 	/// in GetTeamStat, the index does not follow the storage order.
 	/// </summary>
-	[global::HashAttribute(-1130374495)]
-	[global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(TextureBaseAsset), false, (ushort)0)]
-	[global::FieldIndexAttribute(2)]
-	public Sdk.PointerRef Texture
+	[HashAttribute(-1130374495)]
+	[EbxFieldMetaAttribute((ushort)49, 32u, typeof(TextureBaseAsset), false, (ushort)0)]
+	[FieldIndexAttribute(2)]
+	public PointerRef Texture
 	{
 		get
 		{
@@ -243,9 +243,9 @@ public class GetTextureInfoEntityData : EntityData
 	/// Realm is a value field, so it has no pointer target type, unlike the PointerRef fields with
 	/// their typeof argument.
 	/// </summary>
-	[global::HashAttribute(-565938972)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 40u)]
-	[global::FieldIndexAttribute(1)]
+	[HashAttribute(-565938972)]
+	[EbxFieldMetaAttribute((ushort)24709, 40u)]
+	[FieldIndexAttribute(1)]
 	public Realm Realm
 	{
 		get
@@ -258,10 +258,10 @@ public class GetTextureInfoEntityData : EntityData
 		}
 	}
 }
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)112, "FootballShared")]
-[global::GuidAttribute("de4cc3e0-8c39-4a81-8081-e893d1181e5d")]
-[global::TypeInfoGuidAttribute("4a818c39-8180-93e8-d118-1e5d8908ffda")]
-[global::HashAttribute(943459916)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)112, "FootballShared")]
+[GuidAttribute("de4cc3e0-8c39-4a81-8081-e893d1181e5d")]
+[TypeInfoGuidAttribute("4a818c39-8180-93e8-d118-1e5d8908ffda")]
+[HashAttribute(943459916)]
 public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 {
 	/// <summary>
@@ -303,9 +303,9 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 	/// Inserting a field means shifting every later offset by 4, and the field indexes 9 to 23 are
 	/// assigned separately.
 	/// </summary>
-	[global::HashAttribute(-763797299)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 72u)]
-	[global::FieldIndexAttribute(18)]
+	[HashAttribute(-763797299)]
+	[EbxFieldMetaAttribute((ushort)24709, 72u)]
+	[FieldIndexAttribute(18)]
 	public BlackboardFloatId MinDistFromLOS
 	{
 		get
@@ -321,9 +321,9 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 	/// <summary>
 	/// LeverageCushion holds the lowest field index, 9, but is stored second at offset 76.
 	/// </summary>
-	[global::HashAttribute(-488416451)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 76u)]
-	[global::FieldIndexAttribute(9)]
+	[HashAttribute(-488416451)]
+	[EbxFieldMetaAttribute((ushort)24709, 76u)]
+	[FieldIndexAttribute(9)]
 	public BlackboardLeverageId LeverageCushion
 	{
 		get
@@ -336,9 +336,9 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 		}
 	}
 
-	[global::HashAttribute(-2021842613)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 80u)]
-	[global::FieldIndexAttribute(21)]
+	[HashAttribute(-2021842613)]
+	[EbxFieldMetaAttribute((ushort)24709, 80u)]
+	[FieldIndexAttribute(21)]
 	public BlackboardSimFaceId OutputMoveDir
 	{
 		get
@@ -351,9 +351,9 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 		}
 	}
 
-	[global::HashAttribute(104084015)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 84u)]
-	[global::FieldIndexAttribute(10)]
+	[HashAttribute(104084015)]
+	[EbxFieldMetaAttribute((ushort)24709, 84u)]
+	[FieldIndexAttribute(10)]
 	public BlackboardDropFacingId DropFacing
 	{
 		get
@@ -366,9 +366,9 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 		}
 	}
 
-	[global::HashAttribute(1752388147)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 88u)]
-	[global::FieldIndexAttribute(15)]
+	[HashAttribute(1752388147)]
+	[EbxFieldMetaAttribute((ushort)24709, 88u)]
+	[FieldIndexAttribute(15)]
 	public BlackboardFloatId IdealDropDepth
 	{
 		get
@@ -385,9 +385,9 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 	/// OutputSpeedPct has the highest field index, 23, while lying in the middle of the stored
 	/// block at offset 92.
 	/// </summary>
-	[global::HashAttribute(-1258121971)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 92u)]
-	[global::FieldIndexAttribute(23)]
+	[HashAttribute(-1258121971)]
+	[EbxFieldMetaAttribute((ushort)24709, 92u)]
+	[FieldIndexAttribute(23)]
 	public BlackboardFloatId OutputSpeedPct
 	{
 		get
@@ -400,9 +400,9 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 		}
 	}
 
-	[global::HashAttribute(-1666457017)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 96u)]
-	[global::FieldIndexAttribute(16)]
+	[HashAttribute(-1666457017)]
+	[EbxFieldMetaAttribute((ushort)24709, 96u)]
+	[FieldIndexAttribute(16)]
 	public BlackboardFloatId MinDistToSideline
 	{
 		get
@@ -415,9 +415,9 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 		}
 	}
 
-	[global::HashAttribute(-2097432313)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 100u)]
-	[global::FieldIndexAttribute(22)]
+	[HashAttribute(-2097432313)]
+	[EbxFieldMetaAttribute((ushort)24709, 100u)]
+	[FieldIndexAttribute(22)]
 	public BlackboardSimFaceId OutputFaceDir
 	{
 		get
@@ -430,9 +430,9 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 		}
 	}
 
-	[global::HashAttribute(1077248007)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 104u)]
-	[global::FieldIndexAttribute(11)]
+	[HashAttribute(1077248007)]
+	[EbxFieldMetaAttribute((ushort)24709, 104u)]
+	[FieldIndexAttribute(11)]
 	public BlackboardSimVecId ZoneDropPosition
 	{
 		get
@@ -445,9 +445,9 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 		}
 	}
 
-	[global::HashAttribute(441008381)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 108u)]
-	[global::FieldIndexAttribute(13)]
+	[HashAttribute(441008381)]
+	[EbxFieldMetaAttribute((ushort)24709, 108u)]
+	[FieldIndexAttribute(13)]
 	public BlackboardPlayerId ShadeReceiverY
 	{
 		get
@@ -460,9 +460,9 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 		}
 	}
 
-	[global::HashAttribute(-1000935703)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 112u)]
-	[global::FieldIndexAttribute(20)]
+	[HashAttribute(-1000935703)]
+	[EbxFieldMetaAttribute((ushort)24709, 112u)]
+	[FieldIndexAttribute(20)]
 	public BlackboardSimVecId OutputCoveragePosition
 	{
 		get
@@ -479,9 +479,9 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 	/// MaxDistFromLOS (index 19) directly follows MinDistFromLOS (index 18) in index order, though
 	/// they are stored at 116 and 72.
 	/// </summary>
-	[global::HashAttribute(1784628428)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 116u)]
-	[global::FieldIndexAttribute(19)]
+	[HashAttribute(1784628428)]
+	[EbxFieldMetaAttribute((ushort)24709, 116u)]
+	[FieldIndexAttribute(19)]
 	public BlackboardFloatId MaxDistFromLOS
 	{
 		get
@@ -494,9 +494,9 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 		}
 	}
 
-	[global::HashAttribute(-1069702074)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 120u)]
-	[global::FieldIndexAttribute(12)]
+	[HashAttribute(-1069702074)]
+	[EbxFieldMetaAttribute((ushort)24709, 120u)]
+	[FieldIndexAttribute(12)]
 	public BlackboardPlayerId ShadeReceiverX
 	{
 		get
@@ -509,9 +509,9 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 		}
 	}
 
-	[global::HashAttribute(-1260905320)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 124u)]
-	[global::FieldIndexAttribute(14)]
+	[HashAttribute(-1260905320)]
+	[EbxFieldMetaAttribute((ushort)24709, 124u)]
+	[FieldIndexAttribute(14)]
 	public BlackboardBoolId ShiftDropToQB
 	{
 		get
@@ -524,9 +524,9 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 		}
 	}
 
-	[global::HashAttribute(-604336567)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 128u)]
-	[global::FieldIndexAttribute(17)]
+	[HashAttribute(-604336567)]
+	[EbxFieldMetaAttribute((ushort)24709, 128u)]
+	[FieldIndexAttribute(17)]
 	public BlackboardFloatId MinDistToEndline
 	{
 		get
@@ -539,20 +539,20 @@ public class GetUnderneathZoneDropInfoNodeData : FootballTaskNodeData
 		}
 	}
 }
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
-[global::GuidAttribute("ad090285-9d27-d3ff-b122-fef4e28ae4a1")]
-[global::TypeInfoGuidAttribute("d3ff9d27-22b1-f4fe-e28a-e4a1cad4ec55")]
-[global::HashAttribute(1926463957)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
+[GuidAttribute("ad090285-9d27-d3ff-b122-fef4e28ae4a1")]
+[TypeInfoGuidAttribute("d3ff9d27-22b1-f4fe-e28a-e4a1cad4ec55")]
+[HashAttribute(1926463957)]
 public class GetUserPersonalityData : FootballIntegerProvider
 {
-	protected Sdk.PointerRef _UserPersonalityType;
+	protected PointerRef _UserPersonalityType;
 
-	protected Sdk.PointerRef _PersonalityDataType;
+	protected PointerRef _PersonalityDataType;
 
-	[global::HashAttribute(-637532660)]
-	[global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(IntegerProvider), false, (ushort)0)]
-	[global::FieldIndexAttribute(4)]
-	public Sdk.PointerRef UserPersonalityType
+	[HashAttribute(-637532660)]
+	[EbxFieldMetaAttribute((ushort)49, 40u, typeof(IntegerProvider), false, (ushort)0)]
+	[FieldIndexAttribute(4)]
+	public PointerRef UserPersonalityType
 	{
 		get
 		{
@@ -564,10 +564,10 @@ public class GetUserPersonalityData : FootballIntegerProvider
 		}
 	}
 
-	[global::HashAttribute(1968476546)]
-	[global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(IntegerProvider), false, (ushort)0)]
-	[global::FieldIndexAttribute(5)]
-	public Sdk.PointerRef PersonalityDataType
+	[HashAttribute(1968476546)]
+	[EbxFieldMetaAttribute((ushort)49, 48u, typeof(IntegerProvider), false, (ushort)0)]
+	[FieldIndexAttribute(5)]
+	public PointerRef PersonalityDataType
 	{
 		get
 		{
@@ -579,10 +579,10 @@ public class GetUserPersonalityData : FootballIntegerProvider
 		}
 	}
 }
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
-[global::GuidAttribute("451920cb-b612-0f17-f302-b22a5d33d047")]
-[global::TypeInfoGuidAttribute("0f17b612-02f3-2ab2-5d33-d047a200e859")]
-[global::HashAttribute(208300121)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+[GuidAttribute("451920cb-b612-0f17-f302-b22a5d33d047")]
+[TypeInfoGuidAttribute("0f17b612-02f3-2ab2-5d33-d047a200e859")]
+[HashAttribute(208300121)]
 public class GetZoneCenterNodeData : FootballTaskNodeData
 {
 	protected BlackboardSimVecId _OutputZoneCenter;
@@ -591,9 +591,9 @@ public class GetZoneCenterNodeData : FootballTaskNodeData
 	/// The single output field starts at offset 72, the same first offset as in
 	/// GetUnderneathZoneDropInfoNodeData, both deriving from FootballTaskNodeData.
 	/// </summary>
-	[global::HashAttribute(-796922371)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 72u)]
-	[global::FieldIndexAttribute(9)]
+	[HashAttribute(-796922371)]
+	[EbxFieldMetaAttribute((ushort)24709, 72u)]
+	[FieldIndexAttribute(9)]
 	public BlackboardSimVecId OutputZoneCenter
 	{
 		get
@@ -609,17 +609,17 @@ public class GetZoneCenterNodeData : FootballTaskNodeData
 /// <summary>
 /// This node stores no fields of its own; everything it persists comes from FootballTaskNodeData.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "FootballShared")]
-[global::GuidAttribute("00874f5c-f5ed-5e22-308e-8ff398cbc279")]
-[global::TypeInfoGuidAttribute("5e22f5ed-8e30-f38f-98cb-c279a263be7f")]
-[global::HashAttribute(-1384957962)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "FootballShared")]
+[GuidAttribute("00874f5c-f5ed-5e22-308e-8ff398cbc279")]
+[TypeInfoGuidAttribute("5e22f5ed-8e30-f38f-98cb-c279a263be7f")]
+[HashAttribute(-1384957962)]
 public class GiveUpNodeData : FootballTaskNodeData
 {
 }
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
-[global::GuidAttribute("20b52a30-9739-8ab5-1248-6269f36eafef")]
-[global::TypeInfoGuidAttribute("8ab59739-4812-6962-f36e-afef12139f96")]
-[global::HashAttribute(-1240184563)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
+[GuidAttribute("20b52a30-9739-8ab5-1248-6269f36eafef")]
+[TypeInfoGuidAttribute("8ab59739-4812-6962-f36e-afef12139f96")]
+[HashAttribute(-1240184563)]
 public class GridNavigatorEntityData : EntityData
 {
 	protected int _IndexToFocusOn;
@@ -632,9 +632,9 @@ public class GridNavigatorEntityData : EntityData
 	/// IndexToFocusOn is stored first at offset 32 but has field index 3; NumColumns and NumItems
 	/// follow at 36 and 40 with indexes 1 and 2.
 	/// </summary>
-	[global::HashAttribute(448702829)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 32u)]
-	[global::FieldIndexAttribute(3)]
+	[HashAttribute(448702829)]
+	[EbxFieldMetaAttribute((ushort)24819, 32u)]
+	[FieldIndexAttribute(3)]
 	public int IndexToFocusOn
 	{
 		get
@@ -647,9 +647,9 @@ public class GridNavigatorEntityData : EntityData
 		}
 	}
 
-	[global::HashAttribute(1015751442)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 36u)]
-	[global::FieldIndexAttribute(1)]
+	[HashAttribute(1015751442)]
+	[EbxFieldMetaAttribute((ushort)24819, 36u)]
+	[FieldIndexAttribute(1)]
 	public int NumColumns
 	{
 		get
@@ -662,9 +662,9 @@ public class GridNavigatorEntityData : EntityData
 		}
 	}
 
-	[global::HashAttribute(187566718)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 40u)]
-	[global::FieldIndexAttribute(2)]
+	[HashAttribute(187566718)]
+	[EbxFieldMetaAttribute((ushort)24819, 40u)]
+	[FieldIndexAttribute(2)]
 	public int NumItems
 	{
 		get
@@ -681,10 +681,10 @@ public class GridNavigatorEntityData : EntityData
 /// The second class meta argument is 16 here and in GroundRingIndicatorProcessorData, the two types
 /// that hold Vec4 fields, against 8 for the others.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)80, "FootballPlayerIndicatorsShared")]
-[global::GuidAttribute("100ffc5e-ac76-7a7f-5198-4e7116dd629e")]
-[global::TypeInfoGuidAttribute("7a7fac76-9851-714e-16dd-629ebb4abb07")]
-[global::HashAttribute(399501071)]
+[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)80, "FootballPlayerIndicatorsShared")]
+[GuidAttribute("100ffc5e-ac76-7a7f-5198-4e7116dd629e")]
+[TypeInfoGuidAttribute("7a7fac76-9851-714e-16dd-629ebb4abb07")]
+[HashAttribute(399501071)]
 public class GroundArrowIndicatorProcessorData : EntityData
 {
 	/// <summary>
@@ -695,7 +695,7 @@ public class GroundArrowIndicatorProcessorData : EntityData
 
 	protected Vec4 _DefaultArrowColor = new Vec4();
 
-	protected Sdk.PointerRef _GroundArrowTextureAsset;
+	protected PointerRef _GroundArrowTextureAsset;
 
 	protected int _GroundArrowBitArray;
 
@@ -709,9 +709,9 @@ public class GroundArrowIndicatorProcessorData : EntityData
 	/// The two colours take 16 bytes each, at offsets 32 and 48, so the texture pointer after them
 	/// starts at 64.
 	/// </summary>
-	[global::HashAttribute(753345276)]
-	[global::EbxFieldMetaAttribute((ushort)34, 32u)]
-	[global::FieldIndexAttribute(7)]
+	[HashAttribute(753345276)]
+	[EbxFieldMetaAttribute((ushort)34, 32u)]
+	[FieldIndexAttribute(7)]
 	public Vec4 HighlightedArrowColor
 	{
 		get
@@ -724,9 +724,9 @@ public class GroundArrowIndicatorProcessorData : EntityData
 		}
 	}
 
-	[global::HashAttribute(-1545194596)]
-	[global::EbxFieldMetaAttribute((ushort)34, 48u)]
-	[global::FieldIndexAttribute(6)]
+	[HashAttribute(-1545194596)]
+	[EbxFieldMetaAttribute((ushort)34, 48u)]
+	[FieldIndexAttribute(6)]
 	public Vec4 DefaultArrowColor
 	{
 		get
@@ -739,10 +739,10 @@ public class GroundArrowIndicatorProcessorData : EntityData
 		}
 	}
 
-	[global::HashAttribute(546550752)]
-	[global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(TextureAsset), false, (ushort)0)]
-	[global::FieldIndexAttribute(3)]
-	public Sdk.PointerRef GroundArrowTextureAsset
+	[HashAttribute(546550752)]
+	[EbxFieldMetaAttribute((ushort)49, 64u, typeof(TextureAsset), false, (ushort)0)]
+	[FieldIndexAttribute(3)]
+	public PointerRef GroundArrowTextureAsset
 	{
 		get
 		{
@@ -757,9 +757,9 @@ public class GroundArrowIndicatorProcessorData : EntityData
 	/// <summary>
 	/// The int and float fields after the texture alternate at 4-byte steps: 72, 76, 80, 84.
 	/// </summary>
-	[global::HashAttribute(32169475)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 72u)]
-	[global::FieldIndexAttribute(1)]
+	[HashAttribute(32169475)]
+	[EbxFieldMetaAttribute((ushort)24819, 72u)]
+	[FieldIndexAttribute(1)]
 	public int GroundArrowBitArray
 	{
 		get
@@ -772,9 +772,9 @@ public class GroundArrowIndicatorProcessorData : EntityData
 		}
 	}
 
-	[global::HashAttribute(-500099040)]
-	[global::EbxFieldMetaAttribute((ushort)24883, 76u)]
-	[global::FieldIndexAttribute(4)]
+	[HashAttribute(-500099040)]
+	[EbxFieldMetaAttribute((ushort)24883, 76u)]
+	[FieldIndexAttribute(4)]
 	public float GroundArrowScalingAccessibility
 	{
 		get
@@ -787,9 +787,9 @@ public class GroundArrowIndicatorProcessorData : EntityData
 		}
 	}
 
-	[global::HashAttribute(-844283967)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 80u)]
-	[global::FieldIndexAttribute(2)]
+	[HashAttribute(-844283967)]
+	[EbxFieldMetaAttribute((ushort)24819, 80u)]
+	[FieldIndexAttribute(2)]
 	public int GroundArrowHighlightBitArray
 	{
 		get
@@ -802,9 +802,9 @@ public class GroundArrowIndicatorProcessorData : EntityData
 		}
 	}
 
-	[global::HashAttribute(1145192953)]
-	[global::EbxFieldMetaAttribute((ushort)24883, 84u)]
-	[global::FieldIndexAttribute(5)]
+	[HashAttribute(1145192953)]
+	[EbxFieldMetaAttribute((ushort)24883, 84u)]
+	[FieldIndexAttribute(5)]
 	public float GroundArrowScalingDefault
 	{
 		get
@@ -817,17 +817,17 @@ public class GroundArrowIndicatorProcessorData : EntityData
 		}
 	}
 }
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballPlayerIndicatorsShared")]
-[global::GuidAttribute("a439a282-221d-1d6e-d8a3-d8f53383e906")]
-[global::TypeInfoGuidAttribute("1d6e221d-a3d8-f5d8-3383-e9064cd01c9e")]
-[global::HashAttribute(1068545001)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballPlayerIndicatorsShared")]
+[GuidAttribute("a439a282-221d-1d6e-d8a3-d8f53383e906")]
+[TypeInfoGuidAttribute("1d6e221d-a3d8-f5d8-3383-e9064cd01c9e")]
+[HashAttribute(1068545001)]
 public class GroundFeedbackProcessorData : EntityData
 {
 	protected int _GroundFeedbackEffectBitArray;
 
-	[global::HashAttribute(1193105915)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 32u)]
-	[global::FieldIndexAttribute(1)]
+	[HashAttribute(1193105915)]
+	[EbxFieldMetaAttribute((ushort)24819, 32u)]
+	[FieldIndexAttribute(1)]
 	public int GroundFeedbackEffectBitArray
 	{
 		get
@@ -840,10 +840,10 @@ public class GroundFeedbackProcessorData : EntityData
 		}
 	}
 }
-[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)48, "FootballPlayerIndicatorsShared")]
-[global::GuidAttribute("f96887b6-40fd-8b09-6280-8450b666c9b8")]
-[global::TypeInfoGuidAttribute("8b0940fd-8062-5084-b666-c9b843eae80e")]
-[global::HashAttribute(-1441907979)]
+[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)48, "FootballPlayerIndicatorsShared")]
+[GuidAttribute("f96887b6-40fd-8b09-6280-8450b666c9b8")]
+[TypeInfoGuidAttribute("8b0940fd-8062-5084-b666-c9b843eae80e")]
+[HashAttribute(-1441907979)]
 public class GroundRingIndicatorProcessorData : EntityData
 {
 	/// <summary>
@@ -861,9 +861,9 @@ public class GroundRingIndicatorProcessorData : EntityData
 	/// The Vec4 tint takes offsets 32 to 47, so the style enum follows at 48, then the float at 52
 	/// and the bool at 56.
 	/// </summary>
-	[global::HashAttribute(1459676222)]
-	[global::EbxFieldMetaAttribute((ushort)34, 32u)]
-	[global::FieldIndexAttribute(4)]
+	[HashAttribute(1459676222)]
+	[EbxFieldMetaAttribute((ushort)34, 32u)]
+	[FieldIndexAttribute(4)]
 	public Vec4 NormalRingTint
 	{
 		get
@@ -876,9 +876,9 @@ public class GroundRingIndicatorProcessorData : EntityData
 		}
 	}
 
-	[global::HashAttribute(-12444464)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 48u)]
-	[global::FieldIndexAttribute(1)]
+	[HashAttribute(-12444464)]
+	[EbxFieldMetaAttribute((ushort)24709, 48u)]
+	[FieldIndexAttribute(1)]
 	public CalririoIndicatorGroundRingStyleEnum GroundRingStyleEnum
 	{
 		get
@@ -891,9 +891,9 @@ public class GroundRingIndicatorProcessorData : EntityData
 		}
 	}
 
-	[global::HashAttribute(-1782950744)]
-	[global::EbxFieldMetaAttribute((ushort)24883, 52u)]
-	[global::FieldIndexAttribute(3)]
+	[HashAttribute(-1782950744)]
+	[EbxFieldMetaAttribute((ushort)24883, 52u)]
+	[FieldIndexAttribute(3)]
 	public float RingScalingDefault
 	{
 		get
@@ -906,9 +906,9 @@ public class GroundRingIndicatorProcessorData : EntityData
 		}
 	}
 
-	[global::HashAttribute(458699684)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 56u)]
-	[global::FieldIndexAttribute(2)]
+	[HashAttribute(458699684)]
+	[EbxFieldMetaAttribute((ushort)24739, 56u)]
+	[FieldIndexAttribute(2)]
 	public bool MeterIsEmpty
 	{
 		get
@@ -921,18 +921,18 @@ public class GroundRingIndicatorProcessorData : EntityData
 		}
 	}
 }
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
-[global::GuidAttribute("a1fa99fd-ca5b-5056-104d-67c92274131f")]
-[global::TypeInfoGuidAttribute("5056ca5b-4d10-c967-2274-131f20e6e83c")]
-[global::HashAttribute(1586736149)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
+[GuidAttribute("a1fa99fd-ca5b-5056-104d-67c92274131f")]
+[TypeInfoGuidAttribute("5056ca5b-4d10-c967-2274-131f20e6e83c")]
+[HashAttribute(1586736149)]
 public class HalftimeMapCityId : FootballIntegerProvider
 {
-	protected Sdk.PointerRef _EntryIndex;
+	protected PointerRef _EntryIndex;
 
-	[global::HashAttribute(-1655564090)]
-	[global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(IntegerProvider), false, (ushort)0)]
-	[global::FieldIndexAttribute(4)]
-	public Sdk.PointerRef EntryIndex
+	[HashAttribute(-1655564090)]
+	[EbxFieldMetaAttribute((ushort)49, 40u, typeof(IntegerProvider), false, (ushort)0)]
+	[FieldIndexAttribute(4)]
+	public PointerRef EntryIndex
 	{
 		get
 		{
@@ -948,17 +948,17 @@ public class HalftimeMapCityId : FootballIntegerProvider
 /// This node stores no fields of its own; everything it persists comes from
 /// FootballAttributeNodeData.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "FootballShared")]
-[global::GuidAttribute("83a3937b-ce59-f3b1-2abd-2f38638c10ad")]
-[global::TypeInfoGuidAttribute("f3b1ce59-bd2a-382f-638c-10ad1d34c41f")]
-[global::HashAttribute(1259993125)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "FootballShared")]
+[GuidAttribute("83a3937b-ce59-f3b1-2abd-2f38638c10ad")]
+[TypeInfoGuidAttribute("f3b1ce59-bd2a-382f-638c-10ad1d34c41f")]
+[HashAttribute(1259993125)]
 public class HasCrossedLOSNodeData : FootballAttributeNodeData
 {
 }
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
-[global::GuidAttribute("e48aed4c-3981-9bd0-0cc2-b08a783eed1d")]
-[global::TypeInfoGuidAttribute("9bd03981-c20c-8ab0-783e-ed1db5bb2843")]
-[global::HashAttribute(-1613682145)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+[GuidAttribute("e48aed4c-3981-9bd0-0cc2-b08a783eed1d")]
+[TypeInfoGuidAttribute("9bd03981-c20c-8ab0-783e-ed1db5bb2843")]
+[HashAttribute(-1613682145)]
 public class HasFlatZoneHelpNodeData : FootballAttributeNodeData
 {
 	/// <summary>
@@ -970,9 +970,9 @@ public class HasFlatZoneHelpNodeData : FootballAttributeNodeData
 
 	protected bool _InputValue;
 
-	[global::HashAttribute(2065448924)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 80u)]
-	[global::FieldIndexAttribute(10)]
+	[HashAttribute(2065448924)]
+	[EbxFieldMetaAttribute((ushort)24709, 80u)]
+	[FieldIndexAttribute(10)]
 	public BtReadWrite ReadWrite
 	{
 		get
@@ -985,9 +985,9 @@ public class HasFlatZoneHelpNodeData : FootballAttributeNodeData
 		}
 	}
 
-	[global::HashAttribute(-504691492)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 84u)]
-	[global::FieldIndexAttribute(11)]
+	[HashAttribute(-504691492)]
+	[EbxFieldMetaAttribute((ushort)24739, 84u)]
+	[FieldIndexAttribute(11)]
 	public bool InputValue
 	{
 		get
@@ -1003,26 +1003,26 @@ public class HasFlatZoneHelpNodeData : FootballAttributeNodeData
 /// <summary>
 /// No fields of its own; the stored layout is whatever FootballBoolProvider defines.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballDataProviders")]
-[global::GuidAttribute("5d317ebf-aa44-c943-e5d8-239f11bc7ebb")]
-[global::TypeInfoGuidAttribute("c943aa44-d8e5-9f23-11bc-7ebbf0c910a2")]
-[global::HashAttribute(-2072746575)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballDataProviders")]
+[GuidAttribute("5d317ebf-aa44-c943-e5d8-239f11bc7ebb")]
+[TypeInfoGuidAttribute("c943aa44-d8e5-9f23-11bc-7ebbf0c910a2")]
+[HashAttribute(-2072746575)]
 public class HasMadeCatch : FootballBoolProvider
 {
 }
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
-[global::GuidAttribute("31e9d79d-31ef-9be6-ab31-3a22173b3d17")]
-[global::TypeInfoGuidAttribute("9be631ef-31ab-223a-173b-3d17745fc441")]
-[global::HashAttribute(-937773293)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+[GuidAttribute("31e9d79d-31ef-9be6-ab31-3a22173b3d17")]
+[TypeInfoGuidAttribute("9be631ef-31ab-223a-173b-3d17745fc441")]
+[HashAttribute(-937773293)]
 public class HasMiddleReadHelpNodeData : FootballAttributeNodeData
 {
 	protected BtReadWrite _ReadWrite;
 
 	protected bool _InputValue;
 
-	[global::HashAttribute(2065448924)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 80u)]
-	[global::FieldIndexAttribute(10)]
+	[HashAttribute(2065448924)]
+	[EbxFieldMetaAttribute((ushort)24709, 80u)]
+	[FieldIndexAttribute(10)]
 	public BtReadWrite ReadWrite
 	{
 		get
@@ -1035,9 +1035,9 @@ public class HasMiddleReadHelpNodeData : FootballAttributeNodeData
 		}
 	}
 
-	[global::HashAttribute(-504691492)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 84u)]
-	[global::FieldIndexAttribute(11)]
+	[HashAttribute(-504691492)]
+	[EbxFieldMetaAttribute((ushort)24739, 84u)]
+	[FieldIndexAttribute(11)]
 	public bool InputValue
 	{
 		get
@@ -1050,17 +1050,17 @@ public class HasMiddleReadHelpNodeData : FootballAttributeNodeData
 		}
 	}
 }
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballDataProviders")]
-[global::GuidAttribute("89f7d9ff-bca4-9491-97d9-1d802d19b4ac")]
-[global::TypeInfoGuidAttribute("9491bca4-d997-801d-2d19-b4ac5ee4c35c")]
-[global::HashAttribute(1848698604)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballDataProviders")]
+[GuidAttribute("89f7d9ff-bca4-9491-97d9-1d802d19b4ac")]
+[TypeInfoGuidAttribute("9491bca4-d997-801d-2d19-b4ac5ee4c35c")]
+[HashAttribute(1848698604)]
 public class HasMpCatchPositionalAdvantage : FootballBoolProvider
 {
 }
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
-[global::GuidAttribute("d753bd9f-0573-4741-5c85-8eea6c849889")]
-[global::TypeInfoGuidAttribute("47410573-855c-ea8e-6c84-9889442d0ef1")]
-[global::HashAttribute(1172079519)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+[GuidAttribute("d753bd9f-0573-4741-5c85-8eea6c849889")]
+[TypeInfoGuidAttribute("47410573-855c-ea8e-6c84-9889442d0ef1")]
+[HashAttribute(1172079519)]
 public class HasNoScrambleThreatsNodeData : FootballAttributeNodeData
 {
 	/// <summary>
@@ -1071,9 +1071,9 @@ public class HasNoScrambleThreatsNodeData : FootballAttributeNodeData
 
 	protected float _Angle;
 
-	[global::HashAttribute(-1233576587)]
-	[global::EbxFieldMetaAttribute((ushort)24883, 80u)]
-	[global::FieldIndexAttribute(10)]
+	[HashAttribute(-1233576587)]
+	[EbxFieldMetaAttribute((ushort)24883, 80u)]
+	[FieldIndexAttribute(10)]
 	public float MinThreatDist
 	{
 		get
@@ -1086,9 +1086,9 @@ public class HasNoScrambleThreatsNodeData : FootballAttributeNodeData
 		}
 	}
 
-	[global::HashAttribute(1162414824)]
-	[global::EbxFieldMetaAttribute((ushort)24883, 84u)]
-	[global::FieldIndexAttribute(11)]
+	[HashAttribute(1162414824)]
+	[EbxFieldMetaAttribute((ushort)24883, 84u)]
+	[FieldIndexAttribute(11)]
 	public float Angle
 	{
 		get

@@ -144,7 +144,7 @@ namespace Sdk.Ebx
     [EbxClassMetaAttribute(48, 8, 24, "EcsIntegration"), GuidAttribute("7eed7fd4-4b02-dd4f-8c9b-4e79fc22ae8c"), TypeInfoGuidAttribute("dd4f4b02-9b8c-794e-fc22-ae8cff17deb3"), HashAttribute(-1646782676)]
     public class EcsPrefabWrapperEntityData : EntityData
     {
-        protected Sdk.PointerRef _OwnedEcsPrefab;
+        protected PointerRef _OwnedEcsPrefab;
         protected Realm _Realm;
 
         /// <summary>
@@ -153,7 +153,7 @@ namespace Sdk.Ebx
         /// expected to target.
         /// </summary>
         [HashAttribute(-524779261), EbxFieldMetaAttribute(49, 32, typeof(EcsPrefabAssetBase), false, 0), FieldIndexAttribute(2)]
-        public Sdk.PointerRef OwnedEcsPrefab
+        public PointerRef OwnedEcsPrefab
         {
             get { return _OwnedEcsPrefab; }
             set { _OwnedEcsPrefab = value; }
@@ -592,8 +592,8 @@ namespace Sdk.Ebx
         protected List<EcsArchetypeTableEntry> _ArchetypeTable = new List<EcsArchetypeTableEntry>();
         protected List<EcsEntityTableEntry> _EntityTable = new List<EcsEntityTableEntry>();
         protected List<EcsVariantTableEntry> _VariantTable = new List<EcsVariantTableEntry>();
-        protected List<Sdk.PointerRef> _Segments = new List<Sdk.PointerRef>();
-        protected Sdk.PointerRef _MixinDesignBase;
+        protected List<PointerRef> _Segments = new List<PointerRef>();
+        protected PointerRef _MixinDesignBase;
         protected InstanceReference _SourceAsset = new InstanceReference();
         protected int _VariantEntityAdditions;
         protected uint _LinkedEntityCount;
@@ -639,7 +639,7 @@ namespace Sdk.Ebx
         /// another as its mixin base.
         /// </summary>
         [HashAttribute(-1261964104), EbxFieldMetaAttribute(49, 9*2*4, typeof(EcsRuntimePrefabAsset), false, 0), FieldIndexAttribute(10)]
-        public Sdk.PointerRef MixinDesignBase
+        public PointerRef MixinDesignBase
         {
             get { return _MixinDesignBase; }
             set { _MixinDesignBase = value; }
@@ -658,7 +658,7 @@ namespace Sdk.Ebx
         /// EcsPrefabAssetBase class metadata carries.
         /// </summary>
         [HashAttribute(316567869), EbxFieldMetaAttribute(34*2, 11*2*4, typeof(EcsComponentSegment), true, 48), FieldIndexAttribute(5)]
-        public List<Sdk.PointerRef> Segments
+        public List<PointerRef> Segments
         {
             get { return _Segments; }
             set { _Segments = value; }

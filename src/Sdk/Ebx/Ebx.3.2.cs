@@ -626,8 +626,8 @@ namespace Sdk.Ebx
 		protected CString _AssetName;
 		protected CString _College;
 		protected CString _Loadouts;
-		protected Sdk.PointerRef _Body;
-		protected Sdk.PointerRef _Head;
+		protected PointerRef _Body;
+		protected PointerRef _Head;
 		protected CString _LastName;
 		protected SkinTones _SkinTone;
 		protected int _Attitude;
@@ -682,7 +682,7 @@ namespace Sdk.Ebx
 		[Hash(462092420)]
 		[EbxFieldMeta((ushort)49, 200u, typeof(AvatarBodyMetaDef), false, (ushort)0)]
 		[FieldIndex(30)]
-		public Sdk.PointerRef Body
+		public PointerRef Body
 		{
 			get => _Body;
 			set => _Body = value;
@@ -690,7 +690,7 @@ namespace Sdk.Ebx
 		[Hash(-1744481353)]
 		[EbxFieldMeta((ushort)49, 208u, typeof(AvatarHeadMetaDef), false, (ushort)0)]
 		[FieldIndex(29)]
-		public Sdk.PointerRef Head
+		public PointerRef Head
 		{
 			get => _Head;
 			set => _Head = value;

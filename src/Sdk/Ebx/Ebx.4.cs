@@ -200,7 +200,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(1679554133), EbxFieldMeta(49, 24u, typeof(PlanarGrassMaterialLink), false, 0), FieldIndex(0)]
-        public Sdk.PointerRef MaterialLink
+        public PointerRef MaterialLink
         {
 #if _UI_HELPERS
             get => _MaterialLink;
@@ -224,7 +224,7 @@ namespace Sdk.Ebx
         }
 #if _UI_HELPERS
         protected CString __id;
-        protected Sdk.PointerRef _MaterialLink;
+        protected PointerRef _MaterialLink;
         protected uint _ProcessMapSize;
 #endif
         protected virtual CString GetId()
@@ -334,7 +334,7 @@ namespace Sdk.Ebx
     public class InGameCameraEditorData : EntityData
     {
         [Hash(1842029556), EbxFieldMeta(49, 32u, typeof(CullTagMap), false, 0), FieldIndex(2)]
-        public Sdk.PointerRef CullTags
+        public PointerRef CullTags
         {
 #if _UI_HELPERS
             get => _CullTags;
@@ -357,7 +357,7 @@ namespace Sdk.Ebx
 #endif
         }
 #if _UI_HELPERS
-        protected Sdk.PointerRef _CullTags;
+        protected PointerRef _CullTags;
         protected bool _IsEnabled;
 #endif
     }
@@ -692,7 +692,7 @@ namespace Sdk.Ebx
         }
 
         [Hash(940959321), EbxFieldMeta(68, 32u, typeof(InputActionsData), true, 48), FieldIndex(0)]
-        public List<Sdk.PointerRef> Actions
+        public List<PointerRef> Actions
         {
 #if _UI_HELPERS
             get => _Actions;
@@ -718,7 +718,7 @@ namespace Sdk.Ebx
         protected CString __id;
         protected CString _CopyKeyBindingsFrom;
         protected InputActionMapSlot _Slot;
-        protected List<Sdk.PointerRef> _Actions = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _Actions = new List<PointerRef>();
 #endif
         protected virtual CString GetId()
         {

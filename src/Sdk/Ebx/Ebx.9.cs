@@ -8,7 +8,7 @@ namespace Sdk.Ebx {
 	[GuidAttribute("c63cd2d5-0b88-fb4c-ad5d-dd310ae744a1")]
 	[HashAttribute(1457135033)]
 	public class RimeSvgElementDataDynamicState {
-		protected Sdk.PointerRef _Image;
+		protected PointerRef _Image;
 		protected RimeHorizontalContentAlignment _HorizontalAlignment;
 		protected uint _RasterizeEventCounter;
 		protected RimeSvgRasterSizeMode _RasterSizeMode;
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(906003765)]
 		[EbxFieldMetaAttribute(49, 256, typeof(SvgBaseImage), false, 0)]
 		[FieldIndexAttribute(1)]
-		public Sdk.PointerRef Image {
+		public PointerRef Image {
 			get { return _Image; }
 			set { _Image = value; }
 		}
@@ -187,7 +187,7 @@ namespace Sdk.Ebx {
 	[GuidAttribute("c16a36a9-10fe-5809-5965-58fd3175bf5d")]
 	[HashAttribute(-681728273)]
 	public class RimeSvgFillLayer : RimeFillStyleLayer {
-		protected Sdk.PointerRef _Image;
+		protected PointerRef _Image;
 		protected RimeSvgResizeMode _ResizeMode;
 		protected float _Alpha;
 
@@ -206,7 +206,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(906003765)]
 		[EbxFieldMetaAttribute(49, 96, typeof(SvgBaseImage), false, 0)]
 		[FieldIndexAttribute(6)]
-		public Sdk.PointerRef Image {
+		public PointerRef Image {
 			get { return _Image; }
 			set { _Image = value; }
 		}
@@ -249,9 +249,9 @@ namespace Sdk.Ebx {
 	[HashAttribute(-230435327)]
 	public class RimeTextBaseDataDynamic {
 		protected CString _Text;
-		protected Sdk.PointerRef _FontEffect;
-		protected Sdk.PointerRef _FontStyle;
-		protected Sdk.PointerRef _TextOverflowSettingsAsset;
+		protected PointerRef _FontEffect;
+		protected PointerRef _FontStyle;
+		protected PointerRef _TextOverflowSettingsAsset;
 		protected RimeTextOverflowMode _TextOverflowFallbackMode;
 		protected RimeTextOverflowMode _TextOverflowMode;
 		protected int _ForceRefreshTextCounter;
@@ -288,7 +288,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-1679298725)]
 		[EbxFieldMetaAttribute(49, 264, typeof(RimeFontEffect), false, 0)]
 		[FieldIndexAttribute(2)]
-		public Sdk.PointerRef FontEffect {
+		public PointerRef FontEffect {
 			get { return _FontEffect; }
 			set { _FontEffect = value; }
 		}
@@ -296,7 +296,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-722035861)]
 		[EbxFieldMetaAttribute(49, 272, typeof(RimeFontStyle), false, 0)]
 		[FieldIndexAttribute(3)]
-		public Sdk.PointerRef FontStyle {
+		public PointerRef FontStyle {
 			get { return _FontStyle; }
 			set { _FontStyle = value; }
 		}
@@ -304,7 +304,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-1288244572)]
 		[EbxFieldMetaAttribute(49, 280, typeof(RimeTextOverflowSettingsAsset), false, 0)]
 		[FieldIndexAttribute(10)]
-		public Sdk.PointerRef TextOverflowSettingsAsset {
+		public PointerRef TextOverflowSettingsAsset {
 			get { return _TextOverflowSettingsAsset; }
 			set { _TextOverflowSettingsAsset = value; }
 		}
@@ -451,8 +451,8 @@ namespace Sdk.Ebx {
 	[GuidAttribute("f5395ee5-2c44-c893-1a1e-fcf16ff659e7")]
 	[HashAttribute(255539823)]
 	public class RimeTextDetailsDataDynamic {
-		protected Sdk.PointerRef _FontStyle;
-		protected Sdk.PointerRef _FontEffect;
+		protected PointerRef _FontStyle;
+		protected PointerRef _FontEffect;
 		protected float _LetterSpacing;
 		protected float _PointSize;
 		protected RimeVerticalTextAlignment _VerticalAlignment;
@@ -462,7 +462,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-722035861)]
 		[EbxFieldMetaAttribute(49, 0, typeof(RimeFontStyle), false, 0)]
 		[FieldIndexAttribute(0)]
-		public Sdk.PointerRef FontStyle {
+		public PointerRef FontStyle {
 			get { return _FontStyle; }
 			set { _FontStyle = value; }
 		}
@@ -470,7 +470,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-1679298725)]
 		[EbxFieldMetaAttribute(49, 8, typeof(RimeFontEffect), false, 0)]
 		[FieldIndexAttribute(1)]
-		public Sdk.PointerRef FontEffect {
+		public PointerRef FontEffect {
 			get { return _FontEffect; }
 			set { _FontEffect = value; }
 		}

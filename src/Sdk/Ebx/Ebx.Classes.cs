@@ -19,13 +19,13 @@ namespace Sdk.Ebx
 		/// EbxFieldMetaAttribute gives its offset, and FieldIndexAttribute gives its position among
 		/// the serialized fields.
 		/// </summary>
-		protected Sdk.PointerRef _BlendInBlend;
-		protected Sdk.PointerRef _BlendInTimeOverride;
-		protected Sdk.PointerRef _BlendOutTimeOverride;
-		protected Sdk.PointerRef _BlendTimeGameState;
-		protected Sdk.PointerRef _MatchAsset;
-		protected Sdk.PointerRef _FutureFacing;
-		protected Sdk.PointerRef _FuturePosition;
+		protected PointerRef _BlendInBlend;
+		protected PointerRef _BlendInTimeOverride;
+		protected PointerRef _BlendOutTimeOverride;
+		protected PointerRef _BlendTimeGameState;
+		protected PointerRef _MatchAsset;
+		protected PointerRef _FutureFacing;
+		protected PointerRef _FuturePosition;
 		protected float _BlendInTime;
 		protected float _BlendOutTime;
 		protected float _MinBlendTime;
@@ -41,8 +41,8 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(-1270845587)]
 		[EbxFieldMetaAttribute((ushort)49, (uint)48, typeof(BlendAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
-		public Sdk.PointerRef BlendInBlend
+		[FieldIndexAttribute(3)]
+		public PointerRef BlendInBlend
 		{
 			get
 			{
@@ -59,8 +59,8 @@ namespace Sdk.Ebx
 
 		[HashAttribute(1666280996)]
 		[EbxFieldMetaAttribute((ushort)49, (uint)56, typeof(AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
-		public Sdk.PointerRef BlendInTimeOverride
+		[FieldIndexAttribute(4)]
+		public PointerRef BlendInTimeOverride
 		{
 			get
 			{
@@ -77,8 +77,8 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1288940969)]
 		[EbxFieldMetaAttribute((ushort)49, (uint)64, typeof(AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
-		public Sdk.PointerRef BlendOutTimeOverride
+		[FieldIndexAttribute(5)]
+		public PointerRef BlendOutTimeOverride
 		{
 			get
 			{
@@ -95,8 +95,8 @@ namespace Sdk.Ebx
 
 		[HashAttribute(2114162817)]
 		[EbxFieldMetaAttribute((ushort)49, (uint)72, typeof(AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
-		public Sdk.PointerRef BlendTimeGameState
+		[FieldIndexAttribute(6)]
+		public PointerRef BlendTimeGameState
 		{
 			get
 			{
@@ -113,8 +113,8 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1442455815)]
 		[EbxFieldMetaAttribute((ushort)49, (uint)80, typeof(PTMMatchAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
-		public Sdk.PointerRef MatchAsset
+		[FieldIndexAttribute(7)]
+		public PointerRef MatchAsset
 		{
 			get
 			{
@@ -131,8 +131,8 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1582724814)]
 		[EbxFieldMetaAttribute((ushort)49, (uint)88, typeof(AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
-		public Sdk.PointerRef FutureFacing
+		[FieldIndexAttribute(8)]
+		public PointerRef FutureFacing
 		{
 			get
 			{
@@ -149,8 +149,8 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-827376197)]
 		[EbxFieldMetaAttribute((ushort)49, (uint)96, typeof(AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
-		public Sdk.PointerRef FuturePosition
+		[FieldIndexAttribute(9)]
+		public PointerRef FuturePosition
 		{
 			get
 			{
@@ -171,7 +171,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(679124303)]
 		[EbxFieldMetaAttribute((ushort)16691, (uint)104, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[FieldIndexAttribute(10)]
 		public float BlendInTime
 		{
 			get
@@ -189,7 +189,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(806966547)]
 		[EbxFieldMetaAttribute((ushort)16691, (uint)108, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[FieldIndexAttribute(11)]
 		public float BlendOutTime
 		{
 			get
@@ -207,7 +207,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-302379)]
 		[EbxFieldMetaAttribute((ushort)16691, (uint)112, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
+		[FieldIndexAttribute(12)]
 		public float MinBlendTime
 		{
 			get
@@ -229,7 +229,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(-1800786113)]
 		[EbxFieldMetaAttribute((ushort)16517, (uint)116, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(13)]
+		[FieldIndexAttribute(13)]
 		public PtmBlendVelocityMode VelocityMode
 		{
 			get
@@ -251,7 +251,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(-2033631168)]
 		[EbxFieldMetaAttribute((ushort)16547, (uint)120, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(14)]
+		[FieldIndexAttribute(14)]
 		public bool UpdateMasterController
 		{
 			get
@@ -269,7 +269,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1617673775)]
 		[EbxFieldMetaAttribute((ushort)16547, (uint)121, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(15)]
+		[FieldIndexAttribute(15)]
 		public bool UseSlaveTrajectoryState
 		{
 			get
@@ -303,11 +303,11 @@ namespace Sdk.Ebx
 	public class PTMBlendParamsAsset: AntAsset
 	{
 		#region Fields
-		protected Sdk.PointerRef _InjectedControllerAsset;
-		protected Sdk.PointerRef _PTMDrivenPointer;
-		protected Sdk.PointerRef _BlendTicksOverride;
-		protected Sdk.PointerRef _MaxActiveBlendsOverride;
-		protected Sdk.PointerRef _DofBlendWeights;
+		protected PointerRef _InjectedControllerAsset;
+		protected PointerRef _PTMDrivenPointer;
+		protected PointerRef _BlendTicksOverride;
+		protected PointerRef _MaxActiveBlendsOverride;
+		protected PointerRef _DofBlendWeights;
 		/// <summary>
 		/// The offset of each field comes from its attribute, not from its position in this list.
 		/// Moving a field here does not change the format, but changing an offset or index in the
@@ -323,8 +323,8 @@ namespace Sdk.Ebx
 		#region Properties
 		[HashAttribute(1336739813)]
 		[EbxFieldMetaAttribute((ushort)49, (uint)40, typeof(ControllerAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
-		public Sdk.PointerRef InjectedControllerAsset
+		[FieldIndexAttribute(1)]
+		public PointerRef InjectedControllerAsset
 		{
 			get
 			{
@@ -341,8 +341,8 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1956091207)]
 		[EbxFieldMetaAttribute((ushort)49, (uint)48, typeof(RttiObjectPointerAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
-		public Sdk.PointerRef PTMDrivenPointer
+		[FieldIndexAttribute(2)]
+		public PointerRef PTMDrivenPointer
 		{
 			get
 			{
@@ -359,8 +359,8 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-989432596)]
 		[EbxFieldMetaAttribute((ushort)49, (uint)56, typeof(AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
-		public Sdk.PointerRef BlendTicksOverride
+		[FieldIndexAttribute(3)]
+		public PointerRef BlendTicksOverride
 		{
 			get
 			{
@@ -377,8 +377,8 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1048811570)]
 		[EbxFieldMetaAttribute((ushort)49, (uint)64, typeof(AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
-		public Sdk.PointerRef MaxActiveBlendsOverride
+		[FieldIndexAttribute(4)]
+		public PointerRef MaxActiveBlendsOverride
 		{
 			get
 			{
@@ -395,8 +395,8 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1608524775)]
 		[EbxFieldMetaAttribute((ushort)49, (uint)72, typeof(AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
-		public Sdk.PointerRef DofBlendWeights
+		[FieldIndexAttribute(5)]
+		public PointerRef DofBlendWeights
 		{
 			get
 			{
@@ -413,7 +413,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1494842648)]
 		[EbxFieldMetaAttribute((ushort)16691, (uint)80, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[FieldIndexAttribute(6)]
 		public float BlendTicks
 		{
 			get
@@ -435,7 +435,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(-996548321)]
 		[EbxFieldMetaAttribute((ushort)16627, (uint)84, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[FieldIndexAttribute(7)]
 		public int MaxActiveBlends
 		{
 			get
@@ -453,7 +453,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(709869826)]
 		[EbxFieldMetaAttribute((ushort)16691, (uint)88, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[FieldIndexAttribute(8)]
 		public float PoseFeaturesBlendTicks
 		{
 			get
@@ -475,7 +475,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(702777060)]
 		[EbxFieldMetaAttribute((ushort)16517, (uint)92, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[FieldIndexAttribute(9)]
 		public PTMBlendType BlendType
 		{
 			get
@@ -493,7 +493,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1629963027)]
 		[EbxFieldMetaAttribute((ushort)16691, (uint)96, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[FieldIndexAttribute(10)]
 		public float VelocityWeight
 		{
 			get
@@ -532,11 +532,11 @@ namespace Sdk.Ebx
 		/// Five pointers fill offsets 40 to 72 in steps of 8. Then comes one float at 80, then
 		/// three bools at 84, 85 and 86.
 		/// </summary>
-		protected Sdk.PointerRef _ClipWarpEnableTrigger;
-		protected Sdk.PointerRef _ClipWarpCancelTrigger;
-		protected Sdk.PointerRef _ClipWarpDesiredPos;
-		protected Sdk.PointerRef _ClipWarpDesiredFacing;
-		protected Sdk.PointerRef _ClipWarpTicks;
+		protected PointerRef _ClipWarpEnableTrigger;
+		protected PointerRef _ClipWarpCancelTrigger;
+		protected PointerRef _ClipWarpDesiredPos;
+		protected PointerRef _ClipWarpDesiredFacing;
+		protected PointerRef _ClipWarpTicks;
 		protected float _ClipWarpBlendOutTicks;
 		protected bool _AbortClipWarpIfNewClipSegment;
 		protected bool _DisableSearchIfClipWarpActive;
@@ -546,8 +546,8 @@ namespace Sdk.Ebx
 		#region Properties
 		[HashAttribute(-1331868274)]
 		[EbxFieldMetaAttribute((ushort)49, (uint)40, typeof(AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
-		public Sdk.PointerRef ClipWarpEnableTrigger
+		[FieldIndexAttribute(1)]
+		public PointerRef ClipWarpEnableTrigger
 		{
 			get
 			{
@@ -564,8 +564,8 @@ namespace Sdk.Ebx
 
 		[HashAttribute(653474469)]
 		[EbxFieldMetaAttribute((ushort)49, (uint)48, typeof(AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
-		public Sdk.PointerRef ClipWarpCancelTrigger
+		[FieldIndexAttribute(2)]
+		public PointerRef ClipWarpCancelTrigger
 		{
 			get
 			{
@@ -582,8 +582,8 @@ namespace Sdk.Ebx
 
 		[HashAttribute(335838597)]
 		[EbxFieldMetaAttribute((ushort)49, (uint)56, typeof(AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
-		public Sdk.PointerRef ClipWarpDesiredPos
+		[FieldIndexAttribute(3)]
+		public PointerRef ClipWarpDesiredPos
 		{
 			get
 			{
@@ -600,8 +600,8 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1104169769)]
 		[EbxFieldMetaAttribute((ushort)49, (uint)64, typeof(AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
-		public Sdk.PointerRef ClipWarpDesiredFacing
+		[FieldIndexAttribute(4)]
+		public PointerRef ClipWarpDesiredFacing
 		{
 			get
 			{
@@ -618,8 +618,8 @@ namespace Sdk.Ebx
 
 		[HashAttribute(1154023053)]
 		[EbxFieldMetaAttribute((ushort)49, (uint)72, typeof(AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
-		public Sdk.PointerRef ClipWarpTicks
+		[FieldIndexAttribute(5)]
+		public PointerRef ClipWarpTicks
 		{
 			get
 			{
@@ -640,7 +640,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(879117820)]
 		[EbxFieldMetaAttribute((ushort)16691, (uint)80, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[FieldIndexAttribute(6)]
 		public float ClipWarpBlendOutTicks
 		{
 			get
@@ -662,7 +662,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[HashAttribute(1154307724)]
 		[EbxFieldMetaAttribute((ushort)16547, (uint)84, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[FieldIndexAttribute(7)]
 		public bool AbortClipWarpIfNewClipSegment
 		{
 			get
@@ -680,7 +680,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(-1887327238)]
 		[EbxFieldMetaAttribute((ushort)16547, (uint)85, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[FieldIndexAttribute(8)]
 		public bool DisableSearchIfClipWarpActive
 		{
 			get
@@ -698,7 +698,7 @@ namespace Sdk.Ebx
 
 		[HashAttribute(189099105)]
 		[EbxFieldMetaAttribute((ushort)16547, (uint)86, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[FieldIndexAttribute(9)]
 		public bool OnlyClipWarpTrajectory
 		{
 			get

@@ -9,7 +9,7 @@ namespace Sdk.Ebx
 	public class TimelineCommonData
 	{
 		[Hash(-2121289104), EbxFieldMeta((ushort)49, 0u, typeof(TimelineData), false, (ushort)0), FieldIndex(1)]
-		public Sdk.PointerRef TimelineData
+		public PointerRef TimelineData
 		{
 			get
 			{
@@ -348,7 +348,7 @@ namespace Sdk.Ebx
 			return ((((((((((((((((((((((unchecked((int)2166136261U * 16777619) ^ this.TimelineData.GetHashCode()) * 16777619 ^ this.DebugName.GetHashCode()) * 16777619 ^ this.InitTime.GetHashCode()) * 16777619 ^ this.DeltaTimeClock.GetHashCode()) * 16777619 ^ this.EncodedRuntimeFramerate.GetHashCode()) * 16777619 ^ this.AutoPlayOption.GetHashCode()) * 16777619 ^ this.BlendInLength.GetHashCode()) * 16777619 ^ this.EndRule.GetHashCode()) * 16777619 ^ this.DebugDashboardMode.GetHashCode()) * 16777619 ^ this.StartTime.GetHashCode()) * 16777619 ^ this.BlendOutStart.GetHashCode()) * 16777619 ^ this.BlendInStart.GetHashCode()) * 16777619 ^ this.TimeDilationType.GetHashCode()) * 16777619 ^ this.PlaybackRate.GetHashCode()) * 16777619 ^ this.EndTime.GetHashCode()) * 16777619 ^ this.BlendOutLength.GetHashCode()) * 16777619 ^ this.UpdatePassFlags.GetHashCode()) * 16777619 ^ this.ExposeStartQueueRenderPin.GetHashCode()) * 16777619 ^ this.PrintCurrentTime.GetHashCode()) * 16777619 ^ this.AllowAnimationCarryForward.GetHashCode()) * 16777619 ^ this.SyncTimelines.GetHashCode()) * 16777619 ^ this.ResetTimeOnStarted.GetHashCode()) * 16777619 ^ this.PredictedTimelines.GetHashCode();
 		}
 
-		protected Sdk.PointerRef _TimelineData;
+		protected PointerRef _TimelineData;
 
 		protected CString _DebugName;
 

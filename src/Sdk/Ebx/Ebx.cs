@@ -1,10 +1,10 @@
 namespace Sdk.Ebx
 {
     // Type: Sdk.Ebx.BoidsNetworkNodeEntityData
-    [global::EbxClassMeta((ushort)48, (byte)16, (ushort)144, "Swarm")]
-    [global::Guid("e1602751-f0d0-fce1-2923-16d7676e113e")]
-    [global::TypeInfoGuid("fce1f0d0-2329-d716-676e-113e4128a701")]
-    [global::Hash(281690858)]
+    [EbxClassMeta((ushort)48, (byte)16, (ushort)144, "Swarm")]
+    [Guid("e1602751-f0d0-fce1-2923-16d7676e113e")]
+    [TypeInfoGuid("fce1f0d0-2329-d716-676e-113e4128a701")]
+    [Hash(281690858)]
     public class BoidsNetworkNodeEntityData : global::Sdk.Ebx.SpatialEntityData
     {
         public BoidsNetworkNodeEntityData()
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         protected bool _IsSplineControlNode;
         protected bool _IsTrafficSignal;
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.BoidsObstacleData> _Obstacles = new global::System.Collections.Generic.List<global::Sdk.Ebx.BoidsObstacleData>();
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Connections = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _Connections = new global::System.Collections.Generic.List<PointerRef>();
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.BoidsWeightedConnectionData> _WeightedConnections = new global::System.Collections.Generic.List<global::Sdk.Ebx.BoidsWeightedConnectionData>();
 
         /// <summary>
@@ -42,9 +42,9 @@ namespace Sdk.Ebx
         /// declaration order and offset order. Position is index 2 while Obstacles, declared later,
         /// is 14. The hash attribute identifies the field by name on read and write.
         /// </summary>
-        [global::Hash(-612271407)]
-        [global::EbxFieldMeta((ushort)32, 96u, null, false, (ushort)0)]
-        [global::FieldIndex(2)]
+        [Hash(-612271407)]
+        [EbxFieldMeta((ushort)32, 96u, null, false, (ushort)0)]
+        [FieldIndex(2)]
         public global::Sdk.Ebx.Vec3 Position
         {
             get
@@ -62,9 +62,9 @@ namespace Sdk.Ebx
         /// The collection flag true and the element type mark this as an array of BoidsObstacleData
         /// values. The last number carries type flags for the element.
         /// </summary>
-        [global::Hash(-1690755725)]
-        [global::EbxFieldMeta((ushort)68, 112u, typeof(global::Sdk.Ebx.BoidsObstacleData), true, (ushort)16416)]
-        [global::FieldIndex(14)]
+        [Hash(-1690755725)]
+        [EbxFieldMeta((ushort)68, 112u, typeof(global::Sdk.Ebx.BoidsObstacleData), true, (ushort)16416)]
+        [FieldIndex(14)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.BoidsObstacleData> Obstacles
         {
             get
@@ -83,10 +83,10 @@ namespace Sdk.Ebx
         /// links between nodes go through references rather than copies. Its FieldIndex 16 comes
         /// after WeightedConnections' 15 even though its offset of 120 is lower.
         /// </summary>
-        [global::Hash(-1471213593)]
-        [global::EbxFieldMeta((ushort)68, 120u, typeof(global::Sdk.Ebx.BoidsNetworkNodeEntityData), true, (ushort)48)]
-        [global::FieldIndex(16)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> Connections
+        [Hash(-1471213593)]
+        [EbxFieldMeta((ushort)68, 120u, typeof(global::Sdk.Ebx.BoidsNetworkNodeEntityData), true, (ushort)48)]
+        [FieldIndex(16)]
+        public global::System.Collections.Generic.List<PointerRef> Connections
         {
             get
             {
@@ -99,9 +99,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-491097396)]
-        [global::EbxFieldMeta((ushort)68, 128u, typeof(global::Sdk.Ebx.BoidsWeightedConnectionData), true, (ushort)32)]
-        [global::FieldIndex(15)]
+        [Hash(-491097396)]
+        [EbxFieldMeta((ushort)68, 128u, typeof(global::Sdk.Ebx.BoidsWeightedConnectionData), true, (ushort)32)]
+        [FieldIndex(15)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.BoidsWeightedConnectionData> WeightedConnections
         {
             get
@@ -115,9 +115,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1807696988)]
-        [global::EbxFieldMeta((ushort)16691, 136u, null, false, (ushort)0)]
-        [global::FieldIndex(11)]
+        [Hash(1807696988)]
+        [EbxFieldMeta((ushort)16691, 136u, null, false, (ushort)0)]
+        [FieldIndex(11)]
         public float TrafficSignalStopDistance
         {
             get
@@ -131,9 +131,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1346095896)]
-        [global::EbxFieldMeta((ushort)16691, 140u, null, false, (ushort)0)]
-        [global::FieldIndex(9)]
+        [Hash(1346095896)]
+        [EbxFieldMeta((ushort)16691, 140u, null, false, (ushort)0)]
+        [FieldIndex(9)]
         public float OverrideTurningRate
         {
             get
@@ -147,9 +147,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-2074274187)]
-        [global::EbxFieldMeta((ushort)16691, 144u, null, false, (ushort)0)]
-        [global::FieldIndex(4)]
+        [Hash(-2074274187)]
+        [EbxFieldMeta((ushort)16691, 144u, null, false, (ushort)0)]
+        [FieldIndex(4)]
         public float Facing
         {
             get
@@ -167,9 +167,9 @@ namespace Sdk.Ebx
         /// NrSplineSteps is the only int scalar in this record. The 16627 type code is the same one
         /// used by the other int fields in this file, such as BoneIndex and Hand.
         /// </summary>
-        [global::Hash(-1150111657)]
-        [global::EbxFieldMeta((ushort)16627, 148u, null, false, (ushort)0)]
-        [global::FieldIndex(6)]
+        [Hash(-1150111657)]
+        [EbxFieldMeta((ushort)16627, 148u, null, false, (ushort)0)]
+        [FieldIndex(6)]
         public int NrSplineSteps
         {
             get
@@ -183,9 +183,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1416125426)]
-        [global::EbxFieldMeta((ushort)16691, 152u, null, false, (ushort)0)]
-        [global::FieldIndex(13)]
+        [Hash(-1416125426)]
+        [EbxFieldMeta((ushort)16691, 152u, null, false, (ushort)0)]
+        [FieldIndex(13)]
         public float TrafficOrangeDuration
         {
             get
@@ -199,9 +199,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-507415309)]
-        [global::EbxFieldMeta((ushort)16691, 156u, null, false, (ushort)0)]
-        [global::FieldIndex(12)]
+        [Hash(-507415309)]
+        [EbxFieldMeta((ushort)16691, 156u, null, false, (ushort)0)]
+        [FieldIndex(12)]
         public float TrafficGreenDuration
         {
             get
@@ -215,9 +215,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1234192038)]
-        [global::EbxFieldMeta((ushort)16691, 160u, null, false, (ushort)0)]
-        [global::FieldIndex(7)]
+        [Hash(1234192038)]
+        [EbxFieldMeta((ushort)16691, 160u, null, false, (ushort)0)]
+        [FieldIndex(7)]
         public float Radius
         {
             get
@@ -235,9 +235,9 @@ namespace Sdk.Ebx
         /// Each bool shares the 16547 type code and takes one byte, which is why the following
         /// flags step by 1 instead of 4.
         /// </summary>
-        [global::Hash(-842758008)]
-        [global::EbxFieldMeta((ushort)16547, 164u, null, false, (ushort)0)]
-        [global::FieldIndex(3)]
+        [Hash(-842758008)]
+        [EbxFieldMeta((ushort)16547, 164u, null, false, (ushort)0)]
+        [FieldIndex(3)]
         public bool SnapToTerrain
         {
             get
@@ -251,9 +251,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-776377708)]
-        [global::EbxFieldMeta((ushort)16547, 165u, null, false, (ushort)0)]
-        [global::FieldIndex(8)]
+        [Hash(-776377708)]
+        [EbxFieldMeta((ushort)16547, 165u, null, false, (ushort)0)]
+        [FieldIndex(8)]
         public bool EnableOverrideTurningRate
         {
             get
@@ -267,9 +267,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(2022633057)]
-        [global::EbxFieldMeta((ushort)16547, 166u, null, false, (ushort)0)]
-        [global::FieldIndex(5)]
+        [Hash(2022633057)]
+        [EbxFieldMeta((ushort)16547, 166u, null, false, (ushort)0)]
+        [FieldIndex(5)]
         public bool IsSplineControlNode
         {
             get
@@ -283,9 +283,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-948153921)]
-        [global::EbxFieldMeta((ushort)16547, 167u, null, false, (ushort)0)]
-        [global::FieldIndex(10)]
+        [Hash(-948153921)]
+        [EbxFieldMeta((ushort)16547, 167u, null, false, (ushort)0)]
+        [FieldIndex(10)]
         public bool IsTrafficSignal
         {
             get
@@ -301,10 +301,10 @@ namespace Sdk.Ebx
     }
 
     // Type: Sdk.Ebx.BoneInfo
-    [global::EbxClassMeta((ushort)32, (byte)8, (ushort)16, "GameplayTimeline")]
-    [global::Guid("8065daae-512f-66ae-be30-49f6dfc2e3ac")]
-    [global::TypeInfoGuid("66ae512f-30be-f649-dfc2-e3ac11034f49")]
-    [global::Hash(-1804712571)]
+    [EbxClassMeta((ushort)32, (byte)8, (ushort)16, "GameplayTimeline")]
+    [Guid("8065daae-512f-66ae-be30-49f6dfc2e3ac")]
+    [TypeInfoGuid("66ae512f-30be-f649-dfc2-e3ac11034f49")]
+    [Hash(-1804712571)]
     public class BoneInfo
     {
         public BoneInfo()
@@ -319,9 +319,9 @@ namespace Sdk.Ebx
         protected int _BoneIndex;
         protected uint _BoneNameHash;
 
-        [global::Hash(1550980065)]
-        [global::EbxFieldMeta((ushort)68, 0u, typeof(global::Sdk.Ebx.LinearTransform), true, (ushort)26656)]
-        [global::FieldIndex(2)]
+        [Hash(1550980065)]
+        [EbxFieldMeta((ushort)68, 0u, typeof(global::Sdk.Ebx.LinearTransform), true, (ushort)26656)]
+        [FieldIndex(2)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.LinearTransform> Transforms
         {
             get
@@ -340,9 +340,9 @@ namespace Sdk.Ebx
         /// name hash, 1213572306, so the attribute hash depends only on the name and not on the
         /// type.
         /// </summary>
-        [global::Hash(1213572306)]
-        [global::EbxFieldMeta((ushort)16627, 8u, null, false, (ushort)0)]
-        [global::FieldIndex(0)]
+        [Hash(1213572306)]
+        [EbxFieldMeta((ushort)16627, 8u, null, false, (ushort)0)]
+        [FieldIndex(0)]
         public int BoneIndex
         {
             get
@@ -356,9 +356,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(207218810)]
-        [global::EbxFieldMeta((ushort)16643, 12u, null, false, (ushort)0)]
-        [global::FieldIndex(1)]
+        [Hash(207218810)]
+        [EbxFieldMeta((ushort)16643, 12u, null, false, (ushort)0)]
+        [FieldIndex(1)]
         public uint BoneNameHash
         {
             get
@@ -397,10 +397,10 @@ namespace Sdk.Ebx
     }
 
     // Type: Sdk.Ebx.BoneNameOverride
-    [global::EbxClassMeta((ushort)32, (byte)8, (ushort)8, "Skeleton")]
-    [global::Guid("6df978e7-237f-59d5-6273-cab1350c9421")]
-    [global::TypeInfoGuid("59d5237f-7362-b1ca-350c-942113113e4b")]
-    [global::Hash(-369844201)]
+    [EbxClassMeta((ushort)32, (byte)8, (ushort)8, "Skeleton")]
+    [Guid("6df978e7-237f-59d5-6273-cab1350c9421")]
+    [TypeInfoGuid("59d5237f-7362-b1ca-350c-942113113e4b")]
+    [Hash(-369844201)]
     public class BoneNameOverride
     {
         public BoneNameOverride()
@@ -411,13 +411,13 @@ namespace Sdk.Ebx
         /// OverrideBoneName is never initialized by the constructor and stays null until a reader
         /// or caller assigns it.
         /// </summary>
-        protected global::Sdk.Ebx.CString _OverrideBoneName;
+        protected CString _OverrideBoneName;
         protected uint _BoneIndex;
 
-        [global::Hash(-1889025569)]
-        [global::EbxFieldMeta((ushort)115, 0u, null, false, (ushort)0)]
-        [global::FieldIndex(1)]
-        public global::Sdk.Ebx.CString OverrideBoneName
+        [Hash(-1889025569)]
+        [EbxFieldMeta((ushort)115, 0u, null, false, (ushort)0)]
+        [FieldIndex(1)]
+        public CString OverrideBoneName
         {
             get
             {
@@ -430,9 +430,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1213572306)]
-        [global::EbxFieldMeta((ushort)16643, 8u, null, false, (ushort)0)]
-        [global::FieldIndex(0)]
+        [Hash(1213572306)]
+        [EbxFieldMeta((ushort)16643, 8u, null, false, (ushort)0)]
+        [FieldIndex(0)]
         public uint BoneIndex
         {
             get
@@ -468,10 +468,10 @@ namespace Sdk.Ebx
     }
 
     // Type: Sdk.Ebx.BookingCardTag
-    [global::EbxClassMeta((ushort)48, (byte)8, (ushort)48, "AnimationTORMETRO")]
-    [global::Guid("916f250d-0eae-fd4e-b806-1d3fd0c1948c")]
-    [global::TypeInfoGuid("fd4e0eae-06b8-3f1d-d0c1-948c7e3835df")]
-    [global::Hash(1039051210)]
+    [EbxClassMeta((ushort)48, (byte)8, (ushort)48, "AnimationTORMETRO")]
+    [Guid("916f250d-0eae-fd4e-b806-1d3fd0c1948c")]
+    [TypeInfoGuid("fd4e0eae-06b8-3f1d-d0c1-948c7e3835df")]
+    [Hash(1039051210)]
     public class BookingCardTag : global::Sdk.Ebx.TimelineTag
     {
         public BookingCardTag()
@@ -486,9 +486,9 @@ namespace Sdk.Ebx
         protected int _Card;
         protected float _FullExtensionTime;
 
-        [global::Hash(-525569460)]
-        [global::EbxFieldMeta((ushort)16627, 56u, null, false, (ushort)0)]
-        [global::FieldIndex(5)]
+        [Hash(-525569460)]
+        [EbxFieldMeta((ushort)16627, 56u, null, false, (ushort)0)]
+        [FieldIndex(5)]
         public int Hand
         {
             get
@@ -502,9 +502,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1577134344)]
-        [global::EbxFieldMeta((ushort)16627, 60u, null, false, (ushort)0)]
-        [global::FieldIndex(6)]
+        [Hash(1577134344)]
+        [EbxFieldMeta((ushort)16627, 60u, null, false, (ushort)0)]
+        [FieldIndex(6)]
         public int Card
         {
             get
@@ -518,9 +518,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1948675238)]
-        [global::EbxFieldMeta((ushort)16691, 64u, null, false, (ushort)0)]
-        [global::FieldIndex(7)]
+        [Hash(1948675238)]
+        [EbxFieldMeta((ushort)16691, 64u, null, false, (ushort)0)]
+        [FieldIndex(7)]
         public float FullExtensionTime
         {
             get
@@ -536,10 +536,10 @@ namespace Sdk.Ebx
     }
 
     // Type: Sdk.Ebx.BookmarkKeyframe
-    [global::EbxClassMeta((ushort)32, (byte)8, (ushort)40, "Timeline")]
-    [global::Guid("5a1e6ff6-529f-a6bc-6212-5d253caf7396")]
-    [global::TypeInfoGuid("a6bc529f-1262-255d-3caf-7396cc5af539")]
-    [global::Hash(252476314)]
+    [EbxClassMeta((ushort)32, (byte)8, (ushort)40, "Timeline")]
+    [Guid("5a1e6ff6-529f-a6bc-6212-5d253caf7396")]
+    [TypeInfoGuid("a6bc529f-1262-255d-3caf-7396cc5af539")]
+    [Hash(252476314)]
     public class BookmarkKeyframe
     {
         public BookmarkKeyframe()
@@ -550,7 +550,7 @@ namespace Sdk.Ebx
         /// Name is the 8-byte string reference at offset 0. All remaining fields are 4 bytes wide,
         /// from 8 up to NameID at 36, which ends at the 40-byte size in the class metadata.
         /// </summary>
-        protected global::Sdk.Ebx.CString _Name;
+        protected CString _Name;
         protected int _OutputTimePinID;
         /// <summary>
         /// PlayBehaviour and JumpBehaviour use the 16517 enum type code and are stored as 4 bytes,
@@ -564,10 +564,10 @@ namespace Sdk.Ebx
         protected global::Sdk.Ebx.BookmarkJumpBehaviour _JumpBehaviour;
         protected int _NameID;
 
-        [global::Hash(1311829619)]
-        [global::EbxFieldMeta((ushort)115, 0u, null, false, (ushort)0)]
-        [global::FieldIndex(1)]
-        public global::Sdk.Ebx.CString Name
+        [Hash(1311829619)]
+        [EbxFieldMeta((ushort)115, 0u, null, false, (ushort)0)]
+        [FieldIndex(1)]
+        public CString Name
         {
             get
             {
@@ -580,9 +580,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(102408550)]
-        [global::EbxFieldMeta((ushort)16627, 8u, null, false, (ushort)0)]
-        [global::FieldIndex(7)]
+        [Hash(102408550)]
+        [EbxFieldMeta((ushort)16627, 8u, null, false, (ushort)0)]
+        [FieldIndex(7)]
         public int OutputTimePinID
         {
             get
@@ -596,9 +596,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1201928330)]
-        [global::EbxFieldMeta((ushort)16517, 12u, null, false, (ushort)0)]
-        [global::FieldIndex(3)]
+        [Hash(1201928330)]
+        [EbxFieldMeta((ushort)16517, 12u, null, false, (ushort)0)]
+        [FieldIndex(3)]
         public global::Sdk.Ebx.BookmarkPlayBehaviour PlayBehaviour
         {
             get
@@ -612,9 +612,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-147690574)]
-        [global::EbxFieldMeta((ushort)16691, 16u, null, false, (ushort)0)]
-        [global::FieldIndex(0)]
+        [Hash(-147690574)]
+        [EbxFieldMeta((ushort)16691, 16u, null, false, (ushort)0)]
+        [FieldIndex(0)]
         public float Time
         {
             get
@@ -628,9 +628,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1713765638)]
-        [global::EbxFieldMeta((ushort)16627, 20u, null, false, (ushort)0)]
-        [global::FieldIndex(6)]
+        [Hash(1713765638)]
+        [EbxFieldMeta((ushort)16627, 20u, null, false, (ushort)0)]
+        [FieldIndex(6)]
         public int OutputEventPinID
         {
             get
@@ -644,9 +644,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(828234557)]
-        [global::EbxFieldMeta((ushort)16627, 24u, null, false, (ushort)0)]
-        [global::FieldIndex(4)]
+        [Hash(828234557)]
+        [EbxFieldMeta((ushort)16627, 24u, null, false, (ushort)0)]
+        [FieldIndex(4)]
         public int PlayBehaviourBookmarkJumpNameID
         {
             get
@@ -660,9 +660,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(594361212)]
-        [global::EbxFieldMeta((ushort)16691, 28u, null, false, (ushort)0)]
-        [global::FieldIndex(8)]
+        [Hash(594361212)]
+        [EbxFieldMeta((ushort)16691, 28u, null, false, (ushort)0)]
+        [FieldIndex(8)]
         public float PlaybackRateUponJump
         {
             get
@@ -676,9 +676,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(639797373)]
-        [global::EbxFieldMeta((ushort)16517, 32u, null, false, (ushort)0)]
-        [global::FieldIndex(2)]
+        [Hash(639797373)]
+        [EbxFieldMeta((ushort)16517, 32u, null, false, (ushort)0)]
+        [FieldIndex(2)]
         public global::Sdk.Ebx.BookmarkJumpBehaviour JumpBehaviour
         {
             get
@@ -692,9 +692,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1547794311)]
-        [global::EbxFieldMeta((ushort)16627, 36u, null, false, (ushort)0)]
-        [global::FieldIndex(5)]
+        [Hash(-1547794311)]
+        [EbxFieldMeta((ushort)16627, 36u, null, false, (ushort)0)]
+        [FieldIndex(5)]
         public int NameID
         {
             get
@@ -731,10 +731,10 @@ namespace Sdk.Ebx
     }
 
     // Type: Sdk.Ebx.BookmarkTrackBaseData
-    [global::EbxClassMeta((ushort)48, (byte)8, (ushort)48, "Timeline")]
-    [global::Guid("0761d3ae-8655-1227-ee79-f5c72479f797")]
-    [global::TypeInfoGuid("12278655-79ee-c7f5-2479-f79744a53c27")]
-    [global::Hash(-995042566)]
+    [EbxClassMeta((ushort)48, (byte)8, (ushort)48, "Timeline")]
+    [Guid("0761d3ae-8655-1227-ee79-f5c72479f797")]
+    [TypeInfoGuid("12278655-79ee-c7f5-2479-f79744a53c27")]
+    [Hash(-995042566)]
     public class BookmarkTrackBaseData : global::Sdk.Ebx.TimelineTrackData
     {
         public BookmarkTrackBaseData()
@@ -755,9 +755,9 @@ namespace Sdk.Ebx
         /// The track's own fields begin at offset 56, after the TimelineTrackData base. Keyframes
         /// takes 8 bytes, and JumpOffsetType then sits at 64.
         /// </summary>
-        [global::Hash(-1057688033)]
-        [global::EbxFieldMeta((ushort)68, 56u, typeof(global::Sdk.Ebx.BookmarkKeyframe), true, (ushort)32)]
-        [global::FieldIndex(9)]
+        [Hash(-1057688033)]
+        [EbxFieldMeta((ushort)68, 56u, typeof(global::Sdk.Ebx.BookmarkKeyframe), true, (ushort)32)]
+        [FieldIndex(9)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.BookmarkKeyframe> Keyframes
         {
             get
@@ -771,9 +771,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(762126511)]
-        [global::EbxFieldMeta((ushort)16517, 64u, null, false, (ushort)0)]
-        [global::FieldIndex(10)]
+        [Hash(762126511)]
+        [EbxFieldMeta((ushort)16517, 64u, null, false, (ushort)0)]
+        [FieldIndex(10)]
         public global::Sdk.Ebx.JumpOffsetType JumpOffsetType
         {
             get
@@ -787,9 +787,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1313231997)]
-        [global::EbxFieldMeta((ushort)16691, 68u, null, false, (ushort)0)]
-        [global::FieldIndex(11)]
+        [Hash(1313231997)]
+        [EbxFieldMeta((ushort)16691, 68u, null, false, (ushort)0)]
+        [FieldIndex(11)]
         public float JumpTime
         {
             get
@@ -803,9 +803,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-936827995)]
-        [global::EbxFieldMeta((ushort)16547, 72u, null, false, (ushort)0)]
-        [global::FieldIndex(12)]
+        [Hash(-936827995)]
+        [EbxFieldMeta((ushort)16547, 72u, null, false, (ushort)0)]
+        [FieldIndex(12)]
         public bool ApplyPropertiesUponJump
         {
             get
@@ -821,10 +821,10 @@ namespace Sdk.Ebx
     }
 
     // Type: Sdk.Ebx.BookmarkTrackData
-    [global::EbxClassMeta((ushort)48, (byte)8, (ushort)48, "Timeline")]
-    [global::Guid("7f778d74-c2c8-210a-cfb9-3ca41dc1726b")]
-    [global::TypeInfoGuid("210ac2c8-b9cf-a43c-1dc1-726ba0efd81c")]
-    [global::Hash(-28332277)]
+    [EbxClassMeta((ushort)48, (byte)8, (ushort)48, "Timeline")]
+    [Guid("7f778d74-c2c8-210a-cfb9-3ca41dc1726b")]
+    [TypeInfoGuid("210ac2c8-b9cf-a43c-1dc1-726ba0efd81c")]
+    [Hash(-28332277)]
     public class BookmarkTrackData : global::Sdk.Ebx.BookmarkTrackBaseData
     {
         /// <summary>
@@ -837,10 +837,10 @@ namespace Sdk.Ebx
     }
 
     // Type: Sdk.Ebx.BoolAsset
-    [global::EbxClassMeta((ushort)48, (byte)8, (ushort)64, "AnimationCore")]
-    [global::Guid("e82b3d00-c9ef-2a3b-f610-b71fb6e323c5")]
-    [global::TypeInfoGuid("2a3bc9ef-10f6-1fb7-b6e3-23c55fbad50d")]
-    [global::Hash(-556887524)]
+    [EbxClassMeta((ushort)48, (byte)8, (ushort)64, "AnimationCore")]
+    [Guid("e82b3d00-c9ef-2a3b-f610-b71fb6e323c5")]
+    [TypeInfoGuid("2a3bc9ef-10f6-1fb7-b6e3-23c55fbad50d")]
+    [Hash(-556887524)]
     public class BoolAsset : global::Sdk.Ebx.LayoutValueAsset
     {
         public BoolAsset()
@@ -857,9 +857,9 @@ namespace Sdk.Ebx
         protected bool _DeactivateAfterTransitionEnabled;
         protected bool _DeactivateAfterUpdateValue;
 
-        [global::Hash(502923214)]
-        [global::EbxFieldMeta((ushort)16547, 112u, null, false, (ushort)0)]
-        [global::FieldIndex(3)]
+        [Hash(502923214)]
+        [EbxFieldMeta((ushort)16547, 112u, null, false, (ushort)0)]
+        [FieldIndex(3)]
         public bool Default
         {
             get
@@ -873,9 +873,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-2097787416)]
-        [global::EbxFieldMeta((ushort)16547, 113u, null, false, (ushort)0)]
-        [global::FieldIndex(4)]
+        [Hash(-2097787416)]
+        [EbxFieldMeta((ushort)16547, 113u, null, false, (ushort)0)]
+        [FieldIndex(4)]
         public bool DeactivateAfterUpdateEnabled
         {
             get
@@ -889,9 +889,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1397001079)]
-        [global::EbxFieldMeta((ushort)16547, 114u, null, false, (ushort)0)]
-        [global::FieldIndex(5)]
+        [Hash(1397001079)]
+        [EbxFieldMeta((ushort)16547, 114u, null, false, (ushort)0)]
+        [FieldIndex(5)]
         public bool DeactivateAfterTransitionEnabled
         {
             get
@@ -905,9 +905,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1317078436)]
-        [global::EbxFieldMeta((ushort)16547, 115u, null, false, (ushort)0)]
-        [global::FieldIndex(6)]
+        [Hash(-1317078436)]
+        [EbxFieldMeta((ushort)16547, 115u, null, false, (ushort)0)]
+        [FieldIndex(6)]
         public bool DeactivateAfterUpdateValue
         {
             get
@@ -923,10 +923,10 @@ namespace Sdk.Ebx
     }
 
     // Type: Sdk.Ebx.PropertyChangedEntityData
-    [global::EbxClassMeta((ushort)48, (byte)8, (ushort)16, "Entity")]
-    [global::Guid("6623a99d-0e92-fd4b-42d7-2c82e096df0b")]
-    [global::TypeInfoGuid("fd4b0e92-d742-822c-e096-df0b3afc5d19")]
-    [global::Hash(-1595860793)]
+    [EbxClassMeta((ushort)48, (byte)8, (ushort)16, "Entity")]
+    [Guid("6623a99d-0e92-fd4b-42d7-2c82e096df0b")]
+    [TypeInfoGuid("fd4b0e92-d742-822c-e096-df0b3afc5d19")]
+    [Hash(-1595860793)]
     public class PropertyChangedEntityData : global::Sdk.Ebx.EntityData
     {
         /// <summary>
@@ -939,10 +939,10 @@ namespace Sdk.Ebx
     }
 
     // Type: Sdk.Ebx.BoolChangedEntityData
-    [global::EbxClassMeta((ushort)48, (byte)8, (ushort)24, "Entity")]
-    [global::Guid("38239866-3ce5-c149-420f-a9d1d377c43c")]
-    [global::TypeInfoGuid("c1493ce5-0f42-d1a9-d377-c43c341b2dae")]
-    [global::Hash(1387318953)]
+    [EbxClassMeta((ushort)48, (byte)8, (ushort)24, "Entity")]
+    [Guid("38239866-3ce5-c149-420f-a9d1d377c43c")]
+    [TypeInfoGuid("c1493ce5-0f42-d1a9-d377-c43c341b2dae")]
+    [Hash(1387318953)]
     public class BoolChangedEntityData : global::Sdk.Ebx.PropertyChangedEntityData
     {
         public BoolChangedEntityData()
@@ -957,9 +957,9 @@ namespace Sdk.Ebx
         protected bool _AlwaysSend;
         protected bool _Value;
 
-        [global::Hash(1006414986)]
-        [global::EbxFieldMeta((ushort)16517, 32u, null, false, (ushort)0)]
-        [global::FieldIndex(1)]
+        [Hash(1006414986)]
+        [EbxFieldMeta((ushort)16517, 32u, null, false, (ushort)0)]
+        [FieldIndex(1)]
         public global::Sdk.Ebx.Realm Realm
         {
             get
@@ -973,9 +973,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(357530855)]
-        [global::EbxFieldMeta((ushort)16547, 36u, null, false, (ushort)0)]
-        [global::FieldIndex(3)]
+        [Hash(357530855)]
+        [EbxFieldMeta((ushort)16547, 36u, null, false, (ushort)0)]
+        [FieldIndex(3)]
         public bool AlwaysSend
         {
             get
@@ -989,9 +989,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(883009459)]
-        [global::EbxFieldMeta((ushort)16547, 37u, null, false, (ushort)0)]
-        [global::FieldIndex(2)]
+        [Hash(883009459)]
+        [EbxFieldMeta((ushort)16547, 37u, null, false, (ushort)0)]
+        [FieldIndex(2)]
         public bool Value
         {
             get
@@ -1007,10 +1007,10 @@ namespace Sdk.Ebx
     }
 
     // Type: Sdk.Ebx.DynamicCameraBoolean
-    [global::EbxClassMeta((ushort)32, (byte)8, (ushort)8, "CamerasShared")]
-    [global::Guid("7576d396-94d1-9943-ab95-442b2e2ca0c9")]
-    [global::TypeInfoGuid("994394d1-95ab-2b44-2e2c-a0c92b333613")]
-    [global::Hash(-789742815)]
+    [EbxClassMeta((ushort)32, (byte)8, (ushort)8, "CamerasShared")]
+    [Guid("7576d396-94d1-9943-ab95-442b2e2ca0c9")]
+    [TypeInfoGuid("994394d1-95ab-2b44-2e2c-a0c92b333613")]
+    [Hash(-789742815)]
     public class DynamicCameraBoolean
     {
         public DynamicCameraBoolean()
@@ -1021,13 +1021,13 @@ namespace Sdk.Ebx
         /// Variable is an 8-byte pointer at offset 0 to a CameraBooleanAsset. The bool Value
         /// follows at 8.
         /// </summary>
-        protected global::Sdk.PointerRef _Variable;
+        protected PointerRef _Variable;
         protected bool _Value;
 
-        [global::Hash(1364393732)]
-        [global::EbxFieldMeta((ushort)49, 0u, typeof(global::Sdk.Ebx.CameraBooleanAsset), false, (ushort)0)]
-        [global::FieldIndex(1)]
-        public global::Sdk.PointerRef Variable
+        [Hash(1364393732)]
+        [EbxFieldMeta((ushort)49, 0u, typeof(global::Sdk.Ebx.CameraBooleanAsset), false, (ushort)0)]
+        [FieldIndex(1)]
+        public PointerRef Variable
         {
             get
             {
@@ -1040,9 +1040,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(883009459)]
-        [global::EbxFieldMeta((ushort)16547, 8u, null, false, (ushort)0)]
-        [global::FieldIndex(0)]
+        [Hash(883009459)]
+        [EbxFieldMeta((ushort)16547, 8u, null, false, (ushort)0)]
+        [FieldIndex(0)]
         public bool Value
         {
             get
@@ -1077,10 +1077,10 @@ namespace Sdk.Ebx
     }
 
     // Type: Sdk.Ebx.BooleanCameraBehaviourOverride
-    [global::EbxClassMeta((ushort)32, (byte)8, (ushort)16, "CamerasShared")]
-    [global::Guid("7cc9aba6-07fe-2e57-1f44-f56d738f995e")]
-    [global::TypeInfoGuid("2e5707fe-441f-6df5-738f-995e59779a1c")]
-    [global::Hash(833544044)]
+    [EbxClassMeta((ushort)32, (byte)8, (ushort)16, "CamerasShared")]
+    [Guid("7cc9aba6-07fe-2e57-1f44-f56d738f995e")]
+    [TypeInfoGuid("2e5707fe-441f-6df5-738f-995e59779a1c")]
+    [Hash(833544044)]
     public class BooleanCameraBehaviourOverride
     {
         public BooleanCameraBehaviourOverride()
@@ -1098,9 +1098,9 @@ namespace Sdk.Ebx
         /// The nested structure is stored inline at offset 0 with the 32 type code used for
         /// embedded structs. PropertyId then follows at 16.
         /// </summary>
-        [global::Hash(883009459)]
-        [global::EbxFieldMeta((ushort)32, 0u, null, false, (ushort)0)]
-        [global::FieldIndex(0)]
+        [Hash(883009459)]
+        [EbxFieldMeta((ushort)32, 0u, null, false, (ushort)0)]
+        [FieldIndex(0)]
         public global::Sdk.Ebx.DynamicCameraBoolean Value
         {
             get
@@ -1114,9 +1114,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1643175209)]
-        [global::EbxFieldMeta((ushort)16643, 16u, null, false, (ushort)0)]
-        [global::FieldIndex(1)]
+        [Hash(-1643175209)]
+        [EbxFieldMeta((ushort)16643, 16u, null, false, (ushort)0)]
+        [FieldIndex(1)]
         public uint PropertyId
         {
             get

@@ -1,8 +1,8 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMeta(0x31, 0x10, 0x30, "AnimationTORMETRO")]
-	[global::Guid("6258f6fc-a9fe-d9d6-7927-651674c4c117")]
-	[global::Hash(-1845897665)]
+	[EbxClassMeta(0x31, 0x10, 0x30, "AnimationTORMETRO")]
+	[Guid("6258f6fc-a9fe-d9d6-7927-651674c4c117")]
+	[Hash(-1845897665)]
 	public class EstimateGCTag : global::Sdk.Ebx.TimelinePointTag
 	{
 		/// <summary>
@@ -10,9 +10,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected global::Vec4 _Position = new global::Vec4();
 
-		[global::Hash(-612271407)]
-		[global::EbxFieldMeta(0x4022, 0x30, null, false, 0x0)]
-		[global::FieldIndex(4)]
+		[Hash(-612271407)]
+		[EbxFieldMeta(0x4022, 0x30, null, false, 0x0)]
+		[FieldIndex(4)]
 		public global::Vec4 Position
 		{
 			get => _Position;
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Only the tag type differs from its base; it declares no fields.
 	/// </summary>
-	[global::EbxClassMeta(0x31, 0x10, 0x70, "AnimationTORMETRO")]
-	[global::Guid("a1e35775-c516-784c-2460-cfcaea04fed3")]
-	[global::Hash(-1322308113)]
+	[EbxClassMeta(0x31, 0x10, 0x70, "AnimationTORMETRO")]
+	[Guid("a1e35775-c516-784c-2460-cfcaea04fed3")]
+	[Hash(-1322308113)]
 	public class EvalBranchBeforeActionCommitTag : global::Sdk.Ebx.EvalBranchOutPointTag
 	{
 		public EvalBranchBeforeActionCommitTag() : base()

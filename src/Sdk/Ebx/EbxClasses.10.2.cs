@@ -4,10 +4,10 @@ namespace Sdk.Ebx {
     /// values (10 to 15) do not follow declaration order, so the serialization order cannot be
     /// taken from the order of the fields.
     /// </summary>
-    [global::EbxClassMeta((ushort)49, (byte)8, (ushort)72, "FootballShared")]
-    [global::Guid("c9928abc-2d04-0293-cf17-7f6504338e1b")]
-    [global::TypeInfoGuid("02932d04-17cf-657f-0433-8e1b1bf83eeb")]
-    [global::Hash(-352393849)]
+    [EbxClassMeta((ushort)49, (byte)8, (ushort)72, "FootballShared")]
+    [Guid("c9928abc-2d04-0293-cf17-7f6504338e1b")]
+    [TypeInfoGuid("02932d04-17cf-657f-0433-8e1b1bf83eeb")]
+    [Hash(-352393849)]
     public class IsXYDistBetweenPlayersNodeData : FootballAttributeNodeData {
         /// <summary>
         /// Backing fields are declared in the order of their EbxFieldMeta offsets (80, 84, 88 and
@@ -29,9 +29,9 @@ namespace Sdk.Ebx {
         /// appears on ToPlayer wherever that name is used, so it is tied to the name, not the
         /// class.
         /// </summary>
-        [global::Hash(1348866819)]
-        [global::EbxFieldMeta((ushort)24709, 80u, null, false, (ushort)0)]
-        [global::FieldIndex(15)]
+        [Hash(1348866819)]
+        [EbxFieldMeta((ushort)24709, 80u, null, false, (ushort)0)]
+        [FieldIndex(15)]
         public BlackboardPlayerId ToPlayer {
             get {
                 return this._ToPlayer;
@@ -41,9 +41,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::Hash(1971643944)]
-        [global::EbxFieldMeta((ushort)24709, 84u, null, false, (ushort)0)]
-        [global::FieldIndex(14)]
+        [Hash(1971643944)]
+        [EbxFieldMeta((ushort)24709, 84u, null, false, (ushort)0)]
+        [FieldIndex(14)]
         public BlackboardPlayerId FromPlayer {
             get {
                 return this._FromPlayer;
@@ -57,9 +57,9 @@ namespace Sdk.Ebx {
         /// YDistMin, XDistMin, XDistMax and YDistMax use the same hashes in
         /// IsXYDistToPlayerNodeData. A renamed property must keep its hash in both classes.
         /// </summary>
-        [global::Hash(-1932098805)]
-        [global::EbxFieldMeta((ushort)24883, 88u, null, false, (ushort)0)]
-        [global::FieldIndex(12)]
+        [Hash(-1932098805)]
+        [EbxFieldMeta((ushort)24883, 88u, null, false, (ushort)0)]
+        [FieldIndex(12)]
         public float YDistMin {
             get {
                 return this._YDistMin;
@@ -69,9 +69,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::Hash(793121463)]
-        [global::EbxFieldMeta((ushort)24883, 92u, null, false, (ushort)0)]
-        [global::FieldIndex(10)]
+        [Hash(793121463)]
+        [EbxFieldMeta((ushort)24883, 92u, null, false, (ushort)0)]
+        [FieldIndex(10)]
         public float XDistMin {
             get {
                 return this._XDistMin;
@@ -81,9 +81,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::Hash(1517514259)]
-        [global::EbxFieldMeta((ushort)24883, 96u, null, false, (ushort)0)]
-        [global::FieldIndex(11)]
+        [Hash(1517514259)]
+        [EbxFieldMeta((ushort)24883, 96u, null, false, (ushort)0)]
+        [FieldIndex(11)]
         public float XDistMax {
             get {
                 return this._XDistMax;
@@ -93,9 +93,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::Hash(-1503137961)]
-        [global::EbxFieldMeta((ushort)24883, 100u, null, false, (ushort)0)]
-        [global::FieldIndex(13)]
+        [Hash(-1503137961)]
+        [EbxFieldMeta((ushort)24883, 100u, null, false, (ushort)0)]
+        [FieldIndex(13)]
         public float YDistMax {
             get {
                 return this._YDistMax;
@@ -111,10 +111,10 @@ namespace Sdk.Ebx {
     /// offsets differ, because PlayerToCheck takes only the 80 slot. Each float then sits four
     /// bytes later: 84, 88, 92, 96.
     /// </summary>
-    [global::EbxClassMeta((ushort)49, (byte)8, (ushort)72, "FootballShared")]
-    [global::Guid("4ce504bc-09d1-e47d-ad17-6053d6ff8253")]
-    [global::TypeInfoGuid("e47d09d1-17ad-5360-d6ff-8253ec08ebd9")]
-    [global::Hash(664239163)]
+    [EbxClassMeta((ushort)49, (byte)8, (ushort)72, "FootballShared")]
+    [Guid("4ce504bc-09d1-e47d-ad17-6053d6ff8253")]
+    [TypeInfoGuid("e47d09d1-17ad-5360-d6ff-8253ec08ebd9")]
+    [Hash(664239163)]
     public class IsXYDistToPlayerNodeData : FootballAttributeNodeData {
         /// <summary>
         /// Declaration order follows the offsets: YDistMax at 84 comes before XDistMin at 88,
@@ -126,9 +126,9 @@ namespace Sdk.Ebx {
         protected float _XDistMax;
         protected float _YDistMin;
         
-        [global::Hash(-1954893807)]
-        [global::EbxFieldMeta((ushort)24709, 80u, null, false, (ushort)0)]
-        [global::FieldIndex(14)]
+        [Hash(-1954893807)]
+        [EbxFieldMeta((ushort)24709, 80u, null, false, (ushort)0)]
+        [FieldIndex(14)]
         public BlackboardPlayerId PlayerToCheck {
             get {
                 return this._PlayerToCheck;
@@ -138,9 +138,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::Hash(-1503137961)]
-        [global::EbxFieldMeta((ushort)24883, 84u, null, false, (ushort)0)]
-        [global::FieldIndex(13)]
+        [Hash(-1503137961)]
+        [EbxFieldMeta((ushort)24883, 84u, null, false, (ushort)0)]
+        [FieldIndex(13)]
         public float YDistMax {
             get {
                 return this._YDistMax;
@@ -150,9 +150,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::Hash(793121463)]
-        [global::EbxFieldMeta((ushort)24883, 88u, null, false, (ushort)0)]
-        [global::FieldIndex(10)]
+        [Hash(793121463)]
+        [EbxFieldMeta((ushort)24883, 88u, null, false, (ushort)0)]
+        [FieldIndex(10)]
         public float XDistMin {
             get {
                 return this._XDistMin;
@@ -162,9 +162,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::Hash(1517514259)]
-        [global::EbxFieldMeta((ushort)24883, 92u, null, false, (ushort)0)]
-        [global::FieldIndex(11)]
+        [Hash(1517514259)]
+        [EbxFieldMeta((ushort)24883, 92u, null, false, (ushort)0)]
+        [FieldIndex(11)]
         public float XDistMax {
             get {
                 return this._XDistMax;
@@ -174,9 +174,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::Hash(-1932098805)]
-        [global::EbxFieldMeta((ushort)24883, 96u, null, false, (ushort)0)]
-        [global::FieldIndex(12)]
+        [Hash(-1932098805)]
+        [EbxFieldMeta((ushort)24883, 96u, null, false, (ushort)0)]
+        [FieldIndex(12)]
         public float YDistMin {
             get {
                 return this._YDistMin;
@@ -191,17 +191,17 @@ namespace Sdk.Ebx {
     /// This and the following Is*NodeData classes with size 56 each hold only 4-byte slots at 80
     /// and 84, or one slot at 80.
     /// </summary>
-    [global::EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared")]
-    [global::Guid("8d31f466-daed-30ca-d108-395130da2dcc")]
-    [global::TypeInfoGuid("30cadaed-08d1-5139-30da-2dcc6cd19789")]
-    [global::Hash(-279128474)]
+    [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [Guid("8d31f466-daed-30ca-d108-395130da2dcc")]
+    [TypeInfoGuid("30cadaed-08d1-5139-30da-2dcc6cd19789")]
+    [Hash(-279128474)]
     public class IsZoneCalloutNodeData : FootballAttributeNodeData {
         protected BtZoneCallout _ZoneCallout;
         protected BlackboardReceiverSide _ReceiverSideKey;
         
-        [global::Hash(-1051571898)]
-        [global::EbxFieldMeta((ushort)24709, 80u, null, false, (ushort)0)]
-        [global::FieldIndex(10)]
+        [Hash(-1051571898)]
+        [EbxFieldMeta((ushort)24709, 80u, null, false, (ushort)0)]
+        [FieldIndex(10)]
         public BtZoneCallout ZoneCallout {
             get {
                 return this._ZoneCallout;
@@ -211,9 +211,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::Hash(1499319326)]
-        [global::EbxFieldMeta((ushort)24709, 84u, null, false, (ushort)0)]
-        [global::FieldIndex(11)]
+        [Hash(1499319326)]
+        [EbxFieldMeta((ushort)24709, 84u, null, false, (ushort)0)]
+        [FieldIndex(11)]
         public BlackboardReceiverSide ReceiverSideKey {
             get {
                 return this._ReceiverSideKey;
@@ -224,17 +224,17 @@ namespace Sdk.Ebx {
         }
     }
     
-    [global::EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared")]
-    [global::Guid("84125860-7da9-3329-ff60-c822dcb2a533")]
-    [global::TypeInfoGuid("33297da9-60ff-22c8-dcb2-a533a28a2006")]
-    [global::Hash(-1312793635)]
+    [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [Guid("84125860-7da9-3329-ff60-c822dcb2a533")]
+    [TypeInfoGuid("33297da9-60ff-22c8-dcb2-a533a28a2006")]
+    [Hash(-1312793635)]
     public class IsZoneDefenderCoveringNodeData : FootballAttributeNodeData {
         protected BtDefenderZone _DefenderZone;
         protected BlackboardPlayerId _Receiver;
         
-        [global::Hash(-257871784)]
-        [global::EbxFieldMeta((ushort)24709, 80u, null, false, (ushort)0)]
-        [global::FieldIndex(10)]
+        [Hash(-257871784)]
+        [EbxFieldMeta((ushort)24709, 80u, null, false, (ushort)0)]
+        [FieldIndex(10)]
         public BtDefenderZone DefenderZone {
             get {
                 return this._DefenderZone;
@@ -244,9 +244,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::Hash(-1372607298)]
-        [global::EbxFieldMeta((ushort)24709, 84u, null, false, (ushort)0)]
-        [global::FieldIndex(11)]
+        [Hash(-1372607298)]
+        [EbxFieldMeta((ushort)24709, 84u, null, false, (ushort)0)]
+        [FieldIndex(11)]
         public BlackboardPlayerId Receiver {
             get {
                 return this._Receiver;
@@ -257,16 +257,16 @@ namespace Sdk.Ebx {
         }
     }
     
-    [global::EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared")]
-    [global::Guid("de52ded6-dee8-0cb9-a48c-33b22e956bd7")]
-    [global::TypeInfoGuid("0cb9dee8-8ca4-b233-2e95-6bd70dc7c734")]
-    [global::Hash(728994703)]
+    [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [Guid("de52ded6-dee8-0cb9-a48c-33b22e956bd7")]
+    [TypeInfoGuid("0cb9dee8-8ca4-b233-2e95-6bd70dc7c734")]
+    [Hash(728994703)]
     public class IsZonePriorityNodeData : FootballAttributeNodeData {
         protected BtZonePriority _ZonePriority;
         
-        [global::Hash(390562295)]
-        [global::EbxFieldMeta((ushort)24709, 80u, null, false, (ushort)0)]
-        [global::FieldIndex(10)]
+        [Hash(390562295)]
+        [EbxFieldMeta((ushort)24709, 80u, null, false, (ushort)0)]
+        [FieldIndex(10)]
         public BtZonePriority ZonePriority {
             get {
                 return this._ZonePriority;
@@ -280,10 +280,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// The class size is 64, not 56, because four 4-byte fields run from offset 80 to 92.
     /// </summary>
-    [global::EbxClassMeta((ushort)49, (byte)8, (ushort)64, "FootballShared")]
-    [global::Guid("cd311085-573c-491e-79a3-0c289d9635ba")]
-    [global::TypeInfoGuid("491e573c-a379-280c-9d96-35ba420acf62")]
-    [global::Hash(1907266234)]
+    [EbxClassMeta((ushort)49, (byte)8, (ushort)64, "FootballShared")]
+    [Guid("cd311085-573c-491e-79a3-0c289d9635ba")]
+    [TypeInfoGuid("491e573c-a379-280c-9d96-35ba420acf62")]
+    [Hash(1907266234)]
     public class IsZoneThreatNodeData : FootballAttributeNodeData {
         /// <summary>
         /// Receiver has FieldIndex 13 but the lowest offset. Index order and layout order are
@@ -298,9 +298,9 @@ namespace Sdk.Ebx {
         /// </summary>
         protected bool _OverrideZoneYBounds;
         
-        [global::Hash(-1372607298)]
-        [global::EbxFieldMeta((ushort)24709, 80u, null, false, (ushort)0)]
-        [global::FieldIndex(13)]
+        [Hash(-1372607298)]
+        [EbxFieldMeta((ushort)24709, 80u, null, false, (ushort)0)]
+        [FieldIndex(13)]
         public BlackboardPlayerId Receiver {
             get {
                 return this._Receiver;
@@ -310,9 +310,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::Hash(779421224)]
-        [global::EbxFieldMeta((ushort)24883, 84u, null, false, (ushort)0)]
-        [global::FieldIndex(11)]
+        [Hash(779421224)]
+        [EbxFieldMeta((ushort)24883, 84u, null, false, (ushort)0)]
+        [FieldIndex(11)]
         public float MinYDistFromLOS {
             get {
                 return this._MinYDistFromLOS;
@@ -322,9 +322,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::Hash(1295616687)]
-        [global::EbxFieldMeta((ushort)24883, 88u, null, false, (ushort)0)]
-        [global::FieldIndex(12)]
+        [Hash(1295616687)]
+        [EbxFieldMeta((ushort)24883, 88u, null, false, (ushort)0)]
+        [FieldIndex(12)]
         public float MaxYDistFromLOS {
             get {
                 return this._MaxYDistFromLOS;
@@ -334,9 +334,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::Hash(1665646922)]
-        [global::EbxFieldMeta((ushort)24739, 92u, null, false, (ushort)0)]
-        [global::FieldIndex(10)]
+        [Hash(1665646922)]
+        [EbxFieldMeta((ushort)24739, 92u, null, false, (ushort)0)]
+        [FieldIndex(10)]
         public bool OverrideZoneYBounds {
             get {
                 return this._OverrideZoneYBounds;
@@ -347,16 +347,16 @@ namespace Sdk.Ebx {
         }
     }
     
-    [global::EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared")]
-    [global::Guid("d266dc9e-8ef5-5129-fa85-6fc344a8df20")]
-    [global::TypeInfoGuid("51298ef5-85fa-c36f-44a8-df20cb8ab291")]
-    [global::Hash(1591335043)]
+    [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [Guid("d266dc9e-8ef5-5129-fa85-6fc344a8df20")]
+    [TypeInfoGuid("51298ef5-85fa-c36f-44a8-df20cb8ab291")]
+    [Hash(1591335043)]
     public class IsZoneTypeNodeData : FootballAttributeNodeData {
         protected BtZoneNum _ZoneType;
         
-        [global::Hash(-705136546)]
-        [global::EbxFieldMeta((ushort)24709, 80u, null, false, (ushort)0)]
-        [global::FieldIndex(10)]
+        [Hash(-705136546)]
+        [EbxFieldMeta((ushort)24709, 80u, null, false, (ushort)0)]
+        [FieldIndex(10)]
         public BtZoneNum ZoneType {
             get {
                 return this._ZoneType;
@@ -371,12 +371,12 @@ namespace Sdk.Ebx {
     /// Loadout entry for one character slot. It holds four lists of references, a selector
     /// reference, three strings, the slot type and a Z order.
     /// </summary>
-    [global::EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballCharacterExtensionShared")]
-    [global::Guid("4db4fd46-06a5-41c3-f4b9-fcdd8714b96e")]
-    [global::TypeInfoGuid("41c306a5-b9f4-ddfc-8714-b96ead07e18e")]
-    [global::Hash(-853924453)]
+    [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballCharacterExtensionShared")]
+    [Guid("4db4fd46-06a5-41c3-f4b9-fcdd8714b96e")]
+    [TypeInfoGuid("41c306a5-b9f4-ddfc-8714-b96ead07e18e")]
+    [Hash(-853924453)]
     public class ItemLoadoutElement : Asset {
-        protected global::Sdk.PointerRef _ItemSelector;
+        protected PointerRef _ItemSelector;
         protected CString _FallbackItemAssetNames;
         protected CString _ItemAssetName;
         protected CString _ItemInstanceTag;
@@ -386,19 +386,19 @@ namespace Sdk.Ebx {
         /// Each list starts out empty rather than null, so a newly built element can be added to
         /// without any setup.
         /// </summary>
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Blends = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Transforms = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _FieldOverrides = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _PaletteMods = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _Blends = new global::System.Collections.Generic.List<PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _Transforms = new global::System.Collections.Generic.List<PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _FieldOverrides = new global::System.Collections.Generic.List<PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _PaletteMods = new global::System.Collections.Generic.List<PointerRef>();
         
         /// <summary>
         /// The list fields carry a referenced type in their EbxFieldMeta, which names what each
         /// PointerRef in the list should point at.
         /// </summary>
-        [global::Hash(1829395238)]
-        [global::EbxFieldMeta((ushort)68, 32u, typeof(FootballCharacterBlend), true, (ushort)49)]
-        [global::FieldIndex(5)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> Blends {
+        [Hash(1829395238)]
+        [EbxFieldMeta((ushort)68, 32u, typeof(FootballCharacterBlend), true, (ushort)49)]
+        [FieldIndex(5)]
+        public global::System.Collections.Generic.List<PointerRef> Blends {
             get {
                 return this._Blends;
             }
@@ -407,10 +407,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::Hash(492392700)]
-        [global::EbxFieldMeta((ushort)68, 40u, typeof(LoadoutItemTransform), true, (ushort)49)]
-        [global::FieldIndex(9)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> Transforms {
+        [Hash(492392700)]
+        [EbxFieldMeta((ushort)68, 40u, typeof(LoadoutItemTransform), true, (ushort)49)]
+        [FieldIndex(9)]
+        public global::System.Collections.Generic.List<PointerRef> Transforms {
             get {
                 return this._Transforms;
             }
@@ -419,10 +419,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::Hash(-1349922705)]
-        [global::EbxFieldMeta((ushort)68, 48u, typeof(FootballCharacterOverride), true, (ushort)49)]
-        [global::FieldIndex(8)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> FieldOverrides {
+        [Hash(-1349922705)]
+        [EbxFieldMeta((ushort)68, 48u, typeof(FootballCharacterOverride), true, (ushort)49)]
+        [FieldIndex(8)]
+        public global::System.Collections.Generic.List<PointerRef> FieldOverrides {
             get {
                 return this._FieldOverrides;
             }
@@ -435,10 +435,10 @@ namespace Sdk.Ebx {
         /// ItemSelector is a single reference, not a list, and sits between the list slots at 48
         /// and 80. This is why declaration order here does not group the lists together.
         /// </summary>
-        [global::Hash(1398448679)]
-        [global::EbxFieldMeta((ushort)49, 56u, typeof(VanityItemData), false, (ushort)0)]
-        [global::FieldIndex(3)]
-        public global::Sdk.PointerRef ItemSelector {
+        [Hash(1398448679)]
+        [EbxFieldMeta((ushort)49, 56u, typeof(VanityItemData), false, (ushort)0)]
+        [FieldIndex(3)]
+        public PointerRef ItemSelector {
             get {
                 return this._ItemSelector;
             }
@@ -447,9 +447,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::Hash(-1144735349)]
-        [global::EbxFieldMeta((ushort)8307, 64u, null, false, (ushort)0)]
-        [global::FieldIndex(7)]
+        [Hash(-1144735349)]
+        [EbxFieldMeta((ushort)8307, 64u, null, false, (ushort)0)]
+        [FieldIndex(7)]
         public CString FallbackItemAssetNames {
             get {
                 return this._FallbackItemAssetNames;
@@ -459,9 +459,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::Hash(-1561981566)]
-        [global::EbxFieldMeta((ushort)8307, 72u, null, false, (ushort)0)]
-        [global::FieldIndex(2)]
+        [Hash(-1561981566)]
+        [EbxFieldMeta((ushort)8307, 72u, null, false, (ushort)0)]
+        [FieldIndex(2)]
         public CString ItemAssetName {
             get {
                 return this._ItemAssetName;
@@ -475,10 +475,10 @@ namespace Sdk.Ebx {
         /// PaletteMods is declared last among the lists but sits at offset 80, after the two
         /// strings.
         /// </summary>
-        [global::Hash(-1873713575)]
-        [global::EbxFieldMeta((ushort)68, 80u, typeof(LoadoutSlotPalettization), true, (ushort)49)]
-        [global::FieldIndex(4)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> PaletteMods {
+        [Hash(-1873713575)]
+        [EbxFieldMeta((ushort)68, 80u, typeof(LoadoutSlotPalettization), true, (ushort)49)]
+        [FieldIndex(4)]
+        public global::System.Collections.Generic.List<PointerRef> PaletteMods {
             get {
                 return this._PaletteMods;
             }
@@ -487,9 +487,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::Hash(378202765)]
-        [global::EbxFieldMeta((ushort)8307, 88u, null, false, (ushort)0)]
-        [global::FieldIndex(6)]
+        [Hash(378202765)]
+        [EbxFieldMeta((ushort)8307, 88u, null, false, (ushort)0)]
+        [FieldIndex(6)]
         public CString ItemInstanceTag {
             get {
                 return this._ItemInstanceTag;
@@ -499,9 +499,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::Hash(-1188636361)]
-        [global::EbxFieldMeta((ushort)24709, 96u, null, false, (ushort)0)]
-        [global::FieldIndex(1)]
+        [Hash(-1188636361)]
+        [EbxFieldMeta((ushort)24709, 96u, null, false, (ushort)0)]
+        [FieldIndex(1)]
         public LoadoutSlot_DBE SlotType {
             get {
                 return this._SlotType;
@@ -514,9 +514,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// ZOrder at offset 100 is the last 4-byte slot, following SlotType at 96.
         /// </summary>
-        [global::Hash(-1312778921)]
-        [global::EbxFieldMeta((ushort)24819, 100u, null, false, (ushort)0)]
-        [global::FieldIndex(10)]
+        [Hash(-1312778921)]
+        [EbxFieldMeta((ushort)24819, 100u, null, false, (ushort)0)]
+        [FieldIndex(10)]
         public int ZOrder {
             get {
                 return this._ZOrder;
@@ -530,10 +530,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Image reference for an item, with an on-disc asset id and a URI string.
     /// </summary>
-    [global::EbxClassMeta((ushort)49, (byte)8, (ushort)16, "GstItemsShared")]
-    [global::Guid("a9cd4cc4-90e4-c3b7-9dbb-0fb369cdf1f1")]
-    [global::TypeInfoGuid("c3b790e4-bb9d-b30f-69cd-f1f160d677e3")]
-    [global::Hash(-1119457104)]
+    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "GstItemsShared")]
+    [Guid("a9cd4cc4-90e4-c3b7-9dbb-0fb369cdf1f1")]
+    [TypeInfoGuid("c3b790e4-bb9d-b30f-69cd-f1f160d677e3")]
+    [Hash(-1119457104)]
     public class ItemSwappableImage : DataContainer {
         protected CString __id;
         protected CString _DiscAssetId;
@@ -543,11 +543,11 @@ namespace Sdk.Ebx {
         /// __Id is transient and has FieldIndex -2, placing it outside the regular numbered fields.
         /// Its getter can return a value that was never stored.
         /// </summary>
-        [global::IsTransient]
-        [global::DisplayName("Id")]
-        [global::Category("Annotations")]
-        [global::EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
-        [global::FieldIndex(-2)]
+        [IsTransient]
+        [DisplayName("Id")]
+        [Category("Annotations")]
+        [EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+        [FieldIndex(-2)]
         public CString __Id {
             // Reading goes through GetId, so after setting an empty id the getter returns a name
             // built from the type, not the empty value.
@@ -559,9 +559,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::Hash(-1532955146)]
-        [global::EbxFieldMeta((ushort)8307, 24u, null, false, (ushort)0)]
-        [global::FieldIndex(0)]
+        [Hash(-1532955146)]
+        [EbxFieldMeta((ushort)8307, 24u, null, false, (ushort)0)]
+        [FieldIndex(0)]
         public CString DiscAssetId {
             get {
                 return this._DiscAssetId;
@@ -571,9 +571,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::Hash(375560882)]
-        [global::EbxFieldMeta((ushort)8307, 32u, null, false, (ushort)0)]
-        [global::FieldIndex(1)]
+        [Hash(375560882)]
+        [EbxFieldMeta((ushort)8307, 32u, null, false, (ushort)0)]
+        [FieldIndex(1)]
         public CString NetresUri {
             get {
                 return this._NetresUri;
@@ -591,11 +591,11 @@ namespace Sdk.Ebx {
         /// </summary>
         protected virtual CString GetId() {
             if (((string)this.__id == "")) {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
+                if (GlobalAttributes.DisplayModuleInClassId) {
                     // The attribute is read from the runtime type, so a subclass without its own
                     // EbxClassMeta gets the fallback name without a prefix. A subclass with its
                     // own attribute gets its own namespace.
-                    global::EbxClassMetaAttribute classAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                    EbxClassMetaAttribute classAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     if (((classAttribute != null) 
                                 && (classAttribute.Namespace != ""))) {
                         return classAttribute.Namespace + "." + this.GetType().Name;
@@ -612,23 +612,23 @@ namespace Sdk.Ebx {
     /// UI data for an item: text ids for the description and the short, medium and long names, plus
     /// one texture reference.
     /// </summary>
-    [global::EbxClassMeta((ushort)49, (byte)8, (ushort)32, "GstItemsShared")]
-    [global::Guid("ca076ad7-ab0d-1ab7-58db-e97c1716f64d")]
-    [global::TypeInfoGuid("1ab7ab0d-db58-7ce9-1716-f64dc14edde6")]
-    [global::Hash(-1181756359)]
+    [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "GstItemsShared")]
+    [Guid("ca076ad7-ab0d-1ab7-58db-e97c1716f64d")]
+    [TypeInfoGuid("1ab7ab0d-db58-7ce9-1716-f64dc14edde6")]
+    [Hash(-1181756359)]
     public class ItemUiMetaData : DataContainer {
         protected CString __id;
         protected CString _DescriptionId;
         protected CString _ShortNameId;
-        protected global::Sdk.PointerRef _Texture;
+        protected PointerRef _Texture;
         protected CString _LongNameId;
         protected CString _MediumNameId;
         
-        [global::IsTransient]
-        [global::DisplayName("Id")]
-        [global::Category("Annotations")]
-        [global::EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
-        [global::FieldIndex(-2)]
+        [IsTransient]
+        [DisplayName("Id")]
+        [Category("Annotations")]
+        [EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+        [FieldIndex(-2)]
         public CString __Id {
             get {
                 return this.GetId();
@@ -638,9 +638,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::Hash(-52811094)]
-        [global::EbxFieldMeta((ushort)8307, 24u, null, false, (ushort)0)]
-        [global::FieldIndex(4)]
+        [Hash(-52811094)]
+        [EbxFieldMeta((ushort)8307, 24u, null, false, (ushort)0)]
+        [FieldIndex(4)]
         public CString DescriptionId {
             get {
                 return this._DescriptionId;
@@ -650,9 +650,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::Hash(-1506182440)]
-        [global::EbxFieldMeta((ushort)8307, 32u, null, false, (ushort)0)]
-        [global::FieldIndex(3)]
+        [Hash(-1506182440)]
+        [EbxFieldMeta((ushort)8307, 32u, null, false, (ushort)0)]
+        [FieldIndex(3)]
         public CString ShortNameId {
             get {
                 return this._ShortNameId;
@@ -662,10 +662,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::Hash(-1130374495)]
-        [global::EbxFieldMeta((ushort)49, 40u, typeof(TextureAsset), false, (ushort)0)]
-        [global::FieldIndex(0)]
-        public global::Sdk.PointerRef Texture {
+        [Hash(-1130374495)]
+        [EbxFieldMeta((ushort)49, 40u, typeof(TextureAsset), false, (ushort)0)]
+        [FieldIndex(0)]
+        public PointerRef Texture {
             get {
                 return this._Texture;
             }
@@ -674,9 +674,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::Hash(1423908690)]
-        [global::EbxFieldMeta((ushort)8307, 48u, null, false, (ushort)0)]
-        [global::FieldIndex(1)]
+        [Hash(1423908690)]
+        [EbxFieldMeta((ushort)8307, 48u, null, false, (ushort)0)]
+        [FieldIndex(1)]
         public CString LongNameId {
             get {
                 return this._LongNameId;
@@ -686,9 +686,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::Hash(-2027111818)]
-        [global::EbxFieldMeta((ushort)8307, 56u, null, false, (ushort)0)]
-        [global::FieldIndex(2)]
+        [Hash(-2027111818)]
+        [EbxFieldMeta((ushort)8307, 56u, null, false, (ushort)0)]
+        [FieldIndex(2)]
         public CString MediumNameId {
             get {
                 return this._MediumNameId;
@@ -704,8 +704,8 @@ namespace Sdk.Ebx {
         /// </summary>
         protected virtual CString GetId() {
             if (((string)this.__id == "")) {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
-                    global::EbxClassMetaAttribute classAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    EbxClassMetaAttribute classAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     if (((classAttribute != null) 
                                 && (classAttribute.Namespace != ""))) {
                         return classAttribute.Namespace + "." + this.GetType().Name;
@@ -721,16 +721,16 @@ namespace Sdk.Ebx {
     /// Value-style holder for a list of joint swap sets. It overrides Equals and GetHashCode, and
     /// both depend on the list object's identity.
     /// </summary>
-    [global::EbxClassMeta((ushort)34, (byte)8, (ushort)8, "PostPoseExtensionShared")]
-    [global::Guid("aa68f7d7-667c-62fb-9e15-03c5c8361ef1")]
-    [global::TypeInfoGuid("62fb667c-159e-c503-c836-1ef11688e50b")]
-    [global::Hash(-198798580)]
+    [EbxClassMeta((ushort)34, (byte)8, (ushort)8, "PostPoseExtensionShared")]
+    [Guid("aa68f7d7-667c-62fb-9e15-03c5c8361ef1")]
+    [TypeInfoGuid("62fb667c-159e-c503-c836-1ef11688e50b")]
+    [Hash(-198798580)]
     public class JointOffsetSwaps {
         protected global::System.Collections.Generic.List<JointOffsetSwapSet> _SwapSets = new global::System.Collections.Generic.List<JointOffsetSwapSet>();
         
-        [global::Hash(251126642)]
-        [global::EbxFieldMeta((ushort)68, 0u, typeof(JointOffsetSwapSet), true, (ushort)34)]
-        [global::FieldIndex(0)]
+        [Hash(251126642)]
+        [EbxFieldMeta((ushort)68, 0u, typeof(JointOffsetSwapSet), true, (ushort)34)]
+        [FieldIndex(0)]
         public global::System.Collections.Generic.List<JointOffsetSwapSet> SwapSets {
             get {
                 return this._SwapSets;
@@ -776,17 +776,17 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Pair of joint names. Equality is by the text of both names.
     /// </summary>
-    [global::EbxClassMeta((ushort)34, (byte)8, (ushort)8, "PostPoseExtensionShared")]
-    [global::Guid("655a3eca-1ce9-d774-50b1-ac0c93d9cc51")]
-    [global::TypeInfoGuid("d7741ce9-b150-0cac-93d9-cc51c0fca5bb")]
-    [global::Hash(1815686972)]
+    [EbxClassMeta((ushort)34, (byte)8, (ushort)8, "PostPoseExtensionShared")]
+    [Guid("655a3eca-1ce9-d774-50b1-ac0c93d9cc51")]
+    [TypeInfoGuid("d7741ce9-b150-0cac-93d9-cc51c0fca5bb")]
+    [Hash(1815686972)]
     public class JointOffsetSwapSet {
         protected CString _OriginalJoint;
         protected CString _ReplacementJoint;
         
-        [global::Hash(606194152)]
-        [global::EbxFieldMeta((ushort)8307, 0u, null, false, (ushort)0)]
-        [global::FieldIndex(0)]
+        [Hash(606194152)]
+        [EbxFieldMeta((ushort)8307, 0u, null, false, (ushort)0)]
+        [FieldIndex(0)]
         public CString OriginalJoint {
             get {
                 return this._OriginalJoint;
@@ -796,9 +796,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::Hash(-1068074787)]
-        [global::EbxFieldMeta((ushort)8307, 8u, null, false, (ushort)0)]
-        [global::FieldIndex(1)]
+        [Hash(-1068074787)]
+        [EbxFieldMeta((ushort)8307, 8u, null, false, (ushort)0)]
+        [FieldIndex(1)]
         public CString ReplacementJoint {
             get {
                 return this._ReplacementJoint;
@@ -843,10 +843,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Entity data with no fields of its own. All of its content comes from EntityData.
     /// </summary>
-    [global::EbxClassMeta((ushort)49, (byte)8, (ushort)16, "FootballShared")]
-    [global::Guid("58c7294b-5e69-253b-1f0d-921bde083b09")]
-    [global::TypeInfoGuid("253b5e69-0d1f-1b92-de08-3b0969d8543c")]
-    [global::Hash(1763145595)]
+    [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "FootballShared")]
+    [Guid("58c7294b-5e69-253b-1f0d-921bde083b09")]
+    [TypeInfoGuid("253b5e69-0d1f-1b92-de08-3b0969d8543c")]
+    [Hash(1763145595)]
     public class JuiceStateEntityData : EntityData {
     }
 }

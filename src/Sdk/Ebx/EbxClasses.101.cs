@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// the meta size does not bound the last offsets. The layout comes only from the attributes, so
     /// moving a field's offset or type code changes what bytes it maps to.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)176, "Render")]
-    [global::GuidAttribute("2a306ef4-0cf9-2678-6f53-f2ddd20cdf9c")]
-    [global::HashAttribute(169166947)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)176, "Render")]
+    [GuidAttribute("2a306ef4-0cf9-2678-6f53-f2ddd20cdf9c")]
+    [HashAttribute(169166947)]
     public class MeshStreamingSettings : SystemSettings {
         protected CString _DumpInstanceListFileName;
         protected CString _DumpLoadedListFileName;
@@ -77,9 +77,9 @@ namespace Sdk.Ebx {
         /// The two CString fields sit at offsets 32 and 40, 8 bytes apart, with type code 115. The
         /// numeric fields start at 48.
         /// </summary>
-        [global::HashAttribute(-937997510)]
-        [global::EbxFieldMetaAttribute((ushort)115, 32u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(43)]
+        [HashAttribute(-937997510)]
+        [EbxFieldMetaAttribute((ushort)115, 32u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(43)]
         public CString DumpInstanceListFileName
         {
             get
@@ -91,9 +91,9 @@ namespace Sdk.Ebx {
                 this._DumpInstanceListFileName = value;
             }
         }
-        [global::HashAttribute(-838534716)]
-        [global::EbxFieldMetaAttribute((ushort)115, 40u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(41)]
+        [HashAttribute(-838534716)]
+        [EbxFieldMetaAttribute((ushort)115, 40u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(41)]
         public CString DumpLoadedListFileName
         {
             get
@@ -109,9 +109,9 @@ namespace Sdk.Ebx {
         /// From here, 4-byte fields are packed every 4 bytes from offset 48 to 156. Each offset
         /// must stay unique and 4 apart, or reads would overlap a neighbouring field.
         /// </summary>
-        [global::HashAttribute(-282529108)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 48u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-282529108)]
+        [EbxFieldMetaAttribute((ushort)16643, 48u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public uint PoolMaxAllocCount
         {
             get
@@ -123,9 +123,9 @@ namespace Sdk.Ebx {
                 this._PoolMaxAllocCount = value;
             }
         }
-        [global::HashAttribute(-682883058)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 52u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(29)]
+        [HashAttribute(-682883058)]
+        [EbxFieldMetaAttribute((ushort)16691, 52u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(29)]
         public float DistanceMin
         {
             get
@@ -137,9 +137,9 @@ namespace Sdk.Ebx {
                 this._DistanceMin = value;
             }
         }
-        [global::HashAttribute(-1465315108)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 56u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-1465315108)]
+        [EbxFieldMetaAttribute((ushort)16691, 56u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public float CpuPoolSizeScale
         {
             get
@@ -151,9 +151,9 @@ namespace Sdk.Ebx {
                 this._CpuPoolSizeScale = value;
             }
         }
-        [global::HashAttribute(1974186333)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 60u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(1974186333)]
+        [EbxFieldMetaAttribute((ushort)16643, 60u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public uint DefragSearchLimit
         {
             get
@@ -165,9 +165,9 @@ namespace Sdk.Ebx {
                 this._DefragSearchLimit = value;
             }
         }
-        [global::HashAttribute(-1807279305)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 64u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(52)]
+        [HashAttribute(-1807279305)]
+        [EbxFieldMetaAttribute((ushort)16643, 64u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(52)]
         public uint SweepablePageAllocationLimit
         {
             get
@@ -179,9 +179,9 @@ namespace Sdk.Ebx {
                 this._SweepablePageAllocationLimit = value;
             }
         }
-        [global::HashAttribute(-292261895)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 68u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(51)]
+        [HashAttribute(-292261895)]
+        [EbxFieldMetaAttribute((ushort)16643, 68u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(51)]
         public uint SweepableReservedPages
         {
             get
@@ -193,9 +193,9 @@ namespace Sdk.Ebx {
                 this._SweepableReservedPages = value;
             }
         }
-        [global::HashAttribute(714703546)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 72u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(64)]
+        [HashAttribute(714703546)]
+        [EbxFieldMetaAttribute((ushort)16643, 72u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(64)]
         public uint NumOfFramesToSplitMeshStreamWorkLoad
         {
             get
@@ -207,9 +207,9 @@ namespace Sdk.Ebx {
                 this._NumOfFramesToSplitMeshStreamWorkLoad = value;
             }
         }
-        [global::HashAttribute(-415588611)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 76u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(37)]
+        [HashAttribute(-415588611)]
+        [EbxFieldMetaAttribute((ushort)16643, 76u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(37)]
         public uint ListViewPageIndex
         {
             get
@@ -225,9 +225,9 @@ namespace Sdk.Ebx {
         /// Signed, with type code 16627, unlike the unsigned neighbours that use 16643. Changing
         /// the C# type without the type code would misread the stored bytes.
         /// </summary>
-        [global::HashAttribute(1351910396)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 80u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(1351910396)]
+        [EbxFieldMetaAttribute((ushort)16627, 80u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(21)]
         public int ForceValrono
         {
             get
@@ -239,9 +239,9 @@ namespace Sdk.Ebx {
                 this._ForceValrono = value;
             }
         }
-        [global::HashAttribute(-665605854)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 84u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(50)]
+        [HashAttribute(-665605854)]
+        [EbxFieldMetaAttribute((ushort)16643, 84u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(50)]
         public uint SweepableMinPages
         {
             get
@@ -253,9 +253,9 @@ namespace Sdk.Ebx {
                 this._SweepableMinPages = value;
             }
         }
-        [global::HashAttribute(-704897855)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 88u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(-704897855)]
+        [EbxFieldMetaAttribute((ushort)16643, 88u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(20)]
         public uint DefragJobCount
         {
             get
@@ -267,9 +267,9 @@ namespace Sdk.Ebx {
                 this._DefragJobCount = value;
             }
         }
-        [global::HashAttribute(659216442)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 92u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(48)]
+        [HashAttribute(659216442)]
+        [EbxFieldMetaAttribute((ushort)16643, 92u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(48)]
         public uint SweepablePageSize
         {
             get
@@ -281,9 +281,9 @@ namespace Sdk.Ebx {
                 this._SweepablePageSize = value;
             }
         }
-        [global::HashAttribute(-688512260)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 96u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(46)]
+        [HashAttribute(-688512260)]
+        [EbxFieldMetaAttribute((ushort)16643, 96u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(46)]
         public uint ReservedDistancedInstanceCount
         {
             get
@@ -295,9 +295,9 @@ namespace Sdk.Ebx {
                 this._ReservedDistancedInstanceCount = value;
             }
         }
-        [global::HashAttribute(1603283846)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 100u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(60)]
+        [HashAttribute(1603283846)]
+        [EbxFieldMetaAttribute((ushort)16643, 100u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(60)]
         public uint AsyncMemoryPoolUploadPoolBufferMinCount
         {
             get
@@ -309,9 +309,9 @@ namespace Sdk.Ebx {
                 this._AsyncMemoryPoolUploadPoolBufferMinCount = value;
             }
         }
-        [global::HashAttribute(1094126301)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 104u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(57)]
+        [HashAttribute(1094126301)]
+        [EbxFieldMetaAttribute((ushort)16643, 104u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(57)]
         public uint SweepableVirtualPoolMaxDelayedOperations
         {
             get
@@ -323,9 +323,9 @@ namespace Sdk.Ebx {
                 this._SweepableVirtualPoolMaxDelayedOperations = value;
             }
         }
-        [global::HashAttribute(1643765118)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 108u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(53)]
+        [HashAttribute(1643765118)]
+        [EbxFieldMetaAttribute((ushort)16627, 108u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(53)]
         public int SweepableDirectAllocationAlignmentWasteThreshold
         {
             get
@@ -337,9 +337,9 @@ namespace Sdk.Ebx {
                 this._SweepableDirectAllocationAlignmentWasteThreshold = value;
             }
         }
-        [global::HashAttribute(-343514210)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 112u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(45)]
+        [HashAttribute(-343514210)]
+        [EbxFieldMetaAttribute((ushort)16643, 112u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(45)]
         public uint ReservedPositionedInstanceCount
         {
             get
@@ -351,9 +351,9 @@ namespace Sdk.Ebx {
                 this._ReservedPositionedInstanceCount = value;
             }
         }
-        [global::HashAttribute(-1955863973)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 116u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1955863973)]
+        [EbxFieldMetaAttribute((ushort)16643, 116u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public uint PoolSize
         {
             get
@@ -365,9 +365,9 @@ namespace Sdk.Ebx {
                 this._PoolSize = value;
             }
         }
-        [global::HashAttribute(729106135)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 120u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(56)]
+        [HashAttribute(729106135)]
+        [EbxFieldMetaAttribute((ushort)16643, 120u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(56)]
         public uint SweepableVirtualPoolExtendVirtualSize
         {
             get
@@ -379,9 +379,9 @@ namespace Sdk.Ebx {
                 this._SweepableVirtualPoolExtendVirtualSize = value;
             }
         }
-        [global::HashAttribute(1868813234)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 124u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(1868813234)]
+        [EbxFieldMetaAttribute((ushort)16643, 124u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public uint PoolHeadroomSize
         {
             get
@@ -393,9 +393,9 @@ namespace Sdk.Ebx {
                 this._PoolHeadroomSize = value;
             }
         }
-        [global::HashAttribute(-1513039696)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 128u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(38)]
+        [HashAttribute(-1513039696)]
+        [EbxFieldMetaAttribute((ushort)16643, 128u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(38)]
         public uint ListViewSortOrder
         {
             get
@@ -407,9 +407,9 @@ namespace Sdk.Ebx {
                 this._ListViewSortOrder = value;
             }
         }
-        [global::HashAttribute(-1664818953)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 132u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-1664818953)]
+        [EbxFieldMetaAttribute((ushort)16643, 132u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public uint MaxUnloadCountPerFrame
         {
             get
@@ -421,9 +421,9 @@ namespace Sdk.Ebx {
                 this._MaxUnloadCountPerFrame = value;
             }
         }
-        [global::HashAttribute(-1419322702)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 136u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-1419322702)]
+        [EbxFieldMetaAttribute((ushort)16643, 136u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public uint DefragTransferLimit
         {
             get
@@ -435,9 +435,9 @@ namespace Sdk.Ebx {
                 this._DefragTransferLimit = value;
             }
         }
-        [global::HashAttribute(1394147163)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 140u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(49)]
+        [HashAttribute(1394147163)]
+        [EbxFieldMetaAttribute((ushort)16643, 140u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(49)]
         public uint SweepablePageAlign
         {
             get
@@ -449,9 +449,9 @@ namespace Sdk.Ebx {
                 this._SweepablePageAlign = value;
             }
         }
-        [global::HashAttribute(453346552)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 144u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(453346552)]
+        [EbxFieldMetaAttribute((ushort)16643, 144u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(22)]
         public uint MaxPendingLoadCount
         {
             get
@@ -466,9 +466,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The enum value takes the 4-byte slot at offset 148, with its own type code 16517.
         /// </summary>
-        [global::HashAttribute(1046114573)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 148u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(63)]
+        [HashAttribute(1046114573)]
+        [EbxFieldMetaAttribute((ushort)16517, 148u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(63)]
         public QualityLevel FreeStreamingQuality
         {
             get
@@ -480,9 +480,9 @@ namespace Sdk.Ebx {
                 this._FreeStreamingQuality = value;
             }
         }
-        [global::HashAttribute(-558767262)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 152u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(61)]
+        [HashAttribute(-558767262)]
+        [EbxFieldMetaAttribute((ushort)16643, 152u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(61)]
         public uint AsyncMemoryPoolUploadPoolBufferSize
         {
             get
@@ -494,9 +494,9 @@ namespace Sdk.Ebx {
                 this._AsyncMemoryPoolUploadPoolBufferSize = value;
             }
         }
-        [global::HashAttribute(1468283353)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 156u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(55)]
+        [HashAttribute(1468283353)]
+        [EbxFieldMetaAttribute((ushort)16643, 156u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(55)]
         public uint SweepableVirtualPoolInitialVirtualSize
         {
             get
@@ -513,9 +513,9 @@ namespace Sdk.Ebx {
         /// Declaration order here is offset order, not field index order; the field index is what
         /// orders them, for example Enable has index 1.
         /// </summary>
-        [global::HashAttribute(-1426869198)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 160u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-1426869198)]
+        [EbxFieldMetaAttribute((ushort)16547, 160u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public bool CpuPoolEnabled
         {
             get
@@ -527,9 +527,9 @@ namespace Sdk.Ebx {
                 this._CpuPoolEnabled = value;
             }
         }
-        [global::HashAttribute(-701279436)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 161u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(40)]
+        [HashAttribute(-701279436)]
+        [EbxFieldMetaAttribute((ushort)16547, 161u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(40)]
         public bool DumpLoadedList
         {
             get
@@ -545,9 +545,9 @@ namespace Sdk.Ebx {
         /// Field index 1 is the lowest in this class, while byte offsets follow a different order
         /// than field indices.
         /// </summary>
-        [global::HashAttribute(1801454726)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 162u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1801454726)]
+        [EbxFieldMetaAttribute((ushort)16547, 162u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public bool Enable
         {
             get
@@ -559,9 +559,9 @@ namespace Sdk.Ebx {
                 this._Enable = value;
             }
         }
-        [global::HashAttribute(1660765892)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 163u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(1660765892)]
+        [EbxFieldMetaAttribute((ushort)16547, 163u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(25)]
         public bool PrioritizeVisibleLoadsEnable
         {
             get
@@ -573,9 +573,9 @@ namespace Sdk.Ebx {
                 this._PrioritizeVisibleLoadsEnable = value;
             }
         }
-        [global::HashAttribute(-2071255753)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 164u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(-2071255753)]
+        [EbxFieldMetaAttribute((ushort)16547, 164u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(28)]
         public bool PrioritizeNearestPointEnable
         {
             get
@@ -587,9 +587,9 @@ namespace Sdk.Ebx {
                 this._PrioritizeNearestPointEnable = value;
             }
         }
-        [global::HashAttribute(-490660791)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 165u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-490660791)]
+        [EbxFieldMetaAttribute((ushort)16547, 165u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public bool PrioritySpuJobEnable
         {
             get
@@ -601,9 +601,9 @@ namespace Sdk.Ebx {
                 this._PrioritySpuJobEnable = value;
             }
         }
-        [global::HashAttribute(1361071853)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 166u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1361071853)]
+        [EbxFieldMetaAttribute((ushort)16547, 166u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool UpdateJobEnable
         {
             get
@@ -615,9 +615,9 @@ namespace Sdk.Ebx {
                 this._UpdateJobEnable = value;
             }
         }
-        [global::HashAttribute(839080358)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 167u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(44)]
+        [HashAttribute(839080358)]
+        [EbxFieldMetaAttribute((ushort)16547, 167u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(44)]
         public bool DumpPoolAllocations
         {
             get
@@ -629,9 +629,9 @@ namespace Sdk.Ebx {
                 this._DumpPoolAllocations = value;
             }
         }
-        [global::HashAttribute(-1372626625)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 168u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(54)]
+        [HashAttribute(-1372626625)]
+        [EbxFieldMetaAttribute((ushort)16547, 168u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(54)]
         public bool SweepableUseVirtualPool
         {
             get
@@ -643,9 +643,9 @@ namespace Sdk.Ebx {
                 this._SweepableUseVirtualPool = value;
             }
         }
-        [global::HashAttribute(990095774)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 169u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(31)]
+        [HashAttribute(990095774)]
+        [EbxFieldMetaAttribute((ushort)16547, 169u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(31)]
         public bool DrawStatsEnable
         {
             get
@@ -657,9 +657,9 @@ namespace Sdk.Ebx {
                 this._DrawStatsEnable = value;
             }
         }
-        [global::HashAttribute(1763427779)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 170u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(1763427779)]
+        [EbxFieldMetaAttribute((ushort)16547, 170u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(23)]
         public bool PrioritizeVisibleMeshesFirstEnable
         {
             get
@@ -671,9 +671,9 @@ namespace Sdk.Ebx {
                 this._PrioritizeVisibleMeshesFirstEnable = value;
             }
         }
-        [global::HashAttribute(-82872626)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 171u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-82872626)]
+        [EbxFieldMetaAttribute((ushort)16547, 171u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public bool DxImmutableUsageEnable
         {
             get
@@ -685,9 +685,9 @@ namespace Sdk.Ebx {
                 this._DxImmutableUsageEnable = value;
             }
         }
-        [global::HashAttribute(810928603)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 172u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(42)]
+        [HashAttribute(810928603)]
+        [EbxFieldMetaAttribute((ushort)16547, 172u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(42)]
         public bool DumpInstanceList
         {
             get
@@ -699,9 +699,9 @@ namespace Sdk.Ebx {
                 this._DumpInstanceList = value;
             }
         }
-        [global::HashAttribute(-721796052)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 173u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-721796052)]
+        [EbxFieldMetaAttribute((ushort)16547, 173u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public bool DefragTransfersEnable
         {
             get
@@ -713,9 +713,9 @@ namespace Sdk.Ebx {
                 this._DefragTransfersEnable = value;
             }
         }
-        [global::HashAttribute(-135211886)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 174u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-135211886)]
+        [EbxFieldMetaAttribute((ushort)16547, 174u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public bool AsyncCreatesEnable
         {
             get
@@ -727,9 +727,9 @@ namespace Sdk.Ebx {
                 this._AsyncCreatesEnable = value;
             }
         }
-        [global::HashAttribute(816769052)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 175u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(816769052)]
+        [EbxFieldMetaAttribute((ushort)16547, 175u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public bool UpdateEnable
         {
             get
@@ -741,9 +741,9 @@ namespace Sdk.Ebx {
                 this._UpdateEnable = value;
             }
         }
-        [global::HashAttribute(92303933)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 176u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(92303933)]
+        [EbxFieldMetaAttribute((ushort)16547, 176u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public bool OverridePoolSizes
         {
             get
@@ -755,9 +755,9 @@ namespace Sdk.Ebx {
                 this._OverridePoolSizes = value;
             }
         }
-        [global::HashAttribute(425269302)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 177u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(36)]
+        [HashAttribute(425269302)]
+        [EbxFieldMetaAttribute((ushort)16547, 177u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(36)]
         public bool DrawNonStreamedListEnable
         {
             get
@@ -769,9 +769,9 @@ namespace Sdk.Ebx {
                 this._DrawNonStreamedListEnable = value;
             }
         }
-        [global::HashAttribute(1852465747)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 178u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1852465747)]
+        [EbxFieldMetaAttribute((ushort)16547, 178u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public bool InstantUnloadingEnable
         {
             get
@@ -783,9 +783,9 @@ namespace Sdk.Ebx {
                 this._InstantUnloadingEnable = value;
             }
         }
-        [global::HashAttribute(-576516321)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 179u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(59)]
+        [HashAttribute(-576516321)]
+        [EbxFieldMetaAttribute((ushort)16547, 179u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(59)]
         public bool UseAsyncMemoryPool
         {
             get
@@ -797,9 +797,9 @@ namespace Sdk.Ebx {
                 this._UseAsyncMemoryPool = value;
             }
         }
-        [global::HashAttribute(-1892150906)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 180u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(58)]
+        [HashAttribute(-1892150906)]
+        [EbxFieldMetaAttribute((ushort)16547, 180u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(58)]
         public bool SweepableVirtualPoolCanDelayAllocations
         {
             get
@@ -811,9 +811,9 @@ namespace Sdk.Ebx {
                 this._SweepableVirtualPoolCanDelayAllocations = value;
             }
         }
-        [global::HashAttribute(-1520077680)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 181u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(35)]
+        [HashAttribute(-1520077680)]
+        [EbxFieldMetaAttribute((ushort)16547, 181u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(35)]
         public bool DrawMeshListEnable
         {
             get
@@ -825,9 +825,9 @@ namespace Sdk.Ebx {
                 this._DrawMeshListEnable = value;
             }
         }
-        [global::HashAttribute(556246849)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 182u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(32)]
+        [HashAttribute(556246849)]
+        [EbxFieldMetaAttribute((ushort)16547, 182u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(32)]
         public bool DrawMissingListEnable
         {
             get
@@ -839,9 +839,9 @@ namespace Sdk.Ebx {
                 this._DrawMissingListEnable = value;
             }
         }
-        [global::HashAttribute(-912520895)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 183u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(62)]
+        [HashAttribute(-912520895)]
+        [EbxFieldMetaAttribute((ushort)16547, 183u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(62)]
         public bool UseInputAssemblyAsSRV
         {
             get
@@ -853,9 +853,9 @@ namespace Sdk.Ebx {
                 this._UseInputAssemblyAsSRV = value;
             }
         }
-        [global::HashAttribute(1322206075)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 184u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(30)]
+        [HashAttribute(1322206075)]
+        [EbxFieldMetaAttribute((ushort)16547, 184u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(30)]
         public bool DrawInstanceBoxesEnable
         {
             get
@@ -867,9 +867,9 @@ namespace Sdk.Ebx {
                 this._DrawInstanceBoxesEnable = value;
             }
         }
-        [global::HashAttribute(1560645617)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 185u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1560645617)]
+        [EbxFieldMetaAttribute((ushort)16547, 185u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public bool PriorityJobEnable
         {
             get
@@ -881,9 +881,9 @@ namespace Sdk.Ebx {
                 this._PriorityJobEnable = value;
             }
         }
-        [global::HashAttribute(-1907847051)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 186u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(34)]
+        [HashAttribute(-1907847051)]
+        [EbxFieldMetaAttribute((ushort)16547, 186u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(34)]
         public bool DrawLoadingListEnable
         {
             get
@@ -895,9 +895,9 @@ namespace Sdk.Ebx {
                 this._DrawLoadingListEnable = value;
             }
         }
-        [global::HashAttribute(2138764588)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 187u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(33)]
+        [HashAttribute(2138764588)]
+        [EbxFieldMetaAttribute((ushort)16547, 187u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(33)]
         public bool DrawPriorityListEnable
         {
             get
@@ -909,9 +909,9 @@ namespace Sdk.Ebx {
                 this._DrawPriorityListEnable = value;
             }
         }
-        [global::HashAttribute(1587193743)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 188u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(1587193743)]
+        [EbxFieldMetaAttribute((ushort)16547, 188u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(27)]
         public bool HighestPriorityEnable
         {
             get
@@ -923,9 +923,9 @@ namespace Sdk.Ebx {
                 this._HighestPriorityEnable = value;
             }
         }
-        [global::HashAttribute(-306386729)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 189u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(47)]
+        [HashAttribute(-306386729)]
+        [EbxFieldMetaAttribute((ushort)16547, 189u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(47)]
         public bool UseSweepablePool
         {
             get
@@ -937,9 +937,9 @@ namespace Sdk.Ebx {
                 this._UseSweepablePool = value;
             }
         }
-        [global::HashAttribute(-344655215)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 190u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(65)]
+        [HashAttribute(-344655215)]
+        [EbxFieldMetaAttribute((ushort)16547, 190u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(65)]
         public bool EnableStreamCleanupOnStaticMeshes
         {
             get
@@ -951,9 +951,9 @@ namespace Sdk.Ebx {
                 this._EnableStreamCleanupOnStaticMeshes = value;
             }
         }
-        [global::HashAttribute(-75762709)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 191u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(-75762709)]
+        [EbxFieldMetaAttribute((ushort)16547, 191u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(26)]
         public bool PrioritizeTexturesEnable
         {
             get
@@ -965,9 +965,9 @@ namespace Sdk.Ebx {
                 this._PrioritizeTexturesEnable = value;
             }
         }
-        [global::HashAttribute(78392889)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 192u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(78392889)]
+        [EbxFieldMetaAttribute((ushort)16547, 192u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public bool DefragEnable
         {
             get
@@ -979,9 +979,9 @@ namespace Sdk.Ebx {
                 this._DefragEnable = value;
             }
         }
-        [global::HashAttribute(105877417)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 193u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(105877417)]
+        [EbxFieldMetaAttribute((ushort)16547, 193u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(24)]
         public bool PrioritizeVisibleLodsFirstEnable
         {
             get
@@ -993,9 +993,9 @@ namespace Sdk.Ebx {
                 this._PrioritizeVisibleLodsFirstEnable = value;
             }
         }
-        [global::HashAttribute(-469236646)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 194u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(39)]
+        [HashAttribute(-469236646)]
+        [EbxFieldMetaAttribute((ushort)16547, 194u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(39)]
         public bool TraceMeshInstanceCounts
         {
             get
@@ -1013,9 +1013,9 @@ namespace Sdk.Ebx {
     /// four 4-byte fields fill exactly at offsets 0, 4, 8 and 12. A new field must extend that size
     /// and layout or it will not be read or written.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)16, "WorldRender")]
-    [global::GuidAttribute("ffea733f-a87e-f90d-b2a7-5e1d20d7c75f")]
-    [global::HashAttribute(-1863182520)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)16, "WorldRender")]
+    [GuidAttribute("ffea733f-a87e-f90d-b2a7-5e1d20d7c75f")]
+    [HashAttribute(-1863182520)]
     public class MeshSubsetData {
         protected uint _indexCountPerInstance;
         protected uint _startIndexLocation;
@@ -1025,9 +1025,9 @@ namespace Sdk.Ebx {
         /// Offset 0 and field index 0. The offset is the byte position in the record, and the index
         /// is the field's declared order; both must stay in step with the binary layout.
         /// </summary>
-        [global::HashAttribute(583588614)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 0u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(583588614)]
+        [EbxFieldMetaAttribute((ushort)16643, 0u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public uint indexCountPerInstance
         {
             get
@@ -1039,9 +1039,9 @@ namespace Sdk.Ebx {
                 this._indexCountPerInstance = value;
             }
         }
-        [global::HashAttribute(491756688)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 4u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(491756688)]
+        [EbxFieldMetaAttribute((ushort)16643, 4u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public uint startIndexLocation
         {
             get
@@ -1053,9 +1053,9 @@ namespace Sdk.Ebx {
                 this._startIndexLocation = value;
             }
         }
-        [global::HashAttribute(-756432643)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 8u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-756432643)]
+        [EbxFieldMetaAttribute((ushort)16643, 8u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public uint baseVertexLocation
         {
             get
@@ -1071,9 +1071,9 @@ namespace Sdk.Ebx {
         /// Signed 32-bit at offset 12, the last 4 bytes of the 16-byte record. The type code 16627
         /// matches the other int fields, while uint fields carry 16643.
         /// </summary>
-        [global::HashAttribute(-815603312)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 12u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-815603312)]
+        [EbxFieldMetaAttribute((ushort)16627, 12u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public int flags
         {
             get
@@ -1111,18 +1111,18 @@ namespace Sdk.Ebx {
     /// Empty subtype that adds no fields. The class meta still declares its own 16-byte size on top
     /// of Asset.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "RenderBase")]
-    [global::GuidAttribute("a93a5851-f5c7-da38-b2d7-5b51b0af41cb")]
-    [global::HashAttribute(1724151897)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "RenderBase")]
+    [GuidAttribute("a93a5851-f5c7-da38-b2d7-5b51b0af41cb")]
+    [HashAttribute(1724151897)]
     public class MeshVariationBaseAsset : Asset {
     }
     /// <summary>
     /// The declared size of 24 bytes is less than NameHash's offset of 32, so the size figure is
     /// not an end offset for this layout.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Render")]
-    [global::GuidAttribute("72124333-af6a-e109-7ae9-876bc0828bff")]
-    [global::HashAttribute(-1825432056)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Render")]
+    [GuidAttribute("72124333-af6a-e109-7ae9-876bc0828bff")]
+    [HashAttribute(-1825432056)]
     public class MeshVariationAsset : MeshVariationBaseAsset {
         /// <summary>
         /// The stored value is kept as written. This class never computes it from a name, so
@@ -1132,9 +1132,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Field index 1 suggests index 0 belongs to the base asset's fields.
         /// </summary>
-        [global::HashAttribute(2129673415)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 32u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(2129673415)]
+        [EbxFieldMetaAttribute((ushort)16643, 32u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public uint NameHash
         {
             get

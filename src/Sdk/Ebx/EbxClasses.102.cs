@@ -3,73 +3,73 @@ namespace Sdk.Ebx {
 	/// Layout metadata: the field offsets below (48..90) must stay within the declared 64-byte...
 	/// the reader uses offsets and hashes, not declaration order, to locate each field.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "AnimationCommon")]
-	[global::GuidAttribute("1248d0c3-fb3a-e300-4ce8-d1618ca2b3e5")]
-	[global::HashAttribute(-1212231408)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "AnimationCommon")]
+	[GuidAttribute("1248d0c3-fb3a-e300-4ce8-d1618ca2b3e5")]
+	[HashAttribute(-1212231408)]
 	public class MouseGestureMatchAsset : GestureMatchAsset {
-		[global::HashAttribute(753025526)]
-		[global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(MouseStateAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
-		public global::Sdk.PointerRef Mouse {
+		[HashAttribute(753025526)]
+		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(MouseStateAsset), false, (ushort)0)]
+		[FieldIndexAttribute(3)]
+		public PointerRef Mouse {
 			get { return this._Mouse; }
 			set { this._Mouse = value; }
 		}
-		protected global::Sdk.PointerRef _Mouse;
-		[global::HashAttribute(668369889)]
-		[global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(ValueAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
-		public global::Sdk.PointerRef OutputTo {
+		protected PointerRef _Mouse;
+		[HashAttribute(668369889)]
+		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(ValueAsset), false, (ushort)0)]
+		[FieldIndexAttribute(4)]
+		public PointerRef OutputTo {
 			get { return this._OutputTo; }
 			set { this._OutputTo = value; }
 		}
-		protected global::Sdk.PointerRef _OutputTo;
+		protected PointerRef _OutputTo;
 		/// <summary>
 		/// Enum fields take 4 bytes: Gesture sits at 64 and AngleType at 68, before the three
 		/// floats at 72, 76 and 80.
 		/// </summary>
-		[global::HashAttribute(-1514289081)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 64u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-1514289081)]
+		[EbxFieldMetaAttribute((ushort)16517, 64u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public global::Sdk.Ebx.MouseGesture Gesture {
 			get { return this._Gesture; }
 			set { this._Gesture = value; }
 		}
 		protected global::Sdk.Ebx.MouseGesture _Gesture;
-		[global::HashAttribute(346884900)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 68u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(346884900)]
+		[EbxFieldMetaAttribute((ushort)16517, 68u, null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public global::Sdk.Ebx.MouseAngleType AngleType {
 			get { return this._AngleType; }
 			set { this._AngleType = value; }
 		}
 		protected global::Sdk.Ebx.MouseAngleType _AngleType;
-		[global::HashAttribute(886501214)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 72u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(886501214)]
+		[EbxFieldMetaAttribute((ushort)16691, 72u, null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public float MinClampValue {
 			get { return this._MinClampValue; }
 			set { this._MinClampValue = value; }
 		}
 		protected float _MinClampValue;
-		[global::HashAttribute(-405686791)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 76u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-405686791)]
+		[EbxFieldMetaAttribute((ushort)16691, 76u, null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public float MaxClampValue {
 			get { return this._MaxClampValue; }
 			set { this._MaxClampValue = value; }
 		}
 		protected float _MaxClampValue;
-		[global::HashAttribute(920954541)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 80u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(920954541)]
+		[EbxFieldMetaAttribute((ushort)16691, 80u, null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public float Sensitivity {
 			get { return this._Sensitivity; }
 			set { this._Sensitivity = value; }
 		}
 		protected float _Sensitivity;
-		[global::HashAttribute(-790460522)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 84u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(-790460522)]
+		[EbxFieldMetaAttribute((ushort)16517, 84u, null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public global::Sdk.Ebx.MouseOutputValue OutputValue {
 			get { return this._OutputValue; }
 			set { this._OutputValue = value; }
@@ -78,25 +78,25 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// The three bools are packed one byte each at 88, 89 and 90 right after OutputValue at 84.
 		/// </summary>
-		[global::HashAttribute(-1298988476)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 88u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(-1298988476)]
+		[EbxFieldMetaAttribute((ushort)16547, 88u, null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public bool ClampSignal {
 			get { return this._ClampSignal; }
 			set { this._ClampSignal = value; }
 		}
 		protected bool _ClampSignal;
-		[global::HashAttribute(1461671527)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 89u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(1461671527)]
+		[EbxFieldMetaAttribute((ushort)16547, 89u, null, false, (ushort)0)]
+		[FieldIndexAttribute(12)]
 		public bool AccumulateMotion {
 			get { return this._AccumulateMotion; }
 			set { this._AccumulateMotion = value; }
 		}
 		protected bool _AccumulateMotion;
-		[global::HashAttribute(-22202248)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 90u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(-22202248)]
+		[EbxFieldMetaAttribute((ushort)16547, 90u, null, false, (ushort)0)]
+		[FieldIndexAttribute(13)]
 		public bool InvertSignal {
 			get { return this._InvertSignal; }
 			set { this._InvertSignal = value; }
@@ -106,13 +106,13 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Only field is Enabled at offset 32, following the base type's data.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameplayTestbedShared")]
-	[global::GuidAttribute("69d5a557-702e-8f0b-d84d-1674933a575c")]
-	[global::HashAttribute(533946471)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameplayTestbedShared")]
+	[GuidAttribute("69d5a557-702e-8f0b-d84d-1674933a575c")]
+	[HashAttribute(533946471)]
 	public class MouseInterceptEntityData : EntityData {
-		[global::HashAttribute(-1377775483)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1377775483)]
+		[EbxFieldMetaAttribute((ushort)16547, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public bool Enabled {
 			get { return this._Enabled; }
 			set { this._Enabled = value; }
@@ -122,22 +122,22 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// No fields of its own; declared size 0 and alignment 4.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Interact")]
-	[global::GuidAttribute("dd348399-ff00-bd27-09a9-fdfe5aceb459")]
-	[global::HashAttribute(2067515539)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Interact")]
+	[GuidAttribute("dd348399-ff00-bd27-09a9-fdfe5aceb459")]
+	[HashAttribute(2067515539)]
 	public class MouseListenerEntity : InputBaseEntity {
 	}
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "InteractShared")]
-	[global::GuidAttribute("de8192db-17ae-940d-35c0-897d2bf86971")]
-	[global::HashAttribute(-1917059250)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "InteractShared")]
+	[GuidAttribute("de8192db-17ae-940d-35c0-897d2bf86971")]
+	[HashAttribute(-1917059250)]
 	public class MouseListenerEntityData : InputBaseEntityData {
 		/// <summary>
 		/// FieldIndex values here are not in offset order; the index, not the source order, gives
 		/// the field's position in the type's field list, so renumbering changes how assets map.
 		/// </summary>
-		[global::HashAttribute(1646638844)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 48u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1646638844)]
+		[EbxFieldMetaAttribute((ushort)16517, 48u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.LocalPlayerId PlayerId {
 			get { return this._PlayerId; }
 			set { this._PlayerId = value; }
@@ -146,49 +146,49 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Bools occupy consecutive bytes 52..57 after the 4-byte PlayerId at 48.
 		/// </summary>
-		[global::HashAttribute(-323467712)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 52u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-323467712)]
+		[EbxFieldMetaAttribute((ushort)16547, 52u, null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public bool ListenForScrollWheel {
 			get { return this._ListenForScrollWheel; }
 			set { this._ListenForScrollWheel = value; }
 		}
 		protected bool _ListenForScrollWheel;
-		[global::HashAttribute(-1626949101)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 53u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-1626949101)]
+		[EbxFieldMetaAttribute((ushort)16547, 53u, null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public bool ListenForX2Button {
 			get { return this._ListenForX2Button; }
 			set { this._ListenForX2Button = value; }
 		}
 		protected bool _ListenForX2Button;
-		[global::HashAttribute(-1477378840)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 54u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-1477378840)]
+		[EbxFieldMetaAttribute((ushort)16547, 54u, null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public bool ListenForMiddleButton {
 			get { return this._ListenForMiddleButton; }
 			set { this._ListenForMiddleButton = value; }
 		}
 		protected bool _ListenForMiddleButton;
-		[global::HashAttribute(-48421674)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 55u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-48421674)]
+		[EbxFieldMetaAttribute((ushort)16547, 55u, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public bool ListenForPrimaryButton {
 			get { return this._ListenForPrimaryButton; }
 			set { this._ListenForPrimaryButton = value; }
 		}
 		protected bool _ListenForPrimaryButton;
-		[global::HashAttribute(-975001670)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 56u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-975001670)]
+		[EbxFieldMetaAttribute((ushort)16547, 56u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public bool ListenForSecondaryButton {
 			get { return this._ListenForSecondaryButton; }
 			set { this._ListenForSecondaryButton = value; }
 		}
 		protected bool _ListenForSecondaryButton;
-		[global::HashAttribute(245580608)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 57u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(245580608)]
+		[EbxFieldMetaAttribute((ushort)16547, 57u, null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public bool ListenForX1Button {
 			get { return this._ListenForX1Button; }
 			set { this._ListenForX1Button = value; }
@@ -199,53 +199,53 @@ namespace Sdk.Ebx {
 	/// Shares the field hashes of MouseGestureMatchAsset for AngleType, clamps and Sensitivity, so
 	/// the same names resolve to the same hashes across types.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "AnimationCommon")]
-	[global::GuidAttribute("5628a420-443e-badd-0c0d-7a6d136d4136")]
-	[global::HashAttribute(1684574404)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "AnimationCommon")]
+	[GuidAttribute("5628a420-443e-badd-0c0d-7a6d136d4136")]
+	[HashAttribute(1684574404)]
 	public class MouseSignalDriverAsset : SignalDriverAsset {
-		[global::HashAttribute(-1158880446)]
-		[global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(MouseValueAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
-		public global::Sdk.PointerRef MouseGameState {
+		[HashAttribute(-1158880446)]
+		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(MouseValueAsset), false, (ushort)0)]
+		[FieldIndexAttribute(4)]
+		public PointerRef MouseGameState {
 			get { return this._MouseGameState; }
 			set { this._MouseGameState = value; }
 		}
-		protected global::Sdk.PointerRef _MouseGameState;
-		[global::HashAttribute(-1939878009)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 64u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		protected PointerRef _MouseGameState;
+		[HashAttribute(-1939878009)]
+		[EbxFieldMetaAttribute((ushort)16517, 64u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public global::Sdk.Ebx.MouseDriverType DriverType {
 			get { return this._DriverType; }
 			set { this._DriverType = value; }
 		}
 		protected global::Sdk.Ebx.MouseDriverType _DriverType;
-		[global::HashAttribute(346884900)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 68u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(346884900)]
+		[EbxFieldMetaAttribute((ushort)16517, 68u, null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public global::Sdk.Ebx.MouseAngleType AngleType {
 			get { return this._AngleType; }
 			set { this._AngleType = value; }
 		}
 		protected global::Sdk.Ebx.MouseAngleType _AngleType;
-		[global::HashAttribute(886501214)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 72u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(886501214)]
+		[EbxFieldMetaAttribute((ushort)16691, 72u, null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public float MinClampValue {
 			get { return this._MinClampValue; }
 			set { this._MinClampValue = value; }
 		}
 		protected float _MinClampValue;
-		[global::HashAttribute(-405686791)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 76u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-405686791)]
+		[EbxFieldMetaAttribute((ushort)16691, 76u, null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public float MaxClampValue {
 			get { return this._MaxClampValue; }
 			set { this._MaxClampValue = value; }
 		}
 		protected float _MaxClampValue;
-		[global::HashAttribute(920954541)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 80u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(920954541)]
+		[EbxFieldMetaAttribute((ushort)16691, 80u, null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public float Sensitivity {
 			get { return this._Sensitivity; }
 			set { this._Sensitivity = value; }
@@ -255,33 +255,33 @@ namespace Sdk.Ebx {
 		/// Bools are packed at 84..87; ClampSignal comes last here, unlike its position in
 		/// MouseGestureMatchAsset.
 		/// </summary>
-		[global::HashAttribute(1461671527)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 84u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(1461671527)]
+		[EbxFieldMetaAttribute((ushort)16547, 84u, null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public bool AccumulateMotion {
 			get { return this._AccumulateMotion; }
 			set { this._AccumulateMotion = value; }
 		}
 		protected bool _AccumulateMotion;
-		[global::HashAttribute(-22202248)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 85u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(-22202248)]
+		[EbxFieldMetaAttribute((ushort)16547, 85u, null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public bool InvertSignal {
 			get { return this._InvertSignal; }
 			set { this._InvertSignal = value; }
 		}
 		protected bool _InvertSignal;
-		[global::HashAttribute(589416752)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 86u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(589416752)]
+		[EbxFieldMetaAttribute((ushort)16547, 86u, null, false, (ushort)0)]
+		[FieldIndexAttribute(12)]
 		public bool ToggleSignal {
 			get { return this._ToggleSignal; }
 			set { this._ToggleSignal = value; }
 		}
 		protected bool _ToggleSignal;
-		[global::HashAttribute(-1298988476)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 87u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(-1298988476)]
+		[EbxFieldMetaAttribute((ushort)16547, 87u, null, false, (ushort)0)]
+		[FieldIndexAttribute(13)]
 		public bool ClampSignal {
 			get { return this._ClampSignal; }
 			set { this._ClampSignal = value; }
@@ -292,61 +292,61 @@ namespace Sdk.Ebx {
 	/// Value record of 28 bytes: a one-byte Buttons at offset 0, padded to 4, then three ints and
 	/// three floats at 4-byte steps (4..24, last ends at 28).
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)28, "AnimationCommon")]
-	[global::GuidAttribute("1c8835df-cdaf-659e-8262-1c8afeb14475")]
-	[global::HashAttribute(168395252)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)28, "AnimationCommon")]
+	[GuidAttribute("1c8835df-cdaf-659e-8262-1c8afeb14475")]
+	[HashAttribute(168395252)]
 	public class MouseState {
-		[global::HashAttribute(1736879786)]
-		[global::EbxFieldMetaAttribute((ushort)16579, 0u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1736879786)]
+		[EbxFieldMetaAttribute((ushort)16579, 0u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public byte Buttons {
 			get { return this._Buttons; }
 			set { this._Buttons = value; }
 		}
 		protected byte _Buttons;
-		[global::HashAttribute(1093462416)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 4u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1093462416)]
+		[EbxFieldMetaAttribute((ushort)16627, 4u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public int DeltaX {
 			get { return this._DeltaX; }
 			set { this._DeltaX = value; }
 		}
 		protected int _DeltaX;
-		[global::HashAttribute(-903478696)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 8u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-903478696)]
+		[EbxFieldMetaAttribute((ushort)16627, 8u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public int DeltaY {
 			get { return this._DeltaY; }
 			set { this._DeltaY = value; }
 		}
 		protected int _DeltaY;
-		[global::HashAttribute(153169518)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 12u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(153169518)]
+		[EbxFieldMetaAttribute((ushort)16627, 12u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public int DeltaWheel {
 			get { return this._DeltaWheel; }
 			set { this._DeltaWheel = value; }
 		}
 		protected int _DeltaWheel;
-		[global::HashAttribute(-817743921)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 16u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-817743921)]
+		[EbxFieldMetaAttribute((ushort)16691, 16u, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public float DeltaXSpeed {
 			get { return this._DeltaXSpeed; }
 			set { this._DeltaXSpeed = value; }
 		}
 		protected float _DeltaXSpeed;
-		[global::HashAttribute(-481965806)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-481965806)]
+		[EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public float DeltaYSpeed {
 			get { return this._DeltaYSpeed; }
 			set { this._DeltaYSpeed = value; }
 		}
 		protected float _DeltaYSpeed;
-		[global::HashAttribute(-1205995944)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 24u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-1205995944)]
+		[EbxFieldMetaAttribute((ushort)16691, 24u, null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public float DeltaWheelSpeed {
 			get { return this._DeltaWheelSpeed; }
 			set { this._DeltaWheelSpeed = value; }
@@ -389,53 +389,53 @@ namespace Sdk.Ebx {
 	/// Same data as MouseState without Buttons, so every offset shifts down by 4 and the size is 24
 	/// instead of 28.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)24, "AnimationCommon")]
-	[global::GuidAttribute("4d8fc196-afbf-68e0-47b8-c9f0c23e40d1")]
-	[global::HashAttribute(-337132691)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)24, "AnimationCommon")]
+	[GuidAttribute("4d8fc196-afbf-68e0-47b8-c9f0c23e40d1")]
+	[HashAttribute(-337132691)]
 	public class MouseStateInfo {
-		[global::HashAttribute(1093462416)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 0u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1093462416)]
+		[EbxFieldMetaAttribute((ushort)16627, 0u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public int DeltaX {
 			get { return this._DeltaX; }
 			set { this._DeltaX = value; }
 		}
 		protected int _DeltaX;
-		[global::HashAttribute(-903478696)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 4u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-903478696)]
+		[EbxFieldMetaAttribute((ushort)16627, 4u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public int DeltaY {
 			get { return this._DeltaY; }
 			set { this._DeltaY = value; }
 		}
 		protected int _DeltaY;
-		[global::HashAttribute(153169518)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 8u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(153169518)]
+		[EbxFieldMetaAttribute((ushort)16627, 8u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public int DeltaWheel {
 			get { return this._DeltaWheel; }
 			set { this._DeltaWheel = value; }
 		}
 		protected int _DeltaWheel;
-		[global::HashAttribute(-817743921)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-817743921)]
+		[EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public float DeltaXSpeed {
 			get { return this._DeltaXSpeed; }
 			set { this._DeltaXSpeed = value; }
 		}
 		protected float _DeltaXSpeed;
-		[global::HashAttribute(-481965806)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 16u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-481965806)]
+		[EbxFieldMetaAttribute((ushort)16691, 16u, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public float DeltaYSpeed {
 			get { return this._DeltaYSpeed; }
 			set { this._DeltaYSpeed = value; }
 		}
 		protected float _DeltaYSpeed;
-		[global::HashAttribute(-1205995944)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-1205995944)]
+		[EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public float DeltaWheelSpeed {
 			get { return this._DeltaWheelSpeed; }
 			set { this._DeltaWheelSpeed = value; }
@@ -465,94 +465,94 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Pointer fields take 8 bytes each: 88, 96, 104 and 112, then MinToeHeight at 120.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "AnimationMotionSynthesis")]
-	[global::GuidAttribute("4762d8fe-2f3c-51fb-0b2d-b1a315b3cfd0")]
-	[global::HashAttribute(-122875657)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "AnimationMotionSynthesis")]
+	[GuidAttribute("4762d8fe-2f3c-51fb-0b2d-b1a315b3cfd0")]
+	[HashAttribute(-122875657)]
 	public class MovableLimbGroundAsset : MovableLimbAsset {
-		[global::HashAttribute(1080673167)]
-		[global::EbxFieldMetaAttribute((ushort)49, 88u, typeof(Vector3Asset), false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
-		public global::Sdk.PointerRef ToeGroundNormal {
+		[HashAttribute(1080673167)]
+		[EbxFieldMetaAttribute((ushort)49, 88u, typeof(Vector3Asset), false, (ushort)0)]
+		[FieldIndexAttribute(7)]
+		public PointerRef ToeGroundNormal {
 			get { return this._ToeGroundNormal; }
 			set { this._ToeGroundNormal = value; }
 		}
-		protected global::Sdk.PointerRef _ToeGroundNormal;
-		[global::HashAttribute(-1229576518)]
-		[global::EbxFieldMetaAttribute((ushort)49, 96u, typeof(Vector3Asset), false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
-		public global::Sdk.PointerRef ToeGroundPos {
+		protected PointerRef _ToeGroundNormal;
+		[HashAttribute(-1229576518)]
+		[EbxFieldMetaAttribute((ushort)49, 96u, typeof(Vector3Asset), false, (ushort)0)]
+		[FieldIndexAttribute(8)]
+		public PointerRef ToeGroundPos {
 			get { return this._ToeGroundPos; }
 			set { this._ToeGroundPos = value; }
 		}
-		protected global::Sdk.PointerRef _ToeGroundPos;
+		protected PointerRef _ToeGroundPos;
 		/// <summary>
 		/// Pointer to an asset supplying the value; MinToeHeight below is a plain float stored in
 		/// the record itself.
 		/// </summary>
-		[global::HashAttribute(324525540)]
-		[global::EbxFieldMetaAttribute((ushort)49, 104u, typeof(FloatAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
-		public global::Sdk.PointerRef MinToeHeightOverride {
+		[HashAttribute(324525540)]
+		[EbxFieldMetaAttribute((ushort)49, 104u, typeof(FloatAsset), false, (ushort)0)]
+		[FieldIndexAttribute(9)]
+		public PointerRef MinToeHeightOverride {
 			get { return this._MinToeHeightOverride; }
 			set { this._MinToeHeightOverride = value; }
 		}
-		protected global::Sdk.PointerRef _MinToeHeightOverride;
-		[global::HashAttribute(-1745448364)]
-		[global::EbxFieldMetaAttribute((ushort)49, 112u, typeof(AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
-		public global::Sdk.PointerRef LimbEnable {
+		protected PointerRef _MinToeHeightOverride;
+		[HashAttribute(-1745448364)]
+		[EbxFieldMetaAttribute((ushort)49, 112u, typeof(AntAsset), false, (ushort)0)]
+		[FieldIndexAttribute(10)]
+		public PointerRef LimbEnable {
 			get { return this._LimbEnable; }
 			set { this._LimbEnable = value; }
 		}
-		protected global::Sdk.PointerRef _LimbEnable;
-		[global::HashAttribute(-1729693258)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 120u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		protected PointerRef _LimbEnable;
+		[HashAttribute(-1729693258)]
+		[EbxFieldMetaAttribute((ushort)16691, 120u, null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public float MinToeHeight {
 			get { return this._MinToeHeight; }
 			set { this._MinToeHeight = value; }
 		}
 		protected float _MinToeHeight;
 	}
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationMotionSynthesis")]
-	[global::GuidAttribute("45320b12-7ae8-f7f8-47f4-dba9c5e84f6f")]
-	[global::HashAttribute(426824859)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationMotionSynthesis")]
+	[GuidAttribute("45320b12-7ae8-f7f8-47f4-dba9c5e84f6f")]
+	[HashAttribute(426824859)]
 	public class MovableLimbListAsset : AntAsset {
-		[global::HashAttribute(2015990334)]
-		[global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
-		public global::Sdk.PointerRef HipsJoint {
+		[HashAttribute(2015990334)]
+		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+		[FieldIndexAttribute(1)]
+		public PointerRef HipsJoint {
 			get { return this._HipsJoint; }
 			set { this._HipsJoint = value; }
 		}
-		protected global::Sdk.PointerRef _HipsJoint;
+		protected PointerRef _HipsJoint;
 		/// <summary>
 		/// Array field: the true flag marks it as an array, and the 48 after it is carried from the
 		/// metadata as given.
 		/// </summary>
-		[global::HashAttribute(1714670533)]
-		[global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(MovableLimbFootWarpAsset), true, (ushort)48)]
-		[global::FieldIndexAttribute(2)]
-		public global::System.Collections.Generic.List<global::Sdk.PointerRef> Limbs {
+		[HashAttribute(1714670533)]
+		[EbxFieldMetaAttribute((ushort)68, 48u, typeof(MovableLimbFootWarpAsset), true, (ushort)48)]
+		[FieldIndexAttribute(2)]
+		public global::System.Collections.Generic.List<PointerRef> Limbs {
 			get { return this._Limbs; }
 			set { this._Limbs = value; }
 		}
 		/// <summary>
 		/// Starts as an empty list rather than null so callers can add limbs without a null check.
 		/// </summary>
-		protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Limbs = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+		protected global::System.Collections.Generic.List<PointerRef> _Limbs = new global::System.Collections.Generic.List<PointerRef>();
 	}
 	/// <summary>
 	/// Declared with 16-byte alignment and size 176; StoredModelTransform at 128 occupies the tail
 	/// of that space.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)176, "Entity")]
-	[global::GuidAttribute("60da26f1-9be2-7a9f-453a-afcc966ec54d")]
-	[global::HashAttribute(-1162896239)]
+	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)176, "Entity")]
+	[GuidAttribute("60da26f1-9be2-7a9f-453a-afcc966ec54d")]
+	[HashAttribute(-1162896239)]
 	public class MovablePartData : PartData {
-		[global::HashAttribute(-2141593738)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 128u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-2141593738)]
+		[EbxFieldMetaAttribute((ushort)16418, 128u, null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public global::Sdk.Ebx.LinearTransform StoredModelTransform {
 			get { return this._StoredModelTransform; }
 			set { this._StoredModelTransform = value; }
@@ -565,13 +565,13 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// 12-byte record: an 8-byte Vec2 at offset 0 and a 4-byte PlayerId at 8.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "FocusItemEcsShared")]
-	[global::GuidAttribute("2446a3fc-9681-e3c9-99fe-b38d832b59f9")]
-	[global::HashAttribute(1001706352)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "FocusItemEcsShared")]
+	[GuidAttribute("2446a3fc-9681-e3c9-99fe-b38d832b59f9")]
+	[HashAttribute(1001706352)]
 	public class MoveAnalog {
-		[global::HashAttribute(-1008534258)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1008534258)]
+		[EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public global::Sdk.Vec2 Direction {
 			get { return this._Direction; }
 			set { this._Direction = value; }
@@ -581,9 +581,9 @@ namespace Sdk.Ebx {
 		/// fresh records.
 		/// </summary>
 		protected global::Sdk.Vec2 _Direction = new global::Sdk.Vec2();
-		[global::HashAttribute(1646638844)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 8u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1646638844)]
+		[EbxFieldMetaAttribute((ushort)16517, 8u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.LocalPlayerId PlayerId {
 			get { return this._PlayerId; }
 			set { this._PlayerId = value; }
@@ -609,13 +609,13 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Smallest record here: only a 4-byte PlayerId at offset 0.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "FocusItemEcsShared")]
-	[global::GuidAttribute("7c076421-ec07-da80-64ff-f4e067df5320")]
-	[global::HashAttribute(-48261818)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "FocusItemEcsShared")]
+	[GuidAttribute("7c076421-ec07-da80-64ff-f4e067df5320")]
+	[HashAttribute(-48261818)]
 	public class MoveDown {
-		[global::HashAttribute(1646638844)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 0u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1646638844)]
+		[EbxFieldMetaAttribute((ushort)16517, 0u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.LocalPlayerId PlayerId {
 			get { return this._PlayerId; }
 			set { this._PlayerId = value; }
@@ -640,14 +640,14 @@ namespace Sdk.Ebx {
 	/// Amount is a 16-byte boxed reference at 0, so PlayerId sits at 16 and the record totals 24
 	/// bytes.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "FocusItemEcsShared")]
-	[global::GuidAttribute("9f59b91b-f4d2-1e95-2643-77933d0978a6")]
-	[global::HashAttribute(-2043433669)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "FocusItemEcsShared")]
+	[GuidAttribute("9f59b91b-f4d2-1e95-2643-77933d0978a6")]
+	[HashAttribute(-2043433669)]
 	public class MoveFocus {
-		[global::HashAttribute(-570678251)]
-		[global::EbxFieldMetaAttribute((ushort)419, 0u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
-		public global::Sdk.Ebx.BoxedValueRef Amount {
+		[HashAttribute(-570678251)]
+		[EbxFieldMetaAttribute((ushort)419, 0u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
+		public BoxedValueRef Amount {
 			get { return this._Amount; }
 			set { this._Amount = value; }
 		}
@@ -655,10 +655,10 @@ namespace Sdk.Ebx {
 		/// Created empty so Amount is never null for a new record, keeping Equals and GetHashCode
 		/// from touching null.
 		/// </summary>
-		protected global::Sdk.Ebx.BoxedValueRef _Amount = new global::Sdk.Ebx.BoxedValueRef();
-		[global::HashAttribute(1646638844)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 16u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		protected BoxedValueRef _Amount = new BoxedValueRef();
+		[HashAttribute(1646638844)]
+		[EbxFieldMetaAttribute((ushort)16517, 16u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.LocalPlayerId PlayerId {
 			get { return this._PlayerId; }
 			set { this._PlayerId = value; }

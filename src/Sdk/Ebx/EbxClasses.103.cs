@@ -170,7 +170,7 @@ namespace Sdk.Ebx
         /// "Network.NetObjectSystemSettings", otherwise just "NetObjectSystemSettings".
         /// </summary>
         protected virtual CString GetId() =>
-            __id == "" ? global::GlobalAttributes.DisplayModuleInClassId && System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType()) is EbxClassMetaAttribute meta && meta.Namespace != "" ? meta.Namespace + "." + GetType().Name : GetType().Name : __id;
+            __id == "" ? GlobalAttributes.DisplayModuleInClassId && System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType()) is EbxClassMetaAttribute meta && meta.Namespace != "" ? meta.Namespace + "." + GetType().Name : GetType().Name : __id;
     }
 
     [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TORMETROGameShared")]

@@ -6,14 +6,14 @@ namespace Sdk.Ebx
 	/// Both input scheme events carry only a player id, so equality and hash depend on that value
 	/// alone.
 	/// </summary>
-	[global::EbxClassMetaAttribute(16418,4,4,"InputShared")]
-	[global::GuidAttribute("f1af87f2-d658-2124-ea9d-f12461439ad3")]
-	[global::HashAttribute(-1472897545)]
+	[EbxClassMetaAttribute(16418,4,4,"InputShared")]
+	[GuidAttribute("f1af87f2-d658-2124-ea9d-f12461439ad3")]
+	[HashAttribute(-1472897545)]
 	public class OnInputSchemeListChanged
 	{
-		[global::HashAttribute(1646638844)]
-		[global::EbxFieldMetaAttribute(16517,0u,null,false,0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1646638844)]
+		[EbxFieldMetaAttribute(16517,0u,null,false,0)]
+		[FieldIndexAttribute(0)]
 		public LocalPlayerId PlayerId
 		{
 			get { return _PlayerId; }
@@ -46,14 +46,14 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[global::EbxClassMetaAttribute(16418,4,4,"Input")]
-	[global::GuidAttribute("b1d92652-a99b-ebac-3b76-ea9ce683dfc4")]
-	[global::HashAttribute(1479175402)]
+	[EbxClassMetaAttribute(16418,4,4,"Input")]
+	[GuidAttribute("b1d92652-a99b-ebac-3b76-ea9ce683dfc4")]
+	[HashAttribute(1479175402)]
 	public class OnInputSuspended
 	{
-		[global::HashAttribute(1646638844)]
-		[global::EbxFieldMetaAttribute(16517,0u,null,false,0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1646638844)]
+		[EbxFieldMetaAttribute(16517,0u,null,false,0)]
+		[FieldIndexAttribute(0)]
 		public LocalPlayerId PlayerId
 		{
 			get { return _PlayerId; }
@@ -89,14 +89,14 @@ namespace Sdk.Ebx
 	/// FieldIndex gives the serialization order; the two orders differ and both must be kept when
 	/// editing.
 	/// </summary>
-	[global::EbxClassMetaAttribute(34,8,24,"Input")]
-	[global::GuidAttribute("6dbefcf9-2209-c23a-0068-04f5d7fde363")]
-	[global::HashAttribute(-1264215706)]
+	[EbxClassMetaAttribute(34,8,24,"Input")]
+	[GuidAttribute("6dbefcf9-2209-c23a-0068-04f5d7fde363")]
+	[HashAttribute(-1264215706)]
 	public class OnInputVec2Update
 	{
-		[global::HashAttribute(-265381918)]
-		[global::EbxFieldMetaAttribute(16418,0u,null,false,0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-265381918)]
+		[EbxFieldMetaAttribute(16418,0u,null,false,0)]
+		[FieldIndexAttribute(0)]
 		public EcsEntityHandle SourceEntity
 		{
 			get { return _SourceEntity; }
@@ -107,9 +107,9 @@ namespace Sdk.Ebx
 		}
 		 protected EcsEntityHandle _SourceEntity = new EcsEntityHandle();
 
-		[global::HashAttribute(654672423)]
-		[global::EbxFieldMetaAttribute(49,8,typeof(PlayerInputAction),false,0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(654672423)]
+		[EbxFieldMetaAttribute(49,8,typeof(PlayerInputAction),false,0)]
+		[FieldIndexAttribute(2)]
 		public PointerRef Action
 		{
 			get { return _Action; }
@@ -121,9 +121,9 @@ namespace Sdk.Ebx
 
 		protected PointerRef _Action;
 
-		[global::HashAttribute(883009459)]
-		[global::EbxFieldMetaAttribute(16418,16,null,false,0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(883009459)]
+		[EbxFieldMetaAttribute(16418,16,null,false,0)]
+		[FieldIndexAttribute(3)]
 		public Vec2 Value
 		{
 			get { return _Value; }
@@ -134,9 +134,9 @@ namespace Sdk.Ebx
 		}
 		 protected Vec2 _Value = new Vec2();
 
-		[global::HashAttribute(1646638844)]
-		[global::EbxFieldMetaAttribute(16517,24,null,false,0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1646638844)]
+		[EbxFieldMetaAttribute(16517,24,null,false,0)]
+		[FieldIndexAttribute(1)]
 		public LocalPlayerId PlayerId
 		{
 			get { return _PlayerId; }
@@ -176,14 +176,14 @@ namespace Sdk.Ebx
 	/// Here Value sits at offset 0 but keeps field index 3, so declaration order, byte offset and
 	/// field index all differ.
 	/// </summary>
-	[global::EbxClassMetaAttribute(34,16,32,"Input")]
-	[global::GuidAttribute("c2e18fee-d366-5ad7-1035-fa30fa0e83b2")]
-	[global::HashAttribute(735689533)]
+	[EbxClassMetaAttribute(34,16,32,"Input")]
+	[GuidAttribute("c2e18fee-d366-5ad7-1035-fa30fa0e83b2")]
+	[HashAttribute(735689533)]
 	public class OnInputVec3Update
 	{
-		[global::HashAttribute(883009459)]
-		[global::EbxFieldMetaAttribute(16418,0u,null,false,0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(883009459)]
+		[EbxFieldMetaAttribute(16418,0u,null,false,0)]
+		[FieldIndexAttribute(3)]
 		public Vec3 Value
 		{
 			get { return _Value; }
@@ -194,9 +194,9 @@ namespace Sdk.Ebx
 		}
 		 protected Vec3 _Value = new Vec3();
 
-		[global::HashAttribute(-265381918)]
-		[global::EbxFieldMetaAttribute(16418,16,null,false,0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-265381918)]
+		[EbxFieldMetaAttribute(16418,16,null,false,0)]
+		[FieldIndexAttribute(0)]
 		public EcsEntityHandle SourceEntity
 		{
 			get { return _SourceEntity; }
@@ -207,9 +207,9 @@ namespace Sdk.Ebx
 		}
 		 protected EcsEntityHandle _SourceEntity = new EcsEntityHandle();
 
-		[global::HashAttribute(654672423)]
-		[global::EbxFieldMetaAttribute(49,24,typeof(PlayerInputAction),false,0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(654672423)]
+		[EbxFieldMetaAttribute(49,24,typeof(PlayerInputAction),false,0)]
+		[FieldIndexAttribute(2)]
 		public PointerRef Action
 		{
 			get { return _Action; }
@@ -221,9 +221,9 @@ namespace Sdk.Ebx
 
 		protected PointerRef _Action;
 
-		[global::HashAttribute(1646638844)]
-		[global::EbxFieldMetaAttribute(16517,32,null,false,0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1646638844)]
+		[EbxFieldMetaAttribute(16517,32,null,false,0)]
+		[FieldIndexAttribute(1)]
 		public LocalPlayerId PlayerId
 		{
 			get { return _PlayerId; }
@@ -259,14 +259,14 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Equality and hash depend only on the entity handle; the same applies to OnScreenFirstRender.
 	/// </summary>
-	[global::EbxClassMetaAttribute(16418,8,8,"RimeElementsShared")]
-	[global::GuidAttribute("59df40dd-03e6-9e9f-beb6-9aa12783dbee")]
-	[global::HashAttribute(-1912006739)]
+	[EbxClassMetaAttribute(16418,8,8,"RimeElementsShared")]
+	[GuidAttribute("59df40dd-03e6-9e9f-beb6-9aa12783dbee")]
+	[HashAttribute(-1912006739)]
 	public class OnLabelRendered
 	{
-		[global::HashAttribute(-596503923)]
-		[global::EbxFieldMetaAttribute(16418,0u,null,false,0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-596503923)]
+		[EbxFieldMetaAttribute(16418,0u,null,false,0)]
+		[FieldIndexAttribute(0)]
 		public EcsEntityHandle EntityHandle
 		{
 			get { return _EntityHandle; }
@@ -301,18 +301,18 @@ namespace Sdk.Ebx
 	/// Offsets in this record run from 8 up to 188 and each must match the engine layout; the class
 	/// size in the meta attribute covers them all, so adding or moving a field needs both updated.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49,16,176,"TormetroBroadcastingShared")]
-	[global::GuidAttribute("3c6321b8-52e4-68b7-1139-70c0563c56c0")]
-	[global::HashAttribute(-1366015696)]
+	[EbxClassMetaAttribute(49,16,176,"TormetroBroadcastingShared")]
+	[GuidAttribute("3c6321b8-52e4-68b7-1139-70c0563c56c0")]
+	[HashAttribute(-1366015696)]
 	public class OnlineFrameData : DataContainer
 	{
 		/// <summary>
 		/// A list of pointer references to PadSlotData; the list is created at construction, so it
 		/// starts empty rather than null.
 		/// </summary>
-		[global::HashAttribute(-183675232)]
-		[global::EbxFieldMetaAttribute(68,24,typeof(PadSlotData),true,49)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-183675232)]
+		[EbxFieldMetaAttribute(68,24,typeof(PadSlotData),true,49)]
+		[FieldIndexAttribute(1)]
 		public System.Collections.Generic.List<PointerRef> PadSlots
 		{
 			get { return _PadSlots; }
@@ -326,11 +326,11 @@ namespace Sdk.Ebx
 		/// Marked transient with a negative field index, so this annotation sits outside the
 		/// serialized field order used by the real fields.
 		/// </summary>
-		[global::IsTransientAttribute]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute(8310,8,null,false,0)]
-		[global::FieldIndexAttribute(-2)]
+		[IsTransientAttribute]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute(8310,8,null,false,0)]
+		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
 			// The getter goes through GetId, so reading __Id can return a generated name even
@@ -350,9 +350,9 @@ namespace Sdk.Ebx
 			/// </summary>
 			protected System.Collections.Generic.List<PointerRef> _PadSlots = new System.Collections.Generic.List<PointerRef>();
 
-		[global::HashAttribute(-201101187)]
-		[global::EbxFieldMetaAttribute(16418,32,null,false,0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(-201101187)]
+		[EbxFieldMetaAttribute(16418,32,null,false,0)]
+		[FieldIndexAttribute(12)]
 		public Vec3 player1G3IndicatorColour
 		{
 			get { return _player1G3IndicatorColour; }
@@ -363,9 +363,9 @@ namespace Sdk.Ebx
 		}
 		 protected Vec3 _player1G3IndicatorColour = new Vec3();
 
-		[global::HashAttribute(-961179978)]
-		[global::EbxFieldMetaAttribute(16418,48,null,false,0)]
-		[global::FieldIndexAttribute(16)]
+		[HashAttribute(-961179978)]
+		[EbxFieldMetaAttribute(16418,48,null,false,0)]
+		[FieldIndexAttribute(16)]
 		public Vec3 player2G3IndicatorColour
 		{
 			get { return _player2G3IndicatorColour; }
@@ -376,9 +376,9 @@ namespace Sdk.Ebx
 		}
 		 protected Vec3 _player2G3IndicatorColour = new Vec3();
 
-		[global::HashAttribute(1735431846)]
-		[global::EbxFieldMetaAttribute(16418,64,null,false,0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(1735431846)]
+		[EbxFieldMetaAttribute(16418,64,null,false,0)]
+		[FieldIndexAttribute(11)]
 		public Vec3 player1G2IndicatorColour
 		{
 			get { return _player1G2IndicatorColour; }
@@ -389,9 +389,9 @@ namespace Sdk.Ebx
 		}
 		 protected Vec3 _player1G2IndicatorColour = new Vec3();
 
-		[global::HashAttribute(-671767260)]
-		[global::EbxFieldMetaAttribute(16418,80,null,false,0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-671767260)]
+		[EbxFieldMetaAttribute(16418,80,null,false,0)]
+		[FieldIndexAttribute(9)]
 		public Vec3 player1IndicatorColour
 		{
 			get { return _player1IndicatorColour; }
@@ -402,9 +402,9 @@ namespace Sdk.Ebx
 		}
 		 protected Vec3 _player1IndicatorColour = new Vec3();
 
-		[global::HashAttribute(-1565044473)]
-		[global::EbxFieldMetaAttribute(16418,96,null,false,0)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(-1565044473)]
+		[EbxFieldMetaAttribute(16418,96,null,false,0)]
+		[FieldIndexAttribute(15)]
 		public Vec3 player2G2IndicatorColour
 		{
 			get { return _player2G2IndicatorColour; }
@@ -415,9 +415,9 @@ namespace Sdk.Ebx
 		}
 		 protected Vec3 _player2G2IndicatorColour = new Vec3();
 
-		[global::HashAttribute(1805855606)]
-		[global::EbxFieldMetaAttribute(16418,112,null,false,0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(1805855606)]
+		[EbxFieldMetaAttribute(16418,112,null,false,0)]
+		[FieldIndexAttribute(14)]
 		public Vec3 player2G1IndicatorColour
 		{
 			get { return _player2G1IndicatorColour; }
@@ -428,9 +428,9 @@ namespace Sdk.Ebx
 		}
 		 protected Vec3 _player2G1IndicatorColour = new Vec3();
 
-		[global::HashAttribute(-1500722385)]
-		[global::EbxFieldMetaAttribute(16418,128,null,false,0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(-1500722385)]
+		[EbxFieldMetaAttribute(16418,128,null,false,0)]
+		[FieldIndexAttribute(13)]
 		public Vec3 player2IndicatorColour
 		{
 			get { return _player2IndicatorColour; }
@@ -441,9 +441,9 @@ namespace Sdk.Ebx
 		}
 		 protected Vec3 _player2IndicatorColour = new Vec3();
 
-		[global::HashAttribute(437305059)]
-		[global::EbxFieldMetaAttribute(16418,144,null,false,0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(437305059)]
+		[EbxFieldMetaAttribute(16418,144,null,false,0)]
+		[FieldIndexAttribute(10)]
 		public Vec3 player1G1IndicatorColour
 		{
 			get { return _player1G1IndicatorColour; }
@@ -454,9 +454,9 @@ namespace Sdk.Ebx
 		}
 		 protected Vec3 _player1G1IndicatorColour = new Vec3();
 
-		[global::HashAttribute(229563073)]
-		[global::EbxFieldMetaAttribute(115,160,null,false,0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(229563073)]
+		[EbxFieldMetaAttribute(115,160,null,false,0)]
+		[FieldIndexAttribute(8)]
 		public CString replayAwayGamerTag
 		{
 			get { return _replayAwayGamerTag; }
@@ -468,9 +468,9 @@ namespace Sdk.Ebx
 
 		protected CString _replayAwayGamerTag;
 
-		[global::HashAttribute(-572767163)]
-		[global::EbxFieldMetaAttribute(115,168,null,false,0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-572767163)]
+		[EbxFieldMetaAttribute(115,168,null,false,0)]
+		[FieldIndexAttribute(7)]
 		public CString replayHomeGamerTag
 		{
 			get { return _replayHomeGamerTag; }
@@ -485,9 +485,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// LocalPrimaryPadIndex and LocalTeamSide are 4-byte ints at offsets 176 and 180.
 		/// </summary>
-		[global::HashAttribute(59020023)]
-		[global::EbxFieldMetaAttribute(16627,176,null,false,0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(59020023)]
+		[EbxFieldMetaAttribute(16627,176,null,false,0)]
+		[FieldIndexAttribute(2)]
 		public int LocalPrimaryPadIndex
 		{
 			get { return _LocalPrimaryPadIndex; }
@@ -499,9 +499,9 @@ namespace Sdk.Ebx
 
 		protected int _LocalPrimaryPadIndex;
 
-		[global::HashAttribute(823238030)]
-		[global::EbxFieldMetaAttribute(16627,180,null,false,0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(823238030)]
+		[EbxFieldMetaAttribute(16627,180,null,false,0)]
+		[FieldIndexAttribute(3)]
 		public int LocalTeamSide
 		{
 			get { return _LocalTeamSide; }
@@ -516,9 +516,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The four flags below are packed at consecutive single-byte offsets 184 to 188.
 		/// </summary>
-		[global::HashAttribute(-1319023004)]
-		[global::EbxFieldMetaAttribute(16547,184,null,false,0)]
-		[global::FieldIndexAttribute(17)]
+		[HashAttribute(-1319023004)]
+		[EbxFieldMetaAttribute(16547,184,null,false,0)]
+		[FieldIndexAttribute(17)]
 		public bool IsUseClubNameIndicators
 		{
 			get { return _IsUseClubNameIndicators; }
@@ -530,9 +530,9 @@ namespace Sdk.Ebx
 
 		protected bool _IsUseClubNameIndicators;
 
-		[global::HashAttribute(1327001559)]
-		[global::EbxFieldMetaAttribute(16547,185,null,false,0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1327001559)]
+		[EbxFieldMetaAttribute(16547,185,null,false,0)]
+		[FieldIndexAttribute(0)]
 		public bool IsPadSlotValid
 		{
 			get { return _IsPadSlotValid; }
@@ -544,9 +544,9 @@ namespace Sdk.Ebx
 
 		protected bool _IsPadSlotValid;
 
-		[global::HashAttribute(-2121622748)]
-		[global::EbxFieldMetaAttribute(16547,186,null,false,0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-2121622748)]
+		[EbxFieldMetaAttribute(16547,186,null,false,0)]
+		[FieldIndexAttribute(4)]
 		public bool IsSetPiecePlayerOnLocalTeam
 		{
 			get { return _IsSetPiecePlayerOnLocalTeam; }
@@ -558,9 +558,9 @@ namespace Sdk.Ebx
 
 		protected bool _IsSetPiecePlayerOnLocalTeam;
 
-		[global::HashAttribute(1735843617)]
-		[global::EbxFieldMetaAttribute(16547,187,null,false,0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(1735843617)]
+		[EbxFieldMetaAttribute(16547,187,null,false,0)]
+		[FieldIndexAttribute(5)]
 		public bool IsLocalSpectator
 		{
 			get { return _IsLocalSpectator; }
@@ -572,9 +572,9 @@ namespace Sdk.Ebx
 
 		protected bool _IsLocalSpectator;
 
-		[global::HashAttribute(467123685)]
-		[global::EbxFieldMetaAttribute(16547,188,null,false,0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(467123685)]
+		[EbxFieldMetaAttribute(16547,188,null,false,0)]
+		[FieldIndexAttribute(6)]
 		public bool IsMatchUIHidden
 		{
 			get { return _IsMatchUIHidden; }
@@ -602,7 +602,7 @@ namespace Sdk.Ebx
 				// e.g. "OnlineFrameData" versus "TormetroBroadcastingShared.OnlineFrameData".
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					global::EbxClassMetaAttribute module = this.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+					EbxClassMetaAttribute module = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (module != null && module.Namespace != "")
 					{
 						return module.Namespace + "." + this.GetType().Name;
@@ -621,9 +621,9 @@ namespace Sdk.Ebx
 	/// Holds only an instance guid; the guid property is read-only and can be changed only through
 	/// SetInstanceGuid.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49,4,0,"GameplayClientServer")]
-	[global::GuidAttribute("aaf639e2-8c26-aa6b-e2d2-d04313aa2cd8")]
-	[global::HashAttribute(-546767602)]
+	[EbxClassMetaAttribute(49,4,0,"GameplayClientServer")]
+	[GuidAttribute("aaf639e2-8c26-aa6b-e2d2-d04313aa2cd8")]
+	[HashAttribute(-546767602)]
 	public class OnlineManager
 	{ 
 		protected AssetClassGuid __Guid;
@@ -632,13 +632,13 @@ namespace Sdk.Ebx
 		/// Transient, read-only and with field index -1, so this guid is an editor annotation
 		/// rather than a serialized field of the record.
 		/// </summary>
-		[global::IsTransientAttribute]
-		[global::IsReadOnlyAttribute]
-		[global::DisplayNameAttribute("Guid")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EditorAttribute("Struct")]
-		[global::EbxFieldMetaAttribute(24918,1,null,false,0)]
-		[global::FieldIndexAttribute(-1)]
+		[IsTransientAttribute]
+		[IsReadOnlyAttribute]
+		[DisplayNameAttribute("Guid")]
+		[CategoryAttribute("Annotations")]
+		[EditorAttribute("Struct")]
+		[EbxFieldMetaAttribute(24918,1,null,false,0)]
+		[FieldIndexAttribute(-1)]
 		public AssetClassGuid __InstanceGuid
 		{
 			get { return __Guid; }
@@ -657,9 +657,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Adds no fields; everything it carries comes from the base class.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49,8,32,"TormetroGPCommonShared")]
-	[global::GuidAttribute("ef39c2eb-c60c-c7b8-c271-daa44e485ff7")]
-	[global::HashAttribute(1590363987)]
+	[EbxClassMetaAttribute(49,8,32,"TormetroGPCommonShared")]
+	[GuidAttribute("ef39c2eb-c60c-c7b8-c271-daa44e485ff7")]
+	[HashAttribute(1590363987)]
 	public class OnlineSyncCheckDispatcherData : DispatcherBuildInstructions
 	{
 	}
@@ -668,23 +668,23 @@ namespace Sdk.Ebx
 	/// The three web message records below declare no fields, so all their instances have the same
 	/// shape and differ only by type.
 	/// </summary>
-	[global::EbxClassMetaAttribute(16418,8,0,"TORMETROGameModesShared")]
-	[global::GuidAttribute("e42b5ff8-1d58-f2e6-5ba0-e0376d5f3a7c")]
-	[global::HashAttribute(-1742918601)]
+	[EbxClassMetaAttribute(16418,8,0,"TORMETROGameModesShared")]
+	[GuidAttribute("e42b5ff8-1d58-f2e6-5ba0-e0376d5f3a7c")]
+	[HashAttribute(-1742918601)]
 	public class OnlineWebBrowserReqMessage
 	{
 	}
 
-	[global::EbxClassMetaAttribute(34,8,0,"TORMETROGameModesShared")]
-	[global::GuidAttribute("f6c67c0c-21e9-7c08-f444-348133ff90a1")]
-	[global::HashAttribute(1243580182)]
+	[EbxClassMetaAttribute(34,8,0,"TORMETROGameModesShared")]
+	[GuidAttribute("f6c67c0c-21e9-7c08-f444-348133ff90a1")]
+	[HashAttribute(1243580182)]
 	public class OnlineWebRegisterNativeFunctionMessage
 	{
 	}
 
-	[global::EbxClassMetaAttribute(34,8,0,"TORMETROGameModesShared")]
-	[global::GuidAttribute("fd98b0ad-717c-6e0f-ac9f-b0f7340c3ecb")]
-	[global::HashAttribute(-823526504)]
+	[EbxClassMetaAttribute(34,8,0,"TORMETROGameModesShared")]
+	[GuidAttribute("fd98b0ad-717c-6e0f-ac9f-b0f7340c3ecb")]
+	[HashAttribute(-823526504)]
 	public class OnlineWebRequestURLMessage
 	{
 	}
@@ -692,14 +692,14 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Enter and exit share one layout: an entity handle at offset 0 and a player id at offset 8.
 	/// </summary>
-	[global::EbxClassMetaAttribute(16418,8,16,"Input")]
-	[global::GuidAttribute("ad7ddebf-ef7b-6714-56a5-7038bb18f2a3")]
-	[global::HashAttribute(647253373)]
+	[EbxClassMetaAttribute(16418,8,16,"Input")]
+	[GuidAttribute("ad7ddebf-ef7b-6714-56a5-7038bb18f2a3")]
+	[HashAttribute(647253373)]
 	public class OnMouseEnter
 	{
-		[global::HashAttribute(-265381918)]
-		[global::EbxFieldMetaAttribute(16418,0u,null,false,0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-265381918)]
+		[EbxFieldMetaAttribute(16418,0u,null,false,0)]
+		[FieldIndexAttribute(0)]
 		public EcsEntityHandle SourceEntity
 		{
 			get { return _SourceEntity; }
@@ -710,9 +710,9 @@ namespace Sdk.Ebx
 		}
 		 protected EcsEntityHandle _SourceEntity = new EcsEntityHandle();
 
-		[global::HashAttribute(1646638844)]
-		[global::EbxFieldMetaAttribute(16517,8,null,false,0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1646638844)]
+		[EbxFieldMetaAttribute(16517,8,null,false,0)]
+		[FieldIndexAttribute(1)]
 		public LocalPlayerId PlayerId
 		{
 			get { return _PlayerId; }
@@ -743,14 +743,14 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[global::EbxClassMetaAttribute(16418,8,16,"Input")]
-	[global::GuidAttribute("6092488a-7d4a-edd4-bd38-9861c2e73eb2")]
-	[global::HashAttribute(-938323542)]
+	[EbxClassMetaAttribute(16418,8,16,"Input")]
+	[GuidAttribute("6092488a-7d4a-edd4-bd38-9861c2e73eb2")]
+	[HashAttribute(-938323542)]
 	public class OnMouseExit
 	{
-		[global::HashAttribute(-265381918)]
-		[global::EbxFieldMetaAttribute(16418,0u,null,false,0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-265381918)]
+		[EbxFieldMetaAttribute(16418,0u,null,false,0)]
+		[FieldIndexAttribute(0)]
 		public EcsEntityHandle SourceEntity
 		{
 			get { return _SourceEntity; }
@@ -761,9 +761,9 @@ namespace Sdk.Ebx
 		}
 		 protected EcsEntityHandle _SourceEntity = new EcsEntityHandle();
 
-		[global::HashAttribute(1646638844)]
-		[global::EbxFieldMetaAttribute(16517,8,null,false,0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1646638844)]
+		[EbxFieldMetaAttribute(16517,8,null,false,0)]
+		[FieldIndexAttribute(1)]
 		public LocalPlayerId PlayerId
 		{
 			get { return _PlayerId; }
@@ -797,14 +797,14 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Position is the only field, so two moves to the same point are equal.
 	/// </summary>
-	[global::EbxClassMetaAttribute(16418,4,8,"Input")]
-	[global::GuidAttribute("569ca251-eafa-cb63-1b20-5a62f1ecee10")]
-	[global::HashAttribute(251290823)]
+	[EbxClassMetaAttribute(16418,4,8,"Input")]
+	[GuidAttribute("569ca251-eafa-cb63-1b20-5a62f1ecee10")]
+	[HashAttribute(251290823)]
 	public class OnMouseMove
 	{
-		[global::HashAttribute(-931354484)]
-		[global::EbxFieldMetaAttribute(16418,0u,null,false,0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-931354484)]
+		[EbxFieldMetaAttribute(16418,0u,null,false,0)]
+		[FieldIndexAttribute(0)]
 		public Vec2 MousePosition
 		{
 			get { return _MousePosition; }
@@ -837,14 +837,14 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Equality and hash depend only on the component type reference.
 	/// </summary>
-	[global::EbxClassMetaAttribute(34,8,8,"NetworkEcsSystem")]
-	[global::GuidAttribute("1456f0dd-a9c6-8e41-3fc3-aae79513251f")]
-	[global::HashAttribute(-1681532717)]
+	[EbxClassMetaAttribute(34,8,8,"NetworkEcsSystem")]
+	[GuidAttribute("1456f0dd-a9c6-8e41-3fc3-aae79513251f")]
+	[HashAttribute(-1681532717)]
 	public class OnNetworkedEntityComponentDataUnmarshaled
 	{
-		[global::HashAttribute(-462225802)]
-		[global::EbxFieldMetaAttribute(403,0u,null,false,0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-462225802)]
+		[EbxFieldMetaAttribute(403,0u,null,false,0)]
+		[FieldIndexAttribute(0)]
 		public TypeRef ComponentType
 		{
 			get { return _ComponentType; }
@@ -878,28 +878,28 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// No fields: the event is identified only by its type.
 	/// </summary>
-	[global::EbxClassMetaAttribute(16418,1,0,"Rime")]
-	[global::GuidAttribute("0e0b95aa-b7b5-4bc1-af7a-e160e6b5bd93")]
-	[global::HashAttribute(104127704)]
+	[EbxClassMetaAttribute(16418,1,0,"Rime")]
+	[GuidAttribute("0e0b95aa-b7b5-4bc1-af7a-e160e6b5bd93")]
+	[HashAttribute(104127704)]
 	public class OnRimeEditorLayoutChanged
 	{ 
 	}
 
-	[global::EbxClassMetaAttribute(16418,1,0,"RimeBase")]
-	[global::GuidAttribute("2952479f-3d58-5513-493c-6d234e7371b6")]
-	[global::HashAttribute(-1356108340)]
+	[EbxClassMetaAttribute(16418,1,0,"RimeBase")]
+	[GuidAttribute("2952479f-3d58-5513-493c-6d234e7371b6")]
+	[HashAttribute(-1356108340)]
 	public class OnRimeTtfAssetLoaded
 	{ 
 	}
 
-	[global::EbxClassMetaAttribute(16418,8,8,"RimeShared")]
-	[global::GuidAttribute("2aed5141-ce84-61f3-4414-2fd62a946277")]
-	[global::HashAttribute(563187580)]
+	[EbxClassMetaAttribute(16418,8,8,"RimeShared")]
+	[GuidAttribute("2aed5141-ce84-61f3-4414-2fd62a946277")]
+	[HashAttribute(563187580)]
 	public class OnScreenFirstRender
 	{
-		[global::HashAttribute(-596503923)]
-		[global::EbxFieldMetaAttribute(16418,0u,null,false,0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-596503923)]
+		[EbxFieldMetaAttribute(16418,0u,null,false,0)]
+		[FieldIndexAttribute(0)]
 		public EcsEntityHandle EntityHandle
 		{
 			get { return _EntityHandle; }
@@ -934,14 +934,14 @@ namespace Sdk.Ebx
 	/// Failed and succeeded comparisons have identical layouts and equality rules; only the type
 	/// tells them apart.
 	/// </summary>
-	[global::EbxClassMetaAttribute(34,8,16,"GameplayClientServer")]
-	[global::GuidAttribute("0f944f29-7bf0-d451-1acb-b83c7c2a6159")]
-	[global::HashAttribute(-1335902811)]
+	[EbxClassMetaAttribute(34,8,16,"GameplayClientServer")]
+	[GuidAttribute("0f944f29-7bf0-d451-1acb-b83c7c2a6159")]
+	[HashAttribute(-1335902811)]
 	public class OnScreenshotComparisonFailed
 	{
-		[global::HashAttribute(-596503923)]
-		[global::EbxFieldMetaAttribute(16418,0u,null,false,0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-596503923)]
+		[EbxFieldMetaAttribute(16418,0u,null,false,0)]
+		[FieldIndexAttribute(0)]
 		public EcsEntityHandle EntityHandle
 		{
 			get { return _EntityHandle; }
@@ -952,9 +952,9 @@ namespace Sdk.Ebx
 		}
 		 protected EcsEntityHandle _EntityHandle = new EcsEntityHandle();
 
-		[global::HashAttribute(601548110)]
-		[global::EbxFieldMetaAttribute(115,8,null,false,0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(601548110)]
+		[EbxFieldMetaAttribute(115,8,null,false,0)]
+		[FieldIndexAttribute(1)]
 		public CString ScreenshotName
 		{
 			get { return _ScreenshotName; }
@@ -989,14 +989,14 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[global::EbxClassMetaAttribute(34,8,16,"GameplayClientServer")]
-	[global::GuidAttribute("e32bf071-ed80-715c-2855-d75e8a57e291")]
-	[global::HashAttribute(-1776897321)]
+	[EbxClassMetaAttribute(34,8,16,"GameplayClientServer")]
+	[GuidAttribute("e32bf071-ed80-715c-2855-d75e8a57e291")]
+	[HashAttribute(-1776897321)]
 	public class OnScreenshotComparisonSucceeded
 	{
-		[global::HashAttribute(-596503923)]
-		[global::EbxFieldMetaAttribute(16418,0u,null,false,0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-596503923)]
+		[EbxFieldMetaAttribute(16418,0u,null,false,0)]
+		[FieldIndexAttribute(0)]
 		public EcsEntityHandle EntityHandle
 		{
 			get { return _EntityHandle; }
@@ -1007,9 +1007,9 @@ namespace Sdk.Ebx
 		}
 		 protected EcsEntityHandle _EntityHandle = new EcsEntityHandle();
 
-		[global::HashAttribute(601548110)]
-		[global::EbxFieldMetaAttribute(115,8,null,false,0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(601548110)]
+		[EbxFieldMetaAttribute(115,8,null,false,0)]
+		[FieldIndexAttribute(1)]
 		public CString ScreenshotName
 		{
 			get { return _ScreenshotName; }

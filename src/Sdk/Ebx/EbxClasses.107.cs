@@ -865,14 +865,14 @@ public class OrientationNodeData : AudioGraphNodeData
     /// Entries stores pointer references, not OrientationNodeEntry objects. The metadata records
     /// that each target is expected to be an OrientationNodeEntry.
     /// </summary>
-    protected System.Collections.Generic.List<Sdk.PointerRef> _Entries = new System.Collections.Generic.List<Sdk.PointerRef>();
+    protected System.Collections.Generic.List<PointerRef> _Entries = new System.Collections.Generic.List<PointerRef>();
     protected AudioGraphNodePort _ListenerAngularVelocity = new AudioGraphNodePort();
     protected OrientationNodeVersion _Version;
 
     [Hash(378093109)]
     [FieldIndex(1)]
     [EbxFieldMeta(68, 24, typeof(Sdk.Ebx.OrientationNodeEntry), true, 49)]
-    public System.Collections.Generic.List<Sdk.PointerRef> Entries {
+    public System.Collections.Generic.List<PointerRef> Entries {
         get {
             return _Entries;
         }
@@ -916,7 +916,7 @@ public class OrientationNodeEntry : AudioGraphNodePortGroup
     /// connected.
     /// </summary>
     protected AudioGraphNodePort _ListenerRelativeYaw = new AudioGraphNodePort();
-    protected Sdk.PointerRef _Output;
+    protected PointerRef _Output;
     protected AudioGraphNodePort _TowardsListenerAngle = new AudioGraphNodePort();
     protected AudioGraphNodePort _ListenerRelativeAngle = new AudioGraphNodePort();
     protected AudioGraphNodePort _ListenerRelativePitch = new AudioGraphNodePort();
@@ -946,7 +946,7 @@ public class OrientationNodeEntry : AudioGraphNodePortGroup
     [Hash(-1800451538)]
     [FieldIndex(6)]
     [EbxFieldMeta(49, 24, typeof(Sdk.Ebx.OutputNodeData), false, 0)]
-    public Sdk.PointerRef Output {
+    public PointerRef Output {
         get {
             return _Output;
         }

@@ -1,8 +1,8 @@
 namespace Sdk.Ebx
 {
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)128, "PresEcsOverlayServiceShared")]
-    [global::GuidAttribute("29b6edb0-cb4a-8533-3310-f5532fa8973e")]
-    [global::HashAttribute(647970686)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)128, "PresEcsOverlayServiceShared")]
+    [GuidAttribute("29b6edb0-cb4a-8533-3310-f5532fa8973e")]
+    [HashAttribute(647970686)]
     public class PlayerPerformanceDP : DataContainer
     {
         /// <summary>
@@ -48,11 +48,11 @@ namespace Sdk.Ebx
         /// Marked transient: this id is editor metadata, kept apart from the asset's stored fields.
         /// It reports FieldIndex -2, outside the range 0 and up that the data fields use.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id
         {
             // The getter can return a name the setter never wrote. Storing "" through the setter
@@ -71,9 +71,9 @@ namespace Sdk.Ebx
         /// FieldIndex values follow their own order, not declaration order, and run 0 to 29 across
         /// this class. Keep an index unique when adding a field.
         /// </summary>
-        [global::HashAttribute(-1166448503)]
-        [global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(Vec2), true, (ushort)26656)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(-1166448503)]
+        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(Vec2), true, (ushort)26656)]
+        [FieldIndexAttribute(24)]
         public System.Collections.Generic.List<Vec2> BallTouchInfo
         {
             get
@@ -86,9 +86,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1437631980)]
-        [global::EbxFieldMetaAttribute((ushort)115, 32u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-1437631980)]
+        [EbxFieldMetaAttribute((ushort)115, 32u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public CString DistanceUnit
         {
             get
@@ -101,9 +101,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1819967005)]
-        [global::EbxFieldMetaAttribute((ushort)115, 40u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-1819967005)]
+        [EbxFieldMetaAttribute((ushort)115, 40u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public CString PlayerName
         {
             get
@@ -116,9 +116,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-643868051)]
-        [global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(ShotInfo_099), true, (ushort)16416)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(-643868051)]
+        [EbxFieldMetaAttribute((ushort)68, 48u, typeof(ShotInfo_099), true, (ushort)16416)]
+        [FieldIndexAttribute(25)]
         public System.Collections.Generic.List<ShotInfo_099> ShotInfo
         {
             get
@@ -131,9 +131,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1299128774)]
-        [global::EbxFieldMetaAttribute((ushort)115, 56u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-1299128774)]
+        [EbxFieldMetaAttribute((ushort)115, 56u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public CString Distance
         {
             get
@@ -146,9 +146,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-867679192)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 64u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-867679192)]
+        [EbxFieldMetaAttribute((ushort)16627, 64u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public int Touches
         {
             get
@@ -161,9 +161,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1663940812)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 68u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(1663940812)]
+        [EbxFieldMetaAttribute((ushort)16627, 68u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(26)]
         public int KitId
         {
             get
@@ -176,9 +176,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(297867095)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 72u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(297867095)]
+        [EbxFieldMetaAttribute((ushort)16627, 72u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public int PassingKey
         {
             get
@@ -191,9 +191,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1931172908)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 76u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(1931172908)]
+        [EbxFieldMetaAttribute((ushort)16627, 76u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(21)]
         public int ShotsOnTarget
         {
             get
@@ -206,9 +206,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1173479524)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 80u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1173479524)]
+        [EbxFieldMetaAttribute((ushort)16627, 80u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public int ShotsGoals
         {
             get
@@ -221,9 +221,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1339217233)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 84u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-1339217233)]
+        [EbxFieldMetaAttribute((ushort)16627, 84u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public int PlayerRating
         {
             get
@@ -236,9 +236,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-999284046)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 88u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-999284046)]
+        [EbxFieldMetaAttribute((ushort)16627, 88u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int PassingCompleted
         {
             get
@@ -251,9 +251,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(511457912)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 92u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(511457912)]
+        [EbxFieldMetaAttribute((ushort)16627, 92u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public int MinutesPlayed
         {
             get
@@ -266,9 +266,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1087503216)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 96u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-1087503216)]
+        [EbxFieldMetaAttribute((ushort)16627, 96u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public int Assists
         {
             get
@@ -281,9 +281,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(2076405617)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 100u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(2076405617)]
+        [EbxFieldMetaAttribute((ushort)16627, 100u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public int ShotsOffTarget
         {
             get
@@ -296,9 +296,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(439507042)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 104u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(439507042)]
+        [EbxFieldMetaAttribute((ushort)16627, 104u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(22)]
         public int Saves
         {
             get
@@ -311,9 +311,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1891161533)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 108u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(1891161533)]
+        [EbxFieldMetaAttribute((ushort)16627, 108u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public int Goals
         {
             get
@@ -326,9 +326,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1263441073)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 112u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(-1263441073)]
+        [EbxFieldMetaAttribute((ushort)16627, 112u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(20)]
         public int ShotsAgainst
         {
             get
@@ -341,9 +341,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-550446661)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 116u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-550446661)]
+        [EbxFieldMetaAttribute((ushort)16627, 116u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int PassingPercent
         {
             get
@@ -356,9 +356,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1220518311)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 120u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(-1220518311)]
+        [EbxFieldMetaAttribute((ushort)16627, 120u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public int Tackles
         {
             get
@@ -371,9 +371,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(701776748)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 124u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(701776748)]
+        [EbxFieldMetaAttribute((ushort)16627, 124u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public int PlayerDbId
         {
             get
@@ -386,9 +386,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(892484179)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 128u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(892484179)]
+        [EbxFieldMetaAttribute((ushort)16627, 128u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public int TeamSide
         {
             get
@@ -401,9 +401,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(406286979)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 132u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(406286979)]
+        [EbxFieldMetaAttribute((ushort)16627, 132u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public int PlayerShirtNumber
         {
             get
@@ -416,9 +416,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(642063993)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 136u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(642063993)]
+        [EbxFieldMetaAttribute((ushort)16627, 136u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public int GoalsConceded
         {
             get
@@ -431,9 +431,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1839541921)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 140u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(1839541921)]
+        [EbxFieldMetaAttribute((ushort)16627, 140u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(27)]
         public int KitTypeId
         {
             get
@@ -446,9 +446,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1697220844)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 144u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(-1697220844)]
+        [EbxFieldMetaAttribute((ushort)16627, 144u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(28)]
         public int KitYearId
         {
             get
@@ -461,9 +461,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(954001379)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 148u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(954001379)]
+        [EbxFieldMetaAttribute((ushort)16627, 148u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(23)]
         public int ConversionRate
         {
             get
@@ -476,9 +476,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-935410796)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 152u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-935410796)]
+        [EbxFieldMetaAttribute((ushort)16627, 152u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public int ShotsSaved
         {
             get
@@ -491,9 +491,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1609839838)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 156u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(1609839838)]
+        [EbxFieldMetaAttribute((ushort)16627, 156u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public int PlayerPosition
         {
             get
@@ -506,9 +506,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-571729966)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 160u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(29)]
+        [HashAttribute(-571729966)]
+        [EbxFieldMetaAttribute((ushort)16547, 160u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(29)]
         public bool IsCaptain
         {
             get
@@ -535,9 +535,9 @@ namespace Sdk.Ebx
                 // With module display on, the id is prefixed by the namespace from the class
                 // attribute, e.g. "SomeModule.PlayerPerformanceDP". Otherwise it is the bare type
                 // name.
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    global::EbxClassMetaAttribute classMeta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>((System.Reflection.MemberInfo)base.GetType());
+                    EbxClassMetaAttribute classMeta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((System.Reflection.MemberInfo)base.GetType());
                     // The prefix is skipped when the type has no EbxClassMetaAttribute or its
                     // namespace is empty, so the id never starts with a stray ".".
                     if ((object)classMeta != null && classMeta.Namespace != "")
@@ -562,9 +562,9 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "TormetroDatabaseShared")]
-    [global::GuidAttribute("229f8892-bd5e-0f4a-72fc-9c85d40318c5")]
-    [global::HashAttribute(2105744176)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "TormetroDatabaseShared")]
+    [GuidAttribute("229f8892-bd5e-0f4a-72fc-9c85d40318c5")]
+    [HashAttribute(2105744176)]
     public class PlayerPositionData : object
     {
         /// <summary>
@@ -579,9 +579,9 @@ namespace Sdk.Ebx
         protected Vec2 _FormNormPos = new global::Sdk.Ebx.Vec2();
         protected int _PositionId;
 
-        [global::HashAttribute(-217278919)]
-        [global::EbxFieldMetaAttribute((ushort)68, 0u, (System.Type)null, true, (ushort)16627)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-217278919)]
+        [EbxFieldMetaAttribute((ushort)68, 0u, (System.Type)null, true, (ushort)16627)]
+        [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<int> Instructions
         {
             get
@@ -594,9 +594,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1021226108)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 8u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1021226108)]
+        [EbxFieldMetaAttribute((ushort)16418, 8u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public Vec2 FormNormPos
         {
             get
@@ -609,9 +609,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1559327162)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 16u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1559327162)]
+        [EbxFieldMetaAttribute((ushort)16627, 16u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public int PositionId
         {
             get
@@ -670,9 +670,9 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameplayShared")]
-    [global::GuidAttribute("c4995ad0-db28-0408-6d62-abfc6a8bc2fa")]
-    [global::HashAttribute(1579692514)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameplayShared")]
+    [GuidAttribute("c4995ad0-db28-0408-6d62-abfc6a8bc2fa")]
+    [HashAttribute(1579692514)]
     public class PlayerProxyDbidQueryData : global::Sdk.Ebx.EntityData
     {
         /// <summary>
@@ -686,9 +686,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected int _PlayerIndexBaseOffset;
 
-        [global::HashAttribute(1609839838)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 32u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1609839838)]
+        [EbxFieldMetaAttribute((ushort)16517, 32u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public PlayerPositionUsing451Formation PlayerPosition
         {
             get
@@ -701,9 +701,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(235902708)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 36u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(235902708)]
+        [EbxFieldMetaAttribute((ushort)16627, 36u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int PlayerIndexBaseOffset
         {
             get
@@ -727,9 +727,9 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TORMETROGameplay")]
-    [global::GuidAttribute("11842103-1e37-bab7-0287-fbf782dd75c9")]
-    [global::HashAttribute(695189302)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TORMETROGameplay")]
+    [GuidAttribute("11842103-1e37-bab7-0287-fbf782dd75c9")]
+    [HashAttribute(695189302)]
     public class PlayerProxyDbidQueryEntity : global::Sdk.Ebx.Entity
     {
         /// <summary>
@@ -744,9 +744,9 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TORMETROGameplay")]
-    [global::GuidAttribute("6a4e0e79-879d-1571-9bef-2c390e0c0b7c")]
-    [global::HashAttribute(-712899038)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TORMETROGameplay")]
+    [GuidAttribute("6a4e0e79-879d-1571-9bef-2c390e0c0b7c")]
+    [HashAttribute(-712899038)]
     public class PlayerProxyTrack : global::Sdk.Ebx.TemplatedProxyEntityTrack
     {
         /// <summary>

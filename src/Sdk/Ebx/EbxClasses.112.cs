@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
 		[Hash(714859076)]
 		[EbxFieldMeta(((ushort)49), 0x08, typeof(Sdk.Ebx.TrueTypeFontAsset), false, 0)]
 		[FieldIndex(4)]
-		public Sdk.PointerRef Font { get { return _Font; } set { _Font = value; } }
+		public PointerRef Font { get { return _Font; } set { _Font = value; } }
 		[Hash(-351179651)]
 		[EbxFieldMeta(((ushort)16643), 0x10, (System.Type)null, false, 0)]
 		[FieldIndex(6)]
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
 		[FieldIndex(7)]
 		public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 		protected CString _Text;
-		protected Sdk.PointerRef _Font;
+		protected PointerRef _Font;
 		protected UInt32 _Hash;
 		protected Int32 _ExternalTargetId;
 		protected UInt16 _ExternalTargetSlice;

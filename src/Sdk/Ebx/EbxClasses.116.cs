@@ -2,14 +2,14 @@ using System.Collections.Generic;
 
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)144, "Rime")]
-	[global::GuidAttribute("a17ade0b-859b-bc63-2b12-0a4fc37b1687")]
-	[global::HashAttribute(-507153192)]
+	[EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)144, "Rime")]
+	[GuidAttribute("a17ade0b-859b-bc63-2b12-0a4fc37b1687")]
+	[HashAttribute(-507153192)]
 	public class RimeScreenImplDynamicState
 	{
-		[global::HashAttribute(-34316162)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-34316162)]
+		[EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public LinearTransform Transform
 		{
 			get
@@ -25,9 +25,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// A Vec4 color filter that, going by its name, is expressed in linear space.
 		/// </summary>
-		[global::HashAttribute(897624703)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 64u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(897624703)]
+		[EbxFieldMetaAttribute((ushort)16418, 64u, null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public Vec4 ColorFilterLinear
 		{
 			get
@@ -44,9 +44,9 @@ namespace Sdk.Ebx
 		/// A variable-length float list, and the only member that can be empty. It starts out as an
 		/// empty list rather than null.
 		/// </summary>
-		[global::HashAttribute(668265146)]
-		[global::EbxFieldMetaAttribute((ushort)68, 80u, null, true, (ushort)16691)]
-		[global::FieldIndexAttribute(19)]
+		[HashAttribute(668265146)]
+		[EbxFieldMetaAttribute((ushort)68, 80u, null, true, (ushort)16691)]
+		[FieldIndexAttribute(19)]
 		public List<float> FullScreenSafeArea
 		{
 			get
@@ -59,9 +59,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1665470229)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 88u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(18)]
+		[HashAttribute(-1665470229)]
+		[EbxFieldMetaAttribute((ushort)16418, 88u, null, false, (ushort)0)]
+		[FieldIndexAttribute(18)]
 		public Vec2 SplitScreenMargin
 		{
 			get
@@ -74,9 +74,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-9372394)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 96u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-9372394)]
+		[EbxFieldMetaAttribute((ushort)16418, 96u, null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public Vec2 RootWidgetSize
 		{
 			get
@@ -89,9 +89,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-2057636827)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 104u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(17)]
+		[HashAttribute(-2057636827)]
+		[EbxFieldMetaAttribute((ushort)16418, 104u, null, false, (ushort)0)]
+		[FieldIndexAttribute(17)]
 		public Vec2 ViewTypeOffsets
 		{
 			get
@@ -104,9 +104,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(362960627)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(362960627)]
+		[EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public float GlobalFadeValue
 		{
 			get
@@ -123,9 +123,9 @@ namespace Sdk.Ebx
 		/// The serialization metadata gives this field its own index and slot, like any other
 		/// member, so it takes part in equality and hashing.
 		/// </summary>
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 116u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(21)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute((ushort)16643, 116u, null, false, (ushort)0)]
+		[FieldIndexAttribute(21)]
 		public uint FieldFlagChanged0
 		{
 			get
@@ -138,9 +138,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1235997583)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 120u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(1235997583)]
+		[EbxFieldMetaAttribute((ushort)16691, 120u, null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public float Scale
 		{
 			get
@@ -156,9 +156,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Signed, so negative update orders are allowed.
 		/// </summary>
-		[global::HashAttribute(-1395026772)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 124u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(-1395026772)]
+		[EbxFieldMetaAttribute((ushort)16627, 124u, null, false, (ushort)0)]
+		[FieldIndexAttribute(12)]
 		public int UpdateOrder
 		{
 			get
@@ -171,9 +171,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1474787905)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 128u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(-1474787905)]
+		[EbxFieldMetaAttribute((ushort)16643, 128u, null, false, (ushort)0)]
+		[FieldIndexAttribute(15)]
 		public uint ScreenIndex
 		{
 			get
@@ -186,9 +186,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1957764133)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 132u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(16)]
+		[HashAttribute(1957764133)]
+		[EbxFieldMetaAttribute((ushort)16517, 132u, null, false, (ushort)0)]
+		[FieldIndexAttribute(16)]
 		public ViewDefinitionType ViewType
 		{
 			get
@@ -201,9 +201,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(2021415484)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 136u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(2021415484)]
+		[EbxFieldMetaAttribute((ushort)16643, 136u, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public uint RenderTargetTriggerCount
 		{
 			get
@@ -216,9 +216,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1930455665)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 140u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1930455665)]
+		[EbxFieldMetaAttribute((ushort)16547, 140u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public bool RenderTargetOnTrigger
 		{
 			get
@@ -231,9 +231,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1637252446)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 141u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-1637252446)]
+		[EbxFieldMetaAttribute((ushort)16547, 141u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public bool ClearRenderTarget
 		{
 			get
@@ -246,9 +246,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1219043105)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 142u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1219043105)]
+		[EbxFieldMetaAttribute((ushort)16547, 142u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public bool EnableDepthCulling
 		{
 			get
@@ -261,9 +261,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1377775483)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 143u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1377775483)]
+		[EbxFieldMetaAttribute((ushort)16547, 143u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public bool Enabled
 		{
 			get
@@ -276,9 +276,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(3909559)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 144u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(3909559)]
+		[EbxFieldMetaAttribute((ushort)16547, 144u, null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public bool Visible
 		{
 			get
@@ -294,9 +294,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Stored as a byte, not as a bool.
 		/// </summary>
-		[global::HashAttribute(1913688855)]
-		[global::EbxFieldMetaAttribute((ushort)16579, 145u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(20)]
+		[HashAttribute(1913688855)]
+		[EbxFieldMetaAttribute((ushort)16579, 145u, null, false, (ushort)0)]
+		[FieldIndexAttribute(20)]
 		public byte FieldFlagTeleported0
 		{
 			get
@@ -309,9 +309,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(733744528)]
-		[global::EbxFieldMetaAttribute((ushort)34, 148u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(733744528)]
+		[EbxFieldMetaAttribute((ushort)34, 148u, null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public TransformSpaceHandle ProjectionTransformSpace
 		{
 			get
@@ -324,9 +324,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1090757012)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 160u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(1090757012)]
+		[EbxFieldMetaAttribute((ushort)16418, 160u, null, false, (ushort)0)]
+		[FieldIndexAttribute(14)]
 		public ViewportRect PlayerViewportRect
 		{
 			get
@@ -339,9 +339,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(568467056)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 168u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(568467056)]
+		[EbxFieldMetaAttribute((ushort)16418, 168u, null, false, (ushort)0)]
+		[FieldIndexAttribute(13)]
 		public ViewportRect ViewportRect
 		{
 			get
@@ -444,19 +444,19 @@ namespace Sdk.Ebx
 			return unchecked((num * 16777619) ^ ViewportRect.GetHashCode());
 		}
 	}
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)64, "Rime")]
-	[global::GuidAttribute("a1df54b8-3689-0b0c-28b5-e385e37d00f2")]
-	[global::HashAttribute(-933771879)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)64, "Rime")]
+	[GuidAttribute("a1df54b8-3689-0b0c-28b5-e385e37d00f2")]
+	[HashAttribute(-933771879)]
 	public class RimeScreenImplStaticState
 	{
 		/// <summary>
 		/// The field metadata types this pointer as RimeScreenData, and RenderTarget below as
 		/// TextureBaseAsset. Nothing in this class enforces those types on assignment.
 		/// </summary>
-		[global::HashAttribute(628957588)]
-		[global::EbxFieldMetaAttribute((ushort)49, 0u, typeof(RimeScreenData), false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
-		public Sdk.PointerRef ScreenData
+		[HashAttribute(628957588)]
+		[EbxFieldMetaAttribute((ushort)49, 0u, typeof(RimeScreenData), false, (ushort)0)]
+		[FieldIndexAttribute(12)]
+		public PointerRef ScreenData
 		{
 			get
 			{
@@ -468,9 +468,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-255432835)]
-		[global::EbxFieldMetaAttribute((ushort)115, 8u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(16)]
+		[HashAttribute(-255432835)]
+		[EbxFieldMetaAttribute((ushort)115, 8u, null, false, (ushort)0)]
+		[FieldIndexAttribute(16)]
 		public CString DebugName
 		{
 			get
@@ -483,10 +483,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1170503477)]
-		[global::EbxFieldMetaAttribute((ushort)49, 16u, typeof(TextureBaseAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
-		public Sdk.PointerRef RenderTarget
+		[HashAttribute(1170503477)]
+		[EbxFieldMetaAttribute((ushort)49, 16u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[FieldIndexAttribute(4)]
+		public PointerRef RenderTarget
 		{
 			get
 			{
@@ -498,9 +498,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(26239803)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 24u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(26239803)]
+		[EbxFieldMetaAttribute((ushort)16418, 24u, null, false, (ushort)0)]
+		[FieldIndexAttribute(15)]
 		public RimeScreenSamplerSettings ScreenSamplerSettings
 		{
 			get
@@ -513,9 +513,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 40u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(17)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute((ushort)16643, 40u, null, false, (ushort)0)]
+		[FieldIndexAttribute(17)]
 		public uint FieldFlagChanged0
 		{
 			get
@@ -528,9 +528,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1083073861)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1083073861)]
+		[EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public float FieldOfView
 		{
 			get
@@ -543,9 +543,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-596613797)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 48u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-596613797)]
+		[EbxFieldMetaAttribute((ushort)16517, 48u, null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public RimeScreenRenderingPass RenderPass
 		{
 			get
@@ -558,9 +558,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1814698439)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 52u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(-1814698439)]
+		[EbxFieldMetaAttribute((ushort)16517, 52u, null, false, (ushort)0)]
+		[FieldIndexAttribute(14)]
 		public LocalPlayerViewId ViewId
 		{
 			get
@@ -573,9 +573,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1731519061)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 56u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(-1731519061)]
+		[EbxFieldMetaAttribute((ushort)16517, 56u, null, false, (ushort)0)]
+		[FieldIndexAttribute(13)]
 		public LocalPlayerId LocalPlayerId
 		{
 			get
@@ -588,9 +588,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-914298145)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-914298145)]
+		[EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public float ZPlane
 		{
 			get
@@ -603,9 +603,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(3860195)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 64u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(3860195)]
+		[EbxFieldMetaAttribute((ushort)16517, 64u, null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public RimeScreenProjectionMode ProjectionMode
 		{
 			get
@@ -621,9 +621,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Stored as a ushort, so values above 65535 cannot be kept.
 		/// </summary>
-		[global::HashAttribute(-320907987)]
-		[global::EbxFieldMetaAttribute((ushort)16611, 68u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-320907987)]
+		[EbxFieldMetaAttribute((ushort)16611, 68u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public ushort Compartment
 		{
 			get
@@ -636,9 +636,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1434000123)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 70u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(1434000123)]
+		[EbxFieldMetaAttribute((ushort)16547, 70u, null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public bool UseGameViewProjection
 		{
 			get
@@ -651,9 +651,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(516785055)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 71u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(516785055)]
+		[EbxFieldMetaAttribute((ushort)16547, 71u, null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public bool CenterScreen
 		{
 			get
@@ -666,9 +666,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(842352836)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 72u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(842352836)]
+		[EbxFieldMetaAttribute((ushort)16547, 72u, null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public bool ApplyRenderTargetSorting
 		{
 			get
@@ -681,9 +681,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1141806810)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 73u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-1141806810)]
+		[EbxFieldMetaAttribute((ushort)16547, 73u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public bool CreateRenderTargetStencil
 		{
 			get
@@ -696,9 +696,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1553341380)]
-		[global::EbxFieldMetaAttribute((ushort)34, 74u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1553341380)]
+		[EbxFieldMetaAttribute((ushort)34, 74u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public RenderViewHandle RenderViewHandle
 		{
 			get
@@ -711,9 +711,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-683435396)]
-		[global::EbxFieldMetaAttribute((ushort)34, 80u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-683435396)]
+		[EbxFieldMetaAttribute((ushort)34, 80u, null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public RimeDataHandle RootWidget
 		{
 			get
@@ -730,9 +730,9 @@ namespace Sdk.Ebx
 		/// PointerRef and CString fields have no initializer and keep their default values until
 		/// assigned.
 		/// </summary>
-		protected Sdk.PointerRef _ScreenData;
+		protected PointerRef _ScreenData;
 		protected CString _DebugName;
-		protected Sdk.PointerRef _RenderTarget;
+		protected PointerRef _RenderTarget;
 		protected RimeScreenSamplerSettings _ScreenSamplerSettings = new RimeScreenSamplerSettings();
 		protected uint _FieldFlagChanged0;
 		protected float _FieldOfView;
@@ -797,27 +797,27 @@ namespace Sdk.Ebx
 	/// Marker types with no members of their own. Their identity rests only on the class metadata
 	/// and inheritance chain.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Rime")]
-	[global::GuidAttribute("9d3a6be7-d33c-07f1-9433-692a96a4c8bb")]
-	[global::HashAttribute(1893988729)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Rime")]
+	[GuidAttribute("9d3a6be7-d33c-07f1-9433-692a96a4c8bb")]
+	[HashAttribute(1893988729)]
 	public class RimeScreenRenderEntity : Entity
 	{
 	}
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "RimeShared")]
-	[global::GuidAttribute("6d55fcfe-5e97-2ea8-f414-fbd580996658")]
-	[global::HashAttribute(2108102085)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "RimeShared")]
+	[GuidAttribute("6d55fcfe-5e97-2ea8-f414-fbd580996658")]
+	[HashAttribute(2108102085)]
 	public class RimeScreenRenderEntityDataTemplate : LogicReferenceObjectDataTemplate
 	{
 	}
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Rime")]
-	[global::GuidAttribute("fe491ffd-8587-55cb-8d91-475e04275de8")]
-	[global::HashAttribute(344581160)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Rime")]
+	[GuidAttribute("fe491ffd-8587-55cb-8d91-475e04275de8")]
+	[HashAttribute(344581160)]
 	public class RimeScreenRenderTargetEntity : RimeScreenRenderEntity
 	{
 	}
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "RimeShared")]
-	[global::GuidAttribute("4a315eeb-99cc-ee5e-501c-84a032a7a3d7")]
-	[global::HashAttribute(1912076681)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "RimeShared")]
+	[GuidAttribute("4a315eeb-99cc-ee5e-501c-84a032a7a3d7")]
+	[HashAttribute(1912076681)]
 	public class RimeScreenRenderTargetEntityDataTemplate : RimeScreenRenderEntityDataTemplate
 	{
 	}
@@ -825,14 +825,14 @@ namespace Sdk.Ebx
 	/// Pairs a screen handle with its debug name. The name is compared as a string, and the handle
 	/// is compared by reference.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Rime")]
-	[global::GuidAttribute("a7db5232-1d4c-93f5-77de-7f81720f1255")]
-	[global::HashAttribute(1929144148)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Rime")]
+	[GuidAttribute("a7db5232-1d4c-93f5-77de-7f81720f1255")]
+	[HashAttribute(1929144148)]
 	public class RimeScreenStaticState
 	{
-		[global::HashAttribute(452138299)]
-		[global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(452138299)]
+		[EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public CString ScreenDebugName
 		{
 			get
@@ -845,9 +845,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute((ushort)16579, 8u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute((ushort)16579, 8u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -860,9 +860,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(348863662)]
-		[global::EbxFieldMetaAttribute((ushort)34, 12u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(348863662)]
+		[EbxFieldMetaAttribute((ushort)34, 12u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public RimeDataHandle ScreenHandle
 		{
 			get
@@ -903,14 +903,14 @@ namespace Sdk.Ebx
 			return unchecked((num * 16777619) ^ ScreenHandle.GetHashCode());
 		}
 	}
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "Rime")]
-	[global::GuidAttribute("ae63e3c9-a7bd-d24f-23ef-40ace75177f3")]
-	[global::HashAttribute(-1600040178)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "Rime")]
+	[GuidAttribute("ae63e3c9-a7bd-d24f-23ef-40ace75177f3")]
+	[HashAttribute(-1600040178)]
 	public class RimeScreenViewportDynamicState
 	{
-		[global::HashAttribute(668265146)]
-		[global::EbxFieldMetaAttribute((ushort)68, 0u, null, true, (ushort)16691)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(668265146)]
+		[EbxFieldMetaAttribute((ushort)68, 0u, null, true, (ushort)16691)]
+		[FieldIndexAttribute(6)]
 		public List<float> FullScreenSafeArea
 		{
 			get
@@ -923,9 +923,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1665470229)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 8u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-1665470229)]
+		[EbxFieldMetaAttribute((ushort)16418, 8u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public Vec2 SplitScreenMargin
 		{
 			get
@@ -938,9 +938,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-2057636827)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-2057636827)]
+		[EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public Vec2 ViewTypeOffsets
 		{
 			get
@@ -953,9 +953,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1957764133)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 24u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1957764133)]
+		[EbxFieldMetaAttribute((ushort)16517, 24u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public ViewDefinitionType ViewType
 		{
 			get
@@ -968,9 +968,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1474787905)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 28u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1474787905)]
+		[EbxFieldMetaAttribute((ushort)16643, 28u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public uint ScreenIndex
 		{
 			get
@@ -983,9 +983,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(568467056)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(568467056)]
+		[EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public ViewportRect ViewportRect
 		{
 			get
@@ -998,9 +998,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1090757012)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 40u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1090757012)]
+		[EbxFieldMetaAttribute((ushort)16418, 40u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public ViewportRect PlayerViewportRect
 		{
 			get

@@ -197,7 +197,7 @@ namespace Sdk.Ebx {
     [HashAttribute(-539819575)]
     public class RimeVectorShapeElementDataDynamicState {
         /// <span class='label label-red2 font-bold'>EBX PRIVATE FIELD</span>
-        protected global::Sdk.PointerRef _Shape;
+        protected PointerRef _Shape;
 
         /// <span class='label label-red2 font-bold'>EBX PRIVATE FIELD</span>
         protected float _GlowSize;
@@ -249,7 +249,7 @@ namespace Sdk.Ebx {
         [HashAttribute(0x161459BA)]
         [EbxFieldMetaAttribute(0x0031, 0x00000100, typeof(RimeVectorShapeAsset), false, 0)]
         [FieldIndexAttribute(1)]
-        public global::Sdk.PointerRef Shape {
+        public PointerRef Shape {
             // Shape is a pointer reference whose declared target type is RimeVectorShapeAsset, as
             // given by the typeof in its field metadata. It sits at offset 0x100, 8 bytes before
             // GlowSize at 0x108.
@@ -412,10 +412,10 @@ namespace Sdk.Ebx {
     [HashAttribute(-424823599)]
     public class RimeViewDescription : ViewDescription {
         /// <span class='label label-red2 font-bold'>EBX PRIVATE FIELD</span>
-        protected global::Sdk.PointerRef _Blueprint;
+        protected PointerRef _Blueprint;
 
         /// <span class='label label-red2 font-bold'>EBX PRIVATE FIELD</span>
-        protected global::Sdk.PointerRef _ParentRepresentative;
+        protected PointerRef _ParentRepresentative;
 
         /// <span class='label label-red2 font-bold'>EBX PRIVATE FIELD</span>
         protected LocalPlayerId _LocalPlayerId;
@@ -424,7 +424,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-983993619)]
         [EbxFieldMetaAttribute(0x0031, 0x00000020, typeof(RimeWidgetBlueprint), false, 0)]
         [FieldIndexAttribute(1)]
-        public global::Sdk.PointerRef Blueprint {
+        public PointerRef Blueprint {
             // The two pointer references sit at 0x20 and 0x28, followed by LocalPlayerId at 0x30.
             // The inherited ViewDescription data occupies the bytes before 0x20.
             get {
@@ -439,7 +439,7 @@ namespace Sdk.Ebx {
         [HashAttribute(0x45379E7D)]
         [EbxFieldMetaAttribute(0x0031, 0x00000028, typeof(ReferenceObjectData), false, 0)]
         [FieldIndexAttribute(2)]
-        public global::Sdk.PointerRef ParentRepresentative {
+        public PointerRef ParentRepresentative {
             // The declared target type is ReferenceObjectData, as given by the typeof in its field
             // metadata.
             get {

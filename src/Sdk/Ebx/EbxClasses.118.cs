@@ -2,16 +2,16 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeViewportStretchContainerElementData
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)0x0031, (byte)0x10, (ushort)0x0130, "RimeElementsShared")]
-	[global::GuidAttribute("ff4108ec-cdc5-fd08-2c68-cbb797b7d0c2")]
-	[global::HashAttribute(-687498073)]
+	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x10, (ushort)0x0130, "RimeElementsShared")]
+	[GuidAttribute("ff4108ec-cdc5-fd08-2c68-cbb797b7d0c2")]
+	[HashAttribute(-687498073)]
 	public class RimeViewportStretchContainerElementData: RimeContainerBaseData {
 		/// <summary>
 		/// Field _ExtendBottomEdge
 		/// </summary>
-		[global::HashAttribute(-1533040452)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0140, null, false, (ushort) 0)]
-		[global::FieldIndexAttribute(23)]
+		[HashAttribute(-1533040452)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0140, null, false, (ushort) 0)]
+		[FieldIndexAttribute(23)]
 		public bool ExtendBottomEdge
 		{
 			get
@@ -26,9 +26,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Field _ExtendLeftEdge
 		/// </summary>
-		[global::HashAttribute(-1117481958)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0141, null, false, (ushort) 0)]
-		[global::FieldIndexAttribute(20)]
+		[HashAttribute(-1117481958)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0141, null, false, (ushort) 0)]
+		[FieldIndexAttribute(20)]
 		public bool ExtendLeftEdge
 		{
 			get
@@ -43,9 +43,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Field _ExtendRightEdge
 		/// </summary>
-		[global::HashAttribute(68368008)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0142, null, false, (ushort) 0)]
-		[global::FieldIndexAttribute(21)]
+		[HashAttribute(68368008)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0142, null, false, (ushort) 0)]
+		[FieldIndexAttribute(21)]
 		public bool ExtendRightEdge
 		{
 			get
@@ -60,9 +60,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Field _ExtendTopEdge
 		/// </summary>
-		[global::HashAttribute(639926652)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0143, null, false, (ushort) 0)]
-		[global::FieldIndexAttribute(22)]
+		[HashAttribute(639926652)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0143, null, false, (ushort) 0)]
+		[FieldIndexAttribute(22)]
 		public bool ExtendTopEdge
 		{
 			get
@@ -89,16 +89,16 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeViewportStretchContainerElementDataDynamicState
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)0x0022, (byte)0x10, (ushort)0x00f0, "RimeElements")]
-	[global::GuidAttribute("ccefc5be-1cb7-136d-9e89-ab2b78130b54")]
-	[global::HashAttribute(521968758)]
+	[EbxClassMetaAttribute((ushort)0x0022, (byte)0x10, (ushort)0x00f0, "RimeElements")]
+	[GuidAttribute("ccefc5be-1cb7-136d-9e89-ab2b78130b54")]
+	[HashAttribute(521968758)]
 	public class RimeViewportStretchContainerElementDataDynamicState {
 		/// <summary>
 		/// Field _BaseLayoutData
 		/// </summary>
-		[global::HashAttribute(1595168748)]
-		[global::EbxFieldMetaAttribute((ushort)0x0022, (uint)0x0000, null, false, (ushort) 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1595168748)]
+		[EbxFieldMetaAttribute((ushort)0x0022, (uint)0x0000, null, false, (ushort) 0)]
+		[FieldIndexAttribute(0)]
 		public RimeBaseLayoutData BaseLayoutData
 		{
 			get
@@ -117,9 +117,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Field _Children
 		/// </summary>
-		[global::HashAttribute(-702851403)]
-		[global::EbxFieldMetaAttribute((ushort)0x0044, (uint)0x0100, typeof(global::Sdk.Ebx.RimeDataHandle), true, (ushort)0x0022)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-702851403)]
+		[EbxFieldMetaAttribute((ushort)0x0044, (uint)0x0100, typeof(global::Sdk.Ebx.RimeDataHandle), true, (ushort)0x0022)]
+		[FieldIndexAttribute(1)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.RimeDataHandle> Children
 		{
 			get
@@ -139,9 +139,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Field _FlowDirection
 		/// </summary>
-		[global::HashAttribute(-121133890)]
-		[global::EbxFieldMetaAttribute((ushort)0x4085, (uint)0x0108, null, false, (ushort) 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-121133890)]
+		[EbxFieldMetaAttribute((ushort)0x4085, (uint)0x0108, null, false, (ushort) 0)]
+		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.RimeFlowDirection FlowDirection
 		{
 			get
@@ -157,9 +157,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Field _ExtendBottomEdge
 		/// </summary>
-		[global::HashAttribute(-1533040452)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x010c, null, false, (ushort) 0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-1533040452)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x010c, null, false, (ushort) 0)]
+		[FieldIndexAttribute(6)]
 		public bool ExtendBottomEdge
 		{
 			get
@@ -179,9 +179,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Field _ExtendTopEdge
 		/// </summary>
-		[global::HashAttribute(639926652)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x010d, null, false, (ushort) 0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(639926652)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x010d, null, false, (ushort) 0)]
+		[FieldIndexAttribute(5)]
 		public bool ExtendTopEdge
 		{
 			get
@@ -197,9 +197,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Field _ExtendLeftEdge
 		/// </summary>
-		[global::HashAttribute(-1117481958)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x010e, null, false, (ushort) 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1117481958)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x010e, null, false, (ushort) 0)]
+		[FieldIndexAttribute(3)]
 		public bool ExtendLeftEdge
 		{
 			get
@@ -215,9 +215,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Field _FieldFlagChanged0
 		/// </summary>
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute((ushort)0x40c3, 0x010f, null, false, (ushort) 0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute((ushort)0x40c3, 0x010f, null, false, (ushort) 0)]
+		[FieldIndexAttribute(7)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -237,9 +237,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Field _ExtendRightEdge
 		/// </summary>
-		[global::HashAttribute(68368008)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0110, null, false, (ushort) 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(68368008)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0110, null, false, (ushort) 0)]
+		[FieldIndexAttribute(4)]
 		public bool ExtendRightEdge
 		{
 			get
@@ -279,9 +279,9 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeViewSlotHandle
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)0x0031, (byte)0x08, (ushort)0x0008, "Rime")]
-	[global::GuidAttribute("420e6e5b-3819-4446-74b2-04aac7aa2841")]
-	[global::HashAttribute(815927657)]
+	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x08, (ushort)0x0008, "Rime")]
+	[GuidAttribute("420e6e5b-3819-4446-74b2-04aac7aa2841")]
+	[HashAttribute(815927657)]
 	public class RimeViewSlotHandle: DataContainer {
 		/// <summary>
 		/// Backing store for the annotation id. The getter goes through GetId, so it can differ
@@ -291,11 +291,11 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Field _Id
 		/// </summary>
-		[global::IsTransientAttribute]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute((ushort)0x2076, (uint)0x0008, null, false, (ushort) 0)]
-		[global::FieldIndexAttribute(-2)]
+		[IsTransientAttribute]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute((ushort)0x2076, (uint)0x0008, null, false, (ushort) 0)]
+		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
 			get
@@ -322,11 +322,11 @@ namespace Sdk.Ebx {
 			// is returned as stored.
 			if ((string)__id == "")
 			{
-				if (global::GlobalAttributes.DisplayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					// The namespace comes from EbxClassMetaAttribute on the concrete type, so a
 					// subclass carrying its own attribute reports its own namespace.
-					var classMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+					var classMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
 					// A missing attribute or an empty namespace drops the prefix rather than
 					// producing a leading dot.
 					if (classMeta != null && classMeta.Namespace != "")
@@ -344,9 +344,9 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: ViewSlotObserverEntity
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)0x0031, (byte)0x04, (ushort)0x0000, "ViewPresenter")]
-	[global::GuidAttribute("687b111b-4dbb-8f3c-c75c-4730c4fde59e")]
-	[global::HashAttribute(1066788274)]
+	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x04, (ushort)0x0000, "ViewPresenter")]
+	[GuidAttribute("687b111b-4dbb-8f3c-c75c-4730c4fde59e")]
+	[HashAttribute(1066788274)]
 	public class ViewSlotObserverEntity: Entity {
 	}
 }
@@ -354,9 +354,9 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeViewSlotObserverEntity
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)0x0031, (byte)0x04, (ushort)0x0000, "Rime")]
-	[global::GuidAttribute("9b40f49a-f355-a1ac-05fc-bc4debd68bb0")]
-	[global::HashAttribute(929660810)]
+	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x04, (ushort)0x0000, "Rime")]
+	[GuidAttribute("9b40f49a-f355-a1ac-05fc-bc4debd68bb0")]
+	[HashAttribute(929660810)]
 	public class RimeViewSlotObserverEntity: ViewSlotObserverEntity {
 	}
 }
@@ -364,17 +364,17 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: ViewSlotObserverEntityData
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)0x0031, (byte)0x08, (ushort)0x0018, "ViewPresenterShared")]
-	[global::GuidAttribute("26315073-b025-037d-2502-a658ea93b5bc")]
-	[global::HashAttribute(82166754)]
+	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x08, (ushort)0x0018, "ViewPresenterShared")]
+	[GuidAttribute("26315073-b025-037d-2502-a658ea93b5bc")]
+	[HashAttribute(82166754)]
 	public class ViewSlotObserverEntityData: EntityData {
 		/// <summary>
 		/// Field _Slot
 		/// </summary>
-		[global::HashAttribute(1203776178)]
-		[global::EbxFieldMetaAttribute((ushort)0x0031, (uint)0x0020, typeof(global::Sdk.Ebx.ViewSlotAsset), false, (ushort) 0)]
-		[global::FieldIndexAttribute(1)]
-		public global::Sdk.PointerRef Slot
+		[HashAttribute(1203776178)]
+		[EbxFieldMetaAttribute((ushort)0x0031, (uint)0x0020, typeof(global::Sdk.Ebx.ViewSlotAsset), false, (ushort) 0)]
+		[FieldIndexAttribute(1)]
+		public PointerRef Slot
 		{
 			get
 			{
@@ -388,16 +388,16 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Holds a reference whose target type is ViewSlotAsset, as declared in the field metadata.
 		/// </summary>
-		protected global::Sdk.PointerRef _Slot;
+		protected PointerRef _Slot;
 	}
 }
 namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeViewSlotObserverEntityData
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)0x0031, (byte)0x08, (ushort)0x0018, "RimeShared")]
-	[global::GuidAttribute("cbd1845c-6bef-145d-f2c8-71dfa54d7ff4")]
-	[global::HashAttribute(-1683018023)]
+	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x08, (ushort)0x0018, "RimeShared")]
+	[GuidAttribute("cbd1845c-6bef-145d-f2c8-71dfa54d7ff4")]
+	[HashAttribute(-1683018023)]
 	public class RimeViewSlotObserverEntityData: ViewSlotObserverEntityData {
 	}
 }
@@ -405,9 +405,9 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeWidgetEntity
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)0x0031, (byte)0x04, (ushort)0x0000, "Rime")]
-	[global::GuidAttribute("d0876e7f-749c-8459-ef0b-e60c7ddc9362")]
-	[global::HashAttribute(441185262)]
+	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x04, (ushort)0x0000, "Rime")]
+	[GuidAttribute("d0876e7f-749c-8459-ef0b-e60c7ddc9362")]
+	[HashAttribute(441185262)]
 	public class RimeWidgetEntity: Entity {
 	}
 }
@@ -415,9 +415,9 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeViewWidgetEntity
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)0x0031, (byte)0x04, (ushort)0x0000, "Rime")]
-	[global::GuidAttribute("807a84f8-2410-5b66-59fa-d54cfe371c1a")]
-	[global::HashAttribute(-1771165293)]
+	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x04, (ushort)0x0000, "Rime")]
+	[GuidAttribute("807a84f8-2410-5b66-59fa-d54cfe371c1a")]
+	[HashAttribute(-1771165293)]
 	public class RimeViewWidgetEntity: RimeWidgetEntity {
 	}
 }
@@ -425,16 +425,16 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeWidgetData
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)0x0022, (byte)0x08, (ushort)0x0008, "RimeShared")]
-	[global::GuidAttribute("3f23145e-1207-51f7-8faf-b59e7bba3ea4")]
-	[global::HashAttribute(-2013975022)]
+	[EbxClassMetaAttribute((ushort)0x0022, (byte)0x08, (ushort)0x0008, "RimeShared")]
+	[GuidAttribute("3f23145e-1207-51f7-8faf-b59e7bba3ea4")]
+	[HashAttribute(-2013975022)]
 	public class RimeWidgetData {
 		/// <summary>
 		/// Field _Name
 		/// </summary>
-		[global::HashAttribute(1311829619)]
-		[global::EbxFieldMetaAttribute((ushort)0x0073, (uint)0x0000, null, false, (ushort) 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1311829619)]
+		[EbxFieldMetaAttribute((ushort)0x0073, (uint)0x0000, null, false, (ushort) 0)]
+		[FieldIndexAttribute(0)]
 		public CString Name
 		{
 			get
@@ -453,10 +453,10 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Field _Widget
 		/// </summary>
-		[global::HashAttribute(144746874)]
-		[global::EbxFieldMetaAttribute((ushort)0x0031, (uint)0x0008, typeof(global::Sdk.Ebx.RimeWidgetBlueprint), false, (ushort) 0)]
-		[global::FieldIndexAttribute(1)]
-		public global::Sdk.PointerRef Widget
+		[HashAttribute(144746874)]
+		[EbxFieldMetaAttribute((ushort)0x0031, (uint)0x0008, typeof(global::Sdk.Ebx.RimeWidgetBlueprint), false, (ushort) 0)]
+		[FieldIndexAttribute(1)]
+		public PointerRef Widget
 		{
 			get
 			{
@@ -471,7 +471,7 @@ namespace Sdk.Ebx {
 		/// Holds a reference whose target type is RimeWidgetBlueprint, as declared in the field
 		/// metadata.
 		/// </summary>
-		protected global::Sdk.PointerRef _Widget;
+		protected PointerRef _Widget;
 		public override bool Equals(object obj)
 		{
 			if (obj == null || !(obj is RimeWidgetData))
@@ -495,16 +495,16 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeWidgetDataDynamicState
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)0x0022, (byte)0x08, (ushort)0x0010, "Rime")]
-	[global::GuidAttribute("3ee7a68f-ec80-c132-1815-60d5d2208f56")]
-	[global::HashAttribute(-1703795541)]
+	[EbxClassMetaAttribute((ushort)0x0022, (byte)0x08, (ushort)0x0010, "Rime")]
+	[GuidAttribute("3ee7a68f-ec80-c132-1815-60d5d2208f56")]
+	[HashAttribute(-1703795541)]
 	public class RimeWidgetDataDynamicState {
 		/// <summary>
 		/// Field _Children
 		/// </summary>
-		[global::HashAttribute(-702851403)]
-		[global::EbxFieldMetaAttribute((ushort)0x0044, (uint)0x0000, typeof(global::Sdk.Ebx.RimeDataHandle), true, (ushort)0x0022)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-702851403)]
+		[EbxFieldMetaAttribute((ushort)0x0044, (uint)0x0000, typeof(global::Sdk.Ebx.RimeDataHandle), true, (ushort)0x0022)]
+		[FieldIndexAttribute(0)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.RimeDataHandle> Children
 		{
 			get
@@ -523,9 +523,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Field _Size
 		/// </summary>
-		[global::HashAttribute(-2028933698)]
-		[global::EbxFieldMetaAttribute((ushort)0x4022, (uint)0x0008, null, false, (ushort) 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-2028933698)]
+		[EbxFieldMetaAttribute((ushort)0x4022, (uint)0x0008, null, false, (ushort) 0)]
+		[FieldIndexAttribute(1)]
 		public Vec2 Size
 		{
 			get
@@ -545,9 +545,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Field _FieldFlagChanged0
 		/// </summary>
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute((ushort)0x40c3, 0x0010, null, false, (ushort) 0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute((ushort)0x40c3, 0x0010, null, false, (ushort) 0)]
+		[FieldIndexAttribute(5)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -567,9 +567,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Field _Visible
 		/// </summary>
-		[global::HashAttribute(3909559)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0011, null, false, (ushort) 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(3909559)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0011, null, false, (ushort) 0)]
+		[FieldIndexAttribute(4)]
 		public bool Visible
 		{
 			get
@@ -585,9 +585,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Field _FitWidthToContent
 		/// </summary>
-		[global::HashAttribute(1445826867)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0012, null, false, (ushort) 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1445826867)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0012, null, false, (ushort) 0)]
+		[FieldIndexAttribute(2)]
 		public bool FitWidthToContent
 		{
 			get
@@ -603,9 +603,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Field _FitHeightToContent
 		/// </summary>
-		[global::HashAttribute(586781290)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0013, null, false, (ushort) 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(586781290)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0013, null, false, (ushort) 0)]
+		[FieldIndexAttribute(3)]
 		public bool FitHeightToContent
 		{
 			get
@@ -638,16 +638,16 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeWidgetDataStaticState
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)0x0022, (byte)0x04, (ushort)0x0004, "Rime")]
-	[global::GuidAttribute("cf7d700b-6255-4076-733e-d273f82a2beb")]
-	[global::HashAttribute(-46320495)]
+	[EbxClassMetaAttribute((ushort)0x0022, (byte)0x04, (ushort)0x0004, "Rime")]
+	[GuidAttribute("cf7d700b-6255-4076-733e-d273f82a2beb")]
+	[HashAttribute(-46320495)]
 	public class RimeWidgetDataStaticState {
 		/// <summary>
 		/// Field _ReverseHandle
 		/// </summary>
-		[global::HashAttribute(860945294)]
-		[global::EbxFieldMetaAttribute((ushort)0x0022, (uint)0x0004, null, false, (ushort) 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(860945294)]
+		[EbxFieldMetaAttribute((ushort)0x0022, (uint)0x0004, null, false, (ushort) 0)]
+		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.RimeReverseHandle ReverseHandle
 		{
 			get
@@ -666,9 +666,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Field _FieldFlagChanged0
 		/// </summary>
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute((ushort)0x40c3, 0x0000, null, false, (ushort) 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute((ushort)0x40c3, 0x0000, null, false, (ushort) 0)]
+		[FieldIndexAttribute(1)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -703,9 +703,9 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeWidgetHarnessEntity
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)0x0031, (byte)0x04, (ushort)0x0000, "Rime")]
-	[global::GuidAttribute("9fb513c8-d1c0-e86b-2386-92cfce84eb23")]
-	[global::HashAttribute(-1327846269)]
+	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x04, (ushort)0x0000, "Rime")]
+	[GuidAttribute("9fb513c8-d1c0-e86b-2386-92cfce84eb23")]
+	[HashAttribute(-1327846269)]
 	public class RimeWidgetHarnessEntity: Entity {
 	}
 }
@@ -713,16 +713,16 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeWidgetHarnessEntityData
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)0x0031, (byte)0x10, (ushort)0x00c0, "RimeShared")]
-	[global::GuidAttribute("117ada59-74b0-b519-5ed0-0745e06893ff")]
-	[global::HashAttribute(-1192537902)]
+	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x10, (ushort)0x00c0, "RimeShared")]
+	[GuidAttribute("117ada59-74b0-b519-5ed0-0745e06893ff")]
+	[HashAttribute(-1192537902)]
 	public class RimeWidgetHarnessEntityData: LogicReferenceObjectData {
 		/// <summary>
 		/// Field _CreateOnEvent
 		/// </summary>
-		[global::HashAttribute(-1385410683)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00d0, null, false, (ushort) 0)]
-		[global::FieldIndexAttribute(19)]
+		[HashAttribute(-1385410683)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00d0, null, false, (ushort) 0)]
+		[FieldIndexAttribute(19)]
 		public bool CreateOnEvent
 		{
 			get
@@ -745,9 +745,9 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeWidgetHarnessEntityDataTemplate
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)0x0031, (byte)0x08, (ushort)0x0018, "RimeShared")]
-	[global::GuidAttribute("ce62500a-0c2a-f39f-46c9-26b06cddad35")]
-	[global::HashAttribute(-1366143202)]
+	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x08, (ushort)0x0018, "RimeShared")]
+	[GuidAttribute("ce62500a-0c2a-f39f-46c9-26b06cddad35")]
+	[HashAttribute(-1366143202)]
 	public class RimeWidgetHarnessEntityDataTemplate: LogicReferenceObjectDataTemplate {
 	}
 }
@@ -755,16 +755,16 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeWidgetListAsset
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)0x0031, (byte)0x08, (ushort)0x0018, "RimeShared")]
-	[global::GuidAttribute("41ccb54b-ffa4-1053-348b-aa7bfbe346b5")]
-	[global::HashAttribute(-1105663432)]
+	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x08, (ushort)0x0018, "RimeShared")]
+	[GuidAttribute("41ccb54b-ffa4-1053-348b-aa7bfbe346b5")]
+	[HashAttribute(-1105663432)]
 	public class RimeWidgetListAsset: ConfigListAsset {
 		/// <summary>
 		/// Field _Widgets
 		/// </summary>
-		[global::HashAttribute(-1198535750)]
-		[global::EbxFieldMetaAttribute((ushort)0x0044, (uint)0x0020, typeof(global::Sdk.Ebx.RimeWidgetData), true, (ushort)0x0022)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1198535750)]
+		[EbxFieldMetaAttribute((ushort)0x0044, (uint)0x0020, typeof(global::Sdk.Ebx.RimeWidgetData), true, (ushort)0x0022)]
+		[FieldIndexAttribute(1)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.RimeWidgetData> Widgets
 		{
 			get
@@ -786,9 +786,9 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeWidgetReferenceElement
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)0x0031, (byte)0x04, (ushort)0x0000, "RimeElements")]
-	[global::GuidAttribute("1625fc31-cbf1-523c-de38-d9b04cc7e114")]
-	[global::HashAttribute(1012302969)]
+	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x04, (ushort)0x0000, "RimeElements")]
+	[GuidAttribute("1625fc31-cbf1-523c-de38-d9b04cc7e114")]
+	[HashAttribute(1012302969)]
 	public class RimeWidgetReferenceElement: RimeWidgetReferenceBase {
 	}
 }
@@ -796,16 +796,16 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeWidgetReferenceElementDataDynamicState
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)0x0022, (byte)0x10, (ushort)0x00f0, "RimeElements")]
-	[global::GuidAttribute("f7153b17-1aeb-028b-4ebe-0e8982cfc951")]
-	[global::HashAttribute(-165812233)]
+	[EbxClassMetaAttribute((ushort)0x0022, (byte)0x10, (ushort)0x00f0, "RimeElements")]
+	[GuidAttribute("f7153b17-1aeb-028b-4ebe-0e8982cfc951")]
+	[HashAttribute(-165812233)]
 	public class RimeWidgetReferenceElementDataDynamicState {
 		/// <summary>
 		/// Field _BaseLayoutData
 		/// </summary>
-		[global::HashAttribute(1595168748)]
-		[global::EbxFieldMetaAttribute((ushort)0x0022, (uint)0x0000, null, false, (ushort) 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1595168748)]
+		[EbxFieldMetaAttribute((ushort)0x0022, (uint)0x0000, null, false, (ushort) 0)]
+		[FieldIndexAttribute(0)]
 		public RimeBaseLayoutData BaseLayoutData
 		{
 			get
@@ -821,9 +821,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Field _WidgetDebugName
 		/// </summary>
-		[global::HashAttribute(-305550466)]
-		[global::EbxFieldMetaAttribute((ushort)0x0073, (uint)0x0100, null, false, (ushort) 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-305550466)]
+		[EbxFieldMetaAttribute((ushort)0x0073, (uint)0x0100, null, false, (ushort) 0)]
+		[FieldIndexAttribute(3)]
 		public CString WidgetDebugName
 		{
 			get
@@ -843,9 +843,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Field _FlowDirection
 		/// </summary>
-		[global::HashAttribute(-121133890)]
-		[global::EbxFieldMetaAttribute((ushort)0x4085, (uint)0x0108, null, false, (ushort) 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-121133890)]
+		[EbxFieldMetaAttribute((ushort)0x4085, (uint)0x0108, null, false, (ushort) 0)]
+		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.RimeFlowDirection FlowDirection
 		{
 			get
@@ -861,9 +861,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Field _FieldFlagChanged0
 		/// </summary>
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute((ushort)0x40c3, (uint)0x010c, null, false, (ushort) 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute((ushort)0x40c3, (uint)0x010c, null, false, (ushort) 0)]
+		[FieldIndexAttribute(4)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -879,9 +879,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Field _Widget
 		/// </summary>
-		[global::HashAttribute(144746874)]
-		[global::EbxFieldMetaAttribute((ushort)0x0022, (uint)0x0110, null, false, (ushort) 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(144746874)]
+		[EbxFieldMetaAttribute((ushort)0x0022, (uint)0x0110, null, false, (ushort) 0)]
+		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.RimeDataHandle Widget
 		{
 			get
@@ -920,9 +920,9 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeWidgetReferenceElementDataTemplate
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)0x0031, (byte)0x08, (ushort)0x0018, "RimeElementsShared")]
-	[global::GuidAttribute("1dfd11de-9a8e-2ea2-2a75-2bb3ca6327d0")]
-	[global::HashAttribute(-1004562878)]
+	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x08, (ushort)0x0018, "RimeElementsShared")]
+	[GuidAttribute("1dfd11de-9a8e-2ea2-2a75-2bb3ca6327d0")]
+	[HashAttribute(-1004562878)]
 	public class RimeWidgetReferenceElementDataTemplate: RimeWidgetReferenceBaseDataTemplate {
 	}
 }
@@ -930,9 +930,9 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RimeWidgetRestrictions
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)0x0031, (byte)0x08, (ushort)0x0010, "RimeShared")]
-	[global::GuidAttribute("2fa4c614-dbfc-3f35-4ffb-ace6588ab4b2")]
-	[global::HashAttribute(1146757963)]
+	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x08, (ushort)0x0010, "RimeShared")]
+	[GuidAttribute("2fa4c614-dbfc-3f35-4ffb-ace6588ab4b2")]
+	[HashAttribute(1146757963)]
 	public class RimeWidgetRestrictions: Asset {
 	}
 }
@@ -940,17 +940,17 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// EBX type: RoadData
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)0x0031, (byte)0x08, (ushort)0x0080, "TerrainBase")]
-	[global::GuidAttribute("2238423c-4847-562a-32d4-cb2f2fd9ea28")]
-	[global::HashAttribute(-1904753254)]
+	[EbxClassMetaAttribute((ushort)0x0031, (byte)0x08, (ushort)0x0080, "TerrainBase")]
+	[GuidAttribute("2238423c-4847-562a-32d4-cb2f2fd9ea28")]
+	[HashAttribute(-1904753254)]
 	public class RoadData: RibbonData {
 		/// <summary>
 		/// Field _Shader2dDisplacement
 		/// </summary>
-		[global::HashAttribute(121100133)]
-		[global::EbxFieldMetaAttribute((ushort)0x0031, (uint)0x0078, typeof(global::Sdk.Ebx.SurfaceShaderBaseAsset), false, (ushort) 0)]
-		[global::FieldIndexAttribute(22)]
-		public global::Sdk.PointerRef Shader2dDisplacement
+		[HashAttribute(121100133)]
+		[EbxFieldMetaAttribute((ushort)0x0031, (uint)0x0078, typeof(global::Sdk.Ebx.SurfaceShaderBaseAsset), false, (ushort) 0)]
+		[FieldIndexAttribute(22)]
+		public PointerRef Shader2dDisplacement
 		{
 			get
 			{
@@ -965,14 +965,14 @@ namespace Sdk.Ebx {
 		/// The shader references are laid out from 0x0078 in steps of 8, with the layer index list
 		/// at 0x0090 between them. Field indices do not follow the offsets.
 		/// </summary>
-		protected global::Sdk.PointerRef _Shader2dDisplacement;
+		protected PointerRef _Shader2dDisplacement;
 		/// <summary>
 		/// Field _Shader2d
 		/// </summary>
-		[global::HashAttribute(1068398815)]
-		[global::EbxFieldMetaAttribute((ushort)0x0031, (uint)0x0080, typeof(global::Sdk.Ebx.SurfaceShaderBaseAsset), false, (ushort) 0)]
-		[global::FieldIndexAttribute(18)]
-		public global::Sdk.PointerRef Shader2d
+		[HashAttribute(1068398815)]
+		[EbxFieldMetaAttribute((ushort)0x0031, (uint)0x0080, typeof(global::Sdk.Ebx.SurfaceShaderBaseAsset), false, (ushort) 0)]
+		[FieldIndexAttribute(18)]
+		public PointerRef Shader2d
 		{
 			get
 			{
@@ -983,14 +983,14 @@ namespace Sdk.Ebx {
 				_Shader2d = value;
 			}
 		}
-		protected global::Sdk.PointerRef _Shader2d;
+		protected PointerRef _Shader2d;
 		/// <summary>
 		/// Field _Shader2dMeshScatteringMask
 		/// </summary>
-		[global::HashAttribute(-1126700149)]
-		[global::EbxFieldMetaAttribute((ushort)0x0031, (uint)0x0088, typeof(global::Sdk.Ebx.SurfaceShaderBaseAsset), false, (ushort) 0)]
-		[global::FieldIndexAttribute(19)]
-		public global::Sdk.PointerRef Shader2dMeshScatteringMask
+		[HashAttribute(-1126700149)]
+		[EbxFieldMetaAttribute((ushort)0x0031, (uint)0x0088, typeof(global::Sdk.Ebx.SurfaceShaderBaseAsset), false, (ushort) 0)]
+		[FieldIndexAttribute(19)]
+		public PointerRef Shader2dMeshScatteringMask
 		{
 			get
 			{
@@ -1001,13 +1001,13 @@ namespace Sdk.Ebx {
 				_Shader2dMeshScatteringMask = value;
 			}
 		}
-		protected global::Sdk.PointerRef _Shader2dMeshScatteringMask;
+		protected PointerRef _Shader2dMeshScatteringMask;
 		/// <summary>
 		/// Field _PathfindingLayerIndices
 		/// </summary>
-		[global::HashAttribute(-21722357)]
-		[global::EbxFieldMetaAttribute((ushort)0x0044, (uint)0x0090, null, true, (ushort)0x4103)]
-		[global::FieldIndexAttribute(28)]
+		[HashAttribute(-21722357)]
+		[EbxFieldMetaAttribute((ushort)0x0044, (uint)0x0090, null, true, (ushort)0x4103)]
+		[FieldIndexAttribute(28)]
 		public global::System.Collections.Generic.List<uint> PathfindingLayerIndices
 		{
 			get
@@ -1026,10 +1026,10 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Field _Shader2dSingleLayerMask
 		/// </summary>
-		[global::HashAttribute(-1990938865)]
-		[global::EbxFieldMetaAttribute((ushort)0x0031, (uint)0x0098, typeof(global::Sdk.Ebx.SurfaceShaderBaseAsset), false, (ushort) 0)]
-		[global::FieldIndexAttribute(20)]
-		public global::Sdk.PointerRef Shader2dSingleLayerMask
+		[HashAttribute(-1990938865)]
+		[EbxFieldMetaAttribute((ushort)0x0031, (uint)0x0098, typeof(global::Sdk.Ebx.SurfaceShaderBaseAsset), false, (ushort) 0)]
+		[FieldIndexAttribute(20)]
+		public PointerRef Shader2dSingleLayerMask
 		{
 			get
 			{
@@ -1040,14 +1040,14 @@ namespace Sdk.Ebx {
 				_Shader2dSingleLayerMask = value;
 			}
 		}
-		protected global::Sdk.PointerRef _Shader2dSingleLayerMask;
+		protected PointerRef _Shader2dSingleLayerMask;
 		/// <summary>
 		/// Field _Shader3dZOnly
 		/// </summary>
-		[global::HashAttribute(-2081452944)]
-		[global::EbxFieldMetaAttribute((ushort)0x0031, (uint)0x00a0, typeof(global::Sdk.Ebx.SurfaceShaderBaseAsset), false, (ushort) 0)]
-		[global::FieldIndexAttribute(21)]
-		public global::Sdk.PointerRef Shader3dZOnly
+		[HashAttribute(-2081452944)]
+		[EbxFieldMetaAttribute((ushort)0x0031, (uint)0x00a0, typeof(global::Sdk.Ebx.SurfaceShaderBaseAsset), false, (ushort) 0)]
+		[FieldIndexAttribute(21)]
+		public PointerRef Shader3dZOnly
 		{
 			get
 			{
@@ -1058,13 +1058,13 @@ namespace Sdk.Ebx {
 				_Shader3dZOnly = value;
 			}
 		}
-		protected global::Sdk.PointerRef _Shader3dZOnly;
+		protected PointerRef _Shader3dZOnly;
 		/// <summary>
 		/// Field _PathfindingTerrainSamplingDistance
 		/// </summary>
-		[global::HashAttribute(657740161)]
-		[global::EbxFieldMetaAttribute((ushort)0x4133, (uint)0x00a8, null, false, (ushort) 0)]
-		[global::FieldIndexAttribute(27)]
+		[HashAttribute(657740161)]
+		[EbxFieldMetaAttribute((ushort)0x4133, (uint)0x00a8, null, false, (ushort) 0)]
+		[FieldIndexAttribute(27)]
 		public float PathfindingTerrainSamplingDistance
 		{
 			get
@@ -1083,9 +1083,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Field _UvTileFactor
 		/// </summary>
-		[global::HashAttribute(1769466580)]
-		[global::EbxFieldMetaAttribute((ushort)0x4133, (uint)0x00ac, null, false, (ushort) 0)]
-		[global::FieldIndexAttribute(24)]
+		[HashAttribute(1769466580)]
+		[EbxFieldMetaAttribute((ushort)0x4133, (uint)0x00ac, null, false, (ushort) 0)]
+		[FieldIndexAttribute(24)]
 		public float UvTileFactor
 		{
 			get
@@ -1101,9 +1101,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Field _StickToTerrain
 		/// </summary>
-		[global::HashAttribute(2074243127)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00b0, null, false, (ushort) 0)]
-		[global::FieldIndexAttribute(23)]
+		[HashAttribute(2074243127)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00b0, null, false, (ushort) 0)]
+		[FieldIndexAttribute(23)]
 		public bool StickToTerrain
 		{
 			get
@@ -1122,9 +1122,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Field _PathfindingEnabled
 		/// </summary>
-		[global::HashAttribute(412979383)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00b1, null, false, (ushort) 0)]
-		[global::FieldIndexAttribute(26)]
+		[HashAttribute(412979383)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00b1, null, false, (ushort) 0)]
+		[FieldIndexAttribute(26)]
 		public bool PathfindingEnabled
 		{
 			get
@@ -1140,9 +1140,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Field _TangentSpaceEnable
 		/// </summary>
-		[global::HashAttribute(1368031008)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00b2, null, false, (ushort) 0)]
-		[global::FieldIndexAttribute(25)]
+		[HashAttribute(1368031008)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00b2, null, false, (ushort) 0)]
+		[FieldIndexAttribute(25)]
 		public bool TangentSpaceEnable
 		{
 			get

@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// The class metadata gives a 16 byte record with 8 byte alignment; each field's offset below
     /// must fit inside that size.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "ScenarioClientShared")]
-    [global::GuidAttribute("c6bce46b-0367-494e-0985-e257f98bd9cc")]
-    [global::TypeInfoGuidAttribute("494e0367-8509-57e2-f98b-d9cc01875c6f")]
-    [global::HashAttribute(535428701)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "ScenarioClientShared")]
+    [GuidAttribute("c6bce46b-0367-494e-0985-e257f98bd9cc")]
+    [TypeInfoGuidAttribute("494e0367-8509-57e2-f98b-d9cc01875c6f")]
+    [HashAttribute(535428701)]
     public class PlayerStatElement
     {
         protected CString _ActorName;
@@ -20,9 +20,9 @@ namespace Sdk.Ebx
         /// offset 12, PlayerStatPeriod index 2 at offset 16, and PlayerStatValue index 3 at offset
         /// 8. Change neither without matching the asset layout.
         /// </summary>
-        [global::HashAttribute(-228910294)]
-        [global::EbxFieldMetaAttribute((ushort)8307, (uint)0U, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute((int)0)]
+        [HashAttribute(-228910294)]
+        [EbxFieldMetaAttribute((ushort)8307, (uint)0U, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute((int)0)]
         public CString ActorName
         {
             get
@@ -40,9 +40,9 @@ namespace Sdk.Ebx
         /// The byte offset given here is 8, the same as ActorName's, so PlayerStatValue and
         /// ActorName claim one slot; keep both values as they stand when editing the layout.
         /// </summary>
-        [global::HashAttribute(-261604728)]
-        [global::EbxFieldMetaAttribute((ushort)24819, (uint)8U, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute((int)3)]
+        [HashAttribute(-261604728)]
+        [EbxFieldMetaAttribute((ushort)24819, (uint)8U, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute((int)3)]
         public global::System.Int32 PlayerStatValue
         {
             get
@@ -56,9 +56,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1874698120)]
-        [global::EbxFieldMetaAttribute((ushort)24709, (uint)12U, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute((int)1)]
+        [HashAttribute(-1874698120)]
+        [EbxFieldMetaAttribute((ushort)24709, (uint)12U, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute((int)1)]
         public PlayerStatType PlayerStatType
         {
             get
@@ -72,9 +72,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(981849695)]
-        [global::EbxFieldMetaAttribute((ushort)24709, (uint)16U, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute((int)2)]
+        [HashAttribute(981849695)]
+        [EbxFieldMetaAttribute((ushort)24709, (uint)16U, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute((int)2)]
         public PlayerStatPeriod PlayerStatPeriod
         {
             get
@@ -126,10 +126,10 @@ namespace Sdk.Ebx
     /// alone identify them in assets, so changing a GUID or hash breaks the match with existing
     /// data.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballDataProviders")]
-    [global::GuidAttribute("40931a0c-8875-423e-ac2e-7eeaecb99dd1")]
-    [global::TypeInfoGuidAttribute("423e8875-2eac-ea7e-ecb9-9dd190772406")]
-    [global::HashAttribute(834426014)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballDataProviders")]
+    [GuidAttribute("40931a0c-8875-423e-ac2e-7eeaecb99dd1")]
+    [TypeInfoGuidAttribute("423e8875-2eac-ea7e-ecb9-9dd190772406")]
+    [HashAttribute(834426014)]
     public class PlayerVelocityDirection : FootballFloatProvider
     {
         public PlayerVelocityDirection()
@@ -140,10 +140,10 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballDataProviders")]
-    [global::GuidAttribute("7c20ab5a-d02d-1348-2835-3dccacca8b52")]
-    [global::TypeInfoGuidAttribute("1348d02d-3528-cc3d-acca-8b529c445e49")]
-    [global::HashAttribute(-747587586)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballDataProviders")]
+    [GuidAttribute("7c20ab5a-d02d-1348-2835-3dccacca8b52")]
+    [TypeInfoGuidAttribute("1348d02d-3528-cc3d-acca-8b529c445e49")]
+    [HashAttribute(-747587586)]
     public class PlayInfo_NumOfTimesCalledThisQuarter : FootballIntegerProvider
     {
         public PlayInfo_NumOfTimesCalledThisQuarter()
@@ -154,10 +154,10 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballDataProviders")]
-    [global::GuidAttribute("8dd5cb47-7c63-e056-4897-c5be3e6721ef")]
-    [global::TypeInfoGuidAttribute("e0567c63-9748-bec5-3e67-21efa46b5883")]
-    [global::HashAttribute(1493990604)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballDataProviders")]
+    [GuidAttribute("8dd5cb47-7c63-e056-4897-c5be3e6721ef")]
+    [TypeInfoGuidAttribute("e0567c63-9748-bec5-3e67-21efa46b5883")]
+    [HashAttribute(1493990604)]
     public class PlayInfo_OffenseType : FootballIntegerProvider
     {
         public PlayInfo_OffenseType()
@@ -168,10 +168,10 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "FootballAttribsysShared")]
-    [global::GuidAttribute("f6abb0ab-e8ab-c7e6-b395-ac2effaca0dc")]
-    [global::TypeInfoGuidAttribute("c7e6e8ab-95b3-2eac-ffac-a0dcfdd9d211")]
-    [global::HashAttribute(214066210)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "FootballAttribsysShared")]
+    [GuidAttribute("f6abb0ab-e8ab-c7e6-b395-ac2effaca0dc")]
+    [TypeInfoGuidAttribute("c7e6e8ab-95b3-2eac-ffac-a0dcfdd9d211")]
+    [HashAttribute(214066210)]
     public class playmaker : AttribsysDataAsset
     {
         /// <summary>
@@ -197,9 +197,9 @@ namespace Sdk.Ebx
         /// are read from the attributes, so reordering the properties in source changes nothing,
         /// but changing an index or offset changes how assets are read.
         /// </summary>
-        [global::HashAttribute(1835675356)]
-        [global::EbxFieldMetaAttribute((ushort)24883, (uint)32U, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute((int)1)]
+        [HashAttribute(1835675356)]
+        [EbxFieldMetaAttribute((ushort)24883, (uint)32U, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute((int)1)]
         public global::System.Single DirectReceiver_AngleLimit
         {
             get
@@ -213,9 +213,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(649966001)]
-        [global::EbxFieldMetaAttribute((ushort)24883, (uint)36U, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute((int)7)]
+        [HashAttribute(649966001)]
+        [EbxFieldMetaAttribute((ushort)24883, (uint)36U, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute((int)7)]
         public global::System.Single RunCommit_CB_Dist
         {
             get
@@ -229,9 +229,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-2065573130)]
-        [global::EbxFieldMetaAttribute((ushort)24883, (uint)40U, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute((int)6)]
+        [HashAttribute(-2065573130)]
+        [EbxFieldMetaAttribute((ushort)24883, (uint)40U, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute((int)6)]
         public global::System.Single DirectReceiver_ResponseDelay
         {
             get
@@ -245,9 +245,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1854389209)]
-        [global::EbxFieldMetaAttribute((ushort)24883, (uint)44U, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute((int)11)]
+        [HashAttribute(1854389209)]
+        [EbxFieldMetaAttribute((ushort)24883, (uint)44U, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute((int)11)]
         public global::System.Single RunCommit_Left_Right_Dist
         {
             get
@@ -261,9 +261,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(513204976)]
-        [global::EbxFieldMetaAttribute((ushort)24883, (uint)48U, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute((int)4)]
+        [HashAttribute(513204976)]
+        [EbxFieldMetaAttribute((ushort)24883, (uint)48U, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute((int)4)]
         public global::System.Single DirectReceiver_FrequencyLimit
         {
             get
@@ -277,9 +277,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-764793106)]
-        [global::EbxFieldMetaAttribute((ushort)24883, (uint)52U, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute((int)2)]
+        [HashAttribute(-764793106)]
+        [EbxFieldMetaAttribute((ushort)24883, (uint)52U, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute((int)2)]
         public global::System.Single DirectReceiver_AngleRandomizeRange
         {
             get
@@ -293,9 +293,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(250065129)]
-        [global::EbxFieldMetaAttribute((ushort)24883, (uint)56U, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute((int)10)]
+        [HashAttribute(250065129)]
+        [EbxFieldMetaAttribute((ushort)24883, (uint)56U, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute((int)10)]
         public global::System.Single RunCommit_LB_Dist
         {
             get
@@ -309,9 +309,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1056335915)]
-        [global::EbxFieldMetaAttribute((ushort)24883, (uint)60U, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute((int)9)]
+        [HashAttribute(-1056335915)]
+        [EbxFieldMetaAttribute((ushort)24883, (uint)60U, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute((int)9)]
         public global::System.Single RunCommit_DL_Dist
         {
             get
@@ -325,9 +325,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1255309364)]
-        [global::EbxFieldMetaAttribute((ushort)24883, (uint)64U, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute((int)12)]
+        [HashAttribute(1255309364)]
+        [EbxFieldMetaAttribute((ushort)24883, (uint)64U, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute((int)12)]
         public global::System.Single RunCommit_Safety_Dist
         {
             get
@@ -341,9 +341,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(707239163)]
-        [global::EbxFieldMetaAttribute((ushort)24883, (uint)68U, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute((int)3)]
+        [HashAttribute(707239163)]
+        [EbxFieldMetaAttribute((ushort)24883, (uint)68U, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute((int)3)]
         public global::System.Single DirectReceiver_DistanceLimit
         {
             get
@@ -357,9 +357,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(5377453)]
-        [global::EbxFieldMetaAttribute((ushort)24883, (uint)72U, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute((int)5)]
+        [HashAttribute(5377453)]
+        [EbxFieldMetaAttribute((ushort)24883, (uint)72U, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute((int)5)]
         public global::System.Single DirectReceiver_InitialDelay
         {
             get
@@ -373,9 +373,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1315153024)]
-        [global::EbxFieldMetaAttribute((ushort)24883, (uint)76U, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute((int)8)]
+        [HashAttribute(1315153024)]
+        [EbxFieldMetaAttribute((ushort)24883, (uint)76U, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute((int)8)]
         public global::System.Single RunCommit_CB_Man_Deep_Zone_Dist
         {
             get
@@ -401,19 +401,19 @@ namespace Sdk.Ebx
     /// PlotBool, PlotFloat and PlotInt share one layout: Default sits at offset 48 with field index
     /// 3 and the same name hash, and only the type code differs. Keep the three in step.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
-    [global::GuidAttribute("3a46c5aa-30be-d9a0-4104-55be5c2af2bf")]
-    [global::TypeInfoGuidAttribute("d9a030be-0441-be55-5c2a-f2bf3a035e64")]
-    [global::HashAttribute(2025939281)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
+    [GuidAttribute("3a46c5aa-30be-d9a0-4104-55be5c2af2bf")]
+    [TypeInfoGuidAttribute("d9a030be-0441-be55-5c2a-f2bf3a035e64")]
+    [HashAttribute(2025939281)]
     public class PlotBool : IPlotVar
     {
         /// <summary>
         /// A new PlotBool defaults to false until a value is read from an asset.
         /// </summary>
         protected global::System.Boolean _Default;
-        [global::HashAttribute(-1096344694)]
-        [global::EbxFieldMetaAttribute((ushort)24739, (uint)48U, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute((int)3)]
+        [HashAttribute(-1096344694)]
+        [EbxFieldMetaAttribute((ushort)24739, (uint)48U, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute((int)3)]
         public global::System.Boolean Default
         {
             get
@@ -435,16 +435,16 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
-    [global::GuidAttribute("e8428117-b023-fa8d-54e1-d86d4e41f661")]
-    [global::TypeInfoGuidAttribute("fa8db023-e154-6dd8-4e41-f6611a8ac023")]
-    [global::HashAttribute(621029433)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
+    [GuidAttribute("e8428117-b023-fa8d-54e1-d86d4e41f661")]
+    [TypeInfoGuidAttribute("fa8db023-e154-6dd8-4e41-f6611a8ac023")]
+    [HashAttribute(621029433)]
     public class PlotFloat : IPlotVar
     {
         protected global::System.Single _Default;
-        [global::HashAttribute(-1096344694)]
-        [global::EbxFieldMetaAttribute((ushort)24883, (uint)48U, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute((int)3)]
+        [HashAttribute(-1096344694)]
+        [EbxFieldMetaAttribute((ushort)24883, (uint)48U, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute((int)3)]
         public global::System.Single Default
         {
             get
@@ -466,16 +466,16 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
-    [global::GuidAttribute("6482e532-7837-e13d-6ebe-9b91dc7a404f")]
-    [global::TypeInfoGuidAttribute("e13d7837-be6e-919b-dc7a-404f2c2e7908")]
-    [global::HashAttribute(1434189373)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
+    [GuidAttribute("6482e532-7837-e13d-6ebe-9b91dc7a404f")]
+    [TypeInfoGuidAttribute("e13d7837-be6e-919b-dc7a-404f2c2e7908")]
+    [HashAttribute(1434189373)]
     public class PlotInt : IPlotVar
     {
         protected global::System.Int32 _Default;
-        [global::HashAttribute(-1096344694)]
-        [global::EbxFieldMetaAttribute((ushort)24819, (uint)48U, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute((int)3)]
+        [HashAttribute(-1096344694)]
+        [EbxFieldMetaAttribute((ushort)24819, (uint)48U, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute((int)3)]
         public global::System.Int32 Default
         {
             get
@@ -497,10 +497,10 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
-    [global::GuidAttribute("6fe6aebc-7a09-4aa0-5d63-c4116e049153")]
-    [global::TypeInfoGuidAttribute("4aa07a09-635d-11c4-6e04-9153ed11ec1d")]
-    [global::HashAttribute(1034720205)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
+    [GuidAttribute("6fe6aebc-7a09-4aa0-5d63-c4116e049153")]
+    [TypeInfoGuidAttribute("4aa07a09-635d-11c4-6e04-9153ed11ec1d")]
+    [HashAttribute(1034720205)]
     public class PlotPointEntityData : EntityData
     {
         /// <summary>
@@ -510,9 +510,9 @@ namespace Sdk.Ebx
         protected global::System.Int32 _Sequence;
         protected global::System.Int32 _Checkpoint;
         protected global::System.Boolean _Autosave;
-        [global::HashAttribute(1076046775)]
-        [global::EbxFieldMetaAttribute((ushort)24819, (uint)32U, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute((int)1)]
+        [HashAttribute(1076046775)]
+        [EbxFieldMetaAttribute((ushort)24819, (uint)32U, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute((int)1)]
         public global::System.Int32 Sequence
         {
             get
@@ -526,9 +526,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-93197422)]
-        [global::EbxFieldMetaAttribute((ushort)24819, (uint)36U, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute((int)2)]
+        [HashAttribute(-93197422)]
+        [EbxFieldMetaAttribute((ushort)24819, (uint)36U, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute((int)2)]
         public global::System.Int32 Checkpoint
         {
             get
@@ -542,9 +542,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(127655108)]
-        [global::EbxFieldMetaAttribute((ushort)24739, (uint)40U, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute((int)3)]
+        [HashAttribute(127655108)]
+        [EbxFieldMetaAttribute((ushort)24739, (uint)40U, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute((int)3)]
         public global::System.Boolean Autosave
         {
             get
@@ -570,10 +570,10 @@ namespace Sdk.Ebx
     /// This node type adds no fields of its own and is told apart from other attribute nodes only
     /// by its class metadata and GUIDs.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "FootballShared")]
-    [global::GuidAttribute("b0e0880e-fd2e-0557-bef1-f3685b870266")]
-    [global::TypeInfoGuidAttribute("0557fd2e-f1be-68f3-5b87-02667def82cd")]
-    [global::HashAttribute(1792290526)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "FootballShared")]
+    [GuidAttribute("b0e0880e-fd2e-0557-bef1-f3685b870266")]
+    [TypeInfoGuidAttribute("0557fd2e-f1be-68f3-5b87-02667def82cd")]
+    [HashAttribute(1792290526)]
     public class PossessionCatchNodeData : FootballAttributeNodeData
     {
         public PossessionCatchNodeData()
@@ -584,10 +584,10 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)112, "PostPoseExtensionShared")]
-    [global::GuidAttribute("cec30854-260f-e7bd-de3f-5aed392c5410")]
-    [global::TypeInfoGuidAttribute("e7bd260f-3fde-ed5a-392c-54102020369b")]
-    [global::HashAttribute(1595374892)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)112, "PostPoseExtensionShared")]
+    [GuidAttribute("cec30854-260f-e7bd-de3f-5aed392c5410")]
+    [TypeInfoGuidAttribute("e7bd260f-3fde-ed5a-392c-54102020369b")]
+    [HashAttribute(1595374892)]
     public class PostPoseEntityData : SpatialEntityData
     {
         /// <summary>
@@ -595,23 +595,23 @@ namespace Sdk.Ebx
         /// offsets 96 to 144 in steps of 8, and EntityFieldInt follows at 152. The class metadata
         /// gives 16 byte alignment and a 112 byte size.
         /// </summary>
-        protected global::Sdk.PointerRef _JerseyWrinkleRbo;
-        protected global::Sdk.PointerRef _FaceWrinkleRbo;
-        protected global::Sdk.PointerRef _BodyValrono2Rbo;
-        protected global::Sdk.PointerRef _EyesRbo;
-        protected global::Sdk.PointerRef _BodyValrono0Rbo;
-        protected global::Sdk.PointerRef _BodyValrono1Rbo;
-        protected global::Sdk.PointerRef _FaceRbo;
+        protected PointerRef _JerseyWrinkleRbo;
+        protected PointerRef _FaceWrinkleRbo;
+        protected PointerRef _BodyValrono2Rbo;
+        protected PointerRef _EyesRbo;
+        protected PointerRef _BodyValrono0Rbo;
+        protected PointerRef _BodyValrono1Rbo;
+        protected PointerRef _FaceRbo;
         protected global::System.Int32 _EntityFieldInt;
         /// <summary>
         /// The field indices run 2 to 9 in a different order from the offsets: EntityFieldInt is 2,
         /// then BodyValrono0, BodyValrono1, BodyValrono2, FaceRbo, FaceWrinkle, JerseyWrinkle and Eyes run 3 to
         /// 9.
         /// </summary>
-        [global::HashAttribute(845982276)]
-        [global::EbxFieldMetaAttribute((ushort)49, (uint)96U, typeof(RigamateBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute((int)8)]
-        public global::Sdk.PointerRef JerseyWrinkleRbo
+        [HashAttribute(845982276)]
+        [EbxFieldMetaAttribute((ushort)49, (uint)96U, typeof(RigamateBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute((int)8)]
+        public PointerRef JerseyWrinkleRbo
         {
             get
             {
@@ -624,10 +624,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-625529984)]
-        [global::EbxFieldMetaAttribute((ushort)49, (uint)104U, typeof(RigamateBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute((int)7)]
-        public global::Sdk.PointerRef FaceWrinkleRbo
+        [HashAttribute(-625529984)]
+        [EbxFieldMetaAttribute((ushort)49, (uint)104U, typeof(RigamateBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute((int)7)]
+        public PointerRef FaceWrinkleRbo
         {
             get
             {
@@ -640,10 +640,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-137771471)]
-        [global::EbxFieldMetaAttribute((ushort)49, (uint)112U, typeof(RigamateBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute((int)5)]
-        public global::Sdk.PointerRef BodyValrono2Rbo
+        [HashAttribute(-137771471)]
+        [EbxFieldMetaAttribute((ushort)49, (uint)112U, typeof(RigamateBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute((int)5)]
+        public PointerRef BodyValrono2Rbo
         {
             get
             {
@@ -656,10 +656,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1647095954)]
-        [global::EbxFieldMetaAttribute((ushort)49, (uint)120U, typeof(RigamateBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute((int)9)]
-        public global::Sdk.PointerRef EyesRbo
+        [HashAttribute(1647095954)]
+        [EbxFieldMetaAttribute((ushort)49, (uint)120U, typeof(RigamateBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute((int)9)]
+        public PointerRef EyesRbo
         {
             get
             {
@@ -672,10 +672,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-550157754)]
-        [global::EbxFieldMetaAttribute((ushort)49, (uint)128U, typeof(RigamateBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute((int)3)]
-        public global::Sdk.PointerRef BodyValrono0Rbo
+        [HashAttribute(-550157754)]
+        [EbxFieldMetaAttribute((ushort)49, (uint)128U, typeof(RigamateBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute((int)3)]
+        public PointerRef BodyValrono0Rbo
         {
             get
             {
@@ -688,10 +688,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1102029497)]
-        [global::EbxFieldMetaAttribute((ushort)49, (uint)136U, typeof(RigamateBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute((int)4)]
-        public global::Sdk.PointerRef BodyValrono1Rbo
+        [HashAttribute(1102029497)]
+        [EbxFieldMetaAttribute((ushort)49, (uint)136U, typeof(RigamateBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute((int)4)]
+        public PointerRef BodyValrono1Rbo
         {
             get
             {
@@ -704,10 +704,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-2101355390)]
-        [global::EbxFieldMetaAttribute((ushort)49, (uint)144U, typeof(RigamateBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute((int)6)]
-        public global::Sdk.PointerRef FaceRbo
+        [HashAttribute(-2101355390)]
+        [EbxFieldMetaAttribute((ushort)49, (uint)144U, typeof(RigamateBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute((int)6)]
+        public PointerRef FaceRbo
         {
             get
             {
@@ -720,9 +720,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1561452447)]
-        [global::EbxFieldMetaAttribute((ushort)24819, (uint)152U, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute((int)2)]
+        [HashAttribute(-1561452447)]
+        [EbxFieldMetaAttribute((ushort)24819, (uint)152U, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute((int)2)]
         public global::System.Int32 EntityFieldInt
         {
             get

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
 	/// No fields are declared here, so instances carry only what StateNodeEntity holds; the layout
 	/// metadata is the only class-specific information.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 4, 0, "TORMETROGameModes")]
-	[global::GuidAttribute("31f31f64-8489-8016-9a2e-3e715deaf5c8")]
-	[global::HashAttribute(1214505999)]
+	[EbxClassMetaAttribute(49, 4, 0, "TORMETROGameModes")]
+	[GuidAttribute("31f31f64-8489-8016-9a2e-3e715deaf5c8")]
+	[HashAttribute(1214505999)]
 	public class ScreenStateNodeEntity : StateNodeEntity
 	{
 	}
@@ -16,18 +16,18 @@ namespace Sdk.Ebx
 	/// FieldIndex order differ (ScreenParam is first in the layout but has index 10), so never
 	/// derive one from the other.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 64, "TORMETROGameModesShared")]
-	[global::GuidAttribute("7f0e455f-bb12-e5c0-6c9a-92488c1bae3c")]
-	[global::HashAttribute(809023190)]
+	[EbxClassMetaAttribute(49, 8, 64, "TORMETROGameModesShared")]
+	[GuidAttribute("7f0e455f-bb12-e5c0-6c9a-92488c1bae3c")]
+	[HashAttribute(809023190)]
 	public class ScreenStateNodeEntityData : StateNodeEntityData
 	{
 		/// <summary>
 		/// This offset and FieldIndex pair must match the binary layout. Changing either without
 		/// changing the data misplaces the value on read and write.
 		/// </summary>
-		[global::HashAttribute(-4451690)]
-		[global::EbxFieldMetaAttribute(115, 72u, null, false, 0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(-4451690)]
+		[EbxFieldMetaAttribute(115, 72u, null, false, 0)]
+		[FieldIndexAttribute(10)]
 		public CString ScreenParam
 		{
 			get
@@ -40,9 +40,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(270509537)]
-		[global::EbxFieldMetaAttribute(115, 80u, null, false, 0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(270509537)]
+		[EbxFieldMetaAttribute(115, 80u, null, false, 0)]
+		[FieldIndexAttribute(7)]
 		public CString ScreenPath
 		{
 			get
@@ -55,9 +55,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1685486115)]
-		[global::EbxFieldMetaAttribute(115, 88u, null, false, 0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-1685486115)]
+		[EbxFieldMetaAttribute(115, 88u, null, false, 0)]
+		[FieldIndexAttribute(8)]
 		public CString ViewModel
 		{
 			get
@@ -70,9 +70,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(886141527)]
-		[global::EbxFieldMetaAttribute(115, 96u, null, false, 0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(886141527)]
+		[EbxFieldMetaAttribute(115, 96u, null, false, 0)]
+		[FieldIndexAttribute(9)]
 		public CString ViewModelParam
 		{
 			get
@@ -98,14 +98,14 @@ namespace Sdk.Ebx
 	/// The layout is two floats at offsets 0 and 4, then two bools packed at bytes 8 and 9.
 	/// FieldIndex runs 3, 2, 0, 1, so index order is not layout order.
 	/// </summary>
-	[global::EbxClassMetaAttribute(16418, 4, 12, "RimeElements")]
-	[global::GuidAttribute("feb408c0-48e4-0941-3422-74c36ec7a435")]
-	[global::HashAttribute(669460581)]
+	[EbxClassMetaAttribute(16418, 4, 12, "RimeElements")]
+	[GuidAttribute("feb408c0-48e4-0941-3422-74c36ec7a435")]
+	[HashAttribute(669460581)]
 	public class ScrollDetailsDataDynamic
 	{
-		[global::HashAttribute(-828885810)]
-		[global::EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-828885810)]
+		[EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public float ScrollPosition
 		{
 			get
@@ -118,9 +118,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1585756265)]
-		[global::EbxFieldMetaAttribute(16691, 4u, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1585756265)]
+		[EbxFieldMetaAttribute(16691, 4u, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public float ScrollSpeed
 		{
 			get
@@ -133,9 +133,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1794150525)]
-		[global::EbxFieldMetaAttribute(16547, 8u, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1794150525)]
+		[EbxFieldMetaAttribute(16547, 8u, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public bool ClipToBounds
 		{
 			get
@@ -148,9 +148,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(857134699)]
-		[global::EbxFieldMetaAttribute(16547, 9u, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(857134699)]
+		[EbxFieldMetaAttribute(16547, 9u, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public bool AutoScroll
 		{
 			get
@@ -198,22 +198,22 @@ namespace Sdk.Ebx
 	/// This class has no data fields. It exposes only the instance GUID, which is marked transient
 	/// and read-only.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 4, 0, "UpdateLoop")]
-	[global::GuidAttribute("8cf12d51-5802-8c60-9d2c-929113030d91")]
-	[global::HashAttribute(-97299491)]
+	[EbxClassMetaAttribute(49, 4, 0, "UpdateLoop")]
+	[GuidAttribute("8cf12d51-5802-8c60-9d2c-929113030d91")]
+	[HashAttribute(-97299491)]
 	public class SealedUpdatableJobExecutionGroup
 	{
 		/// <summary>
 		/// FieldIndex -1 keeps this property out of the indexed field order. The getter-only
 		/// property is for display; SetInstanceGuid is the only way to change the value.
 		/// </summary>
-		[global::IsTransientAttribute]
-		[global::IsReadOnlyAttribute]
-		[global::DisplayNameAttribute("Guid")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EditorAttribute("Struct")]
-		[global::EbxFieldMetaAttribute(24918, 1u, null, false, 0)]
-		[global::FieldIndexAttribute(-1)]
+		[IsTransientAttribute]
+		[IsReadOnlyAttribute]
+		[DisplayNameAttribute("Guid")]
+		[CategoryAttribute("Annotations")]
+		[EditorAttribute("Struct")]
+		[EbxFieldMetaAttribute(24918, 1u, null, false, 0)]
+		[FieldIndexAttribute(-1)]
 		public AssetClassGuid __InstanceGuid
 		{
 			get
@@ -238,9 +238,9 @@ namespace Sdk.Ebx
 		protected AssetClassGuid __Guid;
 	}
 
-	[global::EbxClassMetaAttribute(34, 2, 0, "StateStream")]
-	[global::GuidAttribute("07130599-391d-096a-e2c4-98f777ea4ede")]
-	[global::HashAttribute(-124595123)]
+	[EbxClassMetaAttribute(34, 2, 0, "StateStream")]
+	[GuidAttribute("07130599-391d-096a-e2c4-98f777ea4ede")]
+	[HashAttribute(-124595123)]
 	public class SecondaryBoneTransformUpdateHandle
 	{
 	}
@@ -248,14 +248,14 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// The single float sits at offset 0.
 	/// </summary>
-	[global::EbxClassMetaAttribute(16418, 4, 4, "RimeElementsShared")]
-	[global::GuidAttribute("5c55d27c-f904-4461-cd41-6d32de912f92")]
-	[global::HashAttribute(928006707)]
+	[EbxClassMetaAttribute(16418, 4, 4, "RimeElementsShared")]
+	[GuidAttribute("5c55d27c-f904-4461-cd41-6d32de912f92")]
+	[HashAttribute(928006707)]
 	public class SeekStreamingMovieEvent
 	{
-		[global::HashAttribute(-281031222)]
-		[global::EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-281031222)]
+		[EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public float SeekTime
 		{
 			get
@@ -294,19 +294,19 @@ namespace Sdk.Ebx
 	/// The PointerRef sits at offset 0 and the floats follow from offset 8 in 4-byte steps, up to
 	/// 28. FieldIndex follows declaration order here.
 	/// </summary>
-	[global::EbxClassMetaAttribute(34, 8, 32, "AnimationCommon")]
-	[global::GuidAttribute("90300df5-a6fe-e2c3-1107-80364045f000")]
-	[global::HashAttribute(1377134594)]
+	[EbxClassMetaAttribute(34, 8, 32, "AnimationCommon")]
+	[GuidAttribute("90300df5-a6fe-e2c3-1107-80364045f000")]
+	[HashAttribute(1377134594)]
 	public class SeesawValue
 	{
 		/// <summary>
 		/// The pointer is typed to AntAsset in the metadata. The property itself accepts any
 		/// PointerRef.
 		/// </summary>
-		[global::HashAttribute(-1008534258)]
-		[global::EbxFieldMetaAttribute(49, 0u, typeof(AntAsset), false, 0)]
-		[global::FieldIndexAttribute(0)]
-		public global::Sdk.PointerRef Direction
+		[HashAttribute(-1008534258)]
+		[EbxFieldMetaAttribute(49, 0u, typeof(AntAsset), false, 0)]
+		[FieldIndexAttribute(0)]
+		public PointerRef Direction
 		{
 			get
 			{
@@ -318,9 +318,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1503230052)]
-		[global::EbxFieldMetaAttribute(16691, 8u, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1503230052)]
+		[EbxFieldMetaAttribute(16691, 8u, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public float OffValue
 		{
 			get
@@ -333,9 +333,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(597870900)]
-		[global::EbxFieldMetaAttribute(16691, 12u, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(597870900)]
+		[EbxFieldMetaAttribute(16691, 12u, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public float OnValue
 		{
 			get
@@ -348,9 +348,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1132709384)]
-		[global::EbxFieldMetaAttribute(16691, 16u, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1132709384)]
+		[EbxFieldMetaAttribute(16691, 16u, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public float Threshold
 		{
 			get
@@ -363,9 +363,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-2056289864)]
-		[global::EbxFieldMetaAttribute(16691, 20u, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-2056289864)]
+		[EbxFieldMetaAttribute(16691, 20u, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public float CurveTime
 		{
 			get
@@ -378,9 +378,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(883009459)]
-		[global::EbxFieldMetaAttribute(16691, 24u, null, false, 0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(883009459)]
+		[EbxFieldMetaAttribute(16691, 24u, null, false, 0)]
+		[FieldIndexAttribute(5)]
 		public float Value
 		{
 			get
@@ -393,9 +393,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-147690574)]
-		[global::EbxFieldMetaAttribute(16691, 28u, null, false, 0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-147690574)]
+		[EbxFieldMetaAttribute(16691, 28u, null, false, 0)]
+		[FieldIndexAttribute(6)]
 		public float Time
 		{
 			get
@@ -429,7 +429,7 @@ namespace Sdk.Ebx
 			return ((((((unchecked((int)2166136261u * 16777619) ^ Direction.GetHashCode()) * 16777619 ^ OffValue.GetHashCode()) * 16777619 ^ OnValue.GetHashCode()) * 16777619 ^ Threshold.GetHashCode()) * 16777619 ^ CurveTime.GetHashCode()) * 16777619 ^ Value.GetHashCode()) * 16777619 ^ Time.GetHashCode();
 		}
 
-		protected Sdk.PointerRef _Direction;
+		protected PointerRef _Direction;
 		protected float _OffValue;
 		protected float _OnValue;
 		protected float _Threshold;
@@ -438,65 +438,65 @@ namespace Sdk.Ebx
 		protected float _Time;
 	}
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "Entity")]
-	[global::GuidAttribute("9a394290-f127-ddc0-94a4-3231567e9e6c")]
-	[global::HashAttribute(2068809860)]
+	[EbxClassMetaAttribute(49, 4, 0, "Entity")]
+	[GuidAttribute("9a394290-f127-ddc0-94a4-3231567e9e6c")]
+	[HashAttribute(2068809860)]
 	public class SelectBoolEntity : Entity
 	{
 	}
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "GameplayClientServer")]
-	[global::GuidAttribute("e47ee3ca-098d-a5ea-3c6e-e4b428ea3d23")]
-	[global::HashAttribute(-1620198128)]
+	[EbxClassMetaAttribute(49, 4, 0, "GameplayClientServer")]
+	[GuidAttribute("e47ee3ca-098d-a5ea-3c6e-e4b428ea3d23")]
+	[HashAttribute(-1620198128)]
 	public class SelectColorEntity : Entity
 	{
 	}
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "Entity")]
-	[global::GuidAttribute("f314f335-edc1-ee65-f95f-9dd9490442aa")]
-	[global::HashAttribute(1545444831)]
+	[EbxClassMetaAttribute(49, 4, 0, "Entity")]
+	[GuidAttribute("f314f335-edc1-ee65-f95f-9dd9490442aa")]
+	[HashAttribute(1545444831)]
 	public class SelectDesignerEnumerationEntity : Entity
 	{
 	}
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "Entity")]
-	[global::GuidAttribute("ef17b07f-4658-f8af-19e0-b45d2e1a5a2c")]
-	[global::HashAttribute(19483500)]
+	[EbxClassMetaAttribute(49, 4, 0, "Entity")]
+	[GuidAttribute("ef17b07f-4658-f8af-19e0-b45d2e1a5a2c")]
+	[HashAttribute(19483500)]
 	public class SelectEnumEntity : Entity
 	{
 	}
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "Entity")]
-	[global::GuidAttribute("3acbbc6d-1dda-ff60-c001-4232371a5b9a")]
-	[global::HashAttribute(-1832514376)]
+	[EbxClassMetaAttribute(49, 4, 0, "Entity")]
+	[GuidAttribute("3acbbc6d-1dda-ff60-c001-4232371a5b9a")]
+	[HashAttribute(-1832514376)]
 	public class SelectEnumerationEntity : Entity
 	{
 	}
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "Entity")]
-	[global::GuidAttribute("f91bd274-11b6-85d9-df96-0f941fac32d0")]
-	[global::HashAttribute(685596123)]
+	[EbxClassMetaAttribute(49, 4, 0, "Entity")]
+	[GuidAttribute("f91bd274-11b6-85d9-df96-0f941fac32d0")]
+	[HashAttribute(685596123)]
 	public class SelectEventEntity : Entity
 	{
 	}
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "Entity")]
-	[global::GuidAttribute("61aaa129-acc9-a806-7cf0-292d0453c501")]
-	[global::HashAttribute(174846416)]
+	[EbxClassMetaAttribute(49, 4, 0, "Entity")]
+	[GuidAttribute("61aaa129-acc9-a806-7cf0-292d0453c501")]
+	[HashAttribute(174846416)]
 	public class SelectFloatEntity : Entity
 	{
 	}
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "Rime")]
-	[global::GuidAttribute("7f07a694-9b22-5217-683d-725b55e57d01")]
-	[global::HashAttribute(-2087081086)]
+	[EbxClassMetaAttribute(49, 4, 0, "Rime")]
+	[GuidAttribute("7f07a694-9b22-5217-683d-725b55e57d01")]
+	[HashAttribute(-2087081086)]
 	public class SelectHorizontalLayoutEntity : Entity
 	{
 	}
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "Interact")]
-	[global::GuidAttribute("252d4a8b-182e-f78d-f2c8-e63f86230258")]
-	[global::HashAttribute(-996552922)]
+	[EbxClassMetaAttribute(49, 4, 0, "Interact")]
+	[GuidAttribute("252d4a8b-182e-f78d-f2c8-e63f86230258")]
+	[HashAttribute(-996552922)]
 	public class SelectInputFilterEntity : global::Sdk.Ebx.InputHandlerEntity
 	{
 	}
@@ -504,14 +504,14 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// HandlerCount and DefaultHandlerIndex are adjacent uints at offsets 48 and 52.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 32, "InteractShared")]
-	[global::GuidAttribute("41af61e0-9cc2-bd44-4253-d41f1ed9eed0")]
-	[global::HashAttribute(1110878903)]
+	[EbxClassMetaAttribute(49, 8, 32, "InteractShared")]
+	[GuidAttribute("41af61e0-9cc2-bd44-4253-d41f1ed9eed0")]
+	[HashAttribute(1110878903)]
 	public class SelectInputFilterEntityData : global::Sdk.Ebx.InputHandlerEntityData
 	{
-		[global::HashAttribute(-1409974587)]
-		[global::EbxFieldMetaAttribute(16643, 48u, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1409974587)]
+		[EbxFieldMetaAttribute(16643, 48u, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public uint HandlerCount
 		{
 			get
@@ -528,9 +528,9 @@ namespace Sdk.Ebx
 		/// Nothing here ties DefaultHandlerIndex to HandlerCount. An index at or above the count is
 		/// stored and written as is.
 		/// </summary>
-		[global::HashAttribute(1063323742)]
-		[global::EbxFieldMetaAttribute(16643, 52u, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1063323742)]
+		[EbxFieldMetaAttribute(16643, 52u, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public uint DefaultHandlerIndex
 		{
 			get
@@ -547,30 +547,30 @@ namespace Sdk.Ebx
 		protected uint _DefaultHandlerIndex;
 	}
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "Entity")]
-	[global::GuidAttribute("28588f26-b54e-aca9-27f7-64de7ea02a57")]
-	[global::HashAttribute(1745704704)]
+	[EbxClassMetaAttribute(49, 4, 0, "Entity")]
+	[GuidAttribute("28588f26-b54e-aca9-27f7-64de7ea02a57")]
+	[HashAttribute(1745704704)]
 	public class SelectInt64Entity : Entity
 	{
 	}
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "Entity")]
-	[global::GuidAttribute("bd60583a-18a7-caee-2a09-537a36e2e4d5")]
-	[global::HashAttribute(1035771680)]
+	[EbxClassMetaAttribute(49, 4, 0, "Entity")]
+	[GuidAttribute("bd60583a-18a7-caee-2a09-537a36e2e4d5")]
+	[HashAttribute(1035771680)]
 	public class SelectIntEntity : Entity
 	{
 	}
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "Entity")]
-	[global::GuidAttribute("8e5ed23a-a2df-4152-4f12-381ca3adf3c8")]
-	[global::HashAttribute(-1938899950)]
+	[EbxClassMetaAttribute(49, 4, 0, "Entity")]
+	[GuidAttribute("8e5ed23a-a2df-4152-4f12-381ca3adf3c8")]
+	[HashAttribute(-1938899950)]
 	public class SelectObjectEntity : Entity
 	{
 	}
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "Cameras")]
-	[global::GuidAttribute("6d9f5356-b539-93a9-271b-512698a8720a")]
-	[global::HashAttribute(425372989)]
+	[EbxClassMetaAttribute(49, 4, 0, "Cameras")]
+	[GuidAttribute("6d9f5356-b539-93a9-271b-512698a8720a")]
+	[HashAttribute(425372989)]
 	public class SelectorCameraController : global::Sdk.Ebx.CameraController
 	{
 	}
@@ -578,14 +578,14 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// The bool at offset 48 follows the CompositeNodeData fields.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 32, "BTree")]
-	[global::GuidAttribute("46fc99a3-c68d-38ff-9c60-ac8c57c0c024")]
-	[global::HashAttribute(2022733212)]
+	[EbxClassMetaAttribute(49, 8, 32, "BTree")]
+	[GuidAttribute("46fc99a3-c68d-38ff-9c60-ac8c57c0c024")]
+	[HashAttribute(2022733212)]
 	public class SelectorNodeData : global::Sdk.Ebx.CompositeNodeData
 	{
-		[global::HashAttribute(-1848054799)]
-		[global::EbxFieldMetaAttribute(16547, 48u, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1848054799)]
+		[EbxFieldMetaAttribute(16547, 48u, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public bool IsComingFromDeferredAction
 		{
 			get
@@ -601,72 +601,72 @@ namespace Sdk.Ebx
 		protected bool _IsComingFromDeferredAction;
 	}
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "Entity")]
-	[global::GuidAttribute("18b37b06-fb37-fc1c-f3f1-12d37a2d30e7")]
-	[global::HashAttribute(-1612612478)]
+	[EbxClassMetaAttribute(49, 4, 0, "Entity")]
+	[GuidAttribute("18b37b06-fb37-fc1c-f3f1-12d37a2d30e7")]
+	[HashAttribute(-1612612478)]
 	public class SelectStringEntity : Entity
 	{
 	}
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "Entity")]
-	[global::GuidAttribute("ff9d38ff-8cd4-7013-d2e1-484532cca5a6")]
-	[global::HashAttribute(-970578827)]
+	[EbxClassMetaAttribute(49, 4, 0, "Entity")]
+	[GuidAttribute("ff9d38ff-8cd4-7013-d2e1-484532cca5a6")]
+	[HashAttribute(-970578827)]
 	public class SelectTransformEntity : Entity
 	{
 	}
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "Entity")]
-	[global::GuidAttribute("dd953541-dca0-8256-8844-8e5641dd2e44")]
-	[global::HashAttribute(-259944143)]
+	[EbxClassMetaAttribute(49, 4, 0, "Entity")]
+	[GuidAttribute("dd953541-dca0-8256-8844-8e5641dd2e44")]
+	[HashAttribute(-259944143)]
 	public class SelectUInt64Entity : Entity
 	{
 	}
 
-	[global::EbxClassMetaAttribute(49, 8, 32, "Entity")]
-	[global::GuidAttribute("aa009cc0-14f7-96ee-39c9-c9fe89a2e704")]
-	[global::HashAttribute(-2011040638)]
+	[EbxClassMetaAttribute(49, 8, 32, "Entity")]
+	[GuidAttribute("aa009cc0-14f7-96ee-39c9-c9fe89a2e704")]
+	[HashAttribute(-2011040638)]
 	public class SelectUInt64EntityData : SelectPropertyEntityData
 	{
 	}
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "Entity")]
-	[global::GuidAttribute("8fd0bc0b-ef46-9fc3-374a-21e1f604514d")]
-	[global::HashAttribute(-289929791)]
+	[EbxClassMetaAttribute(49, 4, 0, "Entity")]
+	[GuidAttribute("8fd0bc0b-ef46-9fc3-374a-21e1f604514d")]
+	[HashAttribute(-289929791)]
 	public class SelectUIntEntity : Entity
 	{
 	}
 
-	[global::EbxClassMetaAttribute(49, 8, 32, "Entity")]
-	[global::GuidAttribute("c2e4fa77-84e6-8b67-ab29-a746167af769")]
-	[global::HashAttribute(1864510018)]
+	[EbxClassMetaAttribute(49, 8, 32, "Entity")]
+	[GuidAttribute("c2e4fa77-84e6-8b67-ab29-a746167af769")]
+	[HashAttribute(1864510018)]
 	public class SelectUIntEntityData : SelectPropertyEntityData
 	{
 	}
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "Entity")]
-	[global::GuidAttribute("05240742-5f4f-85b9-66ad-febc2e0ef30c")]
-	[global::HashAttribute(-1119950979)]
+	[EbxClassMetaAttribute(49, 4, 0, "Entity")]
+	[GuidAttribute("05240742-5f4f-85b9-66ad-febc2e0ef30c")]
+	[HashAttribute(-1119950979)]
 	public class SelectVec2Entity : Entity
 	{
 	}
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "Entity")]
-	[global::GuidAttribute("2a366d61-3369-2f3a-5239-fb0ed5c0c215")]
-	[global::HashAttribute(-1157361209)]
+	[EbxClassMetaAttribute(49, 4, 0, "Entity")]
+	[GuidAttribute("2a366d61-3369-2f3a-5239-fb0ed5c0c215")]
+	[HashAttribute(-1157361209)]
 	public class SelectVec3Entity : Entity
 	{
 	}
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "Entity")]
-	[global::GuidAttribute("361707d8-81d7-74b0-0fd8-3f490ccd16b0")]
-	[global::HashAttribute(-715888876)]
+	[EbxClassMetaAttribute(49, 4, 0, "Entity")]
+	[GuidAttribute("361707d8-81d7-74b0-0fd8-3f490ccd16b0")]
+	[HashAttribute(-715888876)]
 	public class SelectVec4Entity : Entity
 	{
 	}
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "Rime")]
-	[global::GuidAttribute("138b2608-1704-499e-6070-6e38e1424542")]
-	[global::HashAttribute(797989068)]
+	[EbxClassMetaAttribute(49, 4, 0, "Rime")]
+	[GuidAttribute("138b2608-1704-499e-6070-6e38e1424542")]
+	[HashAttribute(797989068)]
 	public class SelectVerticalLayoutEntity : Entity
 	{
 	}
@@ -674,15 +674,15 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// The pointer is at offset 24 and is typed to PartData in the metadata only.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 16, "Destruction")]
-	[global::GuidAttribute("1af3be0b-1e6f-a319-f326-45824bad11b7")]
-	[global::HashAttribute(-336862705)]
+	[EbxClassMetaAttribute(49, 8, 16, "Destruction")]
+	[GuidAttribute("1af3be0b-1e6f-a319-f326-45824bad11b7")]
+	[HashAttribute(-336862705)]
 	public class SelfSupportConstraint : global::Sdk.Ebx.SupportConstraint
 	{
-		[global::HashAttribute(1329970898)]
-		[global::EbxFieldMetaAttribute(49, 24u, typeof(PartData), false, 0)]
-		[global::FieldIndexAttribute(0)]
-		public global::Sdk.PointerRef SelfSupportingPart
+		[HashAttribute(1329970898)]
+		[EbxFieldMetaAttribute(49, 24u, typeof(PartData), false, 0)]
+		[FieldIndexAttribute(0)]
+		public PointerRef SelfSupportingPart
 		{
 			get
 			{
@@ -694,19 +694,19 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected Sdk.PointerRef _SelfSupportingPart;
+		protected PointerRef _SelfSupportingPart;
 	}
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "TORMETROGameModes")]
-	[global::GuidAttribute("8e2f55b2-fb78-f826-29ce-2ace6e3e66ac")]
-	[global::HashAttribute(1619088445)]
+	[EbxClassMetaAttribute(49, 4, 0, "TORMETROGameModes")]
+	[GuidAttribute("8e2f55b2-fb78-f826-29ce-2ace6e3e66ac")]
+	[HashAttribute(1619088445)]
 	public class SendActionEntity : Entity
 	{
 	}
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "TORMETROGameModes")]
-	[global::GuidAttribute("bc2a5776-af42-2ff0-43f2-29977332e11d")]
-	[global::HashAttribute(1072912931)]
+	[EbxClassMetaAttribute(49, 4, 0, "TORMETROGameModes")]
+	[GuidAttribute("bc2a5776-af42-2ff0-43f2-29977332e11d")]
+	[HashAttribute(1072912931)]
 	public class SendActionStateNodeEntity : StateNodeEntity
 	{
 	}
@@ -714,14 +714,14 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Action and Param are CStrings at offsets 72 and 80, with FieldIndex 7 and 8.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 56, "TORMETROGameModesShared")]
-	[global::GuidAttribute("bcd5049d-46eb-9fb9-45ac-f7d296bfa9e9")]
-	[global::HashAttribute(2126229607)]
+	[EbxClassMetaAttribute(49, 8, 56, "TORMETROGameModesShared")]
+	[GuidAttribute("bcd5049d-46eb-9fb9-45ac-f7d296bfa9e9")]
+	[HashAttribute(2126229607)]
 	public class SendActionStateNodeEntityData : StateNodeEntityData
 	{
-		[global::HashAttribute(654672423)]
-		[global::EbxFieldMetaAttribute(115, 72u, null, false, 0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(654672423)]
+		[EbxFieldMetaAttribute(115, 72u, null, false, 0)]
+		[FieldIndexAttribute(7)]
 		public CString Action
 		{
 			get
@@ -734,9 +734,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1596751512)]
-		[global::EbxFieldMetaAttribute(115, 80u, null, false, 0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(1596751512)]
+		[EbxFieldMetaAttribute(115, 80u, null, false, 0)]
+		[FieldIndexAttribute(8)]
 		public CString Param
 		{
 			get
@@ -753,16 +753,16 @@ namespace Sdk.Ebx
 		protected CString _Param;
 	}
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "SentencePlayer")]
-	[global::GuidAttribute("56e93db5-08ca-35ae-8f01-4cd64b80a206")]
-	[global::HashAttribute(-1167428246)]
+	[EbxClassMetaAttribute(49, 4, 0, "SentencePlayer")]
+	[GuidAttribute("56e93db5-08ca-35ae-8f01-4cd64b80a206")]
+	[HashAttribute(-1167428246)]
 	public class SentenceGroupLoader : Entity
 	{
 	}
 
-	[global::EbxClassMetaAttribute(49, 8, 24, "SentencePlayerShared")]
-	[global::GuidAttribute("8426b8a3-a8dc-f572-24c8-3dc14d4bbe57")]
-	[global::HashAttribute(1081632192)]
+	[EbxClassMetaAttribute(49, 8, 24, "SentencePlayerShared")]
+	[GuidAttribute("8426b8a3-a8dc-f572-24c8-3dc14d4bbe57")]
+	[HashAttribute(1081632192)]
 	public class SentenceInterruptMarkerBasedFeature : global::Sdk.Ebx.SentencePlayerOptionalFeature
 	{
 		/// <summary>
@@ -770,9 +770,9 @@ namespace Sdk.Ebx
 		/// arguments, which match the class meta of SentenceInterruptMarkerBasedSettings. Its
 		/// offset is 24, before the floats at 32 to 40, although its FieldIndex is 3, the last.
 		/// </summary>
-		[global::HashAttribute(1430471934)]
-		[global::EbxFieldMetaAttribute(68, 24u, typeof(global::Sdk.Ebx.SentenceInterruptMarkerBasedSettings), true, 16418)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1430471934)]
+		[EbxFieldMetaAttribute(68, 24u, typeof(global::Sdk.Ebx.SentenceInterruptMarkerBasedSettings), true, 16418)]
+		[FieldIndexAttribute(3)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.SentenceInterruptMarkerBasedSettings> InterruptMarkerBasedSettings
 		{
 			get
@@ -786,9 +786,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1091606169)]
-		[global::EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1091606169)]
+		[EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public float ForceInterruptOffsetTime
 		{
 			get
@@ -801,9 +801,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(530611114)]
-		[global::EbxFieldMetaAttribute(16691, 36u, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(530611114)]
+		[EbxFieldMetaAttribute(16691, 36u, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public float InterruptFadeTime
 		{
 			get
@@ -816,9 +816,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1712471121)]
-		[global::EbxFieldMetaAttribute(16691, 40u, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1712471121)]
+		[EbxFieldMetaAttribute(16691, 40u, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public float SilenceRegionInterruptFadeTime
 		{
 			get
@@ -846,14 +846,14 @@ namespace Sdk.Ebx
 	/// The layout is a float at 0, ints at 4 and 8, and bools at 12 and 13. AllowOverlap has
 	/// FieldIndex 3 but comes before AllowInterrupt (index 2) in the layout.
 	/// </summary>
-	[global::EbxClassMetaAttribute(16418, 4, 16, "SentencePlayerShared")]
-	[global::GuidAttribute("82d24c94-537b-4b24-9b99-c5998d22b5ac")]
-	[global::HashAttribute(58383345)]
+	[EbxClassMetaAttribute(16418, 4, 16, "SentencePlayerShared")]
+	[GuidAttribute("82d24c94-537b-4b24-9b99-c5998d22b5ac")]
+	[HashAttribute(58383345)]
 	public class SentenceInterruptMarkerBasedSettings
 	{
-		[global::HashAttribute(1246714045)]
-		[global::EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1246714045)]
+		[EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public float InterruptIfTimeUntilNextSilenceGreaterThan
 		{
 			get
@@ -869,9 +869,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Speaker values are plain ints with no range check, so negatives are stored unchanged.
 		/// </summary>
-		[global::HashAttribute(-1094793078)]
-		[global::EbxFieldMetaAttribute(16627, 4u, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1094793078)]
+		[EbxFieldMetaAttribute(16627, 4u, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public int CurrentSpeaker
 		{
 			get
@@ -884,9 +884,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(848155066)]
-		[global::EbxFieldMetaAttribute(16627, 8u, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(848155066)]
+		[EbxFieldMetaAttribute(16627, 8u, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public int NextSpeaker
 		{
 			get
@@ -899,9 +899,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1344385904)]
-		[global::EbxFieldMetaAttribute(16547, 12u, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1344385904)]
+		[EbxFieldMetaAttribute(16547, 12u, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public bool AllowOverlap
 		{
 			get
@@ -914,9 +914,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1811751021)]
-		[global::EbxFieldMetaAttribute(16547, 13u, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1811751021)]
+		[EbxFieldMetaAttribute(16547, 13u, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public bool AllowInterrupt
 		{
 			get

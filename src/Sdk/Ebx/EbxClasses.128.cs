@@ -11,7 +11,7 @@ namespace Sdk.Ebx
 	public class TimelineComponent : EcsComponent
 	{
 		[Hash(-1160373355), EbxFieldMeta((ushort)49, 24u, typeof(TimelineAsset), false, (ushort)0), FieldIndex(0)]
-		public Sdk.PointerRef Timeline
+		public PointerRef Timeline
 		{
 			get
 			{
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected EcsPropertyBagEdit _ExtendableStoragePrototype = new EcsPropertyBagEdit();
 
-		protected Sdk.PointerRef _Timeline;
+		protected PointerRef _Timeline;
 	}
 
 
@@ -177,14 +177,14 @@ namespace Sdk.Ebx
 	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "GameplayTimeline"), Guid("e14c3c0b-1242-0de5-d7a4-2cee874c97f7"), Hash(1782626248)]
 	public class TimelineRenderQueueAsset : Asset
 	{
-		protected List<Sdk.PointerRef> _TimelinesToRender = new List<Sdk.PointerRef>();
+		protected List<PointerRef> _TimelinesToRender = new List<PointerRef>();
 
 		/// <summary>
 		/// Array of references to TimelineRenderQueueEntry objects. The trailing 49 gives the
 		/// element kind, which matches the pointer kind used for single references.
 		/// </summary>
 		[Hash(-532610173), EbxFieldMeta((ushort)68, 32u, typeof(TimelineRenderQueueEntry), true, (ushort)49), FieldIndex(1)]
-		public List<Sdk.PointerRef> TimelinesToRender
+		public List<PointerRef> TimelinesToRender
 		{
 			get
 			{
@@ -197,7 +197,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1538207716), EbxFieldMeta((ushort)49, 40u, typeof(RenderQueueSettings), false, (ushort)0), FieldIndex(2)]
-		public Sdk.PointerRef RenderSettings
+		public PointerRef RenderSettings
 		{
 			get
 			{
@@ -209,17 +209,17 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected Sdk.PointerRef _RenderSettings;
+		protected PointerRef _RenderSettings;
 	}
 
 
 	[EbxClassMeta((ushort)49, (byte)8, (ushort)24, "GameplayTimeline"), Guid("4a01e9a3-b62d-d241-f46c-d496e31e2227"), Hash(2070909828)]
 	public class TimelineRenderQueueCollectionAsset : Asset
 	{
-		protected List<Sdk.PointerRef> _RenderQueues = new List<Sdk.PointerRef>();
+		protected List<PointerRef> _RenderQueues = new List<PointerRef>();
 
 		[Hash(801837230), EbxFieldMeta((ushort)68, 32u, typeof(TimelineRenderQueueAsset), true, (ushort)49), FieldIndex(1)]
-		public List<Sdk.PointerRef> RenderQueues
+		public List<PointerRef> RenderQueues
 		{
 			get
 			{
@@ -254,7 +254,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(-1160373355), EbxFieldMeta((ushort)49, 24u, typeof(TimelineEntityData), false, (ushort)0), FieldIndex(0)]
-		public Sdk.PointerRef Timeline
+		public PointerRef Timeline
 		{
 			get
 			{
@@ -267,7 +267,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1006203450), EbxFieldMeta((ushort)49, 32u, typeof(RenderQueueEntrySettings), false, (ushort)0), FieldIndex(1)]
-		public Sdk.PointerRef Settings
+		public PointerRef Settings
 		{
 			get
 			{
@@ -291,7 +291,7 @@ namespace Sdk.Ebx
 			// returned as it is.
 			if ((string)this.__id == "")
 			{
-				if (global::GlobalAttributes.DisplayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute customAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
 					// An absent attribute or an empty namespace falls through to the plain type
@@ -308,9 +308,9 @@ namespace Sdk.Ebx
 
 		protected CString __id;
 
-		protected Sdk.PointerRef _Timeline;
+		protected PointerRef _Timeline;
 
-		protected Sdk.PointerRef _Settings;
+		protected PointerRef _Settings;
 	}
 
 
@@ -488,7 +488,7 @@ namespace Sdk.Ebx
 		{
 			if ((string)this.__id == "")
 			{
-				if (global::GlobalAttributes.DisplayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute customAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
 					if (customAttribute != null && customAttribute.Namespace != "")

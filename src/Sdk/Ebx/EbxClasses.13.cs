@@ -3,10 +3,10 @@ using System.Reflection;
 
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute(0x0030, 0x08, 0x0030, "GameplayTimeline")]
-	[global::GuidAttribute("8722b02e-f379-eb8a-e253-f34bac3ddb2f")]
-	[global::TypeInfoGuidAttribute("eb8af379-53e2-4bf3-ac3d-db2f5fe74d1d")]
-	[global::HashAttribute(1679085677)]
+	[EbxClassMetaAttribute(0x0030, 0x08, 0x0030, "GameplayTimeline")]
+	[GuidAttribute("8722b02e-f379-eb8a-e253-f34bac3ddb2f")]
+	[TypeInfoGuidAttribute("eb8af379-53e2-4bf3-ac3d-db2f5fe74d1d")]
+	[HashAttribute(1679085677)]
 	public class CameraCutVisibilityTrackData : TimelineTrackData
 	{
 		/// <summary>
@@ -24,38 +24,38 @@ namespace Sdk.Ebx
 		/// metadata attributes, not the C# member order, fix each field's index and offset, so keep
 		/// each attribute set together with its property when moving members.
 		/// </summary>
-		[global::HashAttribute(-1057688033)]
-		[global::EbxFieldMetaAttribute(0x0044, 0x0038, typeof(Sdk.Ebx.CameraCutVisibilityKeyframe), true, 0x0030)]
-		[global::FieldIndexAttribute(0x000C)]
+		[HashAttribute(-1057688033)]
+		[EbxFieldMetaAttribute(0x0044, 0x0038, typeof(Sdk.Ebx.CameraCutVisibilityKeyframe), true, 0x0030)]
+		[FieldIndexAttribute(0x000C)]
 		public List<PointerRef> Keyframes { get => _Keyframes; set => _Keyframes = value; }
 
-		[global::HashAttribute(-1295877423)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x0040, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x000E)]
+		[HashAttribute(-1295877423)]
+		[EbxFieldMetaAttribute(0x4133, 0x0040, null, false, 0x0000)]
+		[FieldIndexAttribute(0x000E)]
 		public float EndTime { get => _EndTime; set => _EndTime = value; }
 
-		[global::HashAttribute(-1599903121)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x0044, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x000D)]
+		[HashAttribute(-1599903121)]
+		[EbxFieldMetaAttribute(0x4133, 0x0044, null, false, 0x0000)]
+		[FieldIndexAttribute(0x000D)]
 		public float StartTime { get => _StartTime; set => _StartTime = value; }
 
-		[global::HashAttribute(621624632)]
-		[global::EbxFieldMetaAttribute(0x40A3, 0x0048, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x000B)]
+		[HashAttribute(621624632)]
+		[EbxFieldMetaAttribute(0x40A3, 0x0048, null, false, 0x0000)]
+		[FieldIndexAttribute(0x000B)]
 		public bool Visibility { get => _Visibility; set => _Visibility = value; }
 
-		[global::HashAttribute(-646634478)]
-		[global::EbxFieldMetaAttribute(0x40A3, 0x0049, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x0009)]
+		[HashAttribute(-646634478)]
+		[EbxFieldMetaAttribute(0x40A3, 0x0049, null, false, 0x0000)]
+		[FieldIndexAttribute(0x0009)]
 		public bool SetInitialVisibilityOnStart { get => _SetInitialVisibilityOnStart; set => _SetInitialVisibilityOnStart = value; }
 
 		/// <summary>
 		/// The three bools occupy consecutive single-byte offsets 0x48, 0x49 and 0x4A after the
 		/// floats at 0x40 and 0x44. A new field must not overlap these.
 		/// </summary>
-		[global::HashAttribute(-560815825)]
-		[global::EbxFieldMetaAttribute(0x40A3, 0x004A, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x000A)]
+		[HashAttribute(-560815825)]
+		[EbxFieldMetaAttribute(0x40A3, 0x004A, null, false, 0x0000)]
+		[FieldIndexAttribute(0x000A)]
 		public bool InitialVisibility { get => _InitialVisibility; set => _InitialVisibility = value; }
 
 		/// <summary>
@@ -71,10 +71,10 @@ namespace Sdk.Ebx
 	/// Four single references laid out at 8-byte offsets 0x00 to 0x18. Their indices run 3, 0, 1,
 	/// 2, so CameraOverrides comes last by index despite sitting first in memory.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x0020, 0x08, 0x0010, "TormetroCameraSystemShared")]
-	[global::GuidAttribute("af4a5516-29bd-aee9-f476-3a26ca4b368b")]
-	[global::TypeInfoGuidAttribute("aee929bd-76f4-263a-ca4b-368b3a03b810")]
-	[global::HashAttribute(-30234685)]
+	[EbxClassMetaAttribute(0x0020, 0x08, 0x0010, "TormetroCameraSystemShared")]
+	[GuidAttribute("af4a5516-29bd-aee9-f476-3a26ca4b368b")]
+	[TypeInfoGuidAttribute("aee929bd-76f4-263a-ca4b-368b3a03b810")]
+	[HashAttribute(-30234685)]
 	public class CameraDataConfig
 	{
 		protected PointerRef _CameraOverrides;
@@ -82,24 +82,24 @@ namespace Sdk.Ebx
 		protected PointerRef _ReplayCameras;
 		protected PointerRef _UICaptureCameras;
 
-		[global::HashAttribute(703232710)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x0000, typeof(Sdk.Ebx.BundleRefTable), false, 0x0000)]
-		[global::FieldIndexAttribute(0x0003)]
+		[HashAttribute(703232710)]
+		[EbxFieldMetaAttribute(0x0031, 0x0000, typeof(Sdk.Ebx.BundleRefTable), false, 0x0000)]
+		[FieldIndexAttribute(0x0003)]
 		public PointerRef CameraOverrides { get => _CameraOverrides; set => _CameraOverrides = value; }
 
-		[global::HashAttribute(1462570133)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x0008, typeof(Sdk.Ebx.CCCameraCollectionData), false, 0x0000)]
-		[global::FieldIndexAttribute(0x0000)]
+		[HashAttribute(1462570133)]
+		[EbxFieldMetaAttribute(0x0031, 0x0008, typeof(Sdk.Ebx.CCCameraCollectionData), false, 0x0000)]
+		[FieldIndexAttribute(0x0000)]
 		public PointerRef GameplayCameras { get => _GameplayCameras; set => _GameplayCameras = value; }
 
-		[global::HashAttribute(-888731641)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x0010, typeof(Sdk.Ebx.CCCameraCollectionData), false, 0x0000)]
-		[global::FieldIndexAttribute(0x0001)]
+		[HashAttribute(-888731641)]
+		[EbxFieldMetaAttribute(0x0031, 0x0010, typeof(Sdk.Ebx.CCCameraCollectionData), false, 0x0000)]
+		[FieldIndexAttribute(0x0001)]
 		public PointerRef ReplayCameras { get => _ReplayCameras; set => _ReplayCameras = value; }
 
-		[global::HashAttribute(-1096866599)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x0018, typeof(Sdk.Ebx.CCCameraCollectionData), false, 0x0000)]
-		[global::FieldIndexAttribute(0x0002)]
+		[HashAttribute(-1096866599)]
+		[EbxFieldMetaAttribute(0x0031, 0x0018, typeof(Sdk.Ebx.CCCameraCollectionData), false, 0x0000)]
+		[FieldIndexAttribute(0x0002)]
 		public PointerRef UICaptureCameras { get => _UICaptureCameras; set => _UICaptureCameras = value; }
 
 		public override bool Equals(object? obj)
@@ -131,10 +131,10 @@ namespace Sdk.Ebx
 }
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute(0x0030, 0x08, 0x0008, "CamerasShared")]
-	[global::GuidAttribute("8c385d5d-e059-ce76-8bf5-0ad0711505cd")]
-	[global::TypeInfoGuidAttribute("ce76e059-f58b-d00a-7115-05cd3b46aeb9")]
-	[global::HashAttribute(1116973167)]
+	[EbxClassMetaAttribute(0x0030, 0x08, 0x0008, "CamerasShared")]
+	[GuidAttribute("8c385d5d-e059-ce76-8bf5-0ad0711505cd")]
+	[TypeInfoGuidAttribute("ce76e059-f58b-d00a-7115-05cd3b46aeb9")]
+	[HashAttribute(1116973167)]
 	public class CameraDirectorData : DataContainer
 	{
 		protected CString __id;
@@ -142,11 +142,11 @@ namespace Sdk.Ebx
 		/// This is the only member marked transient, and its field index is negative, outside the
 		/// non-negative indices that every stored field uses.
 		/// </summary>
-		[global::IsTransientAttribute]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute(0x2076, 0x0008, null, false, 0x0000)]
-		[global::FieldIndexAttribute(-0x0002)]
+		[IsTransientAttribute]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute(0x2076, 0x0008, null, false, 0x0000)]
+		[FieldIndexAttribute(-0x0002)]
 		public CString __Id
 		{
 			// The getter can return a value the setter never stored; reading __Id back does not
@@ -166,11 +166,11 @@ namespace Sdk.Ebx
 		{
 			if (__id == "")
 			{
-				if (global::GlobalAttributes.DisplayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					// Reads the attribute from the runtime type, so a subclass resolves its own
 					// metadata rather than this class's.
-					global::EbxClassMetaAttribute? meta = GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+					EbxClassMetaAttribute? meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// A missing attribute or an empty namespace falls through to the plain type
 					// name instead of producing a leading dot.
 					if (meta != null && meta.Namespace != "")
@@ -186,10 +186,10 @@ namespace Sdk.Ebx
 }
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute(0x0030, 0x08, 0x0010, "GameplayTimeline")]
-	[global::GuidAttribute("35889471-0953-5950-dd12-cc301f117684")]
-	[global::TypeInfoGuidAttribute("59500953-12dd-30cc-1f11-768497e3a441")]
-	[global::HashAttribute(-764380727)]
+	[EbxClassMetaAttribute(0x0030, 0x08, 0x0010, "GameplayTimeline")]
+	[GuidAttribute("35889471-0953-5950-dd12-cc301f117684")]
+	[TypeInfoGuidAttribute("59500953-12dd-30cc-1f11-768497e3a441")]
+	[HashAttribute(-764380727)]
 	public class CameraDirectorProxyKeyframe : TimelineKeyframeData
 	{
 		/// <summary>
@@ -199,23 +199,23 @@ namespace Sdk.Ebx
 		protected float _Time;
 		protected bool _JumpCut;
 
-		[global::HashAttribute(-147690574)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x0018, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x0000)]
+		[HashAttribute(-147690574)]
+		[EbxFieldMetaAttribute(0x4133, 0x0018, null, false, 0x0000)]
+		[FieldIndexAttribute(0x0000)]
 		public float Time { get => _Time; set => _Time = value; }
 
-		[global::HashAttribute(842337680)]
-		[global::EbxFieldMetaAttribute(0x40A3, 0x001C, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x0001)]
+		[HashAttribute(842337680)]
+		[EbxFieldMetaAttribute(0x40A3, 0x001C, null, false, 0x0000)]
+		[FieldIndexAttribute(0x0001)]
 		public bool JumpCut { get => _JumpCut; set => _JumpCut = value; }
 	}
 }
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute(0x0030, 0x08, 0x0038, "GameplayTimeline")]
-	[global::GuidAttribute("3e8a58f3-725d-ff55-949e-6477b956b422")]
-	[global::TypeInfoGuidAttribute("ff55725d-9e94-7764-b956-b422c24d8c1d")]
-	[global::HashAttribute(-1715349274)]
+	[EbxClassMetaAttribute(0x0030, 0x08, 0x0038, "GameplayTimeline")]
+	[GuidAttribute("3e8a58f3-725d-ff55-949e-6477b956b422")]
+	[TypeInfoGuidAttribute("ff55725d-9e94-7764-b956-b422c24d8c1d")]
+	[HashAttribute(-1715349274)]
 	public class CameraDirectorTrackBaseData : TimelineTrackData
 	{
 		protected PointerRef _RenderTarget;
@@ -229,9 +229,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected List<PointerRef> _Children = new List<PointerRef>();
 
-		[global::HashAttribute(1170503477)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x0038, typeof(Sdk.Ebx.RenderTextureBaseAsset), false, 0x0000)]
-		[global::FieldIndexAttribute(0x000C)]
+		[HashAttribute(1170503477)]
+		[EbxFieldMetaAttribute(0x0031, 0x0038, typeof(Sdk.Ebx.RenderTextureBaseAsset), false, 0x0000)]
+		[FieldIndexAttribute(0x000C)]
 		public PointerRef RenderTarget { get => _RenderTarget; set => _RenderTarget = value; }
 
 		/// <summary>
@@ -239,43 +239,43 @@ namespace Sdk.Ebx
 		/// reference. Both are PointerRef, so an empty list and an unset reference are distinct
 		/// states.
 		/// </summary>
-		[global::HashAttribute(-702851403)]
-		[global::EbxFieldMetaAttribute(0x0044, 0x0040, typeof(Sdk.Ebx.TimelineTrackData), true, 0x0030)]
-		[global::FieldIndexAttribute(0x000A)]
+		[HashAttribute(-702851403)]
+		[EbxFieldMetaAttribute(0x0044, 0x0040, typeof(Sdk.Ebx.TimelineTrackData), true, 0x0030)]
+		[FieldIndexAttribute(0x000A)]
 		public List<PointerRef> Children { get => _Children; set => _Children = value; }
 
-		[global::HashAttribute(-400359238)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x0048, typeof(Sdk.Ebx.CameraTrackBaseData), false, 0x0000)]
-		[global::FieldIndexAttribute(0x000B)]
+		[HashAttribute(-400359238)]
+		[EbxFieldMetaAttribute(0x0031, 0x0048, typeof(Sdk.Ebx.CameraTrackBaseData), false, 0x0000)]
+		[FieldIndexAttribute(0x000B)]
 		public PointerRef PostTimelineCamera { get => _PostTimelineCamera; set => _PostTimelineCamera = value; }
 
-		[global::HashAttribute(-1731519061)]
-		[global::EbxFieldMetaAttribute(0x4085, 0x0050, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x0009)]
+		[HashAttribute(-1731519061)]
+		[EbxFieldMetaAttribute(0x4085, 0x0050, null, false, 0x0000)]
+		[FieldIndexAttribute(0x0009)]
 		public LocalPlayerId LocalPlayerId { get => _LocalPlayerId; set => _LocalPlayerId = value; }
 
-		[global::HashAttribute(-702932797)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x0054, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x000D)]
+		[HashAttribute(-702932797)]
+		[EbxFieldMetaAttribute(0x4133, 0x0054, null, false, 0x0000)]
+		[FieldIndexAttribute(0x000D)]
 		public float RenderTargetAspectRatio { get => _RenderTargetAspectRatio; set => _RenderTargetAspectRatio = value; }
 
-		[global::HashAttribute(435108665)]
-		[global::EbxFieldMetaAttribute(0x40A3, 0x0058, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x000F)]
+		[HashAttribute(435108665)]
+		[EbxFieldMetaAttribute(0x40A3, 0x0058, null, false, 0x0000)]
+		[FieldIndexAttribute(0x000F)]
 		public bool IntendedNull { get => _IntendedNull; set => _IntendedNull = value; }
 
-		[global::HashAttribute(-1830594024)]
-		[global::EbxFieldMetaAttribute(0x40A3, 0x0059, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x000E)]
+		[HashAttribute(-1830594024)]
+		[EbxFieldMetaAttribute(0x40A3, 0x0059, null, false, 0x0000)]
+		[FieldIndexAttribute(0x000E)]
 		public bool IgnoreResolutionScale { get => _IgnoreResolutionScale; set => _IgnoreResolutionScale = value; }
 	}
 }
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute(0x0030, 0x08, 0x0040, "GameplayTimeline")]
-	[global::GuidAttribute("792f0a38-4010-fe46-bccd-2ce553e6d404")]
-	[global::TypeInfoGuidAttribute("fe464010-cdbc-e52c-53e6-d404faf3c5c3")]
-	[global::HashAttribute(-575281043)]
+	[EbxClassMetaAttribute(0x0030, 0x08, 0x0040, "GameplayTimeline")]
+	[GuidAttribute("792f0a38-4010-fe46-bccd-2ce553e6d404")]
+	[TypeInfoGuidAttribute("fe464010-cdbc-e52c-53e6-d404faf3c5c3")]
+	[HashAttribute(-575281043)]
 	public class CameraDirectorTrackData : CameraDirectorTrackBaseData
 	{
 		/// <summary>
@@ -283,9 +283,9 @@ namespace Sdk.Ebx
 		/// likewise repeats across classes. A hash is shared by same-named fields, so it cannot
 		/// identify a field without its class.
 		/// </summary>
-		[global::HashAttribute(-1057688033)]
-		[global::EbxFieldMetaAttribute(0x0044, 0x0060, typeof(Sdk.Ebx.CameraDirectorKeyframe), true, 0x0030)]
-		[global::FieldIndexAttribute(0x0010)]
+		[HashAttribute(-1057688033)]
+		[EbxFieldMetaAttribute(0x0044, 0x0060, typeof(Sdk.Ebx.CameraDirectorKeyframe), true, 0x0030)]
+		[FieldIndexAttribute(0x0010)]
 		public List<PointerRef> Keyframes { get => _Keyframes; set => _Keyframes = value; }
 
 		/// <summary>
@@ -296,10 +296,10 @@ namespace Sdk.Ebx
 }
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute(0x0030, 0x08, 0x0028, "ActionTreeShared")]
-	[global::GuidAttribute("536faff5-23a5-0fe2-3b75-f79e538420c9")]
-	[global::TypeInfoGuidAttribute("0fe223a5-753b-9ef7-5384-20c9ea55a823")]
-	[global::HashAttribute(993561578)]
+	[EbxClassMetaAttribute(0x0030, 0x08, 0x0028, "ActionTreeShared")]
+	[GuidAttribute("536faff5-23a5-0fe2-3b75-f79e538420c9")]
+	[TypeInfoGuidAttribute("0fe223a5-753b-9ef7-5384-20c9ea55a823")]
+	[HashAttribute(993561578)]
 	public class SchematicTreeData : ActionTreeData
 	{
 		/// <summary>
@@ -316,43 +316,43 @@ namespace Sdk.Ebx
 		/// OutputProperties (6), which differs from both the offset order and the declaration
 		/// order.
 		/// </summary>
-		[global::HashAttribute(110884412)]
-		[global::EbxFieldMetaAttribute(0x0044, 0x0030, typeof(Sdk.Ebx.SchematicTreeOutputProperty), true, 0x0031)]
-		[global::FieldIndexAttribute(0x0006)]
+		[HashAttribute(110884412)]
+		[EbxFieldMetaAttribute(0x0044, 0x0030, typeof(Sdk.Ebx.SchematicTreeOutputProperty), true, 0x0031)]
+		[FieldIndexAttribute(0x0006)]
 		public List<PointerRef> OutputProperties { get => _OutputProperties; set => _OutputProperties = value; }
 
-		[global::HashAttribute(21169662)]
-		[global::EbxFieldMetaAttribute(0x0044, 0x0038, typeof(Sdk.Ebx.SchematicTreeInputEvent), true, 0x0031)]
-		[global::FieldIndexAttribute(0x0003)]
+		[HashAttribute(21169662)]
+		[EbxFieldMetaAttribute(0x0044, 0x0038, typeof(Sdk.Ebx.SchematicTreeInputEvent), true, 0x0031)]
+		[FieldIndexAttribute(0x0003)]
 		public List<PointerRef> InputEvents { get => _InputEvents; set => _InputEvents = value; }
 
-		[global::HashAttribute(1578754901)]
-		[global::EbxFieldMetaAttribute(0x0044, 0x0040, typeof(Sdk.Ebx.SchematicTreeInputProperty), true, 0x0030)]
-		[global::FieldIndexAttribute(0x0004)]
+		[HashAttribute(1578754901)]
+		[EbxFieldMetaAttribute(0x0044, 0x0040, typeof(Sdk.Ebx.SchematicTreeInputProperty), true, 0x0030)]
+		[FieldIndexAttribute(0x0004)]
 		public List<PointerRef> InputProperties { get => _InputProperties; set => _InputProperties = value; }
 
-		[global::HashAttribute(1098036589)]
-		[global::EbxFieldMetaAttribute(0x0044, 0x0048, typeof(Sdk.Ebx.SchematicTreeOutputEvent), true, 0x0031)]
-		[global::FieldIndexAttribute(0x0005)]
+		[HashAttribute(1098036589)]
+		[EbxFieldMetaAttribute(0x0044, 0x0048, typeof(Sdk.Ebx.SchematicTreeOutputEvent), true, 0x0031)]
+		[FieldIndexAttribute(0x0005)]
 		public List<PointerRef> OutputEvents { get => _OutputEvents; set => _OutputEvents = value; }
 	}
 }
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute(0x0030, 0x08, 0x0028, "CamerasShared")]
-	[global::GuidAttribute("ec4ce40a-5e61-b03d-5d57-bac192e3cfaa")]
-	[global::TypeInfoGuidAttribute("b03d5e61-575d-c1ba-92e3-cfaaf2892b55")]
-	[global::HashAttribute(-1032566440)]
+	[EbxClassMetaAttribute(0x0030, 0x08, 0x0028, "CamerasShared")]
+	[GuidAttribute("ec4ce40a-5e61-b03d-5d57-bac192e3cfaa")]
+	[TypeInfoGuidAttribute("b03d5e61-575d-c1ba-92e3-cfaaf2892b55")]
+	[HashAttribute(-1032566440)]
 	public class CameraDirectorTreeData : SchematicTreeData
 	{ }
 }
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute(0x0030, 0x10, 0x00C0, "GameplaySim")]
-	[global::GuidAttribute("10bee6de-ee93-2aaf-d3c4-ba484fe34782")]
-	[global::TypeInfoGuidAttribute("2aafee93-c4d3-48ba-4fe3-47823c04b420")]
-	[global::HashAttribute(-1362203939)]
-	[global::IsAbstractAttribute]
+	[EbxClassMetaAttribute(0x0030, 0x10, 0x00C0, "GameplaySim")]
+	[GuidAttribute("10bee6de-ee93-2aaf-d3c4-ba484fe34782")]
+	[TypeInfoGuidAttribute("2aafee93-c4d3-48ba-4fe3-47823c04b420")]
+	[HashAttribute(-1362203939)]
+	[IsAbstractAttribute]
 	public class CameraEntityBaseData : SpatialEntityData
 	{
 		#region Fields
@@ -394,168 +394,168 @@ namespace Sdk.Ebx
 		#endregion
 		#region Properties
 
-		[global::HashAttribute(-1821930261)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x0060, typeof(Sdk.Ebx.CameraLensPreset), false, 0x0000)]
-		[global::FieldIndexAttribute(0x0009)]
+		[HashAttribute(-1821930261)]
+		[EbxFieldMetaAttribute(0x0031, 0x0060, typeof(Sdk.Ebx.CameraLensPreset), false, 0x0000)]
+		[FieldIndexAttribute(0x0009)]
 		public PointerRef PhysicalCameraLens { get => _PhysicalCameraLens; set => _PhysicalCameraLens = value; }
 
-		[global::HashAttribute(1170503477)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x0068, typeof(Sdk.Ebx.RenderTextureBaseAsset), false, 0x0000)]
-		[global::FieldIndexAttribute(0x0016)]
+		[HashAttribute(1170503477)]
+		[EbxFieldMetaAttribute(0x0031, 0x0068, typeof(Sdk.Ebx.RenderTextureBaseAsset), false, 0x0000)]
+		[FieldIndexAttribute(0x0016)]
 		public PointerRef RenderTarget { get => _RenderTarget; set => _RenderTarget = value; }
 
-		[global::HashAttribute(-1547794311)]
-		[global::EbxFieldMetaAttribute(0x0073, 0x0070, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x0002)]
+		[HashAttribute(-1547794311)]
+		[EbxFieldMetaAttribute(0x0073, 0x0070, null, false, 0x0000)]
+		[FieldIndexAttribute(0x0002)]
 		public CString NameId { get => _NameId; set => _NameId = value; }
 
-		[global::HashAttribute(-393756654)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x0078, typeof(Sdk.Ebx.CameraBodyPreset), false, 0x0000)]
-		[global::FieldIndexAttribute(0x0008)]
+		[HashAttribute(-393756654)]
+		[EbxFieldMetaAttribute(0x0031, 0x0078, typeof(Sdk.Ebx.CameraBodyPreset), false, 0x0000)]
+		[FieldIndexAttribute(0x0008)]
 		public PointerRef PhysicalCameraBody { get => _PhysicalCameraBody; set => _PhysicalCameraBody = value; }
 
 		/// <summary>
 		/// Vec2 takes eight bytes, from 0x80 to 0x88, where Aperture begins.
 		/// </summary>
-		[global::HashAttribute(1992137106)]
-		[global::EbxFieldMetaAttribute(0x0020, 0x0080, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x0012)]
+		[HashAttribute(1992137106)]
+		[EbxFieldMetaAttribute(0x0020, 0x0080, null, false, 0x0000)]
+		[FieldIndexAttribute(0x0012)]
 		public Sdk.Ebx.Vec2 SpotMeterScale { get => _SpotMeterScale; set => _SpotMeterScale = value; }
 
-		[global::HashAttribute(-1656588111)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x0088, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x000D)]
+		[HashAttribute(-1656588111)]
+		[EbxFieldMetaAttribute(0x4133, 0x0088, null, false, 0x0000)]
+		[FieldIndexAttribute(0x000D)]
 		public float Aperture { get => _Aperture; set => _Aperture = value; }
 
-		[global::HashAttribute(-1814698439)]
-		[global::EbxFieldMetaAttribute(0x4085, 0x008C, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x0004)]
+		[HashAttribute(-1814698439)]
+		[EbxFieldMetaAttribute(0x4085, 0x008C, null, false, 0x0000)]
+		[FieldIndexAttribute(0x0004)]
 		public LocalPlayerViewId ViewId { get => _ViewId; set => _ViewId = value; }
 
-		[global::HashAttribute(-1074059842)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x0090, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x0010)]
+		[HashAttribute(-1074059842)]
+		[EbxFieldMetaAttribute(0x4133, 0x0090, null, false, 0x0000)]
+		[FieldIndexAttribute(0x0010)]
 		public float EV { get => _EV; set => _EV = value; }
 
-		[global::HashAttribute(1058400553)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x0094, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x001A)]
+		[HashAttribute(1058400553)]
+		[EbxFieldMetaAttribute(0x4133, 0x0094, null, false, 0x0000)]
+		[FieldIndexAttribute(0x001A)]
 		public float NearPlane { get => _NearPlane; set => _NearPlane = value; }
 
-		[global::HashAttribute(1777992650)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x0098, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x0011)]
+		[HashAttribute(1777992650)]
+		[EbxFieldMetaAttribute(0x4133, 0x0098, null, false, 0x0000)]
+		[FieldIndexAttribute(0x0011)]
 		public float ISO { get => _ISO; set => _ISO = value; }
 
-		[global::HashAttribute(751823421)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x009C, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x0014)]
+		[HashAttribute(751823421)]
+		[EbxFieldMetaAttribute(0x4133, 0x009C, null, false, 0x0000)]
+		[FieldIndexAttribute(0x0014)]
 		public float SpotMeterOffsetY { get => _SpotMeterOffsetY; set => _SpotMeterOffsetY = value; }
 
-		[global::HashAttribute(1663671808)]
-		[global::EbxFieldMetaAttribute(0x4085, 0x00A0, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x0015)]
+		[HashAttribute(1663671808)]
+		[EbxFieldMetaAttribute(0x4085, 0x00A0, null, false, 0x0000)]
+		[FieldIndexAttribute(0x0015)]
 		public AutoExposureMethod AutoExposureMethod { get => _AutoExposureMethod; set => _AutoExposureMethod = value; }
 
-		[global::HashAttribute(1036170159)]
-		[global::EbxFieldMetaAttribute(0x40F3, 0x00A4, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x0003)]
+		[HashAttribute(1036170159)]
+		[EbxFieldMetaAttribute(0x40F3, 0x00A4, null, false, 0x0000)]
+		[FieldIndexAttribute(0x0003)]
 		public int Priority { get => _Priority; set => _Priority = value; }
 
-		[global::HashAttribute(-2035496007)]
-		[global::EbxFieldMetaAttribute(0x40F3, 0x00A8, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x0005)]
+		[HashAttribute(-2035496007)]
+		[EbxFieldMetaAttribute(0x40F3, 0x00A8, null, false, 0x0000)]
+		[FieldIndexAttribute(0x0005)]
 		public int ObjectLayersMask { get => _ObjectLayersMask; set => _ObjectLayersMask = value; }
 
-		[global::HashAttribute(1066153562)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x00AC, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x000E)]
+		[HashAttribute(1066153562)]
+		[EbxFieldMetaAttribute(0x4133, 0x00AC, null, false, 0x0000)]
+		[FieldIndexAttribute(0x000E)]
 		public float ShutterSpeed { get => _ShutterSpeed; set => _ShutterSpeed = value; }
 
-		[global::HashAttribute(-1721447172)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x00B0, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x000A)]
+		[HashAttribute(-1721447172)]
+		[EbxFieldMetaAttribute(0x4133, 0x00B0, null, false, 0x0000)]
+		[FieldIndexAttribute(0x000A)]
 		public float FocalLength { get => _FocalLength; set => _FocalLength = value; }
 
-		[global::HashAttribute(233149591)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x00B4, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x0013)]
+		[HashAttribute(233149591)]
+		[EbxFieldMetaAttribute(0x4133, 0x00B4, null, false, 0x0000)]
+		[FieldIndexAttribute(0x0013)]
 		public float SpotMeterOffsetX { get => _SpotMeterOffsetX; set => _SpotMeterOffsetX = value; }
 
-		[global::HashAttribute(-1787975707)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x00B8, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x001B)]
+		[HashAttribute(-1787975707)]
+		[EbxFieldMetaAttribute(0x4133, 0x00B8, null, false, 0x0000)]
+		[FieldIndexAttribute(0x001B)]
 		public float FarPlane { get => _FarPlane; set => _FarPlane = value; }
 
-		[global::HashAttribute(-702932797)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x00BC, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x0018)]
+		[HashAttribute(-702932797)]
+		[EbxFieldMetaAttribute(0x4133, 0x00BC, null, false, 0x0000)]
+		[FieldIndexAttribute(0x0018)]
 		public float RenderTargetAspectRatio { get => _RenderTargetAspectRatio; set => _RenderTargetAspectRatio = value; }
 
 		/// <summary>
 		/// Context has the highest field index (0x1D) even though it sits mid-layout at 0xC0. Index
 		/// and offset are independent.
 		/// </summary>
-		[global::HashAttribute(1593681019)]
-		[global::EbxFieldMetaAttribute(0x40F3, 0x00C0, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x001D)]
+		[HashAttribute(1593681019)]
+		[EbxFieldMetaAttribute(0x40F3, 0x00C0, null, false, 0x0000)]
+		[FieldIndexAttribute(0x001D)]
 		public int Context { get => _Context; set => _Context = value; }
 
-		[global::HashAttribute(-831597377)]
-		[global::EbxFieldMetaAttribute(0x4085, 0x00C4, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x000F)]
+		[HashAttribute(-831597377)]
+		[EbxFieldMetaAttribute(0x4085, 0x00C4, null, false, 0x0000)]
+		[FieldIndexAttribute(0x000F)]
 		public ExposureMode ExposureMode { get => _ExposureMode; set => _ExposureMode = value; }
 
-		[global::HashAttribute(1164348854)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x00C8, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x000B)]
+		[HashAttribute(1164348854)]
+		[EbxFieldMetaAttribute(0x4133, 0x00C8, null, false, 0x0000)]
+		[FieldIndexAttribute(0x000B)]
 		public float FocusDistance { get => _FocusDistance; set => _FocusDistance = value; }
 
-		[global::HashAttribute(1817640655)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x00CC, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x0019)]
+		[HashAttribute(1817640655)]
+		[EbxFieldMetaAttribute(0x4133, 0x00CC, null, false, 0x0000)]
+		[FieldIndexAttribute(0x0019)]
 		public float Fov { get => _Fov; set => _Fov = value; }
 
-		[global::HashAttribute(1106781079)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x00D0, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x000C)]
+		[HashAttribute(1106781079)]
+		[EbxFieldMetaAttribute(0x4133, 0x00D0, null, false, 0x0000)]
+		[FieldIndexAttribute(0x000C)]
 		public float ExposureCompensation { get => _ExposureCompensation; set => _ExposureCompensation = value; }
 
 		/// <summary>
 		/// The four trailing bools pack into bytes 0xD4 to 0xD7, directly after the float at 0xD0.
 		/// </summary>
-		[global::HashAttribute(-1377775483)]
-		[global::EbxFieldMetaAttribute(0x40A3, 0x00D4, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x0006)]
+		[HashAttribute(-1377775483)]
+		[EbxFieldMetaAttribute(0x40A3, 0x00D4, null, false, 0x0000)]
+		[FieldIndexAttribute(0x0006)]
 		public bool Enabled { get => _Enabled; set => _Enabled = value; }
 
-		[global::HashAttribute(2122038896)]
-		[global::EbxFieldMetaAttribute(0x40A3, 0x00D5, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x001C)]
+		[HashAttribute(2122038896)]
+		[EbxFieldMetaAttribute(0x40A3, 0x00D5, null, false, 0x0000)]
+		[FieldIndexAttribute(0x001C)]
 		public bool IsCameraCut { get => _IsCameraCut; set => _IsCameraCut = value; }
 
-		[global::HashAttribute(-1881412623)]
-		[global::EbxFieldMetaAttribute(0x40A3, 0x00D6, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x0007)]
+		[HashAttribute(-1881412623)]
+		[EbxFieldMetaAttribute(0x40A3, 0x00D6, null, false, 0x0000)]
+		[FieldIndexAttribute(0x0007)]
 		public bool IgnoreTranslationDeltaCuts { get => _IgnoreTranslationDeltaCuts; set => _IgnoreTranslationDeltaCuts = value; }
 
 		/// <summary>
 		/// Reuses the hash of CameraDirectorTrackBaseData.IgnoreResolutionScale, as
 		/// RenderTargetAspectRatio does at 406. Hashes follow the field name.
 		/// </summary>
-		[global::HashAttribute(-1830594024)]
-		[global::EbxFieldMetaAttribute(0x40A3, 0x00D7, null, false, 0x0000)]
-		[global::FieldIndexAttribute(0x0017)]
+		[HashAttribute(-1830594024)]
+		[EbxFieldMetaAttribute(0x40A3, 0x00D7, null, false, 0x0000)]
+		[FieldIndexAttribute(0x0017)]
 		public bool IgnoreResolutionScale { get => _IgnoreResolutionScale; set => _IgnoreResolutionScale = value; }
 		#endregion
 	}
 }
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute(0x0030, 0x10, 0x00C0, "GameplaySim")]
-	[global::GuidAttribute("ea5701b9-7855-d9a4-9767-907509699aa9")]
-	[global::TypeInfoGuidAttribute("d9a47855-6797-7590-0969-9aa90973448a")]
-	[global::HashAttribute(-1212977093)]
+	[EbxClassMetaAttribute(0x0030, 0x10, 0x00C0, "GameplaySim")]
+	[GuidAttribute("ea5701b9-7855-d9a4-9767-907509699aa9")]
+	[TypeInfoGuidAttribute("d9a47855-6797-7590-0969-9aa90973448a")]
+	[HashAttribute(-1212977093)]
 	public class CameraEntityData : CameraEntityBaseData
 	{ }
 }

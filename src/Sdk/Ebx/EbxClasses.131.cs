@@ -278,7 +278,7 @@ namespace Sdk.Ebx {
     public class VectorFieldComponentData : ComponentData
     {
         
-        protected Sdk.PointerRef _VectorFieldData;
+        protected PointerRef _VectorFieldData;
         
         protected float _MagnitudeScale;
         
@@ -294,7 +294,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-1724016896)]
         [EbxFieldMetaAttribute((System.UInt16)49, (System.UInt32)112u, typeof(global::Sdk.Ebx.VectorFieldData), false, (System.UInt16)0)]
         [FieldIndexAttribute(8)]
-        public Sdk.PointerRef VectorFieldData
+        public PointerRef VectorFieldData
         {
             get
             {

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
 	/// Class metadata: the flags are followed by alignment 8 and size 32. The field offsets below
 	/// must lie inside that size.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
-	[global::GuidAttribute("cf5ed1ed-0142-09b1-89b2-8fa1d1b43a37")]
-	[global::HashAttribute(877260569)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
+	[GuidAttribute("cf5ed1ed-0142-09b1-89b2-8fa1d1b43a37")]
+	[HashAttribute(877260569)]
 	public class WaypointCameraBlendData : CameraBlendData
 	{
 		/// <summary>
@@ -14,10 +14,10 @@ namespace Sdk.Ebx
 		/// continuing from CameraBlendData's fields. FieldIndex 2 continues the numbering after the
 		/// base class.
 		/// </summary>
-		[global::HashAttribute(-2006237781)]
-		[global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(SimpleCameraBlendData), false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
-		public Sdk.PointerRef ChildBlend
+		[HashAttribute(-2006237781)]
+		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(SimpleCameraBlendData), false, (ushort)0)]
+		[FieldIndexAttribute(2)]
+		public PointerRef ChildBlend
 		{
 			get
 			{
@@ -29,9 +29,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1252863742)]
-		[global::EbxFieldMetaAttribute((ushort)115, 48u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1252863742)]
+		[EbxFieldMetaAttribute((ushort)115, 48u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public CString LinkName
 		{
 			get
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected Sdk.PointerRef _ChildBlend;
+		protected PointerRef _ChildBlend;
 		protected CString _LinkName;
 	}
 
@@ -52,15 +52,15 @@ namespace Sdk.Ebx
 	/// Size 48 here while field offsets run to 84: offsets count from the start of the full object,
 	/// including QueryProcessorAsset.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "AnimationTORMETRO")]
-	[global::GuidAttribute("a9c32a5d-3943-383a-f504-c58051ee4a23")]
-	[global::HashAttribute(49002920)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "AnimationTORMETRO")]
+	[GuidAttribute("a9c32a5d-3943-383a-f504-c58051ee4a23")]
+	[HashAttribute(49002920)]
 	public class WaypointSelectCountProcessorAsset : QueryProcessorAsset
 	{
-		[global::HashAttribute(-1037340034)]
-		[global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
-		public Sdk.PointerRef Succeeded
+		[HashAttribute(-1037340034)]
+		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(AntAsset), false, (ushort)0)]
+		[FieldIndexAttribute(3)]
+		public PointerRef Succeeded
 		{
 			get
 			{
@@ -72,10 +72,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-339512439)]
-		[global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
-		public Sdk.PointerRef InvertedBoolGameState
+		[HashAttribute(-339512439)]
+		[EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+		[FieldIndexAttribute(4)]
+		public PointerRef InvertedBoolGameState
 		{
 			get
 			{
@@ -87,10 +87,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1849893758)]
-		[global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
-		public Sdk.PointerRef OutputGameState
+		[HashAttribute(-1849893758)]
+		[EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
+		[FieldIndexAttribute(5)]
+		public PointerRef OutputGameState
 		{
 			get
 			{
@@ -102,9 +102,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(205785620)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 80u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(205785620)]
+		[EbxFieldMetaAttribute((ushort)16517, 80u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public OperationsMode OperationMode
 		{
 			get
@@ -117,9 +117,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1331318803)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 84u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(1331318803)]
+		[EbxFieldMetaAttribute((ushort)16627, 84u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public int maxintvalue
 		{
 			get
@@ -132,9 +132,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected Sdk.PointerRef _Succeeded;
-		protected Sdk.PointerRef _InvertedBoolGameState;
-		protected Sdk.PointerRef _OutputGameState;
+		protected PointerRef _Succeeded;
+		protected PointerRef _InvertedBoolGameState;
+		protected PointerRef _OutputGameState;
 		protected OperationsMode _OperationMode;
 		protected int _maxintvalue;
 	}
@@ -143,14 +143,14 @@ namespace Sdk.Ebx
 	/// FieldIndex order (ParameterName 0, Key 1, Asset 2) differs from offset order (Asset 0,
 	/// ParameterName 16, Key 24). Editor ordering follows the index, not the layout.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "AppearanceShared")]
-	[global::GuidAttribute("f141e961-4d41-cca2-9a48-719e448e8271")]
-	[global::HashAttribute(-741337882)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "AppearanceShared")]
+	[GuidAttribute("f141e961-4d41-cca2-9a48-719e448e8271")]
+	[HashAttribute(-741337882)]
 	public class WeakTextureRefWithFallbackParameter
 	{
-		[global::HashAttribute(1826907089)]
-		[global::EbxFieldMetaAttribute((ushort)34, 0u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1826907089)]
+		[EbxFieldMetaAttribute((ushort)34, 0u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public AssetDesc Asset
 		{
 			get
@@ -163,9 +163,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-94586065)]
-		[global::EbxFieldMetaAttribute((ushort)115, 16u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-94586065)]
+		[EbxFieldMetaAttribute((ushort)115, 16u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public CString ParameterName
 		{
 			get
@@ -178,9 +178,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-632997922)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 24u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-632997922)]
+		[EbxFieldMetaAttribute((ushort)16418, 24u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public ParamDbKeySerialized Key
 		{
 			get
@@ -228,18 +228,18 @@ namespace Sdk.Ebx
 	/// Alignment 16 matches the Vec at offset 0. The fields go up to offset 21 within a declared
 	/// size of 32.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)32, "EARain")]
-	[global::GuidAttribute("ba59197e-0bad-ccd3-0684-ad7abe0b617a")]
-	[global::HashAttribute(1617158513)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)32, "EARain")]
+	[GuidAttribute("ba59197e-0bad-ccd3-0684-ad7abe0b617a")]
+	[HashAttribute(1617158513)]
 	public class WeatherDynamicState
 	{
 		/// <summary>
 		/// Vec occupies bytes 0–15, so CurrentTime starts at 16, followed by the byte at 20 and the
 		/// bool at 21.
 		/// </summary>
-		[global::HashAttribute(-648855821)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-648855821)]
+		[EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public Vec Data
 		{
 			get
@@ -252,9 +252,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-656280716)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 16u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-656280716)]
+		[EbxFieldMetaAttribute((ushort)16691, 16u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public float CurrentTime
 		{
 			get
@@ -267,9 +267,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute((ushort)16579, 20u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute((ushort)16579, 20u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -282,9 +282,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1264298010)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 21u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1264298010)]
+		[EbxFieldMetaAttribute((ushort)16547, 21u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public bool Active
 		{
 			get
@@ -328,41 +328,41 @@ namespace Sdk.Ebx
 		protected bool _Active;
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "EARain")]
-	[global::GuidAttribute("1d14b73f-81e3-0ce0-4d2d-540f8132c5c4")]
-	[global::HashAttribute(-24914979)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "EARain")]
+	[GuidAttribute("1d14b73f-81e3-0ce0-4d2d-540f8132c5c4")]
+	[HashAttribute(-24914979)]
 	public class WeatherEntity : Entity
 	{
 	}
 
-	[global::EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "EARain")]
-	[global::GuidAttribute("c933f02c-1092-878b-4027-d5cd06debb48")]
-	[global::HashAttribute(-107153869)]
+	[EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "EARain")]
+	[GuidAttribute("c933f02c-1092-878b-4027-d5cd06debb48")]
+	[HashAttribute(-107153869)]
 	public class WeatherHandle
 	{
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "EARain")]
-	[global::GuidAttribute("ee266317-3ef3-92eb-a844-4836b0cb60f3")]
-	[global::HashAttribute(759879168)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "EARain")]
+	[GuidAttribute("ee266317-3ef3-92eb-a844-4836b0cb60f3")]
+	[HashAttribute(759879168)]
 	public class WeatherQuery : Entity
 	{
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "EARainShared")]
-	[global::GuidAttribute("d4429dd1-4971-a439-34ec-2d691ed4d474")]
-	[global::HashAttribute(982321737)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "EARainShared")]
+	[GuidAttribute("d4429dd1-4971-a439-34ec-2d691ed4d474")]
+	[HashAttribute(982321737)]
 	public class WeatherState : DataContainer
 	{
 		/// <summary>
 		/// Transient editor annotation with index -2, so it sorts before the real fields. Its
 		/// getter may return a computed name instead of the stored __id.
 		/// </summary>
-		[global::IsTransientAttribute]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(-2)]
+		[IsTransientAttribute]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
 			get
@@ -377,9 +377,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-746323267)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 24u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-746323267)]
+		[EbxFieldMetaAttribute((ushort)16691, 24u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public float PlayerAccumulation
 		{
 			get
@@ -392,9 +392,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1831439568)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 28u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1831439568)]
+		[EbxFieldMetaAttribute((ushort)16691, 28u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public float GroundAccumulation
 		{
 			get
@@ -407,9 +407,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-328428573)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 32u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-328428573)]
+		[EbxFieldMetaAttribute((ushort)16691, 32u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public float InitialIntensity
 		{
 			get
@@ -422,9 +422,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1856653183)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 36u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1856653183)]
+		[EbxFieldMetaAttribute((ushort)16691, 36u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public float BaselineIntensity
 		{
 			get
@@ -441,9 +441,9 @@ namespace Sdk.Ebx
 		/// Offsets 24–40 step by 4 bytes per float, while FieldIndex puts the intensities (0–2)
 		/// ahead of the accumulations (3–4).
 		/// </summary>
-		[global::HashAttribute(-530610308)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 40u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+		[HashAttribute(-530610308)]
+        [EbxFieldMetaAttribute((ushort)16691, 40u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float CurrentIntensity
         {
             get
@@ -469,12 +469,12 @@ namespace Sdk.Ebx
 					// With the global flag on and a non-empty Namespace in the class meta, the
 					// result is "Namespace.TypeName", for example "EARainShared.WeatherState".
 					// Otherwise it is just the type name.
-					if (global::GlobalAttributes.DisplayModuleInClassId)
+					if (GlobalAttributes.DisplayModuleInClassId)
 				{
 
 					// Reads the attribute from the runtime type, so a subclass reports its own
 					// meta and name rather than this one.
-					global::EbxClassMetaAttribute classMetaAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+					EbxClassMetaAttribute classMetaAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
 					if (classMetaAttribute != null && classMetaAttribute.Namespace != "")
 					{
 						return (CString)(classMetaAttribute.Namespace + "." + GetType().Name);
@@ -504,14 +504,14 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Two floats at 0 and 4 give the declared size of 8 with alignment 4.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "AnimationCommon")]
-	[global::GuidAttribute("b7c92b50-d78c-7e32-2961-c7948d16dc69")]
-	[global::HashAttribute(563841300)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "AnimationCommon")]
+	[GuidAttribute("b7c92b50-d78c-7e32-2961-c7948d16dc69")]
+	[HashAttribute(563841300)]
 	public class WeightedTangent
 	{
-		[global::HashAttribute(-606814548)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-606814548)]
+		[EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public float Angle
 		{
 			get
@@ -524,9 +524,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(151438394)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 4u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(151438394)]
+		[EbxFieldMetaAttribute((ushort)16691, 4u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public float Weight
 		{
 			get
@@ -567,14 +567,14 @@ namespace Sdk.Ebx
 	/// Layout: Position 0–15, InTangent 16–23, OutTangent 24–31, enum at 32, bool at 36, padded to
 	/// 48 by the 16-byte alignment.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "AnimationCommon")]
-	[global::GuidAttribute("446af195-de40-ea3b-a884-4b145b5fa947")]
-	[global::HashAttribute(-1125559057)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "AnimationCommon")]
+	[GuidAttribute("446af195-de40-ea3b-a884-4b145b5fa947")]
+	[HashAttribute(-1125559057)]
 	public class WeightedPoint
 	{
-		[global::HashAttribute(-612271407)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-612271407)]
+		[EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public Vec2Simd Position
 		{
 			get
@@ -587,9 +587,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(81415547)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 16u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(81415547)]
+		[EbxFieldMetaAttribute((ushort)16418, 16u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public WeightedTangent InTangent
 		{
 			get
@@ -602,9 +602,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1153385736)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 24u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1153385736)]
+		[EbxFieldMetaAttribute((ushort)16418, 24u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public WeightedTangent OutTangent
 		{
 			get
@@ -617,9 +617,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-479526339)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 32u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-479526339)]
+		[EbxFieldMetaAttribute((ushort)16517, 32u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public CurveInterpolationType InterpolationType
 		{
 			get
@@ -632,9 +632,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1090449855)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 36u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1090449855)]
+		[EbxFieldMetaAttribute((ushort)16547, 36u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public bool IsAutoWeighted
 		{
 			get
@@ -678,14 +678,14 @@ namespace Sdk.Ebx
 		protected bool _IsAutoWeighted;
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "InputShared")]
-	[global::GuidAttribute("db500f91-cbff-1b2c-8d8f-5f052fd039c9")]
-	[global::HashAttribute(1860972160)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "InputShared")]
+	[GuidAttribute("db500f91-cbff-1b2c-8d8f-5f052fd039c9")]
+	[HashAttribute(1860972160)]
 	public class WheelButtonPromptData : ButtonPromptData
 	{
-		[global::HashAttribute(1362692824)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 56u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1362692824)]
+		[EbxFieldMetaAttribute((ushort)16517, 56u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public InputDeviceWheelButtons Identifier
 		{
 			get
@@ -701,18 +701,18 @@ namespace Sdk.Ebx
 		protected InputDeviceWheelButtons _Identifier;
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "InputShared")]
-	[global::GuidAttribute("53e78b6a-f909-c989-d639-8942b6cebc97")]
-	[global::HashAttribute(-1271762198)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "InputShared")]
+	[GuidAttribute("53e78b6a-f909-c989-d639-8942b6cebc97")]
+	[HashAttribute(-1271762198)]
 	public class WheelButtonPromptMetadata : ButtonPromptMetadata
 	{
 		/// <summary>
 		/// Same hash and offset as WheelButtonPromptData.Identifier, but FieldIndex 3 rather than
 		/// 4, since the two base classes differ.
 		/// </summary>
-		[global::HashAttribute(1362692824)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 56u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1362692824)]
+		[EbxFieldMetaAttribute((ushort)16517, 56u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public InputDeviceWheelButtons Identifier
 		{
 			get

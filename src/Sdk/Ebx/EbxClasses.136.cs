@@ -8,15 +8,15 @@ using System.Reflection;
 /// gives the separate serialized order; moving a declaration does not change either, but editing an
 /// offset or index changes how tools read the asset.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)(0x4022), (byte)(8), (ushort)(0x0020), "AudioCore")] [global::GuidAttribute("3d6d176b-ec4e-17d4-996d-3348e8d044ae")] [global::HashAttribute(-431623954)] 
+[EbxClassMetaAttribute((ushort)(0x4022), (byte)(8), (ushort)(0x0020), "AudioCore")] [GuidAttribute("3d6d176b-ec4e-17d4-996d-3348e8d044ae")] [HashAttribute(-431623954)] 
 public class WindowedBandPassFilterNodeState
 {
 	/// <summary>
 	/// The ulong kernel sits at offset 0 and takes 8 bytes, so the next field starts at 8.
 	/// </summary>
-	[global::HashAttribute(920234833)] 
-	[global::EbxFieldMetaAttribute(0x4123, 0, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(0)]
+	[HashAttribute(920234833)] 
+	[EbxFieldMetaAttribute(0x4123, 0, null, false, (ushort)0)]
+	[FieldIndexAttribute(0)]
 	public ulong WindowedKernel
 	{
 		get {
@@ -32,9 +32,9 @@ public class WindowedBandPassFilterNodeState
 	/// Offset 8 follows the 8-byte kernel; field index 6 makes this the last field in serialized
 	/// order even though it is second in memory.
 	/// </summary>
-	[global::HashAttribute(1091602630)] 
-	[global::EbxFieldMetaAttribute(0x4103, 8, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(6)]
+	[HashAttribute(1091602630)] 
+	[EbxFieldMetaAttribute(0x4103, 8, null, false, (ushort)0)]
+	[FieldIndexAttribute(6)]
 	public uint RemainingDecaySampleCount
 	{
 		get {
@@ -46,9 +46,9 @@ public class WindowedBandPassFilterNodeState
 	}
 	protected uint _RemainingDecaySampleCount;
 
-	[global::HashAttribute(1791359623)] 
-	[global::EbxFieldMetaAttribute(0x4103, 12, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(5)]
+	[HashAttribute(1791359623)] 
+	[EbxFieldMetaAttribute(0x4103, 12, null, false, (ushort)0)]
+	[FieldIndexAttribute(5)]
 	public uint FilterOrder
 	{
 		get {
@@ -60,9 +60,9 @@ public class WindowedBandPassFilterNodeState
 	}
 	protected uint _FilterOrder;
 
-	[global::HashAttribute(-1739500026)] 
-	[global::EbxFieldMetaAttribute(0x4133, 16, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(3)]
+	[HashAttribute(-1739500026)] 
+	[EbxFieldMetaAttribute(0x4133, 16, null, false, (ushort)0)]
+	[FieldIndexAttribute(3)]
 	public float NormalizedBandwidth
 	{
 		get {
@@ -77,9 +77,9 @@ public class WindowedBandPassFilterNodeState
 	/// <summary>
 	/// Enum stored at offset 20 between two floats, so it occupies 4 bytes here.
 	/// </summary>
-	[global::HashAttribute(644500752)] 
-	[global::EbxFieldMetaAttribute(0x4085, 20, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(1)]
+	[HashAttribute(644500752)] 
+	[EbxFieldMetaAttribute(0x4085, 20, null, false, (ushort)0)]
+	[FieldIndexAttribute(1)]
 	public AudioSignalFormat SignalFormat
 	{
 		get {
@@ -91,9 +91,9 @@ public class WindowedBandPassFilterNodeState
 	}
 	protected AudioSignalFormat _SignalFormat;
 
-	[global::HashAttribute(1991322419)] 
-	[global::EbxFieldMetaAttribute(0x4133, 24, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(2)]
+	[HashAttribute(1991322419)] 
+	[EbxFieldMetaAttribute(0x4133, 24, null, false, (ushort)0)]
+	[FieldIndexAttribute(2)]
 	public float NormalizedCenterFrequency
 	{
 		get {
@@ -105,9 +105,9 @@ public class WindowedBandPassFilterNodeState
 	}
 	protected float _NormalizedCenterFrequency;
 
-	[global::HashAttribute(176248283)] 
-	[global::EbxFieldMetaAttribute(0x4085, 28, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(4)]
+	[HashAttribute(176248283)] 
+	[EbxFieldMetaAttribute(0x4085, 28, null, false, (ushort)0)]
+	[FieldIndexAttribute(4)]
 	public WindowedKernelWindowType WindowType
 	{
 		get {
@@ -167,12 +167,12 @@ public class WindowedBandPassFilterNodeState
 /// bandwidth and center frequency, so the window type moves from 28 to 24 and the field indices
 /// shift down by one.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)(0x4022), (byte)(8), (ushort)(0x0020), "AudioCore")] [global::GuidAttribute("64c36916-49bd-5fae-97e1-62606955245d")] [global::HashAttribute(-57997144)] 
+[EbxClassMetaAttribute((ushort)(0x4022), (byte)(8), (ushort)(0x0020), "AudioCore")] [GuidAttribute("64c36916-49bd-5fae-97e1-62606955245d")] [HashAttribute(-57997144)] 
 public class WindowedHighPassFilterNodeState
 {
-	[global::HashAttribute(920234833)] 
-	[global::EbxFieldMetaAttribute(0x4123, 0, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(0)]
+	[HashAttribute(920234833)] 
+	[EbxFieldMetaAttribute(0x4123, 0, null, false, (ushort)0)]
+	[FieldIndexAttribute(0)]
 	public ulong WindowedKernel
 	{
 		get {
@@ -188,9 +188,9 @@ public class WindowedHighPassFilterNodeState
 	/// Index 5 is the last in serialized order for this class, one less than in the band-pass state
 	/// because it has one field fewer.
 	/// </summary>
-	[global::HashAttribute(1091602630)] 
-	[global::EbxFieldMetaAttribute(0x4103, 8, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(5)]
+	[HashAttribute(1091602630)] 
+	[EbxFieldMetaAttribute(0x4103, 8, null, false, (ushort)0)]
+	[FieldIndexAttribute(5)]
 	public uint RemainingDecaySampleCount
 	{
 		get {
@@ -202,9 +202,9 @@ public class WindowedHighPassFilterNodeState
 	}
 	protected uint _RemainingDecaySampleCount;
 
-	[global::HashAttribute(1791359623)] 
-	[global::EbxFieldMetaAttribute(0x4103, 12, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(4)]
+	[HashAttribute(1791359623)] 
+	[EbxFieldMetaAttribute(0x4103, 12, null, false, (ushort)0)]
+	[FieldIndexAttribute(4)]
 	public uint FilterOrder
 	{
 		get {
@@ -216,9 +216,9 @@ public class WindowedHighPassFilterNodeState
 	}
 	protected uint _FilterOrder;
 
-	[global::HashAttribute(1277023992)] 
-	[global::EbxFieldMetaAttribute(0x4133, 16, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(2)]
+	[HashAttribute(1277023992)] 
+	[EbxFieldMetaAttribute(0x4133, 16, null, false, (ushort)0)]
+	[FieldIndexAttribute(2)]
 	public float NormalizedCutoffFrequency
 	{
 		get {
@@ -230,9 +230,9 @@ public class WindowedHighPassFilterNodeState
 	}
 	protected float _NormalizedCutoffFrequency;
 
-	[global::HashAttribute(644500752)] 
-	[global::EbxFieldMetaAttribute(0x4085, 20, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(1)]
+	[HashAttribute(644500752)] 
+	[EbxFieldMetaAttribute(0x4085, 20, null, false, (ushort)0)]
+	[FieldIndexAttribute(1)]
 	public AudioSignalFormat SignalFormat
 	{
 		get {
@@ -244,9 +244,9 @@ public class WindowedHighPassFilterNodeState
 	}
 	protected AudioSignalFormat _SignalFormat;
 
-	[global::HashAttribute(176248283)] 
-	[global::EbxFieldMetaAttribute(0x4085, 24, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(3)]
+	[HashAttribute(176248283)] 
+	[EbxFieldMetaAttribute(0x4085, 24, null, false, (ushort)0)]
+	[FieldIndexAttribute(3)]
 	public WindowedKernelWindowType WindowType
 	{
 		get {
@@ -293,12 +293,12 @@ public class WindowedHighPassFilterNodeState
 /// Field layout, hashes and indices are identical to the high-pass state; only the class guid and
 /// type hash differ, which is what tells the two types apart in data.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)(0x4022), (byte)(8), (ushort)(0x0020), "AudioCore")] [global::GuidAttribute("189b8353-0d16-dcbe-3eda-bb48e05f77ec")] [global::HashAttribute(-332466137)] 
+[EbxClassMetaAttribute((ushort)(0x4022), (byte)(8), (ushort)(0x0020), "AudioCore")] [GuidAttribute("189b8353-0d16-dcbe-3eda-bb48e05f77ec")] [HashAttribute(-332466137)] 
 public class WindowedLowPassFilterNodeState
 {
-	[global::HashAttribute(920234833)] 
-	[global::EbxFieldMetaAttribute(0x4123, 0, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(0)]
+	[HashAttribute(920234833)] 
+	[EbxFieldMetaAttribute(0x4123, 0, null, false, (ushort)0)]
+	[FieldIndexAttribute(0)]
 	public ulong WindowedKernel
 	{
 		get {
@@ -310,9 +310,9 @@ public class WindowedLowPassFilterNodeState
 	}
 	protected ulong _WindowedKernel;
 
-	[global::HashAttribute(1091602630)] 
-	[global::EbxFieldMetaAttribute(0x4103, 8, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(5)]
+	[HashAttribute(1091602630)] 
+	[EbxFieldMetaAttribute(0x4103, 8, null, false, (ushort)0)]
+	[FieldIndexAttribute(5)]
 	public uint RemainingDecaySampleCount
 	{
 		get {
@@ -324,9 +324,9 @@ public class WindowedLowPassFilterNodeState
 	}
 	protected uint _RemainingDecaySampleCount;
 
-	[global::HashAttribute(1791359623)] 
-	[global::EbxFieldMetaAttribute(0x4103, 12, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(4)]
+	[HashAttribute(1791359623)] 
+	[EbxFieldMetaAttribute(0x4103, 12, null, false, (ushort)0)]
+	[FieldIndexAttribute(4)]
 	public uint FilterOrder
 	{
 		get {
@@ -338,9 +338,9 @@ public class WindowedLowPassFilterNodeState
 	}
 	protected uint _FilterOrder;
 
-	[global::HashAttribute(1277023992)] 
-	[global::EbxFieldMetaAttribute(0x4133, 16, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(2)]
+	[HashAttribute(1277023992)] 
+	[EbxFieldMetaAttribute(0x4133, 16, null, false, (ushort)0)]
+	[FieldIndexAttribute(2)]
 	public float NormalizedCutoffFrequency
 	{
 		get {
@@ -352,9 +352,9 @@ public class WindowedLowPassFilterNodeState
 	}
 	protected float _NormalizedCutoffFrequency;
 
-	[global::HashAttribute(644500752)] 
-	[global::EbxFieldMetaAttribute(0x4085, 20, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(1)]
+	[HashAttribute(644500752)] 
+	[EbxFieldMetaAttribute(0x4085, 20, null, false, (ushort)0)]
+	[FieldIndexAttribute(1)]
 	public AudioSignalFormat SignalFormat
 	{
 		get {
@@ -366,9 +366,9 @@ public class WindowedLowPassFilterNodeState
 	}
 	protected AudioSignalFormat _SignalFormat;
 
-	[global::HashAttribute(176248283)] 
-	[global::EbxFieldMetaAttribute(0x4085, 24, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(3)]
+	[HashAttribute(176248283)] 
+	[EbxFieldMetaAttribute(0x4085, 24, null, false, (ushort)0)]
+	[FieldIndexAttribute(3)]
 	public WindowedKernelWindowType WindowType
 	{
 		get {
@@ -411,18 +411,18 @@ public class WindowedLowPassFilterNodeState
 	}
 }
 
-[global::EbxClassMetaAttribute((ushort)(0x0031), (byte)(8), (ushort)(0x0010), "WindBase")] [global::GuidAttribute("2cd42239-1f9d-d124-fbbe-0c00dd0fea2b")] [global::HashAttribute(358133074)] 
+[EbxClassMetaAttribute((ushort)(0x0031), (byte)(8), (ushort)(0x0010), "WindBase")] [GuidAttribute("2cd42239-1f9d-d124-fbbe-0c00dd0fea2b")] [HashAttribute(358133074)] 
 public class WindSystemSettings : DataContainer
 {
 	/// <summary>
 	/// Transient and at index -2, so the id is shown in tools under Annotations but is not part of
 	/// the serialized field order.
 	/// </summary>
-	[global::IsTransientAttribute]
-	[global::DisplayNameAttribute("Id")]
-	[global::CategoryAttribute("Annotations")] 
-	[global::EbxFieldMetaAttribute(0x2076, 8, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(-2)]
+	[IsTransientAttribute]
+	[DisplayNameAttribute("Id")]
+	[CategoryAttribute("Annotations")] 
+	[EbxFieldMetaAttribute(0x2076, 8, null, false, (ushort)0)]
+	[FieldIndexAttribute(-2)]
 	public CString __Id {
 		// The getter goes through GetId, so reading __Id after setting it to an empty string
 		// returns a name built from the type, not the empty value.
@@ -438,9 +438,9 @@ public class WindSystemSettings : DataContainer
 	/// <summary>
 	/// Offset 24 comes after the inherited container data and the id at 8.
 	/// </summary>
-	[global::HashAttribute(1066831919)] 
-	[global::EbxFieldMetaAttribute(0x4103, 24, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(0)]
+	[HashAttribute(1066831919)] 
+	[EbxFieldMetaAttribute(0x4103, 24, null, false, (ushort)0)]
+	[FieldIndexAttribute(0)]
 	public uint MeshObjectMaxCount
 	{
 		get {
@@ -452,9 +452,9 @@ public class WindSystemSettings : DataContainer
 	}
 	protected uint _MeshObjectMaxCount;
 
-	[global::HashAttribute(2118699659)] 
-	[global::EbxFieldMetaAttribute(0x4103, 28, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(1)]
+	[HashAttribute(2118699659)] 
+	[EbxFieldMetaAttribute(0x4103, 28, null, false, (ushort)0)]
+	[FieldIndexAttribute(1)]
 	public uint UpdateObjectsJobChunkSize
 	{
 		get {
@@ -494,15 +494,15 @@ public class WindSystemSettings : DataContainer
 /// <summary>
 /// Entity to create and test wind forces.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)(0x0031), (byte)(16), (ushort)(0x0030), "WindSim")] [global::GuidAttribute("a4f8f348-991c-50b6-ebe3-ba0689bb246c")] [global::HashAttribute(-1698642873)] 
+[EbxClassMetaAttribute((ushort)(0x0031), (byte)(16), (ushort)(0x0030), "WindSim")] [GuidAttribute("a4f8f348-991c-50b6-ebe3-ba0689bb246c")] [HashAttribute(-1698642873)] 
 public class WindTestEntityData : EntityData
 {
 	/// <summary>
 	/// Vec3 at offset 32 spans up to 48, where the radius begins, so it takes 16 bytes.
 	/// </summary>
-	[global::HashAttribute(-2071449141)]
-	[global::EbxFieldMetaAttribute(0x4022, 32, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(3)]
+	[HashAttribute(-2071449141)]
+	[EbxFieldMetaAttribute(0x4022, 32, null, false, (ushort)0)]
+	[FieldIndexAttribute(3)]
 	public Vec3 ForcePosition
 	{
 		get {
@@ -517,9 +517,9 @@ public class WindTestEntityData : EntityData
 	/// </summary>
 	protected Vec3 _ForcePosition = new Vec3();
 
-	[global::HashAttribute(-967205416)] 
-	[global::EbxFieldMetaAttribute(0x4133, 48, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(4)]
+	[HashAttribute(-967205416)] 
+	[EbxFieldMetaAttribute(0x4133, 48, null, false, (ushort)0)]
+	[FieldIndexAttribute(4)]
 	public float ForceRadius
 	{
 		get {
@@ -531,9 +531,9 @@ public class WindTestEntityData : EntityData
 	}
 	protected float _ForceRadius;
 
-	[global::HashAttribute(1903253580)] 
-	[global::EbxFieldMetaAttribute(0x4103, 52, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(2)]
+	[HashAttribute(1903253580)] 
+	[EbxFieldMetaAttribute(0x4103, 52, null, false, (ushort)0)]
+	[FieldIndexAttribute(2)]
 	public uint ForceCount
 	{
 		get {
@@ -545,9 +545,9 @@ public class WindTestEntityData : EntityData
 	}
 	protected uint _ForceCount;
 
-	[global::HashAttribute(372040449)] 
-	[global::EbxFieldMetaAttribute(0x4133, 56, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(5)]
+	[HashAttribute(372040449)] 
+	[EbxFieldMetaAttribute(0x4133, 56, null, false, (ushort)0)]
+	[FieldIndexAttribute(5)]
 	public float ForceHardness
 	{
 		get {
@@ -563,9 +563,9 @@ public class WindTestEntityData : EntityData
 	/// The three bools pack one byte each at offsets 60, 61 and 62 after the 4-byte count and
 	/// hardness fields.
 	/// </summary>
-	[global::HashAttribute(1348250048)]
-	[global::EbxFieldMetaAttribute(0x40a3, 60, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(7)]
+	[HashAttribute(1348250048)]
+	[EbxFieldMetaAttribute(0x40a3, 60, null, false, (ushort)0)]
+	[FieldIndexAttribute(7)]
 	public bool AddRemoveSameFrame
 	{
 		get {
@@ -577,9 +577,9 @@ public class WindTestEntityData : EntityData
 	}
 	protected bool _AddRemoveSameFrame;
 
-	[global::HashAttribute(-1943590928)]
-	[global::EbxFieldMetaAttribute(0x40a3, 61, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(1)]
+	[HashAttribute(-1943590928)]
+	[EbxFieldMetaAttribute(0x40a3, 61, null, false, (ushort)0)]
+	[FieldIndexAttribute(1)]
 	public bool CreateSphereLocalForce
 	{
 		get {
@@ -591,9 +591,9 @@ public class WindTestEntityData : EntityData
 	}
 	protected bool _CreateSphereLocalForce;
 
-	[global::HashAttribute(-1428940890)]
-	[global::EbxFieldMetaAttribute(0x40a3, 62, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(6)]
+	[HashAttribute(-1428940890)]
+	[EbxFieldMetaAttribute(0x40a3, 62, null, false, (ushort)0)]
+	[FieldIndexAttribute(6)]
 	public bool UpdatePostFrame
 	{
 		get {
@@ -610,16 +610,16 @@ public class WindTestEntityData : EntityData
 /// Fields start at offset 32 after the inherited settings; 4-byte values run to 80, then the bools
 /// take one byte each from 80 to 95.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)(0x0031), (byte)(8), (ushort)(0x0050), "WindBase")] [global::GuidAttribute("4231ac31-4bcb-648d-f182-fd525bc7d1e1")] [global::HashAttribute(-817367662)] 
+[EbxClassMetaAttribute((ushort)(0x0031), (byte)(8), (ushort)(0x0050), "WindBase")] [GuidAttribute("4231ac31-4bcb-648d-f182-fd525bc7d1e1")] [HashAttribute(-817367662)] 
 public class WindVectorFieldSettings : SystemSettings
 {
 	/// <summary>
 	/// Index 12 while first in memory; serialized order follows FieldIndexAttribute, not
 	/// declaration order, so new fields need both a free offset and a free index.
 	/// </summary>
-	[global::HashAttribute(1405303313)]
-	[global::EbxFieldMetaAttribute(0x4103, 32, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(12)]
+	[HashAttribute(1405303313)]
+	[EbxFieldMetaAttribute(0x4103, 32, null, false, (ushort)0)]
+	[FieldIndexAttribute(12)]
 	public uint DrawDebugCellsWarningCount
 	{
 		get {
@@ -631,9 +631,9 @@ public class WindVectorFieldSettings : SystemSettings
 	}
 	protected uint _DrawDebugCellsWarningCount;
 
-	[global::HashAttribute(1820838572)]
-	[global::EbxFieldMetaAttribute(0x4133, 36, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(25)]
+	[HashAttribute(1820838572)]
+	[EbxFieldMetaAttribute(0x4133, 36, null, false, (ushort)0)]
+	[FieldIndexAttribute(25)]
 	public float VectorFieldArrowsLengthMultiplier
 	{
 		get {
@@ -645,9 +645,9 @@ public class WindVectorFieldSettings : SystemSettings
 	}
 	protected float _VectorFieldArrowsLengthMultiplier;
 
-	[global::HashAttribute(-908215276)]
-	[global::EbxFieldMetaAttribute(0x4133, 40, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(19)]
+	[HashAttribute(-908215276)]
+	[EbxFieldMetaAttribute(0x4133, 40, null, false, (ushort)0)]
+	[FieldIndexAttribute(19)]
 	public float CameraVectorFieldYOffset
 	{
 		get {
@@ -659,9 +659,9 @@ public class WindVectorFieldSettings : SystemSettings
 	}
 	protected float _CameraVectorFieldYOffset;
 
-	[global::HashAttribute(551826154)]
-	[global::EbxFieldMetaAttribute(0x4133, 44, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(20)]
+	[HashAttribute(551826154)]
+	[EbxFieldMetaAttribute(0x4133, 44, null, false, (ushort)0)]
+	[FieldIndexAttribute(20)]
 	public float CameraVectorFieldAbsoluteY
 	{
 		get {
@@ -673,9 +673,9 @@ public class WindVectorFieldSettings : SystemSettings
 	}
 	protected float _CameraVectorFieldAbsoluteY;
 
-	[global::HashAttribute(-1983691688)]
-	[global::EbxFieldMetaAttribute(0x4103, 48, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(13)]
+	[HashAttribute(-1983691688)]
+	[EbxFieldMetaAttribute(0x4103, 48, null, false, (ushort)0)]
+	[FieldIndexAttribute(13)]
 	public uint DrawDebugCellsBudgetCount
 	{
 		get {
@@ -687,9 +687,9 @@ public class WindVectorFieldSettings : SystemSettings
 	}
 	protected uint _DrawDebugCellsBudgetCount;
 
-	[global::HashAttribute(39073483)]
-	[global::EbxFieldMetaAttribute(0x4133, 52, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(18)]
+	[HashAttribute(39073483)]
+	[EbxFieldMetaAttribute(0x4133, 52, null, false, (ushort)0)]
+	[FieldIndexAttribute(18)]
 	public float CameraVectorFieldXZCount
 	{
 		get {
@@ -701,9 +701,9 @@ public class WindVectorFieldSettings : SystemSettings
 	}
 	protected float _CameraVectorFieldXZCount;
 
-	[global::HashAttribute(-1533810662)]
-	[global::EbxFieldMetaAttribute(0x4133, 56, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(26)]
+	[HashAttribute(-1533810662)]
+	[EbxFieldMetaAttribute(0x4133, 56, null, false, (ushort)0)]
+	[FieldIndexAttribute(26)]
 	public float VectorFieldArrowsNormValue
 	{
 		get {
@@ -715,9 +715,9 @@ public class WindVectorFieldSettings : SystemSettings
 	}
 	protected float _VectorFieldArrowsNormValue;
 
-	[global::HashAttribute(-2023090438)]
-	[global::EbxFieldMetaAttribute(0x4103, 60, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(23)]
+	[HashAttribute(-2023090438)]
+	[EbxFieldMetaAttribute(0x4103, 60, null, false, (ushort)0)]
+	[FieldIndexAttribute(23)]
 	public uint VectorFieldArrowsMaxCount
 	{
 		get {
@@ -729,9 +729,9 @@ public class WindVectorFieldSettings : SystemSettings
 	}
 	protected uint _VectorFieldArrowsMaxCount;
 
-	[global::HashAttribute(72688796)]
-	[global::EbxFieldMetaAttribute(0x4103, 64, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(28)]
+	[HashAttribute(72688796)]
+	[EbxFieldMetaAttribute(0x4103, 64, null, false, (ushort)0)]
+	[FieldIndexAttribute(28)]
 	public uint VectorFieldArrowsPerPrimitiveSide
 	{
 		get {
@@ -743,9 +743,9 @@ public class WindVectorFieldSettings : SystemSettings
 	}
 	protected uint _VectorFieldArrowsPerPrimitiveSide;
 
-	[global::HashAttribute(1266304421)]
-	[global::EbxFieldMetaAttribute(0x4133, 68, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(22)]
+	[HashAttribute(1266304421)]
+	[EbxFieldMetaAttribute(0x4133, 68, null, false, (ushort)0)]
+	[FieldIndexAttribute(22)]
 	public float VectorFieldArrowsSpawnRate
 	{
 		get {
@@ -757,9 +757,9 @@ public class WindVectorFieldSettings : SystemSettings
 	}
 	protected float _VectorFieldArrowsSpawnRate;
 
-	[global::HashAttribute(-494156840)]
-	[global::EbxFieldMetaAttribute(0x4103, 72, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(11)]
+	[HashAttribute(-494156840)]
+	[EbxFieldMetaAttribute(0x4103, 72, null, false, (ushort)0)]
+	[FieldIndexAttribute(11)]
 	public uint DebugTags
 	{
 		get {
@@ -771,9 +771,9 @@ public class WindVectorFieldSettings : SystemSettings
 	}
 	protected uint _DebugTags;
 
-	[global::HashAttribute(145924248)]
-	[global::EbxFieldMetaAttribute(0x4133, 76, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(17)]
+	[HashAttribute(145924248)]
+	[EbxFieldMetaAttribute(0x4133, 76, null, false, (ushort)0)]
+	[FieldIndexAttribute(17)]
 	public float CameraVectorFieldXZSize
 	{
 		get {
@@ -789,9 +789,9 @@ public class WindVectorFieldSettings : SystemSettings
 	/// First of sixteen one-byte bools at offsets 80 through 95; inserting a field in this run
 	/// means shifting every later offset.
 	/// </summary>
-	[global::HashAttribute(2105727668)]
-	[global::EbxFieldMetaAttribute(0x40a3, 80, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(5)]
+	[HashAttribute(2105727668)]
+	[EbxFieldMetaAttribute(0x40a3, 80, null, false, (ushort)0)]
+	[FieldIndexAttribute(5)]
 	public bool DrawAllPrimitives
 	{
 		get {
@@ -803,9 +803,9 @@ public class WindVectorFieldSettings : SystemSettings
 	}
 	protected bool _DrawAllPrimitives;
 
-	[global::HashAttribute(383309236)]
-	[global::EbxFieldMetaAttribute(0x40a3, 81, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(3)]
+	[HashAttribute(383309236)]
+	[EbxFieldMetaAttribute(0x40a3, 81, null, false, (ushort)0)]
+	[FieldIndexAttribute(3)]
 	public bool DrawDebugServer
 	{
 		get {
@@ -817,9 +817,9 @@ public class WindVectorFieldSettings : SystemSettings
 	}
 	protected bool _DrawDebugServer;
 
-	[global::HashAttribute(68195529)]
-	[global::EbxFieldMetaAttribute(0x40a3, 82, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(15)]
+	[HashAttribute(68195529)]
+	[EbxFieldMetaAttribute(0x40a3, 82, null, false, (ushort)0)]
+	[FieldIndexAttribute(15)]
 	public bool DrawStatsServer
 	{
 		get {
@@ -831,9 +831,9 @@ public class WindVectorFieldSettings : SystemSettings
 	}
 	protected bool _DrawStatsServer;
 
-	[global::HashAttribute(-1017234133)]
-	[global::EbxFieldMetaAttribute(0x40a3, 83, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(16)]
+	[HashAttribute(-1017234133)]
+	[EbxFieldMetaAttribute(0x40a3, 83, null, false, (ushort)0)]
+	[FieldIndexAttribute(16)]
 	public bool DrawStatsStateStream
 	{
 		get {
@@ -845,9 +845,9 @@ public class WindVectorFieldSettings : SystemSettings
 	}
 	protected bool _DrawStatsStateStream;
 
-	[global::HashAttribute(1024261663)]
-	[global::EbxFieldMetaAttribute(0x40a3, 84, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(8)]
+	[HashAttribute(1024261663)]
+	[EbxFieldMetaAttribute(0x40a3, 84, null, false, (ushort)0)]
+	[FieldIndexAttribute(8)]
 	public bool DrawActiveEntitySamplers
 	{
 		get {
@@ -859,9 +859,9 @@ public class WindVectorFieldSettings : SystemSettings
 	}
 	protected bool _DrawActiveEntitySamplers;
 
-	[global::HashAttribute(2146696717)]
-	[global::EbxFieldMetaAttribute(0x40a3, 85, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(2)]
+	[HashAttribute(2146696717)]
+	[EbxFieldMetaAttribute(0x40a3, 85, null, false, (ushort)0)]
+	[FieldIndexAttribute(2)]
 	public bool DrawDebugClient
 	{
 		get {
@@ -873,9 +873,9 @@ public class WindVectorFieldSettings : SystemSettings
 	}
 	protected bool _DrawDebugClient;
 
-	[global::HashAttribute(-1513398219)]
-	[global::EbxFieldMetaAttribute(0x40a3, 86, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(4)]
+	[HashAttribute(-1513398219)]
+	[EbxFieldMetaAttribute(0x40a3, 86, null, false, (ushort)0)]
+	[FieldIndexAttribute(4)]
 	public bool DrawDebugStateStream
 	{
 		get {
@@ -887,9 +887,9 @@ public class WindVectorFieldSettings : SystemSettings
 	}
 	protected bool _DrawDebugStateStream;
 
-	[global::HashAttribute(1699238219)]
-	[global::EbxFieldMetaAttribute(0x40a3, 87, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(21)]
+	[HashAttribute(1699238219)]
+	[EbxFieldMetaAttribute(0x40a3, 87, null, false, (ushort)0)]
+	[FieldIndexAttribute(21)]
 	public bool VectorFieldArrowsAnimated
 	{
 		get {
@@ -901,9 +901,9 @@ public class WindVectorFieldSettings : SystemSettings
 	}
 	protected bool _VectorFieldArrowsAnimated;
 
-	[global::HashAttribute(2057574996)]
-	[global::EbxFieldMetaAttribute(0x40a3, 88, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(9)]
+	[HashAttribute(2057574996)]
+	[EbxFieldMetaAttribute(0x40a3, 88, null, false, (ushort)0)]
+	[FieldIndexAttribute(9)]
 	public bool DrawCameraVectorFields
 	{
 		get {
@@ -919,9 +919,9 @@ public class WindVectorFieldSettings : SystemSettings
 	/// Index 1 puts Enabled first in serialized order although it sits in the middle of the bool
 	/// block in memory.
 	/// </summary>
-	[global::HashAttribute(-1377775483)]
-	[global::EbxFieldMetaAttribute(0x40a3, 89, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(1)]
+	[HashAttribute(-1377775483)]
+	[EbxFieldMetaAttribute(0x40a3, 89, null, false, (ushort)0)]
+	[FieldIndexAttribute(1)]
 	public bool Enabled
 	{
 		get {
@@ -933,9 +933,9 @@ public class WindVectorFieldSettings : SystemSettings
 	}
 	protected bool _Enabled;
 
-	[global::HashAttribute(-1739293027)]
-	[global::EbxFieldMetaAttribute(0x40a3, 90, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(27)]
+	[HashAttribute(-1739293027)]
+	[EbxFieldMetaAttribute(0x40a3, 90, null, false, (ushort)0)]
+	[FieldIndexAttribute(27)]
 	public bool VectorFieldArrowsInCrossShape
 	{
 		get {
@@ -947,9 +947,9 @@ public class WindVectorFieldSettings : SystemSettings
 	}
 	protected bool _VectorFieldArrowsInCrossShape;
 
-	[global::HashAttribute(-1612845523)]
-	[global::EbxFieldMetaAttribute(0x40a3, 91, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(14)]
+	[HashAttribute(-1612845523)]
+	[EbxFieldMetaAttribute(0x40a3, 91, null, false, (ushort)0)]
+	[FieldIndexAttribute(14)]
 	public bool DrawStatsClient
 	{
 		get {
@@ -961,9 +961,9 @@ public class WindVectorFieldSettings : SystemSettings
 	}
 	protected bool _DrawStatsClient;
 
-	[global::HashAttribute(-1286662086)]
-	[global::EbxFieldMetaAttribute(0x40a3, 92, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(6)]
+	[HashAttribute(-1286662086)]
+	[EbxFieldMetaAttribute(0x40a3, 92, null, false, (ushort)0)]
+	[FieldIndexAttribute(6)]
 	public bool DrawPrimitivesVectorFields
 	{
 		get {
@@ -975,9 +975,9 @@ public class WindVectorFieldSettings : SystemSettings
 	}
 	protected bool _DrawPrimitivesVectorFields;
 
-	[global::HashAttribute(797362846)]
-	[global::EbxFieldMetaAttribute(0x40a3, 93, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(10)]
+	[HashAttribute(797362846)]
+	[EbxFieldMetaAttribute(0x40a3, 93, null, false, (ushort)0)]
+	[FieldIndexAttribute(10)]
 	public bool DrawDebugCells
 	{
 		get {
@@ -989,9 +989,9 @@ public class WindVectorFieldSettings : SystemSettings
 	}
 	protected bool _DrawDebugCells;
 
-	[global::HashAttribute(1481844848)]
-	[global::EbxFieldMetaAttribute(0x40a3, 94, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(24)]
+	[HashAttribute(1481844848)]
+	[EbxFieldMetaAttribute(0x40a3, 94, null, false, (ushort)0)]
+	[FieldIndexAttribute(24)]
 	public bool VectorFieldArrowsLengthScaleWithMagnitude
 	{
 		get {
@@ -1003,9 +1003,9 @@ public class WindVectorFieldSettings : SystemSettings
 	}
 	protected bool _VectorFieldArrowsLengthScaleWithMagnitude;
 
-	[global::HashAttribute(1597922066)]
-	[global::EbxFieldMetaAttribute(0x40a3, 95, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(7)]
+	[HashAttribute(1597922066)]
+	[EbxFieldMetaAttribute(0x40a3, 95, null, false, (ushort)0)]
+	[FieldIndexAttribute(7)]
 	public bool DrawExclusionPrimitives
 	{
 		get {

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
 	/// The meta arguments come in two forms here, (16517, 4, 4) and (24704, 8, 4). In this file,
 	/// only enums with the second form also carry TypeInfoGuidAttribute.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
-	[global::GuidAttribute("0591d798-c07b-f6ab-080f-a4f3fd7b492b")]
-	[global::HashAttribute(-1107525458)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+	[GuidAttribute("0591d798-c07b-f6ab-080f-a4f3fd7b492b")]
+	[HashAttribute(-1107525458)]
 	public enum PreferredFoot: int
 	{
 		/// <summary>
@@ -18,10 +18,10 @@ namespace Sdk.Ebx
 		PreferredFoot_Left,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Render")]
-	[global::GuidAttribute("056ae27a-241d-9bd2-2bb1-cde28becbd62")]
-	[global::TypeInfoGuidAttribute("9bd2241d-b12b-e2cd-8bec-bd6299c60f6f")]
-	[global::HashAttribute(482972578)]
+	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Render")]
+	[GuidAttribute("056ae27a-241d-9bd2-2bb1-cde28becbd62")]
+	[TypeInfoGuidAttribute("9bd2241d-b12b-e2cd-8bec-bd6299c60f6f")]
+	[HashAttribute(482972578)]
 	public enum PresampledProbesApplication: int
 	{
 		/// <summary>
@@ -36,10 +36,10 @@ namespace Sdk.Ebx
 		PresampledProbesApplication_Presampled_GiGrid_Default,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Render")]
-	[global::GuidAttribute("f5476e34-2401-08f7-7d90-7a72ec95f739")]
-	[global::TypeInfoGuidAttribute("08f72401-907d-727a-ec95-f739dbbdf903")]
-	[global::HashAttribute(-1585236237)]
+	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Render")]
+	[GuidAttribute("f5476e34-2401-08f7-7d90-7a72ec95f739")]
+	[TypeInfoGuidAttribute("08f72401-907d-727a-ec95-f739dbbdf903")]
+	[HashAttribute(-1585236237)]
 	public enum PresampledProbesSource: int
 	{
 		/// <summary>
@@ -51,10 +51,10 @@ namespace Sdk.Ebx
 		PresampledProbesSource_GiGrid_Default,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "SportsZALLENIXCraniumShared")]
-	[global::GuidAttribute("b931ecb6-4cbc-86f9-f386-f635f550e294")]
-	[global::TypeInfoGuidAttribute("86f94cbc-86f3-35f6-f550-e294cabe96b2")]
-	[global::HashAttribute(-1401660648)]
+	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "SportsZALLENIXCraniumShared")]
+	[GuidAttribute("b931ecb6-4cbc-86f9-f386-f635f550e294")]
+	[TypeInfoGuidAttribute("86f94cbc-86f3-35f6-f550-e294cabe96b2")]
+	[HashAttribute(-1401660648)]
 	public enum PresetEventType: int
 	{
 		/// <summary>
@@ -68,9 +68,9 @@ namespace Sdk.Ebx
 		event_Count = 3,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
-	[global::GuidAttribute("b193f275-65db-0cd2-918e-b50f36250c83")]
-	[global::HashAttribute(1171727743)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
+	[GuidAttribute("b193f275-65db-0cd2-918e-b50f36250c83")]
+	[HashAttribute(1171727743)]
 	public enum PrimaryGi: int
 	{
 		/// <summary>
@@ -83,10 +83,10 @@ namespace Sdk.Ebx
 		PrimaryGi_UniDirectionalLightMaps,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Render")]
-	[global::GuidAttribute("1dacce90-4461-be6e-94d2-3902ad946688")]
-	[global::TypeInfoGuidAttribute("be6e4461-d294-0239-ad94-6688aff97083")]
-	[global::HashAttribute(1076996028)]
+	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Render")]
+	[GuidAttribute("1dacce90-4461-be6e-94d2-3902ad946688")]
+	[TypeInfoGuidAttribute("be6e4461-d294-0239-ad94-6688aff97083")]
+	[HashAttribute(1076996028)]
 	public enum PrimingMethod: int
 	{
 		PrimingMethod_None = 0,
@@ -94,9 +94,9 @@ namespace Sdk.Ebx
 		PrimingMethod_Background = 2,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "RenderBase")]
-	[global::GuidAttribute("44395111-2d14-8f28-e7d4-f25ec6da6424")]
-	[global::HashAttribute(-1990290456)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "RenderBase")]
+	[GuidAttribute("44395111-2d14-8f28-e7d4-f25ec6da6424")]
+	[HashAttribute(-1990290456)]
 	public enum PrimitiveType: int
 	{
 		/// <summary>
@@ -118,18 +118,18 @@ namespace Sdk.Ebx
 		PrimitiveTypeCount = 10,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AudioLegacy")]
-	[global::GuidAttribute("c2793a7a-37a8-9e33-8fe4-b7b6f38f4403")]
-	[global::HashAttribute(676038270)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AudioLegacy")]
+	[GuidAttribute("c2793a7a-37a8-9e33-8fe4-b7b6f38f4403")]
+	[HashAttribute(676038270)]
 	public enum PrioritySoundContextAccumulationMode: int
 	{
 		PrioritySoundContextAccumulationMode_Highest = 0,
 		PrioritySoundContextAccumulationMode_Lowest = 1,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROCinematicsShared")]
-	[global::GuidAttribute("a7573490-16e6-8f70-0d24-436ec38c1fdb")]
-	[global::HashAttribute(-1365446453)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROCinematicsShared")]
+	[GuidAttribute("a7573490-16e6-8f70-0d24-436ec38c1fdb")]
+	[HashAttribute(-1365446453)]
 	public enum ProClubsVanityLocation: int
 	{
 		/// <summary>
@@ -146,9 +146,9 @@ namespace Sdk.Ebx
 		ProClubsVanityLocation_count = 5,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROCinematicsShared")]
-	[global::GuidAttribute("55fdea29-3e34-a18a-e379-2851346e7c90")]
-	[global::HashAttribute(1156678629)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROCinematicsShared")]
+	[GuidAttribute("55fdea29-3e34-a18a-e379-2851346e7c90")]
+	[HashAttribute(1156678629)]
 	public enum ProClubsVanityType: int
 	{
 		/// <summary>
@@ -163,9 +163,9 @@ namespace Sdk.Ebx
 		ProClubsVanityType_count = 4,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "WorldRender")]
-	[global::GuidAttribute("c86ac3f6-249d-1f6e-c05c-cb1db7b2933b")]
-	[global::HashAttribute(-244014961)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "WorldRender")]
+	[GuidAttribute("c86ac3f6-249d-1f6e-c05c-cb1db7b2933b")]
+	[HashAttribute(-244014961)]
 	public enum ProbeDebugViewMode: int
 	{
 		ProbeDebugViewMode_Irradiance = 0,
@@ -176,9 +176,9 @@ namespace Sdk.Ebx
 		ProbeDebugViewMode_DepthBlendFactor = 5,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "WorldBase")]
-	[global::GuidAttribute("bd4ee696-afc3-d608-5370-6dc475d39db8")]
-	[global::HashAttribute(-2056968272)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "WorldBase")]
+	[GuidAttribute("bd4ee696-afc3-d608-5370-6dc475d39db8")]
+	[HashAttribute(-2056968272)]
 	public enum ProbeIrradianceExposureMethod: int
 	{
 		/// <summary>
@@ -190,10 +190,10 @@ namespace Sdk.Ebx
 		Probe_Exposure_Off,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Core")]
-	[global::GuidAttribute("f918f634-716f-b768-a3d0-c92693aec4c4")]
-	[global::TypeInfoGuidAttribute("b768716f-d0a3-26c9-93ae-c4c444ea19e9")]
-	[global::HashAttribute(725602603)]
+	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Core")]
+	[GuidAttribute("f918f634-716f-b768-a3d0-c92693aec4c4")]
+	[TypeInfoGuidAttribute("b768716f-d0a3-26c9-93ae-c4c444ea19e9")]
+	[HashAttribute(725602603)]
 	public enum ProbeTargetDensity: int
 	{
 		/// <summary>
@@ -210,9 +210,9 @@ namespace Sdk.Ebx
 		ProbeTargetDensity_Max = 7,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
-	[global::GuidAttribute("4886b7a8-cef2-c98e-76c2-ac0cfeb1e006")]
-	[global::HashAttribute(-1052521282)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
+	[GuidAttribute("4886b7a8-cef2-c98e-76c2-ac0cfeb1e006")]
+	[HashAttribute(-1052521282)]
 	public enum ProceduralAnimationWiggleMethod: int
 	{
 		/// <summary>
@@ -223,10 +223,10 @@ namespace Sdk.Ebx
 		Wiggle_Bush,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Render")]
-	[global::GuidAttribute("d7454a8c-2cd6-9b2d-a1f1-46f7066370a2")]
-	[global::TypeInfoGuidAttribute("9b2d2cd6-f1a1-f746-0663-70a28a0ae93e")]
-	[global::HashAttribute(1851244174)]
+	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Render")]
+	[GuidAttribute("d7454a8c-2cd6-9b2d-a1f1-46f7066370a2")]
+	[TypeInfoGuidAttribute("9b2d2cd6-f1a1-f746-0663-70a28a0ae93e")]
+	[HashAttribute(1851244174)]
 	public enum ProceduralAnimationWindMethod: int
 	{
 		/// <summary>
@@ -236,10 +236,10 @@ namespace Sdk.Ebx
 		Wind_Flag,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Render")]
-	[global::GuidAttribute("4de7219e-8394-20b0-7db8-1afb350fb030")]
-	[global::TypeInfoGuidAttribute("20b08394-b87d-fb1a-350f-b0302f710ada")]
-	[global::HashAttribute(-508525058)]
+	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Render")]
+	[GuidAttribute("4de7219e-8394-20b0-7db8-1afb350fb030")]
+	[TypeInfoGuidAttribute("20b08394-b87d-fb1a-350f-b0302f710ada")]
+	[HashAttribute(-508525058)]
 	public enum ProceduralMeshLinkEnum: int
 	{
 		/// <summary>
@@ -269,10 +269,10 @@ namespace Sdk.Ebx
 		MeshLINK_MAX = 18,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Render")]
-	[global::GuidAttribute("6542fd8d-768f-f898-5d7a-2e69a52a5a9d")]
-	[global::TypeInfoGuidAttribute("f898768f-7a5d-692e-a52a-5a9d7ab17b94")]
-	[global::HashAttribute(-886208923)]
+	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Render")]
+	[GuidAttribute("6542fd8d-768f-f898-5d7a-2e69a52a5a9d")]
+	[TypeInfoGuidAttribute("f898768f-7a5d-692e-a52a-5a9d7ab17b94")]
+	[HashAttribute(-886208923)]
 	public enum ProceduralSkyPanoramicGradientBlendMethod: int
 	{
 		PanoramicGradientBlendMethod_None = 0,
@@ -280,9 +280,9 @@ namespace Sdk.Ebx
 		PanoramicGradientBlendMethod_Horizon = 2,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Emitter")]
-	[global::GuidAttribute("029d17e5-fbdc-0972-d8a0-e6727b2a577a")]
-	[global::HashAttribute(19073081)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Emitter")]
+	[GuidAttribute("029d17e5-fbdc-0972-d8a0-e6727b2a577a")]
+	[HashAttribute(19073081)]
 	public enum ProcessorType: int
 	{
 		/// <summary>
@@ -354,10 +354,10 @@ namespace Sdk.Ebx
 		ProcessorTypeCount = 62,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "CinematicManagerShared")]
-	[global::GuidAttribute("56f25f15-5e5b-5a17-6971-e8d1e66546f0")]
-	[global::TypeInfoGuidAttribute("5a175e5b-7169-d1e8-e665-46f0bb090003")]
-	[global::HashAttribute(1510840022)]
+	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "CinematicManagerShared")]
+	[GuidAttribute("56f25f15-5e5b-5a17-6971-e8d1e66546f0")]
+	[TypeInfoGuidAttribute("5a175e5b-7169-d1e8-e665-46f0bb090003")]
+	[HashAttribute(1510840022)]
 	public enum ProductionStatus: int
 	{
 		/// <summary>
@@ -377,9 +377,9 @@ namespace Sdk.Ebx
 		ProductionStatus_Complete = 9,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
-	[global::GuidAttribute("2eb6237a-297f-05ad-30b8-97aa52593bbe")]
-	[global::HashAttribute(995451948)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+	[GuidAttribute("2eb6237a-297f-05ad-30b8-97aa52593bbe")]
+	[HashAttribute(995451948)]
 	public enum ProfessionalFoulType: int
 	{
 		/// <summary>
@@ -392,9 +392,9 @@ namespace Sdk.Ebx
 		ProfessionalFoulType_Invalid = -1,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "GameplaySim")]
-	[global::GuidAttribute("81d000f6-235a-b5f6-d87d-38cad721b80f")]
-	[global::HashAttribute(1153291583)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "GameplaySim")]
+	[GuidAttribute("81d000f6-235a-b5f6-d87d-38cad721b80f")]
+	[HashAttribute(1153291583)]
 	public enum ProfileOptionsLoadStatus: int
 	{
 		/// <summary>
@@ -406,10 +406,10 @@ namespace Sdk.Ebx
 		ProfileOptionsLoadStatus_Corrupt,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "RuntimeCore")]
-	[global::GuidAttribute("46a375af-2ba1-5673-754a-def959733e7e")]
-	[global::TypeInfoGuidAttribute("56732ba1-4a75-f9de-5973-3e7e76f0837a")]
-	[global::HashAttribute(1995552180)]
+	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "RuntimeCore")]
+	[GuidAttribute("46a375af-2ba1-5673-754a-def959733e7e")]
+	[TypeInfoGuidAttribute("56732ba1-4a75-f9de-5973-3e7e76f0837a")]
+	[HashAttribute(1995552180)]
 	public enum ProfileOptionsType: int
 	{
 		/// <summary>
@@ -430,18 +430,18 @@ namespace Sdk.Ebx
 		GstPlayerProfile = 1709320381,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AudioLegacy")]
-	[global::GuidAttribute("301efe5a-f97c-9b55-9d91-96c10d27a422")]
-	[global::HashAttribute(2050838860)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AudioLegacy")]
+	[GuidAttribute("301efe5a-f97c-9b55-9d91-96c10d27a422")]
+	[HashAttribute(2050838860)]
 	public enum ProgressMode: int
 	{
 		ProgressMode_Normalized = 0,
 		ProgressMode_Time = 1,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationInteractionToolKit")]
-	[global::GuidAttribute("55a1f4ac-8df5-4bd8-b2fe-7e3f260d1bcc")]
-	[global::HashAttribute(1060007219)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationInteractionToolKit")]
+	[GuidAttribute("55a1f4ac-8df5-4bd8-b2fe-7e3f260d1bcc")]
+	[HashAttribute(1060007219)]
 	public enum ProjectionPlane: int
 	{
 		/// <summary>
@@ -455,9 +455,9 @@ namespace Sdk.Ebx
 		ProjectionPlane_XYZ = 7,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
-	[global::GuidAttribute("92a10574-b4a6-6bd2-363f-09ce3a5016a7")]
-	[global::HashAttribute(1652562063)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
+	[GuidAttribute("92a10574-b4a6-6bd2-363f-09ce3a5016a7")]
+	[HashAttribute(1652562063)]
 	public enum ProjectionTangentSpaceNormal: int
 	{
 		/// <summary>
@@ -467,9 +467,9 @@ namespace Sdk.Ebx
 		ProjectionTangentSpaceNormal_Projection,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
-	[global::GuidAttribute("17217bbc-a4ca-2ea0-ab5b-40505ae42b59")]
-	[global::HashAttribute(-482058103)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+	[GuidAttribute("17217bbc-a4ca-2ea0-ab5b-40505ae42b59")]
+	[HashAttribute(-482058103)]
 	public enum PropAudioCollisionMaterial: int
 	{
 		PropAudioCollisionMaterial_Post = 0,
@@ -512,9 +512,9 @@ namespace Sdk.Ebx
 		Num_PropAudioCollisionMaterials = 30,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
-	[global::GuidAttribute("ef135e0b-677f-3cb1-7c25-85697f85bc43")]
-	[global::HashAttribute(-557674347)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+	[GuidAttribute("ef135e0b-677f-3cb1-7c25-85697f85bc43")]
+	[HashAttribute(-557674347)]
 	public enum PropDisabledCollisionType: int
 	{
 		/// <summary>
@@ -525,9 +525,9 @@ namespace Sdk.Ebx
 		Num_PropDisabledCollisionType = 2,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
-	[global::GuidAttribute("a51ffd17-5fc9-e26b-d50c-954530786f8a")]
-	[global::HashAttribute(-306878702)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+	[GuidAttribute("a51ffd17-5fc9-e26b-d50c-954530786f8a")]
+	[HashAttribute(-306878702)]
 	public enum PropExtraProperties: int
 	{
 		/// <summary>
@@ -552,9 +552,9 @@ namespace Sdk.Ebx
 		Num_PropExtraProperties = 15,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
-	[global::GuidAttribute("12e246ef-a906-457b-e939-7b1ec147ec86")]
-	[global::HashAttribute(652821534)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+	[GuidAttribute("12e246ef-a906-457b-e939-7b1ec147ec86")]
+	[HashAttribute(652821534)]
 	public enum PropParentRelation: int
 	{
 		/// <summary>
@@ -567,9 +567,9 @@ namespace Sdk.Ebx
 		Num_PropParentRelation = 4,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
-	[global::GuidAttribute("7967c1ee-9e17-a0de-d129-d5263333a904")]
-	[global::HashAttribute(-1093105978)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+	[GuidAttribute("7967c1ee-9e17-a0de-d129-d5263333a904")]
+	[HashAttribute(-1093105978)]
 	public enum PropPhysicsBuilderType: int
 	{
 		/// <summary>
@@ -610,9 +610,9 @@ namespace Sdk.Ebx
 		Num_PropPhysicsBuilderTypes = 31,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
-	[global::GuidAttribute("b374409f-e2da-fa68-9e2c-b7bead1352d4")]
-	[global::HashAttribute(15468505)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+	[GuidAttribute("b374409f-e2da-fa68-9e2c-b7bead1352d4")]
+	[HashAttribute(15468505)]
 	public enum PropStatus: int
 	{
 		/// <summary>
@@ -626,10 +626,10 @@ namespace Sdk.Ebx
 		Num_PropStatus = 5,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TormetroBroadcastingShared")]
-	[global::GuidAttribute("2e449b3a-2e7e-1293-838d-068a2ff21410")]
-	[global::TypeInfoGuidAttribute("12932e7e-8d83-8a06-2ff2-1410fc706588")]
-	[global::HashAttribute(-125026801)]
+	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TormetroBroadcastingShared")]
+	[GuidAttribute("2e449b3a-2e7e-1293-838d-068a2ff21410")]
+	[TypeInfoGuidAttribute("12932e7e-8d83-8a06-2ff2-1410fc706588")]
+	[HashAttribute(-125026801)]
 	public enum PropType: int
 	{
 		Prop_Disabled = 0,
@@ -637,9 +637,9 @@ namespace Sdk.Ebx
 		Prop_Custom = 2,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
-	[global::GuidAttribute("9a65789a-3c67-7d16-2987-9a72e425f1a2")]
-	[global::HashAttribute(1938257491)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+	[GuidAttribute("9a65789a-3c67-7d16-2987-9a72e425f1a2")]
+	[HashAttribute(1938257491)]
 	public enum PropVolumeType: int
 	{
 		PropVolumeType_Capsule = 0,
@@ -647,18 +647,18 @@ namespace Sdk.Ebx
 		PropVolumeType_Box = 2,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ExampleGameplayShared")]
-	[global::GuidAttribute("01c6eb45-77d2-638c-0683-7b594a5547d1")]
-	[global::HashAttribute(-2031901566)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "ExampleGameplayShared")]
+	[GuidAttribute("01c6eb45-77d2-638c-0683-7b594a5547d1")]
+	[HashAttribute(-2031901566)]
 	public enum PropellerType: int
 	{
 		PropellerType_Regular = 0,
 		PropellerType_Rotor = 1,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Core")]
-	[global::GuidAttribute("cba3a4e1-654f-a308-490a-77de91294d0d")]
-	[global::HashAttribute(1830653296)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Core")]
+	[GuidAttribute("cba3a4e1-654f-a308-490a-77de91294d0d")]
+	[HashAttribute(1830653296)]
 	public enum PropertyConnectionFlag: int
 	{
 		/// <summary>
@@ -668,9 +668,9 @@ namespace Sdk.Ebx
 		PropertyConnectionFlag_SourceCanNeverBeStatic = 8,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Core")]
-	[global::GuidAttribute("d27cb17d-3d3f-5827-639f-31dcf251d329")]
-	[global::HashAttribute(-1067268958)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Core")]
+	[GuidAttribute("d27cb17d-3d3f-5827-639f-31dcf251d329")]
+	[HashAttribute(-1067268958)]
 	public enum PropertyConnectionTargetType: int
 	{
 		/// <summary>
@@ -684,20 +684,20 @@ namespace Sdk.Ebx
 		PropertyConnectionTargetType_NetworkedClientAndServer = 5,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "GameplaySim")]
-	[global::GuidAttribute("9b72ce10-9fcb-6f82-b871-23dbb83f4802")]
-	[global::TypeInfoGuidAttribute("6f829fcb-71b8-db23-b83f-48026dfea540")]
-	[global::HashAttribute(-1399213023)]
+	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "GameplaySim")]
+	[GuidAttribute("9b72ce10-9fcb-6f82-b871-23dbb83f4802")]
+	[TypeInfoGuidAttribute("6f829fcb-71b8-db23-b83f-48026dfea540")]
+	[HashAttribute(-1399213023)]
 	public enum PropertyDebugGraphMode: int
 	{
 		PropertyDebugGraphMode_Curve = 0,
 		PropertyDebugGraphMode_Bar = 1,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Entity")]
-	[global::GuidAttribute("e9fe0f97-0c7b-4250-7e4c-a9c9d9aec57f")]
-	[global::TypeInfoGuidAttribute("42500c7b-4c7e-c9a9-d9ae-c57f925388b4")]
-	[global::HashAttribute(-1169740374)]
+	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Entity")]
+	[GuidAttribute("e9fe0f97-0c7b-4250-7e4c-a9c9d9aec57f")]
+	[TypeInfoGuidAttribute("42500c7b-4c7e-c9a9-d9ae-c57f925388b4")]
+	[HashAttribute(-1169740374)]
 	public enum PropertyInterpolationMode: int
 	{
 		PropertyInterpolationMode_EaseIn = 0,
@@ -710,40 +710,40 @@ namespace Sdk.Ebx
 		PropertyInterpolationMode_Count = 4,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AudioClient")]
-	[global::GuidAttribute("bdcd0ae9-4205-6bc6-6eec-700568501e2f")]
-	[global::TypeInfoGuidAttribute("6bc64205-ec6e-0570-6850-1e2f86fc1398")]
-	[global::HashAttribute(1689063884)]
+	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AudioClient")]
+	[GuidAttribute("bdcd0ae9-4205-6bc6-6eec-700568501e2f")]
+	[TypeInfoGuidAttribute("6bc64205-ec6e-0570-6850-1e2f86fc1398")]
+	[HashAttribute(1689063884)]
 	public enum PropertyLimitScopeStageComparator: int
 	{
 		PropertyLimitScopeStageComparator_LessThan = 0,
 		PropertyLimitScopeStageComparator_GreaterThan = 1,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AudioClient")]
-	[global::GuidAttribute("a2e0c690-86de-647f-5dfe-6a13470ad9bc")]
-	[global::TypeInfoGuidAttribute("647f86de-fe5d-136a-470a-d9bc955f87ea")]
-	[global::HashAttribute(1516969610)]
+	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AudioClient")]
+	[GuidAttribute("a2e0c690-86de-647f-5dfe-6a13470ad9bc")]
+	[TypeInfoGuidAttribute("647f86de-fe5d-136a-470a-d9bc955f87ea")]
+	[HashAttribute(1516969610)]
 	public enum PropertySortScopeStageOrder: int
 	{
 		PropertySortScopeStageOrder_Ascending = 0,
 		PropertySortScopeStageOrder_Descending = 1,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Timeline")]
-	[global::GuidAttribute("d841a306-9516-2377-b1f0-8d5846799fa9")]
-	[global::TypeInfoGuidAttribute("23779516-f0b1-588d-4679-9fa98e75f55b")]
-	[global::HashAttribute(-2116048818)]
+	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Timeline")]
+	[GuidAttribute("d841a306-9516-2377-b1f0-8d5846799fa9")]
+	[TypeInfoGuidAttribute("23779516-f0b1-588d-4679-9fa98e75f55b")]
+	[HashAttribute(-2116048818)]
 	public enum PropertyTrackEndRule: int
 	{
 		PropertyTrackEndRule_None = 0,
 		PropertyTrackEndRule_SetToPostTimelineValue = 1,
 	}
 
-	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Timeline")]
-	[global::GuidAttribute("488e2a11-a629-da7b-3cfb-04eae103a86b")]
-	[global::TypeInfoGuidAttribute("da7ba629-fb3c-ea04-e103-a86bf8e62b7e")]
-	[global::HashAttribute(-1655336539)]
+	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Timeline")]
+	[GuidAttribute("488e2a11-a629-da7b-3cfb-04eae103a86b")]
+	[TypeInfoGuidAttribute("da7ba629-fb3c-ea04-e103-a86bf8e62b7e")]
+	[HashAttribute(-1655336539)]
 	public enum PropertyTrackEvalBase: int
 	{
 		PropertyTrackEvalBase_DefaultValue = 0,

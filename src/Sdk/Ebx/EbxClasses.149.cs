@@ -13,11 +13,11 @@ namespace Sdk.Ebx {
     /// fields are declared in offset order (0x0, 0x8, 0x10 ...), while FieldIndexAttribute gives a
     /// separate ordering that does not follow declaration order.
     /// </summary>
-    protected global::Sdk.PointerRef _InitialTemperatureField;
+    protected PointerRef _InitialTemperatureField;
     [FieldIndexAttribute(6)]
     [HashAttribute(-1189614189)]
     [EbxFieldMetaAttribute((ushort)0x31, (uint)0, typeof(TextureAsset), false, (ushort)0x0)]
-    public global::Sdk.PointerRef InitialTemperatureField {
+    public PointerRef InitialTemperatureField {
       get {
         return this._InitialTemperatureField;
       }
@@ -32,11 +32,11 @@ namespace Sdk.Ebx {
     /// field hash attribute is tied to the stored name, so renaming the property alone would not
     /// rename the stored field.
     /// </summary>
-    protected global::Sdk.PointerRef _IntialDensityField;
+    protected PointerRef _IntialDensityField;
     [FieldIndexAttribute(5)]
     [HashAttribute(-1195145271)]
     [EbxFieldMetaAttribute((ushort)0x31, (uint)0x8, typeof(TextureAsset), false, (ushort)0x0)]
-    public global::Sdk.PointerRef IntialDensityField {
+    public PointerRef IntialDensityField {
       get {
         return this._IntialDensityField;
       }
@@ -573,11 +573,11 @@ namespace Sdk.Ebx {
     /// the last argument 0x31 matches the pointer-field marker used by the PointerRef members,
     /// while the inline struct list below uses 0x4022.
     /// </summary>
-    protected global::System.Collections.Generic.List<Sdk.PointerRef> _FluidInitializers = new global::System.Collections.Generic.List<Sdk.PointerRef>();
+    protected global::System.Collections.Generic.List<PointerRef> _FluidInitializers = new global::System.Collections.Generic.List<PointerRef>();
     [FieldIndexAttribute(0x4)]
     [HashAttribute(945626408)]
     [EbxFieldMetaAttribute((ushort)0x44, (uint)0xE0, typeof(FluidInitializerData), true, (ushort)0x31)]
-    public global::System.Collections.Generic.List<Sdk.PointerRef> FluidInitializers {
+    public global::System.Collections.Generic.List<PointerRef> FluidInitializers {
       get {
         return this._FluidInitializers;
       }
@@ -587,11 +587,11 @@ namespace Sdk.Ebx {
       }
     }
 
-    protected global::System.Collections.Generic.List<Sdk.PointerRef> _FluidSources = new global::System.Collections.Generic.List<Sdk.PointerRef>();
+    protected global::System.Collections.Generic.List<PointerRef> _FluidSources = new global::System.Collections.Generic.List<PointerRef>();
     [FieldIndexAttribute(0x5)]
     [HashAttribute(595887799)]
     [EbxFieldMetaAttribute((ushort)0x44, (uint)0xE8, typeof(FluidSourceData), true, (ushort)0x31)]
-    public global::System.Collections.Generic.List<Sdk.PointerRef> FluidSources {
+    public global::System.Collections.Generic.List<PointerRef> FluidSources {
       get {
         return this._FluidSources;
       }
@@ -619,11 +619,11 @@ namespace Sdk.Ebx {
       }
     }
 
-    protected global::System.Collections.Generic.List<Sdk.PointerRef> _FluidColliders = new global::System.Collections.Generic.List<Sdk.PointerRef>();
+    protected global::System.Collections.Generic.List<PointerRef> _FluidColliders = new global::System.Collections.Generic.List<PointerRef>();
     [FieldIndexAttribute(0x6)]
     [HashAttribute(-510687188)]
     [EbxFieldMetaAttribute((ushort)0x44, (uint)0xF8, typeof(FluidColliderData), true, (ushort)0x31)]
-    public global::System.Collections.Generic.List<Sdk.PointerRef> FluidColliders {
+    public global::System.Collections.Generic.List<PointerRef> FluidColliders {
       get {
         return this._FluidColliders;
       }

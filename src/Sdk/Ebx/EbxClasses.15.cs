@@ -16,72 +16,72 @@ namespace Sdk.Ebx {
         /// properties below, 1 through 62. Keeping the two orders matched makes it easier to check
         /// that a field has not been dropped or swapped when members are added or removed.
         /// </summary>
-        protected Sdk.PointerRef _TargetType;
-        protected Sdk.PointerRef _FacingType;
-        protected Sdk.PointerRef _FacingTypeAtTarget;
-        protected Sdk.PointerRef _TargetApproachingAngleType;
-        protected Sdk.PointerRef _TargetApproachingSpeedType;
-        protected Sdk.PointerRef _LocoTarget;
-        protected Sdk.PointerRef _TargetBallID;
-        protected Sdk.PointerRef _TargetWaypointID;
-        protected Sdk.PointerRef _EnableLocoTurnContextBase;
-        protected Sdk.PointerRef _ReachedTarget;
-        protected Sdk.PointerRef _InWaypointRange;
-        protected Sdk.PointerRef _IsFaceToTarget;
-        protected Sdk.PointerRef _UseLocoTargetFacing;
-        protected Sdk.PointerRef _CruiseRunSpeed;
-        protected Sdk.PointerRef _EmotionalInteractionTargetActorID;
-        protected Sdk.PointerRef _AvoidStadium;
-        protected Sdk.PointerRef _AvoidStadiumPosition;
-        protected Sdk.PointerRef _AvoidAnimatables;
-        protected Sdk.PointerRef _LocoTargetFaceAngle;
-        protected Sdk.PointerRef _RelAngleToTarget;
-        protected Sdk.PointerRef _IsPlayerInChoreoAvoidance;
-        protected Sdk.PointerRef _AvoidNets;
-        protected Sdk.PointerRef _AllowSmoothingAtAnySpeed;
-        protected Sdk.PointerRef _DisableChoreoLocoSmoothing;
-        protected Sdk.PointerRef _DisallowAvoidingOntoPitch;
-        protected Sdk.PointerRef _RestartPosition;
-        protected Sdk.PointerRef _FormationPosition;
-        protected Sdk.PointerRef _TimeToBall;
-        protected Sdk.PointerRef _ScriptID;
-        protected Sdk.PointerRef _IsBallStoppedAtRestartPos;
-        protected Sdk.PointerRef _IsTrappingDisabled;
-        protected Sdk.PointerRef _SetpieceTakerID;
-        protected Sdk.PointerRef _IsAvoidable;
-        protected Sdk.PointerRef _EmotionalInteractionActorID;
-        protected Sdk.PointerRef _IsEmotionInteraction;
-        protected Sdk.PointerRef _UseEmotionalFacing;
-        protected Sdk.PointerRef _HasPendingEmotionalInteraction;
-        protected Sdk.PointerRef _HasFinishedEmotionalInteraction;
-        protected Sdk.PointerRef _BezierStartPoint;
-        protected Sdk.PointerRef _BezierEndPoint;
-        protected Sdk.PointerRef _BezierControlPoint1;
-        protected Sdk.PointerRef _BezierControlPoint2;
-        protected Sdk.PointerRef _BezierWeight;
-        protected Sdk.PointerRef _BezierLocoTargetOrientationOffset;
-        protected Sdk.PointerRef _BezierTargetEntryAngleType;
-        protected Sdk.PointerRef _ReachedTargetCalculatedDistance;
-        protected Sdk.PointerRef _AdjustedFormationPosition;
-        protected Sdk.PointerRef _CruiseSpeedType;
-        protected Sdk.PointerRef _RequestedLocoTarget;
-        protected Sdk.PointerRef _IsTargetPosBehind;
-        protected Sdk.PointerRef _MaxCruiseRunSpeed;
-        protected Sdk.PointerRef _LocoFacingError;
-        protected Sdk.PointerRef _LowUrgencyCurrentRunStyle;
-        protected Sdk.PointerRef _LowUrgencyCurrentSpeed;
-        protected Sdk.PointerRef _LowUrgencyTargetRunStyle;
-        protected Sdk.PointerRef _LowUrgencyTargetSpeed;
-        protected Sdk.PointerRef _LocoFutureTarget;
-        protected Sdk.PointerRef _LowUrgencyTargetFacingAngle;
-        protected Sdk.PointerRef _LowUrgencyTargetMoveAngle;
-        protected Sdk.PointerRef _ThrowinUrgencyLocomotionMin;
-        protected Sdk.PointerRef _ThrowinUrgencyLocomotionMax;
+        protected PointerRef _TargetType;
+        protected PointerRef _FacingType;
+        protected PointerRef _FacingTypeAtTarget;
+        protected PointerRef _TargetApproachingAngleType;
+        protected PointerRef _TargetApproachingSpeedType;
+        protected PointerRef _LocoTarget;
+        protected PointerRef _TargetBallID;
+        protected PointerRef _TargetWaypointID;
+        protected PointerRef _EnableLocoTurnContextBase;
+        protected PointerRef _ReachedTarget;
+        protected PointerRef _InWaypointRange;
+        protected PointerRef _IsFaceToTarget;
+        protected PointerRef _UseLocoTargetFacing;
+        protected PointerRef _CruiseRunSpeed;
+        protected PointerRef _EmotionalInteractionTargetActorID;
+        protected PointerRef _AvoidStadium;
+        protected PointerRef _AvoidStadiumPosition;
+        protected PointerRef _AvoidAnimatables;
+        protected PointerRef _LocoTargetFaceAngle;
+        protected PointerRef _RelAngleToTarget;
+        protected PointerRef _IsPlayerInChoreoAvoidance;
+        protected PointerRef _AvoidNets;
+        protected PointerRef _AllowSmoothingAtAnySpeed;
+        protected PointerRef _DisableChoreoLocoSmoothing;
+        protected PointerRef _DisallowAvoidingOntoPitch;
+        protected PointerRef _RestartPosition;
+        protected PointerRef _FormationPosition;
+        protected PointerRef _TimeToBall;
+        protected PointerRef _ScriptID;
+        protected PointerRef _IsBallStoppedAtRestartPos;
+        protected PointerRef _IsTrappingDisabled;
+        protected PointerRef _SetpieceTakerID;
+        protected PointerRef _IsAvoidable;
+        protected PointerRef _EmotionalInteractionActorID;
+        protected PointerRef _IsEmotionInteraction;
+        protected PointerRef _UseEmotionalFacing;
+        protected PointerRef _HasPendingEmotionalInteraction;
+        protected PointerRef _HasFinishedEmotionalInteraction;
+        protected PointerRef _BezierStartPoint;
+        protected PointerRef _BezierEndPoint;
+        protected PointerRef _BezierControlPoint1;
+        protected PointerRef _BezierControlPoint2;
+        protected PointerRef _BezierWeight;
+        protected PointerRef _BezierLocoTargetOrientationOffset;
+        protected PointerRef _BezierTargetEntryAngleType;
+        protected PointerRef _ReachedTargetCalculatedDistance;
+        protected PointerRef _AdjustedFormationPosition;
+        protected PointerRef _CruiseSpeedType;
+        protected PointerRef _RequestedLocoTarget;
+        protected PointerRef _IsTargetPosBehind;
+        protected PointerRef _MaxCruiseRunSpeed;
+        protected PointerRef _LocoFacingError;
+        protected PointerRef _LowUrgencyCurrentRunStyle;
+        protected PointerRef _LowUrgencyCurrentSpeed;
+        protected PointerRef _LowUrgencyTargetRunStyle;
+        protected PointerRef _LowUrgencyTargetSpeed;
+        protected PointerRef _LocoFutureTarget;
+        protected PointerRef _LowUrgencyTargetFacingAngle;
+        protected PointerRef _LowUrgencyTargetMoveAngle;
+        protected PointerRef _ThrowinUrgencyLocomotionMin;
+        protected PointerRef _ThrowinUrgencyLocomotionMax;
         /// <summary>
         /// This is the only field whose declared target type is the game-states table asset below
         /// rather than LayoutValueAsset. It is also the last entry, at index 62.
         /// </summary>
-        protected Sdk.PointerRef _DIGameStatesAsset;
+        protected PointerRef _DIGameStatesAsset;
         
         /// <summary>
         /// Each property declares a stored offset in its field meta. Offsets start at 40 and grow
@@ -92,7 +92,7 @@ namespace Sdk.Ebx {
         [HashAttribute(1834158628)]
         [EbxFieldMetaAttribute(49, 40, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(1)]
-        public Sdk.PointerRef TargetType {
+        public PointerRef TargetType {
             // The accessors are plain pass-throughs with no validation. A default or empty
             // PointerRef is stored and returned exactly as given, so callers must decide for
             // themselves whether an unset reference is acceptable.
@@ -109,7 +109,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-955229524)]
         [EbxFieldMetaAttribute(49, 48, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(2)]
-        public Sdk.PointerRef FacingType {
+        public PointerRef FacingType {
             get {
                 return this._FacingType;
             }
@@ -121,7 +121,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-582906707)]
         [EbxFieldMetaAttribute(49, 56, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(3)]
-        public Sdk.PointerRef FacingTypeAtTarget {
+        public PointerRef FacingTypeAtTarget {
             get {
                 return this._FacingTypeAtTarget;
             }
@@ -133,7 +133,7 @@ namespace Sdk.Ebx {
         [HashAttribute(211104113)]
         [EbxFieldMetaAttribute(49, 64, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(4)]
-        public Sdk.PointerRef TargetApproachingAngleType {
+        public PointerRef TargetApproachingAngleType {
             get {
                 return this._TargetApproachingAngleType;
             }
@@ -145,7 +145,7 @@ namespace Sdk.Ebx {
         [HashAttribute(1002412907)]
         [EbxFieldMetaAttribute(49, 72, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(5)]
-        public Sdk.PointerRef TargetApproachingSpeedType {
+        public PointerRef TargetApproachingSpeedType {
             get {
                 return this._TargetApproachingSpeedType;
             }
@@ -161,7 +161,7 @@ namespace Sdk.Ebx {
         [HashAttribute(1230590244)]
         [EbxFieldMetaAttribute(49, 80, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(6)]
-        public Sdk.PointerRef LocoTarget {
+        public PointerRef LocoTarget {
             get {
                 return this._LocoTarget;
             }
@@ -173,7 +173,7 @@ namespace Sdk.Ebx {
         [HashAttribute(85176057)]
         [EbxFieldMetaAttribute(49, 88, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(7)]
-        public Sdk.PointerRef TargetBallID {
+        public PointerRef TargetBallID {
             get {
                 return this._TargetBallID;
             }
@@ -185,7 +185,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-1498929898)]
         [EbxFieldMetaAttribute(49, 96, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(8)]
-        public Sdk.PointerRef TargetWaypointID {
+        public PointerRef TargetWaypointID {
             get {
                 return this._TargetWaypointID;
             }
@@ -197,7 +197,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-690833026)]
         [EbxFieldMetaAttribute(49, 104, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(9)]
-        public Sdk.PointerRef EnableLocoTurnContextBase {
+        public PointerRef EnableLocoTurnContextBase {
             get {
                 return this._EnableLocoTurnContextBase;
             }
@@ -213,7 +213,7 @@ namespace Sdk.Ebx {
         [HashAttribute(774668585)]
         [EbxFieldMetaAttribute(49, 112, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(10)]
-        public Sdk.PointerRef ReachedTarget {
+        public PointerRef ReachedTarget {
             get {
                 return this._ReachedTarget;
             }
@@ -225,7 +225,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-1456718044)]
         [EbxFieldMetaAttribute(49, 120, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(11)]
-        public Sdk.PointerRef InWaypointRange {
+        public PointerRef InWaypointRange {
             get {
                 return this._InWaypointRange;
             }
@@ -237,7 +237,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-254644664)]
         [EbxFieldMetaAttribute(49, 128, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(12)]
-        public Sdk.PointerRef IsFaceToTarget {
+        public PointerRef IsFaceToTarget {
             get {
                 return this._IsFaceToTarget;
             }
@@ -249,7 +249,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-751186085)]
         [EbxFieldMetaAttribute(49, 136, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(13)]
-        public Sdk.PointerRef UseLocoTargetFacing {
+        public PointerRef UseLocoTargetFacing {
             get {
                 return this._UseLocoTargetFacing;
             }
@@ -261,7 +261,7 @@ namespace Sdk.Ebx {
         [HashAttribute(96434350)]
         [EbxFieldMetaAttribute(49, 144, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(14)]
-        public Sdk.PointerRef CruiseRunSpeed {
+        public PointerRef CruiseRunSpeed {
             get {
                 return this._CruiseRunSpeed;
             }
@@ -273,7 +273,7 @@ namespace Sdk.Ebx {
         [HashAttribute(614632852)]
         [EbxFieldMetaAttribute(49, 152, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(15)]
-        public Sdk.PointerRef EmotionalInteractionTargetActorID {
+        public PointerRef EmotionalInteractionTargetActorID {
             get {
                 return this._EmotionalInteractionTargetActorID;
             }
@@ -285,7 +285,7 @@ namespace Sdk.Ebx {
         [HashAttribute(16301136)]
         [EbxFieldMetaAttribute(49, 160, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(16)]
-        public Sdk.PointerRef AvoidStadium {
+        public PointerRef AvoidStadium {
             get {
                 return this._AvoidStadium;
             }
@@ -297,7 +297,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-28929690)]
         [EbxFieldMetaAttribute(49, 168, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(17)]
-        public Sdk.PointerRef AvoidStadiumPosition {
+        public PointerRef AvoidStadiumPosition {
             get {
                 return this._AvoidStadiumPosition;
             }
@@ -309,7 +309,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-479103082)]
         [EbxFieldMetaAttribute(49, 176, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(18)]
-        public Sdk.PointerRef AvoidAnimatables {
+        public PointerRef AvoidAnimatables {
             get {
                 return this._AvoidAnimatables;
             }
@@ -321,7 +321,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-2024252433)]
         [EbxFieldMetaAttribute(49, 184, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(19)]
-        public Sdk.PointerRef LocoTargetFaceAngle {
+        public PointerRef LocoTargetFaceAngle {
             get {
                 return this._LocoTargetFaceAngle;
             }
@@ -333,7 +333,7 @@ namespace Sdk.Ebx {
         [HashAttribute(418510484)]
         [EbxFieldMetaAttribute(49, 192, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(20)]
-        public Sdk.PointerRef RelAngleToTarget {
+        public PointerRef RelAngleToTarget {
             get {
                 return this._RelAngleToTarget;
             }
@@ -345,7 +345,7 @@ namespace Sdk.Ebx {
         [HashAttribute(877414692)]
         [EbxFieldMetaAttribute(49, 200, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(21)]
-        public Sdk.PointerRef IsPlayerInChoreoAvoidance {
+        public PointerRef IsPlayerInChoreoAvoidance {
             get {
                 return this._IsPlayerInChoreoAvoidance;
             }
@@ -357,7 +357,7 @@ namespace Sdk.Ebx {
         [HashAttribute(1432423272)]
         [EbxFieldMetaAttribute(49, 208, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(22)]
-        public Sdk.PointerRef AvoidNets {
+        public PointerRef AvoidNets {
             get {
                 return this._AvoidNets;
             }
@@ -369,7 +369,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-1394546246)]
         [EbxFieldMetaAttribute(49, 216, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(23)]
-        public Sdk.PointerRef AllowSmoothingAtAnySpeed {
+        public PointerRef AllowSmoothingAtAnySpeed {
             get {
                 return this._AllowSmoothingAtAnySpeed;
             }
@@ -381,7 +381,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-365764343)]
         [EbxFieldMetaAttribute(49, 224, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(24)]
-        public Sdk.PointerRef DisableChoreoLocoSmoothing {
+        public PointerRef DisableChoreoLocoSmoothing {
             get {
                 return this._DisableChoreoLocoSmoothing;
             }
@@ -393,7 +393,7 @@ namespace Sdk.Ebx {
         [HashAttribute(535931981)]
         [EbxFieldMetaAttribute(49, 232, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(25)]
-        public Sdk.PointerRef DisallowAvoidingOntoPitch {
+        public PointerRef DisallowAvoidingOntoPitch {
             get {
                 return this._DisallowAvoidingOntoPitch;
             }
@@ -405,7 +405,7 @@ namespace Sdk.Ebx {
         [HashAttribute(1043681419)]
         [EbxFieldMetaAttribute(49, 240, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(26)]
-        public Sdk.PointerRef RestartPosition {
+        public PointerRef RestartPosition {
             get {
                 return this._RestartPosition;
             }
@@ -421,7 +421,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-1795640966)]
         [EbxFieldMetaAttribute(49, 248, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(27)]
-        public Sdk.PointerRef FormationPosition {
+        public PointerRef FormationPosition {
             get {
                 return this._FormationPosition;
             }
@@ -433,7 +433,7 @@ namespace Sdk.Ebx {
         [HashAttribute(1021408941)]
         [EbxFieldMetaAttribute(49, 256, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(28)]
-        public Sdk.PointerRef TimeToBall {
+        public PointerRef TimeToBall {
             get {
                 return this._TimeToBall;
             }
@@ -445,7 +445,7 @@ namespace Sdk.Ebx {
         [HashAttribute(1398931777)]
         [EbxFieldMetaAttribute(49, 264, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(29)]
-        public Sdk.PointerRef ScriptID {
+        public PointerRef ScriptID {
             get {
                 return this._ScriptID;
             }
@@ -457,7 +457,7 @@ namespace Sdk.Ebx {
         [HashAttribute(2061563877)]
         [EbxFieldMetaAttribute(49, 272, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(30)]
-        public Sdk.PointerRef IsBallStoppedAtRestartPos {
+        public PointerRef IsBallStoppedAtRestartPos {
             get {
                 return this._IsBallStoppedAtRestartPos;
             }
@@ -469,7 +469,7 @@ namespace Sdk.Ebx {
         [HashAttribute(628714902)]
         [EbxFieldMetaAttribute(49, 280, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(31)]
-        public Sdk.PointerRef IsTrappingDisabled {
+        public PointerRef IsTrappingDisabled {
             get {
                 return this._IsTrappingDisabled;
             }
@@ -481,7 +481,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-1489483807)]
         [EbxFieldMetaAttribute(49, 288, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(32)]
-        public Sdk.PointerRef SetpieceTakerID {
+        public PointerRef SetpieceTakerID {
             get {
                 return this._SetpieceTakerID;
             }
@@ -493,7 +493,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-1550523703)]
         [EbxFieldMetaAttribute(49, 296, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(33)]
-        public Sdk.PointerRef IsAvoidable {
+        public PointerRef IsAvoidable {
             get {
                 return this._IsAvoidable;
             }
@@ -505,7 +505,7 @@ namespace Sdk.Ebx {
         [HashAttribute(635427184)]
         [EbxFieldMetaAttribute(49, 304, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(34)]
-        public Sdk.PointerRef EmotionalInteractionActorID {
+        public PointerRef EmotionalInteractionActorID {
             get {
                 return this._EmotionalInteractionActorID;
             }
@@ -517,7 +517,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-477902733)]
         [EbxFieldMetaAttribute(49, 312, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(35)]
-        public Sdk.PointerRef IsEmotionInteraction {
+        public PointerRef IsEmotionInteraction {
             get {
                 return this._IsEmotionInteraction;
             }
@@ -529,7 +529,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-961695972)]
         [EbxFieldMetaAttribute(49, 320, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(36)]
-        public Sdk.PointerRef UseEmotionalFacing {
+        public PointerRef UseEmotionalFacing {
             get {
                 return this._UseEmotionalFacing;
             }
@@ -541,7 +541,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-990867441)]
         [EbxFieldMetaAttribute(49, 328, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(37)]
-        public Sdk.PointerRef HasPendingEmotionalInteraction {
+        public PointerRef HasPendingEmotionalInteraction {
             get {
                 return this._HasPendingEmotionalInteraction;
             }
@@ -553,7 +553,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-1568821649)]
         [EbxFieldMetaAttribute(49, 336, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(38)]
-        public Sdk.PointerRef HasFinishedEmotionalInteraction {
+        public PointerRef HasFinishedEmotionalInteraction {
             get {
                 return this._HasFinishedEmotionalInteraction;
             }
@@ -570,7 +570,7 @@ namespace Sdk.Ebx {
         [HashAttribute(2132067056)]
         [EbxFieldMetaAttribute(49, 344, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(39)]
-        public Sdk.PointerRef BezierStartPoint {
+        public PointerRef BezierStartPoint {
             get {
                 return this._BezierStartPoint;
             }
@@ -582,7 +582,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-647121361)]
         [EbxFieldMetaAttribute(49, 352, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(40)]
-        public Sdk.PointerRef BezierEndPoint {
+        public PointerRef BezierEndPoint {
             get {
                 return this._BezierEndPoint;
             }
@@ -594,7 +594,7 @@ namespace Sdk.Ebx {
         [HashAttribute(404292515)]
         [EbxFieldMetaAttribute(49, 360, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(41)]
-        public Sdk.PointerRef BezierControlPoint1 {
+        public PointerRef BezierControlPoint1 {
             get {
                 return this._BezierControlPoint1;
             }
@@ -606,7 +606,7 @@ namespace Sdk.Ebx {
         [HashAttribute(2027117609)]
         [EbxFieldMetaAttribute(49, 368, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(42)]
-        public Sdk.PointerRef BezierControlPoint2 {
+        public PointerRef BezierControlPoint2 {
             get {
                 return this._BezierControlPoint2;
             }
@@ -618,7 +618,7 @@ namespace Sdk.Ebx {
         [HashAttribute(519039272)]
         [EbxFieldMetaAttribute(49, 376, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(43)]
-        public Sdk.PointerRef BezierWeight {
+        public PointerRef BezierWeight {
             get {
                 return this._BezierWeight;
             }
@@ -630,7 +630,7 @@ namespace Sdk.Ebx {
         [HashAttribute(919567943)]
         [EbxFieldMetaAttribute(49, 384, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(44)]
-        public Sdk.PointerRef BezierLocoTargetOrientationOffset {
+        public PointerRef BezierLocoTargetOrientationOffset {
             get {
                 return this._BezierLocoTargetOrientationOffset;
             }
@@ -642,7 +642,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-953516465)]
         [EbxFieldMetaAttribute(49, 392, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(45)]
-        public Sdk.PointerRef BezierTargetEntryAngleType {
+        public PointerRef BezierTargetEntryAngleType {
             get {
                 return this._BezierTargetEntryAngleType;
             }
@@ -654,7 +654,7 @@ namespace Sdk.Ebx {
         [HashAttribute(353360333)]
         [EbxFieldMetaAttribute(49, 400, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(46)]
-        public Sdk.PointerRef ReachedTargetCalculatedDistance {
+        public PointerRef ReachedTargetCalculatedDistance {
             get {
                 return this._ReachedTargetCalculatedDistance;
             }
@@ -666,7 +666,7 @@ namespace Sdk.Ebx {
         [HashAttribute(1965725815)]
         [EbxFieldMetaAttribute(49, 408, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(47)]
-        public Sdk.PointerRef AdjustedFormationPosition {
+        public PointerRef AdjustedFormationPosition {
             get {
                 return this._AdjustedFormationPosition;
             }
@@ -678,7 +678,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-485252305)]
         [EbxFieldMetaAttribute(49, 416, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(48)]
-        public Sdk.PointerRef CruiseSpeedType {
+        public PointerRef CruiseSpeedType {
             get {
                 return this._CruiseSpeedType;
             }
@@ -690,7 +690,7 @@ namespace Sdk.Ebx {
         [HashAttribute(33676519)]
         [EbxFieldMetaAttribute(49, 424, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(49)]
-        public Sdk.PointerRef RequestedLocoTarget {
+        public PointerRef RequestedLocoTarget {
             get {
                 return this._RequestedLocoTarget;
             }
@@ -702,7 +702,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-910287762)]
         [EbxFieldMetaAttribute(49, 432, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(50)]
-        public Sdk.PointerRef IsTargetPosBehind {
+        public PointerRef IsTargetPosBehind {
             get {
                 return this._IsTargetPosBehind;
             }
@@ -719,7 +719,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-864355992)]
         [EbxFieldMetaAttribute(49, 440, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(51)]
-        public Sdk.PointerRef MaxCruiseRunSpeed {
+        public PointerRef MaxCruiseRunSpeed {
             get {
                 return this._MaxCruiseRunSpeed;
             }
@@ -731,7 +731,7 @@ namespace Sdk.Ebx {
         [HashAttribute(1643908788)]
         [EbxFieldMetaAttribute(49, 448, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(52)]
-        public Sdk.PointerRef LocoFacingError {
+        public PointerRef LocoFacingError {
             get {
                 return this._LocoFacingError;
             }
@@ -748,7 +748,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-19323645)]
         [EbxFieldMetaAttribute(49, 456, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(53)]
-        public Sdk.PointerRef LowUrgencyCurrentRunStyle {
+        public PointerRef LowUrgencyCurrentRunStyle {
             get {
                 return this._LowUrgencyCurrentRunStyle;
             }
@@ -760,7 +760,7 @@ namespace Sdk.Ebx {
         [HashAttribute(2066281794)]
         [EbxFieldMetaAttribute(49, 464, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(54)]
-        public Sdk.PointerRef LowUrgencyCurrentSpeed {
+        public PointerRef LowUrgencyCurrentSpeed {
             get {
                 return this._LowUrgencyCurrentSpeed;
             }
@@ -772,7 +772,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-1988552298)]
         [EbxFieldMetaAttribute(49, 472, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(55)]
-        public Sdk.PointerRef LowUrgencyTargetRunStyle {
+        public PointerRef LowUrgencyTargetRunStyle {
             get {
                 return this._LowUrgencyTargetRunStyle;
             }
@@ -784,7 +784,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-2016414027)]
         [EbxFieldMetaAttribute(49, 480, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(56)]
-        public Sdk.PointerRef LowUrgencyTargetSpeed {
+        public PointerRef LowUrgencyTargetSpeed {
             get {
                 return this._LowUrgencyTargetSpeed;
             }
@@ -796,7 +796,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-491498072)]
         [EbxFieldMetaAttribute(49, 488, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(57)]
-        public Sdk.PointerRef LocoFutureTarget {
+        public PointerRef LocoFutureTarget {
             get {
                 return this._LocoFutureTarget;
             }
@@ -808,7 +808,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-725641956)]
         [EbxFieldMetaAttribute(49, 496, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(58)]
-        public Sdk.PointerRef LowUrgencyTargetFacingAngle {
+        public PointerRef LowUrgencyTargetFacingAngle {
             get {
                 return this._LowUrgencyTargetFacingAngle;
             }
@@ -820,7 +820,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-845339204)]
         [EbxFieldMetaAttribute(49, 504, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(59)]
-        public Sdk.PointerRef LowUrgencyTargetMoveAngle {
+        public PointerRef LowUrgencyTargetMoveAngle {
             get {
                 return this._LowUrgencyTargetMoveAngle;
             }
@@ -836,7 +836,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-1881937303)]
         [EbxFieldMetaAttribute(49, 512, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(60)]
-        public Sdk.PointerRef ThrowinUrgencyLocomotionMin {
+        public PointerRef ThrowinUrgencyLocomotionMin {
             get {
                 return this._ThrowinUrgencyLocomotionMin;
             }
@@ -848,7 +848,7 @@ namespace Sdk.Ebx {
         [HashAttribute(48986751)]
         [EbxFieldMetaAttribute(49, 520, typeof(LayoutValueAsset), false, 0)]
         [FieldIndexAttribute(61)]
-        public Sdk.PointerRef ThrowinUrgencyLocomotionMax {
+        public PointerRef ThrowinUrgencyLocomotionMax {
             get {
                 return this._ThrowinUrgencyLocomotionMax;
             }
@@ -865,7 +865,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-165325328)]
         [EbxFieldMetaAttribute(49, 528, typeof(ChoreoLocoGameStateAssetInterfaceGameStatesAsset), false, 0)]
         [FieldIndexAttribute(62)]
-        public Sdk.PointerRef DIGameStatesAsset {
+        public PointerRef DIGameStatesAsset {
             get {
                 return this._DIGameStatesAsset;
             }

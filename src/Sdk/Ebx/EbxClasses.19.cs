@@ -16,11 +16,11 @@ namespace Sdk.Ebx {
 [TypeInfoGuid("6dfae5a0-601c-a091-3385-9a7dda7096fc")]
 public class ContextDatabaseChooserWrapperAsset : Sdk.Ebx.ControllerAsset
 {
-	protected Sdk.PointerRef _ContextDatabaseAsset;
-	protected Sdk.PointerRef _RequestedIndexAsset;
-	protected Sdk.PointerRef _SelectedIndexAsset;
-	protected Sdk.PointerRef _OutputAssetPointer;
-	protected Sdk.PointerRef _RandomValueAsset;
+	protected PointerRef _ContextDatabaseAsset;
+	protected PointerRef _RequestedIndexAsset;
+	protected PointerRef _SelectedIndexAsset;
+	protected PointerRef _OutputAssetPointer;
+	protected PointerRef _RandomValueAsset;
 	/// <summary>
 	/// Points to a ContextDatabaseAsset instance. The typeof in the field meta names the expected
 	/// target type of the pointer.
@@ -28,23 +28,23 @@ public class ContextDatabaseChooserWrapperAsset : Sdk.Ebx.ControllerAsset
 	[HashAttribute(-1850149583)]
 	[EbxFieldMeta(49, 72, typeof(Sdk.Ebx.ContextDatabaseAsset), false, 0)]
 	[FieldIndexAttribute(2)]
-	public Sdk.PointerRef ContextDatabaseAsset { get => _ContextDatabaseAsset; set => _ContextDatabaseAsset = value; }
+	public PointerRef ContextDatabaseAsset { get => _ContextDatabaseAsset; set => _ContextDatabaseAsset = value; }
 	[HashAttribute(-1009768742)]
 	[EbxFieldMeta(49, 80, typeof(Sdk.Ebx.AntAsset), false, 0)]
 	[FieldIndexAttribute(3)]
-	public Sdk.PointerRef RequestedIndexAsset { get => _RequestedIndexAsset; set => _RequestedIndexAsset = value; }
+	public PointerRef RequestedIndexAsset { get => _RequestedIndexAsset; set => _RequestedIndexAsset = value; }
 	[HashAttribute(-174253178)]
 	[EbxFieldMeta(49, 88, typeof(Sdk.Ebx.AntAsset), false, 0)]
 	[FieldIndexAttribute(4)]
-	public Sdk.PointerRef SelectedIndexAsset { get => _SelectedIndexAsset; set => _SelectedIndexAsset = value; }
+	public PointerRef SelectedIndexAsset { get => _SelectedIndexAsset; set => _SelectedIndexAsset = value; }
 	[HashAttribute(-493352955)]
 	[EbxFieldMeta(49, 96, typeof(Sdk.Ebx.AssetPointerAsset), false, 0)]
 	[FieldIndexAttribute(5)]
-	public Sdk.PointerRef OutputAssetPointer { get => _OutputAssetPointer; set => _OutputAssetPointer = value; }
+	public PointerRef OutputAssetPointer { get => _OutputAssetPointer; set => _OutputAssetPointer = value; }
 	[HashAttribute(-1880337106)]
 	[EbxFieldMeta(49, 104, typeof(Sdk.Ebx.RandomValueAsset), false, 0)]
 	[FieldIndexAttribute(6)]
-	public Sdk.PointerRef RandomValueAsset { get => _RandomValueAsset; set => _RandomValueAsset = value; }
+	public PointerRef RandomValueAsset { get => _RandomValueAsset; set => _RandomValueAsset = value; }
 }
 
 [EbxClassMeta(48, 0x08, 16, "AudioContextShared")]
@@ -327,16 +327,16 @@ public class ContextParameterReference : Sdk.Ebx.DataContainer
 [TypeInfoGuid("bf8c6048-b10f-f6ee-2a3a-9635544cfe7a")]
 public class ContextParameterGameVarReference : Sdk.Ebx.ContextParameterReference
 {
-	protected Sdk.PointerRef _GameVarRef;
+	protected PointerRef _GameVarRef;
 	/// <summary>
 	/// This subclass adds its own list. The base reference class has no Parameters member, so there
 	/// is no hiding; the list sits at offset 40 after GameVarRef at 32.
 	/// </summary>
-	protected System.Collections.Generic.List<Sdk.PointerRef> _Parameters = new System.Collections.Generic.List<Sdk.PointerRef>();
+	protected System.Collections.Generic.List<PointerRef> _Parameters = new System.Collections.Generic.List<PointerRef>();
 	[HashAttribute(-1960210595)]
 	[EbxFieldMeta(49, 32, typeof(Sdk.Ebx.GameVarData), false, 0)]
 	[FieldIndexAttribute(1)]
-	public Sdk.PointerRef GameVarRef { get => _GameVarRef; set => _GameVarRef = value; }
+	public PointerRef GameVarRef { get => _GameVarRef; set => _GameVarRef = value; }
 	[HashAttribute(471115663)]
 	[EbxFieldMeta(68, 40, typeof(Sdk.Ebx.ContextParameterReference), true, 48)]
 	[FieldIndexAttribute(2)]
@@ -349,15 +349,15 @@ public class ContextParameterGameVarReference : Sdk.Ebx.ContextParameterReferenc
 [TypeInfoGuid("f213d8dc-e5fe-09c2-6a31-b77470f7e361")]
 public class ContextParameterParamGetterReference : Sdk.Ebx.ContextParameterReference
 {
-	protected Sdk.PointerRef _Script;
+	protected PointerRef _Script;
 	/// <summary>
 	/// Starts as an empty list, never null, so readers can append without a null check.
 	/// </summary>
-	protected System.Collections.Generic.List<Sdk.PointerRef> _Parameters = new System.Collections.Generic.List<Sdk.PointerRef>();
+	protected System.Collections.Generic.List<PointerRef> _Parameters = new System.Collections.Generic.List<PointerRef>();
 	[HashAttribute(1448528145)]
 	[EbxFieldMeta(49, 32, typeof(Sdk.Ebx.GasScriptData), false, 0)]
 	[FieldIndexAttribute(1)]
-	public Sdk.PointerRef Script { get => _Script; set => _Script = value; }
+	public PointerRef Script { get => _Script; set => _Script = value; }
 	[HashAttribute(471115663)]
 	[EbxFieldMeta(68, 40, typeof(Sdk.Ebx.ContextParameterReference), true, 48)]
 	[FieldIndexAttribute(2)]
@@ -374,12 +374,12 @@ public class ContextParameterTriggerParamReference : Sdk.Ebx.ContextParameterRef
 	/// Pointer at 32 and a 32-bit index at 40, matching the other reference subclasses' 32-byte
 	/// start.
 	/// </summary>
-	protected Sdk.PointerRef _TriggerParam;
+	protected PointerRef _TriggerParam;
 	protected System.UInt32 _TriggerParamIndex;
 	[HashAttribute(1894563761)]
 	[EbxFieldMeta(49, 32, typeof(Sdk.Ebx.TriggerParameter), false, 0)]
 	[FieldIndexAttribute(1)]
-	public Sdk.PointerRef TriggerParam { get => _TriggerParam; set => _TriggerParam = value; }
+	public PointerRef TriggerParam { get => _TriggerParam; set => _TriggerParam = value; }
 	[HashAttribute(2090695628)]
 	[EbxFieldMeta(16643, 40, null, false, 0)]
 	[FieldIndexAttribute(2)]

@@ -53,7 +53,7 @@ namespace Sdk.Ebx
     [Hash(679981893)]
     public class LegacyMixerSoundTraitState
     {
-        protected global::Sdk.PointerRef _Mixer;
+        protected PointerRef _Mixer;
         protected ulong _MixerInstance;
 
         /// <summary>
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
         [Hash(2110910493)]
         [EbxFieldMeta(49, 0, typeof(MixerAsset), false, 0)]
         [FieldIndex(0)]
-        public global::Sdk.PointerRef Mixer
+        public PointerRef Mixer
         { 
             get
             {
@@ -167,12 +167,12 @@ namespace Sdk.Ebx
     [Hash(-758233291)]
     public class MeshComputeParameterTextureAssetCullIndexBuffer : MeshComputeParameter
     {
-        protected global::Sdk.PointerRef _ParameterValue;
+        protected PointerRef _ParameterValue;
 
         [Hash(-1189979482)]
         [EbxFieldMeta(49, 32, typeof(TextureBaseAsset), false, 0)]
         [FieldIndex(2)]
-        public global::Sdk.PointerRef ParameterValue
+        public PointerRef ParameterValue
         { 
             get
             {
@@ -196,13 +196,13 @@ namespace Sdk.Ebx
         /// MessageInfo at offset 32 refers to a MessageEntityInfo container. Enabled follows at
         /// offset 40.
         /// </summary>
-        protected global::Sdk.PointerRef _MessageInfo;
+        protected PointerRef _MessageInfo;
         protected bool _Enabled;
 
         [Hash(-471446979)]
         [EbxFieldMeta(49, 32, typeof(MessageEntityInfo), false, 0)]
         [FieldIndex(1)]
-        public global::Sdk.PointerRef MessageInfo
+        public PointerRef MessageInfo
         { 
             get
             {
@@ -391,7 +391,7 @@ namespace Sdk.Ebx
     public class OutdoorLightEffectComponentState : DataContainer
     {
         protected CString __id;
-        protected global::Sdk.PointerRef _CloudShadowTexture;
+        protected PointerRef _CloudShadowTexture;
         protected float _CloudShadowExponent;
         protected float _SunRotationX;
         protected float _SunShadowHeightScale;
@@ -422,7 +422,7 @@ namespace Sdk.Ebx
         [Hash(1221068511)]
         [EbxFieldMeta(49, 24, typeof(TextureBaseAsset), false, 0)]
         [FieldIndex(9)]
-        public global::Sdk.PointerRef CloudShadowTexture
+        public PointerRef CloudShadowTexture
         { 
             get
             {
@@ -908,7 +908,7 @@ namespace Sdk.Ebx
     [Hash(202384646)]
     public class PhysicsPrismaticConstraintData : PhysicsConstraintData
     {
-        protected global::Sdk.PointerRef _MotorData;
+        protected PointerRef _MotorData;
         protected float _LinearLimit;
         protected bool _HasLimits;
 
@@ -920,7 +920,7 @@ namespace Sdk.Ebx
         [Hash(-1569962289)]
         [EbxFieldMeta(49, 128, typeof(PhysicsPrismaticConstraintMotorData), false, 0)]
         [FieldIndex(10)]
-        public global::Sdk.PointerRef MotorData
+        public PointerRef MotorData
         { 
             get
             {
@@ -1014,7 +1014,7 @@ namespace Sdk.Ebx
     [Hash(506705135)]
     public class PhysicsRagdollConstraintData : PhysicsConstraintData
     {
-        protected global::Sdk.PointerRef _MotorData;
+        protected PointerRef _MotorData;
         protected float _AngularStiffness;
         protected float _PlaneMinAngularLimit;
         protected float _AngularFriction;
@@ -1031,7 +1031,7 @@ namespace Sdk.Ebx
         [Hash(-1569962289)]
         [EbxFieldMeta(49, 128, typeof(PhysicsRagdollConstraintMotorData), false, 0)]
         [FieldIndex(16)]
-        public global::Sdk.PointerRef MotorData
+        public PointerRef MotorData
         { 
             get
             {
@@ -1240,7 +1240,7 @@ namespace Sdk.Ebx
     [Hash(969421510)]
     public class PhysicsRootControlConstraintData : PhysicsConstraintData
     {
-        protected global::Sdk.PointerRef _MotorData;
+        protected PointerRef _MotorData;
 
         /// <summary>
         /// This is the only field the root-control constraint adds. It refers to a
@@ -1249,7 +1249,7 @@ namespace Sdk.Ebx
         [Hash(-1569962289)]
         [EbxFieldMeta(49, 128, typeof(PhysicsRootControlConstraintMotorData), false, 0)]
         [FieldIndex(8)]
-        public global::Sdk.PointerRef MotorData
+        public PointerRef MotorData
         { 
             get
             {

@@ -1,19 +1,19 @@
 namespace Sdk.Ebx
 {
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "CoreDataExtensionShared")]
-    [global::GuidAttribute("d4b633d4-2934-c19d-9ec9-d5953b1039d2")]
-    [global::TypeInfoGuidAttribute("c19d2934-c99e-95d5-3b10-39d2d186b2bc")]
-    [global::HashAttribute(615652269)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "CoreDataExtensionShared")]
+    [GuidAttribute("d4b633d4-2934-c19d-9ec9-d5953b1039d2")]
+    [TypeInfoGuidAttribute("c19d2934-c99e-95d5-3b10-39d2d186b2bc")]
+    [HashAttribute(615652269)]
     public class CoreDataTable
     {
         /// <summary>
         /// The offsets (0 here, 8 for TableAsset) and field indices 0 and 1 fix where each field
         /// sits in the stored record. Keep them in step when adding or moving fields.
         /// </summary>
-        [global::HashAttribute(435157480)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 0u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
-        public global::Sdk.CString TableName
+        [HashAttribute(435157480)]
+        [EbxFieldMetaAttribute((ushort)8307, 0u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public CString TableName
         {
             get
             {
@@ -24,10 +24,10 @@ namespace Sdk.Ebx
                 _TableName = value;
             }
         }
-        [global::HashAttribute(-571354951)]
-        [global::EbxFieldMetaAttribute((ushort)49, 8u, typeof(global::Sdk.Ebx.Asset), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public global::Sdk.PointerRef TableAsset
+        [HashAttribute(-571354951)]
+        [EbxFieldMetaAttribute((ushort)49, 8u, typeof(global::Sdk.Ebx.Asset), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef TableAsset
         {
             get
             {
@@ -61,23 +61,23 @@ namespace Sdk.Ebx
             return (unchecked(-2128831035 * 16777619) ^ TableName.GetHashCode()) * 16777619 ^ TableAsset.GetHashCode();
         }
 
-        protected global::Sdk.CString _TableName;
+        protected CString _TableName;
 
-        protected global::Sdk.PointerRef _TableAsset;
+        protected PointerRef _TableAsset;
     }
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
-    [global::GuidAttribute("cae40cb4-bd19-f01c-d953-8e3f7a9b6de3")]
-    [global::TypeInfoGuidAttribute("f01cbd19-53d9-3f8e-7a9b-6de372f6306d")]
-    [global::HashAttribute(619343458)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [GuidAttribute("cae40cb4-bd19-f01c-d953-8e3f7a9b6de3")]
+    [TypeInfoGuidAttribute("f01cbd19-53d9-3f8e-7a9b-6de372f6306d")]
+    [HashAttribute(619343458)]
     public class CountDecoratorNodeData : global::Sdk.Ebx.FootballAttributeNodeData
     {
         /// <summary>
         /// Offset 80 and field index 10 continue after the fields inherited from
         /// FootballAttributeNodeData, so they must change if that base layout changes.
         /// </summary>
-        [global::HashAttribute(-1325938179)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 80u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-1325938179)]
+        [EbxFieldMetaAttribute((ushort)24819, 80u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public int Repeat
         {
             get
@@ -92,15 +92,15 @@ namespace Sdk.Ebx
 
         protected int _Repeat;
     }
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
-    [global::GuidAttribute("11b4a23b-1e2b-c124-10e3-8ecd73312aad")]
-    [global::TypeInfoGuidAttribute("c1241e2b-e310-cd8e-7331-2aad7d4b5042")]
-    [global::HashAttribute(-1824379516)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [GuidAttribute("11b4a23b-1e2b-c124-10e3-8ecd73312aad")]
+    [TypeInfoGuidAttribute("c1241e2b-e310-cd8e-7331-2aad7d4b5042")]
+    [HashAttribute(-1824379516)]
     public class CountdownTimerNodeData : global::Sdk.Ebx.FootballAttributeNodeData
     {
-        [global::HashAttribute(-1368787742)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 80u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-1368787742)]
+        [EbxFieldMetaAttribute((ushort)24709, 80u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public global::Sdk.Ebx.BlackboardFloatId Timer
         {
             get
@@ -115,15 +115,15 @@ namespace Sdk.Ebx
 
         protected global::Sdk.Ebx.BlackboardFloatId _Timer;
     }
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
-    [global::GuidAttribute("92885f09-8567-b57a-5002-1b03abc101c0")]
-    [global::TypeInfoGuidAttribute("b57a8567-0250-031b-abc1-01c09237f8b1")]
-    [global::HashAttribute(1252112477)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [GuidAttribute("92885f09-8567-b57a-5002-1b03abc101c0")]
+    [TypeInfoGuidAttribute("b57a8567-0250-031b-abc1-01c09237f8b1")]
+    [HashAttribute(1252112477)]
     public class Cover4StateNodeData : global::Sdk.Ebx.FootballAttributeNodeData
     {
-        [global::HashAttribute(2065448924)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 80u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(2065448924)]
+        [EbxFieldMetaAttribute((ushort)24709, 80u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public global::Sdk.Ebx.BtReadWrite ReadWrite
         {
             get
@@ -139,9 +139,9 @@ namespace Sdk.Ebx
         /// Sits 4 bytes after ReadWrite at offset 80, with the next field index, so the two values
         /// keep this order in the stored record.
         /// </summary>
-        [global::HashAttribute(-504691492)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 84u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-504691492)]
+        [EbxFieldMetaAttribute((ushort)24709, 84u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public global::Sdk.Ebx.BtCover4State InputValue
         {
             get

@@ -133,8 +133,8 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(1337071999), EbxFieldMeta(0x31, 0x28, typeof(IntegerProvider), false, 0x00)]
         [FieldIndex(4)]
-        public Sdk.PointerRef TeamId { get { return _TeamId; } set { _TeamId = value; } }
-        protected Sdk.PointerRef _TeamId;
+        public PointerRef TeamId { get { return _TeamId; } set { _TeamId = value; } }
+        protected PointerRef _TeamId;
 
         #endregion
     }
@@ -181,8 +181,8 @@ namespace Sdk.Ebx
 
         [HashAttribute(1337071999), EbxFieldMeta(0x31, 0x28, typeof(IntegerProvider), false, 0x00)]
         [FieldIndex(4)]
-        public Sdk.PointerRef TeamId { get { return _TeamId; } set { _TeamId = value; } }
-        protected Sdk.PointerRef _TeamId;
+        public PointerRef TeamId { get { return _TeamId; } set { _TeamId = value; } }
+        protected PointerRef _TeamId;
 
         #endregion
     }
@@ -490,23 +490,23 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(57984265), EbxFieldMeta(0x31, 0x18, typeof(CelebrationOptionData), false, 0x00)]
         [FieldIndex(3)]
-        public Sdk.PointerRef CelebrationDownData { get { return _CelebrationDownData; } set { _CelebrationDownData = value; } }
-        protected Sdk.PointerRef _CelebrationDownData;
+        public PointerRef CelebrationDownData { get { return _CelebrationDownData; } set { _CelebrationDownData = value; } }
+        protected PointerRef _CelebrationDownData;
 
         [HashAttribute(-191975236), EbxFieldMeta(0x31, 0x20, typeof(CelebrationOptionData), false, 0x00)]
         [FieldIndex(1)]
-        public Sdk.PointerRef CelebrationLeftData { get { return _CelebrationLeftData; } set { _CelebrationLeftData = value; } }
-        protected Sdk.PointerRef _CelebrationLeftData;
+        public PointerRef CelebrationLeftData { get { return _CelebrationLeftData; } set { _CelebrationLeftData = value; } }
+        protected PointerRef _CelebrationLeftData;
 
         [HashAttribute(1335128421), EbxFieldMeta(0x31, 0x28, typeof(CelebrationOptionData), false, 0x00)]
         [FieldIndex(2)]
-        public Sdk.PointerRef CelebrationRightData { get { return _CelebrationRightData; } set { _CelebrationRightData = value; } }
-        protected Sdk.PointerRef _CelebrationRightData;
+        public PointerRef CelebrationRightData { get { return _CelebrationRightData; } set { _CelebrationRightData = value; } }
+        protected PointerRef _CelebrationRightData;
 
         [HashAttribute(1295842423), EbxFieldMeta(0x31, 0x30, typeof(CelebrationOptionData), false, 0x00)]
         [FieldIndex(4)]
-        public Sdk.PointerRef CelebrationUpData { get { return _CelebrationUpData; } set { _CelebrationUpData = value; } }
-        protected Sdk.PointerRef _CelebrationUpData;
+        public PointerRef CelebrationUpData { get { return _CelebrationUpData; } set { _CelebrationUpData = value; } }
+        protected PointerRef _CelebrationUpData;
 
         /// <summary>
         /// Vec2 at 0x38 takes 8 bytes, so Duration starts at 0x40.
@@ -633,8 +633,8 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-815740857), EbxFieldMeta(0x31, 0x20, typeof(PlotBool), false, 0x00)]
         [FieldIndex(1)]
-        public Sdk.PointerRef Variable { get { return _Variable; } set { _Variable = value; } }
-        protected Sdk.PointerRef _Variable;
+        public PointerRef Variable { get { return _Variable; } set { _Variable = value; } }
+        protected PointerRef _Variable;
 
         #endregion
     }
@@ -663,8 +663,8 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-815740857), EbxFieldMeta(0x31, 0x20, typeof(PlotFloat), false, 0x00)]
         [FieldIndex(1)]
-        public Sdk.PointerRef Variable { get { return _Variable; } set { _Variable = value; } }
-        protected Sdk.PointerRef _Variable;
+        public PointerRef Variable { get { return _Variable; } set { _Variable = value; } }
+        protected PointerRef _Variable;
 
         #endregion
     }

@@ -22,7 +22,7 @@ namespace Sdk.Ebx
 		[Hash(979504129)]
 		[EbxFieldMeta((ushort)68, (uint)32, typeof(CraniumDecalBase), true, (ushort)48)]
 		[FieldIndex(5)]
-		public System.Collections.Generic.List<Sdk.PointerRef> Decals
+		public System.Collections.Generic.List<PointerRef> Decals
 		{
 			get { return _Decals; }
 			set { _Decals = value; }
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
 		[Hash(685506139)]
 		[EbxFieldMeta((ushort)49, (uint)40, typeof(CraniumDecalCategoryId), false, (ushort)0)]
 		[FieldIndex(1)]
-		public Sdk.PointerRef DecalCategoryId
+		public PointerRef DecalCategoryId
 		{
 			get { return _DecalCategoryId; }
 			set { _DecalCategoryId = value; }
@@ -72,8 +72,8 @@ namespace Sdk.Ebx
 		/// Initialized empty so a new category can be filled without a null check. The setter still
 		/// accepts null, after which the getter returns null.
 		/// </summary>
-		protected System.Collections.Generic.List<Sdk.PointerRef> _Decals = new System.Collections.Generic.List<Sdk.PointerRef>();
-		protected Sdk.PointerRef _DecalCategoryId;
+		protected System.Collections.Generic.List<PointerRef> _Decals = new System.Collections.Generic.List<PointerRef>();
+		protected PointerRef _DecalCategoryId;
 		protected CString _CategoryName;
 		protected CraniumAdjustmentLevels _Levels = new CraniumAdjustmentLevels();
 		protected CraniumAdjustmentHSL _HSL = new CraniumAdjustmentHSL();
@@ -294,7 +294,7 @@ namespace Sdk.Ebx
 		[Hash(987201808)]
 		[EbxFieldMeta((ushort)68, (uint)56, typeof(CraniumColorPreset), true, (ushort)48)]
 		[FieldIndex(8)]
-		public System.Collections.Generic.List<Sdk.PointerRef> ColorPresets
+		public System.Collections.Generic.List<PointerRef> ColorPresets
 		{
 			get { return _ColorPresets; }
 			set { _ColorPresets = value; }
@@ -312,7 +312,7 @@ namespace Sdk.Ebx
 		[Hash(188038525)]
 		[EbxFieldMeta((ushort)68, (uint)72, typeof(CraniumSurfacePack), true, (ushort)48)]
 		[FieldIndex(13)]
-		public System.Collections.Generic.List<Sdk.PointerRef> SurfacePacks
+		public System.Collections.Generic.List<PointerRef> SurfacePacks
 		{
 			get { return _SurfacePacks; }
 			set { _SurfacePacks = value; }
@@ -325,7 +325,7 @@ namespace Sdk.Ebx
 		[Hash(133765313)]
 		[EbxFieldMeta((ushort)49, (uint)32, typeof(CraniumPresetId), false, (ushort)0)]
 		[FieldIndex(1)]
-		public Sdk.PointerRef PresetId
+		public PointerRef PresetId
 		{
 			get { return _PresetId; }
 			set { _PresetId = value; }
@@ -343,7 +343,7 @@ namespace Sdk.Ebx
 		[Hash(-501178714)]
 		[EbxFieldMeta((ushort)49, (uint)80, null, false, (ushort)0)]
 		[FieldIndex(12)]
-		public Sdk.PointerRef Accessory
+		public PointerRef Accessory
 		{
 			get { return _Accessory; }
 			set { _Accessory = value; }
@@ -361,7 +361,7 @@ namespace Sdk.Ebx
 		[Hash(-399349731)]
 		[EbxFieldMeta((ushort)49, (uint)96, typeof(CraniumHair), false, (ushort)0)]
 		[FieldIndex(11)]
-		public Sdk.PointerRef Hair
+		public PointerRef Hair
 		{
 			get { return _Hair; }
 			set { _Hair = value; }
@@ -379,7 +379,7 @@ namespace Sdk.Ebx
 		[Hash(979504129)]
 		[EbxFieldMeta((ushort)68, (uint)112, typeof(CraniumDecalPresetInfo), true, (ushort)48)]
 		[FieldIndex(9)]
-		public System.Collections.Generic.List<Sdk.PointerRef> Decals
+		public System.Collections.Generic.List<PointerRef> Decals
 		{
 			get { return _Decals; }
 			set { _Decals = value; }
@@ -420,16 +420,16 @@ namespace Sdk.Ebx
 		}
 
 		protected System.Collections.Generic.List<CString> _Tags = new System.Collections.Generic.List<CString>();
-		protected System.Collections.Generic.List<Sdk.PointerRef> _ColorPresets = new System.Collections.Generic.List<Sdk.PointerRef>();
+		protected System.Collections.Generic.List<PointerRef> _ColorPresets = new System.Collections.Generic.List<PointerRef>();
 		protected System.Collections.Generic.List<CString> _GameModeTags = new System.Collections.Generic.List<CString>();
-		protected System.Collections.Generic.List<Sdk.PointerRef> _SurfacePacks = new System.Collections.Generic.List<Sdk.PointerRef>();
-		protected Sdk.PointerRef _PresetId;
+		protected System.Collections.Generic.List<PointerRef> _SurfacePacks = new System.Collections.Generic.List<PointerRef>();
+		protected PointerRef _PresetId;
 		protected CString _AssetName;
-		protected Sdk.PointerRef _Accessory;
+		protected PointerRef _Accessory;
 		protected CString _PresetSlotName;
-		protected Sdk.PointerRef _Hair;
+		protected PointerRef _Hair;
 		protected System.Collections.Generic.List<CraniumShapeBlendPair> _Blends = new System.Collections.Generic.List<CraniumShapeBlendPair>();
-		protected System.Collections.Generic.List<Sdk.PointerRef> _Decals = new System.Collections.Generic.List<Sdk.PointerRef>();
+		protected System.Collections.Generic.List<PointerRef> _Decals = new System.Collections.Generic.List<PointerRef>();
 		protected CraniumPresetConfigurationType _ConfigType;
 		protected int _AuxillaryID;
 		protected bool _IsNone;
@@ -531,7 +531,7 @@ namespace Sdk.Ebx
 		[Hash(133765313)]
 		[EbxFieldMeta((ushort)49, (uint)64, typeof(CraniumUniqueId), false, (ushort)0)]
 		[FieldIndex(1)]
-		public Sdk.PointerRef PresetId
+		public PointerRef PresetId
 		{
 			get { return _PresetId; }
 			set { _PresetId = value; }
@@ -540,7 +540,7 @@ namespace Sdk.Ebx
 		[Hash(416524717)]
 		[EbxFieldMeta((ushort)49, (uint)72, typeof(TextureBaseAsset), false, (ushort)0)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef IconTexture
+		public PointerRef IconTexture
 		{
 			get { return _IconTexture; }
 			set { _IconTexture = value; }
@@ -552,8 +552,8 @@ namespace Sdk.Ebx
 		/// first assigning the info.
 		/// </summary>
 		protected CraniumPresetLocalizationInfo _LocalizationInfo = new CraniumPresetLocalizationInfo();
-		protected Sdk.PointerRef _PresetId;
-		protected Sdk.PointerRef _IconTexture;
+		protected PointerRef _PresetId;
+		protected PointerRef _IconTexture;
 	}
 
 

@@ -4,22 +4,22 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballDownsPlayedPerPlayer.
-    [global::EbxClassMetaAttribute(49, 8, 24, "FootballShared")]
-    [global::GuidAttribute("fefafd07-27ea-21b4-ab64-ef3fe69ce341")]
-    [global::HashAttribute(-1239156084)]
+    [EbxClassMetaAttribute(49, 8, 24, "FootballShared")]
+    [GuidAttribute("fefafd07-27ea-21b4-ab64-ef3fe69ce341")]
+    [HashAttribute(-1239156084)]
     public class FootballDownsPlayedPerPlayer : Asset
     {
         /// <summary>
         /// Both lists use the same element type and flags, differing only in offset (32 vs 40,
         /// eight bytes apart) and field index. Swapping the offsets would swap home and away data.
         /// </summary>
-        [global::HashAttribute(-607382778)][global::EbxFieldMetaAttribute(68, 32, typeof(FootballPlayerDowns), true, 0x4022)][global::FieldIndexAttribute(1)]
+        [HashAttribute(-607382778)][EbxFieldMetaAttribute(68, 32, typeof(FootballPlayerDowns), true, 0x4022)][FieldIndexAttribute(1)]
         public System.Collections.Generic.List<FootballPlayerDowns> HomePlayerDowns
         {
             get { return _HomePlayerDowns; }
             set { _HomePlayerDowns = value; }
         }
-        [global::HashAttribute(1380051506)][global::EbxFieldMetaAttribute(68, 40, typeof(FootballPlayerDowns), true, 0x4022)][global::FieldIndexAttribute(2)]
+        [HashAttribute(1380051506)][EbxFieldMetaAttribute(68, 40, typeof(FootballPlayerDowns), true, 0x4022)][FieldIndexAttribute(2)]
         public System.Collections.Generic.List<FootballPlayerDowns> AwayPlayerDowns
         {
             get { return _AwayPlayerDowns; }
@@ -40,9 +40,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballDSubControlEntity.
-    [global::EbxClassMetaAttribute(49, 4, 0, "Football")]
-    [global::GuidAttribute("ba6889a1-3e23-35bb-238e-e9f1866f6075")]
-    [global::HashAttribute(1885673594)]
+    [EbxClassMetaAttribute(49, 4, 0, "Football")]
+    [GuidAttribute("ba6889a1-3e23-35bb-238e-e9f1866f6075")]
+    [HashAttribute(1885673594)]
     public class FootballDSubControlEntity : Entity
     {
     }
@@ -52,9 +52,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballEnlightenSettingsControlEntity.
-    [global::EbxClassMetaAttribute(49, 4, 0, "FootballRendering")]
-    [global::GuidAttribute("2e987025-98c0-57b6-35af-00954161f7b1")]
-    [global::HashAttribute(1679301542)]
+    [EbxClassMetaAttribute(49, 4, 0, "FootballRendering")]
+    [GuidAttribute("2e987025-98c0-57b6-35af-00954161f7b1")]
+    [HashAttribute(1679301542)]
     public class FootballEnlightenSettingsControlEntity : Entity
     {
     }
@@ -64,9 +64,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballEntitlementCheck.
-    [global::EbxClassMetaAttribute(49, 4, 0, "Football")]
-    [global::GuidAttribute("e2199c99-7093-7268-3e63-2a9ae6aeded9")]
-    [global::HashAttribute(-233687404)]
+    [EbxClassMetaAttribute(49, 4, 0, "Football")]
+    [GuidAttribute("e2199c99-7093-7268-3e63-2a9ae6aeded9")]
+    [HashAttribute(-233687404)]
     public class FootballEntitlementCheck : Entity
     {
     }
@@ -76,9 +76,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballEntitlementCheckData.
-    [global::EbxClassMetaAttribute(49, 8, 24, "FootballShared")]
-    [global::GuidAttribute("48c9ffa1-c4c6-345d-074f-6ae64b13dce3")]
-    [global::HashAttribute(1060268486)]
+    [EbxClassMetaAttribute(49, 8, 24, "FootballShared")]
+    [GuidAttribute("48c9ffa1-c4c6-345d-074f-6ae64b13dce3")]
+    [HashAttribute(1060268486)]
     public class FootballEntitlementCheckData : EntityData
     {
         /// <summary>
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
         /// digits.
         /// </summary>
         protected CString _EntitlementUniqueIdHex;
-        [global::HashAttribute(1088173783)][global::EbxFieldMetaAttribute(8307, 32 )][global::FieldIndexAttribute(1)]
+        [HashAttribute(1088173783)][EbxFieldMetaAttribute(8307, 32 )][FieldIndexAttribute(1)]
         public CString EntitlementUniqueIdHex
         {
             get { return _EntitlementUniqueIdHex; }
@@ -100,9 +100,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballFloatProviderEntity.
-    [global::EbxClassMetaAttribute(49, 4, 0, "FootballDataProviders")]
-    [global::GuidAttribute("c0ba98f7-8f3a-5f66-e248-485b70cc7766")]
-    [global::HashAttribute(1265847557)]
+    [EbxClassMetaAttribute(49, 4, 0, "FootballDataProviders")]
+    [GuidAttribute("c0ba98f7-8f3a-5f66-e248-485b70cc7766")]
+    [HashAttribute(1265847557)]
     public class FootballFloatProviderEntity : FootballDataProviderEntity
     {
     }
@@ -112,9 +112,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballFranchiseCAPPlayerStyleMessage.
-    [global::EbxClassMetaAttribute(0x4022, 8, 0, "FootballShared")]
-    [global::GuidAttribute("4dfce674-59b6-d63f-b2f2-7862d40281a6")]
-    [global::HashAttribute(1694107183)]
+    [EbxClassMetaAttribute(0x4022, 8, 0, "FootballShared")]
+    [GuidAttribute("4dfce674-59b6-d63f-b2f2-7862d40281a6")]
+    [HashAttribute(1694107183)]
     public class FootballFranchiseCAPPlayerStyleMessage
     {
     }
@@ -124,9 +124,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballFranchiseDsubAlreadyUnloadedMessage.
-    [global::EbxClassMetaAttribute(0x4022, 8, 0, "FootballShared")]
-    [global::GuidAttribute("8eecab6f-4e3e-fdae-85b5-d4c9417f6bad")]
-    [global::HashAttribute(45239464)]
+    [EbxClassMetaAttribute(0x4022, 8, 0, "FootballShared")]
+    [GuidAttribute("8eecab6f-4e3e-fdae-85b5-d4c9417f6bad")]
+    [HashAttribute(45239464)]
     public class FootballFranchiseDsubAlreadyUnloadedMessage
     {
     }
@@ -136,9 +136,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballFranchiseLoadDsubMessage.
-    [global::EbxClassMetaAttribute(0x4022, 8, 0, "FootballShared")]
-    [global::GuidAttribute("7a88807b-2eed-5256-538e-5281355b1019")]
-    [global::HashAttribute(1502112655)]
+    [EbxClassMetaAttribute(0x4022, 8, 0, "FootballShared")]
+    [GuidAttribute("7a88807b-2eed-5256-538e-5281355b1019")]
+    [HashAttribute(1502112655)]
     public class FootballFranchiseLoadDsubMessage
     {
     }
@@ -148,9 +148,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballFranchiseModelAlreadyLoadedMessage.
-    [global::EbxClassMetaAttribute(0x4022, 8, 0, "FootballShared")]
-    [global::GuidAttribute("e481b7d9-f6b7-8c33-bc53-073c6cf0e381")]
-    [global::HashAttribute(872325951)]
+    [EbxClassMetaAttribute(0x4022, 8, 0, "FootballShared")]
+    [GuidAttribute("e481b7d9-f6b7-8c33-bc53-073c6cf0e381")]
+    [HashAttribute(872325951)]
     public class FootballFranchiseModelAlreadyLoadedMessage
     {
     }
@@ -160,9 +160,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballFranchiseMyFranchiseDataMessage.
-    [global::EbxClassMetaAttribute(0x4022, 8, 0, "FootballShared")]
-    [global::GuidAttribute("8d5e1969-fc2d-fc08-9110-601d099a0e52")]
-    [global::HashAttribute(74676120)]
+    [EbxClassMetaAttribute(0x4022, 8, 0, "FootballShared")]
+    [GuidAttribute("8d5e1969-fc2d-fc08-9110-601d099a0e52")]
+    [HashAttribute(74676120)]
     public class FootballFranchiseMyFranchiseDataMessage
     {
     }
@@ -172,9 +172,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballFranchisePlayerTypeMessage.
-    [global::EbxClassMetaAttribute(0x4022, 8, 0, "FootballShared")]
-    [global::GuidAttribute("4080f5cd-8e95-40a2-7906-6d8b594d2bd3")]
-    [global::HashAttribute(1560838951)]
+    [EbxClassMetaAttribute(0x4022, 8, 0, "FootballShared")]
+    [GuidAttribute("4080f5cd-8e95-40a2-7906-6d8b594d2bd3")]
+    [HashAttribute(1560838951)]
     public class FootballFranchisePlayerTypeMessage
     {
     }
@@ -184,9 +184,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballFranchiseUnloadDsubMessage.
-    [global::EbxClassMetaAttribute(0x4022, 8, 0, "FootballShared")]
-    [global::GuidAttribute("eebc7ce8-7b8a-a21e-5561-bccc6ac50687")]
-    [global::HashAttribute(-264415389)]
+    [EbxClassMetaAttribute(0x4022, 8, 0, "FootballShared")]
+    [GuidAttribute("eebc7ce8-7b8a-a21e-5561-bccc6ac50687")]
+    [HashAttribute(-264415389)]
     public class FootballFranchiseUnloadDsubMessage
     {
     }
@@ -196,9 +196,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballGameClockControl.
-    [global::EbxClassMetaAttribute(49, 4, 0, "Football")]
-    [global::GuidAttribute("0a45bd1b-a68d-e9b2-2529-b2d8ed3faa4a")]
-    [global::HashAttribute(-2130147554)]
+    [EbxClassMetaAttribute(49, 4, 0, "Football")]
+    [GuidAttribute("0a45bd1b-a68d-e9b2-2529-b2d8ed3faa4a")]
+    [HashAttribute(-2130147554)]
     public class FootballGameClockControl : Entity
     {
     }
@@ -208,9 +208,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballGameModeFixGen5ModeMsgMessage.
-    [global::EbxClassMetaAttribute(0x4022, 8, 0, "FootballShared")]
-    [global::GuidAttribute("d8281600-2403-ec1c-2afa-e8efec1490f9")]
-    [global::HashAttribute(1175774129)]
+    [EbxClassMetaAttribute(0x4022, 8, 0, "FootballShared")]
+    [GuidAttribute("d8281600-2403-ec1c-2afa-e8efec1490f9")]
+    [HashAttribute(1175774129)]
     public class FootballGameModeFixGen5ModeMsgMessage
     {
     }
@@ -220,9 +220,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballGameModeStoryModeMsgMessage.
-    [global::EbxClassMetaAttribute(0x4022, 8, 0, "FootballShared")]
-    [global::GuidAttribute("948620b1-0e0c-6c93-2654-5d16f379dad1")]
-    [global::HashAttribute(-1415630913)]
+    [EbxClassMetaAttribute(0x4022, 8, 0, "FootballShared")]
+    [GuidAttribute("948620b1-0e0c-6c93-2654-5d16f379dad1")]
+    [HashAttribute(-1415630913)]
     public class FootballGameModeStoryModeMsgMessage
     {
     }
@@ -232,9 +232,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballGameModifierProcessing.
-    [global::EbxClassMetaAttribute(49, 4, 0, "Football")]
-    [global::GuidAttribute("12164c59-a724-23d4-b020-db7095f8c21e")]
-    [global::HashAttribute(963569441)]
+    [EbxClassMetaAttribute(49, 4, 0, "Football")]
+    [GuidAttribute("12164c59-a724-23d4-b020-db7095f8c21e")]
+    [HashAttribute(963569441)]
     public class FootballGameModifierProcessing : Entity
     {
     }
@@ -244,9 +244,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballGameModifierSelection.
-    [global::EbxClassMetaAttribute(49, 4, 0, "Football")]
-    [global::GuidAttribute("90846717-1851-378e-81c2-a01d6ead7644")]
-    [global::HashAttribute(-754571352)]
+    [EbxClassMetaAttribute(49, 4, 0, "Football")]
+    [GuidAttribute("90846717-1851-378e-81c2-a01d6ead7644")]
+    [HashAttribute(-754571352)]
     public class FootballGameModifierSelection : Entity
     {
     }
@@ -256,9 +256,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballGameplayEntity.
-    [global::EbxClassMetaAttribute(49, 4, 0, "Football")]
-    [global::GuidAttribute("57867b8b-fdfb-ef5a-b35e-861a2bff1971")]
-    [global::HashAttribute(-1609712941)]
+    [EbxClassMetaAttribute(49, 4, 0, "Football")]
+    [GuidAttribute("57867b8b-fdfb-ef5a-b35e-861a2bff1971")]
+    [HashAttribute(-1609712941)]
     public class FootballGameplayEntity : Entity
     {
     }
@@ -268,9 +268,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballGameplayInterfaceEntity.
-    [global::EbxClassMetaAttribute(49, 4, 0, "FootballGameplay")]
-    [global::GuidAttribute("e823d001-13f8-3d17-ed2f-ff50d351b659")]
-    [global::HashAttribute(906116479)]
+    [EbxClassMetaAttribute(49, 4, 0, "FootballGameplay")]
+    [GuidAttribute("e823d001-13f8-3d17-ed2f-ff50d351b659")]
+    [HashAttribute(906116479)]
     public class FootballGameplayInterfaceEntity : Entity
     {
     }
@@ -280,9 +280,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballGameplayStylesEntity.
-    [global::EbxClassMetaAttribute(49, 4, 0, "Football")]
-    [global::GuidAttribute("0aa5c6bc-122e-e5a5-f5a8-ced30b9e2a4c")]
-    [global::HashAttribute(1769628924)]
+    [EbxClassMetaAttribute(49, 4, 0, "Football")]
+    [GuidAttribute("0aa5c6bc-122e-e5a5-f5a8-ced30b9e2a4c")]
+    [HashAttribute(1769628924)]
     public class FootballGameplayStylesEntity : Entity
     {
     }
@@ -292,9 +292,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballGoalpostHub.
-    [global::EbxClassMetaAttribute(49, 4, 0, "FootballMatchLife")]
-    [global::GuidAttribute("eae70b68-a258-6e7b-728e-ad59188465bf")]
-    [global::HashAttribute(-192419100)]
+    [EbxClassMetaAttribute(49, 4, 0, "FootballMatchLife")]
+    [GuidAttribute("eae70b68-a258-6e7b-728e-ad59188465bf")]
+    [HashAttribute(-192419100)]
     public class FootballGoalpostHub : Entity
     {
     }
@@ -304,9 +304,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballGridIronAward.
-    [global::EbxClassMetaAttribute(49, 4, 0, "Football")]
-    [global::GuidAttribute("a5340ba9-bac0-3e70-d047-708797596611")]
-    [global::HashAttribute(1926471111)]
+    [EbxClassMetaAttribute(49, 4, 0, "Football")]
+    [GuidAttribute("a5340ba9-bac0-3e70-d047-708797596611")]
+    [HashAttribute(1926471111)]
     public class FootballGridIronAward : Entity
     {
     }
@@ -316,9 +316,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballGridIronAwardCheck.
-    [global::EbxClassMetaAttribute(49, 4, 0, "Football")]
-    [global::GuidAttribute("06e54548-50c8-ba74-144c-a8b7d0522ebf")]
-    [global::HashAttribute(-796723126)]
+    [EbxClassMetaAttribute(49, 4, 0, "Football")]
+    [GuidAttribute("06e54548-50c8-ba74-144c-a8b7d0522ebf")]
+    [HashAttribute(-796723126)]
     public class FootballGridIronAwardCheck : Entity
     {
     }
@@ -328,9 +328,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballGridIronAwardCheckData.
-    [global::EbxClassMetaAttribute(49, 8, 24, "FootballShared")]
-    [global::GuidAttribute("6731ef41-d139-31be-bc1d-69c22ab624bf")]
-    [global::HashAttribute(699081134)]
+    [EbxClassMetaAttribute(49, 8, 24, "FootballShared")]
+    [GuidAttribute("6731ef41-d139-31be-bc1d-69c22ab624bf")]
+    [HashAttribute(699081134)]
     public class FootballGridIronAwardCheckData : EntityData
     {
         /// <summary>
@@ -339,13 +339,13 @@ namespace Sdk.Ebx
         /// </summary>
         protected bool _ShouldMarkAllAsViewed;
         protected bool _ShouldCheckServer;
-        [global::HashAttribute(-765366668)][global::EbxFieldMetaAttribute(24739, 32 )][global::FieldIndexAttribute(1)]
+        [HashAttribute(-765366668)][EbxFieldMetaAttribute(24739, 32 )][FieldIndexAttribute(1)]
         public bool ShouldMarkAllAsViewed
         {
             get { return _ShouldMarkAllAsViewed; }
             set { _ShouldMarkAllAsViewed = value; }
         }
-        [global::HashAttribute(1572430312)][global::EbxFieldMetaAttribute(24739, 33 )][global::FieldIndexAttribute(2)]
+        [HashAttribute(1572430312)][EbxFieldMetaAttribute(24739, 33 )][FieldIndexAttribute(2)]
         public bool ShouldCheckServer
         {
             get { return _ShouldCheckServer; }
@@ -359,9 +359,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballGridIronAwardData.
-    [global::EbxClassMetaAttribute(49, 8, 24, "FootballShared")]
-    [global::GuidAttribute("71ff0998-5c57-3b2a-baf6-a5fbeba3cc70")]
-    [global::HashAttribute(229334965)]
+    [EbxClassMetaAttribute(49, 8, 24, "FootballShared")]
+    [GuidAttribute("71ff0998-5c57-3b2a-baf6-a5fbeba3cc70")]
+    [HashAttribute(229334965)]
     public class FootballGridIronAwardData : EntityData
     {
         /// <summary>
@@ -369,7 +369,7 @@ namespace Sdk.Ebx
         /// enum's underlying size has to match what that code expects.
         /// </summary>
         protected Sdk.Ebx.AwardType _Award;
-        [global::HashAttribute(98402647)][global::EbxFieldMetaAttribute(24709, 32 )][global::FieldIndexAttribute(1)]
+        [HashAttribute(98402647)][EbxFieldMetaAttribute(24709, 32 )][FieldIndexAttribute(1)]
         public Sdk.Ebx.AwardType Award
         {
             get { return _Award; }
@@ -383,16 +383,16 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballHeadDataArray.
-    [global::EbxClassMetaAttribute(49, 8, 24, "FootballMatchLifeShared")]
-    [global::GuidAttribute("4e2132a3-34d7-01ef-4ed7-20a0921e084c")]
-    [global::HashAttribute(-465907153)]
+    [EbxClassMetaAttribute(49, 8, 24, "FootballMatchLifeShared")]
+    [GuidAttribute("4e2132a3-34d7-01ef-4ed7-20a0921e084c")]
+    [HashAttribute(-465907153)]
     public class FootballHeadDataArray : Asset
     {
         /// <summary>
         /// The attribute names FootballPlayerConstData as the element type, but the list holds
         /// PointerRef, so each entry is a reference to such an object, not the object inline.
         /// </summary>
-        [global::HashAttribute(-59427688)][global::EbxFieldMetaAttribute(68, 32, typeof(FootballPlayerConstData), true, 0x31)][global::FieldIndexAttribute(1)]
+        [HashAttribute(-59427688)][EbxFieldMetaAttribute(68, 32, typeof(FootballPlayerConstData), true, 0x31)][FieldIndexAttribute(1)]
         public System.Collections.Generic.List<PointerRef> Items
         {
             get { return _Items; }
@@ -410,9 +410,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballHotSpotData.
-    [global::EbxClassMetaAttribute(49, 16, 64, "FootballShared")]
-    [global::GuidAttribute("de84dc6c-5c82-3643-da15-a1185fdb0e60")]
-    [global::HashAttribute(-636352261)]
+    [EbxClassMetaAttribute(49, 16, 64, "FootballShared")]
+    [GuidAttribute("de84dc6c-5c82-3643-da15-a1185fdb0e60")]
+    [HashAttribute(-636352261)]
     public class FootballHotSpotData : DataContainer
     {
         protected CString __id;
@@ -425,8 +425,8 @@ namespace Sdk.Ebx
         /// fields; the getter can differ from what was stored because it falls back to a derived
         /// name.
         /// </summary>
-        [global::IsTransientAttribute][global::DisplayNameAttribute("Id")][global::CategoryAttribute("Annotations")][global::EbxFieldMetaAttribute(8310, 8)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute][DisplayNameAttribute("Id")][CategoryAttribute("Annotations")][EbxFieldMetaAttribute(8310, 8)]
+        [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
                 return GetId();
@@ -442,7 +442,7 @@ namespace Sdk.Ebx
         /// 6). The index, hash and offset identify each field, so reordering the properties changes
         /// nothing, but changing any attribute value breaks the match with stored data.
         /// </summary>
-        [global::HashAttribute(488251668)][global::EbxFieldMetaAttribute(26658, 24 )][global::FieldIndexAttribute(6)]
+        [HashAttribute(488251668)][EbxFieldMetaAttribute(26658, 24 )][FieldIndexAttribute(6)]
         public Vec2 UIResolution
         {
             get { return _UIResolution; }
@@ -453,31 +453,31 @@ namespace Sdk.Ebx
         /// size with 16-byte alignment declared on the class. The Vec3 at 32 reaches up to 48,
         /// where GameResolution begins.
         /// </summary>
-        [global::HashAttribute(-1657632207)][global::EbxFieldMetaAttribute(26658, 32 )][global::FieldIndexAttribute(0)]
+        [HashAttribute(-1657632207)][EbxFieldMetaAttribute(26658, 32 )][FieldIndexAttribute(0)]
         public Vec3 FieldPosition
         {
             get { return _FieldPosition; }
             set { _FieldPosition = value; }
         }
-        [global::HashAttribute(-210422896)][global::EbxFieldMetaAttribute(26658, 48 )][global::FieldIndexAttribute(7)]
+        [HashAttribute(-210422896)][EbxFieldMetaAttribute(26658, 48 )][FieldIndexAttribute(7)]
         public Vec2 GameResolution
         {
             get { return _GameResolution; }
             set { _GameResolution = value; }
         }
-        [global::HashAttribute(-340513776)][global::EbxFieldMetaAttribute(26658, 56 )][global::FieldIndexAttribute(1)]
+        [HashAttribute(-340513776)][EbxFieldMetaAttribute(26658, 56 )][FieldIndexAttribute(1)]
         public Vec2 Size
         {
             get { return _Size; }
             set { _Size = value; }
         }
-        [global::HashAttribute(-1781880427)][global::EbxFieldMetaAttribute(24709, 64 )][global::FieldIndexAttribute(5)]
+        [HashAttribute(-1781880427)][EbxFieldMetaAttribute(24709, 64 )][FieldIndexAttribute(5)]
         public Sdk.Ebx.HotSpotShape Shape
         {
             get { return _Shape; }
             set { _Shape = value; }
         }
-        [global::HashAttribute(-1478373529)][global::EbxFieldMetaAttribute(24709, 68 )][global::FieldIndexAttribute(4)]
+        [HashAttribute(-1478373529)][EbxFieldMetaAttribute(24709, 68 )][FieldIndexAttribute(4)]
         public Sdk.Ebx.HotSpotVisualState VisualState
         {
             get { return _VisualState; }
@@ -487,13 +487,13 @@ namespace Sdk.Ebx
         /// Visible and Enabled are one-byte booleans at adjacent offsets 72 and 73. Widening either
         /// would overlap the other.
         /// </summary>
-        [global::HashAttribute(-997037432)][global::EbxFieldMetaAttribute(24739, 72 )][global::FieldIndexAttribute(3)]
+        [HashAttribute(-997037432)][EbxFieldMetaAttribute(24739, 72 )][FieldIndexAttribute(3)]
         public bool Visible
         {
             get { return _Visible; }
             set { _Visible = value; }
         }
-        [global::HashAttribute(1120599098)][global::EbxFieldMetaAttribute(24739, 73 )][global::FieldIndexAttribute(2)]
+        [HashAttribute(1120599098)][EbxFieldMetaAttribute(24739, 73 )][FieldIndexAttribute(2)]
         public bool Enabled
         {
             get { return _Enabled; }
@@ -540,9 +540,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballInGameConfigSelectEntity.
-    [global::EbxClassMetaAttribute(49, 4, 0, "Football")]
-    [global::GuidAttribute("2430ed65-87dc-2f93-b66e-8d4277027403")]
-    [global::HashAttribute(-9913032)]
+    [EbxClassMetaAttribute(49, 4, 0, "Football")]
+    [GuidAttribute("2430ed65-87dc-2f93-b66e-8d4277027403")]
+    [HashAttribute(-9913032)]
     public class FootballInGameConfigSelectEntity : Entity
     {
     }
@@ -552,9 +552,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballInGamePauseEntity.
-    [global::EbxClassMetaAttribute(49, 4, 0, "Football")]
-    [global::GuidAttribute("ee223bb2-4347-0e3e-043a-02ae37df2304")]
-    [global::HashAttribute(-1367910206)]
+    [EbxClassMetaAttribute(49, 4, 0, "Football")]
+    [GuidAttribute("ee223bb2-4347-0e3e-043a-02ae37df2304")]
+    [HashAttribute(-1367910206)]
     public class FootballInGamePauseEntity : Entity
     {
     }
@@ -564,9 +564,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballInGamePauseEntityData.
-    [global::EbxClassMetaAttribute(49, 8, 16, "FootballShared")]
-    [global::GuidAttribute("4d5d2738-a722-a8b7-e1d4-2d5e8a2e99f2")]
-    [global::HashAttribute(-1330373263)]
+    [EbxClassMetaAttribute(49, 8, 16, "FootballShared")]
+    [GuidAttribute("4d5d2738-a722-a8b7-e1d4-2d5e8a2e99f2")]
+    [HashAttribute(-1330373263)]
     public class FootballInGamePauseEntityData : EntityData
     {
     }
@@ -576,9 +576,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballInGameUIEntity.
-    [global::EbxClassMetaAttribute(49, 4, 0, "Football")]
-    [global::GuidAttribute("fa8d6a8b-1d3a-5ac8-d3f3-d088d35a5e2f")]
-    [global::HashAttribute(-15749980)]
+    [EbxClassMetaAttribute(49, 4, 0, "Football")]
+    [GuidAttribute("fa8d6a8b-1d3a-5ac8-d3f3-d088d35a5e2f")]
+    [HashAttribute(-15749980)]
     public class FootballInGameUIEntity : Entity
     {
     }
@@ -588,9 +588,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballIntegerProviderEntity.
-    [global::EbxClassMetaAttribute(49, 4, 0, "FootballDataProviders")]
-    [global::GuidAttribute("f76d0836-392c-17b5-63ca-ade8bdd7fbe0")]
-    [global::HashAttribute(-1123009599)]
+    [EbxClassMetaAttribute(49, 4, 0, "FootballDataProviders")]
+    [GuidAttribute("f76d0836-392c-17b5-63ca-ade8bdd7fbe0")]
+    [HashAttribute(-1123009599)]
     public class FootballIntegerProviderEntity : FootballDataProviderEntity
     {
     }
@@ -600,9 +600,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballInterfaceFactory.
-    [global::EbxClassMetaAttribute(49, 4, 0, "Football")]
-    [global::GuidAttribute("5fa581d7-2810-2c59-7e32-72ac1cd2b6f3")]
-    [global::HashAttribute(1473840279)]
+    [EbxClassMetaAttribute(49, 4, 0, "Football")]
+    [GuidAttribute("5fa581d7-2810-2c59-7e32-72ac1cd2b6f3")]
+    [HashAttribute(1473840279)]
     public class FootballInterfaceFactory : Entity
     {
     }
@@ -612,9 +612,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballKernelEntity.
-    [global::EbxClassMetaAttribute(49, 4, 0, "Football")]
-    [global::GuidAttribute("1a335194-5e6a-aa8e-2020-ee2cff13fc6c")]
-    [global::HashAttribute(-1290598923)]
+    [EbxClassMetaAttribute(49, 4, 0, "Football")]
+    [GuidAttribute("1a335194-5e6a-aa8e-2020-ee2cff13fc6c")]
+    [HashAttribute(-1290598923)]
     public class FootballKernelEntity : Entity
     {
     }
@@ -624,9 +624,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballKickArcHubEntity.
-    [global::EbxClassMetaAttribute(49, 4, 0, "Football")]
-    [global::GuidAttribute("4f82a17b-c4ea-0261-018a-e8e609ecaf52")]
-    [global::HashAttribute(-1175013722)]
+    [EbxClassMetaAttribute(49, 4, 0, "Football")]
+    [GuidAttribute("4f82a17b-c4ea-0261-018a-e8e609ecaf52")]
+    [HashAttribute(-1175013722)]
     public class FootballKickArcHubEntity : Entity
     {
     }
@@ -636,9 +636,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballKickingteeHub.
-    [global::EbxClassMetaAttribute(49, 4, 0, "FootballMatchLife")]
-    [global::GuidAttribute("76d6ec04-ebce-301a-6700-127cb4a1de99")]
-    [global::HashAttribute(2058634030)]
+    [EbxClassMetaAttribute(49, 4, 0, "FootballMatchLife")]
+    [GuidAttribute("76d6ec04-ebce-301a-6700-127cb4a1de99")]
+    [HashAttribute(2058634030)]
     public class FootballKickingteeHub : Entity
     {
     }
@@ -648,9 +648,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballLoadingStateEntity.
-    [global::EbxClassMetaAttribute(49, 4, 0, "Football")]
-    [global::GuidAttribute("a9c2e04e-8bdc-e50c-cbab-cc96ed0c1fae")]
-    [global::HashAttribute(868345625)]
+    [EbxClassMetaAttribute(49, 4, 0, "Football")]
+    [GuidAttribute("a9c2e04e-8bdc-e50c-cbab-cc96ed0c1fae")]
+    [HashAttribute(868345625)]
     public class FootballLoadingStateEntity : Entity
     {
     }
@@ -660,9 +660,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballLookupJerseyAdjustmentEntity.
-    [global::EbxClassMetaAttribute(49, 4, 0, "FootballRendering")]
-    [global::GuidAttribute("aacce797-fa33-5c6f-c627-5db8cf87d373")]
-    [global::HashAttribute(392619783)]
+    [EbxClassMetaAttribute(49, 4, 0, "FootballRendering")]
+    [GuidAttribute("aacce797-fa33-5c6f-c627-5db8cf87d373")]
+    [HashAttribute(392619783)]
     public class FootballLookupJerseyAdjustmentEntity : Entity
     {
     }
@@ -672,9 +672,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballLoop.
-    [global::EbxClassMetaAttribute(49, 4, 0, "FootballMatchLife")]
-    [global::GuidAttribute("defdfca2-d5e4-d0e1-6698-00c98ba2fb68")]
-    [global::HashAttribute(-565964006)]
+    [EbxClassMetaAttribute(49, 4, 0, "FootballMatchLife")]
+    [GuidAttribute("defdfca2-d5e4-d0e1-6698-00c98ba2fb68")]
+    [HashAttribute(-565964006)]
     public class FootballLoop : Entity
     {
     }
@@ -684,9 +684,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballLuaItemBuilderEntity.
-    [global::EbxClassMetaAttribute(49, 4, 0, "FootballRendering")]
-    [global::GuidAttribute("f85263a4-6002-8ceb-d1b0-75832b0d5e1f")]
-    [global::HashAttribute(1207883125)]
+    [EbxClassMetaAttribute(49, 4, 0, "FootballRendering")]
+    [GuidAttribute("f85263a4-6002-8ceb-d1b0-75832b0d5e1f")]
+    [HashAttribute(1207883125)]
     public class FootballLuaItemBuilderEntity : Entity
     {
     }
@@ -696,9 +696,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballLuaResult.
-    [global::EbxClassMetaAttribute(49, 8, 16, "FootballRenderingShared")]
-    [global::GuidAttribute("702ffb66-0f1f-52e6-978f-24de39b50d8f")]
-    [global::HashAttribute(-1599964759)]
+    [EbxClassMetaAttribute(49, 8, 16, "FootballRenderingShared")]
+    [GuidAttribute("702ffb66-0f1f-52e6-978f-24de39b50d8f")]
+    [HashAttribute(-1599964759)]
     public class FootballLuaResult : Asset
     {
     }
@@ -708,9 +708,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballLuaOutPlayerData.
-    [global::EbxClassMetaAttribute(49, 8, 16, "FootballRenderingShared")]
-    [global::GuidAttribute("e8707122-538f-3680-430e-aa71279cd5d6")]
-    [global::HashAttribute(315528546)]
+    [EbxClassMetaAttribute(49, 8, 16, "FootballRenderingShared")]
+    [GuidAttribute("e8707122-538f-3680-430e-aa71279cd5d6")]
+    [HashAttribute(315528546)]
     public class FootballLuaOutPlayerData : FootballLuaResult
     {
     }
@@ -720,9 +720,9 @@ namespace Sdk.Ebx
 {
     // Summary:
     //     Class FootballLuaSettings.
-    [global::EbxClassMetaAttribute(49, 8, 40, "FootballRenderingShared")]
-    [global::GuidAttribute("21bdd53d-d737-dcdc-24ac-b4287ef34226")]
-    [global::HashAttribute(-1431347544)]
+    [EbxClassMetaAttribute(49, 8, 40, "FootballRenderingShared")]
+    [GuidAttribute("21bdd53d-d737-dcdc-24ac-b4287ef34226")]
+    [HashAttribute(-1431347544)]
     public class FootballLuaSettings : SystemSettings
     {
         /// <summary>
@@ -736,13 +736,13 @@ namespace Sdk.Ebx
         protected Sdk.Ebx.FootballLuaExecutionContextTypes _ExecutionContextType;
         protected ushort _LuaChannelDebugType;
         protected bool _AllowLuaResourceLoad;
-        [global::HashAttribute(-1030252953)][global::EbxFieldMetaAttribute(8307, 32 )][global::FieldIndexAttribute(5)]
+        [HashAttribute(-1030252953)][EbxFieldMetaAttribute(8307, 32 )][FieldIndexAttribute(5)]
         public CString LuaChannelDebugName
         {
             get { return _LuaChannelDebugName; }
             set { _LuaChannelDebugName = value; }
         }
-        [global::HashAttribute(1828080163)][global::EbxFieldMetaAttribute(8307, 40 )][global::FieldIndexAttribute(1)]
+        [HashAttribute(1828080163)][EbxFieldMetaAttribute(8307, 40 )][FieldIndexAttribute(1)]
         public CString DefaultScript
         {
             get { return _DefaultScript; }
@@ -751,13 +751,13 @@ namespace Sdk.Ebx
         /// <summary>
         /// Stored as a signed 32-bit value. Nothing here rejects zero or negative counts.
         /// </summary>
-        [global::HashAttribute(-1637743478)][global::EbxFieldMetaAttribute(24819, 48 )][global::FieldIndexAttribute(2)]
+        [HashAttribute(-1637743478)][EbxFieldMetaAttribute(24819, 48 )][FieldIndexAttribute(2)]
         public int LuaContextCount
         {
             get { return _LuaContextCount; }
             set { _LuaContextCount = value; }
         }
-        [global::HashAttribute(994131994)][global::EbxFieldMetaAttribute(24709, 52 )][global::FieldIndexAttribute(4)]
+        [HashAttribute(994131994)][EbxFieldMetaAttribute(24709, 52 )][FieldIndexAttribute(4)]
         public Sdk.Ebx.FootballLuaExecutionContextTypes ExecutionContextType
         {
             get { return _ExecutionContextType; }
@@ -767,13 +767,13 @@ namespace Sdk.Ebx
         /// A 16-bit field at offset 56, directly followed by the bool at 58. A wider type would run
         /// into that byte.
         /// </summary>
-        [global::HashAttribute(1737050794)][global::EbxFieldMetaAttribute(24803, 56 )][global::FieldIndexAttribute(6)]
+        [HashAttribute(1737050794)][EbxFieldMetaAttribute(24803, 56 )][FieldIndexAttribute(6)]
         public ushort LuaChannelDebugType
         {
             get { return _LuaChannelDebugType; }
             set { _LuaChannelDebugType = value; }
         }
-        [global::HashAttribute(-442177863)][global::EbxFieldMetaAttribute(24739, 58 )][global::FieldIndexAttribute(3)]
+        [HashAttribute(-442177863)][EbxFieldMetaAttribute(24739, 58 )][FieldIndexAttribute(3)]
         public bool AllowLuaResourceLoad
         {
             get { return _AllowLuaResourceLoad; }

@@ -5,30 +5,30 @@ namespace Sdk.Ebx {
     /// Types with no fields still carry their class metadata, guid and hash, so the reader can
     /// identify and create them even though there is nothing to copy.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "MuseSystem")]
-    [global::GuidAttribute("62ac2053-1391-4199-1ac5-88ac2cf6dfea")]
-    [global::HashAttribute(-93703213)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "MuseSystem")]
+    [GuidAttribute("62ac2053-1391-4199-1ac5-88ac2cf6dfea")]
+    [HashAttribute(-93703213)]
     public class GameDataPluginEntity : IGameDataPlugin
     {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "MuseSystemShared")]
-    [global::GuidAttribute("bb58fc6b-8b75-1499-3149-d6399420f706")]
-    [global::HashAttribute(-560389105)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "MuseSystemShared")]
+    [GuidAttribute("bb58fc6b-8b75-1499-3149-d6399420f706")]
+    [HashAttribute(-560389105)]
     public class IGameDataPluginData : IMuseSystemPluginData
     {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "MuseSystemShared")]
-    [global::GuidAttribute("3f393a67-8849-19aa-9872-2890388e3653")]
-    [global::HashAttribute(987678530)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "MuseSystemShared")]
+    [GuidAttribute("3f393a67-8849-19aa-9872-2890388e3653")]
+    [HashAttribute(987678530)]
     public class GameDataPluginEntityData : IGameDataPluginData
     {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
-    [global::GuidAttribute("add4aea5-8d7c-b36d-f88b-fe4638f95b27")]
-    [global::HashAttribute(174232205)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
+    [GuidAttribute("add4aea5-8d7c-b36d-f88b-fe4638f95b27")]
+    [HashAttribute(174232205)]
     public class GameModeManagerEntity : Entity
     {
     }
@@ -37,17 +37,17 @@ namespace Sdk.Ebx {
     /// Compared by value through Equals and GetHashCode below, unlike the entity classes here that
     /// derive from DataContainer or EntityData.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballShared")]
-    [global::GuidAttribute("9a9151f3-c420-ab20-c42a-ba1fbef1f138")]
-    [global::HashAttribute(-1127533321)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballShared")]
+    [GuidAttribute("9a9151f3-c420-ab20-c42a-ba1fbef1f138")]
+    [HashAttribute(-1127533321)]
     public class GameModifierData
     {
-        protected global::Sdk.PointerRef _ModifierLogic;
+        protected PointerRef _ModifierLogic;
 
-        [global::HashAttribute(577902319)]
-        [global::EbxFieldMetaAttribute((ushort)49, 0u, typeof(Blueprint), false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
-        public global::Sdk.PointerRef ModifierLogic {
+        [HashAttribute(577902319)]
+        [EbxFieldMetaAttribute((ushort)49, 0u, typeof(Blueprint), false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public PointerRef ModifierLogic {
             get {
                 return this._ModifierLogic;
             }
@@ -97,9 +97,9 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
-    [global::GuidAttribute("63bf08fa-0626-3604-be86-d54eb9bd9f64")]
-    [global::HashAttribute(-875563583)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+    [GuidAttribute("63bf08fa-0626-3604-be86-d54eb9bd9f64")]
+    [HashAttribute(-875563583)]
     public class GameModifierMomentumChange : DataContainer
     {
         protected CString __id;
@@ -107,11 +107,11 @@ namespace Sdk.Ebx {
         protected GameModifierTier _Tier;
         protected bool _IsActivating;
 
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
         public new CString __Id {
             get {
                 return this.GetId();
@@ -121,9 +121,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(635778985)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 24u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(635778985)]
+        [EbxFieldMetaAttribute((ushort)24819, 24u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int TeamSide {
             get {
                 return this._TeamSide;
@@ -133,9 +133,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1520143682)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 28u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1520143682)]
+        [EbxFieldMetaAttribute((ushort)24709, 28u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public GameModifierTier Tier {
             get {
                 return this._Tier;
@@ -145,9 +145,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(183858000)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(183858000)]
+        [EbxFieldMetaAttribute((ushort)24739, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public bool IsActivating {
             get {
                 return this._IsActivating;
@@ -166,8 +166,8 @@ namespace Sdk.Ebx {
                 // "FootballShared.GameModifierMomentumChange"; a subclass gets its own type name
                 // and its own metadata namespace, because GetType() is used rather than this
                 // class.
-                if (global::GlobalAttributes.DisplayModuleInClassId == true) {
-                    global::EbxClassMetaAttribute classMeta = this.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                if (GlobalAttributes.DisplayModuleInClassId == true) {
+                    EbxClassMetaAttribute classMeta = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // A missing attribute or an empty namespace falls back to the bare type name
                     // rather than producing a leading dot.
                     if (classMeta != null && classMeta.Namespace != "") {
@@ -184,31 +184,31 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
-    [global::GuidAttribute("483bc21d-8738-4eb7-ee05-f86640b96e6a")]
-    [global::HashAttribute(-159443717)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
+    [GuidAttribute("483bc21d-8738-4eb7-ee05-f86640b96e6a")]
+    [HashAttribute(-159443717)]
     public class GameModifierOutput : Entity
     {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
-    [global::GuidAttribute("eef89154-1edc-4e13-aa16-dd7a81148d11")]
-    [global::HashAttribute(1966694090)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
+    [GuidAttribute("eef89154-1edc-4e13-aa16-dd7a81148d11")]
+    [HashAttribute(1966694090)]
     public class GameModifierOutputData : EntityData
     {
-        protected global::Sdk.PointerRef _Modifier;
+        protected PointerRef _Modifier;
         protected float _Weight;
         protected GameModifierTier _Tier;
         /// <summary>
         /// Starts as an empty list so a freshly constructed object can be appended to without a
         /// null check; the setter, however, stores whatever it is given, including null.
         /// </summary>
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _OutputItems = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _OutputItems = new global::System.Collections.Generic.List<PointerRef>();
 
-        [global::HashAttribute(-1943028887)]
-        [global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(Blueprint), false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
-        public global::Sdk.PointerRef Modifier {
+        [HashAttribute(-1943028887)]
+        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(Blueprint), false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef Modifier {
             get {
                 return this._Modifier;
             }
@@ -217,10 +217,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(75236498)]
-        [global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(GameModifierOutputItem), true, (ushort)49)]
-        [global::FieldIndexAttribute(3)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> OutputItems {
+        [HashAttribute(75236498)]
+        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(GameModifierOutputItem), true, (ushort)49)]
+        [FieldIndexAttribute(3)]
+        public global::System.Collections.Generic.List<PointerRef> OutputItems {
             get {
                 return this._OutputItems;
             }
@@ -229,9 +229,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1887255543)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1887255543)]
+        [EbxFieldMetaAttribute((ushort)24883, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float Weight {
             get {
                 return this._Weight;
@@ -241,9 +241,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1520143682)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 52u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1520143682)]
+        [EbxFieldMetaAttribute((ushort)24709, 52u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public GameModifierTier Tier {
             get {
                 return this._Tier;
@@ -254,17 +254,17 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
-    [global::GuidAttribute("fe917d34-1096-226e-39be-7231e9254078")]
-    [global::HashAttribute(1215290263)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
+    [GuidAttribute("fe917d34-1096-226e-39be-7231e9254078")]
+    [HashAttribute(1215290263)]
     public class GameModifierOutputItem : BaseOutputItem
     {
         protected CString _CategoryValueName;
         protected GameModifierOutputCategory _Category;
 
-        [global::HashAttribute(-1264958531)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1264958531)]
+        [EbxFieldMetaAttribute((ushort)8307, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public CString CategoryValueName {
             get {
                 return this._CategoryValueName;
@@ -274,9 +274,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(934931346)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(934931346)]
+        [EbxFieldMetaAttribute((ushort)24709, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public GameModifierOutputCategory Category {
             get {
                 return this._Category;
@@ -287,17 +287,17 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
-    [global::GuidAttribute("858d76f1-00af-05c5-302e-31e540a84bd1")]
-    [global::HashAttribute(2057766904)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+    [GuidAttribute("858d76f1-00af-05c5-302e-31e540a84bd1")]
+    [HashAttribute(2057766904)]
     public class GameModifierProcessingEntityData : EntityData
     {
-        protected global::Sdk.PointerRef _ModifierMomentumChange;
+        protected PointerRef _ModifierMomentumChange;
 
-        [global::HashAttribute(-1820605374)]
-        [global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(GameModifierMomentumChange), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public global::Sdk.PointerRef ModifierMomentumChange {
+        [HashAttribute(-1820605374)]
+        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(GameModifierMomentumChange), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef ModifierMomentumChange {
             get {
                 return this._ModifierMomentumChange;
             }
@@ -307,30 +307,30 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "FootballShared")]
-    [global::GuidAttribute("98ef982f-a95b-8f0e-0bff-e360eaac2fdc")]
-    [global::HashAttribute(-584859887)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "FootballShared")]
+    [GuidAttribute("98ef982f-a95b-8f0e-0bff-e360eaac2fdc")]
+    [HashAttribute(-584859887)]
     public class GameModifierSelectionEntityData : EntityData
     {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "RalreLinCommon")]
-    [global::GuidAttribute("c7559900-cbcb-5c3f-03ef-0c0065e65ba0")]
-    [global::HashAttribute(-774963220)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "RalreLinCommon")]
+    [GuidAttribute("c7559900-cbcb-5c3f-03ef-0c0065e65ba0")]
+    [HashAttribute(-774963220)]
     public class GamePadRumbleEntity : Entity
     {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
-    [global::GuidAttribute("90608233-a2a6-d000-6a97-dbf1f8935eb2")]
-    [global::HashAttribute(335781617)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
+    [GuidAttribute("90608233-a2a6-d000-6a97-dbf1f8935eb2")]
+    [HashAttribute(335781617)]
     public class GameplayActionTracker : Entity
     {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
-    [global::GuidAttribute("387b08d9-7c82-26e0-c31b-b77eaf68ecc4")]
-    [global::HashAttribute(792662051)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
+    [GuidAttribute("387b08d9-7c82-26e0-c31b-b77eaf68ecc4")]
+    [HashAttribute(792662051)]
     public class GameplayActionTrackerManager : Entity
     {
     }
@@ -339,17 +339,17 @@ namespace Sdk.Ebx {
     /// A value type in the data: no base class, compared by field values through Equals and
     /// GetHashCode below.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "FootballGameplayShared")]
-    [global::GuidAttribute("e02d81c3-0cc4-099e-1154-7e2485cbb554")]
-    [global::HashAttribute(369391117)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "FootballGameplayShared")]
+    [GuidAttribute("e02d81c3-0cc4-099e-1154-7e2485cbb554")]
+    [HashAttribute(369391117)]
     public class GameplaySliderOverride
     {
         protected int _HValue;
         protected int _AIValue;
 
-        [global::HashAttribute(1051951170)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1051951170)]
+        [EbxFieldMetaAttribute((ushort)24819, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public int HValue {
             get {
                 return this._HValue;
@@ -359,9 +359,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(745363822)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 4u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(745363822)]
+        [EbxFieldMetaAttribute((ushort)24819, 4u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int AIValue {
             get {
                 return this._AIValue;
@@ -409,16 +409,16 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
-    [global::GuidAttribute("1a92ece4-05b8-8840-49c4-5fc6e72e9327")]
-    [global::HashAttribute(-1355317156)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+    [GuidAttribute("1a92ece4-05b8-8840-49c4-5fc6e72e9327")]
+    [HashAttribute(-1355317156)]
     public class GameplayStyleUpdatedMessage
     {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)88, "FootballShared")]
-    [global::GuidAttribute("2faa8cd2-e14a-8a7f-2919-18740bf45aab")]
-    [global::HashAttribute(1608180779)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)88, "FootballShared")]
+    [GuidAttribute("2faa8cd2-e14a-8a7f-2919-18740bf45aab")]
+    [HashAttribute(1608180779)]
     public class GameStateNodeData : FootballAttributeNodeData
     {
         protected int _ScoreDiffMin;
@@ -444,9 +444,9 @@ namespace Sdk.Ebx {
         /// Every Min/Max pair here is stored independently; the setters never check that Min does
         /// not exceed Max, so keeping each range ordered is up to whoever writes the data.
         /// </summary>
-        [global::HashAttribute(-1076921535)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 80u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-1076921535)]
+        [EbxFieldMetaAttribute((ushort)24819, 80u, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public int ScoreDiffMin {
             get {
                 return this._ScoreDiffMin;
@@ -456,9 +456,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(2065867607)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(2065867607)]
+        [EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public BtDownNumber DownMin {
             get {
                 return this._DownMin;
@@ -468,9 +468,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-407123995)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 88u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-407123995)]
+        [EbxFieldMetaAttribute((ushort)24819, 88u, null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public int TimeoutsMin {
             get {
                 return this._TimeoutsMin;
@@ -480,9 +480,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(2065790461)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 92u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(2065790461)]
+        [EbxFieldMetaAttribute((ushort)24819, 92u, null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public int HalfTimeMax {
             get {
                 return this._HalfTimeMax;
@@ -492,9 +492,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(91585860)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 96u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(91585860)]
+        [EbxFieldMetaAttribute((ushort)24883, 96u, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public float YardsToFirstMin {
             get {
                 return this._YardsToFirstMin;
@@ -504,9 +504,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1961706076)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 100u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(1961706076)]
+        [EbxFieldMetaAttribute((ushort)24819, 100u, null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public int TimeoutsMax {
             get {
                 return this._TimeoutsMax;
@@ -516,9 +516,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-822180055)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 104u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-822180055)]
+        [EbxFieldMetaAttribute((ushort)24819, 104u, null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public int HalfTimeMin {
             get {
                 return this._HalfTimeMin;
@@ -528,9 +528,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1309083623)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 108u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1309083623)]
+        [EbxFieldMetaAttribute((ushort)24819, 108u, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public int ScoreDiffMax {
             get {
                 return this._ScoreDiffMax;
@@ -540,9 +540,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(886293070)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 112u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(886293070)]
+        [EbxFieldMetaAttribute((ushort)24883, 112u, null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public float YardsToFirstMax {
             get {
                 return this._YardsToFirstMax;
@@ -552,9 +552,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(711652687)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 116u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(711652687)]
+        [EbxFieldMetaAttribute((ushort)24709, 116u, null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public BtDownNumber DownMax {
             get {
                 return this._DownMax;
@@ -569,17 +569,17 @@ namespace Sdk.Ebx {
     /// Items that add fields declare a larger class size than the field-less gear items, and their
     /// own fields start at offset 304, after the base item data.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)256, "FootballCharacterExtensionShared")]
-    [global::GuidAttribute("c3a9eb82-e1f5-7341-372c-8e8c3de0a374")]
-    [global::HashAttribute(-1738611424)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)256, "FootballCharacterExtensionShared")]
+    [GuidAttribute("c3a9eb82-e1f5-7341-372c-8e8c3de0a374")]
+    [HashAttribute(-1738611424)]
     public class GearArmSleeveItem : FootballCharacterItemBase
     {
         protected CString _SleeveStyle;
         protected bool _isNormal;
 
-        [global::HashAttribute(1537244882)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 304u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(34)]
+        [HashAttribute(1537244882)]
+        [EbxFieldMetaAttribute((ushort)8307, 304u, null, false, (ushort)0)]
+        [FieldIndexAttribute(34)]
         public CString SleeveStyle {
             get {
                 return this._SleeveStyle;
@@ -589,9 +589,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1424450661)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 312u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(35)]
+        [HashAttribute(1424450661)]
+        [EbxFieldMetaAttribute((ushort)24739, 312u, null, false, (ushort)0)]
+        [FieldIndexAttribute(35)]
         public bool isNormal {
             get {
                 return this._isNormal;
@@ -602,30 +602,30 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
-    [global::GuidAttribute("6052dfb0-fadb-87ee-5f0f-45f9d5cced6c")]
-    [global::HashAttribute(-954665554)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [GuidAttribute("6052dfb0-fadb-87ee-5f0f-45f9d5cced6c")]
+    [HashAttribute(-954665554)]
     public class GearBackplateItem : FootballCharacterItemBase
     {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
-    [global::GuidAttribute("5afcfc83-ae51-b8da-7d41-df4d32f0cd30")]
-    [global::HashAttribute(-1812484402)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [GuidAttribute("5afcfc83-ae51-b8da-7d41-df4d32f0cd30")]
+    [HashAttribute(-1812484402)]
     public class GearBodyDefinitionItem : FootballCharacterItemBase
     {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)256, "FootballCharacterExtensionShared")]
-    [global::GuidAttribute("1f2f83e4-7348-ef06-d270-0c8d3c67bf65")]
-    [global::HashAttribute(-164786274)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)256, "FootballCharacterExtensionShared")]
+    [GuidAttribute("1f2f83e4-7348-ef06-d270-0c8d3c67bf65")]
+    [HashAttribute(-164786274)]
     public class GearCalfItem : FootballCharacterItemBase
     {
         protected float _CalfGearBlend;
 
-        [global::HashAttribute(2024361760)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 304u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(34)]
+        [HashAttribute(2024361760)]
+        [EbxFieldMetaAttribute((ushort)24883, 304u, null, false, (ushort)0)]
+        [FieldIndexAttribute(34)]
         public float CalfGearBlend {
             get {
                 return this._CalfGearBlend;
@@ -636,16 +636,16 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
-    [global::GuidAttribute("ad32b979-38b4-89ad-3529-82eafba79c8c")]
-    [global::HashAttribute(-1046233487)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [GuidAttribute("ad32b979-38b4-89ad-3529-82eafba79c8c")]
+    [HashAttribute(-1046233487)]
     public class GearElbowGearItem : FootballCharacterItemBase
     {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)256, "FootballCharacterExtensionShared")]
-    [global::GuidAttribute("94ab9aab-b460-8056-851e-77238832cfbb")]
-    [global::HashAttribute(543106725)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)256, "FootballCharacterExtensionShared")]
+    [GuidAttribute("94ab9aab-b460-8056-851e-77238832cfbb")]
+    [HashAttribute(543106725)]
     public class GearFacePaintItem : FootballCharacterItemBase
     {
         /// <summary>
@@ -654,9 +654,9 @@ namespace Sdk.Ebx {
         /// </summary>
         protected Vec4 _FacePaintChannels = new Vec4();
 
-        [global::HashAttribute(1987102553)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 304u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(34)]
+        [HashAttribute(1987102553)]
+        [EbxFieldMetaAttribute((ushort)26658, 304u, null, false, (ushort)0)]
+        [FieldIndexAttribute(34)]
         public Vec4 FacePaintChannels {
             get {
                 return this._FacePaintChannels;
@@ -667,23 +667,23 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
-    [global::GuidAttribute("d6d6d9c3-a7ea-f575-8705-0976360471e5")]
-    [global::HashAttribute(-1763759013)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [GuidAttribute("d6d6d9c3-a7ea-f575-8705-0976360471e5")]
+    [HashAttribute(-1763759013)]
     public class GearFlakjacketItem : FootballCharacterItemBase
     {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)256, "FootballCharacterExtensionShared")]
-    [global::GuidAttribute("36719b21-8626-1668-637f-5bd7fd495032")]
-    [global::HashAttribute(-820524342)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)256, "FootballCharacterExtensionShared")]
+    [GuidAttribute("36719b21-8626-1668-637f-5bd7fd495032")]
+    [HashAttribute(-820524342)]
     public class GearFootwearItem : FootballCharacterItemBase
     {
         protected CString _ShoePaletteType;
 
-        [global::HashAttribute(1074561358)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 304u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(34)]
+        [HashAttribute(1074561358)]
+        [EbxFieldMetaAttribute((ushort)8307, 304u, null, false, (ushort)0)]
+        [FieldIndexAttribute(34)]
         public CString ShoePaletteType {
             get {
                 return this._ShoePaletteType;
@@ -694,86 +694,86 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
-    [global::GuidAttribute("965a551a-adec-9adc-f52c-96026169295a")]
-    [global::HashAttribute(-686348151)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [GuidAttribute("965a551a-adec-9adc-f52c-96026169295a")]
+    [HashAttribute(-686348151)]
     public class GearGlassesItem : FootballCharacterItemBase
     {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
-    [global::GuidAttribute("aa47c19e-e2ad-0633-607e-6538f91c51eb")]
-    [global::HashAttribute(-730331815)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [GuidAttribute("aa47c19e-e2ad-0633-607e-6538f91c51eb")]
+    [HashAttribute(-730331815)]
     public class GearHandGearItem : FootballCharacterItemBase
     {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
-    [global::GuidAttribute("7c59081b-f487-6385-303a-ac57de01e806")]
-    [global::HashAttribute(-1950688677)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [GuidAttribute("7c59081b-f487-6385-303a-ac57de01e806")]
+    [HashAttribute(-1950688677)]
     public class GearHandwarmerItem : FootballCharacterItemBase
     {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
-    [global::GuidAttribute("d06899ff-ce5d-a1b7-63a2-d516cfa8d7e1")]
-    [global::HashAttribute(1117110041)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [GuidAttribute("d06899ff-ce5d-a1b7-63a2-d516cfa8d7e1")]
+    [HashAttribute(1117110041)]
     public class GearHandwarmerModItem : FootballCharacterItemBase
     {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
-    [global::GuidAttribute("7c3552bd-9199-fa07-5ab3-0de93351f5db")]
-    [global::HashAttribute(1384942671)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [GuidAttribute("7c3552bd-9199-fa07-5ab3-0de93351f5db")]
+    [HashAttribute(1384942671)]
     public class GearHatItem : FootballCharacterItemBase
     {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
-    [global::GuidAttribute("98545395-7784-3dcb-4318-835c863e4db3")]
-    [global::HashAttribute(1240347144)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [GuidAttribute("98545395-7784-3dcb-4318-835c863e4db3")]
+    [HashAttribute(1240347144)]
     public class GearHeadsetItem : FootballCharacterItemBase
     {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
-    [global::GuidAttribute("642b7933-d439-4aeb-b963-0e3c3efb11c9")]
-    [global::HashAttribute(-559156282)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [GuidAttribute("642b7933-d439-4aeb-b963-0e3c3efb11c9")]
+    [HashAttribute(-559156282)]
     public class GearHelmetFacemaskItem : FootballCharacterItemBase
     {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
-    [global::GuidAttribute("3c21eb57-f6c2-d966-a40a-e66b0a3c9c7d")]
-    [global::HashAttribute(-1672148643)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [GuidAttribute("3c21eb57-f6c2-d966-a40a-e66b0a3c9c7d")]
+    [HashAttribute(-1672148643)]
     public class GearHelmetVisorItem : FootballCharacterItemBase
     {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
-    [global::GuidAttribute("8ad8ab32-29c6-246d-0cd2-c77c4f3952f4")]
-    [global::HashAttribute(-752523470)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [GuidAttribute("8ad8ab32-29c6-246d-0cd2-c77c4f3952f4")]
+    [HashAttribute(-752523470)]
     public class GearJerseySleeveItem : FootballCharacterItemBase
     {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
-    [global::GuidAttribute("bc205503-3b36-690c-2491-e832e307158f")]
-    [global::HashAttribute(382861228)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [GuidAttribute("bc205503-3b36-690c-2491-e832e307158f")]
+    [HashAttribute(382861228)]
     public class GearJerseyStyleItem : FootballCharacterItemBase
     {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)256, "FootballCharacterExtensionShared")]
-    [global::GuidAttribute("0c299ef0-ec03-cfe3-b852-e46d3b33c10a")]
-    [global::HashAttribute(924935687)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)256, "FootballCharacterExtensionShared")]
+    [GuidAttribute("0c299ef0-ec03-cfe3-b852-e46d3b33c10a")]
+    [HashAttribute(924935687)]
     public class GearKneeItem : FootballCharacterItemBase
     {
         protected float _KneePadBlend;
 
-        [global::HashAttribute(-158151041)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 304u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(34)]
+        [HashAttribute(-158151041)]
+        [EbxFieldMetaAttribute((ushort)24883, 304u, null, false, (ushort)0)]
+        [FieldIndexAttribute(34)]
         public float KneePadBlend {
             get {
                 return this._KneePadBlend;
@@ -784,38 +784,38 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
-    [global::GuidAttribute("71ba48e3-9fc7-06c0-230a-f0da623fc184")]
-    [global::HashAttribute(-1515154247)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [GuidAttribute("71ba48e3-9fc7-06c0-230a-f0da623fc184")]
+    [HashAttribute(-1515154247)]
     public class GearLegsBaseItem : FootballCharacterItemBase
     {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
-    [global::GuidAttribute("73ce5c43-ab5c-a89c-37dc-295a6fe54940")]
-    [global::HashAttribute(686393840)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [GuidAttribute("73ce5c43-ab5c-a89c-37dc-295a6fe54940")]
+    [HashAttribute(686393840)]
     public class GearMouthpieceItem : FootballCharacterItemBase
     {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
-    [global::GuidAttribute("1c9c7fb6-81cf-f447-409c-744a6407d1c3")]
-    [global::HashAttribute(563720480)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [GuidAttribute("1c9c7fb6-81cf-f447-409c-744a6407d1c3")]
+    [HashAttribute(563720480)]
     public class GearNeckpadItem : FootballCharacterItemBase
     {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)256, "FootballCharacterExtensionShared")]
-    [global::GuidAttribute("7e5184ab-e969-9beb-6e1e-4b41f422f06b")]
-    [global::HashAttribute(481252465)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)256, "FootballCharacterExtensionShared")]
+    [GuidAttribute("7e5184ab-e969-9beb-6e1e-4b41f422f06b")]
+    [HashAttribute(481252465)]
     public class GearShoulderpadItem : FootballCharacterItemBase
     {
         protected float _ShoulderPadWidth;
         protected float _ShoulderPadHeight;
 
-        [global::HashAttribute(-1205113742)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 304u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(34)]
+        [HashAttribute(-1205113742)]
+        [EbxFieldMetaAttribute((ushort)24883, 304u, null, false, (ushort)0)]
+        [FieldIndexAttribute(34)]
         public float ShoulderPadWidth {
             get {
                 return this._ShoulderPadWidth;
@@ -825,9 +825,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1639262499)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 308u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(35)]
+        [HashAttribute(1639262499)]
+        [EbxFieldMetaAttribute((ushort)24883, 308u, null, false, (ushort)0)]
+        [FieldIndexAttribute(35)]
         public float ShoulderPadHeight {
             get {
                 return this._ShoulderPadHeight;
@@ -838,16 +838,16 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)256, "FootballCharacterExtensionShared")]
-    [global::GuidAttribute("6160ad76-c625-0cba-7d92-c5ea54166137")]
-    [global::HashAttribute(2039622848)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)256, "FootballCharacterExtensionShared")]
+    [GuidAttribute("6160ad76-c625-0cba-7d92-c5ea54166137")]
+    [HashAttribute(2039622848)]
     public class GearSocksItem : FootballCharacterItemBase
     {
         protected bool _NflUnderSock;
 
-        [global::HashAttribute(1657506691)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 304u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(34)]
+        [HashAttribute(1657506691)]
+        [EbxFieldMetaAttribute((ushort)24739, 304u, null, false, (ushort)0)]
+        [FieldIndexAttribute(34)]
         public bool NflUnderSock {
             get {
                 return this._NflUnderSock;
@@ -858,23 +858,23 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
-    [global::GuidAttribute("1cb42a3b-aad7-aa9d-8d9c-ab8ad6c8b6ec")]
-    [global::HashAttribute(1857185539)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [GuidAttribute("1cb42a3b-aad7-aa9d-8d9c-ab8ad6c8b6ec")]
+    [HashAttribute(1857185539)]
     public class GearSpatsItem : FootballCharacterItemBase
     {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)256, "FootballCharacterExtensionShared")]
-    [global::GuidAttribute("1248a50c-2de8-2df9-b4bd-30e00ff22135")]
-    [global::HashAttribute(2080040077)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)256, "FootballCharacterExtensionShared")]
+    [GuidAttribute("1248a50c-2de8-2df9-b4bd-30e00ff22135")]
+    [HashAttribute(2080040077)]
     public class GearThighItem : FootballCharacterItemBase
     {
         protected float _ThighGearBlend;
 
-        [global::HashAttribute(1541541939)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 304u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(34)]
+        [HashAttribute(1541541939)]
+        [EbxFieldMetaAttribute((ushort)24883, 304u, null, false, (ushort)0)]
+        [FieldIndexAttribute(34)]
         public float ThighGearBlend {
             get {
                 return this._ThighGearBlend;
@@ -885,23 +885,23 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
-    [global::GuidAttribute("807fcf8a-ff3c-4acb-854a-f0392c312700")]
-    [global::HashAttribute(2108535115)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [GuidAttribute("807fcf8a-ff3c-4acb-854a-f0392c312700")]
+    [HashAttribute(2108535115)]
     public class GearTowelItem : FootballCharacterItemBase
     {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
-    [global::GuidAttribute("eea341c8-eb51-de58-6725-5e6d0f30e8cf")]
-    [global::HashAttribute(601990634)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [GuidAttribute("eea341c8-eb51-de58-6725-5e6d0f30e8cf")]
+    [HashAttribute(601990634)]
     public class GearUndershirtItem : FootballCharacterItemBase
     {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
-    [global::GuidAttribute("c6026f42-6ec5-0971-131c-96655b87d3e6")]
-    [global::HashAttribute(-1748608296)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)240, "FootballCharacterExtensionShared")]
+    [GuidAttribute("c6026f42-6ec5-0971-131c-96655b87d3e6")]
+    [HashAttribute(-1748608296)]
     public class GearWristGearItem : FootballCharacterItemBase
     {
     }

@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected System.Collections.Generic.List<int> _AssetIndexMap = new System.Collections.Generic.List<int>();
         protected System.Collections.Generic.List<GiGridState> _Grids = new System.Collections.Generic.List<GiGridState>();
-        protected Sdk.PointerRef _CustomData;
+        protected PointerRef _CustomData;
         protected int _ActiveGridIndex;
         protected int _DefaultGridIndex;
         protected uint _GiGridAssetTypeNameHash;
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
         [HashAttribute(-254323198)]
         [EbxFieldMetaAttribute((ushort)49, 48U, typeof(GiGridLevelCustomData), false, 0)]
         [FieldIndexAttribute(5)]
-        public Sdk.PointerRef CustomData
+        public PointerRef CustomData
         {
             get { return _CustomData; }
             set { _CustomData = value; }
@@ -497,8 +497,8 @@ namespace Sdk.Ebx
         /// The two pointers at 56 and 64 and the lists from 72 to 144 each take 8 bytes; the
         /// scalars then run in 4-byte steps from 152 to 192, with the bool at 196.
         /// </summary>
-        protected Sdk.PointerRef _BridgeController;
-        protected Sdk.PointerRef _DatasetPreSaveAsset;
+        protected PointerRef _BridgeController;
+        protected PointerRef _DatasetPreSaveAsset;
         protected float _BlendInTime;
         protected float _MinBlendX;
         protected float _MaxBlendX;
@@ -519,7 +519,7 @@ namespace Sdk.Ebx
         [HashAttribute(1564348954)]
         [EbxFieldMetaAttribute((ushort)49, 56U, typeof(ControllerAsset), false, 0)]
         [FieldIndexAttribute(2)]
-        public Sdk.PointerRef BridgeController
+        public PointerRef BridgeController
         {
             get { return _BridgeController; }
             set { _BridgeController = value; }
@@ -528,7 +528,7 @@ namespace Sdk.Ebx
         [HashAttribute(546529770)]
         [EbxFieldMetaAttribute((ushort)49, 64U, typeof(DatasetPreSaveAsset), false, 0)]
         [FieldIndexAttribute(3)]
-        public Sdk.PointerRef DatasetPreSaveAsset
+        public PointerRef DatasetPreSaveAsset
         {
             get { return _DatasetPreSaveAsset; }
             set { _DatasetPreSaveAsset = value; }

@@ -6,10 +6,10 @@ namespace Sdk.Ebx
     /// offsets, the hashes and the FieldIndex values as they are, because they describe the binary
     /// file and are not derived from declaration order.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)48, "RenderBase")]
-    [global::GuidAttribute("f9538141-c298-5da3-9c7b-f4b624ebf05c")]
-    [global::TypeInfoGuidAttribute("5da3c298-7b9c-b6f4-24eb-f05cea162b76")]
-    [global::HashAttribute(-58483778)]
+    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)48, "RenderBase")]
+    [GuidAttribute("f9538141-c298-5da3-9c7b-f4b624ebf05c")]
+    [TypeInfoGuidAttribute("5da3c298-7b9c-b6f4-24eb-f05cea162b76")]
+    [HashAttribute(-58483778)]
     public class PlatformScalableMsaaSampleDescArray
     {
         /// <summary>
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         /// offset 8. Anything that walks fields by index must use the attribute, not the order of
         /// the properties.
         /// </summary>
-        [global::HashAttribute(1155143139)]
+        [HashAttribute(1155143139)]
         [EbxFieldMetaAttribute((ushort)68, 0, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, (ushort)16416), FieldIndexAttribute(4)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.MsaaSampleDesc> Ios
         {
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(502923214)]
+        [HashAttribute(502923214)]
         [EbxFieldMetaAttribute((ushort)68, 8, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, (ushort)16416), FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.MsaaSampleDesc> Default
         {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1540304798)]
+        [HashAttribute(-1540304798)]
         [EbxFieldMetaAttribute((ushort)68, 16, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, (ushort)16416), FieldIndexAttribute(9)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.MsaaSampleDesc> Xbsx
         {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1711563392)]
+        [HashAttribute(1711563392)]
         [EbxFieldMetaAttribute((ushort)68, 24, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, (ushort)16416), FieldIndexAttribute(5)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.MsaaSampleDesc> Osx
         {
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1465238193)]
+        [HashAttribute(-1465238193)]
         [EbxFieldMetaAttribute((ushort)68, 32, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, (ushort)16416), FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.MsaaSampleDesc> Xb1
         {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-85116829)]
+        [HashAttribute(-85116829)]
         [EbxFieldMetaAttribute((ushort)68, 40, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, (ushort)16416), FieldIndexAttribute(8)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.MsaaSampleDesc> Ps5
         {
@@ -102,7 +102,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(290127734)]
+        [HashAttribute(290127734)]
         [EbxFieldMetaAttribute((ushort)68, 48, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, (ushort)16416), FieldIndexAttribute(10)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.MsaaSampleDesc> Sprout
         {
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-973360370)]
+        [HashAttribute(-973360370)]
         [EbxFieldMetaAttribute((ushort)68, 56, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, (ushort)16416), FieldIndexAttribute(7)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.MsaaSampleDesc> Nx
         {
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(52792148)]
+        [HashAttribute(52792148)]
         [EbxFieldMetaAttribute((ushort)68, 64, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, (ushort)16416), FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.MsaaSampleDesc> Ps4
         {
@@ -144,7 +144,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1430323409)]
+        [HashAttribute(-1430323409)]
         [EbxFieldMetaAttribute((ushort)68, 72, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, (ushort)16416), FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.MsaaSampleDesc> Android
         {
@@ -158,7 +158,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(779985569)]
+        [HashAttribute(779985569)]
         [EbxFieldMetaAttribute((ushort)68, 80, typeof(global::Sdk.Ebx.MsaaSampleDesc), true, (ushort)16416), FieldIndexAttribute(6)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.MsaaSampleDesc> Linux
         {
@@ -252,10 +252,10 @@ namespace Sdk.Ebx
     /// starting at offset 120 (120, 131, 142 … 329). After them, OceanEnable sits alone at offset
     /// 340. If a field is added or resized, every later offset shifts.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)288, "Render")]
-    [global::GuidAttribute("848c98db-5853-8487-7cbe-a0f73682368b")]
-    [global::TypeInfoGuidAttribute("84875853-be7c-f7a0-3682-368b9f1ded61")]
-    [global::HashAttribute(-388276696)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)288, "Render")]
+    [GuidAttribute("848c98db-5853-8487-7cbe-a0f73682368b")]
+    [TypeInfoGuidAttribute("84875853-be7c-f7a0-3682-368b9f1ded61")]
+    [HashAttribute(-388276696)]
     public class ImageQualityExportedSettings : global::Sdk.Ebx.RenderExportedSettings
     {
         /// <summary>
@@ -263,7 +263,7 @@ namespace Sdk.Ebx
         /// why the type argument is null and the array flag is false. It is not stored as a
         /// pointer.
         /// </summary>
-        [global::HashAttribute(-320707034)]
+        [HashAttribute(-320707034)]
         [EbxFieldMetaAttribute((ushort)32, 24, null, false, (ushort)0), FieldIndexAttribute(3)]
         public global::Sdk.Ebx.PlatformScalableMsaaSampleDescArray ForwardMsaaSampleDescs
         {
@@ -282,7 +282,7 @@ namespace Sdk.Ebx
         /// apart. They carry the same type code as the other enum-typed fields in this file, such
         /// as BlockSize.
         /// </summary>
-        [global::HashAttribute(-585374304)]
+        [HashAttribute(-585374304)]
         [EbxFieldMetaAttribute((ushort)16517, 112, null, false, (ushort)0), FieldIndexAttribute(20)]
         public global::Sdk.Ebx.LocalIBLCoverageSupport LocalIBLCoverageSupport
         {
@@ -296,7 +296,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(765609043)]
+        [HashAttribute(765609043)]
         [EbxFieldMetaAttribute((ushort)16517, 116, null, false, (ushort)0), FieldIndexAttribute(19)]
         public global::Sdk.Ebx.MicroshadowingVersion MicroshadowingVersion
         {
@@ -315,7 +315,7 @@ namespace Sdk.Ebx
         /// one (counting from 0) is at 120 + 11·n. For example, the 19th one,
         /// GaussianPyramidTwoPassEnable with n = 19, lands at 120 + 209 = 329.
         /// </summary>
-        [global::HashAttribute(-372209795)]
+        [HashAttribute(-372209795)]
         [EbxFieldMetaAttribute((ushort)32, 120, null, false, (ushort)0), FieldIndexAttribute(6)]
         public global::Sdk.Ebx.PlatformScalableBool LocalPlanarReflectionEnable
         {
@@ -329,7 +329,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1853661976)]
+        [HashAttribute(1853661976)]
         [EbxFieldMetaAttribute((ushort)32, 131, null, false, (ushort)0), FieldIndexAttribute(1)]
         public global::Sdk.Ebx.PlatformScalableBool ForwardSimplePassesEnable
         {
@@ -343,7 +343,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(554348235)]
+        [HashAttribute(554348235)]
         [EbxFieldMetaAttribute((ushort)32, 142, null, false, (ushort)0), FieldIndexAttribute(16)]
         public global::Sdk.Ebx.PlatformScalableBool ScreenSpaceRaytraceEnable
         {
@@ -357,7 +357,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-675152604)]
+        [HashAttribute(-675152604)]
         [EbxFieldMetaAttribute((ushort)32, 153, null, false, (ushort)0), FieldIndexAttribute(17)]
         public global::Sdk.Ebx.PlatformScalableBool CircularDofEnable
         {
@@ -371,7 +371,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1360551960)]
+        [HashAttribute(-1360551960)]
         [EbxFieldMetaAttribute((ushort)32, 164, null, false, (ushort)0), FieldIndexAttribute(10)]
         public global::Sdk.Ebx.PlatformScalableBool MotionBlurEnable
         {
@@ -385,7 +385,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1173455159)]
+        [HashAttribute(-1173455159)]
         [EbxFieldMetaAttribute((ushort)32, 175, null, false, (ushort)0), FieldIndexAttribute(2)]
         public global::Sdk.Ebx.PlatformScalableBool ForwardWithoutStencilEnable
         {
@@ -399,7 +399,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1741097887)]
+        [HashAttribute(1741097887)]
         [EbxFieldMetaAttribute((ushort)32, 186, null, false, (ushort)0), FieldIndexAttribute(9)]
         public global::Sdk.Ebx.PlatformScalableBool MeshTransparentShadowAllow
         {
@@ -413,7 +413,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(781759409)]
+        [HashAttribute(781759409)]
         [EbxFieldMetaAttribute((ushort)32, 197, null, false, (ushort)0), FieldIndexAttribute(15)]
         public global::Sdk.Ebx.PlatformScalableBool ShadowDenoiserEnable
         {
@@ -427,7 +427,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1746508798)]
+        [HashAttribute(1746508798)]
         [EbxFieldMetaAttribute((ushort)32, 208, null, false, (ushort)0), FieldIndexAttribute(12)]
         public global::Sdk.Ebx.PlatformScalableBool TemporalAADisocclusionRejectionStencilIdEnable
         {
@@ -441,7 +441,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(345010539)]
+        [HashAttribute(345010539)]
         [EbxFieldMetaAttribute((ushort)32, 219, null, false, (ushort)0), FieldIndexAttribute(0)]
         public global::Sdk.Ebx.PlatformScalableBool GBufferLayoutHighEndModeEnable
         {
@@ -455,7 +455,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-2135187213)]
+        [HashAttribute(-2135187213)]
         [EbxFieldMetaAttribute((ushort)32, 230, null, false, (ushort)0), FieldIndexAttribute(23)]
         public global::Sdk.Ebx.PlatformScalableBool ForwardLocalTilingEnable
         {
@@ -469,7 +469,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-2022690732)]
+        [HashAttribute(-2022690732)]
         [EbxFieldMetaAttribute((ushort)32, 241, null, false, (ushort)0), FieldIndexAttribute(21)]
         public global::Sdk.Ebx.PlatformScalableBool HairHeroShadowEnable
         {
@@ -483,7 +483,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1777988836)]
+        [HashAttribute(-1777988836)]
         [EbxFieldMetaAttribute((ushort)32, 252, null, false, (ushort)0), FieldIndexAttribute(22)]
         public global::Sdk.Ebx.PlatformScalableBool HairTransparentShadowReceiveAllow
         {
@@ -497,7 +497,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-622507079)]
+        [HashAttribute(-622507079)]
         [EbxFieldMetaAttribute((ushort)32, 263, null, false, (ushort)0), FieldIndexAttribute(13)]
         public global::Sdk.Ebx.PlatformScalableBool TemporalAADisocclusionRejectionDepthEnable
         {
@@ -511,7 +511,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-784011724)]
+        [HashAttribute(-784011724)]
         [EbxFieldMetaAttribute((ushort)32, 274, null, false, (ushort)0), FieldIndexAttribute(11)]
         public global::Sdk.Ebx.PlatformScalableBool DynamicAOEnable
         {
@@ -525,7 +525,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1485573923)]
+        [HashAttribute(-1485573923)]
         [EbxFieldMetaAttribute((ushort)32, 285, null, false, (ushort)0), FieldIndexAttribute(4)]
         public global::Sdk.Ebx.PlatformScalableBool EmitVelocityInBasePass
         {
@@ -539,7 +539,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-911724121)]
+        [HashAttribute(-911724121)]
         [EbxFieldMetaAttribute((ushort)32, 296, null, false, (ushort)0), FieldIndexAttribute(7)]
         public global::Sdk.Ebx.PlatformScalableBool TiledLightingReferenceModeEnable
         {
@@ -553,7 +553,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1352323782)]
+        [HashAttribute(1352323782)]
         [EbxFieldMetaAttribute((ushort)32, 307, null, false, (ushort)0), FieldIndexAttribute(18)]
         public global::Sdk.Ebx.PlatformScalableBool FFTBloomEnable
         {
@@ -567,7 +567,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(414968918)]
+        [HashAttribute(414968918)]
         [EbxFieldMetaAttribute((ushort)32, 318, null, false, (ushort)0), FieldIndexAttribute(5)]
         public global::Sdk.Ebx.PlatformScalableBool LRVProxyReprojectionEnable
         {
@@ -581,7 +581,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(683765810)]
+        [HashAttribute(683765810)]
         [EbxFieldMetaAttribute((ushort)32, 329, null, false, (ushort)0), FieldIndexAttribute(14)]
         public global::Sdk.Ebx.PlatformScalableBool GaussianPyramidTwoPassEnable
         {
@@ -599,7 +599,7 @@ namespace Sdk.Ebx
         /// A plain bool uses type code 16547, the same code as IsValid and Value elsewhere in this
         /// file. It follows the last PlatformScalableBool at 329 + 11 = 340.
         /// </summary>
-        [global::HashAttribute(877568666)]
+        [HashAttribute(877568666)]
         [EbxFieldMetaAttribute((ushort)16547, 340, null, false, (ushort)0), FieldIndexAttribute(8)]
         public System.Boolean OceanEnable
         {
@@ -647,10 +647,10 @@ namespace Sdk.Ebx
     /// This is a base type only and adds no fields of its own. Its declared size of 16 comes from
     /// the base it extends.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "AnimationTORMETROMomentumIK")]
-    [global::GuidAttribute("aa87fcd8-e435-26e9-3bfd-3df421cf5381")]
-    [global::TypeInfoGuidAttribute("26e9e435-fd3b-f43d-21cf-538127907e25")]
-    [global::HashAttribute(292130313)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "AnimationTORMETROMomentumIK")]
+    [GuidAttribute("aa87fcd8-e435-26e9-3bfd-3df421cf5381")]
+    [TypeInfoGuidAttribute("26e9e435-fd3b-f43d-21cf-538127907e25")]
+    [HashAttribute(292130313)]
     public class IMBWarpFeatureAsset : global::Sdk.Ebx.AntAsset
     {
     }
@@ -659,17 +659,17 @@ namespace Sdk.Ebx
     /// Plain value record with alignment 4 and size 20. It holds one bool at offset 0, padded to 4
     /// bytes, followed by four floats at 4, 8, 12 and 16, which ends at 16 + 4 = 20.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)20, "AnimationTORMETRO")]
-    [global::GuidAttribute("d3814fa1-d871-4398-a495-b9d76d679249")]
-    [global::TypeInfoGuidAttribute("4398d871-95a4-d7b9-6d67-92490034ce2e")]
-    [global::HashAttribute(19063945)]
+    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)20, "AnimationTORMETRO")]
+    [GuidAttribute("d3814fa1-d871-4398-a495-b9d76d679249")]
+    [TypeInfoGuidAttribute("4398d871-95a4-d7b9-6d67-92490034ce2e")]
+    [HashAttribute(19063945)]
     public class MBWarpTORMETROHoldBallExtentInfo
     {
         /// <summary>
         /// Offset 0 holds a single byte, and the first float starts at 4. The three bytes in
         /// between are alignment padding.
         /// </summary>
-        [global::HashAttribute(215033210)]
+        [HashAttribute(215033210)]
         [EbxFieldMetaAttribute((ushort)16547, 0, null, false, (ushort)0), FieldIndexAttribute(0)]
         public System.Boolean IsValid
         {
@@ -683,7 +683,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1297512536)]
+        [HashAttribute(-1297512536)]
         [EbxFieldMetaAttribute((ushort)16691, 4, null, false, (ushort)0), FieldIndexAttribute(1)]
         public System.Single XMinTime
         {
@@ -697,7 +697,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1127353418)]
+        [HashAttribute(-1127353418)]
         [EbxFieldMetaAttribute((ushort)16691, 8, null, false, (ushort)0), FieldIndexAttribute(2)]
         public System.Single XMaxTime
         {
@@ -711,7 +711,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1159515593)]
+        [HashAttribute(-1159515593)]
         [EbxFieldMetaAttribute((ushort)16691, 12, null, false, (ushort)0), FieldIndexAttribute(3)]
         public System.Single ZMinTime
         {
@@ -725,7 +725,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-230855529)]
+        [HashAttribute(-230855529)]
         [EbxFieldMetaAttribute((ushort)16691, 16, null, false, (ushort)0), FieldIndexAttribute(4)]
         public System.Single ZMaxTime
         {
@@ -784,17 +784,17 @@ namespace Sdk.Ebx
     /// fields start at offset 40, and FieldIndex starts at 1. Both the offsets below 40 and index 0
     /// belong to the base.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "AnimationTORMETRO")]
-    [global::GuidAttribute("9e10803e-199d-2bed-e913-943f1a1c8beb")]
-    [global::TypeInfoGuidAttribute("2bed199d-13e9-3f94-1a1c-8bebdc481138")]
-    [global::HashAttribute(792067586)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "AnimationTORMETRO")]
+    [GuidAttribute("9e10803e-199d-2bed-e913-943f1a1c8beb")]
+    [TypeInfoGuidAttribute("2bed199d-13e9-3f94-1a1c-8bebdc481138")]
+    [HashAttribute(792067586)]
     public class IMBWarpTORMETROContactFeature : global::Sdk.Ebx.IMBWarpFeatureAsset
     {
         /// <summary>
         /// ContactInfo is at offset 40 and SimpleIKRange at 48, 8 bytes apart like other list
         /// fields. HoldBallExtentInfo follows inline at 56.
         /// </summary>
-        [global::HashAttribute(-389839373)]
+        [HashAttribute(-389839373)]
         [EbxFieldMetaAttribute((ushort)68, 40, typeof(global::Sdk.Ebx.MBWarpTORMETROContactInfo), true, (ushort)16416), FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.MBWarpTORMETROContactInfo> ContactInfo
         {
@@ -808,7 +808,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(984181737)]
+        [HashAttribute(984181737)]
         [EbxFieldMetaAttribute((ushort)68, 48, typeof(global::Sdk.Ebx.MBWarpSimpleCage), true, (ushort)16416), FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.MBWarpSimpleCage> SimpleIKRange
         {
@@ -826,7 +826,7 @@ namespace Sdk.Ebx
         /// Embedded by value, so the type argument is null. The 20-byte record runs from offset 56
         /// to 76.
         /// </summary>
-        [global::HashAttribute(1123136676)]
+        [HashAttribute(1123136676)]
         [EbxFieldMetaAttribute((ushort)32, 56, null, false, (ushort)0), FieldIndexAttribute(3)]
         public global::Sdk.Ebx.MBWarpTORMETROHoldBallExtentInfo HoldBallExtentInfo
         {
@@ -854,19 +854,19 @@ namespace Sdk.Ebx
     /// AntAsset, and Value, at offset 72, holds a literal bool. The FieldIndex values 6 and 7
     /// continue the numbering of the base ImmediateTag.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "AnimationCommon")]
-    [global::GuidAttribute("56088f28-6c1d-5214-3bc7-fbac063ab91c")]
-    [global::TypeInfoGuidAttribute("52146c1d-c73b-acfb-063a-b91c32f22ebf")]
-    [global::HashAttribute(2120551248)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "AnimationCommon")]
+    [GuidAttribute("56088f28-6c1d-5214-3bc7-fbac063ab91c")]
+    [TypeInfoGuidAttribute("52146c1d-c73b-acfb-063a-b91c32f22ebf")]
+    [HashAttribute(2120551248)]
     public class ImmediateBoolGameStateTag : global::Sdk.Ebx.ImmediateTag
     {
         /// <summary>
         /// Type code 49 together with a typeof(AntAsset) argument marks this as a reference to
         /// another asset, as opposed to inline data. The field starts as the default PointerRef.
         /// </summary>
-        [global::HashAttribute(-1730155131)]
+        [HashAttribute(-1730155131)]
         [EbxFieldMetaAttribute((ushort)49, 64, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0), FieldIndexAttribute(6)]
-        public Sdk.PointerRef ValueAsset
+        public PointerRef ValueAsset
         {
             get
             {
@@ -878,7 +878,7 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(883009459)]
+        [HashAttribute(883009459)]
         [EbxFieldMetaAttribute((ushort)16547, 72, null, false, (ushort)0), FieldIndexAttribute(7)]
         public System.Boolean Value
         {
@@ -892,7 +892,7 @@ namespace Sdk.Ebx
             }
         }
     
-        protected Sdk.PointerRef _ValueAsset;
+        protected PointerRef _ValueAsset;
         protected System.Boolean _Value;
     }
 
@@ -900,10 +900,10 @@ namespace Sdk.Ebx
     /// Adds no fields. It exists as a distinct type so records can be told apart by type, and its
     /// declared size of 24 comes from TagCollectionAsset.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "AnimationCore")]
-    [global::GuidAttribute("bf5d7655-2552-b58b-47a8-7a3028684279")]
-    [global::TypeInfoGuidAttribute("b58b2552-a847-307a-2868-42797b94e723")]
-    [global::HashAttribute(1124452079)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "AnimationCore")]
+    [GuidAttribute("bf5d7655-2552-b58b-47a8-7a3028684279")]
+    [TypeInfoGuidAttribute("b58b2552-a847-307a-2868-42797b94e723")]
+    [HashAttribute(1124452079)]
     public class ImmediateTagCollectionAsset : global::Sdk.Ebx.TagCollectionAsset
     {
     }
@@ -913,13 +913,13 @@ namespace Sdk.Ebx
     /// SoundDataAsset. Its declared size is 40, but its field ends at 60, so the size and the
     /// offsets do not use a single reference point.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "AudioLegacy")]
-    [global::GuidAttribute("64df9c4e-741e-76cf-ad2b-02f5c294aa78")]
-    [global::TypeInfoGuidAttribute("76cf741e-2bad-f502-c294-aa78d7069f02")]
-    [global::HashAttribute(1876188172)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "AudioLegacy")]
+    [GuidAttribute("64df9c4e-741e-76cf-ad2b-02f5c294aa78")]
+    [TypeInfoGuidAttribute("76cf741e-2bad-f502-c294-aa78d7069f02")]
+    [HashAttribute(1876188172)]
     public class ImpulseResponseBaseAsset : global::Sdk.Ebx.SoundDataAsset
     {
-        [global::HashAttribute(-1856664340)]
+        [HashAttribute(-1856664340)]
         [EbxFieldMetaAttribute((ushort)16691, 56, null, false, (ushort)0), FieldIndexAttribute(5)]
         public System.Single Gain
         {
@@ -940,17 +940,17 @@ namespace Sdk.Ebx
     /// Adds four 4-byte fields at offsets 64, 68, 72 and 76, directly after the base Gain. Their
     /// FieldIndex order (9, 6, 7, 8) differs from their offset order.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "AudioLegacy")]
-    [global::GuidAttribute("8dc864ab-f830-da96-bd10-4703d9046096")]
-    [global::TypeInfoGuidAttribute("da96f830-10bd-0347-d904-60968441bc73")]
-    [global::HashAttribute(-1851511667)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "AudioLegacy")]
+    [GuidAttribute("8dc864ab-f830-da96-bd10-4703d9046096")]
+    [TypeInfoGuidAttribute("da96f830-10bd-0347-d904-60968441bc73")]
+    [HashAttribute(-1851511667)]
     public class ImpulseResponseAsset : global::Sdk.Ebx.ImpulseResponseBaseAsset
     {
         /// <summary>
         /// RetainedSampleCount is unsigned, so it cannot be negative. It is FieldIndex 9 even
         /// though it comes first in memory.
         /// </summary>
-        [global::HashAttribute(90391029)]
+        [HashAttribute(90391029)]
         [EbxFieldMetaAttribute((ushort)16643, 64, null, false, (ushort)0), FieldIndexAttribute(9)]
         public System.UInt32 RetainedSampleCount
         {
@@ -968,7 +968,7 @@ namespace Sdk.Ebx
         /// The block size is an enum stored in 4 bytes at offset 68. Its legal values come from
         /// ImpulseResponseBlockSize.
         /// </summary>
-        [global::HashAttribute(-613753366)]
+        [HashAttribute(-613753366)]
         [EbxFieldMetaAttribute((ushort)16517, 68, null, false, (ushort)0), FieldIndexAttribute(6)]
         public global::Sdk.Ebx.ImpulseResponseBlockSize BlockSize
         {
@@ -986,7 +986,7 @@ namespace Sdk.Ebx
         /// ChannelCount is unsigned 32-bit. Zero is representable, and nothing in this class
         /// rejects it.
         /// </summary>
-        [global::HashAttribute(-1656092401)]
+        [HashAttribute(-1656092401)]
         [EbxFieldMetaAttribute((ushort)16643, 72, null, false, (ushort)0), FieldIndexAttribute(7)]
         public System.UInt32 ChannelCount
         {
@@ -1004,7 +1004,7 @@ namespace Sdk.Ebx
         /// ReverbLength is a float at offset 76 and is the last field. Nothing here limits its
         /// range, and it starts at 0.
         /// </summary>
-        [global::HashAttribute(-190432066)]
+        [HashAttribute(-190432066)]
         [EbxFieldMetaAttribute((ushort)16691, 76, null, false, (ushort)0), FieldIndexAttribute(8)]
         public System.Single ReverbLength
         {

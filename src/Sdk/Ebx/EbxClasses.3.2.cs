@@ -6,9 +6,9 @@ namespace Sdk.Ebx
 	/// The class attribute gives alignment 16 and size 48. Field offsets run from 0 to 40, with the
 	/// last float ending at 44 inside that size.
 	/// </summary>
-	[global::HashAttribute(673081120)]
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "RimeElementsShared")]
-	[global::GuidAttribute("0dd7990e-3203-e0dc-21e7-75c52cebeed8")]
+	[HashAttribute(673081120)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "RimeElementsShared")]
+	[GuidAttribute("0dd7990e-3203-e0dc-21e7-75c52cebeed8")]
 	public class RimeRepeatShapeParams
 	{
 
@@ -19,9 +19,9 @@ namespace Sdk.Ebx
 		/// offset order, while FieldIndexAttribute gives the serialized order. Both numbers must be
 		/// kept when a field is moved.
 		/// </summary>
-		[global::HashAttribute(-352537156)]
-		[global::EbxFieldMetaAttribute((ushort)26658, (uint)0u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-352537156)]
+		[EbxFieldMetaAttribute((ushort)26658, (uint)0u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public Vec3 InstanceRotationPivot
 		{
 			get
@@ -40,9 +40,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected Vec3 _InstanceRotationPivot = new Vec3();
 
-		[global::HashAttribute(1675388491)]
-		[global::EbxFieldMetaAttribute((ushort)24883, (uint)16u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(1675388491)]
+		[EbxFieldMetaAttribute((ushort)24883, (uint)16u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public float StepRotation
 		{
 			get
@@ -58,9 +58,9 @@ namespace Sdk.Ebx
 
 		protected float _StepRotation;
 
-		[global::HashAttribute(716000818)]
-		[global::EbxFieldMetaAttribute((ushort)24835, (uint)20u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(716000818)]
+		[EbxFieldMetaAttribute((ushort)24835, (uint)20u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public uint Instances
 		{
 			get
@@ -76,9 +76,9 @@ namespace Sdk.Ebx
 
 		protected uint _Instances;
 
-		[global::HashAttribute(1652018446)]
-		[global::EbxFieldMetaAttribute((ushort)24883, (uint)24u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(1652018446)]
+		[EbxFieldMetaAttribute((ushort)24883, (uint)24u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public float StartRotation
 		{
 			get
@@ -94,9 +94,9 @@ namespace Sdk.Ebx
 
 		protected float _StartRotation;
 
-		[global::HashAttribute(-244304389)]
-		[global::EbxFieldMetaAttribute((ushort)24883, (uint)28u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-244304389)]
+		[EbxFieldMetaAttribute((ushort)24883, (uint)28u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public float RadialStartAngle
 		{
 			get
@@ -112,9 +112,9 @@ namespace Sdk.Ebx
 
 		protected float _RadialStartAngle;
 
-		[global::HashAttribute(1382060319)]
-		[global::EbxFieldMetaAttribute((ushort)24709, (uint)32u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1382060319)]
+		[EbxFieldMetaAttribute((ushort)24709, (uint)32u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public RimeRepeatShapeDistributionType DistributionType
 		{
 			get
@@ -130,9 +130,9 @@ namespace Sdk.Ebx
 
 		protected RimeRepeatShapeDistributionType _DistributionType;
 
-		[global::HashAttribute(82917513)]
-		[global::EbxFieldMetaAttribute((ushort)24883, (uint)36u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(82917513)]
+		[EbxFieldMetaAttribute((ushort)24883, (uint)36u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public float Spacing
 		{
 			get
@@ -148,9 +148,9 @@ namespace Sdk.Ebx
 
 		protected float _Spacing;
 
-		[global::HashAttribute(862666117)]
-		[global::EbxFieldMetaAttribute((ushort)24883, (uint)40u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(862666117)]
+		[EbxFieldMetaAttribute((ushort)24883, (uint)40u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public float RadialStepAngle
 		{
 			get
@@ -214,9 +214,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// The class holds one uint at offset 0, which matches the size of 4 in its class attribute.
 	/// </summary>
-	[global::HashAttribute(1214846936)]
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "SentencePlayerShared")]
-	[global::GuidAttribute("4e2df084-dac7-b57d-63cd-5e89377159d6")]
+	[HashAttribute(1214846936)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "SentencePlayerShared")]
+	[GuidAttribute("4e2df084-dac7-b57d-63cd-5e89377159d6")]
 	public class SampleInterruptMarkerBasedEntry
 	{
 
@@ -224,9 +224,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// VariationId is the only field, so it alone decides both equality and the hash.
 		/// </summary>
-		[global::HashAttribute(1009356236)]
-		[global::EbxFieldMetaAttribute((ushort)24835, (uint)0u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1009356236)]
+		[EbxFieldMetaAttribute((ushort)24835, (uint)0u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public uint VariationId
 		{
 			get
@@ -266,27 +266,27 @@ namespace Sdk.Ebx
 	/// Handle classes like this one declare no fields and no Equals override, so their instances
 	/// compare by reference.
 	/// </summary>
-	[global::HashAttribute(1256500425)]
-	[global::EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
-	[global::GuidAttribute("0c9833ab-fe4d-02d8-770e-91d0a89ae4a1")]
+	[HashAttribute(1256500425)]
+	[EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
+	[GuidAttribute("0c9833ab-fe4d-02d8-770e-91d0a89ae4a1")]
 	public class ScreenEffectComponentHandle
 	{
 
 
 	}
 
-	[global::HashAttribute(1110716902)]
-	[global::EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
-	[global::GuidAttribute("6e4100c0-e5e7-7519-6bdb-8d0743f12ff2")]
+	[HashAttribute(1110716902)]
+	[EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
+	[GuidAttribute("6e4100c0-e5e7-7519-6bdb-8d0743f12ff2")]
 	public class ScreenSpaceGlobalIlluminationComponentHandle
 	{
 
 
 	}
 
-	[global::HashAttribute(1145137396)]
-	[global::EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
-	[global::GuidAttribute("31a5bbf8-d65b-8f2f-2596-c7210bc36014")]
+	[HashAttribute(1145137396)]
+	[EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
+	[GuidAttribute("31a5bbf8-d65b-8f2f-2596-c7210bc36014")]
 	public class ScreenSpaceRaytraceComponentHandle
 	{
 
@@ -297,45 +297,45 @@ namespace Sdk.Ebx
 	/// This class adds nothing to its base; all its data and behavior come from
 	/// ServerStaticModelHealthComponent.
 	/// </summary>
-	[global::HashAttribute(1080758363)]
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplayWorldSim")]
-	[global::GuidAttribute("bc55ad69-ede9-0c59-3d70-18273f0d64a0")]
+	[HashAttribute(1080758363)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplayWorldSim")]
+	[GuidAttribute("bc55ad69-ede9-0c59-3d70-18273f0d64a0")]
 	public class ServerMicroSimHealthComponent : Sdk.Ebx.ServerStaticModelHealthComponent
 	{
 
 
 	}
 
-	[global::HashAttribute(-1366549466)]
-	[global::EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
-	[global::GuidAttribute("90aa293f-4093-2feb-ed63-d535fb82f9b6")]
+	[HashAttribute(-1366549466)]
+	[EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
+	[GuidAttribute("90aa293f-4093-2feb-ed63-d535fb82f9b6")]
 	public class ShaderParamsComponentHandle
 	{
 
 
 	}
 
-	[global::HashAttribute(-113777300)]
-	[global::EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
-	[global::GuidAttribute("2ad33fdf-cd43-df2c-2ae3-542fd305996c")]
+	[HashAttribute(-113777300)]
+	[EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
+	[GuidAttribute("2ad33fdf-cd43-df2c-2ae3-542fd305996c")]
 	public class ShadowsComponentHandle
 	{
 
 
 	}
 
-	[global::HashAttribute(1735811948)]
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Opticks")]
-	[global::GuidAttribute("6a33a023-e3bf-714f-2890-649a87691b0a")]
+	[HashAttribute(1735811948)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Opticks")]
+	[GuidAttribute("6a33a023-e3bf-714f-2890-649a87691b0a")]
 	public class ShareFileEntity : Sdk.Ebx.Entity
 	{
 
 
 	}
 
-	[global::HashAttribute(-274641037)]
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "Opticks")]
-	[global::GuidAttribute("e804c2d9-56c6-492a-ea2b-c5384704537f")]
+	[HashAttribute(-274641037)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "Opticks")]
+	[GuidAttribute("e804c2d9-56c6-492a-ea2b-c5384704537f")]
 	public class ShotDef
 	{
 
@@ -344,9 +344,9 @@ namespace Sdk.Ebx
 		/// The three CString fields take 8 bytes each, at offsets 0, 8 and 16. The int starts at
 		/// 24, and the two floats follow at 28 and 32.
 		/// </summary>
-		[global::HashAttribute(1712321021)]
-		[global::EbxFieldMetaAttribute((ushort)8307, (uint)0u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1712321021)]
+		[EbxFieldMetaAttribute((ushort)8307, (uint)0u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public CString camera
 		{
 			get
@@ -362,9 +362,9 @@ namespace Sdk.Ebx
 
 		protected CString _camera;
 
-		[global::HashAttribute(475939839)]
-		[global::EbxFieldMetaAttribute((ushort)8307, (uint)8u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(475939839)]
+		[EbxFieldMetaAttribute((ushort)8307, (uint)8u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public CString startTimeType
 		{
 			get
@@ -380,9 +380,9 @@ namespace Sdk.Ebx
 
 		protected CString _startTimeType;
 
-		[global::HashAttribute(2019451599)]
-		[global::EbxFieldMetaAttribute((ushort)8307, (uint)16u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(2019451599)]
+		[EbxFieldMetaAttribute((ushort)8307, (uint)16u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public CString endTimeType
 		{
 			get
@@ -398,9 +398,9 @@ namespace Sdk.Ebx
 
 		protected CString _endTimeType;
 
-		[global::HashAttribute(1099899875)]
-		[global::EbxFieldMetaAttribute((ushort)24819, (uint)24u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(1099899875)]
+		[EbxFieldMetaAttribute((ushort)24819, (uint)24u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public int playbackSpeed
 		{
 			get
@@ -416,9 +416,9 @@ namespace Sdk.Ebx
 
 		protected int _playbackSpeed;
 
-		[global::HashAttribute(53691737)]
-		[global::EbxFieldMetaAttribute((ushort)24883, (uint)28u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(53691737)]
+		[EbxFieldMetaAttribute((ushort)24883, (uint)28u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public float startOffset
 		{
 			get
@@ -434,9 +434,9 @@ namespace Sdk.Ebx
 
 		protected float _startOffset;
 
-		[global::HashAttribute(228248191)]
-		[global::EbxFieldMetaAttribute((ushort)24883, (uint)32u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(228248191)]
+		[EbxFieldMetaAttribute((ushort)24883, (uint)32u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public float endOffset
 		{
 			get
@@ -489,18 +489,18 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// This type declares no fields, and its class attribute gives a size of 0.
 	/// </summary>
-	[global::HashAttribute(-1265411836)]
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "TerrainBase")]
-	[global::GuidAttribute("85c45f6a-024d-9730-1ecd-6d967e55c5d1")]
+	[HashAttribute(-1265411836)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "TerrainBase")]
+	[GuidAttribute("85c45f6a-024d-9730-1ecd-6d967e55c5d1")]
 	public class SingleLayerMaskDrawMethodData
 	{
 
 
 	}
 
-	[global::HashAttribute(-469491057)]
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "TerrainBase")]
-	[global::GuidAttribute("f594eedd-5e61-c1c6-fac6-9b0868047e0c")]
+	[HashAttribute(-469491057)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "TerrainBase")]
+	[GuidAttribute("f594eedd-5e61-c1c6-fac6-9b0868047e0c")]
 	public class SingleLayerMaskDrawPassData
 	{
 
@@ -511,54 +511,54 @@ namespace Sdk.Ebx
 	/// This class adds no fields; the size of 176 recorded in its attribute covers what the base
 	/// declares.
 	/// </summary>
-	[global::HashAttribute(-2079726397)]
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)176, "Render")]
-	[global::GuidAttribute("02117778-6669-7187-65ec-5c9896944012")]
+	[HashAttribute(-2079726397)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)176, "Render")]
+	[GuidAttribute("02117778-6669-7187-65ec-5c9896944012")]
 	public class SkinnedProceduralAnimationExpressionGraph : Sdk.Ebx.ExpressionFunctionTypeInfoAsset
 	{
 
 
 	}
 
-	[global::HashAttribute(-1205190111)]
-	[global::EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
-	[global::GuidAttribute("55785b8a-920f-eb83-0132-9273a821a8c3")]
+	[HashAttribute(-1205190111)]
+	[EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
+	[GuidAttribute("55785b8a-920f-eb83-0132-9273a821a8c3")]
 	public class SkyCelestialMultiComponentHandle
 	{
 
 
 	}
 
-	[global::HashAttribute(-1416945957)]
-	[global::EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
-	[global::GuidAttribute("1a163a06-77de-41bd-3d3c-8b5ee1a91ade")]
+	[HashAttribute(-1416945957)]
+	[EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
+	[GuidAttribute("1a163a06-77de-41bd-3d3c-8b5ee1a91ade")]
 	public class SkyCelestialRotationComponentHandle
 	{
 
 
 	}
 
-	[global::HashAttribute(-1334613766)]
-	[global::EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
-	[global::GuidAttribute("d42e0659-b976-03ff-623d-4bd7ee80555f")]
+	[HashAttribute(-1334613766)]
+	[EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
+	[GuidAttribute("d42e0659-b976-03ff-623d-4bd7ee80555f")]
 	public class SkyCelestialSingleComponentHandle
 	{
 
 
 	}
 
-	[global::HashAttribute(1651336787)]
-	[global::EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
-	[global::GuidAttribute("93b022ae-3f0b-13f5-5640-3c7cc5eb9d03")]
+	[HashAttribute(1651336787)]
+	[EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
+	[GuidAttribute("93b022ae-3f0b-13f5-5640-3c7cc5eb9d03")]
 	public class SkyComponentHandle
 	{
 
 
 	}
 
-	[global::HashAttribute(217020872)]
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "Render")]
-	[global::GuidAttribute("eca62573-bea0-4f2b-8d6d-0d4b4e6a4669")]
+	[HashAttribute(217020872)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "Render")]
+	[GuidAttribute("eca62573-bea0-4f2b-8d6d-0d4b4e6a4669")]
 	public class SPAExpressionEditorBone
 	{
 
@@ -566,9 +566,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The CString occupies offset 0, and the Guid starts at 8.
 		/// </summary>
-		[global::HashAttribute(-392755781)]
-		[global::EbxFieldMetaAttribute((ushort)8307, (uint)0u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-392755781)]
+		[EbxFieldMetaAttribute((ushort)8307, (uint)0u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public CString BoneName
 		{
 			get
@@ -584,9 +584,9 @@ namespace Sdk.Ebx
 
 		protected CString _BoneName;
 
-		[global::HashAttribute(-1526156454)]
-		[global::EbxFieldMetaAttribute((ushort)24915, (uint)8u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1526156454)]
+		[EbxFieldMetaAttribute((ushort)24915, (uint)8u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public global::System.Guid NodeId
 		{
 			get
@@ -626,9 +626,9 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[global::HashAttribute(-1658801463)]
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)40, "Render")]
-	[global::GuidAttribute("9fa6e74d-967b-aed4-0df8-4286de052014")]
+	[HashAttribute(-1658801463)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)40, "Render")]
+	[GuidAttribute("9fa6e74d-967b-aed4-0df8-4286de052014")]
 	public class SPAExpressionEditorParameter
 	{
 
@@ -637,9 +637,9 @@ namespace Sdk.Ebx
 		/// The fields run StringValue at 0, Guid at 8, int at 24, enum at 28, float at 32 and bool
 		/// at 36. FieldIndex order differs from this offset order.
 		/// </summary>
-		[global::HashAttribute(-1096634718)]
-		[global::EbxFieldMetaAttribute((ushort)8307, (uint)0u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1096634718)]
+		[EbxFieldMetaAttribute((ushort)8307, (uint)0u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public CString StringValue
 		{
 			get
@@ -655,9 +655,9 @@ namespace Sdk.Ebx
 
 		protected CString _StringValue;
 
-		[global::HashAttribute(-1526156454)]
-		[global::EbxFieldMetaAttribute((ushort)24915, (uint)8u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1526156454)]
+		[EbxFieldMetaAttribute((ushort)24915, (uint)8u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public global::System.Guid NodeId
 		{
 			get
@@ -673,9 +673,9 @@ namespace Sdk.Ebx
 
 		protected global::System.Guid _NodeId;
 
-		[global::HashAttribute(-972408539)]
-		[global::EbxFieldMetaAttribute((ushort)24819, (uint)24u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-972408539)]
+		[EbxFieldMetaAttribute((ushort)24819, (uint)24u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public int IntValue
 		{
 			get
@@ -691,9 +691,9 @@ namespace Sdk.Ebx
 
 		protected int _IntValue;
 
-		[global::HashAttribute(-1550610889)]
-		[global::EbxFieldMetaAttribute((ushort)24709, (uint)28u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1550610889)]
+		[EbxFieldMetaAttribute((ushort)24709, (uint)28u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public SPAExpressionParameterType ParameterType
 		{
 			get
@@ -709,9 +709,9 @@ namespace Sdk.Ebx
 
 		protected SPAExpressionParameterType _ParameterType;
 
-		[global::HashAttribute(609390074)]
-		[global::EbxFieldMetaAttribute((ushort)24883, (uint)32u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(609390074)]
+		[EbxFieldMetaAttribute((ushort)24883, (uint)32u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public float FloatValue
 		{
 			get
@@ -730,9 +730,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The bool takes a single byte at offset 36.
 		/// </summary>
-		[global::HashAttribute(-726742187)]
-		[global::EbxFieldMetaAttribute((ushort)24739, (uint)36u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-726742187)]
+		[EbxFieldMetaAttribute((ushort)24739, (uint)36u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public bool BoolValue
 		{
 			get
@@ -784,9 +784,9 @@ namespace Sdk.Ebx
 	/// Every field comes from VolumeProperty; the attribute records a size of 112 with 16-byte
 	/// alignment.
 	/// </summary>
-	[global::HashAttribute(271914281)]
-	[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)112, "AnimationPhysics")]
-	[global::GuidAttribute("1b3f8655-f060-7e42-abe9-0f34ceed9526")]
+	[HashAttribute(271914281)]
+	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)112, "AnimationPhysics")]
+	[GuidAttribute("1b3f8655-f060-7e42-abe9-0f34ceed9526")]
 	public class SphereVolumeProperty : Sdk.Ebx.VolumeProperty
 	{
 
@@ -797,9 +797,9 @@ namespace Sdk.Ebx
 	/// This asset does not override Equals or GetHashCode, so two instances compare by reference,
 	/// unlike the records above.
 	/// </summary>
-	[global::HashAttribute(-923069445)]
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "RalreLinCommonShared")]
-	[global::GuidAttribute("812a3ccc-d90f-d95e-81ec-63017a08ed15")]
+	[HashAttribute(-923069445)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "RalreLinCommonShared")]
+	[GuidAttribute("812a3ccc-d90f-d95e-81ec-63017a08ed15")]
 	public class SportsRenderSettingsAsset : Sdk.Ebx.Asset
 	{
 
@@ -808,9 +808,9 @@ namespace Sdk.Ebx
 		/// In this asset, fields start at offset 32, after the data the Asset base lays out. The
 		/// attribute list follows offset order, not FieldIndex order.
 		/// </summary>
-		[global::HashAttribute(1309106683)]
-		[global::EbxFieldMetaAttribute((ushort)24883, (uint)32u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(1309106683)]
+		[EbxFieldMetaAttribute((ushort)24883, (uint)32u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(12)]
 		public float CircularDofFarBlendingSpeed
 		{
 			get
@@ -826,9 +826,9 @@ namespace Sdk.Ebx
 
 		protected float _CircularDofFarBlendingSpeed;
 
-		[global::HashAttribute(-1654232123)]
-		[global::EbxFieldMetaAttribute((ushort)24709, (uint)36u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1654232123)]
+		[EbxFieldMetaAttribute((ushort)24709, (uint)36u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public DofMode DofMode
 		{
 			get
@@ -844,9 +844,9 @@ namespace Sdk.Ebx
 
 		protected DofMode _DofMode;
 
-		[global::HashAttribute(1460009622)]
-		[global::EbxFieldMetaAttribute((ushort)24883, (uint)40u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(1460009622)]
+		[EbxFieldMetaAttribute((ushort)24883, (uint)40u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public float RenderFPS
 		{
 			get
@@ -862,9 +862,9 @@ namespace Sdk.Ebx
 
 		protected float _RenderFPS;
 
-		[global::HashAttribute(1570045309)]
-		[global::EbxFieldMetaAttribute((ushort)24883, (uint)44u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1570045309)]
+		[EbxFieldMetaAttribute((ushort)24883, (uint)44u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public float LetterBoxScale
 		{
 			get
@@ -880,9 +880,9 @@ namespace Sdk.Ebx
 
 		protected float _LetterBoxScale;
 
-		[global::HashAttribute(-707637544)]
-		[global::EbxFieldMetaAttribute((ushort)24835, (uint)48u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-707637544)]
+		[EbxFieldMetaAttribute((ushort)24835, (uint)48u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public uint TemporalAAJitterCount
 		{
 			get
@@ -898,9 +898,9 @@ namespace Sdk.Ebx
 
 		protected uint _TemporalAAJitterCount;
 
-		[global::HashAttribute(1483039981)]
-		[global::EbxFieldMetaAttribute((ushort)24883, (uint)52u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(1483039981)]
+		[EbxFieldMetaAttribute((ushort)24883, (uint)52u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public float CircularDofNearBlendingSpeed
 		{
 			get
@@ -920,9 +920,9 @@ namespace Sdk.Ebx
 		/// The bools sit at consecutive single-byte offsets from 56 to 66. Inserting one means
 		/// shifting the offsets of all those after it.
 		/// </summary>
-		[global::HashAttribute(820196257)]
-		[global::EbxFieldMetaAttribute((ushort)24739, (uint)56u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(820196257)]
+		[EbxFieldMetaAttribute((ushort)24739, (uint)56u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public bool CircularDofEnableAntiBanding
 		{
 			get
@@ -938,9 +938,9 @@ namespace Sdk.Ebx
 
 		protected bool _CircularDofEnableAntiBanding;
 
-		[global::HashAttribute(1249117809)]
-		[global::EbxFieldMetaAttribute((ushort)24739, (uint)57u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1249117809)]
+		[EbxFieldMetaAttribute((ushort)24739, (uint)57u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public bool DeferredRenderingEnable
 		{
 			get
@@ -956,9 +956,9 @@ namespace Sdk.Ebx
 
 		protected bool _DeferredRenderingEnable;
 
-		[global::HashAttribute(-2048964832)]
-		[global::EbxFieldMetaAttribute((ushort)24739, (uint)58u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-2048964832)]
+		[EbxFieldMetaAttribute((ushort)24739, (uint)58u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public bool CircularDofEnableFarBlurHighQuality
 		{
 			get
@@ -974,9 +974,9 @@ namespace Sdk.Ebx
 
 		protected bool _CircularDofEnableFarBlurHighQuality;
 
-		[global::HashAttribute(998815203)]
-		[global::EbxFieldMetaAttribute((ushort)24739, (uint)59u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(17)]
+		[HashAttribute(998815203)]
+		[EbxFieldMetaAttribute((ushort)24739, (uint)59u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(17)]
 		public bool ForwardDepthPassEnable
 		{
 			get
@@ -992,9 +992,9 @@ namespace Sdk.Ebx
 
 		protected bool _ForwardDepthPassEnable;
 
-		[global::HashAttribute(-193078744)]
-		[global::EbxFieldMetaAttribute((ushort)24739, (uint)60u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(-193078744)]
+		[EbxFieldMetaAttribute((ushort)24739, (uint)60u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(15)]
 		public bool ShadowmapFixedViewScaledBiasEnable
 		{
 			get
@@ -1010,9 +1010,9 @@ namespace Sdk.Ebx
 
 		protected bool _ShadowmapFixedViewScaledBiasEnable;
 
-		[global::HashAttribute(39646666)]
-		[global::EbxFieldMetaAttribute((ushort)24739, (uint)61u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(39646666)]
+		[EbxFieldMetaAttribute((ushort)24739, (uint)61u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public bool UseSrgbColorCorrection
 		{
 			get
@@ -1028,9 +1028,9 @@ namespace Sdk.Ebx
 
 		protected bool _UseSrgbColorCorrection;
 
-		[global::HashAttribute(216556948)]
-		[global::EbxFieldMetaAttribute((ushort)24739, (uint)62u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(216556948)]
+		[EbxFieldMetaAttribute((ushort)24739, (uint)62u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public bool CircularDofEnableHighRes
 		{
 			get
@@ -1046,9 +1046,9 @@ namespace Sdk.Ebx
 
 		protected bool _CircularDofEnableHighRes;
 
-		[global::HashAttribute(-37016881)]
-		[global::EbxFieldMetaAttribute((ushort)24739, (uint)63u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-37016881)]
+		[EbxFieldMetaAttribute((ushort)24739, (uint)63u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public bool LetterBoxEnable
 		{
 			get
@@ -1064,9 +1064,9 @@ namespace Sdk.Ebx
 
 		protected bool _LetterBoxEnable;
 
-		[global::HashAttribute(624987306)]
-		[global::EbxFieldMetaAttribute((ushort)24739, (uint)64u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(16)]
+		[HashAttribute(624987306)]
+		[EbxFieldMetaAttribute((ushort)24739, (uint)64u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(16)]
 		public bool LocalLightShadowEnable
 		{
 			get
@@ -1082,9 +1082,9 @@ namespace Sdk.Ebx
 
 		protected bool _LocalLightShadowEnable;
 
-		[global::HashAttribute(1945954472)]
-		[global::EbxFieldMetaAttribute((ushort)24739, (uint)65u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(1945954472)]
+		[EbxFieldMetaAttribute((ushort)24739, (uint)65u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(14)]
 		public bool DxShadowmap16BitEnable
 		{
 			get
@@ -1100,9 +1100,9 @@ namespace Sdk.Ebx
 
 		protected bool _DxShadowmap16BitEnable;
 
-		[global::HashAttribute(906692799)]
-		[global::EbxFieldMetaAttribute((ushort)24739, (uint)66u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(906692799)]
+		[EbxFieldMetaAttribute((ushort)24739, (uint)66u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(13)]
 		public bool ShadowmapFixedMovementEnable
 		{
 			get
@@ -1120,18 +1120,18 @@ namespace Sdk.Ebx
 
 	}
 
-	[global::HashAttribute(550918645)]
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "RalreLinCommon")]
-	[global::GuidAttribute("e596fb02-8810-2898-f799-63545631fb7c")]
+	[HashAttribute(550918645)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "RalreLinCommon")]
+	[GuidAttribute("e596fb02-8810-2898-f799-63545631fb7c")]
 	public class SportsRenderSettingsChangeRequestEntity : Sdk.Ebx.Entity
 	{
 
 
 	}
 
-	[global::HashAttribute(-1120815788)]
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "RalreLinCommonShared")]
-	[global::GuidAttribute("9cba06eb-36cf-b386-4f24-3a9c6b4abde4")]
+	[HashAttribute(-1120815788)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "RalreLinCommonShared")]
+	[GuidAttribute("9cba06eb-36cf-b386-4f24-3a9c6b4abde4")]
 	public class SportsRenderSettingsChangeRequestEntityData : Sdk.Ebx.EntityData
 	{
 
@@ -1139,16 +1139,16 @@ namespace Sdk.Ebx
 		/// The list is created up front, so a freshly built object exposes an empty list rather
 		/// than null. The setter can still replace it with any list, including null.
 		/// </summary>
-		protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _AvailableSettings = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+		protected global::System.Collections.Generic.List<PointerRef> _AvailableSettings = new global::System.Collections.Generic.List<PointerRef>();
 
 		/// <summary>
 		/// The field attribute names SportsRenderSettingsAsset as the referenced type and sets the
 		/// array flag to true. Each PointerRef in the list refers to such an asset.
 		/// </summary>
-		[global::HashAttribute(1075584511)]
-		[global::EbxFieldMetaAttribute((ushort)68, (uint)32u, typeof(Sdk.Ebx.SportsRenderSettingsAsset), true, (ushort)49)]
-		[global::FieldIndexAttribute(2)]
-		public global::System.Collections.Generic.List<global::Sdk.PointerRef> AvailableSettings
+		[HashAttribute(1075584511)]
+		[EbxFieldMetaAttribute((ushort)68, (uint)32u, typeof(Sdk.Ebx.SportsRenderSettingsAsset), true, (ushort)49)]
+		[FieldIndexAttribute(2)]
+		public global::System.Collections.Generic.List<PointerRef> AvailableSettings
 		{
 			get
 			{
@@ -1164,9 +1164,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The int sits at offset 40 in the data, after the list field at offset 32.
 		/// </summary>
-		[global::HashAttribute(-1920134615)]
-		[global::EbxFieldMetaAttribute((ushort)24819, (uint)40u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1920134615)]
+		[EbxFieldMetaAttribute((ushort)24819, (uint)40u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public int SettingsIndex
 		{
 			get
@@ -1187,27 +1187,27 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// This message type carries no fields, and its size is recorded as 0.
 	/// </summary>
-	[global::HashAttribute(-1109995549)]
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)0, "RalreLinCommonShared")]
-	[global::GuidAttribute("922511d3-9e4c-917c-847e-e0809a34a2f8")]
+	[HashAttribute(-1109995549)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)0, "RalreLinCommonShared")]
+	[GuidAttribute("922511d3-9e4c-917c-847e-e0809a34a2f8")]
 	public class SportsRenderSettingsChangeRequestEntitySettingsChangedMessage
 	{
 
 
 	}
 
-	[global::HashAttribute(-359490747)]
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "RalreLinCommon")]
-	[global::GuidAttribute("dee0227a-b776-c895-e586-8101fc676132")]
+	[HashAttribute(-359490747)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "RalreLinCommon")]
+	[GuidAttribute("dee0227a-b776-c895-e586-8101fc676132")]
 	public class SportsRenderSettingsChangeRequestHandlerEntity : Sdk.Ebx.Entity
 	{
 
 
 	}
 
-	[global::HashAttribute(-108681355)]
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "RalreLinCommonShared")]
-	[global::GuidAttribute("0c6ded36-0a13-9bff-fa4c-7d3d6e348cb5")]
+	[HashAttribute(-108681355)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "RalreLinCommonShared")]
+	[GuidAttribute("0c6ded36-0a13-9bff-fa4c-7d3d6e348cb5")]
 	public class SportsRenderSettingsChangeRequestHandlerEntityData : Sdk.Ebx.EntityData
 	{
 
@@ -1217,9 +1217,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// The only field added here starts at offset 32, after the SystemSettings base.
 	/// </summary>
-	[global::HashAttribute(381410854)]
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "StateStream")]
-	[global::GuidAttribute("25cf4c7b-e0ad-5d62-bdbf-3b9628af316a")]
+	[HashAttribute(381410854)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "StateStream")]
+	[GuidAttribute("25cf4c7b-e0ad-5d62-bdbf-3b9628af316a")]
 	public class StateStreamMemoryArenaSettings : Sdk.Ebx.SystemSettings
 	{
 
@@ -1227,9 +1227,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The bool takes one byte at offset 32.
 		/// </summary>
-		[global::HashAttribute(-133545243)]
-		[global::EbxFieldMetaAttribute((ushort)24739, (uint)32u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-133545243)]
+		[EbxFieldMetaAttribute((ushort)24739, (uint)32u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public bool UseCustomArena
 		{
 			get
@@ -1247,9 +1247,9 @@ namespace Sdk.Ebx
 
 	}
 
-	[global::HashAttribute(122007883)]
-	[global::EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
-	[global::GuidAttribute("6213b150-d923-eec0-6434-56730c8e3121")]
+	[HashAttribute(122007883)]
+	[EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "WorldBase")]
+	[GuidAttribute("6213b150-d923-eec0-6434-56730c8e3121")]
 	public class StochasticTransparencyPassControlComponentHandle
 	{
 

@@ -5,9 +5,9 @@ namespace Sdk.Ebx
 /// A value type read from the Core module. The last argument of the class attribute is its size:
 /// three 4-byte floats, 12 bytes.
 /// </summary>
-[global::EbxClassMetaAttribute(16418U, 4U, 12U, "Core")]
-[global::GuidAttribute("6dcf67f7-7220-199b-38b6-2c8c8c230647")]
-[global::HashAttribute(1977019481)]
+[EbxClassMetaAttribute(16418U, 4U, 12U, "Core")]
+[GuidAttribute("6dcf67f7-7220-199b-38b6-2c8c8c230647")]
+[HashAttribute(1977019481)]
 public class EffectCurvePoint
 {
     /// <summary>
@@ -16,9 +16,9 @@ public class EffectCurvePoint
     /// match the other.
     /// </summary>
     protected float _K;
-    [global::HashAttribute(-1473587251)]
-    [global::EbxFieldMetaAttribute(16691U, 0U, null, false, 0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(-1473587251)]
+    [EbxFieldMetaAttribute(16691U, 0U, null, false, 0)]
+    [FieldIndexAttribute(2)]
     public float K
     {
         get
@@ -31,9 +31,9 @@ public class EffectCurvePoint
         }
     }
     protected float _X;
-    [global::HashAttribute(-1551432223)]
-    [global::EbxFieldMetaAttribute(16691U, 4U, null, false, 0)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(-1551432223)]
+    [EbxFieldMetaAttribute(16691U, 4U, null, false, 0)]
+    [FieldIndexAttribute(0)]
     public float X
     {
         get
@@ -46,9 +46,9 @@ public class EffectCurvePoint
         }
     }
     protected float _Y;
-    [global::HashAttribute(1847424879)]
-    [global::EbxFieldMetaAttribute(16691U, 8U, null, false, 0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(1847424879)]
+    [EbxFieldMetaAttribute(16691U, 8U, null, false, 0)]
+    [FieldIndexAttribute(1)]
     public float Y
     {
         get
@@ -95,16 +95,16 @@ public class EffectCurvePoint
     }
 }
 
-[global::EbxClassMetaAttribute(49U, 4U, 0U, "Effect")]
-[global::GuidAttribute("4affe7d5-63dc-204e-e2d4-87b88565d9bf")]
-[global::HashAttribute(530171536)]
+[EbxClassMetaAttribute(49U, 4U, 0U, "Effect")]
+[GuidAttribute("4affe7d5-63dc-204e-e2d4-87b88565d9bf")]
+[HashAttribute(530171536)]
 public class EffectEntity : SpatialEntity
 {
 }
 
-[global::EbxClassMetaAttribute(34U, 8U, 0U, "EffectBase")]
-[global::GuidAttribute("d15d7bd2-03f5-87da-5678-8dae2bd3f02c")]
-[global::HashAttribute(1475144499)]
+[EbxClassMetaAttribute(34U, 8U, 0U, "EffectBase")]
+[GuidAttribute("d15d7bd2-03f5-87da-5678-8dae2bd3f02c")]
+[HashAttribute(1475144499)]
 public class EffectHandle
 {
 }
@@ -113,9 +113,9 @@ public class EffectHandle
 /// The size is 48 bytes: Quat at 0 and Vec3 at 16 take 16 bytes each, then four floats at 32, 36,
 /// 40 and 44.
 /// </summary>
-[global::EbxClassMetaAttribute(16418U, 16U, 48U, "AnimationCommon")]
-[global::GuidAttribute("8f63c3ba-1717-8b1c-444a-4cbb09e02160")]
-[global::HashAttribute(72506033)]
+[EbxClassMetaAttribute(16418U, 16U, 48U, "AnimationCommon")]
+[GuidAttribute("8f63c3ba-1717-8b1c-444a-4cbb09e02160")]
+[HashAttribute(72506033)]
 public class Effector
 {
     /// <summary>
@@ -123,9 +123,9 @@ public class Effector
     /// fresh instance. Setting one to null makes GetHashCode throw.
     /// </summary>
     protected Quat _Rotation = new Quat();
-    [global::HashAttribute(-1931722067)]
-    [global::EbxFieldMetaAttribute(16418U, 0U, null, false, 0)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(-1931722067)]
+    [EbxFieldMetaAttribute(16418U, 0U, null, false, 0)]
+    [FieldIndexAttribute(0)]
     public Quat Rotation
     {
         get
@@ -138,9 +138,9 @@ public class Effector
         }
     }
     protected Vec3 _Translation = new Vec3();
-    [global::HashAttribute(-2113819449)]
-    [global::EbxFieldMetaAttribute(16418U, 16U, null, false, 0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(-2113819449)]
+    [EbxFieldMetaAttribute(16418U, 16U, null, false, 0)]
+    [FieldIndexAttribute(1)]
     public Vec3 Translation
     {
         get
@@ -153,9 +153,9 @@ public class Effector
         }
     }
     protected float _ReachT;
-    [global::HashAttribute(630178944)]
-    [global::EbxFieldMetaAttribute(16691U, 32U, null, false, 0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(630178944)]
+    [EbxFieldMetaAttribute(16691U, 32U, null, false, 0)]
+    [FieldIndexAttribute(2)]
     public float ReachT
     {
         get
@@ -168,9 +168,9 @@ public class Effector
         }
     }
     protected float _ReachR;
-    [global::HashAttribute(1018284329)]
-    [global::EbxFieldMetaAttribute(16691U, 36U, null, false, 0)]
-    [global::FieldIndexAttribute(3)]
+    [HashAttribute(1018284329)]
+    [EbxFieldMetaAttribute(16691U, 36U, null, false, 0)]
+    [FieldIndexAttribute(3)]
     public float ReachR
     {
         get
@@ -183,9 +183,9 @@ public class Effector
         }
     }
     protected float _Pull;
-    [global::HashAttribute(-2080609308)]
-    [global::EbxFieldMetaAttribute(16691U, 40U, null, false, 0)]
-    [global::FieldIndexAttribute(4)]
+    [HashAttribute(-2080609308)]
+    [EbxFieldMetaAttribute(16691U, 40U, null, false, 0)]
+    [FieldIndexAttribute(4)]
     public float Pull
     {
         get
@@ -198,9 +198,9 @@ public class Effector
         }
     }
     protected float _Resist;
-    [global::HashAttribute(-1612897035)]
-    [global::EbxFieldMetaAttribute(16691U, 44U, null, false, 0)]
-    [global::FieldIndexAttribute(5)]
+    [HashAttribute(-1612897035)]
+    [EbxFieldMetaAttribute(16691U, 44U, null, false, 0)]
+    [FieldIndexAttribute(5)]
     public float Resist
     {
         get
@@ -252,9 +252,9 @@ public class Effector
 /// The size is 96 bytes: two Quats and two Vec3s take 0 to 63, four floats take 64 to 79, and the
 /// bool sits at 80. The remainder pads the size to the 16-byte alignment.
 /// </summary>
-[global::EbxClassMetaAttribute(16418U, 16U, 96U, "AnimationCommon")]
-[global::GuidAttribute("8b286a2e-2244-71ca-5afc-dd1380bf7ec3")]
-[global::HashAttribute(-494241128)]
+[EbxClassMetaAttribute(16418U, 16U, 96U, "AnimationCommon")]
+[GuidAttribute("8b286a2e-2244-71ca-5afc-dd1380bf7ec3")]
+[HashAttribute(-494241128)]
 public class EffectorExt
 {
     /// <summary>
@@ -262,9 +262,9 @@ public class EffectorExt
     /// after them.
     /// </summary>
     protected Quat _Rotation = new Quat();
-    [global::HashAttribute(-1931722067)]
-    [global::EbxFieldMetaAttribute(16418U, 0U, null, false, 0)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(-1931722067)]
+    [EbxFieldMetaAttribute(16418U, 0U, null, false, 0)]
+    [FieldIndexAttribute(0)]
     public Quat Rotation
     {
         get
@@ -277,9 +277,9 @@ public class EffectorExt
         }
     }
     protected Vec3 _Translation = new Vec3();
-    [global::HashAttribute(-2113819449)]
-    [global::EbxFieldMetaAttribute(16418U, 16U, null, false, 0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(-2113819449)]
+    [EbxFieldMetaAttribute(16418U, 16U, null, false, 0)]
+    [FieldIndexAttribute(1)]
     public Vec3 Translation
     {
         get
@@ -292,9 +292,9 @@ public class EffectorExt
         }
     }
     protected Vec3 _TranslationReached = new Vec3();
-    [global::HashAttribute(-773000019)]
-    [global::EbxFieldMetaAttribute(16418U, 32U, null, false, 0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(-773000019)]
+    [EbxFieldMetaAttribute(16418U, 32U, null, false, 0)]
+    [FieldIndexAttribute(2)]
     public Vec3 TranslationReached
     {
         get
@@ -307,9 +307,9 @@ public class EffectorExt
         }
     }
     protected Quat _OrientationReached = new Quat();
-    [global::HashAttribute(-413289349)]
-    [global::EbxFieldMetaAttribute(16418U, 48U, null, false, 0)]
-    [global::FieldIndexAttribute(3)]
+    [HashAttribute(-413289349)]
+    [EbxFieldMetaAttribute(16418U, 48U, null, false, 0)]
+    [FieldIndexAttribute(3)]
     public Quat OrientationReached
     {
         get
@@ -322,9 +322,9 @@ public class EffectorExt
         }
     }
     protected float _ReachT;
-    [global::HashAttribute(630178944)]
-    [global::EbxFieldMetaAttribute(16691U, 64U, null, false, 0)]
-    [global::FieldIndexAttribute(4)]
+    [HashAttribute(630178944)]
+    [EbxFieldMetaAttribute(16691U, 64U, null, false, 0)]
+    [FieldIndexAttribute(4)]
     public float ReachT
     {
         get
@@ -337,9 +337,9 @@ public class EffectorExt
         }
     }
     protected float _ReachR;
-    [global::HashAttribute(1018284329)]
-    [global::EbxFieldMetaAttribute(16691U, 68U, null, false, 0)]
-    [global::FieldIndexAttribute(5)]
+    [HashAttribute(1018284329)]
+    [EbxFieldMetaAttribute(16691U, 68U, null, false, 0)]
+    [FieldIndexAttribute(5)]
     public float ReachR
     {
         get
@@ -352,9 +352,9 @@ public class EffectorExt
         }
     }
     protected float _Pull;
-    [global::HashAttribute(-2080609308)]
-    [global::EbxFieldMetaAttribute(16691U, 72U, null, false, 0)]
-    [global::FieldIndexAttribute(6)]
+    [HashAttribute(-2080609308)]
+    [EbxFieldMetaAttribute(16691U, 72U, null, false, 0)]
+    [FieldIndexAttribute(6)]
     public float Pull
     {
         get
@@ -367,9 +367,9 @@ public class EffectorExt
         }
     }
     protected float _Resist;
-    [global::HashAttribute(-1612897035)]
-    [global::EbxFieldMetaAttribute(16691U, 76U, null, false, 0)]
-    [global::FieldIndexAttribute(7)]
+    [HashAttribute(-1612897035)]
+    [EbxFieldMetaAttribute(16691U, 76U, null, false, 0)]
+    [FieldIndexAttribute(7)]
     public float Resist
     {
         get
@@ -386,9 +386,9 @@ public class EffectorExt
     /// below.
     /// </summary>
     protected bool _IKTranslationHasReached;
-    [global::HashAttribute(-2128859801)]
-    [global::EbxFieldMetaAttribute(16547U, 80U, null, false, 0)]
-    [global::FieldIndexAttribute(8)]
+    [HashAttribute(-2128859801)]
+    [EbxFieldMetaAttribute(16547U, 80U, null, false, 0)]
+    [FieldIndexAttribute(8)]
     public bool IKTranslationHasReached
     {
         get
@@ -442,9 +442,9 @@ public class EffectorExt
 /// A reference asset whose fields mostly point to other assets. A PointerRef field stores a
 /// reference, and its attribute names the expected target type.
 /// </summary>
-[global::EbxClassMetaAttribute(49U, 8U, 88U, "AnimationCommon")]
-[global::GuidAttribute("817c8f6a-76c2-55bd-aa06-750ed8a0e9e9")]
-[global::HashAttribute(1370421745)]
+[EbxClassMetaAttribute(49U, 8U, 88U, "AnimationCommon")]
+[GuidAttribute("817c8f6a-76c2-55bd-aa06-750ed8a0e9e9")]
+[HashAttribute(1370421745)]
 public class EffectorPlantAsset : AntAsset
 {
     /// <summary>
@@ -452,9 +452,9 @@ public class EffectorPlantAsset : AntAsset
     /// offset here.
     /// </summary>
     protected PointerRef _Joint;
-    [global::HashAttribute(603413525)]
-    [global::EbxFieldMetaAttribute(49U, 40U, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, 0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(603413525)]
+    [EbxFieldMetaAttribute(49U, 40U, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, 0)]
+    [FieldIndexAttribute(1)]
     public PointerRef Joint
     {
         get
@@ -467,9 +467,9 @@ public class EffectorPlantAsset : AntAsset
         }
     }
     protected PointerRef _FuturePlantJoint;
-    [global::HashAttribute(1403797397)]
-    [global::EbxFieldMetaAttribute(49U, 48U, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, 0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(1403797397)]
+    [EbxFieldMetaAttribute(49U, 48U, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, 0)]
+    [FieldIndexAttribute(2)]
     public PointerRef FuturePlantJoint
     {
         get
@@ -482,9 +482,9 @@ public class EffectorPlantAsset : AntAsset
         }
     }
     protected CString _FutureDofNameExt;
-    [global::HashAttribute(-1274194063)]
-    [global::EbxFieldMetaAttribute(115U, 56U, null, false, 0)]
-    [global::FieldIndexAttribute(3)]
+    [HashAttribute(-1274194063)]
+    [EbxFieldMetaAttribute(115U, 56U, null, false, 0)]
+    [FieldIndexAttribute(3)]
     public CString FutureDofNameExt
     {
         get
@@ -497,9 +497,9 @@ public class EffectorPlantAsset : AntAsset
         }
     }
     protected CString _FutureValidDofNameExt;
-    [global::HashAttribute(886731396)]
-    [global::EbxFieldMetaAttribute(115U, 64U, null, false, 0)]
-    [global::FieldIndexAttribute(4)]
+    [HashAttribute(886731396)]
+    [EbxFieldMetaAttribute(115U, 64U, null, false, 0)]
+    [FieldIndexAttribute(4)]
     public CString FutureValidDofNameExt
     {
         get
@@ -516,9 +516,9 @@ public class EffectorPlantAsset : AntAsset
     /// that asset.
     /// </summary>
     protected PointerRef _TicksToPlant;
-    [global::HashAttribute(33405885)]
-    [global::EbxFieldMetaAttribute(49U, 72U, typeof(Sdk.Ebx.FloatAsset), false, 0)]
-    [global::FieldIndexAttribute(5)]
+    [HashAttribute(33405885)]
+    [EbxFieldMetaAttribute(49U, 72U, typeof(Sdk.Ebx.FloatAsset), false, 0)]
+    [FieldIndexAttribute(5)]
     public PointerRef TicksToPlant
     {
         get
@@ -531,9 +531,9 @@ public class EffectorPlantAsset : AntAsset
         }
     }
     protected PointerRef _IsFuturePlantValid;
-    [global::HashAttribute(-694978516)]
-    [global::EbxFieldMetaAttribute(49U, 80U, typeof(Sdk.Ebx.BoolAsset), false, 0)]
-    [global::FieldIndexAttribute(6)]
+    [HashAttribute(-694978516)]
+    [EbxFieldMetaAttribute(49U, 80U, typeof(Sdk.Ebx.BoolAsset), false, 0)]
+    [FieldIndexAttribute(6)]
     public PointerRef IsFuturePlantValid
     {
         get
@@ -546,9 +546,9 @@ public class EffectorPlantAsset : AntAsset
         }
     }
     protected CString _DofNameExt;
-    [global::HashAttribute(-361966941)]
-    [global::EbxFieldMetaAttribute(115U, 88U, null, false, 0)]
-    [global::FieldIndexAttribute(7)]
+    [HashAttribute(-361966941)]
+    [EbxFieldMetaAttribute(115U, 88U, null, false, 0)]
+    [FieldIndexAttribute(7)]
     public CString DofNameExt
     {
         get
@@ -561,9 +561,9 @@ public class EffectorPlantAsset : AntAsset
         }
     }
     protected CString _BlendDofNameExt;
-    [global::HashAttribute(2084811958)]
-    [global::EbxFieldMetaAttribute(115U, 96U, null, false, 0)]
-    [global::FieldIndexAttribute(8)]
+    [HashAttribute(2084811958)]
+    [EbxFieldMetaAttribute(115U, 96U, null, false, 0)]
+    [FieldIndexAttribute(8)]
     public CString BlendDofNameExt
     {
         get
@@ -576,9 +576,9 @@ public class EffectorPlantAsset : AntAsset
         }
     }
     protected PointerRef _TargetPosition;
-    [global::HashAttribute(-634592077)]
-    [global::EbxFieldMetaAttribute(49U, 104U, typeof(Sdk.Ebx.Vector3Asset), false, 0)]
-    [global::FieldIndexAttribute(9)]
+    [HashAttribute(-634592077)]
+    [EbxFieldMetaAttribute(49U, 104U, typeof(Sdk.Ebx.Vector3Asset), false, 0)]
+    [FieldIndexAttribute(9)]
     public PointerRef TargetPosition
     {
         get
@@ -591,9 +591,9 @@ public class EffectorPlantAsset : AntAsset
         }
     }
     protected PointerRef _TargetOrientation;
-    [global::HashAttribute(1278539203)]
-    [global::EbxFieldMetaAttribute(49U, 112U, typeof(Sdk.Ebx.QuaternionAsset), false, 0)]
-    [global::FieldIndexAttribute(10)]
+    [HashAttribute(1278539203)]
+    [EbxFieldMetaAttribute(49U, 112U, typeof(Sdk.Ebx.QuaternionAsset), false, 0)]
+    [FieldIndexAttribute(10)]
     public PointerRef TargetOrientation
     {
         get
@@ -606,9 +606,9 @@ public class EffectorPlantAsset : AntAsset
         }
     }
     protected PointerRef _UsePositionGS;
-    [global::HashAttribute(-2120292397)]
-    [global::EbxFieldMetaAttribute(49U, 120U, typeof(Sdk.Ebx.BoolAsset), false, 0)]
-    [global::FieldIndexAttribute(11)]
+    [HashAttribute(-2120292397)]
+    [EbxFieldMetaAttribute(49U, 120U, typeof(Sdk.Ebx.BoolAsset), false, 0)]
+    [FieldIndexAttribute(11)]
     public PointerRef UsePositionGS
     {
         get
@@ -621,9 +621,9 @@ public class EffectorPlantAsset : AntAsset
         }
     }
     protected PointerRef _UseOrientationGS;
-    [global::HashAttribute(344998308)]
-    [global::EbxFieldMetaAttribute(49U, 128U, typeof(Sdk.Ebx.BoolAsset), false, 0)]
-    [global::FieldIndexAttribute(12)]
+    [HashAttribute(344998308)]
+    [EbxFieldMetaAttribute(49U, 128U, typeof(Sdk.Ebx.BoolAsset), false, 0)]
+    [FieldIndexAttribute(12)]
     public PointerRef UseOrientationGS
     {
         get
@@ -636,9 +636,9 @@ public class EffectorPlantAsset : AntAsset
         }
     }
     protected PointerRef _EffectorGameState;
-    [global::HashAttribute(1000637838)]
-    [global::EbxFieldMetaAttribute(49U, 136U, typeof(Sdk.Ebx.EffectorAsset), false, 0)]
-    [global::FieldIndexAttribute(13)]
+    [HashAttribute(1000637838)]
+    [EbxFieldMetaAttribute(49U, 136U, typeof(Sdk.Ebx.EffectorAsset), false, 0)]
+    [FieldIndexAttribute(13)]
     public PointerRef EffectorGameState
     {
         get
@@ -651,9 +651,9 @@ public class EffectorPlantAsset : AntAsset
         }
     }
     protected PointerRef _IsPlanted;
-    [global::HashAttribute(-1957510824)]
-    [global::EbxFieldMetaAttribute(49U, 144U, typeof(Sdk.Ebx.BoolAsset), false, 0)]
-    [global::FieldIndexAttribute(14)]
+    [HashAttribute(-1957510824)]
+    [EbxFieldMetaAttribute(49U, 144U, typeof(Sdk.Ebx.BoolAsset), false, 0)]
+    [FieldIndexAttribute(14)]
     public PointerRef IsPlanted
     {
         get
@@ -666,9 +666,9 @@ public class EffectorPlantAsset : AntAsset
         }
     }
     protected PointerRef _AnimationOffset;
-    [global::HashAttribute(1006181400)]
-    [global::EbxFieldMetaAttribute(49U, 152U, typeof(Sdk.Ebx.Vector3Asset), false, 0)]
-    [global::FieldIndexAttribute(15)]
+    [HashAttribute(1006181400)]
+    [EbxFieldMetaAttribute(49U, 152U, typeof(Sdk.Ebx.Vector3Asset), false, 0)]
+    [FieldIndexAttribute(15)]
     public PointerRef AnimationOffset
     {
         get
@@ -685,9 +685,9 @@ public class EffectorPlantAsset : AntAsset
     /// 165.
     /// </summary>
     protected uint _NbReleaseTicks;
-    [global::HashAttribute(-1636682221)]
-    [global::EbxFieldMetaAttribute(16643U, 160U, null, false, 0)]
-    [global::FieldIndexAttribute(16)]
+    [HashAttribute(-1636682221)]
+    [EbxFieldMetaAttribute(16643U, 160U, null, false, 0)]
+    [FieldIndexAttribute(16)]
     public uint NbReleaseTicks
     {
         get
@@ -700,9 +700,9 @@ public class EffectorPlantAsset : AntAsset
         }
     }
     protected bool _AllowReplant;
-    [global::HashAttribute(-379448691)]
-    [global::EbxFieldMetaAttribute(16547U, 164U, null, false, 0)]
-    [global::FieldIndexAttribute(17)]
+    [HashAttribute(-379448691)]
+    [EbxFieldMetaAttribute(16547U, 164U, null, false, 0)]
+    [FieldIndexAttribute(17)]
     public bool AllowReplant
     {
         get
@@ -715,9 +715,9 @@ public class EffectorPlantAsset : AntAsset
         }
     }
     protected bool _AllowDeplant;
-    [global::HashAttribute(1978331655)]
-    [global::EbxFieldMetaAttribute(16547U, 165U, null, false, 0)]
-    [global::FieldIndexAttribute(18)]
+    [HashAttribute(1978331655)]
+    [EbxFieldMetaAttribute(16547U, 165U, null, false, 0)]
+    [FieldIndexAttribute(18)]
     public bool AllowDeplant
     {
         get
@@ -735,15 +735,15 @@ public class EffectorPlantAsset : AntAsset
 /// This has the same three fields and offsets as EffectorPlantRigOpAsset. The two differ only in
 /// type identity, so a change to one layout likely needs the same change in the other.
 /// </summary>
-[global::EbxClassMetaAttribute(49U, 8U, 32U, "AnimationCommon")]
-[global::GuidAttribute("143fdd1f-8a7a-6fd1-8d4d-49ef932e9dc9")]
-[global::HashAttribute(1445696520)]
+[EbxClassMetaAttribute(49U, 8U, 32U, "AnimationCommon")]
+[GuidAttribute("143fdd1f-8a7a-6fd1-8d4d-49ef932e9dc9")]
+[HashAttribute(1445696520)]
 public class EffectorPlantFutureRigOpAsset : RigOpAsset
 {
     protected PointerRef _EffectorPlantList;
-    [global::HashAttribute(58436194)]
-    [global::EbxFieldMetaAttribute(49U, 40U, typeof(Sdk.Ebx.EffectorPlantListAsset), false, 0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(58436194)]
+    [EbxFieldMetaAttribute(49U, 40U, typeof(Sdk.Ebx.EffectorPlantListAsset), false, 0)]
+    [FieldIndexAttribute(1)]
     public PointerRef EffectorPlantList
     {
         get
@@ -756,9 +756,9 @@ public class EffectorPlantFutureRigOpAsset : RigOpAsset
         }
     }
     protected PointerRef _StatesPtr;
-    [global::HashAttribute(-149736768)]
-    [global::EbxFieldMetaAttribute(49U, 48U, typeof(Sdk.Ebx.PointerAsset), false, 0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(-149736768)]
+    [EbxFieldMetaAttribute(49U, 48U, typeof(Sdk.Ebx.PointerAsset), false, 0)]
+    [FieldIndexAttribute(2)]
     public PointerRef StatesPtr
     {
         get
@@ -771,9 +771,9 @@ public class EffectorPlantFutureRigOpAsset : RigOpAsset
         }
     }
     protected PointerRef _DeltaTicksAsset;
-    [global::HashAttribute(867714864)]
-    [global::EbxFieldMetaAttribute(49U, 56U, typeof(Sdk.Ebx.FloatAsset), false, 0)]
-    [global::FieldIndexAttribute(3)]
+    [HashAttribute(867714864)]
+    [EbxFieldMetaAttribute(49U, 56U, typeof(Sdk.Ebx.FloatAsset), false, 0)]
+    [FieldIndexAttribute(3)]
     public PointerRef DeltaTicksAsset
     {
         get
@@ -791,9 +791,9 @@ public class EffectorPlantFutureRigOpAsset : RigOpAsset
 /// An array field: the true flag and 49 in the field attribute mark a list whose elements are
 /// references to EffectorPlantAsset.
 /// </summary>
-[global::EbxClassMetaAttribute(49U, 8U, 24U, "AnimationCommon")]
-[global::GuidAttribute("41b4d093-4f36-fe26-5d22-bfd5e067ac33")]
-[global::HashAttribute(770454520)]
+[EbxClassMetaAttribute(49U, 8U, 24U, "AnimationCommon")]
+[GuidAttribute("41b4d093-4f36-fe26-5d22-bfd5e067ac33")]
+[HashAttribute(770454520)]
 public class EffectorPlantListAsset : AntAsset
 {
     /// <summary>
@@ -801,9 +801,9 @@ public class EffectorPlantListAsset : AntAsset
     /// cannot rely on it being non-null.
     /// </summary>
     protected System.Collections.Generic.List<PointerRef> _EffectorPlants = new System.Collections.Generic.List<PointerRef>();
-    [global::HashAttribute(-1140564906)]
-    [global::EbxFieldMetaAttribute(68U, 40U, typeof(Sdk.Ebx.EffectorPlantAsset), true, 49)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(-1140564906)]
+    [EbxFieldMetaAttribute(68U, 40U, typeof(Sdk.Ebx.EffectorPlantAsset), true, 49)]
+    [FieldIndexAttribute(1)]
     public System.Collections.Generic.List<PointerRef> EffectorPlants
     {
         get
@@ -817,15 +817,15 @@ public class EffectorPlantListAsset : AntAsset
     }
 }
 
-[global::EbxClassMetaAttribute(49U, 8U, 32U, "AnimationCommon")]
-[global::GuidAttribute("5f3439ed-b09b-4511-993b-d5589dfa98d2")]
-[global::HashAttribute(290812004)]
+[EbxClassMetaAttribute(49U, 8U, 32U, "AnimationCommon")]
+[GuidAttribute("5f3439ed-b09b-4511-993b-d5589dfa98d2")]
+[HashAttribute(290812004)]
 public class EffectorPlantRigOpAsset : RigOpAsset
 {
     protected PointerRef _EffectorPlantList;
-    [global::HashAttribute(58436194)]
-    [global::EbxFieldMetaAttribute(49U, 40U, typeof(Sdk.Ebx.EffectorPlantListAsset), false, 0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(58436194)]
+    [EbxFieldMetaAttribute(49U, 40U, typeof(Sdk.Ebx.EffectorPlantListAsset), false, 0)]
+    [FieldIndexAttribute(1)]
     public PointerRef EffectorPlantList
     {
         get
@@ -838,9 +838,9 @@ public class EffectorPlantRigOpAsset : RigOpAsset
         }
     }
     protected PointerRef _StatesPtr;
-    [global::HashAttribute(-149736768)]
-    [global::EbxFieldMetaAttribute(49U, 48U, typeof(Sdk.Ebx.PointerAsset), false, 0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(-149736768)]
+    [EbxFieldMetaAttribute(49U, 48U, typeof(Sdk.Ebx.PointerAsset), false, 0)]
+    [FieldIndexAttribute(2)]
     public PointerRef StatesPtr
     {
         get
@@ -853,9 +853,9 @@ public class EffectorPlantRigOpAsset : RigOpAsset
         }
     }
     protected PointerRef _DeltaTicksAsset;
-    [global::HashAttribute(867714864)]
-    [global::EbxFieldMetaAttribute(49U, 56U, typeof(Sdk.Ebx.FloatAsset), false, 0)]
-    [global::FieldIndexAttribute(3)]
+    [HashAttribute(867714864)]
+    [EbxFieldMetaAttribute(49U, 56U, typeof(Sdk.Ebx.FloatAsset), false, 0)]
+    [FieldIndexAttribute(3)]
     public PointerRef DeltaTicksAsset
     {
         get
@@ -872,15 +872,15 @@ public class EffectorPlantRigOpAsset : RigOpAsset
 /// <summary>
 /// Field indices begin at 5 and offsets at 56, after the fields inherited from TimelineTag.
 /// </summary>
-[global::EbxClassMetaAttribute(49U, 8U, 48U, "AnimationCommon")]
-[global::GuidAttribute("7f63195b-ea9d-424f-2108-a4a626c935e4")]
-[global::HashAttribute(2139853820)]
+[EbxClassMetaAttribute(49U, 8U, 48U, "AnimationCommon")]
+[GuidAttribute("7f63195b-ea9d-424f-2108-a4a626c935e4")]
+[HashAttribute(2139853820)]
 public class EffectorPlantTagAsset : TimelineTag
 {
     protected PointerRef _PlantAsset;
-    [global::HashAttribute(-1969529225)]
-    [global::EbxFieldMetaAttribute(49U, 56U, typeof(Sdk.Ebx.EffectorPlantAsset), false, 0)]
-    [global::FieldIndexAttribute(5)]
+    [HashAttribute(-1969529225)]
+    [EbxFieldMetaAttribute(49U, 56U, typeof(Sdk.Ebx.EffectorPlantAsset), false, 0)]
+    [FieldIndexAttribute(5)]
     public PointerRef PlantAsset
     {
         get
@@ -896,9 +896,9 @@ public class EffectorPlantTagAsset : TimelineTag
     /// EaseIn and EaseOut follow the 8-byte reference at 56, at offsets 64 and 68.
     /// </summary>
     protected float _EaseIn;
-    [global::HashAttribute(1282111359)]
-    [global::EbxFieldMetaAttribute(16691U, 64U, null, false, 0)]
-    [global::FieldIndexAttribute(6)]
+    [HashAttribute(1282111359)]
+    [EbxFieldMetaAttribute(16691U, 64U, null, false, 0)]
+    [FieldIndexAttribute(6)]
     public float EaseIn
     {
         get
@@ -911,9 +911,9 @@ public class EffectorPlantTagAsset : TimelineTag
         }
     }
     protected float _EaseOut;
-    [global::HashAttribute(351743310)]
-    [global::EbxFieldMetaAttribute(16691U, 68U, null, false, 0)]
-    [global::FieldIndexAttribute(7)]
+    [HashAttribute(351743310)]
+    [EbxFieldMetaAttribute(16691U, 68U, null, false, 0)]
+    [FieldIndexAttribute(7)]
     public float EaseOut
     {
         get
@@ -927,16 +927,16 @@ public class EffectorPlantTagAsset : TimelineTag
     }
 }
 
-[global::EbxClassMetaAttribute(49U, 8U, 8U, "TerrainBase")]
-[global::GuidAttribute("8b92542c-54cc-88f3-9da4-e2bd8eb34d0b")]
-[global::HashAttribute(-1137129844)]
+[EbxClassMetaAttribute(49U, 8U, 8U, "TerrainBase")]
+[GuidAttribute("8b92542c-54cc-88f3-9da4-e2bd8eb34d0b")]
+[HashAttribute(-1137129844)]
 public class EffectOverlayRuntimeComponent : EcsComponent
 {
 }
 
-[global::EbxClassMetaAttribute(34U, 16U, 0U, "EffectBase")]
-[global::GuidAttribute("528725bd-552d-9f3e-2777-c7dba0e59449")]
-[global::HashAttribute(2113037600)]
+[EbxClassMetaAttribute(34U, 16U, 0U, "EffectBase")]
+[GuidAttribute("528725bd-552d-9f3e-2777-c7dba0e59449")]
+[HashAttribute(2113037600)]
 public class EffectParams
 {
 }
@@ -945,9 +945,9 @@ public class EffectParams
 /// The size is 48 bytes: Vec4 at 0, Vec3 at 16, two uints at 32 and 36, and the bool at 40, padded
 /// to the 16-byte alignment.
 /// </summary>
-[global::EbxClassMetaAttribute(16418U, 16U, 48U, "EffectBase")]
-[global::GuidAttribute("c9557d13-1710-0b95-0c12-956774825ffe")]
-[global::HashAttribute(360884337)]
+[EbxClassMetaAttribute(16418U, 16U, 48U, "EffectBase")]
+[GuidAttribute("c9557d13-1710-0b95-0c12-956774825ffe")]
+[HashAttribute(360884337)]
 public class EffectPointCloudPoint
 {
     /// <summary>
@@ -955,9 +955,9 @@ public class EffectPointCloudPoint
     /// Enabled take logical positions 0 to 2.
     /// </summary>
     protected Vec4 _PointData = new Vec4();
-    [global::HashAttribute(1570668530)]
-    [global::EbxFieldMetaAttribute(16418U, 0U, null, false, 0)]
-    [global::FieldIndexAttribute(4)]
+    [HashAttribute(1570668530)]
+    [EbxFieldMetaAttribute(16418U, 0U, null, false, 0)]
+    [FieldIndexAttribute(4)]
     public Vec4 PointData
     {
         get
@@ -970,9 +970,9 @@ public class EffectPointCloudPoint
         }
     }
     protected Vec3 _Position = new Vec3();
-    [global::HashAttribute(-612271407)]
-    [global::EbxFieldMetaAttribute(16418U, 16U, null, false, 0)]
-    [global::FieldIndexAttribute(3)]
+    [HashAttribute(-612271407)]
+    [EbxFieldMetaAttribute(16418U, 16U, null, false, 0)]
+    [FieldIndexAttribute(3)]
     public Vec3 Position
     {
         get
@@ -985,9 +985,9 @@ public class EffectPointCloudPoint
         }
     }
     protected uint _Index;
-    [global::HashAttribute(-403637590)]
-    [global::EbxFieldMetaAttribute(16643U, 32U, null, false, 0)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(-403637590)]
+    [EbxFieldMetaAttribute(16643U, 32U, null, false, 0)]
+    [FieldIndexAttribute(0)]
     public uint Index
     {
         get
@@ -1000,9 +1000,9 @@ public class EffectPointCloudPoint
         }
     }
     protected uint _PointCloudId;
-    [global::HashAttribute(-1917897008)]
-    [global::EbxFieldMetaAttribute(16643U, 36U, null, false, 0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(-1917897008)]
+    [EbxFieldMetaAttribute(16643U, 36U, null, false, 0)]
+    [FieldIndexAttribute(1)]
     public uint PointCloudId
     {
         get
@@ -1015,9 +1015,9 @@ public class EffectPointCloudPoint
         }
     }
     protected bool _Enabled;
-    [global::HashAttribute(-1377775483)]
-    [global::EbxFieldMetaAttribute(16547U, 40U, null, false, 0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(-1377775483)]
+    [EbxFieldMetaAttribute(16547U, 40U, null, false, 0)]
+    [FieldIndexAttribute(2)]
     public bool Enabled
     {
         get

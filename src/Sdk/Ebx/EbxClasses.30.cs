@@ -115,7 +115,7 @@ namespace Sdk.Ebx {
     [TypeInfoGuidAttribute("8c38a743-a42b-a35c-6a2d-a1f3ea54d38d")]
     [HashAttribute(274999029)]
     public class LiveCompSeasonResult_ReferenceEvent : TelemetryLogEvent {
-        protected Sdk.PointerRef _pow_content;
+        protected PointerRef _pow_content;
         protected int _new_comp_division;
         protected int _pow_contentType;
         
@@ -127,7 +127,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-981810838)]
         [EbxFieldMeta(0x31, 24, typeof(PowContent), false, 0)]
         [FieldIndexAttribute(2)]
-        public Sdk.PointerRef pow_content {
+        public PointerRef pow_content {
             get {
                 return _pow_content;
             }
@@ -191,9 +191,9 @@ namespace Sdk.Ebx {
     public class LivePadStatesFrame : DataContainer {
         protected CString __id;
         protected ulong _MatchId;
-        protected Sdk.PointerRef _NetworkPadState;
-        protected Sdk.PointerRef _LocalPadState0;
-        protected Sdk.PointerRef _LocalPadState1;
+        protected PointerRef _NetworkPadState;
+        protected PointerRef _LocalPadState0;
+        protected PointerRef _LocalPadState1;
         protected int _IE_NetRoundTrip;
         protected float _IE_InputToSend;
         protected int _CurrentInputFrameId;
@@ -276,7 +276,7 @@ namespace Sdk.Ebx {
         [HashAttribute(256083346)]
         [EbxFieldMeta(0x31, 32, null, false, 0)]
         [FieldIndexAttribute(38)]
-        public Sdk.PointerRef NetworkPadState {
+        public PointerRef NetworkPadState {
             get {
                 return _NetworkPadState;
             }
@@ -289,7 +289,7 @@ namespace Sdk.Ebx {
         [HashAttribute(400093974)]
         [EbxFieldMeta(0x31, 40, null, false, 0)]
         [FieldIndexAttribute(36)]
-        public Sdk.PointerRef LocalPadState0 {
+        public PointerRef LocalPadState0 {
             get {
                 return _LocalPadState0;
             }
@@ -302,7 +302,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-1051533993)]
         [EbxFieldMeta(0x31, 48, null, false, 0)]
         [FieldIndexAttribute(37)]
-        public Sdk.PointerRef LocalPadState1 {
+        public PointerRef LocalPadState1 {
             get {
                 return _LocalPadState1;
             }

@@ -5,28 +5,28 @@ namespace Sdk.Ebx {
 	/// Fields are declared in ascending offset order; FieldIndexAttribute carries a separate
 	/// ordering, so reordering declarations does not change it.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "TORMETROGameModesShared")]
-	[global::GuidAttribute("d9ca26e5-a82c-1571-0c3d-935567127a73")]
-	[global::TypeInfoGuidAttribute("1571a82c-3d0c-5593-6712-7a732d73aaae")]
-	[global::HashAttribute(854928613)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "TORMETROGameModesShared")]
+	[GuidAttribute("d9ca26e5-a82c-1571-0c3d-935567127a73")]
+	[TypeInfoGuidAttribute("1571a82c-3d0c-5593-6712-7a732d73aaae")]
+	[HashAttribute(854928613)]
 	public class LoadStadium : MessageCenter_MessageBase {
-		protected Sdk.PointerRef _presPropsLoadStadiumInfoData;
-		protected Sdk.PointerRef _stadiumLoadStadiumInfoData;
-		protected Sdk.PointerRef _wipeLoadStadiumInfoData;
-		protected Sdk.PointerRef _crowdLoadStadiumInfoData;
-		protected Sdk.PointerRef _futCustomLoadStadiumInfoData;
-		protected Sdk.PointerRef _tournamentLoadStadiumInfoData;
-		protected Sdk.PointerRef _adboardLoadStadiumInfoData;
-		protected Sdk.PointerRef _teamLoadStadiumInfoData;
+		protected PointerRef _presPropsLoadStadiumInfoData;
+		protected PointerRef _stadiumLoadStadiumInfoData;
+		protected PointerRef _wipeLoadStadiumInfoData;
+		protected PointerRef _crowdLoadStadiumInfoData;
+		protected PointerRef _futCustomLoadStadiumInfoData;
+		protected PointerRef _tournamentLoadStadiumInfoData;
+		protected PointerRef _adboardLoadStadiumInfoData;
+		protected PointerRef _teamLoadStadiumInfoData;
 		
 		/// <summary>
 		/// Each pointer reference takes 8 bytes: offsets run 32, 40, 48 … 88 for the eight fields
 		/// of this class.
 		/// </summary>
-		[global::HashAttribute(-412133081)]
-		[global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(PresPropsLoadStadiumInfo), false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
-		public Sdk.PointerRef presPropsLoadStadiumInfoData {
+		[HashAttribute(-412133081)]
+		[EbxFieldMetaAttribute((ushort)49, 32u, typeof(PresPropsLoadStadiumInfo), false, (ushort)0)]
+		[FieldIndexAttribute(7)]
+		public PointerRef presPropsLoadStadiumInfoData {
 			get {
 				return this._presPropsLoadStadiumInfoData;
 			}
@@ -35,10 +35,10 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-584377218)]
-		[global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(StadiumLoadStadiumInfo), false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
-		public Sdk.PointerRef stadiumLoadStadiumInfoData {
+		[HashAttribute(-584377218)]
+		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(StadiumLoadStadiumInfo), false, (ushort)0)]
+		[FieldIndexAttribute(1)]
+		public PointerRef stadiumLoadStadiumInfoData {
 			get {
 				return this._stadiumLoadStadiumInfoData;
 			}
@@ -47,10 +47,10 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-2091440460)]
-		[global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(WipeLoadStadiumInfo), false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
-		public Sdk.PointerRef wipeLoadStadiumInfoData {
+		[HashAttribute(-2091440460)]
+		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(WipeLoadStadiumInfo), false, (ushort)0)]
+		[FieldIndexAttribute(6)]
+		public PointerRef wipeLoadStadiumInfoData {
 			get {
 				return this._wipeLoadStadiumInfoData;
 			}
@@ -59,10 +59,10 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-747129397)]
-		[global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(CrowdLoadStadiumInfo), false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
-		public Sdk.PointerRef crowdLoadStadiumInfoData {
+		[HashAttribute(-747129397)]
+		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(CrowdLoadStadiumInfo), false, (ushort)0)]
+		[FieldIndexAttribute(4)]
+		public PointerRef crowdLoadStadiumInfoData {
 			get {
 				return this._crowdLoadStadiumInfoData;
 			}
@@ -71,10 +71,10 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(736824348)]
-		[global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(FutCustomLoadStadiumInfo), false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
-		public Sdk.PointerRef futCustomLoadStadiumInfoData {
+		[HashAttribute(736824348)]
+		[EbxFieldMetaAttribute((ushort)49, 64u, typeof(FutCustomLoadStadiumInfo), false, (ushort)0)]
+		[FieldIndexAttribute(8)]
+		public PointerRef futCustomLoadStadiumInfoData {
 			get {
 				return this._futCustomLoadStadiumInfoData;
 			}
@@ -83,10 +83,10 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-585494272)]
-		[global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(TournamentLoadStadiumInfo), false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
-		public Sdk.PointerRef tournamentLoadStadiumInfoData {
+		[HashAttribute(-585494272)]
+		[EbxFieldMetaAttribute((ushort)49, 72u, typeof(TournamentLoadStadiumInfo), false, (ushort)0)]
+		[FieldIndexAttribute(2)]
+		public PointerRef tournamentLoadStadiumInfoData {
 			get {
 				return this._tournamentLoadStadiumInfoData;
 			}
@@ -95,10 +95,10 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(774562355)]
-		[global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(AdboardLoadStadiumInfo), false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
-		public Sdk.PointerRef adboardLoadStadiumInfoData {
+		[HashAttribute(774562355)]
+		[EbxFieldMetaAttribute((ushort)49, 80u, typeof(AdboardLoadStadiumInfo), false, (ushort)0)]
+		[FieldIndexAttribute(3)]
+		public PointerRef adboardLoadStadiumInfoData {
 			get {
 				return this._adboardLoadStadiumInfoData;
 			}
@@ -107,10 +107,10 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(1535521515)]
-		[global::EbxFieldMetaAttribute((ushort)49, 88u, typeof(TeamLoadStadiumInfo), false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
-		public Sdk.PointerRef teamLoadStadiumInfoData {
+		[HashAttribute(1535521515)]
+		[EbxFieldMetaAttribute((ushort)49, 88u, typeof(TeamLoadStadiumInfo), false, (ushort)0)]
+		[FieldIndexAttribute(5)]
+		public PointerRef teamLoadStadiumInfoData {
 			get {
 				return this._teamLoadStadiumInfoData;
 			}
@@ -120,10 +120,10 @@ namespace Sdk.Ebx {
 		}
 	}
 
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROGameModesShared")]
-	[global::GuidAttribute("1bb842f3-f4c2-c151-5693-1ef57f85223a")]
-	[global::TypeInfoGuidAttribute("c151f4c2-9356-f51e-7f85-223a0846e24b")]
-	[global::HashAttribute(357049502)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROGameModesShared")]
+	[GuidAttribute("1bb842f3-f4c2-c151-5693-1ef57f85223a")]
+	[TypeInfoGuidAttribute("c151f4c2-9356-f51e-7f85-223a0846e24b")]
+	[HashAttribute(357049502)]
 	public class LoadTimeDebugLinkedProxyInfoEntityData : EntityData {
 		/// <summary>
 		/// Offsets are 32 for the string, 40 and 48 for the two int counts, and 44 for Realm, which
@@ -134,9 +134,9 @@ namespace Sdk.Ebx {
 		protected Realm _Realm;
 		protected int _PossibleLPSCount;
 		
-		[global::HashAttribute(-2021767787)]
-		[global::EbxFieldMetaAttribute((ushort)115, 32u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-2021767787)]
+		[EbxFieldMetaAttribute((ushort)115, 32u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public CString CinematicName {
 			get {
 				return this._CinematicName;
@@ -150,9 +150,9 @@ namespace Sdk.Ebx {
 		/// The two counts are independent ints; no relation between acquired and possible counts is
 		/// enforced here.
 		/// </summary>
-		[global::HashAttribute(-808657659)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 40u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-808657659)]
+		[EbxFieldMetaAttribute((ushort)16627, 40u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public int AcquiredLPSCount {
 			get {
 				return this._AcquiredLPSCount;
@@ -162,9 +162,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(1006414986)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 44u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1006414986)]
+		[EbxFieldMetaAttribute((ushort)16517, 44u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public Realm Realm {
 			get {
 				return this._Realm;
@@ -174,9 +174,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-1407788013)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 48u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1407788013)]
+		[EbxFieldMetaAttribute((ushort)16627, 48u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public int PossibleLPSCount {
 			get {
 				return this._PossibleLPSCount;
@@ -187,20 +187,20 @@ namespace Sdk.Ebx {
 		}
 	}
 
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "LocalizationShared")]
-	[global::GuidAttribute("39dc97a6-9ab6-bb3c-e74d-f59c01d9001e")]
-	[global::TypeInfoGuidAttribute("bb3c9ab6-4de7-9cf5-01d9-001e79455bd4")]
-	[global::HashAttribute(-715542600)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "LocalizationShared")]
+	[GuidAttribute("39dc97a6-9ab6-bb3c-e74d-f59c01d9001e")]
+	[TypeInfoGuidAttribute("bb3c9ab6-4de7-9cf5-01d9-001e79455bd4")]
+	[HashAttribute(-715542600)]
 	public class LocalizationSettings : SystemSettings {
-		protected Sdk.PointerRef _Localization;
+		protected PointerRef _Localization;
 		
 		/// <summary>
 		/// The only field of this settings class, stored after the 32 bytes taken by its base.
 		/// </summary>
-		[global::HashAttribute(1686947051)]
-		[global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(LocalizationAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
-		public Sdk.PointerRef Localization {
+		[HashAttribute(1686947051)]
+		[EbxFieldMetaAttribute((ushort)49, 32u, typeof(LocalizationAsset), false, (ushort)0)]
+		[FieldIndexAttribute(1)]
+		public PointerRef Localization {
 			get {
 				return this._Localization;
 			}
@@ -210,10 +210,10 @@ namespace Sdk.Ebx {
 		}
 	}
 
-	[global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)24, "LocalizationShared")]
-	[global::GuidAttribute("6ce2e66b-01e2-644e-4915-fe3072e02d69")]
-	[global::TypeInfoGuidAttribute("644e01e2-1549-30fe-72e0-2d690d6d951c")]
-	[global::HashAttribute(1056984059)]
+	[EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)24, "LocalizationShared")]
+	[GuidAttribute("6ce2e66b-01e2-644e-4915-fe3072e02d69")]
+	[TypeInfoGuidAttribute("644e01e2-1549-30fe-72e0-2d690d6d951c")]
+	[HashAttribute(1056984059)]
 	public class LocalizedStringArgument {
 		protected LocalizedStringArgumentType _ArgumentType;
 		/// <summary>
@@ -226,9 +226,9 @@ namespace Sdk.Ebx {
 		/// Value sits at offset 0 and ArgumentType at 16, although ArgumentType has the lower field
 		/// index.
 		/// </summary>
-		[global::HashAttribute(883009459)]
-		[global::EbxFieldMetaAttribute((ushort)419, 0u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(883009459)]
+		[EbxFieldMetaAttribute((ushort)419, 0u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public BoxedValueRef Value {
 			get {
 				return this._Value;
@@ -238,9 +238,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(106494171)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 16u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(106494171)]
+		[EbxFieldMetaAttribute((ushort)16517, 16u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public LocalizedStringArgumentType ArgumentType {
 			get {
 				return this._ArgumentType;
@@ -276,10 +276,10 @@ namespace Sdk.Ebx {
 		}
 	}
 
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "FrostedStringsShared")]
-	[global::GuidAttribute("4131f623-f5a5-ab5f-2020-1760b1dda853")]
-	[global::TypeInfoGuidAttribute("ab5ff5a5-2020-6017-b1dd-a85367503513")]
-	[global::HashAttribute(676858073)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "FrostedStringsShared")]
+	[GuidAttribute("4131f623-f5a5-ab5f-2020-1760b1dda853")]
+	[TypeInfoGuidAttribute("ab5ff5a5-2020-6017-b1dd-a85367503513")]
+	[HashAttribute(676858073)]
 	public class LocalizedStringEntityData : LocalizedStringEntityBaseData {
 		protected CString _Sid;
 		
@@ -287,9 +287,9 @@ namespace Sdk.Ebx {
 		/// Offset 56 places this after the fields of LocalizedStringEntityBaseData; only the Sid is
 		/// added here.
 		/// </summary>
-		[global::HashAttribute(409957235)]
-		[global::EbxFieldMetaAttribute((ushort)115, 56u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(409957235)]
+		[EbxFieldMetaAttribute((ushort)115, 56u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public CString Sid {
 			get {
 				return this._Sid;
@@ -300,10 +300,10 @@ namespace Sdk.Ebx {
 		}
 	}
 
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "AudioBase")]
-	[global::GuidAttribute("e06266b1-450e-089d-ccd6-01ab35f31ac2")]
-	[global::TypeInfoGuidAttribute("089d450e-d6cc-ab01-35f3-1ac25fd70dfb")]
-	[global::HashAttribute(1409614063)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "AudioBase")]
+	[GuidAttribute("e06266b1-450e-089d-ccd6-01ab35f31ac2")]
+	[TypeInfoGuidAttribute("089d450e-d6cc-ab01-35f3-1ac25fd70dfb")]
+	[HashAttribute(1409614063)]
 	public class SoundWaveAssetBase : SoundDataAsset {
 		/// <summary>
 		/// The three byte fields are packed at consecutive offsets 56, 57 and 58, one byte each.
@@ -312,9 +312,9 @@ namespace Sdk.Ebx {
 		protected byte _StreamingMode;
 		protected byte _VoicePriority;
 		
-		[global::HashAttribute(-1656092401)]
-		[global::EbxFieldMetaAttribute((ushort)16579, 56u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-1656092401)]
+		[EbxFieldMetaAttribute((ushort)16579, 56u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public byte ChannelCount {
 			get {
 				return this._ChannelCount;
@@ -324,9 +324,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-2144082398)]
-		[global::EbxFieldMetaAttribute((ushort)16579, 57u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-2144082398)]
+		[EbxFieldMetaAttribute((ushort)16579, 57u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public byte StreamingMode {
 			get {
 				return this._StreamingMode;
@@ -336,9 +336,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(668666477)]
-		[global::EbxFieldMetaAttribute((ushort)16579, 58u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(668666477)]
+		[EbxFieldMetaAttribute((ushort)16579, 58u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public byte VoicePriority {
 			get {
 				return this._VoicePriority;
@@ -352,10 +352,10 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Adds no fields of its own; its layout and members come entirely from NewWaveAsset.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)96, "AudioCore")]
-	[global::GuidAttribute("d24ffedd-37bf-de24-ecdb-241dc6b0a4bd")]
-	[global::TypeInfoGuidAttribute("de2437bf-dbec-1d24-c6b0-a4bd87c97bff")]
-	[global::HashAttribute(139304104)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)96, "AudioCore")]
+	[GuidAttribute("d24ffedd-37bf-de24-ecdb-241dc6b0a4bd")]
+	[TypeInfoGuidAttribute("de2437bf-dbec-1d24-c6b0-a4bd87c97bff")]
+	[HashAttribute(139304104)]
 	public class LocalizedWaveAsset : NewWaveAsset {
 	}
 
@@ -363,19 +363,19 @@ namespace Sdk.Ebx {
 	/// Declared with an alignment of 16, unlike the 8 used by the message and settings classes
 	/// above.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)96, "WorldBase")]
-	[global::GuidAttribute("02addd9b-6abc-a282-5950-a6f9bc3f87d9")]
-	[global::TypeInfoGuidAttribute("a2826abc-5059-f9a6-bc3f-87d98e7e8131")]
-	[global::HashAttribute(679458697)]
+	[EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)96, "WorldBase")]
+	[GuidAttribute("02addd9b-6abc-a282-5950-a6f9bc3f87d9")]
+	[TypeInfoGuidAttribute("a2826abc-5059-f9a6-bc3f-87d98e7e8131")]
+	[HashAttribute(679458697)]
 	public class LocalLightEntityData : SpatialEntityData {
 		protected bool _Enabled;
 		
 		/// <summary>
 		/// A single flag stored at offset 96, directly after the inherited spatial data.
 		/// </summary>
-		[global::HashAttribute(-1377775483)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 96u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1377775483)]
+		[EbxFieldMetaAttribute((ushort)16547, 96u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public bool Enabled {
 			get {
 				return this._Enabled;
@@ -390,10 +390,10 @@ namespace Sdk.Ebx {
 	/// Nine floats are packed 4 bytes apart at offsets 96 through 128, followed by four one-byte
 	/// flags at 132–135.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)128, "WorldSim")]
-	[global::GuidAttribute("4c09351c-ae7d-8c85-0c4e-d59d52891fdb")]
-	[global::TypeInfoGuidAttribute("8c85ae7d-4e0c-9dd5-5289-1fdbfab26f50")]
-	[global::HashAttribute(-698531055)]
+	[EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)128, "WorldSim")]
+	[GuidAttribute("4c09351c-ae7d-8c85-0c4e-d59d52891fdb")]
+	[TypeInfoGuidAttribute("8c85ae7d-4e0c-9dd5-5289-1fdbfab26f50")]
+	[HashAttribute(-698531055)]
 	public class LocalPlanarReflectionEntityData : SpatialEntityData {
 		protected float _CullDistance;
 		protected float _FarPlane;
@@ -413,9 +413,9 @@ namespace Sdk.Ebx {
 		/// Declaration order follows the offsets, while field indexes run in a different order (12,
 		/// 2, 13, 3, …); both must be kept in step with the binary layout.
 		/// </summary>
-		[global::HashAttribute(-177539822)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 96u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(-177539822)]
+		[EbxFieldMetaAttribute((ushort)16691, 96u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(12)]
 		public float CullDistance {
 			get {
 				return this._CullDistance;
@@ -425,9 +425,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-1787975707)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 100u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1787975707)]
+		[EbxFieldMetaAttribute((ushort)16691, 100u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public float FarPlane {
 			get {
 				return this._FarPlane;
@@ -437,9 +437,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(1200160372)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 104u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(1200160372)]
+		[EbxFieldMetaAttribute((ushort)16691, 104u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(13)]
 		public float FadeDistance {
 			get {
 				return this._FadeDistance;
@@ -449,9 +449,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-572663406)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 108u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-572663406)]
+		[EbxFieldMetaAttribute((ushort)16691, 108u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public float DistanceTolerance {
 			get {
 				return this._DistanceTolerance;
@@ -461,9 +461,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-1415914810)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 112u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-1415914810)]
+		[EbxFieldMetaAttribute((ushort)16691, 112u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public float NormalTolerance {
 			get {
 				return this._NormalTolerance;
@@ -473,9 +473,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(1749323153)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 116u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(1749323153)]
+		[EbxFieldMetaAttribute((ushort)16691, 116u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public float FadeScreenArea {
 			get {
 				return this._FadeScreenArea;
@@ -485,9 +485,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(1153668757)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 120u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(1153668757)]
+		[EbxFieldMetaAttribute((ushort)16691, 120u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public float CullScreenArea {
 			get {
 				return this._CullScreenArea;
@@ -497,9 +497,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-403406156)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 124u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-403406156)]
+		[EbxFieldMetaAttribute((ushort)16691, 124u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public float DistanceFalloff {
 			get {
 				return this._DistanceFalloff;
@@ -509,9 +509,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(267172919)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 128u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(267172919)]
+		[EbxFieldMetaAttribute((ushort)16691, 128u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public float NormalFalloff {
 			get {
 				return this._NormalFalloff;
@@ -525,9 +525,9 @@ namespace Sdk.Ebx {
 		/// Enable and the three flags after it each take one byte, at offsets 132, 133, 134 and
 		/// 135.
 		/// </summary>
-		[global::HashAttribute(1801454726)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 132u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(1801454726)]
+		[EbxFieldMetaAttribute((ushort)16547, 132u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public bool Enable {
 			get {
 				return this._Enable;
@@ -537,9 +537,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(564245843)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 133u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(564245843)]
+		[EbxFieldMetaAttribute((ushort)16547, 133u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public bool TerrainReflectionsEnable {
 			get {
 				return this._TerrainReflectionsEnable;
@@ -553,9 +553,9 @@ namespace Sdk.Ebx {
 		/// Stored with field index 14, the highest in this class, although it is the third flag in
 		/// the layout.
 		/// </summary>
-		[global::HashAttribute(2122573011)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 134u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(2122573011)]
+		[EbxFieldMetaAttribute((ushort)16547, 134u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(14)]
 		public bool AllowGlobalCullFadeScale {
 			get {
 				return this._AllowGlobalCullFadeScale;
@@ -565,9 +565,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(1384430676)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 135u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(1384430676)]
+		[EbxFieldMetaAttribute((ushort)16547, 135u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public bool SkyReflectionEnable {
 			get {
 				return this._SkyReflectionEnable;

@@ -1,8 +1,8 @@
 namespace Sdk.Ebx
 {
-    [global::EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
-    [global::GuidAttribute("c7a28e65-f0a3-f500-37cf-e77de676176f")]
-    [global::HashAttribute(201568672)]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
+    [GuidAttribute("c7a28e65-f0a3-f500-37cf-e77de676176f")]
+    [HashAttribute(201568672)]
     public enum StadiumIcon_DBE
     {
         /// <summary>
@@ -37,10 +37,10 @@ namespace Sdk.Ebx
         StadiumIcon_Invalid = 255,
     }
 
-    [global::EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
-    [global::GuidAttribute("bcbdad0e-f616-2c4b-c2bf-972dcfc86911")]
-    [global::TypeInfoGuidAttribute("2c4bf616-bfc2-2d97-cfc8-69112b3cd47b")]
-    [global::HashAttribute(881454436)]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
+    [GuidAttribute("bcbdad0e-f616-2c4b-c2bf-972dcfc86911")]
+    [TypeInfoGuidAttribute("2c4bf616-bfc2-2d97-cfc8-69112b3cd47b")]
+    [HashAttribute(881454436)]
     public enum StadiumRoof_DBE
     {
         StadiumRoof_Open = 0,
@@ -66,9 +66,9 @@ namespace Sdk.Ebx
         StadiumRoof_Invalid = 255,
     }
 
-    [global::EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
-    [global::GuidAttribute("c43678ab-ca93-ee6b-eeb8-0b99420dc0b0")]
-    [global::HashAttribute(-1804841131)]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
+    [GuidAttribute("c43678ab-ca93-ee6b-eeb8-0b99420dc0b0")]
+    [HashAttribute(-1804841131)]
     public enum StadiumSidelines_DBE
     {
         StadiumSidelines_No_Modification = 0,
@@ -89,9 +89,9 @@ namespace Sdk.Ebx
         StadiumSidelines_Invalid = 15,
     }
 
-    [global::EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
-    [global::GuidAttribute("77839ca0-5108-19ef-d30e-f33f400dd331")]
-    [global::HashAttribute(-1445726689)]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
+    [GuidAttribute("77839ca0-5108-19ef-d30e-f33f400dd331")]
+    [HashAttribute(-1445726689)]
     public enum StadiumType_DBE
     {
         StadiumType_Original = 0,
@@ -105,9 +105,9 @@ namespace Sdk.Ebx
         StadiumType_Invalid = 255,
     }
 
-    [global::EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
-    [global::GuidAttribute("0c8ce814-7484-2cda-f5a8-6fbf10e2e44c")]
-    [global::HashAttribute(-1281076227)]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
+    [GuidAttribute("0c8ce814-7484-2cda-f5a8-6fbf10e2e44c")]
+    [HashAttribute(-1281076227)]
     public enum Stance_DBE
     {
         Stance_Generic = 0,
@@ -192,9 +192,9 @@ namespace Sdk.Ebx
         Stance_Invalid = 64,
     }
 
-    [global::EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
-    [global::GuidAttribute("0ba1d71c-2fd3-ca4a-a11e-0b0d4764658e")]
-    [global::HashAttribute(-958660445)]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
+    [GuidAttribute("0ba1d71c-2fd3-ca4a-a11e-0b0d4764658e")]
+    [HashAttribute(-958660445)]
     public enum StatusFlags
     {
         /// <summary>
@@ -241,9 +241,9 @@ namespace Sdk.Ebx
         STATUSFLAG_INVALID = -1,
     }
 
-    [global::EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
-    [global::GuidAttribute("922cdf6e-7b54-411f-3603-04e4d50f2189")]
-    [global::HashAttribute(-875680196)]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
+    [GuidAttribute("922cdf6e-7b54-411f-3603-04e4d50f2189")]
+    [HashAttribute(-875680196)]
     public enum StoryGameModeMsgId
     {
         StoryGameModeMsg_ModeStarted = 0,
@@ -254,9 +254,9 @@ namespace Sdk.Ebx
         StoryGameModeMsg_Count = 2,
     }
 
-    [global::EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
-    [global::GuidAttribute("64ff771f-937d-3246-0d93-c5d3e705f0a7")]
-    [global::HashAttribute(-1163972440)]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
+    [GuidAttribute("64ff771f-937d-3246-0d93-c5d3e705f0a7")]
+    [HashAttribute(-1163972440)]
     public enum StoryModeState
     {
         /// <summary>
@@ -270,9 +270,9 @@ namespace Sdk.Ebx
         StoryModeState_Credits = 4,
     }
 
-    [global::EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
-    [global::GuidAttribute("e983e85e-5035-1a2d-c4c2-9aa36daaeed2")]
-    [global::HashAttribute(-546058893)]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
+    [GuidAttribute("e983e85e-5035-1a2d-c4c2-9aa36daaeed2")]
+    [HashAttribute(-546058893)]
     public enum SwappableLibraryPath_DBE
     {
         SwappableLibraryPath_library_icons_brt = 0,
@@ -286,9 +286,9 @@ namespace Sdk.Ebx
         SwappableLibraryPath_Invalid_ = 255,
     }
 
-    [global::EbxClassMetaAttribute(24709, 1, 4, "FootballAudioExtensionShared")]
-    [global::GuidAttribute("89fd2aba-7f69-b1bf-7984-658449e66f91")]
-    [global::HashAttribute(95731286)]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballAudioExtensionShared")]
+    [GuidAttribute("89fd2aba-7f69-b1bf-7984-658449e66f91")]
+    [HashAttribute(95731286)]
     public enum SwarmDataStrategy
     {
         /// <summary>
@@ -299,9 +299,9 @@ namespace Sdk.Ebx
         SwarmDataStrategy_FixedValue = 1,
     }
 
-    [global::EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
-    [global::GuidAttribute("2f7c9bb4-86a4-e040-4353-4fca57687765")]
-    [global::HashAttribute(-347612194)]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
+    [GuidAttribute("2f7c9bb4-86a4-e040-4353-4fca57687765")]
+    [HashAttribute(-347612194)]
     public enum SwizzleOrder_DBE
     {
         /// <summary>
@@ -459,10 +459,10 @@ namespace Sdk.Ebx
         SwizzleOrder_Invalid_ = 1023,
     }
 
-    [global::EbxClassMetaAttribute(24709, 8, 4, "FootballRenderingShared")]
-    [global::GuidAttribute("3a9512e2-637c-635b-d1c0-87d3b476f0bc")]
-    [global::TypeInfoGuidAttribute("635b637c-c0d1-d387-b476-f0bced932a2c")]
-    [global::HashAttribute(-647371655)]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballRenderingShared")]
+    [GuidAttribute("3a9512e2-637c-635b-d1c0-87d3b476f0bc")]
+    [TypeInfoGuidAttribute("635b637c-c0d1-d387-b476-f0bced932a2c")]
+    [HashAttribute(-647371655)]
     public enum TargetType
     {
         /// <summary>
@@ -473,9 +473,9 @@ namespace Sdk.Ebx
         TargetType_Count = 2,
     }
 
-    [global::EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
-    [global::GuidAttribute("ead21c22-925a-6da5-1c48-0524a7145dfb")]
-    [global::HashAttribute(1149918985)]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
+    [GuidAttribute("ead21c22-925a-6da5-1c48-0524a7145dfb")]
+    [HashAttribute(1149918985)]
     public enum Tattoo_DBE
     {
         Tattoo_None = 0,
@@ -500,10 +500,10 @@ namespace Sdk.Ebx
         Tattoo_Invalid = 255,
     }
 
-    [global::EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
-    [global::GuidAttribute("53d3f2a1-d2b3-ee7e-81c5-ed353d03ca7e")]
-    [global::TypeInfoGuidAttribute("ee7ed2b3-c581-35ed-3d03-ca7e598232cf")]
-    [global::HashAttribute(1830613671)]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
+    [GuidAttribute("53d3f2a1-d2b3-ee7e-81c5-ed353d03ca7e")]
+    [TypeInfoGuidAttribute("ee7ed2b3-c581-35ed-3d03-ca7e598232cf")]
+    [HashAttribute(1830613671)]
     public enum TeamDataType
     {
         TeamDataType_SeasonWins = 0,
@@ -526,10 +526,10 @@ namespace Sdk.Ebx
         TeamDataType_Invalid = -1,
     }
 
-    [global::EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
-    [global::GuidAttribute("1e7637a6-ce0b-0f88-4567-adaa13f4bd1b")]
-    [global::TypeInfoGuidAttribute("0f88ce0b-6745-aaad-13f4-bd1b24318ff2")]
-    [global::HashAttribute(1070557634)]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
+    [GuidAttribute("1e7637a6-ce0b-0f88-4567-adaa13f4bd1b")]
+    [TypeInfoGuidAttribute("0f88ce0b-6745-aaad-13f4-bd1b24318ff2")]
+    [HashAttribute(1070557634)]
     public enum TeamEventType
     {
         TeamEventType_GameWin = 0,
@@ -542,9 +542,9 @@ namespace Sdk.Ebx
         TeamEventType_Invalid = -1,
     }
 
-    [global::EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
-    [global::GuidAttribute("5e96aa2b-49a9-7cf8-848a-ac40817a827b")]
-    [global::HashAttribute(1701297795)]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
+    [GuidAttribute("5e96aa2b-49a9-7cf8-848a-ac40817a827b")]
+    [HashAttribute(1701297795)]
     public enum TeamFaction_DBE
     {
         TeamFaction_Home = 0,
@@ -558,9 +558,9 @@ namespace Sdk.Ebx
         TeamFaction_Invalid = 3,
     }
 
-    [global::EbxClassMetaAttribute(24709, 1, 4, "TimelineCustomTracksShared")]
-    [global::GuidAttribute("585bc27e-226a-9d1d-8d01-5a28136d11a7")]
-    [global::HashAttribute(828528814)]
+    [EbxClassMetaAttribute(24709, 1, 4, "TimelineCustomTracksShared")]
+    [GuidAttribute("585bc27e-226a-9d1d-8d01-5a28136d11a7")]
+    [HashAttribute(828528814)]
     public enum TeamIdentifier
     {
         /// <summary>
@@ -577,10 +577,10 @@ namespace Sdk.Ebx
         TeamIdentifierCount = 2,
     }
 
-    [global::EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
-    [global::GuidAttribute("2d199a74-1f5f-c192-fe89-7e0136bc29bc")]
-    [global::TypeInfoGuidAttribute("c1921f5f-89fe-017e-36bc-29bc70fa839f")]
-    [global::HashAttribute(1513471059)]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
+    [GuidAttribute("2d199a74-1f5f-c192-fe89-7e0136bc29bc")]
+    [TypeInfoGuidAttribute("c1921f5f-89fe-017e-36bc-29bc70fa839f")]
+    [HashAttribute(1513471059)]
     public enum TeamIdentityType
     {
         /// <summary>
@@ -627,9 +627,9 @@ namespace Sdk.Ebx
         TeamIdentityType_Invalid = -1,
     }
 
-    [global::EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
-    [global::GuidAttribute("e216fb0d-18db-342b-897a-9bce49d2276a")]
-    [global::HashAttribute(527357533)]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
+    [GuidAttribute("e216fb0d-18db-342b-897a-9bce49d2276a")]
+    [HashAttribute(527357533)]
     public enum TeamLogoType_DBE
     {
         TeamLogoType_None = 0,
@@ -643,10 +643,10 @@ namespace Sdk.Ebx
         TeamLogoType_Invalid = 255,
     }
 
-    [global::EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
-    [global::GuidAttribute("bc8fdcd0-3bec-dc9f-2b9c-74aa86dd5277")]
-    [global::TypeInfoGuidAttribute("dc9f3bec-9c2b-aa74-86dd-5277f75fc2c8")]
-    [global::HashAttribute(-1398506275)]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
+    [GuidAttribute("bc8fdcd0-3bec-dc9f-2b9c-74aa86dd5277")]
+    [TypeInfoGuidAttribute("dc9f3bec-9c2b-aa74-86dd-5277f75fc2c8")]
+    [HashAttribute(-1398506275)]
     public enum TeamNameType
     {
         /// <summary>
@@ -660,10 +660,10 @@ namespace Sdk.Ebx
         TeamNameType_Invalid = -1,
     }
 
-    [global::EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
-    [global::GuidAttribute("6848695c-2245-58c4-d5f0-cdb2f4138439")]
-    [global::TypeInfoGuidAttribute("58c42245-f0d5-b2cd-f413-843914a21214")]
-    [global::HashAttribute(881780914)]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
+    [GuidAttribute("6848695c-2245-58c4-d5f0-cdb2f4138439")]
+    [TypeInfoGuidAttribute("58c42245-f0d5-b2cd-f413-843914a21214")]
+    [HashAttribute(881780914)]
     public enum TeamPlayoffRound
     {
         TeamPlayoffRound_None = 0,
@@ -680,10 +680,10 @@ namespace Sdk.Ebx
         TeamPlayoffRound_Invalid = -1,
     }
 
-    [global::EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
-    [global::GuidAttribute("db3de8fa-50af-143e-d7c0-ca03077b4aa2")]
-    [global::TypeInfoGuidAttribute("143e50af-c0d7-03ca-077b-4aa20aa9433c")]
-    [global::HashAttribute(1931253360)]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
+    [GuidAttribute("db3de8fa-50af-143e-d7c0-ca03077b4aa2")]
+    [TypeInfoGuidAttribute("143e50af-c0d7-03ca-077b-4aa20aa9433c")]
+    [HashAttribute(1931253360)]
     public enum TeamPlayoffStatus
     {
         TeamPlayoffStatus_NotInRunning = 0,
@@ -699,10 +699,10 @@ namespace Sdk.Ebx
         TeamPlayoffStatus_Invalid = -1,
     }
 
-    [global::EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
-    [global::GuidAttribute("e4e84b92-0f2d-3655-9480-cd4928da9dda")]
-    [global::TypeInfoGuidAttribute("36550f2d-8094-49cd-28da-9dda5d10cc71")]
-    [global::HashAttribute(811671151)]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
+    [GuidAttribute("e4e84b92-0f2d-3655-9480-cd4928da9dda")]
+    [TypeInfoGuidAttribute("36550f2d-8094-49cd-28da-9dda5d10cc71")]
+    [HashAttribute(811671151)]
     public enum TeamPositionGrade
     {
         TeamPositionGrade_APlus = 0,
@@ -727,9 +727,9 @@ namespace Sdk.Ebx
         TeamPositionGrade_Invalid = -1,
     }
 
-    [global::EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
-    [global::GuidAttribute("a99b26a8-1419-b316-e151-6a0a3820c8cd")]
-    [global::HashAttribute(1922639054)]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
+    [GuidAttribute("a99b26a8-1419-b316-e151-6a0a3820c8cd")]
+    [HashAttribute(1922639054)]
     public enum TeamShoe_DBE
     {
         TeamShoe_White = 0,
@@ -742,9 +742,9 @@ namespace Sdk.Ebx
         TeamShoe_Invalid = 255,
     }
 
-    [global::EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
-    [global::GuidAttribute("97ffde0a-c7e3-ebd2-333d-83974054b8c9")]
-    [global::HashAttribute(-1801554236)]
+    [EbxClassMetaAttribute(24709, 1, 4, "FootballShared")]
+    [GuidAttribute("97ffde0a-c7e3-ebd2-333d-83974054b8c9")]
+    [HashAttribute(-1801554236)]
     public enum TeamSide_DBE
     {
         TeamSide_Offense = 0,
@@ -761,10 +761,10 @@ namespace Sdk.Ebx
         TeamSide_Invalid = 5,
     }
 
-    [global::EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
-    [global::GuidAttribute("e943fcd8-158f-d75f-4779-4c6c6afa2087")]
-    [global::TypeInfoGuidAttribute("d75f158f-7947-6c4c-6afa-20872e9b6305")]
-    [global::HashAttribute(206492247)]
+    [EbxClassMetaAttribute(24709, 8, 4, "FootballShared")]
+    [GuidAttribute("e943fcd8-158f-d75f-4779-4c6c6afa2087")]
+    [TypeInfoGuidAttribute("d75f158f-7947-6c4c-6afa-20872e9b6305")]
+    [HashAttribute(206492247)]
     public enum TeamStatPeriod
     {
         TeamStatPeriod_Game = 0,

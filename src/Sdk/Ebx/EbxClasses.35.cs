@@ -1,14 +1,14 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute(48, 8, 56, "AudioLegacy")]
-    [global::GuidAttribute("006eee14-3f44-0af0-6ed6-65afe369a44b")]
-    [global::TypeInfoGuidAttribute("0af03f44-d66e-af65-e369-a44bc58fefdb")]
-    [global::HashAttribute(1756750730)]
+    [EbxClassMetaAttribute(48, 8, 56, "AudioLegacy")]
+    [GuidAttribute("006eee14-3f44-0af0-6ed6-65afe369a44b")]
+    [TypeInfoGuidAttribute("0af03f44-d66e-af65-e369-a44bc58fefdb")]
+    [HashAttribute(1756750730)]
     public class PhysicsNodeData : global::Sdk.Ebx.AudioGraphNodeData {
         /// <summary>
         /// Every collection and port starts as an empty instance, so a freshly built node never
         /// holds null in these fields.
         /// </summary>
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Entries = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _Entries = new global::System.Collections.Generic.List<PointerRef>();
         protected global::Sdk.Ebx.AudioGraphNodePort _ElevationAngle = new global::Sdk.Ebx.AudioGraphNodePort();
         protected global::Sdk.Ebx.AudioGraphNodePort _RelativeVelocity = new global::Sdk.Ebx.AudioGraphNodePort();
         protected global::Sdk.Ebx.AudioGraphNodePort _Distance = new global::Sdk.Ebx.AudioGraphNodePort();
@@ -20,19 +20,19 @@ namespace Sdk.Ebx {
         /// from 32 to 64. FieldIndex gives a different order, for example Distance is index 0 at
         /// offset 48.
         /// </summary>
-        [global::HashAttribute(378093109)]
-        [global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.PhysicsEntry), true, 49)]
-        [global::FieldIndexAttribute(5)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> Entries { get => _Entries; set => _Entries = value; }
+        [HashAttribute(378093109)]
+        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.PhysicsEntry), true, 49)]
+        [FieldIndexAttribute(5)]
+        public global::System.Collections.Generic.List<PointerRef> Entries { get => _Entries; set => _Entries = value; }
 
-        [global::HashAttribute(635117985)]
-        [global::EbxFieldMetaAttribute((ushort)32, 32u)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(635117985)]
+        [EbxFieldMetaAttribute((ushort)32, 32u)]
+        [FieldIndexAttribute(4)]
         public global::Sdk.Ebx.AudioGraphNodePort ElevationAngle { get => _ElevationAngle; set => _ElevationAngle = value; }
 
-        [global::HashAttribute(-576401900)]
-        [global::EbxFieldMetaAttribute((ushort)32, 40u)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-576401900)]
+        [EbxFieldMetaAttribute((ushort)32, 40u)]
+        [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.AudioGraphNodePort RelativeVelocity { get => _RelativeVelocity; set => _RelativeVelocity = value; }
 
         /// <summary>
@@ -40,26 +40,26 @@ namespace Sdk.Ebx {
         /// go by index and writers that go by offset both depend on these two values being kept
         /// apart.
         /// </summary>
-        [global::HashAttribute(-1299128774)]
-        [global::EbxFieldMetaAttribute((ushort)32, 48u)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1299128774)]
+        [EbxFieldMetaAttribute((ushort)32, 48u)]
+        [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.AudioGraphNodePort Distance { get => _Distance; set => _Distance = value; }
 
-        [global::HashAttribute(-1730194458)]
-        [global::EbxFieldMetaAttribute((ushort)32, 56u)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1730194458)]
+        [EbxFieldMetaAttribute((ushort)32, 56u)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.AudioGraphNodePort Velocity { get => _Velocity; set => _Velocity = value; }
 
-        [global::HashAttribute(-1563797585)]
-        [global::EbxFieldMetaAttribute((ushort)32, 64u)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1563797585)]
+        [EbxFieldMetaAttribute((ushort)32, 64u)]
+        [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.AudioGraphNodePort Azimuth { get => _Azimuth; set => _Azimuth = value; }
     }
 
-    [global::EbxClassMetaAttribute(32, 16, 128, "AnimationDrivenRagdoll")]
-    [global::GuidAttribute("11c0bb95-da9b-89d0-e20e-c59bdda3ec34")]
-    [global::TypeInfoGuidAttribute("89d0da9b-0ee2-9bc5-dda3-ec349d96dc3b")]
-    [global::HashAttribute(1017284578)]
+    [EbxClassMetaAttribute(32, 16, 128, "AnimationDrivenRagdoll")]
+    [GuidAttribute("11c0bb95-da9b-89d0-e20e-c59bdda3ec34")]
+    [TypeInfoGuidAttribute("89d0da9b-0ee2-9bc5-dda3-ec349d96dc3b")]
+    [HashAttribute(1017284578)]
     public class PhysicsPartDef {
         protected float _Mass;
         protected float _Density;
@@ -79,76 +79,76 @@ namespace Sdk.Ebx {
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.VolumeDef> _VolumeDefList = new global::System.Collections.Generic.List<global::Sdk.Ebx.VolumeDef>();
         protected global::Sdk.Ebx.LinearTransform _InverseBodyLTM = new global::Sdk.Ebx.LinearTransform();
 
-        [global::HashAttribute(-2103000600)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 0u)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-2103000600)]
+        [EbxFieldMetaAttribute((ushort)16691, 0u)]
+        [FieldIndexAttribute(0)]
         public float Mass { get => _Mass; set => _Mass = value; }
 
-        [global::HashAttribute(-1095893008)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 4u)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1095893008)]
+        [EbxFieldMetaAttribute((ushort)16691, 4u)]
+        [FieldIndexAttribute(1)]
         public float Density { get => _Density; set => _Density = value; }
 
-        [global::HashAttribute(-1709499288)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 8u)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1709499288)]
+        [EbxFieldMetaAttribute((ushort)16517, 8u)]
+        [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.BodyState BodyState { get => _BodyState; set => _BodyState = value; }
 
         /// <summary>
         /// UnitMassInertia starts at offset 16, leaving a gap after BodyState at 8.
         /// MaxLinearVelocity then follows at 32.
         /// </summary>
-        [global::HashAttribute(1737622346)]
-        [global::EbxFieldMetaAttribute((ushort)32, 16u)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1737622346)]
+        [EbxFieldMetaAttribute((ushort)32, 16u)]
+        [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.Vec3 UnitMassInertia { get => _UnitMassInertia; set => _UnitMassInertia = value; }
 
-        [global::HashAttribute(-1886152484)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 32u)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1886152484)]
+        [EbxFieldMetaAttribute((ushort)16691, 32u)]
+        [FieldIndexAttribute(4)]
         public float MaxLinearVelocity { get => _MaxLinearVelocity; set => _MaxLinearVelocity = value; }
 
-        [global::HashAttribute(697326651)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 36u)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(697326651)]
+        [EbxFieldMetaAttribute((ushort)16691, 36u)]
+        [FieldIndexAttribute(5)]
         public float MaxAngularVelocity { get => _MaxAngularVelocity; set => _MaxAngularVelocity = value; }
 
-        [global::HashAttribute(1677713100)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 40u)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1677713100)]
+        [EbxFieldMetaAttribute((ushort)16691, 40u)]
+        [FieldIndexAttribute(6)]
         public float LinearDragRate { get => _LinearDragRate; set => _LinearDragRate = value; }
 
-        [global::HashAttribute(-1462514056)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 44u)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-1462514056)]
+        [EbxFieldMetaAttribute((ushort)16691, 44u)]
+        [FieldIndexAttribute(7)]
         public float AngularDragRate { get => _AngularDragRate; set => _AngularDragRate = value; }
 
-        [global::HashAttribute(-724371113)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 48u)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-724371113)]
+        [EbxFieldMetaAttribute((ushort)16691, 48u)]
+        [FieldIndexAttribute(8)]
         public float Restitution { get => _Restitution; set => _Restitution = value; }
 
-        [global::HashAttribute(348249532)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 52u)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(348249532)]
+        [EbxFieldMetaAttribute((ushort)16691, 52u)]
+        [FieldIndexAttribute(9)]
         public float StaticFriction { get => _StaticFriction; set => _StaticFriction = value; }
 
-        [global::HashAttribute(-1266045374)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 56u)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-1266045374)]
+        [EbxFieldMetaAttribute((ushort)16691, 56u)]
+        [FieldIndexAttribute(10)]
         public float DynamicFriction { get => _DynamicFriction; set => _DynamicFriction = value; }
 
-        [global::HashAttribute(-1563965243)]
-        [global::EbxFieldMetaAttribute((ushort)68, 64u, typeof(global::Sdk.Ebx.VolumeDef), true, 16416)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1563965243)]
+        [EbxFieldMetaAttribute((ushort)68, 64u, typeof(global::Sdk.Ebx.VolumeDef), true, 16416)]
+        [FieldIndexAttribute(11)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.VolumeDef> VolumeDefList { get => _VolumeDefList; set => _VolumeDefList = value; }
 
         /// <summary>
         /// InverseBodyLTM is at offset 80, after the list at 64.
         /// </summary>
-        [global::HashAttribute(1832576932)]
-        [global::EbxFieldMetaAttribute((ushort)32, 80u)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(1832576932)]
+        [EbxFieldMetaAttribute((ushort)32, 80u)]
+        [FieldIndexAttribute(12)]
         public global::Sdk.Ebx.LinearTransform InverseBodyLTM { get => _InverseBodyLTM; set => _InverseBodyLTM = value; }
 
         /// <summary>
@@ -216,12 +216,12 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute(48, 8, 40, "AnimationDrivenRagdoll")]
-    [global::GuidAttribute("7f1f1759-60a5-0d0d-9a58-43f0500bdcc1")]
-    [global::TypeInfoGuidAttribute("0d0d60a5-589a-f043-500b-dcc1215886b6")]
-    [global::HashAttribute(-217499554)]
+    [EbxClassMetaAttribute(48, 8, 40, "AnimationDrivenRagdoll")]
+    [GuidAttribute("7f1f1759-60a5-0d0d-9a58-43f0500bdcc1")]
+    [TypeInfoGuidAttribute("0d0d60a5-589a-f043-500b-dcc1215886b6")]
+    [HashAttribute(-217499554)]
     public class PhysicsPipelineDataAsset : global::Sdk.Ebx.TableValueAsset {
-        protected global::Sdk.PointerRef _PhysicsWorldAsset;
+        protected PointerRef _PhysicsWorldAsset;
         protected uint _MaxRenderMemory;
         protected float _OverrideTimeStep;
 
@@ -229,38 +229,38 @@ namespace Sdk.Ebx {
         /// PhysicsWorldAsset is a pointer whose target type is FBPhysicsWorldAsset. The following
         /// fields sit at 64 and 68, 4 bytes apart.
         /// </summary>
-        [global::HashAttribute(-783125144)]
-        [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.FBPhysicsWorldAsset))]
-        [global::FieldIndexAttribute(2)]
-        public global::Sdk.PointerRef PhysicsWorldAsset { get => _PhysicsWorldAsset; set => _PhysicsWorldAsset = value; }
+        [HashAttribute(-783125144)]
+        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.FBPhysicsWorldAsset))]
+        [FieldIndexAttribute(2)]
+        public PointerRef PhysicsWorldAsset { get => _PhysicsWorldAsset; set => _PhysicsWorldAsset = value; }
 
-        [global::HashAttribute(916192367)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 64u)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(916192367)]
+        [EbxFieldMetaAttribute((ushort)16643, 64u)]
+        [FieldIndexAttribute(3)]
         public uint MaxRenderMemory { get => _MaxRenderMemory; set => _MaxRenderMemory = value; }
 
-        [global::HashAttribute(-1127442495)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 68u)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1127442495)]
+        [EbxFieldMetaAttribute((ushort)16691, 68u)]
+        [FieldIndexAttribute(4)]
         public float OverrideTimeStep { get => _OverrideTimeStep; set => _OverrideTimeStep = value; }
     }
 
-    [global::EbxClassMetaAttribute(32, 8, 16, "Physics")]
-    [global::GuidAttribute("40d11ff5-2521-af7b-8935-aa65ead64688")]
-    [global::TypeInfoGuidAttribute("af7b2521-3589-65aa-ead6-4688c26e82d6")]
-    [global::HashAttribute(-1739507043)]
+    [EbxClassMetaAttribute(32, 8, 16, "Physics")]
+    [GuidAttribute("40d11ff5-2521-af7b-8935-aa65ead64688")]
+    [TypeInfoGuidAttribute("af7b2521-3589-65aa-ead6-4688c26e82d6")]
+    [HashAttribute(-1739507043)]
     public class PhysicsQueryPresetDefinition {
-        protected global::Sdk.Ebx.CString _PresetName;
+        protected CString _PresetName;
         protected global::Sdk.Ebx.PhysicsCategorySetDefinition _QueryCategories = new global::Sdk.Ebx.PhysicsCategorySetDefinition();
 
-        [global::HashAttribute(1603581783)]
-        [global::EbxFieldMetaAttribute((ushort)115, 0u)]
-        [global::FieldIndexAttribute(0)]
-        public global::Sdk.Ebx.CString PresetName { get => _PresetName; set => _PresetName = value; }
+        [HashAttribute(1603581783)]
+        [EbxFieldMetaAttribute((ushort)115, 0u)]
+        [FieldIndexAttribute(0)]
+        public CString PresetName { get => _PresetName; set => _PresetName = value; }
 
-        [global::HashAttribute(174828269)]
-        [global::EbxFieldMetaAttribute((ushort)32, 8u)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(174828269)]
+        [EbxFieldMetaAttribute((ushort)32, 8u)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.PhysicsCategorySetDefinition QueryCategories { get => _QueryCategories; set => _QueryCategories = value; }
 
         public override bool Equals(object obj) {
@@ -289,32 +289,32 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute(32, 8, 24, "Physics")]
-    [global::GuidAttribute("7feff88b-7ceb-4115-4083-f99234da3839")]
-    [global::TypeInfoGuidAttribute("41157ceb-8340-92f9-34da-3839a1194600")]
-    [global::HashAttribute(43256822)]
+    [EbxClassMetaAttribute(32, 8, 24, "Physics")]
+    [GuidAttribute("7feff88b-7ceb-4115-4083-f99234da3839")]
+    [TypeInfoGuidAttribute("41157ceb-8340-92f9-34da-3839a1194600")]
+    [HashAttribute(43256822)]
     public class PhysicsShapePresetDefinition {
         protected global::Sdk.Ebx.PhysicsCategorySetDefinition _CollidesWithCategories = new global::Sdk.Ebx.PhysicsCategorySetDefinition();
-        protected global::Sdk.Ebx.CString _PresetName;
+        protected CString _PresetName;
         protected global::Sdk.Ebx.PhysicsCategorySetDefinition _InCategories = new global::Sdk.Ebx.PhysicsCategorySetDefinition();
 
         /// <summary>
         /// CollidesWithCategories has field index 2 but the lowest offset, 0. PresetName is index 0
         /// at offset 8.
         /// </summary>
-        [global::HashAttribute(1141752619)]
-        [global::EbxFieldMetaAttribute((ushort)32, 0u)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1141752619)]
+        [EbxFieldMetaAttribute((ushort)32, 0u)]
+        [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.PhysicsCategorySetDefinition CollidesWithCategories { get => _CollidesWithCategories; set => _CollidesWithCategories = value; }
 
-        [global::HashAttribute(1603581783)]
-        [global::EbxFieldMetaAttribute((ushort)115, 8u)]
-        [global::FieldIndexAttribute(0)]
-        public global::Sdk.Ebx.CString PresetName { get => _PresetName; set => _PresetName = value; }
+        [HashAttribute(1603581783)]
+        [EbxFieldMetaAttribute((ushort)115, 8u)]
+        [FieldIndexAttribute(0)]
+        public CString PresetName { get => _PresetName; set => _PresetName = value; }
 
-        [global::HashAttribute(-718851751)]
-        [global::EbxFieldMetaAttribute((ushort)32, 16u)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-718851751)]
+        [EbxFieldMetaAttribute((ushort)32, 16u)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.PhysicsCategorySetDefinition InCategories { get => _InCategories; set => _InCategories = value; }
 
         public override bool Equals(object obj) {
@@ -342,10 +342,10 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute(48, 8, 32, "AnimationCommon")]
-    [global::GuidAttribute("66ff81cf-1422-2b71-3424-7e2d674d0e1c")]
-    [global::TypeInfoGuidAttribute("2b711422-2434-2d7e-674d-0e1c270387a3")]
-    [global::HashAttribute(-6378162)]
+    [EbxClassMetaAttribute(48, 8, 32, "AnimationCommon")]
+    [GuidAttribute("66ff81cf-1422-2b71-3424-7e2d674d0e1c")]
+    [TypeInfoGuidAttribute("2b711422-2434-2d7e-674d-0e1c270387a3")]
+    [HashAttribute(-6378162)]
     public class PiecewiseLinearCurve : global::Sdk.Ebx.AntAsset {
         /// <summary>
         /// X and Y are separate lists of Vec4 at offsets 48 and 56. Nothing here keeps their
@@ -355,22 +355,22 @@ namespace Sdk.Ebx {
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.Vec4> _Y = new global::System.Collections.Generic.List<global::Sdk.Ebx.Vec4>();
         protected int _NumPoints;
 
-        [global::HashAttribute(-1551432223)]
-        [global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(global::Sdk.Ebx.Vec4), true, 26656)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1551432223)]
+        [EbxFieldMetaAttribute((ushort)68, 48u, typeof(global::Sdk.Ebx.Vec4), true, 26656)]
+        [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.Vec4> X { get => _X; set => _X = value; }
 
-        [global::HashAttribute(1847424879)]
-        [global::EbxFieldMetaAttribute((ushort)68, 56u, typeof(global::Sdk.Ebx.Vec4), true, 26656)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1847424879)]
+        [EbxFieldMetaAttribute((ushort)68, 56u, typeof(global::Sdk.Ebx.Vec4), true, 26656)]
+        [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.Vec4> Y { get => _Y; set => _Y = value; }
 
         /// <summary>
         /// NumPoints is stored on its own and is not derived from the list counts.
         /// </summary>
-        [global::HashAttribute(-1916310941)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 64u)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1916310941)]
+        [EbxFieldMetaAttribute((ushort)16627, 64u)]
+        [FieldIndexAttribute(3)]
         public int NumPoints { get => _NumPoints; set => _NumPoints = value; }
     }
 
@@ -378,10 +378,10 @@ namespace Sdk.Ebx {
     /// The seven floats are packed 4 bytes apart from offset 0 to 24, giving 28 bytes. That matches
     /// the stride between the zone fields in PieWedgeQueryFilterAsset.
     /// </summary>
-    [global::EbxClassMetaAttribute(16416, 4, 28, "AnimationCommon")]
-    [global::GuidAttribute("b3ade6ac-e431-005a-4ac5-17ba36ac2796")]
-    [global::TypeInfoGuidAttribute("005ae431-c54a-ba17-36ac-279656618781")]
-    [global::HashAttribute(615327504)]
+    [EbxClassMetaAttribute(16416, 4, 28, "AnimationCommon")]
+    [GuidAttribute("b3ade6ac-e431-005a-4ac5-17ba36ac2796")]
+    [TypeInfoGuidAttribute("005ae431-c54a-ba17-36ac-279656618781")]
+    [HashAttribute(615327504)]
     public class PieWedgeZone {
         protected float _RangeMin;
         protected float _RangeMax;
@@ -391,39 +391,39 @@ namespace Sdk.Ebx {
         protected float _VerticalOffsetMin;
         protected float _VerticalOffsetMax;
 
-        [global::HashAttribute(1388751911)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 0u)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1388751911)]
+        [EbxFieldMetaAttribute((ushort)16691, 0u)]
+        [FieldIndexAttribute(0)]
         public float RangeMin { get => _RangeMin; set => _RangeMin = value; }
 
-        [global::HashAttribute(135534117)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 4u)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(135534117)]
+        [EbxFieldMetaAttribute((ushort)16691, 4u)]
+        [FieldIndexAttribute(1)]
         public float RangeMax { get => _RangeMax; set => _RangeMax = value; }
 
-        [global::HashAttribute(1227330765)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 8u)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1227330765)]
+        [EbxFieldMetaAttribute((ushort)16691, 8u)]
+        [FieldIndexAttribute(2)]
         public float RangeIdeal { get => _RangeIdeal; set => _RangeIdeal = value; }
 
-        [global::HashAttribute(-1045633956)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 12u)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1045633956)]
+        [EbxFieldMetaAttribute((ushort)16691, 12u)]
+        [FieldIndexAttribute(3)]
         public float AngleFacing { get => _AngleFacing; set => _AngleFacing = value; }
 
-        [global::HashAttribute(1106489306)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 16u)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1106489306)]
+        [EbxFieldMetaAttribute((ushort)16691, 16u)]
+        [FieldIndexAttribute(4)]
         public float HalfAngle { get => _HalfAngle; set => _HalfAngle = value; }
 
-        [global::HashAttribute(-839882319)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 20u)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-839882319)]
+        [EbxFieldMetaAttribute((ushort)16691, 20u)]
+        [FieldIndexAttribute(5)]
         public float VerticalOffsetMin { get => _VerticalOffsetMin; set => _VerticalOffsetMin = value; }
 
-        [global::HashAttribute(417518205)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 24u)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(417518205)]
+        [EbxFieldMetaAttribute((ushort)16691, 24u)]
+        [FieldIndexAttribute(6)]
         public float VerticalOffsetMax { get => _VerticalOffsetMax; set => _VerticalOffsetMax = value; }
 
         /// <summary>
@@ -463,16 +463,16 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute(48, 8, 184, "AnimationInteractionToolKit")]
-    [global::GuidAttribute("3173907c-9980-3a8a-17e3-efd4b5ef3aa4")]
-    [global::TypeInfoGuidAttribute("3a8a9980-e317-d4ef-b5ef-3aa42289007e")]
-    [global::HashAttribute(-557574486)]
+    [EbxClassMetaAttribute(48, 8, 184, "AnimationInteractionToolKit")]
+    [GuidAttribute("3173907c-9980-3a8a-17e3-efd4b5ef3aa4")]
+    [TypeInfoGuidAttribute("3a8a9980-e317-d4ef-b5ef-3aa42289007e")]
+    [HashAttribute(-557574486)]
     public class PieWedgeQueryFilterAsset : global::Sdk.Ebx.CommandQueryFilterAsset {
-        protected global::Sdk.PointerRef _FromInput;
-        protected global::Sdk.PointerRef _ToInput;
-        protected global::Sdk.PointerRef _RatioAsset;
-        protected global::Sdk.PointerRef _AngleInput;
-        protected global::Sdk.PointerRef _PieWedgeBus;
+        protected PointerRef _FromInput;
+        protected PointerRef _ToInput;
+        protected PointerRef _RatioAsset;
+        protected PointerRef _AngleInput;
+        protected PointerRef _PieWedgeBus;
         /// <summary>
         /// The four zones are created eagerly, so none of them is null on a new filter.
         /// </summary>
@@ -483,73 +483,73 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.ReturnSet _ReturnSetMethod;
         protected bool _UsesVerticalOffsets;
 
-        [global::HashAttribute(-1134307761)]
-        [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(global::Sdk.Ebx.FilterInputAsset))]
-        [global::FieldIndexAttribute(6)]
-        public global::Sdk.PointerRef FromInput { get => _FromInput; set => _FromInput = value; }
+        [HashAttribute(-1134307761)]
+        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(global::Sdk.Ebx.FilterInputAsset))]
+        [FieldIndexAttribute(6)]
+        public PointerRef FromInput { get => _FromInput; set => _FromInput = value; }
 
-        [global::HashAttribute(-553738228)]
-        [global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(global::Sdk.Ebx.FilterInputAsset))]
-        [global::FieldIndexAttribute(7)]
-        public global::Sdk.PointerRef ToInput { get => _ToInput; set => _ToInput = value; }
+        [HashAttribute(-553738228)]
+        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(global::Sdk.Ebx.FilterInputAsset))]
+        [FieldIndexAttribute(7)]
+        public PointerRef ToInput { get => _ToInput; set => _ToInput = value; }
 
-        [global::HashAttribute(-1782159362)]
-        [global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(global::Sdk.Ebx.FloatAsset))]
-        [global::FieldIndexAttribute(8)]
-        public global::Sdk.PointerRef RatioAsset { get => _RatioAsset; set => _RatioAsset = value; }
+        [HashAttribute(-1782159362)]
+        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(global::Sdk.Ebx.FloatAsset))]
+        [FieldIndexAttribute(8)]
+        public PointerRef RatioAsset { get => _RatioAsset; set => _RatioAsset = value; }
 
-        [global::HashAttribute(1219780621)]
-        [global::EbxFieldMetaAttribute((ushort)49, 88u, typeof(global::Sdk.Ebx.FloatAsset))]
-        [global::FieldIndexAttribute(9)]
-        public global::Sdk.PointerRef AngleInput { get => _AngleInput; set => _AngleInput = value; }
+        [HashAttribute(1219780621)]
+        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(global::Sdk.Ebx.FloatAsset))]
+        [FieldIndexAttribute(9)]
+        public PointerRef AngleInput { get => _AngleInput; set => _AngleInput = value; }
 
         /// <summary>
         /// Unlike the four input pointers above it, PieWedgeBus declares no target type in its
         /// metadata.
         /// </summary>
-        [global::HashAttribute(-1029487165)]
-        [global::EbxFieldMetaAttribute((ushort)49, 96u)]
-        [global::FieldIndexAttribute(10)]
-        public global::Sdk.PointerRef PieWedgeBus { get => _PieWedgeBus; set => _PieWedgeBus = value; }
+        [HashAttribute(-1029487165)]
+        [EbxFieldMetaAttribute((ushort)49, 96u)]
+        [FieldIndexAttribute(10)]
+        public PointerRef PieWedgeBus { get => _PieWedgeBus; set => _PieWedgeBus = value; }
 
         /// <summary>
         /// The zones are laid out inline, one per 28 bytes: FromZone1 at 104, ToZone1 at 132 (104 +
         /// 28), FromZone0 at 160 and ToZone0 at 188. ReturnSetMethod follows at 216 (188 + 28).
         /// </summary>
-        [global::HashAttribute(-960954936)]
-        [global::EbxFieldMetaAttribute((ushort)32, 104u)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-960954936)]
+        [EbxFieldMetaAttribute((ushort)32, 104u)]
+        [FieldIndexAttribute(11)]
         public global::Sdk.Ebx.PieWedgeZone FromZone1 { get => _FromZone1; set => _FromZone1 = value; }
 
         /// <summary>
         /// Changing the size of PieWedgeZone shifts this offset and every offset after it.
         /// </summary>
-        [global::HashAttribute(388713995)]
-        [global::EbxFieldMetaAttribute((ushort)32, 132u)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(388713995)]
+        [EbxFieldMetaAttribute((ushort)32, 132u)]
+        [FieldIndexAttribute(12)]
         public global::Sdk.Ebx.PieWedgeZone ToZone1 { get => _ToZone1; set => _ToZone1 = value; }
 
-        [global::HashAttribute(-354135303)]
-        [global::EbxFieldMetaAttribute((ushort)32, 160u)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-354135303)]
+        [EbxFieldMetaAttribute((ushort)32, 160u)]
+        [FieldIndexAttribute(13)]
         public global::Sdk.Ebx.PieWedgeZone FromZone0 { get => _FromZone0; set => _FromZone0 = value; }
 
-        [global::HashAttribute(-1576773303)]
-        [global::EbxFieldMetaAttribute((ushort)32, 188u)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-1576773303)]
+        [EbxFieldMetaAttribute((ushort)32, 188u)]
+        [FieldIndexAttribute(14)]
         public global::Sdk.Ebx.PieWedgeZone ToZone0 { get => _ToZone0; set => _ToZone0 = value; }
 
-        [global::HashAttribute(-1250619293)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 216u)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-1250619293)]
+        [EbxFieldMetaAttribute((ushort)16517, 216u)]
+        [FieldIndexAttribute(15)]
         public global::Sdk.Ebx.ReturnSet ReturnSetMethod { get => _ReturnSetMethod; set => _ReturnSetMethod = value; }
 
         /// <summary>
         /// UsesVerticalOffsets sits at 220, directly after the 4-byte ReturnSetMethod at 216.
         /// </summary>
-        [global::HashAttribute(1990653424)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 220u)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(1990653424)]
+        [EbxFieldMetaAttribute((ushort)16547, 220u)]
+        [FieldIndexAttribute(16)]
         public bool UsesVerticalOffsets { get => _UsesVerticalOffsets; set => _UsesVerticalOffsets = value; }
     }
 }

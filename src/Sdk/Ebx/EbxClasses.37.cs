@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		[HashAttribute(1105271190)]
 		[EbxFieldMetaAttribute((ushort)115, 224u, (System.Type)null, false, (ushort)0)]
 		[FieldIndexAttribute(10)]
-		public global::CString Text
+		public CString Text
 		{
 			get
 			{
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 		[HashAttribute(714859076)]
 		[EbxFieldMetaAttribute((ushort)49, 232u, typeof(TrueTypeFontAsset), false, (ushort)0)]
 		[FieldIndexAttribute(11)]
-		public global::Sdk.PointerRef Font
+		public PointerRef Font
 		{
 			get
 			{
@@ -93,8 +93,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected global::CString _Text;
-		protected global::Sdk.PointerRef _Font;
+		protected CString _Text;
+		protected PointerRef _Font;
 		protected RasterizedTextureFormat _TextureFormat;
 		protected int _OutlineWidth;
 		protected int _FontId;
@@ -443,7 +443,7 @@ namespace Sdk.Ebx
 		[HashAttribute(550109009)]
 		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(SequenceContainerAsset), false, (ushort)0)]
 		[FieldIndexAttribute(1)]
-		public global::Sdk.PointerRef CycleInjurySitting
+		public PointerRef CycleInjurySitting
 		{
 			get
 			{
@@ -458,7 +458,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-1526732047)]
 		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(SequenceContainerAsset), false, (ushort)0)]
 		[FieldIndexAttribute(2)]
-		public global::Sdk.PointerRef MedInjurySitDown
+		public PointerRef MedInjurySitDown
 		{
 			get
 			{
@@ -473,7 +473,7 @@ namespace Sdk.Ebx
 		[HashAttribute(1707170449)]
 		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(SequenceContainerAsset), false, (ushort)0)]
 		[FieldIndexAttribute(3)]
-		public global::Sdk.PointerRef MedInjuryGetupFromSitting
+		public PointerRef MedInjuryGetupFromSitting
 		{
 			get
 			{
@@ -488,7 +488,7 @@ namespace Sdk.Ebx
 		[HashAttribute(105149759)]
 		[EbxFieldMetaAttribute((ushort)49, 64u, typeof(SequenceContainerAsset), false, (ushort)0)]
 		[FieldIndexAttribute(4)]
-		public global::Sdk.PointerRef CycleInjurySittingMotionForSub
+		public PointerRef CycleInjurySittingMotionForSub
 		{
 			get
 			{
@@ -503,7 +503,7 @@ namespace Sdk.Ebx
 		[HashAttribute(1394251573)]
 		[EbxFieldMetaAttribute((ushort)49, 72u, typeof(AssetListAsset), false, (ushort)0)]
 		[FieldIndexAttribute(5)]
-		public global::Sdk.PointerRef ReactionsStandingCelebrationCycles
+		public PointerRef ReactionsStandingCelebrationCycles
 		{
 			get
 			{
@@ -515,11 +515,11 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected global::Sdk.PointerRef _CycleInjurySitting;
-		protected global::Sdk.PointerRef _MedInjurySitDown;
-		protected global::Sdk.PointerRef _MedInjuryGetupFromSitting;
-		protected global::Sdk.PointerRef _CycleInjurySittingMotionForSub;
-		protected global::Sdk.PointerRef _ReactionsStandingCelebrationCycles;
+		protected PointerRef _CycleInjurySitting;
+		protected PointerRef _MedInjurySitDown;
+		protected PointerRef _MedInjuryGetupFromSitting;
+		protected PointerRef _CycleInjurySittingMotionForSub;
+		protected PointerRef _ReactionsStandingCelebrationCycles;
 	}
 
 	[EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)8, "SportsCrowdShared")]

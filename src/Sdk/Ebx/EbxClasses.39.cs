@@ -4,27 +4,27 @@ namespace Sdk.Ebx {
     /// fills one 8-byte slot. Adding or reordering a field means renumbering every later offset and
     /// keeping FieldIndex in step.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "AnimationDNN")]
-    [global::GuidAttribute("53ee497e-c6a8-ab48-00d2-e16139465eb5")]
-    [global::TypeInfoGuidAttribute("ab48c6a8-d200-61e1-3946-5eb5a59c10c3")]
-    [global::HashAttribute(-1611197275)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "AnimationDNN")]
+    [GuidAttribute("53ee497e-c6a8-ab48-00d2-e16139465eb5")]
+    [TypeInfoGuidAttribute("ab48c6a8-d200-61e1-3946-5eb5a59c10c3")]
+    [HashAttribute(-1611197275)]
     public class SDNNAsset : AntAsset {
         /// <summary>
         /// Backing fields are declared in a different order from FieldIndex. The stored layout
         /// follows the attributes, not this declaration order.
         /// </summary>
         protected CString _DNNName;
-        protected Sdk.PointerRef _Structure;
-        protected Sdk.PointerRef _Parameters;
+        protected PointerRef _Structure;
+        protected PointerRef _Parameters;
         protected CString _OptionString;
         
         /// <summary>
         /// Each field's HashAttribute value identifies the field in the stored data. Copy it
         /// unchanged when renaming the property, or data written earlier will no longer match.
         /// </summary>
-        [global::HashAttribute(920574317)]
-        [global::EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(920574317)]
+        [EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public CString DNNName {
             get {
                 return _DNNName;
@@ -34,10 +34,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-950504395)]
-        [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(SDNNConstruction), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef Structure {
+        [HashAttribute(-950504395)]
+        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(SDNNConstruction), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef Structure {
             get {
                 return _Structure;
             }
@@ -46,10 +46,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(471115663)]
-        [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(SDNNParameter), false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public Sdk.PointerRef Parameters {
+        [HashAttribute(471115663)]
+        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(SDNNParameter), false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef Parameters {
             get {
                 return _Parameters;
             }
@@ -58,10 +58,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(515187898)]
-        [global::EbxFieldMetaAttribute((ushort)68, 64u, typeof(SDNNNodeReference), true, (ushort)48)]
-        [global::FieldIndexAttribute(4)]
-        public global::System.Collections.Generic.List<Sdk.PointerRef> NodeReference {
+        [HashAttribute(515187898)]
+        [EbxFieldMetaAttribute((ushort)68, 64u, typeof(SDNNNodeReference), true, (ushort)48)]
+        [FieldIndexAttribute(4)]
+        public global::System.Collections.Generic.List<PointerRef> NodeReference {
             get {
                 return _NodeReference;
             }
@@ -70,9 +70,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-617974277)]
-        [global::EbxFieldMetaAttribute((ushort)115, 72u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-617974277)]
+        [EbxFieldMetaAttribute((ushort)115, 72u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public CString OptionString {
             get {
                 return _OptionString;
@@ -85,24 +85,24 @@ namespace Sdk.Ebx {
         /// Declared after OptionString, yet stored fourth at offset 64 between Parameters and
         /// OptionString, as its attributes state.
         /// </summary>
-        protected global::System.Collections.Generic.List<Sdk.PointerRef> _NodeReference = new global::System.Collections.Generic.List<Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _NodeReference = new global::System.Collections.Generic.List<PointerRef>();
     }
     
     /// <summary>
     /// Same 8-byte spacing as SDNNAsset: offsets 40, 48, 56.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "AnimationDNN")]
-    [global::GuidAttribute("dcdd6734-03ab-9433-ba97-dfd1779638db")]
-    [global::TypeInfoGuidAttribute("943303ab-97ba-d1df-7796-38db66bc365f")]
-    [global::HashAttribute(-650533600)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "AnimationDNN")]
+    [GuidAttribute("dcdd6734-03ab-9433-ba97-dfd1779638db")]
+    [TypeInfoGuidAttribute("943303ab-97ba-d1df-7796-38db66bc365f")]
+    [HashAttribute(-650533600)]
     public class SDNNAssetList : AntAsset {
         protected CString _NetworkListType;
-        protected global::System.Collections.Generic.List<Sdk.PointerRef> _NetworkList = new global::System.Collections.Generic.List<Sdk.PointerRef>();
-        protected global::System.Collections.Generic.List<Sdk.PointerRef> _AssetList = new global::System.Collections.Generic.List<Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _NetworkList = new global::System.Collections.Generic.List<PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _AssetList = new global::System.Collections.Generic.List<PointerRef>();
         
-        [global::HashAttribute(592375220)]
-        [global::EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(592375220)]
+        [EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public CString NetworkListType {
             get {
                 return _NetworkListType;
@@ -112,10 +112,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(567993610)]
-        [global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(SDNNAsset), true, (ushort)48)]
-        [global::FieldIndexAttribute(2)]
-        public global::System.Collections.Generic.List<Sdk.PointerRef> NetworkList {
+        [HashAttribute(567993610)]
+        [EbxFieldMetaAttribute((ushort)68, 48u, typeof(SDNNAsset), true, (ushort)48)]
+        [FieldIndexAttribute(2)]
+        public global::System.Collections.Generic.List<PointerRef> NetworkList {
             get {
                 return _NetworkList;
             }
@@ -124,10 +124,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(101590626)]
-        [global::EbxFieldMetaAttribute((ushort)68, 56u, typeof(SDNNAssetList), true, (ushort)48)]
-        [global::FieldIndexAttribute(3)]
-        public global::System.Collections.Generic.List<Sdk.PointerRef> AssetList {
+        [HashAttribute(101590626)]
+        [EbxFieldMetaAttribute((ushort)68, 56u, typeof(SDNNAssetList), true, (ushort)48)]
+        [FieldIndexAttribute(3)]
+        public global::System.Collections.Generic.List<PointerRef> AssetList {
             get {
                 return _AssetList;
             }
@@ -141,28 +141,28 @@ namespace Sdk.Ebx {
     /// Offsets run 40 to 72 in 8-byte steps, yet Input and Output are stored after LayerNodes even
     /// though they are declared before it.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "AnimationDNN")]
-    [global::GuidAttribute("d47621e1-5313-f686-c310-308d80b1bd00")]
-    [global::TypeInfoGuidAttribute("f6865313-10c3-8d30-80b1-bd0051926f0f")]
-    [global::HashAttribute(780004000)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "AnimationDNN")]
+    [GuidAttribute("d47621e1-5313-f686-c310-308d80b1bd00")]
+    [TypeInfoGuidAttribute("f6865313-10c3-8d30-80b1-bd0051926f0f")]
+    [HashAttribute(780004000)]
     public class SDNNConstruction : AntAsset {
         /// <summary>
         /// The name StrcutureName is spelled as the stored field expects. Renaming the property
         /// alone is harmless, but the hash must stay the same.
         /// </summary>
         protected CString _StrcutureName;
-        protected Sdk.PointerRef _Input;
-        protected Sdk.PointerRef _Output;
-        protected global::System.Collections.Generic.List<Sdk.PointerRef> _LayerNodes = new global::System.Collections.Generic.List<Sdk.PointerRef>();
+        protected PointerRef _Input;
+        protected PointerRef _Output;
+        protected global::System.Collections.Generic.List<PointerRef> _LayerNodes = new global::System.Collections.Generic.List<PointerRef>();
         /// <summary>
         /// Holds plain ints rather than pointers. Its element code 16627 is the same one NumInputs
         /// and the other int scalars use.
         /// </summary>
         protected global::System.Collections.Generic.List<int> _OutputNodeIndex = new global::System.Collections.Generic.List<int>();
         
-        [global::HashAttribute(701945147)]
-        [global::EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(701945147)]
+        [EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public CString StrcutureName {
             get {
                 return _StrcutureName;
@@ -172,10 +172,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(159426333)]
-        [global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(SDNNNodeLink), true, (ushort)48)]
-        [global::FieldIndexAttribute(2)]
-        public global::System.Collections.Generic.List<Sdk.PointerRef> LayerNodes {
+        [HashAttribute(159426333)]
+        [EbxFieldMetaAttribute((ushort)68, 48u, typeof(SDNNNodeLink), true, (ushort)48)]
+        [FieldIndexAttribute(2)]
+        public global::System.Collections.Generic.List<PointerRef> LayerNodes {
             get {
                 return _LayerNodes;
             }
@@ -184,10 +184,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1990131731)]
-        [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(SDNNPortList), false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public Sdk.PointerRef Input {
+        [HashAttribute(1990131731)]
+        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(SDNNPortList), false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef Input {
             get {
                 return _Input;
             }
@@ -196,10 +196,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1800451538)]
-        [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(SDNNPortList), false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
-        public Sdk.PointerRef Output {
+        [HashAttribute(-1800451538)]
+        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(SDNNPortList), false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef Output {
             get {
                 return _Output;
             }
@@ -208,9 +208,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1846721445)]
-        [global::EbxFieldMetaAttribute((ushort)68, 72u, null, true, (ushort)16627)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1846721445)]
+        [EbxFieldMetaAttribute((ushort)68, 72u, null, true, (ushort)16627)]
+        [FieldIndexAttribute(5)]
         public global::System.Collections.Generic.List<int> OutputNodeIndex {
             get {
                 return _OutputNodeIndex;
@@ -226,10 +226,10 @@ namespace Sdk.Ebx {
     /// and three ints at 140, 144, 148. That 4-byte spacing means LayerType takes 4 bytes.
     /// Inserting a list pushes every later offset up by 8.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)80, "AnimationDNN")]
-    [global::GuidAttribute("420d5e3a-19bf-3c0b-a429-dde1312672ad")]
-    [global::TypeInfoGuidAttribute("3c0b19bf-29a4-e1dd-3126-72ad108bce4e")]
-    [global::HashAttribute(2068066072)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)80, "AnimationDNN")]
+    [GuidAttribute("420d5e3a-19bf-3c0b-a429-dde1312672ad")]
+    [TypeInfoGuidAttribute("3c0b19bf-29a4-e1dd-3126-72ad108bce4e")]
+    [HashAttribute(2068066072)]
     public class SDNNLayer : AntAsset {
         protected CString _ActivationType;
         /// <summary>
@@ -264,9 +264,9 @@ namespace Sdk.Ebx {
         protected int _NumNodes;
         protected int _NumLayersInNode;
         
-        [global::HashAttribute(1629959595)]
-        [global::EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1629959595)]
+        [EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public CString ActivationType {
             get {
                 return _ActivationType;
@@ -276,9 +276,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-199708691)]
-        [global::EbxFieldMetaAttribute((ushort)68, 48u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-199708691)]
+        [EbxFieldMetaAttribute((ushort)68, 48u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<float> Weights {
             get {
                 return _Weights;
@@ -288,9 +288,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1963083011)]
-        [global::EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)16627)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1963083011)]
+        [EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)16627)]
+        [FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<int> NumWeightX {
             get {
                 return _NumWeightX;
@@ -300,9 +300,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(972768549)]
-        [global::EbxFieldMetaAttribute((ushort)68, 64u, null, true, (ushort)16627)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(972768549)]
+        [EbxFieldMetaAttribute((ushort)68, 64u, null, true, (ushort)16627)]
+        [FieldIndexAttribute(4)]
         public global::System.Collections.Generic.List<int> NumWeightY {
             get {
                 return _NumWeightY;
@@ -312,9 +312,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1276018316)]
-        [global::EbxFieldMetaAttribute((ushort)68, 72u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1276018316)]
+        [EbxFieldMetaAttribute((ushort)68, 72u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(5)]
         public global::System.Collections.Generic.List<float> Weights2nd {
             get {
                 return _Weights2nd;
@@ -324,9 +324,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(649849517)]
-        [global::EbxFieldMetaAttribute((ushort)68, 80u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(649849517)]
+        [EbxFieldMetaAttribute((ushort)68, 80u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(6)]
         public global::System.Collections.Generic.List<float> Bias {
             get {
                 return _Bias;
@@ -336,9 +336,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(590712360)]
-        [global::EbxFieldMetaAttribute((ushort)68, 88u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(590712360)]
+        [EbxFieldMetaAttribute((ushort)68, 88u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(7)]
         public global::System.Collections.Generic.List<float> Bias2nd {
             get {
                 return _Bias2nd;
@@ -348,9 +348,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(665230468)]
-        [global::EbxFieldMetaAttribute((ushort)68, 96u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(665230468)]
+        [EbxFieldMetaAttribute((ushort)68, 96u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(8)]
         public global::System.Collections.Generic.List<float> Alphas {
             get {
                 return _Alphas;
@@ -360,9 +360,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1915963551)]
-        [global::EbxFieldMetaAttribute((ushort)68, 104u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1915963551)]
+        [EbxFieldMetaAttribute((ushort)68, 104u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(9)]
         public global::System.Collections.Generic.List<float> Beta {
             get {
                 return _Beta;
@@ -372,9 +372,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1350496766)]
-        [global::EbxFieldMetaAttribute((ushort)68, 112u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(1350496766)]
+        [EbxFieldMetaAttribute((ushort)68, 112u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(10)]
         public global::System.Collections.Generic.List<float> Gamma {
             get {
                 return _Gamma;
@@ -384,9 +384,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(8927540)]
-        [global::EbxFieldMetaAttribute((ushort)68, 120u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(8927540)]
+        [EbxFieldMetaAttribute((ushort)68, 120u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(11)]
         public global::System.Collections.Generic.List<float> Mean {
             get {
                 return _Mean;
@@ -396,9 +396,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(614211346)]
-        [global::EbxFieldMetaAttribute((ushort)68, 128u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(614211346)]
+        [EbxFieldMetaAttribute((ushort)68, 128u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(12)]
         public global::System.Collections.Generic.List<float> Variance {
             get {
                 return _Variance;
@@ -408,9 +408,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-2106709563)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 136u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-2106709563)]
+        [EbxFieldMetaAttribute((ushort)16517, 136u, null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public SDNNLayerType LayerType {
             get {
                 return _LayerType;
@@ -420,9 +420,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(744387826)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 140u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(744387826)]
+        [EbxFieldMetaAttribute((ushort)16627, 140u, null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public int NumInputs {
             get {
                 return _NumInputs;
@@ -432,9 +432,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1108945201)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 144u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(1108945201)]
+        [EbxFieldMetaAttribute((ushort)16627, 144u, null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public int NumNodes {
             get {
                 return _NumNodes;
@@ -444,9 +444,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-70699151)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 148u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-70699151)]
+        [EbxFieldMetaAttribute((ushort)16627, 148u, null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public int NumLayersInNode {
             get {
                 return _NumLayersInNode;

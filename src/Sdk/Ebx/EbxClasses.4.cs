@@ -19,142 +19,142 @@ namespace Sdk.Ebx
 		/// 40, 48, 56. A new reference must take the next free 8-byte slot, or the fields after it
 		/// will misalign.
 		/// </summary>
-		protected Sdk.PointerRef _DisableBlendTicksOverride;
+		protected PointerRef _DisableBlendTicksOverride;
 		[HashAttribute(-752130155)]
 		[EbxFieldMetaAttribute(49, 40, typeof(AntAsset), false, 0)]
 		[FieldIndex(1)]
-		public Sdk.PointerRef DisableBlendTicksOverride { get { return _DisableBlendTicksOverride; } set { _DisableBlendTicksOverride = value; } }
-		protected Sdk.PointerRef _MaxHipDisplaceOverride;
+		public PointerRef DisableBlendTicksOverride { get { return _DisableBlendTicksOverride; } set { _DisableBlendTicksOverride = value; } }
+		protected PointerRef _MaxHipDisplaceOverride;
 		[HashAttribute(1741179087)]
 		[EbxFieldMetaAttribute(49, 48, typeof(AntAsset), false, 0)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef MaxHipDisplaceOverride { get { return _MaxHipDisplaceOverride; } set { _MaxHipDisplaceOverride = value; } }
-		protected Sdk.PointerRef _HipDisplaceDampingOverride;
+		public PointerRef MaxHipDisplaceOverride { get { return _MaxHipDisplaceOverride; } set { _MaxHipDisplaceOverride = value; } }
+		protected PointerRef _HipDisplaceDampingOverride;
 		[HashAttribute(914086532)]
 		[EbxFieldMetaAttribute(49, 56, typeof(AntAsset), false, 0)]
 		[FieldIndex(3)]
-		public Sdk.PointerRef HipDisplaceDampingOverride { get { return _HipDisplaceDampingOverride; } set { _HipDisplaceDampingOverride = value; } }
-		protected Sdk.PointerRef _MaxLegStretchOverride;
+		public PointerRef HipDisplaceDampingOverride { get { return _HipDisplaceDampingOverride; } set { _HipDisplaceDampingOverride = value; } }
+		protected PointerRef _MaxLegStretchOverride;
 		[HashAttribute(-1246937131)]
 		[EbxFieldMetaAttribute(49, 64, typeof(AntAsset), false, 0)]
 		[FieldIndex(4)]
-		public Sdk.PointerRef MaxLegStretchOverride { get { return _MaxLegStretchOverride; } set { _MaxLegStretchOverride = value; } }
-		protected Sdk.PointerRef _MaxToeSpeedOverride;
+		public PointerRef MaxLegStretchOverride { get { return _MaxLegStretchOverride; } set { _MaxLegStretchOverride = value; } }
+		protected PointerRef _MaxToeSpeedOverride;
 		[HashAttribute(271009267)]
 		[EbxFieldMetaAttribute(49, 72, typeof(AntAsset), false, 0)]
 		[FieldIndex(5)]
-		public Sdk.PointerRef MaxToeSpeedOverride { get { return _MaxToeSpeedOverride; } set { _MaxToeSpeedOverride = value; } }
-		protected Sdk.PointerRef _MaxJointErrorOverride;
+		public PointerRef MaxToeSpeedOverride { get { return _MaxToeSpeedOverride; } set { _MaxToeSpeedOverride = value; } }
+		protected PointerRef _MaxJointErrorOverride;
 		[HashAttribute(-1469103059)]
 		[EbxFieldMetaAttribute(49, 80, typeof(AntAsset), false, 0)]
 		[FieldIndex(6)]
-		public Sdk.PointerRef MaxJointErrorOverride { get { return _MaxJointErrorOverride; } set { _MaxJointErrorOverride = value; } }
-		protected Sdk.PointerRef _ReplantJointErrorOverride;
+		public PointerRef MaxJointErrorOverride { get { return _MaxJointErrorOverride; } set { _MaxJointErrorOverride = value; } }
+		protected PointerRef _ReplantJointErrorOverride;
 		[HashAttribute(245985680)]
 		[EbxFieldMetaAttribute(49, 88, typeof(AntAsset), false, 0)]
 		[FieldIndex(7)]
-		public Sdk.PointerRef ReplantJointErrorOverride { get { return _ReplantJointErrorOverride; } set { _ReplantJointErrorOverride = value; } }
-		protected Sdk.PointerRef _MinTeleportDistanceOverride;
+		public PointerRef ReplantJointErrorOverride { get { return _ReplantJointErrorOverride; } set { _ReplantJointErrorOverride = value; } }
+		protected PointerRef _MinTeleportDistanceOverride;
 		[HashAttribute(-1187698762)]
 		[EbxFieldMetaAttribute(49, 96, typeof(AntAsset), false, 0)]
 		[FieldIndex(8)]
-		public Sdk.PointerRef MinTeleportDistanceOverride { get { return _MinTeleportDistanceOverride; } set { _MinTeleportDistanceOverride = value; } }
-		protected Sdk.PointerRef _UnplantBlendTicksOverride;
+		public PointerRef MinTeleportDistanceOverride { get { return _MinTeleportDistanceOverride; } set { _MinTeleportDistanceOverride = value; } }
+		protected PointerRef _UnplantBlendTicksOverride;
 		[HashAttribute(-1021132311)]
 		[EbxFieldMetaAttribute(49, 104, typeof(AntAsset), false, 0)]
 		[FieldIndex(9)]
-		public Sdk.PointerRef UnplantBlendTicksOverride { get { return _UnplantBlendTicksOverride; } set { _UnplantBlendTicksOverride = value; } }
-		protected Sdk.PointerRef _PlantBlendTicksOverride;
+		public PointerRef UnplantBlendTicksOverride { get { return _UnplantBlendTicksOverride; } set { _UnplantBlendTicksOverride = value; } }
+		protected PointerRef _PlantBlendTicksOverride;
 		[HashAttribute(1951245061)]
 		[EbxFieldMetaAttribute(49, 112, typeof(AntAsset), false, 0)]
 		[FieldIndex(10)]
-		public Sdk.PointerRef PlantBlendTicksOverride { get { return _PlantBlendTicksOverride; } set { _PlantBlendTicksOverride = value; } }
-		protected Sdk.PointerRef _MaxRotationErrorOverride;
+		public PointerRef PlantBlendTicksOverride { get { return _PlantBlendTicksOverride; } set { _PlantBlendTicksOverride = value; } }
+		protected PointerRef _MaxRotationErrorOverride;
 		[HashAttribute(-248574323)]
 		[EbxFieldMetaAttribute(49, 120, typeof(AntAsset), false, 0)]
 		[FieldIndex(11)]
-		public Sdk.PointerRef MaxRotationErrorOverride { get { return _MaxRotationErrorOverride; } set { _MaxRotationErrorOverride = value; } }
-		protected Sdk.PointerRef _UnplantRotationBlendTicksOverride;
+		public PointerRef MaxRotationErrorOverride { get { return _MaxRotationErrorOverride; } set { _MaxRotationErrorOverride = value; } }
+		protected PointerRef _UnplantRotationBlendTicksOverride;
 		[HashAttribute(206907547)]
 		[EbxFieldMetaAttribute(49, 128, typeof(AntAsset), false, 0)]
 		[FieldIndex(12)]
-		public Sdk.PointerRef UnplantRotationBlendTicksOverride { get { return _UnplantRotationBlendTicksOverride; } set { _UnplantRotationBlendTicksOverride = value; } }
-		protected Sdk.PointerRef _ForcedUnplantToeRotationOverride;
+		public PointerRef UnplantRotationBlendTicksOverride { get { return _UnplantRotationBlendTicksOverride; } set { _UnplantRotationBlendTicksOverride = value; } }
+		protected PointerRef _ForcedUnplantToeRotationOverride;
 		[HashAttribute(-1739681994)]
 		[EbxFieldMetaAttribute(49, 136, typeof(AntAsset), false, 0)]
 		[FieldIndex(13)]
-		public Sdk.PointerRef ForcedUnplantToeRotationOverride { get { return _ForcedUnplantToeRotationOverride; } set { _ForcedUnplantToeRotationOverride = value; } }
+		public PointerRef ForcedUnplantToeRotationOverride { get { return _ForcedUnplantToeRotationOverride; } set { _ForcedUnplantToeRotationOverride = value; } }
 		/// <summary>
 		/// This field lacks the Override suffix, and no float with a matching name exists further
 		/// down. It sits in the same 8-byte slot run as the overrides around it.
 		/// </summary>
-		protected Sdk.PointerRef _ToeJointCorrectionYHeight;
+		protected PointerRef _ToeJointCorrectionYHeight;
 		[HashAttribute(1810071245)]
 		[EbxFieldMetaAttribute(49, 144, typeof(AntAsset), false, 0)]
 		[FieldIndex(14)]
-		public Sdk.PointerRef ToeJointCorrectionYHeight { get { return _ToeJointCorrectionYHeight; } set { _ToeJointCorrectionYHeight = value; } }
-		protected Sdk.PointerRef _MinFootSeparatingDistanceOverride;
+		public PointerRef ToeJointCorrectionYHeight { get { return _ToeJointCorrectionYHeight; } set { _ToeJointCorrectionYHeight = value; } }
+		protected PointerRef _MinFootSeparatingDistanceOverride;
 		[HashAttribute(-932819693)]
 		[EbxFieldMetaAttribute(49, 152, typeof(AntAsset), false, 0)]
 		[FieldIndex(15)]
-		public Sdk.PointerRef MinFootSeparatingDistanceOverride { get { return _MinFootSeparatingDistanceOverride; } set { _MinFootSeparatingDistanceOverride = value; } }
-		protected Sdk.PointerRef _DebugScaleOverride;
+		public PointerRef MinFootSeparatingDistanceOverride { get { return _MinFootSeparatingDistanceOverride; } set { _MinFootSeparatingDistanceOverride = value; } }
+		protected PointerRef _DebugScaleOverride;
 		[HashAttribute(1588473773)]
 		[EbxFieldMetaAttribute(49, 160, typeof(AntAsset), false, 0)]
 		[FieldIndex(16)]
-		public Sdk.PointerRef DebugScaleOverride { get { return _DebugScaleOverride; } set { _DebugScaleOverride = value; } }
+		public PointerRef DebugScaleOverride { get { return _DebugScaleOverride; } set { _DebugScaleOverride = value; } }
 		/// <summary>
 		/// This is the only single reference in the run whose target type is a joint mapping asset
 		/// rather than the generic type used by the overrides.
 		/// </summary>
-		protected Sdk.PointerRef _HipsJoint;
+		protected PointerRef _HipsJoint;
 		[HashAttribute(2015990334)]
 		[EbxFieldMetaAttribute(49, 168, typeof(JointMapTemplateIDAsset), false, 0)]
 		[FieldIndex(17)]
-		public Sdk.PointerRef HipsJoint { get { return _HipsJoint; } set { _HipsJoint = value; } }
-		protected Sdk.PointerRef _AuxJointsUseToeOverride;
+		public PointerRef HipsJoint { get { return _HipsJoint; } set { _HipsJoint = value; } }
+		protected PointerRef _AuxJointsUseToeOverride;
 		[HashAttribute(406356342)]
 		[EbxFieldMetaAttribute(49, 176, typeof(AntAsset), false, 0)]
 		[FieldIndex(18)]
-		public Sdk.PointerRef AuxJointsUseToeOverride { get { return _AuxJointsUseToeOverride; } set { _AuxJointsUseToeOverride = value; } }
+		public PointerRef AuxJointsUseToeOverride { get { return _AuxJointsUseToeOverride; } set { _AuxJointsUseToeOverride = value; } }
 		/// <summary>
 		/// These are array fields, so the metadata flag is true and they carry an extra 48 in the
 		/// last slot. Each list still takes one 8-byte slot (184 and 192) in the record itself. The
 		/// list starts out empty rather than null.
 		/// </summary>
-		protected System.Collections.Generic.List<Sdk.PointerRef> _Limbs = new System.Collections.Generic.List<Sdk.PointerRef>();
+		protected System.Collections.Generic.List<PointerRef> _Limbs = new System.Collections.Generic.List<PointerRef>();
 		[HashAttribute(1714670533)]
 		[EbxFieldMetaAttribute(68, 184, typeof(MovableLimbPlantAsset), true, 48)]
 		[FieldIndex(19)]
-		public System.Collections.Generic.List<Sdk.PointerRef> Limbs { get { return _Limbs; } set { _Limbs = value; } }
+		public System.Collections.Generic.List<PointerRef> Limbs { get { return _Limbs; } set { _Limbs = value; } }
 		/// <summary>
 		/// This list starts empty, so readers can add to it without a null check.
 		/// </summary>
-		protected System.Collections.Generic.List<Sdk.PointerRef> _EffectorJoints = new System.Collections.Generic.List<Sdk.PointerRef>();
+		protected System.Collections.Generic.List<PointerRef> _EffectorJoints = new System.Collections.Generic.List<PointerRef>();
 		[HashAttribute(-1109836785)]
 		[EbxFieldMetaAttribute(68, 192, typeof(JointMapTemplateIDAsset), true, 48)]
 		[FieldIndex(20)]
-		public System.Collections.Generic.List<Sdk.PointerRef> EffectorJoints { get { return _EffectorJoints; } set { _EffectorJoints = value; } }
-		protected Sdk.PointerRef _GroundVelocity;
+		public System.Collections.Generic.List<PointerRef> EffectorJoints { get { return _EffectorJoints; } set { _EffectorJoints = value; } }
+		protected PointerRef _GroundVelocity;
 		[HashAttribute(2111325294)]
 		[EbxFieldMetaAttribute(49, 200, typeof(AntAsset), false, 0)]
 		[FieldIndex(21)]
-		public Sdk.PointerRef GroundVelocity { get { return _GroundVelocity; } set { _GroundVelocity = value; } }
-		protected Sdk.PointerRef _MoveVector;
+		public PointerRef GroundVelocity { get { return _GroundVelocity; } set { _GroundVelocity = value; } }
+		protected PointerRef _MoveVector;
 		[HashAttribute(1977910802)]
 		[EbxFieldMetaAttribute(49, 208, typeof(AntAsset), false, 0)]
 		[FieldIndex(22)]
-		public Sdk.PointerRef MoveVector { get { return _MoveVector; } set { _MoveVector = value; } }
-		protected Sdk.PointerRef _DeltaTicksAsset;
+		public PointerRef MoveVector { get { return _MoveVector; } set { _MoveVector = value; } }
+		protected PointerRef _DeltaTicksAsset;
 		[HashAttribute(867714864)]
 		[EbxFieldMetaAttribute(49, 216, typeof(FloatAsset), false, 0)]
 		[FieldIndex(23)]
-		public Sdk.PointerRef DeltaTicksAsset { get { return _DeltaTicksAsset; } set { _DeltaTicksAsset = value; } }
-		protected Sdk.PointerRef _StatePtr;
+		public PointerRef DeltaTicksAsset { get { return _DeltaTicksAsset; } set { _DeltaTicksAsset = value; } }
+		protected PointerRef _StatePtr;
 		[HashAttribute(383248736)]
 		[EbxFieldMetaAttribute(49, 224, typeof(PointerAsset), false, 0)]
 		[FieldIndex(24)]
-		public Sdk.PointerRef StatePtr { get { return _StatePtr; } set { _StatePtr = value; } }
+		public PointerRef StatePtr { get { return _StatePtr; } set { _StatePtr = value; } }
 		/// <summary>
 		/// The float tuning values are packed 4 bytes apart, running from 232 to 304. For example,
 		/// MaxHipDisplace follows DisableBlendTicks at 232 + 4 = 236.
@@ -480,11 +480,11 @@ namespace Sdk.Ebx
 		/// The byte offset is 0 while the logical index is 2. Readers and writers place this field
 		/// by the offset in the metadata, not by declaration order.
 		/// </summary>
-		protected Sdk.PointerRef _UvRegionId;
+		protected PointerRef _UvRegionId;
 		[HashAttribute(98648669)]
 		[EbxFieldMetaAttribute(49, 0, null, false, 0)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef UvRegionId { get { return _UvRegionId; } set { _UvRegionId = value; } }
+		public PointerRef UvRegionId { get { return _UvRegionId; } set { _UvRegionId = value; } }
 
 		public override bool Equals(object obj)
 		{

@@ -5,19 +5,19 @@ namespace Sdk.Ebx
 	/// 32, 36 and 40 end at 44, so the fields may reach past that figure, and it should not be
 	/// treated as the end of the last field.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x30, 8, 32, @"TormetroGameplayToolsShared")]
-	[global::GuidAttribute("8721f167-0be1-6c3d-6b08-6802ce3894b6")]
-	[global::TypeInfoGuidAttribute("6c3d0be1-086b-0268-ce38-94b61aa547fe")]
-	[global::HashAttribute(593636774)]
+	[EbxClassMetaAttribute(0x30, 8, 32, @"TormetroGameplayToolsShared")]
+	[GuidAttribute("8721f167-0be1-6c3d-6b08-6802ce3894b6")]
+	[TypeInfoGuidAttribute("6c3d0be1-086b-0268-ce38-94b61aa547fe")]
+	[HashAttribute(593636774)]
 	public class SetplayTacticsControlReceiver : GamePlay_MessageBase
 	{
 		/// <summary>
 		/// FieldIndex 3 but offset 32, the first slot in this class; the index does not follow
 		/// offset order, so never derive one from the other.
 		/// </summary>
-		[global::HashAttribute(-1110369553)]
-		[global::EbxFieldMetaAttribute(16627, 32, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1110369553)]
+		[EbxFieldMetaAttribute(16627, 32, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public int ReceiverId
 		{
 			get
@@ -29,9 +29,9 @@ namespace Sdk.Ebx
 				_ReceiverId = value;
 			}
 		}
-		[global::HashAttribute(-1063837996)]
-		[global::EbxFieldMetaAttribute(16627, 36, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1063837996)]
+		[EbxFieldMetaAttribute(16627, 36, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public int UserId
 		{
 			get
@@ -43,9 +43,9 @@ namespace Sdk.Ebx
 				_UserId = value;
 			}
 		}
-		[global::HashAttribute(1222697798)]
-		[global::EbxFieldMetaAttribute(16627, 40, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1222697798)]
+		[EbxFieldMetaAttribute(16627, 40, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public int ControllerId
 		{
 			get
@@ -75,15 +75,15 @@ namespace Sdk.Ebx
 	/// Fields start at offset 56, which equals the size given here (56); the five ints run from 56
 	/// to 76 in 4-byte steps, with FieldIndex 5 to 9 in the same order.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x30, 8, 56, @"AnimationTORMETRO")]
-	[global::GuidAttribute("a06f2c1b-690e-f222-084a-bd2e6f989049")]
-	[global::TypeInfoGuidAttribute("f222690e-4a08-2ebd-6f98-90498c245f93")]
-	[global::HashAttribute(1847856003)]
+	[EbxClassMetaAttribute(0x30, 8, 56, @"AnimationTORMETRO")]
+	[GuidAttribute("a06f2c1b-690e-f222-084a-bd2e6f989049")]
+	[TypeInfoGuidAttribute("f222690e-4a08-2ebd-6f98-90498c245f93")]
+	[HashAttribute(1847856003)]
 	public class SetPlayTag : TimelineTag
 	{
-		[global::HashAttribute(-815603312)]
-		[global::EbxFieldMetaAttribute(16627, 56, null, false, 0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-815603312)]
+		[EbxFieldMetaAttribute(16627, 56, null, false, 0)]
+		[FieldIndexAttribute(5)]
 		public int Flags
 		{
 			get
@@ -95,9 +95,9 @@ namespace Sdk.Ebx
 				_Flags = value;
 			}
 		}
-		[global::HashAttribute(-456362247)]
-		[global::EbxFieldMetaAttribute(16627, 60, null, false, 0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-456362247)]
+		[EbxFieldMetaAttribute(16627, 60, null, false, 0)]
+		[FieldIndexAttribute(6)]
 		public int StanceType
 		{
 			get
@@ -109,9 +109,9 @@ namespace Sdk.Ebx
 				_StanceType = value;
 			}
 		}
-		[global::HashAttribute(-437450102)]
-		[global::EbxFieldMetaAttribute(16627, 64, null, false, 0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-437450102)]
+		[EbxFieldMetaAttribute(16627, 64, null, false, 0)]
+		[FieldIndexAttribute(7)]
 		public int PassType
 		{
 			get
@@ -123,9 +123,9 @@ namespace Sdk.Ebx
 				_PassType = value;
 			}
 		}
-		[global::HashAttribute(-396794610)]
-		[global::EbxFieldMetaAttribute(16627, 68, null, false, 0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-396794610)]
+		[EbxFieldMetaAttribute(16627, 68, null, false, 0)]
+		[FieldIndexAttribute(8)]
 		public int ShotType
 		{
 			get
@@ -137,9 +137,9 @@ namespace Sdk.Ebx
 				_ShotType = value;
 			}
 		}
-		[global::HashAttribute(-1056429758)]
-		[global::EbxFieldMetaAttribute(16627, 72, null, false, 0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-1056429758)]
+		[EbxFieldMetaAttribute(16627, 72, null, false, 0)]
+		[FieldIndexAttribute(9)]
 		public int ActionType
 		{
 			get
@@ -162,20 +162,20 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute(0x30, 8, 72, @"AnimationTORMETRO")]
-	[global::GuidAttribute("7d78231a-e328-e965-062c-a6e275c28ebb")]
-	[global::TypeInfoGuidAttribute("e965e328-2c06-e2a6-75c2-8ebb1fb47485")]
-	[global::HashAttribute(295761669)]
+	[EbxClassMetaAttribute(0x30, 8, 72, @"AnimationTORMETRO")]
+	[GuidAttribute("7d78231a-e328-e965-062c-a6e275c28ebb")]
+	[TypeInfoGuidAttribute("e965e328-2c06-e2a6-75c2-8ebb1fb47485")]
+	[HashAttribute(295761669)]
 	public class SetSecondaryAnimDofTag : MonitoredTag
 	{
 		/// <summary>
 		/// Pointer fields use kind 49 and take 8 bytes each, so the three pointers sit at 64, 72
 		/// and 80 and the floats start at 88.
 		/// </summary>
-		[global::HashAttribute(-121152341)]
-		[global::EbxFieldMetaAttribute(49, 64, typeof(Sdk.Ebx.PointerAsset), false, 0)]
-		[global::FieldIndexAttribute(6)]
-		public global::Sdk.PointerRef DofQueue
+		[HashAttribute(-121152341)]
+		[EbxFieldMetaAttribute(49, 64, typeof(Sdk.Ebx.PointerAsset), false, 0)]
+		[FieldIndexAttribute(6)]
+		public PointerRef DofQueue
 		{
 			get
 			{
@@ -186,10 +186,10 @@ namespace Sdk.Ebx
 				_DofQueue = value;
 			}
 		}
-		[global::HashAttribute(-1677724620)]
-		[global::EbxFieldMetaAttribute(49, 72, typeof(Sdk.Ebx.DofSetAsset), false, 0)]
-		[global::FieldIndexAttribute(7)]
-		public global::Sdk.PointerRef TargetDofLayoutAsset
+		[HashAttribute(-1677724620)]
+		[EbxFieldMetaAttribute(49, 72, typeof(Sdk.Ebx.DofSetAsset), false, 0)]
+		[FieldIndexAttribute(7)]
+		public PointerRef TargetDofLayoutAsset
 		{
 			get
 			{
@@ -204,10 +204,10 @@ namespace Sdk.Ebx
 		/// Unlike the two pointers above, no target type is given here, so the metadata does not
 		/// restrict what this reference points to.
 		/// </summary>
-		[global::HashAttribute(1988405003)]
-		[global::EbxFieldMetaAttribute(49, 80, null, false, 0)]
-		[global::FieldIndexAttribute(8)]
-		public global::Sdk.PointerRef DofCurve
+		[HashAttribute(1988405003)]
+		[EbxFieldMetaAttribute(49, 80, null, false, 0)]
+		[FieldIndexAttribute(8)]
+		public PointerRef DofCurve
 		{
 			get
 			{
@@ -222,9 +222,9 @@ namespace Sdk.Ebx
 		/// Kind 16691 marks a 4-byte float; DofValue, BlendIn and BlendOut sit at 88, 92 and 96,
 		/// then the int TargetDofIndex at 100.
 		/// </summary>
-		[global::HashAttribute(-124777051)]
-		[global::EbxFieldMetaAttribute(16691, 88, null, false, 0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-124777051)]
+		[EbxFieldMetaAttribute(16691, 88, null, false, 0)]
+		[FieldIndexAttribute(9)]
 		public float DofValue
 		{
 			get
@@ -236,9 +236,9 @@ namespace Sdk.Ebx
 				_DofValue = value;
 			}
 		}
-		[global::HashAttribute(-1369101544)]
-		[global::EbxFieldMetaAttribute(16691, 92, null, false, 0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(-1369101544)]
+		[EbxFieldMetaAttribute(16691, 92, null, false, 0)]
+		[FieldIndexAttribute(10)]
 		public float BlendIn
 		{
 			get
@@ -250,9 +250,9 @@ namespace Sdk.Ebx
 				_BlendIn = value;
 			}
 		}
-		[global::HashAttribute(-1400327536)]
-		[global::EbxFieldMetaAttribute(16691, 96, null, false, 0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(-1400327536)]
+		[EbxFieldMetaAttribute(16691, 96, null, false, 0)]
+		[FieldIndexAttribute(11)]
 		public float BlendOut
 		{
 			get
@@ -264,9 +264,9 @@ namespace Sdk.Ebx
 				_BlendOut = value;
 			}
 		}
-		[global::HashAttribute(-1497609028)]
-		[global::EbxFieldMetaAttribute(16627, 100, null, false, 0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(-1497609028)]
+		[EbxFieldMetaAttribute(16627, 100, null, false, 0)]
+		[FieldIndexAttribute(12)]
 		public int TargetDofIndex
 		{
 			get
@@ -279,9 +279,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected global::Sdk.PointerRef _DofQueue;
-		protected global::Sdk.PointerRef _TargetDofLayoutAsset;
-		protected global::Sdk.PointerRef _DofCurve;
+		protected PointerRef _DofQueue;
+		protected PointerRef _TargetDofLayoutAsset;
+		protected PointerRef _DofCurve;
 		protected float _DofValue;
 		protected float _BlendIn;
 		protected float _BlendOut;
@@ -296,19 +296,19 @@ namespace Sdk.Ebx
 	/// then single-byte bools (116 to 122). FieldIndex values are scattered from 1 to 21, and each
 	/// is unique within this class.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x30, 8, 80, @"Entity")]
-	[global::GuidAttribute("f76353c3-f248-cf88-34b2-cd0f0295b6aa")]
-	[global::TypeInfoGuidAttribute("cf88f248-b234-0fcd-0295-b6aae823d8bc")]
-	[global::HashAttribute(-1341953006)]
+	[EbxClassMetaAttribute(0x30, 8, 80, @"Entity")]
+	[GuidAttribute("f76353c3-f248-cf88-34b2-cd0f0295b6aa")]
+	[TypeInfoGuidAttribute("cf88f248-b234-0fcd-0295-b6aae823d8bc")]
+	[HashAttribute(-1341953006)]
 	public class SettingEntityData : EntityData
 	{
 		/// <summary>
 		/// Kind 115 is used for every CString field here, each taking 8 bytes; IntSettingName at 32
 		/// has FieldIndex 3 while BoolSettingName at 40 has 2.
 		/// </summary>
-		[global::HashAttribute(-967407995)]
-		[global::EbxFieldMetaAttribute(115, 32, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-967407995)]
+		[EbxFieldMetaAttribute(115, 32, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public CString IntSettingName
 		{
 			get
@@ -320,9 +320,9 @@ namespace Sdk.Ebx
 				_IntSettingName = value;
 			}
 		}
-		[global::HashAttribute(-439202911)]
-		[global::EbxFieldMetaAttribute(115, 40, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-439202911)]
+		[EbxFieldMetaAttribute(115, 40, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public CString BoolSettingName
 		{
 			get
@@ -334,9 +334,9 @@ namespace Sdk.Ebx
 				_BoolSettingName = value;
 			}
 		}
-		[global::HashAttribute(-809851369)]
-		[global::EbxFieldMetaAttribute(115, 48, null, false, 0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-809851369)]
+		[EbxFieldMetaAttribute(115, 48, null, false, 0)]
+		[FieldIndexAttribute(6)]
 		public CString UintSettingName
 		{
 			get
@@ -348,9 +348,9 @@ namespace Sdk.Ebx
 				_UintSettingName = value;
 			}
 		}
-		[global::HashAttribute(-1335513412)]
-		[global::EbxFieldMetaAttribute(115, 56, null, false, 0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(-1335513412)]
+		[EbxFieldMetaAttribute(115, 56, null, false, 0)]
+		[FieldIndexAttribute(11)]
 		public CString StringSetting
 		{
 			get
@@ -362,9 +362,9 @@ namespace Sdk.Ebx
 				_StringSetting = value;
 			}
 		}
-		[global::HashAttribute(-1168211369)]
-		[global::EbxFieldMetaAttribute(115, 64, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-1168211369)]
+		[EbxFieldMetaAttribute(115, 64, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public CString FloatSettingName
 		{
 			get
@@ -376,9 +376,9 @@ namespace Sdk.Ebx
 				_FloatSettingName = value;
 			}
 		}
-		[global::HashAttribute(-930641034)]
-		[global::EbxFieldMetaAttribute(115, 72, null, false, 0)]
-		[global::FieldIndexAttribute(16)]
+		[HashAttribute(-930641034)]
+		[EbxFieldMetaAttribute(115, 72, null, false, 0)]
+		[FieldIndexAttribute(16)]
 		public CString ClientStringSetting
 		{
 			get
@@ -390,9 +390,9 @@ namespace Sdk.Ebx
 				_ClientStringSetting = value;
 			}
 		}
-		[global::HashAttribute(-828915452)]
-		[global::EbxFieldMetaAttribute(115, 80, null, false, 0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-828915452)]
+		[EbxFieldMetaAttribute(115, 80, null, false, 0)]
+		[FieldIndexAttribute(5)]
 		public CString StringSettingName
 		{
 			get
@@ -404,9 +404,9 @@ namespace Sdk.Ebx
 				_StringSettingName = value;
 			}
 		}
-		[global::HashAttribute(544468860)]
-		[global::EbxFieldMetaAttribute(16691, 88, null, false, 0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(544468860)]
+		[EbxFieldMetaAttribute(16691, 88, null, false, 0)]
+		[FieldIndexAttribute(14)]
 		public float ClientFloatSetting
 		{
 			get
@@ -418,9 +418,9 @@ namespace Sdk.Ebx
 				_ClientFloatSetting = value;
 			}
 		}
-		[global::HashAttribute(-1757649025)]
-		[global::EbxFieldMetaAttribute(16691, 92, null, false, 0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-1757649025)]
+		[EbxFieldMetaAttribute(16691, 92, null, false, 0)]
+		[FieldIndexAttribute(9)]
 		public float FloatSetting
 		{
 			get
@@ -436,9 +436,9 @@ namespace Sdk.Ebx
 		/// Kind 16517 is used for enum-typed fields; Realm takes the 4-byte slot at 96, between the
 		/// floats and the uint fields.
 		/// </summary>
-		[global::HashAttribute(1006414986)]
-		[global::EbxFieldMetaAttribute(16517, 96, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1006414986)]
+		[EbxFieldMetaAttribute(16517, 96, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public Realm Realm
 		{
 			get
@@ -450,9 +450,9 @@ namespace Sdk.Ebx
 				_Realm = value;
 			}
 		}
-		[global::HashAttribute(-1213171276)]
-		[global::EbxFieldMetaAttribute(16643, 100, null, false, 0)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(-1213171276)]
+		[EbxFieldMetaAttribute(16643, 100, null, false, 0)]
+		[FieldIndexAttribute(15)]
 		public uint ClientUIntSetting
 		{
 			get
@@ -464,9 +464,9 @@ namespace Sdk.Ebx
 				_ClientUIntSetting = value;
 			}
 		}
-		[global::HashAttribute(-57807110)]
-		[global::EbxFieldMetaAttribute(16643, 104, null, false, 0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(-57807110)]
+		[EbxFieldMetaAttribute(16643, 104, null, false, 0)]
+		[FieldIndexAttribute(10)]
 		public uint UIntSetting
 		{
 			get
@@ -478,9 +478,9 @@ namespace Sdk.Ebx
 				_UIntSetting = value;
 			}
 		}
-		[global::HashAttribute(1695547680)]
-		[global::EbxFieldMetaAttribute(16627, 108, null, false, 0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(1695547680)]
+		[EbxFieldMetaAttribute(16627, 108, null, false, 0)]
+		[FieldIndexAttribute(8)]
 		public int IntSetting
 		{
 			get
@@ -492,9 +492,9 @@ namespace Sdk.Ebx
 				_IntSetting = value;
 			}
 		}
-		[global::HashAttribute(-1289516635)]
-		[global::EbxFieldMetaAttribute(16627, 112, null, false, 0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(-1289516635)]
+		[EbxFieldMetaAttribute(16627, 112, null, false, 0)]
+		[FieldIndexAttribute(13)]
 		public int ClientIntSetting
 		{
 			get
@@ -510,9 +510,9 @@ namespace Sdk.Ebx
 		/// Kind 16547 is used for bool fields, each taking one byte; the seven flags fill offsets
 		/// 116 to 122 with no padding between them.
 		/// </summary>
-		[global::HashAttribute(-2061880052)]
-		[global::EbxFieldMetaAttribute(16547, 116, null, false, 0)]
-		[global::FieldIndexAttribute(21)]
+		[HashAttribute(-2061880052)]
+		[EbxFieldMetaAttribute(16547, 116, null, false, 0)]
+		[FieldIndexAttribute(21)]
 		public bool SuppressSettingNotFoundAssert
 		{
 			get
@@ -524,9 +524,9 @@ namespace Sdk.Ebx
 				_SuppressSettingNotFoundAssert = value;
 			}
 		}
-		[global::HashAttribute(-30625205)]
-		[global::EbxFieldMetaAttribute(16547, 117, null, false, 0)]
-		[global::FieldIndexAttribute(20)]
+		[HashAttribute(-30625205)]
+		[EbxFieldMetaAttribute(16547, 117, null, false, 0)]
+		[FieldIndexAttribute(20)]
 		public bool ReSyncSettingsOnChanged
 		{
 			get
@@ -538,9 +538,9 @@ namespace Sdk.Ebx
 				_ReSyncSettingsOnChanged = value;
 			}
 		}
-		[global::HashAttribute(-27857202)]
-		[global::EbxFieldMetaAttribute(16547, 118, null, false, 0)]
-		[global::FieldIndexAttribute(19)]
+		[HashAttribute(-27857202)]
+		[EbxFieldMetaAttribute(16547, 118, null, false, 0)]
+		[FieldIndexAttribute(19)]
 		public bool SetOnInit
 		{
 			get
@@ -552,9 +552,9 @@ namespace Sdk.Ebx
 				_SetOnInit = value;
 			}
 		}
-		[global::HashAttribute(993106915)]
-		[global::EbxFieldMetaAttribute(16547, 119, null, false, 0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(993106915)]
+		[EbxFieldMetaAttribute(16547, 119, null, false, 0)]
+		[FieldIndexAttribute(12)]
 		public bool ClientBoolSetting
 		{
 			get
@@ -566,9 +566,9 @@ namespace Sdk.Ebx
 				_ClientBoolSetting = value;
 			}
 		}
-		[global::HashAttribute(525397305)]
-		[global::EbxFieldMetaAttribute(16547, 120, null, false, 0)]
-		[global::FieldIndexAttribute(18)]
+		[HashAttribute(525397305)]
+		[EbxFieldMetaAttribute(16547, 120, null, false, 0)]
+		[FieldIndexAttribute(18)]
 		public bool SetFromClientOnPropertyChanged
 		{
 			get
@@ -580,9 +580,9 @@ namespace Sdk.Ebx
 				_SetFromClientOnPropertyChanged = value;
 			}
 		}
-		[global::HashAttribute(-1663930103)]
-		[global::EbxFieldMetaAttribute(16547, 121, null, false, 0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-1663930103)]
+		[EbxFieldMetaAttribute(16547, 121, null, false, 0)]
+		[FieldIndexAttribute(7)]
 		public bool BoolSetting
 		{
 			get
@@ -594,9 +594,9 @@ namespace Sdk.Ebx
 				_BoolSetting = value;
 			}
 		}
-		[global::HashAttribute(-1743314359)]
-		[global::EbxFieldMetaAttribute(16547, 122, null, false, 0)]
-		[global::FieldIndexAttribute(17)]
+		[HashAttribute(-1743314359)]
+		[EbxFieldMetaAttribute(16547, 122, null, false, 0)]
+		[FieldIndexAttribute(17)]
 		public bool SetOnPropertyChanged
 		{
 			get
@@ -643,16 +643,16 @@ namespace Sdk.Ebx
 	/// The Settings list starts at offset 32 while the stated size is 24, so the size figure covers
 	/// less than the base-class end plus this list.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x30, 8, 24, @"Core")]
-	[global::GuidAttribute("941306db-8d5a-f609-87b1-0e80d3f8a8b6")]
-	[global::TypeInfoGuidAttribute("f6098d5a-b187-800e-d3f8-a8b66b4d1876")]
-	[global::HashAttribute(553175599)]
+	[EbxClassMetaAttribute(0x30, 8, 24, @"Core")]
+	[GuidAttribute("941306db-8d5a-f609-87b1-0e80d3f8a8b6")]
+	[TypeInfoGuidAttribute("f6098d5a-b187-800e-d3f8-a8b66b4d1876")]
+	[HashAttribute(553175599)]
 	public class SettingsBundleAsset : DataContainerPolicyAsset
 	{
-		[global::HashAttribute(1006203450)]
-		[global::EbxFieldMetaAttribute(68, 32, typeof(Sdk.Ebx.SystemSettings), true, 48)]
-		[global::FieldIndexAttribute(1)]
-		public System.Collections.Generic.List<global::Sdk.PointerRef> Settings
+		[HashAttribute(1006203450)]
+		[EbxFieldMetaAttribute(68, 32, typeof(Sdk.Ebx.SystemSettings), true, 48)]
+		[FieldIndexAttribute(1)]
+		public System.Collections.Generic.List<PointerRef> Settings
 		{
 			get
 			{
@@ -667,25 +667,25 @@ namespace Sdk.Ebx
 		/// The list starts out empty rather than null, so callers can add entries without checking;
 		/// the setter still accepts null.
 		/// </summary>
-		protected System.Collections.Generic.List<global::Sdk.PointerRef> _Settings = new System.Collections.Generic.List<global::Sdk.PointerRef>();
+		protected System.Collections.Generic.List<PointerRef> _Settings = new System.Collections.Generic.List<PointerRef>();
 	}
 }
 
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute(0x30, 8, 32, @"TORMETROGameShared")]
-	[global::GuidAttribute("011b61bd-cc42-5002-886d-d9dba6f3b95a")]
-	[global::TypeInfoGuidAttribute("5002cc42-6d88-dbd9-a6f3-b95a08090140")]
-	[global::HashAttribute(733021899)]
+	[EbxClassMetaAttribute(0x30, 8, 32, @"TORMETROGameShared")]
+	[GuidAttribute("011b61bd-cc42-5002-886d-d9dba6f3b95a")]
+	[TypeInfoGuidAttribute("5002cc42-6d88-dbd9-a6f3-b95a08090140")]
+	[HashAttribute(733021899)]
 	public class SetUserStat_ReferenceEvent : TelemetrySdk3Event
 	{
 		/// <summary>
 		/// Offset 40 leaves 32 to 39 to the base event; the lowercase name and the trailing
 		/// underscore in cnt_ are kept as they stand.
 		/// </summary>
-		[global::HashAttribute(-1963387501)]
-		[global::EbxFieldMetaAttribute(115, 40, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1963387501)]
+		[EbxFieldMetaAttribute(115, 40, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public CString stat
 		{
 			get
@@ -697,9 +697,9 @@ namespace Sdk.Ebx
 				_stat = value;
 			}
 		}
-		[global::HashAttribute(-661554512)]
-		[global::EbxFieldMetaAttribute(16627, 48, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-661554512)]
+		[EbxFieldMetaAttribute(16627, 48, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public int cnt_
 		{
 			get
@@ -723,16 +723,16 @@ namespace Sdk.Ebx
 	/// The second argument is 16 here, where the other classes use 8, which fits the
 	/// 16-byte-aligned transform at offset 48.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x30, 16, 112, @"TormetroAudioBridgeShared")]
-	[global::GuidAttribute("2cb75cb6-7810-eb66-f450-f55c1818113d")]
-	[global::TypeInfoGuidAttribute("eb667810-50f4-5cf5-1818-113dcbea5948")]
-	[global::HashAttribute(-1613714566)]
+	[EbxClassMetaAttribute(0x30, 16, 112, @"TormetroAudioBridgeShared")]
+	[GuidAttribute("2cb75cb6-7810-eb66-f450-f55c1818113d")]
+	[TypeInfoGuidAttribute("eb667810-50f4-5cf5-1818-113dcbea5948")]
+	[HashAttribute(-1613714566)]
 	public class SfxBridgeData : BridgeEntityData
 	{
-		[global::HashAttribute(-1709487770)]
-		[global::EbxFieldMetaAttribute(49, 40, typeof(Sdk.Ebx.BoxOfficeEventSystemDescription), false, 0)]
-		[global::FieldIndexAttribute(2)]
-		public global::Sdk.PointerRef SfxEventSystem
+		[HashAttribute(-1709487770)]
+		[EbxFieldMetaAttribute(49, 40, typeof(Sdk.Ebx.BoxOfficeEventSystemDescription), false, 0)]
+		[FieldIndexAttribute(2)]
+		public PointerRef SfxEventSystem
 		{
 			get
 			{
@@ -747,9 +747,9 @@ namespace Sdk.Ebx
 		/// Kind 32 marks an embedded struct; it fills 48 up to 112, which is 64 bytes, and the
 		/// float that follows starts at 112.
 		/// </summary>
-		[global::HashAttribute(-385291121)]
-		[global::EbxFieldMetaAttribute(32, 48, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-385291121)]
+		[EbxFieldMetaAttribute(32, 48, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public LinearTransform WaveTransform
 		{
 			get
@@ -761,9 +761,9 @@ namespace Sdk.Ebx
 				_WaveTransform = value;
 			}
 		}
-		[global::HashAttribute(-1815910891)]
-		[global::EbxFieldMetaAttribute(16691, 112, null, false, 0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-1815910891)]
+		[EbxFieldMetaAttribute(16691, 112, null, false, 0)]
+		[FieldIndexAttribute(5)]
 		public float StingerPercentComplete
 		{
 			get
@@ -779,9 +779,9 @@ namespace Sdk.Ebx
 		/// The two bools sit at 116 and 117, but their FieldIndex values are 6 and 4, so index
 		/// order does not match offset order here either.
 		/// </summary>
-		[global::HashAttribute(-1402226653)]
-		[global::EbxFieldMetaAttribute(16547, 116, null, false, 0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-1402226653)]
+		[EbxFieldMetaAttribute(16547, 116, null, false, 0)]
+		[FieldIndexAttribute(6)]
 		public bool StingerPlaysThroughPA
 		{
 			get
@@ -793,9 +793,9 @@ namespace Sdk.Ebx
 				_StingerPlaysThroughPA = value;
 			}
 		}
-		[global::HashAttribute(-202440977)]
-		[global::EbxFieldMetaAttribute(16547, 117, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-202440977)]
+		[EbxFieldMetaAttribute(16547, 117, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public bool IsWaveActivated
 		{
 			get
@@ -808,7 +808,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected global::Sdk.PointerRef _SfxEventSystem;
+		protected PointerRef _SfxEventSystem;
 		/// <summary>
 		/// Created up front so the embedded struct is never null; a setter that is given null
 		/// replaces it anyway.
@@ -826,10 +826,10 @@ namespace Sdk.Ebx
 	/// Adds no fields of its own; it exists so records of this type get their own GUID and hash
 	/// while keeping the base-class layout.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x30, 8, 32, @"WorldBase")]
-	[global::GuidAttribute("8b4eb6ba-d347-b7af-0af7-8af7d9311f82")]
-	[global::TypeInfoGuidAttribute("b7afd347-f70a-f78a-d931-1f823f0ccf70")]
-	[global::HashAttribute(-719268325)]
+	[EbxClassMetaAttribute(0x30, 8, 32, @"WorldBase")]
+	[GuidAttribute("8b4eb6ba-d347-b7af-0af7-8af7d9311f82")]
+	[TypeInfoGuidAttribute("b7afd347-f70a-f78a-d931-1f823f0ccf70")]
+	[HashAttribute(-719268325)]
 	public class Sg1ShaderParameterBlockEntityData : ShaderParameterBlockEntityData
 	{
 	}
@@ -837,18 +837,18 @@ namespace Sdk.Ebx
 
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute(0x30, 8, 24, @"Render")]
-	[global::GuidAttribute("6b9720cc-42a8-c691-b80c-a64cdefeb64d")]
-	[global::TypeInfoGuidAttribute("c69142a8-0cb8-4ca6-defe-b64d707a9dd0")]
-	[global::HashAttribute(-1242124705)]
+	[EbxClassMetaAttribute(0x30, 8, 24, @"Render")]
+	[GuidAttribute("6b9720cc-42a8-c691-b80c-a64cdefeb64d")]
+	[TypeInfoGuidAttribute("c69142a8-0cb8-4ca6-defe-b64d707a9dd0")]
+	[HashAttribute(-1242124705)]
 	public class ShaderDatabaseAsset : Asset
 	{
 		/// <summary>
 		/// Two 4-byte enums at offsets 32 and 36, with FieldIndex 1 and 2 in offset order.
 		/// </summary>
-		[global::HashAttribute(1271940104)]
-		[global::EbxFieldMetaAttribute(16517, 32, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1271940104)]
+		[EbxFieldMetaAttribute(16517, 32, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public QualityLevel QualityLevel
 		{
 			get
@@ -860,9 +860,9 @@ namespace Sdk.Ebx
 				_QualityLevel = value;
 			}
 		}
-		[global::HashAttribute(1076996028)]
-		[global::EbxFieldMetaAttribute(16517, 36, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1076996028)]
+		[EbxFieldMetaAttribute(16517, 36, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public PrimingMethod PrimingMethod
 		{
 			get

@@ -1,15 +1,15 @@
 namespace Sdk.Ebx
 {
     /// <summary>Metadata of cAudioGraphBuilderNodeData.</summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)72, "TORMETROGame")]
-    [global::GuidAttribute("65065a61-8ad1-3e63-b822-ef13f7a4cbcb")]
-    [global::HashAttribute(-246794071)]
+    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)72, "TORMETROGame")]
+    [GuidAttribute("65065a61-8ad1-3e63-b822-ef13f7a4cbcb")]
+    [HashAttribute(-246794071)]
     public class ArOneShotNodeData : global::Sdk.Ebx.AudioGraphNodeData
     {
         /// <summary>Metadata of cArOneShotNodeData.Started.</summary>
-        [global::HashAttribute(-356967974)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)24, default(global::System.Type), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-356967974)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)24, default(global::System.Type), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(6)]
         public global::Sdk.Ebx.AudioGraphNodePort Started
         {
             get
@@ -23,11 +23,11 @@ namespace Sdk.Ebx
         }
 
         /// <summary>Metadata of cArOneShotNodeData.Start.</summary>
-        [global::HashAttribute(169988962)]
+        [HashAttribute(169988962)]
 #if !IS_LIB
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)32, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)32, default(global::System.Type), false, (global::System.UInt16)0)]
 #endif
-        [global::FieldIndexAttribute(0)]
+        [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.AudioGraphNodePort Start
         {
             get
@@ -41,11 +41,11 @@ namespace Sdk.Ebx
         }
 
         /// <summary>Metadata of cArOneShotNodeData.Value.</summary>
-        [global::HashAttribute(883009459)]
+        [HashAttribute(883009459)]
 #if !IS_LIB
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)40, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)40, default(global::System.Type), false, (global::System.UInt16)0)]
 #endif
-        [global::FieldIndexAttribute(5)]
+        [FieldIndexAttribute(5)]
         public global::Sdk.Ebx.AudioGraphNodePort Value
         {
             get
@@ -59,11 +59,11 @@ namespace Sdk.Ebx
         }
 
         /// <summary>Metadata of cArOneShotNodeData.Release.</summary>
-        [global::HashAttribute(-355018841)]
+        [HashAttribute(-355018841)]
 #if !IS_LIB
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)48, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)48, default(global::System.Type), false, (global::System.UInt16)0)]
 #endif
-        [global::FieldIndexAttribute(3)]
+        [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.AudioGraphNodePort Release
         {
             get
@@ -77,11 +77,11 @@ namespace Sdk.Ebx
         }
 
         /// <summary>Metadata of cArOneShotNodeData.Stopped.</summary>
-        [global::HashAttribute(-500736208)]
+        [HashAttribute(-500736208)]
 #if !IS_LIB
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)56, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)56, default(global::System.Type), false, (global::System.UInt16)0)]
 #endif
-        [global::FieldIndexAttribute(7)]
+        [FieldIndexAttribute(7)]
         public global::Sdk.Ebx.AudioGraphNodePort Stopped
         {
             get
@@ -95,11 +95,11 @@ namespace Sdk.Ebx
         }
 
         /// <summary>Metadata of cArOneShotNodeData.Attack.</summary>
-        [global::HashAttribute(1393430462)]
+        [HashAttribute(1393430462)]
 #if !IS_LIB
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)64, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)64, default(global::System.Type), false, (global::System.UInt16)0)]
 #endif
-        [global::FieldIndexAttribute(1)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.AudioGraphNodePort Attack
         {
             get
@@ -113,11 +113,11 @@ namespace Sdk.Ebx
         }
 
         /// <summary>Metadata of cArOneShotNodeData.Hold.</summary>
-        [global::HashAttribute(-167027212)]
+        [HashAttribute(-167027212)]
 #if !IS_LIB
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)72, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16418, (global::System.UInt32)72, default(global::System.Type), false, (global::System.UInt16)0)]
 #endif
-        [global::FieldIndexAttribute(2)]
+        [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.AudioGraphNodePort Hold
         {
             get
@@ -131,11 +131,11 @@ namespace Sdk.Ebx
         }
 
         /// <summary>Metadata of cArOneShotNodeData.Power.</summary>
-        [global::HashAttribute(323650021)]
+        [HashAttribute(323650021)]
 #if !IS_LIB
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)80, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)80, default(global::System.Type), false, (global::System.UInt16)0)]
 #endif
-        [global::FieldIndexAttribute(4)]
+        [FieldIndexAttribute(4)]
         public float Power
         {
             get
@@ -179,9 +179,9 @@ namespace Sdk.Ebx
     }
 
     /// <summary>Metadata of cArrayBuilderEntity.</summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)49, (byte)4, (global::System.UInt16)0, "Entity")]
-    [global::GuidAttribute("b1089997-1427-f8bb-08c5-421cf3069987")]
-    [global::HashAttribute(-2050245521)]
+    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)4, (global::System.UInt16)0, "Entity")]
+    [GuidAttribute("b1089997-1427-f8bb-08c5-421cf3069987")]
+    [HashAttribute(-2050245521)]
     public class ArrayBuilderEntity : global::Sdk.Ebx.Entity
     {
         /// <summary>Default implementation of cArrayBuilderEntity.</summary>
@@ -191,19 +191,19 @@ namespace Sdk.Ebx
     }
 
     /// <summary>Metadata of cCameraShakePattern.</summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)49, (byte)4, (global::System.UInt16)0, "Cameras")]
-    [global::GuidAttribute("0d280642-caad-d9b5-723e-3adbe39c5965")]
-    [global::HashAttribute(1175444846)]
+    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)4, (global::System.UInt16)0, "Cameras")]
+    [GuidAttribute("0d280642-caad-d9b5-723e-3adbe39c5965")]
+    [HashAttribute(1175444846)]
     public class CameraShakePattern
     {
         /// <summary>Instance guid of cCameraShakePattern.</summary>
-        [global::IsTransientAttribute]
-        [global::IsReadOnlyAttribute]
-        [global::DisplayNameAttribute("Guid")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EditorAttribute("Struct")]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24918, (global::System.UInt32)1, default(global::System.Type), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(-1)]
+        [IsTransientAttribute]
+        [IsReadOnlyAttribute]
+        [DisplayNameAttribute("Guid")]
+        [CategoryAttribute("Annotations")]
+        [EditorAttribute("Struct")]
+        [EbxFieldMetaAttribute((global::System.UInt16)24918, (global::System.UInt32)1, default(global::System.Type), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid
         {
             get
@@ -231,9 +231,9 @@ namespace Sdk.Ebx
     }
 
     /// <summary>Metadata of cArrayCameraShakePattern.</summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)49, (byte)4, (global::System.UInt16)0, "Cameras")]
-    [global::GuidAttribute("be24dcd0-1f34-d3cc-47e1-3e131fab9b91")]
-    [global::HashAttribute(690590995)]
+    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)4, (global::System.UInt16)0, "Cameras")]
+    [GuidAttribute("be24dcd0-1f34-d3cc-47e1-3e131fab9b91")]
+    [HashAttribute(690590995)]
     public class ArrayCameraShakePattern : global::Sdk.Ebx.CameraShakePattern
     {
         /// <summary>Default implementation of cArrayCameraShakePattern.</summary>
@@ -243,18 +243,18 @@ namespace Sdk.Ebx
     }
 
     /// <summary>Metadata of cCameraShakePatternData.</summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)16, "CamerasShared")]
-    [global::GuidAttribute("b07a845f-b140-67fd-a9f5-0f56fc3fe868")]
-    [global::HashAttribute(803942245)]
+    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)16, "CamerasShared")]
+    [GuidAttribute("b07a845f-b140-67fd-a9f5-0f56fc3fe868")]
+    [HashAttribute(803942245)]
     public class CameraShakePatternData : global::Sdk.Ebx.DataContainer
     {
         /// <summary>Id of cCameraShakePatternData.</summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)8310, (global::System.UInt32)8, default(global::System.Type), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(-2)]
-        public global::Sdk.CString __Id
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((global::System.UInt16)8310, (global::System.UInt32)8, default(global::System.Type), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(-2)]
+        public CString __Id
         {
             get
             {
@@ -267,9 +267,9 @@ namespace Sdk.Ebx
         }
 
         /// <summary>Metadata of cCameraShakePatternData.Enabled.</summary>
-        [global::HashAttribute(-1377775483)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)24, default(global::System.Type), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1377775483)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)24, default(global::System.Type), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(0)]
         public bool Enabled
         {
             get
@@ -291,13 +291,13 @@ namespace Sdk.Ebx
         /// <summary>
         /// Default GetId implementation taken from DataContainer.
         /// </summary>
-        protected virtual global::Sdk.CString GetId()
+        protected virtual CString GetId()
         {
             if ((string)__id == "")
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    var attr = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+                    var attr = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
                     if (attr != null && attr.Namespace != "")
                     {
                         return attr.Namespace + "." + GetType().Name;
@@ -308,15 +308,15 @@ namespace Sdk.Ebx
             return __id;
         }
 
-        protected global::Sdk.CString __id;
+        protected CString __id;
 
         protected bool _Enabled;
     }
 
     /// <summary>Metadata of cArrayElementEntity.</summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)49, (byte)4, (global::System.UInt16)0, "Entity")]
-    [global::GuidAttribute("a0f27dae-fad5-c90d-4542-9f3ef68723ac")]
-    [global::HashAttribute(-911949572)]
+    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)4, (global::System.UInt16)0, "Entity")]
+    [GuidAttribute("a0f27dae-fad5-c90d-4542-9f3ef68723ac")]
+    [HashAttribute(-911949572)]
     public class ArrayElementEntity : global::Sdk.Ebx.Entity
     {
         /// <summary>Default implementation of cArrayElementEntity.</summary>
@@ -326,18 +326,18 @@ namespace Sdk.Ebx
     }
 
     /// <summary>Metadata of cArrayFontAsset.</summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)32, "RuntimeGeneratedTexturesShared")]
-    [global::GuidAttribute("bc3ab949-571a-7b2a-3ee0-71a0c65989ee")]
-    [global::HashAttribute(710620801)]
+    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)32, "RuntimeGeneratedTexturesShared")]
+    [GuidAttribute("bc3ab949-571a-7b2a-3ee0-71a0c65989ee")]
+    [HashAttribute(710620801)]
     public class ArrayFontAsset : global::Sdk.Ebx.Asset
     {
         /// <summary>Metadata of cArrayFontAsset.Texture.</summary>
-        [global::HashAttribute(-1942493112)]
+        [HashAttribute(-1942493112)]
 #if !IS_LIB
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)40, typeof(global::Sdk.Ebx.TextureArrayAsset), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)40, typeof(global::Sdk.Ebx.TextureArrayAsset), false, (global::System.UInt16)0)]
 #endif
-        [global::FieldIndexAttribute(1)]
-        public global::Sdk.PointerRef Texture
+        [FieldIndexAttribute(1)]
+        public PointerRef Texture
         {
             get
             {
@@ -350,10 +350,10 @@ namespace Sdk.Ebx
         }
 
         /// <summary>Metadata of cArrayFontAsset.TextureRelPath.</summary>
-        [global::HashAttribute(-1665396909)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)115, (global::System.UInt32)48, default(global::System.Type), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(2)]
-        public global::Sdk.CString TextureRelPath
+        [HashAttribute(-1665396909)]
+        [EbxFieldMetaAttribute((global::System.UInt16)115, (global::System.UInt32)48, default(global::System.Type), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(2)]
+        public CString TextureRelPath
         {
             get
             {
@@ -366,10 +366,10 @@ namespace Sdk.Ebx
         }
 
         /// <summary>Metadata of cArrayFontAsset.CharacterMapping.</summary>
-        [global::HashAttribute(-1469933924)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)115, (global::System.UInt32)56, default(global::System.Type), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(3)]
-        public global::Sdk.CString CharacterMapping
+        [HashAttribute(-1469933924)]
+        [EbxFieldMetaAttribute((global::System.UInt16)115, (global::System.UInt32)56, default(global::System.Type), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(3)]
+        public CString CharacterMapping
         {
             get
             {
@@ -382,11 +382,11 @@ namespace Sdk.Ebx
         }
 
         /// <summary>Metadata of cArrayFontAsset.KerningData.</summary>
-        [global::HashAttribute(-1901262672)]
+        [HashAttribute(-1901262672)]
 #if !IS_LIB
-        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)32, typeof(global::Sdk.Ebx.LetterKerningData), true, (global::System.UInt16)16418)]
+        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)32, typeof(global::Sdk.Ebx.LetterKerningData), true, (global::System.UInt16)16418)]
 #endif
-        [global::FieldIndexAttribute(4)]
+        [FieldIndexAttribute(4)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.LetterKerningData> KerningData
         {
             get
@@ -402,25 +402,25 @@ namespace Sdk.Ebx
         /// <summary>Default implementation of cArrayFontAsset.</summary>
         public ArrayFontAsset()
         {
-            _Texture = default(global::Sdk.PointerRef);
+            _Texture = default(PointerRef);
             _TextureRelPath = "";
             _CharacterMapping = "";
             _KerningData = new global::System.Collections.Generic.List<global::Sdk.Ebx.LetterKerningData>();
         }
 
-        protected global::Sdk.PointerRef _Texture;
+        protected PointerRef _Texture;
 
-        protected global::Sdk.CString _TextureRelPath;
+        protected CString _TextureRelPath;
 
-        protected global::Sdk.CString _CharacterMapping;
+        protected CString _CharacterMapping;
 
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.LetterKerningData> _KerningData;
     }
 
     /// <summary>Metadata of cArrayInfoEntity.</summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)49, (byte)4, (global::System.UInt16)0, "Entity")]
-    [global::GuidAttribute("b6366a17-64e4-15c7-690d-09f1f718c296")]
-    [global::HashAttribute(-1438271617)]
+    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)4, (global::System.UInt16)0, "Entity")]
+    [GuidAttribute("b6366a17-64e4-15c7-690d-09f1f718c296")]
+    [HashAttribute(-1438271617)]
     public class ArrayInfoEntity : global::Sdk.Ebx.Entity
     {
         /// <summary>Default implementation of cArrayInfoEntity.</summary>
@@ -430,17 +430,17 @@ namespace Sdk.Ebx
     }
 
     /// <summary>Metadata of cArrayOfAgentClassesConfig.</summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)24, "Swarm")]
-    [global::GuidAttribute("aa61fdbe-0c43-fa51-69f3-29a9b990be33")]
-    [global::HashAttribute(996930453)]
+    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)24, "Swarm")]
+    [GuidAttribute("aa61fdbe-0c43-fa51-69f3-29a9b990be33")]
+    [HashAttribute(996930453)]
     public class ArrayOfAgentClassesConfig : global::Sdk.Ebx.DataContainerPolicyAsset
     {
         /// <summary>Metadata of cArrayOfAgentClassesConfig.AgentClassesArray.</summary>
-        [global::HashAttribute(-1491186054)]
+        [HashAttribute(-1491186054)]
 #if !IS_LIB
-        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)32, typeof(global::Sdk.Ebx.AgentClassSettings), true, (global::System.UInt16)32)]
+        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)32, typeof(global::Sdk.Ebx.AgentClassSettings), true, (global::System.UInt16)32)]
 #endif
-        [global::FieldIndexAttribute(1)]
+        [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.AgentClassSettings> AgentClassesArray
         {
             get
@@ -463,18 +463,18 @@ namespace Sdk.Ebx
     }
 
     /// <summary>Metadata of cNetPackerData.</summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)8, "Network")]
-    [global::GuidAttribute("fcb30b9d-fca7-e06f-b4a7-c89531f16a8f")]
-    [global::HashAttribute(1411378832)]
+    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)8, "Network")]
+    [GuidAttribute("fcb30b9d-fca7-e06f-b4a7-c89531f16a8f")]
+    [HashAttribute(1411378832)]
     public class NetPackerData : global::Sdk.Ebx.DataContainer
     {
         /// <summary>Id of cNetPackerData.</summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)8310, (global::System.UInt32)8, default(global::System.Type), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(-2)]
-        public global::Sdk.CString __Id
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((global::System.UInt16)8310, (global::System.UInt32)8, default(global::System.Type), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(-2)]
+        public CString __Id
         {
             get
             {
@@ -494,13 +494,13 @@ namespace Sdk.Ebx
         /// <summary>
         /// Default GetId implementation taken from DataContainer.
         /// </summary>
-        protected virtual global::Sdk.CString GetId()
+        protected virtual CString GetId()
         {
             if ((string)__id == "")
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    var attr = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+                    var attr = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
                     if (attr != null && attr.Namespace != "")
                     {
                         return attr.Namespace + "." + GetType().Name;
@@ -511,19 +511,19 @@ namespace Sdk.Ebx
             return __id;
         }
 
-        protected global::Sdk.CString __id;
+        protected CString __id;
     }
 
     /// <summary>Metadata of cArrayPackerData.</summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)40, "Network")]
-    [global::GuidAttribute("3d0eec82-e777-484a-6628-4e5da6bd4733")]
-    [global::HashAttribute(-1398361767)]
+    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)40, "Network")]
+    [GuidAttribute("3d0eec82-e777-484a-6628-4e5da6bd4733")]
+    [HashAttribute(-1398361767)]
     public class ArrayPackerData : global::Sdk.Ebx.NetPackerData
     {
         /// <summary>Metadata of cArrayPackerData.DefaultQuantizedValue.</summary>
-        [global::HashAttribute(420602284)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16675, (global::System.UInt32)24, default(global::System.Type), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(420602284)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16675, (global::System.UInt32)24, default(global::System.Type), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(5)]
         public ulong DefaultQuantizedValue
         {
             get
@@ -537,9 +537,9 @@ namespace Sdk.Ebx
         }
 
         /// <summary>Metadata of cArrayPackerData.DefaultPodValue.</summary>
-        [global::HashAttribute(430089603)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16675, (global::System.UInt32)32, default(global::System.Type), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(430089603)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16675, (global::System.UInt32)32, default(global::System.Type), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(4)]
         public ulong DefaultPodValue
         {
             get
@@ -553,12 +553,12 @@ namespace Sdk.Ebx
         }
 
         /// <summary>Metadata of cArrayPackerData.ElementType.</summary>
-        [global::HashAttribute(-245583542)]
+        [HashAttribute(-245583542)]
 #if !IS_LIB
-        [global::EbxFieldMetaAttribute((global::System.UInt16)403, (global::System.UInt32)40, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute((global::System.UInt16)403, (global::System.UInt32)40, default(global::System.Type), false, (global::System.UInt16)0)]
 #endif
-        [global::FieldIndexAttribute(2)]
-        public global::Sdk.TypeRef ElementType
+        [FieldIndexAttribute(2)]
+        public TypeRef ElementType
         {
             get
             {
@@ -571,12 +571,12 @@ namespace Sdk.Ebx
         }
 
         /// <summary>Metadata of cArrayPackerData.ElementPackerData.</summary>
-        [global::HashAttribute(1214529378)]
+        [HashAttribute(1214529378)]
 #if !IS_LIB
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)48, typeof(global::Sdk.Ebx.NetPackerData), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)48, typeof(global::Sdk.Ebx.NetPackerData), false, (global::System.UInt16)0)]
 #endif
-        [global::FieldIndexAttribute(3)]
-        public global::Sdk.PointerRef ElementPackerData
+        [FieldIndexAttribute(3)]
+        public PointerRef ElementPackerData
         {
             get
             {
@@ -589,9 +589,9 @@ namespace Sdk.Ebx
         }
 
         /// <summary>Metadata of cArrayPackerData.ArraySize.</summary>
-        [global::HashAttribute(1529039436)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16611, (global::System.UInt32)56, default(global::System.Type), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1529039436)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16611, (global::System.UInt32)56, default(global::System.Type), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(0)]
         public ushort ArraySize
         {
             get
@@ -605,9 +605,9 @@ namespace Sdk.Ebx
         }
 
         /// <summary>Metadata of cArrayPackerData.IsFixedSize.</summary>
-        [global::HashAttribute(-1668193601)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)58, default(global::System.Type), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1668193601)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)58, default(global::System.Type), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(1)]
         public bool IsFixedSize
         {
             get
@@ -625,8 +625,8 @@ namespace Sdk.Ebx
         {
             _DefaultQuantizedValue = default(ulong);
             _DefaultPodValue = default(ulong);
-            _ElementType = new global::Sdk.TypeRef();
-            _ElementPackerData = default(global::Sdk.PointerRef);
+            _ElementType = new TypeRef();
+            _ElementPackerData = default(PointerRef);
             _ArraySize = default(ushort);
             _IsFixedSize = default(bool);
         }
@@ -635,9 +635,9 @@ namespace Sdk.Ebx
 
         protected ulong _DefaultPodValue;
 
-        protected global::Sdk.TypeRef _ElementType;
+        protected TypeRef _ElementType;
 
-        protected global::Sdk.PointerRef _ElementPackerData;
+        protected PointerRef _ElementPackerData;
 
         protected ushort _ArraySize;
 
@@ -645,9 +645,9 @@ namespace Sdk.Ebx
     }
 
     /// <summary>Metadata of cArrayTwoDimensionalInputCameraController.</summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)49, (byte)4, (global::System.UInt16)0, "Cameras")]
-    [global::GuidAttribute("155a2bc2-db6d-fd18-a21d-9744a82e2785")]
-    [global::HashAttribute(944922208)]
+    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)4, (global::System.UInt16)0, "Cameras")]
+    [GuidAttribute("155a2bc2-db6d-fd18-a21d-9744a82e2785")]
+    [HashAttribute(944922208)]
     public class ArrayTwoDimensionalInputCameraController : global::Sdk.Ebx.TwoDimensionalInputCameraController
     {
         /// <summary>Default implementation of cArrayTwoDimensionalInputCameraController.</summary>
@@ -657,18 +657,18 @@ namespace Sdk.Ebx
     }
 
     /// <summary>Metadata of cArrayTwoDimensionalInputCameraControllerData.</summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)24, "CamerasShared")]
-    [global::GuidAttribute("2084d4ec-a18e-a072-6308-9441cc175fdf")]
-    [global::HashAttribute(596184409)]
+    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)24, "CamerasShared")]
+    [GuidAttribute("2084d4ec-a18e-a072-6308-9441cc175fdf")]
+    [HashAttribute(596184409)]
     public class ArrayTwoDimensionalInputCameraControllerData : global::Sdk.Ebx.TwoDimensionalInputCameraControllerData
     {
         /// <summary>Metadata of cArrayTwoDimensionalInputCameraControllerData.InputControllers.</summary>
-        [global::HashAttribute(1956057413)]
+        [HashAttribute(1956057413)]
 #if !IS_LIB
-        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)32, typeof(global::Sdk.Ebx.TwoDimensionalInputCameraControllerData), true, (global::System.UInt16)48)]
+        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)32, typeof(global::Sdk.Ebx.TwoDimensionalInputCameraControllerData), true, (global::System.UInt16)48)]
 #endif
-        [global::FieldIndexAttribute(1)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> InputControllers
+        [FieldIndexAttribute(1)]
+        public global::System.Collections.Generic.List<PointerRef> InputControllers
         {
             get
             {
@@ -683,33 +683,33 @@ namespace Sdk.Ebx
         /// <summary>Default implementation of cArrayTwoDimensionalInputCameraControllerData.</summary>
         public ArrayTwoDimensionalInputCameraControllerData()
         {
-            _InputControllers = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+            _InputControllers = new global::System.Collections.Generic.List<PointerRef>();
         }
 
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _InputControllers;
+        protected global::System.Collections.Generic.List<PointerRef> _InputControllers;
     }
 
     /// <summary>Metadata of cAssemblyDescriptorData.</summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)32, "Entity")]
-    [global::GuidAttribute("f7f4e78c-9fd8-8022-c021-1c5b2313354c")]
-    [global::HashAttribute(1549823936)]
+    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)32, "Entity")]
+    [GuidAttribute("f7f4e78c-9fd8-8022-c021-1c5b2313354c")]
+    [HashAttribute(1549823936)]
     public class AssemblyDescriptorData : global::Sdk.Ebx.InterfaceDescriptorData
     {
     }
 
     /// <summary>Metadata of cAssetBinding.</summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)34, (global::System.Byte)8, (global::System.UInt16)8, "AsyncLoadingShared")]
-    [global::GuidAttribute("4e16e7a6-e20b-4946-e6c9-90089bfda0a7")]
-    [global::HashAttribute(239887820)]
+    [EbxClassMetaAttribute((global::System.UInt16)34, (global::System.Byte)8, (global::System.UInt16)8, "AsyncLoadingShared")]
+    [GuidAttribute("4e16e7a6-e20b-4946-e6c9-90089bfda0a7")]
+    [HashAttribute(239887820)]
     public class AssetBinding
     {
         /// <summary>Metadata of cAssetBinding.Name.</summary>
-        [global::HashAttribute(1311829619)]
+        [HashAttribute(1311829619)]
 #if !IS_LIB
-        [global::EbxFieldMetaAttribute((global::System.UInt16)115, (global::System.UInt32)0, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute((global::System.UInt16)115, (global::System.UInt32)0, default(global::System.Type), false, (global::System.UInt16)0)]
 #endif
-        [global::FieldIndexAttribute(0)]
-        public global::Sdk.CString Name
+        [FieldIndexAttribute(0)]
+        public CString Name
         {
             get
             {
@@ -722,12 +722,12 @@ namespace Sdk.Ebx
         }
 
         /// <summary>Metadata of cAssetBinding.Asset.</summary>
-        [global::HashAttribute(1826907089)]
+        [HashAttribute(1826907089)]
 #if !IS_LIB
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)8, typeof(global::Sdk.Ebx.Asset), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)8, typeof(global::Sdk.Ebx.Asset), false, (global::System.UInt16)0)]
 #endif
-        [global::FieldIndexAttribute(1)]
-        public global::Sdk.PointerRef Asset
+        [FieldIndexAttribute(1)]
+        public PointerRef Asset
         {
             get
             {
@@ -766,15 +766,15 @@ namespace Sdk.Ebx
             }
         }
 
-        protected global::Sdk.CString _Name;
+        protected CString _Name;
 
-        protected global::Sdk.PointerRef _Asset;
+        protected PointerRef _Asset;
     }
 
     /// <summary>Metadata of cAssetBlueprintTemplate.</summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)24, "BundleLoadingShared")]
-    [global::GuidAttribute("4eed617d-3489-7422-7056-0791925ec577")]
-    [global::HashAttribute(-203193515)]
+    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)24, "BundleLoadingShared")]
+    [GuidAttribute("4eed617d-3489-7422-7056-0791925ec577")]
+    [HashAttribute(-203193515)]
     public class AssetBlueprintTemplate : global::Sdk.Ebx.BlueprintTemplate
     {
         /// <summary>Default implementation of cAssetBlueprintTemplate.</summary>
@@ -784,18 +784,18 @@ namespace Sdk.Ebx
     }
 
     /// <summary>Metadata of cAssetGraphLayerData.</summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)16, "AssetGraphEntityShared")]
-    [global::GuidAttribute("5005b48f-cd75-c171-1172-9c28bac94038")]
-    [global::HashAttribute(-60893293)]
+    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)16, "AssetGraphEntityShared")]
+    [GuidAttribute("5005b48f-cd75-c171-1172-9c28bac94038")]
+    [HashAttribute(-60893293)]
     public class AssetGraphLayerData : global::Sdk.Ebx.DataContainer
     {
         /// <summary>Id of cAssetGraphLayerData.</summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)8310, (global::System.UInt32)8, default(global::System.Type), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(-2)]
-        public global::Sdk.CString __Id
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((global::System.UInt16)8310, (global::System.UInt32)8, default(global::System.Type), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(-2)]
+        public CString __Id
         {
             get
             {
@@ -808,12 +808,12 @@ namespace Sdk.Ebx
         }
 
         /// <summary>Metadata of cAssetGraphLayerData.GameObjects.</summary>
-        [global::HashAttribute(-1482646840)]
+        [HashAttribute(-1482646840)]
 #if !IS_LIB
-        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)24, typeof(global::Sdk.Ebx.GameObjectData), true, (global::System.UInt16)48)]
+        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)24, typeof(global::Sdk.Ebx.GameObjectData), true, (global::System.UInt16)48)]
 #endif
-        [global::FieldIndexAttribute(0)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> GameObjects
+        [FieldIndexAttribute(0)]
+        public global::System.Collections.Generic.List<PointerRef> GameObjects
         {
             get
             {
@@ -828,19 +828,19 @@ namespace Sdk.Ebx
         /// <summary>Default implementation of cAssetGraphLayerData.</summary>
         public AssetGraphLayerData()
         {
-            _GameObjects = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+            _GameObjects = new global::System.Collections.Generic.List<PointerRef>();
         }
 
         /// <summary>
         /// Default GetId implementation taken from DataContainer.
         /// </summary>
-        protected virtual global::Sdk.CString GetId()
+        protected virtual CString GetId()
         {
             if ((string)__id == "")
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    var attr = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+                    var attr = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
                     if (attr != null && attr.Namespace != "")
                     {
                         return attr.Namespace + "." + GetType().Name;
@@ -851,23 +851,23 @@ namespace Sdk.Ebx
             return __id;
         }
 
-        protected global::Sdk.CString __id;
+        protected CString __id;
 
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _GameObjects;
+        protected global::System.Collections.Generic.List<PointerRef> _GameObjects;
     }
 
     /// <summary>Metadata of cAssetInterfaceData.</summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)34, (byte)8, (global::System.UInt16)16, "TormetroGPCommonShared")]
-    [global::GuidAttribute("deb4d48d-f460-933b-f084-b470f9aa2371")]
-    [global::HashAttribute(-2048504884)]
+    [EbxClassMetaAttribute((global::System.UInt16)34, (byte)8, (global::System.UInt16)16, "TormetroGPCommonShared")]
+    [GuidAttribute("deb4d48d-f460-933b-f084-b470f9aa2371")]
+    [HashAttribute(-2048504884)]
     public class AssetInterfaceData
     {
         /// <summary>Metadata of cAssetInterfaceData.FBAntAssetsInterface.</summary>
-        [global::HashAttribute(-1133144282)]
+        [HashAttribute(-1133144282)]
 #if !IS_LIB
-        [global::EbxFieldMetaAttribute((global::System.UInt16)34, (global::System.UInt32)0, default(global::System.Type), false, (global::System.UInt16)0)]
+        [EbxFieldMetaAttribute((global::System.UInt16)34, (global::System.UInt32)0, default(global::System.Type), false, (global::System.UInt16)0)]
 #endif
-        [global::FieldIndexAttribute(0)]
+        [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.AntRef FBAntAssetsInterface
         {
             get
@@ -881,11 +881,11 @@ namespace Sdk.Ebx
         }
 
         /// <summary>Metadata of cAssetInterfaceData.RandomChooserPolicyAssets.</summary>
-        [global::HashAttribute(389218787)]
+        [HashAttribute(389218787)]
 #if !IS_LIB
-        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)8, typeof(global::Sdk.Ebx.AntRef), true, (global::System.UInt16)32)]
+        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)8, typeof(global::Sdk.Ebx.AntRef), true, (global::System.UInt16)32)]
 #endif
-        [global::FieldIndexAttribute(1)]
+        [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.AntRef> RandomChooserPolicyAssets
         {
             get
@@ -938,9 +938,9 @@ namespace Sdk.Ebx
     }
 
     /// <summary>Metadata of cAssetListAllowClipTrimmingAsset.</summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)24, "AnimationTORMETRO")]
-    [global::GuidAttribute("da514ee2-c2f8-77e6-b96c-455ab6107812")]
-    [global::HashAttribute(-481501453)]
+    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)24, "AnimationTORMETRO")]
+    [GuidAttribute("da514ee2-c2f8-77e6-b96c-455ab6107812")]
+    [HashAttribute(-481501453)]
     public class AssetListAllowClipTrimmingAsset : global::Sdk.Ebx.AssetListAsset
     {
         /// <summary>Default implementation of cAssetListAllowClipTrimmingAsset.</summary>
@@ -950,17 +950,17 @@ namespace Sdk.Ebx
     }
 
     /// <summary>Metadata of cAssetMapAsset.</summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)24, "AnimationCommon")]
-    [global::GuidAttribute("aa5d9d45-63cf-fbc3-24aa-4afbf57d62b2")]
-    [global::HashAttribute(-184521127)]
+    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)24, "AnimationCommon")]
+    [GuidAttribute("aa5d9d45-63cf-fbc3-24aa-4afbf57d62b2")]
+    [HashAttribute(-184521127)]
     public class AssetMapAsset : global::Sdk.Ebx.AntAsset
     {
         /// <summary>Metadata of cAssetMapAsset.KeyHashes.</summary>
-        [global::HashAttribute(-455241336)]
+        [HashAttribute(-455241336)]
 #if !IS_LIB
-        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)40, default(global::System.Type), true, (global::System.UInt16)16643)]
+        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)40, default(global::System.Type), true, (global::System.UInt16)16643)]
 #endif
-        [global::FieldIndexAttribute(1)]
+        [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<uint> KeyHashes
         {
             get
@@ -974,12 +974,12 @@ namespace Sdk.Ebx
         }
 
         /// <summary>Metadata of cAssetMapAsset.Assets.</summary>
-        [global::HashAttribute(2038316291)]
+        [HashAttribute(2038316291)]
 #if !IS_LIB
-        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)48, typeof(global::Sdk.Ebx.AntAsset), true, (global::System.UInt16)48)]
+        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)48, typeof(global::Sdk.Ebx.AntAsset), true, (global::System.UInt16)48)]
 #endif
-        [global::FieldIndexAttribute(2)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> Assets
+        [FieldIndexAttribute(2)]
+        public global::System.Collections.Generic.List<PointerRef> Assets
         {
             get
             {
@@ -995,11 +995,11 @@ namespace Sdk.Ebx
         public AssetMapAsset()
         {
             _KeyHashes = new global::System.Collections.Generic.List<uint>();
-            _Assets = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+            _Assets = new global::System.Collections.Generic.List<PointerRef>();
         }
 
         protected global::System.Collections.Generic.List<uint> _KeyHashes;
 
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Assets;
+        protected global::System.Collections.Generic.List<PointerRef> _Assets;
     }
 }

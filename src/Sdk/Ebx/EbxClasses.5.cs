@@ -22,17 +22,17 @@ namespace Sdk.Ebx
 		/// properties. Keep the two lists aligned when adding an entry so the file stays readable
 		/// against the layout.
 		/// </summary>
-		protected global::Sdk.PointerRef _gp_defense_physical;
-		protected global::Sdk.PointerRef _gp_defense_blockintercept;
-		protected global::Sdk.PointerRef _gp_defense_stepin;
-		protected global::Sdk.PointerRef _gp_defense_pushpull;
-		protected global::Sdk.PointerRef _gp_defense_bounce;
-		protected global::Sdk.PointerRef _gp_defense_jostlePushOff;
-		protected global::Sdk.PointerRef _gp_defense_trapping;
-		protected global::Sdk.PointerRef _gp_defense_tackling;
-		protected global::Sdk.PointerRef _gp_defense_feints;
-		protected global::Sdk.PointerRef _gp_defense_jockey;
-		protected global::Sdk.PointerRef _gp_defense_sealout;
+		protected PointerRef _gp_defense_physical;
+		protected PointerRef _gp_defense_blockintercept;
+		protected PointerRef _gp_defense_stepin;
+		protected PointerRef _gp_defense_pushpull;
+		protected PointerRef _gp_defense_bounce;
+		protected PointerRef _gp_defense_jostlePushOff;
+		protected PointerRef _gp_defense_trapping;
+		protected PointerRef _gp_defense_tackling;
+		protected PointerRef _gp_defense_feints;
+		protected PointerRef _gp_defense_jockey;
+		protected PointerRef _gp_defense_sealout;
 		
 		/// <summary>
 		/// Offsets run from 24 to 104 in steps of 8, one pointer-sized slot per reference. This
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 		[Hash(255735177)]
 		[FieldIndex(4)]
 		[EbxFieldMeta(49, 24, typeof(AttribSchema_gp_defense_physical), false, 0)]
-		public global::Sdk.PointerRef gp_defense_physical {
+		public PointerRef gp_defense_physical {
             // The getter and setter pass the reference through unchanged. There is no null, type
             // or range check here, so any check on what the reference points to has to happen
             // elsewhere.
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
 		[Hash(-1437203562)]
 		[FieldIndex(0)]
 		[EbxFieldMeta(49, 32, typeof(AttribSchema_gp_defense_blockintercept), false, 0)]
-		public global::Sdk.PointerRef gp_defense_blockintercept {
+		public PointerRef gp_defense_blockintercept {
             get {
 				return _gp_defense_blockintercept;
 			}
@@ -78,7 +78,7 @@ namespace Sdk.Ebx
 		[Hash(-1542509831)]
 		[FieldIndex(9)]
 		[EbxFieldMeta(49, 40, typeof(AttribSchema_gp_defense_stepin), false, 0)]
-		public global::Sdk.PointerRef gp_defense_stepin {
+		public PointerRef gp_defense_stepin {
             get {
 				return _gp_defense_stepin;
 			}
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
 		[Hash(-975702401)]
 		[FieldIndex(5)]
 		[EbxFieldMeta(49, 48, typeof(AttribSchema_gp_defense_pushpull), false, 0)]
-		public global::Sdk.PointerRef gp_defense_pushpull {
+		public PointerRef gp_defense_pushpull {
             get {
 				return _gp_defense_pushpull;
 			}
@@ -104,7 +104,7 @@ namespace Sdk.Ebx
 		[Hash(-1870444821)]
 		[FieldIndex(1)]
 		[EbxFieldMeta(49, 56, typeof(AttribSchema_gp_defense_bounce), false, 0)]
-		public global::Sdk.PointerRef gp_defense_bounce {
+		public PointerRef gp_defense_bounce {
             get {
 				return _gp_defense_bounce;
 			}
@@ -117,7 +117,7 @@ namespace Sdk.Ebx
 		[Hash(2114630567)]
 		[FieldIndex(8)]
 		[EbxFieldMeta(49, 64, typeof(AttribSchema_gp_defense_jostlePushOff), false, 0)]
-		public global::Sdk.PointerRef gp_defense_jostlePushOff {
+		public PointerRef gp_defense_jostlePushOff {
             get {
 				return _gp_defense_jostlePushOff;
 			}
@@ -133,7 +133,7 @@ namespace Sdk.Ebx
 		[Hash(425936268)]
 		[FieldIndex(10)]
 		[EbxFieldMeta(49, 72, typeof(AttribSchema_gp_defense_trapping), false, 0)]
-		public global::Sdk.PointerRef gp_defense_trapping {
+		public PointerRef gp_defense_trapping {
             get {
 				return _gp_defense_trapping;
 			}
@@ -146,7 +146,7 @@ namespace Sdk.Ebx
 		[Hash(1140300060)]
 		[FieldIndex(7)]
 		[EbxFieldMeta(49, 80, typeof(AttribSchema_gp_defense_tackling), false, 0)]
-		public global::Sdk.PointerRef gp_defense_tackling {
+		public PointerRef gp_defense_tackling {
             get {
 				return _gp_defense_tackling;
 			}
@@ -159,7 +159,7 @@ namespace Sdk.Ebx
 		[Hash(1139135668)]
 		[FieldIndex(2)]
 		[EbxFieldMeta(49, 88, typeof(AttribSchema_gp_defense_feints), false, 0)]
-		public global::Sdk.PointerRef gp_defense_feints {
+		public PointerRef gp_defense_feints {
             get {
 				return _gp_defense_feints;
 			}
@@ -172,7 +172,7 @@ namespace Sdk.Ebx
 		[Hash(-898373148)]
 		[FieldIndex(3)]
 		[EbxFieldMeta(49, 96, typeof(AttribSchema_gp_defense_jockey), false, 0)]
-		public global::Sdk.PointerRef gp_defense_jockey {
+		public PointerRef gp_defense_jockey {
             get {
 				return _gp_defense_jockey;
 			}
@@ -188,7 +188,7 @@ namespace Sdk.Ebx
 		[Hash(203987275)]
 		[FieldIndex(6)]
 		[EbxFieldMeta(49, 104, typeof(AttribSchema_gp_defense_sealout), false, 0)]
-		public global::Sdk.PointerRef gp_defense_sealout {
+		public PointerRef gp_defense_sealout {
             get {
 				return _gp_defense_sealout;
 			}
@@ -217,37 +217,37 @@ namespace Sdk.Ebx
 		/// Backing fields are declared in ascending offset order, the same order as the properties
 		/// below.
 		/// </summary>
-		protected global::Sdk.PointerRef _gp_dpad_suggestion_item_AbsoluteLoss_Early;
-		protected global::Sdk.PointerRef _gp_dpad_menu;
-		protected global::Sdk.PointerRef _gp_dpad_suggestion_item_SlightLoss_Final;
-		protected global::Sdk.PointerRef _gp_dpad_suggestion_bundle_aggressive;
-		protected global::Sdk.PointerRef _gp_dpad_suggestion_item_StandardWin_Late;
-		protected global::Sdk.PointerRef _gp_dpad_suggestion_item_SlightLoss_Early;
-		protected global::Sdk.PointerRef _gp_dpad_suggestion_item_SlightLoss_Middle;
-		protected global::Sdk.PointerRef _gp_dpad_suggestion_item_AbsoluteWin_Middle;
-		protected global::Sdk.PointerRef _gp_dpad_suggestion_bundle_moderateDefensive;
-		protected global::Sdk.PointerRef _gp_dpad_suggestion_bundle_superAggressive;
-		protected global::Sdk.PointerRef _gp_dpad_suggestion_item_SlightWin_Middle;
-		protected global::Sdk.PointerRef _gp_dpad_suggestion_item_StandardWin_Final;
-		protected global::Sdk.PointerRef _gp_dpad_suggestion_item_SlightWin_Late;
-		protected global::Sdk.PointerRef _gp_dpad_suggestion_bundle_moderateAggressive;
-		protected global::Sdk.PointerRef _gp_dpad_suggestion_item_SlightLoss_Late;
-		protected global::Sdk.PointerRef _gp_dpad_suggestion_item_StandardLoss_Early;
-		protected global::Sdk.PointerRef _gp_dpad_suggestion_item_AbsoluteWin_Late;
-		protected global::Sdk.PointerRef _gp_dpad_suggestion;
-		protected global::Sdk.PointerRef _gp_dpad_suggestion_item_AbsoluteLoss_Late;
-		protected global::Sdk.PointerRef _gp_dpad_suggestion_item_AbsoluteWin_Early;
-		protected global::Sdk.PointerRef _gp_dpad_suggestion_item_StandardWin_Middle;
-		protected global::Sdk.PointerRef _gp_dpad_suggestion_item_StandardLoss_Late;
-		protected global::Sdk.PointerRef _gp_dpad_suggestion_item_AbsoluteLoss_Final;
-		protected global::Sdk.PointerRef _gp_dpad_suggestion_item_SlightWin_Early;
-		protected global::Sdk.PointerRef _gp_dpad_suggestion_item_AbsoluteLoss_Middle;
-		protected global::Sdk.PointerRef _gp_dpad_suggestion_item_AbsoluteWin_Final;
-		protected global::Sdk.PointerRef _gp_dpad_suggestion_item_StandardLoss_Final;
-		protected global::Sdk.PointerRef _gp_dpad_suggestion_item_StandardLoss_Middle;
-		protected global::Sdk.PointerRef _gp_dpad_suggestion_bundle_defensive;
-		protected global::Sdk.PointerRef _gp_dpad_suggestion_item_StandardWin_Early;
-		protected global::Sdk.PointerRef _gp_dpad_suggestion_item_SlightWin_Final;
+		protected PointerRef _gp_dpad_suggestion_item_AbsoluteLoss_Early;
+		protected PointerRef _gp_dpad_menu;
+		protected PointerRef _gp_dpad_suggestion_item_SlightLoss_Final;
+		protected PointerRef _gp_dpad_suggestion_bundle_aggressive;
+		protected PointerRef _gp_dpad_suggestion_item_StandardWin_Late;
+		protected PointerRef _gp_dpad_suggestion_item_SlightLoss_Early;
+		protected PointerRef _gp_dpad_suggestion_item_SlightLoss_Middle;
+		protected PointerRef _gp_dpad_suggestion_item_AbsoluteWin_Middle;
+		protected PointerRef _gp_dpad_suggestion_bundle_moderateDefensive;
+		protected PointerRef _gp_dpad_suggestion_bundle_superAggressive;
+		protected PointerRef _gp_dpad_suggestion_item_SlightWin_Middle;
+		protected PointerRef _gp_dpad_suggestion_item_StandardWin_Final;
+		protected PointerRef _gp_dpad_suggestion_item_SlightWin_Late;
+		protected PointerRef _gp_dpad_suggestion_bundle_moderateAggressive;
+		protected PointerRef _gp_dpad_suggestion_item_SlightLoss_Late;
+		protected PointerRef _gp_dpad_suggestion_item_StandardLoss_Early;
+		protected PointerRef _gp_dpad_suggestion_item_AbsoluteWin_Late;
+		protected PointerRef _gp_dpad_suggestion;
+		protected PointerRef _gp_dpad_suggestion_item_AbsoluteLoss_Late;
+		protected PointerRef _gp_dpad_suggestion_item_AbsoluteWin_Early;
+		protected PointerRef _gp_dpad_suggestion_item_StandardWin_Middle;
+		protected PointerRef _gp_dpad_suggestion_item_StandardLoss_Late;
+		protected PointerRef _gp_dpad_suggestion_item_AbsoluteLoss_Final;
+		protected PointerRef _gp_dpad_suggestion_item_SlightWin_Early;
+		protected PointerRef _gp_dpad_suggestion_item_AbsoluteLoss_Middle;
+		protected PointerRef _gp_dpad_suggestion_item_AbsoluteWin_Final;
+		protected PointerRef _gp_dpad_suggestion_item_StandardLoss_Final;
+		protected PointerRef _gp_dpad_suggestion_item_StandardLoss_Middle;
+		protected PointerRef _gp_dpad_suggestion_bundle_defensive;
+		protected PointerRef _gp_dpad_suggestion_item_StandardWin_Early;
+		protected PointerRef _gp_dpad_suggestion_item_SlightWin_Final;
 		
 		/// <summary>
 		/// Offsets run from 24 to 264 in steps of 8. Entry n (counting from zero) sits at 24 + n *
@@ -256,7 +256,7 @@ namespace Sdk.Ebx
 		[Hash(220375431)]
 		[FieldIndex(27)]
 		[EbxFieldMeta(49, 24, typeof(AttribSchema_gp_dpad_suggestion_item), false, 0)]
-		public global::Sdk.PointerRef gp_dpad_suggestion_item_AbsoluteLoss_Early {
+		public PointerRef gp_dpad_suggestion_item_AbsoluteLoss_Early {
             get {
 				return _gp_dpad_suggestion_item_AbsoluteLoss_Early;
 			}
@@ -273,7 +273,7 @@ namespace Sdk.Ebx
 		[Hash(1872937278)]
 		[FieldIndex(0)]
 		[EbxFieldMeta(49, 32, typeof(AttribSchema_gp_dpad_menu), false, 0)]
-		public global::Sdk.PointerRef gp_dpad_menu {
+		public PointerRef gp_dpad_menu {
             get {
 				return _gp_dpad_menu;
 			}
@@ -291,7 +291,7 @@ namespace Sdk.Ebx
 		[Hash(1869621296)]
 		[FieldIndex(22)]
 		[EbxFieldMeta(49, 40, typeof(AttribSchema_gp_dpad_suggestion_item), false, 0)]
-		public global::Sdk.PointerRef gp_dpad_suggestion_item_SlightLoss_Final {
+		public PointerRef gp_dpad_suggestion_item_SlightLoss_Final {
             get {
 				return _gp_dpad_suggestion_item_SlightLoss_Final;
 			}
@@ -308,7 +308,7 @@ namespace Sdk.Ebx
 		[Hash(-123551957)]
 		[FieldIndex(3)]
 		[EbxFieldMeta(49, 48, typeof(AttribSchema_gp_dpad_suggestion_bundle), false, 0)]
-		public global::Sdk.PointerRef gp_dpad_suggestion_bundle_aggressive {
+		public PointerRef gp_dpad_suggestion_bundle_aggressive {
             get {
 				return _gp_dpad_suggestion_bundle_aggressive;
 			}
@@ -321,7 +321,7 @@ namespace Sdk.Ebx
 		[Hash(-2012605180)]
 		[FieldIndex(13)]
 		[EbxFieldMeta(49, 56, typeof(AttribSchema_gp_dpad_suggestion_item), false, 0)]
-		public global::Sdk.PointerRef gp_dpad_suggestion_item_StandardWin_Late {
+		public PointerRef gp_dpad_suggestion_item_StandardWin_Late {
             get {
 				return _gp_dpad_suggestion_item_StandardWin_Late;
 			}
@@ -334,7 +334,7 @@ namespace Sdk.Ebx
 		[Hash(1217636485)]
 		[FieldIndex(19)]
 		[EbxFieldMeta(49, 64, typeof(AttribSchema_gp_dpad_suggestion_item), false, 0)]
-		public global::Sdk.PointerRef gp_dpad_suggestion_item_SlightLoss_Early {
+		public PointerRef gp_dpad_suggestion_item_SlightLoss_Early {
             get {
 				return _gp_dpad_suggestion_item_SlightLoss_Early;
 			}
@@ -347,7 +347,7 @@ namespace Sdk.Ebx
 		[Hash(1384511270)]
 		[FieldIndex(20)]
 		[EbxFieldMeta(49, 72, typeof(AttribSchema_gp_dpad_suggestion_item), false, 0)]
-		public global::Sdk.PointerRef gp_dpad_suggestion_item_SlightLoss_Middle {
+		public PointerRef gp_dpad_suggestion_item_SlightLoss_Middle {
             get {
 				return _gp_dpad_suggestion_item_SlightLoss_Middle;
 			}
@@ -360,7 +360,7 @@ namespace Sdk.Ebx
 		[Hash(-636870774)]
 		[FieldIndex(8)]
 		[EbxFieldMeta(49, 80, typeof(AttribSchema_gp_dpad_suggestion_item), false, 0)]
-		public global::Sdk.PointerRef gp_dpad_suggestion_item_AbsoluteWin_Middle {
+		public PointerRef gp_dpad_suggestion_item_AbsoluteWin_Middle {
             get {
 				return _gp_dpad_suggestion_item_AbsoluteWin_Middle;
 			}
@@ -373,7 +373,7 @@ namespace Sdk.Ebx
 		[Hash(-272457493)]
 		[FieldIndex(5)]
 		[EbxFieldMeta(49, 88, typeof(AttribSchema_gp_dpad_suggestion_bundle), false, 0)]
-		public global::Sdk.PointerRef gp_dpad_suggestion_bundle_moderateDefensive {
+		public PointerRef gp_dpad_suggestion_bundle_moderateDefensive {
             get {
 				return _gp_dpad_suggestion_bundle_moderateDefensive;
 			}
@@ -386,7 +386,7 @@ namespace Sdk.Ebx
 		[Hash(-596255609)]
 		[FieldIndex(2)]
 		[EbxFieldMeta(49, 96, typeof(AttribSchema_gp_dpad_suggestion_bundle), false, 0)]
-		public global::Sdk.PointerRef gp_dpad_suggestion_bundle_superAggressive {
+		public PointerRef gp_dpad_suggestion_bundle_superAggressive {
             get {
 				return _gp_dpad_suggestion_bundle_superAggressive;
 			}
@@ -399,7 +399,7 @@ namespace Sdk.Ebx
 		[Hash(1946200783)]
 		[FieldIndex(16)]
 		[EbxFieldMeta(49, 104, typeof(AttribSchema_gp_dpad_suggestion_item), false, 0)]
-		public global::Sdk.PointerRef gp_dpad_suggestion_item_SlightWin_Middle {
+		public PointerRef gp_dpad_suggestion_item_SlightWin_Middle {
             get {
 				return _gp_dpad_suggestion_item_SlightWin_Middle;
 			}
@@ -412,7 +412,7 @@ namespace Sdk.Ebx
 		[Hash(184333612)]
 		[FieldIndex(14)]
 		[EbxFieldMeta(49, 112, typeof(AttribSchema_gp_dpad_suggestion_item), false, 0)]
-		public global::Sdk.PointerRef gp_dpad_suggestion_item_StandardWin_Final {
+		public PointerRef gp_dpad_suggestion_item_StandardWin_Final {
             get {
 				return _gp_dpad_suggestion_item_StandardWin_Final;
 			}
@@ -425,7 +425,7 @@ namespace Sdk.Ebx
 		[Hash(780269440)]
 		[FieldIndex(17)]
 		[EbxFieldMeta(49, 120, typeof(AttribSchema_gp_dpad_suggestion_item), false, 0)]
-		public global::Sdk.PointerRef gp_dpad_suggestion_item_SlightWin_Late {
+		public PointerRef gp_dpad_suggestion_item_SlightWin_Late {
             get {
 				return _gp_dpad_suggestion_item_SlightWin_Late;
 			}
@@ -438,7 +438,7 @@ namespace Sdk.Ebx
 		[Hash(-206548514)]
 		[FieldIndex(4)]
 		[EbxFieldMeta(49, 128, typeof(AttribSchema_gp_dpad_suggestion_bundle), false, 0)]
-		public global::Sdk.PointerRef gp_dpad_suggestion_bundle_moderateAggressive {
+		public PointerRef gp_dpad_suggestion_bundle_moderateAggressive {
             get {
 				return _gp_dpad_suggestion_bundle_moderateAggressive;
 			}
@@ -451,7 +451,7 @@ namespace Sdk.Ebx
 		[Hash(1173946208)]
 		[FieldIndex(21)]
 		[EbxFieldMeta(49, 136, typeof(AttribSchema_gp_dpad_suggestion_item), false, 0)]
-		public global::Sdk.PointerRef gp_dpad_suggestion_item_SlightLoss_Late {
+		public PointerRef gp_dpad_suggestion_item_SlightLoss_Late {
             get {
 				return _gp_dpad_suggestion_item_SlightLoss_Late;
 			}
@@ -464,7 +464,7 @@ namespace Sdk.Ebx
 		[Hash(-1721115765)]
 		[FieldIndex(23)]
 		[EbxFieldMeta(49, 144, typeof(AttribSchema_gp_dpad_suggestion_item), false, 0)]
-		public global::Sdk.PointerRef gp_dpad_suggestion_item_StandardLoss_Early {
+		public PointerRef gp_dpad_suggestion_item_StandardLoss_Early {
             get {
 				return _gp_dpad_suggestion_item_StandardLoss_Early;
 			}
@@ -477,7 +477,7 @@ namespace Sdk.Ebx
 		[Hash(1093059390)]
 		[FieldIndex(9)]
 		[EbxFieldMeta(49, 152, typeof(AttribSchema_gp_dpad_suggestion_item), false, 0)]
-		public global::Sdk.PointerRef gp_dpad_suggestion_item_AbsoluteWin_Late {
+		public PointerRef gp_dpad_suggestion_item_AbsoluteWin_Late {
             get {
 				return _gp_dpad_suggestion_item_AbsoluteWin_Late;
 			}
@@ -494,7 +494,7 @@ namespace Sdk.Ebx
 		[Hash(-235719464)]
 		[FieldIndex(1)]
 		[EbxFieldMeta(49, 160, typeof(AttribSchema_gp_dpad_suggestion), false, 0)]
-		public global::Sdk.PointerRef gp_dpad_suggestion {
+		public PointerRef gp_dpad_suggestion {
             get {
 				return _gp_dpad_suggestion;
 			}
@@ -511,7 +511,7 @@ namespace Sdk.Ebx
 		[Hash(-777912462)]
 		[FieldIndex(29)]
 		[EbxFieldMeta(49, 168, typeof(AttribSchema_gp_dpad_suggestion_item), false, 0)]
-		public global::Sdk.PointerRef gp_dpad_suggestion_item_AbsoluteLoss_Late {
+		public PointerRef gp_dpad_suggestion_item_AbsoluteLoss_Late {
             get {
 				return _gp_dpad_suggestion_item_AbsoluteLoss_Late;
 			}
@@ -524,7 +524,7 @@ namespace Sdk.Ebx
 		[Hash(-448936217)]
 		[FieldIndex(7)]
 		[EbxFieldMeta(49, 176, typeof(AttribSchema_gp_dpad_suggestion_item), false, 0)]
-		public global::Sdk.PointerRef gp_dpad_suggestion_item_AbsoluteWin_Early {
+		public PointerRef gp_dpad_suggestion_item_AbsoluteWin_Early {
             get {
 				return _gp_dpad_suggestion_item_AbsoluteWin_Early;
 			}
@@ -537,7 +537,7 @@ namespace Sdk.Ebx
 		[Hash(-587593316)]
 		[FieldIndex(12)]
 		[EbxFieldMeta(49, 184, typeof(AttribSchema_gp_dpad_suggestion_item), false, 0)]
-		public global::Sdk.PointerRef gp_dpad_suggestion_item_StandardWin_Middle {
+		public PointerRef gp_dpad_suggestion_item_StandardWin_Middle {
             get {
 				return _gp_dpad_suggestion_item_StandardWin_Middle;
 			}
@@ -550,7 +550,7 @@ namespace Sdk.Ebx
 		[Hash(1409294272)]
 		[FieldIndex(25)]
 		[EbxFieldMeta(49, 192, typeof(AttribSchema_gp_dpad_suggestion_item), false, 0)]
-		public global::Sdk.PointerRef gp_dpad_suggestion_item_StandardLoss_Late {
+		public PointerRef gp_dpad_suggestion_item_StandardLoss_Late {
             get {
 				return _gp_dpad_suggestion_item_StandardLoss_Late;
 			}
@@ -567,7 +567,7 @@ namespace Sdk.Ebx
 		[Hash(-860166667)]
 		[FieldIndex(30)]
 		[EbxFieldMeta(49, 200, typeof(AttribSchema_gp_dpad_suggestion_item), false, 0)]
-		public global::Sdk.PointerRef gp_dpad_suggestion_item_AbsoluteLoss_Final {
+		public PointerRef gp_dpad_suggestion_item_AbsoluteLoss_Final {
             get {
 				return _gp_dpad_suggestion_item_AbsoluteLoss_Final;
 			}
@@ -580,7 +580,7 @@ namespace Sdk.Ebx
 		[Hash(2091341499)]
 		[FieldIndex(15)]
 		[EbxFieldMeta(49, 208, typeof(AttribSchema_gp_dpad_suggestion_item), false, 0)]
-		public global::Sdk.PointerRef gp_dpad_suggestion_item_SlightWin_Early {
+		public PointerRef gp_dpad_suggestion_item_SlightWin_Early {
             get {
 				return _gp_dpad_suggestion_item_SlightWin_Early;
 			}
@@ -593,7 +593,7 @@ namespace Sdk.Ebx
 		[Hash(-1598575591)]
 		[FieldIndex(28)]
 		[EbxFieldMeta(49, 216, typeof(AttribSchema_gp_dpad_suggestion_item), false, 0)]
-		public global::Sdk.PointerRef gp_dpad_suggestion_item_AbsoluteLoss_Middle {
+		public PointerRef gp_dpad_suggestion_item_AbsoluteLoss_Middle {
             get {
 				return _gp_dpad_suggestion_item_AbsoluteLoss_Middle;
 			}
@@ -606,7 +606,7 @@ namespace Sdk.Ebx
 		[Hash(1575311694)]
 		[FieldIndex(10)]
 		[EbxFieldMeta(49, 224, typeof(AttribSchema_gp_dpad_suggestion_item), false, 0)]
-		public global::Sdk.PointerRef gp_dpad_suggestion_item_AbsoluteWin_Final {
+		public PointerRef gp_dpad_suggestion_item_AbsoluteWin_Final {
             get {
 				return _gp_dpad_suggestion_item_AbsoluteWin_Final;
 			}
@@ -619,7 +619,7 @@ namespace Sdk.Ebx
 		[Hash(-729021242)]
 		[FieldIndex(26)]
 		[EbxFieldMeta(49, 232, typeof(AttribSchema_gp_dpad_suggestion_item), false, 0)]
-		public global::Sdk.PointerRef gp_dpad_suggestion_item_StandardLoss_Final {
+		public PointerRef gp_dpad_suggestion_item_StandardLoss_Final {
             get {
 				return _gp_dpad_suggestion_item_StandardLoss_Final;
 			}
@@ -632,7 +632,7 @@ namespace Sdk.Ebx
 		[Hash(2016947910)]
 		[FieldIndex(24)]
 		[EbxFieldMeta(49, 240, typeof(AttribSchema_gp_dpad_suggestion_item), false, 0)]
-		public global::Sdk.PointerRef gp_dpad_suggestion_item_StandardLoss_Middle {
+		public PointerRef gp_dpad_suggestion_item_StandardLoss_Middle {
             get {
 				return _gp_dpad_suggestion_item_StandardLoss_Middle;
 			}
@@ -645,7 +645,7 @@ namespace Sdk.Ebx
 		[Hash(596145001)]
 		[FieldIndex(6)]
 		[EbxFieldMeta(49, 248, typeof(AttribSchema_gp_dpad_suggestion_bundle), false, 0)]
-		public global::Sdk.PointerRef gp_dpad_suggestion_bundle_defensive {
+		public PointerRef gp_dpad_suggestion_bundle_defensive {
             get {
 				return _gp_dpad_suggestion_bundle_defensive;
 			}
@@ -658,7 +658,7 @@ namespace Sdk.Ebx
 		[Hash(-1965923442)]
 		[FieldIndex(11)]
 		[EbxFieldMeta(49, 256, typeof(AttribSchema_gp_dpad_suggestion_item), false, 0)]
-		public global::Sdk.PointerRef gp_dpad_suggestion_item_StandardWin_Early {
+		public PointerRef gp_dpad_suggestion_item_StandardWin_Early {
             get {
 				return _gp_dpad_suggestion_item_StandardWin_Early;
 			}
@@ -675,7 +675,7 @@ namespace Sdk.Ebx
 		[Hash(36365866)]
 		[FieldIndex(18)]
 		[EbxFieldMeta(49, 264, typeof(AttribSchema_gp_dpad_suggestion_item), false, 0)]
-		public global::Sdk.PointerRef gp_dpad_suggestion_item_SlightWin_Final {
+		public PointerRef gp_dpad_suggestion_item_SlightWin_Final {
             // As in every property here, the getter and setter pass the reference through with no
             // validation. An unset reference is simply stored and returned as it is.
             get {

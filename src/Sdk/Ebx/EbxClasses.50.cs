@@ -13,7 +13,7 @@ namespace Sdk.Ebx {
 		/// Initialised to an empty list so the getter never returns null for a new instance; the
 		/// setter can still replace it with null.
 		/// </summary>
-		protected System.Collections.Generic.List<Sdk.PointerRef> _IDList = new System.Collections.Generic.List<Sdk.PointerRef>();
+		protected System.Collections.Generic.List<PointerRef> _IDList = new System.Collections.Generic.List<PointerRef>();
 		[HashAttribute(-11440043)]
 		[EbxFieldMetaAttribute(68, 48, typeof(DofListIDAsset), true, 49)]
 		[FieldIndexAttribute(1)]
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
 	[GuidAttribute("ba4a7366-e2dd-50da-a3cb-5b21c7c8f7ab")]
 	[HashAttribute(1245874640)]
 	public class BaseEmitterData : ProcessorData {
-		protected Sdk.PointerRef _EmitterAsset;
+		protected PointerRef _EmitterAsset;
 		[HashAttribute(-1816793843)]
 		[EbxFieldMetaAttribute(49, 56, typeof(EmitterDocument), false, 0)]
 		[FieldIndexAttribute(5)]

@@ -336,9 +336,9 @@ namespace Sdk.Ebx
     [Hash(-563973280)]
     public class BlendBehaviourAsset : AntAsset
     {
-        protected Sdk.PointerRef       _DofSetList;
-        protected List<Sdk.PointerRef> _BlendDSLs = new List<Sdk.PointerRef>();
-        protected List<Sdk.PointerRef> _Blends = new List<Sdk.PointerRef>();
+        protected PointerRef       _DofSetList;
+        protected List<PointerRef> _BlendDSLs = new List<PointerRef>();
+        protected List<PointerRef> _Blends = new List<PointerRef>();
         protected List<float>          _Scales = new List<float>();
         protected List<float>          _BlendOffsets = new List<float>();
 
@@ -347,7 +347,7 @@ namespace Sdk.Ebx
         /// DofSetListAsset.
         /// </summary>
         [Hash(-1877110617), EbxFieldMeta(0x31, 40, typeof(DofSetListAsset), false, 0), FieldIndex(1)]
-        public Sdk.PointerRef DofSetList
+        public PointerRef DofSetList
         {
             get
             {
@@ -363,7 +363,7 @@ namespace Sdk.Ebx
         /// Pointer lists use 48, while the float lists below use the float flag 0x4133.
         /// </summary>
         [Hash(3726525), EbxFieldMeta(0x44, 48, typeof(DofSetListAsset), true, 48), FieldIndex(2)]
-        public List<Sdk.PointerRef> BlendDSLs
+        public List<PointerRef> BlendDSLs
         {
             get
             {
@@ -375,7 +375,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(146510206), EbxFieldMeta(0x44, 56, typeof(BlendAsset), true, 48), FieldIndex(3)]
-        public List<Sdk.PointerRef> Blends
+        public List<PointerRef> Blends
         {
             get
             {
@@ -437,8 +437,8 @@ namespace Sdk.Ebx
     {
         protected DynamicCameraBoolean      _EnableBlending = new DynamicCameraBoolean();
         protected DynamicCameraBoolean      _FreezeBlendDuringEaseOut = new DynamicCameraBoolean();
-        protected Sdk.PointerRef            _EaseOutBlend;
-        protected Sdk.PointerRef            _BlendRequest;
+        protected PointerRef            _EaseOutBlend;
+        protected PointerRef            _BlendRequest;
         protected uint                      _EnableBlendingPinId;
         protected bool                      _ExposeEnableBlendingPin;
 
@@ -471,7 +471,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-897838456), EbxFieldMeta(0x31, 64, typeof(CameraBlendData), false, 0), FieldIndex(3)]
-        public Sdk.PointerRef EaseOutBlend
+        public PointerRef EaseOutBlend
         {
             get
             {
@@ -483,7 +483,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-1181561159), EbxFieldMeta(0x31, 72, typeof(CameraVariableBlendingRequestBaseData), false, 0), FieldIndex(2)]
-        public Sdk.PointerRef BlendRequest
+        public PointerRef BlendRequest
         {
             get
             {
@@ -529,14 +529,14 @@ namespace Sdk.Ebx
     [Hash(-1120595325)]
     public class BlendChooserWrapperAsset : BlendAsset
     {
-        protected Sdk.PointerRef       _BlendChooser;
+        protected PointerRef       _BlendChooser;
 
         /// <summary>
         /// The declared target is the broad AntAsset type, so any asset deriving from it can be
         /// referenced here.
         /// </summary>
         [Hash(-478933195), EbxFieldMeta(0x31, 56, typeof(AntAsset), false, 0), FieldIndex(3)]
-        public Sdk.PointerRef BlendChooser
+        public PointerRef BlendChooser
         {
             get
             {
@@ -554,11 +554,11 @@ namespace Sdk.Ebx
     [Hash(-1046575013)]
     public class BlendGameStateTagAsset : GameStateTagAsset
     {
-        protected Sdk.PointerRef    _GameStateSourceValue;
+        protected PointerRef    _GameStateSourceValue;
         protected List<float>       _Spline = new List<float>();
 
         [Hash(137334580), EbxFieldMeta(0x31, 80, typeof(ValueAsset), false, 0), FieldIndex(8)]
-        public Sdk.PointerRef GameStateSourceValue
+        public PointerRef GameStateSourceValue
         {
             get
             {
@@ -596,11 +596,11 @@ namespace Sdk.Ebx
     [Hash(-1768923756)]
     public class BlendingCameraBehaviourRootCameraControllerData : CameraControllerData
     {
-        protected Sdk.PointerRef _Blend;
-        protected Sdk.PointerRef _RootController;
+        protected PointerRef _Blend;
+        protected PointerRef _RootController;
 
         [Hash(1518975378), EbxFieldMeta(0x31, 32, typeof(CameraBlendData), false, 0), FieldIndex(1)]
-        public Sdk.PointerRef Blend
+        public PointerRef Blend
         {
             get
             {
@@ -612,7 +612,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-304728484), EbxFieldMeta(0x31, 40, typeof(CameraControllerData), false, 0), FieldIndex(2)]
-        public Sdk.PointerRef RootController
+        public PointerRef RootController
         {
             get
             {
@@ -706,14 +706,14 @@ namespace Sdk.Ebx
     [Hash(-794966720)]
     public class BlendingCameraDirectorTrackData : CameraDirectorTrackBaseData
     {
-        protected List<Sdk.PointerRef> _Keyframes = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _Keyframes = new List<PointerRef>();
 
         /// <summary>
         /// FieldIndex 16 continues the numbering of the base track class. Reusing a lower index
         /// would collide with an inherited field.
         /// </summary>
         [Hash(-1057688033), EbxFieldMeta(0x44, 96, typeof(BlendingCameraDirectorKeyframe), true, 48), FieldIndex(16)]
-        public List<Sdk.PointerRef> Keyframes
+        public List<PointerRef> Keyframes
         {
             get
             {
@@ -739,7 +739,7 @@ namespace Sdk.Ebx
         protected DynamicCameraFloat _BlendInTime = new DynamicCameraFloat();
         protected DynamicCameraFloat _Time = new DynamicCameraFloat();
         protected DynamicCameraFloat _BlendOutTime = new DynamicCameraFloat();
-        protected Sdk.PointerRef     _Pattern;
+        protected PointerRef     _Pattern;
 
         /// <summary>
         /// Blend-in time, time and blend-out time sit 16 bytes apart, at 32, 48 and 64. Pattern
@@ -786,7 +786,7 @@ namespace Sdk.Ebx
         /// another.
         /// </summary>
         [Hash(-645801444), EbxFieldMeta(0x31, 80, typeof(CameraShakePatternData), false, 0), FieldIndex(4)]
-        public Sdk.PointerRef Pattern
+        public PointerRef Pattern
         {
             get
             {
@@ -804,8 +804,8 @@ namespace Sdk.Ebx
     [Hash(49789351)]
     public class BlendMaskArrayControllerAsset : BlendMaskControllerAsset
     {
-        protected Sdk.PointerRef                    _BlendArray;
-        protected Sdk.PointerRef                    _ValueAsset;
+        protected PointerRef                    _BlendArray;
+        protected PointerRef                    _ValueAsset;
         protected List<BlendMaskArrayItem>          _Items = new List<BlendMaskArrayItem>();
         protected float                             _MinRange;
         protected float                             _MaxRange;
@@ -813,7 +813,7 @@ namespace Sdk.Ebx
         protected float                             _MaxIncrement;
 
         [Hash(-1595182089), EbxFieldMeta(0x31, 40, typeof(BlendArrayAsset), false, 0), FieldIndex(1)]
-        public Sdk.PointerRef BlendArray
+        public PointerRef BlendArray
         {
             get
             {
@@ -825,7 +825,7 @@ namespace Sdk.Ebx
             }
         }
         [Hash(-1730155131), EbxFieldMeta(0x31, 48, typeof(ValueAsset), false, 0), FieldIndex(2)]
-        public Sdk.PointerRef ValueAsset
+        public PointerRef ValueAsset
         {
             get
             {
@@ -916,11 +916,11 @@ namespace Sdk.Ebx
     [Hash(517396927)]
     public class BlendMaskArrayItem
     {
-        protected Sdk.PointerRef _Mask;
+        protected PointerRef _Mask;
         protected float          _Value;
 
         [Hash(-431353449), EbxFieldMeta(0x31, 0, typeof(BlendMaskListAsset), false, 0), FieldIndex(0)]
-        public Sdk.PointerRef Mask
+        public PointerRef Mask
         {
             get
             {

@@ -2,12 +2,12 @@ using System.Reflection;
 
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute(49, 8, 16, "DataProviders")]
-	[global::GuidAttribute("58e13195-9ef5-1e52-3380-1cce8d693425")]
-	[global::HashAttribute(1194957015)]
+	[EbxClassMetaAttribute(49, 8, 16, "DataProviders")]
+	[GuidAttribute("58e13195-9ef5-1e52-3380-1cce8d693425")]
+	[HashAttribute(1194957015)]
 	public class BoolProvider_IsStaticModel : BoolProvider
 	{
-		protected Sdk.PointerRef _Entity;
+		protected PointerRef _Entity;
 		protected bool _IncludeUnspawnedStaticModels;
 		protected bool _ReturnIfInvalid;
 
@@ -16,10 +16,10 @@ namespace Sdk.Ebx
 		/// ReturnIfInvalid is 1, IncludeUnspawnedStaticModels is 2, while offsets run 24, 32, 33.
 		/// Keep each index, offset and hash together when moving a property.
 		/// </summary>
-		[global::HashAttribute(-95375946)]
-		[global::EbxFieldMetaAttribute(49, 24u, typeof(EntityProvider), false, 0)]
-		[global::FieldIndexAttribute(0)]
-		public Sdk.PointerRef Entity
+		[HashAttribute(-95375946)]
+		[EbxFieldMetaAttribute(49, 24u, typeof(EntityProvider), false, 0)]
+		[FieldIndexAttribute(0)]
+		public PointerRef Entity
 		{
 			get
 			{
@@ -36,9 +36,9 @@ namespace Sdk.Ebx
 		/// Two one-byte bools packed at offsets 32 and 33 within the 16-byte payload after the
 		/// 8-byte pointer at 24.
 		/// </summary>
-		[global::HashAttribute(1146461481)]
-		[global::EbxFieldMetaAttribute(16547, 32u, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1146461481)]
+		[EbxFieldMetaAttribute(16547, 32u, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public bool IncludeUnspawnedStaticModels
 		{
 			get
@@ -52,9 +52,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1124113701)]
-		[global::EbxFieldMetaAttribute(16547, 33u, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1124113701)]
+		[EbxFieldMetaAttribute(16547, 33u, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public bool ReturnIfInvalid
 		{
 			get
@@ -72,23 +72,23 @@ namespace Sdk.Ebx
 
 
 
-	[global::EbxClassMetaAttribute(49, 8, 24, "DataProviders")]
-	[global::GuidAttribute("c3d8642d-8c08-132d-a920-e1bf4c95e480")]
-	[global::HashAttribute(1659555258)]
+	[EbxClassMetaAttribute(49, 8, 24, "DataProviders")]
+	[GuidAttribute("c3d8642d-8c08-132d-a920-e1bf4c95e480")]
+	[HashAttribute(1659555258)]
 	public class BoolProvider_IsWithinLimits : BoolProvider
 	{
-		protected Sdk.PointerRef _UpperLimitProvider;
-		protected Sdk.PointerRef _ValueProvider;
-		protected Sdk.PointerRef _LowerLimitProvider;
+		protected PointerRef _UpperLimitProvider;
+		protected PointerRef _ValueProvider;
+		protected PointerRef _LowerLimitProvider;
 
 		/// <summary>
 		/// Offsets follow declaration order (24, 32, 40), but field indices put ValueProvider
 		/// first, then lower, then upper limit.
 		/// </summary>
-		[global::HashAttribute(-57395261)]
-		[global::EbxFieldMetaAttribute(49, 24u, typeof(FloatProvider), false, 0)]
-		[global::FieldIndexAttribute(2)]
-		public Sdk.PointerRef UpperLimitProvider
+		[HashAttribute(-57395261)]
+		[EbxFieldMetaAttribute(49, 24u, typeof(FloatProvider), false, 0)]
+		[FieldIndexAttribute(2)]
+		public PointerRef UpperLimitProvider
 		{
 			get
 			{
@@ -101,10 +101,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1096603310)]
-		[global::EbxFieldMetaAttribute(49, 32u, typeof(FloatProvider), false, 0)]
-		[global::FieldIndexAttribute(0)]
-		public Sdk.PointerRef ValueProvider
+		[HashAttribute(1096603310)]
+		[EbxFieldMetaAttribute(49, 32u, typeof(FloatProvider), false, 0)]
+		[FieldIndexAttribute(0)]
+		public PointerRef ValueProvider
 		{
 			get
 			{
@@ -117,10 +117,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-674944533)]
-		[global::EbxFieldMetaAttribute(49, 40u, typeof(FloatProvider), false, 0)]
-		[global::FieldIndexAttribute(1)]
-		public Sdk.PointerRef LowerLimitProvider
+		[HashAttribute(-674944533)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(FloatProvider), false, 0)]
+		[FieldIndexAttribute(1)]
+		public PointerRef LowerLimitProvider
 		{
 			get
 			{
@@ -137,26 +137,26 @@ namespace Sdk.Ebx
 
 
 
-	[global::EbxClassMetaAttribute(49, 8, 32, "DataProviders")]
-	[global::GuidAttribute("25a747c0-52ae-0739-2a7f-fae444684eec")]
-	[global::HashAttribute(-1837655508)]
+	[EbxClassMetaAttribute(49, 8, 32, "DataProviders")]
+	[GuidAttribute("25a747c0-52ae-0739-2a7f-fae444684eec")]
+	[HashAttribute(-1837655508)]
 	public class BoolProvider_IsWithinRange : BoolProvider
 	{
-		protected Sdk.PointerRef _MaxRange;
-		protected Sdk.PointerRef _MinRange;
-		protected Sdk.PointerRef _Who;
-		protected Sdk.PointerRef _EntityProvider;
-		protected Sdk.PointerRef _PositionProvider;
+		protected PointerRef _MaxRange;
+		protected PointerRef _MinRange;
+		protected PointerRef _Who;
+		protected PointerRef _EntityProvider;
+		protected PointerRef _PositionProvider;
 
 		/// <summary>
 		/// Five 8-byte references at offsets 24 to 56, matching the 32-byte payload; field index
 		/// runs Who, EntityProvider, PositionProvider, MinRange, MaxRange, the reverse of
 		/// declaration order for the last two.
 		/// </summary>
-		[global::HashAttribute(855001300)]
-		[global::EbxFieldMetaAttribute(49, 24u, typeof(FloatProvider), false, 0)]
-		[global::FieldIndexAttribute(4)]
-		public Sdk.PointerRef MaxRange
+		[HashAttribute(855001300)]
+		[EbxFieldMetaAttribute(49, 24u, typeof(FloatProvider), false, 0)]
+		[FieldIndexAttribute(4)]
+		public PointerRef MaxRange
 		{
 			get
 			{
@@ -169,10 +169,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(728101371)]
-		[global::EbxFieldMetaAttribute(49, 32u, typeof(FloatProvider), false, 0)]
-		[global::FieldIndexAttribute(3)]
-		public Sdk.PointerRef MinRange
+		[HashAttribute(728101371)]
+		[EbxFieldMetaAttribute(49, 32u, typeof(FloatProvider), false, 0)]
+		[FieldIndexAttribute(3)]
+		public PointerRef MinRange
 		{
 			get
 			{
@@ -185,10 +185,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-39124843)]
-		[global::EbxFieldMetaAttribute(49, 40u, typeof(EntityProvider), false, 0)]
-		[global::FieldIndexAttribute(0)]
-		public Sdk.PointerRef Who
+		[HashAttribute(-39124843)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(EntityProvider), false, 0)]
+		[FieldIndexAttribute(0)]
+		public PointerRef Who
 		{
 			get
 			{
@@ -201,10 +201,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(437012547)]
-		[global::EbxFieldMetaAttribute(49, 48u, typeof(EntityProvider), false, 0)]
-		[global::FieldIndexAttribute(1)]
-		public Sdk.PointerRef EntityProvider
+		[HashAttribute(437012547)]
+		[EbxFieldMetaAttribute(49, 48u, typeof(EntityProvider), false, 0)]
+		[FieldIndexAttribute(1)]
+		public PointerRef EntityProvider
 		{
 			get
 			{
@@ -217,10 +217,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(53708012)]
-		[global::EbxFieldMetaAttribute(49, 56u, typeof(Vector3Provider), false, 0)]
-		[global::FieldIndexAttribute(2)]
-		public Sdk.PointerRef PositionProvider
+		[HashAttribute(53708012)]
+		[EbxFieldMetaAttribute(49, 56u, typeof(Vector3Provider), false, 0)]
+		[FieldIndexAttribute(2)]
+		public PointerRef PositionProvider
 		{
 			get
 			{
@@ -237,23 +237,23 @@ namespace Sdk.Ebx
 
 
 
-	[global::EbxClassMetaAttribute(49, 8, 24, "DataProviders")]
-	[global::GuidAttribute("902dc1fd-597a-5583-aa62-fe48a8a84c68")]
-	[global::HashAttribute(319522544)]
+	[EbxClassMetaAttribute(49, 8, 24, "DataProviders")]
+	[GuidAttribute("902dc1fd-597a-5583-aa62-fe48a8a84c68")]
+	[HashAttribute(319522544)]
 	public class BoolProvider_IsWithinTolerance : BoolProvider
 	{
-		protected Sdk.PointerRef _ToleranceProvider;
-		protected Sdk.PointerRef _ValueProvider;
-		protected Sdk.PointerRef _TargetValueProvider;
+		protected PointerRef _ToleranceProvider;
+		protected PointerRef _ValueProvider;
+		protected PointerRef _TargetValueProvider;
 
 		/// <summary>
 		/// Field index order is value, target, tolerance, while offsets follow declaration order
 		/// with the tolerance first.
 		/// </summary>
-		[global::HashAttribute(1705231358)]
-		[global::EbxFieldMetaAttribute(49, 24u, typeof(FloatProvider), false, 0)]
-		[global::FieldIndexAttribute(2)]
-		public Sdk.PointerRef ToleranceProvider
+		[HashAttribute(1705231358)]
+		[EbxFieldMetaAttribute(49, 24u, typeof(FloatProvider), false, 0)]
+		[FieldIndexAttribute(2)]
+		public PointerRef ToleranceProvider
 		{
 			get
 			{
@@ -270,10 +270,10 @@ namespace Sdk.Ebx
 		/// Shares its name hash with ValueProvider in BoolProvider_IsWithinLimits, since the hash
 		/// derives from the field name rather than the owning class.
 		/// </summary>
-		[global::HashAttribute(1096603310)]
-		[global::EbxFieldMetaAttribute(49, 32u, typeof(FloatProvider), false, 0)]
-		[global::FieldIndexAttribute(0)]
-		public Sdk.PointerRef ValueProvider
+		[HashAttribute(1096603310)]
+		[EbxFieldMetaAttribute(49, 32u, typeof(FloatProvider), false, 0)]
+		[FieldIndexAttribute(0)]
+		public PointerRef ValueProvider
 		{
 			get
 			{
@@ -286,10 +286,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1097770304)]
-		[global::EbxFieldMetaAttribute(49, 40u, typeof(FloatProvider), false, 0)]
-		[global::FieldIndexAttribute(1)]
-		public Sdk.PointerRef TargetValueProvider
+		[HashAttribute(-1097770304)]
+		[EbxFieldMetaAttribute(49, 40u, typeof(FloatProvider), false, 0)]
+		[FieldIndexAttribute(1)]
+		public PointerRef TargetValueProvider
 		{
 			get
 			{
@@ -306,17 +306,17 @@ namespace Sdk.Ebx
 
 
 
-	[global::EbxClassMetaAttribute(49, 8, 16, "DataProviders")]
-	[global::GuidAttribute("ec9f4419-43dc-d542-5da9-000643b669e6")]
-	[global::HashAttribute(-1461783029)]
+	[EbxClassMetaAttribute(49, 8, 16, "DataProviders")]
+	[GuidAttribute("ec9f4419-43dc-d542-5da9-000643b669e6")]
+	[HashAttribute(-1461783029)]
 	public class BoolProvider_IsZeroVector : BoolProvider
 	{
-		protected Sdk.PointerRef _Value;
+		protected PointerRef _Value;
 
-		[global::HashAttribute(883009459)]
-		[global::EbxFieldMetaAttribute(49, 24u, typeof(Vector3Provider), false, 0)]
-		[global::FieldIndexAttribute(0)]
-		public Sdk.PointerRef Value
+		[HashAttribute(883009459)]
+		[EbxFieldMetaAttribute(49, 24u, typeof(Vector3Provider), false, 0)]
+		[FieldIndexAttribute(0)]
+		public PointerRef Value
 		{
 			get
 			{
@@ -333,16 +333,16 @@ namespace Sdk.Ebx
 
 
 
-	[global::EbxClassMetaAttribute(49, 8, 16, "DataProviders")]
-	[global::GuidAttribute("7018b244-fc62-e106-44e7-6145c75efde9")]
-	[global::HashAttribute(2037134570)]
+	[EbxClassMetaAttribute(49, 8, 16, "DataProviders")]
+	[GuidAttribute("7018b244-fc62-e106-44e7-6145c75efde9")]
+	[HashAttribute(2037134570)]
 	public class BoolProvider_Realm : BoolProvider
 	{
 		protected Realm _Realm;
 
-		[global::HashAttribute(1006414986)]
-		[global::EbxFieldMetaAttribute(16517, 24u, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1006414986)]
+		[EbxFieldMetaAttribute(16517, 24u, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public Realm Realm
 		{
 			get
@@ -360,17 +360,17 @@ namespace Sdk.Ebx
 
 
 
-	[global::EbxClassMetaAttribute(49, 8, 16, "DataProviders")]
-	[global::GuidAttribute("bb38b8d7-0e88-7e74-50c5-ab00ee8a4c85")]
-	[global::HashAttribute(1281217483)]
+	[EbxClassMetaAttribute(49, 8, 16, "DataProviders")]
+	[GuidAttribute("bb38b8d7-0e88-7e74-50c5-ab00ee8a4c85")]
+	[HashAttribute(1281217483)]
 	public class BoolProvider_TransformIsValid : BoolProvider
 	{
-		protected Sdk.PointerRef _Transform;
+		protected PointerRef _Transform;
 
-		[global::HashAttribute(-34316162)]
-		[global::EbxFieldMetaAttribute(49, 24u, typeof(TransformProvider), false, 0)]
-		[global::FieldIndexAttribute(0)]
-		public Sdk.PointerRef Transform
+		[HashAttribute(-34316162)]
+		[EbxFieldMetaAttribute(49, 24u, typeof(TransformProvider), false, 0)]
+		[FieldIndexAttribute(0)]
+		public PointerRef Transform
 		{
 			get
 			{
@@ -390,9 +390,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Has no fields; its payload size is 8, just the base header.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 8, "DataProviders")]
-	[global::GuidAttribute("36ad650f-51bc-0777-1174-cc467ad9dc67")]
-	[global::HashAttribute(-424930228)]
+	[EbxClassMetaAttribute(49, 8, 8, "DataProviders")]
+	[GuidAttribute("36ad650f-51bc-0777-1174-cc467ad9dc67")]
+	[HashAttribute(-424930228)]
 	public class BoolProvider_True : BoolProvider
 	{
 	}
@@ -400,9 +400,9 @@ namespace Sdk.Ebx
 
 
 
-	[global::EbxClassMetaAttribute(49, 8, 16, "DataProviders")]
-	[global::GuidAttribute("6706ab88-f51a-d4ec-83f1-84b26c33430d")]
-	[global::HashAttribute(-1289512618)]
+	[EbxClassMetaAttribute(49, 8, 16, "DataProviders")]
+	[GuidAttribute("6706ab88-f51a-d4ec-83f1-84b26c33430d")]
+	[HashAttribute(-1289512618)]
 	public class BoolProvider_Variable : BoolProvider
 	{
 		protected CString _Variable;
@@ -412,9 +412,9 @@ namespace Sdk.Ebx
 		/// The name string and its hash are stored side by side; nothing here keeps them
 		/// consistent, so update both when renaming the variable.
 		/// </summary>
-		[global::HashAttribute(1364393732)]
-		[global::EbxFieldMetaAttribute(115, 24u, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1364393732)]
+		[EbxFieldMetaAttribute(115, 24u, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public CString Variable
 		{
 			get
@@ -428,9 +428,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1605672908)]
-		[global::EbxFieldMetaAttribute(16643, 32u, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1605672908)]
+		[EbxFieldMetaAttribute(16643, 32u, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public uint VariableHash
 		{
 			get
@@ -448,23 +448,23 @@ namespace Sdk.Ebx
 
 
 
-	[global::EbxClassMetaAttribute(49, 8, 24, "DataProviders")]
-	[global::GuidAttribute("01fed06d-913c-5f2c-5c02-685da23bc1f9")]
-	[global::HashAttribute(976990968)]
+	[EbxClassMetaAttribute(49, 8, 24, "DataProviders")]
+	[GuidAttribute("01fed06d-913c-5f2c-5c02-685da23bc1f9")]
+	[HashAttribute(976990968)]
 	public class BoolProvider_VariableTable : BoolProvider
 	{
-		protected Sdk.PointerRef _VariableRef;
-		protected Sdk.PointerRef _Entity;
+		protected PointerRef _VariableRef;
+		protected PointerRef _Entity;
 		protected CString _VariableName;
 		protected uint _VariableNameReflectionHash;
 
 		/// <summary>
 		/// VariableRef has field index 3 though it sits first at offset 24.
 		/// </summary>
-		[global::HashAttribute(1203743063)]
-		[global::EbxFieldMetaAttribute(49, 24u, typeof(VariableRef), false, 0)]
-		[global::FieldIndexAttribute(3)]
-		public Sdk.PointerRef VariableRef
+		[HashAttribute(1203743063)]
+		[EbxFieldMetaAttribute(49, 24u, typeof(VariableRef), false, 0)]
+		[FieldIndexAttribute(3)]
+		public PointerRef VariableRef
 		{
 			get
 			{
@@ -477,10 +477,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-95375946)]
-		[global::EbxFieldMetaAttribute(49, 32u, typeof(EntityProvider), false, 0)]
-		[global::FieldIndexAttribute(0)]
-		public Sdk.PointerRef Entity
+		[HashAttribute(-95375946)]
+		[EbxFieldMetaAttribute(49, 32u, typeof(EntityProvider), false, 0)]
+		[FieldIndexAttribute(0)]
+		public PointerRef Entity
 		{
 			get
 			{
@@ -493,9 +493,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-886720145)]
-		[global::EbxFieldMetaAttribute(115, 40u, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-886720145)]
+		[EbxFieldMetaAttribute(115, 40u, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public CString VariableName
 		{
 			get
@@ -512,9 +512,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Stored next to VariableName; setting one does not recompute the other.
 		/// </summary>
-		[global::HashAttribute(1826856405)]
-		[global::EbxFieldMetaAttribute(16643, 48u, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1826856405)]
+		[EbxFieldMetaAttribute(16643, 48u, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public uint VariableNameReflectionHash
 		{
 			get
@@ -532,19 +532,19 @@ namespace Sdk.Ebx
 
 
 
-	[global::EbxClassMetaAttribute(49, 8, 24, "DataProviders")]
-	[global::GuidAttribute("0611997b-b5b2-7407-ab6b-6d205bf35553")]
-	[global::HashAttribute(1370600087)]
+	[EbxClassMetaAttribute(49, 8, 24, "DataProviders")]
+	[GuidAttribute("0611997b-b5b2-7407-ab6b-6d205bf35553")]
+	[HashAttribute(1370600087)]
 	public class BoolProvider_VectorCompare : BoolProvider
 	{
-		protected Sdk.PointerRef _Param1;
-		protected Sdk.PointerRef _Param2;
+		protected PointerRef _Param1;
+		protected PointerRef _Param2;
 		protected VectorCompareEnum _ComparisonType;
 
-		[global::HashAttribute(-326108930)]
-		[global::EbxFieldMetaAttribute(49, 24u, typeof(Vector3Provider), false, 0)]
-		[global::FieldIndexAttribute(0)]
-		public Sdk.PointerRef Param1
+		[HashAttribute(-326108930)]
+		[EbxFieldMetaAttribute(49, 24u, typeof(Vector3Provider), false, 0)]
+		[FieldIndexAttribute(0)]
+		public PointerRef Param1
 		{
 			get
 			{
@@ -557,10 +557,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1287336112)]
-		[global::EbxFieldMetaAttribute(49, 32u, typeof(Vector3Provider), false, 0)]
-		[global::FieldIndexAttribute(1)]
-		public Sdk.PointerRef Param2
+		[HashAttribute(-1287336112)]
+		[EbxFieldMetaAttribute(49, 32u, typeof(Vector3Provider), false, 0)]
+		[FieldIndexAttribute(1)]
+		public PointerRef Param2
 		{
 			get
 			{
@@ -573,9 +573,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(2117821745)]
-		[global::EbxFieldMetaAttribute(16517, 40u, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(2117821745)]
+		[EbxFieldMetaAttribute(16517, 40u, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public VectorCompareEnum ComparisonType
 		{
 			get
@@ -596,9 +596,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Zero payload size: runtime-only entity types carry no serialized fields.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 4, 0, "DataProviders")]
-	[global::GuidAttribute("85b7a53e-1419-e44f-5527-2f8b81157ebf")]
-	[global::HashAttribute(1690786848)]
+	[EbxClassMetaAttribute(49, 4, 0, "DataProviders")]
+	[GuidAttribute("85b7a53e-1419-e44f-5527-2f8b81157ebf")]
+	[HashAttribute(1690786848)]
 	public class ProviderEntity : Entity
 	{
 	}
@@ -606,9 +606,9 @@ namespace Sdk.Ebx
 
 
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "DataProviders")]
-	[global::GuidAttribute("15693984-04e9-7436-4c1d-50c7a73b8955")]
-	[global::HashAttribute(-727674848)]
+	[EbxClassMetaAttribute(49, 4, 0, "DataProviders")]
+	[GuidAttribute("15693984-04e9-7436-4c1d-50c7a73b8955")]
+	[HashAttribute(-727674848)]
 	public class BoolProviderEntity : ProviderEntity
 	{
 	}
@@ -616,9 +616,9 @@ namespace Sdk.Ebx
 
 
 
-	[global::EbxClassMetaAttribute(49, 8, 40, "DataProviders")]
-	[global::GuidAttribute("5313f124-19a9-01fb-0c05-dcc259825008")]
-	[global::HashAttribute(-995868171)]
+	[EbxClassMetaAttribute(49, 8, 40, "DataProviders")]
+	[GuidAttribute("5313f124-19a9-01fb-0c05-dcc259825008")]
+	[HashAttribute(-995868171)]
 	public class ProviderEntityData : EntityData
 	{
 		protected UpdatePass _UpdatePass;
@@ -631,9 +631,9 @@ namespace Sdk.Ebx
 		/// UpdatePass has the highest field index (5) yet the lowest offset (32), so serialized
 		/// order and memory layout differ.
 		/// </summary>
-		[global::HashAttribute(-898546654)]
-		[global::EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-898546654)]
+		[EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
+		[FieldIndexAttribute(5)]
 		public UpdatePass UpdatePass
 		{
 			get
@@ -647,9 +647,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1006414986)]
-		[global::EbxFieldMetaAttribute(16517, 36u, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1006414986)]
+		[EbxFieldMetaAttribute(16517, 36u, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public Realm Realm
 		{
 			get
@@ -663,9 +663,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-671200098)]
-		[global::EbxFieldMetaAttribute(16517, 40u, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-671200098)]
+		[EbxFieldMetaAttribute(16517, 40u, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public ProviderEntityUpdateMode UpdateMode
 		{
 			get
@@ -682,9 +682,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Unsigned, so a negative interval cannot be represented; zero passes through unchanged.
 		/// </summary>
-		[global::HashAttribute(-1704477282)]
-		[global::EbxFieldMetaAttribute(16643, 44u, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1704477282)]
+		[EbxFieldMetaAttribute(16643, 44u, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public uint Interval
 		{
 			get
@@ -698,9 +698,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1548469687)]
-		[global::EbxFieldMetaAttribute(16547, 48u, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-1548469687)]
+		[EbxFieldMetaAttribute(16547, 48u, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public bool InitializeValueOnEntityCreation
 		{
 			get
@@ -718,12 +718,12 @@ namespace Sdk.Ebx
 
 
 
-	[global::EbxClassMetaAttribute(49, 8, 48, "DataProviders")]
-	[global::GuidAttribute("c1b4a435-16f8-6384-c2d7-e18c1f794595")]
-	[global::HashAttribute(1603538503)]
+	[EbxClassMetaAttribute(49, 8, 48, "DataProviders")]
+	[GuidAttribute("c1b4a435-16f8-6384-c2d7-e18c1f794595")]
+	[HashAttribute(1603538503)]
 	public class BoolProviderEntityData : ProviderEntityData
 	{
-		protected Sdk.PointerRef _Provider;
+		protected PointerRef _Provider;
 		protected bool _AlwaysFireEvents;
 
 		/// <summary>
@@ -731,10 +731,10 @@ namespace Sdk.Ebx
 		/// ProviderEntityData, and its offset 56 follows the base payload ending at 48 plus
 		/// padding.
 		/// </summary>
-		[global::HashAttribute(-1923688775)]
-		[global::EbxFieldMetaAttribute(49, 56u, typeof(BoolProvider), false, 0)]
-		[global::FieldIndexAttribute(6)]
-		public Sdk.PointerRef Provider
+		[HashAttribute(-1923688775)]
+		[EbxFieldMetaAttribute(49, 56u, typeof(BoolProvider), false, 0)]
+		[FieldIndexAttribute(6)]
+		public PointerRef Provider
 		{
 			get
 			{
@@ -747,9 +747,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1547616908)]
-		[global::EbxFieldMetaAttribute(16547, 64u, null, false, 0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(1547616908)]
+		[EbxFieldMetaAttribute(16547, 64u, null, false, 0)]
+		[FieldIndexAttribute(7)]
 		public bool AlwaysFireEvents
 		{
 			get
@@ -767,9 +767,9 @@ namespace Sdk.Ebx
 
 
 
-	[global::EbxClassMetaAttribute(49, 8, 8, "DataProviders")]
-	[global::GuidAttribute("ca8294dc-4c6c-04c3-a6da-10542870956b")]
-	[global::HashAttribute(-315981042)]
+	[EbxClassMetaAttribute(49, 8, 8, "DataProviders")]
+	[GuidAttribute("ca8294dc-4c6c-04c3-a6da-10542870956b")]
+	[HashAttribute(-315981042)]
 	public class DataSetterBase : DataContainer
 	{
 		protected CString __id;
@@ -778,11 +778,11 @@ namespace Sdk.Ebx
 		/// Transient annotation: its meta offset lies inside the base header and its field index is
 		/// negative, so it sits outside the ordered payload fields.
 		/// </summary>
-		[global::IsTransientAttribute]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
-		[global::FieldIndexAttribute(-2)]
+		[IsTransientAttribute]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
+		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
 			get
@@ -811,12 +811,12 @@ namespace Sdk.Ebx
 				// The namespace prefix is a global toggle, so the same object can report two
 				// different ids depending on GlobalAttributes at read time; do not cache the
 				// result.
-				if (global::GlobalAttributes.DisplayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					// Reads the attribute from the runtime type, so a subclass without its own
 					// EbxClassMetaAttribute still finds the nearest inherited one, as
 					// GetCustomAttribute searches ancestors by default.
-					var classAttribute = base.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+					var classAttribute = base.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 
 					// A missing attribute or an empty namespace both skip the prefix, avoiding ids
 					// like ".BoolSetter".
@@ -838,17 +838,17 @@ namespace Sdk.Ebx
 
 
 
-	[global::EbxClassMetaAttribute(49, 8, 16, "DataProviders")]
-	[global::GuidAttribute("f7934f58-d4ac-7330-fed0-682ca8042048")]
-	[global::HashAttribute(2060498599)]
+	[EbxClassMetaAttribute(49, 8, 16, "DataProviders")]
+	[GuidAttribute("f7934f58-d4ac-7330-fed0-682ca8042048")]
+	[HashAttribute(2060498599)]
 	public class BoolSetter : DataSetterBase
 	{
-		protected Sdk.PointerRef _BoolValue;
+		protected PointerRef _BoolValue;
 
-		[global::HashAttribute(-726742187)]
-		[global::EbxFieldMetaAttribute(49, 24u, typeof(BoolProvider), false, 0)]
-		[global::FieldIndexAttribute(0)]
-		public Sdk.PointerRef BoolValue
+		[HashAttribute(-726742187)]
+		[EbxFieldMetaAttribute(49, 24u, typeof(BoolProvider), false, 0)]
+		[FieldIndexAttribute(0)]
+		public PointerRef BoolValue
 		{
 			get
 			{
@@ -865,9 +865,9 @@ namespace Sdk.Ebx
 
 
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "Entity")]
-	[global::GuidAttribute("4be7f9be-3e99-eb10-81b3-fecfe1794194")]
-	[global::HashAttribute(1798715227)]
+	[EbxClassMetaAttribute(49, 4, 0, "Entity")]
+	[GuidAttribute("4be7f9be-3e99-eb10-81b3-fecfe1794194")]
+	[HashAttribute(1798715227)]
 	public class BoolToEventEntity : Entity
 	{
 	}
@@ -875,18 +875,18 @@ namespace Sdk.Ebx
 
 
 
-	[global::EbxClassMetaAttribute(49, 8, 24, "Entity")]
-	[global::GuidAttribute("b327bc0c-68d1-d050-9be8-837572109a3b")]
-	[global::HashAttribute(-1915409103)]
+	[EbxClassMetaAttribute(49, 8, 24, "Entity")]
+	[GuidAttribute("b327bc0c-68d1-d050-9be8-837572109a3b")]
+	[HashAttribute(-1915409103)]
 	public class BoolToEventEntityData : EntityData
 	{
 		protected Realm _Realm;
 		protected bool _InitalEvent;
 		protected bool _Value;
 
-		[global::HashAttribute(1006414986)]
-		[global::EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1006414986)]
+		[EbxFieldMetaAttribute(16517, 32u, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public Realm Realm
 		{
 			get
@@ -905,9 +905,9 @@ namespace Sdk.Ebx
 		/// offset. The property name is kept as spelled because its hash is derived from that exact
 		/// name.
 		/// </summary>
-		[global::HashAttribute(1918185726)]
-		[global::EbxFieldMetaAttribute(16547, 36u, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1918185726)]
+		[EbxFieldMetaAttribute(16547, 36u, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public bool InitalEvent
 		{
 			get
@@ -924,9 +924,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Shares its name hash with BoolProvider_IsZeroVector.Value.
 		/// </summary>
-		[global::HashAttribute(883009459)]
-		[global::EbxFieldMetaAttribute(16547, 37u, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(883009459)]
+		[EbxFieldMetaAttribute(16547, 37u, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public bool Value
 		{
 			get
@@ -944,9 +944,9 @@ namespace Sdk.Ebx
 
 
 
-	[global::EbxClassMetaAttribute(49, 8, 16, "ExampleGameplayShared")]
-	[global::GuidAttribute("8d521840-1a40-3ab0-1267-c51a1abfeec2")]
-	[global::HashAttribute(2032981545)]
+	[EbxClassMetaAttribute(49, 8, 16, "ExampleGameplayShared")]
+	[GuidAttribute("8d521840-1a40-3ab0-1267-c51a1abfeec2")]
+	[HashAttribute(2032981545)]
 	public class UnlockValuePair : DataContainer
 	{
 		protected CString __id;
@@ -956,11 +956,11 @@ namespace Sdk.Ebx
 		/// Transient annotation, not the serialized Id field declared below; the two have separate
 		/// backing fields and must not be merged.
 		/// </summary>
-		[global::IsTransientAttribute]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
-		[global::FieldIndexAttribute(-2)]
+		[IsTransientAttribute]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
+		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
 			get
@@ -977,9 +977,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Serialized Id at offset 24, distinct from the transient __Id at offset 8.
 		/// </summary>
-		[global::HashAttribute(1663446398)]
-		[global::EbxFieldMetaAttribute(115, 24u, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1663446398)]
+		[EbxFieldMetaAttribute(115, 24u, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public CString Id
 		{
 			get
@@ -1004,9 +1004,9 @@ namespace Sdk.Ebx
 			// returned as stored.
 			if (this.__id == "")
 			{
-				if (global::GlobalAttributes.DisplayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					var classAttribute = base.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+					var classAttribute = base.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 
 					if (classAttribute != null && classAttribute.Namespace != "")
 					{
@@ -1026,9 +1026,9 @@ namespace Sdk.Ebx
 
 
 
-	[global::EbxClassMetaAttribute(49, 8, 24, "ExampleGameplayShared")]
-	[global::GuidAttribute("839c2bb1-9617-9e4f-b348-5092de20491a")]
-	[global::HashAttribute(-230227775)]
+	[EbxClassMetaAttribute(49, 8, 24, "ExampleGameplayShared")]
+	[GuidAttribute("839c2bb1-9617-9e4f-b348-5092de20491a")]
+	[HashAttribute(-230227775)]
 	public class BoolUnlockValuePair : UnlockValuePair
 	{
 		protected bool _DefaultValue;
@@ -1038,9 +1038,9 @@ namespace Sdk.Ebx
 		/// Field indices 1 and 2 follow the inherited Id at index 0; the two bools pack into
 		/// offsets 32 and 33.
 		/// </summary>
-		[global::HashAttribute(-1191034173)]
-		[global::EbxFieldMetaAttribute(16547, 32u, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1191034173)]
+		[EbxFieldMetaAttribute(16547, 32u, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public bool DefaultValue
 		{
 			get
@@ -1054,9 +1054,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(498847285)]
-		[global::EbxFieldMetaAttribute(16547, 33u, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(498847285)]
+		[EbxFieldMetaAttribute(16547, 33u, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public bool UnlockedValue
 		{
 			get
@@ -1074,9 +1074,9 @@ namespace Sdk.Ebx
 
 
 
-	[global::EbxClassMetaAttribute(49, 8, 0, "ActionTree")]
-	[global::GuidAttribute("42b00e37-0b8a-57f3-139e-1d3ba2792382")]
-	[global::HashAttribute(-60206749)]
+	[EbxClassMetaAttribute(49, 8, 0, "ActionTree")]
+	[GuidAttribute("42b00e37-0b8a-57f3-139e-1d3ba2792382")]
+	[HashAttribute(-60206749)]
 	public class BoolVariableCondition__ActionTreeConditionEvaluatorTyped_BoolVariableCondition : ActionTreeConditionEvaluator
 	{
 	}
@@ -1084,9 +1084,9 @@ namespace Sdk.Ebx
 
 
 
-	[global::EbxClassMetaAttribute(49, 8, 24, "DataProviders")]
-	[global::GuidAttribute("b177b85d-2b5b-6034-738d-c28c332f8b3d")]
-	[global::HashAttribute(-474746200)]
+	[EbxClassMetaAttribute(49, 8, 24, "DataProviders")]
+	[GuidAttribute("b177b85d-2b5b-6034-738d-c28c332f8b3d")]
+	[HashAttribute(-474746200)]
 	public class BoolVariableSetter : BoolSetter
 	{
 		protected uint _VariableHash;
@@ -1095,9 +1095,9 @@ namespace Sdk.Ebx
 		/// Same name hash and offset as BoolProvider_Variable.VariableHash; its index 1 follows
 		/// BoolValue at index 0 in BoolSetter.
 		/// </summary>
-		[global::HashAttribute(1605672908)]
-		[global::EbxFieldMetaAttribute(16643, 32u, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1605672908)]
+		[EbxFieldMetaAttribute(16643, 32u, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public uint VariableHash
 		{
 			get

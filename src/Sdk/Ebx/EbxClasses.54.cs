@@ -1,8 +1,8 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)400, "BTree")]
-	[global::GuidAttribute("c9f57420-6d45-bef2-ea1d-6f0e8c583306")]
-	[global::HashAttribute(-400192706)]
+	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)400, "BTree")]
+	[GuidAttribute("c9f57420-6d45-bef2-ea1d-6f0e8c583306")]
+	[HashAttribute(-400192706)]
 	public class BTCompareDistanceData : BTNodeDataWithChildren
 	{
 		/// <summary>
@@ -20,9 +20,9 @@ namespace Sdk.Ebx
 		/// record. To starts at 80, Difference at 224 and From at 368, so a value record spans 144
 		/// bytes. FieldIndex orders the fields independently of those offsets.
 		/// </summary>
-		[global::HashAttribute(-1566631326)]
-		[global::EbxFieldMetaAttribute((ushort)34, 80u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)12)]
+		[HashAttribute(-1566631326)]
+		[EbxFieldMetaAttribute((ushort)34, 80u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)12)]
 		public BTBlackboardValueData To
 		{
 			get
@@ -35,9 +35,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(899518447)]
-		[global::EbxFieldMetaAttribute((ushort)34, 224u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)14)]
+		[HashAttribute(899518447)]
+		[EbxFieldMetaAttribute((ushort)34, 224u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)14)]
 		public BTBlackboardValueData Difference
 		{
 			get
@@ -50,9 +50,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1766242233)]
-		[global::EbxFieldMetaAttribute((ushort)34, 368u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)11)]
+		[HashAttribute(1766242233)]
+		[EbxFieldMetaAttribute((ushort)34, 368u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)11)]
 		public BTBlackboardVarBindingData From
 		{
 			get
@@ -68,9 +68,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Comparison follows at 416, then two one-byte bools at 420 and 421.
 		/// </summary>
-		[global::HashAttribute(-894758143)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 416u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)13)]
+		[HashAttribute(-894758143)]
+		[EbxFieldMetaAttribute((ushort)16517, 416u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)13)]
 		public NumericComparison Comparison
 		{
 			get
@@ -83,9 +83,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1807733266)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 420u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)16)]
+		[HashAttribute(1807733266)]
+		[EbxFieldMetaAttribute((ushort)16547, 420u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)16)]
 		public bool CheckContinously
 		{
 			get
@@ -98,9 +98,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1746080209)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 421u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)15)]
+		[HashAttribute(-1746080209)]
+		[EbxFieldMetaAttribute((ushort)16547, 421u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)15)]
 		public bool IgnoreHeight
 		{
 			get
@@ -124,9 +124,9 @@ namespace Sdk.Ebx
 		protected BTBlackboardVarBindingData _From = new BTBlackboardVarBindingData();
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "BTree")]
-	[global::GuidAttribute("f1ba28fe-f8a3-78be-02e3-e08a944134a1")]
-	[global::HashAttribute(966236341)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "BTree")]
+	[GuidAttribute("f1ba28fe-f8a3-78be-02e3-e08a944134a1")]
+	[HashAttribute(966236341)]
 	public class NodeStateData : DataContainer
 	{
 		protected CString __id;
@@ -140,11 +140,11 @@ namespace Sdk.Ebx
 		/// Transient annotation field with index -2: shown in the editor under Annotations. Its
 		/// getter derives a value, so reading it back does not always return what was set.
 		/// </summary>
-		[global::IsTransientAttribute]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(-2)]
+		[IsTransientAttribute]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
 			get
@@ -157,9 +157,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-676896085)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 24u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)0)]
+		[HashAttribute(-676896085)]
+		[EbxFieldMetaAttribute((ushort)16517, 24u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)0)]
 		public ENodeState LastNodeState
 		{
 			get
@@ -183,23 +183,23 @@ namespace Sdk.Ebx
 				// bare type name when the attribute is absent or its namespace is empty.
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					global::EbxClassMetaAttribute customAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+					EbxClassMetaAttribute customAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
 					if (customAttribute != null && customAttribute.Namespace != "")
 					{
-						return (global::Sdk.Ebx.CString)(customAttribute.Namespace + "." + GetType().Name);
+						return (CString)(customAttribute.Namespace + "." + GetType().Name);
 					}
 				}
 				// The getter never returns the stored empty string. A subclass without its own
 				// override reports its own type name, because GetType is resolved at run time.
-				return (global::Sdk.Ebx.CString)GetType().Name;
+				return (CString)GetType().Name;
 			}
 			return __id;
 		}
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "BTree")]
-	[global::GuidAttribute("378e0758-5e05-6ce4-1dd3-7d874e1a7931")]
-	[global::HashAttribute(1088564184)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "BTree")]
+	[GuidAttribute("378e0758-5e05-6ce4-1dd3-7d874e1a7931")]
+	[HashAttribute(1088564184)]
 	public class BTCompareNodeStateData : NodeStateData
 	{
 		protected bool _CheckPerformed;
@@ -209,9 +209,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Both flags sit right after the base fields, at offsets 32 and 33.
 		/// </summary>
-		[global::HashAttribute(-1282715046)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)1)]
+		[HashAttribute(-1282715046)]
+		[EbxFieldMetaAttribute((ushort)16547, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)1)]
 		public bool CheckPerformed
 		{
 			get
@@ -224,9 +224,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(156308952)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 33u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)2)]
+		[HashAttribute(156308952)]
+		[EbxFieldMetaAttribute((ushort)16547, 33u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)2)]
 		public bool CheckResult
 		{
 			get
@@ -240,16 +240,16 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "BTree")]
-	[global::GuidAttribute("241825db-6db8-fa05-f6a9-c963426f8a8b")]
-	[global::HashAttribute(1909789678)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "BTree")]
+	[GuidAttribute("241825db-6db8-fa05-f6a9-c963426f8a8b")]
+	[HashAttribute(1909789678)]
 	public class BTConcurrentNode : BTNodeDataWithChildren
 	{
 		protected bool _BreakOnFirstFail;
 
-		[global::HashAttribute(-1920611705)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 80u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)11)]
+		[HashAttribute(-1920611705)]
+		[EbxFieldMetaAttribute((ushort)16547, 80u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)11)]
 		public bool BreakOnFirstFail
 		{
 			get
@@ -263,18 +263,18 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)208, "BTree")]
-	[global::GuidAttribute("e020ac6b-b14f-f835-d0d7-59ed4297562d")]
-	[global::HashAttribute(119749991)]
+	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)208, "BTree")]
+	[GuidAttribute("e020ac6b-b14f-f835-d0d7-59ed4297562d")]
+	[HashAttribute(119749991)]
 	public class BTCooldownNode : BTNodeDataWithChildren
 	{
 		protected StartCondition _CooldownStartsOn;
 
 		protected bool _ReturnChildStatus;
 
-		[global::HashAttribute(-361936510)]
-		[global::EbxFieldMetaAttribute((ushort)34, 80u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)11)]
+		[HashAttribute(-361936510)]
+		[EbxFieldMetaAttribute((ushort)34, 80u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)11)]
 		public BTBlackboardValueData CooldownTime
 		{
 			get
@@ -287,9 +287,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-366483644)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 224u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)13)]
+		[HashAttribute(-366483644)]
+		[EbxFieldMetaAttribute((ushort)16517, 224u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)13)]
 		public StartCondition CooldownStartsOn
 		{
 			get
@@ -302,9 +302,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(215373849)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 228u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)12)]
+		[HashAttribute(215373849)]
+		[EbxFieldMetaAttribute((ushort)16547, 228u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)12)]
 		public bool ReturnChildStatus
 		{
 			get
@@ -320,14 +320,14 @@ namespace Sdk.Ebx
 		protected BTBlackboardValueData _CooldownTime = new BTBlackboardValueData();
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)336, "BTree")]
-	[global::GuidAttribute("e636e596-131c-36be-f09b-2bad40391a70")]
-	[global::HashAttribute(2079702839)]
+	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)336, "BTree")]
+	[GuidAttribute("e636e596-131c-36be-f09b-2bad40391a70")]
+	[HashAttribute(2079702839)]
 	public class BTCounterNode : BTNodeDataWithChildren
 	{
-		[global::HashAttribute(716960371)]
-		[global::EbxFieldMetaAttribute((ushort)34, 80u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)11)]
+		[HashAttribute(716960371)]
+		[EbxFieldMetaAttribute((ushort)34, 80u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)11)]
 		public BTBlackboardValueData NumCyclesToRun
 		{
 			get
@@ -340,9 +340,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(594377338)]
-		[global::EbxFieldMetaAttribute((ushort)34, 224u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)12)]
+		[HashAttribute(594377338)]
+		[EbxFieldMetaAttribute((ushort)34, 224u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)12)]
 		public BTBlackboardValueData CycleOnlyOnce
 		{
 			get
@@ -360,9 +360,9 @@ namespace Sdk.Ebx
 		protected BTBlackboardValueData _CycleOnlyOnce = new BTBlackboardValueData();
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "BTree")]
-	[global::GuidAttribute("7d4216d1-244e-8911-eae2-3927bbb5a2d6")]
-	[global::HashAttribute(-873596126)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "BTree")]
+	[GuidAttribute("7d4216d1-244e-8911-eae2-3927bbb5a2d6")]
+	[HashAttribute(-873596126)]
 	public class BTCounterNodeData : NodeStateData
 	{
 		/// <summary>
@@ -370,9 +370,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected uint _CurrentRunCount;
 
-		[global::HashAttribute(1420707962)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)1)]
+		[HashAttribute(1420707962)]
+		[EbxFieldMetaAttribute((ushort)16643, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)1)]
 		public uint CurrentRunCount
 		{
 			get
@@ -386,21 +386,21 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "BTree")]
-	[global::GuidAttribute("1801e7d7-3824-2c0c-163e-ab1b8cee785b")]
-	[global::HashAttribute(-692421912)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "BTree")]
+	[GuidAttribute("1801e7d7-3824-2c0c-163e-ab1b8cee785b")]
+	[HashAttribute(-692421912)]
 	public class BTDynamicLinkNode : BTNodeDataWithChildren
 	{
-		protected global::Sdk.PointerRef _Childchooser;
+		protected PointerRef _Childchooser;
 
 		/// <summary>
 		/// The PointerRef is typed by EbxFieldMeta as pointing to a BTChooseFunc. This class does
 		/// not check what it is given.
 		/// </summary>
-		[global::HashAttribute(19708254)]
-		[global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(BTChooseFunc), false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)11)]
-		public global::Sdk.PointerRef Childchooser
+		[HashAttribute(19708254)]
+		[EbxFieldMetaAttribute((ushort)49, 80u, typeof(BTChooseFunc), false, (ushort)0)]
+		[FieldIndexAttribute((ushort)11)]
+		public PointerRef Childchooser
 		{
 			get
 			{
@@ -413,9 +413,9 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "BTree")]
-	[global::GuidAttribute("6a91b6fc-3b99-803d-1645-a85a02060e34")]
-	[global::HashAttribute(-1253756322)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "BTree")]
+	[GuidAttribute("6a91b6fc-3b99-803d-1645-a85a02060e34")]
+	[HashAttribute(-1253756322)]
 	public class BTEvaluationTraceData
 	{
 		protected int _NodeCount;
@@ -424,9 +424,9 @@ namespace Sdk.Ebx
 		/// A list field of BTNodeEvaluationTraceData. It is created empty, so Nodes is not null on
 		/// a new instance.
 		/// </summary>
-		[global::HashAttribute(436363231)]
-		[global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(BTNodeEvaluationTraceData), true, (ushort)34)]
-		[global::FieldIndexAttribute((ushort)0)]
+		[HashAttribute(436363231)]
+		[EbxFieldMetaAttribute((ushort)68, 0u, typeof(BTNodeEvaluationTraceData), true, (ushort)34)]
+		[FieldIndexAttribute((ushort)0)]
 		public global::System.Collections.Generic.List<BTNodeEvaluationTraceData> Nodes
 		{
 			get
@@ -443,9 +443,9 @@ namespace Sdk.Ebx
 		/// NodeCount is stored separately from the list. Nothing here keeps it equal to
 		/// Nodes.Count.
 		/// </summary>
-		[global::HashAttribute(1453617193)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 8u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)1)]
+		[HashAttribute(1453617193)]
+		[EbxFieldMetaAttribute((ushort)16627, 8u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)1)]
 		public int NodeCount
 		{
 			get
@@ -487,21 +487,21 @@ namespace Sdk.Ebx
 		protected global::System.Collections.Generic.List<BTNodeEvaluationTraceData> _Nodes = new global::System.Collections.Generic.List<BTNodeEvaluationTraceData>();
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "BTree")]
-	[global::GuidAttribute("1ca4e60d-660c-165e-a529-f32dddd70cfd")]
-	[global::HashAttribute(2138029915)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "BTree")]
+	[GuidAttribute("1ca4e60d-660c-165e-a529-f32dddd70cfd")]
+	[HashAttribute(2138029915)]
 	public class BTExpressionTaskNode : BTNodeData
 	{
-		protected global::Sdk.PointerRef _Eval;
+		protected PointerRef _Eval;
 
 		/// <summary>
 		/// Eval refers to a TaskDelegateContainer, while the filter and if nodes use a
 		/// ConditionDelegateContainer. The setter accepts any PointerRef.
 		/// </summary>
-		[global::HashAttribute(-1758940814)]
-		[global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(TaskDelegateContainer), false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)9)]
-		public global::Sdk.PointerRef Eval
+		[HashAttribute(-1758940814)]
+		[EbxFieldMetaAttribute((ushort)49, 64u, typeof(TaskDelegateContainer), false, (ushort)0)]
+		[FieldIndexAttribute((ushort)9)]
+		public PointerRef Eval
 		{
 			get
 			{
@@ -517,26 +517,26 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// No fields of its own; all of its data comes from BTNodeDataWithChildren.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "BTree")]
-	[global::GuidAttribute("74ca462d-380c-28d9-46fa-dd6d84b71858")]
-	[global::HashAttribute(-1195308556)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "BTree")]
+	[GuidAttribute("74ca462d-380c-28d9-46fa-dd6d84b71858")]
+	[HashAttribute(-1195308556)]
 	public class BTFailNode : BTNodeDataWithChildren
 	{
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "BTree")]
-	[global::GuidAttribute("50858525-9472-bbf3-4440-7bc31365cf6b")]
-	[global::HashAttribute(-727572933)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "BTree")]
+	[GuidAttribute("50858525-9472-bbf3-4440-7bc31365cf6b")]
+	[HashAttribute(-727572933)]
 	public class BTFilterNode : BTNodeDataWithChildren
 	{
-		protected global::Sdk.PointerRef _Eval;
+		protected PointerRef _Eval;
 
 		protected bool _EvalOnResume;
 
-		[global::HashAttribute(-1758940814)]
-		[global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(ConditionDelegateContainer), false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)11)]
-		public global::Sdk.PointerRef Eval
+		[HashAttribute(-1758940814)]
+		[EbxFieldMetaAttribute((ushort)49, 80u, typeof(ConditionDelegateContainer), false, (ushort)0)]
+		[FieldIndexAttribute((ushort)11)]
+		public PointerRef Eval
 		{
 			get
 			{
@@ -548,9 +548,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-28255449)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 88u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)12)]
+		[HashAttribute(-28255449)]
+		[EbxFieldMetaAttribute((ushort)16547, 88u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)12)]
 		public bool EvalOnResume
 		{
 			get
@@ -564,18 +564,18 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "BTree")]
-	[global::GuidAttribute("c023f5c1-6029-4ee4-ae97-af047723cf4c")]
-	[global::HashAttribute(-1461295620)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "BTree")]
+	[GuidAttribute("c023f5c1-6029-4ee4-ae97-af047723cf4c")]
+	[HashAttribute(-1461295620)]
 	public class BTFunc : DataContainer
 	{
 		protected CString __id;
 
-		[global::IsTransientAttribute]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(-2)]
+		[IsTransientAttribute]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
 			get
@@ -596,26 +596,26 @@ namespace Sdk.Ebx
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					global::EbxClassMetaAttribute customAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+					EbxClassMetaAttribute customAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
 					if (customAttribute != null && customAttribute.Namespace != "")
 					{
-						return (global::Sdk.Ebx.CString)(customAttribute.Namespace + "." + GetType().Name);
+						return (CString)(customAttribute.Namespace + "." + GetType().Name);
 					}
 				}
-				return (global::Sdk.Ebx.CString)GetType().Name;
+				return (CString)GetType().Name;
 			}
 			return __id;
 		}
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)192, "BTree")]
-	[global::GuidAttribute("23cc2ca0-380d-5cc0-926f-34ef605b2798")]
-	[global::HashAttribute(1832992808)]
+	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)192, "BTree")]
+	[GuidAttribute("23cc2ca0-380d-5cc0-926f-34ef605b2798")]
+	[HashAttribute(1832992808)]
 	public class BTIdleCyclesNode : BTNodeData
 	{
-		[global::HashAttribute(-1164774388)]
-		[global::EbxFieldMetaAttribute((ushort)34, 64u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)9)]
+		[HashAttribute(-1164774388)]
+		[EbxFieldMetaAttribute((ushort)34, 64u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)9)]
 		public BTBlackboardValueData NumCyclesToStayIdle
 		{
 			get
@@ -631,14 +631,14 @@ namespace Sdk.Ebx
 		protected BTBlackboardValueData _NumCyclesToStayIdle = new BTBlackboardValueData();
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)192, "BTree")]
-	[global::GuidAttribute("3adf9be7-fdbc-e537-1bf0-97826812be00")]
-	[global::HashAttribute(-260071358)]
+	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)192, "BTree")]
+	[GuidAttribute("3adf9be7-fdbc-e537-1bf0-97826812be00")]
+	[HashAttribute(-260071358)]
 	public class BTIdleTimeNode : BTNodeData
 	{
-		[global::HashAttribute(-972198436)]
-		[global::EbxFieldMetaAttribute((ushort)34, 64u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)9)]
+		[HashAttribute(-972198436)]
+		[EbxFieldMetaAttribute((ushort)34, 64u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)9)]
 		public BTBlackboardValueData TimeToStayIdle
 		{
 			get
@@ -654,19 +654,19 @@ namespace Sdk.Ebx
 		protected BTBlackboardValueData _TimeToStayIdle = new BTBlackboardValueData();
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "BTree")]
-	[global::GuidAttribute("604c5c0b-d405-f942-c217-486d07e50a52")]
-	[global::HashAttribute(-851821798)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "BTree")]
+	[GuidAttribute("604c5c0b-d405-f942-c217-486d07e50a52")]
+	[HashAttribute(-851821798)]
 	public class BTIfNode : BTNodeDataWithChildren
 	{
-		protected global::Sdk.PointerRef _Eval;
+		protected PointerRef _Eval;
 
 		protected bool _EvalOnResume;
 
-		[global::HashAttribute(-1758940814)]
-		[global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(ConditionDelegateContainer), false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)11)]
-		public global::Sdk.PointerRef Eval
+		[HashAttribute(-1758940814)]
+		[EbxFieldMetaAttribute((ushort)49, 80u, typeof(ConditionDelegateContainer), false, (ushort)0)]
+		[FieldIndexAttribute((ushort)11)]
+		public PointerRef Eval
 		{
 			get
 			{
@@ -678,9 +678,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-28255449)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 88u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)12)]
+		[HashAttribute(-28255449)]
+		[EbxFieldMetaAttribute((ushort)16547, 88u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)12)]
 		public bool EvalOnResume
 		{
 			get
@@ -697,16 +697,16 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// No fields of its own; all of its data comes from BTNodeDataWithChildren.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "BTree")]
-	[global::GuidAttribute("9bd85206-b83e-5686-7150-f133a982a78f")]
-	[global::HashAttribute(1431519973)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "BTree")]
+	[GuidAttribute("9bd85206-b83e-5686-7150-f133a982a78f")]
+	[HashAttribute(1431519973)]
 	public class BTInvertNode : BTNodeDataWithChildren
 	{
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)104, "BTree")]
-	[global::GuidAttribute("cc3d770a-479e-acd6-d039-2faf219e7fa7")]
-	[global::HashAttribute(1568965711)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)104, "BTree")]
+	[GuidAttribute("cc3d770a-479e-acd6-d039-2faf219e7fa7")]
+	[HashAttribute(1568965711)]
 	public class BTMoveToNode : BTNodeData
 	{
 		protected float _MaxFollowTargetDistance;
@@ -715,9 +715,9 @@ namespace Sdk.Ebx
 
 		protected bool _FollowTarget;
 
-		[global::HashAttribute(176742627)]
-		[global::EbxFieldMetaAttribute((ushort)34, 64u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)9)]
+		[HashAttribute(176742627)]
+		[EbxFieldMetaAttribute((ushort)34, 64u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)9)]
 		public BTBlackboardVarBindingData Destination
 		{
 			get
@@ -734,9 +734,9 @@ namespace Sdk.Ebx
 		/// Raw floats with no range check in the setter; a negative or NaN value is stored as
 		/// given.
 		/// </summary>
-		[global::HashAttribute(487477529)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)12)]
+		[HashAttribute(487477529)]
+		[EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)12)]
 		public float MaxFollowTargetDistance
 		{
 			get
@@ -749,9 +749,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1944708179)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 116u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)10)]
+		[HashAttribute(1944708179)]
+		[EbxFieldMetaAttribute((ushort)16691, 116u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)10)]
 		public float MovementSpeed
 		{
 			get
@@ -764,9 +764,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1435991608)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 120u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)11)]
+		[HashAttribute(-1435991608)]
+		[EbxFieldMetaAttribute((ushort)16547, 120u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)11)]
 		public bool FollowTarget
 		{
 			get
@@ -786,9 +786,9 @@ namespace Sdk.Ebx
 	/// Each value record is 144 bytes wide, from offset 272 through 1136. The Var bindings are 48
 	/// bytes apart, from offset 24 to 216.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)1264, "BTree")]
-	[global::GuidAttribute("5f4e198f-461a-cf72-fe6f-34ee3c6a91a7")]
-	[global::HashAttribute(630795253)]
+	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)1264, "BTree")]
+	[GuidAttribute("5f4e198f-461a-cf72-fe6f-34ee3c6a91a7")]
+	[HashAttribute(630795253)]
 	public class BTNodeBindingsExampleClass : DataContainer
 	{
 		protected CString __id;
@@ -817,11 +817,11 @@ namespace Sdk.Ebx
 
 		protected BTBlackboardValueData _ValueFilter = new BTBlackboardValueData();
 
-		[global::IsTransientAttribute]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(-2)]
+		[IsTransientAttribute]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
 			get
@@ -834,9 +834,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(2088484484)]
-		[global::EbxFieldMetaAttribute((ushort)34, 24u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)0)]
+		[HashAttribute(2088484484)]
+		[EbxFieldMetaAttribute((ushort)34, 24u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)0)]
 		public BTBlackboardVarBindingData VarX
 		{
 			get
@@ -849,9 +849,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(403314315)]
-		[global::EbxFieldMetaAttribute((ushort)34, 72u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)5)]
+		[HashAttribute(403314315)]
+		[EbxFieldMetaAttribute((ushort)34, 72u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)5)]
 		public BTBlackboardVarBindingData VarInitData
 		{
 			get
@@ -864,9 +864,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1560043991)]
-		[global::EbxFieldMetaAttribute((ushort)34, 120u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)3)]
+		[HashAttribute(-1560043991)]
+		[EbxFieldMetaAttribute((ushort)34, 120u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)3)]
 		public BTBlackboardVarBindingData VarFilter
 		{
 			get
@@ -879,9 +879,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1799873566)]
-		[global::EbxFieldMetaAttribute((ushort)34, 168u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)2)]
+		[HashAttribute(1799873566)]
+		[EbxFieldMetaAttribute((ushort)34, 168u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)2)]
 		public BTBlackboardVarBindingData VarNormal
 		{
 			get
@@ -894,9 +894,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-215037501)]
-		[global::EbxFieldMetaAttribute((ushort)34, 216u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)4)]
+		[HashAttribute(-215037501)]
+		[EbxFieldMetaAttribute((ushort)34, 216u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)4)]
 		public BTBlackboardVarBindingData VarInitEnum
 		{
 			get
@@ -909,9 +909,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-644275584)]
-		[global::EbxFieldMetaAttribute((ushort)34, 272u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)6)]
+		[HashAttribute(-644275584)]
+		[EbxFieldMetaAttribute((ushort)34, 272u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)6)]
 		public BTBlackboardValueData ValueNormal
 		{
 			get
@@ -924,9 +924,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-100813378)]
-		[global::EbxFieldMetaAttribute((ushort)34, 416u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)10)]
+		[HashAttribute(-100813378)]
+		[EbxFieldMetaAttribute((ushort)34, 416u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)10)]
 		public BTBlackboardValueData ValueInitEnum
 		{
 			get
@@ -939,9 +939,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(615063197)]
-		[global::EbxFieldMetaAttribute((ushort)34, 560u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)1)]
+		[HashAttribute(615063197)]
+		[EbxFieldMetaAttribute((ushort)34, 560u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)1)]
 		public BTBlackboardValueData ValueFilterBasedOnVarX
 		{
 			get
@@ -954,9 +954,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1481659478)]
-		[global::EbxFieldMetaAttribute((ushort)34, 704u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)9)]
+		[HashAttribute(1481659478)]
+		[EbxFieldMetaAttribute((ushort)34, 704u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)9)]
 		public BTBlackboardValueData ValueOutput
 		{
 			get
@@ -969,9 +969,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1839470547)]
-		[global::EbxFieldMetaAttribute((ushort)34, 848u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)8)]
+		[HashAttribute(-1839470547)]
+		[EbxFieldMetaAttribute((ushort)34, 848u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)8)]
 		public BTBlackboardValueData ValueDefault
 		{
 			get
@@ -984,9 +984,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-45225849)]
-		[global::EbxFieldMetaAttribute((ushort)34, 992u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)11)]
+		[HashAttribute(-45225849)]
+		[EbxFieldMetaAttribute((ushort)34, 992u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)11)]
 		public BTBlackboardValueData ValueInitData
 		{
 			get
@@ -999,9 +999,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(705522762)]
-		[global::EbxFieldMetaAttribute((ushort)34, 1136u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)7)]
+		[HashAttribute(705522762)]
+		[EbxFieldMetaAttribute((ushort)34, 1136u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)7)]
 		public BTBlackboardValueData ValueFilter
 		{
 			get
@@ -1022,21 +1022,21 @@ namespace Sdk.Ebx
 			{
 				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					global::EbxClassMetaAttribute customAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+					EbxClassMetaAttribute customAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
 					if (customAttribute != null && customAttribute.Namespace != "")
 					{
-						return (global::Sdk.Ebx.CString)(customAttribute.Namespace + "." + GetType().Name);
+						return (CString)(customAttribute.Namespace + "." + GetType().Name);
 					}
 				}
-				return (global::Sdk.Ebx.CString)GetType().Name;
+				return (CString)GetType().Name;
 			}
 			return __id;
 		}
 	}
 
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "BTree")]
-	[global::GuidAttribute("11ea9b79-259e-b764-ccaf-40e7c893c690")]
-	[global::HashAttribute(-1974037554)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "BTree")]
+	[GuidAttribute("11ea9b79-259e-b764-ccaf-40e7c893c690")]
+	[HashAttribute(-1974037554)]
 	public class BTNodeEvaluationTraceData
 	{
 		/// <summary>
@@ -1048,9 +1048,9 @@ namespace Sdk.Ebx
 
 		protected int _NodeIndex;
 
-		[global::HashAttribute(1311829619)]
-		[global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)0)]
+		[HashAttribute(1311829619)]
+		[EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)0)]
 		public CString Name
 		{
 			get
@@ -1063,9 +1063,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(153859645)]
-		[global::EbxFieldMetaAttribute((ushort)115, 8u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)1)]
+		[HashAttribute(153859645)]
+		[EbxFieldMetaAttribute((ushort)115, 8u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)1)]
 		public CString EvalText
 		{
 			get
@@ -1078,9 +1078,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-520151233)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 16u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((ushort)2)]
+		[HashAttribute(-520151233)]
+		[EbxFieldMetaAttribute((ushort)16627, 16u, null, false, (ushort)0)]
+		[FieldIndexAttribute((ushort)2)]
 		public int NodeIndex
 		{
 			get

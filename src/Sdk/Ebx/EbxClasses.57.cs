@@ -319,9 +319,9 @@ namespace Sdk.Ebx
         /// Pointer fields carry their target asset type in EbxFieldMeta; the offsets 56, 64 and 72
         /// are 8 bytes apart.
         /// </summary>
-        protected Sdk.PointerRef _CrowdModel;
-        protected Sdk.PointerRef _ReactionPointerAsset;
-        protected Sdk.PointerRef _ProfilePointerAsset;
+        protected PointerRef _CrowdModel;
+        protected PointerRef _ReactionPointerAsset;
+        protected PointerRef _ProfilePointerAsset;
         /// <summary>
         /// SampleRate sits at offset 80, right after the three pointer fields, and the four uint
         /// fields follow at 84, 88, 92 and 96.
@@ -335,7 +335,7 @@ namespace Sdk.Ebx
         [Hash(-2099708820)]
         [EbxFieldMeta(49, 56, typeof(CrowdModelAsset), false, 0)]
         [FieldIndex(2)]
-        public Sdk.PointerRef CrowdModel
+        public PointerRef CrowdModel
         {
             get
             {
@@ -350,7 +350,7 @@ namespace Sdk.Ebx
         [Hash(-1683849097)]
         [EbxFieldMeta(49, 64, typeof(PointerAsset), false, 0)]
         [FieldIndex(3)]
-        public Sdk.PointerRef ReactionPointerAsset
+        public PointerRef ReactionPointerAsset
         {
             get
             {
@@ -365,7 +365,7 @@ namespace Sdk.Ebx
         [Hash(-1695534769)]
         [EbxFieldMeta(49, 72, typeof(AntAsset), false, 0)]
         [FieldIndex(4)]
-        public Sdk.PointerRef ProfilePointerAsset
+        public PointerRef ProfilePointerAsset
         {
             get
             {

@@ -296,12 +296,12 @@ namespace Sdk.Ebx
 		/// DatabaseData.
 		/// </summary>
 		[Hash(-691354209)][EbxFieldMeta(49, 32, typeof(DatabaseData), false, 0)][FieldIndex(1)]
-		public Sdk.PointerRef DefaultDb { get { return _DefaultDb; } set { _DefaultDb = value; } }
-		protected Sdk.PointerRef _DefaultDb;
+		public PointerRef DefaultDb { get { return _DefaultDb; } set { _DefaultDb = value; } }
+		protected PointerRef _DefaultDb;
 
 		[Hash(505512127)][EbxFieldMeta(49, 40, typeof(DatabaseData), false, 0)][FieldIndex(2)]
-		public Sdk.PointerRef ExtendedDb { get { return _ExtendedDb; } set { _ExtendedDb = value; } }
-		protected Sdk.PointerRef _ExtendedDb;
+		public PointerRef ExtendedDb { get { return _ExtendedDb; } set { _ExtendedDb = value; } }
+		protected PointerRef _ExtendedDb;
 	}
 	[EbxClassMeta(49, 8, 40, "TormetroDatabaseShared")]
 	[Guid("fc8a944f-3675-5dff-6246-513e1bdf574d")]
@@ -323,36 +323,36 @@ namespace Sdk.Ebx
 		/// order independently of that layout.
 		/// </summary>
 		[Hash(41690621)][EbxFieldMeta(49, 24, typeof(TeamPlayerLinksTable), false, 0)][FieldIndex(6)]
-		public Sdk.PointerRef TeamPlayerLinks { get { return _TeamPlayerLinks; } set { _TeamPlayerLinks = value; } }
-		protected Sdk.PointerRef _TeamPlayerLinks;
+		public PointerRef TeamPlayerLinks { get { return _TeamPlayerLinks; } set { _TeamPlayerLinks = value; } }
+		protected PointerRef _TeamPlayerLinks;
 
 		[Hash(-1667211387)][EbxFieldMeta(49, 32, typeof(DefaultMentalitiesTable), false, 0)][FieldIndex(0)]
-		public Sdk.PointerRef DefaultMentalities { get { return _DefaultMentalities; } set { _DefaultMentalities = value; } }
-		protected Sdk.PointerRef _DefaultMentalities;
+		public PointerRef DefaultMentalities { get { return _DefaultMentalities; } set { _DefaultMentalities = value; } }
+		protected PointerRef _DefaultMentalities;
 
 		[Hash(1446398701)][EbxFieldMeta(49, 40, typeof(StadiumsTable), false, 0)][FieldIndex(5)]
-		public Sdk.PointerRef Stadiums { get { return _Stadiums; } set { _Stadiums = value; } }
-		protected Sdk.PointerRef _Stadiums;
+		public PointerRef Stadiums { get { return _Stadiums; } set { _Stadiums = value; } }
+		protected PointerRef _Stadiums;
 
 		[Hash(-1099041706)][EbxFieldMeta(49, 48, typeof(LeagueTeamLinksTable), false, 0)][FieldIndex(3)]
-		public Sdk.PointerRef LeagueTeamLinks { get { return _LeagueTeamLinks; } set { _LeagueTeamLinks = value; } }
-		protected Sdk.PointerRef _LeagueTeamLinks;
+		public PointerRef LeagueTeamLinks { get { return _LeagueTeamLinks; } set { _LeagueTeamLinks = value; } }
+		protected PointerRef _LeagueTeamLinks;
 
 		[Hash(825058462)][EbxFieldMeta(49, 56, typeof(TeamsTable), false, 0)][FieldIndex(7)]
-		public Sdk.PointerRef Teams { get { return _Teams; } set { _Teams = value; } }
-		protected Sdk.PointerRef _Teams;
+		public PointerRef Teams { get { return _Teams; } set { _Teams = value; } }
+		protected PointerRef _Teams;
 
 		[Hash(1101708043)][EbxFieldMeta(49, 64, typeof(FormationsTable), false, 0)][FieldIndex(1)]
-		public Sdk.PointerRef Formations { get { return _Formations; } set { _Formations = value; } }
-		protected Sdk.PointerRef _Formations;
+		public PointerRef Formations { get { return _Formations; } set { _Formations = value; } }
+		protected PointerRef _Formations;
 
 		[Hash(1428673170)][EbxFieldMeta(49, 72, typeof(LeaguesTable), false, 0)][FieldIndex(2)]
-		public Sdk.PointerRef Leagues { get { return _Leagues; } set { _Leagues = value; } }
-		protected Sdk.PointerRef _Leagues;
+		public PointerRef Leagues { get { return _Leagues; } set { _Leagues = value; } }
+		protected PointerRef _Leagues;
 
 		[Hash(402030487)][EbxFieldMeta(49, 80, typeof(PlayersTable), false, 0)][FieldIndex(4)]
-		public Sdk.PointerRef Players { get { return _Players; } set { _Players = value; } }
-		protected Sdk.PointerRef _Players;
+		public PointerRef Players { get { return _Players; } set { _Players = value; } }
+		protected PointerRef _Players;
 	}
 	/// <summary>
 	/// Three bytes with alignment 1: Day at offset 0, Year at 1, Month at 2. Field order in storage
@@ -410,8 +410,8 @@ namespace Sdk.Ebx
 	public class DatabaseEntityData : EntityData
 	{
 		[Hash(-1615805990)][EbxFieldMeta(49, 32, typeof(DatabaseData), false, 0)][FieldIndex(3)]
-		public Sdk.PointerRef Db { get { return _Db; } set { _Db = value; } }
-		protected Sdk.PointerRef _Db;
+		public PointerRef Db { get { return _Db; } set { _Db = value; } }
+		protected PointerRef _Db;
 
 		/// <summary>
 		/// Path and file are separate strings, each 8 bytes, following the Db pointer at 32.
@@ -430,8 +430,8 @@ namespace Sdk.Ebx
 	public class DatabaseExtensionAsset : Asset
 	{
 		[Hash(-1406239439)][EbxFieldMeta(49, 32, typeof(DatabaseData), false, 0)][FieldIndex(1)]
-		public Sdk.PointerRef Extension { get { return _Extension; } set { _Extension = value; } }
-		protected Sdk.PointerRef _Extension;
+		public PointerRef Extension { get { return _Extension; } set { _Extension = value; } }
+		protected PointerRef _Extension;
 	}
 	[EbxClassMeta(49, 8, 24, "TormetroDatabase")]
 	[Guid("46bb72b2-2bb6-f447-8a59-aae86bd5ecf5")]

@@ -2,9 +2,9 @@ using System.Reflection;
 
 namespace Sdk.Ebx {
 
-    [global::EbxClassMetaAttribute(49, 8, 32, "Debris")]
-    [global::GuidAttribute("d3c0f7f1-ced8-d439-1127-02f39cd2617e")]
-    [global::HashAttribute(-651955149)]
+    [EbxClassMetaAttribute(49, 8, 32, "Debris")]
+    [GuidAttribute("d3c0f7f1-ced8-d439-1127-02f39cd2617e")]
+    [HashAttribute(-651955149)]
     public class DebrisSystemSettings : DataContainer {
         protected CString __id;
 
@@ -32,11 +32,11 @@ namespace Sdk.Ebx {
         /// fields that start at 0. Reading it goes through GetId, so it can return a derived name
         /// even when nothing was assigned. Writing it stores the value as given.
         /// </summary>
-        [global::FieldIndexAttribute(-2)]
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute(8310, 8, null, false, 0)]
+        [FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         public CString __Id {
             get {
                 return this.GetId();
@@ -49,57 +49,57 @@ namespace Sdk.Ebx {
         /// belongs to its property through the attribute, so moving declarations does not renumber
         /// anything.
         /// </summary>
-        [global::HashAttribute(-1600555767)]
-        [global::EbxFieldMetaAttribute(16691, 24, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1600555767)]
+        [EbxFieldMetaAttribute(16691, 24, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public float ClusterPrespawnBudget {
             get { return this._ClusterPrespawnBudget; }
             set { this._ClusterPrespawnBudget = value; }
         }
 
-        [global::HashAttribute(2051754986)]
-        [global::EbxFieldMetaAttribute(16691, 28, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(2051754986)]
+        [EbxFieldMetaAttribute(16691, 28, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public float MaxDebrisSpawnLinearVelocity {
             get { return this._MaxDebrisSpawnLinearVelocity; }
             set { this._MaxDebrisSpawnLinearVelocity = value; }
         }
 
-        [global::HashAttribute(-57787805)]
-        [global::EbxFieldMetaAttribute(16643, 32, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-57787805)]
+        [EbxFieldMetaAttribute(16643, 32, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public uint ClientMaxDebrisInstances {
             get { return this._ClientMaxDebrisInstances; }
             set { this._ClientMaxDebrisInstances = value; }
         }
 
-        [global::HashAttribute(-1908557328)]
-        [global::EbxFieldMetaAttribute(16643, 36, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1908557328)]
+        [EbxFieldMetaAttribute(16643, 36, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public uint DebrisPoolSize {
             get { return this._DebrisPoolSize; }
             set { this._DebrisPoolSize = value; }
         }
 
-        [global::HashAttribute(1801454726)]
-        [global::EbxFieldMetaAttribute(16547, 40, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1801454726)]
+        [EbxFieldMetaAttribute(16547, 40, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public bool Enable {
             get { return this._Enable; }
             set { this._Enable = value; }
         }
 
-        [global::HashAttribute(-58285975)]
-        [global::EbxFieldMetaAttribute(16547, 41, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-58285975)]
+        [EbxFieldMetaAttribute(16547, 41, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public bool DebrisForceFromImpacts {
             get { return this._DebrisForceFromImpacts; }
             set { this._DebrisForceFromImpacts = value; }
         }
 
-        [global::HashAttribute(1102014018)]
-        [global::EbxFieldMetaAttribute(16547, 42, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1102014018)]
+        [EbxFieldMetaAttribute(16547, 42, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public bool ChangeMotionTypeDebrisToDynamic {
             get { return this._ChangeMotionTypeDebrisToDynamic; }
             set { this._ChangeMotionTypeDebrisToDynamic = value; }
@@ -113,11 +113,11 @@ namespace Sdk.Ebx {
                 // Only when the global switch is on and the class carries a non-empty namespace is
                 // the result qualified. For example, DebrisSystemSettings with namespace "Debris"
                 // gives "Debris.DebrisSystemSettings".
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
                     // GetType() returns the runtime type, so a subclass reports its own name and
                     // its own class attribute, not this class's.
-                    var ebxClassMeta = this.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                    var ebxClassMeta = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // A missing attribute or an empty namespace falls back to the bare type name
                     // rather than producing a leading dot.
                     if (ebxClassMeta != null && ebxClassMeta.Namespace != "")
@@ -134,51 +134,51 @@ namespace Sdk.Ebx {
 
     }
 
-    [global::EbxClassMetaAttribute(49, 8, 16, "TORMETROGameModesShared")]
-    [global::GuidAttribute("bce766c7-98db-e572-316e-bb1988846a1f")]
-    [global::HashAttribute(-1065725458)]
+    [EbxClassMetaAttribute(49, 8, 16, "TORMETROGameModesShared")]
+    [GuidAttribute("bce766c7-98db-e572-316e-bb1988846a1f")]
+    [HashAttribute(-1065725458)]
     public class DebugActorCustomizationLoopEntityData : EntityData {
     }
 
-    [global::EbxClassMetaAttribute(49, 8, 16, "AudioClient")]
-    [global::GuidAttribute("af31637f-6717-6508-a2d5-f50207abee3e")]
-    [global::HashAttribute(1398102924)]
+    [EbxClassMetaAttribute(49, 8, 16, "AudioClient")]
+    [GuidAttribute("af31637f-6717-6508-a2d5-f50207abee3e")]
+    [HashAttribute(1398102924)]
     public class DebugAudioRendererSystem : AudioSystem {
     }
 
-    [global::EbxClassMetaAttribute(49, 4, 0, "TORMETROGameModes")]
-    [global::GuidAttribute("06a5e4a7-aa7b-671c-7424-047952ef2247")]
-    [global::HashAttribute(1505691606)]
+    [EbxClassMetaAttribute(49, 4, 0, "TORMETROGameModes")]
+    [GuidAttribute("06a5e4a7-aa7b-671c-7424-047952ef2247")]
+    [HashAttribute(1505691606)]
     public class DebugCareerModeBMAMessageEntity : Entity {
     }
 
-    [global::EbxClassMetaAttribute(49, 4, 0, "TORMETROGameModes")]
-    [global::GuidAttribute("7d856eef-462e-2f5e-bfaa-52d96c0d88a4")]
-    [global::HashAttribute(1768448708)]
+    [EbxClassMetaAttribute(49, 4, 0, "TORMETROGameModes")]
+    [GuidAttribute("7d856eef-462e-2f5e-bfaa-52d96c0d88a4")]
+    [HashAttribute(1768448708)]
     public class DebugCareerModeNewsMessageEntity : Entity {
     }
 
-    [global::EbxClassMetaAttribute(49, 4, 0, "TORMETROGameModes")]
-    [global::GuidAttribute("79921c6f-816e-05a5-d12e-4aff00fe66cd")]
-    [global::HashAttribute(1200440173)]
+    [EbxClassMetaAttribute(49, 4, 0, "TORMETROGameModes")]
+    [GuidAttribute("79921c6f-816e-05a5-d12e-4aff00fe66cd")]
+    [HashAttribute(1200440173)]
     public class DebugCareerModePressConfEntity : Entity {
     }
 
-    [global::EbxClassMetaAttribute(49, 4, 0, "TORMETROGameModes")]
-    [global::GuidAttribute("0c6bfee8-f26a-db96-6d48-064b508d8d6c")]
-    [global::HashAttribute(1954355155)]
+    [EbxClassMetaAttribute(49, 4, 0, "TORMETROGameModes")]
+    [GuidAttribute("0c6bfee8-f26a-db96-6d48-064b508d8d6c")]
+    [HashAttribute(1954355155)]
     public class DebugCareerModeSocialMediaMessageEntity : Entity {
     }
 
-    [global::EbxClassMetaAttribute(49, 4, 0, "TORMETROGameModes")]
-    [global::GuidAttribute("597bbb65-5dd8-4926-6297-89c38232adca")]
-    [global::HashAttribute(-759487428)]
+    [EbxClassMetaAttribute(49, 4, 0, "TORMETROGameModes")]
+    [GuidAttribute("597bbb65-5dd8-4926-6297-89c38232adca")]
+    [HashAttribute(-759487428)]
     public class DebugCareerModeTransfersMessageEntity : Entity {
     }
 
-    [global::EbxClassMetaAttribute(49, 8, 16, "TORMETROGameModesShared")]
-    [global::GuidAttribute("d3af7ea1-7f20-aacb-2e1f-0b3e13baa09e")]
-    [global::HashAttribute(1715582280)]
+    [EbxClassMetaAttribute(49, 8, 16, "TORMETROGameModesShared")]
+    [GuidAttribute("d3af7ea1-7f20-aacb-2e1f-0b3e13baa09e")]
+    [HashAttribute(1715582280)]
     public class DebugCinematicSceneData : DataContainer {
         protected CString __id;
 
@@ -197,11 +197,11 @@ namespace Sdk.Ebx {
         protected global::System.Collections.Generic.List<int> _OutfitIds = new global::System.Collections.Generic.List<int> {
         };
 
-        [global::FieldIndexAttribute(-2)]
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute(8310, 8, null, false, 0)]
+        [FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
         public CString __Id {
             get {
                 return this.GetId();
@@ -213,17 +213,17 @@ namespace Sdk.Ebx {
         /// PlayerIds and OutfitIds share the same meta arguments apart from the second, 24 and 32,
         /// which are 8 apart.
         /// </summary>
-        [global::HashAttribute(1453778461)]
-        [global::EbxFieldMetaAttribute(68, 24, null, true, 16627)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1453778461)]
+        [EbxFieldMetaAttribute(68, 24, null, true, 16627)]
+        [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<int> PlayerIds {
             get { return this._PlayerIds; }
             set { this._PlayerIds = value; }
         }
 
-        [global::HashAttribute(-2102105115)]
-        [global::EbxFieldMetaAttribute(68, 32, null, true, 16627)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-2102105115)]
+        [EbxFieldMetaAttribute(68, 32, null, true, 16627)]
+        [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<int> OutfitIds {
             get { return this._OutfitIds; }
             set { this._OutfitIds = value; }
@@ -235,9 +235,9 @@ namespace Sdk.Ebx {
             // is on and the namespace is non-empty.
             if (((string)(this.__id)) == "")
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    var ebxClassMeta = this.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                    var ebxClassMeta = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (ebxClassMeta != null && ebxClassMeta.Namespace != "")
                     {
                         return (CString)(ebxClassMeta.Namespace + "." + this.GetType().Name);
@@ -250,9 +250,9 @@ namespace Sdk.Ebx {
 
     }
 
-    [global::EbxClassMetaAttribute(49, 8, 24, "BroadcastingShared")]
-    [global::GuidAttribute("309464af-ead9-f213-86a7-5b784bfee9bc")]
-    [global::HashAttribute(815582473)]
+    [EbxClassMetaAttribute(49, 8, 24, "BroadcastingShared")]
+    [GuidAttribute("309464af-ead9-f213-86a7-5b784bfee9bc")]
+    [HashAttribute(815582473)]
     public class DebugCommsSettings : SystemSettings {
         /// <summary>
         /// Its only field starts at 32, after what SystemSettings occupies, and it has index 1
@@ -260,18 +260,18 @@ namespace Sdk.Ebx {
         /// </summary>
         protected bool _CommsSystemDebugSwitchEnabled;
 
-        [global::HashAttribute(350643187)]
-        [global::EbxFieldMetaAttribute(16547, 32, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(350643187)]
+        [EbxFieldMetaAttribute(16547, 32, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public bool CommsSystemDebugSwitchEnabled {
             get { return this._CommsSystemDebugSwitchEnabled; }
             set { this._CommsSystemDebugSwitchEnabled = value; }
         }
     }
 
-    [global::EbxClassMetaAttribute(49, 8, 16, "TormetroGPCommonShared")]
-    [global::GuidAttribute("5750d302-72c0-db8e-7c36-fe3c6e3804c9")]
-    [global::HashAttribute(1967197470)]
+    [EbxClassMetaAttribute(49, 8, 16, "TormetroGPCommonShared")]
+    [GuidAttribute("5750d302-72c0-db8e-7c36-fe3c6e3804c9")]
+    [HashAttribute(1967197470)]
     public class DebugCommsSystemSettings : DebugSettings {
         /// <summary>
         /// The two bools are at 24 and 25, directly after what DebugSettings occupies, and they
@@ -281,17 +281,17 @@ namespace Sdk.Ebx {
 
         protected bool _EnableDebugRender;
 
-        [global::HashAttribute(936369191)]
-        [global::EbxFieldMetaAttribute(16547, 24, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(936369191)]
+        [EbxFieldMetaAttribute(16547, 24, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public bool AlwaysEnableComms {
             get { return this._AlwaysEnableComms; }
             set { this._AlwaysEnableComms = value; }
         }
 
-        [global::HashAttribute(-1365202749)]
-        [global::EbxFieldMetaAttribute(16547, 25, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1365202749)]
+        [EbxFieldMetaAttribute(16547, 25, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public bool EnableDebugRender {
             get { return this._EnableDebugRender; }
             set { this._EnableDebugRender = value; }
@@ -303,9 +303,9 @@ namespace Sdk.Ebx {
     /// GetHashCode. Two overrides with the same Value and Enabled compare equal even when they are
     /// separate objects.
     /// </summary>
-    [global::EbxClassMetaAttribute(16418, 4, 8, "TormetroGPCommonShared")]
-    [global::GuidAttribute("a60be373-36f2-5035-1573-dc26a7aa96cf")]
-    [global::HashAttribute(-995894127)]
+    [EbxClassMetaAttribute(16418, 4, 8, "TormetroGPCommonShared")]
+    [GuidAttribute("a60be373-36f2-5035-1573-dc26a7aa96cf")]
+    [HashAttribute(-995894127)]
     public class DebugCompetitiveOverride {
         /// <summary>
         /// Value is a plain int with no range check. Any int is accepted and stored as given.
@@ -318,17 +318,17 @@ namespace Sdk.Ebx {
         /// Value is listed at index 1 and Enabled at index 0, the reverse of their declaration
         /// order.
         /// </summary>
-        [global::HashAttribute(883009459)]
-        [global::EbxFieldMetaAttribute(16627, 0, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(883009459)]
+        [EbxFieldMetaAttribute(16627, 0, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public int Value {
             get { return this._Value; }
             set { this._Value = value; }
         }
 
-        [global::HashAttribute(-1377775483)]
-        [global::EbxFieldMetaAttribute(16547, 4, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1377775483)]
+        [EbxFieldMetaAttribute(16547, 4, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public bool Enabled {
             get { return this._Enabled; }
             set { this._Enabled = value; }
@@ -365,9 +365,9 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute(49, 8, 152, "TormetroGPCommonShared")]
-    [global::GuidAttribute("93b0ebe2-44eb-c5c6-0dd0-647039aa3872")]
-    [global::HashAttribute(-1797617728)]
+    [EbxClassMetaAttribute(49, 8, 152, "TormetroGPCommonShared")]
+    [GuidAttribute("93b0ebe2-44eb-c5c6-0dd0-647039aa3872")]
+    [HashAttribute(-1797617728)]
     public class DebugCompetitiveModeConfig : DebugSettings {
         /// <summary>
         /// Each override field gets its own new instance. Because DebugCompetitiveOverride is a
@@ -430,9 +430,9 @@ namespace Sdk.Ebx {
         /// The property setters store the reference they are given. Assigning the same
         /// DebugCompetitiveOverride object to two properties links those two settings.
         /// </summary>
-        [global::HashAttribute(-191940853)]
-        [global::EbxFieldMetaAttribute(16418, 24, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-191940853)]
+        [EbxFieldMetaAttribute(16418, 24, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public DebugCompetitiveOverride AutoClearances {
             get { return this._AutoClearances; }
             set { this._AutoClearances = value; }
@@ -442,129 +442,129 @@ namespace Sdk.Ebx {
         /// The override properties step by 8 in the second meta argument, from 24 up to 152, while
         /// their field indices run in an unrelated order from 0 to 16.
         /// </summary>
-        [global::HashAttribute(-29035929)]
-        [global::EbxFieldMetaAttribute(16418, 32, null, false, 0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-29035929)]
+        [EbxFieldMetaAttribute(16418, 32, null, false, 0)]
+        [FieldIndexAttribute(12)]
         public DebugCompetitiveOverride CrossAssistance {
             get { return this._CrossAssistance; }
             set { this._CrossAssistance = value; }
         }
 
-        [global::HashAttribute(-744934862)]
-        [global::EbxFieldMetaAttribute(16418, 40, null, false, 0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-744934862)]
+        [EbxFieldMetaAttribute(16418, 40, null, false, 0)]
+        [FieldIndexAttribute(16)]
         public DebugCompetitiveOverride PassBlockAssistance {
             get { return this._PassBlockAssistance; }
             set { this._PassBlockAssistance = value; }
         }
 
-        [global::HashAttribute(818031705)]
-        [global::EbxFieldMetaAttribute(16418, 48, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(818031705)]
+        [EbxFieldMetaAttribute(16418, 48, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public DebugCompetitiveOverride ContextualAgileDribbling {
             get { return this._ContextualAgileDribbling; }
             set { this._ContextualAgileDribbling = value; }
         }
 
-        [global::HashAttribute(-985081379)]
-        [global::EbxFieldMetaAttribute(16418, 56, null, false, 0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-985081379)]
+        [EbxFieldMetaAttribute(16418, 56, null, false, 0)]
+        [FieldIndexAttribute(11)]
         public DebugCompetitiveOverride GroundPassAssistance {
             get { return this._GroundPassAssistance; }
             set { this._GroundPassAssistance = value; }
         }
 
-        [global::HashAttribute(-1876162554)]
-        [global::EbxFieldMetaAttribute(16418, 64, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1876162554)]
+        [EbxFieldMetaAttribute(16418, 64, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public DebugCompetitiveOverride AutoFlairPasses {
             get { return this._AutoFlairPasses; }
             set { this._AutoFlairPasses = value; }
         }
 
-        [global::HashAttribute(520554366)]
-        [global::EbxFieldMetaAttribute(16418, 72, null, false, 0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(520554366)]
+        [EbxFieldMetaAttribute(16418, 72, null, false, 0)]
+        [FieldIndexAttribute(9)]
         public DebugCompetitiveOverride ShotAssistance {
             get { return this._ShotAssistance; }
             set { this._ShotAssistance = value; }
         }
 
-        [global::HashAttribute(-1504559193)]
-        [global::EbxFieldMetaAttribute(16418, 80, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1504559193)]
+        [EbxFieldMetaAttribute(16418, 80, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public DebugCompetitiveOverride HeaderAssistance {
             get { return this._HeaderAssistance; }
             set { this._HeaderAssistance = value; }
         }
 
-        [global::HashAttribute(579953865)]
-        [global::EbxFieldMetaAttribute(16418, 88, null, false, 0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(579953865)]
+        [EbxFieldMetaAttribute(16418, 88, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public DebugCompetitiveOverride TackleAssistance {
             get { return this._TackleAssistance; }
             set { this._TackleAssistance = value; }
         }
 
-        [global::HashAttribute(-976001038)]
-        [global::EbxFieldMetaAttribute(16418, 96, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-976001038)]
+        [EbxFieldMetaAttribute(16418, 96, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public DebugCompetitiveOverride JockeyAssistance {
             get { return this._JockeyAssistance; }
             set { this._JockeyAssistance = value; }
         }
 
-        [global::HashAttribute(2083162198)]
-        [global::EbxFieldMetaAttribute(16418, 104, null, false, 0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(2083162198)]
+        [EbxFieldMetaAttribute(16418, 104, null, false, 0)]
+        [FieldIndexAttribute(15)]
         public DebugCompetitiveOverride FirstTimeShot {
             get { return this._FirstTimeShot; }
             set { this._FirstTimeShot = value; }
         }
 
-        [global::HashAttribute(-1409594845)]
-        [global::EbxFieldMetaAttribute(16418, 112, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1409594845)]
+        [EbxFieldMetaAttribute(16418, 112, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public DebugCompetitiveOverride ThroughPassAssistance {
             get { return this._ThroughPassAssistance; }
             set { this._ThroughPassAssistance = value; }
         }
 
-        [global::HashAttribute(-1154501014)]
-        [global::EbxFieldMetaAttribute(16418, 120, null, false, 0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-1154501014)]
+        [EbxFieldMetaAttribute(16418, 120, null, false, 0)]
+        [FieldIndexAttribute(14)]
         public DebugCompetitiveOverride ClearanceAssistance {
             get { return this._ClearanceAssistance; }
             set { this._ClearanceAssistance = value; }
         }
 
-        [global::HashAttribute(-297600705)]
-        [global::EbxFieldMetaAttribute(16418, 128, null, false, 0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-297600705)]
+        [EbxFieldMetaAttribute(16418, 128, null, false, 0)]
+        [FieldIndexAttribute(13)]
         public DebugCompetitiveOverride LobPassAssistance {
             get { return this._LobPassAssistance; }
             set { this._LobPassAssistance = value; }
         }
 
-        [global::HashAttribute(-987934188)]
-        [global::EbxFieldMetaAttribute(16418, 136, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-987934188)]
+        [EbxFieldMetaAttribute(16418, 136, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public DebugCompetitiveOverride AutoShot {
             get { return this._AutoShot; }
             set { this._AutoShot = value; }
         }
 
-        [global::HashAttribute(1699342314)]
-        [global::EbxFieldMetaAttribute(16418, 144, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1699342314)]
+        [EbxFieldMetaAttribute(16418, 144, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public DebugCompetitiveOverride LoftedThroughAssistance {
             get { return this._LoftedThroughAssistance; }
             set { this._LoftedThroughAssistance = value; }
         }
 
-        [global::HashAttribute(1281137645)]
-        [global::EbxFieldMetaAttribute(16418, 152, null, false, 0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(1281137645)]
+        [EbxFieldMetaAttribute(16418, 152, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public DebugCompetitiveOverride AutoOffsideTraps {
             get { return this._AutoOffsideTraps; }
             set { this._AutoOffsideTraps = value; }
@@ -573,30 +573,30 @@ namespace Sdk.Ebx {
         /// <summary>
         /// This bool follows the last override at 152 and has the highest field index, 17.
         /// </summary>
-        [global::HashAttribute(-1686184028)]
-        [global::EbxFieldMetaAttribute(16547, 160, null, false, 0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-1686184028)]
+        [EbxFieldMetaAttribute(16547, 160, null, false, 0)]
+        [FieldIndexAttribute(17)]
         public bool IsCompetitiveModeApplied {
             get { return this._IsCompetitiveModeApplied; }
             set { this._IsCompetitiveModeApplied = value; }
         }
     }
 
-    [global::EbxClassMetaAttribute(49, 4, 0, "WorldSim")]
-    [global::GuidAttribute("c03b90a0-1ed7-cc07-2eb2-304ec2f0403c")]
-    [global::HashAttribute(556735098)]
+    [EbxClassMetaAttribute(49, 4, 0, "WorldSim")]
+    [GuidAttribute("c03b90a0-1ed7-cc07-2eb2-304ec2f0403c")]
+    [HashAttribute(556735098)]
     public class DebugComponent : Component {
     }
 
-    [global::EbxClassMetaAttribute(49, 16, 128, "WorldSim")]
-    [global::GuidAttribute("bf5d32c7-6733-8d0d-6b73-7730b5a4b2d8")]
-    [global::HashAttribute(-284829678)]
+    [EbxClassMetaAttribute(49, 16, 128, "WorldSim")]
+    [GuidAttribute("bf5d32c7-6733-8d0d-6b73-7730b5a4b2d8")]
+    [HashAttribute(-284829678)]
     public class DebugComponentData : VisualEnvironmentComponentData {
         /// <summary>
         /// The texture is held as a PointerRef, and the meta names TextureBaseAsset as the expected
         /// target type. The setter itself does not check what is assigned.
         /// </summary>
-        protected global::Sdk.PointerRef _DebugTexture;
+        protected PointerRef _DebugTexture;
 
         /// <summary>
         /// The override flag byte sits between the texture reference at 128 and the bools at 137
@@ -608,48 +608,48 @@ namespace Sdk.Ebx {
 
         protected bool _Fullscreen;
 
-        [global::HashAttribute(1726764730)]
-        [global::EbxFieldMetaAttribute(49, 128, typeof(TextureBaseAsset), false, 0)]
-        [global::FieldIndexAttribute(9)]
-        public global::Sdk.PointerRef DebugTexture {
+        [HashAttribute(1726764730)]
+        [EbxFieldMetaAttribute(49, 128, typeof(TextureBaseAsset), false, 0)]
+        [FieldIndexAttribute(9)]
+        public PointerRef DebugTexture {
             get { return this._DebugTexture; }
             set { this._DebugTexture = value; }
         }
 
-        [global::HashAttribute(-479240043)]
-        [global::EbxFieldMetaAttribute(16579, 136, null, false, 0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-479240043)]
+        [EbxFieldMetaAttribute(16579, 136, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public byte FieldFlagOverride0 {
             get { return this._FieldFlagOverride0; }
             set { this._FieldFlagOverride0 = value; }
         }
 
-        [global::HashAttribute(1801454726)]
-        [global::EbxFieldMetaAttribute(16547, 137, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1801454726)]
+        [EbxFieldMetaAttribute(16547, 137, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public bool Enable {
             get { return this._Enable; }
             set { this._Enable = value; }
         }
 
-        [global::HashAttribute(-2120824966)]
-        [global::EbxFieldMetaAttribute(16547, 138, null, false, 0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-2120824966)]
+        [EbxFieldMetaAttribute(16547, 138, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public bool Fullscreen {
             get { return this._Fullscreen; }
             set { this._Fullscreen = value; }
         }
     }
 
-    [global::EbxClassMetaAttribute(34, 8, 8, "RenderBase")]
-    [global::GuidAttribute("dd650cbe-1bce-2fc1-6f59-1bb7975556cc")]
-    [global::HashAttribute(411810881)]
+    [EbxClassMetaAttribute(34, 8, 8, "RenderBase")]
+    [GuidAttribute("dd650cbe-1bce-2fc1-6f59-1bb7975556cc")]
+    [HashAttribute(411810881)]
     public class DebugComponentState {
         /// <summary>
         /// DebugComponentState carries the same texture and bool fields as DebugComponentData, plus
         /// a changed-flag byte. Its meta arguments start at 0 here rather than at 128.
         /// </summary>
-        protected global::Sdk.PointerRef _DebugTexture;
+        protected PointerRef _DebugTexture;
 
         protected byte _FieldFlagChanged0;
 
@@ -659,10 +659,10 @@ namespace Sdk.Ebx {
 
         protected bool _Fullscreen;
 
-        [global::HashAttribute(1726764730)]
-        [global::EbxFieldMetaAttribute(49, 0, typeof(TextureBaseAsset), false, 0)]
-        [global::FieldIndexAttribute(2)]
-        public global::Sdk.PointerRef DebugTexture {
+        [HashAttribute(1726764730)]
+        [EbxFieldMetaAttribute(49, 0, typeof(TextureBaseAsset), false, 0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef DebugTexture {
             get { return this._DebugTexture; }
             set { this._DebugTexture = value; }
         }
@@ -671,33 +671,33 @@ namespace Sdk.Ebx {
         /// FieldFlagChanged0 has index 4 and FieldFlagOverride0 has index 3, even though Changed
         /// comes first in the layout arguments (8 and 9).
         /// </summary>
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute(16579, 8, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute(16579, 8, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public byte FieldFlagChanged0 {
             get { return this._FieldFlagChanged0; }
             set { this._FieldFlagChanged0 = value; }
         }
 
-        [global::HashAttribute(-479240043)]
-        [global::EbxFieldMetaAttribute(16579, 9, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-479240043)]
+        [EbxFieldMetaAttribute(16579, 9, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public byte FieldFlagOverride0 {
             get { return this._FieldFlagOverride0; }
             set { this._FieldFlagOverride0 = value; }
         }
 
-        [global::HashAttribute(1801454726)]
-        [global::EbxFieldMetaAttribute(16547, 10, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1801454726)]
+        [EbxFieldMetaAttribute(16547, 10, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public bool Enable {
             get { return this._Enable; }
             set { this._Enable = value; }
         }
 
-        [global::HashAttribute(-2120824966)]
-        [global::EbxFieldMetaAttribute(16547, 11, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-2120824966)]
+        [EbxFieldMetaAttribute(16547, 11, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public bool Fullscreen {
             get { return this._Fullscreen; }
             set { this._Fullscreen = value; }
@@ -729,9 +729,9 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute(49, 8, 24, "Core")]
-    [global::GuidAttribute("295d0ffd-eb9e-8915-4677-a09aeed9571e")]
-    [global::HashAttribute(1830747857)]
+    [EbxClassMetaAttribute(49, 8, 24, "Core")]
+    [GuidAttribute("295d0ffd-eb9e-8915-4677-a09aeed9571e")]
+    [HashAttribute(1830747857)]
     public class DebugContextDataSettings : SystemSettings {
         /// <summary>
         /// These four reporting bools occupy 32 to 35 in declaration order. Their field indices are
@@ -749,33 +749,33 @@ namespace Sdk.Ebx {
         /// ReportPipelineBootSession is declared first but has index 4. Look up a field by its
         /// index attribute, not by its place in the class.
         /// </summary>
-        [global::HashAttribute(1712444055)]
-        [global::EbxFieldMetaAttribute(16547, 32, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1712444055)]
+        [EbxFieldMetaAttribute(16547, 32, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public bool ReportPipelineBootSession {
             get { return this._ReportPipelineBootSession; }
             set { this._ReportPipelineBootSession = value; }
         }
 
-        [global::HashAttribute(1782907881)]
-        [global::EbxFieldMetaAttribute(16547, 33, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1782907881)]
+        [EbxFieldMetaAttribute(16547, 33, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public bool ReportGameAsserts {
             get { return this._ReportGameAsserts; }
             set { this._ReportGameAsserts = value; }
         }
 
-        [global::HashAttribute(123415569)]
-        [global::EbxFieldMetaAttribute(16547, 34, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(123415569)]
+        [EbxFieldMetaAttribute(16547, 34, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public bool ReportGameBootSession {
             get { return this._ReportGameBootSession; }
             set { this._ReportGameBootSession = value; }
         }
 
-        [global::HashAttribute(878317487)]
-        [global::EbxFieldMetaAttribute(16547, 35, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(878317487)]
+        [EbxFieldMetaAttribute(16547, 35, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public bool ReportPipelineAsserts {
             get { return this._ReportPipelineAsserts; }
             set { this._ReportPipelineAsserts = value; }

@@ -1,46 +1,46 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute(49, 8, 16, "FootballAudioExtensionShared")]
-	[global::GuidAttribute("2ca2a4f9-1026-98dc-fe11-694cf62b1dca")]
-	[global::TypeInfoGuidAttribute("98dc1026-11fe-4c69-f62b-1dcafcde5821")]
-	[global::HashAttribute(-900330097)]
+	[EbxClassMetaAttribute(49, 8, 16, "FootballAudioExtensionShared")]
+	[GuidAttribute("2ca2a4f9-1026-98dc-fe11-694cf62b1dca")]
+	[TypeInfoGuidAttribute("98dc1026-11fe-4c69-f62b-1dcafcde5821")]
+	[HashAttribute(-900330097)]
 	public class FootballAudioLoaderEntityData : EntityData
 	{
 	}
 }
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute(49, 8, 16, "FootballAudioExtensionShared")]
-	[global::GuidAttribute("30a7b8a5-0737-3c14-a238-8ce9fa37be6d")]
-	[global::TypeInfoGuidAttribute("3c140737-38a2-e98c-fa37-be6d49ebd45b")]
-	[global::HashAttribute(1575874205)]
+	[EbxClassMetaAttribute(49, 8, 16, "FootballAudioExtensionShared")]
+	[GuidAttribute("30a7b8a5-0737-3c14-a238-8ce9fa37be6d")]
+	[TypeInfoGuidAttribute("3c140737-38a2-e98c-fa37-be6d49ebd45b")]
+	[HashAttribute(1575874205)]
 	public class FootballAudioPauseListenerData : EntityData
 	{
 	}
 }
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute(49, 8, 16, "FootballAudioExtensionShared")]
-	[global::GuidAttribute("bb272489-7f25-4ffe-3280-2068bd61db76")]
-	[global::TypeInfoGuidAttribute("4ffe7f25-8032-6820-bd61-db76bf033421")]
-	[global::HashAttribute(1303780705)]
+	[EbxClassMetaAttribute(49, 8, 16, "FootballAudioExtensionShared")]
+	[GuidAttribute("bb272489-7f25-4ffe-3280-2068bd61db76")]
+	[TypeInfoGuidAttribute("4ffe7f25-8032-6820-bd61-db76bf033421")]
+	[HashAttribute(1303780705)]
 	public class FootballAudioPlaybackEntityData : EntityData
 	{
 	}
 }
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute(34, 8, 8, "FootballAudioExtensionShared")]
-	[global::GuidAttribute("ecffee81-9105-73e0-d760-89e594e24660")]
-	[global::TypeInfoGuidAttribute("73e09105-60d7-e589-94e2-4660a4d116f0")]
-	[global::HashAttribute(742326307)]
+	[EbxClassMetaAttribute(34, 8, 8, "FootballAudioExtensionShared")]
+	[GuidAttribute("ecffee81-9105-73e0-d760-89e594e24660")]
+	[TypeInfoGuidAttribute("73e09105-60d7-e589-94e2-4660a4d116f0")]
+	[HashAttribute(742326307)]
 	public class FootballAudioUISoundEvent
 	{
-		protected global::CString _Name;
-		[global::HashAttribute(1835484523)]
-		[global::EbxFieldMetaAttribute(8307, 0, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
-		public global::CString Name
+		protected CString _Name;
+		[HashAttribute(1835484523)]
+		[EbxFieldMetaAttribute(8307, 0, null, false, 0)]
+		[FieldIndexAttribute(0)]
+		public CString Name
 		{
 			get
 			{
@@ -52,9 +52,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected int _UiSfxId;
-		[global::HashAttribute(-755377098)]
-		[global::EbxFieldMetaAttribute(24819, 8, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-755377098)]
+		[EbxFieldMetaAttribute(24819, 8, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public int UiSfxId
 		{
 			get
@@ -94,10 +94,10 @@ namespace Sdk.Ebx
 }
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute(49, 8, 24, "FootballAudioExtensionShared")]
-	[global::GuidAttribute("9d7e208c-a1e5-071f-e393-58af24983444")]
-	[global::TypeInfoGuidAttribute("071fa1e5-93e3-af58-2498-3444c4c71ac1")]
-	[global::HashAttribute(-994082419)]
+	[EbxClassMetaAttribute(49, 8, 24, "FootballAudioExtensionShared")]
+	[GuidAttribute("9d7e208c-a1e5-071f-e393-58af24983444")]
+	[TypeInfoGuidAttribute("071fa1e5-93e3-af58-2498-3444c4c71ac1")]
+	[HashAttribute(-994082419)]
 	public class FootballAudioUISoundStyle : DataContainer
 	{
 		/// <summary>
@@ -109,9 +109,9 @@ namespace Sdk.Ebx
 		/// Events are stored inline as FootballAudioUISoundEvent values. Styles below are stored as
 		/// PointerRefs to FootballAudioUISoundStyle objects.
 		/// </summary>
-		[global::HashAttribute(-1008653411)]
-		[global::EbxFieldMetaAttribute(68, 40, typeof(global::Sdk.Ebx.FootballAudioUISoundEvent), true, 34)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1008653411)]
+		[EbxFieldMetaAttribute(68, 40, typeof(global::Sdk.Ebx.FootballAudioUISoundEvent), true, 34)]
+		[FieldIndexAttribute(1)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.FootballAudioUISoundEvent> Events
 		{
 			get
@@ -123,11 +123,11 @@ namespace Sdk.Ebx
 				_Events = value;
 			}
 		}
-		protected global::CString _Name;
-		[global::HashAttribute(1835484523)]
-		[global::EbxFieldMetaAttribute(8307, 32, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
-		public global::CString Name
+		protected CString _Name;
+		[HashAttribute(1835484523)]
+		[EbxFieldMetaAttribute(8307, 32, null, false, 0)]
+		[FieldIndexAttribute(0)]
+		public CString Name
 		{
 			get
 			{
@@ -138,17 +138,17 @@ namespace Sdk.Ebx
 				_Name = value;
 			}
 		}
-		protected global::CString __id;
+		protected CString __id;
 		/// <summary>
 		/// Transient and grouped under Annotations: editors show this id, but it is not one of the
 		/// serialized fields. Its field index is negative so it sorts apart from real fields.
 		/// </summary>
-		[global::IsTransientAttribute]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute(8310, 8, null, false, 0)]
-		[global::FieldIndexAttribute(-2)]
-		public global::CString __Id
+		[IsTransientAttribute]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute(8310, 8, null, false, 0)]
+		[FieldIndexAttribute(-2)]
+		public CString __Id
 		{
 			// The getter returns the derived id, not the stored field. Reading back after setting
 			// an empty value therefore yields the name or type fallback.
@@ -165,11 +165,11 @@ namespace Sdk.Ebx
 		/// Parent points to another FootballAudioUISoundStyle of the same type. Its field index of
 		/// 2 places it after Events.
 		/// </summary>
-		protected global::Sdk.PointerRef _Parent;
-		[global::HashAttribute(726775463)]
-		[global::EbxFieldMetaAttribute(49, 24, typeof(global::Sdk.Ebx.FootballAudioUISoundStyle), false, 0)]
-		[global::FieldIndexAttribute(2)]
-		public global::Sdk.PointerRef Parent
+		protected PointerRef _Parent;
+		[HashAttribute(726775463)]
+		[EbxFieldMetaAttribute(49, 24, typeof(global::Sdk.Ebx.FootballAudioUISoundStyle), false, 0)]
+		[FieldIndexAttribute(2)]
+		public PointerRef Parent
 		{
 			get
 			{
@@ -186,7 +186,7 @@ namespace Sdk.Ebx
 		/// set. Example: with no id or name and the flag on, the result is
 		/// "FootballAudioExtensionShared.FootballAudioUISoundStyle".
 		/// </summary>
-		protected virtual global::CString GetId()
+		protected virtual CString GetId()
 		{
 			// An empty __id means nothing was set, so the code falls through to the name. A set id
 			// always wins, even over a later Name change.
@@ -200,37 +200,37 @@ namespace Sdk.Ebx
 				// returned as they are.
 				return _Name.Sanitize();
 			}
-			if (global::GlobalAttributes.DisplayModuleInClassId)
+			if (GlobalAttributes.DisplayModuleInClassId)
 			{
-				global::EbxClassMetaAttribute classMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>((global::System.Reflection.MemberInfo)GetType());
+				EbxClassMetaAttribute classMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((global::System.Reflection.MemberInfo)GetType());
 				// Without class metadata or with an empty namespace, the prefix is skipped and the
 				// bare type name below is used.
 				if (classMeta != null && (string)classMeta.Namespace != "")
 				{
-					return (global::CString)(classMeta.Namespace + "." + ((global::System.Type)GetType()).Name);
+					return (CString)(classMeta.Namespace + "." + ((global::System.Type)GetType()).Name);
 				}
 			}
-			return (global::CString)((global::System.Type)GetType()).Name;
+			return (CString)((global::System.Type)GetType()).Name;
 		}
 	}
 }
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute(49, 8, 24, "FootballAudioExtensionShared")]
-	[global::GuidAttribute("bf48e329-56e6-de35-493d-5d36450fb446")]
-	[global::TypeInfoGuidAttribute("de3556e6-3d49-365d-450f-b44617f36e83")]
-	[global::HashAttribute(-494590316)]
+	[EbxClassMetaAttribute(49, 8, 24, "FootballAudioExtensionShared")]
+	[GuidAttribute("bf48e329-56e6-de35-493d-5d36450fb446")]
+	[TypeInfoGuidAttribute("de3556e6-3d49-365d-450f-b44617f36e83")]
+	[HashAttribute(-494590316)]
 	public class FootballAudioUISoundStyleCollection : Asset
 	{
 		/// <summary>
 		/// Each entry is a reference to a style object, not a copy. Editing a referenced style
 		/// therefore affects every collection that points to it.
 		/// </summary>
-		protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Styles = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
-		[global::HashAttribute(884806024)]
-		[global::EbxFieldMetaAttribute(68, 40, typeof(global::Sdk.Ebx.FootballAudioUISoundStyle), true, 49)]
-		[global::FieldIndexAttribute(2)]
-		public global::System.Collections.Generic.List<global::Sdk.PointerRef> Styles
+		protected global::System.Collections.Generic.List<PointerRef> _Styles = new global::System.Collections.Generic.List<PointerRef>();
+		[HashAttribute(884806024)]
+		[EbxFieldMetaAttribute(68, 40, typeof(global::Sdk.Ebx.FootballAudioUISoundStyle), true, 49)]
+		[FieldIndexAttribute(2)]
+		public global::System.Collections.Generic.List<PointerRef> Styles
 		{
 			get
 			{
@@ -246,11 +246,11 @@ namespace Sdk.Ebx
 		/// comes after Styles here. Tools order fields by FieldIndexAttribute, not by declaration
 		/// order.
 		/// </summary>
-		protected global::Sdk.PointerRef _DefaultStyle;
-		[global::HashAttribute(1957789216)]
-		[global::EbxFieldMetaAttribute(49, 32, typeof(global::Sdk.Ebx.FootballAudioUISoundStyle), false, 0)]
-		[global::FieldIndexAttribute(1)]
-		public global::Sdk.PointerRef DefaultStyle
+		protected PointerRef _DefaultStyle;
+		[HashAttribute(1957789216)]
+		[EbxFieldMetaAttribute(49, 32, typeof(global::Sdk.Ebx.FootballAudioUISoundStyle), false, 0)]
+		[FieldIndexAttribute(1)]
+		public PointerRef DefaultStyle
 		{
 			get
 			{
@@ -265,20 +265,20 @@ namespace Sdk.Ebx
 }
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute(49, 8, 16, "FootballShared")]
-	[global::GuidAttribute("80806598-8a42-fd60-d1dd-c32d1636f3a3")]
-	[global::TypeInfoGuidAttribute("fd608a42-ddd1-2dc3-1636-f3a3bfb1f880")]
-	[global::HashAttribute(-1109037485)]
+	[EbxClassMetaAttribute(49, 8, 16, "FootballShared")]
+	[GuidAttribute("80806598-8a42-fd60-d1dd-c32d1636f3a3")]
+	[TypeInfoGuidAttribute("fd608a42-ddd1-2dc3-1636-f3a3bfb1f880")]
+	[HashAttribute(-1109037485)]
 	public class FootballAutoSaveEntityData : EntityData
 	{
 	}
 }
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute(49, 8, 24, "FootballMatchLifeShared")]
-	[global::GuidAttribute("f2cf884f-5f11-d292-79b1-faa275b535ba")]
-	[global::TypeInfoGuidAttribute("d2925f11-b179-a2fa-75b5-35ba9ee50d2f")]
-	[global::HashAttribute(2034917939)]
+	[EbxClassMetaAttribute(49, 8, 24, "FootballMatchLifeShared")]
+	[GuidAttribute("f2cf884f-5f11-d292-79b1-faa275b535ba")]
+	[TypeInfoGuidAttribute("d2925f11-b179-a2fa-75b5-35ba9ee50d2f")]
+	[HashAttribute(2034917939)]
 	public class FootballBallHubData : EntityData
 	{
 		/// <summary>
@@ -286,9 +286,9 @@ namespace Sdk.Ebx
 		/// an object.
 		/// </summary>
 		protected uint _BallCObjHandle;
-		[global::HashAttribute(346481073)]
-		[global::EbxFieldMetaAttribute(24835, 32, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(346481073)]
+		[EbxFieldMetaAttribute(24835, 32, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public uint BallCObjHandle
 		{
 			get
@@ -304,21 +304,21 @@ namespace Sdk.Ebx
 }
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute(49, 8, 32, "FootballBannerDecalShared")]
-	[global::GuidAttribute("33072814-52e7-6caa-8e34-0bbc053d3bec")]
-	[global::TypeInfoGuidAttribute("6caa52e7-348e-bc0b-053d-3becbb04dd28")]
-	[global::HashAttribute(-1047363305)]
+	[EbxClassMetaAttribute(49, 8, 32, "FootballBannerDecalShared")]
+	[GuidAttribute("33072814-52e7-6caa-8e34-0bbc053d3bec")]
+	[TypeInfoGuidAttribute("6caa52e7-348e-bc0b-053d-3becbb04dd28")]
+	[HashAttribute(-1047363305)]
 	public class FootballBannerDecalManagerData : EntityData
 	{
 		/// <summary>
 		/// Both blueprint references are typed as ObjectBlueprint in their metadata. Tools may
 		/// reject other targets.
 		/// </summary>
-		protected global::Sdk.PointerRef _BannerDecalQuadBlueprint;
-		[global::HashAttribute(-1547838053)]
-		[global::EbxFieldMetaAttribute(49, 40, typeof(ObjectBlueprint), false, 0)]
-		[global::FieldIndexAttribute(1)]
-		public global::Sdk.PointerRef BannerDecalQuadBlueprint
+		protected PointerRef _BannerDecalQuadBlueprint;
+		[HashAttribute(-1547838053)]
+		[EbxFieldMetaAttribute(49, 40, typeof(ObjectBlueprint), false, 0)]
+		[FieldIndexAttribute(1)]
+		public PointerRef BannerDecalQuadBlueprint
 		{
 			get
 			{
@@ -329,11 +329,11 @@ namespace Sdk.Ebx
 				_BannerDecalQuadBlueprint = value;
 			}
 		}
-		protected global::Sdk.PointerRef _BannerDecalArrowBlueprint;
-		[global::HashAttribute(1972770760)]
-		[global::EbxFieldMetaAttribute(49, 48, typeof(ObjectBlueprint), false, 0)]
-		[global::FieldIndexAttribute(2)]
-		public global::Sdk.PointerRef BannerDecalArrowBlueprint
+		protected PointerRef _BannerDecalArrowBlueprint;
+		[HashAttribute(1972770760)]
+		[EbxFieldMetaAttribute(49, 48, typeof(ObjectBlueprint), false, 0)]
+		[FieldIndexAttribute(2)]
+		public PointerRef BannerDecalArrowBlueprint
 		{
 			get
 			{
@@ -345,9 +345,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.BannerDecalStateTexture> _StaticTextureMap = new global::System.Collections.Generic.List<global::Sdk.Ebx.BannerDecalStateTexture>();
-		[global::HashAttribute(-1839262688)]
-		[global::EbxFieldMetaAttribute(68, 32, typeof(global::Sdk.Ebx.BannerDecalStateTexture), true, 34)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1839262688)]
+		[EbxFieldMetaAttribute(68, 32, typeof(global::Sdk.Ebx.BannerDecalStateTexture), true, 34)]
+		[FieldIndexAttribute(3)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.BannerDecalStateTexture> StaticTextureMap
 		{
 			get
@@ -363,16 +363,16 @@ namespace Sdk.Ebx
 }
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute(49, 8, 24, "FootballBannerDecalShared")]
-	[global::GuidAttribute("aa2ae8aa-6ba8-4397-9c55-2b3d15d52675")]
-	[global::TypeInfoGuidAttribute("43976ba8-559c-3d2b-15d5-2675b8509e9c")]
-	[global::HashAttribute(-1946311393)]
+	[EbxClassMetaAttribute(49, 8, 24, "FootballBannerDecalShared")]
+	[GuidAttribute("aa2ae8aa-6ba8-4397-9c55-2b3d15d52675")]
+	[TypeInfoGuidAttribute("43976ba8-559c-3d2b-15d5-2675b8509e9c")]
+	[HashAttribute(-1946311393)]
 	public class FootballBannerDecalModelManagerData : EntityData
 	{
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.BannerDecalModelMeshGroup> _MeshGroups = new global::System.Collections.Generic.List<global::Sdk.Ebx.BannerDecalModelMeshGroup>();
-		[global::HashAttribute(-1968962951)]
-		[global::EbxFieldMetaAttribute(68, 40, typeof(global::Sdk.Ebx.BannerDecalModelMeshGroup), true, 34)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1968962951)]
+		[EbxFieldMetaAttribute(68, 40, typeof(global::Sdk.Ebx.BannerDecalModelMeshGroup), true, 34)]
+		[FieldIndexAttribute(2)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.BannerDecalModelMeshGroup> MeshGroups
 		{
 			get
@@ -389,11 +389,11 @@ namespace Sdk.Ebx
 		/// a different layout offset (32 here, 48 there). Offsets are per class and must not be
 		/// copied between them.
 		/// </summary>
-		protected global::Sdk.PointerRef _BannerDecalArrowBlueprint;
-		[global::HashAttribute(1972770760)]
-		[global::EbxFieldMetaAttribute(49, 32, typeof(ObjectBlueprint), false, 0)]
-		[global::FieldIndexAttribute(1)]
-		public global::Sdk.PointerRef BannerDecalArrowBlueprint
+		protected PointerRef _BannerDecalArrowBlueprint;
+		[HashAttribute(1972770760)]
+		[EbxFieldMetaAttribute(49, 32, typeof(ObjectBlueprint), false, 0)]
+		[FieldIndexAttribute(1)]
+		public PointerRef BannerDecalArrowBlueprint
 		{
 			get
 			{

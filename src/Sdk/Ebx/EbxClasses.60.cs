@@ -694,7 +694,7 @@ namespace Sdk.Ebx
     public class DebugKeyframe : TimelineKeyframeData
     {
         protected Single _Time ;
-        protected Sdk.PointerRef _DebugAction ;
+        protected PointerRef _DebugAction ;
         
         /// <summary>
         /// Type code 49 here matches the class-level code used for object records. The attached
@@ -704,7 +704,7 @@ namespace Sdk.Ebx
         [HashAttribute(1592619425)]
         [EbxFieldMeta((ushort)49 , 24U, typeof(DebugTrackAction), false, (ushort)0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef DebugAction {
+        public PointerRef DebugAction {
             get => _DebugAction;
             set => _DebugAction = value;
         }

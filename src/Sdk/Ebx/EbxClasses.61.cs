@@ -71,11 +71,11 @@ public class DestructionProcessCullingSettingDatabase : Asset {
   /// DestructionProcessCullingSettingDatabaseItem as the element type the editor expects behind
   /// each reference.
   /// </summary>
-  protected List<Sdk.PointerRef> _CullingSettings = new List<Sdk.PointerRef>();
+  protected List<PointerRef> _CullingSettings = new List<PointerRef>();
   [Hash(1159369895)]
   [FieldIndex(1)]
   [EbxFieldMeta(68, (uint)32, typeof(DestructionProcessCullingSettingDatabaseItem), true, (ushort)49)]
-  public List<Sdk.PointerRef> CullingSettings { get { return _CullingSettings;} set { _CullingSettings = value; } }
+  public List<PointerRef> CullingSettings { get { return _CullingSettings;} set { _CullingSettings = value; } }
 }
 /// <summary>
 /// Carries two references, ProcessType at offset 24 and Settings at 32, typed by the metadata as
@@ -86,8 +86,8 @@ public class DestructionProcessCullingSettingDatabase : Asset {
 [EbxClassMeta(49, (byte)8, (ushort)16, "Destruction")]
 public class DestructionProcessCullingSettingDatabaseItem : DataContainer {
   protected CString __id;
-  protected Sdk.PointerRef _ProcessType;
-  protected Sdk.PointerRef _Settings;
+  protected PointerRef _ProcessType;
+  protected PointerRef _Settings;
   /// <summary>
   /// Transient and shown only under Annotations: the getter never returns an empty id, because an
   /// empty backing value is replaced by a name derived from the type.
@@ -101,11 +101,11 @@ public class DestructionProcessCullingSettingDatabaseItem : DataContainer {
   [Hash(697703819)]
   [FieldIndex(0)]
   [EbxFieldMeta(49, (uint)24, typeof(ClassInfoAsset), false, (ushort)0)]
-  public Sdk.PointerRef ProcessType { get { return _ProcessType;} set { _ProcessType = value; } }
+  public PointerRef ProcessType { get { return _ProcessType;} set { _ProcessType = value; } }
   [Hash(1006203450)]
   [FieldIndex(1)]
   [EbxFieldMeta(49, (uint)32, typeof(ProcessCullingSettings), false, (ushort)0)]
-  public Sdk.PointerRef Settings { get { return _Settings;} set { _Settings = value; } }
+  public PointerRef Settings { get { return _Settings;} set { _Settings = value; } }
   /// <summary>
   /// An explicitly set id wins; only an empty id falls back to the class name. With
   /// DisplayModuleInClassId on and a non-empty namespace the fallback is qualified, e.g.
@@ -302,11 +302,11 @@ public class DestructionSpawnedEntityParams {
 [Hash(-185310595)]
 [EbxClassMeta(49, (byte)8, (ushort)24, "Entity")]
 public class OwnsEntityData : GameObjectData {
-  protected Sdk.PointerRef _EntityData;
+  protected PointerRef _EntityData;
   [Hash(330379843)]
   [FieldIndex(1)]
   [EbxFieldMeta(49, (uint)32, typeof(EntityData), false, (ushort)0)]
-  public Sdk.PointerRef EntityData { get { return _EntityData;} set { _EntityData = value; } }
+  public PointerRef EntityData { get { return _EntityData;} set { _EntityData = value; } }
 }
 /// <summary>
 /// Adds four one-byte flags at offsets 40 to 43, after the inherited EntityData reference at 32,

@@ -35,7 +35,7 @@ namespace Sdk.Ebx
         [HashAttribute(1107840107)]
         [EbxFieldMetaAttribute(49, 288, typeof(PlayerInputAction), false, 0)]
         [FieldIndexAttribute(0)]
-        public Sdk.PointerRef MoveFocusAction
+        public PointerRef MoveFocusAction
         {
             get { return _MoveFocusAction; }
             set { _MoveFocusAction = value; }
@@ -119,7 +119,7 @@ namespace Sdk.Ebx
         [HashAttribute(-2119159857)]
         [EbxFieldMetaAttribute(49, 360, typeof(PlayerInputAction), false, 0)]
         [FieldIndexAttribute(12)]
-        public Sdk.PointerRef MoveNextAction
+        public PointerRef MoveNextAction
         {
             get { return _MoveNextAction; }
             set { _MoveNextAction = value; }
@@ -128,7 +128,7 @@ namespace Sdk.Ebx
         [HashAttribute(946571783)]
         [EbxFieldMetaAttribute(49, 368, typeof(PlayerInputAction), false, 0)]
         [FieldIndexAttribute(14)]
-        public Sdk.PointerRef MoveAnalogAction
+        public PointerRef MoveAnalogAction
         {
             get { return _MoveAnalogAction; }
             set { _MoveAnalogAction = value; }
@@ -137,7 +137,7 @@ namespace Sdk.Ebx
         [HashAttribute(-982555403)]
         [EbxFieldMetaAttribute(49, 376, typeof(PlayerInputAction), false, 0)]
         [FieldIndexAttribute(13)]
-        public Sdk.PointerRef MovePreviousAction
+        public PointerRef MovePreviousAction
         {
             get { return _MovePreviousAction; }
             set { _MovePreviousAction = value; }
@@ -200,7 +200,7 @@ namespace Sdk.Ebx
         /// </summary>
         protected FocusGroup_GroupData _FocusData_Group = new FocusGroup_GroupData();
         protected FocusGroup_MultiData _FocusData_Multi = new FocusGroup_MultiData();
-        protected Sdk.PointerRef _MoveFocusAction;
+        protected PointerRef _MoveFocusAction;
         protected EcsEntityHandle _FocusedEntity = new EcsEntityHandle();
         protected FocusGroup_GroupAssignment _GroupAssignment = new FocusGroup_GroupAssignment();
         protected int _FocusedIndex;
@@ -208,9 +208,9 @@ namespace Sdk.Ebx
         protected EcsFocusGroupConsumeInputBehavior _ConsumeInputBehavior;
         protected FocusPlayerMode _FocusMode;
         protected int _DefaultFocusIndex;
-        protected Sdk.PointerRef _MoveNextAction;
-        protected Sdk.PointerRef _MoveAnalogAction;
-        protected Sdk.PointerRef _MovePreviousAction;
+        protected PointerRef _MoveNextAction;
+        protected PointerRef _MoveAnalogAction;
+        protected PointerRef _MovePreviousAction;
         protected Vec2 _NextDirection = new Vec2();
         protected Vec2 _PreviousDirection = new Vec2();
         protected float _AnalogThreshold;

@@ -69,7 +69,7 @@ namespace Sdk.Ebx
 		/// The PointerRef fields in this file all carry metadata type code 0x0031, and their
 		/// EbxFieldMeta names the asset type the reference is expected to hold.
 		/// </summary>
-		protected Sdk.PointerRef _Texture;
+		protected PointerRef _Texture;
 		protected RectangularLightShape _Shape;
 		protected float _Width;
 		protected LightEmissiveShapeTexturedBlendMode _EmissiveShapeTexturedBlendMode;
@@ -324,7 +324,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-1942493112)]
 		[EbxFieldMetaAttribute(0x0031, 224, typeof(AtlasTextureBaseAsset), false, 0x0000)]
 		[FieldIndexAttribute(7)]
-		public Sdk.PointerRef Texture { get { return _Texture; } set { _Texture = value; } }
+		public PointerRef Texture { get { return _Texture; } set { _Texture = value; } }
 
 		/// <summary>
 		/// Shape has field index 0, so it comes first in field order even though its offset is near
@@ -431,7 +431,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// No initializer is given here, unlike ExtendableStoragePrototype above.
 		/// </summary>
-		protected Sdk.PointerRef _ReferenceObjectData;
+		protected PointerRef _ReferenceObjectData;
 		protected bool _HasExtractedRod;
 
 		// Properties
@@ -447,7 +447,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-1157896179)]
 		[EbxFieldMetaAttribute(0x0031, 48, typeof(SpatialReferenceObjectData), false, 0x0000)]
 		[FieldIndexAttribute(0)]
-		public Sdk.PointerRef ReferenceObjectData { get { return _ReferenceObjectData; } set { _ReferenceObjectData = value; } }
+		public PointerRef ReferenceObjectData { get { return _ReferenceObjectData; } set { _ReferenceObjectData = value; } }
 
 		[HashAttribute(712204409)]
 		[EbxFieldMetaAttribute(0x40A3, 56, null, false, 0x0000)]
@@ -618,14 +618,14 @@ namespace Sdk.Ebx
 	public class EcsRenderMaterialComponent : EcsComponent
 	{
 		// Fields
-		protected Sdk.PointerRef _RuntimeAsset;
+		protected PointerRef _RuntimeAsset;
 		protected uint _ActiveMaterialSet;
 
 		// Properties
 		[HashAttribute(-11931102)]
 		[EbxFieldMetaAttribute(0x0031, 24, typeof(EcsRenderMaterialComponentAsset), false, 0x0000)]
 		[FieldIndexAttribute(0)]
-		public Sdk.PointerRef RuntimeAsset { get { return _RuntimeAsset; } set { _RuntimeAsset = value; } }
+		public PointerRef RuntimeAsset { get { return _RuntimeAsset; } set { _RuntimeAsset = value; } }
 
 		/// <summary>
 		/// The uint sits at offset 32, directly after the 8-byte reference at 24.

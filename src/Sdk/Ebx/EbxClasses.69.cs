@@ -3,18 +3,18 @@ namespace Sdk.Ebx {
 	/// Corner record of a vector shape. Attribute data is read by the serializer, so the class and
 	/// field metadata must stay as they are to keep saved data loading.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "RimeElements")]
-	[global::GuidAttribute("8c6df80f-6018-0df0-66b5-60f350634ffc")]
-	[global::HashAttribute(-830829080)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "RimeElements")]
+	[GuidAttribute("8c6df80f-6018-0df0-66b5-60f350634ffc")]
+	[HashAttribute(-830829080)]
 	public class EcsRimeVectorShapeCornerData {
 		/// <summary>
 		/// The second argument of each EbxFieldMetaAttribute is a byte offset: Color 0, Offset 16,
 		/// Anchor 24, SubdivideSegments 32, Curvature 36, CornerType 40. Declaration order follows
 		/// these offsets, not FieldIndexAttribute.
 		/// </summary>
-		[global::HashAttribute(-274670312)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-274670312)]
+		[EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public Vec4 Color {
 			get {
 				return this._Color;
@@ -29,9 +29,9 @@ namespace Sdk.Ebx {
 		/// offset. Renumbering the index to match the source order would change the serialized
 		/// index.
 		/// </summary>
-		[global::HashAttribute(-1081845765)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 16u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1081845765)]
+		[EbxFieldMetaAttribute((ushort)16418, 16u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public Vec2 Offset {
 			get {
 				return this._Offset;
@@ -41,9 +41,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1507680730)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 24u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1507680730)]
+		[EbxFieldMetaAttribute((ushort)16418, 24u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public Vec2 Anchor {
 			get {
 				return this._Anchor;
@@ -53,9 +53,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1384482445)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 32u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-1384482445)]
+		[EbxFieldMetaAttribute((ushort)16627, 32u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public int SubdivideSegments {
 			get {
 				return this._SubdivideSegments;
@@ -65,9 +65,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1955392508)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 36u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1955392508)]
+		[EbxFieldMetaAttribute((ushort)16691, 36u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public float Curvature {
 			get {
 				return this._Curvature;
@@ -77,9 +77,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(280040152)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 40u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(280040152)]
+		[EbxFieldMetaAttribute((ushort)16517, 40u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public RimeVectorPathCornerType CornerType {
 			get {
 				return this._CornerType;
@@ -133,18 +133,18 @@ namespace Sdk.Ebx {
 	/// Dynamic settings of a vector shape: shape reference, flags, alignment, resize mode and glow.
 	/// Field offsets run from 0 to 32.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "RimeElements")]
-	[global::GuidAttribute("6771378a-712d-5edc-f4a0-9e193fc83ead")]
-	[global::HashAttribute(-1810114031)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "RimeElements")]
+	[GuidAttribute("6771378a-712d-5edc-f4a0-9e193fc83ead")]
+	[HashAttribute(-1810114031)]
 	public class EcsRimeVectorShapeDataDynamic {
 		/// <summary>
 		/// The attribute's typeof(RimeVectorShapeAsset) names the type expected behind this
 		/// reference. The reference itself is stored untyped as PointerRef.
 		/// </summary>
-		[global::HashAttribute(370432442)]
-		[global::EbxFieldMetaAttribute((ushort)49, 0u, typeof(RimeVectorShapeAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
-		public Sdk.PointerRef Shape {
+		[HashAttribute(370432442)]
+		[EbxFieldMetaAttribute((ushort)49, 0u, typeof(RimeVectorShapeAsset), false, (ushort)0)]
+		[FieldIndexAttribute(0)]
+		public PointerRef Shape {
 			get {
 				return this._Shape;
 			}
@@ -153,9 +153,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-815603312)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 8u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-815603312)]
+		[EbxFieldMetaAttribute((ushort)16643, 8u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public uint Flags {
 			get {
 				return this._Flags;
@@ -165,9 +165,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-551554972)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 12u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-551554972)]
+		[EbxFieldMetaAttribute((ushort)16691, 12u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public float ExtraGeometry {
 			get {
 				return this._ExtraGeometry;
@@ -177,9 +177,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(249839168)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 16u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(249839168)]
+		[EbxFieldMetaAttribute((ushort)16517, 16u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public RimeVerticalContentAlignment VerticalAlignment {
 			get {
 				return this._VerticalAlignment;
@@ -189,9 +189,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1199632093)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 20u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1199632093)]
+		[EbxFieldMetaAttribute((ushort)16517, 20u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public RimeVectorShapeResizeMode ResizeMode {
 			get {
 				return this._ResizeMode;
@@ -201,9 +201,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1119117241)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 24u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1119117241)]
+		[EbxFieldMetaAttribute((ushort)16517, 24u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public RimeHorizontalContentAlignment HorizontalAlignment {
 			get {
 				return this._HorizontalAlignment;
@@ -213,9 +213,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1261997673)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 28u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-1261997673)]
+		[EbxFieldMetaAttribute((ushort)16691, 28u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public float GlowSize {
 			get {
 				return this._GlowSize;
@@ -230,9 +230,9 @@ namespace Sdk.Ebx {
 		/// records. Equal names carry equal hashes in this file, as FieldOfView, UpdateOrder,
 		/// Enabled and RenderPass also show.
 		/// </summary>
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute((ushort)16579, 32u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute((ushort)16579, 32u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public byte FieldFlagChanged0 {
 			get {
 				return this._FieldFlagChanged0;
@@ -269,7 +269,7 @@ namespace Sdk.Ebx {
 			return (((((((unchecked(-2128831035 * 16777619) ^ this.Shape.GetHashCode()) * 16777619 ^ this.Flags.GetHashCode()) * 16777619 ^ this.ExtraGeometry.GetHashCode()) * 16777619 ^ this.VerticalAlignment.GetHashCode()) * 16777619 ^ this.ResizeMode.GetHashCode()) * 16777619 ^ this.HorizontalAlignment.GetHashCode()) * 16777619 ^ this.GlowSize.GetHashCode()) * 16777619 ^ this.FieldFlagChanged0.GetHashCode();
 		}
 
-		protected Sdk.PointerRef _Shape;
+		protected PointerRef _Shape;
 		protected uint _Flags;
 		protected float _ExtraGeometry;
 		protected RimeVerticalContentAlignment _VerticalAlignment;
@@ -284,17 +284,17 @@ namespace Sdk.Ebx {
 	/// lays out. No Equals or GetHashCode override is declared here, so equality comes from the
 	/// base chain.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "RimeShared")]
-	[global::GuidAttribute("f1c6a7b9-184d-7009-a56b-431024ff0e84")]
-	[global::HashAttribute(-747773136)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "RimeShared")]
+	[GuidAttribute("f1c6a7b9-184d-7009-a56b-431024ff0e84")]
+	[HashAttribute(-747773136)]
 	public class EcsRimeViewportScreenComponent : global::Sdk.Ebx.EcsComponent {
 		/// <summary>
 		/// Offsets 24 to 56 step by 4 even for bool fields, so each bool takes a 4-byte slot in
 		/// this layout.
 		/// </summary>
-		[global::HashAttribute(-596613797)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 24u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-596613797)]
+		[EbxFieldMetaAttribute((ushort)16517, 24u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public RimeScreenRenderingPass RenderPass {
 			get {
 				return this._RenderPass;
@@ -308,9 +308,9 @@ namespace Sdk.Ebx {
 		/// FieldOfView carries hash -1083073861 here and in both static records. Renaming it in one
 		/// place alone would break that match.
 		/// </summary>
-		[global::HashAttribute(-1083073861)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 28u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-1083073861)]
+		[EbxFieldMetaAttribute((ushort)16691, 28u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public float FieldOfView {
 			get {
 				return this._FieldOfView;
@@ -325,9 +325,9 @@ namespace Sdk.Ebx {
 		/// distinct hashes and indexes. Swapping their declarations does not swap their serialized
 		/// identity.
 		/// </summary>
-		[global::HashAttribute(-2038469858)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 32u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-2038469858)]
+		[EbxFieldMetaAttribute((ushort)16517, 32u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public RimeDisplayProjectionMode ShrinkProjection {
 			get {
 				return this._ShrinkProjection;
@@ -337,9 +337,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1423843590)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 36u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1423843590)]
+		[EbxFieldMetaAttribute((ushort)16517, 36u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public RimeDisplayProjectionMode GrowProjection {
 			get {
 				return this._GrowProjection;
@@ -349,9 +349,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1866712609)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 40u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1866712609)]
+		[EbxFieldMetaAttribute((ushort)16517, 40u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public RimeAxisOptions ExpansionAxis {
 			get {
 				return this._ExpansionAxis;
@@ -361,9 +361,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-2015367604)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 44u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-2015367604)]
+		[EbxFieldMetaAttribute((ushort)16547, 44u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public bool ApplySafeZones {
 			get {
 				return this._ApplySafeZones;
@@ -373,9 +373,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1377775483)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 48u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-1377775483)]
+		[EbxFieldMetaAttribute((ushort)16547, 48u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public bool Enabled {
 			get {
 				return this._Enabled;
@@ -389,9 +389,9 @@ namespace Sdk.Ebx {
 		/// UpdateOrder is declared at offset 52 with FieldIndex 8, the highest index in this class,
 		/// though not the last declared.
 		/// </summary>
-		[global::HashAttribute(-1395026772)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 52u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-1395026772)]
+		[EbxFieldMetaAttribute((ushort)16627, 52u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public int UpdateOrder {
 			get {
 				return this._UpdateOrder;
@@ -401,9 +401,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1510905403)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 56u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-1510905403)]
+		[EbxFieldMetaAttribute((ushort)16547, 56u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public bool IgnoreGlobalFade {
 			get {
 				return this._IgnoreGlobalFade;
@@ -428,13 +428,13 @@ namespace Sdk.Ebx {
 	/// Per-screen runtime state of a viewport screen. The fields are declared by offset, 0 to 88.
 	/// The backing fields below are in a different order, which has no effect on layout metadata.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)64, "Rime")]
-	[global::GuidAttribute("d936b837-22e1-7d90-a078-ea876c99f96b")]
-	[global::HashAttribute(503093194)]
+	[EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)64, "Rime")]
+	[GuidAttribute("d936b837-22e1-7d90-a078-ea876c99f96b")]
+	[HashAttribute(503093194)]
 	public class EcsRimeViewportScreenDynamicState {
-		[global::HashAttribute(423980395)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(423980395)]
+		[EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public Vec4 DisplayRect {
 			get {
 				return this._DisplayRect;
@@ -444,9 +444,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1820538009)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 16u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-1820538009)]
+		[EbxFieldMetaAttribute((ushort)16418, 16u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public Vec2 WidgetScaledRectSize {
 			get {
 				return this._WidgetScaledRectSize;
@@ -456,9 +456,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1889606430)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 24u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(1889606430)]
+		[EbxFieldMetaAttribute((ushort)16418, 24u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public Vec2 PlayerViewportRectSize {
 			get {
 				return this._PlayerViewportRectSize;
@@ -468,9 +468,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1257116206)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 32u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-1257116206)]
+		[EbxFieldMetaAttribute((ushort)16418, 32u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public Vec2 PlayerScaledRectSize {
 			get {
 				return this._PlayerScaledRectSize;
@@ -480,9 +480,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1395026772)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 40u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1395026772)]
+		[EbxFieldMetaAttribute((ushort)16627, 40u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public int UpdateOrder {
 			get {
 				return this._UpdateOrder;
@@ -492,9 +492,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(362960627)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 44u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(362960627)]
+		[EbxFieldMetaAttribute((ushort)16691, 44u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public float GlobalFadeValue {
 			get {
 				return this._GlobalFadeValue;
@@ -504,9 +504,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1696166910)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 48u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(-1696166910)]
+		[EbxFieldMetaAttribute((ushort)16691, 48u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public float ScreenDisplayScale {
 			get {
 				return this._ScreenDisplayScale;
@@ -516,9 +516,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1474787905)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 52u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1474787905)]
+		[EbxFieldMetaAttribute((ushort)16643, 52u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public uint ScreenIndex {
 			get {
 				return this._ScreenIndex;
@@ -532,9 +532,9 @@ namespace Sdk.Ebx {
 		/// A ushort here, at offset 56, while the other records use a byte. Its type must match the
 		/// layout, or Enabled at 58 and SkipRendering at 59 shift.
 		/// </summary>
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute((ushort)16611, 56u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute((ushort)16611, 56u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(14)]
 		public ushort FieldFlagChanged0 {
 			get {
 				return this._FieldFlagChanged0;
@@ -548,9 +548,9 @@ namespace Sdk.Ebx {
 		/// Enabled and SkipRendering sit at offsets 58 and 59, one byte each, unlike the 4-byte
 		/// bool slots of the component.
 		/// </summary>
-		[global::HashAttribute(-1377775483)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 58u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1377775483)]
+		[EbxFieldMetaAttribute((ushort)16547, 58u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public bool Enabled {
 			get {
 				return this._Enabled;
@@ -560,9 +560,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-386156858)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 59u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-386156858)]
+		[EbxFieldMetaAttribute((ushort)16547, 59u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public bool SkipRendering {
 			get {
 				return this._SkipRendering;
@@ -576,9 +576,9 @@ namespace Sdk.Ebx {
 		/// LayoutDataHandle starts at 60 and PlayerViewportRect at 72, so the handle spans up to 12
 		/// bytes of the layout.
 		/// </summary>
-		[global::HashAttribute(1098645190)]
-		[global::EbxFieldMetaAttribute((ushort)34, 60u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(1098645190)]
+		[EbxFieldMetaAttribute((ushort)34, 60u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(12)]
 		public EcsRimeLayoutHandle LayoutDataHandle {
 			get {
 				return this._LayoutDataHandle;
@@ -588,9 +588,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1090757012)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 72u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(1090757012)]
+		[EbxFieldMetaAttribute((ushort)16418, 72u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public ViewportRect PlayerViewportRect {
 			get {
 				return this._PlayerViewportRect;
@@ -600,9 +600,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-305199131)]
-		[global::EbxFieldMetaAttribute((ushort)34, 80u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(-305199131)]
+		[EbxFieldMetaAttribute((ushort)34, 80u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(13)]
 		public EcsRimeScreenHandle RootRenderBranchHandle {
 			get {
 				return this._RootRenderBranchHandle;
@@ -612,9 +612,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(568467056)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 88u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(568467056)]
+		[EbxFieldMetaAttribute((ushort)16418, 88u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public ViewportRect ViewportRect {
 			get {
 				return this._ViewportRect;
@@ -678,13 +678,13 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Holds only FieldOfView. The hash is one mix step: seed XOR FieldOfView.GetHashCode().
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "Rime")]
-	[global::GuidAttribute("3e232d53-facc-3d21-4271-52f167dffd56")]
-	[global::HashAttribute(1696519401)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "Rime")]
+	[GuidAttribute("3e232d53-facc-3d21-4271-52f167dffd56")]
+	[HashAttribute(1696519401)]
 	public class EcsRimeViewportScreenStaticData {
-		[global::HashAttribute(-1083073861)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1083073861)]
+		[EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public float FieldOfView {
 			get {
 				return this._FieldOfView;
@@ -717,13 +717,13 @@ namespace Sdk.Ebx {
 	/// Static state of a viewport screen. FieldFlagChanged0 sits at offset 8 as a byte, and
 	/// RenderViewHandle follows at 10, so the handle begins on a 2-byte boundary.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)12, "Rime")]
-	[global::GuidAttribute("ba5d1431-027c-06df-58ff-8d49dc98d7d6")]
-	[global::HashAttribute(-666187236)]
+	[EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)12, "Rime")]
+	[GuidAttribute("ba5d1431-027c-06df-58ff-8d49dc98d7d6")]
+	[HashAttribute(-666187236)]
 	public class EcsRimeViewportScreenStaticState {
-		[global::HashAttribute(-1083073861)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1083073861)]
+		[EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public float FieldOfView {
 			get {
 				return this._FieldOfView;
@@ -737,9 +737,9 @@ namespace Sdk.Ebx {
 		/// RenderPass uses the same field hash as the component's RenderPass, which lets the two be
 		/// matched by hash.
 		/// </summary>
-		[global::HashAttribute(-596613797)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 4u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-596613797)]
+		[EbxFieldMetaAttribute((ushort)16517, 4u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public RimeScreenRenderingPass RenderPass {
 			get {
 				return this._RenderPass;
@@ -749,9 +749,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute((ushort)16579, 8u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute((ushort)16579, 8u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public byte FieldFlagChanged0 {
 			get {
 				return this._FieldFlagChanged0;
@@ -761,9 +761,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1553341380)]
-		[global::EbxFieldMetaAttribute((ushort)34, 10u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1553341380)]
+		[EbxFieldMetaAttribute((ushort)34, 10u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public RenderViewHandle RenderViewHandle {
 			get {
 				return this._RenderViewHandle;
@@ -773,9 +773,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(860945294)]
-		[global::EbxFieldMetaAttribute((ushort)34, 16u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(860945294)]
+		[EbxFieldMetaAttribute((ushort)34, 16u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public RimeReverseHandle ReverseHandle {
 			get {
 				return this._ReverseHandle;

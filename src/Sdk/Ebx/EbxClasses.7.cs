@@ -4,20 +4,20 @@ namespace Sdk.Ebx {
 	/// own hash, offset and index so tools can map it to the asset's binary layout. The class tag
 	/// and both GUIDs must stay as they are for existing assets to keep resolving to this type.
 	/// </summary>
-	[global::HashAttribute(-1630197768)]
-	[global::EbxClassMetaAttribute(48, 8, 0xD0, "TormetroGPAttribulatorShared")]
-	[global::TypeInfoGuidAttribute("d60a6b31-906d-612f-7ed7-0fafec13cb1a")]
-	[global::GuidAttribute("1de8450b-6b31-d60a-6d90-2f617ed70faf")]
+	[HashAttribute(-1630197768)]
+	[EbxClassMetaAttribute(48, 8, 0xD0, "TormetroGPAttribulatorShared")]
+	[TypeInfoGuidAttribute("d60a6b31-906d-612f-7ed7-0fafec13cb1a")]
+	[GuidAttribute("1de8450b-6b31-d60a-6d90-2f617ed70faf")]
 	public class AttribSchema_gp_player_ucc : AttribSchema {
 		/// <summary>
 		/// The hash, offset and field index are read together when the asset is matched to this
 		/// class. Renaming the property leaves the hash unchanged, so tools still find the field
 		/// under its old identity.
 		/// </summary>
-		[global::HashAttribute(-848655725)]
-		[global::EbxFieldMetaAttribute(49, 40, typeof(global::FloatCurve), false, 0)]
-		[global::FieldIndexAttribute(26)]
-		public global::Sdk.PointerRef UCC_Intensity_ResultNeeded {
+		[HashAttribute(-848655725)]
+		[EbxFieldMetaAttribute(49, 40, typeof(global::FloatCurve), false, 0)]
+		[FieldIndexAttribute(26)]
+		public PointerRef UCC_Intensity_ResultNeeded {
 			// The accessors only pass the value through. A reference assigned here is stored as
 			// given, with no validation or copy.
 			get {
@@ -28,10 +28,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1584558913)]
-		[global::EbxFieldMetaAttribute(49, 72, typeof(global::FloatCurve), false, 0)]
-		[global::FieldIndexAttribute(24)]
-		public global::Sdk.PointerRef UCC_ClosestChaserSpeed {
+		[HashAttribute(1584558913)]
+		[EbxFieldMetaAttribute(49, 72, typeof(global::FloatCurve), false, 0)]
+		[FieldIndexAttribute(24)]
+		public PointerRef UCC_ClosestChaserSpeed {
 			get {
 				return this._UCC_ClosestChaserSpeed;
 			}
@@ -40,10 +40,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(909950928)]
-		[global::EbxFieldMetaAttribute(49, 96, typeof(global::FloatCurve), false, 0)]
-		[global::FieldIndexAttribute(23)]
-		public global::Sdk.PointerRef UCC_ChaserSpeed {
+		[HashAttribute(909950928)]
+		[EbxFieldMetaAttribute(49, 96, typeof(global::FloatCurve), false, 0)]
+		[FieldIndexAttribute(23)]
+		public PointerRef UCC_ChaserSpeed {
 			get {
 				return this._UCC_ChaserSpeed;
 			}
@@ -57,9 +57,9 @@ namespace Sdk.Ebx {
 		/// value starts at 132, which leaves room for its two floats. Widening or moving a field
 		/// means checking its neighbours' offsets so that no two values overlap.
 		/// </summary>
-		[global::HashAttribute(348044772)]
-		[global::EbxFieldMetaAttribute(32, 120, null, false, 0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(348044772)]
+		[EbxFieldMetaAttribute(32, 120, null, false, 0)]
+		[FieldIndexAttribute(8)]
 		public global::Vec2 RBN_GC_BackPostOffset {
 			get {
 				return this._RBN_GC_BackPostOffset;
@@ -73,9 +73,9 @@ namespace Sdk.Ebx {
 		/// Every plain float in both schemas carries this same first tag value. Offsets step by
 		/// four between adjacent floats, for example 140, 144 and 148.
 		/// </summary>
-		[global::HashAttribute(-284872642)]
-		[global::EbxFieldMetaAttribute(16691, 132, null, false, 0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(-284872642)]
+		[EbxFieldMetaAttribute(16691, 132, null, false, 0)]
+		[FieldIndexAttribute(11)]
 		public float RBN_GC_Facing {
 			get {
 				return this._RBN_GC_Facing;
@@ -85,9 +85,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1177376346)]
-		[global::EbxFieldMetaAttribute(16691, 140, null, false, 0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(1177376346)]
+		[EbxFieldMetaAttribute(16691, 140, null, false, 0)]
+		[FieldIndexAttribute(10)]
 		public float RBN_GC_Dist {
 			get {
 				return this._RBN_GC_Dist;
@@ -97,9 +97,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1177196203)]
-		[global::EbxFieldMetaAttribute(16691, 144, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1177196203)]
+		[EbxFieldMetaAttribute(16691, 144, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public float CAMERACELEB_FacingVsCamera {
 			get {
 				return this._CAMERACELEB_FacingVsCamera;
@@ -109,9 +109,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1953864133)]
-		[global::EbxFieldMetaAttribute(16691, 148, null, false, 0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(-1953864133)]
+		[EbxFieldMetaAttribute(16691, 148, null, false, 0)]
+		[FieldIndexAttribute(13)]
 		public float RBN_GC_MinEnteringDistFromGoal {
 			get {
 				return this._RBN_GC_MinEnteringDistFromGoal;
@@ -121,9 +121,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(21819925)]
-		[global::EbxFieldMetaAttribute(16691, 152, null, false, 0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(21819925)]
+		[EbxFieldMetaAttribute(16691, 152, null, false, 0)]
+		[FieldIndexAttribute(14)]
 		public float RBN_GC_StickAngle {
 			get {
 				return this._RBN_GC_StickAngle;
@@ -133,9 +133,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-516535248)]
-		[global::EbxFieldMetaAttribute(16691, 160, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-516535248)]
+		[EbxFieldMetaAttribute(16691, 160, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public float CAMERACELEB_Dist {
 			get {
 				return this._CAMERACELEB_Dist;
@@ -145,9 +145,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1924136319)]
-		[global::EbxFieldMetaAttribute(16691, 164, null, false, 0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-1924136319)]
+		[EbxFieldMetaAttribute(16691, 164, null, false, 0)]
+		[FieldIndexAttribute(6)]
 		public float CORNERCELEB_FacingVsFlag {
 			get {
 				return this._CORNERCELEB_FacingVsFlag;
@@ -157,9 +157,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1934638869)]
-		[global::EbxFieldMetaAttribute(16691, 168, null, false, 0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-1934638869)]
+		[EbxFieldMetaAttribute(16691, 168, null, false, 0)]
+		[FieldIndexAttribute(9)]
 		public float RBN_GC_BehindGoalMinDistance {
 			get {
 				return this._RBN_GC_BehindGoalMinDistance;
@@ -174,9 +174,9 @@ namespace Sdk.Ebx {
 		/// file, for example the floats at 172, 176 and 180. The file order therefore cannot be
 		/// used to find free space.
 		/// </summary>
-		[global::HashAttribute(-2147440573)]
-		[global::EbxFieldMetaAttribute(16691, 184, null, false, 0)]
-		[global::FieldIndexAttribute(21)]
+		[HashAttribute(-2147440573)]
+		[EbxFieldMetaAttribute(16691, 184, null, false, 0)]
+		[FieldIndexAttribute(21)]
 		public float UCC_ChaseDistOnScore {
 			get {
 				return this._UCC_ChaseDistOnScore;
@@ -186,9 +186,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-244355162)]
-		[global::EbxFieldMetaAttribute(16691, 188, null, false, 0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-244355162)]
+		[EbxFieldMetaAttribute(16691, 188, null, false, 0)]
+		[FieldIndexAttribute(7)]
 		public float CORNERCELEB_StickAngleVsFlag {
 			get {
 				return this._CORNERCELEB_StickAngleVsFlag;
@@ -202,9 +202,9 @@ namespace Sdk.Ebx {
 		/// Declaration order says nothing about field index here. This property is 35 while its
 		/// neighbours are 9 and 5.
 		/// </summary>
-		[global::HashAttribute(-13197323)]
-		[global::EbxFieldMetaAttribute(16691, 196, null, false, 0)]
-		[global::FieldIndexAttribute(35)]
+		[HashAttribute(-13197323)]
+		[EbxFieldMetaAttribute(16691, 196, null, false, 0)]
+		[FieldIndexAttribute(35)]
 		public float UCC_Online_MaxTime {
 			get {
 				return this._UCC_Online_MaxTime;
@@ -214,9 +214,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-2007222594)]
-		[global::EbxFieldMetaAttribute(16691, 200, null, false, 0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-2007222594)]
+		[EbxFieldMetaAttribute(16691, 200, null, false, 0)]
+		[FieldIndexAttribute(5)]
 		public float CORNERCELEB_Dist {
 			get {
 				return this._CORNERCELEB_Dist;
@@ -226,9 +226,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1572664998)]
-		[global::EbxFieldMetaAttribute(16691, 216, null, false, 0)]
-		[global::FieldIndexAttribute(20)]
+		[HashAttribute(1572664998)]
+		[EbxFieldMetaAttribute(16691, 216, null, false, 0)]
+		[FieldIndexAttribute(20)]
 		public float UCC_CatchRadius {
 			get {
 				return this._UCC_CatchRadius;
@@ -238,9 +238,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-259771698)]
-		[global::EbxFieldMetaAttribute(16691, 220, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-259771698)]
+		[EbxFieldMetaAttribute(16691, 220, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public float CAMERACELEB_StickAngleVsCamera {
 			get {
 				return this._CAMERACELEB_StickAngleVsCamera;
@@ -250,9 +250,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1343156736)]
-		[global::EbxFieldMetaAttribute(16691, 228, null, false, 0)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(-1343156736)]
+		[EbxFieldMetaAttribute(16691, 228, null, false, 0)]
+		[FieldIndexAttribute(15)]
 		public float SUBS_GC_Dist {
 			get {
 				return this._SUBS_GC_Dist;
@@ -262,9 +262,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1286922397)]
-		[global::EbxFieldMetaAttribute(16691, 232, null, false, 0)]
-		[global::FieldIndexAttribute(32)]
+		[HashAttribute(-1286922397)]
+		[EbxFieldMetaAttribute(16691, 232, null, false, 0)]
+		[FieldIndexAttribute(32)]
 		public float UCC_PowerShotMaxCelebTime {
 			get {
 				return this._UCC_PowerShotMaxCelebTime;
@@ -274,9 +274,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-788116377)]
-		[global::EbxFieldMetaAttribute(16691, 240, null, false, 0)]
-		[global::FieldIndexAttribute(19)]
+		[HashAttribute(-788116377)]
+		[EbxFieldMetaAttribute(16691, 240, null, false, 0)]
+		[FieldIndexAttribute(19)]
 		public float UCC_AvoidInteraction_WaitTimeAfterGoal {
 			get {
 				return this._UCC_AvoidInteraction_WaitTimeAfterGoal;
@@ -286,9 +286,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-654796890)]
-		[global::EbxFieldMetaAttribute(16691, 248, null, false, 0)]
-		[global::FieldIndexAttribute(39)]
+		[HashAttribute(-654796890)]
+		[EbxFieldMetaAttribute(16691, 248, null, false, 0)]
+		[FieldIndexAttribute(39)]
 		public float UCC_SelfSteerInterval {
 			get {
 				return this._UCC_SelfSteerInterval;
@@ -298,9 +298,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(641239325)]
-		[global::EbxFieldMetaAttribute(16691, 252, null, false, 0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(641239325)]
+		[EbxFieldMetaAttribute(16691, 252, null, false, 0)]
+		[FieldIndexAttribute(12)]
 		public float RBN_GC_MaxEnteringDistFromGoal {
 			get {
 				return this._RBN_GC_MaxEnteringDistFromGoal;
@@ -310,9 +310,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-5884950)]
-		[global::EbxFieldMetaAttribute(16691, 256, null, false, 0)]
-		[global::FieldIndexAttribute(18)]
+		[HashAttribute(-5884950)]
+		[EbxFieldMetaAttribute(16691, 256, null, false, 0)]
+		[FieldIndexAttribute(18)]
 		public float UCC_AvoidInteraction_GoalDistance {
 			get {
 				return this._UCC_AvoidInteraction_GoalDistance;
@@ -326,9 +326,9 @@ namespace Sdk.Ebx {
 		/// The two bools sit in single bytes at 260 and 261, directly after the float at 256.
 		/// Moving either one to a four-byte slot would shift the other.
 		/// </summary>
-		[global::HashAttribute(-307469032)]
-		[global::EbxFieldMetaAttribute(16547, 260, null, false, 0)]
-		[global::FieldIndexAttribute(47)]
+		[HashAttribute(-307469032)]
+		[EbxFieldMetaAttribute(16547, 260, null, false, 0)]
+		[FieldIndexAttribute(47)]
 		public bool UCC_AllowInteractionBetweenPlayersAndHighResCrowd {
 			get {
 				return this._UCC_AllowInteractionBetweenPlayersAndHighResCrowd;
@@ -342,10 +342,10 @@ namespace Sdk.Ebx {
 		/// Unlike the single curve references above it, this is an array of curve references. The
 		/// true flag and trailing number in its tag mark it as an array and give its element kind.
 		/// </summary>
-		[global::HashAttribute(1743835752)]
-		[global::EbxFieldMetaAttribute(68, 88, typeof(global::FloatCurve), true, 48)]
-		[global::FieldIndexAttribute(25)]
-		public global::System.Collections.Generic.List<global::Sdk.PointerRef> UCC_Intensity_MD_MI {
+		[HashAttribute(1743835752)]
+		[EbxFieldMetaAttribute(68, 88, typeof(global::FloatCurve), true, 48)]
+		[FieldIndexAttribute(25)]
+		public global::System.Collections.Generic.List<PointerRef> UCC_Intensity_MD_MI {
 			get {
 				return this._UCC_Intensity_MD_MI;
 			}
@@ -358,9 +358,9 @@ namespace Sdk.Ebx {
 		/// The float arrays all share the same tag shape. The trailing number matches the tag
 		/// carried by the single float fields, tying each element to the float kind.
 		/// </summary>
-		[global::HashAttribute(-1608618414)]
-		[global::EbxFieldMetaAttribute(68, 48, null, true, 16691)]
-		[global::FieldIndexAttribute(28)]
+		[HashAttribute(-1608618414)]
+		[EbxFieldMetaAttribute(68, 48, null, true, 16691)]
+		[FieldIndexAttribute(28)]
 		public global::System.Collections.Generic.List<float> UCC_CompetitiveMaxLocoTime {
 			get {
 				return this._UCC_CompetitiveMaxLocoTime;
@@ -373,9 +373,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// The int sits at offset 128, between the Vec2 ending at 128 and the float at 132.
 		/// </summary>
-		[global::HashAttribute(720657797)]
-		[global::EbxFieldMetaAttribute(16627, 128, null, false, 0)]
-		[global::FieldIndexAttribute(36)]
+		[HashAttribute(720657797)]
+		[EbxFieldMetaAttribute(16627, 128, null, false, 0)]
+		[FieldIndexAttribute(36)]
 		public int UCC_MinNumChasers {
 			get {
 				return this._UCC_MinNumChasers;
@@ -385,9 +385,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(638606472)]
-		[global::EbxFieldMetaAttribute(68, 56, null, true, 16691)]
-		[global::FieldIndexAttribute(30)]
+		[HashAttribute(638606472)]
+		[EbxFieldMetaAttribute(68, 56, null, true, 16691)]
+		[FieldIndexAttribute(30)]
 		public global::System.Collections.Generic.List<float> UCC_PentaMaxLocoTime {
 			get {
 				return this._UCC_PentaMaxLocoTime;
@@ -397,9 +397,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-922661463)]
-		[global::EbxFieldMetaAttribute(68, 64, null, true, 16691)]
-		[global::FieldIndexAttribute(31)]
+		[HashAttribute(-922661463)]
+		[EbxFieldMetaAttribute(68, 64, null, true, 16691)]
+		[FieldIndexAttribute(31)]
 		public global::System.Collections.Generic.List<float> UCC_PentaMaxCelebTime {
 			get {
 				return this._UCC_PentaMaxCelebTime;
@@ -409,9 +409,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1669538954)]
-		[global::EbxFieldMetaAttribute(68, 80, null, true, 16691)]
-		[global::FieldIndexAttribute(38)]
+		[HashAttribute(1669538954)]
+		[EbxFieldMetaAttribute(68, 80, null, true, 16691)]
+		[FieldIndexAttribute(38)]
 		public global::System.Collections.Generic.List<float> UCC_NotLowGCPlayerCount {
 			get {
 				return this._UCC_NotLowGCPlayerCount;
@@ -421,9 +421,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1488658652)]
-		[global::EbxFieldMetaAttribute(16691, 172, null, false, 0)]
-		[global::FieldIndexAttribute(34)]
+		[HashAttribute(1488658652)]
+		[EbxFieldMetaAttribute(16691, 172, null, false, 0)]
+		[FieldIndexAttribute(34)]
 		public float UCC_SSF_MaxTime {
 			get {
 				return this._UCC_SSF_MaxTime;
@@ -433,9 +433,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-219252897)]
-		[global::EbxFieldMetaAttribute(16691, 180, null, false, 0)]
-		[global::FieldIndexAttribute(33)]
+		[HashAttribute(-219252897)]
+		[EbxFieldMetaAttribute(16691, 180, null, false, 0)]
+		[FieldIndexAttribute(33)]
 		public float UCC_MaxTime {
 			get {
 				return this._UCC_MaxTime;
@@ -445,9 +445,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-2027558981)]
-		[global::EbxFieldMetaAttribute(16691, 176, null, false, 0)]
-		[global::FieldIndexAttribute(46)]
+		[HashAttribute(-2027558981)]
+		[EbxFieldMetaAttribute(16691, 176, null, false, 0)]
+		[FieldIndexAttribute(46)]
 		public float UCC_MiddlePitchBMaxDistanceScalar {
 			get {
 				return this._UCC_MiddlePitchBMaxDistanceScalar;
@@ -457,9 +457,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(223554150)]
-		[global::EbxFieldMetaAttribute(16691, 204, null, false, 0)]
-		[global::FieldIndexAttribute(41)]
+		[HashAttribute(223554150)]
+		[EbxFieldMetaAttribute(16691, 204, null, false, 0)]
+		[FieldIndexAttribute(41)]
 		public float UCC_StopAndStareViewAngle {
 			get {
 				return this._UCC_StopAndStareViewAngle;
@@ -469,9 +469,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(2022734289)]
-		[global::EbxFieldMetaAttribute(16691, 208, null, false, 0)]
-		[global::FieldIndexAttribute(22)]
+		[HashAttribute(2022734289)]
+		[EbxFieldMetaAttribute(16691, 208, null, false, 0)]
+		[FieldIndexAttribute(22)]
 		public float UCC_ChaseDistPostScore {
 			get {
 				return this._UCC_ChaseDistPostScore;
@@ -481,9 +481,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-798404393)]
-		[global::EbxFieldMetaAttribute(16691, 224, null, false, 0)]
-		[global::FieldIndexAttribute(37)]
+		[HashAttribute(-798404393)]
+		[EbxFieldMetaAttribute(16691, 224, null, false, 0)]
+		[FieldIndexAttribute(37)]
 		public float UCC_MinTime {
 			get {
 				return this._UCC_MinTime;
@@ -493,9 +493,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(92897807)]
-		[global::EbxFieldMetaAttribute(16547, 261, null, false, 0)]
-		[global::FieldIndexAttribute(42)]
+		[HashAttribute(92897807)]
+		[EbxFieldMetaAttribute(16547, 261, null, false, 0)]
+		[FieldIndexAttribute(42)]
 		public bool UCC_SendTeleportHeadsUpMessage {
 			get {
 				return this._UCC_SendTeleportHeadsUpMessage;
@@ -505,9 +505,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(714145804)]
-		[global::EbxFieldMetaAttribute(68, 104, null, true, 16691)]
-		[global::FieldIndexAttribute(27)]
+		[HashAttribute(714145804)]
+		[EbxFieldMetaAttribute(68, 104, null, true, 16691)]
+		[FieldIndexAttribute(27)]
 		public global::System.Collections.Generic.List<float> UCC_LowGCPlayerCount {
 			get {
 				return this._UCC_LowGCPlayerCount;
@@ -517,9 +517,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1142912341)]
-		[global::EbxFieldMetaAttribute(68, 112, null, true, 16691)]
-		[global::FieldIndexAttribute(29)]
+		[HashAttribute(1142912341)]
+		[EbxFieldMetaAttribute(68, 112, null, true, 16691)]
+		[FieldIndexAttribute(29)]
 		public global::System.Collections.Generic.List<float> UCC_CompetitiveMaxCelebTime {
 			get {
 				return this._UCC_CompetitiveMaxCelebTime;
@@ -529,9 +529,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-289233067)]
-		[global::EbxFieldMetaAttribute(16691, 212, null, false, 0)]
-		[global::FieldIndexAttribute(44)]
+		[HashAttribute(-289233067)]
+		[EbxFieldMetaAttribute(16691, 212, null, false, 0)]
+		[FieldIndexAttribute(44)]
 		public float UCC_MiddlePitchAMaxDistanceScalar {
 			get {
 				return this._UCC_MiddlePitchAMaxDistanceScalar;
@@ -541,9 +541,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(949989787)]
-		[global::EbxFieldMetaAttribute(16691, 192, null, false, 0)]
-		[global::FieldIndexAttribute(16)]
+		[HashAttribute(949989787)]
+		[EbxFieldMetaAttribute(16691, 192, null, false, 0)]
+		[FieldIndexAttribute(16)]
 		public float SUBS_GC_FacingVsSubs {
 			get {
 				return this._SUBS_GC_FacingVsSubs;
@@ -553,9 +553,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1662742100)]
-		[global::EbxFieldMetaAttribute(16691, 136, null, false, 0)]
-		[global::FieldIndexAttribute(17)]
+		[HashAttribute(-1662742100)]
+		[EbxFieldMetaAttribute(16691, 136, null, false, 0)]
+		[FieldIndexAttribute(17)]
 		public float SUBS_GC_StickAngleVsSubs {
 			get {
 				return this._SUBS_GC_StickAngleVsSubs;
@@ -565,9 +565,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-467693450)]
-		[global::EbxFieldMetaAttribute(16691, 244, null, false, 0)]
-		[global::FieldIndexAttribute(43)]
+		[HashAttribute(-467693450)]
+		[EbxFieldMetaAttribute(16691, 244, null, false, 0)]
+		[FieldIndexAttribute(43)]
 		public float UCC_MiddlePitchAMinDistanceScalar {
 			get {
 				return this._UCC_MiddlePitchAMinDistanceScalar;
@@ -577,9 +577,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1202517153)]
-		[global::EbxFieldMetaAttribute(16691, 236, null, false, 0)]
-		[global::FieldIndexAttribute(45)]
+		[HashAttribute(-1202517153)]
+		[EbxFieldMetaAttribute(16691, 236, null, false, 0)]
+		[FieldIndexAttribute(45)]
 		public float UCC_MiddlePitchBMinDistanceScalar {
 			get {
 				return this._UCC_MiddlePitchBMinDistanceScalar;
@@ -589,9 +589,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1650084667)]
-		[global::EbxFieldMetaAttribute(16691, 156, null, false, 0)]
-		[global::FieldIndexAttribute(40)]
+		[HashAttribute(1650084667)]
+		[EbxFieldMetaAttribute(16691, 156, null, false, 0)]
+		[FieldIndexAttribute(40)]
 		public float UCC_StopAndStareDistance {
 			get {
 				return this._UCC_StopAndStareDistance;
@@ -607,9 +607,9 @@ namespace Sdk.Ebx {
 		/// tags, not from where a field is declared here, so these declarations can be reordered
 		/// without changing what is read or written.
 		/// </summary>
-		protected global::Sdk.PointerRef _UCC_Intensity_ResultNeeded;
-		protected global::Sdk.PointerRef _UCC_ClosestChaserSpeed;
-		protected global::Sdk.PointerRef _UCC_ChaserSpeed;
+		protected PointerRef _UCC_Intensity_ResultNeeded;
+		protected PointerRef _UCC_ClosestChaserSpeed;
+		protected PointerRef _UCC_ChaserSpeed;
 		/// <summary>
 		/// This is the only int in the schema. Its tag differs from the float tags, so changing its
 		/// type means changing the tag as well.
@@ -662,7 +662,7 @@ namespace Sdk.Ebx {
 		/// names FloatCurve as the element type, so the element type here and in the tag have to
 		/// change together.
 		/// </summary>
-		protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _UCC_Intensity_MD_MI = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+		protected global::System.Collections.Generic.List<PointerRef> _UCC_Intensity_MD_MI = new global::System.Collections.Generic.List<PointerRef>();
 		protected global::System.Collections.Generic.List<float> _UCC_LowGCPlayerCount = new global::System.Collections.Generic.List<float>();
 		protected global::System.Collections.Generic.List<float> _UCC_CompetitiveMaxCelebTime = new global::System.Collections.Generic.List<float>();
 		/// <summary>
@@ -676,19 +676,19 @@ namespace Sdk.Ebx {
 	/// This schema holds the player vision-range settings. It uses the same per-field tagging
 	/// scheme as the celebration schema above, with its own class hash and GUIDs.
 	/// </summary>
-	[global::HashAttribute(1932801632)]
-	[global::EbxClassMetaAttribute(48, 8, 80, "TormetroGPAttribulatorShared")]
-	[global::TypeInfoGuidAttribute("e3d219d5-ede6-11d7-9195-446855871b17")]
-	[global::GuidAttribute("f5e7bd11-19d5-e3d2-e6ed-d71191954468")]
+	[HashAttribute(1932801632)]
+	[EbxClassMetaAttribute(48, 8, 80, "TormetroGPAttribulatorShared")]
+	[TypeInfoGuidAttribute("e3d219d5-ede6-11d7-9195-446855871b17")]
+	[GuidAttribute("f5e7bd11-19d5-e3d2-e6ed-d71191954468")]
 	public class AttribSchema_gp_player_visionmap : AttribSchema {
 		/// <summary>
 		/// The ten curve references in this class sit eight bytes apart, from 40 to 112. Inserting
 		/// one in the middle moves every later offset by eight.
 		/// </summary>
-		[global::HashAttribute(1926701717)]
-		[global::EbxFieldMetaAttribute(49, 40, typeof(global::FloatCurve), false, 0)]
-		[global::FieldIndexAttribute(12)]
-		public global::Sdk.PointerRef VISIONMAP_MinRange {
+		[HashAttribute(1926701717)]
+		[EbxFieldMetaAttribute(49, 40, typeof(global::FloatCurve), false, 0)]
+		[FieldIndexAttribute(12)]
+		public PointerRef VISIONMAP_MinRange {
 			get {
 				return this._VISIONMAP_MinRange;
 			}
@@ -697,10 +697,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1399456264)]
-		[global::EbxFieldMetaAttribute(49, 48, typeof(global::FloatCurve), false, 0)]
-		[global::FieldIndexAttribute(2)]
-		public global::Sdk.PointerRef VISIONMAP_DistractionSlowDown {
+		[HashAttribute(-1399456264)]
+		[EbxFieldMetaAttribute(49, 48, typeof(global::FloatCurve), false, 0)]
+		[FieldIndexAttribute(2)]
+		public PointerRef VISIONMAP_DistractionSlowDown {
 			get {
 				return this._VISIONMAP_DistractionSlowDown;
 			}
@@ -709,10 +709,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-912924444)]
-		[global::EbxFieldMetaAttribute(49, 56, typeof(global::FloatCurve), false, 0)]
-		[global::FieldIndexAttribute(7)]
-		public global::Sdk.PointerRef VISIONMAP_GrowthSpeed {
+		[HashAttribute(-912924444)]
+		[EbxFieldMetaAttribute(49, 56, typeof(global::FloatCurve), false, 0)]
+		[FieldIndexAttribute(7)]
+		public PointerRef VISIONMAP_GrowthSpeed {
 			get {
 				return this._VISIONMAP_GrowthSpeed;
 			}
@@ -721,10 +721,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-544549512)]
-		[global::EbxFieldMetaAttribute(49, 64, typeof(global::FloatCurve), false, 0)]
-		[global::FieldIndexAttribute(8)]
-		public global::Sdk.PointerRef VISIONMAP_MaxRange {
+		[HashAttribute(-544549512)]
+		[EbxFieldMetaAttribute(49, 64, typeof(global::FloatCurve), false, 0)]
+		[FieldIndexAttribute(8)]
+		public PointerRef VISIONMAP_MaxRange {
 			get {
 				return this._VISIONMAP_MaxRange;
 			}
@@ -733,10 +733,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1194689198)]
-		[global::EbxFieldMetaAttribute(49, 72, typeof(global::FloatCurve), false, 0)]
-		[global::FieldIndexAttribute(13)]
-		public global::Sdk.PointerRef VISIONMAP_StartRange {
+		[HashAttribute(-1194689198)]
+		[EbxFieldMetaAttribute(49, 72, typeof(global::FloatCurve), false, 0)]
+		[FieldIndexAttribute(13)]
+		public PointerRef VISIONMAP_StartRange {
 			get {
 				return this._VISIONMAP_StartRange;
 			}
@@ -745,10 +745,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-2088648576)]
-		[global::EbxFieldMetaAttribute(49, 80, typeof(global::FloatCurve), false, 0)]
-		[global::FieldIndexAttribute(14)]
-		public global::Sdk.PointerRef VISIONMAP_VisibleRange {
+		[HashAttribute(-2088648576)]
+		[EbxFieldMetaAttribute(49, 80, typeof(global::FloatCurve), false, 0)]
+		[FieldIndexAttribute(14)]
+		public PointerRef VISIONMAP_VisibleRange {
 			get {
 				return this._VISIONMAP_VisibleRange;
 			}
@@ -757,10 +757,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1801793345)]
-		[global::EbxFieldMetaAttribute(49, 88, typeof(global::FloatCurve), false, 0)]
-		[global::FieldIndexAttribute(3)]
-		public global::Sdk.PointerRef VISIONMAP_GrowthModifierBasedOnDeltaFaceAngle {
+		[HashAttribute(-1801793345)]
+		[EbxFieldMetaAttribute(49, 88, typeof(global::FloatCurve), false, 0)]
+		[FieldIndexAttribute(3)]
+		public PointerRef VISIONMAP_GrowthModifierBasedOnDeltaFaceAngle {
 			get {
 				return this._VISIONMAP_GrowthModifierBasedOnDeltaFaceAngle;
 			}
@@ -769,10 +769,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1689516682)]
-		[global::EbxFieldMetaAttribute(49, 96, typeof(global::FloatCurve), false, 0)]
-		[global::FieldIndexAttribute(11)]
-		public global::Sdk.PointerRef VISIONMAP_MemoryLength {
+		[HashAttribute(1689516682)]
+		[EbxFieldMetaAttribute(49, 96, typeof(global::FloatCurve), false, 0)]
+		[FieldIndexAttribute(11)]
+		public PointerRef VISIONMAP_MemoryLength {
 			get {
 				return this._VISIONMAP_MemoryLength;
 			}
@@ -781,10 +781,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1250655373)]
-		[global::EbxFieldMetaAttribute(49, 104, typeof(global::FloatCurve), false, 0)]
-		[global::FieldIndexAttribute(10)]
-		public global::Sdk.PointerRef VISIONMAP_MemoryDecayLength {
+		[HashAttribute(1250655373)]
+		[EbxFieldMetaAttribute(49, 104, typeof(global::FloatCurve), false, 0)]
+		[FieldIndexAttribute(10)]
+		public PointerRef VISIONMAP_MemoryDecayLength {
 			get {
 				return this._VISIONMAP_MemoryDecayLength;
 			}
@@ -793,10 +793,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(483995503)]
-		[global::EbxFieldMetaAttribute(49, 112, typeof(global::FloatCurve), false, 0)]
-		[global::FieldIndexAttribute(9)]
-		public global::Sdk.PointerRef VISIONMAP_MaxRangeNotBallHandler {
+		[HashAttribute(483995503)]
+		[EbxFieldMetaAttribute(49, 112, typeof(global::FloatCurve), false, 0)]
+		[FieldIndexAttribute(9)]
+		public PointerRef VISIONMAP_MaxRangeNotBallHandler {
 			get {
 				return this._VISIONMAP_MaxRangeNotBallHandler;
 			}
@@ -808,9 +808,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// The three floats follow the last curve reference at 112, at offsets 120, 124 and 128.
 		/// </summary>
-		[global::HashAttribute(-917398034)]
-		[global::EbxFieldMetaAttribute(16691, 120, null, false, 0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-917398034)]
+		[EbxFieldMetaAttribute(16691, 120, null, false, 0)]
+		[FieldIndexAttribute(5)]
 		public float VISIONMAP_GrowthModifierDistracted {
 			get {
 				return this._VISIONMAP_GrowthModifierDistracted;
@@ -820,9 +820,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1585762661)]
-		[global::EbxFieldMetaAttribute(16691, 124, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-1585762661)]
+		[EbxFieldMetaAttribute(16691, 124, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public float VISIONMAP_GrowthModifierDefending {
 			get {
 				return this._VISIONMAP_GrowthModifierDefending;
@@ -832,9 +832,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-107624509)]
-		[global::EbxFieldMetaAttribute(16691, 128, null, false, 0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-107624509)]
+		[EbxFieldMetaAttribute(16691, 128, null, false, 0)]
+		[FieldIndexAttribute(6)]
 		public float VISIONMAP_GrowthModifierOffBall {
 			get {
 				return this._VISIONMAP_GrowthModifierOffBall;
@@ -848,16 +848,16 @@ namespace Sdk.Ebx {
 		/// These fields are not initialised, so the floats start at 0 and the curve references
 		/// start at the PointerRef default until the asset is loaded.
 		/// </summary>
-		protected global::Sdk.PointerRef _VISIONMAP_MinRange;
-		protected global::Sdk.PointerRef _VISIONMAP_DistractionSlowDown;
-		protected global::Sdk.PointerRef _VISIONMAP_GrowthSpeed;
-		protected global::Sdk.PointerRef _VISIONMAP_MaxRange;
-		protected global::Sdk.PointerRef _VISIONMAP_StartRange;
-		protected global::Sdk.PointerRef _VISIONMAP_VisibleRange;
-		protected global::Sdk.PointerRef _VISIONMAP_GrowthModifierBasedOnDeltaFaceAngle;
-		protected global::Sdk.PointerRef _VISIONMAP_MemoryLength;
-		protected global::Sdk.PointerRef _VISIONMAP_MemoryDecayLength;
-		protected global::Sdk.PointerRef _VISIONMAP_MaxRangeNotBallHandler;
+		protected PointerRef _VISIONMAP_MinRange;
+		protected PointerRef _VISIONMAP_DistractionSlowDown;
+		protected PointerRef _VISIONMAP_GrowthSpeed;
+		protected PointerRef _VISIONMAP_MaxRange;
+		protected PointerRef _VISIONMAP_StartRange;
+		protected PointerRef _VISIONMAP_VisibleRange;
+		protected PointerRef _VISIONMAP_GrowthModifierBasedOnDeltaFaceAngle;
+		protected PointerRef _VISIONMAP_MemoryLength;
+		protected PointerRef _VISIONMAP_MemoryDecayLength;
+		protected PointerRef _VISIONMAP_MaxRangeNotBallHandler;
 		protected float _VISIONMAP_GrowthModifierDistracted;
 		protected float _VISIONMAP_GrowthModifierDefending;
 		protected float _VISIONMAP_GrowthModifierOffBall;

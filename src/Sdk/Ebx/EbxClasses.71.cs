@@ -784,7 +784,7 @@ namespace Sdk.Ebx
 		protected bool _AgentTransferEnabled;
 		protected Int32 _SideOffsetDiscreteSteps;
 		protected float _AgentRadius;
-		protected Sdk.PointerRef _Config;
+		protected PointerRef _Config;
 		protected EcsEntityHandle _BoidsGraph = new EcsEntityHandle();
 		/// <summary>
 		/// Declared second among the fields but sits first in the metadata (24), ahead of
@@ -891,7 +891,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-1867221606)]
 		[FieldIndexAttribute(6)]
 		[EbxFieldMetaAttribute((UInt16)(49), (UInt32)(56), typeof(Sdk.Ebx.EcsSwarmConfigAsset), false, 0)]
-		public Sdk.PointerRef Config
+		public PointerRef Config
 		{
 			get
 			{

@@ -352,22 +352,22 @@ namespace Sdk.Ebx
         [Hash(-1344300127)]
         [EbxFieldMeta((ushort)49, (uint) 32, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
         [FieldIndex(4)]
-        public Sdk.PointerRef HomeJerseyCoeff1 { get { return _HomeJerseyCoeff1; } set { _HomeJerseyCoeff1 = value; } }
+        public PointerRef HomeJerseyCoeff1 { get { return _HomeJerseyCoeff1; } set { _HomeJerseyCoeff1 = value; } }
 
         [Hash(1108219698)]
         [EbxFieldMeta((ushort)49, (uint) 40, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
         [FieldIndex(6)]
-        public Sdk.PointerRef AwayJerseyCoeff0 { get { return _AwayJerseyCoeff0; } set { _AwayJerseyCoeff0 = value; } }
+        public PointerRef AwayJerseyCoeff0 { get { return _AwayJerseyCoeff0; } set { _AwayJerseyCoeff0 = value; } }
 
         [Hash(1646773998)]
         [EbxFieldMeta((ushort)49, (uint) 48, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
         [FieldIndex(3)]
-        public Sdk.PointerRef HomeJerseyColor1 { get { return _HomeJerseyColor1; } set { _HomeJerseyColor1 = value; } }
+        public PointerRef HomeJerseyColor1 { get { return _HomeJerseyColor1; } set { _HomeJerseyColor1 = value; } }
 
         [Hash(1901838354)]
         [EbxFieldMeta((ushort)49, (uint) 56, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
         [FieldIndex(2)]
-        public Sdk.PointerRef HomeJerseyCoeff0 { get { return _HomeJerseyCoeff0; } set { _HomeJerseyCoeff0 = value; } }
+        public PointerRef HomeJerseyCoeff0 { get { return _HomeJerseyCoeff0; } set { _HomeJerseyCoeff0 = value; } }
 
         /// <summary>
         /// The facepaint colour pointers take FieldIndex 17 to 22 but are scattered among the
@@ -376,52 +376,52 @@ namespace Sdk.Ebx
         [Hash(1406777067)]
         [EbxFieldMeta((ushort)49, (uint) 64, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
         [FieldIndex(22)]
-        public Sdk.PointerRef AwayFacepaintColor2 { get { return _AwayFacepaintColor2; } set { _AwayFacepaintColor2 = value; } }
+        public PointerRef AwayFacepaintColor2 { get { return _AwayFacepaintColor2; } set { _AwayFacepaintColor2 = value; } }
 
         [Hash(-1415556680)]
         [EbxFieldMeta((ushort)49, (uint) 72, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef HomeJerseyColor0 { get { return _HomeJerseyColor0; } set { _HomeJerseyColor0 = value; } }
+        public PointerRef HomeJerseyColor0 { get { return _HomeJerseyColor0; } set { _HomeJerseyColor0 = value; } }
 
         [Hash(-16152002)]
         [EbxFieldMeta((ushort)49, (uint) 80, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
         [FieldIndex(19)]
-        public Sdk.PointerRef HomeFacepaintColor2 { get { return _HomeFacepaintColor2; } set { _HomeFacepaintColor2 = value; } }
+        public PointerRef HomeFacepaintColor2 { get { return _HomeFacepaintColor2; } set { _HomeFacepaintColor2 = value; } }
 
         [Hash(-1022778572)]
         [EbxFieldMeta((ushort)49, (uint) 88, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
         [FieldIndex(7)]
-        public Sdk.PointerRef AwayJerseyColor1 { get { return _AwayJerseyColor1; } set { _AwayJerseyColor1 = value; } }
+        public PointerRef AwayJerseyColor1 { get { return _AwayJerseyColor1; } set { _AwayJerseyColor1 = value; } }
 
         [Hash(1992074198)]
         [EbxFieldMeta((ushort)49, (uint) 96, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
         [FieldIndex(20)]
-        public Sdk.PointerRef AwayFacepaintColor0 { get { return _AwayFacepaintColor0; } set { _AwayFacepaintColor0 = value; } }
+        public PointerRef AwayFacepaintColor0 { get { return _AwayFacepaintColor0; } set { _AwayFacepaintColor0 = value; } }
 
         [Hash(975157096)]
         [EbxFieldMeta((ushort)49, (uint) 104, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
         [FieldIndex(21)]
-        public Sdk.PointerRef AwayFacepaintColor1 { get { return _AwayFacepaintColor1; } set { _AwayFacepaintColor1 = value; } }
+        public PointerRef AwayFacepaintColor1 { get { return _AwayFacepaintColor1; } set { _AwayFacepaintColor1 = value; } }
 
         [Hash(-924322165)]
         [EbxFieldMeta((ushort)49, (uint) 112, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
         [FieldIndex(18)]
-        public Sdk.PointerRef HomeFacepaintColor1 { get { return _HomeFacepaintColor1; } set { _HomeFacepaintColor1 = value; } }
+        public PointerRef HomeFacepaintColor1 { get { return _HomeFacepaintColor1; } set { _HomeFacepaintColor1 = value; } }
 
         [Hash(-1387516639)]
         [EbxFieldMeta((ushort)49, (uint) 120, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
         [FieldIndex(17)]
-        public Sdk.PointerRef HomeFacepaintColor0 { get { return _HomeFacepaintColor0; } set { _HomeFacepaintColor0 = value; } }
+        public PointerRef HomeFacepaintColor0 { get { return _HomeFacepaintColor0; } set { _HomeFacepaintColor0 = value; } }
 
         [Hash(311304083)]
         [EbxFieldMeta((ushort)49, (uint) 128, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
         [FieldIndex(5)]
-        public Sdk.PointerRef AwayJerseyColor0 { get { return _AwayJerseyColor0; } set { _AwayJerseyColor0 = value; } }
+        public PointerRef AwayJerseyColor0 { get { return _AwayJerseyColor0; } set { _AwayJerseyColor0 = value; } }
 
         [Hash(1476864233)]
         [EbxFieldMeta((ushort)49, (uint) 136, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
         [FieldIndex(8)]
-        public Sdk.PointerRef AwayJerseyCoeff1 { get { return _AwayJerseyCoeff1; } set { _AwayJerseyCoeff1 = value; } }
+        public PointerRef AwayJerseyCoeff1 { get { return _AwayJerseyCoeff1; } set { _AwayJerseyCoeff1 = value; } }
 
         /// <summary>
         /// Each Composited integer lines up with one jersey texture pointer by name, and the two
@@ -468,20 +468,20 @@ namespace Sdk.Ebx
         [FieldIndex(14)]
         public System.Int32 AwayJerseyCoeff0Composited { get { return _AwayJerseyCoeff0Composited; } set { _AwayJerseyCoeff0Composited = value; } }
 
-        protected Sdk.PointerRef _HomeJerseyCoeff1;
-        protected Sdk.PointerRef _AwayJerseyCoeff0;
-        protected Sdk.PointerRef _HomeJerseyColor1;
-        protected Sdk.PointerRef _HomeJerseyCoeff0;
-        protected Sdk.PointerRef _AwayFacepaintColor2;
-        protected Sdk.PointerRef _HomeJerseyColor0;
-        protected Sdk.PointerRef _HomeFacepaintColor2;
-        protected Sdk.PointerRef _AwayJerseyColor1;
-        protected Sdk.PointerRef _AwayFacepaintColor0;
-        protected Sdk.PointerRef _AwayFacepaintColor1;
-        protected Sdk.PointerRef _HomeFacepaintColor1;
-        protected Sdk.PointerRef _HomeFacepaintColor0;
-        protected Sdk.PointerRef _AwayJerseyColor0;
-        protected Sdk.PointerRef _AwayJerseyCoeff1;
+        protected PointerRef _HomeJerseyCoeff1;
+        protected PointerRef _AwayJerseyCoeff0;
+        protected PointerRef _HomeJerseyColor1;
+        protected PointerRef _HomeJerseyCoeff0;
+        protected PointerRef _AwayFacepaintColor2;
+        protected PointerRef _HomeJerseyColor0;
+        protected PointerRef _HomeFacepaintColor2;
+        protected PointerRef _AwayJerseyColor1;
+        protected PointerRef _AwayFacepaintColor0;
+        protected PointerRef _AwayFacepaintColor1;
+        protected PointerRef _HomeFacepaintColor1;
+        protected PointerRef _HomeFacepaintColor0;
+        protected PointerRef _AwayJerseyColor0;
+        protected PointerRef _AwayJerseyCoeff1;
         protected System.Int32 _HomeJerseyColor0Composited;
         protected System.Int32 _AwayJerseyColor1Composited;
         protected System.Int32 _HomeJerseyColor1Composited;

@@ -8,39 +8,39 @@ namespace Sdk.Ebx
     /// at offset 128 but has index 1. Neither can be changed without the other side of the format
     /// agreeing.
     /// </summary>
-    [global::EbxClassMeta((System.UInt16)(49), (System.Byte)(8), (System.UInt16)(128), (System.String)("TormetroRenderingShared"))]
-    [global::Guid("a748439f-cdf5-e3ea-492a-d75be0cf45af")]
-    [global::Hash((System.Int32)(1323049194))]
+    [EbxClassMeta((System.UInt16)(49), (System.Byte)(8), (System.UInt16)(128), (System.String)("TormetroRenderingShared"))]
+    [Guid("a748439f-cdf5-e3ea-492a-d75be0cf45af")]
+    [Hash((System.Int32)(1323049194))]
     public class TormetroLuaOutPlayerData : LuaResult
     {
         /// <summary>
         /// The pointer fields take 8 bytes each, running from offset 32 to 216. The four Int32
         /// masks follow at 224 to 236, which ends the record at 240.
         /// </summary>
-        protected Sdk.PointerRef _FaceWrinkleAsset;
-        protected Sdk.PointerRef _BottomCollider;
-        protected Sdk.PointerRef _BodyValrono2Asset;
-        protected Sdk.PointerRef _MaskTuningPsd;
-        protected Sdk.PointerRef _PsdFaceUpper;
-        protected Sdk.PointerRef _PsdFaceLower;
-        protected Sdk.PointerRef _FootAsset;
-        protected Sdk.PointerRef _BodyValrono1Asset;
-        protected Sdk.PointerRef _FaceAsset;
-        protected Sdk.PointerRef _PsdFaceSecControl;
-        protected Sdk.PointerRef _HandCollider;
-        protected Sdk.PointerRef _GpJiggleExtractAsset;
-        protected Sdk.PointerRef _BodyValrono0Asset;
-        protected Sdk.PointerRef _HeadPsdArrayUpper;
-        protected Sdk.PointerRef _HeadPsdArrayLower;
-        protected Sdk.PointerRef _PsdBodyUpperArms;
-        protected Sdk.PointerRef _GpuDeformWeldingAsset;
-        protected Sdk.PointerRef _HeadNormalCalcMask;
-        protected Sdk.PointerRef _JerseyWrinkleAsset;
-        protected Sdk.PointerRef _GpJiggleApplyAsset;
-        protected Sdk.PointerRef _PsdLeg;
-        protected Sdk.PointerRef _PsdBodyUpperMain;
-        protected Sdk.PointerRef _EyesAsset;
-        protected Sdk.PointerRef _TopCollider;
+        protected PointerRef _FaceWrinkleAsset;
+        protected PointerRef _BottomCollider;
+        protected PointerRef _BodyValrono2Asset;
+        protected PointerRef _MaskTuningPsd;
+        protected PointerRef _PsdFaceUpper;
+        protected PointerRef _PsdFaceLower;
+        protected PointerRef _FootAsset;
+        protected PointerRef _BodyValrono1Asset;
+        protected PointerRef _FaceAsset;
+        protected PointerRef _PsdFaceSecControl;
+        protected PointerRef _HandCollider;
+        protected PointerRef _GpJiggleExtractAsset;
+        protected PointerRef _BodyValrono0Asset;
+        protected PointerRef _HeadPsdArrayUpper;
+        protected PointerRef _HeadPsdArrayLower;
+        protected PointerRef _PsdBodyUpperArms;
+        protected PointerRef _GpuDeformWeldingAsset;
+        protected PointerRef _HeadNormalCalcMask;
+        protected PointerRef _JerseyWrinkleAsset;
+        protected PointerRef _GpJiggleApplyAsset;
+        protected PointerRef _PsdLeg;
+        protected PointerRef _PsdBodyUpperMain;
+        protected PointerRef _EyesAsset;
+        protected PointerRef _TopCollider;
         protected System.Int32 _CullTextureMaskUpperBodyGenerated;
         protected System.Int32 _CullTextureMaskLowerBodyGenerated;
         protected System.Int32 _RigidTextureMaskJerseyGenerated;
@@ -49,10 +49,10 @@ namespace Sdk.Ebx
         /// <summary>
         /// Fields 1 to 28 are all used except index 0, which this class does not declare.
         /// </summary>
-        [global::Hash((System.Int32)(636258413))]
-        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(32), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(5))]
-        public Sdk.PointerRef FaceWrinkleAsset
+        [Hash((System.Int32)(636258413))]
+        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(32), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(5))]
+        public PointerRef FaceWrinkleAsset
         {
             get
             {
@@ -64,10 +64,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(-1989429408))]
-        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(40), (System.Type)(typeof(global::Sdk.Ebx.ClothColliderSetAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(12))]
-        public Sdk.PointerRef BottomCollider
+        [Hash((System.Int32)(-1989429408))]
+        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(40), (System.Type)(typeof(global::Sdk.Ebx.ClothColliderSetAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(12))]
+        public PointerRef BottomCollider
         {
             get
             {
@@ -79,10 +79,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(-1693908747))]
-        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(48), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(3))]
-        public Sdk.PointerRef BodyValrono2Asset
+        [Hash((System.Int32)(-1693908747))]
+        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(48), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(3))]
+        public PointerRef BodyValrono2Asset
         {
             get
             {
@@ -94,10 +94,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(-584305876))]
-        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(56), (System.Type)(typeof(global::Sdk.Ebx.PSDMaskTuningAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(25))]
-        public Sdk.PointerRef MaskTuningPsd
+        [Hash((System.Int32)(-584305876))]
+        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(56), (System.Type)(typeof(global::Sdk.Ebx.PSDMaskTuningAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(25))]
+        public PointerRef MaskTuningPsd
         {
             get
             {
@@ -109,10 +109,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(-1972434481))]
-        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(64), (System.Type)(typeof(global::Sdk.Ebx.PSDAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(19))]
-        public Sdk.PointerRef PsdFaceUpper
+        [Hash((System.Int32)(-1972434481))]
+        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(64), (System.Type)(typeof(global::Sdk.Ebx.PSDAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(19))]
+        public PointerRef PsdFaceUpper
         {
             get
             {
@@ -124,10 +124,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(1553148927))]
-        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(72), (System.Type)(typeof(global::Sdk.Ebx.PSDAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(20))]
-        public Sdk.PointerRef PsdFaceLower
+        [Hash((System.Int32)(1553148927))]
+        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(72), (System.Type)(typeof(global::Sdk.Ebx.PSDAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(20))]
+        public PointerRef PsdFaceLower
         {
             get
             {
@@ -139,10 +139,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(-1581627315))]
-        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(80), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(8))]
-        public Sdk.PointerRef FootAsset
+        [Hash((System.Int32)(-1581627315))]
+        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(80), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(8))]
+        public PointerRef FootAsset
         {
             get
             {
@@ -154,10 +154,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(-1648854324))]
-        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(88), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(2))]
-        public Sdk.PointerRef BodyValrono1Asset
+        [Hash((System.Int32)(-1648854324))]
+        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(88), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(2))]
+        public PointerRef BodyValrono1Asset
         {
             get
             {
@@ -169,10 +169,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(301969933))]
-        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(96), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(4))]
-        public Sdk.PointerRef FaceAsset
+        [Hash((System.Int32)(301969933))]
+        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(96), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(4))]
+        public PointerRef FaceAsset
         {
             get
             {
@@ -184,10 +184,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(-1223485911))]
-        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(104), (System.Type)(typeof(global::Sdk.Ebx.PSDAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(21))]
-        public Sdk.PointerRef PsdFaceSecControl
+        [Hash((System.Int32)(-1223485911))]
+        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(104), (System.Type)(typeof(global::Sdk.Ebx.PSDAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(21))]
+        public PointerRef PsdFaceSecControl
         {
             get
             {
@@ -199,10 +199,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(-15100384))]
-        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(112), (System.Type)(typeof(global::Sdk.Ebx.ClothColliderSetAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(13))]
-        public Sdk.PointerRef HandCollider
+        [Hash((System.Int32)(-15100384))]
+        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(112), (System.Type)(typeof(global::Sdk.Ebx.ClothColliderSetAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(13))]
+        public PointerRef HandCollider
         {
             get
             {
@@ -214,10 +214,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(-115831119))]
-        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(120), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(9))]
-        public Sdk.PointerRef GpJiggleExtractAsset
+        [Hash((System.Int32)(-115831119))]
+        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(120), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(9))]
+        public PointerRef GpJiggleExtractAsset
         {
             get
             {
@@ -229,10 +229,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(-442085774))]
-        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(128), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(1))]
-        public Sdk.PointerRef BodyValrono0Asset
+        [Hash((System.Int32)(-442085774))]
+        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(128), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(1))]
+        public PointerRef BodyValrono0Asset
         {
             get
             {
@@ -244,10 +244,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(-1181934037))]
-        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(136), (System.Type)(typeof(global::Sdk.Ebx.PSDArrayAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(26))]
-        public Sdk.PointerRef HeadPsdArrayUpper
+        [Hash((System.Int32)(-1181934037))]
+        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(136), (System.Type)(typeof(global::Sdk.Ebx.PSDArrayAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(26))]
+        public PointerRef HeadPsdArrayUpper
         {
             get
             {
@@ -259,10 +259,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(5987861))]
-        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(144), (System.Type)(typeof(global::Sdk.Ebx.PSDArrayAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(27))]
-        public Sdk.PointerRef HeadPsdArrayLower
+        [Hash((System.Int32)(5987861))]
+        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(144), (System.Type)(typeof(global::Sdk.Ebx.PSDArrayAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(27))]
+        public PointerRef HeadPsdArrayLower
         {
             get
             {
@@ -274,10 +274,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(949716170))]
-        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(152), (System.Type)(typeof(global::Sdk.Ebx.PSDAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(23))]
-        public Sdk.PointerRef PsdBodyUpperArms
+        [Hash((System.Int32)(949716170))]
+        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(152), (System.Type)(typeof(global::Sdk.Ebx.PSDAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(23))]
+        public PointerRef PsdBodyUpperArms
         {
             get
             {
@@ -289,10 +289,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(2005874851))]
-        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(160), (System.Type)(typeof(global::Sdk.Ebx.GpuDeformWeldingAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(28))]
-        public Sdk.PointerRef GpuDeformWeldingAsset
+        [Hash((System.Int32)(2005874851))]
+        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(160), (System.Type)(typeof(global::Sdk.Ebx.GpuDeformWeldingAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(28))]
+        public PointerRef GpuDeformWeldingAsset
         {
             get
             {
@@ -304,10 +304,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(322188196))]
-        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(168), (System.Type)(typeof(global::Sdk.Ebx.TextureBaseAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(14))]
-        public Sdk.PointerRef HeadNormalCalcMask
+        [Hash((System.Int32)(322188196))]
+        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(168), (System.Type)(typeof(global::Sdk.Ebx.TextureBaseAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(14))]
+        public PointerRef HeadNormalCalcMask
         {
             get
             {
@@ -319,10 +319,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(2139326529))]
-        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(176), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(6))]
-        public Sdk.PointerRef JerseyWrinkleAsset
+        [Hash((System.Int32)(2139326529))]
+        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(176), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(6))]
+        public PointerRef JerseyWrinkleAsset
         {
             get
             {
@@ -334,10 +334,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(191937600))]
-        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(184), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(10))]
-        public Sdk.PointerRef GpJiggleApplyAsset
+        [Hash((System.Int32)(191937600))]
+        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(184), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(10))]
+        public PointerRef GpJiggleApplyAsset
         {
             get
             {
@@ -349,10 +349,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(1949293576))]
-        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(192), (System.Type)(typeof(global::Sdk.Ebx.PSDAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(24))]
-        public Sdk.PointerRef PsdLeg
+        [Hash((System.Int32)(1949293576))]
+        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(192), (System.Type)(typeof(global::Sdk.Ebx.PSDAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(24))]
+        public PointerRef PsdLeg
         {
             get
             {
@@ -364,10 +364,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(-1853635253))]
-        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(200), (System.Type)(typeof(global::Sdk.Ebx.PSDAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(22))]
-        public Sdk.PointerRef PsdBodyUpperMain
+        [Hash((System.Int32)(-1853635253))]
+        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(200), (System.Type)(typeof(global::Sdk.Ebx.PSDAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(22))]
+        public PointerRef PsdBodyUpperMain
         {
             get
             {
@@ -379,10 +379,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(-1190499616))]
-        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(208), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(7))]
-        public Sdk.PointerRef EyesAsset
+        [Hash((System.Int32)(-1190499616))]
+        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(208), (System.Type)(typeof(global::Sdk.Ebx.RigamateExpressionAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(7))]
+        public PointerRef EyesAsset
         {
             get
             {
@@ -394,10 +394,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(-947815655))]
-        [global::EbxFieldMeta((System.UInt16)(49), (System.UInt32)(216), (System.Type)(typeof(global::Sdk.Ebx.ClothColliderSetAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(11))]
-        public Sdk.PointerRef TopCollider
+        [Hash((System.Int32)(-947815655))]
+        [EbxFieldMeta((System.UInt16)(49), (System.UInt32)(216), (System.Type)(typeof(global::Sdk.Ebx.ClothColliderSetAsset)) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(11))]
+        public PointerRef TopCollider
         {
             get
             {
@@ -413,9 +413,9 @@ namespace Sdk.Ebx
         /// The four generated masks share type code 16627, the same code the Int32 fields in
         /// TormetroMatchEvent use.
         /// </summary>
-        [global::Hash((System.Int32)(608400967))]
-        [global::EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(224), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(15))]
+        [Hash((System.Int32)(608400967))]
+        [EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(224), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(15))]
         public System.Int32 CullTextureMaskUpperBodyGenerated
         {
             get
@@ -428,9 +428,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(2052187047))]
-        [global::EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(228), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(16))]
+        [Hash((System.Int32)(2052187047))]
+        [EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(228), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(16))]
         public System.Int32 CullTextureMaskLowerBodyGenerated
         {
             get
@@ -447,9 +447,9 @@ namespace Sdk.Ebx
         /// This field's index is 18 and the socks mask's is 17, so the offsets 232 and 236 do not
         /// follow index order.
         /// </summary>
-        [global::Hash((System.Int32)(1190540837))]
-        [global::EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(232), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(18))]
+        [Hash((System.Int32)(1190540837))]
+        [EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(232), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(18))]
         public System.Int32 RigidTextureMaskJerseyGenerated
         {
             get
@@ -462,9 +462,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(-1616833547))]
-        [global::EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(236), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(17))]
+        [Hash((System.Int32)(-1616833547))]
+        [EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(236), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(17))]
         public System.Int32 CullTextureMaskSocksGenerated
         {
             get
@@ -478,16 +478,16 @@ namespace Sdk.Ebx
         }
     }
 
-    [global::EbxClassMeta((System.UInt16)(49), (System.Byte)(4), (System.UInt16)(0), (System.String)("TORMETROGameModes"))]
-    [global::Guid("ef57308f-52e3-d502-963e-b9f77ea56645")]
-    [global::Hash((System.Int32)(265632892))]
+    [EbxClassMeta((System.UInt16)(49), (System.Byte)(4), (System.UInt16)(0), (System.String)("TORMETROGameModes"))]
+    [Guid("ef57308f-52e3-d502-963e-b9f77ea56645")]
+    [Hash((System.Int32)(265632892))]
     public class TORMETROMainMenuPlayerAnimEntity : Entity
     {
     }
 
-    [global::EbxClassMeta((System.UInt16)(49), (System.Byte)(8), (System.UInt16)(40), (System.String)("TORMETROGameModesShared"))]
-    [global::Guid("ce466b5d-9aca-e834-06a0-d96f9332bda9")]
-    [global::Hash((System.Int32)(-1126798753))]
+    [EbxClassMeta((System.UInt16)(49), (System.Byte)(8), (System.UInt16)(40), (System.String)("TORMETROGameModesShared"))]
+    [Guid("ce466b5d-9aca-e834-06a0-d96f9332bda9")]
+    [Hash((System.Int32)(-1126798753))]
     public class TORMETROMainMenuPlayerAnimEntityData : global::Sdk.Ebx.EntityData
     {
         /// <summary>
@@ -498,9 +498,9 @@ namespace Sdk.Ebx
         protected AntRef _MainMenuEnterGameState = new AntRef();
         protected AntRef _MainMenuInterruptBranch = new AntRef();
 
-        [global::Hash((System.Int32)(431121967))]
-        [global::EbxFieldMeta((System.UInt16)(34), (System.UInt32)(32), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(3))]
+        [Hash((System.Int32)(431121967))]
+        [EbxFieldMeta((System.UInt16)(34), (System.UInt32)(32), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(3))]
         public AntRef MainMenuGameState
         {
             get
@@ -513,9 +513,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(-2108751347))]
-        [global::EbxFieldMeta((System.UInt16)(34), (System.UInt32)(40), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(1))]
+        [Hash((System.Int32)(-2108751347))]
+        [EbxFieldMeta((System.UInt16)(34), (System.UInt32)(40), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(1))]
         public AntRef MainMenuEnterGameState
         {
             get
@@ -528,9 +528,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(-1445794155))]
-        [global::EbxFieldMeta((System.UInt16)(34), (System.UInt32)(48), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(2))]
+        [Hash((System.Int32)(-1445794155))]
+        [EbxFieldMeta((System.UInt16)(34), (System.UInt32)(48), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(2))]
         public AntRef MainMenuInterruptBranch
         {
             get
@@ -544,9 +544,9 @@ namespace Sdk.Ebx
         }
     }
 
-    [global::EbxClassMeta((System.UInt16)(49), (System.Byte)(8), (System.UInt16)(24), (System.String)("TORMETROGameModesShared"))]
-    [global::Guid("88d651db-3baf-8d49-9fa8-b2d9e987c711")]
-    [global::Hash((System.Int32)(204838033))]
+    [EbxClassMeta((System.UInt16)(49), (System.Byte)(8), (System.UInt16)(24), (System.String)("TORMETROGameModesShared"))]
+    [Guid("88d651db-3baf-8d49-9fa8-b2d9e987c711")]
+    [Hash((System.Int32)(204838033))]
     public class TormetroMainMenuPlayerAnimMessage : global::Sdk.Ebx.MessageCenter_MessageBase
     {
         /// <summary>
@@ -555,9 +555,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::Sdk.Ebx.MainMenuPlayerAnimId _AnimId;
 
-        [global::Hash((System.Int32)(-1266534536))]
-        [global::EbxFieldMeta((System.UInt16)(16517), (System.UInt32)(32), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(1))]
+        [Hash((System.Int32)(-1266534536))]
+        [EbxFieldMeta((System.UInt16)(16517), (System.UInt32)(32), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(1))]
         public global::Sdk.Ebx.MainMenuPlayerAnimId AnimId
         {
             get
@@ -571,9 +571,9 @@ namespace Sdk.Ebx
         }
     }
 
-    [global::EbxClassMeta((System.UInt16)(49), (System.Byte)(16), (System.UInt16)(48), (System.String)("TormetroBroadcastingShared"))]
-    [global::Guid("012bf70e-3292-53ad-0442-f6ccd0830207")]
-    [global::Hash((System.Int32)(915943826))]
+    [EbxClassMeta((System.UInt16)(49), (System.Byte)(16), (System.UInt16)(48), (System.String)("TormetroBroadcastingShared"))]
+    [Guid("012bf70e-3292-53ad-0442-f6ccd0830207")]
+    [Hash((System.Int32)(915943826))]
     public class TormetroManagerData : global::Sdk.Ebx.DataContainer
     {
         protected CString __id;
@@ -595,11 +595,11 @@ namespace Sdk.Ebx
         /// annotation and not one of the record's serialized fields. Its getter may return a
         /// derived name even when nothing has been stored.
         /// </summary>
-        [global::IsTransient()]
-        [global::DisplayName("Id")]
-        [global::Category("Annotations")]
-        [global::EbxFieldMeta((System.UInt16)(8310), (System.UInt32)(8), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(-2))]
+        [IsTransient()]
+        [DisplayName("Id")]
+        [Category("Annotations")]
+        [EbxFieldMeta((System.UInt16)(8310), (System.UInt32)(8), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(-2))]
         public CString __Id
         {
             // A read never returns an empty id: when no id is stored, the getter falls back to
@@ -618,9 +618,9 @@ namespace Sdk.Ebx
         /// The true flag and the trailing 16691 mark this as an array whose elements use the same
         /// type code as the single-precision fields at offsets 48 and 52.
         /// </summary>
-        [global::Hash((System.Int32)(334770145))]
-        [global::EbxFieldMeta((System.UInt16)(68), (System.UInt32)(24), (System.Type)(null) , (System.Boolean)(true), (System.UInt16)(16691))]
-        [global::FieldIndex((System.Int32)(1))]
+        [Hash((System.Int32)(334770145))]
+        [EbxFieldMeta((System.UInt16)(68), (System.UInt32)(24), (System.Type)(null) , (System.Boolean)(true), (System.UInt16)(16691))]
+        [FieldIndex((System.Int32)(1))]
         public System.Collections.Generic.List<System.Single> SuggestedPeakFacingAngle
         {
             get
@@ -633,9 +633,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(314801539))]
-        [global::EbxFieldMeta((System.UInt16)(16418), (System.UInt32)(32), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(3))]
+        [Hash((System.Int32)(314801539))]
+        [EbxFieldMeta((System.UInt16)(16418), (System.UInt32)(32), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(3))]
         public global::Sdk.Ebx.Vec3 PeakPosePosition
         {
             get
@@ -648,9 +648,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(-1078074015))]
-        [global::EbxFieldMeta((System.UInt16)(16691), (System.UInt32)(48), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(0))]
+        [Hash((System.Int32)(-1078074015))]
+        [EbxFieldMeta((System.UInt16)(16691), (System.UInt32)(48), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(0))]
         public System.Single SuggestedPeakTime
         {
             get
@@ -663,9 +663,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(754460452))]
-        [global::EbxFieldMeta((System.UInt16)(16691), (System.UInt32)(52), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(2))]
+        [Hash((System.Int32)(754460452))]
+        [EbxFieldMeta((System.UInt16)(16691), (System.UInt32)(52), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(2))]
         public System.Single RealPeakFacingAngle
         {
             get
@@ -689,11 +689,11 @@ namespace Sdk.Ebx
             // what this branch does then depends on how CString converts that value to string.
             if ((string)__id == "")
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
                     // GetType() resolves to the runtime type, so a subclass reports its own name
                     // and its own attribute, not this class's.
-                    global::EbxClassMetaAttribute meta = GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                    EbxClassMetaAttribute meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // A missing attribute or an empty namespace drops through to the bare type
                     // name instead of producing a leading ".".
                     if (meta != null && meta.Namespace != "")
@@ -706,37 +706,37 @@ namespace Sdk.Ebx
         }
     }
 
-    [global::EbxClassMeta((System.UInt16)(49), (System.Byte)(8), (System.UInt16)(24), (System.String)("TormetroRenderingShared"))]
-    [global::Guid("be6dd895-ce43-995e-f8f2-53cbda12602a")]
-    [global::Hash((System.Int32)(923754232))]
+    [EbxClassMeta((System.UInt16)(49), (System.Byte)(8), (System.UInt16)(24), (System.String)("TormetroRenderingShared"))]
+    [Guid("be6dd895-ce43-995e-f8f2-53cbda12602a")]
+    [Hash((System.Int32)(923754232))]
     public class TormetroManagerSpawnerDataTemplate : global::Sdk.Ebx.TormetroBaseSpawnerBaseDataTemplate
     {
     }
 
-    [global::EbxClassMeta((System.UInt16)(49), (System.Byte)(4), (System.UInt16)(0), (System.String)("TormetroRendering"))]
-    [global::Guid("47dd1418-7396-af73-a99c-8518faa80e32")]
-    [global::Hash((System.Int32)(-2112466975))]
+    [EbxClassMeta((System.UInt16)(49), (System.Byte)(4), (System.UInt16)(0), (System.String)("TormetroRendering"))]
+    [Guid("47dd1418-7396-af73-a99c-8518faa80e32")]
+    [Hash((System.Int32)(-2112466975))]
     public class TormetroManagerSpawnerEntity : global::Sdk.Ebx.TormetroBaseSpawnerEntityBase
     {
     }
 
-    [global::EbxClassMeta((System.UInt16)(49), (System.Byte)(8), (System.UInt16)(24), (System.String)("TormetroRenderingShared"))]
-    [global::Guid("02e69961-ab0c-9d6a-9556-6845a0b540ed")]
-    [global::Hash((System.Int32)(-1902464503))]
+    [EbxClassMeta((System.UInt16)(49), (System.Byte)(8), (System.UInt16)(24), (System.String)("TormetroRenderingShared"))]
+    [Guid("02e69961-ab0c-9d6a-9556-6845a0b540ed")]
+    [Hash((System.Int32)(-1902464503))]
     public class TormetroMascotSpawnerDataTemplate : global::Sdk.Ebx.TormetroBaseSpawnerBaseDataTemplate
     {
     }
 
-    [global::EbxClassMeta((System.UInt16)(49), (System.Byte)(4), (System.UInt16)(0), (System.String)("TormetroRendering"))]
-    [global::Guid("e9fdc476-5007-4595-84d0-db12953fe5c4")]
-    [global::Hash((System.Int32)(275061763))]
+    [EbxClassMeta((System.UInt16)(49), (System.Byte)(4), (System.UInt16)(0), (System.String)("TormetroRendering"))]
+    [Guid("e9fdc476-5007-4595-84d0-db12953fe5c4")]
+    [Hash((System.Int32)(275061763))]
     public class TormetroMascotSpawnerEntity : global::Sdk.Ebx.TormetroBaseSpawnerEntityBase
     {
     }
 
-    [global::EbxClassMeta((System.UInt16)(49), (System.Byte)(8), (System.UInt16)(56), (System.String)("TormetroBroadcastingShared"))]
-    [global::Guid("208d72d1-619a-91d5-df3a-cea17550331a")]
-    [global::Hash((System.Int32)(-1770404698))]
+    [EbxClassMeta((System.UInt16)(49), (System.Byte)(8), (System.UInt16)(56), (System.String)("TormetroBroadcastingShared"))]
+    [Guid("208d72d1-619a-91d5-df3a-cea17550331a")]
+    [Hash((System.Int32)(-1770404698))]
     public class TormetroMatchEvent : global::Sdk.Ebx.DataContainer
     {
         protected CString __id;
@@ -764,11 +764,11 @@ namespace Sdk.Ebx
         /// This is the same transient Id annotation as on TormetroManagerData. Reading it goes through
         /// GetId, so an empty stored id shows as the type name.
         /// </summary>
-        [global::IsTransient()]
-        [global::DisplayName("Id")]
-        [global::Category("Annotations")]
-        [global::EbxFieldMeta((System.UInt16)(8310), (System.UInt32)(8), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(-2))]
+        [IsTransient()]
+        [DisplayName("Id")]
+        [Category("Annotations")]
+        [EbxFieldMeta((System.UInt16)(8310), (System.UInt32)(8), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(-2))]
         public CString __Id
         {
             get
@@ -781,9 +781,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(-1092791574))]
-        [global::EbxFieldMeta((System.UInt16)(16517), (System.UInt32)(24), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(0))]
+        [Hash((System.Int32)(-1092791574))]
+        [EbxFieldMeta((System.UInt16)(16517), (System.UInt32)(24), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(0))]
         public global::Sdk.Ebx.MatchEventType EventType
         {
             get
@@ -796,9 +796,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(1884130973))]
-        [global::EbxFieldMeta((System.UInt16)(16517), (System.UInt32)(28), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(1))]
+        [Hash((System.Int32)(1884130973))]
+        [EbxFieldMeta((System.UInt16)(16517), (System.UInt32)(28), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(1))]
         public global::Sdk.Ebx.InjuryType InjuryType
         {
             get
@@ -815,9 +815,9 @@ namespace Sdk.Ebx
         /// FoulType sits at offset 44, after InjuryTimeMinute at 40, and not directly after
         /// InjuryType at 28.
         /// </summary>
-        [global::Hash((System.Int32)(-1779794405))]
-        [global::EbxFieldMeta((System.UInt16)(16517), (System.UInt32)(44), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(2))]
+        [Hash((System.Int32)(-1779794405))]
+        [EbxFieldMeta((System.UInt16)(16517), (System.UInt32)(44), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(2))]
         public global::Sdk.Ebx.FoulTypes FoulType
         {
             get
@@ -833,9 +833,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// TeamSide has index 4 but comes before GoalType, which has index 3, in offset order.
         /// </summary>
-        [global::Hash((System.Int32)(892484179))]
-        [global::EbxFieldMeta((System.UInt16)(16517), (System.UInt32)(48), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(4))]
+        [Hash((System.Int32)(892484179))]
+        [EbxFieldMeta((System.UInt16)(16517), (System.UInt32)(48), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(4))]
         public global::Sdk.Ebx.TeamHomeAway TeamSide
         {
             get
@@ -848,9 +848,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(232185573))]
-        [global::EbxFieldMeta((System.UInt16)(16517), (System.UInt32)(52), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(3))]
+        [Hash((System.Int32)(232185573))]
+        [EbxFieldMeta((System.UInt16)(16517), (System.UInt32)(52), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(3))]
         public global::Sdk.Ebx.GoalTypes GoalType
         {
             get
@@ -863,9 +863,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(575736191))]
-        [global::EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(32), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(6))]
+        [Hash((System.Int32)(575736191))]
+        [EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(32), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(6))]
         public System.Int32 EventTimeMinute
         {
             get
@@ -882,9 +882,9 @@ namespace Sdk.Ebx
         /// GoalModifier sits at offset 36, between the event minute and the injury minute, although
         /// its index is 14, the last one.
         /// </summary>
-        [global::Hash((System.Int32)(1933435681))]
-        [global::EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(36), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(14))]
+        [Hash((System.Int32)(1933435681))]
+        [EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(36), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(14))]
         public System.Int32 GoalModifier
         {
             get
@@ -897,9 +897,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(-1777502977))]
-        [global::EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(40), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(7))]
+        [Hash((System.Int32)(-1777502977))]
+        [EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(40), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(7))]
         public System.Int32 InjuryTimeMinute
         {
             get
@@ -912,9 +912,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(1646638844))]
-        [global::EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(56), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(5))]
+        [Hash((System.Int32)(1646638844))]
+        [EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(56), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(5))]
         public System.Int32 PlayerID
         {
             get
@@ -927,9 +927,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(1771477837))]
-        [global::EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(60), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(8))]
+        [Hash((System.Int32)(1771477837))]
+        [EbxFieldMeta((System.UInt16)(16627), (System.UInt32)(60), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(8))]
         public System.Int32 EventDataStringType
         {
             get
@@ -946,9 +946,9 @@ namespace Sdk.Ebx
         /// The five flags each take one byte, at offsets 64 to 68, with type code 16547. Their
         /// indexes run 9, 12, 13, 11, 10, not in offset order.
         /// </summary>
-        [global::Hash((System.Int32)(22001926))]
-        [global::EbxFieldMeta((System.UInt16)(16547), (System.UInt32)(64), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(9))]
+        [Hash((System.Int32)(22001926))]
+        [EbxFieldMeta((System.UInt16)(16547), (System.UInt32)(64), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(9))]
         public System.Boolean IsNormalGoal
         {
             get
@@ -961,9 +961,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(-5507506))]
-        [global::EbxFieldMeta((System.UInt16)(16547), (System.UInt32)(65), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(12))]
+        [Hash((System.Int32)(-5507506))]
+        [EbxFieldMeta((System.UInt16)(16547), (System.UInt32)(65), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(12))]
         public System.Boolean IsShootoutGoal
         {
             get
@@ -976,9 +976,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(786196895))]
-        [global::EbxFieldMeta((System.UInt16)(16547), (System.UInt32)(66), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(13))]
+        [Hash((System.Int32)(786196895))]
+        [EbxFieldMeta((System.UInt16)(16547), (System.UInt32)(66), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(13))]
         public System.Boolean IsGoalTwoPointer
         {
             get
@@ -991,9 +991,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(1704012488))]
-        [global::EbxFieldMeta((System.UInt16)(16547), (System.UInt32)(67), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(11))]
+        [Hash((System.Int32)(1704012488))]
+        [EbxFieldMeta((System.UInt16)(16547), (System.UInt32)(67), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(11))]
         public System.Boolean IsPenaltyGoal
         {
             get
@@ -1006,9 +1006,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(-741773013))]
-        [global::EbxFieldMeta((System.UInt16)(16547), (System.UInt32)(68), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(10))]
+        [Hash((System.Int32)(-741773013))]
+        [EbxFieldMeta((System.UInt16)(16547), (System.UInt32)(68), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(10))]
         public System.Boolean IsOwnGoal
         {
             get
@@ -1030,9 +1030,9 @@ namespace Sdk.Ebx
         {
             if ((string)__id == "")
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    global::EbxClassMetaAttribute meta = GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                    EbxClassMetaAttribute meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (meta != null && meta.Namespace != "")
                         return (CString)(meta.Namespace + "." + GetType().Name);
                 }
@@ -1043,9 +1043,9 @@ namespace Sdk.Ebx
         }
     }
 
-    [global::EbxClassMeta((System.UInt16)(49), (System.Byte)(4), (System.UInt16)(0), (System.String)("TormetroRendering"))]
-    [global::Guid("fba5a484-3991-0815-dff8-47d6ae48bc8a")]
-    [global::Hash((System.Int32)(-2134789651))]
+    [EbxClassMeta((System.UInt16)(49), (System.Byte)(4), (System.UInt16)(0), (System.String)("TormetroRendering"))]
+    [Guid("fba5a484-3991-0815-dff8-47d6ae48bc8a")]
+    [Hash((System.Int32)(-2134789651))]
     public class TormetroMeshComputeManagerComponent : global::Sdk.Ebx.ClientGameComponentBase
     {
     }
@@ -1054,30 +1054,30 @@ namespace Sdk.Ebx
     /// These state and handle classes carry no fields here; only TormetroMeshComputeManagerStaticState
     /// declares members.
     /// </summary>
-    [global::EbxClassMeta((System.UInt16)(16418), (System.Byte)(1), (System.UInt16)(0), (System.String)("TormetroRendering"))]
-    [global::Guid("ac869945-1930-e1e2-1b8d-188c504480d8")]
-    [global::Hash((System.Int32)(2003220821))]
+    [EbxClassMeta((System.UInt16)(16418), (System.Byte)(1), (System.UInt16)(0), (System.String)("TormetroRendering"))]
+    [Guid("ac869945-1930-e1e2-1b8d-188c504480d8")]
+    [Hash((System.Int32)(2003220821))]
     public class TormetroMeshComputeManagerDynamicState
     {
     }
 
-    [global::EbxClassMeta((System.UInt16)(34), (System.Byte)(2), (System.UInt16)(0), (System.String)("TormetroRendering"))]
-    [global::Guid("d953d17b-d664-5023-82b9-cd95a4b1e482")]
-    [global::Hash((System.Int32)(-2048672535))]
+    [EbxClassMeta((System.UInt16)(34), (System.Byte)(2), (System.UInt16)(0), (System.String)("TormetroRendering"))]
+    [Guid("d953d17b-d664-5023-82b9-cd95a4b1e482")]
+    [Hash((System.Int32)(-2048672535))]
     public class TormetroMeshComputeManagerHandle
     {
     }
 
-    [global::EbxClassMeta((System.UInt16)(34), (System.Byte)(4), (System.UInt16)(0), (System.String)("WorldBase"))]
-    [global::Guid("c0238e92-c069-3095-720d-abe9a9e571c0")]
-    [global::Hash((System.Int32)(671476128))]
+    [EbxClassMeta((System.UInt16)(34), (System.Byte)(4), (System.UInt16)(0), (System.String)("WorldBase"))]
+    [Guid("c0238e92-c069-3095-720d-abe9a9e571c0")]
+    [Hash((System.Int32)(671476128))]
     public class MeshDeformerHandle
     {
     }
 
-    [global::EbxClassMeta((System.UInt16)(34), (System.Byte)(4), (System.UInt16)(4), (System.String)("TormetroRendering"))]
-    [global::Guid("aeb5d94c-60f5-2063-04a2-f33aaf38be0f")]
-    [global::Hash((System.Int32)(-1047222032))]
+    [EbxClassMeta((System.UInt16)(34), (System.Byte)(4), (System.UInt16)(4), (System.String)("TormetroRendering"))]
+    [Guid("aeb5d94c-60f5-2063-04a2-f33aaf38be0f")]
+    [Hash((System.Int32)(-1047222032))]
     public class TormetroMeshComputeManagerStaticState
     {
         /// <summary>
@@ -1089,9 +1089,9 @@ namespace Sdk.Ebx
         protected global::Sdk.Ebx.TransformSpaceHandle _TransformSpace = new global::Sdk.Ebx.TransformSpaceHandle();
         protected System.Byte _FieldFlagChanged0;
 
-        [global::Hash((System.Int32)(-638242945))]
-        [global::EbxFieldMeta((System.UInt16)(34), (System.UInt32)(4), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(0))]
+        [Hash((System.Int32)(-638242945))]
+        [EbxFieldMeta((System.UInt16)(34), (System.UInt32)(4), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(0))]
         public global::Sdk.Ebx.MeshHandle Mesh
         {
             get
@@ -1104,9 +1104,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(1912207819))]
-        [global::EbxFieldMeta((System.UInt16)(34), (System.UInt32)(12), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(1))]
+        [Hash((System.Int32)(1912207819))]
+        [EbxFieldMeta((System.UInt16)(34), (System.UInt32)(12), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(1))]
         public global::Sdk.Ebx.MeshDeformerHandle MeshDeformer
         {
             get
@@ -1119,9 +1119,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash((System.Int32)(55499087))]
-        [global::EbxFieldMeta((System.UInt16)(34), (System.UInt32)(20), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(2))]
+        [Hash((System.Int32)(55499087))]
+        [EbxFieldMeta((System.UInt16)(34), (System.UInt32)(20), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(2))]
         public global::Sdk.Ebx.TransformSpaceHandle TransformSpace
         {
             get
@@ -1138,9 +1138,9 @@ namespace Sdk.Ebx
         /// This field sits at offset 0, ahead of the handles at 4, 12 and 20, so the serialized
         /// order differs from the declaration order here.
         /// </summary>
-        [global::Hash((System.Int32)(20281195))]
-        [global::EbxFieldMeta((System.UInt16)(16579), (System.UInt32)(0), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
-        [global::FieldIndex((System.Int32)(3))]
+        [Hash((System.Int32)(20281195))]
+        [EbxFieldMeta((System.UInt16)(16579), (System.UInt32)(0), (System.Type)(null) , (System.Boolean)(false), (System.UInt16)(0))]
+        [FieldIndex((System.Int32)(3))]
         public System.Byte FieldFlagChanged0
         {
             get

@@ -18,31 +18,31 @@ namespace Sdk.Ebx
         /// Reordering them here has no effect on layout, because the offsets in the attributes
         /// carry it.
         /// </summary>
-        protected Sdk.PointerRef _NormPosOffsetMFLineStyle2;
-        protected Sdk.PointerRef _NormPosOffsetDFLineStyle3;
-        protected Sdk.PointerRef _NormPosOffsetAMFLineStyle0;
-        protected Sdk.PointerRef _NormPosOffsetDMFLineStyle0;
-        protected Sdk.PointerRef _NormPosOffsetAMFLineStyle3;
-        protected Sdk.PointerRef _NormPosOffsetDMFLineStyle3;
-        protected Sdk.PointerRef _NormPosOffsetMFLineStyle3;
-        protected Sdk.PointerRef _NormPosOffsetMFLineStyle0;
-        protected Sdk.PointerRef _NormPosOffsetDFLineStyle2;
-        protected Sdk.PointerRef _NormPosOffsetFWLineStyle1;
-        protected Sdk.PointerRef _NormPosOffsetDMFLineStyle1;
-        protected Sdk.PointerRef _NormPosOffsetDFLineStyle0;
-        protected Sdk.PointerRef _NormPosOffsetFWLineStyle4;
-        protected Sdk.PointerRef _NormPosOffsetMFLineStyle4;
-        protected Sdk.PointerRef _NormPosOffsetDMFLineStyle4;
-        protected Sdk.PointerRef _NormPosOffsetMFLineStyle1;
-        protected Sdk.PointerRef _NormPosOffsetAMFLineStyle2;
-        protected Sdk.PointerRef _NormPosOffsetDMFLineStyle2;
-        protected Sdk.PointerRef _NormPosOffsetFWLineStyle0;
-        protected Sdk.PointerRef _NormPosOffsetAMFLineStyle4;
-        protected Sdk.PointerRef _NormPosOffsetDFLineStyle4;
-        protected Sdk.PointerRef _NormPosOffsetFWLineStyle3;
-        protected Sdk.PointerRef _NormPosOffsetDFLineStyle1;
-        protected Sdk.PointerRef _NormPosOffsetAMFLineStyle1;
-        protected Sdk.PointerRef _NormPosOffsetFWLineStyle2;
+        protected PointerRef _NormPosOffsetMFLineStyle2;
+        protected PointerRef _NormPosOffsetDFLineStyle3;
+        protected PointerRef _NormPosOffsetAMFLineStyle0;
+        protected PointerRef _NormPosOffsetDMFLineStyle0;
+        protected PointerRef _NormPosOffsetAMFLineStyle3;
+        protected PointerRef _NormPosOffsetDMFLineStyle3;
+        protected PointerRef _NormPosOffsetMFLineStyle3;
+        protected PointerRef _NormPosOffsetMFLineStyle0;
+        protected PointerRef _NormPosOffsetDFLineStyle2;
+        protected PointerRef _NormPosOffsetFWLineStyle1;
+        protected PointerRef _NormPosOffsetDMFLineStyle1;
+        protected PointerRef _NormPosOffsetDFLineStyle0;
+        protected PointerRef _NormPosOffsetFWLineStyle4;
+        protected PointerRef _NormPosOffsetMFLineStyle4;
+        protected PointerRef _NormPosOffsetDMFLineStyle4;
+        protected PointerRef _NormPosOffsetMFLineStyle1;
+        protected PointerRef _NormPosOffsetAMFLineStyle2;
+        protected PointerRef _NormPosOffsetDMFLineStyle2;
+        protected PointerRef _NormPosOffsetFWLineStyle0;
+        protected PointerRef _NormPosOffsetAMFLineStyle4;
+        protected PointerRef _NormPosOffsetDFLineStyle4;
+        protected PointerRef _NormPosOffsetFWLineStyle3;
+        protected PointerRef _NormPosOffsetDFLineStyle1;
+        protected PointerRef _NormPosOffsetAMFLineStyle1;
+        protected PointerRef _NormPosOffsetFWLineStyle2;
 
         /// <summary>
         /// Each PointerRef field here sits 8 bytes after the previous one, starting at 40. For
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(2085273397), EbxFieldMetaAttribute((ushort)49, 40u, typeof(FloatCurve), false, (ushort)0)]
         [FieldIndexAttribute(14)]
-        public Sdk.PointerRef NormPosOffsetMFLineStyle2 
+        public PointerRef NormPosOffsetMFLineStyle2 
         {
             get
             {
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(1823901084), EbxFieldMetaAttribute((ushort)49, 48u, typeof(FloatCurve), false, (ushort)0)]
         [FieldIndexAttribute(17)]
-        public Sdk.PointerRef NormPosOffsetDFLineStyle3 
+        public PointerRef NormPosOffsetDFLineStyle3 
         {
             get
             {
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(85562024), EbxFieldMetaAttribute((ushort)49, 56u, typeof(FloatCurve), false, (ushort)0)]
         [FieldIndexAttribute(5)]
-        public Sdk.PointerRef NormPosOffsetAMFLineStyle0 
+        public PointerRef NormPosOffsetAMFLineStyle0 
         {
             get
             {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(651694631), EbxFieldMetaAttribute((ushort)49, 64u, typeof(FloatCurve), false, (ushort)0)]
         [FieldIndexAttribute(3)]
-        public Sdk.PointerRef NormPosOffsetDMFLineStyle0 
+        public PointerRef NormPosOffsetDMFLineStyle0 
         {
             get
             {
@@ -112,7 +112,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-1362959125), EbxFieldMetaAttribute((ushort)49, 72u, typeof(FloatCurve), false, (ushort)0)]
         [FieldIndexAttribute(20)]
-        public Sdk.PointerRef NormPosOffsetAMFLineStyle3 
+        public PointerRef NormPosOffsetAMFLineStyle3 
         {
             get
             {
@@ -126,7 +126,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-1319173605), EbxFieldMetaAttribute((ushort)49, 80u, typeof(FloatCurve), false, (ushort)0)]
         [FieldIndexAttribute(18)]
-        public Sdk.PointerRef NormPosOffsetDMFLineStyle3 
+        public PointerRef NormPosOffsetDMFLineStyle3 
         {
             get
             {
@@ -140,7 +140,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(795746116), EbxFieldMetaAttribute((ushort)49, 88u, typeof(FloatCurve), false, (ushort)0)]
         [FieldIndexAttribute(19)]
-        public Sdk.PointerRef NormPosOffsetMFLineStyle3 
+        public PointerRef NormPosOffsetMFLineStyle3 
         {
             get
             {
@@ -154,7 +154,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(1844609217), EbxFieldMetaAttribute((ushort)49, 96u, typeof(FloatCurve), false, (ushort)0)]
         [FieldIndexAttribute(4)]
-        public Sdk.PointerRef NormPosOffsetMFLineStyle0 
+        public PointerRef NormPosOffsetMFLineStyle0 
         {
             get
             {
@@ -168,7 +168,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(1001821610), EbxFieldMetaAttribute((ushort)49, 104u, typeof(FloatCurve), false, (ushort)0)]
         [FieldIndexAttribute(12)]
-        public Sdk.PointerRef NormPosOffsetDFLineStyle2 
+        public PointerRef NormPosOffsetDFLineStyle2 
         {
             get
             {
@@ -182,7 +182,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(1163023713), EbxFieldMetaAttribute((ushort)49, 112u, typeof(FloatCurve), false, (ushort)0)]
         [FieldIndexAttribute(11)]
-        public Sdk.PointerRef NormPosOffsetFWLineStyle1 
+        public PointerRef NormPosOffsetFWLineStyle1 
         {
             get
             {
@@ -196,7 +196,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(1151443866), EbxFieldMetaAttribute((ushort)49, 120u, typeof(FloatCurve), false, (ushort)0)]
         [FieldIndexAttribute(8)]
-        public Sdk.PointerRef NormPosOffsetDMFLineStyle1 
+        public PointerRef NormPosOffsetDMFLineStyle1 
         {
             get
             {
@@ -214,7 +214,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(-726254539), EbxFieldMetaAttribute((ushort)49, 128u, typeof(FloatCurve), false, (ushort)0)]
         [FieldIndexAttribute(2)]
-        public Sdk.PointerRef NormPosOffsetDFLineStyle0 
+        public PointerRef NormPosOffsetDFLineStyle0 
         {
             get
             {
@@ -228,7 +228,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(1850471449), EbxFieldMetaAttribute((ushort)49, 136u, typeof(FloatCurve), false, (ushort)0)]
         [FieldIndexAttribute(26)]
-        public Sdk.PointerRef NormPosOffsetFWLineStyle4 
+        public PointerRef NormPosOffsetFWLineStyle4 
         {
             get
             {
@@ -242,7 +242,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(1387903263), EbxFieldMetaAttribute((ushort)49, 144u, typeof(FloatCurve), false, (ushort)0)]
         [FieldIndexAttribute(24)]
-        public Sdk.PointerRef NormPosOffsetMFLineStyle4 
+        public PointerRef NormPosOffsetMFLineStyle4 
         {
             get
             {
@@ -256,7 +256,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-417742137), EbxFieldMetaAttribute((ushort)49, 152u, typeof(FloatCurve), false, (ushort)0)]
         [FieldIndexAttribute(23)]
-        public Sdk.PointerRef NormPosOffsetDMFLineStyle4 
+        public PointerRef NormPosOffsetDMFLineStyle4 
         {
             get
             {
@@ -270,7 +270,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-1546553274), EbxFieldMetaAttribute((ushort)49, 160u, typeof(FloatCurve), false, (ushort)0)]
         [FieldIndexAttribute(9)]
-        public Sdk.PointerRef NormPosOffsetMFLineStyle1 
+        public PointerRef NormPosOffsetMFLineStyle1 
         {
             get
             {
@@ -284,7 +284,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-1346370237), EbxFieldMetaAttribute((ushort)49, 168u, typeof(FloatCurve), false, (ushort)0)]
         [FieldIndexAttribute(15)]
-        public Sdk.PointerRef NormPosOffsetAMFLineStyle2 
+        public PointerRef NormPosOffsetAMFLineStyle2 
         {
             get
             {
@@ -298,7 +298,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-719261044), EbxFieldMetaAttribute((ushort)49, 176u, typeof(FloatCurve), false, (ushort)0)]
         [FieldIndexAttribute(13)]
-        public Sdk.PointerRef NormPosOffsetDMFLineStyle2 
+        public PointerRef NormPosOffsetDMFLineStyle2 
         {
             get
             {
@@ -312,7 +312,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-815552301), EbxFieldMetaAttribute((ushort)49, 184u, typeof(FloatCurve), false, (ushort)0)]
         [FieldIndexAttribute(6)]
-        public Sdk.PointerRef NormPosOffsetFWLineStyle0 
+        public PointerRef NormPosOffsetFWLineStyle0 
         {
             get
             {
@@ -326,7 +326,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-599241067), EbxFieldMetaAttribute((ushort)49, 192u, typeof(FloatCurve), false, (ushort)0)]
         [FieldIndexAttribute(25)]
-        public Sdk.PointerRef NormPosOffsetAMFLineStyle4 
+        public PointerRef NormPosOffsetAMFLineStyle4 
         {
             get
             {
@@ -340,7 +340,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-1296586116), EbxFieldMetaAttribute((ushort)49, 200u, typeof(FloatCurve), false, (ushort)0)]
         [FieldIndexAttribute(22)]
-        public Sdk.PointerRef NormPosOffsetDFLineStyle4 
+        public PointerRef NormPosOffsetDFLineStyle4 
         {
             get
             {
@@ -354,7 +354,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(1364876965), EbxFieldMetaAttribute((ushort)49, 208u, typeof(FloatCurve), false, (ushort)0)]
         [FieldIndexAttribute(21)]
-        public Sdk.PointerRef NormPosOffsetFWLineStyle3 
+        public PointerRef NormPosOffsetFWLineStyle3 
         {
             get
             {
@@ -368,7 +368,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-2119290671), EbxFieldMetaAttribute((ushort)49, 216u, typeof(FloatCurve), false, (ushort)0)]
         [FieldIndexAttribute(7)]
-        public Sdk.PointerRef NormPosOffsetDFLineStyle1 
+        public PointerRef NormPosOffsetDFLineStyle1 
         {
             get
             {
@@ -382,7 +382,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(793662313), EbxFieldMetaAttribute((ushort)49, 224u, typeof(FloatCurve), false, (ushort)0)]
         [FieldIndexAttribute(10)]
-        public Sdk.PointerRef NormPosOffsetAMFLineStyle1 
+        public PointerRef NormPosOffsetAMFLineStyle1 
         {
             get
             {
@@ -396,7 +396,7 @@ namespace Sdk.Ebx
 
         [HashAttribute(-708665610), EbxFieldMetaAttribute((ushort)49, 232u, typeof(FloatCurve), false, (ushort)0)]
         [FieldIndexAttribute(16)]
-        public Sdk.PointerRef NormPosOffsetFWLineStyle2 
+        public PointerRef NormPosOffsetFWLineStyle2 
         {
             get
             {
@@ -425,8 +425,8 @@ namespace Sdk.Ebx
     [HashAttribute(1051800461)]
     public class AttribSchema_gp_protectball_dribbling : AttribSchema
     {
-        protected Sdk.PointerRef _protectball_Shield_EffectivenessLimit;
-        protected Sdk.PointerRef _PROTECT_BALL_Shield_WallShield_StrengthDegradation;
+        protected PointerRef _protectball_Shield_EffectivenessLimit;
+        protected PointerRef _PROTECT_BALL_Shield_WallShield_StrengthDegradation;
         protected float _protectball_Shield_EffectivenessLimitAerialMasterIcon = 0f;
         protected float _dist_from_cutoff_for_shield_dribble = 0f;
         protected float _protectball_Shield_EffectivenessCooldownTimer = 0f;
@@ -445,7 +445,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(1696749416), EbxFieldMetaAttribute((ushort)49, 40u, typeof(FloatCurve), false, (ushort)0)]
         [FieldIndexAttribute(7)]
-        public Sdk.PointerRef protectball_Shield_EffectivenessLimit 
+        public PointerRef protectball_Shield_EffectivenessLimit 
         {
             get
             {
@@ -463,7 +463,7 @@ namespace Sdk.Ebx
         /// </summary>
         [HashAttribute(1805902066), EbxFieldMetaAttribute((ushort)49, 48u, typeof(FloatCurve), false, (ushort)0)]
         [FieldIndexAttribute(4)]
-        public Sdk.PointerRef PROTECT_BALL_Shield_WallShield_StrengthDegradation 
+        public PointerRef PROTECT_BALL_Shield_WallShield_StrengthDegradation 
         {
             get
             {

@@ -7,9 +7,9 @@ namespace Sdk.Ebx
 	/// The serializer lays this type out with 4-byte alignment and a 4-byte size. The field offsets
 	/// below (Priority at 0, Handle at 4) must fit inside that size.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)4, "WorldBase")]
-	[global::GuidAttribute("5f566235-ff90-4ee7-337e-c7ba5548429d")]
-	[global::HashAttribute(-1380651508)]
+	[EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)4, "WorldBase")]
+	[GuidAttribute("5f566235-ff90-4ee7-337e-c7ba5548429d")]
+	[HashAttribute(-1380651508)]
 	public class FilteredParamDbMesh
 	{
 		protected int _Priority;
@@ -24,9 +24,9 @@ namespace Sdk.Ebx
 		/// FieldIndex gives the declared order, which differs from the offset order: Handle is
 		/// index 0 but sits at offset 4. Keep both values when reordering properties.
 		/// </summary>
-		[global::HashAttribute(1036170159)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 0u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1036170159)]
+		[EbxFieldMetaAttribute((ushort)16627, 0u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public int Priority
 		{
 			get
@@ -39,9 +39,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1530040155)]
-		[global::EbxFieldMetaAttribute((ushort)34, 4u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1530040155)]
+		[EbxFieldMetaAttribute((ushort)34, 4u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public MeshHandle Handle
 		{
 			get
@@ -77,18 +77,18 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[global::EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)4, "WorldBase")]
-	[global::GuidAttribute("17d42788-eda3-383e-8e32-a7eddd256463")]
-	[global::HashAttribute(-178636887)]
+	[EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)4, "WorldBase")]
+	[GuidAttribute("17d42788-eda3-383e-8e32-a7eddd256463")]
+	[HashAttribute(-178636887)]
 	public class FilteredParamDbModel
 	{
 		protected int _Priority;
 
 		protected ModelHandle _Handle = new ModelHandle();
 
-		[global::HashAttribute(1036170159)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 0u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1036170159)]
+		[EbxFieldMetaAttribute((ushort)16627, 0u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public int Priority
 		{
 			get
@@ -101,9 +101,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1530040155)]
-		[global::EbxFieldMetaAttribute((ushort)34, 4u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1530040155)]
+		[EbxFieldMetaAttribute((ushort)34, 4u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public ModelHandle Handle
 		{
 			get
@@ -136,9 +136,9 @@ namespace Sdk.Ebx
 	/// The size is 8, yet SourceBlock is placed at offset 12. The offsets here come from the
 	/// metadata as given and are not recomputed from the size.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "WorldBase")]
-	[global::GuidAttribute("12f1e9cb-af9a-983e-0f03-b1fa13a1a5c1")]
-	[global::HashAttribute(-713702720)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "WorldBase")]
+	[GuidAttribute("12f1e9cb-af9a-983e-0f03-b1fa13a1a5c1")]
+	[HashAttribute(-713702720)]
 	public class FilteredParamDbStaticState
 	{
 		/// <summary>
@@ -159,9 +159,9 @@ namespace Sdk.Ebx
 		/// The flag true and the type ParamDbKeyData mark this field as an array of that element
 		/// type. The trailing value is carried through unchanged.
 		/// </summary>
-		[global::HashAttribute(-1956402868)]
-		[global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(ParamDbKeyData), true, (ushort)16416)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1956402868)]
+		[EbxFieldMetaAttribute((ushort)68, 0u, typeof(ParamDbKeyData), true, (ushort)16416)]
+		[FieldIndexAttribute(1)]
 		public List<ParamDbKeyData> Filter
 		{
 			get
@@ -174,9 +174,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute((ushort)16579, 8u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute((ushort)16579, 8u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -189,9 +189,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(806026980)]
-		[global::EbxFieldMetaAttribute((ushort)34, 12u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(806026980)]
+		[EbxFieldMetaAttribute((ushort)34, 12u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public ParamDbBlockHandle SourceBlock
 		{
 			get
@@ -225,9 +225,9 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TORMETROGameModes")]
-	[global::GuidAttribute("daccb576-01de-71a6-0964-edd471ce837e")]
-	[global::HashAttribute(1293350796)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TORMETROGameModes")]
+	[GuidAttribute("daccb576-01de-71a6-0964-edd471ce837e")]
+	[HashAttribute(1293350796)]
 	public class FilteredPlayerSourceEntity : Entity
 	{
 	}
@@ -236,9 +236,9 @@ namespace Sdk.Ebx
 	/// This type adds fields after the EntityData base, starting at offset 32. The class size of 40
 	/// is smaller than the last offset of 52, as given in the metadata.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "TORMETROGameModesShared")]
-	[global::GuidAttribute("d9b3b67e-066e-e0e2-6fda-ded65277bc13")]
-	[global::HashAttribute(-1824768110)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "TORMETROGameModesShared")]
+	[GuidAttribute("d9b3b67e-066e-e0e2-6fda-ded65277bc13")]
+	[HashAttribute(-1824768110)]
 	public class FilteredPlayerSourceEntityData : EntityData
 	{
 		protected RankedRandomizationType _RandomizationType;
@@ -253,9 +253,9 @@ namespace Sdk.Ebx
 
 		protected bool _RankPrimaryCharactersLast;
 
-		[global::HashAttribute(-592694859)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 32u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-592694859)]
+		[EbxFieldMetaAttribute((ushort)16517, 32u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public RankedRandomizationType RandomizationType
 		{
 			get
@@ -268,9 +268,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-765858882)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 36u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-765858882)]
+		[EbxFieldMetaAttribute((ushort)16517, 36u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public RankedSortingType SortType
 		{
 			get
@@ -283,9 +283,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(268488400)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 40u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(268488400)]
+		[EbxFieldMetaAttribute((ushort)16627, 40u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public int KitYear
 		{
 			get
@@ -298,9 +298,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1663940812)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 44u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1663940812)]
+		[EbxFieldMetaAttribute((ushort)16627, 44u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public int KitID
 		{
 			get
@@ -313,9 +313,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(362472656)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 48u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(362472656)]
+		[EbxFieldMetaAttribute((ushort)16627, 48u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public int KitType
 		{
 			get
@@ -328,9 +328,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1547347942)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 52u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-1547347942)]
+		[EbxFieldMetaAttribute((ushort)16547, 52u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public bool RankPrimaryCharactersLast
 		{
 			get
@@ -344,30 +344,30 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Opticks")]
-	[global::GuidAttribute("93e0fe3e-7412-0f71-dc8e-2ceac481510f")]
-	[global::HashAttribute(1568199189)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Opticks")]
+	[GuidAttribute("93e0fe3e-7412-0f71-dc8e-2ceac481510f")]
+	[HashAttribute(1568199189)]
 	public class FilterEffectActivatorEntity : Entity
 	{
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "BTree")]
-	[global::GuidAttribute("a61e4a0b-aed0-c4e8-3799-e744e5de3871")]
-	[global::HashAttribute(-1764121818)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "BTree")]
+	[GuidAttribute("a61e4a0b-aed0-c4e8-3799-e744e5de3871")]
+	[HashAttribute(-1764121818)]
 	public class FilterNodeData : NodeStateData
 	{
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Entity")]
-	[global::GuidAttribute("3be7ea31-505e-da3a-ab3d-e206df14c5d9")]
-	[global::HashAttribute(645054106)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Entity")]
+	[GuidAttribute("3be7ea31-505e-da3a-ab3d-e206df14c5d9")]
+	[HashAttribute(645054106)]
 	public class FireEventEntityData : EntityData
 	{
 		protected Realm _Realm;
 
-		[global::HashAttribute(1006414986)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 32u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1006414986)]
+		[EbxFieldMetaAttribute((ushort)16517, 32u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public Realm Realm
 		{
 			get
@@ -381,30 +381,30 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Opticks")]
-	[global::GuidAttribute("fedc7e5a-9923-637a-f3d1-06ee3dab9377")]
-	[global::HashAttribute(1555399095)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Opticks")]
+	[GuidAttribute("fedc7e5a-9923-637a-f3d1-06ee3dab9377")]
+	[HashAttribute(1555399095)]
 	public class FirstPartyCaptureEntity : Entity
 	{
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Cameras")]
-	[global::GuidAttribute("bbcf8fce-2eb8-9da8-27a1-1b97f027d8a8")]
-	[global::HashAttribute(1513234063)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Cameras")]
+	[GuidAttribute("bbcf8fce-2eb8-9da8-27a1-1b97f027d8a8")]
+	[HashAttribute(1513234063)]
 	public class FirstPersonCameraController : CameraController
 	{
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "CamerasShared")]
-	[global::GuidAttribute("ca2f5398-aeff-4489-4f24-db4efc3fedf7")]
-	[global::HashAttribute(-2096857348)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "CamerasShared")]
+	[GuidAttribute("ca2f5398-aeff-4489-4f24-db4efc3fedf7")]
+	[HashAttribute(-2096857348)]
 	public class FirstPersonCameraControllerData : CameraControllerData
 	{
 		protected bool _IsFirstPerson;
 
-		[global::HashAttribute(2003220366)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 32u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(2003220366)]
+		[EbxFieldMetaAttribute((ushort)16547, 32u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public bool IsFirstPerson
 		{
 			get
@@ -418,23 +418,23 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Telemetry")]
-	[global::GuidAttribute("9a8d09a7-d97c-d918-37df-c0a52d9f6f71")]
-	[global::HashAttribute(367813129)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Telemetry")]
+	[GuidAttribute("9a8d09a7-d97c-d918-37df-c0a52d9f6f71")]
+	[HashAttribute(367813129)]
 	public class FixedStreamTelemetryHookEntity : Entity
 	{
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "TelemetryShared")]
-	[global::GuidAttribute("e8625c75-9c8a-ab29-1ce7-cedbcf3391b2")]
-	[global::HashAttribute(205401989)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "TelemetryShared")]
+	[GuidAttribute("e8625c75-9c8a-ab29-1ce7-cedbcf3391b2")]
+	[HashAttribute(205401989)]
 	public class FixedStreamTelemetryHookEntityData : EntityData
 	{
 		/// <summary>
 		/// The PointerRef members refer to another record by reference, not by embedding it. The
 		/// type named in the attribute (here FixedEventStreamData) is the expected target.
 		/// </summary>
-		protected Sdk.PointerRef _Stream;
+		protected PointerRef _Stream;
 
 		protected bool _HasTelemetrySdk3EventFields;
 
@@ -450,9 +450,9 @@ namespace Sdk.Ebx
 
 		protected CString _mod;
 
-		[global::HashAttribute(-2047394061)]
-		[global::EbxFieldMetaAttribute((ushort)115, 32u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-2047394061)]
+		[EbxFieldMetaAttribute((ushort)115, 32u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public CString subgrp
 		{
 			get
@@ -465,9 +465,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-500480728)]
-		[global::EbxFieldMetaAttribute((ushort)115, 40u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-500480728)]
+		[EbxFieldMetaAttribute((ushort)115, 40u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public CString grp
 		{
 			get
@@ -480,10 +480,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-287847895)]
-		[global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(FixedEventStreamData), false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
-		public Sdk.PointerRef Stream
+		[HashAttribute(-287847895)]
+		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(FixedEventStreamData), false, (ushort)0)]
+		[FieldIndexAttribute(2)]
+		public PointerRef Stream
 		{
 			get
 			{
@@ -495,9 +495,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-977599886)]
-		[global::EbxFieldMetaAttribute((ushort)115, 56u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-977599886)]
+		[EbxFieldMetaAttribute((ushort)115, 56u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public CString mod
 		{
 			get
@@ -514,9 +514,9 @@ namespace Sdk.Ebx
 		/// Realm has the same hash (1006414986) as in FireEventEntityData, because field hashes are
 		/// computed from the field name and not from the owning class.
 		/// </summary>
-		[global::HashAttribute(1006414986)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 64u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1006414986)]
+		[EbxFieldMetaAttribute((ushort)16517, 64u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public Realm Realm
 		{
 			get
@@ -529,9 +529,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1446314914)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 68u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1446314914)]
+		[EbxFieldMetaAttribute((ushort)16547, 68u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public bool HasTelemetrySdk3EventFields
 		{
 			get
@@ -545,18 +545,18 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TelemetryShared")]
-	[global::GuidAttribute("5ae966e0-5e0a-8ce5-8eb7-d780d9308a5d")]
-	[global::HashAttribute(-290248742)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TelemetryShared")]
+	[GuidAttribute("5ae966e0-5e0a-8ce5-8eb7-d780d9308a5d")]
+	[HashAttribute(-290248742)]
 	public class TransactionalTelemetryStreamFormat : TelemetryStreamFormat
 	{
 		protected TelemetryTransactionMode _TransactionMode;
 
 		protected bool _Autocommit;
 
-		[global::HashAttribute(-185473135)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 32u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-185473135)]
+		[EbxFieldMetaAttribute((ushort)16517, 32u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public TelemetryTransactionMode TransactionMode
 		{
 			get
@@ -569,9 +569,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1780506720)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 36u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1780506720)]
+		[EbxFieldMetaAttribute((ushort)16547, 36u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public bool Autocommit
 		{
 			get
@@ -589,17 +589,17 @@ namespace Sdk.Ebx
 	/// The field index continues at 3 after the two fields of TransactionalTelemetryStreamFormat,
 	/// so indices are counted across the inheritance chain.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TelemetryShared")]
-	[global::GuidAttribute("9a1b9f86-3e9a-e719-36e9-1245416b5a03")]
-	[global::HashAttribute(1047105533)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TelemetryShared")]
+	[GuidAttribute("9a1b9f86-3e9a-e719-36e9-1245416b5a03")]
+	[HashAttribute(1047105533)]
 	public class FixedTransactionalStreamFormat : TransactionalTelemetryStreamFormat
 	{
-		protected Sdk.PointerRef _ReferenceRow;
+		protected PointerRef _ReferenceRow;
 
-		[global::HashAttribute(655216177)]
-		[global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(TelemetryTransactionData), false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
-		public Sdk.PointerRef ReferenceRow
+		[HashAttribute(655216177)]
+		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(TelemetryTransactionData), false, (ushort)0)]
+		[FieldIndexAttribute(3)]
+		public PointerRef ReferenceRow
 		{
 			get
 			{
@@ -616,9 +616,9 @@ namespace Sdk.Ebx
 	/// The ports are reference objects created at construction so each node starts with its own
 	/// instance. Sharing one port object between nodes would let edits to one show in the other.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "AudioLegacy")]
-	[global::GuidAttribute("9ca3960c-8096-a316-c68f-9c14b756b09c")]
-	[global::HashAttribute(-508150267)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "AudioLegacy")]
+	[GuidAttribute("9ca3960c-8096-a316-c68f-9c14b756b09c")]
+	[HashAttribute(-508150267)]
 	public class FlangerNodeData : AudioGraphNodeData
 	{
 		protected AudioGraphNodePort _ModulationDepth = new AudioGraphNodePort();
@@ -637,9 +637,9 @@ namespace Sdk.Ebx
 
 		protected SoundGraphPluginRef _Plugin = new SoundGraphPluginRef();
 
-		[global::HashAttribute(-469465060)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 24u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-469465060)]
+		[EbxFieldMetaAttribute((ushort)16418, 24u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public AudioGraphNodePort ModulationDepth
 		{
 			get
@@ -652,9 +652,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-936973949)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 32u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-936973949)]
+		[EbxFieldMetaAttribute((ushort)16418, 32u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public AudioGraphNodePort In
 		{
 			get
@@ -667,9 +667,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1103172410)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 40u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(1103172410)]
+		[EbxFieldMetaAttribute((ushort)16418, 40u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public AudioGraphNodePort DelayTime
 		{
 			get
@@ -682,9 +682,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-506844149)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 48u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-506844149)]
+		[EbxFieldMetaAttribute((ushort)16418, 48u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public AudioGraphNodePort ModulationFrequency
 		{
 			get
@@ -697,9 +697,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(819489031)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 56u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(819489031)]
+		[EbxFieldMetaAttribute((ushort)16418, 56u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public AudioGraphNodePort Out
 		{
 			get
@@ -712,9 +712,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(568620831)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 64u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(568620831)]
+		[EbxFieldMetaAttribute((ushort)16691, 64u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public float MaxDelay
 		{
 			get
@@ -727,9 +727,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(2082304378)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 68u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(2082304378)]
+		[EbxFieldMetaAttribute((ushort)16691, 68u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public float MaxModulationDepth
 		{
 			get
@@ -742,9 +742,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1504452611)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 72u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1504452611)]
+		[EbxFieldMetaAttribute((ushort)16418, 72u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public SoundGraphPluginRef Plugin
 		{
 			get
@@ -762,9 +762,9 @@ namespace Sdk.Ebx
 	/// Unlike the Data classes, this state type overrides Equals and GetHashCode, and it compares
 	/// every field by value.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)48, "AudioCore")]
-	[global::GuidAttribute("89c34332-198a-0972-6dab-cfa9dc392b67")]
-	[global::HashAttribute(1556328397)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)48, "AudioCore")]
+	[GuidAttribute("89c34332-198a-0972-6dab-cfa9dc392b67")]
+	[HashAttribute(1556328397)]
 	public class FlangerNodeState
 	{
 		protected ulong _InterpolatingDelayLineKernel;
@@ -787,9 +787,9 @@ namespace Sdk.Ebx
 
 		protected AudioSignalFormat _SignalFormat;
 
-		[global::HashAttribute(-1585567276)]
-		[global::EbxFieldMetaAttribute((ushort)16675, 0u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-1585567276)]
+		[EbxFieldMetaAttribute((ushort)16675, 0u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public ulong InterpolatingDelayLineKernel
 		{
 			get
@@ -802,9 +802,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-614728757)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 8u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-614728757)]
+		[EbxFieldMetaAttribute((ushort)16691, 8u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public float PreviousDelay
 		{
 			get
@@ -817,9 +817,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(414738555)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 12u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(414738555)]
+		[EbxFieldMetaAttribute((ushort)16691, 12u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public float LargestDelayCurrentFeedback
 		{
 			get
@@ -832,9 +832,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(425043124)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 16u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(425043124)]
+		[EbxFieldMetaAttribute((ushort)16691, 16u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public float LargestDelayCurrent
 		{
 			get
@@ -847,9 +847,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(227323331)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 20u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(227323331)]
+		[EbxFieldMetaAttribute((ushort)16691, 20u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public float PreviousFeedback
 		{
 			get
@@ -862,9 +862,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1091602630)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 24u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(1091602630)]
+		[EbxFieldMetaAttribute((ushort)16643, 24u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public uint RemainingDecaySampleCount
 		{
 			get
@@ -877,9 +877,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(729932666)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 28u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(729932666)]
+		[EbxFieldMetaAttribute((ushort)16691, 28u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public float DelayMax
 		{
 			get
@@ -892,9 +892,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1063417831)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 32u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1063417831)]
+		[EbxFieldMetaAttribute((ushort)16691, 32u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public float PreviousModulationFrequency
 		{
 			get
@@ -907,9 +907,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1185115820)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 36u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1185115820)]
+		[EbxFieldMetaAttribute((ushort)16517, 36u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public InterpolatingDelayLineFeedbackMode FeedbackMode
 		{
 			get
@@ -922,9 +922,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(644500752)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 40u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(644500752)]
+		[EbxFieldMetaAttribute((ushort)16517, 40u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public AudioSignalFormat SignalFormat
 		{
 			get
@@ -957,17 +957,17 @@ namespace Sdk.Ebx
 		}
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Emitter")]
-	[global::GuidAttribute("3e50e73a-a31f-57f8-2d74-ad4c4a7d5400")]
-	[global::HashAttribute(723946644)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Emitter")]
+	[GuidAttribute("3e50e73a-a31f-57f8-2d74-ad4c4a7d5400")]
+	[HashAttribute(723946644)]
 	public class FlatEmitterDocument : EmitterDocument
 	{
-		protected Sdk.PointerRef _TemplateData;
+		protected PointerRef _TemplateData;
 
-		[global::HashAttribute(1453851687)]
-		[global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(EmitterTemplateData), false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
-		public Sdk.PointerRef TemplateData
+		[HashAttribute(1453851687)]
+		[EbxFieldMetaAttribute((ushort)49, 32u, typeof(EmitterTemplateData), false, (ushort)0)]
+		[FieldIndexAttribute(1)]
+		public PointerRef TemplateData
 		{
 			get
 			{
@@ -984,12 +984,12 @@ namespace Sdk.Ebx
 	/// The field indices start at 12 because they continue the numbering from OutputNodeConfigData.
 	/// New fields here must use indices above 16.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)88, "AudioLegacy")]
-	[global::GuidAttribute("ceaddff6-61fb-47bb-bd4d-db320009435d")]
-	[global::HashAttribute(-1160449769)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)88, "AudioLegacy")]
+	[GuidAttribute("ceaddff6-61fb-47bb-bd4d-db320009435d")]
+	[HashAttribute(-1160449769)]
 	public class FlatOutputNodeConfigData : OutputNodeConfigData
 	{
-		protected Sdk.PointerRef _ReverbAttenuationCurve;
+		protected PointerRef _ReverbAttenuationCurve;
 
 		protected float _ReverbGain;
 
@@ -999,10 +999,10 @@ namespace Sdk.Ebx
 
 		protected bool _IsWorldAligned;
 
-		[global::HashAttribute(290230230)]
-		[global::EbxFieldMetaAttribute((ushort)49, 88u, typeof(FloatCurve), false, (ushort)0)]
-		[global::FieldIndexAttribute(15)]
-		public Sdk.PointerRef ReverbAttenuationCurve
+		[HashAttribute(290230230)]
+		[EbxFieldMetaAttribute((ushort)49, 88u, typeof(FloatCurve), false, (ushort)0)]
+		[FieldIndexAttribute(15)]
+		public PointerRef ReverbAttenuationCurve
 		{
 			get
 			{
@@ -1014,9 +1014,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1448985812)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 96u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(16)]
+		[HashAttribute(-1448985812)]
+		[EbxFieldMetaAttribute((ushort)16691, 96u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(16)]
 		public float ReverbGain
 		{
 			get
@@ -1029,9 +1029,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(95728055)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 100u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(95728055)]
+		[EbxFieldMetaAttribute((ushort)16691, 100u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(13)]
 		public float WorldAngle
 		{
 			get
@@ -1044,9 +1044,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-606814548)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 104u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(-606814548)]
+		[EbxFieldMetaAttribute((ushort)16691, 104u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(14)]
 		public float Angle
 		{
 			get
@@ -1059,9 +1059,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1829515465)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 108u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(-1829515465)]
+		[EbxFieldMetaAttribute((ushort)16547, 108u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(12)]
 		public bool IsWorldAligned
 		{
 			get

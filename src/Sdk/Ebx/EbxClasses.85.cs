@@ -365,63 +365,63 @@ namespace Sdk.Ebx {
 		[Hash(-574461325)]
 		[EbxFieldMeta((ushort)49, 40, typeof(AntAsset), false, 0)]
 		[FieldIndex(1)]
-		public Sdk.PointerRef DesiredPosition
+		public PointerRef DesiredPosition
 		{
 			get { return _DesiredPosition ; }
-			set { _DesiredPosition = (Sdk.PointerRef)value; }
+			set { _DesiredPosition = (PointerRef)value; }
 		}
-		protected Sdk.PointerRef _DesiredPosition;
+		protected PointerRef _DesiredPosition;
 
 		[Hash(1627270495)]
 		[EbxFieldMeta((ushort)49, 48, typeof(AntAsset), false, 0)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef DesiredVelocity
+		public PointerRef DesiredVelocity
 		{
 			get { return _DesiredVelocity ; }
-			set { _DesiredVelocity = (Sdk.PointerRef)value; }
+			set { _DesiredVelocity = (PointerRef)value; }
 		}
-		protected Sdk.PointerRef _DesiredVelocity;
+		protected PointerRef _DesiredVelocity;
 
 		[Hash(1392107150)]
 		[EbxFieldMeta((ushort)49, 56, typeof(AntAsset), false, 0)]
 		[FieldIndex(3)]
-		public Sdk.PointerRef StartPosition
+		public PointerRef StartPosition
 		{
 			get { return _StartPosition ; }
-			set { _StartPosition = (Sdk.PointerRef)value; }
+			set { _StartPosition = (PointerRef)value; }
 		}
-		protected Sdk.PointerRef _StartPosition;
+		protected PointerRef _StartPosition;
 
 		[Hash(723291975)]
 		[EbxFieldMeta((ushort)49, 64, typeof(AntAsset), false, 0)]
 		[FieldIndex(4)]
-		public Sdk.PointerRef StartVelocity
+		public PointerRef StartVelocity
 		{
 			get { return _StartVelocity ; }
-			set { _StartVelocity = (Sdk.PointerRef)value; }
+			set { _StartVelocity = (PointerRef)value; }
 		}
-		protected Sdk.PointerRef _StartVelocity;
+		protected PointerRef _StartVelocity;
 
 		[Hash(-247199539)]
 		[EbxFieldMeta((ushort)49, 72, typeof(AntAsset), false, 0)]
 		[FieldIndex(5)]
-		public Sdk.PointerRef AccelerationMultiplier
+		public PointerRef AccelerationMultiplier
 		{
 			get { return _AccelerationMultiplier ; }
-			set { _AccelerationMultiplier = (Sdk.PointerRef)value; }
+			set { _AccelerationMultiplier = (PointerRef)value; }
 		}
-		protected Sdk.PointerRef _AccelerationMultiplier;
+		protected PointerRef _AccelerationMultiplier;
 
 		[Hash(-1606688157)]
 		[EbxFieldMeta((ushort)49, 80, typeof(AntAsset), false, 0)]
 		[FieldIndex(6)]
-		public Sdk.PointerRef MaxAllowedCarTurnAngleOverride
+		public PointerRef MaxAllowedCarTurnAngleOverride
 		{
 			get { return _MaxAllowedCarTurnAngleOverride ; }
-			set { _MaxAllowedCarTurnAngleOverride = (Sdk.PointerRef)value; }
+			set { _MaxAllowedCarTurnAngleOverride = (PointerRef)value; }
 		}
 		/// <summary>
-		/// This backing field is written as PointerRef rather than Sdk.PointerRef, as are the
+		/// This backing field is written as PointerRef rather than PointerRef, as are the
 		/// following ones; both spellings must resolve to the same type for the property casts to
 		/// compile.
 		/// </summary>
@@ -430,70 +430,70 @@ namespace Sdk.Ebx {
 		[Hash(-549433007)]
 		[EbxFieldMeta((ushort)49, 88, typeof(AntAsset), false, 0)]
 		[FieldIndex(7)]
-		public Sdk.PointerRef SpeedVsFwdAccel
+		public PointerRef SpeedVsFwdAccel
 		{
 			get { return _SpeedVsFwdAccel ; }
-			set { _SpeedVsFwdAccel = (Sdk.PointerRef)value; }
+			set { _SpeedVsFwdAccel = (PointerRef)value; }
 		}
 		protected PointerRef _SpeedVsFwdAccel;
 
 		[Hash(-2117523562)]
 		[EbxFieldMeta((ushort)49, 96, typeof(AntAsset), false, 0)]
 		[FieldIndex(8)]
-		public Sdk.PointerRef SpeedVsBwdAccel
+		public PointerRef SpeedVsBwdAccel
 		{
 			get { return _SpeedVsBwdAccel ; }
-			set { _SpeedVsBwdAccel = (Sdk.PointerRef)value; }
+			set { _SpeedVsBwdAccel = (PointerRef)value; }
 		}
 		protected PointerRef _SpeedVsBwdAccel;
 
 		[Hash(-841655559)]
 		[EbxFieldMeta((ushort)49, 104, typeof(AntAsset), false, 0)]
 		[FieldIndex(9)]
-		public Sdk.PointerRef SpeedVsSideAccel
+		public PointerRef SpeedVsSideAccel
 		{
 			get { return _SpeedVsSideAccel ; }
-			set { _SpeedVsSideAccel = (Sdk.PointerRef)value; }
+			set { _SpeedVsSideAccel = (PointerRef)value; }
 		}
 		protected PointerRef _SpeedVsSideAccel;
 
 		[Hash(1293160448)]
 		[EbxFieldMeta((ushort)49, 112, typeof(AntAsset), false, 0)]
 		[FieldIndex(10)]
-		public Sdk.PointerRef SpeedVsTurnRate
+		public PointerRef SpeedVsTurnRate
 		{
 			get { return _SpeedVsTurnRate ; }
-			set { _SpeedVsTurnRate = (Sdk.PointerRef)value; }
+			set { _SpeedVsTurnRate = (PointerRef)value; }
 		}
 		protected PointerRef _SpeedVsTurnRate;
 
 		[Hash(1180641525)]
 		[EbxFieldMeta((ushort)49, 120, typeof(AntAsset), false, 0)]
 		[FieldIndex(11)]
-		public Sdk.PointerRef AutoFaceVelocity
+		public PointerRef AutoFaceVelocity
 		{
 			get { return _AutoFaceVelocity ; }
-			set { _AutoFaceVelocity = (Sdk.PointerRef)value; }
+			set { _AutoFaceVelocity = (PointerRef)value; }
 		}
 		protected PointerRef _AutoFaceVelocity;
 
 		[Hash(127163683)]
 		[EbxFieldMeta((ushort)49, 128, typeof(AntAsset), false, 0)]
 		[FieldIndex(12)]
-		public Sdk.PointerRef DesiredFacing
+		public PointerRef DesiredFacing
 		{
 			get { return _DesiredFacing ; }
-			set { _DesiredFacing = (Sdk.PointerRef)value; }
+			set { _DesiredFacing = (PointerRef)value; }
 		}
 		protected PointerRef _DesiredFacing;
 
 		[Hash(-773240821)]
 		[EbxFieldMeta((ushort)49, 136, typeof(AntAsset), false, 0)]
 		[FieldIndex(13)]
-		public Sdk.PointerRef SpeedVsFaceAngleVelocity
+		public PointerRef SpeedVsFaceAngleVelocity
 		{
 			get { return _SpeedVsFaceAngleVelocity ; }
-			set { _SpeedVsFaceAngleVelocity = (Sdk.PointerRef)value; }
+			set { _SpeedVsFaceAngleVelocity = (PointerRef)value; }
 		}
 		protected PointerRef _SpeedVsFaceAngleVelocity;
 

@@ -5,27 +5,27 @@ namespace Sdk.Ebx
 	/// PointerRef field sits 8 further on (40, 48). The string variant below starts at 48, so
 	/// metadata values cannot be copied between the two families.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
-	[global::GuidAttribute("72acdd36-35e7-8d04-4609-2726df32bc2a")]
-	[global::TypeInfoGuidAttribute("8d0435e7-0946-2627-df32-bc2a549abafb")]
-	[global::HashAttribute(-643764131)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
+	[GuidAttribute("72acdd36-35e7-8d04-4609-2726df32bc2a")]
+	[TypeInfoGuidAttribute("8d0435e7-0946-2627-df32-bc2a549abafb")]
+	[HashAttribute(-643764131)]
 	public class GetPlayerRenderDataInt : FootballIntegerProvider
 	{
 		/// <summary>
 		/// Declaration order follows the ascending second EbxFieldMeta value (40, then 48), not
 		/// FieldIndex. Keep new fields in that order rather than sorting by index.
 		/// </summary>
-		protected global::Sdk.PointerRef _PlayerId;
-		protected global::Sdk.PointerRef _PlayerRenderDataType;
+		protected PointerRef _PlayerId;
+		protected PointerRef _PlayerRenderDataType;
 		/// <summary>
 		/// The same field name carries the same hash in every class here (PlayerId is always
 		/// 495263778). If a field is renamed, its hash must change with it, or lookups by hash will
 		/// no longer match.
 		/// </summary>
-		[global::HashAttribute(495263778)]
-		[global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
-		public global::Sdk.PointerRef PlayerId
+		[HashAttribute(495263778)]
+		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
+		[FieldIndexAttribute(4)]
+		public PointerRef PlayerId
 		{
 			get
 			{
@@ -36,10 +36,10 @@ namespace Sdk.Ebx
 				_PlayerId = value;
 			}
 		}
-		[global::HashAttribute(299685752)]
-		[global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
-		public global::Sdk.PointerRef PlayerRenderDataType
+		[HashAttribute(299685752)]
+		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
+		[FieldIndexAttribute(5)]
+		public PointerRef PlayerRenderDataType
 		{
 			get
 			{
@@ -56,22 +56,22 @@ namespace Sdk.Ebx
 	/// higher (48 and 56 instead of 40 and 48). Keep the two classes separate rather than merging
 	/// them.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
-	[global::GuidAttribute("81d92f0b-2a2d-3306-a9d6-08eab6608a8e")]
-	[global::TypeInfoGuidAttribute("33062a2d-d6a9-ea08-b660-8a8ee0a660b1")]
-	[global::HashAttribute(-1922697052)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
+	[GuidAttribute("81d92f0b-2a2d-3306-a9d6-08eab6608a8e")]
+	[TypeInfoGuidAttribute("33062a2d-d6a9-ea08-b660-8a8ee0a660b1")]
+	[HashAttribute(-1922697052)]
 	public class GetPlayerRenderDataString : FootballStringProvider
 	{
-		protected global::Sdk.PointerRef _PlayerId;
-		protected global::Sdk.PointerRef _PlayerRenderDataType;
+		protected PointerRef _PlayerId;
+		protected PointerRef _PlayerRenderDataType;
 		/// <summary>
 		/// The value 48 here matches 40 in the integer variant, shifted because this class derives
 		/// from FootballStringProvider.
 		/// </summary>
-		[global::HashAttribute(495263778)]
-		[global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
-		public global::Sdk.PointerRef PlayerId
+		[HashAttribute(495263778)]
+		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
+		[FieldIndexAttribute(4)]
+		public PointerRef PlayerId
 		{
 			get
 			{
@@ -82,10 +82,10 @@ namespace Sdk.Ebx
 				_PlayerId = value;
 			}
 		}
-		[global::HashAttribute(299685752)]
-		[global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
-		public global::Sdk.PointerRef PlayerRenderDataType
+		[HashAttribute(299685752)]
+		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
+		[FieldIndexAttribute(5)]
+		public PointerRef PlayerRenderDataType
 		{
 			get
 			{
@@ -101,16 +101,16 @@ namespace Sdk.Ebx
 	/// The single field starts at 80 and uses the non-pointer type code 24709, like the other
 	/// attribute node records in this set.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
-	[global::GuidAttribute("1721d684-8e51-e2ca-118d-3082cf174773")]
-	[global::TypeInfoGuidAttribute("e2ca8e51-8d11-8230-cf17-47732fcb1792")]
-	[global::HashAttribute(664619755)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+	[GuidAttribute("1721d684-8e51-e2ca-118d-3082cf174773")]
+	[TypeInfoGuidAttribute("e2ca8e51-8d11-8230-cf17-47732fcb1792")]
+	[HashAttribute(664619755)]
 	public class GetPlayerRoleNodeData : FootballAttributeNodeData
 	{
 		protected global::Sdk.Ebx.BtRoles _PlayerRole;
-		[global::HashAttribute(1988913638)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(1988913638)]
+		[EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public global::Sdk.Ebx.BtRoles PlayerRole
 		{
 			get
@@ -127,10 +127,10 @@ namespace Sdk.Ebx
 	/// This class declares no fields, so everything it stores comes from FootballFloatProvider. Its
 	/// class metadata size of 24 is smaller than the 32 used by providers that add one pointer.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballDataProviders")]
-	[global::GuidAttribute("ba9e2931-24e0-96f2-a8af-853904677901")]
-	[global::TypeInfoGuidAttribute("96f224e0-afa8-3985-0467-79012e102335")]
-	[global::HashAttribute(166862204)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballDataProviders")]
+	[GuidAttribute("ba9e2931-24e0-96f2-a8af-853904677901")]
+	[TypeInfoGuidAttribute("96f224e0-afa8-3985-0467-79012e102335")]
+	[HashAttribute(166862204)]
 	public class GetPlayerStaminaPercent : FootballFloatProvider
 	{
 	}
@@ -138,10 +138,10 @@ namespace Sdk.Ebx
 	/// The class size is 40, which is 8 more than the one-pointer providers (32), consistent with
 	/// one extra PointerRef.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "FootballDataProviders")]
-	[global::GuidAttribute("66a779ee-045e-3c1a-738a-c34ce0345f2f")]
-	[global::TypeInfoGuidAttribute("3c1a045e-8a73-4cc3-e034-5f2f039c1f7e")]
-	[global::HashAttribute(446180086)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "FootballDataProviders")]
+	[GuidAttribute("66a779ee-045e-3c1a-738a-c34ce0345f2f")]
+	[TypeInfoGuidAttribute("3c1a045e-8a73-4cc3-e034-5f2f039c1f7e")]
+	[HashAttribute(446180086)]
 	public class GetPlayerStat : FootballIntegerProvider
 	{
 		/// <summary>
@@ -149,17 +149,17 @@ namespace Sdk.Ebx
 		/// PlayerId (4) and PlayerStatType (5). The index order and the storage order are
 		/// independent of each other.
 		/// </summary>
-		protected global::Sdk.PointerRef _PlayerStatPeriod;
-		protected global::Sdk.PointerRef _PlayerId;
-		protected global::Sdk.PointerRef _PlayerStatType;
+		protected PointerRef _PlayerStatPeriod;
+		protected PointerRef _PlayerId;
+		protected PointerRef _PlayerStatType;
 		/// <summary>
 		/// FieldIndex 6 puts this after the other two fields in index order, even though it is
 		/// stored first.
 		/// </summary>
-		[global::HashAttribute(981849695)]
-		[global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
-		public global::Sdk.PointerRef PlayerStatPeriod
+		[HashAttribute(981849695)]
+		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
+		[FieldIndexAttribute(6)]
+		public PointerRef PlayerStatPeriod
 		{
 			get
 			{
@@ -170,10 +170,10 @@ namespace Sdk.Ebx
 				_PlayerStatPeriod = value;
 			}
 		}
-		[global::HashAttribute(495263778)]
-		[global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
-		public global::Sdk.PointerRef PlayerId
+		[HashAttribute(495263778)]
+		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
+		[FieldIndexAttribute(4)]
+		public PointerRef PlayerId
 		{
 			get
 			{
@@ -188,10 +188,10 @@ namespace Sdk.Ebx
 		/// This field takes FieldIndex 5 and the last slot (56), so the highest storage value does
 		/// not belong to the highest index.
 		/// </summary>
-		[global::HashAttribute(-1874698120)]
-		[global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
-		public global::Sdk.PointerRef PlayerStatType
+		[HashAttribute(-1874698120)]
+		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
+		[FieldIndexAttribute(5)]
+		public PointerRef PlayerStatType
 		{
 			get
 			{
@@ -203,17 +203,17 @@ namespace Sdk.Ebx
 			}
 		}
 	}
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
-	[global::GuidAttribute("8196f2c7-f49c-410d-a730-d87bd84fb907")]
-	[global::TypeInfoGuidAttribute("410df49c-30a7-7bd8-d84f-b9073bbb130a")]
-	[global::HashAttribute(-884021244)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
+	[GuidAttribute("8196f2c7-f49c-410d-a730-d87bd84fb907")]
+	[TypeInfoGuidAttribute("410df49c-30a7-7bd8-d84f-b9073bbb130a")]
+	[HashAttribute(-884021244)]
 	public class GetPlayerType : FootballIntegerProvider
 	{
-		protected global::Sdk.PointerRef _PlayerId;
-		[global::HashAttribute(495263778)]
-		[global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
-		public global::Sdk.PointerRef PlayerId
+		protected PointerRef _PlayerId;
+		[HashAttribute(495263778)]
+		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
+		[FieldIndexAttribute(4)]
+		public PointerRef PlayerId
 		{
 			get
 			{
@@ -229,10 +229,10 @@ namespace Sdk.Ebx
 	/// Like GetPlayerStaminaPercent, this has no own fields. Its class size of 24 reflects only the
 	/// FootballFloatProvider base.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballDataProviders")]
-	[global::GuidAttribute("56a1a251-32bc-7373-1fe1-46148e4db14e")]
-	[global::TypeInfoGuidAttribute("737332bc-e11f-1446-8e4d-b14e2f3afd55")]
-	[global::HashAttribute(-1675546551)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballDataProviders")]
+	[GuidAttribute("56a1a251-32bc-7373-1fe1-46148e4db14e")]
+	[TypeInfoGuidAttribute("737332bc-e11f-1446-8e4d-b14e2f3afd55")]
+	[HashAttribute(-1675546551)]
 	public class GetPlayerYardsPastLOS : FootballFloatProvider
 	{
 	}
@@ -240,21 +240,21 @@ namespace Sdk.Ebx
 	/// The three GetPlot*EntityData classes differ only in the type named for Variable (PlotBool,
 	/// PlotFloat, PlotInt). That type constrains what the pointer may reference.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
-	[global::GuidAttribute("2bd72b7e-3043-6158-5c26-7e5b7340ada7")]
-	[global::TypeInfoGuidAttribute("61583043-265c-5b7e-7340-ada78b901b17")]
-	[global::HashAttribute(-293112820)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+	[GuidAttribute("2bd72b7e-3043-6158-5c26-7e5b7340ada7")]
+	[TypeInfoGuidAttribute("61583043-265c-5b7e-7340-ada78b901b17")]
+	[HashAttribute(-293112820)]
 	public class GetPlotBoolEntityData : global::Sdk.Ebx.EntityData
 	{
-		protected global::Sdk.PointerRef _Variable;
+		protected PointerRef _Variable;
 		/// <summary>
 		/// Variable has the same hash in all three plot classes, and each stores it at 32 with
 		/// FieldIndex 1.
 		/// </summary>
-		[global::HashAttribute(-815740857)]
-		[global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.PlotBool), false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
-		public global::Sdk.PointerRef Variable
+		[HashAttribute(-815740857)]
+		[EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.PlotBool), false, (ushort)0)]
+		[FieldIndexAttribute(1)]
+		public PointerRef Variable
 		{
 			get
 			{
@@ -266,17 +266,17 @@ namespace Sdk.Ebx
 			}
 		}
 	}
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
-	[global::GuidAttribute("719876d0-7621-8d46-a055-24d13f4af89b")]
-	[global::TypeInfoGuidAttribute("8d467621-55a0-d124-3f4a-f89b1191a9de")]
-	[global::HashAttribute(1268372143)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+	[GuidAttribute("719876d0-7621-8d46-a055-24d13f4af89b")]
+	[TypeInfoGuidAttribute("8d467621-55a0-d124-3f4a-f89b1191a9de")]
+	[HashAttribute(1268372143)]
 	public class GetPlotFloatEntityData : global::Sdk.Ebx.EntityData
 	{
-		protected global::Sdk.PointerRef _Variable;
-		[global::HashAttribute(-815740857)]
-		[global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.PlotFloat), false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
-		public global::Sdk.PointerRef Variable
+		protected PointerRef _Variable;
+		[HashAttribute(-815740857)]
+		[EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.PlotFloat), false, (ushort)0)]
+		[FieldIndexAttribute(1)]
+		public PointerRef Variable
 		{
 			get
 			{
@@ -288,17 +288,17 @@ namespace Sdk.Ebx
 			}
 		}
 	}
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
-	[global::GuidAttribute("e02605f1-0177-126d-570b-79fce339a674")]
-	[global::TypeInfoGuidAttribute("126d0177-0b57-fc79-e339-a6741b79697d")]
-	[global::HashAttribute(948898041)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+	[GuidAttribute("e02605f1-0177-126d-570b-79fce339a674")]
+	[TypeInfoGuidAttribute("126d0177-0b57-fc79-e339-a6741b79697d")]
+	[HashAttribute(948898041)]
 	public class GetPlotIntEntityData : global::Sdk.Ebx.EntityData
 	{
-		protected global::Sdk.PointerRef _Variable;
-		[global::HashAttribute(-815740857)]
-		[global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.PlotInt), false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
-		public global::Sdk.PointerRef Variable
+		protected PointerRef _Variable;
+		[HashAttribute(-815740857)]
+		[EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.PlotInt), false, (ushort)0)]
+		[FieldIndexAttribute(1)]
+		public PointerRef Variable
 		{
 			get
 			{
@@ -314,10 +314,10 @@ namespace Sdk.Ebx
 	/// The blackboard keys are 4 apart (72 to 84). Their FieldIndex values (12, 9, 10, 11) do not
 	/// follow that order, so a new key must be given both values explicitly.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "FootballShared")]
-	[global::GuidAttribute("5c07a948-453e-99f2-4d34-87c7979acd9e")]
-	[global::TypeInfoGuidAttribute("99f2453e-344d-c787-979a-cd9edc59a313")]
-	[global::HashAttribute(1992935464)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "FootballShared")]
+	[GuidAttribute("5c07a948-453e-99f2-4d34-87c7979acd9e")]
+	[TypeInfoGuidAttribute("99f2453e-344d-c787-979a-cd9edc59a313")]
+	[HashAttribute(1992935464)]
 	public class GetPositionNodeData : FootballTaskNodeData
 	{
 		protected global::Sdk.Ebx.BlackboardFloatId _YPosKey;
@@ -327,9 +327,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// YPosKey is stored first but carries the highest FieldIndex, 12.
 		/// </summary>
-		[global::HashAttribute(-614624869)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 72u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(-614624869)]
+		[EbxFieldMetaAttribute((ushort)24709, 72u, null, false, (ushort)0)]
+		[FieldIndexAttribute(12)]
 		public global::Sdk.Ebx.BlackboardFloatId YPosKey
 		{
 			get
@@ -341,9 +341,9 @@ namespace Sdk.Ebx
 				_YPosKey = value;
 			}
 		}
-		[global::HashAttribute(986807105)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 76u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(986807105)]
+		[EbxFieldMetaAttribute((ushort)24709, 76u, null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public global::Sdk.Ebx.BlackboardPlayerId PlayerKey
 		{
 			get
@@ -355,9 +355,9 @@ namespace Sdk.Ebx
 				_PlayerKey = value;
 			}
 		}
-		[global::HashAttribute(-625299573)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(-625299573)]
+		[EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public global::Sdk.Ebx.BlackboardSimVecId OutPosition
 		{
 			get
@@ -369,9 +369,9 @@ namespace Sdk.Ebx
 				_OutPosition = value;
 			}
 		}
-		[global::HashAttribute(377263415)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(377263415)]
+		[EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public global::Sdk.Ebx.BlackboardFloatId XPosKey
 		{
 			get
@@ -388,17 +388,17 @@ namespace Sdk.Ebx
 	/// The avatar and progress query records each hold one integer-provider pointer at 40. The
 	/// string avatar variant below uses 48 for the same reason as the render data pair.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
-	[global::GuidAttribute("127f812e-4ac6-7e4a-8465-ff048c6ecc31")]
-	[global::TypeInfoGuidAttribute("7e4a4ac6-6584-04ff-8c6e-cc3172e4854b")]
-	[global::HashAttribute(2092941276)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
+	[GuidAttribute("127f812e-4ac6-7e4a-8465-ff048c6ecc31")]
+	[TypeInfoGuidAttribute("7e4a4ac6-6584-04ff-8c6e-cc3172e4854b")]
+	[HashAttribute(2092941276)]
 	public class GetPrologueAvatarInteger : FootballIntegerProvider
 	{
-		protected global::Sdk.PointerRef _PrologueAvatarQueryType;
-		[global::HashAttribute(-553791828)]
-		[global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
-		public global::Sdk.PointerRef PrologueAvatarQueryType
+		protected PointerRef _PrologueAvatarQueryType;
+		[HashAttribute(-553791828)]
+		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
+		[FieldIndexAttribute(4)]
+		public PointerRef PrologueAvatarQueryType
 		{
 			get
 			{
@@ -414,17 +414,17 @@ namespace Sdk.Ebx
 	/// The metadata value is 48 rather than 40 because the FootballStringProvider base is used
 	/// here.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
-	[global::GuidAttribute("f75d4c6c-f0d3-b762-32a9-2d49fe44ab99")]
-	[global::TypeInfoGuidAttribute("b762f0d3-a932-492d-fe44-ab993ed2204b")]
-	[global::HashAttribute(-724790454)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
+	[GuidAttribute("f75d4c6c-f0d3-b762-32a9-2d49fe44ab99")]
+	[TypeInfoGuidAttribute("b762f0d3-a932-492d-fe44-ab993ed2204b")]
+	[HashAttribute(-724790454)]
 	public class GetPrologueAvatarString : FootballStringProvider
 	{
-		protected global::Sdk.PointerRef _PrologueAvatarQueryType;
-		[global::HashAttribute(-553791828)]
-		[global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
-		public global::Sdk.PointerRef PrologueAvatarQueryType
+		protected PointerRef _PrologueAvatarQueryType;
+		[HashAttribute(-553791828)]
+		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
+		[FieldIndexAttribute(4)]
+		public PointerRef PrologueAvatarQueryType
 		{
 			get
 			{
@@ -440,17 +440,17 @@ namespace Sdk.Ebx
 	/// The Bool and Integer progress records share the field hash and the value 40, so their bases
 	/// give the same starting point.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
-	[global::GuidAttribute("1e4a70f4-9dec-a046-70e9-b66c5d484434")]
-	[global::TypeInfoGuidAttribute("a0469dec-e970-6cb6-5d48-44340cd8dfe7")]
-	[global::HashAttribute(1807492030)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
+	[GuidAttribute("1e4a70f4-9dec-a046-70e9-b66c5d484434")]
+	[TypeInfoGuidAttribute("a0469dec-e970-6cb6-5d48-44340cd8dfe7")]
+	[HashAttribute(1807492030)]
 	public class GetPrologueProgressBool : FootballBoolProvider
 	{
-		protected global::Sdk.PointerRef _PrologueProgressQueryType;
-		[global::HashAttribute(-2130874524)]
-		[global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
-		public global::Sdk.PointerRef PrologueProgressQueryType
+		protected PointerRef _PrologueProgressQueryType;
+		[HashAttribute(-2130874524)]
+		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
+		[FieldIndexAttribute(4)]
+		public PointerRef PrologueProgressQueryType
 		{
 			get
 			{
@@ -462,17 +462,17 @@ namespace Sdk.Ebx
 			}
 		}
 	}
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
-	[global::GuidAttribute("6a25a243-f5da-3e07-a187-e28b34eccff0")]
-	[global::TypeInfoGuidAttribute("3e07f5da-87a1-8be2-34ec-cff0e8b74ed6")]
-	[global::HashAttribute(1969126711)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
+	[GuidAttribute("6a25a243-f5da-3e07-a187-e28b34eccff0")]
+	[TypeInfoGuidAttribute("3e07f5da-87a1-8be2-34ec-cff0e8b74ed6")]
+	[HashAttribute(1969126711)]
 	public class GetPrologueProgressInteger : FootballIntegerProvider
 	{
-		protected global::Sdk.PointerRef _PrologueProgressQueryType;
-		[global::HashAttribute(-2130874524)]
-		[global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
-		public global::Sdk.PointerRef PrologueProgressQueryType
+		protected PointerRef _PrologueProgressQueryType;
+		[HashAttribute(-2130874524)]
+		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
+		[FieldIndexAttribute(4)]
+		public PointerRef PrologueProgressQueryType
 		{
 			get
 			{
@@ -487,10 +487,10 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// This class has no own fields. The quarter value comes entirely from the provider base.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballDataProviders")]
-	[global::GuidAttribute("a4712835-f573-1da1-7532-46efbb0a7315")]
-	[global::TypeInfoGuidAttribute("1da1f573-3275-ef46-bb0a-73155799ed4b")]
-	[global::HashAttribute(-952835459)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballDataProviders")]
+	[GuidAttribute("a4712835-f573-1da1-7532-46efbb0a7315")]
+	[TypeInfoGuidAttribute("1da1f573-3275-ef46-bb0a-73155799ed4b")]
+	[HashAttribute(-952835459)]
 	public class GetQuarterNum : FootballIntegerProvider
 	{
 	}
@@ -499,10 +499,10 @@ namespace Sdk.Ebx
 	/// runs 9 to 15 in a different order: GetAtSnapCount is 9, ReceiverCountSideKey is 10, and
 	/// Receiver1 to Receiver5 are 11 to 15.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)80, "FootballShared")]
-	[global::GuidAttribute("d8e2f8e9-8001-1831-cdcf-4d22948ed404")]
-	[global::TypeInfoGuidAttribute("18318001-cfcd-224d-948e-d4044f8687f8")]
-	[global::HashAttribute(1469207397)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)80, "FootballShared")]
+	[GuidAttribute("d8e2f8e9-8001-1831-cdcf-4d22948ed404")]
+	[TypeInfoGuidAttribute("18318001-cfcd-224d-948e-d4044f8687f8")]
+	[HashAttribute(1469207397)]
 	public class GetReceiverCountNodeData : FootballTaskNodeData
 	{
 		protected global::Sdk.Ebx.BlackboardPlayerId _Receiver5;
@@ -516,9 +516,9 @@ namespace Sdk.Ebx
 		protected global::Sdk.Ebx.BlackboardPlayerId _Receiver1;
 		protected global::Sdk.Ebx.BlackboardPlayerId _Receiver3;
 		protected bool _GetAtSnapCount;
-		[global::HashAttribute(947276875)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 72u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(947276875)]
+		[EbxFieldMetaAttribute((ushort)24709, 72u, null, false, (ushort)0)]
+		[FieldIndexAttribute(15)]
 		public global::Sdk.Ebx.BlackboardPlayerId Receiver5
 		{
 			get
@@ -530,9 +530,9 @@ namespace Sdk.Ebx
 				_Receiver5 = value;
 			}
 		}
-		[global::HashAttribute(283909066)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 76u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(283909066)]
+		[EbxFieldMetaAttribute((ushort)24709, 76u, null, false, (ushort)0)]
+		[FieldIndexAttribute(14)]
 		public global::Sdk.Ebx.BlackboardPlayerId Receiver4
 		{
 			get
@@ -544,9 +544,9 @@ namespace Sdk.Ebx
 				_Receiver4 = value;
 			}
 		}
-		[global::HashAttribute(1280109867)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(1280109867)]
+		[EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
+		[FieldIndexAttribute(12)]
 		public global::Sdk.Ebx.BlackboardPlayerId Receiver2
 		{
 			get
@@ -558,9 +558,9 @@ namespace Sdk.Ebx
 				_Receiver2 = value;
 			}
 		}
-		[global::HashAttribute(1881398704)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(1881398704)]
+		[EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public global::Sdk.Ebx.BlackboardReceiverSide ReceiverCountSideKey
 		{
 			get
@@ -572,9 +572,9 @@ namespace Sdk.Ebx
 				_ReceiverCountSideKey = value;
 			}
 		}
-		[global::HashAttribute(-1554659256)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 88u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(-1554659256)]
+		[EbxFieldMetaAttribute((ushort)24709, 88u, null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public global::Sdk.Ebx.BlackboardPlayerId Receiver1
 		{
 			get
@@ -586,9 +586,9 @@ namespace Sdk.Ebx
 				_Receiver1 = value;
 			}
 		}
-		[global::HashAttribute(-139443250)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 92u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(-139443250)]
+		[EbxFieldMetaAttribute((ushort)24709, 92u, null, false, (ushort)0)]
+		[FieldIndexAttribute(13)]
 		public global::Sdk.Ebx.BlackboardPlayerId Receiver3
 		{
 			get
@@ -604,9 +604,9 @@ namespace Sdk.Ebx
 		/// Unlike the blackboard fields, this uses type code 24739. Changing the field's type means
 		/// changing that code too.
 		/// </summary>
-		[global::HashAttribute(-854075377)]
-		[global::EbxFieldMetaAttribute((ushort)24739, 96u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-854075377)]
+		[EbxFieldMetaAttribute((ushort)24739, 96u, null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public bool GetAtSnapCount
 		{
 			get
@@ -623,17 +623,17 @@ namespace Sdk.Ebx
 	/// This record has an input player at 84 and an output receiver position at 80. The output is
 	/// stored first but indexed first as well (10 before 11).
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
-	[global::GuidAttribute("292180da-e534-71d5-941a-aba24f21d859")]
-	[global::TypeInfoGuidAttribute("71d5e534-1a94-a2ab-4f21-d859e313ca49")]
-	[global::HashAttribute(1884693815)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+	[GuidAttribute("292180da-e534-71d5-941a-aba24f21d859")]
+	[TypeInfoGuidAttribute("71d5e534-1a94-a2ab-4f21-d859e313ca49")]
+	[HashAttribute(1884693815)]
 	public class GetReceiverLinedUpAsNodeData : FootballAttributeNodeData
 	{
 		protected global::Sdk.Ebx.BlackboardReceiverId _OutputReceiverPosition;
 		protected global::Sdk.Ebx.BlackboardPlayerId _InputPlayer;
-		[global::HashAttribute(-599238173)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(-599238173)]
+		[EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public global::Sdk.Ebx.BlackboardReceiverId OutputReceiverPosition
 		{
 			get
@@ -645,9 +645,9 @@ namespace Sdk.Ebx
 				_OutputReceiverPosition = value;
 			}
 		}
-		[global::HashAttribute(-1223981251)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(-1223981251)]
+		[EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public global::Sdk.Ebx.BlackboardPlayerId InputPlayer
 		{
 			get
@@ -664,17 +664,17 @@ namespace Sdk.Ebx
 	/// ReceiverSide and ReceiverOppositeSide are two separate keys of the same type. Nothing here
 	/// forces them to differ.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
-	[global::GuidAttribute("6885c89b-4378-2199-1a9f-2a03a8e1dbfe")]
-	[global::TypeInfoGuidAttribute("21994378-9f1a-032a-a8e1-dbfedd5cd0b7")]
-	[global::HashAttribute(1426802442)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+	[GuidAttribute("6885c89b-4378-2199-1a9f-2a03a8e1dbfe")]
+	[TypeInfoGuidAttribute("21994378-9f1a-032a-a8e1-dbfedd5cd0b7")]
+	[HashAttribute(1426802442)]
 	public class GetReceiverSideNodeData : FootballTaskNodeData
 	{
 		protected global::Sdk.Ebx.BlackboardReceiverSide _ReceiverSide;
 		protected global::Sdk.Ebx.BlackboardReceiverSide _ReceiverOppositeSide;
-		[global::HashAttribute(-1245890459)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 72u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-1245890459)]
+		[EbxFieldMetaAttribute((ushort)24709, 72u, null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public global::Sdk.Ebx.BlackboardReceiverSide ReceiverSide
 		{
 			get
@@ -686,9 +686,9 @@ namespace Sdk.Ebx
 				_ReceiverSide = value;
 			}
 		}
-		[global::HashAttribute(-329628609)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 76u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(-329628609)]
+		[EbxFieldMetaAttribute((ushort)24709, 76u, null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public global::Sdk.Ebx.BlackboardReceiverSide ReceiverOppositeSide
 		{
 			get
@@ -705,10 +705,10 @@ namespace Sdk.Ebx
 	/// The count is written through a BlackboardFloatId, not an integer id, so readers of that key
 	/// get a float.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "FootballShared")]
-	[global::GuidAttribute("54884ec2-04d5-bf4c-22b9-ca835b11d368")]
-	[global::TypeInfoGuidAttribute("bf4c04d5-b922-83ca-5b11-d368aa951ac3")]
-	[global::HashAttribute(-76322911)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "FootballShared")]
+	[GuidAttribute("54884ec2-04d5-bf4c-22b9-ca835b11d368")]
+	[TypeInfoGuidAttribute("bf4c04d5-b922-83ca-5b11-d368aa951ac3")]
+	[HashAttribute(-76322911)]
 	public class GetReceiversInZoneNodeData : FootballTaskNodeData
 	{
 		protected global::Sdk.Ebx.BlackboardPlayerId _OutsideReceiverInZone;
@@ -717,9 +717,9 @@ namespace Sdk.Ebx
 		protected global::Sdk.Ebx.BlackboardFloatId _NumReceiversInZone;
 		protected global::Sdk.Ebx.BlackboardPlayerId _DeepestReceiverInZone;
 		protected global::Sdk.Ebx.BlackboardPlayerId _ShallowestReceiverInZone;
-		[global::HashAttribute(-1621017)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 72u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(-1621017)]
+		[EbxFieldMetaAttribute((ushort)24709, 72u, null, false, (ushort)0)]
+		[FieldIndexAttribute(14)]
 		public global::Sdk.Ebx.BlackboardPlayerId OutsideReceiverInZone
 		{
 			get
@@ -731,9 +731,9 @@ namespace Sdk.Ebx
 				_OutsideReceiverInZone = value;
 			}
 		}
-		[global::HashAttribute(1672901595)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 76u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(1672901595)]
+		[EbxFieldMetaAttribute((ushort)24709, 76u, null, false, (ushort)0)]
+		[FieldIndexAttribute(13)]
 		public global::Sdk.Ebx.BlackboardPlayerId InsideReceiverInZone
 		{
 			get
@@ -745,9 +745,9 @@ namespace Sdk.Ebx
 				_InsideReceiverInZone = value;
 			}
 		}
-		[global::HashAttribute(-973122481)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(-973122481)]
+		[EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public global::Sdk.Ebx.BlackboardPlayerId SecondDeepestReceiverInZone
 		{
 			get
@@ -762,9 +762,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// FieldIndex 9 makes this the first field by index, although it is stored fourth, at 84.
 		/// </summary>
-		[global::HashAttribute(-13729832)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-13729832)]
+		[EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public global::Sdk.Ebx.BlackboardFloatId NumReceiversInZone
 		{
 			get
@@ -776,9 +776,9 @@ namespace Sdk.Ebx
 				_NumReceiversInZone = value;
 			}
 		}
-		[global::HashAttribute(510116073)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 88u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(510116073)]
+		[EbxFieldMetaAttribute((ushort)24709, 88u, null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public global::Sdk.Ebx.BlackboardPlayerId DeepestReceiverInZone
 		{
 			get
@@ -790,9 +790,9 @@ namespace Sdk.Ebx
 				_DeepestReceiverInZone = value;
 			}
 		}
-		[global::HashAttribute(1585769761)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 92u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(1585769761)]
+		[EbxFieldMetaAttribute((ushort)24709, 92u, null, false, (ushort)0)]
+		[FieldIndexAttribute(12)]
 		public global::Sdk.Ebx.BlackboardPlayerId ShallowestReceiverInZone
 		{
 			get
@@ -809,10 +809,10 @@ namespace Sdk.Ebx
 	/// The eight output receivers occupy 72 to 100 in steps of 4. Their FieldIndex values run 9 to
 	/// 16 in a different order: Primary is 9 and JumpBall is 16.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)80, "FootballShared")]
-	[global::GuidAttribute("a82dfbf7-d9f9-df34-06cf-30e9b0ec0e35")]
-	[global::TypeInfoGuidAttribute("df34d9f9-cf06-e930-b0ec-0e359502fdff")]
-	[global::HashAttribute(137170845)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)80, "FootballShared")]
+	[GuidAttribute("a82dfbf7-d9f9-df34-06cf-30e9b0ec0e35")]
+	[TypeInfoGuidAttribute("df34d9f9-cf06-e930-b0ec-0e359502fdff")]
+	[HashAttribute(137170845)]
 	public class GetReceiversNodeData : FootballTaskNodeData
 	{
 		protected global::Sdk.Ebx.BlackboardPlayerId _OutputFavorableMatchupReceiver;
@@ -823,9 +823,9 @@ namespace Sdk.Ebx
 		protected global::Sdk.Ebx.BlackboardPlayerId _OutputProgressionReceiver;
 		protected global::Sdk.Ebx.BlackboardPlayerId _OutputMostOpenReceiver;
 		protected global::Sdk.Ebx.BlackboardPlayerId _OutputFirstDownReceiver;
-		[global::HashAttribute(501309589)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 72u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(501309589)]
+		[EbxFieldMetaAttribute((ushort)24709, 72u, null, false, (ushort)0)]
+		[FieldIndexAttribute(15)]
 		public global::Sdk.Ebx.BlackboardPlayerId OutputFavorableMatchupReceiver
 		{
 			get
@@ -837,9 +837,9 @@ namespace Sdk.Ebx
 				_OutputFavorableMatchupReceiver = value;
 			}
 		}
-		[global::HashAttribute(451972529)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 76u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(451972529)]
+		[EbxFieldMetaAttribute((ushort)24709, 76u, null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public global::Sdk.Ebx.BlackboardPlayerId OutputPrimaryReceiver
 		{
 			get
@@ -851,9 +851,9 @@ namespace Sdk.Ebx
 				_OutputPrimaryReceiver = value;
 			}
 		}
-		[global::HashAttribute(413219124)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(413219124)]
+		[EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
+		[FieldIndexAttribute(14)]
 		public global::Sdk.Ebx.BlackboardPlayerId OutputHailMaryReceiver
 		{
 			get
@@ -865,9 +865,9 @@ namespace Sdk.Ebx
 				_OutputHailMaryReceiver = value;
 			}
 		}
-		[global::HashAttribute(-1543553710)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(-1543553710)]
+		[EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
+		[FieldIndexAttribute(12)]
 		public global::Sdk.Ebx.BlackboardPlayerId OutputCheckDownReceiver
 		{
 			get
@@ -879,9 +879,9 @@ namespace Sdk.Ebx
 				_OutputCheckDownReceiver = value;
 			}
 		}
-		[global::HashAttribute(1001670087)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 88u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(16)]
+		[HashAttribute(1001670087)]
+		[EbxFieldMetaAttribute((ushort)24709, 88u, null, false, (ushort)0)]
+		[FieldIndexAttribute(16)]
 		public global::Sdk.Ebx.BlackboardPlayerId OutputJumpBallReceiver
 		{
 			get
@@ -893,9 +893,9 @@ namespace Sdk.Ebx
 				_OutputJumpBallReceiver = value;
 			}
 		}
-		[global::HashAttribute(780572538)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 92u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(780572538)]
+		[EbxFieldMetaAttribute((ushort)24709, 92u, null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public global::Sdk.Ebx.BlackboardPlayerId OutputProgressionReceiver
 		{
 			get
@@ -907,9 +907,9 @@ namespace Sdk.Ebx
 				_OutputProgressionReceiver = value;
 			}
 		}
-		[global::HashAttribute(-242302416)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 96u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(-242302416)]
+		[EbxFieldMetaAttribute((ushort)24709, 96u, null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public global::Sdk.Ebx.BlackboardPlayerId OutputMostOpenReceiver
 		{
 			get
@@ -921,9 +921,9 @@ namespace Sdk.Ebx
 				_OutputMostOpenReceiver = value;
 			}
 		}
-		[global::HashAttribute(751170795)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 100u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(751170795)]
+		[EbxFieldMetaAttribute((ushort)24709, 100u, null, false, (ushort)0)]
+		[FieldIndexAttribute(13)]
 		public global::Sdk.Ebx.BlackboardPlayerId OutputFirstDownReceiver
 		{
 			get
@@ -940,17 +940,17 @@ namespace Sdk.Ebx
 	/// This has the same layout as GetPlayerType: one integer-provider pointer at 40 with
 	/// FieldIndex 4.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
-	[global::GuidAttribute("e682e3db-46e4-0e43-3f75-d3816d1685bb")]
-	[global::TypeInfoGuidAttribute("0e4346e4-753f-81d3-6d16-85bb70fab5f4")]
-	[global::HashAttribute(1151673720)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballDataProviders")]
+	[GuidAttribute("e682e3db-46e4-0e43-3f75-d3816d1685bb")]
+	[TypeInfoGuidAttribute("0e4346e4-753f-81d3-6d16-85bb70fab5f4")]
+	[HashAttribute(1151673720)]
 	public class GetRewardInfoIcon : FootballIntegerProvider
 	{
-		protected global::Sdk.PointerRef _RewardInfoId;
-		[global::HashAttribute(604632156)]
-		[global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
-		public global::Sdk.PointerRef RewardInfoId
+		protected PointerRef _RewardInfoId;
+		[HashAttribute(604632156)]
+		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0)]
+		[FieldIndexAttribute(4)]
+		public PointerRef RewardInfoId
 		{
 			get
 			{
@@ -966,16 +966,16 @@ namespace Sdk.Ebx
 	/// The direction is written through a BlackboardSimFaceId, not the SimVec id used for positions
 	/// in GetPositionNodeData.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
-	[global::GuidAttribute("6c1a8680-6069-d2ba-fb31-9fa2b0bfcd56")]
-	[global::TypeInfoGuidAttribute("d2ba6069-31fb-a29f-b0bf-cd56c720d70a")]
-	[global::HashAttribute(809124959)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+	[GuidAttribute("6c1a8680-6069-d2ba-fb31-9fa2b0bfcd56")]
+	[TypeInfoGuidAttribute("d2ba6069-31fb-a29f-b0bf-cd56c720d70a")]
+	[HashAttribute(809124959)]
 	public class GetRunRouteDesiredMoveDirectionNodeData : FootballAttributeNodeData
 	{
 		protected global::Sdk.Ebx.BlackboardSimFaceId _OutputMoveDir;
-		[global::HashAttribute(-2021842613)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(-2021842613)]
+		[EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public global::Sdk.Ebx.BlackboardSimFaceId OutputMoveDir
 		{
 			get

@@ -23,8 +23,8 @@ namespace Sdk.Ebx
 		[Hash(-948191930)]
 		[EbxFieldMeta(68, 24, typeof(Sdk.Ebx.InputSet), true, 49)]
 		[FieldIndex(0)]
-		public List<Sdk.PointerRef> CustomInputSets { get { return _CustomInputSets; } set { _CustomInputSets = value; } }
-		protected List<Sdk.PointerRef> _CustomInputSets = new List<Sdk.PointerRef>();
+		public List<PointerRef> CustomInputSets { get { return _CustomInputSets; } set { _CustomInputSets = value; } }
+		protected List<PointerRef> _CustomInputSets = new List<PointerRef>();
 
 		protected virtual CString GetId()
 		{

@@ -16,7 +16,7 @@ public class InspectorTestComponent : EcsComponent
   [Hash(-623264110), EbxFieldMeta(16418, 352u, null, false, 0), FieldIndex(4)]
   public Sdk.Ebx.Vec3 Vec3 { get { return _Vec3; } set { _Vec3 = value; } }
   [Hash(-109131998), EbxFieldMeta(419, 368u, null, false, 0), FieldIndex(12)]
-  public Sdk.Ebx.BoxedValueRef BoxedValue { get { return _BoxedValue; } set { _BoxedValue = value; } }
+  public BoxedValueRef BoxedValue { get { return _BoxedValue; } set { _BoxedValue = value; } }
   /// <summary>
   /// For array fields the last metadata argument gives the element type code. It matches the code
   /// of the single-value field of the same kind, e.g. 16627 for int and 115 for CString.
@@ -30,11 +30,11 @@ public class InspectorTestComponent : EcsComponent
   /// class, and the element code 48 differs from the 49 used for a single pointer field.
   /// </summary>
   [Hash(608942072), EbxFieldMeta(68, 400u, typeof(Asset), true, 48), FieldIndex(17)]
-  public System.Collections.Generic.List<Sdk.PointerRef> AssetReferenceArray { get { return _AssetReferenceArray; } set { _AssetReferenceArray = value; } }
+  public System.Collections.Generic.List<PointerRef> AssetReferenceArray { get { return _AssetReferenceArray; } set { _AssetReferenceArray = value; } }
   [Hash(458333490), EbxFieldMeta(16418, 408u, null, false, 0), FieldIndex(10)]
   public Sdk.Ebx.EcsEntityHandle EcsEntityHandle { get { return _EcsEntityHandle; } set { _EcsEntityHandle = value; } }
   [Hash(284760822), EbxFieldMeta(49, 416u, typeof(Asset), false, 0), FieldIndex(9)]
-  public Sdk.PointerRef AssetReference { get { return _AssetReference; } set { _AssetReference = value; } }
+  public PointerRef AssetReference { get { return _AssetReference; } set { _AssetReference = value; } }
   [Hash(1241636567), EbxFieldMeta(68, 424u, typeof(EcsEntityHandle), true, 16416), FieldIndex(15)]
   public System.Collections.Generic.List<Sdk.Ebx.EcsEntityHandle> EcsEntityHandleArray { get { return _EcsEntityHandleArray; } set { _EcsEntityHandleArray = value; } }
   [Hash(1860105314), EbxFieldMeta(68, 432u, typeof(InspectorEcsSplittbaleTestStruct), true, 34), FieldIndex(23)]
@@ -44,15 +44,15 @@ public class InspectorTestComponent : EcsComponent
   [Hash(-1227976033), EbxFieldMeta(68, 448u, null, true, 115), FieldIndex(22)]
   public System.Collections.Generic.List<CString> StringArrayDefault { get { return _StringArrayDefault; } set { _StringArrayDefault = value; } }
   [Hash(1887213545), EbxFieldMeta(68, 456u, null, true, 419), FieldIndex(20)]
-  public System.Collections.Generic.List<Sdk.Ebx.BoxedValueRef> BoxedValueArray { get { return _BoxedValueArray; } set { _BoxedValueArray = value; } }
+  public System.Collections.Generic.List<BoxedValueRef> BoxedValueArray { get { return _BoxedValueArray; } set { _BoxedValueArray = value; } }
   [Hash(-101813909), EbxFieldMeta(68, 464u, null, true, 16627), FieldIndex(13)]
   public System.Collections.Generic.List<int> IntArray { get { return _IntArray; } set { _IntArray = value; } }
   [Hash(-1662435307), EbxFieldMeta(49, 472u, typeof(InspectorComponentEcsTestClass), false, 0), FieldIndex(11)]
-  public Sdk.PointerRef InspectorComponentEcsTestClass { get { return _InspectorComponentEcsTestClass; } set { _InspectorComponentEcsTestClass = value; } }
+  public PointerRef InspectorComponentEcsTestClass { get { return _InspectorComponentEcsTestClass; } set { _InspectorComponentEcsTestClass = value; } }
   [Hash(-411946992), EbxFieldMeta(68, 480u, typeof(EcsTestEnumType), true, 16517), FieldIndex(19)]
   public System.Collections.Generic.List<Sdk.Ebx.EcsTestEnumType> EcsTestEnumArray { get { return _EcsTestEnumArray; } set { _EcsTestEnumArray = value; } }
   [Hash(-2082642644), EbxFieldMeta(68, 488u, typeof(InspectorComponentEcsTestClass), true, 49), FieldIndex(18)]
-  public System.Collections.Generic.List<Sdk.PointerRef> InspectorComponentEcsTestClassArray { get { return _InspectorComponentEcsTestClassArray; } set { _InspectorComponentEcsTestClassArray = value; } }
+  public System.Collections.Generic.List<PointerRef> InspectorComponentEcsTestClassArray { get { return _InspectorComponentEcsTestClassArray; } set { _InspectorComponentEcsTestClassArray = value; } }
   [Hash(-1688596581), EbxFieldMeta(68, 496u, null, true, 115), FieldIndex(14)]
   public System.Collections.Generic.List<CString> StringArray { get { return _StringArray; } set { _StringArray = value; } }
   [Hash(-1471090465), EbxFieldMeta(16627, 504u, null, false, 0), FieldIndex(1)]
@@ -70,8 +70,8 @@ public class InspectorTestComponent : EcsComponent
   [Hash(-320418469), EbxFieldMeta(16547, 520u, null, false, 0), FieldIndex(0)]
   public bool Bool { get { return _Bool; } set { _Bool = value; } }
   protected CString _String;
-  protected Sdk.PointerRef _AssetReference;
-  protected Sdk.PointerRef _InspectorComponentEcsTestClass;
+  protected PointerRef _AssetReference;
+  protected PointerRef _InspectorComponentEcsTestClass;
   protected int _Int;
   protected float _Float;
   protected Sdk.Ebx.EcsTestEnumType _Enum;
@@ -83,18 +83,18 @@ public class InspectorTestComponent : EcsComponent
   protected Sdk.Ebx.InspectorEcsTestStruct _SplittableByFieldStruct = new Sdk.Ebx.InspectorEcsTestStruct();
   protected Sdk.Ebx.InspectorEcsSplittbaleTestStruct _SplittableByAttributeStruct = new Sdk.Ebx.InspectorEcsSplittbaleTestStruct();
   protected Sdk.Ebx.Vec3 _Vec3 = new Sdk.Ebx.Vec3();
-  protected Sdk.Ebx.BoxedValueRef _BoxedValue = new Sdk.Ebx.BoxedValueRef();
+  protected BoxedValueRef _BoxedValue = new BoxedValueRef();
   protected System.Collections.Generic.List<Sdk.Ebx.InspectorEcsSplittbaleTestStruct> _SplittableByAttributeStructArray = new System.Collections.Generic.List<Sdk.Ebx.InspectorEcsSplittbaleTestStruct>();
-  protected System.Collections.Generic.List<Sdk.PointerRef> _AssetReferenceArray = new System.Collections.Generic.List<Sdk.PointerRef>();
+  protected System.Collections.Generic.List<PointerRef> _AssetReferenceArray = new System.Collections.Generic.List<PointerRef>();
   protected Sdk.Ebx.EcsEntityHandle _EcsEntityHandle = new Sdk.Ebx.EcsEntityHandle();
   protected System.Collections.Generic.List<Sdk.Ebx.EcsEntityHandle> _EcsEntityHandleArray = new System.Collections.Generic.List<Sdk.Ebx.EcsEntityHandle>();
   protected System.Collections.Generic.List<Sdk.Ebx.InspectorEcsSplittbaleTestStruct> _SplittableByAttributeStructArrayDefault = new System.Collections.Generic.List<Sdk.Ebx.InspectorEcsSplittbaleTestStruct>();
   protected System.Collections.Generic.List<int> _IntArrayDefault = new System.Collections.Generic.List<int>();
   protected System.Collections.Generic.List<CString> _StringArrayDefault = new System.Collections.Generic.List<CString>();
-  protected System.Collections.Generic.List<Sdk.Ebx.BoxedValueRef> _BoxedValueArray = new System.Collections.Generic.List<Sdk.Ebx.BoxedValueRef>();
+  protected System.Collections.Generic.List<BoxedValueRef> _BoxedValueArray = new System.Collections.Generic.List<BoxedValueRef>();
   protected System.Collections.Generic.List<int> _IntArray = new System.Collections.Generic.List<int>();
   protected System.Collections.Generic.List<Sdk.Ebx.EcsTestEnumType> _EcsTestEnumArray = new System.Collections.Generic.List<Sdk.Ebx.EcsTestEnumType>();
-  protected System.Collections.Generic.List<Sdk.PointerRef> _InspectorComponentEcsTestClassArray = new System.Collections.Generic.List<Sdk.PointerRef>();
+  protected System.Collections.Generic.List<PointerRef> _InspectorComponentEcsTestClassArray = new System.Collections.Generic.List<PointerRef>();
   protected System.Collections.Generic.List<CString> _StringArray = new System.Collections.Generic.List<CString>();
   protected Sdk.Ebx.Color32 _Color = new Sdk.Ebx.Color32();
 }

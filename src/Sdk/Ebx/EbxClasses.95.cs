@@ -1,8 +1,8 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)64, "AudioLegacy")]
-	[global::GuidAttribute("a95e8374-333a-629d-a3f0-a6eb013fdacf")]
-	[global::HashAttribute(1960535111)]
+	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)64, "AudioLegacy")]
+	[GuidAttribute("a95e8374-333a-629d-a3f0-a6eb013fdacf")]
+	[HashAttribute(1960535111)]
 	public class LimiterNodeData : global::Sdk.Ebx.AudioGraphNodeData
 	{
 		/// <summary>
@@ -11,9 +11,9 @@ namespace Sdk.Ebx
 		/// 4), so reordering the properties here changes neither value. Edit the attribute numbers
 		/// themselves only to match the real layout.
 		/// </summary>
-		[global::HashAttribute(-936973949)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16418, 24u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-936973949)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16418, 24u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.AudioGraphNodePort In
 		{
 			get
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
 		/// than null in every slot.
 		/// </summary>
 		protected global::Sdk.Ebx.AudioGraphNodePort _In = new global::Sdk.Ebx.AudioGraphNodePort();
-		[global::HashAttribute(819489031)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16418, 32u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(819489031)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16418, 32u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(5)]
 		public global::Sdk.Ebx.AudioGraphNodePort Out
 		{
 			get
@@ -45,9 +45,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected global::Sdk.Ebx.AudioGraphNodePort _Out = new global::Sdk.Ebx.AudioGraphNodePort();
-		[global::HashAttribute(-1234573425)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16418, 40u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1234573425)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16418, 40u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.AudioGraphNodePort ReleaseTime
 		{
 			get
@@ -60,9 +60,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected global::Sdk.Ebx.AudioGraphNodePort _ReleaseTime = new global::Sdk.Ebx.AudioGraphNodePort();
-		[global::HashAttribute(-348014399)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16418, 48u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-348014399)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16418, 48u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.AudioGraphNodePort Sidechain
 		{
 			get
@@ -75,9 +75,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected global::Sdk.Ebx.AudioGraphNodePort _Sidechain = new global::Sdk.Ebx.AudioGraphNodePort();
-		[global::HashAttribute(-1132709384)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16418, 56u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1132709384)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16418, 56u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.AudioGraphNodePort Threshold
 		{
 			get
@@ -90,9 +90,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected global::Sdk.Ebx.AudioGraphNodePort _Threshold = new global::Sdk.Ebx.AudioGraphNodePort();
-		[global::HashAttribute(-830434804)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16418, 64u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-830434804)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16418, 64u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(4)]
 		public global::Sdk.Ebx.AudioGraphNodePort UseSidechain
 		{
 			get
@@ -109,9 +109,9 @@ namespace Sdk.Ebx
 		/// ChannelMode starts at 72, straight after the last port at 64, and Plugin follows at 76.
 		/// That gives this enum field four bytes.
 		/// </summary>
-		[global::HashAttribute(1351659320)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16517, 72u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(1351659320)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16517, 72u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(6)]
 		public global::Sdk.Ebx.LimiterChannelMode ChannelMode
 		{
 			get
@@ -127,9 +127,9 @@ namespace Sdk.Ebx
 		/// Left at the enum's default value until it is read or set.
 		/// </summary>
 		protected global::Sdk.Ebx.LimiterChannelMode _ChannelMode;
-		[global::HashAttribute(1504452611)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16418, 76u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(1504452611)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16418, 76u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(7)]
 		public global::Sdk.Ebx.SoundGraphPluginRef Plugin
 		{
 			get
@@ -147,24 +147,24 @@ namespace Sdk.Ebx
 	/// Subclasses with no fields still carry their own guid and hash, so the tool can tell them
 	/// apart from the base type when reading and writing.
 	/// </summary>
-	[global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)4, (global::System.UInt16)0, "Cameras")]
-	[global::GuidAttribute("17fd2e77-49b0-e923-ac28-420096766900")]
-	[global::HashAttribute(-567978783)]
+	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)4, (global::System.UInt16)0, "Cameras")]
+	[GuidAttribute("17fd2e77-49b0-e923-ac28-420096766900")]
+	[HashAttribute(-567978783)]
 	public class LinearCompressorCollisionCameraController : global::Sdk.Ebx.CollisionCameraController
 	{
 	}
-	[global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)48, "CamerasShared")]
-	[global::GuidAttribute("841bd8d4-fb7c-3c5b-c566-0bd35baf9a0e")]
-	[global::HashAttribute(1869717829)]
+	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)48, "CamerasShared")]
+	[GuidAttribute("841bd8d4-fb7c-3c5b-c566-0bd35baf9a0e")]
+	[HashAttribute(1869717829)]
 	public class LinearCompressorCollisionCameraControllerData : global::Sdk.Ebx.CollisionCameraControllerData
 	{
 		/// <summary>
 		/// DecompressionDampingFactor is at offset 40 and CompressionDampingFactor at 56, sixteen
 		/// bytes apart. The pointer at 72 and the bool at 80 follow.
 		/// </summary>
-		[global::HashAttribute(-881628281)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)34, 40u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-881628281)]
+		[EbxFieldMetaAttribute((global::System.UInt16)34, 40u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(5)]
 		public global::Sdk.Ebx.DynamicCameraFloat DecompressionDampingFactor
 		{
 			get
@@ -177,9 +177,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected global::Sdk.Ebx.DynamicCameraFloat _DecompressionDampingFactor = new global::Sdk.Ebx.DynamicCameraFloat();
-		[global::HashAttribute(-1892000243)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)34, 56u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-1892000243)]
+		[EbxFieldMetaAttribute((global::System.UInt16)34, 56u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(4)]
 		public global::Sdk.Ebx.DynamicCameraFloat CompressionDampingFactor
 		{
 			get
@@ -196,10 +196,10 @@ namespace Sdk.Ebx
 		/// A PointerRef field names its target type in the attribute. Here the reference is
 		/// declared to point at a CameraVec3Asset.
 		/// </summary>
-		[global::HashAttribute(1233567126)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)49, 72u, typeof(CameraVec3Asset), false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(2)]
-		public global::Sdk.PointerRef CompressionTarget
+		[HashAttribute(1233567126)]
+		[EbxFieldMetaAttribute((global::System.UInt16)49, 72u, typeof(CameraVec3Asset), false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(2)]
+		public PointerRef CompressionTarget
 		{
 			get
 			{
@@ -213,10 +213,10 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// No initializer, so this holds the default PointerRef value until it is assigned.
 		/// </summary>
-		protected global::Sdk.PointerRef _CompressionTarget;
-		[global::HashAttribute(1146544433)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16547, 80u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(3)]
+		protected PointerRef _CompressionTarget;
+		[HashAttribute(1146544433)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16547, 80u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(3)]
 		public bool UseAsyncQuery
 		{
 			get
@@ -230,30 +230,30 @@ namespace Sdk.Ebx
 		}
 		protected bool _UseAsyncQuery;
 	}
-	[global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)4, (global::System.UInt16)0, "FocusItemCore")]
-	[global::GuidAttribute("99324945-e200-dcd0-58e8-85bcc702ddd5")]
-	[global::HashAttribute(624585147)]
+	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)4, (global::System.UInt16)0, "FocusItemCore")]
+	[GuidAttribute("99324945-e200-dcd0-58e8-85bcc702ddd5")]
+	[HashAttribute(624585147)]
 	public class LinearFocusItemManager : global::Sdk.Ebx.FocusItemManager
 	{
 	}
-	[global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)4, (global::System.UInt16)0, "FocusItemEntities")]
-	[global::GuidAttribute("26d9c821-48fc-5c62-2c47-896a75fb1779")]
-	[global::HashAttribute(-1981265077)]
+	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)4, (global::System.UInt16)0, "FocusItemEntities")]
+	[GuidAttribute("26d9c821-48fc-5c62-2c47-896a75fb1779")]
+	[HashAttribute(-1981265077)]
 	public class LinearFocusItemManagerEntity : global::Sdk.Ebx.FocusItemManagerEntity
 	{
 	}
-	[global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)72, "FocusItemEntitiesShared")]
-	[global::GuidAttribute("acadb169-3683-6852-6c94-55363907622c")]
-	[global::HashAttribute(1883850129)]
+	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)72, "FocusItemEntitiesShared")]
+	[GuidAttribute("acadb169-3683-6852-6c94-55363907622c")]
+	[HashAttribute(1883850129)]
 	public class LinearFocusItemManagerEntityData : global::Sdk.Ebx.FocusItemManagerEntityData
 	{
 		/// <summary>
 		/// The two Vec2 fields sit 8 bytes apart, at 56 and 64. Threshold follows at 72 and the two
 		/// enum fields at 76 and 80.
 		/// </summary>
-		[global::HashAttribute(-292743973)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16418, 56u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(-292743973)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16418, 56u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(10)]
 		public global::Sdk.Ebx.Vec2 NextDirection
 		{
 			get
@@ -266,9 +266,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected global::Sdk.Ebx.Vec2 _NextDirection = new global::Sdk.Ebx.Vec2();
-		[global::HashAttribute(-948986787)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16418, 64u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-948986787)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16418, 64u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(9)]
 		public global::Sdk.Ebx.Vec2 PreviousDirection
 		{
 			get
@@ -286,9 +286,9 @@ namespace Sdk.Ebx
 		/// LinearSignalChooserEntryAsset. The hash follows the field name, not the owning class, so
 		/// it cannot identify a field on its own.
 		/// </summary>
-		[global::HashAttribute(-1132709384)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16691, 72u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(-1132709384)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16691, 72u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(11)]
 		public float Threshold
 		{
 			get
@@ -301,9 +301,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected float _Threshold;
-		[global::HashAttribute(1695452643)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16517, 76u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(1695452643)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16517, 76u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(7)]
 		public global::Sdk.Ebx.FocusItemOrientation Orientation
 		{
 			get
@@ -316,9 +316,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected global::Sdk.Ebx.FocusItemOrientation _Orientation;
-		[global::HashAttribute(1910227255)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16517, 80u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(1910227255)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16517, 80u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(8)]
 		public global::Sdk.Ebx.EdgeBehavior EdgeBehavior
 		{
 			get
@@ -332,24 +332,24 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.EdgeBehavior _EdgeBehavior;
 	}
-	[global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)40, "RubberDispatchersShared")]
-	[global::GuidAttribute("2a603fac-cfc7-00d1-b68d-54e5c5ff2c9e")]
-	[global::HashAttribute(-484614470)]
+	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)40, "RubberDispatchersShared")]
+	[GuidAttribute("2a603fac-cfc7-00d1-b68d-54e5c5ff2c9e")]
+	[HashAttribute(-484614470)]
 	public class LinearQueuedDispatcherData : global::Sdk.Ebx.QueuedDispatcherData
 	{
 	}
-	[global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)32, "AnimationStateflow")]
-	[global::GuidAttribute("232738e3-9b3d-c941-3d15-596c29a115cf")]
-	[global::HashAttribute(1371742097)]
+	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)32, "AnimationStateflow")]
+	[GuidAttribute("232738e3-9b3d-c941-3d15-596c29a115cf")]
+	[HashAttribute(1371742097)]
 	public class LinearSignalChooserEntryAsset : global::Sdk.Ebx.ChooserEntryAsset
 	{
 		/// <summary>
 		/// Declared to point at an AntAsset. The float Threshold follows at offset 56.
 		/// </summary>
-		[global::HashAttribute(599591068)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)49, 48u, typeof(AntAsset), false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(2)]
-		public global::Sdk.PointerRef SignalAsset
+		[HashAttribute(599591068)]
+		[EbxFieldMetaAttribute((global::System.UInt16)49, 48u, typeof(AntAsset), false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(2)]
+		public PointerRef SignalAsset
 		{
 			get
 			{
@@ -360,10 +360,10 @@ namespace Sdk.Ebx
 				_SignalAsset = value;
 			}
 		}
-		protected global::Sdk.PointerRef _SignalAsset;
-		[global::HashAttribute(-1132709384)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16691, 56u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(3)]
+		protected PointerRef _SignalAsset;
+		[HashAttribute(-1132709384)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16691, 56u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(3)]
 		public float Threshold
 		{
 			get
@@ -377,30 +377,30 @@ namespace Sdk.Ebx
 		}
 		protected float _Threshold;
 	}
-	[global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)16, "AnimationStateflow")]
-	[global::GuidAttribute("8cce3534-bfe2-d19d-b28e-150e93e9a61e")]
-	[global::HashAttribute(1117640809)]
+	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)16, "AnimationStateflow")]
+	[GuidAttribute("8cce3534-bfe2-d19d-b28e-150e93e9a61e")]
+	[HashAttribute(1117640809)]
 	public class LinearSignalChooserPolicyAsset : global::Sdk.Ebx.ChooserPolicyAsset
 	{
 	}
-	[global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)4, (global::System.UInt16)0, "Cameras")]
-	[global::GuidAttribute("125e3e4b-bbf8-a6e6-16ab-04c55ea0c0b2")]
-	[global::HashAttribute(839180854)]
+	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)4, (global::System.UInt16)0, "Cameras")]
+	[GuidAttribute("125e3e4b-bbf8-a6e6-16ab-04c55ea0c0b2")]
+	[HashAttribute(839180854)]
 	public class LinearTrackCameraController : global::Sdk.Ebx.CameraController
 	{
 	}
-	[global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)16, (global::System.UInt16)96, "CamerasShared")]
-	[global::GuidAttribute("c90b3df8-c54f-727d-b5c6-86eafebdf79c")]
-	[global::HashAttribute(-2000110998)]
+	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)16, (global::System.UInt16)96, "CamerasShared")]
+	[GuidAttribute("c90b3df8-c54f-727d-b5c6-86eafebdf79c")]
+	[HashAttribute(-2000110998)]
 	public class LinearTrackCameraControllerData : global::Sdk.Ebx.CameraControllerData
 	{
 		/// <summary>
 		/// BeginPosition is at offset 32 and EndPosition at 64, so each DynamicCameraVec3 spans 32
 		/// bytes here.
 		/// </summary>
-		[global::HashAttribute(-1140745936)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)34, 32u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1140745936)]
+		[EbxFieldMetaAttribute((global::System.UInt16)34, 32u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.DynamicCameraVec3 BeginPosition
 		{
 			get
@@ -413,9 +413,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected global::Sdk.Ebx.DynamicCameraVec3 _BeginPosition = new global::Sdk.Ebx.DynamicCameraVec3();
-		[global::HashAttribute(1580368984)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)34, 64u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1580368984)]
+		[EbxFieldMetaAttribute((global::System.UInt16)34, 64u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.DynamicCameraVec3 EndPosition
 		{
 			get
@@ -431,10 +431,10 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The referenced data is declared as OneDimensionalInputCameraControllerData.
 		/// </summary>
-		[global::HashAttribute(1607103897)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)49, 96u, typeof(OneDimensionalInputCameraControllerData), false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(3)]
-		public global::Sdk.PointerRef InputComponent
+		[HashAttribute(1607103897)]
+		[EbxFieldMetaAttribute((global::System.UInt16)49, 96u, typeof(OneDimensionalInputCameraControllerData), false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(3)]
+		public PointerRef InputComponent
 		{
 			get
 			{
@@ -445,13 +445,13 @@ namespace Sdk.Ebx
 				_InputComponent = value;
 			}
 		}
-		protected global::Sdk.PointerRef _InputComponent;
+		protected PointerRef _InputComponent;
 		/// <summary>
 		/// TargetBone is at 104 and MoveSingleBone at 108.
 		/// </summary>
-		[global::HashAttribute(1735264509)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16517, 104u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(1735264509)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16517, 104u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(5)]
 		public global::Sdk.Ebx.CameraBoneName TargetBone
 		{
 			get
@@ -464,9 +464,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected global::Sdk.Ebx.CameraBoneName _TargetBone;
-		[global::HashAttribute(-896022937)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16547, 108u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-896022937)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16547, 108u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(4)]
 		public bool MoveSingleBone
 		{
 			get
@@ -484,14 +484,14 @@ namespace Sdk.Ebx
 	/// The ports are declared Y, X, K, M at offsets 24 to 48. Their field indices are 3, 0, 1 and
 	/// 2, so index order (X, K, M, Y) and byte order differ.
 	/// </summary>
-	[global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)40, "AudioLegacy")]
-	[global::GuidAttribute("3c6dad5d-6315-d397-4587-ad9acf2a436e")]
-	[global::HashAttribute(-444362780)]
+	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)40, "AudioLegacy")]
+	[GuidAttribute("3c6dad5d-6315-d397-4587-ad9acf2a436e")]
+	[HashAttribute(-444362780)]
 	public class LinearTransformNodeData : global::Sdk.Ebx.AudioGraphNodeData
 	{
-		[global::HashAttribute(1847424879)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16418, 24u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1847424879)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16418, 24u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.AudioGraphNodePort Y
 		{
 			get
@@ -504,9 +504,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected global::Sdk.Ebx.AudioGraphNodePort _Y = new global::Sdk.Ebx.AudioGraphNodePort();
-		[global::HashAttribute(-1551432223)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16418, 32u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1551432223)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16418, 32u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.AudioGraphNodePort X
 		{
 			get
@@ -519,9 +519,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected global::Sdk.Ebx.AudioGraphNodePort _X = new global::Sdk.Ebx.AudioGraphNodePort();
-		[global::HashAttribute(-1473587251)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16418, 40u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1473587251)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16418, 40u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.AudioGraphNodePort K
 		{
 			get
@@ -534,9 +534,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected global::Sdk.Ebx.AudioGraphNodePort _K = new global::Sdk.Ebx.AudioGraphNodePort();
-		[global::HashAttribute(28417761)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16418, 48u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(28417761)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16418, 48u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.AudioGraphNodePort M
 		{
 			get
@@ -550,17 +550,17 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.AudioGraphNodePort _M = new global::Sdk.Ebx.AudioGraphNodePort();
 	}
-	[global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)16, "Network")]
-	[global::GuidAttribute("a341c2df-133c-f4c1-9b84-3dd0c6bede99")]
-	[global::HashAttribute(1251770896)]
+	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)16, "Network")]
+	[GuidAttribute("a341c2df-133c-f4c1-9b84-3dd0c6bede99")]
+	[HashAttribute(1251770896)]
 	public class LinearTransformPackerData : global::Sdk.Ebx.NetPackerData
 	{
 		/// <summary>
 		/// The only field this packer adds, at offset 24.
 		/// </summary>
-		[global::HashAttribute(110222070)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16643, 24u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(110222070)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16643, 24u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(0)]
 		public uint RotationComponentBitCount
 		{
 			get
@@ -579,18 +579,18 @@ namespace Sdk.Ebx
 	/// at offset 0, unlike the classes here that inherit from a container type. That is why it
 	/// carries its own Equals and GetHashCode.
 	/// </summary>
-	[global::EbxClassMetaAttribute((global::System.UInt16)16418, (global::System.Byte)16, (global::System.UInt16)48, "TormetroBroadcastingShared")]
-	[global::GuidAttribute("bad69487-e282-2d5f-b687-8c687d486d3e")]
-	[global::HashAttribute(1427053456)]
+	[EbxClassMetaAttribute((global::System.UInt16)16418, (global::System.Byte)16, (global::System.UInt16)48, "TormetroBroadcastingShared")]
+	[GuidAttribute("bad69487-e282-2d5f-b687-8c687d486d3e")]
+	[HashAttribute(1427053456)]
 	public class LineIndicator
 	{
 		/// <summary>
 		/// Start sits at offset 0 and End at 16, so each Vec3 occupies 16 bytes in this layout.
 		/// Material, Style and Colour follow at 32, 36 and 40.
 		/// </summary>
-		[global::HashAttribute(169988962)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16418, 0u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(169988962)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16418, 0u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.Vec3 Start
 		{
 			get
@@ -603,9 +603,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected global::Sdk.Ebx.Vec3 _Start = new global::Sdk.Ebx.Vec3();
-		[global::HashAttribute(1857301854)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16418, 16u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1857301854)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16418, 16u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.Vec3 End
 		{
 			get
@@ -622,9 +622,9 @@ namespace Sdk.Ebx
 		/// Material is declared before Style but has field index 4 against Style's 3. Field index
 		/// and byte offset are independent, so neither can be inferred from declaration order.
 		/// </summary>
-		[global::HashAttribute(631174267)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16627, 32u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(631174267)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16627, 32u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(4)]
 		public int Material
 		{
 			get
@@ -637,9 +637,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected int _Material;
-		[global::HashAttribute(1824727112)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16627, 36u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1824727112)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16627, 36u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(3)]
 		public int Style
 		{
 			get
@@ -652,9 +652,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected int _Style;
-		[global::HashAttribute(-1276547421)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16643, 40u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1276547421)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16643, 40u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(2)]
 		public uint Colour
 		{
 			get
@@ -700,24 +700,24 @@ namespace Sdk.Ebx
 			return ((((unchecked((int)2166136261 * 16777619) ^ Start.GetHashCode()) * 16777619 ^ End.GetHashCode()) * 16777619 ^ Material.GetHashCode()) * 16777619 ^ Style.GetHashCode()) * 16777619 ^ Colour.GetHashCode();
 		}
 	}
-	[global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)4, (global::System.UInt16)0, "Entity")]
-	[global::GuidAttribute("36c02179-d6da-baea-fabc-0fda2e40857e")]
-	[global::HashAttribute(2021957892)]
+	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)4, (global::System.UInt16)0, "Entity")]
+	[GuidAttribute("36c02179-d6da-baea-fabc-0fda2e40857e")]
+	[HashAttribute(2021957892)]
 	public class LinkArrayOfEntitiesEntity : global::Sdk.Ebx.Entity
 	{
 	}
-	[global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)24, "Entity")]
-	[global::GuidAttribute("7b9aef0f-5299-d609-39fc-b41eeb953b8e")]
-	[global::HashAttribute(-1561041911)]
+	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)24, "Entity")]
+	[GuidAttribute("7b9aef0f-5299-d609-39fc-b41eeb953b8e")]
+	[HashAttribute(-1561041911)]
 	public class LinkArrayOfEntitiesEntityData : global::Sdk.Ebx.EntityData
 	{
 		/// <summary>
 		/// The Realm field is at offset 32 in both link-array data classes. It carries the same
 		/// hash in each, and in LinkCastEntityData as well.
 		/// </summary>
-		[global::HashAttribute(1006414986)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16517, 32u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1006414986)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16517, 32u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.Realm Realm
 		{
 			get
@@ -731,20 +731,20 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.Realm _Realm;
 	}
-	[global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)4, (global::System.UInt16)0, "Entity")]
-	[global::GuidAttribute("3bbb3754-07ac-7003-0404-d492e837e364")]
-	[global::HashAttribute(402710714)]
+	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)4, (global::System.UInt16)0, "Entity")]
+	[GuidAttribute("3bbb3754-07ac-7003-0404-d492e837e364")]
+	[HashAttribute(402710714)]
 	public class LinkArrayOverrideEntity : global::Sdk.Ebx.Entity
 	{
 	}
-	[global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)24, "Entity")]
-	[global::GuidAttribute("e5109944-d832-edb3-d07d-2c5cba76d9a4")]
-	[global::HashAttribute(-1567006287)]
+	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)24, "Entity")]
+	[GuidAttribute("e5109944-d832-edb3-d07d-2c5cba76d9a4")]
+	[HashAttribute(-1567006287)]
 	public class LinkArrayOverrideEntityData : global::Sdk.Ebx.VariableTypeOutputLinkArrayEntityData
 	{
-		[global::HashAttribute(1006414986)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16517, 32u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1006414986)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16517, 32u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.Realm Realm
 		{
 			get
@@ -760,9 +760,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The bool takes the slot right after the four-byte Realm, at offset 36.
 		/// </summary>
-		[global::HashAttribute(-1320439445)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16547, 36u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1320439445)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16547, 36u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(2)]
 		public bool Open
 		{
 			get
@@ -776,24 +776,24 @@ namespace Sdk.Ebx
 		}
 		protected bool _Open;
 	}
-	[global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)4, (global::System.UInt16)0, "Entity")]
-	[global::GuidAttribute("04057628-e48c-3e9f-8277-b28c2b20248c")]
-	[global::HashAttribute(924312610)]
+	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)4, (global::System.UInt16)0, "Entity")]
+	[GuidAttribute("04057628-e48c-3e9f-8277-b28c2b20248c")]
+	[HashAttribute(924312610)]
 	public class LinkCastEntity : global::Sdk.Ebx.Entity
 	{
 	}
-	[global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)32, "Entity")]
-	[global::GuidAttribute("01d7190a-3abe-b535-e40e-e76a0f6e1aa7")]
-	[global::HashAttribute(-1703000867)]
+	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)32, "Entity")]
+	[GuidAttribute("01d7190a-3abe-b535-e40e-e76a0f6e1aa7")]
+	[HashAttribute(-1703000867)]
 	public class LinkCastEntityData : global::Sdk.Ebx.EntityData
 	{
 		/// <summary>
 		/// OutputType is a TypeRef at offset 32, so Realm moves to 40 in this class.
 		/// </summary>
-		[global::HashAttribute(2088675670)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)403, 32u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(2)]
-		public global::Sdk.Ebx.TypeRef OutputType
+		[HashAttribute(2088675670)]
+		[EbxFieldMetaAttribute((global::System.UInt16)403, 32u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(2)]
+		public TypeRef OutputType
 		{
 			get
 			{
@@ -804,10 +804,10 @@ namespace Sdk.Ebx
 				_OutputType = value;
 			}
 		}
-		protected global::Sdk.Ebx.TypeRef _OutputType = new global::Sdk.Ebx.TypeRef();
-		[global::HashAttribute(1006414986)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16517, 40u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(1)]
+		protected TypeRef _OutputType = new TypeRef();
+		[HashAttribute(1006414986)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16517, 40u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.Realm Realm
 		{
 			get
@@ -821,19 +821,19 @@ namespace Sdk.Ebx
 		}
 		protected global::Sdk.Ebx.Realm _Realm;
 	}
-	[global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)56, "PathfindingShared")]
-	[global::GuidAttribute("ee34d867-9945-0402-7682-089d3b688b30")]
-	[global::HashAttribute(285122026)]
+	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)56, "PathfindingShared")]
+	[GuidAttribute("ee34d867-9945-0402-7682-089d3b688b30")]
+	[HashAttribute(285122026)]
 	public class LinkDat : global::Sdk.Ebx.GameDataContainer
 	{
 		/// <summary>
 		/// The two pointers at 24 and 32 come first. The uints, floats and enum follow at four-byte
 		/// steps up to 68, and the two bools end the layout at 72 and 73.
 		/// </summary>
-		[global::HashAttribute(-1822697301)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)49, 24u, typeof(CustomPathLinkData), false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(10)]
-		public global::Sdk.PointerRef UserData
+		[HashAttribute(-1822697301)]
+		[EbxFieldMetaAttribute((global::System.UInt16)49, 24u, typeof(CustomPathLinkData), false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(10)]
+		public PointerRef UserData
 		{
 			get
 			{
@@ -844,11 +844,11 @@ namespace Sdk.Ebx
 				_UserData = value;
 			}
 		}
-		protected global::Sdk.PointerRef _UserData;
-		[global::HashAttribute(1597748717)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)49, 32u, typeof(LinkFlowTune), false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(11)]
-		public global::Sdk.PointerRef LinkFlowTune
+		protected PointerRef _UserData;
+		[HashAttribute(1597748717)]
+		[EbxFieldMetaAttribute((global::System.UInt16)49, 32u, typeof(LinkFlowTune), false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(11)]
+		public PointerRef LinkFlowTune
 		{
 			get
 			{
@@ -859,14 +859,14 @@ namespace Sdk.Ebx
 				_LinkFlowTune = value;
 			}
 		}
-		protected global::Sdk.PointerRef _LinkFlowTune;
+		protected PointerRef _LinkFlowTune;
 		/// <summary>
 		/// The field indices here (0 to 11) do not follow the byte order. LayerMask is index 0 yet
 		/// lies at offset 40, after both pointers.
 		/// </summary>
-		[global::HashAttribute(1656451234)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16643, 40u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1656451234)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16643, 40u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(0)]
 		public uint LayerMask
 		{
 			get
@@ -879,9 +879,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected uint _LayerMask;
-		[global::HashAttribute(-1026075660)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16691, 44u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-1026075660)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16691, 44u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(6)]
 		public float MaxSnapDist
 		{
 			get
@@ -894,9 +894,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected float _MaxSnapDist;
-		[global::HashAttribute(920634326)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16691, 48u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(920634326)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16691, 48u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(5)]
 		public float PenaltyMult
 		{
 			get
@@ -913,9 +913,9 @@ namespace Sdk.Ebx
 		/// BackwardLinkUsageFlags and ForwardLinkUsageFlags are held as plain uint values, so any
 		/// bit meaning is applied by whatever reads them.
 		/// </summary>
-		[global::HashAttribute(2055463185)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16643, 52u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(2055463185)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16643, 52u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(3)]
 		public uint BackwardLinkUsageFlags
 		{
 			get
@@ -928,9 +928,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected uint _BackwardLinkUsageFlags;
-		[global::HashAttribute(1948572828)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16517, 56u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1948572828)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16517, 56u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.NavLinkType LinkType
 		{
 			get
@@ -943,9 +943,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected global::Sdk.Ebx.NavLinkType _LinkType;
-		[global::HashAttribute(1753674721)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16691, 60u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(1753674721)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16691, 60u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(8)]
 		public float MayUseDist
 		{
 			get
@@ -958,9 +958,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected float _MayUseDist;
-		[global::HashAttribute(240355170)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16643, 64u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(240355170)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16643, 64u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(2)]
 		public uint ForwardLinkUsageFlags
 		{
 			get
@@ -973,9 +973,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected uint _ForwardLinkUsageFlags;
-		[global::HashAttribute(1607760587)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16691, 68u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(1607760587)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16691, 68u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(7)]
 		public float MustUseDist
 		{
 			get
@@ -991,9 +991,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// StopToUseLink and Bidirectional sit in adjacent single bytes, 72 and 73.
 		/// </summary>
-		[global::HashAttribute(682990199)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16547, 72u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(682990199)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16547, 72u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(9)]
 		public bool StopToUseLink
 		{
 			get
@@ -1006,9 +1006,9 @@ namespace Sdk.Ebx
 			}
 		}
 		protected bool _StopToUseLink;
-		[global::HashAttribute(538986406)]
-		[global::EbxFieldMetaAttribute((global::System.UInt16)16547, 73u, (global::System.Type)null, false, (global::System.UInt16)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(538986406)]
+		[EbxFieldMetaAttribute((global::System.UInt16)16547, 73u, (global::System.Type)null, false, (global::System.UInt16)0)]
+		[FieldIndexAttribute(4)]
 		public bool Bidirectional
 		{
 			get
@@ -1025,9 +1025,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Adds no fields to its base. It exists so the asset type has its own identity.
 	/// </summary>
-	[global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)24, "PathfindingShared")]
-	[global::GuidAttribute("42b68d9f-efb7-4ea2-ff90-2cde6ca3313f")]
-	[global::HashAttribute(-442070686)]
+	[EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)8, (global::System.UInt16)24, "PathfindingShared")]
+	[GuidAttribute("42b68d9f-efb7-4ea2-ff90-2cde6ca3313f")]
+	[HashAttribute(-442070686)]
 	public class LinkDatAsset : global::Sdk.Ebx.GameDataContainerAsset
 	{
 	}

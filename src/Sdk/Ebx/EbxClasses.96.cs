@@ -5,18 +5,18 @@ namespace Sdk.Ebx
 	/// place their own fields from offset 144, past the 128-byte base.
 	/// </summary>
 	[EbxClassMetaAttribute(49, 16, 128, "WindSim")]
-	[global::GuidAttribute("73ee20f1-2228-0571-8001-67d8ebbdde8a")]
-	[global::HashAttribute(1036686733)]
+	[GuidAttribute("73ee20f1-2228-0571-8001-67d8ebbdde8a")]
+	[HashAttribute(1036686733)]
 	public class LocalWindForceComponentBaseData : GameComponentData
 	{
 		/// <summary>
 		/// Field indices start at 6 because the inherited GameComponentData fields take the lower
 		/// ones; reordered indices change how existing assets are read.
 		/// </summary>
-		[global::HashAttribute(-1085270125)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-1085270125)]
+		[FieldIndexAttribute(6)]
 		[EbxFieldMetaAttribute(49, 112, typeof(ForceGroupAsset), false, 0)]
-		public Sdk.PointerRef ForceGroup
+		public PointerRef ForceGroup
 		{
 			get
 			{
@@ -29,8 +29,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(369267909)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(369267909)]
+		[FieldIndexAttribute(11)]
 		[EbxFieldMetaAttribute(16691, 120, null, false, 0)]
 		public float Hardness
 		{
@@ -45,8 +45,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(535519903)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(535519903)]
+		[FieldIndexAttribute(10)]
 		[EbxFieldMetaAttribute(16691, 124, null, false, 0)]
 		public float MicroVariation
 		{
@@ -61,8 +61,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-23559038)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-23559038)]
+		[FieldIndexAttribute(8)]
 		[EbxFieldMetaAttribute(16691, 128, null, false, 0)]
 		public float Variation
 		{
@@ -77,8 +77,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1752483411)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-1752483411)]
+		[FieldIndexAttribute(7)]
 		[EbxFieldMetaAttribute(16691, 132, null, false, 0)]
 		public float Strength
 		{
@@ -93,8 +93,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(166348277)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(166348277)]
+		[FieldIndexAttribute(9)]
 		[EbxFieldMetaAttribute(16691, 136, null, false, 0)]
 		public float VariationRate
 		{
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected Sdk.PointerRef _ForceGroup;
+		protected PointerRef _ForceGroup;
 		protected float _Hardness;
 		protected float _MicroVariation;
 		protected float _Variation;
@@ -122,18 +122,18 @@ namespace Sdk.Ebx
 	/// template supplies it, so an unset value can be told apart from one set to zero.
 	/// </summary>
 	[EbxClassMetaAttribute(49, 8, 40, "WindSim")]
-	[global::GuidAttribute("fcad24b3-86ab-aab7-537a-32f08bc4a0fd")]
-	[global::HashAttribute(126170673)]
+	[GuidAttribute("fcad24b3-86ab-aab7-537a-32f08bc4a0fd")]
+	[HashAttribute(126170673)]
 	public class LocalWindForceComponentBaseDataTemplate : Template
 	{
 		/// <summary>
 		/// Offsets here are relative to the Template layout, 24 onward, not the 112 onward used by
 		/// the component data, so values cannot be copied across by byte position.
 		/// </summary>
-		[global::HashAttribute(-1085270125)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1085270125)]
+		[FieldIndexAttribute(0)]
 		[EbxFieldMetaAttribute(49, 24, typeof(ForceGroupAsset), false, 0)]
-		public Sdk.PointerRef ForceGroup
+		public PointerRef ForceGroup
 		{
 			get
 			{
@@ -146,8 +146,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(166348277)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(166348277)]
+		[FieldIndexAttribute(6)]
 		[EbxFieldMetaAttribute(16691, 32, null, false, 0)]
 		public float VariationRate
 		{
@@ -162,8 +162,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(369267909)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(369267909)]
+		[FieldIndexAttribute(10)]
 		[EbxFieldMetaAttribute(16691, 36, null, false, 0)]
 		public float Hardness
 		{
@@ -178,8 +178,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(535519903)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(535519903)]
+		[FieldIndexAttribute(8)]
 		[EbxFieldMetaAttribute(16691, 40, null, false, 0)]
 		public float MicroVariation
 		{
@@ -194,8 +194,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1752483411)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1752483411)]
+		[FieldIndexAttribute(2)]
 		[EbxFieldMetaAttribute(16691, 44, null, false, 0)]
 		public float Strength
 		{
@@ -210,8 +210,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-23559038)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-23559038)]
+		[FieldIndexAttribute(4)]
 		[EbxFieldMetaAttribute(16691, 48, null, false, 0)]
 		public float Variation
 		{
@@ -231,8 +231,8 @@ namespace Sdk.Ebx
 		/// pairs with the value whose field index is one lower or higher, so keep the pairs
 		/// together when adding fields.
 		/// </summary>
-		[global::HashAttribute(809001015)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(809001015)]
+		[FieldIndexAttribute(5)]
 		[EbxFieldMetaAttribute(16547, 52, null, false, 0)]
 		public bool HasVariation
 		{
@@ -247,8 +247,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(26854274)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(26854274)]
+		[FieldIndexAttribute(3)]
 		[EbxFieldMetaAttribute(16547, 53, null, false, 0)]
 		public bool HasStrength
 		{
@@ -263,8 +263,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1056060079)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1056060079)]
+		[FieldIndexAttribute(1)]
 		[EbxFieldMetaAttribute(16547, 54, null, false, 0)]
 		public bool HasForceGroup
 		{
@@ -279,8 +279,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(406293597)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(406293597)]
+		[FieldIndexAttribute(9)]
 		[EbxFieldMetaAttribute(16547, 55, null, false, 0)]
 		public bool HasMicroVariation
 		{
@@ -295,8 +295,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(349367619)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(349367619)]
+		[FieldIndexAttribute(11)]
 		[EbxFieldMetaAttribute(16547, 56, null, false, 0)]
 		public bool HasHardness
 		{
@@ -311,8 +311,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1974105330)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(1974105330)]
+		[FieldIndexAttribute(7)]
 		[EbxFieldMetaAttribute(16547, 57, null, false, 0)]
 		public bool HasVariationRate
 		{
@@ -327,7 +327,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected Sdk.PointerRef _ForceGroup;
+		protected PointerRef _ForceGroup;
 		protected float _VariationRate;
 		protected float _Hardness;
 		protected float _MicroVariation;
@@ -346,12 +346,12 @@ namespace Sdk.Ebx
 	/// so it can leave any one of them unset.
 	/// </summary>
 	[EbxClassMetaAttribute(49, 16, 144, "WindSim")]
-	[global::GuidAttribute("b8b1fea6-a8aa-ce72-705b-f753f3d238f5")]
-	[global::HashAttribute(1241425142)]
+	[GuidAttribute("b8b1fea6-a8aa-ce72-705b-f753f3d238f5")]
+	[HashAttribute(1241425142)]
 	public class LocalWindForceConeComponentData : LocalWindForceComponentBaseData
 	{
-		[global::HashAttribute(-751618081)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(-751618081)]
+		[FieldIndexAttribute(15)]
 		[EbxFieldMetaAttribute(16691, 144, null, false, 0)]
 		public float ConeOuterAngle
 		{
@@ -366,8 +366,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1301997768)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(-1301997768)]
+		[FieldIndexAttribute(12)]
 		[EbxFieldMetaAttribute(16691, 148, null, false, 0)]
 		public float InnerRadius
 		{
@@ -382,8 +382,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(338230514)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(338230514)]
+		[FieldIndexAttribute(13)]
 		[EbxFieldMetaAttribute(16691, 152, null, false, 0)]
 		public float OuterRadius
 		{
@@ -398,8 +398,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1234614262)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(1234614262)]
+		[FieldIndexAttribute(14)]
 		[EbxFieldMetaAttribute(16691, 156, null, false, 0)]
 		public float ConeInnerAngle
 		{
@@ -425,12 +425,12 @@ namespace Sdk.Ebx
 	/// taking the index just below or above its Has flag.
 	/// </summary>
 	[EbxClassMetaAttribute(49, 8, 64, "WindSim")]
-	[global::GuidAttribute("92c2566e-e3d6-d70f-acd4-36dbbf7cd0fe")]
-	[global::HashAttribute(333245023)]
+	[GuidAttribute("92c2566e-e3d6-d70f-acd4-36dbbf7cd0fe")]
+	[HashAttribute(333245023)]
 	public class LocalWindForceConeComponentDataTemplate : LocalWindForceComponentBaseDataTemplate
 	{
-		[global::HashAttribute(-751618081)]
-		[global::FieldIndexAttribute(18)]
+		[HashAttribute(-751618081)]
+		[FieldIndexAttribute(18)]
 		[EbxFieldMetaAttribute(16691, 64, null, false, 0)]
 		public float ConeOuterAngle
 		{
@@ -445,8 +445,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1301997768)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(-1301997768)]
+		[FieldIndexAttribute(12)]
 		[EbxFieldMetaAttribute(16691, 68, null, false, 0)]
 		public float InnerRadius
 		{
@@ -461,8 +461,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(338230514)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(338230514)]
+		[FieldIndexAttribute(14)]
 		[EbxFieldMetaAttribute(16691, 72, null, false, 0)]
 		public float OuterRadius
 		{
@@ -477,8 +477,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1234614262)]
-		[global::FieldIndexAttribute(16)]
+		[HashAttribute(1234614262)]
+		[FieldIndexAttribute(16)]
 		[EbxFieldMetaAttribute(16691, 76, null, false, 0)]
 		public float ConeInnerAngle
 		{
@@ -496,8 +496,8 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Flags occupy single bytes 80 to 83 directly after the four cone floats at 64 to 76.
 		/// </summary>
-		[global::HashAttribute(417681405)]
-		[global::FieldIndexAttribute(17)]
+		[HashAttribute(417681405)]
+		[FieldIndexAttribute(17)]
 		[EbxFieldMetaAttribute(16547, 80, null, false, 0)]
 		public bool HasConeInnerAngle
 		{
@@ -512,8 +512,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1915179286)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(1915179286)]
+		[FieldIndexAttribute(15)]
 		[EbxFieldMetaAttribute(16547, 81, null, false, 0)]
 		public bool HasOuterRadius
 		{
@@ -528,8 +528,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1177189865)]
-		[global::FieldIndexAttribute(19)]
+		[HashAttribute(1177189865)]
+		[FieldIndexAttribute(19)]
 		[EbxFieldMetaAttribute(16547, 82, null, false, 0)]
 		public bool HasConeOuterAngle
 		{
@@ -544,8 +544,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1423802897)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(-1423802897)]
+		[FieldIndexAttribute(13)]
 		[EbxFieldMetaAttribute(16547, 83, null, false, 0)]
 		public bool HasInnerRadius
 		{
@@ -575,14 +575,14 @@ namespace Sdk.Ebx
 	/// data, so its field offsets start at 96 instead of 112.
 	/// </summary>
 	[EbxClassMetaAttribute(49, 16, 112, "WindSim")]
-	[global::GuidAttribute("df769a56-16cf-13f4-c0d0-48699288492e")]
-	[global::HashAttribute(-2139152763)]
+	[GuidAttribute("df769a56-16cf-13f4-c0d0-48699288492e")]
+	[HashAttribute(-2139152763)]
 	public class LocalWindForceEntityBaseData : SpatialEntityData
 	{
-		[global::HashAttribute(-1085270125)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1085270125)]
+		[FieldIndexAttribute(2)]
 		[EbxFieldMetaAttribute(49, 96, typeof(ForceGroupAsset), false, 0)]
-		public Sdk.PointerRef ForceGroup
+		public PointerRef ForceGroup
 		{
 			get
 			{
@@ -595,8 +595,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(369267909)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(369267909)]
+		[FieldIndexAttribute(7)]
 		[EbxFieldMetaAttribute(16691, 104, null, false, 0)]
 		public float Hardness
 		{
@@ -611,8 +611,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(535519903)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(535519903)]
+		[FieldIndexAttribute(6)]
 		[EbxFieldMetaAttribute(16691, 108, null, false, 0)]
 		public float MicroVariation
 		{
@@ -627,8 +627,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-23559038)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-23559038)]
+		[FieldIndexAttribute(4)]
 		[EbxFieldMetaAttribute(16691, 112, null, false, 0)]
 		public float Variation
 		{
@@ -643,8 +643,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1752483411)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1752483411)]
+		[FieldIndexAttribute(3)]
 		[EbxFieldMetaAttribute(16691, 116, null, false, 0)]
 		public float Strength
 		{
@@ -659,8 +659,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(166348277)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(166348277)]
+		[FieldIndexAttribute(5)]
 		[EbxFieldMetaAttribute(16691, 120, null, false, 0)]
 		public float VariationRate
 		{
@@ -675,7 +675,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected Sdk.PointerRef _ForceGroup;
+		protected PointerRef _ForceGroup;
 		protected float _Hardness;
 		protected float _MicroVariation;
 		protected float _Variation;
@@ -684,12 +684,12 @@ namespace Sdk.Ebx
 	}
 
 	[EbxClassMetaAttribute(49, 16, 128, "WindSim")]
-	[global::GuidAttribute("a8fd59c5-8b22-18b8-b61d-f4d46dfd9fb9")]
-	[global::HashAttribute(-1096082722)]
+	[GuidAttribute("a8fd59c5-8b22-18b8-b61d-f4d46dfd9fb9")]
+	[HashAttribute(-1096082722)]
 	public class LocalWindForceConeEntityData : LocalWindForceEntityBaseData
 	{
-		[global::HashAttribute(-751618081)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(-751618081)]
+		[FieldIndexAttribute(11)]
 		[EbxFieldMetaAttribute(16691, 128, null, false, 0)]
 		public float ConeOuterAngle
 		{
@@ -704,8 +704,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1301997768)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-1301997768)]
+		[FieldIndexAttribute(8)]
 		[EbxFieldMetaAttribute(16691, 132, null, false, 0)]
 		public float InnerRadius
 		{
@@ -720,8 +720,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(338230514)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(338230514)]
+		[FieldIndexAttribute(9)]
 		[EbxFieldMetaAttribute(16691, 136, null, false, 0)]
 		public float OuterRadius
 		{
@@ -736,8 +736,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1234614262)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(1234614262)]
+		[FieldIndexAttribute(10)]
 		[EbxFieldMetaAttribute(16691, 140, null, false, 0)]
 		public float ConeInnerAngle
 		{
@@ -763,8 +763,8 @@ namespace Sdk.Ebx
 	/// floats into the 20-byte size given in the class metadata.
 	/// </summary>
 	[EbxClassMetaAttribute(16418, 4, 20, "WindSim")]
-	[global::GuidAttribute("9cfd1670-026f-48d4-ff06-e8f094ecfc96")]
-	[global::HashAttribute(-516954866)]
+	[GuidAttribute("9cfd1670-026f-48d4-ff06-e8f094ecfc96")]
+	[HashAttribute(-516954866)]
 	public class LocalWindForceDynamicState
 	{
 		/// <summary>
@@ -772,8 +772,8 @@ namespace Sdk.Ebx
 		/// independent of the byte offset; changing either index or offset breaks reading existing
 		/// assets.
 		/// </summary>
-		[global::HashAttribute(369267909)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(369267909)]
+		[FieldIndexAttribute(4)]
 		[EbxFieldMetaAttribute(16691, 0, null, false, 0)]
 		public float Hardness
 		{
@@ -788,8 +788,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(535519903)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(535519903)]
+		[FieldIndexAttribute(3)]
 		[EbxFieldMetaAttribute(16691, 4, null, false, 0)]
 		public float MicroVariation
 		{
@@ -804,8 +804,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1752483411)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1752483411)]
+		[FieldIndexAttribute(0)]
 		[EbxFieldMetaAttribute(16691, 8, null, false, 0)]
 		public float Strength
 		{
@@ -820,8 +820,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-23559038)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-23559038)]
+		[FieldIndexAttribute(1)]
 		[EbxFieldMetaAttribute(16691, 12, null, false, 0)]
 		public float Variation
 		{
@@ -836,8 +836,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(166348277)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(166348277)]
+		[FieldIndexAttribute(2)]
 		[EbxFieldMetaAttribute(16691, 16, null, false, 0)]
 		public float VariationRate
 		{
@@ -909,12 +909,12 @@ namespace Sdk.Ebx
 	/// after SpatialEntityData.
 	/// </summary>
 	[EbxClassMetaAttribute(49, 16, 96, "WindSim")]
-	[global::GuidAttribute("bc67623a-0aa0-31b2-be61-71f8963de1cd")]
-	[global::HashAttribute(598681933)]
+	[GuidAttribute("bc67623a-0aa0-31b2-be61-71f8963de1cd")]
+	[HashAttribute(598681933)]
 	public class LocalWindForceSamplerEntityData : SpatialEntityData
 	{
-		[global::HashAttribute(1234192038)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1234192038)]
+		[FieldIndexAttribute(2)]
 		[EbxFieldMetaAttribute(16691, 96, null, false, 0)]
 		public float Radius
 		{
@@ -933,12 +933,12 @@ namespace Sdk.Ebx
 	}
 
 	[EbxClassMetaAttribute(49, 16, 144, "WindSim")]
-	[global::GuidAttribute("8c6f0852-f6cb-a953-7586-62f7b9b19f8a")]
-	[global::HashAttribute(1052229922)]
+	[GuidAttribute("8c6f0852-f6cb-a953-7586-62f7b9b19f8a")]
+	[HashAttribute(1052229922)]
 	public class LocalWindForceSphereComponentData : LocalWindForceComponentBaseData
 	{
-		[global::HashAttribute(1234192038)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(1234192038)]
+		[FieldIndexAttribute(12)]
 		[EbxFieldMetaAttribute(16691, 144, null, false, 0)]
 		public float Radius
 		{
@@ -961,12 +961,12 @@ namespace Sdk.Ebx
 	/// template fields.
 	/// </summary>
 	[EbxClassMetaAttribute(49, 8, 48, "WindSim")]
-	[global::GuidAttribute("6a2cc1f4-70ee-e25b-f063-1021b07c3837")]
-	[global::HashAttribute(1380555221)]
+	[GuidAttribute("6a2cc1f4-70ee-e25b-f063-1021b07c3837")]
+	[HashAttribute(1380555221)]
 	public class LocalWindForceSphereComponentDataTemplate : LocalWindForceComponentBaseDataTemplate
 	{
-		[global::HashAttribute(1234192038)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(1234192038)]
+		[FieldIndexAttribute(12)]
 		[EbxFieldMetaAttribute(16691, 64, null, false, 0)]
 		public float Radius
 		{
@@ -981,8 +981,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(2139417434)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(2139417434)]
+		[FieldIndexAttribute(13)]
 		[EbxFieldMetaAttribute(16547, 68, null, false, 0)]
 		public bool HasRadius
 		{
@@ -1002,12 +1002,12 @@ namespace Sdk.Ebx
 	}
 
 	[EbxClassMetaAttribute(49, 16, 128, "WindSim")]
-	[global::GuidAttribute("a16c24aa-9c4e-a631-2fbc-18c1c0da709d")]
-	[global::HashAttribute(-394365054)]
+	[GuidAttribute("a16c24aa-9c4e-a631-2fbc-18c1c0da709d")]
+	[HashAttribute(-394365054)]
 	public class LocalWindForceSphereEntityData : LocalWindForceEntityBaseData
 	{
-		[global::HashAttribute(1234192038)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(1234192038)]
+		[FieldIndexAttribute(8)]
 		[EbxFieldMetaAttribute(16691, 128, null, false, 0)]
 		public float Radius
 		{
@@ -1030,14 +1030,14 @@ namespace Sdk.Ebx
 	/// the tunable values in the dynamic state.
 	/// </summary>
 	[EbxClassMetaAttribute(34, 8, 8, "WindSim")]
-	[global::GuidAttribute("a049e3fe-8feb-4e54-02ae-47c4b603d145")]
-	[global::HashAttribute(-937091094)]
+	[GuidAttribute("a049e3fe-8feb-4e54-02ae-47c4b603d145")]
+	[HashAttribute(-937091094)]
 	public class LocalWindForceStaticState
 	{
-		[global::HashAttribute(-1085270125)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1085270125)]
+		[FieldIndexAttribute(0)]
 		[EbxFieldMetaAttribute(49, 0, typeof(ForceGroupAsset), false, 0)]
-		public Sdk.PointerRef ForceGroup
+		public PointerRef ForceGroup
 		{
 			get
 			{
@@ -1080,20 +1080,20 @@ namespace Sdk.Ebx
             }
         }
 
-		protected Sdk.PointerRef _ForceGroup;
+		protected PointerRef _ForceGroup;
 	}
 
 	[EbxClassMetaAttribute(49, 16, 160, "Effect")]
-	[global::GuidAttribute("38a6dee1-e740-d071-9f15-7d8bbe45292a")]
-	[global::HashAttribute(22420936)]
+	[GuidAttribute("38a6dee1-e740-d071-9f15-7d8bbe45292a")]
+	[HashAttribute(22420936)]
 	public class LocationEffectEntityData : ChildEffectEntityData
 	{
 		/// <summary>
 		/// Location and CtrlPointIndex together pick where the effect attaches;
 		/// IgnoreParentTransform is a single byte at offset 168 after the 4-byte index.
 		/// </summary>
-		[global::HashAttribute(2099455040)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(2099455040)]
+		[FieldIndexAttribute(13)]
 		[EbxFieldMetaAttribute(16517, 160, null, false, 0)]
 		public LocationType Location
 		{
@@ -1108,8 +1108,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(291897137)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(291897137)]
+		[FieldIndexAttribute(14)]
 		[EbxFieldMetaAttribute(16643, 164, null, false, 0)]
 		public uint CtrlPointIndex
 		{
@@ -1124,8 +1124,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-844697656)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(-844697656)]
+		[FieldIndexAttribute(15)]
 		[EbxFieldMetaAttribute(16547, 168, null, false, 0)]
 		public bool IgnoreParentTransform
 		{
@@ -1146,12 +1146,12 @@ namespace Sdk.Ebx
 	}
 
 	[EbxClassMetaAttribute(49, 16, 64, "AnimationCore")]
-	[global::GuidAttribute("94a62081-d3e0-5d6f-a6b6-79586938a262")]
-	[global::HashAttribute(-297540499)]
+	[GuidAttribute("94a62081-d3e0-5d6f-a6b6-79586938a262")]
+	[HashAttribute(-297540499)]
 	public class LocatorAsset : AntAsset
 	{
-		[global::HashAttribute(-612271407)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-612271407)]
+		[FieldIndexAttribute(1)]
 		[EbxFieldMetaAttribute(16418, 48, null, false, 0)]
 		public Vec3 Position
 		{
@@ -1166,8 +1166,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1931722067)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1931722067)]
+		[FieldIndexAttribute(2)]
 		[EbxFieldMetaAttribute(16418, 64, null, false, 0)]
 		public Quat Rotation
 		{
@@ -1186,10 +1186,10 @@ namespace Sdk.Ebx
 		/// Params is an array field, flagged true with element metadata 48, holding references to
 		/// AntAsset entries.
 		/// </summary>
-		[global::HashAttribute(1213808624)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1213808624)]
+		[FieldIndexAttribute(3)]
 		[EbxFieldMetaAttribute(68, 80, typeof(AntAsset), true, 48)]
-		public System.Collections.Generic.List<Sdk.PointerRef> Params
+		public System.Collections.Generic.List<PointerRef> Params
 		{
 			get
 			{
@@ -1208,15 +1208,15 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected Vec3 _Position = new Vec3();
 		protected Quat _Rotation = new Quat();
-		protected System.Collections.Generic.List<Sdk.PointerRef> _Params = new System.Collections.Generic.List<Sdk.PointerRef>();
+		protected System.Collections.Generic.List<PointerRef> _Params = new System.Collections.Generic.List<PointerRef>();
 	}
 
 	/// <summary>
 	/// Runtime entity with no fields of its own beyond SpatialEntity.
 	/// </summary>
 	[EbxClassMetaAttribute(49, 4, 0, "Entity")]
-	[global::GuidAttribute("626677d0-45d9-29f7-c7b5-d46b6dab27fc")]
-	[global::HashAttribute(424452708)]
+	[GuidAttribute("626677d0-45d9-29f7-c7b5-d46b6dab27fc")]
+	[HashAttribute(424452708)]
 	public class LocatorEntity : SpatialEntity
 	{
 	}
@@ -1226,12 +1226,12 @@ namespace Sdk.Ebx
 	/// offset 128 after the two 16-byte vectors.
 	/// </summary>
 	[EbxClassMetaAttribute(49, 16, 112, "AnimationCommon")]
-	[global::GuidAttribute("22504f70-84b0-a2e2-5ecf-f47f4a229131")]
-	[global::HashAttribute(-1000399305)]
+	[GuidAttribute("22504f70-84b0-a2e2-5ecf-f47f4a229131")]
+	[HashAttribute(-1000399305)]
 	public class LocatorTrackAsset : LocatorAsset
 	{
-		[global::HashAttribute(-1399744822)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-1399744822)]
+		[FieldIndexAttribute(4)]
 		[EbxFieldMetaAttribute(16418, 96, null, false, 0)]
 		public Vec3 LinearVelocity
 		{
@@ -1246,8 +1246,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1384461781)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(1384461781)]
+		[FieldIndexAttribute(5)]
 		[EbxFieldMetaAttribute(16418, 112, null, false, 0)]
 		public Vec3 AngularVelocity
 		{
@@ -1262,8 +1262,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(29662042)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(29662042)]
+		[FieldIndexAttribute(6)]
 		[EbxFieldMetaAttribute(16547, 128, null, false, 0)]
 		public bool SuppressVelocitySimulation
 		{
@@ -1284,8 +1284,8 @@ namespace Sdk.Ebx
 	}
 
 	[EbxClassMetaAttribute(49, 8, 24, "AnimationCommon")]
-	[global::GuidAttribute("28665e7e-64c1-fa9f-57a4-1eaa980cbe6d")]
-	[global::HashAttribute(1221574205)]
+	[GuidAttribute("28665e7e-64c1-fa9f-57a4-1eaa980cbe6d")]
+	[HashAttribute(1221574205)]
 	public class LocatorTrackCollectionAsset : LocatorCollectionAsset
 	{
 	}
@@ -1295,14 +1295,14 @@ namespace Sdk.Ebx
 	/// reference, applied for the given local player.
 	/// </summary>
 	[EbxClassMetaAttribute(49, 8, 48, "GameplayTimeline")]
-	[global::GuidAttribute("523024cf-8bff-bf9f-a662-82be9f682a79")]
-	[global::HashAttribute(489393589)]
+	[GuidAttribute("523024cf-8bff-bf9f-a662-82be9f682a79")]
+	[HashAttribute(489393589)]
 	public class LockedAspectRatioTrackData : TimelineTrackData
 	{
-		[global::HashAttribute(-1009176319)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(-1009176319)]
+		[FieldIndexAttribute(11)]
 		[EbxFieldMetaAttribute(49, 56, typeof(CurveData), false, 0)]
-		public Sdk.PointerRef CurveData
+		public PointerRef CurveData
 		{
 			get
 			{
@@ -1315,8 +1315,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1731519061)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-1731519061)]
+		[FieldIndexAttribute(9)]
 		[EbxFieldMetaAttribute(16517, 64, null, false, 0)]
 		public LocalPlayerId LocalPlayerId
 		{
@@ -1331,8 +1331,8 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(656864063)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(656864063)]
+		[FieldIndexAttribute(10)]
 		[EbxFieldMetaAttribute(16691, 68, null, false, 0)]
 		public float AspectRatio
 		{
@@ -1347,7 +1347,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected Sdk.PointerRef _CurveData;
+		protected PointerRef _CurveData;
 		protected LocalPlayerId _LocalPlayerId;
 		protected float _AspectRatio;
 	}

@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
-    [global::EbxClassMetaAttribute(48, 8, 24, "AnimationCharacterInteraction")]
-    [global::GuidAttribute("761a6f33-5f5d-fae7-665c-77e0582dbec3")]
-    [global::TypeInfoGuidAttribute("fae75f5d-5c66-e077-582d-bec3f703be79")]
-    [global::HashAttribute(-619154952)]
+    [EbxClassMetaAttribute(48, 8, 24, "AnimationCharacterInteraction")]
+    [GuidAttribute("761a6f33-5f5d-fae7-665c-77e0582dbec3")]
+    [TypeInfoGuidAttribute("fae75f5d-5c66-e077-582d-bec3f703be79")]
+    [HashAttribute(-619154952)]
     public class ScenarioEntryStitchSlotAsset : ScenarioSchemaEnumDataEntryAsset
     {
         /// <summary>
@@ -11,12 +11,12 @@ namespace Sdk.Ebx
         /// on from the ScenarioSchemaEnumDataEntryAsset part of the object, so the base class's
         /// layout must stay fixed.
         /// </summary>
-        protected Sdk.PointerRef _StitchBlendAsset;
+        protected PointerRef _StitchBlendAsset;
 
-        [global::HashAttribute(-1790573615)]
-        [global::EbxFieldMetaAttribute(49, 40, typeof(BlendAsset), false, 0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef StitchBlendAsset
+        [HashAttribute(-1790573615)]
+        [EbxFieldMetaAttribute(49, 40, typeof(BlendAsset), false, 0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef StitchBlendAsset
         {
             get
             {
@@ -28,10 +28,10 @@ namespace Sdk.Ebx
             }
         }
     }
-    [global::EbxClassMetaAttribute(48, 8, 72, "AnimationCharacterInteraction")]
-    [global::GuidAttribute("97233fb8-145a-0e99-c633-324c59378f18")]
-    [global::TypeInfoGuidAttribute("0e99145a-33c6-4c32-5937-8f1869f1ac6c")]
-    [global::HashAttribute(1974894871)]
+    [EbxClassMetaAttribute(48, 8, 72, "AnimationCharacterInteraction")]
+    [GuidAttribute("97233fb8-145a-0e99-c633-324c59378f18")]
+    [TypeInfoGuidAttribute("0e99145a-33c6-4c32-5937-8f1869f1ac6c")]
+    [HashAttribute(1974894871)]
     public class ScenarioFeatureAsset : AntAsset
     {
         /// <summary>
@@ -40,21 +40,21 @@ namespace Sdk.Ebx
         /// order here has no effect on the stored layout, but the offsets in the attributes must
         /// match the binary data.
         /// </summary>
-        protected Sdk.PointerRef _GateNodeType;
-        protected Sdk.PointerRef _LocatorFlagsEnumeration;
-        protected Sdk.PointerRef _DefaultBankPointerAsset;
-        protected Sdk.PointerRef _DefaultProxyBankAsset;
+        protected PointerRef _GateNodeType;
+        protected PointerRef _LocatorFlagsEnumeration;
+        protected PointerRef _DefaultBankPointerAsset;
+        protected PointerRef _DefaultProxyBankAsset;
         /// <summary>
         /// The "Override" references, offsets 72 to 96, are each typed as plain AntAsset, so any
         /// asset derived from AntAsset can be linked. Each override sits alongside a bool of a
         /// similar name further down; the bool is a separate field with its own offset.
         /// </summary>
-        protected Sdk.PointerRef _PathPredictionInputEnabledOverride;
-        protected Sdk.PointerRef _PathPredictionTrajStateEnabledOverride;
-        protected Sdk.PointerRef _PathPredictionTrajStateMirroredOverride;
-        protected Sdk.PointerRef _PathPredictionTrajStateMirroredOverrideEnabledOverride;
-        protected Sdk.PointerRef _PathPredictionTrajStateScale;
-        protected Sdk.PointerRef _DeltaTicks;
+        protected PointerRef _PathPredictionInputEnabledOverride;
+        protected PointerRef _PathPredictionTrajStateEnabledOverride;
+        protected PointerRef _PathPredictionTrajStateMirroredOverride;
+        protected PointerRef _PathPredictionTrajStateMirroredOverrideEnabledOverride;
+        protected PointerRef _PathPredictionTrajStateScale;
+        protected PointerRef _DeltaTicks;
         protected float _PathPredictionInputValidateDistMaxError;
         protected float _PathPredictionInputValidateFacingMaxError;
         protected bool _PathPredictionInputEnabled;
@@ -67,10 +67,10 @@ namespace Sdk.Ebx
         /// fields have the same name but different offsets (40 here, 56 there), so the hash alone
         /// does not pin down where the data lies.
         /// </summary>
-        [global::HashAttribute(1850447061)]
-        [global::EbxFieldMetaAttribute(49, 40, typeof(GateNodeTypeAsset), false, 0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef GateNodeType
+        [HashAttribute(1850447061)]
+        [EbxFieldMetaAttribute(49, 40, typeof(GateNodeTypeAsset), false, 0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef GateNodeType
         {
             get
             {
@@ -81,10 +81,10 @@ namespace Sdk.Ebx
                 this._GateNodeType = value;
             }
         }
-        [global::HashAttribute(-1201802363)]
-        [global::EbxFieldMetaAttribute(49, 48, typeof(AntEnumerationAsset), false, 0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef LocatorFlagsEnumeration
+        [HashAttribute(-1201802363)]
+        [EbxFieldMetaAttribute(49, 48, typeof(AntEnumerationAsset), false, 0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef LocatorFlagsEnumeration
         {
             get
             {
@@ -95,10 +95,10 @@ namespace Sdk.Ebx
                 this._LocatorFlagsEnumeration = value;
             }
         }
-        [global::HashAttribute(-2050984130)]
-        [global::EbxFieldMetaAttribute(49, 56, typeof(BankPointerAsset), false, 0)]
-        [global::FieldIndexAttribute(3)]
-        public Sdk.PointerRef DefaultBankPointerAsset
+        [HashAttribute(-2050984130)]
+        [EbxFieldMetaAttribute(49, 56, typeof(BankPointerAsset), false, 0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef DefaultBankPointerAsset
         {
             get
             {
@@ -109,10 +109,10 @@ namespace Sdk.Ebx
                 this._DefaultBankPointerAsset = value;
             }
         }
-        [global::HashAttribute(1173569799)]
-        [global::EbxFieldMetaAttribute(49, 64, typeof(ProxyBankAsset), false, 0)]
-        [global::FieldIndexAttribute(4)]
-        public Sdk.PointerRef DefaultProxyBankAsset
+        [HashAttribute(1173569799)]
+        [EbxFieldMetaAttribute(49, 64, typeof(ProxyBankAsset), false, 0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef DefaultProxyBankAsset
         {
             get
             {
@@ -123,10 +123,10 @@ namespace Sdk.Ebx
                 this._DefaultProxyBankAsset = value;
             }
         }
-        [global::HashAttribute(-710312153)]
-        [global::EbxFieldMetaAttribute(49, 72, typeof(AntAsset), false, 0)]
-        [global::FieldIndexAttribute(5)]
-        public Sdk.PointerRef PathPredictionInputEnabledOverride
+        [HashAttribute(-710312153)]
+        [EbxFieldMetaAttribute(49, 72, typeof(AntAsset), false, 0)]
+        [FieldIndexAttribute(5)]
+        public PointerRef PathPredictionInputEnabledOverride
         {
             get
             {
@@ -137,10 +137,10 @@ namespace Sdk.Ebx
                 this._PathPredictionInputEnabledOverride = value;
             }
         }
-        [global::HashAttribute(-1664065715)]
-        [global::EbxFieldMetaAttribute(49, 80, typeof(AntAsset), false, 0)]
-        [global::FieldIndexAttribute(6)]
-        public Sdk.PointerRef PathPredictionTrajStateEnabledOverride
+        [HashAttribute(-1664065715)]
+        [EbxFieldMetaAttribute(49, 80, typeof(AntAsset), false, 0)]
+        [FieldIndexAttribute(6)]
+        public PointerRef PathPredictionTrajStateEnabledOverride
         {
             get
             {
@@ -151,10 +151,10 @@ namespace Sdk.Ebx
                 this._PathPredictionTrajStateEnabledOverride = value;
             }
         }
-        [global::HashAttribute(832616752)]
-        [global::EbxFieldMetaAttribute(49, 88, typeof(AntAsset), false, 0)]
-        [global::FieldIndexAttribute(7)]
-        public Sdk.PointerRef PathPredictionTrajStateMirroredOverride
+        [HashAttribute(832616752)]
+        [EbxFieldMetaAttribute(49, 88, typeof(AntAsset), false, 0)]
+        [FieldIndexAttribute(7)]
+        public PointerRef PathPredictionTrajStateMirroredOverride
         {
             get
             {
@@ -165,10 +165,10 @@ namespace Sdk.Ebx
                 this._PathPredictionTrajStateMirroredOverride = value;
             }
         }
-        [global::HashAttribute(-347135946)]
-        [global::EbxFieldMetaAttribute(49, 96, typeof(AntAsset), false, 0)]
-        [global::FieldIndexAttribute(8)]
-        public Sdk.PointerRef PathPredictionTrajStateMirroredOverrideEnabledOverride
+        [HashAttribute(-347135946)]
+        [EbxFieldMetaAttribute(49, 96, typeof(AntAsset), false, 0)]
+        [FieldIndexAttribute(8)]
+        public PointerRef PathPredictionTrajStateMirroredOverrideEnabledOverride
         {
             get
             {
@@ -179,10 +179,10 @@ namespace Sdk.Ebx
                 this._PathPredictionTrajStateMirroredOverrideEnabledOverride = value;
             }
         }
-        [global::HashAttribute(-1940147442)]
-        [global::EbxFieldMetaAttribute(49, 104, typeof(AntAsset), false, 0)]
-        [global::FieldIndexAttribute(9)]
-        public Sdk.PointerRef PathPredictionTrajStateScale
+        [HashAttribute(-1940147442)]
+        [EbxFieldMetaAttribute(49, 104, typeof(AntAsset), false, 0)]
+        [FieldIndexAttribute(9)]
+        public PointerRef PathPredictionTrajStateScale
         {
             get
             {
@@ -193,10 +193,10 @@ namespace Sdk.Ebx
                 this._PathPredictionTrajStateScale = value;
             }
         }
-        [global::HashAttribute(2061008891)]
-        [global::EbxFieldMetaAttribute(49, 112, typeof(AntAsset), false, 0)]
-        [global::FieldIndexAttribute(10)]
-        public Sdk.PointerRef DeltaTicks
+        [HashAttribute(2061008891)]
+        [EbxFieldMetaAttribute(49, 112, typeof(AntAsset), false, 0)]
+        [FieldIndexAttribute(10)]
+        public PointerRef DeltaTicks
         {
             get
             {
@@ -210,9 +210,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Float read at offset 120, four bytes wide. The next float starts at 124.
         /// </summary>
-        [global::HashAttribute(-22779728)]
-        [global::EbxFieldMetaAttribute(16691, 120, default(System.Type), false, 0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-22779728)]
+        [EbxFieldMetaAttribute(16691, 120, default(System.Type), false, 0)]
+        [FieldIndexAttribute(11)]
         public float PathPredictionInputValidateDistMaxError
         {
             get
@@ -224,9 +224,9 @@ namespace Sdk.Ebx
                 this._PathPredictionInputValidateDistMaxError = value;
             }
         }
-        [global::HashAttribute(-961486617)]
-        [global::EbxFieldMetaAttribute(16691, 124, default(System.Type), false, 0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-961486617)]
+        [EbxFieldMetaAttribute(16691, 124, default(System.Type), false, 0)]
+        [FieldIndexAttribute(12)]
         public float PathPredictionInputValidateFacingMaxError
         {
             get
@@ -242,9 +242,9 @@ namespace Sdk.Ebx
         /// The four bools take one byte each, at 128, 129, 130 and 131, with no padding between
         /// them. Adding a field here means shifting these offsets.
         /// </summary>
-        [global::HashAttribute(-706486764)]
-        [global::EbxFieldMetaAttribute(16547, 128, default(System.Type), false, 0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-706486764)]
+        [EbxFieldMetaAttribute(16547, 128, default(System.Type), false, 0)]
+        [FieldIndexAttribute(13)]
         public bool PathPredictionInputEnabled
         {
             get
@@ -256,9 +256,9 @@ namespace Sdk.Ebx
                 this._PathPredictionInputEnabled = value;
             }
         }
-        [global::HashAttribute(1548842056)]
-        [global::EbxFieldMetaAttribute(16547, 129, default(System.Type), false, 0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(1548842056)]
+        [EbxFieldMetaAttribute(16547, 129, default(System.Type), false, 0)]
+        [FieldIndexAttribute(14)]
         public bool PathPredictionTrajStateEnabled
         {
             get
@@ -270,9 +270,9 @@ namespace Sdk.Ebx
                 this._PathPredictionTrajStateEnabled = value;
             }
         }
-        [global::HashAttribute(1426909359)]
-        [global::EbxFieldMetaAttribute(16547, 130, default(System.Type), false, 0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(1426909359)]
+        [EbxFieldMetaAttribute(16547, 130, default(System.Type), false, 0)]
+        [FieldIndexAttribute(15)]
         public bool PathPredictionTrajStateMirroredOverrideEnabled
         {
             get
@@ -284,9 +284,9 @@ namespace Sdk.Ebx
                 this._PathPredictionTrajStateMirroredOverrideEnabled = value;
             }
         }
-        [global::HashAttribute(2012714650)]
-        [global::EbxFieldMetaAttribute(16547, 131, default(System.Type), false, 0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(2012714650)]
+        [EbxFieldMetaAttribute(16547, 131, default(System.Type), false, 0)]
+        [FieldIndexAttribute(16)]
         public bool PathPredictionTrajStateMirrorControllerSearchRequired
         {
             get
@@ -299,20 +299,20 @@ namespace Sdk.Ebx
             }
         }
     }
-    [global::EbxClassMetaAttribute(48, 8, 40, "AnimationCharacterInteraction")]
-    [global::GuidAttribute("416fdc6a-df60-8671-6f47-3e91866e71fc")]
-    [global::TypeInfoGuidAttribute("8671df60-476f-913e-866e-71fc193b93a2")]
-    [global::HashAttribute(-1372016035)]
+    [EbxClassMetaAttribute(48, 8, 40, "AnimationCharacterInteraction")]
+    [GuidAttribute("416fdc6a-df60-8671-6f47-3e91866e71fc")]
+    [TypeInfoGuidAttribute("8671df60-476f-913e-866e-71fc193b93a2")]
+    [HashAttribute(-1372016035)]
     public class ScenarioGameStateInputSchemaAsset : AntAsset
     {
         /// <summary>
         /// Five lists of asset references, one per value kind. Their offsets run 40, 48, 56, 64,
         /// 72, so each list header takes eight bytes in the stored object.
         /// </summary>
-        [global::HashAttribute(-1587970070)]
-        [global::EbxFieldMetaAttribute(68, 40, typeof(AntAsset), true, 48)]
-        [global::FieldIndexAttribute(1)]
-        public System.Collections.Generic.List<Sdk.PointerRef> BoolValues
+        [HashAttribute(-1587970070)]
+        [EbxFieldMetaAttribute(68, 40, typeof(AntAsset), true, 48)]
+        [FieldIndexAttribute(1)]
+        public System.Collections.Generic.List<PointerRef> BoolValues
         {
             get
             {
@@ -323,10 +323,10 @@ namespace Sdk.Ebx
                 this._BoolValues = value;
             }
         }
-        [global::HashAttribute(-1179286389)]
-        [global::EbxFieldMetaAttribute(68, 48, typeof(AntAsset), true, 48)]
-        [global::FieldIndexAttribute(2)]
-        public System.Collections.Generic.List<Sdk.PointerRef> IntValues
+        [HashAttribute(-1179286389)]
+        [EbxFieldMetaAttribute(68, 48, typeof(AntAsset), true, 48)]
+        [FieldIndexAttribute(2)]
+        public System.Collections.Generic.List<PointerRef> IntValues
         {
             get
             {
@@ -337,10 +337,10 @@ namespace Sdk.Ebx
                 this._IntValues = value;
             }
         }
-        [global::HashAttribute(774281457)]
-        [global::EbxFieldMetaAttribute(68, 56, typeof(AntAsset), true, 48)]
-        [global::FieldIndexAttribute(3)]
-        public System.Collections.Generic.List<Sdk.PointerRef> FloatValues
+        [HashAttribute(774281457)]
+        [EbxFieldMetaAttribute(68, 56, typeof(AntAsset), true, 48)]
+        [FieldIndexAttribute(3)]
+        public System.Collections.Generic.List<PointerRef> FloatValues
         {
             get
             {
@@ -351,10 +351,10 @@ namespace Sdk.Ebx
                 this._FloatValues = value;
             }
         }
-        [global::HashAttribute(1983529864)]
-        [global::EbxFieldMetaAttribute(68, 64, typeof(AntAsset), true, 48)]
-        [global::FieldIndexAttribute(4)]
-        public System.Collections.Generic.List<Sdk.PointerRef> Vec2Values
+        [HashAttribute(1983529864)]
+        [EbxFieldMetaAttribute(68, 64, typeof(AntAsset), true, 48)]
+        [FieldIndexAttribute(4)]
+        public System.Collections.Generic.List<PointerRef> Vec2Values
         {
             get
             {
@@ -365,10 +365,10 @@ namespace Sdk.Ebx
                 this._Vec2Values = value;
             }
         }
-        [global::HashAttribute(-2049247657)]
-        [global::EbxFieldMetaAttribute(68, 72, typeof(AntAsset), true, 48)]
-        [global::FieldIndexAttribute(5)]
-        public System.Collections.Generic.List<Sdk.PointerRef> Vec3Values
+        [HashAttribute(-2049247657)]
+        [EbxFieldMetaAttribute(68, 72, typeof(AntAsset), true, 48)]
+        [FieldIndexAttribute(5)]
+        public System.Collections.Generic.List<PointerRef> Vec3Values
         {
             get
             {
@@ -383,28 +383,28 @@ namespace Sdk.Ebx
         /// Every list starts out empty, never null, so code can add to it at once. The setters
         /// store whatever they are given, including null.
         /// </summary>
-        protected System.Collections.Generic.List<Sdk.PointerRef> _BoolValues = new System.Collections.Generic.List<Sdk.PointerRef>();
-        protected System.Collections.Generic.List<Sdk.PointerRef> _IntValues = new System.Collections.Generic.List<Sdk.PointerRef>();
-        protected System.Collections.Generic.List<Sdk.PointerRef> _FloatValues = new System.Collections.Generic.List<Sdk.PointerRef>();
-        protected System.Collections.Generic.List<Sdk.PointerRef> _Vec2Values = new System.Collections.Generic.List<Sdk.PointerRef>();
-        protected System.Collections.Generic.List<Sdk.PointerRef> _Vec3Values = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _BoolValues = new System.Collections.Generic.List<PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _IntValues = new System.Collections.Generic.List<PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _FloatValues = new System.Collections.Generic.List<PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _Vec2Values = new System.Collections.Generic.List<PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _Vec3Values = new System.Collections.Generic.List<PointerRef>();
     }
     /// <summary>
     /// A small value type with no base class: two floats at offsets 0 and 4. Instances are compared
     /// by field values, not by reference.
     /// </summary>
-    [global::EbxClassMetaAttribute(16416, 4, 8, "AnimationCharacterInteraction")]
-    [global::GuidAttribute("1efe9a0a-0acd-266c-67ca-c82281ea1eb8")]
-    [global::TypeInfoGuidAttribute("266c0acd-ca67-22c8-81ea-1eb814addd99")]
-    [global::HashAttribute(-108903012)]
+    [EbxClassMetaAttribute(16416, 4, 8, "AnimationCharacterInteraction")]
+    [GuidAttribute("1efe9a0a-0acd-266c-67ca-c82281ea1eb8")]
+    [TypeInfoGuidAttribute("266c0acd-ca67-22c8-81ea-1eb814addd99")]
+    [HashAttribute(-108903012)]
     public class ScenarioLateJoinData
     {
         protected float _EntryWindowStart;
         protected float _EntryWindowEnd;
 
-        [global::HashAttribute(-62816516)]
-        [global::EbxFieldMetaAttribute(16691, 0, default(System.Type), false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-62816516)]
+        [EbxFieldMetaAttribute(16691, 0, default(System.Type), false, 0)]
+        [FieldIndexAttribute(0)]
         public float EntryWindowStart
         {
             get
@@ -416,9 +416,9 @@ namespace Sdk.Ebx
                 this._EntryWindowStart = value;
             }
         }
-        [global::HashAttribute(440986534)]
-        [global::EbxFieldMetaAttribute(16691, 4, default(System.Type), false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(440986534)]
+        [EbxFieldMetaAttribute(16691, 4, default(System.Type), false, 0)]
+        [FieldIndexAttribute(1)]
         public float EntryWindowEnd
         {
             get
@@ -455,27 +455,27 @@ namespace Sdk.Ebx
             return (unchecked(-2128831035 * 16777619) ^ this.EntryWindowStart.GetHashCode()) * 16777619 ^ this.EntryWindowEnd.GetHashCode();
         }
     }
-    [global::EbxClassMetaAttribute(48, 8, 32, "AnimationCharacterInteraction")]
-    [global::GuidAttribute("79dc6d7d-2b58-1da6-066d-e1e9e138d42f")]
-    [global::TypeInfoGuidAttribute("1da62b58-6d06-e9e1-e138-d42fd958aa78")]
-    [global::HashAttribute(634798505)]
+    [EbxClassMetaAttribute(48, 8, 32, "AnimationCharacterInteraction")]
+    [GuidAttribute("79dc6d7d-2b58-1da6-066d-e1e9e138d42f")]
+    [TypeInfoGuidAttribute("1da62b58-6d06-e9e1-e138-d42fd958aa78")]
+    [HashAttribute(634798505)]
     public class ScenarioPTMExtensionAsset : ScenarioBoundExtensionAsset
     {
         /// <summary>
         /// The match controller reference sits at offset 56 and the option flags at 64. The
         /// bindings list, declared at the bottom, lives at offset 48 in the stored layout.
         /// </summary>
-        protected Sdk.PointerRef _PTMMatchController;
+        protected PointerRef _PTMMatchController;
         protected ScenarioPTMOptions _OptionFlags;
 
         /// <summary>
         /// Each entry should point to a ScenarioPTMExtensionBindingAsset, the element type named in
         /// the attribute.
         /// </summary>
-        [global::HashAttribute(1593849220)]
-        [global::EbxFieldMetaAttribute(68, 48, typeof(ScenarioPTMExtensionBindingAsset), true, 48)]
-        [global::FieldIndexAttribute(1)]
-        public System.Collections.Generic.List<Sdk.PointerRef> PTMBindings
+        [HashAttribute(1593849220)]
+        [EbxFieldMetaAttribute(68, 48, typeof(ScenarioPTMExtensionBindingAsset), true, 48)]
+        [FieldIndexAttribute(1)]
+        public System.Collections.Generic.List<PointerRef> PTMBindings
         {
             get
             {
@@ -486,10 +486,10 @@ namespace Sdk.Ebx
                 this._PTMBindings = value;
             }
         }
-        [global::HashAttribute(-201274933)]
-        [global::EbxFieldMetaAttribute(49, 56, typeof(PTMMatchAsset), false, 0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef PTMMatchController
+        [HashAttribute(-201274933)]
+        [EbxFieldMetaAttribute(49, 56, typeof(PTMMatchAsset), false, 0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef PTMMatchController
         {
             get
             {
@@ -503,9 +503,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// An enum field stored at offset 64; its underlying width comes from ScenarioPTMOptions.
         /// </summary>
-        [global::HashAttribute(-1549429662)]
-        [global::EbxFieldMetaAttribute(16517, 64, default(System.Type), false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1549429662)]
+        [EbxFieldMetaAttribute(16517, 64, default(System.Type), false, 0)]
+        [FieldIndexAttribute(3)]
         public ScenarioPTMOptions OptionFlags
         {
             get
@@ -517,29 +517,29 @@ namespace Sdk.Ebx
                 this._OptionFlags = value;
             }
         }
-        protected System.Collections.Generic.List<Sdk.PointerRef> _PTMBindings = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _PTMBindings = new System.Collections.Generic.List<PointerRef>();
     }
-    [global::EbxClassMetaAttribute(48, 8, 48, "AnimationCharacterInteraction")]
-    [global::GuidAttribute("716917de-5ce9-3e51-c15f-d18556ca5b26")]
-    [global::TypeInfoGuidAttribute("3e515ce9-5fc1-85d1-56ca-5b2632d08ccd")]
-    [global::HashAttribute(-875131151)]
+    [EbxClassMetaAttribute(48, 8, 48, "AnimationCharacterInteraction")]
+    [GuidAttribute("716917de-5ce9-3e51-c15f-d18556ca5b26")]
+    [TypeInfoGuidAttribute("3e515ce9-5fc1-85d1-56ca-5b2632d08ccd")]
+    [HashAttribute(-875131151)]
     public class ScenarioPTMExtensionBindingAsset : AntAsset
     {
         /// <summary>
         /// Layout: database reference at 40, two uint lists at 48 and 56, floats at 64 and 68, the
         /// mask at 72, then a bool at 76 and a byte at 77.
         /// </summary>
-        protected Sdk.PointerRef _PTMDatabase;
+        protected PointerRef _PTMDatabase;
         protected float _CostFailureThreshold;
         protected float _CostMaxPenaltyThreshold;
         protected uint _PoseMatchSlotsMask;
         protected bool _PTMEnabled;
         protected byte _ScorePenaltyMax;
 
-        [global::HashAttribute(-2087241454)]
-        [global::EbxFieldMetaAttribute(49, 40, typeof(PTMMasterDatabaseAsset), false, 0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef PTMDatabase
+        [HashAttribute(-2087241454)]
+        [EbxFieldMetaAttribute(49, 40, typeof(PTMMasterDatabaseAsset), false, 0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef PTMDatabase
         {
             get
             {
@@ -553,9 +553,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// A list of uint values, not references, so the attribute gives no element Type.
         /// </summary>
-        [global::HashAttribute(241779788)]
-        [global::EbxFieldMetaAttribute(68, 48, default(System.Type), true, 16643)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(241779788)]
+        [EbxFieldMetaAttribute(68, 48, default(System.Type), true, 16643)]
+        [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<uint> ScenarioDbEntryOffsets
         {
             get
@@ -571,9 +571,9 @@ namespace Sdk.Ebx
         /// Read together with ScenarioDbEntryOffsets. The names suggest a per-entry mapping, but
         /// nothing shown here enforces that the two lists have equal length.
         /// </summary>
-        [global::HashAttribute(-1682053329)]
-        [global::EbxFieldMetaAttribute(68, 56, default(System.Type), true, 16643)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1682053329)]
+        [EbxFieldMetaAttribute(68, 56, default(System.Type), true, 16643)]
+        [FieldIndexAttribute(3)]
         public System.Collections.Generic.List<uint> ScenarioEntryToPtmEntry
         {
             get
@@ -585,9 +585,9 @@ namespace Sdk.Ebx
                 this._ScenarioEntryToPtmEntry = value;
             }
         }
-        [global::HashAttribute(656044029)]
-        [global::EbxFieldMetaAttribute(16691, 64, default(System.Type), false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(656044029)]
+        [EbxFieldMetaAttribute(16691, 64, default(System.Type), false, 0)]
+        [FieldIndexAttribute(4)]
         public float CostFailureThreshold
         {
             get
@@ -599,9 +599,9 @@ namespace Sdk.Ebx
                 this._CostFailureThreshold = value;
             }
         }
-        [global::HashAttribute(-2068555462)]
-        [global::EbxFieldMetaAttribute(16691, 68, default(System.Type), false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-2068555462)]
+        [EbxFieldMetaAttribute(16691, 68, default(System.Type), false, 0)]
+        [FieldIndexAttribute(5)]
         public float CostMaxPenaltyThreshold
         {
             get
@@ -617,9 +617,9 @@ namespace Sdk.Ebx
         /// A 32-bit mask, so at most 32 slots can be represented. For example, 0x5 sets bits 0 and
         /// 2.
         /// </summary>
-        [global::HashAttribute(1790746129)]
-        [global::EbxFieldMetaAttribute(16643, 72, default(System.Type), false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1790746129)]
+        [EbxFieldMetaAttribute(16643, 72, default(System.Type), false, 0)]
+        [FieldIndexAttribute(6)]
         public uint PoseMatchSlotsMask
         {
             get
@@ -631,9 +631,9 @@ namespace Sdk.Ebx
                 this._PoseMatchSlotsMask = value;
             }
         }
-        [global::HashAttribute(-1227525889)]
-        [global::EbxFieldMetaAttribute(16547, 76, default(System.Type), false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-1227525889)]
+        [EbxFieldMetaAttribute(16547, 76, default(System.Type), false, 0)]
+        [FieldIndexAttribute(7)]
         public bool PTMEnabled
         {
             get
@@ -648,9 +648,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// A byte, so any value from 0 to 255 can be stored. Values above 255 cannot be written.
         /// </summary>
-        [global::HashAttribute(1954861185)]
-        [global::EbxFieldMetaAttribute(16579, 77, default(System.Type), false, 0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(1954861185)]
+        [EbxFieldMetaAttribute(16579, 77, default(System.Type), false, 0)]
+        [FieldIndexAttribute(8)]
         public byte ScorePenaltyMax
         {
             get
@@ -668,22 +668,22 @@ namespace Sdk.Ebx
         protected System.Collections.Generic.List<uint> _ScenarioDbEntryOffsets = new System.Collections.Generic.List<uint>();
         protected System.Collections.Generic.List<uint> _ScenarioEntryToPtmEntry = new System.Collections.Generic.List<uint>();
     }
-    [global::EbxClassMetaAttribute(48, 8, 24, "AnimationCharacterInteraction")]
-    [global::GuidAttribute("6a2150fb-1b72-73ff-8d49-9f44f3e75915")]
-    [global::TypeInfoGuidAttribute("73ff1b72-498d-449f-f3e7-59155d078044")]
-    [global::HashAttribute(1660362179)]
+    [EbxClassMetaAttribute(48, 8, 24, "AnimationCharacterInteraction")]
+    [GuidAttribute("6a2150fb-1b72-73ff-8d49-9f44f3e75915")]
+    [TypeInfoGuidAttribute("73ff1b72-498d-449f-f3e7-59155d078044")]
+    [HashAttribute(1660362179)]
     public class ScenarioRequesterAsset : AntAsset
     {
         /// <summary>
         /// The requested scenarios list is declared at the bottom but lives at offset 48.
         /// GateNodeType comes after it at 56.
         /// </summary>
-        protected Sdk.PointerRef _GateNodeType;
+        protected PointerRef _GateNodeType;
 
-        [global::HashAttribute(1346020490)]
-        [global::EbxFieldMetaAttribute(68, 48, typeof(AntAsset), true, 48)]
-        [global::FieldIndexAttribute(1)]
-        public System.Collections.Generic.List<Sdk.PointerRef> RequestedScenarios
+        [HashAttribute(1346020490)]
+        [EbxFieldMetaAttribute(68, 48, typeof(AntAsset), true, 48)]
+        [FieldIndexAttribute(1)]
+        public System.Collections.Generic.List<PointerRef> RequestedScenarios
         {
             get
             {
@@ -694,10 +694,10 @@ namespace Sdk.Ebx
                 this._RequestedScenarios = value;
             }
         }
-        [global::HashAttribute(1850447061)]
-        [global::EbxFieldMetaAttribute(49, 56, typeof(GateNodeTypeAsset), false, 0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef GateNodeType
+        [HashAttribute(1850447061)]
+        [EbxFieldMetaAttribute(49, 56, typeof(GateNodeTypeAsset), false, 0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef GateNodeType
         {
             get
             {
@@ -708,12 +708,12 @@ namespace Sdk.Ebx
                 this._GateNodeType = value;
             }
         }
-        protected System.Collections.Generic.List<Sdk.PointerRef> _RequestedScenarios = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _RequestedScenarios = new System.Collections.Generic.List<PointerRef>();
     }
-    [global::EbxClassMetaAttribute(48, 8, 32, "AnimationCharacterInteraction")]
-    [global::GuidAttribute("db1e7cb5-d5eb-7c9b-1d13-15da21ca6d5e")]
-    [global::TypeInfoGuidAttribute("7c9bd5eb-131d-da15-21ca-6d5edb7a2ac6")]
-    [global::HashAttribute(-616961561)]
+    [EbxClassMetaAttribute(48, 8, 32, "AnimationCharacterInteraction")]
+    [GuidAttribute("db1e7cb5-d5eb-7c9b-1d13-15da21ca6d5e")]
+    [TypeInfoGuidAttribute("7c9bd5eb-131d-da15-21ca-6d5edb7a2ac6")]
+    [HashAttribute(-616961561)]
     public class ScenarioRoleAsset : ScenarioSchemaEnumDataEntryAsset
     {
         /// <summary>
@@ -726,10 +726,10 @@ namespace Sdk.Ebx
         /// BasicFilters and RelativeFilters are typed only as AntAsset, so filter kinds are not
         /// checked by type here.
         /// </summary>
-        [global::HashAttribute(-1522066910)]
-        [global::EbxFieldMetaAttribute(68, 40, typeof(AntAsset), true, 48)]
-        [global::FieldIndexAttribute(1)]
-        public System.Collections.Generic.List<Sdk.PointerRef> BasicFilters
+        [HashAttribute(-1522066910)]
+        [EbxFieldMetaAttribute(68, 40, typeof(AntAsset), true, 48)]
+        [FieldIndexAttribute(1)]
+        public System.Collections.Generic.List<PointerRef> BasicFilters
         {
             get
             {
@@ -740,10 +740,10 @@ namespace Sdk.Ebx
                 this._BasicFilters = value;
             }
         }
-        [global::HashAttribute(1976749943)]
-        [global::EbxFieldMetaAttribute(68, 48, typeof(AntAsset), true, 48)]
-        [global::FieldIndexAttribute(2)]
-        public System.Collections.Generic.List<Sdk.PointerRef> RelativeFilters
+        [HashAttribute(1976749943)]
+        [EbxFieldMetaAttribute(68, 48, typeof(AntAsset), true, 48)]
+        [FieldIndexAttribute(2)]
+        public System.Collections.Generic.List<PointerRef> RelativeFilters
         {
             get
             {
@@ -754,9 +754,9 @@ namespace Sdk.Ebx
                 this._RelativeFilters = value;
             }
         }
-        [global::HashAttribute(750147767)]
-        [global::EbxFieldMetaAttribute(16643, 56, default(System.Type), false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(750147767)]
+        [EbxFieldMetaAttribute(16643, 56, default(System.Type), false, 0)]
+        [FieldIndexAttribute(3)]
         public uint AssociatedSlotsMask
         {
             get
@@ -768,9 +768,9 @@ namespace Sdk.Ebx
                 this._AssociatedSlotsMask = value;
             }
         }
-        [global::HashAttribute(695413365)]
-        [global::EbxFieldMetaAttribute(16643, 60, default(System.Type), false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(695413365)]
+        [EbxFieldMetaAttribute(16643, 60, default(System.Type), false, 0)]
+        [FieldIndexAttribute(4)]
         public uint InteractableTypesMask
         {
             get
@@ -782,25 +782,25 @@ namespace Sdk.Ebx
                 this._InteractableTypesMask = value;
             }
         }
-        protected System.Collections.Generic.List<Sdk.PointerRef> _BasicFilters = new System.Collections.Generic.List<Sdk.PointerRef>();
-        protected System.Collections.Generic.List<Sdk.PointerRef> _RelativeFilters = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _BasicFilters = new System.Collections.Generic.List<PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _RelativeFilters = new System.Collections.Generic.List<PointerRef>();
     }
-    [global::EbxClassMetaAttribute(48, 8, 32, "AnimationCharacterInteraction")]
-    [global::GuidAttribute("781de87d-b83a-2538-0a7b-e9fb151d1aed")]
-    [global::TypeInfoGuidAttribute("2538b83a-7b0a-fbe9-151d-1aed97f94714")]
-    [global::HashAttribute(-1301322700)]
+    [EbxClassMetaAttribute(48, 8, 32, "AnimationCharacterInteraction")]
+    [GuidAttribute("781de87d-b83a-2538-0a7b-e9fb151d1aed")]
+    [TypeInfoGuidAttribute("2538b83a-7b0a-fbe9-151d-1aed97f94714")]
+    [HashAttribute(-1301322700)]
     public class ScenarioSceneOpAsset : SceneOpAsset
     {
         /// <summary>
         /// FieldIndex starts at 2 in this class. The offset of 48 follows on from the SceneOpAsset
         /// layout.
         /// </summary>
-        protected Sdk.PointerRef _FeatureAsset;
+        protected PointerRef _FeatureAsset;
 
-        [global::HashAttribute(-1721821335)]
-        [global::EbxFieldMetaAttribute(49, 48, typeof(ScenarioFeatureAsset), false, 0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef FeatureAsset
+        [HashAttribute(-1721821335)]
+        [EbxFieldMetaAttribute(49, 48, typeof(ScenarioFeatureAsset), false, 0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef FeatureAsset
         {
             get
             {
@@ -812,10 +812,10 @@ namespace Sdk.Ebx
             }
         }
     }
-    [global::EbxClassMetaAttribute(48, 8, 32, "AnimationCharacterInteraction")]
-    [global::GuidAttribute("02b5afb8-7bf4-e581-a3c3-8a3d2bb454d9")]
-    [global::TypeInfoGuidAttribute("e5817bf4-c3a3-3d8a-2bb4-54d9abbf3f89")]
-    [global::HashAttribute(-1555861775)]
+    [EbxClassMetaAttribute(48, 8, 32, "AnimationCharacterInteraction")]
+    [GuidAttribute("02b5afb8-7bf4-e581-a3c3-8a3d2bb454d9")]
+    [TypeInfoGuidAttribute("e5817bf4-c3a3-3d8a-2bb4-54d9abbf3f89")]
+    [HashAttribute(-1555861775)]
     public class ScenarioSlotAsset : ScenarioSchemaEnumDataEntryAsset
     {
         /// <summary>
@@ -824,10 +824,10 @@ namespace Sdk.Ebx
         protected float _WeightPerRelativeFilter;
         protected uint _AssociatedRolesMask;
 
-        [global::HashAttribute(1631703153)]
-        [global::EbxFieldMetaAttribute(68, 40, typeof(AntAsset), true, 48)]
-        [global::FieldIndexAttribute(1)]
-        public System.Collections.Generic.List<Sdk.PointerRef> SlotRelativeFilters
+        [HashAttribute(1631703153)]
+        [EbxFieldMetaAttribute(68, 40, typeof(AntAsset), true, 48)]
+        [FieldIndexAttribute(1)]
+        public System.Collections.Generic.List<PointerRef> SlotRelativeFilters
         {
             get
             {
@@ -838,9 +838,9 @@ namespace Sdk.Ebx
                 this._SlotRelativeFilters = value;
             }
         }
-        [global::HashAttribute(612923113)]
-        [global::EbxFieldMetaAttribute(16691, 48, default(System.Type), false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(612923113)]
+        [EbxFieldMetaAttribute(16691, 48, default(System.Type), false, 0)]
+        [FieldIndexAttribute(2)]
         public float WeightPerRelativeFilter
         {
             get
@@ -855,9 +855,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// A 32-bit roles mask. One bit per role limits it to 32 roles.
         /// </summary>
-        [global::HashAttribute(-1039078148)]
-        [global::EbxFieldMetaAttribute(16643, 52, default(System.Type), false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1039078148)]
+        [EbxFieldMetaAttribute(16643, 52, default(System.Type), false, 0)]
+        [FieldIndexAttribute(3)]
         public uint AssociatedRolesMask
         {
             get
@@ -869,16 +869,16 @@ namespace Sdk.Ebx
                 this._AssociatedRolesMask = value;
             }
         }
-        protected System.Collections.Generic.List<Sdk.PointerRef> _SlotRelativeFilters = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _SlotRelativeFilters = new System.Collections.Generic.List<PointerRef>();
     }
     /// <summary>
     /// Adds no fields of its own. Its size comes entirely from ScenarioCandidateBaseFilter, and it
     /// serves as the base for relative slot filters such as the pie-wedge filter below.
     /// </summary>
-    [global::EbxClassMetaAttribute(48, 8, 16, "AnimationCharacterInteraction")]
-    [global::GuidAttribute("a13fe03f-132f-1dfd-583f-9fe1e041d87b")]
-    [global::TypeInfoGuidAttribute("1dfd132f-3f58-e19f-e041-d87bdb28e81a")]
-    [global::HashAttribute(1479342293)]
+    [EbxClassMetaAttribute(48, 8, 16, "AnimationCharacterInteraction")]
+    [GuidAttribute("a13fe03f-132f-1dfd-583f-9fe1e041d87b")]
+    [TypeInfoGuidAttribute("1dfd132f-3f58-e19f-e041-d87bdb28e81a")]
+    [HashAttribute(1479342293)]
     public class ScenarioSlotRelativeFilter : ScenarioCandidateBaseFilter
     {
     }
@@ -887,10 +887,10 @@ namespace Sdk.Ebx
     /// 76, so each zone takes 28 bytes. The score weights then come at 104 and 108, and the bool at
     /// 112.
     /// </summary>
-    [global::EbxClassMetaAttribute(48, 8, 88, "AnimationCharacterInteraction")]
-    [global::GuidAttribute("60d389c5-605a-5e85-541b-b697fcf32543")]
-    [global::TypeInfoGuidAttribute("5e85605a-1b54-97b6-fcf3-254384e595e7")]
-    [global::HashAttribute(-474378775)]
+    [EbxClassMetaAttribute(48, 8, 88, "AnimationCharacterInteraction")]
+    [GuidAttribute("60d389c5-605a-5e85-541b-b697fcf32543")]
+    [TypeInfoGuidAttribute("5e85605a-1b54-97b6-fcf3-254384e595e7")]
+    [HashAttribute(-474378775)]
     public class ScenarioSlotPieWedgeFilter : ScenarioSlotRelativeFilter
     {
         protected float _ScoreDistanceWeight;
@@ -901,9 +901,9 @@ namespace Sdk.Ebx
         /// An embedded struct rather than a pointer. Changing PieWedgeZone's size would move every
         /// later offset in this class.
         /// </summary>
-        [global::HashAttribute(1014928496)]
-        [global::EbxFieldMetaAttribute(32, 48, default(System.Type), false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1014928496)]
+        [EbxFieldMetaAttribute(32, 48, default(System.Type), false, 0)]
+        [FieldIndexAttribute(1)]
         public PieWedgeZone FromMasterZone
         {
             get
@@ -915,9 +915,9 @@ namespace Sdk.Ebx
                 this._FromMasterZone = value;
             }
         }
-        [global::HashAttribute(-2082287887)]
-        [global::EbxFieldMetaAttribute(32, 76, default(System.Type), false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-2082287887)]
+        [EbxFieldMetaAttribute(32, 76, default(System.Type), false, 0)]
+        [FieldIndexAttribute(2)]
         public PieWedgeZone ToMasterZone
         {
             get
@@ -929,9 +929,9 @@ namespace Sdk.Ebx
                 this._ToMasterZone = value;
             }
         }
-        [global::HashAttribute(184178139)]
-        [global::EbxFieldMetaAttribute(16691, 104, default(System.Type), false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(184178139)]
+        [EbxFieldMetaAttribute(16691, 104, default(System.Type), false, 0)]
+        [FieldIndexAttribute(3)]
         public float ScoreDistanceWeight
         {
             get
@@ -943,9 +943,9 @@ namespace Sdk.Ebx
                 this._ScoreDistanceWeight = value;
             }
         }
-        [global::HashAttribute(-585586925)]
-        [global::EbxFieldMetaAttribute(16691, 108, default(System.Type), false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-585586925)]
+        [EbxFieldMetaAttribute(16691, 108, default(System.Type), false, 0)]
+        [FieldIndexAttribute(4)]
         public float ScoreAngleWeight
         {
             get
@@ -957,9 +957,9 @@ namespace Sdk.Ebx
                 this._ScoreAngleWeight = value;
             }
         }
-        [global::HashAttribute(1990653424)]
-        [global::EbxFieldMetaAttribute(16547, 112, default(System.Type), false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1990653424)]
+        [EbxFieldMetaAttribute(16547, 112, default(System.Type), false, 0)]
+        [FieldIndexAttribute(5)]
         public bool UsesVerticalOffsets
         {
             get

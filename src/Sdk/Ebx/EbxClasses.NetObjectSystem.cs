@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)56, "Network")]
-    [global::GuidAttribute("15eb0314-835c-f922-24ab-697a5755d230")]
-    [global::HashAttribute(-1181504138)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)56, "Network")]
+    [GuidAttribute("15eb0314-835c-f922-24ab-697a5755d230")]
+    [HashAttribute(-1181504138)]
     public class NetObjectSystemDebugSettings {
         protected ulong _NetStateLogInterval;
         protected CString _IncomingReplicationStatusReportFilter;
@@ -24,9 +24,9 @@ namespace Sdk.Ebx {
         /// Starts as a fresh instance, but the setter accepts any value, including null or an
         /// instance shared with another record.
         /// </summary>
-        [global::HashAttribute(188132431)]
-        [global::EbxFieldMetaAttribute((ushort)34, 0u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(188132431)]
+        [EbxFieldMetaAttribute((ushort)34, 0u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public Sdk.Ebx.FragmentationDebugSettings FragmentationDebug {
             get {
                 return _FragmentationDebug;
@@ -35,9 +35,9 @@ namespace Sdk.Ebx {
                 _FragmentationDebug = value;
             }
         }
-        [global::HashAttribute(718447441)]
-        [global::EbxFieldMetaAttribute((ushort)16675, 16u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(718447441)]
+        [EbxFieldMetaAttribute((ushort)16675, 16u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public ulong NetStateLogInterval {
             get {
                 return _NetStateLogInterval;
@@ -50,9 +50,9 @@ namespace Sdk.Ebx {
         /// Compared as a string in Equals, so two distinct CString values with the same text count
         /// as equal.
         /// </summary>
-        [global::HashAttribute(1541341194)]
-        [global::EbxFieldMetaAttribute((ushort)115, 24u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1541341194)]
+        [EbxFieldMetaAttribute((ushort)115, 24u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public CString IncomingReplicationStatusReportFilter {
             get {
                 return _IncomingReplicationStatusReportFilter;
@@ -61,9 +61,9 @@ namespace Sdk.Ebx {
                 _IncomingReplicationStatusReportFilter = value;
             }
         }
-        [global::HashAttribute(1003512439)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 32u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(1003512439)]
+        [EbxFieldMetaAttribute((ushort)16643, 32u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public uint ReportReplicationWarningsAfterFrames {
             get {
                 return _ReportReplicationWarningsAfterFrames;
@@ -75,9 +75,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Float field: a NaN here makes Equals false even when a record is compared with itself.
         /// </summary>
-        [global::HashAttribute(-872380237)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 36u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-872380237)]
+        [EbxFieldMetaAttribute((ushort)16691, 36u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float IncomingReplicationStatusReportMaxDelta {
             get {
                 return _IncomingReplicationStatusReportMaxDelta;
@@ -86,9 +86,9 @@ namespace Sdk.Ebx {
                 _IncomingReplicationStatusReportMaxDelta = value;
             }
         }
-        [global::HashAttribute(967829456)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 40u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(967829456)]
+        [EbxFieldMetaAttribute((ushort)16691, 40u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float IncomingReplicationStatusReportViewDistance {
             get {
                 return _IncomingReplicationStatusReportViewDistance;
@@ -97,9 +97,9 @@ namespace Sdk.Ebx {
                 _IncomingReplicationStatusReportViewDistance = value;
             }
         }
-        [global::HashAttribute(-1131660361)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 44u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-1131660361)]
+        [EbxFieldMetaAttribute((ushort)16643, 44u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public uint InitialGraceTimeInFrames {
             get {
                 return _InitialGraceTimeInFrames;
@@ -108,9 +108,9 @@ namespace Sdk.Ebx {
                 _InitialGraceTimeInFrames = value;
             }
         }
-        [global::HashAttribute(-1874914151)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 48u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1874914151)]
+        [EbxFieldMetaAttribute((ushort)16547, 48u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public bool EnableIncomingReplicationStatusReport {
             get {
                 return _EnableIncomingReplicationStatusReport;
@@ -119,9 +119,9 @@ namespace Sdk.Ebx {
                 _EnableIncomingReplicationStatusReport = value;
             }
         }
-        [global::HashAttribute(-1662245625)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 49u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-1662245625)]
+        [EbxFieldMetaAttribute((ushort)16547, 49u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public bool WarnOnMissingInitDependency {
             get {
                 return _WarnOnMissingInitDependency;
@@ -130,9 +130,9 @@ namespace Sdk.Ebx {
                 _WarnOnMissingInitDependency = value;
             }
         }
-        [global::HashAttribute(-2078395349)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 50u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-2078395349)]
+        [EbxFieldMetaAttribute((ushort)16547, 50u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public bool EnableReplicationWarnings {
             get {
                 return _EnableReplicationWarnings;
@@ -141,9 +141,9 @@ namespace Sdk.Ebx {
                 _EnableReplicationWarnings = value;
             }
         }
-        [global::HashAttribute(-351103028)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 51u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-351103028)]
+        [EbxFieldMetaAttribute((ushort)16547, 51u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public bool OutputObjectProtocols {
             get {
                 return _OutputObjectProtocols;
@@ -152,9 +152,9 @@ namespace Sdk.Ebx {
                 _OutputObjectProtocols = value;
             }
         }
-        [global::HashAttribute(-2050600867)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 52u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-2050600867)]
+        [EbxFieldMetaAttribute((ushort)16547, 52u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public bool IncomingReplicationStatusReportDrawName {
             get {
                 return _IncomingReplicationStatusReportDrawName;
@@ -163,9 +163,9 @@ namespace Sdk.Ebx {
                 _IncomingReplicationStatusReportDrawName = value;
             }
         }
-        [global::HashAttribute(1500697352)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 53u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1500697352)]
+        [EbxFieldMetaAttribute((ushort)16547, 53u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public bool IncomingReplicationStatusReportIncludeNonSpatial {
             get {
                 return _IncomingReplicationStatusReportIncludeNonSpatial;
@@ -174,9 +174,9 @@ namespace Sdk.Ebx {
                 _IncomingReplicationStatusReportIncludeNonSpatial = value;
             }
         }
-        [global::HashAttribute(1928988937)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 54u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(1928988937)]
+        [EbxFieldMetaAttribute((ushort)16547, 54u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public bool WarnOnWaitingForCreationAck {
             get {
                 return _WarnOnWaitingForCreationAck;
@@ -185,9 +185,9 @@ namespace Sdk.Ebx {
                 _WarnOnWaitingForCreationAck = value;
             }
         }
-        [global::HashAttribute(-1958332239)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 55u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1958332239)]
+        [EbxFieldMetaAttribute((ushort)16547, 55u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public bool IncomingReplicationStatusReportIncludeSpatial {
             get {
                 return _IncomingReplicationStatusReportIncludeSpatial;
@@ -196,9 +196,9 @@ namespace Sdk.Ebx {
                 _IncomingReplicationStatusReportIncludeSpatial = value;
             }
         }
-        [global::HashAttribute(1544147771)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 56u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(1544147771)]
+        [EbxFieldMetaAttribute((ushort)16547, 56u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public bool WarnOnNoStateCanBeSent {
             get {
                 return _WarnOnNoStateCanBeSent;
@@ -207,9 +207,9 @@ namespace Sdk.Ebx {
                 _WarnOnNoStateCanBeSent = value;
             }
         }
-        [global::HashAttribute(-1241288855)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 57u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-1241288855)]
+        [EbxFieldMetaAttribute((ushort)16547, 57u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public bool WarnOnTooLargeNetObject {
             get {
                 return _WarnOnTooLargeNetObject;
@@ -218,9 +218,9 @@ namespace Sdk.Ebx {
                 _WarnOnTooLargeNetObject = value;
             }
         }
-        [global::HashAttribute(221040705)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 58u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(221040705)]
+        [EbxFieldMetaAttribute((ushort)16547, 58u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public bool IncomingReplicationStatusReportIncludeStatic {
             get {
                 return _IncomingReplicationStatusReportIncludeStatic;

@@ -1,16 +1,16 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)16, "Network")]
-    [global::GuidAttribute("97ad1e3c-2baf-71f5-c825-12747c85becb")]
-    [global::HashAttribute(-1170454951)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)16, "Network")]
+    [GuidAttribute("97ad1e3c-2baf-71f5-c825-12747c85becb")]
+    [HashAttribute(-1170454951)]
     public class PreSerializationSettings {
         protected uint _NetStatsMaxCount;
         protected uint _BufferSize;
         protected uint _RedundancyCount;
         protected bool _SupportNetStats;
         protected bool _Enable;
-        [global::HashAttribute(494150121)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 0u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(494150121)]
+        [EbxFieldMetaAttribute((ushort)16643, 0u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public uint NetStatsMaxCount {
             get {
                 return _NetStatsMaxCount;
@@ -19,9 +19,9 @@ namespace Sdk.Ebx {
                 _NetStatsMaxCount = value;
             }
         }
-        [global::HashAttribute(-293983244)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 4u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-293983244)]
+        [EbxFieldMetaAttribute((ushort)16643, 4u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public uint BufferSize {
             get {
                 return _BufferSize;
@@ -30,9 +30,9 @@ namespace Sdk.Ebx {
                 _BufferSize = value;
             }
         }
-        [global::HashAttribute(1232990229)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 8u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1232990229)]
+        [EbxFieldMetaAttribute((ushort)16643, 8u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public uint RedundancyCount {
             get {
                 return _RedundancyCount;
@@ -41,9 +41,9 @@ namespace Sdk.Ebx {
                 _RedundancyCount = value;
             }
         }
-        [global::HashAttribute(-1182289439)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 12u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1182289439)]
+        [EbxFieldMetaAttribute((ushort)16547, 12u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool SupportNetStats {
             get {
                 return _SupportNetStats;
@@ -52,9 +52,9 @@ namespace Sdk.Ebx {
                 _SupportNetStats = value;
             }
         }
-        [global::HashAttribute(1801454726)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 13u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1801454726)]
+        [EbxFieldMetaAttribute((ushort)16547, 13u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public bool Enable {
             get {
                 return _Enable;

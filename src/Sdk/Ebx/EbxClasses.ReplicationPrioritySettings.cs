@@ -1,13 +1,13 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "Network")]
-    [global::GuidAttribute("38cc3666-2196-db9b-78c9-f2db18b8fb3d")]
-    [global::HashAttribute(-1673354871)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "Network")]
+    [GuidAttribute("38cc3666-2196-db9b-78c9-f2db18b8fb3d")]
+    [HashAttribute(-1673354871)]
     public class ReplicationPrioritySettings {
         protected float _MinimumPriorityToReplicate;
         protected float _StaticNetObjectPriority;
-        [global::HashAttribute(-17754045)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 0u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-17754045)]
+        [EbxFieldMetaAttribute((ushort)16691, 0u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public float MinimumPriorityToReplicate {
             get {
                 return _MinimumPriorityToReplicate;
@@ -16,9 +16,9 @@ namespace Sdk.Ebx {
                 _MinimumPriorityToReplicate = value;
             }
         }
-        [global::HashAttribute(-1929035673)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 4u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1929035673)]
+        [EbxFieldMetaAttribute((ushort)16691, 4u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float StaticNetObjectPriority {
             get {
                 return _StaticNetObjectPriority;

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)36, "Network")]
-    [global::GuidAttribute("e4ad6361-f603-365a-0dc1-233384c40fce")]
-    [global::HashAttribute(-950612289)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)36, "Network")]
+    [GuidAttribute("e4ad6361-f603-365a-0dc1-233384c40fce")]
+    [HashAttribute(-950612289)]
     public class StandardProximityFunctionSettings {
         protected float _MaxCameraFovDegrees;
         protected float _MaxFrequencyFactorRadius;
@@ -16,9 +16,9 @@ namespace Sdk.Ebx {
         /// Offsets step by 4 bytes, one float each, from 0 to 32. The FieldIndex order differs from
         /// that layout.
         /// </summary>
-        [global::HashAttribute(1753002768)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 0u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1753002768)]
+        [EbxFieldMetaAttribute((ushort)16691, 0u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float MaxCameraFovDegrees {
             get {
                 return _MaxCameraFovDegrees;
@@ -27,9 +27,9 @@ namespace Sdk.Ebx {
                 _MaxCameraFovDegrees = value;
             }
         }
-        [global::HashAttribute(-1339538487)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 4u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1339538487)]
+        [EbxFieldMetaAttribute((ushort)16691, 4u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float MaxFrequencyFactorRadius {
             get {
                 return _MaxFrequencyFactorRadius;
@@ -38,9 +38,9 @@ namespace Sdk.Ebx {
                 _MaxFrequencyFactorRadius = value;
             }
         }
-        [global::HashAttribute(2008922073)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 8u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(2008922073)]
+        [EbxFieldMetaAttribute((ushort)16691, 8u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public float MinFrequencyFactor {
             get {
                 return _MinFrequencyFactor;
@@ -49,9 +49,9 @@ namespace Sdk.Ebx {
                 _MinFrequencyFactor = value;
             }
         }
-        [global::HashAttribute(1572939267)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 12u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1572939267)]
+        [EbxFieldMetaAttribute((ushort)16691, 12u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public float CameraFovBiasDegrees {
             get {
                 return _CameraFovBiasDegrees;
@@ -60,9 +60,9 @@ namespace Sdk.Ebx {
                 _CameraFovBiasDegrees = value;
             }
         }
-        [global::HashAttribute(-363516390)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 16u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-363516390)]
+        [EbxFieldMetaAttribute((ushort)16691, 16u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float MaxFrequencyFactorConeRadius {
             get {
                 return _MaxFrequencyFactorConeRadius;
@@ -71,9 +71,9 @@ namespace Sdk.Ebx {
                 _MaxFrequencyFactorConeRadius = value;
             }
         }
-        [global::HashAttribute(-407084217)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 20u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-407084217)]
+        [EbxFieldMetaAttribute((ushort)16691, 20u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public float MinCameraFovDegrees {
             get {
                 return _MinCameraFovDegrees;
@@ -82,9 +82,9 @@ namespace Sdk.Ebx {
                 _MinCameraFovDegrees = value;
             }
         }
-        [global::HashAttribute(-2101737073)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 24u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-2101737073)]
+        [EbxFieldMetaAttribute((ushort)16691, 24u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float MaxFrequencyFactor {
             get {
                 return _MaxFrequencyFactor;
@@ -93,9 +93,9 @@ namespace Sdk.Ebx {
                 _MaxFrequencyFactor = value;
             }
         }
-        [global::HashAttribute(-1879025871)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 28u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1879025871)]
+        [EbxFieldMetaAttribute((ushort)16691, 28u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float MinFrequencyFactorRadius {
             get {
                 return _MinFrequencyFactorRadius;
@@ -104,9 +104,9 @@ namespace Sdk.Ebx {
                 _MinFrequencyFactorRadius = value;
             }
         }
-        [global::HashAttribute(-2114288422)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 32u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-2114288422)]
+        [EbxFieldMetaAttribute((ushort)16691, 32u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float MinConeFrequencyFactor {
             get {
                 return _MinConeFrequencyFactor;

@@ -8,11 +8,11 @@ namespace Sdk.Ebx
     /// Abstract root of the record hierarchy. Every record derived from it carries an instance
     /// guid, which is kept apart from the editable fields below.
     /// </summary>
-    [global::EbxClassMeta(48, 8, 8, "Reflection")]
-    [global::Guid("5c4423ca-66e2-afdf-fc19-5cd92e74a880")]
-    [global::TypeInfoGuid("afdf66e2-19fc-d95c-2e74-a880ac2f93b8")]
-    [global::Hash(-468956800)]
-    [global::IsAbstract]
+    [EbxClassMeta(48, 8, 8, "Reflection")]
+    [Guid("5c4423ca-66e2-afdf-fc19-5cd92e74a880")]
+    [TypeInfoGuid("afdf66e2-19fc-d95c-2e74-a880ac2f93b8")]
+    [Hash(-468956800)]
+    [IsAbstract]
     public class DataContainer
     {
         /// <summary>
@@ -25,13 +25,13 @@ namespace Sdk.Ebx
         /// <summary>
         /// <para>readonly * not serialized</para>
         /// </summary>
-        [global::IsTransient]
-        [global::IsReadOnly]
-        [global::DisplayName("Guid")]
-        [global::Category("Annotations")]
-        [global::Editor("Struct")]
-        [global::EbxFieldMeta(24918, 1u, null, false, 0)]
-        [global::FieldIndex(-1)]
+        [IsTransient]
+        [IsReadOnly]
+        [DisplayName("Guid")]
+        [Category("Annotations")]
+        [Editor("Struct")]
+        [EbxFieldMeta(24918, 1u, null, false, 0)]
+        [FieldIndex(-1)]
         public AssetClassGuid __InstanceGuid => __Guid;
 
         public AssetClassGuid GetInstanceGuid()
@@ -53,11 +53,11 @@ namespace Sdk.Ebx
     /// Adds an editable id to DataContainer. When empty, the id defaults to the type name,
     /// optionally prefixed with the class namespace string.
     /// </summary>
-    [global::EbxClassMeta(48, 8, 8, "Core")]
-    [global::Guid("5d30c764-f702-14ca-258f-cbb4918434b5")]
-    [global::TypeInfoGuid("14caf702-8f25-b4cb-9184-34b542d2a840")]
-    [global::Hash(-670186906)]
-    [global::IsAbstract]
+    [EbxClassMeta(48, 8, 8, "Core")]
+    [Guid("5d30c764-f702-14ca-258f-cbb4918434b5")]
+    [TypeInfoGuid("14caf702-8f25-b4cb-9184-34b542d2a840")]
+    [Hash(-670186906)]
+    [IsAbstract]
     public class GameDataContainer : DataContainer
     {
         /// <summary>
@@ -66,11 +66,11 @@ namespace Sdk.Ebx
         /// </summary>
         protected CString __id;
 
-        [global::IsTransient]
-        [global::DisplayName("Id")]
-        [global::Category("Annotations")]
-        [global::EbxFieldMeta(8310, 8u, null, false, 0)]
-        [global::FieldIndex(-2)]
+        [IsTransient]
+        [DisplayName("Id")]
+        [Category("Annotations")]
+        [EbxFieldMeta(8310, 8u, null, false, 0)]
+        [FieldIndex(-2)]
         public CString __Id
         {
             // The getter goes through GetId, so reading __Id on an unnamed record returns the
@@ -114,11 +114,11 @@ namespace Sdk.Ebx
         }
     }
 
-    [global::EbxClassMeta(48, 8, 16, "RuntimeCore")]
-    [global::Guid("eff5f9f9-2396-0a72-1274-db833dba42e0")]
-    [global::TypeInfoGuid("0a722396-7412-83db-3dba-42e05c3e9709")]
-    [global::Hash(366435119)]
-    [global::IsAbstract]
+    [EbxClassMeta(48, 8, 16, "RuntimeCore")]
+    [Guid("eff5f9f9-2396-0a72-1274-db833dba42e0")]
+    [TypeInfoGuid("0a722396-7412-83db-3dba-42e05c3e9709")]
+    [Hash(366435119)]
+    [IsAbstract]
     public class DataBusPeer : GameDataContainer
     {
 
@@ -127,9 +127,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected uint _Flags;
 
-        [global::Hash(-815603312)]
-        [global::EbxFieldMeta(16643, 24u, null, false, 0)]
-        [global::FieldIndex(0)]
+        [Hash(-815603312)]
+        [EbxFieldMeta(16643, 24u, null, false, 0)]
+        [FieldIndex(0)]
         public uint Flags
         {
             get
@@ -143,20 +143,20 @@ namespace Sdk.Ebx
         }
     }
 
-    [global::EbxClassMeta(48, 8, 16, "Entity")]
-    [global::Guid("bd5d05fc-3d05-d36d-bbf3-716e4795043c")]
-    [global::TypeInfoGuid("d36d3d05-f3bb-6e71-4795-043c0bbfc5d4")]
-    [global::Hash(-21605754)]
-    [global::IsAbstract]
+    [EbxClassMeta(48, 8, 16, "Entity")]
+    [Guid("bd5d05fc-3d05-d36d-bbf3-716e4795043c")]
+    [TypeInfoGuid("d36d3d05-f3bb-6e71-4795-043c0bbfc5d4")]
+    [Hash(-21605754)]
+    [IsAbstract]
     public class GameObjectData : DataBusPeer
     {
     }
 
-    [global::EbxClassMeta(48, 8, 16, "Entity")]
-    [global::Guid("823d8ff2-6c9b-7d91-8d05-0ac3c92d3421")]
-    [global::TypeInfoGuid("7d916c9b-058d-c30a-c92d-342159088f0e")]
-    [global::Hash(330379843)]
-    [global::IsAbstract]
+    [EbxClassMeta(48, 8, 16, "Entity")]
+    [Guid("823d8ff2-6c9b-7d91-8d05-0ac3c92d3421")]
+    [TypeInfoGuid("7d916c9b-058d-c30a-c92d-342159088f0e")]
+    [Hash(330379843)]
+    [IsAbstract]
     public class EntityData : GameObjectData
     {
     }
@@ -165,10 +165,10 @@ namespace Sdk.Ebx
     /// The first concrete class in the entity chain. GameObjectData and EntityData above it add no
     /// fields and are abstract.
     /// </summary>
-    [global::EbxClassMeta(48, 8, 24, "Entity")]
-    [global::Guid("1253e86b-99a4-79ec-2357-4931df3b2caf")]
-    [global::TypeInfoGuid("79ec99a4-5723-3149-df3b-2caf0bcd6bde")]
-    [global::Hash(-1108175807)]
+    [EbxClassMeta(48, 8, 24, "Entity")]
+    [Guid("1253e86b-99a4-79ec-2357-4931df3b2caf")]
+    [TypeInfoGuid("79ec99a4-5723-3149-df3b-2caf0bcd6bde")]
+    [Hash(-1108175807)]
     public class AbsEntityData : EntityData
     {
 
@@ -176,9 +176,9 @@ namespace Sdk.Ebx
 
         protected float _In;
 
-        [global::Hash(1006414986)]
-        [global::EbxFieldMeta(16517, 32u, null, false, 0)]
-        [global::FieldIndex(1)]
+        [Hash(1006414986)]
+        [EbxFieldMeta(16517, 32u, null, false, 0)]
+        [FieldIndex(1)]
         public Realm Realm
         {
             get
@@ -191,9 +191,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-936973949)]
-        [global::EbxFieldMeta(16691, 36u, null, false, 0)]
-        [global::FieldIndex(2)]
+        [Hash(-936973949)]
+        [EbxFieldMeta(16691, 36u, null, false, 0)]
+        [FieldIndex(2)]
         public float In
         {
             get
@@ -210,10 +210,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// Root of named assets. It has its own id handling, separate from GameDataContainer.
     /// </summary>
-    [global::EbxClassMeta(48, 8, 16, "Reflection")]
-    [global::Guid("508cbff6-922a-96cb-839f-a9738a0fab57")]
-    [global::TypeInfoGuid("96cb922a-9f83-73a9-8a0f-ab578bc9a29c")]
-    [global::Hash(1826907089)]
+    [EbxClassMeta(48, 8, 16, "Reflection")]
+    [Guid("508cbff6-922a-96cb-839f-a9738a0fab57")]
+    [TypeInfoGuid("96cb922a-9f83-73a9-8a0f-ab578bc9a29c")]
+    [Hash(1826907089)]
     public class Asset : DataContainer
     {
 
@@ -225,12 +225,12 @@ namespace Sdk.Ebx
         /// Hidden from the editor but still transient. Name, not this id, is the field that is
         /// saved for assets.
         /// </summary>
-        [global::IsTransient]
+        [IsTransient]
         [global::IsHidden]
-        [global::DisplayName("Id")]
-        [global::Category("Annotations")]
-        [global::EbxFieldMeta(8310, 8u, null, false, 0)]
-        [global::FieldIndex(-2)]
+        [DisplayName("Id")]
+        [Category("Annotations")]
+        [EbxFieldMeta(8310, 8u, null, false, 0)]
+        [FieldIndex(-2)]
         public CString __Id
         {
             get
@@ -246,11 +246,11 @@ namespace Sdk.Ebx
         /// <summary>
         /// Name is read-only in the editor, and its value does not feed into __Id.
         /// </summary>
-        [global::Hash(1311829619)]
-        [global::EbxFieldMeta(115, 24u, null, false, 0)]
-        [global::IsReadOnly]
-        [global::Category("Annotations")]
-        [global::FieldIndex(0)]
+        [Hash(1311829619)]
+        [EbxFieldMeta(115, 24u, null, false, 0)]
+        [IsReadOnly]
+        [Category("Annotations")]
+        [FieldIndex(0)]
         public CString Name
         {
             get
@@ -287,18 +287,18 @@ namespace Sdk.Ebx
         }
     }
 
-    [global::EbxClassMeta(48, 8, 16, "AnimationBase")]
-    [global::Guid("cb83720c-4515-6a7e-2f33-4a2296330fb2")]
-    [global::TypeInfoGuid("6a7e4515-332f-224a-9633-0fb259d5a70e")]
-    [global::Hash(-949315768)]
+    [EbxClassMeta(48, 8, 16, "AnimationBase")]
+    [Guid("cb83720c-4515-6a7e-2f33-4a2296330fb2")]
+    [TypeInfoGuid("6a7e4515-332f-224a-9633-0fb259d5a70e")]
+    [Hash(-949315768)]
     public class AntAsset : Asset
     {
     }
 
-    [global::EbxClassMeta(48, 8, 16, "AnimationCore")]
-    [global::Guid("4e6cccb8-77e5-dd89-d791-ea8e3ad73ba6")]
-    [global::TypeInfoGuid("dd8977e5-91d7-8eea-3ad7-3ba64318b4a2")]
-    [global::Hash(-136437521)]
+    [EbxClassMeta(48, 8, 16, "AnimationCore")]
+    [Guid("4e6cccb8-77e5-dd89-d791-ea8e3ad73ba6")]
+    [TypeInfoGuid("dd8977e5-91d7-8eea-3ad7-3ba64318b4a2")]
+    [Hash(-136437521)]
     public class Tag : AntAsset
     {
     }
@@ -307,10 +307,10 @@ namespace Sdk.Ebx
     /// Adds two floats to Tag. The setters store any float, including negatives and NaN, without
     /// clamping.
     /// </summary>
-    [global::EbxClassMeta(48, 8, 24, "AnimationCommon")]
-    [global::Guid("4d5b6361-d345-2767-4280-968ae98b8e40")]
-    [global::TypeInfoGuid("2767d345-8042-8a96-e98b-8e40d9db818d")]
-    [global::Hash(-1282426784)]
+    [EbxClassMeta(48, 8, 24, "AnimationCommon")]
+    [Guid("4d5b6361-d345-2767-4280-968ae98b8e40")]
+    [TypeInfoGuid("2767d345-8042-8a96-e98b-8e40d9db818d")]
+    [Hash(-1282426784)]
     public class BlendAsset : Tag
     {
 
@@ -318,9 +318,9 @@ namespace Sdk.Ebx
 
         protected float _LaunchAngle;
 
-        [global::Hash(639753184)]
-        [global::EbxFieldMeta(16691, 40u, null, false, 0)]
-        [global::FieldIndex(1)]
+        [Hash(639753184)]
+        [EbxFieldMeta(16691, 40u, null, false, 0)]
+        [FieldIndex(1)]
         public float BlendTime
         {
             get
@@ -333,9 +333,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-2027511687)]
-        [global::EbxFieldMeta(16691, 44u, null, false, 0)]
-        [global::FieldIndex(2)]
+        [Hash(-2027511687)]
+        [EbxFieldMeta(16691, 44u, null, false, 0)]
+        [FieldIndex(2)]
         public float LaunchAngle
         {
             get
@@ -352,10 +352,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// Adds two booleans after the inherited BlendAsset fields.
     /// </summary>
-    [global::EbxClassMeta(48, 8, 32, "AnimationCommon")]
-    [global::Guid("92dc7c65-6c8a-737d-1140-af6fa57aa5d4")]
-    [global::TypeInfoGuid("737d6c8a-4011-6faf-a57a-a5d445a31494")]
-    [global::Hash(1890890162)]
+    [EbxClassMeta(48, 8, 32, "AnimationCommon")]
+    [Guid("92dc7c65-6c8a-737d-1140-af6fa57aa5d4")]
+    [TypeInfoGuid("737d6c8a-4011-6faf-a57a-a5d445a31494")]
+    [Hash(1890890162)]
     public class AccelBlendAsset : BlendAsset
     {
 
@@ -363,9 +363,9 @@ namespace Sdk.Ebx
 
         protected bool _UseSlaveDeltaTrajectory;
 
-        [global::Hash(1752418930)]
-        [global::EbxFieldMeta(16547, 48u, null, false, 0)]
-        [global::FieldIndex(3)]
+        [Hash(1752418930)]
+        [EbxFieldMeta(16547, 48u, null, false, 0)]
+        [FieldIndex(3)]
         public bool PreserveLaunchMoveAngle
         {
             get
@@ -378,9 +378,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-444568320)]
-        [global::EbxFieldMeta(16547, 49u, null, false, 0)]
-        [global::FieldIndex(4)]
+        [Hash(-444568320)]
+        [EbxFieldMeta(16547, 49u, null, false, 0)]
+        [FieldIndex(4)]
         public bool UseSlaveDeltaTrajectory
         {
             get
@@ -398,10 +398,10 @@ namespace Sdk.Ebx
     /// Base for message records. It carries a messageGroup value and an id that defaults to the
     /// type name when empty.
     /// </summary>
-    [global::EbxClassMeta(48, 8, 16, "MessageCenterShared")]
-    [global::Guid("b716f45a-d062-d1c5-6576-a7bc7df889f9")]
-    [global::TypeInfoGuid("d1c5d062-7665-bca7-7df8-89f9f54622a9")]
-    [global::Hash(478161726)]
+    [EbxClassMeta(48, 8, 16, "MessageCenterShared")]
+    [Guid("b716f45a-d062-d1c5-6576-a7bc7df889f9")]
+    [TypeInfoGuid("d1c5d062-7665-bca7-7df8-89f9f54622a9")]
+    [Hash(478161726)]
     public class MessageCenter_MessageBase : DataContainer
     {
 
@@ -409,11 +409,11 @@ namespace Sdk.Ebx
 
         protected MessageCenter_MessageGroup _messageGroup;
 
-        [global::IsTransient]
-        [global::DisplayName("Id")]
-        [global::Category("Annotations")]
-        [global::EbxFieldMeta(8310, 8u, null, false, 0)]
-        [global::FieldIndex(-2)]
+        [IsTransient]
+        [DisplayName("Id")]
+        [Category("Annotations")]
+        [EbxFieldMeta(8310, 8u, null, false, 0)]
+        [FieldIndex(-2)]
         public CString __Id
         {
             get
@@ -426,9 +426,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(293353281)]
-        [global::EbxFieldMeta(16517, 24u, null, false, 0)]
-        [global::FieldIndex(0)]
+        [Hash(293353281)]
+        [EbxFieldMeta(16517, 24u, null, false, 0)]
+        [FieldIndex(0)]
         public MessageCenter_MessageGroup messageGroup
         {
             get
@@ -467,10 +467,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// Stores R, G and B as full ints with no range check, next to the pitchColorEnabled flag.
     /// </summary>
-    [global::EbxClassMeta(48, 8, 32, "TormetroRenderingShared")]
-    [global::Guid("7894433f-b049-ab01-5623-d54304a8b733")]
-    [global::TypeInfoGuid("ab01b049-2356-43d5-04a8-b733dda20604")]
-    [global::Hash(-1587052731)]
+    [EbxClassMeta(48, 8, 32, "TormetroRenderingShared")]
+    [Guid("7894433f-b049-ab01-5623-d54304a8b733")]
+    [TypeInfoGuid("ab01b049-2356-43d5-04a8-b733dda20604")]
+    [Hash(-1587052731)]
     public class AccessibilityPitchColorMessage : MessageCenter_MessageBase
     {
 
@@ -482,9 +482,9 @@ namespace Sdk.Ebx
 
         protected bool _pitchColorEnabled;
 
-        [global::Hash(896310116)]
-        [global::EbxFieldMeta(16627, 32u, null, false, 0)]
-        [global::FieldIndex(1)]
+        [Hash(896310116)]
+        [EbxFieldMeta(16627, 32u, null, false, 0)]
+        [FieldIndex(1)]
         public int R
         {
             get
@@ -497,9 +497,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(585224386)]
-        [global::EbxFieldMeta(16627, 36u, null, false, 0)]
-        [global::FieldIndex(2)]
+        [Hash(585224386)]
+        [EbxFieldMeta(16627, 36u, null, false, 0)]
+        [FieldIndex(2)]
         public int G
         {
             get
@@ -512,9 +512,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1143981540)]
-        [global::EbxFieldMeta(16627, 40u, null, false, 0)]
-        [global::FieldIndex(3)]
+        [Hash(1143981540)]
+        [EbxFieldMeta(16627, 40u, null, false, 0)]
+        [FieldIndex(3)]
         public int B
         {
             get
@@ -527,9 +527,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(37822039)]
-        [global::EbxFieldMeta(16547, 44u, null, false, 0)]
-        [global::FieldIndex(4)]
+        [Hash(37822039)]
+        [EbxFieldMeta(16547, 44u, null, false, 0)]
+        [FieldIndex(4)]
         public bool pitchColorEnabled
         {
             get
@@ -543,18 +543,18 @@ namespace Sdk.Ebx
         }
     }
 
-    [global::EbxClassMeta(48, 8, 16, "Core")]
-    [global::Guid("25087bac-6868-fe55-b6c7-d97852852464")]
-    [global::TypeInfoGuid("fe556868-c7b6-78d9-5285-246478b7db80")]
-    [global::Hash(2040700108)]
+    [EbxClassMeta(48, 8, 16, "Core")]
+    [Guid("25087bac-6868-fe55-b6c7-d97852852464")]
+    [TypeInfoGuid("fe556868-c7b6-78d9-5285-246478b7db80")]
+    [Hash(2040700108)]
     public class DataContainerPolicyAsset : Asset
     {
     }
 
-    [global::EbxClassMeta(48, 8, 24, "TormetroRenderingShared")]
-    [global::Guid("809ab207-fdf5-41ea-fda9-e747afbd90a3")]
-    [global::TypeInfoGuid("41eafdf5-a9fd-47e7-afbd-90a398d7dfdb")]
-    [global::Hash(1641356011)]
+    [EbxClassMeta(48, 8, 24, "TormetroRenderingShared")]
+    [Guid("809ab207-fdf5-41ea-fda9-e747afbd90a3")]
+    [TypeInfoGuid("41eafdf5-a9fd-47e7-afbd-90a398d7dfdb")]
+    [Hash(1641356011)]
     public class AccessoryVisibilityControlDataAsset : DataContainerPolicyAsset
     {
 
@@ -568,9 +568,9 @@ namespace Sdk.Ebx
         /// Declared as an array field whose element kind is given by the last argument. Keep it in
         /// step with the List&lt;int&gt; type if the element type changes.
         /// </summary>
-        [global::Hash(-172504977)]
-        [global::EbxFieldMeta(68, 32u, null, true, 16627)]
-        [global::FieldIndex(1)]
+        [Hash(-172504977)]
+        [EbxFieldMeta(68, 32u, null, true, 16627)]
+        [FieldIndex(1)]
         public List<int> AccessoriesIds
         {
             get
@@ -588,10 +588,10 @@ namespace Sdk.Ebx
     /// LinkFlags is a ushort and StartLinkUpdates a byte, so values above 65535 and 255
     /// respectively cannot be stored. Casting a larger number before assigning it wraps.
     /// </summary>
-    [global::EbxClassMeta(48, 8, 24, "AnimationCore")]
-    [global::Guid("eb5083cf-c99b-9364-87b4-b2a3fd7875ab")]
-    [global::TypeInfoGuid("9364c99b-b487-a3b2-fd78-75ab977a0de6")]
-    [global::Hash(-833976792)]
+    [EbxClassMeta(48, 8, 24, "AnimationCore")]
+    [Guid("eb5083cf-c99b-9364-87b4-b2a3fd7875ab")]
+    [TypeInfoGuid("9364c99b-b487-a3b2-fd78-75ab977a0de6")]
+    [Hash(-833976792)]
     public class TimelinePointTag : Tag
     {
 
@@ -601,9 +601,9 @@ namespace Sdk.Ebx
 
         protected byte _StartLinkUpdates;
 
-        [global::Hash(1536401146)]
-        [global::EbxFieldMeta(16691, 40u, null, false, 0)]
-        [global::FieldIndex(1)]
+        [Hash(1536401146)]
+        [EbxFieldMeta(16691, 40u, null, false, 0)]
+        [FieldIndex(1)]
         public float StartLinkOffset
         {
             get
@@ -616,9 +616,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1173501923)]
-        [global::EbxFieldMeta(16611, 44u, null, false, 0)]
-        [global::FieldIndex(2)]
+        [Hash(1173501923)]
+        [EbxFieldMeta(16611, 44u, null, false, 0)]
+        [FieldIndex(2)]
         public ushort LinkFlags
         {
             get
@@ -631,9 +631,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1066810220)]
-        [global::EbxFieldMeta(16579, 46u, null, false, 0)]
-        [global::FieldIndex(3)]
+        [Hash(1066810220)]
+        [EbxFieldMeta(16579, 46u, null, false, 0)]
+        [FieldIndex(3)]
         public byte StartLinkUpdates
         {
             get
@@ -650,18 +650,18 @@ namespace Sdk.Ebx
     /// <summary>
     /// Adds EndLinkOffset to the point tag. Nothing here checks it against StartLinkOffset.
     /// </summary>
-    [global::EbxClassMeta(48, 8, 32, "AnimationCore")]
-    [global::Guid("95e7cdb9-387b-8195-7f4a-926d481d9cf1")]
-    [global::TypeInfoGuid("8195387b-4a7f-6d92-481d-9cf1315ff5ed")]
-    [global::Hash(997757874)]
+    [EbxClassMeta(48, 8, 32, "AnimationCore")]
+    [Guid("95e7cdb9-387b-8195-7f4a-926d481d9cf1")]
+    [TypeInfoGuid("8195387b-4a7f-6d92-481d-9cf1315ff5ed")]
+    [Hash(997757874)]
     public class TimelineTag : TimelinePointTag
     {
 
         protected float _EndLinkOffset;
 
-        [global::Hash(588532748)]
-        [global::EbxFieldMeta(16691, 48u, null, false, 0)]
-        [global::FieldIndex(4)]
+        [Hash(588532748)]
+        [EbxFieldMeta(16691, 48u, null, false, 0)]
+        [FieldIndex(4)]
         public float EndLinkOffset
         {
             get
@@ -679,10 +679,10 @@ namespace Sdk.Ebx
     /// Adds UpperBodyT and LowerBodyT after the inherited timeline fields. Neither value is
     /// range-checked.
     /// </summary>
-    [global::EbxClassMeta(48, 8, 40, "AnimationTORMETRO")]
-    [global::Guid("a4f59975-4bb0-062a-9b50-27748eafa26e")]
-    [global::TypeInfoGuid("062a4bb0-509b-7427-8eaf-a26ea1007f97")]
-    [global::Hash(-1850637071)]
+    [EbxClassMeta(48, 8, 40, "AnimationTORMETRO")]
+    [Guid("a4f59975-4bb0-062a-9b50-27748eafa26e")]
+    [TypeInfoGuid("062a4bb0-509b-7427-8eaf-a26ea1007f97")]
+    [Hash(-1850637071)]
     public class AchievePoseTag : TimelineTag
     {
 
@@ -690,9 +690,9 @@ namespace Sdk.Ebx
 
         protected float _LowerBodyT;
 
-        [global::Hash(815993859)]
-        [global::EbxFieldMeta(16691, 64u, null, false, 0)]
-        [global::FieldIndex(5)]
+        [Hash(815993859)]
+        [EbxFieldMeta(16691, 64u, null, false, 0)]
+        [FieldIndex(5)]
         public float UpperBodyT
         {
             get
@@ -705,9 +705,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1279850479)]
-        [global::EbxFieldMeta(16691, 68u, null, false, 0)]
-        [global::FieldIndex(6)]
+        [Hash(-1279850479)]
+        [EbxFieldMeta(16691, 68u, null, false, 0)]
+        [FieldIndex(6)]
         public float LowerBodyT
         {
             get
@@ -725,19 +725,19 @@ namespace Sdk.Ebx
     /// A plain value record with no guid or id of its own. It is compared by content through Equals
     /// and GetHashCode, not by reference.
     /// </summary>
-    [global::EbxClassMeta(32, 8, 8, "FCUIInterop")]
-    [global::Guid("8fa6b1b5-3163-b1a9-2368-222a42008739")]
-    [global::TypeInfoGuid("b1a93163-6823-2a22-4200-873918abf944")]
-    [global::Hash(-1145422798)]
+    [EbxClassMeta(32, 8, 8, "FCUIInterop")]
+    [Guid("8fa6b1b5-3163-b1a9-2368-222a42008739")]
+    [TypeInfoGuid("b1a93163-6823-2a22-4200-873918abf944")]
+    [Hash(-1145422798)]
     public class ActionCalloutMapping
     {
         protected PointerRef _Action;
 
         protected CString _Callout;
 
-        [global::Hash(654672423)]
-        [global::EbxFieldMeta(49, 0u, typeof(PlayerInputAction), false, 0)]
-        [global::FieldIndex(0)]
+        [Hash(654672423)]
+        [EbxFieldMeta(49, 0u, typeof(PlayerInputAction), false, 0)]
+        [FieldIndex(0)]
         public PointerRef Action
         {
             get
@@ -750,9 +750,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-66288338)]
-        [global::EbxFieldMeta(115, 8u, null, false, 0)]
-        [global::FieldIndex(1)]
+        [Hash(-66288338)]
+        [EbxFieldMeta(115, 8u, null, false, 0)]
+        [FieldIndex(1)]
         public CString Callout
         {
             get
@@ -797,10 +797,10 @@ namespace Sdk.Ebx
     /// A value record pairing an asset pointer with a type reference. ActionData holds three of
     /// these.
     /// </summary>
-    [global::EbxClassMeta(32, 8, 16, "Reflection")]
-    [global::Guid("912baaf7-f7a9-ac49-8a96-a077fd930b55")]
-    [global::TypeInfoGuid("ac49f7a9-968a-77a0-fd93-0b55fbe250de")]
-    [global::Hash(-1335228075)]
+    [EbxClassMeta(32, 8, 16, "Reflection")]
+    [Guid("912baaf7-f7a9-ac49-8a96-a077fd930b55")]
+    [TypeInfoGuid("ac49f7a9-968a-77a0-fd93-0b55fbe250de")]
+    [Hash(-1335228075)]
     public class DelegateTypeInfoRef
     {
         protected PointerRef _Asset;
@@ -811,9 +811,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected TypeRef _TypeInfo = new TypeRef() ;
 
-        [global::Hash(1826907089)]
-        [global::EbxFieldMeta(49, 0u, null, false, 0)]
-        [global::FieldIndex(0)]
+        [Hash(1826907089)]
+        [EbxFieldMeta(49, 0u, null, false, 0)]
+        [FieldIndex(0)]
         public PointerRef Asset
         {
             get
@@ -826,9 +826,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-664151251)]
-        [global::EbxFieldMeta(403, 8u, null, false, 0)]
-        [global::FieldIndex(1)]
+        [Hash(-664151251)]
+        [EbxFieldMeta(403, 8u, null, false, 0)]
+        [FieldIndex(1)]
         public TypeRef TypeInfo
         {
             get
@@ -869,10 +869,10 @@ namespace Sdk.Ebx
     /// Holds three delegate references plus the debug flags CodeBreakpoint and Disabled. The id
     /// follows the usual default rule.
     /// </summary>
-    [global::EbxClassMeta(48, 8, 64, "ExpressionStateMachine")]
-    [global::Guid("0f12f5e6-813b-1c1a-ca65-9f87289db26e")]
-    [global::TypeInfoGuid("1c1a813b-65ca-879f-289d-b26e419db54f")]
-    [global::Hash(1347907611)]
+    [EbxClassMeta(48, 8, 64, "ExpressionStateMachine")]
+    [Guid("0f12f5e6-813b-1c1a-ca65-9f87289db26e")]
+    [TypeInfoGuid("1c1a813b-65ca-879f-289d-b26e419db54f")]
+    [Hash(1347907611)]
     public class ActionData : DataContainer
     {
 
@@ -892,11 +892,11 @@ namespace Sdk.Ebx
 
         protected bool _Disabled;
 
-        [global::IsTransient]
-        [global::DisplayName("Id")]
-        [global::Category("Annotations")]
-        [global::EbxFieldMeta(8310, 8u, null, false, 0)]
-        [global::FieldIndex(-2)]
+        [IsTransient]
+        [DisplayName("Id")]
+        [Category("Annotations")]
+        [EbxFieldMeta(8310, 8u, null, false, 0)]
+        [FieldIndex(-2)]
         public CString __Id
         {
             get
@@ -909,9 +909,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-824900214)]
-        [global::EbxFieldMeta(32, 24u, null, false, 0)]
-        [global::FieldIndex(0)]
+        [Hash(-824900214)]
+        [EbxFieldMeta(32, 24u, null, false, 0)]
+        [FieldIndex(0)]
         public DelegateTypeInfoRef Begin
         {
             get
@@ -924,9 +924,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-656799835)]
-        [global::EbxFieldMeta(32, 40u, null, false, 0)]
-        [global::FieldIndex(1)]
+        [Hash(-656799835)]
+        [EbxFieldMeta(32, 40u, null, false, 0)]
+        [FieldIndex(1)]
         public DelegateTypeInfoRef Update
         {
             get
@@ -939,9 +939,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1857301854)]
-        [global::EbxFieldMeta(32, 56u, null, false, 0)]
-        [global::FieldIndex(2)]
+        [Hash(1857301854)]
+        [EbxFieldMeta(32, 56u, null, false, 0)]
+        [FieldIndex(2)]
         public DelegateTypeInfoRef End
         {
             get
@@ -958,9 +958,9 @@ namespace Sdk.Ebx
         /// FieldIndex here does not follow declaration order. CodeBreakpoint carries 4 and Disabled
         /// carries 3, so keep each index tied to its own field when moving or adding members.
         /// </summary>
-        [global::Hash(-1689005081)]
-        [global::EbxFieldMeta(16547, 72u, null, false, 0)]
-        [global::FieldIndex(4)]
+        [Hash(-1689005081)]
+        [EbxFieldMeta(16547, 72u, null, false, 0)]
+        [FieldIndex(4)]
         public bool CodeBreakpoint
         {
             get
@@ -973,9 +973,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1406015159)]
-        [global::EbxFieldMeta(16547, 73u, null, false, 0)]
-        [global::FieldIndex(3)]
+        [Hash(1406015159)]
+        [EbxFieldMeta(16547, 73u, null, false, 0)]
+        [FieldIndex(3)]
         public bool Disabled
         {
             get
@@ -1013,10 +1013,10 @@ namespace Sdk.Ebx
     /// Every member is a pointer whose declared target type is given in its field metadata. A
     /// setter does not check that the assigned pointer matches that type.
     /// </summary>
-    [global::EbxClassMeta(48, 8, 48, "AnimationTORMETRODataCodeGen")]
-    [global::Guid("d0ff43b5-962b-3074-42b1-d022ddf6ad05")]
-    [global::TypeInfoGuid("3074962b-b142-22d0-ddf6-ad05961e67bd")]
-    [global::Hash(1758066830)]
+    [EbxClassMeta(48, 8, 48, "AnimationTORMETRODataCodeGen")]
+    [Guid("d0ff43b5-962b-3074-42b1-d022ddf6ad05")]
+    [TypeInfoGuid("3074962b-b142-22d0-ddf6-ad05961e67bd")]
+    [Hash(1758066830)]
     public class ActionSystemAssetsInterface : AntAsset
     {
 
@@ -1034,9 +1034,9 @@ namespace Sdk.Ebx
 
         protected PointerRef _DIGameStatesAsset;
 
-        [global::Hash(-990061433)]
-        [global::EbxFieldMeta(49, 40u, typeof(AntAsset), false, 0)]
-        [global::FieldIndex(1)]
+        [Hash(-990061433)]
+        [EbxFieldMeta(49, 40u, typeof(AntAsset), false, 0)]
+        [FieldIndex(1)]
         public PointerRef PlayerBlipSceneOp
         {
             get
@@ -1049,9 +1049,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1905908784)]
-        [global::EbxFieldMeta(49, 48u, typeof(LayoutValueAsset), false, 0)]
-        [global::FieldIndex(2)]
+        [Hash(1905908784)]
+        [EbxFieldMeta(49, 48u, typeof(LayoutValueAsset), false, 0)]
+        [FieldIndex(2)]
         public PointerRef GSClock
         {
             get
@@ -1064,9 +1064,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1616538556)]
-        [global::EbxFieldMeta(49, 56u, typeof(ActionSystemAssetsInterfaceConsts), false, 0)]
-        [global::FieldIndex(3)]
+        [Hash(-1616538556)]
+        [EbxFieldMeta(49, 56u, typeof(ActionSystemAssetsInterfaceConsts), false, 0)]
+        [FieldIndex(3)]
         public PointerRef GameStatdaldaTixIndices
         {
             get
@@ -1079,9 +1079,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(34224229)]
-        [global::EbxFieldMeta(49, 64u, typeof(AssetListAsset), false, 0)]
-        [global::FieldIndex(4)]
+        [Hash(34224229)]
+        [EbxFieldMeta(49, 64u, typeof(AssetListAsset), false, 0)]
+        [FieldIndex(4)]
         public PointerRef GameStatdaldaTixList
         {
             get
@@ -1094,9 +1094,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1929886924)]
-        [global::EbxFieldMeta(49, 72u, typeof(ATFPlantRigOpAsset), false, 0)]
-        [global::FieldIndex(5)]
+        [Hash(1929886924)]
+        [EbxFieldMeta(49, 72u, typeof(ATFPlantRigOpAsset), false, 0)]
+        [FieldIndex(5)]
         public PointerRef ATFootplantRigOpAsset
         {
             get
@@ -1109,9 +1109,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(181558372)]
-        [global::EbxFieldMeta(49, 80u, typeof(GDACaptureMarkerPoseSceneOpAsset), false, 0)]
-        [global::FieldIndex(6)]
+        [Hash(181558372)]
+        [EbxFieldMeta(49, 80u, typeof(GDACaptureMarkerPoseSceneOpAsset), false, 0)]
+        [FieldIndex(6)]
         public PointerRef GDASceneOpAsset
         {
             get
@@ -1124,9 +1124,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-165325328)]
-        [global::EbxFieldMeta(49, 88u, typeof(ActionSystemAssetsInterfaceGameStatesAsset), false, 0)]
-        [global::FieldIndex(7)]
+        [Hash(-165325328)]
+        [EbxFieldMeta(49, 88u, typeof(ActionSystemAssetsInterfaceGameStatesAsset), false, 0)]
+        [FieldIndex(7)]
         public PointerRef DIGameStatesAsset
         {
             get
@@ -1143,18 +1143,18 @@ namespace Sdk.Ebx
     /// <summary>
     /// A single int constant record that GameStatdaldaTixIndices points to by type.
     /// </summary>
-    [global::EbxClassMeta(48, 8, 24, "AnimationTORMETRODataCodeGen")]
-    [global::Guid("7eb7db01-667e-1e74-eb6a-5a480ca057c4")]
-    [global::TypeInfoGuid("1e74667e-6aeb-485a-0ca0-57c459b6629c")]
-    [global::Hash(-234185014)]
+    [EbxClassMeta(48, 8, 24, "AnimationTORMETRODataCodeGen")]
+    [Guid("7eb7db01-667e-1e74-eb6a-5a480ca057c4")]
+    [TypeInfoGuid("1e74667e-6aeb-485a-0ca0-57c459b6629c")]
+    [Hash(-234185014)]
     public class ActionSystemAssetsInterfaceConsts : AntAsset
     {
 
         protected int _DejaMemoryForMovePlayback;
 
-        [global::Hash(525059606)]
-        [global::EbxFieldMeta(16627, 40u, null, false, 0)]
-        [global::FieldIndex(1)]
+        [Hash(525059606)]
+        [EbxFieldMeta(16627, 40u, null, false, 0)]
+        [FieldIndex(1)]
         public int DejaMemoryForMovePlayback
         {
             get
@@ -1168,10 +1168,10 @@ namespace Sdk.Ebx
         }
     }
 
-    [global::EbxClassMeta(48, 8, 16, "AnimationCore")]
-    [global::Guid("da62f75b-0303-1177-5ed6-b8bd5fe13b5e")]
-    [global::TypeInfoGuid("11770303-d65e-bdb8-5fe1-3b5e39237f40")]
-    [global::Hash(-1730155131)]
+    [EbxClassMeta(48, 8, 16, "AnimationCore")]
+    [Guid("da62f75b-0303-1177-5ed6-b8bd5fe13b5e")]
+    [TypeInfoGuid("11770303-d65e-bdb8-5fe1-3b5e39237f40")]
+    [Hash(-1730155131)]
     public class ValueAsset : AntAsset
     {
     }

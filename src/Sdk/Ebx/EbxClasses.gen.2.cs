@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         [HashAttribute(-1942493112)]
         [EbxFieldMetaAttribute((ushort)49, 16, typeof(TextureBaseAsset), false, (ushort)0)]
         [FieldIndexAttribute(7)]
-        public Sdk.PointerRef Texture
+        public PointerRef Texture
         {
             get{ return _Texture; }
             set{ _Texture = value; }
@@ -384,7 +384,7 @@ namespace Sdk.Ebx
         [HashAttribute(-1942493112)]
         [EbxFieldMetaAttribute((ushort)49, 16, typeof(TextureBaseAsset), false, (ushort)0)]
         [FieldIndexAttribute(6)]
-        public Sdk.PointerRef Texture
+        public PointerRef Texture
         {
             get{ return _Texture; }
             set{ _Texture = value; }

@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 		/// RawComponentCount, 4 TypedFormat.
 		/// </summary>
 		protected CString _ParameterName;			
-		[global::Hash(-94586065)]
+		[Hash(-94586065)]
 		[EbxFieldMeta(0x0073, 0, null, false, 0x0000)]
 		[FieldIndex(1)]
 		public CString ParameterName
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected ShaderValueType _TypedFormat;			
-		[global::Hash(161068254)]
+		[Hash(161068254)]
 		[EbxFieldMeta(0x4085, 8, null, false, 0x0000)]
 		[FieldIndex(4)]
 		public ShaderValueType TypedFormat
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected uint _RawComponentCount;			
-		[global::Hash(1199005808)]
+		[Hash(1199005808)]
 		[EbxFieldMeta(0x4103, 12, null, false, 0x0000)]
 		[FieldIndex(3)]
 		public uint RawComponentCount
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected ShaderBufferType _BufferType;			
-		[global::Hash(1263149411)]
+		[Hash(1263149411)]
 		[EbxFieldMeta(0x4085, 16, null, false, 0x0000)]
 		[FieldIndex(0)]
 		public ShaderBufferType BufferType
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected bool _IsRaw;			
-		[global::Hash(-996875164)]
+		[Hash(-996875164)]
 		[EbxFieldMeta(0x40A3, 20, null, false, 0x0000)]
 		[FieldIndex(2)]
 		public bool IsRaw
@@ -146,7 +146,7 @@ namespace Sdk.Ebx
 		/// first.
 		/// </summary>
 		protected List<CustomizedMeshMaterialsData> _MeshMaterials = new List<CustomizedMeshMaterialsData>();			
-		[global::Hash(834680213)]
+		[Hash(834680213)]
 		[EbxFieldMeta(0x0044, 24, typeof(CustomizedMeshMaterialsData), true, 0x0022)]
 		[FieldIndex(2)]
 		public List<CustomizedMeshMaterialsData> MeshMaterials
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
 		/// MeshMaterials above embeds CustomizedMeshMaterialsData directly.
 		/// </summary>
 		protected List<PointerRef> _MeshBlueprints = new List<PointerRef>();			
-		[global::Hash(-424677479)]
+		[Hash(-424677479)]
 		[EbxFieldMeta(0x0044, 32, typeof(ObjectBlueprint), true, 0x0030)]
 		[FieldIndex(0)]
 		public List<PointerRef> MeshBlueprints
@@ -170,7 +170,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected CString _ShaderNodeName;			
-		[global::Hash(-2064810861)]
+		[Hash(-2064810861)]
 		[EbxFieldMeta(0x0073, 40, null, false, 0x0000)]
 		[FieldIndex(1)]
 		public CString ShaderNodeName
@@ -228,7 +228,7 @@ namespace Sdk.Ebx
 		/// assigns null.
 		/// </summary>
 		protected List<CString> _AlphaTestPrePassSurfaceTypes = new List<CString>();			
-		[global::Hash(1869640621)]
+		[Hash(1869640621)]
 		[EbxFieldMeta(0x0044, 0, null, true, 0x0073)]
 		[FieldIndex(6)]
 		public List<CString> AlphaTestPrePassSurfaceTypes
@@ -238,7 +238,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected int _ForceSampleLevel;			
-		[global::Hash(1942155164)]
+		[Hash(1942155164)]
 		[EbxFieldMeta(0x40F3, 8, null, false, 0x0000)]
 		[FieldIndex(23)]
 		public int ForceSampleLevel
@@ -252,7 +252,7 @@ namespace Sdk.Ebx
 		/// flag shifts every later offset and the record size.
 		/// </summary>
 		protected bool _Xb1CheckerboardRenderingSwitchingEnable;			
-		[global::Hash(-2054433865)]
+		[Hash(-2054433865)]
 		[EbxFieldMeta(0x40A3, 12, null, false, 0x0000)]
 		[FieldIndex(15)]
 		public bool Xb1CheckerboardRenderingSwitchingEnable
@@ -262,7 +262,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected bool _RtReflectionsEnable;			
-		[global::Hash(907867100)]
+		[Hash(907867100)]
 		[EbxFieldMeta(0x40A3, 13, null, false, 0x0000)]
 		[FieldIndex(25)]
 		public bool RtReflectionsEnable
@@ -272,7 +272,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected bool _SupersampleMipBiasEnablePs5;			
-		[global::Hash(-1156657607)]
+		[Hash(-1156657607)]
 		[EbxFieldMeta(0x40A3, 14, null, false, 0x0000)]
 		[FieldIndex(19)]
 		public bool SupersampleMipBiasEnablePs5
@@ -282,7 +282,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected bool _AlphaTestPrePassEnableXb1;			
-		[global::Hash(1840859050)]
+		[Hash(1840859050)]
 		[EbxFieldMeta(0x40A3, 15, null, false, 0x0000)]
 		[FieldIndex(3)]
 		public bool AlphaTestPrePassEnableXb1
@@ -292,7 +292,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected bool _Ps4CheckerboardRenderingSwitchingEnable;			
-		[global::Hash(1457361346)]
+		[Hash(1457361346)]
 		[EbxFieldMeta(0x40A3, 16, null, false, 0x0000)]
 		[FieldIndex(16)]
 		public bool Ps4CheckerboardRenderingSwitchingEnable
@@ -302,7 +302,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected bool _RtContactShadowsEnable;			
-		[global::Hash(1562890861)]
+		[Hash(1562890861)]
 		[EbxFieldMeta(0x40A3, 17, null, false, 0x0000)]
 		[FieldIndex(26)]
 		public bool RtContactShadowsEnable
@@ -312,7 +312,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected bool _SupersampleMipBiasEnablePc;			
-		[global::Hash(-1153004005)]
+		[Hash(-1153004005)]
 		[EbxFieldMeta(0x40A3, 18, null, false, 0x0000)]
 		[FieldIndex(18)]
 		public bool SupersampleMipBiasEnablePc
@@ -322,7 +322,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected bool _AlphaTestPrePassEnablePs5;			
-		[global::Hash(524906021)]
+		[Hash(524906021)]
 		[EbxFieldMeta(0x40A3, 19, null, false, 0x0000)]
 		[FieldIndex(2)]
 		public bool AlphaTestPrePassEnablePs5
@@ -332,7 +332,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected bool _SupersampleMipBiasEnableXb1;			
-		[global::Hash(183297707)]
+		[Hash(183297707)]
 		[EbxFieldMeta(0x40A3, 20, null, false, 0x0000)]
 		[FieldIndex(20)]
 		public bool SupersampleMipBiasEnableXb1
@@ -342,7 +342,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected bool _Ps5CheckerboardRenderingEnable;			
-		[global::Hash(-1536647350)]
+		[Hash(-1536647350)]
 		[EbxFieldMeta(0x40A3, 21, null, false, 0x0000)]
 		[FieldIndex(12)]
 		public bool Ps5CheckerboardRenderingEnable
@@ -352,7 +352,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected bool _AlphaTestPrePassEnablePs4;			
-		[global::Hash(6852119)]
+		[Hash(6852119)]
 		[EbxFieldMeta(0x40A3, 22, null, false, 0x0000)]
 		[FieldIndex(1)]
 		public bool AlphaTestPrePassEnablePs4
@@ -362,7 +362,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected bool _AlphaTestPrePassEnableXbsx;			
-		[global::Hash(-2051391657)]
+		[Hash(-2051391657)]
 		[EbxFieldMeta(0x40A3, 23, null, false, 0x0000)]
 		[FieldIndex(4)]
 		public bool AlphaTestPrePassEnableXbsx
@@ -372,7 +372,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected bool _SupersampleMipBiasEnableXbsx;			
-		[global::Hash(1790602921)]
+		[Hash(1790602921)]
 		[EbxFieldMeta(0x40A3, 24, null, false, 0x0000)]
 		[FieldIndex(21)]
 		public bool SupersampleMipBiasEnableXbsx
@@ -382,7 +382,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected bool _NXCheckerboardRenderingEnable;			
-		[global::Hash(-244387384)]
+		[Hash(-244387384)]
 		[EbxFieldMeta(0x40A3, 25, null, false, 0x0000)]
 		[FieldIndex(13)]
 		public bool NXCheckerboardRenderingEnable
@@ -392,7 +392,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected bool _Xb1CheckerboardRenderingEnable;			
-		[global::Hash(491794750)]
+		[Hash(491794750)]
 		[EbxFieldMeta(0x40A3, 26, null, false, 0x0000)]
 		[FieldIndex(8)]
 		public bool Xb1CheckerboardRenderingEnable
@@ -402,7 +402,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected bool _AlphaTestPrePassEnableAllPlatforms;			
-		[global::Hash(433864170)]
+		[Hash(433864170)]
 		[EbxFieldMeta(0x40A3, 27, null, false, 0x0000)]
 		[FieldIndex(0)]
 		public bool AlphaTestPrePassEnableAllPlatforms
@@ -412,7 +412,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected bool _AlphaTestPrePassUnlitEnable;			
-		[global::Hash(1585111200)]
+		[Hash(1585111200)]
 		[EbxFieldMeta(0x40A3, 28, null, false, 0x0000)]
 		[FieldIndex(7)]
 		public bool AlphaTestPrePassUnlitEnable
@@ -422,7 +422,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected bool _Ps4BaseCheckerboardRenderingEnable;			
-		[global::Hash(-1298474541)]
+		[Hash(-1298474541)]
 		[EbxFieldMeta(0x40A3, 29, null, false, 0x0000)]
 		[FieldIndex(11)]
 		public bool Ps4BaseCheckerboardRenderingEnable
@@ -432,7 +432,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected bool _XbsxCheckerboardRenderingEnable;			
-		[global::Hash(1326302265)]
+		[Hash(1326302265)]
 		[EbxFieldMeta(0x40A3, 30, null, false, 0x0000)]
 		[FieldIndex(9)]
 		public bool XbsxCheckerboardRenderingEnable
@@ -442,7 +442,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected bool _StencilValronoFadeEnable;			
-		[global::Hash(-2028356562)]
+		[Hash(-2028356562)]
 		[EbxFieldMeta(0x40A3, 31, null, false, 0x0000)]
 		[FieldIndex(28)]
 		public bool StencilValronoFadeEnable
@@ -452,7 +452,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected bool _SproutCheckerboardRenderingEnable;			
-		[global::Hash(1762699128)]
+		[Hash(1762699128)]
 		[EbxFieldMeta(0x40A3, 32, null, false, 0x0000)]
 		[FieldIndex(14)]
 		public bool SproutCheckerboardRenderingEnable
@@ -462,7 +462,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected bool _AlphaTestPrePassEnablePcDx;			
-		[global::Hash(-2086546454)]
+		[Hash(-2086546454)]
 		[EbxFieldMeta(0x40A3, 33, null, false, 0x0000)]
 		[FieldIndex(5)]
 		public bool AlphaTestPrePassEnablePcDx
@@ -472,7 +472,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected bool _RtAoAlphaTestEnable;			
-		[global::Hash(1342060131)]
+		[Hash(1342060131)]
 		[EbxFieldMeta(0x40A3, 34, null, false, 0x0000)]
 		[FieldIndex(27)]
 		public bool RtAoAlphaTestEnable
@@ -482,7 +482,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected bool _ComputeShaderVertexDeformationEnable;			
-		[global::Hash(1129403701)]
+		[Hash(1129403701)]
 		[EbxFieldMeta(0x40A3, 35, null, false, 0x0000)]
 		[FieldIndex(24)]
 		public bool ComputeShaderVertexDeformationEnable
@@ -492,7 +492,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected bool _SupersampleMipBiasEnableMsl;			
-		[global::Hash(-546534079)]
+		[Hash(-546534079)]
 		[EbxFieldMeta(0x40A3, 36, null, false, 0x0000)]
 		[FieldIndex(22)]
 		public bool SupersampleMipBiasEnableMsl
@@ -502,7 +502,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected bool _Ps4CheckerboardRenderingEnable;			
-		[global::Hash(1576960912)]
+		[Hash(1576960912)]
 		[EbxFieldMeta(0x40A3, 37, null, false, 0x0000)]
 		[FieldIndex(10)]
 		public bool Ps4CheckerboardRenderingEnable
@@ -512,7 +512,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected bool _Ps5CheckerboardRenderingSwitchingEnable;			
-		[global::Hash(-497748334)]
+		[Hash(-497748334)]
 		[EbxFieldMeta(0x40A3, 38, null, false, 0x0000)]
 		[FieldIndex(17)]
 		public bool Ps5CheckerboardRenderingSwitchingEnable
@@ -658,7 +658,7 @@ namespace Sdk.Ebx
 		/// entries in a list that starts empty.
 		/// </summary>
 		protected List<PointerRef> _InputOutputPorts = new List<PointerRef>();			
-		[global::Hash(-563793029)]
+		[Hash(-563793029)]
 		[EbxFieldMeta(0x0044, 40, typeof(TypeInfoParameterDataContainer), true, 0x0030)]
 		[FieldIndex(1)]
 		public List<PointerRef> InputOutputPorts
@@ -668,7 +668,7 @@ namespace Sdk.Ebx
 		}			
 
 		protected ShaderExpressionSubgraphMode _SubgraphMode;			
-		[global::Hash(182479064)]
+		[Hash(182479064)]
 		[EbxFieldMeta(0x4085, 48, null, false, 0x0000)]
 		[FieldIndex(2)]
 		public ShaderExpressionSubgraphMode SubgraphMode
@@ -693,7 +693,7 @@ namespace Sdk.Ebx
 		/// usable empty port list.
 		/// </summary>
 		protected List<PointerRef> _Ports = new List<PointerRef>();			
-		[global::Hash(-1976321502)]
+		[Hash(-1976321502)]
 		[EbxFieldMeta(0x0044, 32, typeof(TypeInfoParameterDataContainer), true, 0x0030)]
 		[FieldIndex(1)]
 		public List<PointerRef> Ports

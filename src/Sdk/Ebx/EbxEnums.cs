@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// alignment of an int-backed enum. Changing the underlying type of any enum in this file would
     /// break that match.
     /// </summary>
-    [global::EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
-    [global::GuidAttribute("02c3aec7-fca1-512e-4cfa-0d86b4d96cb8")]
-    [global::HashAttribute(410641404)]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
+    [GuidAttribute("02c3aec7-fca1-512e-4cfa-0d86b4d96cb8")]
+    [HashAttribute(410641404)]
     public enum UCCRunStyle {
         /// <summary>
         /// -1 is the only negative member here. Code that indexes an array by run style or treats
@@ -59,10 +59,10 @@ namespace Sdk.Ebx {
     /// instead of 16517, 4, 4. Keep both attributes exactly as they are, since these identifiers
     /// are what tie the type to its definition in the data files.
     /// </summary>
-    [global::EbxClassMetaAttribute(24704, 8, 4, "AnimationTORMETRO")]
-    [global::GuidAttribute("6bb8d040-2df9-6080-89ed-d71d7ceb6e62")]
-    [global::TypeInfoGuidAttribute("60802df9-ed89-1dd7-7ceb-6e6268b75373")]
-    [global::HashAttribute(1891021902)]
+    [EbxClassMetaAttribute(24704, 8, 4, "AnimationTORMETRO")]
+    [GuidAttribute("6bb8d040-2df9-6080-89ed-d71d7ceb6e62")]
+    [TypeInfoGuidAttribute("60802df9-ed89-1dd7-7ceb-6e6268b75373")]
+    [HashAttribute(1891021902)]
     public enum UCCZoomLevel {
         UCCZoomLevel_ZOOM_AUTO = 0,
         UCCZoomLevel_ZOOM_CLOSE = 1,
@@ -70,9 +70,9 @@ namespace Sdk.Ebx {
         UCCZoomLevel_ZOOM_FAR = 3,
     }
 
-    [global::EbxClassMetaAttribute(16517, 4, 4, "UI")]
-    [global::GuidAttribute("03ee4bff-ef32-3975-ea0d-4bbb0d096df5")]
-    [global::HashAttribute(569279597)]
+    [EbxClassMetaAttribute(16517, 4, 4, "UI")]
+    [GuidAttribute("03ee4bff-ef32-3975-ea0d-4bbb0d096df5")]
+    [HashAttribute(569279597)]
     public enum UIAnalogInput {
         /// <summary>
         /// In this enum Size is 0 and None is 1, so no analog input lies between them. Code sharing
@@ -82,9 +82,9 @@ namespace Sdk.Ebx {
         UIAnalogInput_None = 1,
     }
 
-    [global::EbxClassMetaAttribute(16517, 4, 4, "UI")]
-    [global::GuidAttribute("8cdbe81c-1357-b3ea-b9b8-8a0dd3c0dcfe")]
-    [global::HashAttribute(-632043046)]
+    [EbxClassMetaAttribute(16517, 4, 4, "UI")]
+    [GuidAttribute("8cdbe81c-1357-b3ea-b9b8-8a0dd3c0dcfe")]
+    [HashAttribute(-632043046)]
     public enum UIAnalogInputEventType {
         /// <summary>
         /// The values start at 1, so a zeroed or default value of this enum matches no named
@@ -94,9 +94,9 @@ namespace Sdk.Ebx {
         UIAnalogInputEventType_Released = 2,
     }
 
-    [global::EbxClassMetaAttribute(16517, 4, 4, "TORMETROGameModesShared")]
-    [global::GuidAttribute("3ba7c752-f57c-b296-45b4-a0e3bc25c720")]
-    [global::HashAttribute(-1809294106)]
+    [EbxClassMetaAttribute(16517, 4, 4, "TORMETROGameModesShared")]
+    [GuidAttribute("3ba7c752-f57c-b296-45b4-a0e3bc25c720")]
+    [HashAttribute(-1809294106)]
     public enum UIAssetSize {
         /// <summary>
         /// The first member is named Size with value 0 and is not a dimension. The real square
@@ -110,9 +110,9 @@ namespace Sdk.Ebx {
         Size1024x1024 = 5,
     }
 
-    [global::EbxClassMetaAttribute(16517, 4, 4, "TORMETROGameModesShared")]
-    [global::GuidAttribute("807ecec0-811d-97e9-2e9f-6c2f8d74e314")]
-    [global::HashAttribute(1016497771)]
+    [EbxClassMetaAttribute(16517, 4, 4, "TORMETROGameModesShared")]
+    [GuidAttribute("807ecec0-811d-97e9-2e9f-6c2f8d74e314")]
+    [HashAttribute(1016497771)]
     public enum UIAssetType {
         kits = 0,
         heads = 1,
@@ -126,9 +126,9 @@ namespace Sdk.Ebx {
         count = 5,
     }
 
-    [global::EbxClassMetaAttribute(16517, 4, 4, "LegacyUIShared")]
-    [global::GuidAttribute("9e7570cf-eae9-11ed-9d93-4938609c2163")]
-    [global::HashAttribute(512131467)]
+    [EbxClassMetaAttribute(16517, 4, 4, "LegacyUIShared")]
+    [GuidAttribute("9e7570cf-eae9-11ed-9d93-4938609c2163")]
+    [HashAttribute(512131467)]
     public enum UIBlendMode {
         UIBlendMode_Solid = 0,
         UIBlendMode_AlphaBlend = 1,
@@ -149,17 +149,17 @@ namespace Sdk.Ebx {
         UIBlendMode_Passthrough = 8,
     }
 
-    [global::EbxClassMetaAttribute(16517, 4, 4, "LegacyUIShared")]
-    [global::GuidAttribute("fd46868b-d9a8-af42-357c-6370816ab92e")]
-    [global::HashAttribute(1080209513)]
+    [EbxClassMetaAttribute(16517, 4, 4, "LegacyUIShared")]
+    [GuidAttribute("fd46868b-d9a8-af42-357c-6370816ab92e")]
+    [HashAttribute(1080209513)]
     public enum UICppScreenStateStreamLaneType {
         UICppScreenStateStreamLaneType_Primary = 0,
         UICppScreenStateStreamLaneType_Secondary = 1,
     }
 
-    [global::EbxClassMetaAttribute(16517, 4, 4, "LegacyUIClient")]
-    [global::GuidAttribute("68435138-0913-bb96-42c1-95ff72849deb")]
-    [global::HashAttribute(325467901)]
+    [EbxClassMetaAttribute(16517, 4, 4, "LegacyUIClient")]
+    [GuidAttribute("68435138-0913-bb96-42c1-95ff72849deb")]
+    [HashAttribute(325467901)]
     public enum UIDrawBlendCommandType {
         /// <summary>
         /// The Push/Pop pair is 0 and 1, the same as in the color, depth, stencil, stencil mask and
@@ -170,41 +170,41 @@ namespace Sdk.Ebx {
         UIDrawBlendCommandType_Pop = 1,
     }
 
-    [global::EbxClassMetaAttribute(16517, 4, 4, "LegacyUIClient")]
-    [global::GuidAttribute("3364a7e3-7d4b-7464-6879-e12faac009dc")]
-    [global::HashAttribute(-468270266)]
+    [EbxClassMetaAttribute(16517, 4, 4, "LegacyUIClient")]
+    [GuidAttribute("3364a7e3-7d4b-7464-6879-e12faac009dc")]
+    [HashAttribute(-468270266)]
     public enum UIDrawColorCommandType {
         UIDrawColorCommandType_Push = 0,
         UIDrawColorCommandType_Pop = 1,
     }
 
-    [global::EbxClassMetaAttribute(16517, 4, 4, "LegacyUIClient")]
-    [global::GuidAttribute("0cdafccc-3a89-d877-f096-3f75718ec105")]
-    [global::HashAttribute(-1891718194)]
+    [EbxClassMetaAttribute(16517, 4, 4, "LegacyUIClient")]
+    [GuidAttribute("0cdafccc-3a89-d877-f096-3f75718ec105")]
+    [HashAttribute(-1891718194)]
     public enum UIDrawDepthCommandType {
         UIDrawDepthCommandType_Push = 0,
         UIDrawDepthCommandType_Pop = 1,
     }
 
-    [global::EbxClassMetaAttribute(16517, 4, 4, "LegacyUIClient")]
-    [global::GuidAttribute("df7881af-9f54-4cc0-610b-c506535caf3e")]
-    [global::HashAttribute(-1447130038)]
+    [EbxClassMetaAttribute(16517, 4, 4, "LegacyUIClient")]
+    [GuidAttribute("df7881af-9f54-4cc0-610b-c506535caf3e")]
+    [HashAttribute(-1447130038)]
     public enum UIDrawStencilCommandType {
         UIDrawStencilCommandType_Push = 0,
         UIDrawStencilCommandType_Pop = 1,
     }
 
-    [global::EbxClassMetaAttribute(16517, 4, 4, "LegacyUIClient")]
-    [global::GuidAttribute("ead709ef-0102-3a47-a627-ea27f71b41fa")]
-    [global::HashAttribute(945909666)]
+    [EbxClassMetaAttribute(16517, 4, 4, "LegacyUIClient")]
+    [GuidAttribute("ead709ef-0102-3a47-a627-ea27f71b41fa")]
+    [HashAttribute(945909666)]
     public enum UIDrawStencilMaskCommandType {
         UIDrawStencilMaskCommandType_Push = 0,
         UIDrawStencilMaskCommandType_Pop = 1,
     }
 
-    [global::EbxClassMetaAttribute(16517, 4, 4, "LegacyUIClient")]
-    [global::GuidAttribute("9a8c0f4d-b997-ba57-8b65-a26c88b04c7e")]
-    [global::HashAttribute(-1565518688)]
+    [EbxClassMetaAttribute(16517, 4, 4, "LegacyUIClient")]
+    [GuidAttribute("9a8c0f4d-b997-ba57-8b65-a26c88b04c7e")]
+    [HashAttribute(-1565518688)]
     public enum UIDrawTransformCommandType {
         /// <summary>
         /// Replace sits between Push and Pop, so Pop here is 2 rather than the 1 it has in the
@@ -215,17 +215,17 @@ namespace Sdk.Ebx {
         UIDrawTransformCommandType_Pop = 2,
     }
 
-    [global::EbxClassMetaAttribute(16517, 4, 4, "LegacyUIClient")]
-    [global::GuidAttribute("87c92690-f25d-5d3a-e254-2757a9461af5")]
-    [global::HashAttribute(1130478184)]
+    [EbxClassMetaAttribute(16517, 4, 4, "LegacyUIClient")]
+    [GuidAttribute("87c92690-f25d-5d3a-e254-2757a9461af5")]
+    [HashAttribute(1130478184)]
     public enum UIDrawViewportCommandType {
         UIDrawViewportCommandType_Push = 0,
         UIDrawViewportCommandType_Pop = 1,
     }
 
-    [global::EbxClassMetaAttribute(16517, 4, 4, "LegacyUIBase")]
-    [global::GuidAttribute("7b231481-0765-63f3-07ea-1236c9b9fd70")]
-    [global::HashAttribute(217689236)]
+    [EbxClassMetaAttribute(16517, 4, 4, "LegacyUIBase")]
+    [GuidAttribute("7b231481-0765-63f3-07ea-1236c9b9fd70")]
+    [HashAttribute(217689236)]
     public enum UIElementAlignment {
         UIElementAlignment_Left = 0,
         UIElementAlignment_Right = 1,
@@ -242,9 +242,9 @@ namespace Sdk.Ebx {
         UIElementAlignment_Count = 8,
     }
 
-    [global::EbxClassMetaAttribute(16517, 4, 4, "ExampleGameplayShared")]
-    [global::GuidAttribute("ede267cc-20de-7496-0189-8d2980d69e37")]
-    [global::HashAttribute(415864203)]
+    [EbxClassMetaAttribute(16517, 4, 4, "ExampleGameplayShared")]
+    [GuidAttribute("ede267cc-20de-7496-0189-8d2980d69e37")]
+    [HashAttribute(415864203)]
     public enum UIHudIcon {
         UIHudIcon_Unused = 0,
         UIHudIcon_LocalPlayer = 1,
@@ -420,9 +420,9 @@ namespace Sdk.Ebx {
         UIHudIcon_Count = 159,
     }
 
-    [global::EbxClassMetaAttribute(16517, 4, 4, "LegacyUIBase")]
-    [global::GuidAttribute("ac01c9c6-0284-cdc8-0515-7276cc32117a")]
-    [global::HashAttribute(-1551059260)]
+    [EbxClassMetaAttribute(16517, 4, 4, "LegacyUIBase")]
+    [GuidAttribute("ac01c9c6-0284-cdc8-0515-7276cc32117a")]
+    [HashAttribute(-1551059260)]
     public enum UIImCommandType {
         /// <summary>
         /// Members are listed in ascending order of value, not by kind. The values are large signed
@@ -458,9 +458,9 @@ namespace Sdk.Ebx {
         UIImCommandType_LineList = 2052989713,
     }
 
-    [global::EbxClassMetaAttribute(16517, 4, 4, "LegacyUIBase")]
-    [global::GuidAttribute("15cfde72-f1e3-75a1-afe0-2ed17b4db60f")]
-    [global::HashAttribute(-133320180)]
+    [EbxClassMetaAttribute(16517, 4, 4, "LegacyUIBase")]
+    [GuidAttribute("15cfde72-f1e3-75a1-afe0-2ed17b4db60f")]
+    [HashAttribute(-133320180)]
     public enum UIImReverseDataType {
         /// <summary>
         /// These values are also non-sequential signed 32-bit numbers, sorted ascending. The Vec2,
@@ -477,9 +477,9 @@ namespace Sdk.Ebx {
         UIImReverseDataType_Vec4 = 798988942,
     }
 
-    [global::EbxClassMetaAttribute(16517, 4, 4, "UI")]
-    [global::GuidAttribute("1f061f9b-fcc7-6039-c2ab-ed623dfcb9c0")]
-    [global::HashAttribute(-494571690)]
+    [EbxClassMetaAttribute(16517, 4, 4, "UI")]
+    [GuidAttribute("1f061f9b-fcc7-6039-c2ab-ed623dfcb9c0")]
+    [HashAttribute(-494571690)]
     public enum UIInputAction {
         /// <summary>
         /// The values are contiguous from 0 and the order is significant. Inserting an action in
@@ -594,9 +594,9 @@ namespace Sdk.Ebx {
         UIInputAction_None = 102,
     }
 
-    [global::EbxClassMetaAttribute(16517, 4, 4, "UI")]
-    [global::GuidAttribute("6c6d3922-f9f9-731c-94e4-5c3e4ef89dc7")]
-    [global::HashAttribute(1353512782)]
+    [EbxClassMetaAttribute(16517, 4, 4, "UI")]
+    [GuidAttribute("6c6d3922-f9f9-731c-94e4-5c3e4ef89dc7")]
+    [HashAttribute(1353512782)]
     public enum UIInputActionEventType {
         /// <summary>
         /// Pressed starts at 1, so default(UIInputActionEventType), which is 0, has no name and
@@ -607,9 +607,9 @@ namespace Sdk.Ebx {
         UIInputActionEventType_Repeat = 3,
     }
 
-    [global::EbxClassMetaAttribute(16517, 4, 4, "LegacyUIClient")]
-    [global::GuidAttribute("2cef51e2-eda9-d814-1550-e97d2b44fa0a")]
-    [global::HashAttribute(-2025657509)]
+    [EbxClassMetaAttribute(16517, 4, 4, "LegacyUIClient")]
+    [GuidAttribute("2cef51e2-eda9-d814-1550-e97d2b44fa0a")]
+    [HashAttribute(-2025657509)]
     public enum UIInputCommandType {
         UIInputCommandType_EnterLayer = 0,
         UIInputCommandType_LeaveLayer = 1,
@@ -620,26 +620,26 @@ namespace Sdk.Ebx {
         UIInputCommandType_MadeTextInputRequest = 6,
     }
 
-    [global::EbxClassMetaAttribute(16517, 4, 4, "UI")]
-    [global::GuidAttribute("04df9f24-353c-a5b6-90a7-ac48b66ebd15")]
-    [global::HashAttribute(-2136105958)]
+    [EbxClassMetaAttribute(16517, 4, 4, "UI")]
+    [GuidAttribute("04df9f24-353c-a5b6-90a7-ac48b66ebd15")]
+    [HashAttribute(-2136105958)]
     public enum UIKeyboardEventType {
         UIKeyboardEventType_KeyDown = 0,
         UIKeyboardEventType_KeyUp = 1,
         UIKeyboardEventType_Char = 2,
     }
 
-    [global::EbxClassMetaAttribute(16517, 4, 4, "LegacyUIShared")]
-    [global::GuidAttribute("c223671c-abd5-0ed8-745f-579ddb55bb74")]
-    [global::HashAttribute(-599508447)]
+    [EbxClassMetaAttribute(16517, 4, 4, "LegacyUIShared")]
+    [GuidAttribute("c223671c-abd5-0ed8-745f-579ddb55bb74")]
+    [HashAttribute(-599508447)]
     public enum UILayoutMode {
         UILayoutMode_AnchorOffset = 0,
         UILayoutMode_PositionExpansion = 1,
     }
 
-    [global::EbxClassMetaAttribute(16517, 4, 4, "LegacyUIShared")]
-    [global::GuidAttribute("f8fed877-47db-ace8-48fd-3720a540b784")]
-    [global::HashAttribute(1284367657)]
+    [EbxClassMetaAttribute(16517, 4, 4, "LegacyUIShared")]
+    [GuidAttribute("f8fed877-47db-ace8-48fd-3720a540b784")]
+    [HashAttribute(1284367657)]
     public enum UIMessageType {
         /// <summary>
         /// Values run 0..35 with no gaps or count member. An added message type goes after Died at
@@ -683,9 +683,9 @@ namespace Sdk.Ebx {
         UIMessageType_Died = 35,
     }
 
-    [global::EbxClassMetaAttribute(16517, 4, 4, "UI")]
-    [global::GuidAttribute("4089d534-4034-ba7e-b140-1b257d7ba7bc")]
-    [global::HashAttribute(-50735828)]
+    [EbxClassMetaAttribute(16517, 4, 4, "UI")]
+    [GuidAttribute("4089d534-4034-ba7e-b140-1b257d7ba7bc")]
+    [HashAttribute(-50735828)]
     public enum UIMouseButton {
         UIMouseButton_Left = 0,
         UIMouseButton_Right = 1,
@@ -699,9 +699,9 @@ namespace Sdk.Ebx {
         UIMouseButton_Count = 5,
     }
 
-    [global::EbxClassMetaAttribute(16517, 4, 4, "UI")]
-    [global::GuidAttribute("a7ddcb64-07de-fcd3-5691-aa395b71b6ef")]
-    [global::HashAttribute(-2001776561)]
+    [EbxClassMetaAttribute(16517, 4, 4, "UI")]
+    [GuidAttribute("a7ddcb64-07de-fcd3-5691-aa395b71b6ef")]
+    [HashAttribute(-2001776561)]
     public enum UIMouseEventType {
         UIMouseEventType_MouseMove = 0,
         UIMouseEventType_MouseWheel = 1,
@@ -709,9 +709,9 @@ namespace Sdk.Ebx {
         UIMouseEventType_ButtonUp = 3,
     }
 
-    [global::EbxClassMetaAttribute(16517, 4, 4, "ExampleGameplayShared")]
-    [global::GuidAttribute("b5c28fda-423e-ddcf-828b-447de72478bf")]
-    [global::HashAttribute(-1053319627)]
+    [EbxClassMetaAttribute(16517, 4, 4, "ExampleGameplayShared")]
+    [GuidAttribute("b5c28fda-423e-ddcf-828b-447de72478bf")]
+    [HashAttribute(-1053319627)]
     public enum UIPartIdentifier {
         /// <summary>
         /// The members use an HCI_ prefix rather than the type name, unlike most enums in this

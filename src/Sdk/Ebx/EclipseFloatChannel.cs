@@ -23,7 +23,7 @@ namespace Sdk.Ebx
 
         [Hash(144071426)]
         [EbxFieldMeta(16643, 0, null, false, 0)]
-        [global::FieldIndex(0)]
+        [FieldIndex(0)]
         public uint KeyCount
         {
             get
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
 
         [Hash(933398081)]
         [EbxFieldMeta(16643, 4, null, false, 0)]
-        [global::FieldIndex(1)]
+        [FieldIndex(1)]
         public uint KeyTimesOffset
         {
             get
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
 
         [Hash(1162098197)]
         [EbxFieldMeta(16643, 8, null, false, 0)]
-        [global::FieldIndex(2)]
+        [FieldIndex(2)]
         public uint KeyValuesOffset
         {
             get
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(1318782178)]
         [EbxFieldMeta(16691, 12, null, false, 0)]
-        [global::FieldIndex(3)]
+        [FieldIndex(3)]
         public float Min
         {
             get
@@ -87,7 +87,7 @@ namespace Sdk.Ebx
 
         [Hash(-383779930)]
         [EbxFieldMeta(16691, 16, null, false, 0)]
-        [global::FieldIndex(4)]
+        [FieldIndex(4)]
         public float Range
         {
             get

@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 
         [Hash(144071426)]
         [EbxFieldMeta(16643, 0, null, false, 0)]
-        [global::FieldIndex(0)]
+        [FieldIndex(0)]
         public uint KeyCount
         {
             get
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 
         [Hash(933398081)]
         [EbxFieldMeta(16643, 4, null, false, 0)]
-        [global::FieldIndex(1)]
+        [FieldIndex(1)]
         public uint KeyTimesOffset
         {
             get
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
 
         [Hash(1162098197)]
         [EbxFieldMeta(16643, 8, null, false, 0)]
-        [global::FieldIndex(2)]
+        [FieldIndex(2)]
         public uint KeyValuesOffset
         {
             get

@@ -1,4 +1,4 @@
-global using Id = global::Sdk.CString;
+global using Id = global::FrostySdk.IO.CString;
 using System.Collections.Generic;
 using System.Reflection;
 using Sdk;
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 		{
 			if (__id == "")
 			{
-				if (global::GlobalAttributes.DisplayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// A missing attribute or an empty namespace drops the prefix rather than

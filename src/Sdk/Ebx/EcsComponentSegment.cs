@@ -7,10 +7,10 @@ namespace Sdk.Ebx
     /// Ecs-namespaced container for one component type's data. Static and dynamic instances and
     /// edits are kept in separate parallel lists.
     /// </summary>
-    [global::Sdk.EbxClassMeta((global::Sdk.EbxFieldCategory)48, (global::System.Byte)8, (global::Sdk.EbxClassFlags)64, "Ecs")]
+    [EbxClassMeta((EbxFieldCategory)48, (global::System.Byte)8, (EbxClassFlags)64, "Ecs")]
     [global::System.Runtime.InteropServices.GuidAttribute("dc33be4a-0e8b-49b4-70af-af110a2f28da")]
-    [global::Sdk.TypeInfoGuid("49b40e8b-af70-11af-0a2f-28da247ed94e")]
-    [global::Sdk.Hash(1009473109)]
+    [TypeInfoGuid("49b40e8b-af70-11af-0a2f-28da247ed94e")]
+    [Hash(1009473109)]
     public class EcsComponentSegment : global::Sdk.Ebx.DataContainer
     {
         /// <summary>
@@ -19,10 +19,10 @@ namespace Sdk.Ebx
         /// </summary>
         [global::System.ComponentModel.CategoryAttribute("Annotations")]
         [global::System.ComponentModel.DisplayNameAttribute("Id")]
-        [global::Sdk.IsTransient()]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)8310, (global::System.UInt32)8, null, false, (global::Sdk.EbxFieldFlags)0)]
-        [global::Sdk.FieldIndex(-2)]
-        public global::Sdk.CString __Id
+        [IsTransient()]
+        [EbxFieldMeta((EbxFieldType)8310, (global::System.UInt32)8, null, false, (EbxFieldFlags)0)]
+        [FieldIndex(-2)]
+        public CString __Id
         {
             // Always returns the computed id from GetId, so reading never yields an empty string.
             get
@@ -35,15 +35,15 @@ namespace Sdk.Ebx
                 this.__id = value;
             }
         }
-        protected global::Sdk.CString __id;
+        protected CString __id;
 
         /// <summary>
         /// The offsets in EbxFieldMeta (24, 40, 48 and so on) give the layout order. FieldIndex
         /// gives the logical order, so the two orders differ.
         /// </summary>
-        [global::Sdk.Hash(-462225802)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)32, (global::System.UInt32)24, null, false, (global::Sdk.EbxFieldFlags)0)]
-        [global::Sdk.FieldIndex(0)]
+        [Hash(-462225802)]
+        [EbxFieldMeta((EbxFieldType)32, (global::System.UInt32)24, null, false, (EbxFieldFlags)0)]
+        [FieldIndex(0)]
         public global::Sdk.Ebx.EcsComponentType ComponentType
         {
             get
@@ -64,9 +64,9 @@ namespace Sdk.Ebx
         /// The list fields start as empty lists, not null, so writers can enumerate them straight
         /// away.
         /// </summary>
-        [global::Sdk.Hash(179301896)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)68, (global::System.UInt32)40, null, true, (global::Sdk.EbxFieldFlags)16547)]
-        [global::Sdk.FieldIndex(6)]
+        [Hash(179301896)]
+        [EbxFieldMeta((EbxFieldType)68, (global::System.UInt32)40, null, true, (EbxFieldFlags)16547)]
+        [FieldIndex(6)]
         public global::System.Collections.Generic.List<global::System.Boolean> IsNetworkedData
         {
             get
@@ -80,9 +80,9 @@ namespace Sdk.Ebx
         }
         protected global::System.Collections.Generic.List<global::System.Boolean> _IsNetworkedData = new System.Collections.Generic.List<System.Boolean>();
 
-        [global::Sdk.Hash(1581036776)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)68, (global::System.UInt32)48, null, true, (global::Sdk.EbxFieldFlags)16643)]
-        [global::Sdk.FieldIndex(5)]
+        [Hash(1581036776)]
+        [EbxFieldMeta((EbxFieldType)68, (global::System.UInt32)48, null, true, (EbxFieldFlags)16643)]
+        [FieldIndex(5)]
         public global::System.Collections.Generic.List<global::System.UInt32> DynamicInstances
         {
             get
@@ -96,9 +96,9 @@ namespace Sdk.Ebx
         }
         protected global::System.Collections.Generic.List<global::System.UInt32> _DynamicInstances = new System.Collections.Generic.List<System.UInt32>();
 
-        [global::Sdk.Hash(1771909396)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)68, (global::System.UInt32)56, typeof(global::Sdk.Ebx.EcsDemiComponentEdit), true, (global::Sdk.EbxFieldFlags)32)]
-        [global::Sdk.FieldIndex(3)]
+        [Hash(1771909396)]
+        [EbxFieldMeta((EbxFieldType)68, (global::System.UInt32)56, typeof(global::Sdk.Ebx.EcsDemiComponentEdit), true, (EbxFieldFlags)32)]
+        [FieldIndex(3)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.EcsDemiComponentEdit> DynamicEdits
         {
             get
@@ -112,9 +112,9 @@ namespace Sdk.Ebx
         }
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.EcsDemiComponentEdit> _DynamicEdits = new System.Collections.Generic.List<global::Sdk.Ebx.EcsDemiComponentEdit>();
 
-        [global::Sdk.Hash(1224800392)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)68, (global::System.UInt32)64, typeof(global::Sdk.Ebx.EcsDemiComponentEdit), true, (global::Sdk.EbxFieldFlags)32)]
-        [global::Sdk.FieldIndex(2)]
+        [Hash(1224800392)]
+        [EbxFieldMeta((EbxFieldType)68, (global::System.UInt32)64, typeof(global::Sdk.Ebx.EcsDemiComponentEdit), true, (EbxFieldFlags)32)]
+        [FieldIndex(2)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.EcsDemiComponentEdit> StaticEdits
         {
             get
@@ -128,9 +128,9 @@ namespace Sdk.Ebx
         }
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.EcsDemiComponentEdit> _StaticEdits = new System.Collections.Generic.List<global::Sdk.Ebx.EcsDemiComponentEdit>();
 
-        [global::Sdk.Hash(-1409027655)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)68, (global::System.UInt32)72, null, true, (global::Sdk.EbxFieldFlags)16643)]
-        [global::Sdk.FieldIndex(4)]
+        [Hash(-1409027655)]
+        [EbxFieldMeta((EbxFieldType)68, (global::System.UInt32)72, null, true, (EbxFieldFlags)16643)]
+        [FieldIndex(4)]
         public global::System.Collections.Generic.List<global::System.UInt32> StaticInstances
         {
             get
@@ -144,9 +144,9 @@ namespace Sdk.Ebx
         }
         protected global::System.Collections.Generic.List<global::System.UInt32> _StaticInstances = new System.Collections.Generic.List<System.UInt32>();
 
-        [global::Sdk.Hash(-1329948285)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16723, (global::System.UInt32)80, null, false, (global::Sdk.EbxFieldFlags)0)]
-        [global::Sdk.FieldIndex(1)]
+        [Hash(-1329948285)]
+        [EbxFieldMeta((EbxFieldType)16723, (global::System.UInt32)80, null, false, (EbxFieldFlags)0)]
+        [FieldIndex(1)]
         public global::System.Guid ComponentTypeGuid
         {
             get
@@ -165,15 +165,15 @@ namespace Sdk.Ebx
         /// "Ecs." in front when DisplayModuleInClassId is set, for example
         /// "Ecs.EcsComponentSegment".
         /// </summary>
-        protected virtual global::Sdk.CString GetId()
+        protected virtual CString GetId()
         {
             // A null CString is treated the same as an empty one only if its string conversion
             // yields "", so changing that conversion changes this fallback.
             if ((string)this.__id == "")
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    global::Sdk.EbxClassMetaAttribute attribute = this.GetType().GetCustomAttribute<global::Sdk.EbxClassMetaAttribute>();
+                    EbxClassMetaAttribute attribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // Without a namespace in the meta, this falls back to the bare type name
                     // rather than emitting a leading dot.
                     if ((((object)attribute != null) && (attribute.Namespace != "")))

@@ -5,15 +5,15 @@ namespace Sdk.Ebx
     /// <summary>
     /// Value-type record (no DataContainer base) that holds only a type reference.
     /// </summary>
-    [global::Sdk.EbxClassMeta((global::Sdk.EbxFieldCategory)32, (global::System.Byte)8, (global::Sdk.EbxClassFlags)16, "Ecs")]
+    [EbxClassMeta((EbxFieldCategory)32, (global::System.Byte)8, (EbxClassFlags)16, "Ecs")]
     [global::System.Runtime.InteropServices.GuidAttribute("418ef842-01a6-0130-d916-4719f7ac3798")]
-    [global::Sdk.TypeInfoGuid("013001a6-16d9-1947-f7ac-3798f2b7f327")]
-    [global::Sdk.Hash(-1318134088)]
+    [TypeInfoGuid("013001a6-16d9-1947-f7ac-3798f2b7f327")]
+    [Hash(-1318134088)]
     public class EcsComponentsWithNativeResolved
     {
-        [global::Sdk.Hash(781824830)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)32, (global::System.UInt32)0, null, false, (global::Sdk.EbxFieldFlags)0)]
-        [global::Sdk.FieldIndex(0)]
+        [Hash(781824830)]
+        [EbxFieldMeta((EbxFieldType)32, (global::System.UInt32)0, null, false, (EbxFieldFlags)0)]
+        [FieldIndex(0)]
         public global::Sdk.TypeInfoRef TypeInfoRef
         {
             get

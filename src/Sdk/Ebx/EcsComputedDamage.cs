@@ -116,7 +116,7 @@ namespace Sdk.Ebx
 		{
 			if (__id == "")
 			{
-				if (global::GlobalAttributes.DisplayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (attr != null && attr.Namespace != "")

@@ -5,15 +5,15 @@ namespace Sdk.Ebx
     /// <summary>
     /// Value record holding one edit as a list of value pairs.
     /// </summary>
-    [global::Sdk.EbxClassMeta((global::Sdk.EbxFieldCategory)32, (global::System.Byte)8, (global::Sdk.EbxClassFlags)8, "Ecs")]
+    [EbxClassMeta((EbxFieldCategory)32, (global::System.Byte)8, (EbxClassFlags)8, "Ecs")]
     [global::System.Runtime.InteropServices.GuidAttribute("8eca4690-8f1c-0ce1-3139-07486c87c9b9")]
-    [global::Sdk.TypeInfoGuid("0ce18f1c-3931-4807-6c87-c9b98e0db07c")]
-    [global::Sdk.Hash(-437699476)]
+    [TypeInfoGuid("0ce18f1c-3931-4807-6c87-c9b98e0db07c")]
+    [Hash(-437699476)]
     public class EcsDemiComponentEdit
     {
-        [global::Sdk.Hash(-1993161060)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)68, (global::System.UInt32)0, typeof(global::Sdk.Ebx.EcsValuePair), true, (global::Sdk.EbxFieldFlags)32)]
-        [global::Sdk.FieldIndex(0)]
+        [Hash(-1993161060)]
+        [EbxFieldMeta((EbxFieldType)68, (global::System.UInt32)0, typeof(global::Sdk.Ebx.EcsValuePair), true, (EbxFieldFlags)32)]
+        [FieldIndex(0)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.EcsValuePair> Values
         {
             get

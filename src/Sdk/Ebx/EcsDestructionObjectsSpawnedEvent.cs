@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute(34, 16, 48, "Destruction")]
-	[global::GuidAttribute("fadb9c39-f775-40cd-9623-f53e2c113d5a")]
-	[global::HashAttribute(1937132403)]
+	[EbxClassMetaAttribute(34, 16, 48, "Destruction")]
+	[GuidAttribute("fadb9c39-f775-40cd-9623-f53e2c113d5a")]
+	[HashAttribute(1937132403)]
 	public class EcsDestructionObjectsSpawnedEvent {
 		/// <summary>
 		/// Field declaration order here does not follow FieldIndexAttribute. Each property is
@@ -10,16 +10,16 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected global::Vec3 _OriginalBodyAngularVelocity = new global::Vec3();
 		protected global::Vec3 _OriginalBodyLinearVelocity = new global::Vec3();
-		protected Sdk.PointerRef _DamageDone;
+		protected PointerRef _DamageDone;
 		/// <summary>
 		/// Starts as an empty list rather than null, so GetHashCode can call
 		/// SpawnedEntities.GetHashCode without a null check unless a caller assigns null.
 		/// </summary>
 		protected global::System.Collections.Generic.List<global::EcsEntityHandle> _SpawnedEntities = new global::System.Collections.Generic.List<global::EcsEntityHandle>();
 		protected global::EcsEntityHandle _OldPartState = new global::EcsEntityHandle();
-		[global::HashAttribute(-1115744335)]
-		[global::EbxFieldMetaAttribute(16418, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-1115744335)]
+		[EbxFieldMetaAttribute(16418, 0)]
+		[FieldIndexAttribute(4)]
 		public global::Vec3 OriginalBodyAngularVelocity {
 			get {
 				return this._OriginalBodyAngularVelocity;
@@ -29,9 +29,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1099402136)]
-		[global::EbxFieldMetaAttribute(16418, 16)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1099402136)]
+		[EbxFieldMetaAttribute(16418, 16)]
+		[FieldIndexAttribute(3)]
 		public global::Vec3 OriginalBodyLinearVelocity {
 			get {
 				return this._OriginalBodyLinearVelocity;
@@ -41,10 +41,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(734717251)]
-		[global::EbxFieldMetaAttribute(49, 32, typeof(global::EcsComputedDamage), false, 0)]
-		[global::FieldIndexAttribute(0)]
-		public Sdk.PointerRef DamageDone {
+		[HashAttribute(734717251)]
+		[EbxFieldMetaAttribute(49, 32, typeof(global::EcsComputedDamage), false, 0)]
+		[FieldIndexAttribute(0)]
+		public PointerRef DamageDone {
 			get {
 				return this._DamageDone;
 			}
@@ -53,9 +53,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-60971885)]
-		[global::EbxFieldMetaAttribute(68, 40, typeof(global::EcsEntityHandle), true, 16416)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-60971885)]
+		[EbxFieldMetaAttribute(68, 40, typeof(global::EcsEntityHandle), true, 16416)]
+		[FieldIndexAttribute(1)]
 		public global::System.Collections.Generic.List<global::EcsEntityHandle> SpawnedEntities {
 			get {
 				return this._SpawnedEntities;
@@ -65,9 +65,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1801752277)]
-		[global::EbxFieldMetaAttribute(16418, 48)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1801752277)]
+		[EbxFieldMetaAttribute(16418, 48)]
+		[FieldIndexAttribute(2)]
 		public global::EcsEntityHandle OldPartState {
 			get {
 				return this._OldPartState;

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Marker component with no fields of its own. Its presence on an entity is the data.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 8, "Destruction")]
-	[global::GuidAttribute("ec7e0cee-0d67-4462-bbf9-57f0b3691719")]
-	[global::HashAttribute(1387367448)]
+	[EbxClassMetaAttribute(49, 8, 8, "Destruction")]
+	[GuidAttribute("ec7e0cee-0d67-4462-bbf9-57f0b3691719")]
+	[HashAttribute(1387367448)]
 	public class EcsDestructionRootComponent : global::EcsComponent {
 	}
 }

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Marker component with no fields of its own. Its presence on an entity is the data.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 8, "Destruction")]
-	[global::GuidAttribute("9004863d-fc29-4f10-8fe5-80bf9b89592c")]
-	[global::HashAttribute(-1165517198)]
+	[EbxClassMetaAttribute(49, 8, 8, "Destruction")]
+	[GuidAttribute("9004863d-fc29-4f10-8fe5-80bf9b89592c")]
+	[HashAttribute(-1165517198)]
 	public class EcsDestructionSelfSupportComponent : global::EcsComponent {
 	}
 }

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Destruction tuning settings. Defines no Equals or GetHashCode of its own.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 40, "Destruction")]
-	[global::GuidAttribute("0eae4930-f5ff-0369-6943-54e0cfce61cc")]
-	[global::HashAttribute(-901352990)]
+	[EbxClassMetaAttribute(49, 8, 40, "Destruction")]
+	[GuidAttribute("0eae4930-f5ff-0369-6943-54e0cfce61cc")]
+	[HashAttribute(-901352990)]
 	public class EcsDestructionSettings : global::SystemSettings {
 		/// <summary>
 		/// The three float thresholds and multiplier default to 0 and the six bools default to
@@ -23,9 +23,9 @@ namespace Sdk.Ebx {
 		/// FieldIndex values are not in declaration order: this one is 5 while the next is 3.
 		/// Serialization goes by these attributes, not by source order.
 		/// </summary>
-		[global::HashAttribute(-12470544)]
-		[global::EbxFieldMetaAttribute(16691, 32)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-12470544)]
+		[EbxFieldMetaAttribute(16691, 32)]
+		[FieldIndexAttribute(5)]
 		public float MinimumImpulseRequiredForDamage {
 			get {
 				return this._MinimumImpulseRequiredForDamage;
@@ -35,9 +35,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-673763917)]
-		[global::EbxFieldMetaAttribute(16691, 36)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-673763917)]
+		[EbxFieldMetaAttribute(16691, 36)]
+		[FieldIndexAttribute(3)]
 		public float MinimumContactSpeedForDamage {
 			get {
 				return this._MinimumContactSpeedForDamage;
@@ -47,9 +47,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-135990166)]
-		[global::EbxFieldMetaAttribute(16691, 40)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-135990166)]
+		[EbxFieldMetaAttribute(16691, 40)]
+		[FieldIndexAttribute(6)]
 		public float ImpulseToDamageMultiplier {
 			get {
 				return this._ImpulseToDamageMultiplier;
@@ -63,9 +63,9 @@ namespace Sdk.Ebx {
 		/// The bool flags sit at consecutive offsets 44 to 49, one byte each, after the floats at
 		/// 32, 36 and 40.
 		/// </summary>
-		[global::HashAttribute(-1562285710)]
-		[global::EbxFieldMetaAttribute(16547, 44)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-1562285710)]
+		[EbxFieldMetaAttribute(16547, 44)]
+		[FieldIndexAttribute(8)]
 		public bool OverrideOnObjectSpawned {
 			get {
 				return this._OverrideOnObjectSpawned;
@@ -75,9 +75,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-2108889219)]
-		[global::EbxFieldMetaAttribute(16547, 45)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-2108889219)]
+		[EbxFieldMetaAttribute(16547, 45)]
+		[FieldIndexAttribute(4)]
 		public bool UseCollisionDamageImpulseCalibration {
 			get {
 				return this._UseCollisionDamageImpulseCalibration;
@@ -87,9 +87,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1029688575)]
-		[global::EbxFieldMetaAttribute(16547, 46)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1029688575)]
+		[EbxFieldMetaAttribute(16547, 46)]
+		[FieldIndexAttribute(1)]
 		public bool SpawnWithImpulseFromDamage {
 			get {
 				return this._SpawnWithImpulseFromDamage;
@@ -99,9 +99,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1560830950)]
-		[global::EbxFieldMetaAttribute(16547, 47)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(1560830950)]
+		[EbxFieldMetaAttribute(16547, 47)]
+		[FieldIndexAttribute(7)]
 		public bool OverrideCollisionDamageHandling {
 			get {
 				return this._OverrideCollisionDamageHandling;
@@ -111,9 +111,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-2031235045)]
-		[global::EbxFieldMetaAttribute(16547, 48)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-2031235045)]
+		[EbxFieldMetaAttribute(16547, 48)]
+		[FieldIndexAttribute(9)]
 		public bool OverrideOnApplyDamage {
 			get {
 				return this._OverrideOnApplyDamage;
@@ -123,9 +123,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1407122528)]
-		[global::EbxFieldMetaAttribute(16547, 49)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1407122528)]
+		[EbxFieldMetaAttribute(16547, 49)]
+		[FieldIndexAttribute(2)]
 		public bool UseDamageMaterialRelations {
 			get {
 				return this._UseDamageMaterialRelations;

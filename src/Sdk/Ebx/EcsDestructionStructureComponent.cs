@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Marker component with no fields of its own. Its presence on an entity is the data.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 8, "Destruction")]
-	[global::GuidAttribute("3afa239a-061d-4992-a777-19ef13a4122c")]
-	[global::HashAttribute(485890146)]
+	[EbxClassMetaAttribute(49, 8, 8, "Destruction")]
+	[GuidAttribute("3afa239a-061d-4992-a777-19ef13a4122c")]
+	[HashAttribute(485890146)]
 	public class EcsDestructionStructureComponent : global::EcsComponent {
 	}
 }

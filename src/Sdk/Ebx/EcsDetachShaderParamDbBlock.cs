@@ -1,12 +1,12 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute(34, 4, 0, "WorldBase")]
-	[global::GuidAttribute("ed211d0e-fa9a-9d0d-1891-19c92ad8b82d")]
-	[global::HashAttribute(81509313)]
+	[EbxClassMetaAttribute(34, 4, 0, "WorldBase")]
+	[GuidAttribute("ed211d0e-fa9a-9d0d-1891-19c92ad8b82d")]
+	[HashAttribute(81509313)]
 	public class EcsDetachShaderParamDbBlock {
 		protected global::ParamDbBlockHandle _ParamDbBlock = new global::ParamDbBlockHandle();
-		[global::HashAttribute(-489119082)]
-		[global::EbxFieldMetaAttribute(34, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-489119082)]
+		[EbxFieldMetaAttribute(34, 0)]
+		[FieldIndexAttribute(0)]
 		public global::ParamDbBlockHandle ParamDbBlock {
 			get {
 				return this._ParamDbBlock;

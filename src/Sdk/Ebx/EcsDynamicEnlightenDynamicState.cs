@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute(16418, 4, 8, "WorldBase")]
-	[global::GuidAttribute("d24acf19-674c-c574-516f-c80e426e00c3")]
-	[global::HashAttribute(1532362102)]
+	[EbxClassMetaAttribute(16418, 4, 8, "WorldBase")]
+	[GuidAttribute("d24acf19-674c-c574-516f-c80e426e00c3")]
+	[HashAttribute(1532362102)]
 	public class EcsDynamicEnlightenDynamicState {
 		protected int _DatabaseVersion;
 		/// <summary>
@@ -10,9 +10,9 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected byte _FieldFlagChanged0;
 		protected bool _Enable;
-		[global::HashAttribute(-2119896695)]
-		[global::EbxFieldMetaAttribute(16627, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-2119896695)]
+		[EbxFieldMetaAttribute(16627, 0)]
+		[FieldIndexAttribute(1)]
 		public int DatabaseVersion {
 			get {
 				return this._DatabaseVersion;
@@ -22,9 +22,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute(16579, 4)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute(16579, 4)]
+		[FieldIndexAttribute(2)]
 		public byte FieldFlagChanged0 {
 			get {
 				return this._FieldFlagChanged0;
@@ -34,9 +34,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1801454726)]
-		[global::EbxFieldMetaAttribute(16547, 5)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1801454726)]
+		[EbxFieldMetaAttribute(16547, 5)]
+		[FieldIndexAttribute(0)]
 		public bool Enable {
 			get {
 				return this._Enable;

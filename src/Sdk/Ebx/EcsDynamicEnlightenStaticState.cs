@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute(34, 8, 16, "WorldBase")]
-	[global::GuidAttribute("848fc0d3-46a6-0684-b92b-36b724080605")]
-	[global::HashAttribute(-2046807424)]
+	[EbxClassMetaAttribute(34, 8, 16, "WorldBase")]
+	[GuidAttribute("848fc0d3-46a6-0684-b92b-36b724080605")]
+	[HashAttribute(-2046807424)]
 	public class EcsDynamicEnlightenStaticState {
 		protected int _Priority;
 		protected ushort _ObjectLayers;
@@ -10,11 +10,11 @@ namespace Sdk.Ebx {
 		/// Holds the remaining component fields: EnlightenData, Priority and ObjectLayers.
 		/// EcsDynamicEnlightenDynamicState holds DatabaseVersion and Enable.
 		/// </summary>
-		protected Sdk.PointerRef _EnlightenData;
-		[global::HashAttribute(-1342671765)]
-		[global::EbxFieldMetaAttribute(49, 0, typeof(global::EnlightenBaseAsset), false, 0)]
-		[global::FieldIndexAttribute(1)]
-		public Sdk.PointerRef EnlightenData {
+		protected PointerRef _EnlightenData;
+		[HashAttribute(-1342671765)]
+		[EbxFieldMetaAttribute(49, 0, typeof(global::EnlightenBaseAsset), false, 0)]
+		[FieldIndexAttribute(1)]
+		public PointerRef EnlightenData {
 			get {
 				return this._EnlightenData;
 			}
@@ -23,9 +23,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1036170159)]
-		[global::EbxFieldMetaAttribute(16627, 8)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1036170159)]
+		[EbxFieldMetaAttribute(16627, 8)]
+		[FieldIndexAttribute(0)]
 		public int Priority {
 			get {
 				return this._Priority;
@@ -35,9 +35,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1566111378)]
-		[global::EbxFieldMetaAttribute(16611, 12)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1566111378)]
+		[EbxFieldMetaAttribute(16611, 12)]
+		[FieldIndexAttribute(2)]
 		public ushort ObjectLayers {
 			get {
 				return this._ObjectLayers;
@@ -47,9 +47,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute(16579, 14)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute(16579, 14)]
+		[FieldIndexAttribute(3)]
 		public byte FieldFlagChanged0 {
 			get {
 				return this._FieldFlagChanged0;

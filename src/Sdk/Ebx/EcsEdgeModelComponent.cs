@@ -1,15 +1,15 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute(49, 8, 16, "Destruction")]
-	[global::GuidAttribute("2131bada-a165-47fc-baa3-7c65d5dd9ed1")]
-	[global::HashAttribute(850109488)]
+	[EbxClassMetaAttribute(49, 8, 16, "Destruction")]
+	[GuidAttribute("2131bada-a165-47fc-baa3-7c65d5dd9ed1")]
+	[HashAttribute(850109488)]
 	public class EcsEdgeModelComponent : global::EcsComponent {
 		/// <summary>
 		/// Initialized to a new handle rather than left null.
 		/// </summary>
 		protected global::EcsEntityHandle _NeighborPart = new global::EcsEntityHandle();
-		[global::HashAttribute(1139258006)]
-		[global::EbxFieldMetaAttribute(16418, 24)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1139258006)]
+		[EbxFieldMetaAttribute(16418, 24)]
+		[FieldIndexAttribute(0)]
 		public global::EcsEntityHandle NeighborPart {
 			get {
 				return this._NeighborPart;

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// An edit unit asset that holds a list of pointers to entity data.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Ecs")]
-    [global::GuidAttribute("8a3b3e46-c44b-9c82-af3c-698ec91c09a3")]
-    [global::HashAttribute(938382898)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Ecs")]
+    [GuidAttribute("8a3b3e46-c44b-9c82-af3c-698ec91c09a3")]
+    [HashAttribute(938382898)]
     public class EcsEditUnitAsset : DataContainerPolicyAsset
     {
         public EcsEditUnitAsset()
@@ -13,8 +13,8 @@ namespace Sdk.Ebx
         }
 
         //1 - 32
-        [global::HashAttribute(-1865831697), global::EbxFieldMetaAttribute((ushort)68, (uint)32, typeof(Sdk.Ebx.EcsEntityData), true, (ushort)49), global::FieldIndexAttribute(1)]
-        public System.Collections.Generic.List<Sdk.PointerRef> Entities
+        [HashAttribute(-1865831697), EbxFieldMetaAttribute((ushort)68, (uint)32, typeof(Sdk.Ebx.EcsEntityData), true, (ushort)49), FieldIndexAttribute(1)]
+        public System.Collections.Generic.List<PointerRef> Entities
         {
             get
             {
@@ -26,6 +26,6 @@ namespace Sdk.Ebx
             }
         }
 
-        protected System.Collections.Generic.List<Sdk.PointerRef> _Entities = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _Entities = new System.Collections.Generic.List<PointerRef>();
     }
 }

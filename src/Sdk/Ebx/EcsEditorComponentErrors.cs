@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute(34, 8, 24, "Ecs")]
-	[global::GuidAttribute("d80eb2c6-7e47-5ade-815d-40847cad0d8b")]
-	[global::HashAttribute(-1851533035)]
+	[EbxClassMetaAttribute(34, 8, 24, "Ecs")]
+	[GuidAttribute("d80eb2c6-7e47-5ade-815d-40847cad0d8b")]
+	[HashAttribute(-1851533035)]
 	public class EcsEditorComponentErrors {
 		/// <summary>
 		/// Both lists start empty rather than null, so GetHashCode can call them without a null
@@ -10,9 +10,9 @@ namespace Sdk.Ebx {
 		protected global::System.Collections.Generic.List<global::EcsKeyedValidationError> _FieldErrors = new global::System.Collections.Generic.List<global::EcsKeyedValidationError>();
 		protected global::System.Collections.Generic.List<global::EcsValidationError> _Errors = new global::System.Collections.Generic.List<global::EcsValidationError>();
 		protected global::System.Guid _ComponentTypeGuid;
-		[global::HashAttribute(1420951176)]
-		[global::EbxFieldMetaAttribute(68, 0, typeof(global::EcsKeyedValidationError), true, 34)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1420951176)]
+		[EbxFieldMetaAttribute(68, 0, typeof(global::EcsKeyedValidationError), true, 34)]
+		[FieldIndexAttribute(2)]
 		public global::System.Collections.Generic.List<global::EcsKeyedValidationError> FieldErrors {
 			get {
 				return this._FieldErrors;
@@ -22,9 +22,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1773474205)]
-		[global::EbxFieldMetaAttribute(68, 8, typeof(global::EcsValidationError), true, 34)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1773474205)]
+		[EbxFieldMetaAttribute(68, 8, typeof(global::EcsValidationError), true, 34)]
+		[FieldIndexAttribute(1)]
 		public global::System.Collections.Generic.List<global::EcsValidationError> Errors {
 			get {
 				return this._Errors;
@@ -34,9 +34,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1329948285)]
-		[global::EbxFieldMetaAttribute(16723, 16)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1329948285)]
+		[EbxFieldMetaAttribute(16723, 16)]
+		[FieldIndexAttribute(0)]
 		public global::System.Guid ComponentTypeGuid {
 			get {
 				return this._ComponentTypeGuid;

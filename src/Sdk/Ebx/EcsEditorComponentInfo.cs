@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute(34, 8, 32, "Ecs")]
-	[global::GuidAttribute("94704f74-2579-9c1c-9422-43f72327e088")]
-	[global::HashAttribute(438618008)]
+	[EbxClassMetaAttribute(34, 8, 32, "Ecs")]
+	[GuidAttribute("94704f74-2579-9c1c-9422-43f72327e088")]
+	[HashAttribute(438618008)]
 	public class EcsEditorComponentInfo {
 		/// <summary>
 		/// PropertyCollections has no element type in its field meta (null) because it holds plain
@@ -12,9 +12,9 @@ namespace Sdk.Ebx {
 		protected global::System.Guid _ComponentTypeGuid;
 		protected global::EcsVariantStatus _VariantStatus;
 		protected bool _OverridesComponentType;
-		[global::HashAttribute(-416335981)]
-		[global::EbxFieldMetaAttribute(68, 0, null, true, 16643)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-416335981)]
+		[EbxFieldMetaAttribute(68, 0, null, true, 16643)]
+		[FieldIndexAttribute(4)]
 		public global::System.Collections.Generic.List<uint> PropertyCollections {
 			get {
 				return this._PropertyCollections;
@@ -24,9 +24,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1245736329)]
-		[global::EbxFieldMetaAttribute(68, 8, typeof(global::EcsEditorValueInfo), true, 34)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1245736329)]
+		[EbxFieldMetaAttribute(68, 8, typeof(global::EcsEditorValueInfo), true, 34)]
+		[FieldIndexAttribute(3)]
 		public global::System.Collections.Generic.List<global::EcsEditorValueInfo> ValueInfos {
 			get {
 				return this._ValueInfos;
@@ -36,9 +36,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1329948285)]
-		[global::EbxFieldMetaAttribute(16723, 16)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1329948285)]
+		[EbxFieldMetaAttribute(16723, 16)]
+		[FieldIndexAttribute(0)]
 		public global::System.Guid ComponentTypeGuid {
 			get {
 				return this._ComponentTypeGuid;
@@ -48,9 +48,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(366817345)]
-		[global::EbxFieldMetaAttribute(16517, 32)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(366817345)]
+		[EbxFieldMetaAttribute(16517, 32)]
+		[FieldIndexAttribute(1)]
 		public global::EcsVariantStatus VariantStatus {
 			get {
 				return this._VariantStatus;
@@ -60,9 +60,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(702863788)]
-		[global::EbxFieldMetaAttribute(16547, 36)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(702863788)]
+		[EbxFieldMetaAttribute(16547, 36)]
+		[FieldIndexAttribute(2)]
 		public bool OverridesComponentType {
 			get {
 				return this._OverridesComponentType;

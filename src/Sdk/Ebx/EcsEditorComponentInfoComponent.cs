@@ -1,16 +1,16 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute(49, 8, 16, "Ecs")]
-	[global::GuidAttribute("63ed47ab-8d47-ccd3-8c73-d0e384583df1")]
-	[global::HashAttribute(1123328661)]
+	[EbxClassMetaAttribute(49, 8, 16, "Ecs")]
+	[GuidAttribute("63ed47ab-8d47-ccd3-8c73-d0e384583df1")]
+	[HashAttribute(1123328661)]
 	public class EcsEditorComponentInfoComponent : global::EcsComponent {
 		/// <summary>
 		/// Starts empty so a component created in code can take entries without first assigning a
 		/// list.
 		/// </summary>
 		protected global::System.Collections.Generic.List<global::EcsEditorComponentInfo> _ComponentInfos = new global::System.Collections.Generic.List<global::EcsEditorComponentInfo>();
-		[global::HashAttribute(-826811188)]
-		[global::EbxFieldMetaAttribute(68, 32, typeof(global::EcsEditorComponentInfo), true, 34)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-826811188)]
+		[EbxFieldMetaAttribute(68, 32, typeof(global::EcsEditorComponentInfo), true, 34)]
+		[FieldIndexAttribute(0)]
 		public global::System.Collections.Generic.List<global::EcsEditorComponentInfo> ComponentInfos {
 			get {
 				return this._ComponentInfos;

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Records which prefab an entity was instantiated from: its name, a reference to the source
     /// prefab, and its category.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "Ecs")]
-    [global::GuidAttribute("4e67658f-6b4f-3be5-d960-46e05c8c7de4")]
-    [global::HashAttribute(-1821241376)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "Ecs")]
+    [GuidAttribute("4e67658f-6b4f-3be5-d960-46e05c8c7de4")]
+    [HashAttribute(-1821241376)]
     public class EcsEditorEntityInstantiationInfoComponent : EcsComponent
     {
         public EcsEditorEntityInstantiationInfoComponent()
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         }
 
         //0 - 32
-        [global::HashAttribute(-1210385340), global::EbxFieldMetaAttribute((ushort)115, (uint)32, null, false, (ushort)0), global::FieldIndexAttribute(0)]
+        [HashAttribute(-1210385340), EbxFieldMetaAttribute((ushort)115, (uint)32, null, false, (ushort)0), FieldIndexAttribute(0)]
         public CString InstantiatedPrefabName
         {
             get
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
             }
         }
         //1 - 40
-        [global::HashAttribute(1193667441), global::EbxFieldMetaAttribute((ushort)16418, (uint)40, null, false, (ushort)0), global::FieldIndexAttribute(1)]
+        [HashAttribute(1193667441), EbxFieldMetaAttribute((ushort)16418, (uint)40, null, false, (ushort)0), FieldIndexAttribute(1)]
         public InstanceReference InstantiatedSourcePrefab
         {
             get
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
             }
         }
         //2 - 72
-        [global::HashAttribute(-1171770555), global::EbxFieldMetaAttribute((ushort)16517, (uint)72, null, false, (ushort)0), global::FieldIndexAttribute(2)]
+        [HashAttribute(-1171770555), EbxFieldMetaAttribute((ushort)16517, (uint)72, null, false, (ushort)0), FieldIndexAttribute(2)]
         public EcsPrefabCategory InstantiatedPrefabCategory
         {
             get

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Declared in the EffectBase module rather than Effect; holds a single start delay float at
     /// offset 28, which defaults to zero.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "EffectBase")]
-    [global::GuidAttribute("91cc1693-2a3a-4904-bef1-082e176e1325")]
-    [global::HashAttribute(1552040345)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "EffectBase")]
+    [GuidAttribute("91cc1693-2a3a-4904-bef1-082e176e1325")]
+    [HashAttribute(1552040345)]
     public class EcsEffectStartDelayComponent : EcsComponent
     {
         public EcsEffectStartDelayComponent()
@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         }
 
         //0 - 28
-        [global::HashAttribute(-732475497), global::EbxFieldMetaAttribute((ushort)16691, (uint)28, null, false, (ushort)0), global::FieldIndexAttribute(0)]
+        [HashAttribute(-732475497), EbxFieldMetaAttribute((ushort)16691, (uint)28, null, false, (ushort)0), FieldIndexAttribute(0)]
         public float StartDelay
         {
             get

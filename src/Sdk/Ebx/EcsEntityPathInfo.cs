@@ -6,18 +6,18 @@ namespace Sdk.Ebx
     /// <summary>
     /// Named data container that records which partition and root entity an entity path belongs to.
     /// </summary>
-    [global::Sdk.EbxClassMeta((global::Sdk.EbxFieldCategory)48, (global::System.Byte)8, (global::Sdk.EbxClassFlags)48, "Ecs")]
+    [EbxClassMeta((EbxFieldCategory)48, (global::System.Byte)8, (EbxClassFlags)48, "Ecs")]
     [global::System.Runtime.InteropServices.GuidAttribute("be62bf1f-54b8-0692-4d16-8ba4fc56c60c")]
-    [global::Sdk.TypeInfoGuid("069254b8-164d-a48b-fc56-c60c6529405e")]
-    [global::Sdk.Hash(1871989029)]
+    [TypeInfoGuid("069254b8-164d-a48b-fc56-c60c6529405e")]
+    [Hash(1871989029)]
     public class EcsEntityPathInfo : global::Sdk.Ebx.DataContainer
     {
         [global::System.ComponentModel.CategoryAttribute("Annotations")]
         [global::System.ComponentModel.DisplayNameAttribute("Id")]
-        [global::Sdk.IsTransient()]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)8310, (global::System.UInt32)8, null, false, (global::Sdk.EbxFieldFlags)0)]
-        [global::Sdk.FieldIndex(-2)]
-        public global::Sdk.CString __Id
+        [IsTransient()]
+        [EbxFieldMeta((EbxFieldType)8310, (global::System.UInt32)8, null, false, (EbxFieldFlags)0)]
+        [FieldIndex(-2)]
+        public CString __Id
         {
             get
             {
@@ -28,12 +28,12 @@ namespace Sdk.Ebx
                 this.__id = value;
             }
         }
-        protected global::Sdk.CString __id;
+        protected CString __id;
 
-        [global::Sdk.Hash(1311829619)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)115, (global::System.UInt32)24, null, false, (global::Sdk.EbxFieldFlags)0)]
-        [global::Sdk.FieldIndex(1)]
-        public global::Sdk.CString Name
+        [Hash(1311829619)]
+        [EbxFieldMeta((EbxFieldType)115, (global::System.UInt32)24, null, false, (EbxFieldFlags)0)]
+        [FieldIndex(1)]
+        public CString Name
         {
             get
             {
@@ -44,13 +44,13 @@ namespace Sdk.Ebx
                 this._Name = value;
             }
         }
-        protected global::Sdk.CString _Name;
+        protected CString _Name;
 
         /// <summary>
         /// Id priority: explicit id, then the sanitized Name, then the class name (optionally
         /// namespace-prefixed).
         /// </summary>
-        protected virtual global::Sdk.CString GetId()
+        protected virtual CString GetId()
         {
             if ((string)this.__id != "")
             {
@@ -64,9 +64,9 @@ namespace Sdk.Ebx
                 return this._Name.Sanitize();
             }
 
-            if (global::GlobalAttributes.DisplayModuleInClassId)
+            if (GlobalAttributes.DisplayModuleInClassId)
             {
-                global::Sdk.EbxClassMetaAttribute attribute = this.GetType().GetCustomAttribute<global::Sdk.EbxClassMetaAttribute>();
+                EbxClassMetaAttribute attribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 if ((((object)attribute != null) && (attribute.Namespace != "")))
                 {
                     return attribute.Namespace + "." + this.GetType().Name;
@@ -79,9 +79,9 @@ namespace Sdk.Ebx
         /// Layout offset 32 comes before PartitionGuid at 48, although PartitionGuid has FieldIndex
         /// 0.
         /// </summary>
-        [global::Sdk.Hash(1829996680)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16723, (global::System.UInt32)32, null, false, (global::Sdk.EbxFieldFlags)0)]
-        [global::Sdk.FieldIndex(2)]
+        [Hash(1829996680)]
+        [EbxFieldMeta((EbxFieldType)16723, (global::System.UInt32)32, null, false, (EbxFieldFlags)0)]
+        [FieldIndex(2)]
         public global::System.Guid RootEntityGuid
         {
             get
@@ -95,9 +95,9 @@ namespace Sdk.Ebx
         }
         protected global::System.Guid _RootEntityGuid;
 
-        [global::Sdk.Hash(1906814920)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16723, (global::System.UInt32)48, null, false, (global::Sdk.EbxFieldFlags)0)]
-        [global::Sdk.FieldIndex(0)]
+        [Hash(1906814920)]
+        [EbxFieldMeta((EbxFieldType)16723, (global::System.UInt32)48, null, false, (EbxFieldFlags)0)]
+        [FieldIndex(0)]
         public global::System.Guid PartitionGuid
         {
             get

@@ -6,20 +6,20 @@ namespace Sdk.Ebx
     /// One row of a flat entity table. The hierarchy is encoded by index fields pointing at other
     /// rows rather than by nesting.
     /// </summary>
-    [global::Sdk.EbxClassMeta((global::Sdk.EbxFieldCategory)32, (global::System.Byte)8, (global::Sdk.EbxClassFlags)56, "Ecs")]
+    [EbxClassMeta((EbxFieldCategory)32, (global::System.Byte)8, (EbxClassFlags)56, "Ecs")]
     [global::System.Runtime.InteropServices.GuidAttribute("e1b42c3b-f446-f7c0-ebd9-87b81d12db7e")]
-    [global::Sdk.TypeInfoGuid("f7c0f446-d9eb-b887-1d12-db7e74b51345")]
-    [global::Sdk.Hash(1210902615)]
+    [TypeInfoGuid("f7c0f446-d9eb-b887-1d12-db7e74b51345")]
+    [Hash(1210902615)]
     public class EcsEntityTableEntry
     {
         /// <summary>
         /// Pointer to an EcsEntityPathInfo object, stored first in the layout (offset 0) though it
         /// is logical field 6.
         /// </summary>
-        [global::Sdk.Hash(-1280123240)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)49, (global::System.UInt32)0, typeof(global::Sdk.Ebx.EcsEntityPathInfo), false, (global::Sdk.EbxFieldFlags)0)]
-        [global::Sdk.FieldIndex(6)]
-        public global::Sdk.PointerRef PathInfo
+        [Hash(-1280123240)]
+        [EbxFieldMeta((EbxFieldType)49, (global::System.UInt32)0, typeof(global::Sdk.Ebx.EcsEntityPathInfo), false, (EbxFieldFlags)0)]
+        [FieldIndex(6)]
+        public PointerRef PathInfo
         {
             get
             {
@@ -30,11 +30,11 @@ namespace Sdk.Ebx
                 this._PathInfo = value;
             }
         }
-        protected global::Sdk.PointerRef _PathInfo;
+        protected PointerRef _PathInfo;
 
-        [global::Sdk.Hash(-2059900906)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16723, (global::System.UInt32)8, null, false, (global::Sdk.EbxFieldFlags)0)]
-        [global::Sdk.FieldIndex(0)]
+        [Hash(-2059900906)]
+        [EbxFieldMeta((EbxFieldType)16723, (global::System.UInt32)8, null, false, (EbxFieldFlags)0)]
+        [FieldIndex(0)]
         public global::System.Guid EntityGuid
         {
             get
@@ -52,9 +52,9 @@ namespace Sdk.Ebx
         /// Next and first-child indices are unsigned, while previous-sibling and parent indices are
         /// signed. Only the signed ones can hold a negative value such as -1.
         /// </summary>
-        [global::Sdk.Hash(1448840959)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16643, (global::System.UInt32)24, null, false, (global::Sdk.EbxFieldFlags)0)]
-        [global::Sdk.FieldIndex(4)]
+        [Hash(1448840959)]
+        [EbxFieldMeta((EbxFieldType)16643, (global::System.UInt32)24, null, false, (EbxFieldFlags)0)]
+        [FieldIndex(4)]
         public global::System.UInt32 NextSiblingIndex
         {
             get
@@ -68,9 +68,9 @@ namespace Sdk.Ebx
         }
         protected global::System.UInt32 _NextSiblingIndex;
 
-        [global::Sdk.Hash(2023313726)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16517, (global::System.UInt32)28, null, false, (global::Sdk.EbxFieldFlags)0)]
-        [global::Sdk.FieldIndex(9)]
+        [Hash(2023313726)]
+        [EbxFieldMeta((EbxFieldType)16517, (global::System.UInt32)28, null, false, (EbxFieldFlags)0)]
+        [FieldIndex(9)]
         public global::Sdk.Ebx.EcsNetworkLifetimeReplication NetworkLifetimeReplication
         {
             get
@@ -88,9 +88,9 @@ namespace Sdk.Ebx
         /// Signed Int32, unlike NextSiblingIndex. Keep the sign when editing, because the two are
         /// not interchangeable.
         /// </summary>
-        [global::Sdk.Hash(-888293852)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16627, (global::System.UInt32)32, null, false, (global::Sdk.EbxFieldFlags)0)]
-        [global::Sdk.FieldIndex(5)]
+        [Hash(-888293852)]
+        [EbxFieldMeta((EbxFieldType)16627, (global::System.UInt32)32, null, false, (EbxFieldFlags)0)]
+        [FieldIndex(5)]
         public global::System.Int32 PrevSiblingIndex
         {
             get
@@ -104,9 +104,9 @@ namespace Sdk.Ebx
         }
         protected global::System.Int32 _PrevSiblingIndex;
 
-        [global::Sdk.Hash(-1492555677)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16643, (global::System.UInt32)36, null, false, (global::Sdk.EbxFieldFlags)0)]
-        [global::Sdk.FieldIndex(1)]
+        [Hash(-1492555677)]
+        [EbxFieldMeta((EbxFieldType)16643, (global::System.UInt32)36, null, false, (EbxFieldFlags)0)]
+        [FieldIndex(1)]
         public global::System.UInt32 ArchetypeIndex
         {
             get
@@ -120,9 +120,9 @@ namespace Sdk.Ebx
         }
         protected global::System.UInt32 _ArchetypeIndex;
 
-        [global::Sdk.Hash(308958648)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16517, (global::System.UInt32)40, null, false, (global::Sdk.EbxFieldFlags)0)]
-        [global::Sdk.FieldIndex(10)]
+        [Hash(308958648)]
+        [EbxFieldMeta((EbxFieldType)16517, (global::System.UInt32)40, null, false, (EbxFieldFlags)0)]
+        [FieldIndex(10)]
         public global::Sdk.Ebx.Realm InstantiationRealm
         {
             get
@@ -140,9 +140,9 @@ namespace Sdk.Ebx
         /// Signed, so a row can carry a negative parent value. The unsigned child and sibling
         /// fields cannot.
         /// </summary>
-        [global::Sdk.Hash(-981297927)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16627, (global::System.UInt32)44, null, false, (global::Sdk.EbxFieldFlags)0)]
-        [global::Sdk.FieldIndex(2)]
+        [Hash(-981297927)]
+        [EbxFieldMeta((EbxFieldType)16627, (global::System.UInt32)44, null, false, (EbxFieldFlags)0)]
+        [FieldIndex(2)]
         public global::System.Int32 ParentIndex
         {
             get
@@ -156,9 +156,9 @@ namespace Sdk.Ebx
         }
         protected global::System.Int32 _ParentIndex;
 
-        [global::Sdk.Hash(1374751326)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16643, (global::System.UInt32)48, null, false, (global::Sdk.EbxFieldFlags)0)]
-        [global::Sdk.FieldIndex(3)]
+        [Hash(1374751326)]
+        [EbxFieldMeta((EbxFieldType)16643, (global::System.UInt32)48, null, false, (EbxFieldFlags)0)]
+        [FieldIndex(3)]
         public global::System.UInt32 FirstChildIndex
         {
             get
@@ -175,9 +175,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// The two booleans share adjacent single-byte offsets 52 and 53.
         /// </summary>
-        [global::Sdk.Hash(-1210444581)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16547, (global::System.UInt32)52, null, false, (global::Sdk.EbxFieldFlags)0)]
-        [global::Sdk.FieldIndex(8)]
+        [Hash(-1210444581)]
+        [EbxFieldMeta((EbxFieldType)16547, (global::System.UInt32)52, null, false, (EbxFieldFlags)0)]
+        [FieldIndex(8)]
         public global::System.Boolean IsVariantAdd
         {
             get
@@ -191,9 +191,9 @@ namespace Sdk.Ebx
         }
         protected global::System.Boolean _IsVariantAdd;
 
-        [global::Sdk.Hash(-1377775483)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16547, (global::System.UInt32)53, null, false, (global::Sdk.EbxFieldFlags)0)]
-        [global::Sdk.FieldIndex(7)]
+        [Hash(-1377775483)]
+        [EbxFieldMeta((EbxFieldType)16547, (global::System.UInt32)53, null, false, (EbxFieldFlags)0)]
+        [FieldIndex(7)]
         public global::System.Boolean Enabled
         {
             get

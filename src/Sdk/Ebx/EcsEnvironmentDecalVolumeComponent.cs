@@ -5,18 +5,18 @@ namespace Sdk.Ebx {
 	/// separate order in which indices 0 to 11 each appear once, so a new field needs both a free
 	/// offset and an unused index.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)80, "DecalVolumeSim")]
-	[global::GuidAttribute("567e1476-0f0f-4173-cee5-c8ade6f37d0f")]
-	[global::HashAttribute(-898059183)]
+	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)80, "DecalVolumeSim")]
+	[GuidAttribute("567e1476-0f0f-4173-cee5-c8ade6f37d0f")]
+	[HashAttribute(-898059183)]
 	public class EcsEnvironmentDecalVolumeComponent : EcsComponent
 	{
 		/// <summary>
 		/// The field initializer creates this value, so reading it on a new instance returns an
 		/// object, not null.
 		/// </summary>
-		[global::HashAttribute(494930922)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 24u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(494930922)]
+		[EbxFieldMetaAttribute((ushort)16418, 24u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public QualityScalableFloat CullingDistance
 		{
 			get
@@ -29,9 +29,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-81436499)]
-		[global::EbxFieldMetaAttribute((ushort)16579, 40u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-81436499)]
+		[EbxFieldMetaAttribute((ushort)16579, 40u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public byte OverrideSortingPriority
 		{
 			get
@@ -48,9 +48,9 @@ namespace Sdk.Ebx {
 		/// Flagged as an array of ParamDbBlockHandle; the next field, InstanceParams, starts at
 		/// offset 64.
 		/// </summary>
-		[global::HashAttribute(1297886846)]
-		[global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(global::Sdk.Ebx.ParamDbBlockHandle), true, (ushort)32)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(1297886846)]
+		[EbxFieldMetaAttribute((ushort)68, 48u, typeof(global::Sdk.Ebx.ParamDbBlockHandle), true, (ushort)32)]
+		[FieldIndexAttribute(10)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.ParamDbBlockHandle> Blocks
 		{
 			get
@@ -63,9 +63,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1621776894)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 64u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-1621776894)]
+		[EbxFieldMetaAttribute((ushort)16418, 64u, null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public Vec3 InstanceParams
 		{
 			get
@@ -78,10 +78,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(786732577)]
-		[global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(global::Sdk.Ebx.EnvironmentDecalVolumeTemplateBaseData), false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
-		public global::Sdk.PointerRef Template
+		[HashAttribute(786732577)]
+		[EbxFieldMetaAttribute((ushort)49, 80u, typeof(global::Sdk.Ebx.EnvironmentDecalVolumeTemplateBaseData), false, (ushort)0)]
+		[FieldIndexAttribute(9)]
+		public PointerRef Template
 		{
 			get
 			{
@@ -96,9 +96,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Offsets 88 and 92 give each float four bytes, so the one-byte fields start at 96.
 		/// </summary>
-		[global::HashAttribute(-1124435766)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 88u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-1124435766)]
+		[EbxFieldMetaAttribute((ushort)16691, 88u, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public float OverrideTemplateCullingDistance
 		{
 			get
@@ -111,9 +111,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1778745337)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 92u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-1778745337)]
+		[EbxFieldMetaAttribute((ushort)16691, 92u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public float Alpha
 		{
 			get
@@ -126,9 +126,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(943497251)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 96u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(943497251)]
+		[EbxFieldMetaAttribute((ushort)16547, 96u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public bool EnableOverrideTemplateCullingDistance
 		{
 			get
@@ -145,9 +145,9 @@ namespace Sdk.Ebx {
 		/// The bools and bytes take offsets 96 to 100, one byte each, in the order bool, bool,
 		/// byte, bool, byte.
 		/// </summary>
-		[global::HashAttribute(1839874897)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 97u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(1839874897)]
+		[EbxFieldMetaAttribute((ushort)16547, 97u, null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public bool IsDetached
 		{
 			get
@@ -160,9 +160,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1792663808)]
-		[global::EbxFieldMetaAttribute((ushort)16579, 98u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(1792663808)]
+		[EbxFieldMetaAttribute((ushort)16579, 98u, null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public byte Row
 		{
 			get
@@ -175,9 +175,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1006933623)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 99u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1006933623)]
+		[EbxFieldMetaAttribute((ushort)16547, 99u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public bool IsEnabled
 		{
 			get
@@ -190,9 +190,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(2104747155)]
-		[global::EbxFieldMetaAttribute((ushort)16579, 100u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(2104747155)]
+		[EbxFieldMetaAttribute((ushort)16579, 100u, null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public byte Column
 		{
 			get
@@ -216,7 +216,7 @@ namespace Sdk.Ebx {
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.ParamDbBlockHandle> _Blocks = new global::System.Collections.Generic.List<global::Sdk.Ebx.ParamDbBlockHandle>();
 
 		protected Vec3 _InstanceParams = new Vec3();
-		protected global::Sdk.PointerRef _Template;
+		protected PointerRef _Template;
 		protected float _OverrideTemplateCullingDistance;
 		protected float _Alpha;
 		protected bool _EnableOverrideTemplateCullingDistance;

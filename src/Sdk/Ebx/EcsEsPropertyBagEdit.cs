@@ -1,13 +1,13 @@
 namespace Sdk.Ebx {
 
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "WorldBase")]
-	[global::GuidAttribute("fee5048d-4b66-6d76-f280-4042c110dd0d")]
-	[global::HashAttribute(-1481367026)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "WorldBase")]
+	[GuidAttribute("fee5048d-4b66-6d76-f280-4042c110dd0d")]
+	[HashAttribute(-1481367026)]
 	public class EcsEsPropertyBagEdit
 	{
-		[global::HashAttribute(-1993161060)]
-		[global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.EcsEsValuePair), true, (ushort)34)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1993161060)]
+		[EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.EcsEsValuePair), true, (ushort)34)]
+		[FieldIndexAttribute(1)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.EcsEsValuePair> Values
 		{
 			get
@@ -20,9 +20,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1093157242)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 8u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1093157242)]
+		[EbxFieldMetaAttribute((ushort)16517, 8u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.EcsEditType EditType
 		{
 			get

@@ -1,18 +1,18 @@
 namespace Sdk.Ebx {
 
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "WorldBase")]
-	[global::GuidAttribute("96320aed-6599-69fe-f72c-775a97ac6ec7")]
-	[global::HashAttribute(911624810)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "WorldBase")]
+	[GuidAttribute("96320aed-6599-69fe-f72c-775a97ac6ec7")]
+	[HashAttribute(911624810)]
 	public class EcsEsValuePair
 	{
 		/// <summary>
 		/// Value sits at offset 0 with index 1 and Key sits at 16 with index 0, so index order and
 		/// offset order differ.
 		/// </summary>
-		[global::HashAttribute(883009459)]
-		[global::EbxFieldMetaAttribute((ushort)419, 0u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
-		public global::Sdk.Ebx.BoxedValueRef Value
+		[HashAttribute(883009459)]
+		[EbxFieldMetaAttribute((ushort)419, 0u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
+		public BoxedValueRef Value
 		{
 			get
 			{
@@ -24,9 +24,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-632997922)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-632997922)]
+		[EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.ParamDbKeySerialized Key
 		{
 			get
@@ -57,7 +57,7 @@ namespace Sdk.Ebx {
 			return (unchecked((int)0x811c9dc5 * 0x1000193) ^ this.Value.GetHashCode()) * 0x1000193 ^ this.Key.GetHashCode();
 		}
 
-		protected global::Sdk.Ebx.BoxedValueRef _Value = new global::Sdk.Ebx.BoxedValueRef();
+		protected BoxedValueRef _Value = new BoxedValueRef();
 		protected global::Sdk.Ebx.ParamDbKeySerialized _Key = new global::Sdk.Ebx.ParamDbKeySerialized();
 	}
 

@@ -6,19 +6,19 @@ namespace Sdk.Ebx
     /// Timeline track that fires an event asset, with default parameters and per-keyframe
     /// overrides.
     /// </summary>
-    [global::Sdk.EbxClassMeta((global::Sdk.EbxFieldCategory)48, (global::System.Byte)8, (global::Sdk.EbxClassFlags)80, "Timeline")]
+    [EbxClassMeta((EbxFieldCategory)48, (global::System.Byte)8, (EbxClassFlags)80, "Timeline")]
     [global::System.Runtime.InteropServices.GuidAttribute("49886995-f0e7-51a6-578b-c75168a84d1f")]
-    [global::Sdk.TypeInfoGuid("51a6f0e7-8b57-51c7-68a8-4d1f81b5c1d5")]
-    [global::Sdk.Hash(-34865345)]
+    [TypeInfoGuid("51a6f0e7-8b57-51c7-68a8-4d1f81b5c1d5")]
+    [Hash(-34865345)]
     public class EcsEventTrackData : global::Sdk.Ebx.TimelineTrackData
     {
         /// <summary>
         /// Type reference to the event asset. It is initialised so that it is never null on a new
         /// track.
         /// </summary>
-        [global::Sdk.Hash(-1343150217)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)32, (global::System.UInt32)64, null, false, (global::Sdk.EbxFieldFlags)0)]
-        [global::Sdk.FieldIndex(11)]
+        [Hash(-1343150217)]
+        [EbxFieldMeta((EbxFieldType)32, (global::System.UInt32)64, null, false, (EbxFieldFlags)0)]
+        [FieldIndex(11)]
         public global::Sdk.TypeInfoRef EventAssetRef
         {
             get
@@ -35,9 +35,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Defaults apply to the track. Keyframes carry their own KeyParameters to override them.
         /// </summary>
-        [global::Sdk.Hash(-553146339)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)68, (global::System.UInt32)80, typeof(global::Sdk.Ebx.TimelineKeyBoxedValuePair), true, (global::Sdk.EbxFieldFlags)32)]
-        [global::Sdk.FieldIndex(13)]
+        [Hash(-553146339)]
+        [EbxFieldMeta((EbxFieldType)68, (global::System.UInt32)80, typeof(global::Sdk.Ebx.TimelineKeyBoxedValuePair), true, (EbxFieldFlags)32)]
+        [FieldIndex(13)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.TimelineKeyBoxedValuePair> DefaultParameters
         {
             get
@@ -55,10 +55,10 @@ namespace Sdk.Ebx
         /// Same hash as ChildTracks on EcsEntityTrackData, but at a different offset (88 rather
         /// than 80) and a different FieldIndex (9 rather than 10).
         /// </summary>
-        [global::Sdk.Hash(-465197158)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)68, (global::System.UInt32)88, typeof(global::Sdk.Ebx.TimelineTrackData), true, (global::Sdk.EbxFieldFlags)48)]
-        [global::Sdk.FieldIndex(9)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> ChildTracks
+        [Hash(-465197158)]
+        [EbxFieldMeta((EbxFieldType)68, (global::System.UInt32)88, typeof(global::Sdk.Ebx.TimelineTrackData), true, (EbxFieldFlags)48)]
+        [FieldIndex(9)]
+        public global::System.Collections.Generic.List<PointerRef> ChildTracks
         {
             get
             {
@@ -69,15 +69,15 @@ namespace Sdk.Ebx
                 this._ChildTracks = value;
             }
         }
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _ChildTracks = new System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _ChildTracks = new System.Collections.Generic.List<PointerRef>();
 
         /// <summary>
         /// Pointers are expected to reference EcsEventTrackKeyframeData objects.
         /// </summary>
-        [global::Sdk.Hash(-1057688033)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)68, (global::System.UInt32)96, typeof(global::Sdk.Ebx.EcsEventTrackKeyframeData), true, (global::Sdk.EbxFieldFlags)48)]
-        [global::Sdk.FieldIndex(10)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> Keyframes
+        [Hash(-1057688033)]
+        [EbxFieldMeta((EbxFieldType)68, (global::System.UInt32)96, typeof(global::Sdk.Ebx.EcsEventTrackKeyframeData), true, (EbxFieldFlags)48)]
+        [FieldIndex(10)]
+        public global::System.Collections.Generic.List<PointerRef> Keyframes
         {
             get
             {
@@ -88,11 +88,11 @@ namespace Sdk.Ebx
                 this._Keyframes = value;
             }
         }
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Keyframes = new System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _Keyframes = new System.Collections.Generic.List<PointerRef>();
 
-        [global::Sdk.Hash(-337039772)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16723, (global::System.UInt32)104, null, false, (global::Sdk.EbxFieldFlags)0)]
-        [global::Sdk.FieldIndex(12)]
+        [Hash(-337039772)]
+        [EbxFieldMeta((EbxFieldType)16723, (global::System.UInt32)104, null, false, (EbxFieldFlags)0)]
+        [FieldIndex(12)]
         public global::System.Guid EcsEntityLookupKey
         {
             get

@@ -5,18 +5,18 @@ namespace Sdk.Ebx
     /// <summary>
     /// Event keyframe that adds a delay to the inherited time and override parameters.
     /// </summary>
-    [global::Sdk.EbxClassMeta((global::Sdk.EbxFieldCategory)48, (global::System.Byte)8, (global::Sdk.EbxClassFlags)40, "Timeline")]
+    [EbxClassMeta((EbxFieldCategory)48, (global::System.Byte)8, (EbxClassFlags)40, "Timeline")]
     [global::System.Runtime.InteropServices.GuidAttribute("63e65477-0181-964f-0ca3-ba969039b17b")]
-    [global::Sdk.TypeInfoGuid("964f0181-a30c-96ba-9039-b17b701032e4")]
-    [global::Sdk.Hash(687259797)]
+    [TypeInfoGuid("964f0181-a30c-96ba-9039-b17b701032e4")]
+    [Hash(687259797)]
     public class EcsEventTrackKeyframeData : global::Sdk.Ebx.TimelineOverrideKeyframe
     {
         /// <summary>
         /// Layout starts at 40, right after the base keyframe fields.
         /// </summary>
-        [global::Sdk.Hash(1227787253)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)32, (global::System.UInt32)40, null, false, (global::Sdk.EbxFieldFlags)0)]
-        [global::Sdk.FieldIndex(3)]
+        [Hash(1227787253)]
+        [EbxFieldMeta((EbxFieldType)32, (global::System.UInt32)40, null, false, (EbxFieldFlags)0)]
+        [FieldIndex(3)]
         public global::Sdk.Ebx.EventDelay Delay
         {
             get

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Same empty shape as the Coercion1 child; only its identifiers differ.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "EcsIntegration")]
-	[global::GuidAttribute("7d4e2705-6442-adb1-1288-e26a35d984f7")]
-	[global::HashAttribute(-1804474189)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "EcsIntegration")]
+	[GuidAttribute("7d4e2705-6442-adb1-1288-e26a35d984f7")]
+	[HashAttribute(-1804474189)]
 	public class EcsExampleChildCoercion2Component : EcsComponent
 	{
 	}

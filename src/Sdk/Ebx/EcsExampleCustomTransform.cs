@@ -1,17 +1,17 @@
 namespace Sdk.Ebx {
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)32, "EcsIntegration")]
-	[global::GuidAttribute("2cb5a57c-14da-5b77-f5a9-92d820139b76")]
-	[global::HashAttribute(-797044645)]
+	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)32, "EcsIntegration")]
+	[GuidAttribute("2cb5a57c-14da-5b77-f5a9-92d820139b76")]
+	[HashAttribute(-797044645)]
 	public class EcsExampleCustomTransform : EcsComponent
 	{
 		/// <summary>
 		/// The two floats take offsets 32 and 36, before Position, even though Position has index
 		/// 0.
 		/// </summary>
-		[global::HashAttribute(531145101)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(531145101)]
+		[EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public float RotationAroundY
 		{
 			get
@@ -24,9 +24,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1710589641)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1710589641)]
+		[EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public float UniformScale
 		{
 			get
@@ -43,9 +43,9 @@ namespace Sdk.Ebx {
 		/// Position has index 0 but sits last, at offset 48. Its field initializer gives it a fresh
 		/// Vec3 on construction.
 		/// </summary>
-		[global::HashAttribute(-612271407)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 48u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-612271407)]
+		[EbxFieldMetaAttribute((ushort)16418, 48u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public Vec3 Position
 		{
 			get

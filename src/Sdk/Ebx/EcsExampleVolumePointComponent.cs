@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Carries no fields; only its attributes define it.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "EcsIntegration")]
-	[global::GuidAttribute("a7e1839b-41a4-2a3f-7442-3410dfef4643")]
-	[global::HashAttribute(-8557142)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "EcsIntegration")]
+	[GuidAttribute("a7e1839b-41a4-2a3f-7442-3410dfef4643")]
+	[HashAttribute(-8557142)]
 	public class EcsExampleVolumePointComponent : EcsComponent
 	{
 	}

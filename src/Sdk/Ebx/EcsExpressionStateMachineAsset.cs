@@ -6,10 +6,10 @@ namespace Sdk.Ebx
     /// Adds no fields. It exists so the ECS module gets its own type identity and namespace for the
     /// same layout.
     /// </summary>
-    [global::Sdk.EbxClassMeta((global::Sdk.EbxFieldCategory)48, (global::System.Byte)8, (global::Sdk.EbxClassFlags)40, "ExpressionStateMachineEcs")]
+    [EbxClassMeta((EbxFieldCategory)48, (global::System.Byte)8, (EbxClassFlags)40, "ExpressionStateMachineEcs")]
     [global::System.Runtime.InteropServices.GuidAttribute("0ca2c04d-7cc5-c274-10bd-56a9c2240e5d")]
-    [global::Sdk.TypeInfoGuid("c2747cc5-bd10-a956-c224-0e5d99b847c1")]
-    [global::Sdk.Hash(361655626)]
+    [TypeInfoGuid("c2747cc5-bd10-a956-c224-0e5d99b847c1")]
+    [Hash(361655626)]
     public class EcsExpressionStateMachineAsset : global::Sdk.Ebx.ExpressionStateMachineAsset
     {
     }

@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
 	/// Carries no fields; only its metadata distinguishes it from
 	/// EcsExpressionStateMachineComponent.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "ExpressionStateMachineEcs")]
-	[global::GuidAttribute("f1285823-ba3d-3e75-ac39-8246eee01b42")]
-	[global::HashAttribute(2080539689)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "ExpressionStateMachineEcs")]
+	[GuidAttribute("f1285823-ba3d-3e75-ac39-8246eee01b42")]
+	[HashAttribute(2080539689)]
 	public class EcsExpressionStateMachineRuntimeComponent : EcsComponent
 	{
 	}

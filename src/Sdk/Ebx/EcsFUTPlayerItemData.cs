@@ -8,10 +8,10 @@ namespace Sdk.Ebx {
     /// properties. A property added here needs adding to both methods, or instances that differ
     /// only in that property will compare equal.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)344, "TormetroUltimateTeamShared")]
-    [global::GuidAttribute("f1b71aa5-0f98-3453-453b-5f694af28668")]
-    [global::TypeInfoGuid("34530f98-3b45-695f-4af2-8668340ce8d5")]
-    [global::HashAttribute(1490984810)]
+    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)344, "TormetroUltimateTeamShared")]
+    [GuidAttribute("f1b71aa5-0f98-3453-453b-5f694af28668")]
+    [TypeInfoGuid("34530f98-3b45-695f-4af2-8668340ce8d5")]
+    [HashAttribute(1490984810)]
     public class EcsFUTPlayerItemData
     {
         /// <summary>
@@ -81,9 +81,9 @@ namespace Sdk.Ebx {
         protected bool _IsDreamPlayer;
         protected bool _IsGK;
         
-        [global::FieldIndexAttribute(34)]
-        [global::HashAttribute(404876103)]
-        [global::EbxFieldMetaAttribute((ushort)68, 0u, null, true, (ushort)115)]
+        [FieldIndexAttribute(34)]
+        [HashAttribute(404876103)]
+        [EbxFieldMetaAttribute((ushort)68, 0u, null, true, (ushort)115)]
         public List<CString> TraitNames {
             get {
                 return this._TraitNames;
@@ -96,9 +96,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(46)]
-        [global::HashAttribute(-389437592)]
-        [global::EbxFieldMetaAttribute((ushort)115, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(46)]
+        [HashAttribute(-389437592)]
+        [EbxFieldMetaAttribute((ushort)115, 8u, null, false, (ushort)0)]
         public CString DynamicPortrait {
             get {
                 return this._DynamicPortrait;
@@ -108,9 +108,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(33)]
-        [global::HashAttribute(1512073951)]
-        [global::EbxFieldMetaAttribute((ushort)68, 16u, null, true, (ushort)16627)]
+        [FieldIndexAttribute(33)]
+        [HashAttribute(1512073951)]
+        [EbxFieldMetaAttribute((ushort)68, 16u, null, true, (ushort)16627)]
         public List<int> BestAttrACDMBonuses {
             get {
                 return this._BestAttrACDMBonuses;
@@ -120,9 +120,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(38)]
-        [global::HashAttribute(176574299)]
-        [global::EbxFieldMetaAttribute((ushort)68, 24u, null, true, (ushort)16547)]
+        [FieldIndexAttribute(38)]
+        [HashAttribute(176574299)]
+        [EbxFieldMetaAttribute((ushort)68, 24u, null, true, (ushort)16547)]
         public List<bool> TraitIsAvailable {
             get {
                 return this._TraitIsAvailable;
@@ -132,9 +132,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(40)]
-        [global::HashAttribute(446894110)]
-        [global::EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(40)]
+        [HashAttribute(446894110)]
+        [EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
         public CString WeakFootAttrAbbrName {
             get {
                 return this._WeakFootAttrAbbrName;
@@ -144,9 +144,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(30)]
-        [global::HashAttribute(886372044)]
-        [global::EbxFieldMetaAttribute((ushort)68, 40u, null, true, (ushort)16627)]
+        [FieldIndexAttribute(30)]
+        [HashAttribute(886372044)]
+        [EbxFieldMetaAttribute((ushort)68, 40u, null, true, (ushort)16627)]
         public List<int> BestAttrValues {
             get {
                 return this._BestAttrValues;
@@ -156,9 +156,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(17)]
-        [global::HashAttribute(-76822415)]
-        [global::EbxFieldMetaAttribute((ushort)115, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
+        [HashAttribute(-76822415)]
+        [EbxFieldMetaAttribute((ushort)115, 48u, null, false, (ushort)0)]
         public CString NationalityLongAbbr {
             get {
                 return this._NationalityLongAbbr;
@@ -168,9 +168,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(10)]
-        [global::HashAttribute(538125340)]
-        [global::EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)16627)]
+        [FieldIndexAttribute(10)]
+        [HashAttribute(538125340)]
+        [EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)16627)]
         public List<int> ItemAttributes {
             get {
                 return this._ItemAttributes;
@@ -180,9 +180,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(44)]
-        [global::HashAttribute(-1241157193)]
-        [global::EbxFieldMetaAttribute((ushort)115, 64u, null, false, (ushort)0)]
+        [FieldIndexAttribute(44)]
+        [HashAttribute(-1241157193)]
+        [EbxFieldMetaAttribute((ushort)115, 64u, null, false, (ushort)0)]
         public CString AvgPriceStr {
             get {
                 return this._AvgPriceStr;
@@ -192,9 +192,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(27)]
-        [global::HashAttribute(561881717)]
-        [global::EbxFieldMetaAttribute((ushort)68, 72u, null, true, (ushort)16627)]
+        [FieldIndexAttribute(27)]
+        [HashAttribute(561881717)]
+        [EbxFieldMetaAttribute((ushort)68, 72u, null, true, (ushort)16627)]
         public List<int> StyleAttrValues {
             get {
                 return this._StyleAttrValues;
@@ -204,9 +204,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(32)]
-        [global::HashAttribute(1641318546)]
-        [global::EbxFieldMetaAttribute((ushort)68, 80u, null, true, (ushort)16547)]
+        [FieldIndexAttribute(32)]
+        [HashAttribute(1641318546)]
+        [EbxFieldMetaAttribute((ushort)68, 80u, null, true, (ushort)16547)]
         public List<bool> BestAttrIsSkillmoveFootnessVec {
             get {
                 return this._BestAttrIsSkillmoveFootnessVec;
@@ -216,9 +216,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(36)]
-        [global::HashAttribute(-1496403987)]
-        [global::EbxFieldMetaAttribute((ushort)68, 88u, null, true, (ushort)16547)]
+        [FieldIndexAttribute(36)]
+        [HashAttribute(-1496403987)]
+        [EbxFieldMetaAttribute((ushort)68, 88u, null, true, (ushort)16547)]
         public List<bool> TraitIsIconVec {
             get {
                 return this._TraitIsIconVec;
@@ -228,9 +228,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(39)]
-        [global::HashAttribute(-1640943951)]
-        [global::EbxFieldMetaAttribute((ushort)115, 96u, null, false, (ushort)0)]
+        [FieldIndexAttribute(39)]
+        [HashAttribute(-1640943951)]
+        [EbxFieldMetaAttribute((ushort)115, 96u, null, false, (ushort)0)]
         public CString WeakFootAttrName {
             get {
                 return this._WeakFootAttrName;
@@ -240,9 +240,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(6)]
-        [global::HashAttribute(1809619474)]
-        [global::EbxFieldMetaAttribute((ushort)115, 104u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
+        [HashAttribute(1809619474)]
+        [EbxFieldMetaAttribute((ushort)115, 104u, null, false, (ushort)0)]
         public CString ItemPosition {
             get {
                 return this._ItemPosition;
@@ -252,9 +252,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(37)]
-        [global::HashAttribute(-1007075818)]
-        [global::EbxFieldMetaAttribute((ushort)115, 112u, null, false, (ushort)0)]
+        [FieldIndexAttribute(37)]
+        [HashAttribute(-1007075818)]
+        [EbxFieldMetaAttribute((ushort)115, 112u, null, false, (ushort)0)]
         public CString MoreTraitsTxt {
             get {
                 return this._MoreTraitsTxt;
@@ -264,9 +264,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(18)]
-        [global::HashAttribute(-1632476282)]
-        [global::EbxFieldMetaAttribute((ushort)115, 120u, null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
+        [HashAttribute(-1632476282)]
+        [EbxFieldMetaAttribute((ushort)115, 120u, null, false, (ushort)0)]
         public CString LeagueAbbr {
             get {
                 return this._LeagueAbbr;
@@ -276,9 +276,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(26)]
-        [global::HashAttribute(-579140675)]
-        [global::EbxFieldMetaAttribute((ushort)115, 128u, null, false, (ushort)0)]
+        [FieldIndexAttribute(26)]
+        [HashAttribute(-579140675)]
+        [EbxFieldMetaAttribute((ushort)115, 128u, null, false, (ushort)0)]
         public CString PlayStyleStr {
             get {
                 return this._PlayStyleStr;
@@ -288,9 +288,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(4)]
-        [global::HashAttribute(-930322669)]
-        [global::EbxFieldMetaAttribute((ushort)115, 136u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        [HashAttribute(-930322669)]
+        [EbxFieldMetaAttribute((ushort)115, 136u, null, false, (ushort)0)]
         public CString ItemName {
             get {
                 return this._ItemName;
@@ -300,9 +300,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(41)]
-        [global::HashAttribute(2034503904)]
-        [global::EbxFieldMetaAttribute((ushort)115, 144u, null, false, (ushort)0)]
+        [FieldIndexAttribute(41)]
+        [HashAttribute(2034503904)]
+        [EbxFieldMetaAttribute((ushort)115, 144u, null, false, (ushort)0)]
         public CString ContractsRemainingStr {
             get {
                 return this._ContractsRemainingStr;
@@ -312,9 +312,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(48)]
-        [global::HashAttribute(-590075965)]
-        [global::EbxFieldMetaAttribute((ushort)115, 152u, null, false, (ushort)0)]
+        [FieldIndexAttribute(48)]
+        [HashAttribute(-590075965)]
+        [EbxFieldMetaAttribute((ushort)115, 152u, null, false, (ushort)0)]
         public CString DynamicBGFrame {
             get {
                 return this._DynamicBGFrame;
@@ -328,9 +328,9 @@ namespace Sdk.Ebx {
         /// AltPositions holds strings, while NumAltPositions further down holds a separate int
         /// count. Both are written independently.
         /// </summary>
-        [global::FieldIndexAttribute(21)]
-        [global::HashAttribute(508612351)]
-        [global::EbxFieldMetaAttribute((ushort)68, 160u, null, true, (ushort)115)]
+        [FieldIndexAttribute(21)]
+        [HashAttribute(508612351)]
+        [EbxFieldMetaAttribute((ushort)68, 160u, null, true, (ushort)115)]
         public List<CString> AltPositions {
             get {
                 return this._AltPositions;
@@ -340,9 +340,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(16)]
-        [global::HashAttribute(692319695)]
-        [global::EbxFieldMetaAttribute((ushort)115, 168u, null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
+        [HashAttribute(692319695)]
+        [EbxFieldMetaAttribute((ushort)115, 168u, null, false, (ushort)0)]
         public CString NationalityAbbr {
             get {
                 return this._NationalityAbbr;
@@ -352,9 +352,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(20)]
-        [global::HashAttribute(-662549207)]
-        [global::EbxFieldMetaAttribute((ushort)115, 176u, null, false, (ushort)0)]
+        [FieldIndexAttribute(20)]
+        [HashAttribute(-662549207)]
+        [EbxFieldMetaAttribute((ushort)115, 176u, null, false, (ushort)0)]
         public CString ClubLongAbbr {
             get {
                 return this._ClubLongAbbr;
@@ -364,9 +364,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(35)]
-        [global::HashAttribute(24724859)]
-        [global::EbxFieldMetaAttribute((ushort)68, 184u, null, true, (ushort)16627)]
+        [FieldIndexAttribute(35)]
+        [HashAttribute(24724859)]
+        [EbxFieldMetaAttribute((ushort)68, 184u, null, true, (ushort)16627)]
         public List<int> TraitIds {
             get {
                 return this._TraitIds;
@@ -376,9 +376,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(29)]
-        [global::HashAttribute(612300830)]
-        [global::EbxFieldMetaAttribute((ushort)68, 192u, null, true, (ushort)115)]
+        [FieldIndexAttribute(29)]
+        [HashAttribute(612300830)]
+        [EbxFieldMetaAttribute((ushort)68, 192u, null, true, (ushort)115)]
         public List<CString> BestAttrNames {
             get {
                 return this._BestAttrNames;
@@ -388,9 +388,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(49)]
-        [global::HashAttribute(1313607701)]
-        [global::EbxFieldMetaAttribute((ushort)115, 200u, null, false, (ushort)0)]
+        [FieldIndexAttribute(49)]
+        [HashAttribute(1313607701)]
+        [EbxFieldMetaAttribute((ushort)115, 200u, null, false, (ushort)0)]
         public CString DynamicItemAnim {
             get {
                 return this._DynamicItemAnim;
@@ -400,9 +400,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(50)]
-        [global::HashAttribute(104242723)]
-        [global::EbxFieldMetaAttribute((ushort)115, 208u, null, false, (ushort)0)]
+        [FieldIndexAttribute(50)]
+        [HashAttribute(104242723)]
+        [EbxFieldMetaAttribute((ushort)115, 208u, null, false, (ushort)0)]
         public CString DynamicVFX {
             get {
                 return this._DynamicVFX;
@@ -412,9 +412,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(47)]
-        [global::HashAttribute(1052146562)]
-        [global::EbxFieldMetaAttribute((ushort)115, 216u, null, false, (ushort)0)]
+        [FieldIndexAttribute(47)]
+        [HashAttribute(1052146562)]
+        [EbxFieldMetaAttribute((ushort)115, 216u, null, false, (ushort)0)]
         public CString DynamicEmbellishment {
             get {
                 return this._DynamicEmbellishment;
@@ -424,9 +424,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(19)]
-        [global::HashAttribute(759396731)]
-        [global::EbxFieldMetaAttribute((ushort)115, 224u, null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
+        [HashAttribute(759396731)]
+        [EbxFieldMetaAttribute((ushort)115, 224u, null, false, (ushort)0)]
         public CString ClubAbbr {
             get {
                 return this._ClubAbbr;
@@ -436,9 +436,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(31)]
-        [global::HashAttribute(-1816485906)]
-        [global::EbxFieldMetaAttribute((ushort)68, 232u, null, true, (ushort)16547)]
+        [FieldIndexAttribute(31)]
+        [HashAttribute(-1816485906)]
+        [EbxFieldMetaAttribute((ushort)68, 232u, null, true, (ushort)16547)]
         public List<bool> BestAttrIsKeyAttrVec {
             get {
                 return this._BestAttrIsKeyAttrVec;
@@ -452,9 +452,9 @@ namespace Sdk.Ebx {
         /// ItemColors is the only nested object field. Like the lists, it starts as a fresh
         /// instance, so it is never null unless a caller assigns null.
         /// </summary>
-        [global::FieldIndexAttribute(15)]
-        [global::HashAttribute(2071494700)]
-        [global::EbxFieldMetaAttribute((ushort)32, 240u, null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
+        [HashAttribute(2071494700)]
+        [EbxFieldMetaAttribute((ushort)32, 240u, null, false, (ushort)0)]
         public EcsFUTItemColors ItemColors {
             get {
                 return this._ItemColors;
@@ -470,9 +470,9 @@ namespace Sdk.Ebx {
         /// has index 1. Declaration order here does not decide the index, so reordering these
         /// properties does not change any FieldIndex.
         /// </summary>
-        [global::FieldIndexAttribute(1)]
-        [global::HashAttribute(-1697065330)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 388u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        [HashAttribute(-1697065330)]
+        [EbxFieldMetaAttribute((ushort)16627, 388u, null, false, (ushort)0)]
         public int ItemRarity {
             get {
                 return this._ItemRarity;
@@ -482,9 +482,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(8)]
-        [global::HashAttribute(1415299225)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 392u, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
+        [HashAttribute(1415299225)]
+        [EbxFieldMetaAttribute((ushort)16627, 392u, null, false, (ushort)0)]
         public int ItemLeagueID {
             get {
                 return this._ItemLeagueID;
@@ -494,9 +494,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(51)]
-        [global::HashAttribute(-2065457184)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 396u, null, false, (ushort)0)]
+        [FieldIndexAttribute(51)]
+        [HashAttribute(-2065457184)]
+        [EbxFieldMetaAttribute((ushort)16517, 396u, null, false, (ushort)0)]
         public ItemView CurrentView {
             get {
                 return this._CurrentView;
@@ -506,9 +506,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(0)]
-        [global::HashAttribute(1738192071)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 400u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        [HashAttribute(1738192071)]
+        [EbxFieldMetaAttribute((ushort)16627, 400u, null, false, (ushort)0)]
         public int ItemType {
             get {
                 return this._ItemType;
@@ -518,9 +518,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(5)]
-        [global::HashAttribute(-2121404205)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 404u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
+        [HashAttribute(-2121404205)]
+        [EbxFieldMetaAttribute((ushort)16627, 404u, null, false, (ushort)0)]
         public int ItemOvr {
             get {
                 return this._ItemOvr;
@@ -530,9 +530,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(42)]
-        [global::HashAttribute(418666619)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 408u, null, false, (ushort)0)]
+        [FieldIndexAttribute(42)]
+        [HashAttribute(418666619)]
+        [EbxFieldMetaAttribute((ushort)16627, 408u, null, false, (ushort)0)]
         public int SkillMoves {
             get {
                 return this._SkillMoves;
@@ -542,9 +542,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(22)]
-        [global::HashAttribute(-2100905483)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 412u, null, false, (ushort)0)]
+        [FieldIndexAttribute(22)]
+        [HashAttribute(-2100905483)]
+        [EbxFieldMetaAttribute((ushort)16627, 412u, null, false, (ushort)0)]
         public int NumAltPositions {
             get {
                 return this._NumAltPositions;
@@ -554,9 +554,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(9)]
-        [global::HashAttribute(-30238130)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 416u, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
+        [HashAttribute(-30238130)]
+        [EbxFieldMetaAttribute((ushort)16627, 416u, null, false, (ushort)0)]
         public int ItemClubID {
             get {
                 return this._ItemClubID;
@@ -566,9 +566,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(3)]
-        [global::HashAttribute(-293447100)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 420u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        [HashAttribute(-293447100)]
+        [EbxFieldMetaAttribute((ushort)16627, 420u, null, false, (ushort)0)]
         public int ItemPlayerPhotoID {
             get {
                 return this._ItemPlayerPhotoID;
@@ -578,9 +578,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(23)]
-        [global::HashAttribute(1171170422)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 424u, null, false, (ushort)0)]
+        [FieldIndexAttribute(23)]
+        [HashAttribute(1171170422)]
+        [EbxFieldMetaAttribute((ushort)16627, 424u, null, false, (ushort)0)]
         public int NationChemPoints {
             get {
                 return this._NationChemPoints;
@@ -590,9 +590,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(7)]
-        [global::HashAttribute(482858227)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 428u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
+        [HashAttribute(482858227)]
+        [EbxFieldMetaAttribute((ushort)16627, 428u, null, false, (ushort)0)]
         public int ItemNationID {
             get {
                 return this._ItemNationID;
@@ -602,9 +602,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(28)]
-        [global::HashAttribute(566429433)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 432u, null, false, (ushort)0)]
+        [FieldIndexAttribute(28)]
+        [HashAttribute(566429433)]
+        [EbxFieldMetaAttribute((ushort)16627, 432u, null, false, (ushort)0)]
         public int ChemBoost {
             get {
                 return this._ChemBoost;
@@ -614,9 +614,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(2)]
-        [global::HashAttribute(-2014984950)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 436u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        [HashAttribute(-2014984950)]
+        [EbxFieldMetaAttribute((ushort)16627, 436u, null, false, (ushort)0)]
         public int ItemLevel {
             get {
                 return this._ItemLevel;
@@ -626,9 +626,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(25)]
-        [global::HashAttribute(-26673240)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 440u, null, false, (ushort)0)]
+        [FieldIndexAttribute(25)]
+        [HashAttribute(-26673240)]
+        [EbxFieldMetaAttribute((ushort)16627, 440u, null, false, (ushort)0)]
         public int ClubChemPoints {
             get {
                 return this._ClubChemPoints;
@@ -638,9 +638,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(24)]
-        [global::HashAttribute(1405546326)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 444u, null, false, (ushort)0)]
+        [FieldIndexAttribute(24)]
+        [HashAttribute(1405546326)]
+        [EbxFieldMetaAttribute((ushort)16627, 444u, null, false, (ushort)0)]
         public int LeagueChemPoints {
             get {
                 return this._LeagueChemPoints;
@@ -650,9 +650,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(43)]
-        [global::HashAttribute(-566452652)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 448u, null, false, (ushort)0)]
+        [FieldIndexAttribute(43)]
+        [HashAttribute(-566452652)]
+        [EbxFieldMetaAttribute((ushort)16627, 448u, null, false, (ushort)0)]
         public int WeakFoot {
             get {
                 return this._WeakFoot;
@@ -662,9 +662,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(11)]
-        [global::HashAttribute(1616559778)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 452u, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
+        [HashAttribute(1616559778)]
+        [EbxFieldMetaAttribute((ushort)16627, 452u, null, false, (ushort)0)]
         public int PlayStyle {
             get {
                 return this._PlayStyle;
@@ -674,9 +674,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(45)]
-        [global::HashAttribute(2010645793)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 456u, null, false, (ushort)0)]
+        [FieldIndexAttribute(45)]
+        [HashAttribute(2010645793)]
+        [EbxFieldMetaAttribute((ushort)16547, 456u, null, false, (ushort)0)]
         public bool IsAvgPriceEnabled {
             get {
                 return this._IsAvgPriceEnabled;
@@ -686,9 +686,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(13)]
-        [global::HashAttribute(295335505)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 457u, null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
+        [HashAttribute(295335505)]
+        [EbxFieldMetaAttribute((ushort)16547, 457u, null, false, (ushort)0)]
         public bool IsFirstOwner {
             get {
                 return this._IsFirstOwner;
@@ -698,9 +698,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(14)]
-        [global::HashAttribute(-2026329895)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 458u, null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
+        [HashAttribute(-2026329895)]
+        [EbxFieldMetaAttribute((ushort)16547, 458u, null, false, (ushort)0)]
         public bool IsDreamPlayer {
             get {
                 return this._IsDreamPlayer;
@@ -710,9 +710,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::FieldIndexAttribute(12)]
-        [global::HashAttribute(46086032)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 459u, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
+        [HashAttribute(46086032)]
+        [EbxFieldMetaAttribute((ushort)16547, 459u, null, false, (ushort)0)]
         public bool IsGK {
             get {
                 return this._IsGK;

@@ -4,18 +4,18 @@ namespace Sdk.Ebx {
 	/// FieldIndex order differs from offset order. Indices 0 to 11 each appear once, and offsets
 	/// run from 32 to 120.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)80, "EcsTerrainDecals")]
-	[global::GuidAttribute("28da1c2c-ccf1-4a75-8460-942ff7f932c9")]
-	[global::HashAttribute(2109924864)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)80, "EcsTerrainDecals")]
+	[GuidAttribute("28da1c2c-ccf1-4a75-8460-942ff7f932c9")]
+	[HashAttribute(2109924864)]
 	public class EcsFillDecalComponent : EcsComponent
 	{
 		/// <summary>
 		/// Type code 34 matches the class metadata code of EcsEsPropertyBagEdit and EcsEsValuePair.
 		/// The field starts as a fresh instance, not null.
 		/// </summary>
-		[global::HashAttribute(-685037533)]
-		[global::EbxFieldMetaAttribute((ushort)34, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-685037533)]
+		[EbxFieldMetaAttribute((ushort)34, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public global::Sdk.Ebx.EcsPropertyBagEdit ExtendableStoragePrototype
 		{
 			get
@@ -28,10 +28,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-900635602)]
-		[global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.ShaderExpressionBase), false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
-		public global::Sdk.PointerRef ShaderExpression2d
+		[HashAttribute(-900635602)]
+		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.ShaderExpressionBase), false, (ushort)0)]
+		[FieldIndexAttribute(8)]
+		public PointerRef ShaderExpression2d
 		{
 			get
 			{
@@ -47,9 +47,9 @@ namespace Sdk.Ebx {
 		/// The two 64-bit keys at offsets 56 and 72 take eight bytes each and sit on either side of
 		/// Shader3d at 64.
 		/// </summary>
-		[global::HashAttribute(478017623)]
-		[global::EbxFieldMetaAttribute((ushort)16675, 56u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(478017623)]
+		[EbxFieldMetaAttribute((ushort)16675, 56u, null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public ulong ShaderBlockKey
 		{
 			get
@@ -62,10 +62,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(430277336)]
-		[global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(global::Sdk.Ebx.SurfaceShaderBaseAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
-		public global::Sdk.PointerRef Shader3d
+		[HashAttribute(430277336)]
+		[EbxFieldMetaAttribute((ushort)49, 64u, typeof(global::Sdk.Ebx.SurfaceShaderBaseAsset), false, (ushort)0)]
+		[FieldIndexAttribute(1)]
+		public PointerRef Shader3d
 		{
 			get
 			{
@@ -77,9 +77,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-999274408)]
-		[global::EbxFieldMetaAttribute((ushort)16675, 72u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-999274408)]
+		[EbxFieldMetaAttribute((ushort)16675, 72u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public ulong ShaderInstanceKey
 		{
 			get
@@ -95,9 +95,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// A System.Guid takes 16 bytes, so offset 80 plus 16 puts ErrorTolerance at 96.
 		/// </summary>
-		[global::HashAttribute(1532539787)]
-		[global::EbxFieldMetaAttribute((ushort)16723, 80u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(1532539787)]
+		[EbxFieldMetaAttribute((ushort)16723, 80u, null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public global::System.Guid ShaderParameterSourceObjectGuid
 		{
 			get
@@ -110,9 +110,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1356508108)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 96u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1356508108)]
+		[EbxFieldMetaAttribute((ushort)16691, 96u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public float ErrorTolerance
 		{
 			get
@@ -125,9 +125,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1638310254)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 100u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1638310254)]
+		[EbxFieldMetaAttribute((ushort)16643, 100u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public uint DrawOrderIndex
 		{
 			get
@@ -140,9 +140,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(2012817787)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 104u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(2012817787)]
+		[EbxFieldMetaAttribute((ushort)16691, 104u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public float TessellationTriangleSize
 		{
 			get
@@ -159,9 +159,9 @@ namespace Sdk.Ebx {
 		/// This bool uses offset 108 alone. The next field starts at 112, so offsets 109 to 111 are
 		/// not assigned to any field.
 		/// </summary>
-		[global::HashAttribute(-2141708496)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 108u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-2141708496)]
+		[EbxFieldMetaAttribute((ushort)16547, 108u, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public bool SplitToMatchHeightfield
 		{
 			get
@@ -174,10 +174,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-929071426)]
-		[global::EbxFieldMetaAttribute((ushort)49, 112u, typeof(global::Sdk.Ebx.LayerGraphDecalAssetBase), false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
-		public global::Sdk.PointerRef LayerDecalAsset
+		[HashAttribute(-929071426)]
+		[EbxFieldMetaAttribute((ushort)49, 112u, typeof(global::Sdk.Ebx.LayerGraphDecalAssetBase), false, (ushort)0)]
+		[FieldIndexAttribute(11)]
+		public PointerRef LayerDecalAsset
 		{
 			get
 			{
@@ -193,9 +193,9 @@ namespace Sdk.Ebx {
 		/// This field has index 10 at offset 120 and follows LayerDecalAsset, which has index 11 at
 		/// offset 112, so offset order and index order cross here.
 		/// </summary>
-		[global::HashAttribute(-1633420824)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 120u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(-1633420824)]
+		[EbxFieldMetaAttribute((ushort)16627, 120u, null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public int TessellationGridMaxSubDivision
 		{
 			get
@@ -213,16 +213,16 @@ namespace Sdk.Ebx {
 		/// at their language defaults.
 		/// </summary>
 		protected global::Sdk.Ebx.EcsPropertyBagEdit _ExtendableStoragePrototype = new global::Sdk.Ebx.EcsPropertyBagEdit();
-		protected global::Sdk.PointerRef _ShaderExpression2d;
+		protected PointerRef _ShaderExpression2d;
 		protected ulong _ShaderBlockKey;
-		protected global::Sdk.PointerRef _Shader3d;
+		protected PointerRef _Shader3d;
 		protected ulong _ShaderInstanceKey;
 		protected global::System.Guid _ShaderParameterSourceObjectGuid;
 		protected float _ErrorTolerance;
 		protected uint _DrawOrderIndex;
 		protected float _TessellationTriangleSize;
 		protected bool _SplitToMatchHeightfield;
-		protected global::Sdk.PointerRef _LayerDecalAsset;
+		protected PointerRef _LayerDecalAsset;
 		protected int _TessellationGridMaxSubDivision;
 	}
 

@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         [HashAttribute(809896805)]
         [EbxFieldMeta(68, 32u, typeof(EntityTagAsset), true, 49)]
         [FieldIndex(2)]
-        public List<Sdk.PointerRef> @Targets
+        public List<PointerRef> @Targets
         {
             get => _Targets;
 
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
         }
 
 
-        protected List<Sdk.PointerRef> _Targets = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _Targets = new List<PointerRef>();
         /// <summary>
         /// The setter has no range check, so a zero or negative count is kept as written.
         /// </summary>

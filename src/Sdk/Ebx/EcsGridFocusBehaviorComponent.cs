@@ -140,7 +140,7 @@ namespace Sdk.Ebx
         [HashAttribute(1107840107)]
         [EbxFieldMeta(49, 288u, typeof(PlayerInputAction), false, 0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef @MoveFocusAction
+        public PointerRef @MoveFocusAction
         {
             get => _MoveFocusAction;
 
@@ -153,7 +153,7 @@ namespace Sdk.Ebx
         [HashAttribute(1552225082)]
         [EbxFieldMeta(49, 384u, typeof(PlayerInputAction), false, 0)]
         [FieldIndex(20)]
-        public Sdk.PointerRef @MoveRightAction
+        public PointerRef @MoveRightAction
         {
             get => _MoveRightAction;
 
@@ -191,7 +191,7 @@ namespace Sdk.Ebx
         [HashAttribute(-1476141549)]
         [EbxFieldMeta(49, 368u, typeof(PlayerInputAction), false, 0)]
         [FieldIndex(19)]
-        public Sdk.PointerRef @MoveLeftAction
+        public PointerRef @MoveLeftAction
         {
             get => _MoveLeftAction;
 
@@ -222,7 +222,7 @@ namespace Sdk.Ebx
         [HashAttribute(946571783)]
         [EbxFieldMeta(49, 392u, typeof(PlayerInputAction), false, 0)]
         [FieldIndex(21)]
-        public Sdk.PointerRef @MoveAnalogAction
+        public PointerRef @MoveAnalogAction
         {
             get => _MoveAnalogAction;
             set
@@ -261,7 +261,7 @@ namespace Sdk.Ebx
         [HashAttribute(-1447160502)]
         [EbxFieldMeta(49, 376u, typeof(PlayerInputAction), false, 0)]
         [FieldIndex(17)]
-        public Sdk.PointerRef @MoveUpAction
+        public PointerRef @MoveUpAction
         {
             get => _MoveUpAction;
             set

@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         [HashAttribute(940959321)]
         [EbxFieldMeta(68, 24u, typeof(PlayerInputAction), true, 48)]
         [FieldIndex(0)]
-        public List<Sdk.PointerRef> @Actions
+        public List<PointerRef> @Actions
         {
             get => _Actions;
 
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
         }
 
 
-        protected List<Sdk.PointerRef> _Actions = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _Actions = new List<PointerRef>();
         protected LocalPlayerId _LocalPlayerId;
         protected InputLayer _InputLayer;
         protected bool _HandleUntrackedPIAsAsDefaults;

@@ -14,11 +14,11 @@ namespace Sdk.Ebx
         /// The pointer's target type comes from the EcsComputedDamage argument in the metadata, not
         /// from the field's declared type.
         /// </summary>
-        protected Sdk.PointerRef _Damage;
+        protected PointerRef _Damage;
         [Hash(1494356546)]
         [EbxFieldMeta((ushort)49, 0U, typeof(EcsComputedDamage), false, (ushort)0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef Damage
+        public PointerRef Damage
         {
             get { return _Damage; }
             set { _Damage = value; }

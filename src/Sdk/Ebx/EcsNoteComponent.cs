@@ -9,10 +9,10 @@ namespace Sdk.Ebx {
         /// Left unset until assigned, so Note holds the CString default until a reader or caller
         /// sets it.
         /// </summary>
-        protected global::Sdk.Ebx.CString _Note;
+        protected CString _Note;
         
         [HashAttribute(782760764), EbxFieldMetaAttribute((ushort) 0x73, 32u, null, false, (ushort)0), FieldIndexAttribute(0)]
-        public global::Sdk.Ebx.CString Note {
+        public CString Note {
             get {
                 return _Note;
             }
@@ -149,7 +149,7 @@ namespace Sdk.Ebx {
     [GuidAttribute("5fe44240-c2e2-491e-b3ca-055611597785"), HashAttribute(1652374074)]
     public class EcsOnHealthChangedEvent {
         
-        protected global::Sdk.PointerRef _DamageDone;
+        protected PointerRef _DamageDone;
         
         protected global::Sdk.Ebx.EcsEntityHandle _DamagedEntity = new global::Sdk.Ebx.EcsEntityHandle();
         
@@ -157,7 +157,7 @@ namespace Sdk.Ebx {
         /// Offset 0 holds the pointer to the damage data; the entity handle follows at offset 8.
         /// </summary>
         [HashAttribute(734717251), EbxFieldMetaAttribute((ushort)(0x31 | (ushort) (0x0)), 0u, typeof(global::Sdk.Ebx.EcsComputedDamage), false, (ushort)0), FieldIndexAttribute(0)]
-        public global::Sdk.PointerRef DamageDone {
+        public PointerRef DamageDone {
             get {
                 return _DamageDone;
             }

@@ -13,7 +13,7 @@ namespace Sdk.Ebx
     public class EcsPartStateChangedEvent
     {
         protected EcsEntityHandle _OldPartState = new EcsEntityHandle();
-        protected Sdk.PointerRef _DamageDone = new Sdk.PointerRef();
+        protected PointerRef _DamageDone = new PointerRef();
         protected EcsEntityHandle _Part = new EcsEntityHandle();
         protected EcsEntityHandle _NewPartState = new EcsEntityHandle();
 
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         [Hash(734717251)]
         [FieldIndex(0)]
         [EbxFieldMeta(49, 8, typeof(EcsComputedDamage), false, (ushort)0)]
-        public Sdk.PointerRef DamageDone
+        public PointerRef DamageDone
         {
             get
             {

@@ -12,12 +12,12 @@ namespace Sdk.Ebx
     [Hash(-1928361773)]
     public class EcsPhysicsAssetComponent : EcsComponent
     {
-        protected Sdk.PointerRef _Asset = new Sdk.PointerRef();
+        protected PointerRef _Asset = new PointerRef();
 
         [Hash(1826907089)]
         [FieldIndex(0)]
         [EbxFieldMeta(49, 32, typeof(EcsPhysicsAsset), false, (ushort)0)]
-        public Sdk.PointerRef Asset
+        public PointerRef Asset
         {
             get
             {

@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         [FieldIndex(0)]
         [EbxFieldMeta(49, 24, typeof(ShaderExpressionBase), false, 0)]
         [Hash(-1983537587)]
-        public Sdk.PointerRef Shader
+        public PointerRef Shader
         {
             get
             {
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _Shader;
+        protected PointerRef _Shader;
 
 
         [FieldIndex(1)]

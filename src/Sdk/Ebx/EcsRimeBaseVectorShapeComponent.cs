@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 		/// Amount to expand each dimension of the geometry in pixels. Mainly intended for
 		/// avoiding gaps in diagonal lines due to rounding errors.
 		/// </summary>
-		[global::FieldIndexAttribute(0)]
+		[FieldIndexAttribute(0)]
 		[HashAttribute(-551554972)]
 		[EbxFieldMetaAttribute(16691, 28, null, false, 0)] // (offset: 28 (0x1c), native: float, original: Single, padded: float)
 		public float ExtraGeometry
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 		/// 
 		/// Only applicable for non-gradient fills.
 		/// </summary>
-		[global::FieldIndexAttribute(2)]
+		[FieldIndexAttribute(2)]
 		[HashAttribute(-1261997673)]
 		[EbxFieldMetaAttribute(16691, 32, null, false, 0)] // (offset: 32 (0x20), native: float, original: Single, padded: float)
 		public float GlowSize
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
 		/// 
 		/// Note This feature is still not fully supported.
 		/// </summary>
-		[global::FieldIndexAttribute(6)]
+		[FieldIndexAttribute(6)]
 		[HashAttribute(-961678883)]
 		[EbxFieldMetaAttribute(16547, 36, null, false, 0)] // (offset: 36 (0x24), native: bool, original: Boolean, padded: bool)
 		public bool UseLocaleDirection
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
 		/// Field index 5 sits between 4 and 6 even though this bool is at offset 37; the index
 		/// order differs from the memory order.
 		/// </summary>
-		[global::FieldIndexAttribute(5)]
+		[FieldIndexAttribute(5)]
 		[HashAttribute(-1983373320)]
 		[EbxFieldMetaAttribute(16547, 37, null, false, 0)] // (offset: 37 (0x25), native: bool, original: Boolean, padded: bool)
 		public bool FlipVertical
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
 		/// 
 		/// Only applicable for non-gradient fills.
 		/// </summary>
-		[global::FieldIndexAttribute(3)]
+		[FieldIndexAttribute(3)]
 		[HashAttribute(2115233330)]
 		[EbxFieldMetaAttribute(16547, 38, null, false, 0)] // (offset: 38 (0x26), native: bool, original: Boolean, padded: bool)
 		public bool UseLayoutSpaceGlowSize
@@ -118,7 +118,7 @@ namespace Sdk.Ebx
 		/// Determines whether line widths should scale with layout scale.
 		/// If true, this value will be multiplied with the components GUI scale Policy.
 		/// </summary>
-		[global::FieldIndexAttribute(1)]
+		[FieldIndexAttribute(1)]
 		[HashAttribute(-292449075)]
 		[EbxFieldMetaAttribute(16547, 39, null, false, 0)] // (offset: 39 (0x27), native: bool, original: Boolean, padded: bool)
 		public bool ScaleLineWidths
@@ -136,7 +136,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The last bool in the block at offset 40 (0x28), yet its field index is 4.
 		/// </summary>
-		[global::FieldIndexAttribute(4)]
+		[FieldIndexAttribute(4)]
 		[HashAttribute(106214075)]
 		[EbxFieldMetaAttribute(16547, 40, null, false, 0)] // (offset: 40 (0x28), native: bool, original: Boolean, padded: bool)
 		public bool FlipHorizontal

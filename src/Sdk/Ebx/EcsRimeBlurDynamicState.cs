@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		/// 
 		/// If BlurScreenMeshSprite is set the sampling patterns will also be rotated to this angle.
 		/// </summary>
-		[global::FieldIndexAttribute(2)]
+		[FieldIndexAttribute(2)]
 		[HashAttribute(-1669905195)]
 		[EbxFieldMetaAttribute(16418, 0, null, false, 0)] // (offset: 0 (0x0), native: Vec4, original: Vec4, padded: Vec4)
 		public Vec4 BlurSettings
@@ -36,10 +36,10 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Texture to blur. Null if the blur state is cleared.
 		/// </summary>
-		[global::FieldIndexAttribute(3)]
+		[FieldIndexAttribute(3)]
 		[HashAttribute(1558406400)]
 		[EbxFieldMetaAttribute(49, 16, typeof(global::Sdk.Ebx.TextureAsset), false, 0)] // (offset: 16 (0x10), native: ResourceRef, original: PointerRef, padded: PointerRef)
-		public Sdk.PointerRef BlurTexture
+		public PointerRef BlurTexture
 		{
 			get 
 			{
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// A one-byte change flag at offset 24, stored as given.
 		/// </summary>
-		[global::FieldIndexAttribute(5)]
+		[FieldIndexAttribute(5)]
 		[HashAttribute(20281195)]
 		[EbxFieldMetaAttribute(16579, 24, null, false, 0)] // (offset: 24 (0x18), native: DataBusDirty, original: Byte, padded: byte)
 		public byte FieldFlagChanged0
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
 		/// If true the DataBus state was teleported.
 		/// DataBus teleports will happen when the entity is first created, and also when the view distance switches from Near to Far.
 		/// </summary>
-		[global::FieldIndexAttribute(4)]
+		[FieldIndexAttribute(4)]
 		[HashAttribute(1913688855)]
 		[EbxFieldMetaAttribute(16579, 25, null, false, 0)] // (offset: 25 (0x19), native: DataBusTeleported, original: Byte, padded: byte)
 		public byte FieldFlagTeleported0
@@ -92,7 +92,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Reference to the display this component is working on.
 		/// </summary>
-		[global::FieldIndexAttribute(0)]
+		[FieldIndexAttribute(0)]
 		[HashAttribute(862020570)]
 		[EbxFieldMetaAttribute(34, 28, null, false, 0)]
 		public EcsRimeDisplayHandle DisplayHandle
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Reference to the blur screen this component is attached to.
 		/// </summary>
-		[global::FieldIndexAttribute(1)]
+		[FieldIndexAttribute(1)]
 		[HashAttribute(-242481900)]
 		[EbxFieldMetaAttribute(34, 36, null, false, 0)]
 		public EcsRimeBlurScreenHandle BlurScreenHandle
@@ -172,7 +172,7 @@ namespace Sdk.Ebx
 		/// setter stores null.
 		/// </summary>
 		protected Vec4 _BlurSettings = new Vec4();
-		protected Sdk.PointerRef _BlurTexture;
+		protected PointerRef _BlurTexture;
 		protected EcsRimeDisplayHandle _DisplayHandle = new EcsRimeDisplayHandle();
 		protected EcsRimeBlurScreenHandle _BlurScreenHandle = new EcsRimeBlurScreenHandle();
 		protected byte _FieldFlagChanged0;

@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 		/// 
 		/// Default value is (1.0, 1.0, 0.0, 0.0) which maps the texture to the whole viewport.
 		/// </summary>
-		[global::FieldIndexAttribute(1)]
+		[FieldIndexAttribute(1)]
 		[HashAttribute(-1675276668)]
 		[EbxFieldMetaAttribute(16418, 0, null, false, 0)] // (offset: 0 (0x0), native: Vec4, original: Vec4, padded: Vec4)
 		public Vec4 TextureViewportMapping
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		/// Same field hash as the change flag in the other dynamic states, but here it sits at
 		/// offset 16.
 		/// </summary>
-		[global::FieldIndexAttribute(3)]
+		[FieldIndexAttribute(3)]
 		[HashAttribute(20281195)]
 		[EbxFieldMetaAttribute(16579, 16, null, false, 0)] // (offset: 16 (0x10), native: DataBusDirty, original: Byte, padded: byte)
 		public byte FieldFlagChanged0
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
 		/// If true the DataBus state was teleported.
 		/// DataBus teleports will happen when the entity is first created, and also when the view distance switches from Near to Far.
 		/// </summary>
-		[global::FieldIndexAttribute(2)]
+		[FieldIndexAttribute(2)]
 		[HashAttribute(1913688855)]
 		[EbxFieldMetaAttribute(16579, 17, null, false, 0)] // (offset: 17 (0x11), native: DataBusTeleported, original: Byte, padded: byte)
 		public byte FieldFlagTeleported0
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Reference to the blur screen this component is attached to.
 		/// </summary>
-		[global::FieldIndexAttribute(0)]
+		[FieldIndexAttribute(0)]
 		[HashAttribute(348863662)]
 		[EbxFieldMetaAttribute(34, 18, null, false, 0)]
 		public EcsRimeScreenHandle ScreenHandle

@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The end color of the border.
 		/// </summary>
-		[global::FieldIndexAttribute(6)]
+		[FieldIndexAttribute(6)]
 		[HashAttribute(-1767480942)]
 		[EbxFieldMetaAttribute(16418, 28, null, false, 0)] // (offset: 28 (0x1c), native: ColorRGB, original: ColorRGB, padded: ColorRgb)
 		public ColorRgb EndColor
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The thickness of the border.
 		/// </summary>
-		[global::FieldIndexAttribute(0)]
+		[FieldIndexAttribute(0)]
 		[HashAttribute(-580311955)]
 		[EbxFieldMetaAttribute(16691, 68, null, false, 0)] // (offset: 68 (0x44), native: float, original: Single, padded: float)
 		public float Thickness
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The start color of the border.
 		/// </summary>
-		[global::FieldIndexAttribute(4)]
+		[FieldIndexAttribute(4)]
 		[HashAttribute(288036610)]
 		[EbxFieldMetaAttribute(16418, 44, null, false, 0)] // (offset: 44 (0x2c), native: ColorRGB, original: ColorRGB, padded: ColorRgb)
 		public ColorRgb StartColor
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The start alpha multiplied to StartColor.
 		/// </summary>
-		[global::FieldIndexAttribute(5)]
+		[FieldIndexAttribute(5)]
 		[HashAttribute(-748733502)]
 		[EbxFieldMetaAttribute(16691, 72, null, false, 0)] // (offset: 72 (0x48), native: float, original: Single, padded: float)
 		public float StartAlpha
@@ -92,7 +92,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Determines the direction of the gradient color.
 		/// </summary>
-		[global::FieldIndexAttribute(3)]
+		[FieldIndexAttribute(3)]
 		[HashAttribute(729311557)]
 		[EbxFieldMetaAttribute(16517, 76, null, false, 0)] // (offset: 76 (0x4c), native: RimeGradientDirection, original: RimeGradientDirection, padded: RimeGradientDirection)
 		public RimeGradientDirection GradientDirection
@@ -112,7 +112,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// How the border should be placed on the visual element.
 		/// </summary>
-		[global::FieldIndexAttribute(1)]
+		[FieldIndexAttribute(1)]
 		[HashAttribute(-1488181221)]
 		[EbxFieldMetaAttribute(16517, 80, null, false, 0)] // (offset: 80 (0x50), native: RimeOutlineAlignment, original: RimeOutlineAlignment, padded: RimeOutlineAlignment)
 		public RimeOutlineAlignment Alignment
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The border expand value.
 		/// </summary>
-		[global::FieldIndexAttribute(9)]
+		[FieldIndexAttribute(9)]
 		[HashAttribute(939692221)]
 		[EbxFieldMetaAttribute(16691, 84, null, false, 0)] // (offset: 84 (0x54), native: float, original: Single, padded: float)
 		public float Expand
@@ -149,7 +149,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Determines how the color of the border should be calculated.
 		/// </summary>
-		[global::FieldIndexAttribute(2)]
+		[FieldIndexAttribute(2)]
 		[HashAttribute(-1180609490)]
 		[EbxFieldMetaAttribute(16517, 88, null, false, 0)] // (offset: 88 (0x58), native: RimeColorFillMode, original: RimeColorFillMode, padded: RimeColorFillMode)
 		public RimeColorFillMode ColorFillMode
@@ -167,7 +167,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The end alpha multiplied to EndColor.
 		/// </summary>
-		[global::FieldIndexAttribute(7)]
+		[FieldIndexAttribute(7)]
 		[HashAttribute(-914314)]
 		[EbxFieldMetaAttribute(16691, 92, null, false, 0)] // (offset: 92 (0x5c), native: float, original: Single, padded: float)
 		public float EndAlpha
@@ -186,7 +186,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Named SmoothEdges here, but Smooth in the dynamic state, with a different field hash.
 		/// </summary>
-		[global::FieldIndexAttribute(10)]
+		[FieldIndexAttribute(10)]
 		[HashAttribute(-258885300)]
 		[EbxFieldMetaAttribute(16547, 96, null, false, 0)] // (offset: 96 (0x60), native: bool, original: Boolean, padded: bool)
 		public bool SmoothEdges
@@ -204,7 +204,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Same field hash as UseLocaleDirection in the vector shape component.
 		/// </summary>
-		[global::FieldIndexAttribute(11)]
+		[FieldIndexAttribute(11)]
 		[HashAttribute(-961678883)]
 		[EbxFieldMetaAttribute(16547, 97, null, false, 0)] // (offset: 97 (0x61), native: bool, original: Boolean, padded: bool)
 		public bool UseLocaleDirection
@@ -222,7 +222,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The border offset value.
 		/// </summary>
-		[global::FieldIndexAttribute(8)]
+		[FieldIndexAttribute(8)]
 		[HashAttribute(-1081845765)]
 		[EbxFieldMetaAttribute(16418, 60, null, false, 0)] // (offset: 60 (0x3c), native: Vec2, original: Vec2, padded: Vec2)
 		public Vec2 Offset

@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The end color of the border.
 		/// </summary>
-		[global::FieldIndexAttribute(5)]
+		[FieldIndexAttribute(5)]
 		[HashAttribute(-1767480942)]
 		[EbxFieldMetaAttribute(16418, 0, null, false, 0)] // (offset: 0 (0x0), native: Vec4, original: Vec4, padded: Vec4)
 		public Vec4 EndColor
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The thickness of the border.
 		/// </summary>
-		[global::FieldIndexAttribute(0)]
+		[FieldIndexAttribute(0)]
 		[HashAttribute(-580311955)]
 		[EbxFieldMetaAttribute(16691, 40, null, false, 0)] // (offset: 40 (0x28), native: float, original: Single, padded: float)
 		public float Thickness
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The start color of the border.
 		/// </summary>
-		[global::FieldIndexAttribute(4)]
+		[FieldIndexAttribute(4)]
 		[HashAttribute(288036610)]
 		[EbxFieldMetaAttribute(16418, 16, null, false, 0)] // (offset: 16 (0x10), native: Vec4, original: Vec4, padded: Vec4)
 		public Vec4 StartColor
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The border offset value.
 		/// </summary>
-		[global::FieldIndexAttribute(6)]
+		[FieldIndexAttribute(6)]
 		[HashAttribute(-1081845765)]
 		[EbxFieldMetaAttribute(16418, 32, null, false, 0)] // (offset: 32 (0x20), native: Vec2, original: Vec2, padded: Vec2)
 		public Vec2 Offset
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The direction of the gradient color.
 		/// </summary>
-		[global::FieldIndexAttribute(3)]
+		[FieldIndexAttribute(3)]
 		[HashAttribute(-1008534258)]
 		[EbxFieldMetaAttribute(16517, 44, null, false, 0)] // (offset: 44 (0x2c), native: RimeGradientDirection, original: RimeGradientDirection, padded: RimeGradientDirection)
 		public RimeGradientDirection Direction
@@ -104,7 +104,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// How the border should be placed on the visual element.
 		/// </summary>
-		[global::FieldIndexAttribute(1)]
+		[FieldIndexAttribute(1)]
 		[HashAttribute(-1488181221)]
 		[EbxFieldMetaAttribute(16517, 48, null, false, 0)] // (offset: 48 (0x30), native: RimeOutlineAlignment, original: RimeOutlineAlignment, padded: RimeOutlineAlignment)
 		public RimeOutlineAlignment Alignment
@@ -122,7 +122,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The method of blending the border color.
 		/// </summary>
-		[global::FieldIndexAttribute(2)]
+		[FieldIndexAttribute(2)]
 		[HashAttribute(-1180609490)]
 		[EbxFieldMetaAttribute(16517, 52, null, false, 0)] // (offset: 52 (0x34), native: RimeColorFillMode, original: RimeColorFillMode, padded: RimeColorFillMode)
 		public RimeColorFillMode ColorFillMode
@@ -140,7 +140,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The expand value.
 		/// </summary>
-		[global::FieldIndexAttribute(7)]
+		[FieldIndexAttribute(7)]
 		[HashAttribute(939692221)]
 		[EbxFieldMetaAttribute(16691, 56, null, false, 0)] // (offset: 56 (0x38), native: float, original: Single, padded: float)
 		public float Expand
@@ -158,7 +158,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Two bytes wide here (ushort at 60), where the blur states use a single byte.
 		/// </summary>
-		[global::FieldIndexAttribute(11)]
+		[FieldIndexAttribute(11)]
 		[HashAttribute(20281195)]
 		[EbxFieldMetaAttribute(16611, 60, null, false, 0)] // (offset: 60 (0x3c), native: DataBusDirty, original: UInt16, padded: ushort)
 		public ushort FieldFlagChanged0
@@ -177,7 +177,7 @@ namespace Sdk.Ebx
 		/// If true the DataBus state was teleported.
 		/// DataBus teleports will happen when the entity is first created, and also when the view distance switches from Near to Far.
 		/// </summary>
-		[global::FieldIndexAttribute(10)]
+		[FieldIndexAttribute(10)]
 		[HashAttribute(1913688855)]
 		[EbxFieldMetaAttribute(16579, 62, null, false, 0)] // (offset: 62 (0x3e), native: DataBusTeleported, original: Byte, padded: byte)
 		public byte FieldFlagTeleported0
@@ -193,7 +193,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::FieldIndexAttribute(9)]
+		[FieldIndexAttribute(9)]
 		[HashAttribute(-961678883)]
 		[EbxFieldMetaAttribute(16547, 63, null, false, 0)] // (offset: 63 (0x3f), native: bool, original: Boolean, padded: bool)
 		public bool UseLocaleDirection
@@ -208,7 +208,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::FieldIndexAttribute(8)]
+		[FieldIndexAttribute(8)]
 		[HashAttribute(-1059646660)]
 		[EbxFieldMetaAttribute(16547, 64, null, false, 0)] // (offset: 64 (0x40), native: bool, original: Boolean, padded: bool)
 		public bool Smooth

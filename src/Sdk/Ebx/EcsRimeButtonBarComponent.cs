@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// LocalPlayerId is stored at offset 28, with field index 0.
 		/// </summary>
-		[global::FieldIndexAttribute(0)]
+		[FieldIndexAttribute(0)]
 		[HashAttribute(1646638844)]
 		[EbxFieldMetaAttribute(16517, 28, null, false, 0)] // (offset: 28 (0x1c), native: LocalPlayerId, original: LocalPlayerId, padded: LocalPlayerId)
 		public LocalPlayerId PlayerId
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Stored as a plain flag; nothing here resets it after use.
 		/// </summary>
-		[global::FieldIndexAttribute(1)]
+		[FieldIndexAttribute(1)]
 		[HashAttribute(69795898)]
 		[EbxFieldMetaAttribute(16547, 32, null, false, 0)] // (offset: 32 (0x20), native: bool, original: Boolean, padded: bool)
 		public bool RebuildDataModel

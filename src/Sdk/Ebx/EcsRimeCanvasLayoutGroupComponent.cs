@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The padded gap between the inner canvas/layout children contained in this component.
 		/// </summary>
-		[global::FieldIndexAttribute(1)]
+		[FieldIndexAttribute(1)]
 		[HashAttribute(843941511)]
 		[EbxFieldMetaAttribute(16418, 28, null, false, 0)] // (offset: 28 (0x1c), native: RimeEdgeSizes, original: RimeEdgeSizes, padded: RimeEdgeSizes)
 		public RimeEdgeSizes Padding
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
 		/// Vertical will put child items from top to bottom.
 		/// Horizontal will put child items from left to right.
 		/// </summary>
-		[global::FieldIndexAttribute(0)]
+		[FieldIndexAttribute(0)]
 		[HashAttribute(-121133890)]
 		[EbxFieldMetaAttribute(16517, 44, null, false, 0)] // (offset: 44 (0x2c), native: RimeFlowDirection, original: RimeFlowDirection, padded: RimeFlowDirection)
 		public RimeFlowDirection FlowDirection

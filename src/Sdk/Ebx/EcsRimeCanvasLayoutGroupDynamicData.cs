@@ -12,7 +12,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The padded gap between the inner canvas/layout children contained in this component.
 		/// </summary>
-		[global::FieldIndexAttribute(1)]
+		[FieldIndexAttribute(1)]
 		[HashAttribute(843941511)]
 		[EbxFieldMetaAttribute(16418, 0, null, false, 0)] // (offset: 0 (0x0), native: RimeEdgeSizes, original: RimeEdgeSizes, padded: RimeEdgeSizes)
 		public RimeEdgeSizes Padding
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 		/// Vertical will put child items from top to bottom.
 		/// Horizontal will put child items from left to right.
 		/// </summary>
-		[global::FieldIndexAttribute(0)]
+		[FieldIndexAttribute(0)]
 		[HashAttribute(-121133890)]
 		[EbxFieldMetaAttribute(16517, 16, null, false, 0)] // (offset: 16 (0x10), native: RimeFlowDirection, original: RimeFlowDirection, padded: RimeFlowDirection)
 		public RimeFlowDirection FlowDirection

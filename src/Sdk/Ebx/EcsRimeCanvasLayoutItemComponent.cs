@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		/// The horizontal sizing for this item while in layout. Controls how this child will take
 		/// up space in the row of its parent.
 		/// </summary>
-		[global::FieldIndexAttribute(3)]
+		[FieldIndexAttribute(3)]
 		[HashAttribute(-1365404398)]
 		[EbxFieldMetaAttribute(16418, 28, null, false, 0)] // (offset: 28 (0x1c), native: RimeLayoutSizeData, original: RimeLayoutSizeData, padded: RimeLayoutSizeData)
 		public RimeLayoutSizeData HorizontalSize
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 		/// The vertical sizing for this item while in layout. Controls how this child will take
 		/// up space in the column of its parent.
 		/// </summary>
-		[global::FieldIndexAttribute(4)]
+		[FieldIndexAttribute(4)]
 		[HashAttribute(244125412)]
 		[EbxFieldMetaAttribute(16418, 40, null, false, 0)] // (offset: 40 (0x28), native: RimeLayoutSizeData, original: RimeLayoutSizeData, padded: RimeLayoutSizeData)
 		public RimeLayoutSizeData VerticalSize
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
 		/// 
 		/// For example RoundUps words appearing similar from the right, before they can positioned properly.
 		/// </summary>
-		[global::FieldIndexAttribute(2)]
+		[FieldIndexAttribute(2)]
 		[HashAttribute(3909559)]
 		[EbxFieldMetaAttribute(16547, 52, null, false, 0)] // (offset: 52 (0x34), native: bool, original: Boolean, padded: bool)
 		public bool Visible
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
 		/// The horizontal layout off the item inside the parents break. Controls how this child is
 		/// aligned horizontally inside the row of its parent.
 		/// </summary>
-		[global::FieldIndexAttribute(0)]
+		[FieldIndexAttribute(0)]
 		[HashAttribute(-2103914396)]
 		[EbxFieldMetaAttribute(16418, 56, null, false, 0)] // (offset: 56 (0x38), native: RimeAxisLayoutData, original: RimeAxisLayoutData, padded: RimeAxisLayoutData)
 		public RimeAxisLayoutData HorizontalAxis
@@ -97,7 +97,7 @@ namespace Sdk.Ebx
 		/// The vertical layout off the item inside the parents break. Controls how this child is
 		/// aligned vertically inside the column of its parent.
 		/// </summary>
-		[global::FieldIndexAttribute(1)]
+		[FieldIndexAttribute(1)]
 		[HashAttribute(983888923)]
 		[EbxFieldMetaAttribute(16418, 80, null, false, 0)] // (offset: 80 (0x50), native: RimeAxisLayoutData, original: RimeAxisLayoutData, padded: RimeAxisLayoutData)
 		public RimeAxisLayoutData VerticalAxis

@@ -3,18 +3,18 @@ namespace Sdk.Ebx
     /// <summary>
     /// Clip region component: an enable flag, a transform and a pivot for that transform.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "RimeShared")]
-    [global::GuidAttribute("5bd8e0ac-18d9-43c1-98da-7ac5be53400e")]
-    [global::HashAttribute(1674116999)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "RimeShared")]
+    [GuidAttribute("5bd8e0ac-18d9-43c1-98da-7ac5be53400e")]
+    [HashAttribute(1674116999)]
     public class EcsRimeClipRegionComponent : global::Sdk.Ebx.EcsComponent
     {
         /// <summary>
         /// Defaults to false, so a new region is disabled until it is set.
         /// </summary>
         protected bool _Enabled;
-        [global::HashAttribute(-1377775483)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)32, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1377775483)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)32, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public bool Enabled
         {
             get
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
         /// Created eagerly, so Transform is non-null unless it is assigned null.
         /// </summary>
         protected global::Sdk.Ebx.LinearTransform _Transform = new global::Sdk.Ebx.LinearTransform();
-        [global::HashAttribute(-34316162)]
-        [global::EbxFieldMetaAttribute((ushort)16418, (uint)48, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-34316162)]
+        [EbxFieldMetaAttribute((ushort)16418, (uint)48, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.LinearTransform Transform
         {
             get
@@ -48,9 +48,9 @@ namespace Sdk.Ebx
         /// Stored at offset 112, after the transform that starts at offset 48.
         /// </summary>
         protected global::Sdk.Ebx.Vec3 _TransformPivot = new global::Sdk.Ebx.Vec3();
-        [global::HashAttribute(-2013290334)]
-        [global::EbxFieldMetaAttribute((ushort)16418, (uint)112, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-2013290334)]
+        [EbxFieldMetaAttribute((ushort)16418, (uint)112, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.Vec3 TransformPivot
         {
             get

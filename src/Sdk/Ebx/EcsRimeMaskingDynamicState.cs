@@ -44,7 +44,7 @@ namespace Sdk.Ebx
             get { return _TextureTransformPivot; }
             set { _TextureTransformPivot = value; }
         }
-        protected Sdk.PointerRef _Texture;
+        protected PointerRef _Texture;
         protected RimeVerticalContentAlignment _VerticalAlignment;
         protected RimeMaskBlendMode _AlphaBlendMode;
         protected RimeHorizontalContentAlignment _HorizontalAlignment;
@@ -177,7 +177,7 @@ namespace Sdk.Ebx
         [Hash(-1942493112)]
         [EbxFieldMeta(49, 96, typeof(TextureBaseAsset), false, 0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef Texture
+        public PointerRef Texture
         {
             get { return _Texture; }
             set { _Texture = value; }

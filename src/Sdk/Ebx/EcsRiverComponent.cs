@@ -13,9 +13,9 @@ namespace Sdk.Ebx {
     /// The pointer fields have no initializer, so they hold the default PointerRef until an asset
     /// is assigned.
     /// </summary>
-    protected global::Sdk.PointerRef _ShaderExpression2d;
+    protected PointerRef _ShaderExpression2d;
     protected ulong _ShaderBlockKey;
-    protected global::Sdk.PointerRef _Shader3d;
+    protected PointerRef _Shader3d;
     protected ulong _ShaderInstanceKey;
     protected System.Guid _ShaderParameterSourceObjectGuid;
     protected float _ErrorTolerance;
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
     [Hash(-0x35AE9BD2)]
     [EbxFieldMeta(0x31u, 0x30, typeof(ShaderExpressionBase))]
     [FieldIndex(8)]
-    public global::Sdk.PointerRef ShaderExpression2d {
+    public PointerRef ShaderExpression2d {
       get {
         return _ShaderExpression2d;
       }
@@ -72,7 +72,7 @@ namespace Sdk.Ebx {
     [Hash(0x19A582D8)]
     [EbxFieldMeta(0x31u, 0x40, typeof(SurfaceShaderBaseAsset))]
     [FieldIndex(1)]
-    public global::Sdk.PointerRef Shader3d {
+    public PointerRef Shader3d {
       get {
         return _Shader3d;
       }

@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 	{
 		protected CString _ParameterName;
 		protected CString _ConditionalName;
-		protected global::Sdk.PointerRef _TextureValue;
+		protected PointerRef _TextureValue;
 		protected ExternalValueConstantType _ValueType;
 		protected uint _ConditionalValue;
 		protected ushort _FieldFlagChanged0;
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
 		[Hash(-811421350)]
 		[EbxFieldMeta((ushort)49, 32u, typeof(TextureBaseAsset), false, (ushort)0)]
 		[FieldIndex(3)]
-		public global::Sdk.PointerRef TextureValue { get { return _TextureValue; } set { _TextureValue = value; } }
+		public PointerRef TextureValue { get { return _TextureValue; } set { _TextureValue = value; } }
 		[Hash(-1532521405)]
 		[EbxFieldMeta((ushort)16517, 40u, null, false, (ushort)0)]
 		[FieldIndex(4)]

@@ -18,11 +18,11 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected List<Sqt> _LocalTransforms = new List<Sqt>();
 		protected List<uint> _RenderToSkeletonBoneMap = new List<uint>();
-		protected global::Sdk.PointerRef _Skeleton;
+		protected PointerRef _Skeleton;
 		[Hash(-1711330981)]
 		[EbxFieldMeta((ushort)49, 24u, typeof(SkeletonAsset), false, (ushort)0)]
 		[FieldIndex(0)]
-		public global::Sdk.PointerRef Skeleton { get { return _Skeleton; } set { _Skeleton = value; } }
+		public PointerRef Skeleton { get { return _Skeleton; } set { _Skeleton = value; } }
 		[Hash(220861112)]
 		[EbxFieldMeta((ushort)68, 32u, typeof(Sqt), true, (ushort)26656)]
 		[FieldIndex(1)]

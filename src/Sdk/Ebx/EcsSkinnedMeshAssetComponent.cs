@@ -12,9 +12,9 @@ namespace Sdk.Ebx
 	[Guid("b96ad457-45ab-45b8-a72d-dcee8b5b57de")]
 	public class EcsSkinnedMeshAssetComponent : EcsComponent
 	{
-		protected global::Sdk.PointerRef _EcsMeshComponentAsset;
+		protected PointerRef _EcsMeshComponentAsset;
 		protected bool _IsStatic;
-		protected global::Sdk.PointerRef _ValronoGroup;
+		protected PointerRef _ValronoGroup;
 		/// <summary>
 		/// Handle and property bag start as new instances, so a new component never holds null for
 		/// either.
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 		[Hash(812243565)]
 		[EbxFieldMeta((ushort)49, 24u, typeof(EcsMeshComponentAsset), false, (ushort)0)]
 		[FieldIndex(0)]
-		public global::Sdk.PointerRef EcsMeshComponentAsset { get { return _EcsMeshComponentAsset; } set { _EcsMeshComponentAsset = value; } }
+		public PointerRef EcsMeshComponentAsset { get { return _EcsMeshComponentAsset; } set { _EcsMeshComponentAsset = value; } }
 		[Hash(603438896)]
 		[EbxFieldMeta((ushort)16547, 32u, null, false, (ushort)0)]
 		[FieldIndex(1)]
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
 		[Hash(-222342772)]
 		[EbxFieldMeta((ushort)49, 40u, typeof(MeshValronoGroupBaseAsset), false, (ushort)0)]
 		[FieldIndex(2)]
-		public global::Sdk.PointerRef ValronoGroup { get { return _ValronoGroup; } set { _ValronoGroup = value; } }
+		public PointerRef ValronoGroup { get { return _ValronoGroup; } set { _ValronoGroup = value; } }
 		[Hash(1019564643)]
 		[EbxFieldMeta((ushort)16418, 48u, null, false, (ushort)0)]
 		[FieldIndex(3)]

@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		/// the GetHashCode calls on them don't throw for a fresh object.
 		/// </summary>
 		protected Vec3 _Tint = new Vec3();
-		protected global::Sdk.PointerRef _Texture;
+		protected PointerRef _Texture;
 		protected QualityScalableInt _QuadCount = new QualityScalableInt();
 		protected Vec2 _UVStart = new Vec2();
 		protected uint _DrawOrder;
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 		[Hash(-1942493112)]
 		[EbxFieldMeta((ushort)49, 16u, typeof(TextureBaseAsset), false, (ushort)0)]
 		[FieldIndex(7)]
-		public global::Sdk.PointerRef Texture { get { return _Texture; } set { _Texture = value; } }
+		public PointerRef Texture { get { return _Texture; } set { _Texture = value; } }
 		[Hash(511001070)]
 		[EbxFieldMeta((ushort)16418, 24u, null, false, (ushort)0)]
 		[FieldIndex(6)]

@@ -5,18 +5,18 @@ namespace Sdk.Ebx {
     /// getters and setters only read and write the field. Nothing here validates, clamps or links
     /// values, so callers must keep values in range themselves.
     /// </summary>
-    [global::EbxClassMetaAttribute(49U, 16, 208U, "EcsInterop")]
-    [global::GuidAttribute("04ef0d45-01b5-53fb-3969-e90c44b1d785")]
-    [global::HashAttribute(314408231)]
+    [EbxClassMetaAttribute(49U, 16, 208U, "EcsInterop")]
+    [GuidAttribute("04ef0d45-01b5-53fb-3969-e90c44b1d785")]
+    [HashAttribute(314408231)]
     public class EcsTubeLightComponent : EcsComponent {
         /// <summary>
         /// The FieldIndexAttribute values 0 through 48 each appear exactly once in this class, in
         /// an order that follows neither declaration order nor offset. A new field needs an index
         /// no other field uses.
         /// </summary>
-        [global::HashAttribute(-1470397198)]
-        [global::EbxFieldMetaAttribute(16691, 80, null, false, 0)]
-        [global::FieldIndexAttribute(33)]
+        [HashAttribute(-1470397198)]
+        [EbxFieldMetaAttribute(16691, 80, null, false, 0)]
+        [FieldIndexAttribute(33)]
         public float ShadowFadeScreenArea {
             get {
                 return this._ShadowFadeScreenArea;
@@ -26,9 +26,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-85067307)]
-        [global::EbxFieldMetaAttribute(16517, 84, null, false, 0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-85067307)]
+        [EbxFieldMetaAttribute(16517, 84, null, false, 0)]
+        [FieldIndexAttribute(16)]
         public Sdk.Ebx.QualityScalableEnabled CastVolumetricShadows {
             get {
                 return this._CastVolumetricShadows;
@@ -41,9 +41,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Any 32-bit pattern is stored as given; no bits are checked or masked.
         /// </summary>
-        [global::HashAttribute(-693570974)]
-        [global::EbxFieldMetaAttribute(16643, 88, null, false, 0)]
-        [global::FieldIndexAttribute(39)]
+        [HashAttribute(-693570974)]
+        [EbxFieldMetaAttribute(16643, 88, null, false, 0)]
+        [FieldIndexAttribute(39)]
         public uint ShadowMask {
             get {
                 return this._ShadowMask;
@@ -57,9 +57,9 @@ namespace Sdk.Ebx {
         /// CastShadows and CastShadowsEnable are separate stored values. Setting one never changes
         /// the other, and the same holds for the other Cast* pairs.
         /// </summary>
-        [global::HashAttribute(-1056845748)]
-        [global::EbxFieldMetaAttribute(16517, 92, null, false, 0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-1056845748)]
+        [EbxFieldMetaAttribute(16517, 92, null, false, 0)]
+        [FieldIndexAttribute(13)]
         public Sdk.Ebx.QualityScalableEnabled CastShadows {
             get {
                 return this._CastShadows;
@@ -69,9 +69,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1482574217)]
-        [global::EbxFieldMetaAttribute(16691, 96, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1482574217)]
+        [EbxFieldMetaAttribute(16691, 96, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public float Intensity {
             get {
                 return this._Intensity;
@@ -81,9 +81,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1754240306)]
-        [global::EbxFieldMetaAttribute(16691, 100, null, false, 0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(-1754240306)]
+        [EbxFieldMetaAttribute(16691, 100, null, false, 0)]
+        [FieldIndexAttribute(20)]
         public float ContactShadowLength {
             get {
                 return this._ContactShadowLength;
@@ -93,9 +93,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-199246828)]
-        [global::EbxFieldMetaAttribute(16691, 104, null, false, 0)]
-        [global::FieldIndexAttribute(43)]
+        [HashAttribute(-199246828)]
+        [EbxFieldMetaAttribute(16691, 104, null, false, 0)]
+        [FieldIndexAttribute(43)]
         public float ShadowUserSortPriority {
             get {
                 return this._ShadowUserSortPriority;
@@ -105,9 +105,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-978671644)]
-        [global::EbxFieldMetaAttribute(16517, 108, null, false, 0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-978671644)]
+        [EbxFieldMetaAttribute(16517, 108, null, false, 0)]
+        [FieldIndexAttribute(17)]
         public Sdk.Ebx.QualityScalableEnabled CastRtVolumetric {
             get {
                 return this._CastRtVolumetric;
@@ -122,9 +122,9 @@ namespace Sdk.Ebx {
         /// RadiosityColorScale at 64 plus 16 reaches 80, where ShadowFadeScreenArea starts. This
         /// holds even though the Vec3 properties are declared between plain ones.
         /// </summary>
-        [global::HashAttribute(106569212)]
-        [global::EbxFieldMetaAttribute(16418, 32, null, false, 0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(106569212)]
+        [EbxFieldMetaAttribute(16418, 32, null, false, 0)]
+        [FieldIndexAttribute(12)]
         public Vec3 ParticleColorScale {
             get {
                 return this._ParticleColorScale;
@@ -134,9 +134,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1705925904)]
-        [global::EbxFieldMetaAttribute(16691, 112, null, false, 0)]
-        [global::FieldIndexAttribute(38)]
+        [HashAttribute(-1705925904)]
+        [EbxFieldMetaAttribute(16691, 112, null, false, 0)]
+        [FieldIndexAttribute(38)]
         public float OverrideExposure {
             get {
                 return this._OverrideExposure;
@@ -146,9 +146,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-274670312)]
-        [global::EbxFieldMetaAttribute(16418, 48, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-274670312)]
+        [EbxFieldMetaAttribute(16418, 48, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public Vec3 Color {
             get {
                 return this._Color;
@@ -158,9 +158,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1872891123)]
-        [global::EbxFieldMetaAttribute(16691, 116, null, false, 0)]
-        [global::FieldIndexAttribute(31)]
+        [HashAttribute(-1872891123)]
+        [EbxFieldMetaAttribute(16691, 116, null, false, 0)]
+        [FieldIndexAttribute(31)]
         public float Dimmer {
             get {
                 return this._Dimmer;
@@ -170,9 +170,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1479721218)]
-        [global::EbxFieldMetaAttribute(16691, 120, null, false, 0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-1479721218)]
+        [EbxFieldMetaAttribute(16691, 120, null, false, 0)]
+        [FieldIndexAttribute(15)]
         public float VolumetricScatteringIntensity {
             get {
                 return this._VolumetricScatteringIntensity;
@@ -182,9 +182,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1453795681)]
-        [global::EbxFieldMetaAttribute(16691, 124, null, false, 0)]
-        [global::FieldIndexAttribute(34)]
+        [HashAttribute(1453795681)]
+        [EbxFieldMetaAttribute(16691, 124, null, false, 0)]
+        [FieldIndexAttribute(34)]
         public float ShadowCullDistance {
             get {
                 return this._ShadowCullDistance;
@@ -194,9 +194,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1142069690)]
-        [global::EbxFieldMetaAttribute(16517, 128, null, false, 0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1142069690)]
+        [EbxFieldMetaAttribute(16517, 128, null, false, 0)]
+        [FieldIndexAttribute(9)]
         public Sdk.Ebx.LightUnitType LightUnit {
             // C# enums accept values with no named member, so any value cast to LightUnitType is
             // stored unchanged.
@@ -208,9 +208,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1749323153)]
-        [global::EbxFieldMetaAttribute(16691, 132, null, false, 0)]
-        [global::FieldIndexAttribute(45)]
+        [HashAttribute(1749323153)]
+        [EbxFieldMetaAttribute(16691, 132, null, false, 0)]
+        [FieldIndexAttribute(45)]
         public float FadeScreenArea {
             get {
                 return this._FadeScreenArea;
@@ -220,9 +220,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-896377510)]
-        [global::EbxFieldMetaAttribute(16418, 64, null, false, 0)]
-        [global::FieldIndexAttribute(30)]
+        [HashAttribute(-896377510)]
+        [EbxFieldMetaAttribute(16418, 64, null, false, 0)]
+        [FieldIndexAttribute(30)]
         public Vec3 RadiosityColorScale {
             get {
                 return this._RadiosityColorScale;
@@ -232,9 +232,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1527439099)]
-        [global::EbxFieldMetaAttribute(16517, 136, null, false, 0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(1527439099)]
+        [EbxFieldMetaAttribute(16517, 136, null, false, 0)]
+        [FieldIndexAttribute(19)]
         public Sdk.Ebx.QualityScalableEnabled CastContactShadows {
             get {
                 return this._CastContactShadows;
@@ -244,9 +244,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-847448711)]
-        [global::EbxFieldMetaAttribute(16691, 140, null, false, 0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-847448711)]
+        [EbxFieldMetaAttribute(16691, 140, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public float AttenuationOffset {
             get {
                 return this._AttenuationOffset;
@@ -256,9 +256,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1153668757)]
-        [global::EbxFieldMetaAttribute(16691, 144, null, false, 0)]
-        [global::FieldIndexAttribute(44)]
+        [HashAttribute(1153668757)]
+        [EbxFieldMetaAttribute(16691, 144, null, false, 0)]
+        [FieldIndexAttribute(44)]
         public float CullScreenArea {
             get {
                 return this._CullScreenArea;
@@ -268,9 +268,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-345084179)]
-        [global::EbxFieldMetaAttribute(16691, 148, null, false, 0)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(-345084179)]
+        [EbxFieldMetaAttribute(16691, 148, null, false, 0)]
+        [FieldIndexAttribute(24)]
         public float ShadowDimmer {
             get {
                 return this._ShadowDimmer;
@@ -280,9 +280,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1200160372)]
-        [global::EbxFieldMetaAttribute(16691, 152, null, false, 0)]
-        [global::FieldIndexAttribute(47)]
+        [HashAttribute(1200160372)]
+        [EbxFieldMetaAttribute(16691, 152, null, false, 0)]
+        [FieldIndexAttribute(47)]
         public float FadeDistance {
             get {
                 return this._FadeDistance;
@@ -292,9 +292,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-659654551)]
-        [global::EbxFieldMetaAttribute(16691, 156, null, false, 0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(-659654551)]
+        [EbxFieldMetaAttribute(16691, 156, null, false, 0)]
+        [FieldIndexAttribute(23)]
         public float ShadowFarRadius {
             get {
                 return this._ShadowFarRadius;
@@ -304,9 +304,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(122695422)]
-        [global::EbxFieldMetaAttribute(16691, 160, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(122695422)]
+        [EbxFieldMetaAttribute(16691, 160, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public float AttenuationRadius {
             get {
                 return this._AttenuationRadius;
@@ -316,9 +316,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(648719875)]
-        [global::EbxFieldMetaAttribute(16517, 164, null, false, 0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(648719875)]
+        [EbxFieldMetaAttribute(16517, 164, null, false, 0)]
+        [FieldIndexAttribute(18)]
         public Sdk.Ebx.QualityScalableEnabled CastRtVolumetricShadows {
             get {
                 return this._CastRtVolumetricShadows;
@@ -328,9 +328,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-128406291)]
-        [global::EbxFieldMetaAttribute(16691, 168, null, false, 0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(-128406291)]
+        [EbxFieldMetaAttribute(16691, 168, null, false, 0)]
+        [FieldIndexAttribute(22)]
         public float ShadowNearRadius {
             get {
                 return this._ShadowNearRadius;
@@ -340,9 +340,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1792560905)]
-        [global::EbxFieldMetaAttribute(16691, 172, null, false, 0)]
-        [global::FieldIndexAttribute(35)]
+        [HashAttribute(-1792560905)]
+        [EbxFieldMetaAttribute(16691, 172, null, false, 0)]
+        [FieldIndexAttribute(35)]
         public float ShadowFadeDistance {
             get {
                 return this._ShadowFadeDistance;
@@ -352,9 +352,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-177539822)]
-        [global::EbxFieldMetaAttribute(16691, 176, null, false, 0)]
-        [global::FieldIndexAttribute(46)]
+        [HashAttribute(-177539822)]
+        [EbxFieldMetaAttribute(16691, 176, null, false, 0)]
+        [FieldIndexAttribute(46)]
         public float CullDistance {
             get {
                 return this._CullDistance;
@@ -367,9 +367,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Stored as given; nothing in this class increments or resets this counter.
         /// </summary>
-        [global::HashAttribute(-140683229)]
-        [global::EbxFieldMetaAttribute(16643, 180, null, false, 0)]
-        [global::FieldIndexAttribute(42)]
+        [HashAttribute(-140683229)]
+        [EbxFieldMetaAttribute(16643, 180, null, false, 0)]
+        [FieldIndexAttribute(42)]
         public uint ShadowCacheUpdateCounter {
             get {
                 return this._ShadowCacheUpdateCounter;
@@ -379,9 +379,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-931312072)]
-        [global::EbxFieldMetaAttribute(16517, 184, null, false, 0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-931312072)]
+        [EbxFieldMetaAttribute(16517, 184, null, false, 0)]
+        [FieldIndexAttribute(14)]
         public Sdk.Ebx.QualityScalableEnabled CastVolumetric {
             get {
                 return this._CastVolumetric;
@@ -391,9 +391,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1581391672)]
-        [global::EbxFieldMetaAttribute(16517, 188, null, false, 0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(1581391672)]
+        [EbxFieldMetaAttribute(16517, 188, null, false, 0)]
+        [FieldIndexAttribute(21)]
         public Sdk.Ebx.QualityLevel ShadowResolution {
             get {
                 return this._ShadowResolution;
@@ -403,9 +403,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1945218861)]
-        [global::EbxFieldMetaAttribute(16691, 192, null, false, 0)]
-        [global::FieldIndexAttribute(32)]
+        [HashAttribute(-1945218861)]
+        [EbxFieldMetaAttribute(16691, 192, null, false, 0)]
+        [FieldIndexAttribute(32)]
         public float ShadowCullScreenArea {
             get {
                 return this._ShadowCullScreenArea;
@@ -419,9 +419,9 @@ namespace Sdk.Ebx {
         /// The thirteen flags from here on take one byte each, at offsets 196 through 208, in
         /// declaration order. Moving one shifts every later flag.
         /// </summary>
-        [global::HashAttribute(-1111076675)]
-        [global::EbxFieldMetaAttribute(16547, 196, null, false, 0)]
-        [global::FieldIndexAttribute(29)]
+        [HashAttribute(-1111076675)]
+        [EbxFieldMetaAttribute(16547, 196, null, false, 0)]
+        [FieldIndexAttribute(29)]
         public bool AffectDynamicEnlighten {
             get {
                 return this._AffectDynamicEnlighten;
@@ -431,9 +431,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(109770083)]
-        [global::EbxFieldMetaAttribute(16547, 197, null, false, 0)]
-        [global::FieldIndexAttribute(37)]
+        [HashAttribute(109770083)]
+        [EbxFieldMetaAttribute(16547, 197, null, false, 0)]
+        [FieldIndexAttribute(37)]
         public bool DirectLightmapEnable {
             get {
                 return this._DirectLightmapEnable;
@@ -443,9 +443,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(415521311)]
-        [global::EbxFieldMetaAttribute(16547, 198, null, false, 0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(415521311)]
+        [EbxFieldMetaAttribute(16547, 198, null, false, 0)]
+        [FieldIndexAttribute(11)]
         public bool AffectSpecular {
             get {
                 return this._AffectSpecular;
@@ -455,9 +455,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1097686174)]
-        [global::EbxFieldMetaAttribute(16547, 199, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1097686174)]
+        [EbxFieldMetaAttribute(16547, 199, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public bool EmissiveShapeEnable {
             get {
                 return this._EmissiveShapeEnable;
@@ -467,9 +467,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(394258169)]
-        [global::EbxFieldMetaAttribute(16547, 200, null, false, 0)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(394258169)]
+        [EbxFieldMetaAttribute(16547, 200, null, false, 0)]
+        [FieldIndexAttribute(27)]
         public bool CastContactShadowsEnable {
             get {
                 return this._CastContactShadowsEnable;
@@ -479,9 +479,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-347183842)]
-        [global::EbxFieldMetaAttribute(16547, 201, null, false, 0)]
-        [global::FieldIndexAttribute(36)]
+        [HashAttribute(-347183842)]
+        [EbxFieldMetaAttribute(16547, 201, null, false, 0)]
+        [FieldIndexAttribute(36)]
         public bool AllowGlobalShadowCullFadeScale {
             get {
                 return this._AllowGlobalShadowCullFadeScale;
@@ -491,9 +491,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1604079665)]
-        [global::EbxFieldMetaAttribute(16547, 202, null, false, 0)]
-        [global::FieldIndexAttribute(41)]
+        [HashAttribute(1604079665)]
+        [EbxFieldMetaAttribute(16547, 202, null, false, 0)]
+        [FieldIndexAttribute(41)]
         public bool ShadowCacheEnable {
             get {
                 return this._ShadowCacheEnable;
@@ -503,9 +503,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(871406680)]
-        [global::EbxFieldMetaAttribute(16547, 203, null, false, 0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(871406680)]
+        [EbxFieldMetaAttribute(16547, 203, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public bool AffectDiffuse {
             get {
                 return this._AffectDiffuse;
@@ -515,9 +515,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1166006531)]
-        [global::EbxFieldMetaAttribute(16547, 204, null, false, 0)]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(-1166006531)]
+        [EbxFieldMetaAttribute(16547, 204, null, false, 0)]
+        [FieldIndexAttribute(26)]
         public bool CastVolumetricShadowsEnable {
             get {
                 return this._CastVolumetricShadowsEnable;
@@ -527,9 +527,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-577085717)]
-        [global::EbxFieldMetaAttribute(16547, 205, null, false, 0)]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(-577085717)]
+        [EbxFieldMetaAttribute(16547, 205, null, false, 0)]
+        [FieldIndexAttribute(28)]
         public bool AffectRadiosity {
             get {
                 return this._AffectRadiosity;
@@ -539,9 +539,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(217997992)]
-        [global::EbxFieldMetaAttribute(16547, 206, null, false, 0)]
-        [global::FieldIndexAttribute(40)]
+        [HashAttribute(217997992)]
+        [EbxFieldMetaAttribute(16547, 206, null, false, 0)]
+        [FieldIndexAttribute(40)]
         public bool DoNotBakeShadowMask {
             get {
                 return this._DoNotBakeShadowMask;
@@ -551,9 +551,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1350414498)]
-        [global::EbxFieldMetaAttribute(16547, 207, null, false, 0)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(-1350414498)]
+        [EbxFieldMetaAttribute(16547, 207, null, false, 0)]
+        [FieldIndexAttribute(25)]
         public bool CastShadowsEnable {
             get {
                 return this._CastShadowsEnable;
@@ -563,9 +563,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(2122573011)]
-        [global::EbxFieldMetaAttribute(16547, 208, null, false, 0)]
-        [global::FieldIndexAttribute(48)]
+        [HashAttribute(2122573011)]
+        [EbxFieldMetaAttribute(16547, 208, null, false, 0)]
+        [FieldIndexAttribute(48)]
         public bool AllowGlobalCullFadeScale {
             get {
                 return this._AllowGlobalCullFadeScale;
@@ -579,9 +579,9 @@ namespace Sdk.Ebx {
         /// The offset jumps from 208, the last flag, to 224. The tube shape values start after that
         /// gap rather than right after the flags.
         /// </summary>
-        [global::HashAttribute(-1109045872)]
-        [global::EbxFieldMetaAttribute(16691, 224, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1109045872)]
+        [EbxFieldMetaAttribute(16691, 224, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public float TubeRadius {
             get {
                 return this._TubeRadius;
@@ -591,9 +591,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-902206846)]
-        [global::EbxFieldMetaAttribute(16691, 228, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-902206846)]
+        [EbxFieldMetaAttribute(16691, 228, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public float TubeWidth {
             get {
                 return this._TubeWidth;
@@ -607,9 +607,9 @@ namespace Sdk.Ebx {
         /// IsCapsule and OnlyHempishere are one byte each, at 232 and 233, directly after TubeWidth
         /// at 228.
         /// </summary>
-        [global::HashAttribute(-1614771939)]
-        [global::EbxFieldMetaAttribute(16547, 232, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1614771939)]
+        [EbxFieldMetaAttribute(16547, 232, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public bool IsCapsule {
             get {
                 return this._IsCapsule;
@@ -619,9 +619,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-914446560)]
-        [global::EbxFieldMetaAttribute(16547, 233, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-914446560)]
+        [EbxFieldMetaAttribute(16547, 233, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public bool OnlyHempishere {
             get {
                 return this._OnlyHempishere;

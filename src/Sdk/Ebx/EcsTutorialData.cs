@@ -2,13 +2,13 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Tutorial record holding the input binding that advances a step.
     /// </summary>
-    [global::EbxClassMetaAttribute(49U, 8, 16, "TormetroUltimateTeamShared")]
-    [global::GuidAttribute("7477e4a5-461b-4978-add2-72ca14ea2a80")]
-    [global::HashAttribute(300019804)]
+    [EbxClassMetaAttribute(49U, 8, 16, "TormetroUltimateTeamShared")]
+    [GuidAttribute("7477e4a5-461b-4978-add2-72ca14ea2a80")]
+    [HashAttribute(300019804)]
     public class EcsTutorialData : EcsBaseData {
-        [global::HashAttribute(-1885780562)]
-        [global::EbxFieldMetaAttribute(34, 32, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1885780562)]
+        [EbxFieldMetaAttribute(34, 32, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public Sdk.Ebx.CommandBindingWrapper Advance {
             get {
                 return this._Advance;

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Serializer metadata for the gesture handler; the last number matches the data end, since the
     /// highest field offset is 86 and a bool takes one byte.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "Input")]
-    [global::GuidAttribute("636761cf-294a-437a-a93c-f14a7350cf68")]
-    [global::HashAttribute(-375555188)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "Input")]
+    [GuidAttribute("636761cf-294a-437a-a93c-f14a7350cf68")]
+    [HashAttribute(-375555188)]
     public class EcsUIGestureInputHandlerComponent : EcsComponent
     {
         
@@ -55,9 +55,9 @@ namespace Sdk.Ebx
         /// FieldIndex gives serialization order, independent of declaration order; SwipeOptions is
         /// index 13, after SwipeEnabled (11) and OverrideGlobalSwipeSettings (12).
         /// </summary>
-        [global::HashAttribute(-1168767725)]
-        [global::EbxFieldMetaAttribute((System.UInt16)16418, 28, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-1168767725)]
+        [EbxFieldMetaAttribute((System.UInt16)16418, 28, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(13)]
         public GestureSwipeSettings SwipeOptions
         {
             get
@@ -74,9 +74,9 @@ namespace Sdk.Ebx
         /// Consume sits at offset 68, between the tap options at 60 and the long-press options at
         /// 72, and it leads the ordering at index 1, right after Enabled.
         /// </summary>
-        [global::HashAttribute(-812481450)]
-        [global::EbxFieldMetaAttribute((System.UInt16)16517, 68, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-812481450)]
+        [EbxFieldMetaAttribute((System.UInt16)16517, 68, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(1)]
         public GestureInputConsumeOptions Consume
         {
             get
@@ -89,9 +89,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1719562738)]
-        [global::EbxFieldMetaAttribute((System.UInt16)16418, 40, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(1719562738)]
+        [EbxFieldMetaAttribute((System.UInt16)16418, 40, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(10)]
         public GesturePanSettings PanOptions
         {
             get
@@ -108,9 +108,9 @@ namespace Sdk.Ebx
         /// Each gesture has an Enabled flag, an override flag and an options block, and these three
         /// take consecutive indices, for example pan at 8, 9 and 10.
         /// </summary>
-        [global::HashAttribute(1425053538)]
-        [global::EbxFieldMetaAttribute((System.UInt16)16547, 76, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1425053538)]
+        [EbxFieldMetaAttribute((System.UInt16)16547, 76, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(9)]
         public bool OverrideGlobalPanSettings
         {
             get
@@ -123,9 +123,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1360529294)]
-        [global::EbxFieldMetaAttribute((System.UInt16)16547, 77, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1360529294)]
+        [EbxFieldMetaAttribute((System.UInt16)16547, 77, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(11)]
         public bool SwipeEnabled
         {
             get
@@ -138,9 +138,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1401360817)]
-        [global::EbxFieldMetaAttribute((System.UInt16)16418, 52, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-1401360817)]
+        [EbxFieldMetaAttribute((System.UInt16)16418, 52, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(16)]
         public GesturePinchAndRotateSettings PinchAndRotateOptions
         {
             get
@@ -153,9 +153,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-108797695)]
-        [global::EbxFieldMetaAttribute((System.UInt16)16418, 60, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-108797695)]
+        [EbxFieldMetaAttribute((System.UInt16)16418, 60, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(4)]
         public GestureTapSettings TapOptions
         {
             get
@@ -171,9 +171,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Enabled has index 0, so it is written first even though its offset is 78.
         /// </summary>
-        [global::HashAttribute(-1377775483)]
-        [global::EbxFieldMetaAttribute((System.UInt16)16547, 78, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1377775483)]
+        [EbxFieldMetaAttribute((System.UInt16)16547, 78, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(0)]
         public bool Enabled
         {
             get
@@ -186,9 +186,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-439138719)]
-        [global::EbxFieldMetaAttribute((System.UInt16)16547, 79, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-439138719)]
+        [EbxFieldMetaAttribute((System.UInt16)16547, 79, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(8)]
         public bool PanEnabled
         {
             get
@@ -201,9 +201,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1480472172)]
-        [global::EbxFieldMetaAttribute((System.UInt16)16547, 80, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(1480472172)]
+        [EbxFieldMetaAttribute((System.UInt16)16547, 80, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(14)]
         public bool PinchAndRotateEnabled
         {
             get
@@ -216,9 +216,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1916228087)]
-        [global::EbxFieldMetaAttribute((System.UInt16)16418, 72, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1916228087)]
+        [EbxFieldMetaAttribute((System.UInt16)16418, 72, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(7)]
         public GestureLongPressSettings LongPressOptions
         {
             get
@@ -235,9 +235,9 @@ namespace Sdk.Ebx
         /// The override flag is what separates this component's own long-press options from the
         /// global ones; the options are still stored when it is false.
         /// </summary>
-        [global::HashAttribute(892863997)]
-        [global::EbxFieldMetaAttribute((System.UInt16)16547, 81, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(892863997)]
+        [EbxFieldMetaAttribute((System.UInt16)16547, 81, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(6)]
         public bool OverrideGlobalLongPressSettings
         {
             get
@@ -250,9 +250,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1898769077)]
-        [global::EbxFieldMetaAttribute((System.UInt16)16547, 82, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1898769077)]
+        [EbxFieldMetaAttribute((System.UInt16)16547, 82, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(2)]
         public bool TapEnabled
         {
             get
@@ -265,9 +265,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(205486348)]
-        [global::EbxFieldMetaAttribute((System.UInt16)16547, 83, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(205486348)]
+        [EbxFieldMetaAttribute((System.UInt16)16547, 83, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(15)]
         public bool OverrideGlobalPinchAndRotateSettings
         {
             get
@@ -280,9 +280,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(471314839)]
-        [global::EbxFieldMetaAttribute((System.UInt16)16547, 84, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(471314839)]
+        [EbxFieldMetaAttribute((System.UInt16)16547, 84, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(12)]
         public bool OverrideGlobalSwipeSettings
         {
             get
@@ -295,9 +295,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(769267874)]
-        [global::EbxFieldMetaAttribute((System.UInt16)16547, 85, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(769267874)]
+        [EbxFieldMetaAttribute((System.UInt16)16547, 85, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(3)]
         public bool OverrideGlobalTapSettings
         {
             get
@@ -310,9 +310,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1415888698)]
-        [global::EbxFieldMetaAttribute((System.UInt16)16547, 86, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1415888698)]
+        [EbxFieldMetaAttribute((System.UInt16)16547, 86, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(5)]
         public bool LongPressEnabled
         {
             get

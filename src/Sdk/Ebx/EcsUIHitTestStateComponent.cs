@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// A marker component with no serialized fields; the last number is 16 where the empty state
     /// markers below use 8.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)16, "Input")]
-    [global::GuidAttribute("419a28c8-0f84-153c-7adb-0d829f0b4ce6")]
-    [global::HashAttribute(-497189405)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)16, "Input")]
+    [GuidAttribute("419a28c8-0f84-153c-7adb-0d829f0b4ce6")]
+    [HashAttribute(-497189405)]
     public class EcsUIHitTestStateComponent : EcsComponent
     {
         

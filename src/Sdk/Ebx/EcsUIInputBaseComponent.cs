@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// A base for UI input components with one enable flag at offset 25, index 0.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Input")]
-    [global::GuidAttribute("6c239eec-8a08-4cad-a646-d2a30e47afc0")]
-    [global::HashAttribute(-1410036961)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Input")]
+    [GuidAttribute("6c239eec-8a08-4cad-a646-d2a30e47afc0")]
+    [HashAttribute(-1410036961)]
     public class EcsUIInputBaseComponent : EcsComponent
     {
         
@@ -15,9 +15,9 @@ namespace Sdk.Ebx
         /// The same hash as IsEnabled on the gate and root components, so the hash follows the
         /// field name, not the owning class.
         /// </summary>
-        [global::HashAttribute(1006933623)]
-        [global::EbxFieldMetaAttribute((System.UInt16)16547, 25, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1006933623)]
+        [EbxFieldMetaAttribute((System.UInt16)16547, 25, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(0)]
         public bool IsEnabled
         {
             get

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// An input gate carries only an enable flag; its layout matches EcsUIInputBaseComponent, but
     /// it derives from EcsComponent directly.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Input")]
-    [global::GuidAttribute("5ed02bdd-f62a-4a84-a489-44cd3e9193a9")]
-    [global::HashAttribute(1316700259)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Input")]
+    [GuidAttribute("5ed02bdd-f62a-4a84-a489-44cd3e9193a9")]
+    [HashAttribute(1316700259)]
     public class EcsUIInputGateComponent : EcsComponent
     {
         
@@ -16,9 +16,9 @@ namespace Sdk.Ebx
         /// Offset 25 and index 0 must match the class metadata for this component to read back
         /// correctly.
         /// </summary>
-        [global::HashAttribute(1006933623)]
-        [global::EbxFieldMetaAttribute((System.UInt16)16547, 25, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1006933623)]
+        [EbxFieldMetaAttribute((System.UInt16)16547, 25, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(0)]
         public bool IsEnabled
         {
             get

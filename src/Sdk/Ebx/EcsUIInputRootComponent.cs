@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// The input root ties a UI subtree to an input layer and can switch it on and off.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Input")]
-    [global::GuidAttribute("a95e81d7-7f5b-4289-9290-34c3f7c950a8")]
-    [global::HashAttribute(1036801609)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Input")]
+    [GuidAttribute("a95e81d7-7f5b-4289-9290-34c3f7c950a8")]
+    [HashAttribute(1036801609)]
     public class EcsUIInputRootComponent : EcsComponent
     {
         
@@ -19,9 +19,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// InputLayer has index 0 and IsEnabled index 1, so the layer is written first.
         /// </summary>
-        [global::HashAttribute(492464231)]
-        [global::EbxFieldMetaAttribute((System.UInt16)16517, 24, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(492464231)]
+        [EbxFieldMetaAttribute((System.UInt16)16517, 24, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(0)]
         public InputLayer InputLayer
         {
             get
@@ -38,9 +38,9 @@ namespace Sdk.Ebx
         /// The flag is at offset 28 here, not 25 as on the gate and base components, because
         /// InputLayer takes the bytes before it.
         /// </summary>
-        [global::HashAttribute(1006933623)]
-        [global::EbxFieldMetaAttribute((System.UInt16)16547, 28, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1006933623)]
+        [EbxFieldMetaAttribute((System.UInt16)16547, 28, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(1)]
         public bool IsEnabled
         {
             get

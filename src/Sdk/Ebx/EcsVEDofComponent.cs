@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
         /// FieldIndex order. Keep that order when adding or moving a field so the layout stays
         /// readable against the attributes below.
         /// </summary>
-        protected Sdk.PointerRef _SpriteDofBokehTexture;
+        protected PointerRef _SpriteDofBokehTexture;
         protected float _IronsightsDofStartFadeOut; // = 0
         protected float _IronsightsFocalDistance; // = 0
         protected float _BlurFactor; // = 0
@@ -76,7 +76,7 @@ namespace Sdk.Ebx {
         [Hash(0x342B635D)]
         [FieldIndex(28)]
         [EbxFieldMeta((ushort)49, 32U, typeof(Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
-        public Sdk.PointerRef SpriteDofBokehTexture { get { return _SpriteDofBokehTexture; } set { _SpriteDofBokehTexture = value; } }
+        public PointerRef SpriteDofBokehTexture { get { return _SpriteDofBokehTexture; } set { _SpriteDofBokehTexture = value; } }
 
         /// <summary>
         /// FieldIndex is a separate ordering from the byte offset. Here index 18 lives at offset

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// The property order below follows the second argument of each EbxFieldMetaAttribute, which
     /// rises through the class. Keep that order when adding or moving a member.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 16, 560, "WorldBase")]
-    [global::GuidAttribute("c368a5f1-a618-998f-a33c-fd5d37037b80")]
-    [global::HashAttribute(-1284356401)]
+    [EbxClassMetaAttribute(49, 16, 560, "WorldBase")]
+    [GuidAttribute("c368a5f1-a618-998f-a33c-fd5d37037b80")]
+    [HashAttribute(-1284356401)]
     public class EcsVEFogComponent : EcsComponent {
         /// <summary>
         /// Backing fields for the value-typed properties, in the same order as their properties.
@@ -97,9 +97,9 @@ namespace Sdk.Ebx {
         /// declaration order. DepthSlices is 70 while the next property is 69. Reuse no index when
         /// adding a field.
         /// </summary>
-        [global::HashAttribute(1943837442)]
-        [global::EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
-        [global::FieldIndexAttribute(70)]
+        [HashAttribute(1943837442)]
+        [EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
+        [FieldIndexAttribute(70)]
         public QualityScalableUint DepthSlices {
             // The getter returns the same instance every time, so mutating the result changes this
             // component. The setter stores the given reference as-is, null included.
@@ -114,9 +114,9 @@ namespace Sdk.Ebx {
         /// This starts 16 slots after DepthSlices at 32, which is the span given to a
         /// QualityScalableUint.
         /// </summary>
-        [global::HashAttribute(-2067352918)]
-        [global::EbxFieldMetaAttribute(16418, 48u, null, false, 0)]
-        [global::FieldIndexAttribute(69)]
+        [HashAttribute(-2067352918)]
+        [EbxFieldMetaAttribute(16418, 48u, null, false, 0)]
+        [FieldIndexAttribute(69)]
         public ParticipatingMediaResolutionScaleQuality ResolutionScale {
             get {
                 return _ResolutionScale;
@@ -128,9 +128,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The first float, at 64. ResolutionScale at 48 spans 16 slots before it.
         /// </summary>
-        [global::HashAttribute(1931482764)]
-        [global::EbxFieldMetaAttribute(16691, 64u, null, false, 0)]
-        [global::FieldIndexAttribute(59)]
+        [HashAttribute(1931482764)]
+        [EbxFieldMetaAttribute(16691, 64u, null, false, 0)]
+        [FieldIndexAttribute(59)]
         public float LocalVolumeFarFadeLength {
             get {
                 return _LocalVolumeFarFadeLength;
@@ -139,9 +139,9 @@ namespace Sdk.Ebx {
                 _LocalVolumeFarFadeLength = value;
             }
         }
-        [global::HashAttribute(-1120660931)]
-        [global::EbxFieldMetaAttribute(16691, 68u, null, false, 0)]
-        [global::FieldIndexAttribute(45)]
+        [HashAttribute(-1120660931)]
+        [EbxFieldMetaAttribute(16691, 68u, null, false, 0)]
+        [FieldIndexAttribute(45)]
         public float ParticipatingMediaDefaultPhase {
             get {
                 return _ParticipatingMediaDefaultPhase;
@@ -153,9 +153,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The two ParticipatingMedia members span 80 slots each: 80 to 160, then 160 to 240.
         /// </summary>
-        [global::HashAttribute(838725050)]
-        [global::EbxFieldMetaAttribute(16418, 80u, null, false, 0)]
-        [global::FieldIndexAttribute(50)]
+        [HashAttribute(838725050)]
+        [EbxFieldMetaAttribute(16418, 80u, null, false, 0)]
+        [FieldIndexAttribute(50)]
         public ParticipatingMedia DepthFogParticipatingMedia {
             // The getter returns the shared instance created in the field initialiser. Edits
             // through it apply to this component.
@@ -170,9 +170,9 @@ namespace Sdk.Ebx {
         /// This is held separately from DepthFogParticipatingMedia. The two initialisers create
         /// distinct instances, so a change to one does not reach the other.
         /// </summary>
-        [global::HashAttribute(323497050)]
-        [global::EbxFieldMetaAttribute(16418, 160u, null, false, 0)]
-        [global::FieldIndexAttribute(51)]
+        [HashAttribute(323497050)]
+        [EbxFieldMetaAttribute(16418, 160u, null, false, 0)]
+        [FieldIndexAttribute(51)]
         public ParticipatingMedia HeightFogParticipatingMedia {
             get {
                 return _HeightFogParticipatingMedia;
@@ -184,9 +184,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// A Vec3 spans 16 slots here (240 to 256), the same as a Vec4.
         /// </summary>
-        [global::HashAttribute(-1714182205)]
-        [global::EbxFieldMetaAttribute(16418, 240u, null, false, 0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(-1714182205)]
+        [EbxFieldMetaAttribute(16418, 240u, null, false, 0)]
+        [FieldIndexAttribute(21)]
         public Vec3 ForwardLightScatteringColor {
             // The stored instance is returned directly, not copied.
             get {
@@ -200,9 +200,9 @@ namespace Sdk.Ebx {
         /// The Vec4 curves sit back to back at 16-slot steps, from 256 to 368. A Vec3 colour sits
         /// among them at 288.
         /// </summary>
-        [global::HashAttribute(1759768002)]
-        [global::EbxFieldMetaAttribute(16418, 256u, null, false, 0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(1759768002)]
+        [EbxFieldMetaAttribute(16418, 256u, null, false, 0)]
+        [FieldIndexAttribute(17)]
         public Vec4 TransparencyFadeCurve {
             get {
                 return _TransparencyFadeCurve;
@@ -211,9 +211,9 @@ namespace Sdk.Ebx {
                 _TransparencyFadeCurve = value;
             }
         }
-        [global::HashAttribute(-1443957683)]
-        [global::EbxFieldMetaAttribute(16418, 272u, null, false, 0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-1443957683)]
+        [EbxFieldMetaAttribute(16418, 272u, null, false, 0)]
+        [FieldIndexAttribute(13)]
         public Vec4 FogColorCurve {
             get {
                 return _FogColorCurve;
@@ -222,9 +222,9 @@ namespace Sdk.Ebx {
                 _FogColorCurve = value;
             }
         }
-        [global::HashAttribute(1996668764)]
-        [global::EbxFieldMetaAttribute(16418, 288u, null, false, 0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(1996668764)]
+        [EbxFieldMetaAttribute(16418, 288u, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public Vec3 FogColor {
             get {
                 return _FogColor;
@@ -237,9 +237,9 @@ namespace Sdk.Ebx {
         /// The name is Curve, without a prefix. It is listed at index 5, between FogGradientEnable
         /// (2), Start (3), End (4) and FadeStart (7).
         /// </summary>
-        [global::HashAttribute(-964337067)]
-        [global::EbxFieldMetaAttribute(16418, 304u, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-964337067)]
+        [EbxFieldMetaAttribute(16418, 304u, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public Vec4 Curve {
             get {
                 return _Curve;
@@ -248,9 +248,9 @@ namespace Sdk.Ebx {
                 _Curve = value;
             }
         }
-        [global::HashAttribute(-71585993)]
-        [global::EbxFieldMetaAttribute(16418, 320u, null, false, 0)]
-        [global::FieldIndexAttribute(34)]
+        [HashAttribute(-71585993)]
+        [EbxFieldMetaAttribute(16418, 320u, null, false, 0)]
+        [FieldIndexAttribute(34)]
         public Vec4 HeightFogCurve {
             get {
                 return _HeightFogCurve;
@@ -259,9 +259,9 @@ namespace Sdk.Ebx {
                 _HeightFogCurve = value;
             }
         }
-        [global::HashAttribute(1681299867)]
-        [global::EbxFieldMetaAttribute(16418, 336u, null, false, 0)]
-        [global::FieldIndexAttribute(60)]
+        [HashAttribute(1681299867)]
+        [EbxFieldMetaAttribute(16418, 336u, null, false, 0)]
+        [FieldIndexAttribute(60)]
         public Vec4 LocalVolumeMediaFarFadeCurve {
             get {
                 return _LocalVolumeMediaFarFadeCurve;
@@ -270,9 +270,9 @@ namespace Sdk.Ebx {
                 _LocalVolumeMediaFarFadeCurve = value;
             }
         }
-        [global::HashAttribute(1563612130)]
-        [global::EbxFieldMetaAttribute(16418, 352u, null, false, 0)]
-        [global::FieldIndexAttribute(48)]
+        [HashAttribute(1563612130)]
+        [EbxFieldMetaAttribute(16418, 352u, null, false, 0)]
+        [FieldIndexAttribute(48)]
         public Vec4 ParticipatingMediaFadeCurve {
             get {
                 return _ParticipatingMediaFadeCurve;
@@ -285,9 +285,9 @@ namespace Sdk.Ebx {
         /// Scalar members start here. Each float or uint advances the slot by 4: 368, 372, 376, and
         /// so on.
         /// </summary>
-        [global::HashAttribute(1780452198)]
-        [global::EbxFieldMetaAttribute(16691, 368u, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1780452198)]
+        [EbxFieldMetaAttribute(16691, 368u, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public float FogDistanceMultiplier {
             get {
                 return _FogDistanceMultiplier;
@@ -296,9 +296,9 @@ namespace Sdk.Ebx {
                 _FogDistanceMultiplier = value;
             }
         }
-        [global::HashAttribute(2040735006)]
-        [global::EbxFieldMetaAttribute(16691, 372u, null, false, 0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(2040735006)]
+        [EbxFieldMetaAttribute(16691, 372u, null, false, 0)]
+        [FieldIndexAttribute(20)]
         public float ForwardLightScatteringStrength {
             get {
                 return _ForwardLightScatteringStrength;
@@ -307,9 +307,9 @@ namespace Sdk.Ebx {
                 _ForwardLightScatteringStrength = value;
             }
         }
-        [global::HashAttribute(653960050)]
-        [global::EbxFieldMetaAttribute(16691, 376u, null, false, 0)]
-        [global::FieldIndexAttribute(33)]
+        [HashAttribute(653960050)]
+        [EbxFieldMetaAttribute(16691, 376u, null, false, 0)]
+        [FieldIndexAttribute(33)]
         public float HeightFogEnd {
             get {
                 return _HeightFogEnd;
@@ -318,9 +318,9 @@ namespace Sdk.Ebx {
                 _HeightFogEnd = value;
             }
         }
-        [global::HashAttribute(-68641571)]
-        [global::EbxFieldMetaAttribute(16691, 380u, null, false, 0)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(-68641571)]
+        [EbxFieldMetaAttribute(16691, 380u, null, false, 0)]
+        [FieldIndexAttribute(25)]
         public float ForwardLightScatteringSmoothness {
             get {
                 return _ForwardLightScatteringSmoothness;
@@ -329,9 +329,9 @@ namespace Sdk.Ebx {
                 _ForwardLightScatteringSmoothness = value;
             }
         }
-        [global::HashAttribute(2063558321)]
-        [global::EbxFieldMetaAttribute(16691, 384u, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(2063558321)]
+        [EbxFieldMetaAttribute(16691, 384u, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public float FadeStart {
             get {
                 return _FadeStart;
@@ -340,9 +340,9 @@ namespace Sdk.Ebx {
                 _FadeStart = value;
             }
         }
-        [global::HashAttribute(544007727)]
-        [global::EbxFieldMetaAttribute(16691, 388u, null, false, 0)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(544007727)]
+        [EbxFieldMetaAttribute(16691, 388u, null, false, 0)]
+        [FieldIndexAttribute(24)]
         public float ForwardLightScatteringExtinction {
             get {
                 return _ForwardLightScatteringExtinction;
@@ -355,9 +355,9 @@ namespace Sdk.Ebx {
         /// This enum-typed field takes 4 slots (392 to 396), the same as a float. It uses a
         /// different first metadata argument from floats.
         /// </summary>
-        [global::HashAttribute(45562562)]
-        [global::EbxFieldMetaAttribute(16517, 392u, null, false, 0)]
-        [global::FieldIndexAttribute(71)]
+        [HashAttribute(45562562)]
+        [EbxFieldMetaAttribute(16517, 392u, null, false, 0)]
+        [FieldIndexAttribute(71)]
         public ParticipatingMediaResolutionScale ReflectionResolutionScale {
             get {
                 return _ReflectionResolutionScale;
@@ -370,9 +370,9 @@ namespace Sdk.Ebx {
         /// This is also an enum, at 396. Together with ReflectionResolutionScale it fills the span
         /// between the floats at 388 and 400.
         /// </summary>
-        [global::HashAttribute(-102661036)]
-        [global::EbxFieldMetaAttribute(16517, 396u, null, false, 0)]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(-102661036)]
+        [EbxFieldMetaAttribute(16517, 396u, null, false, 0)]
+        [FieldIndexAttribute(26)]
         public ForwardLightScatteringAttenuation ForwardLightScatteringAttenuationType {
             get {
                 return _ForwardLightScatteringAttenuationType;
@@ -385,9 +385,9 @@ namespace Sdk.Ebx {
         /// Start at index 3 and End at index 4 are adjacent in index but far apart in slot (400 and
         /// 532). Match them by name or index, not by position.
         /// </summary>
-        [global::HashAttribute(169988962)]
-        [global::EbxFieldMetaAttribute(16691, 400u, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(169988962)]
+        [EbxFieldMetaAttribute(16691, 400u, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public float Start {
             get {
                 return _Start;
@@ -396,9 +396,9 @@ namespace Sdk.Ebx {
                 _Start = value;
             }
         }
-        [global::HashAttribute(41715207)]
-        [global::EbxFieldMetaAttribute(16691, 404u, null, false, 0)]
-        [global::FieldIndexAttribute(74)]
+        [HashAttribute(41715207)]
+        [EbxFieldMetaAttribute(16691, 404u, null, false, 0)]
+        [FieldIndexAttribute(74)]
         public float GlobalVolumeViewDistance {
             get {
                 return _GlobalVolumeViewDistance;
@@ -407,9 +407,9 @@ namespace Sdk.Ebx {
                 _GlobalVolumeViewDistance = value;
             }
         }
-        [global::HashAttribute(-1452278694)]
-        [global::EbxFieldMetaAttribute(16691, 408u, null, false, 0)]
-        [global::FieldIndexAttribute(53)]
+        [HashAttribute(-1452278694)]
+        [EbxFieldMetaAttribute(16691, 408u, null, false, 0)]
+        [FieldIndexAttribute(53)]
         public float ParticipatingMediaTemporalFilterStrength {
             get {
                 return _ParticipatingMediaTemporalFilterStrength;
@@ -422,9 +422,9 @@ namespace Sdk.Ebx {
         /// A uint also takes 4 slots. It has its own first metadata argument, which differs from
         /// the one floats use.
         /// </summary>
-        [global::HashAttribute(917122142)]
-        [global::EbxFieldMetaAttribute(16643, 412u, null, false, 0)]
-        [global::FieldIndexAttribute(66)]
+        [HashAttribute(917122142)]
+        [EbxFieldMetaAttribute(16643, 412u, null, false, 0)]
+        [FieldIndexAttribute(66)]
         public uint SunVolumetricShadowSampleCount {
             get {
                 return _SunVolumetricShadowSampleCount;
@@ -433,9 +433,9 @@ namespace Sdk.Ebx {
                 _SunVolumetricShadowSampleCount = value;
             }
         }
-        [global::HashAttribute(-2007115877)]
-        [global::EbxFieldMetaAttribute(16643, 416u, null, false, 0)]
-        [global::FieldIndexAttribute(72)]
+        [HashAttribute(-2007115877)]
+        [EbxFieldMetaAttribute(16643, 416u, null, false, 0)]
+        [FieldIndexAttribute(72)]
         public uint ReflectionDepthSlices {
             get {
                 return _ReflectionDepthSlices;
@@ -444,9 +444,9 @@ namespace Sdk.Ebx {
                 _ReflectionDepthSlices = value;
             }
         }
-        [global::HashAttribute(413519688)]
-        [global::EbxFieldMetaAttribute(16691, 420u, null, false, 0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(413519688)]
+        [EbxFieldMetaAttribute(16691, 420u, null, false, 0)]
+        [FieldIndexAttribute(12)]
         public float FogColorEnd {
             get {
                 return _FogColorEnd;
@@ -455,9 +455,9 @@ namespace Sdk.Ebx {
                 _FogColorEnd = value;
             }
         }
-        [global::HashAttribute(1765346337)]
-        [global::EbxFieldMetaAttribute(16691, 424u, null, false, 0)]
-        [global::FieldIndexAttribute(61)]
+        [HashAttribute(1765346337)]
+        [EbxFieldMetaAttribute(16691, 424u, null, false, 0)]
+        [FieldIndexAttribute(61)]
         public float ExtinctionCascadeBaseVoxelSize {
             get {
                 return _ExtinctionCascadeBaseVoxelSize;
@@ -466,9 +466,9 @@ namespace Sdk.Ebx {
                 _ExtinctionCascadeBaseVoxelSize = value;
             }
         }
-        [global::HashAttribute(-1038194745)]
-        [global::EbxFieldMetaAttribute(16691, 428u, null, false, 0)]
-        [global::FieldIndexAttribute(47)]
+        [HashAttribute(-1038194745)]
+        [EbxFieldMetaAttribute(16691, 428u, null, false, 0)]
+        [FieldIndexAttribute(47)]
         public float ParticipatingMediaFadeEnd {
             get {
                 return _ParticipatingMediaFadeEnd;
@@ -477,9 +477,9 @@ namespace Sdk.Ebx {
                 _ParticipatingMediaFadeEnd = value;
             }
         }
-        [global::HashAttribute(36847864)]
-        [global::EbxFieldMetaAttribute(16691, 432u, null, false, 0)]
-        [global::FieldIndexAttribute(31)]
+        [HashAttribute(36847864)]
+        [EbxFieldMetaAttribute(16691, 432u, null, false, 0)]
+        [FieldIndexAttribute(31)]
         public float HeightFogVisibilityRange {
             get {
                 return _HeightFogVisibilityRange;
@@ -488,9 +488,9 @@ namespace Sdk.Ebx {
                 _HeightFogVisibilityRange = value;
             }
         }
-        [global::HashAttribute(465647261)]
-        [global::EbxFieldMetaAttribute(16691, 436u, null, false, 0)]
-        [global::FieldIndexAttribute(75)]
+        [HashAttribute(465647261)]
+        [EbxFieldMetaAttribute(16691, 436u, null, false, 0)]
+        [FieldIndexAttribute(75)]
         public float GlobalVolumeReflectionViewDistance {
             get {
                 return _GlobalVolumeReflectionViewDistance;
@@ -503,9 +503,9 @@ namespace Sdk.Ebx {
         /// The property name is spelled "Strech". Renaming it would not change the hash attribute
         /// stored above it.
         /// </summary>
-        [global::HashAttribute(8427640)]
-        [global::EbxFieldMetaAttribute(16691, 440u, null, false, 0)]
-        [global::FieldIndexAttribute(67)]
+        [HashAttribute(8427640)]
+        [EbxFieldMetaAttribute(16691, 440u, null, false, 0)]
+        [FieldIndexAttribute(67)]
         public float SunVolumetricShadowSampleStrech {
             get {
                 return _SunVolumetricShadowSampleStrech;
@@ -514,9 +514,9 @@ namespace Sdk.Ebx {
                 _SunVolumetricShadowSampleStrech = value;
             }
         }
-        [global::HashAttribute(11416069)]
-        [global::EbxFieldMetaAttribute(16691, 444u, null, false, 0)]
-        [global::FieldIndexAttribute(29)]
+        [HashAttribute(11416069)]
+        [EbxFieldMetaAttribute(16691, 444u, null, false, 0)]
+        [FieldIndexAttribute(29)]
         public float HeightFogAltitude {
             get {
                 return _HeightFogAltitude;
@@ -525,9 +525,9 @@ namespace Sdk.Ebx {
                 _HeightFogAltitude = value;
             }
         }
-        [global::HashAttribute(-1550482798)]
-        [global::EbxFieldMetaAttribute(16691, 448u, null, false, 0)]
-        [global::FieldIndexAttribute(46)]
+        [HashAttribute(-1550482798)]
+        [EbxFieldMetaAttribute(16691, 448u, null, false, 0)]
+        [FieldIndexAttribute(46)]
         public float ParticipatingMediaFadeStart {
             get {
                 return _ParticipatingMediaFadeStart;
@@ -540,9 +540,9 @@ namespace Sdk.Ebx {
         /// This sits among the floats at slot 452, yet has index 78, next to the other override
         /// fields at 79 and 80.
         /// </summary>
-        [global::HashAttribute(-479240043)]
-        [global::EbxFieldMetaAttribute(16643, 452u, null, false, 0)]
-        [global::FieldIndexAttribute(78)]
+        [HashAttribute(-479240043)]
+        [EbxFieldMetaAttribute(16643, 452u, null, false, 0)]
+        [FieldIndexAttribute(78)]
         public uint FieldFlagOverride0 {
             get {
                 return _FieldFlagOverride0;
@@ -551,9 +551,9 @@ namespace Sdk.Ebx {
                 _FieldFlagOverride0 = value;
             }
         }
-        [global::HashAttribute(-1423543186)]
-        [global::EbxFieldMetaAttribute(16691, 456u, null, false, 0)]
-        [global::FieldIndexAttribute(76)]
+        [HashAttribute(-1423543186)]
+        [EbxFieldMetaAttribute(16691, 456u, null, false, 0)]
+        [FieldIndexAttribute(76)]
         public float DepthSliceDistributionExponentGlobal {
             get {
                 return _DepthSliceDistributionExponentGlobal;
@@ -562,9 +562,9 @@ namespace Sdk.Ebx {
                 _DepthSliceDistributionExponentGlobal = value;
             }
         }
-        [global::HashAttribute(517373069)]
-        [global::EbxFieldMetaAttribute(16691, 460u, null, false, 0)]
-        [global::FieldIndexAttribute(58)]
+        [HashAttribute(517373069)]
+        [EbxFieldMetaAttribute(16691, 460u, null, false, 0)]
+        [FieldIndexAttribute(58)]
         public float DepthSliceDistributionExponent {
             get {
                 return _DepthSliceDistributionExponent;
@@ -573,9 +573,9 @@ namespace Sdk.Ebx {
                 _DepthSliceDistributionExponent = value;
             }
         }
-        [global::HashAttribute(1264799000)]
-        [global::EbxFieldMetaAttribute(16691, 464u, null, false, 0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(1264799000)]
+        [EbxFieldMetaAttribute(16691, 464u, null, false, 0)]
+        [FieldIndexAttribute(11)]
         public float FogColorStart {
             get {
                 return _FogColorStart;
@@ -584,9 +584,9 @@ namespace Sdk.Ebx {
                 _FogColorStart = value;
             }
         }
-        [global::HashAttribute(190780192)]
-        [global::EbxFieldMetaAttribute(16691, 468u, null, false, 0)]
-        [global::FieldIndexAttribute(57)]
+        [HashAttribute(190780192)]
+        [EbxFieldMetaAttribute(16691, 468u, null, false, 0)]
+        [FieldIndexAttribute(57)]
         public float DepthSliceLogGradient {
             get {
                 return _DepthSliceLogGradient;
@@ -595,9 +595,9 @@ namespace Sdk.Ebx {
                 _DepthSliceLogGradient = value;
             }
         }
-        [global::HashAttribute(532447043)]
-        [global::EbxFieldMetaAttribute(16691, 472u, null, false, 0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(532447043)]
+        [EbxFieldMetaAttribute(16691, 472u, null, false, 0)]
+        [FieldIndexAttribute(16)]
         public float TransparencyFadeEnd {
             get {
                 return _TransparencyFadeEnd;
@@ -606,9 +606,9 @@ namespace Sdk.Ebx {
                 _TransparencyFadeEnd = value;
             }
         }
-        [global::HashAttribute(-1929459334)]
-        [global::EbxFieldMetaAttribute(16643, 476u, null, false, 0)]
-        [global::FieldIndexAttribute(63)]
+        [HashAttribute(-1929459334)]
+        [EbxFieldMetaAttribute(16643, 476u, null, false, 0)]
+        [FieldIndexAttribute(63)]
         public uint ExtinctionCascadeResolution {
             get {
                 return _ExtinctionCascadeResolution;
@@ -621,9 +621,9 @@ namespace Sdk.Ebx {
         /// The property shares its name with its enum type. Inside this class the type name
         /// therefore resolves to the type, not the member, only where a type is expected.
         /// </summary>
-        [global::HashAttribute(-1915909032)]
-        [global::EbxFieldMetaAttribute(16517, 480u, null, false, 0)]
-        [global::FieldIndexAttribute(52)]
+        [HashAttribute(-1915909032)]
+        [EbxFieldMetaAttribute(16517, 480u, null, false, 0)]
+        [FieldIndexAttribute(52)]
         public ParticipatingMediaTemporalMethod ParticipatingMediaTemporalMethod {
             get {
                 return _ParticipatingMediaTemporalMethod;
@@ -632,9 +632,9 @@ namespace Sdk.Ebx {
                 _ParticipatingMediaTemporalMethod = value;
             }
         }
-        [global::HashAttribute(-1577650753)]
-        [global::EbxFieldMetaAttribute(16691, 484u, null, false, 0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(-1577650753)]
+        [EbxFieldMetaAttribute(16691, 484u, null, false, 0)]
+        [FieldIndexAttribute(22)]
         public float ForwardLightScatteringPresence {
             get {
                 return _ForwardLightScatteringPresence;
@@ -643,9 +643,9 @@ namespace Sdk.Ebx {
                 _ForwardLightScatteringPresence = value;
             }
         }
-        [global::HashAttribute(361260783)]
-        [global::EbxFieldMetaAttribute(16691, 488u, null, false, 0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(361260783)]
+        [EbxFieldMetaAttribute(16691, 488u, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public float FadeEnd {
             get {
                 return _FadeEnd;
@@ -654,9 +654,9 @@ namespace Sdk.Ebx {
                 _FadeEnd = value;
             }
         }
-        [global::HashAttribute(-370650415)]
-        [global::EbxFieldMetaAttribute(16691, 492u, null, false, 0)]
-        [global::FieldIndexAttribute(54)]
+        [HashAttribute(-370650415)]
+        [EbxFieldMetaAttribute(16691, 492u, null, false, 0)]
+        [FieldIndexAttribute(54)]
         public float LocalVolumeViewDistance {
             get {
                 return _LocalVolumeViewDistance;
@@ -665,9 +665,9 @@ namespace Sdk.Ebx {
                 _LocalVolumeViewDistance = value;
             }
         }
-        [global::HashAttribute(-1623116840)]
-        [global::EbxFieldMetaAttribute(16691, 496u, null, false, 0)]
-        [global::FieldIndexAttribute(62)]
+        [HashAttribute(-1623116840)]
+        [EbxFieldMetaAttribute(16691, 496u, null, false, 0)]
+        [FieldIndexAttribute(62)]
         public float ExtinctionCascadeVoxelSizeCascadeFactor {
             get {
                 return _ExtinctionCascadeVoxelSizeCascadeFactor;
@@ -676,9 +676,9 @@ namespace Sdk.Ebx {
                 _ExtinctionCascadeVoxelSizeCascadeFactor = value;
             }
         }
-        [global::HashAttribute(1331816366)]
-        [global::EbxFieldMetaAttribute(16691, 500u, null, false, 0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(1331816366)]
+        [EbxFieldMetaAttribute(16691, 500u, null, false, 0)]
+        [FieldIndexAttribute(14)]
         public float TransparencyFadeClamp {
             get {
                 return _TransparencyFadeClamp;
@@ -687,9 +687,9 @@ namespace Sdk.Ebx {
                 _TransparencyFadeClamp = value;
             }
         }
-        [global::HashAttribute(79467715)]
-        [global::EbxFieldMetaAttribute(16643, 504u, null, false, 0)]
-        [global::FieldIndexAttribute(65)]
+        [HashAttribute(79467715)]
+        [EbxFieldMetaAttribute(16643, 504u, null, false, 0)]
+        [FieldIndexAttribute(65)]
         public uint VolumetricShadowmapMaxCount {
             get {
                 return _VolumetricShadowmapMaxCount;
@@ -698,9 +698,9 @@ namespace Sdk.Ebx {
                 _VolumetricShadowmapMaxCount = value;
             }
         }
-        [global::HashAttribute(1226668577)]
-        [global::EbxFieldMetaAttribute(16691, 508u, null, false, 0)]
-        [global::FieldIndexAttribute(37)]
+        [HashAttribute(1226668577)]
+        [EbxFieldMetaAttribute(16691, 508u, null, false, 0)]
+        [FieldIndexAttribute(37)]
         public float SunLightScatteringIntensity {
             get {
                 return _SunLightScatteringIntensity;
@@ -709,9 +709,9 @@ namespace Sdk.Ebx {
                 _SunLightScatteringIntensity = value;
             }
         }
-        [global::HashAttribute(2004332353)]
-        [global::EbxFieldMetaAttribute(16691, 512u, null, false, 0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(2004332353)]
+        [EbxFieldMetaAttribute(16691, 512u, null, false, 0)]
+        [FieldIndexAttribute(15)]
         public float TransparencyFadeStart {
             get {
                 return _TransparencyFadeStart;
@@ -720,9 +720,9 @@ namespace Sdk.Ebx {
                 _TransparencyFadeStart = value;
             }
         }
-        [global::HashAttribute(1091225342)]
-        [global::EbxFieldMetaAttribute(16691, 516u, null, false, 0)]
-        [global::FieldIndexAttribute(55)]
+        [HashAttribute(1091225342)]
+        [EbxFieldMetaAttribute(16691, 516u, null, false, 0)]
+        [FieldIndexAttribute(55)]
         public float LocalVolumeReflectionViewDistance {
             get {
                 return _LocalVolumeReflectionViewDistance;
@@ -731,9 +731,9 @@ namespace Sdk.Ebx {
                 _LocalVolumeReflectionViewDistance = value;
             }
         }
-        [global::HashAttribute(1196815890)]
-        [global::EbxFieldMetaAttribute(16691, 520u, null, false, 0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(1196815890)]
+        [EbxFieldMetaAttribute(16691, 520u, null, false, 0)]
+        [FieldIndexAttribute(23)]
         public float ForwardLightScatteringMaxBlurLength {
             get {
                 return _ForwardLightScatteringMaxBlurLength;
@@ -742,9 +742,9 @@ namespace Sdk.Ebx {
                 _ForwardLightScatteringMaxBlurLength = value;
             }
         }
-        [global::HashAttribute(1502791714)]
-        [global::EbxFieldMetaAttribute(16643, 524u, null, false, 0)]
-        [global::FieldIndexAttribute(64)]
+        [HashAttribute(1502791714)]
+        [EbxFieldMetaAttribute(16643, 524u, null, false, 0)]
+        [FieldIndexAttribute(64)]
         public uint VolumetricShadowmapResolution {
             get {
                 return _VolumetricShadowmapResolution;
@@ -753,9 +753,9 @@ namespace Sdk.Ebx {
                 _VolumetricShadowmapResolution = value;
             }
         }
-        [global::HashAttribute(-683890822)]
-        [global::EbxFieldMetaAttribute(16691, 528u, null, false, 0)]
-        [global::FieldIndexAttribute(39)]
+        [HashAttribute(-683890822)]
+        [EbxFieldMetaAttribute(16691, 528u, null, false, 0)]
+        [FieldIndexAttribute(39)]
         public float LocalLightScatteringIntensity {
             get {
                 return _LocalLightScatteringIntensity;
@@ -767,9 +767,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// End is at slot 532. Together with Start at 400, it brackets most of the float block.
         /// </summary>
-        [global::HashAttribute(1857301854)]
-        [global::EbxFieldMetaAttribute(16691, 532u, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1857301854)]
+        [EbxFieldMetaAttribute(16691, 532u, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public float End {
             get {
                 return _End;
@@ -778,9 +778,9 @@ namespace Sdk.Ebx {
                 _End = value;
             }
         }
-        [global::HashAttribute(-865646684)]
-        [global::EbxFieldMetaAttribute(16691, 536u, null, false, 0)]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(-865646684)]
+        [EbxFieldMetaAttribute(16691, 536u, null, false, 0)]
+        [FieldIndexAttribute(28)]
         public float HeightFogFollowCamera {
             get {
                 return _HeightFogFollowCamera;
@@ -793,9 +793,9 @@ namespace Sdk.Ebx {
         /// Slot 540, index 79. It is stored between HeightFogFollowCamera and HeightFogStart, apart
         /// from FieldFlagOverride0.
         /// </summary>
-        [global::HashAttribute(-1994821776)]
-        [global::EbxFieldMetaAttribute(16643, 540u, null, false, 0)]
-        [global::FieldIndexAttribute(79)]
+        [HashAttribute(-1994821776)]
+        [EbxFieldMetaAttribute(16643, 540u, null, false, 0)]
+        [FieldIndexAttribute(79)]
         public uint FieldFlagOverride1 {
             get {
                 return _FieldFlagOverride1;
@@ -804,9 +804,9 @@ namespace Sdk.Ebx {
                 _FieldFlagOverride1 = value;
             }
         }
-        [global::HashAttribute(-1065301251)]
-        [global::EbxFieldMetaAttribute(16691, 544u, null, false, 0)]
-        [global::FieldIndexAttribute(32)]
+        [HashAttribute(-1065301251)]
+        [EbxFieldMetaAttribute(16691, 544u, null, false, 0)]
+        [FieldIndexAttribute(32)]
         public float HeightFogStart {
             get {
                 return _HeightFogStart;
@@ -815,9 +815,9 @@ namespace Sdk.Ebx {
                 _HeightFogStart = value;
             }
         }
-        [global::HashAttribute(-1458253805)]
-        [global::EbxFieldMetaAttribute(16691, 548u, null, false, 0)]
-        [global::FieldIndexAttribute(77)]
+        [HashAttribute(-1458253805)]
+        [EbxFieldMetaAttribute(16691, 548u, null, false, 0)]
+        [FieldIndexAttribute(77)]
         public float DepthSliceDensityRatioLocalGlobal {
             get {
                 return _DepthSliceDensityRatioLocalGlobal;
@@ -826,9 +826,9 @@ namespace Sdk.Ebx {
                 _DepthSliceDensityRatioLocalGlobal = value;
             }
         }
-        [global::HashAttribute(-956130279)]
-        [global::EbxFieldMetaAttribute(16691, 552u, null, false, 0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(-956130279)]
+        [EbxFieldMetaAttribute(16691, 552u, null, false, 0)]
+        [FieldIndexAttribute(19)]
         public float ForwardLightScatteringPhaseG {
             get {
                 return _ForwardLightScatteringPhaseG;
@@ -837,9 +837,9 @@ namespace Sdk.Ebx {
                 _ForwardLightScatteringPhaseG = value;
             }
         }
-        [global::HashAttribute(705388131)]
-        [global::EbxFieldMetaAttribute(16691, 556u, null, false, 0)]
-        [global::FieldIndexAttribute(30)]
+        [HashAttribute(705388131)]
+        [EbxFieldMetaAttribute(16691, 556u, null, false, 0)]
+        [FieldIndexAttribute(30)]
         public float HeightFogDepth {
             get {
                 return _HeightFogDepth;
@@ -851,9 +851,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The last non-bool member, at 560. This equals the third number in the class attribute.
         /// </summary>
-        [global::HashAttribute(-492622258)]
-        [global::EbxFieldMetaAttribute(16611, 560u, null, false, 0)]
-        [global::FieldIndexAttribute(80)]
+        [HashAttribute(-492622258)]
+        [EbxFieldMetaAttribute(16611, 560u, null, false, 0)]
+        [FieldIndexAttribute(80)]
         public ushort FieldFlagOverride2 {
             get {
                 return _FieldFlagOverride2;
@@ -865,9 +865,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Bools start right after the two-slot ushort: 560 + 2 = 562.
         /// </summary>
-        [global::HashAttribute(794984461)]
-        [global::EbxFieldMetaAttribute(16547, 562u, null, false, 0)]
-        [global::FieldIndexAttribute(35)]
+        [HashAttribute(794984461)]
+        [EbxFieldMetaAttribute(16547, 562u, null, false, 0)]
+        [FieldIndexAttribute(35)]
         public bool ParticipatingMediaEnable {
             get {
                 return _ParticipatingMediaEnable;
@@ -876,9 +876,9 @@ namespace Sdk.Ebx {
                 _ParticipatingMediaEnable = value;
             }
         }
-        [global::HashAttribute(450330726)]
-        [global::EbxFieldMetaAttribute(16547, 563u, null, false, 0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(450330726)]
+        [EbxFieldMetaAttribute(16547, 563u, null, false, 0)]
+        [FieldIndexAttribute(18)]
         public bool ForwardLightScatteringEnabled {
             get {
                 return _ForwardLightScatteringEnabled;
@@ -887,9 +887,9 @@ namespace Sdk.Ebx {
                 _ForwardLightScatteringEnabled = value;
             }
         }
-        [global::HashAttribute(1479964482)]
-        [global::EbxFieldMetaAttribute(16547, 564u, null, false, 0)]
-        [global::FieldIndexAttribute(41)]
+        [HashAttribute(1479964482)]
+        [EbxFieldMetaAttribute(16547, 564u, null, false, 0)]
+        [FieldIndexAttribute(41)]
         public bool ParticipatingMediaEmissiveAndAmbientEnable {
             get {
                 return _ParticipatingMediaEmissiveAndAmbientEnable;
@@ -898,9 +898,9 @@ namespace Sdk.Ebx {
                 _ParticipatingMediaEmissiveAndAmbientEnable = value;
             }
         }
-        [global::HashAttribute(1933660069)]
-        [global::EbxFieldMetaAttribute(16547, 565u, null, false, 0)]
-        [global::FieldIndexAttribute(40)]
+        [HashAttribute(1933660069)]
+        [EbxFieldMetaAttribute(16547, 565u, null, false, 0)]
+        [FieldIndexAttribute(40)]
         public bool ParticipatingMediaExtinctionEnable {
             get {
                 return _ParticipatingMediaExtinctionEnable;
@@ -909,9 +909,9 @@ namespace Sdk.Ebx {
                 _ParticipatingMediaExtinctionEnable = value;
             }
         }
-        [global::HashAttribute(-705296567)]
-        [global::EbxFieldMetaAttribute(16547, 566u, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-705296567)]
+        [EbxFieldMetaAttribute(16547, 566u, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public bool FogGradientHeightFadeEnable {
             get {
                 return _FogGradientHeightFadeEnable;
@@ -923,9 +923,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Enable has index 0 but sits in the middle of the bool block, at slot 567.
         /// </summary>
-        [global::HashAttribute(1801454726)]
-        [global::EbxFieldMetaAttribute(16547, 567u, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1801454726)]
+        [EbxFieldMetaAttribute(16547, 567u, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public bool Enable {
             get {
                 return _Enable;
@@ -934,9 +934,9 @@ namespace Sdk.Ebx {
                 _Enable = value;
             }
         }
-        [global::HashAttribute(-2023861333)]
-        [global::EbxFieldMetaAttribute(16547, 568u, null, false, 0)]
-        [global::FieldIndexAttribute(73)]
+        [HashAttribute(-2023861333)]
+        [EbxFieldMetaAttribute(16547, 568u, null, false, 0)]
+        [FieldIndexAttribute(73)]
         public bool GlobalVolumeEnable {
             get {
                 return _GlobalVolumeEnable;
@@ -945,9 +945,9 @@ namespace Sdk.Ebx {
                 _GlobalVolumeEnable = value;
             }
         }
-        [global::HashAttribute(952802371)]
-        [global::EbxFieldMetaAttribute(16547, 569u, null, false, 0)]
-        [global::FieldIndexAttribute(36)]
+        [HashAttribute(952802371)]
+        [EbxFieldMetaAttribute(16547, 569u, null, false, 0)]
+        [FieldIndexAttribute(36)]
         public bool ParticipatingMediaSun {
             get {
                 return _ParticipatingMediaSun;
@@ -956,9 +956,9 @@ namespace Sdk.Ebx {
                 _ParticipatingMediaSun = value;
             }
         }
-        [global::HashAttribute(-1431897145)]
-        [global::EbxFieldMetaAttribute(16547, 570u, null, false, 0)]
-        [global::FieldIndexAttribute(68)]
+        [HashAttribute(-1431897145)]
+        [EbxFieldMetaAttribute(16547, 570u, null, false, 0)]
+        [FieldIndexAttribute(68)]
         public bool SunExponentialShadowMapEnable {
             get {
                 return _SunExponentialShadowMapEnable;
@@ -967,9 +967,9 @@ namespace Sdk.Ebx {
                 _SunExponentialShadowMapEnable = value;
             }
         }
-        [global::HashAttribute(-1042075522)]
-        [global::EbxFieldMetaAttribute(16547, 571u, null, false, 0)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(-1042075522)]
+        [EbxFieldMetaAttribute(16547, 571u, null, false, 0)]
+        [FieldIndexAttribute(27)]
         public bool HeightFogEnable {
             get {
                 return _HeightFogEnable;
@@ -978,9 +978,9 @@ namespace Sdk.Ebx {
                 _HeightFogEnable = value;
             }
         }
-        [global::HashAttribute(-85162149)]
-        [global::EbxFieldMetaAttribute(16547, 572u, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-85162149)]
+        [EbxFieldMetaAttribute(16547, 572u, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public bool FogGradientEnable {
             get {
                 return _FogGradientEnable;
@@ -989,9 +989,9 @@ namespace Sdk.Ebx {
                 _FogGradientEnable = value;
             }
         }
-        [global::HashAttribute(1372918781)]
-        [global::EbxFieldMetaAttribute(16547, 573u, null, false, 0)]
-        [global::FieldIndexAttribute(38)]
+        [HashAttribute(1372918781)]
+        [EbxFieldMetaAttribute(16547, 573u, null, false, 0)]
+        [FieldIndexAttribute(38)]
         public bool ParticipatingMediaLocalLights {
             get {
                 return _ParticipatingMediaLocalLights;
@@ -1000,9 +1000,9 @@ namespace Sdk.Ebx {
                 _ParticipatingMediaLocalLights = value;
             }
         }
-        [global::HashAttribute(-1012752359)]
-        [global::EbxFieldMetaAttribute(16547, 574u, null, false, 0)]
-        [global::FieldIndexAttribute(56)]
+        [HashAttribute(-1012752359)]
+        [EbxFieldMetaAttribute(16547, 574u, null, false, 0)]
+        [FieldIndexAttribute(56)]
         public bool DepthSliceUseLogDistribution {
             get {
                 return _DepthSliceUseLogDistribution;
@@ -1011,9 +1011,9 @@ namespace Sdk.Ebx {
                 _DepthSliceUseLogDistribution = value;
             }
         }
-        [global::HashAttribute(605459277)]
-        [global::EbxFieldMetaAttribute(16547, 575u, null, false, 0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(605459277)]
+        [EbxFieldMetaAttribute(16547, 575u, null, false, 0)]
+        [FieldIndexAttribute(9)]
         public bool FogColorEnable {
             get {
                 return _FogColorEnable;
@@ -1022,9 +1022,9 @@ namespace Sdk.Ebx {
                 _FogColorEnable = value;
             }
         }
-        [global::HashAttribute(1083083090)]
-        [global::EbxFieldMetaAttribute(16547, 576u, null, false, 0)]
-        [global::FieldIndexAttribute(44)]
+        [HashAttribute(1083083090)]
+        [EbxFieldMetaAttribute(16547, 576u, null, false, 0)]
+        [FieldIndexAttribute(44)]
         public bool LocalParticipatingMediaVolumesEnable {
             get {
                 return _LocalParticipatingMediaVolumesEnable;
@@ -1033,9 +1033,9 @@ namespace Sdk.Ebx {
                 _LocalParticipatingMediaVolumesEnable = value;
             }
         }
-        [global::HashAttribute(-1507831167)]
-        [global::EbxFieldMetaAttribute(16547, 577u, null, false, 0)]
-        [global::FieldIndexAttribute(43)]
+        [HashAttribute(-1507831167)]
+        [EbxFieldMetaAttribute(16547, 577u, null, false, 0)]
+        [FieldIndexAttribute(43)]
         public bool SunVolumetricShadowEnable {
             get {
                 return _SunVolumetricShadowEnable;
@@ -1044,9 +1044,9 @@ namespace Sdk.Ebx {
                 _SunVolumetricShadowEnable = value;
             }
         }
-        [global::HashAttribute(960156115)]
-        [global::EbxFieldMetaAttribute(16547, 578u, null, false, 0)]
-        [global::FieldIndexAttribute(42)]
+        [HashAttribute(960156115)]
+        [EbxFieldMetaAttribute(16547, 578u, null, false, 0)]
+        [FieldIndexAttribute(42)]
         public bool LocalLightVolumetricShadowEnable {
             get {
                 return _LocalLightVolumetricShadowEnable;
@@ -1058,9 +1058,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The last member by slot, at 579.
         /// </summary>
-        [global::HashAttribute(1907539750)]
-        [global::EbxFieldMetaAttribute(16547, 579u, null, false, 0)]
-        [global::FieldIndexAttribute(49)]
+        [HashAttribute(1907539750)]
+        [EbxFieldMetaAttribute(16547, 579u, null, false, 0)]
+        [FieldIndexAttribute(49)]
         public bool ParticipatingMediaFromGlobalFog {
             get {
                 return _ParticipatingMediaFromGlobalFog;

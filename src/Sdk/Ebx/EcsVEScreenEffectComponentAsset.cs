@@ -9,12 +9,12 @@ namespace Sdk.Ebx;
 [Hash(2094781176)]
 public class EcsVEScreenEffectComponentAsset : DataContainerPolicyAsset
 {
-    protected Sdk.PointerRef _Shader;
+    protected PointerRef _Shader;
 
     [Hash(-1983537587)]
     [EbxFieldMeta(49, 32, typeof(Sdk.Ebx.SurfaceShaderBaseAsset), false, 0)]
     [FieldIndex(1)]
-    public Sdk.PointerRef Shader
+    public PointerRef Shader
     {
         get
         {

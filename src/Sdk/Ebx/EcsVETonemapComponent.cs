@@ -14,11 +14,11 @@ public class EcsVETonemapComponent : EcsComponent
     /// Unlike the Vec3 and Vec2 fields below, the two PointerRef fields get no initializer, so a
     /// new instance holds the type's default value until a reference is assigned.
     /// </summary>
-    protected Sdk.PointerRef _LensDirtTexture;
+    protected PointerRef _LensDirtTexture;
     [Hash(-566234323)]
     [EbxFieldMeta(49, 32u, typeof(TextureBaseAsset), false, 0)]
     [FieldIndex(71)]
-    public Sdk.PointerRef LensDirtTexture {
+    public PointerRef LensDirtTexture {
         get {
             return _LensDirtTexture;
         }
@@ -189,11 +189,11 @@ public class EcsVETonemapComponent : EcsComponent
         }
     }
 
-    protected Sdk.PointerRef _FFTKernelTexture;
+    protected PointerRef _FFTKernelTexture;
     [Hash(1027753490)]
     [EbxFieldMeta(49, 240u, typeof(TextureBaseAsset), false, 0)]
     [FieldIndex(67)]
-    public Sdk.PointerRef FFTKernelTexture {
+    public PointerRef FFTKernelTexture {
         get {
             return _FFTKernelTexture;
         }

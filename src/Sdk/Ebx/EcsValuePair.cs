@@ -6,7 +6,7 @@ namespace Sdk.Ebx
     /// Value sits at offset 0 ahead of Key at 16 even though Key has FieldIndex 0; layout and
     /// logical order are independent.
     /// </summary>
-    [global::EbxClassMetaAttribute(32, 8, 24, "Ecs")]
+    [EbxClassMetaAttribute(32, 8, 24, "Ecs")]
     [GuidAttribute("d050b424-581e-5b29-58a9-30c050d39754")]
     [TypeInfoGuidAttribute("5b29581e-a958-c030-50d3-975489c4ba9c")]
     [HashAttribute(-227113020)]

@@ -89,7 +89,7 @@ namespace Sdk.Ebx
         [HashAttribute(1515423361)]
         [EbxFieldMetaAttribute(49, 48, typeof(global::Sdk.Ebx.EcsVariantEdit), false, 0)]
         [FieldIndexAttribute(1)]
-        public Sdk.PointerRef SharedEdit
+        public PointerRef SharedEdit
         {
             get
             {
@@ -104,7 +104,7 @@ namespace Sdk.Ebx
         [HashAttribute(-702851403)]
         [EbxFieldMetaAttribute(68, 56, typeof(global::Sdk.Ebx.EcsVariantEdit), true, 48)]
         [FieldIndexAttribute(2)]
-        public System.Collections.Generic.List<Sdk.PointerRef> Children
+        public System.Collections.Generic.List<PointerRef> Children
         {
             get
             {
@@ -158,7 +158,7 @@ namespace Sdk.Ebx
             {
                 if (GlobalAttributes.DisplayModuleInClassId == true)
                 {
-                    global::EbxClassMetaAttribute attribute = GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                    EbxClassMetaAttribute attribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // A missing attribute or empty namespace falls through to the bare type name.
                     if (attribute != null && attribute.Namespace != "")
                     {
@@ -174,8 +174,8 @@ namespace Sdk.Ebx
 		protected System.Collections.Generic.List<global::Sdk.Ebx.EcsVariantMetadataEdit> _MetadataEdits = new System.Collections.Generic.List<global::Sdk.Ebx.EcsVariantMetadataEdit>();
 		protected System.Collections.Generic.List<global::Sdk.Ebx.EcsRuntimeComponentEdit> _RuntimeEdits = new System.Collections.Generic.List<global::Sdk.Ebx.EcsRuntimeComponentEdit>();
 		protected System.Collections.Generic.List<global::Sdk.Ebx.EcsVariantAddEntityEdit> _AddedEntities = new System.Collections.Generic.List<global::Sdk.Ebx.EcsVariantAddEntityEdit>();
-		protected Sdk.PointerRef _SharedEdit;
-		protected System.Collections.Generic.List<Sdk.PointerRef> _Children = new System.Collections.Generic.List<Sdk.PointerRef>();
+		protected PointerRef _SharedEdit;
+		protected System.Collections.Generic.List<PointerRef> _Children = new System.Collections.Generic.List<PointerRef>();
 		protected System.Collections.Generic.List<System.Guid> _RemovedEntities = new System.Collections.Generic.List<System.Guid>();
 		protected System.Guid _Target;
     }

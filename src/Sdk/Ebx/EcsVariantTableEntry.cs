@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         [HashAttribute(-1359007400)]
         [EbxFieldMetaAttribute(49, 0, typeof(global::Sdk.Ebx.EcsRuntimePrefabAsset), false, 0)]
         [FieldIndexAttribute(1)]
-        public Sdk.PointerRef InstantiatedPrefab
+        public PointerRef InstantiatedPrefab
         {
             get
             {
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         [HashAttribute(-590983200)]
         [EbxFieldMetaAttribute(49, 8, typeof(global::Sdk.Ebx.EcsVariantEdit), false, 0)]
         [FieldIndexAttribute(2)]
-        public Sdk.PointerRef VariantEdit
+        public PointerRef VariantEdit
         {
             get
             {
@@ -85,8 +85,8 @@ namespace Sdk.Ebx
             }
         }
 
-		protected Sdk.PointerRef _InstantiatedPrefab;
-		protected Sdk.PointerRef _VariantEdit;
+		protected PointerRef _InstantiatedPrefab;
+		protected PointerRef _VariantEdit;
 		protected InstanceReference _InstantiatedSourcePrefab = new InstanceReference();
 		protected uint _EntityIndex;
 		protected System.Boolean _InstantiatedSourcePrefabIsVariant;

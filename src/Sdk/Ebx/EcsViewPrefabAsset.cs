@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         [HashAttribute(-828445931)]
         [EbxFieldMetaAttribute(49, 32, typeof(global::Sdk.Ebx.EcsPrefabAssetBase), false, 0)]
         [FieldIndexAttribute(1)]
-        public Sdk.PointerRef RuntimeEcsPrefab
+        public PointerRef RuntimeEcsPrefab
         {
             get
             {
@@ -25,6 +25,6 @@ namespace Sdk.Ebx
             }
         }
 
-		protected Sdk.PointerRef _RuntimeEcsPrefab;
+		protected PointerRef _RuntimeEcsPrefab;
     }
 }

@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         [HashAttribute(-656799835)]
         [EbxFieldMetaAttribute(49, 56, typeof(global::Sdk.Ebx.SchedulableExecutionDescriptorAsset), false, 0)]
         [FieldIndexAttribute(5)]
-        public Sdk.PointerRef Update
+        public PointerRef Update
         {
             get
             {
@@ -25,6 +25,6 @@ namespace Sdk.Ebx
             }
         }
 
-		protected Sdk.PointerRef _Update;
+		protected PointerRef _Update;
     }
 }

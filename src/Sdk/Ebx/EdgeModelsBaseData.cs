@@ -3,20 +3,20 @@ namespace Sdk.Ebx {
 	/// Data container holding edge-model connection data as parallel lists. Field order in the
 	/// binary layout follows the offsets in each field attribute, not declaration order.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "MeshBase")]
-	[global::GuidAttribute("a0e4f0a2-5007-928a-20de-1f613062529c")]
-	[global::HashAttribute(-1131195407)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "MeshBase")]
+	[GuidAttribute("a0e4f0a2-5007-928a-20de-1f613062529c")]
+	[HashAttribute(-1131195407)]
 	public class EdgeModelsBaseData : DataContainer {
 		/// <summary>
 		/// Backing value for __Id. An empty value means the id is computed from the type instead.
 		/// </summary>
 		protected CString __id;
 		/// <summary>Id of the class.</summary>
-		[global::IsTransientAttribute()]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(-2)]
+		[IsTransientAttribute()]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[FieldIndexAttribute(-2)]
 		public CString __Id {
 			// Reads through GetId so an unset id still yields a readable name.
 			get {
@@ -30,9 +30,9 @@ namespace Sdk.Ebx {
 		/// The offset 24 and the index 4 are independent. The index orders fields for display,
 		/// while the offset places the list in the binary record.
 		/// </summary>
-		[global::HashAttribute(1022251494)]
-		[global::EbxFieldMetaAttribute((ushort)68, 24u, null, true, (ushort)16611)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1022251494)]
+		[EbxFieldMetaAttribute((ushort)68, 24u, null, true, (ushort)16611)]
+		[FieldIndexAttribute(4)]
 		public System.Collections.Generic.List<ushort> PartConnectionRanges {
 			get {
 				return _PartConnectionRanges;
@@ -44,9 +44,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// The offsets 24, 32, 40, 48 and 56 step by 8 bytes, one slot per list reference.
 		/// </summary>
-		[global::HashAttribute(-1471213593)]
-		[global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.EdgeModelConnectionInfo), true, (ushort)16418)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1471213593)]
+		[EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.EdgeModelConnectionInfo), true, (ushort)16418)]
+		[FieldIndexAttribute(3)]
 		public System.Collections.Generic.List<global::Sdk.Ebx.EdgeModelConnectionInfo> Connections {
 			get {
 				return _Connections;
@@ -55,9 +55,9 @@ namespace Sdk.Ebx {
 				_Connections = value;
 			}
 		}
-		[global::HashAttribute(-932697993)]
-		[global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(global::Sdk.Ebx.LinearTransform), true, (ushort)26656)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-932697993)]
+		[EbxFieldMetaAttribute((ushort)68, 40u, typeof(global::Sdk.Ebx.LinearTransform), true, (ushort)26656)]
+		[FieldIndexAttribute(0)]
 		public System.Collections.Generic.List<global::Sdk.Ebx.LinearTransform> InstanceTransforms {
 			get {
 				return _InstanceTransforms;
@@ -66,9 +66,9 @@ namespace Sdk.Ebx {
 				_InstanceTransforms = value;
 			}
 		}
-		[global::HashAttribute(-2134956823)]
-		[global::EbxFieldMetaAttribute((ushort)68, 48u, null, true, (ushort)16611)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-2134956823)]
+		[EbxFieldMetaAttribute((ushort)68, 48u, null, true, (ushort)16611)]
+		[FieldIndexAttribute(1)]
 		public System.Collections.Generic.List<ushort> MeshInstanceRanges {
 			get {
 				return _MeshInstanceRanges;
@@ -77,9 +77,9 @@ namespace Sdk.Ebx {
 				_MeshInstanceRanges = value;
 			}
 		}
-		[global::HashAttribute(-874498768)]
-		[global::EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)16611)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-874498768)]
+		[EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)16611)]
+		[FieldIndexAttribute(2)]
 		public System.Collections.Generic.List<ushort> ConnectionInstanceLookupTable {
 			get {
 				return _ConnectionInstanceLookupTable;
@@ -106,8 +106,8 @@ namespace Sdk.Ebx {
 		protected virtual CString GetId() {
 			// Only an empty id triggers the fallback. Any other set value is returned unchanged.
 			if (((string)(this.__id) == "")) {
-				if (global::GlobalAttributes.DisplayModuleInClassId) {
-					global::EbxClassMetaAttribute attribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+				if (GlobalAttributes.DisplayModuleInClassId) {
+					EbxClassMetaAttribute attribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
 					// A missing attribute or an empty namespace drops back to the bare type name.
 					if (((attribute != null) 
 								&& (attribute.@Namespace != ""))) {

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
 	/// Value record whose equality covers every field. Two instances with the same field values
 	/// compare equal even if they are different objects.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)40, "SportsZALLENIXCraniumShared")]
-	[global::GuidAttribute("659c59d1-dbf7-48d9-a69b-141cdb51948e")]
-	[global::HashAttribute(-9861360)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)40, "SportsZALLENIXCraniumShared")]
+	[GuidAttribute("659c59d1-dbf7-48d9-a69b-141cdb51948e")]
+	[HashAttribute(-9861360)]
 	public class EditAssetMetadata {
 		/// <summary>
 		/// Fields are declared in layout order. The CStrings sit at offsets 0, 8, 16 and 32, the
@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		protected CString _UniqueId;
 		protected CString _PresetSlotTag;
 		protected CString _PresetTitle;
-		protected global::Sdk.PointerRef _WidgetPrefab;
+		protected PointerRef _WidgetPrefab;
 		protected CString _CameraPreset;
 		protected int _PresetEventIndex;
 		protected global::Sdk.Ebx.CraniumUIPresetType _CraniumUIPreset;
@@ -23,9 +23,9 @@ namespace Sdk.Ebx {
 		protected bool _ShowColorPreview;
 		protected bool _IsVisible;
 		protected bool _HasFilters;
-		[global::HashAttribute(-1400639963)]
-		[global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1400639963)]
+		[EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public CString UniqueId {
 			get {
 				return _UniqueId;
@@ -34,9 +34,9 @@ namespace Sdk.Ebx {
 				_UniqueId = value;
 			}
 		}
-		[global::HashAttribute(-2019216588)]
-		[global::EbxFieldMetaAttribute((ushort)115, 8u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-2019216588)]
+		[EbxFieldMetaAttribute((ushort)115, 8u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public CString PresetSlotTag {
 			get {
 				return _PresetSlotTag;
@@ -49,9 +49,9 @@ namespace Sdk.Ebx {
 		/// Field index 9 differs from the byte offset. Display order and binary position are kept
 		/// separately.
 		/// </summary>
-		[global::HashAttribute(-573844236)]
-		[global::EbxFieldMetaAttribute((ushort)115, 16u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-573844236)]
+		[EbxFieldMetaAttribute((ushort)115, 16u, null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public CString PresetTitle {
 			get {
 				return _PresetTitle;
@@ -64,10 +64,10 @@ namespace Sdk.Ebx {
 		/// A reference to a prefab asset, compared by its own equality and not by the asset it
 		/// points to.
 		/// </summary>
-		[global::HashAttribute(-96015542)]
-		[global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(global::Sdk.Ebx.EcsPrefabAssetBase), false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
-		public global::Sdk.PointerRef WidgetPrefab {
+		[HashAttribute(-96015542)]
+		[EbxFieldMetaAttribute((ushort)49, 24u, typeof(global::Sdk.Ebx.EcsPrefabAssetBase), false, (ushort)0)]
+		[FieldIndexAttribute(11)]
+		public PointerRef WidgetPrefab {
 			get {
 				return _WidgetPrefab;
 			}
@@ -75,9 +75,9 @@ namespace Sdk.Ebx {
 				_WidgetPrefab = value;
 			}
 		}
-		[global::HashAttribute(262804234)]
-		[global::EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(262804234)]
+		[EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public CString CameraPreset {
 			get {
 				return _CameraPreset;
@@ -89,9 +89,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Signed int, so negative values pass through without any range check here.
 		/// </summary>
-		[global::HashAttribute(-1113815520)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-1113815520)]
+		[EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public int PresetEventIndex {
 			get {
 				return _PresetEventIndex;
@@ -100,9 +100,9 @@ namespace Sdk.Ebx {
 				_PresetEventIndex = value;
 			}
 		}
-		[global::HashAttribute(600794520)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 44u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(600794520)]
+		[EbxFieldMetaAttribute((ushort)16517, 44u, null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public global::Sdk.Ebx.CraniumUIPresetType CraniumUIPreset {
 			get {
 				return _CraniumUIPreset;
@@ -111,9 +111,9 @@ namespace Sdk.Ebx {
 				_CraniumUIPreset = value;
 			}
 		}
-		[global::HashAttribute(-501003359)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 48u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-501003359)]
+		[EbxFieldMetaAttribute((ushort)16517, 48u, null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public global::Sdk.Ebx.CraniumEditOptionsType Category {
 			get {
 				return _Category;
@@ -122,9 +122,9 @@ namespace Sdk.Ebx {
 				_Category = value;
 			}
 		}
-		[global::HashAttribute(-1553749840)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 52u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-1553749840)]
+		[EbxFieldMetaAttribute((ushort)16517, 52u, null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public global::Sdk.Ebx.PresetEventType Event {
 			get {
 				return _Event;
@@ -136,9 +136,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// The three bools are one byte each at offsets 56, 57 and 58, inside the class size of 40.
 		/// </summary>
-		[global::HashAttribute(-425642748)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 56u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-425642748)]
+		[EbxFieldMetaAttribute((ushort)16547, 56u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public bool ShowColorPreview {
 			get {
 				return _ShowColorPreview;
@@ -147,9 +147,9 @@ namespace Sdk.Ebx {
 				_ShowColorPreview = value;
 			}
 		}
-		[global::HashAttribute(-1532746847)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 57u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1532746847)]
+		[EbxFieldMetaAttribute((ushort)16547, 57u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public bool IsVisible {
 			get {
 				return _IsVisible;
@@ -158,9 +158,9 @@ namespace Sdk.Ebx {
 				_IsVisible = value;
 			}
 		}
-		[global::HashAttribute(861488762)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 58u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(861488762)]
+		[EbxFieldMetaAttribute((ushort)16547, 58u, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public bool HasFilters {
 			get {
 				return _HasFilters;

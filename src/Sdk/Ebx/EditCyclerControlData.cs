@@ -2,14 +2,14 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Control record identified only by UniqueId. Equality and hash depend on that single field.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SportsZALLENIXCraniumShared")]
-	[global::GuidAttribute("a42b7c04-9492-1c8e-9f3a-b2b2099bc6d1")]
-	[global::HashAttribute(1344275536)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SportsZALLENIXCraniumShared")]
+	[GuidAttribute("a42b7c04-9492-1c8e-9f3a-b2b2099bc6d1")]
+	[HashAttribute(1344275536)]
 	public class EditCyclerControlData {
 		protected CString _UniqueId;
-		[global::HashAttribute(-1400639963)]
-		[global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1400639963)]
+		[EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public CString UniqueId {
 			get {
 				return _UniqueId;

@@ -3,17 +3,17 @@ namespace Sdk.Ebx {
 	/// Message carrying a category number. The field sits at offset 32, after the message base
 	/// data.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameModesShared")]
-	[global::GuidAttribute("356e0e75-3c4d-7443-c208-b93130d5154f")]
-	[global::HashAttribute(-791647527)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+	[GuidAttribute("356e0e75-3c4d-7443-c208-b93130d5154f")]
+	[HashAttribute(-791647527)]
 	public class EditPlayer_EnterCategory : global::Sdk.Ebx.MessageCenter_MessageBase {
 		/// <summary>
 		/// A raw int, not an enum, so no validation applies to the value.
 		/// </summary>
 		protected int _Category;
-		[global::HashAttribute(-501003359)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-501003359)]
+		[EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public int Category {
 			get {
 				return _Category;

@@ -2,17 +2,17 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Message carrying a group number at offset 32. Index 1 follows the base message fields.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameModesShared")]
-	[global::GuidAttribute("26ed4145-373b-e8e8-8d34-99e987fd5df3")]
-	[global::HashAttribute(351500469)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+	[GuidAttribute("26ed4145-373b-e8e8-8d34-99e987fd5df3")]
+	[HashAttribute(351500469)]
 	public class EditPlayer_EnterGroup : global::Sdk.Ebx.MessageCenter_MessageBase {
 		/// <summary>
 		/// Any int value is stored as is.
 		/// </summary>
 		protected int _Group;
-		[global::HashAttribute(596588447)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(596588447)]
+		[EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public int Group {
 			get {
 				return _Group;

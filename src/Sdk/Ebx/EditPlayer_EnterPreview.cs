@@ -2,17 +2,17 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Message carrying a player id at offset 32.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameModesShared")]
-	[global::GuidAttribute("bfcee543-ef9c-050f-3c7d-d509dcfb4b4e")]
-	[global::HashAttribute(-1426655930)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+	[GuidAttribute("bfcee543-ef9c-050f-3c7d-d509dcfb4b4e")]
+	[HashAttribute(-1426655930)]
 	public class EditPlayer_EnterPreview : global::Sdk.Ebx.MessageCenter_MessageBase {
 		/// <summary>
 		/// Signed int with no range check here.
 		/// </summary>
 		protected int _PlayerId;
-		[global::HashAttribute(1646638844)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1646638844)]
+		[EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public int PlayerId {
 			get {
 				return _PlayerId;

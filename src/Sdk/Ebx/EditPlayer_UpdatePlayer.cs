@@ -3,17 +3,17 @@ namespace Sdk.Ebx {
 	/// Same layout as EditPlayer_EnterCategory: an int category at offset 32, with a different type
 	/// identity.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameModesShared")]
-	[global::GuidAttribute("91f8ddf2-8fe6-2502-5096-d15b6fdac09e")]
-	[global::HashAttribute(-1537167468)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+	[GuidAttribute("91f8ddf2-8fe6-2502-5096-d15b6fdac09e")]
+	[HashAttribute(-1537167468)]
 	public class EditPlayer_UpdatePlayer : global::Sdk.Ebx.MessageCenter_MessageBase {
 		/// <summary>
 		/// A raw int with no range check.
 		/// </summary>
 		protected int _Category;
-		[global::HashAttribute(-501003359)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-501003359)]
+		[EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public int Category {
 			get {
 				return _Category;

@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         [HashAttribute(1750756209)]
         [EbxFieldMetaAttribute(68, 32, typeof(EditScreenMetaGroupAsset), true, 48)]
         [FieldIndexAttribute(3)]
-        public System.Collections.Generic.List<Sdk.PointerRef> PreviewWidgets
+        public System.Collections.Generic.List<PointerRef> PreviewWidgets
         {
             get
             {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         [HashAttribute(827617514)]
         [EbxFieldMetaAttribute(68, 48, typeof(EditScreenMetaGroupAsset), true, 48)]
         [FieldIndexAttribute(2)]
-        public System.Collections.Generic.List<Sdk.PointerRef> EditGroups
+        public System.Collections.Generic.List<PointerRef> EditGroups
         {
             get
             {
@@ -64,8 +64,8 @@ namespace Sdk.Ebx
 		/// Initialised lists keep PreviewWidgets and EditGroups non-null until a setter assigns
 		/// null.
 		/// </summary>
-		protected System.Collections.Generic.List<Sdk.PointerRef> _PreviewWidgets = new System.Collections.Generic.List<Sdk.PointerRef>();
+		protected System.Collections.Generic.List<PointerRef> _PreviewWidgets = new System.Collections.Generic.List<PointerRef>();
 		protected CString _Title;
-		protected System.Collections.Generic.List<Sdk.PointerRef> _EditGroups = new System.Collections.Generic.List<Sdk.PointerRef>();
+		protected System.Collections.Generic.List<PointerRef> _EditGroups = new System.Collections.Generic.List<PointerRef>();
     }
 }

@@ -62,7 +62,7 @@ namespace Sdk.Ebx
         [HashAttribute(-96015542)]
         [EbxFieldMetaAttribute(49, 56, typeof(EcsPrefabAssetBase), false, 0)]
         [FieldIndexAttribute(12)]
-        public Sdk.PointerRef WidgetPrefab
+        public PointerRef WidgetPrefab
         {
             get
             {
@@ -205,7 +205,7 @@ namespace Sdk.Ebx
 		protected CString _UniqueId;
 		protected CString _PresetSlotTag;
 		protected CString _PresetTitle;
-		protected Sdk.PointerRef _WidgetPrefab;
+		protected PointerRef _WidgetPrefab;
 		protected CString _CameraPreset;
 		protected System.Int32 _PresetEventIndex;
 		protected CraniumUIPresetType _CraniumUIPreset;

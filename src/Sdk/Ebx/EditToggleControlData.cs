@@ -2,14 +2,14 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Control record keyed only by UniqueId. Equality and hash use that one field.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SportsZALLENIXCraniumShared")]
-	[global::GuidAttribute("08622fa1-5927-14b3-63b1-6fc6315d7d4e")]
-	[global::HashAttribute(877520741)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SportsZALLENIXCraniumShared")]
+	[GuidAttribute("08622fa1-5927-14b3-63b1-6fc6315d7d4e")]
+	[HashAttribute(877520741)]
 	public class EditToggleControlData {
 		protected CString _UniqueId;
-		[global::HashAttribute(-1400639963)]
-		[global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1400639963)]
+		[EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public CString UniqueId {
 			get {
 				return _UniqueId;

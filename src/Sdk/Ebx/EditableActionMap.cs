@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         [HashAttribute(1418074722)]
         [EbxFieldMetaAttribute(49, 0, typeof(global::Sdk.Ebx.InputGraph), false, 0)]
         [FieldIndexAttribute(2)]
-        public Sdk.PointerRef InputGraph
+        public PointerRef InputGraph
         {
             get
             {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
         [HashAttribute(1441961099)]
         [EbxFieldMetaAttribute(49, 16, typeof(global::Sdk.Ebx.InputActionMapsData), false, 0)]
         [FieldIndexAttribute(1)]
-        public Sdk.PointerRef ActionMap
+        public PointerRef ActionMap
         {
             get
             {
@@ -55,9 +55,9 @@ namespace Sdk.Ebx
             }
         }
 
-		protected Sdk.PointerRef _InputGraph;
+		protected PointerRef _InputGraph;
 		protected CString _Id;
-		protected Sdk.PointerRef _ActionMap;
+		protected PointerRef _ActionMap;
 
         /// <summary>
         /// The pointers use PointerRef's == operator and Id is compared by its text.

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
 	/// Timeline playback state of 16 bytes: three floats at offsets 0 to 8, then four one-byte
 	/// bools at 12 to 15.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)16, "Timeline")]
-	[global::GuidAttribute("ea7c4342-519e-b785-29ab-6184f85f64d9")]
-	[global::HashAttribute(275218542)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)16, "Timeline")]
+	[GuidAttribute("ea7c4342-519e-b785-29ab-6184f85f64d9")]
+	[HashAttribute(275218542)]
 	public class EditorPlaybackState {
 		/// <summary>
 		/// No check here enforces that RegionStart is at most RegionEnd.
@@ -17,9 +17,9 @@ namespace Sdk.Ebx {
 		protected bool _ShowCameraDebugFocusPlanes;
 		protected bool _RegionLooping;
 		protected bool _FireEventsWhileScrubbing;
-		[global::HashAttribute(925112540)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(925112540)]
+		[EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public float RegionStart {
 			get {
 				return _RegionStart;
@@ -28,9 +28,9 @@ namespace Sdk.Ebx {
 				_RegionStart = value;
 			}
 		}
-		[global::HashAttribute(1835669218)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1835669218)]
+		[EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public float RegionEnd {
 			get {
 				return _RegionEnd;
@@ -42,9 +42,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Any float is accepted, including zero and negative rates.
 		/// </summary>
-		[global::HashAttribute(-301313718)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-301313718)]
+		[EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public float RegionPlaybackRate {
 			get {
 				return _RegionPlaybackRate;
@@ -57,9 +57,9 @@ namespace Sdk.Ebx {
 		/// Field index 6 places IsValid last in display order, although it comes first among the
 		/// bools in memory.
 		/// </summary>
-		[global::HashAttribute(215033210)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 12u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(215033210)]
+		[EbxFieldMetaAttribute((ushort)16547, 12u, null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public bool IsValid {
 			get {
 				return _IsValid;
@@ -68,9 +68,9 @@ namespace Sdk.Ebx {
 				_IsValid = value;
 			}
 		}
-		[global::HashAttribute(-1014015235)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 13u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-1014015235)]
+		[EbxFieldMetaAttribute((ushort)16547, 13u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public bool ShowCameraDebugFocusPlanes {
 			get {
 				return _ShowCameraDebugFocusPlanes;
@@ -79,9 +79,9 @@ namespace Sdk.Ebx {
 				_ShowCameraDebugFocusPlanes = value;
 			}
 		}
-		[global::HashAttribute(523734096)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 14u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(523734096)]
+		[EbxFieldMetaAttribute((ushort)16547, 14u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public bool RegionLooping {
 			get {
 				return _RegionLooping;
@@ -90,9 +90,9 @@ namespace Sdk.Ebx {
 				_RegionLooping = value;
 			}
 		}
-		[global::HashAttribute(1112060279)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 15u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1112060279)]
+		[EbxFieldMetaAttribute((ushort)16547, 15u, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public bool FireEventsWhileScrubbing {
 			get {
 				return _FireEventsWhileScrubbing;

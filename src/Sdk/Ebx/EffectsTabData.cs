@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-1724021347/* hash */)]
         [FieldIndexAttribute(7/* index */)]
         [EbxFieldMetaAttribute(49, 56u, typeof(SvgBaseImage), false, 0)]
-        public Sdk.PointerRef ButtonIcon {
+        public PointerRef ButtonIcon {
             get {
                 return _ButtonIcon;
             }
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
         }
 
 
-        protected Sdk.PointerRef _ButtonIcon;
+        protected PointerRef _ButtonIcon;
         protected System.Guid _ElementGUID;
         protected float _EffectValue;
         protected bool _IsOneDirDial;

@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         [HashAttribute(1769606743/* hash */)]
         [FieldIndexAttribute(1/* index */)]
         [EbxFieldMetaAttribute(68, 32u, typeof(EffectsTabData), true, 49)]
-        public List<Sdk.PointerRef> TabDataList {
+        public List<PointerRef> TabDataList {
             get {
                 return _TabDataList;
             }
@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Starts empty rather than null, so reading code can enumerate it without a null check.
         /// </summary>
-        protected List<Sdk.PointerRef> _TabDataList = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _TabDataList = new List<PointerRef>();
     }
 
 

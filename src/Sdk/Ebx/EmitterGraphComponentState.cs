@@ -13,11 +13,11 @@ namespace Sdk.Ebx {
         /// Only the reference to the graph asset is declared up here. The meta marks it with type
         /// code 0x31 and target type EmitterGraphBaseAsset, and it is not an array.
         /// </summary>
-        protected Sdk.PointerRef _EmitterGraph;
+        protected PointerRef _EmitterGraph;
         [Hash(-1674016323)]
         [EbxFieldMeta(0x31, 0x108, typeof(EmitterGraphBaseAsset), false, 0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef EmitterGraph { get { return _EmitterGraph; } set { _EmitterGraph = value; } }
+        public PointerRef EmitterGraph { get { return _EmitterGraph; } set { _EmitterGraph = value; } }
 
         /// <summary>
         /// This shares its hash and zero offset with EmitterGraphOverrides in EmitterDynamicState.
@@ -151,7 +151,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Each field is initialized non-null, so hashing a fresh instance does not throw.
         /// Assigning null through a setter makes GetHashCode throw at that member. EmitterGraph has
-        /// no initializer and takes the default of Sdk.PointerRef.
+        /// no initializer and takes the default of PointerRef.
         /// </summary>
         protected EmitterGraphOverrides _EmitterGraphOverrides = new EmitterGraphOverrides();
         protected EmitterExposedSurfaceShader _EmitterGraphSurfaceShader = new EmitterExposedSurfaceShader();

@@ -7,9 +7,9 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 97450279-f0e1-0557-32f8-b782634fb02b
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Emitter")]
-    [global::GuidAttribute("97450279-f0e1-0557-32f8-b782634fb02b")]
-    [global::HashAttribute(514445852)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Emitter")]
+    [GuidAttribute("97450279-f0e1-0557-32f8-b782634fb02b")]
+    [HashAttribute(514445852)]
     public enum EmitterGraphDebugDraw : int
     {
         /// <summary>

@@ -7,9 +7,9 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: d1df4135-6e78-ba56-643a-41a1ae6b57e1
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Emitter")]
-    [global::GuidAttribute("d1df4135-6e78-ba56-643a-41a1ae6b57e1")]
-    [global::HashAttribute(539144686)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Emitter")]
+    [GuidAttribute("d1df4135-6e78-ba56-643a-41a1ae6b57e1")]
+    [HashAttribute(539144686)]
     public enum EmitterGraphDebugVisualType : int
     {
         /// <summary>

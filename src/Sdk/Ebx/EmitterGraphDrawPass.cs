@@ -7,10 +7,10 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: c9450242-9851-5e84-7031-ddbae5f0f655
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Emitter")]
-    [global::GuidAttribute("c9450242-9851-5e84-7031-ddbae5f0f655")]
-    [global::TypeInfoGuidAttribute("5e849851-3170-badd-e5f0-f6553eb48bcd")]
-    [global::HashAttribute(1341332859)]
+    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Emitter")]
+    [GuidAttribute("c9450242-9851-5e84-7031-ddbae5f0f655")]
+    [TypeInfoGuidAttribute("5e849851-3170-badd-e5f0-f6553eb48bcd")]
+    [HashAttribute(1341332859)]
     public enum EmitterGraphDrawPass : int
     {
         /// <summary>

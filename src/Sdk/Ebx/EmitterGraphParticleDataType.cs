@@ -7,10 +7,10 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: be0766d1-eea3-8423-29e6-8a8d0a37d867
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Emitter")]
-    [global::GuidAttribute("be0766d1-eea3-8423-29e6-8a8d0a37d867")]
-    [global::TypeInfoGuidAttribute("8423eea3-e629-8d8a-0a37-d8673025600b")]
-    [global::HashAttribute(1376763697)]
+    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Emitter")]
+    [GuidAttribute("be0766d1-eea3-8423-29e6-8a8d0a37d867")]
+    [TypeInfoGuidAttribute("8423eea3-e629-8d8a-0a37-d8673025600b")]
+    [HashAttribute(1376763697)]
     public enum EmitterGraphParticleDataType : int
     {
         /// <summary>

@@ -7,10 +7,10 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: ed40d995-92b1-66de-b10d-6f2ce9a3c915
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "EmitterBase")]
-    [global::GuidAttribute("ed40d995-92b1-66de-b10d-6f2ce9a3c915")]
-    [global::TypeInfoGuidAttribute("66de92b1-0db1-2c6f-e9a3-c91590a82a8b")]
-    [global::HashAttribute(-499559000)]
+    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "EmitterBase")]
+    [GuidAttribute("ed40d995-92b1-66de-b10d-6f2ce9a3c915")]
+    [TypeInfoGuidAttribute("66de92b1-0db1-2c6f-e9a3-c91590a82a8b")]
+    [HashAttribute(-499559000)]
     public enum EmitterGraphRandomFrequency : int
     {
         /// <summary>

@@ -7,9 +7,9 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 744f7dbf-c959-0846-f578-f83d26b38e25
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Emitter")]
-    [global::GuidAttribute("744f7dbf-c959-0846-f578-f83d26b38e25")]
-    [global::HashAttribute(-416825182)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Emitter")]
+    [GuidAttribute("744f7dbf-c959-0846-f578-f83d26b38e25")]
+    [HashAttribute(-416825182)]
     public enum EmitterMeshSamplerCategory : int
     {
         /// <summary>

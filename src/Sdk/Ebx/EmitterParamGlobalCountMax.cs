@@ -7,9 +7,9 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: f20c7ec4-4456-15f8-e883-e5dfc27ddb7f
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "WorldBase")]
-    [global::GuidAttribute("f20c7ec4-4456-15f8-e883-e5dfc27ddb7f")]
-    [global::HashAttribute(1058410431)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "WorldBase")]
+    [GuidAttribute("f20c7ec4-4456-15f8-e883-e5dfc27ddb7f")]
+    [HashAttribute(1058410431)]
     public enum EmitterParamGlobalCountMax : int
     {
         /// <summary>

@@ -7,9 +7,9 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: e500ab2c-3321-cd54-aea6-120522f3b71b
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "WorldBase")]
-    [global::GuidAttribute("e500ab2c-3321-cd54-aea6-120522f3b71b")]
-    [global::HashAttribute(-570864107)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "WorldBase")]
+    [GuidAttribute("e500ab2c-3321-cd54-aea6-120522f3b71b")]
+    [HashAttribute(-570864107)]
     public enum EmitterParamOverride : int
     {
         /// <summary>

@@ -7,9 +7,9 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: f9afa064-311c-2f1d-ff86-7dda749675fb
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Emitter")]
-    [global::GuidAttribute("f9afa064-311c-2f1d-ff86-7dda749675fb")]
-    [global::HashAttribute(-185564573)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Emitter")]
+    [GuidAttribute("f9afa064-311c-2f1d-ff86-7dda749675fb")]
+    [HashAttribute(-185564573)]
     public enum EmitterSchematicInputParameter : int
     {
         /// <summary>

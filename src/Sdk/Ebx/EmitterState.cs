@@ -7,9 +7,9 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 7b4de82a-ef50-0391-7cc6-3a71fe7106b6
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "EmitterBase")]
-    [global::GuidAttribute("7b4de82a-ef50-0391-7cc6-3a71fe7106b6")]
-    [global::HashAttribute(-718119726)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "EmitterBase")]
+    [GuidAttribute("7b4de82a-ef50-0391-7cc6-3a71fe7106b6")]
+    [HashAttribute(-718119726)]
     public enum EmitterState : int
     {
         /// <summary>

@@ -33,35 +33,35 @@ namespace Sdk.Ebx
         /// code, byte offset within the stored record, order index and name hash. Offsets must stay
         /// unique and must not overlap the size of the field's type.
         /// </summary>
-        protected Sdk.PointerRef _TweakInheritedEmitter;
+        protected PointerRef _TweakInheritedEmitter;
         /// <summary>
         /// Pointer-typed settings share type code 49 and name their target type (here
         /// EmitterDocument). The property only stores the reference and does not check that the
         /// target has that type.
         /// </summary>
-        [Hash(1267434553)] [EbxFieldMeta(49, 24, typeof(EmitterDocument), false, 0x0)] [FieldIndex(97)] public Sdk.PointerRef TweakInheritedEmitter { get { return _TweakInheritedEmitter; } set { _TweakInheritedEmitter = value; } } protected Vec3 _WorldAlignmentDirection = new Vec3();
+        [Hash(1267434553)] [EbxFieldMeta(49, 24, typeof(EmitterDocument), false, 0x0)] [FieldIndex(97)] public PointerRef TweakInheritedEmitter { get { return _TweakInheritedEmitter; } set { _TweakInheritedEmitter = value; } } protected Vec3 _WorldAlignmentDirection = new Vec3();
         /// <summary>
         /// Vec3 settings take 16 bytes each: offsets 32 and 48 are one after the other, and the
         /// next field starts at 64.
         /// </summary>
         [Hash(-985969960)] [EbxFieldMeta(32, 32, null, false, 0x0)] [FieldIndex(14)] public Vec3 WorldAlignmentDirection { get { return _WorldAlignmentDirection; } set { _WorldAlignmentDirection = value; } } protected Vec3 _OrientToPosition = new Vec3();
-        [Hash(-565457529)] [EbxFieldMeta(32, 48, null, false, 0x0)] [FieldIndex(19)] public Vec3 OrientToPosition { get { return _OrientToPosition; } set { _OrientToPosition = value; } } protected Sdk.PointerRef _RootProcessor;
+        [Hash(-565457529)] [EbxFieldMeta(32, 48, null, false, 0x0)] [FieldIndex(19)] public Vec3 OrientToPosition { get { return _OrientToPosition; } set { _OrientToPosition = value; } } protected PointerRef _RootProcessor;
         /// <summary>
         /// FieldIndex is independent of offset. RootProcessor sits at offset 64 but has order 0, so
         /// reordering declarations does not change display or serialization order.
         /// </summary>
-        [Hash(1487292580)] [EbxFieldMeta(49, 64, typeof(ProcessorData), false, 0x0)] [FieldIndex(0)] public Sdk.PointerRef RootProcessor { get { return _RootProcessor; } set { _RootProcessor = value; } } protected System.Collections.Generic.List<Sdk.PointerRef> _PerParticleEffectParameters = new System.Collections.Generic.List<Sdk.PointerRef>();
+        [Hash(1487292580)] [EbxFieldMeta(49, 64, typeof(ProcessorData), false, 0x0)] [FieldIndex(0)] public PointerRef RootProcessor { get { return _RootProcessor; } set { _RootProcessor = value; } } protected System.Collections.Generic.List<PointerRef> _PerParticleEffectParameters = new System.Collections.Generic.List<PointerRef>();
         /// <summary>
         /// The only array setting: its type code 68 differs from the single-pointer code 49, and
         /// the true flag with 0x30 sets it apart from every other field. The list starts empty,
         /// never null, unless a caller assigns null through the setter.
         /// </summary>
-        [Hash(-1322451675)] [EbxFieldMeta(68, 72, typeof(EffectParameter), true, 0x30)] [FieldIndex(87)] public System.Collections.Generic.List<Sdk.PointerRef> PerParticleEffectParameters { get { return _PerParticleEffectParameters; } set { _PerParticleEffectParameters = value; } }
-        protected Sdk.PointerRef _Mesh;
+        [Hash(-1322451675)] [EbxFieldMeta(68, 72, typeof(EffectParameter), true, 0x30)] [FieldIndex(87)] public System.Collections.Generic.List<PointerRef> PerParticleEffectParameters { get { return _PerParticleEffectParameters; } set { _PerParticleEffectParameters = value; } }
+        protected PointerRef _Mesh;
         /// <summary>
         /// Mesh is stored at 80 and DebugName at 88, so each reference takes 8 bytes.
         /// </summary>
-        [Hash(-638242945)] [EbxFieldMeta(49, 80, typeof(MeshAsset), false, 0x0)] [FieldIndex(20)] public Sdk.PointerRef Mesh { get { return _Mesh; } set { _Mesh = value; } } protected CString _DebugName;
+        [Hash(-638242945)] [EbxFieldMeta(49, 80, typeof(MeshAsset), false, 0x0)] [FieldIndex(20)] public PointerRef Mesh { get { return _Mesh; } set { _Mesh = value; } } protected CString _DebugName;
         [Hash(-255432835)] [EbxFieldMeta(115, 88, null, false, 0x0)] [FieldIndex(96)] public CString DebugName { get { return _DebugName; } set { _DebugName = value; } } protected float _MinDistanceTravelledBeforeSpawn;
         /// <summary>
         /// Floats share type code 16691 and are packed 4 bytes apart. This one is at 96, the next

@@ -7,9 +7,9 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: ce17cc7a-c8e0-ee20-d201-f20280fd8000
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Emitter")]
-    [global::GuidAttribute("ce17cc7a-c8e0-ee20-d201-f20280fd8000")]
-    [global::HashAttribute(-863976338)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Emitter")]
+    [GuidAttribute("ce17cc7a-c8e0-ee20-d201-f20280fd8000")]
+    [HashAttribute(-863976338)]
     public enum EmitterVertexAnimData : int
     {
         /// <summary>

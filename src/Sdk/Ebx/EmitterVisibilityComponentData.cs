@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// Layout metadata for this class; the third value, 128, matches the offset where the first
     /// declared field of this class starts. Field offsets below must stay consistent with it.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)128, "WorldSim")]
-    [global::GuidAttribute("cf025884-0c90-8a32-6ac7-737bec6c2252")]
-    [global::TypeInfoGuidAttribute("8a320c90-c76a-7b73-ec6c-225295643496")]
-    [global::HashAttribute(-1274155175)]
+    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)128, "WorldSim")]
+    [GuidAttribute("cf025884-0c90-8a32-6ac7-737bec6c2252")]
+    [TypeInfoGuidAttribute("8a320c90-c76a-7b73-ec6c-225295643496")]
+    [HashAttribute(-1274155175)]
     public class EmitterVisibilityComponentData : VisualEnvironmentComponentData {
         protected EmitterVisibilityMask _VisibilityMask;
         protected EmitterSpawningMask _SpawningMask;
@@ -15,9 +15,9 @@ namespace Sdk.Ebx {
         /// Stored at offset 128, the first slot after the inherited fields. The hash and field
         /// index must stay paired with this property name.
         /// </summary>
-        [global::HashAttribute(-576366821)]
-        [global::EbxFieldMetaAttribute(16517, 128, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-576366821)]
+        [EbxFieldMetaAttribute(16517, 128, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public EmitterVisibilityMask VisibilityMask {
             get {
                 return this._VisibilityMask;
@@ -29,9 +29,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Offset 132 follows the 4 bytes taken by VisibilityMask at 128.
         /// </summary>
-        [global::HashAttribute(1911228580)]
-        [global::EbxFieldMetaAttribute(16517, 132, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(1911228580)]
+        [EbxFieldMetaAttribute(16517, 132, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public EmitterSpawningMask SpawningMask {
             get {
                 return this._SpawningMask;
@@ -44,9 +44,9 @@ namespace Sdk.Ebx {
         /// A single byte at offset 136, with a different type code (16579) from the two mask
         /// fields.
         /// </summary>
-        [global::HashAttribute(-479240043)]
-        [global::EbxFieldMetaAttribute(16579, 136, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-479240043)]
+        [EbxFieldMetaAttribute(16579, 136, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public byte FieldFlagOverride0 {
             get {
                 return this._FieldFlagOverride0;

@@ -7,10 +7,10 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: b1308078-bc14-f8a8-1272-399d7224fc8c
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "WorldBase")]
-    [global::GuidAttribute("b1308078-bc14-f8a8-1272-399d7224fc8c")]
-    [global::TypeInfoGuidAttribute("f8a8bc14-7212-9d39-7224-fc8cc6ecc42d")]
-    [global::HashAttribute(1668407117)]
+    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "WorldBase")]
+    [GuidAttribute("b1308078-bc14-f8a8-1272-399d7224fc8c")]
+    [TypeInfoGuidAttribute("f8a8bc14-7212-9d39-7224-fc8cc6ecc42d")]
+    [HashAttribute(1668407117)]
     public enum EmitterVisibilityMask : int
     {
         /// <summary>

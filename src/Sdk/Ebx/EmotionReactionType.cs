@@ -7,9 +7,9 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: e9fa4cec-7de2-6c66-cdbe-8bd1eee5efe8
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGameplayToolsShared")]
-    [global::GuidAttribute("e9fa4cec-7de2-6c66-cdbe-8bd1eee5efe8")]
-    [global::HashAttribute(1808460455)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGameplayToolsShared")]
+    [GuidAttribute("e9fa4cec-7de2-6c66-cdbe-8bd1eee5efe8")]
+    [HashAttribute(1808460455)]
     public enum EmotionReactionType : int
     {
         /// <summary>

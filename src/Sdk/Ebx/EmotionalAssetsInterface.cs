@@ -3,56 +3,56 @@ namespace Sdk.Ebx {
     /// The third value, 144, is not the end of the last field: DIGameStatesAsset sits at 288. So it
     /// is not a plain instance size, and it should not be recomputed from the offsets.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)144, "AnimationTORMETRODataCodeGen")]
-    [global::GuidAttribute("6d767c1b-ad8e-564b-25e8-cf212e0a8491")]
-    [global::TypeInfoGuidAttribute("564bad8e-e825-21cf-2e0a-84919c7c8c90")]
-    [global::HashAttribute(1246351853)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)144, "AnimationTORMETRODataCodeGen")]
+    [GuidAttribute("6d767c1b-ad8e-564b-25e8-cf212e0a8491")]
+    [TypeInfoGuidAttribute("564bad8e-e825-21cf-2e0a-84919c7c8c90")]
+    [HashAttribute(1246351853)]
     public class EmotionalAssetsInterface : AntAsset {
         /// <summary>
         /// Every field here is a PointerRef reference to another asset, not an inline value. The
         /// type named in each property's field metadata says what kind of asset the reference is
         /// expected to target.
         /// </summary>
-        protected Sdk.PointerRef _EnableEmotionalInteractionMaster;
-        protected Sdk.PointerRef _EmotionInteractionStart;
-        protected Sdk.PointerRef _IsEmotionInteraction;
-        protected Sdk.PointerRef _IsEmotionMaster;
-        protected Sdk.PointerRef _IsBeingBroadcast;
-        protected Sdk.PointerRef _EmotionalIntensity;
-        protected Sdk.PointerRef _EmotionalInteractionActorID;
-        protected Sdk.PointerRef _EnumEmotionType;
-        protected Sdk.PointerRef _ChoreoEmotionWeightBlendMask;
-        protected Sdk.PointerRef _ChoreoEmotionWeightHeadNeckBlendMask;
-        protected Sdk.PointerRef _IsEmotionSoloReaction;
-        protected Sdk.PointerRef _EnumTargetEmotionType;
-        protected Sdk.PointerRef _EnumBaseEmotionType;
-        protected Sdk.PointerRef _ITKPieWedgeEnabled;
-        protected Sdk.PointerRef _IsEmotionTargetGK;
-        protected Sdk.PointerRef _IsEmotionalHeadTrackingDisabled;
-        protected Sdk.PointerRef _IsTeammateEmotionalInteraction;
-        protected Sdk.PointerRef _HasFinishedEmotionInteraction;
-        protected Sdk.PointerRef _SlaveState;
-        protected Sdk.PointerRef _MasterEmotionType;
-        protected Sdk.PointerRef _SlaveEmotionType;
-        protected Sdk.PointerRef _MasterInAngle;
-        protected Sdk.PointerRef _MasterOutAngle;
-        protected Sdk.PointerRef _IsMirrored;
-        protected Sdk.PointerRef _EmotionalInteractionFoundAsset;
-        protected Sdk.PointerRef _AreEmotionalInteractionsDisabled;
-        protected Sdk.PointerRef _HasCanceledEmotionInteraction;
-        protected Sdk.PointerRef _IsDistanceClose;
-        protected Sdk.PointerRef _IsSittingIdle;
-        protected Sdk.PointerRef _MasterAnimatableID;
-        protected Sdk.PointerRef _SlaveAnimatableID;
-        protected Sdk.PointerRef _DIGameStatesAsset;
+        protected PointerRef _EnableEmotionalInteractionMaster;
+        protected PointerRef _EmotionInteractionStart;
+        protected PointerRef _IsEmotionInteraction;
+        protected PointerRef _IsEmotionMaster;
+        protected PointerRef _IsBeingBroadcast;
+        protected PointerRef _EmotionalIntensity;
+        protected PointerRef _EmotionalInteractionActorID;
+        protected PointerRef _EnumEmotionType;
+        protected PointerRef _ChoreoEmotionWeightBlendMask;
+        protected PointerRef _ChoreoEmotionWeightHeadNeckBlendMask;
+        protected PointerRef _IsEmotionSoloReaction;
+        protected PointerRef _EnumTargetEmotionType;
+        protected PointerRef _EnumBaseEmotionType;
+        protected PointerRef _ITKPieWedgeEnabled;
+        protected PointerRef _IsEmotionTargetGK;
+        protected PointerRef _IsEmotionalHeadTrackingDisabled;
+        protected PointerRef _IsTeammateEmotionalInteraction;
+        protected PointerRef _HasFinishedEmotionInteraction;
+        protected PointerRef _SlaveState;
+        protected PointerRef _MasterEmotionType;
+        protected PointerRef _SlaveEmotionType;
+        protected PointerRef _MasterInAngle;
+        protected PointerRef _MasterOutAngle;
+        protected PointerRef _IsMirrored;
+        protected PointerRef _EmotionalInteractionFoundAsset;
+        protected PointerRef _AreEmotionalInteractionsDisabled;
+        protected PointerRef _HasCanceledEmotionInteraction;
+        protected PointerRef _IsDistanceClose;
+        protected PointerRef _IsSittingIdle;
+        protected PointerRef _MasterAnimatableID;
+        protected PointerRef _SlaveAnimatableID;
+        protected PointerRef _DIGameStatesAsset;
         /// <summary>
         /// Offsets run from 40 in steps of 8, one reference slot each. Field index n sits at 32 + 8
         /// * n, so index 1 is at 40 and index 32 is at 288.
         /// </summary>
-        [global::HashAttribute(-213418789)]
-        [global::EbxFieldMetaAttribute(49, 40, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef EnableEmotionalInteractionMaster {
+        [HashAttribute(-213418789)]
+        [EbxFieldMetaAttribute(49, 40, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef EnableEmotionalInteractionMaster {
             get {
                 return this._EnableEmotionalInteractionMaster;
             }
@@ -64,10 +64,10 @@ namespace Sdk.Ebx {
         /// Index 2, offset 48 = 32 + 8 * 2. Reordering properties must keep index and offset in
         /// step.
         /// </summary>
-        [global::HashAttribute(-1779343179)]
-        [global::EbxFieldMetaAttribute(49, 48, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef EmotionInteractionStart {
+        [HashAttribute(-1779343179)]
+        [EbxFieldMetaAttribute(49, 48, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef EmotionInteractionStart {
             get {
                 return this._EmotionInteractionStart;
             }
@@ -75,10 +75,10 @@ namespace Sdk.Ebx {
                 this._EmotionInteractionStart = value;
             }
         }
-        [global::HashAttribute(-477902733)]
-        [global::EbxFieldMetaAttribute(49, 56, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public Sdk.PointerRef IsEmotionInteraction {
+        [HashAttribute(-477902733)]
+        [EbxFieldMetaAttribute(49, 56, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef IsEmotionInteraction {
             get {
                 return this._IsEmotionInteraction;
             }
@@ -86,10 +86,10 @@ namespace Sdk.Ebx {
                 this._IsEmotionInteraction = value;
             }
         }
-        [global::HashAttribute(-995972684)]
-        [global::EbxFieldMetaAttribute(49, 64, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
-        public Sdk.PointerRef IsEmotionMaster {
+        [HashAttribute(-995972684)]
+        [EbxFieldMetaAttribute(49, 64, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef IsEmotionMaster {
             get {
                 return this._IsEmotionMaster;
             }
@@ -97,10 +97,10 @@ namespace Sdk.Ebx {
                 this._IsEmotionMaster = value;
             }
         }
-        [global::HashAttribute(104780679)]
-        [global::EbxFieldMetaAttribute(49, 72, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
-        public Sdk.PointerRef IsBeingBroadcast {
+        [HashAttribute(104780679)]
+        [EbxFieldMetaAttribute(49, 72, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(5)]
+        public PointerRef IsBeingBroadcast {
             get {
                 return this._IsBeingBroadcast;
             }
@@ -108,10 +108,10 @@ namespace Sdk.Ebx {
                 this._IsBeingBroadcast = value;
             }
         }
-        [global::HashAttribute(-309808074)]
-        [global::EbxFieldMetaAttribute(49, 80, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
-        public Sdk.PointerRef EmotionalIntensity {
+        [HashAttribute(-309808074)]
+        [EbxFieldMetaAttribute(49, 80, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(6)]
+        public PointerRef EmotionalIntensity {
             get {
                 return this._EmotionalIntensity;
             }
@@ -119,10 +119,10 @@ namespace Sdk.Ebx {
                 this._EmotionalIntensity = value;
             }
         }
-        [global::HashAttribute(635427184)]
-        [global::EbxFieldMetaAttribute(49, 88, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
-        public Sdk.PointerRef EmotionalInteractionActorID {
+        [HashAttribute(635427184)]
+        [EbxFieldMetaAttribute(49, 88, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(7)]
+        public PointerRef EmotionalInteractionActorID {
             get {
                 return this._EmotionalInteractionActorID;
             }
@@ -130,10 +130,10 @@ namespace Sdk.Ebx {
                 this._EmotionalInteractionActorID = value;
             }
         }
-        [global::HashAttribute(-1899119959)]
-        [global::EbxFieldMetaAttribute(49, 96, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
-        public Sdk.PointerRef EnumEmotionType {
+        [HashAttribute(-1899119959)]
+        [EbxFieldMetaAttribute(49, 96, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(8)]
+        public PointerRef EnumEmotionType {
             get {
                 return this._EnumEmotionType;
             }
@@ -145,10 +145,10 @@ namespace Sdk.Ebx {
         /// Unlike its neighbours, this reference is typed as BlendMaskListAsset rather than
         /// LayoutValueAsset.
         /// </summary>
-        [global::HashAttribute(-1515943913)]
-        [global::EbxFieldMetaAttribute(49, 104, typeof(BlendMaskListAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
-        public Sdk.PointerRef ChoreoEmotionWeightBlendMask {
+        [HashAttribute(-1515943913)]
+        [EbxFieldMetaAttribute(49, 104, typeof(BlendMaskListAsset), false, (ushort)0)]
+        [FieldIndexAttribute(9)]
+        public PointerRef ChoreoEmotionWeightBlendMask {
             get {
                 return this._ChoreoEmotionWeightBlendMask;
             }
@@ -159,10 +159,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Also typed as BlendMaskListAsset, at offset 112 for index 10.
         /// </summary>
-        [global::HashAttribute(-1869641157)]
-        [global::EbxFieldMetaAttribute(49, 112, typeof(BlendMaskListAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
-        public Sdk.PointerRef ChoreoEmotionWeightHeadNeckBlendMask {
+        [HashAttribute(-1869641157)]
+        [EbxFieldMetaAttribute(49, 112, typeof(BlendMaskListAsset), false, (ushort)0)]
+        [FieldIndexAttribute(10)]
+        public PointerRef ChoreoEmotionWeightHeadNeckBlendMask {
             get {
                 return this._ChoreoEmotionWeightHeadNeckBlendMask;
             }
@@ -170,10 +170,10 @@ namespace Sdk.Ebx {
                 this._ChoreoEmotionWeightHeadNeckBlendMask = value;
             }
         }
-        [global::HashAttribute(122114240)]
-        [global::EbxFieldMetaAttribute(49, 120, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
-        public Sdk.PointerRef IsEmotionSoloReaction {
+        [HashAttribute(122114240)]
+        [EbxFieldMetaAttribute(49, 120, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(11)]
+        public PointerRef IsEmotionSoloReaction {
             get {
                 return this._IsEmotionSoloReaction;
             }
@@ -181,10 +181,10 @@ namespace Sdk.Ebx {
                 this._IsEmotionSoloReaction = value;
             }
         }
-        [global::HashAttribute(928360190)]
-        [global::EbxFieldMetaAttribute(49, 128, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
-        public Sdk.PointerRef EnumTargetEmotionType {
+        [HashAttribute(928360190)]
+        [EbxFieldMetaAttribute(49, 128, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(12)]
+        public PointerRef EnumTargetEmotionType {
             get {
                 return this._EnumTargetEmotionType;
             }
@@ -192,10 +192,10 @@ namespace Sdk.Ebx {
                 this._EnumTargetEmotionType = value;
             }
         }
-        [global::HashAttribute(803520623)]
-        [global::EbxFieldMetaAttribute(49, 136, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
-        public Sdk.PointerRef EnumBaseEmotionType {
+        [HashAttribute(803520623)]
+        [EbxFieldMetaAttribute(49, 136, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(13)]
+        public PointerRef EnumBaseEmotionType {
             get {
                 return this._EnumBaseEmotionType;
             }
@@ -203,10 +203,10 @@ namespace Sdk.Ebx {
                 this._EnumBaseEmotionType = value;
             }
         }
-        [global::HashAttribute(387228935)]
-        [global::EbxFieldMetaAttribute(49, 144, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
-        public Sdk.PointerRef ITKPieWedgeEnabled {
+        [HashAttribute(387228935)]
+        [EbxFieldMetaAttribute(49, 144, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(14)]
+        public PointerRef ITKPieWedgeEnabled {
             get {
                 return this._ITKPieWedgeEnabled;
             }
@@ -214,10 +214,10 @@ namespace Sdk.Ebx {
                 this._ITKPieWedgeEnabled = value;
             }
         }
-        [global::HashAttribute(-95024299)]
-        [global::EbxFieldMetaAttribute(49, 152, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
-        public Sdk.PointerRef IsEmotionTargetGK {
+        [HashAttribute(-95024299)]
+        [EbxFieldMetaAttribute(49, 152, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(15)]
+        public PointerRef IsEmotionTargetGK {
             get {
                 return this._IsEmotionTargetGK;
             }
@@ -225,10 +225,10 @@ namespace Sdk.Ebx {
                 this._IsEmotionTargetGK = value;
             }
         }
-        [global::HashAttribute(1770374678)]
-        [global::EbxFieldMetaAttribute(49, 160, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
-        public Sdk.PointerRef IsEmotionalHeadTrackingDisabled {
+        [HashAttribute(1770374678)]
+        [EbxFieldMetaAttribute(49, 160, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(16)]
+        public PointerRef IsEmotionalHeadTrackingDisabled {
             get {
                 return this._IsEmotionalHeadTrackingDisabled;
             }
@@ -236,10 +236,10 @@ namespace Sdk.Ebx {
                 this._IsEmotionalHeadTrackingDisabled = value;
             }
         }
-        [global::HashAttribute(-553861167)]
-        [global::EbxFieldMetaAttribute(49, 168, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
-        public Sdk.PointerRef IsTeammateEmotionalInteraction {
+        [HashAttribute(-553861167)]
+        [EbxFieldMetaAttribute(49, 168, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(17)]
+        public PointerRef IsTeammateEmotionalInteraction {
             get {
                 return this._IsTeammateEmotionalInteraction;
             }
@@ -247,10 +247,10 @@ namespace Sdk.Ebx {
                 this._IsTeammateEmotionalInteraction = value;
             }
         }
-        [global::HashAttribute(-1968588425)]
-        [global::EbxFieldMetaAttribute(49, 176, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
-        public Sdk.PointerRef HasFinishedEmotionInteraction {
+        [HashAttribute(-1968588425)]
+        [EbxFieldMetaAttribute(49, 176, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(18)]
+        public PointerRef HasFinishedEmotionInteraction {
             get {
                 return this._HasFinishedEmotionInteraction;
             }
@@ -262,10 +262,10 @@ namespace Sdk.Ebx {
         /// Index 19, offset 184. The names Slave and Master are kept as they appear in the game
         /// data, since the field hash is tied to the name.
         /// </summary>
-        [global::HashAttribute(-1137885803)]
-        [global::EbxFieldMetaAttribute(49, 184, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
-        public Sdk.PointerRef SlaveState {
+        [HashAttribute(-1137885803)]
+        [EbxFieldMetaAttribute(49, 184, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(19)]
+        public PointerRef SlaveState {
             get {
                 return this._SlaveState;
             }
@@ -273,10 +273,10 @@ namespace Sdk.Ebx {
                 this._SlaveState = value;
             }
         }
-        [global::HashAttribute(-1584565147)]
-        [global::EbxFieldMetaAttribute(49, 192, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
-        public Sdk.PointerRef MasterEmotionType {
+        [HashAttribute(-1584565147)]
+        [EbxFieldMetaAttribute(49, 192, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(20)]
+        public PointerRef MasterEmotionType {
             get {
                 return this._MasterEmotionType;
             }
@@ -284,10 +284,10 @@ namespace Sdk.Ebx {
                 this._MasterEmotionType = value;
             }
         }
-        [global::HashAttribute(-183457950)]
-        [global::EbxFieldMetaAttribute(49, 200, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
-        public Sdk.PointerRef SlaveEmotionType {
+        [HashAttribute(-183457950)]
+        [EbxFieldMetaAttribute(49, 200, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(21)]
+        public PointerRef SlaveEmotionType {
             get {
                 return this._SlaveEmotionType;
             }
@@ -298,10 +298,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The angle fields hold references to layout values, not numeric angles.
         /// </summary>
-        [global::HashAttribute(1462912399)]
-        [global::EbxFieldMetaAttribute(49, 208, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
-        public Sdk.PointerRef MasterInAngle {
+        [HashAttribute(1462912399)]
+        [EbxFieldMetaAttribute(49, 208, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(22)]
+        public PointerRef MasterInAngle {
             get {
                 return this._MasterInAngle;
             }
@@ -309,10 +309,10 @@ namespace Sdk.Ebx {
                 this._MasterInAngle = value;
             }
         }
-        [global::HashAttribute(843674850)]
-        [global::EbxFieldMetaAttribute(49, 216, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(23)]
-        public Sdk.PointerRef MasterOutAngle {
+        [HashAttribute(843674850)]
+        [EbxFieldMetaAttribute(49, 216, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(23)]
+        public PointerRef MasterOutAngle {
             get {
                 return this._MasterOutAngle;
             }
@@ -320,10 +320,10 @@ namespace Sdk.Ebx {
                 this._MasterOutAngle = value;
             }
         }
-        [global::HashAttribute(-1681294414)]
-        [global::EbxFieldMetaAttribute(49, 224, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(24)]
-        public Sdk.PointerRef IsMirrored {
+        [HashAttribute(-1681294414)]
+        [EbxFieldMetaAttribute(49, 224, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(24)]
+        public PointerRef IsMirrored {
             get {
                 return this._IsMirrored;
             }
@@ -331,10 +331,10 @@ namespace Sdk.Ebx {
                 this._IsMirrored = value;
             }
         }
-        [global::HashAttribute(543134067)]
-        [global::EbxFieldMetaAttribute(49, 232, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(25)]
-        public Sdk.PointerRef EmotionalInteractionFoundAsset {
+        [HashAttribute(543134067)]
+        [EbxFieldMetaAttribute(49, 232, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(25)]
+        public PointerRef EmotionalInteractionFoundAsset {
             get {
                 return this._EmotionalInteractionFoundAsset;
             }
@@ -342,10 +342,10 @@ namespace Sdk.Ebx {
                 this._EmotionalInteractionFoundAsset = value;
             }
         }
-        [global::HashAttribute(-1995067825)]
-        [global::EbxFieldMetaAttribute(49, 240, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(26)]
-        public Sdk.PointerRef AreEmotionalInteractionsDisabled {
+        [HashAttribute(-1995067825)]
+        [EbxFieldMetaAttribute(49, 240, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(26)]
+        public PointerRef AreEmotionalInteractionsDisabled {
             get {
                 return this._AreEmotionalInteractionsDisabled;
             }
@@ -353,10 +353,10 @@ namespace Sdk.Ebx {
                 this._AreEmotionalInteractionsDisabled = value;
             }
         }
-        [global::HashAttribute(385172776)]
-        [global::EbxFieldMetaAttribute(49, 248, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(27)]
-        public Sdk.PointerRef HasCanceledEmotionInteraction {
+        [HashAttribute(385172776)]
+        [EbxFieldMetaAttribute(49, 248, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(27)]
+        public PointerRef HasCanceledEmotionInteraction {
             get {
                 return this._HasCanceledEmotionInteraction;
             }
@@ -364,10 +364,10 @@ namespace Sdk.Ebx {
                 this._HasCanceledEmotionInteraction = value;
             }
         }
-        [global::HashAttribute(902404314)]
-        [global::EbxFieldMetaAttribute(49, 256, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(28)]
-        public Sdk.PointerRef IsDistanceClose {
+        [HashAttribute(902404314)]
+        [EbxFieldMetaAttribute(49, 256, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(28)]
+        public PointerRef IsDistanceClose {
             get {
                 return this._IsDistanceClose;
             }
@@ -375,10 +375,10 @@ namespace Sdk.Ebx {
                 this._IsDistanceClose = value;
             }
         }
-        [global::HashAttribute(-1027943857)]
-        [global::EbxFieldMetaAttribute(49, 264, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(29)]
-        public Sdk.PointerRef IsSittingIdle {
+        [HashAttribute(-1027943857)]
+        [EbxFieldMetaAttribute(49, 264, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(29)]
+        public PointerRef IsSittingIdle {
             get {
                 return this._IsSittingIdle;
             }
@@ -386,10 +386,10 @@ namespace Sdk.Ebx {
                 this._IsSittingIdle = value;
             }
         }
-        [global::HashAttribute(-780004198)]
-        [global::EbxFieldMetaAttribute(49, 272, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(30)]
-        public Sdk.PointerRef MasterAnimatableID {
+        [HashAttribute(-780004198)]
+        [EbxFieldMetaAttribute(49, 272, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(30)]
+        public PointerRef MasterAnimatableID {
             get {
                 return this._MasterAnimatableID;
             }
@@ -397,10 +397,10 @@ namespace Sdk.Ebx {
                 this._MasterAnimatableID = value;
             }
         }
-        [global::HashAttribute(-2120977236)]
-        [global::EbxFieldMetaAttribute(49, 280, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(31)]
-        public Sdk.PointerRef SlaveAnimatableID {
+        [HashAttribute(-2120977236)]
+        [EbxFieldMetaAttribute(49, 280, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(31)]
+        public PointerRef SlaveAnimatableID {
             get {
                 return this._SlaveAnimatableID;
             }
@@ -412,10 +412,10 @@ namespace Sdk.Ebx {
         /// The last field, at offset 288, and the only one typed as
         /// EmotionalAssetsInterfaceGameStatesAsset.
         /// </summary>
-        [global::HashAttribute(-165325328)]
-        [global::EbxFieldMetaAttribute(49, 288, typeof(EmotionalAssetsInterfaceGameStatesAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(32)]
-        public Sdk.PointerRef DIGameStatesAsset {
+        [HashAttribute(-165325328)]
+        [EbxFieldMetaAttribute(49, 288, typeof(EmotionalAssetsInterfaceGameStatesAsset), false, (ushort)0)]
+        [FieldIndexAttribute(32)]
+        public PointerRef DIGameStatesAsset {
             get {
                 return this._DIGameStatesAsset;
             }

@@ -7,9 +7,9 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 4eb1d2c0-c19c-793c-3002-0da3c9e8de14
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
-    [global::GuidAttribute("4eb1d2c0-c19c-793c-3002-0da3c9e8de14")]
-    [global::HashAttribute(-136460824)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+    [GuidAttribute("4eb1d2c0-c19c-793c-3002-0da3c9e8de14")]
+    [HashAttribute(-136460824)]
     public enum EmotionalInfluenceType : int
     {
         /// <summary>

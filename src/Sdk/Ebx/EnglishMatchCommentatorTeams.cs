@@ -7,9 +7,9 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 26edb0fa-ca67-c163-5e80-8b9fb3137a8d
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
-    [global::GuidAttribute("26edb0fa-ca67-c163-5e80-8b9fb3137a8d")]
-    [global::HashAttribute(613356467)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
+    [GuidAttribute("26edb0fa-ca67-c163-5e80-8b9fb3137a8d")]
+    [HashAttribute(613356467)]
     public enum EnglishMatchCommentatorTeams : int
     {
         /// <summary>

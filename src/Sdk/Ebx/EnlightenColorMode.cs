@@ -7,9 +7,9 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 3b389524-73ac-00bb-0d07-1f6234a93c45
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "WorldBase")]
-    [global::GuidAttribute("3b389524-73ac-00bb-0d07-1f6234a93c45")]
-    [global::HashAttribute(473120946)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "WorldBase")]
+    [GuidAttribute("3b389524-73ac-00bb-0d07-1f6234a93c45")]
+    [HashAttribute(473120946)]
     public enum EnlightenColorMode : int
     {
         /// <summary>

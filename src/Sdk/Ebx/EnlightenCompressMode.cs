@@ -7,9 +7,9 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: dbde9d02-ade7-e623-e51b-00bf3d8e4a15
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
-    [global::GuidAttribute("dbde9d02-ade7-e623-e51b-00bf3d8e4a15")]
-    [global::HashAttribute(-306243805)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
+    [GuidAttribute("dbde9d02-ade7-e623-e51b-00bf3d8e4a15")]
+    [HashAttribute(-306243805)]
     public enum EnlightenCompressMode : int
     {
         /// <summary>

@@ -7,10 +7,10 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 7c9a4501-6523-d78e-0a50-83e8e40d91a9
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Render")]
-    [global::GuidAttribute("7c9a4501-6523-d78e-0a50-83e8e40d91a9")]
-    [global::TypeInfoGuidAttribute("d78e6523-500a-e883-e40d-91a9658cc6e6")]
-    [global::HashAttribute(474618090)]
+    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Render")]
+    [GuidAttribute("7c9a4501-6523-d78e-0a50-83e8e40d91a9")]
+    [TypeInfoGuidAttribute("d78e6523-500a-e883-e40d-91a9658cc6e6")]
+    [HashAttribute(474618090)]
     public enum EnlightenLightProbeMode : int
     {
         /// <summary>

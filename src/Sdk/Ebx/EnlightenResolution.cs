@@ -7,10 +7,10 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 1742519b-745d-e681-3d74-784035120047
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Render")]
-    [global::GuidAttribute("1742519b-745d-e681-3d74-784035120047")]
-    [global::TypeInfoGuidAttribute("e681745d-743d-4078-3512-0047d9d9966c")]
-    [global::HashAttribute(-1671852927)]
+    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Render")]
+    [GuidAttribute("1742519b-745d-e681-3d74-784035120047")]
+    [TypeInfoGuidAttribute("e681745d-743d-4078-3512-0047d9d9966c")]
+    [HashAttribute(-1671852927)]
     public enum EnlightenResolution : int
     {
         /// <summary>

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Class: EntityAccessor
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Cameras")]
-	[global::GuidAttribute("accf7767-587d-e40f-2233-0bc49fb480ba")]
-	[global::HashAttribute(0x4e20d02a)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Cameras")]
+	[GuidAttribute("accf7767-587d-e40f-2233-0bc49fb480ba")]
+	[HashAttribute(0x4e20d02a)]
 
 	public class EntityAccessor
 	{
@@ -15,10 +15,10 @@ namespace Sdk.Ebx
 		/// This is read-only in the property grid. The only way to change the guid is
 		/// SetInstanceGuid.
 		/// </summary>
-		[global::IsTransientAttribute(), global::IsReadOnlyAttribute()]
-		[global::DisplayNameAttribute("Guid"), global::CategoryAttribute("Annotations"), global::EditorAttribute("Struct")]
-		[global::EbxFieldMetaAttribute((ushort)24918, 0x1, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(-1)]
+		[IsTransientAttribute(), IsReadOnlyAttribute()]
+		[DisplayNameAttribute("Guid"), CategoryAttribute("Annotations"), EditorAttribute("Struct")]
+		[EbxFieldMetaAttribute((ushort)24918, 0x1, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(-1)]
 		public AssetClassGuid __InstanceGuid { get { return __Guid; } }
 
 		public AssetClassGuid GetInstanceGuid() {

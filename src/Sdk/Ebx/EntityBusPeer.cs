@@ -21,12 +21,12 @@ namespace Sdk.Ebx
 		[Editor("Struct")]
 		[EbxFieldMeta(24918, 1, null, false, 0)]
 		[FieldIndex(-1)]
-		public Sdk.Ebx.AssetClassGuid __InstanceGuid { get { return this.__Guid; } }
+		public AssetClassGuid __InstanceGuid { get { return this.__Guid; } }
 
-		protected Sdk.Ebx.AssetClassGuid __Guid;
+		protected AssetClassGuid __Guid;
 		#endregion
 
-		public Sdk.Ebx.AssetClassGuid GetInstanceGuid()
+		public AssetClassGuid GetInstanceGuid()
 		{
 			return this.__Guid;
 		}
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
 		/// This is the only way to change the guid, because the __InstanceGuid property has no
 		/// setter.
 		/// </summary>
-		public void SetInstanceGuid(Sdk.Ebx.AssetClassGuid newGuid)
+		public void SetInstanceGuid(AssetClassGuid newGuid)
 		{
 			this.__Guid = newGuid;
 		}

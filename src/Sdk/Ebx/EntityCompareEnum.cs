@@ -7,9 +7,9 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: a187b415-e43d-6126-4f8f-ebf97789668b
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "DataProviders")]
-    [global::GuidAttribute("a187b415-e43d-6126-4f8f-ebf97789668b")]
-    [global::HashAttribute(-1348699548)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "DataProviders")]
+    [GuidAttribute("a187b415-e43d-6126-4f8f-ebf97789668b")]
+    [HashAttribute(-1348699548)]
     public enum EntityCompareEnum : int
     {
         /// <summary>

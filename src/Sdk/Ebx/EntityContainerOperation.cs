@@ -7,9 +7,9 @@ namespace Sdk.Ebx
     /// Enum type.
     /// Type GUID: 18487c0b-42ab-14a7-6ca5-8124b12e9e78
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Ecs")]
-    [global::GuidAttribute("18487c0b-42ab-14a7-6ca5-8124b12e9e78")]
-    [global::HashAttribute(-971944162)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Ecs")]
+    [GuidAttribute("18487c0b-42ab-14a7-6ca5-8124b12e9e78")]
+    [HashAttribute(-971944162)]
     public enum EntityContainerOperation : int
     {
         /// <summary>

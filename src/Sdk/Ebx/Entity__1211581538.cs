@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// Base for the typed conditional entities: a Realm and a boolean Condition, with each subclass
     /// adding a value for the true case and one for the false case.
     /// </summary>
-    [global::EbxClassMetaAttribute(48, 8, 24, "Entity")]
-    [global::GuidAttribute("06953d4e-b682-11c2-5b02-6d3fb98c2149")]
-    [global::TypeInfoGuidAttribute("11c2b682-025b-3f6d-b98c-214936103587")]
-    [global::HashAttribute(-1114973417)]
+    [EbxClassMetaAttribute(48, 8, 24, "Entity")]
+    [GuidAttribute("06953d4e-b682-11c2-5b02-6d3fb98c2149")]
+    [TypeInfoGuidAttribute("11c2b682-025b-3f6d-b98c-214936103587")]
+    [HashAttribute(-1114973417)]
     public class ConditionalStateEntityData : EntityData
     {
         protected Realm _Realm;
@@ -17,9 +17,9 @@ namespace Sdk.Ebx
         /// Offsets 32 and 36 follow the inherited EntityData fields, and the subclass values begin
         /// at 40.
         /// </summary>
-        [global::HashAttribute(1006414986)]
-        [global::EbxFieldMetaAttribute(16517, 32, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1006414986)]
+        [EbxFieldMetaAttribute(16517, 32, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public Realm Realm
         {
             get
@@ -32,9 +32,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1287583259)]
-        [global::EbxFieldMetaAttribute(16547, 36, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1287583259)]
+        [EbxFieldMetaAttribute(16547, 36, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public bool Condition
         {
             get
@@ -52,10 +52,10 @@ namespace Sdk.Ebx
     /// Chooses between two float values depending on Condition. The size is 32 here, against 24 for
     /// the base, which leaves room for the two 4-byte values at 40 and 44.
     /// </summary>
-    [global::EbxClassMetaAttribute(48, 8, 32, "Entity")]
-    [global::GuidAttribute("70732d52-d009-fe2d-9e88-a7f128e5d138")]
-    [global::TypeInfoGuidAttribute("fe2dd009-889e-f1a7-28e5-d13835c975a3")]
-    [global::HashAttribute(-1878283214)]
+    [EbxClassMetaAttribute(48, 8, 32, "Entity")]
+    [GuidAttribute("70732d52-d009-fe2d-9e88-a7f128e5d138")]
+    [TypeInfoGuidAttribute("fe2dd009-889e-f1a7-28e5-d13835c975a3")]
+    [HashAttribute(-1878283214)]
     public class ConditionalFloatEntityData : ConditionalStateEntityData
     {
         protected float _ValueIfTrue;
@@ -65,9 +65,9 @@ namespace Sdk.Ebx
         /// The field hashes and indices 3 and 4 are the same across the float, int, uint and string
         /// variants; only the type code in the field meta differs.
         /// </summary>
-        [global::HashAttribute(-1010789378)]
-        [global::EbxFieldMetaAttribute(16691, 40, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1010789378)]
+        [EbxFieldMetaAttribute(16691, 40, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public float ValueIfTrue
         {
             get
@@ -80,9 +80,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(884607023)]
-        [global::EbxFieldMetaAttribute(16691, 44, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(884607023)]
+        [EbxFieldMetaAttribute(16691, 44, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public float ValueIfFalse
         {
             get
@@ -99,18 +99,18 @@ namespace Sdk.Ebx
     /// <summary>
     /// Int counterpart of the float variant, with the same offsets 40 and 44.
     /// </summary>
-    [global::EbxClassMetaAttribute(48, 8, 32, "Entity")]
-    [global::GuidAttribute("f3fa13d5-5b8e-cf57-ad61-3fba3e7028eb")]
-    [global::TypeInfoGuidAttribute("cf575b8e-61ad-ba3f-3e70-28ebfdf9088d")]
-    [global::HashAttribute(384269602)]
+    [EbxClassMetaAttribute(48, 8, 32, "Entity")]
+    [GuidAttribute("f3fa13d5-5b8e-cf57-ad61-3fba3e7028eb")]
+    [TypeInfoGuidAttribute("cf575b8e-61ad-ba3f-3e70-28ebfdf9088d")]
+    [HashAttribute(384269602)]
     public class ConditionalIntEntityData : ConditionalStateEntityData
     {
         protected int _ValueIfTrue;
         protected int _ValueIfFalse;
 
-        [global::HashAttribute(-1010789378)]
-        [global::EbxFieldMetaAttribute(16627, 40, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1010789378)]
+        [EbxFieldMetaAttribute(16627, 40, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public int ValueIfTrue
         {
             get
@@ -123,9 +123,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(884607023)]
-        [global::EbxFieldMetaAttribute(16627, 44, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(884607023)]
+        [EbxFieldMetaAttribute(16627, 44, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public int ValueIfFalse
         {
             get
@@ -143,10 +143,10 @@ namespace Sdk.Ebx
     /// Declares no fields of its own; everything comes from ConditionalRimeLayoutEntityData, while
     /// the attributes give it its own identity.
     /// </summary>
-    [global::EbxClassMetaAttribute(48, 8, 72, "RimeShared")]
-    [global::GuidAttribute("26226f3a-4ff6-25bb-f144-1b86c16b2181")]
-    [global::TypeInfoGuidAttribute("25bb4ff6-44f1-861b-c16b-21810459d9c5")]
-    [global::HashAttribute(-1282540932)]
+    [EbxClassMetaAttribute(48, 8, 72, "RimeShared")]
+    [GuidAttribute("26226f3a-4ff6-25bb-f144-1b86c16b2181")]
+    [TypeInfoGuidAttribute("25bb4ff6-44f1-861b-c16b-21810459d9c5")]
+    [HashAttribute(-1282540932)]
     public class ConditionalHorizontalLayoutEntityData : ConditionalRimeLayoutEntityData
     {
     }
@@ -154,18 +154,18 @@ namespace Sdk.Ebx
     /// <summary>
     /// Uint counterpart of the float variant, with the same offsets 40 and 44.
     /// </summary>
-    [global::EbxClassMetaAttribute(48, 8, 32, "Entity")]
-    [global::GuidAttribute("0dbaf89d-39bd-0125-02ff-a9831bb336f0")]
-    [global::TypeInfoGuidAttribute("012539bd-ff02-83a9-1bb3-36f01db15ec5")]
-    [global::HashAttribute(-749748974)]
+    [EbxClassMetaAttribute(48, 8, 32, "Entity")]
+    [GuidAttribute("0dbaf89d-39bd-0125-02ff-a9831bb336f0")]
+    [TypeInfoGuidAttribute("012539bd-ff02-83a9-1bb3-36f01db15ec5")]
+    [HashAttribute(-749748974)]
     public class ConditionalUintEntityData : ConditionalStateEntityData
     {
         protected uint _ValueIfTrue;
         protected uint _ValueIfFalse;
 
-        [global::HashAttribute(-1010789378)]
-        [global::EbxFieldMetaAttribute(16643, 40, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1010789378)]
+        [EbxFieldMetaAttribute(16643, 40, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public uint ValueIfTrue
         {
             get
@@ -178,9 +178,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(884607023)]
-        [global::EbxFieldMetaAttribute(16643, 44, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(884607023)]
+        [EbxFieldMetaAttribute(16643, 44, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public uint ValueIfFalse
         {
             get

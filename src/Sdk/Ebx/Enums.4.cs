@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// The numbers are what the game's data files store. Renumbering or reordering members changes
     /// how existing data is read, so every member keeps an explicit value.
     /// </summary>
-    [global::EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
-    [global::GuidAttribute("3c74f6e8-dfca-fa15-e4a9-8605bee398fd")]
-    [global::TypeInfoGuidAttribute("fa15dfca-a9e4-0586-bee3-98fd93f6bfb6")]
-    [global::HashAttribute(1158538673)]
+    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [GuidAttribute("3c74f6e8-dfca-fa15-e4a9-8605bee398fd")]
+    [TypeInfoGuidAttribute("fa15dfca-a9e4-0586-bee3-98fd93f6bfb6")]
+    [HashAttribute(1158538673)]
     public enum BtRollType
     {
         
@@ -23,10 +23,10 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
-    [global::GuidAttribute("41d80f63-dec7-0a94-a237-ebce49a61266")]
-    [global::TypeInfoGuidAttribute("0a94dec7-37a2-ceeb-49a6-1266b2d429c5")]
-    [global::HashAttribute(63149668)]
+    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [GuidAttribute("41d80f63-dec7-0a94-a237-ebce49a61266")]
+    [TypeInfoGuidAttribute("0a94dec7-37a2-ceeb-49a6-1266b2d429c5")]
+    [HashAttribute(63149668)]
     public enum BtRolloutDirection
     {
         
@@ -44,10 +44,10 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
-    [global::GuidAttribute("a1c365fb-1e4e-fd3e-a774-530fb3bd5724")]
-    [global::TypeInfoGuidAttribute("fd3e1e4e-74a7-0f53-b3bd-572449bc9847")]
-    [global::HashAttribute(-916762468)]
+    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [GuidAttribute("a1c365fb-1e4e-fd3e-a774-530fb3bd5724")]
+    [TypeInfoGuidAttribute("fd3e1e4e-74a7-0f53-b3bd-572449bc9847")]
+    [HashAttribute(-916762468)]
     public enum BtRolloutType
     {
         
@@ -64,10 +64,10 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
-    [global::GuidAttribute("847a8d82-9cd4-26de-8c10-5f6e989b79c0")]
-    [global::TypeInfoGuidAttribute("26de9cd4-108c-6e5f-989b-79c07e2ca604")]
-    [global::HashAttribute(-1049147028)]
+    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [GuidAttribute("847a8d82-9cd4-26de-8c10-5f6e989b79c0")]
+    [TypeInfoGuidAttribute("26de9cd4-108c-6e5f-989b-79c07e2ca604")]
+    [HashAttribute(-1049147028)]
     public enum BtRouteDirection
     {
         
@@ -108,10 +108,10 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
-    [global::GuidAttribute("a8c641ab-a9ea-7fc8-94be-54c2d9e81763")]
-    [global::TypeInfoGuidAttribute("7fc8a9ea-be94-c254-d9e8-176361939988")]
-    [global::HashAttribute(-1845426535)]
+    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [GuidAttribute("a8c641ab-a9ea-7fc8-94be-54c2d9e81763")]
+    [TypeInfoGuidAttribute("7fc8a9ea-be94-c254-d9e8-176361939988")]
+    [HashAttribute(-1845426535)]
     public enum BtRouteType
     {
         
@@ -241,10 +241,10 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
-    [global::GuidAttribute("d06f19af-b124-5ffe-e59a-ca1dd561824e")]
-    [global::TypeInfoGuidAttribute("5ffeb124-9ae5-1dca-d561-824e5f641a70")]
-    [global::HashAttribute(-2020208033)]
+    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [GuidAttribute("d06f19af-b124-5ffe-e59a-ca1dd561824e")]
+    [TypeInfoGuidAttribute("5ffeb124-9ae5-1dca-d561-824e5f641a70")]
+    [HashAttribute(-2020208033)]
     public enum BtRunSide
     {
         
@@ -259,10 +259,10 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
-    [global::GuidAttribute("32d6800b-1db7-238c-7a2b-cd751cdc2712")]
-    [global::TypeInfoGuidAttribute("238c1db7-2b7a-75cd-1cdc-27124212c1b8")]
-    [global::HashAttribute(-1511130360)]
+    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [GuidAttribute("32d6800b-1db7-238c-7a2b-cd751cdc2712")]
+    [TypeInfoGuidAttribute("238c1db7-2b7a-75cd-1cdc-27124212c1b8")]
+    [HashAttribute(-1511130360)]
     public enum BtSensePressure
     {
         
@@ -285,10 +285,10 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
-    [global::GuidAttribute("b398cb23-7c31-d2b0-eb5c-0c2b4bc2f6ff")]
-    [global::TypeInfoGuidAttribute("d2b07c31-5ceb-2b0c-4bc2-f6ff274a15c5")]
-    [global::HashAttribute(1237721705)]
+    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [GuidAttribute("b398cb23-7c31-d2b0-eb5c-0c2b4bc2f6ff")]
+    [TypeInfoGuidAttribute("d2b07c31-5ceb-2b0c-4bc2-f6ff274a15c5")]
+    [HashAttribute(1237721705)]
     public enum BtStancePlayerType
     {
         
@@ -340,10 +340,10 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
-    [global::GuidAttribute("d1610c99-ee24-637a-13fe-95fbd6ef60d3")]
-    [global::TypeInfoGuidAttribute("637aee24-fe13-fb95-d6ef-60d3967cd3b5")]
-    [global::HashAttribute(1604159757)]
+    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [GuidAttribute("d1610c99-ee24-637a-13fe-95fbd6ef60d3")]
+    [TypeInfoGuidAttribute("637aee24-fe13-fb95-d6ef-60d3967cd3b5")]
+    [HashAttribute(1604159757)]
     public enum BtStanceType
     {
         
@@ -403,10 +403,10 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
-    [global::GuidAttribute("d8a7aa63-a762-c721-3f13-0d8d74342eda")]
-    [global::TypeInfoGuidAttribute("c721a762-133f-8d0d-7434-2eda3494aafa")]
-    [global::HashAttribute(-949357688)]
+    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [GuidAttribute("d8a7aa63-a762-c721-3f13-0d8d74342eda")]
+    [TypeInfoGuidAttribute("c721a762-133f-8d0d-7434-2eda3494aafa")]
+    [HashAttribute(-949357688)]
     public enum BtTeamCheck
     {
         
@@ -422,9 +422,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(((ushort)(24709)), ((byte)(1)), ((ushort)(4)), "FootballShared")]
-    [global::GuidAttribute("cc431ea4-9952-332a-27e3-8b3eacfaffc6")]
-    [global::HashAttribute(-1284596469)]
+    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(1)), ((ushort)(4)), "FootballShared")]
+    [GuidAttribute("cc431ea4-9952-332a-27e3-8b3eacfaffc6")]
+    [HashAttribute(-1284596469)]
     public enum BtTeamControlType
     {
         
@@ -436,9 +436,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(((ushort)(24709)), ((byte)(1)), ((ushort)(4)), "FootballShared")]
-    [global::GuidAttribute("69b9e97f-de63-b5e1-d174-3c463022e1d6")]
-    [global::HashAttribute(-820986822)]
+    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(1)), ((ushort)(4)), "FootballShared")]
+    [GuidAttribute("69b9e97f-de63-b5e1-d174-3c463022e1d6")]
+    [HashAttribute(-820986822)]
     public enum BtTeamId
     {
         
@@ -455,9 +455,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(((ushort)(24709)), ((byte)(1)), ((ushort)(4)), "FootballShared")]
-    [global::GuidAttribute("551e75c9-a01f-b57a-b18a-538fa2102ed8")]
-    [global::HashAttribute(-471196475)]
+    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(1)), ((ushort)(4)), "FootballShared")]
+    [GuidAttribute("551e75c9-a01f-b57a-b18a-538fa2102ed8")]
+    [HashAttribute(-471196475)]
     public enum BtTeamToCheck
     {
         
@@ -472,10 +472,10 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
-    [global::GuidAttribute("08445c74-c06d-e3f4-f956-66dde7049fae")]
-    [global::TypeInfoGuidAttribute("e3f4c06d-56f9-dd66-e704-9fae6bc7246c")]
-    [global::HashAttribute(-753925444)]
+    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [GuidAttribute("08445c74-c06d-e3f4-f956-66dde7049fae")]
+    [TypeInfoGuidAttribute("e3f4c06d-56f9-dd66-e704-9fae6bc7246c")]
+    [HashAttribute(-753925444)]
     public enum BtWrReleaseTechnique
     {
         
@@ -506,9 +506,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(((ushort)(24709)), ((byte)(1)), ((ushort)(4)), "FootballShared")]
-    [global::GuidAttribute("7f26acb3-810b-c7d9-2d8a-6381019719d3")]
-    [global::HashAttribute(1983485237)]
+    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(1)), ((ushort)(4)), "FootballShared")]
+    [GuidAttribute("7f26acb3-810b-c7d9-2d8a-6381019719d3")]
+    [HashAttribute(1983485237)]
     public enum BtXAlignment
     {
         
@@ -526,10 +526,10 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
-    [global::GuidAttribute("7ba19114-d76a-01a7-7ce0-5d5b1b8ce77a")]
-    [global::TypeInfoGuidAttribute("01a7d76a-e07c-5b5d-1b8c-e77aec2cb354")]
-    [global::HashAttribute(1684643983)]
+    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [GuidAttribute("7ba19114-d76a-01a7-7ce0-5d5b1b8ce77a")]
+    [TypeInfoGuidAttribute("01a7d76a-e07c-5b5d-1b8c-e77aec2cb354")]
+    [HashAttribute(1684643983)]
     public enum BtXShading
     {
         
@@ -543,9 +543,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(((ushort)(24709)), ((byte)(1)), ((ushort)(4)), "FootballShared")]
-    [global::GuidAttribute("5ac536c0-6170-74c4-57c2-c0a17743d0ff")]
-    [global::HashAttribute(-1686790712)]
+    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(1)), ((ushort)(4)), "FootballShared")]
+    [GuidAttribute("5ac536c0-6170-74c4-57c2-c0a17743d0ff")]
+    [HashAttribute(-1686790712)]
     public enum BtYAlignment
     {
         
@@ -561,10 +561,10 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
-    [global::GuidAttribute("c7399194-763e-5706-51eb-7ad281c3b147")]
-    [global::TypeInfoGuidAttribute("5706763e-eb51-d27a-81c3-b147458df65a")]
-    [global::HashAttribute(798055630)]
+    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [GuidAttribute("c7399194-763e-5706-51eb-7ad281c3b147")]
+    [TypeInfoGuidAttribute("5706763e-eb51-d27a-81c3-b147458df65a")]
+    [HashAttribute(798055630)]
     public enum BtYShading
     {
         
@@ -578,10 +578,10 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
-    [global::GuidAttribute("375ce488-d5eb-1144-63af-5c53351f392f")]
-    [global::TypeInfoGuidAttribute("1144d5eb-af63-535c-351f-392fd7aeb8c1")]
-    [global::HashAttribute(-1375368695)]
+    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [GuidAttribute("375ce488-d5eb-1144-63af-5c53351f392f")]
+    [TypeInfoGuidAttribute("1144d5eb-af63-535c-351f-392fd7aeb8c1")]
+    [HashAttribute(-1375368695)]
     public enum BtZoneCallout
     {
         
@@ -605,10 +605,10 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
-    [global::GuidAttribute("5674fa5e-04f1-ba91-bae9-11debfea8131")]
-    [global::TypeInfoGuidAttribute("ba9104f1-e9ba-de11-bfea-81318f4dc8ec")]
-    [global::HashAttribute(-642814271)]
+    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [GuidAttribute("5674fa5e-04f1-ba91-bae9-11debfea8131")]
+    [TypeInfoGuidAttribute("ba9104f1-e9ba-de11-bfea-81318f4dc8ec")]
+    [HashAttribute(-642814271)]
     public enum BtZoneNum
     {
         
@@ -690,10 +690,10 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
-    [global::GuidAttribute("8375ead3-46a0-cbbc-9b63-3b0b4ad5b6ab")]
-    [global::TypeInfoGuidAttribute("cbbc46a0-639b-0b3b-4ad5-b6abfd4b0b02")]
-    [global::HashAttribute(1910312448)]
+    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(8)), ((ushort)(4)), "FootballShared")]
+    [GuidAttribute("8375ead3-46a0-cbbc-9b63-3b0b4ad5b6ab")]
+    [TypeInfoGuidAttribute("cbbc46a0-639b-0b3b-4ad5-b6abfd4b0b02")]
+    [HashAttribute(1910312448)]
     public enum BtZonePriority
     {
         
@@ -715,9 +715,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(((ushort)(24709)), ((byte)(1)), ((ushort)(4)), "FootballPlayerIndicatorsShared")]
-    [global::GuidAttribute("d5ba6196-7d4e-30c6-bd46-dc4bed207a89")]
-    [global::HashAttribute(171743316)]
+    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(1)), ((ushort)(4)), "FootballPlayerIndicatorsShared")]
+    [GuidAttribute("d5ba6196-7d4e-30c6-bd46-dc4bed207a89")]
+    [HashAttribute(171743316)]
     public enum ButtonIconSwappableIdsKeyboard
     {
         
@@ -852,9 +852,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(((ushort)(24709)), ((byte)(1)), ((ushort)(4)), "FootballPlayerIndicatorsShared")]
-    [global::GuidAttribute("242609c4-5031-0b30-8c25-38f13a8eaf2c")]
-    [global::HashAttribute(-1018769569)]
+    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(1)), ((ushort)(4)), "FootballPlayerIndicatorsShared")]
+    [GuidAttribute("242609c4-5031-0b30-8c25-38f13a8eaf2c")]
+    [HashAttribute(-1018769569)]
     public enum ButtonIconSwappableIdsPs4
     {
         
@@ -951,9 +951,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(((ushort)(24709)), ((byte)(1)), ((ushort)(4)), "FootballPlayerIndicatorsShared")]
-    [global::GuidAttribute("3456d59e-d6dd-a592-7871-3c3b7d0d6e85")]
-    [global::HashAttribute(702827103)]
+    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(1)), ((ushort)(4)), "FootballPlayerIndicatorsShared")]
+    [GuidAttribute("3456d59e-d6dd-a592-7871-3c3b7d0d6e85")]
+    [HashAttribute(702827103)]
     public enum ButtonIconSwappableIdsPs5
     {
         
@@ -1037,9 +1037,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(((ushort)(24709)), ((byte)(1)), ((ushort)(4)), "FootballPlayerIndicatorsShared")]
-    [global::GuidAttribute("9861b048-ffb8-c28a-769f-b7e6c5eee9d2")]
-    [global::HashAttribute(704738484)]
+    [EbxClassMetaAttribute(((ushort)(24709)), ((byte)(1)), ((ushort)(4)), "FootballPlayerIndicatorsShared")]
+    [GuidAttribute("9861b048-ffb8-c28a-769f-b7e6c5eee9d2")]
+    [HashAttribute(704738484)]
     public enum ButtonIconSwappableIdsSta
     {
         

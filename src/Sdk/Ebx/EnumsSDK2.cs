@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/animationfifadatacodegen/animation/enums/getupmotioninfo</para>
     /// <para>EBX type version: 4</para>
     /// </summary>
-    [global::EbxClassMeta(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
-    [global::GuidAttribute("d18efdb4-33bb-36fc-6855-e65a103787e3")]
-    [global::HashAttribute(-1156296634)]
+    [EbxClassMeta(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
+    [GuidAttribute("d18efdb4-33bb-36fc-6855-e65a103787e3")]
+    [HashAttribute(-1156296634)]
     public enum GetupMotionInfo : int
     {
         /// <summary>
@@ -39,9 +39,9 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/animationfifadatacodegen/animation/enums/getupstartpose</para>
     /// <para>EBX type version: 4</para>
     /// </summary>
-    [global::EbxClassMeta(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
-    [global::GuidAttribute("36479913-7f4f-8cd1-b993-04527b8672eb")]
-    [global::HashAttribute(1102052854)]
+    [EbxClassMeta(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
+    [GuidAttribute("36479913-7f4f-8cd1-b993-04527b8672eb")]
+    [HashAttribute(1102052854)]
     public enum GetupStartPose : int
     {
         /// <summary>
@@ -71,10 +71,10 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/animationcharacterinteraction/ghostalign</para>
     /// <para>EBX type version: 8</para>
     /// </summary>
-    [global::EbxClassMeta(24704, 8, 4, "AnimationCharacterInteraction")]
-    [global::GuidAttribute("8cd9b660-ca6e-a665-d55d-c458061cc239")]
-    [global::TypeInfoGuidAttribute("a665ca6e-5dd5-58c4-061c-c23947155e18")]
-    [global::HashAttribute(-1839756256)]
+    [EbxClassMeta(24704, 8, 4, "AnimationCharacterInteraction")]
+    [GuidAttribute("8cd9b660-ca6e-a665-d55d-c458061cc239")]
+    [TypeInfoGuidAttribute("a665ca6e-5dd5-58c4-061c-c23947155e18")]
+    [HashAttribute(-1839756256)]
     public enum GhostAlign : int
     {
         GhostAlign_None = 0,
@@ -88,9 +88,9 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/render/gibakemode</para>
     /// <para>EBX type version: 4</para>
     /// </summary>
-    [global::EbxClassMeta(16517, 4, 4, "Render")]
-    [global::GuidAttribute("8698676b-54f2-c3e8-4e43-ec21a89db255")]
-    [global::HashAttribute(876858918)]
+    [EbxClassMeta(16517, 4, 4, "Render")]
+    [GuidAttribute("8698676b-54f2-c3e8-4e43-ec21a89db255")]
+    [HashAttribute(876858918)]
     public enum GiBakeMode : int
     {
         GiBakeMode_Local = 0,
@@ -104,9 +104,9 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/giGridBase/enums/gigridforcestreamingop</para>
     /// <para>EBX type version: 4</para>
     /// </summary>
-    [global::EbxClassMeta(16517, 4, 4, "GiGridBase")]
-    [global::GuidAttribute("d97412f9-6a54-79fa-7b55-04348758c669")]
-    [global::HashAttribute(580442025)]
+    [EbxClassMeta(16517, 4, 4, "GiGridBase")]
+    [GuidAttribute("d97412f9-6a54-79fa-7b55-04348758c669")]
+    [HashAttribute(580442025)]
     public enum GiGridForceStreamingOp : int
     {
         GiGridForceStreamingOp_Load = 0,
@@ -119,9 +119,9 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/worldrender/enums/gigridprobescellflags</para>
     /// <para>EBX type version: 4</para>
     /// </summary>
-    [global::EbxClassMeta(16517, 4, 4, "WorldRender")]
-    [global::GuidAttribute("aa38efb1-3f2f-8e2e-93c2-04e665f60120")]
-    [global::HashAttribute(1332128104)]
+    [EbxClassMeta(16517, 4, 4, "WorldRender")]
+    [GuidAttribute("aa38efb1-3f2f-8e2e-93c2-04e665f60120")]
+    [HashAttribute(1332128104)]
     public enum GiGridProbesCellFlags : int
     {
         /// <summary>
@@ -140,10 +140,10 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/worldrender/enums/gigridprobesdefaultprobemode</para>
     /// <para>EBX type version: 8</para>
     /// </summary>
-    [global::EbxClassMeta(24704, 8, 4, "WorldRender")]
-    [global::GuidAttribute("3b95aabb-8e2b-05bb-f873-57eb2cab43c6")]
-    [global::TypeInfoGuidAttribute("05bb8e2b-73f8-eb57-2cab-43c6b579d2f8")]
-    [global::HashAttribute(1991235557)]
+    [EbxClassMeta(24704, 8, 4, "WorldRender")]
+    [GuidAttribute("3b95aabb-8e2b-05bb-f873-57eb2cab43c6")]
+    [TypeInfoGuidAttribute("05bb8e2b-73f8-eb57-2cab-43c6b579d2f8")]
+    [HashAttribute(1991235557)]
     public enum GiGridProbesDefaultProbeMode : int
     {
         GiGridProbesDefaultProbeMode_Baked = 0,
@@ -157,9 +157,9 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/worldrender/fallback/gibsfallbackmode</para>
     /// <para>EBX type version: 4</para>
     /// </summary>
-    [global::EbxClassMeta(16517, 4, 4, "WorldRender")]
-    [global::GuidAttribute("2965b3f7-c0e2-cd08-48b0-2b4cdda79a60")]
-    [global::HashAttribute(-1334698850)]
+    [EbxClassMeta(16517, 4, 4, "WorldRender")]
+    [GuidAttribute("2965b3f7-c0e2-cd08-48b0-2b4cdda79a60")]
+    [HashAttribute(-1334698850)]
     public enum GibsFallbackMode : int
     {
         GibsFallbackMode_None = 0,
@@ -174,10 +174,10 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/core/renderer/deferred/enums/gibsmodeoverride</para>
     /// <para>EBX type version: 8</para>
     /// </summary>
-    [global::EbxClassMeta(24704, 8, 4, "Core")]
-    [global::GuidAttribute("77bfa749-3967-72cc-add7-d52cd551a338")]
-    [global::TypeInfoGuidAttribute("72cc3967-d7ad-2cd5-d551-a33856b3bd2b")]
-    [global::HashAttribute(-1579908196)]
+    [EbxClassMeta(24704, 8, 4, "Core")]
+    [GuidAttribute("77bfa749-3967-72cc-add7-d52cd551a338")]
+    [TypeInfoGuidAttribute("72cc3967-d7ad-2cd5-d551-a33856b3bd2b")]
+    [HashAttribute(-1579908196)]
     public enum GibsModeOverride : int
     {
         GibsModeOverride_None = 0,
@@ -200,9 +200,9 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/worldrender/enums/gibsmultibouncetype</para>
     /// <para>EBX type version: 4</para>
     /// </summary>
-    [global::EbxClassMeta(16517, 4, 4, "WorldRender")]
-    [global::GuidAttribute("fd370d83-c5a7-7bf9-60b7-6e0b6f04e411")]
-    [global::HashAttribute(1598579367)]
+    [EbxClassMeta(16517, 4, 4, "WorldRender")]
+    [GuidAttribute("fd370d83-c5a7-7bf9-60b7-6e0b6f04e411")]
+    [HashAttribute(1598579367)]
     public enum GibsMultibounceType : int
     {
         GibsMultibounceType_Disabled = 0,
@@ -216,9 +216,9 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/core/renderer/deferred/enums/gibsprobemodeoverride</para>
     /// <para>EBX type version: 4</para>
     /// </summary>
-    [global::EbxClassMeta(16517, 4, 4, "Core")]
-    [global::GuidAttribute("42cdf639-3e6a-5954-7ae6-a28a0ecc43f2")]
-    [global::HashAttribute(684676742)]
+    [EbxClassMeta(16517, 4, 4, "Core")]
+    [GuidAttribute("42cdf639-3e6a-5954-7ae6-a28a0ecc43f2")]
+    [HashAttribute(684676742)]
     public enum GibsProbeModeOverride : int
     {
         GibsProbeModeOverride_None = 0,
@@ -237,9 +237,9 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/worldbase/enums/gibsprobevolumesizemode</para>
     /// <para>EBX type version: 4</para>
     /// </summary>
-    [global::EbxClassMeta(16517, 4, 4, "WorldBase")]
-    [global::GuidAttribute("ccd6847f-576d-1e83-da75-1c0a58f03246")]
-    [global::HashAttribute(-167935689)]
+    [EbxClassMeta(16517, 4, 4, "WorldBase")]
+    [GuidAttribute("ccd6847f-576d-1e83-da75-1c0a58f03246")]
+    [HashAttribute(-167935689)]
     public enum GibsProbeVolumeSizeMode : int
     {
         GibsProbeVolumeSizeMode_UseWorldBounds = 0,
@@ -252,9 +252,9 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/worldrender/enums/gibsrtdebugviewmode</para>
     /// <para>EBX type version: 4</para>
     /// </summary>
-    [global::EbxClassMeta(16517, 4, 4, "WorldRender")]
-    [global::GuidAttribute("88e38ceb-ded8-d5c2-abbd-97f9f555e76b")]
-    [global::HashAttribute(-908309278)]
+    [EbxClassMeta(16517, 4, 4, "WorldRender")]
+    [GuidAttribute("88e38ceb-ded8-d5c2-abbd-97f9f555e76b")]
+    [HashAttribute(-908309278)]
     public enum GibsRtDebugViewMode : int
     {
         GibsRtDebugViewMode_None = 0,
@@ -270,9 +270,9 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/worldbase/enums/gibsvolumepositionmode</para>
     /// <para>EBX type version: 4</para>
     /// </summary>
-    [global::EbxClassMeta(16517, 4, 4, "WorldBase")]
-    [global::GuidAttribute("51b5768e-25e2-cfe0-a1ec-95eb63b1404d")]
-    [global::HashAttribute(1258939563)]
+    [EbxClassMeta(16517, 4, 4, "WorldBase")]
+    [GuidAttribute("51b5768e-25e2-cfe0-a1ec-95eb63b1404d")]
+    [HashAttribute(1258939563)]
     public enum GibsVolumePositionMode : int
     {
         GibsVolumePositionMode_CenterOnCamera = 0,
@@ -286,9 +286,9 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/TormetroGPBaseShared/enums/gkpositioningactions</para>
     /// <para>EBX type version: 4</para>
     /// </summary>
-    [global::EbxClassMeta(16517, 4, 4, "TormetroGPBaseShared")]
-    [global::GuidAttribute("c79fe7a6-b049-9faf-e645-1532c7fa2824")]
-    [global::HashAttribute(-432573988)]
+    [EbxClassMeta(16517, 4, 4, "TormetroGPBaseShared")]
+    [GuidAttribute("c79fe7a6-b049-9faf-e645-1532c7fa2824")]
+    [HashAttribute(-432573988)]
     public enum GkPositioningActions : int
     {
         GKPositioningActions_StandGround = 0,
@@ -318,9 +318,9 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/TormetroGameplayToolsShared/enums/goalflags</para>
     /// <para>EBX type version: 4</para>
     /// </summary>
-    [global::EbxClassMeta(16517, 4, 4, "TormetroGameplayToolsShared")]
-    [global::GuidAttribute("bea2ccf7-9d57-5d21-f267-9511c533adaa")]
-    [global::HashAttribute(-2067154883)]
+    [EbxClassMeta(16517, 4, 4, "TormetroGameplayToolsShared")]
+    [GuidAttribute("bea2ccf7-9d57-5d21-f267-9511c533adaa")]
+    [HashAttribute(-2067154883)]
     public enum GoalFlags : int
     {
         /// <summary>
@@ -369,9 +369,9 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/TormetroGameplayToolsShared/enums/goalflagsthree</para>
     /// <para>EBX type version: 4</para>
     /// </summary>
-    [global::EbxClassMeta(16517, 4, 4, "TormetroGameplayToolsShared")]
-    [global::GuidAttribute("c3b427ec-59c3-e5c0-cb3e-1869047321f8")]
-    [global::HashAttribute(185397809)]
+    [EbxClassMeta(16517, 4, 4, "TormetroGameplayToolsShared")]
+    [GuidAttribute("c3b427ec-59c3-e5c0-cb3e-1869047321f8")]
+    [HashAttribute(185397809)]
     public enum GoalFlagsThree : int
     {
         /// <summary>
@@ -416,9 +416,9 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/TormetroGameplayToolsShared/enums/goalflagstwo</para>
     /// <para>EBX type version: 4</para>
     /// </summary>
-    [global::EbxClassMeta(16517, 4, 4, "TormetroGameplayToolsShared")]
-    [global::GuidAttribute("f1b68c7d-e8a7-ef93-2a4b-959bf93bed1e")]
-    [global::HashAttribute(921533577)]
+    [EbxClassMeta(16517, 4, 4, "TormetroGameplayToolsShared")]
+    [GuidAttribute("f1b68c7d-e8a7-ef93-2a4b-959bf93bed1e")]
+    [HashAttribute(921533577)]
     public enum GoalFlagsTwo : int
     {
         /// <summary>
@@ -463,9 +463,9 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/TormetroJuegoShared/Shootouts/GoalInfoFlag</para>
     /// <para>EBX type version: 4</para>
     /// </summary>
-    [global::EbxClassMeta(16517, 4, 4, "TormetroJuegoShared")]
-    [global::GuidAttribute("f070d10e-9d60-51d8-acf8-b2ccb4c4f91a")]
-    [global::HashAttribute(-248563868)]
+    [EbxClassMeta(16517, 4, 4, "TormetroJuegoShared")]
+    [GuidAttribute("f070d10e-9d60-51d8-acf8-b2ccb4c4f91a")]
+    [HashAttribute(-248563868)]
     public enum GoalInfoFlag : int
     {
         GoalInfoFlag_OwnGoal = 0,
@@ -478,9 +478,9 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/TormetroBroadcastingShared/GoalNetComponents</para>
     /// <para>EBX type version: 4</para>
     /// </summary>
-    [global::EbxClassMeta(16517, 4, 4, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("cf67e9fb-2452-17cf-14c6-b4bd3b68cf3e")]
-    [global::HashAttribute(-1973786499)]
+    [EbxClassMeta(16517, 4, 4, "TormetroBroadcastingShared")]
+    [GuidAttribute("cf67e9fb-2452-17cf-14c6-b4bd3b68cf3e")]
+    [HashAttribute(-1973786499)]
     public enum GoalNetComponents : int
     {
         GoalNetComponents_GoalNetTopLeft = 0,
@@ -493,9 +493,9 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/TormetroGPBaseShared/GoalNetShape</para>
     /// <para>EBX type version: 4</para>
     /// </summary>
-    [global::EbxClassMeta(16517, 4, 4, "TormetroGPBaseShared")]
-    [global::GuidAttribute("fd435098-7880-0f67-0c5c-6601cf44a6e4")]
-    [global::HashAttribute(314623104)]
+    [EbxClassMeta(16517, 4, 4, "TormetroGPBaseShared")]
+    [GuidAttribute("fd435098-7880-0f67-0c5c-6601cf44a6e4")]
+    [HashAttribute(314623104)]
     public enum GoalNetShape : int
     {
         GoalNetShape_Box = 0,
@@ -513,10 +513,10 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/goalnetshared/goalposition</para>
     /// <para>EBX type version: 8</para>
     /// </summary>
-    [global::EbxClassMeta(24704, 8, 4, "GoalNetShared")]
-    [global::GuidAttribute("51684169-ee5f-ec78-da4a-7e5bc83f0b9d")]
-    [global::TypeInfoGuidAttribute("ec78ee5f-4ada-5b7e-c83f-0b9de0a66be1")]
-    [global::HashAttribute(-170160841)]
+    [EbxClassMeta(24704, 8, 4, "GoalNetShared")]
+    [GuidAttribute("51684169-ee5f-ec78-da4a-7e5bc83f0b9d")]
+    [TypeInfoGuidAttribute("ec78ee5f-4ada-5b7e-c83f-0b9de0a66be1")]
+    [HashAttribute(-170160841)]
     public enum GoalPosition : int
     {
         /// <summary>
@@ -533,9 +533,9 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/TormetroBroadcastingShared/GoalTypes</para>
     /// <para>EBX type version: 4</para>
     /// </summary>
-    [global::EbxClassMeta(16517, 4, 4, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("47c268b3-cbc6-69b2-1367-93f88a189271")]
-    [global::HashAttribute(1524410033)]
+    [EbxClassMeta(16517, 4, 4, "TormetroBroadcastingShared")]
+    [GuidAttribute("47c268b3-cbc6-69b2-1367-93f88a189271")]
+    [HashAttribute(1524410033)]
     public enum GoalTypes : int
     {
         GoalTypes_Normal = 0,
@@ -556,9 +556,9 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/graphics/gpucomputebase/gpucomputebookmark</para>
     /// <para>EBX type version: 4</para>
     /// </summary>
-    [global::EbxClassMeta(16517, 4, 4, "GpuComputeBase")]
-    [global::GuidAttribute("db59d8f7-f417-827c-5a9d-3315ef6cbcdb")]
-    [global::HashAttribute(-135271702)]
+    [EbxClassMeta(16517, 4, 4, "GpuComputeBase")]
+    [GuidAttribute("db59d8f7-f417-827c-5a9d-3315ef6cbcdb")]
+    [HashAttribute(-135271702)]
     public enum GpuComputeBookmark : int
     {
         /// <summary>
@@ -585,9 +585,9 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/gpucomputebase/enums/gpucomputecontrolstrategy</para>
     /// <para>EBX type version: 4</para>
     /// </summary>
-    [global::EbxClassMeta(16517, 4, 4, "GpuComputeBase")]
-    [global::GuidAttribute("e8807094-a19f-7c06-b041-6b21a99ea356")]
-    [global::HashAttribute(1326607063)]
+    [EbxClassMeta(16517, 4, 4, "GpuComputeBase")]
+    [GuidAttribute("e8807094-a19f-7c06-b041-6b21a99ea356")]
+    [HashAttribute(1326607063)]
     public enum GpuComputeControlStrategy : int
     {
         GpuComputeControlStrategy_UpdateEveryFrame = 0,
@@ -600,10 +600,10 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/graphics/gpucomputetype</para>
     /// <para>EBX type version: 8</para>
     /// </summary>
-    [global::EbxClassMeta(24704, 8, 4, "Render")]
-    [global::GuidAttribute("65077f8c-7207-0f98-20c1-cb8d0a4d45b9")]
-    [global::TypeInfoGuidAttribute("0f987207-c120-8dcb-0a4d-45b9e1d39706")]
-    [global::HashAttribute(610066749)]
+    [EbxClassMeta(24704, 8, 4, "Render")]
+    [GuidAttribute("65077f8c-7207-0f98-20c1-cb8d0a4d45b9")]
+    [TypeInfoGuidAttribute("0f987207-c120-8dcb-0a4d-45b9e1d39706")]
+    [HashAttribute(610066749)]
     public enum GpuComputeType : int
     {
         /// <summary>
@@ -634,9 +634,9 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/GpuDeformShared/GpuDeformShaderSkinningMethod</para>
     /// <para>EBX type version: 4</para>
     /// </summary>
-    [global::EbxClassMeta(16517, 4, 4, "GpuDeformShared")]
-    [global::GuidAttribute("3cb3763b-b3d4-5a42-9654-a8561a1eb3cf")]
-    [global::HashAttribute(2132641328)]
+    [EbxClassMeta(16517, 4, 4, "GpuDeformShared")]
+    [GuidAttribute("3cb3763b-b3d4-5a42-9654-a8561a1eb3cf")]
+    [HashAttribute(2132641328)]
     public enum GpuDeformShaderSkinningMethod : int
     {
         /// <summary>
@@ -656,10 +656,10 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/globalparameters/gpuexposableparametertype</para>
     /// <para>EBX type version: 8</para>
     /// </summary>
-    [global::EbxClassMeta(24704, 8, 4, "RenderBase")]
-    [global::GuidAttribute("bc7e2adb-2df7-e737-ab55-ce81c02778a6")]
-    [global::TypeInfoGuidAttribute("e7372df7-55ab-81ce-c027-78a69371a00f")]
-    [global::HashAttribute(-2073824442)]
+    [EbxClassMeta(24704, 8, 4, "RenderBase")]
+    [GuidAttribute("bc7e2adb-2df7-e737-ab55-ce81c02778a6")]
+    [TypeInfoGuidAttribute("e7372df7-55ab-81ce-c027-78a69371a00f")]
+    [HashAttribute(-2073824442)]
     public enum GpuExposableParameterType : int
     {
         GpuExposableParameterType_Float = 0,
@@ -676,10 +676,10 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/globalparameters/gpugraphexposabletexturetype</para>
     /// <para>EBX type version: 8</para>
     /// </summary>
-    [global::EbxClassMeta(24704, 8, 4, "RenderBase")]
-    [global::GuidAttribute("cf06aaec-b1c5-54f8-6199-e5396db14523")]
-    [global::TypeInfoGuidAttribute("54f8b1c5-9961-39e5-6db1-45236bc7f40c")]
-    [global::HashAttribute(938972584)]
+    [EbxClassMeta(24704, 8, 4, "RenderBase")]
+    [GuidAttribute("cf06aaec-b1c5-54f8-6199-e5396db14523")]
+    [TypeInfoGuidAttribute("54f8b1c5-9961-39e5-6db1-45236bc7f40c")]
+    [HashAttribute(938972584)]
     public enum GpuGraphExposableTextureType : int
     {
         GpuGraphExposableTextureType_None = 0,
@@ -694,10 +694,10 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/globalparameters/gpugraphparamtype</para>
     /// <para>EBX type version: 8</para>
     /// </summary>
-    [global::EbxClassMeta(24704, 8, 4, "RenderBase")]
-    [global::GuidAttribute("59502712-369e-d06b-7f36-9674b152bcbe")]
-    [global::TypeInfoGuidAttribute("d06b369e-367f-7496-b152-bcbee41cb06e")]
-    [global::HashAttribute(311837560)]
+    [EbxClassMeta(24704, 8, 4, "RenderBase")]
+    [GuidAttribute("59502712-369e-d06b-7f36-9674b152bcbe")]
+    [TypeInfoGuidAttribute("d06b369e-367f-7496-b152-bcbee41cb06e")]
+    [HashAttribute(311837560)]
     public enum GpuGraphParamType : int
     {
         GpuGraphParamType_Constant = 0,
@@ -710,10 +710,10 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/globalparameters/gpugraphschematictype</para>
     /// <para>EBX type version: 8</para>
     /// </summary>
-    [global::EbxClassMeta(24704, 8, 4, "RenderBase")]
-    [global::GuidAttribute("1f47a504-d46d-ca28-6415-4abcfd413a6a")]
-    [global::TypeInfoGuidAttribute("ca28d46d-1564-bc4a-fd41-3a6af53fb914")]
-    [global::HashAttribute(1305507337)]
+    [EbxClassMeta(24704, 8, 4, "RenderBase")]
+    [GuidAttribute("1f47a504-d46d-ca28-6415-4abcfd413a6a")]
+    [TypeInfoGuidAttribute("ca28d46d-1564-bc4a-fd41-3a6af53fb914")]
+    [HashAttribute(1305507337)]
     public enum GpuGraphSchematicType : int
     {
         GpuGraphSchematicType_Parameter = 0,
@@ -726,9 +726,9 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/worldrender/gpuprobes/gpuprobesdownscalemode</para>
     /// <para>EBX type version: 4</para>
     /// </summary>
-    [global::EbxClassMeta(16517, 4, 4, "WorldRender")]
-    [global::GuidAttribute("41b4a5cb-e39f-fcd3-f6c8-c614d4222666")]
-    [global::HashAttribute(-393164969)]
+    [EbxClassMeta(16517, 4, 4, "WorldRender")]
+    [GuidAttribute("41b4a5cb-e39f-fcd3-f6c8-c614d4222666")]
+    [HashAttribute(-393164969)]
     public enum GpuProbesDownscaleMode : int
     {
         GpuProbesDownscaleMode_None = 0,
@@ -748,9 +748,9 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/GpuProbes/GpuProbesFormat</para>
     /// <para>EBX type version: 4</para>
     /// </summary>
-    [global::EbxClassMeta(16517, 4, 4, "Render")]
-    [global::GuidAttribute("376007d2-5d28-b75d-0fcc-f54283e9c53c")]
-    [global::HashAttribute(492460553)]
+    [EbxClassMeta(16517, 4, 4, "Render")]
+    [GuidAttribute("376007d2-5d28-b75d-0fcc-f54283e9c53c")]
+    [HashAttribute(492460553)]
     public enum GpuProbesFormat : int
     {
         /// <summary>
@@ -772,9 +772,9 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/globalparameters/gradientadjustmode</para>
     /// <para>EBX type version: 4</para>
     /// </summary>
-    [global::EbxClassMeta(16517, 4, 4, "RenderBase")]
-    [global::GuidAttribute("21fa5cfa-75c2-7b65-d9c1-04db8f150237")]
-    [global::HashAttribute(-1641199380)]
+    [EbxClassMeta(16517, 4, 4, "RenderBase")]
+    [GuidAttribute("21fa5cfa-75c2-7b65-d9c1-04db8f150237")]
+    [HashAttribute(-1641199380)]
     public enum GradientAdjustMode : int
     {
         GradientAdjustMode_None = 0,
@@ -788,10 +788,10 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/shset/tonemap/gradinglutassetversion</para>
     /// <para>EBX type version: 8</para>
     /// </summary>
-    [global::EbxClassMeta(24704, 8, 4, "Render")]
-    [global::GuidAttribute("7cbd2812-8072-f0e3-f35c-46423a8533ff")]
-    [global::TypeInfoGuidAttribute("f0e38072-5cf3-4246-3a85-33ff94700120")]
-    [global::HashAttribute(505255527)]
+    [EbxClassMeta(24704, 8, 4, "Render")]
+    [GuidAttribute("7cbd2812-8072-f0e3-f35c-46423a8533ff")]
+    [TypeInfoGuidAttribute("f0e38072-5cf3-4246-3a85-33ff94700120")]
+    [HashAttribute(505255527)]
     public enum GradingLutAssetVersion : int
     {
         GradingLutAssetVersion_Legacy = 0,
@@ -804,10 +804,10 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/context/graphsubtype</para>
     /// <para>EBX type version: 8</para>
     /// </summary>
-    [global::EbxClassMeta(24704, 8, 4, "Expression")]
-    [global::GuidAttribute("24197d65-1902-8ea7-e402-fe0ecf05b464")]
-    [global::TypeInfoGuidAttribute("8ea71902-02e4-0efe-cf05-b464e68f9412")]
-    [global::HashAttribute(-747836039)]
+    [EbxClassMeta(24704, 8, 4, "Expression")]
+    [GuidAttribute("24197d65-1902-8ea7-e402-fe0ecf05b464")]
+    [TypeInfoGuidAttribute("8ea71902-02e4-0efe-cf05-b464e68f9412")]
+    [HashAttribute(-747836039)]
     public enum GraphSubType : int
     {
         GraphSubType_Normal = 0,
@@ -822,9 +822,9 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: soapenums/graphtype</para>
     /// <para>EBX type version: 4</para>
     /// </summary>
-    [global::EbxClassMeta(16517, 4, 4, "Expression")]
-    [global::GuidAttribute("eeac37d0-43e7-49d8-a2e2-8ecfc4369c77")]
-    [global::HashAttribute(-625690381)]
+    [EbxClassMeta(16517, 4, 4, "Expression")]
+    [GuidAttribute("eeac37d0-43e7-49d8-a2e2-8ecfc4369c77")]
+    [HashAttribute(-625690381)]
     public enum GraphType : int
     {
         GraphType_Normal = 0,
@@ -838,10 +838,10 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/grassShared/grassShader/grassGridMapType</para>
     /// <para>EBX type version: 8</para>
     /// </summary>
-    [global::EbxClassMeta(24704, 8, 4, "GrassShared")]
-    [global::GuidAttribute("d6133557-4306-2861-d3f0-bbe555208a12")]
-    [global::TypeInfoGuidAttribute("28614306-f0d3-e5bb-5520-8a128abf8d14")]
-    [global::HashAttribute(609829340)]
+    [EbxClassMeta(24704, 8, 4, "GrassShared")]
+    [GuidAttribute("d6133557-4306-2861-d3f0-bbe555208a12")]
+    [TypeInfoGuidAttribute("28614306-f0d3-e5bb-5520-8a128abf8d14")]
+    [HashAttribute(609829340)]
     public enum GrassGridMapType : int
     {
         /// <summary>
@@ -868,9 +868,9 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/grassShared/grassShader/grassVertexShaderFragmentFunction</para>
     /// <para>EBX type version: 4</para>
     /// </summary>
-    [global::EbxClassMeta(16517, 4, 4, "GrassShared")]
-    [global::GuidAttribute("7e16d8cb-a279-e73e-da9a-0d8fbe15c9d2")]
-    [global::HashAttribute(1922911708)]
+    [EbxClassMeta(16517, 4, 4, "GrassShared")]
+    [GuidAttribute("7e16d8cb-a279-e73e-da9a-0d8fbe15c9d2")]
+    [HashAttribute(1922911708)]
     public enum GrassVertexShaderFragmentFunction : int
     {
         GrassVertexShaderFragmentFunction_Geometry = 0,
@@ -892,10 +892,10 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/animationsbu/scripting/gridmode</para>
     /// <para>EBX type version: 8</para>
     /// </summary>
-    [global::EbxClassMeta(24704, 8, 4, "AnimationSbu")]
-    [global::GuidAttribute("35e72d1e-348a-ad55-beae-1e1522233d78")]
-    [global::TypeInfoGuidAttribute("ad55348a-aebe-151e-2223-3d78f2165485")]
-    [global::HashAttribute(346097824)]
+    [EbxClassMeta(24704, 8, 4, "AnimationSbu")]
+    [GuidAttribute("35e72d1e-348a-ad55-beae-1e1522233d78")]
+    [TypeInfoGuidAttribute("ad55348a-aebe-151e-2223-3d78f2165485")]
+    [HashAttribute(346097824)]
     public enum GridMode : int
     {
         GridMode_NO_GRID = 0,
@@ -908,10 +908,10 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/EARainShared/GridSizeEnum</para>
     /// <para>EBX type version: 8</para>
     /// </summary>
-    [global::EbxClassMeta(24704, 8, 4, "EARainShared")]
-    [global::GuidAttribute("9d3c6bde-9ded-a929-ee75-d7c29cbbc508")]
-    [global::TypeInfoGuidAttribute("a9299ded-75ee-c2d7-9cbb-c508c6f5e59f")]
-    [global::HashAttribute(-284525196)]
+    [EbxClassMeta(24704, 8, 4, "EARainShared")]
+    [GuidAttribute("9d3c6bde-9ded-a929-ee75-d7c29cbbc508")]
+    [TypeInfoGuidAttribute("a9299ded-75ee-c2d7-9cbb-c508c6f5e59f")]
+    [HashAttribute(-284525196)]
     public enum GridSizeEnum : int
     {
         /// <summary>
@@ -934,9 +934,9 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/graphics/gameplaytimeline/groundattachmethod</para>
     /// <para>EBX type version: 4</para>
     /// </summary>
-    [global::EbxClassMeta(16517, 4, 4, "GameplayTimeline")]
-    [global::GuidAttribute("db8e0cb2-0f55-a3dc-0633-d5eec8bc39c9")]
-    [global::HashAttribute(154105242)]
+    [EbxClassMeta(16517, 4, 4, "GameplayTimeline")]
+    [GuidAttribute("db8e0cb2-0f55-a3dc-0633-d5eec8bc39c9")]
+    [HashAttribute(154105242)]
     public enum GroundAttachMethod : int
     {
         GroundAttachMethod_SyncRaycast = 0,
@@ -949,10 +949,10 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/animationinteractiontoolkit/enums/groupid</para>
     /// <para>EBX type version: 8</para>
     /// </summary>
-    [global::EbxClassMeta(24704, 8, 4, "AnimationInteractionToolKit")]
-    [global::GuidAttribute("f338341f-5459-a371-14f7-d89a6d4c9f3d")]
-    [global::TypeInfoGuidAttribute("a3715459-f714-9ad8-6d4c-9f3ddc3163d7")]
-    [global::HashAttribute(670028891)]
+    [EbxClassMeta(24704, 8, 4, "AnimationInteractionToolKit")]
+    [GuidAttribute("f338341f-5459-a371-14f7-d89a6d4c9f3d")]
+    [TypeInfoGuidAttribute("a3715459-f714-9ad8-6d4c-9f3ddc3163d7")]
+    [HashAttribute(670028891)]
     public enum GroupId : int
     {
         /// <summary>
@@ -969,10 +969,10 @@ namespace Sdk.Ebx {
     /// <para>EBX type full name: bloom/worldbase/enums/gtaodenoisepassestype</para>
     /// <para>EBX type version: 8</para>
     /// </summary>
-    [global::EbxClassMeta(24704, 8, 4, "WorldBase")]
-    [global::GuidAttribute("028f1f89-3171-d82b-997f-6583231c5611")]
-    [global::TypeInfoGuidAttribute("d82b3171-7f99-8365-231c-5611a24e3832")]
-    [global::HashAttribute(-1572520748)]
+    [EbxClassMeta(24704, 8, 4, "WorldBase")]
+    [GuidAttribute("028f1f89-3171-d82b-997f-6583231c5611")]
+    [TypeInfoGuidAttribute("d82b3171-7f99-8365-231c-5611a24e3832")]
+    [HashAttribute(-1572520748)]
     public enum GtaoDenoisePassesType : int
     {
         GtaoDenoisePassesType_Disabled = 0,

@@ -5,21 +5,21 @@ namespace Sdk.Ebx
     /// <summary>
     /// Emitter evaluator that points at an EffectParameter and carries a schematics switch.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "Emitter")]
-    [global::GuidAttribute("4f704e9a-6334-d2e1-c0b6-958e5ca108ce")]
-    [global::TypeInfoGuidAttribute("d2e16334-b6c0-8e95-5ca1-08ce028f6a06")]
-    [global::HashAttribute(-1757354831)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "Emitter")]
+    [GuidAttribute("4f704e9a-6334-d2e1-c0b6-958e5ca108ce")]
+    [TypeInfoGuidAttribute("d2e16334-b6c0-8e95-5ca1-08ce028f6a06")]
+    [HashAttribute(-1757354831)]
 	public class EvaluatorData : DataContainer
 	{
 		/// <summary>
 		/// Editor-only id that is transient, so it is never written as a real field; index -2 keeps
 		/// it out of the stored field order.
 		/// </summary>
-		[global::IsTransientAttribute()]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(-2)]
+		[IsTransientAttribute()]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
 			 get
@@ -32,10 +32,10 @@ namespace Sdk.Ebx
 			 }
 		}
 
-        [global::HashAttribute(769401695)]
-        [global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(global::Sdk.Ebx.EffectParameter), false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
-        public global::Sdk.PointerRef Parameter
+        [HashAttribute(769401695)]
+        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(global::Sdk.Ebx.EffectParameter), false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public PointerRef Parameter
         {
             get
             {
@@ -47,9 +47,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(93684183)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 32u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(93684183)]
+        [EbxFieldMetaAttribute((ushort)16547, 32u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public bool SchematicsEnable
         {
             get
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
 		}
 
         protected CString __id;
-        protected global::Sdk.PointerRef _Parameter;
+        protected PointerRef _Parameter;
         protected bool _SchematicsEnable;
 	}
 }

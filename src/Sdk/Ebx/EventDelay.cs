@@ -6,18 +6,18 @@ namespace Sdk.Ebx
     /// Four-byte-aligned value record (alignment 4, unlike the 8 used elsewhere). It holds both a
     /// frame count and a seconds value, and DelayType selects between them.
     /// </summary>
-    [global::Sdk.EbxClassMeta((global::Sdk.EbxFieldCategory)16416, (global::System.Byte)4, (global::Sdk.EbxClassFlags)12, "Reflection")]
+    [EbxClassMeta((EbxFieldCategory)16416, (global::System.Byte)4, (EbxClassFlags)12, "Reflection")]
     [global::System.Runtime.InteropServices.GuidAttribute("35721c9f-1f8c-8116-c907-1398cfb55370")]
-    [global::Sdk.TypeInfoGuid("81161f8c-07c9-9813-cfb5-5370586a1c85")]
-    [global::Sdk.Hash(1414575680)]
+    [TypeInfoGuid("81161f8c-07c9-9813-cfb5-5370586a1c85")]
+    [Hash(1414575680)]
     public class EventDelay
     {
         /// <summary>
         /// Unsigned, so a frame delay can never be negative.
         /// </summary>
-        [global::Sdk.Hash(880623980)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16643, (global::System.UInt32)0, null, false, (global::Sdk.EbxFieldFlags)0)]
-        [global::Sdk.FieldIndex(2)]
+        [Hash(880623980)]
+        [EbxFieldMeta((EbxFieldType)16643, (global::System.UInt32)0, null, false, (EbxFieldFlags)0)]
+        [FieldIndex(2)]
         public global::System.UInt32 Frames
         {
             get
@@ -31,9 +31,9 @@ namespace Sdk.Ebx
         }
         protected global::System.UInt32 _Frames;
 
-        [global::Sdk.Hash(1586967998)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16517, (global::System.UInt32)4, null, false, (global::Sdk.EbxFieldFlags)0)]
-        [global::Sdk.FieldIndex(0)]
+        [Hash(1586967998)]
+        [EbxFieldMeta((EbxFieldType)16517, (global::System.UInt32)4, null, false, (EbxFieldFlags)0)]
+        [FieldIndex(0)]
         public global::Sdk.Ebx.EventDelayType DelayType
         {
             get
@@ -47,9 +47,9 @@ namespace Sdk.Ebx
         }
         protected global::Sdk.Ebx.EventDelayType _DelayType;
 
-        [global::Sdk.Hash(333352594)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16691, (global::System.UInt32)8, null, false, (global::Sdk.EbxFieldFlags)0)]
-        [global::Sdk.FieldIndex(1)]
+        [Hash(333352594)]
+        [EbxFieldMeta((EbxFieldType)16691, (global::System.UInt32)8, null, false, (EbxFieldFlags)0)]
+        [FieldIndex(1)]
         public global::System.Single Seconds
         {
             get

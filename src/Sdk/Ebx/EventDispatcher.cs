@@ -1,21 +1,21 @@
 namespace Sdk.Ebx {
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Reflection")]
-	[global::GuidAttribute("87a28630-2271-622c-29e3-ea029a784655")]
-	[global::HashAttribute(-718355921)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Reflection")]
+	[GuidAttribute("87a28630-2271-622c-29e3-ea029a784655")]
+	[HashAttribute(-718355921)]
 	public class EventDispatcher
 	{
 		/// <summary>
 		/// Index -1 and the transient flag keep this out of the ordered fields. Only
 		/// SetInstanceGuid changes the value behind it.
 		/// </summary>
-		[global::IsTransientAttribute]
-		[global::IsReadOnlyAttribute]
-		[global::DisplayNameAttribute("Guid")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EditorAttribute("Struct")]
-		[global::EbxFieldMetaAttribute((ushort)24918, 1u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(-1)]
+		[IsTransientAttribute]
+		[IsReadOnlyAttribute]
+		[DisplayNameAttribute("Guid")]
+		[CategoryAttribute("Annotations")]
+		[EditorAttribute("Struct")]
+		[EbxFieldMetaAttribute((ushort)24918, 1u, null, false, (ushort)0)]
+		[FieldIndexAttribute(-1)]
 		public AssetClassGuid __InstanceGuid
 		{
 			get

@@ -3,8 +3,8 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// (meta) Shared type for EventSequence data.
 	/// </summary>
-	[global::EbxClassMeta(0x20, 8, 0x30, "TweenShared"), global::TypeInfoGuid("d33ef73d-9a41-2334-80c2-7fc9150097fc"), global::Hash(-716497873)]
-	[global::Guid("30ed6f5e-f73d-d33e-419a-342380c27fc9")]
+	[EbxClassMeta(0x20, 8, 0x30, "TweenShared"), TypeInfoGuid("d33ef73d-9a41-2334-80c2-7fc9150097fc"), Hash(-716497873)]
+	[Guid("30ed6f5e-f73d-d33e-419a-342380c27fc9")]
 	public class EventSequenceData
 	{
 
@@ -13,62 +13,62 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// TypeInfoRef to the Event which will be send out on each trigger.
 		/// </summary>
-		[global::Hash(349593598), global::EbxFieldMeta(0x20, 0u, null, false, 0), global::FieldIndex(0)]
+		[Hash(349593598), EbxFieldMeta(0x20, 0u, null, false, 0), FieldIndex(0)]
 		public TypeInfoRef EventToSend { get => _EventToSend; set => _EventToSend = value; }
 
 		/// <summary>
 		/// Delay before first target method.
 		/// </summary>
-		[global::Hash(-732475497), global::EbxFieldMeta(0x4133, 0x10u, null, false, 0), global::FieldIndex(4)]
+		[Hash(-732475497), EbxFieldMeta(0x4133, 0x10u, null, false, 0), FieldIndex(4)]
 		public float StartDelay { get => _StartDelay; set => _StartDelay = value; }
 
 		/// <summary>
 		/// Delay before repeating loop iteration.
 		/// </summary>
-		[global::Hash(1128047097), global::EbxFieldMeta(0x4133, 0x14u, null, false, 0), global::FieldIndex(8)]
+		[Hash(1128047097), EbxFieldMeta(0x4133, 0x14u, null, false, 0), FieldIndex(8)]
 		public float LoopDelay { get => _LoopDelay; set => _LoopDelay = value; }
 
 		/// <summary>
 		/// Number of loop iteration to perform.
 		/// </summary>
-		[global::Hash(-1101602499), global::EbxFieldMeta(0x4103, 0x18u, null, false, 0), global::FieldIndex(7)]
+		[Hash(-1101602499), EbxFieldMeta(0x4103, 0x18u, null, false, 0), FieldIndex(7)]
 		public uint LoopCount { get => _LoopCount; set => _LoopCount = value; }
 
 		/// <summary>
 		/// Target method type to use for execution.
 		/// </summary>
-		[global::Hash(590203809), global::EbxFieldMeta(0x4085, 0x1Cu, null, false, 0), global::FieldIndex(2)]
+		[Hash(590203809), EbxFieldMeta(0x4085, 0x1Cu, null, false, 0), FieldIndex(2)]
 		public EventSequenceTargetMethod TargetMethod { get => _TargetMethod; set => _TargetMethod = value; }
 
 		/// <summary>
 		/// Enables sending the TriggerEvent on every iteration or only in the first run.
 		/// </summary>
-		[global::Hash(-831807564), global::EbxFieldMeta(0x4085, 0x20u, null, false, 0), global::FieldIndex(1)]
+		[Hash(-831807564), EbxFieldMeta(0x4085, 0x20u, null, false, 0), FieldIndex(1)]
 		public EventSequenceBehavior Behavior { get => _Behavior; set => _Behavior = value; }
 
 		/// <summary>
 		/// Interval delay between each iteration.
 		/// </summary>
-		[global::Hash(-1704477282), global::EbxFieldMeta(0x4133, 0x24u, null, false, 0), global::FieldIndex(3)]
+		[Hash(-1704477282), EbxFieldMeta(0x4133, 0x24u, null, false, 0), FieldIndex(3)]
 		public float Interval { get => _Interval; set => _Interval = value; }
 
 		/// <summary>
 		/// If true, the sequence will loop in a ping-pong fashion, reversing direction each loop cycle instead of looping back to the start.
 		/// Total loop duration will be 2x, and positions will oscillate back and forth within the loop range.
 		/// </summary>
-		[global::Hash(1062687982), global::EbxFieldMeta(0x40A3, 0x28u, null, false, 0), global::FieldIndex(9)]
+		[Hash(1062687982), EbxFieldMeta(0x40A3, 0x28u, null, false, 0), FieldIndex(9)]
 		public bool LoopYoyo { get => _LoopYoyo; set => _LoopYoyo = value; }
 
 		/// <summary>
 		/// If true, iterations are performed indefinitely.
 		/// </summary>
-		[global::Hash(-1920730647), global::EbxFieldMeta(0x40A3, 0x29u, null, false, 0), global::FieldIndex(6)]
+		[Hash(-1920730647), EbxFieldMeta(0x40A3, 0x29u, null, false, 0), FieldIndex(6)]
 		public bool LoopInfinite { get => _LoopInfinite; set => _LoopInfinite = value; }
 
 		/// <summary>
 		/// If true, iteration will be repeated by looping based on LoopDelay and LoopCount for e.g. ticker and timer based target methods.
 		/// </summary>
-		[global::Hash(-2142408810), global::EbxFieldMeta(0x40A3, 0x2Au, null, false, 0), global::FieldIndex(5)]
+		[Hash(-2142408810), EbxFieldMeta(0x40A3, 0x2Au, null, false, 0), FieldIndex(5)]
 		public bool Looping { get => _Looping; set => _Looping = value; }
 		#endregion
 

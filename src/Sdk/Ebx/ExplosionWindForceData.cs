@@ -216,7 +216,7 @@ namespace Sdk.Ebx
         {
             if ((this.__id == ""))
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
                     EbxClassMetaAttribute ctype = ((EbxClassMetaAttribute)(this.GetType().GetCustomAttribute<EbxClassMetaAttribute>()));
                     // A missing attribute or an empty namespace falls through to the plain type

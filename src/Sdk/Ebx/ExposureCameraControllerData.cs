@@ -11,7 +11,7 @@ namespace Sdk.Ebx
     [Hash(495465616)]
     public class ExposureCameraControllerData : CameraControllerData
     {
-        protected Sdk.PointerRef _InputComponent;
+        protected PointerRef _InputComponent;
         protected AutoExposureMethod _AutoExposureMethod;
         protected CameraExposureMode _ExposureMode;
         
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
         [FieldIndex(6)]
         [Hash(1607103897)]
         [EbxFieldMeta(49, 80, typeof(Sdk.Ebx.OneDimensionalInputCameraControllerData), false, 0)]
-        public Sdk.PointerRef InputComponent
+        public PointerRef InputComponent
         {
             get
             {

@@ -11,7 +11,7 @@ namespace Sdk.Ebx
     [Hash(693490687)]
     public class ExpressionEventCallbackInfo
     {
-        protected Sdk.PointerRef _SchematicsInstance;
+        protected PointerRef _SchematicsInstance;
         protected RealmEx _Realm;
         protected UInt32 _CallbackFieldHash;
         protected bool _IsInvalid;
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         [FieldIndex(0)]
         [Hash(1801450775)]
         [EbxFieldMeta(49, 16, typeof(Sdk.Ebx.SchematicsInstance), false, 0)]
-        public Sdk.PointerRef SchematicsInstance
+        public PointerRef SchematicsInstance
         {
             get
             {

@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         [IsReadOnly()]
         [DisplayName("Guid")]
         [Category("Annotations")]
-        [global::EditorAttribute("Struct")]
+        [EditorAttribute("Struct")]
         [EbxFieldMeta(24918, 1, null, false, 0)]
         public AssetClassGuid __InstanceGuid
         {

@@ -12,8 +12,8 @@ namespace Sdk.Ebx
     [Hash(-570726359)]
     public class ExpressionRigSolverAsset : AntAsset
     {
-        protected Sdk.PointerRef _SolveExpression;
-        protected Sdk.PointerRef _ReverseSolveExpression;
+        protected PointerRef _SolveExpression;
+        protected PointerRef _ReverseSolveExpression;
         protected UInt64 _AssetKey;
         
         /// <summary>
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         [FieldIndex(1)]
         [Hash(-476334820)]
         [EbxFieldMeta(49, 48, typeof(Sdk.Ebx.ExpressionAsset), false, 0)]
-        public Sdk.PointerRef SolveExpression
+        public PointerRef SolveExpression
         {
             get
             {
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         [FieldIndex(2)]
         [Hash(-684195856)]
         [EbxFieldMeta(49, 56, typeof(Sdk.Ebx.ExpressionAsset), false, 0)]
-        public Sdk.PointerRef ReverseSolveExpression
+        public PointerRef ReverseSolveExpression
         {
             get
             {

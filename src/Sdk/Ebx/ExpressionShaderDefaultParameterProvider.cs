@@ -5,20 +5,20 @@ namespace Sdk.Ebx {
   /// Only the instance guid is held here, and it is transient and read-only in the editor.
   /// </summary>
   [
-  global::EbxClassMetaAttribute(49,4,0,"Render"),
-  global::GuidAttribute("a9f6c47f-86f0-e42d-8c42-2cb160ce00ce"),
-  global::HashAttribute(601218523)
+  EbxClassMetaAttribute(49,4,0,"Render"),
+  GuidAttribute("a9f6c47f-86f0-e42d-8c42-2cb160ce00ce"),
+  HashAttribute(601218523)
   ]
   public class ExpressionShaderDefaultParameterProvider {
     protected AssetClassGuid __Guid;
 
     [
-    global::IsTransientAttribute,
-    global::IsReadOnlyAttribute,
-    global::DisplayNameAttribute("Guid"),
-    global::CategoryAttribute("Annotations"),
-    global::EditorAttribute("Struct"),
-    global::EbxFieldMetaAttribute((ushort)24918,1,null,false,(ushort)0),
+    IsTransientAttribute,
+    IsReadOnlyAttribute,
+    DisplayNameAttribute("Guid"),
+    CategoryAttribute("Annotations"),
+    EditorAttribute("Struct"),
+    EbxFieldMetaAttribute((ushort)24918,1,null,false,(ushort)0),
     FieldIndexAttribute(-1)
     ]
     public AssetClassGuid __InstanceGuid { get { return __Guid; } }

@@ -5,19 +5,19 @@ namespace Sdk.Ebx
     /// <summary>
     /// Policy asset that describes a state machine as a branch tree plus optional subtrees.
     /// </summary>
-    [global::Sdk.EbxClassMeta((global::Sdk.EbxFieldCategory)48, (global::System.Byte)8, (global::Sdk.EbxClassFlags)40, "ExpressionStateMachine")]
+    [EbxClassMeta((EbxFieldCategory)48, (global::System.Byte)8, (EbxClassFlags)40, "ExpressionStateMachine")]
     [global::System.Runtime.InteropServices.GuidAttribute("7b2462e9-b6df-1257-f96a-bc519adecc22")]
-    [global::Sdk.TypeInfoGuid("1257b6df-6af9-51bc-9ade-cc22f3ae6e59")]
-    [global::Sdk.Hash(-1819801672)]
+    [TypeInfoGuid("1257b6df-6af9-51bc-9ade-cc22f3ae6e59")]
+    [Hash(-1819801672)]
     public class ExpressionStateMachineAsset : global::Sdk.Ebx.DataContainerPolicyAsset
     {
         /// <summary>
         /// RequiredCapabilities and Realms share flags 24704, unlike the pointer lists, which use
         /// 48.
         /// </summary>
-        [global::Sdk.Hash(378390953)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)68, (global::System.UInt32)32, typeof(global::Sdk.Ebx.Capability), true, (global::Sdk.EbxFieldFlags)24704)]
-        [global::Sdk.FieldIndex(5)]
+        [Hash(378390953)]
+        [EbxFieldMeta((EbxFieldType)68, (global::System.UInt32)32, typeof(global::Sdk.Ebx.Capability), true, (EbxFieldFlags)24704)]
+        [FieldIndex(5)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.Capability> RequiredCapabilities
         {
             get
@@ -34,10 +34,10 @@ namespace Sdk.Ebx
         /// <summary>
         /// Points to an enum type asset whose values name the states.
         /// </summary>
-        [global::Sdk.Hash(1407823341)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)49, (global::System.UInt32)40, typeof(global::Sdk.Ebx.EnumTypeInfoAsset), false, (global::Sdk.EbxFieldFlags)0)]
-        [global::Sdk.FieldIndex(3)]
-        public global::Sdk.PointerRef StateEnum
+        [Hash(1407823341)]
+        [EbxFieldMeta((EbxFieldType)49, (global::System.UInt32)40, typeof(global::Sdk.Ebx.EnumTypeInfoAsset), false, (EbxFieldFlags)0)]
+        [FieldIndex(3)]
+        public PointerRef StateEnum
         {
             get
             {
@@ -48,16 +48,16 @@ namespace Sdk.Ebx
                 this._StateEnum = value;
             }
         }
-        protected global::Sdk.PointerRef _StateEnum;
+        protected PointerRef _StateEnum;
 
         /// <summary>
         /// Root branch of the machine. It may point at nothing, since PointerRef is not initialised
         /// here.
         /// </summary>
-        [global::Sdk.Hash(-1280638394)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)49, (global::System.UInt32)48, typeof(global::Sdk.Ebx.ESMBranch), false, (global::Sdk.EbxFieldFlags)0)]
-        [global::Sdk.FieldIndex(1)]
-        public global::Sdk.PointerRef Root
+        [Hash(-1280638394)]
+        [EbxFieldMeta((EbxFieldType)49, (global::System.UInt32)48, typeof(global::Sdk.Ebx.ESMBranch), false, (EbxFieldFlags)0)]
+        [FieldIndex(1)]
+        public PointerRef Root
         {
             get
             {
@@ -68,16 +68,16 @@ namespace Sdk.Ebx
                 this._Root = value;
             }
         }
-        protected global::Sdk.PointerRef _Root;
+        protected PointerRef _Root;
 
         /// <summary>
         /// Subtrees point to other ExpressionStateMachineAsset objects, so machines can nest.
         /// Cycles are not prevented here.
         /// </summary>
-        [global::Sdk.Hash(-471715602)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)68, (global::System.UInt32)56, typeof(global::Sdk.Ebx.ExpressionStateMachineAsset), true, (global::Sdk.EbxFieldFlags)48)]
-        [global::Sdk.FieldIndex(2)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> Subtrees
+        [Hash(-471715602)]
+        [EbxFieldMeta((EbxFieldType)68, (global::System.UInt32)56, typeof(global::Sdk.Ebx.ExpressionStateMachineAsset), true, (EbxFieldFlags)48)]
+        [FieldIndex(2)]
+        public global::System.Collections.Generic.List<PointerRef> Subtrees
         {
             get
             {
@@ -88,14 +88,14 @@ namespace Sdk.Ebx
                 this._Subtrees = value;
             }
         }
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Subtrees = new System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _Subtrees = new System.Collections.Generic.List<PointerRef>();
 
         /// <summary>
         /// Realms list, distinct from the single Realm used on entity rows.
         /// </summary>
-        [global::Sdk.Hash(1506787672)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)68, (global::System.UInt32)64, typeof(global::Sdk.Ebx.RealmEx), true, (global::Sdk.EbxFieldFlags)24704)]
-        [global::Sdk.FieldIndex(4)]
+        [Hash(1506787672)]
+        [EbxFieldMeta((EbxFieldType)68, (global::System.UInt32)64, typeof(global::Sdk.Ebx.RealmEx), true, (EbxFieldFlags)24704)]
+        [FieldIndex(4)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.RealmEx> Realms
         {
             get
@@ -112,9 +112,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// A single modifier value applies to the whole asset's transitions.
         /// </summary>
-        [global::Sdk.Hash(1141257506)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16517, (global::System.UInt32)72, null, false, (global::Sdk.EbxFieldFlags)0)]
-        [global::Sdk.FieldIndex(6)]
+        [Hash(1141257506)]
+        [EbxFieldMeta((EbxFieldType)16517, (global::System.UInt32)72, null, false, (EbxFieldFlags)0)]
+        [FieldIndex(6)]
         public global::Sdk.Ebx.ESMTransitionModifier Modifier
         {
             get

@@ -7,20 +7,20 @@ namespace Sdk.Ebx
 	/// Base for destruction updaters. It carries only an instance guid, which is kept outside the
 	/// serialized fields.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 4, 0, "Destruction"),Guid("a06306dc-4fde-1cd9-983d-66dff7c9d9bd")]
-	[global::HashAttribute(-225587059)]
+	[EbxClassMetaAttribute(49, 4, 0, "Destruction"),Guid("a06306dc-4fde-1cd9-983d-66dff7c9d9bd")]
+	[HashAttribute(-225587059)]
 	public class FBDestructionManager__DestructionUpdaterBase
 	{
 		/// <summary>
 		/// Read-only in the editor; the only way to change it is SetInstanceGuid.
 		/// </summary>
-		[global::IsTransientAttribute]
-		[global::DisplayNameAttribute("Guid")]
-		[global::CategoryAttribute("Annotations")]
-		[global::IsReadOnlyAttribute]
-		[global::EditorAttribute("Struct")]
-		[global::FieldIndexAttribute(-1)]
-		[global::EbxFieldMetaAttribute(24918, 1u)]
+		[IsTransientAttribute]
+		[DisplayNameAttribute("Guid")]
+		[CategoryAttribute("Annotations")]
+		[IsReadOnlyAttribute]
+		[EditorAttribute("Struct")]
+		[FieldIndexAttribute(-1)]
+		[EbxFieldMetaAttribute(24918, 1u)]
 		public AssetClassGuid __InstanceGuid
 		{
 			get

@@ -11,15 +11,15 @@ namespace Sdk.Ebx
     [HashAttribute(1436733155)]
     public class FBMorphAppearanceEntityData : FBMorphEntityBaseData
     {
-        protected Sdk.PointerRef _ZOnlySlot;
+        protected PointerRef _ZOnlySlot;
         /// <summary>
         /// The lists start empty rather than null, so the writer can emit a zero-length array.
         /// </summary>
         protected List<uint> _AssetTypeHashes = new List<uint>();
-        protected List<Sdk.PointerRef> _Slots = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _Slots = new List<PointerRef>();
         protected List<CString> _AssetTypes = new List<CString>();
-        protected Sdk.PointerRef _DataMappingAsset;
-        protected Sdk.PointerRef _HairCardSlot;
+        protected PointerRef _DataMappingAsset;
+        protected PointerRef _HairCardSlot;
         protected FBMorphMultiStreamUsage _MultiStreamUsage;
         protected bool _UseMeshDeformer;
 
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
         [HashAttribute(-1660912734)]
         [EbxFieldMetaAttribute(49, 32, typeof(AppearanceSlot), false, 0)]
         [FieldIndexAttribute(1)]
-        public Sdk.PointerRef ZOnlySlot
+        public PointerRef ZOnlySlot
         {
             get
             {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         [HashAttribute(1598117428)]
         [EbxFieldMetaAttribute(49, 40, typeof(FBMorphGraphDataMappingAsset), false, 0)]
         [FieldIndexAttribute(6)]
-        public Sdk.PointerRef DataMappingAsset
+        public PointerRef DataMappingAsset
         {
             get
             {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
         [HashAttribute(-1868733933)]
         [EbxFieldMetaAttribute(49, 56, typeof(AppearanceSlot), false, 0)]
         [FieldIndexAttribute(8)]
-        public Sdk.PointerRef HairCardSlot
+        public PointerRef HairCardSlot
         {
             get
             {
@@ -96,7 +96,7 @@ namespace Sdk.Ebx
         [HashAttribute(1565106963)]
         [EbxFieldMetaAttribute(68, 64, typeof(AppearanceSlot), true, 48)]
         [FieldIndexAttribute(2)]
-        public List<Sdk.PointerRef> Slots
+        public List<PointerRef> Slots
         {
             get
             {

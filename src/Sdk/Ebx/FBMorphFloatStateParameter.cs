@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 /// Struct-like value class whose equality covers all four fields. FieldIndex gives the logical
 /// order NodeId, NodeIndex, FieldId, Value, while the byte offsets run 0, 16, 20, 24.
 /// </summary>
-[global::HashAttribute(-987431398), global::GuidAttribute("9ba5ab74-1586-80d7-be8d-b386a3849c9c"), global::EbxClassMetaAttribute(0x4022, 4, 28, "FBMorph")]
+[HashAttribute(-987431398), GuidAttribute("9ba5ab74-1586-80d7-be8d-b386a3849c9c"), EbxClassMetaAttribute(0x4022, 4, 28, "FBMorph")]
 public class FBMorphFloatStateParameter
 {
 	protected System.Guid _NodeId;	
@@ -13,19 +13,19 @@ public class FBMorphFloatStateParameter
 	protected uint _FieldId;
 	
 	#region Properties
-	[global::FieldIndexAttribute(0), global::HashAttribute(-1526156454), global::EbxFieldMetaAttribute(0x4153, 0, null, false, 0x0)]
+	[FieldIndexAttribute(0), HashAttribute(-1526156454), EbxFieldMetaAttribute(0x4153, 0, null, false, 0x0)]
 	public System.Guid NodeId { get { return _NodeId; } set { _NodeId = value; } }
 	
 	/// <summary>
 	/// Sits at offset 16, right after the 16-byte Guid, though its field index is 3.
 	/// </summary>
-	[global::FieldIndexAttribute(3), global::HashAttribute(883009459), global::EbxFieldMetaAttribute(0x4133, 16, null, false, 0x0)]
+	[FieldIndexAttribute(3), HashAttribute(883009459), EbxFieldMetaAttribute(0x4133, 16, null, false, 0x0)]
 	public float Value { get { return _Value; } set { _Value = value; } }
 	
-	[global::FieldIndexAttribute(1), global::HashAttribute(-520151233), global::EbxFieldMetaAttribute(0x4103, 20, null, false, 0x0)]
+	[FieldIndexAttribute(1), HashAttribute(-520151233), EbxFieldMetaAttribute(0x4103, 20, null, false, 0x0)]
 	public uint NodeIndex { get { return _NodeIndex; } set { _NodeIndex = value; } }
 	
-	[global::FieldIndexAttribute(2), global::HashAttribute(-1353838022), global::EbxFieldMetaAttribute(0x4103, 24, null, false, 0x0)]
+	[FieldIndexAttribute(2), HashAttribute(-1353838022), EbxFieldMetaAttribute(0x4103, 24, null, false, 0x0)]
 	public uint FieldId { get { return _FieldId; } set { _FieldId = value; } }
 	#endregion
 	

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Barycentric slider node: a weight list plus a Delta float, laid out after the base node data.
 /// </summary>
-[global::HashAttribute(1570221163), global::GuidAttribute("29426f3d-3931-48db-31c7-168c27efc435"), global::EbxClassMetaAttribute(0x31, 8, 48, "FBMorphShared")]
+[HashAttribute(1570221163), GuidAttribute("29426f3d-3931-48db-31c7-168c27efc435"), EbxClassMetaAttribute(0x31, 8, 48, "FBMorphShared")]
 public class FBMorphInputBarycentricSliderWeightNodeData : global::Sdk.Ebx.FBMorphNodeData
 {
 	protected float _Delta;
@@ -18,10 +18,10 @@ public class FBMorphInputBarycentricSliderWeightNodeData : global::Sdk.Ebx.FBMor
 	/// <summary>
 	/// Array field of floats (element type 0x4133). It starts at offset 56 and Delta follows at 64.
 	/// </summary>
-	[global::FieldIndexAttribute(4), global::HashAttribute(-199708691), global::EbxFieldMetaAttribute(0x44, 56, null, true, 0x4133)]
+	[FieldIndexAttribute(4), HashAttribute(-199708691), EbxFieldMetaAttribute(0x44, 56, null, true, 0x4133)]
 	public global::System.Collections.Generic.List<float> Weights { get { return _Weights; } set { _Weights = value; } }
 	
-	[global::FieldIndexAttribute(5), global::HashAttribute(-405701532), global::EbxFieldMetaAttribute(0x4133, 64, null, false, 0x0)]
+	[FieldIndexAttribute(5), HashAttribute(-405701532), EbxFieldMetaAttribute(0x4133, 64, null, false, 0x0)]
 	public float Delta { get { return _Delta; } set { _Delta = value; } }
 	#endregion
 }

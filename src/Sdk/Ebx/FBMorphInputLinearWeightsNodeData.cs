@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Linear weights node: a weight list with Delta, Min and Max floats at offsets 64, 68 and 72.
 /// </summary>
-[global::HashAttribute(1804905579), global::GuidAttribute("fb9c26eb-8f04-0b34-f876-0fb9fe875fa8"), global::EbxClassMetaAttribute(0x31, 8, 56, "FBMorphShared")]
+[HashAttribute(1804905579), GuidAttribute("fb9c26eb-8f04-0b34-f876-0fb9fe875fa8"), EbxClassMetaAttribute(0x31, 8, 56, "FBMorphShared")]
 public class FBMorphInputLinearWeightsNodeData : global::Sdk.Ebx.FBMorphNodeData
 {
 	protected float _Delta;	
@@ -17,20 +17,20 @@ public class FBMorphInputLinearWeightsNodeData : global::Sdk.Ebx.FBMorphNodeData
 	protected global::System.Collections.Generic.List<float> _Weights = new global::System.Collections.Generic.List<float>();	
 	#endregion
 	#region Properties
-	[global::FieldIndexAttribute(4), global::HashAttribute(-199708691), global::EbxFieldMetaAttribute(0x44, 56, null, true, 0x4133)]
+	[FieldIndexAttribute(4), HashAttribute(-199708691), EbxFieldMetaAttribute(0x44, 56, null, true, 0x4133)]
 	public global::System.Collections.Generic.List<float> Weights { get { return _Weights; } set { _Weights = value; } }
 	
 	/// <summary>
 	/// Field index 7 places Delta last in logical order, although it sits first in memory after the
 	/// list.
 	/// </summary>
-	[global::FieldIndexAttribute(7), global::HashAttribute(-405701532), global::EbxFieldMetaAttribute(0x4133, 64, null, false, 0x0)]
+	[FieldIndexAttribute(7), HashAttribute(-405701532), EbxFieldMetaAttribute(0x4133, 64, null, false, 0x0)]
 	public float Delta { get { return _Delta; } set { _Delta = value; } }
 	
-	[global::FieldIndexAttribute(5), global::HashAttribute(1318782178), global::EbxFieldMetaAttribute(0x4133, 68, null, false, 0x0)]
+	[FieldIndexAttribute(5), HashAttribute(1318782178), EbxFieldMetaAttribute(0x4133, 68, null, false, 0x0)]
 	public float Min { get { return _Min; } set { _Min = value; } }
 	
-	[global::FieldIndexAttribute(6), global::HashAttribute(-215036120), global::EbxFieldMetaAttribute(0x4133, 72, null, false, 0x0)]
+	[FieldIndexAttribute(6), HashAttribute(-215036120), EbxFieldMetaAttribute(0x4133, 72, null, false, 0x0)]
 	public float Max { get { return _Max; } set { _Max = value; } }
 	#endregion
 }

@@ -3,7 +3,7 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Event type with no fields of its own.
 /// </summary>
-[global::HashAttribute(-1018130465), global::GuidAttribute("08725e56-0aad-bcdd-df49-f6206c91c253"), global::EbxClassMetaAttribute(0x31, 4, 0, "FBMorphAppearance")]
+[HashAttribute(-1018130465), GuidAttribute("08725e56-0aad-bcdd-df49-f6206c91c253"), EbxClassMetaAttribute(0x31, 4, 0, "FBMorphAppearance")]
 public class FBMorphMeshAssetPartEvent : global::Sdk.Ebx.EntityEvent
 {
 }

@@ -3,13 +3,13 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Wraps one uint id. Equality and hash depend only on InternalId.
 /// </summary>
-[global::HashAttribute(-48578200), global::GuidAttribute("73b12f38-0fbd-2423-14a8-dc53abd6188a"), global::EbxClassMetaAttribute(0x4022, 4, 4, "FBMorph")]
+[HashAttribute(-48578200), GuidAttribute("73b12f38-0fbd-2423-14a8-dc53abd6188a"), EbxClassMetaAttribute(0x4022, 4, 4, "FBMorph")]
 public class FBMorphMultiStreamId
 {
 	protected uint _InternalId;
 	
 	#region Properties
-	[global::FieldIndexAttribute(0), global::HashAttribute(-380177066), global::EbxFieldMetaAttribute(0x4103, 0, null, false, 0x0)]
+	[FieldIndexAttribute(0), HashAttribute(-380177066), EbxFieldMetaAttribute(0x4103, 0, null, false, 0x0)]
 	public uint InternalId { get { return _InternalId; } set { _InternalId = value; } }
 	#endregion
 	

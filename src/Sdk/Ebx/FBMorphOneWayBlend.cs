@@ -4,7 +4,7 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Named blend that holds per-VALRONO deltas inline at offset 0, with the Name uint at offset 8.
 /// </summary>
-[global::HashAttribute(219462060), global::GuidAttribute("2d3e569f-ee36-7aae-f48e-4f344a732170"), global::EbxClassMetaAttribute(0x22, 8, 16, "FBMorphShared")]
+[HashAttribute(219462060), GuidAttribute("2d3e569f-ee36-7aae-f48e-4f344a732170"), EbxClassMetaAttribute(0x22, 8, 16, "FBMorphShared")]
 public class FBMorphOneWayBlend
 {
 	protected uint _Name;
@@ -13,10 +13,10 @@ public class FBMorphOneWayBlend
 	protected global::Sdk.Ebx.FBMorphValronoDeltas _Delta = new global::Sdk.Ebx.FBMorphValronoDeltas();	
 	#endregion
 	#region Properties
-	[global::FieldIndexAttribute(1), global::HashAttribute(-405701532), global::EbxFieldMetaAttribute(0x22, 0, null, false, 0x0)]
+	[FieldIndexAttribute(1), HashAttribute(-405701532), EbxFieldMetaAttribute(0x22, 0, null, false, 0x0)]
 	public global::Sdk.Ebx.FBMorphValronoDeltas Delta { get { return _Delta; } set { _Delta = value; } }
 	
-	[global::FieldIndexAttribute(0), global::HashAttribute(1311829619), global::EbxFieldMetaAttribute(0x4103, 8, null, false, 0x0)]
+	[FieldIndexAttribute(0), HashAttribute(1311829619), EbxFieldMetaAttribute(0x4103, 8, null, false, 0x0)]
 	public uint Name { get { return _Name; } set { _Name = value; } }
 	#endregion
 	

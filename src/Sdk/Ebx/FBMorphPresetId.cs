@@ -3,13 +3,13 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Wraps one uint id. Equality and hash depend only on InternalId.
 /// </summary>
-[global::HashAttribute(567096006), global::GuidAttribute("b68a3433-feba-13bd-61f1-e722ba4d04b2"), global::EbxClassMetaAttribute(0x4022, 4, 4, "FBMorph")]
+[HashAttribute(567096006), GuidAttribute("b68a3433-feba-13bd-61f1-e722ba4d04b2"), EbxClassMetaAttribute(0x4022, 4, 4, "FBMorph")]
 public class FBMorphPresetId
 {
 	protected uint _InternalId;
 	
 	#region Properties
-	[global::FieldIndexAttribute(0), global::HashAttribute(-380177066), global::EbxFieldMetaAttribute(0x4103, 0, null, false, 0x0)]
+	[FieldIndexAttribute(0), HashAttribute(-380177066), EbxFieldMetaAttribute(0x4103, 0, null, false, 0x0)]
 	public uint InternalId { get { return _InternalId; } set { _InternalId = value; } }
 	#endregion
 	

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Names a blend input and the node field and value it sets.
 /// </summary>
-[global::HashAttribute(218006539), global::GuidAttribute("49c72609-8c5a-5024-fc65-f426ec040d94"), global::EbxClassMetaAttribute(0x22, 8, 32, "FBMorphAppearance")]
+[HashAttribute(218006539), GuidAttribute("49c72609-8c5a-5024-fc65-f426ec040d94"), EbxClassMetaAttribute(0x22, 8, 32, "FBMorphAppearance")]
 public class FBMorphRecipeBlendInputParameter
 {
-	protected global::CString _BlendInputName;	
+	protected CString _BlendInputName;	
 	protected global::System.Guid _NodeId;	
 	protected uint _FieldId;	
 	protected float _Value;
@@ -15,16 +15,16 @@ public class FBMorphRecipeBlendInputParameter
 	/// <summary>
 	/// Field index 0 sits at offset 0, but Value (index 1) is stored last at offset 28.
 	/// </summary>
-	[global::FieldIndexAttribute(0), global::HashAttribute(-941570435), global::EbxFieldMetaAttribute(0x73, 0, null, false, 0x0)]
-	public global::CString BlendInputName { get { return _BlendInputName; } set { _BlendInputName = value; } }
+	[FieldIndexAttribute(0), HashAttribute(-941570435), EbxFieldMetaAttribute(0x73, 0, null, false, 0x0)]
+	public CString BlendInputName { get { return _BlendInputName; } set { _BlendInputName = value; } }
 	
-	[global::FieldIndexAttribute(2), global::HashAttribute(-1526156454), global::EbxFieldMetaAttribute(0x4153, 8, null, false, 0x0)]
+	[FieldIndexAttribute(2), HashAttribute(-1526156454), EbxFieldMetaAttribute(0x4153, 8, null, false, 0x0)]
 	public global::System.Guid NodeId { get { return _NodeId; } set { _NodeId = value; } }
 	
-	[global::FieldIndexAttribute(3), global::HashAttribute(-1353838022), global::EbxFieldMetaAttribute(0x4103, 24, null, false, 0x0)]
+	[FieldIndexAttribute(3), HashAttribute(-1353838022), EbxFieldMetaAttribute(0x4103, 24, null, false, 0x0)]
 	public uint FieldId { get { return _FieldId; } set { _FieldId = value; } }
 	
-	[global::FieldIndexAttribute(1), global::HashAttribute(883009459), global::EbxFieldMetaAttribute(0x4133, 28, null, false, 0x0)]
+	[FieldIndexAttribute(1), HashAttribute(883009459), EbxFieldMetaAttribute(0x4133, 28, null, false, 0x0)]
 	public float Value { get { return _Value; } set { _Value = value; } }
 	#endregion
 	

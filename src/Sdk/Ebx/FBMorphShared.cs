@@ -3,20 +3,20 @@ namespace Sdk.Ebx {
   /// Base of the preset parameters. Its fields take field indices 0 to 4, and subclasses continue
   /// at index 5 with a Value field.
   /// </summary>
-  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "FBMorphShared")]
-  [global::GuidAttribute("66882523-e1bb-ff69-20a1-b31f723ab966")]
-  [global::TypeInfoGuidAttribute("ff69e1bb-a120-1fb3-723a-b96668e1a047")]
-  [global::HashAttribute(581817500)]
+  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "FBMorphShared")]
+  [GuidAttribute("66882523-e1bb-ff69-20a1-b31f723ab966")]
+  [TypeInfoGuidAttribute("ff69e1bb-a120-1fb3-723a-b96668e1a047")]
+  [HashAttribute(581817500)]
   public class FBMorphPresetParameter : DataContainer {
     /// <summary>
     /// Display id for the editor, marked transient. The setter stores the raw text and the getter
     /// derives a fallback, so reading it back does not always return what was set.
     /// </summary>
-    [global::IsTransientAttribute]
-    [global::DisplayNameAttribute("Id")]
-    [global::CategoryAttribute("Annotations")]
-    [global::EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(-2)]
+    [IsTransientAttribute]
+    [DisplayNameAttribute("Id")]
+    [CategoryAttribute("Annotations")]
+    [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(-2)]
     public CString __Id {
       get {
         return GetId();
@@ -26,9 +26,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-94586065)]
-    [global::EbxFieldMetaAttribute((ushort)115, 24u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(-94586065)]
+    [EbxFieldMetaAttribute((ushort)115, 24u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(0)]
     public CString ParameterName {
       get {
         return _ParameterName;
@@ -41,9 +41,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// A Guid is 16 bytes, which is why the next layout value jumps from 32 to 48.
     /// </summary>
-    [global::HashAttribute(-1526156454)]
-    [global::EbxFieldMetaAttribute((ushort)16723, 32u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(-1526156454)]
+    [EbxFieldMetaAttribute((ushort)16723, 32u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(2)]
     public System.Guid NodeId {
       get {
         return _NodeId;
@@ -53,9 +53,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-520151233)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 48u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(3)]
+    [HashAttribute(-520151233)]
+    [EbxFieldMetaAttribute((ushort)16643, 48u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(3)]
     public uint NodeIndex {
       get {
         return _NodeIndex;
@@ -70,9 +70,9 @@ namespace Sdk.Ebx {
     /// comes from these indices, not from the order in the source, so reordering declarations
     /// changes nothing.
     /// </summary>
-    [global::HashAttribute(-1692934917)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 52u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(-1692934917)]
+    [EbxFieldMetaAttribute((ushort)16643, 52u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(1)]
     public uint FieldHash {
       get {
         return _FieldHash;
@@ -82,9 +82,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-2020056497)]
-    [global::EbxFieldMetaAttribute((ushort)16547, 56u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(4)]
+    [HashAttribute(-2020056497)]
+    [EbxFieldMetaAttribute((ushort)16547, 56u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(4)]
     public bool IsGlobal {
       get {
         return _IsGlobal;
@@ -110,8 +110,8 @@ namespace Sdk.Ebx {
         // The module prefix is added only while this global switch is on and the class attribute
         // has a non-empty Namespace. If Namespace were "FBMorphShared", the id would read
         // "FBMorphShared.FBMorphPresetParameter".
-        if (global::GlobalAttributes.DisplayModuleInClassId) {
-          global::EbxClassMetaAttribute d = System.Attribute.GetCustomAttribute(this.GetType(), typeof(global::EbxClassMetaAttribute)) as global::EbxClassMetaAttribute;
+        if (GlobalAttributes.DisplayModuleInClassId) {
+          EbxClassMetaAttribute d = System.Attribute.GetCustomAttribute(this.GetType(), typeof(EbxClassMetaAttribute)) as EbxClassMetaAttribute;
           if ((object)d != null && (string)d.Namespace != "") {
             return (CString)(d.Namespace + "." + ((System.Type)this.GetType()).Name);
           }
@@ -123,19 +123,19 @@ namespace Sdk.Ebx {
     }
   }
 
-  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "FBMorphShared")]
-  [global::GuidAttribute("8535ff5d-9591-9dff-5f5a-1631a34873dd")]
-  [global::TypeInfoGuidAttribute("9dff9591-5a5f-3116-a348-73dd5137049a")]
-  [global::HashAttribute(1839779256)]
+  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "FBMorphShared")]
+  [GuidAttribute("8535ff5d-9591-9dff-5f5a-1631a34873dd")]
+  [TypeInfoGuidAttribute("9dff9591-5a5f-3116-a348-73dd5137049a")]
+  [HashAttribute(1839779256)]
   public class FBMorphBasePresetParameter : FBMorphPresetParameter {
     /// <summary>
     /// This field hash equals the one on FBMorphFloatParameter.Value even though the types differ.
     /// The hash follows the field name, not its type or class.
     /// </summary>
-    [global::HashAttribute(883009459)]
-    [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(DataContainer), false, (ushort)0)]
-    [global::FieldIndexAttribute(5)]
-    public Sdk.PointerRef Value {
+    [HashAttribute(883009459)]
+    [EbxFieldMetaAttribute((ushort)49, 64u, typeof(DataContainer), false, (ushort)0)]
+    [FieldIndexAttribute(5)]
+    public PointerRef Value {
       get {
         return _Value;
       }
@@ -143,31 +143,31 @@ namespace Sdk.Ebx {
         _Value = value;
       }
     }
-    protected Sdk.PointerRef _Value;
+    protected PointerRef _Value;
   }
 
   /// <summary>
   /// Adds no fields. Only its type identity and hash set it apart from its base, and its derived id
   /// uses this class name.
   /// </summary>
-  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "FBMorphShared")]
-  [global::GuidAttribute("db6b169d-9741-2d93-a585-cf41ae9e4621")]
-  [global::TypeInfoGuidAttribute("2d939741-85a5-41cf-ae9e-4621673f6659")]
-  [global::HashAttribute(-622639139)]
+  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "FBMorphShared")]
+  [GuidAttribute("db6b169d-9741-2d93-a585-cf41ae9e4621")]
+  [TypeInfoGuidAttribute("2d939741-85a5-41cf-ae9e-4621673f6659")]
+  [HashAttribute(-622639139)]
   public class FBMorphBaseReferenceMeshParameter : FBMorphBasePresetParameter {}
 
   /// <summary>
   /// An asset that holds one resource reference, stored after the base Asset fields at field index
   /// 1.
   /// </summary>
-  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "FBMorphShared")]
-  [global::GuidAttribute("91041a7a-2667-c9f0-d504-768f2aeb5d05")]
-  [global::TypeInfoGuidAttribute("c9f02667-04d5-8f76-2aeb-5d053aec0a74")]
-  [global::HashAttribute(1245695392)]
+  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "FBMorphShared")]
+  [GuidAttribute("91041a7a-2667-c9f0-d504-768f2aeb5d05")]
+  [TypeInfoGuidAttribute("c9f02667-04d5-8f76-2aeb-5d053aec0a74")]
+  [HashAttribute(1245695392)]
   public class FBMorphResourceAsset : Asset {
-    [global::HashAttribute(-2142730843)]
-    [global::EbxFieldMetaAttribute((ushort)371, 32u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(-2142730843)]
+    [EbxFieldMetaAttribute((ushort)371, 32u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(1)]
     public ResourceRef Resource {
       get {
         return _Resource;
@@ -179,17 +179,17 @@ namespace Sdk.Ebx {
     protected ResourceRef _Resource;
   }
 
-  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "FBMorphShared")]
-  [global::GuidAttribute("373a3806-ccad-281c-904f-6defa57f7ac9")]
-  [global::TypeInfoGuidAttribute("281cccad-4f90-ef6d-a57f-7ac995cb7e9a")]
-  [global::HashAttribute(912783323)]
+  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "FBMorphShared")]
+  [GuidAttribute("373a3806-ccad-281c-904f-6defa57f7ac9")]
+  [TypeInfoGuidAttribute("281cccad-4f90-ef6d-a57f-7ac995cb7e9a")]
+  [HashAttribute(912783323)]
   public class FBMorphBlendsAsset : FBMorphResourceAsset {
     /// <summary>
     /// Field index 2 follows this class's own base, which ends at index 1 with Resource.
     /// </summary>
-    [global::HashAttribute(-8428094)]
-    [global::EbxFieldMetaAttribute((ushort)16517, 40u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(-8428094)]
+    [EbxFieldMetaAttribute((ushort)16517, 40u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(2)]
     public FBMorphDataUsage DataUsage {
       get {
         return _DataUsage;
@@ -204,16 +204,16 @@ namespace Sdk.Ebx {
   /// <summary>
   /// A data container whose only stored field points at a blends asset.
   /// </summary>
-  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "FBMorphShared")]
-  [global::GuidAttribute("0339567e-42e6-ffa6-45ba-2f32fc4b1571")]
-  [global::TypeInfoGuidAttribute("ffa642e6-ba45-322f-fc4b-15714a21ca50")]
-  [global::HashAttribute(-1155408773)]
+  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "FBMorphShared")]
+  [GuidAttribute("0339567e-42e6-ffa6-45ba-2f32fc4b1571")]
+  [TypeInfoGuidAttribute("ffa642e6-ba45-322f-fc4b-15714a21ca50")]
+  [HashAttribute(-1155408773)]
   public class FBMorphBlendsDataProvider : DataContainer {
-    [global::IsTransientAttribute]
-    [global::DisplayNameAttribute("Id")]
-    [global::CategoryAttribute("Annotations")]
-    [global::EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(-2)]
+    [IsTransientAttribute]
+    [DisplayNameAttribute("Id")]
+    [CategoryAttribute("Annotations")]
+    [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(-2)]
     public CString __Id {
       get {
         return GetId();
@@ -227,10 +227,10 @@ namespace Sdk.Ebx {
     /// The declared target type limits this pointer to FBMorphBlendsAsset. The same field hash on
     /// FBMorphMeshResourceAssetProvider is declared with a different target type.
     /// </summary>
-    [global::HashAttribute(-274643012)]
-    [global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(FBMorphBlendsAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(0)]
-    public Sdk.PointerRef ResourceAsset {
+    [HashAttribute(-274643012)]
+    [EbxFieldMetaAttribute((ushort)49, 24u, typeof(FBMorphBlendsAsset), false, (ushort)0)]
+    [FieldIndexAttribute(0)]
+    public PointerRef ResourceAsset {
       get {
         return _ResourceAsset;
       }
@@ -239,7 +239,7 @@ namespace Sdk.Ebx {
       }
     }
     protected CString __id;
-    protected Sdk.PointerRef _ResourceAsset;
+    protected PointerRef _ResourceAsset;
 
     /// <summary>
     /// Same fallback as FBMorphPresetParameter.GetId: the stored id if non-empty, else the
@@ -247,8 +247,8 @@ namespace Sdk.Ebx {
     /// </summary>
     protected virtual CString GetId() {
       if ((string)__id == "") {
-        if (global::GlobalAttributes.DisplayModuleInClassId) {
-          global::EbxClassMetaAttribute d = System.Attribute.GetCustomAttribute(this.GetType(), typeof(global::EbxClassMetaAttribute)) as global::EbxClassMetaAttribute;
+        if (GlobalAttributes.DisplayModuleInClassId) {
+          EbxClassMetaAttribute d = System.Attribute.GetCustomAttribute(this.GetType(), typeof(EbxClassMetaAttribute)) as EbxClassMetaAttribute;
           if ((object)d != null && (string)d.Namespace != "") {
             return (CString)(d.Namespace + "." + ((System.Type)this.GetType()).Name);
           }
@@ -262,16 +262,16 @@ namespace Sdk.Ebx {
   /// <summary>
   /// Base of all graph nodes. Subclasses add their own fields from field index 4 on.
   /// </summary>
-  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "FBMorphShared")]
-  [global::GuidAttribute("a0b2cd86-c614-e685-1a42-e14726af58de")]
-  [global::TypeInfoGuidAttribute("e685c614-421a-47e1-26af-58de6f5267a5")]
-  [global::HashAttribute(447308135)]
+  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "FBMorphShared")]
+  [GuidAttribute("a0b2cd86-c614-e685-1a42-e14726af58de")]
+  [TypeInfoGuidAttribute("e685c614-421a-47e1-26af-58de6f5267a5")]
+  [HashAttribute(447308135)]
   public class FBMorphNodeData : DataContainer {
-    [global::IsTransientAttribute]
-    [global::DisplayNameAttribute("Id")]
-    [global::CategoryAttribute("Annotations")]
-    [global::EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(-2)]
+    [IsTransientAttribute]
+    [DisplayNameAttribute("Id")]
+    [CategoryAttribute("Annotations")]
+    [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(-2)]
     public CString __Id {
       get {
         return GetId();
@@ -281,9 +281,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1311829619)]
-    [global::EbxFieldMetaAttribute((ushort)115, 24u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(1311829619)]
+    [EbxFieldMetaAttribute((ushort)115, 24u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(1)]
     public CString Name {
       get {
         return _Name;
@@ -296,9 +296,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// The stored Guid of the node. It is separate from the transient display id __Id.
     /// </summary>
-    [global::HashAttribute(1663446398)]
-    [global::EbxFieldMetaAttribute((ushort)16723, 32u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(1663446398)]
+    [EbxFieldMetaAttribute((ushort)16723, 32u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(0)]
     public System.Guid Id {
       get {
         return _Id;
@@ -308,9 +308,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(2129673415)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 48u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(2129673415)]
+    [EbxFieldMetaAttribute((ushort)16643, 48u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(2)]
     public uint NameHash {
       get {
         return _NameHash;
@@ -320,9 +320,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-2020056497)]
-    [global::EbxFieldMetaAttribute((ushort)16547, 52u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(3)]
+    [HashAttribute(-2020056497)]
+    [EbxFieldMetaAttribute((ushort)16547, 52u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(3)]
     public bool IsGlobal {
       get {
         return _IsGlobal;
@@ -349,8 +349,8 @@ namespace Sdk.Ebx {
       if ((string)_Name != "") {
         return (CString)_Name.Sanitize();
       }
-      if (global::GlobalAttributes.DisplayModuleInClassId) {
-        global::EbxClassMetaAttribute d = System.Attribute.GetCustomAttribute(this.GetType(), typeof(global::EbxClassMetaAttribute)) as global::EbxClassMetaAttribute;
+      if (GlobalAttributes.DisplayModuleInClassId) {
+        EbxClassMetaAttribute d = System.Attribute.GetCustomAttribute(this.GetType(), typeof(EbxClassMetaAttribute)) as EbxClassMetaAttribute;
         if ((object)d != null && (string)d.Namespace != "") {
           return (CString)(d.Namespace + "." + ((System.Type)this.GetType()).Name);
         }
@@ -362,19 +362,19 @@ namespace Sdk.Ebx {
   /// <summary>
   /// Node that applies blend weights from a blends asset.
   /// </summary>
-  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "FBMorphShared")]
-  [global::GuidAttribute("7cff28ba-cea1-b09e-e0e2-37ed7c474930")]
-  [global::TypeInfoGuidAttribute("b09ecea1-e2e0-ed37-7c47-493026e32484")]
-  [global::HashAttribute(1802749927)]
+  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "FBMorphShared")]
+  [GuidAttribute("7cff28ba-cea1-b09e-e0e2-37ed7c474930")]
+  [TypeInfoGuidAttribute("b09ecea1-e2e0-ed37-7c47-493026e32484")]
+  [HashAttribute(1802749927)]
   public class FBMorphBlendsNodeData : FBMorphNodeData {
     /// <summary>
     /// Field index 7 although it has the lowest layout value. The other three fields take indices 4
     /// to 6.
     /// </summary>
-    [global::HashAttribute(216507864)]
-    [global::EbxFieldMetaAttribute((ushort)49, 56u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(7)]
-    public Sdk.PointerRef MorphBlends {
+    [HashAttribute(216507864)]
+    [EbxFieldMetaAttribute((ushort)49, 56u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(7)]
+    public PointerRef MorphBlends {
       get {
         return _MorphBlends;
       }
@@ -383,10 +383,10 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1826907089)]
-    [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(FBMorphBlendsAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(4)]
-    public Sdk.PointerRef Asset {
+    [HashAttribute(1826907089)]
+    [EbxFieldMetaAttribute((ushort)49, 64u, typeof(FBMorphBlendsAsset), false, (ushort)0)]
+    [FieldIndexAttribute(4)]
+    public PointerRef Asset {
       get {
         return _Asset;
       }
@@ -399,9 +399,9 @@ namespace Sdk.Ebx {
     /// The last value, 16691, is the same code the float Value field of FBMorphFloatParameter
     /// carries, matching the float elements of this list.
     /// </summary>
-    [global::HashAttribute(-199708691)]
-    [global::EbxFieldMetaAttribute((ushort)68, 72u, (System.Type)null, true, (ushort)16691)]
-    [global::FieldIndexAttribute(5)]
+    [HashAttribute(-199708691)]
+    [EbxFieldMetaAttribute((ushort)68, 72u, (System.Type)null, true, (ushort)16691)]
+    [FieldIndexAttribute(5)]
     public System.Collections.Generic.List<float> Weights {
       get {
         return _Weights;
@@ -411,10 +411,10 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1074193043)]
-    [global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(FBMorphBlendsDataProvider), false, (ushort)0)]
-    [global::FieldIndexAttribute(6)]
-    public Sdk.PointerRef MorphBlendsResource {
+    [HashAttribute(-1074193043)]
+    [EbxFieldMetaAttribute((ushort)49, 80u, typeof(FBMorphBlendsDataProvider), false, (ushort)0)]
+    [FieldIndexAttribute(6)]
+    public PointerRef MorphBlendsResource {
       get {
         return _MorphBlendsResource;
       }
@@ -422,28 +422,28 @@ namespace Sdk.Ebx {
         _MorphBlendsResource = value;
       }
     }
-    protected Sdk.PointerRef _MorphBlends;
-    protected Sdk.PointerRef _Asset;
+    protected PointerRef _MorphBlends;
+    protected PointerRef _Asset;
     /// <summary>
     /// Starts as an empty list, so a fresh node has zero weights and no null. The setter still
     /// accepts any list, null included.
     /// </summary>
     protected System.Collections.Generic.List<float> _Weights = new System.Collections.Generic.List<float>();
-    protected Sdk.PointerRef _MorphBlendsResource;
+    protected PointerRef _MorphBlendsResource;
   }
 
   /// <summary>
   /// Node that passes result data from input to output. It keeps the weights seen before.
   /// </summary>
-  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "FBMorphShared")]
-  [global::GuidAttribute("c7b4250d-45fd-9030-56ba-1db7478a39e3")]
-  [global::TypeInfoGuidAttribute("903045fd-ba56-b71d-478a-39e392bf8379")]
-  [global::HashAttribute(1240036754)]
+  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "FBMorphShared")]
+  [GuidAttribute("c7b4250d-45fd-9030-56ba-1db7478a39e3")]
+  [TypeInfoGuidAttribute("903045fd-ba56-b71d-478a-39e392bf8379")]
+  [HashAttribute(1240036754)]
   public class FBMorphCompositorNodeData : FBMorphNodeData {
-    [global::HashAttribute(-557567226)]
-    [global::EbxFieldMetaAttribute((ushort)49, 56u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(7)]
-    public Sdk.PointerRef OutputResultData {
+    [HashAttribute(-557567226)]
+    [EbxFieldMetaAttribute((ushort)49, 56u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(7)]
+    public PointerRef OutputResultData {
       get {
         return _OutputResultData;
       }
@@ -452,9 +452,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-257229653)]
-    [global::EbxFieldMetaAttribute((ushort)68, 64u, (System.Type)null, true, (ushort)16691)]
-    [global::FieldIndexAttribute(4)]
+    [HashAttribute(-257229653)]
+    [EbxFieldMetaAttribute((ushort)68, 64u, (System.Type)null, true, (ushort)16691)]
+    [FieldIndexAttribute(4)]
     public System.Collections.Generic.List<float> PreviousWeights {
       get {
         return _PreviousWeights;
@@ -468,10 +468,10 @@ namespace Sdk.Ebx {
     /// Same field hash as FBMorphBlendsNodeData.MorphBlends, but stored at a different layout value
     /// and field index.
     /// </summary>
-    [global::HashAttribute(216507864)]
-    [global::EbxFieldMetaAttribute((ushort)49, 72u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(5)]
-    public Sdk.PointerRef MorphBlends {
+    [HashAttribute(216507864)]
+    [EbxFieldMetaAttribute((ushort)49, 72u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(5)]
+    public PointerRef MorphBlends {
       get {
         return _MorphBlends;
       }
@@ -480,10 +480,10 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(130089017)]
-    [global::EbxFieldMetaAttribute((ushort)49, 80u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(6)]
-    public Sdk.PointerRef InputResultData {
+    [HashAttribute(130089017)]
+    [EbxFieldMetaAttribute((ushort)49, 80u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(6)]
+    public PointerRef InputResultData {
       get {
         return _InputResultData;
       }
@@ -491,24 +491,24 @@ namespace Sdk.Ebx {
         _InputResultData = value;
       }
     }
-    protected Sdk.PointerRef _OutputResultData;
+    protected PointerRef _OutputResultData;
     protected System.Collections.Generic.List<float> _PreviousWeights = new System.Collections.Generic.List<float>();
-    protected Sdk.PointerRef _MorphBlends;
-    protected Sdk.PointerRef _InputResultData;
+    protected PointerRef _MorphBlends;
+    protected PointerRef _InputResultData;
   }
 
   /// <summary>
   /// An edge between two nodes, held by value inside FBMorphGraphData.Connections, which is why it
   /// defines equality on its fields.
   /// </summary>
-  [global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)16, "FBMorphShared")]
-  [global::GuidAttribute("4b7bf3b1-959b-29ee-1ba5-3527c1b7086a")]
-  [global::TypeInfoGuidAttribute("29ee959b-a51b-2735-c1b7-086ac5d2cba3")]
-  [global::HashAttribute(-747768730)]
+  [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)16, "FBMorphShared")]
+  [GuidAttribute("4b7bf3b1-959b-29ee-1ba5-3527c1b7086a")]
+  [TypeInfoGuidAttribute("29ee959b-a51b-2735-c1b7-086ac5d2cba3")]
+  [HashAttribute(-747768730)]
   public class FBMorphConnection {
-    [global::HashAttribute(1411197140)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 0u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(3)]
+    [HashAttribute(1411197140)]
+    [EbxFieldMetaAttribute((ushort)16643, 0u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(3)]
     public uint DstMemberHash {
       get {
         return _DstMemberHash;
@@ -518,9 +518,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1884327649)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 4u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(-1884327649)]
+    [EbxFieldMetaAttribute((ushort)16643, 4u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(0)]
     public uint SrcNode {
       get {
         return _SrcNode;
@@ -530,9 +530,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-127035499)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 8u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(-127035499)]
+    [EbxFieldMetaAttribute((ushort)16643, 8u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(1)]
     public uint DstNode {
       get {
         return _DstNode;
@@ -542,9 +542,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1274845348)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 12u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(-1274845348)]
+    [EbxFieldMetaAttribute((ushort)16643, 12u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(2)]
     public uint SrcMemberHash {
       get {
         return _SrcMemberHash;
@@ -584,14 +584,14 @@ namespace Sdk.Ebx {
   /// Preset parameter holding a plain float. It reuses field index 5 and the Value hash of the
   /// pointer-valued subclass.
   /// </summary>
-  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "FBMorphShared")]
-  [global::GuidAttribute("4f702c9f-a722-79e0-4006-c70be0b279fc")]
-  [global::TypeInfoGuidAttribute("79e0a722-0640-0bc7-e0b2-79fc158f5dcd")]
-  [global::HashAttribute(330490808)]
+  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "FBMorphShared")]
+  [GuidAttribute("4f702c9f-a722-79e0-4006-c70be0b279fc")]
+  [TypeInfoGuidAttribute("79e0a722-0640-0bc7-e0b2-79fc158f5dcd")]
+  [HashAttribute(330490808)]
   public class FBMorphFloatParameter : FBMorphPresetParameter {
-    [global::HashAttribute(883009459)]
-    [global::EbxFieldMetaAttribute((ushort)16691, 64u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(5)]
+    [HashAttribute(883009459)]
+    [EbxFieldMetaAttribute((ushort)16691, 64u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(5)]
     public float Value {
       get {
         return _Value;
@@ -606,19 +606,19 @@ namespace Sdk.Ebx {
   /// <summary>
   /// A node graph asset: a node list, the edges between them, and two node indices.
   /// </summary>
-  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "FBMorphShared")]
-  [global::GuidAttribute("e2d8dd15-d9fd-7344-e673-0b093b99d16c")]
-  [global::TypeInfoGuidAttribute("7344d9fd-73e6-090b-3b99-d16c8188e96e")]
-  [global::HashAttribute(-1624563006)]
+  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "FBMorphShared")]
+  [GuidAttribute("e2d8dd15-d9fd-7344-e673-0b093b99d16c")]
+  [TypeInfoGuidAttribute("7344d9fd-73e6-090b-3b99-d16c8188e96e")]
+  [HashAttribute(-1624563006)]
   public class FBMorphGraphData : Asset {
     /// <summary>
     /// The element code 48 is the one the node data classes carry in their class attribute, and the
     /// declared type limits entries to FBMorphNodeData.
     /// </summary>
-    [global::HashAttribute(436363231)]
-    [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(FBMorphNodeData), true, (ushort)48)]
-    [global::FieldIndexAttribute(1)]
-    public System.Collections.Generic.List<Sdk.PointerRef> Nodes {
+    [HashAttribute(436363231)]
+    [EbxFieldMetaAttribute((ushort)68, 32u, typeof(FBMorphNodeData), true, (ushort)48)]
+    [FieldIndexAttribute(1)]
+    public System.Collections.Generic.List<PointerRef> Nodes {
       get {
         return _Nodes;
       }
@@ -631,9 +631,9 @@ namespace Sdk.Ebx {
     /// The element code 16416 matches the class attribute of FBMorphConnection, whose items are
     /// stored inline rather than as pointers.
     /// </summary>
-    [global::HashAttribute(-1471213593)]
-    [global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(FBMorphConnection), true, (ushort)16416)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(-1471213593)]
+    [EbxFieldMetaAttribute((ushort)68, 40u, typeof(FBMorphConnection), true, (ushort)16416)]
+    [FieldIndexAttribute(2)]
     public System.Collections.Generic.List<FBMorphConnection> Connections {
       get {
         return _Connections;
@@ -643,9 +643,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1846721445)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 48u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(4)]
+    [HashAttribute(-1846721445)]
+    [EbxFieldMetaAttribute((ushort)16643, 48u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(4)]
     public uint OutputNodeIndex {
       get {
         return _OutputNodeIndex;
@@ -655,9 +655,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-426751304)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 52u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(3)]
+    [HashAttribute(-426751304)]
+    [EbxFieldMetaAttribute((ushort)16643, 52u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(3)]
     public uint InputNodeIndex {
       get {
         return _InputNodeIndex;
@@ -666,7 +666,7 @@ namespace Sdk.Ebx {
         _InputNodeIndex = value;
       }
     }
-    protected System.Collections.Generic.List<Sdk.PointerRef> _Nodes = new System.Collections.Generic.List<Sdk.PointerRef>();
+    protected System.Collections.Generic.List<PointerRef> _Nodes = new System.Collections.Generic.List<PointerRef>();
     protected System.Collections.Generic.List<FBMorphConnection> _Connections = new System.Collections.Generic.List<FBMorphConnection>();
     protected uint _OutputNodeIndex;
     protected uint _InputNodeIndex;
@@ -675,14 +675,14 @@ namespace Sdk.Ebx {
   /// <summary>
   /// Maps one data field, named by its hash, to any number of graph targets.
   /// </summary>
-  [global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "FBMorphShared")]
-  [global::GuidAttribute("80ad5560-c017-e9eb-4d37-c83bbd887167")]
-  [global::TypeInfoGuidAttribute("e9ebc017-374d-3bc8-bd88-7167ec791870")]
-  [global::HashAttribute(1138458235)]
+  [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "FBMorphShared")]
+  [GuidAttribute("80ad5560-c017-e9eb-4d37-c83bbd887167")]
+  [TypeInfoGuidAttribute("e9ebc017-374d-3bc8-bd88-7167ec791870")]
+  [HashAttribute(1138458235)]
   public class FBMorphGraphDataMapping {
-    [global::HashAttribute(809896805)]
-    [global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(FBMorphGraphDataMappingTarget), true, (ushort)16416)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(809896805)]
+    [EbxFieldMetaAttribute((ushort)68, 0u, typeof(FBMorphGraphDataMappingTarget), true, (ushort)16416)]
+    [FieldIndexAttribute(1)]
     public System.Collections.Generic.List<FBMorphGraphDataMappingTarget> Targets {
       get {
         return _Targets;
@@ -692,9 +692,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1210736090)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 8u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(-1210736090)]
+    [EbxFieldMetaAttribute((ushort)16643, 8u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(0)]
     public uint DataFieldNameHash {
       get {
         return _DataFieldNameHash;
@@ -731,14 +731,14 @@ namespace Sdk.Ebx {
   /// Asset that holds the data mappings. Each mapping is stored inline, with element code 32
   /// matching FBMorphGraphDataMapping's class attribute.
   /// </summary>
-  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "FBMorphShared")]
-  [global::GuidAttribute("15d46023-5fb5-49e0-3fd2-0b70d593817d")]
-  [global::TypeInfoGuidAttribute("49e05fb5-d23f-700b-d593-817d54ddd809")]
-  [global::HashAttribute(56019939)]
+  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "FBMorphShared")]
+  [GuidAttribute("15d46023-5fb5-49e0-3fd2-0b70d593817d")]
+  [TypeInfoGuidAttribute("49e05fb5-d23f-700b-d593-817d54ddd809")]
+  [HashAttribute(56019939)]
   public class FBMorphGraphDataMappingAsset : Asset {
-    [global::HashAttribute(2137234644)]
-    [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(FBMorphGraphDataMapping), true, (ushort)32)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(2137234644)]
+    [EbxFieldMetaAttribute((ushort)68, 32u, typeof(FBMorphGraphDataMapping), true, (ushort)32)]
+    [FieldIndexAttribute(1)]
     public System.Collections.Generic.List<FBMorphGraphDataMapping> DataMapping {
       get {
         return _DataMapping;
@@ -748,9 +748,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1486457018)]
-    [global::EbxFieldMetaAttribute((ushort)16547, 40u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(1486457018)]
+    [EbxFieldMetaAttribute((ushort)16547, 40u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(2)]
     public bool EnablePropertyPins {
       get {
         return _EnablePropertyPins;
@@ -767,14 +767,14 @@ namespace Sdk.Ebx {
   /// One mapping target: a graph node and field, both named by hash, with a value range and
   /// multiplier.
   /// </summary>
-  [global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)20, "FBMorphShared")]
-  [global::GuidAttribute("955dd563-e99c-c16d-5d95-b1b3e729c6c9")]
-  [global::TypeInfoGuidAttribute("c16de99c-955d-b3b1-e729-c6c98cfa4e8e")]
-  [global::HashAttribute(-1773894613)]
+  [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)20, "FBMorphShared")]
+  [GuidAttribute("955dd563-e99c-c16d-5d95-b1b3e729c6c9")]
+  [TypeInfoGuidAttribute("c16de99c-955d-b3b1-e729-c6c98cfa4e8e")]
+  [HashAttribute(-1773894613)]
   public class FBMorphGraphDataMappingTarget {
-    [global::HashAttribute(-327206549)]
-    [global::EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(4)]
+    [HashAttribute(-327206549)]
+    [EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(4)]
     public float MaxValue {
       get {
         return _MaxValue;
@@ -784,9 +784,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-566907732)]
-    [global::EbxFieldMetaAttribute((ushort)16691, 4u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(3)]
+    [HashAttribute(-566907732)]
+    [EbxFieldMetaAttribute((ushort)16691, 4u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(3)]
     public float MinValue {
       get {
         return _MinValue;
@@ -796,9 +796,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1305097332)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 8u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(1305097332)]
+    [EbxFieldMetaAttribute((ushort)16643, 8u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(0)]
     public uint GraphFieldHash {
       get {
         return _GraphFieldHash;
@@ -808,9 +808,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1276135735)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 12u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(-1276135735)]
+    [EbxFieldMetaAttribute((ushort)16643, 12u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(1)]
     public uint GraphNodeNameHash {
       get {
         return _GraphNodeNameHash;
@@ -820,9 +820,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1909875075)]
-    [global::EbxFieldMetaAttribute((ushort)16691, 16u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(-1909875075)]
+    [EbxFieldMetaAttribute((ushort)16691, 16u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(2)]
     public float Multiplier {
       get {
         return _Multiplier;
@@ -857,15 +857,15 @@ namespace Sdk.Ebx {
   /// <summary>
   /// Node tying an object blueprint target to a mesh provider output.
   /// </summary>
-  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "FBMorphShared")]
-  [global::GuidAttribute("bfb17c26-6d57-3db4-2df4-d86382289bec")]
-  [global::TypeInfoGuidAttribute("3db46d57-f42d-63d8-8228-9bec3f334fc4")]
-  [global::HashAttribute(-288781854)]
+  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "FBMorphShared")]
+  [GuidAttribute("bfb17c26-6d57-3db4-2df4-d86382289bec")]
+  [TypeInfoGuidAttribute("3db46d57-f42d-63d8-8228-9bec3f334fc4")]
+  [HashAttribute(-288781854)]
   public class FBMorphInputTargetReferenceNodeData : FBMorphNodeData {
-    [global::HashAttribute(-1387760025)]
-    [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(ObjectBlueprint), false, (ushort)0)]
-    [global::FieldIndexAttribute(4)]
-    public Sdk.PointerRef Target {
+    [HashAttribute(-1387760025)]
+    [EbxFieldMetaAttribute((ushort)49, 56u, typeof(ObjectBlueprint), false, (ushort)0)]
+    [FieldIndexAttribute(4)]
+    public PointerRef Target {
       get {
         return _Target;
       }
@@ -874,10 +874,10 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(658313997)]
-    [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(FBMorphMeshProvider), false, (ushort)0)]
-    [global::FieldIndexAttribute(5)]
-    public Sdk.PointerRef OutputTarget {
+    [HashAttribute(658313997)]
+    [EbxFieldMetaAttribute((ushort)49, 64u, typeof(FBMorphMeshProvider), false, (ushort)0)]
+    [FieldIndexAttribute(5)]
+    public PointerRef OutputTarget {
       get {
         return _OutputTarget;
       }
@@ -885,23 +885,23 @@ namespace Sdk.Ebx {
         _OutputTarget = value;
       }
     }
-    protected Sdk.PointerRef _Target;
-    protected Sdk.PointerRef _OutputTarget;
+    protected PointerRef _Target;
+    protected PointerRef _OutputTarget;
   }
 
   /// <summary>
   /// Base of mesh providers. Its only member is the transient display id.
   /// </summary>
-  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)8, "FBMorphShared")]
-  [global::GuidAttribute("784641f9-9c03-364b-43dd-0bbf1fd9d5ed")]
-  [global::TypeInfoGuidAttribute("364b9c03-dd43-bf0b-1fd9-d5ed130a992f")]
-  [global::HashAttribute(-1554701149)]
+  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)8, "FBMorphShared")]
+  [GuidAttribute("784641f9-9c03-364b-43dd-0bbf1fd9d5ed")]
+  [TypeInfoGuidAttribute("364b9c03-dd43-bf0b-1fd9-d5ed130a992f")]
+  [HashAttribute(-1554701149)]
   public class FBMorphMeshProvider : DataContainer {
-    [global::IsTransientAttribute]
-    [global::DisplayNameAttribute("Id")]
-    [global::CategoryAttribute("Annotations")]
-    [global::EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(-2)]
+    [IsTransientAttribute]
+    [DisplayNameAttribute("Id")]
+    [CategoryAttribute("Annotations")]
+    [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(-2)]
     public CString __Id {
       get {
         return GetId();
@@ -918,8 +918,8 @@ namespace Sdk.Ebx {
     /// </summary>
     protected virtual CString GetId() {
       if ((string)__id == "") {
-        if (global::GlobalAttributes.DisplayModuleInClassId) {
-          global::EbxClassMetaAttribute d = System.Attribute.GetCustomAttribute(this.GetType(), typeof(global::EbxClassMetaAttribute)) as global::EbxClassMetaAttribute;
+        if (GlobalAttributes.DisplayModuleInClassId) {
+          EbxClassMetaAttribute d = System.Attribute.GetCustomAttribute(this.GetType(), typeof(EbxClassMetaAttribute)) as EbxClassMetaAttribute;
           if ((object)d != null && (string)d.Namespace != "") {
             return (CString)(d.Namespace + "." + ((System.Type)this.GetType()).Name);
           }
@@ -930,19 +930,19 @@ namespace Sdk.Ebx {
     }
   }
 
-  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "FBMorphShared")]
-  [global::GuidAttribute("e265d0ab-3009-c076-b21a-26784fdb3691")]
-  [global::TypeInfoGuidAttribute("c0763009-1ab2-7826-4fdb-36912d2ac02c")]
-  [global::HashAttribute(1396691528)]
+  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "FBMorphShared")]
+  [GuidAttribute("e265d0ab-3009-c076-b21a-26784fdb3691")]
+  [TypeInfoGuidAttribute("c0763009-1ab2-7826-4fdb-36912d2ac02c")]
+  [HashAttribute(1396691528)]
   public class FBMorphMeshResourceAssetProvider : FBMorphMeshProvider {
     /// <summary>
     /// Shares ResourceAsset's field hash with FBMorphBlendsDataProvider, but here the pointer is
     /// declared to target FBMorphTargetMeshResourceAsset.
     /// </summary>
-    [global::HashAttribute(-274643012)]
-    [global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(FBMorphTargetMeshResourceAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(0)]
-    public Sdk.PointerRef ResourceAsset {
+    [HashAttribute(-274643012)]
+    [EbxFieldMetaAttribute((ushort)49, 24u, typeof(FBMorphTargetMeshResourceAsset), false, (ushort)0)]
+    [FieldIndexAttribute(0)]
+    public PointerRef ResourceAsset {
       get {
         return _ResourceAsset;
       }
@@ -950,15 +950,15 @@ namespace Sdk.Ebx {
         _ResourceAsset = value;
       }
     }
-    protected Sdk.PointerRef _ResourceAsset;
+    protected PointerRef _ResourceAsset;
   }
 
   /// <summary>
   /// Unlike the other types here, its class attribute names the "Core" module.
   /// </summary>
-  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "Core")]
-  [global::GuidAttribute("3bfba58e-35d4-bc85-6c26-de18fe3e4915")]
-  [global::TypeInfoGuidAttribute("bc8535d4-266c-18de-fe3e-491531fd65e8")]
-  [global::HashAttribute(1915318255)]
+  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "Core")]
+  [GuidAttribute("3bfba58e-35d4-bc85-6c26-de18fe3e4915")]
+  [TypeInfoGuidAttribute("bc8535d4-266c-18de-fe3e-491531fd65e8")]
+  [HashAttribute(1915318255)]
   public class NodeGraph : Asset {}
 }

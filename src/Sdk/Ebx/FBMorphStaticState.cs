@@ -7,12 +7,12 @@ namespace Sdk.Ebx {
 /// Per-instance state: references to graph, instance data and preset, plus two ids, container
 /// parameters and a change-flag byte.
 /// </summary>
-[global::HashAttribute(-41934037), global::GuidAttribute("8bd7592d-f5ca-d6a2-2b30-2a1458d5624b"), global::EbxClassMetaAttribute(0x22, 8, 32, "FBMorph")]
+[HashAttribute(-41934037), GuidAttribute("8bd7592d-f5ca-d6a2-2b30-2a1458d5624b"), EbxClassMetaAttribute(0x22, 8, 32, "FBMorph")]
 public class FBMorphStaticState
 {
-	protected global::Sdk.PointerRef _GraphData;	
-	protected global::Sdk.PointerRef _InstanceData;	
-	protected global::Sdk.PointerRef _Preset;	
+	protected PointerRef _GraphData;	
+	protected PointerRef _InstanceData;	
+	protected PointerRef _Preset;	
 	protected uint _BlendId;	
 	protected uint _MultiStreamId;	
 	protected byte _FieldFlagChanged0;
@@ -21,31 +21,31 @@ public class FBMorphStaticState
 	protected global::System.Collections.Generic.List<global::Sdk.Ebx.FBMorphDataContainerStateParameter> _DataContainerParams = new global::System.Collections.Generic.List<global::Sdk.Ebx.FBMorphDataContainerStateParameter>();	
 	#endregion
 	#region Properties
-	[global::FieldIndexAttribute(0), global::HashAttribute(-382850737), global::EbxFieldMetaAttribute(0x31, 0, typeof(global::Sdk.Ebx.FBMorphGraphData), false, 0x0)]
-	public global::Sdk.PointerRef GraphData { get { return _GraphData; } set { _GraphData = value; } }
+	[FieldIndexAttribute(0), HashAttribute(-382850737), EbxFieldMetaAttribute(0x31, 0, typeof(global::Sdk.Ebx.FBMorphGraphData), false, 0x0)]
+	public PointerRef GraphData { get { return _GraphData; } set { _GraphData = value; } }
 	
 	/// <summary>
 	/// Field index 3 but offset 8. Serialization order follows the index, not the offset.
 	/// </summary>
-	[global::FieldIndexAttribute(3), global::HashAttribute(350175581), global::EbxFieldMetaAttribute(0x44, 8, typeof(global::Sdk.Ebx.FBMorphDataContainerStateParameter), true, 0x22)]
+	[FieldIndexAttribute(3), HashAttribute(350175581), EbxFieldMetaAttribute(0x44, 8, typeof(global::Sdk.Ebx.FBMorphDataContainerStateParameter), true, 0x22)]
 	public global::System.Collections.Generic.List<global::Sdk.Ebx.FBMorphDataContainerStateParameter> DataContainerParams { get { return _DataContainerParams; } set { _DataContainerParams = value; } }
 	
-	[global::FieldIndexAttribute(1), global::HashAttribute(1036528744), global::EbxFieldMetaAttribute(0x31, 16, typeof(global::Sdk.Ebx.FBMorphPresetInstanceData), false, 0x0)]
-	public global::Sdk.PointerRef InstanceData { get { return _InstanceData; } set { _InstanceData = value; } }
+	[FieldIndexAttribute(1), HashAttribute(1036528744), EbxFieldMetaAttribute(0x31, 16, typeof(global::Sdk.Ebx.FBMorphPresetInstanceData), false, 0x0)]
+	public PointerRef InstanceData { get { return _InstanceData; } set { _InstanceData = value; } }
 	
-	[global::FieldIndexAttribute(2), global::HashAttribute(1997461577), global::EbxFieldMetaAttribute(0x31, 24, typeof(global::Sdk.Ebx.FBMorphPreset), false, 0x0)]
-	public global::Sdk.PointerRef Preset { get { return _Preset; } set { _Preset = value; } }
+	[FieldIndexAttribute(2), HashAttribute(1997461577), EbxFieldMetaAttribute(0x31, 24, typeof(global::Sdk.Ebx.FBMorphPreset), false, 0x0)]
+	public PointerRef Preset { get { return _Preset; } set { _Preset = value; } }
 	
-	[global::FieldIndexAttribute(5), global::HashAttribute(-1484275848), global::EbxFieldMetaAttribute(0x4103, 32, null, false, 0x0)]
+	[FieldIndexAttribute(5), HashAttribute(-1484275848), EbxFieldMetaAttribute(0x4103, 32, null, false, 0x0)]
 	public uint BlendId { get { return _BlendId; } set { _BlendId = value; } }
 	
-	[global::FieldIndexAttribute(4), global::HashAttribute(-1882584019), global::EbxFieldMetaAttribute(0x4103, 36, null, false, 0x0)]
+	[FieldIndexAttribute(4), HashAttribute(-1882584019), EbxFieldMetaAttribute(0x4103, 36, null, false, 0x0)]
 	public uint MultiStreamId { get { return _MultiStreamId; } set { _MultiStreamId = value; } }
 	
 	/// <summary>
 	/// Byte flag at offset 40 that ends the layout within the 32-plus metadata size.
 	/// </summary>
-	[global::FieldIndexAttribute(6), global::HashAttribute(20281195), global::EbxFieldMetaAttribute(0x40c3, 40, null, false, 0x0)]
+	[FieldIndexAttribute(6), HashAttribute(20281195), EbxFieldMetaAttribute(0x40c3, 40, null, false, 0x0)]
 	public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
 	#endregion
 	

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Wraps one list of delta streams, one stream per level of detail.
 /// </summary>
-[global::HashAttribute(592652328), global::GuidAttribute("644c3127-f208-6015-90b2-97cf14cf044c"), global::EbxClassMetaAttribute(0x22, 8, 8, "FBMorphShared")]
+[HashAttribute(592652328), GuidAttribute("644c3127-f208-6015-90b2-97cf14cf044c"), EbxClassMetaAttribute(0x22, 8, 8, "FBMorphShared")]
 public class FBMorphValronoDeltas
 {
 	
@@ -14,7 +14,7 @@ public class FBMorphValronoDeltas
 	protected global::System.Collections.Generic.List<global::Sdk.Ebx.FBMorphDeltaStream> _ValronoDeltas = new global::System.Collections.Generic.List<global::Sdk.Ebx.FBMorphDeltaStream>();	
 	#endregion
 	#region Properties
-	[global::FieldIndexAttribute(0), global::HashAttribute(-494932437), global::EbxFieldMetaAttribute(0x44, 0, typeof(global::Sdk.Ebx.FBMorphDeltaStream), true, 0x22)]
+	[FieldIndexAttribute(0), HashAttribute(-494932437), EbxFieldMetaAttribute(0x44, 0, typeof(global::Sdk.Ebx.FBMorphDeltaStream), true, 0x22)]
 	public global::System.Collections.Generic.List<global::Sdk.Ebx.FBMorphDeltaStream> ValronoDeltas { get { return _ValronoDeltas; } set { _ValronoDeltas = value; } }
 	#endregion
 	

@@ -10,20 +10,20 @@ namespace Sdk.Ebx
     /// reading and writing this asset depends on them matching. Changing the offsets or hashes
     /// makes existing data map to the wrong fields.
     /// </summary>
-    [global::EbxClassMetaAttribute(48, 8, 32, "AnimationFrostbite")]
-    [global::GuidAttribute("169f8f2b-4d0b-36db-2f90-a3bd76ddd2ac")]
-    [global::TypeInfoGuidAttribute("36db4d0b-902f-bda3-76dd-d2ac068581ff")]
-    [global::HashAttribute(-1373419365)]
+    [EbxClassMetaAttribute(48, 8, 32, "AnimationFrostbite")]
+    [GuidAttribute("169f8f2b-4d0b-36db-2f90-a3bd76ddd2ac")]
+    [TypeInfoGuidAttribute("36db4d0b-902f-bda3-76dd-d2ac068581ff")]
+    [HashAttribute(-1373419365)]
     public class FBProxyControllerAsset : ControllerAsset
     {
         /// <summary>
         /// The pointer is restricted to a PointerAsset and sits at offset 56, ahead of the boolean
         /// at 64.
         /// </summary>
-        [global::HashAttribute(2054493729)]
-        [global::EbxFieldMetaAttribute(49, 56, typeof(PointerAsset), false, 0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef ProxyAssetPointer
+        [HashAttribute(2054493729)]
+        [EbxFieldMetaAttribute(49, 56, typeof(PointerAsset), false, 0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef ProxyAssetPointer
         {
             get
             {
@@ -39,9 +39,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Stored at offset 64, right after the 8-byte pointer at 56.
         /// </summary>
-        [global::HashAttribute(-768907841)]
-        [global::EbxFieldMetaAttribute(0x40A3, 64, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-768907841)]
+        [EbxFieldMetaAttribute(0x40A3, 64, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public bool UseAdditiveBlending
         {
             get
@@ -55,7 +55,7 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _ProxyAssetPointer;
+        protected PointerRef _ProxyAssetPointer;
 
         protected bool _UseAdditiveBlending;
     }

@@ -9,8 +9,8 @@ namespace Sdk.Ebx
 	[HashAttribute(unchecked((int)0xC6EC7A43))]
 	public class FBUILabelElementEntityData : UIElementEntityData
 	{
-		protected Sdk.PointerRef _FontEffect;
-		protected Sdk.PointerRef _FontStyle;
+		protected PointerRef _FontEffect;
+		protected PointerRef _FontStyle;
 		protected CString _Text;
 		protected UIElementAlignment _VerticalAlignment;
 		protected UIElementAlignment _HorizontalAlignment;
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
 		[HashAttribute(unchecked((int)0x9BE7EF5B))]
 		[EbxFieldMetaAttribute((ushort)0x31, 0xD8, typeof(UIElementFontEffect), false, (ushort)0)]
 		[FieldIndexAttribute(18)]
-		public Sdk.PointerRef FontEffect
+		public PointerRef FontEffect
 		{
 			get => _FontEffect;
 			set => _FontEffect = value;
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
 		[HashAttribute(unchecked((int)0xD4F69B6B))]
 		[EbxFieldMetaAttribute((ushort)0x31, 0xE0, typeof(UIElementFontStyle), false, (ushort)0)]
 		[FieldIndexAttribute(17)]
-		public Sdk.PointerRef FontStyle
+		public PointerRef FontStyle
 		{
 			get => _FontStyle;
 			set => _FontStyle = value;

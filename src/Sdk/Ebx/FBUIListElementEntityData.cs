@@ -5,8 +5,8 @@ namespace Sdk.Ebx
 	[HashAttribute(unchecked((int)0xDC05A06C))]
 	public class FBUIListElementEntityData : UIElementEntityData
 	{
-		protected Sdk.PointerRef _InArray;
-		protected Sdk.PointerRef _RowTemplate;
+		protected PointerRef _InArray;
+		protected PointerRef _RowTemplate;
 		protected uint _RowHeight;
 
 		/// <summary>
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		[HashAttribute(0x0198F374)]
 		[EbxFieldMetaAttribute((ushort)0x31, 0xD0, typeof(DataContainer), false, (ushort)0)]
 		[FieldIndexAttribute(15)]
-		public Sdk.PointerRef InArray
+		public PointerRef InArray
 		{
 			get => _InArray;
 			set => _InArray = value;
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 		[HashAttribute(0x59700FEA)]
 		[EbxFieldMetaAttribute((ushort)0x31, 0xD8, typeof(UIWidgetBlueprint), false, (ushort)0)]
 		[FieldIndexAttribute(16)]
-		public Sdk.PointerRef RowTemplate
+		public PointerRef RowTemplate
 		{
 			get => _RowTemplate;
 			set => _RowTemplate = value;

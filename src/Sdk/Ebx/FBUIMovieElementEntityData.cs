@@ -5,7 +5,7 @@ namespace Sdk.Ebx
 	[HashAttribute(0x142BF904)]
 	public class FBUIMovieElementEntityData : UIElementEntityData
 	{
-		protected Sdk.PointerRef _Movie;
+		protected PointerRef _Movie;
 		protected float _Volume;
 		protected bool _Fullscreen;
 		protected bool _AutoStart;
@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 		[HashAttribute(unchecked((int)0x9171840E))]
 		[EbxFieldMetaAttribute((ushort)0x31, 0xD0, typeof(MovieTextureBaseAsset), false, (ushort)0)]
 		[FieldIndexAttribute(15)]
-		public Sdk.PointerRef Movie
+		public PointerRef Movie
 		{
 			get => _Movie;
 			set => _Movie = value;

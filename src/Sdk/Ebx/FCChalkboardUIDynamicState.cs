@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Pointer to a FCChalkboardFrame, as given by the field attribute.
 		/// </summary>
-		protected global::Sdk.PointerRef _ChalkboardFrameData;
+		protected PointerRef _ChalkboardFrameData;
 		protected int _FrameDataCounter;
 		protected float _MentalityActiveAlpha;
 		protected float _MentalityInactiveAlpha;

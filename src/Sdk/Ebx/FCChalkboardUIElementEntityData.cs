@@ -9,10 +9,10 @@ namespace Sdk.Ebx
     /// Interface element data with a 336-byte layout and 16-byte alignment. Its fields start at
     /// offset 320, after the base type's data.
     /// </summary>
-    [global::EbxClassMetaAttribute(48, 16, 336, "TormetroIndicatorSystemShared")]
-    [global::GuidAttribute("a1c7befc-ca32-34b2-2bfb-f0ad533765ee")]
-    [global::TypeInfoGuidAttribute("34b2ca32-fb2b-adf0-5337-65ee00d75339")]
-    [global::HashAttribute(1307242449)]
+    [EbxClassMetaAttribute(48, 16, 336, "TormetroIndicatorSystemShared")]
+    [GuidAttribute("a1c7befc-ca32-34b2-2bfb-f0ad533765ee")]
+    [TypeInfoGuidAttribute("34b2ca32-fb2b-adf0-5337-65ee00d75339")]
+    [HashAttribute(1307242449)]
     public class FCChalkboardUIElementEntityData : RimeElementBaseData
     {
         /// <summary>
@@ -20,10 +20,10 @@ namespace Sdk.Ebx
         /// rather than field index order (18 to 26). Both numbers must be kept when moving or
         /// adding a field.
         /// </summary>
-        [global::HashAttribute(-618301555)]
-        [global::EbxFieldMetaAttribute(49, 320, typeof(TextureBaseAsset), false, 0)]
-        [global::FieldIndexAttribute(18)]
-        public Sdk.PointerRef Pitch_2DLandscape
+        [HashAttribute(-618301555)]
+        [EbxFieldMetaAttribute(49, 320, typeof(TextureBaseAsset), false, 0)]
+        [FieldIndexAttribute(18)]
+        public PointerRef Pitch_2DLandscape
         {
             get
             {
@@ -39,10 +39,10 @@ namespace Sdk.Ebx
         /// <summary>
         /// Field index 24 sits at offset 328, so the index does not follow the position.
         /// </summary>
-        [global::HashAttribute(736736582)]
-        [global::EbxFieldMetaAttribute(49, 328, typeof(TextureBaseAsset), false, 0)]
-        [global::FieldIndexAttribute(24)]
-        public Sdk.PointerRef TacticsHighlight
+        [HashAttribute(736736582)]
+        [EbxFieldMetaAttribute(49, 328, typeof(TextureBaseAsset), false, 0)]
+        [FieldIndexAttribute(24)]
+        public PointerRef TacticsHighlight
         {
             get
             {
@@ -55,10 +55,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(2121969444)]
-        [global::EbxFieldMetaAttribute(49, 336, typeof(TextureBaseAsset), false, 0)]
-        [global::FieldIndexAttribute(23)]
-        public Sdk.PointerRef MentalityAttacking
+        [HashAttribute(2121969444)]
+        [EbxFieldMetaAttribute(49, 336, typeof(TextureBaseAsset), false, 0)]
+        [FieldIndexAttribute(23)]
+        public PointerRef MentalityAttacking
         {
             get
             {
@@ -71,10 +71,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(613430474)]
-        [global::EbxFieldMetaAttribute(49, 344, typeof(TextureBaseAsset), false, 0)]
-        [global::FieldIndexAttribute(21)]
-        public Sdk.PointerRef MentalityNeutral
+        [HashAttribute(613430474)]
+        [EbxFieldMetaAttribute(49, 344, typeof(TextureBaseAsset), false, 0)]
+        [FieldIndexAttribute(21)]
+        public PointerRef MentalityNeutral
         {
             get
             {
@@ -87,10 +87,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(349970811)]
-        [global::EbxFieldMetaAttribute(49, 352, typeof(TextureBaseAsset), false, 0)]
-        [global::FieldIndexAttribute(19)]
-        public Sdk.PointerRef Primary
+        [HashAttribute(349970811)]
+        [EbxFieldMetaAttribute(49, 352, typeof(TextureBaseAsset), false, 0)]
+        [FieldIndexAttribute(19)]
+        public PointerRef Primary
         {
             get
             {
@@ -103,10 +103,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(903569360)]
-        [global::EbxFieldMetaAttribute(49, 360, typeof(TextureBaseAsset), false, 0)]
-        [global::FieldIndexAttribute(26)]
-        public Sdk.PointerRef TacticsFamiliarityPlusPlus
+        [HashAttribute(903569360)]
+        [EbxFieldMetaAttribute(49, 360, typeof(TextureBaseAsset), false, 0)]
+        [FieldIndexAttribute(26)]
+        public PointerRef TacticsFamiliarityPlusPlus
         {
             get
             {
@@ -119,10 +119,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-566702274)]
-        [global::EbxFieldMetaAttribute(49, 368, typeof(TextureBaseAsset), false, 0)]
-        [global::FieldIndexAttribute(20)]
-        public Sdk.PointerRef PrimaryOutline
+        [HashAttribute(-566702274)]
+        [EbxFieldMetaAttribute(49, 368, typeof(TextureBaseAsset), false, 0)]
+        [FieldIndexAttribute(20)]
+        public PointerRef PrimaryOutline
         {
             get
             {
@@ -135,10 +135,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-922893349)]
-        [global::EbxFieldMetaAttribute(49, 376, typeof(TextureBaseAsset), false, 0)]
-        [global::FieldIndexAttribute(22)]
-        public Sdk.PointerRef MentalityDefending
+        [HashAttribute(-922893349)]
+        [EbxFieldMetaAttribute(49, 376, typeof(TextureBaseAsset), false, 0)]
+        [FieldIndexAttribute(22)]
+        public PointerRef MentalityDefending
         {
             get
             {
@@ -151,10 +151,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1737362884)]
-        [global::EbxFieldMetaAttribute(49, 384, typeof(TextureBaseAsset), false, 0)]
-        [global::FieldIndexAttribute(25)]
-        public Sdk.PointerRef TacticsFamiliarityPlus
+        [HashAttribute(-1737362884)]
+        [EbxFieldMetaAttribute(49, 384, typeof(TextureBaseAsset), false, 0)]
+        [FieldIndexAttribute(25)]
+        public PointerRef TacticsFamiliarityPlus
         {
             get
             {
@@ -170,9 +170,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// The Vec2 follows the last pointer slot (384 + 8 = 392) and is 8 bytes, ending at 400.
         /// </summary>
-        [global::HashAttribute(-1568908457)]
-        [global::EbxFieldMetaAttribute(32, 392, null, false, 0)]
-        [global::FieldIndexAttribute(29)]
+        [HashAttribute(-1568908457)]
+        [EbxFieldMetaAttribute(32, 392, null, false, 0)]
+        [FieldIndexAttribute(29)]
         public Vec2 PlayerRegionSizePercentage
         {
             get
@@ -189,9 +189,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Two 4-byte floats fill offsets 400 and 404, so the data ends at 408.
         /// </summary>
-        [global::HashAttribute(1977861982)]
-        [global::EbxFieldMetaAttribute(0x4133, 400, null, false, 0)]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(1977861982)]
+        [EbxFieldMetaAttribute(0x4133, 400, null, false, 0)]
+        [FieldIndexAttribute(28)]
         public float TacticsFamiliarityPlusSize
         {
             get
@@ -205,9 +205,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-831066814)]
-        [global::EbxFieldMetaAttribute(0x4133, 404, null, false, 0)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(-831066814)]
+        [EbxFieldMetaAttribute(0x4133, 404, null, false, 0)]
+        [FieldIndexAttribute(27)]
         public float PlayerDotSize
         {
             get
@@ -221,23 +221,23 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _Pitch_2DLandscape;
+        protected PointerRef _Pitch_2DLandscape;
 
-        protected Sdk.PointerRef _TacticsHighlight;
+        protected PointerRef _TacticsHighlight;
 
-        protected Sdk.PointerRef _MentalityAttacking;
+        protected PointerRef _MentalityAttacking;
 
-        protected Sdk.PointerRef _MentalityNeutral;
+        protected PointerRef _MentalityNeutral;
 
-        protected Sdk.PointerRef _Primary;
+        protected PointerRef _Primary;
 
-        protected Sdk.PointerRef _TacticsFamiliarityPlusPlus;
+        protected PointerRef _TacticsFamiliarityPlusPlus;
 
-        protected Sdk.PointerRef _PrimaryOutline;
+        protected PointerRef _PrimaryOutline;
 
-        protected Sdk.PointerRef _MentalityDefending;
+        protected PointerRef _MentalityDefending;
 
-        protected Sdk.PointerRef _TacticsFamiliarityPlus;
+        protected PointerRef _TacticsFamiliarityPlus;
 
         /// <summary>
         /// The Vec2 is created up front so reading the property never gives null on a new instance.

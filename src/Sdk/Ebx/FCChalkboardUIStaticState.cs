@@ -14,11 +14,11 @@ namespace Sdk.Ebx
         /// FieldIndex 0 at offset 0; each texture reference takes 8 bytes, so the nine references
         /// fill offsets 0 to 71.
         /// </summary>
-        protected Sdk.PointerRef _Pitch_2DLandscape;
+        protected PointerRef _Pitch_2DLandscape;
         [HashAttribute(-618301555)]
         [EbxFieldMeta((ushort)49, 0u, typeof(TextureBaseAsset), false, (ushort)0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef Pitch_2DLandscape
+        public PointerRef Pitch_2DLandscape
         {
             get
             {
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _MentalityAttacking;
+        protected PointerRef _MentalityAttacking;
         /// <summary>
         /// FieldIndex 5 sits at offset 8; the index is the logical order, the offset is the storage
         /// order, and the two are set independently.
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         [HashAttribute(2121969444)]
         [EbxFieldMeta((ushort)49, 8u, typeof(TextureBaseAsset), false, (ushort)0)]
         [FieldIndex(5)]
-        public Sdk.PointerRef MentalityAttacking
+        public PointerRef MentalityAttacking
         {
             get
             {
@@ -50,11 +50,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _TacticsHighlight;
+        protected PointerRef _TacticsHighlight;
         [HashAttribute(736736582)]
         [EbxFieldMeta((ushort)49, 16u, typeof(TextureBaseAsset), false, (ushort)0)]
         [FieldIndex(6)]
-        public Sdk.PointerRef TacticsHighlight
+        public PointerRef TacticsHighlight
         {
             get
             {
@@ -66,11 +66,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _Primary;
+        protected PointerRef _Primary;
         [HashAttribute(349970811)]
         [EbxFieldMeta((ushort)49, 24u, typeof(TextureBaseAsset), false, (ushort)0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef Primary
+        public PointerRef Primary
         {
             get
             {
@@ -82,11 +82,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _MentalityNeutral;
+        protected PointerRef _MentalityNeutral;
         [HashAttribute(613430474)]
         [EbxFieldMeta((ushort)49, 32u, typeof(TextureBaseAsset), false, (ushort)0)]
         [FieldIndex(3)]
-        public Sdk.PointerRef MentalityNeutral
+        public PointerRef MentalityNeutral
         {
             get
             {
@@ -98,11 +98,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _TacticsFamiliarityPlusPlus;
+        protected PointerRef _TacticsFamiliarityPlusPlus;
         [HashAttribute(903569360)]
         [EbxFieldMeta((ushort)49, 40u, typeof(TextureBaseAsset), false, (ushort)0)]
         [FieldIndex(8)]
-        public Sdk.PointerRef TacticsFamiliarityPlusPlus
+        public PointerRef TacticsFamiliarityPlusPlus
         {
             get
             {
@@ -114,11 +114,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _PrimaryOutline;
+        protected PointerRef _PrimaryOutline;
         [HashAttribute(-566702274)]
         [EbxFieldMeta((ushort)49, 48u, typeof(TextureBaseAsset), false, (ushort)0)]
         [FieldIndex(2)]
-        public Sdk.PointerRef PrimaryOutline
+        public PointerRef PrimaryOutline
         {
             get
             {
@@ -130,11 +130,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _MentalityDefending;
+        protected PointerRef _MentalityDefending;
         [HashAttribute(-922893349)]
         [EbxFieldMeta((ushort)49, 56u, typeof(TextureBaseAsset), false, (ushort)0)]
         [FieldIndex(4)]
-        public Sdk.PointerRef MentalityDefending
+        public PointerRef MentalityDefending
         {
             get
             {
@@ -146,11 +146,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _TacticsFamiliarityPlus;
+        protected PointerRef _TacticsFamiliarityPlus;
         [HashAttribute(-1737362884)]
         [EbxFieldMeta((ushort)49, 64u, typeof(TextureBaseAsset), false, (ushort)0)]
         [FieldIndex(7)]
-        public Sdk.PointerRef TacticsFamiliarityPlus
+        public PointerRef TacticsFamiliarityPlus
         {
             get
             {

@@ -8,19 +8,19 @@ namespace Sdk.Ebx
     /// <summary>
     /// Small value record of 8 bytes: a list reference at offset 0 and an int at 8.
     /// </summary>
-    [global::EbxClassMetaAttribute(32, 8, 8, "TormetroAssetDataShared")]
-    [global::GuidAttribute("8e258fbf-5f54-e9a1-b2aa-f36fe0e30ef4")]
-    [global::TypeInfoGuidAttribute("e9a15f54-aab2-6ff3-e0e3-0ef49060f3de")]
-    [global::HashAttribute(-1921487960)]
+    [EbxClassMetaAttribute(32, 8, 8, "TormetroAssetDataShared")]
+    [GuidAttribute("8e258fbf-5f54-e9a1-b2aa-f36fe0e30ef4")]
+    [TypeInfoGuidAttribute("e9a15f54-aab2-6ff3-e0e3-0ef49060f3de")]
+    [HashAttribute(-1921487960)]
     public class FCCraniumHead
     {
         /// <summary>
         /// The array flag is true and the element type code matches the float type code used
         /// elsewhere, so each entry is one float.
         /// </summary>
-        [global::HashAttribute(-1575290781)]
-        [global::EbxFieldMetaAttribute(68, 0, null, true, 0x4133)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1575290781)]
+        [EbxFieldMetaAttribute(68, 0, null, true, 0x4133)]
+        [FieldIndexAttribute(0)]
         public List<float> MorphWeights
         {
             get
@@ -34,9 +34,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1145101767)]
-        [global::EbxFieldMetaAttribute(0x40F3, 8, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1145101767)]
+        [EbxFieldMetaAttribute(0x40F3, 8, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public int SculptShapes
         {
             get

@@ -10,11 +10,11 @@ namespace Sdk.Ebx
     [GuidAttribute("8ac2bab2-e52b-48c7-a750-cc0ad74532d7")]
     public class FCHeatmapTextureComponent : EcsComponent
     {
-        protected Sdk.PointerRef _OutputTexture;
+        protected PointerRef _OutputTexture;
         [HashAttribute(1865219537)]
         [EbxFieldMeta((ushort)49, 32u, typeof(TextureBaseAsset), false, (ushort)0)]
         [FieldIndex(4)]
-        public Sdk.PointerRef OutputTexture
+        public PointerRef OutputTexture
         {
             get
             {

@@ -9,15 +9,15 @@ namespace Sdk.Ebx
     /// Telemetry event whose fields follow the base data: a string at 24, an int at 32 and a float
     /// at 36.
     /// </summary>
-    [global::EbxClassMetaAttribute(48, 8, 24, "TORMETROGameShared")]
-    [global::GuidAttribute("e04b7eac-bd36-57fb-3a52-5a475d5500c5")]
-    [global::TypeInfoGuidAttribute("57fbbd36-523a-475a-5d55-00c533c56ea2")]
-    [global::HashAttribute(-1280836554)]
+    [EbxClassMetaAttribute(48, 8, 24, "TORMETROGameShared")]
+    [GuidAttribute("e04b7eac-bd36-57fb-3a52-5a475d5500c5")]
+    [TypeInfoGuidAttribute("57fbbd36-523a-475a-5d55-00c533c56ea2")]
+    [HashAttribute(-1280836554)]
     public class FCOTest_ReferenceEvent : TelemetryLogEvent
     {
-        [global::HashAttribute(-1192088814)]
-        [global::EbxFieldMetaAttribute(115, 24, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1192088814)]
+        [EbxFieldMetaAttribute(115, 24, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public CString testString
         {
             get
@@ -35,9 +35,9 @@ namespace Sdk.Ebx
         /// The name says short, but the type code and storage are those of the 4-byte int fields
         /// elsewhere.
         /// </summary>
-        [global::HashAttribute(1897720473)]
-        [global::EbxFieldMetaAttribute(0x40F3, 32, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1897720473)]
+        [EbxFieldMetaAttribute(0x40F3, 32, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public int testShort
         {
             get
@@ -54,9 +54,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Field index 1 while at offset 36, so the index order and memory order differ.
         /// </summary>
-        [global::HashAttribute(1626736903)]
-        [global::EbxFieldMetaAttribute(0x4133, 36, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1626736903)]
+        [EbxFieldMetaAttribute(0x4133, 36, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public float testFloat
         {
             get

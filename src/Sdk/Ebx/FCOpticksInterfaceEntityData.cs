@@ -9,20 +9,20 @@ namespace Sdk.Ebx
     /// Derives from IOpticksInterfaceEntityData and adds one pointer at offset 32, growing the size
     /// from 16 to 24.
     /// </summary>
-    [global::EbxClassMetaAttribute(48, 8, 24, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("a034a14c-a0ea-3952-2f8a-e52d4a23eb41")]
-    [global::TypeInfoGuidAttribute("3952a0ea-8a2f-2de5-4a23-eb41c8001968")]
-    [global::HashAttribute(1823368447)]
+    [EbxClassMetaAttribute(48, 8, 24, "TormetroBroadcastingShared")]
+    [GuidAttribute("a034a14c-a0ea-3952-2f8a-e52d4a23eb41")]
+    [TypeInfoGuidAttribute("3952a0ea-8a2f-2de5-4a23-eb41c8001968")]
+    [HashAttribute(1823368447)]
     public class FCOpticksInterfaceEntityData : IOpticksInterfaceEntityData
     {
         /// <summary>
         /// The property shares its name with the CullTagMap type, which the attribute names as the
         /// allowed target.
         /// </summary>
-        [global::HashAttribute(-1035774878)]
-        [global::EbxFieldMetaAttribute(49, 32, typeof(CullTagMap), false, 0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef CullTagMap
+        [HashAttribute(-1035774878)]
+        [EbxFieldMetaAttribute(49, 32, typeof(CullTagMap), false, 0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef CullTagMap
         {
             get
             {
@@ -35,6 +35,6 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _CullTagMap;
+        protected PointerRef _CullTagMap;
     }
 }

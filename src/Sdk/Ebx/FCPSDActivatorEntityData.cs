@@ -9,10 +9,10 @@ namespace Sdk.Ebx
     /// Entity data with no fields of its own, kept as a distinct type through its own GUID and
     /// hash.
     /// </summary>
-    [global::EbxClassMetaAttribute(48, 8, 16, "TormetroRenderingShared")]
-    [global::GuidAttribute("81172f54-5d13-a048-82d8-db14ee927db3")]
-    [global::TypeInfoGuidAttribute("a0485d13-d882-14db-ee92-7db35fdc3f34")]
-    [global::HashAttribute(333187541)]
+    [EbxClassMetaAttribute(48, 8, 16, "TormetroRenderingShared")]
+    [GuidAttribute("81172f54-5d13-a048-82d8-db14ee927db3")]
+    [TypeInfoGuidAttribute("a0485d13-d882-14db-ee92-7db35fdc3f34")]
+    [HashAttribute(333187541)]
     public class FCPSDActivatorEntityData : EntityData
     {
     }

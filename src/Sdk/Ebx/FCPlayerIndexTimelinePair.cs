@@ -8,15 +8,15 @@ namespace Sdk.Ebx
     /// <summary>
     /// Value record pairing a timeline name at offset 0 with an enum at offset 8.
     /// </summary>
-    [global::EbxClassMetaAttribute(32, 8, 8, "TormetroCinematicManagerShared")]
-    [global::GuidAttribute("47884f41-86a5-4224-692f-3ef6c785c6b7")]
-    [global::TypeInfoGuidAttribute("422486a5-2f69-f63e-c785-c6b794e89111")]
-    [global::HashAttribute(-1023650198)]
+    [EbxClassMetaAttribute(32, 8, 8, "TormetroCinematicManagerShared")]
+    [GuidAttribute("47884f41-86a5-4224-692f-3ef6c785c6b7")]
+    [TypeInfoGuidAttribute("422486a5-2f69-f63e-c785-c6b794e89111")]
+    [HashAttribute(-1023650198)]
     public class FCPlayerIndexTimelinePair
     {
-        [global::HashAttribute(-2096864815)]
-        [global::EbxFieldMetaAttribute(115, 0, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-2096864815)]
+        [EbxFieldMetaAttribute(115, 0, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public CString TimelineName
         {
             get
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-2056614592)]
-        [global::EbxFieldMetaAttribute(0x4085, 8, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-2056614592)]
+        [EbxFieldMetaAttribute(0x4085, 8, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public FCPlayerIndexType IndexType
         {
             get

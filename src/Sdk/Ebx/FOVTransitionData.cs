@@ -18,7 +18,7 @@ namespace Sdk.Ebx
             // name in front.
             if (__id == "")
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
                     EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (attr != null && attr.Namespace != "")

@@ -20,8 +20,8 @@ namespace Sdk.Ebx
         [System.ComponentModel.Category("Annotations")]
         [IsTransient()]
         [EbxFieldMeta(0x2076,0x8,null,false,0)]
-        public Sdk.CString __Id {get => GetId();set {__id=value;}}
-        protected Sdk.CString __id;
+        public CString __Id {get => GetId();set {__id=value;}}
+        protected CString __id;
         /// <summary>
         /// FieldIndex runs one, two, three per slot (3 to 5, 6 to 8, 9 to 11), while offsets mix
         /// the slots, so the two orders must be edited separately.
@@ -106,7 +106,7 @@ namespace Sdk.Ebx
         /// DisplayModuleInClassId is on and the module is non-empty, e.g.
         /// "TormetroBroadcastingShared.FUTChemistryStory".
         /// </summary>
-        protected virtual Sdk.CString GetId()
+        protected virtual CString GetId()
         {
             if (__id == "")
             {

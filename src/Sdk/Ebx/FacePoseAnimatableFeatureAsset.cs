@@ -10,7 +10,7 @@ namespace Sdk.Ebx
     [Hash(-299068851)]
     public class FacePoseAnimatableFeatureAsset : AnimatableFeatureAsset
     {
-        protected List<Sdk.PointerRef> _LibraryAssetList = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _LibraryAssetList = new List<PointerRef>();
 
         /// <summary>
         /// Each entry points to a FacePoseLibraryAsset; the list may be empty.
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         [Hash(519942132)]
         [EbxFieldMeta((ushort)68, 40u, typeof(FacePoseLibraryAsset), true, (ushort)49)]
         [FieldIndex(1)]
-        public List<Sdk.PointerRef> LibraryAssetList
+        public List<PointerRef> LibraryAssetList
         {
             get
             {

@@ -13,11 +13,11 @@ namespace Sdk.Ebx
     {
         protected List<float> _PoseWeightData = new List<float>();
 
-        protected Sdk.PointerRef _SubjectControllerAsset;
+        protected PointerRef _SubjectControllerAsset;
 
-        protected Sdk.PointerRef _PoseWeightsLayoutAsset;
+        protected PointerRef _PoseWeightsLayoutAsset;
 
-        protected Sdk.PointerRef _FacePoseLibraryAsset;
+        protected PointerRef _FacePoseLibraryAsset;
 
         protected int _CurrentTick;
 
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
         [Hash(-710721954)]
         [EbxFieldMeta((ushort)49, 64u, typeof(ControllerAsset), false, (ushort)0)]
         [FieldIndex(2)]
-        public Sdk.PointerRef SubjectControllerAsset
+        public PointerRef SubjectControllerAsset
         {
             get
             {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
         [Hash(-912403312)]
         [EbxFieldMeta((ushort)49, 72u, typeof(DofSetAsset), false, (ushort)0)]
         [FieldIndex(3)]
-        public Sdk.PointerRef PoseWeightsLayoutAsset
+        public PointerRef PoseWeightsLayoutAsset
         {
             get
             {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
         [Hash(226537475)]
         [EbxFieldMeta((ushort)49, 80u, typeof(FacePoseLibraryAsset), false, (ushort)0)]
         [FieldIndex(4)]
-        public Sdk.PointerRef FacePoseLibraryAsset
+        public PointerRef FacePoseLibraryAsset
         {
             get
             {

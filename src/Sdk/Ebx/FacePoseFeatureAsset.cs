@@ -10,7 +10,7 @@ namespace Sdk.Ebx
     [Hash(-758942567)]
     public class FacePoseFeatureAsset : RigFeatureAsset
     {
-        protected List<Sdk.PointerRef> _PoseConfigs = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _PoseConfigs = new List<PointerRef>();
 
         /// <summary>
         /// Each entry points to a PoseConfigAsset; the list may be empty.
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         [Hash(110434658)]
         [EbxFieldMeta((ushort)68, 48u, typeof(PoseConfigAsset), true, (ushort)49)]
         [FieldIndex(2)]
-        public List<Sdk.PointerRef> PoseConfigs
+        public List<PointerRef> PoseConfigs
         {
             get
             {

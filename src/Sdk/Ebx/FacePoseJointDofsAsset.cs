@@ -11,9 +11,9 @@ namespace Sdk.Ebx
     [Hash(-1554428793)]
     public class FacePoseJointDofsAsset : AntAsset
     {
-        protected List<Sdk.PointerRef> _LayoutAssets = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _LayoutAssets = new List<PointerRef>();
 
-        protected Sdk.PointerRef _FaceJointDSLLayout;
+        protected PointerRef _FaceJointDSLLayout;
 
         protected List<DofIndex> _DofIndices = new List<DofIndex>();
 
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
         [Hash(1348688070)]
         [EbxFieldMeta((ushort)68, 40u, typeof(DofSetAsset), true, (ushort)48)]
         [FieldIndex(1)]
-        public List<Sdk.PointerRef> LayoutAssets
+        public List<PointerRef> LayoutAssets
         {
             get
             {
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         [Hash(710998736)]
         [EbxFieldMeta((ushort)49, 48u, typeof(DofSetListAsset), false, (ushort)0)]
         [FieldIndex(2)]
-        public Sdk.PointerRef FaceJointDSLLayout
+        public PointerRef FaceJointDSLLayout
         {
             get
             {

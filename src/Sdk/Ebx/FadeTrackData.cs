@@ -8,18 +8,18 @@ namespace Sdk.Ebx
 	/// Record type for a fade track on a timeline. The attribute gives its module, size and type
 	/// guid, and the hash identifies the type when records are read and written.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 48, "ExampleGameplayShared"),Guid("ce867207-5e38-d514-60a8-15f62ebf463f")]
-	[global::HashAttribute(-931627670)]
+	[EbxClassMetaAttribute(49, 8, 48, "ExampleGameplayShared"),Guid("ce867207-5e38-d514-60a8-15f62ebf463f")]
+	[HashAttribute(-931627670)]
 	public class FadeTrackData : TimelineTrackData
 	{
 		/// <summary>
 		/// Holds references to FadeTrackKeyframe records, not inline values. Field index 10 sets
 		/// the serialized order, apart from the order of declaration here.
 		/// </summary>
-		[global::HashAttribute(-1057688033)]
-		[global::FieldIndexAttribute(10)]
-		[global::EbxFieldMetaAttribute(68, 56u, typeof(FadeTrackKeyframe), true, 49)]
-		public List<Sdk.PointerRef> Keyframes
+		[HashAttribute(-1057688033)]
+		[FieldIndexAttribute(10)]
+		[EbxFieldMetaAttribute(68, 56u, typeof(FadeTrackKeyframe), true, 49)]
+		public List<PointerRef> Keyframes
 		{
 			get
 			{
@@ -31,9 +31,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-1731519061)]
-		[global::FieldIndexAttribute(9)]
-		[global::EbxFieldMetaAttribute(16517, 64u)]
+		[HashAttribute(-1731519061)]
+		[FieldIndexAttribute(9)]
+		[EbxFieldMetaAttribute(16517, 64u)]
 		public LocalPlayerId LocalPlayerId
 		{
 			get
@@ -50,9 +50,9 @@ namespace Sdk.Ebx
 		/// The fade flags use byte offsets 68 to 73, one byte each, so they pack after
 		/// LocalPlayerId at offset 64.
 		/// </summary>
-		[global::HashAttribute(-7453176)]
-		[global::FieldIndexAttribute(15)]
-		[global::EbxFieldMetaAttribute(16547, 68u)]
+		[HashAttribute(-7453176)]
+		[FieldIndexAttribute(15)]
+		[EbxFieldMetaAttribute(16547, 68u)]
 		public bool FadeRumble
 		{
 			get
@@ -65,9 +65,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-1860569379)]
-		[global::FieldIndexAttribute(14)]
-		[global::EbxFieldMetaAttribute(16547, 69u)]
+		[HashAttribute(-1860569379)]
+		[FieldIndexAttribute(14)]
+		[EbxFieldMetaAttribute(16547, 69u)]
 		public bool FadeMovie
 		{
 			get
@@ -80,9 +80,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-256369593)]
-		[global::FieldIndexAttribute(12)]
-		[global::EbxFieldMetaAttribute(16547, 70u)]
+		[HashAttribute(-256369593)]
+		[FieldIndexAttribute(12)]
+		[EbxFieldMetaAttribute(16547, 70u)]
 		public bool FadeUI
 		{
 			get
@@ -95,9 +95,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(1764892499)]
-		[global::FieldIndexAttribute(16)]
-		[global::EbxFieldMetaAttribute(16547, 71u)]
+		[HashAttribute(1764892499)]
+		[FieldIndexAttribute(16)]
+		[EbxFieldMetaAttribute(16547, 71u)]
 		public bool BlockInput
 		{
 			get
@@ -110,9 +110,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(1601991404)]
-		[global::FieldIndexAttribute(11)]
-		[global::EbxFieldMetaAttribute(16547, 72u)]
+		[HashAttribute(1601991404)]
+		[FieldIndexAttribute(11)]
+		[EbxFieldMetaAttribute(16547, 72u)]
 		public bool FadeScreen
 		{
 			get
@@ -125,9 +125,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-1562204424)]
-		[global::FieldIndexAttribute(13)]
-		[global::EbxFieldMetaAttribute(16547, 73u)]
+		[HashAttribute(-1562204424)]
+		[FieldIndexAttribute(13)]
+		[EbxFieldMetaAttribute(16547, 73u)]
 		public bool FadeAudio
 		{
 			get
@@ -144,7 +144,7 @@ namespace Sdk.Ebx
 		/// Starts as an empty list rather than null, so a fresh track reads and writes with zero
 		/// keyframes.
 		/// </summary>
-		protected List<Sdk.PointerRef> _Keyframes = new List<Sdk.PointerRef>();
+		protected List<PointerRef> _Keyframes = new List<PointerRef>();
 		protected LocalPlayerId _LocalPlayerId;
 		protected bool _FadeRumble;
 		protected bool _FadeMovie;

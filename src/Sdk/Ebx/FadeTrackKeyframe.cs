@@ -7,13 +7,13 @@ namespace Sdk.Ebx
 	/// One keyframe of a fade track. Time and Length are floats at offsets 28 and 32, after the
 	/// fade type at offset 24.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 24, "ExampleGameplayShared"),Guid("5ded2c60-71d9-5ee3-9ad6-6b44cc9c94a1")]
-	[global::HashAttribute(1247551603)]
+	[EbxClassMetaAttribute(49, 8, 24, "ExampleGameplayShared"),Guid("5ded2c60-71d9-5ee3-9ad6-6b44cc9c94a1")]
+	[HashAttribute(1247551603)]
 	public class FadeTrackKeyframe : TimelineKeyframeData
 	{
-		[global::HashAttribute(-680988718)]
-		[global::FieldIndexAttribute(2)]
-		[global::EbxFieldMetaAttribute(16517, 24u)]
+		[HashAttribute(-680988718)]
+		[FieldIndexAttribute(2)]
+		[EbxFieldMetaAttribute(16517, 24u)]
 		public FadeTrackKeyframeType FadeType
 		{
 			get
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
 		/// Field index 0 puts Time first in the serialized order, even though its offset comes
 		/// after FadeType.
 		/// </summary>
-		[global::HashAttribute(-147690574)]
-		[global::FieldIndexAttribute(0)]
-		[global::EbxFieldMetaAttribute(16691, 28u)]
+		[HashAttribute(-147690574)]
+		[FieldIndexAttribute(0)]
+		[EbxFieldMetaAttribute(16691, 28u)]
 		public float Time
 		{
 			get
@@ -45,9 +45,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(1206998001)]
-		[global::FieldIndexAttribute(1)]
-		[global::EbxFieldMetaAttribute(16691, 32u)]
+		[HashAttribute(1206998001)]
+		[FieldIndexAttribute(1)]
+		[EbxFieldMetaAttribute(16691, 32u)]
 		public float Length
 		{
 			get

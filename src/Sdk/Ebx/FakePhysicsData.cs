@@ -8,19 +8,19 @@ namespace Sdk.Ebx
 	/// Physics record whose ChildFakePhysics field points to another FakePhysicsData, so records
 	/// can form a chain.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 40, "Physics"),Guid("3f9549ba-d294-20c1-f113-fd42fb266a8e")]
-	[global::HashAttribute(598973700)]
+	[EbxClassMetaAttribute(49, 8, 40, "Physics"),Guid("3f9549ba-d294-20c1-f113-fd42fb266a8e")]
+	[HashAttribute(598973700)]
 	public class FakePhysicsData : DataContainer
 	{
 		/// <summary>
 		/// Transient display-only id, grouped under Annotations. Its negative field index keeps it
 		/// apart from the serialized fields.
 		/// </summary>
-		[global::IsTransientAttribute]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::FieldIndexAttribute(-2)]
-		[global::EbxFieldMetaAttribute(8310, 8u)]
+		[IsTransientAttribute]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[FieldIndexAttribute(-2)]
+		[EbxFieldMetaAttribute(8310, 8u)]
 		public CString __Id
 		{
 			get
@@ -35,10 +35,10 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(73339496)]
-		[global::FieldIndexAttribute(0)]
-		[global::EbxFieldMetaAttribute(49, 24u, typeof(FakePhysicsData), false)]
-		public Sdk.PointerRef ChildFakePhysics
+		[HashAttribute(73339496)]
+		[FieldIndexAttribute(0)]
+		[EbxFieldMetaAttribute(49, 24u, typeof(FakePhysicsData), false)]
+		public PointerRef ChildFakePhysics
 		{
 			get
 			{
@@ -50,9 +50,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-1186841275)]
-		[global::FieldIndexAttribute(6)]
-		[global::EbxFieldMetaAttribute(16691, 32u)]
+		[HashAttribute(-1186841275)]
+		[FieldIndexAttribute(6)]
+		[EbxFieldMetaAttribute(16691, 32u)]
 		public float MaxSpeed
 		{
 			get
@@ -65,9 +65,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(1150649664)]
-		[global::FieldIndexAttribute(5)]
-		[global::EbxFieldMetaAttribute(16691, 36u)]
+		[HashAttribute(1150649664)]
+		[FieldIndexAttribute(5)]
+		[EbxFieldMetaAttribute(16691, 36u)]
 		public float MinSpeed
 		{
 			get
@@ -80,9 +80,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(663823584)]
-		[global::FieldIndexAttribute(3)]
-		[global::EbxFieldMetaAttribute(16691, 40u)]
+		[HashAttribute(663823584)]
+		[FieldIndexAttribute(3)]
+		[EbxFieldMetaAttribute(16691, 40u)]
 		public float StartDampening
 		{
 			get
@@ -95,9 +95,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-2103000600)]
-		[global::FieldIndexAttribute(7)]
-		[global::EbxFieldMetaAttribute(16691, 44u)]
+		[HashAttribute(-2103000600)]
+		[FieldIndexAttribute(7)]
+		[EbxFieldMetaAttribute(16691, 44u)]
 		public float Mass
 		{
 			get
@@ -110,9 +110,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-2131557648)]
-		[global::FieldIndexAttribute(1)]
-		[global::EbxFieldMetaAttribute(16691, 48u)]
+		[HashAttribute(-2131557648)]
+		[FieldIndexAttribute(1)]
+		[EbxFieldMetaAttribute(16691, 48u)]
 		public float StartSpeed
 		{
 			get
@@ -125,9 +125,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-1766142525)]
-		[global::FieldIndexAttribute(2)]
-		[global::EbxFieldMetaAttribute(16691, 52u)]
+		[HashAttribute(-1766142525)]
+		[FieldIndexAttribute(2)]
+		[EbxFieldMetaAttribute(16691, 52u)]
 		public float GravityModifier
 		{
 			get
@@ -140,9 +140,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(1111083380)]
-		[global::FieldIndexAttribute(4)]
-		[global::EbxFieldMetaAttribute(16691, 56u)]
+		[HashAttribute(1111083380)]
+		[FieldIndexAttribute(4)]
+		[EbxFieldMetaAttribute(16691, 56u)]
 		public float EndDampening
 		{
 			get
@@ -180,7 +180,7 @@ namespace Sdk.Ebx
 		}
 		
 		protected CString __id;
-		protected Sdk.PointerRef _ChildFakePhysics;
+		protected PointerRef _ChildFakePhysics;
 		protected float _MaxSpeed;
 		protected float _MinSpeed;
 		protected float _StartDampening;

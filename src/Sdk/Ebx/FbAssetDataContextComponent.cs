@@ -6,13 +6,13 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Component that binds a named data context to an asset.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 24, "BindingEngineShared"),Guid("388c4e89-e170-1cef-6b52-15e779b53e56")]
-	[global::HashAttribute(1664679655)]
+	[EbxClassMetaAttribute(49, 8, 24, "BindingEngineShared"),Guid("388c4e89-e170-1cef-6b52-15e779b53e56")]
+	[HashAttribute(1664679655)]
 	public class FbAssetDataContextComponent : EcsComponent
 	{
-		[global::HashAttribute(-1846192151)]
-		[global::FieldIndexAttribute(0)]
-		[global::EbxFieldMetaAttribute(115, 24u)]
+		[HashAttribute(-1846192151)]
+		[FieldIndexAttribute(0)]
+		[EbxFieldMetaAttribute(115, 24u)]
 		public CString ContextName
 		{
 			get
@@ -25,9 +25,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-1396789712)]
-		[global::FieldIndexAttribute(1)]
-		[global::EbxFieldMetaAttribute(115, 32u)]
+		[HashAttribute(-1396789712)]
+		[FieldIndexAttribute(1)]
+		[EbxFieldMetaAttribute(115, 32u)]
 		public CString OverrideContextName
 		{
 			get
@@ -43,9 +43,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Stored inline as a value type, meta kind 34, not as a pointer.
 		/// </summary>
-		[global::HashAttribute(1826907089)]
-		[global::FieldIndexAttribute(2)]
-		[global::EbxFieldMetaAttribute(34, 40u)]
+		[HashAttribute(1826907089)]
+		[FieldIndexAttribute(2)]
+		[EbxFieldMetaAttribute(34, 40u)]
 		public ObjectField_EcsWorkaround Asset
 		{
 			get

@@ -8,17 +8,17 @@ namespace Sdk.Ebx
 	/// Value record holding the alignment state of a connected joint group: points, rotations,
 	/// sequence progress and per-axis align flags.
 	/// </summary>
-	[global::EbxClassMetaAttribute(34, 8, 32, "AnimationFrostbite"),Guid("b0cd3b2d-a4ab-87fb-3049-c88448211e28")]
-	[global::HashAttribute(-120596104)]
+	[EbxClassMetaAttribute(34, 8, 32, "AnimationFrostbite"),Guid("b0cd3b2d-a4ab-87fb-3049-c88448211e28")]
+	[HashAttribute(-120596104)]
 	public class FbConnectJointGroup
 	{
 		/// <summary>
 		/// Points and Quats are separate lists. Nothing here keeps their lengths equal or keeps
 		/// them matching NumPoints.
 		/// </summary>
-		[global::HashAttribute(419652755)]
-		[global::FieldIndexAttribute(0)]
-		[global::EbxFieldMetaAttribute(68, 0u, typeof(Vec3), true, 26656)]
+		[HashAttribute(419652755)]
+		[FieldIndexAttribute(0)]
+		[EbxFieldMetaAttribute(68, 0u, typeof(Vec3), true, 26656)]
 		public List<Vec3> Points
 		{
 			get
@@ -31,9 +31,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-1124077200)]
-		[global::FieldIndexAttribute(1)]
-		[global::EbxFieldMetaAttribute(68, 8u, typeof(Quat), true, 26656)]
+		[HashAttribute(-1124077200)]
+		[FieldIndexAttribute(1)]
+		[EbxFieldMetaAttribute(68, 8u, typeof(Quat), true, 26656)]
 		public List<Quat> Quats
 		{
 			get
@@ -46,9 +46,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-405519688)]
-		[global::FieldIndexAttribute(2)]
-		[global::EbxFieldMetaAttribute(16627, 16u)]
+		[HashAttribute(-405519688)]
+		[FieldIndexAttribute(2)]
+		[EbxFieldMetaAttribute(16627, 16u)]
 		public int CurrentSequenceIndex
 		{
 			get
@@ -61,9 +61,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-1916310941)]
-		[global::FieldIndexAttribute(3)]
-		[global::EbxFieldMetaAttribute(16627, 20u)]
+		[HashAttribute(-1916310941)]
+		[FieldIndexAttribute(3)]
+		[EbxFieldMetaAttribute(16627, 20u)]
 		public int NumPoints
 		{
 			get
@@ -76,9 +76,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(360878069)]
-		[global::FieldIndexAttribute(4)]
-		[global::EbxFieldMetaAttribute(16691, 24u)]
+		[HashAttribute(360878069)]
+		[FieldIndexAttribute(4)]
+		[EbxFieldMetaAttribute(16691, 24u)]
 		public float PreviousAlignValue
 		{
 			get
@@ -91,9 +91,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(1341311145)]
-		[global::FieldIndexAttribute(5)]
-		[global::EbxFieldMetaAttribute(16691, 28u)]
+		[HashAttribute(1341311145)]
+		[FieldIndexAttribute(5)]
+		[EbxFieldMetaAttribute(16691, 28u)]
 		public float PreviousTranslationAlignValue
 		{
 			get
@@ -106,9 +106,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(1269661545)]
-		[global::FieldIndexAttribute(6)]
-		[global::EbxFieldMetaAttribute(16691, 32u)]
+		[HashAttribute(1269661545)]
+		[FieldIndexAttribute(6)]
+		[EbxFieldMetaAttribute(16691, 32u)]
 		public float PreviousRotationAlignValue
 		{
 			get
@@ -121,9 +121,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-945440268)]
-		[global::FieldIndexAttribute(7)]
-		[global::EbxFieldMetaAttribute(16547, 36u)]
+		[HashAttribute(-945440268)]
+		[FieldIndexAttribute(7)]
+		[EbxFieldMetaAttribute(16547, 36u)]
 		public bool NewSequence
 		{
 			get
@@ -136,9 +136,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(2087073108)]
-		[global::FieldIndexAttribute(8)]
-		[global::EbxFieldMetaAttribute(16547, 37u)]
+		[HashAttribute(2087073108)]
+		[FieldIndexAttribute(8)]
+		[EbxFieldMetaAttribute(16547, 37u)]
 		public bool CurrentlyAligning
 		{
 			get
@@ -151,9 +151,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-2025860788)]
-		[global::FieldIndexAttribute(9)]
-		[global::EbxFieldMetaAttribute(16547, 38u)]
+		[HashAttribute(-2025860788)]
+		[FieldIndexAttribute(9)]
+		[EbxFieldMetaAttribute(16547, 38u)]
 		public bool CurrentlyAligningRotation
 		{
 			get
@@ -166,9 +166,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-1364960352)]
-		[global::FieldIndexAttribute(10)]
-		[global::EbxFieldMetaAttribute(16547, 39u)]
+		[HashAttribute(-1364960352)]
+		[FieldIndexAttribute(10)]
+		[EbxFieldMetaAttribute(16547, 39u)]
 		public bool CurrentlyAligningTranslation
 		{
 			get

@@ -1,8 +1,8 @@
 namespace Sdk.Ebx
 {
     [System.Runtime.InteropServices.GuidAttribute("5aa2ad60-b4cd-83b4-86df-bee64abdf905")]
-    [global::EbxClassMetaAttribute(((ushort)(49)), 4, 0, "TormetroBroadcasting")]
-    [global::HashAttribute(591951160)]
+    [EbxClassMetaAttribute(((ushort)(49)), 4, 0, "TormetroBroadcasting")]
+    [HashAttribute(591951160)]
     public class CameraObjectWriterEntity : global::Sdk.Ebx.Entity
     {
         
@@ -12,8 +12,8 @@ namespace Sdk.Ebx
     }
     
     [System.Runtime.InteropServices.GuidAttribute("5b7cdc98-27c4-01cf-bf8a-d494a3ad2796")]
-    [global::EbxClassMetaAttribute(((ushort)(49)), 4, 0, "WorldSim")]
-    [global::HashAttribute(769114022)]
+    [EbxClassMetaAttribute(((ushort)(49)), 4, 0, "WorldSim")]
+    [HashAttribute(769114022)]
     public class CameraParamsComponent : global::Sdk.Ebx.Component
     {
         
@@ -27,8 +27,8 @@ namespace Sdk.Ebx
     /// field must go into both, or equal states could hash differently.
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("5d5b9917-13a8-11c9-e0c9-8f4f83109778")]
-    [global::EbxClassMetaAttribute(((ushort)(16418)), 4, 12, "WorldBase")]
-    [global::HashAttribute(1901130693)]
+    [EbxClassMetaAttribute(((ushort)(16418)), 4, 12, "WorldBase")]
+    [HashAttribute(1901130693)]
     public class CameraParamsComponentState
     {
         protected float _ViewDistance;
@@ -39,9 +39,9 @@ namespace Sdk.Ebx
         
         protected byte _FieldFlagOverride0;
         
-        [global::HashAttribute(1140067921)]
-        [global::FieldIndexAttribute(0)]
-        [global::EbxFieldMetaAttribute(((ushort)(16691)), ((uint)(0)), null, false, ((ushort)(0)))]
+        [HashAttribute(1140067921)]
+        [FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute(((ushort)(16691)), ((uint)(0)), null, false, ((ushort)(0)))]
         public float ViewDistance
         {
             get
@@ -54,9 +54,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1058400553)]
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute(((ushort)(16691)), ((uint)(4)), null, false, ((ushort)(0)))]
+        [HashAttribute(1058400553)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(((ushort)(16691)), ((uint)(4)), null, false, ((ushort)(0)))]
         public float NearPlane
         {
             get
@@ -73,9 +73,9 @@ namespace Sdk.Ebx
         /// FieldIndex does not follow declaration order. FieldFlagOverride0 is index 2 and this
         /// field is 3, so reordering the declarations leaves the indices unchanged.
         /// </summary>
-        [global::HashAttribute(20281195)]
-        [global::FieldIndexAttribute(3)]
-        [global::EbxFieldMetaAttribute(((ushort)(16579)), ((uint)(8)), null, false, ((ushort)(0)))]
+        [HashAttribute(20281195)]
+        [FieldIndexAttribute(3)]
+        [EbxFieldMetaAttribute(((ushort)(16579)), ((uint)(8)), null, false, ((ushort)(0)))]
         public byte FieldFlagChanged0
         {
             get
@@ -88,9 +88,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-479240043)]
-        [global::FieldIndexAttribute(2)]
-        [global::EbxFieldMetaAttribute(((ushort)(16579)), ((uint)(9)), null, false, ((ushort)(0)))]
+        [HashAttribute(-479240043)]
+        [FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute(((ushort)(16579)), ((uint)(9)), null, false, ((ushort)(0)))]
         public byte FieldFlagOverride0
         {
             get

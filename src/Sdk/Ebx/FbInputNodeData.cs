@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// This class declares no fields of its own, so all of its serialized state comes from
     /// FootballTaskNodeData.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 48, "FootballShared")]
-    [global::GuidAttribute("1cf1f264-6ad4-8687-c3b5-6634afced1b8")]
-    [global::TypeInfoGuidAttribute("86876ad4-b5c3-3466-afce-d1b8187b83cc")]
-    [global::HashAttribute(395691727)]
+    [EbxClassMetaAttribute(49, 8, 48, "FootballShared")]
+    [GuidAttribute("1cf1f264-6ad4-8687-c3b5-6634afced1b8")]
+    [TypeInfoGuidAttribute("86876ad4-b5c3-3466-afce-d1b8187b83cc")]
+    [HashAttribute(395691727)]
     public class FbInputNodeData : FootballTaskNodeData {
     }
 }

@@ -12,7 +12,7 @@ namespace Sdk.Ebx
 	public class FbPreSecondSplitUpdate : SceneOpAsset
 	{
 		// Fields:
-		protected global::Sdk.PointerRef _UpdateDataPtr;
+		protected PointerRef _UpdateDataPtr;
 		
 		/// <summary>Field 'UpdateDataPtr'.</summary>
 		[HashAttribute(-532813478)]

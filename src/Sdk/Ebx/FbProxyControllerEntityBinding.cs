@@ -9,19 +9,19 @@ namespace Sdk.Ebx
     /// Value record with four AntRef fields at offsets 0, 8, 16 and 24, packed into 32 bytes. The
     /// field index order differs from the offset order.
     /// </summary>
-    [global::EbxClassMetaAttribute(32, 8, 32, "GameplayAnimation")]
-    [global::GuidAttribute("07fbd757-e368-d0e1-9f96-2d706b554dc9")]
-    [global::TypeInfoGuidAttribute("d0e1e368-969f-702d-6b55-4dc94db0d314")]
-    [global::HashAttribute(-1630904432)]
+    [EbxClassMetaAttribute(32, 8, 32, "GameplayAnimation")]
+    [GuidAttribute("07fbd757-e368-d0e1-9f96-2d706b554dc9")]
+    [TypeInfoGuidAttribute("d0e1e368-969f-702d-6b55-4dc94db0d314")]
+    [HashAttribute(-1630904432)]
     public class FbProxyControllerEntityBinding
     {
         /// <summary>
         /// Field index 3 but offset 0, so serialization order follows the index and memory layout
         /// follows the offset.
         /// </summary>
-        [global::HashAttribute(806966547)]
-        [global::EbxFieldMetaAttribute(32, 0, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(806966547)]
+        [EbxFieldMetaAttribute(32, 0, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public AntRef BlendOutTime
         {
             get
@@ -35,9 +35,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1056055796)]
-        [global::EbxFieldMetaAttribute(32, 8, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1056055796)]
+        [EbxFieldMetaAttribute(32, 8, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public AntRef Trigger
         {
             get
@@ -51,9 +51,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1294153495)]
-        [global::EbxFieldMetaAttribute(32, 16, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1294153495)]
+        [EbxFieldMetaAttribute(32, 16, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public AntRef Stop
         {
             get
@@ -67,9 +67,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(679124303)]
-        [global::EbxFieldMetaAttribute(32, 24, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(679124303)]
+        [EbxFieldMetaAttribute(32, 24, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public AntRef BlendInTime
         {
             get

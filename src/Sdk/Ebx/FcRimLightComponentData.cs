@@ -8,16 +8,16 @@ namespace Sdk.Ebx
     /// <summary>
     /// Component data with a pointer at 112 and two single-byte flags at 120 and 121.
     /// </summary>
-    [global::EbxClassMetaAttribute(48, 16, 112, "TormetroRenderingShared")]
-    [global::GuidAttribute("c83bf280-d800-fcb7-8b67-e202c241696e")]
-    [global::TypeInfoGuidAttribute("fcb7d800-678b-02e2-c241-696e8b06f949")]
-    [global::HashAttribute(-1565864451)]
+    [EbxClassMetaAttribute(48, 16, 112, "TormetroRenderingShared")]
+    [GuidAttribute("c83bf280-d800-fcb7-8b67-e202c241696e")]
+    [TypeInfoGuidAttribute("fcb7d800-678b-02e2-c241-696e8b06f949")]
+    [HashAttribute(-1565864451)]
     public class FcRimLightComponentData : GameComponentData
     {
-        [global::HashAttribute(-1737484234)]
-        [global::EbxFieldMetaAttribute(49, 112, typeof(TormetroPlayerInitData), false, 0)]
-        [global::FieldIndexAttribute(6)]
-        public Sdk.PointerRef PlayerInitData
+        [HashAttribute(-1737484234)]
+        [EbxFieldMetaAttribute(49, 112, typeof(TormetroPlayerInitData), false, 0)]
+        [FieldIndexAttribute(6)]
+        public PointerRef PlayerInitData
         {
             get
             {
@@ -33,9 +33,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Field index 8 comes before Visible (index 7) in memory.
         /// </summary>
-        [global::HashAttribute(144301970)]
-        [global::EbxFieldMetaAttribute(0x40A3, 120, null, false, 0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(144301970)]
+        [EbxFieldMetaAttribute(0x40A3, 120, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public bool DisableInReplay
         {
             get
@@ -53,9 +53,9 @@ namespace Sdk.Ebx
         /// Occupies the byte right after DisableInReplay. A new component starts false until data
         /// sets it.
         /// </summary>
-        [global::HashAttribute(3909559)]
-        [global::EbxFieldMetaAttribute(0x40A3, 121, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(3909559)]
+        [EbxFieldMetaAttribute(0x40A3, 121, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public bool Visible
         {
             get
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _PlayerInitData;
+        protected PointerRef _PlayerInitData;
 
         protected bool _DisableInReplay;
 

@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
 /// offset inside this record. The offsets increase in declaration order, which is a different order
 /// from the FieldIndex values.
 /// </summary>
-[global::EbxClassMetaAttribute(Flags=(ushort)34, Alignment=(byte)16, Size=(ushort)240, Namespace="TormetroRendering")]
-[global::GuidAttribute("ea670be7-3a05-2858-d576-d8933c9d58c2")]
-[global::HashAttribute(-42742948)]
+[EbxClassMetaAttribute(Flags=(ushort)34, Alignment=(byte)16, Size=(ushort)240, Namespace="TormetroRendering")]
+[GuidAttribute("ea670be7-3a05-2858-d576-d8933c9d58c2")]
+[HashAttribute(-42742948)]
 public class FcRimLightPbrSpotLightDynamicState
 {
 	#region Properties
@@ -14,9 +14,9 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// The first Vec3 sits at offset 0. The three Vec3 members take 16 bytes each, at 0, 16 and 32,
 	/// which matches the 16-byte alignment of the record.
 	/// </summary>
-	[global::HashAttribute(-274670312)]
-	[global::EbxFieldMetaAttribute((ushort)16418, 0u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(12)]
+	[HashAttribute(-274670312)]
+	[EbxFieldMetaAttribute((ushort)16418, 0u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(12)]
 	public global::Sdk.Vec3 Color {
 		get {
 			return this._Color;
@@ -26,9 +26,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(106569212)]
-	[global::EbxFieldMetaAttribute((ushort)16418, 16u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(20)]
+	[HashAttribute(106569212)]
+	[EbxFieldMetaAttribute((ushort)16418, 16u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(20)]
 	public global::Sdk.Vec3 ParticleColorScale {
 		get {
 			return this._ParticleColorScale;
@@ -38,9 +38,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(-896377510)]
-	[global::EbxFieldMetaAttribute((ushort)16418, 32u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(38)]
+	[HashAttribute(-896377510)]
+	[EbxFieldMetaAttribute((ushort)16418, 32u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(38)]
 	public global::Sdk.Vec3 RadiosityColorScale {
 		get {
 			return this._RadiosityColorScale;
@@ -54,10 +54,10 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// This field points at an IesProfileAsset, as the type argument in its metadata says. It fills
 	/// bytes 48 to 55, and the next field starts at 56.
 	/// </summary>
-	[global::HashAttribute(-1370645443)]
-	[global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(IesProfileAsset), false, (ushort)0)]
-	[global::FieldIndexAttribute(4)]
-	public global::Sdk.PointerRef IESProfile {
+	[HashAttribute(-1370645443)]
+	[EbxFieldMetaAttribute((ushort)49, 48u, typeof(IesProfileAsset), false, (ushort)0)]
+	[FieldIndexAttribute(4)]
+	public PointerRef IESProfile {
 		get {
 			return this._IESProfile;
 		}
@@ -69,9 +69,9 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// <summary>
 	/// The scalar floats are 4 bytes each, so from here on the offsets step by 4.
 	/// </summary>
-	[global::HashAttribute(1153668757)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 56u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(57)]
+	[HashAttribute(1153668757)]
+	[EbxFieldMetaAttribute((ushort)16691, 56u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(57)]
 	public float CullScreenArea {
 		get {
 			return this._CullScreenArea;
@@ -85,9 +85,9 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// Quality-scalable switch stored as an enum at offset 60. It sits next to the plain bool
 	/// CastContactShadowsEnable at 217, and both are kept and compared separately.
 	/// </summary>
-	[global::HashAttribute(1527439099)]
-	[global::EbxFieldMetaAttribute((ushort)16517, 60u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(27)]
+	[HashAttribute(1527439099)]
+	[EbxFieldMetaAttribute((ushort)16517, 60u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(27)]
 	public global::Sdk.Ebx.QualityScalableEnabled CastContactShadows {
 		get {
 			return this._CastContactShadows;
@@ -97,9 +97,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(-1368918827)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 64u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(0)]
+	[HashAttribute(-1368918827)]
+	[EbxFieldMetaAttribute((ushort)16691, 64u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(0)]
 	public float DiscRadius {
 		get {
 			return this._DiscRadius;
@@ -109,9 +109,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(82205097)]
-	[global::EbxFieldMetaAttribute((ushort)16517, 68u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(11)]
+	[HashAttribute(82205097)]
+	[EbxFieldMetaAttribute((ushort)16517, 68u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(11)]
 	public global::Sdk.Ebx.ExponentialShadowmapPrefilterKernel HairHeroExponentialShadowPrefilterKernel {
 		get {
 			return this._HairHeroExponentialShadowPrefilterKernel;
@@ -125,9 +125,9 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// Stored at offset 72 between the enum and float fields. It is part of Equals and GetHashCode
 	/// like any other member.
 	/// </summary>
-	[global::HashAttribute(20281195)]
-	[global::EbxFieldMetaAttribute((ushort)16643, 72u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(62)]
+	[HashAttribute(20281195)]
+	[EbxFieldMetaAttribute((ushort)16643, 72u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(62)]
 	public uint FieldFlagChanged0 {
 		get {
 			return this._FieldFlagChanged0;
@@ -141,9 +141,9 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// The LightUnit enum at offset 76 sets the unit in which Intensity, stored at 80, is given.
 	/// This class does not convert between units.
 	/// </summary>
-	[global::HashAttribute(-1142069690)]
-	[global::EbxFieldMetaAttribute((ushort)16517, 76u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(17)]
+	[HashAttribute(-1142069690)]
+	[EbxFieldMetaAttribute((ushort)16517, 76u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(17)]
 	public global::Sdk.Ebx.LightUnitType LightUnit {
 		get {
 			return this._LightUnit;
@@ -153,9 +153,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(-1482574217)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 80u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(13)]
+	[HashAttribute(-1482574217)]
+	[EbxFieldMetaAttribute((ushort)16691, 80u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(13)]
 	public float Intensity {
 		get {
 			return this._Intensity;
@@ -165,9 +165,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(-931312072)]
-	[global::EbxFieldMetaAttribute((ushort)16517, 84u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(22)]
+	[HashAttribute(-931312072)]
+	[EbxFieldMetaAttribute((ushort)16517, 84u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(22)]
 	public global::Sdk.Ebx.QualityScalableEnabled CastVolumetric {
 		get {
 			return this._CastVolumetric;
@@ -177,9 +177,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(-1470397198)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 88u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(41)]
+	[HashAttribute(-1470397198)]
+	[EbxFieldMetaAttribute((ushort)16691, 88u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(41)]
 	public float ShadowFadeScreenArea {
 		get {
 			return this._ShadowFadeScreenArea;
@@ -193,9 +193,9 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// OuterAngle at 92 and InnerAngle at 124 are two separate floats. No ordering between them is
 	/// enforced here.
 	/// </summary>
-	[global::HashAttribute(-1298187864)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 92u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(2)]
+	[HashAttribute(-1298187864)]
+	[EbxFieldMetaAttribute((ushort)16691, 92u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(2)]
 	public float OuterAngle {
 		get {
 			return this._OuterAngle;
@@ -208,9 +208,9 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// <summary>
 	/// The enum picks a quality level for shadow resolution. It is stored at offset 96.
 	/// </summary>
-	[global::HashAttribute(1581391672)]
-	[global::EbxFieldMetaAttribute((ushort)16517, 96u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(29)]
+	[HashAttribute(1581391672)]
+	[EbxFieldMetaAttribute((ushort)16517, 96u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(29)]
 	public global::Sdk.Ebx.QualityLevel ShadowResolution {
 		get {
 			return this._ShadowResolution;
@@ -220,9 +220,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(-659654551)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 100u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(31)]
+	[HashAttribute(-659654551)]
+	[EbxFieldMetaAttribute((ushort)16691, 100u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(31)]
 	public float ShadowFarRadius {
 		get {
 			return this._ShadowFarRadius;
@@ -232,9 +232,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(565242492)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 104u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(7)]
+	[HashAttribute(565242492)]
+	[EbxFieldMetaAttribute((ushort)16691, 104u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(7)]
 	public float ShadowMaxAngle {
 		get {
 			return this._ShadowMaxAngle;
@@ -244,9 +244,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(-978671644)]
-	[global::EbxFieldMetaAttribute((ushort)16517, 108u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(25)]
+	[HashAttribute(-978671644)]
+	[EbxFieldMetaAttribute((ushort)16517, 108u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(25)]
 	public global::Sdk.Ebx.QualityScalableEnabled CastRtVolumetric {
 		get {
 			return this._CastRtVolumetric;
@@ -260,9 +260,9 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// Second uint of the same name pattern, at offset 112. It also takes part in Equals and
 	/// GetHashCode.
 	/// </summary>
-	[global::HashAttribute(-1942098821)]
-	[global::EbxFieldMetaAttribute((ushort)16643, 112u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(63)]
+	[HashAttribute(-1942098821)]
+	[EbxFieldMetaAttribute((ushort)16643, 112u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(63)]
 	public uint FieldFlagChanged1 {
 		get {
 			return this._FieldFlagChanged1;
@@ -272,9 +272,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(-1945218861)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 116u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(40)]
+	[HashAttribute(-1945218861)]
+	[EbxFieldMetaAttribute((ushort)16691, 116u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(40)]
 	public float ShadowCullScreenArea {
 		get {
 			return this._ShadowCullScreenArea;
@@ -284,9 +284,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(-1705925904)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 120u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(46)]
+	[HashAttribute(-1705925904)]
+	[EbxFieldMetaAttribute((ushort)16691, 120u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(46)]
 	public float OverrideExposure {
 		get {
 			return this._OverrideExposure;
@@ -296,9 +296,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(-1937609839)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 124u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(1)]
+	[HashAttribute(-1937609839)]
+	[EbxFieldMetaAttribute((ushort)16691, 124u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(1)]
 	public float InnerAngle {
 		get {
 			return this._InnerAngle;
@@ -308,9 +308,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(-2036861721)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 128u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(8)]
+	[HashAttribute(-2036861721)]
+	[EbxFieldMetaAttribute((ushort)16691, 128u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(8)]
 	public float ShadowFadeOutRange {
 		get {
 			return this._ShadowFadeOutRange;
@@ -320,9 +320,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(1453795681)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 132u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(42)]
+	[HashAttribute(1453795681)]
+	[EbxFieldMetaAttribute((ushort)16691, 132u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(42)]
 	public float ShadowCullDistance {
 		get {
 			return this._ShadowCullDistance;
@@ -332,9 +332,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(1749323153)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 136u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(58)]
+	[HashAttribute(1749323153)]
+	[EbxFieldMetaAttribute((ushort)16691, 136u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(58)]
 	public float FadeScreenArea {
 		get {
 			return this._FadeScreenArea;
@@ -344,9 +344,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(-1792560905)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 140u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(43)]
+	[HashAttribute(-1792560905)]
+	[EbxFieldMetaAttribute((ushort)16691, 140u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(43)]
 	public float ShadowFadeDistance {
 		get {
 			return this._ShadowFadeDistance;
@@ -360,9 +360,9 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// ShadowNearRadius at 144 and ShadowFarRadius at 100 are independent values. Nothing here
 	/// checks that near is below far.
 	/// </summary>
-	[global::HashAttribute(-128406291)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 144u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(30)]
+	[HashAttribute(-128406291)]
+	[EbxFieldMetaAttribute((ushort)16691, 144u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(30)]
 	public float ShadowNearRadius {
 		get {
 			return this._ShadowNearRadius;
@@ -372,9 +372,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(-199246828)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 148u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(54)]
+	[HashAttribute(-199246828)]
+	[EbxFieldMetaAttribute((ushort)16691, 148u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(54)]
 	public float ShadowUserSortPriority {
 		get {
 			return this._ShadowUserSortPriority;
@@ -384,9 +384,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(185942493)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 152u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(10)]
+	[HashAttribute(185942493)]
+	[EbxFieldMetaAttribute((ushort)16691, 152u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(10)]
 	public float HairHeroExponentialShadowExponent {
 		get {
 			return this._HairHeroExponentialShadowExponent;
@@ -396,9 +396,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(-1872891123)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 156u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(39)]
+	[HashAttribute(-1872891123)]
+	[EbxFieldMetaAttribute((ushort)16691, 156u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(39)]
 	public float Dimmer {
 		get {
 			return this._Dimmer;
@@ -408,9 +408,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(-1207488624)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 160u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(6)]
+	[HashAttribute(-1207488624)]
+	[EbxFieldMetaAttribute((ushort)16691, 160u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(6)]
 	public float IESMultiplier {
 		get {
 			return this._IESMultiplier;
@@ -420,9 +420,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(-847448711)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 164u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(16)]
+	[HashAttribute(-847448711)]
+	[EbxFieldMetaAttribute((ushort)16691, 164u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(16)]
 	public float AttenuationOffset {
 		get {
 			return this._AttenuationOffset;
@@ -432,9 +432,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(184658771)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 168u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(51)]
+	[HashAttribute(184658771)]
+	[EbxFieldMetaAttribute((ushort)16691, 168u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(51)]
 	public float IntensityMultiplier {
 		get {
 			return this._IntensityMultiplier;
@@ -448,9 +448,9 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// The uint stored at offset 172 is kept as raw bits. No meaning is given to individual bits in
 	/// this class.
 	/// </summary>
-	[global::HashAttribute(-693570974)]
-	[global::EbxFieldMetaAttribute((ushort)16643, 172u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(47)]
+	[HashAttribute(-693570974)]
+	[EbxFieldMetaAttribute((ushort)16643, 172u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(47)]
 	public uint ShadowMask {
 		get {
 			return this._ShadowMask;
@@ -460,9 +460,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(-1754240306)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 176u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(28)]
+	[HashAttribute(-1754240306)]
+	[EbxFieldMetaAttribute((ushort)16691, 176u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(28)]
 	public float ContactShadowLength {
 		get {
 			return this._ContactShadowLength;
@@ -476,9 +476,9 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// FadeDistance at 180 and CullDistance at 200 are stored independently. Any relation between
 	/// them is left to the data.
 	/// </summary>
-	[global::HashAttribute(1200160372)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 180u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(60)]
+	[HashAttribute(1200160372)]
+	[EbxFieldMetaAttribute((ushort)16691, 180u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(60)]
 	public float FadeDistance {
 		get {
 			return this._FadeDistance;
@@ -488,9 +488,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(-1056845748)]
-	[global::EbxFieldMetaAttribute((ushort)16517, 184u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(21)]
+	[HashAttribute(-1056845748)]
+	[EbxFieldMetaAttribute((ushort)16517, 184u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(21)]
 	public global::Sdk.Ebx.QualityScalableEnabled CastShadows {
 		get {
 			return this._CastShadows;
@@ -500,9 +500,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(-345084179)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 188u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(32)]
+	[HashAttribute(-345084179)]
+	[EbxFieldMetaAttribute((ushort)16691, 188u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(32)]
 	public float ShadowDimmer {
 		get {
 			return this._ShadowDimmer;
@@ -512,9 +512,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(648719875)]
-	[global::EbxFieldMetaAttribute((ushort)16517, 192u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(26)]
+	[HashAttribute(648719875)]
+	[EbxFieldMetaAttribute((ushort)16517, 192u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(26)]
 	public global::Sdk.Ebx.QualityScalableEnabled CastRtVolumetricShadows {
 		get {
 			return this._CastRtVolumetricShadows;
@@ -524,9 +524,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(-85067307)]
-	[global::EbxFieldMetaAttribute((ushort)16517, 196u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(24)]
+	[HashAttribute(-85067307)]
+	[EbxFieldMetaAttribute((ushort)16517, 196u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(24)]
 	public global::Sdk.Ebx.QualityScalableEnabled CastVolumetricShadows {
 		get {
 			return this._CastVolumetricShadows;
@@ -536,9 +536,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(-177539822)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 200u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(59)]
+	[HashAttribute(-177539822)]
+	[EbxFieldMetaAttribute((ushort)16691, 200u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(59)]
 	public float CullDistance {
 		get {
 			return this._CullDistance;
@@ -552,9 +552,9 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// Stored as a uint at offset 204. Two states that differ only in this counter compare unequal
 	/// and will usually hash differently.
 	/// </summary>
-	[global::HashAttribute(-140683229)]
-	[global::EbxFieldMetaAttribute((ushort)16643, 204u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(53)]
+	[HashAttribute(-140683229)]
+	[EbxFieldMetaAttribute((ushort)16643, 204u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(53)]
 	public uint ShadowCacheUpdateCounter {
 		get {
 			return this._ShadowCacheUpdateCounter;
@@ -564,9 +564,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(122695422)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 208u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(14)]
+	[HashAttribute(122695422)]
+	[EbxFieldMetaAttribute((ushort)16691, 208u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(14)]
 	public float AttenuationRadius {
 		get {
 			return this._AttenuationRadius;
@@ -576,9 +576,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(-1479721218)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 212u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(23)]
+	[HashAttribute(-1479721218)]
+	[EbxFieldMetaAttribute((ushort)16691, 212u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(23)]
 	public float VolumetricScatteringIntensity {
 		get {
 			return this._VolumetricScatteringIntensity;
@@ -592,9 +592,9 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// The booleans are packed one byte apart, from offset 216 through 233, with no padding between
 	/// them.
 	/// </summary>
-	[global::HashAttribute(2003220366)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 216u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(49)]
+	[HashAttribute(2003220366)]
+	[EbxFieldMetaAttribute((ushort)16547, 216u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(49)]
 	public bool IsFirstPerson {
 		get {
 			return this._IsFirstPerson;
@@ -604,9 +604,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(394258169)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 217u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(35)]
+	[HashAttribute(394258169)]
+	[EbxFieldMetaAttribute((ushort)16547, 217u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(35)]
 	public bool CastContactShadowsEnable {
 		get {
 			return this._CastContactShadowsEnable;
@@ -616,9 +616,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(1006933623)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 218u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(50)]
+	[HashAttribute(1006933623)]
+	[EbxFieldMetaAttribute((ushort)16547, 218u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(50)]
 	public bool IsEnabled {
 		get {
 			return this._IsEnabled;
@@ -628,9 +628,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(415521311)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 219u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(19)]
+	[HashAttribute(415521311)]
+	[EbxFieldMetaAttribute((ushort)16547, 219u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(19)]
 	public bool AffectSpecular {
 		get {
 			return this._AffectSpecular;
@@ -640,9 +640,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(-347183842)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 220u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(44)]
+	[HashAttribute(-347183842)]
+	[EbxFieldMetaAttribute((ushort)16547, 220u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(44)]
 	public bool AllowGlobalShadowCullFadeScale {
 		get {
 			return this._AllowGlobalShadowCullFadeScale;
@@ -652,9 +652,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(1604079665)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 221u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(52)]
+	[HashAttribute(1604079665)]
+	[EbxFieldMetaAttribute((ushort)16547, 221u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(52)]
 	public bool ShadowCacheEnable {
 		get {
 			return this._ShadowCacheEnable;
@@ -664,9 +664,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(871406680)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 222u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(18)]
+	[HashAttribute(871406680)]
+	[EbxFieldMetaAttribute((ushort)16547, 222u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(18)]
 	public bool AffectDiffuse {
 		get {
 			return this._AffectDiffuse;
@@ -676,9 +676,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(-1166006531)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 223u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(34)]
+	[HashAttribute(-1166006531)]
+	[EbxFieldMetaAttribute((ushort)16547, 223u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(34)]
 	public bool CastVolumetricShadowsEnable {
 		get {
 			return this._CastVolumetricShadowsEnable;
@@ -688,9 +688,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(1097686174)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 224u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(15)]
+	[HashAttribute(1097686174)]
+	[EbxFieldMetaAttribute((ushort)16547, 224u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(15)]
 	public bool EmissiveShapeEnable {
 		get {
 			return this._EmissiveShapeEnable;
@@ -704,9 +704,9 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// This bool works together with IESProfile. The flag can be set even when no profile is
 	/// referenced.
 	/// </summary>
-	[global::HashAttribute(1914031786)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 225u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(5)]
+	[HashAttribute(1914031786)]
+	[EbxFieldMetaAttribute((ushort)16547, 225u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(5)]
 	public bool UseIESProfileAsMask {
 		get {
 			return this._UseIESProfileAsMask;
@@ -716,9 +716,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(217997992)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 226u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(48)]
+	[HashAttribute(217997992)]
+	[EbxFieldMetaAttribute((ushort)16547, 226u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(48)]
 	public bool DoNotBakeShadowMask {
 		get {
 			return this._DoNotBakeShadowMask;
@@ -728,9 +728,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(-1350414498)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 227u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(33)]
+	[HashAttribute(-1350414498)]
+	[EbxFieldMetaAttribute((ushort)16547, 227u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(33)]
 	public bool CastShadowsEnable {
 		get {
 			return this._CastShadowsEnable;
@@ -740,9 +740,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(1403378456)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 228u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(9)]
+	[HashAttribute(1403378456)]
+	[EbxFieldMetaAttribute((ushort)16547, 228u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(9)]
 	public bool CastHairHeroShadow {
 		get {
 			return this._CastHairHeroShadow;
@@ -752,9 +752,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(-577085717)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 229u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(36)]
+	[HashAttribute(-577085717)]
+	[EbxFieldMetaAttribute((ushort)16547, 229u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(36)]
 	public bool AffectRadiosity {
 		get {
 			return this._AffectRadiosity;
@@ -764,9 +764,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(-666108228)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 230u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(3)]
+	[HashAttribute(-666108228)]
+	[EbxFieldMetaAttribute((ushort)16547, 230u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(3)]
 	public bool ReflectorEnable {
 		get {
 			return this._ReflectorEnable;
@@ -776,9 +776,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(109770083)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 231u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(45)]
+	[HashAttribute(109770083)]
+	[EbxFieldMetaAttribute((ushort)16547, 231u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(45)]
 	public bool DirectLightmapEnable {
 		get {
 			return this._DirectLightmapEnable;
@@ -788,9 +788,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(-1111076675)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 232u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(37)]
+	[HashAttribute(-1111076675)]
+	[EbxFieldMetaAttribute((ushort)16547, 232u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(37)]
 	public bool AffectDynamicEnlighten {
 		get {
 			return this._AffectDynamicEnlighten;
@@ -800,9 +800,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(2122573011)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 233u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(61)]
+	[HashAttribute(2122573011)]
+	[EbxFieldMetaAttribute((ushort)16547, 233u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(61)]
 	public bool AllowGlobalCullFadeScale {
 		get {
 			return this._AllowGlobalCullFadeScale;
@@ -816,9 +816,9 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// Comes after the last boolean at 233, starting at offset 236. The two CullIdHandle members
 	/// sit at 236 and 244.
 	/// </summary>
-	[global::HashAttribute(42830868)]
-	[global::EbxFieldMetaAttribute((ushort)34, 236u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(55)]
+	[HashAttribute(42830868)]
+	[EbxFieldMetaAttribute((ushort)34, 236u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(55)]
 	public global::Sdk.Ebx.CullIdHandle IncludedCullId {
 		get {
 			return this._IncludedCullId;
@@ -828,9 +828,9 @@ public class FcRimLightPbrSpotLightDynamicState
 		}
 	}
 
-	[global::HashAttribute(447085693)]
-	[global::EbxFieldMetaAttribute((ushort)34, 244u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(56)]
+	[HashAttribute(447085693)]
+	[EbxFieldMetaAttribute((ushort)34, 244u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(56)]
 	public global::Sdk.Ebx.CullIdHandle ExcludedCullId {
 		get {
 			return this._ExcludedCullId;
@@ -1019,7 +1019,7 @@ public class FcRimLightPbrSpotLightDynamicState
 	/// <summary>
 	/// No initializer here, so this field holds the default PointerRef until it is set.
 	/// </summary>
-	protected global::Sdk.PointerRef _IESProfile;
+	protected PointerRef _IESProfile;
 	protected float _CullScreenArea;
 	protected global::Sdk.Ebx.QualityScalableEnabled _CastContactShadows;
 	protected float _DiscRadius;

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// Record for pitch baked-lighting processing settings. Declared field offsets run 0, 8, 16,
     /// 24, 32, 40, so a change to one offset must keep the others from overlapping.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)32, "PlanarGrassShared")]
-    [global::GuidAttribute("bf94fa31-251c-0594-961b-f5c86bddacda")]
-    [global::TypeInfoGuidAttribute("0594251c-1b96-c8f5-6bdd-acdaf79186ef")]
-    [global::HashAttribute(-1438341882)]
+    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)32, "PlanarGrassShared")]
+    [GuidAttribute("bf94fa31-251c-0594-961b-f5c86bddacda")]
+    [TypeInfoGuidAttribute("0594251c-1b96-c8f5-6bdd-acdaf79186ef")]
+    [HashAttribute(-1438341882)]
     public class FieldBakedLightMapsProcessingData {
         /// <summary>
         /// Backing fields are declared in a different order from FieldIndex; serialization should
@@ -22,9 +22,9 @@ namespace Sdk.Ebx {
         /// Offset 0 in the stored layout while FieldIndex is 5, so offset order and index order
         /// differ by design of the metadata.
         /// </summary>
-        [global::HashAttribute(-1939798633)]
-        [global::EbxFieldMetaAttribute((ushort)16675, 0u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1939798633)]
+        [EbxFieldMetaAttribute((ushort)16675, 0u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public ulong BakedVisibilityProcessingInstanceKey {
             get {
                 return _BakedVisibilityProcessingInstanceKey;
@@ -33,9 +33,9 @@ namespace Sdk.Ebx {
                 _BakedVisibilityProcessingInstanceKey = value;
             }
         }
-        [global::HashAttribute(345833549)]
-        [global::EbxFieldMetaAttribute((ushort)16675, 8u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(345833549)]
+        [EbxFieldMetaAttribute((ushort)16675, 8u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public ulong EnlightenProcessingInstanceKey {
             get {
                 return _EnlightenProcessingInstanceKey;
@@ -48,9 +48,9 @@ namespace Sdk.Ebx {
         /// Each CString slot takes 8 bytes here: shader name at 16, pitch material at 24,
         /// visibility shader at 32.
         /// </summary>
-        [global::HashAttribute(-809144353)]
-        [global::EbxFieldMetaAttribute((ushort)115, 16u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-809144353)]
+        [EbxFieldMetaAttribute((ushort)115, 16u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public CString EnlightenProcessingShaderName {
             get {
                 return _EnlightenProcessingShaderName;
@@ -59,9 +59,9 @@ namespace Sdk.Ebx {
                 _EnlightenProcessingShaderName = value;
             }
         }
-        [global::HashAttribute(679875499)]
-        [global::EbxFieldMetaAttribute((ushort)115, 24u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(679875499)]
+        [EbxFieldMetaAttribute((ushort)115, 24u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public CString PitchMaterialName {
             get {
                 return _PitchMaterialName;
@@ -70,9 +70,9 @@ namespace Sdk.Ebx {
                 _PitchMaterialName = value;
             }
         }
-        [global::HashAttribute(254688717)]
-        [global::EbxFieldMetaAttribute((ushort)115, 32u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(254688717)]
+        [EbxFieldMetaAttribute((ushort)115, 32u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public CString BakedVisibilityProcessingShaderName {
             get {
                 return _BakedVisibilityProcessingShaderName;
@@ -84,9 +84,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Stored last at offset 40 yet carries FieldIndex 0.
         /// </summary>
-        [global::HashAttribute(620389683)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 40u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(620389683)]
+        [EbxFieldMetaAttribute((ushort)16547, 40u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public bool Valid {
             get {
                 return _Valid;

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Class info for the TORMETRO EBX class "FieldInteractionDebugEntity"
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 4, 0, "PlanarGrass")]
-	[global::GuidAttribute("59fc8c02-9a0f-9511-c491-ec9d91036279")]
-	[global::HashAttribute(-547390283)]
+	[EbxClassMetaAttribute(49, 4, 0, "PlanarGrass")]
+	[GuidAttribute("59fc8c02-9a0f-9511-c491-ec9d91036279")]
+	[HashAttribute(-547390283)]
 	public class FieldInteractionDebugEntity : global::Entity
 	{
 	}

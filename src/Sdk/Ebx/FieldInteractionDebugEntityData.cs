@@ -3,18 +3,18 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// EBX data class for the TORMETRO EBX class "FieldInteractionDebugEntityData"
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 40, "PlanarGrassShared")]
-	[global::GuidAttribute("3793d5dd-8cc6-c636-e858-d1688a71c27d")]
-	[global::HashAttribute(850561574)]
+	[EbxClassMetaAttribute(49, 8, 40, "PlanarGrassShared")]
+	[GuidAttribute("3793d5dd-8cc6-c636-e858-d1688a71c27d")]
+	[HashAttribute(850561574)]
 	public class FieldInteractionDebugEntityData : global::EntityData
 	{
 		
 		/// <summary>
 		/// Property class for the TORMETRO EBX attribute "XZOffset"
 		/// </summary>
-		[global::HashAttribute(-321731713)]
-		[global::EbxFieldMetaAttribute(16418, 32, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-321731713)]
+		[EbxFieldMetaAttribute(16418, 32, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public global::Vec2 XZOffset
 		{
 			get
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Property class for the TORMETRO EBX attribute "Count"
 		/// </summary>
-		[global::HashAttribute(707760948)]
-		[global::EbxFieldMetaAttribute(16643, 40, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(707760948)]
+		[EbxFieldMetaAttribute(16643, 40, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public uint Count
 		{
 			get
@@ -48,9 +48,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Property class for the TORMETRO EBX attribute "Realm"
 		/// </summary>
-		[global::HashAttribute(1006414986)]
-		[global::EbxFieldMetaAttribute(16517, 44, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1006414986)]
+		[EbxFieldMetaAttribute(16517, 44, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public global::Realm Realm
 		{
 			get
@@ -66,9 +66,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Property class for the TORMETRO EBX attribute "Frequency"
 		/// </summary>
-		[global::HashAttribute(289633748)]
-		[global::EbxFieldMetaAttribute(16643, 48, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(289633748)]
+		[EbxFieldMetaAttribute(16643, 48, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public uint Frequency
 		{
 			get

@@ -3,18 +3,18 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// EBX data class for the TORMETRO EBX class "FieldInteractionDynamicState"
 	/// </summary>
-	[global::EbxClassMetaAttribute(34, 8, 16, "PlanarGrass")]
-	[global::GuidAttribute("9afe676f-6e8e-49b9-821c-3928231c00b9")]
-	[global::HashAttribute(-1177964796)]
+	[EbxClassMetaAttribute(34, 8, 16, "PlanarGrass")]
+	[GuidAttribute("9afe676f-6e8e-49b9-821c-3928231c00b9")]
+	[HashAttribute(-1177964796)]
 	public class FieldInteractionDynamicState
 	{
 		
 		/// <summary>
 		/// Property class for the TORMETRO EBX attribute "DynamicInteractions"
 		/// </summary>
-		[global::HashAttribute(-1002786187)]
-		[global::EbxFieldMetaAttribute(68, 0, typeof(global::InteractionDynamicData), true, 34)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1002786187)]
+		[EbxFieldMetaAttribute(68, 0, typeof(global::InteractionDynamicData), true, 34)]
+		[FieldIndexAttribute(0)]
 		public global::System.Collections.Generic.List<global::InteractionDynamicData> DynamicInteractions
 		{
 			get
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Property class for the TORMETRO EBX attribute "CurrentSimTime"
 		/// </summary>
-		[global::HashAttribute(102950882)]
-		[global::EbxFieldMetaAttribute(16627, 8, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(102950882)]
+		[EbxFieldMetaAttribute(16627, 8, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public int CurrentSimTime
 		{
 			get
@@ -48,9 +48,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Property class for the TORMETRO EBX attribute "SnapshotTime"
 		/// </summary>
-		[global::HashAttribute(-1634499572)]
-		[global::EbxFieldMetaAttribute(16627, 12, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1634499572)]
+		[EbxFieldMetaAttribute(16627, 12, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public int SnapshotTime
 		{
 			get
@@ -66,9 +66,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Property class for the TORMETRO EBX attribute "FieldFlagChanged0"
 		/// </summary>
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute(16579, 16, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute(16579, 16, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -84,9 +84,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Property class for the TORMETRO EBX attribute "ResetInstance"
 		/// </summary>
-		[global::HashAttribute(1577828147)]
-		[global::EbxFieldMetaAttribute(16547, 17, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1577828147)]
+		[EbxFieldMetaAttribute(16547, 17, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public bool ResetInstance
 		{
 			get

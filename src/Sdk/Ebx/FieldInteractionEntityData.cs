@@ -3,19 +3,19 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// EBX data class for the TORMETRO EBX class "FieldInteractionEntityData"
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 48, "PlanarGrassShared")]
-	[global::GuidAttribute("60311105-68df-a9b9-c335-00cb3c74d0db")]
-	[global::HashAttribute(990223938)]
+	[EbxClassMetaAttribute(49, 8, 48, "PlanarGrassShared")]
+	[GuidAttribute("60311105-68df-a9b9-c335-00cb3c74d0db")]
+	[HashAttribute(990223938)]
 	public class FieldInteractionEntityData : global::EntityData
 	{
 		
 		/// <summary>
 		/// Property class for the TORMETRO EBX attribute "InitialInteractionTexture"
 		/// </summary>
-		[global::HashAttribute(1736506692)]
-		[global::EbxFieldMetaAttribute(49, 48, typeof(global::TextureAsset), false, 0)]
-		[global::FieldIndexAttribute(2)]
-		public global::Sdk.PointerRef InitialInteractionTexture
+		[HashAttribute(1736506692)]
+		[EbxFieldMetaAttribute(49, 48, typeof(global::TextureAsset), false, 0)]
+		[FieldIndexAttribute(2)]
+		public PointerRef InitialInteractionTexture
 		{
 			get
 			{
@@ -30,10 +30,10 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Property class for the TORMETRO EBX attribute "InteractionTextureName"
 		/// </summary>
-		[global::HashAttribute(-1791322860)]
-		[global::EbxFieldMetaAttribute(115, 32, null, false, 0)]
-		[global::FieldIndexAttribute(7)]
-		public global::CString InteractionTextureName
+		[HashAttribute(-1791322860)]
+		[EbxFieldMetaAttribute(115, 32, null, false, 0)]
+		[FieldIndexAttribute(7)]
+		public CString InteractionTextureName
 		{
 			get
 			{
@@ -48,9 +48,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Property class for the TORMETRO EBX attribute "InteractionInfo"
 		/// </summary>
-		[global::HashAttribute(-1233391797)]
-		[global::EbxFieldMetaAttribute(68, 40, typeof(global::InteractionInfoData), true, 34)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-1233391797)]
+		[EbxFieldMetaAttribute(68, 40, typeof(global::InteractionInfoData), true, 34)]
+		[FieldIndexAttribute(8)]
 		public global::System.Collections.Generic.List<global::InteractionInfoData> InteractionInfo
 		{
 			get
@@ -66,9 +66,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Property class for the TORMETRO EBX attribute "Realm"
 		/// </summary>
-		[global::HashAttribute(1006414986)]
-		[global::EbxFieldMetaAttribute(16517, 56, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1006414986)]
+		[EbxFieldMetaAttribute(16517, 56, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public global::Realm Realm
 		{
 			get
@@ -84,9 +84,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Property class for the TORMETRO EBX attribute "SnapshotTextureWidth"
 		/// </summary>
-		[global::HashAttribute(2021893546)]
-		[global::EbxFieldMetaAttribute(16643, 60, null, false, 0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(2021893546)]
+		[EbxFieldMetaAttribute(16643, 60, null, false, 0)]
+		[FieldIndexAttribute(6)]
 		public uint SnapshotTextureWidth
 		{
 			get
@@ -102,9 +102,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Property class for the TORMETRO EBX attribute "InteractionTextureWidth"
 		/// </summary>
-		[global::HashAttribute(881235389)]
-		[global::EbxFieldMetaAttribute(16643, 64, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(881235389)]
+		[EbxFieldMetaAttribute(16643, 64, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public uint InteractionTextureWidth
 		{
 			get
@@ -120,9 +120,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Property class for the TORMETRO EBX attribute "InteractionTextureHeight"
 		/// </summary>
-		[global::HashAttribute(445990182)]
-		[global::EbxFieldMetaAttribute(16643, 68, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(445990182)]
+		[EbxFieldMetaAttribute(16643, 68, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public uint InteractionTextureHeight
 		{
 			get
@@ -138,9 +138,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Property class for the TORMETRO EBX attribute "SnapshotTextureHeight"
 		/// </summary>
-		[global::HashAttribute(1356027801)]
-		[global::EbxFieldMetaAttribute(16643, 72, null, false, 0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(1356027801)]
+		[EbxFieldMetaAttribute(16643, 72, null, false, 0)]
+		[FieldIndexAttribute(5)]
 		public uint SnapshotTextureHeight
 		{
 			get
@@ -156,7 +156,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Stays null until it is set, since no default value is assigned.
 		/// </summary>
-		protected global::CString _InteractionTextureName;
+		protected CString _InteractionTextureName;
 		
 		/// <summary>
 		/// Starts as an empty list so InteractionInfo is non-null on a new object; the setter
@@ -168,7 +168,7 @@ namespace Sdk.Ebx
 		/// PointerRef field with no initializer; it stays at its default until a reference is
 		/// assigned through InitialInteractionTexture.
 		/// </summary>
-		protected global::Sdk.PointerRef _InitialInteractionTexture;
+		protected PointerRef _InitialInteractionTexture;
 		
 		protected global::Realm _Realm;
 		

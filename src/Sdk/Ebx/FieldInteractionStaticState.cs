@@ -3,18 +3,18 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// EBX data class for the TORMETRO EBX class "FieldInteractionStaticState"
 	/// </summary>
-	[global::EbxClassMetaAttribute(34, 8, 40, "PlanarGrass")]
-	[global::GuidAttribute("7a824ca5-7ea1-22c8-095a-7375a4713c7e")]
-	[global::HashAttribute(1770587501)]
+	[EbxClassMetaAttribute(34, 8, 40, "PlanarGrass")]
+	[GuidAttribute("7a824ca5-7ea1-22c8-095a-7375a4713c7e")]
+	[HashAttribute(1770587501)]
 	public class FieldInteractionStaticState
 	{
 		
 		/// <summary>
 		/// Property class for the TORMETRO EBX attribute "InteractionConfigs"
 		/// </summary>
-		[global::HashAttribute(-1795096089)]
-		[global::EbxFieldMetaAttribute(68, 0, typeof(global::InteractionInfoData), true, 34)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1795096089)]
+		[EbxFieldMetaAttribute(68, 0, typeof(global::InteractionInfoData), true, 34)]
+		[FieldIndexAttribute(0)]
 		public global::System.Collections.Generic.List<global::InteractionInfoData> InteractionConfigs
 		{
 			get
@@ -30,10 +30,10 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Property class for the TORMETRO EBX attribute "InteractionTextureName"
 		/// </summary>
-		[global::HashAttribute(-1791322860)]
-		[global::EbxFieldMetaAttribute(115, 8, null, false, 0)]
-		[global::FieldIndexAttribute(6)]
-		public global::CString InteractionTextureName
+		[HashAttribute(-1791322860)]
+		[EbxFieldMetaAttribute(115, 8, null, false, 0)]
+		[FieldIndexAttribute(6)]
+		public CString InteractionTextureName
 		{
 			get
 			{
@@ -48,10 +48,10 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Property class for the TORMETRO EBX attribute "InitialInteractionTexture"
 		/// </summary>
-		[global::HashAttribute(1736506692)]
-		[global::EbxFieldMetaAttribute(49, 16, typeof(global::TextureAsset), false, 0)]
-		[global::FieldIndexAttribute(5)]
-		public global::Sdk.PointerRef InitialInteractionTexture
+		[HashAttribute(1736506692)]
+		[EbxFieldMetaAttribute(49, 16, typeof(global::TextureAsset), false, 0)]
+		[FieldIndexAttribute(5)]
+		public PointerRef InitialInteractionTexture
 		{
 			get
 			{
@@ -66,9 +66,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Property class for the TORMETRO EBX attribute "InstanceID"
 		/// </summary>
-		[global::HashAttribute(815724337)]
-		[global::EbxFieldMetaAttribute(16643, 24, null, false, 0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(815724337)]
+		[EbxFieldMetaAttribute(16643, 24, null, false, 0)]
+		[FieldIndexAttribute(7)]
 		public uint InstanceID
 		{
 			get
@@ -84,9 +84,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Property class for the TORMETRO EBX attribute "SnapshotTextureHeight"
 		/// </summary>
-		[global::HashAttribute(1356027801)]
-		[global::EbxFieldMetaAttribute(16643, 28, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1356027801)]
+		[EbxFieldMetaAttribute(16643, 28, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public uint SnapshotTextureHeight
 		{
 			get
@@ -102,9 +102,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Property class for the TORMETRO EBX attribute "SnapshotTextureWidth"
 		/// </summary>
-		[global::HashAttribute(2021893546)]
-		[global::EbxFieldMetaAttribute(16643, 32, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(2021893546)]
+		[EbxFieldMetaAttribute(16643, 32, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public uint SnapshotTextureWidth
 		{
 			get
@@ -120,9 +120,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Property class for the TORMETRO EBX attribute "InteractionTextureHeight"
 		/// </summary>
-		[global::HashAttribute(445990182)]
-		[global::EbxFieldMetaAttribute(16643, 36, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(445990182)]
+		[EbxFieldMetaAttribute(16643, 36, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public uint InteractionTextureHeight
 		{
 			get
@@ -138,9 +138,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Property class for the TORMETRO EBX attribute "InteractionTextureWidth"
 		/// </summary>
-		[global::HashAttribute(881235389)]
-		[global::EbxFieldMetaAttribute(16643, 40, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(881235389)]
+		[EbxFieldMetaAttribute(16643, 40, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public uint InteractionTextureWidth
 		{
 			get
@@ -156,9 +156,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Property class for the TORMETRO EBX attribute "FieldFlagChanged0"
 		/// </summary>
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute(16579, 44, null, false, 0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute(16579, 44, null, false, 0)]
+		[FieldIndexAttribute(8)]
 		public byte FieldFlagChanged0
 		{
 			get
@@ -208,9 +208,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected global::System.Collections.Generic.List<global::InteractionInfoData> _InteractionConfigs = new global::System.Collections.Generic.List<global::InteractionInfoData>();
 		
-		protected global::CString _InteractionTextureName;
+		protected CString _InteractionTextureName;
 		
-		protected global::Sdk.PointerRef _InitialInteractionTexture;
+		protected PointerRef _InitialInteractionTexture;
 		
 		/// <summary>
 		/// InstanceID is part of equality, so two otherwise identical states with different ids are

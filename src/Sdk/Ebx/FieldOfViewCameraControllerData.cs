@@ -3,24 +3,24 @@ namespace Sdk.Ebx {
     /// Adds field-of-view settings to the base camera controller; own fields start at offset 32,
     /// after the base data.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "CamerasShared")]
-    [global::GuidAttribute("5a3962fb-a6b5-b45b-2f17-4e27dd3dfa36")]
-    [global::TypeInfoGuidAttribute("b45ba6b5-172f-274e-dd3d-fa367b4260e1")]
-    [global::HashAttribute(-2056439566)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "CamerasShared")]
+    [GuidAttribute("5a3962fb-a6b5-b45b-2f17-4e27dd3dfa36")]
+    [TypeInfoGuidAttribute("b45ba6b5-172f-274e-dd3d-fa367b4260e1")]
+    [HashAttribute(-2056439566)]
     public class FieldOfViewCameraControllerData : CameraControllerData {
         /// <summary>
         /// Backing fields for FOV and FOVMultiplier are declared at the end of the class and start
         /// as new instances, so those getters never return null unless a setter assigns null.
         /// </summary>
-        protected Sdk.PointerRef _InputComponent;
+        protected PointerRef _InputComponent;
         protected bool _IsAdditive;
         /// <summary>
         /// Occupies offsets 32 to 47; FOVMultiplier follows at 48, so each DynamicCameraFloat spans
         /// 16 bytes.
         /// </summary>
-        [global::HashAttribute(1817640655)]
-        [global::EbxFieldMetaAttribute((ushort)34, 32u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1817640655)]
+        [EbxFieldMetaAttribute((ushort)34, 32u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public DynamicCameraFloat FOV {
             get {
                 return _FOV;
@@ -29,9 +29,9 @@ namespace Sdk.Ebx {
                 _FOV = value;
             }
         }
-        [global::HashAttribute(1569592652)]
-        [global::EbxFieldMetaAttribute((ushort)32, 48u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1569592652)]
+        [EbxFieldMetaAttribute((ushort)32, 48u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public DynamicCameraFloat FOVMultiplier {
             get {
                 return _FOVMultiplier;
@@ -44,10 +44,10 @@ namespace Sdk.Ebx {
         /// Stored at 64, after IsAdditive in FieldIndex order but before it in offset order
         /// (IsAdditive is at 72).
         /// </summary>
-        [global::HashAttribute(1607103897)]
-        [global::EbxFieldMetaAttribute((ushort)49, 64u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
-        public Sdk.PointerRef InputComponent {
+        [HashAttribute(1607103897)]
+        [EbxFieldMetaAttribute((ushort)49, 64u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef InputComponent {
             get {
                 return _InputComponent;
             }
@@ -55,9 +55,9 @@ namespace Sdk.Ebx {
                 _InputComponent = value;
             }
         }
-        [global::HashAttribute(2043453404)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 72u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(2043453404)]
+        [EbxFieldMetaAttribute((ushort)16547, 72u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool IsAdditive {
             get {
                 return _IsAdditive;

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Class info for the TORMETRO EBX class "FieldOfViewInputCameraController"
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 4, 0, "Cameras")]
-	[global::GuidAttribute("6e8e748f-7d5c-f1ae-e83c-17195b28fff7")]
-	[global::HashAttribute(-1263300713)]
+	[EbxClassMetaAttribute(49, 4, 0, "Cameras")]
+	[GuidAttribute("6e8e748f-7d5c-f1ae-e83c-17195b28fff7")]
+	[HashAttribute(-1263300713)]
 	public class FieldOfViewInputCameraController : global::OneDimensionalInputCameraController
 	{
 	}

@@ -7,8 +7,8 @@ namespace Sdk.Ebx
     /// Header record for saved-input files; BuildInfo sits at offset 24 and EnabledContentTypes at
     /// 56.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "SavedInputsShared")]
-    [global::GuidAttribute("0081e23a-95cc-9b6d-ca9e-421312556d4f")]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "SavedInputsShared")]
+    [GuidAttribute("0081e23a-95cc-9b6d-ca9e-421312556d4f")]
     [HashAttribute(58503334)]
     public class FileHeader : global::DataContainer
     {
@@ -27,17 +27,17 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
         [FieldIndex(-2)]
         public CString __Id { get => this.GetId(); set => this.__id = value; }
 
         [HashAttribute(1533280507)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute((ushort)16418, 24u, null, false, (ushort)0)]
         [FieldIndex(0)]
         public BuildInfo BuildInfo { get => this._BuildInfo; set => this._BuildInfo = value; }
 
         [HashAttribute(67681042)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 56u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute((ushort)16418, 56u, null, false, (ushort)0)]
         [FieldIndex(1)]
         public ContentType EnabledContentTypes { get => this._EnabledContentTypes; set => this._EnabledContentTypes = value; }
 
@@ -49,9 +49,9 @@ namespace Sdk.Ebx
         {
             if ((string)this.__id == "")
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    global::EbxClassMetaAttribute attribute = GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                    EbxClassMetaAttribute attribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // An empty namespace gives the bare class name even when the module display
                     // setting is on.
                     if (attribute != null && attribute.Namespace != "")

@@ -6,8 +6,8 @@ namespace Sdk.Ebx
     /// <summary>
     /// Settings container whose two string fields sit at offsets 24 and 32, eight bytes apart.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "FileSystemInitFactoryShared")]
-    [global::GuidAttribute("f263a287-facb-6411-b6cf-54ef4d0d6b15")]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "FileSystemInitFactoryShared")]
+    [GuidAttribute("f263a287-facb-6411-b6cf-54ef4d0d6b15")]
     [HashAttribute(797860684)]
     public class FileSystemSettings : global::DataContainer
     {
@@ -22,17 +22,17 @@ namespace Sdk.Ebx
         [IsTransientAttribute]
         [DisplayName("Id")]
         [Category("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
         [FieldIndex(-2)]
         public CString __Id { get => this.GetId(); set => this.__id = value; }
 
         [HashAttribute(966251433)]
-        [global::EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
         [FieldIndex(0)]
         public CString RootPath { get => this._RootPath; set => this._RootPath = value; }
 
         [HashAttribute(1947999706)]
-        [global::EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+        [EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
         [FieldIndex(1)]
         public CString ConfigurationFile { get => this._ConfigurationFile; set => this._ConfigurationFile = value; }
 
@@ -44,9 +44,9 @@ namespace Sdk.Ebx
         {
             if ((string)this.__id == "")
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    global::EbxClassMetaAttribute attribute = GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                    EbxClassMetaAttribute attribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (attribute != null && attribute.Namespace != "")
                         return (CString)(attribute.Namespace + "." + GetType().Name);
                 }

@@ -18,8 +18,8 @@ namespace Sdk.Ebx
         /// </summary>
         protected Vec4 _VecParam = new Vec4();
         protected CString _ParameterName;
-        protected Sdk.PointerRef _BindingParameter;
-        protected Sdk.PointerRef _TextureParam;
+        protected PointerRef _BindingParameter;
+        protected PointerRef _TextureParam;
         /// <summary>
         /// Created eagerly so ESKey is never null, which Equals and GetHashCode rely on when
         /// calling into it.
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
         [HashAttribute(-371249432)]
         [EbxFieldMetaAttribute(0x0031, 0x00000018, typeof(ShaderExpressionParameter), false, 0x0000)]
         [FieldIndexAttribute(9)]
-        public Sdk.PointerRef BindingParameter
+        public PointerRef BindingParameter
         {
             get
             {
@@ -83,7 +83,7 @@ namespace Sdk.Ebx
         [HashAttribute(1736624170)]
         [EbxFieldMetaAttribute(0x0031, 0x00000020, typeof(TextureBaseAsset), false, 0x0000)]
         [FieldIndexAttribute(6)]
-        public Sdk.PointerRef TextureParam
+        public PointerRef TextureParam
         {
             get
             {

@@ -12,7 +12,7 @@ namespace Sdk.Ebx
     [HashAttribute(-10814753)]
     public class FixedCCCameraData : CCCameraData
     {
-        protected Sdk.PointerRef _Viewpoint;
+        protected PointerRef _Viewpoint;
         protected Boolean _FixedPosition;
         protected Boolean _FixedFocus;
         
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         [HashAttribute(-941714119)]
         [EbxFieldMetaAttribute(0x0031, 0x00000068, typeof(CCViewpointData), false, 0x0000)]
         [FieldIndexAttribute(16)]
-        public Sdk.PointerRef Viewpoint
+        public PointerRef Viewpoint
         {
             get
             {

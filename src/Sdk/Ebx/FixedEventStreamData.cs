@@ -10,12 +10,12 @@ namespace Sdk.Ebx
     [HashAttribute(-1195871156)]
     public class FixedEventStreamData : EventStreamData
     {
-        protected Sdk.PointerRef _Format;
+        protected PointerRef _Format;
         
         [HashAttribute(564826613)]
         [EbxFieldMetaAttribute(0x0031, 0x00000030, typeof(FixedEventStreamFormat), false, 0x0000)]
         [FieldIndexAttribute(4)]
-        public Sdk.PointerRef Format
+        public PointerRef Format
         {
             get
             {

@@ -19,7 +19,7 @@ namespace Sdk.Ebx
 		[Hash(1004405108)]
 		[EbxFieldMeta((ushort)49, 144u, typeof(SoundBusData), false, (ushort)0)]
 		[FieldIndex(29)]
-		public Sdk.PointerRef ReverbSend
+		public PointerRef ReverbSend
 		{
 			get
 			{
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		[Hash(290230230)]
 		[EbxFieldMeta((ushort)49, 152u, typeof(FloatCurve), false, (ushort)0)]
 		[FieldIndex(25)]
-		public Sdk.PointerRef ReverbAttenuationCurve
+		public PointerRef ReverbAttenuationCurve
 		{
 			get
 			{

@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		[Hash(-994003583)]
 		[EbxFieldMeta((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
 		[FieldIndex(1)]
-		public Sdk.PointerRef SourceValue
+		public PointerRef SourceValue
 		{
 			get
 			{
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 		[Hash(-1683821157)]
 		[EbxFieldMeta((ushort)49, 56u, typeof(AntAsset), false, (ushort)0)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef TargetValueOverride
+		public PointerRef TargetValueOverride
 		{
 			get
 			{

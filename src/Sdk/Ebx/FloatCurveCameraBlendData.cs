@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		[Hash(-964337067)]
 		[EbxFieldMeta((ushort)49, 48u, typeof(FloatCurve), false, (ushort)0)]
 		[FieldIndex(3)]
-		public Sdk.PointerRef Curve
+		public PointerRef Curve
 		{
 			get
 			{

@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		[Hash(28453276)]
 		[EbxFieldMeta((ushort)49, 104u, typeof(FloatCurve), false, (ushort)0)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef Pitch
+		public PointerRef Pitch
 		{
 			get
 			{
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
 		[Hash(2100092757)]
 		[EbxFieldMeta((ushort)49, 88u, typeof(FloatCurve), false, (ushort)0)]
 		[FieldIndex(3)]
-		public Sdk.PointerRef Yaw
+		public PointerRef Yaw
 		{
 			get
 			{
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
 		[Hash(-1154319220)]
 		[EbxFieldMeta((ushort)49, 112u, typeof(FloatCurve), false, (ushort)0)]
 		[FieldIndex(4)]
-		public Sdk.PointerRef Roll
+		public PointerRef Roll
 		{
 			get
 			{
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
 		[Hash(1205209321)]
 		[EbxFieldMeta((ushort)49, 80u, typeof(FloatCurve), false, (ushort)0)]
 		[FieldIndex(5)]
-		public Sdk.PointerRef TransX
+		public PointerRef TransX
 		{
 			get
 			{
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
 		[Hash(-478334262)]
 		[EbxFieldMeta((ushort)49, 120u, typeof(FloatCurve), false, (ushort)0)]
 		[FieldIndex(6)]
-		public Sdk.PointerRef TransY
+		public PointerRef TransY
 		{
 			get
 			{
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
 		[Hash(-2013378193)]
 		[EbxFieldMeta((ushort)49, 96u, typeof(FloatCurve), false, (ushort)0)]
 		[FieldIndex(7)]
-		public Sdk.PointerRef TransZ
+		public PointerRef TransZ
 		{
 			get
 			{

@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 		[Hash(883009459)]
 		[EbxFieldMeta((ushort)49, 40u, typeof(CameraFloatAsset), false, (ushort)0)]
 		[FieldIndex(1)]
-		public Sdk.PointerRef Value
+		public PointerRef Value
 		{
 			get
 			{
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 		[Hash(-964337067)]
 		[EbxFieldMeta((ushort)49, 48u, typeof(FloatCurve), false, (ushort)0)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef Curve
+		public PointerRef Curve
 		{
 			get
 			{
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 		[Hash(-790460522)]
 		[EbxFieldMeta((ushort)49, 32u, typeof(CameraFloatAsset), false, (ushort)0)]
 		[FieldIndex(3)]
-		public Sdk.PointerRef OutputValue
+		public PointerRef OutputValue
 		{
 			get
 			{

@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		[Hash(317198528)]
 		[EbxFieldMeta((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
 		[FieldIndex(1)]
-		public Sdk.PointerRef FloatDofGS
+		public PointerRef FloatDofGS
 		{
 			get
 			{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 		[Hash(6611273)]
 		[EbxFieldMeta((ushort)49, 56u, typeof(DofSetAsset), false, (ushort)0)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef FloatDofLayoutAsset
+		public PointerRef FloatDofLayoutAsset
 		{
 			get
 			{

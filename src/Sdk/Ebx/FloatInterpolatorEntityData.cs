@@ -4,10 +4,10 @@ namespace Sdk.Ebx {
     /// This type extends the abstract interpolator base. Its own fields start at offset 56, just
     /// after the base's bools at 48 to 50.
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)48, (byte)8, (global::System.UInt16)56, "Entity")]
-    [global::GuidAttribute("b7e8b8fb-9272-3a65-d159-536528f3c6e5")]
-    [global::TypeInfoGuidAttribute("3a659272-59d1-6553-28f3-c6e591b0924d")]
-    [global::HashAttribute(1733876074)]
+    [EbxClassMetaAttribute((global::System.UInt16)48, (byte)8, (global::System.UInt16)56, "Entity")]
+    [GuidAttribute("b7e8b8fb-9272-3a65-d159-536528f3c6e5")]
+    [TypeInfoGuidAttribute("3a659272-59d1-6553-28f3-c6e591b0924d")]
+    [HashAttribute(1733876074)]
     public class FloatInterpolatorEntityData : PropertyInterpolatorEntityData {
         protected float _Velocity;
         protected float _In;
@@ -18,9 +18,9 @@ namespace Sdk.Ebx {
         /// The field index is 11, yet this field comes first in memory, at offset 56. Indices 8 to
         /// 10 follow at 60, 64 and 68.
         /// </summary>
-        [global::HashAttribute(-1730194458)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, 56u, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1730194458)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, 56u, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(11)]
         public float Velocity {
             get {
                 return _Velocity;
@@ -30,9 +30,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-936973949)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, 60u, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-936973949)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, 60u, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(8)]
         public float In {
             get {
                 return _In;
@@ -42,9 +42,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1191034173)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, 64u, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1191034173)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, 64u, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(9)]
         public float DefaultValue {
             get {
                 return _DefaultValue;
@@ -57,9 +57,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// This is a single-byte bool at offset 68, the last field of the record.
         /// </summary>
-        [global::HashAttribute(1335053179)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, 68u, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(1335053179)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16547, 68u, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(10)]
         public bool UseVelocity {
             get {
                 return _UseVelocity;

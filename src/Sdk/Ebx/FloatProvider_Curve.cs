@@ -9,11 +9,11 @@ namespace Sdk.Ebx
     [Hash(-383512171)]
     public class FloatProvider_Curve : FloatProvider
     {
-        protected Sdk.PointerRef _XValue;
+        protected PointerRef _XValue;
         [Hash(1546118580)]
         [EbxFieldMeta((ushort)49, 24, typeof(Sdk.Ebx.FloatProvider), false, 0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef XValue
+        public PointerRef XValue
         {
             get
             {
@@ -28,11 +28,11 @@ namespace Sdk.Ebx
         /// <summary>
         /// This field points to a FloatCurve rather than a FloatProvider, unlike XValue.
         /// </summary>
-        protected Sdk.PointerRef _Curve;
+        protected PointerRef _Curve;
         [Hash(-964337067)]
         [EbxFieldMeta((ushort)49, 32, typeof(Sdk.Ebx.FloatCurve), false, 0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef Curve
+        public PointerRef Curve
         {
             get
             {

@@ -12,11 +12,11 @@ namespace Sdk.Ebx
         /// <summary>
         /// This field must reference a DataProviderDB.
         /// </summary>
-        protected Sdk.PointerRef _Database;
+        protected PointerRef _Database;
         [Hash(-1045028527)]
         [EbxFieldMeta((ushort)49, 24, typeof(Sdk.Ebx.DataProviderDB), false, 0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef Database
+        public PointerRef Database
         {
             get
             {

@@ -9,11 +9,11 @@ namespace Sdk.Ebx
     [Hash(-1907024012)]
     public class FloatProvider_Distance : FloatProvider
     {
-        protected Sdk.PointerRef _A;
+        protected PointerRef _A;
         [Hash(-1010228625)]
         [EbxFieldMeta((ushort)49, 24, typeof(Sdk.Ebx.Vector3Provider), false, 0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef A
+        public PointerRef A
         {
             get
             {
@@ -25,11 +25,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _B;
+        protected PointerRef _B;
         [Hash(1143981540)]
         [EbxFieldMeta((ushort)49, 32, typeof(Sdk.Ebx.Vector3Provider), false, 0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef B
+        public PointerRef B
         {
             get
             {

@@ -12,11 +12,11 @@ namespace Sdk.Ebx
         /// <summary>
         /// A is field 0 and B is field 1, so storage order matches field order here.
         /// </summary>
-        protected Sdk.PointerRef _A;
+        protected PointerRef _A;
         [Hash(-1010228625)]
         [EbxFieldMeta((ushort)49, 24, typeof(Sdk.Ebx.FloatProvider), false, 0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef A
+        public PointerRef A
         {
             get
             {
@@ -28,11 +28,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _B;
+        protected PointerRef _B;
         [Hash(1143981540)]
         [EbxFieldMeta((ushort)49, 32, typeof(Sdk.Ebx.FloatProvider), false, 0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef B
+        public PointerRef B
         {
             get
             {

@@ -13,11 +13,11 @@ namespace Sdk.Ebx
         /// These fields share their name hashes with the A and B fields in FloatProvider_Divide,
         /// but they have a different element type.
         /// </summary>
-        protected Sdk.PointerRef _A;
+        protected PointerRef _A;
         [Hash(-1010228625)]
         [EbxFieldMeta((ushort)49, 24, typeof(Sdk.Ebx.Vector3Provider), false, 0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef A
+        public PointerRef A
         {
             get
             {
@@ -29,11 +29,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _B;
+        protected PointerRef _B;
         [Hash(1143981540)]
         [EbxFieldMeta((ushort)49, 32, typeof(Sdk.Ebx.Vector3Provider), false, 0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef B
+        public PointerRef B
         {
             get
             {

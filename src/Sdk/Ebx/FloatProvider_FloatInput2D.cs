@@ -9,11 +9,11 @@ namespace Sdk.Ebx
     [Hash(1332743257)]
     public class FloatProvider_FloatInput2D : FloatProvider
     {
-        protected Sdk.PointerRef _Entity;
+        protected PointerRef _Entity;
         [Hash(-95375946)]
         [EbxFieldMeta((ushort)49, 24, typeof(Sdk.Ebx.EntityProvider), false, 0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef Entity
+        public PointerRef Entity
         {
             get
             {

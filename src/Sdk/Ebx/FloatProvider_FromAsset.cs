@@ -11,11 +11,11 @@ namespace Sdk.Ebx
         /// <summary>
         /// This field must reference a DataProviderAsset.
         /// </summary>
-        protected Sdk.PointerRef _Asset;
+        protected PointerRef _Asset;
         [Hash(1826907089)]
         [EbxFieldMeta((ushort)49, 24, typeof(Sdk.Ebx.DataProviderAsset), false, 0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef Asset
+        public PointerRef Asset
         {
             get
             {

@@ -13,11 +13,11 @@ namespace Sdk.Ebx
         /// This field keeps the Value name hash that other providers use for their FloatProvider
         /// input.
         /// </summary>
-        protected Sdk.PointerRef _Value;
+        protected PointerRef _Value;
         [Hash(883009459)]
         [EbxFieldMeta((ushort)49, 24, typeof(Sdk.Ebx.IntegerProvider), false, 0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef Value
+        public PointerRef Value
         {
             get
             {

@@ -12,11 +12,11 @@ namespace Sdk.Ebx
         /// <summary>
         /// This is the only field this class adds.
         /// </summary>
-        protected Sdk.PointerRef _Data;
+        protected PointerRef _Data;
         [Hash(-648855821)]
         [EbxFieldMeta((ushort)49, 24, typeof(Sdk.Ebx.DataProviderGraphEditorData), false, 0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef Data
+        public PointerRef Data
         {
             get
             {

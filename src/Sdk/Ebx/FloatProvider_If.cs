@@ -13,11 +13,11 @@ namespace Sdk.Ebx
         /// Condition is stored first but is field index 2, so it follows IfTrue (0) and IfFalse (1)
         /// in field order.
         /// </summary>
-        protected Sdk.PointerRef _Condition;
+        protected PointerRef _Condition;
         [Hash(1287583259)]
         [EbxFieldMeta((ushort)49, 24, typeof(Sdk.Ebx.BoolProvider), false, 0)]
         [FieldIndex(2)]
-        public Sdk.PointerRef Condition
+        public PointerRef Condition
         {
             get
             {
@@ -33,11 +33,11 @@ namespace Sdk.Ebx
         /// IfTrue and IfFalse must reference FloatProviders, while Condition references a
         /// BoolProvider.
         /// </summary>
-        protected Sdk.PointerRef _IfTrue;
+        protected PointerRef _IfTrue;
         [Hash(250980048)]
         [EbxFieldMeta((ushort)49, 32, typeof(Sdk.Ebx.FloatProvider), false, 0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef IfTrue
+        public PointerRef IfTrue
         {
             get
             {
@@ -49,11 +49,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _IfFalse;
+        protected PointerRef _IfFalse;
         [Hash(-456584166)]
         [EbxFieldMeta((ushort)49, 40, typeof(Sdk.Ebx.FloatProvider), false, 0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef IfFalse
+        public PointerRef IfFalse
         {
             get
             {

@@ -11,11 +11,11 @@ namespace Sdk.Ebx
         /// <summary>
         /// Factor is stored first but is field index 2, after Start (0) and End (1).
         /// </summary>
-        protected Sdk.PointerRef _Factor;
+        protected PointerRef _Factor;
         [Hash(-393588160)]
         [EbxFieldMeta((ushort)49, 24, typeof(Sdk.Ebx.FloatProvider), false, 0)]
         [FieldIndex(2)]
-        public Sdk.PointerRef Factor
+        public PointerRef Factor
         {
             get
             {
@@ -30,11 +30,11 @@ namespace Sdk.Ebx
         /// <summary>
         /// Start and End are stored at 32 and 40 and keep indices 0 and 1.
         /// </summary>
-        protected Sdk.PointerRef _Start;
+        protected PointerRef _Start;
         [Hash(169988962)]
         [EbxFieldMeta((ushort)49, 32, typeof(Sdk.Ebx.FloatProvider), false, 0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef Start
+        public PointerRef Start
         {
             get
             {
@@ -46,11 +46,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _End;
+        protected PointerRef _End;
         [Hash(1857301854)]
         [EbxFieldMeta((ushort)49, 40, typeof(Sdk.Ebx.FloatProvider), false, 0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef End
+        public PointerRef End
         {
             get
             {

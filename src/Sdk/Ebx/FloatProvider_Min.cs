@@ -12,11 +12,11 @@ namespace Sdk.Ebx
         /// <summary>
         /// The list is created empty, so Values is non-null until a caller assigns null.
         /// </summary>
-        protected System.Collections.Generic.List<Sdk.PointerRef> _Values = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _Values = new System.Collections.Generic.List<PointerRef>();
         [Hash(-1993161060)]
         [EbxFieldMeta((ushort)68, 24, typeof(Sdk.Ebx.FloatProvider), true, 48)]
         [FieldIndex(0)]
-        public System.Collections.Generic.List<Sdk.PointerRef> Values
+        public System.Collections.Generic.List<PointerRef> Values
         {
             get
             {

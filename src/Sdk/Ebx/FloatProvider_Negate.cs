@@ -11,11 +11,11 @@ namespace Sdk.Ebx
         /// <summary>
         /// This field must reference a FloatProvider and is field index 0.
         /// </summary>
-        protected Sdk.PointerRef _Value;
+        protected PointerRef _Value;
         [Hash(883009459)]
         [EbxFieldMeta((ushort)49, 24, typeof(Sdk.Ebx.FloatProvider), false, 0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef Value
+        public PointerRef Value
         {
             get
             {

@@ -13,11 +13,11 @@ namespace Sdk.Ebx
         /// Min is field 0 and Max is field 1. FloatProvider_PlayerRandom continues this numbering
         /// with its own index 2.
         /// </summary>
-        protected Sdk.PointerRef _Min;
+        protected PointerRef _Min;
         [Hash(1318782178)]
         [EbxFieldMeta((ushort)49, 24, typeof(Sdk.Ebx.FloatProvider), false, 0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef Min
+        public PointerRef Min
         {
             get
             {
@@ -29,11 +29,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _Max;
+        protected PointerRef _Max;
         [Hash(-215036120)]
         [EbxFieldMeta((ushort)49, 32, typeof(Sdk.Ebx.FloatProvider), false, 0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef Max
+        public PointerRef Max
         {
             get
             {

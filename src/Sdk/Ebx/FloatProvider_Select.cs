@@ -12,11 +12,11 @@ namespace Sdk.Ebx
         /// <summary>
         /// ArrayIndex must reference an IntegerProvider.
         /// </summary>
-        protected Sdk.PointerRef _ArrayIndex;
+        protected PointerRef _ArrayIndex;
         [Hash(537544809)]
         [EbxFieldMeta((ushort)49, 24, typeof(Sdk.Ebx.IntegerProvider), false, 0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef ArrayIndex
+        public PointerRef ArrayIndex
         {
             get
             {
@@ -31,11 +31,11 @@ namespace Sdk.Ebx
         /// <summary>
         /// The list is created empty, so Values is non-null until a caller assigns null.
         /// </summary>
-        protected System.Collections.Generic.List<Sdk.PointerRef> _Values = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _Values = new System.Collections.Generic.List<PointerRef>();
         [Hash(-1993161060)]
         [EbxFieldMeta((ushort)68, 32, typeof(Sdk.Ebx.FloatProvider), true, 48)]
         [FieldIndex(1)]
-        public System.Collections.Generic.List<Sdk.PointerRef> Values
+        public System.Collections.Generic.List<PointerRef> Values
         {
             get
             {

@@ -13,11 +13,11 @@ namespace Sdk.Ebx
         /// Magnitude is first in memory but last in field order (index 3). The offsets and indices
         /// match FloatProvider_Cos field for field.
         /// </summary>
-        protected Sdk.PointerRef _Magnitude;
+        protected PointerRef _Magnitude;
         [Hash(-774008796)]
         [EbxFieldMeta((ushort)49, 24, typeof(Sdk.Ebx.FloatProvider), false, 0)]
         [FieldIndex(3)]
-        public Sdk.PointerRef Magnitude
+        public PointerRef Magnitude
         {
             get
             {
@@ -32,11 +32,11 @@ namespace Sdk.Ebx
         /// <summary>
         /// Value is field index 0 although it is stored at offset 32.
         /// </summary>
-        protected Sdk.PointerRef _Value;
+        protected PointerRef _Value;
         [Hash(883009459)]
         [EbxFieldMeta((ushort)49, 32, typeof(Sdk.Ebx.FloatProvider), false, 0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef Value
+        public PointerRef Value
         {
             get
             {
@@ -48,11 +48,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _PhaseOffset;
+        protected PointerRef _PhaseOffset;
         [Hash(464078892)]
         [EbxFieldMeta((ushort)49, 40, typeof(Sdk.Ebx.FloatProvider), false, 0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef PhaseOffset
+        public PointerRef PhaseOffset
         {
             get
             {
@@ -64,11 +64,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _Frequency;
+        protected PointerRef _Frequency;
         [Hash(289633748)]
         [EbxFieldMeta((ushort)49, 48, typeof(Sdk.Ebx.FloatProvider), false, 0)]
         [FieldIndex(2)]
-        public Sdk.PointerRef Frequency
+        public PointerRef Frequency
         {
             get
             {

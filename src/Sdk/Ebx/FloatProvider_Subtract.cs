@@ -12,11 +12,11 @@ namespace Sdk.Ebx
         /// <summary>
         /// This single base pointer is field index 0, ahead of the list.
         /// </summary>
-        protected Sdk.PointerRef _BaseValueProvider;
+        protected PointerRef _BaseValueProvider;
         [Hash(-738705085)]
         [EbxFieldMeta((ushort)49, 24, typeof(Sdk.Ebx.FloatProvider), false, 0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef BaseValueProvider
+        public PointerRef BaseValueProvider
         {
             get
             {
@@ -32,11 +32,11 @@ namespace Sdk.Ebx
         /// The list is created empty, so ValuesToSubtractProviders is non-null until a caller
         /// assigns null.
         /// </summary>
-        protected System.Collections.Generic.List<Sdk.PointerRef> _ValuesToSubtractProviders = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _ValuesToSubtractProviders = new System.Collections.Generic.List<PointerRef>();
         [Hash(1876623510)]
         [EbxFieldMeta((ushort)68, 32, typeof(Sdk.Ebx.FloatProvider), true, 48)]
         [FieldIndex(1)]
-        public System.Collections.Generic.List<Sdk.PointerRef> ValuesToSubtractProviders
+        public System.Collections.Generic.List<PointerRef> ValuesToSubtractProviders
         {
             get
             {

@@ -4,10 +4,10 @@ namespace Sdk.Ebx {
     /// Select is an index-4 float at offset 32, ahead of Realm at 36. The inputs follow at 40 and
     /// 44.
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)48, (byte)8, (global::System.UInt16)32, "Entity")]
-    [global::GuidAttribute("553b79f9-9333-a3cd-0867-a3c32ee7c2a2")]
-    [global::TypeInfoGuidAttribute("a3cd9333-6708-c3a3-2ee7-c2a210b6da6a")]
-    [global::HashAttribute(-1466418208)]
+    [EbxClassMetaAttribute((global::System.UInt16)48, (byte)8, (global::System.UInt16)32, "Entity")]
+    [GuidAttribute("553b79f9-9333-a3cd-0867-a3c32ee7c2a2")]
+    [TypeInfoGuidAttribute("a3cd9333-6708-c3a3-2ee7-c2a210b6da6a")]
+    [HashAttribute(-1466418208)]
     public class FloatSelectEntityData : EntityData {
         protected float _Select;
         protected global::Sdk.Ebx.Realm _Realm;
@@ -18,9 +18,9 @@ namespace Sdk.Ebx {
         protected float _InPosOrZero;
         protected float _InNeg;
 
-        [global::HashAttribute(1085799033)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, 32u, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1085799033)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, 32u, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(4)]
         public float Select {
             get {
                 return _Select;
@@ -30,9 +30,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1006414986)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16517, 36u, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1006414986)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16517, 36u, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Realm Realm {
             get {
                 return _Realm;
@@ -42,9 +42,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1231712888)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, 40u, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1231712888)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, 40u, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(2)]
         public float InPosOrZero {
             get {
                 return _InPosOrZero;
@@ -54,9 +54,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1053165846)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, 44u, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1053165846)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, 44u, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(3)]
         public float InNeg {
             get {
                 return _InNeg;

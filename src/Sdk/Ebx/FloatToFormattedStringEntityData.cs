@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// This type holds a float input and formatting options packed from offset 32.
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)48, (byte)8, (global::System.UInt16)32, "GameplaySim")]
-    [global::GuidAttribute("5b695d78-a2cf-94dc-975b-31e339b7eb69")]
-    [global::TypeInfoGuidAttribute("94dca2cf-5b97-e331-39b7-eb692a14ac70")]
-    [global::HashAttribute(603640127)]
+    [EbxClassMetaAttribute((global::System.UInt16)48, (byte)8, (global::System.UInt16)32, "GameplaySim")]
+    [GuidAttribute("5b695d78-a2cf-94dc-975b-31e339b7eb69")]
+    [TypeInfoGuidAttribute("94dca2cf-5b97-e331-39b7-eb692a14ac70")]
+    [HashAttribute(603640127)]
     public class FloatToFormattedStringEntityData : EntityData {
         protected float _In;
         /// <summary>
@@ -15,9 +15,9 @@ namespace Sdk.Ebx {
         protected uint _Precision;
         protected bool _DropTrailingZeros;
 
-        [global::HashAttribute(-936973949)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, 32u, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-936973949)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, 32u, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(3)]
         public float In {
             get {
                 return _In;
@@ -27,9 +27,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(586258057)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16643, 36u, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(586258057)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16643, 36u, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(1)]
         public uint Precision {
             get {
                 return _Precision;
@@ -43,9 +43,9 @@ namespace Sdk.Ebx {
         /// This bool sits at offset 40 and has field index 2, which places it between Precision and
         /// In in index order.
         /// </summary>
-        [global::HashAttribute(189241170)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, 40u, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(189241170)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16547, 40u, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(2)]
         public bool DropTrailingZeros {
             get {
                 return _DropTrailingZeros;

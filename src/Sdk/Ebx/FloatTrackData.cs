@@ -3,22 +3,22 @@ namespace Sdk.Ebx {
     /// <summary>
     /// This is a timeline track whose fields start at offset 88, after the property track base.
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)48, (byte)8, (global::System.UInt16)64, "Timeline")]
-    [global::GuidAttribute("540b2d7d-9203-c63f-4c15-87dbc45190e3")]
-    [global::TypeInfoGuidAttribute("c63f9203-154c-db87-c451-90e367e775e3")]
-    [global::HashAttribute(2047425987)]
+    [EbxClassMetaAttribute((global::System.UInt16)48, (byte)8, (global::System.UInt16)64, "Timeline")]
+    [GuidAttribute("540b2d7d-9203-c63f-4c15-87dbc45190e3")]
+    [TypeInfoGuidAttribute("c63f9203-154c-db87-c451-90e367e775e3")]
+    [HashAttribute(2047425987)]
     public class FloatTrackData : PropertyTrackBaseData {
-        protected global::Sdk.PointerRef _CurveData;
+        protected PointerRef _CurveData;
         protected float _PostTimelineValue;
 
         /// <summary>
         /// The field is a pointer reference typed to CurveData, and it takes 8 bytes, from 88 to
         /// 96.
         /// </summary>
-        [global::HashAttribute(-1009176319)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, 88u, typeof(global::Sdk.Ebx.CurveData), false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(14)]
-        public global::Sdk.PointerRef CurveData {
+        [HashAttribute(-1009176319)]
+        [EbxFieldMetaAttribute((global::System.UInt16)49, 88u, typeof(global::Sdk.Ebx.CurveData), false, (System.UInt16)0)]
+        [FieldIndexAttribute(14)]
+        public PointerRef CurveData {
             get {
                 return _CurveData;
             }
@@ -30,9 +30,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The value comes at offset 96, right after the 8-byte pointer.
         /// </summary>
-        [global::HashAttribute(1626644238)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, 96u, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(1626644238)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, 96u, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(15)]
         public float PostTimelineValue {
             get {
                 return _PostTimelineValue;

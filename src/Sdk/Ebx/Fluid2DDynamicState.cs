@@ -6,18 +6,18 @@ namespace Sdk.Ebx
     /// Size 192 with alignment 16, yet FieldFlagChanged0 sits at offset 192, at the declared size
     /// itself.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)192, "FluidBase")]
-    [global::GuidAttribute("2c5a8a92-2a43-58ea-5765-aa6df0fc7e90")]
-    [global::HashAttribute(-197467084)]
+    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)192, "FluidBase")]
+    [GuidAttribute("2c5a8a92-2a43-58ea-5765-aa6df0fc7e90")]
+    [HashAttribute(-197467084)]
     public class Fluid2DDynamicState
     {
         /// <summary>
         /// Embedded parameter block at offset 0 spanning the 96 bytes of FluidSolveParameters, so
         /// Transform follows at 96.
         /// </summary>
-        [global::HashAttribute(-769075)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-769075)]
+        [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public FluidSolveParameters SolveParams
         {
             get
@@ -34,9 +34,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Transform runs from 96 to 160, where the first list begins, so it occupies 64 bytes.
         /// </summary>
-        [global::HashAttribute(-34316162)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 96u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-34316162)]
+        [EbxFieldMetaAttribute((ushort)26658, 96u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public LinearTransform Transform
         {
             get
@@ -53,9 +53,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Array of references to FluidColliderData; each list slot takes eight bytes, 160 to 168.
         /// </summary>
-        [global::HashAttribute(-510687188)]
-        [global::EbxFieldMetaAttribute((ushort)68, 160u, typeof(FluidColliderData), true, (ushort)49)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-510687188)]
+        [EbxFieldMetaAttribute((ushort)68, 160u, typeof(FluidColliderData), true, (ushort)49)]
+        [FieldIndexAttribute(5)]
         public global::System.Collections.Generic.List<PointerRef> FluidColliders
         {
             get
@@ -73,9 +73,9 @@ namespace Sdk.Ebx
         /// Serialized before the sources and colliders by field index 3, although stored at offset
         /// 168.
         /// </summary>
-        [global::HashAttribute(945626408)]
-        [global::EbxFieldMetaAttribute((ushort)68, 168u, typeof(FluidInitializerData), true, (ushort)49)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(945626408)]
+        [EbxFieldMetaAttribute((ushort)68, 168u, typeof(FluidInitializerData), true, (ushort)49)]
+        [FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<PointerRef> FluidInitializers
         {
             get
@@ -89,9 +89,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(595887799)]
-        [global::EbxFieldMetaAttribute((ushort)68, 176u, typeof(FluidSourceData), true, (ushort)49)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(595887799)]
+        [EbxFieldMetaAttribute((ushort)68, 176u, typeof(FluidSourceData), true, (ushort)49)]
+        [FieldIndexAttribute(4)]
         public global::System.Collections.Generic.List<PointerRef> FluidSources
         {
             get
@@ -108,9 +108,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// A plain counter serialized with the state; nothing in this class increments it.
         /// </summary>
-        [global::HashAttribute(53922384)]
-        [global::EbxFieldMetaAttribute((ushort)24835, 184u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(53922384)]
+        [EbxFieldMetaAttribute((ushort)24835, 184u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public UInt32 ReinitializeEventCounter
         {
             get
@@ -128,9 +128,9 @@ namespace Sdk.Ebx
         /// Embedded 2D parameter block at offset 188, four bytes, matching that class's declared
         /// size.
         /// </summary>
-        [global::HashAttribute(-2144398517)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 188u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-2144398517)]
+        [EbxFieldMetaAttribute((ushort)16418, 188u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public Fluid2DSolveParameters SolveParams2D
         {
             get
@@ -147,9 +147,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// A byte-sized flag field written after the embedded blocks, at field index 7.
         /// </summary>
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)24771, 192u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)24771, 192u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public byte FieldFlagChanged0
         {
             get

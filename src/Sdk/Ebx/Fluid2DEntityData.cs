@@ -6,18 +6,18 @@ namespace Sdk.Ebx
     /// Flattens the 3D and 2D solver fields into the entity data, starting at offset 96 after the
     /// SpatialEntityData base; total size 208.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)208, "FluidBase")]
-    [global::GuidAttribute("d1aa056a-487e-0470-5b69-30723e9eaa6f")]
-    [global::HashAttribute(1450322691)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)208, "FluidBase")]
+    [GuidAttribute("d1aa056a-487e-0470-5b69-30723e9eaa6f")]
+    [HashAttribute(1450322691)]
     public class Fluid2DEntityData : SpatialEntityData
     {
         /// <summary>
         /// Property hashes match those of FluidSolveParameters, so fields of the same name share
         /// their identity across both classes even though offsets and indices differ.
         /// </summary>
-        [global::HashAttribute(1955301399)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 96u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(1955301399)]
+        [EbxFieldMetaAttribute((ushort)26658, 96u, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public Vec3 BulkVelocity
         {
             get
@@ -34,9 +34,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// A single, non-array reference to a texture asset, eight bytes at offset 112.
         /// </summary>
-        [global::HashAttribute(-1189614189)]
-        [global::EbxFieldMetaAttribute((ushort)49, 112u, typeof(TextureAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1189614189)]
+        [EbxFieldMetaAttribute((ushort)49, 112u, typeof(TextureAsset), false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public PointerRef InitialTemperatureField
         {
             get
@@ -50,9 +50,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(1692374356)]
-        [global::EbxFieldMetaAttribute((ushort)49, 120u, typeof(TextureAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1692374356)]
+        [EbxFieldMetaAttribute((ushort)49, 120u, typeof(TextureAsset), false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public PointerRef InitialDensityField
         {
             get
@@ -66,9 +66,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(-1101971467)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 128u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(-1101971467)]
+        [EbxFieldMetaAttribute((ushort)24883, 128u, null, false, (ushort)0)]
+        [FieldIndexAttribute(20)]
         public float TemperatureDecayRate
         {
             get
@@ -82,9 +82,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(2118421163)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 132u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(2118421163)]
+        [EbxFieldMetaAttribute((ushort)24883, 132u, null, false, (ushort)0)]
+        [FieldIndexAttribute(21)]
         public float DensityBoundaryDecayDistance
         {
             get
@@ -98,9 +98,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(285589956)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 136u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(285589956)]
+        [EbxFieldMetaAttribute((ushort)24883, 136u, null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public float AmbientSootDensity
         {
             get
@@ -114,9 +114,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(-840739488)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 140u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(-840739488)]
+        [EbxFieldMetaAttribute((ushort)24883, 140u, null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public float DensityDecayRate
         {
             get
@@ -130,9 +130,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(-1583860688)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 144u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(-1583860688)]
+        [EbxFieldMetaAttribute((ushort)24883, 144u, null, false, (ushort)0)]
+        [FieldIndexAttribute(22)]
         public float DensityBoundaryDecayConstant
         {
             get
@@ -150,9 +150,9 @@ namespace Sdk.Ebx
         /// Same hash as Fluid2DSolveParameters.ProximityDistance; here it is stored inline at
         /// offset 148 instead of in a nested block.
         /// </summary>
-        [global::HashAttribute(-1595247262)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 148u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(-1595247262)]
+        [EbxFieldMetaAttribute((ushort)24883, 148u, null, false, (ushort)0)]
+        [FieldIndexAttribute(28)]
         public float ProximityDistance
         {
             get
@@ -169,9 +169,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Stored as uint at offset 152; nothing here shows how the mask bits are read.
         /// </summary>
-        [global::HashAttribute(-1284892758)]
-        [global::EbxFieldMetaAttribute((ushort)24835, 152u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1284892758)]
+        [EbxFieldMetaAttribute((ushort)24835, 152u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public UInt32 WindVectorFieldMask
         {
             get
@@ -185,9 +185,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(-1510113954)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 156u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-1510113954)]
+        [EbxFieldMetaAttribute((ushort)24883, 156u, null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public float AirDensity
         {
             get
@@ -201,9 +201,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(657391454)]
-        [global::EbxFieldMetaAttribute((ushort)24835, 160u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(657391454)]
+        [EbxFieldMetaAttribute((ushort)24835, 160u, null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public UInt32 StepsPerFrame
         {
             get
@@ -217,9 +217,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(-479174269)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 164u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-479174269)]
+        [EbxFieldMetaAttribute((ushort)24709, 164u, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public FluidBoundaryMode BoundaryMode
         {
             get
@@ -236,9 +236,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Only the X resolution is a field of this class.
         /// </summary>
-        [global::HashAttribute(-2118950588)]
-        [global::EbxFieldMetaAttribute((ushort)24835, 168u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-2118950588)]
+        [EbxFieldMetaAttribute((ushort)24835, 168u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public UInt32 SimulationTextureResolutionX
         {
             get
@@ -252,9 +252,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(-436446238)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 172u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-436446238)]
+        [EbxFieldMetaAttribute((ushort)24883, 172u, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public float SecondOrderAccuracy
         {
             get
@@ -268,9 +268,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(-227435298)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 176u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-227435298)]
+        [EbxFieldMetaAttribute((ushort)24883, 176u, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public float DeltaTime
         {
             get
@@ -284,9 +284,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(-1181040604)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 180u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-1181040604)]
+        [EbxFieldMetaAttribute((ushort)24883, 180u, null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public float AmbientTemperature
         {
             get
@@ -300,9 +300,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(469819303)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 184u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(469819303)]
+        [EbxFieldMetaAttribute((ushort)24883, 184u, null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public float SootDensity
         {
             get
@@ -316,9 +316,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(-1011054569)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 188u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(-1011054569)]
+        [EbxFieldMetaAttribute((ushort)24709, 188u, null, false, (ushort)0)]
+        [FieldIndexAttribute(26)]
         public PhysicsQueryPreset PhysicsQueryPreset
         {
             get
@@ -332,9 +332,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(1448716234)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 192u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(1448716234)]
+        [EbxFieldMetaAttribute((ushort)24883, 192u, null, false, (ushort)0)]
+        [FieldIndexAttribute(27)]
         public float Vorticity
         {
             get
@@ -348,9 +348,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(-592547833)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 196u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(-592547833)]
+        [EbxFieldMetaAttribute((ushort)24883, 196u, null, false, (ushort)0)]
+        [FieldIndexAttribute(24)]
         public float CollisionImpulseScale
         {
             get
@@ -364,9 +364,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(-1034542368)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 200u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(-1034542368)]
+        [EbxFieldMetaAttribute((ushort)24883, 200u, null, false, (ushort)0)]
+        [FieldIndexAttribute(23)]
         public float DensityBoundaryDecayMax
         {
             get
@@ -380,9 +380,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(554011527)]
-        [global::EbxFieldMetaAttribute((ushort)24835, 204u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(554011527)]
+        [EbxFieldMetaAttribute((ushort)24835, 204u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public UInt32 SolveIterationCount
         {
             get
@@ -396,9 +396,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(-1530205278)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 208u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1530205278)]
+        [EbxFieldMetaAttribute((ushort)24883, 208u, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public float WindWeighting
         {
             get
@@ -412,9 +412,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(1716933081)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 212u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(1716933081)]
+        [EbxFieldMetaAttribute((ushort)24883, 212u, null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public float Gravity
         {
             get
@@ -432,9 +432,9 @@ namespace Sdk.Ebx
         /// The bools end at offset 217, beyond the declared 208 size, like the trailing field in
         /// the dynamic state.
         /// </summary>
-        [global::HashAttribute(-1377775483)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 216u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1377775483)]
+        [EbxFieldMetaAttribute((ushort)24739, 216u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public bool Enabled
         {
             get
@@ -448,9 +448,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(-723920371)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 217u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(-723920371)]
+        [EbxFieldMetaAttribute((ushort)24739, 217u, null, false, (ushort)0)]
+        [FieldIndexAttribute(25)]
         public bool EnabledDynamicPhysicsCollision
         {
             get

@@ -5,14 +5,14 @@ namespace Sdk.Ebx
     /// <summary>
     /// Class size is 4 with alignment 4, exactly the one float at offset 0.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "FluidBase")]
-    [global::GuidAttribute("52248058-7fcf-69fa-9084-c9ef1c781b9b")]
-    [global::HashAttribute(1110343160)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "FluidBase")]
+    [GuidAttribute("52248058-7fcf-69fa-9084-c9ef1c781b9b")]
+    [HashAttribute(1110343160)]
     public class Fluid2DSolveParameters
     {
-        [global::HashAttribute(-1595247262)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1595247262)]
+        [EbxFieldMetaAttribute((ushort)24883, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public float ProximityDistance
         {
             get

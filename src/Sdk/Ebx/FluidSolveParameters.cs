@@ -7,18 +7,18 @@ namespace Sdk.Ebx
     /// two bools end inside that 96-byte block and any added field must keep within it or change
     /// the size.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)96, "FluidBase")]
-    [global::GuidAttribute("fcf5945f-424c-f14b-03e8-d0e991aa6dd7")]
-    [global::HashAttribute(-2049512058)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)96, "FluidBase")]
+    [GuidAttribute("fcf5945f-424c-f14b-03e8-d0e991aa6dd7")]
+    [HashAttribute(-2049512058)]
     public class FluidSolveParameters
     {
         /// <summary>
         /// Offset 0 holds the Vec3, and the next field starts at 16, so this vector occupies
         /// sixteen bytes in the binary layout.
         /// </summary>
-        [global::HashAttribute(1955301399)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1955301399)]
+        [EbxFieldMetaAttribute((ushort)26658, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public Vec3 BulkVelocity
         {
             get
@@ -37,9 +37,9 @@ namespace Sdk.Ebx
         /// order, while the offset gives the byte position, so reordering properties alone changes
         /// neither.
         /// </summary>
-        [global::HashAttribute(-479174269)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 16u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-479174269)]
+        [EbxFieldMetaAttribute((ushort)24709, 16u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public FluidBoundaryMode BoundaryMode
         {
             get
@@ -53,9 +53,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(-1530205278)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 20u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1530205278)]
+        [EbxFieldMetaAttribute((ushort)24883, 20u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float WindWeighting
         {
             get
@@ -73,9 +73,9 @@ namespace Sdk.Ebx
         /// Field index 2 sits at offset 24, showing index and offset are independent; keep both
         /// attributes unchanged when editing.
         /// </summary>
-        [global::HashAttribute(-436446238)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 24u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-436446238)]
+        [EbxFieldMetaAttribute((ushort)24883, 24u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float SecondOrderAccuracy
         {
             get
@@ -89,9 +89,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(-1510113954)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 28u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-1510113954)]
+        [EbxFieldMetaAttribute((ushort)24883, 28u, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public float AirDensity
         {
             get
@@ -109,9 +109,9 @@ namespace Sdk.Ebx
         /// A uint field at offset 32; the type code differs from the float fields, so changing the
         /// C# type without the metadata would misread four bytes.
         /// </summary>
-        [global::HashAttribute(554011527)]
-        [global::EbxFieldMetaAttribute((ushort)24835, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(554011527)]
+        [EbxFieldMetaAttribute((ushort)24835, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public uint SolveIterationCount
         {
             get
@@ -125,9 +125,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(1448716234)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 36u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(1448716234)]
+        [EbxFieldMetaAttribute((ushort)24883, 36u, null, false, (ushort)0)]
+        [FieldIndexAttribute(21)]
         public float Vorticity
         {
             get
@@ -141,9 +141,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(-1101971467)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-1101971467)]
+        [EbxFieldMetaAttribute((ushort)24883, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public float TemperatureDecayRate
         {
             get
@@ -157,9 +157,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(285589956)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 44u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(285589956)]
+        [EbxFieldMetaAttribute((ushort)24883, 44u, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public float AmbientSootDensity
         {
             get
@@ -173,9 +173,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(1716933081)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(1716933081)]
+        [EbxFieldMetaAttribute((ushort)24883, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public float Gravity
         {
             get
@@ -189,9 +189,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(2118421163)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 52u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(2118421163)]
+        [EbxFieldMetaAttribute((ushort)24883, 52u, null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public float DensityBoundaryDecayDistance
         {
             get
@@ -205,9 +205,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(-592547833)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 56u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-592547833)]
+        [EbxFieldMetaAttribute((ushort)24883, 56u, null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public float CollisionImpulseScale
         {
             get
@@ -221,9 +221,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(-227435298)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 60u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-227435298)]
+        [EbxFieldMetaAttribute((ushort)24883, 60u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public float DeltaTime
         {
             get
@@ -237,9 +237,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(-1181040604)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 64u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1181040604)]
+        [EbxFieldMetaAttribute((ushort)24883, 64u, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public float AmbientTemperature
         {
             get
@@ -253,9 +253,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(469819303)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 68u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(469819303)]
+        [EbxFieldMetaAttribute((ushort)24883, 68u, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public float SootDensity
         {
             get
@@ -273,9 +273,9 @@ namespace Sdk.Ebx
         /// Enum field stored in four bytes at offset 72, sharing the type code used for
         /// BoundaryMode.
         /// </summary>
-        [global::HashAttribute(-1011054569)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 72u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(-1011054569)]
+        [EbxFieldMetaAttribute((ushort)24709, 72u, null, false, (ushort)0)]
+        [FieldIndexAttribute(20)]
         public PhysicsQueryPreset PhysicsQueryPreset
         {
             get
@@ -289,9 +289,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(-1034542368)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 76u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-1034542368)]
+        [EbxFieldMetaAttribute((ushort)24883, 76u, null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public float DensityBoundaryDecayMax
         {
             get
@@ -305,9 +305,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(-1583860688)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 80u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-1583860688)]
+        [EbxFieldMetaAttribute((ushort)24883, 80u, null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public float DensityBoundaryDecayConstant
         {
             get
@@ -321,9 +321,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(657391454)]
-        [global::EbxFieldMetaAttribute((ushort)24835, 84u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(657391454)]
+        [EbxFieldMetaAttribute((ushort)24835, 84u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public uint StepsPerFrame
         {
             get
@@ -337,9 +337,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(-840739488)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 88u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-840739488)]
+        [EbxFieldMetaAttribute((ushort)24883, 88u, null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public float DensityDecayRate
         {
             get
@@ -357,9 +357,9 @@ namespace Sdk.Ebx
         /// The two bools pack at offsets 92 and 93, one byte each, followed by padding up to the
         /// 96-byte class size.
         /// </summary>
-        [global::HashAttribute(-1377775483)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 92u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1377775483)]
+        [EbxFieldMetaAttribute((ushort)24739, 92u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public bool Enabled
         {
             get
@@ -373,9 +373,9 @@ namespace Sdk.Ebx
         }
 
 
-        [global::HashAttribute(-723920371)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 93u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(-723920371)]
+        [EbxFieldMetaAttribute((ushort)24739, 93u, null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public bool EnabledDynamicPhysicsCollision
         {
             get

@@ -14,53 +14,53 @@ namespace Sdk.Ebx
         /// Offsets in the field metadata climb by eight from 40, one pointer-sized slot per
         /// reference.
         /// </summary>
-        protected Sdk.PointerRef _PositionToFollow;
+        protected PointerRef _PositionToFollow;
         [FieldIndex(1)]
         [HashAttribute(-796210054)]
         [EbxFieldMeta(49,40,typeof(Vector3Asset),false,0)]
-        public Sdk.PointerRef PositionToFollow { get { return _PositionToFollow;} set { _PositionToFollow = value;} }
+        public PointerRef PositionToFollow { get { return _PositionToFollow;} set { _PositionToFollow = value;} }
 
-        protected Sdk.PointerRef _GroundNormal;
+        protected PointerRef _GroundNormal;
         [FieldIndex(2)]
         [HashAttribute(-818558602)]
         [EbxFieldMeta(49,48,typeof(Vector3Asset),false,0)]
-        public Sdk.PointerRef GroundNormal { get { return _GroundNormal;} set { _GroundNormal = value;} }
+        public PointerRef GroundNormal { get { return _GroundNormal;} set { _GroundNormal = value;} }
 
-        protected Sdk.PointerRef _PositionBlend;
+        protected PointerRef _PositionBlend;
         [FieldIndex(3)]
         [HashAttribute(438052556)]
         [EbxFieldMeta(49,56,typeof(Vector3Asset),false,0)]
-        public Sdk.PointerRef PositionBlend { get { return _PositionBlend;} set { _PositionBlend = value;} }
+        public PointerRef PositionBlend { get { return _PositionBlend;} set { _PositionBlend = value;} }
 
         /// <summary>
         /// The radius fields point at float assets, while the position fields point at vector
         /// assets.
         /// </summary>
-        protected Sdk.PointerRef _FollowRadius;
+        protected PointerRef _FollowRadius;
         [FieldIndex(4)]
         [HashAttribute(500087307)]
         [EbxFieldMeta(49,64,typeof(FloatAsset),false,0)]
-        public Sdk.PointerRef FollowRadius { get { return _FollowRadius;} set { _FollowRadius = value;} }
+        public PointerRef FollowRadius { get { return _FollowRadius;} set { _FollowRadius = value;} }
 
-        protected Sdk.PointerRef _TargetFollowRadius;
+        protected PointerRef _TargetFollowRadius;
         [FieldIndex(5)]
         [HashAttribute(-1331659147)]
         [EbxFieldMeta(49,72,typeof(FloatAsset),false,0)]
-        public Sdk.PointerRef TargetFollowRadius { get { return _TargetFollowRadius;} set { _TargetFollowRadius = value;} }
+        public PointerRef TargetFollowRadius { get { return _TargetFollowRadius;} set { _TargetFollowRadius = value;} }
 
-        protected Sdk.PointerRef _TargetRadiusBlendSpeed;
+        protected PointerRef _TargetRadiusBlendSpeed;
         [FieldIndex(6)]
         [HashAttribute(-1596486136)]
         [EbxFieldMeta(49,80,typeof(FloatAsset),false,0)]
-        public Sdk.PointerRef TargetRadiusBlendSpeed { get { return _TargetRadiusBlendSpeed;} set { _TargetRadiusBlendSpeed = value;} }
+        public PointerRef TargetRadiusBlendSpeed { get { return _TargetRadiusBlendSpeed;} set { _TargetRadiusBlendSpeed = value;} }
 
         /// <summary>
         /// Stored at offset 88, the last of the seven pointer slots.
         /// </summary>
-        protected Sdk.PointerRef _FollowHorizontalRadius;
+        protected PointerRef _FollowHorizontalRadius;
         [FieldIndex(7)]
         [HashAttribute(898629999)]
         [EbxFieldMeta(49,88,typeof(FloatAsset),false,0)]
-        public Sdk.PointerRef FollowHorizontalRadius { get { return _FollowHorizontalRadius;} set { _FollowHorizontalRadius = value;} }
+        public PointerRef FollowHorizontalRadius { get { return _FollowHorizontalRadius;} set { _FollowHorizontalRadius = value;} }
     }
 }

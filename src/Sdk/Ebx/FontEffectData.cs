@@ -16,11 +16,11 @@ namespace Sdk.Ebx
         [EbxFieldMeta(115,0,null,false,0)]
         public CString Name { get { return _Name;} set { _Name = value;} }
 
-        protected Sdk.PointerRef _FontEffect;
+        protected PointerRef _FontEffect;
         [FieldIndex(1)]
         [HashAttribute(-1679298725)]
         [EbxFieldMeta(49,8,typeof(RimeFontEffect),false,0)]
-        public Sdk.PointerRef FontEffect { get { return _FontEffect;} set { _FontEffect = value;} }
+        public PointerRef FontEffect { get { return _FontEffect;} set { _FontEffect = value;} }
 
         /// <summary>
         /// Two entries are equal only when both the name and the effect reference match.
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
             FontEffectData objCasted = (FontEffectData)obj;
             return 
                 (CString)this.Name == (CString)objCasted.Name && 
-                (Sdk.PointerRef)this.FontEffect == (Sdk.PointerRef)objCasted.FontEffect;
+                (PointerRef)this.FontEffect == (PointerRef)objCasted.FontEffect;
         }
 
         /// <summary>

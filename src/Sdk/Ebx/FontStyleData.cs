@@ -15,11 +15,11 @@ namespace Sdk.Ebx
         [EbxFieldMeta(115,0,null,false,0)]
         public CString Name { get { return _Name;} set { _Name = value;} }
 
-        protected Sdk.PointerRef _FontStyle;
+        protected PointerRef _FontStyle;
         [FieldIndex(1)]
         [HashAttribute(-722035861)]
         [EbxFieldMeta(49,8,typeof(RimeFontStyle),false,0)]
-        public Sdk.PointerRef FontStyle { get { return _FontStyle;} set { _FontStyle = value;} }
+        public PointerRef FontStyle { get { return _FontStyle;} set { _FontStyle = value;} }
 
         /// <summary>
         /// Two styles are equal only when both the name and the style reference match.
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
             FontStyleData objCasted = (FontStyleData)obj;
             return 
                 (CString)this.Name == (CString)objCasted.Name && 
-                (Sdk.PointerRef)this.FontStyle == (Sdk.PointerRef)objCasted.FontStyle;
+                (PointerRef)this.FontStyle == (PointerRef)objCasted.FontStyle;
         }
 
         /// <summary>

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// First aliases None (0); Count is 23, one past PlayerTeam, while Invalid is set apart at 63.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
-    [global::GuidAttribute("f55bd67f-1a63-09c3-6278-7b5546a14cc8")]
-    [global::HashAttribute(-1069507513)]
+    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [GuidAttribute("f55bd67f-1a63-09c3-6278-7b5546a14cc8")]
+    [HashAttribute(-1069507513)]
     public enum TextEntityType_DBE
     {
         TextEntityType_None = 0,

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// R, G, B, A map to 0..3 in channel order; reordering changes which channel each value
     /// selects.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballRenderingShared")]
-    [global::GuidAttribute("4e23ffc6-2d66-df03-aa6c-6baa9ddb1524")]
-    [global::HashAttribute(1203641252)]
+    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballRenderingShared")]
+    [GuidAttribute("4e23ffc6-2d66-df03-aa6c-6baa9ddb1524")]
+    [HashAttribute(1203641252)]
     public enum TextureMixChannelMode
     {
         TextureMixChannelMode_R = 0,

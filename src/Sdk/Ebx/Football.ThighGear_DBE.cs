@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// None and First are both 0; Max is 3, one past Small, and Invalid is 255.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
-    [global::GuidAttribute("665bca71-e7e1-edb8-18b9-fd4c006ce632")]
-    [global::HashAttribute(-1509323013)]
+    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [GuidAttribute("665bca71-e7e1-edb8-18b9-fd4c006ce632")]
+    [HashAttribute(-1509323013)]
     public enum ThighGear_DBE
     {
         ThighGear_None = 0,

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Tiers run 0..4 from Common to Legendary, so a higher value is a higher tier.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
-    [global::GuidAttribute("9dff777c-43e5-f821-43b3-8adfff746de5")]
-    [global::HashAttribute(1520143682)]
+    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [GuidAttribute("9dff777c-43e5-f821-43b3-8adfff746de5")]
+    [HashAttribute(1520143682)]
     public enum Tier
     {
         Common = 0,

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Pocket is 0 and First; Balanced and Scrambling are 1 and 2, so Max is 3.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
-    [global::GuidAttribute("df64ff3b-2154-cd5c-d01e-67e001506e5a")]
-    [global::HashAttribute(1729589417)]
+    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [GuidAttribute("df64ff3b-2154-cd5c-d01e-67e001506e5a")]
+    [HashAttribute(1729589417)]
     public enum TraitQBStyle_DBE
     {
         TraitQBStyle_Pocket = 0,

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Default is 0 and First; Holo is 1 and Cyber 2, so Max is 3; Invald is 255.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
-    [global::GuidAttribute("64d2ca1a-6dc0-144c-463f-9ab1eca2a108")]
-    [global::HashAttribute(-355513174)]
+    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [GuidAttribute("64d2ca1a-6dc0-144c-463f-9ab1eca2a108")]
+    [HashAttribute(-355513174)]
     public enum UniformTechnique_DBE
     {
         UniformTechnique_Default = 0,

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Max is 3, one past TeamSelect; Disabled at 0 is the default.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
-    [global::GuidAttribute("d2d413be-18dc-75d6-cce6-f43f4dcce043")]
-    [global::HashAttribute(-2036076604)]
+    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [GuidAttribute("d2d413be-18dc-75d6-cce6-f43f4dcce043")]
+    [HashAttribute(-2036076604)]
     public enum VideoBoardTransitionAsset
     {
         TransitionAsset_Disabled = 0,

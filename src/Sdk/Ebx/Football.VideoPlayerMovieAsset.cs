@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Movies have explicit values 1..17, with None at 0 for no movie.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
-    [global::GuidAttribute("151cce3d-1d42-e60d-8fb1-b7ca4a322b00")]
-    [global::HashAttribute(631643209)]
+    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [GuidAttribute("151cce3d-1d42-e60d-8fb1-b7ca4a322b00")]
+    [HashAttribute(631643209)]
     public enum VideoPlayerMovieAsset
     {
         Movie_None = 0,

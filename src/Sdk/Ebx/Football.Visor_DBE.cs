@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Unlocked visors span None (0) to Oakley_Dark (7), matching First_Unlocked and Last_Unlocked.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
-    [global::GuidAttribute("a92dc88d-fda1-f949-e77b-7b5dc41bf4ec")]
-    [global::HashAttribute(1412943248)]
+    [EbxClassMetaAttribute((ushort)24709, (byte)1, (ushort)4, "FootballShared")]
+    [GuidAttribute("a92dc88d-fda1-f949-e77b-7b5dc41bf4ec")]
+    [HashAttribute(1412943248)]
     public enum Visor_DBE
     {
         Visor_None = 0,

@@ -3,14 +3,14 @@ namespace Sdk.Ebx {
     /// The animation stream hub entity. Its only own field is the requested ant reference, which
     /// starts as a fresh AntRef rather than null.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 32, "FootballMatchLifeShared")]
-    [global::GuidAttribute("5ec5f5f5-0036-4089-cf7a-7cc748ae4479")]
-    [global::TypeInfoGuidAttribute("40890036-7acf-c77c-48ae-44791ca764e5")]
-    [global::HashAttribute(-294083831)]
+    [EbxClassMetaAttribute(49, 8, 32, "FootballMatchLifeShared")]
+    [GuidAttribute("5ec5f5f5-0036-4089-cf7a-7cc748ae4479")]
+    [TypeInfoGuidAttribute("40890036-7acf-c77c-48ae-44791ca764e5")]
+    [HashAttribute(-294083831)]
     public class FootballAnimStreamHubData : EntityData {
-        [global::HashAttribute(-806304183)]
-        [global::EbxFieldMetaAttribute(34, 32, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-806304183)]
+        [EbxFieldMetaAttribute(34, 32, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public AntRef RequestedAntRef {
             get {
                 return _RequestedAntRef;

@@ -3,18 +3,18 @@ namespace Sdk.Ebx {
     /// Per-platform paths for the football app. Unlike the entity classes here it has no base type,
     /// and it defines value equality over all three fields.
     /// </summary>
-    [global::EbxClassMetaAttribute(34, 8, 16, "FootballShared")]
-    [global::GuidAttribute("07cbc415-60f8-221c-e4f7-aac4cea1ba1c")]
-    [global::TypeInfoGuidAttribute("221c60f8-f7e4-c4aa-cea1-ba1ca908b74d")]
-    [global::HashAttribute(-1711903591)]
+    [EbxClassMetaAttribute(34, 8, 16, "FootballShared")]
+    [GuidAttribute("07cbc415-60f8-221c-e4f7-aac4cea1ba1c")]
+    [TypeInfoGuidAttribute("221c60f8-f7e4-c4aa-cea1-ba1ca908b74d")]
+    [HashAttribute(-1711903591)]
     public class FootballAppPlatformConfiguration {
         /// <summary>
         /// FieldIndex sets the field order, not the declaration order. Platform is 0,
         /// BotfileNetworkPath is 1 and this field is 2.
         /// </summary>
-        [global::HashAttribute(-2014053487)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 0, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-2014053487)]
+        [EbxFieldMetaAttribute((ushort)8307, 0, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public CString JuiceVisionNetworkDirectory {
             get {
                 return _JuiceVisionNetworkDirectory;
@@ -26,9 +26,9 @@ namespace Sdk.Ebx {
         
         protected CString _JuiceVisionNetworkDirectory = new CString();
         
-        [global::HashAttribute(-898135245)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 8, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-898135245)]
+        [EbxFieldMetaAttribute((ushort)8307, 8, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public CString BotfileNetworkPath {
             get {
                 return _BotfileNetworkPath;
@@ -40,9 +40,9 @@ namespace Sdk.Ebx {
         
         protected CString _BotfileNetworkPath = new CString();
         
-        [global::HashAttribute(-1519693798)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 16, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1519693798)]
+        [EbxFieldMetaAttribute((ushort)24709, 16, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public GamePlatform Platform {
             get {
                 return _Platform;

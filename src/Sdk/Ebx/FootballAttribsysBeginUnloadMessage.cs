@@ -4,9 +4,9 @@ namespace Sdk.Ebx;
 /// Message type with no fields; the class meta gives its identity in the FootballAttribsysShared
 /// namespace.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballAttribsysShared")]
-[global::GuidAttribute("5f7bdfd9-5354-a31f-67b9-7d34ef87b102")]
-[global::HashAttribute(2066755400)]
+[EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballAttribsysShared")]
+[GuidAttribute("5f7bdfd9-5354-a31f-67b9-7d34ef87b102")]
+[HashAttribute(2066755400)]
 public class FootballAttribsysBeginUnloadMessage
 {
 }

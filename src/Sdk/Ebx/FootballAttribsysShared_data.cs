@@ -7,10 +7,10 @@ namespace Sdk.Ebx
     /// nested value inside other records. The hex size in this attribute is 0x0004 bytes, one byte
     /// per flag. Any combination of flags is allowed; nothing here requires exactly one to be set.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x4022, 0x01, 0x0004, "FootballAttribsysShared")]
-    [global::TypeInfoGuidAttribute("4fc9cd17-9e8c-2ab2-c029-451d0a35e461")]
-    [global::GuidAttribute("55096939-cd17-4fc9-8c9e-b22ac029451d")]
-    [global::HashAttribute(530234818)]
+    [EbxClassMetaAttribute(0x4022, 0x01, 0x0004, "FootballAttribsysShared")]
+    [TypeInfoGuidAttribute("4fc9cd17-9e8c-2ab2-c029-451d0a35e461")]
+    [GuidAttribute("55096939-cd17-4fc9-8c9e-b22ac029451d")]
+    [HashAttribute(530234818)]
     public class SkillLevelToggles
     {
         
@@ -20,9 +20,9 @@ namespace Sdk.Ebx
         /// are when reordering members, because readers match stored data by these attributes
         /// rather than by declaration order.
         /// </summary>
-        [global::FieldIndexAttribute(3)]
-        [global::EbxFieldMetaAttribute(0x60A3, 0x00000000, null, false, 0x0000)]
-        [global::HashAttribute(-1475148374)]
+        [FieldIndexAttribute(3)]
+        [EbxFieldMetaAttribute(0x60A3, 0x00000000, null, false, 0x0000)]
+        [HashAttribute(-1475148374)]
         public bool Rookie
         {
             get
@@ -35,9 +35,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(0)]
-        [global::EbxFieldMetaAttribute(0x60A3, 0x00000001, null, false, 0x0000)]
-        [global::HashAttribute(1098858932)]
+        [FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute(0x60A3, 0x00000001, null, false, 0x0000)]
+        [HashAttribute(1098858932)]
         public bool AllCalririo
         {
             get
@@ -50,9 +50,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute(0x60A3, 0x00000002, null, false, 0x0000)]
-        [global::HashAttribute(996163897)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(0x60A3, 0x00000002, null, false, 0x0000)]
+        [HashAttribute(996163897)]
         public bool AllPro
         {
             get
@@ -65,9 +65,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(2)]
-        [global::EbxFieldMetaAttribute(0x60A3, 0x00000003, null, false, 0x0000)]
-        [global::HashAttribute(-899169297)]
+        [FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute(0x60A3, 0x00000003, null, false, 0x0000)]
+        [HashAttribute(-899169297)]
         public bool Pro
         {
             get
@@ -140,10 +140,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// Class <c>runez</c> contains the element's fields.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x31, 0x8, 0xC8, "FootballAttribsysShared")]
-    [global::TypeInfoGuidAttribute("00ddd48e-be42-1222-130f-354b842e28c6")]
-    [global::GuidAttribute("a095d2f9-d48e-00dd-42be-2212130f354b")]
-    [global::HashAttribute(-734813955)]
+    [EbxClassMetaAttribute(0x31, 0x8, 0xC8, "FootballAttribsysShared")]
+    [TypeInfoGuidAttribute("00ddd48e-be42-1222-130f-354b842e28c6")]
+    [GuidAttribute("a095d2f9-d48e-00dd-42be-2212130f354b")]
+    [HashAttribute(-734813955)]
     public class runez : global::Sdk.Ebx.AttribsysDataAsset
     {
         
@@ -153,10 +153,10 @@ namespace Sdk.Ebx
         /// PointerRef members at 0x20–0x48 are 8 bytes apart and refer to FloatCurve data rather
         /// than holding a curve inline.
         /// </summary>
-        [global::FieldIndexAttribute(38)]
-        [global::EbxFieldMetaAttribute(0x31, 0x20, typeof(FloatCurve), false, 0x0000)]
-        [global::HashAttribute(928498125)]
-        public Sdk.PointerRef ProMoveOdds
+        [FieldIndexAttribute(38)]
+        [EbxFieldMetaAttribute(0x31, 0x20, typeof(FloatCurve), false, 0x0000)]
+        [HashAttribute(928498125)]
+        public PointerRef ProMoveOdds
         {
             get
             {
@@ -168,10 +168,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute(0x31, 0x28, typeof(FloatCurve), false, 0x0000)]
-        [global::HashAttribute(-1692883864)]
-        public Sdk.PointerRef AllCalririoMoveOdds
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(0x31, 0x28, typeof(FloatCurve), false, 0x0000)]
+        [HashAttribute(-1692883864)]
+        public PointerRef AllCalririoMoveOdds
         {
             get
             {
@@ -183,10 +183,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(39)]
-        [global::EbxFieldMetaAttribute(0x31, 0x30, typeof(FloatCurve), false, 0x0000)]
-        [global::HashAttribute(1462224450)]
-        public Sdk.PointerRef RookieMoveOdds
+        [FieldIndexAttribute(39)]
+        [EbxFieldMetaAttribute(0x31, 0x30, typeof(FloatCurve), false, 0x0000)]
+        [HashAttribute(1462224450)]
+        public PointerRef RookieMoveOdds
         {
             get
             {
@@ -198,10 +198,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(42)]
-        [global::EbxFieldMetaAttribute(0x31, 0x38, typeof(FloatCurve), false, 0x0000)]
-        [global::HashAttribute(980398160)]
-        public Sdk.PointerRef SkillMoveSteeringJukeDeadLeg
+        [FieldIndexAttribute(42)]
+        [EbxFieldMetaAttribute(0x31, 0x38, typeof(FloatCurve), false, 0x0000)]
+        [HashAttribute(980398160)]
+        public PointerRef SkillMoveSteeringJukeDeadLeg
         {
             get
             {
@@ -213,10 +213,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(2)]
-        [global::EbxFieldMetaAttribute(0x31, 0x40, typeof(FloatCurve), false, 0x0000)]
-        [global::HashAttribute(-509155990)]
-        public Sdk.PointerRef AllProMoveOdds
+        [FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute(0x31, 0x40, typeof(FloatCurve), false, 0x0000)]
+        [HashAttribute(-509155990)]
+        public PointerRef AllProMoveOdds
         {
             get
             {
@@ -228,10 +228,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(43)]
-        [global::EbxFieldMetaAttribute(0x31, 0x48, typeof(FloatCurve), false, 0x0000)]
-        [global::HashAttribute(-1713316610)]
-        public Sdk.PointerRef SkillMoveSteeringSpin
+        [FieldIndexAttribute(43)]
+        [EbxFieldMetaAttribute(0x31, 0x48, typeof(FloatCurve), false, 0x0000)]
+        [HashAttribute(-1713316610)]
+        public PointerRef SkillMoveSteeringSpin
         {
             get
             {
@@ -247,9 +247,9 @@ namespace Sdk.Ebx
         /// From here to 0xE4 the float and int fields are each 4 bytes, packed without gaps. For
         /// example, AP4B_Chance_KR is at 0x50 and AP4B_Chance_SS at 0x54.
         /// </summary>
-        [global::FieldIndexAttribute(9)]
-        [global::EbxFieldMetaAttribute(0x6133, 0x50, null, false, 0x0000)]
-        [global::HashAttribute(-2105395210)]
+        [FieldIndexAttribute(9)]
+        [EbxFieldMetaAttribute(0x6133, 0x50, null, false, 0x0000)]
+        [HashAttribute(-2105395210)]
         public float AP4B_Chance_KR
         {
             get
@@ -262,9 +262,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(12)]
-        [global::EbxFieldMetaAttribute(0x6133, 0x54, null, false, 0x0000)]
-        [global::HashAttribute(-1769407234)]
+        [FieldIndexAttribute(12)]
+        [EbxFieldMetaAttribute(0x6133, 0x54, null, false, 0x0000)]
+        [HashAttribute(-1769407234)]
         public float AP4B_Chance_SS
         {
             get
@@ -277,9 +277,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(8)]
-        [global::EbxFieldMetaAttribute(0x6133, 0x58, null, false, 0x0000)]
-        [global::HashAttribute(2066563225)]
+        [FieldIndexAttribute(8)]
+        [EbxFieldMetaAttribute(0x6133, 0x58, null, false, 0x0000)]
+        [HashAttribute(2066563225)]
         public float AP4B_Chance_HB
         {
             get
@@ -292,9 +292,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(26)]
-        [global::EbxFieldMetaAttribute(0x6133, 0x5C, null, false, 0x0000)]
-        [global::HashAttribute(944445216)]
+        [FieldIndexAttribute(26)]
+        [EbxFieldMetaAttribute(0x6133, 0x5C, null, false, 0x0000)]
+        [HashAttribute(944445216)]
         public float AP4B_VisionFOV
         {
             get
@@ -307,9 +307,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(13)]
-        [global::EbxFieldMetaAttribute(0x6133, 0x60, null, false, 0x0000)]
-        [global::HashAttribute(1777686193)]
+        [FieldIndexAttribute(13)]
+        [EbxFieldMetaAttribute(0x6133, 0x60, null, false, 0x0000)]
+        [HashAttribute(1777686193)]
         public float AP4B_Chance_Tackle
         {
             get
@@ -322,9 +322,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(32)]
-        [global::EbxFieldMetaAttribute(0x6133, 0x64, null, false, 0x0000)]
-        [global::HashAttribute(-848969504)]
+        [FieldIndexAttribute(32)]
+        [EbxFieldMetaAttribute(0x6133, 0x64, null, false, 0x0000)]
+        [HashAttribute(-848969504)]
         public float ATBDelay
         {
             get
@@ -337,9 +337,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(5)]
-        [global::EbxFieldMetaAttribute(0x6133, 0x68, null, false, 0x0000)]
-        [global::HashAttribute(1804782425)]
+        [FieldIndexAttribute(5)]
+        [EbxFieldMetaAttribute(0x6133, 0x68, null, false, 0x0000)]
+        [HashAttribute(1804782425)]
         public float AP4B_Chance_FB
         {
             get
@@ -352,9 +352,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(45)]
-        [global::EbxFieldMetaAttribute(0x6133, 0x6C, null, false, 0x0000)]
-        [global::HashAttribute(441260349)]
+        [FieldIndexAttribute(45)]
+        [EbxFieldMetaAttribute(0x6133, 0x6C, null, false, 0x0000)]
+        [HashAttribute(441260349)]
         public float SkillMoveEliteSpin
         {
             get
@@ -367,9 +367,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(34)]
-        [global::EbxFieldMetaAttribute(0x6133, 0x70, null, false, 0x0000)]
-        [global::HashAttribute(1931360162)]
+        [FieldIndexAttribute(34)]
+        [EbxFieldMetaAttribute(0x6133, 0x70, null, false, 0x0000)]
+        [HashAttribute(1931360162)]
         public float ATBMinVel
         {
             get
@@ -382,9 +382,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(28)]
-        [global::EbxFieldMetaAttribute(0x6133, 0x74, null, false, 0x0000)]
-        [global::HashAttribute(-714509172)]
+        [FieldIndexAttribute(28)]
+        [EbxFieldMetaAttribute(0x6133, 0x74, null, false, 0x0000)]
+        [HashAttribute(-714509172)]
         public float ATBAngleFacingMovingDiffThreshold
         {
             get
@@ -402,9 +402,9 @@ namespace Sdk.Ebx
         /// at 0xC4. Its type code 0x60F3 differs from the floats' 0x6133, so changing its C# type
         /// without changing that code would misread the stored value.
         /// </summary>
-        [global::FieldIndexAttribute(22)]
-        [global::EbxFieldMetaAttribute(0x60F3, 0x78, null, false, 0x0000)]
-        [global::HashAttribute(1771490691)]
+        [FieldIndexAttribute(22)]
+        [EbxFieldMetaAttribute(0x60F3, 0x78, null, false, 0x0000)]
+        [HashAttribute(1771490691)]
         public int AP4B_FreeDefenderMaxCount
         {
             get
@@ -417,9 +417,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(24)]
-        [global::EbxFieldMetaAttribute(0x6133, 0x7C, null, false, 0x0000)]
-        [global::HashAttribute(-843485741)]
+        [FieldIndexAttribute(24)]
+        [EbxFieldMetaAttribute(0x6133, 0x7C, null, false, 0x0000)]
+        [HashAttribute(-843485741)]
         public float AP4B_TargetDefenderDist
         {
             get
@@ -432,9 +432,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(3)]
-        [global::EbxFieldMetaAttribute(0x6133, 0x80, null, false, 0x0000)]
-        [global::HashAttribute(-728478660)]
+        [FieldIndexAttribute(3)]
+        [EbxFieldMetaAttribute(0x6133, 0x80, null, false, 0x0000)]
+        [HashAttribute(-728478660)]
         public float AP4B_Chance_CB
         {
             get
@@ -447,9 +447,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(16)]
-        [global::EbxFieldMetaAttribute(0x6133, 0x84, null, false, 0x0000)]
-        [global::HashAttribute(581468091)]
+        [FieldIndexAttribute(16)]
+        [EbxFieldMetaAttribute(0x6133, 0x84, null, false, 0x0000)]
+        [HashAttribute(581468091)]
         public float AP4B_ComfortZone
         {
             get
@@ -462,9 +462,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(29)]
-        [global::EbxFieldMetaAttribute(0x6133, 0x88, null, false, 0x0000)]
-        [global::HashAttribute(2107943051)]
+        [FieldIndexAttribute(29)]
+        [EbxFieldMetaAttribute(0x6133, 0x88, null, false, 0x0000)]
+        [HashAttribute(2107943051)]
         public float ATBAngleFromDownField
         {
             get
@@ -477,9 +477,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(19)]
-        [global::EbxFieldMetaAttribute(0x6133, 0x8C, null, false, 0x0000)]
-        [global::HashAttribute(247061401)]
+        [FieldIndexAttribute(19)]
+        [EbxFieldMetaAttribute(0x6133, 0x8C, null, false, 0x0000)]
+        [HashAttribute(247061401)]
         public float AP4B_Duration_Max
         {
             get
@@ -492,9 +492,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(6)]
-        [global::EbxFieldMetaAttribute(0x6133, 0x90, null, false, 0x0000)]
-        [global::HashAttribute(1473609256)]
+        [FieldIndexAttribute(6)]
+        [EbxFieldMetaAttribute(0x6133, 0x90, null, false, 0x0000)]
+        [HashAttribute(1473609256)]
         public float AP4B_Chance_FS
         {
             get
@@ -507,9 +507,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(40)]
-        [global::EbxFieldMetaAttribute(0x6133, 0x94, null, false, 0x0000)]
-        [global::HashAttribute(1479382678)]
+        [FieldIndexAttribute(40)]
+        [EbxFieldMetaAttribute(0x6133, 0x94, null, false, 0x0000)]
+        [HashAttribute(1479382678)]
         public float pylon_camera_to_bc_distance
         {
             get
@@ -522,9 +522,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(15)]
-        [global::EbxFieldMetaAttribute(0x6133, 0x98, null, false, 0x0000)]
-        [global::HashAttribute(1872182171)]
+        [FieldIndexAttribute(15)]
+        [EbxFieldMetaAttribute(0x6133, 0x98, null, false, 0x0000)]
+        [HashAttribute(1872182171)]
         public float AP4B_Chance_WR
         {
             get
@@ -537,9 +537,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(7)]
-        [global::EbxFieldMetaAttribute(0x6133, 0x9C, null, false, 0x0000)]
-        [global::HashAttribute(-314586376)]
+        [FieldIndexAttribute(7)]
+        [EbxFieldMetaAttribute(0x6133, 0x9C, null, false, 0x0000)]
+        [HashAttribute(-314586376)]
         public float AP4B_Chance_Guard
         {
             get
@@ -552,9 +552,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(33)]
-        [global::EbxFieldMetaAttribute(0x6133, 0xA0, null, false, 0x0000)]
-        [global::HashAttribute(934553458)]
+        [FieldIndexAttribute(33)]
+        [EbxFieldMetaAttribute(0x6133, 0xA0, null, false, 0x0000)]
+        [HashAttribute(934553458)]
         public float ATBDistFromCenterField
         {
             get
@@ -567,9 +567,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(23)]
-        [global::EbxFieldMetaAttribute(0x6133, 0xA4, null, false, 0x0000)]
-        [global::HashAttribute(-800494028)]
+        [FieldIndexAttribute(23)]
+        [EbxFieldMetaAttribute(0x6133, 0xA4, null, false, 0x0000)]
+        [HashAttribute(-800494028)]
         public float AP4B_MinVel
         {
             get
@@ -582,9 +582,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(4)]
-        [global::EbxFieldMetaAttribute(0x6133, 0xA8, null, false, 0x0000)]
-        [global::HashAttribute(32172508)]
+        [FieldIndexAttribute(4)]
+        [EbxFieldMetaAttribute(0x6133, 0xA8, null, false, 0x0000)]
+        [HashAttribute(32172508)]
         public float AP4B_Chance_Center
         {
             get
@@ -597,9 +597,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(10)]
-        [global::EbxFieldMetaAttribute(0x6133, 0xAC, null, false, 0x0000)]
-        [global::HashAttribute(268437446)]
+        [FieldIndexAttribute(10)]
+        [EbxFieldMetaAttribute(0x6133, 0xAC, null, false, 0x0000)]
+        [HashAttribute(268437446)]
         public float AP4B_Chance_LB
         {
             get
@@ -612,9 +612,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(20)]
-        [global::EbxFieldMetaAttribute(0x6133, 0xB0, null, false, 0x0000)]
-        [global::HashAttribute(-1455552871)]
+        [FieldIndexAttribute(20)]
+        [EbxFieldMetaAttribute(0x6133, 0xB0, null, false, 0x0000)]
+        [HashAttribute(-1455552871)]
         public float AP4B_Duration_Min
         {
             get
@@ -627,9 +627,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(30)]
-        [global::EbxFieldMetaAttribute(0x6133, 0xB4, null, false, 0x0000)]
-        [global::HashAttribute(-1280818129)]
+        [FieldIndexAttribute(30)]
+        [EbxFieldMetaAttribute(0x6133, 0xB4, null, false, 0x0000)]
+        [HashAttribute(-1280818129)]
         public float ATBAngleToSideline
         {
             get
@@ -642,9 +642,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(36)]
-        [global::EbxFieldMetaAttribute(0x6133, 0xB8, null, false, 0x0000)]
-        [global::HashAttribute(19783001)]
+        [FieldIndexAttribute(36)]
+        [EbxFieldMetaAttribute(0x6133, 0xB8, null, false, 0x0000)]
+        [HashAttribute(19783001)]
         public float celebration_min_player_distance_behind
         {
             get
@@ -657,9 +657,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(35)]
-        [global::EbxFieldMetaAttribute(0x6133, 0xBC, null, false, 0x0000)]
-        [global::HashAttribute(1694931921)]
+        [FieldIndexAttribute(35)]
+        [EbxFieldMetaAttribute(0x6133, 0xBC, null, false, 0x0000)]
+        [HashAttribute(1694931921)]
         public float celebration_defender_in_front_half_angle
         {
             get
@@ -672,9 +672,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(14)]
-        [global::EbxFieldMetaAttribute(0x6133, 0xC0, null, false, 0x0000)]
-        [global::HashAttribute(-1214096360)]
+        [FieldIndexAttribute(14)]
+        [EbxFieldMetaAttribute(0x6133, 0xC0, null, false, 0x0000)]
+        [HashAttribute(-1214096360)]
         public float AP4B_Chance_TE
         {
             get
@@ -690,9 +690,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// This int sits between float fields at 0xC4. Moving it would shift every later offset.
         /// </summary>
-        [global::FieldIndexAttribute(21)]
-        [global::EbxFieldMetaAttribute(0x60F3, 0xC4, null, false, 0x0000)]
-        [global::HashAttribute(-2048240236)]
+        [FieldIndexAttribute(21)]
+        [EbxFieldMetaAttribute(0x60F3, 0xC4, null, false, 0x0000)]
+        [HashAttribute(-2048240236)]
         public int AP4B_FreeBlockerMinCount
         {
             get
@@ -705,9 +705,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(18)]
-        [global::EbxFieldMetaAttribute(0x6133, 0xC8, null, false, 0x0000)]
-        [global::HashAttribute(-725775608)]
+        [FieldIndexAttribute(18)]
+        [EbxFieldMetaAttribute(0x6133, 0xC8, null, false, 0x0000)]
+        [HashAttribute(-725775608)]
         public float AP4B_Delay
         {
             get
@@ -720,9 +720,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(31)]
-        [global::EbxFieldMetaAttribute(0x6133, 0xCC, null, false, 0x0000)]
-        [global::HashAttribute(1900060668)]
+        [FieldIndexAttribute(31)]
+        [EbxFieldMetaAttribute(0x6133, 0xCC, null, false, 0x0000)]
+        [HashAttribute(1900060668)]
         public float ATBComfortZone
         {
             get
@@ -735,9 +735,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(25)]
-        [global::EbxFieldMetaAttribute(0x6133, 0xD0, null, false, 0x0000)]
-        [global::HashAttribute(2127352716)]
+        [FieldIndexAttribute(25)]
+        [EbxFieldMetaAttribute(0x6133, 0xD0, null, false, 0x0000)]
+        [HashAttribute(2127352716)]
         public float AP4B_TargetDefenderMaxDist
         {
             get
@@ -750,9 +750,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(44)]
-        [global::EbxFieldMetaAttribute(0x6133, 0xD4, null, false, 0x0000)]
-        [global::HashAttribute(-916625763)]
+        [FieldIndexAttribute(44)]
+        [EbxFieldMetaAttribute(0x6133, 0xD4, null, false, 0x0000)]
+        [HashAttribute(-916625763)]
         public float SkillMoveEliteJukeDeadLeg
         {
             get
@@ -765,9 +765,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(37)]
-        [global::EbxFieldMetaAttribute(0x6133, 0xD8, null, false, 0x0000)]
-        [global::HashAttribute(1066118390)]
+        [FieldIndexAttribute(37)]
+        [EbxFieldMetaAttribute(0x6133, 0xD8, null, false, 0x0000)]
+        [HashAttribute(1066118390)]
         public float celebration_min_player_distance_front
         {
             get
@@ -780,9 +780,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(11)]
-        [global::EbxFieldMetaAttribute(0x6133, 0xDC, null, false, 0x0000)]
-        [global::HashAttribute(-1721412617)]
+        [FieldIndexAttribute(11)]
+        [EbxFieldMetaAttribute(0x6133, 0xDC, null, false, 0x0000)]
+        [HashAttribute(-1721412617)]
         public float AP4B_Chance_QB
         {
             get
@@ -795,9 +795,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(17)]
-        [global::EbxFieldMetaAttribute(0x6133, 0xE0, null, false, 0x0000)]
-        [global::HashAttribute(-134698229)]
+        [FieldIndexAttribute(17)]
+        [EbxFieldMetaAttribute(0x6133, 0xE0, null, false, 0x0000)]
+        [HashAttribute(-134698229)]
         public float AP4B_CooldownDelay
         {
             get
@@ -810,9 +810,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(27)]
-        [global::EbxFieldMetaAttribute(0x6133, 0xE4, null, false, 0x0000)]
-        [global::HashAttribute(1002697426)]
+        [FieldIndexAttribute(27)]
+        [EbxFieldMetaAttribute(0x6133, 0xE4, null, false, 0x0000)]
+        [HashAttribute(1002697426)]
         public float AP4B_YardsPastLOS
         {
             get
@@ -829,9 +829,9 @@ namespace Sdk.Ebx
         /// EnableSlowerCoverball is a nested SkillLevelToggles at offset 0xE8. Its four one-byte
         /// flags end at 0xEC, and the class size in the metadata is 0xC8.
         /// </summary>
-        [global::FieldIndexAttribute(41)]
-        [global::EbxFieldMetaAttribute(0x22, 0xE8, null, false, 0x0000)]
-        [global::HashAttribute(2098182568)]
+        [FieldIndexAttribute(41)]
+        [EbxFieldMetaAttribute(0x22, 0xE8, null, false, 0x0000)]
+        [HashAttribute(2098182568)]
         public SkillLevelToggles EnableSlowerCoverball
         {
             get
@@ -848,17 +848,17 @@ namespace Sdk.Ebx
         /// The backing fields follow the same order as the properties, which mirrors the stored
         /// offsets.
         /// </summary>
-        protected Sdk.PointerRef _ProMoveOdds;
+        protected PointerRef _ProMoveOdds;
         
-        protected Sdk.PointerRef _AllCalririoMoveOdds;
+        protected PointerRef _AllCalririoMoveOdds;
         
-        protected Sdk.PointerRef _RookieMoveOdds;
+        protected PointerRef _RookieMoveOdds;
         
-        protected Sdk.PointerRef _SkillMoveSteeringJukeDeadLeg;
+        protected PointerRef _SkillMoveSteeringJukeDeadLeg;
         
-        protected Sdk.PointerRef _AllProMoveOdds;
+        protected PointerRef _AllProMoveOdds;
         
-        protected Sdk.PointerRef _SkillMoveSteeringSpin;
+        protected PointerRef _SkillMoveSteeringSpin;
         
         protected float _AP4B_Chance_KR;
         

@@ -3,45 +3,45 @@ namespace Sdk.Ebx {
 	/// Shared audio entity that points to two soundtrack metadata collections, one regular and one
 	/// demo.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 24, "FootballAudioExtensionShared")]
-	[global::GuidAttribute("f6a70524-2b69-8fd5-9b65-f9fead6469cc")]
-	[global::TypeInfoGuidAttribute("8fd52b69-659b-fef9-ad64-69cc4d19a0a9")]
-	[global::HashAttribute(1059962333)]
+	[EbxClassMetaAttribute(49, 8, 24, "FootballAudioExtensionShared")]
+	[GuidAttribute("f6a70524-2b69-8fd5-9b65-f9fead6469cc")]
+	[TypeInfoGuidAttribute("8fd52b69-659b-fef9-ad64-69cc4d19a0a9")]
+	[HashAttribute(1059962333)]
 	public class FootballAudioCommonData : EntityData {
 		/// <summary>
 		/// Both pointers are typed to FootballAudioEATraxMetaDataCollection. They differ only in
 		/// field index and meaning.
 		/// </summary>
-		[global::HashAttribute(2040131501)]
-		[global::EbxFieldMetaAttribute((ushort)49, 32, typeof(Sdk.Ebx.FootballAudioEATraxMetaDataCollection), false, 0)]
-		[global::FieldIndexAttribute(1)]
-		public global::Sdk.PointerRef EATraxMetaData {
+		[HashAttribute(2040131501)]
+		[EbxFieldMetaAttribute((ushort)49, 32, typeof(Sdk.Ebx.FootballAudioEATraxMetaDataCollection), false, 0)]
+		[FieldIndexAttribute(1)]
+		public PointerRef EATraxMetaData {
 			get {
 				return _EATraxMetaData;
 			}
 			set {
-				_EATraxMetaData = (global::Sdk.PointerRef)value;
+				_EATraxMetaData = (PointerRef)value;
 			}
 		}
 		
-		protected global::Sdk.PointerRef _EATraxMetaData;
+		protected PointerRef _EATraxMetaData;
 		
 		/// <summary>
 		/// This has no initialiser, so it stays at the PointerRef default when no demo metadata is
 		/// assigned.
 		/// </summary>
-		[global::HashAttribute(2015861585)]
-		[global::EbxFieldMetaAttribute((ushort)49, 40, typeof(Sdk.Ebx.FootballAudioEATraxMetaDataCollection), false, 0)]
-		[global::FieldIndexAttribute(2)]
-		public global::Sdk.PointerRef EATraxDemoMetaData {
+		[HashAttribute(2015861585)]
+		[EbxFieldMetaAttribute((ushort)49, 40, typeof(Sdk.Ebx.FootballAudioEATraxMetaDataCollection), false, 0)]
+		[FieldIndexAttribute(2)]
+		public PointerRef EATraxDemoMetaData {
 			get {
 				return _EATraxDemoMetaData;
 			}
 			set {
-				_EATraxDemoMetaData = (global::Sdk.PointerRef)value;
+				_EATraxDemoMetaData = (PointerRef)value;
 			}
 		}
 		
-		protected global::Sdk.PointerRef _EATraxDemoMetaData;
+		protected PointerRef _EATraxDemoMetaData;
 	}
 }

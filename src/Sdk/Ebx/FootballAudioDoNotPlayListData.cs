@@ -3,20 +3,20 @@ namespace Sdk.Ebx {
     /// One do-not-play entry: a project name and a sample id. Its Id is derived, not stored, unless
     /// one is set explicitly.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 16, "FootballAudioExtensionShared")]
-    [global::GuidAttribute("7934327e-3edc-9df0-2f96-38a9305a9acd")]
-    [global::TypeInfoGuidAttribute("9df03edc-962f-a938-305a-9acdbc5772ba")]
-    [global::HashAttribute(-40753623)]
+    [EbxClassMetaAttribute(49, 8, 16, "FootballAudioExtensionShared")]
+    [GuidAttribute("7934327e-3edc-9df0-2f96-38a9305a9acd")]
+    [TypeInfoGuidAttribute("9df03edc-962f-a938-305a-9acdbc5772ba")]
+    [HashAttribute(-40753623)]
     public class FootballAudioDoNotPlayListData : DataContainer {
         /// <summary>
         /// This is transient and shown under Annotations. The getter computes a value through
         /// GetId, while the setter only stores an explicit override.
         /// </summary>
-        [global::IsTransientAttribute()]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8, null, false, 0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute()]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8, null, false, 0)]
+        [FieldIndexAttribute(-2)]
         public new CString __Id {
             get {
                 return GetId();
@@ -28,9 +28,9 @@ namespace Sdk.Ebx {
         
         protected CString __id;
         
-        [global::HashAttribute(1760500275)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 24, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1760500275)]
+        [EbxFieldMetaAttribute((ushort)8307, 24, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public CString ProjectName {
             get {
                 return _ProjectName;
@@ -42,9 +42,9 @@ namespace Sdk.Ebx {
         
         protected CString _ProjectName = new CString();
         
-        [global::HashAttribute(-1046751578)]
-        [global::EbxFieldMetaAttribute((ushort)24835, 32, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1046751578)]
+        [EbxFieldMetaAttribute((ushort)24835, 32, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public uint SampleId {
             get {
                 return _SampleId;
@@ -62,11 +62,11 @@ namespace Sdk.Ebx {
         /// </summary>
         protected virtual CString GetId() {
             if ((__id == "")) {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
+                if (GlobalAttributes.DisplayModuleInClassId) {
                     // The module name comes from the EbxClassMeta attribute, here
                     // "FootballAudioExtensionShared". The result is
                     // "FootballAudioExtensionShared.FootballAudioDoNotPlayListData".
-                    global::EbxClassMetaAttribute classAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                    EbxClassMetaAttribute classAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     if (((classAttribute != null) 
                                 && (classAttribute.Namespace != ""))) {
                         return new CString((classAttribute.Namespace + ("." + this.GetType().Name)));

@@ -3,16 +3,16 @@ namespace Sdk.Ebx {
     /// One soundtrack metadata entry. Several text fields plus an int parameter and a soundtrack
     /// type. It can derive its Id from Name.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 48, "FootballAudioExtensionShared")]
-    [global::GuidAttribute("62009c6c-25c1-4b8a-35ab-ffd03f8976ba")]
-    [global::TypeInfoGuidAttribute("4b8a25c1-ab35-d0ff-3f89-76ba2ccf26b8")]
-    [global::HashAttribute(-1779497843)]
+    [EbxClassMetaAttribute(49, 8, 48, "FootballAudioExtensionShared")]
+    [GuidAttribute("62009c6c-25c1-4b8a-35ab-ffd03f8976ba")]
+    [TypeInfoGuidAttribute("4b8a25c1-ab35-d0ff-3f89-76ba2ccf26b8")]
+    [HashAttribute(-1779497843)]
     public class FootballAudioEATraxMetaData : DataContainer {
-        [global::IsTransientAttribute()]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8, null, false, 0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute()]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8, null, false, 0)]
+        [FieldIndexAttribute(-2)]
         public new CString __Id {
             get {
                 return GetId();
@@ -28,9 +28,9 @@ namespace Sdk.Ebx {
         /// FieldIndex order is Name 0, Artist 1, AlbumArtId 2, MetaData1 3, MetaData2 4, Genre 5,
         /// Chunk 6, Parameter 7, Soundtrack 8. Declaration order does not match.
         /// </summary>
-        [global::HashAttribute(300596402)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 24, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(300596402)]
+        [EbxFieldMetaAttribute((ushort)8307, 24, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public CString MetaData1 {
             get {
                 return _MetaData1;
@@ -46,9 +46,9 @@ namespace Sdk.Ebx {
         /// When no explicit id is set, a non-empty Name becomes the Id after Sanitize. Changing
         /// Name therefore changes the displayed Id.
         /// </summary>
-        [global::HashAttribute(1835484523)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 32, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1835484523)]
+        [EbxFieldMetaAttribute((ushort)8307, 32, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public CString Name {
             get {
                 return _Name;
@@ -74,8 +74,8 @@ namespace Sdk.Ebx {
                 if ((_Name != "")) {
                     return _Name.Sanitize();
                 }
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
-                    global::EbxClassMetaAttribute classAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    EbxClassMetaAttribute classAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     if (((classAttribute != null) 
                                 && (classAttribute.Namespace != ""))) {
                         return new CString((classAttribute.Namespace + ("." + this.GetType().Name)));
@@ -87,9 +87,9 @@ namespace Sdk.Ebx {
             return new CString(this.GetType().Name);
         }
         
-        [global::HashAttribute(-985632364)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 40, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-985632364)]
+        [EbxFieldMetaAttribute((ushort)8307, 40, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public CString Chunk {
             get {
                 return _Chunk;
@@ -101,9 +101,9 @@ namespace Sdk.Ebx {
         
         protected CString _Chunk = new CString();
         
-        [global::HashAttribute(1135451293)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 48, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1135451293)]
+        [EbxFieldMetaAttribute((ushort)8307, 48, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public CString MetaData2 {
             get {
                 return _MetaData2;
@@ -115,9 +115,9 @@ namespace Sdk.Ebx {
         
         protected CString _MetaData2 = new CString();
         
-        [global::HashAttribute(-1966262942)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 56, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1966262942)]
+        [EbxFieldMetaAttribute((ushort)8307, 56, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public CString Artist {
             get {
                 return _Artist;
@@ -129,9 +129,9 @@ namespace Sdk.Ebx {
         
         protected CString _Artist = new CString();
         
-        [global::HashAttribute(1859674711)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 64, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1859674711)]
+        [EbxFieldMetaAttribute((ushort)8307, 64, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public CString AlbumArtId {
             get {
                 return _AlbumArtId;
@@ -143,9 +143,9 @@ namespace Sdk.Ebx {
         
         protected CString _AlbumArtId = new CString();
         
-        [global::HashAttribute(-615307102)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 72, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-615307102)]
+        [EbxFieldMetaAttribute((ushort)8307, 72, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public CString Genre {
             get {
                 return _Genre;
@@ -160,9 +160,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// A plain int with no validation in this class.
         /// </summary>
-        [global::HashAttribute(-1696105177)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 80, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-1696105177)]
+        [EbxFieldMetaAttribute((ushort)24819, 80, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public int Parameter {
             get {
                 return _Parameter;
@@ -174,9 +174,9 @@ namespace Sdk.Ebx {
         
         protected int _Parameter = new int();
         
-        [global::HashAttribute(-633224110)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 84, null, false, 0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-633224110)]
+        [EbxFieldMetaAttribute((ushort)24709, 84, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public SoundtrackType Soundtrack {
             get {
                 return _Soundtrack;

@@ -3,17 +3,17 @@ namespace Sdk.Ebx {
     /// Asset that holds the soundtrack metadata in two forms: an inline list of SoundtrackMetadata
     /// values and a list of pointers to FootballAudioEATraxMetaData containers.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 24, "FootballAudioExtensionShared")]
-    [global::GuidAttribute("93d8a912-b511-5ac2-acf7-e3db2ec18bcc")]
-    [global::TypeInfoGuidAttribute("5ac2b511-f7ac-dbe3-2ec1-8bcc286e4760")]
-    [global::HashAttribute(-482787829)]
+    [EbxClassMetaAttribute(49, 8, 24, "FootballAudioExtensionShared")]
+    [GuidAttribute("93d8a912-b511-5ac2-acf7-e3db2ec18bcc")]
+    [TypeInfoGuidAttribute("5ac2b511-f7ac-dbe3-2ec1-8bcc286e4760")]
+    [HashAttribute(-482787829)]
     public class FootballAudioEATraxMetaDataCollection : Asset {
         /// <summary>
         /// SoundtrackMetadata elements are stored directly in the list, not through PointerRef.
         /// </summary>
-        [global::HashAttribute(-1291444558)]
-        [global::EbxFieldMetaAttribute(68, 32, typeof(Sdk.Ebx.SoundtrackMetadata), true, 34)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1291444558)]
+        [EbxFieldMetaAttribute(68, 32, typeof(Sdk.Ebx.SoundtrackMetadata), true, 34)]
+        [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<Sdk.Ebx.SoundtrackMetadata> Soundtracks {
             get {
                 return _Soundtracks;
@@ -29,21 +29,21 @@ namespace Sdk.Ebx {
         /// Unlike Soundtracks, these entries are PointerRefs, so each one refers to a separate
         /// FootballAudioEATraxMetaData container.
         /// </summary>
-        [global::HashAttribute(708994524)]
-        [global::EbxFieldMetaAttribute(68, 40, typeof(Sdk.Ebx.FootballAudioEATraxMetaData), true, 49)]
-        [global::FieldIndexAttribute(2)]
-        public System.Collections.Generic.List<global::Sdk.PointerRef> MetaData {
+        [HashAttribute(708994524)]
+        [EbxFieldMetaAttribute(68, 40, typeof(Sdk.Ebx.FootballAudioEATraxMetaData), true, 49)]
+        [FieldIndexAttribute(2)]
+        public System.Collections.Generic.List<PointerRef> MetaData {
             get {
                 return _MetaData;
             }
             set {
-                _MetaData = (System.Collections.Generic.List<global::Sdk.PointerRef>)value;
+                _MetaData = (System.Collections.Generic.List<PointerRef>)value;
             }
         }
         
         /// <summary>
         /// Both lists start empty, never null, on a new instance.
         /// </summary>
-        protected System.Collections.Generic.List<global::Sdk.PointerRef> _MetaData = new System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _MetaData = new System.Collections.Generic.List<PointerRef>();
     }
 }

@@ -5,9 +5,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Creator parameters carrying one asset name; the Id annotation is computed, not stored.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "FootballAudioExtensionShared")]
-[global::GuidAttribute("eaac86ac-6520-31b3-dff6-693cf1696a4f")]
-[global::HashAttribute(-827786334)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "FootballAudioExtensionShared")]
+[GuidAttribute("eaac86ac-6520-31b3-dff6-693cf1696a4f")]
+[HashAttribute(-827786334)]
 public class FootballAudioEATraxMetaDataCollectionCreatorParams : global::Sdk.Ebx.DataContainer
 {
     /// <summary>
@@ -18,11 +18,11 @@ public class FootballAudioEATraxMetaDataCollectionCreatorParams : global::Sdk.Eb
     /// Transient annotation at index -2, shown as "Id" in the editor; reading it goes through
     /// GetId.
     /// </summary>
-    [global::EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute( -2)]
-    [global::DisplayNameAttribute("Id")]
-    [global::CategoryAttribute("Annotations")]
-    [global::IsTransientAttribute]
+    [EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute( -2)]
+    [DisplayNameAttribute("Id")]
+    [CategoryAttribute("Annotations")]
+    [IsTransientAttribute]
     public CString __Id
     {
         get
@@ -37,9 +37,9 @@ public class FootballAudioEATraxMetaDataCollectionCreatorParams : global::Sdk.Eb
     /// <summary>
     /// The asset name sits at offset 24, after the Id slot at offset 8.
     /// </summary>
-    [global::HashAttribute(975773265)]
-    [global::EbxFieldMetaAttribute((ushort)8307, (uint)24, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute((int)0)]
+    [HashAttribute(975773265)]
+    [EbxFieldMetaAttribute((ushort)8307, (uint)24, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute((int)0)]
     public CString AssetName
     {
         get {
@@ -60,9 +60,9 @@ public class FootballAudioEATraxMetaDataCollectionCreatorParams : global::Sdk.Eb
     {
         if (__id == "")
         {
-            if (global::GlobalAttributes.DisplayModuleInClassId)
+            if (GlobalAttributes.DisplayModuleInClassId)
             {
-                var attr = GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                var attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 // An empty namespace would leave a bare leading dot, so it falls back to the plain
                 // name.
                 if (attr != null && attr.Namespace != "")

@@ -3,9 +3,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Field-less message type; its identity is only the GUID and hash.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballAudioExtensionShared")]
-[global::GuidAttribute("2673f329-1564-1d44-35a4-576d911b4dbd")]
-[global::HashAttribute(1365640320)]
+[EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballAudioExtensionShared")]
+[GuidAttribute("2673f329-1564-1d44-35a4-576d911b4dbd")]
+[HashAttribute(1365640320)]
 public class FootballAudioExtensionEaTraxResumeMessage
 {
 }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Field-less message type; its identity is only the GUID and hash.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballAudioExtensionShared")]
-[global::GuidAttribute("d339f1a2-7a24-d5b6-e96c-4bcd264590a3")]
-[global::HashAttribute(179469420)]
+[EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballAudioExtensionShared")]
+[GuidAttribute("d339f1a2-7a24-d5b6-e96c-4bcd264590a3")]
+[HashAttribute(179469420)]
 public class FootballAudioExtensionReceivedReturningToMenuMessage
 {
 }

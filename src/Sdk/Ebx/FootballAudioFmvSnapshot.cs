@@ -3,9 +3,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Value type compared by content: two snapshots are equal when Name and SnapshotType both match.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballAudioExtensionShared")]
-[global::GuidAttribute("27c8cb7e-26d4-b645-00b9-b3b9f2c9beae")]
-[global::HashAttribute(-811989186)]
+[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballAudioExtensionShared")]
+[GuidAttribute("27c8cb7e-26d4-b645-00b9-b3b9f2c9beae")]
+[HashAttribute(-811989186)]
 public class FootballAudioFmvSnapshot
 {
     public override bool Equals(object obj)
@@ -28,9 +28,9 @@ public class FootballAudioFmvSnapshot
     /// <summary>
     /// Name at offset 0, SnapshotType at offset 8.
     /// </summary>
-    [global::EbxFieldMetaAttribute((ushort)8307, (uint)0, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute((int)0)]
-    [global::HashAttribute(1835484523)]
+    [EbxFieldMetaAttribute((ushort)8307, (uint)0, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute((int)0)]
+    [HashAttribute(1835484523)]
     public CString Name
     {
         get {
@@ -42,9 +42,9 @@ public class FootballAudioFmvSnapshot
     }
 
     protected int _SnapshotType;
-    [global::EbxFieldMetaAttribute((ushort)24819, (uint)8, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute((int)1)]
-    [global::HashAttribute(1082242290)]
+    [EbxFieldMetaAttribute((ushort)24819, (uint)8, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute((int)1)]
+    [HashAttribute(1082242290)]
     public int SnapshotType
     {
         get {

@@ -5,9 +5,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Maps a name to one snapshot; the Id falls back to the name when no explicit Id is set.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballAudioExtensionShared")]
-[global::GuidAttribute("6c82cbdc-c4ba-d0be-e53c-73a46580a3ea")]
-[global::HashAttribute(-575435690)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballAudioExtensionShared")]
+[GuidAttribute("6c82cbdc-c4ba-d0be-e53c-73a46580a3ea")]
+[HashAttribute(-575435690)]
 public class FootballAudioFmvSnapshotMapping : global::Sdk.Ebx.DataContainer
 {
     /// <summary>
@@ -21,20 +21,20 @@ public class FootballAudioFmvSnapshotMapping : global::Sdk.Ebx.DataContainer
         // Sanitize keeps the name-derived Id usable as an identifier.
         if (_Name != "")
             return _Name.Sanitize();
-        if (global::GlobalAttributes.DisplayModuleInClassId)
+        if (GlobalAttributes.DisplayModuleInClassId)
         {
-            var attr = GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+            var attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
             if (attr != null && attr.Namespace != "")
                 return attr.Namespace + "." + GetType().Name;
         }
         return GetType().Name;
     }
     protected CString __id;
-    [global::EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute( -2)]
-    [global::DisplayNameAttribute("Id")]
-    [global::CategoryAttribute("Annotations")]
-    [global::IsTransientAttribute]
+    [EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute( -2)]
+    [DisplayNameAttribute("Id")]
+    [CategoryAttribute("Annotations")]
+    [IsTransientAttribute]
     public CString __Id
     {
         get
@@ -51,9 +51,9 @@ public class FootballAudioFmvSnapshotMapping : global::Sdk.Ebx.DataContainer
     /// Starts with a fresh instance, so Snapshot is never null unless a caller assigns null.
     /// </summary>
     protected FootballAudioFmvSnapshot _Snapshot = new FootballAudioFmvSnapshot();
-    [global::EbxFieldMetaAttribute((ushort)34, (uint)24, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute((int)1)]
-    [global::HashAttribute(1970024400)]
+    [EbxFieldMetaAttribute((ushort)34, (uint)24, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute((int)1)]
+    [HashAttribute(1970024400)]
     public FootballAudioFmvSnapshot Snapshot
     {
         get {
@@ -68,9 +68,9 @@ public class FootballAudioFmvSnapshotMapping : global::Sdk.Ebx.DataContainer
     /// <summary>
     /// Name is stored after Snapshot at offset 40 but has field index 0.
     /// </summary>
-    [global::EbxFieldMetaAttribute((ushort)8307, (uint)40, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute((int)0)]
-    [global::HashAttribute(1835484523)]
+    [EbxFieldMetaAttribute((ushort)8307, (uint)40, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute((int)0)]
+    [HashAttribute(1835484523)]
     public CString Name
     {
         get {

@@ -3,9 +3,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Entity type with no fields of its own.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballAudioExtension")]
-[global::GuidAttribute("be165a25-e35b-2228-c484-61f7b1bd3422")]
-[global::HashAttribute(-360216585)]
+[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballAudioExtension")]
+[GuidAttribute("be165a25-e35b-2228-c484-61f7b1bd3422")]
+[HashAttribute(-360216585)]
 public class FootballAudioLoaderEntity : global::Sdk.Ebx.Entity
 {
 }

@@ -5,9 +5,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Creator parameters carrying one asset name; the Id annotation is computed, not stored.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "FootballAudioExtensionShared")]
-[global::GuidAttribute("d6823c55-4eb2-d549-81b0-8c9ab7abcd1b")]
-[global::HashAttribute(488982344)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "FootballAudioExtensionShared")]
+[GuidAttribute("d6823c55-4eb2-d549-81b0-8c9ab7abcd1b")]
+[HashAttribute(488982344)]
 public class FootballAudioUISoundStyleCollectionCreatorParams : global::Sdk.Ebx.DataContainer
 {
     /// <summary>
@@ -18,11 +18,11 @@ public class FootballAudioUISoundStyleCollectionCreatorParams : global::Sdk.Ebx.
     /// Transient annotation at index -2, shown as "Id" in the editor; reading it goes through
     /// GetId.
     /// </summary>
-    [global::EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute( -2)]
-    [global::DisplayNameAttribute("Id")]
-    [global::CategoryAttribute("Annotations")]
-    [global::IsTransientAttribute]
+    [EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute( -2)]
+    [DisplayNameAttribute("Id")]
+    [CategoryAttribute("Annotations")]
+    [IsTransientAttribute]
     public CString __Id
     {
         get
@@ -34,9 +34,9 @@ public class FootballAudioUISoundStyleCollectionCreatorParams : global::Sdk.Ebx.
             __id = value;
         }
     }
-    [global::HashAttribute(975773265)]
-    [global::EbxFieldMetaAttribute((ushort)8307, (uint)24, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute((int)0)]
+    [HashAttribute(975773265)]
+    [EbxFieldMetaAttribute((ushort)8307, (uint)24, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute((int)0)]
     public CString AssetName
     {
         get {
@@ -56,9 +56,9 @@ public class FootballAudioUISoundStyleCollectionCreatorParams : global::Sdk.Ebx.
     {
         if (__id == "")
         {
-            if (global::GlobalAttributes.DisplayModuleInClassId)
+            if (GlobalAttributes.DisplayModuleInClassId)
             {
-                var attr = GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                var attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 // An empty namespace would leave a bare leading dot, so it falls back to the plain
                 // name.
                 if (attr != null && attr.Namespace != "")

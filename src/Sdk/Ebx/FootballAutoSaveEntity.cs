@@ -3,9 +3,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Entity type in the Football namespace with no fields of its own.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
-[global::GuidAttribute("1750197d-8fe4-1287-cdf3-e053fb761425")]
-[global::HashAttribute(1418592514)]
+[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
+[GuidAttribute("1750197d-8fe4-1287-cdf3-e053fb761425")]
+[HashAttribute(1418592514)]
 public class FootballAutoSaveEntity : global::Sdk.Ebx.Entity
 {
 }

@@ -3,15 +3,15 @@ namespace Sdk.Ebx;
 /// <summary>
 /// 624-byte state, 16-aligned: banner state at 0, common state at 320, change flags at 608.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)624, "FootballBannerDecal")]
-[global::GuidAttribute("27832899-b2e2-194f-ce05-b0ccffe8b0b4")]
-[global::HashAttribute(-869288728)]
+[EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)624, "FootballBannerDecal")]
+[GuidAttribute("27832899-b2e2-194f-ce05-b0ccffe8b0b4")]
+[HashAttribute(-869288728)]
 public class FootballBannerDecalDynamicState
 {
     protected global::Sdk.Ebx.BannerDecalSpecificStateData _BannerState = new global::Sdk.Ebx.BannerDecalSpecificStateData();
-    [global::EbxFieldMetaAttribute((ushort)16418, (uint)0, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute((int)1)]
-    [global::HashAttribute(909488698)]
+    [EbxFieldMetaAttribute((ushort)16418, (uint)0, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute((int)1)]
+    [HashAttribute(909488698)]
     public global::Sdk.Ebx.BannerDecalSpecificStateData BannerState
     {
         get {
@@ -23,9 +23,9 @@ public class FootballBannerDecalDynamicState
     }
 
     protected global::Sdk.Ebx.BannerDecalCommonStateData _CommonState = new global::Sdk.Ebx.BannerDecalCommonStateData();
-    [global::EbxFieldMetaAttribute((ushort)16418, (uint)320, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute((int)0)]
-    [global::HashAttribute(1564850650)]
+    [EbxFieldMetaAttribute((ushort)16418, (uint)320, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute((int)0)]
+    [HashAttribute(1564850650)]
     public global::Sdk.Ebx.BannerDecalCommonStateData CommonState
     {
         get {
@@ -41,9 +41,9 @@ public class FootballBannerDecalDynamicState
     /// states unequal.
     /// </summary>
     protected byte _FieldFlagChanged0;
-    [global::EbxFieldMetaAttribute((ushort)24771, (uint)608, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute((int)2)]
-    [global::HashAttribute(-673607336)]
+    [EbxFieldMetaAttribute((ushort)24771, (uint)608, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute((int)2)]
+    [HashAttribute(-673607336)]
     public byte FieldFlagChanged0
     {
         get {

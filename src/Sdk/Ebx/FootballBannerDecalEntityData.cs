@@ -3,18 +3,18 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Spatial entity data adding Id at offset 96 and RenderOnTop at 100.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "FootballBannerDecalShared")]
-[global::GuidAttribute("ca1ccff9-c2d9-59bf-87c7-09db88057787")]
-[global::HashAttribute(1967750932)]
+[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "FootballBannerDecalShared")]
+[GuidAttribute("ca1ccff9-c2d9-59bf-87c7-09db88057787")]
+[HashAttribute(1967750932)]
 public class FootballBannerDecalEntityData : global::Sdk.Ebx.SpatialEntityData
 {
     /// <summary>
     /// Field index 3 though stored first; index and offset order differ.
     /// </summary>
     protected int _Id;
-    [global::EbxFieldMetaAttribute((ushort)24819, (uint)96, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute((int)3)]
-    [global::HashAttribute(1357574122)]
+    [EbxFieldMetaAttribute((ushort)24819, (uint)96, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute((int)3)]
+    [HashAttribute(1357574122)]
     public int Id
     {
         get {
@@ -26,9 +26,9 @@ public class FootballBannerDecalEntityData : global::Sdk.Ebx.SpatialEntityData
     }
 
     protected bool _RenderOnTop;
-    [global::EbxFieldMetaAttribute((ushort)24739, (uint)100, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute((int)2)]
-    [global::HashAttribute(-1854481287)]
+    [EbxFieldMetaAttribute((ushort)24739, (uint)100, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute((int)2)]
+    [HashAttribute(-1854481287)]
     public bool RenderOnTop
     {
         get {

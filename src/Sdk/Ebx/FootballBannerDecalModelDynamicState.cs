@@ -3,15 +3,15 @@ namespace Sdk.Ebx;
 /// <summary>
 /// 400-byte state, 16-aligned: common state at 0, model banner state at 288, change flags at 384.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)400, "FootballBannerDecal")]
-[global::GuidAttribute("fa87f8ea-0bfe-626e-96b8-170f553babe5")]
-[global::HashAttribute(-78134547)]
+[EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)400, "FootballBannerDecal")]
+[GuidAttribute("fa87f8ea-0bfe-626e-96b8-170f553babe5")]
+[HashAttribute(-78134547)]
 public class FootballBannerDecalModelDynamicState
 {
     protected global::Sdk.Ebx.BannerDecalCommonStateData _CommonState = new global::Sdk.Ebx.BannerDecalCommonStateData();
-    [global::EbxFieldMetaAttribute((ushort)16418, (uint)0, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute((int)0)]
-    [global::HashAttribute(1564850650)]
+    [EbxFieldMetaAttribute((ushort)16418, (uint)0, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute((int)0)]
+    [HashAttribute(1564850650)]
     public global::Sdk.Ebx.BannerDecalCommonStateData CommonState
     {
         get {
@@ -23,9 +23,9 @@ public class FootballBannerDecalModelDynamicState
     }
 
     protected global::Sdk.Ebx.BannerDecalModelStateData _BannerState = new global::Sdk.Ebx.BannerDecalModelStateData();
-    [global::EbxFieldMetaAttribute((ushort)16418, (uint)288, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute((int)1)]
-    [global::HashAttribute(909488698)]
+    [EbxFieldMetaAttribute((ushort)16418, (uint)288, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute((int)1)]
+    [HashAttribute(909488698)]
     public global::Sdk.Ebx.BannerDecalModelStateData BannerState
     {
         get {
@@ -40,9 +40,9 @@ public class FootballBannerDecalModelDynamicState
     /// Changed-field flags take part in equality and hashing.
     /// </summary>
     protected byte _FieldFlagChanged0;
-    [global::EbxFieldMetaAttribute((ushort)24771, (uint)384, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute((int)2)]
-    [global::HashAttribute(-673607336)]
+    [EbxFieldMetaAttribute((ushort)24771, (uint)384, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute((int)2)]
+    [HashAttribute(-673607336)]
     public byte FieldFlagChanged0
     {
         get {

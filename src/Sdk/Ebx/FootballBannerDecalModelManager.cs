@@ -3,9 +3,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Entity type with no fields of its own.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballBannerDecal")]
-[global::GuidAttribute("1a62fd91-924f-1523-317a-a34bf22f541f")]
-[global::HashAttribute(2134622267)]
+[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballBannerDecal")]
+[GuidAttribute("1a62fd91-924f-1523-317a-a34bf22f541f")]
+[HashAttribute(2134622267)]
 public class FootballBannerDecalModelManager : global::Sdk.Ebx.Entity
 {
 }

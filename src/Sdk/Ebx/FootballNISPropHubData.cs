@@ -4,19 +4,19 @@ namespace Sdk.Ebx {
     /// is this class's own size figure and must stay in step with the last field offset if one is
     /// added.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "FootballMatchLifeShared")]
-    [global::GuidAttribute("65da1e78-6ebc-a156-7f6d-dc781360f5b7")]
-    [global::TypeInfoGuidAttribute("a1566ebc-6d7f-78dc-1360-f5b76c7c6672")]
-    [global::HashAttribute(-1321080753)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "FootballMatchLifeShared")]
+    [GuidAttribute("65da1e78-6ebc-a156-7f6d-dc781360f5b7")]
+    [TypeInfoGuidAttribute("a1566ebc-6d7f-78dc-1360-f5b76c7c6672")]
+    [HashAttribute(-1321080753)]
     public class FootballNISPropHubData : EntityData {
         /// <summary>
         /// Declaration order of these backing fields does not decide layout; the offset in each
         /// property's EbxFieldMeta does.
         /// </summary>
-        protected global::Sdk.PointerRef _SkinnedProps;
-        protected global::Sdk.PointerRef _PropSimpleBlueprint;
-        protected global::Sdk.PointerRef _PropCharacterBlueprint;
-        protected global::Sdk.PointerRef _PropUniformBlueprint;
+        protected PointerRef _SkinnedProps;
+        protected PointerRef _PropSimpleBlueprint;
+        protected PointerRef _PropCharacterBlueprint;
+        protected PointerRef _PropUniformBlueprint;
         /// <summary>
         /// Initialised to a new handle so a freshly built instance never reports a null factory
         /// before any data is read into it.
@@ -27,9 +27,9 @@ namespace Sdk.Ebx {
         /// Offset 32 is the first slot after the base, yet the field index is 5, last of this
         /// class; index and offset order are independent and both must be kept when moving a field.
         /// </summary>
-        [global::HashAttribute(-1004775482)]
-        [global::EbxFieldMetaAttribute((ushort)34, 32u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1004775482)]
+        [EbxFieldMetaAttribute((ushort)34, 32u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public FootballInterfaceFactoryHandle InterfaceFactory {
             get {
                 return this._InterfaceFactory;
@@ -43,10 +43,10 @@ namespace Sdk.Ebx {
         /// Pointer fields sit eight bytes apart (40, 48, 56, 64), so each PointerRef takes eight
         /// bytes in the stored layout.
         /// </summary>
-        [global::HashAttribute(-1301641014)]
-        [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(FootballSkinnedPropsAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
-        public global::Sdk.PointerRef SkinnedProps {
+        [HashAttribute(-1301641014)]
+        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(FootballSkinnedPropsAsset), false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef SkinnedProps {
             get {
                 return this._SkinnedProps;
             }
@@ -59,10 +59,10 @@ namespace Sdk.Ebx {
         /// The typeof argument names the kind of object the pointer is expected to reach; all three
         /// prop blueprints share RenderableBlueprint.
         /// </summary>
-        [global::HashAttribute(359641839)]
-        [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(RenderableBlueprint), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public global::Sdk.PointerRef PropSimpleBlueprint {
+        [HashAttribute(359641839)]
+        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(RenderableBlueprint), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef PropSimpleBlueprint {
             get {
                 return this._PropSimpleBlueprint;
             }
@@ -71,10 +71,10 @@ namespace Sdk.Ebx {
                 this._PropSimpleBlueprint = value;
             }
         }
-        [global::HashAttribute(-32584337)]
-        [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(RenderableBlueprint), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public global::Sdk.PointerRef PropCharacterBlueprint {
+        [HashAttribute(-32584337)]
+        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(RenderableBlueprint), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef PropCharacterBlueprint {
             get {
                 return this._PropCharacterBlueprint;
             }
@@ -83,10 +83,10 @@ namespace Sdk.Ebx {
                 this._PropCharacterBlueprint = value;
             }
         }
-        [global::HashAttribute(674508773)]
-        [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(RenderableBlueprint), false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public global::Sdk.PointerRef PropUniformBlueprint {
+        [HashAttribute(674508773)]
+        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(RenderableBlueprint), false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef PropUniformBlueprint {
             get {
                 return this._PropUniformBlueprint;
             }

@@ -3,21 +3,21 @@ namespace Sdk.Ebx {
     /// Size 24 gives one pointer slot at offset 32 beyond the base, matching the single field
     /// below.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballMatchLifeShared")]
-    [global::GuidAttribute("3d98b684-0d0e-6933-66f0-bebac00c6855")]
-    [global::TypeInfoGuidAttribute("69330d0e-f066-babe-c00c-685518104bcc")]
-    [global::HashAttribute(1057801612)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballMatchLifeShared")]
+    [GuidAttribute("3d98b684-0d0e-6933-66f0-bebac00c6855")]
+    [TypeInfoGuidAttribute("69330d0e-f066-babe-c00c-685518104bcc")]
+    [HashAttribute(1057801612)]
     public class FootballNISRefereeHubData : EntityData {
-        protected global::Sdk.PointerRef _RefereeBlueprint;
+        protected PointerRef _RefereeBlueprint;
 
         /// <summary>
         /// Index 1 is the only index used by this class; an added field would take the next free
         /// index.
         /// </summary>
-        [global::HashAttribute(-1956860403)]
-        [global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(RenderableBlueprint), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public global::Sdk.PointerRef RefereeBlueprint {
+        [HashAttribute(-1956860403)]
+        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(RenderableBlueprint), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef RefereeBlueprint {
             get {
                 return this._RefereeBlueprint;
             }

@@ -2,10 +2,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// The five value fields are four bytes apart from 32 to 48, the bool at 48 being the last.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "FootballShared")]
-    [global::GuidAttribute("0401fe81-875e-1b39-c247-467fa5d7fd76")]
-    [global::TypeInfoGuidAttribute("1b39875e-47c2-7f46-a5d7-fd7678969a57")]
-    [global::HashAttribute(-1028530679)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "FootballShared")]
+    [GuidAttribute("0401fe81-875e-1b39-c247-467fa5d7fd76")]
+    [TypeInfoGuidAttribute("1b39875e-47c2-7f46-a5d7-fd7678969a57")]
+    [HashAttribute(-1028530679)]
     public class FootballOptionChangeEntityData : EntityData {
         /// <summary>
         /// The first number in each field's meta differs by type here (int, enum, bool), so
@@ -21,9 +21,9 @@ namespace Sdk.Ebx {
         /// SettingValue is stored first at offset 32 but carries index 5; reordering offsets must
         /// leave the indices alone.
         /// </summary>
-        [global::HashAttribute(1998752183)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 32u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1998752183)]
+        [EbxFieldMetaAttribute((ushort)24819, 32u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public int SettingValue {
             get {
                 return this._SettingValue;
@@ -38,9 +38,9 @@ namespace Sdk.Ebx {
         /// fields in FootballOptionQueryEntityData, so the two classes stay aligned on these
         /// fields.
         /// </summary>
-        [global::HashAttribute(91467874)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 36u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(91467874)]
+        [EbxFieldMetaAttribute((ushort)24709, 36u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.OptionType SettingType {
             get {
                 return this._SettingType;
@@ -50,9 +50,9 @@ namespace Sdk.Ebx {
                 this._SettingType = value;
             }
         }
-        [global::HashAttribute(-1973236463)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 40u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1973236463)]
+        [EbxFieldMetaAttribute((ushort)24709, 40u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.OptionId SettingIndex {
             get {
                 return this._SettingIndex;
@@ -62,9 +62,9 @@ namespace Sdk.Ebx {
                 this._SettingIndex = value;
             }
         }
-        [global::HashAttribute(614322340)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 44u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(614322340)]
+        [EbxFieldMetaAttribute((ushort)24709, 44u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.TeamToQueryForOption TeamToAffect {
             get {
                 return this._TeamToAffect;
@@ -78,9 +78,9 @@ namespace Sdk.Ebx {
         /// KeepInSettings is stored at offset 48, after the four 4-byte values at 32, 36, 40 and
         /// 44.
         /// </summary>
-        [global::HashAttribute(2069726529)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 48u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(2069726529)]
+        [EbxFieldMetaAttribute((ushort)24739, 48u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public bool KeepInSettings {
             get {
                 return this._KeepInSettings;

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// Size 32 with fields at offsets 32, 36 and 40 beyond the base; the size figure and last
     /// offset must be kept consistent.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
-    [global::GuidAttribute("6219398f-18e0-fa3d-fb9e-851906513f54")]
-    [global::TypeInfoGuidAttribute("fa3d18e0-9efb-1985-0651-3f54daf3ef74")]
-    [global::HashAttribute(850325725)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballShared")]
+    [GuidAttribute("6219398f-18e0-fa3d-fb9e-851906513f54")]
+    [TypeInfoGuidAttribute("fa3d18e0-9efb-1985-0651-3f54daf3ef74")]
+    [HashAttribute(850325725)]
     public class FootballOptionQueryEntityData : EntityData {
         protected global::Sdk.Ebx.TeamToQueryForOption _TeamToQuery;
         protected global::Sdk.Ebx.OptionType _SettingType;
@@ -15,9 +15,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// TeamToQuery comes first in storage but has index 3, after the two shared setting fields.
         /// </summary>
-        [global::HashAttribute(1520474010)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 32u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1520474010)]
+        [EbxFieldMetaAttribute((ushort)24709, 32u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.TeamToQueryForOption TeamToQuery {
             get {
                 return this._TeamToQuery;
@@ -27,9 +27,9 @@ namespace Sdk.Ebx {
                 this._TeamToQuery = value;
             }
         }
-        [global::HashAttribute(91467874)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 36u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(91467874)]
+        [EbxFieldMetaAttribute((ushort)24709, 36u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.OptionType SettingType {
             get {
                 return this._SettingType;
@@ -39,9 +39,9 @@ namespace Sdk.Ebx {
                 this._SettingType = value;
             }
         }
-        [global::HashAttribute(-1973236463)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 40u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1973236463)]
+        [EbxFieldMetaAttribute((ushort)24709, 40u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.OptionId SettingIndex {
             get {
                 return this._SettingIndex;

@@ -3,17 +3,17 @@ namespace Sdk.Ebx {
     /// One object pointer at offset 32; ObjectBlueprint, not RenderableBlueprint, is the expected
     /// target type.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
-    [global::GuidAttribute("3dbce3db-9c42-88cd-fb63-2cbdf3a1cd63")]
-    [global::TypeInfoGuidAttribute("88cd9c42-63fb-bd2c-f3a1-cd63c45a476c")]
-    [global::HashAttribute(-1687040904)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+    [GuidAttribute("3dbce3db-9c42-88cd-fb63-2cbdf3a1cd63")]
+    [TypeInfoGuidAttribute("88cd9c42-63fb-bd2c-f3a1-cd63c45a476c")]
+    [HashAttribute(-1687040904)]
     public class FootballPlayArtHubEntityData : EntityData {
-        protected global::Sdk.PointerRef _FootballPlayArtGeo;
+        protected PointerRef _FootballPlayArtGeo;
 
-        [global::HashAttribute(1140335022)]
-        [global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(ObjectBlueprint), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public global::Sdk.PointerRef FootballPlayArtGeo {
+        [HashAttribute(1140335022)]
+        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(ObjectBlueprint), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef FootballPlayArtGeo {
             get {
                 return this._FootballPlayArtGeo;
             }

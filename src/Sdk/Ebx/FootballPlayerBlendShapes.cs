@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// Derives from Asset rather than EntityData; fields run in four-byte steps from offset 32 to
     /// 120, twenty-three values in all.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)112, "FootballShared")]
-    [global::GuidAttribute("7be84add-8292-ff94-5486-5168b9dad34c")]
-    [global::TypeInfoGuidAttribute("ff948292-8654-6851-b9da-d34ceee2d2bc")]
-    [global::HashAttribute(-323249777)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)112, "FootballShared")]
+    [GuidAttribute("7be84add-8292-ff94-5486-5168b9dad34c")]
+    [TypeInfoGuidAttribute("ff948292-8654-6851-b9da-d34ceee2d2bc")]
+    [HashAttribute(-323249777)]
     public class FootballPlayerBlendShapes : Asset {
         /// <summary>
         /// Backing field order here follows neither offset nor index, so neither can be inferred
@@ -40,9 +40,9 @@ namespace Sdk.Ebx {
         /// Each float field carries the same type number, 24883; the two int fields use 24819
         /// instead.
         /// </summary>
-        [global::HashAttribute(1985845031)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 32u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1985845031)]
+        [EbxFieldMetaAttribute((ushort)24883, 32u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float ChestBase {
             get {
                 return this._ChestBase;
@@ -56,9 +56,9 @@ namespace Sdk.Ebx {
         /// Index 16 while offset 36 is second; for example FlakJacket at offset 40 has index 22, so
         /// storage order and index order differ throughout.
         /// </summary>
-        [global::HashAttribute(1669553330)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 36u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(1669553330)]
+        [EbxFieldMetaAttribute((ushort)24883, 36u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public float ReservedBase {
             get {
                 return this._ReservedBase;
@@ -72,9 +72,9 @@ namespace Sdk.Ebx {
         /// FlakJacket and Backplate are the only int fields, taking indices 22 and 23, the highest
         /// in the class.
         /// </summary>
-        [global::HashAttribute(-1900953387)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 40u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(-1900953387)]
+        [EbxFieldMetaAttribute((ushort)24819, 40u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(22)]
         public int FlakJacket {
             get {
                 return this._FlakJacket;
@@ -84,9 +84,9 @@ namespace Sdk.Ebx {
                 this._FlakJacket = value;
             }
         }
-        [global::HashAttribute(20028290)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 44u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(20028290)]
+        [EbxFieldMetaAttribute((ushort)24883, 44u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float GutBase {
             get {
                 return this._GutBase;
@@ -96,9 +96,9 @@ namespace Sdk.Ebx {
                 this._GutBase = value;
             }
         }
-        [global::HashAttribute(-1369640192)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 48u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-1369640192)]
+        [EbxFieldMetaAttribute((ushort)24883, 48u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public float CalfsBase {
             get {
                 return this._CalfsBase;
@@ -108,9 +108,9 @@ namespace Sdk.Ebx {
                 this._CalfsBase = value;
             }
         }
-        [global::HashAttribute(-714236961)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 52u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-714236961)]
+        [EbxFieldMetaAttribute((ushort)24883, 52u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float GutBarycentric {
             get {
                 return this._GutBarycentric;
@@ -120,9 +120,9 @@ namespace Sdk.Ebx {
                 this._GutBarycentric = value;
             }
         }
-        [global::HashAttribute(2091204446)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 56u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(2091204446)]
+        [EbxFieldMetaAttribute((ushort)24883, 56u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public float FeetBase {
             get {
                 return this._FeetBase;
@@ -132,9 +132,9 @@ namespace Sdk.Ebx {
                 this._FeetBase = value;
             }
         }
-        [global::HashAttribute(-1545782187)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 60u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-1545782187)]
+        [EbxFieldMetaAttribute((ushort)24883, 60u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public float ReservedBarycentric {
             get {
                 return this._ReservedBarycentric;
@@ -148,9 +148,9 @@ namespace Sdk.Ebx {
         /// QuadMass has index 21, placing it after the other mass fields GutMass (20) and
         /// ShoulderMass (19) in index order.
         /// </summary>
-        [global::HashAttribute(-1844781881)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 64u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(-1844781881)]
+        [EbxFieldMetaAttribute((ushort)24883, 64u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(21)]
         public float QuadMass {
             get {
                 return this._QuadMass;
@@ -164,9 +164,9 @@ namespace Sdk.Ebx {
         /// ChestBarycentric holds index 1 and ChestBase index 2; the Barycentric and Base pairs for
         /// one body part tend to take adjacent indices.
         /// </summary>
-        [global::HashAttribute(-585802483)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 68u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-585802483)]
+        [EbxFieldMetaAttribute((ushort)24883, 68u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float ChestBarycentric {
             get {
                 return this._ChestBarycentric;
@@ -180,9 +180,9 @@ namespace Sdk.Ebx {
         /// Backplate sits between floats at offset 72, so an int field takes the same four bytes as
         /// a float in this layout.
         /// </summary>
-        [global::HashAttribute(1661119259)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 72u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(1661119259)]
+        [EbxFieldMetaAttribute((ushort)24819, 72u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(23)]
         public int Backplate {
             get {
                 return this._Backplate;
@@ -192,9 +192,9 @@ namespace Sdk.Ebx {
                 this._Backplate = value;
             }
         }
-        [global::HashAttribute(163242355)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 76u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(163242355)]
+        [EbxFieldMetaAttribute((ushort)24883, 76u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public float ShoulderWidth {
             get {
                 return this._ShoulderWidth;
@@ -204,9 +204,9 @@ namespace Sdk.Ebx {
                 this._ShoulderWidth = value;
             }
         }
-        [global::HashAttribute(-755639845)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 80u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(-755639845)]
+        [EbxFieldMetaAttribute((ushort)24883, 80u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(20)]
         public float GutMass {
             get {
                 return this._GutMass;
@@ -216,9 +216,9 @@ namespace Sdk.Ebx {
                 this._GutMass = value;
             }
         }
-        [global::HashAttribute(-513605957)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 84u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-513605957)]
+        [EbxFieldMetaAttribute((ushort)24883, 84u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float ThighsBarycentric {
             get {
                 return this._ThighsBarycentric;
@@ -228,9 +228,9 @@ namespace Sdk.Ebx {
                 this._ThighsBarycentric = value;
             }
         }
-        [global::HashAttribute(861962803)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 88u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(861962803)]
+        [EbxFieldMetaAttribute((ushort)24883, 88u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public float ArmsBarycentric {
             get {
                 return this._ArmsBarycentric;
@@ -240,9 +240,9 @@ namespace Sdk.Ebx {
                 this._ArmsBarycentric = value;
             }
         }
-        [global::HashAttribute(-1580197598)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 92u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1580197598)]
+        [EbxFieldMetaAttribute((ushort)24883, 92u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public float FeetBarycentric {
             get {
                 return this._FeetBarycentric;
@@ -252,9 +252,9 @@ namespace Sdk.Ebx {
                 this._FeetBarycentric = value;
             }
         }
-        [global::HashAttribute(413754364)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 96u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(413754364)]
+        [EbxFieldMetaAttribute((ushort)24883, 96u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float GluteBarycentric {
             get {
                 return this._GluteBarycentric;
@@ -264,9 +264,9 @@ namespace Sdk.Ebx {
                 this._GluteBarycentric = value;
             }
         }
-        [global::HashAttribute(2144157576)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 100u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(2144157576)]
+        [EbxFieldMetaAttribute((ushort)24883, 100u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public float ThighsBase {
             get {
                 return this._ThighsBase;
@@ -276,9 +276,9 @@ namespace Sdk.Ebx {
                 this._ThighsBase = value;
             }
         }
-        [global::HashAttribute(595361640)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 104u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(595361640)]
+        [EbxFieldMetaAttribute((ushort)24883, 104u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public float ShoulderMass {
             get {
                 return this._ShoulderMass;
@@ -288,9 +288,9 @@ namespace Sdk.Ebx {
                 this._ShoulderMass = value;
             }
         }
-        [global::HashAttribute(643996182)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 108u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(643996182)]
+        [EbxFieldMetaAttribute((ushort)24883, 108u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public float ShoulderHeight {
             get {
                 return this._ShoulderHeight;
@@ -304,9 +304,9 @@ namespace Sdk.Ebx {
         /// GluteBase at offset 112 equals the class size figure of 112, so offsets are not bounded
         /// by that figure; keep both as given when editing.
         /// </summary>
-        [global::HashAttribute(-2039245878)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 112u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-2039245878)]
+        [EbxFieldMetaAttribute((ushort)24883, 112u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public float GluteBase {
             get {
                 return this._GluteBase;
@@ -316,9 +316,9 @@ namespace Sdk.Ebx {
                 this._GluteBase = value;
             }
         }
-        [global::HashAttribute(-2050579647)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 116u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-2050579647)]
+        [EbxFieldMetaAttribute((ushort)24883, 116u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public float CalfsBarycentric {
             get {
                 return this._CalfsBarycentric;
@@ -332,9 +332,9 @@ namespace Sdk.Ebx {
         /// ArmsBase at offset 120 is the last stored field; a new field would go at 124 and need a
         /// new unused index, 24 being the next free.
         /// </summary>
-        [global::HashAttribute(757333684)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 120u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(757333684)]
+        [EbxFieldMetaAttribute((ushort)24883, 120u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public float ArmsBase {
             get {
                 return this._ArmsBase;

@@ -4,15 +4,15 @@ namespace Sdk.Ebx {
     /// FootballRefereeConstData. The list starts empty rather than null, so callers can add to it
     /// without a null check.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
-    [global::GuidAttribute("481bf60e-edea-d6b3-1218-3bae09f10bd3")]
-    [global::TypeInfoGuidAttribute("d6b3edea-1812-ae3b-09f1-0bd3a5105760")]
-    [global::HashAttribute(-1819574405)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+    [GuidAttribute("481bf60e-edea-d6b3-1218-3bae09f10bd3")]
+    [TypeInfoGuidAttribute("d6b3edea-1812-ae3b-09f1-0bd3a5105760")]
+    [HashAttribute(-1819574405)]
     public class FootballRefereeRosterData : Asset {
-        [global::HashAttribute(1181737309)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.FootballRefereeConstData), true, (ushort)49)]
-        [global::FieldIndexAttribute(1)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> Referees {
+        [HashAttribute(1181737309)]
+        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.FootballRefereeConstData), true, (ushort)49)]
+        [FieldIndexAttribute(1)]
+        public global::System.Collections.Generic.List<PointerRef> Referees {
             get {
                 return _Referees;
             }
@@ -20,6 +20,6 @@ namespace Sdk.Ebx {
                 _Referees = value;
             }
         }
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Referees = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _Referees = new global::System.Collections.Generic.List<PointerRef>();
     }
 }

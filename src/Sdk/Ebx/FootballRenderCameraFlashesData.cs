@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// The stored byte offsets of the fields below run 32, 36, 40, 44, 48 in declaration order. The
     /// FieldIndexAttribute numbers are a separate ordering and do not follow that sequence.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "FootballRenderingShared")]
-    [global::GuidAttribute("81f4ad22-e229-2ce3-ce21-a01250e90f95")]
-    [global::TypeInfoGuidAttribute("2ce3e229-21ce-12a0-50e9-0f9554c54b7b")]
-    [global::HashAttribute(1461521602)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "FootballRenderingShared")]
+    [GuidAttribute("81f4ad22-e229-2ce3-ce21-a01250e90f95")]
+    [TypeInfoGuidAttribute("2ce3e229-21ce-12a0-50e9-0f9554c54b7b")]
+    [HashAttribute(1461521602)]
     public class FootballRenderCameraFlashesData : global::Sdk.Ebx.EntityData {
         protected float _MaxDelayLowFrequency;
         protected int _NumInstancesHighFrequency;
@@ -17,9 +17,9 @@ namespace Sdk.Ebx {
         /// MaxDelayLowFrequency sits at offset 32 but carries field index 4, so byte position and
         /// field index cannot be derived from each other.
         /// </summary>
-        [global::HashAttribute(1735737789)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1735737789)]
+        [EbxFieldMetaAttribute((ushort)24883, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float MaxDelayLowFrequency {
             get {
                 return _MaxDelayLowFrequency;
@@ -28,9 +28,9 @@ namespace Sdk.Ebx {
                 _MaxDelayLowFrequency = value;
             }
         }
-        [global::HashAttribute(-818370967)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 36u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-818370967)]
+        [EbxFieldMetaAttribute((ushort)24819, 36u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int NumInstancesHighFrequency {
             get {
                 return _NumInstancesHighFrequency;
@@ -39,9 +39,9 @@ namespace Sdk.Ebx {
                 _NumInstancesHighFrequency = value;
             }
         }
-        [global::HashAttribute(1147674079)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1147674079)]
+        [EbxFieldMetaAttribute((ushort)24819, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int NumInstancesLowFrequency {
             get {
                 return _NumInstancesLowFrequency;
@@ -50,9 +50,9 @@ namespace Sdk.Ebx {
                 _NumInstancesLowFrequency = value;
             }
         }
-        [global::HashAttribute(2082205408)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 44u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(2082205408)]
+        [EbxFieldMetaAttribute((ushort)24883, 44u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float MaxDelayHighFrequency {
             get {
                 return _MaxDelayHighFrequency;
@@ -65,9 +65,9 @@ namespace Sdk.Ebx {
         /// The bool at offset 48 is the last stored field. It follows four 4-byte values, which
         /// begin at 32.
         /// </summary>
-        [global::HashAttribute(1502667539)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1502667539)]
+        [EbxFieldMetaAttribute((ushort)24739, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public bool IsHighFrequency {
             get {
                 return _IsHighFrequency;

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// Field indices here follow neither declaration nor offset order. The lists sit at 32 and 40
     /// with indices 6 and 5, and the four floats at 64 to 76 with indices 1, 4, 2, 3.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballRenderingShared")]
-    [global::GuidAttribute("c151f4b8-ee92-c087-69a6-5a76a01bfb19")]
-    [global::TypeInfoGuidAttribute("c087ee92-a669-765a-a01b-fb19b4fa7819")]
-    [global::HashAttribute(358550030)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballRenderingShared")]
+    [GuidAttribute("c151f4b8-ee92-c087-69a6-5a76a01bfb19")]
+    [TypeInfoGuidAttribute("c087ee92-a669-765a-a01b-fb19b4fa7819")]
+    [HashAttribute(358550030)]
     public class FootballRenderEffectGameplayData : global::Sdk.Ebx.EntityData {
         protected float _TemperatureLevel;
         protected float _FieldDegradation;
@@ -16,16 +16,16 @@ namespace Sdk.Ebx {
         /// Both setting lists are initialised empty so a freshly built instance has no null lists.
         /// A setter can still replace either list with null.
         /// </summary>
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _GameplaySettings = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _WorldSettings = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _GameplaySettings = new global::System.Collections.Generic.List<PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _WorldSettings = new global::System.Collections.Generic.List<PointerRef>();
         protected global::Sdk.AntRef _SpecialMomentGameState = new global::Sdk.AntRef();
         /// <summary>
         /// The metadata names GameplaySetting as the target type of each pointer in this list.
         /// </summary>
-        [global::HashAttribute(-290611132)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.GameplaySetting), true, (ushort)49)]
-        [global::FieldIndexAttribute(6)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> GameplaySettings {
+        [HashAttribute(-290611132)]
+        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.GameplaySetting), true, (ushort)49)]
+        [FieldIndexAttribute(6)]
+        public global::System.Collections.Generic.List<PointerRef> GameplaySettings {
             get {
                 return _GameplaySettings;
             }
@@ -33,10 +33,10 @@ namespace Sdk.Ebx {
                 _GameplaySettings = value;
             }
         }
-        [global::HashAttribute(-1021103866)]
-        [global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(global::Sdk.Ebx.WorldSetting), true, (ushort)49)]
-        [global::FieldIndexAttribute(5)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> WorldSettings {
+        [HashAttribute(-1021103866)]
+        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(global::Sdk.Ebx.WorldSetting), true, (ushort)49)]
+        [FieldIndexAttribute(5)]
+        public global::System.Collections.Generic.List<PointerRef> WorldSettings {
             get {
                 return _WorldSettings;
             }
@@ -48,9 +48,9 @@ namespace Sdk.Ebx {
         /// SpecialMomentGameState is an AntRef field at offset 48. The next field starts at 64, so
         /// this field spans offsets 48 to 63.
         /// </summary>
-        [global::HashAttribute(1198526115)]
-        [global::EbxFieldMetaAttribute((ushort)34, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1198526115)]
+        [EbxFieldMetaAttribute((ushort)34, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public global::Sdk.AntRef SpecialMomentGameState {
             get {
                 return _SpecialMomentGameState;
@@ -63,9 +63,9 @@ namespace Sdk.Ebx {
         /// The four floats are packed 4 bytes apart from offset 64. TemperatureLevel is at 64,
         /// FieldDegradation at 68, PrecipitationLevel at 72 and FieldNatural at 76.
         /// </summary>
-        [global::HashAttribute(322076988)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 64u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(322076988)]
+        [EbxFieldMetaAttribute((ushort)24883, 64u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float TemperatureLevel {
             get {
                 return _TemperatureLevel;
@@ -74,9 +74,9 @@ namespace Sdk.Ebx {
                 _TemperatureLevel = value;
             }
         }
-        [global::HashAttribute(-150354968)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 68u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-150354968)]
+        [EbxFieldMetaAttribute((ushort)24883, 68u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float FieldDegradation {
             get {
                 return _FieldDegradation;
@@ -85,9 +85,9 @@ namespace Sdk.Ebx {
                 _FieldDegradation = value;
             }
         }
-        [global::HashAttribute(-266096344)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 72u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-266096344)]
+        [EbxFieldMetaAttribute((ushort)24883, 72u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float PrecipitationLevel {
             get {
                 return _PrecipitationLevel;
@@ -96,9 +96,9 @@ namespace Sdk.Ebx {
                 _PrecipitationLevel = value;
             }
         }
-        [global::HashAttribute(658587672)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 76u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(658587672)]
+        [EbxFieldMetaAttribute((ushort)24883, 76u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float FieldNatural {
             get {
                 return _FieldNatural;

@@ -3,16 +3,16 @@ namespace Sdk.Ebx {
     /// TargetType at offset 32 is followed by the SecondaryLane bool at 36. The enum therefore
     /// occupies the 4 bytes between them.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballRenderingShared")]
-    [global::GuidAttribute("0a710609-cba1-2e0a-7701-d6afd0865ecd")]
-    [global::TypeInfoGuidAttribute("2e0acba1-0177-afd6-d086-5ecdf0a9c29a")]
-    [global::HashAttribute(714279868)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballRenderingShared")]
+    [GuidAttribute("0a710609-cba1-2e0a-7701-d6afd0865ecd")]
+    [TypeInfoGuidAttribute("2e0acba1-0177-afd6-d086-5ecdf0a9c29a")]
+    [HashAttribute(714279868)]
     public class FootballRenderEffectRenderableData : global::Sdk.Ebx.EntityData {
         protected global::Sdk.Ebx.TargetType _TargetType;
         protected bool _SecondaryLane;
-        [global::HashAttribute(-647371655)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-647371655)]
+        [EbxFieldMetaAttribute((ushort)24709, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.TargetType TargetType {
             get {
                 return _TargetType;
@@ -21,9 +21,9 @@ namespace Sdk.Ebx {
                 _TargetType = value;
             }
         }
-        [global::HashAttribute(-1162484845)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 36u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1162484845)]
+        [EbxFieldMetaAttribute((ushort)24739, 36u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public bool SecondaryLane {
             get {
                 return _SecondaryLane;

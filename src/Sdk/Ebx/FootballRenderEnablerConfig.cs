@@ -4,10 +4,10 @@ namespace Sdk.Ebx {
     /// matches the declared size of 8. It overrides Equals and GetHashCode so two configs compare
     /// by their flag values rather than by reference.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)8, "FootballRenderingShared")]
-    [global::GuidAttribute("d6061c88-dbba-1c22-5c38-7db61031f65a")]
-    [global::TypeInfoGuidAttribute("1c22dbba-385c-b67d-1031-f65a48455a5c")]
-    [global::HashAttribute(-172481928)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)8, "FootballRenderingShared")]
+    [GuidAttribute("d6061c88-dbba-1c22-5c38-7db61031f65a")]
+    [TypeInfoGuidAttribute("1c22dbba-385c-b67d-1031-f65a48455a5c")]
+    [HashAttribute(-172481928)]
     public class FootballRenderEnablerConfig {
         protected bool _Models;
         protected bool _Sublevel;
@@ -21,9 +21,9 @@ namespace Sdk.Ebx {
         /// The offsets follow declaration order 0 to 7, but the field indices do not. Sublevel has
         /// index 0 and Appearance has index 7.
         /// </summary>
-        [global::HashAttribute(1545231809)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1545231809)]
+        [EbxFieldMetaAttribute((ushort)24739, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public bool Models {
             get {
                 return _Models;
@@ -32,9 +32,9 @@ namespace Sdk.Ebx {
                 _Models = value;
             }
         }
-        [global::HashAttribute(512710054)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 1u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(512710054)]
+        [EbxFieldMetaAttribute((ushort)24739, 1u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public bool Sublevel {
             get {
                 return _Sublevel;
@@ -43,9 +43,9 @@ namespace Sdk.Ebx {
                 _Sublevel = value;
             }
         }
-        [global::HashAttribute(-1401217301)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 2u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1401217301)]
+        [EbxFieldMetaAttribute((ushort)24739, 2u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public bool VEs {
             get {
                 return _VEs;
@@ -54,9 +54,9 @@ namespace Sdk.Ebx {
                 _VEs = value;
             }
         }
-        [global::HashAttribute(1793387128)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 3u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1793387128)]
+        [EbxFieldMetaAttribute((ushort)24739, 3u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool Enlighten {
             get {
                 return _Enlighten;
@@ -65,9 +65,9 @@ namespace Sdk.Ebx {
                 _Enlighten = value;
             }
         }
-        [global::HashAttribute(1269514175)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 4u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1269514175)]
+        [EbxFieldMetaAttribute((ushort)24739, 4u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public bool Appearance {
             get {
                 return _Appearance;
@@ -76,9 +76,9 @@ namespace Sdk.Ebx {
                 _Appearance = value;
             }
         }
-        [global::HashAttribute(-1077524939)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 5u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1077524939)]
+        [EbxFieldMetaAttribute((ushort)24739, 5u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public bool Lights {
             get {
                 return _Lights;
@@ -87,9 +87,9 @@ namespace Sdk.Ebx {
                 _Lights = value;
             }
         }
-        [global::HashAttribute(-677596236)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 6u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-677596236)]
+        [EbxFieldMetaAttribute((ushort)24739, 6u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public bool Flares {
             get {
                 return _Flares;
@@ -98,9 +98,9 @@ namespace Sdk.Ebx {
                 _Flares = value;
             }
         }
-        [global::HashAttribute(895958023)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 7u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(895958023)]
+        [EbxFieldMetaAttribute((ushort)24739, 7u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public bool RVs {
             get {
                 return _RVs;

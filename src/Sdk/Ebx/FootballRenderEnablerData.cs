@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballRenderingShared")]
-    [global::GuidAttribute("03d1edc1-ce20-19d8-486a-1d23597e539a")]
-    [global::TypeInfoGuidAttribute("19d8ce20-6a48-231d-597e-539a0d84b569")]
-    [global::HashAttribute(1906725449)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballRenderingShared")]
+    [GuidAttribute("03d1edc1-ce20-19d8-486a-1d23597e539a")]
+    [TypeInfoGuidAttribute("19d8ce20-6a48-231d-597e-539a0d84b569")]
+    [HashAttribute(1906725449)]
     public class FootballRenderEnablerData : global::Sdk.Ebx.EntityData {
         /// <summary>
         /// Config is created on construction, so Config never starts as null. A setter can still
@@ -13,9 +13,9 @@ namespace Sdk.Ebx {
         /// The config is stored inline at offset 32. It is not held by pointer, so no target type
         /// is listed.
         /// </summary>
-        [global::HashAttribute(-342771853)]
-        [global::EbxFieldMetaAttribute((ushort)34, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-342771853)]
+        [EbxFieldMetaAttribute((ushort)34, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.FootballRenderEnablerConfig Config {
             get {
                 return _Config;

@@ -5,10 +5,10 @@ namespace Sdk.Ebx
     /// The X, Y, Z components of each vector sit in consecutive slots, so PreviousPositionX is 4
     /// and PredictedVelocityZ is 21.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "FootballRenderingShared")]
-    [global::GuidAttribute("d923b6df-4211-472c-9515-2c48619407a9")]
-    [global::TypeInfoGuidAttribute("472c4211-1595-482c-6194-07a91162a8b1")]
-    [global::HashAttribute(-486698786)]
+    [EbxClassMetaAttribute((ushort)24709, (byte)8, (ushort)4, "FootballRenderingShared")]
+    [GuidAttribute("d923b6df-4211-472c-9515-2c48619407a9")]
+    [TypeInfoGuidAttribute("472c4211-1595-482c-6194-07a91162a8b1")]
+    [HashAttribute(-486698786)]
     public enum ValueType
     {
         ValueType_TemperatureLevel = 0,

@@ -6,10 +6,10 @@ namespace Sdk.Ebx
     /// Class <c>RuntimeStreamingOverrideChangeEntityData</c> contains the element's fields.
     /// </summary>
     /// <seealso cref="global::Sdk.Ebx.EntityData"/>
-    [global::EbxClassMetaAttribute(0x31, 0x8, 0x18, "FootballRenderingShared")]
-    [global::TypeInfoGuidAttribute("3cdee06d-1df8-2919-b480-b6dd857c2a9c")]
-    [global::GuidAttribute("642e69fc-e06d-3cde-f81d-1929b480b6dd")]
-    [global::HashAttribute(-1519363469)]
+    [EbxClassMetaAttribute(0x31, 0x8, 0x18, "FootballRenderingShared")]
+    [TypeInfoGuidAttribute("3cdee06d-1df8-2919-b480-b6dd857c2a9c")]
+    [GuidAttribute("642e69fc-e06d-3cde-f81d-1929b480b6dd")]
+    [HashAttribute(-1519363469)]
     public class RuntimeStreamingOverrideChangeEntityData : global::Sdk.Ebx.EntityData
     {
         
@@ -17,9 +17,9 @@ namespace Sdk.Ebx
         /// Realm sits at 0x20, right after the base entity data, with NewOverride following at
         /// 0x24.
         /// </summary>
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute(0x6085, 0x00000020, null, false, 0x0000)]
-        [global::HashAttribute(-565938972)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(0x6085, 0x00000020, null, false, 0x0000)]
+        [HashAttribute(-565938972)]
         public Realm Realm
         {
             get
@@ -35,9 +35,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// NewOverride uses the same enum type as RuntimeStreamingOverridePolicyData.Mode.
         /// </summary>
-        [global::FieldIndexAttribute(2)]
-        [global::EbxFieldMetaAttribute(0x6085, 0x00000024, null, false, 0x0000)]
-        [global::HashAttribute(-1159699710)]
+        [FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute(0x6085, 0x00000024, null, false, 0x0000)]
+        [HashAttribute(-1159699710)]
         public RuntimeStreamingOverridePolicyEnum NewOverride
         {
             get
@@ -58,10 +58,10 @@ namespace Sdk.Ebx
     /// Class <c>RuntimeStreamingOverrideEntityData</c> contains the element's fields.
     /// </summary>
     /// <seealso cref="global::Sdk.Ebx.EntityData"/>
-    [global::EbxClassMetaAttribute(0x31, 0x8, 0x18, "FootballRenderingShared")]
-    [global::TypeInfoGuidAttribute("fc175b1c-3f83-c0be-3e2f-1af26901fbf5")]
-    [global::GuidAttribute("ef70e250-5b1c-fc17-833f-bec03e2f1af2")]
-    [global::HashAttribute(-1227436466)]
+    [EbxClassMetaAttribute(0x31, 0x8, 0x18, "FootballRenderingShared")]
+    [TypeInfoGuidAttribute("fc175b1c-3f83-c0be-3e2f-1af26901fbf5")]
+    [GuidAttribute("ef70e250-5b1c-fc17-833f-bec03e2f1af2")]
+    [HashAttribute(-1227436466)]
     public class RuntimeStreamingOverrideEntityData : global::Sdk.Ebx.EntityData
     {
         
@@ -69,9 +69,9 @@ namespace Sdk.Ebx
         /// Policies is stored as an array (type code 0x0044, the array flag set to true) of
         /// RuntimeStreamingOverridePolicyData values.
         /// </summary>
-        [global::FieldIndexAttribute(2)]
-        [global::EbxFieldMetaAttribute(0x0044, 0x00000020, typeof(RuntimeStreamingOverridePolicyData), true, 0x0022)]
-        [global::HashAttribute(-817281265)]
+        [FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute(0x0044, 0x00000020, typeof(RuntimeStreamingOverridePolicyData), true, 0x0022)]
+        [HashAttribute(-817281265)]
         public System.Collections.Generic.List<RuntimeStreamingOverridePolicyData> Policies
         {
             get
@@ -84,9 +84,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute(0x6085, 0x00000028, null, false, 0x0000)]
-        [global::HashAttribute(-565938972)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(0x6085, 0x00000028, null, false, 0x0000)]
+        [HashAttribute(-565938972)]
         public Realm Realm
         {
             get
@@ -110,19 +110,19 @@ namespace Sdk.Ebx
     /// <summary>
     /// Class <c>RuntimeStreamingOverridePolicyData</c> contains the element's fields.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x22, 0x8, 0x08, "FootballRenderingShared")]
-    [global::TypeInfoGuidAttribute("88cc48f0-5081-59b3-ba84-4872d3fc3243")]
-    [global::GuidAttribute("a3cda3d4-48f0-88cc-8150-b359ba844872")]
-    [global::HashAttribute(599603548)]
+    [EbxClassMetaAttribute(0x22, 0x8, 0x08, "FootballRenderingShared")]
+    [TypeInfoGuidAttribute("88cc48f0-5081-59b3-ba84-4872d3fc3243")]
+    [GuidAttribute("a3cda3d4-48f0-88cc-8150-b359ba844872")]
+    [HashAttribute(599603548)]
     public class RuntimeStreamingOverridePolicyData
     {
         
         /// <summary>
         /// overrideData is an array at offset 0 of this value type; Mode follows at 0x08.
         /// </summary>
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute(0x0044, 0x00000000, typeof(RuntimeStreamingContextData), true, 0x0022)]
-        [global::HashAttribute(1831740044)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(0x0044, 0x00000000, typeof(RuntimeStreamingContextData), true, 0x0022)]
+        [HashAttribute(1831740044)]
         public System.Collections.Generic.List<RuntimeStreamingContextData> overrideData
         {
             get
@@ -135,9 +135,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(0)]
-        [global::EbxFieldMetaAttribute(0x6085, 0x00000008, null, false, 0x0000)]
-        [global::HashAttribute(-801646657)]
+        [FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute(0x6085, 0x00000008, null, false, 0x0000)]
+        [HashAttribute(-801646657)]
         public RuntimeStreamingOverridePolicyEnum Mode
         {
             get

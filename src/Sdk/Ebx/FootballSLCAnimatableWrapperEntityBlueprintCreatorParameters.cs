@@ -71,9 +71,9 @@ namespace Sdk.Ebx
     {
       if ((string)this.__id == "")
       {
-        if (global::GlobalAttributes.DisplayModuleInClassId)
+        if (GlobalAttributes.DisplayModuleInClassId)
         {
-          global::EbxClassMetaAttribute customAttribute = this.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+          EbxClassMetaAttribute customAttribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
           // An empty module name gives the bare type name, so no leading dot appears.
           if (customAttribute != null && customAttribute.Namespace != "")
             return (CString)(customAttribute.Namespace + "." + this.GetType().Name);

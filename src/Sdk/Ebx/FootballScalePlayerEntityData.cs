@@ -2,19 +2,19 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Holds a single int at offset 32, the first offset after the EntityData base data.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
-    [global::GuidAttribute("a4b67a4b-ea90-80b1-39a7-0da5e1dbcd5a")]
-    [global::TypeInfoGuidAttribute("80b1ea90-a739-a50d-e1db-cd5abbae59a6")]
-    [global::HashAttribute(1591746982)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+    [GuidAttribute("a4b67a4b-ea90-80b1-39a7-0da5e1dbcd5a")]
+    [TypeInfoGuidAttribute("80b1ea90-a739-a50d-e1db-cd5abbae59a6")]
+    [HashAttribute(1591746982)]
     public class FootballScalePlayerEntityData : EntityData {
         /// <summary>
         /// Stored as a raw int; any scaling rule or unit is left to the code that reads it, and
         /// negative values are not rejected here.
         /// </summary>
         protected int _PlayerHeight;
-        [global::HashAttribute(21104660)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 32u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(21104660)]
+        [EbxFieldMetaAttribute((ushort)24819, 32u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int PlayerHeight {
             get {
                 return this._PlayerHeight;

@@ -108,9 +108,9 @@ namespace Sdk.Ebx
       {
         // With the global flag on, the module is prefixed, e.g.
         // "FootballServerSettings.FootballServerSettings".
-        if (global::GlobalAttributes.DisplayModuleInClassId)
+        if (GlobalAttributes.DisplayModuleInClassId)
         {
-          global::EbxClassMetaAttribute customAttribute = this.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+          EbxClassMetaAttribute customAttribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
           // Falls back to the bare type name when the attribute is missing or its module is empty.
           if (customAttribute != null && customAttribute.Namespace != "")
             return (CString)(customAttribute.Namespace + "." + this.GetType().Name);

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// Extends IClothSimAdjusterEntityData, so its own fields start at offset 40, not 32 as in the
     /// EntityData classes here.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballMatchLifeShared")]
-    [global::GuidAttribute("5995e793-aa45-8ba2-48f4-ff2df425c711")]
-    [global::TypeInfoGuidAttribute("8ba2aa45-f448-2dff-f425-c71187b1ddab")]
-    [global::HashAttribute(-1803487471)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballMatchLifeShared")]
+    [GuidAttribute("5995e793-aa45-8ba2-48f4-ff2df425c711")]
+    [TypeInfoGuidAttribute("8ba2aa45-f448-2dff-f425-c71187b1ddab")]
+    [HashAttribute(-1803487471)]
     public class FootballSidelinePlayerHubData : IClothSimAdjusterEntityData {
         protected int _TeamSide;
         /// <summary>
@@ -14,9 +14,9 @@ namespace Sdk.Ebx {
         /// same as any other.
         /// </summary>
         protected uint _PlayerCObjHandle;
-        [global::HashAttribute(635778985)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 40u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(635778985)]
+        [EbxFieldMetaAttribute((ushort)24819, 40u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int TeamSide {
             get {
                 return this._TeamSide;
@@ -25,9 +25,9 @@ namespace Sdk.Ebx {
                 this._TeamSide = value;
             }
         }
-        [global::HashAttribute(-2073679630)]
-        [global::EbxFieldMetaAttribute((ushort)24835, 44u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-2073679630)]
+        [EbxFieldMetaAttribute((ushort)24835, 44u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public uint PlayerCObjHandle {
             get {
                 return this._PlayerCObjHandle;

@@ -3,21 +3,21 @@ namespace Sdk.Ebx {
     /// The four fields fill offsets 256 to 280, past the base layout; the declared size of 256 is
     /// smaller than that, so the meta values must be kept as they are, not recomputed.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)256, "FootballSLCShared")]
-    [global::GuidAttribute("2f3b94f9-1d10-2d97-b751-7782565a1c82")]
-    [global::TypeInfoGuidAttribute("2d971d10-51b7-8277-565a-1c820286a4c6")]
-    [global::HashAttribute(638193920)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)256, "FootballSLCShared")]
+    [GuidAttribute("2f3b94f9-1d10-2d97-b751-7782565a1c82")]
+    [TypeInfoGuidAttribute("2d971d10-51b7-8277-565a-1c820286a4c6")]
+    [HashAttribute(638193920)]
     public class FootballSlcAnimationComponentData : CrowdAnimationComponentData {
-        protected Sdk.PointerRef _CrowdAnimationPool_CalririoSLCCharacters;
-        protected Sdk.PointerRef _CrowdAnimationPool_CalririoStadium;
-        protected Sdk.PointerRef _CrowdAnimationPool_CalririoSLCPlayers;
+        protected PointerRef _CrowdAnimationPool_CalririoSLCCharacters;
+        protected PointerRef _CrowdAnimationPool_CalririoStadium;
+        protected PointerRef _CrowdAnimationPool_CalririoSLCPlayers;
         protected FootballSlcAnimationComponentAnimatableType _ComponentAnimatableType;
         /// <summary>
         /// Field offsets step by 8 because each PointerRef takes an 8-byte slot: 256, then 264,
         /// then 272.
         /// </summary>
-        [global::HashAttribute(1570290263)][global::EbxFieldMetaAttribute((ushort)49, 256u, typeof(SwarmAnimationPool), false, (ushort)0)][global::FieldIndexAttribute(41)]
-        public Sdk.PointerRef CrowdAnimationPool_CalririoSLCCharacters {
+        [HashAttribute(1570290263)][EbxFieldMetaAttribute((ushort)49, 256u, typeof(SwarmAnimationPool), false, (ushort)0)][FieldIndexAttribute(41)]
+        public PointerRef CrowdAnimationPool_CalririoSLCCharacters {
             get {
                 return _CrowdAnimationPool_CalririoSLCCharacters;
             }
@@ -29,8 +29,8 @@ namespace Sdk.Ebx {
         /// The field index (39) differs from declaration order, so serialisation follows
         /// FieldIndex, not the order of the source.
         /// </summary>
-        [global::HashAttribute(-592078155)][global::EbxFieldMetaAttribute((ushort)49, 264u, typeof(SwarmAnimationPool), false, (ushort)0)][global::FieldIndexAttribute(39)]
-        public Sdk.PointerRef CrowdAnimationPool_CalririoStadium {
+        [HashAttribute(-592078155)][EbxFieldMetaAttribute((ushort)49, 264u, typeof(SwarmAnimationPool), false, (ushort)0)][FieldIndexAttribute(39)]
+        public PointerRef CrowdAnimationPool_CalririoStadium {
             get {
                 return _CrowdAnimationPool_CalririoStadium;
             }
@@ -38,8 +38,8 @@ namespace Sdk.Ebx {
                 _CrowdAnimationPool_CalririoStadium = value;
             }
         }
-        [global::HashAttribute(737106994)][global::EbxFieldMetaAttribute((ushort)49, 272u, typeof(SwarmAnimationPool), false, (ushort)0)][global::FieldIndexAttribute(40)]
-        public Sdk.PointerRef CrowdAnimationPool_CalririoSLCPlayers {
+        [HashAttribute(737106994)][EbxFieldMetaAttribute((ushort)49, 272u, typeof(SwarmAnimationPool), false, (ushort)0)][FieldIndexAttribute(40)]
+        public PointerRef CrowdAnimationPool_CalririoSLCPlayers {
             get {
                 return _CrowdAnimationPool_CalririoSLCPlayers;
             }
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The enum sits at 280, right after the last pointer slot at 272 plus 8.
         /// </summary>
-        [global::HashAttribute(-2088190772)][global::EbxFieldMetaAttribute((ushort)24709, 280u, (System.Type)null, false, (ushort)0)][global::FieldIndexAttribute(38)]
+        [HashAttribute(-2088190772)][EbxFieldMetaAttribute((ushort)24709, 280u, (System.Type)null, false, (ushort)0)][FieldIndexAttribute(38)]
         public FootballSlcAnimationComponentAnimatableType ComponentAnimatableType {
             get {
                 return _ComponentAnimatableType;

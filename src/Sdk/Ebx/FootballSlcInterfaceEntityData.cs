@@ -2,18 +2,18 @@ namespace Sdk.Ebx {
     /// <summary>
     /// The four blueprint lists are 8-byte slots at 32 through 56, followed by the bool at 64.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "FootballSLCShared")]
-    [global::GuidAttribute("5848dabe-4c60-52f3-026b-498d07ed43ff")]
-    [global::TypeInfoGuidAttribute("52f34c60-6b02-8d49-07ed-43ff437fd15f")]
-    [global::HashAttribute(111091420)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "FootballSLCShared")]
+    [GuidAttribute("5848dabe-4c60-52f3-026b-498d07ed43ff")]
+    [TypeInfoGuidAttribute("52f34c60-6b02-8d49-07ed-43ff437fd15f")]
+    [HashAttribute(111091420)]
     public class FootballSLCInterfaceEntityData : EntityData {
         protected bool _DisableSLCInterfaceEntity;
         /// <summary>
         /// The field index (4) makes this list serialise last among the lists, even though it is
         /// declared first.
         /// </summary>
-        [global::HashAttribute(-447805269)][global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(FootballSLCAnimatableWrapperEntityBlueprint), true, (ushort)49)][global::FieldIndexAttribute(4)]
-        public System.Collections.Generic.List<Sdk.PointerRef> AnimatableWrapperBlueprints_GameView_SLCCharacters {
+        [HashAttribute(-447805269)][EbxFieldMetaAttribute((ushort)68, 32u, typeof(FootballSLCAnimatableWrapperEntityBlueprint), true, (ushort)49)][FieldIndexAttribute(4)]
+        public System.Collections.Generic.List<PointerRef> AnimatableWrapperBlueprints_GameView_SLCCharacters {
             get {
                 return _AnimatableWrapperBlueprints_GameView_SLCCharacters;
             }
@@ -21,8 +21,8 @@ namespace Sdk.Ebx {
                 _AnimatableWrapperBlueprints_GameView_SLCCharacters = value;
             }
         }
-        [global::HashAttribute(286431183)][global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(FootballSLCAnimatableWrapperEntityBlueprint), true, (ushort)49)][global::FieldIndexAttribute(1)]
-        public System.Collections.Generic.List<Sdk.PointerRef> AnimatableWrapperBlueprints {
+        [HashAttribute(286431183)][EbxFieldMetaAttribute((ushort)68, 40u, typeof(FootballSLCAnimatableWrapperEntityBlueprint), true, (ushort)49)][FieldIndexAttribute(1)]
+        public System.Collections.Generic.List<PointerRef> AnimatableWrapperBlueprints {
             get {
                 return _AnimatableWrapperBlueprints;
             }
@@ -30,8 +30,8 @@ namespace Sdk.Ebx {
                 _AnimatableWrapperBlueprints = value;
             }
         }
-        [global::HashAttribute(-1983378729)][global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(FootballSLCAnimatableWrapperEntityBlueprint), true, (ushort)49)][global::FieldIndexAttribute(2)]
-        public System.Collections.Generic.List<Sdk.PointerRef> AnimatableWrapperBlueprints_GameView_Crowd {
+        [HashAttribute(-1983378729)][EbxFieldMetaAttribute((ushort)68, 48u, typeof(FootballSLCAnimatableWrapperEntityBlueprint), true, (ushort)49)][FieldIndexAttribute(2)]
+        public System.Collections.Generic.List<PointerRef> AnimatableWrapperBlueprints_GameView_Crowd {
             get {
                 return _AnimatableWrapperBlueprints_GameView_Crowd;
             }
@@ -39,8 +39,8 @@ namespace Sdk.Ebx {
                 _AnimatableWrapperBlueprints_GameView_Crowd = value;
             }
         }
-        [global::HashAttribute(-1592154347)][global::EbxFieldMetaAttribute((ushort)68, 56u, typeof(FootballSLCAnimatableWrapperEntityBlueprint), true, (ushort)49)][global::FieldIndexAttribute(3)]
-        public System.Collections.Generic.List<Sdk.PointerRef> AnimatableWrapperBlueprints_GameView_SLCPlayers {
+        [HashAttribute(-1592154347)][EbxFieldMetaAttribute((ushort)68, 56u, typeof(FootballSLCAnimatableWrapperEntityBlueprint), true, (ushort)49)][FieldIndexAttribute(3)]
+        public System.Collections.Generic.List<PointerRef> AnimatableWrapperBlueprints_GameView_SLCPlayers {
             get {
                 return _AnimatableWrapperBlueprints_GameView_SLCPlayers;
             }
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Only a stored flag; this type has no logic that acts on it.
         /// </summary>
-        [global::HashAttribute(-1462039659)][global::EbxFieldMetaAttribute((ushort)24739, 64u, (System.Type)null, false, (ushort)0)][global::FieldIndexAttribute(5)]
+        [HashAttribute(-1462039659)][EbxFieldMetaAttribute((ushort)24739, 64u, (System.Type)null, false, (ushort)0)][FieldIndexAttribute(5)]
         public bool DisableSLCInterfaceEntity {
             get {
                 return _DisableSLCInterfaceEntity;
@@ -64,10 +64,10 @@ namespace Sdk.Ebx {
         /// Every list starts out empty rather than null, so callers can add to it without a null
         /// check until a setter replaces it.
         /// </summary>
-        protected System.Collections.Generic.List<Sdk.PointerRef> _AnimatableWrapperBlueprints_GameView_SLCCharacters = new System.Collections.Generic.List<Sdk.PointerRef>();
-        protected System.Collections.Generic.List<Sdk.PointerRef> _AnimatableWrapperBlueprints = new System.Collections.Generic.List<Sdk.PointerRef>();
-        protected System.Collections.Generic.List<Sdk.PointerRef> _AnimatableWrapperBlueprints_GameView_Crowd = new System.Collections.Generic.List<Sdk.PointerRef>();
-        protected System.Collections.Generic.List<Sdk.PointerRef> _AnimatableWrapperBlueprints_GameView_SLCPlayers = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _AnimatableWrapperBlueprints_GameView_SLCCharacters = new System.Collections.Generic.List<PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _AnimatableWrapperBlueprints = new System.Collections.Generic.List<PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _AnimatableWrapperBlueprints_GameView_Crowd = new System.Collections.Generic.List<PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _AnimatableWrapperBlueprints_GameView_SLCPlayers = new System.Collections.Generic.List<PointerRef>();
         public FootballSLCInterfaceEntityData() {
         }
     }

@@ -11,13 +11,13 @@ namespace Sdk.Ebx
   [EbxClassMeta((ushort)49, (byte)8, (ushort)48, "FootballAudioExtensionShared"), Guid("b3abb97c-5c17-7d22-fe1b-085e89100e35"), HashAttribute(-1788434478)]
   public class FootballSoundAreaEntityData : EntityData
   {
-    protected Sdk.PointerRef _Sound;
+    protected PointerRef _Sound;
 
     /// <summary>
     /// Reference typed as LegacyBaseSoundAsset; it sits at offset 32 in the layout.
     /// </summary>
     [Hash(-421634117), EbxFieldMeta((ushort)49, (uint)32, typeof(LegacyBaseSoundAsset), false, (ushort)0), FieldIndex(1)]
-    public Sdk.PointerRef Sound
+    public PointerRef Sound
     {
       get
       {

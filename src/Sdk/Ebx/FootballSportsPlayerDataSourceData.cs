@@ -2,17 +2,17 @@ namespace Sdk.Ebx {
     /// <summary>
     /// The meta groups this type under FootballMatchLifeShared, not FootballSLCShared.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballMatchLifeShared")]
-    [global::GuidAttribute("444be548-09cd-35ee-0043-35be32a3ca0c")]
-    [global::TypeInfoGuidAttribute("35ee09cd-4300-be35-32a3-ca0c85269892")]
-    [global::HashAttribute(96958263)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "FootballMatchLifeShared")]
+    [GuidAttribute("444be548-09cd-35ee-0043-35be32a3ca0c")]
+    [TypeInfoGuidAttribute("35ee09cd-4300-be35-32a3-ca0c85269892")]
+    [HashAttribute(96958263)]
     public class FootballSportsPlayerDataSourceData : EntityData {
         protected int _SportsPlayerId;
         /// <summary>
         /// The handle is a value-style field at offset 32, and the int id follows at 40, so the
         /// handle takes 8 bytes.
         /// </summary>
-        [global::HashAttribute(-1004775482)][global::EbxFieldMetaAttribute((ushort)34, 32u, (System.Type)null, false, (ushort)0)][global::FieldIndexAttribute(2)]
+        [HashAttribute(-1004775482)][EbxFieldMetaAttribute((ushort)34, 32u, (System.Type)null, false, (ushort)0)][FieldIndexAttribute(2)]
         public FootballInterfaceFactoryHandle InterfaceFactory {
             get {
                 return _InterfaceFactory;
@@ -21,7 +21,7 @@ namespace Sdk.Ebx {
                 _InterfaceFactory = value;
             }
         }
-        [global::HashAttribute(189550928)][global::EbxFieldMetaAttribute((ushort)24819, 40u, (System.Type)null, false, (ushort)0)][global::FieldIndexAttribute(1)]
+        [HashAttribute(189550928)][EbxFieldMetaAttribute((ushort)24819, 40u, (System.Type)null, false, (ushort)0)][FieldIndexAttribute(1)]
         public int SportsPlayerId {
             get {
                 return _SportsPlayerId;

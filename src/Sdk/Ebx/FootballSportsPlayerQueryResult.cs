@@ -10,14 +10,14 @@ namespace Sdk.Ebx
   [EbxClassMeta((ushort)49, (byte)8, (ushort)32, "FootballMatchLifeShared"), Guid("98b4c526-7f77-db33-b2a4-75ec2843416d"), HashAttribute(716498899)]
   public class FootballSportsPlayerQueryResult : Asset
   {
-    protected Sdk.PointerRef _Head;
+    protected PointerRef _Head;
 
     /// <summary>
     /// Head comes first in storage but has FieldIndex 3; the index and the offset follow different
     /// orders.
     /// </summary>
     [Hash(-1744481353), EbxFieldMeta((ushort)49, (uint)32, typeof(FootballRenderHeadInitData), false, (ushort)0), FieldIndex(3)]
-    public Sdk.PointerRef Head
+    public PointerRef Head
     {
       get
       {
@@ -29,13 +29,13 @@ namespace Sdk.Ebx
       }
     }
 
-    protected Sdk.PointerRef _Team;
+    protected PointerRef _Team;
 
     /// <summary>
     /// Each reference stays typed to its target class so the editor can check what may be assigned.
     /// </summary>
     [Hash(101071765), EbxFieldMeta((ushort)49, (uint)40, typeof(FootballTeamData), false, (ushort)0), FieldIndex(1)]
-    public Sdk.PointerRef Team
+    public PointerRef Team
     {
       get
       {
@@ -47,10 +47,10 @@ namespace Sdk.Ebx
       }
     }
 
-    protected Sdk.PointerRef _Player;
+    protected PointerRef _Player;
 
     [Hash(692077641), EbxFieldMeta((ushort)49, (uint)48, typeof(FootballPlayerConstData), false, (ushort)0), FieldIndex(2)]
-    public Sdk.PointerRef Player
+    public PointerRef Player
     {
       get
       {

@@ -1,14 +1,14 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballMatchLifeShared")]
-    [global::GuidAttribute("0288e742-b220-e8f6-a01c-f5f8acc55a18")]
-    [global::TypeInfoGuidAttribute("e8f6b220-1ca0-f8f5-acc5-5a18c4346abb")]
-    [global::HashAttribute(1935149160)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballMatchLifeShared")]
+    [GuidAttribute("0288e742-b220-e8f6-a01c-f5f8acc55a18")]
+    [TypeInfoGuidAttribute("e8f6b220-1ca0-f8f5-acc5-5a18c4346abb")]
+    [HashAttribute(1935149160)]
     public class FootballTeamDataSourceData : EntityData {
         /// <summary>
         /// Same hash as InterfaceFactory on the player data source, but here it is at field index 1
         /// because this class has no id field.
         /// </summary>
-        [global::HashAttribute(-1004775482)][global::EbxFieldMetaAttribute((ushort)34, 32u, (System.Type)null, false, (ushort)0)][global::FieldIndexAttribute(1)]
+        [HashAttribute(-1004775482)][EbxFieldMetaAttribute((ushort)34, 32u, (System.Type)null, false, (ushort)0)][FieldIndexAttribute(1)]
         public FootballInterfaceFactoryHandle InterfaceFactory {
             get {
                 return _InterfaceFactory;

@@ -1,15 +1,15 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
-    [global::GuidAttribute("bdb6e040-0181-23b4-30ea-58de0f1e1f40")]
-    [global::TypeInfoGuidAttribute("23b40181-ea30-de58-0f1e-1f409d55b0c6")]
-    [global::HashAttribute(479566520)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+    [GuidAttribute("bdb6e040-0181-23b4-30ea-58de0f1e1f40")]
+    [TypeInfoGuidAttribute("23b40181-ea30-de58-0f1e-1f409d55b0c6")]
+    [HashAttribute(479566520)]
     public class FootballTelemetryCheckpointEntityData : EntityData {
         /// <summary>
         /// The name string sits at offset 32; this class does no check on it for empty or duplicate
         /// names.
         /// </summary>
         protected CString _CheckpointName;
-        [global::HashAttribute(675377366)][global::EbxFieldMetaAttribute((ushort)8307, 32u, (System.Type)null, false, (ushort)0)][global::FieldIndexAttribute(1)]
+        [HashAttribute(675377366)][EbxFieldMetaAttribute((ushort)8307, 32u, (System.Type)null, false, (ushort)0)][FieldIndexAttribute(1)]
         public CString CheckpointName {
             get {
                 return _CheckpointName;

@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// the other typed data in this namespace. Every reference-typed member starts non-null, so a
     /// freshly built instance can be read without null checks; a setter can still store null.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, (byte)16, 624, "FootballShared")]
-    [global::GuidAttribute("4b91d212-05a5-72ca-ad16-65e44fbdf97b")]
-    [global::HashAttribute(-1137495525)]
+    [EbxClassMetaAttribute(49, (byte)16, 624, "FootballShared")]
+    [GuidAttribute("4b91d212-05a5-72ca-ad16-65e44fbdf97b")]
+    [HashAttribute(-1137495525)]
     public class FootballUpdatePerFrameData : Asset
     {
         /// <summary>
@@ -16,9 +16,9 @@ namespace Sdk.Ebx
         /// the offset, the hash and the index unchanged when moving or renaming a member, since the
         /// layout depends on them and not on where the declaration sits.
         /// </summary>
-        [global::HashAttribute(23347477)]
-        [global::EbxFieldMetaAttribute(34, 32, null, false, 0)]
-        [global::FieldIndexAttribute(72)]
+        [HashAttribute(23347477)]
+        [EbxFieldMetaAttribute(34, 32, null, false, 0)]
+        [FieldIndexAttribute(72)]
         public global::Sdk.Ebx.NextGenStatsBallIndicatorData NextGenStatsBallIndicator
         {
             get
@@ -40,9 +40,9 @@ namespace Sdk.Ebx
         /// Its offset of 128 is 96 bytes past the member before it, which starts at 32, so this
         /// member takes much more room than that one.
         /// </summary>
-        [global::HashAttribute(1447221164)]
-        [global::EbxFieldMetaAttribute(16418, 128, null, false, 0)]
-        [global::FieldIndexAttribute(44)]
+        [HashAttribute(1447221164)]
+        [EbxFieldMetaAttribute(16418, 128, null, false, 0)]
+        [FieldIndexAttribute(44)]
         public global::Sdk.Ebx.BallLandingIndicatorData BallLandingIndicator
         {
             get
@@ -60,9 +60,9 @@ namespace Sdk.Ebx
         /// The two transforms at 208 and 272 are 64 bytes apart, which is the room one
         /// LinearTransform takes in this layout.
         /// </summary>
-        [global::HashAttribute(-1256570756)]
-        [global::EbxFieldMetaAttribute(26658, 208, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1256570756)]
+        [EbxFieldMetaAttribute(26658, 208, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.LinearTransform DownDistanceTrans
         {
             get
@@ -83,9 +83,9 @@ namespace Sdk.Ebx
         /// Camera placement for the frame. The lens values CameraFov, NearPlane and FarPlane are
         /// separate float members further down.
         /// </summary>
-        [global::HashAttribute(483831390)]
-        [global::EbxFieldMetaAttribute(26658, 272, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(483831390)]
+        [EbxFieldMetaAttribute(26658, 272, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.LinearTransform CameraTransform
         {
             get
@@ -99,9 +99,9 @@ namespace Sdk.Ebx
         }
         protected global::Sdk.Ebx.LinearTransform _CameraTransform = new global::Sdk.Ebx.LinearTransform();
 
-        [global::HashAttribute(1492189742)]
-        [global::EbxFieldMetaAttribute(16418, 336, null, false, 0)]
-        [global::FieldIndexAttribute(69)]
+        [HashAttribute(1492189742)]
+        [EbxFieldMetaAttribute(16418, 336, null, false, 0)]
+        [FieldIndexAttribute(69)]
         public global::Sdk.Ebx.ReplayFocusRingData ReplayFocusRing
         {
             get
@@ -119,9 +119,9 @@ namespace Sdk.Ebx
         /// The Vec3 members sit 16 bytes apart (368, 384, 400 and so on), so each one takes 16
         /// bytes even though it holds three components.
         /// </summary>
-        [global::HashAttribute(993182645)]
-        [global::EbxFieldMetaAttribute(26658, 368, null, false, 0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(993182645)]
+        [EbxFieldMetaAttribute(26658, 368, null, false, 0)]
+        [FieldIndexAttribute(14)]
         public global::Sdk.Ebx.Vec3 FadeColor
         {
             get
@@ -139,9 +139,9 @@ namespace Sdk.Ebx
         /// Together with CameraExposureTargetAabbMax this forms a box. The Min member is at offset
         /// 384 and the Max member at 432, so the pair does not sit side by side in the layout.
         /// </summary>
-        [global::HashAttribute(1245266016)]
-        [global::EbxFieldMetaAttribute(26658, 384, null, false, 0)]
-        [global::FieldIndexAttribute(48)]
+        [HashAttribute(1245266016)]
+        [EbxFieldMetaAttribute(26658, 384, null, false, 0)]
+        [FieldIndexAttribute(48)]
         public global::Sdk.Ebx.Vec3 CameraExposureTargetAabbMin
         {
             get
@@ -159,9 +159,9 @@ namespace Sdk.Ebx
         /// ShadowBoxCenter and ShadowBoxExtent describe a box by its centre and extent.
         /// ShadowBoxEnabled is a separate bool further down.
         /// </summary>
-        [global::HashAttribute(-2096563574)]
-        [global::EbxFieldMetaAttribute(26658, 400, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-2096563574)]
+        [EbxFieldMetaAttribute(26658, 400, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public global::Sdk.Ebx.Vec3 ShadowBoxCenter
         {
             get
@@ -175,9 +175,9 @@ namespace Sdk.Ebx
         }
         protected global::Sdk.Ebx.Vec3 _ShadowBoxCenter = new global::Sdk.Ebx.Vec3();
 
-        [global::HashAttribute(-19260389)]
-        [global::EbxFieldMetaAttribute(26658, 416, null, false, 0)]
-        [global::FieldIndexAttribute(46)]
+        [HashAttribute(-19260389)]
+        [EbxFieldMetaAttribute(26658, 416, null, false, 0)]
+        [FieldIndexAttribute(46)]
         public global::Sdk.Ebx.Vec3 CameraExposureTarget
         {
             get
@@ -191,9 +191,9 @@ namespace Sdk.Ebx
         }
         protected global::Sdk.Ebx.Vec3 _CameraExposureTarget = new global::Sdk.Ebx.Vec3();
 
-        [global::HashAttribute(-1576841250)]
-        [global::EbxFieldMetaAttribute(26658, 432, null, false, 0)]
-        [global::FieldIndexAttribute(47)]
+        [HashAttribute(-1576841250)]
+        [EbxFieldMetaAttribute(26658, 432, null, false, 0)]
+        [FieldIndexAttribute(47)]
         public global::Sdk.Ebx.Vec3 CameraExposureTargetAabbMax
         {
             get
@@ -207,9 +207,9 @@ namespace Sdk.Ebx
         }
         protected global::Sdk.Ebx.Vec3 _CameraExposureTargetAabbMax = new global::Sdk.Ebx.Vec3();
 
-        [global::HashAttribute(-2038871555)]
-        [global::EbxFieldMetaAttribute(26658, 448, null, false, 0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-2038871555)]
+        [EbxFieldMetaAttribute(26658, 448, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public global::Sdk.Ebx.Vec3 ShadowBoxExtent
         {
             get
@@ -223,9 +223,9 @@ namespace Sdk.Ebx
         }
         protected global::Sdk.Ebx.Vec3 _ShadowBoxExtent = new global::Sdk.Ebx.Vec3();
 
-        [global::HashAttribute(1144899067)]
-        [global::EbxFieldMetaAttribute(34, 464, null, false, 0)]
-        [global::FieldIndexAttribute(70)]
+        [HashAttribute(1144899067)]
+        [EbxFieldMetaAttribute(34, 464, null, false, 0)]
+        [FieldIndexAttribute(70)]
         public global::Sdk.Ebx.PassRushLockoutIndicatorData PassRushLockoutIndicator
         {
             get
@@ -239,9 +239,9 @@ namespace Sdk.Ebx
         }
         protected global::Sdk.Ebx.PassRushLockoutIndicatorData _PassRushLockoutIndicator = new global::Sdk.Ebx.PassRushLockoutIndicatorData();
 
-        [global::HashAttribute(763573759)]
-        [global::EbxFieldMetaAttribute(34, 504, null, false, 0)]
-        [global::FieldIndexAttribute(60)]
+        [HashAttribute(763573759)]
+        [EbxFieldMetaAttribute(34, 504, null, false, 0)]
+        [FieldIndexAttribute(60)]
         public global::Sdk.Ebx.FlowControlPopupData FlowControlData
         {
             get
@@ -260,9 +260,9 @@ namespace Sdk.Ebx
         /// entries. The last argument of the attribute differs between them (16418 here, 49 there)
         /// and must match the kind of element the list holds.
         /// </summary>
-        [global::HashAttribute(-317413587)]
-        [global::EbxFieldMetaAttribute(68, 520, typeof(global::Sdk.Ebx.PassRushImpactData), true, 16418)]
-        [global::FieldIndexAttribute(71)]
+        [HashAttribute(-317413587)]
+        [EbxFieldMetaAttribute(68, 520, typeof(global::Sdk.Ebx.PassRushImpactData), true, 16418)]
+        [FieldIndexAttribute(71)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.PassRushImpactData> PassRushImpactEffects
         {
             get
@@ -284,10 +284,10 @@ namespace Sdk.Ebx
         /// PointerRef values. Anything reading it gets references to those objects, not the objects
         /// themselves.
         /// </summary>
-        [global::HashAttribute(2024145713)]
-        [global::EbxFieldMetaAttribute(68, 528, typeof(global::Sdk.Ebx.FootballHotSpotData), true, 49)]
-        [global::FieldIndexAttribute(40)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> HotSpotInfo
+        [HashAttribute(2024145713)]
+        [EbxFieldMetaAttribute(68, 528, typeof(global::Sdk.Ebx.FootballHotSpotData), true, 49)]
+        [FieldIndexAttribute(40)]
+        public global::System.Collections.Generic.List<PointerRef> HotSpotInfo
         {
             get
             {
@@ -302,15 +302,15 @@ namespace Sdk.Ebx
         /// Starts as an empty list. Assigning null through the setter replaces this list, so
         /// readers then meet null.
         /// </summary>
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _HotSpotInfo = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _HotSpotInfo = new global::System.Collections.Generic.List<PointerRef>();
 
         /// <summary>
         /// The list members sit 8 bytes apart (520, 528, 536, 544), so the layout holds one
         /// reference per list rather than the elements inline.
         /// </summary>
-        [global::HashAttribute(-635489394)]
-        [global::EbxFieldMetaAttribute(68, 536, typeof(global::Sdk.Ebx.AutoExposureBoxParams), true, 16418)]
-        [global::FieldIndexAttribute(32)]
+        [HashAttribute(-635489394)]
+        [EbxFieldMetaAttribute(68, 536, typeof(global::Sdk.Ebx.AutoExposureBoxParams), true, 16418)]
+        [FieldIndexAttribute(32)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.AutoExposureBoxParams> AeBoxes
         {
             get
@@ -330,9 +330,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Each element is stored inline, like the items in AeBoxes and PassRushImpactEffects.
         /// </summary>
-        [global::HashAttribute(2100962497)]
-        [global::EbxFieldMetaAttribute(68, 544, typeof(global::Sdk.Ebx.FootballOnScreenTextBoxData), true, 34)]
-        [global::FieldIndexAttribute(68)]
+        [HashAttribute(2100962497)]
+        [EbxFieldMetaAttribute(68, 544, typeof(global::Sdk.Ebx.FootballOnScreenTextBoxData), true, 34)]
+        [FieldIndexAttribute(68)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.FootballOnScreenTextBoxData> OnScreenTextBoxes
         {
             get
@@ -354,9 +354,9 @@ namespace Sdk.Ebx
         /// in the first attribute argument tells them apart: 24883 for float, 24819 for int, 24709
         /// for the enum.
         /// </summary>
-        [global::HashAttribute(-678885064)]
-        [global::EbxFieldMetaAttribute(24883, 552, null, false, 0)]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(-678885064)]
+        [EbxFieldMetaAttribute(24883, 552, null, false, 0)]
+        [FieldIndexAttribute(26)]
         public float DofFocusDistance
         {
             get
@@ -374,9 +374,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected float _DofFocusDistance = default(float);
 
-        [global::HashAttribute(-1192152881)]
-        [global::EbxFieldMetaAttribute(24883, 556, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1192152881)]
+        [EbxFieldMetaAttribute(24883, 556, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public float FarPlane
         {
             get
@@ -390,9 +390,9 @@ namespace Sdk.Ebx
         }
         protected float _FarPlane = default(float);
 
-        [global::HashAttribute(1124503133)]
-        [global::EbxFieldMetaAttribute(24883, 560, null, false, 0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(1124503133)]
+        [EbxFieldMetaAttribute(24883, 560, null, false, 0)]
+        [FieldIndexAttribute(23)]
         public float FieldLumaScale
         {
             get
@@ -406,9 +406,9 @@ namespace Sdk.Ebx
         }
         protected float _FieldLumaScale = default(float);
 
-        [global::HashAttribute(1867655886)]
-        [global::EbxFieldMetaAttribute(24883, 564, null, false, 0)]
-        [global::FieldIndexAttribute(42)]
+        [HashAttribute(1867655886)]
+        [EbxFieldMetaAttribute(24883, 564, null, false, 0)]
+        [FieldIndexAttribute(42)]
         public float AccessibilityEnlargeElementsScale
         {
             get
@@ -426,9 +426,9 @@ namespace Sdk.Ebx
         /// Quarter and CurrentDown are plain ints with no bounds enforced here. Any int, including
         /// 0 or a negative number, can be stored.
         /// </summary>
-        [global::HashAttribute(-77030327)]
-        [global::EbxFieldMetaAttribute(24819, 568, null, false, 0)]
-        [global::FieldIndexAttribute(50)]
+        [HashAttribute(-77030327)]
+        [EbxFieldMetaAttribute(24819, 568, null, false, 0)]
+        [FieldIndexAttribute(50)]
         public int Quarter
         {
             get
@@ -445,9 +445,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// This enum sits at offset 572, between two int members, and takes the same 4 bytes.
         /// </summary>
-        [global::HashAttribute(-1036047642)]
-        [global::EbxFieldMetaAttribute(24709, 572, null, false, 0)]
-        [global::FieldIndexAttribute(33)]
+        [HashAttribute(-1036047642)]
+        [EbxFieldMetaAttribute(24709, 572, null, false, 0)]
+        [FieldIndexAttribute(33)]
         public global::Sdk.Ebx.HdrAutoExposureMode AeMode
         {
             get
@@ -464,9 +464,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::Sdk.Ebx.HdrAutoExposureMode _AeMode = default(global::Sdk.Ebx.HdrAutoExposureMode);
 
-        [global::HashAttribute(873825853)]
-        [global::EbxFieldMetaAttribute(24819, 576, null, false, 0)]
-        [global::FieldIndexAttribute(55)]
+        [HashAttribute(873825853)]
+        [EbxFieldMetaAttribute(24819, 576, null, false, 0)]
+        [FieldIndexAttribute(55)]
         public int CurrentDown
         {
             get
@@ -484,9 +484,9 @@ namespace Sdk.Ebx
         /// DissolveAmount and FadeAmount are ints, not floats. Fractional amounts cannot be stored
         /// in them.
         /// </summary>
-        [global::HashAttribute(1408135760)]
-        [global::EbxFieldMetaAttribute(24819, 580, null, false, 0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(1408135760)]
+        [EbxFieldMetaAttribute(24819, 580, null, false, 0)]
+        [FieldIndexAttribute(15)]
         public int DissolveAmount
         {
             get
@@ -500,9 +500,9 @@ namespace Sdk.Ebx
         }
         protected int _DissolveAmount = default(int);
 
-        [global::HashAttribute(1622699621)]
-        [global::EbxFieldMetaAttribute(24883, 584, null, false, 0)]
-        [global::FieldIndexAttribute(59)]
+        [HashAttribute(1622699621)]
+        [EbxFieldMetaAttribute(24883, 584, null, false, 0)]
+        [FieldIndexAttribute(59)]
         public float ShutterSpeed
         {
             get
@@ -516,9 +516,9 @@ namespace Sdk.Ebx
         }
         protected float _ShutterSpeed = default(float);
 
-        [global::HashAttribute(-1781873619)]
-        [global::EbxFieldMetaAttribute(24883, 588, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1781873619)]
+        [EbxFieldMetaAttribute(24883, 588, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public float CameraFov
         {
             get
@@ -535,9 +535,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// PlayClockTime and QuarterClockTime are floats, so a clock can hold fractions of a unit.
         /// </summary>
-        [global::HashAttribute(194758786)]
-        [global::EbxFieldMetaAttribute(24883, 592, null, false, 0)]
-        [global::FieldIndexAttribute(51)]
+        [HashAttribute(194758786)]
+        [EbxFieldMetaAttribute(24883, 592, null, false, 0)]
+        [FieldIndexAttribute(51)]
         public float PlayClockTime
         {
             get
@@ -551,9 +551,9 @@ namespace Sdk.Ebx
         }
         protected float _PlayClockTime = default(float);
 
-        [global::HashAttribute(204033141)]
-        [global::EbxFieldMetaAttribute(24883, 596, null, false, 0)]
-        [global::FieldIndexAttribute(52)]
+        [HashAttribute(204033141)]
+        [EbxFieldMetaAttribute(24883, 596, null, false, 0)]
+        [FieldIndexAttribute(52)]
         public float QuarterClockTime
         {
             get
@@ -567,9 +567,9 @@ namespace Sdk.Ebx
         }
         protected float _QuarterClockTime = default(float);
 
-        [global::HashAttribute(486999214)]
-        [global::EbxFieldMetaAttribute(24883, 600, null, false, 0)]
-        [global::FieldIndexAttribute(31)]
+        [HashAttribute(486999214)]
+        [EbxFieldMetaAttribute(24883, 600, null, false, 0)]
+        [FieldIndexAttribute(31)]
         public float AeFixedBias
         {
             get
@@ -587,9 +587,9 @@ namespace Sdk.Ebx
         /// AwayTeamScore and HomeTeamScore are far apart in the layout (offsets 604 and 632), even
         /// though they are related.
         /// </summary>
-        [global::HashAttribute(-451262814)]
-        [global::EbxFieldMetaAttribute(24819, 604, null, false, 0)]
-        [global::FieldIndexAttribute(54)]
+        [HashAttribute(-451262814)]
+        [EbxFieldMetaAttribute(24819, 604, null, false, 0)]
+        [FieldIndexAttribute(54)]
         public int AwayTeamScore
         {
             get
@@ -603,9 +603,9 @@ namespace Sdk.Ebx
         }
         protected int _AwayTeamScore = default(int);
 
-        [global::HashAttribute(-1759857463)]
-        [global::EbxFieldMetaAttribute(24819, 608, null, false, 0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-1759857463)]
+        [EbxFieldMetaAttribute(24819, 608, null, false, 0)]
+        [FieldIndexAttribute(13)]
         public int FadeAmount
         {
             get
@@ -622,9 +622,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// A float, unlike the int CurrentDown, so a fractional distance can be stored.
         /// </summary>
-        [global::HashAttribute(-390189280)]
-        [global::EbxFieldMetaAttribute(24883, 612, null, false, 0)]
-        [global::FieldIndexAttribute(56)]
+        [HashAttribute(-390189280)]
+        [EbxFieldMetaAttribute(24883, 612, null, false, 0)]
+        [FieldIndexAttribute(56)]
         public float YardsToGo
         {
             get
@@ -638,9 +638,9 @@ namespace Sdk.Ebx
         }
         protected float _YardsToGo = default(float);
 
-        [global::HashAttribute(-23229684)]
-        [global::EbxFieldMetaAttribute(24883, 616, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-23229684)]
+        [EbxFieldMetaAttribute(24883, 616, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public float NearPlane
         {
             get
@@ -654,9 +654,9 @@ namespace Sdk.Ebx
         }
         protected float _NearPlane = default(float);
 
-        [global::HashAttribute(-796713071)]
-        [global::EbxFieldMetaAttribute(24883, 620, null, false, 0)]
-        [global::FieldIndexAttribute(38)]
+        [HashAttribute(-796713071)]
+        [EbxFieldMetaAttribute(24883, 620, null, false, 0)]
+        [FieldIndexAttribute(38)]
         public float AeBias
         {
             get
@@ -670,9 +670,9 @@ namespace Sdk.Ebx
         }
         protected float _AeBias = default(float);
 
-        [global::HashAttribute(251702920)]
-        [global::EbxFieldMetaAttribute(24883, 624, null, false, 0)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(251702920)]
+        [EbxFieldMetaAttribute(24883, 624, null, false, 0)]
+        [FieldIndexAttribute(25)]
         public float DofFocalLength
         {
             get
@@ -686,9 +686,9 @@ namespace Sdk.Ebx
         }
         protected float _DofFocalLength = default(float);
 
-        [global::HashAttribute(1673547109)]
-        [global::EbxFieldMetaAttribute(24883, 628, null, false, 0)]
-        [global::FieldIndexAttribute(37)]
+        [HashAttribute(1673547109)]
+        [EbxFieldMetaAttribute(24883, 628, null, false, 0)]
+        [FieldIndexAttribute(37)]
         public float AeImmediateLum
         {
             get
@@ -702,9 +702,9 @@ namespace Sdk.Ebx
         }
         protected float _AeImmediateLum = default(float);
 
-        [global::HashAttribute(-531265758)]
-        [global::EbxFieldMetaAttribute(24819, 632, null, false, 0)]
-        [global::FieldIndexAttribute(53)]
+        [HashAttribute(-531265758)]
+        [EbxFieldMetaAttribute(24819, 632, null, false, 0)]
+        [FieldIndexAttribute(53)]
         public int HomeTeamScore
         {
             get
@@ -718,9 +718,9 @@ namespace Sdk.Ebx
         }
         protected int _HomeTeamScore = default(int);
 
-        [global::HashAttribute(1330624781)]
-        [global::EbxFieldMetaAttribute(24883, 636, null, false, 0)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(1330624781)]
+        [EbxFieldMetaAttribute(24883, 636, null, false, 0)]
+        [FieldIndexAttribute(27)]
         public float DofFStop
         {
             get
@@ -734,9 +734,9 @@ namespace Sdk.Ebx
         }
         protected float _DofFStop = default(float);
 
-        [global::HashAttribute(-1651035771)]
-        [global::EbxFieldMetaAttribute(24883, 640, null, false, 0)]
-        [global::FieldIndexAttribute(43)]
+        [HashAttribute(-1651035771)]
+        [EbxFieldMetaAttribute(24883, 640, null, false, 0)]
+        [FieldIndexAttribute(43)]
         public float AccessibilityEnlargeElementsOffset
         {
             get
@@ -754,9 +754,9 @@ namespace Sdk.Ebx
         /// From here on, each bool takes one byte, at offsets 644 through 675. That is 32 flags,
         /// ending at offset 675.
         /// </summary>
-        [global::HashAttribute(-1680491646)]
-        [global::EbxFieldMetaAttribute(24739, 644, null, false, 0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-1680491646)]
+        [EbxFieldMetaAttribute(24739, 644, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public bool ShowDynamicObjects
         {
             get
@@ -773,9 +773,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected bool _ShowDynamicObjects = default(bool);
 
-        [global::HashAttribute(440537027)]
-        [global::EbxFieldMetaAttribute(24739, 645, null, false, 0)]
-        [global::FieldIndexAttribute(29)]
+        [HashAttribute(440537027)]
+        [EbxFieldMetaAttribute(24739, 645, null, false, 0)]
+        [FieldIndexAttribute(29)]
         public bool DofVisualize
         {
             get
@@ -789,9 +789,9 @@ namespace Sdk.Ebx
         }
         protected bool _DofVisualize = default(bool);
 
-        [global::HashAttribute(-862313936)]
-        [global::EbxFieldMetaAttribute(24739, 646, null, false, 0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-862313936)]
+        [EbxFieldMetaAttribute(24739, 646, null, false, 0)]
+        [FieldIndexAttribute(18)]
         public bool DisableCrowdUpdates
         {
             get
@@ -805,9 +805,9 @@ namespace Sdk.Ebx
         }
         protected bool _DisableCrowdUpdates = default(bool);
 
-        [global::HashAttribute(-247497545)]
-        [global::EbxFieldMetaAttribute(24739, 647, null, false, 0)]
-        [global::FieldIndexAttribute(36)]
+        [HashAttribute(-247497545)]
+        [EbxFieldMetaAttribute(24739, 647, null, false, 0)]
+        [FieldIndexAttribute(36)]
         public bool AeUseImmediateLum
         {
             get
@@ -821,9 +821,9 @@ namespace Sdk.Ebx
         }
         protected bool _AeUseImmediateLum = default(bool);
 
-        [global::HashAttribute(-1902174533)]
-        [global::EbxFieldMetaAttribute(24739, 648, null, false, 0)]
-        [global::FieldIndexAttribute(66)]
+        [HashAttribute(-1902174533)]
+        [EbxFieldMetaAttribute(24739, 648, null, false, 0)]
+        [FieldIndexAttribute(66)]
         public bool WasSack
         {
             get
@@ -837,9 +837,9 @@ namespace Sdk.Ebx
         }
         protected bool _WasSack = default(bool);
 
-        [global::HashAttribute(-908332190)]
-        [global::EbxFieldMetaAttribute(24739, 649, null, false, 0)]
-        [global::FieldIndexAttribute(39)]
+        [HashAttribute(-908332190)]
+        [EbxFieldMetaAttribute(24739, 649, null, false, 0)]
+        [FieldIndexAttribute(39)]
         public bool UseOptimizedRendering
         {
             get
@@ -857,9 +857,9 @@ namespace Sdk.Ebx
         /// Turns the shadow box on or off. ShadowBoxCenter and ShadowBoxExtent keep their values
         /// whichever way this is set.
         /// </summary>
-        [global::HashAttribute(-14279877)]
-        [global::EbxFieldMetaAttribute(24739, 650, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-14279877)]
+        [EbxFieldMetaAttribute(24739, 650, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public bool ShadowBoxEnabled
         {
             get
@@ -873,9 +873,9 @@ namespace Sdk.Ebx
         }
         protected bool _ShadowBoxEnabled = default(bool);
 
-        [global::HashAttribute(-743502337)]
-        [global::EbxFieldMetaAttribute(24739, 651, null, false, 0)]
-        [global::FieldIndexAttribute(63)]
+        [HashAttribute(-743502337)]
+        [EbxFieldMetaAttribute(24739, 651, null, false, 0)]
+        [FieldIndexAttribute(63)]
         public bool IsInPostGame
         {
             get
@@ -889,9 +889,9 @@ namespace Sdk.Ebx
         }
         protected bool _IsInPostGame = default(bool);
 
-        [global::HashAttribute(1056329978)]
-        [global::EbxFieldMetaAttribute(24739, 652, null, false, 0)]
-        [global::FieldIndexAttribute(57)]
+        [HashAttribute(1056329978)]
+        [EbxFieldMetaAttribute(24739, 652, null, false, 0)]
+        [FieldIndexAttribute(57)]
         public bool WasHomeTouchdown
         {
             get
@@ -905,9 +905,9 @@ namespace Sdk.Ebx
         }
         protected bool _WasHomeTouchdown = default(bool);
 
-        [global::HashAttribute(-1429325469)]
-        [global::EbxFieldMetaAttribute(24739, 653, null, false, 0)]
-        [global::FieldIndexAttribute(64)]
+        [HashAttribute(-1429325469)]
+        [EbxFieldMetaAttribute(24739, 653, null, false, 0)]
+        [FieldIndexAttribute(64)]
         public bool ExtraStadiumGeoVisible
         {
             get
@@ -921,9 +921,9 @@ namespace Sdk.Ebx
         }
         protected bool _ExtraStadiumGeoVisible = default(bool);
 
-        [global::HashAttribute(1659885087)]
-        [global::EbxFieldMetaAttribute(24739, 654, null, false, 0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(1659885087)]
+        [EbxFieldMetaAttribute(24739, 654, null, false, 0)]
+        [FieldIndexAttribute(16)]
         public bool FreezeFrame
         {
             get
@@ -937,9 +937,9 @@ namespace Sdk.Ebx
         }
         protected bool _FreezeFrame = default(bool);
 
-        [global::HashAttribute(472722110)]
-        [global::EbxFieldMetaAttribute(24739, 655, null, false, 0)]
-        [global::FieldIndexAttribute(67)]
+        [HashAttribute(472722110)]
+        [EbxFieldMetaAttribute(24739, 655, null, false, 0)]
+        [FieldIndexAttribute(67)]
         public bool IsPaused
         {
             get
@@ -953,9 +953,9 @@ namespace Sdk.Ebx
         }
         protected bool _IsPaused = default(bool);
 
-        [global::HashAttribute(-276234719)]
-        [global::EbxFieldMetaAttribute(24739, 656, null, false, 0)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(-276234719)]
+        [EbxFieldMetaAttribute(24739, 656, null, false, 0)]
+        [FieldIndexAttribute(24)]
         public bool EnableDepthFog
         {
             get
@@ -969,9 +969,9 @@ namespace Sdk.Ebx
         }
         protected bool _EnableDepthFog = default(bool);
 
-        [global::HashAttribute(707768284)]
-        [global::EbxFieldMetaAttribute(24739, 657, null, false, 0)]
-        [global::FieldIndexAttribute(49)]
+        [HashAttribute(707768284)]
+        [EbxFieldMetaAttribute(24739, 657, null, false, 0)]
+        [FieldIndexAttribute(49)]
         public bool JumbotronUseFrameBuffer
         {
             get
@@ -985,9 +985,9 @@ namespace Sdk.Ebx
         }
         protected bool _JumbotronUseFrameBuffer = default(bool);
 
-        [global::HashAttribute(1523689582)]
-        [global::EbxFieldMetaAttribute(24739, 658, null, false, 0)]
-        [global::FieldIndexAttribute(35)]
+        [HashAttribute(1523689582)]
+        [EbxFieldMetaAttribute(24739, 658, null, false, 0)]
+        [FieldIndexAttribute(35)]
         public bool AeVisualize
         {
             get
@@ -1001,9 +1001,9 @@ namespace Sdk.Ebx
         }
         protected bool _AeVisualize = default(bool);
 
-        [global::HashAttribute(1186286831)]
-        [global::EbxFieldMetaAttribute(24739, 659, null, false, 0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(1186286831)]
+        [EbxFieldMetaAttribute(24739, 659, null, false, 0)]
+        [FieldIndexAttribute(11)]
         public bool ShowVelocityBuffer
         {
             get
@@ -1017,9 +1017,9 @@ namespace Sdk.Ebx
         }
         protected bool _ShowVelocityBuffer = default(bool);
 
-        [global::HashAttribute(-1384747829)]
-        [global::EbxFieldMetaAttribute(24739, 660, null, false, 0)]
-        [global::FieldIndexAttribute(58)]
+        [HashAttribute(-1384747829)]
+        [EbxFieldMetaAttribute(24739, 660, null, false, 0)]
+        [FieldIndexAttribute(58)]
         public bool UsePhysicalCameraSettings
         {
             get
@@ -1033,9 +1033,9 @@ namespace Sdk.Ebx
         }
         protected bool _UsePhysicalCameraSettings = default(bool);
 
-        [global::HashAttribute(1277404545)]
-        [global::EbxFieldMetaAttribute(24739, 661, null, false, 0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(1277404545)]
+        [EbxFieldMetaAttribute(24739, 661, null, false, 0)]
+        [FieldIndexAttribute(21)]
         public bool BloomOverride
         {
             get
@@ -1049,9 +1049,9 @@ namespace Sdk.Ebx
         }
         protected bool _BloomOverride = default(bool);
 
-        [global::HashAttribute(1382108850)]
-        [global::EbxFieldMetaAttribute(24739, 662, null, false, 0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1382108850)]
+        [EbxFieldMetaAttribute(24739, 662, null, false, 0)]
+        [FieldIndexAttribute(9)]
         public bool EnableMotionBlur
         {
             get
@@ -1065,9 +1065,9 @@ namespace Sdk.Ebx
         }
         protected bool _EnableMotionBlur = default(bool);
 
-        [global::HashAttribute(1005585980)]
-        [global::EbxFieldMetaAttribute(24739, 663, null, false, 0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(1005585980)]
+        [EbxFieldMetaAttribute(24739, 663, null, false, 0)]
+        [FieldIndexAttribute(22)]
         public bool LutOverride
         {
             get
@@ -1081,9 +1081,9 @@ namespace Sdk.Ebx
         }
         protected bool _LutOverride = default(bool);
 
-        [global::HashAttribute(654165689)]
-        [global::EbxFieldMetaAttribute(24739, 664, null, false, 0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(654165689)]
+        [EbxFieldMetaAttribute(24739, 664, null, false, 0)]
+        [FieldIndexAttribute(19)]
         public bool DisableSelfShadows
         {
             get
@@ -1101,9 +1101,9 @@ namespace Sdk.Ebx
         /// Turns the exposure target on or off. CameraExposureTarget and its two box corners keep
         /// their values whichever way this is set.
         /// </summary>
-        [global::HashAttribute(1413692660)]
-        [global::EbxFieldMetaAttribute(24739, 665, null, false, 0)]
-        [global::FieldIndexAttribute(45)]
+        [HashAttribute(1413692660)]
+        [EbxFieldMetaAttribute(24739, 665, null, false, 0)]
+        [FieldIndexAttribute(45)]
         public bool CameraExposureTargetEnable
         {
             get
@@ -1117,9 +1117,9 @@ namespace Sdk.Ebx
         }
         protected bool _CameraExposureTargetEnable = default(bool);
 
-        [global::HashAttribute(-657252066)]
-        [global::EbxFieldMetaAttribute(24739, 666, null, false, 0)]
-        [global::FieldIndexAttribute(41)]
+        [HashAttribute(-657252066)]
+        [EbxFieldMetaAttribute(24739, 666, null, false, 0)]
+        [FieldIndexAttribute(41)]
         public bool AccessibilityRenderWatermark
         {
             get
@@ -1133,9 +1133,9 @@ namespace Sdk.Ebx
         }
         protected bool _AccessibilityRenderWatermark = default(bool);
 
-        [global::HashAttribute(133743304)]
-        [global::EbxFieldMetaAttribute(24739, 667, null, false, 0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(133743304)]
+        [EbxFieldMetaAttribute(24739, 667, null, false, 0)]
+        [FieldIndexAttribute(12)]
         public bool EnableMotionBlurCharacters
         {
             get
@@ -1149,9 +1149,9 @@ namespace Sdk.Ebx
         }
         protected bool _EnableMotionBlurCharacters = default(bool);
 
-        [global::HashAttribute(1556476572)]
-        [global::EbxFieldMetaAttribute(24739, 668, null, false, 0)]
-        [global::FieldIndexAttribute(62)]
+        [HashAttribute(1556476572)]
+        [EbxFieldMetaAttribute(24739, 668, null, false, 0)]
+        [FieldIndexAttribute(62)]
         public bool IsInPrePlay
         {
             get
@@ -1165,9 +1165,9 @@ namespace Sdk.Ebx
         }
         protected bool _IsInPrePlay = default(bool);
 
-        [global::HashAttribute(771954985)]
-        [global::EbxFieldMetaAttribute(24739, 669, null, false, 0)]
-        [global::FieldIndexAttribute(65)]
+        [HashAttribute(771954985)]
+        [EbxFieldMetaAttribute(24739, 669, null, false, 0)]
+        [FieldIndexAttribute(65)]
         public bool IsStarPlayerInPostPlayAssignment
         {
             get
@@ -1181,9 +1181,9 @@ namespace Sdk.Ebx
         }
         protected bool _IsStarPlayerInPostPlayAssignment = default(bool);
 
-        [global::HashAttribute(1891726845)]
-        [global::EbxFieldMetaAttribute(24739, 670, null, false, 0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(1891726845)]
+        [EbxFieldMetaAttribute(24739, 670, null, false, 0)]
+        [FieldIndexAttribute(20)]
         public bool EnableBloom
         {
             get
@@ -1197,9 +1197,9 @@ namespace Sdk.Ebx
         }
         protected bool _EnableBloom = default(bool);
 
-        [global::HashAttribute(-1900620644)]
-        [global::EbxFieldMetaAttribute(24739, 671, null, false, 0)]
-        [global::FieldIndexAttribute(34)]
+        [HashAttribute(-1900620644)]
+        [EbxFieldMetaAttribute(24739, 671, null, false, 0)]
+        [FieldIndexAttribute(34)]
         public bool AeFast
         {
             get
@@ -1213,9 +1213,9 @@ namespace Sdk.Ebx
         }
         protected bool _AeFast = default(bool);
 
-        [global::HashAttribute(913188049)]
-        [global::EbxFieldMetaAttribute(24739, 672, null, false, 0)]
-        [global::FieldIndexAttribute(30)]
+        [HashAttribute(913188049)]
+        [EbxFieldMetaAttribute(24739, 672, null, false, 0)]
+        [FieldIndexAttribute(30)]
         public bool GameplayBlendingEnabled
         {
             get
@@ -1229,9 +1229,9 @@ namespace Sdk.Ebx
         }
         protected bool _GameplayBlendingEnabled = default(bool);
 
-        [global::HashAttribute(1015072164)]
-        [global::EbxFieldMetaAttribute(24739, 673, null, false, 0)]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(1015072164)]
+        [EbxFieldMetaAttribute(24739, 673, null, false, 0)]
+        [FieldIndexAttribute(28)]
         public bool DofEnabled
         {
             get
@@ -1245,9 +1245,9 @@ namespace Sdk.Ebx
         }
         protected bool _DofEnabled = default(bool);
 
-        [global::HashAttribute(-1410849152)]
-        [global::EbxFieldMetaAttribute(24739, 674, null, false, 0)]
-        [global::FieldIndexAttribute(61)]
+        [HashAttribute(-1410849152)]
+        [EbxFieldMetaAttribute(24739, 674, null, false, 0)]
+        [FieldIndexAttribute(61)]
         public bool IsInPostPlay
         {
             get
@@ -1264,9 +1264,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// This is the last member, at offset 675.
         /// </summary>
-        [global::HashAttribute(878170065)]
-        [global::EbxFieldMetaAttribute(24739, 675, null, false, 0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(878170065)]
+        [EbxFieldMetaAttribute(24739, 675, null, false, 0)]
+        [FieldIndexAttribute(17)]
         public bool CameraCut
         {
             get

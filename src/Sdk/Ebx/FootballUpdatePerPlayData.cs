@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
 	[Hash(-1850898103)]
 	public class FootballUpdatePerPlayData : Sdk.Ebx.Asset {
 		protected Sdk.Ebx.LinearTransform _DownDistanceTrans = new Sdk.Ebx.LinearTransform();
-		protected Sdk.PointerRef _DownsPerPlayer;
+		protected PointerRef _DownsPerPlayer;
 		protected Sdk.Ebx.EndZoneWidgetData _EndZoneData = new Sdk.Ebx.EndZoneWidgetData();
 		protected Sdk.Ebx.PassRushWallWidgetData _PassRushWallData = new Sdk.Ebx.PassRushWallWidgetData();
 		protected Sdk.Ebx.PlayData _CurrentPlayData = new Sdk.Ebx.PlayData();
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
 		[Hash(-1287978279)]
 		[EbxFieldMeta(49, 96, typeof(FootballDownsPlayedPerPlayer), false, 0)]
 		[FieldIndex(3)]
-		public Sdk.PointerRef DownsPerPlayer {
+		public PointerRef DownsPerPlayer {
 			get => this._DownsPerPlayer;
 			set => this._DownsPerPlayer = value;
 		}

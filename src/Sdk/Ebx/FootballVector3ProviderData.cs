@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
 	[Guid("f7b79aa3-4bf0-01e0-b9b1-7b5b0ee65813")]
 	[Hash(-1275875983)]
 	public class FootballVector3ProviderData : Sdk.Ebx.FootballDataProviderData {
-		protected Sdk.PointerRef _DataProvider;
+		protected PointerRef _DataProvider;
 
 		/// <summary>
 		/// The pointer must refer to a Vector3Provider or one of its subclasses, such as
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
 		[Hash(576743493)]
 		[EbxFieldMeta(49, 40, typeof(Vector3Provider), false, 0)]
 		[FieldIndex(3)]
-		public Sdk.PointerRef DataProvider {
+		public PointerRef DataProvider {
 			get => this._DataProvider;
 			set => this._DataProvider = value;
 		}

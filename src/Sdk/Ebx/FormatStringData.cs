@@ -23,7 +23,7 @@ namespace Sdk.Ebx
             // whitespace, is returned as is.
             if (__id == "")
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
                     EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (attr != null && attr.Namespace != "")

@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
 	[Guid("2581b720-054f-e047-2705-2f9340ebd92d")]
 	[Hash(1406179749)]
 	public class Formation : Sdk.Ebx.Asset {
-		protected Sdk.Ebx.CString _formationName;
+		protected CString _formationName;
 		protected Sdk.Ebx.FormationType _formationType;
 		protected int _formId;
 
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
 		[Hash(-789676073)]
 		[EbxFieldMeta(8307, 32, null, false, 0)]
 		[FieldIndex(1)]
-		public Sdk.Ebx.CString formationName {
+		public CString formationName {
 			get => this._formationName;
 			set => this._formationName = value;
 		}

@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
 	[Hash(-367153009)]
 	public class FormattedTextDynamicState {
 		protected Sdk.Ebx.RimeBaseLayoutData _BaseLayoutData = new Sdk.Ebx.RimeBaseLayoutData();
-		protected List<Sdk.PointerRef> _Paragraphs = new List<Sdk.PointerRef>();
+		protected List<PointerRef> _Paragraphs = new List<PointerRef>();
 		protected float _ScrollDelta;
 		protected byte _FieldFlagChanged0;
 
@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
 		[Hash(-1557928834)]
 		[EbxFieldMeta(68, 192, typeof(FormattedTextParagraph), true, 49)]
 		[FieldIndex(2)]
-		public List<Sdk.PointerRef> Paragraphs {
+		public List<PointerRef> Paragraphs {
 			get => this._Paragraphs;
 			set => this._Paragraphs = value;
 		}

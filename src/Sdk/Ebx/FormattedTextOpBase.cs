@@ -8,7 +8,7 @@ namespace Sdk.Ebx {
 	[Guid("5348f7a5-aad7-aa04-096c-a239b12a53e9")]
 	[Hash(-1436923973)]
 	public class FormattedTextOpBase : Sdk.Ebx.DataContainer {
-		protected Sdk.Ebx.CString __id;
+		protected CString __id;
 
 		/// <summary>
 		/// FieldIndex -2 and IsTransient mark this as editor-only annotation data.
@@ -18,7 +18,7 @@ namespace Sdk.Ebx {
 		[IsTransient]
 		[EbxFieldMeta(8310, 8, null, false, 0)]
 		[FieldIndex(-2)]
-		public Sdk.Ebx.CString __Id {
+		public CString __Id {
 			get => this.GetId();
 			set => this.__id = value;
 		}
@@ -28,9 +28,9 @@ namespace Sdk.Ebx {
 		/// the module is non-empty, the module is prefixed, for example
 		/// "Football.FormattedTextOpAddText".
 		/// </summary>
-		protected virtual Sdk.Ebx.CString GetId() {
+		protected virtual CString GetId() {
 			if (this.__id == "") {
-				if (global::GlobalAttributes.DisplayModuleInClassId) {
+				if (GlobalAttributes.DisplayModuleInClassId) {
 					EbxClassMetaAttribute attribute = Attribute.GetCustomAttribute(this.GetType(), typeof(EbxClassMetaAttribute)) as EbxClassMetaAttribute;
 					if (attribute != null && attribute.Namespace != "")
 						return attribute.Namespace + "." + this.GetType().Name;

@@ -9,16 +9,16 @@ namespace Sdk.Ebx {
 	[Guid("2218865f-2b2c-dd42-7b3a-f3ce57dd8d64")]
 	[Hash(1547199886)]
 	public class FormattedTextParagraph : Sdk.Ebx.DataContainer {
-		protected Sdk.Ebx.CString __id;
-		protected Sdk.PointerRef _DefaultTextStyle;
-		protected List<Sdk.PointerRef> _Operations = new List<Sdk.PointerRef>();
+		protected CString __id;
+		protected PointerRef _DefaultTextStyle;
+		protected List<PointerRef> _Operations = new List<PointerRef>();
 
 		[DisplayName(@"Id")]
 		[Category(@"Annotations")]
 		[IsTransient]
 		[EbxFieldMeta(8310, 8, null, false, 0)]
 		[FieldIndex(-2)]
-		public Sdk.Ebx.CString __Id {
+		public CString __Id {
 			get => this.GetId();
 			set => this.__id = value;
 		}
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
 		[Hash(-421835122)]
 		[EbxFieldMeta(49, 24, typeof(RimeFontStyle), false, 0)]
 		[FieldIndex(0)]
-		public Sdk.PointerRef DefaultTextStyle {
+		public PointerRef DefaultTextStyle {
 			get => this._DefaultTextStyle;
 			set => this._DefaultTextStyle = value;
 		}
@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
 		[Hash(1375048423)]
 		[EbxFieldMeta(68, 32, typeof(FormattedTextOpBase), true, 49)]
 		[FieldIndex(1)]
-		public List<Sdk.PointerRef> Operations {
+		public List<PointerRef> Operations {
 			get => this._Operations;
 			set => this._Operations = value;
 		}
@@ -46,9 +46,9 @@ namespace Sdk.Ebx {
 		/// Same fallback as FormattedTextOpBase.GetId, kept separate because this class does not
 		/// derive from it.
 		/// </summary>
-		protected virtual Sdk.Ebx.CString GetId() {
+		protected virtual CString GetId() {
 			if (this.__id == "") {
-				if (global::GlobalAttributes.DisplayModuleInClassId) {
+				if (GlobalAttributes.DisplayModuleInClassId) {
 					EbxClassMetaAttribute attribute = Attribute.GetCustomAttribute(this.GetType(), typeof(EbxClassMetaAttribute)) as EbxClassMetaAttribute;
 					if (attribute != null && attribute.Namespace != "")
 						return attribute.Namespace + "." + this.GetType().Name;

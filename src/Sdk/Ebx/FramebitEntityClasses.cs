@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute(34, 8, 152, "RuntimeGeneratedTextures")]
-	[global::GuidAttribute("6bb99c13-ef0d-43dd-0cea-61d3f44ab640")]
-	[global::HashAttribute(473384781)]
+	[EbxClassMetaAttribute(34, 8, 152, "RuntimeGeneratedTextures")]
+	[GuidAttribute("6bb99c13-ef0d-43dd-0cea-61d3f44ab640")]
+	[HashAttribute(473384781)]
 	public class CachedCryoTextureCompositeInputInformation
 	{
 		/// <summary>
@@ -9,9 +9,9 @@ namespace Sdk.Ebx {
 		/// PlatformScalableInt takes 40 bytes, for example 16 to 56. FieldIndex gives a separate
 		/// order, so moving a property in source must not change its offset or its index.
 		/// </summary>
-		[global::EbxFieldMetaAttribute(8307, 0, null, false, 0)]
-		[global::HashAttribute(1080260936)]
-		[global::FieldIndexAttribute(0)]
+		[EbxFieldMetaAttribute(8307, 0, null, false, 0)]
+		[HashAttribute(1080260936)]
+		[FieldIndexAttribute(0)]
 		public CString TextureResourceMapName
 		{
 			get
@@ -28,9 +28,9 @@ namespace Sdk.Ebx {
 		/// PointerRef refers to another record. The type argument constrains the target to
 		/// CryoCompositeRecipeData.
 		/// </summary>
-		[global::EbxFieldMetaAttribute(49, 8, typeof(CryoCompositeRecipeData), false, 0)]
-		[global::HashAttribute(592564108)]
-		[global::FieldIndexAttribute(1)]
+		[EbxFieldMetaAttribute(49, 8, typeof(CryoCompositeRecipeData), false, 0)]
+		[HashAttribute(592564108)]
+		[FieldIndexAttribute(1)]
 		public PointerRef RecipeData
 		{
 			get
@@ -48,9 +48,9 @@ namespace Sdk.Ebx {
 		/// MipMapCount between Width and Height, so layout order and index order differ here on
 		/// purpose.
 		/// </summary>
-		[global::EbxFieldMetaAttribute(16418, 16, null, false, 0)]
-		[global::HashAttribute(218186221)]
-		[global::FieldIndexAttribute(4)]
+		[EbxFieldMetaAttribute(16418, 16, null, false, 0)]
+		[HashAttribute(218186221)]
+		[FieldIndexAttribute(4)]
 		public PlatformScalableInt Width
 		{
 			get
@@ -63,9 +63,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(16418, 56, null, false, 0)]
-		[global::HashAttribute(-367070660)]
-		[global::FieldIndexAttribute(6)]
+		[EbxFieldMetaAttribute(16418, 56, null, false, 0)]
+		[HashAttribute(-367070660)]
+		[FieldIndexAttribute(6)]
 		public PlatformScalableInt MipMapCount
 		{
 			get
@@ -78,9 +78,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(16418, 96, null, false, 0)]
-		[global::HashAttribute(62218918)]
-		[global::FieldIndexAttribute(5)]
+		[EbxFieldMetaAttribute(16418, 96, null, false, 0)]
+		[HashAttribute(62218918)]
+		[FieldIndexAttribute(5)]
 		public PlatformScalableInt Height
 		{
 			get
@@ -93,9 +93,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(24709, 136, null, false, 0)]
-		[global::HashAttribute(1063894905)]
-		[global::FieldIndexAttribute(8)]
+		[EbxFieldMetaAttribute(24709, 136, null, false, 0)]
+		[HashAttribute(1063894905)]
+		[FieldIndexAttribute(8)]
 		public RenderFormat CompressedFormat
 		{
 			get
@@ -108,9 +108,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(24709, 140, null, false, 0)]
-		[global::HashAttribute(710498234)]
-		[global::FieldIndexAttribute(2)]
+		[EbxFieldMetaAttribute(24709, 140, null, false, 0)]
+		[HashAttribute(710498234)]
+		[FieldIndexAttribute(2)]
 		public RenderFormat UncompressedFormat
 		{
 			get
@@ -123,9 +123,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(24835, 144, null, false, 0)]
-		[global::HashAttribute(1616573110)]
-		[global::FieldIndexAttribute(9)]
+		[EbxFieldMetaAttribute(24835, 144, null, false, 0)]
+		[HashAttribute(1616573110)]
+		[FieldIndexAttribute(9)]
 		public uint CompressionQuality
 		{
 			get
@@ -138,9 +138,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(24709, 148, null, false, 0)]
-		[global::HashAttribute(-978101441)]
-		[global::FieldIndexAttribute(3)]
+		[EbxFieldMetaAttribute(24709, 148, null, false, 0)]
+		[HashAttribute(-978101441)]
+		[FieldIndexAttribute(3)]
 		public CryoColorEncoding ColorEncoding
 		{
 			get
@@ -157,9 +157,9 @@ namespace Sdk.Ebx {
 		/// Compress sits at offset 152, which matches the size of 152 declared on the class. The
 		/// class attribute and the last field offset have to agree.
 		/// </summary>
-		[global::EbxFieldMetaAttribute(24739, 152, null, false, 0)]
-		[global::HashAttribute(-1260566094)]
-		[global::FieldIndexAttribute(7)]
+		[EbxFieldMetaAttribute(24739, 152, null, false, 0)]
+		[HashAttribute(-1260566094)]
+		[FieldIndexAttribute(7)]
 		public bool Compress
 		{
 			get
@@ -243,9 +243,9 @@ namespace Sdk.Ebx {
 	/// Empty handle type. Its attribute declares a size of 0, so it carries no fields in the record
 	/// data.
 	/// </summary>
-	[global::EbxClassMetaAttribute(34, 2, 0, "WorldBase")]
-	[global::GuidAttribute("2806b1bb-e424-e7f5-1006-d0d63b8e9795")]
-	[global::HashAttribute(62830827)]
+	[EbxClassMetaAttribute(34, 2, 0, "WorldBase")]
+	[GuidAttribute("2806b1bb-e424-e7f5-1006-d0d63b8e9795")]
+	[HashAttribute(62830827)]
 	public class CameraParamsComponentHandle
 	{
 	}
@@ -253,9 +253,9 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Runtime entity shell. All its configurable data lives in the matching EntityData class.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 4, 0, "Opticks")]
-	[global::GuidAttribute("a95c9c70-080a-17e8-be99-f92b01201975")]
-	[global::HashAttribute(1716867495)]
+	[EbxClassMetaAttribute(49, 4, 0, "Opticks")]
+	[GuidAttribute("a95c9c70-080a-17e8-be99-f92b01201975")]
+	[HashAttribute(1716867495)]
 	public class CaptureMomentEntity : Entity
 	{
 	}
@@ -264,14 +264,14 @@ namespace Sdk.Ebx {
 	/// Fields start at offset 32, after the base EntityData layout. Title is 8 bytes at 32,
 	/// followed by two 4-byte floats at 40 and 44.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 32, "Opticks")]
-	[global::GuidAttribute("b0c9470f-af65-c9a1-33a4-1a78292c0bc0")]
-	[global::HashAttribute(-1506354884)]
+	[EbxClassMetaAttribute(49, 8, 32, "Opticks")]
+	[GuidAttribute("b0c9470f-af65-c9a1-33a4-1a78292c0bc0")]
+	[HashAttribute(-1506354884)]
 	public class CaptureMomentEntityData : EntityData
 	{
-		[global::EbxFieldMetaAttribute(8307, 32, null, false, 0)]
-		[global::HashAttribute(-840889572)]
-		[global::FieldIndexAttribute(3)]
+		[EbxFieldMetaAttribute(8307, 32, null, false, 0)]
+		[HashAttribute(-840889572)]
+		[FieldIndexAttribute(3)]
 		public CString Title
 		{
 			get
@@ -288,9 +288,9 @@ namespace Sdk.Ebx {
 		/// StartTime and EndTime are independent floats. Nothing here requires EndTime to be at
 		/// least StartTime.
 		/// </summary>
-		[global::EbxFieldMetaAttribute(24883, 40, null, false, 0)]
-		[global::HashAttribute(-1599903121)]
-		[global::FieldIndexAttribute(1)]
+		[EbxFieldMetaAttribute(24883, 40, null, false, 0)]
+		[HashAttribute(-1599903121)]
+		[FieldIndexAttribute(1)]
 		public float StartTime
 		{
 			get
@@ -303,9 +303,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(24883, 44, null, false, 0)]
-		[global::HashAttribute(-1295877423)]
-		[global::FieldIndexAttribute(2)]
+		[EbxFieldMetaAttribute(24883, 44, null, false, 0)]
+		[HashAttribute(-1295877423)]
+		[FieldIndexAttribute(2)]
 		public float EndTime
 		{
 			get
@@ -323,9 +323,9 @@ namespace Sdk.Ebx {
 		protected float _EndTime;
 	}
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "Opticks")]
-	[global::GuidAttribute("323107b0-5f5a-c129-b19d-2886259ec3ee")]
-	[global::HashAttribute(202076556)]
+	[EbxClassMetaAttribute(49, 4, 0, "Opticks")]
+	[GuidAttribute("323107b0-5f5a-c129-b19d-2886259ec3ee")]
+	[HashAttribute(202076556)]
 	public class CaptureMomentInPreviewModeEntity : Entity
 	{
 	}
@@ -334,14 +334,14 @@ namespace Sdk.Ebx {
 	/// Layout and field hashes are identical to CaptureMomentEntityData. Only the class hash and
 	/// guid tell the two types apart.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 32, "Opticks")]
-	[global::GuidAttribute("a72d4788-63d8-1fbc-d107-834f38fbe009")]
-	[global::HashAttribute(1939218514)]
+	[EbxClassMetaAttribute(49, 8, 32, "Opticks")]
+	[GuidAttribute("a72d4788-63d8-1fbc-d107-834f38fbe009")]
+	[HashAttribute(1939218514)]
 	public class CaptureMomentInPreviewModeEntityData : EntityData
 	{
-		[global::EbxFieldMetaAttribute(8307, 32, null, false, 0)]
-		[global::HashAttribute(-840889572)]
-		[global::FieldIndexAttribute(3)]
+		[EbxFieldMetaAttribute(8307, 32, null, false, 0)]
+		[HashAttribute(-840889572)]
+		[FieldIndexAttribute(3)]
 		public CString Title
 		{
 			get
@@ -354,9 +354,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(24883, 40, null, false, 0)]
-		[global::HashAttribute(-1599903121)]
-		[global::FieldIndexAttribute(1)]
+		[EbxFieldMetaAttribute(24883, 40, null, false, 0)]
+		[HashAttribute(-1599903121)]
+		[FieldIndexAttribute(1)]
 		public float StartTime
 		{
 			get
@@ -369,9 +369,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(24883, 44, null, false, 0)]
-		[global::HashAttribute(-1295877423)]
-		[global::FieldIndexAttribute(2)]
+		[EbxFieldMetaAttribute(24883, 44, null, false, 0)]
+		[HashAttribute(-1295877423)]
+		[FieldIndexAttribute(2)]
 		public float EndTime
 		{
 			get
@@ -389,9 +389,9 @@ namespace Sdk.Ebx {
 		protected float _EndTime;
 	}
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "Opticks")]
-	[global::GuidAttribute("63011d42-7485-fe92-c143-90cb2f612f1d")]
-	[global::HashAttribute(397087166)]
+	[EbxClassMetaAttribute(49, 4, 0, "Opticks")]
+	[GuidAttribute("63011d42-7485-fe92-c143-90cb2f612f1d")]
+	[HashAttribute(397087166)]
 	public class CaptureMomentWithDurationEntity : Entity
 	{
 	}
@@ -400,14 +400,14 @@ namespace Sdk.Ebx {
 	/// Here Title has field index 1, whereas in the other capture-moment data classes it has index
 	/// 3. Indices are per class and must not be copied across classes.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 24, "Opticks")]
-	[global::GuidAttribute("036a50d8-b253-14e5-87ca-b783c40025a0")]
-	[global::HashAttribute(-67665931)]
+	[EbxClassMetaAttribute(49, 8, 24, "Opticks")]
+	[GuidAttribute("036a50d8-b253-14e5-87ca-b783c40025a0")]
+	[HashAttribute(-67665931)]
 	public class CaptureMomentWithDurationEntityData : EntityData
 	{
-		[global::EbxFieldMetaAttribute(8307, 32, null, false, 0)]
-		[global::HashAttribute(-840889572)]
-		[global::FieldIndexAttribute(1)]
+		[EbxFieldMetaAttribute(8307, 32, null, false, 0)]
+		[HashAttribute(-840889572)]
+		[FieldIndexAttribute(1)]
 		public CString Title
 		{
 			get
@@ -423,9 +423,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Shares offset 40 with StartTime in the sibling classes but has its own field hash.
 		/// </summary>
-		[global::EbxFieldMetaAttribute(24883, 40, null, false, 0)]
-		[global::HashAttribute(1356035903)]
-		[global::FieldIndexAttribute(2)]
+		[EbxFieldMetaAttribute(24883, 40, null, false, 0)]
+		[HashAttribute(1356035903)]
+		[FieldIndexAttribute(2)]
 		public float TimeDuration
 		{
 			get
@@ -442,16 +442,16 @@ namespace Sdk.Ebx {
 		protected float _TimeDuration;
 	}
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "Opticks")]
-	[global::GuidAttribute("d7532f20-12f1-301c-90ce-544e8faeda57")]
-	[global::HashAttribute(1741343026)]
+	[EbxClassMetaAttribute(49, 4, 0, "Opticks")]
+	[GuidAttribute("d7532f20-12f1-301c-90ce-544e8faeda57")]
+	[HashAttribute(1741343026)]
 	public class CapturePhotoEntity : Entity
 	{
 	}
 
-	[global::EbxClassMetaAttribute(49, 8, 16, "Opticks")]
-	[global::GuidAttribute("50b55a00-f9c7-7efb-89dc-3f0d3927ea9f")]
-	[global::HashAttribute(-1719660233)]
+	[EbxClassMetaAttribute(49, 8, 16, "Opticks")]
+	[GuidAttribute("50b55a00-f9c7-7efb-89dc-3f0d3927ea9f")]
+	[HashAttribute(-1719660233)]
 	public class CapturePhotoEntityData : EntityData
 	{
 	}
@@ -460,18 +460,18 @@ namespace Sdk.Ebx {
 	/// The declared size is 12: ClockTime occupies bytes 0 to 7 and IsRed is at byte 8. Alignment
 	/// of 4 pads the rest.
 	/// </summary>
-	[global::EbxClassMetaAttribute(16418, 4, 12, "TormetroGPBaseShared")]
-	[global::GuidAttribute("cf08eb99-406d-7250-a42d-e2b846a69b9a")]
-	[global::HashAttribute(1861141353)]
+	[EbxClassMetaAttribute(16418, 4, 12, "TormetroGPBaseShared")]
+	[GuidAttribute("cf08eb99-406d-7250-a42d-e2b846a69b9a")]
+	[HashAttribute(1861141353)]
 	public class CardInfo
 	{
 		/// <summary>
 		/// ClockTime has field index 1 even though it comes first in the layout. The serializer
 		/// orders by index, so IsRed comes first.
 		/// </summary>
-		[global::EbxFieldMetaAttribute(16418, 0, null, false, 0)]
-		[global::HashAttribute(92051349)]
-		[global::FieldIndexAttribute(1)]
+		[EbxFieldMetaAttribute(16418, 0, null, false, 0)]
+		[HashAttribute(92051349)]
+		[FieldIndexAttribute(1)]
 		public HalfTypeAndSecsData ClockTime
 		{
 			get
@@ -484,9 +484,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(24739, 8, null, false, 0)]
-		[global::HashAttribute(-933574322)]
-		[global::FieldIndexAttribute(0)]
+		[EbxFieldMetaAttribute(24739, 8, null, false, 0)]
+		[HashAttribute(-933574322)]
+		[FieldIndexAttribute(0)]
 		public bool IsRed
 		{
 			get
@@ -522,46 +522,46 @@ namespace Sdk.Ebx {
 		protected bool _IsRed;
 	}
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "TORMETROCinematics")]
-	[global::GuidAttribute("813560c6-fedf-dc85-5c70-defeee8dfac0")]
-	[global::HashAttribute(1147620386)]
+	[EbxClassMetaAttribute(49, 4, 0, "TORMETROCinematics")]
+	[GuidAttribute("813560c6-fedf-dc85-5c70-defeee8dfac0")]
+	[HashAttribute(1147620386)]
 	public class CinematicSuperFanLookUpByTeamEntity : Entity
 	{
 	}
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "GameplayWorldSim")]
-	[global::GuidAttribute("2f6ffd59-5b41-7360-7937-c9531f8da0d9")]
-	[global::HashAttribute(1927207594)]
+	[EbxClassMetaAttribute(49, 4, 0, "GameplayWorldSim")]
+	[GuidAttribute("2f6ffd59-5b41-7360-7937-c9531f8da0d9")]
+	[HashAttribute(1927207594)]
 	public class ClientMicroSimHealthComponent : ClientStaticModelHealthComponent
 	{
 	}
 
-	[global::EbxClassMetaAttribute(34, 2, 0, "WorldBase")]
-	[global::GuidAttribute("5350d4cb-ebcb-3b29-935a-fd630c1e761e")]
-	[global::HashAttribute(-1136353209)]
+	[EbxClassMetaAttribute(34, 2, 0, "WorldBase")]
+	[GuidAttribute("5350d4cb-ebcb-3b29-935a-fd630c1e761e")]
+	[HashAttribute(-1136353209)]
 	public class CloudComponentHandle
 	{
 	}
 
-	[global::EbxClassMetaAttribute(34, 2, 0, "WorldBase")]
-	[global::GuidAttribute("4c8000dd-59f7-8ecc-370f-315db282f713")]
-	[global::HashAttribute(-149045047)]
+	[EbxClassMetaAttribute(34, 2, 0, "WorldBase")]
+	[GuidAttribute("4c8000dd-59f7-8ecc-370f-315db282f713")]
+	[HashAttribute(-149045047)]
 	public class ColorCorrectionComponentHandle
 	{
 	}
 
-	[global::EbxClassMetaAttribute(34, 8, 24, "CraniumShared")]
-	[global::GuidAttribute("a3f6ec08-69e6-4e4e-81ad-a7ee7484a760")]
-	[global::HashAttribute(-1354703352)]
+	[EbxClassMetaAttribute(34, 8, 24, "CraniumShared")]
+	[GuidAttribute("a3f6ec08-69e6-4e4e-81ad-a7ee7484a760")]
+	[HashAttribute(-1354703352)]
 	public class CraniumActionCommand
 	{
 		/// <summary>
 		/// BoxedValueRef is initialized to a new instance below so that Equals and GetHashCode
 		/// never act on null.
 		/// </summary>
-		[global::EbxFieldMetaAttribute(8611, 0, null, false, 0)]
-		[global::HashAttribute(1596751512)]
-		[global::FieldIndexAttribute(1)]
+		[EbxFieldMetaAttribute(8611, 0, null, false, 0)]
+		[HashAttribute(1596751512)]
+		[FieldIndexAttribute(1)]
 		public BoxedValueRef Param
 		{
 			get
@@ -574,9 +574,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(24709, 16, null, false, 0)]
-		[global::HashAttribute(654672423)]
-		[global::FieldIndexAttribute(0)]
+		[EbxFieldMetaAttribute(24709, 16, null, false, 0)]
+		[HashAttribute(654672423)]
+		[FieldIndexAttribute(0)]
 		public CraniumUIManagerAction Action
 		{
 			get
@@ -612,23 +612,23 @@ namespace Sdk.Ebx {
 		protected CraniumUIManagerAction _Action;
 	}
 
-	[global::EbxClassMetaAttribute(34, 8, 0, "CraniumShared")]
-	[global::GuidAttribute("24c87903-d644-12d0-fb92-dceef3626e29")]
-	[global::HashAttribute(2052608682)]
+	[EbxClassMetaAttribute(34, 8, 0, "CraniumShared")]
+	[GuidAttribute("24c87903-d644-12d0-fb92-dceef3626e29")]
+	[HashAttribute(2052608682)]
 	public class CraniumApplyAllMessage
 	{
 	}
 
-	[global::EbxClassMetaAttribute(34, 8, 0, "CraniumShared")]
-	[global::GuidAttribute("10bf28db-f65f-60b6-0ca3-9d42a64ccedd")]
-	[global::HashAttribute(-1339145672)]
+	[EbxClassMetaAttribute(34, 8, 0, "CraniumShared")]
+	[GuidAttribute("10bf28db-f65f-60b6-0ca3-9d42a64ccedd")]
+	[HashAttribute(-1339145672)]
 	public class CraniumApplyBlendsMessage
 	{
 	}
 
-	[global::EbxClassMetaAttribute(16418, 8, 0, "CraniumShared")]
-	[global::GuidAttribute("fa166ad7-ef24-655f-4d9d-ed21b08c0fd9")]
-	[global::HashAttribute(1146005019)]
+	[EbxClassMetaAttribute(16418, 8, 0, "CraniumShared")]
+	[GuidAttribute("fa166ad7-ef24-655f-4d9d-ed21b08c0fd9")]
+	[HashAttribute(1146005019)]
 	public class CraniumApplyHeadTattooMessage
 	{
 	}
@@ -637,14 +637,14 @@ namespace Sdk.Ebx {
 	/// SlotCategoryName is at offset 0 with index 1, and AuxId is at offset 8 with index 0. Layout
 	/// order and index order are reversed.
 	/// </summary>
-	[global::EbxClassMetaAttribute(34, 8, 8, "CraniumShared")]
-	[global::GuidAttribute("da8dba1a-77ba-52c2-e5ad-8c5c5c4dc45f")]
-	[global::HashAttribute(370204791)]
+	[EbxClassMetaAttribute(34, 8, 8, "CraniumShared")]
+	[GuidAttribute("da8dba1a-77ba-52c2-e5ad-8c5c5c4dc45f")]
+	[HashAttribute(370204791)]
 	public class CraniumApplyPreset
 	{
-		[global::EbxFieldMetaAttribute(8307, 0, null, false, 0)]
-		[global::HashAttribute(-1773644924)]
-		[global::FieldIndexAttribute(1)]
+		[EbxFieldMetaAttribute(8307, 0, null, false, 0)]
+		[HashAttribute(-1773644924)]
+		[FieldIndexAttribute(1)]
 		public CString SlotCategoryName
 		{
 			get
@@ -660,9 +660,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// The meta type code 24819 is shared with CurrentIdleAnim, which is also an int.
 		/// </summary>
-		[global::EbxFieldMetaAttribute(24819, 8, null, false, 0)]
-		[global::HashAttribute(-808724833)]
-		[global::FieldIndexAttribute(0)]
+		[EbxFieldMetaAttribute(24819, 8, null, false, 0)]
+		[HashAttribute(-808724833)]
+		[FieldIndexAttribute(0)]
 		public int AuxId
 		{
 			get
@@ -698,37 +698,37 @@ namespace Sdk.Ebx {
 		protected int _AuxId;
 	}
 
-	[global::EbxClassMetaAttribute(34, 8, 0, "CraniumShared")]
-	[global::GuidAttribute("159a5840-46c0-5a2c-f4bb-dad45520e72a")]
-	[global::HashAttribute(-260891470)]
+	[EbxClassMetaAttribute(34, 8, 0, "CraniumShared")]
+	[GuidAttribute("159a5840-46c0-5a2c-f4bb-dad45520e72a")]
+	[HashAttribute(-260891470)]
 	public class CraniumApplyPresetMessage
 	{
 	}
 
-	[global::EbxClassMetaAttribute(16418, 8, 0, "CraniumShared")]
-	[global::GuidAttribute("d62f3807-a7e4-470f-eb32-9c01bb174110")]
-	[global::HashAttribute(1576581054)]
+	[EbxClassMetaAttribute(16418, 8, 0, "CraniumShared")]
+	[GuidAttribute("d62f3807-a7e4-470f-eb32-9c01bb174110")]
+	[HashAttribute(1576581054)]
 	public class CraniumEndEditSessionMessage
 	{
 	}
 
-	[global::EbxClassMetaAttribute(34, 8, 0, "CraniumShared")]
-	[global::GuidAttribute("8c8ad357-8f11-53ca-8221-03233b1c5dc4")]
-	[global::HashAttribute(-1797073302)]
+	[EbxClassMetaAttribute(34, 8, 0, "CraniumShared")]
+	[GuidAttribute("8c8ad357-8f11-53ca-8221-03233b1c5dc4")]
+	[HashAttribute(-1797073302)]
 	public class CraniumErasePreviewMessage
 	{
 	}
 
-	[global::EbxClassMetaAttribute(16418, 8, 0, "CraniumShared")]
-	[global::GuidAttribute("27cffda4-362e-1aff-f6e9-929f4a7f7c2a")]
-	[global::HashAttribute(-211685600)]
+	[EbxClassMetaAttribute(16418, 8, 0, "CraniumShared")]
+	[GuidAttribute("27cffda4-362e-1aff-f6e9-929f4a7f7c2a")]
+	[HashAttribute(-211685600)]
 	public class CraniumInitMessage
 	{
 	}
 
-	[global::EbxClassMetaAttribute(34, 8, 0, "CraniumShared")]
-	[global::GuidAttribute("cb5f39e3-ead6-7139-8dfe-c523ac7bc8e7")]
-	[global::HashAttribute(-243441766)]
+	[EbxClassMetaAttribute(34, 8, 0, "CraniumShared")]
+	[GuidAttribute("cb5f39e3-ead6-7139-8dfe-c523ac7bc8e7")]
+	[HashAttribute(-243441766)]
 	public class CraniumInitServiceMessage
 	{
 	}
@@ -738,14 +738,14 @@ namespace Sdk.Ebx {
 	/// The Action hash matches CraniumActionCommand.Action because field hashes come from the field
 	/// name.
 	/// </summary>
-	[global::EbxClassMetaAttribute(16418, 4, 8, "CraniumShared")]
-	[global::GuidAttribute("04dfb7a3-7d11-49c1-a952-73757e8f5afa")]
-	[global::HashAttribute(521974560)]
+	[EbxClassMetaAttribute(16418, 4, 8, "CraniumShared")]
+	[GuidAttribute("04dfb7a3-7d11-49c1-a952-73757e8f5afa")]
+	[HashAttribute(521974560)]
 	public class CraniumNavCommand
 	{
-		[global::EbxFieldMetaAttribute(24709, 0, null, false, 0)]
-		[global::HashAttribute(258057473)]
-		[global::FieldIndexAttribute(0)]
+		[EbxFieldMetaAttribute(24709, 0, null, false, 0)]
+		[HashAttribute(258057473)]
+		[FieldIndexAttribute(0)]
 		public CraniumNavCommandEnum Nav
 		{
 			get
@@ -758,9 +758,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(24709, 4, null, false, 0)]
-		[global::HashAttribute(654672423)]
-		[global::FieldIndexAttribute(1)]
+		[EbxFieldMetaAttribute(24709, 4, null, false, 0)]
+		[HashAttribute(654672423)]
+		[FieldIndexAttribute(1)]
 		public CraniumUIManagerAction Action
 		{
 			get
@@ -800,14 +800,14 @@ namespace Sdk.Ebx {
 	/// Strings sit at 32, 40 and 48, then an int at 56, then three bools packed into bytes 60, 61
 	/// and 62. The declared size of 40 excludes the 32-byte base.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 40, "CraniumShared")]
-	[global::GuidAttribute("54f71636-9119-2905-a195-2ca978388b73")]
-	[global::HashAttribute(-999373758)]
+	[EbxClassMetaAttribute(49, 8, 40, "CraniumShared")]
+	[GuidAttribute("54f71636-9119-2905-a195-2ca978388b73")]
+	[HashAttribute(-999373758)]
 	public class CraniumOptions : Asset
 	{
-		[global::EbxFieldMetaAttribute(8307, 32, null, false, 0)]
-		[global::HashAttribute(-629486428)]
-		[global::FieldIndexAttribute(7)]
+		[EbxFieldMetaAttribute(8307, 32, null, false, 0)]
+		[HashAttribute(-629486428)]
+		[FieldIndexAttribute(7)]
 		public CString CapturesDirectory
 		{
 			get
@@ -820,9 +820,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(8307, 40, null, false, 0)]
-		[global::HashAttribute(1640101986)]
-		[global::FieldIndexAttribute(6)]
+		[EbxFieldMetaAttribute(8307, 40, null, false, 0)]
+		[HashAttribute(1640101986)]
+		[FieldIndexAttribute(6)]
 		public CString RecipesDirectory
 		{
 			get
@@ -835,9 +835,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(8307, 48, null, false, 0)]
-		[global::HashAttribute(2108370649)]
-		[global::FieldIndexAttribute(5)]
+		[EbxFieldMetaAttribute(8307, 48, null, false, 0)]
+		[HashAttribute(2108370649)]
+		[FieldIndexAttribute(5)]
 		public CString BodyPrefix
 		{
 			get
@@ -850,9 +850,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(24819, 56, null, false, 0)]
-		[global::HashAttribute(-1415886478)]
-		[global::FieldIndexAttribute(3)]
+		[EbxFieldMetaAttribute(24819, 56, null, false, 0)]
+		[HashAttribute(-1415886478)]
+		[FieldIndexAttribute(3)]
 		public int CurrentIdleAnim
 		{
 			get
@@ -869,9 +869,9 @@ namespace Sdk.Ebx {
 		/// The bool offsets are consecutive bytes. Changing a bool to a wider type would shift all
 		/// later offsets.
 		/// </summary>
-		[global::EbxFieldMetaAttribute(24739, 60, null, false, 0)]
-		[global::HashAttribute(-799136530)]
-		[global::FieldIndexAttribute(1)]
+		[EbxFieldMetaAttribute(24739, 60, null, false, 0)]
+		[HashAttribute(-799136530)]
+		[FieldIndexAttribute(1)]
 		public bool EnableControllers
 		{
 			get
@@ -884,9 +884,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(24739, 61, null, false, 0)]
-		[global::HashAttribute(-112925367)]
-		[global::FieldIndexAttribute(4)]
+		[EbxFieldMetaAttribute(24739, 61, null, false, 0)]
+		[HashAttribute(-112925367)]
+		[FieldIndexAttribute(4)]
 		public bool BlinkIdle
 		{
 			get
@@ -899,9 +899,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(24739, 62, null, false, 0)]
-		[global::HashAttribute(-1798618988)]
-		[global::FieldIndexAttribute(2)]
+		[EbxFieldMetaAttribute(24739, 62, null, false, 0)]
+		[HashAttribute(-1798618988)]
+		[FieldIndexAttribute(2)]
 		public bool SymmetryEnabled
 		{
 			get
@@ -923,32 +923,32 @@ namespace Sdk.Ebx {
 		protected bool _SymmetryEnabled;
 	}
 
-	[global::EbxClassMetaAttribute(16418, 8, 0, "CraniumShared")]
-	[global::GuidAttribute("5c63c2f3-335c-c2b1-9047-8ba031d4fffc")]
-	[global::HashAttribute(-982229059)]
+	[EbxClassMetaAttribute(16418, 8, 0, "CraniumShared")]
+	[GuidAttribute("5c63c2f3-335c-c2b1-9047-8ba031d4fffc")]
+	[HashAttribute(-982229059)]
 	public class CraniumOptionsCycleValueMessage
 	{
 	}
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "CraniumRuntime")]
-	[global::GuidAttribute("d37b9ed7-deac-d6af-1da1-901592540922")]
-	[global::HashAttribute(-588696888)]
+	[EbxClassMetaAttribute(49, 4, 0, "CraniumRuntime")]
+	[GuidAttribute("d37b9ed7-deac-d6af-1da1-901592540922")]
+	[HashAttribute(-588696888)]
 	public class CraniumOptionsEntity : Entity
 	{
 	}
 
-	[global::EbxClassMetaAttribute(49, 8, 24, "CraniumShared")]
-	[global::GuidAttribute("d47015ea-d010-4118-f346-8b5991a76ab7")]
-	[global::HashAttribute(1740074627)]
+	[EbxClassMetaAttribute(49, 8, 24, "CraniumShared")]
+	[GuidAttribute("d47015ea-d010-4118-f346-8b5991a76ab7")]
+	[HashAttribute(1740074627)]
 	public class CraniumOptionsEntityData : EntityData
 	{
 		/// <summary>
 		/// The property name equals the type name, so its field hash -999373758 equals the
 		/// CraniumOptions class hash.
 		/// </summary>
-		[global::EbxFieldMetaAttribute(49, 32, typeof(CraniumOptions), false, 0)]
-		[global::HashAttribute(-999373758)]
-		[global::FieldIndexAttribute(1)]
+		[EbxFieldMetaAttribute(49, 32, typeof(CraniumOptions), false, 0)]
+		[HashAttribute(-999373758)]
+		[FieldIndexAttribute(1)]
 		public PointerRef CraniumOptions
 		{
 			get
@@ -964,30 +964,30 @@ namespace Sdk.Ebx {
 		protected PointerRef _CraniumOptions;
 	}
 
-	[global::EbxClassMetaAttribute(34, 8, 0, "CraniumShared")]
-	[global::GuidAttribute("0c670507-91de-4097-1e6f-5834fc3dd790")]
-	[global::HashAttribute(954023247)]
+	[EbxClassMetaAttribute(34, 8, 0, "CraniumShared")]
+	[GuidAttribute("0c670507-91de-4097-1e6f-5834fc3dd790")]
+	[HashAttribute(954023247)]
 	public class CraniumOptionsSetValueMessage
 	{
 	}
 
-	[global::EbxClassMetaAttribute(16418, 8, 0, "CraniumShared")]
-	[global::GuidAttribute("7d3d2665-425f-dce7-b7d4-d1103f8212bf")]
-	[global::HashAttribute(1303450144)]
+	[EbxClassMetaAttribute(16418, 8, 0, "CraniumShared")]
+	[GuidAttribute("7d3d2665-425f-dce7-b7d4-d1103f8212bf")]
+	[HashAttribute(1303450144)]
 	public class CraniumOptionsValueChangedMessage
 	{
 	}
 
-	[global::EbxClassMetaAttribute(49, 4, 0, "CraniumRuntime")]
-	[global::GuidAttribute("5c0b0a63-07c6-79ee-c2f8-580f32b18b12")]
-	[global::HashAttribute(-1013356028)]
+	[EbxClassMetaAttribute(49, 4, 0, "CraniumRuntime")]
+	[GuidAttribute("5c0b0a63-07c6-79ee-c2f8-580f32b18b12")]
+	[HashAttribute(-1013356028)]
 	public class CraniumOptionValueEntity : Entity
 	{
 	}
 
-	[global::EbxClassMetaAttribute(49, 8, 16, "CraniumShared")]
-	[global::GuidAttribute("6d91ac20-a343-e418-1698-486dfab2810f")]
-	[global::HashAttribute(124533176)]
+	[EbxClassMetaAttribute(49, 8, 16, "CraniumShared")]
+	[GuidAttribute("6d91ac20-a343-e418-1698-486dfab2810f")]
+	[HashAttribute(124533176)]
 	public class CraniumOptionValueEntityData : EntityData
 	{
 	}
@@ -995,17 +995,17 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Asset-derived fields start at 32, the same base as CraniumOptions.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 32, "CraniumShared")]
-	[global::GuidAttribute("d7830715-2d21-6a3a-6422-0c534f0c508a")]
-	[global::HashAttribute(-1291589853)]
+	[EbxClassMetaAttribute(49, 8, 32, "CraniumShared")]
+	[GuidAttribute("d7830715-2d21-6a3a-6422-0c534f0c508a")]
+	[HashAttribute(-1291589853)]
 	public class CraniumPresetGroupUI : Asset
 	{
 		/// <summary>
 		/// IconTexture is constrained to TextureBaseAsset records.
 		/// </summary>
-		[global::EbxFieldMetaAttribute(49, 32, typeof(TextureBaseAsset), false, 0)]
-		[global::HashAttribute(416524717)]
-		[global::FieldIndexAttribute(3)]
+		[EbxFieldMetaAttribute(49, 32, typeof(TextureBaseAsset), false, 0)]
+		[HashAttribute(416524717)]
+		[FieldIndexAttribute(3)]
 		public PointerRef IconTexture
 		{
 			get
@@ -1018,9 +1018,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(8307, 40, null, false, 0)]
-		[global::HashAttribute(731273446)]
-		[global::FieldIndexAttribute(1)]
+		[EbxFieldMetaAttribute(8307, 40, null, false, 0)]
+		[HashAttribute(731273446)]
+		[FieldIndexAttribute(1)]
 		public CString GlobalID
 		{
 			get
@@ -1033,9 +1033,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::EbxFieldMetaAttribute(8307, 48, null, false, 0)]
-		[global::HashAttribute(1622246053)]
-		[global::FieldIndexAttribute(2)]
+		[EbxFieldMetaAttribute(8307, 48, null, false, 0)]
+		[HashAttribute(1622246053)]
+		[FieldIndexAttribute(2)]
 		public CString PresetGroupSlotName
 		{
 			get

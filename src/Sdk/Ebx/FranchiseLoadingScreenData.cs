@@ -5,12 +5,12 @@ namespace Sdk.Ebx
 	/// Root container for the loading screen. The nested modules are created up front, so a freshly
 	/// built instance never holds null sub-objects.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x0031, 0x08, 0x0108, "FootballShared")]
-	[global::GuidAttribute("90638ab1-76a4-7b8c-d4f4-326106490826")]
-	[global::HashAttribute(440528711)]
+	[EbxClassMetaAttribute(0x0031, 0x08, 0x0108, "FootballShared")]
+	[GuidAttribute("90638ab1-76a4-7b8c-d4f4-326106490826")]
+	[HashAttribute(440528711)]
 	public class FranchiseLoadingScreenData : DataContainer
 	{
-		protected global::CString __id;
+		protected CString __id;
 		/// <summary>
 		/// Each module's offset leaves room for its nested layout, e.g. Home at 0x18 and Coach at
 		/// 0x50, a gap of 0x38 bytes.
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 		/// than null.
 		/// </summary>
 		protected global::System.Collections.Generic.List<ComparisonData> _ComparisonModule = new global::System.Collections.Generic.List<ComparisonData>();
-		protected global::CString _CompareTitle;
+		protected CString _CompareTitle;
 		protected bool _IsShowingGameplan;
 		protected bool _ShouldAllowGamePlan;
 
@@ -36,12 +36,12 @@ namespace Sdk.Ebx
 		/// Transient annotation with FieldIndex -2, so it sits outside the ordinary 0..11 field
 		/// indices.
 		/// </summary>
-		[global::IsTransientAttribute]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute(0x2076, 0x00000008, null, false)]
-		[global::FieldIndexAttribute(-2)]
-		public global::CString __Id
+		[IsTransientAttribute]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute(0x2076, 0x00000008, null, false)]
+		[FieldIndexAttribute(-2)]
+		public CString __Id
 		{
 			get
 			{
@@ -55,9 +55,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-705342998)]
-		[global::EbxFieldMetaAttribute(0x0022, 0x00000018, null, false)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-705342998)]
+		[EbxFieldMetaAttribute(0x0022, 0x00000018, null, false)]
+		[FieldIndexAttribute(6)]
 		public PortraitData HomePortraitModule
 		{
 			get
@@ -70,9 +70,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1100766274)]
-		[global::EbxFieldMetaAttribute(0x0022, 0x00000050, null, false)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-1100766274)]
+		[EbxFieldMetaAttribute(0x0022, 0x00000050, null, false)]
+		[FieldIndexAttribute(5)]
 		public PortraitData CoachPortraitModule
 		{
 			get
@@ -85,9 +85,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1202517884)]
-		[global::EbxFieldMetaAttribute(0x0022, 0x00000088, null, false)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1202517884)]
+		[EbxFieldMetaAttribute(0x0022, 0x00000088, null, false)]
+		[FieldIndexAttribute(2)]
 		public GoalsData GoalModule
 		{
 			get
@@ -100,9 +100,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1397542030)]
-		[global::EbxFieldMetaAttribute(0x0022, 0x000000C0, null, false)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(1397542030)]
+		[EbxFieldMetaAttribute(0x0022, 0x000000C0, null, false)]
+		[FieldIndexAttribute(7)]
 		public PortraitData AwayPortraitModule
 		{
 			get
@@ -115,9 +115,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1862907840)]
-		[global::EbxFieldMetaAttribute(0x0022, 0x000000F8, null, false)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1862907840)]
+		[EbxFieldMetaAttribute(0x0022, 0x000000F8, null, false)]
+		[FieldIndexAttribute(0)]
 		public GameplanData OffenseGameplan
 		{
 			get
@@ -130,9 +130,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(220484083)]
-		[global::EbxFieldMetaAttribute(0x0022, 0x00000110, null, false)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(220484083)]
+		[EbxFieldMetaAttribute(0x0022, 0x00000110, null, false)]
+		[FieldIndexAttribute(1)]
 		public GameplanData DefenseGameplan
 		{
 			get
@@ -145,9 +145,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-988203935)]
-		[global::EbxFieldMetaAttribute(0x0022, 0x00000128, null, false)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-988203935)]
+		[EbxFieldMetaAttribute(0x0022, 0x00000128, null, false)]
+		[FieldIndexAttribute(3)]
 		public TeamInfoData HomeTeamInfo
 		{
 			get
@@ -160,9 +160,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-66872568)]
-		[global::EbxFieldMetaAttribute(0x0022, 0x00000138, null, false)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-66872568)]
+		[EbxFieldMetaAttribute(0x0022, 0x00000138, null, false)]
+		[FieldIndexAttribute(4)]
 		public TeamInfoData AwayTeamInfo
 		{
 			get
@@ -175,9 +175,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-318870362)]
-		[global::EbxFieldMetaAttribute(0x0044, 0x00000148, typeof(ComparisonData), true, 0x0022)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-318870362)]
+		[EbxFieldMetaAttribute(0x0044, 0x00000148, typeof(ComparisonData), true, 0x0022)]
+		[FieldIndexAttribute(9)]
 		public global::System.Collections.Generic.List<ComparisonData> ComparisonModule
 		{
 			get
@@ -190,10 +190,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-956646993)]
-		[global::EbxFieldMetaAttribute(0x2073, 0x00000150, null, false)]
-		[global::FieldIndexAttribute(8)]
-		public global::CString CompareTitle
+		[HashAttribute(-956646993)]
+		[EbxFieldMetaAttribute(0x2073, 0x00000150, null, false)]
+		[FieldIndexAttribute(8)]
+		public CString CompareTitle
 		{
 			get
 			{
@@ -208,9 +208,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The two flags occupy consecutive single bytes at 0x158 and 0x159.
 		/// </summary>
-		[global::HashAttribute(1493258861)]
-		[global::EbxFieldMetaAttribute(0x60A3, 0x00000158, null, false)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(1493258861)]
+		[EbxFieldMetaAttribute(0x60A3, 0x00000158, null, false)]
+		[FieldIndexAttribute(10)]
 		public bool IsShowingGameplan
 		{
 			get
@@ -223,9 +223,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(14121213)]
-		[global::EbxFieldMetaAttribute(0x60A3, 0x00000159, null, false)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(14121213)]
+		[EbxFieldMetaAttribute(0x60A3, 0x00000159, null, false)]
+		[FieldIndexAttribute(11)]
 		public bool ShouldAllowGamePlan
 		{
 			get
@@ -243,19 +243,19 @@ namespace Sdk.Ebx
 		/// name present, this gives "FootballShared.FranchiseLoadingScreenData"; otherwise just the
 		/// type name.
 		/// </summary>
-		protected virtual global::CString GetId()
+		protected virtual CString GetId()
 		{
 			if ((string)this.__id == "")
 			{
-				if (global::GlobalAttributes.DisplayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					global::EbxClassMetaAttribute cma = (global::EbxClassMetaAttribute)global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+					EbxClassMetaAttribute cma = (EbxClassMetaAttribute)global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
 					// A missing attribute or an empty namespace skips the prefix instead of
 					// producing a leading dot.
 					if (cma != null && cma.Namespace != "")
-						return (global::CString)(cma.Namespace + "." + this.GetType().Name);
+						return (CString)(cma.Namespace + "." + this.GetType().Name);
 				}
-				return (global::CString)this.GetType().Name;
+				return (CString)this.GetType().Name;
 			}
 			else
 				return __id;

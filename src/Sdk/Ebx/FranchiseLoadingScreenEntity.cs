@@ -4,9 +4,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Runtime entity type for the loading screen; it declares no fields of its own.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "Football")]
-	[global::GuidAttribute("25b97d6d-1a68-c882-71db-72905ae365b4")]
-	[global::HashAttribute(-1874618707)]
+	[EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "Football")]
+	[GuidAttribute("25b97d6d-1a68-c882-71db-72905ae365b4")]
+	[HashAttribute(-1874618707)]
 	public class FranchiseLoadingScreenEntity : Entity
 	{
 	}

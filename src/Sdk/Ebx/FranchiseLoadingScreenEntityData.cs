@@ -5,9 +5,9 @@ namespace Sdk.Ebx
 	/// Entity data type for the loading screen with no added fields; it inherits everything from
 	/// EntityData.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x0031, 0x08, 0x0010, "FootballShared")]
-	[global::GuidAttribute("e2bc430a-9053-dbb7-eea0-b9d58cecc29a")]
-	[global::HashAttribute(-1463367555)]
+	[EbxClassMetaAttribute(0x0031, 0x08, 0x0010, "FootballShared")]
+	[GuidAttribute("e2bc430a-9053-dbb7-eea0-b9d58cecc29a")]
+	[HashAttribute(-1463367555)]
 	public class FranchiseLoadingScreenEntityData : EntityData
 	{
 	}

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Entity type in the Football module that declares no fields of its own.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "Football")]
-	[global::GuidAttribute("2108a377-d96a-b8e6-ec13-1f2a8aa04996")]
-	[global::HashAttribute(863689662)]
+	[EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "Football")]
+	[GuidAttribute("2108a377-d96a-b8e6-ec13-1f2a8aa04996")]
+	[HashAttribute(863689662)]
 	public class FranchiseModeEntity : Entity
 	{
 	}

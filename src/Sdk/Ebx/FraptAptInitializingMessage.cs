@@ -4,9 +4,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Message type with no fields; it is told apart from others by its identity alone.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x4022, 0x08, 0x0000, "FraptShared")]
-	[global::GuidAttribute("35ea6b69-aa2e-20f4-a7d6-45237e481fb8")]
-	[global::HashAttribute(508521171)]
+	[EbxClassMetaAttribute(0x4022, 0x08, 0x0000, "FraptShared")]
+	[GuidAttribute("35ea6b69-aa2e-20f4-a7d6-45237e481fb8")]
+	[HashAttribute(508521171)]
 	public class FraptAptInitializingMessage
 	{
 	}

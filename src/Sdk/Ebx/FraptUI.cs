@@ -93,7 +93,7 @@ namespace Sdk.Ebx
 		{
 			if (__id == "")
 			{
-				if (global::GlobalAttributes.DisplayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute ebxClassMetaAttribute = (EbxClassMetaAttribute)Attribute.GetCustomAttribute(GetType(), typeof(EbxClassMetaAttribute));
 					// An empty module name would yield a leading dot, so in that case the bare

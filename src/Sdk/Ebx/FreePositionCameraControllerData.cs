@@ -11,9 +11,9 @@ namespace Sdk.Ebx
 	[Hash(1802413868)]
 	public class FreePositionCameraControllerData : CameraControllerData
 	{
-		protected Sdk.PointerRef _InputElevate;
-		protected Sdk.PointerRef _InputYawPitch;
-		protected Sdk.PointerRef _InputTranslate;
+		protected PointerRef _InputElevate;
+		protected PointerRef _InputYawPitch;
+		protected PointerRef _InputTranslate;
 
 		[Hash(546268751)]
 		[EbxFieldMeta(0x22, 32, null, false, 0)]
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
 		[Hash(-898076033)]
 		[EbxFieldMeta(0x31, 64, typeof(OneDimensionalInputCameraControllerData), false, 0)]
 		[FieldIndex(5)]
-		public Sdk.PointerRef InputElevate
+		public PointerRef InputElevate
 		{
 			get
 			{
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
 		[Hash(598226006)]
 		[EbxFieldMeta(0x31, 72, typeof(TwoDimensionalInputCameraControllerData), false, 0)]
 		[FieldIndex(4)]
-		public Sdk.PointerRef InputYawPitch
+		public PointerRef InputYawPitch
 		{
 			get
 			{
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
 		[Hash(116014115)]
 		[EbxFieldMeta(0x31, 80, typeof(TwoDimensionalInputCameraControllerData), false, 0)]
 		[FieldIndex(3)]
-		public Sdk.PointerRef InputTranslate
+		public PointerRef InputTranslate
 		{
 			get
 			{

@@ -15,8 +15,8 @@ namespace Sdk.Ebx
         [HashAttribute(1197401159)]
         [EbxFieldMetaAttribute(49,48, typeof(FreeformEventStreamFormat))]
         [FieldIndexAttribute(4)]
-        public Sdk.PointerRef Format { get { return _Format; } set { _Format = value; } }
+        public PointerRef Format { get { return _Format; } set { _Format = value; } }
 
-        protected Sdk.PointerRef _Format;
+        protected PointerRef _Format;
     }
 }

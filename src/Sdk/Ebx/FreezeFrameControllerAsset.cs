@@ -10,8 +10,8 @@ namespace Sdk.Ebx
 	[Hash(-2133920162)]
 	public class FreezeFrameControllerAsset : ControllerAsset
 	{
-		protected Sdk.PointerRef _Subject;
-		protected Sdk.PointerRef _FreezeFrameGameState;
+		protected PointerRef _Subject;
+		protected PointerRef _FreezeFrameGameState;
 		protected float _FreezeFrame;
 
 		/// <summary>
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
 		[Hash(-868631812)]
 		[EbxFieldMeta(0x31, 64, typeof(ControllerAsset), false, 0)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef Subject
+		public PointerRef Subject
 		{
 			get
 			{
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
 		[Hash(-72841674)]
 		[EbxFieldMeta(0x31, 72, typeof(AntAsset), false, 0)]
 		[FieldIndex(3)]
-		public Sdk.PointerRef FreezeFrameGameState
+		public PointerRef FreezeFrameGameState
 		{
 			get
 			{

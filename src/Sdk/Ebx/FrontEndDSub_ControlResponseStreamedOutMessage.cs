@@ -4,9 +4,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Message type with no payload; it is identified solely by its class metadata.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x4022, 0x08, 0x0000, "FootballShared")]
-	[global::GuidAttribute("6a4b7906-f57a-1c11-1607-b0c069deed9a")]
-	[global::HashAttribute(34807249)]
+	[EbxClassMetaAttribute(0x4022, 0x08, 0x0000, "FootballShared")]
+	[GuidAttribute("6a4b7906-f57a-1c11-1607-b0c069deed9a")]
+	[HashAttribute(34807249)]
 	public class FrontEndDSub_ControlResponseStreamedOutMessage
 	{
 	}

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Message type with no payload; it is identified solely by its class metadata.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x4022, 0x08, 0x0000, "FootballShared")]
-	[global::GuidAttribute("86c20199-b279-bbbe-0220-5801005d8b2d")]
-	[global::HashAttribute(1360633868)]
+	[EbxClassMetaAttribute(0x4022, 0x08, 0x0000, "FootballShared")]
+	[GuidAttribute("86c20199-b279-bbbe-0220-5801005d8b2d")]
+	[HashAttribute(1360633868)]
 	public class FrontEndDSub_ControlStreamInMessage
 	{
 	}

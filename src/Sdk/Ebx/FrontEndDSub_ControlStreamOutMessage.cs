@@ -4,9 +4,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Message type with no payload; it is identified solely by its class metadata.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x4022, 0x08, 0x0000, "FootballShared")]
-	[global::GuidAttribute("63b4f613-60f7-fccb-6929-cb839f04dacb")]
-	[global::HashAttribute(87593011)]
+	[EbxClassMetaAttribute(0x4022, 0x08, 0x0000, "FootballShared")]
+	[GuidAttribute("63b4f613-60f7-fccb-6929-cb839f04dacb")]
+	[HashAttribute(87593011)]
 	public class FrontEndDSub_ControlStreamOutMessage
 	{
 	}

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Scene entity type that declares no fields beyond what Entity provides.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "Football")]
-	[global::GuidAttribute("14509eb8-e811-15fc-7255-d936c5fbb3eb")]
-	[global::HashAttribute(347542561)]
+	[EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "Football")]
+	[GuidAttribute("14509eb8-e811-15fc-7255-d936c5fbb3eb")]
+	[HashAttribute(347542561)]
 	public class FrontEndEditAvatarSceneEntity : Entity
 	{
 	}

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Entity type in the Football module that declares no fields of its own.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "Football")]
-	[global::GuidAttribute("0df217a9-a879-eaad-a553-5731dd961a62")]
-	[global::HashAttribute(325115695)]
+	[EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "Football")]
+	[GuidAttribute("0df217a9-a879-eaad-a553-5731dd961a62")]
+	[HashAttribute(325115695)]
 	public class FrontEndEntity : Entity
 	{
 	}

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Message type with no fields, registered in the FootballShared module with no payload.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x0022, 0x08, 0x0000, "FootballShared")]
-	[global::GuidAttribute("51db8047-030c-8af9-4b71-4493b79de5a8")]
-	[global::HashAttribute(-684946641)]
+	[EbxClassMetaAttribute(0x0022, 0x08, 0x0000, "FootballShared")]
+	[GuidAttribute("51db8047-030c-8af9-4b71-4493b79de5a8")]
+	[HashAttribute(-684946641)]
 	public class FrontEndMixMatchLoadAssetMessage
 	{
 	}

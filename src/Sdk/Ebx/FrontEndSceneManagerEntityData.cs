@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         [HashAttribute(209045277)]
         [EbxFieldMetaAttribute(49,32, typeof(SubLevelMap))]
         [FieldIndexAttribute(1)]
-        public Sdk.PointerRef DSubMap { get { return _DSubMap; } set { _DSubMap = value; } }
+        public PointerRef DSubMap { get { return _DSubMap; } set { _DSubMap = value; } }
         /// <summary>
         /// Stored as a string at offset 40, right after the 8-byte reference.
         /// </summary>
@@ -24,7 +24,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(2)]
         public CString StreamedScene { get { return _StreamedScene; } set { _StreamedScene = value; } }
 
-        protected Sdk.PointerRef _DSubMap;
+        protected PointerRef _DSubMap;
         protected CString _StreamedScene;
     }
 }

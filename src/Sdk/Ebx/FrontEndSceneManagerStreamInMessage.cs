@@ -4,9 +4,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Streaming request message with no payload; only its class identity matters.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x4022, 0x08, 0x0000, "FootballShared")]
-	[global::GuidAttribute("6ceb422c-5cda-6b17-9b3e-b17e35f13d95")]
-	[global::HashAttribute(-1128262499)]
+	[EbxClassMetaAttribute(0x4022, 0x08, 0x0000, "FootballShared")]
+	[GuidAttribute("6ceb422c-5cda-6b17-9b3e-b17e35f13d95")]
+	[HashAttribute(-1128262499)]
 	public class FrontEndSceneManagerStreamInMessage
 	{
 	}

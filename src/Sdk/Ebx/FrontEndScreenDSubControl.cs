@@ -4,9 +4,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Control entity type that declares no fields beyond what Entity provides.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "Football")]
-	[global::GuidAttribute("84d1d080-96a2-33f0-a64b-e49fd75ae89c")]
-	[global::HashAttribute(561009431)]
+	[EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "Football")]
+	[GuidAttribute("84d1d080-96a2-33f0-a64b-e49fd75ae89c")]
+	[HashAttribute(561009431)]
 	public class FrontEndScreenDSubControl : Entity
 	{
 	}

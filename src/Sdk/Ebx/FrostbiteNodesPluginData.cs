@@ -4,9 +4,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Plugin node data type that adds no fields to IPluginNodeData here.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x0031, 0x08, 0x0010, "FootballMuseShared")]
-	[global::GuidAttribute("52384e9e-bf19-e206-0910-c08da6b86947")]
-	[global::HashAttribute(-1029685417)]
+	[EbxClassMetaAttribute(0x0031, 0x08, 0x0010, "FootballMuseShared")]
+	[GuidAttribute("52384e9e-bf19-e206-0910-c08da6b86947")]
+	[HashAttribute(-1029685417)]
 	public class FrostbiteNodesPluginData : IPluginNodeData
 	{
 	}

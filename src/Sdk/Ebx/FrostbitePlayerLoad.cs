@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected Vec3 _SecondaryColor = new Vec3();
 		protected Vec3 _PrimaryColor = new Vec3();
-		protected List<Sdk.PointerRef> _Players = new List<Sdk.PointerRef>();
+		protected List<PointerRef> _Players = new List<PointerRef>();
 		protected int _NumPlayers;
 		protected int _GameType;
 		protected int _TeamCrestId;
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
 		[Hash(402030487)]
 		[EbxFieldMeta(0x44, 64, typeof(FrostbitePlayerLoadPlayer), true, 49)]
 		[FieldIndex(2)]
-		public List<Sdk.PointerRef> Players
+		public List<PointerRef> Players
 		{
 			get
 			{

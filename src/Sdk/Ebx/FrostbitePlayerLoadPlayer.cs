@@ -17,8 +17,8 @@ namespace Sdk.Ebx
         [System.ComponentModel.Category("Annotations")]
         [IsTransient()]
         [EbxFieldMeta(0x2076,0x8,null,false,0)]
-        public Sdk.CString __Id {get => GetId();set {__id=value;}}
-        protected Sdk.CString __id;
+        public CString __Id {get => GetId();set {__id=value;}}
+        protected CString __id;
         /// <summary>
         /// FieldIndex gives the field order and EbxFieldMeta the byte offset; the two orders
         /// differ, so reordering these declarations changes neither, but editing an attribute does.
@@ -26,8 +26,8 @@ namespace Sdk.Ebx
         [FieldIndex(18)]
         [Hash(-622157003)]
         [EbxFieldMeta(0x0073,0x18,null,false,0)]
-        public Sdk.CString JerseyName {get=>_JerseyName;set { _JerseyName = value;}}
-        protected Sdk.CString _JerseyName;
+        public CString JerseyName {get=>_JerseyName;set { _JerseyName = value;}}
+        protected CString _JerseyName;
         
         [FieldIndex(12)]
         [Hash(1904912210)]
@@ -155,7 +155,7 @@ namespace Sdk.Ebx
         /// from EbxClassMeta only when DisplayModuleInClassId is on and that module is non-empty,
         /// e.g. "TORMETROGameModesShared.FrostbitePlayerLoadPlayer".
         /// </summary>
-        protected virtual Sdk.CString GetId()
+        protected virtual CString GetId()
         {
             if (__id == "")
             {

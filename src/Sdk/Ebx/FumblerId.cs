@@ -4,9 +4,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Integer statistic provider that adds no fields to FootballIntegerProvider.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x0031, 0x08, 0x0018, "FootballDataProviders")]
-	[global::GuidAttribute("66ac9b66-8dc4-09df-46be-298fe9f0fbf7")]
-	[global::HashAttribute(1886503043)]
+	[EbxClassMetaAttribute(0x0031, 0x08, 0x0018, "FootballDataProviders")]
+	[GuidAttribute("66ac9b66-8dc4-09df-46be-298fe9f0fbf7")]
+	[HashAttribute(1886503043)]
 	public class FumblerId : FootballIntegerProvider
 	{
 	}

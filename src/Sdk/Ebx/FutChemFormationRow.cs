@@ -16,9 +16,9 @@ namespace Sdk.Ebx
 		/// The two link lists hold FutChemLink references, while PlayersInRow holds PlayerStruct
 		/// references.
 		/// </summary>
-		protected System.Collections.Generic.List<Sdk.PointerRef> _Links_FromSameRow = new System.Collections.Generic.List<Sdk.PointerRef>();
-		protected System.Collections.Generic.List<Sdk.PointerRef> _PlayersInRow = new System.Collections.Generic.List<Sdk.PointerRef>();
-		protected System.Collections.Generic.List<Sdk.PointerRef> _Links_FromLowerRows = new System.Collections.Generic.List<Sdk.PointerRef>();
+		protected System.Collections.Generic.List<PointerRef> _Links_FromSameRow = new System.Collections.Generic.List<PointerRef>();
+		protected System.Collections.Generic.List<PointerRef> _PlayersInRow = new System.Collections.Generic.List<PointerRef>();
+		protected System.Collections.Generic.List<PointerRef> _Links_FromLowerRows = new System.Collections.Generic.List<PointerRef>();
 
 		[IsTransientAttribute]
 		[CategoryAttribute("Annotations")]
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
 		[HashAttribute(unchecked((int)0xF302EBA6))]
 		[EbxFieldMetaAttribute((ushort)0x44, 0x18, typeof(FutChemLink), true, (ushort)0x31)]
 		[FieldIndexAttribute(2)]
-		public System.Collections.Generic.List<Sdk.PointerRef> Links_FromSameRow
+		public System.Collections.Generic.List<PointerRef> Links_FromSameRow
 		{
 			get => _Links_FromSameRow;
 			set => _Links_FromSameRow = value;
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
 		[HashAttribute(unchecked((int)0xF6013C4E))]
 		[EbxFieldMetaAttribute((ushort)0x44, 0x20, typeof(PlayerStruct), true, (ushort)0x31)]
 		[FieldIndexAttribute(0)]
-		public System.Collections.Generic.List<Sdk.PointerRef> PlayersInRow
+		public System.Collections.Generic.List<PointerRef> PlayersInRow
 		{
 			get => _PlayersInRow;
 			set => _PlayersInRow = value;
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 		[HashAttribute(0x336455BB)]
 		[EbxFieldMetaAttribute((ushort)0x44, 0x28, typeof(FutChemLink), true, (ushort)0x31)]
 		[FieldIndexAttribute(1)]
-		public System.Collections.Generic.List<Sdk.PointerRef> Links_FromLowerRows
+		public System.Collections.Generic.List<PointerRef> Links_FromLowerRows
 		{
 			get => _Links_FromLowerRows;
 			set => _Links_FromLowerRows = value;

@@ -12,8 +12,8 @@ namespace Sdk.Ebx
 	public class FutChemLink : DataContainer
 	{
 		protected CString __id;
-		protected Sdk.PointerRef _ToPlayer;
-		protected Sdk.PointerRef _FromPlayer;
+		protected PointerRef _ToPlayer;
+		protected PointerRef _FromPlayer;
 		protected int _FromIdx;
 		protected int _RowIdx;
 		protected int _BondStrength;
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 		[HashAttribute(unchecked((int)0xB30F5A7D))]
 		[EbxFieldMetaAttribute((ushort)0x31, 0x18, typeof(PlayerStruct), false, (ushort)0)]
 		[FieldIndexAttribute(5)]
-		public Sdk.PointerRef ToPlayer
+		public PointerRef ToPlayer
 		{
 			get => _ToPlayer;
 			set => _ToPlayer = value;
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
 		[HashAttribute(0x4D40C4FB)]
 		[EbxFieldMetaAttribute((ushort)0x31, 0x20, typeof(PlayerStruct), false, (ushort)0)]
 		[FieldIndexAttribute(4)]
-		public Sdk.PointerRef FromPlayer
+		public PointerRef FromPlayer
 		{
 			get => _FromPlayer;
 			set => _FromPlayer = value;

@@ -7,9 +7,9 @@ namespace Sdk.Ebx {
     /// from EbxFieldMetaAttribute, and the serialized order comes from FieldIndexAttribute, which
     /// differs from the offset order.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x4022, 4, 40, "AudioCore")]
-    [global::GuidAttribute("4827b2d5-c027-6644-4d2d-2b91e906204e")]
-    [global::HashAttribute(-147878079)]
+    [EbxClassMetaAttribute(0x4022, 4, 40, "AudioCore")]
+    [GuidAttribute("4827b2d5-c027-6644-4d2d-2b91e906204e")]
+    [HashAttribute(-147878079)]
     public class GainFaderNodeState {
 
         /// <summary>
@@ -40,9 +40,9 @@ namespace Sdk.Ebx {
         /// Offset 0 is the first of ten 4-byte slots. The last slot, StartGain at 36, ends at 40,
         /// which matches the class size.
         /// </summary>
-        [global::HashAttribute(1563000750)]
-        [global::EbxFieldMetaAttribute(16517, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1563000750)]
+        [EbxFieldMetaAttribute(16517, 0)]
+        [FieldIndexAttribute(0)]
         public GainFaderNodeFadeState FadeState {
             get {
                 return this._FadeState;
@@ -52,9 +52,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1153687127)]
-        [global::EbxFieldMetaAttribute(16643, 4)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1153687127)]
+        [EbxFieldMetaAttribute(16643, 4)]
+        [FieldIndexAttribute(4)]
         public uint CurrentFadeSampleIndex {
             get {
                 return this._CurrentFadeSampleIndex;
@@ -64,9 +64,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(644118977)]
-        [global::EbxFieldMetaAttribute(16691, 8)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(644118977)]
+        [EbxFieldMetaAttribute(16691, 8)]
+        [FieldIndexAttribute(8)]
         public float MinClamp {
             get {
                 return this._MinClamp;
@@ -80,9 +80,9 @@ namespace Sdk.Ebx {
         /// The field index is 7 while the offset is 12. Editors sort by the index, so LastGain is
         /// listed after EndGain.
         /// </summary>
-        [global::HashAttribute(-2043315229)]
-        [global::EbxFieldMetaAttribute(16691, 12)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-2043315229)]
+        [EbxFieldMetaAttribute(16691, 12)]
+        [FieldIndexAttribute(7)]
         public float LastGain {
             get {
                 return this._LastGain;
@@ -92,9 +92,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1074799088)]
-        [global::EbxFieldMetaAttribute(16643, 16)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1074799088)]
+        [EbxFieldMetaAttribute(16643, 16)]
+        [FieldIndexAttribute(2)]
         public uint DelaySamplesRemaining {
             get {
                 return this._DelaySamplesRemaining;
@@ -104,9 +104,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1425617234)]
-        [global::EbxFieldMetaAttribute(16691, 20)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1425617234)]
+        [EbxFieldMetaAttribute(16691, 20)]
+        [FieldIndexAttribute(9)]
         public float MaxClamp {
             get {
                 return this._MaxClamp;
@@ -116,9 +116,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1538027476)]
-        [global::EbxFieldMetaAttribute(16691, 24)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1538027476)]
+        [EbxFieldMetaAttribute(16691, 24)]
+        [FieldIndexAttribute(6)]
         public float EndGain {
             get {
                 return this._EndGain;
@@ -128,9 +128,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-680988718)]
-        [global::EbxFieldMetaAttribute(16517, 28)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-680988718)]
+        [EbxFieldMetaAttribute(16517, 28)]
+        [FieldIndexAttribute(1)]
         public GainFaderNodeFadeType FadeType {
             get {
                 return this._FadeType;
@@ -140,9 +140,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1145407427)]
-        [global::EbxFieldMetaAttribute(16643, 32)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1145407427)]
+        [EbxFieldMetaAttribute(16643, 32)]
+        [FieldIndexAttribute(3)]
         public uint FadeSampleCount {
             get {
                 return this._FadeSampleCount;
@@ -152,9 +152,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(2112566943)]
-        [global::EbxFieldMetaAttribute(16691, 36)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(2112566943)]
+        [EbxFieldMetaAttribute(16691, 36)]
+        [FieldIndexAttribute(5)]
         public float StartGain {
             get {
                 return this._StartGain;

@@ -5,16 +5,16 @@ namespace Sdk.Ebx {
     /// <summary>
     /// A single-float value record: size 4, alignment 4.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x4022, 4, 4, "AudioCore")]
-    [global::GuidAttribute("aa376506-3574-ab0f-4704-3ab8da051f3b")]
-    [global::HashAttribute(618468142)]
+    [EbxClassMetaAttribute(0x4022, 4, 4, "AudioCore")]
+    [GuidAttribute("aa376506-3574-ab0f-4704-3ab8da051f3b")]
+    [HashAttribute(618468142)]
     public class GainNodeState {
 
         protected float _PreviousGain;
 
-        [global::HashAttribute(-352998667)]
-        [global::EbxFieldMetaAttribute(16691, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-352998667)]
+        [EbxFieldMetaAttribute(16691, 0)]
+        [FieldIndexAttribute(0)]
         public float PreviousGain {
             get {
                 return this._PreviousGain;

@@ -5,16 +5,16 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Class size is 8 with alignment 8, and it has no data fields of its own beyond the id.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x0031, 8, 8, "ExampleGameplayShared")]
-    [global::GuidAttribute("716f9b1f-5ff3-04ca-d64f-fb07b9828451")]
-    [global::HashAttribute(-306184364)]
+    [EbxClassMetaAttribute(0x0031, 8, 8, "ExampleGameplayShared")]
+    [GuidAttribute("716f9b1f-5ff3-04ca-d64f-fb07b9828451")]
+    [HashAttribute(-306184364)]
     public class GameAIDifficultyData : DataContainer {
 
-        [global::IsTransientAttribute()]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute(8310, 8)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute()]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute(8310, 8)]
+        [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
                 return this.GetId();
@@ -33,13 +33,13 @@ namespace Sdk.Ebx {
         /// </summary>
         protected virtual CString GetId() {
             if (((string)(this.__id) == "")) {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
-                    global::EbxClassMetaAttribute e = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    EbxClassMetaAttribute e = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     // The flag is checked again here, so both checks must pass before the module
                     // prefix is used.
                     if (((!(e == null) 
                                 && (e.Namespace != ""))
-                                && global::GlobalAttributes.DisplayModuleInClassId)) {
+                                && GlobalAttributes.DisplayModuleInClassId)) {
                         return ((CString)((string)e.Namespace + "." + this.GetType().Name));
                     }
                 }

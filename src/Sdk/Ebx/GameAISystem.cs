@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Adds no fields. Only its type identity and metadata matter.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x0031, 8, 16, "ExampleGameplayShared")]
-    [global::GuidAttribute("977cc272-963d-219a-586a-f677d51dc41d")]
-    [global::HashAttribute(-1784405512)]
+    [EbxClassMetaAttribute(0x0031, 8, 16, "ExampleGameplayShared")]
+    [GuidAttribute("977cc272-963d-219a-586a-f677d51dc41d")]
+    [HashAttribute(-1784405512)]
     public class GameAISystem : Asset {
     }
 }

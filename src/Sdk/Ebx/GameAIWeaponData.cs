@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Adds no fields. Only its type identity and metadata matter.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x0031, 8, 16, "ExampleGameplayShared")]
-    [global::GuidAttribute("3c641ff8-2a95-8bd7-c59a-ae8f3b30e2ea")]
-    [global::HashAttribute(-338539532)]
+    [EbxClassMetaAttribute(0x0031, 8, 16, "ExampleGameplayShared")]
+    [GuidAttribute("3c641ff8-2a95-8bd7-c59a-ae8f3b30e2ea")]
+    [HashAttribute(-338539532)]
     public class GameAIWeaponData : Asset {
     }
 }

@@ -5,22 +5,22 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Size 0: this type carries no serialized data, only an instance guid.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x0031, 4, 0, "GameplaySim")]
-    [global::GuidAttribute("dbbd73a5-27bc-1183-af96-180f8a90f617")]
-    [global::HashAttribute(-210917652)]
+    [EbxClassMetaAttribute(0x0031, 4, 0, "GameplaySim")]
+    [GuidAttribute("dbbd73a5-27bc-1183-af96-180f8a90f617")]
+    [HashAttribute(-210917652)]
     public class GameAnimatable {
 
         /// <summary>
         /// Transient and read-only: shown in the editor but never serialized. Index -1 puts it
         /// before the normal fields.
         /// </summary>
-        [global::IsTransientAttribute()]
-        [global::IsReadOnlyAttribute()]
-        [global::DisplayNameAttribute("Guid")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EditorAttribute("Struct")]
-        [global::EbxFieldMetaAttribute(24918, 1)]
-        [global::FieldIndexAttribute(-1)]
+        [IsTransientAttribute()]
+        [IsReadOnlyAttribute()]
+        [DisplayNameAttribute("Guid")]
+        [CategoryAttribute("Annotations")]
+        [EditorAttribute("Struct")]
+        [EbxFieldMetaAttribute(24918, 1)]
+        [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid {
             get {
                 return this.__Guid;

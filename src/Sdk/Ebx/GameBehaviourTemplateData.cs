@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Adds no fields. Only its type identity and metadata matter.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x0031, 8, 16, "ExampleGameplayShared")]
-    [global::GuidAttribute("c61d5021-daab-2b27-4833-99dcb1910734")]
-    [global::HashAttribute(-1369528200)]
+    [EbxClassMetaAttribute(0x0031, 8, 16, "ExampleGameplayShared")]
+    [GuidAttribute("c61d5021-daab-2b27-4833-99dcb1910734")]
+    [HashAttribute(-1369528200)]
     public class GameBehaviourTemplateData : Asset {
     }
 }

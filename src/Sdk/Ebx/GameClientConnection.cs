@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Size 0: this class adds no serialized data to ClientConnection.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x0031, 4, 0, "ExampleGameplayClient")]
-    [global::GuidAttribute("cad56299-91e2-dddc-520f-1818729ca679")]
-    [global::HashAttribute(-1209792560)]
+    [EbxClassMetaAttribute(0x0031, 4, 0, "ExampleGameplayClient")]
+    [GuidAttribute("cad56299-91e2-dddc-520f-1818729ca679")]
+    [HashAttribute(-1209792560)]
     public class GameClientConnection : ClientConnection {
     }
 }

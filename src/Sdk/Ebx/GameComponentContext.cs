@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Base for action tree contexts; carries no fields itself.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "ActionTree")]
-    [global::GuidAttribute("0c6a0636-455e-6455-dfa7-f16fd4b57e39")]
-    [global::HashAttribute(-1585135770)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "ActionTree")]
+    [GuidAttribute("0c6a0636-455e-6455-dfa7-f16fd4b57e39")]
+    [HashAttribute(-1585135770)]
     public class GameComponentContext : Context
     {
     }

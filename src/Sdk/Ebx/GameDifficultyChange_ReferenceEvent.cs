@@ -6,9 +6,9 @@ namespace Sdk.Ebx {
     /// Telemetry event: size 48 with alignment 8. The fields start at offset 40, after the base
     /// event data.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x0031, 8, 48, "TORMETROGameShared")]
-    [global::GuidAttribute("11e8a795-85c7-9f78-a03b-a5f34ccb243a")]
-    [global::HashAttribute(-544536277)]
+    [EbxClassMetaAttribute(0x0031, 8, 48, "TORMETROGameShared")]
+    [GuidAttribute("11e8a795-85c7-9f78-a03b-a5f34ccb243a")]
+    [HashAttribute(-544536277)]
     public class GameDifficultyChange_ReferenceEvent : TelemetrySdk3Event {
 
         protected CString _locs;
@@ -26,9 +26,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The string takes 8 bytes at offset 40. The ints follow at 48, 52, 56, 60 and 64.
         /// </summary>
-        [global::HashAttribute(302539579)]
-        [global::EbxFieldMetaAttribute(115, 40)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(302539579)]
+        [EbxFieldMetaAttribute(115, 40)]
+        [FieldIndexAttribute(3)]
         public CString locs {
             get {
                 return this._locs;
@@ -42,9 +42,9 @@ namespace Sdk.Ebx {
         /// Field indices 3 to 8 do not follow the offsets. The serialized order is locs, gmod,
         /// osrc, oldd, nsrc, newd.
         /// </summary>
-        [global::HashAttribute(-101368061)]
-        [global::EbxFieldMetaAttribute(16627, 48)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-101368061)]
+        [EbxFieldMetaAttribute(16627, 48)]
+        [FieldIndexAttribute(8)]
         public int newd {
             get {
                 return this._newd;
@@ -54,9 +54,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-601640035)]
-        [global::EbxFieldMetaAttribute(16627, 52)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-601640035)]
+        [EbxFieldMetaAttribute(16627, 52)]
+        [FieldIndexAttribute(7)]
         public int nsrc {
             get {
                 return this._nsrc;
@@ -66,9 +66,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1564059872)]
-        [global::EbxFieldMetaAttribute(16627, 56)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1564059872)]
+        [EbxFieldMetaAttribute(16627, 56)]
+        [FieldIndexAttribute(5)]
         public int osrc {
             get {
                 return this._osrc;
@@ -82,9 +82,9 @@ namespace Sdk.Ebx {
         /// Uses the same hash (2093397497) as gmod in GameModeAction_ReferenceEvent, so the two
         /// fields share a name hash.
         /// </summary>
-        [global::HashAttribute(2093397497)]
-        [global::EbxFieldMetaAttribute(16627, 60)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(2093397497)]
+        [EbxFieldMetaAttribute(16627, 60)]
+        [FieldIndexAttribute(4)]
         public int gmod {
             get {
                 return this._gmod;
@@ -94,9 +94,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1012725693)]
-        [global::EbxFieldMetaAttribute(16627, 64)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1012725693)]
+        [EbxFieldMetaAttribute(16627, 64)]
+        [FieldIndexAttribute(6)]
         public int oldd {
             get {
                 return this._oldd;

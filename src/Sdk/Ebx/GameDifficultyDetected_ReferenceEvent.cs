@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Size 32 with alignment 8. The string is at offset 40 and the int at 48.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x0031, 8, 32, "TORMETROGameShared")]
-    [global::GuidAttribute("d801adc7-aa07-1665-c7b8-a78c4a123bb3")]
-    [global::HashAttribute(971594874)]
+    [EbxClassMetaAttribute(0x0031, 8, 32, "TORMETROGameShared")]
+    [GuidAttribute("d801adc7-aa07-1665-c7b8-a78c4a123bb3")]
+    [HashAttribute(971594874)]
     public class GameDifficultyDetected_ReferenceEvent : TelemetrySdk3Event {
 
         protected CString _locs;
@@ -17,9 +17,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The hash 302539579 is shared by every locs field in these events.
         /// </summary>
-        [global::HashAttribute(302539579)]
-        [global::EbxFieldMetaAttribute(115, 40)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(302539579)]
+        [EbxFieldMetaAttribute(115, 40)]
+        [FieldIndexAttribute(3)]
         public CString locs {
             get {
                 return this._locs;
@@ -29,9 +29,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1772174650)]
-        [global::EbxFieldMetaAttribute(16627, 48)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1772174650)]
+        [EbxFieldMetaAttribute(16627, 48)]
+        [FieldIndexAttribute(4)]
         public int diff {
             get {
                 return this._diff;

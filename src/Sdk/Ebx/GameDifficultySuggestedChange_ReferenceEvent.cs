@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Size 40 with alignment 8. The fields run from 40 to 60.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x0031, 8, 40, "TORMETROGameShared")]
-    [global::GuidAttribute("81b73766-0328-8823-c288-d972cdb57ecc")]
-    [global::HashAttribute(-2115442922)]
+    [EbxClassMetaAttribute(0x0031, 8, 40, "TORMETROGameShared")]
+    [GuidAttribute("81b73766-0328-8823-c288-d972cdb57ecc")]
+    [HashAttribute(-2115442922)]
     public class GameDifficultySuggestedChange_ReferenceEvent : TelemetrySdk3Event {
 
         protected CString _rson;
@@ -22,9 +22,9 @@ namespace Sdk.Ebx {
         /// rson takes offset 40 but index 6, so it is serialized last even though it comes first in
         /// memory.
         /// </summary>
-        [global::HashAttribute(394554744)]
-        [global::EbxFieldMetaAttribute(115, 40)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(394554744)]
+        [EbxFieldMetaAttribute(115, 40)]
+        [FieldIndexAttribute(6)]
         public CString rson {
             get {
                 return this._rson;
@@ -34,9 +34,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(302539579)]
-        [global::EbxFieldMetaAttribute(115, 48)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(302539579)]
+        [EbxFieldMetaAttribute(115, 48)]
+        [FieldIndexAttribute(3)]
         public CString locs {
             get {
                 return this._locs;
@@ -49,9 +49,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// curr (index 4) and sugg (index 5) come after locs (index 3).
         /// </summary>
-        [global::HashAttribute(-841222917)]
-        [global::EbxFieldMetaAttribute(16627, 56)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-841222917)]
+        [EbxFieldMetaAttribute(16627, 56)]
+        [FieldIndexAttribute(4)]
         public int curr {
             get {
                 return this._curr;
@@ -61,9 +61,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1027715578)]
-        [global::EbxFieldMetaAttribute(16627, 60)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1027715578)]
+        [EbxFieldMetaAttribute(16627, 60)]
+        [FieldIndexAttribute(5)]
         public int sugg {
             get {
                 return this._sugg;

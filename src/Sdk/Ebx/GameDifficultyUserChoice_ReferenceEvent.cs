@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Size 32 with alignment 8. The string is at offset 40 and the int at 48.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x0031, 8, 32, "TORMETROGameShared")]
-    [global::GuidAttribute("d6511d67-6e13-779a-561e-6ca9e79cfc6b")]
-    [global::HashAttribute(101580344)]
+    [EbxClassMetaAttribute(0x0031, 8, 32, "TORMETROGameShared")]
+    [GuidAttribute("d6511d67-6e13-779a-561e-6ca9e79cfc6b")]
+    [HashAttribute(101580344)]
     public class GameDifficultyUserChoice_ReferenceEvent : TelemetrySdk3Event {
 
         protected CString _locs;
@@ -17,9 +17,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Shares hash 302539579 with the other events' locs fields.
         /// </summary>
-        [global::HashAttribute(302539579)]
-        [global::EbxFieldMetaAttribute(115, 40)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(302539579)]
+        [EbxFieldMetaAttribute(115, 40)]
+        [FieldIndexAttribute(3)]
         public CString locs {
             get {
                 return this._locs;
@@ -29,9 +29,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1874455020)]
-        [global::EbxFieldMetaAttribute(16627, 48)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1874455020)]
+        [EbxFieldMetaAttribute(16627, 48)]
+        [FieldIndexAttribute(4)]
         public int acpt {
             get {
                 return this._acpt;

@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Size 40 with alignment 8. actn is at offset 40, then sess at 48 and gmod at 52.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x0031, 8, 40, "TORMETROGameShared")]
-    [global::GuidAttribute("1e30357e-671d-96c1-c15b-15348f6fe3bd")]
-    [global::HashAttribute(-1984082381)]
+    [EbxClassMetaAttribute(0x0031, 8, 40, "TORMETROGameShared")]
+    [GuidAttribute("1e30357e-671d-96c1-c15b-15348f6fe3bd")]
+    [HashAttribute(-1984082381)]
     public class GameModeAction_ReferenceEvent : TelemetrySdk3Event {
 
         protected CString _actn;
@@ -16,9 +16,9 @@ namespace Sdk.Ebx {
 
         protected int _gmod;
 
-        [global::HashAttribute(-778578453)]
-        [global::EbxFieldMetaAttribute(115, 40)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-778578453)]
+        [EbxFieldMetaAttribute(115, 40)]
+        [FieldIndexAttribute(4)]
         public CString actn {
             get {
                 return this._actn;
@@ -28,9 +28,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1233002833)]
-        [global::EbxFieldMetaAttribute(16627, 48)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1233002833)]
+        [EbxFieldMetaAttribute(16627, 48)]
+        [FieldIndexAttribute(5)]
         public int sess {
             get {
                 return this._sess;
@@ -43,9 +43,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// gmod has index 3, so it is serialized before actn (index 4) and sess (index 5).
         /// </summary>
-        [global::HashAttribute(2093397497)]
-        [global::EbxFieldMetaAttribute(16627, 52)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(2093397497)]
+        [EbxFieldMetaAttribute(16627, 52)]
+        [FieldIndexAttribute(3)]
         public int gmod {
             get {
                 return this._gmod;

@@ -5,20 +5,20 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Size 48 with alignment 8. The fields run from offset 24 up to the bool at 60.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x0031, 8, 48, "TORMETROGameplayTestbedShared")]
-    [global::GuidAttribute("5f7826ae-2ffd-63e7-59ab-18aa4c28faad")]
-    [global::HashAttribute(-1238596563)]
+    [EbxClassMetaAttribute(0x0031, 8, 48, "TORMETROGameplayTestbedShared")]
+    [GuidAttribute("5f7826ae-2ffd-63e7-59ab-18aa4c28faad")]
+    [HashAttribute(-1238596563)]
     public class GameOptions : DataContainer {
 
         /// <summary>
         /// Transient display id that is not written out. Index -2 sorts it ahead of every real
         /// field.
         /// </summary>
-        [global::IsTransientAttribute()]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute(8310, 8)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute()]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute(8310, 8)]
+        [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
                 return this.GetId();
@@ -51,9 +51,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The string sits at offset 24 with index 1, right after GameType, which has index 0.
         /// </summary>
-        [global::HashAttribute(1537912155)]
-        [global::EbxFieldMetaAttribute(115, 24)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1537912155)]
+        [EbxFieldMetaAttribute(115, 24)]
+        [FieldIndexAttribute(1)]
         public CString JuegoFileName {
             get {
                 return this._JuegoFileName;
@@ -63,9 +63,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(544744097)]
-        [global::EbxFieldMetaAttribute(16627, 32)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(544744097)]
+        [EbxFieldMetaAttribute(16627, 32)]
+        [FieldIndexAttribute(7)]
         public int StadiumId {
             get {
                 return this._StadiumId;
@@ -75,9 +75,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1219159045)]
-        [global::EbxFieldMetaAttribute(16627, 36)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1219159045)]
+        [EbxFieldMetaAttribute(16627, 36)]
+        [FieldIndexAttribute(3)]
         public int AwayTeamDbId {
             get {
                 return this._AwayTeamDbId;
@@ -91,9 +91,9 @@ namespace Sdk.Ebx {
         /// GameType is an enum at offset 40 but index 0, so it is the first field serialized even
         /// though it is not first in memory.
         /// </summary>
-        [global::HashAttribute(-712189124)]
-        [global::EbxFieldMetaAttribute(16517, 40)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-712189124)]
+        [EbxFieldMetaAttribute(16517, 40)]
+        [FieldIndexAttribute(0)]
         public TORMETROGameplayGameType GameType {
             get {
                 return this._GameType;
@@ -103,9 +103,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-241751596)]
-        [global::EbxFieldMetaAttribute(16691, 44)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-241751596)]
+        [EbxFieldMetaAttribute(16691, 44)]
+        [FieldIndexAttribute(6)]
         public float AwayTeamDifficulty {
             get {
                 return this._AwayTeamDifficulty;
@@ -118,9 +118,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Kept as an int, so the seed can be negative.
         /// </summary>
-        [global::HashAttribute(-1269559550)]
-        [global::EbxFieldMetaAttribute(16627, 48)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1269559550)]
+        [EbxFieldMetaAttribute(16627, 48)]
+        [FieldIndexAttribute(4)]
         public int SimRandSeed {
             get {
                 return this._SimRandSeed;
@@ -130,9 +130,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(2132585922)]
-        [global::EbxFieldMetaAttribute(16627, 52)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(2132585922)]
+        [EbxFieldMetaAttribute(16627, 52)]
+        [FieldIndexAttribute(2)]
         public int HomeTeamDbId {
             get {
                 return this._HomeTeamDbId;
@@ -142,9 +142,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1197467924)]
-        [global::EbxFieldMetaAttribute(16691, 56)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1197467924)]
+        [EbxFieldMetaAttribute(16691, 56)]
+        [FieldIndexAttribute(5)]
         public float HomeTeamDifficulty {
             get {
                 return this._HomeTeamDifficulty;
@@ -157,9 +157,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The bool occupies offset 60, which is the last data field in this class.
         /// </summary>
-        [global::HashAttribute(-1418195990)]
-        [global::EbxFieldMetaAttribute(16547, 60)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-1418195990)]
+        [EbxFieldMetaAttribute(16547, 60)]
+        [FieldIndexAttribute(8)]
         public bool EnableWalls {
             get {
                 return this._EnableWalls;
@@ -176,11 +176,11 @@ namespace Sdk.Ebx {
         /// </summary>
         protected virtual CString GetId() {
             if (((string)(this.__id) == "")) {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
-                    global::EbxClassMetaAttribute e = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    EbxClassMetaAttribute e = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     if (((!(e == null) 
                                 && (e.Namespace != ""))
-                                && global::GlobalAttributes.DisplayModuleInClassId)) {
+                                && GlobalAttributes.DisplayModuleInClassId)) {
                         return ((CString)((string)e.Namespace + "." + this.GetType().Name));
                     }
                 }

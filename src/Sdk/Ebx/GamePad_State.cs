@@ -6,9 +6,9 @@ namespace Sdk.Ebx {
     /// Size 12 with alignment 2. It is laid out as three ushorts (0–5), two 2-byte sticks (6, 8)
     /// and two trigger bytes (10, 11).
     /// </summary>
-    [global::EbxClassMetaAttribute(0x4022, 2, 12, "TormetroGPBaseShared")]
-    [global::GuidAttribute("9636d8b9-7e03-feba-7faf-6feb0677348b")]
-    [global::HashAttribute(624683345)]
+    [EbxClassMetaAttribute(0x4022, 2, 12, "TormetroGPBaseShared")]
+    [GuidAttribute("9636d8b9-7e03-feba-7faf-6feb0677348b")]
+    [HashAttribute(624683345)]
     public class GamePad_State {
 
         protected ushort _Id;
@@ -21,9 +21,9 @@ namespace Sdk.Ebx {
 
         protected byte _LeftTrigger;
 
-        [global::HashAttribute(1663446398)]
-        [global::EbxFieldMetaAttribute(16611, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1663446398)]
+        [EbxFieldMetaAttribute(16611, 0)]
+        [FieldIndexAttribute(0)]
         public ushort Id {
             get {
                 return this._Id;
@@ -33,9 +33,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1914032876)]
-        [global::EbxFieldMetaAttribute(16611, 2)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1914032876)]
+        [EbxFieldMetaAttribute(16611, 2)]
+        [FieldIndexAttribute(1)]
         public ushort CameraHeading {
             get {
                 return this._CameraHeading;
@@ -45,9 +45,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-973123914)]
-        [global::EbxFieldMetaAttribute(16611, 4)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-973123914)]
+        [EbxFieldMetaAttribute(16611, 4)]
+        [FieldIndexAttribute(2)]
         public ushort ButtonState {
             get {
                 return this._ButtonState;
@@ -60,9 +60,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The stick is embedded by value at offset 6 and takes 2 bytes.
         /// </summary>
-        [global::HashAttribute(1093240588)]
-        [global::EbxFieldMetaAttribute(16418, 6)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1093240588)]
+        [EbxFieldMetaAttribute(16418, 6)]
+        [FieldIndexAttribute(3)]
         public GamePad_StickState LeftStick {
             get {
                 return this._LeftStick;
@@ -72,9 +72,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1557051467)]
-        [global::EbxFieldMetaAttribute(16418, 8)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1557051467)]
+        [EbxFieldMetaAttribute(16418, 8)]
+        [FieldIndexAttribute(4)]
         public GamePad_StickState RightStick {
             get {
                 return this._RightStick;
@@ -88,9 +88,9 @@ namespace Sdk.Ebx {
         /// RightTrigger is at offset 10 but index 6, so LeftTrigger (index 5) is serialized before
         /// it.
         /// </summary>
-        [global::HashAttribute(-266007033)]
-        [global::EbxFieldMetaAttribute(16579, 10)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-266007033)]
+        [EbxFieldMetaAttribute(16579, 10)]
+        [FieldIndexAttribute(6)]
         public byte RightTrigger {
             get {
                 return this._RightTrigger;
@@ -100,9 +100,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1159780489)]
-        [global::EbxFieldMetaAttribute(16579, 11)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1159780489)]
+        [EbxFieldMetaAttribute(16579, 11)]
+        [FieldIndexAttribute(5)]
         public byte LeftTrigger {
             get {
                 return this._LeftTrigger;

@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Two-byte value record with alignment 1: AxisX is at byte 0 and AxisY at byte 1.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x4022, 1, 2, "TormetroGPBaseShared")]
-    [global::GuidAttribute("3b4cb5e7-d46a-5485-fac7-d9fd646cc3bb")]
-    [global::HashAttribute(-1413488358)]
+    [EbxClassMetaAttribute(0x4022, 1, 2, "TormetroGPBaseShared")]
+    [GuidAttribute("3b4cb5e7-d46a-5485-fac7-d9fd646cc3bb")]
+    [HashAttribute(-1413488358)]
     public class GamePad_StickState {
 
         protected sbyte _AxisX;
@@ -17,9 +17,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// sbyte, so each axis ranges from -128 to 127.
         /// </summary>
-        [global::HashAttribute(1581002195)]
-        [global::EbxFieldMetaAttribute(16563, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1581002195)]
+        [EbxFieldMetaAttribute(16563, 0)]
+        [FieldIndexAttribute(0)]
         public sbyte AxisX {
             get {
                 return this._AxisX;
@@ -29,9 +29,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(651633605)]
-        [global::EbxFieldMetaAttribute(16563, 1)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(651633605)]
+        [EbxFieldMetaAttribute(16563, 1)]
+        [FieldIndexAttribute(1)]
         public sbyte AxisY {
             get {
                 return this._AxisY;

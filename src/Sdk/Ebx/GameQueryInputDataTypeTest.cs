@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)49, 0x08, 32, "TormetroBroadcastingShared")]
-	[global::GuidAttribute("a85ff18b-4dba-c13b-2db2-12e4dace4ead")]
-	[global::HashAttribute(2028588858)]
+	[EbxClassMetaAttribute((ushort)49, 0x08, 32, "TormetroBroadcastingShared")]
+	[GuidAttribute("a85ff18b-4dba-c13b-2db2-12e4dace4ead")]
+	[HashAttribute(2028588858)]
 	public class GameQueryInputDataTypeTest : BCGameQuery {
 		#region backing fields
 
@@ -18,16 +18,16 @@ namespace Sdk.Ebx {
 
 		#region properties
 
-		[global::HashAttribute(-978282965)]
-		[global::EbxFieldMetaAttribute((ushort)115, 32, null, false, (ushort)0)]
+		[HashAttribute(-978282965)]
+		[EbxFieldMetaAttribute((ushort)115, 32, null, false, (ushort)0)]
         [FieldIndexAttribute(4)]
         public CString out_str  {
             get => _out_str;
             set => _out_str = value;
         }
 
-		[global::HashAttribute(-373262000)]
-		[global::EbxFieldMetaAttribute((ushort)115, 40, null, false, (ushort)0)]
+		[HashAttribute(-373262000)]
+		[EbxFieldMetaAttribute((ushort)115, 40, null, false, (ushort)0)]
         [FieldIndexAttribute(3)]
         public CString in_valueStr  {
             get => _in_valueStr;
@@ -38,16 +38,16 @@ namespace Sdk.Ebx {
 		/// The int and float take four bytes each at offsets 48 and 52, ending the 32 bytes after
 		/// the base data at 56.
 		/// </summary>
-		[global::HashAttribute(2008407927)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 48, null, false, (ushort)0)]
+		[HashAttribute(2008407927)]
+		[EbxFieldMetaAttribute((ushort)16627, 48, null, false, (ushort)0)]
         [FieldIndexAttribute(1)]
         public int in_valueInt  {
             get => _in_valueInt;
             set => _in_valueInt = value;
         }
 
-		[global::HashAttribute(846327175)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 52, null, false, (ushort)0)]
+		[HashAttribute(846327175)]
+		[EbxFieldMetaAttribute((ushort)16691, 52, null, false, (ushort)0)]
         [FieldIndexAttribute(2)]
         public float in_valueFloat  {
             get => _in_valueFloat;

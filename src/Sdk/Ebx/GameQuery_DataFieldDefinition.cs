@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)34, 0x08, 16, "BroadcastingShared")]
-	[global::GuidAttribute("0abf6a75-62a1-ef14-c412-a685154ac8d6")]
-	[global::HashAttribute(388852234)]
+	[EbxClassMetaAttribute((ushort)34, 0x08, 16, "BroadcastingShared")]
+	[GuidAttribute("0abf6a75-62a1-ef14-c412-a685154ac8d6")]
+	[HashAttribute(388852234)]
 	public class GameQuery_DataFieldDefinition {
 		#region backing fields
 
@@ -19,40 +19,40 @@ namespace Sdk.Ebx {
 
 		#region properties
 
-		[global::HashAttribute(-1384857736)]
-		[global::EbxFieldMetaAttribute((ushort)115, 0, null, false, (ushort)0)]
+		[HashAttribute(-1384857736)]
+		[EbxFieldMetaAttribute((ushort)115, 0, null, false, (ushort)0)]
         [FieldIndexAttribute(3)]
         public CString EditorPropertyType  {
             get => _EditorPropertyType;
             set => _EditorPropertyType = value;
         }
 
-		[global::HashAttribute(1311829619)]
-		[global::EbxFieldMetaAttribute((ushort)115, 8, null, false, (ushort)0)]
+		[HashAttribute(1311829619)]
+		[EbxFieldMetaAttribute((ushort)115, 8, null, false, (ushort)0)]
         [FieldIndexAttribute(0)]
         public CString Name  {
             get => _Name;
             set => _Name = value;
         }
 
-		[global::HashAttribute(1177107627)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 16, null, false, (ushort)0)]
+		[HashAttribute(1177107627)]
+		[EbxFieldMetaAttribute((ushort)16643, 16, null, false, (ushort)0)]
         [FieldIndexAttribute(1)]
         public uint TypeNameHash  {
             get => _TypeNameHash;
             set => _TypeNameHash = value;
         }
 
-		[global::HashAttribute(1739388440)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 20, null, false, (ushort)0)]
+		[HashAttribute(1739388440)]
+		[EbxFieldMetaAttribute((ushort)16547, 20, null, false, (ushort)0)]
         [FieldIndexAttribute(4)]
         public bool IsInput  {
             get => _IsInput;
             set => _IsInput = value;
         }
 
-		[global::HashAttribute(1533724579)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 21, null, false, (ushort)0)]
+		[HashAttribute(1533724579)]
+		[EbxFieldMetaAttribute((ushort)16547, 21, null, false, (ushort)0)]
         [FieldIndexAttribute(2)]
         public bool IsArray  {
             get => _IsArray;

@@ -2,9 +2,9 @@ using System.ComponentModel;
 using System.Reflection;
 
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)49, 0x08, 8, "BroadcastingShared")]
-	[global::GuidAttribute("5f530bfc-dbf1-7be1-c0fa-82ba08227750")]
-	[global::HashAttribute(-629542318)]
+	[EbxClassMetaAttribute((ushort)49, 0x08, 8, "BroadcastingShared")]
+	[GuidAttribute("5f530bfc-dbf1-7be1-c0fa-82ba08227750")]
+	[HashAttribute(-629542318)]
 	public class GameQuery_PropertyWrapper : DataContainer {
 		#region backing fields
 
@@ -14,10 +14,10 @@ namespace Sdk.Ebx {
         /// Transient and placed at index -2, so it comes before every real field and holds only an
         /// editor label.
         /// </summary>
-        [global::IsTransientAttribute]
+        [IsTransientAttribute]
 		[DisplayNameAttribute("Id")]
 		[CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute((ushort)8310, 8, null, false, (ushort)0)]
+		[EbxFieldMetaAttribute((ushort)8310, 8, null, false, (ushort)0)]
         [FieldIndexAttribute(-2)]
         public CString __Id  {
             get => GetId();
@@ -28,8 +28,8 @@ namespace Sdk.Ebx {
 			// An empty stored id means no label was given, and a name derived from the class is
 			// shown instead.
 			if ((string)__id == "") {
-				if (global::GlobalAttributes.DisplayModuleInClassId) {
-					global::EbxClassMetaAttribute attributeEx = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+				if (GlobalAttributes.DisplayModuleInClassId) {
+					EbxClassMetaAttribute attributeEx = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
 					if (attributeEx != null && attributeEx.Namespace != "") {
 						// With modules shown, this class gives
 						// "BroadcastingShared.GameQuery_PropertyWrapper"; without them, just the

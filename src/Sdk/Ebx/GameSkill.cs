@@ -1,6 +1,6 @@
 using System;
 using Sdk.Ebx;
-using PartitionGuid = System.Guid;
+using PartitionGuid = global::FrostySdk.Attributes.Guid;
 
 namespace Sdk.Ebx
 {

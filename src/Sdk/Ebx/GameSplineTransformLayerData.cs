@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Pointer reference resolved to a FloatTrackData, per the type in the attribute.
         /// </summary>
-        protected Sdk.PointerRef _TimingCurve;
+        protected PointerRef _TimingCurve;
         protected LinearTransform _AttachOffset = new LinearTransform();
         protected Vec3 _UpAxis = new Vec3();
         protected System.Guid _PathEntityGuid;
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         protected bool _TranslateOnly;
         [Hash(-176096192), EbxFieldMeta(49, 72, typeof(FloatTrackData), false, 0)]
         [FieldIndex(16)]
-        public Sdk.PointerRef TimingCurve {
+        public PointerRef TimingCurve {
             get {
                 return _TimingCurve;
             }

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     [Guid("a78b064a-7069-1c6b-bffb-a9d45535ae53")]
     [Hash(1810550271)]
     public class GameStateEnumerationBitArrayItemAsset : ValueAsset {
-        protected Sdk.PointerRef _EnumerationGameStateRef;
+        protected PointerRef _EnumerationGameStateRef;
         protected int _ItemValue;
         protected bool _DeactivateAfterTransition;
         /// <summary>
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [Hash(-327435883), EbxFieldMeta(49, 56, typeof(GameStateEnumerationBitArrayAsset), false, 0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef EnumerationGameStateRef {
+        public PointerRef EnumerationGameStateRef {
             get {
                 return _EnumerationGameStateRef;
             }

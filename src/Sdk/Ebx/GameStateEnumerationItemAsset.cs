@@ -6,14 +6,14 @@ namespace Sdk.Ebx {
     [Guid("37948790-7933-b4e3-f96d-ab1e63ef9383")]
     [Hash(1386188548)]
     public class GameStateEnumerationItemAsset : ValueAsset {
-        protected Sdk.PointerRef _EnumerationGameStateRef;
+        protected PointerRef _EnumerationGameStateRef;
         protected int _ItemValue;
         /// <summary>
         /// Resolves to an AntAsset, per the type in the attribute.
         /// </summary>
         [Hash(-327435883), EbxFieldMeta(49, 48, typeof(AntAsset), false, 0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef EnumerationGameStateRef {
+        public PointerRef EnumerationGameStateRef {
             get {
                 return _EnumerationGameStateRef;
             }

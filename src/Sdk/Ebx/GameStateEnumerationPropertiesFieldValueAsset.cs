@@ -6,9 +6,9 @@ namespace Sdk.Ebx {
     [Guid("ac48a1d2-1117-3187-7800-1e6e6e1439eb")]
     [Hash(-253202018)]
     public class GameStateEnumerationPropertiesFieldValueAsset : ValueAsset {
-        protected Sdk.PointerRef _PropertyTableRef;
-        protected Sdk.PointerRef _SourceEnumValueRef;
-        protected Sdk.PointerRef _EnumerationRef;
+        protected PointerRef _PropertyTableRef;
+        protected PointerRef _SourceEnumValueRef;
+        protected PointerRef _EnumerationRef;
         protected int _PropertyIndex;
         /// <summary>
         /// Each reference names a different target type in its attribute, so the three slots are
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [Hash(1402017573), EbxFieldMeta(49, 56, typeof(EnumerationPropertiesTableAsset), false, 0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef PropertyTableRef {
+        public PointerRef PropertyTableRef {
             get {
                 return _PropertyTableRef;
             }
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
         }
         [Hash(-511770191), EbxFieldMeta(49, 64, typeof(AntAsset), false, 0)]
         [FieldIndex(2)]
-        public Sdk.PointerRef SourceEnumValueRef {
+        public PointerRef SourceEnumValueRef {
             get {
                 return _SourceEnumValueRef;
             }
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
         }
         [Hash(-876805911), EbxFieldMeta(49, 72, typeof(AntEnumerationAsset), false, 0)]
         [FieldIndex(3)]
-        public Sdk.PointerRef EnumerationRef {
+        public PointerRef EnumerationRef {
             get {
                 return _EnumerationRef;
             }

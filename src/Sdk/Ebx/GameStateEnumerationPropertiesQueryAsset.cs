@@ -6,14 +6,14 @@ namespace Sdk.Ebx {
     [Guid("a2e9d4b4-aba4-f3a0-ec27-9483b82a9a2e")]
     [Hash(-1786835430)]
     public class GameStateEnumerationPropertiesQueryAsset : ValueAsset {
-        protected Sdk.PointerRef _EnumerationGameStateRef;
-        protected Sdk.PointerRef _PropertyQueryRef;
+        protected PointerRef _EnumerationGameStateRef;
+        protected PointerRef _PropertyQueryRef;
         /// <summary>
         /// Shares its hash with the EnumerationGameStateRef fields of the enumeration item types.
         /// </summary>
         [Hash(-327435883), EbxFieldMeta(49, 48, typeof(AntAsset), false, 0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef EnumerationGameStateRef {
+        public PointerRef EnumerationGameStateRef {
             get {
                 return _EnumerationGameStateRef;
             }
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
         }
         [Hash(-16452142), EbxFieldMeta(49, 56, typeof(EnumerationPropertiesQueryAsset), false, 0)]
         [FieldIndex(2)]
-        public Sdk.PointerRef PropertyQueryRef {
+        public PointerRef PropertyQueryRef {
             get {
                 return _PropertyQueryRef;
             }

@@ -6,10 +6,10 @@ namespace Sdk.Ebx {
     [Guid("2b9c613a-3b2e-1d1a-2d28-653d3fe75a90")]
     [Hash(-2074456942)]
     public class GameStateFeatureSchemaAsset : AntAsset {
-        protected Sdk.PointerRef _SlotValue;
-        protected Sdk.PointerRef _ReadVector3;
-        protected Sdk.PointerRef _EvalSceneOpMatrix;
-        protected Sdk.PointerRef _ActorAsset;
+        protected PointerRef _SlotValue;
+        protected PointerRef _ReadVector3;
+        protected PointerRef _EvalSceneOpMatrix;
+        protected PointerRef _ActorAsset;
         protected bool _ConvertToTrajectorySpace;
         protected bool _MirrorX;
         protected bool _MirrorY;
@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [Hash(887600121), EbxFieldMeta(49, 48, typeof(EnumerationValueAsset), false, 0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef SlotValue {
+        public PointerRef SlotValue {
             get {
                 return _SlotValue;
             }
@@ -30,7 +30,7 @@ namespace Sdk.Ebx {
         }
         [Hash(591073186), EbxFieldMeta(49, 56, typeof(AntAsset), false, 0)]
         [FieldIndex(2)]
-        public Sdk.PointerRef ReadVector3 {
+        public PointerRef ReadVector3 {
             get {
                 return _ReadVector3;
             }
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
         }
         [Hash(-931277147), EbxFieldMeta(49, 64, typeof(AntAsset), false, 0)]
         [FieldIndex(3)]
-        public Sdk.PointerRef EvalSceneOpMatrix {
+        public PointerRef EvalSceneOpMatrix {
             get {
                 return _EvalSceneOpMatrix;
             }
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
         }
         [Hash(1544615889), EbxFieldMeta(49, 72, typeof(AntAsset), false, 0)]
         [FieldIndex(4)]
-        public Sdk.PointerRef ActorAsset {
+        public PointerRef ActorAsset {
             get {
                 return _ActorAsset;
             }

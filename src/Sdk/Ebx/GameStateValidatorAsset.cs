@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         protected List<Vec4> _ReferenceVec4 = new List<Vec4>();
         protected List<Quat> _ReferenceQuat = new List<Quat>();
         protected List<Mat4> _ReferenceMatrix = new List<Mat4>();
-        protected Sdk.PointerRef _GameStateRef;
+        protected PointerRef _GameStateRef;
         protected CString _GameStateName;
         protected CompareMode _ComparisonMode;
         protected float _CircularComparisonRange;
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         /// </summary>
         [Hash(-1783351978), EbxFieldMeta(49, 88, typeof(ValueAsset), false, 0)]
         [FieldIndex(10)]
-        public Sdk.PointerRef GameStateRef {
+        public PointerRef GameStateRef {
             get {
                 return _GameStateRef;
             }

@@ -4,20 +4,20 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Two strings at offsets 0 and 8, then two ints at 0x10 and 0x14.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x0022, 0x08, 0x0010, "FootballShared")]
-	[global::GuidAttribute("4aeaa02f-880f-a113-fe0b-e9fde6e471ac")]
-	[global::HashAttribute(-647279426)]
+	[EbxClassMetaAttribute(0x0022, 0x08, 0x0010, "FootballShared")]
+	[GuidAttribute("4aeaa02f-880f-a113-fe0b-e9fde6e471ac")]
+	[HashAttribute(-647279426)]
 	public class GameplanData
 	{
-		protected global::CString _Title;
-		protected global::CString _Description;
+		protected CString _Title;
+		protected CString _Description;
 		protected int _LibraryId;
 		protected int _ImageId;
 
-		[global::HashAttribute(947981428)]
-		[global::EbxFieldMetaAttribute(0x2073, 0x00000000, null, false)]
-		[global::FieldIndexAttribute(0)]
-		public global::CString Title
+		[HashAttribute(947981428)]
+		[EbxFieldMetaAttribute(0x2073, 0x00000000, null, false)]
+		[FieldIndexAttribute(0)]
+		public CString Title
 		{
 			get
 			{
@@ -29,10 +29,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1874231661)]
-		[global::EbxFieldMetaAttribute(0x2073, 0x00000008, null, false)]
-		[global::FieldIndexAttribute(1)]
-		public global::CString Description
+		[HashAttribute(1874231661)]
+		[EbxFieldMetaAttribute(0x2073, 0x00000008, null, false)]
+		[FieldIndexAttribute(1)]
+		public CString Description
 		{
 			get
 			{
@@ -47,9 +47,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// LibraryId sits before ImageId in the layout but after it in FieldIndex.
 		/// </summary>
-		[global::HashAttribute(1000898942)]
-		[global::EbxFieldMetaAttribute(0x60F3, 0x00000010, null, false)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1000898942)]
+		[EbxFieldMetaAttribute(0x60F3, 0x00000010, null, false)]
+		[FieldIndexAttribute(3)]
 		public int LibraryId
 		{
 			get
@@ -62,9 +62,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-530233638)]
-		[global::EbxFieldMetaAttribute(0x60F3, 0x00000014, null, false)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-530233638)]
+		[EbxFieldMetaAttribute(0x60F3, 0x00000014, null, false)]
+		[FieldIndexAttribute(2)]
 		public int ImageId
 		{
 			get

@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// are laid out against it, so changing a field's offset or type without the matching metadata
     /// would corrupt layout.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)80, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("960c5690-e412-7c6e-a6a0-c147e853d030")]
-    [global::HashAttribute(1529580418)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)80, "TormetroBroadcastingShared")]
+    [GuidAttribute("960c5690-e412-7c6e-a6a0-c147e853d030")]
+    [HashAttribute(1529580418)]
     public class GameplayIndicatorsFrameData : DataContainer {
         /// <summary>
         /// Holds an explicit display id; when empty, GetId derives one from the type name instead.
@@ -26,11 +26,11 @@ namespace Sdk.Ebx {
         /// Transient and indexed at -2, so this id is editor-facing only and sits outside the
         /// stored field order.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id {
             // Reading returns the derived id when none was set, so a get after setting an empty
             // value does not round-trip.
@@ -46,9 +46,9 @@ namespace Sdk.Ebx {
         /// Array fields share one type code and sit 8 bytes apart, from offset 24 through 80; the
         /// count fields start right after at 88.
         /// </summary>
-        [global::HashAttribute(964970485)]
-        [global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(WedgeIndicator), true, (ushort)16418)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(964970485)]
+        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(WedgeIndicator), true, (ushort)16418)]
+        [FieldIndexAttribute(9)]
         public global::System.Collections.Generic.List<WedgeIndicator> Wedges {
             get {
                 return _Wedges;
@@ -58,9 +58,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1258070777)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(ZoneIndicator), true, (ushort)16418)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1258070777)]
+        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(ZoneIndicator), true, (ushort)16418)]
+        [FieldIndexAttribute(11)]
         public global::System.Collections.Generic.List<ZoneIndicator> Zones {
             get {
                 return _Zones;
@@ -70,9 +70,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(983284858)]
-        [global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(SimpleAABB), true, (ushort)16418)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(983284858)]
+        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(SimpleAABB), true, (ushort)16418)]
+        [FieldIndexAttribute(16)]
         public global::System.Collections.Generic.List<SimpleAABB> ConePropBboxes {
             get {
                 return _ConePropBboxes;
@@ -82,9 +82,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(765233824)]
-        [global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(LineIndicator), true, (ushort)16418)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(765233824)]
+        [EbxFieldMetaAttribute((ushort)68, 48u, typeof(LineIndicator), true, (ushort)16418)]
+        [FieldIndexAttribute(14)]
         public global::System.Collections.Generic.List<LineIndicator> Lines {
             get {
                 return _Lines;
@@ -94,9 +94,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(49777748)]
-        [global::EbxFieldMetaAttribute((ushort)68, 56u, typeof(CircleIndicator), true, (ushort)16418)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(49777748)]
+        [EbxFieldMetaAttribute((ushort)68, 56u, typeof(CircleIndicator), true, (ushort)16418)]
+        [FieldIndexAttribute(15)]
         public global::System.Collections.Generic.List<CircleIndicator> Circles {
             get {
                 return _Circles;
@@ -106,9 +106,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-2088258920)]
-        [global::EbxFieldMetaAttribute((ushort)68, 64u, typeof(IconIndicator), true, (ushort)16418)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-2088258920)]
+        [EbxFieldMetaAttribute((ushort)68, 64u, typeof(IconIndicator), true, (ushort)16418)]
+        [FieldIndexAttribute(13)]
         public global::System.Collections.Generic.List<IconIndicator> IconIndicators {
             get {
                 return _IconIndicators;
@@ -118,9 +118,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(859524366)]
-        [global::EbxFieldMetaAttribute((ushort)68, 72u, typeof(PadArrowIndicator), true, (ushort)16418)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(859524366)]
+        [EbxFieldMetaAttribute((ushort)68, 72u, typeof(PadArrowIndicator), true, (ushort)16418)]
+        [FieldIndexAttribute(12)]
         public global::System.Collections.Generic.List<PadArrowIndicator> PadArrows {
             get {
                 return _PadArrows;
@@ -130,9 +130,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1913361933)]
-        [global::EbxFieldMetaAttribute((ushort)68, 80u, typeof(ArrowIndicator), true, (ushort)16418)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(1913361933)]
+        [EbxFieldMetaAttribute((ushort)68, 80u, typeof(ArrowIndicator), true, (ushort)16418)]
+        [FieldIndexAttribute(10)]
         public global::System.Collections.Generic.List<ArrowIndicator> Arrows {
             get {
                 return _Arrows;
@@ -146,9 +146,9 @@ namespace Sdk.Ebx {
         /// The Num fields are 4-byte ints at 88 through 116; nothing here ties them to the lengths
         /// of the matching lists, so the two can disagree.
         /// </summary>
-        [global::HashAttribute(1681015215)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 88u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1681015215)]
+        [EbxFieldMetaAttribute((ushort)16627, 88u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int NumWedges {
             get {
                 return _NumWedges;
@@ -158,9 +158,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1153063991)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 92u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-1153063991)]
+        [EbxFieldMetaAttribute((ushort)16627, 92u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public int NumTrafficCones {
             get {
                 return _NumTrafficCones;
@@ -170,9 +170,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1437912479)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 96u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1437912479)]
+        [EbxFieldMetaAttribute((ushort)16627, 96u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public int NumPadArrows {
             get {
                 return _NumPadArrows;
@@ -182,9 +182,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(875575262)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 100u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(875575262)]
+        [EbxFieldMetaAttribute((ushort)16627, 100u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public int NumCircles {
             get {
                 return _NumCircles;
@@ -194,9 +194,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1610486183)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 104u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1610486183)]
+        [EbxFieldMetaAttribute((ushort)16627, 104u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public int NumLines {
             get {
                 return _NumLines;
@@ -206,9 +206,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1311294322)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 108u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1311294322)]
+        [EbxFieldMetaAttribute((ushort)16627, 108u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int NumArrows {
             get {
                 return _NumArrows;
@@ -218,9 +218,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1328463916)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 112u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1328463916)]
+        [EbxFieldMetaAttribute((ushort)16627, 112u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public int NumZones {
             get {
                 return _NumZones;
@@ -230,9 +230,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1867011106)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 116u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1867011106)]
+        [EbxFieldMetaAttribute((ushort)16627, 116u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public int NumIconIndicators {
             get {
                 return _NumIconIndicators;
@@ -245,9 +245,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// A single bool at offset 120 ends the laid-out fields, after the last int at 116.
         /// </summary>
-        [global::HashAttribute(-352825743)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 120u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-352825743)]
+        [EbxFieldMetaAttribute((ushort)16547, 120u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public bool RenderLinesInRime {
             get {
                 return _RenderLinesInRime;
@@ -263,8 +263,8 @@ namespace Sdk.Ebx {
         /// </summary>
         protected virtual CString GetId () {
             if (__id == "") {
-                if (global::GlobalAttributes.DisplayModuleInClassId == true) {
-                    global::EbxClassMetaAttribute attribute = (global::EbxClassMetaAttribute)global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+                if (GlobalAttributes.DisplayModuleInClassId == true) {
+                    EbxClassMetaAttribute attribute = (EbxClassMetaAttribute)global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
                     if (attribute != null && attribute.Namespace != "") {
                         // With the flag on, this class yields
                         // "TormetroBroadcastingShared.GameplayIndicatorsFrameData".

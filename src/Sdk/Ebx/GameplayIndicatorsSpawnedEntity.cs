@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Declares no fields of its own; behaviour comes from Entity.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroIndicatorSystem")]
-    [global::GuidAttribute("e6c1aa47-f272-4567-cc9c-326113540739")]
-    [global::HashAttribute(1991261144)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroIndicatorSystem")]
+    [GuidAttribute("e6c1aa47-f272-4567-cc9c-326113540739")]
+    [HashAttribute(1991261144)]
     public class GameplayIndicatorsSpawnedEntity : Entity {
     }
 }

@@ -2,22 +2,22 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Value-style record: Equals and GetHashCode are overridden over all eight properties.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "TormetroIndicatorSystem")]
-    [global::GuidAttribute("4c317089-8b35-3648-dc08-abd6966934f0")]
-    [global::HashAttribute(741263844)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "TormetroIndicatorSystem")]
+    [GuidAttribute("4c317089-8b35-3648-dc08-abd6966934f0")]
+    [HashAttribute(741263844)]
     public class GameplayIndicatorsStaticState {
-        protected Sdk.PointerRef _TailForPadArrowTexture;
-        protected Sdk.PointerRef _HeadForPadArrowTexture;
+        protected PointerRef _TailForPadArrowTexture;
+        protected PointerRef _HeadForPadArrowTexture;
         protected byte _FieldFlagChanged0;
 
         /// <summary>
         /// Single texture references sit at offsets 0 and 16, interleaved with the texture lists at
         /// 8 and 24 through 48.
         /// </summary>
-        [global::HashAttribute(-1120134720)]
-        [global::EbxFieldMetaAttribute((ushort)49, 0u, typeof(TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
-        public Sdk.PointerRef TailForPadArrowTexture {
+        [HashAttribute(-1120134720)]
+        [EbxFieldMetaAttribute((ushort)49, 0u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(6)]
+        public PointerRef TailForPadArrowTexture {
             get {
                 return _TailForPadArrowTexture;
             }
@@ -26,10 +26,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(448717465)]
-        [global::EbxFieldMetaAttribute((ushort)68, 8u, typeof(TextureBaseAsset), true, (ushort)48)]
-        [global::FieldIndexAttribute(0)]
-        public global::System.Collections.Generic.List<Sdk.PointerRef> StraightArrowTextures {
+        [HashAttribute(448717465)]
+        [EbxFieldMetaAttribute((ushort)68, 8u, typeof(TextureBaseAsset), true, (ushort)48)]
+        [FieldIndexAttribute(0)]
+        public global::System.Collections.Generic.List<PointerRef> StraightArrowTextures {
             get {
                 return _StraightArrowTextures;
             }
@@ -38,10 +38,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-79653753)]
-        [global::EbxFieldMetaAttribute((ushort)49, 16u, typeof(TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
-        public Sdk.PointerRef HeadForPadArrowTexture {
+        [HashAttribute(-79653753)]
+        [EbxFieldMetaAttribute((ushort)49, 16u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(5)]
+        public PointerRef HeadForPadArrowTexture {
             get {
                 return _HeadForPadArrowTexture;
             }
@@ -50,10 +50,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1777128764)]
-        [global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(TextureBaseAsset), true, (ushort)48)]
-        [global::FieldIndexAttribute(3)]
-        public global::System.Collections.Generic.List<Sdk.PointerRef> SolidLineTextures {
+        [HashAttribute(1777128764)]
+        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(TextureBaseAsset), true, (ushort)48)]
+        [FieldIndexAttribute(3)]
+        public global::System.Collections.Generic.List<PointerRef> SolidLineTextures {
             get {
                 return _SolidLineTextures;
             }
@@ -62,10 +62,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-231028702)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(TextureBaseAsset), true, (ushort)48)]
-        [global::FieldIndexAttribute(1)]
-        public global::System.Collections.Generic.List<Sdk.PointerRef> CurveArrowTextures {
+        [HashAttribute(-231028702)]
+        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(TextureBaseAsset), true, (ushort)48)]
+        [FieldIndexAttribute(1)]
+        public global::System.Collections.Generic.List<PointerRef> CurveArrowTextures {
             get {
                 return _CurveArrowTextures;
             }
@@ -74,10 +74,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-98106293)]
-        [global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(TextureBaseAsset), true, (ushort)48)]
-        [global::FieldIndexAttribute(2)]
-        public global::System.Collections.Generic.List<Sdk.PointerRef> DashedLineTextures {
+        [HashAttribute(-98106293)]
+        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(TextureBaseAsset), true, (ushort)48)]
+        [FieldIndexAttribute(2)]
+        public global::System.Collections.Generic.List<PointerRef> DashedLineTextures {
             get {
                 return _DashedLineTextures;
             }
@@ -86,10 +86,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1758519493)]
-        [global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(TextureBaseAsset), true, (ushort)48)]
-        [global::FieldIndexAttribute(4)]
-        public global::System.Collections.Generic.List<Sdk.PointerRef> IconIndicatorTextures {
+        [HashAttribute(1758519493)]
+        [EbxFieldMetaAttribute((ushort)68, 48u, typeof(TextureBaseAsset), true, (ushort)48)]
+        [FieldIndexAttribute(4)]
+        public global::System.Collections.Generic.List<PointerRef> IconIndicatorTextures {
             get {
                 return _IconIndicatorTextures;
             }
@@ -101,9 +101,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Byte at offset 56 after the last list; compared and hashed like the other fields.
         /// </summary>
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 56u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16579, 56u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public byte FieldFlagChanged0 {
             get {
                 return _FieldFlagChanged0;
@@ -156,11 +156,11 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Lists start empty so hashing a fresh instance does not throw.
         /// </summary>
-        protected global::System.Collections.Generic.List<Sdk.PointerRef> _StraightArrowTextures = new global::System.Collections.Generic.List<Sdk.PointerRef>();
-        protected global::System.Collections.Generic.List<Sdk.PointerRef> _SolidLineTextures = new global::System.Collections.Generic.List<Sdk.PointerRef>();
-        protected global::System.Collections.Generic.List<Sdk.PointerRef> _CurveArrowTextures = new global::System.Collections.Generic.List<Sdk.PointerRef>();
-        protected global::System.Collections.Generic.List<Sdk.PointerRef> _DashedLineTextures = new global::System.Collections.Generic.List<Sdk.PointerRef>();
-        protected global::System.Collections.Generic.List<Sdk.PointerRef> _IconIndicatorTextures = new global::System.Collections.Generic.List<Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _StraightArrowTextures = new global::System.Collections.Generic.List<PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _SolidLineTextures = new global::System.Collections.Generic.List<PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _CurveArrowTextures = new global::System.Collections.Generic.List<PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _DashedLineTextures = new global::System.Collections.Generic.List<PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _IconIndicatorTextures = new global::System.Collections.Generic.List<PointerRef>();
 
     }
 }

@@ -2,13 +2,13 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Holds one list of transforms; equality is by list reference.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "PlanarGrassShared")]
-    [global::GuidAttribute("c5e69702-995c-7956-3a11-c2e1149496ea")]
-    [global::HashAttribute(241843409)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "PlanarGrassShared")]
+    [GuidAttribute("c5e69702-995c-7956-3a11-c2e1149496ea")]
+    [HashAttribute(241843409)]
     public class GameplayResult {
-        [global::HashAttribute(475164751)]
-        [global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(LinearTransform), true, (ushort)26656)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(475164751)]
+        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(LinearTransform), true, (ushort)26656)]
+        [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<LinearTransform> LinearTransforms {
             get {
                 return _LinearTransforms;

@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// <br/>Alignment: 8
     /// <br/>Flags: 49
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "GameplaySim")]
-    [global::GuidAttribute("7f28be90-adc3-c869-11c5-b6710ed02c02")]
-    [global::HashAttribute(-1128223229)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "GameplaySim")]
+    [GuidAttribute("7f28be90-adc3-c869-11c5-b6710ed02c02")]
+    [HashAttribute(-1128223229)]
     public class GameplaySpawnReferenceObjectDataTemplate : global::Sdk.Ebx.SpatialReferenceObjectDataTemplate
     {
     }

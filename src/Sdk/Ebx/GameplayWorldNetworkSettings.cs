@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)49, 0x08, 32, "GameplayWorldSim")]
-	[global::GuidAttribute("26b0c8f8-77da-9335-5246-9786ce12d636")]
-	[global::HashAttribute(-1991990593)]
+	[EbxClassMetaAttribute((ushort)49, 0x08, 32, "GameplayWorldSim")]
+	[GuidAttribute("26b0c8f8-77da-9335-5246-9786ce12d636")]
+	[HashAttribute(-1991990593)]
 	public class GameplayWorldNetworkSettings : SystemSettings {
 		#region backing fields
 
@@ -21,32 +21,32 @@ namespace Sdk.Ebx {
 
 		#region properties
 
-		[global::HashAttribute(-129703097)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 32, null, false, (ushort)0)]
+		[HashAttribute(-129703097)]
+		[EbxFieldMetaAttribute((ushort)16691, 32, null, false, (ushort)0)]
         [FieldIndexAttribute(4)]
         public float DynamicObjectCullAreaFactor  {
             get => _DynamicObjectCullAreaFactor;
             set => _DynamicObjectCullAreaFactor = value;
         }
 
-		[global::HashAttribute(-1963184457)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 36, null, false, (ushort)0)]
+		[HashAttribute(-1963184457)]
+		[EbxFieldMetaAttribute((ushort)16691, 36, null, false, (ushort)0)]
         [FieldIndexAttribute(1)]
         public float DynamicObjectCullDistanceNear  {
             get => _DynamicObjectCullDistanceNear;
             set => _DynamicObjectCullDistanceNear = value;
         }
 
-		[global::HashAttribute(-1482725249)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 40, null, false, (ushort)0)]
+		[HashAttribute(-1482725249)]
+		[EbxFieldMetaAttribute((ushort)16691, 40, null, false, (ushort)0)]
         [FieldIndexAttribute(2)]
         public float DynamicObjectCullDistanceFar  {
             get => _DynamicObjectCullDistanceFar;
             set => _DynamicObjectCullDistanceFar = value;
         }
 
-		[global::HashAttribute(-736330660)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 44, null, false, (ushort)0)]
+		[HashAttribute(-736330660)]
+		[EbxFieldMetaAttribute((ushort)16691, 44, null, false, (ushort)0)]
         [FieldIndexAttribute(3)]
         public float DynamicObjectCullDistanceFarSp  {
             get => _DynamicObjectCullDistanceFarSp;

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)49, 0x08, 24, "GameplayWorldSim")]
-	[global::GuidAttribute("c11634af-ae53-8378-e63d-2bf8aa4650a3")]
-	[global::HashAttribute(-586965003)]
+	[EbxClassMetaAttribute((ushort)49, 0x08, 24, "GameplayWorldSim")]
+	[GuidAttribute("c11634af-ae53-8378-e63d-2bf8aa4650a3")]
+	[HashAttribute(-586965003)]
 	public class GameplayWorldSettings : SystemSettings {
 		#region backing fields
 
@@ -14,8 +14,8 @@ namespace Sdk.Ebx {
 
 		#region properties
 
-		[global::HashAttribute(212346956)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 32, null, false, (ushort)0)]
+		[HashAttribute(212346956)]
+		[EbxFieldMetaAttribute((ushort)16547, 32, null, false, (ushort)0)]
         [FieldIndexAttribute(1)]
         public bool AutoCullBangerGhosts  {
             get => _AutoCullBangerGhosts;

@@ -1,13 +1,13 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute(49, 8, 24, "Entity")]
-    [global::GuidAttribute("69dfabd7-d09d-7fcf-de57-517e67f10ded")]
-    [global::HashAttribute(-1162129117)]
+    [EbxClassMetaAttribute(49, 8, 24, "Entity")]
+    [GuidAttribute("69dfabd7-d09d-7fcf-de57-517e67f10ded")]
+    [HashAttribute(-1162129117)]
     public class UniqueIdEntityData : EntityData {
         protected Realm _Realm;
 
-        [global::HashAttribute(1006414986)]
-        [global::EbxFieldMetaAttribute(16517, 32, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1006414986)]
+        [EbxFieldMetaAttribute(16517, 32, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public Realm Realm {
             get {
                 return _Realm;
@@ -22,15 +22,15 @@ namespace Sdk.Ebx {
     /// ComponentBitCount is unbounded here, so any range limit on the packed quaternion components
     /// is left to the consumer of this data.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 16, "Network")]
-    [global::GuidAttribute("f38f9c32-9bef-4156-0eae-6fb1651c1c84")]
-    [global::HashAttribute(-730148850)]
+    [EbxClassMetaAttribute(49, 8, 16, "Network")]
+    [GuidAttribute("f38f9c32-9bef-4156-0eae-6fb1651c1c84")]
+    [HashAttribute(-730148850)]
     public class UnitQuatPackerData : NetPackerData {
         protected uint _ComponentBitCount;
 
-        [global::HashAttribute(-2077759612)]
-        [global::EbxFieldMetaAttribute(16643, 24, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-2077759612)]
+        [EbxFieldMetaAttribute(16643, 24, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public uint ComponentBitCount {
             get {
                 return _ComponentBitCount;
@@ -41,15 +41,15 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute(49, 4, 0, "EcsViewSystem")]
-    [global::GuidAttribute("542a76fd-9b6c-1759-acf3-ac0a5be2ccad")]
-    [global::HashAttribute(-1981468098)]
+    [EbxClassMetaAttribute(49, 4, 0, "EcsViewSystem")]
+    [GuidAttribute("542a76fd-9b6c-1759-acf3-ac0a5be2ccad")]
+    [HashAttribute(-1981468098)]
     public class UnloadAllViewsFromSlotEntity : Entity {
     }
 
-    [global::EbxClassMetaAttribute(34, 8, 24, "EcsViewSystem")]
-    [global::GuidAttribute("008075eb-85cd-30d4-bc7a-e78ccf4d8595")]
-    [global::HashAttribute(815611427)]
+    [EbxClassMetaAttribute(34, 8, 24, "EcsViewSystem")]
+    [GuidAttribute("008075eb-85cd-30d4-bc7a-e78ccf4d8595")]
+    [HashAttribute(815611427)]
     public class UnloadSlotByEntityParams {
         /// <summary>
         /// Starts with a fresh handle so that hashing and reference equality have an object to work
@@ -60,9 +60,9 @@ namespace Sdk.Ebx {
         protected EcsViewTransitionDirection _Direction;
         protected bool _SkipTransition;
 
-        [global::HashAttribute(-191677865)]
-        [global::EbxFieldMetaAttribute(16418, 0, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-191677865)]
+        [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public EcsEntityHandle SlotEntityHandle {
             get {
                 return _SlotEntityHandle;
@@ -72,9 +72,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(145203881)]
-        [global::EbxFieldMetaAttribute(115, 8, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(145203881)]
+        [EbxFieldMetaAttribute(115, 8, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public CString View {
             get {
                 return _View;
@@ -84,9 +84,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1008534258)]
-        [global::EbxFieldMetaAttribute(16517, 16, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1008534258)]
+        [EbxFieldMetaAttribute(16517, 16, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public EcsViewTransitionDirection Direction {
             get {
                 return _Direction;
@@ -96,9 +96,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(681231543)]
-        [global::EbxFieldMetaAttribute(16547, 20, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(681231543)]
+        [EbxFieldMetaAttribute(16547, 20, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public bool SkipTransition {
             get {
                 return _SkipTransition;
@@ -132,24 +132,24 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute(49, 4, 0, "EcsViewSystem")]
-    [global::GuidAttribute("3a9946f0-fc44-08bf-17d2-24f1f49f473a")]
-    [global::HashAttribute(1380730011)]
+    [EbxClassMetaAttribute(49, 4, 0, "EcsViewSystem")]
+    [GuidAttribute("3a9946f0-fc44-08bf-17d2-24f1f49f473a")]
+    [HashAttribute(1380730011)]
     public class UnloadSlotEntity : Entity {
     }
 
-    [global::EbxClassMetaAttribute(49, 8, 16, "ExampleGameplayShared")]
-    [global::GuidAttribute("ae540f47-d974-a671-1cb6-b98063955a02")]
-    [global::HashAttribute(1128441530)]
+    [EbxClassMetaAttribute(49, 8, 16, "ExampleGameplayShared")]
+    [GuidAttribute("ae540f47-d974-a671-1cb6-b98063955a02")]
+    [HashAttribute(1128441530)]
     public class UnlockableShaderParameterValueCollection : DataContainer {
         protected CString __id;
         protected CString _ShaderParameterName;
 
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute(8310, 8, null, false, 0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
                 return GetId();
@@ -159,9 +159,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1944905861)]
-        [global::EbxFieldMetaAttribute(115, 24, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1944905861)]
+        [EbxFieldMetaAttribute(115, 24, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public CString ShaderParameterName {
             get {
                 return _ShaderParameterName;
@@ -179,9 +179,9 @@ namespace Sdk.Ebx {
             // class's name.
             if ((string)__id == "")
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    var attribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                    var attribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     // A missing attribute, or one with an empty namespace, falls back to the bare
                     // type name rather than producing a leading dot.
                     if (attribute != null && attribute.Namespace != "")
@@ -195,18 +195,18 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute(49, 8, 16, "ExampleGameplayShared")]
-    [global::GuidAttribute("ffacf431-6c7a-9a29-aa0c-dd8e7ae4bbc3")]
-    [global::HashAttribute(-1091952261)]
+    [EbxClassMetaAttribute(49, 8, 16, "ExampleGameplayShared")]
+    [GuidAttribute("ffacf431-6c7a-9a29-aa0c-dd8e7ae4bbc3")]
+    [HashAttribute(-1091952261)]
     public class UnlockableTextureCollection : DataContainer {
         protected CString __id;
         protected PointerRef _DefaultValue;
 
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute(8310, 8, null, false, 0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
                 return GetId();
@@ -216,9 +216,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1191034173)]
-        [global::EbxFieldMetaAttribute(49, 24, typeof(TextureBaseAsset), false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1191034173)]
+        [EbxFieldMetaAttribute(49, 24, typeof(TextureBaseAsset), false, 0)]
+        [FieldIndexAttribute(0)]
         public PointerRef DefaultValue {
             get {
                 return _DefaultValue;
@@ -234,9 +234,9 @@ namespace Sdk.Ebx {
             // read and never written back to __id.
             if ((string)__id == "")
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    var attribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                    var attribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     if (attribute != null && attribute.Namespace != "")
                     {
                         return (CString)(attribute.Namespace + "." + this.GetType().Name);
@@ -248,9 +248,9 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute(49, 8, 48, "ExampleGameplayShared")]
-    [global::GuidAttribute("6d261816-cf97-e106-9171-fc355666c470")]
-    [global::HashAttribute(1120300294)]
+    [EbxClassMetaAttribute(49, 8, 48, "ExampleGameplayShared")]
+    [GuidAttribute("6d261816-cf97-e106-9171-fc355666c470")]
+    [HashAttribute(1120300294)]
     public class UnlockAsset : UnlockAssetBase {
     }
 
@@ -259,9 +259,9 @@ namespace Sdk.Ebx {
     /// before UnlockIdentifier at 140, and the four bools pack into bytes 144 to 147. Field indexes
     /// 6 to 13 fix the serialized order on their own.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 16, 128, "ExampleGameplayShared")]
-    [global::GuidAttribute("ff411325-5574-f599-48be-0ecf06652a3f")]
-    [global::HashAttribute(166474873)]
+    [EbxClassMetaAttribute(49, 16, 128, "ExampleGameplayShared")]
+    [GuidAttribute("ff411325-5574-f599-48be-0ecf06652a3f")]
+    [HashAttribute(166474873)]
     public class UnlockComponentData : GameComponentData {
         protected PointerRef _UnlockAsset;
         protected global::System.Guid _UnlockAssetGuid;
@@ -276,9 +276,9 @@ namespace Sdk.Ebx {
         /// UnlockAsset is a pointer to an UnlockAssetBase, while UnlockAssetGuid is stored
         /// separately at offset 120. Nothing here keeps the two consistent.
         /// </summary>
-        [global::HashAttribute(1120300294)]
-        [global::EbxFieldMetaAttribute(49, 112, typeof(UnlockAssetBase), false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1120300294)]
+        [EbxFieldMetaAttribute(49, 112, typeof(UnlockAssetBase), false, 0)]
+        [FieldIndexAttribute(6)]
         public PointerRef UnlockAsset {
             get {
                 return _UnlockAsset;
@@ -288,9 +288,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(171972688)]
-        [global::EbxFieldMetaAttribute(16723, 120, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(171972688)]
+        [EbxFieldMetaAttribute(16723, 120, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public global::System.Guid UnlockAssetGuid {
             get {
                 return _UnlockAssetGuid;
@@ -300,9 +300,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(2083828709)]
-        [global::EbxFieldMetaAttribute(16517, 136, null, false, 0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(2083828709)]
+        [EbxFieldMetaAttribute(16517, 136, null, false, 0)]
+        [FieldIndexAttribute(12)]
         public UnlockSpawnType UnlockOnSpawn {
             get {
                 return _UnlockOnSpawn;
@@ -312,9 +312,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1964495049)]
-        [global::EbxFieldMetaAttribute(16643, 140, null, false, 0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(1964495049)]
+        [EbxFieldMetaAttribute(16643, 140, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public uint UnlockIdentifier {
             get {
                 return _UnlockIdentifier;
@@ -324,9 +324,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(364846187)]
-        [global::EbxFieldMetaAttribute(16547, 144, null, false, 0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(364846187)]
+        [EbxFieldMetaAttribute(16547, 144, null, false, 0)]
+        [FieldIndexAttribute(11)]
         public bool EvaluateOnce {
             get {
                 return _EvaluateOnce;
@@ -336,9 +336,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(425158194)]
-        [global::EbxFieldMetaAttribute(16547, 145, null, false, 0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(425158194)]
+        [EbxFieldMetaAttribute(16547, 145, null, false, 0)]
+        [FieldIndexAttribute(9)]
         public bool InvertUnlockTest {
             get {
                 return _InvertUnlockTest;
@@ -348,9 +348,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-586391873)]
-        [global::EbxFieldMetaAttribute(16547, 146, null, false, 0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-586391873)]
+        [EbxFieldMetaAttribute(16547, 146, null, false, 0)]
+        [FieldIndexAttribute(13)]
         public bool DeactivateCheckOnEnteringEntry {
             get {
                 return _DeactivateCheckOnEnteringEntry;
@@ -360,9 +360,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-32550868)]
-        [global::EbxFieldMetaAttribute(16547, 147, null, false, 0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-32550868)]
+        [EbxFieldMetaAttribute(16547, 147, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public bool UnlockableFromAllEntries {
             get {
                 return _UnlockableFromAllEntries;
@@ -373,18 +373,18 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute(49, 8, 16, "ExampleGameplayShared")]
-    [global::GuidAttribute("88444fee-671d-97c6-3d89-c1f5c4703041")]
-    [global::HashAttribute(-783208402)]
+    [EbxClassMetaAttribute(49, 8, 16, "ExampleGameplayShared")]
+    [GuidAttribute("88444fee-671d-97c6-3d89-c1f5c4703041")]
+    [HashAttribute(-783208402)]
     public class UnlockLevelData : SubWorldDataComponent {
         /// <summary>
         /// Created up front so the embedded table is never null on a new instance.
         /// </summary>
         protected UnlockIdTable _UnlockIdTable = new UnlockIdTable();
 
-        [global::HashAttribute(-724427487)]
-        [global::EbxFieldMetaAttribute(34, 24, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-724427487)]
+        [EbxFieldMetaAttribute(34, 24, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public UnlockIdTable UnlockIdTable {
             get {
                 return _UnlockIdTable;
@@ -395,47 +395,47 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute(49, 8, 16, "ExampleGameplayShared")]
-    [global::GuidAttribute("3d3adaff-1d60-0c71-5b4e-c58b6eeff64d")]
-    [global::HashAttribute(11527043)]
+    [EbxClassMetaAttribute(49, 8, 16, "ExampleGameplayShared")]
+    [GuidAttribute("3d3adaff-1d60-0c71-5b4e-c58b6eeff64d")]
+    [HashAttribute(11527043)]
     public class UnlockUserDataBase : DataContainerPolicyAsset {
     }
 
-    [global::EbxClassMetaAttribute(16418, 1, 0, "TormetroGPBaseShared")]
-    [global::GuidAttribute("2cbc1ecf-7769-3854-79ab-8d9ea6158b27")]
-    [global::HashAttribute(1543959102)]
+    [EbxClassMetaAttribute(16418, 1, 0, "TormetroGPBaseShared")]
+    [GuidAttribute("2cbc1ecf-7769-3854-79ab-8d9ea6158b27")]
+    [HashAttribute(1543959102)]
     public class UnpauseCmd {
     }
 
-    [global::EbxClassMetaAttribute(49, 4, 0, "UpdateLoop")]
-    [global::GuidAttribute("e93e4355-045c-0f78-7b4b-d11b097dd774")]
-    [global::HashAttribute(-1937261697)]
+    [EbxClassMetaAttribute(49, 4, 0, "UpdateLoop")]
+    [GuidAttribute("e93e4355-045c-0f78-7b4b-d11b097dd774")]
+    [HashAttribute(-1937261697)]
     public class UnsafeRealmObject : RealmObject {
     }
 
-    [global::EbxClassMetaAttribute(49, 4, 0, "GameplayWorldSim")]
-    [global::GuidAttribute("4af6ce10-e0bd-02b8-8b6c-1ac1310b78ab")]
-    [global::HashAttribute(2132999295)]
+    [EbxClassMetaAttribute(49, 4, 0, "GameplayWorldSim")]
+    [GuidAttribute("4af6ce10-e0bd-02b8-8b6c-1ac1310b78ab")]
+    [HashAttribute(2132999295)]
     public class UnspawnableObjectManager__UnspawnablePlaceholderEntity : SpatialEntity {
     }
 
-    [global::EbxClassMetaAttribute(16418, 1, 0, "EcsIntegration")]
-    [global::GuidAttribute("ef4c3e87-206b-0356-f701-98d6cce9a18f")]
-    [global::HashAttribute(-1375077626)]
+    [EbxClassMetaAttribute(16418, 1, 0, "EcsIntegration")]
+    [GuidAttribute("ef4c3e87-206b-0356-f701-98d6cce9a18f")]
+    [HashAttribute(-1375077626)]
     public class UnspawnBlueprint {
     }
 
-    [global::EbxClassMetaAttribute(16418, 4, 12, "TORMETROGameModesShared")]
-    [global::GuidAttribute("b7dc0262-e4d1-4839-c72d-637a9419175c")]
-    [global::HashAttribute(-1780797237)]
+    [EbxClassMetaAttribute(16418, 4, 12, "TORMETROGameModesShared")]
+    [GuidAttribute("b7dc0262-e4d1-4839-c72d-637a9419175c")]
+    [HashAttribute(-1780797237)]
     public class UpdateActorId {
         protected int _ActorId;
         protected int _Side;
         protected int _DbId;
 
-        [global::HashAttribute(-82268436)]
-        [global::EbxFieldMetaAttribute(16627, 0, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-82268436)]
+        [EbxFieldMetaAttribute(16627, 0, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public int ActorId {
             get {
                 return _ActorId;
@@ -445,9 +445,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(110051292)]
-        [global::EbxFieldMetaAttribute(16627, 4, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(110051292)]
+        [EbxFieldMetaAttribute(16627, 4, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public int Side {
             get {
                 return _Side;
@@ -457,9 +457,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1973216401)]
-        [global::EbxFieldMetaAttribute(16627, 8, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1973216401)]
+        [EbxFieldMetaAttribute(16627, 8, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public int DbId {
             get {
                 return _DbId;
@@ -487,9 +487,9 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute(49, 8, 24, "TORMETROGameModesShared")]
-    [global::GuidAttribute("65381603-7409-5487-4ec4-6c4c3aa2f91a")]
-    [global::HashAttribute(1427483350)]
+    [EbxClassMetaAttribute(49, 8, 24, "TORMETROGameModesShared")]
+    [GuidAttribute("65381603-7409-5487-4ec4-6c4c3aa2f91a")]
+    [HashAttribute(1427483350)]
     public class UpdateActorIdList : MessageCenter_MessageBase {
         protected int _GameType;
         /// <summary>
@@ -502,9 +502,9 @@ namespace Sdk.Ebx {
         /// An array of UpdateActorId value structs. The element type is given by the typeof
         /// argument and the 16418 flags.
         /// </summary>
-        [global::HashAttribute(11423962)]
-        [global::EbxFieldMetaAttribute(68, 32, typeof(UpdateActorId), true, 16418)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(11423962)]
+        [EbxFieldMetaAttribute(68, 32, typeof(UpdateActorId), true, 16418)]
+        [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<UpdateActorId> ActorIds {
             get {
                 return _ActorIds;
@@ -514,9 +514,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-712189124)]
-        [global::EbxFieldMetaAttribute(16627, 40, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-712189124)]
+        [EbxFieldMetaAttribute(16627, 40, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public int GameType {
             get {
                 return _GameType;
@@ -527,9 +527,9 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute(49, 8, 40, "Emitter")]
-    [global::GuidAttribute("55d6ecb9-fbf1-b815-4ced-138fa8ecc5bf")]
-    [global::HashAttribute(-372975388)]
+    [EbxClassMetaAttribute(49, 8, 40, "Emitter")]
+    [GuidAttribute("55d6ecb9-fbf1-b815-4ced-138fa8ecc5bf")]
+    [HashAttribute(-372975388)]
     public class UpdateAlphaLevelMaxData : ProcessorData {
         protected float _MaxLevel;
 
@@ -537,9 +537,9 @@ namespace Sdk.Ebx {
         /// MaxLevel and MinLevel sit in separate processor classes at the same offset 56. The shown
         /// code does not enforce any ordering between them.
         /// </summary>
-        [global::HashAttribute(-455136795)]
-        [global::EbxFieldMetaAttribute(16691, 56, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-455136795)]
+        [EbxFieldMetaAttribute(16691, 56, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public float MaxLevel {
             get {
                 return _MaxLevel;
@@ -550,15 +550,15 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute(49, 8, 40, "Emitter")]
-    [global::GuidAttribute("ebc1fcef-181f-5f85-5648-d16307956661")]
-    [global::HashAttribute(-730760735)]
+    [EbxClassMetaAttribute(49, 8, 40, "Emitter")]
+    [GuidAttribute("ebc1fcef-181f-5f85-5648-d16307956661")]
+    [HashAttribute(-730760735)]
     public class UpdateAlphaLevelMinData : ProcessorData {
         protected float _MinLevel;
 
-        [global::HashAttribute(-1967454697)]
-        [global::EbxFieldMetaAttribute(16691, 56, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1967454697)]
+        [EbxFieldMetaAttribute(16691, 56, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public float MinLevel {
             get {
                 return _MinLevel;
@@ -569,9 +569,9 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute(49, 8, 48, "Emitter")]
-    [global::GuidAttribute("6a2b3d21-b508-a182-57bf-146f5f645b71")]
-    [global::HashAttribute(82688040)]
+    [EbxClassMetaAttribute(49, 8, 48, "Emitter")]
+    [GuidAttribute("6a2b3d21-b508-a182-57bf-146f5f645b71")]
+    [HashAttribute(82688040)]
     public class UpdateBackLightData : ProcessorData {
         protected float _ViewIndependentContrast;
         protected float _VertexBackLight;
@@ -582,9 +582,9 @@ namespace Sdk.Ebx {
         /// ViewIndependentContrast takes the first slot at offset 56 but has field index 8, so its
         /// storage order and its serialized order differ.
         /// </summary>
-        [global::HashAttribute(104876498)]
-        [global::EbxFieldMetaAttribute(16691, 56, null, false, 0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(104876498)]
+        [EbxFieldMetaAttribute(16691, 56, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public float ViewIndependentContrast {
             get {
                 return _ViewIndependentContrast;
@@ -594,9 +594,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-859783380)]
-        [global::EbxFieldMetaAttribute(16691, 60, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-859783380)]
+        [EbxFieldMetaAttribute(16691, 60, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public float VertexBackLight {
             get {
                 return _VertexBackLight;
@@ -606,9 +606,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1123280999)]
-        [global::EbxFieldMetaAttribute(16691, 64, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1123280999)]
+        [EbxFieldMetaAttribute(16691, 64, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public float GnomonBackLight {
             get {
                 return _GnomonBackLight;
@@ -618,9 +618,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(362640465)]
-        [global::EbxFieldMetaAttribute(16691, 68, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(362640465)]
+        [EbxFieldMetaAttribute(16691, 68, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public float PixelContrast {
             get {
                 return _PixelContrast;

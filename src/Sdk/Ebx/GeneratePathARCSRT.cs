@@ -5,27 +5,27 @@ namespace Sdk.Ebx {
   /// to 183, and two 1-byte flags sit at 184 and 185. Moving a field means changing its offset
   /// attribute too.
   /// </summary>
-  [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)112, "AnimationMotionSynthesis")]
-  [global::GuidAttribute("bd36dfe6-7176-de79-1265-18d0bfab06dc")]
-  [global::HashAttribute(-208755816)]
+  [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)112, "AnimationMotionSynthesis")]
+  [GuidAttribute("bd36dfe6-7176-de79-1265-18d0bfab06dc")]
+  [HashAttribute(-208755816)]
   public class GeneratePathARCSRT : GeneratePathBaseAsset {
     /// <summary>
     /// Backing fields follow the same order as the FieldIndex values, from 1 to 25. Keep the two in
     /// step when inserting a member.
     /// </summary>
-    protected global::Sdk.PointerRef _GamepadStickLeft;
-    protected global::Sdk.PointerRef _GamepadStickRight;
-    protected global::Sdk.PointerRef _UseWalkSpeedGS;
-    protected global::Sdk.PointerRef _AutoFaceVelocity;
-    protected global::Sdk.PointerRef _DesiredFacing;
-    protected global::Sdk.PointerRef _VelocityHalflifeGS;
-    protected global::Sdk.PointerRef _RunForwardSpeedGS;
-    protected global::Sdk.PointerRef _RunSidewaysSpeedGS;
-    protected global::Sdk.PointerRef _RunBackwardsSpeedGS;
-    protected global::Sdk.PointerRef _WalkForwardSpeedGS;
-    protected global::Sdk.PointerRef _WalkSidewaysSpeedGS;
-    protected global::Sdk.PointerRef _WalkBackwardsSpeedGS;
-    protected global::Sdk.PointerRef _RequestBlendWeightGS;
+    protected PointerRef _GamepadStickLeft;
+    protected PointerRef _GamepadStickRight;
+    protected PointerRef _UseWalkSpeedGS;
+    protected PointerRef _AutoFaceVelocity;
+    protected PointerRef _DesiredFacing;
+    protected PointerRef _VelocityHalflifeGS;
+    protected PointerRef _RunForwardSpeedGS;
+    protected PointerRef _RunSidewaysSpeedGS;
+    protected PointerRef _RunBackwardsSpeedGS;
+    protected PointerRef _WalkForwardSpeedGS;
+    protected PointerRef _WalkSidewaysSpeedGS;
+    protected PointerRef _WalkBackwardsSpeedGS;
+    protected PointerRef _RequestBlendWeightGS;
     /// <summary>
     /// Each "GS" reference above pairs with a plain float below, for example RunForwardSpeedGS with
     /// RunForwardSpeed. Both are kept, so an asset can carry a reference and a literal value side
@@ -52,10 +52,10 @@ namespace Sdk.Ebx {
     /// Every reference field uses type code 49 with AntAsset as the target type. The offset grows
     /// by 8 per field, so this first one at 40 puts the last (index 13) at 40 + 12 * 8 = 136.
     /// </summary>
-    [global::HashAttribute(833163802)]
-    [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(1)]
-    public global::Sdk.PointerRef GamepadStickLeft {
+    [HashAttribute(833163802)]
+    [EbxFieldMetaAttribute((ushort)49, 40u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(1)]
+    public PointerRef GamepadStickLeft {
       get {
         return _GamepadStickLeft;
       }
@@ -64,10 +64,10 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(366194689)]
-    [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(2)]
-    public global::Sdk.PointerRef GamepadStickRight {
+    [HashAttribute(366194689)]
+    [EbxFieldMetaAttribute((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(2)]
+    public PointerRef GamepadStickRight {
       get {
         return _GamepadStickRight;
       }
@@ -80,10 +80,10 @@ namespace Sdk.Ebx {
     /// References are laid out in FieldIndex order. Swapping two of them without swapping their
     /// offsets would make the file read them into each other's slots.
     /// </summary>
-    [global::HashAttribute(1804156244)]
-    [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(3)]
-    public global::Sdk.PointerRef UseWalkSpeedGS {
+    [HashAttribute(1804156244)]
+    [EbxFieldMetaAttribute((ushort)49, 56u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(3)]
+    public PointerRef UseWalkSpeedGS {
       get {
         return _UseWalkSpeedGS;
       }
@@ -92,10 +92,10 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1180641525)]
-    [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(4)]
-    public global::Sdk.PointerRef AutoFaceVelocity {
+    [HashAttribute(1180641525)]
+    [EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(4)]
+    public PointerRef AutoFaceVelocity {
       get {
         return _AutoFaceVelocity;
       }
@@ -104,10 +104,10 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(127163683)]
-    [global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(5)]
-    public global::Sdk.PointerRef DesiredFacing {
+    [HashAttribute(127163683)]
+    [EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(5)]
+    public PointerRef DesiredFacing {
       get {
         return _DesiredFacing;
       }
@@ -119,10 +119,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// This reference pairs with the VelocityHalflife float at offset 152.
     /// </summary>
-    [global::HashAttribute(-938427876)]
-    [global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(6)]
-    public global::Sdk.PointerRef VelocityHalflifeGS {
+    [HashAttribute(-938427876)]
+    [EbxFieldMetaAttribute((ushort)49, 80u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(6)]
+    public PointerRef VelocityHalflifeGS {
       get {
         return _VelocityHalflifeGS;
       }
@@ -131,10 +131,10 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1406112293)]
-    [global::EbxFieldMetaAttribute((ushort)49, 88u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(7)]
-    public global::Sdk.PointerRef RunForwardSpeedGS {
+    [HashAttribute(1406112293)]
+    [EbxFieldMetaAttribute((ushort)49, 88u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(7)]
+    public PointerRef RunForwardSpeedGS {
       get {
         return _RunForwardSpeedGS;
       }
@@ -143,10 +143,10 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1719354429)]
-    [global::EbxFieldMetaAttribute((ushort)49, 96u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(8)]
-    public global::Sdk.PointerRef RunSidewaysSpeedGS {
+    [HashAttribute(1719354429)]
+    [EbxFieldMetaAttribute((ushort)49, 96u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(8)]
+    public PointerRef RunSidewaysSpeedGS {
       get {
         return _RunSidewaysSpeedGS;
       }
@@ -155,10 +155,10 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1833516340)]
-    [global::EbxFieldMetaAttribute((ushort)49, 104u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(9)]
-    public global::Sdk.PointerRef RunBackwardsSpeedGS {
+    [HashAttribute(1833516340)]
+    [EbxFieldMetaAttribute((ushort)49, 104u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(9)]
+    public PointerRef RunBackwardsSpeedGS {
       get {
         return _RunBackwardsSpeedGS;
       }
@@ -167,10 +167,10 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1591215294)]
-    [global::EbxFieldMetaAttribute((ushort)49, 112u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(10)]
-    public global::Sdk.PointerRef WalkForwardSpeedGS {
+    [HashAttribute(-1591215294)]
+    [EbxFieldMetaAttribute((ushort)49, 112u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(10)]
+    public PointerRef WalkForwardSpeedGS {
       get {
         return _WalkForwardSpeedGS;
       }
@@ -179,10 +179,10 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1793600188)]
-    [global::EbxFieldMetaAttribute((ushort)49, 120u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(11)]
-    public global::Sdk.PointerRef WalkSidewaysSpeedGS {
+    [HashAttribute(1793600188)]
+    [EbxFieldMetaAttribute((ushort)49, 120u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(11)]
+    public PointerRef WalkSidewaysSpeedGS {
       get {
         return _WalkSidewaysSpeedGS;
       }
@@ -191,10 +191,10 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1281309980)]
-    [global::EbxFieldMetaAttribute((ushort)49, 128u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(12)]
-    public global::Sdk.PointerRef WalkBackwardsSpeedGS {
+    [HashAttribute(-1281309980)]
+    [EbxFieldMetaAttribute((ushort)49, 128u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(12)]
+    public PointerRef WalkBackwardsSpeedGS {
       get {
         return _WalkBackwardsSpeedGS;
       }
@@ -206,10 +206,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// This is the last 8-byte slot; it ends at 143, directly before the first float at 144.
     /// </summary>
-    [global::HashAttribute(995770558)]
-    [global::EbxFieldMetaAttribute((ushort)49, 136u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(13)]
-    public global::Sdk.PointerRef RequestBlendWeightGS {
+    [HashAttribute(995770558)]
+    [EbxFieldMetaAttribute((ushort)49, 136u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(13)]
+    public PointerRef RequestBlendWeightGS {
       get {
         return _RequestBlendWeightGS;
       }
@@ -223,9 +223,9 @@ namespace Sdk.Ebx {
     /// RequestBlendWeight. The PathTicks hash 1235913010 is the same in every path asset that has a
     /// PathTicks field, so name hashes match across classes.
     /// </summary>
-    [global::HashAttribute(1235913010)]
-    [global::EbxFieldMetaAttribute((ushort)16691, 144u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(14)]
+    [HashAttribute(1235913010)]
+    [EbxFieldMetaAttribute((ushort)16691, 144u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(14)]
     public float PathTicks {
       get {
         return _PathTicks;
@@ -239,9 +239,9 @@ namespace Sdk.Ebx {
     /// FacingRotationSpeed has hash -154541207 here and in the spline and extrapolate assets.
     /// Renaming the property alone does not change the hash the file is matched on.
     /// </summary>
-    [global::HashAttribute(-154541207)]
-    [global::EbxFieldMetaAttribute((ushort)16691, 148u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(15)]
+    [HashAttribute(-154541207)]
+    [EbxFieldMetaAttribute((ushort)16691, 148u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(15)]
     public float FacingRotationSpeed {
       get {
         return _FacingRotationSpeed;
@@ -251,9 +251,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1278402968)]
-    [global::EbxFieldMetaAttribute((ushort)16691, 152u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(16)]
+    [HashAttribute(-1278402968)]
+    [EbxFieldMetaAttribute((ushort)16691, 152u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(16)]
     public float VelocityHalflife {
       get {
         return _VelocityHalflife;
@@ -263,9 +263,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1385192232)]
-    [global::EbxFieldMetaAttribute((ushort)16691, 156u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(17)]
+    [HashAttribute(1385192232)]
+    [EbxFieldMetaAttribute((ushort)16691, 156u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(17)]
     public float RunForwardSpeed {
       get {
         return _RunForwardSpeed;
@@ -275,9 +275,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1021214413)]
-    [global::EbxFieldMetaAttribute((ushort)16691, 160u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(18)]
+    [HashAttribute(1021214413)]
+    [EbxFieldMetaAttribute((ushort)16691, 160u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(18)]
     public float RunSidewaysSpeed {
       get {
         return _RunSidewaysSpeed;
@@ -287,9 +287,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1190790752)]
-    [global::EbxFieldMetaAttribute((ushort)16691, 164u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(19)]
+    [HashAttribute(-1190790752)]
+    [EbxFieldMetaAttribute((ushort)16691, 164u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(19)]
     public float RunBackwardsSpeed {
       get {
         return _RunBackwardsSpeed;
@@ -299,9 +299,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(2099258865)]
-    [global::EbxFieldMetaAttribute((ushort)16691, 168u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(20)]
+    [HashAttribute(2099258865)]
+    [EbxFieldMetaAttribute((ushort)16691, 168u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(20)]
     public float WalkForwardSpeed {
       get {
         return _WalkForwardSpeed;
@@ -311,9 +311,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1978866747)]
-    [global::EbxFieldMetaAttribute((ushort)16691, 172u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(21)]
+    [HashAttribute(1978866747)]
+    [EbxFieldMetaAttribute((ushort)16691, 172u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(21)]
     public float WalkSidewaysSpeed {
       get {
         return _WalkSidewaysSpeed;
@@ -323,9 +323,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(995952060)]
-    [global::EbxFieldMetaAttribute((ushort)16691, 176u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(22)]
+    [HashAttribute(995952060)]
+    [EbxFieldMetaAttribute((ushort)16691, 176u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(22)]
     public float WalkBackwardsSpeed {
       get {
         return _WalkBackwardsSpeed;
@@ -335,9 +335,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-492612747)]
-    [global::EbxFieldMetaAttribute((ushort)16691, 180u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(23)]
+    [HashAttribute(-492612747)]
+    [EbxFieldMetaAttribute((ushort)16691, 180u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(23)]
     public float RequestBlendWeight {
       get {
         return _RequestBlendWeight;
@@ -351,9 +351,9 @@ namespace Sdk.Ebx {
     /// Booleans use type code 16547 and take one byte each. This one sits at 184, right after the
     /// last float, which ends at 183.
     /// </summary>
-    [global::HashAttribute(-1455240337)]
-    [global::EbxFieldMetaAttribute((ushort)16547, 184u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(24)]
+    [HashAttribute(-1455240337)]
+    [EbxFieldMetaAttribute((ushort)16547, 184u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(24)]
     public bool UseWalkSpeedConstant {
       get {
         return _UseWalkSpeedConstant;
@@ -367,9 +367,9 @@ namespace Sdk.Ebx {
     /// This is the final field, at 185. The shared AutoFaceVelocity name hash is used here by the
     /// reference, not by this flag, which has its own hash.
     /// </summary>
-    [global::HashAttribute(-1976624490)]
-    [global::EbxFieldMetaAttribute((ushort)16547, 185u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(25)]
+    [HashAttribute(-1976624490)]
+    [EbxFieldMetaAttribute((ushort)16547, 185u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(25)]
     public bool AutoFaceVelocityConstant {
       get {
         return _AutoFaceVelocityConstant;

@@ -2,12 +2,12 @@ namespace Sdk.Ebx {
   /// <summary>
   /// Two references at 40 and 48, then four floats from 56 to 68 in 4-byte steps.
   /// </summary>
-  [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "AnimationMotionSynthesis")]
-  [global::GuidAttribute("74dbfe21-280e-e3be-0bec-eee8f1d57a57")]
-  [global::HashAttribute(1051392774)]
+  [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "AnimationMotionSynthesis")]
+  [GuidAttribute("74dbfe21-280e-e3be-0bec-eee8f1d57a57")]
+  [HashAttribute(1051392774)]
   public class GeneratePathCircle : GeneratePathBaseAsset {
-    protected global::Sdk.PointerRef _DesiredSpeedOverride;
-    protected global::Sdk.PointerRef _RotationSpeedOverride;
+    protected PointerRef _DesiredSpeedOverride;
+    protected PointerRef _RotationSpeedOverride;
     protected float _MaxAccel;
     protected float _DesiredSpeed;
     protected float _RotationSpeed;
@@ -17,10 +17,10 @@ namespace Sdk.Ebx {
     /// DesiredSpeedOverride pairs with DesiredSpeed at 60, and RotationSpeedOverride with
     /// RotationSpeed at 64.
     /// </summary>
-    [global::HashAttribute(-1029251793)]
-    [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(1)]
-    public global::Sdk.PointerRef DesiredSpeedOverride {
+    [HashAttribute(-1029251793)]
+    [EbxFieldMetaAttribute((ushort)49, 40u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(1)]
+    public PointerRef DesiredSpeedOverride {
       get {
         return _DesiredSpeedOverride;
       }
@@ -29,10 +29,10 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1519814762)]
-    [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(2)]
-    public global::Sdk.PointerRef RotationSpeedOverride {
+    [HashAttribute(-1519814762)]
+    [EbxFieldMetaAttribute((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(2)]
+    public PointerRef RotationSpeedOverride {
       get {
         return _RotationSpeedOverride;
       }
@@ -41,9 +41,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(846364312)]
-    [global::EbxFieldMetaAttribute((ushort)16691, 56u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(3)]
+    [HashAttribute(846364312)]
+    [EbxFieldMetaAttribute((ushort)16691, 56u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(3)]
     public float MaxAccel {
       get {
         return _MaxAccel;
@@ -53,9 +53,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1746609319)]
-    [global::EbxFieldMetaAttribute((ushort)16691, 60u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(4)]
+    [HashAttribute(1746609319)]
+    [EbxFieldMetaAttribute((ushort)16691, 60u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(4)]
     public float DesiredSpeed {
       get {
         return _DesiredSpeed;
@@ -65,9 +65,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1822228302)]
-    [global::EbxFieldMetaAttribute((ushort)16691, 64u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(5)]
+    [HashAttribute(-1822228302)]
+    [EbxFieldMetaAttribute((ushort)16691, 64u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(5)]
     public float RotationSpeed {
       get {
         return _RotationSpeed;
@@ -81,9 +81,9 @@ namespace Sdk.Ebx {
     /// PathTicks keeps hash 1235913010, the same as in the arc and extrapolate assets, though its
     /// offset here is 68.
     /// </summary>
-    [global::HashAttribute(1235913010)]
-    [global::EbxFieldMetaAttribute((ushort)16691, 68u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(6)]
+    [HashAttribute(1235913010)]
+    [EbxFieldMetaAttribute((ushort)16691, 68u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(6)]
     public float PathTicks {
       get {
         return _PathTicks;

@@ -3,31 +3,31 @@ namespace Sdk.Ebx {
   /// Eight references fill 40 to 103, followed by an enum at 104, a float at 108, an enum at 112
   /// and a flag at 116.
   /// </summary>
-  [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "AnimationMotionSynthesis")]
-  [global::GuidAttribute("b7aea19d-73c3-6f71-16f3-724632bb8b31")]
-  [global::HashAttribute(2106978548)]
+  [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "AnimationMotionSynthesis")]
+  [GuidAttribute("b7aea19d-73c3-6f71-16f3-724632bb8b31")]
+  [HashAttribute(2106978548)]
   public class GeneratePathCubicSpline : GeneratePathBaseAsset {
     /// <summary>
     /// Position and velocity references come in desired/start pairs and must keep this FieldIndex
     /// order, 1 to 5.
     /// </summary>
-    protected global::Sdk.PointerRef _DesiredTicks;
-    protected global::Sdk.PointerRef _DesiredPosition;
-    protected global::Sdk.PointerRef _DesiredVelocity;
-    protected global::Sdk.PointerRef _StartPosition;
-    protected global::Sdk.PointerRef _StartVelocity;
-    protected global::Sdk.PointerRef _AutoFaceVelocity;
-    protected global::Sdk.PointerRef _DesiredFacing;
-    protected global::Sdk.PointerRef _SpeedVsFaceAngleVelocity;
+    protected PointerRef _DesiredTicks;
+    protected PointerRef _DesiredPosition;
+    protected PointerRef _DesiredVelocity;
+    protected PointerRef _StartPosition;
+    protected PointerRef _StartVelocity;
+    protected PointerRef _AutoFaceVelocity;
+    protected PointerRef _DesiredFacing;
+    protected PointerRef _SpeedVsFaceAngleVelocity;
     protected PTMCurveUnits _CurveUnit;
     protected float _FacingRotationSpeed;
     protected PTMCurveUnits _CurveUnitFacing;
     protected bool _AutoFaceVelocityConstant;
 
-    [global::HashAttribute(385013805)]
-    [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(1)]
-    public global::Sdk.PointerRef DesiredTicks {
+    [HashAttribute(385013805)]
+    [EbxFieldMetaAttribute((ushort)49, 40u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(1)]
+    public PointerRef DesiredTicks {
       get {
         return _DesiredTicks;
       }
@@ -36,10 +36,10 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-574461325)]
-    [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(2)]
-    public global::Sdk.PointerRef DesiredPosition {
+    [HashAttribute(-574461325)]
+    [EbxFieldMetaAttribute((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(2)]
+    public PointerRef DesiredPosition {
       get {
         return _DesiredPosition;
       }
@@ -48,10 +48,10 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1627270495)]
-    [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(3)]
-    public global::Sdk.PointerRef DesiredVelocity {
+    [HashAttribute(1627270495)]
+    [EbxFieldMetaAttribute((ushort)49, 56u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(3)]
+    public PointerRef DesiredVelocity {
       get {
         return _DesiredVelocity;
       }
@@ -60,10 +60,10 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1392107150)]
-    [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(4)]
-    public global::Sdk.PointerRef StartPosition {
+    [HashAttribute(1392107150)]
+    [EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(4)]
+    public PointerRef StartPosition {
       get {
         return _StartPosition;
       }
@@ -72,10 +72,10 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(723291975)]
-    [global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(5)]
-    public global::Sdk.PointerRef StartVelocity {
+    [HashAttribute(723291975)]
+    [EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(5)]
+    public PointerRef StartVelocity {
       get {
         return _StartVelocity;
       }
@@ -88,10 +88,10 @@ namespace Sdk.Ebx {
     /// Same hash 1180641525 as AutoFaceVelocity in the other path assets. Here it is a reference,
     /// paired with the AutoFaceVelocityConstant flag at 116.
     /// </summary>
-    [global::HashAttribute(1180641525)]
-    [global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(6)]
-    public global::Sdk.PointerRef AutoFaceVelocity {
+    [HashAttribute(1180641525)]
+    [EbxFieldMetaAttribute((ushort)49, 80u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(6)]
+    public PointerRef AutoFaceVelocity {
       get {
         return _AutoFaceVelocity;
       }
@@ -100,10 +100,10 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(127163683)]
-    [global::EbxFieldMetaAttribute((ushort)49, 88u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(7)]
-    public global::Sdk.PointerRef DesiredFacing {
+    [HashAttribute(127163683)]
+    [EbxFieldMetaAttribute((ushort)49, 88u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(7)]
+    public PointerRef DesiredFacing {
       get {
         return _DesiredFacing;
       }
@@ -112,10 +112,10 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-773240821)]
-    [global::EbxFieldMetaAttribute((ushort)49, 96u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(8)]
-    public global::Sdk.PointerRef SpeedVsFaceAngleVelocity {
+    [HashAttribute(-773240821)]
+    [EbxFieldMetaAttribute((ushort)49, 96u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(8)]
+    public PointerRef SpeedVsFaceAngleVelocity {
       get {
         return _SpeedVsFaceAngleVelocity;
       }
@@ -128,9 +128,9 @@ namespace Sdk.Ebx {
     /// PTMCurveUnits fields use type code 16517 and take 4 bytes in this layout: 104 is followed by
     /// the float at 108.
     /// </summary>
-    [global::HashAttribute(-1620419822)]
-    [global::EbxFieldMetaAttribute((ushort)16517, 104u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(9)]
+    [HashAttribute(-1620419822)]
+    [EbxFieldMetaAttribute((ushort)16517, 104u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(9)]
     public PTMCurveUnits CurveUnit {
       get {
         return _CurveUnit;
@@ -140,9 +140,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-154541207)]
-    [global::EbxFieldMetaAttribute((ushort)16691, 108u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(10)]
+    [HashAttribute(-154541207)]
+    [EbxFieldMetaAttribute((ushort)16691, 108u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(10)]
     public float FacingRotationSpeed {
       get {
         return _FacingRotationSpeed;
@@ -155,9 +155,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// CurveUnitFacing has hash 1634708286, the same as in the extrapolate asset.
     /// </summary>
-    [global::HashAttribute(1634708286)]
-    [global::EbxFieldMetaAttribute((ushort)16517, 112u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(11)]
+    [HashAttribute(1634708286)]
+    [EbxFieldMetaAttribute((ushort)16517, 112u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(11)]
     public PTMCurveUnits CurveUnitFacing {
       get {
         return _CurveUnitFacing;
@@ -170,9 +170,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// This is the last field; one byte at 116.
     /// </summary>
-    [global::HashAttribute(-1976624490)]
-    [global::EbxFieldMetaAttribute((ushort)16547, 116u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(12)]
+    [HashAttribute(-1976624490)]
+    [EbxFieldMetaAttribute((ushort)16547, 116u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(12)]
     public bool AutoFaceVelocityConstant {
       get {
         return _AutoFaceVelocityConstant;

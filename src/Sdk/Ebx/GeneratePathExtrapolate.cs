@@ -2,12 +2,12 @@ namespace Sdk.Ebx {
   /// <summary>
   /// References at 40 and 48, floats at 56, 60 and 64, an enum at 68 and a flag at 72.
   /// </summary>
-  [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "AnimationMotionSynthesis")]
-  [global::GuidAttribute("d6524ca8-d408-9f3b-9cdb-f2fb3a793ff6")]
-  [global::HashAttribute(2129767714)]
+  [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "AnimationMotionSynthesis")]
+  [GuidAttribute("d6524ca8-d408-9f3b-9cdb-f2fb3a793ff6")]
+  [HashAttribute(2129767714)]
   public class GeneratePathExtrapolate : GeneratePathBaseAsset {
-    protected global::Sdk.PointerRef _AutoFaceVelocityOverride;
-    protected global::Sdk.PointerRef _SpeedVsFaceAngleVelocity;
+    protected PointerRef _AutoFaceVelocityOverride;
+    protected PointerRef _SpeedVsFaceAngleVelocity;
     protected float _PathTicks;
     protected float _AccelerationExtrapolationStrength;
     protected float _FacingRotationSpeed;
@@ -23,10 +23,10 @@ namespace Sdk.Ebx {
     /// The override reference carries its own hash, distinct from the AutoFaceVelocity flag at 72
     /// that it pairs with.
     /// </summary>
-    [global::HashAttribute(1209235508)]
-    [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(1)]
-    public global::Sdk.PointerRef AutoFaceVelocityOverride {
+    [HashAttribute(1209235508)]
+    [EbxFieldMetaAttribute((ushort)49, 40u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(1)]
+    public PointerRef AutoFaceVelocityOverride {
       get {
         return _AutoFaceVelocityOverride;
       }
@@ -35,10 +35,10 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-773240821)]
-    [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(2)]
-    public global::Sdk.PointerRef SpeedVsFaceAngleVelocity {
+    [HashAttribute(-773240821)]
+    [EbxFieldMetaAttribute((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(2)]
+    public PointerRef SpeedVsFaceAngleVelocity {
       get {
         return _SpeedVsFaceAngleVelocity;
       }
@@ -50,9 +50,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// PathTicks keeps the shared hash 1235913010 at offset 56 in this asset.
     /// </summary>
-    [global::HashAttribute(1235913010)]
-    [global::EbxFieldMetaAttribute((ushort)16691, 56u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(3)]
+    [HashAttribute(1235913010)]
+    [EbxFieldMetaAttribute((ushort)16691, 56u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(3)]
     public float PathTicks {
       get {
         return _PathTicks;
@@ -62,9 +62,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1726989123)]
-    [global::EbxFieldMetaAttribute((ushort)16691, 60u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(4)]
+    [HashAttribute(-1726989123)]
+    [EbxFieldMetaAttribute((ushort)16691, 60u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(4)]
     public float AccelerationExtrapolationStrength {
       get {
         return _AccelerationExtrapolationStrength;
@@ -74,9 +74,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-154541207)]
-    [global::EbxFieldMetaAttribute((ushort)16691, 64u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(5)]
+    [HashAttribute(-154541207)]
+    [EbxFieldMetaAttribute((ushort)16691, 64u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(5)]
     public float FacingRotationSpeed {
       get {
         return _FacingRotationSpeed;
@@ -90,9 +90,9 @@ namespace Sdk.Ebx {
     /// The enum at 68 is followed directly by the one-byte flag at 72, so the enum occupies 4
     /// bytes.
     /// </summary>
-    [global::HashAttribute(1634708286)]
-    [global::EbxFieldMetaAttribute((ushort)16517, 68u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(6)]
+    [HashAttribute(1634708286)]
+    [EbxFieldMetaAttribute((ushort)16517, 68u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(6)]
     public PTMCurveUnits CurveUnitFacing {
       get {
         return _CurveUnitFacing;
@@ -102,9 +102,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1180641525)]
-    [global::EbxFieldMetaAttribute((ushort)16547, 72u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(7)]
+    [HashAttribute(1180641525)]
+    [EbxFieldMetaAttribute((ushort)16547, 72u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(7)]
     public bool AutoFaceVelocity {
       get {
         return _AutoFaceVelocity;

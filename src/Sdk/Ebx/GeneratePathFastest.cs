@@ -3,28 +3,28 @@ namespace Sdk.Ebx {
   /// Only references, eight of them, at 40 to 96 in 8-byte steps. There are no literal floats, so
   /// every value comes through a referenced asset.
   /// </summary>
-  [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "AnimationMotionSynthesis")]
-  [global::GuidAttribute("fc811956-99d3-477f-7643-a2def2b85e7c")]
-  [global::HashAttribute(880209910)]
+  [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "AnimationMotionSynthesis")]
+  [GuidAttribute("fc811956-99d3-477f-7643-a2def2b85e7c")]
+  [HashAttribute(880209910)]
   public class GeneratePathFastest : GeneratePathBaseAsset {
     /// <summary>
     /// DesiredPosition, DesiredVelocity, StartPosition and StartVelocity share their hashes and
     /// relative order with the cubic spline asset. Only SpeedVsFwdAccel at 72 is inserted between
     /// them and the facing fields.
     /// </summary>
-    protected global::Sdk.PointerRef _DesiredPosition;
-    protected global::Sdk.PointerRef _DesiredVelocity;
-    protected global::Sdk.PointerRef _StartPosition;
-    protected global::Sdk.PointerRef _StartVelocity;
-    protected global::Sdk.PointerRef _SpeedVsFwdAccel;
-    protected global::Sdk.PointerRef _AutoFaceVelocity;
-    protected global::Sdk.PointerRef _DesiredFacing;
-    protected global::Sdk.PointerRef _SpeedVsFaceAngleVelocity;
+    protected PointerRef _DesiredPosition;
+    protected PointerRef _DesiredVelocity;
+    protected PointerRef _StartPosition;
+    protected PointerRef _StartVelocity;
+    protected PointerRef _SpeedVsFwdAccel;
+    protected PointerRef _AutoFaceVelocity;
+    protected PointerRef _DesiredFacing;
+    protected PointerRef _SpeedVsFaceAngleVelocity;
 
-    [global::HashAttribute(-574461325)]
-    [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(1)]
-    public global::Sdk.PointerRef DesiredPosition {
+    [HashAttribute(-574461325)]
+    [EbxFieldMetaAttribute((ushort)49, 40u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(1)]
+    public PointerRef DesiredPosition {
       get {
         return _DesiredPosition;
       }
@@ -33,10 +33,10 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1627270495)]
-    [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(2)]
-    public global::Sdk.PointerRef DesiredVelocity {
+    [HashAttribute(1627270495)]
+    [EbxFieldMetaAttribute((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(2)]
+    public PointerRef DesiredVelocity {
       get {
         return _DesiredVelocity;
       }
@@ -45,10 +45,10 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1392107150)]
-    [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(3)]
-    public global::Sdk.PointerRef StartPosition {
+    [HashAttribute(1392107150)]
+    [EbxFieldMetaAttribute((ushort)49, 56u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(3)]
+    public PointerRef StartPosition {
       get {
         return _StartPosition;
       }
@@ -57,10 +57,10 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(723291975)]
-    [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(4)]
-    public global::Sdk.PointerRef StartVelocity {
+    [HashAttribute(723291975)]
+    [EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(4)]
+    public PointerRef StartVelocity {
       get {
         return _StartVelocity;
       }
@@ -73,10 +73,10 @@ namespace Sdk.Ebx {
     /// SpeedVsFwdAccel has no counterpart in the spline asset. Its insertion shifts
     /// AutoFaceVelocity, DesiredFacing and SpeedVsFaceAngleVelocity to 80, 88 and 96.
     /// </summary>
-    [global::HashAttribute(-549433007)]
-    [global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(5)]
-    public global::Sdk.PointerRef SpeedVsFwdAccel {
+    [HashAttribute(-549433007)]
+    [EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(5)]
+    public PointerRef SpeedVsFwdAccel {
       get {
         return _SpeedVsFwdAccel;
       }
@@ -85,10 +85,10 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1180641525)]
-    [global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(6)]
-    public global::Sdk.PointerRef AutoFaceVelocity {
+    [HashAttribute(1180641525)]
+    [EbxFieldMetaAttribute((ushort)49, 80u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(6)]
+    public PointerRef AutoFaceVelocity {
       get {
         return _AutoFaceVelocity;
       }
@@ -97,10 +97,10 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(127163683)]
-    [global::EbxFieldMetaAttribute((ushort)49, 88u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(7)]
-    public global::Sdk.PointerRef DesiredFacing {
+    [HashAttribute(127163683)]
+    [EbxFieldMetaAttribute((ushort)49, 88u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(7)]
+    public PointerRef DesiredFacing {
       get {
         return _DesiredFacing;
       }
@@ -109,10 +109,10 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-773240821)]
-    [global::EbxFieldMetaAttribute((ushort)49, 96u, typeof(AntAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(8)]
-    public global::Sdk.PointerRef SpeedVsFaceAngleVelocity {
+    [HashAttribute(-773240821)]
+    [EbxFieldMetaAttribute((ushort)49, 96u, typeof(AntAsset), false, (ushort)0)]
+    [FieldIndexAttribute(8)]
+    public PointerRef SpeedVsFaceAngleVelocity {
       get {
         return _SpeedVsFaceAngleVelocity;
       }

@@ -2,18 +2,18 @@ namespace Sdk.Ebx {
   /// <summary>
   /// Holds a single enum field at offset 40, the first slot after the base part.
   /// </summary>
-  [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationMotionSynthesis")]
-  [global::GuidAttribute("b3747c8a-6564-cd5e-4446-9e8dcf5f9dfa")]
-  [global::HashAttribute(-176485420)]
+  [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationMotionSynthesis")]
+  [GuidAttribute("b3747c8a-6564-cd5e-4446-9e8dcf5f9dfa")]
+  [HashAttribute(-176485420)]
   public class GeneratePathFromSource : GeneratePathBaseAsset {
     protected PTMPathSource _PathSource;
 
     /// <summary>
     /// Type code 16517 is the same code the PTMCurveUnits fields use for enum values.
     /// </summary>
-    [global::HashAttribute(-907154446)]
-    [global::EbxFieldMetaAttribute((ushort)16517, 40u, (System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(-907154446)]
+    [EbxFieldMetaAttribute((ushort)16517, 40u, (System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(1)]
     public PTMPathSource PathSource {
       get {
         return _PathSource;

@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// alignment 8 and size 40; the Identifier offset of 56 lies past 40 and comes from the same
     /// metadata, so change neither on its own.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 40, "InputShared")]
-    [global::GuidAttribute("0c94ac5b-c2ea-4377-3d2c-c3e575cf7638")]
-    [global::HashAttribute(-98311404)]
+    [EbxClassMetaAttribute(49, 8, 40, "InputShared")]
+    [GuidAttribute("0c94ac5b-c2ea-4377-3d2c-c3e575cf7638")]
+    [HashAttribute(-98311404)]
     public class JoystickButtonPromptMetadata : ButtonPromptMetadata
     {
         protected InputDevicePadButtons _Identifier;
@@ -19,9 +19,9 @@ namespace Sdk.Ebx
         /// This hash value also appears on JuegoAardvarkSetting.Identifier, so equal hashes here go
         /// with equal field names, not with a shared owner.
         /// </summary>
-        [global::HashAttribute(1362692824)]
-        [global::EbxFieldMetaAttribute(16517, 56u, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1362692824)]
+        [EbxFieldMetaAttribute(16517, 56u, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public InputDevicePadButtons Identifier
         {
             get
@@ -39,9 +39,9 @@ namespace Sdk.Ebx
     /// Joystick input action built on the axes action data. Its two fields sit at offsets 40 and 44
     /// with indices 6 and 5, so the field index, not the order of declaration, sets their order.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 32, "InputShared")]
-    [global::GuidAttribute("2a178ab4-b540-c754-8f85-eb7b78f5b316")]
-    [global::HashAttribute(1082748044)]
+    [EbxClassMetaAttribute(49, 8, 32, "InputShared")]
+    [GuidAttribute("2a178ab4-b540-c754-8f85-eb7b78f5b316")]
+    [HashAttribute(1082748044)]
     public class JoystickInputActionData : AxesInputActionData
     {
         protected InputDevicePadButtons _Button;
@@ -55,9 +55,9 @@ namespace Sdk.Ebx
         /// Offset 40 and field index 6 must stay together. Readers and writers of the asset file
         /// place this value by these numbers.
         /// </summary>
-        [global::HashAttribute(2025005493)]
-        [global::EbxFieldMetaAttribute(16517, 40u, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(2025005493)]
+        [EbxFieldMetaAttribute(16517, 40u, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public InputDevicePadButtons Button
         {
             get
@@ -74,9 +74,9 @@ namespace Sdk.Ebx
         /// Offset 44 comes after Button's 4-byte slot at 40, so changing the type of Button would
         /// move this field.
         /// </summary>
-        [global::HashAttribute(682989980)]
-        [global::EbxFieldMetaAttribute(16547, 44u, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(682989980)]
+        [EbxFieldMetaAttribute(16547, 44u, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public bool UseSquareInput
         {
             get
@@ -94,9 +94,9 @@ namespace Sdk.Ebx
     /// Key/value setting stored as two strings plus a type tag, with alignment 8 and size 16 in the
     /// class metadata.
     /// </summary>
-    [global::EbxClassMetaAttribute(34, 8, 16, "TormetroJuegoShared")]
-    [global::GuidAttribute("865dcd20-ca80-c276-bc56-deaa73d57a98")]
-    [global::HashAttribute(406285308)]
+    [EbxClassMetaAttribute(34, 8, 16, "TormetroJuegoShared")]
+    [GuidAttribute("865dcd20-ca80-c276-bc56-deaa73d57a98")]
+    [HashAttribute(406285308)]
     public class JuegoAardvarkSetting
     {
         protected CString _Identifier;
@@ -108,9 +108,9 @@ namespace Sdk.Ebx
         public JuegoAardvarkSetting() {
         }
         
-        [global::HashAttribute(1362692824)]
-        [global::EbxFieldMetaAttribute(115, 0u, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1362692824)]
+        [EbxFieldMetaAttribute(115, 0u, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public CString Identifier
         {
             get
@@ -123,9 +123,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(883009459)]
-        [global::EbxFieldMetaAttribute(115, 8u, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(883009459)]
+        [EbxFieldMetaAttribute(115, 8u, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public CString Value
         {
             get
@@ -138,9 +138,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1671678851)]
-        [global::EbxFieldMetaAttribute(16517, 16u, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1671678851)]
+        [EbxFieldMetaAttribute(16517, 16u, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public AardvarkDataType DataType
         {
             get
@@ -194,9 +194,9 @@ namespace Sdk.Ebx
     /// Pair of ranges: Value at offset 0 and Score at offset 8, which fills the 16-byte size with
     /// 4-byte alignment. Both start as new instances, so neither is null on a fresh object.
     /// </summary>
-    [global::EbxClassMetaAttribute(16418, 4, 16, "TormetroJuegoShared")]
-    [global::GuidAttribute("a22de67c-79be-0a3f-b24d-30b022bb1578")]
-    [global::HashAttribute(807667163)]
+    [EbxClassMetaAttribute(16418, 4, 16, "TormetroJuegoShared")]
+    [GuidAttribute("a22de67c-79be-0a3f-b24d-30b022bb1578")]
+    [HashAttribute(807667163)]
     public class JuegoScoringRange
     {
         protected global::Sdk.Ebx.RangeData _Value = new global::Sdk.Ebx.RangeData();
@@ -206,9 +206,9 @@ namespace Sdk.Ebx
         public JuegoScoringRange() {
         }
         
-        [global::HashAttribute(883009459)]
-        [global::EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(883009459)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.RangeData Value
         {
             get
@@ -221,9 +221,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1480851835)]
-        [global::EbxFieldMetaAttribute(16418, 8u, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1480851835)]
+        [EbxFieldMetaAttribute(16418, 8u, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.RangeData Score
         {
             get
@@ -266,9 +266,9 @@ namespace Sdk.Ebx
     /// Five scoring ranges of 16 bytes each sit at offsets 0, 16, 32, 48 and 64. The flag at 80
     /// ends at 81, and 4-byte alignment pads that to the declared size of 84.
     /// </summary>
-    [global::EbxClassMetaAttribute(16418, 4, 84, "TormetroJuegoShared")]
-    [global::GuidAttribute("8711fb0e-c7b2-c5fd-9eea-f64216f838a1")]
-    [global::HashAttribute(1091962415)]
+    [EbxClassMetaAttribute(16418, 4, 84, "TormetroJuegoShared")]
+    [GuidAttribute("8711fb0e-c7b2-c5fd-9eea-f64216f838a1")]
+    [HashAttribute(1091962415)]
     public class JuegoScoringData
     {
         /// <summary>
@@ -290,9 +290,9 @@ namespace Sdk.Ebx
         public JuegoScoringData() {
         }
         
-        [global::HashAttribute(-1748096535)]
-        [global::EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1748096535)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public global::Sdk.Ebx.JuegoScoringRange PropPropCollisionScoring
         {
             get
@@ -305,9 +305,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1518111457)]
-        [global::EbxFieldMetaAttribute(16418, 16u, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1518111457)]
+        [EbxFieldMetaAttribute(16418, 16u, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public global::Sdk.Ebx.JuegoScoringRange AccuracyModifier
         {
             get
@@ -320,9 +320,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(226069149)]
-        [global::EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(226069149)]
+        [EbxFieldMetaAttribute(16418, 32u, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.JuegoScoringRange NumTriesScore
         {
             get
@@ -335,9 +335,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1660226984)]
-        [global::EbxFieldMetaAttribute(16418, 48u, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1660226984)]
+        [EbxFieldMetaAttribute(16418, 48u, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.JuegoScoringRange TimerScore
         {
             get
@@ -350,9 +350,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1187162644)]
-        [global::EbxFieldMetaAttribute(16418, 64u, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1187162644)]
+        [EbxFieldMetaAttribute(16418, 64u, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.JuegoScoringRange MagnitudeModifier
         {
             get
@@ -369,9 +369,9 @@ namespace Sdk.Ebx
         /// Field index 0 makes this flag first in field order even though it is stored last, at
         /// offset 80.
         /// </summary>
-        [global::HashAttribute(1888024308)]
-        [global::EbxFieldMetaAttribute(16547, 80u, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1888024308)]
+        [EbxFieldMetaAttribute(16547, 80u, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public bool EnablePropScoring
         {
             get
@@ -423,9 +423,9 @@ namespace Sdk.Ebx
     /// Loop limits packed into 12 bytes: a uint at 0, an int at 4, and two bytes at 8 and 9, padded
     /// from 10 up to 12 for 4-byte alignment.
     /// </summary>
-    [global::EbxClassMetaAttribute(16418, 4, 12, "TormetroJuegoShared")]
-    [global::GuidAttribute("c0db7e09-95eb-66eb-245e-871f839593f0")]
-    [global::HashAttribute(149534566)]
+    [EbxClassMetaAttribute(16418, 4, 12, "TormetroJuegoShared")]
+    [GuidAttribute("c0db7e09-95eb-66eb-245e-871f839593f0")]
+    [HashAttribute(149534566)]
     public class JuegoLoopControl
     {
         protected uint _EnabledData;
@@ -446,9 +446,9 @@ namespace Sdk.Ebx
         public JuegoLoopControl() {
         }
         
-        [global::HashAttribute(-2029829273)]
-        [global::EbxFieldMetaAttribute(16643, 0u, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-2029829273)]
+        [EbxFieldMetaAttribute(16643, 0u, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public uint EnabledData
         {
             get
@@ -461,9 +461,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1521882693)]
-        [global::EbxFieldMetaAttribute(16627, 4u, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1521882693)]
+        [EbxFieldMetaAttribute(16627, 4u, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public int TimeLimitTicks
         {
             get
@@ -480,9 +480,9 @@ namespace Sdk.Ebx
         /// This hash matches JuegoActorLaunchData.FieldFlagChanged0, a field with the same name but
         /// a different width, one byte here against two there.
         /// </summary>
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute(16579, 8u, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute(16579, 8u, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public byte FieldFlagChanged0
         {
             get
@@ -495,9 +495,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-214417562)]
-        [global::EbxFieldMetaAttribute(16579, 9u, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-214417562)]
+        [EbxFieldMetaAttribute(16579, 9u, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public byte MaxRestarts
         {
             get
@@ -542,9 +542,9 @@ namespace Sdk.Ebx
     /// Skill-game setup asset with 8-byte alignment. It holds scoring, loop limits, references to
     /// description, category and level, and integer tier scores.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 152, "TormetroJuegoShared")]
-    [global::GuidAttribute("3c10ef05-015d-058a-f6b5-09aa07680962")]
-    [global::HashAttribute(437581559)]
+    [EbxClassMetaAttribute(49, 8, 152, "TormetroJuegoShared")]
+    [GuidAttribute("3c10ef05-015d-058a-f6b5-09aa07680962")]
+    [HashAttribute(437581559)]
     public class JuegoActiveSkillGameSetup : DataContainer
     {
         protected global::Sdk.Ebx.JuegoScoringData _ScoringSetup = new global::Sdk.Ebx.JuegoScoringData();
@@ -556,11 +556,11 @@ namespace Sdk.Ebx
         /// </summary>
         protected CString __id;
         
-        protected global::Sdk.PointerRef _ModeDescription;
+        protected PointerRef _ModeDescription;
         
-        protected global::Sdk.PointerRef _Category;
+        protected PointerRef _Category;
         
-        protected global::Sdk.PointerRef _Level;
+        protected PointerRef _Level;
         
         protected int _MinScore;
         
@@ -589,11 +589,11 @@ namespace Sdk.Ebx
         /// Transient, editor-facing Id. The setter stores the raw value, but the getter goes
         /// through GetId, so what is read back can differ from what was written.
         /// </summary>
-        [global::IsTransientAttribute()]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute()]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute(8310, 8u, null, false, 0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id
         {
             get
@@ -610,10 +610,10 @@ namespace Sdk.Ebx
         /// Pointer reference typed to JuegoSkillGameModeDescription by the field metadata. The
         /// reference is held as is and is not resolved here.
         /// </summary>
-        [global::HashAttribute(352061813)]
-        [global::EbxFieldMetaAttribute(49, 24u, typeof(global::Sdk.Ebx.JuegoSkillGameModeDescription), false, 0)]
-        [global::FieldIndexAttribute(1)]
-        public global::Sdk.PointerRef ModeDescription
+        [HashAttribute(352061813)]
+        [EbxFieldMetaAttribute(49, 24u, typeof(global::Sdk.Ebx.JuegoSkillGameModeDescription), false, 0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef ModeDescription
         {
             get
             {
@@ -625,10 +625,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-501003359)]
-        [global::EbxFieldMetaAttribute(49, 32u, typeof(global::Sdk.Ebx.JuegoSkillGameCategory), false, 0)]
-        [global::FieldIndexAttribute(4)]
-        public global::Sdk.PointerRef Category
+        [HashAttribute(-501003359)]
+        [EbxFieldMetaAttribute(49, 32u, typeof(global::Sdk.Ebx.JuegoSkillGameCategory), false, 0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef Category
         {
             get
             {
@@ -640,10 +640,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-394543860)]
-        [global::EbxFieldMetaAttribute(49, 40u, typeof(global::Sdk.Ebx.JuegoSkillGameLevel), false, 0)]
-        [global::FieldIndexAttribute(5)]
-        public global::Sdk.PointerRef Level
+        [HashAttribute(-394543860)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(global::Sdk.Ebx.JuegoSkillGameLevel), false, 0)]
+        [FieldIndexAttribute(5)]
+        public PointerRef Level
         {
             get
             {
@@ -659,9 +659,9 @@ namespace Sdk.Ebx
         /// ScoringSetup starts at offset 48 and takes 84 bytes, ending at 132, which is where
         /// LoopControl begins.
         /// </summary>
-        [global::HashAttribute(-1175691667)]
-        [global::EbxFieldMetaAttribute(16418, 48u, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1175691667)]
+        [EbxFieldMetaAttribute(16418, 48u, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.JuegoScoringData ScoringSetup
         {
             get
@@ -677,9 +677,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// LoopControl's 12 bytes from 132 end at 144, where MinScore starts.
         /// </summary>
-        [global::HashAttribute(-1038513908)]
-        [global::EbxFieldMetaAttribute(16418, 132u, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1038513908)]
+        [EbxFieldMetaAttribute(16418, 132u, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.JuegoLoopControl LoopControl
         {
             get
@@ -697,9 +697,9 @@ namespace Sdk.Ebx
         /// Pro, Legendary, WorldClass, SemiPro, Max. Their field indices (9, 0, 12, 14, 13, 11, 10)
         /// follow a different order.
         /// </summary>
-        [global::HashAttribute(-1197481526)]
-        [global::EbxFieldMetaAttribute(16627, 144u, null, false, 0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1197481526)]
+        [EbxFieldMetaAttribute(16627, 144u, null, false, 0)]
+        [FieldIndexAttribute(9)]
         public int MinScore
         {
             get
@@ -712,9 +712,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-482274885)]
-        [global::EbxFieldMetaAttribute(16627, 148u, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-482274885)]
+        [EbxFieldMetaAttribute(16627, 148u, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public int SkillGameId
         {
             get
@@ -731,9 +731,9 @@ namespace Sdk.Ebx
         /// The tier scores are plain ints with no ordering enforced between Min, SemiPro, Pro,
         /// WorldClass, Legendary and Max.
         /// </summary>
-        [global::HashAttribute(-736106329)]
-        [global::EbxFieldMetaAttribute(16627, 152u, null, false, 0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-736106329)]
+        [EbxFieldMetaAttribute(16627, 152u, null, false, 0)]
+        [FieldIndexAttribute(12)]
         public int ProScore
         {
             get
@@ -746,9 +746,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(591278921)]
-        [global::EbxFieldMetaAttribute(16627, 156u, null, false, 0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(591278921)]
+        [EbxFieldMetaAttribute(16627, 156u, null, false, 0)]
+        [FieldIndexAttribute(14)]
         public int LegendaryScore
         {
             get
@@ -761,9 +761,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(185163619)]
-        [global::EbxFieldMetaAttribute(16627, 160u, null, false, 0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(185163619)]
+        [EbxFieldMetaAttribute(16627, 160u, null, false, 0)]
+        [FieldIndexAttribute(13)]
         public int WorldClassScore
         {
             get
@@ -776,9 +776,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-298411421)]
-        [global::EbxFieldMetaAttribute(16627, 164u, null, false, 0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-298411421)]
+        [EbxFieldMetaAttribute(16627, 164u, null, false, 0)]
+        [FieldIndexAttribute(11)]
         public int SemiProScore
         {
             get
@@ -791,9 +791,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(2141343826)]
-        [global::EbxFieldMetaAttribute(16627, 168u, null, false, 0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(2141343826)]
+        [EbxFieldMetaAttribute(16627, 168u, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public int MaxScore
         {
             get
@@ -809,9 +809,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Three flags occupy single bytes at 172, 173 and 174.
         /// </summary>
-        [global::HashAttribute(1344171062)]
-        [global::EbxFieldMetaAttribute(16547, 172u, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1344171062)]
+        [EbxFieldMetaAttribute(16547, 172u, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public bool AccessibleControlsCompatible
         {
             get
@@ -824,9 +824,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1933319221)]
-        [global::EbxFieldMetaAttribute(16547, 173u, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-1933319221)]
+        [EbxFieldMetaAttribute(16547, 173u, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public bool UseInPMA
         {
             get
@@ -839,9 +839,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-2062482763)]
-        [global::EbxFieldMetaAttribute(16547, 174u, null, false, 0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-2062482763)]
+        [EbxFieldMetaAttribute(16547, 174u, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public bool UEFASkillGame
         {
             get
@@ -864,9 +864,9 @@ namespace Sdk.Ebx
             {
                 // With module display on, the metadata namespace is put in front, for example
                 // "TormetroJuegoShared.JuegoActiveSkillGameSetup".
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    global::EbxClassMetaAttribute ebxMeta = ((global::EbxClassMetaAttribute)(global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType())));
+                    EbxClassMetaAttribute ebxMeta = ((EbxClassMetaAttribute)(global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType())));
                     // A missing attribute or an empty namespace falls back to the bare type name,
                     // so the result is never just a leading dot.
                     if (((ebxMeta == null) 
@@ -894,9 +894,9 @@ namespace Sdk.Ebx
     /// at 16 to 36, a ushort sits at 40, and five bools sit at 42 to 46. That ends at 47, which is
     /// padded to 48.
     /// </summary>
-    [global::EbxClassMetaAttribute(16418, 16, 48, "TormetroJuegoShared")]
-    [global::GuidAttribute("b4f8ff76-857c-7358-9369-8d8b60bf0c32")]
-    [global::HashAttribute(-229258845)]
+    [EbxClassMetaAttribute(16418, 16, 48, "TormetroJuegoShared")]
+    [GuidAttribute("b4f8ff76-857c-7358-9369-8d8b60bf0c32")]
+    [HashAttribute(-229258845)]
     public class JuegoActorLaunchData
     {
         /// <summary>
@@ -934,9 +934,9 @@ namespace Sdk.Ebx
         public JuegoActorLaunchData() {
         }
         
-        [global::HashAttribute(-612271407)]
-        [global::EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-612271407)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Vec3 Position
         {
             get
@@ -949,9 +949,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1785426316)]
-        [global::EbxFieldMetaAttribute(16691, 16u, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1785426316)]
+        [EbxFieldMetaAttribute(16691, 16u, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public float LongTermFatigue
         {
             get
@@ -964,9 +964,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1479030723)]
-        [global::EbxFieldMetaAttribute(16691, 20u, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1479030723)]
+        [EbxFieldMetaAttribute(16691, 20u, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public float ShortTermFatigue
         {
             get
@@ -979,9 +979,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1837362107)]
-        [global::EbxFieldMetaAttribute(16691, 24u, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1837362107)]
+        [EbxFieldMetaAttribute(16691, 24u, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public float FaceAngle
         {
             get
@@ -994,9 +994,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1857637157)]
-        [global::EbxFieldMetaAttribute(16627, 28u, null, false, 0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1857637157)]
+        [EbxFieldMetaAttribute(16627, 28u, null, false, 0)]
+        [FieldIndexAttribute(9)]
         public int StartOnGroundPose
         {
             get
@@ -1009,9 +1009,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(858221236)]
-        [global::EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(858221236)]
+        [EbxFieldMetaAttribute(16691, 32u, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public float MoveAngle
         {
             get
@@ -1024,9 +1024,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1584036869)]
-        [global::EbxFieldMetaAttribute(16691, 36u, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1584036869)]
+        [EbxFieldMetaAttribute(16691, 36u, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public float Speed
         {
             get
@@ -1042,9 +1042,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Two bytes at offset 40, right before the bool run that starts at 42.
         /// </summary>
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute(16611, 40u, null, false, 0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute(16611, 40u, null, false, 0)]
+        [FieldIndexAttribute(12)]
         public ushort FieldFlagChanged0
         {
             get
@@ -1057,9 +1057,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1160312310)]
-        [global::EbxFieldMetaAttribute(16547, 42u, null, false, 0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-1160312310)]
+        [EbxFieldMetaAttribute(16547, 42u, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public bool HoldingBall
         {
             get
@@ -1072,9 +1072,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1377775483)]
-        [global::EbxFieldMetaAttribute(16547, 43u, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1377775483)]
+        [EbxFieldMetaAttribute(16547, 43u, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public bool Enabled
         {
             get
@@ -1087,9 +1087,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(3909559)]
-        [global::EbxFieldMetaAttribute(16547, 44u, null, false, 0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(3909559)]
+        [EbxFieldMetaAttribute(16547, 44u, null, false, 0)]
+        [FieldIndexAttribute(11)]
         public bool Visible
         {
             get
@@ -1102,9 +1102,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1933575678)]
-        [global::EbxFieldMetaAttribute(16547, 45u, null, false, 0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-1933575678)]
+        [EbxFieldMetaAttribute(16547, 45u, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public bool IsScenarioFatigue
         {
             get
@@ -1117,9 +1117,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(766912657)]
-        [global::EbxFieldMetaAttribute(16547, 46u, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(766912657)]
+        [EbxFieldMetaAttribute(16547, 46u, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public bool EnableFatigue
         {
             get
@@ -1186,9 +1186,9 @@ namespace Sdk.Ebx
     /// Actor entry holding its launch state, a list of step references and an id. Alignment is 16
     /// and size is 64.
     /// </summary>
-    [global::EbxClassMetaAttribute(34, 16, 64, "TormetroJuegoShared")]
-    [global::GuidAttribute("24cfb643-f47c-6237-9e6e-7e373b5da9ef")]
-    [global::HashAttribute(197975189)]
+    [EbxClassMetaAttribute(34, 16, 64, "TormetroJuegoShared")]
+    [GuidAttribute("24cfb643-f47c-6237-9e6e-7e373b5da9ef")]
+    [HashAttribute(197975189)]
     public class JuegoActor
     {
         protected global::Sdk.Ebx.JuegoActorLaunchData _LaunchData = new global::Sdk.Ebx.JuegoActorLaunchData();
@@ -1197,16 +1197,16 @@ namespace Sdk.Ebx
         /// Starts as an empty list and not null, so Steps can be added to or counted right after
         /// construction.
         /// </summary>
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Steps = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _Steps = new global::System.Collections.Generic.List<PointerRef>();
         
         protected global::Sdk.Ebx.ActorId _ActorId = new global::Sdk.Ebx.ActorId();
         
         public JuegoActor() {
         }
         
-        [global::HashAttribute(8538036)]
-        [global::EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(8538036)]
+        [EbxFieldMetaAttribute(16418, 0u, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.JuegoActorLaunchData LaunchData
         {
             get
@@ -1223,10 +1223,10 @@ namespace Sdk.Ebx
         /// The metadata marks this as an array of references to JuegoStepRef (flag true, element
         /// type 49) at offset 48.
         /// </summary>
-        [global::HashAttribute(590840427)]
-        [global::EbxFieldMetaAttribute(68, 48u, typeof(global::Sdk.Ebx.JuegoStepRef), true, 49)]
-        [global::FieldIndexAttribute(2)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> Steps
+        [HashAttribute(590840427)]
+        [EbxFieldMetaAttribute(68, 48u, typeof(global::Sdk.Ebx.JuegoStepRef), true, 49)]
+        [FieldIndexAttribute(2)]
+        public global::System.Collections.Generic.List<PointerRef> Steps
         {
             get
             {
@@ -1241,9 +1241,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// ActorId sits at offset 56, after the 8-byte Steps slot that begins at 48.
         /// </summary>
-        [global::HashAttribute(-82268436)]
-        [global::EbxFieldMetaAttribute(16418, 56u, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-82268436)]
+        [EbxFieldMetaAttribute(16418, 56u, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.ActorId ActorId
         {
             get

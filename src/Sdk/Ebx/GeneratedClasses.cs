@@ -109,7 +109,7 @@ namespace Sdk.Ebx
 	public class HdrSetting : DataContainer
 	{
 		protected CString __id;
-		protected Sdk.PointerRef _WindowTopReleaseTimeCurve;
+		protected PointerRef _WindowTopReleaseTimeCurve;
 		protected float _WindowMinTop;
 		protected float _AllowedOvershoot;
 		protected float _WindowMinBottom;
@@ -152,7 +152,7 @@ namespace Sdk.Ebx
 		[Hash(405405053)]
 		[EbxFieldMeta(EbxFieldType.Struct | EbxFieldType.Inline, 24, typeof(FloatCurve), false)]
 		[FieldIndex(6)]
-		public Sdk.PointerRef WindowTopReleaseTimeCurve
+		public PointerRef WindowTopReleaseTimeCurve
 		{
 			get
 			{
@@ -547,7 +547,7 @@ namespace Sdk.Ebx
 		/// Mesh starts unset, and GetHashCode calls Mesh.GetHashCode() directly, so hashing relies
 		/// on that call working on an unset PointerRef.
 		/// </summary>
-		protected Sdk.PointerRef _Mesh;
+		protected PointerRef _Mesh;
 		[Hash(-34316162)]
 		[EbxFieldMeta(EbxFieldType.Struct, 0, null, false)]
 		[FieldIndex(1)]
@@ -565,7 +565,7 @@ namespace Sdk.Ebx
 		[Hash(-638242945)]
 		[EbxFieldMeta(EbxFieldType.Struct | EbxFieldType.Inline, 64, typeof(MeshAsset), false)]
 		[FieldIndex(0)]
-		public Sdk.PointerRef Mesh
+		public PointerRef Mesh
 		{
 			get
 			{

@@ -5,10 +5,10 @@ namespace Sdk.Ebx
     /// so keep them exactly as they are. Member values are what gets stored in asset data, so never
     /// renumber or reorder existing members; add new ones with new values.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x6080, 0x8, 0x4, "AnimationRigging")]
-    [global::GuidAttribute("6349439b-0b68-34dd-cbc5-a2ba6b02ee2e")]
-    [global::TypeInfoGuidAttribute("34dd0b68-c5cb-baa2-6b02-ee2ecce3f986")]
-    [global::HashAttribute(190243044)]
+    [EbxClassMetaAttribute(0x6080, 0x8, 0x4, "AnimationRigging")]
+    [GuidAttribute("6349439b-0b68-34dd-cbc5-a2ba6b02ee2e")]
+    [TypeInfoGuidAttribute("34dd0b68-c5cb-baa2-6b02-ee2ecce3f986")]
+    [HashAttribute(190243044)]
     public enum RotationalAccumulationMethod
     {
         RotationalAccumulationMethod_PerLayer = 0,
@@ -17,9 +17,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "AudioLegacy")]
-    [global::GuidAttribute("3f890400-da50-a62d-bfda-f47679f0fe5d")]
-    [global::HashAttribute(-342445637)]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "AudioLegacy")]
+    [GuidAttribute("3f890400-da50-a62d-bfda-f47679f0fe5d")]
+    [HashAttribute(-342445637)]
     public enum RouteChannel
     {
         /// <summary>
@@ -91,9 +91,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "PathfindingShared")]
-    [global::GuidAttribute("95e7d86a-dfc6-83cc-ef81-2a6206dcaeda")]
-    [global::HashAttribute(-345697351)]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "PathfindingShared")]
+    [GuidAttribute("95e7d86a-dfc6-83cc-ef81-2a6206dcaeda")]
+    [HashAttribute(-345697351)]
     public enum RouteType
     {
         /// <summary>
@@ -104,9 +104,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "Render")]
-    [global::GuidAttribute("bbda6089-4922-589c-307c-69aca4638b28")]
-    [global::HashAttribute(1255858861)]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "Render")]
+    [GuidAttribute("bbda6089-4922-589c-307c-69aca4638b28")]
+    [HashAttribute(1255858861)]
     public enum RtReflectionsDenoiser
     {
         RtReflectionsDenoiser_None = 0,
@@ -116,9 +116,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "Render")]
-    [global::GuidAttribute("33ccb54f-4319-c6a3-7d2e-bfa675226320")]
-    [global::HashAttribute(1461460692)]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "Render")]
+    [GuidAttribute("33ccb54f-4319-c6a3-7d2e-bfa675226320")]
+    [HashAttribute(1461460692)]
     public enum RtReflectionsRayAllocMode
     {
         RtReflectionsRayAllocMode_Default = 0,
@@ -127,9 +127,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "RubberDispatchersShared")]
-    [global::GuidAttribute("8dec4cb0-8be0-1a5a-603b-da477c1c9046")]
-    [global::HashAttribute(2008797938)]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "RubberDispatchersShared")]
+    [GuidAttribute("8dec4cb0-8be0-1a5a-603b-da477c1c9046")]
+    [HashAttribute(2008797938)]
     public enum RubberDispatcherId
     {
         /// <summary>
@@ -168,9 +168,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "RubberDispatchersShared")]
-    [global::GuidAttribute("30a1dd37-0ff1-0b40-32d5-6ceb8e202e24")]
-    [global::HashAttribute(381254366)]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "RubberDispatchersShared")]
+    [GuidAttribute("30a1dd37-0ff1-0b40-32d5-6ceb8e202e24")]
+    [HashAttribute(381254366)]
     public enum RubberFilterActionType
     {
         RubberFilterActionType_Discard = 0,
@@ -179,9 +179,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "RubberDispatchersShared")]
-    [global::GuidAttribute("2f35bd3f-445c-3daa-7621-adac1f827360")]
-    [global::HashAttribute(43214848)]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "RubberDispatchersShared")]
+    [GuidAttribute("2f35bd3f-445c-3daa-7621-adac1f827360")]
+    [HashAttribute(43214848)]
     public enum RubberOptions
     {
         RubberOptions_Private = 0,
@@ -189,9 +189,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroGPBaseShared")]
-    [global::GuidAttribute("0c4236f4-8bd4-a5ea-4cbc-f492cab07961")]
-    [global::HashAttribute(2085044996)]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroGPBaseShared")]
+    [GuidAttribute("0c4236f4-8bd4-a5ea-4cbc-f492cab07961")]
+    [HashAttribute(2085044996)]
     public enum RulesCheckerType
     {
         RulesCheckerType_ShootoutMiss = 0,
@@ -220,9 +220,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "AnimationLocomotion")]
-    [global::GuidAttribute("790e5de1-205a-507b-d992-5d8688a3e246")]
-    [global::HashAttribute(378254013)]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "AnimationLocomotion")]
+    [GuidAttribute("790e5de1-205a-507b-d992-5d8688a3e246")]
+    [HashAttribute(378254013)]
     public enum RunCurveAssetConstants
     {
         /// <summary>
@@ -233,9 +233,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "AnimationRailtracks")]
-    [global::GuidAttribute("15098caa-94de-bfeb-9909-1695a4c1560a")]
-    [global::HashAttribute(-208744005)]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "AnimationRailtracks")]
+    [GuidAttribute("15098caa-94de-bfeb-9909-1695a4c1560a")]
+    [HashAttribute(-208744005)]
     public enum RunCurveConstants
     {
         /// <summary>
@@ -266,9 +266,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "AnimationLocomotion")]
-    [global::GuidAttribute("8ed2b332-147e-ffcb-8c15-470c27156d5b")]
-    [global::HashAttribute(298126553)]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "AnimationLocomotion")]
+    [GuidAttribute("8ed2b332-147e-ffcb-8c15-470c27156d5b")]
+    [HashAttribute(298126553)]
     public enum RunCurveType
     {
         RunCurveType_MAX_FORWARD_SPEED = 0,
@@ -318,10 +318,10 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x6080, 0x8, 0x4, "AnimationRailtracks")]
-    [global::GuidAttribute("4796db30-eaa0-66c7-dbc4-4850c5cb7a47")]
-    [global::TypeInfoGuidAttribute("66c7eaa0-c4db-5048-c5cb-7a475ae7f13e")]
-    [global::HashAttribute(399050827)]
+    [EbxClassMetaAttribute(0x6080, 0x8, 0x4, "AnimationRailtracks")]
+    [GuidAttribute("4796db30-eaa0-66c7-dbc4-4850c5cb7a47")]
+    [TypeInfoGuidAttribute("66c7eaa0-c4db-5048-c5cb-7a475ae7f13e")]
+    [HashAttribute(399050827)]
     public enum RunStyle
     {
         /// <summary>
@@ -353,9 +353,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "AnimationLocomotion")]
-    [global::GuidAttribute("ccd56f5a-7737-cd29-de98-aa3baf0b5569")]
-    [global::HashAttribute(960254743)]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "AnimationLocomotion")]
+    [GuidAttribute("ccd56f5a-7737-cd29-de98-aa3baf0b5569")]
+    [HashAttribute(960254743)]
     public enum RunStyleBM
     {
         /// <summary>
@@ -380,10 +380,10 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x6080, 0x8, 0x4, "RuntimeGeneratedTexturesShared")]
-    [global::GuidAttribute("7c71615c-6639-4f84-533b-94ef4c0cf316")]
-    [global::TypeInfoGuidAttribute("4f846639-3b53-ef94-4c0c-f316f88abb4a")]
-    [global::HashAttribute(22939156)]
+    [EbxClassMetaAttribute(0x6080, 0x8, 0x4, "RuntimeGeneratedTexturesShared")]
+    [GuidAttribute("7c71615c-6639-4f84-533b-94ef4c0cf316")]
+    [TypeInfoGuidAttribute("4f846639-3b53-ef94-4c0c-f316f88abb4a")]
+    [HashAttribute(22939156)]
     public enum RuntimeGeneratedTexturesBlendMode
     {
         BlendMode_AlphaBlend = 0,
@@ -395,9 +395,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroRenderingShared")]
-    [global::GuidAttribute("c7424b95-85ca-6c15-dd8d-b414264a5d5a")]
-    [global::HashAttribute(-1659229623)]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroRenderingShared")]
+    [GuidAttribute("c7424b95-85ca-6c15-dd8d-b414264a5d5a")]
+    [HashAttribute(-1659229623)]
     public enum RuntimeTextureOverridePolicyEnum
     {
         StreamingPolicyEnum_Default = 0,
@@ -410,10 +410,10 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x6080, 0x8, 0x4, "AnimationDNN")]
-    [global::GuidAttribute("c6f9e016-8f68-1f34-a26d-a146ff8c01ff")]
-    [global::TypeInfoGuidAttribute("1f348f68-6da2-46a1-ff8c-01ff63314955")]
-    [global::HashAttribute(-870694964)]
+    [EbxClassMetaAttribute(0x6080, 0x8, 0x4, "AnimationDNN")]
+    [GuidAttribute("c6f9e016-8f68-1f34-a26d-a146ff8c01ff")]
+    [TypeInfoGuidAttribute("1f348f68-6da2-46a1-ff8c-01ff63314955")]
+    [HashAttribute(-870694964)]
     public enum SDNNLayerType
     {
         SDNNLayerType_Dense = 0,
@@ -429,10 +429,10 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x6080, 0x8, 0x4, "ExampleGameplayShared")]
-    [global::GuidAttribute("fdb45f73-9709-9836-a62f-87d2aaeb7f46")]
-    [global::TypeInfoGuidAttribute("98369709-2fa6-d287-aaeb-7f46232ba09c")]
-    [global::HashAttribute(-643002710)]
+    [EbxClassMetaAttribute(0x6080, 0x8, 0x4, "ExampleGameplayShared")]
+    [GuidAttribute("fdb45f73-9709-9836-a62f-87d2aaeb7f46")]
+    [TypeInfoGuidAttribute("98369709-2fa6-d287-aaeb-7f46232ba09c")]
+    [HashAttribute(-643002710)]
     public enum SKU
     {
         /// <summary>Worldwide</summary>
@@ -450,10 +450,10 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x6080, 0x8, 0x4, "TormetroAudioBridgeShared")]
-    [global::GuidAttribute("c74540a0-41d6-e1d9-d4e1-50b9545b7b67")]
-    [global::TypeInfoGuidAttribute("e1d941d6-e1d4-b950-545b-7b67be4fb867")]
-    [global::HashAttribute(1817397152)]
+    [EbxClassMetaAttribute(0x6080, 0x8, 0x4, "TormetroAudioBridgeShared")]
+    [GuidAttribute("c74540a0-41d6-e1d9-d4e1-50b9545b7b67")]
+    [TypeInfoGuidAttribute("e1d941d6-e1d4-b950-545b-7b67be4fb867")]
+    [HashAttribute(1817397152)]
     public enum SSFMatchType
     {
         MATCH_TYPE_PICKUP_SMALL = 0,
@@ -468,9 +468,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("4346a04c-3c39-d2fc-741d-909197bde798")]
-    [global::HashAttribute(-99040397)]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroBroadcastingShared")]
+    [GuidAttribute("4346a04c-3c39-d2fc-741d-909197bde798")]
+    [HashAttribute(-99040397)]
     public enum SSFPitchSize
     {
         SSFPitchSize_SMALL = 0,
@@ -479,9 +479,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroGPBaseShared")]
-    [global::GuidAttribute("cbe5f125-c625-2b16-7b59-d1c5e2feb951")]
-    [global::HashAttribute(-1329900135)]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroGPBaseShared")]
+    [GuidAttribute("cbe5f125-c625-2b16-7b59-d1c5e2feb951")]
+    [HashAttribute(-1329900135)]
     public enum SSFSetupFlag
     {
         /// <summary>
@@ -494,9 +494,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("faf69382-b5ab-aedf-20e0-149cfa9be3bf")]
-    [global::HashAttribute(-2053137986)]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroBroadcastingShared")]
+    [GuidAttribute("faf69382-b5ab-aedf-20e0-149cfa9be3bf")]
+    [HashAttribute(-2053137986)]
     public enum SSFSquadType
     {
         SSFSquadType_TWO_V_TWO = 0,
@@ -509,10 +509,10 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x6080, 0x8, 0x4, "SportsAudioUtilShared")]
-    [global::GuidAttribute("22bcb4c7-4638-e24d-808a-efcdcbb9cc20")]
-    [global::TypeInfoGuidAttribute("e24d4638-8a80-cdef-cbb9-cc201aaeb514")]
-    [global::HashAttribute(-92382244)]
+    [EbxClassMetaAttribute(0x6080, 0x8, 0x4, "SportsAudioUtilShared")]
+    [GuidAttribute("22bcb4c7-4638-e24d-808a-efcdcbb9cc20")]
+    [TypeInfoGuidAttribute("e24d4638-8a80-cdef-cbb9-cc201aaeb514")]
+    [HashAttribute(-92382244)]
     public enum SampleBankLoadType
     {
         SampleBankLoadType_All = 0,
@@ -521,10 +521,10 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x6080, 0x8, 0x4, "SportsAudioUtilShared")]
-    [global::GuidAttribute("52188df9-b420-d3fc-2255-b1ba6601ce1d")]
-    [global::TypeInfoGuidAttribute("d3fcb420-5522-bab1-6601-ce1d2321b4c1")]
-    [global::HashAttribute(1909823897)]
+    [EbxClassMetaAttribute(0x6080, 0x8, 0x4, "SportsAudioUtilShared")]
+    [GuidAttribute("52188df9-b420-d3fc-2255-b1ba6601ce1d")]
+    [TypeInfoGuidAttribute("d3fcb420-5522-bab1-6601-ce1d2321b4c1")]
+    [HashAttribute(1909823897)]
     public enum SampleBankResolveTokenType
     {
         SampleBankResolveTokenType_Int = 0,
@@ -532,9 +532,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TerrainBase")]
-    [global::GuidAttribute("115f5626-d66a-306d-74a1-f449ee8c8578")]
-    [global::HashAttribute(-6599553)]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TerrainBase")]
+    [GuidAttribute("115f5626-d66a-306d-74a1-f449ee8c8578")]
+    [HashAttribute(-6599553)]
     public enum SampleCenter
     {
         SampleCenter_Center = 0,
@@ -542,9 +542,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "AnimationGK")]
-    [global::GuidAttribute("650e2fd4-a446-8494-8cba-e193304b20ee")]
-    [global::HashAttribute(1560375036)]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "AnimationGK")]
+    [GuidAttribute("650e2fd4-a446-8494-8cba-e193304b20ee")]
+    [HashAttribute(1560375036)]
     public enum SampleScaleIndex
     {
         SampleScaleIndex_MinArmMinLeg = 0,
@@ -559,9 +559,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "AudioLegacy")]
-    [global::GuidAttribute("9201bb9a-b2da-643c-d5ec-5bbe524086d4")]
-    [global::HashAttribute(297808327)]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "AudioLegacy")]
+    [GuidAttribute("9201bb9a-b2da-643c-d5ec-5bbe524086d4")]
+    [HashAttribute(297808327)]
     public enum SamplerLeadOut
     {
         SamplerLeadOut_None = 0,
@@ -570,10 +570,10 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x6080, 0x8, 0x4, "AudioLegacy")]
-    [global::GuidAttribute("e81ba0d6-e130-c833-6c23-33e894e7b9d2")]
-    [global::TypeInfoGuidAttribute("c833e130-236c-e833-94e7-b9d20ebe1c20")]
-    [global::HashAttribute(1264202365)]
+    [EbxClassMetaAttribute(0x6080, 0x8, 0x4, "AudioLegacy")]
+    [GuidAttribute("e81ba0d6-e130-c833-6c23-33e894e7b9d2")]
+    [TypeInfoGuidAttribute("c833e130-236c-e833-94e7-b9d20ebe1c20")]
+    [HashAttribute(1264202365)]
     public enum SamplerNodeVersion
     {
         /// <summary>
@@ -586,10 +586,10 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x6080, 0x8, 0x4, "AudioLegacy")]
-    [global::GuidAttribute("1a6d74d3-ccdb-5839-580c-6cc7fef958d3")]
-    [global::TypeInfoGuidAttribute("5839ccdb-0c58-c76c-fef9-58d30c8cab3a")]
-    [global::HashAttribute(470743768)]
+    [EbxClassMetaAttribute(0x6080, 0x8, 0x4, "AudioLegacy")]
+    [GuidAttribute("1a6d74d3-ccdb-5839-580c-6cc7fef958d3")]
+    [TypeInfoGuidAttribute("5839ccdb-0c58-c76c-fef9-58d30c8cab3a")]
+    [HashAttribute(470743768)]
     public enum SamplerOffsetMode
     {
         SamplerOffsetMode_Absolute = 0,
@@ -599,10 +599,10 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x6080, 0x8, 0x4, "AudioLegacy")]
-    [global::GuidAttribute("07a7b0bf-eda8-7e4b-b719-a6b69b03bf93")]
-    [global::TypeInfoGuidAttribute("7e4beda8-19b7-b6a6-9b03-bf931eeab182")]
-    [global::HashAttribute(1889738254)]
+    [EbxClassMetaAttribute(0x6080, 0x8, 0x4, "AudioLegacy")]
+    [GuidAttribute("07a7b0bf-eda8-7e4b-b719-a6b69b03bf93")]
+    [TypeInfoGuidAttribute("7e4beda8-19b7-b6a6-9b03-bf931eeab182")]
+    [HashAttribute(1889738254)]
     public enum SamplerPositionMode
     {
         SamplerPositionMode_TimePlayed = 0,
@@ -612,9 +612,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroGPBaseShared")]
-    [global::GuidAttribute("18fbc4e4-4203-f1a6-8d42-f36bafc1a95b")]
-    [global::HashAttribute(1327199554)]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroGPBaseShared")]
+    [GuidAttribute("18fbc4e4-4203-f1a6-8d42-f36bafc1a95b")]
+    [HashAttribute(1327199554)]
     public enum SaveAssistantType
     {
         SaveAssistantType_FullyManual = 0,
@@ -632,9 +632,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroGPAttribulatorShared")]
-    [global::GuidAttribute("4dd704ff-d96a-b91d-30f6-6ed7b98030b3")]
-    [global::HashAttribute(-1544850064)]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroGPAttribulatorShared")]
+    [GuidAttribute("4dd704ff-d96a-b91d-30f6-6ed7b98030b3")]
+    [HashAttribute(-1544850064)]
     public enum SaveDifficultyLevel
     {
         SAVE_DIFFICULTY_LOW = 0,
@@ -647,9 +647,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroGameplayToolsShared")]
-    [global::GuidAttribute("78396d3e-208a-8426-2c3e-55d740734cdb")]
-    [global::HashAttribute(-313555984)]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroGameplayToolsShared")]
+    [GuidAttribute("78396d3e-208a-8426-2c3e-55d740734cdb")]
+    [HashAttribute(-313555984)]
     public enum SaveFlags
     {
         /// <summary>Default shot/save with no additional flags</summary>
@@ -693,9 +693,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroGameplayToolsShared")]
-    [global::GuidAttribute("5c91fca9-f3db-e838-65b4-7d4a243d0224")]
-    [global::HashAttribute(-928205927)]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "TormetroGameplayToolsShared")]
+    [GuidAttribute("5c91fca9-f3db-e838-65b4-7d4a243d0224")]
+    [HashAttribute(-928205927)]
     public enum SaveFlagsOne
     {
         /// <summary>
@@ -723,10 +723,10 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x6080, 0x8, 0x4, "TormetroRenderingShared")]
-    [global::GuidAttribute("aa56b3bc-8e3a-6046-2c18-bb5611f2a578")]
-    [global::TypeInfoGuidAttribute("60468e3a-182c-56bb-11f2-a578d1d39239")]
-    [global::HashAttribute(-1053620222)]
+    [EbxClassMetaAttribute(0x6080, 0x8, 0x4, "TormetroRenderingShared")]
+    [GuidAttribute("aa56b3bc-8e3a-6046-2c18-bb5611f2a578")]
+    [TypeInfoGuidAttribute("60468e3a-182c-56bb-11f2-a578d1d39239")]
+    [HashAttribute(-1053620222)]
     public enum SaveTextureType
     {
         SaveTextureType_PNG = 0,
@@ -734,9 +734,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "SavedInputsStorage")]
-    [global::GuidAttribute("e1c95134-886e-f73b-c596-203efe346842")]
-    [global::HashAttribute(2010175761)]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "SavedInputsStorage")]
+    [GuidAttribute("e1c95134-886e-f73b-c596-203efe346842")]
+    [HashAttribute(2010175761)]
     public enum SavedInputCompressionCodec
     {
         /// <summary>
@@ -749,9 +749,9 @@ namespace Sdk.Ebx
     }
 
 
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "SavedInputsShared")]
-    [global::GuidAttribute("4c92f73b-eecd-6c6d-c831-f3002fe678ff")]
-    [global::HashAttribute(-1208651124)]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "SavedInputsShared")]
+    [GuidAttribute("4c92f73b-eecd-6c6d-c831-f3002fe678ff")]
+    [HashAttribute(-1208651124)]
     public enum SavedInputPlatform
     {
         /// <summary>

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
 	/// Node with one output slot. Its field index 9 follows the indices the base type already uses,
 	/// so new fields must not reuse it.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x31, 0x8, 0x38, "FootballShared")]
-	[global::GuidAttribute("67d70585-5c55-41ed-830f-8fa76a35ad8c")]
-	[global::HashAttribute(1916325842)]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x38, "FootballShared")]
+	[GuidAttribute("67d70585-5c55-41ed-830f-8fa76a35ad8c")]
+	[HashAttribute(1916325842)]
 	public class GetAssignedManReceiverNodeData : FootballTaskNodeData
 	{
 		protected global::Sdk.Ebx.BlackboardPlayerId _OutputAssignedManReceiver;
@@ -14,9 +14,9 @@ namespace Sdk.Ebx
 		/// The field hash and offset 0x48 tie this property to the stored asset layout. Keep both
 		/// if the property is renamed.
 		/// </summary>
-		[global::HashAttribute(-1807398377)]
-		[global::EbxFieldMetaAttribute(0x6085, (ushort)0x48, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-1807398377)]
+		[EbxFieldMetaAttribute(0x6085, (ushort)0x48, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(9)]
 		public global::Sdk.Ebx.BlackboardPlayerId OutputAssignedManReceiver
 		{
 			get

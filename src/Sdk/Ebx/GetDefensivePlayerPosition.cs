@@ -4,21 +4,21 @@ namespace Sdk.Ebx
 	/// Vector provider that takes two integer inputs. Its inputs start at 0x40 because the vector
 	/// base is larger than the integer base.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x31, 0x10, 0x40, "FootballDataProviders")]
-	[global::GuidAttribute("8096951d-6750-2ecc-8bfb-c3675aa9804b")]
-	[global::HashAttribute(-1301828714)]
+	[EbxClassMetaAttribute(0x31, 0x10, 0x40, "FootballDataProviders")]
+	[GuidAttribute("8096951d-6750-2ecc-8bfb-c3675aa9804b")]
+	[HashAttribute(-1301828714)]
 	public class GetDefensivePlayerPosition : FootballVector3Provider
 	{
-		protected global::Sdk.PointerRef _PlayerPosition;
-		protected global::Sdk.PointerRef _Depth;
+		protected PointerRef _PlayerPosition;
+		protected PointerRef _Depth;
 		/// <summary>
 		/// Field index 4 at offset 0x40. The hash must stay equal to the matching field in
 		/// GetOffensivePlayerPosition.
 		/// </summary>
-		[global::HashAttribute(-1467028765)]
-		[global::EbxFieldMetaAttribute(0x31, (ushort)0x40, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
-		[global::FieldIndexAttribute(4)]
-		public global::Sdk.PointerRef PlayerPosition
+		[HashAttribute(-1467028765)]
+		[EbxFieldMetaAttribute(0x31, (ushort)0x40, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[FieldIndexAttribute(4)]
+		public PointerRef PlayerPosition
 		{
 			get
 			{
@@ -34,10 +34,10 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Field index 5 sits eight bytes after PlayerPosition, at 0x48.
 		/// </summary>
-		[global::HashAttribute(-1141598996)]
-		[global::EbxFieldMetaAttribute(0x31, (ushort)0x48, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
-		[global::FieldIndexAttribute(5)]
-		public global::Sdk.PointerRef Depth
+		[HashAttribute(-1141598996)]
+		[EbxFieldMetaAttribute(0x31, (ushort)0x48, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[FieldIndexAttribute(5)]
+		public PointerRef Depth
 		{
 			get
 			{

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Entity data that holds one plain integer rather than a provider reference.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x31, 0x8, 0x18, "FootballShared")]
-	[global::GuidAttribute("6f182fdd-5d34-0e5d-15f0-fca1415bfeb1")]
-	[global::HashAttribute(769476178)]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x18, "FootballShared")]
+	[GuidAttribute("6f182fdd-5d34-0e5d-15f0-fca1415bfeb1")]
+	[HashAttribute(769476178)]
 	public class GetFlowStateEntityData : global::Sdk.Ebx.EntityData
 	{
 		protected int _Sequence;
@@ -13,9 +13,9 @@ namespace Sdk.Ebx
 		/// The value is stored inline at offset 0x20 with field index 1. No type is given because
 		/// it is a primitive.
 		/// </summary>
-		[global::HashAttribute(1076046775)]
-		[global::EbxFieldMetaAttribute(0x60F3, (ushort)0x20, null, false, (ushort)0x0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1076046775)]
+		[EbxFieldMetaAttribute(0x60F3, (ushort)0x20, null, false, (ushort)0x0)]
+		[FieldIndexAttribute(1)]
 		public int Sequence
 		{
 			get

@@ -3,20 +3,20 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Integer provider with two inputs, an integer provider and a bool provider.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x31, 0x8, 0x20, "FootballDataProviders")]
-	[global::GuidAttribute("4f3041a5-99d6-a6ff-5385-6f0cfecd567b")]
-	[global::HashAttribute(201343829)]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x20, "FootballDataProviders")]
+	[GuidAttribute("4f3041a5-99d6-a6ff-5385-6f0cfecd567b")]
+	[HashAttribute(201343829)]
 	public class GetGreatUserPlayId : FootballIntegerProvider
 	{
-		protected global::Sdk.PointerRef _Rank;
-		protected global::Sdk.PointerRef _IsDefense;
+		protected PointerRef _Rank;
+		protected PointerRef _IsDefense;
 		/// <summary>
 		/// Rank is an integer provider reference at 0x28, with index 4.
 		/// </summary>
-		[global::HashAttribute(1137500517)]
-		[global::EbxFieldMetaAttribute(0x31, (ushort)0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
-		[global::FieldIndexAttribute(4)]
-		public global::Sdk.PointerRef Rank
+		[HashAttribute(1137500517)]
+		[EbxFieldMetaAttribute(0x31, (ushort)0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[FieldIndexAttribute(4)]
+		public PointerRef Rank
 		{
 			get
 			{
@@ -33,10 +33,10 @@ namespace Sdk.Ebx
 		/// IsDefense must point to a bool provider, not an integer one. It sits at 0x30 with index
 		/// 5, right after Rank.
 		/// </summary>
-		[global::HashAttribute(-9009569)]
-		[global::EbxFieldMetaAttribute(0x31, (ushort)0x30, typeof(global::Sdk.Ebx.BoolProvider), false, (ushort)0x0)]
-		[global::FieldIndexAttribute(5)]
-		public global::Sdk.PointerRef IsDefense
+		[HashAttribute(-9009569)]
+		[EbxFieldMetaAttribute(0x31, (ushort)0x30, typeof(global::Sdk.Ebx.BoolProvider), false, (ushort)0x0)]
+		[FieldIndexAttribute(5)]
+		public PointerRef IsDefense
 		{
 			get
 			{

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Float provider with no inputs of its own.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x31, 0x8, 0x18, "FootballDataProviders")]
-	[global::GuidAttribute("4edfecfa-e1fc-8e3a-ee5c-02af147d44af")]
-	[global::HashAttribute(-1213345410)]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x18, "FootballDataProviders")]
+	[GuidAttribute("4edfecfa-e1fc-8e3a-ee5c-02af147d44af")]
+	[HashAttribute(-1213345410)]
 	public class GetMomentumValue : FootballFloatProvider
 	{
 	}

@@ -3,20 +3,20 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Integer-returning contract query. Which value it returns depends on the data type input.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x31, 0x8, 0x20, "FootballDataProviders")]
-	[global::GuidAttribute("6e548951-f3f4-9e57-3bfd-0b20efc65664")]
-	[global::HashAttribute(-414796044)]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x20, "FootballDataProviders")]
+	[GuidAttribute("6e548951-f3f4-9e57-3bfd-0b20efc65664")]
+	[HashAttribute(-414796044)]
 	public class GetPlayerContractDataInt : FootballIntegerProvider
 	{
-		protected global::Sdk.PointerRef _PlayerId;
-		protected global::Sdk.PointerRef _PlayerContractDataType;
+		protected PointerRef _PlayerId;
+		protected PointerRef _PlayerContractDataType;
 		/// <summary>
 		/// PlayerId is at 0x28 here. The string variant places the same field at 0x30.
 		/// </summary>
-		[global::HashAttribute(495263778)]
-		[global::EbxFieldMetaAttribute(0x31, (ushort)0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
-		[global::FieldIndexAttribute(4)]
-		public global::Sdk.PointerRef PlayerId
+		[HashAttribute(495263778)]
+		[EbxFieldMetaAttribute(0x31, (ushort)0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[FieldIndexAttribute(4)]
+		public PointerRef PlayerId
 		{
 			get
 			{
@@ -32,10 +32,10 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The type selector follows PlayerId eight bytes later, at 0x30.
 		/// </summary>
-		[global::HashAttribute(159662563)]
-		[global::EbxFieldMetaAttribute(0x31, (ushort)0x30, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
-		[global::FieldIndexAttribute(5)]
-		public global::Sdk.PointerRef PlayerContractDataType
+		[HashAttribute(159662563)]
+		[EbxFieldMetaAttribute(0x31, (ushort)0x30, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[FieldIndexAttribute(5)]
+		public PointerRef PlayerContractDataType
 		{
 			get
 			{

@@ -4,20 +4,20 @@ namespace Sdk.Ebx
 	/// String-returning twin of GetPlayerContractDataInt. Its fields start eight bytes later
 	/// because the string base is larger.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x31, 0x8, 0x20, "FootballDataProviders")]
-	[global::GuidAttribute("767b44d4-821d-9a47-faa9-b78bc90e1a02")]
-	[global::HashAttribute(-1454622892)]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x20, "FootballDataProviders")]
+	[GuidAttribute("767b44d4-821d-9a47-faa9-b78bc90e1a02")]
+	[HashAttribute(-1454622892)]
 	public class GetPlayerContractDataString : FootballStringProvider
 	{
-		protected global::Sdk.PointerRef _PlayerId;
-		protected global::Sdk.PointerRef _PlayerContractDataType;
+		protected PointerRef _PlayerId;
+		protected PointerRef _PlayerContractDataType;
 		/// <summary>
 		/// PlayerId is at 0x30, not 0x28. The offset must not be copied from the integer variant.
 		/// </summary>
-		[global::HashAttribute(495263778)]
-		[global::EbxFieldMetaAttribute(0x31, (ushort)0x30, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
-		[global::FieldIndexAttribute(4)]
-		public global::Sdk.PointerRef PlayerId
+		[HashAttribute(495263778)]
+		[EbxFieldMetaAttribute(0x31, (ushort)0x30, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[FieldIndexAttribute(4)]
+		public PointerRef PlayerId
 		{
 			get
 			{
@@ -33,10 +33,10 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The type selector is at 0x38, eight bytes after PlayerId.
 		/// </summary>
-		[global::HashAttribute(159662563)]
-		[global::EbxFieldMetaAttribute(0x31, (ushort)0x38, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
-		[global::FieldIndexAttribute(5)]
-		public global::Sdk.PointerRef PlayerContractDataType
+		[HashAttribute(159662563)]
+		[EbxFieldMetaAttribute(0x31, (ushort)0x38, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[FieldIndexAttribute(5)]
+		public PointerRef PlayerContractDataType
 		{
 			get
 			{

@@ -3,19 +3,19 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Integer provider keyed by one player reference.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x31, 0x8, 0x20, "FootballDataProviders")]
-	[global::GuidAttribute("1c999b07-e175-91a6-7e2d-8bf82dc2ee81")]
-	[global::HashAttribute(618922721)]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x20, "FootballDataProviders")]
+	[GuidAttribute("1c999b07-e175-91a6-7e2d-8bf82dc2ee81")]
+	[HashAttribute(618922721)]
 	public class GetPlayerFantasyPointValue : FootballIntegerProvider
 	{
-		protected global::Sdk.PointerRef _PlayerId;
+		protected PointerRef _PlayerId;
 		/// <summary>
 		/// PlayerId at 0x28 carries the same hash as every other PlayerId in these providers.
 		/// </summary>
-		[global::HashAttribute(495263778)]
-		[global::EbxFieldMetaAttribute(0x31, (ushort)0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
-		[global::FieldIndexAttribute(4)]
-		public global::Sdk.PointerRef PlayerId
+		[HashAttribute(495263778)]
+		[EbxFieldMetaAttribute(0x31, (ushort)0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[FieldIndexAttribute(4)]
+		public PointerRef PlayerId
 		{
 			get
 			{

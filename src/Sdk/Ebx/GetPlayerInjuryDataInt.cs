@@ -3,20 +3,20 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Integer-returning injury query, selected by the data type input.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x31, 0x8, 0x20, "FootballDataProviders")]
-	[global::GuidAttribute("4ddbd1e9-1e5b-875f-efb3-0525510c24c4")]
-	[global::HashAttribute(1691742275)]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x20, "FootballDataProviders")]
+	[GuidAttribute("4ddbd1e9-1e5b-875f-efb3-0525510c24c4")]
+	[HashAttribute(1691742275)]
 	public class GetPlayerInjuryDataInt : FootballIntegerProvider
 	{
-		protected global::Sdk.PointerRef _PlayerId;
-		protected global::Sdk.PointerRef _PlayerInjuryDataType;
+		protected PointerRef _PlayerId;
+		protected PointerRef _PlayerInjuryDataType;
 		/// <summary>
 		/// PlayerId is at 0x28. The string variant uses 0x30.
 		/// </summary>
-		[global::HashAttribute(495263778)]
-		[global::EbxFieldMetaAttribute(0x31, (ushort)0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
-		[global::FieldIndexAttribute(4)]
-		public global::Sdk.PointerRef PlayerId
+		[HashAttribute(495263778)]
+		[EbxFieldMetaAttribute(0x31, (ushort)0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[FieldIndexAttribute(4)]
+		public PointerRef PlayerId
 		{
 			get
 			{
@@ -32,10 +32,10 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The injury type selector is at 0x30 with index 5.
 		/// </summary>
-		[global::HashAttribute(1152657029)]
-		[global::EbxFieldMetaAttribute(0x31, (ushort)0x30, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
-		[global::FieldIndexAttribute(5)]
-		public global::Sdk.PointerRef PlayerInjuryDataType
+		[HashAttribute(1152657029)]
+		[EbxFieldMetaAttribute(0x31, (ushort)0x30, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[FieldIndexAttribute(5)]
+		public PointerRef PlayerInjuryDataType
 		{
 			get
 			{

@@ -3,19 +3,19 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Same layout as GetPlayoffRoundReached. Only the class identity differs.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x31, 0x8, 0x20, "FootballDataProviders")]
-	[global::GuidAttribute("5864abdf-f5a7-d6da-d90b-2f3ae21bf6c7")]
-	[global::HashAttribute(1621578439)]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x20, "FootballDataProviders")]
+	[GuidAttribute("5864abdf-f5a7-d6da-d90b-2f3ae21bf6c7")]
+	[HashAttribute(1621578439)]
 	public class GetPlayoffRoundReachedLastSeason : FootballIntegerProvider
 	{
-		protected global::Sdk.PointerRef _TeamId;
+		protected PointerRef _TeamId;
 		/// <summary>
 		/// The TeamId offset, hash and index match the other playoff providers.
 		/// </summary>
-		[global::HashAttribute(1337071999)]
-		[global::EbxFieldMetaAttribute(0x31, (ushort)0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
-		[global::FieldIndexAttribute(4)]
-		public global::Sdk.PointerRef TeamId
+		[HashAttribute(1337071999)]
+		[EbxFieldMetaAttribute(0x31, (ushort)0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[FieldIndexAttribute(4)]
+		public PointerRef TeamId
 		{
 			get
 			{

@@ -3,19 +3,19 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Integer provider keyed by one team reference.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x31, 0x8, 0x20, "FootballDataProviders")]
-	[global::GuidAttribute("bca2fb21-c01a-d5de-7e7c-25e517a8ff41")]
-	[global::HashAttribute(-1194891098)]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x20, "FootballDataProviders")]
+	[GuidAttribute("bca2fb21-c01a-d5de-7e7c-25e517a8ff41")]
+	[HashAttribute(-1194891098)]
 	public class GetPlayoffStatus : FootballIntegerProvider
 	{
-		protected global::Sdk.PointerRef _TeamId;
+		protected PointerRef _TeamId;
 		/// <summary>
 		/// TeamId is at 0x28 with index 4, shared with the other playoff queries.
 		/// </summary>
-		[global::HashAttribute(1337071999)]
-		[global::EbxFieldMetaAttribute(0x31, (ushort)0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
-		[global::FieldIndexAttribute(4)]
-		public global::Sdk.PointerRef TeamId
+		[HashAttribute(1337071999)]
+		[EbxFieldMetaAttribute(0x31, (ushort)0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[FieldIndexAttribute(4)]
+		public PointerRef TeamId
 		{
 			get
 			{

@@ -3,19 +3,19 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Bool provider whose result is chosen by an integer query type input.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x31, 0x8, 0x20, "FootballDataProviders")]
-	[global::GuidAttribute("2bac3619-1cf6-1a28-3c62-220dc2569f2f")]
-	[global::HashAttribute(856378786)]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x20, "FootballDataProviders")]
+	[GuidAttribute("2bac3619-1cf6-1a28-3c62-220dc2569f2f")]
+	[HashAttribute(856378786)]
 	public class GetPrologueAvatarBool : FootballBoolProvider
 	{
-		protected global::Sdk.PointerRef _PrologueAvatarQueryType;
+		protected PointerRef _PrologueAvatarQueryType;
 		/// <summary>
 		/// The query type field hash is shared with GetPrologueAvatarFloat, at the same offset.
 		/// </summary>
-		[global::HashAttribute(-553791828)]
-		[global::EbxFieldMetaAttribute(0x31, (ushort)0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
-		[global::FieldIndexAttribute(4)]
-		public global::Sdk.PointerRef PrologueAvatarQueryType
+		[HashAttribute(-553791828)]
+		[EbxFieldMetaAttribute(0x31, (ushort)0x28, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[FieldIndexAttribute(4)]
+		public PointerRef PrologueAvatarQueryType
 		{
 			get
 			{

@@ -3,20 +3,20 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// String provider with two inputs: a reward id and a name type selector.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x31, 0x8, 0x20, "FootballDataProviders")]
-	[global::GuidAttribute("970a956e-e33a-6c1b-538d-0912cab44b90")]
-	[global::HashAttribute(1611179656)]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x20, "FootballDataProviders")]
+	[GuidAttribute("970a956e-e33a-6c1b-538d-0912cab44b90")]
+	[HashAttribute(1611179656)]
 	public class GetRewardInfoName : FootballStringProvider
 	{
-		protected global::Sdk.PointerRef _RewardInfoId;
-		protected global::Sdk.PointerRef _RewardInfoNameType;
+		protected PointerRef _RewardInfoId;
+		protected PointerRef _RewardInfoNameType;
 		/// <summary>
 		/// RewardInfoId is at 0x30 here. In GetRewardInfoRarity the same field is at 0x28.
 		/// </summary>
-		[global::HashAttribute(604632156)]
-		[global::EbxFieldMetaAttribute(0x31, (ushort)0x30, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
-		[global::FieldIndexAttribute(4)]
-		public global::Sdk.PointerRef RewardInfoId
+		[HashAttribute(604632156)]
+		[EbxFieldMetaAttribute(0x31, (ushort)0x30, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[FieldIndexAttribute(4)]
+		public PointerRef RewardInfoId
 		{
 			get
 			{
@@ -32,10 +32,10 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The name type selector follows at 0x38 with index 5.
 		/// </summary>
-		[global::HashAttribute(83967044)]
-		[global::EbxFieldMetaAttribute(0x31, (ushort)0x38, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
-		[global::FieldIndexAttribute(5)]
-		public global::Sdk.PointerRef RewardInfoNameType
+		[HashAttribute(83967044)]
+		[EbxFieldMetaAttribute(0x31, (ushort)0x38, typeof(global::Sdk.Ebx.IntegerProvider), false, (ushort)0x0)]
+		[FieldIndexAttribute(5)]
+		public PointerRef RewardInfoNameType
 		{
 			get
 			{

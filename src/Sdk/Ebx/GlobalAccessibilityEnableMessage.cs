@@ -4,15 +4,15 @@ namespace Sdk.Ebx
 	/// Serialized layout as declared by the attribute: the flag sits at byte offset 32 of a
 	/// 24-byte-aligned type, after the inherited base fields.
 	/// </summary>
-	[global::EbxClassMetaAttribute(48, 8, 24, "TormetroRenderingShared")]
-	[global::GuidAttribute("7c284072-81ac-dd64-1ca7-396f8a36d100")]
-	[global::TypeInfoGuidAttribute("dd6481ac-a71c-6f39-8a36-d1008bc87b03")]
-	[global::HashAttribute(1596959766)]
+	[EbxClassMetaAttribute(48, 8, 24, "TormetroRenderingShared")]
+	[GuidAttribute("7c284072-81ac-dd64-1ca7-396f8a36d100")]
+	[TypeInfoGuidAttribute("dd6481ac-a71c-6f39-8a36-d1008bc87b03")]
+	[HashAttribute(1596959766)]
 	public class GlobalAccessibilityEnableMessage : MessageCenter_MessageBase
 	{
-		[global::HashAttribute(876016238)]
-		[global::EbxFieldMetaAttribute(16547, 32u, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(876016238)]
+		[EbxFieldMetaAttribute(16547, 32u, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public bool globalAccessibilityEnabled
 		{
 			get

@@ -2,15 +2,15 @@ namespace Sdk.Ebx {
 
     using System;
 
-    [global::EbxClassMetaAttribute(49, (byte)(8), (ushort)(24), "TORMETROGameModesShared"), global::GuidAttribute("ce54e61f-b95d-21c6-3b5d-1301e79d3302"), global::HashAttribute(1792376294)]
+    [EbxClassMetaAttribute(49, (byte)(8), (ushort)(24), "TORMETROGameModesShared"), GuidAttribute("ce54e61f-b95d-21c6-3b5d-1301e79d3302"), HashAttribute(1792376294)]
     public class GmSceneTriggerMessage : MessageCenter_MessageBase
     {
         /// <summary>
         /// The offset 32 places this field after the inherited base data, so it must not overlap
         /// base fields.
         /// </summary>
-        [global::HashAttribute(494409960), global::EbxFieldMetaAttribute(115, (uint)(32), (Type)(null), (bool)(false), (ushort)(0)), global::FieldIndexAttribute((int)(1))]
-        public Sdk.Ebx.CString SceneName
+        [HashAttribute(494409960), EbxFieldMetaAttribute(115, (uint)(32), (Type)(null), (bool)(false), (ushort)(0)), FieldIndexAttribute((int)(1))]
+        public CString SceneName
         {
             get
             {
@@ -23,6 +23,6 @@ namespace Sdk.Ebx {
             }
         }
 
-        protected Sdk.Ebx.CString _SceneName;
+        protected CString _SceneName;
     }
 }

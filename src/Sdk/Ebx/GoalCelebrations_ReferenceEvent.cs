@@ -5,19 +5,19 @@ namespace Sdk.Ebx
 	/// Field offsets run 40, 44, 48, 52 with four-byte ints, so reordering or resizing any field
 	/// shifts the rest.
 	/// </summary>
-	[global::EbxClassMetaAttribute(48, 8, 40, "TORMETROGameShared")]
-	[global::GuidAttribute("9acbfe41-1d6a-1c28-d390-ab5279988ff6")]
-	[global::TypeInfoGuidAttribute("1c281d6a-90d3-52ab-7998-8ff60fd8a848")]
-	[global::HashAttribute(1385066375)]
+	[EbxClassMetaAttribute(48, 8, 40, "TORMETROGameShared")]
+	[GuidAttribute("9acbfe41-1d6a-1c28-d390-ab5279988ff6")]
+	[TypeInfoGuidAttribute("1c281d6a-90d3-52ab-7998-8ff60fd8a848")]
+	[HashAttribute(1385066375)]
 	public class GoalCelebrations_ReferenceEvent : TelemetrySdk3Event
 	{
 		/// <summary>
 		/// Field index and byte offset are independent: gcsl is index 6 but stored first at offset
 		/// 40.
 		/// </summary>
-		[global::HashAttribute(1262592257)]
-		[global::EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(1262592257)]
+		[EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
+		[FieldIndexAttribute(6)]
 		public int gcsl
 		{
 			get
@@ -29,9 +29,9 @@ namespace Sdk.Ebx
 				_gcsl = value;
 			}
 		}
-		[global::HashAttribute(2093397497)]
-		[global::EbxFieldMetaAttribute(16627, 44u, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(2093397497)]
+		[EbxFieldMetaAttribute(16627, 44u, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public int gmod
 		{
 			get
@@ -43,9 +43,9 @@ namespace Sdk.Ebx
 				_gmod = value;
 			}
 		}
-		[global::HashAttribute(-1092641945)]
-		[global::EbxFieldMetaAttribute(16627, 48u, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-1092641945)]
+		[EbxFieldMetaAttribute(16627, 48u, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public int mtid
 		{
 			get
@@ -57,9 +57,9 @@ namespace Sdk.Ebx
 				_mtid = value;
 			}
 		}
-		[global::HashAttribute(110051292)]
-		[global::EbxFieldMetaAttribute(16627, 52u, null, false, 0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(110051292)]
+		[EbxFieldMetaAttribute(16627, 52u, null, false, 0)]
+		[FieldIndexAttribute(5)]
 		public int side
 		{
 			get

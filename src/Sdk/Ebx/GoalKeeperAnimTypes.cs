@@ -165,10 +165,10 @@ namespace Sdk.Ebx
 	[HashAttribute(1456357127)]
 	public class GKLocomotionQueryParamAsset : AntAsset 
 	{
-		protected Sdk.PointerRef _GKIdleMotionType;
-		protected Sdk.PointerRef _GKPKLocomotionType;
-		protected Sdk.PointerRef _Speed;
-		protected Sdk.PointerRef _GKPKStanceType;
+		protected PointerRef _GKIdleMotionType;
+		protected PointerRef _GKPKLocomotionType;
+		protected PointerRef _Speed;
+		protected PointerRef _GKPKStanceType;
 		/// <summary>
 		/// Typed as a GameStateEnumerationAsset reference. Speed, at offset 56, is the only pointer
 		/// here typed as a FloatAsset.
@@ -176,7 +176,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-539702045)]
 		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(GameStateEnumerationAsset), false, 0)]
 		[FieldIndexAttribute(1)]
-		public Sdk.PointerRef GKIdleMotionType
+		public PointerRef GKIdleMotionType
 		{
 			get
 			{
@@ -190,7 +190,7 @@ namespace Sdk.Ebx
 		[HashAttribute(1765327319)]
 		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(GameStateEnumerationAsset), false, 0)]
 		[FieldIndexAttribute(2)]
-		public Sdk.PointerRef GKPKLocomotionType
+		public PointerRef GKPKLocomotionType
 		{
 			get
 			{
@@ -204,7 +204,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-1584036869)]
 		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(FloatAsset), false, 0)]
 		[FieldIndexAttribute(3)]
-		public Sdk.PointerRef Speed
+		public PointerRef Speed
 		{
 			get
 			{
@@ -218,7 +218,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-1902257650)]
 		[EbxFieldMetaAttribute((ushort)49, 64u, typeof(GameStateEnumerationAsset), false, 0)]
 		[FieldIndexAttribute(4)]
-		public Sdk.PointerRef GKPKStanceType
+		public PointerRef GKPKStanceType
 		{
 			get
 			{
@@ -241,9 +241,9 @@ namespace Sdk.Ebx
 	[HashAttribute(-1510734786)]
 	public class GKPKMoveActionControllerAsset : ControllerAsset 
 	{
-		protected Sdk.PointerRef _ContextDatabaseAsset;
-		protected Sdk.PointerRef _QueryParamsAsset;
-		protected Sdk.PointerRef _RandomValueAsset;
+		protected PointerRef _ContextDatabaseAsset;
+		protected PointerRef _QueryParamsAsset;
+		protected PointerRef _RandomValueAsset;
 		protected float _ChestOffset;
 		protected float _HipsOffset;
 		protected float _HandOffset;
@@ -251,7 +251,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-1850149583)]
 		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(2)]
-		public Sdk.PointerRef ContextDatabaseAsset
+		public PointerRef ContextDatabaseAsset
 		{
 			get
 			{
@@ -268,7 +268,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-824697298)]
 		[EbxFieldMetaAttribute((ushort)49, 64u, typeof(GKLocomotionQueryParamAsset), false, 0)]
 		[FieldIndexAttribute(3)]
-		public Sdk.PointerRef QueryParamsAsset
+		public PointerRef QueryParamsAsset
 		{
 			get
 			{
@@ -282,7 +282,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-1880337106)]
 		[EbxFieldMetaAttribute((ushort)49, 72u, typeof(RandomValueAsset), false, 0)]
 		[FieldIndexAttribute(4)]
-		public Sdk.PointerRef RandomValueAsset
+		public PointerRef RandomValueAsset
 		{
 			get
 			{
@@ -365,11 +365,11 @@ namespace Sdk.Ebx
 	[HashAttribute(-316725524)]
 	public class GKPKWaitActionControllerAsset : ControllerAsset 
 	{
-		protected Sdk.PointerRef _PKWaitControllerContextDatabaseAsset;
+		protected PointerRef _PKWaitControllerContextDatabaseAsset;
 		[HashAttribute(45187013)]
 		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(2)]
-		public Sdk.PointerRef PKWaitControllerContextDatabaseAsset
+		public PointerRef PKWaitControllerContextDatabaseAsset
 		{
 			get
 			{
@@ -391,7 +391,7 @@ namespace Sdk.Ebx
 	[HashAttribute(-1487243006)]
 	public class GKPKWaitControllerAsset : ControllerAsset 
 	{
-		protected Sdk.PointerRef _Base;
+		protected PointerRef _Base;
 		protected float _BlendInTime;
 		/// <summary>
 		/// Typed as a ControllerAsset reference, so it can point at any controller asset.
@@ -399,7 +399,7 @@ namespace Sdk.Ebx
 		[HashAttribute(1829461873)]
 		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(ControllerAsset), false, 0)]
 		[FieldIndexAttribute(2)]
-		public Sdk.PointerRef Base
+		public PointerRef Base
 		{
 			get
 			{
@@ -436,13 +436,13 @@ namespace Sdk.Ebx
 	[HashAttribute(-684417741)]
 	public class GKPostSaveActionControllerAsset : ControllerAsset 
 	{
-		protected Sdk.PointerRef _GKPostSaveContextDatabaseAsset;
-		protected Sdk.PointerRef _GetupToLocoBranchTypeAssetList;
+		protected PointerRef _GKPostSaveContextDatabaseAsset;
+		protected PointerRef _GetupToLocoBranchTypeAssetList;
 		protected bool _BakeHoldBallExtentInfo;
 		[HashAttribute(1842152719)]
 		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(AntAsset), false, 0)]
 		[FieldIndexAttribute(2)]
-		public Sdk.PointerRef GKPostSaveContextDatabaseAsset
+		public PointerRef GKPostSaveContextDatabaseAsset
 		{
 			get
 			{
@@ -456,7 +456,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-1191775011)]
 		[EbxFieldMetaAttribute((ushort)49, 64u, typeof(AssetListAsset), false, 0)]
 		[FieldIndexAttribute(3)]
-		public Sdk.PointerRef GetupToLocoBranchTypeAssetList
+		public PointerRef GetupToLocoBranchTypeAssetList
 		{
 			get
 			{
@@ -600,12 +600,12 @@ namespace Sdk.Ebx
 	[HashAttribute(-1304093019)]
 	public class GKReactionAsset : AntAsset 
 	{
-		protected Sdk.PointerRef _PTMMatchController;
-		protected Sdk.PointerRef _ListAsset;
+		protected PointerRef _PTMMatchController;
+		protected PointerRef _ListAsset;
 		[HashAttribute(-201274933)]
 		[EbxFieldMetaAttribute((ushort)49, 40u, typeof(PTMMatchAsset), false, 0)]
 		[FieldIndexAttribute(1)]
-		public Sdk.PointerRef PTMMatchController
+		public PointerRef PTMMatchController
 		{
 			get
 			{
@@ -619,7 +619,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-259923401)]
 		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(AssetListAsset), false, 0)]
 		[FieldIndexAttribute(2)]
-		public Sdk.PointerRef ListAsset
+		public PointerRef ListAsset
 		{
 			get
 			{

@@ -5,19 +5,19 @@ namespace Sdk.Ebx
 	/// Ten four-byte fields fill offsets 40 through 76, so the declared size must cover offset 76
 	/// plus four.
 	/// </summary>
-	[global::EbxClassMetaAttribute(48, 8, 64, "TORMETROGameShared")]
-	[global::GuidAttribute("59399397-1035-6ddc-7e96-8f6e53400f6f")]
-	[global::TypeInfoGuidAttribute("6ddc1035-967e-6e8f-5340-0f6f2a223643")]
-	[global::HashAttribute(1336101446)]
+	[EbxClassMetaAttribute(48, 8, 64, "TORMETROGameShared")]
+	[GuidAttribute("59399397-1035-6ddc-7e96-8f6e53400f6f")]
+	[TypeInfoGuidAttribute("6ddc1035-967e-6e8f-5340-0f6f2a223643")]
+	[HashAttribute(1336101446)]
 	public class GoalScored_ReferenceEvent : TelemetrySdk3Event
 	{
 		/// <summary>
 		/// Field index order differs from offset order, so lookups by index must not assume
 		/// declaration order.
 		/// </summary>
-		[global::HashAttribute(-497521170)]
-		[global::EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-497521170)]
+		[EbxFieldMetaAttribute(16627, 40u, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public int lead
 		{
 			get
@@ -29,9 +29,9 @@ namespace Sdk.Ebx
 				_lead = value;
 			}
 		}
-		[global::HashAttribute(-904594624)]
-		[global::EbxFieldMetaAttribute(16627, 44u, null, false, 0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-904594624)]
+		[EbxFieldMetaAttribute(16627, 44u, null, false, 0)]
+		[FieldIndexAttribute(7)]
 		public int plyr
 		{
 			get
@@ -43,9 +43,9 @@ namespace Sdk.Ebx
 				_plyr = value;
 			}
 		}
-		[global::HashAttribute(889753733)]
-		[global::EbxFieldMetaAttribute(16627, 48u, null, false, 0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(889753733)]
+		[EbxFieldMetaAttribute(16627, 48u, null, false, 0)]
+		[FieldIndexAttribute(11)]
 		public int type
 		{
 			get
@@ -57,9 +57,9 @@ namespace Sdk.Ebx
 				_type = value;
 			}
 		}
-		[global::HashAttribute(-147690574)]
-		[global::EbxFieldMetaAttribute(16627, 52u, null, false, 0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(-147690574)]
+		[EbxFieldMetaAttribute(16627, 52u, null, false, 0)]
+		[FieldIndexAttribute(10)]
 		public int time
 		{
 			get
@@ -71,9 +71,9 @@ namespace Sdk.Ebx
 				_time = value;
 			}
 		}
-		[global::HashAttribute(1772174650)]
-		[global::EbxFieldMetaAttribute(16627, 56u, null, false, 0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(1772174650)]
+		[EbxFieldMetaAttribute(16627, 56u, null, false, 0)]
+		[FieldIndexAttribute(5)]
 		public int diff
 		{
 			get
@@ -85,9 +85,9 @@ namespace Sdk.Ebx
 				_diff = value;
 			}
 		}
-		[global::HashAttribute(1595688532)]
-		[global::EbxFieldMetaAttribute(16627, 60u, null, false, 0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(1595688532)]
+		[EbxFieldMetaAttribute(16627, 60u, null, false, 0)]
+		[FieldIndexAttribute(12)]
 		public int sflg
 		{
 			get
@@ -103,9 +103,9 @@ namespace Sdk.Ebx
 		/// The first metadata value differs here from the int fields because this field is a float,
 		/// so changing the C# type alone would not match it.
 		/// </summary>
-		[global::HashAttribute(2000970899)]
-		[global::EbxFieldMetaAttribute(16691, 64u, null, false, 0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(2000970899)]
+		[EbxFieldMetaAttribute(16691, 64u, null, false, 0)]
+		[FieldIndexAttribute(9)]
 		public float frmY
 		{
 			get
@@ -117,9 +117,9 @@ namespace Sdk.Ebx
 				_frmY = value;
 			}
 		}
-		[global::HashAttribute(-742115394)]
-		[global::EbxFieldMetaAttribute(16627, 68u, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-742115394)]
+		[EbxFieldMetaAttribute(16627, 68u, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public int mode
 		{
 			get
@@ -131,9 +131,9 @@ namespace Sdk.Ebx
 				_mode = value;
 			}
 		}
-		[global::HashAttribute(396799313)]
-		[global::EbxFieldMetaAttribute(16627, 72u, null, false, 0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(396799313)]
+		[EbxFieldMetaAttribute(16627, 72u, null, false, 0)]
+		[FieldIndexAttribute(6)]
 		public int team
 		{
 			get
@@ -148,9 +148,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// frmX is stored after frmY, at offset 76, even though its index comes first.
 		/// </summary>
-		[global::HashAttribute(336054551)]
-		[global::EbxFieldMetaAttribute(16691, 76u, null, false, 0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(336054551)]
+		[EbxFieldMetaAttribute(16691, 76u, null, false, 0)]
+		[FieldIndexAttribute(8)]
 		public float frmX
 		{
 			get

@@ -5,23 +5,23 @@ namespace Sdk.Ebx
 	/// Seven strings packed at 8-byte steps from offset 0, unlike their FieldIndex order, where
 	/// Title is 0.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x0022, 0x08, 0x0020, "FootballShared")]
-	[global::GuidAttribute("bc706039-c71c-2b53-67b0-c7fb50b5afca")]
-	[global::HashAttribute(-2052155126)]
+	[EbxClassMetaAttribute(0x0022, 0x08, 0x0020, "FootballShared")]
+	[GuidAttribute("bc706039-c71c-2b53-67b0-c7fb50b5afca")]
+	[HashAttribute(-2052155126)]
 	public class GoalsData
 	{
-		protected global::CString _Value2;
-		protected global::CString _Title;
-		protected global::CString _Value1;
-		protected global::CString _Goal2;
-		protected global::CString _Goal0;
-		protected global::CString _Goal1;
-		protected global::CString _Value0;
+		protected CString _Value2;
+		protected CString _Title;
+		protected CString _Value1;
+		protected CString _Goal2;
+		protected CString _Goal0;
+		protected CString _Goal1;
+		protected CString _Value0;
 
-		[global::HashAttribute(947303386)]
-		[global::EbxFieldMetaAttribute(0x2073, 0x00000000, null, false)]
-		[global::FieldIndexAttribute(6)]
-		public global::CString Value2
+		[HashAttribute(947303386)]
+		[EbxFieldMetaAttribute(0x2073, 0x00000000, null, false)]
+		[FieldIndexAttribute(6)]
+		public CString Value2
 		{
 			get
 			{
@@ -33,10 +33,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(947981428)]
-		[global::EbxFieldMetaAttribute(0x2073, 0x00000008, null, false)]
-		[global::FieldIndexAttribute(0)]
-		public global::CString Title
+		[HashAttribute(947981428)]
+		[EbxFieldMetaAttribute(0x2073, 0x00000008, null, false)]
+		[FieldIndexAttribute(0)]
+		public CString Title
 		{
 			get
 			{
@@ -48,10 +48,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(217029574)]
-		[global::EbxFieldMetaAttribute(0x2073, 0x00000010, null, false)]
-		[global::FieldIndexAttribute(5)]
-		public global::CString Value1
+		[HashAttribute(217029574)]
+		[EbxFieldMetaAttribute(0x2073, 0x00000010, null, false)]
+		[FieldIndexAttribute(5)]
+		public CString Value1
 		{
 			get
 			{
@@ -63,10 +63,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(49148825)]
-		[global::EbxFieldMetaAttribute(0x2073, 0x00000018, null, false)]
-		[global::FieldIndexAttribute(3)]
-		public global::CString Goal2
+		[HashAttribute(49148825)]
+		[EbxFieldMetaAttribute(0x2073, 0x00000018, null, false)]
+		[FieldIndexAttribute(3)]
+		public CString Goal2
 		{
 			get
 			{
@@ -78,10 +78,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-379945189)]
-		[global::EbxFieldMetaAttribute(0x2073, 0x00000020, null, false)]
-		[global::FieldIndexAttribute(1)]
-		public global::CString Goal0
+		[HashAttribute(-379945189)]
+		[EbxFieldMetaAttribute(0x2073, 0x00000020, null, false)]
+		[FieldIndexAttribute(1)]
+		public CString Goal0
 		{
 			get
 			{
@@ -93,10 +93,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(297932459)]
-		[global::EbxFieldMetaAttribute(0x2073, 0x00000028, null, false)]
-		[global::FieldIndexAttribute(2)]
-		public global::CString Goal1
+		[HashAttribute(297932459)]
+		[EbxFieldMetaAttribute(0x2073, 0x00000028, null, false)]
+		[FieldIndexAttribute(2)]
+		public CString Goal1
 		{
 			get
 			{
@@ -108,10 +108,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1217633117)]
-		[global::EbxFieldMetaAttribute(0x2073, 0x00000030, null, false)]
-		[global::FieldIndexAttribute(4)]
-		public global::CString Value0
+		[HashAttribute(1217633117)]
+		[EbxFieldMetaAttribute(0x2073, 0x00000030, null, false)]
+		[FieldIndexAttribute(4)]
+		public CString Value0
 		{
 			get
 			{

@@ -5,19 +5,19 @@ namespace Sdk.Ebx
 	/// RuntimeSettings is declared at offset 40 but index 2, while RuntimeInputOverride sits
 	/// earlier at offset 32 with index 1.
 	/// </summary>
-	[global::EbxClassMetaAttribute(48, 8, 32, "Render")]
-	[global::GuidAttribute("6facf722-a3f0-a130-bccd-accc45cdc0ca")]
-	[global::TypeInfoGuidAttribute("a130a3f0-cdbc-ccac-45cd-c0ca45f5f9da")]
-	[global::HashAttribute(-536092238)]
+	[EbxClassMetaAttribute(48, 8, 32, "Render")]
+	[GuidAttribute("6facf722-a3f0-a130-bccd-accc45cdc0ca")]
+	[TypeInfoGuidAttribute("a130a3f0-cdbc-ccac-45cd-c0ca45f5f9da")]
+	[HashAttribute(-536092238)]
 	public class GpuComputeAsset : Asset
 	{
 		/// <summary>
 		/// An array of pointers to GpuComputeBaseSetting; the list starts empty, never null, unless
 		/// a caller assigns null.
 		/// </summary>
-		[global::HashAttribute(-22601664)]
-		[global::EbxFieldMetaAttribute(68, 40u, typeof(GpuComputeBaseSetting), true, 48)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-22601664)]
+		[EbxFieldMetaAttribute(68, 40u, typeof(GpuComputeBaseSetting), true, 48)]
+		[FieldIndexAttribute(2)]
 		public List<PointerRef> RuntimeSettings
 		{
 			get
@@ -32,9 +32,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Declared type GpuComputeBaseInputSetting limits what the pointer should reference.
 		/// </summary>
-		[global::HashAttribute(-856194710)]
-		[global::EbxFieldMetaAttribute(49, 32u, typeof(GpuComputeBaseInputSetting), false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-856194710)]
+		[EbxFieldMetaAttribute(49, 32u, typeof(GpuComputeBaseInputSetting), false, 0)]
+		[FieldIndexAttribute(1)]
 		public PointerRef RuntimeInputOverride
 		{
 			get
@@ -46,9 +46,9 @@ namespace Sdk.Ebx
 				_RuntimeInputOverride = value;
 			}
 		}
-		[global::HashAttribute(1036170159)]
-		[global::EbxFieldMetaAttribute(16643, 48u, null, false, 0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(1036170159)]
+		[EbxFieldMetaAttribute(16643, 48u, null, false, 0)]
+		[FieldIndexAttribute(5)]
 		public uint Priority
 		{
 			get
@@ -63,9 +63,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Two bools share offsets 52 and 53, one byte each, packed after the four-byte Priority.
 		/// </summary>
-		[global::HashAttribute(1364488963)]
-		[global::EbxFieldMetaAttribute(16547, 52u, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1364488963)]
+		[EbxFieldMetaAttribute(16547, 52u, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public bool MotionVectorEnabled
 		{
 			get
@@ -77,9 +77,9 @@ namespace Sdk.Ebx
 				_MotionVectorEnabled = value;
 			}
 		}
-		[global::HashAttribute(-1377775483)]
-		[global::EbxFieldMetaAttribute(16547, 53u, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1377775483)]
+		[EbxFieldMetaAttribute(16547, 53u, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public bool Enabled
 		{
 			get

@@ -5,15 +5,15 @@ namespace Sdk.Ebx
 	/// Adjacencies at offset 40 with MinValrono and MaxValrono at 48 and 52; nothing here checks that
 	/// MinValrono is no greater than MaxValrono.
 	/// </summary>
-	[global::EbxClassMetaAttribute(48, 8, 40, "GpuDeformShared")]
-	[global::GuidAttribute("46bddf68-8083-325d-da42-9fe072ed472b")]
-	[global::TypeInfoGuidAttribute("325d8083-42da-e09f-72ed-472b31fbc5ed")]
-	[global::HashAttribute(1097067526)]
+	[EbxClassMetaAttribute(48, 8, 40, "GpuDeformShared")]
+	[GuidAttribute("46bddf68-8083-325d-da42-9fe072ed472b")]
+	[TypeInfoGuidAttribute("325d8083-42da-e09f-72ed-472b31fbc5ed")]
+	[HashAttribute(1097067526)]
 	public class GpuDeformAdjacencySetting : GpuComputeBaseSetting
 	{
-		[global::HashAttribute(-1689461193)]
-		[global::EbxFieldMetaAttribute(68, 40u, typeof(GpuDeformAdjacencySubsetIdentifier), true, 32)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-1689461193)]
+		[EbxFieldMetaAttribute(68, 40u, typeof(GpuDeformAdjacencySubsetIdentifier), true, 32)]
+		[FieldIndexAttribute(5)]
 		public List<GpuDeformAdjacencySubsetIdentifier> Adjacencies
 		{
 			get
@@ -25,9 +25,9 @@ namespace Sdk.Ebx
 				_Adjacencies = value;
 			}
 		}
-		[global::HashAttribute(-1339799375)]
-		[global::EbxFieldMetaAttribute(16643, 48u, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1339799375)]
+		[EbxFieldMetaAttribute(16643, 48u, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public uint MinValrono
 		{
 			get
@@ -39,9 +39,9 @@ namespace Sdk.Ebx
 				_MinValrono = value;
 			}
 		}
-		[global::HashAttribute(1732430599)]
-		[global::EbxFieldMetaAttribute(16643, 52u, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1732430599)]
+		[EbxFieldMetaAttribute(16643, 52u, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public uint MaxValrono
 		{
 			get

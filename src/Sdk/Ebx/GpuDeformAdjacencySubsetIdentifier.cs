@@ -4,15 +4,15 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// An inline value record with alignment 8, where the list field takes offset 0.
 	/// </summary>
-	[global::EbxClassMetaAttribute(32, 8, 24, "GpuDeformShared")]
-	[global::GuidAttribute("97da9506-0356-27cd-fc4a-6f3adf10b55b")]
-	[global::TypeInfoGuidAttribute("27cd0356-4afc-3a6f-df10-b55b182ce555")]
-	[global::HashAttribute(-1044202053)]
+	[EbxClassMetaAttribute(32, 8, 24, "GpuDeformShared")]
+	[GuidAttribute("97da9506-0356-27cd-fc4a-6f3adf10b55b")]
+	[TypeInfoGuidAttribute("27cd0356-4afc-3a6f-df10-b55b182ce555")]
+	[HashAttribute(-1044202053)]
 	public class GpuDeformAdjacencySubsetIdentifier
 	{
-		[global::HashAttribute(626555463)]
-		[global::EbxFieldMetaAttribute(68, 0u, null, true, 371)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(626555463)]
+		[EbxFieldMetaAttribute(68, 0u, null, true, 371)]
+		[FieldIndexAttribute(5)]
 		public List<ResourceRef> AdjacencyResources
 		{
 			get
@@ -24,9 +24,9 @@ namespace Sdk.Ebx
 				_AdjacencyResources = value;
 			}
 		}
-		[global::HashAttribute(1582067797)]
-		[global::EbxFieldMetaAttribute(16643, 8u, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1582067797)]
+		[EbxFieldMetaAttribute(16643, 8u, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public uint WeldingGeoNameHash
 		{
 			get
@@ -38,9 +38,9 @@ namespace Sdk.Ebx
 				_WeldingGeoNameHash = value;
 			}
 		}
-		[global::HashAttribute(1732430599)]
-		[global::EbxFieldMetaAttribute(16643, 12u, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1732430599)]
+		[EbxFieldMetaAttribute(16643, 12u, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public uint MaxValrono
 		{
 			get
@@ -52,9 +52,9 @@ namespace Sdk.Ebx
 				_MaxValrono = value;
 			}
 		}
-		[global::HashAttribute(1502221880)]
-		[global::EbxFieldMetaAttribute(16517, 16u, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1502221880)]
+		[EbxFieldMetaAttribute(16517, 16u, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public NormalRecomputeMode NormalMode
 		{
 			get
@@ -66,9 +66,9 @@ namespace Sdk.Ebx
 				_NormalMode = value;
 			}
 		}
-		[global::HashAttribute(-1339799375)]
-		[global::EbxFieldMetaAttribute(16643, 20u, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1339799375)]
+		[EbxFieldMetaAttribute(16643, 20u, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public uint MinValrono
 		{
 			get
@@ -80,9 +80,9 @@ namespace Sdk.Ebx
 				_MinValrono = value;
 			}
 		}
-		[global::HashAttribute(1482025030)]
-		[global::EbxFieldMetaAttribute(16627, 24u, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1482025030)]
+		[EbxFieldMetaAttribute(16627, 24u, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public int SubsetId
 		{
 			get

@@ -4,15 +4,15 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Subsets at offset 32 and Valrono at 40, so the list slot takes eight bytes.
 	/// </summary>
-	[global::EbxClassMetaAttribute(48, 8, 24, "GpuDeformShared")]
-	[global::GuidAttribute("510f5682-bbfc-d5ac-7992-9f0c75816870")]
-	[global::TypeInfoGuidAttribute("d5acbbfc-9279-0c9f-7581-68704c2a7760")]
-	[global::HashAttribute(1314363530)]
+	[EbxClassMetaAttribute(48, 8, 24, "GpuDeformShared")]
+	[GuidAttribute("510f5682-bbfc-d5ac-7992-9f0c75816870")]
+	[TypeInfoGuidAttribute("d5acbbfc-9279-0c9f-7581-68704c2a7760")]
+	[HashAttribute(1314363530)]
 	public class GpuDeformBaseMeshAsset : Asset
 	{
-		[global::HashAttribute(-2121094160)]
-		[global::EbxFieldMetaAttribute(68, 32u, typeof(GpuDeformBaseMeshSubset), true, 32)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-2121094160)]
+		[EbxFieldMetaAttribute(68, 32u, typeof(GpuDeformBaseMeshSubset), true, 32)]
+		[FieldIndexAttribute(1)]
 		public List<GpuDeformBaseMeshSubset> Subsets
 		{
 			get
@@ -24,9 +24,9 @@ namespace Sdk.Ebx
 				_Subsets = value;
 			}
 		}
-		[global::HashAttribute(1173157912)]
-		[global::EbxFieldMetaAttribute(16643, 40u, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1173157912)]
+		[EbxFieldMetaAttribute(16643, 40u, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public uint Valrono
 		{
 			get

@@ -3,15 +3,15 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// An eight-byte record holding only one resource reference.
 	/// </summary>
-	[global::EbxClassMetaAttribute(32, 8, 8, "GpuDeformShared")]
-	[global::GuidAttribute("09804725-29c4-8ff6-9d4f-b0bbf77e6f49")]
-	[global::TypeInfoGuidAttribute("8ff629c4-4f9d-bbb0-f77e-6f4981324a0a")]
-	[global::HashAttribute(290766268)]
+	[EbxClassMetaAttribute(32, 8, 8, "GpuDeformShared")]
+	[GuidAttribute("09804725-29c4-8ff6-9d4f-b0bbf77e6f49")]
+	[TypeInfoGuidAttribute("8ff629c4-4f9d-bbb0-f77e-6f4981324a0a")]
+	[HashAttribute(290766268)]
 	public class GpuDeformBaseMeshSubset
 	{
-		[global::HashAttribute(-1412848067)]
-		[global::EbxFieldMetaAttribute(371, 0u, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1412848067)]
+		[EbxFieldMetaAttribute(371, 0u, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public ResourceRef BaseMeshSubsetResource
 		{
 			get

@@ -4,15 +4,15 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// The only own field is this list, stored at offset 40.
 	/// </summary>
-	[global::EbxClassMetaAttribute(48, 8, 32, "GpuDeformShared")]
-	[global::GuidAttribute("e4a4f7ed-daa2-121e-2a98-dda88d437157")]
-	[global::TypeInfoGuidAttribute("121edaa2-982a-a8dd-8d43-71571c65edf7")]
-	[global::HashAttribute(332597611)]
+	[EbxClassMetaAttribute(48, 8, 32, "GpuDeformShared")]
+	[GuidAttribute("e4a4f7ed-daa2-121e-2a98-dda88d437157")]
+	[TypeInfoGuidAttribute("121edaa2-982a-a8dd-8d43-71571c65edf7")]
+	[HashAttribute(332597611)]
 	public class GpuDeformLayeredPsdSetting : GpuDeformPsdBaseSetting
 	{
-		[global::HashAttribute(1897479181)]
-		[global::EbxFieldMetaAttribute(68, 40u, typeof(GpuDeformLayeredPsdSubsetIdentifier), true, 32)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1897479181)]
+		[EbxFieldMetaAttribute(68, 40u, typeof(GpuDeformLayeredPsdSubsetIdentifier), true, 32)]
+		[FieldIndexAttribute(3)]
 		public List<GpuDeformLayeredPsdSubsetIdentifier> PsdMeshSubsets
 		{
 			get

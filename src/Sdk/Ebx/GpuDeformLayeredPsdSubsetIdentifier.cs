@@ -3,15 +3,15 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// PsdMeshResource at offset 0, PsdLayers at 8, then ValronoId and SubsetId at 16 and 20.
 	/// </summary>
-	[global::EbxClassMetaAttribute(32, 8, 24, "GpuDeformShared")]
-	[global::GuidAttribute("a8b0aef6-9c5a-14d3-bee6-1a48955c05c1")]
-	[global::TypeInfoGuidAttribute("14d39c5a-e6be-481a-955c-05c101f6a766")]
-	[global::HashAttribute(-984562377)]
+	[EbxClassMetaAttribute(32, 8, 24, "GpuDeformShared")]
+	[GuidAttribute("a8b0aef6-9c5a-14d3-bee6-1a48955c05c1")]
+	[TypeInfoGuidAttribute("14d39c5a-e6be-481a-955c-05c101f6a766")]
+	[HashAttribute(-984562377)]
 	public class GpuDeformLayeredPsdSubsetIdentifier
 	{
-		[global::HashAttribute(1996995195)]
-		[global::EbxFieldMetaAttribute(371, 0u, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1996995195)]
+		[EbxFieldMetaAttribute(371, 0u, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public ResourceRef PsdMeshResource
 		{
 			get
@@ -26,9 +26,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Must point at a PSDLayersAsset, per the declared reference type.
 		/// </summary>
-		[global::HashAttribute(1182212036)]
-		[global::EbxFieldMetaAttribute(49, 8u, typeof(PSDLayersAsset), false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1182212036)]
+		[EbxFieldMetaAttribute(49, 8u, typeof(PSDLayersAsset), false, 0)]
+		[FieldIndexAttribute(0)]
 		public PointerRef PsdLayers
 		{
 			get
@@ -40,9 +40,9 @@ namespace Sdk.Ebx
 				_PsdLayers = value;
 			}
 		}
-		[global::HashAttribute(-1081142991)]
-		[global::EbxFieldMetaAttribute(16643, 16u, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1081142991)]
+		[EbxFieldMetaAttribute(16643, 16u, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public uint ValronoId
 		{
 			get
@@ -54,9 +54,9 @@ namespace Sdk.Ebx
 				_ValronoId = value;
 			}
 		}
-		[global::HashAttribute(1482025030)]
-		[global::EbxFieldMetaAttribute(16627, 20u, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1482025030)]
+		[EbxFieldMetaAttribute(16627, 20u, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public int SubsetId
 		{
 			get

@@ -12,7 +12,7 @@ namespace Sdk.Ebx
         [HashAttribute(1786346110)]
         [FieldIndexAttribute(0)]
         [EbxFieldMetaAttribute(49, 0, typeof(Sdk.Ebx.GpuDeformPsdBaseSetting), false)]
-        public Sdk.PointerRef Setting
+        public PointerRef Setting
         {
             get
             {
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
             return result;
         }
 
-        protected Sdk.PointerRef _Setting;
+        protected PointerRef _Setting;
         protected int _SubsetId;
         protected uint _Valrono;
         protected byte _FieldFlagChanged0;

@@ -27,9 +27,9 @@ namespace Sdk.Ebx
         {
             if ((string)__id == "")
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    global::EbxClassMetaAttribute meta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+                    EbxClassMetaAttribute meta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
                     // An empty namespace would yield a leading dot, so it is treated like missing
                     // metadata.
                     if ((object)meta != null && meta.Namespace != "")

@@ -7,10 +7,10 @@ namespace Sdk.Ebx
     /// nothing on disk. Changing an attribute value, however, changes where the field is read or
     /// written.
     /// </summary>
-    [global::GuidAttribute("4ffd1278-58e8-3d64-cd4e-185480ff614c")]
-    [global::TypeInfoGuidAttribute("3d6458e8-4ecd-5418-80ff-614cb805d9f9")]
-    [global::HashAttribute(928317212)]
-    [global::EbxClassMetaAttribute((global::System.UInt16)48, (global::System.Byte)16, (global::System.UInt16)336, "GrassShared")]
+    [GuidAttribute("4ffd1278-58e8-3d64-cd4e-185480ff614c")]
+    [TypeInfoGuidAttribute("3d6458e8-4ecd-5418-80ff-614cb805d9f9")]
+    [HashAttribute(928317212)]
+    [EbxClassMetaAttribute((global::System.UInt16)48, (global::System.Byte)16, (global::System.UInt16)336, "GrassShared")]
     public class GrassSurfaceAppearanceAsset : Asset
     {
         /// <summary>
@@ -20,9 +20,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::Vec3 _SlicesSecondaryColor = new global::Vec3();
         
-        [global::HashAttribute(-1487779066)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)32, (global::System.UInt32)32, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=29)]
+        [HashAttribute(-1487779066)]
+        [EbxFieldMetaAttribute((global::System.UInt16)32, (global::System.UInt32)32, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=29)]
         public global::Vec3 SlicesSecondaryColor
         { 
             get
@@ -41,9 +41,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::Vec3 _GeometrySecondaryColor = new global::Vec3();
         
-        [global::HashAttribute(-825405461)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)32, (global::System.UInt32)48, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=28)]
+        [HashAttribute(-825405461)]
+        [EbxFieldMetaAttribute((global::System.UInt16)32, (global::System.UInt32)48, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=28)]
         public global::Vec3 GeometrySecondaryColor
         { 
             get
@@ -67,9 +67,9 @@ namespace Sdk.Ebx
         /// The setter accepts any list, including null. The getter hands out the same list
         /// instance, so callers that add items change this asset directly.
         /// </summary>
-        [global::HashAttribute(-1695756230)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)64, typeof(global::Sdk.Ebx.GrassSurfaceLayerData), true, (global::System.UInt16)16416)]
-        [global::FieldIndexAttribute(index=1)]
+        [HashAttribute(-1695756230)]
+        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)64, typeof(global::Sdk.Ebx.GrassSurfaceLayerData), true, (global::System.UInt16)16416)]
+        [FieldIndexAttribute(index=1)]
         public global::System.Collections.Generic.List<GrassSurfaceLayerData> Layers
         { 
             get
@@ -87,12 +87,12 @@ namespace Sdk.Ebx
         /// type. References sit 8 bytes apart in the layout: 72 here, 80 for BladeColorMap, then
         /// the first float at 88.
         /// </summary>
-        protected global::Sdk.PointerRef _BladeNormalMap;
+        protected PointerRef _BladeNormalMap;
         
-        [global::HashAttribute(464961888)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)72, typeof(global::Sdk.Ebx.TextureAsset), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=10)]
-        public global::Sdk.PointerRef BladeNormalMap
+        [HashAttribute(464961888)]
+        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)72, typeof(global::Sdk.Ebx.TextureAsset), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=10)]
+        public PointerRef BladeNormalMap
         { 
             get
             {
@@ -108,12 +108,12 @@ namespace Sdk.Ebx
         /// Also a TextureAsset reference, stored at 80, just before the run of 4-byte values that
         /// begins at 88.
         /// </summary>
-        protected global::Sdk.PointerRef _BladeColorMap;
+        protected PointerRef _BladeColorMap;
         
-        [global::HashAttribute(1080112266)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)80, typeof(global::Sdk.Ebx.TextureAsset), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=9)]
-        public global::Sdk.PointerRef BladeColorMap
+        [HashAttribute(1080112266)]
+        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)80, typeof(global::Sdk.Ebx.TextureAsset), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=9)]
+        public PointerRef BladeColorMap
         { 
             get
             {
@@ -132,9 +132,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.Single _TextureUDistributionPower;
         
-        [global::HashAttribute(805874199)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)88, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=13)]
+        [HashAttribute(805874199)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)88, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=13)]
         public global::System.Single TextureUDistributionPower
         { 
             get
@@ -149,9 +149,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _SlicesYFarDetailNormalContribution;
         
-        [global::HashAttribute(2100688945)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)92, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=24)]
+        [HashAttribute(2100688945)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)92, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=24)]
         public global::System.Single SlicesYFarDetailNormalContribution
         { 
             get
@@ -170,9 +170,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.Boolean _SlicesYEnabled;
         
-        [global::HashAttribute(-1801409620)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)344, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=2)]
+        [HashAttribute(-1801409620)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)344, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=2)]
         public global::System.Boolean SlicesYEnabled
         { 
             get
@@ -190,9 +190,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.Boolean _StratifiedSamplingEnabled;
         
-        [global::HashAttribute(-233093018)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)345, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=8)]
+        [HashAttribute(-233093018)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)345, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=8)]
         public global::System.Boolean StratifiedSamplingEnabled
         { 
             get
@@ -210,9 +210,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.Boolean _InfiniteSlicesEnabled;
         
-        [global::HashAttribute(2070086682)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)346, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=4)]
+        [HashAttribute(2070086682)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)346, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=4)]
         public global::System.Boolean InfiniteSlicesEnabled
         { 
             get
@@ -227,9 +227,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _InfSlicesLowAlphaClipThreshold;
         
-        [global::HashAttribute(647483412)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)96, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=36)]
+        [HashAttribute(647483412)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)96, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=36)]
         public global::System.Single InfSlicesLowAlphaClipThreshold
         { 
             get
@@ -244,9 +244,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _ClumpinessMagnetBladeMassVariation;
         
-        [global::HashAttribute(1439486702)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)100, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=17)]
+        [HashAttribute(1439486702)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)100, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=17)]
         public global::System.Single ClumpinessMagnetBladeMassVariation
         { 
             get
@@ -261,9 +261,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _WindVibrationLFO12Minimum;
         
-        [global::HashAttribute(401255731)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)104, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=60)]
+        [HashAttribute(401255731)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)104, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=60)]
         public global::System.Single WindVibrationLFO12Minimum
         { 
             get
@@ -278,9 +278,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _WindWLFOSpatialFrequencyX;
         
-        [global::HashAttribute(-269899277)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)108, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=41)]
+        [HashAttribute(-269899277)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)108, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=41)]
         public global::System.Single WindWLFOSpatialFrequencyX
         { 
             get
@@ -300,9 +300,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.UInt32 _SoilVisibilityMinSquareIndex;
         
-        [global::HashAttribute(1628306674)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)112, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=75)]
+        [HashAttribute(1628306674)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)112, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=75)]
         public global::System.UInt32 SoilVisibilityMinSquareIndex
         { 
             get
@@ -317,9 +317,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _GeometryReflectance;
         
-        [global::HashAttribute(1761414469)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)116, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=18)]
+        [HashAttribute(1761414469)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)116, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=18)]
         public global::System.Single GeometryReflectance
         { 
             get
@@ -338,9 +338,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.UInt32 _TerrainTextureVALRONOBias;
         
-        [global::HashAttribute(1803357355)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)120, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=74)]
+        [HashAttribute(1803357355)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)120, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=74)]
         public global::System.UInt32 TerrainTextureVALRONOBias
         { 
             get
@@ -359,9 +359,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.Single _MaxDensity;
         
-        [global::HashAttribute(-1354319304)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)124, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=7)]
+        [HashAttribute(-1354319304)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)124, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=7)]
         public global::System.Single MaxDensity
         { 
             get
@@ -381,9 +381,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.UInt32 _PlacementRandomSeed;
         
-        [global::HashAttribute(1267528445)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)128, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=66)]
+        [HashAttribute(1267528445)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)128, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=66)]
         public global::System.UInt32 PlacementRandomSeed
         { 
             get
@@ -398,9 +398,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _SlicesXZFarDetailNormalContribution;
         
-        [global::HashAttribute(-1064131708)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)132, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=26)]
+        [HashAttribute(-1064131708)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)132, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=26)]
         public global::System.Single SlicesXZFarDetailNormalContribution
         { 
             get
@@ -415,9 +415,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _SlicesTexGenLerpConstant;
         
-        [global::HashAttribute(-983726558)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)136, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=71)]
+        [HashAttribute(-983726558)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)136, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=71)]
         public global::System.Single SlicesTexGenLerpConstant
         { 
             get
@@ -432,9 +432,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _SlicesXZNearDetailNormalContribution;
         
-        [global::HashAttribute(1161151215)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)140, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=25)]
+        [HashAttribute(1161151215)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)140, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=25)]
         public global::System.Single SlicesXZNearDetailNormalContribution
         { 
             get
@@ -449,9 +449,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _WindWLFOSlicesAmplitude;
         
-        [global::HashAttribute(-1686695067)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)144, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=44)]
+        [HashAttribute(-1686695067)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)144, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=44)]
         public global::System.Single WindWLFOSlicesAmplitude
         { 
             get
@@ -466,9 +466,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _InfiniteSlicesNormalDetailDistanceFactor;
         
-        [global::HashAttribute(283163827)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)148, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=38)]
+        [HashAttribute(283163827)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)148, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=38)]
         public global::System.Single InfiniteSlicesNormalDetailDistanceFactor
         { 
             get
@@ -483,9 +483,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _DefaultSmoothness;
         
-        [global::HashAttribute(1910401098)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)152, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=80)]
+        [HashAttribute(1910401098)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)152, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=80)]
         public global::System.Single DefaultSmoothness
         { 
             get
@@ -503,9 +503,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.UInt32 _ColorRandomSeed;
         
-        [global::HashAttribute(48264285)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)156, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=69)]
+        [HashAttribute(48264285)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)156, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=69)]
         public global::System.UInt32 ColorRandomSeed
         { 
             get
@@ -524,9 +524,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.Boolean _UseConstantSecondaryColor;
         
-        [global::HashAttribute(1323594384)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)350, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=27)]
+        [HashAttribute(1323594384)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)350, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=27)]
         public global::System.Boolean UseConstantSecondaryColor
         { 
             get
@@ -541,9 +541,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _DefaultReflectance;
         
-        [global::HashAttribute(-1901091424)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)160, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=79)]
+        [HashAttribute(-1901091424)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)160, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=79)]
         public global::System.Single DefaultReflectance
         { 
             get
@@ -558,9 +558,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _GeometryDetailNormalContribution;
         
-        [global::HashAttribute(330833156)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)164, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=22)]
+        [HashAttribute(330833156)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)164, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=22)]
         public global::System.Single GeometryDetailNormalContribution
         { 
             get
@@ -575,9 +575,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _SlicesNormalJitterAmount;
         
-        [global::HashAttribute(-1117283659)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)168, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=33)]
+        [HashAttribute(-1117283659)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)168, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=33)]
         public global::System.Single SlicesNormalJitterAmount
         { 
             get
@@ -592,9 +592,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _LengthMultiplierAmplitude;
         
-        [global::HashAttribute(-1655118092)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)172, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=35)]
+        [HashAttribute(-1655118092)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)172, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=35)]
         public global::System.Single LengthMultiplierAmplitude
         { 
             get
@@ -612,9 +612,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.UInt32 _SlicesRandomSeed;
         
-        [global::HashAttribute(-1793015031)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)176, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=70)]
+        [HashAttribute(-1793015031)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)176, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=70)]
         public global::System.UInt32 SlicesRandomSeed
         { 
             get
@@ -629,9 +629,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _TerrainTexGenLerpConstant;
         
-        [global::HashAttribute(1082215978)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)180, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=73)]
+        [HashAttribute(1082215978)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)180, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=73)]
         public global::System.Single TerrainTexGenLerpConstant
         { 
             get
@@ -649,9 +649,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.UInt32 _LayerChoiceRandomSeed;
         
-        [global::HashAttribute(-818719163)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)184, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=67)]
+        [HashAttribute(-818719163)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)184, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=67)]
         public global::System.UInt32 LayerChoiceRandomSeed
         { 
             get
@@ -666,9 +666,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _SlicesXZAOFactor;
         
-        [global::HashAttribute(-162228115)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)188, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=21)]
+        [HashAttribute(-162228115)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)188, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=21)]
         public global::System.Single SlicesXZAOFactor
         { 
             get
@@ -683,9 +683,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _WindLFO1PhaseSpread;
         
-        [global::HashAttribute(-1831101563)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)192, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=46)]
+        [HashAttribute(-1831101563)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)192, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=46)]
         public global::System.Single WindLFO1PhaseSpread
         { 
             get
@@ -700,9 +700,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _WindWLFOMaxFrequency;
         
-        [global::HashAttribute(1957470207)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)196, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=40)]
+        [HashAttribute(1957470207)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)196, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=40)]
         public global::System.Single WindWLFOMaxFrequency
         { 
             get
@@ -717,9 +717,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _SoilVisibilityMaxHeight;
         
-        [global::HashAttribute(485203468)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)200, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=78)]
+        [HashAttribute(485203468)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)200, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=78)]
         public global::System.Single SoilVisibilityMaxHeight
         { 
             get
@@ -734,9 +734,9 @@ namespace Sdk.Ebx
         
         protected global::System.UInt32 _SlicesTextureVALRONOBias;
         
-        [global::HashAttribute(-1008051609)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)204, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=72)]
+        [HashAttribute(-1008051609)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)204, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=72)]
         public global::System.UInt32 SlicesTextureVALRONOBias
         { 
             get
@@ -751,9 +751,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _WindLFO1Frequency;
         
-        [global::HashAttribute(-619728720)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)208, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=45)]
+        [HashAttribute(-619728720)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)208, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=45)]
         public global::System.Single WindLFO1Frequency
         { 
             get
@@ -772,9 +772,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.UInt32 _ColorMapVariantCount;
         
-        [global::HashAttribute(1805340373)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)212, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=11)]
+        [HashAttribute(1805340373)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)212, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=11)]
         public global::System.UInt32 ColorMapVariantCount
         { 
             get
@@ -789,9 +789,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _SliceXZRelativeHeight;
         
-        [global::HashAttribute(1652477904)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)216, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=31)]
+        [HashAttribute(1652477904)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)216, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=31)]
         public global::System.Single SliceXZRelativeHeight
         { 
             get
@@ -806,9 +806,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _WindVibrationGeomIntensity;
         
-        [global::HashAttribute(1481840400)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)220, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=57)]
+        [HashAttribute(1481840400)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)220, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=57)]
         public global::System.Single WindVibrationGeomIntensity
         { 
             get
@@ -823,9 +823,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _WindBendingNormalYContribution;
         
-        [global::HashAttribute(-283418233)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)224, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=56)]
+        [HashAttribute(-283418233)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)224, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=56)]
         public global::System.Single WindBendingNormalYContribution
         { 
             get
@@ -840,9 +840,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _ClumpinessMagnetSimStepLength;
         
-        [global::HashAttribute(563017076)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)228, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=16)]
+        [HashAttribute(563017076)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)228, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=16)]
         public global::System.Single ClumpinessMagnetSimStepLength
         { 
             get
@@ -857,9 +857,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _WindVibrationSlicesIntensity;
         
-        [global::HashAttribute(-919804779)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)232, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=58)]
+        [HashAttribute(-919804779)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)232, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=58)]
         public global::System.Single WindVibrationSlicesIntensity
         { 
             get
@@ -874,9 +874,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _WindHFOPhaseSpread;
         
-        [global::HashAttribute(-1240445231)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)236, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=51)]
+        [HashAttribute(-1240445231)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)236, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=51)]
         public global::System.Single WindHFOPhaseSpread
         { 
             get
@@ -891,9 +891,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _CollisionWorldNormalYScale;
         
-        [global::HashAttribute(1645644690)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)240, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=65)]
+        [HashAttribute(1645644690)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)240, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=65)]
         public global::System.Single CollisionWorldNormalYScale
         { 
             get
@@ -908,9 +908,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _WindSlicesNormalY;
         
-        [global::HashAttribute(964798678)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)244, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=62)]
+        [HashAttribute(964798678)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)244, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=62)]
         public global::System.Single WindSlicesNormalY
         { 
             get
@@ -925,9 +925,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _WindBendingSlicesIntensity;
         
-        [global::HashAttribute(-259848087)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)248, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=55)]
+        [HashAttribute(-259848087)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)248, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=55)]
         public global::System.Single WindBendingSlicesIntensity
         { 
             get
@@ -942,9 +942,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _WindVibrationNormalYContribution;
         
-        [global::HashAttribute(1441779098)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)252, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=61)]
+        [HashAttribute(1441779098)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)252, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=61)]
         public global::System.Single WindVibrationNormalYContribution
         { 
             get
@@ -959,9 +959,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _WindLFO2Frequency;
         
-        [global::HashAttribute(-415121206)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)256, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=47)]
+        [HashAttribute(-415121206)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)256, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=47)]
         public global::System.Single WindLFO2Frequency
         { 
             get
@@ -979,9 +979,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.UInt32 _ClumpinessMagnetCount;
         
-        [global::HashAttribute(538129230)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)260, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=14)]
+        [HashAttribute(538129230)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)260, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=14)]
         public global::System.UInt32 ClumpinessMagnetCount
         { 
             get
@@ -996,9 +996,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _CollisionColliderMaxInfluence;
         
-        [global::HashAttribute(-155102588)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)264, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=64)]
+        [HashAttribute(-155102588)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)264, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=64)]
         public global::System.Single CollisionColliderMaxInfluence
         { 
             get
@@ -1013,9 +1013,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _ClumpinessMagnetStrength;
         
-        [global::HashAttribute(308913469)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)268, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=15)]
+        [HashAttribute(308913469)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)268, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=15)]
         public global::System.Single ClumpinessMagnetStrength
         { 
             get
@@ -1030,9 +1030,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _WindHFOMaxFrequency;
         
-        [global::HashAttribute(-733065059)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)272, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=50)]
+        [HashAttribute(-733065059)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)272, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=50)]
         public global::System.Single WindHFOMaxFrequency
         { 
             get
@@ -1050,9 +1050,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.Boolean _WindControlGeometryEnabled;
         
-        [global::HashAttribute(562130721)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)347, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=52)]
+        [HashAttribute(562130721)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)347, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=52)]
         public global::System.Boolean WindControlGeometryEnabled
         { 
             get
@@ -1067,9 +1067,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _WindBendingGeomIntensity;
         
-        [global::HashAttribute(130881557)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)276, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=54)]
+        [HashAttribute(130881557)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)276, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=54)]
         public global::System.Single WindBendingGeomIntensity
         { 
             get
@@ -1084,9 +1084,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _SlicesYNearDetailNormalContribution;
         
-        [global::HashAttribute(1009347800)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)280, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=23)]
+        [HashAttribute(1009347800)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)280, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=23)]
         public global::System.Single SlicesYNearDetailNormalContribution
         { 
             get
@@ -1101,9 +1101,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _SoilVisibilityMinHeight;
         
-        [global::HashAttribute(-1304752489)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)284, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=77)]
+        [HashAttribute(-1304752489)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)284, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=77)]
         public global::System.Single SoilVisibilityMinHeight
         { 
             get
@@ -1118,9 +1118,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _CollisionColliderMovementStrength;
         
-        [global::HashAttribute(1710739978)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)288, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=63)]
+        [HashAttribute(1710739978)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)288, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=63)]
         public global::System.Single CollisionColliderMovementStrength
         { 
             get
@@ -1138,9 +1138,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.Boolean _CollisionsEnabled;
         
-        [global::HashAttribute(-1900002102)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)348, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=6)]
+        [HashAttribute(-1900002102)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)348, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=6)]
         public global::System.Boolean CollisionsEnabled
         { 
             get
@@ -1159,9 +1159,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.Single _WindWLFOMinFrequency;
         
-        [global::HashAttribute(1491912868)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)292, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=39)]
+        [HashAttribute(1491912868)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)292, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=39)]
         public global::System.Single WindWLFOMinFrequency
         { 
             get
@@ -1176,9 +1176,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _WindWLFOGeomAmplitude;
         
-        [global::HashAttribute(1648735787)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)296, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=43)]
+        [HashAttribute(1648735787)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)296, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=43)]
         public global::System.Single WindWLFOGeomAmplitude
         { 
             get
@@ -1193,9 +1193,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _WindWLFOSpatialFrequencyZ;
         
-        [global::HashAttribute(885900378)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)300, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=42)]
+        [HashAttribute(885900378)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)300, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=42)]
         public global::System.Single WindWLFOSpatialFrequencyZ
         { 
             get
@@ -1210,9 +1210,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _SlicesViewNormalBendingAmount;
         
-        [global::HashAttribute(-1426209017)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)304, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=34)]
+        [HashAttribute(-1426209017)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)304, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=34)]
         public global::System.Single SlicesViewNormalBendingAmount
         { 
             get
@@ -1227,9 +1227,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _WindVibrationLFO12Offset;
         
-        [global::HashAttribute(1840802535)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)308, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=59)]
+        [HashAttribute(1840802535)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)308, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=59)]
         public global::System.Single WindVibrationLFO12Offset
         { 
             get
@@ -1248,9 +1248,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.Single _WindHFOMinFrequency;
         
-        [global::HashAttribute(-1749076179)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)312, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=49)]
+        [HashAttribute(-1749076179)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)312, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=49)]
         public global::System.Single WindHFOMinFrequency
         { 
             get
@@ -1265,9 +1265,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _SlicesYAOFactor;
         
-        [global::HashAttribute(-1287881705)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)316, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=20)]
+        [HashAttribute(-1287881705)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)316, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=20)]
         public global::System.Single SlicesYAOFactor
         { 
             get
@@ -1285,9 +1285,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.Boolean _FullTextureUCoverage;
         
-        [global::HashAttribute(457510642)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)349, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=12)]
+        [HashAttribute(457510642)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)349, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=12)]
         public global::System.Boolean FullTextureUCoverage
         { 
             get
@@ -1302,9 +1302,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _SlicesPositionJitterAmount;
         
-        [global::HashAttribute(-1064857445)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)320, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=32)]
+        [HashAttribute(-1064857445)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)320, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=32)]
         public global::System.Single SlicesPositionJitterAmount
         { 
             get
@@ -1323,9 +1323,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.Boolean _SlicesXZEnabled;
         
-        [global::HashAttribute(-1307083202)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)351, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=3)]
+        [HashAttribute(-1307083202)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)351, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=3)]
         public global::System.Boolean SlicesXZEnabled
         { 
             get
@@ -1344,9 +1344,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.UInt32 _SoilVisibilityMaxSquareIndex;
         
-        [global::HashAttribute(-384157700)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)324, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=76)]
+        [HashAttribute(-384157700)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)324, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=76)]
         public global::System.UInt32 SoilVisibilityMaxSquareIndex
         { 
             get
@@ -1364,9 +1364,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.Boolean _WindControlSlicesEnabled;
         
-        [global::HashAttribute(-559656982)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)352, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=53)]
+        [HashAttribute(-559656982)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)352, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=53)]
         public global::System.Boolean WindControlSlicesEnabled
         { 
             get
@@ -1384,9 +1384,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.UInt32 _ShapeRandomSeed;
         
-        [global::HashAttribute(-1633872181)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)328, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=68)]
+        [HashAttribute(-1633872181)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)328, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=68)]
         public global::System.UInt32 ShapeRandomSeed
         { 
             get
@@ -1401,9 +1401,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _SlicesReflectance;
         
-        [global::HashAttribute(-951832617)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)332, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=19)]
+        [HashAttribute(-951832617)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)332, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=19)]
         public global::System.Single SlicesReflectance
         { 
             get
@@ -1422,9 +1422,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.Single _SliceYRelativeHeight;
         
-        [global::HashAttribute(995234240)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)336, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=30)]
+        [HashAttribute(995234240)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)336, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=30)]
         public global::System.Single SliceYRelativeHeight
         { 
             get
@@ -1439,9 +1439,9 @@ namespace Sdk.Ebx
         
         protected global::System.Single _WindLFO2PhaseSpread;
         
-        [global::HashAttribute(2057586194)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)340, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=48)]
+        [HashAttribute(2057586194)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)340, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=48)]
         public global::System.Single WindLFO2PhaseSpread
         { 
             get
@@ -1460,9 +1460,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.Boolean _WindEnabled;
         
-        [global::HashAttribute(-1610424041)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)354, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=5)]
+        [HashAttribute(-1610424041)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)354, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=5)]
         public global::System.Boolean WindEnabled
         { 
             get
@@ -1481,9 +1481,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.Boolean _EnableParallaxCorrectionForGridMapUv;
         
-        [global::HashAttribute(1430396230)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)353, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(index=37)]
+        [HashAttribute(1430396230)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)353, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(index=37)]
         public global::System.Boolean EnableParallaxCorrectionForGridMapUv
         { 
             get

@@ -6,18 +6,18 @@ namespace Sdk.Ebx
 	/// or offset breaks reading and writing. The FieldIndexAttribute gives a separate order that
 	/// need not follow the offsets.
 	/// </summary>
-	[global::EbxClassMetaAttribute( (ushort)48, (byte)8, (ushort)168, "GrassShared" )]
-	[global::GuidAttribute( "4723b782-fd14-f090-3656-06d68cd0704f" )]
-	[global::TypeInfoGuidAttribute( "f090fd14-5636-d606-8cd0-704f6a0476c4" )]
-	[global::HashAttribute( -2073803101 )]
+	[EbxClassMetaAttribute( (ushort)48, (byte)8, (ushort)168, "GrassShared" )]
+	[GuidAttribute( "4723b782-fd14-f090-3656-06d68cd0704f" )]
+	[TypeInfoGuidAttribute( "f090fd14-5636-d606-8cd0-704f6a0476c4" )]
+	[HashAttribute( -2073803101 )]
 	public class GrassSurfacePerformanceAsset : Asset
 	{
 		/// <summary>
 		/// EBX Member: Offset:48, Hash:3413674151, Flags:16643
 		/// </summary>
-		[global::HashAttribute( -881293145 )]
-		[global::EbxFieldMetaAttribute( (ushort)16643, 48u, null )]
-		[global::FieldIndexAttribute( 21 )]
+		[HashAttribute( -881293145 )]
+		[EbxFieldMetaAttribute( (ushort)16643, 48u, null )]
+		[FieldIndexAttribute( 21 )]
 		public uint ProcessedNormalRSMapTexelsPerPatch
 		{
 			get
@@ -33,9 +33,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:52, Hash:1975460182, Flags:16643
 		/// </summary>
-		[global::HashAttribute( 1975460182 )]
-		[global::EbxFieldMetaAttribute( (ushort)16643, 52u, null )]
-		[global::FieldIndexAttribute( 33 )]
+		[HashAttribute( 1975460182 )]
+		[EbxFieldMetaAttribute( (ushort)16643, 52u, null )]
+		[FieldIndexAttribute( 33 )]
 		public uint TerrainTextureHeight
 		{
 			get
@@ -51,9 +51,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:56, Hash:161285271, Flags:16643
 		/// </summary>
-		[global::HashAttribute( 161285271 )]
-		[global::EbxFieldMetaAttribute( (ushort)16643, 56u, null )]
-		[global::FieldIndexAttribute( 1 )]
+		[HashAttribute( 161285271 )]
+		[EbxFieldMetaAttribute( (ushort)16643, 56u, null )]
+		[FieldIndexAttribute( 1 )]
 		public uint AxisPatchCount
 		{
 			get
@@ -69,9 +69,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:60, Hash:638524734, Flags:16643
 		/// </summary>
-		[global::HashAttribute( 638524734 )]
-		[global::EbxFieldMetaAttribute( (ushort)16643, 60u, null )]
-		[global::FieldIndexAttribute( 20 )]
+		[HashAttribute( 638524734 )]
+		[EbxFieldMetaAttribute( (ushort)16643, 60u, null )]
+		[FieldIndexAttribute( 20 )]
 		public uint NormalRSMapTexelsPerPatch
 		{
 			get
@@ -87,9 +87,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:64, Hash:1981590049, Flags:16691
 		/// </summary>
-		[global::HashAttribute( 1981590049 )]
-		[global::EbxFieldMetaAttribute( (ushort)16691, 64u, null )]
-		[global::FieldIndexAttribute( 7 )]
+		[HashAttribute( 1981590049 )]
+		[EbxFieldMetaAttribute( (ushort)16691, 64u, null )]
+		[FieldIndexAttribute( 7 )]
 		public float MinScreenSpaceAreaBetweenGeomBlades
 		{
 			get
@@ -105,9 +105,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:68, Hash:1783898444, Flags:16643
 		/// </summary>
-		[global::HashAttribute( 1783898444 )]
-		[global::EbxFieldMetaAttribute( (ushort)16643, 68u, null )]
-		[global::FieldIndexAttribute( 36 )]
+		[HashAttribute( 1783898444 )]
+		[EbxFieldMetaAttribute( (ushort)16643, 68u, null )]
+		[FieldIndexAttribute( 36 )]
 		public uint DensityMapTileCacheSize
 		{
 			get
@@ -123,9 +123,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:72, Hash:2236588759, Flags:16643
 		/// </summary>
-		[global::HashAttribute( -2058378537 )]
-		[global::EbxFieldMetaAttribute( (ushort)16643, 72u, null )]
-		[global::FieldIndexAttribute( 27 )]
+		[HashAttribute( -2058378537 )]
+		[EbxFieldMetaAttribute( (ushort)16643, 72u, null )]
+		[FieldIndexAttribute( 27 )]
 		public uint InfSlicesMaxIterCount
 		{
 			get
@@ -141,9 +141,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:76, Hash:468596904, Flags:16643
 		/// </summary>
-		[global::HashAttribute( 468596904 )]
-		[global::EbxFieldMetaAttribute( (ushort)16643, 76u, null )]
-		[global::FieldIndexAttribute( 25 )]
+		[HashAttribute( 468596904 )]
+		[EbxFieldMetaAttribute( (ushort)16643, 76u, null )]
+		[FieldIndexAttribute( 25 )]
 		public uint CollisionMapTexelsPerPatch
 		{
 			get
@@ -159,9 +159,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:80, Hash:1366945872, Flags:16691
 		/// </summary>
-		[global::HashAttribute( 1366945872 )]
-		[global::EbxFieldMetaAttribute( (ushort)16691, 80u, null )]
-		[global::FieldIndexAttribute( 31 )]
+		[HashAttribute( 1366945872 )]
+		[EbxFieldMetaAttribute( (ushort)16691, 80u, null )]
+		[FieldIndexAttribute( 31 )]
 		public float CollisionColliderCutoff
 		{
 			get
@@ -177,9 +177,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:84, Hash:1565228168, Flags:16691
 		/// </summary>
-		[global::HashAttribute( 1565228168 )]
-		[global::EbxFieldMetaAttribute( (ushort)16691, 84u, null )]
-		[global::FieldIndexAttribute( 10 )]
+		[HashAttribute( 1565228168 )]
+		[EbxFieldMetaAttribute( (ushort)16691, 84u, null )]
+		[FieldIndexAttribute( 10 )]
 		public float SlicesFadeoutTransitionWidth
 		{
 			get
@@ -195,9 +195,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:88, Hash:267188240, Flags:16643
 		/// </summary>
-		[global::HashAttribute( 267188240 )]
-		[global::EbxFieldMetaAttribute( (ushort)16643, 88u, null )]
-		[global::FieldIndexAttribute( 14 )]
+		[HashAttribute( 267188240 )]
+		[EbxFieldMetaAttribute( (ushort)16643, 88u, null )]
+		[FieldIndexAttribute( 14 )]
 		public uint ProcessedHeightMapTexelsPerPatch
 		{
 			get
@@ -213,9 +213,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:92, Hash:1982327170, Flags:16643
 		/// </summary>
-		[global::HashAttribute( 1982327170 )]
-		[global::EbxFieldMetaAttribute( (ushort)16643, 92u, null )]
-		[global::FieldIndexAttribute( 13 )]
+		[HashAttribute( 1982327170 )]
+		[EbxFieldMetaAttribute( (ushort)16643, 92u, null )]
+		[FieldIndexAttribute( 13 )]
 		public uint HeightMapTexelsPerPatch
 		{
 			get
@@ -231,9 +231,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:96, Hash:1831799829, Flags:16643
 		/// </summary>
-		[global::HashAttribute( 1831799829 )]
-		[global::EbxFieldMetaAttribute( (ushort)16643, 96u, null )]
-		[global::FieldIndexAttribute( 19 )]
+		[HashAttribute( 1831799829 )]
+		[EbxFieldMetaAttribute( (ushort)16643, 96u, null )]
+		[FieldIndexAttribute( 19 )]
 		public uint ProcessedColorMapTexelsPerPatch
 		{
 			get
@@ -249,9 +249,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:100, Hash:4013711047, Flags:16691
 		/// </summary>
-		[global::HashAttribute( -281256249 )]
-		[global::EbxFieldMetaAttribute( (ushort)16691, 100u, null )]
-		[global::FieldIndexAttribute( 28 )]
+		[HashAttribute( -281256249 )]
+		[EbxFieldMetaAttribute( (ushort)16691, 100u, null )]
+		[FieldIndexAttribute( 28 )]
 		public float InfSlicesMaxIterDistance
 		{
 			get
@@ -267,9 +267,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:104, Hash:3314950513, Flags:16691
 		/// </summary>
-		[global::HashAttribute( -980016783 )]
-		[global::EbxFieldMetaAttribute( (ushort)16691, 104u, null )]
-		[global::FieldIndexAttribute( 11 )]
+		[HashAttribute( -980016783 )]
+		[EbxFieldMetaAttribute( (ushort)16691, 104u, null )]
+		[FieldIndexAttribute( 11 )]
 		public float CameraFadeStartHeight
 		{
 			get
@@ -285,9 +285,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:108, Hash:312213226, Flags:16691
 		/// </summary>
-		[global::HashAttribute( 312213226 )]
-		[global::EbxFieldMetaAttribute( (ushort)16691, 108u, null )]
-		[global::FieldIndexAttribute( 5 )]
+		[HashAttribute( 312213226 )]
+		[EbxFieldMetaAttribute( (ushort)16691, 108u, null )]
+		[FieldIndexAttribute( 5 )]
 		public float GeometryToSlicesTransitionWidth
 		{
 			get
@@ -303,9 +303,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:112, Hash:2616405979, Flags:16643
 		/// </summary>
-		[global::HashAttribute( -1678561317 )]
-		[global::EbxFieldMetaAttribute( (ushort)16643, 112u, null )]
-		[global::FieldIndexAttribute( 23 )]
+		[HashAttribute( -1678561317 )]
+		[EbxFieldMetaAttribute( (ushort)16643, 112u, null )]
+		[FieldIndexAttribute( 23 )]
 		public uint IndirectLightMapTexelsPerPatch
 		{
 			get
@@ -321,9 +321,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:116, Hash:3442682129, Flags:16691
 		/// </summary>
-		[global::HashAttribute( -852285167 )]
-		[global::EbxFieldMetaAttribute( (ushort)16691, 116u, null )]
-		[global::FieldIndexAttribute( 29 )]
+		[HashAttribute( -852285167 )]
+		[EbxFieldMetaAttribute( (ushort)16691, 116u, null )]
+		[FieldIndexAttribute( 29 )]
 		public float InfSlicesMinIterHeightFactor
 		{
 			get
@@ -339,9 +339,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:120, Hash:2298118227, Flags:16643
 		/// </summary>
-		[global::HashAttribute( -1996849069 )]
-		[global::EbxFieldMetaAttribute( (ushort)16643, 120u, null )]
-		[global::FieldIndexAttribute( 16 )]
+		[HashAttribute( -1996849069 )]
+		[EbxFieldMetaAttribute( (ushort)16643, 120u, null )]
+		[FieldIndexAttribute( 16 )]
 		public uint DensityMapTexelsPerPatch
 		{
 			get
@@ -357,9 +357,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:124, Hash:1522439520, Flags:16517
 		/// </summary>
-		[global::HashAttribute( 1522439520 )]
-		[global::EbxFieldMetaAttribute( (ushort)16517, 124u, null )]
-		[global::FieldIndexAttribute( 39 )]
+		[HashAttribute( 1522439520 )]
+		[EbxFieldMetaAttribute( (ushort)16517, 124u, null )]
+		[FieldIndexAttribute( 39 )]
 		public ShaderDrawOrder SlicesXZRMShaderDrawOrder
 		{
 			get
@@ -375,9 +375,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:128, Hash:417378236, Flags:16643
 		/// </summary>
-		[global::HashAttribute( 417378236 )]
-		[global::EbxFieldMetaAttribute( (ushort)16643, 128u, null )]
-		[global::FieldIndexAttribute( 30 )]
+		[HashAttribute( 417378236 )]
+		[EbxFieldMetaAttribute( (ushort)16643, 128u, null )]
+		[FieldIndexAttribute( 30 )]
 		public uint CollisionMaxSquareIndex
 		{
 			get
@@ -393,9 +393,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:132, Hash:453145326, Flags:16691
 		/// </summary>
-		[global::HashAttribute( 453145326 )]
-		[global::EbxFieldMetaAttribute( (ushort)16691, 132u, null )]
-		[global::FieldIndexAttribute( 2 )]
+		[HashAttribute( 453145326 )]
+		[EbxFieldMetaAttribute( (ushort)16691, 132u, null )]
+		[FieldIndexAttribute( 2 )]
 		public float PatchWidth
 		{
 			get
@@ -411,9 +411,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:136, Hash:3324922237, Flags:16643
 		/// </summary>
-		[global::HashAttribute( -970045059 )]
-		[global::EbxFieldMetaAttribute( (ushort)16643, 136u, null )]
-		[global::FieldIndexAttribute( 17 )]
+		[HashAttribute( -970045059 )]
+		[EbxFieldMetaAttribute( (ushort)16643, 136u, null )]
+		[FieldIndexAttribute( 17 )]
 		public uint ProcessedDensityMapTexelsPerPatch
 		{
 			get
@@ -429,9 +429,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:140, Hash:4132562370, Flags:16691
 		/// </summary>
-		[global::HashAttribute( -162404926 )]
-		[global::EbxFieldMetaAttribute( (ushort)16691, 140u, null )]
-		[global::FieldIndexAttribute( 12 )]
+		[HashAttribute( -162404926 )]
+		[EbxFieldMetaAttribute( (ushort)16691, 140u, null )]
+		[FieldIndexAttribute( 12 )]
 		public float CameraFadeEndHeight
 		{
 			get
@@ -447,9 +447,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:144, Hash:3409666826, Flags:16643
 		/// </summary>
-		[global::HashAttribute( -885300470 )]
-		[global::EbxFieldMetaAttribute( (ushort)16643, 144u, null )]
-		[global::FieldIndexAttribute( 18 )]
+		[HashAttribute( -885300470 )]
+		[EbxFieldMetaAttribute( (ushort)16643, 144u, null )]
+		[FieldIndexAttribute( 18 )]
 		public uint ColorMapTexelsPerPatch
 		{
 			get
@@ -465,9 +465,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:148, Hash:1511424845, Flags:16643
 		/// </summary>
-		[global::HashAttribute( 1511424845 )]
-		[global::EbxFieldMetaAttribute( (ushort)16643, 148u, null )]
-		[global::FieldIndexAttribute( 34 )]
+		[HashAttribute( 1511424845 )]
+		[EbxFieldMetaAttribute( (ushort)16643, 148u, null )]
+		[FieldIndexAttribute( 34 )]
 		public uint TerrainTextureMipmapCount
 		{
 			get
@@ -483,9 +483,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:152, Hash:2390372208, Flags:16643
 		/// </summary>
-		[global::HashAttribute( -1904595088 )]
-		[global::EbxFieldMetaAttribute( (ushort)16643, 152u, null )]
-		[global::FieldIndexAttribute( 26 )]
+		[HashAttribute( -1904595088 )]
+		[EbxFieldMetaAttribute( (ushort)16643, 152u, null )]
+		[FieldIndexAttribute( 26 )]
 		public uint InfSlicesMinIterCount
 		{
 			get
@@ -501,9 +501,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:156, Hash:3622716609, Flags:16643
 		/// </summary>
-		[global::HashAttribute( -672250687 )]
-		[global::EbxFieldMetaAttribute( (ushort)16643, 156u, null )]
-		[global::FieldIndexAttribute( 22 )]
+		[HashAttribute( -672250687 )]
+		[EbxFieldMetaAttribute( (ushort)16643, 156u, null )]
+		[FieldIndexAttribute( 22 )]
 		public uint TerrainColorMapTexelsPerPatch
 		{
 			get
@@ -519,9 +519,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:160, Hash:3949399949, Flags:16517
 		/// </summary>
-		[global::HashAttribute( -345567347 )]
-		[global::EbxFieldMetaAttribute( (ushort)16517, 160u, null )]
-		[global::FieldIndexAttribute( 38 )]
+		[HashAttribute( -345567347 )]
+		[EbxFieldMetaAttribute( (ushort)16517, 160u, null )]
+		[FieldIndexAttribute( 38 )]
 		public ShaderDrawOrder GeometryShaderDrawOrder
 		{
 			get
@@ -537,9 +537,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:164, Hash:4277282265, Flags:16643
 		/// </summary>
-		[global::HashAttribute( -17685031 )]
-		[global::EbxFieldMetaAttribute( (ushort)16643, 164u, null )]
-		[global::FieldIndexAttribute( 35 )]
+		[HashAttribute( -17685031 )]
+		[EbxFieldMetaAttribute( (ushort)16643, 164u, null )]
+		[FieldIndexAttribute( 35 )]
 		public uint TerrainColorMapTileCacheSize
 		{
 			get
@@ -555,9 +555,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:168, Hash:2744023623, Flags:16643
 		/// </summary>
-		[global::HashAttribute( -1550943673 )]
-		[global::EbxFieldMetaAttribute( (ushort)16643, 168u, null )]
-		[global::FieldIndexAttribute( 32 )]
+		[HashAttribute( -1550943673 )]
+		[EbxFieldMetaAttribute( (ushort)16643, 168u, null )]
+		[FieldIndexAttribute( 32 )]
 		public uint TerrainTextureWidth
 		{
 			get
@@ -573,9 +573,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:172, Hash:1794671827, Flags:16691
 		/// </summary>
-		[global::HashAttribute( 1794671827 )]
-		[global::EbxFieldMetaAttribute( (ushort)16691, 172u, null )]
-		[global::FieldIndexAttribute( 9 )]
+		[HashAttribute( 1794671827 )]
+		[EbxFieldMetaAttribute( (ushort)16691, 172u, null )]
+		[FieldIndexAttribute( 9 )]
 		public float LowDensityGeomThreshold
 		{
 			get
@@ -591,9 +591,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:176, Hash:3472734892, Flags:16643
 		/// </summary>
-		[global::HashAttribute( -822232404 )]
-		[global::EbxFieldMetaAttribute( (ushort)16643, 176u, null )]
-		[global::FieldIndexAttribute( 15 )]
+		[HashAttribute( -822232404 )]
+		[EbxFieldMetaAttribute( (ushort)16643, 176u, null )]
+		[FieldIndexAttribute( 15 )]
 		public uint GeneratedLengthMultMapTexelsPerPatch
 		{
 			get
@@ -609,9 +609,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:180, Hash:762259061, Flags:16643
 		/// </summary>
-		[global::HashAttribute( 762259061 )]
-		[global::EbxFieldMetaAttribute( (ushort)16643, 180u, null )]
-		[global::FieldIndexAttribute( 24 )]
+		[HashAttribute( 762259061 )]
+		[EbxFieldMetaAttribute( (ushort)16643, 180u, null )]
+		[FieldIndexAttribute( 24 )]
 		public uint ProcessedIndirectLightMapTexelsPerPatch
 		{
 			get
@@ -627,9 +627,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:184, Hash:3751369258, Flags:16547
 		/// </summary>
-		[global::HashAttribute( -543598038 )]
-		[global::EbxFieldMetaAttribute( (ushort)16547, 184u, null )]
-		[global::FieldIndexAttribute( 6 )]
+		[HashAttribute( -543598038 )]
+		[EbxFieldMetaAttribute( (ushort)16547, 184u, null )]
+		[FieldIndexAttribute( 6 )]
 		public bool EnableGeometryDensityVALRONO
 		{
 			get
@@ -645,9 +645,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:185, Hash:275624437, Flags:16547
 		/// </summary>
-		[global::HashAttribute( 275624437 )]
-		[global::EbxFieldMetaAttribute( (ushort)16547, 185u, null )]
-		[global::FieldIndexAttribute( 8 )]
+		[HashAttribute( 275624437 )]
+		[EbxFieldMetaAttribute( (ushort)16547, 185u, null )]
+		[FieldIndexAttribute( 8 )]
 		public bool EnableLowDensityGeometryOptimization
 		{
 			get
@@ -663,9 +663,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:186, Hash:1531533485, Flags:16547
 		/// </summary>
-		[global::HashAttribute( 1531533485 )]
-		[global::EbxFieldMetaAttribute( (ushort)16547, 186u, null )]
-		[global::FieldIndexAttribute( 37 )]
+		[HashAttribute( 1531533485 )]
+		[EbxFieldMetaAttribute( (ushort)16547, 186u, null )]
+		[FieldIndexAttribute( 37 )]
 		public bool CompressionEnabled
 		{
 			get
@@ -731,9 +731,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:32, Hash:3656343993, Flags:68
 		/// </summary>
-		[global::HashAttribute( -638623303 )]
-		[global::EbxFieldMetaAttribute( (ushort)68, 32u, typeof(global::Sdk.Ebx.GrassSurfaceSlicesVALRONOData), true, (ushort)16416 )]
-		[global::FieldIndexAttribute( 4 )]
+		[HashAttribute( -638623303 )]
+		[EbxFieldMetaAttribute( (ushort)68, 32u, typeof(global::Sdk.Ebx.GrassSurfaceSlicesVALRONOData), true, (ushort)16416 )]
+		[FieldIndexAttribute( 4 )]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.GrassSurfaceSlicesVALRONOData> SlicesVALRONO
 		{
 			get
@@ -749,9 +749,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:40, Hash:2505102077, Flags:68
 		/// </summary>
-		[global::HashAttribute( -1789865219 )]
-		[global::EbxFieldMetaAttribute( (ushort)68, 40u, typeof(global::Sdk.Ebx.GrassSurfaceGeometryVALRONOData), true, (ushort)16416 )]
-		[global::FieldIndexAttribute( 3 )]
+		[HashAttribute( -1789865219 )]
+		[EbxFieldMetaAttribute( (ushort)68, 40u, typeof(global::Sdk.Ebx.GrassSurfaceGeometryVALRONOData), true, (ushort)16416 )]
+		[FieldIndexAttribute( 3 )]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.GrassSurfaceGeometryVALRONOData> GeometryVALRONO
 		{
 			get

@@ -5,18 +5,18 @@ namespace Sdk.Ebx
 	/// GrassSurfacePerformanceAsset, which names this type and the same 16416 value in its field
 	/// metadata.
 	/// </summary>
-	[global::EbxClassMetaAttribute( (ushort)16416, (byte)4, (ushort)32, "GrassShared" )]
-	[global::GuidAttribute( "4bacf3ca-2a19-a1d1-0c25-08b57f6b6d2c" )]
-	[global::TypeInfoGuidAttribute( "a1d12a19-250c-b508-7f6b-6d2cfdd07a82" )]
-	[global::HashAttribute( -372042875 )]
+	[EbxClassMetaAttribute( (ushort)16416, (byte)4, (ushort)32, "GrassShared" )]
+	[GuidAttribute( "4bacf3ca-2a19-a1d1-0c25-08b57f6b6d2c" )]
+	[TypeInfoGuidAttribute( "a1d12a19-250c-b508-7f6b-6d2cfdd07a82" )]
+	[HashAttribute( -372042875 )]
 	public class GrassSurfaceSlicesVALRONOData
 	{
 		/// <summary>
 		/// EBX Member: Offset:0, Hash:1341658916, Flags:16643
 		/// </summary>
-		[global::HashAttribute( 1341658916 )]
-		[global::EbxFieldMetaAttribute( (ushort)16643, 0u, null )]
-		[global::FieldIndexAttribute( 6 )]
+		[HashAttribute( 1341658916 )]
+		[EbxFieldMetaAttribute( (ushort)16643, 0u, null )]
+		[FieldIndexAttribute( 6 )]
 		public uint SlicesXZTextureHeight
 		{
 			get
@@ -32,9 +32,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:4, Hash:152150503, Flags:16643
 		/// </summary>
-		[global::HashAttribute( 152150503 )]
-		[global::EbxFieldMetaAttribute( (ushort)16643, 4u, null )]
-		[global::FieldIndexAttribute( 0 )]
+		[HashAttribute( 152150503 )]
+		[EbxFieldMetaAttribute( (ushort)16643, 4u, null )]
+		[FieldIndexAttribute( 0 )]
 		public uint MaxSquareIndex
 		{
 			get
@@ -50,9 +50,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:8, Hash:3997284779, Flags:16643
 		/// </summary>
-		[global::HashAttribute( -297682517 )]
-		[global::EbxFieldMetaAttribute( (ushort)16643, 8u, null )]
-		[global::FieldIndexAttribute( 5 )]
+		[HashAttribute( -297682517 )]
+		[EbxFieldMetaAttribute( (ushort)16643, 8u, null )]
+		[FieldIndexAttribute( 5 )]
 		public uint SlicesXZTextureWidth
 		{
 			get
@@ -68,9 +68,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:12, Hash:104400884, Flags:16643
 		/// </summary>
-		[global::HashAttribute( 104400884 )]
-		[global::EbxFieldMetaAttribute( (ushort)16643, 12u, null )]
-		[global::FieldIndexAttribute( 3 )]
+		[HashAttribute( 104400884 )]
+		[EbxFieldMetaAttribute( (ushort)16643, 12u, null )]
+		[FieldIndexAttribute( 3 )]
 		public uint SlicesYTextureWidthHeight
 		{
 			get
@@ -86,9 +86,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:16, Hash:1736866841, Flags:16643
 		/// </summary>
-		[global::HashAttribute( 1736866841 )]
-		[global::EbxFieldMetaAttribute( (ushort)16643, 16u, null )]
-		[global::FieldIndexAttribute( 7 )]
+		[HashAttribute( 1736866841 )]
+		[EbxFieldMetaAttribute( (ushort)16643, 16u, null )]
+		[FieldIndexAttribute( 7 )]
 		public uint SlicesXZTextureMipmapCount
 		{
 			get
@@ -104,9 +104,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:20, Hash:4127858821, Flags:16643
 		/// </summary>
-		[global::HashAttribute( -167108475 )]
-		[global::EbxFieldMetaAttribute( (ushort)16643, 20u, null )]
-		[global::FieldIndexAttribute( 1 )]
+		[HashAttribute( -167108475 )]
+		[EbxFieldMetaAttribute( (ushort)16643, 20u, null )]
+		[FieldIndexAttribute( 1 )]
 		public uint SliceCountY
 		{
 			get
@@ -122,9 +122,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:24, Hash:3290597107, Flags:16643
 		/// </summary>
-		[global::HashAttribute( -1004370189 )]
-		[global::EbxFieldMetaAttribute( (ushort)16643, 24u, null )]
-		[global::FieldIndexAttribute( 2 )]
+		[HashAttribute( -1004370189 )]
+		[EbxFieldMetaAttribute( (ushort)16643, 24u, null )]
+		[FieldIndexAttribute( 2 )]
 		public uint SliceCountXZ
 		{
 			get
@@ -140,9 +140,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:28, Hash:2430748359, Flags:16643
 		/// </summary>
-		[global::HashAttribute( -1864218937 )]
-		[global::EbxFieldMetaAttribute( (ushort)16643, 28u, null )]
-		[global::FieldIndexAttribute( 4 )]
+		[HashAttribute( -1864218937 )]
+		[EbxFieldMetaAttribute( (ushort)16643, 28u, null )]
+		[FieldIndexAttribute( 4 )]
 		public uint SlicesYTextureMipmapCount
 		{
 			get

@@ -13,14 +13,14 @@ public class GrassSurfaceStaticState {
     public Vec4 GrassTransformData { get { return _GrassTransformData; } set { _GrassTransformData = value; } }
 
     [Hash(449321318), FieldIndex(0), EbxFieldMeta(49, 16u, typeof(GrassSurfaceData), false, 0)]
-    public Sdk.PointerRef SurfaceData { get { return _SurfaceData; } set { _SurfaceData = value; } }
+    public PointerRef SurfaceData { get { return _SurfaceData; } set { _SurfaceData = value; } }
 
     /// <summary>
     /// Array of pointers to MeshBaseAsset; the trailing 48 matches the element type code also used
     /// by the pointer field.
     /// </summary>
     [Hash(-95519358), FieldIndex(2), EbxFieldMeta(68, 24u, typeof(MeshBaseAsset), true, 48)]
-    public System.Collections.Generic.List<Sdk.PointerRef> SlicesXZRMMeshes { get { return _SlicesXZRMMeshes; } set { _SlicesXZRMMeshes = value; } }
+    public System.Collections.Generic.List<PointerRef> SlicesXZRMMeshes { get { return _SlicesXZRMMeshes; } set { _SlicesXZRMMeshes = value; } }
 
     /// <summary>
     /// Array of CString; its element type code 115 is the same code used for single CString fields
@@ -52,8 +52,8 @@ public class GrassSurfaceStaticState {
     public bool IgnoreTerrain { get { return _IgnoreTerrain; } set { _IgnoreTerrain = value; } }
 
     protected Vec4 _GrassTransformData = new Vec4();
-    protected Sdk.PointerRef _SurfaceData;
-    protected System.Collections.Generic.List<Sdk.PointerRef> _SlicesXZRMMeshes = new System.Collections.Generic.List<Sdk.PointerRef>();
+    protected PointerRef _SurfaceData;
+    protected System.Collections.Generic.List<PointerRef> _SlicesXZRMMeshes = new System.Collections.Generic.List<PointerRef>();
     protected System.Collections.Generic.List<CString> _OptionalFilterMaterials = new System.Collections.Generic.List<CString>();
     protected int _ObjectLayers;
     protected uint _UID;

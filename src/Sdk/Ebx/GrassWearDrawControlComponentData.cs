@@ -4,18 +4,18 @@ namespace Sdk.Ebx
 	/// Enable is at offset 128 and the override byte at 129, so the two new members follow straight
 	/// after the base type's data.
 	/// </summary>
-	[global::EbxClassMetaAttribute( (ushort)48, (byte)16, (ushort)128, "TormetroRenderingShared" )]
-	[global::GuidAttribute( "c5c08d32-94de-6b66-5d14-077867322a1c" )]
-	[global::TypeInfoGuidAttribute( "6b6694de-145d-7807-6732-2a1ccc1f1204" )]
-	[global::HashAttribute( -2099431721 )]
+	[EbxClassMetaAttribute( (ushort)48, (byte)16, (ushort)128, "TormetroRenderingShared" )]
+	[GuidAttribute( "c5c08d32-94de-6b66-5d14-077867322a1c" )]
+	[TypeInfoGuidAttribute( "6b6694de-145d-7807-6732-2a1ccc1f1204" )]
+	[HashAttribute( -2099431721 )]
 	public class GrassWearDrawControlComponentData : global::Sdk.Ebx.VisualEnvironmentComponentData
 	{
 		/// <summary>
 		/// EBX Member: Offset:128, Hash:1801454726, Flags:16547
 		/// </summary>
-		[global::HashAttribute( 1801454726 )]
-		[global::EbxFieldMetaAttribute( (ushort)16547, 128u, null )]
-		[global::FieldIndexAttribute( 7 )]
+		[HashAttribute( 1801454726 )]
+		[EbxFieldMetaAttribute( (ushort)16547, 128u, null )]
+		[FieldIndexAttribute( 7 )]
 		public bool Enable
 		{
 			get
@@ -31,9 +31,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:129, Hash:3815727253, Flags:16579
 		/// </summary>
-		[global::HashAttribute( -479240043 )]
-		[global::EbxFieldMetaAttribute( (ushort)16579, 129u, null )]
-		[global::FieldIndexAttribute( 8 )]
+		[HashAttribute( -479240043 )]
+		[EbxFieldMetaAttribute( (ushort)16579, 129u, null )]
+		[FieldIndexAttribute( 8 )]
 		public byte FieldFlagOverride0
 		{
 			// A raw byte kept next to Enable and written back as it was read; its bits have no

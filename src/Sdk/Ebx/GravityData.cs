@@ -3,18 +3,18 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// The two floats at offsets 56 and 60 follow the ProcessorData base data.
 	/// </summary>
-	[global::EbxClassMetaAttribute( (ushort)48, (byte)8, (ushort)40, "Emitter" )]
-	[global::GuidAttribute( "36984f22-001b-8003-d192-ebf1081c1de2" )]
-	[global::TypeInfoGuidAttribute( "8003001b-92d1-f1eb-081c-1de25415233a" )]
-	[global::HashAttribute( -58704044 )]
+	[EbxClassMetaAttribute( (ushort)48, (byte)8, (ushort)40, "Emitter" )]
+	[GuidAttribute( "36984f22-001b-8003-d192-ebf1081c1de2" )]
+	[TypeInfoGuidAttribute( "8003001b-92d1-f1eb-081c-1de25415233a" )]
+	[HashAttribute( -58704044 )]
 	public class GravityData : global::Sdk.Ebx.ProcessorData
 	{
 		/// <summary>
 		/// EBX Member: Offset:56, Hash:1716933081, Flags:16691
 		/// </summary>
-		[global::HashAttribute( 1716933081 )]
-		[global::EbxFieldMetaAttribute( (ushort)16691, 56u, null )]
-		[global::FieldIndexAttribute( 5 )]
+		[HashAttribute( 1716933081 )]
+		[EbxFieldMetaAttribute( (ushort)16691, 56u, null )]
+		[FieldIndexAttribute( 5 )]
 		public float Gravity
 		{
 			get
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:60, Hash:1560428014, Flags:16691
 		/// </summary>
-		[global::HashAttribute( 1560428014 )]
-		[global::EbxFieldMetaAttribute( (ushort)16691, 60u, null )]
-		[global::FieldIndexAttribute( 6 )]
+		[HashAttribute( 1560428014 )]
+		[EbxFieldMetaAttribute( (ushort)16691, 60u, null )]
+		[FieldIndexAttribute( 6 )]
 		public float PerParticleRandomness
 		{
 			get

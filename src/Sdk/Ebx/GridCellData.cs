@@ -6,8 +6,8 @@ public class GridCellData : SpatialPrefabBlueprint {
     /// Pointer to the owning GridLayerData, at offset 120 past the inherited blueprint fields.
     /// </summary>
     [Hash(765291087), FieldIndex(12), EbxFieldMeta(49, 120u, typeof(GridLayerData), false, 0)]
-    public Sdk.PointerRef Parent { get { return _Parent; } set { _Parent = value; } }
+    public PointerRef Parent { get { return _Parent; } set { _Parent = value; } }
 
-    protected Sdk.PointerRef _Parent;
+    protected PointerRef _Parent;
 }
 }

@@ -1,17 +1,17 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute( (ushort)48, (byte)16, (ushort)96, "WorldSim" )]
-	[global::GuidAttribute( "88a0cf03-148a-54d3-565a-8c7f996dff42" )]
-	[global::TypeInfoGuidAttribute( "54d3148a-5a56-7f8c-996d-ff42119c9421" )]
-	[global::HashAttribute( 1059825243 )]
+	[EbxClassMetaAttribute( (ushort)48, (byte)16, (ushort)96, "WorldSim" )]
+	[GuidAttribute( "88a0cf03-148a-54d3-565a-8c7f996dff42" )]
+	[TypeInfoGuidAttribute( "54d3148a-5a56-7f8c-996d-ff42119c9421" )]
+	[HashAttribute( 1059825243 )]
 	public class GroundHeightEntityData : global::Sdk.Ebx.SpatialEntityData
 	{
 		/// <summary>
 		/// EBX Member: Offset:96, Hash:1621291821, Flags:32
 		/// </summary>
-		[global::HashAttribute( 1621291821 )]
-		[global::EbxFieldMetaAttribute( (ushort)32, 96u, null )]
-		[global::FieldIndexAttribute( 2 )]
+		[HashAttribute( 1621291821 )]
+		[EbxFieldMetaAttribute( (ushort)32, 96u, null )]
+		[FieldIndexAttribute( 2 )]
 		public global::Sdk.Ebx.GroundHeightData GroundHeight
 		{
 			// The ground height record is a nested value at offset 96, right after the

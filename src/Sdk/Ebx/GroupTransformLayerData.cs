@@ -6,8 +6,8 @@ public class GroupTransformLayerData : TransformLayerData {
     /// Child layers are held as pointers to TransformLayerData, so groups can nest.
     /// </summary>
     [Hash(-702851403), FieldIndex(12), EbxFieldMeta(68, 72u, typeof(TransformLayerData), true, 48)]
-    public System.Collections.Generic.List<Sdk.PointerRef> Children { get { return _Children; } set { _Children = value; } }
+    public System.Collections.Generic.List<PointerRef> Children { get { return _Children; } set { _Children = value; } }
 
-    protected System.Collections.Generic.List<Sdk.PointerRef> _Children = new System.Collections.Generic.List<Sdk.PointerRef>();
+    protected System.Collections.Generic.List<PointerRef> _Children = new System.Collections.Generic.List<PointerRef>();
 }
 }

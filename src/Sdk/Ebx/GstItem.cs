@@ -1,19 +1,19 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GstItemsCommon")]
-    [global::GuidAttribute("ab1b7b28-d1a6-84ae-8744-d83b1f0c2b42")]
-    [global::HashAttribute(147599380)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GstItemsCommon")]
+    [GuidAttribute("ab1b7b28-d1a6-84ae-8744-d83b1f0c2b42")]
+    [HashAttribute(147599380)]
     public class GstItem {
         /// <summary>
         /// Instance guid is transient and read-only in the editor; only SetInstanceGuid changes it.
         /// </summary>
         protected AssetClassGuid __Guid;
-        [global::IsTransientAttribute]
-        [global::IsReadOnlyAttribute]
-        [global::DisplayNameAttribute("Guid")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EditorAttribute("Struct")]
-        [global::EbxFieldMetaAttribute((ushort)24918, 1u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-1)]
+        [IsTransientAttribute]
+        [IsReadOnlyAttribute]
+        [DisplayNameAttribute("Guid")]
+        [CategoryAttribute("Annotations")]
+        [EditorAttribute("Struct")]
+        [EbxFieldMetaAttribute((ushort)24918, 1u, null, false, (ushort)0)]
+        [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid {
             get { return __Guid; }
         }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
 	/// Several members share a value (7, 4, 3, 2 and 9), so converting a stored int back to a name
 	/// cannot tell which of them was meant.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
-	[global::GuidAttribute("d914c7b9-f17c-9f16-4eee-b4073ee6c60f")]
-	[global::HashAttribute(-561211748)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+	[GuidAttribute("d914c7b9-f17c-9f16-4eee-b4073ee6c60f")]
+	[HashAttribute(-561211748)]
 	public enum HUDOverlayStreamIds : int {
 		HUDOverlayStreamIds_ScoreClockId = 7,
 

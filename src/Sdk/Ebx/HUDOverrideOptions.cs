@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
-	[global::GuidAttribute("a6cd1340-23c4-3629-b480-6253e713de92")]
-	[global::HashAttribute(-227831880)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+	[GuidAttribute("a6cd1340-23c4-3629-b480-6253e713de92")]
+	[HashAttribute(-227831880)]
 	public enum HUDOverrideOptions : int {
 		/// <summary>
 		/// Zero is No_Override, so a default-initialised field holds this value.

@@ -4,26 +4,26 @@ namespace Sdk.Ebx
     /// Record with two rendering switches for a hair component. Equality and hashing compare both
     /// flags by value.
     /// </summary>
-    [global::EbxClassMetaAttribute(16418, 1, 2, "HairBase")]
-    [global::GuidAttribute("a94127ea-fe63-0e05-4ee9-d652065edb49")]
-    [global::HashAttribute(1313048808)]
+    [EbxClassMetaAttribute(16418, 1, 2, "HairBase")]
+    [GuidAttribute("a94127ea-fe63-0e05-4ee9-d652065edb49")]
+    [HashAttribute(1313048808)]
     public class HairComponentRenderData
     {
         protected bool _UseHairLitRootNode;
         protected bool _UseDeepOpacityMap;
 
-        [global::HashAttribute(-929968032)]
-        [global::EbxFieldMetaAttribute(16547, 0, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-929968032)]
+        [EbxFieldMetaAttribute(16547, 0, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public bool UseHairLitRootNode
         {
             get => _UseHairLitRootNode;
             set { _UseHairLitRootNode = value; }
         }
 
-        [global::HashAttribute(614940332)]
-        [global::EbxFieldMetaAttribute(16547, 1, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(614940332)]
+        [EbxFieldMetaAttribute(16547, 1, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public bool UseDeepOpacityMap
         {
             get => _UseDeepOpacityMap;

@@ -1,17 +1,17 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute( (ushort)48, (byte)8, (ushort)24, "HairBase" )]
-	[global::GuidAttribute( "a04865e2-4037-e868-98f4-87e74467f766" )]
-	[global::TypeInfoGuidAttribute( "e8684037-f498-e787-4467-f7660e6349b3" )]
-	[global::HashAttribute( 1781883798 )]
+	[EbxClassMetaAttribute( (ushort)48, (byte)8, (ushort)24, "HairBase" )]
+	[GuidAttribute( "a04865e2-4037-e868-98f4-87e74467f766" )]
+	[TypeInfoGuidAttribute( "e8684037-f498-e787-4467-f7660e6349b3" )]
+	[HashAttribute( 1781883798 )]
 	public class HairGroupMetaData : global::Sdk.Ebx.HairDisplayGroup
 	{
 		/// <summary>
 		/// EBX Member: Offset:24, Hash:3710994370, Flags:16517
 		/// </summary>
-		[global::HashAttribute( -583972926 )]
-		[global::EbxFieldMetaAttribute( (ushort)16517, 24u, null )]
-		[global::FieldIndexAttribute( 0 )]
+		[HashAttribute( -583972926 )]
+		[EbxFieldMetaAttribute( (ushort)16517, 24u, null )]
+		[FieldIndexAttribute( 0 )]
 		public global::Sdk.Ebx.StrandTessellationType TessellationPointCount
 		{
 			// Despite the name, this is a StrandTessellationType enum value, not a count; it sits
@@ -29,9 +29,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:28, Hash:739483066, Flags:16643
 		/// </summary>
-		[global::HashAttribute( 739483066 )]
-		[global::EbxFieldMetaAttribute( (ushort)16643, 28u, null )]
-		[global::FieldIndexAttribute( 1 )]
+		[HashAttribute( 739483066 )]
+		[EbxFieldMetaAttribute( (ushort)16643, 28u, null )]
+		[FieldIndexAttribute( 1 )]
 		public uint RenderTessellation
 		{
 			get
@@ -47,9 +47,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:32, Hash:1415386979, Flags:16547
 		/// </summary>
-		[global::HashAttribute( 1415386979 )]
-		[global::EbxFieldMetaAttribute( (ushort)16547, 32u, null )]
-		[global::FieldIndexAttribute( 3 )]
+		[HashAttribute( 1415386979 )]
+		[EbxFieldMetaAttribute( (ushort)16547, 32u, null )]
+		[FieldIndexAttribute( 3 )]
 		public bool FocusMode
 		{
 			// FocusMode is at offset 32 and Disable at 33, yet Disable has the lower field index,
@@ -67,9 +67,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// EBX Member: Offset:33, Hash:1045390041, Flags:16547
 		/// </summary>
-		[global::HashAttribute( 1045390041 )]
-		[global::EbxFieldMetaAttribute( (ushort)16547, 33u, null )]
-		[global::FieldIndexAttribute( 2 )]
+		[HashAttribute( 1045390041 )]
+		[EbxFieldMetaAttribute( (ushort)16547, 33u, null )]
+		[FieldIndexAttribute( 2 )]
 		public bool Disable
 		{
 			get

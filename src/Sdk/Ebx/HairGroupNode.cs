@@ -6,23 +6,23 @@ namespace Sdk.Ebx
     /// HairGroupNode carries no fields of its own beyond the transient id; its metadata ties it to
     /// the "HairBase" module, which GetId uses as a display prefix.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)8, "HairBase")]
-    [global::TypeInfoGuidAttribute("8b41cd95-bd9a-a6b3-2790-1451535b581a")]
-    [global::GuidAttribute("06a99db4-cd95-8b41-9abd-b3a627901451")]
-    [global::HashAttribute(-1922181165)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)8, "HairBase")]
+    [TypeInfoGuidAttribute("8b41cd95-bd9a-a6b3-2790-1451535b581a")]
+    [GuidAttribute("06a99db4-cd95-8b41-9abd-b3a627901451")]
+    [HashAttribute(-1922181165)]
     public class HairGroupNode : DataContainer
     {
-        protected global::CString __id;
+        protected CString __id;
         /// <summary>
         /// Transient and at field index -2, so this id is an editor annotation rather than a
         /// laid-out asset field.
         /// </summary>
-        [global::IsTransientAttribute()]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
-        public global::CString __Id
+        [IsTransientAttribute()]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
+        public CString __Id
         {
             get
             {
@@ -39,11 +39,11 @@ namespace Sdk.Ebx
         /// prefixed with the module name and a dot only when DisplayModuleInClassId is on and the
         /// module is non-empty, e.g. "HairBase.HairGroupNode".
         /// </summary>
-        protected virtual global::CString GetId()
+        protected virtual CString GetId()
         {
             if( __id == "" ) {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
-                    var moduleVar = this.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    var moduleVar = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (moduleVar != null && moduleVar.Namespace != "") {
                         return moduleVar.Namespace + '.' + this.GetType().Name;
                     }

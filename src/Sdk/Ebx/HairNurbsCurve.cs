@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// NURBS curve record: knot list, control points, order and a rational flag.
     /// </summary>
-    [global::EbxClassMetaAttribute(34, 8, 16, "HairBase")]
-    [global::GuidAttribute("2ed1c439-1fad-479c-a7a7-ab824a1fcd7a")]
-    [global::HashAttribute(-184138213)]
+    [EbxClassMetaAttribute(34, 8, 16, "HairBase")]
+    [GuidAttribute("2ed1c439-1fad-479c-a7a7-ab824a1fcd7a")]
+    [HashAttribute(-184138213)]
     public class HairNurbsCurve
     {
         /// <summary>
@@ -19,9 +19,9 @@ namespace Sdk.Ebx
         protected byte _Order;
         protected bool _IsRational;
 
-        [global::HashAttribute(1021207725)]
-        [global::EbxFieldMetaAttribute(68, 0, null, true, 16691)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1021207725)]
+        [EbxFieldMetaAttribute(68, 0, null, true, 16691)]
+        [FieldIndexAttribute(3)]
         public List<float> Knots
         {
             get => _Knots;
@@ -32,27 +32,27 @@ namespace Sdk.Ebx
         /// FieldIndex order (Order 0, IsRational 1, ControlPoints 2, Knots 3) differs from
         /// declaration order. Keep each attribute with its property when reordering members.
         /// </summary>
-        [global::HashAttribute(-311525007)]
-        [global::EbxFieldMetaAttribute(68, 8, typeof(Vec4), true, 26656)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-311525007)]
+        [EbxFieldMetaAttribute(68, 8, typeof(Vec4), true, 26656)]
+        [FieldIndexAttribute(2)]
         public List<Vec4> ControlPoints
         {
             get => _ControlPoints;
             set { _ControlPoints = value; }
         }
 
-        [global::HashAttribute(-1020202443)]
-        [global::EbxFieldMetaAttribute(16579, 16, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1020202443)]
+        [EbxFieldMetaAttribute(16579, 16, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public byte Order
         {
             get => _Order;
             set { _Order = value; }
         }
 
-        [global::HashAttribute(1571974299)]
-        [global::EbxFieldMetaAttribute(16547, 17, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1571974299)]
+        [EbxFieldMetaAttribute(16547, 17, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public bool IsRational
         {
             get => _IsRational;

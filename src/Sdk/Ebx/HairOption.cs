@@ -3,26 +3,26 @@ namespace Sdk.Ebx
     /// <summary>
     /// Pairs a display name with a numeric hair id.
     /// </summary>
-    [global::EbxClassMetaAttribute(34, 8, 8, "TORMETROGameplayShared")]
-    [global::GuidAttribute("71012f70-3362-c917-6cdd-4cd75dd65eee")]
-    [global::HashAttribute(1462446502)]
+    [EbxClassMetaAttribute(34, 8, 8, "TORMETROGameplayShared")]
+    [GuidAttribute("71012f70-3362-c917-6cdd-4cd75dd65eee")]
+    [HashAttribute(1462446502)]
     public class HairOption
     {
         protected CString _Name;
         protected int _HairId;
 
-        [global::HashAttribute(1311829619)]
-        [global::EbxFieldMetaAttribute(115, 0, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1311829619)]
+        [EbxFieldMetaAttribute(115, 0, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public CString Name
         {
             get => _Name;
             set { _Name = value; }
         }
 
-        [global::HashAttribute(1101717325)]
-        [global::EbxFieldMetaAttribute(16627, 8, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1101717325)]
+        [EbxFieldMetaAttribute(16627, 8, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public int HairId
         {
             get => _HairId;

@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "HairBase")]
-	[global::GuidAttribute("440fbdea-cb04-68a1-0750-989acb5cdc4d")]
-	[global::TypeInfoGuidAttribute("68a1cb04-5007-9a98-cb5c-dc4d4e0fb28e")]
-	[global::HashAttribute(-1753851628)]
+	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "HairBase")]
+	[GuidAttribute("440fbdea-cb04-68a1-0750-989acb5cdc4d")]
+	[TypeInfoGuidAttribute("68a1cb04-5007-9a98-cb5c-dc4d4e0fb28e")]
+	[HashAttribute(-1753851628)]
 	public enum HairShadingRate : int {
 		/// <summary>
 		/// Each value is one less than the rate in its name; for example, 2x is stored as 1.

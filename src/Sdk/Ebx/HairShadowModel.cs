@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "HairBase")]
-	[global::GuidAttribute("ac7ef55a-aff6-c810-4671-550afcd15828")]
-	[global::TypeInfoGuidAttribute("c810aff6-7146-0a55-fcd1-58282593d11e")]
-	[global::HashAttribute(-574031628)]
+	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "HairBase")]
+	[GuidAttribute("ac7ef55a-aff6-c810-4671-550afcd15828")]
+	[TypeInfoGuidAttribute("c810aff6-7146-0a55-fcd1-58282593d11e")]
+	[HashAttribute(-574031628)]
 	public enum HairShadowModel : int {
 		/// <summary>
 		/// Values run contiguously from 0 to 6, so a stored value outside that range has no named

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "HairBase")]
-	[global::GuidAttribute("9ed37195-e4a4-e248-f955-c33ebbf55f50")]
-	[global::HashAttribute(-1049844240)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "HairBase")]
+	[GuidAttribute("9ed37195-e4a4-e248-f955-c33ebbf55f50")]
+	[HashAttribute(-1049844240)]
 	public enum HairStrandType : int {
 		/// <summary>
 		/// Default is zero, so unset strand data holds this value.

@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// Component data deciding whether the half-resolution pass is allowed; fields sit at offsets
     /// 128 and 129 inside the inherited layout.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)128, "WorldSim")]
-    [global::TypeInfoGuidAttribute("563de04f-05d8-57d0-1445-97d8842d25cc")]
-    [global::GuidAttribute("f116775a-e04f-563d-d805-d057144597d8")]
-    [global::HashAttribute(-2083260558)]
+    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)128, "WorldSim")]
+    [TypeInfoGuidAttribute("563de04f-05d8-57d0-1445-97d8842d25cc")]
+    [GuidAttribute("f116775a-e04f-563d-d805-d057144597d8")]
+    [HashAttribute(-2083260558)]
     public class HalfResPassControlComponentData : VisualEnvironmentComponentData
     {
         /// <summary>
@@ -21,9 +21,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected byte _FieldFlagOverride0;
     
-        [global::HashAttribute(1250190192)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)128, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1250190192)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)128, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public bool AllowHalfResPass
         {
             get
@@ -36,9 +36,9 @@ namespace Sdk.Ebx
             }
         }
     
-        [global::HashAttribute(-479240043)]
-        [global::EbxFieldMetaAttribute((ushort)16579, (uint)129, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-479240043)]
+        [EbxFieldMetaAttribute((ushort)16579, (uint)129, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public byte FieldFlagOverride0
         {
             get

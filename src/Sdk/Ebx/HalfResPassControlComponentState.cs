@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Holds the half-res pass switch alongside two byte-sized flag fields that are kept next to
     /// it.
     /// </summary>
-    [global::EbxClassMetaAttribute(16418, 1, 3, "WorldBase")]
-    [global::GuidAttribute("83b53267-2fc9-800c-1b80-72f80cae83dc")]
-    [global::HashAttribute(-1645798914)]
+    [EbxClassMetaAttribute(16418, 1, 3, "WorldBase")]
+    [GuidAttribute("83b53267-2fc9-800c-1b80-72f80cae83dc")]
+    [HashAttribute(-1645798914)]
     public class HalfResPassControlComponentState
     {
         /// <summary>
@@ -17,27 +17,27 @@ namespace Sdk.Ebx
         protected bool _AllowHalfResPass;
         protected byte _FieldFlagOverride0;
 
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute(16579, 0, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute(16579, 0, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public byte FieldFlagChanged0
         {
             get => _FieldFlagChanged0;
             set { _FieldFlagChanged0 = value; }
         }
 
-        [global::HashAttribute(1250190192)]
-        [global::EbxFieldMetaAttribute(16547, 1, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1250190192)]
+        [EbxFieldMetaAttribute(16547, 1, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public bool AllowHalfResPass
         {
             get => _AllowHalfResPass;
             set { _AllowHalfResPass = value; }
         }
 
-        [global::HashAttribute(-479240043)]
-        [global::EbxFieldMetaAttribute(16579, 2, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-479240043)]
+        [EbxFieldMetaAttribute(16579, 2, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public byte FieldFlagOverride0
         {
             get => _FieldFlagOverride0;

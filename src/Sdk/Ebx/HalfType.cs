@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
-	[global::GuidAttribute("2e3df8bd-7d02-9eb4-94a3-bd5fc6633707")]
-	[global::HashAttribute(11856605)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+	[GuidAttribute("2e3df8bd-7d02-9eb4-94a3-bd5fc6633707")]
+	[HashAttribute(11856605)]
 	public enum HalfType : int {
 		HalfType_FirstHalf = 0,
 

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// A half identifier paired with a seconds count.
     /// </summary>
-    [global::EbxClassMetaAttribute(16418, 4, 8, "TormetroGPBaseShared")]
-    [global::GuidAttribute("6ff436d8-d97d-d31b-6ea2-cc010c02d6c3")]
-    [global::HashAttribute(-377949287)]
+    [EbxClassMetaAttribute(16418, 4, 8, "TormetroGPBaseShared")]
+    [GuidAttribute("6ff436d8-d97d-d31b-6ea2-cc010c02d6c3")]
+    [HashAttribute(-377949287)]
     public class HalfTypeAndSecsData
     {
         protected HalfType _HalfType;
@@ -14,18 +14,18 @@ namespace Sdk.Ebx
         /// </summary>
         protected ushort _Seconds;
 
-        [global::HashAttribute(11856605)]
-        [global::EbxFieldMetaAttribute(16517, 0, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(11856605)]
+        [EbxFieldMetaAttribute(16517, 0, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public HalfType HalfType
         {
             get => _HalfType;
             set { _HalfType = value; }
         }
 
-        [global::HashAttribute(333352594)]
-        [global::EbxFieldMetaAttribute(16611, 4, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(333352594)]
+        [EbxFieldMetaAttribute(16611, 4, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public ushort Seconds
         {
             get => _Seconds;

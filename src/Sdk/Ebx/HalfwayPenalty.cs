@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Gameplay message naming a player and a team side. It adds no equality override of its own.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 24, "TormetroGameplayToolsShared")]
-    [global::GuidAttribute("f2c65351-dabc-6d35-5fd8-67c0885630c8")]
-    [global::HashAttribute(-32941356)]
+    [EbxClassMetaAttribute(49, 8, 24, "TormetroGameplayToolsShared")]
+    [GuidAttribute("f2c65351-dabc-6d35-5fd8-67c0885630c8")]
+    [HashAttribute(-32941356)]
     public class HalfwayPenalty : global::GamePlay_MessageBase
     {
         /// <summary>
@@ -14,18 +14,18 @@ namespace Sdk.Ebx
         protected int _PlayerId;
         protected int _TeamSide;
 
-        [global::HashAttribute(1646638844)]
-        [global::EbxFieldMetaAttribute(16627, 32, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1646638844)]
+        [EbxFieldMetaAttribute(16627, 32, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public int PlayerId
         {
             get => _PlayerId;
             set { _PlayerId = value; }
         }
 
-        [global::HashAttribute(892484179)]
-        [global::EbxFieldMetaAttribute(16627, 36, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(892484179)]
+        [EbxFieldMetaAttribute(16627, 36, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public int TeamSide
         {
             get => _TeamSide;

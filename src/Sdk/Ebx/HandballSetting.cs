@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
-	[global::GuidAttribute("9c534aba-97db-51a9-c915-aa9b20dcba5e")]
-	[global::HashAttribute(2056280151)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+	[GuidAttribute("9c534aba-97db-51a9-c915-aa9b20dcba5e")]
+	[HashAttribute(2056280151)]
 	public enum HandballSetting : int {
 		HandballSetting_Off = 0,
 

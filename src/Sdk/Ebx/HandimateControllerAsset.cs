@@ -6,9 +6,9 @@ namespace Sdk.Ebx
     /// Controller asset linking a subject controller, a humanoid joint-map template and a list of
     /// hand joint assets.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 40, "AnimationMotionSynthesis")]
-    [global::GuidAttribute("fc26a3a9-78f3-b468-1ad8-16dd54be8bef")]
-    [global::HashAttribute(199729192)]
+    [EbxClassMetaAttribute(49, 8, 40, "AnimationMotionSynthesis")]
+    [GuidAttribute("fc26a3a9-78f3-b468-1ad8-16dd54be8bef")]
+    [HashAttribute(199729192)]
     public class HandimateControllerAsset : global::ControllerAsset
     {
         /// <summary>
@@ -22,27 +22,27 @@ namespace Sdk.Ebx
         /// </summary>
         protected List<PointerRef> _HandsJoints = new List<PointerRef>();
 
-        [global::HashAttribute(-710721954)]
-        [global::EbxFieldMetaAttribute(49, 56, typeof(ControllerAsset), false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-710721954)]
+        [EbxFieldMetaAttribute(49, 56, typeof(ControllerAsset), false, 0)]
+        [FieldIndexAttribute(2)]
         public PointerRef SubjectControllerAsset
         {
             get => _SubjectControllerAsset;
             set { _SubjectControllerAsset = value; }
         }
 
-        [global::HashAttribute(-1639535844)]
-        [global::EbxFieldMetaAttribute(49, 64, typeof(BaseJointMapTemplateAsset), false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1639535844)]
+        [EbxFieldMetaAttribute(49, 64, typeof(BaseJointMapTemplateAsset), false, 0)]
+        [FieldIndexAttribute(3)]
         public PointerRef HumanoidTemplate
         {
             get => _HumanoidTemplate;
             set { _HumanoidTemplate = value; }
         }
 
-        [global::HashAttribute(-1926580366)]
-        [global::EbxFieldMetaAttribute(68, 72, typeof(JointMapTemplateIDAsset), true, 48)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1926580366)]
+        [EbxFieldMetaAttribute(68, 72, typeof(JointMapTemplateIDAsset), true, 48)]
+        [FieldIndexAttribute(4)]
         public List<PointerRef> HandsJoints
         {
             get => _HandsJoints;

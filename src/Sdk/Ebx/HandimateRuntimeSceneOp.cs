@@ -4,27 +4,27 @@ namespace Sdk.Ebx
     /// Scene op driving an animation model; the metadata gives offsets from 48 up to 144, and each
     /// field's offset and index must match the stored layout exactly.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)80, "AnimationMotionSynthesis")]
-    [global::TypeInfoGuidAttribute("7531f5ea-ab7f-6cca-1634-07286922b59b")]
-    [global::GuidAttribute("935d40b2-f5ea-7531-7fab-ca6c16340728")]
-    [global::HashAttribute(72488461)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)80, "AnimationMotionSynthesis")]
+    [TypeInfoGuidAttribute("7531f5ea-ab7f-6cca-1634-07286922b59b")]
+    [GuidAttribute("935d40b2-f5ea-7531-7fab-ca6c16340728")]
+    [HashAttribute(72488461)]
     public class HandimateRuntimeSceneOp : SceneOpAsset
     {
         /// <summary>
         /// Reference to an MLModelAsset; the PointerRef may be unset, and nothing here checks it
         /// before use.
         /// </summary>
-        protected global::Sdk.PointerRef _MLModel;
-        protected global::Sdk.PointerRef _HipsJoint;
-        protected global::Sdk.PointerRef _AITrajectoryJoint;
+        protected PointerRef _MLModel;
+        protected PointerRef _HipsJoint;
+        protected PointerRef _AITrajectoryJoint;
         protected uint _BatchSize;
         protected global::Sdk.Ebx.Unit _AnimationUnit;
         protected bool _ExternalNormalize;
     
-        [global::HashAttribute(977258718)]
-        [global::EbxFieldMetaAttribute((ushort)49, (uint)48, typeof(global::Sdk.Ebx.MLModelAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public global::Sdk.PointerRef MLModel
+        [HashAttribute(977258718)]
+        [EbxFieldMetaAttribute((ushort)49, (uint)48, typeof(global::Sdk.Ebx.MLModelAsset), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef MLModel
         {
             get
             {
@@ -40,16 +40,16 @@ namespace Sdk.Ebx
         /// List fields start as empty lists rather than null, so readers can append without a null
         /// check; the setter can still replace the list with null.
         /// </summary>
-        protected global::System.Collections.Generic.List<global::CString> _InputJointList = new global::System.Collections.Generic.List<global::CString>();
+        protected global::System.Collections.Generic.List<CString> _InputJointList = new global::System.Collections.Generic.List<CString>();
     
         /// <summary>
         /// The array flag is true and element type code 115 is shared with the other string fields,
         /// so each entry is a string joint name.
         /// </summary>
-        [global::HashAttribute(920899863)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)56, (global::System.Type)null, true, (ushort)115)]
-        [global::FieldIndexAttribute(3)]
-        public global::System.Collections.Generic.List<global::CString> InputJointList
+        [HashAttribute(920899863)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)56, (global::System.Type)null, true, (ushort)115)]
+        [FieldIndexAttribute(3)]
+        public global::System.Collections.Generic.List<CString> InputJointList
         {
             get
             {
@@ -64,12 +64,12 @@ namespace Sdk.Ebx
         /// <summary>
         /// Output joint names, laid out like InputJointList at the next slot, offset 64.
         /// </summary>
-        protected global::System.Collections.Generic.List<global::CString> _OutputJointList = new global::System.Collections.Generic.List<global::CString>();
+        protected global::System.Collections.Generic.List<CString> _OutputJointList = new global::System.Collections.Generic.List<CString>();
     
-        [global::HashAttribute(-1539866918)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)64, (global::System.Type)null, true, (ushort)115)]
-        [global::FieldIndexAttribute(4)]
-        public global::System.Collections.Generic.List<global::CString> OutputJointList
+        [HashAttribute(-1539866918)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)64, (global::System.Type)null, true, (ushort)115)]
+        [FieldIndexAttribute(4)]
+        public global::System.Collections.Generic.List<CString> OutputJointList
         {
             get
             {
@@ -85,10 +85,10 @@ namespace Sdk.Ebx
         /// Both joint references point to JointMapTemplateIDAsset, at offsets 72 and 80, eight
         /// bytes apart like the other reference slots.
         /// </summary>
-        [global::HashAttribute(2015990334)]
-        [global::EbxFieldMetaAttribute((ushort)49, (uint)72, typeof(global::Sdk.Ebx.JointMapTemplateIDAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
-        public global::Sdk.PointerRef HipsJoint
+        [HashAttribute(2015990334)]
+        [EbxFieldMetaAttribute((ushort)49, (uint)72, typeof(global::Sdk.Ebx.JointMapTemplateIDAsset), false, (ushort)0)]
+        [FieldIndexAttribute(5)]
+        public PointerRef HipsJoint
         {
             get
             {
@@ -100,10 +100,10 @@ namespace Sdk.Ebx
             }
         }
     
-        [global::HashAttribute(-304107519)]
-        [global::EbxFieldMetaAttribute((ushort)49, (uint)80, typeof(global::Sdk.Ebx.JointMapTemplateIDAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
-        public global::Sdk.PointerRef AITrajectoryJoint
+        [HashAttribute(-304107519)]
+        [EbxFieldMetaAttribute((ushort)49, (uint)80, typeof(global::Sdk.Ebx.JointMapTemplateIDAsset), false, (ushort)0)]
+        [FieldIndexAttribute(6)]
+        public PointerRef AITrajectoryJoint
         {
             get
             {
@@ -121,9 +121,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.Collections.Generic.List<float> _ModelOutput = new global::System.Collections.Generic.List<float>();
     
-        [global::HashAttribute(-148415217)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)88, (global::System.Type)null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-148415217)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)88, (global::System.Type)null, true, (ushort)16691)]
+        [FieldIndexAttribute(7)]
         public global::System.Collections.Generic.List<float> ModelOutput
         {
             get
@@ -138,9 +138,9 @@ namespace Sdk.Ebx
     
         protected global::System.Collections.Generic.List<float> _PrevAITrajMatrix = new global::System.Collections.Generic.List<float>();
     
-        [global::HashAttribute(1155272140)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)96, (global::System.Type)null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(1155272140)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)96, (global::System.Type)null, true, (ushort)16691)]
+        [FieldIndexAttribute(8)]
         public global::System.Collections.Generic.List<float> PrevAITrajMatrix
         {
             get
@@ -159,9 +159,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.Collections.Generic.List<float> _InputMeanVals = new global::System.Collections.Generic.List<float>();
     
-        [global::HashAttribute(-1630920793)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)104, (global::System.Type)null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1630920793)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)104, (global::System.Type)null, true, (ushort)16691)]
+        [FieldIndexAttribute(9)]
         public global::System.Collections.Generic.List<float> InputMeanVals
         {
             get
@@ -176,9 +176,9 @@ namespace Sdk.Ebx
     
         protected global::System.Collections.Generic.List<float> _InputScaleVals = new global::System.Collections.Generic.List<float>();
     
-        [global::HashAttribute(1445121930)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)112, (global::System.Type)null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(1445121930)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)112, (global::System.Type)null, true, (ushort)16691)]
+        [FieldIndexAttribute(10)]
         public global::System.Collections.Generic.List<float> InputScaleVals
         {
             get
@@ -193,9 +193,9 @@ namespace Sdk.Ebx
     
         protected global::System.Collections.Generic.List<float> _OutputMeanVals = new global::System.Collections.Generic.List<float>();
     
-        [global::HashAttribute(1516877427)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)120, (global::System.Type)null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(1516877427)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)120, (global::System.Type)null, true, (ushort)16691)]
+        [FieldIndexAttribute(11)]
         public global::System.Collections.Generic.List<float> OutputMeanVals
         {
             get
@@ -210,9 +210,9 @@ namespace Sdk.Ebx
     
         protected global::System.Collections.Generic.List<float> _OutputScaleVals = new global::System.Collections.Generic.List<float>();
     
-        [global::HashAttribute(-602185739)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)128, (global::System.Type)null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-602185739)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)128, (global::System.Type)null, true, (ushort)16691)]
+        [FieldIndexAttribute(12)]
         public global::System.Collections.Generic.List<float> OutputScaleVals
         {
             get
@@ -228,9 +228,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Unsigned, so a negative batch size cannot be stored; zero is accepted unchecked.
         /// </summary>
-        [global::HashAttribute(1726483292)]
-        [global::EbxFieldMetaAttribute((ushort)16643, (uint)136, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(1726483292)]
+        [EbxFieldMetaAttribute((ushort)16643, (uint)136, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public uint BatchSize
         {
             get
@@ -246,9 +246,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Enum stored at offset 140, four bytes after BatchSize at 136.
         /// </summary>
-        [global::HashAttribute(-598465532)]
-        [global::EbxFieldMetaAttribute((ushort)16517, (uint)140, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-598465532)]
+        [EbxFieldMetaAttribute((ushort)16517, (uint)140, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public global::Sdk.Ebx.Unit AnimationUnit
         {
             get
@@ -265,9 +265,9 @@ namespace Sdk.Ebx
         /// One-byte flag at offset 144, the last field before the class size of 80 is reached
         /// relative to its base layout.
         /// </summary>
-        [global::HashAttribute(70184361)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)144, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(70184361)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)144, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public bool ExternalNormalize
         {
             get

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Typed action creator for HandleInterruptAction. It adds no fields beyond
     /// ActionTreeActionCreator.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 0, "ActionTree")]
-    [global::GuidAttribute("77c4ef9d-c782-8ce3-937e-513a25f9bcb0")]
-    [global::HashAttribute(253767256)]
+    [EbxClassMetaAttribute(49, 8, 0, "ActionTree")]
+    [GuidAttribute("77c4ef9d-c782-8ce3-937e-513a25f9bcb0")]
+    [HashAttribute(253767256)]
     public class HandleInterruptAction__ActionTreeActionCreatorTyped_HandleInterruptAction : global::ActionTreeActionCreator
     {
     } //HandleInterruptAction__ActionTreeActionCreatorTyped_HandleInterruptAction

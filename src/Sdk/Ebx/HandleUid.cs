@@ -3,18 +3,18 @@ namespace Sdk.Ebx
     /// <summary>
     /// Identifier record: a 64-bit uid plus a size and a type hash.
     /// </summary>
-    [global::EbxClassMetaAttribute(34, 8, 16, "StateStreamRecorder")]
-    [global::GuidAttribute("f646bfee-d55a-ef45-81b8-c741b53fc634")]
-    [global::HashAttribute(1651878971)]
+    [EbxClassMetaAttribute(34, 8, 16, "StateStreamRecorder")]
+    [GuidAttribute("f646bfee-d55a-ef45-81b8-c741b53fc634")]
+    [HashAttribute(1651878971)]
     public class HandleUid
     {
         protected ulong _Uid;
         protected uint _SerializeDsSize;
         protected uint _HandleTypeHash;
 
-        [global::HashAttribute(-401277281)]
-        [global::EbxFieldMetaAttribute(16675, 0, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-401277281)]
+        [EbxFieldMetaAttribute(16675, 0, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public ulong Uid
         {
             get => _Uid;
@@ -25,18 +25,18 @@ namespace Sdk.Ebx
         /// FieldIndex puts HandleTypeHash (1) before SerializeDsSize (2), which is the reverse of
         /// declaration order.
         /// </summary>
-        [global::HashAttribute(-1281700746)]
-        [global::EbxFieldMetaAttribute(16643, 8, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1281700746)]
+        [EbxFieldMetaAttribute(16643, 8, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public uint SerializeDsSize
         {
             get => _SerializeDsSize;
             set { _SerializeDsSize = value; }
         }
 
-        [global::HashAttribute(-689987994)]
-        [global::EbxFieldMetaAttribute(16643, 12, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-689987994)]
+        [EbxFieldMetaAttribute(16643, 12, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public uint HandleTypeHash
         {
             get => _HandleTypeHash;

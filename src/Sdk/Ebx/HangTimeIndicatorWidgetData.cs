@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Indicator widget data: shared widget settings plus a hang time.
     /// </summary>
-    [global::EbxClassMetaAttribute(16418, 4, 28, "TormetroIndicatorSystemShared")]
-    [global::GuidAttribute("ed73c56a-31c8-6a39-fca4-d51e1a0b5e1c")]
-    [global::HashAttribute(-1987836708)]
+    [EbxClassMetaAttribute(16418, 4, 28, "TormetroIndicatorSystemShared")]
+    [GuidAttribute("ed73c56a-31c8-6a39-fca4-d51e1a0b5e1c")]
+    [HashAttribute(-1987836708)]
     public class HangTimeIndicatorWidgetData
     {
         /// <summary>
@@ -15,18 +15,18 @@ namespace Sdk.Ebx
         protected CommonWidgetData _CommonWidgetData = new CommonWidgetData();
         protected float _HangTime;
 
-        [global::HashAttribute(-554451280)]
-        [global::EbxFieldMetaAttribute(16418, 0, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-554451280)]
+        [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public CommonWidgetData CommonWidgetData
         {
             get => _CommonWidgetData;
             set { _CommonWidgetData = value; }
         }
 
-        [global::HashAttribute(2080928931)]
-        [global::EbxFieldMetaAttribute(16691, 24, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(2080928931)]
+        [EbxFieldMetaAttribute(16691, 24, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public float HangTime
         {
             get => _HangTime;

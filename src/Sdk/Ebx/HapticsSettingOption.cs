@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Haptics option for one controller: trigger force and vibration setting.
     /// </summary>
-    [global::EbxClassMetaAttribute(16418, 4, 12, "HapticsShared")]
-    [global::GuidAttribute("9f8687b9-1f2b-8b04-eb72-4d66bb46e6df")]
-    [global::HashAttribute(-35019823)]
+    [EbxClassMetaAttribute(16418, 4, 12, "HapticsShared")]
+    [GuidAttribute("9f8687b9-1f2b-8b04-eb72-4d66bb46e6df")]
+    [HashAttribute(-35019823)]
     public class HapticsSettingOption
     {
         /// <summary>
@@ -19,27 +19,27 @@ namespace Sdk.Ebx
         /// FieldIndex order is ControllerId 0, VibrationSetting 1, PadTriggerForce 2. Keep each
         /// index with its property.
         /// </summary>
-        [global::HashAttribute(1821511275)]
-        [global::EbxFieldMetaAttribute(16517, 0, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1821511275)]
+        [EbxFieldMetaAttribute(16517, 0, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public PadTriggerForce PadTriggerForce
         {
             get => _PadTriggerForce;
             set { _PadTriggerForce = value; }
         }
 
-        [global::HashAttribute(1222697798)]
-        [global::EbxFieldMetaAttribute(16627, 4, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1222697798)]
+        [EbxFieldMetaAttribute(16627, 4, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public int ControllerId
         {
             get => _ControllerId;
             set { _ControllerId = value; }
         }
 
-        [global::HashAttribute(1066269205)]
-        [global::EbxFieldMetaAttribute(16517, 8, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1066269205)]
+        [EbxFieldMetaAttribute(16517, 8, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public VibrationSetting VibrationSetting
         {
             get => _VibrationSetting;

@@ -7,9 +7,9 @@ namespace Sdk.Ebx
     /// Test settings container for driving a vibration by hand: controller, magnitude, type,
     /// channel, rate, start and loop.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 32, "TormetroGPCommonShared")]
-    [global::GuidAttribute("b4772aa6-0c75-22d2-6eb1-c44ba819738c")]
-    [global::HashAttribute(-2045091870)]
+    [EbxClassMetaAttribute(49, 8, 32, "TormetroGPCommonShared")]
+    [GuidAttribute("b4772aa6-0c75-22d2-6eb1-c44ba819738c")]
+    [HashAttribute(-2045091870)]
     public class HapticsTestSettings : global::DataContainer
     {
         protected CString __id;
@@ -25,11 +25,11 @@ namespace Sdk.Ebx
         /// The transient annotation id is shown as "Id". Reads go through GetId, so an empty stored
         /// id still displays a name.
         /// </summary>
-        [global::IsTransient]
-        [global::DisplayName("Id")]
-        [global::Category("Annotations")]
-        [global::EbxFieldMetaAttribute(8310, 8, null, false, 0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransient]
+        [DisplayName("Id")]
+        [Category("Annotations")]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id
         {
             // The getter can return a value that differs from the one last set.
@@ -37,63 +37,63 @@ namespace Sdk.Ebx
             set { __id = value; }
         }
 
-        [global::HashAttribute(1222697798)]
-        [global::EbxFieldMetaAttribute(16627, 24, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1222697798)]
+        [EbxFieldMetaAttribute(16627, 24, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public int ControllerId
         {
             get => _ControllerId;
             set { _ControllerId = value; }
         }
 
-        [global::HashAttribute(-774008796)]
-        [global::EbxFieldMetaAttribute(16691, 28, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-774008796)]
+        [EbxFieldMetaAttribute(16691, 28, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public float Magnitude
         {
             get => _Magnitude;
             set { _Magnitude = value; }
         }
 
-        [global::HashAttribute(-1033102007)]
-        [global::EbxFieldMetaAttribute(16517, 32, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1033102007)]
+        [EbxFieldMetaAttribute(16517, 32, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public VibrationType VibrationType
         {
             get => _VibrationType;
             set { _VibrationType = value; }
         }
 
-        [global::HashAttribute(-1771082450)]
-        [global::EbxFieldMetaAttribute(16517, 36, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1771082450)]
+        [EbxFieldMetaAttribute(16517, 36, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public VibrationChannel VibrationChannel
         {
             get => _VibrationChannel;
             set { _VibrationChannel = value; }
         }
 
-        [global::HashAttribute(230059938)]
-        [global::EbxFieldMetaAttribute(16691, 40, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(230059938)]
+        [EbxFieldMetaAttribute(16691, 40, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public float Rate
         {
             get => _Rate;
             set { _Rate = value; }
         }
 
-        [global::HashAttribute(169988962)]
-        [global::EbxFieldMetaAttribute(16547, 44, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(169988962)]
+        [EbxFieldMetaAttribute(16547, 44, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public bool Start
         {
             get => _Start;
             set { _Start = value; }
         }
 
-        [global::HashAttribute(838625525)]
-        [global::EbxFieldMetaAttribute(16547, 45, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(838625525)]
+        [EbxFieldMetaAttribute(16547, 45, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public bool Loop
         {
             get => _Loop;
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
             {
                 // Only when the global flag is set is the type name prefixed with the class
                 // attribute's Namespace and a dot.
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
                     var classAttribute = (EbxClassMetaAttribute)GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // A missing attribute or an empty Namespace falls back to the bare type name.

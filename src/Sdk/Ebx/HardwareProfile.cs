@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Core")]
-	[global::GuidAttribute("60866eb4-b3d9-d16d-1847-ea08ba256c29")]
-	[global::HashAttribute(1336060877)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Core")]
+	[GuidAttribute("60866eb4-b3d9-d16d-1847-ea08ba256c29")]
+	[HashAttribute(1336060877)]
 	public enum HardwareProfile : int {
 		/// <summary>
 		/// Autodetect is zero, the value an unset field holds.

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Bool audio parameter input, addressed by parameter, interface and patch names, with a cache
     /// handle and a default.
     /// </summary>
-    [global::EbxClassMetaAttribute(34, 8, 24, "SportsAudioUtil")]
-    [global::GuidAttribute("8c030f82-a704-8eae-7456-1744c972f3cd")]
-    [global::HashAttribute(747854569)]
+    [EbxClassMetaAttribute(34, 8, 24, "SportsAudioUtil")]
+    [GuidAttribute("8c030f82-a704-8eae-7456-1744c972f3cd")]
+    [HashAttribute(747854569)]
     public class HarmonyBoolParameterInputState
     {
         protected CString _ParameterName;
@@ -23,45 +23,45 @@ namespace Sdk.Ebx
         /// FieldIndex numbers run in reverse of declaration order: DefaultValue 0 up to
         /// ParameterName 4.
         /// </summary>
-        [global::HashAttribute(-94586065)]
-        [global::EbxFieldMetaAttribute(115, 0, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-94586065)]
+        [EbxFieldMetaAttribute(115, 0, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public CString ParameterName
         {
             get => _ParameterName;
             set { _ParameterName = value; }
         }
 
-        [global::HashAttribute(1021665009)]
-        [global::EbxFieldMetaAttribute(115, 8, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1021665009)]
+        [EbxFieldMetaAttribute(115, 8, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public CString InterfaceName
         {
             get => _InterfaceName;
             set { _InterfaceName = value; }
         }
 
-        [global::HashAttribute(-388167224)]
-        [global::EbxFieldMetaAttribute(115, 16, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-388167224)]
+        [EbxFieldMetaAttribute(115, 16, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public CString PatchName
         {
             get => _PatchName;
             set { _PatchName = value; }
         }
 
-        [global::HashAttribute(-202216095)]
-        [global::EbxFieldMetaAttribute(16643, 24, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-202216095)]
+        [EbxFieldMetaAttribute(16643, 24, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public uint ParameterCacheHandle
         {
             get => _ParameterCacheHandle;
             set { _ParameterCacheHandle = value; }
         }
 
-        [global::HashAttribute(-1191034173)]
-        [global::EbxFieldMetaAttribute(16547, 28, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1191034173)]
+        [EbxFieldMetaAttribute(16547, 28, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public bool DefaultValue
         {
             get => _DefaultValue;

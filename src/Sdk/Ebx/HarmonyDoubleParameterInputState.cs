@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Double-valued counterpart of the bool parameter input, with the same names and handle.
     /// </summary>
-    [global::EbxClassMetaAttribute(34, 8, 24, "SportsAudioUtil")]
-    [global::GuidAttribute("bff15928-2a00-37c5-771f-71ccb22d44f7")]
-    [global::HashAttribute(-1806506369)]
+    [EbxClassMetaAttribute(34, 8, 24, "SportsAudioUtil")]
+    [GuidAttribute("bff15928-2a00-37c5-771f-71ccb22d44f7")]
+    [HashAttribute(-1806506369)]
     public class HarmonyDoubleParameterInputState
     {
         protected CString _ParameterName;
@@ -18,45 +18,45 @@ namespace Sdk.Ebx
         protected CString _PatchName;
         protected uint _ParameterCacheHandle;
 
-        [global::HashAttribute(-94586065)]
-        [global::EbxFieldMetaAttribute(115, 0, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-94586065)]
+        [EbxFieldMetaAttribute(115, 0, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public CString ParameterName
         {
             get => _ParameterName;
             set { _ParameterName = value; }
         }
 
-        [global::HashAttribute(1021665009)]
-        [global::EbxFieldMetaAttribute(115, 8, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1021665009)]
+        [EbxFieldMetaAttribute(115, 8, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public CString InterfaceName
         {
             get => _InterfaceName;
             set { _InterfaceName = value; }
         }
 
-        [global::HashAttribute(-1191034173)]
-        [global::EbxFieldMetaAttribute(16707, 16, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1191034173)]
+        [EbxFieldMetaAttribute(16707, 16, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public double DefaultValue
         {
             get => _DefaultValue;
             set { _DefaultValue = value; }
         }
 
-        [global::HashAttribute(-388167224)]
-        [global::EbxFieldMetaAttribute(115, 24, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-388167224)]
+        [EbxFieldMetaAttribute(115, 24, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public CString PatchName
         {
             get => _PatchName;
             set { _PatchName = value; }
         }
 
-        [global::HashAttribute(-202216095)]
-        [global::EbxFieldMetaAttribute(16643, 32, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-202216095)]
+        [EbxFieldMetaAttribute(16643, 32, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public uint ParameterCacheHandle
         {
             get => _ParameterCacheHandle;

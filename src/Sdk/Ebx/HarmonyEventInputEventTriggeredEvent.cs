@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Event state holding only the last-triggered value.
     /// </summary>
-    [global::EbxClassMetaAttribute(16418, 4, 4, "SportsAudioUtil")]
-    [global::GuidAttribute("9d888a8a-0043-f735-2692-8c60e68c0d0a")]
-    [global::HashAttribute(1017438405)]
+    [EbxClassMetaAttribute(16418, 4, 4, "SportsAudioUtil")]
+    [GuidAttribute("9d888a8a-0043-f735-2692-8c60e68c0d0a")]
+    [HashAttribute(1017438405)]
     public class HarmonyEventInputEventTriggeredEvent
     {
         /// <summary>
@@ -13,9 +13,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected uint ___LastTriggered;
 
-        [global::HashAttribute(-1933522456)]
-        [global::EbxFieldMetaAttribute(16643, 0, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1933522456)]
+        [EbxFieldMetaAttribute(16643, 0, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public uint __LastTriggered
         {
             get => ___LastTriggered;

@@ -6,26 +6,26 @@ namespace Sdk.Ebx
     /// Reverb description whose fields are ordered by offset in the file but carry non-sequential
     /// field indices; serializers follow the metadata, not the declaration order.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "SportsAudioUtilShared")]
-    [global::TypeInfoGuidAttribute("54c1fa63-2df8-7737-dd24-dd21c57df52a")]
-    [global::GuidAttribute("2f5ab5eb-fa63-54c1-f82d-3777dd24dd21")]
-    [global::HashAttribute(-102096394)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "SportsAudioUtilShared")]
+    [TypeInfoGuidAttribute("54c1fa63-2df8-7737-dd24-dd21c57df52a")]
+    [GuidAttribute("2f5ab5eb-fa63-54c1-f82d-3777dd24dd21")]
+    [HashAttribute(-102096394)]
     public class HarmonyIRReverb : DataContainer
     {
-        protected global::CString __id;
-        protected global::CString _StopReverbParameterName;
-        protected global::CString _Name;
-        protected global::CString _ApplyReverbParameterName;
-        protected global::CString _InterfaceName;
-        protected global::Sdk.PointerRef _ImpulseResponse;
-        protected global::CString _PatchName;
-        protected global::CString _ImpulseResponseParameterName;
-        [global::IsTransientAttribute()]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
-        public global::CString __Id
+        protected CString __id;
+        protected CString _StopReverbParameterName;
+        protected CString _Name;
+        protected CString _ApplyReverbParameterName;
+        protected CString _InterfaceName;
+        protected PointerRef _ImpulseResponse;
+        protected CString _PatchName;
+        protected CString _ImpulseResponseParameterName;
+        [IsTransientAttribute()]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
+        public CString __Id
         {
             get
             {
@@ -41,10 +41,10 @@ namespace Sdk.Ebx
         /// Field index 6 at offset 24; the index order differs from the offset order, so keep each
         /// pair as declared.
         /// </summary>
-        [global::HashAttribute(-217650506)]
-        [global::EbxFieldMetaAttribute((ushort)115, (uint)24, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
-        public global::CString StopReverbParameterName
+        [HashAttribute(-217650506)]
+        [EbxFieldMetaAttribute((ushort)115, (uint)24, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
+        public CString StopReverbParameterName
         {
             get
             {
@@ -59,10 +59,10 @@ namespace Sdk.Ebx
         /// <summary>
         /// Index 0, so Name is first in field order even though it is stored at offset 32.
         /// </summary>
-        [global::HashAttribute(1311829619)]
-        [global::EbxFieldMetaAttribute((ushort)115, (uint)32, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
-        public global::CString Name
+        [HashAttribute(1311829619)]
+        [EbxFieldMetaAttribute((ushort)115, (uint)32, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public CString Name
         {
             get
             {
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
         /// module-qualified or plain class name. A set Name therefore hides the class-name
         /// fallback.
         /// </summary>
-        protected virtual global::CString GetId()
+        protected virtual CString GetId()
         {
             if ( __id != "") {
                 return __id;
@@ -89,8 +89,8 @@ namespace Sdk.Ebx
             if (_Name != "")
                 return _Name.Sanitize();
             // Reached only when both the id and Name are empty.
-            if (global::GlobalAttributes.DisplayModuleInClassId) {
-                var moduleVar = this.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+            if (GlobalAttributes.DisplayModuleInClassId) {
+                var moduleVar = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 if (moduleVar != null && moduleVar.Namespace != "") {
                     return moduleVar.Namespace + '.' + this.GetType().Name;
                 }
@@ -98,10 +98,10 @@ namespace Sdk.Ebx
             return this.GetType().Name;
         }
     
-        [global::HashAttribute(-2002756594)]
-        [global::EbxFieldMetaAttribute((ushort)115, (uint)40, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
-        public global::CString ApplyReverbParameterName
+        [HashAttribute(-2002756594)]
+        [EbxFieldMetaAttribute((ushort)115, (uint)40, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
+        public CString ApplyReverbParameterName
         {
             get
             {
@@ -113,10 +113,10 @@ namespace Sdk.Ebx
             }
         }
     
-        [global::HashAttribute(1021665009)]
-        [global::EbxFieldMetaAttribute((ushort)115, (uint)48, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public global::CString InterfaceName
+        [HashAttribute(1021665009)]
+        [EbxFieldMetaAttribute((ushort)115, (uint)48, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public CString InterfaceName
         {
             get
             {
@@ -131,10 +131,10 @@ namespace Sdk.Ebx
         /// <summary>
         /// Reference to an ImpulseResponseAsset at index 1; the value may be unset.
         /// </summary>
-        [global::HashAttribute(-1325736871)]
-        [global::EbxFieldMetaAttribute((ushort)49, (uint)56, typeof(global::Sdk.Ebx.ImpulseResponseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public global::Sdk.PointerRef ImpulseResponse
+        [HashAttribute(-1325736871)]
+        [EbxFieldMetaAttribute((ushort)49, (uint)56, typeof(global::Sdk.Ebx.ImpulseResponseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef ImpulseResponse
         {
             get
             {
@@ -146,10 +146,10 @@ namespace Sdk.Ebx
             }
         }
     
-        [global::HashAttribute(-388167224)]
-        [global::EbxFieldMetaAttribute((ushort)115, (uint)64, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public global::CString PatchName
+        [HashAttribute(-388167224)]
+        [EbxFieldMetaAttribute((ushort)115, (uint)64, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public CString PatchName
         {
             get
             {
@@ -161,10 +161,10 @@ namespace Sdk.Ebx
             }
         }
     
-        [global::HashAttribute(763901183)]
-        [global::EbxFieldMetaAttribute((ushort)115, (uint)72, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
-        public global::CString ImpulseResponseParameterName
+        [HashAttribute(763901183)]
+        [EbxFieldMetaAttribute((ushort)115, (uint)72, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public CString ImpulseResponseParameterName
         {
             get
             {

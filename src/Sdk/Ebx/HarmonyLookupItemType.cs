@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "SportsAudioUtilShared")]
-	[global::GuidAttribute("8e7fdbfd-ea13-48b0-71c4-2d3e4de96fdd")]
-	[global::TypeInfoGuidAttribute("48b0ea13-c471-3e2d-4de9-6fddc71c3c84")]
-	[global::HashAttribute(1150935764)]
+	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "SportsAudioUtilShared")]
+	[GuidAttribute("8e7fdbfd-ea13-48b0-71c4-2d3e4de96fdd")]
+	[TypeInfoGuidAttribute("48b0ea13-c471-3e2d-4de9-6fddc71c3c84")]
+	[HashAttribute(1150935764)]
 	public enum HarmonyLookupItemType : int {
 		/// <summary>
 		/// Invalid is zero, so an unset item type reads as invalid; the data types run from 1 to 6.

@@ -6,25 +6,25 @@ namespace Sdk.Ebx
     /// Patch record holding two chunk indices at offsets 24 and 26, two bytes each, right after the
     /// id slot.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "SportsAudioUtilShared")]
-    [global::TypeInfoGuidAttribute("fb707a3b-f33b-411b-5c9a-504c3f701430")]
-    [global::GuidAttribute("cdd7c5ff-7a3b-fb70-3bf3-1b415c9a504c")]
-    [global::HashAttribute(907920001)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "SportsAudioUtilShared")]
+    [TypeInfoGuidAttribute("fb707a3b-f33b-411b-5c9a-504c3f701430")]
+    [GuidAttribute("cdd7c5ff-7a3b-fb70-3bf3-1b415c9a504c")]
+    [HashAttribute(907920001)]
     public class HarmonyPatch : DataContainer
     {
-        protected global::CString __id;
+        protected CString __id;
         /// <summary>
         /// Unsigned 16-bit, so values run from 0 to 65535; no range check is made against any chunk
         /// table.
         /// </summary>
         protected ushort _PtcChunkIndex;
         protected ushort _PtcDebugChunkIndex;
-        [global::IsTransientAttribute()]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
-        public global::CString __Id
+        [IsTransientAttribute()]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
+        public CString __Id
         {
             get
             {
@@ -36,9 +36,9 @@ namespace Sdk.Ebx
             }
         }
     
-        [global::HashAttribute(-1227937163)]
-        [global::EbxFieldMetaAttribute((ushort)16611, (uint)24, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1227937163)]
+        [EbxFieldMetaAttribute((ushort)16611, (uint)24, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public ushort PtcChunkIndex
         {
             get
@@ -51,9 +51,9 @@ namespace Sdk.Ebx
             }
         }
     
-        [global::HashAttribute(-1648073821)]
-        [global::EbxFieldMetaAttribute((ushort)16611, (uint)26, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1648073821)]
+        [EbxFieldMetaAttribute((ushort)16611, (uint)26, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public ushort PtcDebugChunkIndex
         {
             get
@@ -70,11 +70,11 @@ namespace Sdk.Ebx
         /// Same fallback as other id-bearing containers: the stored id, else the class name,
         /// module-prefixed when enabled and the module is non-empty.
         /// </summary>
-        protected virtual global::CString GetId()
+        protected virtual CString GetId()
         {
             if( __id == "" ) {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
-                    var moduleVar = this.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    var moduleVar = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (moduleVar != null && moduleVar.Namespace != "") {
                         return moduleVar.Namespace + '.' + this.GetType().Name;
                     }

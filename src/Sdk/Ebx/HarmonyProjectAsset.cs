@@ -4,22 +4,22 @@ namespace Sdk.Ebx
     /// Project asset that lists its bundles, patches and histories; each list holds PointerRefs
     /// whose target types are fixed by the metadata.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "SportsAudioUtilShared")]
-    [global::TypeInfoGuidAttribute("818b238d-d13f-b187-7e13-cdb796dac8d3")]
-    [global::GuidAttribute("6d90ddd6-238d-818b-3fd1-87b17e13cdb7")]
-    [global::HashAttribute(837612968)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "SportsAudioUtilShared")]
+    [TypeInfoGuidAttribute("818b238d-d13f-b187-7e13-cdb796dac8d3")]
+    [GuidAttribute("6d90ddd6-238d-818b-3fd1-87b17e13cdb7")]
+    [HashAttribute(837612968)]
     public class HarmonyProjectAsset : SoundDataAsset
     {
         /// <summary>
         /// Index 7 at offset 56, while Patches (index 5) sits at 64; field index order is not
         /// offset order.
         /// </summary>
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _SampleBankBundles = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _SampleBankBundles = new global::System.Collections.Generic.List<PointerRef>();
     
-        [global::HashAttribute(2010370174)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)56, typeof(global::Sdk.Ebx.HarmonySampleBankBundle), true, (ushort)48)]
-        [global::FieldIndexAttribute(7)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> SampleBankBundles
+        [HashAttribute(2010370174)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)56, typeof(global::Sdk.Ebx.HarmonySampleBankBundle), true, (ushort)48)]
+        [FieldIndexAttribute(7)]
+        public global::System.Collections.Generic.List<PointerRef> SampleBankBundles
         {
             get
             {
@@ -34,12 +34,12 @@ namespace Sdk.Ebx
         /// <summary>
         /// Starts as an empty list, not null; the target type is HarmonyPatch.
         /// </summary>
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Patches = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _Patches = new global::System.Collections.Generic.List<PointerRef>();
     
-        [global::HashAttribute(-2105951196)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)64, typeof(global::Sdk.Ebx.HarmonyPatch), true, (ushort)48)]
-        [global::FieldIndexAttribute(5)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> Patches
+        [HashAttribute(-2105951196)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)64, typeof(global::Sdk.Ebx.HarmonyPatch), true, (ushort)48)]
+        [FieldIndexAttribute(5)]
+        public global::System.Collections.Generic.List<PointerRef> Patches
         {
             get
             {
@@ -55,12 +55,12 @@ namespace Sdk.Ebx
         /// Entries are expected to reference HarmonySampleBankHistory objects; the element type is
         /// not enforced at runtime.
         /// </summary>
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _SampleBankHistories = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _SampleBankHistories = new global::System.Collections.Generic.List<PointerRef>();
     
-        [global::HashAttribute(35755666)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)72, typeof(global::Sdk.Ebx.HarmonySampleBankHistory), true, (ushort)48)]
-        [global::FieldIndexAttribute(6)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> SampleBankHistories
+        [HashAttribute(35755666)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)72, typeof(global::Sdk.Ebx.HarmonySampleBankHistory), true, (ushort)48)]
+        [FieldIndexAttribute(6)]
+        public global::System.Collections.Generic.List<PointerRef> SampleBankHistories
         {
             get
             {

@@ -3,10 +3,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// Sample bank with three one-byte chunk indices packed at offsets 56, 57 and 58.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "SportsAudioUtilShared")]
-    [global::TypeInfoGuidAttribute("efc5b440-0840-aa97-2aef-1ef818144e7c")]
-    [global::GuidAttribute("26a6ba9e-b440-efc5-4008-97aa2aef1ef8")]
-    [global::HashAttribute(-483109653)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "SportsAudioUtilShared")]
+    [TypeInfoGuidAttribute("efc5b440-0840-aa97-2aef-1ef818144e7c")]
+    [GuidAttribute("26a6ba9e-b440-efc5-4008-97aa2aef1ef8")]
+    [HashAttribute(-483109653)]
     public class HarmonySampleBankAsset : SoundDataAsset
     {
         /// <summary>
@@ -16,9 +16,9 @@ namespace Sdk.Ebx
         protected byte _RamChunkIndex;
         protected byte _DebugChunkIndex;
     
-        [global::HashAttribute(798016549)]
-        [global::EbxFieldMetaAttribute((ushort)16579, (uint)56, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(798016549)]
+        [EbxFieldMetaAttribute((ushort)16579, (uint)56, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public byte StreamChunkIndex
         {
             get
@@ -35,9 +35,9 @@ namespace Sdk.Ebx
         /// Field index 5 is lower than StreamChunkIndex's 7 even though this is stored later; keep
         /// the pairs as they are.
         /// </summary>
-        [global::HashAttribute(65547352)]
-        [global::EbxFieldMetaAttribute((ushort)16579, (uint)57, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(65547352)]
+        [EbxFieldMetaAttribute((ushort)16579, (uint)57, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public byte RamChunkIndex
         {
             get
@@ -50,9 +50,9 @@ namespace Sdk.Ebx
             }
         }
     
-        [global::HashAttribute(21262090)]
-        [global::EbxFieldMetaAttribute((ushort)16579, (uint)58, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(21262090)]
+        [EbxFieldMetaAttribute((ushort)16579, (uint)58, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public byte DebugChunkIndex
         {
             get

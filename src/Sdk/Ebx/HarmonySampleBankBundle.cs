@@ -5,24 +5,24 @@ namespace Sdk.Ebx
     /// <summary>
     /// Bundle record with two string fields at offsets 24 and 32.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "SportsAudioUtilShared")]
-    [global::TypeInfoGuidAttribute("33378ff7-ebec-e909-f52b-7835a7241d3b")]
-    [global::GuidAttribute("fd1b2526-8ff7-3337-eceb-09e9f52b7835")]
-    [global::HashAttribute(-393786440)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "SportsAudioUtilShared")]
+    [TypeInfoGuidAttribute("33378ff7-ebec-e909-f52b-7835a7241d3b")]
+    [GuidAttribute("fd1b2526-8ff7-3337-eceb-09e9f52b7835")]
+    [HashAttribute(-393786440)]
     public class HarmonySampleBankBundle : DataContainer
     {
-        protected global::CString __id;
+        protected CString __id;
         /// <summary>
         /// UniqueId is a plain field; it is not used by GetId, so it does not affect the shown id.
         /// </summary>
-        protected global::CString _UniqueId;
-        protected global::CString _SuperBundle;
-        [global::IsTransientAttribute()]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
-        public global::CString __Id
+        protected CString _UniqueId;
+        protected CString _SuperBundle;
+        [IsTransientAttribute()]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
+        public CString __Id
         {
             get
             {
@@ -34,10 +34,10 @@ namespace Sdk.Ebx
             }
         }
     
-        [global::HashAttribute(-1400639963)]
-        [global::EbxFieldMetaAttribute((ushort)115, (uint)24, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
-        public global::CString UniqueId
+        [HashAttribute(-1400639963)]
+        [EbxFieldMetaAttribute((ushort)115, (uint)24, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public CString UniqueId
         {
             get
             {
@@ -49,10 +49,10 @@ namespace Sdk.Ebx
             }
         }
     
-        [global::HashAttribute(-94247069)]
-        [global::EbxFieldMetaAttribute((ushort)115, (uint)32, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public global::CString SuperBundle
+        [HashAttribute(-94247069)]
+        [EbxFieldMetaAttribute((ushort)115, (uint)32, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public CString SuperBundle
         {
             get
             {
@@ -68,11 +68,11 @@ namespace Sdk.Ebx
         /// Falls back to the class name, module-prefixed when enabled, whenever no explicit id is
         /// set.
         /// </summary>
-        protected virtual global::CString GetId()
+        protected virtual CString GetId()
         {
             if( __id == "" ) {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
-                    var moduleVar = this.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    var moduleVar = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (moduleVar != null && moduleVar.Namespace != "") {
                         return moduleVar.Namespace + '.' + this.GetType().Name;
                     }

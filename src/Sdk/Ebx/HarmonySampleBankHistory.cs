@@ -5,23 +5,23 @@ namespace Sdk.Ebx
     /// <summary>
     /// History record holding a single 16-bit chunk index at offset 24.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "SportsAudioUtilShared")]
-    [global::TypeInfoGuidAttribute("3cf90273-86bd-1683-7c8b-327f21b80c26")]
-    [global::GuidAttribute("63d97690-0273-3cf9-bd86-83167c8b327f")]
-    [global::HashAttribute(-886142099)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "SportsAudioUtilShared")]
+    [TypeInfoGuidAttribute("3cf90273-86bd-1683-7c8b-327f21b80c26")]
+    [GuidAttribute("63d97690-0273-3cf9-bd86-83167c8b327f")]
+    [HashAttribute(-886142099)]
     public class HarmonySampleBankHistory : DataContainer
     {
-        protected global::CString __id;
+        protected CString __id;
         /// <summary>
         /// Unsigned 16-bit, 0 to 65535.
         /// </summary>
         protected ushort _ChunkIndex;
-        [global::IsTransientAttribute()]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
-        public global::CString __Id
+        [IsTransientAttribute()]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
+        public CString __Id
         {
             get
             {
@@ -33,9 +33,9 @@ namespace Sdk.Ebx
             }
         }
     
-        [global::HashAttribute(-1071566299)]
-        [global::EbxFieldMetaAttribute((ushort)16611, (uint)24, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1071566299)]
+        [EbxFieldMetaAttribute((ushort)16611, (uint)24, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public ushort ChunkIndex
         {
             get
@@ -51,11 +51,11 @@ namespace Sdk.Ebx
         /// <summary>
         /// Returns the explicit id when set, otherwise the class name, optionally module-prefixed.
         /// </summary>
-        protected virtual global::CString GetId()
+        protected virtual CString GetId()
         {
             if( __id == "" ) {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
-                    var moduleVar = this.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    var moduleVar = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (moduleVar != null && moduleVar.Namespace != "") {
                         return moduleVar.Namespace + '.' + this.GetType().Name;
                     }

@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// Loader entity that picks which sample banks to load and how; the field indices from 1 to 5
     /// do not follow offset order.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "SportsAudioUtilShared")]
-    [global::TypeInfoGuidAttribute("de76157e-7225-fd11-f432-954a4475118c")]
-    [global::GuidAttribute("140b05c1-157e-de76-2572-11fdf432954a")]
-    [global::HashAttribute(-1294278264)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "SportsAudioUtilShared")]
+    [TypeInfoGuidAttribute("de76157e-7225-fd11-f432-954a4475118c")]
+    [GuidAttribute("140b05c1-157e-de76-2572-11fdf432954a")]
+    [HashAttribute(-1294278264)]
     public class HarmonySampleBankLoaderEntityData : EntityData
     {
         protected global::Sdk.Ebx.SampleBankLoadType _LoadType;
@@ -19,9 +19,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.SampleBankResolveDesc> _Resolves = new global::System.Collections.Generic.List<global::Sdk.Ebx.SampleBankResolveDesc>();
     
-        [global::HashAttribute(833658824)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)32, typeof(global::Sdk.Ebx.SampleBankResolveDesc), true, (ushort)32)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(833658824)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)32, typeof(global::Sdk.Ebx.SampleBankResolveDesc), true, (ushort)32)]
+        [FieldIndexAttribute(5)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.SampleBankResolveDesc> Resolves
         {
             get
@@ -37,12 +37,12 @@ namespace Sdk.Ebx
         /// <summary>
         /// Bank names as strings; an empty list is allowed and nothing here checks for duplicates.
         /// </summary>
-        protected global::System.Collections.Generic.List<global::CString> _SampleBanksToLoad = new global::System.Collections.Generic.List<global::CString>();
+        protected global::System.Collections.Generic.List<CString> _SampleBanksToLoad = new global::System.Collections.Generic.List<CString>();
     
-        [global::HashAttribute(772072359)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)40, (global::System.Type)null, true, (ushort)115)]
-        [global::FieldIndexAttribute(4)]
-        public global::System.Collections.Generic.List<global::CString> SampleBanksToLoad
+        [HashAttribute(772072359)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)40, (global::System.Type)null, true, (ushort)115)]
+        [FieldIndexAttribute(4)]
+        public global::System.Collections.Generic.List<CString> SampleBanksToLoad
         {
             get
             {
@@ -57,9 +57,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Enum at offset 48, ahead of the two one-byte flags at 52 and 53.
         /// </summary>
-        [global::HashAttribute(907358720)]
-        [global::EbxFieldMetaAttribute((ushort)16517, (uint)48, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(907358720)]
+        [EbxFieldMetaAttribute((ushort)16517, (uint)48, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.SampleBankLoadType LoadType
         {
             get
@@ -72,9 +72,9 @@ namespace Sdk.Ebx
             }
         }
     
-        [global::HashAttribute(-624072915)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)52, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-624072915)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)52, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public bool LoadOnCreate
         {
             get
@@ -90,9 +90,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Flag only; its effect is not defined by this class.
         /// </summary>
-        [global::HashAttribute(2077474322)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)53, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(2077474322)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)53, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool AssertIfNotInstalled
         {
             get

@@ -18,9 +18,9 @@ namespace Sdk.Ebx
         /// Field index 1 and offset 32 must match the engine layout; the pointer is meant to target
         /// a CameraControllerData.
         /// </summary>
-        [global::HashAttribute(-509138727)]
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute(0x0031, 32, typeof(CameraControllerData), false, 0)]
+        [HashAttribute(-509138727)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(0x0031, 32, typeof(CameraControllerData), false, 0)]
         public PointerRef IfCollided
         {
             get => _IfCollided;
@@ -33,9 +33,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Offset 40 follows the 8-byte pointer at 32, so moving either field shifts the other.
         /// </summary>
-        [global::HashAttribute(729986910)]
-        [global::FieldIndexAttribute(2)]
-        [global::EbxFieldMetaAttribute(0x0031, 40, typeof(CameraControllerData), false, 0)]
+        [HashAttribute(729986910)]
+        [FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute(0x0031, 40, typeof(CameraControllerData), false, 0)]
         public PointerRef IfNotCollided
         {
             get => _IfNotCollided;

@@ -19,11 +19,11 @@ namespace Sdk.Ebx
         /// Transient annotation shown in the editor as "Id"; field index -2 keeps it out of the
         /// serialized field order.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute(0x2076, 8, null, false, 0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute(0x2076, 8, null, false, 0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id
         {
             get => GetId();
@@ -36,9 +36,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Pointer meant to reference TimelineTrackData, stored at offset 32.
         /// </summary>
-        [global::HashAttribute(1957964906)]
-        [global::FieldIndexAttribute(0)]
-        [global::EbxFieldMetaAttribute(0x0031, 32, typeof(TimelineTrackData), false, 0)]
+        [HashAttribute(1957964906)]
+        [FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute(0x0031, 32, typeof(TimelineTrackData), false, 0)]
         public PointerRef timelineTrackData
         {
             get => _timelineTrackData;
@@ -51,9 +51,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Pointer meant to reference TimelineTrackExpressionCondition, stored at offset 40.
         /// </summary>
-        [global::HashAttribute(-1266375708)]
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute(0x0031, 40, typeof(TimelineTrackExpressionCondition), false, 0)]
+        [HashAttribute(-1266375708)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(0x0031, 40, typeof(TimelineTrackExpressionCondition), false, 0)]
         public PointerRef timelineTrackCondition
         {
             get => _timelineTrackCondition;

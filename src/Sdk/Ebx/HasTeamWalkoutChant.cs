@@ -15,9 +15,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Field index 1 places this after whatever the base query declares.
         /// </summary>
-        [global::HashAttribute(1012004814)]
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute(0x40F3, 32)]
+        [HashAttribute(1012004814)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(0x40F3, 32)]
         public int out_output
         {
             get => _out_output;

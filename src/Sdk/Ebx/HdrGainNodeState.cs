@@ -12,9 +12,9 @@ namespace Sdk.Ebx
     {
         protected float _Loudness;
         
-        [global::HashAttribute(895012222)]
-        [global::FieldIndexAttribute(0)]
-        [global::EbxFieldMetaAttribute(0x4133, 0)]
+        [HashAttribute(895012222)]
+        [FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute(0x4133, 0)]
         public float Loudness
         {
             get => _Loudness;

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroSystemIdsShared")]
-	[global::GuidAttribute("b02785ad-3c72-3350-9eaf-1f248fbfac1c")]
-	[global::HashAttribute(2103928126)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroSystemIdsShared")]
+	[GuidAttribute("b02785ad-3c72-3350-9eaf-1f248fbfac1c")]
+	[HashAttribute(2103928126)]
 	public enum HeadAndFaceZones : int {
 		/// <summary>
 		/// Values run contiguously from 0 to 6, with no count or invalid member to mark the end.

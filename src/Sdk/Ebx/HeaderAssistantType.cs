@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
-	[global::GuidAttribute("4a9e2133-c4cb-da41-a159-7f690669cdab")]
-	[global::HashAttribute(145714199)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+	[GuidAttribute("4a9e2133-c4cb-da41-a159-7f690669cdab")]
+	[HashAttribute(145714199)]
 	public enum HeaderAssistantType : int {
 		HeaderAssistantType_FullyManual = 0,
 

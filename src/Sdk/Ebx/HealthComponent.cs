@@ -16,13 +16,13 @@ namespace Sdk.Ebx
         /// <summary>
         /// Read-only transient annotation; index -1 keeps it out of the serialized field order.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::IsReadOnlyAttribute]
-        [global::DisplayNameAttribute("Guid")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EditorAttribute("Struct")]
-        [global::EbxFieldMetaAttribute(0x6156, 1, null, false, 0)]
-        [global::FieldIndexAttribute(-1)]
+        [IsTransientAttribute]
+        [IsReadOnlyAttribute]
+        [DisplayNameAttribute("Guid")]
+        [CategoryAttribute("Annotations")]
+        [EditorAttribute("Struct")]
+        [EbxFieldMetaAttribute(0x6156, 1, null, false, 0)]
+        [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid
         {
             get => __Guid;

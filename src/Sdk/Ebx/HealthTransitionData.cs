@@ -17,9 +17,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Unsigned, so it cannot hold negative values; offset 72, field index 7.
         /// </summary>
-        [global::HashAttribute(1189377918)]
-        [global::FieldIndexAttribute(7)]
-        [global::EbxFieldMetaAttribute(0x4103, 72)]
+        [HashAttribute(1189377918)]
+        [FieldIndexAttribute(7)]
+        [EbxFieldMetaAttribute(0x4103, 72)]
         public uint HealthTransitionValue
         {
             get => _HealthTransitionValue;
@@ -33,9 +33,9 @@ namespace Sdk.Ebx
         /// Field index 9 but offset 76: index order and byte order differ here, so keep both as
         /// given.
         /// </summary>
-        [global::HashAttribute(-1595075391)]
-        [global::FieldIndexAttribute(9)]
-        [global::EbxFieldMetaAttribute(0x40A3, 76)]
+        [HashAttribute(-1595075391)]
+        [FieldIndexAttribute(9)]
+        [EbxFieldMetaAttribute(0x40A3, 76)]
         public bool BlockDamageOverflow
         {
             get => _BlockDamageOverflow;
@@ -48,9 +48,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Index 8 yet stored after BlockDamageOverflow at offset 77.
         /// </summary>
-        [global::HashAttribute(462713609)]
-        [global::FieldIndexAttribute(8)]
-        [global::EbxFieldMetaAttribute(0x40A3, 77)]
+        [HashAttribute(462713609)]
+        [FieldIndexAttribute(8)]
+        [EbxFieldMetaAttribute(0x40A3, 77)]
         public bool AlwaysTrigger
         {
             get => _AlwaysTrigger;

@@ -17,9 +17,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Offset 0; the uint at offset 4 leaves padding after this bool.
         /// </summary>
-        [global::HashAttribute(-510151675)]
-        [global::FieldIndexAttribute(0)]
-        [global::EbxFieldMetaAttribute(0x40A3, 0)]
+        [HashAttribute(-510151675)]
+        [FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute(0x40A3, 0)]
         public bool HealthIsValid
         {
             get => _HealthIsValid;
@@ -29,9 +29,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(806141612)]
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute(0x4103, 4)]
+        [HashAttribute(806141612)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(0x4103, 4)]
         public uint Health
         {
             get => _Health;
@@ -44,9 +44,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Offset 8 lies past the stated size 8 yet is kept as given by the layout metadata.
         /// </summary>
-        [global::HashAttribute(771590729)]
-        [global::FieldIndexAttribute(2)]
-        [global::EbxFieldMetaAttribute(0x40A3, 8)]
+        [HashAttribute(771590729)]
+        [FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute(0x40A3, 8)]
         public bool IsProtectedShieldActive
         {
             get => _IsProtectedShieldActive;

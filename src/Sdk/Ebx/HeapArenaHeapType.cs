@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Core")]
-	[global::GuidAttribute("a3da151c-29f3-7c1d-bf14-3b0b78c4f6fa")]
-	[global::HashAttribute(2130067384)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Core")]
+	[GuidAttribute("a3da151c-29f3-7c1d-bf14-3b0b78c4f6fa")]
+	[HashAttribute(2130067384)]
 	public enum HeapArenaHeapType : int {
 		HeapArenaHeapType_Stomp = 0,
 

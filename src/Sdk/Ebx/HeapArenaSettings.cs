@@ -25,9 +25,9 @@ namespace Sdk.Ebx
         /// Index and offset orders differ across this class; both must stay as listed for
         /// serialization.
         /// </summary>
-        [global::HashAttribute(1663446398)]
-        [global::FieldIndexAttribute(6)]
-        [global::EbxFieldMetaAttribute(0x0073, 0)]
+        [HashAttribute(1663446398)]
+        [FieldIndexAttribute(6)]
+        [EbxFieldMetaAttribute(0x0073, 0)]
         public CString Id
         {
             get => _Id;
@@ -40,9 +40,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Unsigned size at offset 8, directly after the 8-byte string.
         /// </summary>
-        [global::HashAttribute(-1745255389)]
-        [global::FieldIndexAttribute(0)]
-        [global::EbxFieldMetaAttribute(0x4103, 8)]
+        [HashAttribute(-1745255389)]
+        [FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute(0x4103, 8)]
         public uint InitialCommitSize
         {
             get => _InitialCommitSize;
@@ -55,9 +55,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Enums at offsets 12 and 16, each taking 4 bytes.
         /// </summary>
-        [global::HashAttribute(1780815166)]
-        [global::FieldIndexAttribute(5)]
-        [global::EbxFieldMetaAttribute(0x4085, 12)]
+        [HashAttribute(1780815166)]
+        [FieldIndexAttribute(5)]
+        [EbxFieldMetaAttribute(0x4085, 12)]
         public HeapArenaHeapType OverrideHeapType
         {
             get => _OverrideHeapType;
@@ -67,9 +67,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(921128149)]
-        [global::FieldIndexAttribute(3)]
-        [global::EbxFieldMetaAttribute(0x4085, 16)]
+        [HashAttribute(921128149)]
+        [FieldIndexAttribute(3)]
+        [EbxFieldMetaAttribute(0x4085, 16)]
         public HeapArenaSmallBlockSetting SmallBlockSetting
         {
             get => _SmallBlockSetting;
@@ -79,9 +79,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(660352322)]
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute(0x4103, 20)]
+        [HashAttribute(660352322)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(0x4103, 20)]
         public uint InitialReservationSize
         {
             get => _InitialReservationSize;
@@ -94,9 +94,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Two bools packed at offsets 24 and 25.
         /// </summary>
-        [global::HashAttribute(779031059)]
-        [global::FieldIndexAttribute(2)]
-        [global::EbxFieldMetaAttribute(0x40A3, 24)]
+        [HashAttribute(779031059)]
+        [FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute(0x40A3, 24)]
         public bool AllowGrow
         {
             get => _AllowGrow;
@@ -106,9 +106,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1580633663)]
-        [global::FieldIndexAttribute(4)]
-        [global::EbxFieldMetaAttribute(0x40A3, 25)]
+        [HashAttribute(-1580633663)]
+        [FieldIndexAttribute(4)]
+        [EbxFieldMetaAttribute(0x40A3, 25)]
         public bool AssertOnLeaks
         {
             get => _AssertOnLeaks;

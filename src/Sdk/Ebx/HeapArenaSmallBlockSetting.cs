@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Core")]
-	[global::GuidAttribute("cd535538-25d7-9463-c666-44f5efe1d698")]
-	[global::HashAttribute(1945260116)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Core")]
+	[GuidAttribute("cd535538-25d7-9463-c666-44f5efe1d698")]
+	[HashAttribute(1945260116)]
 	public enum HeapArenaSmallBlockSetting : int {
 		/// <summary>
 		/// Disabled is zero, the value any unset field holds.

@@ -24,9 +24,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Index 6 although first in memory; index order is the serialized field order.
         /// </summary>
-        [global::HashAttribute(-294082139)]
-        [global::FieldIndexAttribute(6)]
-        [global::EbxFieldMetaAttribute(0x4133, 0)]
+        [HashAttribute(-294082139)]
+        [FieldIndexAttribute(6)]
+        [EbxFieldMetaAttribute(0x4133, 0)]
         public float FatalStallReportInterval
         {
             get => _FatalStallReportInterval;
@@ -36,9 +36,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(54930773)]
-        [global::FieldIndexAttribute(5)]
-        [global::EbxFieldMetaAttribute(0x4133, 4)]
+        [HashAttribute(54930773)]
+        [FieldIndexAttribute(5)]
+        [EbxFieldMetaAttribute(0x4133, 4)]
         public float StallReportInterval
         {
             get => _StallReportInterval;
@@ -48,9 +48,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1704477282)]
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute(0x4133, 8)]
+        [HashAttribute(-1704477282)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(0x4133, 8)]
         public float Interval
         {
             get => _Interval;
@@ -60,9 +60,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(874589825)]
-        [global::FieldIndexAttribute(2)]
-        [global::EbxFieldMetaAttribute(0x4133, 12)]
+        [HashAttribute(874589825)]
+        [FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute(0x4133, 12)]
         public float WarningInterval
         {
             get => _WarningInterval;
@@ -72,9 +72,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(2089789187)]
-        [global::FieldIndexAttribute(4)]
-        [global::EbxFieldMetaAttribute(0x4133, 16)]
+        [HashAttribute(2089789187)]
+        [FieldIndexAttribute(4)]
+        [EbxFieldMetaAttribute(0x4133, 16)]
         public float StallDetectionTimeout
         {
             get => _StallDetectionTimeout;
@@ -87,9 +87,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Index 0 despite sitting at offset 20.
         /// </summary>
-        [global::HashAttribute(-1377775483)]
-        [global::FieldIndexAttribute(0)]
-        [global::EbxFieldMetaAttribute(0x40A3, 20)]
+        [HashAttribute(-1377775483)]
+        [FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute(0x40A3, 20)]
         public bool Enabled
         {
             get => _Enabled;
@@ -99,9 +99,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-510256852)]
-        [global::FieldIndexAttribute(3)]
-        [global::EbxFieldMetaAttribute(0x40A3, 21)]
+        [HashAttribute(-510256852)]
+        [FieldIndexAttribute(3)]
+        [EbxFieldMetaAttribute(0x40A3, 21)]
         public bool EnableDebugging
         {
             get => _EnableDebugging;

@@ -22,11 +22,11 @@ namespace Sdk.Ebx
         /// Transient; index -2 keeps it out of serialized fields, and reading it may return a
         /// derived name.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute(0x2076, 8, null, false, 0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute(0x2076, 8, null, false, 0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id
         {
             get => GetId();
@@ -39,9 +39,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Float at offset 24, serialized as field index 4.
         /// </summary>
-        [global::HashAttribute(208314464)]
-        [global::FieldIndexAttribute(4)]
-        [global::EbxFieldMetaAttribute(0x4133, 24)]
+        [HashAttribute(208314464)]
+        [FieldIndexAttribute(4)]
+        [EbxFieldMetaAttribute(0x4133, 24)]
         public float GameTime
         {
             get => _GameTime;
@@ -54,9 +54,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Integer fields follow at offsets 28 to 40 in steps of 4.
         /// </summary>
-        [global::HashAttribute(23355041)]
-        [global::FieldIndexAttribute(3)]
-        [global::EbxFieldMetaAttribute(0x40F3, 28)]
+        [HashAttribute(23355041)]
+        [FieldIndexAttribute(3)]
+        [EbxFieldMetaAttribute(0x40F3, 28)]
         public int HeatAmount
         {
             get => _HeatAmount;
@@ -69,9 +69,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Index 0 though stored third in memory.
         /// </summary>
-        [global::HashAttribute(545538485)]
-        [global::FieldIndexAttribute(0)]
-        [global::EbxFieldMetaAttribute(0x40F3, 32)]
+        [HashAttribute(545538485)]
+        [FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute(0x40F3, 32)]
         public int HeatEventId
         {
             get => _HeatEventId;
@@ -81,9 +81,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1244961575)]
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute(0x40F3, 36)]
+        [HashAttribute(1244961575)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(0x40F3, 36)]
         public int HeatType
         {
             get => _HeatType;
@@ -93,9 +93,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1646638844)]
-        [global::FieldIndexAttribute(2)]
-        [global::EbxFieldMetaAttribute(0x40F3, 40)]
+        [HashAttribute(1646638844)]
+        [FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute(0x40F3, 40)]
         public int playerId
         {
             get => _playerId;

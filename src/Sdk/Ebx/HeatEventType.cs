@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
-	[global::GuidAttribute("d2d4be49-949d-20e4-9702-329d6fe2d846")]
-	[global::HashAttribute(2020494429)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+	[GuidAttribute("d2d4be49-949d-20e4-9702-329d6fe2d846")]
+	[HashAttribute(2020494429)]
 	public enum HeatEventType : int {
 		/// <summary>
 		/// Invalid is -1 and Goal is zero, so a default-initialised field holds Goal rather than

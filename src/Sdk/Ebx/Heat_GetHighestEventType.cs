@@ -16,9 +16,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Input at offset 32, index 1.
         /// </summary>
-        [global::HashAttribute(-638248323)]
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute(0x40F3, 32)]
+        [HashAttribute(-638248323)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(0x40F3, 32)]
         public int in_playerId
         {
             get => _in_playerId;
@@ -32,9 +32,9 @@ namespace Sdk.Ebx
         /// Output at offset 36 right after the 4-byte input; shares its name hash with other
         /// queries' out_output.
         /// </summary>
-        [global::HashAttribute(1012004814)]
-        [global::FieldIndexAttribute(2)]
-        [global::EbxFieldMetaAttribute(0x40F3, 36)]
+        [HashAttribute(1012004814)]
+        [FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute(0x40F3, 36)]
         public int out_output
         {
             get => _out_output;

@@ -10,7 +10,7 @@ namespace Sdk.Ebx
     [EbxClassMetaAttribute(0x0022, 0x0010, 0x0050, "EARain")]
     public class HeightMapGenMeshInstanceRef
     {
-        protected Sdk.PointerRef _Mesh;
+        protected PointerRef _Mesh;
         /// <summary>
         /// Initialized so Transform is never null on a new instance.
         /// </summary>
@@ -19,9 +19,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Transform is field index 1 but first in memory; the mesh follows the 64-byte transform.
         /// </summary>
-        [global::HashAttribute(-34316162)]
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute(0x4022, 0)]
+        [HashAttribute(-34316162)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(0x4022, 0)]
         public LinearTransform Transform
         {
             get => _Transform;
@@ -34,9 +34,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Pointer meant to reference a MeshAsset.
         /// </summary>
-        [global::HashAttribute(-638242945)]
-        [global::FieldIndexAttribute(0)]
-        [global::EbxFieldMetaAttribute(0x0031, 64, typeof(MeshAsset), false, 0)]
+        [HashAttribute(-638242945)]
+        [FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute(0x0031, 64, typeof(MeshAsset), false, 0)]
         public PointerRef Mesh
         {
             get => _Mesh;

@@ -16,9 +16,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Resource reference rather than an object pointer, stored at offset 32.
         /// </summary>
-        [global::HashAttribute(-2142730843)]
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute(0x0173, 32)]
+        [HashAttribute(-2142730843)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute(0x0173, 32)]
         public ResourceRef Resource
         {
             get => _Resource;
@@ -31,9 +31,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Bool at offset 40, after the 8-byte resource reference.
         /// </summary>
-        [global::HashAttribute(394151488)]
-        [global::FieldIndexAttribute(2)]
-        [global::EbxFieldMetaAttribute(0x40A3, 40)]
+        [HashAttribute(394151488)]
+        [FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute(0x40A3, 40)]
         public bool MidPoint128
         {
             get => _MidPoint128;

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameplayShared")]
-	[global::GuidAttribute("ba5146bd-bd70-d843-279d-a219e313773d")]
-	[global::HashAttribute(1814544414)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameplayShared")]
+	[GuidAttribute("ba5146bd-bd70-d843-279d-a219e313773d")]
+	[HashAttribute(1814544414)]
 	public enum HiResCrowdContext : int {
 		HiResCrowdContext_Default_01 = 0,
 

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
-	[global::GuidAttribute("27597108-20a1-9237-ee12-463140bf8fe5")]
-	[global::HashAttribute(767098844)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
+	[GuidAttribute("27597108-20a1-9237-ee12-463140bf8fe5")]
+	[HashAttribute(767098844)]
 	public enum HighResCrowdPropType : int {
 		/// <summary>
 		/// Invalid is zero, so an unset prop type reads as invalid; real props run from 1 to 6.

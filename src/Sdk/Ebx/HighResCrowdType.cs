@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPCommonShared")]
-	[global::GuidAttribute("2470ed51-142a-b345-f532-cebe6cb3c2ad")]
-	[global::HashAttribute(2144621141)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPCommonShared")]
+	[GuidAttribute("2470ed51-142a-b345-f532-cebe6cb3c2ad")]
+	[HashAttribute(2144621141)]
 	public enum HighResCrowdType : int {
 		HighResCrowdType_Home = 0,
 

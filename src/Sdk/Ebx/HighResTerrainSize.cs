@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TerrainBase")]
-	[global::GuidAttribute("57a37662-9378-0518-0a91-831d2fc52703")]
-	[global::HashAttribute(1957765852)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TerrainBase")]
+	[GuidAttribute("57a37662-9378-0518-0a91-831d2fc52703")]
+	[HashAttribute(1957765852)]
 	public enum HighResTerrainSize : int {
 		/// <summary>
 		/// Values equal the numbers in their names, and none of them is zero.

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
-	[global::GuidAttribute("78526025-e25e-41ed-5fa6-cf569bac5253")]
-	[global::HashAttribute(298151378)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+	[GuidAttribute("78526025-e25e-41ed-5fa6-cf569bac5253")]
+	[HashAttribute(298151378)]
 	public enum HighlightReelMode : int {
 		/// <summary>
 		/// None is zero, the value of an unset field; the other modes run from 1 to 7.

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
-	[global::GuidAttribute("b60a0707-3d52-4744-0387-f30f32520442")]
-	[global::HashAttribute(-1331820019)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+	[GuidAttribute("b60a0707-3d52-4744-0387-f30f32520442")]
+	[HashAttribute(-1331820019)]
 	public enum HighlightType : int {
 		/// <summary>
 		/// Values run contiguously from 0 to 29, with no count or invalid member to act as a loop

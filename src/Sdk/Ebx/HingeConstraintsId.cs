@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationDNNIK")]
-	[global::GuidAttribute("a92ad308-f070-da6f-8bee-ba775aaab85e")]
-	[global::TypeInfoGuidAttribute("da6ff070-ee8b-77ba-5aaa-b85ef7c11737")]
-	[global::HashAttribute(-748218035)]
+	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationDNNIK")]
+	[GuidAttribute("a92ad308-f070-da6f-8bee-ba775aaab85e")]
+	[TypeInfoGuidAttribute("da6ff070-ee8b-77ba-5aaa-b85ef7c11737")]
+	[HashAttribute(-748218035)]
 	public enum HingeConstraintsId : int {
 		HingeConstraintsId_LeftElbowHinge = 0,
 

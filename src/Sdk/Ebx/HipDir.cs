@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationMotionSynthesis")]
-	[global::GuidAttribute("645b6dab-f093-de19-56cd-376f0dea00dc")]
-	[global::HashAttribute(-179250651)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationMotionSynthesis")]
+	[GuidAttribute("645b6dab-f093-de19-56cd-376f0dea00dc")]
+	[HashAttribute(-179250651)]
 	public enum HipDir : int {
 		/// <summary>
 		/// Bit 1 selects backward and bit 0 selects right, so BackwardRight = 3.

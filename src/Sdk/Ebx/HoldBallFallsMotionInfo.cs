@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationTORMETRODataCodeGen")]
-	[global::GuidAttribute("186c72f3-2ec7-9a0d-92b4-bc7646e2a647")]
-	[global::HashAttribute(-1523765961)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationTORMETRODataCodeGen")]
+	[GuidAttribute("186c72f3-2ec7-9a0d-92b4-bc7646e2a647")]
+	[HashAttribute(-1523765961)]
 	public enum HoldBallFallsMotionInfo : int {
 		/// <summary>
 		/// NONEVALUE is -1, so DEFAULT can be zero.

@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationTORMETRO")]
-	[global::GuidAttribute("e9f1ad18-33d9-b3a1-e75d-b2d3dbc17289")]
-	[global::TypeInfoGuidAttribute("b3a133d9-5de7-d3b2-dbc1-7289281041b7")]
-	[global::HashAttribute(852364851)]
+	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationTORMETRO")]
+	[GuidAttribute("e9f1ad18-33d9-b3a1-e75d-b2d3dbc17289")]
+	[TypeInfoGuidAttribute("b3a133d9-5de7-d3b2-dbc1-7289281041b7")]
+	[HashAttribute(852364851)]
 	public enum HoldBallSkillPart : int {
 		HoldBallSkillPart_LeftLegStall = 0,
 

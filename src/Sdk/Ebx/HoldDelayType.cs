@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPAttribulatorShared")]
-	[global::GuidAttribute("57b14f14-b83c-6583-caed-30f96e4d7061")]
-	[global::HashAttribute(1500729368)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPAttribulatorShared")]
+	[GuidAttribute("57b14f14-b83c-6583-caed-30f96e4d7061")]
+	[HashAttribute(1500729368)]
 	public enum HoldDelayType : int {
 		DEFAULT = 0,
 

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
-	[global::GuidAttribute("4fdc2d87-8535-1855-1a56-1a7ce8fc2d2e")]
-	[global::HashAttribute(-743605034)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
+	[GuidAttribute("4fdc2d87-8535-1855-1a56-1a7ce8fc2d2e")]
+	[HashAttribute(-743605034)]
 	public enum HomeTeamKitType : int {
 		KitType_HOME = 0,
 

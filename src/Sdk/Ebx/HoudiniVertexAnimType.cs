@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
     public class HoudiniVertexAnimType : DataContainer {
         protected CString __id;
         protected CString _TypeName;
-        protected Sdk.PointerRef _ShaderFragment;
+        protected PointerRef _ShaderFragment;
         protected uint _AdditionalParameters;
         protected uint _AdditionalTextures;
         protected bool _Require2ndBoundingBox;
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         [Hash(501369593)]
         [EbxFieldMetaAttribute((ushort)49, 32u, typeof(VertexShaderFragmentAsset), false, (ushort)0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef ShaderFragment {
+        public PointerRef ShaderFragment {
             get => this._ShaderFragment;
             set => this._ShaderFragment = value;
         }

@@ -16,12 +16,12 @@ namespace Sdk.Ebx {
         [Hash(-390776813)]
         [EbxFieldMetaAttribute((ushort)68, 32u, typeof(HoudiniVertexAnimType), true, (ushort)49)]
         [FieldIndex(1)]
-        public List<Sdk.PointerRef> Types {
+        public List<PointerRef> Types {
             get => this._Types;
             set => this._Types = value;
         }
         
-        protected List<Sdk.PointerRef> _Types = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _Types = new List<PointerRef>();
         
         public HoudiniVertexAnimTypeList()
         {

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroSystemIdsShared")]
-	[global::GuidAttribute("27a2f57d-815d-27f3-4dfd-3a2a7a4bb0fe")]
-	[global::HashAttribute(-1390626249)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroSystemIdsShared")]
+	[GuidAttribute("27a2f57d-815d-27f3-4dfd-3a2a7a4bb0fe")]
+	[HashAttribute(-1390626249)]
 	public enum HubChangeResponse : int {
 		/// <summary>
 		/// HubLoaded is zero, the value an unset field holds.

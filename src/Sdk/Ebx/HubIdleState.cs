@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TORMETROGameModesShared")]
-	[global::GuidAttribute("c2b6a32f-cf29-cf4c-7cf2-4502f43d4303")]
-	[global::TypeInfoGuidAttribute("cf4ccf29-f27c-0245-f43d-43030a76b27c")]
-	[global::HashAttribute(73752140)]
+	[EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TORMETROGameModesShared")]
+	[GuidAttribute("c2b6a32f-cf29-cf4c-7cf2-4502f43d4303")]
+	[TypeInfoGuidAttribute("cf4ccf29-f27c-0245-f43d-43030a76b27c")]
+	[HashAttribute(73752140)]
 	public enum HubIdleState : int {
 		HubIdleState_None = 0,
 

@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
   [global::System.SerializableAttribute()]
-  [global::EBX.EbxClassMetaAttribute(49, 8, 24, "AnimationCommon")]
+  [EbxClassMetaAttribute(49, 8, 24, "AnimationCommon")]
   [global::System.Runtime.InteropServices.GuidAttribute("c79201ba-26e9-5213-8d8b-e067194c404e")]
-  [global::Hash.HashAttribute((int)1005754929)]
+  [HashAttribute((int)1005754929)]
   public class HudFeatureAsset : AnimatableFeatureAsset
   {
   #region Properties
@@ -12,8 +12,8 @@ namespace Sdk.Ebx
     /// The list starts empty rather than null, so readers can enumerate it without a null check.
     /// The setter does not guard against null, so assigning null removes that guarantee.
     /// </summary>
-    [global::Hash.HashAttribute((int)509705382)]
-    [global::EBX.EbxFieldMetaAttribute(68, 40, typeof(HudElement), true, 34)]
+    [HashAttribute((int)509705382)]
+    [EbxFieldMetaAttribute(68, 40, typeof(HudElement), true, 34)]
     [global::System.Collections.Generic.FieldIndex(1)]
     public global::System.Collections.Generic.List<global::Sdk.Ebx.HudElement> HudElements
     {

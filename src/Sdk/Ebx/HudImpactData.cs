@@ -5,9 +5,9 @@ namespace Sdk.Ebx
   /// declaration order. Keep each index when reordering members.
   /// </summary>
   [global::System.SerializableAttribute()]
-  [global::EBX.EbxClassMetaAttribute(16418, 4, 20, "ExampleGameplayShared")]
+  [EbxClassMetaAttribute(16418, 4, 20, "ExampleGameplayShared")]
   [global::System.Runtime.InteropServices.GuidAttribute("efe4cb70-c2ed-a9d3-ae75-1f4a5f97e538")]
-  [global::Hash.HashAttribute((int)-249081980)]
+  [HashAttribute((int)-249081980)]
   public class HudImpactData
   {
   #region Fields
@@ -30,8 +30,8 @@ namespace Sdk.Ebx
     /// No setter here checks that Min is at most Max, or that values are non-negative. Any float is
     /// stored as given.
     /// </summary>
-    [global::Hash.HashAttribute((int)1118933989)]
-    [global::EBX.EbxFieldMetaAttribute(16691, 0, null, false, 0)]
+    [HashAttribute((int)1118933989)]
+    [EbxFieldMetaAttribute(16691, 0, null, false, 0)]
     [global::System.Collections.Generic.FieldIndex(4)]
     public float MaxTimeVisible
     {
@@ -42,8 +42,8 @@ namespace Sdk.Ebx
       }
     }
 
-    [global::Hash.HashAttribute((int)-448724322)]
-    [global::EBX.EbxFieldMetaAttribute(16691, 4, null, false, 0)]
+    [HashAttribute((int)-448724322)]
+    [EbxFieldMetaAttribute(16691, 4, null, false, 0)]
     [global::System.Collections.Generic.FieldIndex(3)]
     public float MinTimeVisible
     {
@@ -54,8 +54,8 @@ namespace Sdk.Ebx
       }
     }
 
-    [global::Hash.HashAttribute((int)2032545644)]
-    [global::EBX.EbxFieldMetaAttribute(16691, 8, null, false, 0)]
+    [HashAttribute((int)2032545644)]
+    [EbxFieldMetaAttribute(16691, 8, null, false, 0)]
     [global::System.Collections.Generic.FieldIndex(1)]
     public float MinHealth
     {
@@ -66,8 +66,8 @@ namespace Sdk.Ebx
       }
     }
 
-    [global::Hash.HashAttribute((int)2035770765)]
-    [global::EBX.EbxFieldMetaAttribute(16691, 12, null, false, 0)]
+    [HashAttribute((int)2035770765)]
+    [EbxFieldMetaAttribute(16691, 12, null, false, 0)]
     [global::System.Collections.Generic.FieldIndex(2)]
     public float MaxHealth
     {
@@ -78,8 +78,8 @@ namespace Sdk.Ebx
       }
     }
 
-    [global::Hash.HashAttribute((int)1801454726)]
-    [global::EBX.EbxFieldMetaAttribute(16547, 16, null, false, 0)]
+    [HashAttribute((int)1801454726)]
+    [EbxFieldMetaAttribute(16547, 16, null, false, 0)]
     [global::System.Collections.Generic.FieldIndex(0)]
     public bool Enable
     {

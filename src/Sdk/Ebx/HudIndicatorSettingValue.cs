@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
-	[global::GuidAttribute("abca7a0e-de8a-f8b0-b4c7-847e97016b79")]
-	[global::HashAttribute(-1157611935)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+	[GuidAttribute("abca7a0e-de8a-f8b0-b4c7-847e97016b79")]
+	[HashAttribute(-1157611935)]
 	public enum HudIndicatorSettingValue : int {
 		/// <summary>
 		/// PlayerName is zero, so an unset setting holds PlayerName.

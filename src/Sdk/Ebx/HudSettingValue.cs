@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
-	[global::GuidAttribute("77d830a8-0bcc-705c-deda-1e0b3a811d8a")]
-	[global::HashAttribute(-1465553662)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+	[GuidAttribute("77d830a8-0bcc-705c-deda-1e0b3a811d8a")]
+	[HashAttribute(-1465553662)]
 	public enum HudSettingValue : int {
 		HudSettingValue_NameBar = 0,
 

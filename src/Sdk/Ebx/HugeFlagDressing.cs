@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
   [global::System.SerializableAttribute()]
-  [global::EBX.EbxClassMetaAttribute(49, 8, 24, "TormetroGameplayToolsShared")]
+  [EbxClassMetaAttribute(49, 8, 24, "TormetroGameplayToolsShared")]
   [global::System.Runtime.InteropServices.GuidAttribute("07ab8897-b79d-c8b6-c355-5fa783ec4b31")]
-  [global::Hash.HashAttribute((int)-1074967355)]
+  [HashAttribute((int)-1074967355)]
   public class HugeFlagDressing : global::Sdk.Ebx.GamePlay_MessageBase
   {
   #region Fields
@@ -19,8 +19,8 @@ namespace Sdk.Ebx
 
   #region Properties
 
-    [global::Hash.HashAttribute((int)-994635334)]
-    [global::EBX.EbxFieldMetaAttribute(16627, 32, null, false, 0)]
+    [HashAttribute((int)-994635334)]
+    [EbxFieldMetaAttribute(16627, 32, null, false, 0)]
     [global::System.Collections.Generic.FieldIndex(1)]
     public int CrowdSide
     {
@@ -35,8 +35,8 @@ namespace Sdk.Ebx
     /// This shares its name hash with HudImpactData.Enable, but its FieldIndex and offset are its
     /// own.
     /// </summary>
-    [global::Hash.HashAttribute((int)1801454726)]
-    [global::EBX.EbxFieldMetaAttribute(16547, 36, null, false, 0)]
+    [HashAttribute((int)1801454726)]
+    [EbxFieldMetaAttribute(16547, 36, null, false, 0)]
     [global::System.Collections.Generic.FieldIndex(2)]
     public bool Enable
     {

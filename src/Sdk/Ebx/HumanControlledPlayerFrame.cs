@@ -7,18 +7,18 @@ namespace Sdk.Ebx {
 /// The class-level metadata and the type hash identify this container type. The field metadata on
 /// each property below must stay consistent with it when properties are added, removed or retyped.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)832, "TormetroIndicatorSystemShared")]
-[global::GuidAttribute("1e1889ad-5625-41d9-2751-07b99aef838a")]
-[global::HashAttribute(1668512700)]
+[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)832, "TormetroIndicatorSystemShared")]
+[GuidAttribute("1e1889ad-5625-41d9-2751-07b99aef838a")]
+[HashAttribute(1668512700)]
 public  class HumanControlledPlayerFrame : global::DataContainer {
   /// <summary>
   /// The backing fields in this block start with default values: zero, false, or an unset CString.
   /// The reference-typed backing fields declared at the end of the class get fresh instances
   /// instead.
   /// </summary>
-  protected global::CString __id;
-  protected global::CString _PlayerGamertag;
-  protected global::Sdk.PointerRef _UserLockIndicator;
+  protected CString __id;
+  protected CString _PlayerGamertag;
+  protected PointerRef _UserLockIndicator;
   protected int _gameTime;
   protected int _ControllerId;
   protected int _TeamId;
@@ -80,12 +80,12 @@ public  class HumanControlledPlayerFrame : global::DataContainer {
   /// keeps it apart from the data fields, which use indices 0 and up. Its getter goes through
   /// GetId(), so it never reports an unset id as empty.
   /// </summary>
-  [global::IsTransientAttribute]
-  [global::DisplayNameAttribute("Id")]
-  [global::CategoryAttribute("Annotations")]
-  [global::EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(-2)]
-  public global::CString __Id { get { return GetId(); } set { __id=value; } }
+  [IsTransientAttribute]
+  [DisplayNameAttribute("Id")]
+  [CategoryAttribute("Annotations")]
+  [EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
+  [FieldIndexAttribute(-2)]
+  public CString __Id { get { return GetId(); } set { __id=value; } }
 
   /// <summary>
   /// Field order for this type comes from FieldIndexAttribute, not from where a property appears in
@@ -93,9 +93,9 @@ public  class HumanControlledPlayerFrame : global::DataContainer {
   /// ControllerId is 1, and this list is 70. A new field must therefore get an unused index rather
   /// than rely on its position.
   /// </summary>
-  [global::HashAttribute(-1450901131)]
-  [global::EbxFieldMetaAttribute((ushort)68, (uint)24, null, true, (ushort)16627)]
-  [global::FieldIndexAttribute(70)]
+  [HashAttribute(-1450901131)]
+  [EbxFieldMetaAttribute((ushort)68, (uint)24, null, true, (ushort)16627)]
+  [FieldIndexAttribute(70)]
   public List<int> PlayerBasedDifficultyTypes { get { return _PlayerBasedDifficultyTypes; } set { _PlayerBasedDifficultyTypes=value; } }
 
   /// <summary>
@@ -104,146 +104,146 @@ public  class HumanControlledPlayerFrame : global::DataContainer {
   /// 16 apart (608 to 688). A property inserted or retyped here needs values that keep this spacing
   /// consistent with its neighbours.
   /// </summary>
-  [global::HashAttribute(1913728736)]
-  [global::EbxFieldMetaAttribute((ushort)16418, (uint)32, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(73)]
+  [HashAttribute(1913728736)]
+  [EbxFieldMetaAttribute((ushort)16418, (uint)32, null, false, (ushort)0)]
+  [FieldIndexAttribute(73)]
   public global::LinearTransform VirtualProInidicatorWorldTransform { get { return _VirtualProInidicatorWorldTransform; } set { _VirtualProInidicatorWorldTransform=value; } }
 
-  [global::HashAttribute(-186998613)]
-  [global::EbxFieldMetaAttribute((ushort)16418, (uint)96, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(11)]
+  [HashAttribute(-186998613)]
+  [EbxFieldMetaAttribute((ushort)16418, (uint)96, null, false, (ushort)0)]
+  [FieldIndexAttribute(11)]
   public global::LinearTransform IndicatorWorldTransform { get { return _IndicatorWorldTransform; } set { _IndicatorWorldTransform=value; } }
 
-  [global::HashAttribute(-373853236)]
-  [global::EbxFieldMetaAttribute((ushort)16418, (uint)160, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(54)]
+  [HashAttribute(-373853236)]
+  [EbxFieldMetaAttribute((ushort)16418, (uint)160, null, false, (ushort)0)]
+  [FieldIndexAttribute(54)]
   public global::LinearTransform WorldTransform_PressingIndicator_1 { get { return _WorldTransform_PressingIndicator_1; } set { _WorldTransform_PressingIndicator_1=value; } }
 
-  [global::HashAttribute(-1746633550)]
-  [global::EbxFieldMetaAttribute((ushort)16418, (uint)224, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(47)]
+  [HashAttribute(-1746633550)]
+  [EbxFieldMetaAttribute((ushort)16418, (uint)224, null, false, (ushort)0)]
+  [FieldIndexAttribute(47)]
   public global::LinearTransform PentaGKMovementWorldTransform { get { return _PentaGKMovementWorldTransform; } set { _PentaGKMovementWorldTransform=value; } }
 
-  [global::HashAttribute(-737969554)]
-  [global::EbxFieldMetaAttribute((ushort)16418, (uint)288, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(10)]
+  [HashAttribute(-737969554)]
+  [EbxFieldMetaAttribute((ushort)16418, (uint)288, null, false, (ushort)0)]
+  [FieldIndexAttribute(10)]
   public global::LinearTransform IndicatorTransform { get { return _IndicatorTransform; } set { _IndicatorTransform=value; } }
 
-  [global::HashAttribute(328556187)]
-  [global::EbxFieldMetaAttribute((ushort)16418, (uint)352, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(12)]
+  [HashAttribute(328556187)]
+  [EbxFieldMetaAttribute((ushort)16418, (uint)352, null, false, (ushort)0)]
+  [FieldIndexAttribute(12)]
   public global::LinearTransform PlayerTrajectoryTransform { get { return _PlayerTrajectoryTransform; } set { _PlayerTrajectoryTransform=value; } }
 
-  [global::HashAttribute(-1737826885)]
-  [global::EbxFieldMetaAttribute((ushort)16418, (uint)416, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(13)]
+  [HashAttribute(-1737826885)]
+  [EbxFieldMetaAttribute((ushort)16418, (uint)416, null, false, (ushort)0)]
+  [FieldIndexAttribute(13)]
   public global::LinearTransform PlayerHeadingTransform { get { return _PlayerHeadingTransform; } set { _PlayerHeadingTransform=value; } }
 
-  [global::HashAttribute(-849179915)]
-  [global::EbxFieldMetaAttribute((ushort)16418, (uint)480, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(59)]
+  [HashAttribute(-849179915)]
+  [EbxFieldMetaAttribute((ushort)16418, (uint)480, null, false, (ushort)0)]
+  [FieldIndexAttribute(59)]
   public global::LinearTransform WorldTransform_PressingIndicator_2 { get { return _WorldTransform_PressingIndicator_2; } set { _WorldTransform_PressingIndicator_2=value; } }
 
-  [global::HashAttribute(1123475218)]
-  [global::EbxFieldMetaAttribute((ushort)16418, (uint)544, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(40)]
+  [HashAttribute(1123475218)]
+  [EbxFieldMetaAttribute((ushort)16418, (uint)544, null, false, (ushort)0)]
+  [FieldIndexAttribute(40)]
   public global::LinearTransform NextDefenderWorldTransform { get { return _NextDefenderWorldTransform; } set { _NextDefenderWorldTransform=value; } }
 
-  [global::HashAttribute(-928062770)]
-  [global::EbxFieldMetaAttribute((ushort)16418, (uint)608, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(41)]
+  [HashAttribute(-928062770)]
+  [EbxFieldMetaAttribute((ushort)16418, (uint)608, null, false, (ushort)0)]
+  [FieldIndexAttribute(41)]
   public global::Vec3 AdaptiveSwitchingStartPos { get { return _AdaptiveSwitchingStartPos; } set { _AdaptiveSwitchingStartPos=value; } }
 
-  [global::HashAttribute(1244102235)]
-  [global::EbxFieldMetaAttribute((ushort)16418, (uint)624, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(42)]
+  [HashAttribute(1244102235)]
+  [EbxFieldMetaAttribute((ushort)16418, (uint)624, null, false, (ushort)0)]
+  [FieldIndexAttribute(42)]
   public global::Vec3 AdaptiveSwitchingSearchPos { get { return _AdaptiveSwitchingSearchPos; } set { _AdaptiveSwitchingSearchPos=value; } }
 
-  [global::HashAttribute(1821382475)]
-  [global::EbxFieldMetaAttribute((ushort)16418, (uint)640, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(15)]
+  [HashAttribute(1821382475)]
+  [EbxFieldMetaAttribute((ushort)16418, (uint)640, null, false, (ushort)0)]
+  [FieldIndexAttribute(15)]
   public global::Vec3 PowerBarWorldPosition { get { return _PowerBarWorldPosition; } set { _PowerBarWorldPosition=value; } }
 
-  [global::HashAttribute(-883002515)]
-  [global::EbxFieldMetaAttribute((ushort)16418, (uint)656, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(16)]
+  [HashAttribute(-883002515)]
+  [EbxFieldMetaAttribute((ushort)16418, (uint)656, null, false, (ushort)0)]
+  [FieldIndexAttribute(16)]
   public global::Vec3 DeviceColor { get { return _DeviceColor; } set { _DeviceColor=value; } }
 
-  [global::HashAttribute(608996169)]
-  [global::EbxFieldMetaAttribute((ushort)16418, (uint)672, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(48)]
+  [HashAttribute(608996169)]
+  [EbxFieldMetaAttribute((ushort)16418, (uint)672, null, false, (ushort)0)]
+  [FieldIndexAttribute(48)]
   public global::Vec3 PentaCaptainColor { get { return _PentaCaptainColor; } set { _PentaCaptainColor=value; } }
 
   /// <summary>
   /// From here on the steps are 8 between the CString, list and pointer entries (688 to 736), then
   /// 4 between int and float entries (736 to 828).
   /// </summary>
-  [global::HashAttribute(24877412)]
-  [global::EbxFieldMetaAttribute((ushort)115, (uint)688, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(34)]
-  public global::CString PlayerGamertag { get { return _PlayerGamertag; } set { _PlayerGamertag=value; } }
+  [HashAttribute(24877412)]
+  [EbxFieldMetaAttribute((ushort)115, (uint)688, null, false, (ushort)0)]
+  [FieldIndexAttribute(34)]
+  public CString PlayerGamertag { get { return _PlayerGamertag; } set { _PlayerGamertag=value; } }
 
   /// <summary>
   /// List-typed fields carry the element type in their metadata. This one names LinearTransform,
   /// while the int lists pass null and instead share the element code also used by the int
   /// properties. A list changed to another element type needs both pieces updated.
   /// </summary>
-  [global::HashAttribute(1913156864)]
-  [global::EbxFieldMetaAttribute((ushort)68, (uint)696, typeof(global::LinearTransform), true, (ushort)26656)]
-  [global::FieldIndexAttribute(61)]
+  [HashAttribute(1913156864)]
+  [EbxFieldMetaAttribute((ushort)68, (uint)696, typeof(global::LinearTransform), true, (ushort)26656)]
+  [FieldIndexAttribute(61)]
   public List<LinearTransform> IconSwitchWorldTransforms { get { return _IconSwitchWorldTransforms; } set { _IconSwitchWorldTransforms=value; } }
 
   /// <summary>
   /// The metadata names UserTransientLockFrame as the type this reference points to. Assigning a
   /// reference to any other kind of object would not match that declaration.
   /// </summary>
-  [global::HashAttribute(1675892676)]
-  [global::EbxFieldMetaAttribute((ushort)49, (uint)704, typeof(UserTransientLockFrame), false, (ushort)0)]
-  [global::FieldIndexAttribute(66)]
-  public global::Sdk.PointerRef UserLockIndicator { get { return _UserLockIndicator; } set { _UserLockIndicator=value; } }
+  [HashAttribute(1675892676)]
+  [EbxFieldMetaAttribute((ushort)49, (uint)704, typeof(UserTransientLockFrame), false, (ushort)0)]
+  [FieldIndexAttribute(66)]
+  public PointerRef UserLockIndicator { get { return _UserLockIndicator; } set { _UserLockIndicator=value; } }
 
-  [global::HashAttribute(1675807444)]
-  [global::EbxFieldMetaAttribute((ushort)68, (uint)712, null, true, (ushort)16627)]
-  [global::FieldIndexAttribute(69)]
+  [HashAttribute(1675807444)]
+  [EbxFieldMetaAttribute((ushort)68, (uint)712, null, true, (ushort)16627)]
+  [FieldIndexAttribute(69)]
   public List<int> PlayerBasedDifficultyPlayerIds { get { return _PlayerBasedDifficultyPlayerIds; } set { _PlayerBasedDifficultyPlayerIds=value; } }
 
-  [global::HashAttribute(1554158681)]
-  [global::EbxFieldMetaAttribute((ushort)68, (uint)720, null, true, (ushort)16627)]
-  [global::FieldIndexAttribute(60)]
+  [HashAttribute(1554158681)]
+  [EbxFieldMetaAttribute((ushort)68, (uint)720, null, true, (ushort)16627)]
+  [FieldIndexAttribute(60)]
   public List<int> IconSwitchPlayerIds { get { return _IconSwitchPlayerIds; } set { _IconSwitchPlayerIds=value; } }
 
-  [global::HashAttribute(63594863)]
-  [global::EbxFieldMetaAttribute((ushort)68, (uint)728, typeof(global::LinearTransform), true, (ushort)26656)]
-  [global::FieldIndexAttribute(71)]
+  [HashAttribute(63594863)]
+  [EbxFieldMetaAttribute((ushort)68, (uint)728, typeof(global::LinearTransform), true, (ushort)26656)]
+  [FieldIndexAttribute(71)]
   public List<LinearTransform> PlayerBasedDifficultyWorldTransforms { get { return _PlayerBasedDifficultyWorldTransforms; } set { _PlayerBasedDifficultyWorldTransforms=value; } }
 
   /// <summary>
   /// This property keeps a lower-case name, so the getter and setter names are exactly "gameTime".
   /// Renaming it would change the member name that reflection-based readers look up.
   /// </summary>
-  [global::HashAttribute(208314464)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)736, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(74)]
+  [HashAttribute(208314464)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)736, null, false, (ushort)0)]
+  [FieldIndexAttribute(74)]
   public int gameTime { get { return _gameTime; } set { _gameTime=value; } }
 
-  [global::HashAttribute(1222697798)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)740, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(1)]
+  [HashAttribute(1222697798)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)740, null, false, (ushort)0)]
+  [FieldIndexAttribute(1)]
   public int ControllerId { get { return _ControllerId; } set { _ControllerId=value; } }
 
-  [global::HashAttribute(1009982918)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)744, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(4)]
+  [HashAttribute(1009982918)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)744, null, false, (ushort)0)]
+  [FieldIndexAttribute(4)]
   public int TeamId { get { return _TeamId; } set { _TeamId=value; } }
 
-  [global::HashAttribute(-1063837996)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)748, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(0)]
+  [HashAttribute(-1063837996)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)748, null, false, (ushort)0)]
+  [FieldIndexAttribute(0)]
   public int UserId { get { return _UserId; } set { _UserId=value; } }
 
-  [global::HashAttribute(1884130973)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)752, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(6)]
+  [HashAttribute(1884130973)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)752, null, false, (ushort)0)]
+  [FieldIndexAttribute(6)]
   public int InjuryType { get { return _InjuryType; } set { _InjuryType=value; } }
 
   /// <summary>
@@ -251,29 +251,29 @@ public  class HumanControlledPlayerFrame : global::DataContainer {
   /// while ints use a different shared code. Swapping a property between int and float means
   /// changing this code as well as the C# type.
   /// </summary>
-  [global::HashAttribute(-720052530)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)756, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(44)]
+  [HashAttribute(-720052530)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)756, null, false, (ushort)0)]
+  [FieldIndexAttribute(44)]
   public float AdaptiveSwitchingStartToSearchAngle { get { return _AdaptiveSwitchingStartToSearchAngle; } set { _AdaptiveSwitchingStartToSearchAngle=value; } }
 
-  [global::HashAttribute(-446080870)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)760, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(72)]
+  [HashAttribute(-446080870)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)760, null, false, (ushort)0)]
+  [FieldIndexAttribute(72)]
   public int VirtualProPlayerId { get { return _VirtualProPlayerId; } set { _VirtualProPlayerId=value; } }
 
-  [global::HashAttribute(-1479030723)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)764, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(9)]
+  [HashAttribute(-1479030723)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)764, null, false, (ushort)0)]
+  [FieldIndexAttribute(9)]
   public float ShortTermFatigue { get { return _ShortTermFatigue; } set { _ShortTermFatigue=value; } }
 
-  [global::HashAttribute(1482752731)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)768, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(38)]
+  [HashAttribute(1482752731)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)768, null, false, (ushort)0)]
+  [FieldIndexAttribute(38)]
   public int PlayerHighlightIndicatorStatus { get { return _PlayerHighlightIndicatorStatus; } set { _PlayerHighlightIndicatorStatus=value; } }
 
-  [global::HashAttribute(1259318990)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)772, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(14)]
+  [HashAttribute(1259318990)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)772, null, false, (ushort)0)]
+  [FieldIndexAttribute(14)]
   public float FacingAngle { get { return _FacingAngle; } set { _FacingAngle=value; } }
 
   /// <summary>
@@ -281,237 +281,237 @@ public  class HumanControlledPlayerFrame : global::DataContainer {
   /// show flag, penalty flag and world transform. Each set must be edited together, since nothing
   /// here links a value to its partner.
   /// </summary>
-  [global::HashAttribute(536455707)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)776, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(53)]
+  [HashAttribute(536455707)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)776, null, false, (ushort)0)]
+  [FieldIndexAttribute(53)]
   public float Percentage_PressingIndicator_1 { get { return _Percentage_PressingIndicator_1; } set { _Percentage_PressingIndicator_1=value; } }
 
-  [global::HashAttribute(-441162681)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)780, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(67)]
+  [HashAttribute(-441162681)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)780, null, false, (ushort)0)]
+  [FieldIndexAttribute(67)]
   public int UserType { get { return _UserType; } set { _UserType=value; } }
 
-  [global::HashAttribute(1748439494)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)784, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(58)]
+  [HashAttribute(1748439494)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)784, null, false, (ushort)0)]
+  [FieldIndexAttribute(58)]
   public float Percentage_PressingIndicator_2 { get { return _Percentage_PressingIndicator_2; } set { _Percentage_PressingIndicator_2=value; } }
 
-  [global::HashAttribute(1921342124)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)788, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(7)]
+  [HashAttribute(1921342124)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)788, null, false, (ushort)0)]
+  [FieldIndexAttribute(7)]
   public float ShotPower { get { return _ShotPower; } set { _ShotPower=value; } }
 
-  [global::HashAttribute(-1630138660)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)792, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(50)]
+  [HashAttribute(-1630138660)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)792, null, false, (ushort)0)]
+  [FieldIndexAttribute(50)]
   public int PlayerId_PressingIndicator_1 { get { return _PlayerId_PressingIndicator_1; } set { _PlayerId_PressingIndicator_1=value; } }
 
-  [global::HashAttribute(253561923)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)796, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(43)]
+  [HashAttribute(253561923)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)796, null, false, (ushort)0)]
+  [FieldIndexAttribute(43)]
   public float AdaptiveSwitchingStartToSearchDist { get { return _AdaptiveSwitchingStartToSearchDist; } set { _AdaptiveSwitchingStartToSearchDist=value; } }
 
-  [global::HashAttribute(587382134)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)800, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(35)]
+  [HashAttribute(587382134)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)800, null, false, (ushort)0)]
+  [FieldIndexAttribute(35)]
   public int PlatformIcon { get { return _PlatformIcon; } set { _PlatformIcon=value; } }
 
-  [global::HashAttribute(1646638844)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)804, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(3)]
+  [HashAttribute(1646638844)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)804, null, false, (ushort)0)]
+  [FieldIndexAttribute(3)]
   public int PlayerId { get { return _PlayerId; } set { _PlayerId=value; } }
 
-  [global::HashAttribute(-2092829578)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)808, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(39)]
+  [HashAttribute(-2092829578)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)808, null, false, (ushort)0)]
+  [FieldIndexAttribute(39)]
   public int NextDefenderId { get { return _NextDefenderId; } set { _NextDefenderId=value; } }
 
-  [global::HashAttribute(1947229446)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)812, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(55)]
+  [HashAttribute(1947229446)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)812, null, false, (ushort)0)]
+  [FieldIndexAttribute(55)]
   public int PlayerId_PressingIndicator_2 { get { return _PlayerId_PressingIndicator_2; } set { _PlayerId_PressingIndicator_2=value; } }
 
-  [global::HashAttribute(-1055015811)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)816, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(18)]
+  [HashAttribute(-1055015811)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)816, null, false, (ushort)0)]
+  [FieldIndexAttribute(18)]
   public int IndicatorScaleSetting { get { return _IndicatorScaleSetting; } set { _IndicatorScaleSetting=value; } }
 
-  [global::HashAttribute(-1116536549)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)820, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(64)]
+  [HashAttribute(-1116536549)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)820, null, false, (ushort)0)]
+  [FieldIndexAttribute(64)]
   public float ShotTimingSweetSpotScore { get { return _ShotTimingSweetSpotScore; } set { _ShotTimingSweetSpotScore=value; } }
 
-  [global::HashAttribute(-935905180)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)824, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(17)]
+  [HashAttribute(-935905180)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)824, null, false, (ushort)0)]
+  [FieldIndexAttribute(17)]
   public float ScreenScale { get { return _ScreenScale; } set { _ScreenScale=value; } }
 
   /// <summary>
   /// The bool entries step by 1 each, from 828 through 859. Adding a bool means taking the next
   /// value after 859 rather than reusing one.
   /// </summary>
-  [global::HashAttribute(-1647068764)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)828, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(30)]
+  [HashAttribute(-1647068764)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)828, null, false, (ushort)0)]
+  [FieldIndexAttribute(30)]
   public bool IsProCamera { get { return _IsProCamera; } set { _IsProCamera=value; } }
 
-  [global::HashAttribute(-746936941)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)829, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(22)]
+  [HashAttribute(-746936941)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)829, null, false, (ushort)0)]
+  [FieldIndexAttribute(22)]
   public bool IsVeryTired { get { return _IsVeryTired; } set { _IsVeryTired=value; } }
 
-  [global::HashAttribute(114081863)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)830, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(21)]
+  [HashAttribute(114081863)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)830, null, false, (ushort)0)]
+  [FieldIndexAttribute(21)]
   public bool IsRedCarded { get { return _IsRedCarded; } set { _IsRedCarded=value; } }
 
-  [global::HashAttribute(1174049610)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)831, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(68)]
+  [HashAttribute(1174049610)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)831, null, false, (ushort)0)]
+  [FieldIndexAttribute(68)]
   public bool ManagerPositiveFeedback { get { return _ManagerPositiveFeedback; } set { _ManagerPositiveFeedback=value; } }
 
-  [global::HashAttribute(2002474794)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)832, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(5)]
+  [HashAttribute(2002474794)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)832, null, false, (ushort)0)]
+  [FieldIndexAttribute(5)]
   public bool ForceDisable { get { return _ForceDisable; } set { _ForceDisable=value; } }
 
-  [global::HashAttribute(2073397834)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)833, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(19)]
+  [HashAttribute(2073397834)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)833, null, false, (ushort)0)]
+  [FieldIndexAttribute(19)]
   public bool ShowInputActive { get { return _ShowInputActive; } set { _ShowInputActive=value; } }
 
-  [global::HashAttribute(1765749950)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)834, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(24)]
+  [HashAttribute(1765749950)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)834, null, false, (ushort)0)]
+  [FieldIndexAttribute(24)]
   public bool IsOffScreen { get { return _IsOffScreen; } set { _IsOffScreen=value; } }
 
-  [global::HashAttribute(-467757079)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)835, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(52)]
+  [HashAttribute(-467757079)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)835, null, false, (ushort)0)]
+  [FieldIndexAttribute(52)]
   public bool IsPenalty_PressingIndicator_1 { get { return _IsPenalty_PressingIndicator_1; } set { _IsPenalty_PressingIndicator_1=value; } }
 
-  [global::HashAttribute(-1050365514)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)836, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(36)]
+  [HashAttribute(-1050365514)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)836, null, false, (ushort)0)]
+  [FieldIndexAttribute(36)]
   public bool IsIndicatorVisible { get { return _IsIndicatorVisible; } set { _IsIndicatorVisible=value; } }
 
-  [global::HashAttribute(-1610272836)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)837, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(32)]
+  [HashAttribute(-1610272836)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)837, null, false, (ushort)0)]
+  [FieldIndexAttribute(32)]
   public bool IsOnline { get { return _IsOnline; } set { _IsOnline=value; } }
 
-  [global::HashAttribute(-629763985)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)838, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(37)]
+  [HashAttribute(-629763985)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)838, null, false, (ushort)0)]
+  [FieldIndexAttribute(37)]
   public bool IsSwitchingWheelActive { get { return _IsSwitchingWheelActive; } set { _IsSwitchingWheelActive=value; } }
 
-  [global::HashAttribute(-1578862678)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)839, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(62)]
+  [HashAttribute(-1578862678)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)839, null, false, (ushort)0)]
+  [FieldIndexAttribute(62)]
   public bool ShotTimingIndicatorEnable { get { return _ShotTimingIndicatorEnable; } set { _ShotTimingIndicatorEnable=value; } }
 
-  [global::HashAttribute(-2044757477)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)840, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(26)]
+  [HashAttribute(-2044757477)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)840, null, false, (ushort)0)]
+  [FieldIndexAttribute(26)]
   public bool IsVirtualPro { get { return _IsVirtualPro; } set { _IsVirtualPro=value; } }
 
-  [global::HashAttribute(2132852251)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)841, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(27)]
+  [HashAttribute(2132852251)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)841, null, false, (ushort)0)]
+  [FieldIndexAttribute(27)]
   public bool IsSignatureAbilityActive { get { return _IsSignatureAbilityActive; } set { _IsSignatureAbilityActive=value; } }
 
-  [global::HashAttribute(-1982194734)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)842, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(23)]
+  [HashAttribute(-1982194734)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)842, null, false, (ushort)0)]
+  [FieldIndexAttribute(23)]
   public bool IsSpeakerOn { get { return _IsSpeakerOn; } set { _IsSpeakerOn=value; } }
 
   /// <summary>
   /// EnableAll and ForceDisable (index 5) are independent flags here. Nothing in this class
   /// resolves what happens when both are set; that is left to whatever reads the frame.
   /// </summary>
-  [global::HashAttribute(-1222313389)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)843, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(2)]
+  [HashAttribute(-1222313389)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)843, null, false, (ushort)0)]
+  [FieldIndexAttribute(2)]
   public bool EnableAll { get { return _EnableAll; } set { _EnableAll=value; } }
 
-  [global::HashAttribute(756786807)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)844, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(51)]
+  [HashAttribute(756786807)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)844, null, false, (ushort)0)]
+  [FieldIndexAttribute(51)]
   public bool Show_PressingIndicator_1 { get { return _Show_PressingIndicator_1; } set { _Show_PressingIndicator_1=value; } }
 
-  [global::HashAttribute(1238920289)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)845, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(57)]
+  [HashAttribute(1238920289)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)845, null, false, (ushort)0)]
+  [FieldIndexAttribute(57)]
   public bool IsPenalty_PressingIndicator_2 { get { return _IsPenalty_PressingIndicator_2; } set { _IsPenalty_PressingIndicator_2=value; } }
 
-  [global::HashAttribute(928649151)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)846, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(56)]
+  [HashAttribute(928649151)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)846, null, false, (ushort)0)]
+  [FieldIndexAttribute(56)]
   public bool Show_PressingIndicator_2 { get { return _Show_PressingIndicator_2; } set { _Show_PressingIndicator_2=value; } }
 
-  [global::HashAttribute(-64067490)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)847, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(65)]
+  [HashAttribute(-64067490)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)847, null, false, (ushort)0)]
+  [FieldIndexAttribute(65)]
   public bool IsFeetIndicatorActive { get { return _IsFeetIndicatorActive; } set { _IsFeetIndicatorActive=value; } }
 
-  [global::HashAttribute(1478375507)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)848, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(33)]
+  [HashAttribute(1478375507)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)848, null, false, (ushort)0)]
+  [FieldIndexAttribute(33)]
   public bool IsTORMETROGame { get { return _IsTORMETROGame; } set { _IsTORMETROGame=value; } }
 
-  [global::HashAttribute(-866097998)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)849, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(46)]
+  [HashAttribute(-866097998)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)849, null, false, (ushort)0)]
+  [FieldIndexAttribute(46)]
   public bool PentaGKMovementActivated { get { return _PentaGKMovementActivated; } set { _PentaGKMovementActivated=value; } }
 
-  [global::HashAttribute(-564235880)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)850, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(49)]
+  [HashAttribute(-564235880)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)850, null, false, (ushort)0)]
+  [FieldIndexAttribute(49)]
   public bool IsPartialTeamPress { get { return _IsPartialTeamPress; } set { _IsPartialTeamPress=value; } }
 
-  [global::HashAttribute(-2127402644)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)851, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(8)]
+  [HashAttribute(-2127402644)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)851, null, false, (ushort)0)]
+  [FieldIndexAttribute(8)]
   public bool EnablePowerBar { get { return _EnablePowerBar; } set { _EnablePowerBar=value; } }
 
-  [global::HashAttribute(-739381777)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)852, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(20)]
+  [HashAttribute(-739381777)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)852, null, false, (ushort)0)]
+  [FieldIndexAttribute(20)]
   public bool IsYellowCarded { get { return _IsYellowCarded; } set { _IsYellowCarded=value; } }
 
-  [global::HashAttribute(-287655950)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)853, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(63)]
+  [HashAttribute(-287655950)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)853, null, false, (ushort)0)]
+  [FieldIndexAttribute(63)]
   public bool ShotTimingLatePress { get { return _ShotTimingLatePress; } set { _ShotTimingLatePress=value; } }
 
-  [global::HashAttribute(-1213432510)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)854, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(25)]
+  [HashAttribute(-1213432510)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)854, null, false, (ushort)0)]
+  [FieldIndexAttribute(25)]
   public bool IsOffside { get { return _IsOffside; } set { _IsOffside=value; } }
 
-  [global::HashAttribute(455330533)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)855, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(31)]
+  [HashAttribute(455330533)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)855, null, false, (ushort)0)]
+  [FieldIndexAttribute(31)]
   public bool IsEndToEndCamera { get { return _IsEndToEndCamera; } set { _IsEndToEndCamera=value; } }
 
-  [global::HashAttribute(794491956)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)856, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(75)]
+  [HashAttribute(794491956)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)856, null, false, (ushort)0)]
+  [FieldIndexAttribute(75)]
   public bool IsDebugPositionManagerWidgetEnabled { get { return _IsDebugPositionManagerWidgetEnabled; } set { _IsDebugPositionManagerWidgetEnabled=value; } }
 
-  [global::HashAttribute(-77355532)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)857, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(29)]
+  [HashAttribute(-77355532)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)857, null, false, (ushort)0)]
+  [FieldIndexAttribute(29)]
   public bool IsCalling2ndDefender { get { return _IsCalling2ndDefender; } set { _IsCalling2ndDefender=value; } }
 
-  [global::HashAttribute(1208127598)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)858, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(28)]
+  [HashAttribute(1208127598)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)858, null, false, (ushort)0)]
+  [FieldIndexAttribute(28)]
   public bool IsCommsMessageActive { get { return _IsCommsMessageActive; } set { _IsCommsMessageActive=value; } }
 
-  [global::HashAttribute(318986903)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)859, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(45)]
+  [HashAttribute(318986903)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)859, null, false, (ushort)0)]
+  [FieldIndexAttribute(45)]
   public bool IsShowAdaptiveSwitching { get { return _IsShowAdaptiveSwitching; } set { _IsShowAdaptiveSwitching=value; } }
 
   /// <summary>
@@ -520,28 +520,28 @@ public  class HumanControlledPlayerFrame : global::DataContainer {
   /// fallback uses GetType() rather than a fixed name, a subclass gets its own class name without
   /// overriding.
   /// </summary>
-  protected virtual global::CString GetId() {
+  protected virtual CString GetId() {
     // An empty stored id means "not set", so the value read back from __Id can differ from what
     // was assigned. Assigning "" makes the getter return a type-based name, not the empty string.
     if (__id=="") {
       // The namespace prefix is added only when this global switch is on. With it off, the result
       // is the bare class name, e.g. "HumanControlledPlayerFrame".
-      if (global::GlobalAttributes.DisplayModuleInClassId) {
+      if (GlobalAttributes.DisplayModuleInClassId) {
         // The metadata is read from the runtime type, not from this class. A subclass without its
         // own EbxClassMetaAttribute may yield null here, in which case the bare name is used
         // below.
-        global::EbxClassMetaAttribute ebxClassMetaAttribute=((global::EbxClassMetaAttribute)System.Attribute.GetCustomAttribute(GetType(), typeof(global::EbxClassMetaAttribute)));
+        EbxClassMetaAttribute ebxClassMetaAttribute=((EbxClassMetaAttribute)System.Attribute.GetCustomAttribute(GetType(), typeof(EbxClassMetaAttribute)));
         // Both a missing attribute and an empty namespace fall through to the unprefixed name.
         // This avoids an id with a leading dot such as ".HumanControlledPlayerFrame".
         if (ebxClassMetaAttribute!=null&&ebxClassMetaAttribute.Namespace!="") {
           // For this class the attribute declares "TormetroIndicatorSystemShared". That gives
           // "TormetroIndicatorSystemShared.HumanControlledPlayerFrame".
-          return (global::CString)(ebxClassMetaAttribute.Namespace+"."+GetType().Name);
+          return (CString)(ebxClassMetaAttribute.Namespace+"."+GetType().Name);
         }
       }
       // This is the fallback when prefixing is off, the attribute is absent, or its namespace is
       // empty.
-      return (global::CString)GetType().Name;
+      return (CString)GetType().Name;
     }
     // A non-empty stored id always wins over the derived name.
     return __id;

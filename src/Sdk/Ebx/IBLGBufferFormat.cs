@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "WorldRender")]
-	[global::GuidAttribute("e3c10c03-6ffd-420d-fe9a-90d0322819b4")]
-	[global::HashAttribute(55627133)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "WorldRender")]
+	[GuidAttribute("e3c10c03-6ffd-420d-fe9a-90d0322819b4")]
+	[HashAttribute(55627133)]
 	public enum IBLGBufferFormat : int {
 		/// <summary>
 		/// Default is zero, the value an unset field holds.

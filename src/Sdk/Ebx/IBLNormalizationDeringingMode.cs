@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "WorldRender")]
-	[global::GuidAttribute("5d256e3b-67f2-a400-2ee2-661e919639c9")]
-	[global::HashAttribute(2021166235)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "WorldRender")]
+	[GuidAttribute("5d256e3b-67f2-a400-2ee2-661e919639c9")]
+	[HashAttribute(2021166235)]
 	public enum IBLNormalizationDeringingMode : int {
 		/// <summary>
 		/// Disabled is zero, so an unset field holds Disabled.

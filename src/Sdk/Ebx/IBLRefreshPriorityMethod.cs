@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "WorldRender")]
-	[global::GuidAttribute("314e261e-bcf4-3b6c-9a82-99e1c61d9226")]
-	[global::HashAttribute(-214431632)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "WorldRender")]
+	[GuidAttribute("314e261e-bcf4-3b6c-9a82-99e1c61d9226")]
+	[HashAttribute(-214431632)]
 	public enum IBLRefreshPriorityMethod : int {
 		/// <summary>
 		/// Adhoc is zero, the value an unset field holds.

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "InGameCameraEditorShared")]
-	[global::GuidAttribute("cebbf445-7114-220f-c49a-3685e99099e5")]
-	[global::HashAttribute(-1808494651)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "InGameCameraEditorShared")]
+	[GuidAttribute("cebbf445-7114-220f-c49a-3685e99099e5")]
+	[HashAttribute(-1808494651)]
 	public enum ICEDataType : int {
 		/// <summary>
 		/// Members carry an eICE_ prefix; INT is zero, the value of an unset field.

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Plugin type that adds nothing to IMuseSystemPlugin in this declaration.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "MuseSystem")]
-	[global::GuidAttribute("780a6608-c8b7-c6ae-9c4a-88f453997056")]
-	[global::HashAttribute(1144291073)]
+	[EbxClassMetaAttribute(0x0031, 0x04, 0x0000, "MuseSystem")]
+	[GuidAttribute("780a6608-c8b7-c6ae-9c4a-88f453997056")]
+	[HashAttribute(1144291073)]
 	public class IGameDataPlugin : IMuseSystemPlugin
 	{
 	}

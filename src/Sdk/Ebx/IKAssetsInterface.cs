@@ -2,10 +2,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Type.EBX= Sdk.Ebx.AntAsset
     /// </summary>
-    [global::EbxClassMeta((ushort)48, (byte)8, (ushort)176, "AnimationTORMETRODataCodeGen")]
-    [global::Guid("02b36d8b-189f-63ac-2676-b82a41a11ce9")]
-    [global::TypeInfoGuid("63ac189f-7626-2ab8-41a1-1ce999ba18d1")]
-    [global::Hash((uint)3374180501)]
+    [EbxClassMeta((ushort)48, (byte)8, (ushort)176, "AnimationTORMETRODataCodeGen")]
+    [Guid("02b36d8b-189f-63ac-2676-b82a41a11ce9")]
+    [TypeInfoGuid("63ac189f-7626-2ab8-41a1-1ce999ba18d1")]
+    [Hash((uint)3374180501)]
     public unsafe class IKAssetsInterface : global::Sdk.Ebx.AntAsset {
 
         /// <summary>
@@ -18,9 +18,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)2224120765)]
-        [global::EbxFieldMeta((ushort)49, (uint)40, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)1)]
+        [Hash((uint)2224120765)]
+        [EbxFieldMeta((ushort)49, (uint)40, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)1)]
         public PointerRef BallToLeftHandOffset {
             // Plain pass-through to the backing field, so the tool reads and writes the stored
             // reference as is.
@@ -37,9 +37,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)1731053332)]
-        [global::EbxFieldMeta((ushort)49, (uint)48, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)2)]
+        [Hash((uint)1731053332)]
+        [EbxFieldMeta((ushort)49, (uint)48, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)2)]
         public PointerRef BallToRightHandOffset {
             get => this._BallToRightHandOffset;
             set => this._BallToRightHandOffset = value;
@@ -50,9 +50,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)2168089478)]
-        [global::EbxFieldMeta((ushort)49, (uint)56, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)3)]
+        [Hash((uint)2168089478)]
+        [EbxFieldMeta((ushort)49, (uint)56, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)3)]
         public PointerRef EffectorRelativeJointOffset {
             get => this._EffectorRelativeJointOffset;
             set => this._EffectorRelativeJointOffset = value;
@@ -63,9 +63,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)633533508)]
-        [global::EbxFieldMeta((ushort)49, (uint)64, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)4)]
+        [Hash((uint)633533508)]
+        [EbxFieldMeta((ushort)49, (uint)64, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)4)]
         public PointerRef MirrorIKTag {
             get => this._MirrorIKTag;
             set => this._MirrorIKTag = value;
@@ -80,9 +80,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)138907020)]
-        [global::EbxFieldMeta((ushort)49, (uint)72, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)5)]
+        [Hash((uint)138907020)]
+        [EbxFieldMeta((ushort)49, (uint)72, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)5)]
         public PointerRef MyAnimID {
             get => this._MyAnimID;
             set => this._MyAnimID = value;
@@ -93,9 +93,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)147473905)]
-        [global::EbxFieldMeta((ushort)49, (uint)80, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)6)]
+        [Hash((uint)147473905)]
+        [EbxFieldMeta((ushort)49, (uint)80, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)6)]
         public PointerRef BallAnimID {
             get => this._BallAnimID;
             set => this._BallAnimID = value;
@@ -106,9 +106,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)1052299628)]
-        [global::EbxFieldMeta((ushort)49, (uint)88, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)7)]
+        [Hash((uint)1052299628)]
+        [EbxFieldMeta((ushort)49, (uint)88, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)7)]
         public PointerRef HoldBallRightWristToLeftWristOffset {
             get => this._HoldBallRightWristToLeftWristOffset;
             set => this._HoldBallRightWristToLeftWristOffset = value;
@@ -119,9 +119,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)454596747)]
-        [global::EbxFieldMeta((ushort)49, (uint)96, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)8)]
+        [Hash((uint)454596747)]
+        [EbxFieldMeta((ushort)49, (uint)96, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)8)]
         public PointerRef ShouldTrophyLeftHandBeNegative {
             get => this._ShouldTrophyLeftHandBeNegative;
             set => this._ShouldTrophyLeftHandBeNegative = value;
@@ -132,9 +132,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)1216107422)]
-        [global::EbxFieldMeta((ushort)49, (uint)104, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)9)]
+        [Hash((uint)1216107422)]
+        [EbxFieldMeta((ushort)49, (uint)104, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)9)]
         public PointerRef TrophyHandsMicroAdjustOffset {
             get => this._TrophyHandsMicroAdjustOffset;
             set => this._TrophyHandsMicroAdjustOffset = value;
@@ -145,9 +145,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)2397490858)]
-        [global::EbxFieldMeta((ushort)49, (uint)112, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)10)]
+        [Hash((uint)2397490858)]
+        [EbxFieldMeta((ushort)49, (uint)112, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)10)]
         public PointerRef PropToLeftHandAltOffset {
             get => this._PropToLeftHandAltOffset;
             set => this._PropToLeftHandAltOffset = value;
@@ -158,9 +158,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)4247898959)]
-        [global::EbxFieldMeta((ushort)49, (uint)120, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)11)]
+        [Hash((uint)4247898959)]
+        [EbxFieldMeta((ushort)49, (uint)120, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)11)]
         public PointerRef PropToRightHandAltOffset {
             get => this._PropToRightHandAltOffset;
             set => this._PropToRightHandAltOffset = value;
@@ -171,9 +171,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)1819183609)]
-        [global::EbxFieldMeta((ushort)49, (uint)128, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)12)]
+        [Hash((uint)1819183609)]
+        [EbxFieldMeta((ushort)49, (uint)128, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)12)]
         public PointerRef EnforceMinTrophyYHandOffset {
             get => this._EnforceMinTrophyYHandOffset;
             set => this._EnforceMinTrophyYHandOffset = value;
@@ -188,9 +188,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)2103653216)]
-        [global::EbxFieldMeta((ushort)49, (uint)136, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)13)]
+        [Hash((uint)2103653216)]
+        [EbxFieldMeta((ushort)49, (uint)136, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)13)]
         public PointerRef MaxATFootplantToeSpeed {
             get => this._MaxATFootplantToeSpeed;
             set => this._MaxATFootplantToeSpeed = value;
@@ -201,9 +201,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)1931638257)]
-        [global::EbxFieldMeta((ushort)49, (uint)144, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)14)]
+        [Hash((uint)1931638257)]
+        [EbxFieldMeta((ushort)49, (uint)144, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)14)]
         public PointerRef ATFplantDisableBlendTicks {
             get => this._ATFplantDisableBlendTicks;
             set => this._ATFplantDisableBlendTicks = value;
@@ -214,9 +214,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)930467298)]
-        [global::EbxFieldMeta((ushort)49, (uint)152, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)15)]
+        [Hash((uint)930467298)]
+        [EbxFieldMeta((ushort)49, (uint)152, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)15)]
         public PointerRef ATFplantMaxHipsDisplace {
             get => this._ATFplantMaxHipsDisplace;
             set => this._ATFplantMaxHipsDisplace = value;
@@ -227,9 +227,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)827137687)]
-        [global::EbxFieldMeta((ushort)49, (uint)160, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)16)]
+        [Hash((uint)827137687)]
+        [EbxFieldMeta((ushort)49, (uint)160, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)16)]
         public PointerRef ATFplantMaxJointError {
             get => this._ATFplantMaxJointError;
             set => this._ATFplantMaxJointError = value;
@@ -240,9 +240,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)599756637)]
-        [global::EbxFieldMeta((ushort)49, (uint)168, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)17)]
+        [Hash((uint)599756637)]
+        [EbxFieldMeta((ushort)49, (uint)168, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)17)]
         public PointerRef ATFplantReplantJointError {
             get => this._ATFplantReplantJointError;
             set => this._ATFplantReplantJointError = value;
@@ -257,9 +257,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)2783801106)]
-        [global::EbxFieldMeta((ushort)49, (uint)176, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)18)]
+        [Hash((uint)2783801106)]
+        [EbxFieldMeta((ushort)49, (uint)176, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)18)]
         public PointerRef ATFplantLeftLegPlanted {
             get => this._ATFplantLeftLegPlanted;
             set => this._ATFplantLeftLegPlanted = value;
@@ -270,9 +270,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)2469881265)]
-        [global::EbxFieldMeta((ushort)49, (uint)184, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)19)]
+        [Hash((uint)2469881265)]
+        [EbxFieldMeta((ushort)49, (uint)184, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)19)]
         public PointerRef ATFplantLeftLegJustPlanted {
             get => this._ATFplantLeftLegJustPlanted;
             set => this._ATFplantLeftLegJustPlanted = value;
@@ -283,9 +283,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)3936458062)]
-        [global::EbxFieldMeta((ushort)49, (uint)192, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)20)]
+        [Hash((uint)3936458062)]
+        [EbxFieldMeta((ushort)49, (uint)192, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)20)]
         public PointerRef ATFplantRightLegPlanted {
             get => this._ATFplantRightLegPlanted;
             set => this._ATFplantRightLegPlanted = value;
@@ -296,9 +296,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)35226444)]
-        [global::EbxFieldMeta((ushort)49, (uint)200, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)21)]
+        [Hash((uint)35226444)]
+        [EbxFieldMeta((ushort)49, (uint)200, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)21)]
         public PointerRef ATFplantRightLegJustPlanted {
             get => this._ATFplantRightLegJustPlanted;
             set => this._ATFplantRightLegJustPlanted = value;
@@ -309,9 +309,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)1074052176)]
-        [global::EbxFieldMeta((ushort)49, (uint)208, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)22)]
+        [Hash((uint)1074052176)]
+        [EbxFieldMeta((ushort)49, (uint)208, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)22)]
         public PointerRef HoldBallRightCalfStallOffset {
             get => this._HoldBallRightCalfStallOffset;
             set => this._HoldBallRightCalfStallOffset = value;
@@ -322,9 +322,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)1786741689)]
-        [global::EbxFieldMeta((ushort)49, (uint)216, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)23)]
+        [Hash((uint)1786741689)]
+        [EbxFieldMeta((ushort)49, (uint)216, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)23)]
         public PointerRef HoldBallRightFootStallOffset {
             get => this._HoldBallRightFootStallOffset;
             set => this._HoldBallRightFootStallOffset = value;
@@ -335,9 +335,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)1119852146)]
-        [global::EbxFieldMeta((ushort)49, (uint)224, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)24)]
+        [Hash((uint)1119852146)]
+        [EbxFieldMeta((ushort)49, (uint)224, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)24)]
         public PointerRef BallScaleRatio {
             get => this._BallScaleRatio;
             set => this._BallScaleRatio = value;
@@ -353,9 +353,9 @@ namespace Sdk.Ebx {
         /// Offset 232 is index 25, which fits the formula offset = 32 + 8 × index (32 + 8 × 25 =
         /// 232).
         /// </summary>
-        [global::Hash((uint)34878963)]
-        [global::EbxFieldMeta((ushort)49, (uint)232, typeof(global::Sdk.Ebx.PointerAsset), false, (ushort)0)]
-        [global::FieldIndex((int)25)]
+        [Hash((uint)34878963)]
+        [EbxFieldMeta((ushort)49, (uint)232, typeof(global::Sdk.Ebx.PointerAsset), false, (ushort)0)]
+        [FieldIndex((int)25)]
         public PointerRef SelfIKConstraintList {
             get => this._SelfIKConstraintList;
             set => this._SelfIKConstraintList = value;
@@ -366,9 +366,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)4216187705)]
-        [global::EbxFieldMeta((ushort)49, (uint)240, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)26)]
+        [Hash((uint)4216187705)]
+        [EbxFieldMeta((ushort)49, (uint)240, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)26)]
         public PointerRef DecrementGKSelfIKWeight {
             get => this._DecrementGKSelfIKWeight;
             set => this._DecrementGKSelfIKWeight = value;
@@ -379,9 +379,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)1812139249)]
-        [global::EbxFieldMeta((ushort)49, (uint)248, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)27)]
+        [Hash((uint)1812139249)]
+        [EbxFieldMeta((ushort)49, (uint)248, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)27)]
         public PointerRef GKSelfIKWeight {
             get => this._GKSelfIKWeight;
             set => this._GKSelfIKWeight = value;
@@ -397,9 +397,9 @@ namespace Sdk.Ebx {
         /// Hash, offset and index together identify the field on read. Changing any one of them
         /// alone desynchronises it from the binary layout.
         /// </summary>
-        [global::Hash((uint)2257997478)]
-        [global::EbxFieldMeta((ushort)49, (uint)256, typeof(global::Sdk.Ebx.PointerAsset), false, (ushort)0)]
-        [global::FieldIndex((int)28)]
+        [Hash((uint)2257997478)]
+        [EbxFieldMeta((ushort)49, (uint)256, typeof(global::Sdk.Ebx.PointerAsset), false, (ushort)0)]
+        [FieldIndex((int)28)]
         public PointerRef HoldIKConstraintList {
             get => this._HoldIKConstraintList;
             set => this._HoldIKConstraintList = value;
@@ -410,9 +410,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)1560860592)]
-        [global::EbxFieldMeta((ushort)49, (uint)264, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)29)]
+        [Hash((uint)1560860592)]
+        [EbxFieldMeta((ushort)49, (uint)264, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)29)]
         public PointerRef DNNIKSceneOpGKOverride {
             get => this._DNNIKSceneOpGKOverride;
             set => this._DNNIKSceneOpGKOverride = value;
@@ -423,9 +423,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)303711687)]
-        [global::EbxFieldMeta((ushort)49, (uint)272, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)30)]
+        [Hash((uint)303711687)]
+        [EbxFieldMeta((ushort)49, (uint)272, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)30)]
         public PointerRef ATFPlantMinTeleportDistance {
             get => this._ATFPlantMinTeleportDistance;
             set => this._ATFPlantMinTeleportDistance = value;
@@ -436,9 +436,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)288155571)]
-        [global::EbxFieldMeta((ushort)49, (uint)280, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)31)]
+        [Hash((uint)288155571)]
+        [EbxFieldMeta((ushort)49, (uint)280, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)31)]
         public PointerRef MirrorSelfIKTag {
             get => this._MirrorSelfIKTag;
             set => this._MirrorSelfIKTag = value;
@@ -449,9 +449,9 @@ namespace Sdk.Ebx {
         /// </summary>
         protected PointerRef _AnimationViolationTracker;
 
-        [global::Hash((uint)2224654443)]
-        [global::EbxFieldMeta((ushort)49, (uint)288, typeof(global::Sdk.Ebx.PointerAsset), false, (ushort)0)]
-        [global::FieldIndex((int)32)]
+        [Hash((uint)2224654443)]
+        [EbxFieldMeta((ushort)49, (uint)288, typeof(global::Sdk.Ebx.PointerAsset), false, (ushort)0)]
+        [FieldIndex((int)32)]
         public PointerRef AnimationViolationTracker {
             get => this._AnimationViolationTracker;
             set => this._AnimationViolationTracker = value;
@@ -462,9 +462,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)4088056854)]
-        [global::EbxFieldMeta((ushort)49, (uint)296, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)33)]
+        [Hash((uint)4088056854)]
+        [EbxFieldMeta((ushort)49, (uint)296, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)33)]
         public PointerRef TrophyHandPoseOverride {
             get => this._TrophyHandPoseOverride;
             set => this._TrophyHandPoseOverride = value;
@@ -475,9 +475,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)1103712360)]
-        [global::EbxFieldMeta((ushort)49, (uint)304, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)34)]
+        [Hash((uint)1103712360)]
+        [EbxFieldMeta((ushort)49, (uint)304, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)34)]
         public PointerRef TrophyTranslationScaleOffset {
             get => this._TrophyTranslationScaleOffset;
             set => this._TrophyTranslationScaleOffset = value;
@@ -488,9 +488,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)3368353190)]
-        [global::EbxFieldMeta((ushort)49, (uint)312, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)35)]
+        [Hash((uint)3368353190)]
+        [EbxFieldMeta((ushort)49, (uint)312, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)35)]
         public PointerRef ATFplantMoveVec {
             get => this._ATFplantMoveVec;
             set => this._ATFplantMoveVec = value;
@@ -501,9 +501,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)890467244)]
-        [global::EbxFieldMeta((ushort)49, (uint)320, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)36)]
+        [Hash((uint)890467244)]
+        [EbxFieldMeta((ushort)49, (uint)320, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)36)]
         public PointerRef ATFplantToeCorrectionHeight {
             get => this._ATFplantToeCorrectionHeight;
             set => this._ATFplantToeCorrectionHeight = value;
@@ -514,9 +514,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)1870303964)]
-        [global::EbxFieldMeta((ushort)49, (uint)328, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)37)]
+        [Hash((uint)1870303964)]
+        [EbxFieldMeta((ushort)49, (uint)328, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)37)]
         public PointerRef ATFPlantUnplantBlendTicks {
             get => this._ATFPlantUnplantBlendTicks;
             set => this._ATFPlantUnplantBlendTicks = value;
@@ -527,9 +527,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)1702870586)]
-        [global::EbxFieldMeta((ushort)49, (uint)336, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)38)]
+        [Hash((uint)1702870586)]
+        [EbxFieldMeta((ushort)49, (uint)336, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)38)]
         public PointerRef PropToLeftHandVaseSalute {
             get => this._PropToLeftHandVaseSalute;
             set => this._PropToLeftHandVaseSalute = value;
@@ -540,9 +540,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.LayoutValueAsset
         /// </summary>
-        [global::Hash((uint)3823738170)]
-        [global::EbxFieldMeta((ushort)49, (uint)344, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndex((int)39)]
+        [Hash((uint)3823738170)]
+        [EbxFieldMeta((ushort)49, (uint)344, typeof(global::Sdk.Ebx.LayoutValueAsset), false, (ushort)0)]
+        [FieldIndex((int)39)]
         public PointerRef PropToRightHandVaseSalute {
             get => this._PropToRightHandVaseSalute;
             set => this._PropToRightHandVaseSalute = value;
@@ -557,9 +557,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type.EBX= Sdk.Ebx.IKAssetsInterfaceGameStatesAsset
         /// </summary>
-        [global::Hash((uint)4129641968)]
-        [global::EbxFieldMeta((ushort)49, (uint)352, typeof(global::Sdk.Ebx.IKAssetsInterfaceGameStatesAsset), false, (ushort)0)]
-        [global::FieldIndex((int)40)]
+        [Hash((uint)4129641968)]
+        [EbxFieldMeta((ushort)49, (uint)352, typeof(global::Sdk.Ebx.IKAssetsInterfaceGameStatesAsset), false, (ushort)0)]
+        [FieldIndex((int)40)]
         public PointerRef DIGameStatesAsset {
             get => this._DIGameStatesAsset;
             set => this._DIGameStatesAsset = value;

@@ -2,10 +2,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Type.EBX= Sdk.Ebx.TableValueAsset
     /// </summary>
-    [global::EbxClassMeta((ushort)48, (byte)8, (ushort)24, "AnimationTORMETRODataCodeGen")]
-    [global::Guid("6bf8271a-5cfb-a0bd-418b-795f38a4da37")]
-    [global::TypeInfoGuid("a0bd5cfb-8b41-5f79-38a4-da37aec93645")]
-    [global::Hash((uint)1146564064)]
+    [EbxClassMeta((ushort)48, (byte)8, (ushort)24, "AnimationTORMETRODataCodeGen")]
+    [Guid("6bf8271a-5cfb-a0bd-418b-795f38a4da37")]
+    [TypeInfoGuid("a0bd5cfb-8b41-5f79-38a4-da37aec93645")]
+    [Hash((uint)1146564064)]
     public unsafe class IKAssetsInterfaceGameStatesAsset : global::Sdk.Ebx.TableValueAsset {
     }
 }

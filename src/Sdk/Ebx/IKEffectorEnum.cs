@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "GameplaySim")]
-	[global::GuidAttribute("4a26d9bb-5c83-db5a-5f95-b50aeacb3068")]
-	[global::HashAttribute(-1523905266)]
+	[EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "GameplaySim")]
+	[GuidAttribute("4a26d9bb-5c83-db5a-5f95-b50aeacb3068")]
+	[HashAttribute(-1523905266)]
 	public enum IKEffectorEnum : int {
 		/// <summary>
 		/// Members lack the enum-name prefix; IKLeftHand is zero, the default value.

@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
-    using EbxClassMetaAttribute = global::EbxClassMetaAttribute;
-    using GuidAttribute = global::GuidAttribute;
-    using TypeInfoGuidAttribute = global::TypeInfoGuidAttribute;
-    using HashAttribute = global::HashAttribute;
+    using EbxClassMetaAttribute = global::FrostySdk.Attributes.EbxClassMetaAttribute;
+    using GuidAttribute = global::FrostySdk.Attributes.GuidAttribute;
+    using TypeInfoGuidAttribute = global::FrostySdk.Attributes.TypeInfoGuidAttribute;
+    using HashAttribute = global::FrostySdk.Attributes.HashAttribute;
     
     /// <summary>
     /// Numeric values are what the data files store, so renumbering or reordering members breaks

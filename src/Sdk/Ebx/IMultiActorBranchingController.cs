@@ -10,8 +10,8 @@ namespace Sdk.Ebx {
         protected AssetClassGuid __Guid;
         [IsTransient]
         [IsReadOnly]
-        [global::DisplayName("Guid")]
-        [global::Category("Annotations")]
+        [DisplayName("Guid")]
+        [Category("Annotations")]
         [Editor("Struct")]
         [EbxFieldMeta(24918, 1, null, false, 0)]
         [FieldIndex(-1)]

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    using EbxClassMetaAttribute = global::EbxClassMetaAttribute;
-    using GuidAttribute = global::GuidAttribute;
-    using HashAttribute = global::HashAttribute;
+    using EbxClassMetaAttribute = global::FrostySdk.Attributes.EbxClassMetaAttribute;
+    using GuidAttribute = global::FrostySdk.Attributes.GuidAttribute;
+    using HashAttribute = global::FrostySdk.Attributes.HashAttribute;
     
     /// <summary>
     /// Unlike most lists here this one carries no type-info guid attribute, only the class guid and

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    using EbxClassMetaAttribute = global::EbxClassMetaAttribute;
-    using GuidAttribute = global::GuidAttribute;
-    using HashAttribute = global::HashAttribute;
+    using EbxClassMetaAttribute = global::FrostySdk.Attributes.EbxClassMetaAttribute;
+    using GuidAttribute = global::FrostySdk.Attributes.GuidAttribute;
+    using HashAttribute = global::FrostySdk.Attributes.HashAttribute;
     
     [EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
     [GuidAttribute("7e91f1d3-87d6-eaec-50dd-e472c22739a9")]

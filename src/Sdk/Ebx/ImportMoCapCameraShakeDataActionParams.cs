@@ -11,8 +11,8 @@ namespace Sdk.Ebx {
     public class ImportMoCapCameraShakeDataActionParams : DataContainer {
         protected CString __id;
         [IsTransient]
-        [global::DisplayName("Id")]
-        [global::Category("Annotations")]
+        [DisplayName("Id")]
+        [Category("Annotations")]
         [EbxFieldMeta(8310, 8, null, false, 0)]
         [FieldIndex(-2)]
         public CString __Id { get { return GetId(); } set { __id = value; } }

@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
 		[Hash(-1581391631)]
 		[EbxFieldMeta(49, 32, typeof(InGameCameraEditorChannelData), false, 0)]
 		[FieldIndex(1)]
-		public Sdk.PointerRef IceChannelData {
+		public PointerRef IceChannelData {
 			get {
 			    return _IceChannelData;
 			}

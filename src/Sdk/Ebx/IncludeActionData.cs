@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
         [Hash(-1983558637)]
         [EbxFieldMeta(49, 80, typeof(ESMBranchReference), false, 0)]
         [FieldIndex(5)]
-        public Sdk.PointerRef Branch { get { return _Branch; } set { _Branch = value; } }
-        protected Sdk.PointerRef _Branch;
+        public PointerRef Branch { get { return _Branch; } set { _Branch = value; } }
+        protected PointerRef _Branch;
     }
 }

@@ -12,12 +12,12 @@ namespace Sdk.Ebx {
         [Hash(2050120977)]
         [EbxFieldMeta(68, 24, typeof(CameraVariableAsset), true, 48)]
         [FieldIndex(0)]
-        public System.Collections.Generic.List<Sdk.PointerRef> Variables { get { return _Variables; } set { _Variables = value; } }
+        public System.Collections.Generic.List<PointerRef> Variables { get { return _Variables; } set { _Variables = value; } }
         /// <summary>
         /// Both members start initialized, so fresh instances have an empty list and default flags
         /// rather than null.
         /// </summary>
-        protected System.Collections.Generic.List<Sdk.PointerRef> _Variables = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _Variables = new System.Collections.Generic.List<PointerRef>();
         [Hash(-1308675519)]
         [EbxFieldMeta(34, 32, null, false, 0)]
         [FieldIndex(1)]

@@ -12,16 +12,16 @@ namespace Sdk.Ebx {
         [Hash(339464041)]
         [EbxFieldMeta(68, 56, typeof(ControllerAsset), true, 48)]
         [FieldIndex(2)]
-        public System.Collections.Generic.List<Sdk.PointerRef> ChoicdaldaTix { get { return _ChoicdaldaTix; } set { _ChoicdaldaTix = value; } }
-        protected System.Collections.Generic.List<Sdk.PointerRef> _ChoicdaldaTix = new System.Collections.Generic.List<Sdk.PointerRef>();
+        public System.Collections.Generic.List<PointerRef> ChoicdaldaTix { get { return _ChoicdaldaTix; } set { _ChoicdaldaTix = value; } }
+        protected System.Collections.Generic.List<PointerRef> _ChoicdaldaTix = new System.Collections.Generic.List<PointerRef>();
         /// <summary>
         /// Single pointer at offset 64, typed as AntAsset.
         /// </summary>
         [Hash(825136173)]
         [EbxFieldMeta(49, 64, typeof(AntAsset), false, 0)]
         [FieldIndex(3)]
-        public Sdk.PointerRef IndexAsset { get { return _IndexAsset; } set { _IndexAsset = value; } }
-        protected Sdk.PointerRef _IndexAsset;
+        public PointerRef IndexAsset { get { return _IndexAsset; } set { _IndexAsset = value; } }
+        protected PointerRef _IndexAsset;
         /// <summary>
         /// The two bools take single bytes at offsets 72 and 73, so they sit side by side.
         /// </summary>

@@ -8,9 +8,9 @@ using global::Sdk;
 namespace Sdk.Ebx
 {
 	// Namespace: Sdk.Ebx
-	[global::EbxClassMetaAttribute(0x31, 0x8, 0x18, "TerrainBase")]
-	[global::GuidAttribute("9687b4db-dcb1-6ac8-d799-40e252791ac7")]
-	[global::HashAttribute(-957213038)]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x18, "TerrainBase")]
+	[GuidAttribute("9687b4db-dcb1-6ac8-d799-40e252791ac7")]
+	[HashAttribute(-957213038)]
 	public class IndexedRasterData : ByteRasterData
 	{
 	}

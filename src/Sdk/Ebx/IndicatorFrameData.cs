@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
 		[Hash(-1451099223)]
 		[EbxFieldMeta(49, 32, typeof(TugOfWarIndicatorFrame), false, 0)]
 		[FieldIndex(0)]
-		public Sdk.PointerRef TugOfWarIndicator {
+		public PointerRef TugOfWarIndicator {
 			get {
 			    return _TugOfWarIndicator;
 			}
@@ -88,7 +88,7 @@ namespace Sdk.Ebx {
 		[Hash(829552004)]
 		[EbxFieldMeta(49, 40, typeof(PenaltyAimIndicatorFrame), false, 0)]
 		[FieldIndex(1)]
-		public Sdk.PointerRef PenaltyAim {
+		public PointerRef PenaltyAim {
 			get {
 			    return _PenaltyAim;
 			}
@@ -99,7 +99,7 @@ namespace Sdk.Ebx {
 		[Hash(1783226856)]
 		[EbxFieldMeta(49, 48, typeof(PassAndMoveIndicatorFrameArrayWrapper), false, 0)]
 		[FieldIndex(6)]
-		public Sdk.PointerRef PassAndMoveIndicators {
+		public PointerRef PassAndMoveIndicators {
 			get {
 			    return _PassAndMoveIndicators;
 			}
@@ -121,7 +121,7 @@ namespace Sdk.Ebx {
 		[Hash(41152535)]
 		[EbxFieldMeta(49, 64, typeof(SetPieceIndicatorFrame), false, 0)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef SetPieceIndicators {
+		public PointerRef SetPieceIndicators {
 			get {
 			    return _SetPieceIndicators;
 			}
@@ -132,7 +132,7 @@ namespace Sdk.Ebx {
 		[Hash(-648537022)]
 		[EbxFieldMeta(49, 72, typeof(TormetroFixedPlayerFrameArrayWrapper), false, 0)]
 		[FieldIndex(4)]
-		public Sdk.PointerRef FixedPlayerFrames {
+		public PointerRef FixedPlayerFrames {
 			get {
 			    return _FixedPlayerFrames;
 			}
@@ -154,7 +154,7 @@ namespace Sdk.Ebx {
 		[Hash(1675892676)]
 		[EbxFieldMeta(49, 88, typeof(UserTransientLockFrame), false, 0)]
 		[FieldIndex(5)]
-		public Sdk.PointerRef UserLockIndicator {
+		public PointerRef UserLockIndicator {
 			get {
 			    return _UserLockIndicator;
 			}

@@ -28,7 +28,7 @@ namespace Sdk.Ebx {
 		[Hash(-1338859136)]
 		[EbxFieldMeta(49, 0, typeof(AgentClassData), false, 0)]
 		[FieldIndex(0)]
-		public Sdk.PointerRef AgentClassOverride {
+		public PointerRef AgentClassOverride {
 			get {
 			    return _AgentClassOverride;
 			}
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
 		[Hash(-1975567305)]
 		[EbxFieldMeta(49, 8, typeof(SwarmAnimationPool), false, 0)]
 		[FieldIndex(1)]
-		public Sdk.PointerRef AnimationPoolOverride {
+		public PointerRef AnimationPoolOverride {
 			get {
 			    return _AnimationPoolOverride;
 			}

@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
 		[Hash(-287536694)]
 		[EbxFieldMeta(49, 48, typeof(AnimatableIdAsset), false, 0)]
 		[FieldIndex(3)]
-		public Sdk.PointerRef MyAnimatableId {
+		public PointerRef MyAnimatableId {
 			get {
 			    return _MyAnimatableId;
 			}
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
 		[Hash(2114162817)]
 		[EbxFieldMeta(49, 56, typeof(AntAsset), false, 0)]
 		[FieldIndex(4)]
-		public Sdk.PointerRef BlendTimeGameState {
+		public PointerRef BlendTimeGameState {
 			get {
 			    return _BlendTimeGameState;
 			}
@@ -51,7 +51,7 @@ namespace Sdk.Ebx {
 		[Hash(-1002273265)]
 		[EbxFieldMeta(49, 64, typeof(AntAsset), false, 0)]
 		[FieldIndex(5)]
-		public Sdk.PointerRef DofWeightCurvesRef {
+		public PointerRef DofWeightCurvesRef {
 			get {
 			    return _DofWeightCurvesRef;
 			}

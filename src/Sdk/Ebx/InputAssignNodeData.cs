@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// Behaviour-tree node data with one blackboard float key read and one written. Both keys are
     /// stored at offsets 80 and 84, after the base node data.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
-    [global::GuidAttribute("d9db5e2f-e576-71fc-6f52-3842b2044f8d")]
-    [global::TypeInfoGuidAttribute("71fce576-526f-4238-b204-4f8de054fb65")]
-    [global::HashAttribute(-200516453)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [GuidAttribute("d9db5e2f-e576-71fc-6f52-3842b2044f8d")]
+    [TypeInfoGuidAttribute("71fce576-526f-4238-b204-4f8de054fb65")]
+    [HashAttribute(-200516453)]
     public class InputAssignNodeData : FootballAttributeNodeData
     {
         protected BlackboardFloatId _InputKey;
@@ -17,9 +17,9 @@ namespace Sdk.Ebx
         /// The key is held by value as a BlackboardFloatId, so the node stores an id, not the float
         /// itself.
         /// </summary>
-        [global::HashAttribute(-1318019541)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-1318019541)]
+        [EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public BlackboardFloatId InputKey
         {
             get
@@ -36,9 +36,9 @@ namespace Sdk.Ebx
         /// Same hash as OutputKey in InputModifierNodeData. The hash follows the field name, so a
         /// rename here would no longer match it.
         /// </summary>
-        [global::HashAttribute(1615233828)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(1615233828)]
+        [EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public BlackboardFloatId OutputKey
         {
             get

@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// Node data comparing two blackboard floats by the Comparison setting. Offsets run 80, 84, 88,
     /// though the field indices are 12, 10, 11.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "FootballShared")]
-    [global::GuidAttribute("8f6c7e6d-1e6c-9989-ce26-369fc1043b9a")]
-    [global::TypeInfoGuidAttribute("99891e6c-26ce-9f36-c104-3b9afae7575c")]
-    [global::HashAttribute(-656789544)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "FootballShared")]
+    [GuidAttribute("8f6c7e6d-1e6c-9989-ce26-369fc1043b9a")]
+    [TypeInfoGuidAttribute("99891e6c-26ce-9f36-c104-3b9afae7575c")]
+    [HashAttribute(-656789544)]
     public class InputComparisonNodeData : FootballAttributeNodeData
     {
         protected BlackboardFloatId _InputBKey;
@@ -18,9 +18,9 @@ namespace Sdk.Ebx
         /// InputBKey takes the lower offset (80) while InputAKey sits at 84. Offset order and A/B
         /// naming differ, so keep each attribute with its own property when editing.
         /// </summary>
-        [global::HashAttribute(-2005488725)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-2005488725)]
+        [EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public BlackboardFloatId InputBKey
         {
             get
@@ -37,9 +37,9 @@ namespace Sdk.Ebx
         /// Hash matches InputAKey in InputModifierNodeData. The same field name carries the same
         /// hash across node types.
         /// </summary>
-        [global::HashAttribute(-259862334)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-259862334)]
+        [EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public BlackboardFloatId InputAKey
         {
             get
@@ -56,9 +56,9 @@ namespace Sdk.Ebx
         /// The comparison kind is stored as a BtComparisonType value at offset 88, the last slot
         /// before the 64-byte class end.
         /// </summary>
-        [global::HashAttribute(335130834)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 88u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(335130834)]
+        [EbxFieldMetaAttribute((ushort)24709, 88u, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public BtComparisonType Comparison
         {
             get

@@ -4,20 +4,20 @@ namespace Sdk.Ebx {
     /// values (24 to 28) differ from the declaration order, so reordering the properties does not
     /// change their serialized index.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)200, "InputShared")]
-    [global::GuidAttribute("f575e64a-60ac-ca9f-e1e3-bf37fa0e5871")]
-    [global::TypeInfoGuidAttribute("ca9f60ac-e3e1-37bf-fa0e-5871f9a9d764")]
-    [global::HashAttribute(1418074722)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)200, "InputShared")]
+    [GuidAttribute("f575e64a-60ac-ca9f-e1e3-bf37fa0e5871")]
+    [TypeInfoGuidAttribute("ca9f60ac-e3e1-37bf-fa0e-5871f9a9d764")]
+    [HashAttribute(1418074722)]
     public class InputGraph : ExpressionFunctionTypeInfoAsset {
-        protected Sdk.PointerRef _InputActionMaps;
-        protected Sdk.PointerRef _CombinedInputConceptToEntryInputActionMappings;
+        protected PointerRef _InputActionMaps;
+        protected PointerRef _CombinedInputConceptToEntryInputActionMappings;
         /// <summary>
         /// Fields typed as List are created non-null with the instance. PointerRef fields start at
         /// their type's default and are set only by assignment.
         /// </summary>
-        [global::HashAttribute(337734038)]
-        [global::EbxFieldMetaAttribute((ushort)68, 240u, typeof(EntryInputActionNodePorts), true, (ushort)16416)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(337734038)]
+        [EbxFieldMetaAttribute((ushort)68, 240u, typeof(EntryInputActionNodePorts), true, (ushort)16416)]
+        [FieldIndexAttribute(27)]
         public System.Collections.Generic.List<EntryInputActionNodePorts> ActionPorts {
             get {
                 return _ActionPorts;
@@ -27,10 +27,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-624879182)]
-        [global::EbxFieldMetaAttribute((ushort)49, 248u, typeof(InputActionMapsData), false, (ushort)0)]
-        [global::FieldIndexAttribute(24)]
-        public Sdk.PointerRef InputActionMaps {
+        [HashAttribute(-624879182)]
+        [EbxFieldMetaAttribute((ushort)49, 248u, typeof(InputActionMapsData), false, (ushort)0)]
+        [FieldIndexAttribute(24)]
+        public PointerRef InputActionMaps {
             get {
                 return _InputActionMaps;
             }
@@ -39,10 +39,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1034949011)]
-        [global::EbxFieldMetaAttribute((ushort)49, 256u, typeof(InputConceptToEntryInputActionMappings), false, (ushort)0)]
-        [global::FieldIndexAttribute(25)]
-        public Sdk.PointerRef CombinedInputConceptToEntryInputActionMappings {
+        [HashAttribute(-1034949011)]
+        [EbxFieldMetaAttribute((ushort)49, 256u, typeof(InputConceptToEntryInputActionMappings), false, (ushort)0)]
+        [FieldIndexAttribute(25)]
+        public PointerRef CombinedInputConceptToEntryInputActionMappings {
             get {
                 return _CombinedInputConceptToEntryInputActionMappings;
             }
@@ -55,9 +55,9 @@ namespace Sdk.Ebx {
         /// This property is read and written as its own list instance. Replacing it swaps the
         /// reference rather than copying the items.
         /// </summary>
-        [global::HashAttribute(278088142)]
-        [global::EbxFieldMetaAttribute((ushort)68, 264u, typeof(InputConceptNodePorts), true, (ushort)16416)]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(278088142)]
+        [EbxFieldMetaAttribute((ushort)68, 264u, typeof(InputConceptNodePorts), true, (ushort)16416)]
+        [FieldIndexAttribute(26)]
         public System.Collections.Generic.List<InputConceptNodePorts> ConceptPorts {
             get {
                 return _ConceptPorts;
@@ -71,9 +71,9 @@ namespace Sdk.Ebx {
         /// The metadata passes no element type, unlike the list and pointer fields. Its value
         /// starts as a fresh ExpressionRegister, not as null.
         /// </summary>
-        [global::HashAttribute(-634465407)]
-        [global::EbxFieldMetaAttribute((ushort)32, 272u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(-634465407)]
+        [EbxFieldMetaAttribute((ushort)32, 272u, null, false, (ushort)0)]
+        [FieldIndexAttribute(28)]
         public ExpressionRegister PlayerIdPort {
             get {
                 return _PlayerIdPort;

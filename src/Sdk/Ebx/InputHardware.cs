@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// Hardware description holding device models, prompts, prompt maps and processor overrides.
     /// List fields are created empty, so callers can add to them without a null check.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "InputShared")]
-    [global::GuidAttribute("22d1bc86-67b9-5033-630e-ea9e7d594f48")]
-    [global::TypeInfoGuidAttribute("503367b9-0e63-9eea-7d59-4f489329d806")]
-    [global::HashAttribute(857543943)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "InputShared")]
+    [GuidAttribute("22d1bc86-67b9-5033-630e-ea9e7d594f48")]
+    [TypeInfoGuidAttribute("503367b9-0e63-9eea-7d59-4f489329d806")]
+    [HashAttribute(857543943)]
     public class InputHardware : DataContainer {
         protected CString __id;
 
@@ -14,11 +14,11 @@ namespace Sdk.Ebx {
         /// The transient display Id has index -2, which keeps it out of the ordinary field order.
         /// The getter can return a value that was never assigned to __id.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
                 return GetId();
@@ -32,10 +32,10 @@ namespace Sdk.Ebx {
         /// The pointer lists hold references typed by the metadata argument, here
         /// ButtonPromptMetadataMap. The List element type itself stays PointerRef.
         /// </summary>
-        [global::HashAttribute(-874788429)]
-        [global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(ButtonPromptMetadataMap), true, (ushort)48)]
-        [global::FieldIndexAttribute(3)]
-        public System.Collections.Generic.List<Sdk.PointerRef> ButtonPromptMap {
+        [HashAttribute(-874788429)]
+        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(ButtonPromptMetadataMap), true, (ushort)48)]
+        [FieldIndexAttribute(3)]
+        public System.Collections.Generic.List<PointerRef> ButtonPromptMap {
             get {
                 return _ButtonPromptMap;
             }
@@ -44,9 +44,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(128149101)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(InputDeviceModel), true, (ushort)24704)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(128149101)]
+        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(InputDeviceModel), true, (ushort)24704)]
+        [FieldIndexAttribute(0)]
         public System.Collections.Generic.List<InputDeviceModel> DeviceModels {
             get {
                 return _DeviceModels;
@@ -56,10 +56,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-773217480)]
-        [global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(ButtonPromptData), true, (ushort)48)]
-        [global::FieldIndexAttribute(1)]
-        public System.Collections.Generic.List<Sdk.PointerRef> ButtonPrompts {
+        [HashAttribute(-773217480)]
+        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(ButtonPromptData), true, (ushort)48)]
+        [FieldIndexAttribute(1)]
+        public System.Collections.Generic.List<PointerRef> ButtonPrompts {
             get {
                 return _ButtonPrompts;
             }
@@ -68,10 +68,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1544784176)]
-        [global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(InputProcessorOverrideData), true, (ushort)48)]
-        [global::FieldIndexAttribute(2)]
-        public System.Collections.Generic.List<Sdk.PointerRef> InputProcessorOverrides {
+        [HashAttribute(1544784176)]
+        [EbxFieldMetaAttribute((ushort)68, 48u, typeof(InputProcessorOverrideData), true, (ushort)48)]
+        [FieldIndexAttribute(2)]
+        public System.Collections.Generic.List<PointerRef> InputProcessorOverrides {
             get {
                 return _InputProcessorOverrides;
             }
@@ -87,8 +87,8 @@ namespace Sdk.Ebx {
         /// </summary>
         protected virtual CString GetId() {
             if (__id == "") {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
-                    global::EbxClassMetaAttribute metaAttr = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    EbxClassMetaAttribute metaAttr = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
                     if (metaAttr != null && metaAttr.Namespace != "") {
                         return metaAttr.Namespace + "." + GetType().Name;
                     }
@@ -98,9 +98,9 @@ namespace Sdk.Ebx {
             return __id;
         }
 
-        protected System.Collections.Generic.List<Sdk.PointerRef> _ButtonPromptMap = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _ButtonPromptMap = new System.Collections.Generic.List<PointerRef>();
         protected System.Collections.Generic.List<InputDeviceModel> _DeviceModels = new System.Collections.Generic.List<InputDeviceModel>();
-        protected System.Collections.Generic.List<Sdk.PointerRef> _ButtonPrompts = new System.Collections.Generic.List<Sdk.PointerRef>();
-        protected System.Collections.Generic.List<Sdk.PointerRef> _InputProcessorOverrides = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _ButtonPrompts = new System.Collections.Generic.List<PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _InputProcessorOverrides = new System.Collections.Generic.List<PointerRef>();
     }
 }

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// Maps an InputLayer to a LayerMode. Both are enum-like values serialized at offsets 24 and
     /// 28, with no collections.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "InputShared")]
-    [global::GuidAttribute("c37b0f36-8ccc-57e8-9d7c-43aa7512a3b4")]
-    [global::TypeInfoGuidAttribute("57e88ccc-7c9d-aa43-7512-a3b4c17528dc")]
-    [global::HashAttribute(546525924)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "InputShared")]
+    [GuidAttribute("c37b0f36-8ccc-57e8-9d7c-43aa7512a3b4")]
+    [TypeInfoGuidAttribute("57e88ccc-7c9d-aa43-7512-a3b4c17528dc")]
+    [HashAttribute(546525924)]
     public class InputLayerMapping : DataContainer {
         protected CString __id;
         protected InputLayer _InputLayer;
@@ -16,11 +16,11 @@ namespace Sdk.Ebx {
         /// The setter stores the value as it is. Assigning "" restores the type-name fallback that
         /// GetId computes.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
                 return GetId();
@@ -30,9 +30,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(492464231)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 24u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(492464231)]
+        [EbxFieldMetaAttribute((ushort)16517, 24u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public InputLayer InputLayer {
             get {
                 return _InputLayer;
@@ -42,9 +42,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-239672646)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 28u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-239672646)]
+        [EbxFieldMetaAttribute((ushort)16517, 28u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public LayerMode LayerMode {
             get {
                 return _LayerMode;
@@ -60,8 +60,8 @@ namespace Sdk.Ebx {
         /// </summary>
         protected virtual CString GetId() {
             if (__id == "") {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
-                    global::EbxClassMetaAttribute metaAttr = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    EbxClassMetaAttribute metaAttr = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
                     if (metaAttr != null && metaAttr.Namespace != "") {
                         return metaAttr.Namespace + "." + GetType().Name;
                     }

@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// Node data combining InputAKey and InputBKey by Operation into OutputKey. Four 4-byte fields
     /// fill offsets 80 to 92 of the 64-byte-flagged class.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "FootballShared")]
-    [global::GuidAttribute("95f053b9-13ec-ba72-fbb3-4f7cbc499776")]
-    [global::TypeInfoGuidAttribute("ba7213ec-b3fb-7c4f-bc49-9776d7dbc50c")]
-    [global::HashAttribute(-1806196251)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "FootballShared")]
+    [GuidAttribute("95f053b9-13ec-ba72-fbb3-4f7cbc499776")]
+    [TypeInfoGuidAttribute("ba7213ec-b3fb-7c4f-bc49-9776d7dbc50c")]
+    [HashAttribute(-1806196251)]
     public class InputModifierNodeData : FootballAttributeNodeData
     {
         protected BlackboardFloatId _OutputKey;
@@ -19,9 +19,9 @@ namespace Sdk.Ebx
         /// OutputKey is at the lowest offset yet has the highest FieldIndex (13). Indices 10 to 12
         /// go to the inputs and the operation.
         /// </summary>
-        [global::HashAttribute(1615233828)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(1615233828)]
+        [EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public BlackboardFloatId OutputKey
         {
             get
@@ -34,9 +34,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-259862334)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-259862334)]
+        [EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public BlackboardFloatId InputAKey
         {
             get
@@ -53,9 +53,9 @@ namespace Sdk.Ebx
         /// InputBKey keeps the same hash as in InputComparisonNodeData but sits at offset 88 here,
         /// not 80. Offsets are per class.
         /// </summary>
-        [global::HashAttribute(-2005488725)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 88u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-2005488725)]
+        [EbxFieldMetaAttribute((ushort)24709, 88u, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public BlackboardFloatId InputBKey
         {
             get
@@ -71,9 +71,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// The operation is a BtOperationType value. The setter stores it with no validation.
         /// </summary>
-        [global::HashAttribute(2140810653)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 92u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(2140810653)]
+        [EbxFieldMetaAttribute((ushort)24709, 92u, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public BtOperationType Operation
         {
             get

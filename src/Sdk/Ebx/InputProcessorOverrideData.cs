@@ -3,19 +3,19 @@ namespace Sdk.Ebx {
     /// Override pairing one processor reference with the button prompts shown for it. The prompt
     /// list starts empty and is never null after construction.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "InputShared")]
-    [global::GuidAttribute("d536f207-f260-858a-e64d-aaddbc4abe8a")]
-    [global::TypeInfoGuidAttribute("858af260-4de6-ddaa-bc4a-be8a4ad5a094")]
-    [global::HashAttribute(-167853303)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "InputShared")]
+    [GuidAttribute("d536f207-f260-858a-e64d-aaddbc4abe8a")]
+    [TypeInfoGuidAttribute("858af260-4de6-ddaa-bc4a-be8a4ad5a094")]
+    [HashAttribute(-167853303)]
     public class InputProcessorOverrideData : DataContainer {
         protected CString __id;
-        protected Sdk.PointerRef _Processor;
+        protected PointerRef _Processor;
 
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
                 return GetId();
@@ -29,10 +29,10 @@ namespace Sdk.Ebx {
         /// A single pointer, not a list. Its default is whatever PointerRef's default is until it
         /// is assigned.
         /// </summary>
-        [global::HashAttribute(-362522703)]
-        [global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(InputProcessor), false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
-        public Sdk.PointerRef Processor {
+        [HashAttribute(-362522703)]
+        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(InputProcessor), false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public PointerRef Processor {
             get {
                 return _Processor;
             }
@@ -41,10 +41,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(512685075)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(ButtonPromptData), true, (ushort)48)]
-        [global::FieldIndexAttribute(1)]
-        public System.Collections.Generic.List<Sdk.PointerRef> ButtonPromptArray {
+        [HashAttribute(512685075)]
+        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(ButtonPromptData), true, (ushort)48)]
+        [FieldIndexAttribute(1)]
+        public System.Collections.Generic.List<PointerRef> ButtonPromptArray {
             get {
                 return _ButtonPromptArray;
             }
@@ -59,8 +59,8 @@ namespace Sdk.Ebx {
         /// </summary>
         protected virtual CString GetId() {
             if (__id == "") {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
-                    global::EbxClassMetaAttribute metaAttr = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    EbxClassMetaAttribute metaAttr = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
                     if (metaAttr != null && metaAttr.Namespace != "") {
                         return metaAttr.Namespace + "." + GetType().Name;
                     }
@@ -70,6 +70,6 @@ namespace Sdk.Ebx {
             return __id;
         }
 
-        protected System.Collections.Generic.List<Sdk.PointerRef> _ButtonPromptArray = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _ButtonPromptArray = new System.Collections.Generic.List<PointerRef>();
     }
 }

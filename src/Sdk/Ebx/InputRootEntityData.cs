@@ -3,19 +3,19 @@ namespace Sdk.Ebx {
     /// Root input entity whose only field is Modal. Its FieldIndex 3 continues after the fields of
     /// InputBaseEntityData.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "InteractShared")]
-    [global::GuidAttribute("83328500-35ee-d78e-dcc7-b27073534701")]
-    [global::TypeInfoGuidAttribute("d78e35ee-c7dc-70b2-7353-470184c8db4c")]
-    [global::HashAttribute(58608669)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "InteractShared")]
+    [GuidAttribute("83328500-35ee-d78e-dcc7-b27073534701")]
+    [TypeInfoGuidAttribute("d78e35ee-c7dc-70b2-7353-470184c8db4c")]
+    [HashAttribute(58608669)]
     public class InputRootEntityData : InputBaseEntityData {
         protected bool _Modal;
 
         /// <summary>
         /// A plain bool that defaults to false when not assigned.
         /// </summary>
-        [global::HashAttribute(868315222)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(868315222)]
+        [EbxFieldMetaAttribute((ushort)16547, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool Modal {
             get {
                 return _Modal;

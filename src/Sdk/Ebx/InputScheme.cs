@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// Scheme with a title and its player action mappings. It inherits the Id fallback from
     /// InputSchemeBase.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "InputShared")]
-    [global::GuidAttribute("f8d5cbdf-821e-3c3b-2f37-82aa08054efd")]
-    [global::TypeInfoGuidAttribute("3c3b821e-372f-aa82-0805-4efd38f355dc")]
-    [global::HashAttribute(-1494751918)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "InputShared")]
+    [GuidAttribute("f8d5cbdf-821e-3c3b-2f37-82aa08054efd")]
+    [TypeInfoGuidAttribute("3c3b821e-372f-aa82-0805-4efd38f355dc")]
+    [HashAttribute(-1494751918)]
     public class InputScheme : InputSchemeBase {
         protected CString _Title;
 
@@ -14,9 +14,9 @@ namespace Sdk.Ebx {
         /// Title is a CString with no initializer, so it starts at the type's default until it is
         /// set.
         /// </summary>
-        [global::HashAttribute(-840889572)]
-        [global::EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-840889572)]
+        [EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public CString Title {
             get {
                 return _Title;
@@ -29,10 +29,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The list starts empty. Setting the property replaces the whole list reference.
         /// </summary>
-        [global::HashAttribute(2124397109)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(PlayerInputActionMapping), true, (ushort)48)]
-        [global::FieldIndexAttribute(1)]
-        public System.Collections.Generic.List<Sdk.PointerRef> Mappings {
+        [HashAttribute(2124397109)]
+        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(PlayerInputActionMapping), true, (ushort)48)]
+        [FieldIndexAttribute(1)]
+        public System.Collections.Generic.List<PointerRef> Mappings {
             get {
                 return _Mappings;
             }
@@ -41,6 +41,6 @@ namespace Sdk.Ebx {
             }
         }
 
-        protected System.Collections.Generic.List<Sdk.PointerRef> _Mappings = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _Mappings = new System.Collections.Generic.List<PointerRef>();
     }
 }

@@ -3,18 +3,18 @@ namespace Sdk.Ebx {
     /// Base for input schemes that carries only the transient Id. Subclasses such as InputScheme
     /// add their fields from index 0.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)8, "InputShared")]
-    [global::GuidAttribute("7f704101-e94a-6770-2c87-403b3cbf7679")]
-    [global::TypeInfoGuidAttribute("6770e94a-872c-3b40-3cbf-767947d618ed")]
-    [global::HashAttribute(-351101232)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)8, "InputShared")]
+    [GuidAttribute("7f704101-e94a-6770-2c87-403b3cbf7679")]
+    [TypeInfoGuidAttribute("6770e94a-872c-3b40-3cbf-767947d618ed")]
+    [HashAttribute(-351101232)]
     public class InputSchemeBase : DataContainer {
         protected CString __id;
 
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
                 return GetId();
@@ -30,8 +30,8 @@ namespace Sdk.Ebx {
         /// </summary>
         protected virtual CString GetId() {
             if (__id == "") {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
-                    global::EbxClassMetaAttribute metaAttr = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    EbxClassMetaAttribute metaAttr = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
                     if (metaAttr != null && metaAttr.Namespace != "") {
                         return metaAttr.Namespace + "." + GetType().Name;
                     }

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// Top-level input configuration asset. FieldIndex order (1 to 10) differs from the declaration
     /// and offset order, so serialized order follows the attribute and not the source layout.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "InputShared")]
-    [global::GuidAttribute("8a346ed7-5a7c-611d-0c28-4e7f510aa570")]
-    [global::TypeInfoGuidAttribute("611d5a7c-280c-7f4e-510a-a570d30c65cd")]
-    [global::HashAttribute(-233896299)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "InputShared")]
+    [GuidAttribute("8a346ed7-5a7c-611d-0c28-4e7f510aa570")]
+    [TypeInfoGuidAttribute("611d5a7c-280c-7f4e-510a-a570d30c65cd")]
+    [HashAttribute(-233896299)]
     public class InputSchemeConfiguration : Asset {
         /// <summary>
         /// NumAnalogInputs and NumInputs are unsigned, so negative counts cannot be stored. Nothing
@@ -21,9 +21,9 @@ namespace Sdk.Ebx {
         /// A nested value object initialized to a new instance, never null at construction, unlike
         /// a pointer reference.
         /// </summary>
-        [global::HashAttribute(-1295687596)]
-        [global::EbxFieldMetaAttribute((ushort)32, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-1295687596)]
+        [EbxFieldMetaAttribute((ushort)32, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public SupportedDevicesAssetBundle AssetBundle {
             get {
                 return _AssetBundle;
@@ -33,10 +33,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(896745954)]
-        [global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(DeviceSet), true, (ushort)48)]
-        [global::FieldIndexAttribute(1)]
-        public System.Collections.Generic.List<Sdk.PointerRef> DeviceSets {
+        [HashAttribute(896745954)]
+        [EbxFieldMetaAttribute((ushort)68, 48u, typeof(DeviceSet), true, (ushort)48)]
+        [FieldIndexAttribute(1)]
+        public System.Collections.Generic.List<PointerRef> DeviceSets {
             get {
                 return _DeviceSets;
             }
@@ -45,10 +45,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1408840885)]
-        [global::EbxFieldMetaAttribute((ushort)68, 56u, typeof(InputLayerMapping), true, (ushort)48)]
-        [global::FieldIndexAttribute(3)]
-        public System.Collections.Generic.List<Sdk.PointerRef> LayerMap {
+        [HashAttribute(1408840885)]
+        [EbxFieldMetaAttribute((ushort)68, 56u, typeof(InputLayerMapping), true, (ushort)48)]
+        [FieldIndexAttribute(3)]
+        public System.Collections.Generic.List<PointerRef> LayerMap {
             get {
                 return _LayerMap;
             }
@@ -61,10 +61,10 @@ namespace Sdk.Ebx {
         /// EIAMappings has index 10, last in order, next to the UsePIAToEIAMapping flag at index 9.
         /// The list is kept whether the flag is true or false.
         /// </summary>
-        [global::HashAttribute(-1468194361)]
-        [global::EbxFieldMetaAttribute((ushort)68, 64u, typeof(PlayerInputToEntryInputMapping), true, (ushort)48)]
-        [global::FieldIndexAttribute(10)]
-        public System.Collections.Generic.List<Sdk.PointerRef> EIAMappings {
+        [HashAttribute(-1468194361)]
+        [EbxFieldMetaAttribute((ushort)68, 64u, typeof(PlayerInputToEntryInputMapping), true, (ushort)48)]
+        [FieldIndexAttribute(10)]
+        public System.Collections.Generic.List<PointerRef> EIAMappings {
             get {
                 return _EIAMappings;
             }
@@ -73,10 +73,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(851522710)]
-        [global::EbxFieldMetaAttribute((ushort)68, 72u, typeof(SupportedDevice), true, (ushort)48)]
-        [global::FieldIndexAttribute(2)]
-        public System.Collections.Generic.List<Sdk.PointerRef> SupportedDevices {
+        [HashAttribute(851522710)]
+        [EbxFieldMetaAttribute((ushort)68, 72u, typeof(SupportedDevice), true, (ushort)48)]
+        [FieldIndexAttribute(2)]
+        public System.Collections.Generic.List<PointerRef> SupportedDevices {
             get {
                 return _SupportedDevices;
             }
@@ -85,10 +85,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(940959321)]
-        [global::EbxFieldMetaAttribute((ushort)68, 80u, typeof(PlayerInputAction), true, (ushort)48)]
-        [global::FieldIndexAttribute(4)]
-        public System.Collections.Generic.List<Sdk.PointerRef> Actions {
+        [HashAttribute(940959321)]
+        [EbxFieldMetaAttribute((ushort)68, 80u, typeof(PlayerInputAction), true, (ushort)48)]
+        [FieldIndexAttribute(4)]
+        public System.Collections.Generic.List<PointerRef> Actions {
             get {
                 return _Actions;
             }
@@ -97,9 +97,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1403533635)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 88u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1403533635)]
+        [EbxFieldMetaAttribute((ushort)16643, 88u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public uint NumAnalogInputs {
             get {
                 return _NumAnalogInputs;
@@ -109,9 +109,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(744387826)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 92u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(744387826)]
+        [EbxFieldMetaAttribute((ushort)16643, 92u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public uint NumInputs {
             get {
                 return _NumInputs;
@@ -124,9 +124,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The two bools sit at adjacent offsets 96 and 97 and default to false.
         /// </summary>
-        [global::HashAttribute(1221361137)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 96u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1221361137)]
+        [EbxFieldMetaAttribute((ushort)16547, 96u, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public bool UsePIAToEIAMapping {
             get {
                 return _UsePIAToEIAMapping;
@@ -136,9 +136,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(829921795)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 97u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(829921795)]
+        [EbxFieldMetaAttribute((ushort)16547, 97u, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public bool EcsInputButtonPromptBundlingEnabled {
             get {
                 return _EcsInputButtonPromptBundlingEnabled;
@@ -149,10 +149,10 @@ namespace Sdk.Ebx {
         }
 
         protected SupportedDevicesAssetBundle _AssetBundle = new SupportedDevicesAssetBundle();
-        protected System.Collections.Generic.List<Sdk.PointerRef> _DeviceSets = new System.Collections.Generic.List<Sdk.PointerRef>();
-        protected System.Collections.Generic.List<Sdk.PointerRef> _LayerMap = new System.Collections.Generic.List<Sdk.PointerRef>();
-        protected System.Collections.Generic.List<Sdk.PointerRef> _EIAMappings = new System.Collections.Generic.List<Sdk.PointerRef>();
-        protected System.Collections.Generic.List<Sdk.PointerRef> _SupportedDevices = new System.Collections.Generic.List<Sdk.PointerRef>();
-        protected System.Collections.Generic.List<Sdk.PointerRef> _Actions = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _DeviceSets = new System.Collections.Generic.List<PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _LayerMap = new System.Collections.Generic.List<PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _EIAMappings = new System.Collections.Generic.List<PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _SupportedDevices = new System.Collections.Generic.List<PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _Actions = new System.Collections.Generic.List<PointerRef>();
     }
 }

@@ -3,19 +3,19 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Four int inputs packed back to back, four bytes apart, starting at offset 32.
 	/// </summary>
-	[global::GuidAttribute("f7ba90a9-54cd-b784-120e-34b125d5454d")]
-	[global::TypeInfoGuidAttribute("b78454cd-0e12-b134-25d5-454d888207b0")]
-	[global::HashAttribute(-494270126)]
-	[global::EbxClassMetaAttribute((System.UInt16)48, (System.Byte)8, (System.UInt16)32, "SportsCrowdShared")]
+	[GuidAttribute("f7ba90a9-54cd-b784-120e-34b125d5454d")]
+	[TypeInfoGuidAttribute("b78454cd-0e12-b134-25d5-454d888207b0")]
+	[HashAttribute(-494270126)]
+	[EbxClassMetaAttribute((System.UInt16)48, (System.Byte)8, (System.UInt16)32, "SportsCrowdShared")]
 	public class IntDataHubData : EntityData
 	{
 		/// <summary>
 		/// In3 is laid out first at offset 32 though its field index is 4; In0 to In2 follow at 36,
 		/// 40 and 44, so declaration order is not index order.
 		/// </summary>
-		[global::HashAttribute(-1027668101)]
-		[global::FieldIndexAttribute(4)]
-		[global::EbxFieldMetaAttribute((System.UInt16)16627, 32u, null, false, 0)]
+		[HashAttribute(-1027668101)]
+		[FieldIndexAttribute(4)]
+		[EbxFieldMetaAttribute((System.UInt16)16627, 32u, null, false, 0)]
 		public System.Int32 In3
 		{
 			get
@@ -28,9 +28,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-281821903)]
-		[global::FieldIndexAttribute(1)]
-		[global::EbxFieldMetaAttribute((System.UInt16)16627, 36u, null, false, 0)]
+		[HashAttribute(-281821903)]
+		[FieldIndexAttribute(1)]
+		[EbxFieldMetaAttribute((System.UInt16)16627, 36u, null, false, 0)]
 		public System.Int32 In0
 		{
 			get
@@ -43,9 +43,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(856826116)]
-		[global::FieldIndexAttribute(2)]
-		[global::EbxFieldMetaAttribute((System.UInt16)16627, 40u, null, false, 0)]
+		[HashAttribute(856826116)]
+		[FieldIndexAttribute(2)]
+		[EbxFieldMetaAttribute((System.UInt16)16627, 40u, null, false, 0)]
 		public System.Int32 In1
 		{
 			get
@@ -58,9 +58,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-474810036)]
-		[global::FieldIndexAttribute(3)]
-		[global::EbxFieldMetaAttribute((System.UInt16)16627, 44u, null, false, 0)]
+		[HashAttribute(-474810036)]
+		[FieldIndexAttribute(3)]
+		[EbxFieldMetaAttribute((System.UInt16)16627, 44u, null, false, 0)]
 		public System.Int32 In2
 		{
 			get

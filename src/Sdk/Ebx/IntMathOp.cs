@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// Values are stored as ints in asset data, so renumbering a member changes what existing files
     /// mean.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Entity")]
-    [global::GuidAttribute("9cf22270-5cf4-1772-306b-1cd796574a91")]
-    [global::TypeInfoGuidAttribute("17725cf4-6b30-d71c-9657-4a91cc10231a")]
-    [global::HashAttribute(-2022044162)]
+    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Entity")]
+    [GuidAttribute("9cf22270-5cf4-1772-306b-1cd796574a91")]
+    [TypeInfoGuidAttribute("17725cf4-6b30-d71c-9657-4a91cc10231a")]
+    [HashAttribute(-2022044162)]
     public enum IntMathOp : int
     {
         IntMathOp_Add = 0,

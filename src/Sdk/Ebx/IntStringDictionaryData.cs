@@ -18,12 +18,12 @@ namespace Sdk.Ebx
         [Hash(unchecked((int)0xB2F369C2))]
         [EbxFieldMeta(0x31, 0x20, typeof(IntStringMap))]
         [FieldIndex(2)]
-        public Sdk.PointerRef DIntStringMap
+        public PointerRef DIntStringMap
         {
             get { return _DIntStringMap; }
             set { _DIntStringMap = value; }
         }
-        protected Sdk.PointerRef _DIntStringMap;
+        protected PointerRef _DIntStringMap;
 
         /// <summary>
         /// Offsets 0x20, 0x28 and 0x2C pack the pointer, then this four-byte int, then Realm after

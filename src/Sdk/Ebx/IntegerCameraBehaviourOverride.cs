@@ -1,14 +1,14 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((System.UInt16)32, (System.Byte)8, (System.UInt16)16, "CamerasShared")]
-	[global::GuidAttribute("6a23a772-030b-aaeb-37da-de5292902d6e")]
-	[global::TypeInfoGuidAttribute("aaeb030b-da37-52de-9290-2d6e36be247e")]
-	[global::HashAttribute(-545918481)]
+	[EbxClassMetaAttribute((System.UInt16)32, (System.Byte)8, (System.UInt16)16, "CamerasShared")]
+	[GuidAttribute("6a23a772-030b-aaeb-37da-de5292902d6e")]
+	[TypeInfoGuidAttribute("aaeb030b-da37-52de-9290-2d6e36be247e")]
+	[HashAttribute(-545918481)]
 	public class IntegerCameraBehaviourOverride
 	{
-		[global::HashAttribute(883009459)]
-		[global::FieldIndexAttribute(0)]
-		[global::EbxFieldMetaAttribute((System.UInt16)32, 0u, null, false, 0)]
+		[HashAttribute(883009459)]
+		[FieldIndexAttribute(0)]
+		[EbxFieldMetaAttribute((System.UInt16)32, 0u, null, false, 0)]
 		public global::Sdk.Ebx.DynamicCameraInteger Value
 		{
 			get
@@ -21,9 +21,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1643175209)]
-		[global::FieldIndexAttribute(1)]
-		[global::EbxFieldMetaAttribute((System.UInt16)16643, 16u, null, false, 0)]
+		[HashAttribute(-1643175209)]
+		[FieldIndexAttribute(1)]
+		[EbxFieldMetaAttribute((System.UInt16)16643, 16u, null, false, 0)]
 		public System.UInt32 PropertyId
 		{
 			get

@@ -1,18 +1,18 @@
 namespace Sdk.Ebx
 {
-	[global::GuidAttribute("bf4ebe85-35c1-89ab-0cbb-9ad33b6ee258")]
-	[global::TypeInfoGuidAttribute("89ab35c1-bb0c-d39a-3b6e-e258d63a649d")]
-	[global::HashAttribute(1934265407)]
-	[global::EbxClassMetaAttribute((System.UInt16)48, (System.Byte)8, (System.UInt16)24, "AnimationStateflow")]
+	[GuidAttribute("bf4ebe85-35c1-89ab-0cbb-9ad33b6ee258")]
+	[TypeInfoGuidAttribute("89ab35c1-bb0c-d39a-3b6e-e258d63a649d")]
+	[HashAttribute(1934265407)]
+	[EbxClassMetaAttribute((System.UInt16)48, (System.Byte)8, (System.UInt16)24, "AnimationStateflow")]
 	public class IntegerChooserPolicyAsset : ChooserPolicyAsset
 	{
 		/// <summary>
 		/// Pointer field at offset 40, typed to AntAsset in its metadata.
 		/// </summary>
-		[global::HashAttribute(1642087061)]
-		[global::FieldIndexAttribute(1)]
-		[global::EbxFieldMetaAttribute((System.UInt16)49, 40u, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef IntegerValueAsset
+		[HashAttribute(1642087061)]
+		[FieldIndexAttribute(1)]
+		[EbxFieldMetaAttribute((System.UInt16)49, 40u, typeof(AntAsset), false, 0)]
+		public PointerRef IntegerValueAsset
 		{
 			get
 			{
@@ -24,6 +24,6 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected Sdk.PointerRef _IntegerValueAsset;
+		protected PointerRef _IntegerValueAsset;
 	}
 }

@@ -3,10 +3,10 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Adds no fields of its own; all stored data comes from ElementAsset.
 	/// </summary>
-	[global::GuidAttribute("ce2cac5e-0054-758c-214d-76fc3c24be92")]
-	[global::TypeInfoGuidAttribute("758c0054-4d21-fc76-3c24-be92300264c8")]
-	[global::HashAttribute(-215910701)]
-	[global::EbxClassMetaAttribute((System.UInt16)48, (System.Byte)8, (System.UInt16)24, "AnimationInteractionToolKit")]
+	[GuidAttribute("ce2cac5e-0054-758c-214d-76fc3c24be92")]
+	[TypeInfoGuidAttribute("758c0054-4d21-fc76-3c24-be92300264c8")]
+	[HashAttribute(-215910701)]
+	[EbxClassMetaAttribute((System.UInt16)48, (System.Byte)8, (System.UInt16)24, "AnimationInteractionToolKit")]
 	public class IntegerElementAsset : ElementAsset
 	{
 	}

@@ -1,18 +1,18 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((System.UInt16)48, (System.Byte)8, (System.UInt16)56, "AnimationCommon")]
-	[global::GuidAttribute("62522924-6863-02e4-6083-44886580a324")]
-	[global::TypeInfoGuidAttribute("02e46863-8360-8844-6580-a3248254e23b")]
-	[global::HashAttribute(1983439120)]
+	[EbxClassMetaAttribute((System.UInt16)48, (System.Byte)8, (System.UInt16)56, "AnimationCommon")]
+	[GuidAttribute("62522924-6863-02e4-6083-44886580a324")]
+	[TypeInfoGuidAttribute("02e46863-8360-8844-6580-a3248254e23b")]
+	[HashAttribute(1983439120)]
 	public class IntegerGameStateTagAsset : GameStateTagAsset
 	{
 		/// <summary>
 		/// Field indices 8 and 9 continue after the fields of GameStateTagAsset; Value is at offset
 		/// 80 and Mode at 84.
 		/// </summary>
-		[global::HashAttribute(883009459)]
-		[global::FieldIndexAttribute(8)]
-		[global::EbxFieldMetaAttribute((System.UInt16)16627, 80u, null, false, 0)]
+		[HashAttribute(883009459)]
+		[FieldIndexAttribute(8)]
+		[EbxFieldMetaAttribute((System.UInt16)16627, 80u, null, false, 0)]
 		public System.Int32 Value
 		{
 			get
@@ -25,9 +25,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-742115394)]
-		[global::FieldIndexAttribute(9)]
-		[global::EbxFieldMetaAttribute((System.UInt16)16517, 84u, null, false, 0)]
+		[HashAttribute(-742115394)]
+		[FieldIndexAttribute(9)]
+		[EbxFieldMetaAttribute((System.UInt16)16517, 84u, null, false, 0)]
 		public global::Sdk.Ebx.IntegerMode Mode
 		{
 			get

@@ -3,10 +3,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// Disabled is 0, so a zero-initialized field means no integer change is applied.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationCommon")]
-    [global::GuidAttribute("57bb1a4d-dd3a-e92e-9be0-014d4398f71d")]
-    [global::TypeInfoGuidAttribute("e92edd3a-e09b-4d01-4398-f71d4ea704d2")]
-    [global::HashAttribute(-1004391126)]
+    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationCommon")]
+    [GuidAttribute("57bb1a4d-dd3a-e92e-9be0-014d4398f71d")]
+    [TypeInfoGuidAttribute("e92edd3a-e09b-4d01-4398-f71d4ea704d2")]
+    [HashAttribute(-1004391126)]
     public enum IntegerMode : int
     {
         IntegerMode_Disabled = 0,

@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// Struct-like holder for one list of OppositeSideMaxResistance entries. It defines its own
     /// Equals and GetHashCode.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballAttribsysShared")]
-    [global::GuidAttribute("be15c13e-86c8-5878-352a-0b8deec7985e")]
-    [global::TypeInfoGuidAttribute("587886c8-2a35-8d0b-eec7-985ef7d9960f")]
-    [global::HashAttribute(1108918112)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballAttribsysShared")]
+    [GuidAttribute("be15c13e-86c8-5878-352a-0b8deec7985e")]
+    [TypeInfoGuidAttribute("587886c8-2a35-8d0b-eec7-985ef7d9960f")]
+    [HashAttribute(1108918112)]
     public class IntendedSideCurrentResistance
     {
         /// <summary>
@@ -16,9 +16,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected System.Collections.Generic.List<OppositeSideMaxResistance> _IntendedCurrentResistance = new System.Collections.Generic.List<OppositeSideMaxResistance>();
         
-        [global::HashAttribute(-1534525847)]
-        [global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(OppositeSideMaxResistance), true, (ushort)34)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1534525847)]
+        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(OppositeSideMaxResistance), true, (ushort)34)]
+        [FieldIndexAttribute(0)]
         public System.Collections.Generic.List<OppositeSideMaxResistance> IntendedCurrentResistance
         {
             get

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Zero selects Procedural, which is also what a default-initialized field holds.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "PlanarGrassShared")]
-    [global::GuidAttribute("17776613-a071-8ceb-def2-117ce5004d4e")]
-    [global::HashAttribute(1207411598)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "PlanarGrassShared")]
+    [GuidAttribute("17776613-a071-8ceb-def2-117ce5004d4e")]
+    [HashAttribute(1207411598)]
     public enum InteractionTypeEnum : int
     {
         InteractionType_Procedural = 0,

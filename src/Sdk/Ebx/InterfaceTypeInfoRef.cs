@@ -16,12 +16,12 @@ namespace Sdk.Ebx
         [Hash(0x6CE463D1)]
         [EbxFieldMeta(0x31, 0x00)]
         [FieldIndex(0)]
-        public Sdk.PointerRef Asset
+        public PointerRef Asset
         {
             get { return _Asset; }
             set { _Asset = value; }
         }
-        protected Sdk.PointerRef _Asset;
+        protected PointerRef _Asset;
 
         [Hash(unchecked((int)0xD869DB2D))]
         [EbxFieldMeta(0x193, 0x08)]

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Count equals the number of real modes, 2, and is not a mode itself.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AudioCore")]
-    [global::GuidAttribute("3e2ac6cc-f0e0-c2d7-546a-ee5702f76e91")]
-    [global::HashAttribute(1421017567)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AudioCore")]
+    [GuidAttribute("3e2ac6cc-f0e0-c2d7-546a-ee5702f76e91")]
+    [HashAttribute(1421017567)]
     public enum InterpolatingDelayLineFeedbackMode : int
     {
         /// <summary>

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Zero is Prompt, so a default-initialized field holds Prompt rather than On or Off.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("63290610-0c76-9193-eda1-bb3928fa8993")]
-    [global::HashAttribute(-230683439)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+    [GuidAttribute("63290610-0c76-9193-eda1-bb3928fa8993")]
+    [HashAttribute(-230683439)]
     public enum IntroChoreoOption : int
     {
         IntroChoreoOption_Prompt = 0,

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Zero is LongIntro, not None; None is 3, so a default-initialized field holds the long intro.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("2a1d03cf-6051-1361-7ba0-af4b88eeaf8e")]
-    [global::HashAttribute(1402422572)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+    [GuidAttribute("2a1d03cf-6051-1361-7ba0-af4b88eeaf8e")]
+    [HashAttribute(1402422572)]
     public enum IntroLength : int
     {
         IntroLength_LongIntro = 0,

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Unset is -1, below the valid range 0 to 14 used by real sequences.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
-    [global::GuidAttribute("79bb2e4e-999d-a2a5-065c-f97187929107")]
-    [global::HashAttribute(287188580)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TORMETROGameModesShared")]
+    [GuidAttribute("79bb2e4e-999d-a2a5-065c-f97187929107")]
+    [HashAttribute(287188580)]
     public enum IntroSequenceTypes : int
     {
         IntroSequenceTypes_Unset = -1,

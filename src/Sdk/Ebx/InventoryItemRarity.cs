@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Zero is Common, so a default-initialized field holds the common rarity.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "RimeElementsShared")]
-    [global::GuidAttribute("a36868c0-0b48-3ab8-dfa9-11d2dbf5d5bb")]
-    [global::HashAttribute(-737656574)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "RimeElementsShared")]
+    [GuidAttribute("a36868c0-0b48-3ab8-dfa9-11d2dbf5d5bb")]
+    [HashAttribute(-737656574)]
     public enum InventoryItemRarity : int
     {
         InventoryItemRarity_Common = 0,

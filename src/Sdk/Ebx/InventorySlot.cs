@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Values 0 to 7 cover eight slots; left and right hands and rings are distinct entries.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "RimeElementsShared")]
-    [global::GuidAttribute("b5f1804f-d56e-9d47-164b-3dbc494157ba")]
-    [global::HashAttribute(-404037429)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "RimeElementsShared")]
+    [GuidAttribute("b5f1804f-d56e-9d47-164b-3dbc494157ba")]
+    [HashAttribute(-404037429)]
     public enum InventorySlot : int
     {
         InventorySlot_HandLeft = 0,

@@ -21,22 +21,22 @@ namespace Sdk.Ebx
         [Hash(unchecked((int)0xB3EC35F9))]
         [EbxFieldMeta(0x31, 0x18, typeof(CameraModeAsset))]
         [FieldIndex(0)]
-        public Sdk.PointerRef CameraMode
+        public PointerRef CameraMode
         {
             get { return _CameraMode; }
             set { _CameraMode = value; }
         }
-        protected Sdk.PointerRef _CameraMode;
+        protected PointerRef _CameraMode;
 
         [Hash(unchecked((int)0xE2234BA1))]
         [EbxFieldMeta(0x31, 0x20)]
         [FieldIndex(1)]
-        public Sdk.PointerRef Category
+        public PointerRef Category
         {
             get { return _Category; }
             set { _Category = value; }
         }
-        protected Sdk.PointerRef _Category;
+        protected PointerRef _Category;
 
         /// <summary>
         /// MatchNoCategory sits at 0x28, right after the two eight-byte pointers at 0x18 and 0x20.

@@ -3,10 +3,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// Invalid is -1 and Max is 6, one past Trait; neither is a view.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TormetroUltimateTeamShared")]
-    [global::GuidAttribute("ce5c14c1-a2f5-7dc0-ecb0-125e1bca750e")]
-    [global::TypeInfoGuidAttribute("7dc0a2f5-b0ec-5e12-1bca-750e6c539510")]
-    [global::HashAttribute(588046340)]
+    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "TormetroUltimateTeamShared")]
+    [GuidAttribute("ce5c14c1-a2f5-7dc0-ecb0-125e1bca750e")]
+    [TypeInfoGuidAttribute("7dc0a2f5-b0ec-5e12-1bca-750e6c539510")]
+    [HashAttribute(588046340)]
     public enum ItemView : int
     {
         ItemView_Invalid = -1,

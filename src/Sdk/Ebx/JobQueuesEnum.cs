@@ -3,10 +3,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// Values are large signed constants, not ordinals, so 0 matches no queue.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Core")]
-    [global::GuidAttribute("94490c94-14ac-7e27-762a-a6f916419be8")]
-    [global::TypeInfoGuidAttribute("7e2714ac-2a76-f9a6-1641-9be88f742a17")]
-    [global::HashAttribute(-1899245461)]
+    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Core")]
+    [GuidAttribute("94490c94-14ac-7e27-762a-a6f916419be8")]
+    [TypeInfoGuidAttribute("7e2714ac-2a76-f9a6-1641-9be88f742a17")]
+    [HashAttribute(-1899245461)]
     public enum JobQueuesEnum : int
     {
         JobQueue_PhysicsClient = -1322574754,

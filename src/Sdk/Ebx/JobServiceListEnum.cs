@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Values are large signed constants rather than ordinals, so a zero value names no entry.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Core")]
-    [global::GuidAttribute("7f49d7f5-f039-2863-10bd-bc8747ae9c79")]
-    [global::HashAttribute(-1312375582)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Core")]
+    [GuidAttribute("7f49d7f5-f039-2863-10bd-bc8747ae9c79")]
+    [HashAttribute(-1312375582)]
     public enum JobServiceListEnum : int
     {
         JobServiceList_Ant_StreamCodec = -1050293452,

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Invalid is -1 and Num_ is the count 2; neither is a usable assistant type.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
-    [global::GuidAttribute("8e18bf32-c160-dc38-8e4d-a64ab7981fbf")]
-    [global::HashAttribute(-366876119)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+    [GuidAttribute("8e18bf32-c160-dc38-8e4d-a64ab7981fbf")]
+    [HashAttribute(-366876119)]
     public enum JockeyOvershootAssistantType : int
     {
         JockeyOvershootAssistantType_Assisted = 0,

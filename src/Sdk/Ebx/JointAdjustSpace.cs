@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Zero selects Local space; Model is 1.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationMotionSynthesis")]
-    [global::GuidAttribute("e741c05d-dd75-acdf-65c3-28deca2ad1c3")]
-    [global::HashAttribute(-1015198619)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationMotionSynthesis")]
+    [GuidAttribute("e741c05d-dd75-acdf-65c3-28deca2ad1c3")]
+    [HashAttribute(-1015198619)]
     public enum JointAdjustSpace : int
     {
         JointAdjustSpace_Local = 0,

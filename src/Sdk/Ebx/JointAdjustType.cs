@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Translation is 0, so a default-initialized field adjusts translation.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationMotionSynthesis")]
-    [global::GuidAttribute("76b9fb77-101a-2b85-c6b5-2303efb78318")]
-    [global::HashAttribute(-1595028692)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationMotionSynthesis")]
+    [GuidAttribute("76b9fb77-101a-2b85-c6b5-2303efb78318")]
+    [HashAttribute(-1595028692)]
     public enum JointAdjustType : int
     {
         JointAdjustType_Translation = 0,

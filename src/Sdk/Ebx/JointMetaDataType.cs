@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Zero is position only; values 1 and 2 also include a rotation component.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationMotionSynthesis")]
-    [global::GuidAttribute("1096dc11-a433-dd9e-09a1-ff3c63fadca1")]
-    [global::HashAttribute(1522524114)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationMotionSynthesis")]
+    [GuidAttribute("1096dc11-a433-dd9e-09a1-ff3c63fadca1")]
+    [HashAttribute(1522524114)]
     public enum JointMetaDataType : int
     {
         JointMetaDataType_PosXYZ = 0,

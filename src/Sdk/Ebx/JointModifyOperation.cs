@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Add is 0, so a default-initialized field holds Add rather than Set.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationMotionSynthesis")]
-    [global::GuidAttribute("5f1b63c0-45f6-ad35-e33d-867fe770a3e4")]
-    [global::HashAttribute(-1810795926)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationMotionSynthesis")]
+    [GuidAttribute("5f1b63c0-45f6-ad35-e33d-867fe770a3e4")]
+    [HashAttribute(-1810795926)]
     public enum JointModifyOperation : int
     {
         JointModifyOperation_Add = 0,

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Zero selects Local space; Model is 1.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationMotionSynthesis")]
-    [global::GuidAttribute("1380195f-cb38-c706-9591-d03f85a923ac")]
-    [global::HashAttribute(67328413)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationMotionSynthesis")]
+    [GuidAttribute("1380195f-cb38-c706-9591-d03f85a923ac")]
+    [HashAttribute(67328413)]
     public enum JointModifySpace : int
     {
         JointModifySpace_Local = 0,

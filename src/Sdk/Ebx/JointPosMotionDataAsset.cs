@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
     /// Serialized layout record; the attribute values and field order must stay in step with the
     /// binary asset format, so edits here change how files are read and written.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "AnimationMotionSynthesis")]
-    [global::GuidAttribute("1a069c3e-12af-8034-1765-608477be81c6")]
-    [global::HashAttribute(-1751177049)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "AnimationMotionSynthesis")]
+    [GuidAttribute("1a069c3e-12af-8034-1765-608477be81c6")]
+    [HashAttribute(-1751177049)]
     public class JointPosMotionDataAsset : AntAsset {
         /// <summary>
         /// The three per-joint lists are kept as parallel sequences; nothing here enforces equal
@@ -23,9 +23,9 @@ namespace Sdk.Ebx {
         /// Offset 48 and the two fields after it sit 8 bytes apart, one slot per list; moving a
         /// field means updating every later offset.
         /// </summary>
-        [global::HashAttribute(-1480498921)]
-        [global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(Vec3), true, (ushort)26656)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1480498921)]
+        [EbxFieldMetaAttribute((ushort)68, 48u, typeof(Vec3), true, (ushort)26656)]
+        [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<Vec3> JointsDataPose {
             // Returns the live list, so callers that add to it change the asset directly.
             get {
@@ -38,9 +38,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-18210985)]
-        [global::EbxFieldMetaAttribute((ushort)68, 56u, typeof(Vec3), true, (ushort)26656)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-18210985)]
+        [EbxFieldMetaAttribute((ushort)68, 56u, typeof(Vec3), true, (ushort)26656)]
+        [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<Vec3> JointsDataVelocitiesIn {
             get {
                 return this._JointsDataVelocitiesIn;
@@ -53,9 +53,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Field index 3 follows 1 and 2, and the reader relies on this numbering to match fields.
         /// </summary>
-        [global::HashAttribute(740387105)]
-        [global::EbxFieldMetaAttribute((ushort)68, 64u, typeof(Vec3), true, (ushort)26656)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(740387105)]
+        [EbxFieldMetaAttribute((ushort)68, 64u, typeof(Vec3), true, (ushort)26656)]
+        [FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<Vec3> JointsDataVelocitiesOut {
             get {
                 return this._JointsDataVelocitiesOut;

@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
     /// Derives from the joint validator, so its own fields continue at index 16 and offset 136
     /// after the parent's last one.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)88, "AnimationCommon")]
-    [global::GuidAttribute("644a661e-3969-bdac-926f-1b8ca61aa94a")]
-    [global::HashAttribute(-82719730)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)88, "AnimationCommon")]
+    [GuidAttribute("644a661e-3969-bdac-926f-1b8ca61aa94a")]
+    [HashAttribute(-82719730)]
     public class JointSpeedValidatorAsset : JointValidatorAsset {
         /// <summary>
         /// Points at another asset; the metadata names that target as the base asset type.
@@ -16,9 +16,9 @@ namespace Sdk.Ebx {
         
         protected global::System.Collections.Generic.List<float> _Speeds = new global::System.Collections.Generic.List<float>();
         
-        [global::HashAttribute(344096029)]
-        [global::EbxFieldMetaAttribute((ushort)49, 136u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(344096029)]
+        [EbxFieldMetaAttribute((ushort)49, 136u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public PointerRef PrevTestedPosition {
             get {
                 return this._PrevTestedPosition;
@@ -31,9 +31,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Element code 16691 is the float code here, which is why no element type object is given.
         /// </summary>
-        [global::HashAttribute(1334770776)]
-        [global::EbxFieldMetaAttribute((ushort)68, 144u, null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(1334770776)]
+        [EbxFieldMetaAttribute((ushort)68, 144u, null, true, (ushort)16691)]
+        [FieldIndexAttribute(17)]
         public global::System.Collections.Generic.List<float> Speeds {
             // Returns the live list; changes to it alter the stored asset.
             get {

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Zero copies from me to other; 1 reverses direction.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationInteractionToolKit")]
-    [global::GuidAttribute("1cee3dd3-8f5c-9eb6-9ca7-cbfd9fb5955d")]
-    [global::HashAttribute(-325629223)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationInteractionToolKit")]
+    [GuidAttribute("1cee3dd3-8f5c-9eb6-9ca7-cbfd9fb5955d")]
+    [HashAttribute(-325629223)]
     public enum JointToGSCopyMode : int
     {
         JointToGSCopyMode_MeToOther = 0,

@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
     /// Value-style record of 48 bytes aligned to 16; T, Q and ScaleRegion sit at offsets 0, 16 and
     /// 32.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "AnimationSbu")]
-    [global::GuidAttribute("67087b5a-373a-b4af-73c2-b300c915d7b4")]
-    [global::HashAttribute(-2011358544)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "AnimationSbu")]
+    [GuidAttribute("67087b5a-373a-b4af-73c2-b300c915d7b4")]
+    [HashAttribute(-2011358544)]
     public class JointTransformProxy {
         protected Vec3 _T = new Vec3();
         
@@ -39,9 +39,9 @@ namespace Sdk.Ebx {
                         ^ this.ScaleRegion.GetHashCode();
         }
 
-        [global::HashAttribute(-906035290)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-906035290)]
+        [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public Vec3 T {
             get {
                 return this._T;
@@ -51,9 +51,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-536083147)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-536083147)]
+        [EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public Quat Q {
             get {
                 return this._Q;
@@ -63,9 +63,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-212805035)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-212805035)]
+        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int ScaleRegion {
             get {
                 return this._ScaleRegion;

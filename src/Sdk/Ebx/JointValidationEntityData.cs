@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
     /// Field indices differ from declaration order: X, Y, Z are 2–4 while Tick is 6, so use the
     /// index attribute, not source order.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "ExampleGameplayShared")]
-    [global::GuidAttribute("317b0457-018b-79da-b174-4882e9731cdc")]
-    [global::HashAttribute(-1067587476)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "ExampleGameplayShared")]
+    [GuidAttribute("317b0457-018b-79da-b174-4882e9731cdc")]
+    [HashAttribute(-1067587476)]
     public class JointValidationEntityData : EntityData {
         /// <summary>
         /// Same name hash as the validator asset's JointName, so both map to the same field name.
@@ -38,9 +38,9 @@ namespace Sdk.Ebx {
         /// </summary>
         protected bool _DisableValidation;
         
-        [global::HashAttribute(-1556779704)]
-        [global::EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1556779704)]
+        [EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public CString JointName {
             get {
                 return this._JointName;
@@ -50,9 +50,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(219884691)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(219884691)]
+        [EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public float Tick {
             get {
                 return this._Tick;
@@ -62,9 +62,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(226391178)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(226391178)]
+        [EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float Joint_Z {
             get {
                 return this._Joint_Z;
@@ -74,9 +74,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1749823842)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1749823842)]
+        [EbxFieldMetaAttribute((ushort)16691, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float Joint_X {
             get {
                 return this._Joint_X;
@@ -86,9 +86,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1216919319)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 52u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1216919319)]
+        [EbxFieldMetaAttribute((ushort)16691, 52u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float Joint_Y {
             get {
                 return this._Joint_Y;
@@ -98,9 +98,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-598693368)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-598693368)]
+        [EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float Tolerance {
             get {
                 return this._Tolerance;
@@ -113,9 +113,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Bool code 16547 with no element type.
         /// </summary>
-        [global::HashAttribute(1114138927)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1114138927)]
+        [EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public bool DisableValidation {
             get {
                 return this._DisableValidation;

@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
     /// Fields start at offset 88 and continue with index 10 onward, after the slots used by the
     /// base validator.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)80, "AnimationCommon")]
-    [global::GuidAttribute("da3bdb05-726a-b73e-fb18-a4dee5df0ce4")]
-    [global::HashAttribute(602200405)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)80, "AnimationCommon")]
+    [GuidAttribute("da3bdb05-726a-b73e-fb18-a4dee5df0ce4")]
+    [HashAttribute(602200405)]
     public class JointValidatorAsset : ValidatorBaseAsset {
         /// <summary>
         /// A reference to another asset and not an inline value; the metadata names the target
@@ -33,9 +33,9 @@ namespace Sdk.Ebx {
         /// Offset 88 matches the start of this class's own data; later fields step up in 8-byte
         /// slots.
         /// </summary>
-        [global::HashAttribute(2113938080)]
-        [global::EbxFieldMetaAttribute((ushort)49, 88u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(2113938080)]
+        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public PointerRef JointId {
             get {
                 return this._JointId;
@@ -48,9 +48,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type code 115 marks a string field with no element type, so the type argument is null.
         /// </summary>
-        [global::HashAttribute(-1556779704)]
-        [global::EbxFieldMetaAttribute((ushort)115, 96u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1556779704)]
+        [EbxFieldMetaAttribute((ushort)115, 96u, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public CString JointName {
             get {
                 return this._JointName;
@@ -60,9 +60,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-109101806)]
-        [global::EbxFieldMetaAttribute((ushort)68, 104u, typeof(Vec3), true, (ushort)26656)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-109101806)]
+        [EbxFieldMetaAttribute((ushort)68, 104u, typeof(Vec3), true, (ushort)26656)]
+        [FieldIndexAttribute(12)]
         public global::System.Collections.Generic.List<Vec3> Translations {
             get {
                 return this._Translations;
@@ -76,9 +76,9 @@ namespace Sdk.Ebx {
         /// The only list here holding Quat elements; its element type in the metadata must match
         /// the generic argument.
         /// </summary>
-        [global::HashAttribute(-574266898)]
-        [global::EbxFieldMetaAttribute((ushort)68, 112u, typeof(Quat), true, (ushort)26656)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-574266898)]
+        [EbxFieldMetaAttribute((ushort)68, 112u, typeof(Quat), true, (ushort)26656)]
+        [FieldIndexAttribute(13)]
         public global::System.Collections.Generic.List<Quat> Rotations {
             get {
                 return this._Rotations;
@@ -88,9 +88,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-189348279)]
-        [global::EbxFieldMetaAttribute((ushort)68, 120u, typeof(Vec3), true, (ushort)26656)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-189348279)]
+        [EbxFieldMetaAttribute((ushort)68, 120u, typeof(Vec3), true, (ushort)26656)]
+        [FieldIndexAttribute(14)]
         public global::System.Collections.Generic.List<Vec3> Scales {
             get {
                 return this._Scales;
@@ -104,9 +104,9 @@ namespace Sdk.Ebx {
         /// Code 16547 is the bool code used throughout these records; it sits at offset 128, the
         /// last field.
         /// </summary>
-        [global::HashAttribute(-360190891)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 128u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-360190891)]
+        [EbxFieldMetaAttribute((ushort)16547, 128u, null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public bool CheckGlobalPosition {
             // Defaults to false when the file leaves it unset, because that is the bool default.
             get {

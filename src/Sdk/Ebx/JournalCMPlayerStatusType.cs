@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// INVALID is -1; real statuses run from 0 to 14 with no gaps. Keep each number fixed, since
     /// values are stored in asset data.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("b65410a0-8506-739c-451b-d106e4a57f4d")]
-    [global::HashAttribute(-1217927617)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+    [GuidAttribute("b65410a0-8506-739c-451b-d106e4a57f4d")]
+    [HashAttribute(-1217927617)]
     public enum JournalCMPlayerStatusType : int
     {
         JournalCMPlayerStatusType_INVALID = -1,

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Zero is GameEvent, so a default-initialized field holds that grouping.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("1023f707-e114-6a95-34b9-1c21e2e17aa4")]
-    [global::HashAttribute(1181583362)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+    [GuidAttribute("1023f707-e114-6a95-34b9-1c21e2e17aa4")]
+    [HashAttribute(1181583362)]
     public enum JournalEventGrouping : int
     {
         JournalEventGrouping_GameEvent = 0,

@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Query record of 24 bytes; its single result field sits at offset 32.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("6e23093e-22f7-4bdc-cf09-78d802300922")]
-    [global::HashAttribute(-1116233312)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
+    [GuidAttribute("6e23093e-22f7-4bdc-cf09-78d802300922")]
+    [HashAttribute(-1116233312)]
     public class Journal_DidPTWCinematicComplete : BCGameQuery {
         /// <summary>
         /// Output-only; nothing in this record sets it besides the setter.
@@ -16,9 +16,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Name hash 1012004814 is shared by every out_output in these journal queries.
         /// </summary>
-        [global::HashAttribute(1012004814)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1012004814)]
+        [EbxFieldMetaAttribute((ushort)16547, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public bool out_output {
             get {
                 return this._out_output;

@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Input at offset 32 and output at offset 36, both stored as int.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("d9130814-de46-d638-67ad-4fdc8f35c4b6")]
-    [global::HashAttribute(538944342)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
+    [GuidAttribute("d9130814-de46-d638-67ad-4fdc8f35c4b6")]
+    [HashAttribute(538944342)]
     public class Journal_GetBroadcastStoryType : BCGameQuery {
         /// <summary>
         /// Index 1 is read before the output at index 2.
@@ -15,9 +15,9 @@ namespace Sdk.Ebx {
         
         protected int _out_output;
         
-        [global::HashAttribute(1800304530)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1800304530)]
+        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int in_storyId {
             get {
                 return this._in_storyId;
@@ -30,9 +30,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Same name hash as the other journal outputs.
         /// </summary>
-        [global::HashAttribute(1012004814)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1012004814)]
+        [EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int out_output {
             get {
                 return this._out_output;

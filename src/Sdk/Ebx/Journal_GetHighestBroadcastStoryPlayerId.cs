@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Output is declared first at offset 32 but has field index 3; the two inputs hold 1 and 2.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("03778ea5-cfe3-d66f-2a1e-d55325ee715d")]
-    [global::HashAttribute(-865673383)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TormetroBroadcastingShared")]
+    [GuidAttribute("03778ea5-cfe3-d66f-2a1e-d55325ee715d")]
+    [HashAttribute(-865673383)]
     public class Journal_GetHighestBroadcastStoryPlayerId : BCGameQuery {
         /// <summary>
         /// Output sits before the inputs in memory although its index is last.
@@ -17,9 +17,9 @@ namespace Sdk.Ebx {
         
         protected int _in_teamId;
         
-        [global::HashAttribute(1012004814)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1012004814)]
+        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public int out_output {
             get {
                 return this._out_output;
@@ -32,9 +32,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Name hash is shared with the other story-category inputs.
         /// </summary>
-        [global::HashAttribute(107950195)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(107950195)]
+        [EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int in_storyCategory {
             get {
                 return this._in_storyCategory;
@@ -47,9 +47,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Team id input at offset 40, the last slot in this 32-byte record.
         /// </summary>
-        [global::HashAttribute(-1288610160)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1288610160)]
+        [EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int in_teamId {
             get {
                 return this._in_teamId;

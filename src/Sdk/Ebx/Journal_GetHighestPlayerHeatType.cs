@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Single int output at offset 32.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("ce870683-0449-c5eb-c4b5-62d0756bd5ac")]
-    [global::HashAttribute(1356633052)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
+    [GuidAttribute("ce870683-0449-c5eb-c4b5-62d0756bd5ac")]
+    [HashAttribute(1356633052)]
     public class Journal_GetHighestPlayerHeatType : BCGameQuery {
         /// <summary>
         /// Int code 16627 with no element type.
@@ -16,9 +16,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Name hash matches the other journal outputs.
         /// </summary>
-        [global::HashAttribute(1012004814)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1012004814)]
+        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int out_output {
             get {
                 return this._out_output;

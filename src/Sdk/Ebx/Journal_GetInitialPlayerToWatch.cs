@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Output at offset 32 carries index 3; the team side and index inputs are 1 and 2.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("07b6e5e3-89dc-ea23-761b-52bf1da2536b")]
-    [global::HashAttribute(-771208073)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TormetroBroadcastingShared")]
+    [GuidAttribute("07b6e5e3-89dc-ea23-761b-52bf1da2536b")]
+    [HashAttribute(-771208073)]
     public class Journal_GetInitialPlayerToWatch : BCGameQuery {
         /// <summary>
         /// Output comes first in memory but is read last by field index.
@@ -17,9 +17,9 @@ namespace Sdk.Ebx {
         
         protected int _in_index;
         
-        [global::HashAttribute(1012004814)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1012004814)]
+        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public int out_output {
             get {
                 return this._out_output;
@@ -32,9 +32,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Hash matches the team-side input of the player-to-watch query.
         /// </summary>
-        [global::HashAttribute(905424599)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(905424599)]
+        [EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int in_teamSide {
             get {
                 return this._in_teamSide;
@@ -47,9 +47,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Index input at offset 40, the last slot here.
         /// </summary>
-        [global::HashAttribute(2036072294)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(2036072294)]
+        [EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int in_index {
             get {
                 return this._in_index;

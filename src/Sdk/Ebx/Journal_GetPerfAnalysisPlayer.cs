@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Input comes first here: half type at offset 32, output at 36.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("3a7d61d7-dc59-aa04-ae6a-bae5ee253496")]
-    [global::HashAttribute(-1328735950)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
+    [GuidAttribute("3a7d61d7-dc59-aa04-ae6a-bae5ee253496")]
+    [HashAttribute(-1328735950)]
     public class Journal_GetPerfAnalysisPlayer : BCGameQuery {
         /// <summary>
         /// Its name hash is shared with the perf-analysis type query.
@@ -15,9 +15,9 @@ namespace Sdk.Ebx {
         
         protected int _out_output;
         
-        [global::HashAttribute(1699920191)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1699920191)]
+        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int in_halfType {
             get {
                 return this._in_halfType;
@@ -30,9 +30,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Output has index 2, after the input.
         /// </summary>
-        [global::HashAttribute(1012004814)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1012004814)]
+        [EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int out_output {
             get {
                 return this._out_output;

@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Same layout as the perf-analysis player query.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("29f2bd0a-4009-fe79-c998-5b60e26f4390")]
-    [global::HashAttribute(225226934)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
+    [GuidAttribute("29f2bd0a-4009-fe79-c998-5b60e26f4390")]
+    [HashAttribute(225226934)]
     public class Journal_GetPerfAnalysisType : BCGameQuery {
         /// <summary>
         /// Input at offset 32, index 1.
@@ -15,9 +15,9 @@ namespace Sdk.Ebx {
         
         protected int _out_output;
         
-        [global::HashAttribute(1699920191)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1699920191)]
+        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int in_halfType {
             get {
                 return this._in_halfType;
@@ -30,9 +30,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Output at offset 36, index 2.
         /// </summary>
-        [global::HashAttribute(1012004814)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1012004814)]
+        [EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int out_output {
             get {
                 return this._out_output;

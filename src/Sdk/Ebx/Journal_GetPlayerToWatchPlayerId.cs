@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Team-side input at offset 32, then output at 36.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("14c636b8-7572-5c60-f239-444e21716188")]
-    [global::HashAttribute(1815934115)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
+    [GuidAttribute("14c636b8-7572-5c60-f239-444e21716188")]
+    [HashAttribute(1815934115)]
     public class Journal_GetPlayerToWatchPlayerId : BCGameQuery {
         /// <summary>
         /// Hash matches the team-side input of the initial-player query.
@@ -15,9 +15,9 @@ namespace Sdk.Ebx {
         
         protected int _out_output;
         
-        [global::HashAttribute(905424599)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(905424599)]
+        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int in_teamSide {
             get {
                 return this._in_teamSide;
@@ -30,9 +30,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Output has index 2, after the input.
         /// </summary>
-        [global::HashAttribute(1012004814)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1012004814)]
+        [EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int out_output {
             get {
                 return this._out_output;

@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
     /// Same layout as the highest-story player query: output at 32 with index 3, inputs at 36 and
     /// 40.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("00c9b9fb-9209-ef8c-b032-93720d7b9044")]
-    [global::HashAttribute(1386947812)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TormetroBroadcastingShared")]
+    [GuidAttribute("00c9b9fb-9209-ef8c-b032-93720d7b9044")]
+    [HashAttribute(1386947812)]
     public class Journal_GetSecondHighestBroadcastStoryPlayerId : BCGameQuery {
         /// <summary>
         /// Output comes first in memory but is last by field index.
@@ -18,9 +18,9 @@ namespace Sdk.Ebx {
         
         protected int _in_teamId;
         
-        [global::HashAttribute(1012004814)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1012004814)]
+        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public int out_output {
             get {
                 return this._out_output;
@@ -33,9 +33,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Category input with index 1 and a shared hash.
         /// </summary>
-        [global::HashAttribute(107950195)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(107950195)]
+        [EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int in_storyCategory {
             get {
                 return this._in_storyCategory;
@@ -48,9 +48,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Team input at offset 40, index 2.
         /// </summary>
-        [global::HashAttribute(-1288610160)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1288610160)]
+        [EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int in_teamId {
             get {
                 return this._in_teamId;

@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Layout matches the other second-highest story query.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("da561169-0fcd-8ea1-d65a-a79a34e5a840")]
-    [global::HashAttribute(1273642460)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TormetroBroadcastingShared")]
+    [GuidAttribute("da561169-0fcd-8ea1-d65a-a79a34e5a840")]
+    [HashAttribute(1273642460)]
     public class Journal_GetSecondHighestBroadcastStoryType : BCGameQuery {
         /// <summary>
         /// Output comes first in memory, index 3.
@@ -17,9 +17,9 @@ namespace Sdk.Ebx {
         
         protected int _in_teamId;
         
-        [global::HashAttribute(1012004814)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1012004814)]
+        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public int out_output {
             get {
                 return this._out_output;
@@ -32,9 +32,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Category input at offset 36, index 1.
         /// </summary>
-        [global::HashAttribute(107950195)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(107950195)]
+        [EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int in_storyCategory {
             get {
                 return this._in_storyCategory;
@@ -47,9 +47,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Team input at offset 40, index 2.
         /// </summary>
-        [global::HashAttribute(-1288610160)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1288610160)]
+        [EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int in_teamId {
             get {
                 return this._in_teamId;

@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Story-id input at offset 32, output at 36.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("406f1487-1563-6363-2a33-93a9b52110ba")]
-    [global::HashAttribute(941161520)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
+    [GuidAttribute("406f1487-1563-6363-2a33-93a9b52110ba")]
+    [HashAttribute(941161520)]
     public class Journal_GetTBAStoryScenario : BCGameQuery {
         /// <summary>
         /// Hash matches the story-id input of the story-type query.
@@ -15,9 +15,9 @@ namespace Sdk.Ebx {
         
         protected int _out_output;
         
-        [global::HashAttribute(1800304530)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1800304530)]
+        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int in_storyId {
             get {
                 return this._in_storyId;
@@ -30,9 +30,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Output with index 2.
         /// </summary>
-        [global::HashAttribute(1012004814)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1012004814)]
+        [EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int out_output {
             get {
                 return this._out_output;

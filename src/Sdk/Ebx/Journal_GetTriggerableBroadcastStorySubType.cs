@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Four ints from offset 32 to 44; the output at 32 has index 4 and the three inputs have 1–3.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("f8110f33-b2f4-d7f6-dc69-86a8fb2cad44")]
-    [global::HashAttribute(1552549877)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TormetroBroadcastingShared")]
+    [GuidAttribute("f8110f33-b2f4-d7f6-dc69-86a8fb2cad44")]
+    [HashAttribute(1552549877)]
     public class Journal_GetTriggerableBroadcastStorySubType : BCGameQuery {
         /// <summary>
         /// Output comes first in memory but is read last.
@@ -19,9 +19,9 @@ namespace Sdk.Ebx {
         
         protected int _in_matchSegment;
         
-        [global::HashAttribute(1012004814)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1012004814)]
+        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public int out_output {
             get {
                 return this._out_output;
@@ -34,9 +34,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Story-type input at offset 36, index 1.
         /// </summary>
-        [global::HashAttribute(870381727)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(870381727)]
+        [EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int in_broadcastStoryType {
             get {
                 return this._in_broadcastStoryType;
@@ -49,9 +49,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Minute input at offset 40, index 2.
         /// </summary>
-        [global::HashAttribute(1767085792)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1767085792)]
+        [EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int in_minute {
             get {
                 return this._in_minute;
@@ -64,9 +64,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Match-segment input at offset 44, index 3, the last slot in the 32-byte layout.
         /// </summary>
-        [global::HashAttribute(-982521812)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 44u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-982521812)]
+        [EbxFieldMetaAttribute((ushort)16627, 44u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public int in_matchSegment {
             get {
                 return this._in_matchSegment;

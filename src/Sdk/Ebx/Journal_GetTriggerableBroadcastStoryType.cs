@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Same layout as the subtype query: output at 32 with index 4, inputs at 36 to 44.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("e3c92055-6918-bed7-c6dc-73f32f43d349")]
-    [global::HashAttribute(-468023214)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TormetroBroadcastingShared")]
+    [GuidAttribute("e3c92055-6918-bed7-c6dc-73f32f43d349")]
+    [HashAttribute(-468023214)]
     public class Journal_GetTriggerableBroadcastStoryType : BCGameQuery {
         /// <summary>
         /// Output comes first in memory but has the last index.
@@ -19,9 +19,9 @@ namespace Sdk.Ebx {
         
         protected int _in_matchSegment;
         
-        [global::HashAttribute(1012004814)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1012004814)]
+        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public int out_output {
             get {
                 return this._out_output;
@@ -34,9 +34,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Input index 1 at offset 36.
         /// </summary>
-        [global::HashAttribute(870381727)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(870381727)]
+        [EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int in_broadcastStoryType {
             get {
                 return this._in_broadcastStoryType;
@@ -49,9 +49,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Input index 2 at offset 40.
         /// </summary>
-        [global::HashAttribute(1767085792)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1767085792)]
+        [EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int in_minute {
             get {
                 return this._in_minute;
@@ -64,9 +64,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Input index 3 at offset 44.
         /// </summary>
-        [global::HashAttribute(-982521812)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 44u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-982521812)]
+        [EbxFieldMetaAttribute((ushort)16627, 44u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public int in_matchSegment {
             get {
                 return this._in_matchSegment;

@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Single bool output at offset 32.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("6054fa86-d155-675e-b02f-b73234cf4599")]
-    [global::HashAttribute(2035839871)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
+    [GuidAttribute("6054fa86-d155-675e-b02f-b73234cf4599")]
+    [HashAttribute(2035839871)]
     public class Journal_IsEligibleTBAIntro : BCGameQuery {
         /// <summary>
         /// Defaults to false until set.
@@ -16,9 +16,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Bool code 16547 and the shared output name hash.
         /// </summary>
-        [global::HashAttribute(1012004814)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1012004814)]
+        [EbxFieldMetaAttribute((ushort)16547, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public bool out_output {
             get {
                 return this._out_output;

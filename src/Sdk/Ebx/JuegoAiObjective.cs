@@ -3,17 +3,17 @@ namespace Sdk.Ebx {
   /// Holds one AI objective; FieldIndexAttribute sets each field's serialized order, which differs
   /// from the order the properties are declared in here.
   /// </summary>
-  [global::EbxClassMetaAttribute(34, 8, 40, "TormetroJuegoShared")]
-  [global::GuidAttribute("f2ac8d4e-b5c9-6bcf-0a64-eb85bedf7c95")]
-  [global::HashAttribute(-867540811)]
+  [EbxClassMetaAttribute(34, 8, 40, "TormetroJuegoShared")]
+  [GuidAttribute("f2ac8d4e-b5c9-6bcf-0a64-eb85bedf7c95")]
+  [HashAttribute(-867540811)]
   public class JuegoAiObjective
   {
     /// <summary>
     /// The list starts empty rather than null, so reading it on a fresh object never throws.
     /// </summary>
-    [global::HashAttribute(-851538539)]
-    [global::EbxFieldMetaAttribute(68, 0, typeof(ObjectiveAttribute), true, 34)]
-    [global::FieldIndexAttribute(8)]
+    [HashAttribute(-851538539)]
+    [EbxFieldMetaAttribute(68, 0, typeof(ObjectiveAttribute), true, 34)]
+    [FieldIndexAttribute(8)]
     public System.Collections.Generic.List<ObjectiveAttribute> CustomAttributes
     {
       get
@@ -29,9 +29,9 @@ namespace Sdk.Ebx {
     /// Name is left unset by the constructor, so GetHashCode calls Name.GetHashCode on whatever
     /// default CString holds.
     /// </summary>
-    [global::HashAttribute(1311829619)]
-    [global::EbxFieldMetaAttribute(115, 8, null, false, 0)]
-    [global::FieldIndexAttribute(7)]
+    [HashAttribute(1311829619)]
+    [EbxFieldMetaAttribute(115, 8, null, false, 0)]
+    [FieldIndexAttribute(7)]
     public CString Name
     {
       get
@@ -47,9 +47,9 @@ namespace Sdk.Ebx {
     /// TeamId and RivalId share the TeamSide type, so swapping them still compiles and only the
     /// data shows the mistake.
     /// </summary>
-    [global::HashAttribute(1009982918)]
-    [global::EbxFieldMetaAttribute(16517, 16, null, false, 0)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(1009982918)]
+    [EbxFieldMetaAttribute(16517, 16, null, false, 0)]
+    [FieldIndexAttribute(0)]
     public TeamSide TeamId
     {
       get
@@ -61,9 +61,9 @@ namespace Sdk.Ebx {
         _TeamId = value;
       }
     }
-    [global::HashAttribute(-1494377174)]
-    [global::EbxFieldMetaAttribute(16627, 20, null, false, 0)]
-    [global::FieldIndexAttribute(4)]
+    [HashAttribute(-1494377174)]
+    [EbxFieldMetaAttribute(16627, 20, null, false, 0)]
+    [FieldIndexAttribute(4)]
     public int ObjectiveIndex
     {
       get
@@ -75,9 +75,9 @@ namespace Sdk.Ebx {
         _ObjectiveIndex = value;
       }
     }
-    [global::HashAttribute(-910023140)]
-    [global::EbxFieldMetaAttribute(16517, 24, null, false, 0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(-910023140)]
+    [EbxFieldMetaAttribute(16517, 24, null, false, 0)]
+    [FieldIndexAttribute(2)]
     public ObjectiveState ObjectiveState
     {
       get
@@ -89,9 +89,9 @@ namespace Sdk.Ebx {
         _ObjectiveState = value;
       }
     }
-    [global::HashAttribute(-1155186242)]
-    [global::EbxFieldMetaAttribute(16627, 28, null, false, 0)]
-    [global::FieldIndexAttribute(6)]
+    [HashAttribute(-1155186242)]
+    [EbxFieldMetaAttribute(16627, 28, null, false, 0)]
+    [FieldIndexAttribute(6)]
     public int StartTick
     {
       get
@@ -103,9 +103,9 @@ namespace Sdk.Ebx {
         _StartTick = value;
       }
     }
-    [global::HashAttribute(525858683)]
-    [global::EbxFieldMetaAttribute(16517, 32, null, false, 0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(525858683)]
+    [EbxFieldMetaAttribute(16517, 32, null, false, 0)]
+    [FieldIndexAttribute(1)]
     public TeamSide RivalId
     {
       get
@@ -117,9 +117,9 @@ namespace Sdk.Ebx {
         _RivalId = value;
       }
     }
-    [global::HashAttribute(1559267770)]
-    [global::EbxFieldMetaAttribute(16517, 36, null, false, 0)]
-    [global::FieldIndexAttribute(3)]
+    [HashAttribute(1559267770)]
+    [EbxFieldMetaAttribute(16517, 36, null, false, 0)]
+    [FieldIndexAttribute(3)]
     public ObjectiveLevel ObjectiveLevel
     {
       get
@@ -131,9 +131,9 @@ namespace Sdk.Ebx {
         _ObjectiveLevel = value;
       }
     }
-    [global::HashAttribute(1177850739)]
-    [global::EbxFieldMetaAttribute(16517, 40, null, false, 0)]
-    [global::FieldIndexAttribute(5)]
+    [HashAttribute(1177850739)]
+    [EbxFieldMetaAttribute(16517, 40, null, false, 0)]
+    [FieldIndexAttribute(5)]
     public ObjectiveId ObjectiveId
     {
       get
@@ -145,9 +145,9 @@ namespace Sdk.Ebx {
         _ObjectiveId = value;
       }
     }
-    [global::HashAttribute(-1377775483)]
-    [global::EbxFieldMetaAttribute(16547, 44, null, false, 0)]
-    [global::FieldIndexAttribute(9)]
+    [HashAttribute(-1377775483)]
+    [EbxFieldMetaAttribute(16547, 44, null, false, 0)]
+    [FieldIndexAttribute(9)]
     public bool Enabled
     {
       get

@@ -2,14 +2,14 @@ namespace Sdk.Ebx {
   /// <summary>
   /// Holds the objective lists for both sides, each stored eight bytes apart in the record layout.
   /// </summary>
-  [global::EbxClassMetaAttribute(34, 8, 8, "TormetroJuegoShared")]
-  [global::GuidAttribute("9172e359-90f5-8b1f-6743-8741858d0ba6")]
-  [global::HashAttribute(-763274792)]
+  [EbxClassMetaAttribute(34, 8, 8, "TormetroJuegoShared")]
+  [GuidAttribute("9172e359-90f5-8b1f-6743-8741858d0ba6")]
+  [HashAttribute(-763274792)]
   public class JuegoAiObjectives
   {
-    [global::HashAttribute(2072643651)]
-    [global::EbxFieldMetaAttribute(68, 0, typeof(JuegoAiObjective), true, 34)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(2072643651)]
+    [EbxFieldMetaAttribute(68, 0, typeof(JuegoAiObjective), true, 34)]
+    [FieldIndexAttribute(0)]
     public System.Collections.Generic.List<JuegoAiObjective> HomeObjectives
     {
       get
@@ -21,9 +21,9 @@ namespace Sdk.Ebx {
         _HomeObjectives = value;
       }
     }
-    [global::HashAttribute(31839475)]
-    [global::EbxFieldMetaAttribute(68, 8, typeof(JuegoAiObjective), true, 34)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(31839475)]
+    [EbxFieldMetaAttribute(68, 8, typeof(JuegoAiObjective), true, 34)]
+    [FieldIndexAttribute(1)]
     public System.Collections.Generic.List<JuegoAiObjective> AwayObjectives
     {
       get

@@ -3,14 +3,14 @@ namespace Sdk.Ebx {
   /// One ball: launch data at offset 0, a step list at 64 and the id at 72, serialized in the order
   /// BallId, LaunchData, Steps.
   /// </summary>
-  [global::EbxClassMetaAttribute(34, 16, 80, "TormetroJuegoShared")]
-  [global::GuidAttribute("21bf6a3b-d9fe-a0aa-cea4-d01746fa0d3a")]
-  [global::HashAttribute(2005438376)]
+  [EbxClassMetaAttribute(34, 16, 80, "TormetroJuegoShared")]
+  [GuidAttribute("21bf6a3b-d9fe-a0aa-cea4-d01746fa0d3a")]
+  [HashAttribute(2005438376)]
   public class JuegoBall
   {
-    [global::HashAttribute(8538036)]
-    [global::EbxFieldMetaAttribute(16418, 0, null, false, 0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(8538036)]
+    [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
+    [FieldIndexAttribute(1)]
     public JuegoBallLauncherVelocityData LaunchData
     {
       get
@@ -25,10 +25,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// The metadata describes JuegoBallStepRef entries, yet the list stores PointerRef values.
     /// </summary>
-    [global::HashAttribute(590840427)]
-    [global::EbxFieldMetaAttribute(68, 64, typeof(JuegoBallStepRef), true, 49)]
-    [global::FieldIndexAttribute(2)]
-    public System.Collections.Generic.List<Sdk.PointerRef> Steps
+    [HashAttribute(590840427)]
+    [EbxFieldMetaAttribute(68, 64, typeof(JuegoBallStepRef), true, 49)]
+    [FieldIndexAttribute(2)]
+    public System.Collections.Generic.List<PointerRef> Steps
     {
       get
       {
@@ -39,9 +39,9 @@ namespace Sdk.Ebx {
         _Steps = value;
       }
     }
-    [global::HashAttribute(1977398956)]
-    [global::EbxFieldMetaAttribute(16643, 72, null, false, 0)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(1977398956)]
+    [EbxFieldMetaAttribute(16643, 72, null, false, 0)]
+    [FieldIndexAttribute(0)]
     public uint BallId
     {
       get
@@ -80,7 +80,7 @@ namespace Sdk.Ebx {
     /// LaunchData begins as its own object, so GetHashCode can call into it without a null check.
     /// </summary>
     protected JuegoBallLauncherVelocityData _LaunchData = new JuegoBallLauncherVelocityData();
-    protected System.Collections.Generic.List<Sdk.PointerRef> _Steps = new System.Collections.Generic.List<Sdk.PointerRef>();
+    protected System.Collections.Generic.List<PointerRef> _Steps = new System.Collections.Generic.List<PointerRef>();
     protected uint _BallId;
   }
 }

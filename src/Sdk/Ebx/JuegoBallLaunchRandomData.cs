@@ -3,15 +3,15 @@ namespace Sdk.Ebx {
   /// Wraps a velocity record used as a random range; the 64 bytes of velocity data put the flag
   /// byte at offset 64.
   /// </summary>
-  [global::EbxClassMetaAttribute(16418, 16, 80, "TormetroJuegoShared")]
-  [global::GuidAttribute("742a81e0-8892-ec4e-35a5-4cdd663d042e")]
-  [global::HashAttribute(-1802268664)]
+  [EbxClassMetaAttribute(16418, 16, 80, "TormetroJuegoShared")]
+  [GuidAttribute("742a81e0-8892-ec4e-35a5-4cdd663d042e")]
+  [HashAttribute(-1802268664)]
   public class JuegoBallLaunchRandomData
   {
     protected byte _FieldFlagChanged0;
-    [global::HashAttribute(-383779930)]
-    [global::EbxFieldMetaAttribute(16418, 0, null, false, 0)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(-383779930)]
+    [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
+    [FieldIndexAttribute(0)]
     public JuegoBallLauncherVelocityData Range
     {
       get
@@ -23,9 +23,9 @@ namespace Sdk.Ebx {
         _Range = value;
       }
     }
-    [global::HashAttribute(20281195)]
-    [global::EbxFieldMetaAttribute(16579, 64, null, false, 0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(20281195)]
+    [EbxFieldMetaAttribute(16579, 64, null, false, 0)]
+    [FieldIndexAttribute(1)]
     public byte FieldFlagChanged0
     {
       get

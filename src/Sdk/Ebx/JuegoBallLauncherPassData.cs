@@ -3,16 +3,16 @@ namespace Sdk.Ebx {
   /// Pass target at 0, receiver at 16, pass type at 28 and flag byte at 32. PassType is serialized
   /// first despite its higher offset.
   /// </summary>
-  [global::EbxClassMetaAttribute(16418, 16, 48, "TormetroJuegoShared")]
-  [global::GuidAttribute("48bff013-5ca3-d19c-91e0-981cf9883148")]
-  [global::HashAttribute(166546118)]
+  [EbxClassMetaAttribute(16418, 16, 48, "TormetroJuegoShared")]
+  [GuidAttribute("48bff013-5ca3-d19c-91e0-981cf9883148")]
+  [HashAttribute(166546118)]
   public class JuegoBallLauncherPassData
   {
     protected PassType _PassType;
     protected byte _FieldFlagChanged0;
-    [global::HashAttribute(-634592077)]
-    [global::EbxFieldMetaAttribute(16418, 0, null, false, 0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(-634592077)]
+    [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
+    [FieldIndexAttribute(1)]
     public Vec3 TargetPosition
     {
       get
@@ -24,9 +24,9 @@ namespace Sdk.Ebx {
         _TargetPosition = value;
       }
     }
-    [global::HashAttribute(1246867626)]
-    [global::EbxFieldMetaAttribute(16418, 16, null, false, 0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(1246867626)]
+    [EbxFieldMetaAttribute(16418, 16, null, false, 0)]
+    [FieldIndexAttribute(2)]
     public ActorId PassReceiverId
     {
       get
@@ -38,9 +38,9 @@ namespace Sdk.Ebx {
         _PassReceiverId = value;
       }
     }
-    [global::HashAttribute(-437450102)]
-    [global::EbxFieldMetaAttribute(16517, 28, null, false, 0)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(-437450102)]
+    [EbxFieldMetaAttribute(16517, 28, null, false, 0)]
+    [FieldIndexAttribute(0)]
     public PassType PassType
     {
       get
@@ -52,9 +52,9 @@ namespace Sdk.Ebx {
         _PassType = value;
       }
     }
-    [global::HashAttribute(20281195)]
-    [global::EbxFieldMetaAttribute(16579, 32, null, false, 0)]
-    [global::FieldIndexAttribute(3)]
+    [HashAttribute(20281195)]
+    [EbxFieldMetaAttribute(16579, 32, null, false, 0)]
+    [FieldIndexAttribute(3)]
     public byte FieldFlagChanged0
     {
       get

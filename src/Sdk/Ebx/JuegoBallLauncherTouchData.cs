@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
   /// Touch data: source actor id at offset 0, then four 4-byte enums at 12, 16, 20 and 24, and the
   /// flag byte at 28.
   /// </summary>
-  [global::EbxClassMetaAttribute(16418, 4, 32, "TormetroJuegoShared")]
-  [global::GuidAttribute("d4ddbb1f-09a5-3952-ab3d-22a74fb75e66")]
-  [global::HashAttribute(-279892476)]
+  [EbxClassMetaAttribute(16418, 4, 32, "TormetroJuegoShared")]
+  [GuidAttribute("d4ddbb1f-09a5-3952-ab3d-22a74fb75e66")]
+  [HashAttribute(-279892476)]
   public class JuegoBallLauncherTouchData
   {
     /// <summary>
@@ -17,9 +17,9 @@ namespace Sdk.Ebx {
     protected BallTouchType _BallTouchType;
     protected BallTouchTrajectoryType _BallTouchTrajectoryType;
     protected byte _FieldFlagChanged0;
-    [global::HashAttribute(432803627)]
-    [global::EbxFieldMetaAttribute(16418, 0, null, false, 0)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(432803627)]
+    [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
+    [FieldIndexAttribute(0)]
     public ActorId SourceActorId
     {
       get
@@ -34,9 +34,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// HoldType is serialized last of the enums even though it has the lowest offset among them.
     /// </summary>
-    [global::HashAttribute(583020711)]
-    [global::EbxFieldMetaAttribute(16517, 12, null, false, 0)]
-    [global::FieldIndexAttribute(4)]
+    [HashAttribute(583020711)]
+    [EbxFieldMetaAttribute(16517, 12, null, false, 0)]
+    [FieldIndexAttribute(4)]
     public BallTouchType HoldType
     {
       get
@@ -48,9 +48,9 @@ namespace Sdk.Ebx {
         _HoldType = value;
       }
     }
-    [global::HashAttribute(-1747540145)]
-    [global::EbxFieldMetaAttribute(16517, 16, null, false, 0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(-1747540145)]
+    [EbxFieldMetaAttribute(16517, 16, null, false, 0)]
+    [FieldIndexAttribute(2)]
     public BallTouchAnimType BallTouchAnimType
     {
       get
@@ -62,9 +62,9 @@ namespace Sdk.Ebx {
         _BallTouchAnimType = value;
       }
     }
-    [global::HashAttribute(-1059766715)]
-    [global::EbxFieldMetaAttribute(16517, 20, null, false, 0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(-1059766715)]
+    [EbxFieldMetaAttribute(16517, 20, null, false, 0)]
+    [FieldIndexAttribute(1)]
     public BallTouchType BallTouchType
     {
       get
@@ -76,9 +76,9 @@ namespace Sdk.Ebx {
         _BallTouchType = value;
       }
     }
-    [global::HashAttribute(2000371605)]
-    [global::EbxFieldMetaAttribute(16517, 24, null, false, 0)]
-    [global::FieldIndexAttribute(3)]
+    [HashAttribute(2000371605)]
+    [EbxFieldMetaAttribute(16517, 24, null, false, 0)]
+    [FieldIndexAttribute(3)]
     public BallTouchTrajectoryType BallTouchTrajectoryType
     {
       get
@@ -90,9 +90,9 @@ namespace Sdk.Ebx {
         _BallTouchTrajectoryType = value;
       }
     }
-    [global::HashAttribute(20281195)]
-    [global::EbxFieldMetaAttribute(16579, 28, null, false, 0)]
-    [global::FieldIndexAttribute(5)]
+    [HashAttribute(20281195)]
+    [EbxFieldMetaAttribute(16579, 28, null, false, 0)]
+    [FieldIndexAttribute(5)]
     public byte FieldFlagChanged0
     {
       get

@@ -3,18 +3,18 @@ namespace Sdk.Ebx {
   /// Position plus linear and angular velocity, each Vec3 taking 16 bytes at offsets 0, 16 and 32,
   /// then a flag byte at 48.
   /// </summary>
-  [global::EbxClassMetaAttribute(16418, 16, 64, "TormetroJuegoShared")]
-  [global::GuidAttribute("056640ac-4411-7b21-8085-bd443b7e6a4b")]
-  [global::HashAttribute(1196732589)]
+  [EbxClassMetaAttribute(16418, 16, 64, "TormetroJuegoShared")]
+  [GuidAttribute("056640ac-4411-7b21-8085-bd443b7e6a4b")]
+  [HashAttribute(1196732589)]
   public class JuegoBallLauncherVelocityData
   {
     /// <summary>
     /// Declared ahead of the properties, but its serialized index is 3 and its offset is 48.
     /// </summary>
     protected byte _FieldFlagChanged0;
-    [global::HashAttribute(-612271407)]
-    [global::EbxFieldMetaAttribute(16418, 0, null, false, 0)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(-612271407)]
+    [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
+    [FieldIndexAttribute(0)]
     public Vec3 Position
     {
       get
@@ -26,9 +26,9 @@ namespace Sdk.Ebx {
         _Position = value;
       }
     }
-    [global::HashAttribute(-1399744822)]
-    [global::EbxFieldMetaAttribute(16418, 16, null, false, 0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(-1399744822)]
+    [EbxFieldMetaAttribute(16418, 16, null, false, 0)]
+    [FieldIndexAttribute(1)]
     public Vec3 LinearVelocity
     {
       get
@@ -40,9 +40,9 @@ namespace Sdk.Ebx {
         _LinearVelocity = value;
       }
     }
-    [global::HashAttribute(1384461781)]
-    [global::EbxFieldMetaAttribute(16418, 32, null, false, 0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(1384461781)]
+    [EbxFieldMetaAttribute(16418, 32, null, false, 0)]
+    [FieldIndexAttribute(2)]
     public Vec3 AngularVelocity
     {
       get
@@ -54,9 +54,9 @@ namespace Sdk.Ebx {
         _AngularVelocity = value;
       }
     }
-    [global::HashAttribute(20281195)]
-    [global::EbxFieldMetaAttribute(16579, 48, null, false, 0)]
-    [global::FieldIndexAttribute(3)]
+    [HashAttribute(20281195)]
+    [EbxFieldMetaAttribute(16579, 48, null, false, 0)]
+    [FieldIndexAttribute(3)]
     public byte FieldFlagChanged0
     {
       get

@@ -3,18 +3,18 @@ namespace Sdk.Ebx {
   /// Same fields, offsets, hashes and size as JuegoBallLaunchData; changes to one layout usually
   /// need to be mirrored in the other.
   /// </summary>
-  [global::EbxClassMetaAttribute(16418, 16, 240, "TormetroJuegoShared")]
-  [global::GuidAttribute("b405a129-3a33-97f6-28bc-70452bb636f3")]
-  [global::HashAttribute(899010497)]
+  [EbxClassMetaAttribute(16418, 16, 240, "TormetroJuegoShared")]
+  [GuidAttribute("b405a129-3a33-97f6-28bc-70452bb636f3")]
+  [HashAttribute(899010497)]
   public class JuegoBallStep_Launch
   {
     /// <summary>
     /// Serialized last at offset 224, after the four nested records.
     /// </summary>
     protected byte _FieldFlagChanged0;
-    [global::HashAttribute(-1353185737)]
-    [global::EbxFieldMetaAttribute(16418, 0, null, false, 0)]
-    [global::FieldIndexAttribute(3)]
+    [HashAttribute(-1353185737)]
+    [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
+    [FieldIndexAttribute(3)]
     public JuegoBallLaunchRandomData RandomRange
     {
       get
@@ -26,9 +26,9 @@ namespace Sdk.Ebx {
         _RandomRange = value;
       }
     }
-    [global::HashAttribute(-1730194458)]
-    [global::EbxFieldMetaAttribute(16418, 80, null, false, 0)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(-1730194458)]
+    [EbxFieldMetaAttribute(16418, 80, null, false, 0)]
+    [FieldIndexAttribute(0)]
     public JuegoBallLauncherVelocityData Velocity
     {
       get
@@ -40,9 +40,9 @@ namespace Sdk.Ebx {
         _Velocity = value;
       }
     }
-    [global::HashAttribute(1006543636)]
-    [global::EbxFieldMetaAttribute(16418, 144, null, false, 0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(1006543636)]
+    [EbxFieldMetaAttribute(16418, 144, null, false, 0)]
+    [FieldIndexAttribute(2)]
     public JuegoBallLauncherPassData PassData
     {
       get
@@ -54,9 +54,9 @@ namespace Sdk.Ebx {
         _PassData = value;
       }
     }
-    [global::HashAttribute(1468318138)]
-    [global::EbxFieldMetaAttribute(16418, 192, null, false, 0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(1468318138)]
+    [EbxFieldMetaAttribute(16418, 192, null, false, 0)]
+    [FieldIndexAttribute(1)]
     public JuegoBallLauncherTouchData TouchData
     {
       get
@@ -68,9 +68,9 @@ namespace Sdk.Ebx {
         _TouchData = value;
       }
     }
-    [global::HashAttribute(20281195)]
-    [global::EbxFieldMetaAttribute(16579, 224, null, false, 0)]
-    [global::FieldIndexAttribute(4)]
+    [HashAttribute(20281195)]
+    [EbxFieldMetaAttribute(16579, 224, null, false, 0)]
+    [FieldIndexAttribute(4)]
     public byte FieldFlagChanged0
     {
       get

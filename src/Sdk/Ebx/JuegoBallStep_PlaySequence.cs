@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
   /// Plays a named sequence for one actor between a start and an end tick. Name at 0, then ints at
   /// 8, 12 and 16, and the flag byte at 20.
   /// </summary>
-  [global::EbxClassMetaAttribute(34, 8, 24, "TormetroJuegoShared")]
-  [global::GuidAttribute("abb0c759-0aca-a234-6ca9-b3c6c395a355")]
-  [global::HashAttribute(1950424525)]
+  [EbxClassMetaAttribute(34, 8, 24, "TormetroJuegoShared")]
+  [GuidAttribute("abb0c759-0aca-a234-6ca9-b3c6c395a355")]
+  [HashAttribute(1950424525)]
   public class JuegoBallStep_PlaySequence
   {
     /// <summary>
@@ -17,9 +17,9 @@ namespace Sdk.Ebx {
     protected int _ActorIndex;
     protected int _StartTickData;
     protected byte _FieldFlagChanged0;
-    [global::HashAttribute(695225964)]
-    [global::EbxFieldMetaAttribute(115, 0, null, false, 0)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(695225964)]
+    [EbxFieldMetaAttribute(115, 0, null, false, 0)]
+    [FieldIndexAttribute(0)]
     public CString SequenceName
     {
       get
@@ -35,9 +35,9 @@ namespace Sdk.Ebx {
     /// EndTickData sits before StartTickData in memory, but its serialized index (3) comes after
     /// StartTickData's (2).
     /// </summary>
-    [global::HashAttribute(-265374799)]
-    [global::EbxFieldMetaAttribute(16627, 8, null, false, 0)]
-    [global::FieldIndexAttribute(3)]
+    [HashAttribute(-265374799)]
+    [EbxFieldMetaAttribute(16627, 8, null, false, 0)]
+    [FieldIndexAttribute(3)]
     public int EndTickData
     {
       get
@@ -49,9 +49,9 @@ namespace Sdk.Ebx {
         _EndTickData = value;
       }
     }
-    [global::HashAttribute(495135772)]
-    [global::EbxFieldMetaAttribute(16627, 12, null, false, 0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(495135772)]
+    [EbxFieldMetaAttribute(16627, 12, null, false, 0)]
+    [FieldIndexAttribute(1)]
     public int ActorIndex
     {
       get
@@ -63,9 +63,9 @@ namespace Sdk.Ebx {
         _ActorIndex = value;
       }
     }
-    [global::HashAttribute(182980445)]
-    [global::EbxFieldMetaAttribute(16627, 16, null, false, 0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(182980445)]
+    [EbxFieldMetaAttribute(16627, 16, null, false, 0)]
+    [FieldIndexAttribute(2)]
     public int StartTickData
     {
       get
@@ -77,9 +77,9 @@ namespace Sdk.Ebx {
         _StartTickData = value;
       }
     }
-    [global::HashAttribute(20281195)]
-    [global::EbxFieldMetaAttribute(16579, 20, null, false, 0)]
-    [global::FieldIndexAttribute(4)]
+    [HashAttribute(20281195)]
+    [EbxFieldMetaAttribute(16579, 20, null, false, 0)]
+    [FieldIndexAttribute(4)]
     public byte FieldFlagChanged0
     {
       get

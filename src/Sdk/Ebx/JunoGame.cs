@@ -64,7 +64,7 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _Image;
+        protected PointerRef _Image;
 
         /// <summary>
         /// Reference restricted to TextureBaseAsset by the field metadata.
@@ -72,6 +72,6 @@ namespace Sdk.Ebx
         [Hash(906003765)]
         [EbxFieldMeta((ushort)49, 40u, typeof(TextureBaseAsset), false, (ushort)0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef Image { get { return _Image; } set { _Image = value; } }
+        public PointerRef Image { get { return _Image; } set { _Image = value; } }
     }
 }

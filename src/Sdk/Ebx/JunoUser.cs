@@ -19,7 +19,7 @@ namespace Sdk.Ebx
         [FieldIndex(-2)]
         public CString __Id { get { return GetId(); } set { __id = value; } }
 
-        protected System.Collections.Generic.List<Sdk.PointerRef> _Games = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _Games = new System.Collections.Generic.List<PointerRef>();
 
         /// <summary>
         /// Array of references whose elements are typed as JunoGame records. It starts empty rather
@@ -28,14 +28,14 @@ namespace Sdk.Ebx
         [Hash(-534369232)]
         [EbxFieldMeta((ushort)68, 24u, typeof(JunoGame), true, (ushort)49)]
         [FieldIndex(7)]
-        public System.Collections.Generic.List<Sdk.PointerRef> Games { get { return _Games; } set { _Games = value; } }
+        public System.Collections.Generic.List<PointerRef> Games { get { return _Games; } set { _Games = value; } }
 
-        protected Sdk.PointerRef _Picture;
+        protected PointerRef _Picture;
 
         [Hash(-538990270)]
         [EbxFieldMeta((ushort)49, 32u, typeof(TextureBaseAsset), false, (ushort)0)]
         [FieldIndex(3)]
-        public Sdk.PointerRef Picture { get { return _Picture; } set { _Picture = value; } }
+        public PointerRef Picture { get { return _Picture; } set { _Picture = value; } }
 
         protected CString _UserName;
 

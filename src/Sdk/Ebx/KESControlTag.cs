@@ -11,7 +11,7 @@ namespace Sdk.Ebx
         /// Each backing field's type must match the cast in its setter, since a wrong value type
         /// fails at that cast.
         /// </summary>
-        protected Sdk.PointerRef _KineticEnergySmootherImpl;
+        protected PointerRef _KineticEnergySmootherImpl;
         protected float _BlendIn;
         protected float _BlendOut;
         protected float _SmoothingWeight;
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(-1343836384), EbxFieldMeta((ushort)49, (uint)64, typeof(PointerAsset))]
         [FieldIndex(6)]
-        public Sdk.PointerRef KineticEnergySmootherImpl { get => _KineticEnergySmootherImpl; set => _KineticEnergySmootherImpl = (Sdk.PointerRef)value; }
+        public PointerRef KineticEnergySmootherImpl { get => _KineticEnergySmootherImpl; set => _KineticEnergySmootherImpl = (PointerRef)value; }
         [Hash(-1369101544), EbxFieldMeta((ushort)16691, (uint)72)]
         [FieldIndex(7)]
         public float BlendIn { get => _BlendIn; set => _BlendIn = (float)value; }

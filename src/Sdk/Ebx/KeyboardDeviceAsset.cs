@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     [Hash(-2128382927)]
     public class KeyboardDeviceAsset : InputDeviceAsset
     {
-        protected Sdk.PointerRef _Keyboard;
+        protected PointerRef _Keyboard;
 
         /// <summary>
         /// Reference restricted to KeyboardValueAsset, at byte offset 48.
@@ -17,6 +17,6 @@ namespace Sdk.Ebx
         [Hash(-1748979849)]
         [EbxFieldMeta((ushort)49, (uint)48, typeof(KeyboardValueAsset), false, (ushort)0)]
         [FieldIndex(2)]
-        public Sdk.PointerRef Keyboard { get { return _Keyboard; } set { _Keyboard = value; } }
+        public PointerRef Keyboard { get { return _Keyboard; } set { _Keyboard = value; } }
     }
 }

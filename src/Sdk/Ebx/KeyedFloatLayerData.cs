@@ -6,12 +6,12 @@ namespace Sdk.Ebx
     [Guid("67f89109-fa53-c74a-094f-d221b6c8c161"), EbxClassMeta((ushort)48, (byte)8, (ushort)48, "Timeline"), TypeInfoGuid("c74afa53-4f09-21d2-b6c8-c1611ec1590a"), Hash(-874234980)]
     public class KeyedFloatLayerData : FloatLayerData
     {
-        protected Sdk.PointerRef _FloatCurve;
+        protected PointerRef _FloatCurve;
         /// <summary>
         /// The typeof argument names the record type the pointer is expected to reference.
         /// </summary>
         [Hash(-218655274), EbxFieldMeta((ushort)49, (uint)72, typeof(FloatTrackData))]
         [FieldIndex(11)]
-        public Sdk.PointerRef FloatCurve { get => _FloatCurve; set => _FloatCurve = (Sdk.PointerRef)value; }
+        public PointerRef FloatCurve { get => _FloatCurve; set => _FloatCurve = (PointerRef)value; }
     }
 }

@@ -5,10 +5,10 @@ namespace Sdk.Ebx {
     /// Every tuning value is a 4-byte float laid out in sequence from offset 40 to 204, with the
     /// flag at 208; inserting or reordering a field shifts every offset after it.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)192, "AnimationMomentumEngine")]
-    [global::GuidAttribute("6d926150-4d5f-3546-6da0-9562cb00741a")]
-    [global::TypeInfoGuidAttribute("35464d5f-a06d-6295-cb00-741a394d9a54")]
-    [global::HashAttribute(-1902713068)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)192, "AnimationMomentumEngine")]
+    [GuidAttribute("6d926150-4d5f-3546-6da0-9562cb00741a")]
+    [TypeInfoGuidAttribute("35464d5f-a06d-6295-cb00-741a394d9a54")]
+    [HashAttribute(-1902713068)]
     public class KineticEnergySmootherAsset : global::Sdk.Ebx.AntAsset
     {
         /// <summary>
@@ -64,248 +64,248 @@ namespace Sdk.Ebx {
         /// Keeping Min below Nom below Max holds the values in a sensible range for editing tools,
         /// though nothing here enforces it.
         /// </summary>
-        [global::HashAttribute(1607556011)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 40u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1607556011)]
+        [EbxFieldMetaAttribute((ushort)16691, 40u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float MaxUpperBodyEnergy { get { return this._MaxUpperBodyEnergy; } set { this._MaxUpperBodyEnergy = value; } }
 
-        [global::HashAttribute(-249689752)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 44u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-249689752)]
+        [EbxFieldMetaAttribute((ushort)16691, 44u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float NomUpperBodyEnergy { get { return this._NomUpperBodyEnergy; } set { this._NomUpperBodyEnergy = value; } }
 
-        [global::HashAttribute(1688657365)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 48u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1688657365)]
+        [EbxFieldMetaAttribute((ushort)16691, 48u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float MinUpperBodyEnergy { get { return this._MinUpperBodyEnergy; } set { this._MinUpperBodyEnergy = value; } }
 
-        [global::HashAttribute(-570635232)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 52u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-570635232)]
+        [EbxFieldMetaAttribute((ushort)16691, 52u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float MaxUpperBodyWeight { get { return this._MaxUpperBodyWeight; } set { this._MaxUpperBodyWeight = value; } }
 
-        [global::HashAttribute(559223653)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 56u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(559223653)]
+        [EbxFieldMetaAttribute((ushort)16691, 56u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float NomUpperBodyWeight { get { return this._NomUpperBodyWeight; } set { this._NomUpperBodyWeight = value; } }
 
         /// <summary>
         /// Arm and spine shares of upper-body energy are stored as separate floats at offsets 60
         /// and 64, one field index apart.
         /// </summary>
-        [global::HashAttribute(1694288870)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 60u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1694288870)]
+        [EbxFieldMetaAttribute((ushort)16691, 60u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public float ArmWeightInUpperBodyEnergy { get { return this._ArmWeightInUpperBodyEnergy; } set { this._ArmWeightInUpperBodyEnergy = value; } }
 
-        [global::HashAttribute(-2093959711)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 64u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-2093959711)]
+        [EbxFieldMetaAttribute((ushort)16691, 64u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float SpinesWeightInUpperBodyEnergy { get { return this._SpinesWeightInUpperBodyEnergy; } set { this._SpinesWeightInUpperBodyEnergy = value; } }
 
         /// <summary>
         /// Spine group starts at offset 68; its five floats run to 84 with no gap, in the same Max,
         /// Nom, Min energy and Max, Nom weight order as the upper body.
         /// </summary>
-        [global::HashAttribute(997343069)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 68u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(997343069)]
+        [EbxFieldMetaAttribute((ushort)16691, 68u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public float MaxSpineEnergy { get { return this._MaxSpineEnergy; } set { this._MaxSpineEnergy = value; } }
 
-        [global::HashAttribute(-955081801)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 72u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-955081801)]
+        [EbxFieldMetaAttribute((ushort)16691, 72u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public float NomSpineEnergy { get { return this._NomSpineEnergy; } set { this._NomSpineEnergy = value; } }
 
-        [global::HashAttribute(404033658)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 76u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(404033658)]
+        [EbxFieldMetaAttribute((ushort)16691, 76u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public float MinSpineEnergy { get { return this._MinSpineEnergy; } set { this._MinSpineEnergy = value; } }
 
-        [global::HashAttribute(-742060331)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 80u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-742060331)]
+        [EbxFieldMetaAttribute((ushort)16691, 80u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public float MaxSpineWeight { get { return this._MaxSpineWeight; } set { this._MaxSpineWeight = value; } }
 
-        [global::HashAttribute(1361465464)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 84u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(1361465464)]
+        [EbxFieldMetaAttribute((ushort)16691, 84u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public float NomSpineWeight { get { return this._NomSpineWeight; } set { this._NomSpineWeight = value; } }
 
         /// <summary>
         /// Arm group occupies offsets 88 to 104, following the same five-value pattern.
         /// </summary>
-        [global::HashAttribute(-60062549)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 88u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-60062549)]
+        [EbxFieldMetaAttribute((ushort)16691, 88u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public float MaxArmEnergy { get { return this._MaxArmEnergy; } set { this._MaxArmEnergy = value; } }
 
-        [global::HashAttribute(2038925901)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 92u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(2038925901)]
+        [EbxFieldMetaAttribute((ushort)16691, 92u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public float NomArmEnergy { get { return this._NomArmEnergy; } set { this._NomArmEnergy = value; } }
 
-        [global::HashAttribute(2109959446)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 96u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(2109959446)]
+        [EbxFieldMetaAttribute((ushort)16691, 96u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public float MinArmEnergy { get { return this._MinArmEnergy; } set { this._MinArmEnergy = value; } }
 
-        [global::HashAttribute(1591272910)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 100u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(1591272910)]
+        [EbxFieldMetaAttribute((ushort)16691, 100u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public float MaxArmWeight { get { return this._MaxArmWeight; } set { this._MaxArmWeight = value; } }
 
-        [global::HashAttribute(1794974885)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 104u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(1794974885)]
+        [EbxFieldMetaAttribute((ushort)16691, 104u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public float NomArmWeight { get { return this._NomArmWeight; } set { this._NomArmWeight = value; } }
 
         /// <summary>
         /// Lower-body group occupies offsets 108 to 124.
         /// </summary>
-        [global::HashAttribute(-1178722296)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 108u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-1178722296)]
+        [EbxFieldMetaAttribute((ushort)16691, 108u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public float MaxLowerBodyEnergy { get { return this._MaxLowerBodyEnergy; } set { this._MaxLowerBodyEnergy = value; } }
 
-        [global::HashAttribute(-96609947)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 112u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(-96609947)]
+        [EbxFieldMetaAttribute((ushort)16691, 112u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public float NomLowerBodyEnergy { get { return this._NomLowerBodyEnergy; } set { this._NomLowerBodyEnergy = value; } }
 
-        [global::HashAttribute(442612977)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 116u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(442612977)]
+        [EbxFieldMetaAttribute((ushort)16691, 116u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(20)]
         public float MinLowerBodyEnergy { get { return this._MinLowerBodyEnergy; } set { this._MinLowerBodyEnergy = value; } }
 
-        [global::HashAttribute(-1572390085)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 120u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(-1572390085)]
+        [EbxFieldMetaAttribute((ushort)16691, 120u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(21)]
         public float MaxLowerBodyWeight { get { return this._MaxLowerBodyWeight; } set { this._MaxLowerBodyWeight = value; } }
 
-        [global::HashAttribute(922478748)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 124u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(922478748)]
+        [EbxFieldMetaAttribute((ushort)16691, 124u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(22)]
         public float NomLowerBodyWeight { get { return this._NomLowerBodyWeight; } set { this._NomLowerBodyWeight = value; } }
 
         /// <summary>
         /// Locomotion uses impulse rather than energy but keeps the same five-value shape, at
         /// offsets 128 to 144.
         /// </summary>
-        [global::HashAttribute(-882266101)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 128u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(-882266101)]
+        [EbxFieldMetaAttribute((ushort)16691, 128u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(23)]
         public float MaxLocomotionImpulse { get { return this._MaxLocomotionImpulse; } set { this._MaxLocomotionImpulse = value; } }
 
-        [global::HashAttribute(702744518)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 132u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(702744518)]
+        [EbxFieldMetaAttribute((ushort)16691, 132u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(24)]
         public float NomLocomotionImpulse { get { return this._NomLocomotionImpulse; } set { this._NomLocomotionImpulse = value; } }
 
-        [global::HashAttribute(1552053677)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 136u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(1552053677)]
+        [EbxFieldMetaAttribute((ushort)16691, 136u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(25)]
         public float MinLocomotionImpulse { get { return this._MinLocomotionImpulse; } set { this._MinLocomotionImpulse = value; } }
 
-        [global::HashAttribute(-1553377617)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 140u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(-1553377617)]
+        [EbxFieldMetaAttribute((ushort)16691, 140u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(26)]
         public float MaxLocomotionImpulseWeight { get { return this._MaxLocomotionImpulseWeight; } set { this._MaxLocomotionImpulseWeight = value; } }
 
-        [global::HashAttribute(-894666383)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 144u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(-894666383)]
+        [EbxFieldMetaAttribute((ushort)16691, 144u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(27)]
         public float NomLocomotionImpulseWeight { get { return this._NomLocomotionImpulseWeight; } set { this._NomLocomotionImpulseWeight = value; } }
 
         /// <summary>
         /// Head energy group occupies offsets 148 to 164.
         /// </summary>
-        [global::HashAttribute(638947384)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 148u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(638947384)]
+        [EbxFieldMetaAttribute((ushort)16691, 148u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(28)]
         public float MaxHeadEnergy { get { return this._MaxHeadEnergy; } set { this._MaxHeadEnergy = value; } }
 
-        [global::HashAttribute(411671581)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 152u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(29)]
+        [HashAttribute(411671581)]
+        [EbxFieldMetaAttribute((ushort)16691, 152u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(29)]
         public float NomHeadEnergy { get { return this._NomHeadEnergy; } set { this._NomHeadEnergy = value; } }
 
-        [global::HashAttribute(12329251)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 156u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(30)]
+        [HashAttribute(12329251)]
+        [EbxFieldMetaAttribute((ushort)16691, 156u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(30)]
         public float MinHeadEnergy { get { return this._MinHeadEnergy; } set { this._MinHeadEnergy = value; } }
 
-        [global::HashAttribute(1004218873)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 160u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(31)]
+        [HashAttribute(1004218873)]
+        [EbxFieldMetaAttribute((ushort)16691, 160u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(31)]
         public float MaxHeadWeight { get { return this._MaxHeadWeight; } set { this._MaxHeadWeight = value; } }
 
-        [global::HashAttribute(1025307826)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 164u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(32)]
+        [HashAttribute(1025307826)]
+        [EbxFieldMetaAttribute((ushort)16691, 164u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(32)]
         public float NomHeadWeight { get { return this._NomHeadWeight; } set { this._NomHeadWeight = value; } }
 
         /// <summary>
         /// Force groups for arm and head follow at 168 to 184 and 188 to 204; field indices keep
         /// counting up with the offsets, unlike in the kit screen asset.
         /// </summary>
-        [global::HashAttribute(-311399745)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 168u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(33)]
+        [HashAttribute(-311399745)]
+        [EbxFieldMetaAttribute((ushort)16691, 168u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(33)]
         public float MaxArmForce { get { return this._MaxArmForce; } set { this._MaxArmForce = value; } }
 
-        [global::HashAttribute(689365196)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 172u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(34)]
+        [HashAttribute(689365196)]
+        [EbxFieldMetaAttribute((ushort)16691, 172u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(34)]
         public float NomArmForce { get { return this._NomArmForce; } set { this._NomArmForce = value; } }
 
-        [global::HashAttribute(-1776418434)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 176u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(35)]
+        [HashAttribute(-1776418434)]
+        [EbxFieldMetaAttribute((ushort)16691, 176u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(35)]
         public float MinArmForce { get { return this._MinArmForce; } set { this._MinArmForce = value; } }
 
-        [global::HashAttribute(2130291115)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 180u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(36)]
+        [HashAttribute(2130291115)]
+        [EbxFieldMetaAttribute((ushort)16691, 180u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(36)]
         public float MaxArmForceWeight { get { return this._MaxArmForceWeight; } set { this._MaxArmForceWeight = value; } }
 
-        [global::HashAttribute(685243750)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 184u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(37)]
+        [HashAttribute(685243750)]
+        [EbxFieldMetaAttribute((ushort)16691, 184u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(37)]
         public float NomArmForceWeight { get { return this._NomArmForceWeight; } set { this._NomArmForceWeight = value; } }
 
-        [global::HashAttribute(851747400)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 188u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(38)]
+        [HashAttribute(851747400)]
+        [EbxFieldMetaAttribute((ushort)16691, 188u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(38)]
         public float MaxHeadForce { get { return this._MaxHeadForce; } set { this._MaxHeadForce = value; } }
 
-        [global::HashAttribute(-677400575)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 192u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(39)]
+        [HashAttribute(-677400575)]
+        [EbxFieldMetaAttribute((ushort)16691, 192u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(39)]
         public float NomHeadForce { get { return this._NomHeadForce; } set { this._NomHeadForce = value; } }
 
-        [global::HashAttribute(716898326)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 196u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(40)]
+        [HashAttribute(716898326)]
+        [EbxFieldMetaAttribute((ushort)16691, 196u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(40)]
         public float MinHeadForce { get { return this._MinHeadForce; } set { this._MinHeadForce = value; } }
 
-        [global::HashAttribute(-1601920849)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 200u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(41)]
+        [HashAttribute(-1601920849)]
+        [EbxFieldMetaAttribute((ushort)16691, 200u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(41)]
         public float MaxHeadForceWeight { get { return this._MaxHeadForceWeight; } set { this._MaxHeadForceWeight = value; } }
 
-        [global::HashAttribute(1506692202)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 204u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(42)]
+        [HashAttribute(1506692202)]
+        [EbxFieldMetaAttribute((ushort)16691, 204u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(42)]
         public float NomHeadForceWeight { get { return this._NomHeadForceWeight; } set { this._NomHeadForceWeight = value; } }
 
         /// <summary>
         /// The only non-float field, with its own type code; at offset 208 it follows the last
         /// float directly.
         /// </summary>
-        [global::HashAttribute(2056075802)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 208u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(43)]
+        [HashAttribute(2056075802)]
+        [EbxFieldMetaAttribute((ushort)16547, 208u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(43)]
         public bool UseSplineCurve { get { return this._UseSplineCurve; } set { this._UseSplineCurve = value; } }
     }
 }

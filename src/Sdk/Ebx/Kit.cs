@@ -4,10 +4,10 @@ namespace Sdk.Ebx {
     /// Each field is a 4-byte Int32, and the offsets run 0 through 32 in steps of 4, so the nine
     /// fields end at 36, the class attribute's third argument.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x4020, 4, 36, "TORMETROGameModesShared")]
-    [global::GuidAttribute("00642d47-2dcd-cddd-b0ed-61e86212d840")]
-    [global::TypeInfoGuidAttribute("cddd2dcd-edb0-e861-6212-d840c4a2253d")]
-    [global::HashAttribute(1775368757)]
+    [EbxClassMetaAttribute(0x4020, 4, 36, "TORMETROGameModesShared")]
+    [GuidAttribute("00642d47-2dcd-cddd-b0ed-61e86212d840")]
+    [TypeInfoGuidAttribute("cddd2dcd-edb0-e861-6212-d840c4a2253d")]
+    [HashAttribute(1775368757)]
     public class Kit {
         /// <summary>
         /// Fields are declared in offset order. The FieldIndexAttribute values on the properties
@@ -23,9 +23,9 @@ namespace Sdk.Ebx {
         protected global::System.Int32 _KitYearId;
         protected global::System.Int32 _KitBadgeChestId;
         
-        [global::HashAttribute(312477447)]
-        [global::EbxFieldMetaAttribute(0x40f3, 0, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(312477447)]
+        [EbxFieldMetaAttribute(0x40f3, 0, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public global::System.Int32 KitArmbandType {
             get {
                 return this._KitArmbandType;
@@ -35,9 +35,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1196369969)]
-        [global::EbxFieldMetaAttribute(0x40f3, 4, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1196369969)]
+        [EbxFieldMetaAttribute(0x40f3, 4, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public global::System.Int32 KitBadgeLeftSleeveId {
             get {
                 return this._KitBadgeLeftSleeveId;
@@ -47,9 +47,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1055886811)]
-        [global::EbxFieldMetaAttribute(0x40f3, 8, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1055886811)]
+        [EbxFieldMetaAttribute(0x40f3, 8, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public global::System.Int32 KitTeamId {
             get {
                 return this._KitTeamId;
@@ -59,9 +59,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1372019090)]
-        [global::EbxFieldMetaAttribute(0x40f3, 12, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1372019090)]
+        [EbxFieldMetaAttribute(0x40f3, 12, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public global::System.Int32 KitArmbandId {
             get {
                 return this._KitArmbandId;
@@ -71,9 +71,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(755654909)]
-        [global::EbxFieldMetaAttribute(0x40f3, 16, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(755654909)]
+        [EbxFieldMetaAttribute(0x40f3, 16, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public global::System.Int32 KitBadgeRightSleeveId {
             get {
                 return this._KitBadgeRightSleeveId;
@@ -83,9 +83,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-640298862)]
-        [global::EbxFieldMetaAttribute(0x40f3, 20, null, false, 0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-640298862)]
+        [EbxFieldMetaAttribute(0x40f3, 20, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public global::System.Int32 KitCompetitionId {
             get {
                 return this._KitCompetitionId;
@@ -95,9 +95,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1839541921)]
-        [global::EbxFieldMetaAttribute(0x40f3, 24, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1839541921)]
+        [EbxFieldMetaAttribute(0x40f3, 24, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public global::System.Int32 KitTypeId {
             get {
                 return this._KitTypeId;
@@ -107,9 +107,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1697220844)]
-        [global::EbxFieldMetaAttribute(0x40f3, 28, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1697220844)]
+        [EbxFieldMetaAttribute(0x40f3, 28, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public global::System.Int32 KitYearId {
             get {
                 return this._KitYearId;
@@ -119,9 +119,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1184789424)]
-        [global::EbxFieldMetaAttribute(0x40f3, 32, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1184789424)]
+        [EbxFieldMetaAttribute(0x40f3, 32, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public global::System.Int32 KitBadgeChestId {
             get {
                 return this._KitBadgeChestId;

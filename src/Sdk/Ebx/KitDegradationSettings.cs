@@ -9,10 +9,10 @@ namespace Sdk.Ebx {
     /// Settings for how kits wear with pitch contact; the five floats sit contiguously from offset
     /// 32 to 48.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "TormetroRenderingShared")]
-    [global::GuidAttribute("7bfbc520-7972-42be-9ef6-9f8962707967")]
-    [global::TypeInfoGuidAttribute("42be7972-f69e-899f-6270-7967d3bff4c1")]
-    [global::HashAttribute(1973747914)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "TormetroRenderingShared")]
+    [GuidAttribute("7bfbc520-7972-42be-9ef6-9f8962707967")]
+    [TypeInfoGuidAttribute("42be7972-f69e-899f-6270-7967d3bff4c1")]
+    [HashAttribute(1973747914)]
     public class KitDegradationSettings : global::Sdk.Ebx.SystemSettings
     {
         protected float _PitchHalfLength;
@@ -25,33 +25,33 @@ namespace Sdk.Ebx {
         /// Half dimensions measure from the centre, so the full length is twice this value, for
         /// example 52.5 gives 105.
         /// </summary>
-        [global::HashAttribute(-58354693)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 32u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-58354693)]
+        [EbxFieldMetaAttribute((ushort)16691, 32u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float PitchHalfLength { get { return this._PitchHalfLength; } set { this._PitchHalfLength = value; } }
 
-        [global::HashAttribute(-1502520082)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 36u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1502520082)]
+        [EbxFieldMetaAttribute((ushort)16691, 36u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float PitchHalfWidth { get { return this._PitchHalfWidth; } set { this._PitchHalfWidth = value; } }
 
-        [global::HashAttribute(1578726083)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 40u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1578726083)]
+        [EbxFieldMetaAttribute((ushort)16691, 40u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float AccumulationRate { get { return this._AccumulationRate; } set { this._AccumulationRate = value; } }
 
-        [global::HashAttribute(258276392)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 44u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(258276392)]
+        [EbxFieldMetaAttribute((ushort)16691, 44u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float ContactRate { get { return this._ContactRate; } set { this._ContactRate = value; } }
 
         /// <summary>
         /// Field indices are numbered separately from the offset order, so both must be kept when
         /// adding fields.
         /// </summary>
-        [global::HashAttribute(-537677903)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 48u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-537677903)]
+        [EbxFieldMetaAttribute((ushort)16691, 48u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float YThreshold { get { return this._YThreshold; } set { this._YThreshold = value; } }
     }
 }

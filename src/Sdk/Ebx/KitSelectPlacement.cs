@@ -4,19 +4,19 @@ namespace Sdk.Ebx
     /// Four 12-byte KitSelectPosAngle records at offsets 0, 12, 24 and 36, then a one-byte bool at
     /// 48; the declared size of 52 includes padding up to alignment 4.
     /// </summary>
-    [global::EbxClassMetaAttribute(16416, 4, 52, "TormetroGPCommonShared")]
-    [global::GuidAttribute("6d17cf75-9484-1a5e-0e1d-afb540502ebb")]
-    [global::HashAttribute(-372209416)]
-    [global::TypeInfoGuidAttribute("1a5e9484-1d0e-b5af-4050-2ebb62d205f3")]
+    [EbxClassMetaAttribute(16416, 4, 52, "TormetroGPCommonShared")]
+    [GuidAttribute("6d17cf75-9484-1a5e-0e1d-afb540502ebb")]
+    [HashAttribute(-372209416)]
+    [TypeInfoGuidAttribute("1a5e9484-1d0e-b5af-4050-2ebb62d205f3")]
     public class KitSelectPlacement
     {
         /// <summary>
         /// Declaration order differs from FieldIndex order; serialization follows the index, so
         /// Home kit selection position (index 0) is written first.
         /// </summary>
-        [global::HashAttribute(1279982259)]
-        [global::EbxFieldMetaAttribute(32, 0, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1279982259)]
+        [EbxFieldMetaAttribute(32, 0, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public KitSelectPosAngle AwayIdlingPos { 
             get {
                 return _AwayIdlingPos;
@@ -26,9 +26,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-726132621)]
-        [global::EbxFieldMetaAttribute(32, 12, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-726132621)]
+        [EbxFieldMetaAttribute(32, 12, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public KitSelectPosAngle HomeKitSelectionPos { 
             get {
                 return _HomeKitSelectionPos;
@@ -38,9 +38,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1196688723)]
-        [global::EbxFieldMetaAttribute(32, 24, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1196688723)]
+        [EbxFieldMetaAttribute(32, 24, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public KitSelectPosAngle HomeIdlingPos { 
             get {
                 return _HomeIdlingPos;
@@ -50,9 +50,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1386234281)]
-        [global::EbxFieldMetaAttribute(32, 36, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1386234281)]
+        [EbxFieldMetaAttribute(32, 36, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public KitSelectPosAngle AwayKitSelectionPos { 
             get {
                 return _AwayKitSelectionPos;
@@ -62,9 +62,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-250900885)]
-        [global::EbxFieldMetaAttribute(16547, 48, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-250900885)]
+        [EbxFieldMetaAttribute(16547, 48, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public bool UseCrossFadeOnIdleSwitch { 
             get {
                 return _UseCrossFadeOnIdleSwitch;

@@ -3,19 +3,19 @@ namespace Sdk.Ebx
     /// <summary>
     /// Twelve-byte value record: three floats at offsets 0, 4 and 8, alignment 4.
     /// </summary>
-    [global::EbxClassMetaAttribute(16416, 4, 12, "TormetroGPCommonShared")]
-    [global::GuidAttribute("b5b785e1-2c82-8a5f-a549-d27d930e95d0")]
-    [global::HashAttribute(2062689431)]
-    [global::TypeInfoGuidAttribute("8a5f2c82-49a5-7dd2-930e-95d0d5874fdd")]
+    [EbxClassMetaAttribute(16416, 4, 12, "TormetroGPCommonShared")]
+    [GuidAttribute("b5b785e1-2c82-8a5f-a549-d27d930e95d0")]
+    [HashAttribute(2062689431)]
+    [TypeInfoGuidAttribute("8a5f2c82-49a5-7dd2-930e-95d0d5874fdd")]
     public class KitSelectPosAngle
     {
         /// <summary>
         /// Angle is stored first (offset 0) but is serialized last, with FieldIndex 2, after x and
         /// z.
         /// </summary>
-        [global::HashAttribute(-606814548)]
-        [global::EbxFieldMetaAttribute(16691, 0, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-606814548)]
+        [EbxFieldMetaAttribute(16691, 0, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public float angle { 
             get {
                 return _angle;
@@ -25,9 +25,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1551432223)]
-        [global::EbxFieldMetaAttribute(16691, 4, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1551432223)]
+        [EbxFieldMetaAttribute(16691, 4, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public float x { 
             get {
                 return _x;
@@ -37,9 +37,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1667036976)]
-        [global::EbxFieldMetaAttribute(16691, 8, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1667036976)]
+        [EbxFieldMetaAttribute(16691, 8, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public float z { 
             get {
                 return _z;

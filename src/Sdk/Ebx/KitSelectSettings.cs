@@ -5,19 +5,19 @@ namespace Sdk.Ebx
     /// 292 within the declared size of 280 as listed; offsets must stay as given to match stored
     /// data.
     /// </summary>
-    [global::EbxClassMetaAttribute(48, 8, 280, "TormetroGPCommonShared")]
-    [global::GuidAttribute("08f78ed3-6ebd-4cca-d2d6-3e6b3a931d8b")]
-    [global::HashAttribute(1899334720)]
-    [global::TypeInfoGuidAttribute("4cca6ebd-d6d2-6b3e-3a93-1d8bdacfaeea")]
+    [EbxClassMetaAttribute(48, 8, 280, "TormetroGPCommonShared")]
+    [GuidAttribute("08f78ed3-6ebd-4cca-d2d6-3e6b3a931d8b")]
+    [HashAttribute(1899334720)]
+    [TypeInfoGuidAttribute("4cca6ebd-d6d2-6b3e-3a93-1d8bdacfaeea")]
     public class KitSelectSettings : SystemSettings 
     {
         /// <summary>
         /// FieldIndex order (DefaultFlow 1 through ClubsFlow 5) differs from declaration order and
         /// controls serialization.
         /// </summary>
-        [global::HashAttribute(-290997168)]
-        [global::EbxFieldMetaAttribute(32, 32, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-290997168)]
+        [EbxFieldMetaAttribute(32, 32, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public KitSelectPlacement ClubsFlow { 
             get {
                 return _ClubsFlow;
@@ -27,9 +27,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-943018036)]
-        [global::EbxFieldMetaAttribute(32, 84, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-943018036)]
+        [EbxFieldMetaAttribute(32, 84, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public KitSelectPlacement UTDoubleFlow { 
             get {
                 return _UTDoubleFlow;
@@ -39,9 +39,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-620319207)]
-        [global::EbxFieldMetaAttribute(32, 136, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-620319207)]
+        [EbxFieldMetaAttribute(32, 136, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public KitSelectPlacement DefaultFlow { 
             get {
                 return _DefaultFlow;
@@ -51,9 +51,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1599059143)]
-        [global::EbxFieldMetaAttribute(32, 188, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1599059143)]
+        [EbxFieldMetaAttribute(32, 188, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public KitSelectPlacement SinglePlayerFlow { 
             get {
                 return _SinglePlayerFlow;
@@ -63,9 +63,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-538461468)]
-        [global::EbxFieldMetaAttribute(32, 240, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-538461468)]
+        [EbxFieldMetaAttribute(32, 240, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public KitSelectPlacement UTOnlineFlow { 
             get {
                 return _UTOnlineFlow;

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
 	/// Data container with a transient display identifier (__Id) and tournament fields starting at
 	/// offset 0x18.
 	/// </summary>
-	[global::EbxClassMetaAttribute(inType=(ushort)0x0031, alignment=(byte)0x8, size=(ushort)0x30, nameSpace="TormetroUltimateTeamShared")]
-	[global::GuidAttribute("634e78c6-2967-79ac-3cb0-5aeec4234be6")]
-	[global::HashAttribute(hash=704566282)]
+	[EbxClassMetaAttribute(inType=(ushort)0x0031, alignment=(byte)0x8, size=(ushort)0x30, nameSpace="TormetroUltimateTeamShared")]
+	[GuidAttribute("634e78c6-2967-79ac-3cb0-5aeec4234be6")]
+	[HashAttribute(hash=704566282)]
 	public class LGM_Tournament_Data : DataContainer
 	{
 		/// <summary>
@@ -14,11 +14,11 @@ namespace Sdk.Ebx
 		/// stored field. Reading it goes through GetId, which may return a built name even when
 		/// nothing was set.
 		/// </summary>
-		[global::IsTransientAttribute]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute(inType=(ushort)0x2076, offset=0x00000008, originType=null, originKind=false, flags=(ushort)0)]
-		[global::FieldIndexAttribute(index=-2)]
+		[IsTransientAttribute]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute(inType=(ushort)0x2076, offset=0x00000008, originType=null, originKind=false, flags=(ushort)0)]
+		[FieldIndexAttribute(index=-2)]
 		public CString __Id
 		{
 			// The getter never returns __id directly. It always routes through GetId, so derived
@@ -26,9 +26,9 @@ namespace Sdk.Ebx
 			get { return GetId(); }
 			set { __id = value; }
 		}
-		[global::HashAttribute(hash=-1291334240)]
-		[global::EbxFieldMetaAttribute(inType=(ushort)0x0073, offset=0x00000018, originType=null, originKind=false, flags=(ushort)0)]
-		[global::FieldIndexAttribute(index=0)]
+		[HashAttribute(hash=-1291334240)]
+		[EbxFieldMetaAttribute(inType=(ushort)0x0073, offset=0x00000018, originType=null, originKind=false, flags=(ushort)0)]
+		[FieldIndexAttribute(index=0)]
 		public CString TournamentBG
 		{
 			get { return _TournamentBG; }
@@ -37,25 +37,25 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The flags here are 0x0020, while the list fields in LevelSetup use 0x0022.
 		/// </summary>
-		[global::HashAttribute(hash=1263660680)]
-		[global::EbxFieldMetaAttribute(inType=(ushort)0x0044, offset=0x00000020, originType=typeof(LGM_Tournament_Match), originKind=true, flags=(ushort)0x0020)]
-		[global::FieldIndexAttribute(index=6)]
+		[HashAttribute(hash=1263660680)]
+		[EbxFieldMetaAttribute(inType=(ushort)0x0044, offset=0x00000020, originType=typeof(LGM_Tournament_Match), originKind=true, flags=(ushort)0x0020)]
+		[FieldIndexAttribute(index=6)]
 		public System.Collections.Generic.List<LGM_Tournament_Match> Matches
 		{
 			get { return _Matches; }
 			set { _Matches = value; }
 		}
-		[global::HashAttribute(hash=569490944)]
-		[global::EbxFieldMetaAttribute(inType=(ushort)0x0073, offset=0x00000028, originType=null, originKind=false, flags=(ushort)0)]
-		[global::FieldIndexAttribute(index=1)]
+		[HashAttribute(hash=569490944)]
+		[EbxFieldMetaAttribute(inType=(ushort)0x0073, offset=0x00000028, originType=null, originKind=false, flags=(ushort)0)]
+		[FieldIndexAttribute(index=1)]
 		public CString TournamentName
 		{
 			get { return _TournamentName; }
 			set { _TournamentName = value; }
 		}
-		[global::HashAttribute(hash=-1398481000)]
-		[global::EbxFieldMetaAttribute(inType=(ushort)0x0073, offset=0x00000030, originType=null, originKind=false, flags=(ushort)0)]
-		[global::FieldIndexAttribute(index=2)]
+		[HashAttribute(hash=-1398481000)]
+		[EbxFieldMetaAttribute(inType=(ushort)0x0073, offset=0x00000030, originType=null, originKind=false, flags=(ushort)0)]
+		[FieldIndexAttribute(index=2)]
 		public CString TrophyAsset
 		{
 			get { return _TrophyAsset; }
@@ -65,41 +65,41 @@ namespace Sdk.Ebx
 		/// The four enum fields take 4 bytes each, at 0x38 through 0x44. The bool follows them at
 		/// 0x48.
 		/// </summary>
-		[global::HashAttribute(hash=-377177364)]
-		[global::EbxFieldMetaAttribute(inType=(ushort)0x4085, offset=0x00000038, originType=null, originKind=false, flags=(ushort)0)]
-		[global::FieldIndexAttribute(index=7)]
+		[HashAttribute(hash=-377177364)]
+		[EbxFieldMetaAttribute(inType=(ushort)0x4085, offset=0x00000038, originType=null, originKind=false, flags=(ushort)0)]
+		[FieldIndexAttribute(index=7)]
 		public LGM_Tournament_FinishReason FinishReason
 		{
 			get { return _FinishReason; }
 			set { _FinishReason = value; }
 		}
-		[global::HashAttribute(hash=-978538572)]
-		[global::EbxFieldMetaAttribute(inType=(ushort)0x4085, offset=0x0000003c, originType=null, originKind=false, flags=(ushort)0)]
-		[global::FieldIndexAttribute(index=3)]
+		[HashAttribute(hash=-978538572)]
+		[EbxFieldMetaAttribute(inType=(ushort)0x4085, offset=0x0000003c, originType=null, originKind=false, flags=(ushort)0)]
+		[FieldIndexAttribute(index=3)]
 		public LGM_Tournament_Round StartRound
 		{
 			get { return _StartRound; }
 			set { _StartRound = value; }
 		}
-		[global::HashAttribute(hash=-2105709258)]
-		[global::EbxFieldMetaAttribute(inType=(ushort)0x4085, offset=0x00000040, originType=null, originKind=false, flags=(ushort)0)]
-		[global::FieldIndexAttribute(index=4)]
+		[HashAttribute(hash=-2105709258)]
+		[EbxFieldMetaAttribute(inType=(ushort)0x4085, offset=0x00000040, originType=null, originKind=false, flags=(ushort)0)]
+		[FieldIndexAttribute(index=4)]
 		public LGM_Tournament_Round CurrentRound
 		{
 			get { return _CurrentRound; }
 			set { _CurrentRound = value; }
 		}
-		[global::HashAttribute(hash=-2011538562)]
-		[global::EbxFieldMetaAttribute(inType=(ushort)0x4085, offset=0x00000044, originType=null, originKind=false, flags=(ushort)0)]
-		[global::FieldIndexAttribute(index=8)]
+		[HashAttribute(hash=-2011538562)]
+		[EbxFieldMetaAttribute(inType=(ushort)0x4085, offset=0x00000044, originType=null, originKind=false, flags=(ushort)0)]
+		[FieldIndexAttribute(index=8)]
 		public LGM_Tournament_GameMode GameMode
 		{
 			get { return _GameMode; }
 			set { _GameMode = value; }
 		}
-		[global::HashAttribute(hash=928226169)]
-		[global::EbxFieldMetaAttribute(inType=(ushort)0x40A3, offset=0x00000048, originType=null, originKind=false, flags=(ushort)0)]
-		[global::FieldIndexAttribute(index=5)]
+		[HashAttribute(hash=928226169)]
+		[EbxFieldMetaAttribute(inType=(ushort)0x40A3, offset=0x00000048, originType=null, originKind=false, flags=(ushort)0)]
+		[FieldIndexAttribute(index=5)]
 		public System.Boolean AnimateRound
 		{
 			get { return _AnimateRound; }

@@ -3,15 +3,15 @@ namespace Sdk.Ebx
     /// <summary>
     /// Eight-byte struct holding a single pointer reference at offset 0.
     /// </summary>
-    [global::EbxClassMetaAttribute(32, 8, 8, "TerrainBase")]
-    [global::GuidAttribute("06e65b75-a689-1445-8c32-883768c359d7")]
-    [global::HashAttribute(-1852952510)]
-    [global::TypeInfoGuidAttribute("1445a689-328c-3788-68c3-59d714b2d055")]
+    [EbxClassMetaAttribute(32, 8, 8, "TerrainBase")]
+    [GuidAttribute("06e65b75-a689-1445-8c32-883768c359d7")]
+    [HashAttribute(-1852952510)]
+    [TypeInfoGuidAttribute("1445a689-328c-3788-68c3-59d714b2d055")]
     public class LayerDecalShaderInstanceDataStruct
     {
-        [global::HashAttribute(1765897576)]
-        [global::EbxFieldMetaAttribute(49, 0, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1765897576)]
+        [EbxFieldMetaAttribute(49, 0, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public PointerRef DecalAsset { 
             get {
                 return _DecalAsset;

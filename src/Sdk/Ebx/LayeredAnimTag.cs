@@ -4,18 +4,18 @@ namespace Sdk.Ebx
     /// Tag fields start at offset 64 after the MonitoredTag base, with FieldIndex values starting
     /// at 6.
     /// </summary>
-    [global::EbxClassMetaAttribute(48, 8, 64, "AnimationTORMETRO")]
-    [global::GuidAttribute("39b415b4-f6b8-e47e-650b-41ec86d36626")]
-    [global::HashAttribute(-1855291738)]
-    [global::TypeInfoGuidAttribute("e47ef6b8-0b65-ec41-86d3-662679604574")]
+    [EbxClassMetaAttribute(48, 8, 64, "AnimationTORMETRO")]
+    [GuidAttribute("39b415b4-f6b8-e47e-650b-41ec86d36626")]
+    [HashAttribute(-1855291738)]
+    [TypeInfoGuidAttribute("e47ef6b8-0b65-ec41-86d3-662679604574")]
     public class LayeredAnimTag : MonitoredTag 
     {
         /// <summary>
         /// Pointer reference typed to AntAsset for the editor.
         /// </summary>
-        [global::HashAttribute(-1398068830)]
-        [global::EbxFieldMetaAttribute(49, 64, typeof(AntAsset), false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1398068830)]
+        [EbxFieldMetaAttribute(49, 64, typeof(AntAsset), false, 0)]
+        [FieldIndexAttribute(6)]
         public PointerRef FacialExpressionGameState { 
             get {
                 return _FacialExpressionGameState;
@@ -28,9 +28,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// The two enums take four bytes each, at offsets 72 and 76.
         /// </summary>
-        [global::HashAttribute(-1766589275)]
-        [global::EbxFieldMetaAttribute(16517, 72, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-1766589275)]
+        [EbxFieldMetaAttribute(16517, 72, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public enumasset_facial_expression_type FacialExpressionType { 
             get {
                 return _FacialExpressionType;
@@ -40,9 +40,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(702777060)]
-        [global::EbxFieldMetaAttribute(16517, 76, null, false, 0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(702777060)]
+        [EbxFieldMetaAttribute(16517, 76, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public LayeredBlendType BlendType { 
             get {
                 return _BlendType;
@@ -55,9 +55,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Blend in and out times are floats at offsets 80 and 84, ending the record.
         /// </summary>
-        [global::HashAttribute(679124303)]
-        [global::EbxFieldMetaAttribute(16691, 80, null, false, 0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(679124303)]
+        [EbxFieldMetaAttribute(16691, 80, null, false, 0)]
+        [FieldIndexAttribute(9)]
         public float BlendInTime { 
             get {
                 return _BlendInTime;
@@ -67,9 +67,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(806966547)]
-        [global::EbxFieldMetaAttribute(16691, 84, null, false, 0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(806966547)]
+        [EbxFieldMetaAttribute(16691, 84, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public float BlendOutTime { 
             get {
                 return _BlendOutTime;

@@ -1,7 +1,7 @@
 using System.Reflection;
-using EbxClassMetaAttribute = global::EbxClassMetaAttribute;
-using EbxFieldMetaAttribute = global::EbxFieldMetaAttribute;
-using IsTransientAttribute = global::IsTransientAttribute;
+using EbxClassMetaAttribute = global::FrostySdk.Attributes.EbxClassMetaAttribute;
+using EbxFieldMetaAttribute = global::FrostySdk.Attributes.EbxFieldMetaAttribute;
+using IsTransientAttribute = global::FrostySdk.Attributes.IsTransientAttribute;
 
 namespace Sdk.Ebx
 {

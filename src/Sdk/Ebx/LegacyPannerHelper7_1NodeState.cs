@@ -4,18 +4,18 @@ namespace Sdk.Ebx {
     /// 111, then two floats at 112 and 116 and the bool at 120. Reordering the properties in source
     /// does not change the stored layout, because each field carries its own offset.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)128, "AudioClient")]
-    [global::GuidAttribute("48cd78cb-306a-4d4e-a238-ed5ad879e38e")]
-    [global::HashAttribute(-2101819937)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)128, "AudioClient")]
+    [GuidAttribute("48cd78cb-306a-4d4e-a238-ed5ad879e38e")]
+    [HashAttribute(-2101819937)]
     public class LegacyPannerHelper7_1NodeState {
         /// <summary>
         /// FieldIndex differs from the declaration and offset order. Here the offset 0 field is
         /// index 0, but the offset 16 field is index 4. Keep each attribute with its own property,
         /// and do not renumber them to match source order.
         /// </summary>
-        [global::HashAttribute(1394919277)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1394919277)]
+        [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public Vec3 SourceCenterPosition {
             get {
                 return _SourceCenterPosition;
@@ -26,9 +26,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1460805838)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1460805838)]
+        [EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public Vec3 SourceFarBackRightPosition {
             get {
                 return _SourceFarBackRightPosition;
@@ -39,9 +39,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-703814620)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-703814620)]
+        [EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public Vec3 SourceLeftPosition {
             get {
                 return _SourceLeftPosition;
@@ -52,9 +52,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-917517693)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-917517693)]
+        [EbxFieldMetaAttribute((ushort)16418, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public Vec3 SourceBackRightPosition {
             get {
                 return _SourceBackRightPosition;
@@ -65,9 +65,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(705132802)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 64u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(705132802)]
+        [EbxFieldMetaAttribute((ushort)16418, 64u, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public Vec3 SourceRightPosition {
             get {
                 return _SourceRightPosition;
@@ -78,9 +78,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1703870686)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 80u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1703870686)]
+        [EbxFieldMetaAttribute((ushort)16418, 80u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public Vec3 SourceBackLeftPosition {
             get {
                 return _SourceBackLeftPosition;
@@ -91,9 +91,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1244151575)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 96u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1244151575)]
+        [EbxFieldMetaAttribute((ushort)16418, 96u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public Vec3 SourceFarBackLeftPosition {
             get {
                 return _SourceFarBackLeftPosition;
@@ -109,9 +109,9 @@ namespace Sdk.Ebx {
         /// FieldIndex is 6 against 5. The hash values for both names match those used in the other
         /// panner state classes.
         /// </summary>
-        [global::HashAttribute(-1120300913)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1120300913)]
+        [EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public float BleedMaxDistance {
             get {
                 return _BleedMaxDistance;
@@ -122,9 +122,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(277425701)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 116u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(277425701)]
+        [EbxFieldMetaAttribute((ushort)16691, 116u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float BleedMinDistance {
             get {
                 return _BleedMinDistance;
@@ -135,9 +135,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-339024868)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 120u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-339024868)]
+        [EbxFieldMetaAttribute((ushort)16547, 120u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public bool Is2D {
             get {
                 return _Is2D;

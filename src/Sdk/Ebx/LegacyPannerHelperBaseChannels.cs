@@ -3,13 +3,13 @@ namespace Sdk.Ebx {
     /// Layout of 32 bytes: two 16-byte Vec3 slots at offsets 0 and 16, with FieldIndex matching
     /// declaration order.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)32, "AudioClient")]
-    [global::GuidAttribute("6679f80e-28fc-8da8-0c57-9e1878f880c0")]
-    [global::HashAttribute(852680716)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)32, "AudioClient")]
+    [GuidAttribute("6679f80e-28fc-8da8-0c57-9e1878f880c0")]
+    [HashAttribute(852680716)]
     public class LegacyPannerHelperBaseChannels {
-        [global::HashAttribute(-703814620)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-703814620)]
+        [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public Vec3 SourceLeftPosition {
             get {
                 return _SourceLeftPosition;
@@ -20,9 +20,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(705132802)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(705132802)]
+        [EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public Vec3 SourceRightPosition {
             get {
                 return _SourceRightPosition;

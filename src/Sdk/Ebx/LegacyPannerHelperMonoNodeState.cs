@@ -3,13 +3,13 @@ namespace Sdk.Ebx {
     /// Layout of 32 bytes: Vec3 at 0, then floats at 16 and 20 and the bool at 24. Here min
     /// precedes max in both offset and FieldIndex, unlike the 7.1 and quad states.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)32, "AudioClient")]
-    [global::GuidAttribute("8a198f61-afdb-4efd-4d9d-700482c22da3")]
-    [global::HashAttribute(1635194220)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)32, "AudioClient")]
+    [GuidAttribute("8a198f61-afdb-4efd-4d9d-700482c22da3")]
+    [HashAttribute(1635194220)]
     public class LegacyPannerHelperMonoNodeState {
-        [global::HashAttribute(1394919277)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1394919277)]
+        [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public Vec3 SourceCenterPosition {
             get {
                 return _SourceCenterPosition;
@@ -20,9 +20,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(277425701)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 16u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(277425701)]
+        [EbxFieldMetaAttribute((ushort)16691, 16u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float BleedMinDistance {
             get {
                 return _BleedMinDistance;
@@ -33,9 +33,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1120300913)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1120300913)]
+        [EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float BleedMaxDistance {
             get {
                 return _BleedMaxDistance;
@@ -46,9 +46,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-339024868)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 24u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-339024868)]
+        [EbxFieldMetaAttribute((ushort)16547, 24u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool Is2D {
             get {
                 return _Is2D;

@@ -3,18 +3,18 @@ namespace Sdk.Ebx {
     /// Layout of 24 bytes with 4-byte alignment: no Vec3 members, only 4-byte enum and float slots
     /// at 0 through 20.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)24, "AudioClient")]
-    [global::GuidAttribute("d0d74116-3281-8230-6137-08ca99ce2730")]
-    [global::HashAttribute(-423812992)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)24, "AudioClient")]
+    [GuidAttribute("d0d74116-3281-8230-6137-08ca99ce2730")]
+    [HashAttribute(-423812992)]
     public class LegacyPannerHelperNodeConstructState {
         /// <summary>
         /// FieldIndex does not follow offset order here. PannerType is at offset 0 but index 5, and
         /// PanSourcePositioning is at offset 12 but index 0. Each property keeps its own pair of
         /// attributes.
         /// </summary>
-        [global::HashAttribute(2084443499)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(2084443499)]
+        [EbxFieldMetaAttribute((ushort)16517, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public PannerType PannerType {
             get {
                 return _PannerType;
@@ -25,9 +25,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1120300913)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1120300913)]
+        [EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float BleedMaxDistance {
             get {
                 return _BleedMaxDistance;
@@ -38,9 +38,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1601482091)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1601482091)]
+        [EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float PanSize {
             get {
                 return _PanSize;
@@ -51,9 +51,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1293597145)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 12u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1293597145)]
+        [EbxFieldMetaAttribute((ushort)16517, 12u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public LegacyPanSourcePositioning PanSourcePositioning {
             get {
                 return _PanSourcePositioning;
@@ -64,9 +64,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1642159753)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 16u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1642159753)]
+        [EbxFieldMetaAttribute((ushort)16517, 16u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public LegacyPannerSignalFormat PannerOutputSignalFormat {
             get {
                 return _PannerOutputSignalFormat;
@@ -77,9 +77,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(277425701)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(277425701)]
+        [EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float BleedMinDistance {
             get {
                 return _BleedMinDistance;

@@ -3,13 +3,13 @@ namespace Sdk.Ebx {
     /// Layout of 12 bytes: two floats and a bool, with no positions. It is the common bleed and 2D
     /// state without source placement.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "AudioClient")]
-    [global::GuidAttribute("fde4e089-2044-727c-323e-d9c3ed9b78d0")]
-    [global::HashAttribute(-1579743966)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "AudioClient")]
+    [GuidAttribute("fde4e089-2044-727c-323e-d9c3ed9b78d0")]
+    [HashAttribute(-1579743966)]
     public class LegacyPannerHelperNodeState {
-        [global::HashAttribute(277425701)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(277425701)]
+        [EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public float BleedMinDistance {
             get {
                 return _BleedMinDistance;
@@ -20,9 +20,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1120300913)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1120300913)]
+        [EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float BleedMaxDistance {
             get {
                 return _BleedMaxDistance;
@@ -33,9 +33,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-339024868)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-339024868)]
+        [EbxFieldMetaAttribute((ushort)16547, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public bool Is2D {
             get {
                 return _Is2D;

@@ -3,18 +3,18 @@ namespace Sdk.Ebx {
     /// Layout of 80 bytes: four 16-byte Vec3 slots at 0 to 63, max and min floats at 64 and 68, and
     /// the bool at 72.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)80, "AudioClient")]
-    [global::GuidAttribute("5e8005e4-08f2-ade3-c2f4-c5307061392a")]
-    [global::HashAttribute(-2122886638)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)80, "AudioClient")]
+    [GuidAttribute("5e8005e4-08f2-ade3-c2f4-c5307061392a")]
+    [HashAttribute(-2122886638)]
     public class LegacyPannerHelperQuadNodeState {
         /// <summary>
         /// Offset order (right, back-left, left, back-right) differs from FieldIndex order, where
         /// back-left is 0 and right is 6. Both come from the attributes, not from where the
         /// property sits.
         /// </summary>
-        [global::HashAttribute(705132802)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(705132802)]
+        [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public Vec3 SourceRightPosition {
             get {
                 return _SourceRightPosition;
@@ -25,9 +25,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1703870686)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1703870686)]
+        [EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public Vec3 SourceBackLeftPosition {
             get {
                 return _SourceBackLeftPosition;
@@ -38,9 +38,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-703814620)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-703814620)]
+        [EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public Vec3 SourceLeftPosition {
             get {
                 return _SourceLeftPosition;
@@ -51,9 +51,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-917517693)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-917517693)]
+        [EbxFieldMetaAttribute((ushort)16418, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public Vec3 SourceBackRightPosition {
             get {
                 return _SourceBackRightPosition;
@@ -68,9 +68,9 @@ namespace Sdk.Ebx {
         /// As in the 7.1 state, max comes before min by offset, while its FieldIndex, 3, is higher
         /// than min's 2.
         /// </summary>
-        [global::HashAttribute(-1120300913)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 64u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1120300913)]
+        [EbxFieldMetaAttribute((ushort)16691, 64u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float BleedMaxDistance {
             get {
                 return _BleedMaxDistance;
@@ -81,9 +81,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(277425701)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 68u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(277425701)]
+        [EbxFieldMetaAttribute((ushort)16691, 68u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float BleedMinDistance {
             get {
                 return _BleedMinDistance;
@@ -94,9 +94,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-339024868)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 72u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-339024868)]
+        [EbxFieldMetaAttribute((ushort)16547, 72u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public bool Is2D {
             get {
                 return _Is2D;

@@ -3,13 +3,13 @@ namespace Sdk.Ebx {
     /// Layout of 48 bytes: right and left Vec3 at 0 and 16, min and max floats at 32 and 36, and
     /// the bool at 40. The FieldIndex order puts the floats first, from 0 to 2.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "AudioClient")]
-    [global::GuidAttribute("d21d65da-d80b-9ad3-7b6d-afb0d2bcc7d6")]
-    [global::HashAttribute(-1643294005)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "AudioClient")]
+    [GuidAttribute("d21d65da-d80b-9ad3-7b6d-afb0d2bcc7d6")]
+    [HashAttribute(-1643294005)]
     public class LegacyPannerHelperStereoNodeState {
-        [global::HashAttribute(705132802)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(705132802)]
+        [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public Vec3 SourceRightPosition {
             get {
                 return _SourceRightPosition;
@@ -20,9 +20,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-703814620)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-703814620)]
+        [EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public Vec3 SourceLeftPosition {
             get {
                 return _SourceLeftPosition;
@@ -33,9 +33,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(277425701)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(277425701)]
+        [EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public float BleedMinDistance {
             get {
                 return _BleedMinDistance;
@@ -46,9 +46,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1120300913)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1120300913)]
+        [EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float BleedMaxDistance {
             get {
                 return _BleedMaxDistance;
@@ -59,9 +59,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-339024868)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-339024868)]
+        [EbxFieldMetaAttribute((ushort)16547, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public bool Is2D {
             get {
                 return _Is2D;

@@ -3,18 +3,18 @@ namespace Sdk.Ebx {
     /// The 24-byte size and the first field's offset of 24 both show that the base Template data
     /// comes first, with these fields following it.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AudioLegacy")]
-    [global::GuidAttribute("1b5957c7-4769-5506-1a40-b18096d70f3e")]
-    [global::HashAttribute(1609054052)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AudioLegacy")]
+    [GuidAttribute("1b5957c7-4769-5506-1a40-b18096d70f3e")]
+    [HashAttribute(1609054052)]
     public class LegacySoundEntityDataTemplate : Template {
         /// <summary>
         /// Stored as a pointer reference typed as LegacyBaseSoundAsset. It takes 8 bytes at offset
         /// 24, which fits the 8-byte class alignment.
         /// </summary>
-        [global::HashAttribute(-1114413893)]
-        [global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(Sdk.Ebx.LegacyBaseSoundAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
-        public Sdk.PointerRef Sound {
+        [HashAttribute(-1114413893)]
+        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(Sdk.Ebx.LegacyBaseSoundAsset), false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public PointerRef Sound {
             get {
                 return _Sound;
             }
@@ -28,9 +28,9 @@ namespace Sdk.Ebx {
         /// Each value here pairs with a separate Has flag, such as HasMasterAmplitude. The value
         /// and its flag are separate fields, and nothing in this class ties them together.
         /// </summary>
-        [global::HashAttribute(386958132)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(386958132)]
+        [EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public float MasterAmplitude {
             get {
                 return _MasterAmplitude;
@@ -45,9 +45,9 @@ namespace Sdk.Ebx {
         /// Bools are packed one byte each from 36 to 43, so their offset order and FieldIndex order
         /// differ. For example, EnableOnCreation is at offset 36 with index 4.
         /// </summary>
-        [global::HashAttribute(-35731171)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 36u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-35731171)]
+        [EbxFieldMetaAttribute((ushort)16547, 36u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public bool EnableOnCreation {
             get {
                 return _EnableOnCreation;
@@ -58,9 +58,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(327501192)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 37u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(327501192)]
+        [EbxFieldMetaAttribute((ushort)16547, 37u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public bool HasForgetOnDestroy {
             get {
                 return _HasForgetOnDestroy;
@@ -71,9 +71,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1698735918)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 38u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1698735918)]
+        [EbxFieldMetaAttribute((ushort)16547, 38u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public bool PlayOnCreation {
             get {
                 return _PlayOnCreation;
@@ -84,9 +84,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1689480790)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 39u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1689480790)]
+        [EbxFieldMetaAttribute((ushort)16547, 39u, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public bool HasMasterAmplitude {
             get {
                 return _HasMasterAmplitude;
@@ -97,9 +97,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-794703143)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-794703143)]
+        [EbxFieldMetaAttribute((ushort)16547, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public bool ForgetOnDestroy {
             get {
                 return _ForgetOnDestroy;
@@ -110,9 +110,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1169679255)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 41u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1169679255)]
+        [EbxFieldMetaAttribute((ushort)16547, 41u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public bool HasSound {
             get {
                 return _HasSound;
@@ -123,9 +123,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-68873459)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 42u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-68873459)]
+        [EbxFieldMetaAttribute((ushort)16547, 42u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool HasPlayOnCreation {
             get {
                 return _HasPlayOnCreation;
@@ -136,9 +136,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(2002463089)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 43u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(2002463089)]
+        [EbxFieldMetaAttribute((ushort)16547, 43u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public bool HasEnableOnCreation {
             get {
                 return _HasEnableOnCreation;
@@ -153,7 +153,7 @@ namespace Sdk.Ebx {
         /// No initializer is given, so this holds the default PointerRef until it is assigned or
         /// read from an asset.
         /// </summary>
-        protected Sdk.PointerRef _Sound;
+        protected PointerRef _Sound;
 
         protected float _MasterAmplitude;
 

@@ -4,16 +4,16 @@ namespace Sdk.Ebx {
 /// Layout metadata for this struct-like type: alignment 8 and size 88 bytes; property offsets below
 /// must stay within that size.
 /// </summary>
-[global::EbxClassMetaAttribute(34, 8, 88, "AudioLegacy")]
-[global::GuidAttribute("22ba9cad-4900-7051-6cec-8555ed1a8972")]
-[global::HashAttribute(-528674080)]
+[EbxClassMetaAttribute(34, 8, 88, "AudioLegacy")]
+[GuidAttribute("22ba9cad-4900-7051-6cec-8555ed1a8972")]
+[HashAttribute(-528674080)]
 public class LegacySoundGraphNodeWrapperNodeState
 {
     /// <summary>
     /// Backing fields are declared in two groups; file order does not matter, since layout comes
     /// from each property's offset attribute.
     /// </summary>
-    protected Sdk.PointerRef _Node;
+    protected PointerRef _Node;
     protected ulong _ConfiguredPropertyFlags;
     protected ulong _RuntimeState;
     protected System.Guid _NodeConfigType;
@@ -22,9 +22,9 @@ public class LegacySoundGraphNodeWrapperNodeState
     /// Offset 0 with no field index gap; FieldIndexAttribute gives the serialised order, not the
     /// declaration order.
     /// </summary>
-    [global::HashAttribute(1825440262)]
-    [global::EbxFieldMetaAttribute(34, 0, null, false, 0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(1825440262)]
+    [EbxFieldMetaAttribute(34, 0, null, false, 0)]
+    [FieldIndexAttribute(2)]
     public SoundGraphInfo GraphInfo {
         get {
             return _GraphInfo;
@@ -37,10 +37,10 @@ public class LegacySoundGraphNodeWrapperNodeState
     /// Pointer to an AudioGraphNodeData object at offset 56; equality compares this by value with
     /// ==.
     /// </summary>
-    [global::HashAttribute(-1305123970)]
-    [global::EbxFieldMetaAttribute(49, 56, typeof(global::Sdk.Ebx.AudioGraphNodeData), false, 0)]
-    [global::FieldIndexAttribute(0)]
-    public Sdk.PointerRef Node {
+    [HashAttribute(-1305123970)]
+    [EbxFieldMetaAttribute(49, 56, typeof(global::Sdk.Ebx.AudioGraphNodeData), false, 0)]
+    [FieldIndexAttribute(0)]
+    public PointerRef Node {
         get {
             return _Node;
         }
@@ -52,9 +52,9 @@ public class LegacySoundGraphNodeWrapperNodeState
     /// Array fields (flag value 68) take 8 bytes each; SignalOutputs at 64 and SignalInputs at 72
     /// sit side by side.
     /// </summary>
-    [global::HashAttribute(-671598943)]
-    [global::EbxFieldMetaAttribute(68, 64, typeof(global::Sdk.Ebx.LegacySoundGraphNodeWrapperSignalPortInfo), true, 16418)]
-    [global::FieldIndexAttribute(8)]
+    [HashAttribute(-671598943)]
+    [EbxFieldMetaAttribute(68, 64, typeof(global::Sdk.Ebx.LegacySoundGraphNodeWrapperSignalPortInfo), true, 16418)]
+    [FieldIndexAttribute(8)]
     public global::System.Collections.Generic.List<global::Sdk.Ebx.LegacySoundGraphNodeWrapperSignalPortInfo> SignalOutputs {
         get {
             return _SignalOutputs;
@@ -63,9 +63,9 @@ public class LegacySoundGraphNodeWrapperNodeState
             _SignalOutputs = value;
         }
     }
-    [global::HashAttribute(-1435612750)]
-    [global::EbxFieldMetaAttribute(68, 72, typeof(global::Sdk.Ebx.LegacySoundGraphNodeWrapperSignalPortInfo), true, 16418)]
-    [global::FieldIndexAttribute(7)]
+    [HashAttribute(-1435612750)]
+    [EbxFieldMetaAttribute(68, 72, typeof(global::Sdk.Ebx.LegacySoundGraphNodeWrapperSignalPortInfo), true, 16418)]
+    [FieldIndexAttribute(7)]
     public global::System.Collections.Generic.List<global::Sdk.Ebx.LegacySoundGraphNodeWrapperSignalPortInfo> SignalInputs {
         get {
             return _SignalInputs;
@@ -74,9 +74,9 @@ public class LegacySoundGraphNodeWrapperNodeState
             _SignalInputs = value;
         }
     }
-    [global::HashAttribute(-646255391)]
-    [global::EbxFieldMetaAttribute(16675, 80, null, false, 0)]
-    [global::FieldIndexAttribute(9)]
+    [HashAttribute(-646255391)]
+    [EbxFieldMetaAttribute(16675, 80, null, false, 0)]
+    [FieldIndexAttribute(9)]
     public ulong ConfiguredPropertyFlags {
         get {
             return _ConfiguredPropertyFlags;
@@ -88,9 +88,9 @@ public class LegacySoundGraphNodeWrapperNodeState
     /// <summary>
     /// OutputGraphValueIndices at 88 and InputGraphValueIndices at 104 are both arrays of ushort.
     /// </summary>
-    [global::HashAttribute(-1411857505)]
-    [global::EbxFieldMetaAttribute(68, 88, null, true, 16611)]
-    [global::FieldIndexAttribute(6)]
+    [HashAttribute(-1411857505)]
+    [EbxFieldMetaAttribute(68, 88, null, true, 16611)]
+    [FieldIndexAttribute(6)]
     public global::System.Collections.Generic.List<ushort> OutputGraphValueIndices {
         get {
             return _OutputGraphValueIndices;
@@ -99,9 +99,9 @@ public class LegacySoundGraphNodeWrapperNodeState
             _OutputGraphValueIndices = value;
         }
     }
-    [global::HashAttribute(924374511)]
-    [global::EbxFieldMetaAttribute(16675, 96, null, false, 0)]
-    [global::FieldIndexAttribute(3)]
+    [HashAttribute(924374511)]
+    [EbxFieldMetaAttribute(16675, 96, null, false, 0)]
+    [FieldIndexAttribute(3)]
     public ulong RuntimeState {
         get {
             return _RuntimeState;
@@ -110,9 +110,9 @@ public class LegacySoundGraphNodeWrapperNodeState
             _RuntimeState = value;
         }
     }
-    [global::HashAttribute(2139501864)]
-    [global::EbxFieldMetaAttribute(68, 104, null, true, 16611)]
-    [global::FieldIndexAttribute(5)]
+    [HashAttribute(2139501864)]
+    [EbxFieldMetaAttribute(68, 104, null, true, 16611)]
+    [FieldIndexAttribute(5)]
     public global::System.Collections.Generic.List<ushort> InputGraphValueIndices {
         get {
             return _InputGraphValueIndices;
@@ -124,9 +124,9 @@ public class LegacySoundGraphNodeWrapperNodeState
     /// <summary>
     /// A Guid takes 16 bytes, so offset 112 ends at 128, where GraphValueCount starts.
     /// </summary>
-    [global::HashAttribute(738292648)]
-    [global::EbxFieldMetaAttribute(16723, 112, null, false, 0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(738292648)]
+    [EbxFieldMetaAttribute(16723, 112, null, false, 0)]
+    [FieldIndexAttribute(1)]
     public global::System.Guid NodeConfigType {
         get {
             return _NodeConfigType;
@@ -135,9 +135,9 @@ public class LegacySoundGraphNodeWrapperNodeState
             _NodeConfigType = value;
         }
     }
-    [global::HashAttribute(-74936800)]
-    [global::EbxFieldMetaAttribute(16643, 128, null, false, 0)]
-    [global::FieldIndexAttribute(4)]
+    [HashAttribute(-74936800)]
+    [EbxFieldMetaAttribute(16643, 128, null, false, 0)]
+    [FieldIndexAttribute(4)]
     public uint GraphValueCount {
         get {
             return _GraphValueCount;

@@ -3,15 +3,15 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Small value type: alignment 4, size 8; SignalFormat at 0 and Plugin at 4.
 /// </summary>
-[global::EbxClassMetaAttribute(16418, 4, 8, "AudioLegacy")]
-[global::GuidAttribute("99062026-ebec-2b03-289b-d249992fae93")]
-[global::HashAttribute(1756878366)]
+[EbxClassMetaAttribute(16418, 4, 8, "AudioLegacy")]
+[GuidAttribute("99062026-ebec-2b03-289b-d249992fae93")]
+[HashAttribute(1756878366)]
 public class LegacySoundGraphNodeWrapperSignalPortInfo
 {
     protected global::Sdk.Ebx.AudioSignalFormat _SignalFormat;
-    [global::HashAttribute(644500752)]
-    [global::EbxFieldMetaAttribute(16517, 0, null, false, 0)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(644500752)]
+    [EbxFieldMetaAttribute(16517, 0, null, false, 0)]
+    [FieldIndexAttribute(0)]
     public global::Sdk.Ebx.AudioSignalFormat SignalFormat {
         get {
             return _SignalFormat;
@@ -20,9 +20,9 @@ public class LegacySoundGraphNodeWrapperSignalPortInfo
             _SignalFormat = value;
         }
     }
-    [global::HashAttribute(1504452611)]
-    [global::EbxFieldMetaAttribute(16418, 4, null, false, 0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(1504452611)]
+    [EbxFieldMetaAttribute(16418, 4, null, false, 0)]
+    [FieldIndexAttribute(1)]
     public global::Sdk.Ebx.SoundGraphPluginRef Plugin {
         get {
             return _Plugin;

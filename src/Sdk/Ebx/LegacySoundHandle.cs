@@ -3,15 +3,15 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Holds one 8-byte handle at offset 0; size 8, alignment 8.
 /// </summary>
-[global::EbxClassMetaAttribute(16418, 8, 8, "AudioLegacy")]
-[global::GuidAttribute("1749a08d-819b-7a1c-4a1a-77a2fe0c2227")]
-[global::HashAttribute(-1974897306)]
+[EbxClassMetaAttribute(16418, 8, 8, "AudioLegacy")]
+[GuidAttribute("1749a08d-819b-7a1c-4a1a-77a2fe0c2227")]
+[HashAttribute(-1974897306)]
 public class LegacySoundHandle
 {
     protected ulong ___InternalHandle;
-    [global::HashAttribute(652142412)]
-    [global::EbxFieldMetaAttribute(16675, 0, null, false, 0)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(652142412)]
+    [EbxFieldMetaAttribute(16675, 0, null, false, 0)]
+    [FieldIndexAttribute(0)]
     public ulong __InternalHandle {
         get {
             return ___InternalHandle;

@@ -4,21 +4,21 @@ namespace Sdk.Ebx {
 /// Size 24 with two arrays at 0 and 8, a pointer at 16 and RuntimeState at 24; offsets must match
 /// the engine layout.
 /// </summary>
-[global::EbxClassMetaAttribute(34, 8, 24, "AudioLegacy")]
-[global::GuidAttribute("80f66b14-775f-41a8-b36e-9758c084cd68")]
-[global::HashAttribute(-2078748129)]
+[EbxClassMetaAttribute(34, 8, 24, "AudioLegacy")]
+[GuidAttribute("80f66b14-775f-41a8-b36e-9758c084cd68")]
+[HashAttribute(-2078748129)]
 public class LegacySoundPatchWrapperNodeState
 {
-    protected Sdk.PointerRef _Asset;
+    protected PointerRef _Asset;
     protected ulong _RuntimeState;
     protected global::Sdk.Ebx.LegacySoundPatchWrapperNodeUpdateRate _UpdateRate;
     /// <summary>
     /// Pointer arrays whose elements refer to AudioGraphInterfaceBaseData objects.
     /// </summary>
-    [global::HashAttribute(874726480)]
-    [global::EbxFieldMetaAttribute(68, 0, typeof(global::Sdk.Ebx.AudioGraphInterfaceBaseData), true, 48)]
-    [global::FieldIndexAttribute(4)]
-    public global::System.Collections.Generic.List<Sdk.PointerRef> Interfaces {
+    [HashAttribute(874726480)]
+    [EbxFieldMetaAttribute(68, 0, typeof(global::Sdk.Ebx.AudioGraphInterfaceBaseData), true, 48)]
+    [FieldIndexAttribute(4)]
+    public global::System.Collections.Generic.List<PointerRef> Interfaces {
         get {
             return _Interfaces;
         }
@@ -26,10 +26,10 @@ public class LegacySoundPatchWrapperNodeState
             _Interfaces = value;
         }
     }
-    [global::HashAttribute(-889715555)]
-    [global::EbxFieldMetaAttribute(68, 8, typeof(global::Sdk.Ebx.SoundBusData), true, 48)]
-    [global::FieldIndexAttribute(3)]
-    public global::System.Collections.Generic.List<Sdk.PointerRef> Busses {
+    [HashAttribute(-889715555)]
+    [EbxFieldMetaAttribute(68, 8, typeof(global::Sdk.Ebx.SoundBusData), true, 48)]
+    [FieldIndexAttribute(3)]
+    public global::System.Collections.Generic.List<PointerRef> Busses {
         get {
             return _Busses;
         }
@@ -37,10 +37,10 @@ public class LegacySoundPatchWrapperNodeState
             _Busses = value;
         }
     }
-    [global::HashAttribute(1826907089)]
-    [global::EbxFieldMetaAttribute(49, 16, typeof(global::Sdk.Ebx.LegacyBaseSoundAsset), false, 0)]
-    [global::FieldIndexAttribute(0)]
-    public Sdk.PointerRef Asset {
+    [HashAttribute(1826907089)]
+    [EbxFieldMetaAttribute(49, 16, typeof(global::Sdk.Ebx.LegacyBaseSoundAsset), false, 0)]
+    [FieldIndexAttribute(0)]
+    public PointerRef Asset {
         get {
             return _Asset;
         }
@@ -48,9 +48,9 @@ public class LegacySoundPatchWrapperNodeState
             _Asset = value;
         }
     }
-    [global::HashAttribute(924374511)]
-    [global::EbxFieldMetaAttribute(16675, 24, null, false, 0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(924374511)]
+    [EbxFieldMetaAttribute(16675, 24, null, false, 0)]
+    [FieldIndexAttribute(1)]
     public ulong RuntimeState {
         get {
             return _RuntimeState;
@@ -59,9 +59,9 @@ public class LegacySoundPatchWrapperNodeState
             _RuntimeState = value;
         }
     }
-    [global::HashAttribute(671408231)]
-    [global::EbxFieldMetaAttribute(16517, 32, null, false, 0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(671408231)]
+    [EbxFieldMetaAttribute(16517, 32, null, false, 0)]
+    [FieldIndexAttribute(2)]
     public global::Sdk.Ebx.LegacySoundPatchWrapperNodeUpdateRate UpdateRate {
         get {
             return _UpdateRate;
@@ -70,8 +70,8 @@ public class LegacySoundPatchWrapperNodeState
             _UpdateRate = value;
         }
     }
-    protected global::System.Collections.Generic.List<Sdk.PointerRef> _Interfaces = new global::System.Collections.Generic.List<Sdk.PointerRef>();
-    protected global::System.Collections.Generic.List<Sdk.PointerRef> _Busses = new global::System.Collections.Generic.List<Sdk.PointerRef>();
+    protected global::System.Collections.Generic.List<PointerRef> _Interfaces = new global::System.Collections.Generic.List<PointerRef>();
+    protected global::System.Collections.Generic.List<PointerRef> _Busses = new global::System.Collections.Generic.List<PointerRef>();
     /// <summary>
     /// List fields use Object.Equals, which means reference identity, so separately built lists
     /// never compare equal.

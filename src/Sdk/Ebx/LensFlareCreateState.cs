@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Alignment 16 and size 80; Transform fills offsets 0 to 63.
 /// </summary>
-[global::EbxClassMetaAttribute(34, 16, 80, "WorldBase")]
-[global::GuidAttribute("377a6746-3b07-1066-8076-de18fa2ec6d5")]
-[global::HashAttribute(589806113)]
+[EbxClassMetaAttribute(34, 16, 80, "WorldBase")]
+[GuidAttribute("377a6746-3b07-1066-8076-de18fa2ec6d5")]
+[HashAttribute(589806113)]
 public class LensFlareCreateState
 {
     protected global::Sdk.Ebx.LinearTransform _Transform = new global::Sdk.Ebx.LinearTransform();
@@ -14,9 +14,9 @@ public class LensFlareCreateState
     /// Handle starts at 68, right after the 4 bytes given to IsWorldSpace at 64.
     /// </summary>
     protected global::Sdk.Ebx.TransformSpaceHandle _ParentTransformSpace = new global::Sdk.Ebx.TransformSpaceHandle();
-    [global::HashAttribute(-34316162)]
-    [global::EbxFieldMetaAttribute(16418, 0, null, false, 0)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(-34316162)]
+    [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
+    [FieldIndexAttribute(0)]
     public global::Sdk.Ebx.LinearTransform Transform {
         get {
             return _Transform;
@@ -25,9 +25,9 @@ public class LensFlareCreateState
             _Transform = value;
         }
     }
-    [global::HashAttribute(669406169)]
-    [global::EbxFieldMetaAttribute(16547, 64, null, false, 0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(669406169)]
+    [EbxFieldMetaAttribute(16547, 64, null, false, 0)]
+    [FieldIndexAttribute(1)]
     public bool IsWorldSpace {
         get {
             return _IsWorldSpace;
@@ -36,9 +36,9 @@ public class LensFlareCreateState
             _IsWorldSpace = value;
         }
     }
-    [global::HashAttribute(1862564870)]
-    [global::EbxFieldMetaAttribute(34, 68, null, false, 0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(1862564870)]
+    [EbxFieldMetaAttribute(34, 68, null, false, 0)]
+    [FieldIndexAttribute(2)]
     public global::Sdk.Ebx.TransformSpaceHandle ParentTransformSpace {
         get {
             return _ParentTransformSpace;

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Alignment 16 and size 32; Color takes the first 16 bytes.
 /// </summary>
-[global::EbxClassMetaAttribute(34, 16, 32, "WorldBase")]
-[global::GuidAttribute("d9ad7264-ce68-bd8f-ea2a-ddcb9a9addba")]
-[global::HashAttribute(-1003786547)]
+[EbxClassMetaAttribute(34, 16, 32, "WorldBase")]
+[GuidAttribute("d9ad7264-ce68-bd8f-ea2a-ddcb9a9addba")]
+[HashAttribute(-1003786547)]
 public class LensFlareDynamicState
 {
     protected global::Sdk.Ebx.FlareDirectionMode _FlareDirectionMode;
@@ -13,9 +13,9 @@ public class LensFlareDynamicState
     protected byte _FieldFlagChanged0;
     protected bool _Visible;
     protected global::Sdk.Ebx.ParamDbBlockHandle _ParameterBlock = new global::Sdk.Ebx.ParamDbBlockHandle();
-    [global::HashAttribute(-274670312)]
-    [global::EbxFieldMetaAttribute(16418, 0, null, false, 0)]
-    [global::FieldIndexAttribute(4)]
+    [HashAttribute(-274670312)]
+    [EbxFieldMetaAttribute(16418, 0, null, false, 0)]
+    [FieldIndexAttribute(4)]
     public global::Sdk.Ebx.Vec4 Color {
         get {
             return _Color;
@@ -24,9 +24,9 @@ public class LensFlareDynamicState
             _Color = value;
         }
     }
-    [global::HashAttribute(-1004316579)]
-    [global::EbxFieldMetaAttribute(16517, 16, null, false, 0)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(-1004316579)]
+    [EbxFieldMetaAttribute(16517, 16, null, false, 0)]
+    [FieldIndexAttribute(0)]
     public global::Sdk.Ebx.FlareDirectionMode FlareDirectionMode {
         get {
             return _FlareDirectionMode;
@@ -38,9 +38,9 @@ public class LensFlareDynamicState
     /// <summary>
     /// Dimmer at 20 follows the 4-byte FlareDirectionMode at 16.
     /// </summary>
-    [global::HashAttribute(-1872891123)]
-    [global::EbxFieldMetaAttribute(16691, 20, null, false, 0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(-1872891123)]
+    [EbxFieldMetaAttribute(16691, 20, null, false, 0)]
+    [FieldIndexAttribute(2)]
     public float Dimmer {
         get {
             return _Dimmer;
@@ -52,9 +52,9 @@ public class LensFlareDynamicState
     /// <summary>
     /// Byte flag at 24 and Visible at 25 share one aligned word before ParameterBlock at 28.
     /// </summary>
-    [global::HashAttribute(20281195)]
-    [global::EbxFieldMetaAttribute(16579, 24, null, false, 0)]
-    [global::FieldIndexAttribute(5)]
+    [HashAttribute(20281195)]
+    [EbxFieldMetaAttribute(16579, 24, null, false, 0)]
+    [FieldIndexAttribute(5)]
     public byte FieldFlagChanged0 {
         get {
             return _FieldFlagChanged0;
@@ -63,9 +63,9 @@ public class LensFlareDynamicState
             _FieldFlagChanged0 = value;
         }
     }
-    [global::HashAttribute(3909559)]
-    [global::EbxFieldMetaAttribute(16547, 25, null, false, 0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(3909559)]
+    [EbxFieldMetaAttribute(16547, 25, null, false, 0)]
+    [FieldIndexAttribute(1)]
     public bool Visible {
         get {
             return _Visible;
@@ -74,9 +74,9 @@ public class LensFlareDynamicState
             _Visible = value;
         }
     }
-    [global::HashAttribute(-1436850110)]
-    [global::EbxFieldMetaAttribute(34, 28, null, false, 0)]
-    [global::FieldIndexAttribute(3)]
+    [HashAttribute(-1436850110)]
+    [EbxFieldMetaAttribute(34, 28, null, false, 0)]
+    [FieldIndexAttribute(3)]
     public global::Sdk.Ebx.ParamDbBlockHandle ParameterBlock {
         get {
             return _ParameterBlock;

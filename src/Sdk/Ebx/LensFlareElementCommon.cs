@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// within the record, and FieldIndex gives its field order. That order differs from the
     /// declaration order, so do not renumber either one when reordering members.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)240, "WorldBase")]
-    [global::GuidAttribute("d8b8aeda-61fd-4760-a8e3-4b75b1c6eed4")]
-    [global::HashAttribute(-289247351)]
+    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)240, "WorldBase")]
+    [GuidAttribute("d8b8aeda-61fd-4760-a8e3-4b75b1c6eed4")]
+    [HashAttribute(-289247351)]
     public class LensFlareElementCommon {
         protected global::System.Single _RayDistance;
         protected global::System.Single _RayDistanceY;
@@ -38,9 +38,9 @@ namespace Sdk.Ebx {
         /// The curves sit 16 bytes apart, at offsets 0, 16, 32 and up to 128. Each Vec4 takes one
         /// 16-byte slot.
         /// </summary>
-        [global::HashAttribute(-1886047851)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 0u, null, false, 0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-1886047851)]
+        [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public global::Sdk.Ebx.Vec4 SizeOccluderCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -51,9 +51,9 @@ namespace Sdk.Ebx {
                 _SizeOccluderCurve = value;
             }
         }
-        [global::HashAttribute(1536471033)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 16u, null, false, 0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(1536471033)]
+        [EbxFieldMetaAttribute((ushort)16418, 16u, null, false, 0)]
+        [FieldIndexAttribute(14)]
         public global::Sdk.Ebx.Vec4 AlphaScreenPosCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -64,9 +64,9 @@ namespace Sdk.Ebx {
                 _AlphaScreenPosCurve = value;
             }
         }
-        [global::HashAttribute(-139418360)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 32u, null, false, 0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-139418360)]
+        [EbxFieldMetaAttribute((ushort)16418, 32u, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public global::Sdk.Ebx.Vec4 SizeAngleCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -77,9 +77,9 @@ namespace Sdk.Ebx {
                 _SizeAngleCurve = value;
             }
         }
-        [global::HashAttribute(932308166)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 48u, null, false, 0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(932308166)]
+        [EbxFieldMetaAttribute((ushort)16418, 48u, null, false, 0)]
+        [FieldIndexAttribute(15)]
         public global::Sdk.Ebx.Vec4 AlphaAngleCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -90,9 +90,9 @@ namespace Sdk.Ebx {
                 _AlphaAngleCurve = value;
             }
         }
-        [global::HashAttribute(1855771027)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 64u, null, false, 0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(1855771027)]
+        [EbxFieldMetaAttribute((ushort)16418, 64u, null, false, 0)]
+        [FieldIndexAttribute(11)]
         public global::Sdk.Ebx.Vec4 SizeCamDistCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -103,9 +103,9 @@ namespace Sdk.Ebx {
                 _SizeCamDistCurve = value;
             }
         }
-        [global::HashAttribute(204470111)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 80u, null, false, 0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(204470111)]
+        [EbxFieldMetaAttribute((ushort)16418, 80u, null, false, 0)]
+        [FieldIndexAttribute(9)]
         public global::Sdk.Ebx.Vec4 SizeScreenPosCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -116,9 +116,9 @@ namespace Sdk.Ebx {
                 _SizeScreenPosCurve = value;
             }
         }
-        [global::HashAttribute(-1288306960)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 96u, null, false, 0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(-1288306960)]
+        [EbxFieldMetaAttribute((ushort)16418, 96u, null, false, 0)]
+        [FieldIndexAttribute(20)]
         public global::Sdk.Ebx.Vec4 RotationDistCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -129,9 +129,9 @@ namespace Sdk.Ebx {
                 _RotationDistCurve = value;
             }
         }
-        [global::HashAttribute(-1286774526)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 112u, null, false, 0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-1286774526)]
+        [EbxFieldMetaAttribute((ushort)16418, 112u, null, false, 0)]
+        [FieldIndexAttribute(16)]
         public global::Sdk.Ebx.Vec4 AlphaCamDistCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -142,9 +142,9 @@ namespace Sdk.Ebx {
                 _AlphaCamDistCurve = value;
             }
         }
-        [global::HashAttribute(42160118)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 128u, null, false, 0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(42160118)]
+        [EbxFieldMetaAttribute((ushort)16418, 128u, null, false, 0)]
+        [FieldIndexAttribute(13)]
         public global::Sdk.Ebx.Vec4 AlphaOccluderCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -159,9 +159,9 @@ namespace Sdk.Ebx {
         /// Shader starts at 144, and the next field starts at 200. That leaves 56 bytes for this
         /// struct.
         /// </summary>
-        [global::HashAttribute(-1983537587)]
-        [global::EbxFieldMetaAttribute((ushort)34, 144u, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1983537587)]
+        [EbxFieldMetaAttribute((ushort)34, 144u, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.SurfaceShaderInstanceDataStruct Shader {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -175,9 +175,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The Vec2 fields take 8 bytes each: CenterOffset at 200 and Size at 208.
         /// </summary>
-        [global::HashAttribute(-2101115505)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 200u, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-2101115505)]
+        [EbxFieldMetaAttribute((ushort)16418, 200u, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public global::Sdk.Ebx.Vec2 CenterOffset {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -188,9 +188,9 @@ namespace Sdk.Ebx {
                 _CenterOffset = value;
             }
         }
-        [global::HashAttribute(-2028933698)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 208u, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-2028933698)]
+        [EbxFieldMetaAttribute((ushort)16418, 208u, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public global::Sdk.Ebx.Vec2 Size {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -205,9 +205,9 @@ namespace Sdk.Ebx {
         /// From 216 on, the 4-byte scalars follow one another, and the two booleans take one byte
         /// each at 248 and 249.
         /// </summary>
-        [global::HashAttribute(-716364848)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 216u, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-716364848)]
+        [EbxFieldMetaAttribute((ushort)16691, 216u, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public global::System.Single RayDistance {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -218,9 +218,9 @@ namespace Sdk.Ebx {
                 _RayDistance = value;
             }
         }
-        [global::HashAttribute(1381263965)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 220u, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1381263965)]
+        [EbxFieldMetaAttribute((ushort)16691, 220u, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public global::System.Single RayDistanceY {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -231,9 +231,9 @@ namespace Sdk.Ebx {
                 _RayDistanceY = value;
             }
         }
-        [global::HashAttribute(612908675)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 224u, null, false, 0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(612908675)]
+        [EbxFieldMetaAttribute((ushort)16691, 224u, null, false, 0)]
+        [FieldIndexAttribute(21)]
         public global::System.Single RotationDistMultiplier {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -247,9 +247,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Enable is placed among the 4-byte scalars at 228. It is compared with == in Equals.
         /// </summary>
-        [global::HashAttribute(1801454726)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 228u, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1801454726)]
+        [EbxFieldMetaAttribute((ushort)16517, 228u, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.QualityScalableEnabled Enable {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -260,9 +260,9 @@ namespace Sdk.Ebx {
                 _Enable = value;
             }
         }
-        [global::HashAttribute(-819208723)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 232u, null, false, 0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-819208723)]
+        [EbxFieldMetaAttribute((ushort)16691, 232u, null, false, 0)]
+        [FieldIndexAttribute(12)]
         public global::System.Single SizeCamDistMax {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -273,9 +273,9 @@ namespace Sdk.Ebx {
                 _SizeCamDistMax = value;
             }
         }
-        [global::HashAttribute(1808393030)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 236u, null, false, 0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(1808393030)]
+        [EbxFieldMetaAttribute((ushort)16691, 236u, null, false, 0)]
+        [FieldIndexAttribute(18)]
         public global::System.Single RotationLocal {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -286,9 +286,9 @@ namespace Sdk.Ebx {
                 _RotationLocal = value;
             }
         }
-        [global::HashAttribute(107705346)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 240u, null, false, 0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(107705346)]
+        [EbxFieldMetaAttribute((ushort)16691, 240u, null, false, 0)]
+        [FieldIndexAttribute(17)]
         public global::System.Single AlphaCamDistMax {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -299,9 +299,9 @@ namespace Sdk.Ebx {
                 _AlphaCamDistMax = value;
             }
         }
-        [global::HashAttribute(-1710993609)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 244u, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1710993609)]
+        [EbxFieldMetaAttribute((ushort)16691, 244u, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public global::System.Single RayDistanceX {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -312,9 +312,9 @@ namespace Sdk.Ebx {
                 _RayDistanceX = value;
             }
         }
-        [global::HashAttribute(-1880184977)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 248u, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1880184977)]
+        [EbxFieldMetaAttribute((ushort)16547, 248u, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public global::System.Boolean EnableElement {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -325,9 +325,9 @@ namespace Sdk.Ebx {
                 _EnableElement = value;
             }
         }
-        [global::HashAttribute(2132089101)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 249u, null, false, 0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(2132089101)]
+        [EbxFieldMetaAttribute((ushort)16547, 249u, null, false, 0)]
+        [FieldIndexAttribute(19)]
         public global::System.Boolean RotationAlignedToRay {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {

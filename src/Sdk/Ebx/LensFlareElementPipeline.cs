@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// indices are shifted to fit the extra field. Do not copy metadata values between the two
     /// classes.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)240, "WorldBase")]
-    [global::GuidAttribute("9961f7ee-521d-4833-2d3a-5aaec0f5b3b1")]
-    [global::HashAttribute(680642412)]
+    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)240, "WorldBase")]
+    [GuidAttribute("9961f7ee-521d-4833-2d3a-5aaec0f5b3b1")]
+    [HashAttribute(680642412)]
     public class LensFlareElementPipeline {
         protected global::Sdk.Ebx.QualityScalableEnabled _Enable;
         protected global::System.Single _RotationDistMultiplier;
@@ -39,9 +39,9 @@ namespace Sdk.Ebx {
         /// The curves again sit 16 bytes apart, from 0 to 128. The field order differs from
         /// LensFlareElementCommon, so match fields by hash and name, not by position.
         /// </summary>
-        [global::HashAttribute(1536471033)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 0u, null, false, 0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(1536471033)]
+        [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, 0)]
+        [FieldIndexAttribute(15)]
         public global::Sdk.Ebx.Vec4 AlphaScreenPosCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -52,9 +52,9 @@ namespace Sdk.Ebx {
                 _AlphaScreenPosCurve = value;
             }
         }
-        [global::HashAttribute(-1288306960)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 16u, null, false, 0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(-1288306960)]
+        [EbxFieldMetaAttribute((ushort)16418, 16u, null, false, 0)]
+        [FieldIndexAttribute(21)]
         public global::Sdk.Ebx.Vec4 RotationDistCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -65,9 +65,9 @@ namespace Sdk.Ebx {
                 _RotationDistCurve = value;
             }
         }
-        [global::HashAttribute(-1886047851)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 32u, null, false, 0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1886047851)]
+        [EbxFieldMetaAttribute((ushort)16418, 32u, null, false, 0)]
+        [FieldIndexAttribute(9)]
         public global::Sdk.Ebx.Vec4 SizeOccluderCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -78,9 +78,9 @@ namespace Sdk.Ebx {
                 _SizeOccluderCurve = value;
             }
         }
-        [global::HashAttribute(-139418360)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 48u, null, false, 0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-139418360)]
+        [EbxFieldMetaAttribute((ushort)16418, 48u, null, false, 0)]
+        [FieldIndexAttribute(11)]
         public global::Sdk.Ebx.Vec4 SizeAngleCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -91,9 +91,9 @@ namespace Sdk.Ebx {
                 _SizeAngleCurve = value;
             }
         }
-        [global::HashAttribute(42160118)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 64u, null, false, 0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(42160118)]
+        [EbxFieldMetaAttribute((ushort)16418, 64u, null, false, 0)]
+        [FieldIndexAttribute(14)]
         public global::Sdk.Ebx.Vec4 AlphaOccluderCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -104,9 +104,9 @@ namespace Sdk.Ebx {
                 _AlphaOccluderCurve = value;
             }
         }
-        [global::HashAttribute(932308166)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 80u, null, false, 0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(932308166)]
+        [EbxFieldMetaAttribute((ushort)16418, 80u, null, false, 0)]
+        [FieldIndexAttribute(16)]
         public global::Sdk.Ebx.Vec4 AlphaAngleCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -117,9 +117,9 @@ namespace Sdk.Ebx {
                 _AlphaAngleCurve = value;
             }
         }
-        [global::HashAttribute(1855771027)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 96u, null, false, 0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(1855771027)]
+        [EbxFieldMetaAttribute((ushort)16418, 96u, null, false, 0)]
+        [FieldIndexAttribute(12)]
         public global::Sdk.Ebx.Vec4 SizeCamDistCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -130,9 +130,9 @@ namespace Sdk.Ebx {
                 _SizeCamDistCurve = value;
             }
         }
-        [global::HashAttribute(204470111)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 112u, null, false, 0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(204470111)]
+        [EbxFieldMetaAttribute((ushort)16418, 112u, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public global::Sdk.Ebx.Vec4 SizeScreenPosCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -143,9 +143,9 @@ namespace Sdk.Ebx {
                 _SizeScreenPosCurve = value;
             }
         }
-        [global::HashAttribute(-1286774526)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 128u, null, false, 0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-1286774526)]
+        [EbxFieldMetaAttribute((ushort)16418, 128u, null, false, 0)]
+        [FieldIndexAttribute(17)]
         public global::Sdk.Ebx.Vec4 AlphaCamDistCurve {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -159,9 +159,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Shader at 144 spans 56 bytes, up to ShaderExpression at 200.
         /// </summary>
-        [global::HashAttribute(-1983537587)]
-        [global::EbxFieldMetaAttribute((ushort)34, 144u, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1983537587)]
+        [EbxFieldMetaAttribute((ushort)34, 144u, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.SurfaceShaderInstanceDataStruct Shader {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -176,9 +176,9 @@ namespace Sdk.Ebx {
         /// ShaderExpression has field index 0, so every other index here is one higher than in
         /// LensFlareElementCommon.
         /// </summary>
-        [global::HashAttribute(868370581)]
-        [global::EbxFieldMetaAttribute((ushort)34, 200u, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(868370581)]
+        [EbxFieldMetaAttribute((ushort)34, 200u, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.ShaderExpressionInstanceDataStruct ShaderExpression {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -193,9 +193,9 @@ namespace Sdk.Ebx {
         /// ShaderExpression occupies 8 bytes (200 to 208), which pushes the Vec2 fields to 208 and
         /// 216.
         /// </summary>
-        [global::HashAttribute(-2101115505)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 208u, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-2101115505)]
+        [EbxFieldMetaAttribute((ushort)16418, 208u, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public global::Sdk.Ebx.Vec2 CenterOffset {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -206,9 +206,9 @@ namespace Sdk.Ebx {
                 _CenterOffset = value;
             }
         }
-        [global::HashAttribute(-2028933698)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 216u, null, false, 0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-2028933698)]
+        [EbxFieldMetaAttribute((ushort)16418, 216u, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public global::Sdk.Ebx.Vec2 Size {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -223,9 +223,9 @@ namespace Sdk.Ebx {
         /// Scalars run in 4-byte steps from 224 to 252, and then come the two bytes of booleans at
         /// 256 and 257.
         /// </summary>
-        [global::HashAttribute(1801454726)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 224u, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1801454726)]
+        [EbxFieldMetaAttribute((ushort)16517, 224u, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.QualityScalableEnabled Enable {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -236,9 +236,9 @@ namespace Sdk.Ebx {
                 _Enable = value;
             }
         }
-        [global::HashAttribute(612908675)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 228u, null, false, 0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(612908675)]
+        [EbxFieldMetaAttribute((ushort)16691, 228u, null, false, 0)]
+        [FieldIndexAttribute(22)]
         public global::System.Single RotationDistMultiplier {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -249,9 +249,9 @@ namespace Sdk.Ebx {
                 _RotationDistMultiplier = value;
             }
         }
-        [global::HashAttribute(1808393030)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 232u, null, false, 0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(1808393030)]
+        [EbxFieldMetaAttribute((ushort)16691, 232u, null, false, 0)]
+        [FieldIndexAttribute(19)]
         public global::System.Single RotationLocal {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -262,9 +262,9 @@ namespace Sdk.Ebx {
                 _RotationLocal = value;
             }
         }
-        [global::HashAttribute(1381263965)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 236u, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1381263965)]
+        [EbxFieldMetaAttribute((ushort)16691, 236u, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public global::System.Single RayDistanceY {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -275,9 +275,9 @@ namespace Sdk.Ebx {
                 _RayDistanceY = value;
             }
         }
-        [global::HashAttribute(-716364848)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 240u, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-716364848)]
+        [EbxFieldMetaAttribute((ushort)16691, 240u, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public global::System.Single RayDistance {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -288,9 +288,9 @@ namespace Sdk.Ebx {
                 _RayDistance = value;
             }
         }
-        [global::HashAttribute(107705346)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 244u, null, false, 0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(107705346)]
+        [EbxFieldMetaAttribute((ushort)16691, 244u, null, false, 0)]
+        [FieldIndexAttribute(18)]
         public global::System.Single AlphaCamDistMax {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -301,9 +301,9 @@ namespace Sdk.Ebx {
                 _AlphaCamDistMax = value;
             }
         }
-        [global::HashAttribute(-1710993609)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 248u, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1710993609)]
+        [EbxFieldMetaAttribute((ushort)16691, 248u, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public global::System.Single RayDistanceX {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -314,9 +314,9 @@ namespace Sdk.Ebx {
                 _RayDistanceX = value;
             }
         }
-        [global::HashAttribute(-819208723)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 252u, null, false, 0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-819208723)]
+        [EbxFieldMetaAttribute((ushort)16691, 252u, null, false, 0)]
+        [FieldIndexAttribute(13)]
         public global::System.Single SizeCamDistMax {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -327,9 +327,9 @@ namespace Sdk.Ebx {
                 _SizeCamDistMax = value;
             }
         }
-        [global::HashAttribute(-1880184977)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 256u, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1880184977)]
+        [EbxFieldMetaAttribute((ushort)16547, 256u, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public global::System.Boolean EnableElement {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -340,9 +340,9 @@ namespace Sdk.Ebx {
                 _EnableElement = value;
             }
         }
-        [global::HashAttribute(2132089101)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 257u, null, false, 0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(2132089101)]
+        [EbxFieldMetaAttribute((ushort)16547, 257u, null, false, 0)]
+        [FieldIndexAttribute(20)]
         public global::System.Boolean RotationAlignedToRay {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {

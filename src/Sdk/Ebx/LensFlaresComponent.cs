@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Lens flare component type. It adds no fields to Component.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "WorldSim")]
-    [global::GuidAttribute("734b00f3-0e6a-e003-6d38-bf2669508232")]
-    [global::HashAttribute(-1506094310)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "WorldSim")]
+    [GuidAttribute("734b00f3-0e6a-e003-6d38-bf2669508232")]
+    [HashAttribute(-1506094310)]
     public class LensFlaresComponent : global::Sdk.Ebx.Component {
     }
 }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// A three-byte state record: a change-flag byte at 0, Enable at 1, and an override-flag byte
     /// at 2. FieldIndex puts Enable first even though it is stored in the middle.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)3, "WorldBase")]
-    [global::GuidAttribute("9ae02775-ef1a-38bf-d785-938b16de2d8a")]
-    [global::HashAttribute(1626379104)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)3, "WorldBase")]
+    [GuidAttribute("9ae02775-ef1a-38bf-d785-938b16de2d8a")]
+    [HashAttribute(1626379104)]
     public class LensFlaresComponentState {
         /// <summary>
         /// The flag bytes are plain values with no masking here. Any bit pattern round-trips
@@ -14,9 +14,9 @@ namespace Sdk.Ebx {
         protected global::System.Byte _FieldFlagChanged0;
         protected global::System.Boolean _Enable;
         protected global::System.Byte _FieldFlagOverride0;
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 0u, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16579, 0u, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public global::System.Byte FieldFlagChanged0 {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -27,9 +27,9 @@ namespace Sdk.Ebx {
                 _FieldFlagChanged0 = value;
             }
         }
-        [global::HashAttribute(1801454726)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 1u, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1801454726)]
+        [EbxFieldMetaAttribute((ushort)16547, 1u, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public global::System.Boolean Enable {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {
@@ -40,9 +40,9 @@ namespace Sdk.Ebx {
                 _Enable = value;
             }
         }
-        [global::HashAttribute(-479240043)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 2u, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-479240043)]
+        [EbxFieldMetaAttribute((ushort)16579, 2u, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public global::System.Byte FieldFlagOverride0 {
             [global::System.Diagnostics.DebuggerStepThrough()]
             get {

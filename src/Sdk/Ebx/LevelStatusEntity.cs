@@ -4,9 +4,9 @@ namespace Sdk.Ebx
 	/// Marker type with a declared size of zero and no fields of its own. Everything it carries
 	/// comes from Entity.
 	/// </summary>
-	[global::EbxClassMetaAttribute(inType=(ushort)0x0031, alignment=(byte)0x4, size=(ushort)0x0000, nameSpace="SportsCore")]
-	[global::GuidAttribute("9e658c6c-c4d4-5e7b-7665-57a985eb7eac")]
-	[global::HashAttribute(hash=-1579414510)]
+	[EbxClassMetaAttribute(inType=(ushort)0x0031, alignment=(byte)0x4, size=(ushort)0x0000, nameSpace="SportsCore")]
+	[GuidAttribute("9e658c6c-c4d4-5e7b-7665-57a985eb7eac")]
+	[HashAttribute(hash=-1579414510)]
 	public class LevelStatusEntity : Entity
 	{
 		

@@ -393,7 +393,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Mesh is not initialized here. Its EbxFieldMeta names MeshAsset as the type it points to.
         /// </summary>
-        protected Sdk.PointerRef _Mesh;
+        protected PointerRef _Mesh;
         protected UInt32 _DbPartHash;
         protected bool _UseThinEdgeBiasing;
         protected bool _CastShadow;
@@ -415,7 +415,7 @@ namespace Sdk.Ebx
         [Hash(-638242945)]
         [EbxFieldMeta(0x0031,0x40,typeof(MeshAsset),false,0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef Mesh
+        public PointerRef Mesh
         {
             get { return _Mesh; }
             set { _Mesh = value; }

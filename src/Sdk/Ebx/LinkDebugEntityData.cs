@@ -1,8 +1,8 @@
 namespace Sdk.Ebx
 {
-    [global::EbxClassMetaAttribute(49, 8, 40, @"Entity")]
-    [global::GuidAttribute(@"93c511ae-db70-32bd-5b6d-3c492b0ced91")]
-    [global::HashAttribute(-208874763)]
+    [EbxClassMetaAttribute(49, 8, 40, @"Entity")]
+    [GuidAttribute(@"93c511ae-db70-32bd-5b6d-3c492b0ced91")]
+    [HashAttribute(-208874763)]
     public class LinkDebugEntityData : global::Sdk.Ebx.EntityData
     {
         /// <summary>
@@ -25,9 +25,9 @@ namespace Sdk.Ebx
         /// FieldIndex 9 is not the first index even though this field sits at the lowest offset;
         /// editors list fields by index, so the two orders differ on purpose.
         /// </summary>
-        [global::FieldIndexAttribute(9)]
-        [global::HashAttribute(1425311978)]
-        [global::EbxFieldMetaAttribute(16643, 32, null, false, 0)]
+        [FieldIndexAttribute(9)]
+        [HashAttribute(1425311978)]
+        [EbxFieldMetaAttribute(16643, 32, null, false, 0)]
         public uint ExpectedTargetDataCountInRuntime
         {
             get => _ExpectedTargetDataCountInRuntime;
@@ -38,18 +38,18 @@ namespace Sdk.Ebx
         /// The three uint fields sit 4 bytes apart at offsets 32, 36 and 40, which matches the
         /// 4-byte size of a uint.
         /// </summary>
-        [global::FieldIndexAttribute(3)]
-        [global::HashAttribute(-1281572353)]
-        [global::EbxFieldMetaAttribute(16643, 36, null, false, 0)]
+        [FieldIndexAttribute(3)]
+        [HashAttribute(-1281572353)]
+        [EbxFieldMetaAttribute(16643, 36, null, false, 0)]
         public uint MaxResolvedLinkDebugs
         {
             get => _MaxResolvedLinkDebugs;
             set => _MaxResolvedLinkDebugs = value;
         }
         
-        [global::FieldIndexAttribute(10)]
-        [global::HashAttribute(-247280912)]
-        [global::EbxFieldMetaAttribute(16643, 40, null, false, 0)]
+        [FieldIndexAttribute(10)]
+        [HashAttribute(-247280912)]
+        [EbxFieldMetaAttribute(16643, 40, null, false, 0)]
         public uint ExpectedTargetInstanceCountInRuntime
         {
             get => _ExpectedTargetInstanceCountInRuntime;
@@ -60,9 +60,9 @@ namespace Sdk.Ebx
         /// Realm is stored at offset 44, right after the last uint, and the first bool begins at
         /// 48, which leaves 4 bytes for this enum.
         /// </summary>
-        [global::FieldIndexAttribute(2)]
-        [global::HashAttribute(1006414986)]
-        [global::EbxFieldMetaAttribute(16517, 44, null, false, 0)]
+        [FieldIndexAttribute(2)]
+        [HashAttribute(1006414986)]
+        [EbxFieldMetaAttribute(16517, 44, null, false, 0)]
         public global::Sdk.Ebx.Realm Realm
         {
             get => _Realm;
@@ -73,45 +73,45 @@ namespace Sdk.Ebx
         /// The six bool fields are packed one byte apart at offsets 48 to 53, so each flag takes a
         /// single byte in the stored layout.
         /// </summary>
-        [global::FieldIndexAttribute(1)]
-        [global::HashAttribute(1301358593)]
-        [global::EbxFieldMetaAttribute(16547, 48, null, false, 0)]
+        [FieldIndexAttribute(1)]
+        [HashAttribute(1301358593)]
+        [EbxFieldMetaAttribute(16547, 48, null, false, 0)]
         public bool PipelineTestEnabled
         {
             get => _PipelineTestEnabled;
             set => _PipelineTestEnabled = value;
         }
         
-        [global::FieldIndexAttribute(5)]
-        [global::HashAttribute(1250952599)]
-        [global::EbxFieldMetaAttribute(16547, 49, null, false, 0)]
+        [FieldIndexAttribute(5)]
+        [HashAttribute(1250952599)]
+        [EbxFieldMetaAttribute(16547, 49, null, false, 0)]
         public bool ExpectAllTargetsToBeResolvableFromSource
         {
             get => _ExpectAllTargetsToBeResolvableFromSource;
             set => _ExpectAllTargetsToBeResolvableFromSource = value;
         }
         
-        [global::FieldIndexAttribute(8)]
-        [global::HashAttribute(-1339727646)]
-        [global::EbxFieldMetaAttribute(16547, 50, null, false, 0)]
+        [FieldIndexAttribute(8)]
+        [HashAttribute(-1339727646)]
+        [EbxFieldMetaAttribute(16547, 50, null, false, 0)]
         public bool ExpectAllTargetsToBeDynamic
         {
             get => _ExpectAllTargetsToBeDynamic;
             set => _ExpectAllTargetsToBeDynamic = value;
         }
         
-        [global::FieldIndexAttribute(7)]
-        [global::HashAttribute(65081717)]
-        [global::EbxFieldMetaAttribute(16547, 51, null, false, 0)]
+        [FieldIndexAttribute(7)]
+        [HashAttribute(65081717)]
+        [EbxFieldMetaAttribute(16547, 51, null, false, 0)]
         public bool ExpectAllTargetsToBeImmutable
         {
             get => _ExpectAllTargetsToBeImmutable;
             set => _ExpectAllTargetsToBeImmutable = value;
         }
         
-        [global::FieldIndexAttribute(4)]
-        [global::HashAttribute(-2071411707)]
-        [global::EbxFieldMetaAttribute(16547, 52, null, false, 0)]
+        [FieldIndexAttribute(4)]
+        [HashAttribute(-2071411707)]
+        [EbxFieldMetaAttribute(16547, 52, null, false, 0)]
         public bool TestOnInit
         {
             get => _TestOnInit;
@@ -121,9 +121,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// This is the last field at offset 53, the highest offset this class declares.
         /// </summary>
-        [global::FieldIndexAttribute(6)]
-        [global::HashAttribute(-1733216827)]
-        [global::EbxFieldMetaAttribute(16547, 53, null, false, 0)]
+        [FieldIndexAttribute(6)]
+        [HashAttribute(-1733216827)]
+        [EbxFieldMetaAttribute(16547, 53, null, false, 0)]
         public bool ExpectAllTargetsToBeInSameSubLevel
         {
             get => _ExpectAllTargetsToBeInSameSubLevel;

@@ -7,27 +7,27 @@ namespace Sdk.Ebx
     /// One source pin is forwarded to any number of target pins, and the targets are kept in list
     /// order.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 16, @"Timeline")]
-    [global::GuidAttribute(@"9289c551-fbfe-905b-c68a-8d565004d2ad")]
-    [global::HashAttribute(-137231439)]
+    [EbxClassMetaAttribute(49, 8, 16, @"Timeline")]
+    [GuidAttribute(@"9289c551-fbfe-905b-c68a-8d565004d2ad")]
+    [HashAttribute(-137231439)]
     public class LinkForwarding : global::Sdk.Ebx.DataContainer
     {
-        protected global::Sdk.CString __id;
+        protected CString __id;
         
         /// <summary>
         /// The target list starts empty instead of null, so callers can add to it without creating
         /// it first.
         /// </summary>
-        protected global::System.Collections.Generic.List<global::Sdk.CString> _TargetPin = new global::System.Collections.Generic.List<global::Sdk.CString>();
+        protected global::System.Collections.Generic.List<CString> _TargetPin = new global::System.Collections.Generic.List<CString>();
         
-        protected global::Sdk.CString _SourcePin;
+        protected CString _SourcePin;
         
-        [global::DisplayNameAttribute(@"Id")]
-        [global::CategoryAttribute(@"Annotations")]
-        [global::FieldIndexAttribute(-2)]
-        [global::EbxFieldMetaAttribute(8310, 8, null, false, 0)]
-        [global::IsTransientAttribute]
-        public global::Sdk.CString __Id
+        [DisplayNameAttribute(@"Id")]
+        [CategoryAttribute(@"Annotations")]
+        [FieldIndexAttribute(-2)]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
+        [IsTransientAttribute]
+        public CString __Id
         {
             get => GetId();
             set => __id = value;
@@ -37,10 +37,10 @@ namespace Sdk.Ebx
         /// SourcePin uses type code 115, the same code used for the element type of TargetPin, so
         /// both hold the same kind of string value.
         /// </summary>
-        [global::FieldIndexAttribute(0)]
-        [global::HashAttribute(-953873980)]
-        [global::EbxFieldMetaAttribute(115, 24, null, false, 0)]
-        public global::Sdk.CString SourcePin
+        [FieldIndexAttribute(0)]
+        [HashAttribute(-953873980)]
+        [EbxFieldMetaAttribute(115, 24, null, false, 0)]
+        public CString SourcePin
         {
             get => _SourcePin;
             set => _SourcePin = value;
@@ -50,10 +50,10 @@ namespace Sdk.Ebx
         /// The array flag is true with element code 115, which marks this field as a list of
         /// strings. An empty list forwards to no targets.
         /// </summary>
-        [global::FieldIndexAttribute(1)]
-        [global::HashAttribute(1610072031)]
-        [global::EbxFieldMetaAttribute(68, 32, null, true, 115)]
-        public global::System.Collections.Generic.List<global::Sdk.CString> TargetPin
+        [FieldIndexAttribute(1)]
+        [HashAttribute(1610072031)]
+        [EbxFieldMetaAttribute(68, 32, null, true, 115)]
+        public global::System.Collections.Generic.List<CString> TargetPin
         {
             get => _TargetPin;
             set => _TargetPin = value;
@@ -63,13 +63,13 @@ namespace Sdk.Ebx
         /// The stored id takes priority. Only an empty id is replaced by the type name, or by
         /// "Timeline.LinkForwarding" when the module flag is on.
         /// </summary>
-        protected virtual global::Sdk.CString GetId()
+        protected virtual CString GetId()
         {
             if ((string)__id == @"")
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    global::EbxClassMetaAttribute classAttr = GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                    EbxClassMetaAttribute classAttr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (classAttr != null && classAttr.Namespace != @"")
                     {
                         return classAttr.Namespace + @"." + GetType().Name;

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// This receive entry pairs an output port with a pointer to the matching asset-send entry.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 24, @"AudioLegacy")]
-    [global::GuidAttribute(@"9289f972-3804-2599-5171-b6febe7b68b4")]
-    [global::HashAttribute(-555637427)]
+    [EbxClassMetaAttribute(49, 8, 24, @"AudioLegacy")]
+    [GuidAttribute(@"9289f972-3804-2599-5171-b6febe7b68b4")]
+    [HashAttribute(-555637427)]
     public class LinkReceiveAssetNodeEntry : global::Sdk.Ebx.AudioGraphNodePortGroup
     {
         /// <summary>
@@ -13,24 +13,24 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::Sdk.Ebx.AudioGraphNodePort _Output = new global::Sdk.Ebx.AudioGraphNodePort();
         
-        protected global::Sdk.PointerRef _AssetSender;
+        protected PointerRef _AssetSender;
         
         /// <summary>
         /// The pointer is expected to reference a LinkSendAssetNodeEntry, which ties this receiver
         /// to exactly one sender.
         /// </summary>
-        [global::FieldIndexAttribute(1)]
-        [global::HashAttribute(-792245389)]
-        [global::EbxFieldMetaAttribute(49, 24, typeof( global::Sdk.Ebx.LinkSendAssetNodeEntry ), false, 0)]
-        public global::Sdk.PointerRef AssetSender
+        [FieldIndexAttribute(1)]
+        [HashAttribute(-792245389)]
+        [EbxFieldMetaAttribute(49, 24, typeof( global::Sdk.Ebx.LinkSendAssetNodeEntry ), false, 0)]
+        public PointerRef AssetSender
         {
             get => _AssetSender;
             set => _AssetSender = value;
         }
         
-        [global::FieldIndexAttribute(0)]
-        [global::HashAttribute(-1800451538)]
-        [global::EbxFieldMetaAttribute(16418, 32, null, false, 0)]
+        [FieldIndexAttribute(0)]
+        [HashAttribute(-1800451538)]
+        [EbxFieldMetaAttribute(16418, 32, null, false, 0)]
         public global::Sdk.Ebx.AudioGraphNodePort Output
         {
             get => _Output;

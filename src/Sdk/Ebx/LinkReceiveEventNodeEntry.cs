@@ -4,19 +4,19 @@ namespace Sdk.Ebx
     /// This receive entry pairs an output port with a pointer that is expected to reference a
     /// LinkSendEventNodeEntry.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 24, @"AudioLegacy")]
-    [global::GuidAttribute(@"8cb2a72a-855d-ca25-2ec0-b3d64ea17a16")]
-    [global::HashAttribute(1202887387)]
+    [EbxClassMetaAttribute(49, 8, 24, @"AudioLegacy")]
+    [GuidAttribute(@"8cb2a72a-855d-ca25-2ec0-b3d64ea17a16")]
+    [HashAttribute(1202887387)]
     public class LinkReceiveEventNodeEntry : global::Sdk.Ebx.AudioGraphNodePortGroup
     {
         protected global::Sdk.Ebx.AudioGraphNodePort _Output = new global::Sdk.Ebx.AudioGraphNodePort();
         
-        protected global::Sdk.PointerRef _EventSender;
+        protected PointerRef _EventSender;
         
-        [global::FieldIndexAttribute(1)]
-        [global::HashAttribute(554402329)]
-        [global::EbxFieldMetaAttribute(49, 24, typeof( global::Sdk.Ebx.LinkSendEventNodeEntry ), false, 0)]
-        public global::Sdk.PointerRef EventSender
+        [FieldIndexAttribute(1)]
+        [HashAttribute(554402329)]
+        [EbxFieldMetaAttribute(49, 24, typeof( global::Sdk.Ebx.LinkSendEventNodeEntry ), false, 0)]
+        public PointerRef EventSender
         {
             get => _EventSender;
             set => _EventSender = value;
@@ -25,9 +25,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// The Output field has the same hash and offset in every receive-entry type.
         /// </summary>
-        [global::FieldIndexAttribute(0)]
-        [global::HashAttribute(-1800451538)]
-        [global::EbxFieldMetaAttribute(16418, 32, null, false, 0)]
+        [FieldIndexAttribute(0)]
+        [HashAttribute(-1800451538)]
+        [EbxFieldMetaAttribute(16418, 32, null, false, 0)]
         public global::Sdk.Ebx.AudioGraphNodePort Output
         {
             get => _Output;

@@ -6,17 +6,17 @@ namespace Sdk.Ebx
     /// A receive node holds an ordered list of pointers, each expected to reference a
     /// LinkReceiveNodeEntry. The list starts empty.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 16, @"AudioLegacy")]
-    [global::GuidAttribute(@"6fab2062-ab83-1d65-18c8-07412cb41ec6")]
-    [global::HashAttribute(747205583)]
+    [EbxClassMetaAttribute(49, 8, 16, @"AudioLegacy")]
+    [GuidAttribute(@"6fab2062-ab83-1d65-18c8-07412cb41ec6")]
+    [HashAttribute(747205583)]
     public class LinkReceiveNodeData : global::Sdk.Ebx.AudioGraphNodeData
     {
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Entries = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _Entries = new global::System.Collections.Generic.List<PointerRef>();
         
-        [global::FieldIndexAttribute(0)]
-        [global::HashAttribute(378093109)]
-        [global::EbxFieldMetaAttribute(68, 24, typeof( global::Sdk.Ebx.LinkReceiveNodeEntry ), true, 49)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> Entries
+        [FieldIndexAttribute(0)]
+        [HashAttribute(378093109)]
+        [EbxFieldMetaAttribute(68, 24, typeof( global::Sdk.Ebx.LinkReceiveNodeEntry ), true, 49)]
+        public global::System.Collections.Generic.List<PointerRef> Entries
         {
             get => _Entries;
             set => _Entries = value;

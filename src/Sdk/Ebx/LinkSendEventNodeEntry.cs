@@ -4,12 +4,12 @@ namespace Sdk.Ebx
     /// This send entry names the event send. LinkReceiveEventNodeEntry refers to it through the
     /// EventSender pointer.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 24, @"AudioLegacy")]
-    [global::GuidAttribute(@"25585b0e-d2d5-d720-d159-ddbeeb2906f5")]
-    [global::HashAttribute(921767718)]
+    [EbxClassMetaAttribute(49, 8, 24, @"AudioLegacy")]
+    [GuidAttribute(@"25585b0e-d2d5-d720-d159-ddbeeb2906f5")]
+    [HashAttribute(921767718)]
     public class LinkSendEventNodeEntry : global::Sdk.Ebx.AudioGraphNodePortGroup
     {
-        protected global::Sdk.CString _SendEventName;
+        protected CString _SendEventName;
         
         protected global::Sdk.Ebx.AudioGraphNodePort _Input = new global::Sdk.Ebx.AudioGraphNodePort();
         
@@ -17,18 +17,18 @@ namespace Sdk.Ebx
         /// The Input field has the same hash in every send-entry type, so the port is matched by
         /// name across all of them.
         /// </summary>
-        [global::FieldIndexAttribute(1)]
-        [global::HashAttribute(326937545)]
-        [global::EbxFieldMetaAttribute(115, 24, null, false, 0)]
-        public global::Sdk.CString SendEventName
+        [FieldIndexAttribute(1)]
+        [HashAttribute(326937545)]
+        [EbxFieldMetaAttribute(115, 24, null, false, 0)]
+        public CString SendEventName
         {
             get => _SendEventName;
             set => _SendEventName = value;
         }
         
-        [global::FieldIndexAttribute(0)]
-        [global::HashAttribute(1990131731)]
-        [global::EbxFieldMetaAttribute(16418, 32, null, false, 0)]
+        [FieldIndexAttribute(0)]
+        [HashAttribute(1990131731)]
+        [EbxFieldMetaAttribute(16418, 32, null, false, 0)]
         public global::Sdk.Ebx.AudioGraphNodePort Input
         {
             get => _Input;

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Time and Length are stored at offsets 24 and 28, so they follow 24 bytes of data from the
     /// base keyframe type.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 16, @"GameplayTimeline")]
-    [global::GuidAttribute(@"7741ce16-dfa9-135c-66f5-b94ae5450899")]
-    [global::HashAttribute(-1227792929)]
+    [EbxClassMetaAttribute(49, 8, 16, @"GameplayTimeline")]
+    [GuidAttribute(@"7741ce16-dfa9-135c-66f5-b94ae5450899")]
+    [HashAttribute(-1227792929)]
     public class LinkedMasterTimelineKeyframe : global::Sdk.Ebx.TimelineKeyframeData
     {
         protected float _Time;
@@ -16,18 +16,18 @@ namespace Sdk.Ebx
         /// Time and Length share the same type code (16691) as the other float fields in these
         /// files.
         /// </summary>
-        [global::FieldIndexAttribute(0)]
-        [global::HashAttribute(-147690574)]
-        [global::EbxFieldMetaAttribute(16691, 24, null, false, 0)]
+        [FieldIndexAttribute(0)]
+        [HashAttribute(-147690574)]
+        [EbxFieldMetaAttribute(16691, 24, null, false, 0)]
         public float Time
         {
             get => _Time;
             set => _Time = value;
         }
         
-        [global::FieldIndexAttribute(1)]
-        [global::HashAttribute(1206998001)]
-        [global::EbxFieldMetaAttribute(16691, 28, null, false, 0)]
+        [FieldIndexAttribute(1)]
+        [HashAttribute(1206998001)]
+        [EbxFieldMetaAttribute(16691, 28, null, false, 0)]
         public float Length
         {
             get => _Length;

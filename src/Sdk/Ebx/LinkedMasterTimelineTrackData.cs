@@ -5,14 +5,14 @@ namespace Sdk.Ebx
     /// <summary>
     /// The three fields here start at offset 80, which places them after the data of LinkTrackData.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 64, @"GameplayTimeline")]
-    [global::GuidAttribute(@"2e58c4e9-43b2-4b96-66b8-0793a6f0406e")]
-    [global::HashAttribute(-1379016167)]
+    [EbxClassMetaAttribute(49, 8, 64, @"GameplayTimeline")]
+    [GuidAttribute(@"2e58c4e9-43b2-4b96-66b8-0793a6f0406e")]
+    [HashAttribute(-1379016167)]
     public class LinkedMasterTimelineTrackData : global::Sdk.Ebx.LinkTrackData
     {
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Keyframes = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _Keyframes = new global::System.Collections.Generic.List<PointerRef>();
         
-        protected global::Sdk.PointerRef _LinkedTimelineData;
+        protected PointerRef _LinkedTimelineData;
         
         protected float _LinkedTimelineTimeOffset;
         
@@ -21,10 +21,10 @@ namespace Sdk.Ebx
         /// LinkedMasterTimelineKeyframe. The list starts empty and is never null unless a caller
         /// assigns null.
         /// </summary>
-        [global::FieldIndexAttribute(15)]
-        [global::HashAttribute(-1057688033)]
-        [global::EbxFieldMetaAttribute(68, 80, typeof( global::Sdk.Ebx.LinkedMasterTimelineKeyframe ), true, 49)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> Keyframes
+        [FieldIndexAttribute(15)]
+        [HashAttribute(-1057688033)]
+        [EbxFieldMetaAttribute(68, 80, typeof( global::Sdk.Ebx.LinkedMasterTimelineKeyframe ), true, 49)]
+        public global::System.Collections.Generic.List<PointerRef> Keyframes
         {
             get => _Keyframes;
             set => _Keyframes = value;
@@ -33,10 +33,10 @@ namespace Sdk.Ebx
         /// <summary>
         /// This single pointer at offset 88 is expected to reference a TimelineEntityData.
         /// </summary>
-        [global::FieldIndexAttribute(13)]
-        [global::HashAttribute(-1789272547)]
-        [global::EbxFieldMetaAttribute(49, 88, typeof( global::Sdk.Ebx.TimelineEntityData ), false, 0)]
-        public global::Sdk.PointerRef LinkedTimelineData
+        [FieldIndexAttribute(13)]
+        [HashAttribute(-1789272547)]
+        [EbxFieldMetaAttribute(49, 88, typeof( global::Sdk.Ebx.TimelineEntityData ), false, 0)]
+        public PointerRef LinkedTimelineData
         {
             get => _LinkedTimelineData;
             set => _LinkedTimelineData = value;
@@ -45,9 +45,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// The offset is stored as a float at 96, eight bytes after the pointer at 88.
         /// </summary>
-        [global::FieldIndexAttribute(14)]
-        [global::HashAttribute(1810268857)]
-        [global::EbxFieldMetaAttribute(16691, 96, null, false, 0)]
+        [FieldIndexAttribute(14)]
+        [HashAttribute(1810268857)]
+        [EbxFieldMetaAttribute(16691, 96, null, false, 0)]
         public float LinkedTimelineTimeOffset
         {
             get => _LinkedTimelineTimeOffset;

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// This class inherits the id fallback from its base. Because GetType() is used, the fallback
     /// yields this class's own name.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 8, @"AudioLegacy")]
-    [global::GuidAttribute(@"748c418c-7beb-dda1-3da0-ab4a2ebac353")]
-    [global::HashAttribute(886654580)]
+    [EbxClassMetaAttribute(49, 8, 8, @"AudioLegacy")]
+    [GuidAttribute(@"748c418c-7beb-dda1-3da0-ab4a2ebac353")]
+    [HashAttribute(886654580)]
     public class LinkedSoundContextBindingData : global::Sdk.Ebx.SoundContextBindingData
     {
     }

@@ -8,14 +8,14 @@ namespace Sdk.Ebx
     [Hash(-1399462467)]
     public class ListItemBindingContextEntityData : BindingContextEntityData
     {
-        protected Sdk.PointerRef _ListItem;
+        protected PointerRef _ListItem;
 
         /// <summary>
         /// The pointer's target type is BindingEntityListItemWrapper, as stated in the field
         /// metadata, so editors resolve it as that type.
         /// </summary>
         [Hash(-1727964743), EbxFieldMeta((ushort)49, 40u, typeof(BindingEntityListItemWrapper), false, (ushort)0), FieldIndex(2)]
-        public Sdk.PointerRef ListItem
+        public PointerRef ListItem
         {
             get
             {

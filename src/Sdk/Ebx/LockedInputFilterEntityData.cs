@@ -11,7 +11,7 @@ namespace Sdk.Ebx
 		[Hash(1826907089)]
 		[EbxFieldMeta(49, 48, typeof(SharedLockAsset), false, 0)]
 		[FieldIndex(3)]
-		public Sdk.PointerRef Asset { get; set; }
+		public PointerRef Asset { get; set; }
 
 		/// <summary>
 		/// InvertLockState is a bool in the slot right after the Asset reference, at offset 56.

@@ -11,96 +11,96 @@ namespace Sdk.Ebx {
         /// properties, 1 through 78. Keep that order matched so that reading the file top to bottom
         /// follows the serialized layout.
         /// </summary>
-        protected Sdk.PointerRef _AllowPanicTurns;
-        protected Sdk.PointerRef _ContextPointer;
-        protected Sdk.PointerRef _RailtrackPointer;
-        protected Sdk.PointerRef _ContextGameStateInterestAngle;
-        protected Sdk.PointerRef _IsUpperBodyGesture;
-        protected Sdk.PointerRef _PointGestureAngle;
-        protected Sdk.PointerRef _PointGestureRunSpeed;
-        protected Sdk.PointerRef _PointGestureBlendWeight;
-        protected Sdk.PointerRef _SecondaryFacing;
-        protected Sdk.PointerRef _IsArmUp;
-        protected Sdk.PointerRef _LowUrgencyLoco;
-        protected Sdk.PointerRef _UseGentleAccelDecelVisual;
-        protected Sdk.PointerRef _LocoKESSetting;
-        protected Sdk.PointerRef _LastUpdatedTrackInitStyle;
-        protected Sdk.PointerRef _ThrowinBattleLoco;
-        protected Sdk.PointerRef _PTMAutoFaceVelocity;
-        protected Sdk.PointerRef _PlayerStyleLayersController;
-        protected Sdk.PointerRef _InContain;
-        protected Sdk.PointerRef _EnableJointToEffector;
-        protected Sdk.PointerRef _JostleScenarioCorner;
-        protected Sdk.PointerRef _DebugCategoryForInteraction;
-        protected Sdk.PointerRef _EnumSlipTurnType;
-        protected Sdk.PointerRef _DribbleTauntIdldaldaTix;
-        protected Sdk.PointerRef _LocoWarpOneOffAssets;
-        protected Sdk.PointerRef _SuperLayerGestureAsset;
-        protected Sdk.PointerRef _SuperLayerGesture;
-        protected Sdk.PointerRef _SuperLayerGestureDirection;
-        protected Sdk.PointerRef _SuperLayerGestureRIKWeight;
-        protected Sdk.PointerRef _CurrentPhase;
-        protected Sdk.PointerRef _SuperLayerGestureEnabled;
-        protected Sdk.PointerRef _DebugCategoryForPTMLoco;
-        protected Sdk.PointerRef _DebugCategoryFor2PPTM;
-        protected Sdk.PointerRef _SuperLayerGestureOneOffTrigger;
-        protected Sdk.PointerRef _SuperLayerGestureIsMirrored;
-        protected Sdk.PointerRef _Loco_SF_AllowTeleportToGSTracks;
-        protected Sdk.PointerRef _Loco_SF_StartAtTime;
-        protected Sdk.PointerRef _Loco_SF_LocoControllerAsset;
-        protected Sdk.PointerRef _DebugCategoryForFaceToFaceAvoid;
-        protected Sdk.PointerRef _DebugCategory_SlipTurn;
-        protected Sdk.PointerRef _DebugCategory_WallPush;
-        protected Sdk.PointerRef _DebugCategory_JumpAvoid;
-        protected Sdk.PointerRef _CurrentQuotientPhase;
-        protected Sdk.PointerRef _SuperLayerGestureIsFullBody;
-        protected Sdk.PointerRef _DebugCategory_Tackle;
-        protected Sdk.PointerRef _LeftHandBallAvoidBlendWeight;
-        protected Sdk.PointerRef _RightHandBallAvoidBlendWeight;
-        protected Sdk.PointerRef _DebugCategory_NPTM_Header;
-        protected Sdk.PointerRef _SuperLayer_OBH_2_Player_Conversations_Trigger;
-        protected Sdk.PointerRef _SuperLayer_OBH_2_Player_Conversations_LayerWeight;
-        protected Sdk.PointerRef _SuperLayer_OBH_2_Player_Conversations_Type;
-        protected Sdk.PointerRef _DebugCategory_PTMFalls;
-        protected Sdk.PointerRef _DebugCategory_PTMGetups;
-        protected Sdk.PointerRef _DebugCategory_GKInteractions;
-        protected Sdk.PointerRef _DebugCategory_PTMSwimovers;
-        protected Sdk.PointerRef _RunStyle_hipsDownWeight;
-        protected Sdk.PointerRef _RunStyle_hipsDownEnable;
-        protected Sdk.PointerRef _WrapInverseLayersInterfacePtr;
-        protected Sdk.PointerRef _SuperLayerGestureLayerWeight;
-        protected Sdk.PointerRef _DebugCategory_PTM_BallAvoidance;
-        protected Sdk.PointerRef _PlayerStyle_Layers_Enable;
-        protected Sdk.PointerRef _PlayerStyle_Layers_Enum;
-        protected Sdk.PointerRef _PlayerStyle_Layers_Speed;
-        protected Sdk.PointerRef _PlayerStyle_Layers_ActState;
-        protected Sdk.PointerRef _PlayerStyle_Layers_RelativeFacing;
-        protected Sdk.PointerRef _DebugCategory_ShieldInteraction;
-        protected Sdk.PointerRef _PTMLoco_PathScale_GS;
-        protected Sdk.PointerRef _PTMLoco_IsHighUrgencyBallChase_GS;
-        protected Sdk.PointerRef _DebugCategory_ProfessionalFoul;
-        protected Sdk.PointerRef _DebugCategory_Goalpost_Interaction;
-        protected Sdk.PointerRef _PTMLoco_TimeScale_Max_GS;
-        protected Sdk.PointerRef _PTMLoco_TimeScale_Min_GS;
-        protected Sdk.PointerRef _PTMLoco_TimeScale_Weight_GS;
-        protected Sdk.PointerRef _IsPlayerGK;
-        protected Sdk.PointerRef _IsRuntimeHandimateEnabled;
-        protected Sdk.PointerRef _DebugCategory_ContestedBoxOut;
-        protected Sdk.PointerRef _PTMLoco_MaxConstantCycleSpeedDiff;
-        protected Sdk.PointerRef _PTMLoco_MaxConstantCycleSpeedDiffPercentage;
+        protected PointerRef _AllowPanicTurns;
+        protected PointerRef _ContextPointer;
+        protected PointerRef _RailtrackPointer;
+        protected PointerRef _ContextGameStateInterestAngle;
+        protected PointerRef _IsUpperBodyGesture;
+        protected PointerRef _PointGestureAngle;
+        protected PointerRef _PointGestureRunSpeed;
+        protected PointerRef _PointGestureBlendWeight;
+        protected PointerRef _SecondaryFacing;
+        protected PointerRef _IsArmUp;
+        protected PointerRef _LowUrgencyLoco;
+        protected PointerRef _UseGentleAccelDecelVisual;
+        protected PointerRef _LocoKESSetting;
+        protected PointerRef _LastUpdatedTrackInitStyle;
+        protected PointerRef _ThrowinBattleLoco;
+        protected PointerRef _PTMAutoFaceVelocity;
+        protected PointerRef _PlayerStyleLayersController;
+        protected PointerRef _InContain;
+        protected PointerRef _EnableJointToEffector;
+        protected PointerRef _JostleScenarioCorner;
+        protected PointerRef _DebugCategoryForInteraction;
+        protected PointerRef _EnumSlipTurnType;
+        protected PointerRef _DribbleTauntIdldaldaTix;
+        protected PointerRef _LocoWarpOneOffAssets;
+        protected PointerRef _SuperLayerGestureAsset;
+        protected PointerRef _SuperLayerGesture;
+        protected PointerRef _SuperLayerGestureDirection;
+        protected PointerRef _SuperLayerGestureRIKWeight;
+        protected PointerRef _CurrentPhase;
+        protected PointerRef _SuperLayerGestureEnabled;
+        protected PointerRef _DebugCategoryForPTMLoco;
+        protected PointerRef _DebugCategoryFor2PPTM;
+        protected PointerRef _SuperLayerGestureOneOffTrigger;
+        protected PointerRef _SuperLayerGestureIsMirrored;
+        protected PointerRef _Loco_SF_AllowTeleportToGSTracks;
+        protected PointerRef _Loco_SF_StartAtTime;
+        protected PointerRef _Loco_SF_LocoControllerAsset;
+        protected PointerRef _DebugCategoryForFaceToFaceAvoid;
+        protected PointerRef _DebugCategory_SlipTurn;
+        protected PointerRef _DebugCategory_WallPush;
+        protected PointerRef _DebugCategory_JumpAvoid;
+        protected PointerRef _CurrentQuotientPhase;
+        protected PointerRef _SuperLayerGestureIsFullBody;
+        protected PointerRef _DebugCategory_Tackle;
+        protected PointerRef _LeftHandBallAvoidBlendWeight;
+        protected PointerRef _RightHandBallAvoidBlendWeight;
+        protected PointerRef _DebugCategory_NPTM_Header;
+        protected PointerRef _SuperLayer_OBH_2_Player_Conversations_Trigger;
+        protected PointerRef _SuperLayer_OBH_2_Player_Conversations_LayerWeight;
+        protected PointerRef _SuperLayer_OBH_2_Player_Conversations_Type;
+        protected PointerRef _DebugCategory_PTMFalls;
+        protected PointerRef _DebugCategory_PTMGetups;
+        protected PointerRef _DebugCategory_GKInteractions;
+        protected PointerRef _DebugCategory_PTMSwimovers;
+        protected PointerRef _RunStyle_hipsDownWeight;
+        protected PointerRef _RunStyle_hipsDownEnable;
+        protected PointerRef _WrapInverseLayersInterfacePtr;
+        protected PointerRef _SuperLayerGestureLayerWeight;
+        protected PointerRef _DebugCategory_PTM_BallAvoidance;
+        protected PointerRef _PlayerStyle_Layers_Enable;
+        protected PointerRef _PlayerStyle_Layers_Enum;
+        protected PointerRef _PlayerStyle_Layers_Speed;
+        protected PointerRef _PlayerStyle_Layers_ActState;
+        protected PointerRef _PlayerStyle_Layers_RelativeFacing;
+        protected PointerRef _DebugCategory_ShieldInteraction;
+        protected PointerRef _PTMLoco_PathScale_GS;
+        protected PointerRef _PTMLoco_IsHighUrgencyBallChase_GS;
+        protected PointerRef _DebugCategory_ProfessionalFoul;
+        protected PointerRef _DebugCategory_Goalpost_Interaction;
+        protected PointerRef _PTMLoco_TimeScale_Max_GS;
+        protected PointerRef _PTMLoco_TimeScale_Min_GS;
+        protected PointerRef _PTMLoco_TimeScale_Weight_GS;
+        protected PointerRef _IsPlayerGK;
+        protected PointerRef _IsRuntimeHandimateEnabled;
+        protected PointerRef _DebugCategory_ContestedBoxOut;
+        protected PointerRef _PTMLoco_MaxConstantCycleSpeedDiff;
+        protected PointerRef _PTMLoco_MaxConstantCycleSpeedDiffPercentage;
         /// <summary>
         /// This is the final slot, at index 78 and offset 656. It is the only slot typed as
         /// LocoAssetsInterfaceGameStatesAsset, so any code that walks the game-state values starts
         /// from here.
         /// </summary>
-        protected Sdk.PointerRef _DIGameStatesAsset;
+        protected PointerRef _DIGameStatesAsset;
         /// <summary>
         /// Slot offsets start at 40 and grow by 8 for each FieldIndex, so offset = 40 + (FieldIndex
         /// - 1) * 8. For example, index 1 gives 40, index 37 gives 40 + 36 * 8 = 328, and the last
         /// slot, index 78, gives 40 + 77 * 8 = 656. Any new slot placed after it would take 664.
         /// </summary>
         [EbxFieldMeta((ushort)49, 40u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(1), Hash(-1652289992)]
-        public Sdk.PointerRef AllowPanicTurns {
+        public PointerRef AllowPanicTurns {
             // Each accessor only stores or returns the reference. There is no null check, type
             // check or change notification, so any value, including an empty PointerRef, is
             // accepted as is.
@@ -119,7 +119,7 @@ namespace Sdk.Ebx {
         /// hold an indirection rather than a value or a controller.
         /// </summary>
         [EbxFieldMeta((ushort)49, 48u, typeof(PointerAsset), false, (ushort)0), FieldIndex(2), Hash(852651465)]
-        public Sdk.PointerRef ContextPointer {
+        public PointerRef ContextPointer {
             get {
                 return _ContextPointer;
             }
@@ -128,7 +128,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 56u, typeof(PointerAsset), false, (ushort)0), FieldIndex(3), Hash(-479217806)]
-        public Sdk.PointerRef RailtrackPointer {
+        public PointerRef RailtrackPointer {
             get {
                 return _RailtrackPointer;
             }
@@ -137,7 +137,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 64u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(4), Hash(-844782545)]
-        public Sdk.PointerRef ContextGameStateInterestAngle {
+        public PointerRef ContextGameStateInterestAngle {
             get {
                 return _ContextGameStateInterestAngle;
             }
@@ -146,7 +146,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 72u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(5), Hash(1136855457)]
-        public Sdk.PointerRef IsUpperBodyGesture {
+        public PointerRef IsUpperBodyGesture {
             get {
                 return _IsUpperBodyGesture;
             }
@@ -155,7 +155,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 80u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(6), Hash(-955328356)]
-        public Sdk.PointerRef PointGestureAngle {
+        public PointerRef PointGestureAngle {
             get {
                 return _PointGestureAngle;
             }
@@ -164,7 +164,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 88u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(7), Hash(-252867957)]
-        public Sdk.PointerRef PointGestureRunSpeed {
+        public PointerRef PointGestureRunSpeed {
             get {
                 return _PointGestureRunSpeed;
             }
@@ -173,7 +173,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 96u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(8), Hash(1113534410)]
-        public Sdk.PointerRef PointGestureBlendWeight {
+        public PointerRef PointGestureBlendWeight {
             get {
                 return _PointGestureBlendWeight;
             }
@@ -182,7 +182,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 104u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(9), Hash(1279986900)]
-        public Sdk.PointerRef SecondaryFacing {
+        public PointerRef SecondaryFacing {
             get {
                 return _SecondaryFacing;
             }
@@ -191,7 +191,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 112u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(10), Hash(1529070362)]
-        public Sdk.PointerRef IsArmUp {
+        public PointerRef IsArmUp {
             get {
                 return _IsArmUp;
             }
@@ -205,7 +205,7 @@ namespace Sdk.Ebx {
         /// controller, not a value.
         /// </summary>
         [EbxFieldMeta((ushort)49, 120u, typeof(StateFlowControllerAsset), false, (ushort)0), FieldIndex(11), Hash(733156898)]
-        public Sdk.PointerRef LowUrgencyLoco {
+        public PointerRef LowUrgencyLoco {
             get {
                 return _LowUrgencyLoco;
             }
@@ -214,7 +214,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 128u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(12), Hash(-1626806458)]
-        public Sdk.PointerRef UseGentleAccelDecelVisual {
+        public PointerRef UseGentleAccelDecelVisual {
             get {
                 return _UseGentleAccelDecelVisual;
             }
@@ -223,7 +223,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 136u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(13), Hash(922904683)]
-        public Sdk.PointerRef LocoKESSetting {
+        public PointerRef LocoKESSetting {
             get {
                 return _LocoKESSetting;
             }
@@ -232,7 +232,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 144u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(14), Hash(-1980393981)]
-        public Sdk.PointerRef LastUpdatedTrackInitStyle {
+        public PointerRef LastUpdatedTrackInitStyle {
             get {
                 return _LastUpdatedTrackInitStyle;
             }
@@ -241,7 +241,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 152u, typeof(StateFlowControllerAsset), false, (ushort)0), FieldIndex(15), Hash(-1817707695)]
-        public Sdk.PointerRef ThrowinBattleLoco {
+        public PointerRef ThrowinBattleLoco {
             get {
                 return _ThrowinBattleLoco;
             }
@@ -250,7 +250,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 160u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(16), Hash(1943175449)]
-        public Sdk.PointerRef PTMAutoFaceVelocity {
+        public PointerRef PTMAutoFaceVelocity {
             get {
                 return _PTMAutoFaceVelocity;
             }
@@ -263,7 +263,7 @@ namespace Sdk.Ebx {
         /// at indices 60 to 64 are not connected to it by anything in this file.
         /// </summary>
         [EbxFieldMeta((ushort)49, 168u, typeof(LayersControllerAsset), false, (ushort)0), FieldIndex(17), Hash(-1246875264)]
-        public Sdk.PointerRef PlayerStyleLayersController {
+        public PointerRef PlayerStyleLayersController {
             get {
                 return _PlayerStyleLayersController;
             }
@@ -272,7 +272,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 176u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(18), Hash(-332997195)]
-        public Sdk.PointerRef InContain {
+        public PointerRef InContain {
             get {
                 return _InContain;
             }
@@ -281,7 +281,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 184u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(19), Hash(-1943774842)]
-        public Sdk.PointerRef EnableJointToEffector {
+        public PointerRef EnableJointToEffector {
             get {
                 return _EnableJointToEffector;
             }
@@ -290,7 +290,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 192u, typeof(StateFlowControllerAsset), false, (ushort)0), FieldIndex(20), Hash(1345447677)]
-        public Sdk.PointerRef JostleScenarioCorner {
+        public PointerRef JostleScenarioCorner {
             get {
                 return _JostleScenarioCorner;
             }
@@ -303,7 +303,7 @@ namespace Sdk.Ebx {
         /// instead of grouped together, so their indices and offsets are not consecutive.
         /// </summary>
         [EbxFieldMeta((ushort)49, 200u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(21), Hash(1580780256)]
-        public Sdk.PointerRef DebugCategoryForInteraction {
+        public PointerRef DebugCategoryForInteraction {
             get {
                 return _DebugCategoryForInteraction;
             }
@@ -317,7 +317,7 @@ namespace Sdk.Ebx {
         /// may reference.
         /// </summary>
         [EbxFieldMeta((ushort)49, 208u, typeof(AntAsset), false, (ushort)0), FieldIndex(22), Hash(-115373796)]
-        public Sdk.PointerRef EnumSlipTurnType {
+        public PointerRef EnumSlipTurnType {
             get {
                 return _EnumSlipTurnType;
             }
@@ -330,7 +330,7 @@ namespace Sdk.Ebx {
         /// one.
         /// </summary>
         [EbxFieldMeta((ushort)49, 216u, typeof(AssetListAsset), false, (ushort)0), FieldIndex(23), Hash(-439241097)]
-        public Sdk.PointerRef DribbleTauntIdldaldaTix {
+        public PointerRef DribbleTauntIdldaldaTix {
             get {
                 return _DribbleTauntIdldaldaTix;
             }
@@ -343,7 +343,7 @@ namespace Sdk.Ebx {
         /// slot links to another set of slots rather than to a leaf value.
         /// </summary>
         [EbxFieldMeta((ushort)49, 224u, typeof(LocoWarpOneOffAssetsInterface), false, (ushort)0), FieldIndex(24), Hash(1330315800)]
-        public Sdk.PointerRef LocoWarpOneOffAssets {
+        public PointerRef LocoWarpOneOffAssets {
             get {
                 return _LocoWarpOneOffAssets;
             }
@@ -357,7 +357,7 @@ namespace Sdk.Ebx {
         /// values it reads.
         /// </summary>
         [EbxFieldMeta((ushort)49, 232u, typeof(SuperLayersControllerAsset), false, (ushort)0), FieldIndex(25), Hash(1598654927)]
-        public Sdk.PointerRef SuperLayerGestureAsset {
+        public PointerRef SuperLayerGestureAsset {
             get {
                 return _SuperLayerGestureAsset;
             }
@@ -366,7 +366,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 240u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(26), Hash(299655403)]
-        public Sdk.PointerRef SuperLayerGesture {
+        public PointerRef SuperLayerGesture {
             get {
                 return _SuperLayerGesture;
             }
@@ -375,7 +375,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 248u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(27), Hash(-1606504686)]
-        public Sdk.PointerRef SuperLayerGestureDirection {
+        public PointerRef SuperLayerGestureDirection {
             get {
                 return _SuperLayerGestureDirection;
             }
@@ -384,7 +384,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 256u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(28), Hash(389539677)]
-        public Sdk.PointerRef SuperLayerGestureRIKWeight {
+        public PointerRef SuperLayerGestureRIKWeight {
             get {
                 return _SuperLayerGestureRIKWeight;
             }
@@ -393,7 +393,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 264u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(29), Hash(-354014237)]
-        public Sdk.PointerRef CurrentPhase {
+        public PointerRef CurrentPhase {
             get {
                 return _CurrentPhase;
             }
@@ -402,7 +402,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 272u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(30), Hash(700842266)]
-        public Sdk.PointerRef SuperLayerGestureEnabled {
+        public PointerRef SuperLayerGestureEnabled {
             get {
                 return _SuperLayerGestureEnabled;
             }
@@ -411,7 +411,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 280u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(31), Hash(-771966560)]
-        public Sdk.PointerRef DebugCategoryForPTMLoco {
+        public PointerRef DebugCategoryForPTMLoco {
             get {
                 return _DebugCategoryForPTMLoco;
             }
@@ -420,7 +420,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 288u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(32), Hash(1119685464)]
-        public Sdk.PointerRef DebugCategoryFor2PPTM {
+        public PointerRef DebugCategoryFor2PPTM {
             get {
                 return _DebugCategoryFor2PPTM;
             }
@@ -429,7 +429,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 296u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(33), Hash(-778799209)]
-        public Sdk.PointerRef SuperLayerGestureOneOffTrigger {
+        public PointerRef SuperLayerGestureOneOffTrigger {
             get {
                 return _SuperLayerGestureOneOffTrigger;
             }
@@ -438,7 +438,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 304u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(34), Hash(-393120629)]
-        public Sdk.PointerRef SuperLayerGestureIsMirrored {
+        public PointerRef SuperLayerGestureIsMirrored {
             get {
                 return _SuperLayerGestureIsMirrored;
             }
@@ -447,7 +447,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 312u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(35), Hash(-370712826)]
-        public Sdk.PointerRef Loco_SF_AllowTeleportToGSTracks {
+        public PointerRef Loco_SF_AllowTeleportToGSTracks {
             get {
                 return _Loco_SF_AllowTeleportToGSTracks;
             }
@@ -456,7 +456,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 320u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(36), Hash(1448544024)]
-        public Sdk.PointerRef Loco_SF_StartAtTime {
+        public PointerRef Loco_SF_StartAtTime {
             get {
                 return _Loco_SF_StartAtTime;
             }
@@ -469,7 +469,7 @@ namespace Sdk.Ebx {
         /// though its name refers to a controller asset.
         /// </summary>
         [EbxFieldMeta((ushort)49, 328u, typeof(PointerAsset), false, (ushort)0), FieldIndex(37), Hash(-1494875360)]
-        public Sdk.PointerRef Loco_SF_LocoControllerAsset {
+        public PointerRef Loco_SF_LocoControllerAsset {
             get {
                 return _Loco_SF_LocoControllerAsset;
             }
@@ -478,7 +478,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 336u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(38), Hash(1952617019)]
-        public Sdk.PointerRef DebugCategoryForFaceToFaceAvoid {
+        public PointerRef DebugCategoryForFaceToFaceAvoid {
             get {
                 return _DebugCategoryForFaceToFaceAvoid;
             }
@@ -487,7 +487,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 344u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(39), Hash(-617618357)]
-        public Sdk.PointerRef DebugCategory_SlipTurn {
+        public PointerRef DebugCategory_SlipTurn {
             get {
                 return _DebugCategory_SlipTurn;
             }
@@ -496,7 +496,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 352u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(40), Hash(-1581089548)]
-        public Sdk.PointerRef DebugCategory_WallPush {
+        public PointerRef DebugCategory_WallPush {
             get {
                 return _DebugCategory_WallPush;
             }
@@ -505,7 +505,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 360u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(41), Hash(550545450)]
-        public Sdk.PointerRef DebugCategory_JumpAvoid {
+        public PointerRef DebugCategory_JumpAvoid {
             get {
                 return _DebugCategory_JumpAvoid;
             }
@@ -518,7 +518,7 @@ namespace Sdk.Ebx {
         /// at index 29. The two are not linked here.
         /// </summary>
         [EbxFieldMeta((ushort)49, 368u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(42), Hash(-478539123)]
-        public Sdk.PointerRef CurrentQuotientPhase {
+        public PointerRef CurrentQuotientPhase {
             get {
                 return _CurrentQuotientPhase;
             }
@@ -527,7 +527,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 376u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(43), Hash(799897534)]
-        public Sdk.PointerRef SuperLayerGestureIsFullBody {
+        public PointerRef SuperLayerGestureIsFullBody {
             get {
                 return _SuperLayerGestureIsFullBody;
             }
@@ -536,7 +536,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 384u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(44), Hash(-1932997698)]
-        public Sdk.PointerRef DebugCategory_Tackle {
+        public PointerRef DebugCategory_Tackle {
             get {
                 return _DebugCategory_Tackle;
             }
@@ -545,7 +545,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 392u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(45), Hash(-1441611212)]
-        public Sdk.PointerRef LeftHandBallAvoidBlendWeight {
+        public PointerRef LeftHandBallAvoidBlendWeight {
             get {
                 return _LeftHandBallAvoidBlendWeight;
             }
@@ -554,7 +554,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 400u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(46), Hash(-797119475)]
-        public Sdk.PointerRef RightHandBallAvoidBlendWeight {
+        public PointerRef RightHandBallAvoidBlendWeight {
             get {
                 return _RightHandBallAvoidBlendWeight;
             }
@@ -563,7 +563,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 408u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(47), Hash(-238974525)]
-        public Sdk.PointerRef DebugCategory_NPTM_Header {
+        public PointerRef DebugCategory_NPTM_Header {
             get {
                 return _DebugCategory_NPTM_Header;
             }
@@ -576,7 +576,7 @@ namespace Sdk.Ebx {
         /// 416, 424 and 432. Keep them together if the layout is edited.
         /// </summary>
         [EbxFieldMeta((ushort)49, 416u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(48), Hash(-854253468)]
-        public Sdk.PointerRef SuperLayer_OBH_2_Player_Conversations_Trigger {
+        public PointerRef SuperLayer_OBH_2_Player_Conversations_Trigger {
             get {
                 return _SuperLayer_OBH_2_Player_Conversations_Trigger;
             }
@@ -585,7 +585,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 424u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(49), Hash(-1195359744)]
-        public Sdk.PointerRef SuperLayer_OBH_2_Player_Conversations_LayerWeight {
+        public PointerRef SuperLayer_OBH_2_Player_Conversations_LayerWeight {
             get {
                 return _SuperLayer_OBH_2_Player_Conversations_LayerWeight;
             }
@@ -594,7 +594,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 432u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(50), Hash(-1594025347)]
-        public Sdk.PointerRef SuperLayer_OBH_2_Player_Conversations_Type {
+        public PointerRef SuperLayer_OBH_2_Player_Conversations_Type {
             get {
                 return _SuperLayer_OBH_2_Player_Conversations_Type;
             }
@@ -603,7 +603,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 440u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(51), Hash(1036889633)]
-        public Sdk.PointerRef DebugCategory_PTMFalls {
+        public PointerRef DebugCategory_PTMFalls {
             get {
                 return _DebugCategory_PTMFalls;
             }
@@ -612,7 +612,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 448u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(52), Hash(1369253623)]
-        public Sdk.PointerRef DebugCategory_PTMGetups {
+        public PointerRef DebugCategory_PTMGetups {
             get {
                 return _DebugCategory_PTMGetups;
             }
@@ -621,7 +621,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 456u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(53), Hash(-1384226128)]
-        public Sdk.PointerRef DebugCategory_GKInteractions {
+        public PointerRef DebugCategory_GKInteractions {
             get {
                 return _DebugCategory_GKInteractions;
             }
@@ -630,7 +630,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 464u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(54), Hash(-702305982)]
-        public Sdk.PointerRef DebugCategory_PTMSwimovers {
+        public PointerRef DebugCategory_PTMSwimovers {
             get {
                 return _DebugCategory_PTMSwimovers;
             }
@@ -639,7 +639,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 472u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(55), Hash(-1796639762)]
-        public Sdk.PointerRef RunStyle_hipsDownWeight {
+        public PointerRef RunStyle_hipsDownWeight {
             get {
                 return _RunStyle_hipsDownWeight;
             }
@@ -648,7 +648,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 480u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(56), Hash(-376666481)]
-        public Sdk.PointerRef RunStyle_hipsDownEnable {
+        public PointerRef RunStyle_hipsDownEnable {
             get {
                 return _RunStyle_hipsDownEnable;
             }
@@ -661,7 +661,7 @@ namespace Sdk.Ebx {
         /// 40 + (57 - 1) * 8.
         /// </summary>
         [EbxFieldMeta((ushort)49, 488u, typeof(PointerAsset), false, (ushort)0), FieldIndex(57), Hash(295806738)]
-        public Sdk.PointerRef WrapInverseLayersInterfacePtr {
+        public PointerRef WrapInverseLayersInterfacePtr {
             get {
                 return _WrapInverseLayersInterfacePtr;
             }
@@ -674,7 +674,7 @@ namespace Sdk.Ebx {
         /// slots at 25 to 43. The name grouping does not follow the layout order.
         /// </summary>
         [EbxFieldMeta((ushort)49, 496u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(58), Hash(1920513279)]
-        public Sdk.PointerRef SuperLayerGestureLayerWeight {
+        public PointerRef SuperLayerGestureLayerWeight {
             get {
                 return _SuperLayerGestureLayerWeight;
             }
@@ -683,7 +683,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 504u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(59), Hash(1959380827)]
-        public Sdk.PointerRef DebugCategory_PTM_BallAvoidance {
+        public PointerRef DebugCategory_PTM_BallAvoidance {
             get {
                 return _DebugCategory_PTM_BallAvoidance;
             }
@@ -692,7 +692,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 512u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(60), Hash(-1835774651)]
-        public Sdk.PointerRef PlayerStyle_Layers_Enable {
+        public PointerRef PlayerStyle_Layers_Enable {
             get {
                 return _PlayerStyle_Layers_Enable;
             }
@@ -701,7 +701,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 520u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(61), Hash(-1705682182)]
-        public Sdk.PointerRef PlayerStyle_Layers_Enum {
+        public PointerRef PlayerStyle_Layers_Enum {
             get {
                 return _PlayerStyle_Layers_Enum;
             }
@@ -710,7 +710,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 528u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(62), Hash(-1884969751)]
-        public Sdk.PointerRef PlayerStyle_Layers_Speed {
+        public PointerRef PlayerStyle_Layers_Speed {
             get {
                 return _PlayerStyle_Layers_Speed;
             }
@@ -724,7 +724,7 @@ namespace Sdk.Ebx {
         /// group point at the same kind of asset.
         /// </summary>
         [EbxFieldMeta((ushort)49, 536u, typeof(AntAsset), false, (ushort)0), FieldIndex(63), Hash(870993012)]
-        public Sdk.PointerRef PlayerStyle_Layers_ActState {
+        public PointerRef PlayerStyle_Layers_ActState {
             get {
                 return _PlayerStyle_Layers_ActState;
             }
@@ -733,7 +733,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 544u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(64), Hash(711998166)]
-        public Sdk.PointerRef PlayerStyle_Layers_RelativeFacing {
+        public PointerRef PlayerStyle_Layers_RelativeFacing {
             get {
                 return _PlayerStyle_Layers_RelativeFacing;
             }
@@ -742,7 +742,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 552u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(65), Hash(-736825293)]
-        public Sdk.PointerRef DebugCategory_ShieldInteraction {
+        public PointerRef DebugCategory_ShieldInteraction {
             get {
                 return _DebugCategory_ShieldInteraction;
             }
@@ -751,7 +751,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 560u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(66), Hash(-143438777)]
-        public Sdk.PointerRef PTMLoco_PathScale_GS {
+        public PointerRef PTMLoco_PathScale_GS {
             get {
                 return _PTMLoco_PathScale_GS;
             }
@@ -760,7 +760,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 568u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(67), Hash(-1586172401)]
-        public Sdk.PointerRef PTMLoco_IsHighUrgencyBallChase_GS {
+        public PointerRef PTMLoco_IsHighUrgencyBallChase_GS {
             get {
                 return _PTMLoco_IsHighUrgencyBallChase_GS;
             }
@@ -769,7 +769,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 576u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(68), Hash(655334906)]
-        public Sdk.PointerRef DebugCategory_ProfessionalFoul {
+        public PointerRef DebugCategory_ProfessionalFoul {
             get {
                 return _DebugCategory_ProfessionalFoul;
             }
@@ -778,7 +778,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 584u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(69), Hash(-583902737)]
-        public Sdk.PointerRef DebugCategory_Goalpost_Interaction {
+        public PointerRef DebugCategory_Goalpost_Interaction {
             get {
                 return _DebugCategory_Goalpost_Interaction;
             }
@@ -791,7 +791,7 @@ namespace Sdk.Ebx {
         /// Nothing here enforces that the referenced minimum is not greater than the maximum.
         /// </summary>
         [EbxFieldMeta((ushort)49, 592u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(70), Hash(-770134155)]
-        public Sdk.PointerRef PTMLoco_TimeScale_Max_GS {
+        public PointerRef PTMLoco_TimeScale_Max_GS {
             get {
                 return _PTMLoco_TimeScale_Max_GS;
             }
@@ -800,7 +800,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 600u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(71), Hash(-1886148468)]
-        public Sdk.PointerRef PTMLoco_TimeScale_Min_GS {
+        public PointerRef PTMLoco_TimeScale_Min_GS {
             get {
                 return _PTMLoco_TimeScale_Min_GS;
             }
@@ -809,7 +809,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 608u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(72), Hash(1309115545)]
-        public Sdk.PointerRef PTMLoco_TimeScale_Weight_GS {
+        public PointerRef PTMLoco_TimeScale_Weight_GS {
             get {
                 return _PTMLoco_TimeScale_Weight_GS;
             }
@@ -822,7 +822,7 @@ namespace Sdk.Ebx {
         /// referenced asset.
         /// </summary>
         [EbxFieldMeta((ushort)49, 616u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(73), Hash(1677709249)]
-        public Sdk.PointerRef IsPlayerGK {
+        public PointerRef IsPlayerGK {
             get {
                 return _IsPlayerGK;
             }
@@ -831,7 +831,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 624u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(74), Hash(-249352757)]
-        public Sdk.PointerRef IsRuntimeHandimateEnabled {
+        public PointerRef IsRuntimeHandimateEnabled {
             get {
                 return _IsRuntimeHandimateEnabled;
             }
@@ -840,7 +840,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 632u, typeof(DebugCategoryAsset), false, (ushort)0), FieldIndex(75), Hash(83682834)]
-        public Sdk.PointerRef DebugCategory_ContestedBoxOut {
+        public PointerRef DebugCategory_ContestedBoxOut {
             get {
                 return _DebugCategory_ContestedBoxOut;
             }
@@ -853,7 +853,7 @@ namespace Sdk.Ebx {
         /// offsets 640 and 648. Neither is derived from the other in this class.
         /// </summary>
         [EbxFieldMeta((ushort)49, 640u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(76), Hash(398852028)]
-        public Sdk.PointerRef PTMLoco_MaxConstantCycleSpeedDiff {
+        public PointerRef PTMLoco_MaxConstantCycleSpeedDiff {
             get {
                 return _PTMLoco_MaxConstantCycleSpeedDiff;
             }
@@ -862,7 +862,7 @@ namespace Sdk.Ebx {
             }
         }
         [EbxFieldMeta((ushort)49, 648u, typeof(LayoutValueAsset), false, (ushort)0), FieldIndex(77), Hash(1495131862)]
-        public Sdk.PointerRef PTMLoco_MaxConstantCycleSpeedDiffPercentage {
+        public PointerRef PTMLoco_MaxConstantCycleSpeedDiffPercentage {
             get {
                 return _PTMLoco_MaxConstantCycleSpeedDiffPercentage;
             }
@@ -876,7 +876,7 @@ namespace Sdk.Ebx {
         /// game-state slots.
         /// </summary>
         [EbxFieldMeta((ushort)49, 656u, typeof(LocoAssetsInterfaceGameStatesAsset), false, (ushort)0), FieldIndex(78), Hash(-165325328)]
-        public Sdk.PointerRef DIGameStatesAsset {
+        public PointerRef DIGameStatesAsset {
             get {
                 return _DIGameStatesAsset;
             }

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 		[Hash(-1870673617)]
 		[EbxFieldMeta(115, 48)]
 		[FieldIndex(1)]
-		public Sdk.Ebx.CString ControllerName { get; set; }
+		public CString ControllerName { get; set; }
 
 		/// <summary>
 		/// InFrames and OutFrames hold the same LocoFrameData record type, each in an 8-byte slot

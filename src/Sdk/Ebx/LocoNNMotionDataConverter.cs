@@ -12,22 +12,22 @@ namespace Sdk.Ebx
 		[Hash(-1338414082)]
 		[EbxFieldMeta(49, 48, typeof(JointMapTemplateIDAsset), false, 0)]
 		[FieldIndex(1)]
-		public Sdk.PointerRef RootJoint { get; set; }
+		public PointerRef RootJoint { get; set; }
 
 		[Hash(-2006237694)]
 		[EbxFieldMeta(49, 56, typeof(JointsListAsset), false, 0)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef JointList { get; set; }
+		public PointerRef JointList { get; set; }
 
 		[Hash(510773147)]
 		[EbxFieldMeta(49, 64, typeof(JointMapTemplateIDAsset), false, 0)]
 		[FieldIndex(3)]
-		public Sdk.PointerRef LeftFootJoint { get; set; }
+		public PointerRef LeftFootJoint { get; set; }
 
 		[Hash(1091617190)]
 		[EbxFieldMeta(49, 72, typeof(JointMapTemplateIDAsset), false, 0)]
 		[FieldIndex(4)]
-		public Sdk.PointerRef RightFootJoint { get; set; }
+		public PointerRef RightFootJoint { get; set; }
 
 		/// <summary>
 		/// The foot array indexes are stored separately from the foot joint references; nothing

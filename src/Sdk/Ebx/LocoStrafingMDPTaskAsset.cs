@@ -12,32 +12,32 @@ namespace Sdk.Ebx
 		[Hash(-2117523562)]
 		[EbxFieldMeta(49, 48, typeof(AntAsset), false, 0)]
 		[FieldIndex(1)]
-		public Sdk.PointerRef SpeedVsBwdAccel { get; set; }
+		public PointerRef SpeedVsBwdAccel { get; set; }
 
 		[Hash(858221236)]
 		[EbxFieldMeta(49, 56, typeof(AntAsset), false, 0)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef MoveAngle { get; set; }
+		public PointerRef MoveAngle { get; set; }
 
 		[Hash(1259318990)]
 		[EbxFieldMeta(49, 64, typeof(AntAsset), false, 0)]
 		[FieldIndex(3)]
-		public Sdk.PointerRef FacingAngle { get; set; }
+		public PointerRef FacingAngle { get; set; }
 
 		[Hash(1753880738)]
 		[EbxFieldMeta(49, 72, typeof(AntAsset), false, 0)]
 		[FieldIndex(4)]
-		public Sdk.PointerRef LocoSpeed { get; set; }
+		public PointerRef LocoSpeed { get; set; }
 
 		[Hash(1561413306)]
 		[EbxFieldMeta(49, 80, typeof(AntAsset), false, 0)]
 		[FieldIndex(5)]
-		public Sdk.PointerRef SpeedModifier { get; set; }
+		public PointerRef SpeedModifier { get; set; }
 
 		[Hash(-1903454984)]
 		[EbxFieldMeta(49, 88, typeof(AntAsset), false, 0)]
 		[FieldIndex(6)]
-		public Sdk.PointerRef WalkModifier { get; set; }
+		public PointerRef WalkModifier { get; set; }
 
 		[Hash(-349634636)]
 		[EbxFieldMeta(16627, 96)]

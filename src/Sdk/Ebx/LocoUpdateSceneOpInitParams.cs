@@ -1,33 +1,33 @@
 namespace Sdk.Ebx
 {
 	/// <summary>EBX Class LocoUpdateSceneOpInitParams.</summary>
-	[global::EbxClassMetaAttribute(0x20, 8, 0x8, "AnimationLocomotion")]
-	[global::GuidAttribute("b8303241-89a6-783b-3491-41dae3a0b93f")]
-	[global::TypeInfoGuidAttribute("783b89a6-9134-da41-e3a0-b93f55fc22c1")]
-	[global::HashAttribute(-2145835275)]
+	[EbxClassMetaAttribute(0x20, 8, 0x8, "AnimationLocomotion")]
+	[GuidAttribute("b8303241-89a6-783b-3491-41dae3a0b93f")]
+	[TypeInfoGuidAttribute("783b89a6-9134-da41-e3a0-b93f55fc22c1")]
+	[HashAttribute(-2145835275)]
 	public class LocoUpdateSceneOpInitParams
 	{
 		/// <summary>EBX Field FilterLocoAsset.</summary>
-		[global::HashAttribute(1339152442)]
-		[global::EbxFieldMetaAttribute(0x31, 0, typeof(ControllerAsset), false, 0x0)]
-		[global::FieldIndexAttribute(0)]
-		public global::Sdk.PointerRef FilterLocoAsset
+		[HashAttribute(1339152442)]
+		[EbxFieldMetaAttribute(0x31, 0, typeof(ControllerAsset), false, 0x0)]
+		[FieldIndexAttribute(0)]
+		public PointerRef FilterLocoAsset
 		{
 			get => _FilterLocoAsset;
 			set => _FilterLocoAsset = value;
 		}
-		protected global::Sdk.PointerRef _FilterLocoAsset;
+		protected PointerRef _FilterLocoAsset;
 
 		/// <summary>EBX Field SecondaryFilterLocoAsset.</summary>
-		[global::HashAttribute(-269062019)]
-		[global::EbxFieldMetaAttribute(0x31, 8, typeof(ControllerAsset), false, 0x0)]
-		[global::FieldIndexAttribute(1)]
-		public global::Sdk.PointerRef SecondaryFilterLocoAsset
+		[HashAttribute(-269062019)]
+		[EbxFieldMetaAttribute(0x31, 8, typeof(ControllerAsset), false, 0x0)]
+		[FieldIndexAttribute(1)]
+		public PointerRef SecondaryFilterLocoAsset
 		{
 			get => _SecondaryFilterLocoAsset;
 			set => _SecondaryFilterLocoAsset = value;
 		}
-		protected global::Sdk.PointerRef _SecondaryFilterLocoAsset;
+		protected PointerRef _SecondaryFilterLocoAsset;
 
 		public override bool Equals(object obj)
 		{

@@ -10,9 +10,9 @@ namespace Sdk.Ebx
 	[HashAttribute(2042175553)]
 	public class LocomotionDef
 	{
-		protected Sdk.PointerRef _ClimbingAnimations;
-		protected Sdk.PointerRef _PlanarMovement;
-		protected Sdk.PointerRef _RotationAnimations;
+		protected PointerRef _ClimbingAnimations;
+		protected PointerRef _PlanarMovement;
+		protected PointerRef _RotationAnimations;
 
 		/// <summary>
 		/// Field index gives the serialized order, which differs from declaration order:
@@ -21,17 +21,17 @@ namespace Sdk.Ebx
 		[HashAttribute(-1955764896)]
 		[EbxFieldMetaAttribute(49, 0, null, false, 0)]
 		[FieldIndexAttribute(2)]
-		public Sdk.PointerRef ClimbingAnimations { get => _ClimbingAnimations; set => _ClimbingAnimations = value; }
+		public PointerRef ClimbingAnimations { get => _ClimbingAnimations; set => _ClimbingAnimations = value; }
 
 		[HashAttribute(-1985788649)]
 		[EbxFieldMetaAttribute(49, 4, null, false, 0)]
 		[FieldIndexAttribute(0)]
-		public Sdk.PointerRef PlanarMovement { get => _PlanarMovement; set => _PlanarMovement = value; }
+		public PointerRef PlanarMovement { get => _PlanarMovement; set => _PlanarMovement = value; }
 
 		[HashAttribute(-1937862993)]
 		[EbxFieldMetaAttribute(49, 8, null, false, 0)]
 		[FieldIndexAttribute(1)]
-		public Sdk.PointerRef RotationAnimations { get => _RotationAnimations; set => _RotationAnimations = value; }
+		public PointerRef RotationAnimations { get => _RotationAnimations; set => _RotationAnimations = value; }
 
 		public override bool Equals(object obj)
 		{

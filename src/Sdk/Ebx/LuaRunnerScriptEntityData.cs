@@ -5,10 +5,10 @@ namespace Sdk.Ebx {
     /// its byte offset in that layout, so adding or moving a field means changing those offsets
     /// too.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)120, "LuaRunner")]
-    [global::GuidAttribute("6185373d-ebc9-7740-9d34-b16f44e68733")]
-    [global::TypeInfoGuidAttribute("7740ebc9-349d-6fb1-44e6-873304c28044")]
-    [global::HashAttribute(2094916135)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)120, "LuaRunner")]
+    [GuidAttribute("6185373d-ebc9-7740-9d34-b16f44e68733")]
+    [TypeInfoGuidAttribute("7740ebc9-349d-6fb1-44e6-873304c28044")]
+    [HashAttribute(2094916135)]
     public class LuaRunnerScriptEntityData : EntityData
     {
         /// <summary>
@@ -16,8 +16,8 @@ namespace Sdk.Ebx {
         /// offsets; the read and write paths should be ordered by FieldIndex or offset, not by the
         /// order of these declarations.
         /// </summary>
-        [global::HashAttribute(1448528145)]
-        [global::EbxFieldMetaAttribute((ushort)115, 136u, null, false, (ushort)0), FieldIndexAttribute(1)]
+        [HashAttribute(1448528145)]
+        [EbxFieldMetaAttribute((ushort)115, 136u, null, false, (ushort)0), FieldIndexAttribute(1)]
         public CString Script
         {
             get
@@ -35,8 +35,8 @@ namespace Sdk.Ebx {
         /// of strings. Each is an 8-byte reference stored at its own offset (96, 48, 104, 32, and
         /// so on), which is how the offsets step by 8.
         /// </summary>
-        [global::HashAttribute(21169662)]
-        [global::EbxFieldMetaAttribute((ushort)68, 96u, null, true, (ushort)115), FieldIndexAttribute(2)]
+        [HashAttribute(21169662)]
+        [EbxFieldMetaAttribute((ushort)68, 96u, null, true, (ushort)115), FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<CString> InputEvents
         {
             get
@@ -49,8 +49,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1098036589)]
-        [global::EbxFieldMetaAttribute((ushort)68, 48u, null, true, (ushort)115), FieldIndexAttribute(3)]
+        [HashAttribute(1098036589)]
+        [EbxFieldMetaAttribute((ushort)68, 48u, null, true, (ushort)115), FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<CString> OutputEvents
         {
             get
@@ -63,8 +63,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1725209008)]
-        [global::EbxFieldMetaAttribute((ushort)68, 104u, null, true, (ushort)115), FieldIndexAttribute(4)]
+        [HashAttribute(-1725209008)]
+        [EbxFieldMetaAttribute((ushort)68, 104u, null, true, (ushort)115), FieldIndexAttribute(4)]
         public global::System.Collections.Generic.List<CString> InputFloatProperties
         {
             get
@@ -77,8 +77,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1632493048)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32u, null, true, (ushort)115), FieldIndexAttribute(5)]
+        [HashAttribute(-1632493048)]
+        [EbxFieldMetaAttribute((ushort)68, 32u, null, true, (ushort)115), FieldIndexAttribute(5)]
         public global::System.Collections.Generic.List<CString> OutputFloatProperties
         {
             get
@@ -96,8 +96,8 @@ namespace Sdk.Ebx {
         /// lists use 6 and 7, bool 8 and 9, and transform 12 and 13, so FieldIndex values alone
         /// must not be used to infer where a property is declared.
         /// </summary>
-        [global::HashAttribute(1632360473)]
-        [global::EbxFieldMetaAttribute((ushort)68, 176u, null, true, (ushort)115), FieldIndexAttribute(10)]
+        [HashAttribute(1632360473)]
+        [EbxFieldMetaAttribute((ushort)68, 176u, null, true, (ushort)115), FieldIndexAttribute(10)]
         public global::System.Collections.Generic.List<CString> InputStringProperties
         {
             get
@@ -110,8 +110,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1742563904)]
-        [global::EbxFieldMetaAttribute((ushort)68, 192u, null, true, (ushort)115), FieldIndexAttribute(11)]
+        [HashAttribute(1742563904)]
+        [EbxFieldMetaAttribute((ushort)68, 192u, null, true, (ushort)115), FieldIndexAttribute(11)]
         public global::System.Collections.Generic.List<CString> OutputStringProperties
         {
             get
@@ -129,8 +129,8 @@ namespace Sdk.Ebx {
         /// before 6). Their offsets, 184 and 168, still come from the metadata rather than from
         /// declaration order.
         /// </summary>
-        [global::HashAttribute(1244004699)]
-        [global::EbxFieldMetaAttribute((ushort)68, 184u, null, true, (ushort)115), FieldIndexAttribute(7)]
+        [HashAttribute(1244004699)]
+        [EbxFieldMetaAttribute((ushort)68, 184u, null, true, (ushort)115), FieldIndexAttribute(7)]
         public global::System.Collections.Generic.List<CString> OutputIntProperties
         {
             get
@@ -143,8 +143,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(91884161)]
-        [global::EbxFieldMetaAttribute((ushort)68, 168u, null, true, (ushort)115), FieldIndexAttribute(6)]
+        [HashAttribute(91884161)]
+        [EbxFieldMetaAttribute((ushort)68, 168u, null, true, (ushort)115), FieldIndexAttribute(6)]
         public global::System.Collections.Generic.List<CString> InputIntProperties
         {
             get
@@ -157,8 +157,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1046498138)]
-        [global::EbxFieldMetaAttribute((ushort)68, 88u, null, true, (ushort)115), FieldIndexAttribute(8)]
+        [HashAttribute(1046498138)]
+        [EbxFieldMetaAttribute((ushort)68, 88u, null, true, (ushort)115), FieldIndexAttribute(8)]
         public global::System.Collections.Generic.List<CString> InputBoolProperties
         {
             get
@@ -171,8 +171,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-288124458)]
-        [global::EbxFieldMetaAttribute((ushort)68, 128u, null, true, (ushort)115), FieldIndexAttribute(9)]
+        [HashAttribute(-288124458)]
+        [EbxFieldMetaAttribute((ushort)68, 128u, null, true, (ushort)115), FieldIndexAttribute(9)]
         public global::System.Collections.Generic.List<CString> OutputBoolProperties
         {
             get
@@ -185,8 +185,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1015748230)]
-        [global::EbxFieldMetaAttribute((ushort)68, 120u, null, true, (ushort)115), FieldIndexAttribute(13)]
+        [HashAttribute(1015748230)]
+        [EbxFieldMetaAttribute((ushort)68, 120u, null, true, (ushort)115), FieldIndexAttribute(13)]
         public global::System.Collections.Generic.List<CString> OutputTransformProperties
         {
             get
@@ -199,8 +199,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1120282013)]
-        [global::EbxFieldMetaAttribute((ushort)68, 40u, null, true, (ushort)115), FieldIndexAttribute(12)]
+        [HashAttribute(1120282013)]
+        [EbxFieldMetaAttribute((ushort)68, 40u, null, true, (ushort)115), FieldIndexAttribute(12)]
         public global::System.Collections.Generic.List<CString> InputTransformProperties
         {
             get
@@ -213,8 +213,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(506925685)]
-        [global::EbxFieldMetaAttribute((ushort)68, 160u, null, true, (ushort)115), FieldIndexAttribute(14)]
+        [HashAttribute(506925685)]
+        [EbxFieldMetaAttribute((ushort)68, 160u, null, true, (ushort)115), FieldIndexAttribute(14)]
         public global::System.Collections.Generic.List<CString> InputVec2Properties
         {
             get
@@ -227,8 +227,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1961637844)]
-        [global::EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)115), FieldIndexAttribute(15)]
+        [HashAttribute(-1961637844)]
+        [EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)115), FieldIndexAttribute(15)]
         public global::System.Collections.Generic.List<CString> OutputVec2Properties
         {
             get
@@ -241,8 +241,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1881878213)]
-        [global::EbxFieldMetaAttribute((ushort)68, 64u, null, true, (ushort)115), FieldIndexAttribute(16)]
+        [HashAttribute(1881878213)]
+        [EbxFieldMetaAttribute((ushort)68, 64u, null, true, (ushort)115), FieldIndexAttribute(16)]
         public global::System.Collections.Generic.List<CString> InputVec3Properties
         {
             get
@@ -255,8 +255,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(315022408)]
-        [global::EbxFieldMetaAttribute((ushort)68, 200u, null, true, (ushort)115), FieldIndexAttribute(17)]
+        [HashAttribute(315022408)]
+        [EbxFieldMetaAttribute((ushort)68, 200u, null, true, (ushort)115), FieldIndexAttribute(17)]
         public global::System.Collections.Generic.List<CString> OutputVec3Properties
         {
             get
@@ -269,8 +269,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-46797306)]
-        [global::EbxFieldMetaAttribute((ushort)68, 144u, null, true, (ushort)115), FieldIndexAttribute(18)]
+        [HashAttribute(-46797306)]
+        [EbxFieldMetaAttribute((ushort)68, 144u, null, true, (ushort)115), FieldIndexAttribute(18)]
         public global::System.Collections.Generic.List<CString> InputVec4Properties
         {
             get
@@ -283,8 +283,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1457118520)]
-        [global::EbxFieldMetaAttribute((ushort)68, 72u, null, true, (ushort)115), FieldIndexAttribute(19)]
+        [HashAttribute(1457118520)]
+        [EbxFieldMetaAttribute((ushort)68, 72u, null, true, (ushort)115), FieldIndexAttribute(19)]
         public global::System.Collections.Generic.List<CString> OutputVec4Properties
         {
             get
@@ -302,8 +302,8 @@ namespace Sdk.Ebx {
         /// type, with element flag 32, so their entries are structured values rather than plain
         /// strings.
         /// </summary>
-        [global::HashAttribute(-1197032070)]
-        [global::EbxFieldMetaAttribute((ushort)68, 80u, typeof(CustomProperty), true, (ushort)32), FieldIndexAttribute(20)]
+        [HashAttribute(-1197032070)]
+        [EbxFieldMetaAttribute((ushort)68, 80u, typeof(CustomProperty), true, (ushort)32), FieldIndexAttribute(20)]
         public global::System.Collections.Generic.List<CustomProperty> InputCustomProperties
         {
             get
@@ -316,8 +316,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1232009164)]
-        [global::EbxFieldMetaAttribute((ushort)68, 112u, typeof(CustomProperty), true, (ushort)32), FieldIndexAttribute(21)]
+        [HashAttribute(-1232009164)]
+        [EbxFieldMetaAttribute((ushort)68, 112u, typeof(CustomProperty), true, (ushort)32), FieldIndexAttribute(21)]
         public global::System.Collections.Generic.List<CustomProperty> OutputCustomProperties
         {
             get
@@ -335,8 +335,8 @@ namespace Sdk.Ebx {
         /// Realm at 212, ExecuteOnPropertyChange at 216, then the single-byte bools at 220, 221 and
         /// 222; the bools follow the 4-byte values without padding between them.
         /// </summary>
-        [global::HashAttribute(1696274493)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 222u, null, false, (ushort)0)]
+        [HashAttribute(1696274493)]
+        [EbxFieldMetaAttribute((ushort)16547, 222u, null, false, (ushort)0)]
         [FieldIndexAttribute(22)]
         public bool AutoStartExecutingPerFrame
         {
@@ -350,8 +350,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1304427903)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 221u, null, false, (ushort)0), FieldIndexAttribute(23)]
+        [HashAttribute(-1304427903)]
+        [EbxFieldMetaAttribute((ushort)16547, 221u, null, false, (ushort)0), FieldIndexAttribute(23)]
         public bool AutoStartForInitialization
         {
             get
@@ -364,8 +364,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1685301119)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 216u, null, false, (ushort)0), FieldIndexAttribute(24)]
+        [HashAttribute(1685301119)]
+        [EbxFieldMetaAttribute((ushort)16517, 216u, null, false, (ushort)0), FieldIndexAttribute(24)]
         public ExecuteOnPropertyChangeType ExecuteOnPropertyChange
         {
             get
@@ -378,8 +378,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1886043590)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 208u, null, false, (ushort)0), FieldIndexAttribute(25)]
+        [HashAttribute(-1886043590)]
+        [EbxFieldMetaAttribute((ushort)16627, 208u, null, false, (ushort)0), FieldIndexAttribute(25)]
         public int PriorityForExecutingPerFrame
         {
             get
@@ -392,8 +392,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1006414986)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 212u, null, false, (ushort)0), FieldIndexAttribute(26)]
+        [HashAttribute(1006414986)]
+        [EbxFieldMetaAttribute((ushort)16517, 212u, null, false, (ushort)0), FieldIndexAttribute(26)]
         public Realm Realm
         {
             get
@@ -406,8 +406,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1665376743)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 220u, null, false, (ushort)0), FieldIndexAttribute(27)]
+        [HashAttribute(1665376743)]
+        [EbxFieldMetaAttribute((ushort)16547, 220u, null, false, (ushort)0), FieldIndexAttribute(27)]
         public bool AddToDebugDisplay
         {
             get
@@ -425,9 +425,9 @@ namespace Sdk.Ebx {
         /// Because it is a PointerRef, the value can be left empty instead of pointing to an
         /// object.
         /// </summary>
-        [global::HashAttribute(-1330729721)]
-        [global::EbxFieldMetaAttribute((ushort)49, 152u, typeof(LuaRunnerCompiledLua), false, (ushort)0), FieldIndexAttribute(28)]
-        public Sdk.PointerRef CompiledLua
+        [HashAttribute(-1330729721)]
+        [EbxFieldMetaAttribute((ushort)49, 152u, typeof(LuaRunnerCompiledLua), false, (ushort)0), FieldIndexAttribute(28)]
+        public PointerRef CompiledLua
         {
             get
             {
@@ -466,7 +466,7 @@ namespace Sdk.Ebx {
         /// _Script and _CompiledLua have no initializer and start as their type defaults.
         /// </summary>
         protected CString _Script;
-        protected Sdk.PointerRef _CompiledLua;
+        protected PointerRef _CompiledLua;
         protected int _PriorityForExecutingPerFrame;
         protected Realm _Realm;
         protected ExecuteOnPropertyChangeType _ExecuteOnPropertyChange;

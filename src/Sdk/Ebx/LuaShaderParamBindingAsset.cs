@@ -2,18 +2,18 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Asset whose only own field, RuntimeEntries, is at offset 32. The class size is 24 bytes.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "LuaAsyncLoadingShared")]
-    [global::GuidAttribute("537e4fd0-3ab8-98d6-d759-b24b227bb073")]
-    [global::TypeInfoGuidAttribute("98d63ab8-59d7-4bb2-227b-b073a549a2c3")]
-    [global::HashAttribute(-2060842771)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "LuaAsyncLoadingShared")]
+    [GuidAttribute("537e4fd0-3ab8-98d6-d759-b24b227bb073")]
+    [TypeInfoGuidAttribute("98d63ab8-59d7-4bb2-227b-b073a549a2c3")]
+    [HashAttribute(-2060842771)]
     public class LuaShaderParamBindingAsset : Asset
     {
         /// <summary>
         /// Entries are stored inline; flag 32 together with the 32 element flag marks an array of
         /// structures, not an array of pointers.
         /// </summary>
-        [global::HashAttribute(1247394770)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(LuaShaderParamBindingRuntimeEntry), true, (ushort)32)]
+        [HashAttribute(1247394770)]
+        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(LuaShaderParamBindingRuntimeEntry), true, (ushort)32)]
         [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<LuaShaderParamBindingRuntimeEntry> RuntimeEntries
         {

@@ -3,14 +3,14 @@ namespace Sdk.Ebx {
     /// A 24-byte structure: Name is at offset 0 and Key is an embedded ParamDbKeySerialized at
     /// offset 8.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)24, "LuaAsyncLoadingShared")]
-    [global::GuidAttribute("ccd1629e-a9d2-505d-a752-6641a87e0d58")]
-    [global::TypeInfoGuidAttribute("505da9d2-52a7-4166-a87e-0d58dda9272b")]
-    [global::HashAttribute(-1247417235)]
+    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)24, "LuaAsyncLoadingShared")]
+    [GuidAttribute("ccd1629e-a9d2-505d-a752-6641a87e0d58")]
+    [TypeInfoGuidAttribute("505da9d2-52a7-4166-a87e-0d58dda9272b")]
+    [HashAttribute(-1247417235)]
     public class LuaShaderParamBindingRuntimeEntry
     {
-        [global::HashAttribute(1311829619)]
-        [global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0), FieldIndexAttribute(0)]
+        [HashAttribute(1311829619)]
+        [EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0), FieldIndexAttribute(0)]
         public CString Name
         {
             get
@@ -23,8 +23,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-632997922)]
-        [global::EbxFieldMetaAttribute((ushort)32, 8u, null, false, (ushort)0), FieldIndexAttribute(1)]
+        [HashAttribute(-632997922)]
+        [EbxFieldMetaAttribute((ushort)32, 8u, null, false, (ushort)0), FieldIndexAttribute(1)]
         public ParamDbKeySerialized Key
         {
             get

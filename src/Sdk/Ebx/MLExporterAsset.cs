@@ -2,18 +2,18 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Adds one reference to another AntAsset on top of the base asset; its offset starts at 40.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationMotionSynthesis")]
-    [global::GuidAttribute("de762b7a-c2ca-5de5-2186-4cf6fee77c31")]
-    [global::HashAttribute(-470675370)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationMotionSynthesis")]
+    [GuidAttribute("de762b7a-c2ca-5de5-2186-4cf6fee77c31")]
+    [HashAttribute(-470675370)]
     public class MLExporterAsset : global::Sdk.Ebx.AntAsset {
-        protected global::Sdk.PointerRef _MotionDataConverter;
+        protected PointerRef _MotionDataConverter;
         /// <summary>
         /// Typed to AntAsset, so any asset of that base type fits here.
         /// </summary>
-        [global::HashAttribute(-423929423)]
-        [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public global::Sdk.PointerRef MotionDataConverter { get { return _MotionDataConverter; } set { _MotionDataConverter = value; } }
+        [HashAttribute(-423929423)]
+        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef MotionDataConverter { get { return _MotionDataConverter; } set { _MotionDataConverter = value; } }
         public MLExporterAsset() { }
     }
 }

@@ -5,14 +5,14 @@ namespace Sdk.Ebx;
 /// so reordering members changes neither.
 /// </summary>
 [EbxClassMeta((ushort)34, (byte)8, (ushort)32, "FootballShared")]
-[global::Guid("230a64f4-ee6d-f35a-145a-4b65888a5795")]
-[global::Hash(-1391633668)]
+[Guid("230a64f4-ee6d-f35a-145a-4b65888a5795")]
+[Hash(-1391633668)]
 public class MainMenuTileData
 {
 	#region Properties
 
 	protected CString _IntroMovie = null;
-	[global::Hash(-1470489384)]
+	[Hash(-1470489384)]
 	[EbxFieldMeta((ushort)8307, 0, null, false, (ushort)0)]
 	[FieldIndex(6)]
 	public CString IntroMovie
@@ -22,7 +22,7 @@ public class MainMenuTileData
 	}
 
 	protected CString _Display = null;
-	[global::Hash(-1574581789)]
+	[Hash(-1574581789)]
 	[EbxFieldMeta((ushort)8307, 8, null, false, (ushort)0)]
 	[FieldIndex(0)]
 	public CString Display
@@ -32,7 +32,7 @@ public class MainMenuTileData
 	}
 
 	protected CString _RenderType = null;
-	[global::Hash(-1430882828)]
+	[Hash(-1430882828)]
 	[EbxFieldMeta((ushort)8307, 16, null, false, (ushort)0)]
 	[FieldIndex(5)]
 	public CString RenderType
@@ -42,7 +42,7 @@ public class MainMenuTileData
 	}
 
 	protected CString _PreviewIcon = null;
-	[global::Hash(-808330122)]
+	[Hash(-808330122)]
 	[EbxFieldMeta((ushort)8307, 24, null, false, (ushort)0)]
 	[FieldIndex(3)]
 	public CString PreviewIcon
@@ -52,7 +52,7 @@ public class MainMenuTileData
 	}
 
 	protected CString _PreviewSubTitle = null;
-	[global::Hash(1794924538)]
+	[Hash(1794924538)]
 	[EbxFieldMeta((ushort)8307, 32, null, false, (ushort)0)]
 	[FieldIndex(1)]
 	public CString PreviewSubTitle
@@ -62,7 +62,7 @@ public class MainMenuTileData
 	}
 
 	protected CString _PreviewDesc = null;
-	[global::Hash(670643879)]
+	[Hash(670643879)]
 	[EbxFieldMeta((ushort)8307, 40, null, false, (ushort)0)]
 	[FieldIndex(2)]
 	public CString PreviewDesc
@@ -72,7 +72,7 @@ public class MainMenuTileData
 	}
 
 	protected CString _PreviewMedia = null;
-	[global::Hash(1693703621)]
+	[Hash(1693703621)]
 	[EbxFieldMeta((ushort)8307, 48, null, false, (ushort)0)]
 	[FieldIndex(4)]
 	public CString PreviewMedia

@@ -7,14 +7,14 @@ namespace Sdk.Ebx;
 /// FieldIndex 10 and 11.
 /// </summary>
 [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared")]
-[global::Guid("4efd6c1d-d404-ae83-c5a5-56c3d338a382")]
-[global::Hash(-1364692631)]
+[Guid("4efd6c1d-d404-ae83-c5a5-56c3d338a382")]
+[Hash(-1364692631)]
 public class MaintainPositionNodeData : FootballAttributeNodeData
 {
 	#region Properties
 
 	protected BtReadWrite _ReadWrite = 0;
-	[global::Hash(2065448924)]
+	[Hash(2065448924)]
 	[EbxFieldMeta((ushort)24709, 80, null, false, (ushort)0)]
 	[FieldIndex(10)]
 	public BtReadWrite ReadWrite
@@ -27,7 +27,7 @@ public class MaintainPositionNodeData : FootballAttributeNodeData
 	/// Starts at 0 like the other enum-style fields.
 	/// </summary>
 	protected BlackboardSimVecId _InputValue = 0;
-	[global::Hash(-504691492)]
+	[Hash(-504691492)]
 	[EbxFieldMeta((ushort)24709, 84, null, false, (ushort)0)]
 	[FieldIndex(11)]
 	public BlackboardSimVecId InputValue

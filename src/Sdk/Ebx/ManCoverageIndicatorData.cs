@@ -7,14 +7,14 @@ namespace Sdk.Ebx;
 /// 48.
 /// </summary>
 [EbxClassMeta((ushort)49, (byte)16, (ushort)64, "FootballPlayerIndicatorsShared")]
-[global::Guid("15b29733-7eef-8a0a-1ac8-3b7d67bac161")]
-[global::Hash(2035512497)]
+[Guid("15b29733-7eef-8a0a-1ac8-3b7d67bac161")]
+[Hash(2035512497)]
 public class ManCoverageIndicatorData : CalririoIndicatorData
 {
 	#region Properties
 
 	protected Vec3 _TargetPos = new Vec3();
-	[global::Hash(-1898402223)]
+	[Hash(-1898402223)]
 	[EbxFieldMeta((ushort)26658, 48, null, false, (ushort)0)]
 	[FieldIndex(6)]
 	public Vec3 TargetPos
@@ -27,7 +27,7 @@ public class ManCoverageIndicatorData : CalririoIndicatorData
 	/// Stored at offset 64, right after the 16-byte vector at 48.
 	/// </summary>
 	protected float _DistToTarget = 0;
-	[global::Hash(4651241)]
+	[Hash(4651241)]
 	[EbxFieldMeta((ushort)24883, 64, null, false, (ushort)0)]
 	[FieldIndex(8)]
 	public float DistToTarget
@@ -37,7 +37,7 @@ public class ManCoverageIndicatorData : CalririoIndicatorData
 	}
 
 	protected CalririoManCoverageLineStyleEnum _LineStyle = 0;
-	[global::Hash(1737482119)]
+	[Hash(1737482119)]
 	[EbxFieldMeta((ushort)24709, 68, null, false, (ushort)0)]
 	[FieldIndex(5)]
 	public CalririoManCoverageLineStyleEnum LineStyle
@@ -50,7 +50,7 @@ public class ManCoverageIndicatorData : CalririoIndicatorData
 	/// Kept as a plain int even though the name says enum; values are not checked against any enum.
 	/// </summary>
 	protected int _GroundHeightOffsetEnum = 0;
-	[global::Hash(1324626898)]
+	[Hash(1324626898)]
 	[EbxFieldMeta((ushort)24819, 72, null, false, (ushort)0)]
 	[FieldIndex(7)]
 	public int GroundHeightOffsetEnum

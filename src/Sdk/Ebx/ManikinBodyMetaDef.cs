@@ -6,8 +6,8 @@ namespace Sdk.Ebx;
 /// The seven blends occupy 8-byte slots from 160 to 208, after the inherited marketplace fields.
 /// </summary>
 [EbxClassMeta((ushort)49, (byte)8, (ushort)160, "FootballShared")]
-[global::Guid("9c88accd-a502-e0b0-7b67-4b404f7dff0d")]
-[global::Hash(-2030763746)]
+[Guid("9c88accd-a502-e0b0-7b67-4b404f7dff0d")]
+[Hash(-2030763746)]
 public class ManikinBodyMetaDef : MarketplaceItemData
 {
 	#region Properties
@@ -16,7 +16,7 @@ public class ManikinBodyMetaDef : MarketplaceItemData
 	/// Each blend starts as a fresh instance, so no two fields share one object.
 	/// </summary>
 	protected BodyBlend _Thigh_Blend = new BodyBlend();
-	[global::Hash(-1517792853)]
+	[Hash(-1517792853)]
 	[EbxFieldMeta((ushort)16418, 160, null, false, (ushort)0)]
 	[FieldIndex(25)]
 	public BodyBlend Thigh_Blend
@@ -26,7 +26,7 @@ public class ManikinBodyMetaDef : MarketplaceItemData
 	}
 
 	protected BodyBlend _Arms_Blend = new BodyBlend();
-	[global::Hash(228596745)]
+	[Hash(228596745)]
 	[EbxFieldMeta((ushort)16418, 168, null, false, (ushort)0)]
 	[FieldIndex(19)]
 	public BodyBlend Arms_Blend
@@ -36,7 +36,7 @@ public class ManikinBodyMetaDef : MarketplaceItemData
 	}
 
 	protected BodyBlend _Glute_Blend = new BodyBlend();
-	[global::Hash(-1908451408)]
+	[Hash(-1908451408)]
 	[EbxFieldMeta((ushort)16418, 176, null, false, (ushort)0)]
 	[FieldIndex(24)]
 	public BodyBlend Glute_Blend
@@ -46,7 +46,7 @@ public class ManikinBodyMetaDef : MarketplaceItemData
 	}
 
 	protected BodyBlend _Feet_Blend = new BodyBlend();
-	[global::Hash(-362296598)]
+	[Hash(-362296598)]
 	[EbxFieldMeta((ushort)16418, 184, null, false, (ushort)0)]
 	[FieldIndex(22)]
 	public BodyBlend Feet_Blend
@@ -56,7 +56,7 @@ public class ManikinBodyMetaDef : MarketplaceItemData
 	}
 
 	protected BodyBlend _Calf_Blend = new BodyBlend();
-	[global::Hash(-180095793)]
+	[Hash(-180095793)]
 	[EbxFieldMeta((ushort)16418, 192, null, false, (ushort)0)]
 	[FieldIndex(20)]
 	public BodyBlend Calf_Blend
@@ -66,7 +66,7 @@ public class ManikinBodyMetaDef : MarketplaceItemData
 	}
 
 	protected BodyBlend _Chest_Blend = new BodyBlend();
-	[global::Hash(-519105321)]
+	[Hash(-519105321)]
 	[EbxFieldMeta((ushort)16418, 200, null, false, (ushort)0)]
 	[FieldIndex(21)]
 	public BodyBlend Chest_Blend
@@ -76,7 +76,7 @@ public class ManikinBodyMetaDef : MarketplaceItemData
 	}
 
 	protected BodyBlend _Gut_Blend = new BodyBlend();
-	[global::Hash(-818830608)]
+	[Hash(-818830608)]
 	[EbxFieldMeta((ushort)16418, 208, null, false, (ushort)0)]
 	[FieldIndex(23)]
 	public BodyBlend Gut_Blend

@@ -4,8 +4,8 @@ using System.Numerics;
 namespace Sdk.Ebx;
 
 [EbxClassMeta((ushort)49, (byte)8, (ushort)168, "FootballShared")]
-[global::Guid("9c4e6bf9-e64b-7cfe-051e-9c38f2ce3cac")]
-[global::Hash(437968823)]
+[Guid("9c4e6bf9-e64b-7cfe-051e-9c38f2ce3cac")]
+[Hash(437968823)]
 public class ManikinCharacterMetaDef : MarketplaceItemData
 {
 	#region Properties
@@ -15,7 +15,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 	/// what it may point to.
 	/// </summary>
 	protected PointerRef _Head = new PointerRef();
-	[global::Hash(-1744481353)]
+	[Hash(-1744481353)]
 	[EbxFieldMeta((ushort)49, 160, typeof(ManikinHeadMetaDef), false, (ushort)0)]
 	[FieldIndex(29)]
 	public PointerRef Head
@@ -25,7 +25,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 	}
 
 	protected CString _FirstName = null;
-	[global::Hash(1914657403)]
+	[Hash(1914657403)]
 	[EbxFieldMeta((ushort)8307, 168, null, false, (ushort)0)]
 	[FieldIndex(20)]
 	public CString FirstName
@@ -35,7 +35,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 	}
 
 	protected CString _AssetName = null;
-	[global::Hash(975773265)]
+	[Hash(975773265)]
 	[EbxFieldMeta((ushort)8307, 176, null, false, (ushort)0)]
 	[FieldIndex(26)]
 	public CString AssetName
@@ -45,7 +45,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 	}
 
 	protected CString _College = null;
-	[global::Hash(-1674256384)]
+	[Hash(-1674256384)]
 	[EbxFieldMeta((ushort)8307, 184, null, false, (ushort)0)]
 	[FieldIndex(25)]
 	public CString College
@@ -55,7 +55,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 	}
 
 	protected CString _LastName = null;
-	[global::Hash(679509184)]
+	[Hash(679509184)]
 	[EbxFieldMeta((ushort)8307, 192, null, false, (ushort)0)]
 	[FieldIndex(21)]
 	public CString LastName
@@ -69,7 +69,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 	/// loadouts.
 	/// </summary>
 	protected List<PointerRef> _Loadouts = new List<PointerRef>();
-	[global::Hash(-309624813)]
+	[Hash(-309624813)]
 	[EbxFieldMeta((ushort)68, 200, typeof(ManikinLoadout), true, (ushort)49)]
 	[FieldIndex(31)]
 	public List<PointerRef> Loadouts
@@ -82,7 +82,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 	/// Typed reference to a body definition, so body blends are kept separately from the character.
 	/// </summary>
 	protected PointerRef _Body = new PointerRef();
-	[global::Hash(462092420)]
+	[Hash(462092420)]
 	[EbxFieldMeta((ushort)49, 208, typeof(ManikinBodyMetaDef), false, (ushort)0)]
 	[FieldIndex(30)]
 	public PointerRef Body
@@ -92,7 +92,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 	}
 
 	protected CString _Handedness = null;
-	[global::Hash(558484797)]
+	[Hash(558484797)]
 	[EbxFieldMeta((ushort)8307, 216, null, false, (ushort)0)]
 	[FieldIndex(24)]
 	public CString Handedness
@@ -105,7 +105,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 	/// Ints from 224 to 244 take 4 bytes each, so Height at 236 follows Weight at 232.
 	/// </summary>
 	protected int _GenericHead = 0;
-	[global::Hash(-1850163203)]
+	[Hash(-1850163203)]
 	[EbxFieldMeta((ushort)24819, 224, null, false, (ushort)0)]
 	[FieldIndex(27)]
 	public int GenericHead
@@ -115,7 +115,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 	}
 
 	protected SkinTones _SkinTone = 0;
-	[global::Hash(-540914842)]
+	[Hash(-540914842)]
 	[EbxFieldMeta((ushort)24709, 228, null, false, (ushort)0)]
 	[FieldIndex(34)]
 	public SkinTones SkinTone
@@ -125,7 +125,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 	}
 
 	protected int _Weight = 0;
-	[global::Hash(-1887255543)]
+	[Hash(-1887255543)]
 	[EbxFieldMeta((ushort)24819, 232, null, false, (ushort)0)]
 	[FieldIndex(32)]
 	public int Weight
@@ -135,7 +135,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 	}
 
 	protected int _Height = 0;
-	[global::Hash(-180015182)]
+	[Hash(-180015182)]
 	[EbxFieldMeta((ushort)24819, 236, null, false, (ushort)0)]
 	[FieldIndex(33)]
 	public int Height
@@ -145,7 +145,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 	}
 
 	protected int _JerseyNumber = 0;
-	[global::Hash(957709758)]
+	[Hash(957709758)]
 	[EbxFieldMeta((ushort)24819, 240, null, false, (ushort)0)]
 	[FieldIndex(23)]
 	public int JerseyNumber
@@ -155,7 +155,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 	}
 
 	protected int _Attitude = 0;
-	[global::Hash(-1413178298)]
+	[Hash(-1413178298)]
 	[EbxFieldMeta((ushort)24819, 244, null, false, (ushort)0)]
 	[FieldIndex(22)]
 	public int Attitude
@@ -168,7 +168,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 	/// The two bools pack into single bytes at 248 and 249 after the ints.
 	/// </summary>
 	protected bool _wwceIsVisible = false;
-	[global::Hash(-654076234)]
+	[Hash(-654076234)]
 	[EbxFieldMeta((ushort)24739, 248, null, false, (ushort)0)]
 	[FieldIndex(19)]
 	public bool wwceIsVisible
@@ -178,7 +178,7 @@ public class ManikinCharacterMetaDef : MarketplaceItemData
 	}
 
 	protected bool _IsMorphHead = false;
-	[global::Hash(-731486637)]
+	[Hash(-731486637)]
 	[EbxFieldMeta((ushort)24739, 249, null, false, (ushort)0)]
 	[FieldIndex(28)]
 	public bool IsMorphHead

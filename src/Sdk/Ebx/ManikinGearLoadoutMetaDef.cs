@@ -6,8 +6,8 @@ namespace Sdk.Ebx;
 /// Extends the 168-byte loadout, so its first reference sits at 168.
 /// </summary>
 [EbxClassMeta((ushort)49, (byte)8, (ushort)208, "FootballShared")]
-[global::Guid("f62e21eb-5aed-cc91-a353-d515ff6d65f4")]
-[global::Hash(-1646771643)]
+[Guid("f62e21eb-5aed-cc91-a353-d515ff6d65f4")]
+[Hash(-1646771643)]
 public class ManikinGearLoadoutMetaDef : ManikinLoadout
 {
 	#region Properties
@@ -17,7 +17,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 	/// vanity item kind may fill it.
 	/// </summary>
 	protected PointerRef _FaceMarks = new PointerRef();
-	[global::Hash(-1753076059)]
+	[Hash(-1753076059)]
 	[EbxFieldMeta((ushort)49, 168, typeof(VanityFacePaintItem), false, (ushort)0)]
 	[FieldIndex(26)]
 	public PointerRef FaceMarks
@@ -27,7 +27,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 	}
 
 	protected PointerRef _SpatTape = new PointerRef();
-	[global::Hash(-1538797533)]
+	[Hash(-1538797533)]
 	[EbxFieldMeta((ushort)49, 176, typeof(VanitySpatsItem), false, (ushort)0)]
 	[FieldIndex(21)]
 	public PointerRef SpatTape
@@ -41,7 +41,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 	/// different item.
 	/// </summary>
 	protected PointerRef _LeftHand = new PointerRef();
-	[global::Hash(1846573520)]
+	[Hash(1846573520)]
 	[EbxFieldMeta((ushort)49, 184, typeof(VanityHandGearItem), false, (ushort)0)]
 	[FieldIndex(36)]
 	public PointerRef LeftHand
@@ -51,7 +51,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 	}
 
 	protected PointerRef _Facemask = new PointerRef();
-	[global::Hash(1212134291)]
+	[Hash(1212134291)]
 	[EbxFieldMeta((ushort)49, 192, typeof(VanityHelmetFacemaskItem), false, (ushort)0)]
 	[FieldIndex(23)]
 	public PointerRef Facemask
@@ -61,7 +61,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 	}
 
 	protected PointerRef _RightHand = new PointerRef();
-	[global::Hash(1193259385)]
+	[Hash(1193259385)]
 	[EbxFieldMeta((ushort)49, 200, typeof(VanityHandGearItem), false, (ushort)0)]
 	[FieldIndex(37)]
 	public PointerRef RightHand
@@ -71,7 +71,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 	}
 
 	protected PointerRef _LeftArm = new PointerRef();
-	[global::Hash(1535646837)]
+	[Hash(1535646837)]
 	[EbxFieldMeta((ushort)49, 208, typeof(VanityArmSleeveItem), false, (ushort)0)]
 	[FieldIndex(30)]
 	public PointerRef LeftArm
@@ -81,7 +81,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 	}
 
 	protected PointerRef _BaseLayerPants = new PointerRef();
-	[global::Hash(-1937471898)]
+	[Hash(-1937471898)]
 	[EbxFieldMeta((ushort)49, 216, typeof(VanityLegsBaseItem), false, (ushort)0)]
 	[FieldIndex(22)]
 	public PointerRef BaseLayerPants
@@ -91,7 +91,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 	}
 
 	protected PointerRef _Backplate = new PointerRef();
-	[global::Hash(1661119259)]
+	[Hash(1661119259)]
 	[EbxFieldMeta((ushort)49, 224, typeof(VanityBackplateItem), false, (ushort)0)]
 	[FieldIndex(29)]
 	public PointerRef Backplate
@@ -101,7 +101,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 	}
 
 	protected PointerRef _RightWrist = new PointerRef();
-	[global::Hash(196241854)]
+	[Hash(196241854)]
 	[EbxFieldMeta((ushort)49, 232, typeof(VanityWristGearItem), false, (ushort)0)]
 	[FieldIndex(35)]
 	public PointerRef RightWrist
@@ -111,7 +111,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 	}
 
 	protected PointerRef _LeftElbow = new PointerRef();
-	[global::Hash(-836210057)]
+	[Hash(-836210057)]
 	[EbxFieldMeta((ushort)49, 240, typeof(VanityElbowGearItem), false, (ushort)0)]
 	[FieldIndex(32)]
 	public PointerRef LeftElbow
@@ -121,7 +121,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 	}
 
 	protected PointerRef _Undershirt = new PointerRef();
-	[global::Hash(-1001758779)]
+	[Hash(-1001758779)]
 	[EbxFieldMeta((ushort)49, 248, typeof(VanityUndershirtItem), false, (ushort)0)]
 	[FieldIndex(20)]
 	public PointerRef Undershirt
@@ -131,7 +131,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 	}
 
 	protected PointerRef _Cleats = new PointerRef();
-	[global::Hash(-603785837)]
+	[Hash(-603785837)]
 	[EbxFieldMeta((ushort)49, 256, typeof(VanityFootwearItem), false, (ushort)0)]
 	[FieldIndex(43)]
 	public PointerRef Cleats
@@ -141,7 +141,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 	}
 
 	protected PointerRef _LeftCalf = new PointerRef();
-	[global::Hash(-729480673)]
+	[Hash(-729480673)]
 	[EbxFieldMeta((ushort)49, 264, typeof(VanityCalfItem), false, (ushort)0)]
 	[FieldIndex(41)]
 	public PointerRef LeftCalf
@@ -151,7 +151,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 	}
 
 	protected PointerRef _RightCalf = new PointerRef();
-	[global::Hash(-644736418)]
+	[Hash(-644736418)]
 	[EbxFieldMeta((ushort)49, 272, typeof(VanityCalfItem), false, (ushort)0)]
 	[FieldIndex(42)]
 	public PointerRef RightCalf
@@ -161,7 +161,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 	}
 
 	protected PointerRef _Towel = new PointerRef();
-	[global::Hash(1531351284)]
+	[Hash(1531351284)]
 	[EbxFieldMeta((ushort)49, 280, typeof(VanityTowelItem), false, (ushort)0)]
 	[FieldIndex(40)]
 	public PointerRef Towel
@@ -171,7 +171,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 	}
 
 	protected PointerRef _RightElbow = new PointerRef();
-	[global::Hash(-2038705976)]
+	[Hash(-2038705976)]
 	[EbxFieldMeta((ushort)49, 288, typeof(VanityElbowGearItem), false, (ushort)0)]
 	[FieldIndex(33)]
 	public PointerRef RightElbow
@@ -181,7 +181,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 	}
 
 	protected PointerRef _RightArm = new PointerRef();
-	[global::Hash(-567266835)]
+	[Hash(-567266835)]
 	[EbxFieldMeta((ushort)49, 296, typeof(VanityArmSleeveItem), false, (ushort)0)]
 	[FieldIndex(31)]
 	public PointerRef RightArm
@@ -191,7 +191,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 	}
 
 	protected PointerRef _Visor = new PointerRef();
-	[global::Hash(-1240395869)]
+	[Hash(-1240395869)]
 	[EbxFieldMeta((ushort)49, 304, typeof(VanityHelmetVisorItem), false, (ushort)0)]
 	[FieldIndex(24)]
 	public PointerRef Visor
@@ -201,7 +201,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 	}
 
 	protected PointerRef _NeckPad = new PointerRef();
-	[global::Hash(431938209)]
+	[Hash(431938209)]
 	[EbxFieldMeta((ushort)49, 312, typeof(VanityNeckpadItem), false, (ushort)0)]
 	[FieldIndex(27)]
 	public PointerRef NeckPad
@@ -215,7 +215,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 	/// change without the other.
 	/// </summary>
 	protected PointerRef _HandwarmerPosition = new PointerRef();
-	[global::Hash(-1484673049)]
+	[Hash(-1484673049)]
 	[EbxFieldMeta((ushort)49, 320, typeof(VanityHandwarmerModItem), false, (ushort)0)]
 	[FieldIndex(39)]
 	public PointerRef HandwarmerPosition
@@ -225,7 +225,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 	}
 
 	protected PointerRef _Handwarmer = new PointerRef();
-	[global::Hash(-1392860095)]
+	[Hash(-1392860095)]
 	[EbxFieldMeta((ushort)49, 328, typeof(VanityHandwarmerItem), false, (ushort)0)]
 	[FieldIndex(38)]
 	public PointerRef Handwarmer
@@ -235,7 +235,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 	}
 
 	protected PointerRef _Mouthpiece = new PointerRef();
-	[global::Hash(1712956376)]
+	[Hash(1712956376)]
 	[EbxFieldMeta((ushort)49, 336, typeof(VanityMouthpieceItem), false, (ushort)0)]
 	[FieldIndex(25)]
 	public PointerRef Mouthpiece
@@ -245,7 +245,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 	}
 
 	protected PointerRef _FlakJacket = new PointerRef();
-	[global::Hash(-1900953387)]
+	[Hash(-1900953387)]
 	[EbxFieldMeta((ushort)49, 344, typeof(VanityFlakjacketItem), false, (ushort)0)]
 	[FieldIndex(28)]
 	public PointerRef FlakJacket
@@ -255,7 +255,7 @@ public class ManikinGearLoadoutMetaDef : ManikinLoadout
 	}
 
 	protected PointerRef _LeftWrist = new PointerRef();
-	[global::Hash(-1585917794)]
+	[Hash(-1585917794)]
 	[EbxFieldMeta((ushort)49, 352, typeof(VanityWristGearItem), false, (ushort)0)]
 	[FieldIndex(34)]
 	public PointerRef LeftWrist

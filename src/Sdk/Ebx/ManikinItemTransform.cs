@@ -6,14 +6,14 @@ namespace Sdk.Ebx;
 /// The class alignment of 16 matches the three Vec3 members placed at offsets 0, 16 and 32.
 /// </summary>
 [EbxClassMeta((ushort)16418, (byte)16, (ushort)48, "FootballShared")]
-[global::Guid("5c0e1600-375a-ff34-b97a-6e40c8360ded")]
-[global::Hash(317289604)]
+[Guid("5c0e1600-375a-ff34-b97a-6e40c8360ded")]
+[Hash(317289604)]
 public class ManikinItemTransform
 {
 	#region Properties
 
 	protected Vec3 _Translation = new Vec3();
-	[global::Hash(797357002)]
+	[Hash(797357002)]
 	[EbxFieldMeta((ushort)26658, 0, null, false, (ushort)0)]
 	[FieldIndex(2)]
 	public Vec3 Translation
@@ -23,7 +23,7 @@ public class ManikinItemTransform
 	}
 
 	protected Vec3 _Rotation = new Vec3();
-	[global::Hash(1881609719)]
+	[Hash(1881609719)]
 	[EbxFieldMeta((ushort)26658, 16, null, false, (ushort)0)]
 	[FieldIndex(0)]
 	public Vec3 Rotation
@@ -33,7 +33,7 @@ public class ManikinItemTransform
 	}
 
 	protected Vec3 _Scale = new Vec3();
-	[global::Hash(150542872)]
+	[Hash(150542872)]
 	[EbxFieldMeta((ushort)26658, 32, null, false, (ushort)0)]
 	[FieldIndex(1)]
 	public Vec3 Scale

@@ -5,14 +5,14 @@ namespace Sdk.Ebx;
 /// definitions also build on.
 /// </summary>
 [EbxClassMeta((ushort)49, (byte)8, (ushort)112, "FootballShared")]
-[global::Guid("76144f3a-9cc6-9539-828c-108dc5d6add3")]
-[global::Hash(-968903358)]
+[Guid("76144f3a-9cc6-9539-828c-108dc5d6add3")]
+[Hash(-968903358)]
 public class ManikinLoadout : MarketplaceItemData
 {
 	#region Properties
 
 	protected LightDarkLimitation _LightDarkLimitation = 0;
-	[global::Hash(164891817)]
+	[Hash(164891817)]
 	[EbxFieldMeta((ushort)24709, 160, null, false, (ushort)0)]
 	[FieldIndex(19)]
 	public LightDarkLimitation LightDarkLimitation

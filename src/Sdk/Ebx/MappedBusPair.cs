@@ -2,14 +2,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// A 4-byte structure made of two 2-byte handles at offsets 0 and 2.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16416, (byte)2, (ushort)4, "AnimationInteractionToolKit")]
-    [global::GuidAttribute("f761d256-5657-6f04-a739-4a436e069235")]
-    [global::TypeInfoGuidAttribute("6f045657-39a7-434a-6e06-92353fbe289e")]
-    [global::HashAttribute(-1467783369)]
+    [EbxClassMetaAttribute((ushort)16416, (byte)2, (ushort)4, "AnimationInteractionToolKit")]
+    [GuidAttribute("f761d256-5657-6f04-a739-4a436e069235")]
+    [TypeInfoGuidAttribute("6f045657-39a7-434a-6e06-92353fbe289e")]
+    [HashAttribute(-1467783369)]
     public class MappedBusPair
     {
-        [global::HashAttribute(1522291802)]
-        [global::EbxFieldMetaAttribute((ushort)32, 0u, null, false, (ushort)0), FieldIndexAttribute(0)]
+        [HashAttribute(1522291802)]
+        [EbxFieldMetaAttribute((ushort)32, 0u, null, false, (ushort)0), FieldIndexAttribute(0)]
         public MappedBusHandle First
         {
             get
@@ -22,8 +22,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1987814162)]
-        [global::EbxFieldMetaAttribute((ushort)32, 2u, null, false, (ushort)0), FieldIndexAttribute(1)]
+        [HashAttribute(1987814162)]
+        [EbxFieldMetaAttribute((ushort)32, 2u, null, false, (ushort)0), FieldIndexAttribute(1)]
         public MappedBusHandle Second
         {
             get

@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// Top level of the hair group chain. It inherits the simulation settings and adds tessellation
     /// and anchor options.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x30, 16, 0xB0, "HairBase")]
-    [global::GuidAttribute("3ca6e435-1db6-929d-23bf-d07ac61a88df")]
-    [global::TypeInfoGuidAttribute("929d1db6-bf23-7ad0-c61a-88dfe9940d3c")]
-    [global::HashAttribute(-1052067112)]
+    [EbxClassMetaAttribute(0x30, 16, 0xB0, "HairBase")]
+    [GuidAttribute("3ca6e435-1db6-929d-23bf-d07ac61a88df")]
+    [TypeInfoGuidAttribute("929d1db6-bf23-7ad0-c61a-88dfe9940d3c")]
+    [HashAttribute(-1052067112)]
     public class MasterHairGroupMetaData : global::Sdk.Ebx.SimableHairGroupMetaData
     {
         /// <summary>
@@ -25,9 +25,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal TessellationOverride.
         /// </summary>
-        [global::HashAttribute(2070082552)]
-        [global::EbxFieldMetaAttribute(0x4103, 0xB0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(2070082552)]
+        [EbxFieldMetaAttribute(0x4103, 0xB0)]
+        [FieldIndexAttribute(8)]
         public uint TessellationOverride
         {
             get
@@ -43,9 +43,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal AnchorStrandPointCount.
         /// </summary>
-        [global::HashAttribute(-1439577933)]
-        [global::EbxFieldMetaAttribute(0x4103, 0xB4)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1439577933)]
+        [EbxFieldMetaAttribute(0x4103, 0xB4)]
+        [FieldIndexAttribute(6)]
         public uint AnchorStrandPointCount
         {
             get
@@ -61,9 +61,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal UseTessellationOverride.
         /// </summary>
-        [global::HashAttribute(1685895758)]
-        [global::EbxFieldMetaAttribute(0x40A3, 0xB8)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1685895758)]
+        [EbxFieldMetaAttribute(0x40A3, 0xB8)]
+        [FieldIndexAttribute(7)]
         public bool UseTessellationOverride
         {
             get

@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// Message posted when match assets begin loading. It carries the game type and a small-sided
     /// flag.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x30, 8, 0x18, "TORMETROGameModesShared")]
-    [global::GuidAttribute("e889df37-eb2f-952b-9e0a-c6e124690bae")]
-    [global::TypeInfoGuidAttribute("952beb2f-0a9e-e1c6-2469-0baee9c10fd3")]
-    [global::HashAttribute(1710866788)]
+    [EbxClassMetaAttribute(0x30, 8, 0x18, "TORMETROGameModesShared")]
+    [GuidAttribute("e889df37-eb2f-952b-9e0a-c6e124690bae")]
+    [TypeInfoGuidAttribute("952beb2f-0a9e-e1c6-2469-0baee9c10fd3")]
+    [HashAttribute(1710866788)]
     public class MatchAssetsLoadStart : global::Sdk.Ebx.MessageCenter_MessageBase
     {
         /// <summary>
@@ -19,9 +19,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal GameType.
         /// </summary>
-        [global::HashAttribute(-712189124)]
-        [global::EbxFieldMetaAttribute(0x40F3, 0x20)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-712189124)]
+        [EbxFieldMetaAttribute(0x40F3, 0x20)]
+        [FieldIndexAttribute(1)]
         public int GameType
         {
             get
@@ -37,9 +37,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal IsSmallSided.
         /// </summary>
-        [global::HashAttribute(1188941570)]
-        [global::EbxFieldMetaAttribute(0x40A3, 0x24)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1188941570)]
+        [EbxFieldMetaAttribute(0x40A3, 0x24)]
+        [FieldIndexAttribute(2)]
         public bool IsSmallSided
         {
             get

@@ -29,7 +29,7 @@ namespace Sdk.Ebx
         protected bool _IsHomeUserControlled;
 
         [IsTransient]
-        [global::DisplayName("Id")]
+        [DisplayName("Id")]
         [Category("Annotations")]
         [EbxFieldMeta(8310, 8, null, false, 0)]
         [FieldIndex(-2)]

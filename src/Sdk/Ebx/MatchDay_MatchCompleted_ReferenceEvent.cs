@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// Telemetry payload for a completed match. Pairs with near-identical names, such as my_score
     /// and myscore, are distinct fields with their own offsets and hashes.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x30, 8, 0x38, "TORMETROGameShared")]
-    [global::GuidAttribute("7df41335-f16c-4222-8a1f-ecc0d67355cc")]
-    [global::TypeInfoGuidAttribute("4222f16c-1f8a-c0ec-d673-55cc27cd5be8")]
-    [global::HashAttribute(1370718887)]
+    [EbxClassMetaAttribute(0x30, 8, 0x38, "TORMETROGameShared")]
+    [GuidAttribute("7df41335-f16c-4222-8a1f-ecc0d67355cc")]
+    [TypeInfoGuidAttribute("4222f16c-1f8a-c0ec-d673-55cc27cd5be8")]
+    [HashAttribute(1370718887)]
     public class MatchDay_MatchCompleted_ReferenceEvent : global::Sdk.Ebx.TelemetrySdk3Event
     {
         /// <summary>
@@ -26,9 +26,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal opp_score.
         /// </summary>
-        [global::HashAttribute(468346646)]
-        [global::EbxFieldMetaAttribute(0x40F3, 0x28)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(468346646)]
+        [EbxFieldMetaAttribute(0x40F3, 0x28)]
+        [FieldIndexAttribute(9)]
         public int opp_score
         {
             get
@@ -44,9 +44,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal my_team_id.
         /// </summary>
-        [global::HashAttribute(846444129)]
-        [global::EbxFieldMetaAttribute(0x40F3, 0x2C)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(846444129)]
+        [EbxFieldMetaAttribute(0x40F3, 0x2C)]
+        [FieldIndexAttribute(3)]
         public int my_team_id
         {
             get
@@ -62,9 +62,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal opteam_id.
         /// </summary>
-        [global::HashAttribute(-1888570749)]
-        [global::EbxFieldMetaAttribute(0x40F3, 0x30)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-1888570749)]
+        [EbxFieldMetaAttribute(0x40F3, 0x30)]
+        [FieldIndexAttribute(8)]
         public int opteam_id
         {
             get
@@ -80,9 +80,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal myscore.
         /// </summary>
-        [global::HashAttribute(-1417968880)]
-        [global::EbxFieldMetaAttribute(0x40F3, 0x34)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1417968880)]
+        [EbxFieldMetaAttribute(0x40F3, 0x34)]
+        [FieldIndexAttribute(6)]
         public int myscore
         {
             get
@@ -98,9 +98,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal opscore.
         /// </summary>
-        [global::HashAttribute(230350223)]
-        [global::EbxFieldMetaAttribute(0x40F3, 0x38)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(230350223)]
+        [EbxFieldMetaAttribute(0x40F3, 0x38)]
+        [FieldIndexAttribute(10)]
         public int opscore
         {
             get
@@ -116,9 +116,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal myteam_id.
         /// </summary>
-        [global::HashAttribute(-343961462)]
-        [global::EbxFieldMetaAttribute(0x40F3, 0x3C)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-343961462)]
+        [EbxFieldMetaAttribute(0x40F3, 0x3C)]
+        [FieldIndexAttribute(4)]
         public int myteam_id
         {
             get
@@ -134,9 +134,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal my_score.
         /// </summary>
-        [global::HashAttribute(687888557)]
-        [global::EbxFieldMetaAttribute(0x40F3, 0x40)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(687888557)]
+        [EbxFieldMetaAttribute(0x40F3, 0x40)]
+        [FieldIndexAttribute(5)]
         public int my_score
         {
             get
@@ -152,9 +152,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal opp_team_id.
         /// </summary>
-        [global::HashAttribute(-406481369)]
-        [global::EbxFieldMetaAttribute(0x40F3, 0x44)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-406481369)]
+        [EbxFieldMetaAttribute(0x40F3, 0x44)]
+        [FieldIndexAttribute(7)]
         public int opp_team_id
         {
             get

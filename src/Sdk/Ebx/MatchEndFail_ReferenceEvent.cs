@@ -3,10 +3,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// Telemetry payload for a match ending in failure, identified by reportid.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x30, 8, 0x30, "TORMETROGameShared")]
-    [global::GuidAttribute("bf9cfd4b-7282-c204-ef8e-45f935189197")]
-    [global::TypeInfoGuidAttribute("c2047282-8eef-f945-3518-91972b020325")]
-    [global::HashAttribute(-1359800573)]
+    [EbxClassMetaAttribute(0x30, 8, 0x30, "TORMETROGameShared")]
+    [GuidAttribute("bf9cfd4b-7282-c204-ef8e-45f935189197")]
+    [TypeInfoGuidAttribute("c2047282-8eef-f945-3518-91972b020325")]
+    [HashAttribute(-1359800573)]
     public class MatchEndFail_ReferenceEvent : global::Sdk.Ebx.TelemetrySdk3Event
     {
         /// <summary>
@@ -25,9 +25,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal reportid.
         /// </summary>
-        [global::HashAttribute(1631361872)]
-        [global::EbxFieldMetaAttribute(0x4113, 0x28)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1631361872)]
+        [EbxFieldMetaAttribute(0x4113, 0x28)]
+        [FieldIndexAttribute(3)]
         public long reportid
         {
             get
@@ -43,9 +43,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal futside.
         /// </summary>
-        [global::HashAttribute(1955785121)]
-        [global::EbxFieldMetaAttribute(0x40F3, 0x30)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1955785121)]
+        [EbxFieldMetaAttribute(0x40F3, 0x30)]
+        [FieldIndexAttribute(6)]
         public int futside
         {
             get
@@ -61,9 +61,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal issidevalid.
         /// </summary>
-        [global::HashAttribute(526764240)]
-        [global::EbxFieldMetaAttribute(0x40F3, 0x34)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(526764240)]
+        [EbxFieldMetaAttribute(0x40F3, 0x34)]
+        [FieldIndexAttribute(4)]
         public int issidevalid
         {
             get
@@ -79,9 +79,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal side.
         /// </summary>
-        [global::HashAttribute(110051292)]
-        [global::EbxFieldMetaAttribute(0x40F3, 0x38)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(110051292)]
+        [EbxFieldMetaAttribute(0x40F3, 0x38)]
+        [FieldIndexAttribute(5)]
         public int side
         {
             get

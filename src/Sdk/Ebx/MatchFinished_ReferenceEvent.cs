@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// Telemetry payload for a finished match. It holds five int fields with short abbreviated
     /// names.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x30, 8, 0x30, "TORMETROGameShared")]
-    [global::GuidAttribute("7919f680-31e3-e076-2919-e5ab9362dde7")]
-    [global::TypeInfoGuidAttribute("e07631e3-1929-abe5-9362-dde7bbb68811")]
-    [global::HashAttribute(-141000870)]
+    [EbxClassMetaAttribute(0x30, 8, 0x30, "TORMETROGameShared")]
+    [GuidAttribute("7919f680-31e3-e076-2919-e5ab9362dde7")]
+    [TypeInfoGuidAttribute("e07631e3-1929-abe5-9362-dde7bbb68811")]
+    [HashAttribute(-141000870)]
     public class MatchFinished_ReferenceEvent : global::Sdk.Ebx.TelemetrySdk3Event
     {
         /// <summary>
@@ -23,9 +23,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal gols.
         /// </summary>
-        [global::HashAttribute(1150403589)]
-        [global::EbxFieldMetaAttribute(0x40F3, 0x28)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1150403589)]
+        [EbxFieldMetaAttribute(0x40F3, 0x28)]
+        [FieldIndexAttribute(7)]
         public int gols
         {
             get
@@ -41,9 +41,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal rslt.
         /// </summary>
-        [global::HashAttribute(450013838)]
-        [global::EbxFieldMetaAttribute(0x40F3, 0x2C)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(450013838)]
+        [EbxFieldMetaAttribute(0x40F3, 0x2C)]
+        [FieldIndexAttribute(6)]
         public int rslt
         {
             get
@@ -59,9 +59,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal mode.
         /// </summary>
-        [global::HashAttribute(-742115394)]
-        [global::EbxFieldMetaAttribute(0x40F3, 0x30)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-742115394)]
+        [EbxFieldMetaAttribute(0x40F3, 0x30)]
+        [FieldIndexAttribute(3)]
         public int mode
         {
             get
@@ -77,9 +77,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal diff.
         /// </summary>
-        [global::HashAttribute(1772174650)]
-        [global::EbxFieldMetaAttribute(0x40F3, 0x34)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1772174650)]
+        [EbxFieldMetaAttribute(0x40F3, 0x34)]
+        [FieldIndexAttribute(4)]
         public int diff
         {
             get
@@ -95,9 +95,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal team.
         /// </summary>
-        [global::HashAttribute(396799313)]
-        [global::EbxFieldMetaAttribute(0x40F3, 0x38)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(396799313)]
+        [EbxFieldMetaAttribute(0x40F3, 0x38)]
+        [FieldIndexAttribute(5)]
         public int team
         {
             get

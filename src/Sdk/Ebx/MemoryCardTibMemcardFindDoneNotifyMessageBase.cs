@@ -4,8 +4,8 @@ namespace Sdk.Ebx {
     /// to the loader.
     /// </summary>
     [EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "FootballShared")]
-    [global::GuidAttribute("686d91c7-0e99-9185-c7fb-14434277b3c2")]
-    [global::HashAttribute(-99969964)]
+    [GuidAttribute("686d91c7-0e99-9185-c7fb-14434277b3c2")]
+    [HashAttribute(-99969964)]
     public class MemoryCardTibMemcardFindDoneNotifyMessageBase {
         public MemoryCardTibMemcardFindDoneNotifyMessageBase() {
         }

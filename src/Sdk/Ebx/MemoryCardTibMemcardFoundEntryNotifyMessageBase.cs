@@ -4,8 +4,8 @@ namespace Sdk.Ebx {
     /// siblings.
     /// </summary>
     [EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "FootballShared")]
-    [global::GuidAttribute("a8d81c83-434f-821d-e965-7005a99de43b")]
-    [global::HashAttribute(-849249723)]
+    [GuidAttribute("a8d81c83-434f-821d-e965-7005a99de43b")]
+    [HashAttribute(-849249723)]
     public class MemoryCardTibMemcardFoundEntryNotifyMessageBase {
         public MemoryCardTibMemcardFoundEntryNotifyMessageBase() {
         }

@@ -3,8 +3,8 @@ namespace Sdk.Ebx {
     /// Empty marker type; the loader tells it apart from the others by its guid and hash alone.
     /// </summary>
     [EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "FootballShared")]
-    [global::GuidAttribute("8c518dca-4365-a9dc-818f-528112ba48f9")]
-    [global::HashAttribute(642402807)]
+    [GuidAttribute("8c518dca-4365-a9dc-818f-528112ba48f9")]
+    [HashAttribute(642402807)]
     public class MemoryCardTibMemcardLoadDoneNotifyMessageBase {
         public MemoryCardTibMemcardLoadDoneNotifyMessageBase() {
         }

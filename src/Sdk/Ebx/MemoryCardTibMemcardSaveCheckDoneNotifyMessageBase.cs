@@ -4,8 +4,8 @@ namespace Sdk.Ebx {
     /// attributes.
     /// </summary>
     [EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "FootballShared")]
-    [global::GuidAttribute("48aab228-8d61-e533-0834-4ea1974034b0")]
-    [global::HashAttribute(-184722729)]
+    [GuidAttribute("48aab228-8d61-e533-0834-4ea1974034b0")]
+    [HashAttribute(-184722729)]
     public class MemoryCardTibMemcardSaveCheckDoneNotifyMessageBase {
         public MemoryCardTibMemcardSaveCheckDoneNotifyMessageBase() {
         }

@@ -3,8 +3,8 @@ namespace Sdk.Ebx {
     /// Empty marker type; only its class metadata, guid and hash attributes distinguish it.
     /// </summary>
     [EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "FootballShared")]
-    [global::GuidAttribute("75629955-b9a3-caf7-ed0b-2c48622b07e3")]
-    [global::HashAttribute(25041773)]
+    [GuidAttribute("75629955-b9a3-caf7-ed0b-2c48622b07e3")]
+    [HashAttribute(25041773)]
     public class MemoryCardTibMemcardSaveDoneNotifyMessageBase {
         public MemoryCardTibMemcardSaveDoneNotifyMessageBase() {
         }

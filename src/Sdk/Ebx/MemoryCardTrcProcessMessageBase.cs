@@ -3,8 +3,8 @@ namespace Sdk.Ebx {
     /// Empty marker type; only its guid and hash attributes identify it.
     /// </summary>
     [EbxClassMeta((ushort)16418, (byte)255, (ushort)0, "FootballShared")]
-    [global::GuidAttribute("9b6265ad-e0d7-3e0f-b97c-eed09bc8331e")]
-    [global::HashAttribute(1785743188)]
+    [GuidAttribute("9b6265ad-e0d7-3e0f-b97c-eed09bc8331e")]
+    [HashAttribute(1785743188)]
     public class MemoryCardTrcProcessMessageBase {
         public MemoryCardTrcProcessMessageBase() {
         }

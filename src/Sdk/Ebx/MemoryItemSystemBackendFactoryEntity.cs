@@ -4,8 +4,8 @@ namespace Sdk.Ebx {
     /// type.
     /// </summary>
     [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "GstItemsCommon")]
-    [global::GuidAttribute("cdcbb7b3-2c22-8a17-8948-b0f15e022162")]
-    [global::HashAttribute(20865270)]
+    [GuidAttribute("cdcbb7b3-2c22-8a17-8948-b0f15e022162")]
+    [HashAttribute(20865270)]
     public class MemoryItemSystemBackendFactoryEntity : ItemSystemBackendFactoryEntity {
         public MemoryItemSystemBackendFactoryEntity() {
         }

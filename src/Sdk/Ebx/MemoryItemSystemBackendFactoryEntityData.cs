@@ -4,8 +4,8 @@ namespace Sdk.Ebx {
     /// loader.
     /// </summary>
     [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "GstItemsShared")]
-    [global::GuidAttribute("c3ce5f84-d3a1-d940-b2d3-a1729e932def")]
-    [global::HashAttribute(-461752795)]
+    [GuidAttribute("c3ce5f84-d3a1-d940-b2d3-a1729e932def")]
+    [HashAttribute(-461752795)]
     public class MemoryItemSystemBackendFactoryEntityData : ItemSystemBackendFactoryEntityData {
         public MemoryItemSystemBackendFactoryEntityData() {
         }

@@ -3,8 +3,8 @@ namespace Sdk.Ebx {
     /// Entity subtype with no fields of its own.
     /// </summary>
     [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "Football")]
-    [global::GuidAttribute("c8772f5e-c890-49a2-1dfc-d2249c3f8049")]
-    [global::HashAttribute(-848857580)]
+    [GuidAttribute("c8772f5e-c890-49a2-1dfc-d2249c3f8049")]
+    [HashAttribute(-848857580)]
     public class MenuNavigatorEntity : Entity {
         public MenuNavigatorEntity() {
         }

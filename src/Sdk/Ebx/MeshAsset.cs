@@ -5,14 +5,14 @@ namespace Sdk.Ebx
 	/// FieldIndex gives each field's slot, which differs from declaration order. Keep offsets,
 	/// indices and hashes as they are, because reads and writes locate fields by them.
 	/// </summary>
-	[global::EbxClassMeta(48, 8, 168, "Render"), global::Guid("9eece52d-541a-5c4f-9052-c9447d19e5a5"), global::TypeInfoGuid("5c4f541a-5290-44c9-7d19-e5a5e5492359"), global::Hash(-262186695)]
+	[EbxClassMeta(48, 8, 168, "Render"), Guid("9eece52d-541a-5c4f-9052-c9447d19e5a5"), TypeInfoGuid("5c4f541a-5290-44c9-7d19-e5a5e5492359"), Hash(-262186695)]
 	public class MeshAsset : MeshBaseAsset
 	{
 		/// <summary>
 		/// Declared first but stored at offset 48 with index 41. Neither the source order nor the
 		/// offset decides the index.
 		/// </summary>
-		[global::Hash(1673038240), global::EbxFieldMeta(371, 48, null, false, 0), global::FieldIndex(41)]
+		[Hash(1673038240), EbxFieldMeta(371, 48, null, false, 0), FieldIndex(41)]
 		public ResourceRef OccluderMeshResource
 		{
 			get
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(-222342772), global::EbxFieldMeta(49, 56, typeof(MeshValronoGroup), false, 0), global::FieldIndex(3)]
+		[Hash(-222342772), EbxFieldMeta(49, 56, typeof(MeshValronoGroup), false, 0), FieldIndex(3)]
 		public PointerRef ValronoGroup
 		{
 			get
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(1295461000), global::EbxFieldMeta(49, 64, null, false, 0), global::FieldIndex(7)]
+		[Hash(1295461000), EbxFieldMeta(49, 64, null, false, 0), FieldIndex(7)]
 		public PointerRef ComputeGraph
 		{
 			get
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(-1633236621), global::EbxFieldMeta(49, 72, typeof(ProceduralAnimationTypeSimple), false, 0), global::FieldIndex(33)]
+		[Hash(-1633236621), EbxFieldMeta(49, 72, typeof(ProceduralAnimationTypeSimple), false, 0), FieldIndex(33)]
 		public PointerRef ProceduralAnimation
 		{
 			get
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(-460387301), global::EbxFieldMeta(49, 80, typeof(GpuComputeAsset), false, 0), global::FieldIndex(8)]
+		[Hash(-460387301), EbxFieldMeta(49, 80, typeof(GpuComputeAsset), false, 0), FieldIndex(8)]
 		public PointerRef ComputeDeformer
 		{
 			get
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
 		/// This is the only array field here. Its element type is MeshMaterial, and the last two
 		/// meta arguments (true, 48) set it apart from the scalar pointer fields.
 		/// </summary>
-		[global::Hash(-957071556), global::EbxFieldMeta(68, 88, typeof(MeshMaterial), true, 48), global::FieldIndex(34)]
+		[Hash(-957071556), EbxFieldMeta(68, 88, typeof(MeshMaterial), true, 48), FieldIndex(34)]
 		public global::System.Collections.Generic.List<PointerRef> Materials
 		{
 			get
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(-536774653), global::EbxFieldMeta(371, 96, null, false, 0), global::FieldIndex(42)]
+		[Hash(-536774653), EbxFieldMeta(371, 96, null, false, 0), FieldIndex(42)]
 		public ResourceRef FluxMeshResource
 		{
 			get
@@ -107,7 +107,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(1349794614), global::EbxFieldMeta(371, 104, null, false, 0), global::FieldIndex(43)]
+		[Hash(1349794614), EbxFieldMeta(371, 104, null, false, 0), FieldIndex(43)]
 		public ResourceRef GiDebugMeshResource
 		{
 			get
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(-533917518), global::EbxFieldMeta(371, 112, null, false, 0), global::FieldIndex(40)]
+		[Hash(-533917518), EbxFieldMeta(371, 112, null, false, 0), FieldIndex(40)]
 		public ResourceRef MeshSetResource
 		{
 			get
@@ -137,7 +137,7 @@ namespace Sdk.Ebx
 		/// Initialised to a new instance, so a freshly built asset never holds null here. Replacing
 		/// it through the setter can still store null.
 		/// </summary>
-		[global::Hash(2005906257), global::EbxFieldMeta(32, 120, null, false, 0), global::FieldIndex(35)]
+		[Hash(2005906257), EbxFieldMeta(32, 120, null, false, 0), FieldIndex(35)]
 		public GiMeshInformation GiMeshInformation
 		{
 			get
@@ -150,7 +150,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(691115060), global::EbxFieldMeta(16691, 128, null, false, 0), global::FieldIndex(14)]
+		[Hash(691115060), EbxFieldMeta(16691, 128, null, false, 0), FieldIndex(14)]
 		public float CoverageValue
 		{
 			get
@@ -163,7 +163,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(-499272347), global::EbxFieldMeta(16691, 132, null, false, 0), global::FieldIndex(27)]
+		[Hash(-499272347), EbxFieldMeta(16691, 132, null, false, 0), FieldIndex(27)]
 		public float AutoLightmapUVsMaxNormalDeviation
 		{
 			get
@@ -176,7 +176,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(725602603), global::EbxFieldMeta(16517, 136, null, false, 0), global::FieldIndex(31)]
+		[Hash(725602603), EbxFieldMeta(16517, 136, null, false, 0), FieldIndex(31)]
 		public ProbeTargetDensity ProbeTargetDensity
 		{
 			get
@@ -189,7 +189,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(1269793801), global::EbxFieldMeta(16691, 140, null, false, 0), global::FieldIndex(25)]
+		[Hash(1269793801), EbxFieldMeta(16691, 140, null, false, 0), FieldIndex(25)]
 		public float AutoLightmapUVsMaxDistance
 		{
 			get
@@ -202,7 +202,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(1589810115), global::EbxFieldMeta(16691, 144, null, false, 0), global::FieldIndex(5)]
+		[Hash(1589810115), EbxFieldMeta(16691, 144, null, false, 0), FieldIndex(5)]
 		public float CullScale
 		{
 			get
@@ -218,7 +218,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Stored as a signed int, so negative values are accepted and written as they are.
 		/// </summary>
-		[global::Hash(873776413), global::EbxFieldMeta(16627, 148, null, false, 0), global::FieldIndex(22)]
+		[Hash(873776413), EbxFieldMeta(16627, 148, null, false, 0), FieldIndex(22)]
 		public int EnlightenMeshValrono
 		{
 			get
@@ -231,7 +231,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(-1377575737), global::EbxFieldMeta(16643, 152, null, false, 0), global::FieldIndex(36)]
+		[Hash(-1377575737), EbxFieldMeta(16643, 152, null, false, 0), FieldIndex(36)]
 		public uint MaterialBakeUvSet
 		{
 			get
@@ -244,7 +244,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(-1579908196), global::EbxFieldMeta(16517, 156, null, false, 0), global::FieldIndex(17)]
+		[Hash(-1579908196), EbxFieldMeta(16517, 156, null, false, 0), FieldIndex(17)]
 		public GibsModeOverride GibsModeOverride
 		{
 			get
@@ -257,7 +257,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(1193565905), global::EbxFieldMeta(16627, 160, null, false, 0), global::FieldIndex(6)]
+		[Hash(1193565905), EbxFieldMeta(16627, 160, null, false, 0), FieldIndex(6)]
 		public int SubsetSortingForLods
 		{
 			get
@@ -270,7 +270,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(1076054121), global::EbxFieldMeta(16691, 164, null, false, 0), global::FieldIndex(4)]
+		[Hash(1076054121), EbxFieldMeta(16691, 164, null, false, 0), FieldIndex(4)]
 		public float ValronoScale
 		{
 			get
@@ -283,7 +283,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(-1671852927), global::EbxFieldMeta(16517, 168, null, false, 0), global::FieldIndex(21)]
+		[Hash(-1671852927), EbxFieldMeta(16517, 168, null, false, 0), FieldIndex(21)]
 		public EnlightenResolution EnlightenResolution
 		{
 			get
@@ -296,7 +296,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(-2000827456), global::EbxFieldMeta(16691, 172, null, false, 0), global::FieldIndex(26)]
+		[Hash(-2000827456), EbxFieldMeta(16691, 172, null, false, 0), FieldIndex(26)]
 		public float AutoLightmapUVsExpansionFactor
 		{
 			get
@@ -313,7 +313,7 @@ namespace Sdk.Ebx
 		/// Stored as a plain uint. Nothing in this class recomputes it from a name, so it must be
 		/// set explicitly.
 		/// </summary>
-		[global::Hash(2129673415), global::EbxFieldMeta(16643, 176, null, false, 0), global::FieldIndex(37)]
+		[Hash(2129673415), EbxFieldMeta(16643, 176, null, false, 0), FieldIndex(37)]
 		public uint NameHash
 		{
 			get
@@ -326,7 +326,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(-1431726646), global::EbxFieldMeta(16517, 180, null, false, 0), global::FieldIndex(18)]
+		[Hash(-1431726646), EbxFieldMeta(16517, 180, null, false, 0), FieldIndex(18)]
 		public EnlightenType EnlightenType
 		{
 			get
@@ -339,7 +339,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(-763872651), global::EbxFieldMeta(16691, 184, null, false, 0), global::FieldIndex(28)]
+		[Hash(-763872651), EbxFieldMeta(16691, 184, null, false, 0), FieldIndex(28)]
 		public float NormalProjectionWeight
 		{
 			get
@@ -356,7 +356,7 @@ namespace Sdk.Ebx
 		/// The bool fields take one byte each at consecutive offsets from 188 to 204. Adding,
 		/// removing or resizing one shifts every offset after it.
 		/// </summary>
-		[global::Hash(-333321357), global::EbxFieldMeta(16547, 188, null, false, 0), global::FieldIndex(9)]
+		[Hash(-333321357), EbxFieldMeta(16547, 188, null, false, 0), FieldIndex(9)]
 		public bool StreamingEnable
 		{
 			get
@@ -369,7 +369,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(1879684440), global::EbxFieldMeta(16547, 189, null, false, 0), global::FieldIndex(44)]
+		[Hash(1879684440), EbxFieldMeta(16547, 189, null, false, 0), FieldIndex(44)]
 		public bool ForegroundDraw
 		{
 			get
@@ -382,7 +382,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(606037246), global::EbxFieldMeta(16547, 190, null, false, 0), global::FieldIndex(38)]
+		[Hash(606037246), EbxFieldMeta(16547, 190, null, false, 0), FieldIndex(38)]
 		public bool AllowMirroredTransform
 		{
 			get
@@ -395,7 +395,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(-1177207917), global::EbxFieldMeta(16547, 191, null, false, 0), global::FieldIndex(16)]
+		[Hash(-1177207917), EbxFieldMeta(16547, 191, null, false, 0), FieldIndex(16)]
 		public bool DestructionMaterialEnable
 		{
 			get
@@ -408,7 +408,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(2017950594), global::EbxFieldMeta(16547, 192, null, false, 0), global::FieldIndex(13)]
+		[Hash(2017950594), EbxFieldMeta(16547, 192, null, false, 0), FieldIndex(13)]
 		public bool OccluderIsConservative
 		{
 			get
@@ -421,7 +421,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(-1474199154), global::EbxFieldMeta(16547, 193, null, false, 0), global::FieldIndex(10)]
+		[Hash(-1474199154), EbxFieldMeta(16547, 193, null, false, 0), FieldIndex(10)]
 		public bool OccluderMeshEnable
 		{
 			get
@@ -434,7 +434,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(-737411413), global::EbxFieldMeta(16547, 194, null, false, 0), global::FieldIndex(24)]
+		[Hash(-737411413), EbxFieldMeta(16547, 194, null, false, 0), FieldIndex(24)]
 		public bool AutoLightmapUVs
 		{
 			get
@@ -447,7 +447,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(2090703605), global::EbxFieldMeta(16547, 195, null, false, 0), global::FieldIndex(32)]
+		[Hash(2090703605), EbxFieldMeta(16547, 195, null, false, 0), FieldIndex(32)]
 		public bool AutoOpacity
 		{
 			get
@@ -460,7 +460,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(268669877), global::EbxFieldMeta(16547, 196, null, false, 0), global::FieldIndex(23)]
+		[Hash(268669877), EbxFieldMeta(16547, 196, null, false, 0), FieldIndex(23)]
 		public bool LightmapUVDensityRescale
 		{
 			get
@@ -473,7 +473,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(488304282), global::EbxFieldMeta(16547, 197, null, false, 0), global::FieldIndex(11)]
+		[Hash(488304282), EbxFieldMeta(16547, 197, null, false, 0), FieldIndex(11)]
 		public bool OccluderDisabledOnTransparent
 		{
 			get
@@ -486,7 +486,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(1917838364), global::EbxFieldMeta(16547, 198, null, false, 0), global::FieldIndex(20)]
+		[Hash(1917838364), EbxFieldMeta(16547, 198, null, false, 0), FieldIndex(20)]
 		public bool EnableEnlightenStaticOverride
 		{
 			get
@@ -499,7 +499,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(-1987181476), global::EbxFieldMeta(16547, 199, null, false, 0), global::FieldIndex(29)]
+		[Hash(-1987181476), EbxFieldMeta(16547, 199, null, false, 0), FieldIndex(29)]
 		public bool ReceiveOnly
 		{
 			get
@@ -512,7 +512,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(-1556884599), global::EbxFieldMeta(16547, 200, null, false, 0), global::FieldIndex(19)]
+		[Hash(-1556884599), EbxFieldMeta(16547, 200, null, false, 0), FieldIndex(19)]
 		public bool EnableEnlightenProxyOverride
 		{
 			get
@@ -525,7 +525,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(1393373627), global::EbxFieldMeta(16547, 201, null, false, 0), global::FieldIndex(15)]
+		[Hash(1393373627), EbxFieldMeta(16547, 201, null, false, 0), FieldIndex(15)]
 		public bool UseCoverageMapForLightMapBlur
 		{
 			get
@@ -538,7 +538,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(-1706045032), global::EbxFieldMeta(16547, 202, null, false, 0), global::FieldIndex(39)]
+		[Hash(-1706045032), EbxFieldMeta(16547, 202, null, false, 0), FieldIndex(39)]
 		public bool AllowFovOverride
 		{
 			get
@@ -551,7 +551,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(1996097526), global::EbxFieldMeta(16547, 203, null, false, 0), global::FieldIndex(30)]
+		[Hash(1996097526), EbxFieldMeta(16547, 203, null, false, 0), FieldIndex(30)]
 		public bool ForceDxtBlockAlignment
 		{
 			get
@@ -564,7 +564,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(739834728), global::EbxFieldMeta(16547, 204, null, false, 0), global::FieldIndex(12)]
+		[Hash(739834728), EbxFieldMeta(16547, 204, null, false, 0), FieldIndex(12)]
 		public bool OccluderHighPriority
 		{
 			get

@@ -6,14 +6,14 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Game component that holds one reference to a mesh asset, at offset 112.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 16, 112, "GameplayClientServer"),Guid("2f46d787-a24b-092e-147b-1d62a7f3f86e")]
-	[global::HashAttribute(1726587882)]
+	[EbxClassMetaAttribute(49, 16, 112, "GameplayClientServer"),Guid("2f46d787-a24b-092e-147b-1d62a7f3f86e")]
+	[HashAttribute(1726587882)]
 	public class MeshComponentData : GameComponentData
 	{
-		[global::HashAttribute(-638242945)]
-		[global::FieldIndexAttribute(6)]
-		[global::EbxFieldMetaAttribute(49, 112u, typeof(MeshBaseAsset), false)]
-		public Sdk.PointerRef Mesh
+		[HashAttribute(-638242945)]
+		[FieldIndexAttribute(6)]
+		[EbxFieldMetaAttribute(49, 112u, typeof(MeshBaseAsset), false)]
+		public PointerRef Mesh
 		{
 			get
 			{
@@ -25,6 +25,6 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		protected Sdk.PointerRef _Mesh;
+		protected PointerRef _Mesh;
 	}
 }

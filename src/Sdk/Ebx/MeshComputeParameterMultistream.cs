@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
     [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "MetaMorphShared")]
-    [global::GuidAttribute("af5f24e2-b8d0-0898-2fbb-b08731e17767")]
-    [global::HashAttribute(-606711831)]
+    [GuidAttribute("af5f24e2-b8d0-0898-2fbb-b08731e17767")]
+    [HashAttribute(-606711831)]
     public class MeshComputeParameterMultistream : MeshComputeParameter {
         /// <summary>
         /// Backing fields sit at layout offsets 32 and 36, so their order and type must match the
@@ -14,13 +14,13 @@ namespace Sdk.Ebx {
         /// Field index 2 follows the two indices the base class presumably uses; keep it unique
         /// within the hierarchy.
         /// </summary>
-        [global::HashAttribute(1790985824)]
-        [global::EbxFieldMetaAttribute((ushort)24835, 32u, null, false, (ushort)0)]
+        [HashAttribute(1790985824)]
+        [EbxFieldMetaAttribute((ushort)24835, 32u, null, false, (ushort)0)]
         [FieldIndex(2)]
         public uint MultistreamId { get { return _MultistreamId; } set { _MultistreamId = value; } }
 
-        [global::HashAttribute(1346410728)]
-        [global::EbxFieldMetaAttribute((ushort)24835, 36u, null, false, (ushort)0)]
+        [HashAttribute(1346410728)]
+        [EbxFieldMetaAttribute((ushort)24835, 36u, null, false, (ushort)0)]
         [FieldIndex(3)]
         public uint BlendId { get { return _BlendId; } set { _BlendId = value; } }
         /// <summary>

@@ -3,8 +3,8 @@ namespace Sdk.Ebx {
     /// Adds nothing to its base; only the guid and hash make it a separate type.
     /// </summary>
     [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "MetaMorphShared")]
-    [global::GuidAttribute("e243d041-cb96-953d-1267-5a30ba95e56a")]
-    [global::HashAttribute(-1634714001)]
+    [GuidAttribute("e243d041-cb96-953d-1267-5a30ba95e56a")]
+    [HashAttribute(-1634714001)]
     public class MeshComputeParameterMultistreamAsset : MeshComputeParameterMultistream {
         public MeshComputeParameterMultistreamAsset() {
         }

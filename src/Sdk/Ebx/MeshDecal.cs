@@ -53,7 +53,7 @@ namespace Sdk.Ebx
         [Hash(-2081452944)]
         [EbxFieldMeta(49, 144, typeof(SurfaceShaderBaseAsset), false, 0)]
         [FieldIndex(21)]
-        public Sdk.PointerRef Shader3dZOnly {
+        public PointerRef Shader3dZOnly {
             get {
                 return _Shader3dZOnly;
             }
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
                 _Shader3dZOnly = value;
             }
         }
-        protected Sdk.PointerRef _Shader3dZOnly;
+        protected PointerRef _Shader3dZOnly;
 
         /// <summary>
         /// UVs, Colors and Vertices are separate lists. Nothing here keeps their lengths in step.
@@ -82,7 +82,7 @@ namespace Sdk.Ebx
         [Hash(-1990938865)]
         [EbxFieldMeta(49, 160, typeof(SurfaceShaderBaseAsset), false, 0)]
         [FieldIndex(20)]
-        public Sdk.PointerRef Shader2dSingleLayerMask {
+        public PointerRef Shader2dSingleLayerMask {
             get {
                 return _Shader2dSingleLayerMask;
             }
@@ -90,12 +90,12 @@ namespace Sdk.Ebx
                 _Shader2dSingleLayerMask = value;
             }
         }
-        protected Sdk.PointerRef _Shader2dSingleLayerMask;
+        protected PointerRef _Shader2dSingleLayerMask;
 
         [Hash(121100133)]
         [EbxFieldMeta(49, 168, typeof(SurfaceShaderBaseAsset), false, 0)]
         [FieldIndex(22)]
-        public Sdk.PointerRef Shader2dDisplacement {
+        public PointerRef Shader2dDisplacement {
             get {
                 return _Shader2dDisplacement;
             }
@@ -103,12 +103,12 @@ namespace Sdk.Ebx
                 _Shader2dDisplacement = value;
             }
         }
-        protected Sdk.PointerRef _Shader2dDisplacement;
+        protected PointerRef _Shader2dDisplacement;
 
         [Hash(-1126700149)]
         [EbxFieldMeta(49, 176, typeof(SurfaceShaderBaseAsset), false, 0)]
         [FieldIndex(19)]
-        public Sdk.PointerRef Shader2dMeshScatteringMask {
+        public PointerRef Shader2dMeshScatteringMask {
             get {
                 return _Shader2dMeshScatteringMask;
             }
@@ -116,7 +116,7 @@ namespace Sdk.Ebx
                 _Shader2dMeshScatteringMask = value;
             }
         }
-        protected Sdk.PointerRef _Shader2dMeshScatteringMask;
+        protected PointerRef _Shader2dMeshScatteringMask;
 
         [Hash(2040092354)]
         [EbxFieldMeta(68, 184, typeof(Vec4), true, 26656)]
@@ -150,7 +150,7 @@ namespace Sdk.Ebx
         [Hash(1068398815)]
         [EbxFieldMeta(49, 200, typeof(SurfaceShaderBaseAsset), false, 0)]
         [FieldIndex(18)]
-        public Sdk.PointerRef Shader2d {
+        public PointerRef Shader2d {
             get {
                 return _Shader2d;
             }
@@ -158,7 +158,7 @@ namespace Sdk.Ebx
                 _Shader2d = value;
             }
         }
-        protected Sdk.PointerRef _Shader2d;
+        protected PointerRef _Shader2d;
 
         /// <summary>
         /// Float at offset 208, starting at 0.0.

@@ -3,12 +3,12 @@ namespace Sdk.Ebx {
     /// Runtime mesh state. Properties are listed in byte-offset order, but FieldIndexAttribute
     /// gives each field's declared index, and the two orders differ.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)80, "WorldBase")]
-    [global::GuidAttribute("d67256dd-3d51-39ea-a50f-2a033e58f422")]
-    [global::HashAttribute(1414442072)]
+    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)80, "WorldBase")]
+    [GuidAttribute("d67256dd-3d51-39ea-a50f-2a033e58f422")]
+    [HashAttribute(1414442072)]
     public class MeshDynamicState {
-        protected Sdk.PointerRef _EdgeModels;
-        protected Sdk.PointerRef _ObjectVariation;
+        protected PointerRef _EdgeModels;
+        protected PointerRef _ObjectVariation;
         protected uint _ParentRenderFlagsMask;
         protected uint _ObjectSubVariationNameHash;
         protected uint _FieldFlagChanged0;
@@ -36,9 +36,9 @@ namespace Sdk.Ebx {
         /// This Vec4 sits at offset 0, ahead of the pointer fields at 24 and 32, which matches the
         /// class's 16-byte alignment.
         /// </summary>
-        [global::HashAttribute(397227847)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(397227847)]
+        [EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public Vec4 ProceduralAnimationInstanceParamOverride {
             get {
                 return _ProceduralAnimationInstanceParamOverride;
@@ -52,9 +52,9 @@ namespace Sdk.Ebx {
         /// Array of ParameterBlockInfo at offset 16. Replacing the list through the setter changes
         /// identity, so Equals and GetHashCode then treat the state as different.
         /// </summary>
-        [global::HashAttribute(-1204010231)]
-        [global::EbxFieldMetaAttribute((ushort)68, 16u, typeof(ParameterBlockInfo), true, (ushort)34)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1204010231)]
+        [EbxFieldMetaAttribute((ushort)68, 16u, typeof(ParameterBlockInfo), true, (ushort)34)]
+        [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<ParameterBlockInfo> ParameterBlocks {
             get {
                 return _ParameterBlocks;
@@ -68,10 +68,10 @@ namespace Sdk.Ebx {
         /// EdgeModels (offset 24) and ObjectVariation (offset 32) are both pointer references.
         /// Their FieldIndex values, 9 and 0, do not follow their byte order.
         /// </summary>
-        [global::HashAttribute(-1918639958)]
-        [global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(EdgeModelsBaseData), false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
-        public Sdk.PointerRef EdgeModels {
+        [HashAttribute(-1918639958)]
+        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(EdgeModelsBaseData), false, (ushort)0)]
+        [FieldIndexAttribute(9)]
+        public PointerRef EdgeModels {
             get {
                 return _EdgeModels;
             }
@@ -80,10 +80,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1623392669)]
-        [global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(ObjectVariation), false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
-        public Sdk.PointerRef ObjectVariation {
+        [HashAttribute(-1623392669)]
+        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(ObjectVariation), false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public PointerRef ObjectVariation {
             get {
                 return _ObjectVariation;
             }
@@ -96,9 +96,9 @@ namespace Sdk.Ebx {
         /// The four uints run back to back at offsets 40, 44, 48 and 52, four bytes each, with no
         /// padding.
         /// </summary>
-        [global::HashAttribute(-2132830594)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 40u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-2132830594)]
+        [EbxFieldMetaAttribute((ushort)16643, 40u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public uint ParentRenderFlagsMask {
             get {
                 return _ParentRenderFlagsMask;
@@ -108,9 +108,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1538434905)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 44u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1538434905)]
+        [EbxFieldMetaAttribute((ushort)16643, 44u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public uint ObjectSubVariationNameHash {
             get {
                 return _ObjectSubVariationNameHash;
@@ -124,9 +124,9 @@ namespace Sdk.Ebx {
         /// FieldFlagChanged0 shares its field hash with the FieldFlagChanged0 members of other
         /// state classes, but here it is 4 bytes wide rather than 1.
         /// </summary>
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 48u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16643, 48u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(23)]
         public uint FieldFlagChanged0 {
             get {
                 return _FieldFlagChanged0;
@@ -136,9 +136,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1814168059)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 52u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(-1814168059)]
+        [EbxFieldMetaAttribute((ushort)16643, 52u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(20)]
         public uint FirstSkinnedProceduralAnimationExpressionIndex {
             get {
                 return _FirstSkinnedProceduralAnimationExpressionIndex;
@@ -151,9 +151,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The 4-byte float at 56 and int at 60 fill the gap up to RenderFlags at 64.
         /// </summary>
-        [global::HashAttribute(-830781812)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 56u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-830781812)]
+        [EbxFieldMetaAttribute((ushort)16691, 56u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float StreamingPriority {
             get {
                 return _StreamingPriority;
@@ -163,9 +163,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(87355934)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 60u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(87355934)]
+        [EbxFieldMetaAttribute((ushort)16627, 60u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public int ProceduralAnimationMeshLinkOverride {
             get {
                 return _ProceduralAnimationMeshLinkOverride;
@@ -175,9 +175,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1151495038)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 64u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1151495038)]
+        [EbxFieldMetaAttribute((ushort)16643, 64u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public uint RenderFlags {
             get {
                 return _RenderFlags;
@@ -190,9 +190,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The ushort at 68 takes two bytes, so the first bool lands at 70.
         /// </summary>
-        [global::HashAttribute(29188361)]
-        [global::EbxFieldMetaAttribute((ushort)16611, 68u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(29188361)]
+        [EbxFieldMetaAttribute((ushort)16611, 68u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public ushort UserInstanceId {
             get {
                 return _UserInstanceId;
@@ -206,9 +206,9 @@ namespace Sdk.Ebx {
         /// The bools and bytes from offset 70 to 77 are one byte each, so the handle fields can
         /// begin 8-aligned at 80.
         /// </summary>
-        [global::HashAttribute(1281096621)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 70u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(1281096621)]
+        [EbxFieldMetaAttribute((ushort)16547, 70u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public bool OverrideProceduralAnimationInstanceParam {
             get {
                 return _OverrideProceduralAnimationInstanceParam;
@@ -218,9 +218,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1642342319)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 71u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1642342319)]
+        [EbxFieldMetaAttribute((ushort)16547, 71u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool IsStreaming {
             get {
                 return _IsStreaming;
@@ -230,9 +230,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-62842622)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 72u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-62842622)]
+        [EbxFieldMetaAttribute((ushort)16579, 72u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public byte StencilBits {
             get {
                 return _StencilBits;
@@ -242,9 +242,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1777089177)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 73u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(1777089177)]
+        [EbxFieldMetaAttribute((ushort)16547, 73u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public bool ForceDisableProceduralAnimation {
             get {
                 return _ForceDisableProceduralAnimation;
@@ -254,9 +254,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1532746847)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 74u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-1532746847)]
+        [EbxFieldMetaAttribute((ushort)16547, 74u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public bool IsVisible {
             get {
                 return _IsVisible;
@@ -266,9 +266,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-445405266)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 75u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(-445405266)]
+        [EbxFieldMetaAttribute((ushort)16547, 75u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(22)]
         public bool OverrideRenderAsRigid {
             get {
                 return _OverrideRenderAsRigid;
@@ -278,9 +278,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-66739940)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 76u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-66739940)]
+        [EbxFieldMetaAttribute((ushort)16579, 76u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public byte GlobalSubVariationOverrideTrigger {
             get {
                 return _GlobalSubVariationOverrideTrigger;
@@ -290,9 +290,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1720964040)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 77u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(1720964040)]
+        [EbxFieldMetaAttribute((ushort)16579, 77u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public byte RenderObjectStencilMask {
             get {
                 return _RenderObjectStencilMask;
@@ -305,9 +305,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The four handle fields sit 8 bytes apart, at offsets 80, 88, 96 and 104.
         /// </summary>
-        [global::HashAttribute(743754319)]
-        [global::EbxFieldMetaAttribute((ushort)34, 80u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(743754319)]
+        [EbxFieldMetaAttribute((ushort)34, 80u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(21)]
         public MeshDeformerHandle OverrideMeshDeformerHandle {
             get {
                 return _OverrideMeshDeformerHandle;
@@ -317,9 +317,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(42830868)]
-        [global::EbxFieldMetaAttribute((ushort)34, 88u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(42830868)]
+        [EbxFieldMetaAttribute((ushort)34, 88u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public CullIdHandle IncludedCullId {
             get {
                 return _IncludedCullId;
@@ -333,9 +333,9 @@ namespace Sdk.Ebx {
         /// The field hash equals the class hash of SkinnedProceduralAnimationHandle because the
         /// field and the type share a name.
         /// </summary>
-        [global::HashAttribute(-839865031)]
-        [global::EbxFieldMetaAttribute((ushort)34, 96u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(-839865031)]
+        [EbxFieldMetaAttribute((ushort)34, 96u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public SkinnedProceduralAnimationHandle SkinnedProceduralAnimationHandle {
             get {
                 return _SkinnedProceduralAnimationHandle;
@@ -345,9 +345,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(447085693)]
-        [global::EbxFieldMetaAttribute((ushort)34, 104u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(447085693)]
+        [EbxFieldMetaAttribute((ushort)34, 104u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public CullIdHandle ExcludedCullId {
             get {
                 return _ExcludedCullId;

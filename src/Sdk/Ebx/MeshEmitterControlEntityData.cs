@@ -3,16 +3,16 @@ namespace Sdk.Ebx {
     /// Entity data holding a single pointer to a MeshEmitterBaseAsset at offset 32, after the
     /// EntityData base fields.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ExampleGameplayShared")]
-    [global::GuidAttribute("86de06ca-9a3b-e4c1-e2f4-15becef6d02d")]
-    [global::HashAttribute(-1510491656)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ExampleGameplayShared")]
+    [GuidAttribute("86de06ca-9a3b-e4c1-e2f4-15becef6d02d")]
+    [HashAttribute(-1510491656)]
     public class MeshEmitterControlEntityData : EntityData {
-        protected Sdk.PointerRef _MeshEmitter;
+        protected PointerRef _MeshEmitter;
 
-        [global::HashAttribute(1734978611)]
-        [global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(MeshEmitterBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef MeshEmitter {
+        [HashAttribute(1734978611)]
+        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(MeshEmitterBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef MeshEmitter {
             get {
                 return _MeshEmitter;
             }

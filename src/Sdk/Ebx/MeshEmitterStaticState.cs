@@ -2,18 +2,18 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Layout: pointer at 0, a one-byte flag at 8, and the handle at 12.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "ExampleGameplayShared")]
-    [global::GuidAttribute("21ab5935-1b51-9c62-7d22-d7cf45805ce6")]
-    [global::HashAttribute(748401116)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "ExampleGameplayShared")]
+    [GuidAttribute("21ab5935-1b51-9c62-7d22-d7cf45805ce6")]
+    [HashAttribute(748401116)]
     public class MeshEmitterStaticState {
-        protected Sdk.PointerRef _MeshEmitter;
+        protected PointerRef _MeshEmitter;
         protected byte _FieldFlagChanged0;
         protected TransformSpaceHandle _TransformSpace = new TransformSpaceHandle();
 
-        [global::HashAttribute(1734978611)]
-        [global::EbxFieldMetaAttribute((ushort)49, 0u, typeof(MeshEmitterBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
-        public Sdk.PointerRef MeshEmitter {
+        [HashAttribute(1734978611)]
+        [EbxFieldMetaAttribute((ushort)49, 0u, typeof(MeshEmitterBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public PointerRef MeshEmitter {
             get {
                 return _MeshEmitter;
             }
@@ -22,9 +22,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 8u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16579, 8u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public byte FieldFlagChanged0 {
             get {
                 return _FieldFlagChanged0;
@@ -34,9 +34,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(55499087)]
-        [global::EbxFieldMetaAttribute((ushort)34, 12u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(55499087)]
+        [EbxFieldMetaAttribute((ushort)34, 12u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public TransformSpaceHandle TransformSpace {
             get {
                 return _TransformSpace;

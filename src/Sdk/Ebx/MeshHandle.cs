@@ -5,9 +5,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Carries no fields and declares no size.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "WorldBase")]
-	[global::GuidAttribute("136e5f1c-28a5-35fd-d88d-02f7b9b75848")]
-	[global::HashAttribute(-42334739)]
+	[EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "WorldBase")]
+	[GuidAttribute("136e5f1c-28a5-35fd-d88d-02f7b9b75848")]
+	[HashAttribute(-42334739)]
 	public class MeshHandle
 	{
 	}

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// A 32-byte block: bboxMin occupies 0 to 11, isSkinned 12, bboxMax 16 to 27, and pad 28.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)32, "WorldRender")]
-    [global::GuidAttribute("5888f255-95c3-6482-24e6-190ed9ff1a65")]
-    [global::HashAttribute(-1995877105)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)32, "WorldRender")]
+    [GuidAttribute("5888f255-95c3-6482-24e6-190ed9ff1a65")]
+    [HashAttribute(-1995877105)]
     public class MeshInstanceCullInfo {
         /// <summary>
         /// The field order here must match the offsets, because each Float3 is followed by a 4-byte
@@ -15,9 +15,9 @@ namespace Sdk.Ebx {
         protected Float3 _bboxMax = new Float3();
         protected float _pad;
 
-        [global::HashAttribute(2019658496)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(2019658496)]
+        [EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public Float3 bboxMin {
             get {
                 return _bboxMin;
@@ -27,9 +27,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-720793387)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 12u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-720793387)]
+        [EbxFieldMetaAttribute((ushort)16418, 12u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public HlslBool isSkinned {
             get {
                 return _isSkinned;
@@ -39,9 +39,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-385945467)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 16u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-385945467)]
+        [EbxFieldMetaAttribute((ushort)16418, 16u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public Float3 bboxMax {
             get {
                 return _bboxMax;
@@ -55,9 +55,9 @@ namespace Sdk.Ebx {
         /// pad only fills bytes 28 to 31 so the size reaches 32. It still takes part in Equals and
         /// GetHashCode.
         /// </summary>
-        [global::HashAttribute(-21426173)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 28u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-21426173)]
+        [EbxFieldMetaAttribute((ushort)16691, 28u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float pad {
             get {
                 return _pad;

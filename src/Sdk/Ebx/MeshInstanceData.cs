@@ -3,17 +3,17 @@ namespace Sdk.Ebx {
     /// A 16-byte block: visibleViews occupies 0 to 7, packedRenderFlags 8, and
     /// packedPermutationSubset 12.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)16, "WorldRender")]
-    [global::GuidAttribute("8e487504-62f9-658a-5803-639628517160")]
-    [global::HashAttribute(221136433)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)16, "WorldRender")]
+    [GuidAttribute("8e487504-62f9-658a-5803-639628517160")]
+    [HashAttribute(221136433)]
     public class MeshInstanceData {
         protected Uint2 _visibleViews = new Uint2();
         protected uint _packedRenderFlags;
         protected uint _packedPermutationSubset;
 
-        [global::HashAttribute(2142476761)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(2142476761)]
+        [EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public Uint2 visibleViews {
             get {
                 return _visibleViews;
@@ -23,9 +23,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1246778955)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 8u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1246778955)]
+        [EbxFieldMetaAttribute((ushort)16643, 8u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public uint packedRenderFlags {
             get {
                 return _packedRenderFlags;
@@ -35,9 +35,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1923704391)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 12u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1923704391)]
+        [EbxFieldMetaAttribute((ushort)16643, 12u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public uint packedPermutationSubset {
             get {
                 return _packedPermutationSubset;

@@ -4,10 +4,10 @@ namespace Sdk.Ebx
 	/// Field metadata gives byte offsets that run from 32 up to the last bool at 179 inside a class
 	/// size of 120, so offsets and class size must be changed together with the reader and writer.
 	/// </summary>
-	[global::EbxClassMeta(48, 8, 120, "Render")]
-	[global::Guid("4ddaa651-04c6-c5e1-edaa-594f709d4f50")]
-	[global::TypeInfoGuid("c5e104c6-aaed-4f59-709d-4f503f5ed5f4")]
-	[global::Hash(-846792706)]
+	[EbxClassMeta(48, 8, 120, "Render")]
+	[Guid("4ddaa651-04c6-c5e1-edaa-594f709d4f50")]
+	[TypeInfoGuid("c5e104c6-aaed-4f59-709d-4f503f5ed5f4")]
+	[Hash(-846792706)]
 	public unsafe class MeshMaterial:
 		MeshMaterialBase
 	{
@@ -18,138 +18,138 @@ namespace Sdk.Ebx
 		/// are laid out by offset, not by index, and reordering declarations must keep each index
 		/// with its field.
 		/// </summary>
-		[global::Hash(-1983537587)]
-		[global::EbxFieldMeta(32, 24, null, false, 0)]
-		[global::FieldIndex((ushort)0)]
+		[Hash(-1983537587)]
+		[EbxFieldMeta(32, 24, null, false, 0)]
+		[FieldIndex((ushort)0)]
 		public SurfaceShaderInstanceDataStruct Shader { get { return _Shader; } set { _Shader = value; } }
 		
 		/// <summary>
 		/// The list element type MeshMaterialTag carries the metadata value 16416 given here as the
 		/// element code, and both must match.
 		/// </summary>
-		[global::Hash(-725374897)]
-		[global::EbxFieldMeta(68, 80, typeof(MeshMaterialTag), true, 16416)]
-		[global::FieldIndex((ushort)1)]
+		[Hash(-725374897)]
+		[EbxFieldMeta(68, 80, typeof(MeshMaterialTag), true, 16416)]
+		[FieldIndex((ushort)1)]
 		public global::System.Collections.Generic.List<MeshMaterialTag> RuntimeTags { get { return _RuntimeTags; } set { _RuntimeTags = value; } }
 		
 		/// <summary>
 		/// The four texture references are eight-byte pointer slots at 88, 96, 104 and 112, one
 		/// after another.
 		/// </summary>
-		[global::Hash(1335987410)]
-		[global::EbxFieldMeta(49, 88, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
-		[global::FieldIndex((ushort)16)]
-		public global::Sdk.PointerRef TextureSpaceAnchorDistanceTexture { get { return _TextureSpaceAnchorDistanceTexture; } set { _TextureSpaceAnchorDistanceTexture = value; } }
+		[Hash(1335987410)]
+		[EbxFieldMeta(49, 88, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
+		[FieldIndex((ushort)16)]
+		public PointerRef TextureSpaceAnchorDistanceTexture { get { return _TextureSpaceAnchorDistanceTexture; } set { _TextureSpaceAnchorDistanceTexture = value; } }
 		
-		[global::Hash(1499271319)]
-		[global::EbxFieldMeta(49, 96, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
-		[global::FieldIndex((ushort)17)]
-		public global::Sdk.PointerRef TextureSpacePenetrationDistanceTexture { get { return _TextureSpacePenetrationDistanceTexture; } set { _TextureSpacePenetrationDistanceTexture = value; } }
+		[Hash(1499271319)]
+		[EbxFieldMeta(49, 96, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
+		[FieldIndex((ushort)17)]
+		public PointerRef TextureSpacePenetrationDistanceTexture { get { return _TextureSpacePenetrationDistanceTexture; } set { _TextureSpacePenetrationDistanceTexture = value; } }
 		
-		[global::Hash(-1646708231)]
-		[global::EbxFieldMeta(49, 104, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
-		[global::FieldIndex((ushort)15)]
-		public global::Sdk.PointerRef TextureSpaceReferenceTexture { get { return _TextureSpaceReferenceTexture; } set { _TextureSpaceReferenceTexture = value; } }
+		[Hash(-1646708231)]
+		[EbxFieldMeta(49, 104, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
+		[FieldIndex((ushort)15)]
+		public PointerRef TextureSpaceReferenceTexture { get { return _TextureSpaceReferenceTexture; } set { _TextureSpaceReferenceTexture = value; } }
 		
-		[global::Hash(1666307089)]
-		[global::EbxFieldMeta(49, 112, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
-		[global::FieldIndex((ushort)8)]
-		public global::Sdk.PointerRef DisplacementMap { get { return _DisplacementMap; } set { _DisplacementMap = value; } }
+		[Hash(1666307089)]
+		[EbxFieldMeta(49, 112, typeof(global::Sdk.Ebx.TextureBaseAsset), false, 0)]
+		[FieldIndex((ushort)8)]
+		public PointerRef DisplacementMap { get { return _DisplacementMap; } set { _DisplacementMap = value; } }
 		
 		/// <summary>
 		/// Floats and uints take four bytes each, so offsets step by 4 from 120 through 172.
 		/// </summary>
-		[global::Hash(-1134047606)]
-		[global::EbxFieldMeta(16691, 120, null, false, 0)]
-		[global::FieldIndex((ushort)6)]
+		[Hash(-1134047606)]
+		[EbxFieldMeta(16691, 120, null, false, 0)]
+		[FieldIndex((ushort)6)]
 		public float BackFaceCullEpsilon { get { return _BackFaceCullEpsilon; } set { _BackFaceCullEpsilon = value; } }
 		
-		[global::Hash(706084191)]
-		[global::EbxFieldMeta(16517, 124, null, false, 0)]
-		[global::FieldIndex((ushort)3)]
+		[Hash(706084191)]
+		[EbxFieldMeta(16517, 124, null, false, 0)]
+		[FieldIndex((ushort)3)]
 		public global::Sdk.Ebx.ShaderTessellationType TessellationType { get { return _TessellationType; } set { _TessellationType = value; } }
 		
-		[global::Hash(-786864310)]
-		[global::EbxFieldMeta(16691, 128, null, false, 0)]
-		[global::FieldIndex((ushort)10)]
+		[Hash(-786864310)]
+		[EbxFieldMeta(16691, 128, null, false, 0)]
+		[FieldIndex((ushort)10)]
 		public float DisplacementBias { get { return _DisplacementBias; } set { _DisplacementBias = value; } }
 		
-		[global::Hash(-2139460805)]
-		[global::EbxFieldMeta(16691, 132, null, false, 0)]
-		[global::FieldIndex((ushort)9)]
+		[Hash(-2139460805)]
+		[EbxFieldMeta(16691, 132, null, false, 0)]
+		[FieldIndex((ushort)9)]
 		public float DisplacementScale { get { return _DisplacementScale; } set { _DisplacementScale = value; } }
 		
-		[global::Hash(-703578181)]
-		[global::EbxFieldMeta(16643, 136, null, false, 0)]
-		[global::FieldIndex((ushort)12)]
+		[Hash(-703578181)]
+		[EbxFieldMeta(16643, 136, null, false, 0)]
+		[FieldIndex((ushort)12)]
 		public uint DisplacementMapTexCoord { get { return _DisplacementMapTexCoord; } set { _DisplacementMapTexCoord = value; } }
 		
-		[global::Hash(796403492)]
-		[global::EbxFieldMeta(16691, 140, null, false, 0)]
-		[global::FieldIndex((ushort)23)]
+		[Hash(796403492)]
+		[EbxFieldMeta(16691, 140, null, false, 0)]
+		[FieldIndex((ushort)23)]
 		public float TextureSpaceAerodynamicEffectScale { get { return _TextureSpaceAerodynamicEffectScale; } set { _TextureSpaceAerodynamicEffectScale = value; } }
 		
-		[global::Hash(1282412680)]
-		[global::EbxFieldMeta(16691, 144, null, false, 0)]
-		[global::FieldIndex((ushort)21)]
+		[Hash(1282412680)]
+		[EbxFieldMeta(16691, 144, null, false, 0)]
+		[FieldIndex((ushort)21)]
 		public float TextureSpacePenetrationDistance { get { return _TextureSpacePenetrationDistance; } set { _TextureSpacePenetrationDistance = value; } }
 		
-		[global::Hash(1023802747)]
-		[global::EbxFieldMeta(16691, 148, null, false, 0)]
-		[global::FieldIndex((ushort)22)]
+		[Hash(1023802747)]
+		[EbxFieldMeta(16691, 148, null, false, 0)]
+		[FieldIndex((ushort)22)]
 		public float TextureSpacePenetrationFactor { get { return _TextureSpacePenetrationFactor; } set { _TextureSpacePenetrationFactor = value; } }
 		
-		[global::Hash(-1165902861)]
-		[global::EbxFieldMeta(16691, 152, null, false, 0)]
-		[global::FieldIndex((ushort)20)]
+		[Hash(-1165902861)]
+		[EbxFieldMeta(16691, 152, null, false, 0)]
+		[FieldIndex((ushort)20)]
 		public float TextureSpaceAnchorSpring { get { return _TextureSpaceAnchorSpring; } set { _TextureSpaceAnchorSpring = value; } }
 		
-		[global::Hash(2012817787)]
-		[global::EbxFieldMeta(16691, 156, null, false, 0)]
-		[global::FieldIndex((ushort)4)]
+		[Hash(2012817787)]
+		[EbxFieldMeta(16691, 156, null, false, 0)]
+		[FieldIndex((ushort)4)]
 		public float TessellationTriangleSize { get { return _TessellationTriangleSize; } set { _TessellationTriangleSize = value; } }
 		
-		[global::Hash(1509958705)]
-		[global::EbxFieldMeta(16691, 160, null, false, 0)]
-		[global::FieldIndex((ushort)7)]
+		[Hash(1509958705)]
+		[EbxFieldMeta(16691, 160, null, false, 0)]
+		[FieldIndex((ushort)7)]
 		public float ShapeFactor { get { return _ShapeFactor; } set { _ShapeFactor = value; } }
 		
-		[global::Hash(1291783587)]
-		[global::EbxFieldMeta(16691, 164, null, false, 0)]
-		[global::FieldIndex((ushort)19)]
+		[Hash(1291783587)]
+		[EbxFieldMeta(16691, 164, null, false, 0)]
+		[FieldIndex((ushort)19)]
 		public float TextureSpaceAnchorDistanceMultiplier { get { return _TextureSpaceAnchorDistanceMultiplier; } set { _TextureSpaceAnchorDistanceMultiplier = value; } }
 		
-		[global::Hash(1094856796)]
-		[global::EbxFieldMeta(16643, 168, null, false, 0)]
-		[global::FieldIndex((ushort)18)]
+		[Hash(1094856796)]
+		[EbxFieldMeta(16643, 168, null, false, 0)]
+		[FieldIndex((ushort)18)]
 		public uint TextureSpaceNumIterations { get { return _TextureSpaceNumIterations; } set { _TextureSpaceNumIterations = value; } }
 		
-		[global::Hash(-1506430297)]
-		[global::EbxFieldMeta(16691, 172, null, false, 0)]
-		[global::FieldIndex((ushort)5)]
+		[Hash(-1506430297)]
+		[EbxFieldMeta(16691, 172, null, false, 0)]
+		[FieldIndex((ushort)5)]
 		public float TessellationMaxDistance { get { return _TessellationMaxDistance; } set { _TessellationMaxDistance = value; } }
 		
 		/// <summary>
 		/// The four bools are packed one byte each at 176 to 179 with no padding between them.
 		/// </summary>
-		[global::Hash(1567430661)]
-		[global::EbxFieldMeta(16547, 176, null, false, 0)]
-		[global::FieldIndex((ushort)2)]
+		[Hash(1567430661)]
+		[EbxFieldMeta(16547, 176, null, false, 0)]
+		[FieldIndex((ushort)2)]
 		public bool CastShadow { get { return _CastShadow; } set { _CastShadow = value; } }
 		
-		[global::Hash(-1498462751)]
-		[global::EbxFieldMeta(16547, 177, null, false, 0)]
-		[global::FieldIndex((ushort)13)]
+		[Hash(-1498462751)]
+		[EbxFieldMeta(16547, 177, null, false, 0)]
+		[FieldIndex((ushort)13)]
 		public bool DisplacementObjectScale { get { return _DisplacementObjectScale; } set { _DisplacementObjectScale = value; } }
 		
-		[global::Hash(869997691)]
-		[global::EbxFieldMeta(16547, 178, null, false, 0)]
-		[global::FieldIndex((ushort)11)]
+		[Hash(869997691)]
+		[EbxFieldMeta(16547, 178, null, false, 0)]
+		[FieldIndex((ushort)11)]
 		public bool SmoothEdgeVertices { get { return _SmoothEdgeVertices; } set { _SmoothEdgeVertices = value; } }
 		
-		[global::Hash(-749099313)]
-		[global::EbxFieldMeta(16547, 179, null, false, 0)]
-		[global::FieldIndex((ushort)14)]
+		[Hash(-749099313)]
+		[EbxFieldMeta(16547, 179, null, false, 0)]
+		[FieldIndex((ushort)14)]
 		public bool TextureSpaceRenderingEnabled { get { return _TextureSpaceRenderingEnabled; } set { _TextureSpaceRenderingEnabled = value; } }
 		#endregion
 		
@@ -164,10 +164,10 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Pointer references start at their default value until assigned.
 		/// </summary>
-		protected global::Sdk.PointerRef _TextureSpaceAnchorDistanceTexture;
-		protected global::Sdk.PointerRef _TextureSpacePenetrationDistanceTexture;
-		protected global::Sdk.PointerRef _TextureSpaceReferenceTexture;
-		protected global::Sdk.PointerRef _DisplacementMap;
+		protected PointerRef _TextureSpaceAnchorDistanceTexture;
+		protected PointerRef _TextureSpacePenetrationDistanceTexture;
+		protected PointerRef _TextureSpaceReferenceTexture;
+		protected PointerRef _DisplacementMap;
 		protected float _BackFaceCullEpsilon;
 		protected global::Sdk.Ebx.ShaderTessellationType _TessellationType;
 		protected float _DisplacementBias;

@@ -2,16 +2,16 @@ namespace Sdk.Ebx {
     /// <summary>
     /// DynamicMaterials occupies offsets 0 to 15 and the flag byte sits at 16.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Appearance")]
-    [global::GuidAttribute("ea615a40-abe7-6f76-e0e7-3390c5f2d775")]
-    [global::HashAttribute(891888301)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Appearance")]
+    [GuidAttribute("ea615a40-abe7-6f76-e0e7-3390c5f2d775")]
+    [HashAttribute(891888301)]
     public class MeshMaterialDynamicState {
         protected MeshVariationMaterialData _DynamicMaterials = new MeshVariationMaterialData();
         protected byte _FieldFlagChanged0;
 
-        [global::HashAttribute(1147697825)]
-        [global::EbxFieldMetaAttribute((ushort)34, 0u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1147697825)]
+        [EbxFieldMetaAttribute((ushort)34, 0u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public MeshVariationMaterialData DynamicMaterials {
             get {
                 return _DynamicMaterials;
@@ -21,9 +21,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 16u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16579, 16u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public byte FieldFlagChanged0 {
             get {
                 return _FieldFlagChanged0;

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Handle type with no fields and class metadata size 0.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "Appearance")]
-    [global::GuidAttribute("9e82ef09-af51-a7af-86c1-975159e3506c")]
-    [global::HashAttribute(2113105829)]
+    [EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "Appearance")]
+    [GuidAttribute("9e82ef09-af51-a7af-86c1-975159e3506c")]
+    [HashAttribute(2113105829)]
     public class MeshMaterialHandle {
     }
 }

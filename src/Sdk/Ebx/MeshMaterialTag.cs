@@ -3,17 +3,17 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// A plain value type of eight bytes holding only the tag hash at offset 0.
 	/// </summary>
-	[global::EbxClassMeta(16416, 8, 8, "RenderBase")]
-	[global::Guid("9dbdcdf2-5e4b-4638-07e6-8db162f1e0a0")]
-	[global::TypeInfoGuid("46385e4b-e607-b18d-62f1-e0a0d41234df")]
-	[global::Hash(156949347)]
+	[EbxClassMeta(16416, 8, 8, "RenderBase")]
+	[Guid("9dbdcdf2-5e4b-4638-07e6-8db162f1e0a0")]
+	[TypeInfoGuid("46385e4b-e607-b18d-62f1-e0a0d41234df")]
+	[Hash(156949347)]
 	public unsafe class MeshMaterialTag
 	{
 		#region -- Field Information ---------------------------------------------
 		
-		[global::Hash(-351179651)]
-		[global::EbxFieldMeta(16675, 0, null, false, 0)]
-		[global::FieldIndex((ushort)0)]
+		[Hash(-351179651)]
+		[EbxFieldMeta(16675, 0, null, false, 0)]
+		[FieldIndex((ushort)0)]
 		public ulong Hash { get { return _Hash; } set { _Hash = value; } }
 		#endregion
 		

@@ -4,10 +4,10 @@ namespace Sdk.Ebx
 	/// Carries no fields of its own and exists as a distinct type that the Settings pointer can
 	/// target.
 	/// </summary>
-	[global::EbxClassMeta(48, 8, 16, "MeshBase")]
-	[global::Guid("fa3bec75-9d36-99e3-d79e-b53352a8fcb4")]
-	[global::TypeInfoGuid("99e39d36-9ed7-33b5-52a8-fcb46d4103d1")]
-	[global::Hash(-1760833883)]
+	[EbxClassMeta(48, 8, 16, "MeshBase")]
+	[Guid("fa3bec75-9d36-99e3-d79e-b53352a8fcb4")]
+	[TypeInfoGuid("99e39d36-9ed7-33b5-52a8-fcb46d4103d1")]
+	[Hash(-1760833883)]
 	public unsafe class MeshPipelineExtensionSettings:
 		Asset
 	{

@@ -11,7 +11,7 @@ namespace Sdk.Ebx
 	[Hash(1980497434)]
 	public class MeshSettings : Sdk.Ebx.SystemSettings
 	{
-		protected Sdk.CString _OverrideShadersMeshName;
+		protected CString _OverrideShadersMeshName;
 		/// <summary>
 		/// The two name strings sit at offsets 32 and 40, eight bytes apart, yet this one has
 		/// FieldIndex 2 and the shader name has FieldIndex 1.
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
 		[EbxFieldMeta((ushort)0x0073, 32, null, false, (ushort)0x0000)]
 		[FieldIndex(2)]
 		[Hash(-1844605249)]
-		public Sdk.CString OverrideShadersMeshName
+		public CString OverrideShadersMeshName
 		{
 			get
 			{
@@ -30,11 +30,11 @@ namespace Sdk.Ebx
 				_OverrideShadersMeshName = value;
 			}
 		}
-		protected Sdk.CString _OverrideShadersShaderName;
+		protected CString _OverrideShadersShaderName;
 		[EbxFieldMeta((ushort)0x0073, 40, null, false, (ushort)0x0000)]
 		[FieldIndex(1)]
 		[Hash(-1788858665)]
-		public Sdk.CString OverrideShadersShaderName
+		public CString OverrideShadersShaderName
 		{
 			get
 			{

@@ -3,10 +3,10 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Each field sits at a fixed byte offset from 128 to 149 after the inherited component data.
 	/// </summary>
-	[global::EbxClassMeta(48, 16, 144, "WorldSim")]
-	[global::Guid("91d124b5-c32c-d221-3fc3-d9a58eb86b75")]
-	[global::TypeInfoGuid("d221c32c-c33f-a5d9-8eb8-6b7536bc8abe")]
-	[global::Hash(1915338564)]
+	[EbxClassMeta(48, 16, 144, "WorldSim")]
+	[Guid("91d124b5-c32c-d221-3fc3-d9a58eb86b75")]
+	[TypeInfoGuid("d221c32c-c33f-a5d9-8eb8-6b7536bc8abe")]
+	[Hash(1915338564)]
 	public unsafe class MeshSettingsComponentData:
 		VisualEnvironmentComponentData
 	{
@@ -15,45 +15,45 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// ForceValrono is signed, so negative values are representable and kept as read.
 		/// </summary>
-		[global::Hash(1351910396)]
-		[global::EbxFieldMeta(16627, 128, null, false, 0)]
-		[global::FieldIndex((ushort)7)]
+		[Hash(1351910396)]
+		[EbxFieldMeta(16627, 128, null, false, 0)]
+		[FieldIndex((ushort)7)]
 		public int ForceValrono { get { return _ForceValrono; } set { _ForceValrono = value; } }
 		
-		[global::Hash(-1247391964)]
-		[global::EbxFieldMeta(16691, 132, null, false, 0)]
-		[global::FieldIndex((ushort)12)]
+		[Hash(-1247391964)]
+		[EbxFieldMeta(16691, 132, null, false, 0)]
+		[FieldIndex((ushort)12)]
 		public float RaytraceCullScreenAreaScale { get { return _RaytraceCullScreenAreaScale; } set { _RaytraceCullScreenAreaScale = value; } }
 		
-		[global::Hash(-1735321423)]
-		[global::EbxFieldMeta(16691, 136, null, false, 0)]
-		[global::FieldIndex((ushort)10)]
+		[Hash(-1735321423)]
+		[EbxFieldMeta(16691, 136, null, false, 0)]
+		[FieldIndex((ushort)10)]
 		public float ShadowDistanceScale { get { return _ShadowDistanceScale; } set { _ShadowDistanceScale = value; } }
 		
-		[global::Hash(-638256898)]
-		[global::EbxFieldMeta(16691, 140, null, false, 0)]
-		[global::FieldIndex((ushort)8)]
+		[Hash(-638256898)]
+		[EbxFieldMeta(16691, 140, null, false, 0)]
+		[FieldIndex((ushort)8)]
 		public float ValronoFadeTime { get { return _ValronoFadeTime; } set { _ValronoFadeTime = value; } }
 		
-		[global::Hash(-1727111266)]
-		[global::EbxFieldMeta(16691, 144, null, false, 0)]
-		[global::FieldIndex((ushort)9)]
+		[Hash(-1727111266)]
+		[EbxFieldMeta(16691, 144, null, false, 0)]
+		[FieldIndex((ushort)9)]
 		public float CullScreenAreaScale { get { return _CullScreenAreaScale; } set { _CullScreenAreaScale = value; } }
 		
 		/// <summary>
 		/// A single byte at 148; its bit meaning is not defined in this class.
 		/// </summary>
-		[global::Hash(-479240043)]
-		[global::EbxFieldMeta(16579, 148, null, false, 0)]
-		[global::FieldIndex((ushort)13)]
+		[Hash(-479240043)]
+		[EbxFieldMeta(16579, 148, null, false, 0)]
+		[FieldIndex((ushort)13)]
 		public byte FieldFlagOverride0 { get { return _FieldFlagOverride0; } set { _FieldFlagOverride0 = value; } }
 		
 		/// <summary>
 		/// Shares the four-byte slot after the byte at 148, taking offset 149.
 		/// </summary>
-		[global::Hash(1898867108)]
-		[global::EbxFieldMeta(16547, 149, null, false, 0)]
-		[global::FieldIndex((ushort)11)]
+		[Hash(1898867108)]
+		[EbxFieldMeta(16547, 149, null, false, 0)]
+		[FieldIndex((ushort)11)]
 		public bool EnableExtraBoundingBoxCullingCheck { get { return _EnableExtraBoundingBoxCullingCheck; } set { _EnableExtraBoundingBoxCullingCheck = value; } }
 		#endregion
 		

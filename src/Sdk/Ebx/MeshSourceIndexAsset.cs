@@ -3,10 +3,10 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Both lists hold uint elements, marked by element code 16643 in their field metadata.
 	/// </summary>
-	[global::EbxClassMeta(48, 8, 24, "TormetroRenderingShared")]
-	[global::Guid("5724178a-959c-7d7a-e392-37a828eb97c4")]
-	[global::TypeInfoGuid("7d7a959c-92e3-a837-28eb-97c4d18fd60c")]
-	[global::Hash(-27098085)]
+	[EbxClassMeta(48, 8, 24, "TormetroRenderingShared")]
+	[Guid("5724178a-959c-7d7a-e392-37a828eb97c4")]
+	[TypeInfoGuid("7d7a959c-92e3-a837-28eb-97c4d18fd60c")]
+	[Hash(-27098085)]
 	public unsafe class MeshSourceIndexAsset:
 		Asset
 	{
@@ -16,14 +16,14 @@ namespace Sdk.Ebx
 		/// Counts and map are separate lists and are read and written independently; nothing here
 		/// keeps their lengths in step.
 		/// </summary>
-		[global::Hash(1088163045)]
-		[global::EbxFieldMeta(68, 32, null, true, 16643)]
-		[global::FieldIndex((ushort)1)]
+		[Hash(1088163045)]
+		[EbxFieldMeta(68, 32, null, true, 16643)]
+		[FieldIndex((ushort)1)]
 		public global::System.Collections.Generic.List<uint> MayaSubsetIndexCounts { get { return _MayaSubsetIndexCounts; } set { _MayaSubsetIndexCounts = value; } }
 		
-		[global::Hash(2087771870)]
-		[global::EbxFieldMeta(68, 40, null, true, 16643)]
-		[global::FieldIndex((ushort)2)]
+		[Hash(2087771870)]
+		[EbxFieldMeta(68, 40, null, true, 16643)]
+		[FieldIndex((ushort)2)]
 		public global::System.Collections.Generic.List<uint> MayaToRuntimeIndexMap { get { return _MayaToRuntimeIndexMap; } set { _MayaToRuntimeIndexMap = value; } }
 		#endregion
 		

@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 	[Hash(2134998291)]
 	public class MeshStaticState
 	{
-		protected Sdk.PointerRef _Mesh;
+		protected PointerRef _Mesh;
 		/// <summary>
 		/// References are restricted to MeshBaseAsset, and the pointer is eight bytes wide, so
 		/// MeshId starts at offset 8.
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		[EbxFieldMeta((ushort)0x0031, 0, typeof(Sdk.Ebx.MeshBaseAsset), false, (ushort)0x0000)]
 		[FieldIndex(0)]
 		[Hash(-638242945)]
-		public Sdk.PointerRef Mesh
+		public PointerRef Mesh
 		{
 			get
 			{

@@ -3,18 +3,18 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Holds the variation entries as a single inline list whose elements are 24-byte structures.
 	/// </summary>
-	[global::EbxClassMeta(48, 8, 24, "Render")]
-	[global::Guid("4a3dfc2e-264a-f0eb-dc11-859c3bc1f373")]
-	[global::TypeInfoGuid("f0eb264a-11dc-9c85-3bc1-f3734faa0082")]
-	[global::Hash(878840632)]
+	[EbxClassMeta(48, 8, 24, "Render")]
+	[Guid("4a3dfc2e-264a-f0eb-dc11-859c3bc1f373")]
+	[TypeInfoGuid("f0eb264a-11dc-9c85-3bc1-f3734faa0082")]
+	[Hash(878840632)]
 	public unsafe class MeshVariationDatabase:
 		Asset
 	{
 		#region -- Field Information ---------------------------------------------
 		
-		[global::Hash(378093109)]
-		[global::EbxFieldMeta(68, 32, typeof(MeshVariationDatabaseEntry), true, 32)]
-		[global::FieldIndex((ushort)1)]
+		[Hash(378093109)]
+		[EbxFieldMeta(68, 32, typeof(MeshVariationDatabaseEntry), true, 32)]
+		[FieldIndex((ushort)1)]
 		public global::System.Collections.Generic.List<MeshVariationDatabaseEntry> Entries { get { return _Entries; } set { _Entries = value; } }
 		#endregion
 		

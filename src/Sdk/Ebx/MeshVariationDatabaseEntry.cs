@@ -4,56 +4,56 @@ namespace Sdk.Ebx
 	/// A 24-byte value type whose bools at 32 to 34 lie past that size, so offsets and size must be
 	/// changed together.
 	/// </summary>
-	[global::EbxClassMeta(32, 8, 24, "Render")]
-	[global::Guid("9c47a6dc-5bf4-7052-56f4-440853308d24")]
-	[global::TypeInfoGuid("70525bf4-f456-0844-5330-8d248826b3d3")]
-	[global::Hash(1477810759)]
+	[EbxClassMeta(32, 8, 24, "Render")]
+	[Guid("9c47a6dc-5bf4-7052-56f4-440853308d24")]
+	[TypeInfoGuid("70525bf4-f456-0844-5330-8d248826b3d3")]
+	[Hash(1477810759)]
 	public unsafe class MeshVariationDatabaseEntry
 	{
 		#region -- Field Information ---------------------------------------------
 		
-		[global::Hash(-957071556)]
-		[global::EbxFieldMeta(68, 0, typeof(global::Sdk.Ebx.MeshVariationDatabaseMaterial), true, 32)]
-		[global::FieldIndex((ushort)6)]
+		[Hash(-957071556)]
+		[EbxFieldMeta(68, 0, typeof(global::Sdk.Ebx.MeshVariationDatabaseMaterial), true, 32)]
+		[FieldIndex((ushort)6)]
 		public global::System.Collections.Generic.List<MeshVariationDatabaseMaterial> Materials { get { return _Materials; } set { _Materials = value; } }
 		
-		[global::Hash(-638242945)]
-		[global::EbxFieldMeta(49, 8, typeof(global::Sdk.Ebx.MeshAsset), false, 0)]
-		[global::FieldIndex((ushort)0)]
-		public global::Sdk.PointerRef Mesh { get { return _Mesh; } set { _Mesh = value; } }
+		[Hash(-638242945)]
+		[EbxFieldMeta(49, 8, typeof(global::Sdk.Ebx.MeshAsset), false, 0)]
+		[FieldIndex((ushort)0)]
+		public PointerRef Mesh { get { return _Mesh; } set { _Mesh = value; } }
 		
-		[global::Hash(-889292587)]
-		[global::EbxFieldMeta(68, 16, typeof(global::Sdk.Ebx.RadiosityMaterial), true, 49)]
-		[global::FieldIndex((ushort)7)]
-		public global::System.Collections.Generic.List<global::Sdk.PointerRef> RadiosityMaterials { get { return _RadiosityMaterials; } set { _RadiosityMaterials = value; } }
+		[Hash(-889292587)]
+		[EbxFieldMeta(68, 16, typeof(global::Sdk.Ebx.RadiosityMaterial), true, 49)]
+		[FieldIndex((ushort)7)]
+		public global::System.Collections.Generic.List<PointerRef> RadiosityMaterials { get { return _RadiosityMaterials; } set { _RadiosityMaterials = value; } }
 		
-		[global::Hash(616985383)]
-		[global::EbxFieldMeta(16643, 24, null, false, 0)]
-		[global::FieldIndex((ushort)1)]
+		[Hash(616985383)]
+		[EbxFieldMeta(16643, 24, null, false, 0)]
+		[FieldIndex((ushort)1)]
 		public uint VariationAssetNameHash { get { return _VariationAssetNameHash; } set { _VariationAssetNameHash = value; } }
 		
-		[global::Hash(1405100446)]
-		[global::EbxFieldMeta(16643, 28, null, false, 0)]
-		[global::FieldIndex((ushort)2)]
+		[Hash(1405100446)]
+		[EbxFieldMeta(16643, 28, null, false, 0)]
+		[FieldIndex((ushort)2)]
 		public uint SubVariationNameHash { get { return _SubVariationNameHash; } set { _SubVariationNameHash = value; } }
 		
 		/// <summary>
 		/// Bool offsets do not follow FieldIndex order: HasEsMaterial is at 32, DisableOccluder at
 		/// 33 and HasSsMaterial at 34.
 		/// </summary>
-		[global::Hash(1902747264)]
-		[global::EbxFieldMeta(16547, 33, null, false, 0)]
-		[global::FieldIndex((ushort)3)]
+		[Hash(1902747264)]
+		[EbxFieldMeta(16547, 33, null, false, 0)]
+		[FieldIndex((ushort)3)]
 		public bool DisableOccluder { get { return _DisableOccluder; } set { _DisableOccluder = value; } }
 		
-		[global::Hash(1573271209)]
-		[global::EbxFieldMeta(16547, 34, null, false, 0)]
-		[global::FieldIndex((ushort)4)]
+		[Hash(1573271209)]
+		[EbxFieldMeta(16547, 34, null, false, 0)]
+		[FieldIndex((ushort)4)]
 		public bool HasSsMaterial { get { return _HasSsMaterial; } set { _HasSsMaterial = value; } }
 		
-		[global::Hash(-1735137172)]
-		[global::EbxFieldMeta(16547, 32, null, false, 0)]
-		[global::FieldIndex((ushort)5)]
+		[Hash(-1735137172)]
+		[EbxFieldMeta(16547, 32, null, false, 0)]
+		[FieldIndex((ushort)5)]
 		public bool HasEsMaterial { get { return _HasEsMaterial; } set { _HasEsMaterial = value; } }
 		#endregion
 		
@@ -107,8 +107,8 @@ namespace Sdk.Ebx
 		/// Lists start non-null, so GetHashCode does not fail on a freshly built entry.
 		/// </summary>
 		protected global::System.Collections.Generic.List<MeshVariationDatabaseMaterial> _Materials = new global::System.Collections.Generic.List<MeshVariationDatabaseMaterial>();
-		protected global::Sdk.PointerRef _Mesh;
-		protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _RadiosityMaterials = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+		protected PointerRef _Mesh;
+		protected global::System.Collections.Generic.List<PointerRef> _RadiosityMaterials = new global::System.Collections.Generic.List<PointerRef>();
 		protected uint _VariationAssetNameHash;
 		protected uint _SubVariationNameHash;
 		/// <summary>

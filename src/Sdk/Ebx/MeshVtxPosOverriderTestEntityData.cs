@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using PointerRef = Sdk.PointerRef;
+using PointerRef = global::FrostySdk.IO.PointerRef;
 
 namespace Sdk.Ebx {
     /// <summary>
@@ -7,8 +7,8 @@ namespace Sdk.Ebx {
     /// packed at offsets 120 to 122.
     /// </summary>
     [EbxClassMeta((ushort)49, (byte)16, (ushort)96, "FootballBannerDecalShared")]
-    [global::GuidAttribute("2aa4735c-88cd-6616-02a5-7e5a9652b95c")]
-    [global::HashAttribute(513868391)]
+    [GuidAttribute("2aa4735c-88cd-6616-02a5-7e5a9652b95c")]
+    [HashAttribute(513868391)]
     public class MeshVtxPosOverriderTestEntityData : EntityData {
         protected LinearTransform _Transform = new LinearTransform();
         protected PointerRef _MeshBlueprint;
@@ -21,13 +21,13 @@ namespace Sdk.Ebx {
         protected bool _OverrideColors;
         protected bool _OverridePositions;
 
-        [global::HashAttribute(-1555678603)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 32u, null, false, (ushort)0)]
+        [HashAttribute(-1555678603)]
+        [EbxFieldMetaAttribute((ushort)26658, 32u, null, false, (ushort)0)]
         [FieldIndex(2)]
         public LinearTransform Transform { get { return _Transform; } set { _Transform = value; } }
 
-        [global::HashAttribute(1212288267)]
-        [global::EbxFieldMetaAttribute((ushort)49, 96u, typeof(ObjectBlueprint), false, (ushort)0)]
+        [HashAttribute(1212288267)]
+        [EbxFieldMetaAttribute((ushort)49, 96u, typeof(ObjectBlueprint), false, (ushort)0)]
         [FieldIndex(1)]
         public PointerRef MeshBlueprint { get { return _MeshBlueprint; } set { _MeshBlueprint = value; } }
 
@@ -35,13 +35,13 @@ namespace Sdk.Ebx {
         /// VertexPositions has index 3 and its flag OverridePositions has index 4; VertexColors has
         /// index 5 and OverrideColors has index 6.
         /// </summary>
-        [global::HashAttribute(1961218881)]
-        [global::EbxFieldMetaAttribute((ushort)68, 104u, typeof(Vec3), true, (ushort)26658)]
+        [HashAttribute(1961218881)]
+        [EbxFieldMetaAttribute((ushort)68, 104u, typeof(Vec3), true, (ushort)26658)]
         [FieldIndex(3)]
         public List<Vec3> VertexPositions { get { return _VertexPositions; } set { _VertexPositions = value; } }
 
-        [global::HashAttribute(-1615957757)]
-        [global::EbxFieldMetaAttribute((ushort)68, 112u, typeof(Vec4), true, (ushort)26658)]
+        [HashAttribute(-1615957757)]
+        [EbxFieldMetaAttribute((ushort)68, 112u, typeof(Vec4), true, (ushort)26658)]
         [FieldIndex(5)]
         public List<Vec4> VertexColors { get { return _VertexColors; } set { _VertexColors = value; } }
 
@@ -49,18 +49,18 @@ namespace Sdk.Ebx {
         /// The flags take one byte each at offsets 120, 121 and 122, but their field indexes run in
         /// reverse, from 7 down to 4.
         /// </summary>
-        [global::HashAttribute(1606000851)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 120u, null, false, (ushort)0)]
+        [HashAttribute(1606000851)]
+        [EbxFieldMetaAttribute((ushort)24739, 120u, null, false, (ushort)0)]
         [FieldIndex(7)]
         public bool UseSecondaryLane { get { return _UseSecondaryLane; } set { _UseSecondaryLane = value; } }
 
-        [global::HashAttribute(-1033330253)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 121u, null, false, (ushort)0)]
+        [HashAttribute(-1033330253)]
+        [EbxFieldMetaAttribute((ushort)24739, 121u, null, false, (ushort)0)]
         [FieldIndex(6)]
         public bool OverrideColors { get { return _OverrideColors; } set { _OverrideColors = value; } }
 
-        [global::HashAttribute(486619754)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 122u, null, false, (ushort)0)]
+        [HashAttribute(486619754)]
+        [EbxFieldMetaAttribute((ushort)24739, 122u, null, false, (ushort)0)]
         [FieldIndex(4)]
         public bool OverridePositions { get { return _OverridePositions; } set { _OverridePositions = value; } }
         public MeshVtxPosOverriderTestEntityData() {

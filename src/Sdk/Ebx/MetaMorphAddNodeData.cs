@@ -3,8 +3,8 @@ namespace Sdk.Ebx {
     /// Inherits Weights, Target and Targets and adds nothing of its own.
     /// </summary>
     [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "MetaMorphShared")]
-    [global::GuidAttribute("098f45d1-84eb-e610-c515-e0c3d58c4b30")]
-    [global::HashAttribute(-724444929)]
+    [GuidAttribute("098f45d1-84eb-e610-c515-e0c3d58c4b30")]
+    [HashAttribute(-724444929)]
     public class MetaMorphAddNodeData : MetaMorphOperationNodeData {
         public MetaMorphAddNodeData() {
         }

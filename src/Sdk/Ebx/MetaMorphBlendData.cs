@@ -1,10 +1,10 @@
 using System.Reflection;
-using PointerRef = Sdk.PointerRef;
+using PointerRef = global::FrostySdk.IO.PointerRef;
 
 namespace Sdk.Ebx {
     [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "MetaMorphShared")]
-    [global::GuidAttribute("8db7a635-abde-a73b-45d5-5fc15d8d806f")]
-    [global::HashAttribute(492164064)]
+    [GuidAttribute("8db7a635-abde-a73b-45d5-5fc15d8d806f")]
+    [HashAttribute(492164064)]
     public class MetaMorphBlendData : DataContainer {
         /// <summary>
         /// When empty, this field makes GetId fall back to a name built from the type.
@@ -17,14 +17,14 @@ namespace Sdk.Ebx {
         /// can return a derived name instead of the stored one.
         /// </summary>
         [IsTransient]
-        [global::DisplayName("Id")]
-        [global::Category("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [DisplayName("Id")]
+        [Category("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
         [FieldIndex(-2)]
         public CString __Id { get { return GetId(); } set { __id = value; } }
 
-        [global::HashAttribute(-1930367103)]
-        [global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(MeshAsset), false, (ushort)0)]
+        [HashAttribute(-1930367103)]
+        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(MeshAsset), false, (ushort)0)]
         [FieldIndex(0)]
         public PointerRef ReferenceMesh { get { return _ReferenceMesh; } set { _ReferenceMesh = value; } }
         /// <summary>

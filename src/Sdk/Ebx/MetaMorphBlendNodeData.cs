@@ -3,8 +3,8 @@ namespace Sdk.Ebx {
     /// Inherits Weights, Target and Targets and adds nothing of its own.
     /// </summary>
     [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "MetaMorphShared")]
-    [global::GuidAttribute("1d96116b-99b9-58ac-8ebd-c4b3afef5adf")]
-    [global::HashAttribute(-33579521)]
+    [GuidAttribute("1d96116b-99b9-58ac-8ebd-c4b3afef5adf")]
+    [HashAttribute(-33579521)]
     public class MetaMorphBlendNodeData : MetaMorphOperationNodeData {
         public MetaMorphBlendNodeData() {
         }

@@ -3,8 +3,8 @@ namespace Sdk.Ebx {
     /// Carries only an instance guid, which the editor shows as read-only.
     /// </summary>
     [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "MetaMorph")]
-    [global::GuidAttribute("787c8dd7-e125-8aef-55c1-99c82bd0602b")]
-    [global::HashAttribute(-1187912800)]
+    [GuidAttribute("787c8dd7-e125-8aef-55c1-99c82bd0602b")]
+    [HashAttribute(-1187912800)]
     public class MetaMorphBlendObject {
 
         protected AssetClassGuid __Guid;
@@ -15,10 +15,10 @@ namespace Sdk.Ebx {
         /// </summary>
         [IsTransient]
         [IsReadOnly]
-        [global::DisplayName("Guid")]
-        [global::Category("Annotations")]
-        [global::Editor("Struct")]
-        [global::EbxFieldMetaAttribute((ushort)24918, 1u, null, false, (ushort)0)]
+        [DisplayName("Guid")]
+        [Category("Annotations")]
+        [Editor("Struct")]
+        [EbxFieldMetaAttribute((ushort)24918, 1u, null, false, (ushort)0)]
         [FieldIndex(-1)]
         public AssetClassGuid __InstanceGuid { get { return __Guid; } }
         public AssetClassGuid GetInstanceGuid() {

@@ -1,4 +1,4 @@
-using PointerRef = Sdk.PointerRef;
+using PointerRef = global::FrostySdk.IO.PointerRef;
 
 namespace Sdk.Ebx {
     /// <summary>
@@ -6,25 +6,25 @@ namespace Sdk.Ebx {
     /// reference.
     /// </summary>
     [EbxClassMeta((ushort)34, (byte)8, (ushort)24, "MetaMorph")]
-    [global::GuidAttribute("3ecf7a08-d587-2725-295a-d5a566b3e2fb")]
-    [global::HashAttribute(2062065207)]
+    [GuidAttribute("3ecf7a08-d587-2725-295a-d5a566b3e2fb")]
+    [HashAttribute(2062065207)]
     public class MetaMorphDataContainerStateParameter {
         protected PointerRef _Value;
         protected System.Guid _NodeId;
         protected uint _FieldId;
 
-        [global::HashAttribute(154159519)]
-        [global::EbxFieldMetaAttribute((ushort)49, 0u, typeof(DataContainer), false, (ushort)0)]
+        [HashAttribute(154159519)]
+        [EbxFieldMetaAttribute((ushort)49, 0u, typeof(DataContainer), false, (ushort)0)]
         [FieldIndex(2)]
         public PointerRef Value { get { return _Value; } set { _Value = value; } }
 
-        [global::HashAttribute(-873758785)]
-        [global::EbxFieldMetaAttribute((ushort)24915, 8u, null, false, (ushort)0)]
+        [HashAttribute(-873758785)]
+        [EbxFieldMetaAttribute((ushort)24915, 8u, null, false, (ushort)0)]
         [FieldIndex(0)]
         public System.Guid NodeId { get { return _NodeId; } set { _NodeId = value; } }
 
-        [global::HashAttribute(947349653)]
-        [global::EbxFieldMetaAttribute((ushort)24835, 24u, null, false, (ushort)0)]
+        [HashAttribute(947349653)]
+        [EbxFieldMetaAttribute((ushort)24835, 24u, null, false, (ushort)0)]
         [FieldIndex(1)]
         public uint FieldId { get { return _FieldId; } set { _FieldId = value; } }
         /// <summary>

@@ -2,8 +2,8 @@ using System.Collections.Generic;
 
 namespace Sdk.Ebx {
     [EbxClassMeta((ushort)34, (byte)8, (ushort)8, "MetaMorph")]
-    [global::GuidAttribute("c3302677-0320-6af1-b6c9-5f35080678f9")]
-    [global::HashAttribute(-997209365)]
+    [GuidAttribute("c3302677-0320-6af1-b6c9-5f35080678f9")]
+    [HashAttribute(-997209365)]
     public class MetaMorphDynamicState {
         /// <summary>
         /// Starts as an empty list, not null.
@@ -11,13 +11,13 @@ namespace Sdk.Ebx {
         protected List<MetaMorphFloatStateParameter> _FloatParams = new List<MetaMorphFloatStateParameter>();
         protected byte _FieldFlagChanged0;
 
-        [global::HashAttribute(-239466093)]
-        [global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(MetaMorphFloatStateParameter), true, (ushort)16418)]
+        [HashAttribute(-239466093)]
+        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(MetaMorphFloatStateParameter), true, (ushort)16418)]
         [FieldIndex(0)]
         public List<MetaMorphFloatStateParameter> FloatParams { get { return _FloatParams; } set { _FloatParams = value; } }
 
-        [global::HashAttribute(-673607336)]
-        [global::EbxFieldMetaAttribute((ushort)24771, 8u, null, false, (ushort)0)]
+        [HashAttribute(-673607336)]
+        [EbxFieldMetaAttribute((ushort)24771, 8u, null, false, (ushort)0)]
         [FieldIndex(1)]
         public byte FieldFlagChanged0 { get { return _FieldFlagChanged0; } set { _FieldFlagChanged0 = value; } }
         /// <summary>

@@ -3,8 +3,8 @@ namespace Sdk.Ebx {
     /// Component entity type with no fields of its own.
     /// </summary>
     [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "MetaMorph")]
-    [global::GuidAttribute("b3791bb9-b5f9-e1cf-d11f-3fdd569620c0")]
-    [global::HashAttribute(-339262782)]
+    [GuidAttribute("b3791bb9-b5f9-e1cf-d11f-3fdd569620c0")]
+    [HashAttribute(-339262782)]
     public class MetaMorphEntity : GameComponentEntity {
         public MetaMorphEntity() {
         }

@@ -3,8 +3,8 @@ namespace Sdk.Ebx {
     /// Blueprint subtype with no fields of its own.
     /// </summary>
     [EbxClassMeta((ushort)49, (byte)8, (ushort)64, "MetaMorphShared")]
-    [global::GuidAttribute("8c7673ee-9938-22bf-522b-80b20b2b0423")]
-    [global::HashAttribute(858753958)]
+    [GuidAttribute("8c7673ee-9938-22bf-522b-80b20b2b0423")]
+    [HashAttribute(858753958)]
     public class MetaMorphEntityBlueprint : ObjectBlueprint {
         public MetaMorphEntityBlueprint() {
         }

@@ -3,8 +3,8 @@ namespace Sdk.Ebx {
     /// Template subtype with no fields of its own.
     /// </summary>
     [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "MetaMorphShared")]
-    [global::GuidAttribute("3075fc51-d5db-c52a-ee28-6d00cc2ced59")]
-    [global::HashAttribute(-289643342)]
+    [GuidAttribute("3075fc51-d5db-c52a-ee28-6d00cc2ced59")]
+    [HashAttribute(-289643342)]
     public class MetaMorphEntityBlueprintTemplate : ObjectBlueprintTemplate {
         public MetaMorphEntityBlueprintTemplate() {
         }

@@ -1,10 +1,10 @@
 using System.Collections.Generic;
-using PointerRef = Sdk.PointerRef;
+using PointerRef = global::FrostySdk.IO.PointerRef;
 
 namespace Sdk.Ebx {
     [EbxClassMeta((ushort)49, (byte)16, (ushort)128, "MetaMorphShared")]
-    [global::GuidAttribute("9d12c825-1a76-59e8-3dda-603be0a858ef")]
-    [global::HashAttribute(916360041)]
+    [GuidAttribute("9d12c825-1a76-59e8-3dda-603be0a858ef")]
+    [HashAttribute(916360041)]
     public class MetaMorphEntityData : GameComponentEntityData {
         /// <summary>
         /// Presets and FloatParameters sit at offsets 144 and 152, eight bytes apart, one
@@ -15,13 +15,13 @@ namespace Sdk.Ebx {
         protected MeshType _MeshType;
         protected bool _UseDynamicMeshDeformer;
 
-        [global::HashAttribute(1096116720)]
-        [global::EbxFieldMetaAttribute((ushort)68, 144u, typeof(MetaMorphPreset), true, (ushort)49)]
+        [HashAttribute(1096116720)]
+        [EbxFieldMetaAttribute((ushort)68, 144u, typeof(MetaMorphPreset), true, (ushort)49)]
         [FieldIndex(10)]
         public List<PointerRef> Presets { get { return _Presets; } set { _Presets = value; } }
 
-        [global::HashAttribute(1723260254)]
-        [global::EbxFieldMetaAttribute((ushort)68, 152u, typeof(MetaMorphFloatParameter), true, (ushort)49)]
+        [HashAttribute(1723260254)]
+        [EbxFieldMetaAttribute((ushort)68, 152u, typeof(MetaMorphFloatParameter), true, (ushort)49)]
         [FieldIndex(11)]
         public List<PointerRef> FloatParameters { get { return _FloatParameters; } set { _FloatParameters = value; } }
 
@@ -29,13 +29,13 @@ namespace Sdk.Ebx {
         /// Field indexes 13 and 12 are the reverse of the offset order 160 and 164; serialization
         /// relies on the indexes, so keep them as they are.
         /// </summary>
-        [global::HashAttribute(1517306151)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 160u, null, false, (ushort)0)]
+        [HashAttribute(1517306151)]
+        [EbxFieldMetaAttribute((ushort)24709, 160u, null, false, (ushort)0)]
         [FieldIndex(13)]
         public MeshType MeshType { get { return _MeshType; } set { _MeshType = value; } }
 
-        [global::HashAttribute(2100098497)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 164u, null, false, (ushort)0)]
+        [HashAttribute(2100098497)]
+        [EbxFieldMetaAttribute((ushort)24739, 164u, null, false, (ushort)0)]
         [FieldIndex(12)]
         public bool UseDynamicMeshDeformer { get { return _UseDynamicMeshDeformer; } set { _UseDynamicMeshDeformer = value; } }
         public MetaMorphEntityData() {

@@ -3,25 +3,25 @@ namespace Sdk.Ebx {
     /// The offsets put the 16-byte guid at 0, Value at 16 and FieldId at 20.
     /// </summary>
     [EbxClassMeta((ushort)16418, (byte)4, (ushort)24, "MetaMorph")]
-    [global::GuidAttribute("0d6916d9-d5ed-e45c-10b5-278916d78861")]
-    [global::HashAttribute(-6931319)]
+    [GuidAttribute("0d6916d9-d5ed-e45c-10b5-278916d78861")]
+    [HashAttribute(-6931319)]
     public class MetaMorphFloatStateParameter {
         protected System.Guid _NodeId;
         protected float _Value;
         protected uint _FieldId;
 
-        [global::HashAttribute(-873758785)]
-        [global::EbxFieldMetaAttribute((ushort)24915, 0u, null, false, (ushort)0)]
+        [HashAttribute(-873758785)]
+        [EbxFieldMetaAttribute((ushort)24915, 0u, null, false, (ushort)0)]
         [FieldIndex(0)]
         public System.Guid NodeId { get { return _NodeId; } set { _NodeId = value; } }
 
-        [global::HashAttribute(154159519)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 16u, null, false, (ushort)0)]
+        [HashAttribute(154159519)]
+        [EbxFieldMetaAttribute((ushort)24883, 16u, null, false, (ushort)0)]
         [FieldIndex(2)]
         public float Value { get { return _Value; } set { _Value = value; } }
 
-        [global::HashAttribute(947349653)]
-        [global::EbxFieldMetaAttribute((ushort)24835, 20u, null, false, (ushort)0)]
+        [HashAttribute(947349653)]
+        [EbxFieldMetaAttribute((ushort)24835, 20u, null, false, (ushort)0)]
         [FieldIndex(1)]
         public uint FieldId { get { return _FieldId; } set { _FieldId = value; } }
         /// <summary>

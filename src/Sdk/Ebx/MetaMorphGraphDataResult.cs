@@ -1,10 +1,10 @@
 using System.Reflection;
-using PointerRef = Sdk.PointerRef;
+using PointerRef = global::FrostySdk.IO.PointerRef;
 
 namespace Sdk.Ebx {
     [EbxClassMeta((ushort)49, (byte)8, (ushort)16, "MetaMorphShared")]
-    [global::GuidAttribute("d6f10770-70e6-b074-3ad8-10682b80bfc3")]
-    [global::HashAttribute(95490441)]
+    [GuidAttribute("d6f10770-70e6-b074-3ad8-10682b80bfc3")]
+    [HashAttribute(95490441)]
     public class MetaMorphGraphDataResult : DataContainer {
         protected CString __id;
         protected PointerRef _GraphData;
@@ -14,14 +14,14 @@ namespace Sdk.Ebx {
         /// type.
         /// </summary>
         [IsTransient]
-        [global::DisplayName("Id")]
-        [global::Category("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [DisplayName("Id")]
+        [Category("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
         [FieldIndex(-2)]
         public CString __Id { get { return GetId(); } set { __id = value; } }
 
-        [global::HashAttribute(-46139158)]
-        [global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(MetaMorphGraphData), false, (ushort)0)]
+        [HashAttribute(-46139158)]
+        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(MetaMorphGraphData), false, (ushort)0)]
         [FieldIndex(0)]
         public PointerRef GraphData { get { return _GraphData; } set { _GraphData = value; } }
         /// <summary>

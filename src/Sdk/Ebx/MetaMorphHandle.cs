@@ -3,8 +3,8 @@ namespace Sdk.Ebx {
     /// Has no fields, so every instance holds the same data.
     /// </summary>
     [EbxClassMeta((ushort)34, (byte)4, (ushort)0, "MetaMorph")]
-    [global::GuidAttribute("85838f63-416c-66c2-bb00-d02ab3bb8814")]
-    [global::HashAttribute(-2047004457)]
+    [GuidAttribute("85838f63-416c-66c2-bb00-d02ab3bb8814")]
+    [HashAttribute(-2047004457)]
     public class MetaMorphHandle {
         public MetaMorphHandle() {
         }

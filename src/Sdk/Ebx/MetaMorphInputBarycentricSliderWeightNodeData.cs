@@ -2,8 +2,8 @@ using System.Collections.Generic;
 
 namespace Sdk.Ebx {
     [EbxClassMeta((ushort)49, (byte)8, (ushort)48, "MetaMorphShared")]
-    [global::GuidAttribute("f5a12925-2ab9-63d3-6cab-cc5e8b51a405")]
-    [global::HashAttribute(-12067939)]
+    [GuidAttribute("f5a12925-2ab9-63d3-6cab-cc5e8b51a405")]
+    [HashAttribute(-12067939)]
     public class MetaMorphInputBarycentricSliderWeightNodeData : MetaMorphNodeData {
         /// <summary>
         /// Weights and Delta sit at offsets 56 and 64, the same places used for Weights and Delta
@@ -12,13 +12,13 @@ namespace Sdk.Ebx {
         protected List<float> _Weights = new List<float>();
         protected float _Delta;
 
-        [global::HashAttribute(479950324)]
-        [global::EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)24883)]
+        [HashAttribute(479950324)]
+        [EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)24883)]
         [FieldIndex(4)]
         public List<float> Weights { get { return _Weights; } set { _Weights = value; } }
 
-        [global::HashAttribute(339310711)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 64u, null, false, (ushort)0)]
+        [HashAttribute(339310711)]
+        [EbxFieldMetaAttribute((ushort)24883, 64u, null, false, (ushort)0)]
         [FieldIndex(5)]
         public float Delta { get { return _Delta; } set { _Delta = value; } }
         public MetaMorphInputBarycentricSliderWeightNodeData() {

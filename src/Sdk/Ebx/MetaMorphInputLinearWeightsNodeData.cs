@@ -6,8 +6,8 @@ namespace Sdk.Ebx {
     /// 4, 7, 5 and 6.
     /// </summary>
     [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "MetaMorphShared")]
-    [global::GuidAttribute("8c71932c-ee17-712a-5ba0-c2227ff09eb1")]
-    [global::HashAttribute(579002990)]
+    [GuidAttribute("8c71932c-ee17-712a-5ba0-c2227ff09eb1")]
+    [HashAttribute(579002990)]
     public class MetaMorphInputLinearWeightsNodeData : MetaMorphNodeData {
         protected List<float> _Weights = new List<float>();
         protected float _Delta;
@@ -17,23 +17,23 @@ namespace Sdk.Ebx {
         protected float _Min;
         protected float _Max;
 
-        [global::HashAttribute(479950324)]
-        [global::EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)24883)]
+        [HashAttribute(479950324)]
+        [EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)24883)]
         [FieldIndex(4)]
         public List<float> Weights { get { return _Weights; } set { _Weights = value; } }
 
-        [global::HashAttribute(339310711)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 64u, null, false, (ushort)0)]
+        [HashAttribute(339310711)]
+        [EbxFieldMetaAttribute((ushort)24883, 64u, null, false, (ushort)0)]
         [FieldIndex(7)]
         public float Delta { get { return _Delta; } set { _Delta = value; } }
 
-        [global::HashAttribute(1475450435)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 68u, null, false, (ushort)0)]
+        [HashAttribute(1475450435)]
+        [EbxFieldMetaAttribute((ushort)24883, 68u, null, false, (ushort)0)]
         [FieldIndex(5)]
         public float Min { get { return _Min; } set { _Min = value; } }
 
-        [global::HashAttribute(1934898208)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 72u, null, false, (ushort)0)]
+        [HashAttribute(1934898208)]
+        [EbxFieldMetaAttribute((ushort)24883, 72u, null, false, (ushort)0)]
         [FieldIndex(6)]
         public float Max { get { return _Max; } set { _Max = value; } }
         public MetaMorphInputLinearWeightsNodeData() {

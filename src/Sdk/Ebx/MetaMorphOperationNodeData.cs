@@ -1,10 +1,10 @@
 using System.Collections.Generic;
-using PointerRef = Sdk.PointerRef;
+using PointerRef = global::FrostySdk.IO.PointerRef;
 
 namespace Sdk.Ebx {
     [EbxClassMeta((ushort)49, (byte)8, (ushort)56, "MetaMorphShared")]
-    [global::GuidAttribute("8954751e-1df7-7d71-8930-22746a59979c")]
-    [global::HashAttribute(-1005791613)]
+    [GuidAttribute("8954751e-1df7-7d71-8930-22746a59979c")]
+    [HashAttribute(-1005791613)]
     public class MetaMorphOperationNodeData : MetaMorphNodeData {
         /// <summary>
         /// List fields start as empty lists rather than null, so callers can add to them without a
@@ -18,8 +18,8 @@ namespace Sdk.Ebx {
         /// Field indexes here are 6, 4 and 5, which differ from both declaration order and offset
         /// order, so neither order can be inferred from the other.
         /// </summary>
-        [global::HashAttribute(479950324)]
-        [global::EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)24883)]
+        [HashAttribute(479950324)]
+        [EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)24883)]
         [FieldIndex(6)]
         public List<float> Weights { get { return _Weights; } set { _Weights = value; } }
 
@@ -27,13 +27,13 @@ namespace Sdk.Ebx {
         /// Target is a single reference to a MetaMorphMeshProvider; Targets beside it holds a list
         /// of the same type.
         /// </summary>
-        [global::HashAttribute(153169265)]
-        [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(MetaMorphMeshProvider), false, (ushort)0)]
+        [HashAttribute(153169265)]
+        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(MetaMorphMeshProvider), false, (ushort)0)]
         [FieldIndex(4)]
         public PointerRef Target { get { return _Target; } set { _Target = value; } }
 
-        [global::HashAttribute(-1480481407)]
-        [global::EbxFieldMetaAttribute((ushort)68, 72u, typeof(MetaMorphMeshProvider), true, (ushort)49)]
+        [HashAttribute(-1480481407)]
+        [EbxFieldMetaAttribute((ushort)68, 72u, typeof(MetaMorphMeshProvider), true, (ushort)49)]
         [FieldIndex(5)]
         public List<PointerRef> Targets { get { return _Targets; } set { _Targets = value; } }
         public MetaMorphOperationNodeData() {

@@ -2,16 +2,16 @@ using System.Collections.Generic;
 
 namespace Sdk.Ebx {
     [EbxClassMeta((ushort)34, (byte)8, (ushort)8, "FootballMetaMorphShared")]
-    [global::GuidAttribute("a8c480e9-6cf0-2daa-fdcd-ad8c33f7a4a8")]
-    [global::HashAttribute(253346046)]
+    [GuidAttribute("a8c480e9-6cf0-2daa-fdcd-ad8c33f7a4a8")]
+    [HashAttribute(253346046)]
     public class MetaMorphValronoDeltaPositions {
         /// <summary>
         /// Holds one delta stream per list entry and starts as an empty list.
         /// </summary>
         protected List<MetaMorphDeltaPositionStream> _ValronoDeltas = new List<MetaMorphDeltaPositionStream>();
 
-        [global::HashAttribute(1705743971)]
-        [global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(MetaMorphDeltaPositionStream), true, (ushort)34)]
+        [HashAttribute(1705743971)]
+        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(MetaMorphDeltaPositionStream), true, (ushort)34)]
         [FieldIndex(0)]
         public List<MetaMorphDeltaPositionStream> ValronoDeltas { get { return _ValronoDeltas; } set { _ValronoDeltas = value; } }
         /// <summary>

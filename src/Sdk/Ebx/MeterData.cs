@@ -4,14 +4,14 @@ namespace Sdk.Ebx
 	/// Record holding two lists of record types, compared by list reference rather than by
 	/// contents.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballShared")]
-	[global::GuidAttribute("52b40473-3fbc-63f5-2a4b-e8e66067ec2b")]
-	[global::HashAttribute(1704691776)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "FootballShared")]
+	[GuidAttribute("52b40473-3fbc-63f5-2a4b-e8e66067ec2b")]
+	[HashAttribute(1704691776)]
 	public class MeterData
 	{
-		[global::HashAttribute(1926812637)]
-		[global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.PersonalityData), true, (ushort)34)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1926812637)]
+		[EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.PersonalityData), true, (ushort)34)]
+		[FieldIndexAttribute(0)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.PersonalityData> Traits
 		{
 			get
@@ -24,9 +24,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(430608)]
-		[global::EbxFieldMetaAttribute((ushort)68, 8u, typeof(global::Sdk.Ebx.ChoiceTraitDeltas), true, (ushort)34)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(430608)]
+		[EbxFieldMetaAttribute((ushort)68, 8u, typeof(global::Sdk.Ebx.ChoiceTraitDeltas), true, (ushort)34)]
+		[FieldIndexAttribute(1)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.ChoiceTraitDeltas> ChoiceDeltas
 		{
 			get

@@ -1,20 +1,20 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "FootballRenderingShared")]
-	[global::GuidAttribute("726bd62d-59cf-63fd-660a-5a9685e2c5eb")]
-	[global::HashAttribute(-1901461502)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "FootballRenderingShared")]
+	[GuidAttribute("726bd62d-59cf-63fd-660a-5a9685e2c5eb")]
+	[HashAttribute(-1901461502)]
 	public class MixMatchDataImportActionParams : global::Sdk.Ebx.DataContainer
 	{
 		/// <summary>
 		/// Transient annotation shown as Id; the index of -2 places it outside the serialized field
 		/// order.
 		/// </summary>
-		[global::IsTransientAttribute]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(-2)]
-		public global::Sdk.Ebx.CString __Id
+		[IsTransientAttribute]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(-2)]
+		public CString __Id
 		{
 			get
 			{
@@ -27,10 +27,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1568441893)]
-		[global::EbxFieldMetaAttribute((ushort)8307, 24u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
-		public global::Sdk.Ebx.CString SourceFile
+		[HashAttribute(-1568441893)]
+		[EbxFieldMetaAttribute((ushort)8307, 24u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
+		public CString SourceFile
 		{
 			get
 			{
@@ -42,30 +42,30 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected virtual global::Sdk.Ebx.CString GetId()
+		protected virtual CString GetId()
 		{
 			// An empty id counts as unset and falls back to a name built from the type.
 			if ((string)__id == "")
 			{
-				if (global::GlobalAttributes.DisplayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					global::EbxClassMetaAttribute customAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>((global::System.Reflection.MemberInfo)((object)this).GetType());
+					EbxClassMetaAttribute customAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((global::System.Reflection.MemberInfo)((object)this).GetType());
 					// The module prefix is added only when the class attribute is present and its
 					// namespace is not empty.
 					if (customAttribute != null && customAttribute.Namespace != "")
 					{
 						// Example: namespace FootballRenderingShared gives
 						// "FootballRenderingShared.MixMatchDataImportActionParams".
-						return (global::Sdk.Ebx.CString)(customAttribute.Namespace + "." + ((object)this).GetType().Name);
+						return (CString)(customAttribute.Namespace + "." + ((object)this).GetType().Name);
 					}
 				}
-				return (global::Sdk.Ebx.CString)((object)this).GetType().Name;
+				return (CString)((object)this).GetType().Name;
 			}
 			return __id;
 		}
 
-		protected global::Sdk.Ebx.CString __id;
+		protected CString __id;
 
-		protected global::Sdk.Ebx.CString _SourceFile;
+		protected CString _SourceFile;
 	}
 }

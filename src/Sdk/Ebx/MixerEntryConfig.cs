@@ -3,52 +3,52 @@ namespace Sdk.Ebx {
     /// Layout record for a mixer entry; the editor reads field offsets and order from these
     /// attributes, so changing them changes how saved data is read.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AudioLegacy")]
-    [global::GuidAttribute("6a0168b7-9bf8-30f6-c662-35434a35e2a7")]
-    [global::HashAttribute(-1833098541)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AudioLegacy")]
+    [GuidAttribute("6a0168b7-9bf8-30f6-c662-35434a35e2a7")]
+    [HashAttribute(-1833098541)]
     public class MixerEntryConfig : DataContainer {
-        protected global::Sdk.CString __id;
-        protected global::Sdk.PointerRef _Mixer;
-        protected global::Sdk.PointerRef _GraphParameter;
+        protected CString __id;
+        protected PointerRef _Mixer;
+        protected PointerRef _GraphParameter;
         protected global::Sdk.Ebx.MixerInstanceSelector _InstanceSelector;
         /// <summary>
         /// Transient id shown only in the editor under Annotations; reading it goes through GetId,
         /// so it is never empty even when no id was stored.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
-        public global::Sdk.CString __Id { get { return GetId(); } set { __id = value; } }
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
+        public CString __Id { get { return GetId(); } set { __id = value; } }
         /// <summary>
         /// Offsets here (24, 32, 40) must match the record layout; FieldIndex sets display order,
         /// so InstanceSelector is listed first.
         /// </summary>
-        [global::HashAttribute(2110910493)]
-        [global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(global::Sdk.Ebx.MixerAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public global::Sdk.PointerRef Mixer { get { return _Mixer; } set { _Mixer = value; } }
-        [global::HashAttribute(1544437354)]
-        [global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.AudioGraphParameter), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public global::Sdk.PointerRef GraphParameter { get { return _GraphParameter; } set { _GraphParameter = value; } }
-        [global::HashAttribute(-1921947438)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 40u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(2110910493)]
+        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(global::Sdk.Ebx.MixerAsset), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef Mixer { get { return _Mixer; } set { _Mixer = value; } }
+        [HashAttribute(1544437354)]
+        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.AudioGraphParameter), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef GraphParameter { get { return _GraphParameter; } set { _GraphParameter = value; } }
+        [HashAttribute(-1921947438)]
+        [EbxFieldMetaAttribute((ushort)16517, 40u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.MixerInstanceSelector InstanceSelector { get { return _InstanceSelector; } set { _InstanceSelector = value; } }
         /// <summary>
         /// Fallback order: stored id, then "Namespace.TypeName" when the module flag is on and the
         /// namespace is non-empty, else the bare type name, e.g. "AudioLegacy.MixerEntryConfig".
         /// </summary>
-        protected virtual global::Sdk.CString GetId() {
+        protected virtual CString GetId() {
             if ((string)__id != "") { return __id; }
             System.Type type = GetType();
-            if (global::GlobalAttributes.DisplayModuleInClassId) {
-                global::EbxClassMetaAttribute meta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(type);
-                if (meta != null && meta.Namespace != "") { return (global::Sdk.CString)(meta.Namespace + "." + type.Name); }
+            if (GlobalAttributes.DisplayModuleInClassId) {
+                EbxClassMetaAttribute meta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(type);
+                if (meta != null && meta.Namespace != "") { return (CString)(meta.Namespace + "." + type.Name); }
             }
-            return (global::Sdk.CString)type.Name;
+            return (CString)type.Name;
         }
         public MixerEntryConfig() { }
     }

@@ -2,18 +2,18 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Node that holds a list of references to MixerSendEntry records.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "AudioLegacy")]
-    [global::GuidAttribute("7d607f79-1bc0-5198-fd60-452009108871")]
-    [global::HashAttribute(14193264)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "AudioLegacy")]
+    [GuidAttribute("7d607f79-1bc0-5198-fd60-452009108871")]
+    [HashAttribute(14193264)]
     public class MixerSendNodeData : AudioGraphNodeData {
-        [global::HashAttribute(378093109)]
-        [global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.MixerSendEntry), true, (ushort)49)]
-        [global::FieldIndexAttribute(0)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> Entries { get { return _Entries; } set { _Entries = value; } }
+        [HashAttribute(378093109)]
+        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.MixerSendEntry), true, (ushort)49)]
+        [FieldIndexAttribute(0)]
+        public global::System.Collections.Generic.List<PointerRef> Entries { get { return _Entries; } set { _Entries = value; } }
         /// <summary>
         /// Starts as an empty list so callers can add to it without a null check.
         /// </summary>
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Entries = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _Entries = new global::System.Collections.Generic.List<PointerRef>();
         public MixerSendNodeData() { }
     }
 }

@@ -3,40 +3,40 @@ namespace Sdk.Ebx {
     /// Sets a property on a mix group, with attack and release times; Target is a plain uint, not a
     /// reference.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "AudioLegacy")]
-    [global::GuidAttribute("9fd9ac52-d8a6-f76a-1faf-c533dc81a114")]
-    [global::HashAttribute(-2128286933)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "AudioLegacy")]
+    [GuidAttribute("9fd9ac52-d8a6-f76a-1faf-c533dc81a114")]
+    [HashAttribute(-2128286933)]
     public class MixerSetPropertyEntry : AudioGraphNodePortGroup {
-        protected global::Sdk.PointerRef _Group;
+        protected PointerRef _Group;
         protected float _ReleaseTime;
         protected float _AttackTime;
         protected uint _Target;
-        [global::HashAttribute(596588447)]
-        [global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(global::Sdk.Ebx.MixGroup), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public global::Sdk.PointerRef Group { get { return _Group; } set { _Group = value; } }
-        [global::HashAttribute(-936973949)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 32u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(596588447)]
+        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(global::Sdk.Ebx.MixGroup), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef Group { get { return _Group; } set { _Group = value; } }
+        [HashAttribute(-936973949)]
+        [EbxFieldMetaAttribute((ushort)16418, 32u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.AudioGraphNodePort In { get { return _In; } set { _In = value; } }
         /// <summary>
         /// ReleaseTime (44 is AttackTime) shares one 4-byte float slot pattern: 40 and 44, then
         /// Target at 48.
         /// </summary>
-        [global::HashAttribute(-1234573425)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 40u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1234573425)]
+        [EbxFieldMetaAttribute((ushort)16691, 40u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float ReleaseTime { get { return _ReleaseTime; } set { _ReleaseTime = value; } }
-        [global::HashAttribute(1856849704)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 44u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1856849704)]
+        [EbxFieldMetaAttribute((ushort)16691, 44u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float AttackTime { get { return _AttackTime; } set { _AttackTime = value; } }
         /// <summary>
         /// Display order puts Target second, after In, although it is stored last.
         /// </summary>
-        [global::HashAttribute(-1387760025)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 48u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1387760025)]
+        [EbxFieldMetaAttribute((ushort)16643, 48u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public uint Target { get { return _Target; } set { _Target = value; } }
         /// <summary>
         /// Created up front so In is never null on a new entry.

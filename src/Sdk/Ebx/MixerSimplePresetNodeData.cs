@@ -3,26 +3,26 @@ namespace Sdk.Ebx {
     /// Picks among presets through the Index port; this node's metadata size is 24, not 16 like the
     /// other mixer node types.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AudioLegacy")]
-    [global::GuidAttribute("a1eaef83-ceeb-3f77-ccfc-353c7fcddc0a")]
-    [global::HashAttribute(946897168)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AudioLegacy")]
+    [GuidAttribute("a1eaef83-ceeb-3f77-ccfc-353c7fcddc0a")]
+    [HashAttribute(946897168)]
     public class MixerSimplePresetNodeData : AudioGraphNodeData {
         /// <summary>
         /// Presets uses a different element code (48) from the Entries lists (49) in the other
         /// nodes.
         /// </summary>
-        [global::HashAttribute(1199521787)]
-        [global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.MixerPreset), true, (ushort)48)]
-        [global::FieldIndexAttribute(1)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> Presets { get { return _Presets; } set { _Presets = value; } }
-        [global::HashAttribute(-403637590)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 32u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1199521787)]
+        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.MixerPreset), true, (ushort)48)]
+        [FieldIndexAttribute(1)]
+        public global::System.Collections.Generic.List<PointerRef> Presets { get { return _Presets; } set { _Presets = value; } }
+        [HashAttribute(-403637590)]
+        [EbxFieldMetaAttribute((ushort)16418, 32u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.AudioGraphNodePort Index { get { return _Index; } set { _Index = value; } }
         /// <summary>
         /// Both members start non-null so a new node can be edited right away.
         /// </summary>
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Presets = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _Presets = new global::System.Collections.Generic.List<PointerRef>();
         protected global::Sdk.Ebx.AudioGraphNodePort _Index = new global::Sdk.Ebx.AudioGraphNodePort();
         public MixerSimplePresetNodeData() { }
     }

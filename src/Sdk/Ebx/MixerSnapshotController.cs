@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Runtime entity type with no fields of its own; all layout comes from Entity.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballAudioExtension")]
-	[global::GuidAttribute("e7a6aeac-0be5-0121-60a0-793d4f09b924")]
-	[global::HashAttribute(-957255743)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "FootballAudioExtension")]
+	[GuidAttribute("e7a6aeac-0be5-0121-60a0-793d4f09b924")]
+	[HashAttribute(-957255743)]
 	public class MixerSnapshotController : global::Sdk.Ebx.Entity
 	{
 	}

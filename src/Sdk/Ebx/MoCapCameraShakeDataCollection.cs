@@ -2,21 +2,21 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Asset that holds references to MoCapCameraShakeData records.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "CamCreator3Shared")]
-    [global::GuidAttribute("4e917742-598f-ad6a-2c6a-f9eadb6b0cb9")]
-    [global::HashAttribute(-379280236)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "CamCreator3Shared")]
+    [GuidAttribute("4e917742-598f-ad6a-2c6a-f9eadb6b0cb9")]
+    [HashAttribute(-379280236)]
     public class MoCapCameraShakeDataCollection : Asset {
         /// <summary>
         /// Offset 32 follows the base Asset fields; elements are references, not inline copies.
         /// </summary>
-        [global::HashAttribute(289204349)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.MoCapCameraShakeData), true, (ushort)49)]
-        [global::FieldIndexAttribute(1)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> Shakes { get { return _Shakes; } set { _Shakes = value; } }
+        [HashAttribute(289204349)]
+        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.MoCapCameraShakeData), true, (ushort)49)]
+        [FieldIndexAttribute(1)]
+        public global::System.Collections.Generic.List<PointerRef> Shakes { get { return _Shakes; } set { _Shakes = value; } }
         /// <summary>
         /// Starts as an empty list so callers can add to it without a null check.
         /// </summary>
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Shakes = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _Shakes = new global::System.Collections.Generic.List<PointerRef>();
         public MoCapCameraShakeDataCollection() { }
     }
 }

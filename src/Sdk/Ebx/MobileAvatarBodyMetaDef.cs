@@ -5,18 +5,18 @@ namespace Sdk.Ebx
 	/// declaration order, while the field indices follow a different order, so each property's
 	/// index and offset must be kept together when fields are edited.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)192, "FootballShared")]
-	[global::GuidAttribute("f0da0d6e-5d0a-df8d-c0db-b6b81069bc7c")]
-	[global::HashAttribute(-1293231283)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)192, "FootballShared")]
+	[GuidAttribute("f0da0d6e-5d0a-df8d-c0db-b6b81069bc7c")]
+	[HashAttribute(-1293231283)]
 	public class MobileAvatarBodyMetaDef : global::Sdk.Ebx.MarketplaceItemData
 	{
 		/// <summary>
 		/// BodyBlend values sit eight bytes apart, from offset 160 to 208. Field indices 27 to 33
 		/// are assigned out of declaration order.
 		/// </summary>
-		[global::HashAttribute(-180095793)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 160u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(28)]
+		[HashAttribute(-180095793)]
+		[EbxFieldMetaAttribute((ushort)16418, 160u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(28)]
 		public global::Sdk.Ebx.BodyBlend Calf_Blend
 		{
 			get
@@ -29,9 +29,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-818830608)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 168u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(31)]
+		[HashAttribute(-818830608)]
+		[EbxFieldMetaAttribute((ushort)16418, 168u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(31)]
 		public global::Sdk.Ebx.BodyBlend Gut_Blend
 		{
 			get
@@ -44,9 +44,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1517792853)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 176u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(33)]
+		[HashAttribute(-1517792853)]
+		[EbxFieldMetaAttribute((ushort)16418, 176u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(33)]
 		public global::Sdk.Ebx.BodyBlend Thigh_Blend
 		{
 			get
@@ -59,9 +59,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1908451408)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 184u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(32)]
+		[HashAttribute(-1908451408)]
+		[EbxFieldMetaAttribute((ushort)16418, 184u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(32)]
 		public global::Sdk.Ebx.BodyBlend Glute_Blend
 		{
 			get
@@ -74,9 +74,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-362296598)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 192u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(30)]
+		[HashAttribute(-362296598)]
+		[EbxFieldMetaAttribute((ushort)16418, 192u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(30)]
 		public global::Sdk.Ebx.BodyBlend Feet_Blend
 		{
 			get
@@ -89,9 +89,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-519105321)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 200u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(29)]
+		[HashAttribute(-519105321)]
+		[EbxFieldMetaAttribute((ushort)16418, 200u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(29)]
 		public global::Sdk.Ebx.BodyBlend Chest_Blend
 		{
 			get
@@ -104,9 +104,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(228596745)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 208u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(27)]
+		[HashAttribute(228596745)]
+		[EbxFieldMetaAttribute((ushort)16418, 208u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(27)]
 		public global::Sdk.Ebx.BodyBlend Arms_Blend
 		{
 			get
@@ -123,9 +123,9 @@ namespace Sdk.Ebx
 		/// The int fields take four bytes each, from offset 216 to 244. Their indices, 19 to 26, do
 		/// not follow the offsets; MinWeight is index 19 at offset 216.
 		/// </summary>
-		[global::HashAttribute(-872776520)]
-		[global::EbxFieldMetaAttribute((ushort)24819, 216u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(19)]
+		[HashAttribute(-872776520)]
+		[EbxFieldMetaAttribute((ushort)24819, 216u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(19)]
 		public int MinWeight
 		{
 			get
@@ -142,9 +142,9 @@ namespace Sdk.Ebx
 		/// DefaultWeight is index 20 at offset 220. Nothing in this type checks it against
 		/// MinWeight or MaxWeight.
 		/// </summary>
-		[global::HashAttribute(1210242075)]
-		[global::EbxFieldMetaAttribute((ushort)24819, 220u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(20)]
+		[HashAttribute(1210242075)]
+		[EbxFieldMetaAttribute((ushort)24819, 220u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(20)]
 		public int DefaultWeight
 		{
 			get
@@ -160,9 +160,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Weight is index 25, although it comes third in offset order.
 		/// </summary>
-		[global::HashAttribute(-1887255543)]
-		[global::EbxFieldMetaAttribute((ushort)24819, 224u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(25)]
+		[HashAttribute(-1887255543)]
+		[EbxFieldMetaAttribute((ushort)24819, 224u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(25)]
 		public int Weight
 		{
 			get
@@ -175,9 +175,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-180015182)]
-		[global::EbxFieldMetaAttribute((ushort)24819, 228u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(26)]
+		[HashAttribute(-180015182)]
+		[EbxFieldMetaAttribute((ushort)24819, 228u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(26)]
 		public int Height
 		{
 			get
@@ -193,9 +193,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// MaxWeight is index 21 at offset 232, after Weight and Height in memory.
 		/// </summary>
-		[global::HashAttribute(-591540614)]
-		[global::EbxFieldMetaAttribute((ushort)24819, 232u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(21)]
+		[HashAttribute(-591540614)]
+		[EbxFieldMetaAttribute((ushort)24819, 232u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(21)]
 		public int MaxWeight
 		{
 			get
@@ -211,9 +211,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// DefaultHeight is index 23; nothing here checks it against MinHeight or MaxHeight.
 		/// </summary>
-		[global::HashAttribute(-1031895997)]
-		[global::EbxFieldMetaAttribute((ushort)24819, 236u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(23)]
+		[HashAttribute(-1031895997)]
+		[EbxFieldMetaAttribute((ushort)24819, 236u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(23)]
 		public int DefaultHeight
 		{
 			get
@@ -226,9 +226,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1720120393)]
-		[global::EbxFieldMetaAttribute((ushort)24819, 240u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(22)]
+		[HashAttribute(-1720120393)]
+		[EbxFieldMetaAttribute((ushort)24819, 240u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(22)]
 		public int MinHeight
 		{
 			get
@@ -241,9 +241,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1284498484)]
-		[global::EbxFieldMetaAttribute((ushort)24819, 244u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(24)]
+		[HashAttribute(1284498484)]
+		[EbxFieldMetaAttribute((ushort)24819, 244u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(24)]
 		public int MaxHeight
 		{
 			get

@@ -204,7 +204,7 @@ namespace Sdk.Ebx
         /// meta namespace when that display option is on and a namespace is set, for example
         /// "Opticks.MomentData".
         /// </summary>
-        protected virtual Sdk.CString GetId()
+        protected virtual CString GetId()
         {
             if (__id == "")
             {

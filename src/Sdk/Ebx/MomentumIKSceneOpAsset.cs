@@ -5,49 +5,49 @@ namespace Sdk.Ebx {
 	/// 8 for pointer fields (48 to 320) and 4 for floats (328 to 344), so reordering or resizing a
 	/// field shifts every later offset.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)184, "AnimationMomentumIK")]
-	[global::GuidAttribute("976454c3-2a5c-dcc3-b719-629d930a1d2f")]
-	[global::HashAttribute(1961515302)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)184, "AnimationMomentumIK")]
+	[GuidAttribute("976454c3-2a5c-dcc3-b719-629d930a1d2f")]
+	[HashAttribute(1961515302)]
 	public class MomentumIKSceneOpAsset : SceneOpAsset {
 		/// <summary>
 		/// Most settings are pointers to other asset records such as BoolAsset or FloatAsset, so
 		/// the value is read from the referenced asset instead of being stored inline.
 		/// </summary>
-		protected Sdk.PointerRef _TaskSettings;
-		protected Sdk.PointerRef _IsEnabled;
-		protected Sdk.PointerRef _SubframeUpdateTicks;
-		protected Sdk.PointerRef _UseIKEffectors;
-		protected Sdk.PointerRef _UseComEffectorYPos;
-		protected Sdk.PointerRef _UseComEffectorXZPos;
-		protected Sdk.PointerRef _UseComEffectorYRot;
-		protected Sdk.PointerRef _UseComEffectorXZRot;
-		protected Sdk.PointerRef _COMPosOffset;
-		protected Sdk.PointerRef _COMEulOffset;
-		protected Sdk.PointerRef _DriveComEffectorAbsPosRot;
-		protected Sdk.PointerRef _COMPos;
-		protected Sdk.PointerRef _COMEul;
-		protected Sdk.PointerRef _COMEffectorPosWeight;
-		protected Sdk.PointerRef _UseFeetOffsets;
-		protected Sdk.PointerRef _LFootPosOffset;
-		protected Sdk.PointerRef _RFootPosOffset;
-		protected Sdk.PointerRef _PinFeetRotation;
-		protected Sdk.PointerRef _UseHeadOffset;
-		protected Sdk.PointerRef _HeadPosOffset;
-		protected Sdk.PointerRef _PinHeadRotation;
-		protected Sdk.PointerRef _UseHandsOffsets;
-		protected Sdk.PointerRef _LHandOffsetPos;
-		protected Sdk.PointerRef _RHandOffsetPos;
-		protected Sdk.PointerRef _LHandPinRotation;
-		protected Sdk.PointerRef _RHandPinRotation;
-		protected Sdk.PointerRef _HandsEffectorPosWeight;
-		protected Sdk.PointerRef _HandsEffectorRotWeight;
-		protected Sdk.PointerRef _UpdateAiTrajectory;
-		protected Sdk.PointerRef _IsValidReferenceCom;
-		protected Sdk.PointerRef _ReferenceComPos;
-		protected Sdk.PointerRef _ReferenceComRot;
-		protected Sdk.PointerRef _IsValidReferenceComVel;
-		protected Sdk.PointerRef _ReferenceComVel;
-		protected Sdk.PointerRef _ReferenceComAngVel;
+		protected PointerRef _TaskSettings;
+		protected PointerRef _IsEnabled;
+		protected PointerRef _SubframeUpdateTicks;
+		protected PointerRef _UseIKEffectors;
+		protected PointerRef _UseComEffectorYPos;
+		protected PointerRef _UseComEffectorXZPos;
+		protected PointerRef _UseComEffectorYRot;
+		protected PointerRef _UseComEffectorXZRot;
+		protected PointerRef _COMPosOffset;
+		protected PointerRef _COMEulOffset;
+		protected PointerRef _DriveComEffectorAbsPosRot;
+		protected PointerRef _COMPos;
+		protected PointerRef _COMEul;
+		protected PointerRef _COMEffectorPosWeight;
+		protected PointerRef _UseFeetOffsets;
+		protected PointerRef _LFootPosOffset;
+		protected PointerRef _RFootPosOffset;
+		protected PointerRef _PinFeetRotation;
+		protected PointerRef _UseHeadOffset;
+		protected PointerRef _HeadPosOffset;
+		protected PointerRef _PinHeadRotation;
+		protected PointerRef _UseHandsOffsets;
+		protected PointerRef _LHandOffsetPos;
+		protected PointerRef _RHandOffsetPos;
+		protected PointerRef _LHandPinRotation;
+		protected PointerRef _RHandPinRotation;
+		protected PointerRef _HandsEffectorPosWeight;
+		protected PointerRef _HandsEffectorRotWeight;
+		protected PointerRef _UpdateAiTrajectory;
+		protected PointerRef _IsValidReferenceCom;
+		protected PointerRef _ReferenceComPos;
+		protected PointerRef _ReferenceComRot;
+		protected PointerRef _IsValidReferenceComVel;
+		protected PointerRef _ReferenceComVel;
+		protected PointerRef _ReferenceComAngVel;
 		/// <summary>
 		/// The five height floats sit after the last pointer field, at offsets 328, 332, 336, 340
 		/// and 344, each 4 bytes apart.
@@ -61,10 +61,10 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Field indexes start at 2 here, so lower indexes belong to fields of the base record.
 		/// </summary>
-		[global::HashAttribute(1119408902)]
-		[global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.MomentumIKTaskSettingsAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
-		public Sdk.PointerRef TaskSettings {
+		[HashAttribute(1119408902)]
+		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.MomentumIKTaskSettingsAsset), false, (ushort)0)]
+		[FieldIndexAttribute(2)]
+		public PointerRef TaskSettings {
 			get {
 				return _TaskSettings;
 			}
@@ -73,10 +73,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1006933623)]
-		[global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
-		public Sdk.PointerRef IsEnabled {
+		[HashAttribute(1006933623)]
+		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[FieldIndexAttribute(3)]
+		public PointerRef IsEnabled {
 			get {
 				return _IsEnabled;
 			}
@@ -89,10 +89,10 @@ namespace Sdk.Ebx {
 		/// SubframeUpdateTicks points at a FloatAsset, not a BoolAsset, unlike the neighbouring
 		/// switches.
 		/// </summary>
-		[global::HashAttribute(890597883)]
-		[global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(global::Sdk.Ebx.FloatAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
-		public Sdk.PointerRef SubframeUpdateTicks {
+		[HashAttribute(890597883)]
+		[EbxFieldMetaAttribute((ushort)49, 64u, typeof(global::Sdk.Ebx.FloatAsset), false, (ushort)0)]
+		[FieldIndexAttribute(4)]
+		public PointerRef SubframeUpdateTicks {
 			get {
 				return _SubframeUpdateTicks;
 			}
@@ -101,10 +101,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1668641820)]
-		[global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
-		public Sdk.PointerRef UseIKEffectors {
+		[HashAttribute(-1668641820)]
+		[EbxFieldMetaAttribute((ushort)49, 72u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[FieldIndexAttribute(5)]
+		public PointerRef UseIKEffectors {
 			get {
 				return _UseIKEffectors;
 			}
@@ -113,10 +113,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1479402312)]
-		[global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
-		public Sdk.PointerRef UseComEffectorYPos {
+		[HashAttribute(1479402312)]
+		[EbxFieldMetaAttribute((ushort)49, 80u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[FieldIndexAttribute(6)]
+		public PointerRef UseComEffectorYPos {
 			get {
 				return _UseComEffectorYPos;
 			}
@@ -125,10 +125,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-300050579)]
-		[global::EbxFieldMetaAttribute((ushort)49, 88u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
-		public Sdk.PointerRef UseComEffectorXZPos {
+		[HashAttribute(-300050579)]
+		[EbxFieldMetaAttribute((ushort)49, 88u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[FieldIndexAttribute(7)]
+		public PointerRef UseComEffectorXZPos {
 			get {
 				return _UseComEffectorXZPos;
 			}
@@ -137,10 +137,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1544542180)]
-		[global::EbxFieldMetaAttribute((ushort)49, 96u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
-		public Sdk.PointerRef UseComEffectorYRot {
+		[HashAttribute(1544542180)]
+		[EbxFieldMetaAttribute((ushort)49, 96u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[FieldIndexAttribute(8)]
+		public PointerRef UseComEffectorYRot {
 			get {
 				return _UseComEffectorYRot;
 			}
@@ -149,10 +149,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1625614705)]
-		[global::EbxFieldMetaAttribute((ushort)49, 104u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
-		public Sdk.PointerRef UseComEffectorXZRot {
+		[HashAttribute(-1625614705)]
+		[EbxFieldMetaAttribute((ushort)49, 104u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[FieldIndexAttribute(9)]
+		public PointerRef UseComEffectorXZRot {
 			get {
 				return _UseComEffectorXZRot;
 			}
@@ -165,10 +165,10 @@ namespace Sdk.Ebx {
 		/// COMPosOffset and similar offset, pose and weight fields point to the AntAsset base type,
 		/// so any record derived from it fits the declared type.
 		/// </summary>
-		[global::HashAttribute(1933932389)]
-		[global::EbxFieldMetaAttribute((ushort)49, 112u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
-		public Sdk.PointerRef COMPosOffset {
+		[HashAttribute(1933932389)]
+		[EbxFieldMetaAttribute((ushort)49, 112u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[FieldIndexAttribute(10)]
+		public PointerRef COMPosOffset {
 			get {
 				return _COMPosOffset;
 			}
@@ -177,10 +177,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1868878360)]
-		[global::EbxFieldMetaAttribute((ushort)49, 120u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
-		public Sdk.PointerRef COMEulOffset {
+		[HashAttribute(1868878360)]
+		[EbxFieldMetaAttribute((ushort)49, 120u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[FieldIndexAttribute(11)]
+		public PointerRef COMEulOffset {
 			get {
 				return _COMEulOffset;
 			}
@@ -189,10 +189,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1708592008)]
-		[global::EbxFieldMetaAttribute((ushort)49, 128u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
-		public Sdk.PointerRef DriveComEffectorAbsPosRot {
+		[HashAttribute(1708592008)]
+		[EbxFieldMetaAttribute((ushort)49, 128u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[FieldIndexAttribute(12)]
+		public PointerRef DriveComEffectorAbsPosRot {
 			get {
 				return _DriveComEffectorAbsPosRot;
 			}
@@ -201,10 +201,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1007431032)]
-		[global::EbxFieldMetaAttribute((ushort)49, 136u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(13)]
-		public Sdk.PointerRef COMPos {
+		[HashAttribute(1007431032)]
+		[EbxFieldMetaAttribute((ushort)49, 136u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[FieldIndexAttribute(13)]
+		public PointerRef COMPos {
 			get {
 				return _COMPos;
 			}
@@ -213,10 +213,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1911960042)]
-		[global::EbxFieldMetaAttribute((ushort)49, 144u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(14)]
-		public Sdk.PointerRef COMEul {
+		[HashAttribute(-1911960042)]
+		[EbxFieldMetaAttribute((ushort)49, 144u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[FieldIndexAttribute(14)]
+		public PointerRef COMEul {
 			get {
 				return _COMEul;
 			}
@@ -225,10 +225,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-630076053)]
-		[global::EbxFieldMetaAttribute((ushort)49, 152u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(15)]
-		public Sdk.PointerRef COMEffectorPosWeight {
+		[HashAttribute(-630076053)]
+		[EbxFieldMetaAttribute((ushort)49, 152u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[FieldIndexAttribute(15)]
+		public PointerRef COMEffectorPosWeight {
 			get {
 				return _COMEffectorPosWeight;
 			}
@@ -237,10 +237,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1416250653)]
-		[global::EbxFieldMetaAttribute((ushort)49, 160u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(16)]
-		public Sdk.PointerRef UseFeetOffsets {
+		[HashAttribute(-1416250653)]
+		[EbxFieldMetaAttribute((ushort)49, 160u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[FieldIndexAttribute(16)]
+		public PointerRef UseFeetOffsets {
 			get {
 				return _UseFeetOffsets;
 			}
@@ -249,10 +249,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-984740971)]
-		[global::EbxFieldMetaAttribute((ushort)49, 168u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(17)]
-		public Sdk.PointerRef LFootPosOffset {
+		[HashAttribute(-984740971)]
+		[EbxFieldMetaAttribute((ushort)49, 168u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[FieldIndexAttribute(17)]
+		public PointerRef LFootPosOffset {
 			get {
 				return _LFootPosOffset;
 			}
@@ -261,10 +261,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(346442665)]
-		[global::EbxFieldMetaAttribute((ushort)49, 176u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(18)]
-		public Sdk.PointerRef RFootPosOffset {
+		[HashAttribute(346442665)]
+		[EbxFieldMetaAttribute((ushort)49, 176u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[FieldIndexAttribute(18)]
+		public PointerRef RFootPosOffset {
 			get {
 				return _RFootPosOffset;
 			}
@@ -273,10 +273,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(464618937)]
-		[global::EbxFieldMetaAttribute((ushort)49, 184u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(19)]
-		public Sdk.PointerRef PinFeetRotation {
+		[HashAttribute(464618937)]
+		[EbxFieldMetaAttribute((ushort)49, 184u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[FieldIndexAttribute(19)]
+		public PointerRef PinFeetRotation {
 			get {
 				return _PinFeetRotation;
 			}
@@ -285,10 +285,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1826818609)]
-		[global::EbxFieldMetaAttribute((ushort)49, 192u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(20)]
-		public Sdk.PointerRef UseHeadOffset {
+		[HashAttribute(1826818609)]
+		[EbxFieldMetaAttribute((ushort)49, 192u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[FieldIndexAttribute(20)]
+		public PointerRef UseHeadOffset {
 			get {
 				return _UseHeadOffset;
 			}
@@ -297,10 +297,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(969964807)]
-		[global::EbxFieldMetaAttribute((ushort)49, 200u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(21)]
-		public Sdk.PointerRef HeadPosOffset {
+		[HashAttribute(969964807)]
+		[EbxFieldMetaAttribute((ushort)49, 200u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[FieldIndexAttribute(21)]
+		public PointerRef HeadPosOffset {
 			get {
 				return _HeadPosOffset;
 			}
@@ -309,10 +309,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(295105653)]
-		[global::EbxFieldMetaAttribute((ushort)49, 208u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(22)]
-		public Sdk.PointerRef PinHeadRotation {
+		[HashAttribute(295105653)]
+		[EbxFieldMetaAttribute((ushort)49, 208u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[FieldIndexAttribute(22)]
+		public PointerRef PinHeadRotation {
 			get {
 				return _PinHeadRotation;
 			}
@@ -321,10 +321,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(621715650)]
-		[global::EbxFieldMetaAttribute((ushort)49, 216u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(23)]
-		public Sdk.PointerRef UseHandsOffsets {
+		[HashAttribute(621715650)]
+		[EbxFieldMetaAttribute((ushort)49, 216u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[FieldIndexAttribute(23)]
+		public PointerRef UseHandsOffsets {
 			get {
 				return _UseHandsOffsets;
 			}
@@ -333,10 +333,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-490015765)]
-		[global::EbxFieldMetaAttribute((ushort)49, 224u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(24)]
-		public Sdk.PointerRef LHandOffsetPos {
+		[HashAttribute(-490015765)]
+		[EbxFieldMetaAttribute((ushort)49, 224u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[FieldIndexAttribute(24)]
+		public PointerRef LHandOffsetPos {
 			get {
 				return _LHandOffsetPos;
 			}
@@ -345,10 +345,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(829322905)]
-		[global::EbxFieldMetaAttribute((ushort)49, 232u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(25)]
-		public Sdk.PointerRef RHandOffsetPos {
+		[HashAttribute(829322905)]
+		[EbxFieldMetaAttribute((ushort)49, 232u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[FieldIndexAttribute(25)]
+		public PointerRef RHandOffsetPos {
 			get {
 				return _RHandOffsetPos;
 			}
@@ -357,10 +357,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1607415207)]
-		[global::EbxFieldMetaAttribute((ushort)49, 240u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(26)]
-		public Sdk.PointerRef LHandPinRotation {
+		[HashAttribute(-1607415207)]
+		[EbxFieldMetaAttribute((ushort)49, 240u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[FieldIndexAttribute(26)]
+		public PointerRef LHandPinRotation {
 			get {
 				return _LHandPinRotation;
 			}
@@ -369,10 +369,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-217188701)]
-		[global::EbxFieldMetaAttribute((ushort)49, 248u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(27)]
-		public Sdk.PointerRef RHandPinRotation {
+		[HashAttribute(-217188701)]
+		[EbxFieldMetaAttribute((ushort)49, 248u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[FieldIndexAttribute(27)]
+		public PointerRef RHandPinRotation {
 			get {
 				return _RHandPinRotation;
 			}
@@ -381,10 +381,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1588574530)]
-		[global::EbxFieldMetaAttribute((ushort)49, 256u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(28)]
-		public Sdk.PointerRef HandsEffectorPosWeight {
+		[HashAttribute(1588574530)]
+		[EbxFieldMetaAttribute((ushort)49, 256u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[FieldIndexAttribute(28)]
+		public PointerRef HandsEffectorPosWeight {
 			get {
 				return _HandsEffectorPosWeight;
 			}
@@ -393,10 +393,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1425792298)]
-		[global::EbxFieldMetaAttribute((ushort)49, 264u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(29)]
-		public Sdk.PointerRef HandsEffectorRotWeight {
+		[HashAttribute(-1425792298)]
+		[EbxFieldMetaAttribute((ushort)49, 264u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+		[FieldIndexAttribute(29)]
+		public PointerRef HandsEffectorRotWeight {
 			get {
 				return _HandsEffectorRotWeight;
 			}
@@ -405,10 +405,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(594797958)]
-		[global::EbxFieldMetaAttribute((ushort)49, 272u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(30)]
-		public Sdk.PointerRef UpdateAiTrajectory {
+		[HashAttribute(594797958)]
+		[EbxFieldMetaAttribute((ushort)49, 272u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[FieldIndexAttribute(30)]
+		public PointerRef UpdateAiTrajectory {
 			get {
 				return _UpdateAiTrajectory;
 			}
@@ -417,10 +417,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1068078290)]
-		[global::EbxFieldMetaAttribute((ushort)49, 280u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(31)]
-		public Sdk.PointerRef IsValidReferenceCom {
+		[HashAttribute(-1068078290)]
+		[EbxFieldMetaAttribute((ushort)49, 280u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[FieldIndexAttribute(31)]
+		public PointerRef IsValidReferenceCom {
 			get {
 				return _IsValidReferenceCom;
 			}
@@ -433,10 +433,10 @@ namespace Sdk.Ebx {
 		/// ReferenceComPos and ReferenceComVel point at Vector3Asset, while the rotation and
 		/// angular velocity fields point at QuaternionAsset.
 		/// </summary>
-		[global::HashAttribute(-1214615306)]
-		[global::EbxFieldMetaAttribute((ushort)49, 288u, typeof(global::Sdk.Ebx.Vector3Asset), false, (ushort)0)]
-		[global::FieldIndexAttribute(32)]
-		public Sdk.PointerRef ReferenceComPos {
+		[HashAttribute(-1214615306)]
+		[EbxFieldMetaAttribute((ushort)49, 288u, typeof(global::Sdk.Ebx.Vector3Asset), false, (ushort)0)]
+		[FieldIndexAttribute(32)]
+		public PointerRef ReferenceComPos {
 			get {
 				return _ReferenceComPos;
 			}
@@ -445,10 +445,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1194333253)]
-		[global::EbxFieldMetaAttribute((ushort)49, 296u, typeof(global::Sdk.Ebx.QuaternionAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(33)]
-		public Sdk.PointerRef ReferenceComRot {
+		[HashAttribute(1194333253)]
+		[EbxFieldMetaAttribute((ushort)49, 296u, typeof(global::Sdk.Ebx.QuaternionAsset), false, (ushort)0)]
+		[FieldIndexAttribute(33)]
+		public PointerRef ReferenceComRot {
 			get {
 				return _ReferenceComRot;
 			}
@@ -457,10 +457,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1368604159)]
-		[global::EbxFieldMetaAttribute((ushort)49, 304u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(34)]
-		public Sdk.PointerRef IsValidReferenceComVel {
+		[HashAttribute(-1368604159)]
+		[EbxFieldMetaAttribute((ushort)49, 304u, typeof(global::Sdk.Ebx.BoolAsset), false, (ushort)0)]
+		[FieldIndexAttribute(34)]
+		public PointerRef IsValidReferenceComVel {
 			get {
 				return _IsValidReferenceComVel;
 			}
@@ -469,10 +469,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1068242631)]
-		[global::EbxFieldMetaAttribute((ushort)49, 312u, typeof(global::Sdk.Ebx.Vector3Asset), false, (ushort)0)]
-		[global::FieldIndexAttribute(35)]
-		public Sdk.PointerRef ReferenceComVel {
+		[HashAttribute(1068242631)]
+		[EbxFieldMetaAttribute((ushort)49, 312u, typeof(global::Sdk.Ebx.Vector3Asset), false, (ushort)0)]
+		[FieldIndexAttribute(35)]
+		public PointerRef ReferenceComVel {
 			get {
 				return _ReferenceComVel;
 			}
@@ -481,10 +481,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-816662749)]
-		[global::EbxFieldMetaAttribute((ushort)49, 320u, typeof(global::Sdk.Ebx.QuaternionAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(36)]
-		public Sdk.PointerRef ReferenceComAngVel {
+		[HashAttribute(-816662749)]
+		[EbxFieldMetaAttribute((ushort)49, 320u, typeof(global::Sdk.Ebx.QuaternionAsset), false, (ushort)0)]
+		[FieldIndexAttribute(36)]
+		public PointerRef ReferenceComAngVel {
 			get {
 				return _ReferenceComAngVel;
 			}
@@ -497,9 +497,9 @@ namespace Sdk.Ebx {
 		/// Type code 16691 marks an inline float field; unlike the pointer fields it carries no
 		/// referenced record type.
 		/// </summary>
-		[global::HashAttribute(-1972942971)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 328u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(37)]
+		[HashAttribute(-1972942971)]
+		[EbxFieldMetaAttribute((ushort)16691, 328u, null, false, (ushort)0)]
+		[FieldIndexAttribute(37)]
 		public float HeightForFeetConstraints {
 			get {
 				return _HeightForFeetConstraints;
@@ -509,9 +509,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(530548238)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 332u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(38)]
+		[HashAttribute(530548238)]
+		[EbxFieldMetaAttribute((ushort)16691, 332u, null, false, (ushort)0)]
+		[FieldIndexAttribute(38)]
 		public float HeightForHandsConstraints {
 			get {
 				return _HeightForHandsConstraints;
@@ -521,9 +521,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1121271134)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 336u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(39)]
+		[HashAttribute(1121271134)]
+		[EbxFieldMetaAttribute((ushort)16691, 336u, null, false, (ushort)0)]
+		[FieldIndexAttribute(39)]
 		public float HeightForHipConstraints {
 			get {
 				return _HeightForHipConstraints;
@@ -533,9 +533,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1622194143)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 340u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(40)]
+		[HashAttribute(-1622194143)]
+		[EbxFieldMetaAttribute((ushort)16691, 340u, null, false, (ushort)0)]
+		[FieldIndexAttribute(40)]
 		public float HeightForHeadConstraints {
 			get {
 				return _HeightForHeadConstraints;
@@ -545,9 +545,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(2089966270)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 344u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(41)]
+		[HashAttribute(2089966270)]
+		[EbxFieldMetaAttribute((ushort)16691, 344u, null, false, (ushort)0)]
+		[FieldIndexAttribute(41)]
 		public float HeightForCOMConstraints {
 			get {
 				return _HeightForCOMConstraints;

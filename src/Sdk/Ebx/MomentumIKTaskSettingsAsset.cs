@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Meta size 48 here, against 184 for the scene op; the inline fields run from offset 40 to 65.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "AnimationMomentumIK")]
-	[global::GuidAttribute("6c1849e5-c062-5b9d-b4fc-63292732285f")]
-	[global::HashAttribute(2020427580)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "AnimationMomentumIK")]
+	[GuidAttribute("6c1849e5-c062-5b9d-b4fc-63292732285f")]
+	[HashAttribute(2020427580)]
 	public class MomentumIKTaskSettingsAsset : AntAsset {
 		protected float _PositionWeight;
 		protected float _PositionLimitMin;
@@ -24,9 +24,9 @@ namespace Sdk.Ebx {
 		/// Field index 1 follows the base record's fields; offset 40 is the first byte after the
 		/// base data.
 		/// </summary>
-		[global::HashAttribute(-983284496)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-983284496)]
+		[EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public float PositionWeight {
 			get {
 				return _PositionWeight;
@@ -36,9 +36,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-380010499)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-380010499)]
+		[EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public float PositionLimitMin {
 			get {
 				return _PositionLimitMin;
@@ -48,9 +48,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(600605118)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 48u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(600605118)]
+		[EbxFieldMetaAttribute((ushort)16691, 48u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public float PositionLimitMax {
 			get {
 				return _PositionLimitMax;
@@ -60,9 +60,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1129332004)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 52u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1129332004)]
+		[EbxFieldMetaAttribute((ushort)16691, 52u, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public float RotationWeight {
 			get {
 				return _RotationWeight;
@@ -72,9 +72,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(2055308282)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(2055308282)]
+		[EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public float RotationLimitMin {
 			get {
 				return _RotationLimitMin;
@@ -84,9 +84,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-947524737)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-947524737)]
+		[EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public float RotationLimitMax {
 			get {
 				return _RotationLimitMax;
@@ -96,9 +96,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1458420507)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 64u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(1458420507)]
+		[EbxFieldMetaAttribute((ushort)16547, 64u, null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public bool PositionHighPriority {
 			get {
 				return _PositionHighPriority;
@@ -108,9 +108,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-278196727)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 65u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-278196727)]
+		[EbxFieldMetaAttribute((ushort)16547, 65u, null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public bool RotationHighPriority {
 			get {
 				return _RotationHighPriority;

@@ -7,9 +7,9 @@ namespace Sdk.Ebx
 	/// months, and 255 marks no valid month.
 	/// </summary>
 	[global::System.Reflection.ObfuscationAttribute(Exclude = true)]
-	[global::EbxClassMetaAttribute(0x60A5, 0x01, 0x04, "FootballShared")]
-	[global::GuidAttribute("f6036332-8b61-eb5d-692f-21488d1c25be")]
-	[global::HashAttribute(-1317313643)]
+	[EbxClassMetaAttribute(0x60A5, 0x01, 0x04, "FootballShared")]
+	[GuidAttribute("f6036332-8b61-eb5d-692f-21488d1c25be")]
+	[HashAttribute(-1317313643)]
 	public enum Month_DBE : int
 	{
 		Month_January = 0,

@@ -3,19 +3,19 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Adds one pointer field at offset 72 on top of the culled appearance item data.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "AppearanceShared")]
-	[global::GuidAttribute("b7bf9375-3cf8-bfad-74ac-be879eeff099")]
-	[global::HashAttribute(2527520)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "AppearanceShared")]
+	[GuidAttribute("b7bf9375-3cf8-bfad-74ac-be879eeff099")]
+	[HashAttribute(2527520)]
 	public class MorphAppearanceItemData : global::Sdk.Ebx.CulledAppearanceItemData {
-		protected Sdk.PointerRef _MorphTargets;
+		protected PointerRef _MorphTargets;
 
 		/// <summary>
 		/// Points to a MorphTargets record; field index 6 follows the base record's five fields.
 		/// </summary>
-		[global::HashAttribute(-1555500891)]
-		[global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(global::Sdk.Ebx.MorphTargets), false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
-		public Sdk.PointerRef MorphTargets {
+		[HashAttribute(-1555500891)]
+		[EbxFieldMetaAttribute((ushort)49, 72u, typeof(global::Sdk.Ebx.MorphTargets), false, (ushort)0)]
+		[FieldIndexAttribute(6)]
+		public PointerRef MorphTargets {
 			get {
 				return _MorphTargets;
 			}

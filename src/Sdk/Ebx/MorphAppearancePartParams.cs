@@ -3,13 +3,13 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// An inline value struct; the meta size of 8 holds only the list at offset 0.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Appearance")]
-	[global::GuidAttribute("37024bad-24b0-c33f-cc3e-aeb9fe9b28df")]
-	[global::HashAttribute(2109606760)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Appearance")]
+	[GuidAttribute("37024bad-24b0-c33f-cc3e-aeb9fe9b28df")]
+	[HashAttribute(2109606760)]
 	public class MorphAppearancePartParams : System.Object {
-		[global::HashAttribute(216507864)]
-		[global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.MorphBlend), true, (ushort)16418)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(216507864)]
+		[EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.MorphBlend), true, (ushort)16418)]
+		[FieldIndexAttribute(0)]
 		public System.Collections.Generic.List<global::Sdk.Ebx.MorphBlend> MorphBlends {
 			get {
 				return _MorphBlends;

@@ -1,16 +1,16 @@
 namespace Sdk.Ebx {
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Appearance")]
-	[global::GuidAttribute("ca2ace40-ce25-66c6-b6c3-94f986386136")]
-	[global::HashAttribute(558899670)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Appearance")]
+	[GuidAttribute("ca2ace40-ce25-66c6-b6c3-94f986386136")]
+	[HashAttribute(558899670)]
 	public class MorphAppearanceRecipePart : global::Sdk.Ebx.AppearanceRecipePart {
 		/// <summary>
 		/// The same blend list as in MorphAppearancePartParams, here at offset 32 after the base
 		/// recipe part data.
 		/// </summary>
-		[global::HashAttribute(216507864)]
-		[global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.MorphBlend), true, (ushort)16418)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(216507864)]
+		[EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.MorphBlend), true, (ushort)16418)]
+		[FieldIndexAttribute(1)]
 		public System.Collections.Generic.List<global::Sdk.Ebx.MorphBlend> MorphBlends {
 			get {
 				return _MorphBlends;

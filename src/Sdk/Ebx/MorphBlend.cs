@@ -3,16 +3,16 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// An inline struct of 20 bytes: a 16-byte Guid at offset 0 and a 4-byte float at offset 16.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)20, "Appearance")]
-	[global::GuidAttribute("16cf0461-cae5-ee7c-3bf7-70da6155501d")]
-	[global::HashAttribute(914535465)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)20, "Appearance")]
+	[GuidAttribute("16cf0461-cae5-ee7c-3bf7-70da6155501d")]
+	[HashAttribute(914535465)]
 	public class MorphBlend : System.Object {
 		protected System.Guid _BlendGuid;
 		protected float _BlendWeight;
 
-		[global::HashAttribute(16125877)]
-		[global::EbxFieldMetaAttribute((ushort)16723, 0u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(16125877)]
+		[EbxFieldMetaAttribute((ushort)16723, 0u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public System.Guid BlendGuid {
 			get {
 				return _BlendGuid;
@@ -22,9 +22,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1653248057)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 16u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1653248057)]
+		[EbxFieldMetaAttribute((ushort)16691, 16u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public float BlendWeight {
 			get {
 				return _BlendWeight;

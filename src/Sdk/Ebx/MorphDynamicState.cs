@@ -4,16 +4,16 @@ namespace Sdk.Ebx {
 	/// An 8-byte inline struct: a 4-byte uint at offset 0 and one byte at offset 4, with the rest
 	/// padding.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "SportsZALLENIXCraniumRuntime")]
-	[global::GuidAttribute("00dae9de-ab0c-2d3e-20b8-30bd8bd908c1")]
-	[global::HashAttribute(2007598284)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "SportsZALLENIXCraniumRuntime")]
+	[GuidAttribute("00dae9de-ab0c-2d3e-20b8-30bd8bd908c1")]
+	[HashAttribute(2007598284)]
 	public class MorphDynamicState : System.Object {
 		protected uint _FBMorphMultiStreamId;
 		protected byte _FieldFlagChanged0;
 
-		[global::HashAttribute(-48578200)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-48578200)]
+		[EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public uint FBMorphMultiStreamId {
 			get {
 				return _FBMorphMultiStreamId;
@@ -23,9 +23,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute((ushort)16579, 4u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute((ushort)16579, 4u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public byte FieldFlagChanged0 {
 			get {
 				return _FieldFlagChanged0;

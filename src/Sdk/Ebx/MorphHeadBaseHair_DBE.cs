@@ -7,9 +7,9 @@ namespace Sdk.Ebx
 	/// from a chosen default.
 	/// </summary>
 	[global::System.Reflection.ObfuscationAttribute(Exclude = true)]
-	[global::EbxClassMetaAttribute(0x60A5, 0x01, 0x04, "FootballShared")]
-	[global::GuidAttribute("b098bb7f-205f-3b35-b468-5d263ca3c722")]
-	[global::HashAttribute(287274035)]
+	[EbxClassMetaAttribute(0x60A5, 0x01, 0x04, "FootballShared")]
+	[GuidAttribute("b098bb7f-205f-3b35-b468-5d263ca3c722")]
+	[HashAttribute(287274035)]
 	public enum MorphHeadBaseHair_DBE : int
 	{
 		MorphHeadBaseHair_NonInitializedZero = 0,

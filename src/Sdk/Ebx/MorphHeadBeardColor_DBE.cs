@@ -7,10 +7,10 @@ namespace Sdk.Ebx
 	/// the six colors; 255 is invalid.
 	/// </summary>
 	[global::System.Reflection.ObfuscationAttribute(Exclude = true)]
-	[global::EbxClassMetaAttribute(0x60A5, 0x08, 0x04, "FootballShared")]
-	[global::GuidAttribute("9f2d496f-ea5c-1b98-329c-d3c8550eee7b")]
-	[global::TypeInfoGuidAttribute("1b98ea5c-9c32-c8d3-550e-ee7b335abf1c")]
-	[global::HashAttribute(1914890858)]
+	[EbxClassMetaAttribute(0x60A5, 0x08, 0x04, "FootballShared")]
+	[GuidAttribute("9f2d496f-ea5c-1b98-329c-d3c8550eee7b")]
+	[TypeInfoGuidAttribute("1b98ea5c-9c32-c8d3-550e-ee7b335abf1c")]
+	[HashAttribute(1914890858)]
 	public enum MorphHeadBeardColor_DBE : int
 	{
 		MorphHeadBeardColor_Blonde = 0,

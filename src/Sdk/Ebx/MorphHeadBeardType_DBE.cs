@@ -7,10 +7,10 @@ namespace Sdk.Ebx
 	/// EdgedFade, not the default.
 	/// </summary>
 	[global::System.Reflection.ObfuscationAttribute(Exclude = true)]
-	[global::EbxClassMetaAttribute(0x60A5, 0x08, 0x04, "FootballShared")]
-	[global::GuidAttribute("4241f25c-dcaa-219b-1bc6-f88423a5ccb9")]
-	[global::TypeInfoGuidAttribute("219bdcaa-c61b-84f8-23a5-ccb9215bca4d")]
-	[global::HashAttribute(-1962979551)]
+	[EbxClassMetaAttribute(0x60A5, 0x08, 0x04, "FootballShared")]
+	[GuidAttribute("4241f25c-dcaa-219b-1bc6-f88423a5ccb9")]
+	[TypeInfoGuidAttribute("219bdcaa-c61b-84f8-23a5-ccb9215bca4d")]
+	[HashAttribute(-1962979551)]
 	public enum MorphHeadBeardType_DBE : int
 	{
 		MorphHeadBeardType_EdgedFade = 0,

@@ -7,10 +7,10 @@ namespace Sdk.Ebx
 	/// invalid.
 	/// </summary>
 	[global::System.Reflection.ObfuscationAttribute(Exclude = true)]
-	[global::EbxClassMetaAttribute(0x60A5, 0x08, 0x04, "FootballShared")]
-	[global::GuidAttribute("f7422def-29a8-d364-2fa8-2adaaf257a1b")]
-	[global::TypeInfoGuidAttribute("d36429a8-a82f-da2a-af25-7a1bfe48dc57")]
-	[global::HashAttribute(-385396760)]
+	[EbxClassMetaAttribute(0x60A5, 0x08, 0x04, "FootballShared")]
+	[GuidAttribute("f7422def-29a8-d364-2fa8-2adaaf257a1b")]
+	[TypeInfoGuidAttribute("d36429a8-a82f-da2a-af25-7a1bfe48dc57")]
+	[HashAttribute(-385396760)]
 	public enum MorphHeadBrowColor_DBE : int
 	{
 		MorphHeadBrowColor_Blonde = 0,

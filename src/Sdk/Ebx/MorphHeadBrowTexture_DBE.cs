@@ -7,9 +7,9 @@ namespace Sdk.Ebx
 	/// Max is 13 rather than the 9 styles listed.
 	/// </summary>
 	[global::System.Reflection.ObfuscationAttribute(Exclude = true)]
-	[global::EbxClassMetaAttribute(0x60A5, 0x01, 0x04, "FootballShared")]
-	[global::GuidAttribute("149d42f0-e705-877e-8750-5df86272bf5f")]
-	[global::HashAttribute(-265324724)]
+	[EbxClassMetaAttribute(0x60A5, 0x01, 0x04, "FootballShared")]
+	[GuidAttribute("149d42f0-e705-877e-8750-5df86272bf5f")]
+	[HashAttribute(-265324724)]
 	public enum MorphHeadBrowTexture_DBE : int
 	{
 		MorphHeadBrowTexture_Downward = 0,

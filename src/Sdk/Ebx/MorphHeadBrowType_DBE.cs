@@ -6,10 +6,10 @@ namespace Sdk.Ebx
 	/// Curved is Default at 0 and Base is 4. Reserved codes 5 to 8 put Max at 9.
 	/// </summary>
 	[global::System.Reflection.ObfuscationAttribute(Exclude = true)]
-	[global::EbxClassMetaAttribute(0x60A5, 0x08, 0x04, "FootballShared")]
-	[global::GuidAttribute("3528c2c5-0dda-c91d-28b3-054560f57c0e")]
-	[global::TypeInfoGuidAttribute("c91d0dda-b328-4505-60f5-7c0eb4a3e5c6")]
-	[global::HashAttribute(2061167003)]
+	[EbxClassMetaAttribute(0x60A5, 0x08, 0x04, "FootballShared")]
+	[GuidAttribute("3528c2c5-0dda-c91d-28b3-054560f57c0e")]
+	[TypeInfoGuidAttribute("c91d0dda-b328-4505-60f5-7c0eb4a3e5c6")]
+	[HashAttribute(2061167003)]
 	public enum MorphHeadBrowType_DBE : int
 	{
 		MorphHeadBrowType_Curved = 0,

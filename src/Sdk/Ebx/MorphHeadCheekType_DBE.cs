@@ -6,9 +6,9 @@ namespace Sdk.Ebx
 	/// Small is Default at 0. Base is 3 and reserved codes 4 to 7 give Max 8; 255 is invalid.
 	/// </summary>
 	[global::System.Reflection.ObfuscationAttribute(Exclude = true)]
-	[global::EbxClassMetaAttribute(0x60A5, 0x01, 0x04, "FootballShared")]
-	[global::GuidAttribute("351df2be-f18f-3ae7-cb01-a6af15dfa395")]
-	[global::HashAttribute(122632413)]
+	[EbxClassMetaAttribute(0x60A5, 0x01, 0x04, "FootballShared")]
+	[GuidAttribute("351df2be-f18f-3ae7-cb01-a6af15dfa395")]
+	[HashAttribute(122632413)]
 	public enum MorphHeadCheekType_DBE : int
 	{
 		MorphHeadCheekType_Small = 0,

@@ -7,10 +7,10 @@ namespace Sdk.Ebx
 	/// at 10.
 	/// </summary>
 	[global::System.Reflection.ObfuscationAttribute(Exclude = true)]
-	[global::EbxClassMetaAttribute(0x60A5, 0x08, 0x04, "FootballShared")]
-	[global::GuidAttribute("d48d2568-4de1-dcf7-5595-b8b2c9fd28a0")]
-	[global::TypeInfoGuidAttribute("dcf74de1-9555-b2b8-c9fd-28a0c39ad3cd")]
-	[global::HashAttribute(-656160578)]
+	[EbxClassMetaAttribute(0x60A5, 0x08, 0x04, "FootballShared")]
+	[GuidAttribute("d48d2568-4de1-dcf7-5595-b8b2c9fd28a0")]
+	[TypeInfoGuidAttribute("dcf74de1-9555-b2b8-c9fd-28a0c39ad3cd")]
+	[HashAttribute(-656160578)]
 	public enum MorphHeadChinShape_DBE : int
 	{
 		MorphHeadChinShape_Square = 0,

@@ -7,10 +7,10 @@ namespace Sdk.Ebx
 	/// invalid.
 	/// </summary>
 	[global::System.Reflection.ObfuscationAttribute(Exclude = true)]
-	[global::EbxClassMetaAttribute(0x60A5, 0x08, 0x04, "FootballShared")]
-	[global::GuidAttribute("2ffa5571-ecda-c08b-7d2d-b5e436d67bbe")]
-	[global::TypeInfoGuidAttribute("c08becda-2d7d-e4b5-36d6-7bbe652aff04")]
-	[global::HashAttribute(-1536012917)]
+	[EbxClassMetaAttribute(0x60A5, 0x08, 0x04, "FootballShared")]
+	[GuidAttribute("2ffa5571-ecda-c08b-7d2d-b5e436d67bbe")]
+	[TypeInfoGuidAttribute("c08becda-2d7d-e4b5-36d6-7bbe652aff04")]
+	[HashAttribute(-1536012917)]
 	public enum MorphHeadEarType_DBE : int
 	{
 		MorphHeadEarType_Attached_Lobe = 0,

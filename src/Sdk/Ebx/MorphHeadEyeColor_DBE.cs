@@ -7,10 +7,10 @@ namespace Sdk.Ebx
 	/// real color count.
 	/// </summary>
 	[global::System.Reflection.ObfuscationAttribute(Exclude = true)]
-	[global::EbxClassMetaAttribute(0x60A5, 0x08, 0x04, "FootballShared")]
-	[global::GuidAttribute("c2e55658-139a-311c-417e-5ecbc04fcf0d")]
-	[global::TypeInfoGuidAttribute("311c139a-7e41-cb5e-c04f-cf0d99a523af")]
-	[global::HashAttribute(645565428)]
+	[EbxClassMetaAttribute(0x60A5, 0x08, 0x04, "FootballShared")]
+	[GuidAttribute("c2e55658-139a-311c-417e-5ecbc04fcf0d")]
+	[TypeInfoGuidAttribute("311c139a-7e41-cb5e-c04f-cf0d99a523af")]
+	[HashAttribute(645565428)]
 	public enum MorphHeadEyeColor_DBE : int
 	{
 		MorphHeadEyeColor_Light_Brown = 0,

@@ -7,10 +7,10 @@ namespace Sdk.Ebx
 	/// 14; 255 is invalid.
 	/// </summary>
 	[global::System.Reflection.ObfuscationAttribute(Exclude = true)]
-	[global::EbxClassMetaAttribute(0x60A5, 0x08, 0x04, "FootballShared")]
-	[global::GuidAttribute("84f643b2-b5f7-e1cd-2afa-8f5f9555a514")]
-	[global::TypeInfoGuidAttribute("e1cdb5f7-fa2a-5f8f-9555-a514772c3134")]
-	[global::HashAttribute(1596481152)]
+	[EbxClassMetaAttribute(0x60A5, 0x08, 0x04, "FootballShared")]
+	[GuidAttribute("84f643b2-b5f7-e1cd-2afa-8f5f9555a514")]
+	[TypeInfoGuidAttribute("e1cdb5f7-fa2a-5f8f-9555-a514772c3134")]
+	[HashAttribute(1596481152)]
 	public enum MorphHeadEyeShape_DBE : int
 	{
 		MorphHeadEyeShape_Almond = 0,

@@ -7,9 +7,9 @@ namespace Sdk.Ebx
 	/// Head_1, not None.
 	/// </summary>
 	[global::System.Reflection.ObfuscationAttribute(Exclude = true)]
-	[global::EbxClassMetaAttribute(0x60A5, 0x01, 0x04, "FootballShared")]
-	[global::GuidAttribute("07aab93b-a16e-73df-d4af-06872d99f657")]
-	[global::HashAttribute(838108403)]
+	[EbxClassMetaAttribute(0x60A5, 0x01, 0x04, "FootballShared")]
+	[GuidAttribute("07aab93b-a16e-73df-d4af-06872d99f657")]
+	[HashAttribute(838108403)]
 	public enum MorphHeadHeadType_DBE : int
 	{
 		MorphHeadHeadType_Head_1 = 0,

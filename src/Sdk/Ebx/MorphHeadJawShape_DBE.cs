@@ -7,10 +7,10 @@ namespace Sdk.Ebx
 	/// invalid.
 	/// </summary>
 	[global::System.Reflection.ObfuscationAttribute(Exclude = true)]
-	[global::EbxClassMetaAttribute(0x60A5, 0x08, 0x04, "FootballShared")]
-	[global::GuidAttribute("e473278e-e2c5-e913-6abc-086763e7ff49")]
-	[global::TypeInfoGuidAttribute("e913e2c5-bc6a-6708-63e7-ff49b7f9f88a")]
-	[global::HashAttribute(-1236340374)]
+	[EbxClassMetaAttribute(0x60A5, 0x08, 0x04, "FootballShared")]
+	[GuidAttribute("e473278e-e2c5-e913-6abc-086763e7ff49")]
+	[TypeInfoGuidAttribute("e913e2c5-bc6a-6708-63e7-ff49b7f9f88a")]
+	[HashAttribute(-1236340374)]
 	public enum MorphHeadJawShape_DBE : int
 	{
 		MorphHeadJawShape_SquareLow = 0,

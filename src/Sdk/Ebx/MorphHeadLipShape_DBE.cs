@@ -6,10 +6,10 @@ namespace Sdk.Ebx
 	/// Full is Default at 0. Base is 6 after six shapes, and reserved codes 7 to 10 give Max 11.
 	/// </summary>
 	[global::System.Reflection.ObfuscationAttribute(Exclude = true)]
-	[global::EbxClassMetaAttribute(0x60A5, 0x08, 0x04, "FootballShared")]
-	[global::GuidAttribute("b0903604-5357-68dd-410d-cc15fc2adc30")]
-	[global::TypeInfoGuidAttribute("68dd5357-0d41-15cc-fc2a-dc30c455c1c8")]
-	[global::HashAttribute(1950341672)]
+	[EbxClassMetaAttribute(0x60A5, 0x08, 0x04, "FootballShared")]
+	[GuidAttribute("b0903604-5357-68dd-410d-cc15fc2adc30")]
+	[TypeInfoGuidAttribute("68dd5357-0d41-15cc-fc2a-dc30c455c1c8")]
+	[HashAttribute(1950341672)]
 	public enum MorphHeadLipShape_DBE : int
 	{
 		MorphHeadLipShape_Full = 0,

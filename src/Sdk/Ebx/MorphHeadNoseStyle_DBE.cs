@@ -7,10 +7,10 @@ namespace Sdk.Ebx
 	/// give Max 13, and 255 is invalid.
 	/// </summary>
 	[global::System.Reflection.ObfuscationAttribute(Exclude = true)]
-	[global::EbxClassMetaAttribute(0x60A5, 0x08, 0x04, "FootballShared")]
-	[global::GuidAttribute("e7f296bb-214c-a98e-c022-06c5aa5f1c00")]
-	[global::TypeInfoGuidAttribute("a98e214c-22c0-c506-aa5f-1c0067af08cd")]
-	[global::HashAttribute(1825655731)]
+	[EbxClassMetaAttribute(0x60A5, 0x08, 0x04, "FootballShared")]
+	[GuidAttribute("e7f296bb-214c-a98e-c022-06c5aa5f1c00")]
+	[TypeInfoGuidAttribute("a98e214c-22c0-c506-aa5f-1c0067af08cd")]
+	[HashAttribute(1825655731)]
 	public enum MorphHeadNoseStyle_DBE : int
 	{
 		MorphHeadNoseStyle_Roman = 0,

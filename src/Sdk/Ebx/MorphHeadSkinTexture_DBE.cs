@@ -7,10 +7,10 @@ namespace Sdk.Ebx
 	/// marks. Numbered variants run in groups of two or three.
 	/// </summary>
 	[global::System.Reflection.ObfuscationAttribute(Exclude = true)]
-	[global::EbxClassMetaAttribute(0x60A5, 0x08, 0x04, "FootballShared")]
-	[global::GuidAttribute("66a7b8eb-1154-d73d-d2de-4a0aa90d8ccb")]
-	[global::TypeInfoGuidAttribute("d73d1154-ded2-0a4a-a90d-8ccb06da19d7")]
-	[global::HashAttribute(1065945967)]
+	[EbxClassMetaAttribute(0x60A5, 0x08, 0x04, "FootballShared")]
+	[GuidAttribute("66a7b8eb-1154-d73d-d2de-4a0aa90d8ccb")]
+	[TypeInfoGuidAttribute("d73d1154-ded2-0a4a-a90d-8ccb06da19d7")]
+	[HashAttribute(1065945967)]
 	public enum MorphHeadSkinTexture_DBE : int
 	{
 		MorphHeadSkinTexture_Base = 0,

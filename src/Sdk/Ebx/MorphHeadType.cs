@@ -7,9 +7,9 @@ namespace Sdk.Ebx
 	/// fits an array sized by it.
 	/// </summary>
 	[global::System.Reflection.ObfuscationAttribute(Exclude = true)]
-	[global::EbxClassMetaAttribute(0x60A5, 0x01, 0x04, "FootballShared")]
-	[global::GuidAttribute("87d7042f-0796-8627-0060-99ebd3143417")]
-	[global::HashAttribute(-1467008351)]
+	[EbxClassMetaAttribute(0x60A5, 0x01, 0x04, "FootballShared")]
+	[GuidAttribute("87d7042f-0796-8627-0060-99ebd3143417")]
+	[HashAttribute(-1467008351)]
 	public enum MorphHeadType : int
 	{
 		MorphHeadType_MorphHeadId = 0,

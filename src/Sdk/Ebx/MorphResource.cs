@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Holds only the instance Guid, which is tool-side annotation rather than record data.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "MorphBase")]
-	[global::GuidAttribute("0371b85c-58aa-5566-c82b-62e16b03a861")]
-	[global::HashAttribute(-1487106988)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "MorphBase")]
+	[GuidAttribute("0371b85c-58aa-5566-c82b-62e16b03a861")]
+	[HashAttribute(-1487106988)]
 	public class MorphResource : System.Object {
 		protected AssetClassGuid __Guid;
 
@@ -13,13 +13,13 @@ namespace Sdk.Ebx {
 		/// Marked transient and read-only, so the editor shows the Guid without letting it be
 		/// edited; index -1 keeps it out of the field order.
 		/// </summary>
-		[global::IsTransientAttribute]
-		[global::IsReadOnlyAttribute]
-		[global::DisplayNameAttribute("Guid")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EditorAttribute("Struct")]
-		[global::EbxFieldMetaAttribute((ushort)24918, 1u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(-1)]
+		[IsTransientAttribute]
+		[IsReadOnlyAttribute]
+		[DisplayNameAttribute("Guid")]
+		[CategoryAttribute("Annotations")]
+		[EditorAttribute("Struct")]
+		[EbxFieldMetaAttribute((ushort)24918, 1u, null, false, (ushort)0)]
+		[FieldIndexAttribute(-1)]
 		public AssetClassGuid __InstanceGuid {
 			get {
 				return __Guid;

@@ -6,14 +6,14 @@ namespace Sdk.Ebx
 	/// Wraps a single values field at offset 0; the 16 matches the alignment declared on the
 	/// wrapped type's container.
 	/// </summary>
-	[global::EbxClassMeta(0x4022, 16, 0, "Swarm")]
-	[global::Guid("fbde8122-c650-1183-33ec-ab2dfee82915")]
+	[EbxClassMeta(0x4022, 16, 0, "Swarm")]
+	[Guid("fbde8122-c650-1183-33ec-ab2dfee82915")]
 	[Hash(1716526743)]
 	public class MorphTargetsDeltas
 	{
 #region Fields
-		[global::EbxFieldMeta(0x4022, 0, null, false, 0)]
-		[global::Hash(-1993161060), FieldIndex(0)]
+		[EbxFieldMeta(0x4022, 0, null, false, 0)]
+		[Hash(-1993161060), FieldIndex(0)]
 		public MorphTargetsDeltas_Float3_16 values { get {return _values;} set {_values = value;} }
 		/// <summary>
 		/// Initialised so values is never null on construction; GetHashCode would throw on a null

@@ -6,16 +6,16 @@ namespace Sdk.Ebx
 	/// FieldIndex order puts NameHash first although Id sits at offset 0; serialization order
 	/// follows FieldIndex, not offsets.
 	/// </summary>
-	[global::EbxClassMeta(0x4022, 4, 20, "MorphBase")]
-	[global::Guid("d560af4a-3325-83a0-70c8-b902c3a8658a")]
+	[EbxClassMeta(0x4022, 4, 20, "MorphBase")]
+	[Guid("d560af4a-3325-83a0-70c8-b902c3a8658a")]
 	[Hash(-78258057)]
 	public class MorphTargetsInterfaceInfo
 	{
 #region Fields
 		protected System.Guid _Id;
 
-		[global::EbxFieldMeta(0x4153, 0, null, false, 0)]
-		[global::Hash(1663446398), FieldIndex(1)]
+		[EbxFieldMeta(0x4153, 0, null, false, 0)]
+		[Hash(1663446398), FieldIndex(1)]
 		public System.Guid Id { get {return _Id;} set {_Id = value;} }
 
 		protected uint _NameHash;
@@ -23,8 +23,8 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Placed at offset 16, right after the 16-byte Guid.
 		/// </summary>
-		[global::EbxFieldMeta(0x4103, 16, null, false, 0)]
-		[global::Hash(2129673415), FieldIndex(0)]
+		[EbxFieldMeta(0x4103, 16, null, false, 0)]
+		[Hash(2129673415), FieldIndex(0)]
 		public uint NameHash { get {return _NameHash;} set {_NameHash = value;} }
 #endregion
 

@@ -2,8 +2,8 @@ using System;
 
 namespace Sdk.Ebx
 {
-	[global::EbxClassMeta(0x0031, 4, 0, "MorphBase")]
-	[global::Guid("b5655ada-fc48-d23b-3779-7af04ea78c63")]
+	[EbxClassMeta(0x0031, 4, 0, "MorphBase")]
+	[Guid("b5655ada-fc48-d23b-3779-7af04ea78c63")]
 	[Hash(-1142915055)]
 	public class MorphTargetsResource
 	{
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
 		[DisplayName("Guid")]
 		[Category("Annotations")]
 		[Editor("Struct")]
-		[global::EbxFieldMeta(0x6156, 1, null, false, 0)]
+		[EbxFieldMeta(0x6156, 1, null, false, 0)]
 		[FieldIndex(-1)]
 		public AssetClassGuid __InstanceGuid { get {return __Guid;} }
 #endregion

@@ -2,14 +2,14 @@ using System;
 
 namespace Sdk.Ebx
 {
-	[global::EbxClassMeta(0x4022, 16, 0, "Swarm")]
-	[global::Guid("0a417447-b37e-efdf-91ed-9e880f354be7")]
+	[EbxClassMeta(0x4022, 16, 0, "Swarm")]
+	[Guid("0a417447-b37e-efdf-91ed-9e880f354be7")]
 	[Hash(-281689936)]
 	public class MorphTargetsWeights
 	{
 #region Fields
-		[global::EbxFieldMeta(0x4022, 0, null, false, 0)]
-		[global::Hash(-1993161060), FieldIndex(0)]
+		[EbxFieldMeta(0x4022, 0, null, false, 0)]
+		[Hash(-1993161060), FieldIndex(0)]
 		public MorphTargetsWeights_Float4_4 values { get {return _values;} set {_values = value;} }
 		/// <summary>
 		/// Initialised so GetHashCode does not throw on a fresh instance.

@@ -5,8 +5,8 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Empty type, used only as the values slot of MorphTargetsWeights.
 	/// </summary>
-	[global::EbxClassMeta(0x4022, 4, 0, "Swarm")]
-	[global::Guid("8341928a-e147-3838-1fc7-b41a12244de0")]
+	[EbxClassMeta(0x4022, 4, 0, "Swarm")]
+	[Guid("8341928a-e147-3838-1fc7-b41a12244de0")]
 	[Hash(1481069633)]
 	public class MorphTargetsWeights_Float4_4
 	{

@@ -5,8 +5,8 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Adds no fields beyond Component.
 	/// </summary>
-	[global::EbxClassMeta(0x0031, 4, 0, "WorldSim")]
-	[global::Guid("43ee5690-9768-b2eb-4967-474deb60f9e7")]
+	[EbxClassMeta(0x0031, 4, 0, "WorldSim")]
+	[Guid("43ee5690-9768-b2eb-4967-474deb60f9e7")]
 	[Hash(542645646)]
 	public class MotionBlurComponent : Component
 	{

@@ -6,8 +6,8 @@ namespace Sdk.Ebx
 	/// Offsets run 0 to 48: Vec3 at 0, Vec2 at 16, four floats 24-36, two ushorts 40-42, five bools
 	/// 44-48, inside a 64-byte size.
 	/// </summary>
-	[global::EbxClassMeta(0x4022, 16, 64, "WorldBase")]
-	[global::Guid("aa9d3243-404b-65e2-a1f4-e17ffa698f73")]
+	[EbxClassMeta(0x4022, 16, 64, "WorldBase")]
+	[Guid("aa9d3243-404b-65e2-a1f4-e17ffa698f73")]
 	[Hash(-184689296)]
 	public class MotionBlurComponentState
 	{
@@ -17,71 +17,71 @@ namespace Sdk.Ebx
 		/// FieldIndex differs from offset order; serialization follows FieldIndex, so
 		/// EffectLocation is written tenth.
 		/// </summary>
-		[global::EbxFieldMeta(0x4022, 0, null, false, 0)]
-		[global::Hash(2138914846), FieldIndex(10)]
+		[EbxFieldMeta(0x4022, 0, null, false, 0)]
+		[Hash(2138914846), FieldIndex(10)]
 		public Vec3 EffectLocation { get {return _EffectLocation;} set {_EffectLocation = value;} }
 
 		protected Vec2 _RadialBlurCenter = new Vec2();
-		[global::EbxFieldMeta(0x4022, 16, null, false, 0)]
-		[global::Hash(1927741927), FieldIndex(6)]
+		[EbxFieldMeta(0x4022, 16, null, false, 0)]
+		[Hash(1927741927), FieldIndex(6)]
 		public Vec2 RadialBlurCenter { get {return _RadialBlurCenter;} set {_RadialBlurCenter = value;} }
 
 		protected float _RadialBlurScale;
-		[global::EbxFieldMeta(0x4133, 24, null, false, 0)]
-		[global::Hash(-1571230437), FieldIndex(8)]
+		[EbxFieldMeta(0x4133, 24, null, false, 0)]
+		[Hash(-1571230437), FieldIndex(8)]
 		public float RadialBlurScale { get {return _RadialBlurScale;} set {_RadialBlurScale = value;} }
 
 		protected float _MotionBlurScale;
-		[global::EbxFieldMeta(0x4133, 28, null, false, 0)]
-		[global::Hash(-712359534), FieldIndex(2)]
+		[EbxFieldMeta(0x4133, 28, null, false, 0)]
+		[Hash(-712359534), FieldIndex(2)]
 		public float MotionBlurScale { get {return _MotionBlurScale;} set {_MotionBlurScale = value;} }
 
 		protected float _DepthCheckMaxDistance;
-		[global::EbxFieldMeta(0x4133, 32, null, false, 0)]
-		[global::Hash(-466757557), FieldIndex(4)]
+		[EbxFieldMeta(0x4133, 32, null, false, 0)]
+		[Hash(-466757557), FieldIndex(4)]
 		public float DepthCheckMaxDistance { get {return _DepthCheckMaxDistance;} set {_DepthCheckMaxDistance = value;} }
 
 		protected float _RadialBlurOffset;
-		[global::EbxFieldMeta(0x4133, 36, null, false, 0)]
-		[global::Hash(1167142962), FieldIndex(7)]
+		[EbxFieldMeta(0x4133, 36, null, false, 0)]
+		[Hash(1167142962), FieldIndex(7)]
 		public float RadialBlurOffset { get {return _RadialBlurOffset;} set {_RadialBlurOffset = value;} }
 
 		protected ushort _FieldFlagOverride0;
 		/// <summary>
 		/// Override and changed flag words pair up; their bit meanings are not defined here.
 		/// </summary>
-		[global::EbxFieldMeta(0x40E3, 40, null, false, 0)]
-		[global::Hash(-479240043), FieldIndex(11)]
+		[EbxFieldMeta(0x40E3, 40, null, false, 0)]
+		[Hash(-479240043), FieldIndex(11)]
 		public ushort FieldFlagOverride0 { get {return _FieldFlagOverride0;} set {_FieldFlagOverride0 = value;} }
 
 		protected ushort _FieldFlagChanged0;
-		[global::EbxFieldMeta(0x40E3, 42, null, false, 0)]
-		[global::Hash(20281195), FieldIndex(12)]
+		[EbxFieldMeta(0x40E3, 42, null, false, 0)]
+		[Hash(20281195), FieldIndex(12)]
 		public ushort FieldFlagChanged0 { get {return _FieldFlagChanged0;} set {_FieldFlagChanged0 = value;} }
 
 		protected bool _MotionBlurEnable;
-		[global::EbxFieldMeta(0x40A3, 44, null, false, 0)]
-		[global::Hash(-1360551960), FieldIndex(0)]
+		[EbxFieldMeta(0x40A3, 44, null, false, 0)]
+		[Hash(-1360551960), FieldIndex(0)]
 		public bool MotionBlurEnable { get {return _MotionBlurEnable;} set {_MotionBlurEnable = value;} }
 
 		protected bool _RadialBlurEnable;
-		[global::EbxFieldMeta(0x40A3, 45, null, false, 0)]
-		[global::Hash(1232448265), FieldIndex(5)]
+		[EbxFieldMeta(0x40A3, 45, null, false, 0)]
+		[Hash(1232448265), FieldIndex(5)]
 		public bool RadialBlurEnable { get {return _RadialBlurEnable;} set {_RadialBlurEnable = value;} }
 
 		protected bool _UseCameraSettings;
-		[global::EbxFieldMeta(0x40A3, 46, null, false, 0)]
-		[global::Hash(-456184701), FieldIndex(1)]
+		[EbxFieldMeta(0x40A3, 46, null, false, 0)]
+		[Hash(-456184701), FieldIndex(1)]
 		public bool UseCameraSettings { get {return _UseCameraSettings;} set {_UseCameraSettings = value;} }
 
 		protected bool _MotionBlurCentered;
-		[global::EbxFieldMeta(0x40A3, 47, null, false, 0)]
-		[global::Hash(199592218), FieldIndex(3)]
+		[EbxFieldMeta(0x40A3, 47, null, false, 0)]
+		[Hash(199592218), FieldIndex(3)]
 		public bool MotionBlurCentered { get {return _MotionBlurCentered;} set {_MotionBlurCentered = value;} }
 
 		protected bool _RadialBlurProjectedLocation;
-		[global::EbxFieldMeta(0x40A3, 48, null, false, 0)]
-		[global::Hash(2088827917), FieldIndex(9)]
+		[EbxFieldMeta(0x40A3, 48, null, false, 0)]
+		[Hash(2088827917), FieldIndex(9)]
 		public bool RadialBlurProjectedLocation { get {return _RadialBlurProjectedLocation;} set {_RadialBlurProjectedLocation = value;} }
 #endregion
 

@@ -4,15 +4,15 @@ namespace Sdk.Ebx {
     /// property clamps, validates or relates one value to another, so ranges such as a minimum
     /// below its maximum hold only if the data supplies them.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)224, "ExampleGameplayShared")]
-    [global::GuidAttribute("cc155432-3689-0c92-aece-b26354c25623")]
-    [global::HashAttribute(620617251)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)224, "ExampleGameplayShared")]
+    [GuidAttribute("cc155432-3689-0c92-aece-b26354c25623")]
+    [HashAttribute(620617251)]
     public class MotorbikeData : global::DataContainer {
         /// <summary>
         /// Backing store for the editable id. An empty value means "use the derived name" (see
         /// GetId), so this field and __Id can differ.
         /// </summary>
-        protected global::CString __id;
+        protected CString __id;
         protected float _ShortOffgroundGravityMultiplier;
         protected float _JumpForwardLeanMinNoContactTime;
         protected global::Vec3 _WheelieForce = new global::Vec3();
@@ -62,12 +62,12 @@ namespace Sdk.Ebx {
         /// empty string therefore makes the getter show the type-based name instead of the empty
         /// string.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
-        public global::CString __Id {
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8, null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
+        public CString __Id {
             get {
                 return this.GetId();
             }
@@ -76,9 +76,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(662715597)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 24, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(662715597)]
+        [EbxFieldMetaAttribute((ushort)16691, 24, null, false, (ushort)0)]
+        [FieldIndexAttribute(22)]
         public float ShortOffgroundGravityMultiplier {
             get {
                 return this._ShortOffgroundGravityMultiplier;
@@ -88,9 +88,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-403496104)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 28, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-403496104)]
+        [EbxFieldMetaAttribute((ushort)16691, 28, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public float JumpForwardLeanMinNoContactTime {
             get {
                 return this._JumpForwardLeanMinNoContactTime;
@@ -105,9 +105,9 @@ namespace Sdk.Ebx {
         /// the given object as it is, so callers that keep a reference share it with this
         /// container.
         /// </summary>
-        [global::HashAttribute(-1920126898)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 32, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(37)]
+        [HashAttribute(-1920126898)]
+        [EbxFieldMetaAttribute((ushort)16418, 32, null, false, (ushort)0)]
+        [FieldIndexAttribute(37)]
         public global::Vec3 WheelieForce {
             get {
                 return this._WheelieForce;
@@ -117,9 +117,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-819741275)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 80, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(31)]
+        [HashAttribute(-819741275)]
+        [EbxFieldMetaAttribute((ushort)16691, 80, null, false, (ushort)0)]
+        [FieldIndexAttribute(31)]
         public float WheelieMaxVelocityDampRange {
             get {
                 return this._WheelieMaxVelocityDampRange;
@@ -129,9 +129,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-345567057)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 84, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-345567057)]
+        [EbxFieldMetaAttribute((ushort)16691, 84, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float LeanForceMaxVel {
             get {
                 return this._LeanForceMaxVel;
@@ -141,9 +141,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1254919601)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 88, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(42)]
+        [HashAttribute(1254919601)]
+        [EbxFieldMetaAttribute((ushort)16691, 88, null, false, (ushort)0)]
+        [FieldIndexAttribute(42)]
         public float WheelieAngularStartMomentum {
             get {
                 return this._WheelieAngularStartMomentum;
@@ -153,9 +153,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(20011686)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 92, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(20011686)]
+        [EbxFieldMetaAttribute((ushort)16691, 92, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public float StandStillRoll {
             get {
                 return this._StandStillRoll;
@@ -165,9 +165,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(767419466)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 96, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(767419466)]
+        [EbxFieldMetaAttribute((ushort)16691, 96, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public float MaxLeaningRoll {
             get {
                 return this._MaxLeaningRoll;
@@ -177,9 +177,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-2080513241)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 100, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(-2080513241)]
+        [EbxFieldMetaAttribute((ushort)16691, 100, null, false, (ushort)0)]
+        [FieldIndexAttribute(24)]
         public float WheelieSwitchOffNoContactTime {
             get {
                 return this._WheelieSwitchOffNoContactTime;
@@ -189,9 +189,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(978781448)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 104, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(29)]
+        [HashAttribute(978781448)]
+        [EbxFieldMetaAttribute((ushort)16691, 104, null, false, (ushort)0)]
+        [FieldIndexAttribute(29)]
         public float WheelieStartVelocity {
             get {
                 return this._WheelieStartVelocity;
@@ -201,9 +201,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1127854724)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 108, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(1127854724)]
+        [EbxFieldMetaAttribute((ushort)16691, 108, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public float KickstandRoll {
             get {
                 return this._KickstandRoll;
@@ -213,9 +213,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-376643506)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 112, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(30)]
+        [HashAttribute(-376643506)]
+        [EbxFieldMetaAttribute((ushort)16691, 112, null, false, (ushort)0)]
+        [FieldIndexAttribute(30)]
         public float WheelieMaxVelocityUndamped {
             get {
                 return this._WheelieMaxVelocityUndamped;
@@ -225,9 +225,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(2060796201)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 48, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(2060796201)]
+        [EbxFieldMetaAttribute((ushort)16418, 48, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public global::Vec3 DampBigJumpImpactCounterForce {
             get {
                 return this._DampBigJumpImpactCounterForce;
@@ -237,9 +237,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(90558078)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 116, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(39)]
+        [HashAttribute(90558078)]
+        [EbxFieldMetaAttribute((ushort)16691, 116, null, false, (ushort)0)]
+        [FieldIndexAttribute(39)]
         public float WheelieMaxAngle {
             get {
                 return this._WheelieMaxAngle;
@@ -249,9 +249,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1175511617)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 120, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1175511617)]
+        [EbxFieldMetaAttribute((ushort)16691, 120, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float StandStillLeanForce {
             get {
                 return this._StandStillLeanForce;
@@ -261,9 +261,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(938153972)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 124, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(938153972)]
+        [EbxFieldMetaAttribute((ushort)16691, 124, null, false, (ushort)0)]
+        [FieldIndexAttribute(20)]
         public float StoppieStopVelocity {
             get {
                 return this._StoppieStopVelocity;
@@ -273,9 +273,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(579225240)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 128, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(579225240)]
+        [EbxFieldMetaAttribute((ushort)16691, 128, null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public float YawBrakeDampingLerpEndScale {
             get {
                 return this._YawBrakeDampingLerpEndScale;
@@ -285,9 +285,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(838549091)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 132, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(34)]
+        [HashAttribute(838549091)]
+        [EbxFieldMetaAttribute((ushort)16691, 132, null, false, (ushort)0)]
+        [FieldIndexAttribute(34)]
         public float WheelieSpringKScale {
             get {
                 return this._WheelieSpringKScale;
@@ -297,9 +297,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(861865248)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 136, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(861865248)]
+        [EbxFieldMetaAttribute((ushort)16691, 136, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float JumpForwardLeanMinAngle {
             get {
                 return this._JumpForwardLeanMinAngle;
@@ -309,9 +309,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1892096504)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 140, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(1892096504)]
+        [EbxFieldMetaAttribute((ushort)16691, 140, null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public float DampBigJumpMaxSpringForceFraction {
             get {
                 return this._DampBigJumpMaxSpringForceFraction;
@@ -321,9 +321,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(803994223)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 144, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(803994223)]
+        [EbxFieldMetaAttribute((ushort)16691, 144, null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public float DampBigJumpImpactVelocity {
             get {
                 return this._DampBigJumpImpactVelocity;
@@ -333,9 +333,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1287456966)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 148, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1287456966)]
+        [EbxFieldMetaAttribute((ushort)16691, 148, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float JumpForwardLeanMomentum {
             get {
                 return this._JumpForwardLeanMomentum;
@@ -345,9 +345,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1132038297)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 152, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(1132038297)]
+        [EbxFieldMetaAttribute((ushort)16691, 152, null, false, (ushort)0)]
+        [FieldIndexAttribute(26)]
         public float WheelieMaxNoContactTime {
             get {
                 return this._WheelieMaxNoContactTime;
@@ -357,9 +357,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(116034085)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 156, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(116034085)]
+        [EbxFieldMetaAttribute((ushort)16691, 156, null, false, (ushort)0)]
+        [FieldIndexAttribute(21)]
         public float StoppieMomentum {
             get {
                 return this._StoppieMomentum;
@@ -369,9 +369,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1961962920)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 160, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1961962920)]
+        [EbxFieldMetaAttribute((ushort)16691, 160, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float LeanForce {
             get {
                 return this._LeanForce;
@@ -381,9 +381,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-221698687)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 64, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(38)]
+        [HashAttribute(-221698687)]
+        [EbxFieldMetaAttribute((ushort)16418, 64, null, false, (ushort)0)]
+        [FieldIndexAttribute(38)]
         public global::Vec3 WheelieForceBodyOffset {
             get {
                 return this._WheelieForceBodyOffset;
@@ -393,9 +393,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-2106215587)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 164, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(36)]
+        [HashAttribute(-2106215587)]
+        [EbxFieldMetaAttribute((ushort)16691, 164, null, false, (ushort)0)]
+        [FieldIndexAttribute(36)]
         public float WheelieAngularDampingSpeed {
             get {
                 return this._WheelieAngularDampingSpeed;
@@ -405,9 +405,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1326460105)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 168, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-1326460105)]
+        [EbxFieldMetaAttribute((ushort)16691, 168, null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public float StoppieActivationVelocity {
             get {
                 return this._StoppieActivationVelocity;
@@ -417,9 +417,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-373843058)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 172, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(-373843058)]
+        [EbxFieldMetaAttribute((ushort)16691, 172, null, false, (ushort)0)]
+        [FieldIndexAttribute(27)]
         public float WheelieSteeringFactor {
             get {
                 return this._WheelieSteeringFactor;
@@ -429,9 +429,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(2132394310)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 176, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(33)]
+        [HashAttribute(2132394310)]
+        [EbxFieldMetaAttribute((ushort)16691, 176, null, false, (ushort)0)]
+        [FieldIndexAttribute(33)]
         public float WheelieSpringDamping {
             get {
                 return this._WheelieSpringDamping;
@@ -441,9 +441,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(935241153)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 180, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(935241153)]
+        [EbxFieldMetaAttribute((ushort)16691, 180, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float CounterLeanForce {
             get {
                 return this._CounterLeanForce;
@@ -453,9 +453,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-280229264)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 184, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(32)]
+        [HashAttribute(-280229264)]
+        [EbxFieldMetaAttribute((ushort)16691, 184, null, false, (ushort)0)]
+        [FieldIndexAttribute(32)]
         public float WheelieOutAngularMomentum {
             get {
                 return this._WheelieOutAngularMomentum;
@@ -465,9 +465,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(432629043)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 188, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(432629043)]
+        [EbxFieldMetaAttribute((ushort)16691, 188, null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public float StoppieStartVelocity {
             get {
                 return this._StoppieStartVelocity;
@@ -477,9 +477,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(32812810)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 192, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(32812810)]
+        [EbxFieldMetaAttribute((ushort)16691, 192, null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public float YawBrakeDampingLerpStartScale {
             get {
                 return this._YawBrakeDampingLerpStartScale;
@@ -489,9 +489,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1758403923)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 196, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(-1758403923)]
+        [EbxFieldMetaAttribute((ushort)16691, 196, null, false, (ushort)0)]
+        [FieldIndexAttribute(28)]
         public float WheelieInertia {
             get {
                 return this._WheelieInertia;
@@ -501,9 +501,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(444292818)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 200, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(444292818)]
+        [EbxFieldMetaAttribute((ushort)16691, 200, null, false, (ushort)0)]
+        [FieldIndexAttribute(23)]
         public float ShortOffgroundPeriod {
             get {
                 return this._ShortOffgroundPeriod;
@@ -513,9 +513,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-767818184)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 204, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(40)]
+        [HashAttribute(-767818184)]
+        [EbxFieldMetaAttribute((ushort)16691, 204, null, false, (ushort)0)]
+        [FieldIndexAttribute(40)]
         public float WheelieMaxVelocity {
             get {
                 return this._WheelieMaxVelocity;
@@ -525,9 +525,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1727943270)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 208, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(41)]
+        [HashAttribute(1727943270)]
+        [EbxFieldMetaAttribute((ushort)16691, 208, null, false, (ushort)0)]
+        [FieldIndexAttribute(41)]
         public float WheelieVelocityForceScale {
             get {
                 return this._WheelieVelocityForceScale;
@@ -537,9 +537,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-461842156)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 212, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(35)]
+        [HashAttribute(-461842156)]
+        [EbxFieldMetaAttribute((ushort)16691, 212, null, false, (ushort)0)]
+        [FieldIndexAttribute(35)]
         public float WheelieAngularDamping {
             get {
                 return this._WheelieAngularDamping;
@@ -549,9 +549,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1424439746)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 216, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1424439746)]
+        [EbxFieldMetaAttribute((ushort)16691, 216, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public float KickstandLinearDamping {
             get {
                 return this._KickstandLinearDamping;
@@ -561,9 +561,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1070992555)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 220, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-1070992555)]
+        [EbxFieldMetaAttribute((ushort)16691, 220, null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public float DampBigJumpImpactVerticalVelocity {
             get {
                 return this._DampBigJumpImpactVerticalVelocity;
@@ -573,9 +573,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(348385748)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 224, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(348385748)]
+        [EbxFieldMetaAttribute((ushort)16691, 224, null, false, (ushort)0)]
+        [FieldIndexAttribute(25)]
         public float WheelieMaxNoDownForceContactTime {
             get {
                 return this._WheelieMaxNoDownForceContactTime;
@@ -589,9 +589,9 @@ namespace Sdk.Ebx {
         /// This is the only bool in the class. Its metadata code differs from the float and Vec3
         /// codes, so a type change here needs new metadata, not just a new C# type.
         /// </summary>
-        [global::HashAttribute(1418682396)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 228, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(1418682396)]
+        [EbxFieldMetaAttribute((ushort)16547, 228, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public bool DampBigJumpImpact {
             get {
                 return this._DampBigJumpImpact;
@@ -607,22 +607,22 @@ namespace Sdk.Ebx {
         /// flag is set. For example, "ExampleGameplayShared.MotorbikeData" is returned instead of
         /// "MotorbikeData".
         /// </summary>
-        protected virtual global::CString GetId() {
+        protected virtual CString GetId() {
             // The check uses the exact empty string only. Whitespace-only ids count as set and are
             // returned unchanged.
             if ((string)__id == "") {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
+                if (GlobalAttributes.DisplayModuleInClassId) {
                     // The attribute is read from the runtime type, not from MotorbikeData. A
                     // derived class therefore reports its own name and its own namespace, or none
                     // if it carries no attribute.
-                    var attr = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                    var attr = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     // A missing attribute or an empty namespace falls through to the bare type
                     // name rather than producing a leading dot.
                     if (attr != null && attr.Namespace != "") {
-                        return (global::CString)(attr.Namespace + "." + this.GetType().Name);
+                        return (CString)(attr.Namespace + "." + this.GetType().Name);
                     }
                 }
-                return (global::CString)this.GetType().Name;
+                return (CString)this.GetType().Name;
             } else return __id;
         }
     }

@@ -3,11 +3,11 @@ namespace Sdk.Ebx {
     /// Matches one mouse button against a referenced button-state asset, using the selected match
     /// type.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "AnimationCommon")]
-    [global::GuidAttribute("5ceeb318-b978-e7dd-b6f4-bb6bb9c0feef")]
-    [global::HashAttribute(1763832150)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "AnimationCommon")]
+    [GuidAttribute("5ceeb318-b978-e7dd-b6f4-bb6bb9c0feef")]
+    [HashAttribute(1763832150)]
     public class MouseButtonsMatchAsset : global::Sdk.Ebx.GestureMatchAsset {
-        protected global::Sdk.PointerRef _MouseButtons;
+        protected PointerRef _MouseButtons;
         protected global::MouseButtonID _Button;
         protected global::MouseButtonMatchType _MatchType;
 
@@ -16,10 +16,10 @@ namespace Sdk.Ebx {
         /// point at a MouseButtonsStateAsset, so the two assets name the same kind of data the same
         /// way.
         /// </summary>
-        [global::HashAttribute(-1219239640)]
-        [global::EbxFieldMetaAttribute((ushort)49, 48, typeof(global::Sdk.Ebx.MouseButtonsStateAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public global::Sdk.PointerRef MouseButtons {
+        [HashAttribute(-1219239640)]
+        [EbxFieldMetaAttribute((ushort)49, 48, typeof(global::Sdk.Ebx.MouseButtonsStateAsset), false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef MouseButtons {
             get {
                 return this._MouseButtons;
             }
@@ -28,9 +28,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(2025005493)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 56, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(2025005493)]
+        [EbxFieldMetaAttribute((ushort)16517, 56, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public global::MouseButtonID Button {
             get {
                 return this._Button;
@@ -40,9 +40,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(2115299913)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 60, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(2115299913)]
+        [EbxFieldMetaAttribute((ushort)16517, 60, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public global::MouseButtonMatchType MatchType {
             get {
                 return this._MatchType;

@@ -3,17 +3,17 @@ namespace Sdk.Ebx {
     /// A plain value holder for two button bytes and an update flag. Equality and hashing compare
     /// all three values, so two instances with equal fields count as the same state.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)3, "AnimationCommon")]
-    [global::GuidAttribute("2f77dfa9-6e62-3631-93d4-0be3ac93dcb5")]
-    [global::HashAttribute(-1114612340)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)3, "AnimationCommon")]
+    [GuidAttribute("2f77dfa9-6e62-3631-93d4-0be3ac93dcb5")]
+    [HashAttribute(-1114612340)]
     public class MouseButtonsState {
         protected byte _Current;
         protected byte _Previous;
         protected bool _FrameUpdated;
 
-        [global::HashAttribute(-229959369)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 0, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-229959369)]
+        [EbxFieldMetaAttribute((ushort)16579, 0, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public byte Current {
             get {
                 return this._Current;
@@ -23,9 +23,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(483035108)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 1, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(483035108)]
+        [EbxFieldMetaAttribute((ushort)16579, 1, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public byte Previous {
             get {
                 return this._Previous;
@@ -35,9 +35,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(228565267)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 2, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(228565267)]
+        [EbxFieldMetaAttribute((ushort)16547, 2, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public bool FrameUpdated {
             get {
                 return this._FrameUpdated;

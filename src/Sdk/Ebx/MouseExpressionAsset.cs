@@ -3,20 +3,20 @@ namespace Sdk.Ebx {
     /// Turns a mouse input into pointer outputs: relative and absolute stick-style states, plus raw
     /// and normalized 2D coordinates.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "AnimationCommon")]
-    [global::GuidAttribute("e0ccd5fe-7974-c397-2a6a-3de866168f7b")]
-    [global::HashAttribute(-1630029500)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "AnimationCommon")]
+    [GuidAttribute("e0ccd5fe-7974-c397-2a6a-3de866168f7b")]
+    [HashAttribute(-1630029500)]
     public class MouseExpressionAsset : global::Sdk.Ebx.GestureExpressionAsset {
         /// <summary>
         /// Input is the only reference typed to MouseValueAsset. The outputs are typed to
         /// AnalogStickStateAsset or Vector2InputStateAsset, and assigning the wrong kind is not
         /// checked here.
         /// </summary>
-        protected global::Sdk.PointerRef _Input;
-        protected global::Sdk.PointerRef _Relative;
-        protected global::Sdk.PointerRef _Absolute;
-        protected global::Sdk.PointerRef _Coordinates;
-        protected global::Sdk.PointerRef _NormalizedCoordinates;
+        protected PointerRef _Input;
+        protected PointerRef _Relative;
+        protected PointerRef _Absolute;
+        protected PointerRef _Coordinates;
+        protected PointerRef _NormalizedCoordinates;
         /// <summary>
         /// The bounds are independent floats. Nothing here keeps MinX at or below MaxX, or MinY at
         /// or below MaxY.
@@ -30,10 +30,10 @@ namespace Sdk.Ebx {
         /// </summary>
         protected float _ScaleFactor;
 
-        [global::HashAttribute(1990131731)]
-        [global::EbxFieldMetaAttribute((ushort)49, 40, typeof(global::Sdk.Ebx.MouseValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public global::Sdk.PointerRef Input {
+        [HashAttribute(1990131731)]
+        [EbxFieldMetaAttribute((ushort)49, 40, typeof(global::Sdk.Ebx.MouseValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef Input {
             get {
                 return this._Input;
             }
@@ -42,10 +42,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1594755302)]
-        [global::EbxFieldMetaAttribute((ushort)49, 48, typeof(global::Sdk.Ebx.AnalogStickStateAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public global::Sdk.PointerRef Relative {
+        [HashAttribute(1594755302)]
+        [EbxFieldMetaAttribute((ushort)49, 48, typeof(global::Sdk.Ebx.AnalogStickStateAsset), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef Relative {
             get {
                 return this._Relative;
             }
@@ -54,10 +54,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-140213212)]
-        [global::EbxFieldMetaAttribute((ushort)49, 56, typeof(global::Sdk.Ebx.AnalogStickStateAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public global::Sdk.PointerRef Absolute {
+        [HashAttribute(-140213212)]
+        [EbxFieldMetaAttribute((ushort)49, 56, typeof(global::Sdk.Ebx.AnalogStickStateAsset), false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef Absolute {
             get {
                 return this._Absolute;
             }
@@ -66,10 +66,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1512240136)]
-        [global::EbxFieldMetaAttribute((ushort)49, 64, typeof(global::Sdk.Ebx.Vector2InputStateAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
-        public global::Sdk.PointerRef Coordinates {
+        [HashAttribute(-1512240136)]
+        [EbxFieldMetaAttribute((ushort)49, 64, typeof(global::Sdk.Ebx.Vector2InputStateAsset), false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef Coordinates {
             get {
                 return this._Coordinates;
             }
@@ -78,10 +78,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(374016242)]
-        [global::EbxFieldMetaAttribute((ushort)49, 72, typeof(global::Sdk.Ebx.Vector2InputStateAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
-        public global::Sdk.PointerRef NormalizedCoordinates {
+        [HashAttribute(374016242)]
+        [EbxFieldMetaAttribute((ushort)49, 72, typeof(global::Sdk.Ebx.Vector2InputStateAsset), false, (ushort)0)]
+        [FieldIndexAttribute(5)]
+        public PointerRef NormalizedCoordinates {
             get {
                 return this._NormalizedCoordinates;
             }
@@ -90,9 +90,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-762851940)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 80, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-762851940)]
+        [EbxFieldMetaAttribute((ushort)16691, 80, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public float MinX {
             get {
                 return this._MinX;
@@ -102,9 +102,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-993076411)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 84, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-993076411)]
+        [EbxFieldMetaAttribute((ushort)16691, 84, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float MinY {
             get {
                 return this._MinY;
@@ -114,9 +114,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-308681064)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 88, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-308681064)]
+        [EbxFieldMetaAttribute((ushort)16691, 88, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public float MaxX {
             get {
                 return this._MaxX;
@@ -126,9 +126,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1770362630)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 92, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1770362630)]
+        [EbxFieldMetaAttribute((ushort)16691, 92, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public float MaxY {
             get {
                 return this._MaxY;
@@ -138,9 +138,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1049948938)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 96, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-1049948938)]
+        [EbxFieldMetaAttribute((ushort)16691, 96, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public float ScaleFactor {
             get {
                 return this._ScaleFactor;

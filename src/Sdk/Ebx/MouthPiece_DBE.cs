@@ -7,9 +7,9 @@ namespace Sdk.Ebx
 	/// None, and 255 is invalid.
 	/// </summary>
 	[global::System.Reflection.ObfuscationAttribute(Exclude = true)]
-	[global::EbxClassMetaAttribute(0x60A5, 0x01, 0x04, "FootballShared")]
-	[global::GuidAttribute("5f38ceeb-50ae-fea5-73e6-e844c734a386")]
-	[global::HashAttribute(1624025923)]
+	[EbxClassMetaAttribute(0x60A5, 0x01, 0x04, "FootballShared")]
+	[GuidAttribute("5f38ceeb-50ae-fea5-73e6-e844c734a386")]
+	[HashAttribute(1624025923)]
 	public enum MouthPiece_DBE : int
 	{
 		MouthPiece_None = 0,

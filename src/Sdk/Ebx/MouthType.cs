@@ -7,9 +7,9 @@ namespace Sdk.Ebx
 	/// members.
 	/// </summary>
 	[global::System.Reflection.ObfuscationAttribute(Exclude = true)]
-	[global::EbxClassMetaAttribute(0x60A5, 0x01, 0x04, "FootballShared")]
-	[global::GuidAttribute("3bade896-cf77-8c48-4ff2-b1db299e29bf")]
-	[global::HashAttribute(2013455564)]
+	[EbxClassMetaAttribute(0x60A5, 0x01, 0x04, "FootballShared")]
+	[GuidAttribute("3bade896-cf77-8c48-4ff2-b1db299e29bf")]
+	[HashAttribute(2013455564)]
 	public enum MouthType : int
 	{
 		Full = 0,

@@ -1,12 +1,12 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "FocusItemEcsShared")]
-	[global::GuidAttribute("caaddf1f-2e02-3b60-861c-2107c4f68984")]
-	[global::HashAttribute(-247045818)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "FocusItemEcsShared")]
+	[GuidAttribute("caaddf1f-2e02-3b60-861c-2107c4f68984")]
+	[HashAttribute(-247045818)]
 	public class MoveNext {
 		protected LocalPlayerId _PlayerId;
-		[global::HashAttribute(1646638844)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 0u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1646638844)]
+		[EbxFieldMetaAttribute((ushort)16517, 0u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public LocalPlayerId PlayerId { get { return this._PlayerId; } set { this._PlayerId = value; } }
 		/// <summary>
 		/// Equality rests on PlayerId alone; null or a different type gives false.

@@ -1,9 +1,9 @@
 using System.Reflection;
 
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TORMETROGameplayTestbedShared")]
-	[global::GuidAttribute("915ca4c4-a9ff-d709-6418-2addba78e061")]
-	[global::HashAttribute(-2020154141)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TORMETROGameplayTestbedShared")]
+	[GuidAttribute("915ca4c4-a9ff-d709-6418-2addba78e061")]
+	[HashAttribute(-2020154141)]
 	public class MoveObjectInfo: DataContainer {
 		/// <summary>
 		/// Backing store for the display id; an empty value makes GetId fall back to a name built
@@ -20,39 +20,39 @@ namespace Sdk.Ebx {
 		/// Transient, editor-only field with index -2, so it sorts ahead of the stored fields and
 		/// is not one of them.
 		/// </summary>
-		[global::IsTransientAttribute]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(-2)]
+		[IsTransientAttribute]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[FieldIndexAttribute(-2)]
 		public CString __Id { get { return GetId(); } set { __id = value; } }
 		/// <summary>
 		/// FieldIndex ordering puts ObjectType first and Position fourth, so stored order is not
 		/// the offset order 24 to 45.
 		/// </summary>
-		[global::HashAttribute(-612271407)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 24u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-612271407)]
+		[EbxFieldMetaAttribute((ushort)16418, 24u, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public Vec2 Position { get { return this._Position; } set { this._Position = value; } }
-		[global::HashAttribute(-1837362107)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-1837362107)]
+		[EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public float FaceAngle { get { return this._FaceAngle; } set { this._FaceAngle = value; } }
-		[global::HashAttribute(1087024564)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 36u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1087024564)]
+		[EbxFieldMetaAttribute((ushort)16517, 36u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public AITBGameObjectTypes ObjectType { get { return this._ObjectType; } set { this._ObjectType = value; } }
-		[global::HashAttribute(1886004083)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1886004083)]
+		[EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public int ObjectId { get { return this._ObjectId; } set { this._ObjectId = value; } }
-		[global::HashAttribute(-1970988275)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 44u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1970988275)]
+		[EbxFieldMetaAttribute((ushort)16547, 44u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public bool IsMove { get { return this._IsMove; } set { this._IsMove = value; } }
-		[global::HashAttribute(-1150013505)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 45u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1150013505)]
+		[EbxFieldMetaAttribute((ushort)16547, 45u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public bool IsAngle { get { return this._IsAngle; } set { this._IsAngle = value; } }
 		/// <summary>
 		/// Returns the explicit id when one is set, else a generated name.

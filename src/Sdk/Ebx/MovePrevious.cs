@@ -1,12 +1,12 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "FocusItemEcsShared")]
-	[global::GuidAttribute("069930ba-3bfb-452c-3bb3-3dc0c64eefb0")]
-	[global::HashAttribute(1319196119)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "FocusItemEcsShared")]
+	[GuidAttribute("069930ba-3bfb-452c-3bb3-3dc0c64eefb0")]
+	[HashAttribute(1319196119)]
 	public class MovePrevious {
 		protected LocalPlayerId _PlayerId;
-		[global::HashAttribute(1646638844)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 0u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1646638844)]
+		[EbxFieldMetaAttribute((ushort)16517, 0u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public LocalPlayerId PlayerId { get { return this._PlayerId; } set { this._PlayerId = value; } }
 		/// <summary>
 		/// Equal only for another MovePrevious with an equal PlayerId; null and other types compare

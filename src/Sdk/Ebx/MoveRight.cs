@@ -1,12 +1,12 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "FocusItemEcsShared")]
-	[global::GuidAttribute("889734f7-3951-186d-5a5d-f3c160c47514")]
-	[global::HashAttribute(-797225632)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "FocusItemEcsShared")]
+	[GuidAttribute("889734f7-3951-186d-5a5d-f3c160c47514")]
+	[HashAttribute(-797225632)]
 	public class MoveRight {
 		protected LocalPlayerId _PlayerId;
-		[global::HashAttribute(1646638844)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 0u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1646638844)]
+		[EbxFieldMetaAttribute((ushort)16517, 0u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public LocalPlayerId PlayerId { get { return this._PlayerId; } set { this._PlayerId = value; } }
 		/// <summary>
 		/// Value equality on PlayerId; null or another type is never equal.

@@ -1,15 +1,15 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)32, "BTree")]
-	[global::GuidAttribute("5afcfec1-f37d-4101-7f55-ab4928b2777a")]
-	[global::HashAttribute(-1595515168)]
+	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)32, "BTree")]
+	[GuidAttribute("5afcfec1-f37d-4101-7f55-ab4928b2777a")]
+	[HashAttribute(-1595515168)]
 	public class MoveToNodeData: NodeStateData {
 		/// <summary>
 		/// Starts as a new Vec3 so the position is never null; the value sits at offset 32.
 		/// </summary>
 		protected Vec3 _CurrentPosition = new Vec3();
-		[global::HashAttribute(1208348866)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1208348866)]
+		[EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public Vec3 CurrentPosition { get { return this._CurrentPosition; } set { this._CurrentPosition = value; } }
 	}
 }

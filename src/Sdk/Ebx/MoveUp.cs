@@ -1,12 +1,12 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "FocusItemEcsShared")]
-	[global::GuidAttribute("ef44ab1a-6184-b9db-1a63-e783051e2707")]
-	[global::HashAttribute(1474551622)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "FocusItemEcsShared")]
+	[GuidAttribute("ef44ab1a-6184-b9db-1a63-e783051e2707")]
+	[HashAttribute(1474551622)]
 	public class MoveUp {
 		protected LocalPlayerId _PlayerId;
-		[global::HashAttribute(1646638844)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 0u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1646638844)]
+		[EbxFieldMetaAttribute((ushort)16517, 0u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public LocalPlayerId PlayerId { get { return this._PlayerId; } set { this._PlayerId = value; } }
 		/// <summary>
 		/// Instances compare equal when PlayerId matches; anything else is unequal.

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "MovieBase")]
-	[global::GuidAttribute("9ee75e98-291f-0541-1d97-4ed2bd430918")]
-	[global::HashAttribute(1500823837)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "MovieBase")]
+	[GuidAttribute("9ee75e98-291f-0541-1d97-4ed2bd430918")]
+	[HashAttribute(1500823837)]
 	public class MovieAudioHeader {
 		/// <summary>
 		/// Three uint fields at offsets 0, 4 and 8 fill the 12-byte record.
@@ -13,17 +13,17 @@ namespace Sdk.Ebx {
 		/// Stored order by FieldIndex is BitsPerSample, NumChannels, then SamplesPerSecond, unlike
 		/// offset order.
 		/// </summary>
-		[global::HashAttribute(-784491604)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-784491604)]
+		[EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public uint SamplesPerSecond { get { return this._SamplesPerSecond; } set { this._SamplesPerSecond = value; } }
-		[global::HashAttribute(-1043316193)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 4u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1043316193)]
+		[EbxFieldMetaAttribute((ushort)16643, 4u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public uint BitsPerSample { get { return this._BitsPerSample; } set { this._BitsPerSample = value; } }
-		[global::HashAttribute(957316429)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 8u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(957316429)]
+		[EbxFieldMetaAttribute((ushort)16643, 8u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public uint NumChannels { get { return this._NumChannels; } set { this._NumChannels = value; } }
 		/// <summary>
 		/// All three fields must match for equality.

@@ -1,20 +1,20 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)16, "RimeElementsShared")]
-	[global::GuidAttribute("b3d71976-28ba-3d0d-76cb-6b4a2901e1c4")]
-	[global::HashAttribute(-219644802)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)16, "RimeElementsShared")]
+	[GuidAttribute("b3d71976-28ba-3d0d-76cb-6b4a2901e1c4")]
+	[HashAttribute(-219644802)]
 	public class MovieBufferingEvent {
 		/// <summary>
 		/// Initialised so the handle is never null when compared or hashed.
 		/// </summary>
 		protected EcsEntityHandle _EntityHandle = new EcsEntityHandle();
 		protected RimeMovieBufferingState _MovieState;
-		[global::HashAttribute(-596503923)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-596503923)]
+		[EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public EcsEntityHandle EntityHandle { get { return this._EntityHandle; } set { this._EntityHandle = value; } }
-		[global::HashAttribute(1427039094)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 8u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1427039094)]
+		[EbxFieldMetaAttribute((ushort)16517, 8u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public RimeMovieBufferingState MovieState { get { return this._MovieState; } set { this._MovieState = value; } }
 		/// <summary>
 		/// The handle is compared through the object == operator, which tests reference identity,

@@ -10,7 +10,7 @@ namespace Sdk.Ebx
     /// </summary>
     [EbxClassMeta(34, 8, 80, "MovieBase")]
     [Guid("7bcc772c-be2e-8979-59d4-138212cc5097")]
-    [global::Hash(1691522553)]
+    [Hash(1691522553)]
     public class MovieDynamicState
     {
         #region Fields
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
             /// The second EbxFieldMeta number is the field's byte offset: Streams at 0 and
             /// MovieLength at 8, then scalar fields packed from 16 up to the flags at 88 to 91.
             /// </summary>
-            [global::Hash(-877184834)]
+            [Hash(-877184834)]
             [EbxFieldMeta(68, 0, typeof(MovieStreamHandle), true, 34)]
             [FieldIndex(12)]
             public List<MovieStreamHandle> Streams
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
                 }
             }
 
-            [global::Hash(-1227788267)]
+            [Hash(-1227788267)]
             [EbxFieldMeta(68, 8, typeof(MovieLengthInfo), true, 16418)]
             [FieldIndex(13)]
             public List<MovieLengthInfo> MovieLength
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
                 }
             }
 
-            [global::Hash(-34033725)]
+            [Hash(-34033725)]
             [EbxFieldMeta(49, 16, typeof(MovieTextureBaseAsset), false, 0)]
             [FieldIndex(5)]
             public PointerRef PbrMovieTexture
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
                 }
             }
 
-            [global::Hash(-806676347)]
+            [Hash(-806676347)]
             [EbxFieldMeta(115, 24, null, false, 0)]
             [FieldIndex(15)]
             public CString MovieFilePath
@@ -104,7 +104,7 @@ namespace Sdk.Ebx
                 }
             }
 
-            [global::Hash(70198987)]
+            [Hash(70198987)]
             [EbxFieldMeta(16723, 32, null, false, 0)]
             [FieldIndex(14)]
             public Guid MovieFileGuid
@@ -119,7 +119,7 @@ namespace Sdk.Ebx
                 }
             }
 
-            [global::Hash(1636296653)]
+            [Hash(1636296653)]
             [EbxFieldMeta(16627, 48, null, false, 0)]
             [FieldIndex(1)]
             public int PbrId
@@ -134,7 +134,7 @@ namespace Sdk.Ebx
                 }
             }
 
-            [global::Hash(1625148088)]
+            [Hash(1625148088)]
             [EbxFieldMeta(16517, 52, null, false, 0)]
             [FieldIndex(10)]
             public RenderSideTimingMode RenderSideTimingMode
@@ -153,7 +153,7 @@ namespace Sdk.Ebx
             /// FieldFlagOverride0 and FieldFlagChanged0 are plain 32-bit masks stored at offsets 56
             /// and 60; their bits are not interpreted here.
             /// </summary>
-            [global::Hash(-479240043)]
+            [Hash(-479240043)]
             [EbxFieldMeta(16643, 56, null, false, 0)]
             [FieldIndex(17)]
             public uint FieldFlagOverride0
@@ -168,7 +168,7 @@ namespace Sdk.Ebx
                 }
             }
 
-            [global::Hash(20281195)]
+            [Hash(20281195)]
             [EbxFieldMeta(16643, 60, null, false, 0)]
             [FieldIndex(18)]
             public uint FieldFlagChanged0
@@ -183,7 +183,7 @@ namespace Sdk.Ebx
                 }
             }
 
-            [global::Hash(-1183253570)]
+            [Hash(-1183253570)]
             [EbxFieldMeta(16517, 64, null, false, 0)]
             [FieldIndex(2)]
             public LanguageFormat PbrLanguage
@@ -198,7 +198,7 @@ namespace Sdk.Ebx
                 }
             }
 
-            [global::Hash(-145689989)]
+            [Hash(-145689989)]
             [EbxFieldMeta(16691, 68, null, false, 0)]
             [FieldIndex(0)]
             public float Volume
@@ -213,7 +213,7 @@ namespace Sdk.Ebx
                 }
             }
 
-            [global::Hash(154103463)]
+            [Hash(154103463)]
             [EbxFieldMeta(16643, 72, null, false, 0)]
             [FieldIndex(16)]
             public uint MovieFileSize
@@ -228,7 +228,7 @@ namespace Sdk.Ebx
                 }
             }
 
-            [global::Hash(-481533406)]
+            [Hash(-481533406)]
             [EbxFieldMeta(16691, 76, null, false, 0)]
             [FieldIndex(3)]
             public float PbrPlaybackSpeed
@@ -243,7 +243,7 @@ namespace Sdk.Ebx
                 }
             }
 
-            [global::Hash(-1711492043)]
+            [Hash(-1711492043)]
             [EbxFieldMeta(16691, 80, null, false, 0)]
             [FieldIndex(4)]
             public float PbrElapsedTimeInSeconds
@@ -258,7 +258,7 @@ namespace Sdk.Ebx
                 }
             }
 
-            [global::Hash(-724209425)]
+            [Hash(-724209425)]
             [EbxFieldMeta(16627, 84, null, false, 0)]
             [FieldIndex(6)]
             public int CurrentlySelectedPbrId
@@ -273,7 +273,7 @@ namespace Sdk.Ebx
                 }
             }
 
-            [global::Hash(-2079935030)]
+            [Hash(-2079935030)]
             [EbxFieldMeta(16547, 88, null, false, 0)]
             [FieldIndex(9)]
             public bool UseRenderTiming
@@ -288,7 +288,7 @@ namespace Sdk.Ebx
                 }
             }
 
-            [global::Hash(580652946)]
+            [Hash(580652946)]
             [EbxFieldMeta(16547, 89, null, false, 0)]
             [FieldIndex(8)]
             public bool Paused
@@ -303,7 +303,7 @@ namespace Sdk.Ebx
                 }
             }
 
-            [global::Hash(-1838354974)]
+            [Hash(-1838354974)]
             [EbxFieldMeta(16547, 90, null, false, 0)]
             [FieldIndex(7)]
             public bool PreBuffering
@@ -321,7 +321,7 @@ namespace Sdk.Ebx
             /// <summary>
             /// The four bools occupy consecutive single bytes at offsets 88 to 91.
             /// </summary>
-            [global::Hash(-1583083014)]
+            [Hash(-1583083014)]
             [EbxFieldMeta(16547, 91, null, false, 0)]
             [FieldIndex(11)]
             public bool PlayFullScreen

@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     /// </summary>
     [EbxClassMeta(34, 8, 32, "MovieEncoding")]
     [Guid("b1151db4-30e3-280a-9609-2102c8d2c639")]
-    [global::Hash(-1091932076)]
+    [Hash(-1091932076)]
     public class MovieEncoderSettings
     {
         #region Fields
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         #endregion
 
         #region Properties
-            [global::Hash(-565239792)]
+            [Hash(-565239792)]
             [EbxFieldMeta(115, 0, null, false, 0)]
             [FieldIndex(7)]
             public CString Filename
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
             /// <summary>
             /// KilobitsPerSecond is unsigned, so negative rates cannot be stored.
             /// </summary>
-            [global::Hash(2037985673)]
+            [Hash(2037985673)]
             [EbxFieldMeta(16643, 8, null, false, 0)]
             [FieldIndex(6)]
             public uint KilobitsPerSecond
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
                 }
             }
 
-            [global::Hash(-712211359)]
+            [Hash(-712211359)]
             [EbxFieldMeta(16517, 12, null, false, 0)]
             [FieldIndex(0)]
             public MovieEncoderContainer Container
@@ -76,7 +76,7 @@ namespace Sdk.Ebx
                 }
             }
 
-            [global::Hash(1479650899)]
+            [Hash(1479650899)]
             [EbxFieldMeta(16691, 16, null, false, 0)]
             [FieldIndex(5)]
             public float FramesPerSecond
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
                 }
             }
 
-            [global::Hash(1818600374)]
+            [Hash(1818600374)]
             [EbxFieldMeta(16643, 20, null, false, 0)]
             [FieldIndex(3)]
             public uint FrameWidth
@@ -106,7 +106,7 @@ namespace Sdk.Ebx
                 }
             }
 
-            [global::Hash(-1940930440)]
+            [Hash(-1940930440)]
             [EbxFieldMeta(16517, 24, null, false, 0)]
             [FieldIndex(1)]
             public MovieEncoderVideoCodec VideoCodec
@@ -121,7 +121,7 @@ namespace Sdk.Ebx
                 }
             }
 
-            [global::Hash(2025251801)]
+            [Hash(2025251801)]
             [EbxFieldMeta(16517, 28, null, false, 0)]
             [FieldIndex(2)]
             public MovieEncoderAudioCodec AudioCodec
@@ -136,7 +136,7 @@ namespace Sdk.Ebx
                 }
             }
 
-            [global::Hash(-710127082)]
+            [Hash(-710127082)]
             [EbxFieldMeta(16643, 32, null, false, 0)]
             [FieldIndex(4)]
             public uint FrameHeight

@@ -10,7 +10,7 @@ namespace Sdk.Ebx
     /// </summary>
     [EbxClassMeta(49, 8, 24, "MovieEntity")]
     [Guid("02fd6c76-3e68-f96a-7348-65f896dbed5b")]
-    [global::Hash(-1588792729)]
+    [Hash(-1588792729)]
     public class MovieGroupAsset : Asset
     {
         #region Fields
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
             /// Each element of Entries is a reference that should point at a MovieGroupEntry, per
             /// the field metadata.
             /// </summary>
-            [global::Hash(378093109)]
+            [Hash(378093109)]
             [EbxFieldMeta(68, 32, typeof(MovieGroupEntry), true, 49)]
             [FieldIndex(1)]
             public List<PointerRef> Entries
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
             /// Each element of Parameters should reference a MovieGroupParameter or one of its
             /// typed subclasses.
             /// </summary>
-            [global::Hash(471115663)]
+            [Hash(471115663)]
             [EbxFieldMeta(68, 40, typeof(MovieGroupParameter), true, 49)]
             [FieldIndex(2)]
             public List<PointerRef> Parameters

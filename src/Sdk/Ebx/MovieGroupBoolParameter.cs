@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     /// </summary>
     [EbxClassMeta(49, 8, 24, "MovieEntity")]
     [Guid("11e2ad37-7b00-6dbf-5e81-649275a4d8ba")]
-    [global::Hash(1216659784)]
+    [Hash(1216659784)]
     public class MovieGroupBoolParameter : MovieGroupParameter
     {
         #region Fields
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         #endregion
 
         #region Properties
-            [global::Hash(-1191034173)]
+            [Hash(-1191034173)]
             [EbxFieldMeta(16547, 40, null, false, 0)]
             [FieldIndex(3)]
             public bool DefaultValue

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// </summary>
     [EbxClassMeta(49, 8, 24, "MovieEntity")]
     [Guid("8d9b2cd2-c648-7480-b317-718a6fa090ea")]
-    [global::Hash(-1949826188)]
+    [Hash(-1949826188)]
     public class MovieGroupBoolParameterValue : MovieGroupParameterValue
     {
         #region Fields
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         #endregion
 
         #region Properties
-            [global::Hash(883009459)]
+            [Hash(883009459)]
             [EbxFieldMeta(16547, 32, null, false, 0)]
             [FieldIndex(1)]
             public bool Value

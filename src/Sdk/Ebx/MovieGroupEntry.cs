@@ -11,7 +11,7 @@ namespace Sdk.Ebx
     /// </summary>
     [EbxClassMeta(49, 8, 16, "MovieEntity")]
     [Guid("f43e01ee-83f4-2831-e250-d37434f927dc")]
-    [global::Hash(352084338)]
+    [Hash(352084338)]
     public class MovieGroupEntry : DataContainer
     {
         #region Fields
@@ -22,9 +22,9 @@ namespace Sdk.Ebx
         #endregion
 
         #region Properties
-            [global::IsTransient]
-            [global::DisplayName("Id")]
-            [global::Category("Annotations")]
+            [IsTransient]
+            [DisplayName("Id")]
+            [Category("Annotations")]
             [EbxFieldMeta(8310, 8, null, false, 0)]
             [FieldIndex(-2)]
             public CString __Id
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
             /// Movie references a movie texture asset; ParameterValues lists the per-entry values
             /// for the group's parameters.
             /// </summary>
-            [global::Hash(-1854831602)]
+            [Hash(-1854831602)]
             [EbxFieldMeta(49, 24, typeof(MovieTextureBaseAsset), false, 0)]
             [FieldIndex(0)]
             public PointerRef Movie
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
                 }
             }
 
-            [global::Hash(210440405)]
+            [Hash(210440405)]
             [EbxFieldMeta(68, 32, typeof(MovieGroupParameterValue), true, 49)]
             [FieldIndex(1)]
             public List<PointerRef> ParameterValues

@@ -10,7 +10,7 @@ namespace Sdk.Ebx
     /// </summary>
     [EbxClassMeta(49, 8, 24, "MovieEntity")]
     [Guid("bdb21430-188a-3f80-569d-61d1fbcd4a10")]
-    [global::Hash(529242854)]
+    [Hash(529242854)]
     public class MovieGroupFloatParameter : MovieGroupParameter
     {
         #region Fields
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         #endregion
 
         #region Properties
-            [global::Hash(-1191034173)]
+            [Hash(-1191034173)]
             [EbxFieldMeta(16691, 40, null, false, 0)]
             [FieldIndex(3)]
             public float DefaultValue

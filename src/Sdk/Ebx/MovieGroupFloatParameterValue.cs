@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// </summary>
     [EbxClassMeta(49, 8, 24, "MovieEntity")]
     [Guid("8ba53637-b435-1b9c-b906-792c3333649b")]
-    [global::Hash(848395111)]
+    [Hash(848395111)]
     public class MovieGroupFloatParameterValue : MovieGroupParameterValue
     {
         #region Fields
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         #endregion
 
         #region Properties
-            [global::Hash(883009459)]
+            [Hash(883009459)]
             [EbxFieldMeta(16691, 32, null, false, 0)]
             [FieldIndex(1)]
             public float Value

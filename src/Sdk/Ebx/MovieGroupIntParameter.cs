@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     /// </summary>
     [EbxClassMeta(49, 8, 24, "MovieEntity")]
     [Guid("95d00afe-f9d1-7234-b6f1-9980f2183584")]
-    [global::Hash(1756085837)]
+    [Hash(1756085837)]
     public class MovieGroupIntParameter : MovieGroupParameter
     {
         #region Fields
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         #endregion
 
         #region Properties
-            [global::Hash(-1191034173)]
+            [Hash(-1191034173)]
             [EbxFieldMeta(16627, 40, null, false, 0)]
             [FieldIndex(3)]
             public int DefaultValue

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     /// </summary>
     [EbxClassMeta(49, 8, 24, "MovieEntity")]
     [Guid("146800f4-15d2-8be4-f1b8-1f0da4f9f511")]
-    [global::Hash(229400022)]
+    [Hash(229400022)]
     public class MovieGroupIntParameterValue : MovieGroupParameterValue
     {
         #region Fields
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         #endregion
 
         #region Properties
-            [global::Hash(883009459)]
+            [Hash(883009459)]
             [EbxFieldMeta(16627, 32, null, false, 0)]
             [FieldIndex(1)]
             public int Value

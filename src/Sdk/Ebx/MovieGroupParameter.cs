@@ -10,7 +10,7 @@ namespace Sdk.Ebx
     /// </summary>
     [EbxClassMeta(49, 8, 16, "MovieEntity")]
     [Guid("9771dc20-cf49-6ef9-247e-ff561234f2b9")]
-    [global::Hash(1610078640)]
+    [Hash(1610078640)]
     public class MovieGroupParameter : DataContainer
     {
         #region Fields
@@ -26,9 +26,9 @@ namespace Sdk.Ebx
             /// Transient, editor-only id: the setter stores an override and the getter returns the
             /// resolved id, so the two can differ.
             /// </summary>
-            [global::IsTransient]
-            [global::DisplayName("Id")]
-            [global::Category("Annotations")]
+            [IsTransient]
+            [DisplayName("Id")]
+            [Category("Annotations")]
             [EbxFieldMeta(8310, 8, null, false, 0)]
             [FieldIndex(-2)]
             public CString __Id
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
                     __id = value;
                 }
             }
-            [global::Hash(1311829619)]
+            [Hash(1311829619)]
             [EbxFieldMeta(115, 24, null, false, 0)]
             [FieldIndex(0)]
             public CString Name
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
             /// IsSelection has FieldIndex 2 and IsControl has FieldIndex 1, so they serialize in
             /// the reverse of their declaration order.
             /// </summary>
-            [global::Hash(1571569239)]
+            [Hash(1571569239)]
             [EbxFieldMeta(16547, 32, null, false, 0)]
             [FieldIndex(2)]
             public bool IsSelection
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
                 }
             }
 
-            [global::Hash(-2077256125)]
+            [Hash(-2077256125)]
             [EbxFieldMeta(16547, 33, null, false, 0)]
             [FieldIndex(1)]
             public bool IsControl

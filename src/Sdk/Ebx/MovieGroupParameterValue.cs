@@ -10,7 +10,7 @@ namespace Sdk.Ebx
     /// </summary>
     [EbxClassMeta(49, 8, 16, "MovieEntity")]
     [Guid("2c9c34fc-07ed-32cc-f56f-1c59eda4599d")]
-    [global::Hash(-204257714)]
+    [Hash(-204257714)]
     public class MovieGroupParameterValue : DataContainer
     {
         #region Fields
@@ -20,9 +20,9 @@ namespace Sdk.Ebx
         #endregion
 
         #region Properties
-            [global::IsTransient]
-            [global::DisplayName("Id")]
-            [global::Category("Annotations")]
+            [IsTransient]
+            [DisplayName("Id")]
+            [Category("Annotations")]
             [EbxFieldMeta(8310, 8, null, false, 0)]
             [FieldIndex(-2)]
             public CString __Id
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
             /// <summary>
             /// Parameter should reference the MovieGroupParameter this value sets.
             /// </summary>
-            [global::Hash(769401695)]
+            [Hash(769401695)]
             [EbxFieldMeta(49, 24, typeof(MovieGroupParameter), false, 0)]
             [FieldIndex(0)]
             public PointerRef Parameter

@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     /// </summary>
     [EbxClassMeta(49, 8, 32, "MovieEntity")]
     [Guid("911d986b-1bb4-6d34-b2f3-1b4597cbb4d0")]
-    [global::Hash(1254126284)]
+    [Hash(1254126284)]
     public class MovieGroupPlaylistItem : PlaylistItem
     {
         #region Fields
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         #endregion
 
         #region Properties
-            [global::Hash(596588447)]
+            [Hash(596588447)]
             [EbxFieldMeta(49, 40, typeof(MovieGroupAsset), false, 0)]
             [FieldIndex(4)]
             public PointerRef Group

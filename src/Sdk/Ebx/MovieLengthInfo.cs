@@ -4,9 +4,9 @@ namespace Sdk.Ebx
   /// Equality and hash both cover PbrId and MovieLength, so two instances are equal exactly when
   /// both stored values match.
   /// </summary>
-  [global::GuidAttribute("b1bcc54d-9793-59e4-06a4-f4e7440fb681")]
-  [global::HashAttribute(-99893658)]
-  [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "MovieBase")]
+  [GuidAttribute("b1bcc54d-9793-59e4-06a4-f4e7440fb681")]
+  [HashAttribute(-99893658)]
+  [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "MovieBase")]
   public class MovieLengthInfo
   {
     public override bool Equals(object obj)
@@ -35,9 +35,9 @@ namespace Sdk.Ebx
     /// and 4.
     /// </summary>
     protected int _PbrId;
-    [global::HashAttribute(1636296653)]  // Hash("PbrId")
-    [global::FieldIndexAttribute(0)]
-    [global::EbxFieldMetaAttribute((ushort)16627, 0, null, false, (System.UInt16)0)]
+    [HashAttribute(1636296653)]  // Hash("PbrId")
+    [FieldIndexAttribute(0)]
+    [EbxFieldMetaAttribute((ushort)16627, 0, null, false, (System.UInt16)0)]
     public int PbrId
     {
       get { return _PbrId; }
@@ -45,9 +45,9 @@ namespace Sdk.Ebx
     }
 
     protected float _MovieLength;
-    [global::HashAttribute(-1227788267)]  // Hash("MovieLength")
-    [global::FieldIndexAttribute(1)]
-    [global::EbxFieldMetaAttribute((ushort)16691, 4, null, false, (System.UInt16)0)]
+    [HashAttribute(-1227788267)]  // Hash("MovieLength")
+    [FieldIndexAttribute(1)]
+    [EbxFieldMetaAttribute((ushort)16691, 4, null, false, (System.UInt16)0)]
     public float MovieLength
     {
       get { return _MovieLength; }

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
   /// Equality and hash rest only on the single 64-bit handle value, so two wrappers with the same
   /// handle are interchangeable as dictionary keys.
   /// </summary>
-  [global::GuidAttribute("00f3b736-865c-450a-9669-c68653b16d9c")]
-  [global::HashAttribute(-674029027)]
-  [global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)8, "MovieEntity")]
+  [GuidAttribute("00f3b736-865c-450a-9669-c68653b16d9c")]
+  [HashAttribute(-674029027)]
+  [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)8, "MovieEntity")]
   public class MovieLibHandle
   {
     public override bool Equals(object obj)
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
     /// The whole eight-byte layout is this one field at offset 0.
     /// </summary>
     protected ulong ___InternalHandle;
-    [global::HashAttribute(652142412)]  // Hash("__InternalHandle")
-    [global::FieldIndexAttribute(0)]
-    [global::EbxFieldMetaAttribute((ushort)16675, 0, null, false, (System.UInt16)0)]
+    [HashAttribute(652142412)]  // Hash("__InternalHandle")
+    [FieldIndexAttribute(0)]
+    [EbxFieldMetaAttribute((ushort)16675, 0, null, false, (System.UInt16)0)]
     public ulong __InternalHandle
     {
       get { return ___InternalHandle; }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
   /// <summary>
   /// Equality covers all four fields; Language compares as text through its string conversion.
   /// </summary>
-  [global::GuidAttribute("c650f5d4-b7a4-190c-93c4-33045dedae04")]
-  [global::HashAttribute(-1878154182)]
-  [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "MovieEntity")]
+  [GuidAttribute("c650f5d4-b7a4-190c-93c4-33045dedae04")]
+  [HashAttribute(-1878154182)]
+  [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "MovieEntity")]
   public class MovieMediaAudioTrackInfo
   {
     public override bool Equals(object obj)
@@ -36,20 +36,20 @@ namespace Sdk.Ebx
     /// FieldIndex order (Index, ChannelCount, SampleRate, Language) differs from declaration order;
     /// offsets put Language at 0 and the three uints at 8, 12 and 16.
     /// </summary>
-    protected global::CString _Language;
-    [global::HashAttribute(650654827)]  // Hash("Language")
-    [global::FieldIndexAttribute(3)]
-    [global::EbxFieldMetaAttribute((ushort)115, 0, null, false, (System.UInt16)0)]
-    public global::CString Language
+    protected CString _Language;
+    [HashAttribute(650654827)]  // Hash("Language")
+    [FieldIndexAttribute(3)]
+    [EbxFieldMetaAttribute((ushort)115, 0, null, false, (System.UInt16)0)]
+    public CString Language
     {
       get { return _Language; }
       set { _Language = value; }
     }
 
     protected uint _Index;
-    [global::HashAttribute(-403637590)]  // Hash("Index")
-    [global::FieldIndexAttribute(0)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 8, null, false, (System.UInt16)0)]
+    [HashAttribute(-403637590)]  // Hash("Index")
+    [FieldIndexAttribute(0)]
+    [EbxFieldMetaAttribute((ushort)16643, 8, null, false, (System.UInt16)0)]
     public uint Index
     {
       get { return _Index; }
@@ -57,9 +57,9 @@ namespace Sdk.Ebx
     }
 
     protected uint _ChannelCount;
-    [global::HashAttribute(-1656092401)]  // Hash("ChannelCount")
-    [global::FieldIndexAttribute(1)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 12, null, false, (System.UInt16)0)]
+    [HashAttribute(-1656092401)]  // Hash("ChannelCount")
+    [FieldIndexAttribute(1)]
+    [EbxFieldMetaAttribute((ushort)16643, 12, null, false, (System.UInt16)0)]
     public uint ChannelCount
     {
       get { return _ChannelCount; }
@@ -67,9 +67,9 @@ namespace Sdk.Ebx
     }
 
     protected uint _SampleRate;
-    [global::HashAttribute(495436450)]  // Hash("SampleRate")
-    [global::FieldIndexAttribute(2)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 16, null, false, (System.UInt16)0)]
+    [HashAttribute(495436450)]  // Hash("SampleRate")
+    [FieldIndexAttribute(2)]
+    [EbxFieldMetaAttribute((ushort)16643, 16, null, false, (System.UInt16)0)]
     public uint SampleRate
     {
       get { return _SampleRate; }

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
   /// Same single-handle layout and equality as the other handle wrappers; an instance with handle 0
   /// equals any other with handle 0.
   /// </summary>
-  [global::GuidAttribute("0dd40e40-2d96-817e-c9eb-57b5152ca4eb")]
-  [global::HashAttribute(-768001542)]
-  [global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)8, "MovieEntity")]
+  [GuidAttribute("0dd40e40-2d96-817e-c9eb-57b5152ca4eb")]
+  [HashAttribute(-768001542)]
+  [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)8, "MovieEntity")]
   public class MovieMediaHandle
   {
     public override bool Equals(object obj)
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
     /// Eight bytes at offset 0, matching the class size of 8.
     /// </summary>
     protected ulong ___InternalHandle;
-    [global::HashAttribute(652142412)]  // Hash("__InternalHandle")
-    [global::FieldIndexAttribute(0)]
-    [global::EbxFieldMetaAttribute((ushort)16675, 0, null, false, (System.UInt16)0)]
+    [HashAttribute(652142412)]  // Hash("__InternalHandle")
+    [FieldIndexAttribute(0)]
+    [EbxFieldMetaAttribute((ushort)16675, 0, null, false, (System.UInt16)0)]
     public ulong __InternalHandle
     {
       get { return ___InternalHandle; }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
   /// <summary>
   /// Equality compares Language and Description as text and Index by value.
   /// </summary>
-  [global::GuidAttribute("7d99d62f-b7cd-22d9-e38e-ca09974c34f0")]
-  [global::HashAttribute(-207138650)]
-  [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "MovieEntity")]
+  [GuidAttribute("7d99d62f-b7cd-22d9-e38e-ca09974c34f0")]
+  [HashAttribute(-207138650)]
+  [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "MovieEntity")]
   public class MovieMediaSubtitleTrackInfo
   {
     public override bool Equals(object obj)
@@ -33,30 +33,30 @@ namespace Sdk.Ebx
     /// Offsets: Language 0, Description 8, Index 16; FieldIndex orders them Index, Description,
     /// Language instead.
     /// </summary>
-    protected global::CString _Language;
-    [global::HashAttribute(650654827)]  // Hash("Language")
-    [global::FieldIndexAttribute(2)]
-    [global::EbxFieldMetaAttribute((ushort)115, 0, null, false, (System.UInt16)0)]
-    public global::CString Language
+    protected CString _Language;
+    [HashAttribute(650654827)]  // Hash("Language")
+    [FieldIndexAttribute(2)]
+    [EbxFieldMetaAttribute((ushort)115, 0, null, false, (System.UInt16)0)]
+    public CString Language
     {
       get { return _Language; }
       set { _Language = value; }
     }
 
-    protected global::CString _Description;
-    [global::HashAttribute(585677261)]  // Hash("Description")
-    [global::FieldIndexAttribute(1)]
-    [global::EbxFieldMetaAttribute((ushort)115, 8, null, false, (System.UInt16)0)]
-    public global::CString Description
+    protected CString _Description;
+    [HashAttribute(585677261)]  // Hash("Description")
+    [FieldIndexAttribute(1)]
+    [EbxFieldMetaAttribute((ushort)115, 8, null, false, (System.UInt16)0)]
+    public CString Description
     {
       get { return _Description; }
       set { _Description = value; }
     }
 
     protected uint _Index;
-    [global::HashAttribute(-403637590)]  // Hash("Index")
-    [global::FieldIndexAttribute(0)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 16, null, false, (System.UInt16)0)]
+    [HashAttribute(-403637590)]  // Hash("Index")
+    [FieldIndexAttribute(0)]
+    [EbxFieldMetaAttribute((ushort)16643, 16, null, false, (System.UInt16)0)]
     public uint Index
     {
       get { return _Index; }

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
   /// Equality and hash span all five fields, SampleAspectRatio and FrameRate compared with float
   /// ==, where NaN never matches.
   /// </summary>
-  [global::GuidAttribute("4ff46186-af8b-6126-64eb-bb41f89834eb")]
-  [global::HashAttribute(1110729755)]
-  [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)20, "MovieEntity")]
+  [GuidAttribute("4ff46186-af8b-6126-64eb-bb41f89834eb")]
+  [HashAttribute(1110729755)]
+  [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)20, "MovieEntity")]
   public class MovieMediaVideoTrackInfo
   {
     public override bool Equals(object obj)
@@ -37,9 +37,9 @@ namespace Sdk.Ebx
     /// giving the 20-byte class size.
     /// </summary>
     protected float _SampleAspectRatio;
-    [global::HashAttribute(-62356431)]  // Hash("SampleAspectRatio")
-    [global::FieldIndexAttribute(4)]
-    [global::EbxFieldMetaAttribute((ushort)16691, 0, null, false, (System.UInt16)0)]
+    [HashAttribute(-62356431)]  // Hash("SampleAspectRatio")
+    [FieldIndexAttribute(4)]
+    [EbxFieldMetaAttribute((ushort)16691, 0, null, false, (System.UInt16)0)]
     public float SampleAspectRatio
     {
       get { return _SampleAspectRatio; }
@@ -47,9 +47,9 @@ namespace Sdk.Ebx
     }
 
     protected float _FrameRate;
-    [global::HashAttribute(-2097960293)]  // Hash("FrameRate")
-    [global::FieldIndexAttribute(3)]
-    [global::EbxFieldMetaAttribute((ushort)16691, 4, null, false, (System.UInt16)0)]
+    [HashAttribute(-2097960293)]  // Hash("FrameRate")
+    [FieldIndexAttribute(3)]
+    [EbxFieldMetaAttribute((ushort)16691, 4, null, false, (System.UInt16)0)]
     public float FrameRate
     {
       get { return _FrameRate; }
@@ -57,9 +57,9 @@ namespace Sdk.Ebx
     }
 
     protected uint _Index;
-    [global::HashAttribute(-403637590)]  // Hash("Index")
-    [global::FieldIndexAttribute(0)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 8, null, false, (System.UInt16)0)]
+    [HashAttribute(-403637590)]  // Hash("Index")
+    [FieldIndexAttribute(0)]
+    [EbxFieldMetaAttribute((ushort)16643, 8, null, false, (System.UInt16)0)]
     public uint Index
     {
       get { return _Index; }
@@ -67,9 +67,9 @@ namespace Sdk.Ebx
     }
 
     protected uint _Width;
-    [global::HashAttribute(218186221)]  // Hash("Width")
-    [global::FieldIndexAttribute(1)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 12, null, false, (System.UInt16)0)]
+    [HashAttribute(218186221)]  // Hash("Width")
+    [FieldIndexAttribute(1)]
+    [EbxFieldMetaAttribute((ushort)16643, 12, null, false, (System.UInt16)0)]
     public uint Width
     {
       get { return _Width; }
@@ -77,9 +77,9 @@ namespace Sdk.Ebx
     }
 
     protected uint _Height;
-    [global::HashAttribute(62218918)]  // Hash("Height")
-    [global::FieldIndexAttribute(2)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 16, null, false, (System.UInt16)0)]
+    [HashAttribute(62218918)]  // Hash("Height")
+    [FieldIndexAttribute(2)]
+    [EbxFieldMetaAttribute((ushort)16643, 16, null, false, (System.UInt16)0)]
     public uint Height
     {
       get { return _Height; }

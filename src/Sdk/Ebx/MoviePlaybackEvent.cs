@@ -3,9 +3,9 @@ namespace Sdk.Ebx
   /// <summary>
   /// Equality needs the same EntityHandle object, not just an equal one, plus the same MovieState.
   /// </summary>
-  [global::GuidAttribute("be01c410-8bb4-e645-c73c-1181cbe31edf")]
-  [global::HashAttribute(-1679085713)]
-  [global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)16, "RimeElementsShared")]
+  [GuidAttribute("be01c410-8bb4-e645-c73c-1181cbe31edf")]
+  [HashAttribute(-1679085713)]
+  [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)16, "RimeElementsShared")]
   public class MoviePlaybackEvent
   {
     public override bool Equals(object obj)
@@ -33,9 +33,9 @@ namespace Sdk.Ebx
     /// Starts with a fresh handle so hashing a newly built event does not dereference null.
     /// </summary>
     protected global::Sdk.Ebx.EcsEntityHandle _EntityHandle = new global::Sdk.Ebx.EcsEntityHandle();
-    [global::HashAttribute(-596503923)]  // Hash("EntityHandle")
-    [global::FieldIndexAttribute(0)]
-    [global::EbxFieldMetaAttribute((ushort)16418, 0, null, false, (System.UInt16)0)]
+    [HashAttribute(-596503923)]  // Hash("EntityHandle")
+    [FieldIndexAttribute(0)]
+    [EbxFieldMetaAttribute((ushort)16418, 0, null, false, (System.UInt16)0)]
     public global::Sdk.Ebx.EcsEntityHandle EntityHandle
     {
       get { return _EntityHandle; }
@@ -46,9 +46,9 @@ namespace Sdk.Ebx
     /// MovieState sits at offset 8, after the entity handle at offset 0.
     /// </summary>
     protected global::Sdk.Ebx.RimeMoviePlayBackState _MovieState;
-    [global::HashAttribute(1427039094)]  // Hash("MovieState")
-    [global::FieldIndexAttribute(1)]
-    [global::EbxFieldMetaAttribute((ushort)16517, 8, null, false, (System.UInt16)0)]
+    [HashAttribute(1427039094)]  // Hash("MovieState")
+    [FieldIndexAttribute(1)]
+    [EbxFieldMetaAttribute((ushort)16517, 8, null, false, (System.UInt16)0)]
     public global::Sdk.Ebx.RimeMoviePlayBackState MovieState
     {
       get { return _MovieState; }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
   /// <summary>
   /// Adds no fields to MoviePlayerEntityBase.
   /// </summary>
-  [global::GuidAttribute("0350111e-a389-6815-d293-33fe1a6d6602")]
-  [global::HashAttribute(378573544)]
-  [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "MovieEntity")]
+  [GuidAttribute("0350111e-a389-6815-d293-33fe1a6d6602")]
+  [HashAttribute(378573544)]
+  [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "MovieEntity")]
   public class MoviePlayerEntity : global::Sdk.Ebx.MoviePlayerEntityBase
   {
   }

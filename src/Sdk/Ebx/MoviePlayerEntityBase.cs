@@ -3,9 +3,9 @@ namespace Sdk.Ebx
   /// <summary>
   /// Carries no fields of its own; everything comes from Entity.
   /// </summary>
-  [global::GuidAttribute("90be9abc-22c5-24e6-b9ee-b7bf35b5471e")]
-  [global::HashAttribute(1651041037)]
-  [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "MovieEntity")]
+  [GuidAttribute("90be9abc-22c5-24e6-b9ee-b7bf35b5471e")]
+  [HashAttribute(1651041037)]
+  [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "MovieEntity")]
   public class MoviePlayerEntityBase : global::Sdk.Ebx.Entity
   {
   }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
   /// <summary>
   /// Equality and hash come only from the 64-bit handle value.
   /// </summary>
-  [global::GuidAttribute("69120035-109d-1301-24ca-834cb8b4daad")]
-  [global::HashAttribute(-1672855412)]
-  [global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)8, "MovieEntity")]
+  [GuidAttribute("69120035-109d-1301-24ca-834cb8b4daad")]
+  [HashAttribute(-1672855412)]
+  [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)8, "MovieEntity")]
   public class MoviePlayerHandle
   {
     public override bool Equals(object obj)
@@ -29,9 +29,9 @@ namespace Sdk.Ebx
     /// Single eight-byte field at offset 0.
     /// </summary>
     protected ulong ___InternalHandle;
-    [global::HashAttribute(652142412)]  // Hash("__InternalHandle")
-    [global::FieldIndexAttribute(0)]
-    [global::EbxFieldMetaAttribute((ushort)16675, 0, null, false, (System.UInt16)0)]
+    [HashAttribute(652142412)]  // Hash("__InternalHandle")
+    [FieldIndexAttribute(0)]
+    [EbxFieldMetaAttribute((ushort)16675, 0, null, false, (System.UInt16)0)]
     public ulong __InternalHandle
     {
       get { return ___InternalHandle; }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Runtime entity type with no fields of its own; it keeps only the Entity base layout.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
-	[global::GuidAttribute("7733c7d8-633c-4bb1-dbd4-f45a68d72db4")]
-	[global::HashAttribute(-687650711)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
+	[GuidAttribute("7733c7d8-633c-4bb1-dbd4-f45a68d72db4")]
+	[HashAttribute(-687650711)]
 	public class MoviePlayerShimEntity : global::Sdk.Ebx.Entity
 	{
 	}

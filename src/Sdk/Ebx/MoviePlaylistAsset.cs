@@ -3,19 +3,19 @@ namespace Sdk.Ebx
   /// <summary>
   /// PlaylistItems holds references to PlaylistItem objects rather than inline values.
   /// </summary>
-  [global::GuidAttribute("71fd42d5-4541-9997-8713-f5f5e03d36de")]
-  [global::HashAttribute(1560703642)]
-  [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "MovieBase")]
+  [GuidAttribute("71fd42d5-4541-9997-8713-f5f5e03d36de")]
+  [HashAttribute(1560703642)]
+  [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "MovieBase")]
   public class MoviePlaylistAsset : global::Sdk.Ebx.Asset
   {
     /// <summary>
     /// Starts as an empty list, so a new asset serialises with zero items instead of null.
     /// </summary>
-    protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _PlaylistItems = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
-    [global::HashAttribute(-1166686631)]  // Hash("PlaylistItems")
-    [global::FieldIndexAttribute(1)]
-    [global::EbxFieldMetaAttribute((ushort)68, 32, typeof(global::Sdk.Ebx.PlaylistItem), true, (System.UInt16)49)]
-    public global::System.Collections.Generic.List<global::Sdk.PointerRef> PlaylistItems
+    protected global::System.Collections.Generic.List<PointerRef> _PlaylistItems = new global::System.Collections.Generic.List<PointerRef>();
+    [HashAttribute(-1166686631)]  // Hash("PlaylistItems")
+    [FieldIndexAttribute(1)]
+    [EbxFieldMetaAttribute((ushort)68, 32, typeof(global::Sdk.Ebx.PlaylistItem), true, (System.UInt16)49)]
+    public global::System.Collections.Generic.List<PointerRef> PlaylistItems
     {
       get { return _PlaylistItems; }
       set { _PlaylistItems = value; }

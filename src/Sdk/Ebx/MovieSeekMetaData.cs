@@ -3,9 +3,9 @@ namespace Sdk.Ebx
   /// <summary>
   /// Holds per-movie seek and stream metadata.
   /// </summary>
-  [global::GuidAttribute("8d86f933-bda2-51d3-f2db-f94bc89dd85b")]
-  [global::HashAttribute(866449302)]
-  [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)72, "MovieBase")]
+  [GuidAttribute("8d86f933-bda2-51d3-f2db-f94bc89dd85b")]
+  [HashAttribute(866449302)]
+  [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)72, "MovieBase")]
   public class MovieSeekMetaData
   {
     public override bool Equals(object obj)
@@ -51,9 +51,9 @@ namespace Sdk.Ebx
     /// order from 0 to 15.
     /// </summary>
     protected ulong _SegmentSize;
-    [global::HashAttribute(-125017420)]  // Hash("SegmentSize")
-    [global::FieldIndexAttribute(0)]
-    [global::EbxFieldMetaAttribute((ushort)16675, 0, null, false, (System.UInt16)0)]
+    [HashAttribute(-125017420)]  // Hash("SegmentSize")
+    [FieldIndexAttribute(0)]
+    [EbxFieldMetaAttribute((ushort)16675, 0, null, false, (System.UInt16)0)]
     public ulong SegmentSize
     {
       get { return _SegmentSize; }
@@ -64,9 +64,9 @@ namespace Sdk.Ebx
     /// Initialised empty so hashing a fresh instance does not fail on null.
     /// </summary>
     protected global::System.Collections.Generic.List<global::System.Byte> _AudioPrivateData = new global::System.Collections.Generic.List<global::System.Byte>();
-    [global::HashAttribute(863808615)]  // Hash("AudioPrivateData")
-    [global::FieldIndexAttribute(15)]
-    [global::EbxFieldMetaAttribute((ushort)68, 8, null, true, (System.UInt16)16579)]
+    [HashAttribute(863808615)]  // Hash("AudioPrivateData")
+    [FieldIndexAttribute(15)]
+    [EbxFieldMetaAttribute((ushort)68, 8, null, true, (System.UInt16)16579)]
     public global::System.Collections.Generic.List<global::System.Byte> AudioPrivateData
     {
       get { return _AudioPrivateData; }
@@ -77,9 +77,9 @@ namespace Sdk.Ebx
     /// Duration is a double at offset 16, eight bytes wide, so VideoIndex follows at 24.
     /// </summary>
     protected double _Duration;
-    [global::HashAttribute(255643120)]  // Hash("Duration")
-    [global::FieldIndexAttribute(1)]
-    [global::EbxFieldMetaAttribute((ushort)16707, 16, null, false, (System.UInt16)0)]
+    [HashAttribute(255643120)]  // Hash("Duration")
+    [FieldIndexAttribute(1)]
+    [EbxFieldMetaAttribute((ushort)16707, 16, null, false, (System.UInt16)0)]
     public double Duration
     {
       get { return _Duration; }
@@ -87,9 +87,9 @@ namespace Sdk.Ebx
     }
 
     protected int _VideoIndex;
-    [global::HashAttribute(-155165454)]  // Hash("VideoIndex")
-    [global::FieldIndexAttribute(8)]
-    [global::EbxFieldMetaAttribute((ushort)16627, 24, null, false, (System.UInt16)0)]
+    [HashAttribute(-155165454)]  // Hash("VideoIndex")
+    [FieldIndexAttribute(8)]
+    [EbxFieldMetaAttribute((ushort)16627, 24, null, false, (System.UInt16)0)]
     public int VideoIndex
     {
       get { return _VideoIndex; }
@@ -97,9 +97,9 @@ namespace Sdk.Ebx
     }
 
     protected uint _AudioChannels;
-    [global::HashAttribute(1279243927)]  // Hash("AudioChannels")
-    [global::FieldIndexAttribute(10)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 28, null, false, (System.UInt16)0)]
+    [HashAttribute(1279243927)]  // Hash("AudioChannels")
+    [FieldIndexAttribute(10)]
+    [EbxFieldMetaAttribute((ushort)16643, 28, null, false, (System.UInt16)0)]
     public uint AudioChannels
     {
       get { return _AudioChannels; }
@@ -107,9 +107,9 @@ namespace Sdk.Ebx
     }
 
     protected int _NumFrames;
-    [global::HashAttribute(-237479772)]  // Hash("NumFrames")
-    [global::FieldIndexAttribute(7)]
-    [global::EbxFieldMetaAttribute((ushort)16627, 32, null, false, (System.UInt16)0)]
+    [HashAttribute(-237479772)]  // Hash("NumFrames")
+    [FieldIndexAttribute(7)]
+    [EbxFieldMetaAttribute((ushort)16627, 32, null, false, (System.UInt16)0)]
     public int NumFrames
     {
       get { return _NumFrames; }
@@ -117,9 +117,9 @@ namespace Sdk.Ebx
     }
 
     protected int _AudioIndex;
-    [global::HashAttribute(646693543)]  // Hash("AudioIndex")
-    [global::FieldIndexAttribute(13)]
-    [global::EbxFieldMetaAttribute((ushort)16627, 36, null, false, (System.UInt16)0)]
+    [HashAttribute(646693543)]  // Hash("AudioIndex")
+    [FieldIndexAttribute(13)]
+    [EbxFieldMetaAttribute((ushort)16627, 36, null, false, (System.UInt16)0)]
     public int AudioIndex
     {
       get { return _AudioIndex; }
@@ -130,9 +130,9 @@ namespace Sdk.Ebx
     /// FormatGuid and AudioFormatGuid are stored as uint despite their names.
     /// </summary>
     protected uint _FormatGuid;
-    [global::HashAttribute(525013788)]  // Hash("FormatGuid")
-    [global::FieldIndexAttribute(6)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 40, null, false, (System.UInt16)0)]
+    [HashAttribute(525013788)]  // Hash("FormatGuid")
+    [FieldIndexAttribute(6)]
+    [EbxFieldMetaAttribute((ushort)16643, 40, null, false, (System.UInt16)0)]
     public uint FormatGuid
     {
       get { return _FormatGuid; }
@@ -144,9 +144,9 @@ namespace Sdk.Ebx
     /// rounding.
     /// </summary>
     protected float _AudioLength;
-    [global::HashAttribute(-161438831)]  // Hash("AudioLength")
-    [global::FieldIndexAttribute(14)]
-    [global::EbxFieldMetaAttribute((ushort)16691, 44, null, false, (System.UInt16)0)]
+    [HashAttribute(-161438831)]  // Hash("AudioLength")
+    [FieldIndexAttribute(14)]
+    [EbxFieldMetaAttribute((ushort)16691, 44, null, false, (System.UInt16)0)]
     public float AudioLength
     {
       get { return _AudioLength; }
@@ -154,9 +154,9 @@ namespace Sdk.Ebx
     }
 
     protected float _Framerate;
-    [global::HashAttribute(-2097960293)]  // Hash("Framerate")
-    [global::FieldIndexAttribute(2)]
-    [global::EbxFieldMetaAttribute((ushort)16691, 48, null, false, (System.UInt16)0)]
+    [HashAttribute(-2097960293)]  // Hash("Framerate")
+    [FieldIndexAttribute(2)]
+    [EbxFieldMetaAttribute((ushort)16691, 48, null, false, (System.UInt16)0)]
     public float Framerate
     {
       get { return _Framerate; }
@@ -164,9 +164,9 @@ namespace Sdk.Ebx
     }
 
     protected uint _Width;
-    [global::HashAttribute(218186221)]  // Hash("Width")
-    [global::FieldIndexAttribute(4)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 52, null, false, (System.UInt16)0)]
+    [HashAttribute(218186221)]  // Hash("Width")
+    [FieldIndexAttribute(4)]
+    [EbxFieldMetaAttribute((ushort)16643, 52, null, false, (System.UInt16)0)]
     public uint Width
     {
       get { return _Width; }
@@ -174,9 +174,9 @@ namespace Sdk.Ebx
     }
 
     protected uint _AudioSamplesPerSecond;
-    [global::HashAttribute(203544339)]  // Hash("AudioSamplesPerSecond")
-    [global::FieldIndexAttribute(12)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 56, null, false, (System.UInt16)0)]
+    [HashAttribute(203544339)]  // Hash("AudioSamplesPerSecond")
+    [FieldIndexAttribute(12)]
+    [EbxFieldMetaAttribute((ushort)16643, 56, null, false, (System.UInt16)0)]
     public uint AudioSamplesPerSecond
     {
       get { return _AudioSamplesPerSecond; }
@@ -188,9 +188,9 @@ namespace Sdk.Ebx
     /// checks it against the list's Count.
     /// </summary>
     protected uint _AudioPrivateDataSize;
-    [global::HashAttribute(590723485)]  // Hash("AudioPrivateDataSize")
-    [global::FieldIndexAttribute(11)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 60, null, false, (System.UInt16)0)]
+    [HashAttribute(590723485)]  // Hash("AudioPrivateDataSize")
+    [FieldIndexAttribute(11)]
+    [EbxFieldMetaAttribute((ushort)16643, 60, null, false, (System.UInt16)0)]
     public uint AudioPrivateDataSize
     {
       get { return _AudioPrivateDataSize; }
@@ -198,9 +198,9 @@ namespace Sdk.Ebx
     }
 
     protected uint _TimeScale;
-    [global::HashAttribute(1955862634)]  // Hash("TimeScale")
-    [global::FieldIndexAttribute(3)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 64, null, false, (System.UInt16)0)]
+    [HashAttribute(1955862634)]  // Hash("TimeScale")
+    [FieldIndexAttribute(3)]
+    [EbxFieldMetaAttribute((ushort)16643, 64, null, false, (System.UInt16)0)]
     public uint TimeScale
     {
       get { return _TimeScale; }
@@ -208,9 +208,9 @@ namespace Sdk.Ebx
     }
 
     protected uint _Height;
-    [global::HashAttribute(62218918)]  // Hash("Height")
-    [global::FieldIndexAttribute(5)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 68, null, false, (System.UInt16)0)]
+    [HashAttribute(62218918)]  // Hash("Height")
+    [FieldIndexAttribute(5)]
+    [EbxFieldMetaAttribute((ushort)16643, 68, null, false, (System.UInt16)0)]
     public uint Height
     {
       get { return _Height; }
@@ -218,9 +218,9 @@ namespace Sdk.Ebx
     }
 
     protected uint _AudioFormatGuid;
-    [global::HashAttribute(1033222173)]  // Hash("AudioFormatGuid")
-    [global::FieldIndexAttribute(9)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 72, null, false, (System.UInt16)0)]
+    [HashAttribute(1033222173)]  // Hash("AudioFormatGuid")
+    [FieldIndexAttribute(9)]
+    [EbxFieldMetaAttribute((ushort)16643, 72, null, false, (System.UInt16)0)]
     public uint AudioFormatGuid
     {
       get { return _AudioFormatGuid; }

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
   /// Equality covers the fourteen serialised settings but not __Id, so two settings objects with
   /// different ids can be equal.
   /// </summary>
-  [global::GuidAttribute("89a4d831-81bc-bc69-6a0f-f22a0ac3b0ee")]
-  [global::HashAttribute(-1017594262)]
-  [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "MovieBase")]
+  [GuidAttribute("89a4d831-81bc-bc69-6a0f-f22a0ac3b0ee")]
+  [HashAttribute(-1017594262)]
+  [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "MovieBase")]
   public class MovieSettings : global::Sdk.Ebx.DataContainer
   {
     public override bool Equals(object obj)
@@ -45,13 +45,13 @@ namespace Sdk.Ebx
     /// Offset 8 with FieldIndex -2 and IsTransient marks the id as an annotation outside the normal
     /// field order.
     /// </summary>
-    protected global::CString __id;
-    [global::CategoryAttribute("Annotations")]
-    [global::DisplayNameAttribute("Id")]
-    [global::IsTransientAttribute]
-    [global::FieldIndexAttribute(-2)]
-    [global::EbxFieldMetaAttribute((ushort)8310, 8, null, false, (System.UInt16)0)]
-    public global::CString __Id
+    protected CString __id;
+    [CategoryAttribute("Annotations")]
+    [DisplayNameAttribute("Id")]
+    [IsTransientAttribute]
+    [FieldIndexAttribute(-2)]
+    [EbxFieldMetaAttribute((ushort)8310, 8, null, false, (System.UInt16)0)]
+    public CString __Id
     {
       // Reading __Id returns a computed fallback name when nothing was stored, so a read need not
       // return what was set.
@@ -63,9 +63,9 @@ namespace Sdk.Ebx
     /// Fields start at offset 24; the two bools fill bytes 72 and 73 at the end.
     /// </summary>
     protected float _StreamWindowVideoLength;
-    [global::HashAttribute(1853327604)]  // Hash("StreamWindowVideoLength")
-    [global::FieldIndexAttribute(0)]
-    [global::EbxFieldMetaAttribute((ushort)16691, 24, null, false, (System.UInt16)0)]
+    [HashAttribute(1853327604)]  // Hash("StreamWindowVideoLength")
+    [FieldIndexAttribute(0)]
+    [EbxFieldMetaAttribute((ushort)16691, 24, null, false, (System.UInt16)0)]
     public float StreamWindowVideoLength
     {
       get { return _StreamWindowVideoLength; }
@@ -73,9 +73,9 @@ namespace Sdk.Ebx
     }
 
     protected int _SystemThreadPriority;
-    [global::HashAttribute(625647117)]  // Hash("SystemThreadPriority")
-    [global::FieldIndexAttribute(13)]
-    [global::EbxFieldMetaAttribute((ushort)16627, 28, null, false, (System.UInt16)0)]
+    [HashAttribute(625647117)]  // Hash("SystemThreadPriority")
+    [FieldIndexAttribute(13)]
+    [EbxFieldMetaAttribute((ushort)16627, 28, null, false, (System.UInt16)0)]
     public int SystemThreadPriority
     {
       get { return _SystemThreadPriority; }
@@ -86,9 +86,9 @@ namespace Sdk.Ebx
     /// Values are unsigned, so a negative chunk count cannot be stored.
     /// </summary>
     protected uint _StreamWindowMinimumVideoChunks;
-    [global::HashAttribute(493893299)]  // Hash("StreamWindowMinimumVideoChunks")
-    [global::FieldIndexAttribute(1)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 32, null, false, (System.UInt16)0)]
+    [HashAttribute(493893299)]  // Hash("StreamWindowMinimumVideoChunks")
+    [FieldIndexAttribute(1)]
+    [EbxFieldMetaAttribute((ushort)16643, 32, null, false, (System.UInt16)0)]
     public uint StreamWindowMinimumVideoChunks
     {
       get { return _StreamWindowMinimumVideoChunks; }
@@ -100,9 +100,9 @@ namespace Sdk.Ebx
     /// class.
     /// </summary>
     protected uint _PS4H264ComputeQueueId;
-    [global::HashAttribute(1196700513)]  // Hash("PS4H264ComputeQueueId")
-    [global::FieldIndexAttribute(7)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 36, null, false, (System.UInt16)0)]
+    [HashAttribute(1196700513)]  // Hash("PS4H264ComputeQueueId")
+    [FieldIndexAttribute(7)]
+    [EbxFieldMetaAttribute((ushort)16643, 36, null, false, (System.UInt16)0)]
     public uint PS4H264ComputeQueueId
     {
       get { return _PS4H264ComputeQueueId; }
@@ -113,9 +113,9 @@ namespace Sdk.Ebx
     /// SystemThreadProcessor and SystemThreadPriority are signed, unlike the other counts.
     /// </summary>
     protected int _SystemThreadProcessor;
-    [global::HashAttribute(1183184470)]  // Hash("SystemThreadProcessor")
-    [global::FieldIndexAttribute(12)]
-    [global::EbxFieldMetaAttribute((ushort)16627, 40, null, false, (System.UInt16)0)]
+    [HashAttribute(1183184470)]  // Hash("SystemThreadProcessor")
+    [FieldIndexAttribute(12)]
+    [EbxFieldMetaAttribute((ushort)16627, 40, null, false, (System.UInt16)0)]
     public int SystemThreadProcessor
     {
       get { return _SystemThreadProcessor; }
@@ -123,9 +123,9 @@ namespace Sdk.Ebx
     }
 
     protected uint _StreamingMoviePlayerNetworkTimeOut;
-    [global::HashAttribute(1111409291)]  // Hash("StreamingMoviePlayerNetworkTimeOut")
-    [global::FieldIndexAttribute(11)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 44, null, false, (System.UInt16)0)]
+    [HashAttribute(1111409291)]  // Hash("StreamingMoviePlayerNetworkTimeOut")
+    [FieldIndexAttribute(11)]
+    [EbxFieldMetaAttribute((ushort)16643, 44, null, false, (System.UInt16)0)]
     public uint StreamingMoviePlayerNetworkTimeOut
     {
       get { return _StreamingMoviePlayerNetworkTimeOut; }
@@ -133,9 +133,9 @@ namespace Sdk.Ebx
     }
 
     protected uint _StreamWindowSubtitleChunks;
-    [global::HashAttribute(1661602676)]  // Hash("StreamWindowSubtitleChunks")
-    [global::FieldIndexAttribute(3)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 48, null, false, (System.UInt16)0)]
+    [HashAttribute(1661602676)]  // Hash("StreamWindowSubtitleChunks")
+    [FieldIndexAttribute(3)]
+    [EbxFieldMetaAttribute((ushort)16643, 48, null, false, (System.UInt16)0)]
     public uint StreamWindowSubtitleChunks
     {
       get { return _StreamWindowSubtitleChunks; }
@@ -143,9 +143,9 @@ namespace Sdk.Ebx
     }
 
     protected uint _PS5VP9ComputePipeId;
-    [global::HashAttribute(708145811)]  // Hash("PS5VP9ComputePipeId")
-    [global::FieldIndexAttribute(10)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 52, null, false, (System.UInt16)0)]
+    [HashAttribute(708145811)]  // Hash("PS5VP9ComputePipeId")
+    [FieldIndexAttribute(10)]
+    [EbxFieldMetaAttribute((ushort)16643, 52, null, false, (System.UInt16)0)]
     public uint PS5VP9ComputePipeId
     {
       get { return _PS5VP9ComputePipeId; }
@@ -153,9 +153,9 @@ namespace Sdk.Ebx
     }
 
     protected uint _PS5VP9ComputeQueueId;
-    [global::HashAttribute(556415937)]  // Hash("PS5VP9ComputeQueueId")
-    [global::FieldIndexAttribute(9)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 56, null, false, (System.UInt16)0)]
+    [HashAttribute(556415937)]  // Hash("PS5VP9ComputeQueueId")
+    [FieldIndexAttribute(9)]
+    [EbxFieldMetaAttribute((ushort)16643, 56, null, false, (System.UInt16)0)]
     public uint PS5VP9ComputeQueueId
     {
       get { return _PS5VP9ComputeQueueId; }
@@ -163,9 +163,9 @@ namespace Sdk.Ebx
     }
 
     protected uint _StreamWindowAudioChunks;
-    [global::HashAttribute(-713550823)]  // Hash("StreamWindowAudioChunks")
-    [global::FieldIndexAttribute(2)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 60, null, false, (System.UInt16)0)]
+    [HashAttribute(-713550823)]  // Hash("StreamWindowAudioChunks")
+    [FieldIndexAttribute(2)]
+    [EbxFieldMetaAttribute((ushort)16643, 60, null, false, (System.UInt16)0)]
     public uint StreamWindowAudioChunks
     {
       get { return _StreamWindowAudioChunks; }
@@ -173,9 +173,9 @@ namespace Sdk.Ebx
     }
 
     protected uint _VPXYieldsPerFrame;
-    [global::HashAttribute(428445898)]  // Hash("VPXYieldsPerFrame")
-    [global::FieldIndexAttribute(4)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 64, null, false, (System.UInt16)0)]
+    [HashAttribute(428445898)]  // Hash("VPXYieldsPerFrame")
+    [FieldIndexAttribute(4)]
+    [EbxFieldMetaAttribute((ushort)16643, 64, null, false, (System.UInt16)0)]
     public uint VPXYieldsPerFrame
     {
       get { return _VPXYieldsPerFrame; }
@@ -183,9 +183,9 @@ namespace Sdk.Ebx
     }
 
     protected uint _PS4H264ComputePipeId;
-    [global::HashAttribute(-2067287510)]  // Hash("PS4H264ComputePipeId")
-    [global::FieldIndexAttribute(8)]
-    [global::EbxFieldMetaAttribute((ushort)16643, 68, null, false, (System.UInt16)0)]
+    [HashAttribute(-2067287510)]  // Hash("PS4H264ComputePipeId")
+    [FieldIndexAttribute(8)]
+    [EbxFieldMetaAttribute((ushort)16643, 68, null, false, (System.UInt16)0)]
     public uint PS4H264ComputePipeId
     {
       get { return _PS4H264ComputePipeId; }
@@ -196,9 +196,9 @@ namespace Sdk.Ebx
     /// Both flags are one byte each at offsets 72 and 73.
     /// </summary>
     protected bool _EnableH264LowLatency;
-    [global::HashAttribute(174424071)]  // Hash("EnableH264LowLatency")
-    [global::FieldIndexAttribute(5)]
-    [global::EbxFieldMetaAttribute((ushort)16547, 72, null, false, (System.UInt16)0)]
+    [HashAttribute(174424071)]  // Hash("EnableH264LowLatency")
+    [FieldIndexAttribute(5)]
+    [EbxFieldMetaAttribute((ushort)16547, 72, null, false, (System.UInt16)0)]
     public bool EnableH264LowLatency
     {
       get { return _EnableH264LowLatency; }
@@ -206,9 +206,9 @@ namespace Sdk.Ebx
     }
 
     protected bool _EnableH264HardwareAcceleration;
-    [global::HashAttribute(858725646)]  // Hash("EnableH264HardwareAcceleration")
-    [global::FieldIndexAttribute(6)]
-    [global::EbxFieldMetaAttribute((ushort)16547, 73, null, false, (System.UInt16)0)]
+    [HashAttribute(858725646)]  // Hash("EnableH264HardwareAcceleration")
+    [FieldIndexAttribute(6)]
+    [EbxFieldMetaAttribute((ushort)16547, 73, null, false, (System.UInt16)0)]
     public bool EnableH264HardwareAcceleration
     {
       get { return _EnableH264HardwareAcceleration; }
@@ -218,24 +218,24 @@ namespace Sdk.Ebx
     /// <summary>
     /// Returns the stored id if it is non-empty; otherwise derives a name from the type.
     /// </summary>
-    protected virtual global::CString GetId()
+    protected virtual CString GetId()
     {
       // An empty stored id triggers the fallback; the fallback is never written back to __id.
       if ((global::System.String)__id == "")
       {
         // With the global flag set, the class-meta namespace is prefixed, e.g.
         // "MovieBase.MovieSettings".
-        if (global::GlobalAttributes.DisplayModuleInClassId)
+        if (GlobalAttributes.DisplayModuleInClassId)
         {
-          var uiNamespaceAttr = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+          var uiNamespaceAttr = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
           // Without the attribute or with an empty namespace, only the bare type name is used.
           if ((uiNamespaceAttr != null) && (uiNamespaceAttr.Namespace != ""))
           {
-            return (global::CString)(uiNamespaceAttr.Namespace + "." + this.GetType().Name);
+            return (CString)(uiNamespaceAttr.Namespace + "." + this.GetType().Name);
           }
         }
         // GetType returns the runtime type, so a subclass reports its own name.
-        return (global::CString)this.GetType().Name;
+        return (CString)this.GetType().Name;
       }
       return __id;
     }

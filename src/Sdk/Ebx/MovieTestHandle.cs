@@ -3,9 +3,9 @@ namespace Sdk.Ebx
   /// <summary>
   /// Has no fields and no Equals override, so instances compare by reference.
   /// </summary>
-  [global::GuidAttribute("e037c82f-315d-6b77-186d-89b526369e8a")]
-  [global::HashAttribute(1375662289)]
-  [global::EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "MovieBase")]
+  [GuidAttribute("e037c82f-315d-6b77-186d-89b526369e8a")]
+  [HashAttribute(1375662289)]
+  [EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "MovieBase")]
   public class MovieTestHandle
   {
   }

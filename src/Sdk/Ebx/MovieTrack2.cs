@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Timeline track type with no fields of its own; layout comes from TimelineTrack.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
-	[global::GuidAttribute("19b00fc7-19c0-eae0-8758-1c90b68d2934")]
-	[global::HashAttribute(-314086327)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
+	[GuidAttribute("19b00fc7-19c0-eae0-8758-1c90b68d2934")]
+	[HashAttribute(-314086327)]
 	public class MovieTrack2 : global::Sdk.Ebx.TimelineTrack
 	{
 	}

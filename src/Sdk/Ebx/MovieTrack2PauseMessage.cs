@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Message type with no fields; only its metadata and hash identify it.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
-	[global::GuidAttribute("d738dc5d-86a3-f1e9-37f9-26b164efcf2c")]
-	[global::HashAttribute(-1175888630)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+	[GuidAttribute("d738dc5d-86a3-f1e9-37f9-26b164efcf2c")]
+	[HashAttribute(-1175888630)]
 	public class MovieTrack2PauseMessage
 	{
 	}

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Message type with no fields; only its metadata and hash identify it.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
-	[global::GuidAttribute("abe9c8d9-451a-5632-825d-bec99db6f97f")]
-	[global::HashAttribute(-2027448419)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+	[GuidAttribute("abe9c8d9-451a-5632-825d-bec99db6f97f")]
+	[HashAttribute(-2027448419)]
 	public class MovieTrack2PlayMessage
 	{
 	}

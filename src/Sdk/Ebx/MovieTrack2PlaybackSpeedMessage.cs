@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Message type with no fields; only its metadata and hash identify it.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
-	[global::GuidAttribute("74916862-3298-78dd-497a-b7745a56e82f")]
-	[global::HashAttribute(749664415)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+	[GuidAttribute("74916862-3298-78dd-497a-b7745a56e82f")]
+	[HashAttribute(749664415)]
 	public class MovieTrack2PlaybackSpeedMessage
 	{
 	}

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Message type with no fields; only its metadata and hash identify it.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
-	[global::GuidAttribute("c16dd262-9249-0c55-2bff-7b6839a880bb")]
-	[global::HashAttribute(1823662973)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+	[GuidAttribute("c16dd262-9249-0c55-2bff-7b6839a880bb")]
+	[HashAttribute(1823662973)]
 	public class MovieTrack2QueueMessage
 	{
 	}

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Message type with no fields; only its metadata and hash identify it.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
-	[global::GuidAttribute("02d8a962-31f6-a8a5-54be-65d515dcef28")]
-	[global::HashAttribute(-68729053)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+	[GuidAttribute("02d8a962-31f6-a8a5-54be-65d515dcef28")]
+	[HashAttribute(-68729053)]
 	public class MovieTrack2ResumeMessage
 	{
 	}

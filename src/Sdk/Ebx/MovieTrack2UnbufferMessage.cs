@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Message type with no fields; only its metadata and hash identify it.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
-	[global::GuidAttribute("e4515b41-6212-50b4-86ee-68efd67b6d67")]
-	[global::HashAttribute(1066199140)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "FootballShared")]
+	[GuidAttribute("e4515b41-6212-50b4-86ee-68efd67b6d67")]
+	[HashAttribute(1066199140)]
 	public class MovieTrack2UnbufferMessage
 	{
 	}

@@ -4,10 +4,10 @@ namespace Sdk.Ebx
 {
 	//  The Movie's Aspect Ratio
 	[global::System.Reflection.ObfuscationAttribute(Exclude = true)]
-	[global::EbxClassMetaAttribute(0x60A5, 0x08, 0x04, "FootballShared")]
-	[global::GuidAttribute("47761c24-ac7b-7892-c572-bc6a8207bd79")]
-	[global::TypeInfoGuidAttribute("7892ac7b-72c5-6abc-8207-bd798031ca1f")]
-	[global::HashAttribute(753728409)]
+	[EbxClassMetaAttribute(0x60A5, 0x08, 0x04, "FootballShared")]
+	[GuidAttribute("47761c24-ac7b-7892-c572-bc6a8207bd79")]
+	[TypeInfoGuidAttribute("7892ac7b-72c5-6abc-8207-bd798031ca1f")]
+	[HashAttribute(753728409)]
 	public enum MovieTrackAspectRatio : int
 	{
 		/// <summary>

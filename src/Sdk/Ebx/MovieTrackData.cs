@@ -16,7 +16,7 @@ public class MovieTrackData : TimelineTrackData
     [HashAttribute(-1057688033)]
     [EbxFieldMetaAttribute(68, 56u, typeof(MovieTrackKeyframe), true, 48)]
     [FieldIndex(9)]
-    public System.Collections.Generic.List<global::Sdk.PointerRef> Keyframes
+    public System.Collections.Generic.List<PointerRef> Keyframes
     {
         get => _Keyframes;
         set => _Keyframes = value;
@@ -118,7 +118,7 @@ public class MovieTrackData : TimelineTrackData
     /// <summary>
     /// Starts as an empty list, never null until a setter replaces it.
     /// </summary>
-    protected System.Collections.Generic.List<global::Sdk.PointerRef> _Keyframes = new System.Collections.Generic.List<global::Sdk.PointerRef>() { };
+    protected System.Collections.Generic.List<PointerRef> _Keyframes = new System.Collections.Generic.List<PointerRef>() { };
 
     protected float _SyncAudioStartThreshold = default;
 

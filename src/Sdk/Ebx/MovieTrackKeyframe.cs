@@ -16,7 +16,7 @@ public class MovieTrackKeyframe : TimelineKeyframeData
     [HashAttribute(-1854831602)]
     [EbxFieldMetaAttribute(49, 24u, typeof(MovieTextureBaseAsset), false, 0)]
     [FieldIndex(2)]
-    public global::Sdk.PointerRef Movie
+    public PointerRef Movie
     {
         get => _Movie;
         set => _Movie = value;
@@ -44,7 +44,7 @@ public class MovieTrackKeyframe : TimelineKeyframeData
         set => _Length = value;
     }
 
-    protected global::Sdk.PointerRef _Movie = default;
+    protected PointerRef _Movie = default;
 
     protected float _Time = default;
 

@@ -19,11 +19,11 @@ public class MultiActorControllerActorData {
     /// Declared before the rotation here, but serialized after it at 0x20. The offset in the
     /// attribute decides where it goes, not the declaration order.
     /// </summary>
-    protected global::Sdk.PointerRef _SelectionEnumerationValueAsset;
+    protected PointerRef _SelectionEnumerationValueAsset;
 
     protected global::Quat _ActorStartRotation = new global::Quat();
 
-    protected global::Sdk.PointerRef _ActorControllerAsset;
+    protected PointerRef _ActorControllerAsset;
 
     [Hash(1751288841)]
     [EbxFieldMeta(16418, 0x0, null, false, 0)]
@@ -56,7 +56,7 @@ public class MultiActorControllerActorData {
     [Hash(-1813330174)]
     [EbxFieldMeta(49, 0x20, typeof(global::Sdk.Ebx.EnumerationValueAsset), false, 0)]
     [FieldIndexAttribute(2)]
-    public global::Sdk.PointerRef SelectionEnumerationValueAsset {
+    public PointerRef SelectionEnumerationValueAsset {
         get {
             return this._SelectionEnumerationValueAsset;
         }
@@ -71,7 +71,7 @@ public class MultiActorControllerActorData {
     [Hash(1457864386)]
     [EbxFieldMeta(49, 0x28, typeof(global::Sdk.Ebx.ControllerAsset), false, 0)]
     [FieldIndexAttribute(3)]
-    public global::Sdk.PointerRef ActorControllerAsset {
+    public PointerRef ActorControllerAsset {
         get {
             return this._ActorControllerAsset;
         }

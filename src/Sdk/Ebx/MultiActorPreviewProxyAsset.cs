@@ -15,7 +15,7 @@ public class MultiActorPreviewProxyAsset : global::Sdk.Ebx.ActorGroupAsset {
 
     protected global::Quat _Orientation = new global::Quat();
 
-    protected global::Sdk.PointerRef _Template;
+    protected PointerRef _Template;
 
     [Hash(-612271407)]
     [EbxFieldMeta(16418, 0x30, null, false, 0)]
@@ -47,7 +47,7 @@ public class MultiActorPreviewProxyAsset : global::Sdk.Ebx.ActorGroupAsset {
     [Hash(786732577)]
     [EbxFieldMeta(49, 0x50, typeof(global::Sdk.Ebx.ActorGroupAsset), false, 0)]
     [FieldIndexAttribute(3)]
-    public global::Sdk.PointerRef Template {
+    public PointerRef Template {
         get {
             return this._Template;
         }

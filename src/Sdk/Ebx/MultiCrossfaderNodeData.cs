@@ -11,7 +11,7 @@ public class MultiCrossfaderNodeData : global::Sdk.Ebx.AudioGraphNodeData {
     /// Holds references, not embedded groups; the metadata types each element as
     /// MultiCrossfaderGroup.
     /// </summary>
-    protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _CrossfaderGroups = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+    protected global::System.Collections.Generic.List<PointerRef> _CrossfaderGroups = new global::System.Collections.Generic.List<PointerRef>();
 
     /// <summary>
     /// Each port is created eagerly, so a new node never exposes a null port.
@@ -31,7 +31,7 @@ public class MultiCrossfaderNodeData : global::Sdk.Ebx.AudioGraphNodeData {
     [Hash(-1575317236)]
     [EbxFieldMeta(68, 0x18, typeof(global::Sdk.Ebx.MultiCrossfaderGroup), true, 49)]
     [FieldIndexAttribute(0)]
-    public global::System.Collections.Generic.List<global::Sdk.PointerRef> CrossfaderGroups {
+    public global::System.Collections.Generic.List<PointerRef> CrossfaderGroups {
         get {
             return this._CrossfaderGroups;
         }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Query filter with no fields of its own. It exists so that other records can point at this
     /// specific type.
     /// </summary>
-    [global::GuidAttribute("09ba801d-570e-f721-d726-8203fd15d2f7")]
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationInteractionToolKit")]
-    [global::HashAttribute(-572506094)]
+    [GuidAttribute("09ba801d-570e-f721-d726-8203fd15d2f7")]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationInteractionToolKit")]
+    [HashAttribute(-572506094)]
     public class MultiStageQueryFilterAsset : BaseQueryFilterAsset
     {
     }

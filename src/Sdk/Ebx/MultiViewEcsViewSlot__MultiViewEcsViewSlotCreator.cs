@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Creator type with no fields; its class size in the metadata is 0.
     /// </summary>
-    [global::GuidAttribute("8300ebf7-6622-198e-d259-5f8dc3f3c7b4")]
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)0, "EcsViewSystem")]
-    [global::HashAttribute(-2108714839)]
+    [GuidAttribute("8300ebf7-6622-198e-d259-5f8dc3f3c7b4")]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)0, "EcsViewSystem")]
+    [HashAttribute(-2108714839)]
     public class MultiViewEcsViewSlot__MultiViewEcsViewSlotCreator : EcsViewSlot__EcsViewSlotCreator
     {
     }

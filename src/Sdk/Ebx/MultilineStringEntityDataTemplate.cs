@@ -8,7 +8,7 @@ namespace Sdk.Ebx;
 [Guid("d3db20a3-e41c-37ae-d1d8-b18e9de0544e")]
 [Hash(-1126393039)]
 public class MultilineStringEntityDataTemplate : global::Sdk.Ebx.Template {
-    protected global::CString _Value;
+    protected CString _Value;
 
     protected global::Sdk.Ebx.Realm _Realm;
 
@@ -23,7 +23,7 @@ public class MultilineStringEntityDataTemplate : global::Sdk.Ebx.Template {
     [Hash(883009459)]
     [EbxFieldMeta(115, 0x18, null, false, 0)]
     [FieldIndexAttribute(2)]
-    public global::CString Value {
+    public CString Value {
         get {
             return this._Value;
         }

@@ -16,7 +16,7 @@ public class MultipartThemeDefinition : ThemeDefinitionWithTokens
     [HashAttribute(-1408628879)]
     [EbxFieldMetaAttribute(68, 48u, typeof(ThemeDefinition), true, 48)]
     [FieldIndex(3)]
-    public System.Collections.Generic.List<global::Sdk.PointerRef> Parts
+    public System.Collections.Generic.List<PointerRef> Parts
     {
         get => _Parts;
         set => _Parts = value;
@@ -25,5 +25,5 @@ public class MultipartThemeDefinition : ThemeDefinitionWithTokens
     /// <summary>
     /// Empty by default rather than null.
     /// </summary>
-    protected System.Collections.Generic.List<global::Sdk.PointerRef> _Parts = new System.Collections.Generic.List<global::Sdk.PointerRef>() { };
+    protected System.Collections.Generic.List<PointerRef> _Parts = new System.Collections.Generic.List<PointerRef>() { };
 }

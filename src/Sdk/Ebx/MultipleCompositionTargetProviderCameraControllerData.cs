@@ -17,7 +17,7 @@ public class MultipleCompositionTargetProviderCameraControllerData : Composition
     [HashAttribute(-278320257)]
     [EbxFieldMetaAttribute(68, 32u, typeof(CompositionTargetProviderCameraControllerData), true, 48)]
     [FieldIndex(3)]
-    public System.Collections.Generic.List<global::Sdk.PointerRef> TargetProviders
+    public System.Collections.Generic.List<PointerRef> TargetProviders
     {
         get => _TargetProviders;
         set => _TargetProviders = value;
@@ -48,7 +48,7 @@ public class MultipleCompositionTargetProviderCameraControllerData : Composition
     /// Empty by default; with no providers there is nothing to select from, whichever
     /// TargetSelectionMode is set.
     /// </summary>
-    protected System.Collections.Generic.List<global::Sdk.PointerRef> _TargetProviders = new System.Collections.Generic.List<global::Sdk.PointerRef>() { };
+    protected System.Collections.Generic.List<PointerRef> _TargetProviders = new System.Collections.Generic.List<PointerRef>() { };
 
     protected MultipleCompositionTargetProvider_TargetMode _TargetSelectionMode = default;
 

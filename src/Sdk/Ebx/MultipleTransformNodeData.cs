@@ -11,7 +11,7 @@ public class MultipleTransformNodeData : global::Sdk.Ebx.AudioGraphNodeData {
     /// Starts empty rather than null. Each element refers to a MultipleTransformEntry, according to
     /// the metadata.
     /// </summary>
-    protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Transforms = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+    protected global::System.Collections.Generic.List<PointerRef> _Transforms = new global::System.Collections.Generic.List<PointerRef>();
 
     protected global::Sdk.Ebx.AudioGraphNodePort _Result = new global::Sdk.Ebx.AudioGraphNodePort();
 
@@ -23,7 +23,7 @@ public class MultipleTransformNodeData : global::Sdk.Ebx.AudioGraphNodeData {
     [Hash(1550980065)]
     [EbxFieldMeta(68, 0x18, typeof(global::Sdk.Ebx.MultipleTransformEntry), true, 49)]
     [FieldIndexAttribute(1)]
-    public global::System.Collections.Generic.List<global::Sdk.PointerRef> Transforms {
+    public global::System.Collections.Generic.List<PointerRef> Transforms {
         get {
             return this._Transforms;
         }

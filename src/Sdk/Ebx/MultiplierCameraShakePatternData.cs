@@ -12,7 +12,7 @@ public class MultiplierCameraShakePatternData : global::Sdk.Ebx.CameraShakePatte
     /// The reference is declared first but serialized last, at 0x90. Its metadata constrains it to
     /// CameraShakePatternData.
     /// </summary>
-    protected global::Sdk.PointerRef _Pattern;
+    protected PointerRef _Pattern;
 
     /// <summary>
     /// Every multiplier is created up front so a new record never holds null for any axis.
@@ -129,7 +129,7 @@ public class MultiplierCameraShakePatternData : global::Sdk.Ebx.CameraShakePatte
     [Hash(-645801444)]
     [EbxFieldMeta(49, 0x90, typeof(global::Sdk.Ebx.CameraShakePatternData), false, 0)]
     [FieldIndexAttribute(1)]
-    public global::Sdk.PointerRef Pattern {
+    public PointerRef Pattern {
         get {
             return this._Pattern;
         }

@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// four-byte floats lie at offsets 0 to 48, which gives the declared size of 52 (48 + 4). Any
     /// added field must move that size as well.
     /// </summary>
-    [global::GuidAttribute("11b92dac-0ad7-8cb1-9de5-007123b2fa41")]
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)52, "AnimationDrivenRagdoll")]
-    [global::HashAttribute(-702947272)]
+    [GuidAttribute("11b92dac-0ad7-8cb1-9de5-007123b2fa41")]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)52, "AnimationDrivenRagdoll")]
+    [HashAttribute(-702947272)]
     public class MuscleData
     {
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Required for compatibility with Resource Manager and TypeInfo System.")]
@@ -39,9 +39,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Blends in the velocity of the animation when reaching the attachment point on the muscle (0-1)
         /// </summary>
-        [global::HashAttribute(1196140948)]
-        [global::FieldIndexAttribute(0)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 0u)]
+        [HashAttribute(1196140948)]
+        [FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute((ushort)16691, 0u)]
         public float velCompLinear {
             get => _velCompLinear;
             set => _velCompLinear = value;
@@ -50,9 +50,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// blends the velocities in localspace (for the end fx) instead of world space (0-1)
         /// </summary>
-        [global::HashAttribute(2109421223)]
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 4u)]
+        [HashAttribute(2109421223)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute((ushort)16691, 4u)]
         public float velCompBlendLinear {
             get => _velCompBlendLinear;
             set => _velCompBlendLinear = value;
@@ -61,9 +61,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Blends in the angular velocity of the animation (0-1)
         /// </summary>
-        [global::HashAttribute(-582866106)]
-        [global::FieldIndexAttribute(2)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 8u)]
+        [HashAttribute(-582866106)]
+        [FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute((ushort)16691, 8u)]
         public float velCompAngular {
             get => _velCompAngular;
             set => _velCompAngular = value;
@@ -72,9 +72,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// blends the angular velocities in localspace (for the end fx) instead of world space (0-1)
         /// </summary>
-        [global::HashAttribute(-1485182060)]
-        [global::FieldIndexAttribute(3)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 12u)]
+        [HashAttribute(-1485182060)]
+        [FieldIndexAttribute(3)]
+        [EbxFieldMetaAttribute((ushort)16691, 12u)]
         public float velCompBlendAngular {
             get => _velCompBlendAngular;
             set => _velCompBlendAngular = value;
@@ -83,9 +83,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// strength of spring to return to animation orientation
         /// </summary>
-        [global::HashAttribute(2015293180)]
-        [global::FieldIndexAttribute(4)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 16u)]
+        [HashAttribute(2015293180)]
+        [FieldIndexAttribute(4)]
+        [EbxFieldMetaAttribute((ushort)16691, 16u)]
         public float spring {
             get => _spring;
             set => _spring = value;
@@ -94,9 +94,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// local damping of orientations to spring point
         /// </summary>
-        [global::HashAttribute(1583954514)]
-        [global::FieldIndexAttribute(5)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 20u)]
+        [HashAttribute(1583954514)]
+        [FieldIndexAttribute(5)]
+        [EbxFieldMetaAttribute((ushort)16691, 20u)]
         public float damping {
             get => _damping;
             set => _damping = value;
@@ -105,9 +105,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Limit for the swing angle
         /// </summary>
-        [global::HashAttribute(942584471)]
-        [global::FieldIndexAttribute(6)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 24u)]
+        [HashAttribute(942584471)]
+        [FieldIndexAttribute(6)]
+        [EbxFieldMetaAttribute((ushort)16691, 24u)]
         public float swingLimit {
             get => _swingLimit;
             set => _swingLimit = value;
@@ -116,9 +116,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Limit for the twist angle
         /// </summary>
-        [global::HashAttribute(248161275)]
-        [global::FieldIndexAttribute(7)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 28u)]
+        [HashAttribute(248161275)]
+        [FieldIndexAttribute(7)]
+        [EbxFieldMetaAttribute((ushort)16691, 28u)]
         public float twistLimit {
             get => _twistLimit;
             set => _twistLimit = value;
@@ -127,9 +127,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// strength of spring to return to animation position
         /// </summary>
-        [global::HashAttribute(-273680904)]
-        [global::FieldIndexAttribute(8)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 32u)]
+        [HashAttribute(-273680904)]
+        [FieldIndexAttribute(8)]
+        [EbxFieldMetaAttribute((ushort)16691, 32u)]
         public float linSpring {
             get => _linSpring;
             set => _linSpring = value;
@@ -138,9 +138,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// local damping of positions from spring point
         /// </summary>
-        [global::HashAttribute(-965376635)]
-        [global::FieldIndexAttribute(9)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 36u)]
+        [HashAttribute(-965376635)]
+        [FieldIndexAttribute(9)]
+        [EbxFieldMetaAttribute((ushort)16691, 36u)]
         public float linDamping {
             get => _linDamping;
             set => _linDamping = value;
@@ -149,9 +149,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// forward limitation of position constraint
         /// </summary>
-        [global::HashAttribute(1433007632)]
-        [global::FieldIndexAttribute(10)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 40u)]
+        [HashAttribute(1433007632)]
+        [FieldIndexAttribute(10)]
+        [EbxFieldMetaAttribute((ushort)16691, 40u)]
         public float forwardLimit {
             get => _forwardLimit;
             set => _forwardLimit = value;
@@ -160,9 +160,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// backward limitation of position constraint
         /// </summary>
-        [global::HashAttribute(962616688)]
-        [global::FieldIndexAttribute(11)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 44u)]
+        [HashAttribute(962616688)]
+        [FieldIndexAttribute(11)]
+        [EbxFieldMetaAttribute((ushort)16691, 44u)]
         public float backwardLimit {
             get => _backwardLimit;
             set => _backwardLimit = value;
@@ -171,9 +171,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// radial limitation on plane perpedicular of forward axis backward limitation of position constraint
         /// </summary>
-        [global::HashAttribute(-1061459236)]
-        [global::FieldIndexAttribute(12)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 48u)]
+        [HashAttribute(-1061459236)]
+        [FieldIndexAttribute(12)]
+        [EbxFieldMetaAttribute((ushort)16691, 48u)]
         public float radialLimit {
             get => _radialLimit;
             set => _radialLimit = value;

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Asset form of the muscle settings. Its fields start at offset 40, after the base record, and
     /// run in 4-byte steps up to 88. Field indices 1 to 13 follow the declaration order.
     /// </summary>
-    [global::GuidAttribute("ee8b66cc-045b-366f-bb76-f228aecd1167")]
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "AnimationDrivenRagdoll")]
-    [global::HashAttribute(-1793961594)]
+    [GuidAttribute("ee8b66cc-045b-366f-bb76-f228aecd1167")]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "AnimationDrivenRagdoll")]
+    [HashAttribute(-1793961594)]
     public class MuscleState : AntAsset
     {
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Required for compatibility with Resource Manager and TypeInfo System.")]
@@ -38,9 +38,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Improves position accuracy [AnimationResearchTORMETRO]
         /// </summary>
-        [global::HashAttribute(2031634364)]
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 40u)]
+        [HashAttribute(2031634364)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute((ushort)16691, 40u)]
         public float VelocityCompensationLevel {
             get => _VelocityCompensationLevel;
             set => _VelocityCompensationLevel = value;
@@ -49,9 +49,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Local vs World (angular) velocity [AnimationResearchTORMETRO]
         /// </summary>
-        [global::HashAttribute(2123930756)]
-        [global::FieldIndexAttribute(2)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 44u)]
+        [HashAttribute(2123930756)]
+        [FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute((ushort)16691, 44u)]
         public float VelocityCompensationLocalBlend {
             get => _VelocityCompensationLocalBlend;
             set => _VelocityCompensationLocalBlend = value;
@@ -60,9 +60,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Improves orientation accuracy [AnimationResearchTORMETRO]
         /// </summary>
-        [global::HashAttribute(-1744050431)]
-        [global::FieldIndexAttribute(3)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 48u)]
+        [HashAttribute(-1744050431)]
+        [FieldIndexAttribute(3)]
+        [EbxFieldMetaAttribute((ushort)16691, 48u)]
         public float VelocityCompensationAngularLevel {
             get => _VelocityCompensationAngularLevel;
             set => _VelocityCompensationAngularLevel = value;
@@ -71,9 +71,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Local vs World (angular) velocity [AnimationResearchTORMETRO]
         /// </summary>
-        [global::HashAttribute(676871364)]
-        [global::FieldIndexAttribute(4)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 52u)]
+        [HashAttribute(676871364)]
+        [FieldIndexAttribute(4)]
+        [EbxFieldMetaAttribute((ushort)16691, 52u)]
         public float VelocityCompensationAngularLocalBlend {
             get => _VelocityCompensationAngularLocalBlend;
             set => _VelocityCompensationAngularLocalBlend = value;
@@ -82,9 +82,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Angular spring force to pull towards spring origin (0.01 - 0.15 useful range) [AnimationResearchTORMETRO]
         /// </summary>
-        [global::HashAttribute(1874026536)]
-        [global::FieldIndexAttribute(5)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 56u)]
+        [HashAttribute(1874026536)]
+        [FieldIndexAttribute(5)]
+        [EbxFieldMetaAttribute((ushort)16691, 56u)]
         public float NormalizedAngularSpring {
             get => _NormalizedAngularSpring;
             set => _NormalizedAngularSpring = value;
@@ -93,9 +93,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Damping of angular spring to reduce flickering [AnimationResearchTORMETRO]
         /// </summary>
-        [global::HashAttribute(-297269762)]
-        [global::FieldIndexAttribute(6)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 60u)]
+        [HashAttribute(-297269762)]
+        [FieldIndexAttribute(6)]
+        [EbxFieldMetaAttribute((ushort)16691, 60u)]
         public float AngularDamping {
             get => _AngularDamping;
             set => _AngularDamping = value;
@@ -104,9 +104,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Limit on the motor force for the swing axes (0-15 range) [AnimationResearchTORMETRO]
         /// </summary>
-        [global::HashAttribute(-1153403314)]
-        [global::FieldIndexAttribute(7)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 64u)]
+        [HashAttribute(-1153403314)]
+        [FieldIndexAttribute(7)]
+        [EbxFieldMetaAttribute((ushort)16691, 64u)]
         public float SwingTorqueLimit {
             get => _SwingTorqueLimit;
             set => _SwingTorqueLimit = value;
@@ -115,9 +115,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Limit on the motor force for the twist axes (0-15 range) [AnimationResearchTORMETRO]
         /// </summary>
-        [global::HashAttribute(449861095)]
-        [global::FieldIndexAttribute(8)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 68u)]
+        [HashAttribute(449861095)]
+        [FieldIndexAttribute(8)]
+        [EbxFieldMetaAttribute((ushort)16691, 68u)]
         public float TwistTorqueLimit {
             get => _TwistTorqueLimit;
             set => _TwistTorqueLimit = value;
@@ -126,9 +126,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Cartesian spring force to pull towards spring origin (0.01 - 0.15 useful range) [AnimationResearchTORMETRO]
         /// </summary>
-        [global::HashAttribute(533675941)]
-        [global::FieldIndexAttribute(9)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 72u)]
+        [HashAttribute(533675941)]
+        [FieldIndexAttribute(9)]
+        [EbxFieldMetaAttribute((ushort)16691, 72u)]
         public float NormalizedLinearSpring {
             get => _NormalizedLinearSpring;
             set => _NormalizedLinearSpring = value;
@@ -137,9 +137,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Damping of cartesian spring to reduce flickering [AnimationResearchTORMETRO]
         /// </summary>
-        [global::HashAttribute(-474691504)]
-        [global::FieldIndexAttribute(10)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 76u)]
+        [HashAttribute(-474691504)]
+        [FieldIndexAttribute(10)]
+        [EbxFieldMetaAttribute((ushort)16691, 76u)]
         public float LinearDamping {
             get => _LinearDamping;
             set => _LinearDamping = value;
@@ -148,9 +148,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Limit on the magnitude of the cartesian motor force along the forward axis [AnimationResearchTORMETRO]
         /// </summary>
-        [global::HashAttribute(-52704102)]
-        [global::FieldIndexAttribute(11)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 80u)]
+        [HashAttribute(-52704102)]
+        [FieldIndexAttribute(11)]
+        [EbxFieldMetaAttribute((ushort)16691, 80u)]
         public float ForwardForceLimit {
             get => _ForwardForceLimit;
             set => _ForwardForceLimit = value;
@@ -159,9 +159,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// [AUTOMATICALLY EXPOSED FROM PROPERTY: BackwardForceLimit]
         /// </summary>
-        [global::HashAttribute(-257709597)]
-        [global::FieldIndexAttribute(12)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 84u)]
+        [HashAttribute(-257709597)]
+        [FieldIndexAttribute(12)]
+        [EbxFieldMetaAttribute((ushort)16691, 84u)]
         public float BackwardForceLimit {
             get => _BackwardForceLimit;
             set => _BackwardForceLimit = value;
@@ -170,9 +170,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Limit on the magnitude of the cartesian motor force perpendicular to the forward axis [AnimationResearchTORMETRO]
         /// </summary>
-        [global::HashAttribute(1733206977)]
-        [global::FieldIndexAttribute(13)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 88u)]
+        [HashAttribute(1733206977)]
+        [FieldIndexAttribute(13)]
+        [EbxFieldMetaAttribute((ushort)16691, 88u)]
         public float RadialForceLimit {
             get => _RadialForceLimit;
             set => _RadialForceLimit = value;

@@ -3,15 +3,15 @@ namespace Sdk.Ebx {
     /// Tag that drives a float parameter through a muscle activation curve, with blend-in and
     /// blend-out times.
     /// </summary>
-    [global::GuidAttribute("d558654b-bbbc-5993-fdfd-c287361ae7a4")]
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "AnimationTORMETRO")]
-    [global::HashAttribute(-686304257)]
+    [GuidAttribute("d558654b-bbbc-5993-fdfd-c287361ae7a4")]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "AnimationTORMETRO")]
+    [HashAttribute(-686304257)]
     public class MuscleTweakTag : MonitoredTag
     {
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Required for compatibility with Resource Manager and TypeInfo System.")]
-        protected Sdk.PointerRef _TargetFloat;
+        protected PointerRef _TargetFloat;
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Required for compatibility with Resource Manager and TypeInfo System.")]
-        protected Sdk.PointerRef _MuscleCurve;
+        protected PointerRef _MuscleCurve;
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Required for compatibility with Resource Manager and TypeInfo System.")]
         protected float _BlendIn;
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Required for compatibility with Resource Manager and TypeInfo System.")]
@@ -22,10 +22,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Parameter to animate [AnimationTORMETRO]
         /// </summary>
-        [global::HashAttribute(1455199570)]
-        [global::FieldIndexAttribute(6)]
-        [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(FloatAsset))]
-        public Sdk.PointerRef TargetFloat {
+        [HashAttribute(1455199570)]
+        [FieldIndexAttribute(6)]
+        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(FloatAsset))]
+        public PointerRef TargetFloat {
             get => _TargetFloat;
             set => _TargetFloat = value;
         }
@@ -33,10 +33,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Defines MuscleActivation curve [AnimationTORMETRO]
         /// </summary>
-        [global::HashAttribute(-2124497526)]
-        [global::FieldIndexAttribute(7)]
-        [global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(TuningCurveAsset))]
-        public Sdk.PointerRef MuscleCurve {
+        [HashAttribute(-2124497526)]
+        [FieldIndexAttribute(7)]
+        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(TuningCurveAsset))]
+        public PointerRef MuscleCurve {
             get => _MuscleCurve;
             set => _MuscleCurve = value;
         }
@@ -44,9 +44,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// How long it takes to blend the tweak in. [AnimationTORMETRO]
         /// </summary>
-        [global::HashAttribute(-1369101544)]
-        [global::FieldIndexAttribute(8)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 80u)]
+        [HashAttribute(-1369101544)]
+        [FieldIndexAttribute(8)]
+        [EbxFieldMetaAttribute((ushort)16691, 80u)]
         public float BlendIn {
             get => _BlendIn;
             set => _BlendIn = value;
@@ -55,9 +55,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// How long it takes to blend the tweak out. [AnimationTORMETRO]
         /// </summary>
-        [global::HashAttribute(-1400327536)]
-        [global::FieldIndexAttribute(9)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 84u)]
+        [HashAttribute(-1400327536)]
+        [FieldIndexAttribute(9)]
+        [EbxFieldMetaAttribute((ushort)16691, 84u)]
         public float BlendOut {
             get => _BlendOut;
             set => _BlendOut = value;
@@ -66,9 +66,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Value that is set by the tag. [AnimationTORMETRO]
         /// </summary>
-        [global::HashAttribute(1892427708)]
-        [global::FieldIndexAttribute(10)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 88u)]
+        [HashAttribute(1892427708)]
+        [FieldIndexAttribute(10)]
+        [EbxFieldMetaAttribute((ushort)16691, 88u)]
         public float MuscleValue {
             get => _MuscleValue;
             set => _MuscleValue = value;

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Scene operation that controls how muscles are updated.
     /// </summary>
-    [global::GuidAttribute("dc0f4c77-464c-d4f2-2e65-db3b8b588f8b")]
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "AnimationDrivenRagdoll")]
-    [global::HashAttribute(-1969949619)]
+    [GuidAttribute("dc0f4c77-464c-d4f2-2e65-db3b8b588f8b")]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "AnimationDrivenRagdoll")]
+    [HashAttribute(-1969949619)]
     public class MuscleUpdateSceneOpAsset : SceneOpAsset
     {
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Required for compatibility with Resource Manager and TypeInfo System.")]
@@ -12,17 +12,17 @@ namespace Sdk.Ebx {
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Required for compatibility with Resource Manager and TypeInfo System.")]
         protected bool _UpdateMusclesNotInWorld;
 
-        [global::HashAttribute(1581861333)]
-        [global::FieldIndexAttribute(2)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 48u)]
+        [HashAttribute(1581861333)]
+        [FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute((ushort)16547, 48u)]
         public bool UseAsyncJobs {
             get => _UseAsyncJobs;
             set => _UseAsyncJobs = value;
         }
 
-        [global::HashAttribute(-195917796)]
-        [global::FieldIndexAttribute(3)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 49u)]
+        [HashAttribute(-195917796)]
+        [FieldIndexAttribute(3)]
+        [EbxFieldMetaAttribute((ushort)16547, 49u)]
         public bool UpdateMusclesNotInWorld {
             get => _UpdateMusclesNotInWorld;
             set => _UpdateMusclesNotInWorld = value;

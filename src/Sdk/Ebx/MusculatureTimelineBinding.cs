@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// 120, followed by a one-byte flag at 128. The field indices (11, 1, 6, 7, 12, 2, 4, 10, 9, 3,
     /// 5, 8, 13) do not follow offset order, and both must be kept as they are.
     /// </summary>
-    [global::GuidAttribute("b110b43e-9582-7c00-0678-196c1f333add")]
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)120, "TormetroGPCommonShared")]
-    [global::HashAttribute(-1215635535)]
+    [GuidAttribute("b110b43e-9582-7c00-0678-196c1f333add")]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)120, "TormetroGPCommonShared")]
+    [HashAttribute(-1215635535)]
     public class MusculatureTimelineBinding : DataContainerPolicyAsset
     {
         /// <summary>
@@ -40,105 +40,105 @@ namespace Sdk.Ebx {
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Required for compatibility with Resource Manager and TypeInfo System.")]
         protected bool _IsDefault;
 
-        [global::HashAttribute(1245740975)]
-        [global::FieldIndexAttribute(11)]
-        [global::EbxFieldMetaAttribute((ushort)34, 32u)]
+        [HashAttribute(1245740975)]
+        [FieldIndexAttribute(11)]
+        [EbxFieldMetaAttribute((ushort)34, 32u)]
         public AntRef Tunables_MaxMuscleActivationDelayHamstring {
             get => _Tunables_MaxMuscleActivationDelayHamstring;
             set => _Tunables_MaxMuscleActivationDelayHamstring = value;
         }
 
-        [global::HashAttribute(-734011353)]
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute((ushort)34, 40u)]
+        [HashAttribute(-734011353)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute((ushort)34, 40u)]
         public AntRef EnableMusculature {
             get => _EnableMusculature;
             set => _EnableMusculature = value;
         }
 
-        [global::HashAttribute(1911557283)]
-        [global::FieldIndexAttribute(6)]
-        [global::EbxFieldMetaAttribute((ushort)34, 48u)]
+        [HashAttribute(1911557283)]
+        [FieldIndexAttribute(6)]
+        [EbxFieldMetaAttribute((ushort)34, 48u)]
         public AntRef Tunables_SpeedThresholdFast {
             get => _Tunables_SpeedThresholdFast;
             set => _Tunables_SpeedThresholdFast = value;
         }
 
-        [global::HashAttribute(1017177683)]
-        [global::FieldIndexAttribute(7)]
-        [global::EbxFieldMetaAttribute((ushort)34, 56u)]
+        [HashAttribute(1017177683)]
+        [FieldIndexAttribute(7)]
+        [EbxFieldMetaAttribute((ushort)34, 56u)]
         public AntRef Tunables_MuscleActivationDuration {
             get => _Tunables_MuscleActivationDuration;
             set => _Tunables_MuscleActivationDuration = value;
         }
 
-        [global::HashAttribute(-1780615324)]
-        [global::FieldIndexAttribute(12)]
-        [global::EbxFieldMetaAttribute((ushort)34, 64u)]
+        [HashAttribute(-1780615324)]
+        [FieldIndexAttribute(12)]
+        [EbxFieldMetaAttribute((ushort)34, 64u)]
         public AntRef Tunables_FootVelocityThresholdForContact {
             get => _Tunables_FootVelocityThresholdForContact;
             set => _Tunables_FootVelocityThresholdForContact = value;
         }
 
-        [global::HashAttribute(1945260031)]
-        [global::FieldIndexAttribute(2)]
-        [global::EbxFieldMetaAttribute((ushort)34, 72u)]
+        [HashAttribute(1945260031)]
+        [FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute((ushort)34, 72u)]
         public AntRef UseContactDrivenMode {
             get => _UseContactDrivenMode;
             set => _UseContactDrivenMode = value;
         }
 
-        [global::HashAttribute(-396053773)]
-        [global::FieldIndexAttribute(4)]
-        [global::EbxFieldMetaAttribute((ushort)34, 80u)]
+        [HashAttribute(-396053773)]
+        [FieldIndexAttribute(4)]
+        [EbxFieldMetaAttribute((ushort)34, 80u)]
         public AntRef Tunables_MaxMuscleActivationFast {
             get => _Tunables_MaxMuscleActivationFast;
             set => _Tunables_MaxMuscleActivationFast = value;
         }
 
-        [global::HashAttribute(1189248051)]
-        [global::FieldIndexAttribute(10)]
-        [global::EbxFieldMetaAttribute((ushort)34, 88u)]
+        [HashAttribute(1189248051)]
+        [FieldIndexAttribute(10)]
+        [EbxFieldMetaAttribute((ushort)34, 88u)]
         public AntRef Tunables_MaxMuscleActivationDelayThigh {
             get => _Tunables_MaxMuscleActivationDelayThigh;
             set => _Tunables_MaxMuscleActivationDelayThigh = value;
         }
 
-        [global::HashAttribute(1781051153)]
-        [global::FieldIndexAttribute(9)]
-        [global::EbxFieldMetaAttribute((ushort)34, 96u)]
+        [HashAttribute(1781051153)]
+        [FieldIndexAttribute(9)]
+        [EbxFieldMetaAttribute((ushort)34, 96u)]
         public AntRef Tunables_MaxMuscleActivationHold {
             get => _Tunables_MaxMuscleActivationHold;
             set => _Tunables_MaxMuscleActivationHold = value;
         }
 
-        [global::HashAttribute(-2102507161)]
-        [global::FieldIndexAttribute(3)]
-        [global::EbxFieldMetaAttribute((ushort)34, 104u)]
+        [HashAttribute(-2102507161)]
+        [FieldIndexAttribute(3)]
+        [EbxFieldMetaAttribute((ushort)34, 104u)]
         public AntRef Tunables_MaxMuscleActivationSlow {
             get => _Tunables_MaxMuscleActivationSlow;
             set => _Tunables_MaxMuscleActivationSlow = value;
         }
 
-        [global::HashAttribute(1363961358)]
-        [global::FieldIndexAttribute(5)]
-        [global::EbxFieldMetaAttribute((ushort)34, 112u)]
+        [HashAttribute(1363961358)]
+        [FieldIndexAttribute(5)]
+        [EbxFieldMetaAttribute((ushort)34, 112u)]
         public AntRef Tunables_SpeedThresholdSlow {
             get => _Tunables_SpeedThresholdSlow;
             set => _Tunables_SpeedThresholdSlow = value;
         }
 
-        [global::HashAttribute(-1167322761)]
-        [global::FieldIndexAttribute(8)]
-        [global::EbxFieldMetaAttribute((ushort)34, 120u)]
+        [HashAttribute(-1167322761)]
+        [FieldIndexAttribute(8)]
+        [EbxFieldMetaAttribute((ushort)34, 120u)]
         public AntRef Tunables_MaxMuscleActivationPeak {
             get => _Tunables_MaxMuscleActivationPeak;
             set => _Tunables_MaxMuscleActivationPeak = value;
         }
 
-        [global::HashAttribute(-1167584433)]
-        [global::FieldIndexAttribute(13)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 128u)]
+        [HashAttribute(-1167584433)]
+        [FieldIndexAttribute(13)]
+        [EbxFieldMetaAttribute((ushort)16547, 128u)]
         public bool IsDefault {
             get => _IsDefault;
             set => _IsDefault = value;

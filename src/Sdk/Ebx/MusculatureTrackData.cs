@@ -12,7 +12,7 @@ namespace Sdk.Ebx
         /// The binding pointer comes first in the layout at offset 72. Every float after it sits 4
         /// bytes above the last, from 80 through 116.
         /// </summary>
-        protected Sdk.PointerRef _MusculatureBinding;
+        protected PointerRef _MusculatureBinding;
         protected float _SpeedThresholdFast;
         protected float _DelayHamstring;
         protected float _MuscleActivationDuration;
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         /// belong to ANTLayerData, so a new field must not reuse one.
         /// </summary>
         [Hash(951553939), EbxFieldMeta(49, 72, typeof(MusculatureTimelineBinding), false, 0), FieldIndex(11)]
-        public Sdk.PointerRef MusculatureBinding
+        public PointerRef MusculatureBinding
         {
             get { return _MusculatureBinding; }
             set { _MusculatureBinding = value; }

@@ -3,14 +3,14 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Provider data adding one int at offset 32, declared as field index 1.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "MuseSystemShared")]
-	[global::GuidAttribute("1c760f34-0460-8619-d6c4-c5b5f5b2831d")]
-	[global::HashAttribute(2068254422)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "MuseSystemShared")]
+	[GuidAttribute("1c760f34-0460-8619-d6c4-c5b5f5b2831d")]
+	[HashAttribute(2068254422)]
 	public class MuseDynamicVarFunctionDataProviderData : global::Sdk.Ebx.IFunctionDataProviderData
 	{
-		[global::HashAttribute(992499478)]
-		[global::EbxFieldMetaAttribute((ushort)24819, 32u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(992499478)]
+		[EbxFieldMetaAttribute((ushort)24819, 32u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public int FunctionIdOverride
 		{
 			get

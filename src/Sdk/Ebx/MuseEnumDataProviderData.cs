@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Provider data type with no fields of its own; layout comes from its base.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "MuseSystemShared")]
-	[global::GuidAttribute("47bff6b8-1a8b-346a-9bca-a700f915cfae")]
-	[global::HashAttribute(545019930)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "MuseSystemShared")]
+	[GuidAttribute("47bff6b8-1a8b-346a-9bca-a700f915cfae")]
+	[HashAttribute(545019930)]
 	public class MuseEnumDataProviderData : global::Sdk.Ebx.IGameDataProviderData
 	{
 	}

@@ -3,15 +3,15 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Record that names an enum type and compares by the text of that name.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "MuseSystemShared")]
-	[global::GuidAttribute("6ebb7468-9cc7-014a-e3fa-74773ceac1ba")]
-	[global::HashAttribute(-996231613)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "MuseSystemShared")]
+	[GuidAttribute("6ebb7468-9cc7-014a-e3fa-74773ceac1ba")]
+	[HashAttribute(-996231613)]
 	public class MuseEnumTypeInfo
 	{
-		[global::HashAttribute(1317795074)]
-		[global::EbxFieldMetaAttribute((ushort)8307, 0u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
-		public global::Sdk.Ebx.CString EnumTypeName
+		[HashAttribute(1317795074)]
+		[EbxFieldMetaAttribute((ushort)8307, 0u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
+		public CString EnumTypeName
 		{
 			get
 			{
@@ -40,6 +40,6 @@ namespace Sdk.Ebx
 			return unchecked((int)2166136261u * 16777619) ^ _EnumTypeName.GetHashCode();
 		}
 
-		protected global::Sdk.Ebx.CString _EnumTypeName;
+		protected CString _EnumTypeName;
 	}
 }

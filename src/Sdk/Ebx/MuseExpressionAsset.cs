@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Asset type with no fields of its own; layout comes from MuseBaseDataAsset.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "MuseSystemShared")]
-	[global::GuidAttribute("f0355cc6-0268-63a3-606a-4f9b6a678408")]
-	[global::HashAttribute(1286050827)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "MuseSystemShared")]
+	[GuidAttribute("f0355cc6-0268-63a3-606a-4f9b6a678408")]
+	[HashAttribute(1286050827)]
 	public class MuseExpressionAsset : global::Sdk.Ebx.MuseBaseDataAsset
 	{
 	}

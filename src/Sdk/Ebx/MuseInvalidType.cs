@@ -6,9 +6,9 @@ namespace Sdk.Ebx
 	/// The single member is -1, a sentinel outside the non-negative range.
 	/// </summary>
 	[global::System.Reflection.ObfuscationAttribute(Exclude = true)]
-	[global::EbxClassMetaAttribute(0x60A5, 0x01, 0x04, "MuseSystemShared")]
-	[global::GuidAttribute("e3962584-359d-9540-4781-a731901c29a7")]
-	[global::HashAttribute(-1405870790)]
+	[EbxClassMetaAttribute(0x60A5, 0x01, 0x04, "MuseSystemShared")]
+	[GuidAttribute("e3962584-359d-9540-4781-a731901c29a7")]
+	[HashAttribute(-1405870790)]
 	public enum MuseInvalidType : int
 	{
 		MuseInvalidType_FunctionIdOverride = -1,

@@ -24,23 +24,23 @@ namespace Sdk.Ebx {
     [Hash(576743493)]
     [EbxFieldMeta(49, 40, typeof(DataProviderBase), false, 0)]
     [FieldIndex(2)]
-    public Sdk.PointerRef DataProvider {
+    public PointerRef DataProvider {
       // The pointer's target is meant to be a DataProviderBase, as given in the field metadata.
       get { return _DataProvider; }
       set { _DataProvider = value; }
     }
-    protected Sdk.PointerRef _DataProvider;
+    protected PointerRef _DataProvider;
 
     [Hash(1007868049)]
     [EbxFieldMeta(68, 48, typeof(MuseValueFunctionParameter), true, 49)]
     [FieldIndex(9)]
-    public List<Sdk.PointerRef> Parameters {
+    public List<PointerRef> Parameters {
       // Each entry refers to a MuseValueFunctionParameter. The list starts empty, never null, so a
       // new asset has zero parameters rather than a missing list.
       get { return _Parameters; }
       set { _Parameters = value; }
     }
-    protected List<Sdk.PointerRef> _Parameters = new List<Sdk.PointerRef>();
+    protected List<PointerRef> _Parameters = new List<PointerRef>();
 
     [Hash(-638941461)]
     [EbxFieldMeta(8307, 56, null, false, 0)]

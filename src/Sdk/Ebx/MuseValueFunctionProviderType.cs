@@ -7,9 +7,9 @@ namespace Sdk.Ebx
 	/// DataProvider.
 	/// </summary>
 	[global::System.Reflection.ObfuscationAttribute(Exclude = true)]
-	[global::EbxClassMetaAttribute(0x60A5, 0x01, 0x04, "MuseSystemShared")]
-	[global::GuidAttribute("f7da7f3b-08a3-6cc0-b062-0e4b0b1a0043")]
-	[global::HashAttribute(-1120562283)]
+	[EbxClassMetaAttribute(0x60A5, 0x01, 0x04, "MuseSystemShared")]
+	[GuidAttribute("f7da7f3b-08a3-6cc0-b062-0e4b0b1a0043")]
+	[HashAttribute(-1120562283)]
 	public enum MuseValueFunctionProviderType : int
 	{
 		MuseValueFunctionProviderType_DataProvider = 0,

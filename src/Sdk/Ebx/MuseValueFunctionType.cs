@@ -6,9 +6,9 @@ namespace Sdk.Ebx
 	/// Unknown is 0, so an unset value reads as untyped rather than as Bool.
 	/// </summary>
 	[global::System.Reflection.ObfuscationAttribute(Exclude = true)]
-	[global::EbxClassMetaAttribute(0x60A5, 0x01, 0x04, "MuseSystemShared")]
-	[global::GuidAttribute("1a663e45-8e48-253f-e221-caa087030179")]
-	[global::HashAttribute(1180403015)]
+	[EbxClassMetaAttribute(0x60A5, 0x01, 0x04, "MuseSystemShared")]
+	[GuidAttribute("1a663e45-8e48-253f-e221-caa087030179")]
+	[HashAttribute(1180403015)]
 	public enum MuseValueFunctionType : int
 	{
 		MuseValueFunctionType_Unknown = 0,

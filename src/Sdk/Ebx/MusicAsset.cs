@@ -14,12 +14,12 @@ public class MusicAsset : MusicBaseAsset
 	[Hash(1260356175)]
 	[EbxFieldMeta(68, 80, typeof(MusicTransition), true, 48)]
 	[FieldIndex(17)]
-	public System.Collections.Generic.List<Sdk.PointerRef> FallbackTransitions { get => _FallbackTransitions; set => _FallbackTransitions = value; }
+	public System.Collections.Generic.List<PointerRef> FallbackTransitions { get => _FallbackTransitions; set => _FallbackTransitions = value; }
 
 	[Hash(610745933)]
 	[EbxFieldMeta(68, 88, typeof(MusicStreamableData), true, 48)]
 	[FieldIndex(13)]
-	public System.Collections.Generic.List<Sdk.PointerRef> Playables { get => _Playables; set => _Playables = value; }
+	public System.Collections.Generic.List<PointerRef> Playables { get => _Playables; set => _Playables = value; }
 
 	/// <summary>
 	/// A single reference, not a list, though it shares MusicSelectorBase with Selectors at 112.
@@ -27,17 +27,17 @@ public class MusicAsset : MusicBaseAsset
 	[Hash(1935383598)]
 	[EbxFieldMeta(49, 96, typeof(MusicSelectorBase), false, 0)]
 	[FieldIndex(16)]
-	public Sdk.PointerRef DefaultSelector { get => _DefaultSelector; set => _DefaultSelector = value; }
+	public PointerRef DefaultSelector { get => _DefaultSelector; set => _DefaultSelector = value; }
 
 	[Hash(-72354944)]
 	[EbxFieldMeta(68, 104, typeof(MusicOverlayData), true, 48)]
 	[FieldIndex(14)]
-	public System.Collections.Generic.List<Sdk.PointerRef> Overlays { get => _Overlays; set => _Overlays = value; }
+	public System.Collections.Generic.List<PointerRef> Overlays { get => _Overlays; set => _Overlays = value; }
 
 	[Hash(-609552698)]
 	[EbxFieldMeta(68, 112, typeof(MusicSelectorBase), true, 48)]
 	[FieldIndex(15)]
-	public System.Collections.Generic.List<Sdk.PointerRef> Selectors { get => _Selectors; set => _Selectors = value; }
+	public System.Collections.Generic.List<PointerRef> Selectors { get => _Selectors; set => _Selectors = value; }
 
 	[Hash(2129673415)]
 	[EbxFieldMeta(16643, 120, null, false, 0)]
@@ -60,7 +60,7 @@ public class MusicAsset : MusicBaseAsset
 	public byte VoicePriority { get => _VoicePriority; set => _VoicePriority = value; }
 
 
-	protected Sdk.PointerRef _DefaultSelector;
+	protected PointerRef _DefaultSelector;
 	protected uint _NameHash;
 	protected float _BeatsPerMinute;
 	protected uint _BeatsPerBar;
@@ -69,8 +69,8 @@ public class MusicAsset : MusicBaseAsset
 	/// Lists start empty, not null, so a new asset can be filled without assigning them first. The
 	/// setters store any value given, null included.
 	/// </summary>
-	protected System.Collections.Generic.List<Sdk.PointerRef> _FallbackTransitions = new System.Collections.Generic.List<Sdk.PointerRef>();
-	protected System.Collections.Generic.List<Sdk.PointerRef> _Playables = new System.Collections.Generic.List<Sdk.PointerRef>();
-	protected System.Collections.Generic.List<Sdk.PointerRef> _Overlays = new System.Collections.Generic.List<Sdk.PointerRef>();
-	protected System.Collections.Generic.List<Sdk.PointerRef> _Selectors = new System.Collections.Generic.List<Sdk.PointerRef>();
+	protected System.Collections.Generic.List<PointerRef> _FallbackTransitions = new System.Collections.Generic.List<PointerRef>();
+	protected System.Collections.Generic.List<PointerRef> _Playables = new System.Collections.Generic.List<PointerRef>();
+	protected System.Collections.Generic.List<PointerRef> _Overlays = new System.Collections.Generic.List<PointerRef>();
+	protected System.Collections.Generic.List<PointerRef> _Selectors = new System.Collections.Generic.List<PointerRef>();
 }

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     public class MusicAssetTagCollection : DataContainerPolicyAsset
     {
         [Hash(-1771786303), EbxFieldMeta(68, 32, typeof(MusicAssetTag), true, 48), FieldIndex(1)]
-        public System.Collections.Generic.List<Sdk.PointerRef> MusicAssetTags
+        public System.Collections.Generic.List<PointerRef> MusicAssetTags
         {
             get { return _MusicAssetTags; }
             set { _MusicAssetTags = value; }
@@ -18,6 +18,6 @@ namespace Sdk.Ebx
         /// Starts out empty and not null, so callers can add tags without allocating the list
         /// first.
         /// </summary>
-        protected System.Collections.Generic.List<Sdk.PointerRef> _MusicAssetTags = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _MusicAssetTags = new System.Collections.Generic.List<PointerRef>();
     }
 }

@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     public class MusicFadeReference : DataContainer
     {
         protected CString __id;
-        protected Sdk.PointerRef _Fade;
+        protected PointerRef _Fade;
 
 
         #region Properties
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
 
 
         [Hash(292867898), EbxFieldMeta(49, 24, typeof(MusicFadeData), false, 0), FieldIndex(0)]
-        public Sdk.PointerRef Fade
+        public PointerRef Fade
         {
             get { return _Fade; }
             set { _Fade = value; }

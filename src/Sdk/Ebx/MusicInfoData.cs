@@ -7,8 +7,8 @@ namespace Sdk.Ebx
     [EbxClassMeta(34, 8, 48, "AudioLegacy"), Guid("3552ce0d-ad57-7330-6beb-5a560629567e"), Hash(-1646655063)]
     public class MusicInfoData
     {
-        protected Sdk.PointerRef _MusicAsset;
-        protected Sdk.PointerRef _Metadata;
+        protected PointerRef _MusicAsset;
+        protected PointerRef _Metadata;
         protected float _CurrentBPM;
         protected float _CurrentPlayableLength;
         protected float _CurrentPlayablePosition;
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
 
         #region Properties
         [Hash(-1175949352), EbxFieldMeta(49, 0, typeof(MusicAsset), false, 0), FieldIndex(2)]
-        public Sdk.PointerRef MusicAsset
+        public PointerRef MusicAsset
         {
             get { return _MusicAsset; }
             set { _MusicAsset = value; }
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 
 
         [Hash(-572359165), EbxFieldMeta(49, 8, typeof(MusicMetadataBase), false, 0), FieldIndex(3)]
-        public Sdk.PointerRef Metadata
+        public PointerRef Metadata
         {
             get { return _Metadata; }
             set { _Metadata = value; }

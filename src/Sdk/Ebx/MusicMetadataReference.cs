@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     public class MusicMetadataReference : DataContainer
     {
         protected CString __id;
-        protected Sdk.PointerRef _Metadata;
+        protected PointerRef _Metadata;
 
 
         #region Properties
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
 
 
         [Hash(-572359165), EbxFieldMeta(49, 24, typeof(MusicMetadataBase), false, 0), FieldIndex(0)]
-        public Sdk.PointerRef Metadata
+        public PointerRef Metadata
         {
             get { return _Metadata; }
             set { _Metadata = value; }

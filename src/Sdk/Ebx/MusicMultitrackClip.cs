@@ -6,13 +6,13 @@ namespace Sdk.Ebx
     [EbxClassMeta(34, 8, 8, "AudioLegacy"), Guid("c573710d-7d57-37dd-ef88-7b2037ce9ade"), Hash(-1856331601)]
     public class MusicMultitrackClip
     {
-        protected Sdk.PointerRef _Wave;
+        protected PointerRef _Wave;
         protected float _Offset;
 
 
         #region Properties
         [Hash(1392914254), EbxFieldMeta(49, 0, typeof(SoundWaveAssetBase), false, 0), FieldIndex(0)]
-        public Sdk.PointerRef Wave
+        public PointerRef Wave
         {
             get { return _Wave; }
             set { _Wave = value; }

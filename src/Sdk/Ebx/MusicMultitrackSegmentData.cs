@@ -7,7 +7,7 @@ namespace Sdk.Ebx
     public class MusicMultitrackSegmentData : MusicStreamableData
     {
         [Hash(1982187325), EbxFieldMeta(68, 136, typeof(MusicMultitrackSubTrack), true, 49), FieldIndex(22)]
-        public System.Collections.Generic.List<Sdk.PointerRef> Tracks
+        public System.Collections.Generic.List<PointerRef> Tracks
         {
             get { return _Tracks; }
             set { _Tracks = value; }
@@ -16,6 +16,6 @@ namespace Sdk.Ebx
         /// <summary>
         /// Starts out empty and not null, so the editor can append tracks straight away.
         /// </summary>
-        protected System.Collections.Generic.List<Sdk.PointerRef> _Tracks = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _Tracks = new System.Collections.Generic.List<PointerRef>();
     }
 }

@@ -9,7 +9,7 @@ namespace Sdk.Ebx
     public class MusicMultitrackSubTrack : DataContainer
     {
         protected CString __id;
-        protected Sdk.PointerRef _GainParameter;
+        protected PointerRef _GainParameter;
 
 
         #region Properties
@@ -35,7 +35,7 @@ namespace Sdk.Ebx
 
 
         [Hash(1431887261), EbxFieldMeta(49, 32, typeof(MusicParameterData), false, 0), FieldIndex(1)]
-        public Sdk.PointerRef GainParameter
+        public PointerRef GainParameter
         {
             get { return _GainParameter; }
             set { _GainParameter = value; }

@@ -12,7 +12,7 @@ namespace Sdk.Ebx
 
         #region Properties
         [Hash(1951825583), EbxFieldMeta(68, 40, typeof(OverlayControl), true, 48), FieldIndex(3)]
-        public System.Collections.Generic.List<Sdk.PointerRef> OverlayControls
+        public System.Collections.Generic.List<PointerRef> OverlayControls
         {
             get { return _OverlayControls; }
             set { _OverlayControls = value; }
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Starts out empty and not null, so overlay controls can be appended directly.
         /// </summary>
-        protected System.Collections.Generic.List<Sdk.PointerRef> _OverlayControls = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _OverlayControls = new System.Collections.Generic.List<PointerRef>();
         #endregion
     }
 }

@@ -29,11 +29,11 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		protected Sdk.PointerRef _SelectorTarget;
+		protected PointerRef _SelectorTarget;
 		[Hash(281980338)]
 		[EbxFieldMeta(49, 24, typeof(MusicSelectorTarget), false, 0)]
 		[FieldIndex(1)]
-		public Sdk.PointerRef SelectorTarget { get => _SelectorTarget; set => _SelectorTarget = value; }
+		public PointerRef SelectorTarget { get => _SelectorTarget; set => _SelectorTarget = value; }
 		
 		protected float _ParameterValue;
 		/// <summary>

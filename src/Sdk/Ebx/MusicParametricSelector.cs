@@ -8,16 +8,16 @@ namespace Sdk.Ebx
 	[Hash(-1296157889)]
 	public class MusicParametricSelector : MusicSelectorBase
 	{		
-		protected Sdk.PointerRef _Parameter;
+		protected PointerRef _Parameter;
 		/// <summary>
 		/// Field indices start at 2, after the base class fields.
 		/// </summary>
 		[Hash(769401695)]
 		[EbxFieldMeta(49, 40, typeof(MusicParameterData), false, 0)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef Parameter { get => _Parameter; set => _Parameter = value; }
+		public PointerRef Parameter { get => _Parameter; set => _Parameter = value; }
 		
-		protected List<Sdk.PointerRef> _SelectorList = new List<Sdk.PointerRef>();
+		protected List<PointerRef> _SelectorList = new List<PointerRef>();
 		/// <summary>
 		/// Array of pointers to MusicParameterValueBoundSelector; the list is created empty, so it
 		/// is never null unless a caller assigns null.
@@ -25,6 +25,6 @@ namespace Sdk.Ebx
 		[Hash(-997393890)]
 		[EbxFieldMeta(68, 48, typeof(MusicParameterValueBoundSelector), true, 49)]
 		[FieldIndex(3)]
-		public List<Sdk.PointerRef> SelectorList { get => _SelectorList; set => _SelectorList = value; }
+		public List<PointerRef> SelectorList { get => _SelectorList; set => _SelectorList = value; }
 	}
 }

@@ -10,10 +10,10 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Points to a MusicBaseAsset; FieldIndex 2 follows the base class fields.
 		/// </summary>
-		protected Sdk.PointerRef _Asset;
+		protected PointerRef _Asset;
 		[Hash(1826907089)]
 		[EbxFieldMeta(49, 40, typeof(MusicBaseAsset), false, 0)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef Asset { get => _Asset; set => _Asset = value; }
+		public PointerRef Asset { get => _Asset; set => _Asset = value; }
 	}
 }

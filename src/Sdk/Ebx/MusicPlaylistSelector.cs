@@ -29,7 +29,7 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		protected Sdk.PointerRef _Event;
+		protected PointerRef _Event;
 		/// <summary>
 		/// Field order by FieldIndex is Event, Target, TriggerOnTarget, while offsets run 32, 40,
 		/// 24.
@@ -37,22 +37,22 @@ namespace Sdk.Ebx
 		[Hash(-1553749840)]
 		[EbxFieldMeta(49, 32, typeof(MusicEventData), false, 0)]
 		[FieldIndex(0)]
-		public Sdk.PointerRef Event { get => _Event; set => _Event = value; }
+		public PointerRef Event { get => _Event; set => _Event = value; }
 		
-		protected Sdk.PointerRef _Target;
+		protected PointerRef _Target;
 		[Hash(-1387760025)]
 		[EbxFieldMeta(49, 40, typeof(MusicAsset), false, 0)]
 		[FieldIndex(1)]
-		public Sdk.PointerRef Target { get => _Target; set => _Target = value; }
+		public PointerRef Target { get => _Target; set => _Target = value; }
 		
-		protected Sdk.PointerRef _TriggerOnTarget;
+		protected PointerRef _TriggerOnTarget;
 		/// <summary>
 		/// Same target type as Event but stored first in the layout.
 		/// </summary>
 		[Hash(173169458)]
 		[EbxFieldMeta(49, 24, typeof(MusicEventData), false, 0)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef TriggerOnTarget { get => _TriggerOnTarget; set => _TriggerOnTarget = value; }
+		public PointerRef TriggerOnTarget { get => _TriggerOnTarget; set => _TriggerOnTarget = value; }
 
 		/// <summary>
 		/// Same fallback as the other containers: an empty id yields the class name,

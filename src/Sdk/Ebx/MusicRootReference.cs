@@ -29,14 +29,14 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		protected Sdk.PointerRef _Root;
+		protected PointerRef _Root;
 		/// <summary>
 		/// Single pointer to a MusicGraphAsset at offset 24.
 		/// </summary>
 		[Hash(-1280638394)]
 		[EbxFieldMeta(49, 24, typeof(MusicGraphAsset), false, 0)]
 		[FieldIndex(0)]
-		public Sdk.PointerRef Root { get => _Root; set => _Root = value; }
+		public PointerRef Root { get => _Root; set => _Root = value; }
 
 		/// <summary>
 		/// Empty id falls back to the type name, optionally prefixed by the class namespace.

@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// Six pointers spaced eight bytes apart, at offsets 0x28 through 0x50, with field indexes 1
     /// through 6 in the same order.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x30, 0x8, 0x28, "AnimationTORMETRO")]
-    [global::GuidAttribute("7f18dcab-f4eb-2f7f-3c46-13af2d83a4f0")]
-    [global::HashAttribute(-1631061608)]
-    [global::TypeInfoGuidAttribute("2f7ff4eb-463c-af13-2d83-a4f00061ef8f")]
+    [EbxClassMetaAttribute(0x30, 0x8, 0x28, "AnimationTORMETRO")]
+    [GuidAttribute("7f18dcab-f4eb-2f7f-3c46-13af2d83a4f0")]
+    [HashAttribute(-1631061608)]
+    [TypeInfoGuidAttribute("2f7ff4eb-463c-af13-2d83-a4f00061ef8f")]
     public class NISBreathingRigOpAsset : RigOpAsset
     {
         protected PointerRef _ReferenceBreathingController;
@@ -15,9 +15,9 @@ namespace Sdk.Ebx
         /// The element type in the meta limits what each pointer may target; chest, belly and delta
         /// ticks all point to FloatAsset.
         /// </summary>
-        [global::HashAttribute(-1804114769)]
-        [global::EbxFieldMetaAttribute(0x31, 0x28u, typeof(BreathingControllerAsset), false, 0x0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1804114769)]
+        [EbxFieldMetaAttribute(0x31, 0x28u, typeof(BreathingControllerAsset), false, 0x0)]
+        [FieldIndexAttribute(1)]
         public PointerRef ReferenceBreathingController {
             get {
                 return _ReferenceBreathingController;
@@ -32,9 +32,9 @@ namespace Sdk.Ebx
         /// different asset.
         /// </summary>
         protected PointerRef _BreathingSeedAsset;
-        [global::HashAttribute(-1758012667)]
-        [global::EbxFieldMetaAttribute(0x31, 0x30u, typeof(AnimatableIdAsset), false, 0x0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1758012667)]
+        [EbxFieldMetaAttribute(0x31, 0x30u, typeof(AnimatableIdAsset), false, 0x0)]
+        [FieldIndexAttribute(2)]
         public PointerRef BreathingSeedAsset {
             get {
                 return _BreathingSeedAsset;
@@ -48,9 +48,9 @@ namespace Sdk.Ebx
         /// Typed as PointerAsset, not FloatAsset like the three values below it.
         /// </summary>
         protected PointerRef _BreathingStatePtr;
-        [global::HashAttribute(-116888399)]
-        [global::EbxFieldMetaAttribute(0x31, 0x38u, typeof(PointerAsset), false, 0x0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-116888399)]
+        [EbxFieldMetaAttribute(0x31, 0x38u, typeof(PointerAsset), false, 0x0)]
+        [FieldIndexAttribute(3)]
         public PointerRef BreathingStatePtr {
             get {
                 return _BreathingStatePtr;
@@ -61,9 +61,9 @@ namespace Sdk.Ebx
         }
 
         protected PointerRef _ChestFloatAsset;
-        [global::HashAttribute(0x297259d2)]
-        [global::EbxFieldMetaAttribute(0x31, 0x40u, typeof(FloatAsset), false, 0x0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(0x297259d2)]
+        [EbxFieldMetaAttribute(0x31, 0x40u, typeof(FloatAsset), false, 0x0)]
+        [FieldIndexAttribute(4)]
         public PointerRef ChestFloatAsset {
             get {
                 return _ChestFloatAsset;
@@ -74,9 +74,9 @@ namespace Sdk.Ebx
         }
 
         protected PointerRef _BellyFloatAsset;
-        [global::HashAttribute(0x6d1f8350)]
-        [global::EbxFieldMetaAttribute(0x31, 0x48u, typeof(FloatAsset), false, 0x0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(0x6d1f8350)]
+        [EbxFieldMetaAttribute(0x31, 0x48u, typeof(FloatAsset), false, 0x0)]
+        [FieldIndexAttribute(5)]
         public PointerRef BellyFloatAsset {
             get {
                 return _BellyFloatAsset;
@@ -90,9 +90,9 @@ namespace Sdk.Ebx
         /// Despite its name this points to a FloatAsset, the same as the chest and belly values.
         /// </summary>
         protected PointerRef _DeltaTicksAsset;
-        [global::HashAttribute(0x33b84730)]
-        [global::EbxFieldMetaAttribute(0x31, 0x50u, typeof(FloatAsset), false, 0x0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(0x33b84730)]
+        [EbxFieldMetaAttribute(0x31, 0x50u, typeof(FloatAsset), false, 0x0)]
+        [FieldIndexAttribute(6)]
         public PointerRef DeltaTicksAsset {
             get {
                 return _DeltaTicksAsset;

@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// Record size 0x60 while the fields run to 0x68, so the fields after 0x60 fall past the stated
     /// size; the offsets and sizes must stay as written for binary reads.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x30, 0x8, 0x60, "TormetroAudioBridgeShared")]
-    [global::GuidAttribute("e92e9233-1632-9e4d-b769-cdf42e3dbcfb")]
-    [global::HashAttribute(0x24614908)]
-    [global::TypeInfoGuidAttribute("9e4d1632-69b7-f4cd-2e3d-bcfb13e8ec3b")]
+    [EbxClassMetaAttribute(0x30, 0x8, 0x60, "TormetroAudioBridgeShared")]
+    [GuidAttribute("e92e9233-1632-9e4d-b769-cdf42e3dbcfb")]
+    [HashAttribute(0x24614908)]
+    [TypeInfoGuidAttribute("9e4d1632-69b7-f4cd-2e3d-bcfb13e8ec3b")]
     public class NISEventInfo : MessageCenter_MessageBase
     {
         /// <summary>
@@ -15,9 +15,9 @@ namespace Sdk.Ebx
         /// unrelated to their field indexes (12, 11, 10, 3, 9).
         /// </summary>
         protected double _AudioEventTimeOfInterestOffset;
-        [global::HashAttribute(-2042510480)]
-        [global::EbxFieldMetaAttribute(0x4143, 0x20u, null, false, 0x0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-2042510480)]
+        [EbxFieldMetaAttribute(0x4143, 0x20u, null, false, 0x0)]
+        [FieldIndexAttribute(12)]
         public double AudioEventTimeOfInterestOffset {
             get {
                 return _AudioEventTimeOfInterestOffset;
@@ -28,9 +28,9 @@ namespace Sdk.Ebx
         }
 
         protected double _AudioEventTimeOfInterest;
-        [global::HashAttribute(0x1804b191)]
-        [global::EbxFieldMetaAttribute(0x4143, 0x28u, null, false, 0x0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(0x1804b191)]
+        [EbxFieldMetaAttribute(0x4143, 0x28u, null, false, 0x0)]
+        [FieldIndexAttribute(11)]
         public double AudioEventTimeOfInterest {
             get {
                 return _AudioEventTimeOfInterest;
@@ -41,9 +41,9 @@ namespace Sdk.Ebx
         }
 
         protected double _AudioEventEndTime;
-        [global::HashAttribute(0x8096a36)]
-        [global::EbxFieldMetaAttribute(0x4143, 0x30u, null, false, 0x0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(0x8096a36)]
+        [EbxFieldMetaAttribute(0x4143, 0x30u, null, false, 0x0)]
+        [FieldIndexAttribute(10)]
         public double AudioEventEndTime {
             get {
                 return _AudioEventEndTime;
@@ -54,9 +54,9 @@ namespace Sdk.Ebx
         }
 
         protected double _EventTime;
-        [global::HashAttribute(0xea48660)]
-        [global::EbxFieldMetaAttribute(0x4143, 0x38u, null, false, 0x0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(0xea48660)]
+        [EbxFieldMetaAttribute(0x4143, 0x38u, null, false, 0x0)]
+        [FieldIndexAttribute(3)]
         public double EventTime {
             get {
                 return _EventTime;
@@ -67,9 +67,9 @@ namespace Sdk.Ebx
         }
 
         protected double _AudioEventStartTime;
-        [global::HashAttribute(-1632065299)]
-        [global::EbxFieldMetaAttribute(0x4143, 0x40u, null, false, 0x0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1632065299)]
+        [EbxFieldMetaAttribute(0x4143, 0x40u, null, false, 0x0)]
+        [FieldIndexAttribute(9)]
         public double AudioEventStartTime {
             get {
                 return _AudioEventStartTime;
@@ -83,9 +83,9 @@ namespace Sdk.Ebx
         /// Enum field at 0x48, followed by seven four-byte ints from 0x4C through 0x64.
         /// </summary>
         protected AudioEvents _AudioNISEventType;
-        [global::HashAttribute(-599864478)]
-        [global::EbxFieldMetaAttribute(0x4085, 0x48u, null, false, 0x0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-599864478)]
+        [EbxFieldMetaAttribute(0x4085, 0x48u, null, false, 0x0)]
+        [FieldIndexAttribute(1)]
         public AudioEvents AudioNISEventType {
             get {
                 return _AudioNISEventType;
@@ -99,9 +99,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Stored as a plain int with no range check; any value is written through unchanged.
         /// </summary>
-        [global::HashAttribute(0x159ae9e)]
-        [global::EbxFieldMetaAttribute(0x40f3, 0x4cu, null, false, 0x0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(0x159ae9e)]
+        [EbxFieldMetaAttribute(0x40f3, 0x4cu, null, false, 0x0)]
+        [FieldIndexAttribute(2)]
         public int EventSubType {
             get {
                 return _EventSubType;
@@ -112,9 +112,9 @@ namespace Sdk.Ebx
         }
 
         protected int _HeatEventId;
-        [global::HashAttribute(0x208441b5)]
-        [global::EbxFieldMetaAttribute(0x40f3, 0x50u, null, false, 0x0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(0x208441b5)]
+        [EbxFieldMetaAttribute(0x40f3, 0x50u, null, false, 0x0)]
+        [FieldIndexAttribute(6)]
         public int HeatEventId {
             get {
                 return _HeatEventId;
@@ -125,9 +125,9 @@ namespace Sdk.Ebx
         }
 
         protected int _HighlightAudioId;
-        [global::HashAttribute(0x75707e8a)]
-        [global::EbxFieldMetaAttribute(0x40f3, 0x54u, null, false, 0x0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(0x75707e8a)]
+        [EbxFieldMetaAttribute(0x40f3, 0x54u, null, false, 0x0)]
+        [FieldIndexAttribute(8)]
         public int HighlightAudioId {
             get {
                 return _HighlightAudioId;
@@ -138,9 +138,9 @@ namespace Sdk.Ebx
         }
 
         protected int _ShotSetting;
-        [global::HashAttribute(-814666107)]
-        [global::EbxFieldMetaAttribute(0x40f3, 0x58u, null, false, 0x0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-814666107)]
+        [EbxFieldMetaAttribute(0x40f3, 0x58u, null, false, 0x0)]
+        [FieldIndexAttribute(7)]
         public int ShotSetting {
             get {
                 return _ShotSetting;
@@ -151,9 +151,9 @@ namespace Sdk.Ebx
         }
 
         protected int _AudioReplayOption;
-        [global::HashAttribute(0x72b31b25)]
-        [global::EbxFieldMetaAttribute(0x40f3, 0x5cu, null, false, 0x0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(0x72b31b25)]
+        [EbxFieldMetaAttribute(0x40f3, 0x5cu, null, false, 0x0)]
+        [FieldIndexAttribute(13)]
         public int AudioReplayOption {
             get {
                 return _AudioReplayOption;
@@ -167,9 +167,9 @@ namespace Sdk.Ebx
         /// Stored as an int, not the TormetroTeam enum used by the locator record.
         /// </summary>
         protected int _TeamSide;
-        [global::HashAttribute(0x35323a53)]
-        [global::EbxFieldMetaAttribute(0x40f3, 0x60u, null, false, 0x0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(0x35323a53)]
+        [EbxFieldMetaAttribute(0x40f3, 0x60u, null, false, 0x0)]
+        [FieldIndexAttribute(4)]
         public int TeamSide {
             get {
                 return _TeamSide;
@@ -180,9 +180,9 @@ namespace Sdk.Ebx
         }
 
         protected int _PlayerIndexId;
-        [global::HashAttribute(0x294c390a)]
-        [global::EbxFieldMetaAttribute(0x40f3, 0x64u, null, false, 0x0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(0x294c390a)]
+        [EbxFieldMetaAttribute(0x40f3, 0x64u, null, false, 0x0)]
+        [FieldIndexAttribute(5)]
         public int PlayerIndexId {
             get {
                 return _PlayerIndexId;
@@ -196,9 +196,9 @@ namespace Sdk.Ebx
         /// Flag at 0x68, the last byte used by this record.
         /// </summary>
         protected bool _IsUserSkip;
-        [global::HashAttribute(0x37314312)]
-        [global::EbxFieldMetaAttribute(0x40a3, 0x68u, null, false, 0x0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(0x37314312)]
+        [EbxFieldMetaAttribute(0x40a3, 0x68u, null, false, 0x0)]
+        [FieldIndexAttribute(14)]
         public bool IsUserSkip {
             get {
                 return _IsUserSkip;

@@ -7,9 +7,9 @@ namespace Sdk.Ebx
 	/// Reserved1 and ReservedFirst are 6.
 	/// </summary>
 	[global::System.Reflection.ObfuscationAttribute(Exclude = true)]
-	[global::EbxClassMetaAttribute(0x60A5, 0x01, 0x04, "FootballShared")]
-	[global::GuidAttribute("f79499e8-f6e5-d481-560e-d80b7b378613")]
-	[global::HashAttribute(-421994928)]
+	[EbxClassMetaAttribute(0x60A5, 0x01, 0x04, "FootballShared")]
+	[GuidAttribute("f79499e8-f6e5-d481-560e-d80b7b378613")]
+	[HashAttribute(-421994928)]
 	public enum NeckPad_DBE : int
 	{
 		NeckPad_None = 0,

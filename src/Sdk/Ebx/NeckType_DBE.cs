@@ -6,9 +6,9 @@ namespace Sdk.Ebx
 	/// Three neck types plus Base; Max is 4, and 255 marks an invalid value.
 	/// </summary>
 	[global::System.Reflection.ObfuscationAttribute(Exclude = true)]
-	[global::EbxClassMetaAttribute(0x60A5, 0x01, 0x04, "FootballShared")]
-	[global::GuidAttribute("7ead95df-ea08-900b-4611-46a0c7dd9845")]
-	[global::HashAttribute(-937479111)]
+	[EbxClassMetaAttribute(0x60A5, 0x01, 0x04, "FootballShared")]
+	[GuidAttribute("7ead95df-ea08-900b-4611-46a0c7dd9845")]
+	[HashAttribute(-937479111)]
 	public enum NeckType_DBE : int
 	{
 		NeckType_Thin = 0,

@@ -10,19 +10,19 @@ namespace Sdk.Ebx
 	[Hash(-1412002236)]
 	public class NegateValueProcessorAsset : QueryProcessorAsset
 	{		
-		protected Sdk.PointerRef _NegateFlagGameState;
+		protected PointerRef _NegateFlagGameState;
 		/// <summary>
 		/// Offsets 56 and 64 follow the base class data.
 		/// </summary>
 		[Hash(499439906)]
 		[EbxFieldMeta(49, 56, typeof(AntAsset), false, 0)]
 		[FieldIndex(3)]
-		public Sdk.PointerRef NegateFlagGameState { get => _NegateFlagGameState; set => _NegateFlagGameState = value; }
+		public PointerRef NegateFlagGameState { get => _NegateFlagGameState; set => _NegateFlagGameState = value; }
 		
-		protected Sdk.PointerRef _ValueToNegate;
+		protected PointerRef _ValueToNegate;
 		[Hash(554878208)]
 		[EbxFieldMeta(49, 64, typeof(AntAsset), false, 0)]
 		[FieldIndex(4)]
-		public Sdk.PointerRef ValueToNegate { get => _ValueToNegate; set => _ValueToNegate = value; }
+		public PointerRef ValueToNegate { get => _ValueToNegate; set => _ValueToNegate = value; }
 	}
 }

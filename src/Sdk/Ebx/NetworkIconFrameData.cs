@@ -123,6 +123,6 @@ namespace Sdk.Ebx
         /// "Namespace.TypeName", for example "TormetroBroadcastingShared.NetworkIconFrameData";
         /// else just the type name.
         /// </summary>
-        protected virtual CString GetId() { if (__id != "") return __id; if (global::GlobalAttributes.DisplayModuleInClassId) { EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>(); if (attr != null && attr.Namespace != "") return attr.Namespace + "." + GetType().Name; } return GetType().Name; } 
+        protected virtual CString GetId() { if (__id != "") return __id; if (GlobalAttributes.DisplayModuleInClassId) { EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>(); if (attr != null && attr.Namespace != "") return attr.Namespace + "." + GetType().Name; } return GetType().Name; } 
     }
 }

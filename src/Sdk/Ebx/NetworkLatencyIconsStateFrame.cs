@@ -91,6 +91,6 @@ namespace Sdk.Ebx
         /// Returns the set id if there is one, else a namespace-qualified or plain type name,
         /// depending on the global flag.
         /// </summary>
-        protected virtual CString GetId() { if (__id != "") return __id; if (global::GlobalAttributes.DisplayModuleInClassId) { EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>(); if (attr != null && attr.Namespace != "") return attr.Namespace + "." + GetType().Name; } return GetType().Name; } 
+        protected virtual CString GetId() { if (__id != "") return __id; if (GlobalAttributes.DisplayModuleInClassId) { EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>(); if (attr != null && attr.Namespace != "") return attr.Namespace + "." + GetType().Name; } return GetType().Name; } 
     }
 }

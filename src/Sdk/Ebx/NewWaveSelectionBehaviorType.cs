@@ -5,10 +5,10 @@ namespace Sdk.Ebx
     /// Base of every selection behaviour type; subclasses add fields after the base record's 0x28
     /// offset.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x30, 0x8, 0x20, "AudioCore")]
-    [global::GuidAttribute("71415a89-12dc-3b49-cfef-0d76550a96b7")]
-    [global::HashAttribute(0x5575dd61)]
-    [global::TypeInfoGuidAttribute("3b4912dc-efcf-760d-550a-96b7efccb843")]
+    [EbxClassMetaAttribute(0x30, 0x8, 0x20, "AudioCore")]
+    [GuidAttribute("71415a89-12dc-3b49-cfef-0d76550a96b7")]
+    [HashAttribute(0x5575dd61)]
+    [TypeInfoGuidAttribute("3b4912dc-efcf-760d-550a-96b7efccb843")]
     public class NewWaveSelectionBehaviorType : DataContainer
     {
         /// <summary>
@@ -21,11 +21,11 @@ namespace Sdk.Ebx
         /// Transient and indexed -2, so this Id is shown in the editor under Annotations but kept
         /// apart from the serialized fields.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::CategoryAttribute("Annotations")]
-        [global::DisplayNameAttribute("Id")]
-        [global::EbxFieldMetaAttribute(0x2076, 0x8u, null, false, 0x0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [CategoryAttribute("Annotations")]
+        [DisplayNameAttribute("Id")]
+        [EbxFieldMetaAttribute(0x2076, 0x8u, null, false, 0x0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
                 return GetId();
@@ -40,9 +40,9 @@ namespace Sdk.Ebx
         /// Field indexes do not follow declaration order: RandomizeCandidates is 0,
         /// GetScoreFunction 1, CommitSelectionFunction 2.
         /// </summary>
-        [global::HashAttribute(-1961606648)]
-        [global::EbxFieldMetaAttribute(0x193, 0x18u, null, false, 0x0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1961606648)]
+        [EbxFieldMetaAttribute(0x193, 0x18u, null, false, 0x0)]
+        [FieldIndexAttribute(2)]
         public TypeRef CommitSelectionFunction {
             get {
                 return _CommitSelectionFunction;
@@ -53,9 +53,9 @@ namespace Sdk.Ebx
         }
 
         protected TypeRef _GetScoreFunction = new TypeRef();
-        [global::HashAttribute(-858761147)]
-        [global::EbxFieldMetaAttribute(0x193, 0x20u, null, false, 0x0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-858761147)]
+        [EbxFieldMetaAttribute(0x193, 0x20u, null, false, 0x0)]
+        [FieldIndexAttribute(1)]
         public TypeRef GetScoreFunction {
             get {
                 return _GetScoreFunction;
@@ -65,9 +65,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1321705731)]
-        [global::EbxFieldMetaAttribute(0x40a3, 0x28u, null, false, 0x0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1321705731)]
+        [EbxFieldMetaAttribute(0x40a3, 0x28u, null, false, 0x0)]
+        [FieldIndexAttribute(0)]
         public bool RandomizeCandidates {
             get {
                 return _RandomizeCandidates;
@@ -86,9 +86,9 @@ namespace Sdk.Ebx
         {
             if (((string)__id == ""))
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    global::EbxClassMetaAttribute classMeta = GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                    EbxClassMetaAttribute classMeta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // Without class metadata or with an empty namespace, only the bare type name
                     // is returned.
                     if (((classMeta != null) && (classMeta.Namespace != "")))

@@ -5,10 +5,10 @@ namespace Sdk.Ebx
     /// The class attribute carries the record's layout and owning module; the serializer reads it
     /// to place this type in the binary asset.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x30, 0x8, 0x18, "AudioCore")]
-    [global::GuidAttribute("3032a7c7-ed75-ec89-cb35-a5ea2010fd9b")]
-    [global::HashAttribute(0x34968223)]
-    [global::TypeInfoGuidAttribute("ec89ed75-35cb-eaa5-2010-fd9b2af890a0")]
+    [EbxClassMetaAttribute(0x30, 0x8, 0x18, "AudioCore")]
+    [GuidAttribute("3032a7c7-ed75-ec89-cb35-a5ea2010fd9b")]
+    [HashAttribute(0x34968223)]
+    [TypeInfoGuidAttribute("ec89ed75-35cb-eaa5-2010-fd9b2af890a0")]
     public class NewWaveSelectionBehaviorsAsset : Asset
     {
         /// <summary>
@@ -16,9 +16,9 @@ namespace Sdk.Ebx
         /// serializes as an empty array.
         /// </summary>
         protected List<PointerRef> _Groups = new List<PointerRef>();
-        [global::HashAttribute(0x1ad3c9b0)]
-        [global::EbxFieldMetaAttribute(0x44, 0x20u, typeof(NewWaveSelectionBehaviorGroup), true, 0x30)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(0x1ad3c9b0)]
+        [EbxFieldMetaAttribute(0x44, 0x20u, typeof(NewWaveSelectionBehaviorGroup), true, 0x30)]
+        [FieldIndexAttribute(1)]
         public List<PointerRef> Groups {
             get {
                 return _Groups;
@@ -29,9 +29,9 @@ namespace Sdk.Ebx
         }
 
         protected List<PointerRef> _Behaviors = new List<PointerRef>();
-        [global::HashAttribute(0x5131613c)]
-        [global::EbxFieldMetaAttribute(0x44, 0x28u, typeof(NewWaveSharedSelectionBehaviorData), true, 0x30)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(0x5131613c)]
+        [EbxFieldMetaAttribute(0x44, 0x28u, typeof(NewWaveSharedSelectionBehaviorData), true, 0x30)]
+        [FieldIndexAttribute(2)]
         public List<PointerRef> Behaviors {
             get {
                 return _Behaviors;

@@ -6,9 +6,9 @@ namespace Sdk.Ebx
 	/// Invalid is 5, the next value after All, rather than 255 as in the option types.
 	/// </summary>
 	[global::System.Reflection.ObfuscationAttribute(Exclude = true)]
-	[global::EbxClassMetaAttribute(0x60A5, 0x01, 0x04, "FootballShared")]
-	[global::GuidAttribute("30e4c03a-4b38-1415-833d-a90828761569")]
-	[global::HashAttribute(-1599193217)]
+	[EbxClassMetaAttribute(0x60A5, 0x01, 0x04, "FootballShared")]
+	[GuidAttribute("30e4c03a-4b38-1415-833d-a90828761569")]
+	[HashAttribute(-1599193217)]
 	public enum NextGenStatsBallIndicatorStyle : int
 	{
 		NextGenStatsStyleDistanceIncreasing = 0,

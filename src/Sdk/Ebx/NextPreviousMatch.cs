@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Size 64 with 8-byte alignment; the inherited message base takes the first 32 bytes, so own
     /// fields start at offset 32.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "TORMETROGameModesShared")]
-    [global::GuidAttribute("198de335-900d-fa39-82d8-b2729c5fb60e")]
-    [global::HashAttribute(1001651193)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "TORMETROGameModesShared")]
+    [GuidAttribute("198de335-900d-fa39-82d8-b2729c5fb60e")]
+    [HashAttribute(1001651193)]
     public class @NextPreviousMatch : MessageCenter_MessageBase
     {
         public @NextPreviousMatch()
@@ -28,9 +28,9 @@ namespace Sdk.Ebx
         /// The array flag is true and the last argument names the element type, here the same type
         /// id as bool.
         /// </summary>
-        [global::HashAttribute(336318635)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32u, null, true, (ushort)16547)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(336318635)]
+        [EbxFieldMetaAttribute((ushort)68, 32u, null, true, (ushort)16547)]
+        [FieldIndexAttribute(5)]
         public System.Collections.Generic.List<bool> NextMatchValidForPres
         {
             get {
@@ -44,9 +44,9 @@ namespace Sdk.Ebx
         /// Entries hold NextMatch values; the bool lists beside it look parallel, but nothing here
         /// keeps their lengths in step.
         /// </summary>
-        [global::HashAttribute(1937798919)]
-        [global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(NextMatch), true, (ushort)34)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1937798919)]
+        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(NextMatch), true, (ushort)34)]
+        [FieldIndexAttribute(3)]
         public System.Collections.Generic.List<NextMatch> NextMatch
         {
             get {
@@ -56,9 +56,9 @@ namespace Sdk.Ebx
                 _NextMatch = value;
             }
         }
-        [global::HashAttribute(1770473900)]
-        [global::EbxFieldMetaAttribute((ushort)68, 48u, null, true, (ushort)16547)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1770473900)]
+        [EbxFieldMetaAttribute((ushort)68, 48u, null, true, (ushort)16547)]
+        [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<bool> NextMatchValidForAudio
         {
             get {
@@ -72,9 +72,9 @@ namespace Sdk.Ebx
         /// Embedded by value at offset 56, taking 24 bytes up to 80 where NextMatchFocusSide
         /// begins.
         /// </summary>
-        [global::HashAttribute(-666574530)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 56u, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-666574530)]
+        [EbxFieldMetaAttribute((ushort)16418, 56u, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public PreviousMatch PreviousMatch
         {
             get {
@@ -84,9 +84,9 @@ namespace Sdk.Ebx
                 _PreviousMatch = value;
             }
         }
-        [global::HashAttribute(-988765266)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 80u, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-988765266)]
+        [EbxFieldMetaAttribute((ushort)16627, 80u, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public int NextMatchFocusSide
         {
             get {
@@ -96,9 +96,9 @@ namespace Sdk.Ebx
                 _NextMatchFocusSide = value;
             }
         }
-        [global::HashAttribute(-1197319921)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 84u, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1197319921)]
+        [EbxFieldMetaAttribute((ushort)16627, 84u, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public int CurrentMatch
         {
             get {

@@ -5,19 +5,19 @@ namespace Sdk.Ebx
     /// Both lists hold AntRef values inline; the last meta argument is 0x20 here, not the 0x30 used
     /// for pointer lists.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x30, 0x8, 0x18, "TormetroGPCommonShared")]
-    [global::GuidAttribute("c5309fc7-faf5-191d-6e69-86279abd2241")]
-    [global::HashAttribute(-1066719952)]
-    [global::TypeInfoGuidAttribute("191dfaf5-696e-2786-9abd-22412b7acdea")]
+    [EbxClassMetaAttribute(0x30, 0x8, 0x18, "TormetroGPCommonShared")]
+    [GuidAttribute("c5309fc7-faf5-191d-6e69-86279abd2241")]
+    [HashAttribute(-1066719952)]
+    [TypeInfoGuidAttribute("191dfaf5-696e-2786-9abd-22412b7acdea")]
     public class NisAnimIdGSBinding : DataContainerPolicyAsset
     {
         /// <summary>
         /// Starts empty, never null, so a binding with no references serializes as an empty array.
         /// </summary>
         protected List<AntRef> _AnimatableIdGS = new List<AntRef>();
-        [global::HashAttribute(-1418852931)]
-        [global::EbxFieldMetaAttribute(0x44, 0x20u, typeof(AntRef), true, 0x20)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1418852931)]
+        [EbxFieldMetaAttribute(0x44, 0x20u, typeof(AntRef), true, 0x20)]
+        [FieldIndexAttribute(1)]
         public List<AntRef> AnimatableIdGS {
             get {
                 return _AnimatableIdGS;
@@ -28,9 +28,9 @@ namespace Sdk.Ebx
         }
 
         protected List<AntRef> _BoolGSTriggers = new List<AntRef>();
-        [global::HashAttribute(-373320852)]
-        [global::EbxFieldMetaAttribute(0x44, 0x28u, typeof(AntRef), true, 0x20)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-373320852)]
+        [EbxFieldMetaAttribute(0x44, 0x28u, typeof(AntRef), true, 0x20)]
+        [FieldIndexAttribute(2)]
         public List<AntRef> BoolGSTriggers {
             get {
                 return _BoolGSTriggers;

@@ -4,19 +4,19 @@ namespace Sdk.Ebx
     /// The second meta value is 0x10 here, not the 0x8 of the other records, and the three 16-byte
     /// vectors sit at 0x20, 0x30 and 0x40.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x30, 0x10, 0x50, "TormetroGPCommonShared")]
-    [global::GuidAttribute("26efb0bf-80f4-d2d3-99b7-a9b0e2c064f1")]
-    [global::HashAttribute(0x5fe14fdc)]
-    [global::TypeInfoGuidAttribute("d2d380f4-b799-b0a9-e2c0-64f1ab07a409")]
+    [EbxClassMetaAttribute(0x30, 0x10, 0x50, "TormetroGPCommonShared")]
+    [GuidAttribute("26efb0bf-80f4-d2d3-99b7-a9b0e2c064f1")]
+    [HashAttribute(0x5fe14fdc)]
+    [TypeInfoGuidAttribute("d2d380f4-b799-b0a9-e2c0-64f1ab07a409")]
     public class NisLocatorEntityData : EntityData
     {
         /// <summary>
         /// Each vector starts as a new Vec3 so it is never null when serialized.
         /// </summary>
         protected Vec3 _BallPosition = new Vec3();
-        [global::HashAttribute(-76022792)]
-        [global::EbxFieldMetaAttribute(0x20, 0x20u, null, false, 0x0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-76022792)]
+        [EbxFieldMetaAttribute(0x20, 0x20u, null, false, 0x0)]
+        [FieldIndexAttribute(3)]
         public Vec3 BallPosition {
             get {
                 return _BallPosition;
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Field index 1 although the vector is placed after BallPosition at offset 0x30.
         /// </summary>
-        [global::HashAttribute(0x193e9fd1)]
-        [global::EbxFieldMetaAttribute(0x20, 0x30u, null, false, 0x0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(0x193e9fd1)]
+        [EbxFieldMetaAttribute(0x20, 0x30u, null, false, 0x0)]
+        [FieldIndexAttribute(1)]
         public Vec3 HomeCrowdCluster {
             get {
                 return _HomeCrowdCluster;
@@ -43,9 +43,9 @@ namespace Sdk.Ebx
         }
 
         protected Vec3 _AwayCrowdCluster = new Vec3();
-        [global::HashAttribute(0x5bc88645)]
-        [global::EbxFieldMetaAttribute(0x20, 0x40u, null, false, 0x0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(0x5bc88645)]
+        [EbxFieldMetaAttribute(0x20, 0x40u, null, false, 0x0)]
+        [FieldIndexAttribute(2)]
         public Vec3 AwayCrowdCluster {
             get {
                 return _AwayCrowdCluster;
@@ -59,9 +59,9 @@ namespace Sdk.Ebx
         /// Three enums follow at 0x50, 0x54 and 0x58, four bytes each, indexed 6, 5 and 4.
         /// </summary>
         protected TormetroTeam _TormetroTeam;
-        [global::HashAttribute(0x2f1a46b2)]
-        [global::EbxFieldMetaAttribute(0x4085, 0x50u, null, false, 0x0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(0x2f1a46b2)]
+        [EbxFieldMetaAttribute(0x4085, 0x50u, null, false, 0x0)]
+        [FieldIndexAttribute(6)]
         public TormetroTeam TormetroTeam {
             get {
                 return _TormetroTeam;
@@ -72,9 +72,9 @@ namespace Sdk.Ebx
         }
 
         protected LocatorPitchPosition _LocatorPitchPosition;
-        [global::HashAttribute(-1184620012)]
-        [global::EbxFieldMetaAttribute(0x4085, 0x54u, null, false, 0x0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1184620012)]
+        [EbxFieldMetaAttribute(0x4085, 0x54u, null, false, 0x0)]
+        [FieldIndexAttribute(5)]
         public LocatorPitchPosition LocatorPitchPosition {
             get {
                 return _LocatorPitchPosition;
@@ -85,9 +85,9 @@ namespace Sdk.Ebx
         }
 
         protected LocatorType _LocatorType;
-        [global::HashAttribute(0x40e4ec68)]
-        [global::EbxFieldMetaAttribute(0x4085, 0x58u, null, false, 0x0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(0x40e4ec68)]
+        [EbxFieldMetaAttribute(0x4085, 0x58u, null, false, 0x0)]
+        [FieldIndexAttribute(4)]
         public LocatorType LocatorType {
             get {
                 return _LocatorType;

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Adds no fields of its own; exists so the type can be told apart from its base.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroGPCommon")]
-    [global::GuidAttribute("bb050162-29ea-3bdd-c269-891cb0b5b948")]
-    [global::HashAttribute(701716803)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroGPCommon")]
+    [GuidAttribute("bb050162-29ea-3bdd-c269-891cb0b5b948")]
+    [HashAttribute(701716803)]
     public class @NisTimelineDSubInputEntity : Entity
     {
         public @NisTimelineDSubInputEntity()

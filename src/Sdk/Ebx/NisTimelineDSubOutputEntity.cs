@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Adds no fields of its own; exists so the type can be told apart from its base.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroGPCommon")]
-    [global::GuidAttribute("489d4115-3383-9838-bde3-b513656d05ab")]
-    [global::HashAttribute(2138596693)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroGPCommon")]
+    [GuidAttribute("489d4115-3383-9838-bde3-b513656d05ab")]
+    [HashAttribute(2138596693)]
     public class @NisTimelineDSubOutputEntity : Entity
     {
         public @NisTimelineDSubOutputEntity()

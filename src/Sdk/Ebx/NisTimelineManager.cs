@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Carries only an instance guid, which is transient and read-only in the editor and never
     /// written as a field.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroGPCommon")]
-    [global::GuidAttribute("534b5027-6c1d-b159-bffd-bd2a8bdeaeef")]
-    [global::HashAttribute(-986614049)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroGPCommon")]
+    [GuidAttribute("534b5027-6c1d-b159-bffd-bd2a8bdeaeef")]
+    [HashAttribute(-986614049)]
     public class @NisTimelineManager
     {
         public @NisTimelineManager()
@@ -16,13 +16,13 @@ namespace Sdk.Ebx
         protected AssetClassGuid __Guid;
 
 
-        [global::IsTransientAttribute]
-        [global::IsReadOnlyAttribute]
-        [global::DisplayNameAttribute("Guid")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EditorAttribute("Struct")]
-        [global::EbxFieldMetaAttribute((ushort)24918, 1u, null, false, 0)]
-        [global::FieldIndexAttribute(-1)]
+        [IsTransientAttribute]
+        [IsReadOnlyAttribute]
+        [DisplayNameAttribute("Guid")]
+        [CategoryAttribute("Annotations")]
+        [EditorAttribute("Struct")]
+        [EbxFieldMetaAttribute((ushort)24918, 1u, null, false, 0)]
+        [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid { get { return __Guid; } }
 
         /// <summary>

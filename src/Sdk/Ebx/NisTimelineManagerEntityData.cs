@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Size 24 with 8-byte alignment, yet Paused sits at offset 32, so size here does not bound
     /// field offsets.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroGPCommonShared")]
-    [global::GuidAttribute("5c5b91f5-12f7-939b-6b8e-b126acd770d9")]
-    [global::HashAttribute(-1349123298)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroGPCommonShared")]
+    [GuidAttribute("5c5b91f5-12f7-939b-6b8e-b126acd770d9")]
+    [HashAttribute(-1349123298)]
     public class @NisTimelineManagerEntityData : EntityData
     {
         public @NisTimelineManagerEntityData()
@@ -19,9 +19,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// A single bool flag stored after the inherited entity data.
         /// </summary>
-        [global::HashAttribute(580652946)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 32u, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(580652946)]
+        [EbxFieldMetaAttribute((ushort)16547, 32u, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public bool Paused
         {
             get {

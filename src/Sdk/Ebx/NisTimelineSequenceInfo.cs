@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Struct of 24 bytes: a CString at 0, two enums at 8 and 12, two floats at 16 and 20.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "TormetroGPCommonShared")]
-    [global::GuidAttribute("bc44413d-8306-09f8-29e5-90a09e7a1040")]
-    [global::HashAttribute(799966992)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "TormetroGPCommonShared")]
+    [GuidAttribute("bc44413d-8306-09f8-29e5-90a09e7a1040")]
+    [HashAttribute(799966992)]
     public class @NisTimelineSequenceInfo
     {
         public @NisTimelineSequenceInfo()
@@ -22,9 +22,9 @@ namespace Sdk.Ebx
         protected float _EndTime;
 
 
-        [global::HashAttribute(1311829619)]
-        [global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1311829619)]
+        [EbxFieldMetaAttribute((ushort)115, 0u, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public CString Name
         {
             get {
@@ -34,9 +34,9 @@ namespace Sdk.Ebx
                 _Name = value;
             }
         }
-        [global::HashAttribute(-196415394)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 8u, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-196415394)]
+        [EbxFieldMetaAttribute((ushort)16517, 8u, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public TormetroTeam FocusTeam
         {
             get {
@@ -46,9 +46,9 @@ namespace Sdk.Ebx
                 _FocusTeam = value;
             }
         }
-        [global::HashAttribute(977508054)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 12u, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(977508054)]
+        [EbxFieldMetaAttribute((ushort)16517, 12u, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public NisTimelineType NisType
         {
             get {
@@ -62,9 +62,9 @@ namespace Sdk.Ebx
         /// StartTime and EndTime are not checked against each other, so an end before the start is
         /// accepted.
         /// </summary>
-        [global::HashAttribute(-1599903121)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 16u, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1599903121)]
+        [EbxFieldMetaAttribute((ushort)16691, 16u, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public float StartTime
         {
             get {
@@ -74,9 +74,9 @@ namespace Sdk.Ebx
                 _StartTime = value;
             }
         }
-        [global::HashAttribute(-1295877423)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 20u, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1295877423)]
+        [EbxFieldMetaAttribute((ushort)16691, 20u, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public float EndTime
         {
             get {

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Entity with no own fields; its layout is that of the base class alone.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroGPCommon")]
-    [global::GuidAttribute("f8ae39e5-7896-69e9-e35d-54aee50bc344")]
-    [global::HashAttribute(1420459496)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroGPCommon")]
+    [GuidAttribute("f8ae39e5-7896-69e9-e35d-54aee50bc344")]
+    [HashAttribute(1420459496)]
     public class @NisTimelineSubLevelCollectionEntity : Entity
     {
         public @NisTimelineSubLevelCollectionEntity()

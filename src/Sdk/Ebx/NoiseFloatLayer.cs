@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Float layer track adding no fields; the type alone marks the layer kind.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Timeline")]
-    [global::GuidAttribute("b5f6c94b-681f-a207-497a-281119c58762")]
-    [global::HashAttribute(1107310826)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Timeline")]
+    [GuidAttribute("b5f6c94b-681f-a207-497a-281119c58762")]
+    [HashAttribute(1107310826)]
     public class @NoiseFloatLayer : FloatLayerTrack
     {
         public @NoiseFloatLayer()

@@ -4,19 +4,19 @@ namespace Sdk.Ebx
     /// The noise fields occupy 0x48 to 0x58 after the inherited float layer data; the field indexes
     /// run from 11 to 15 in reverse of the offsets.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x30, 0x8, 0x40, "Timeline")]
-    [global::GuidAttribute("70e8b582-275e-9449-da32-73fe544face3")]
-    [global::HashAttribute(0x39eeba5b)]
-    [global::TypeInfoGuidAttribute("9449275e-32da-fe73-544f-ace317ea1e15")]
+    [EbxClassMetaAttribute(0x30, 0x8, 0x40, "Timeline")]
+    [GuidAttribute("70e8b582-275e-9449-da32-73fe544face3")]
+    [HashAttribute(0x39eeba5b)]
+    [TypeInfoGuidAttribute("9449275e-32da-fe73-544f-ace317ea1e15")]
     public class NoiseFloatLayerData : FloatLayerData
     {
         /// <summary>
         /// Signed int, unlike Octaves, which is unsigned.
         /// </summary>
         protected int _Seed;
-        [global::HashAttribute(0x5e6d69)]
-        [global::EbxFieldMetaAttribute(0x40f3, 0x48u, null, false, 0x0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(0x5e6d69)]
+        [EbxFieldMetaAttribute(0x40f3, 0x48u, null, false, 0x0)]
+        [FieldIndexAttribute(15)]
         public int Seed {
             get {
                 return _Seed;
@@ -27,9 +27,9 @@ namespace Sdk.Ebx
         }
 
         protected float _Frequency;
-        [global::HashAttribute(0x114375d4)]
-        [global::EbxFieldMetaAttribute(0x4133, 0x4cu, null, false, 0x0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(0x114375d4)]
+        [EbxFieldMetaAttribute(0x4133, 0x4cu, null, false, 0x0)]
+        [FieldIndexAttribute(14)]
         public float Frequency {
             get {
                 return _Frequency;
@@ -43,9 +43,9 @@ namespace Sdk.Ebx
         /// Unsigned, so a negative value cannot be stored; zero is accepted unchecked.
         /// </summary>
         protected uint _Octaves;
-        [global::HashAttribute(-1952235648)]
-        [global::EbxFieldMetaAttribute(0x4103, 0x50u, null, false, 0x0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1952235648)]
+        [EbxFieldMetaAttribute(0x4103, 0x50u, null, false, 0x0)]
+        [FieldIndexAttribute(11)]
         public uint Octaves {
             get {
                 return _Octaves;
@@ -56,9 +56,9 @@ namespace Sdk.Ebx
         }
 
         protected float _Roughness;
-        [global::HashAttribute(0x601ec04d)]
-        [global::EbxFieldMetaAttribute(0x4133, 0x54u, null, false, 0x0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(0x601ec04d)]
+        [EbxFieldMetaAttribute(0x4133, 0x54u, null, false, 0x0)]
+        [FieldIndexAttribute(12)]
         public float Roughness {
             get {
                 return _Roughness;
@@ -69,9 +69,9 @@ namespace Sdk.Ebx
         }
 
         protected float _Magnitude;
-        [global::HashAttribute(-774008796)]
-        [global::EbxFieldMetaAttribute(0x4133, 0x58u, null, false, 0x0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-774008796)]
+        [EbxFieldMetaAttribute(0x4133, 0x58u, null, false, 0x0)]
+        [FieldIndexAttribute(13)]
         public float Magnitude {
             get {
                 return _Magnitude;

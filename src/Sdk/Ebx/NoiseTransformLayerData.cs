@@ -4,10 +4,10 @@ namespace Sdk.Ebx
 	/// Every value here is stored in its own field, and this type has no member that reads the
 	/// asset NoiseSettings points to, so the two can differ.
 	/// </summary>
-	[global::EbxClassMetaAttribute(48, 8, 120, "Timeline")]
-	[global::GuidAttribute("210bb924-e978-c883-b80d-6e30c93545ef")]
-	[global::TypeInfoGuidAttribute("c883e978-0db8-306e-c935-45ef5bd6d304")]
-	[global::HashAttribute(-1624430664)]
+	[EbxClassMetaAttribute(48, 8, 120, "Timeline")]
+	[GuidAttribute("210bb924-e978-c883-b80d-6e30c93545ef")]
+	[TypeInfoGuidAttribute("c883e978-0db8-306e-c935-45ef5bd6d304")]
+	[HashAttribute(-1624430664)]
 	public class NoiseTransformLayerData : TransformLayerData
 	{
 
@@ -16,11 +16,11 @@ namespace Sdk.Ebx
 		/// Pointer to a NoiseTransformLayerSettings asset, at offset 72; a null reference leaves
 		/// the layer's own values as the only ones stored.
 		/// </summary>
-		protected Sdk.PointerRef _NoiseSettings;
-		[global::HashAttribute(1819443675)]
-		[global::EbxFieldMetaAttribute(49, 72, typeof(NoiseTransformLayerSettings), false, 0)]
-		[global::FieldIndexAttribute(28)]
-		public Sdk.PointerRef NoiseSettings
+		protected PointerRef _NoiseSettings;
+		[HashAttribute(1819443675)]
+		[EbxFieldMetaAttribute(49, 72, typeof(NoiseTransformLayerSettings), false, 0)]
+		[FieldIndexAttribute(28)]
+		public PointerRef NoiseSettings
 		{
 			get
 			{
@@ -37,9 +37,9 @@ namespace Sdk.Ebx
 		/// from FieldIndex order, so keep both attributes when moving a member.
 		/// </summary>
 		protected float _MagnitudeRotationZ;
-		[global::HashAttribute(1117622102)]
-		[global::EbxFieldMetaAttribute(16691, 80, null, false, 0)]
-		[global::FieldIndexAttribute(21)]
+		[HashAttribute(1117622102)]
+		[EbxFieldMetaAttribute(16691, 80, null, false, 0)]
+		[FieldIndexAttribute(21)]
 		public float MagnitudeRotationZ
 		{
 			get
@@ -53,9 +53,9 @@ namespace Sdk.Ebx
 		}
 
 		protected float _FrequencyTranslationY;
-		[global::HashAttribute(140022314)]
-		[global::EbxFieldMetaAttribute(16691, 84, null, false, 0)]
-		[global::FieldIndexAttribute(23)]
+		[HashAttribute(140022314)]
+		[EbxFieldMetaAttribute(16691, 84, null, false, 0)]
+		[FieldIndexAttribute(23)]
 		public float FrequencyTranslationY
 		{
 			get
@@ -72,9 +72,9 @@ namespace Sdk.Ebx
 		/// Stored unsigned, so a negative octave count cannot be written here.
 		/// </summary>
 		protected uint _Octaves;
-		[global::HashAttribute(-1952235648)]
-		[global::EbxFieldMetaAttribute(16643, 88, null, false, 0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(-1952235648)]
+		[EbxFieldMetaAttribute(16643, 88, null, false, 0)]
+		[FieldIndexAttribute(13)]
 		public uint Octaves
 		{
 			get
@@ -91,9 +91,9 @@ namespace Sdk.Ebx
 		/// Signed, unlike Octaves; the two share the same eight-byte span at offsets 88 and 92.
 		/// </summary>
 		protected int _Seed;
-		[global::HashAttribute(6188393)]
-		[global::EbxFieldMetaAttribute(16627, 92, null, false, 0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(6188393)]
+		[EbxFieldMetaAttribute(16627, 92, null, false, 0)]
+		[FieldIndexAttribute(12)]
 		public int Seed
 		{
 			get
@@ -107,9 +107,9 @@ namespace Sdk.Ebx
 		}
 
 		protected float _MagnitudeRotationY;
-		[global::HashAttribute(-202907965)]
-		[global::EbxFieldMetaAttribute(16691, 96, null, false, 0)]
-		[global::FieldIndexAttribute(20)]
+		[HashAttribute(-202907965)]
+		[EbxFieldMetaAttribute(16691, 96, null, false, 0)]
+		[FieldIndexAttribute(20)]
 		public float MagnitudeRotationY
 		{
 			get
@@ -123,9 +123,9 @@ namespace Sdk.Ebx
 		}
 
 		protected float _MagnitudeTranslationX;
-		[global::HashAttribute(-1663527321)]
-		[global::EbxFieldMetaAttribute(16691, 100, null, false, 0)]
-		[global::FieldIndexAttribute(16)]
+		[HashAttribute(-1663527321)]
+		[EbxFieldMetaAttribute(16691, 100, null, false, 0)]
+		[FieldIndexAttribute(16)]
 		public float MagnitudeTranslationX
 		{
 			get
@@ -139,9 +139,9 @@ namespace Sdk.Ebx
 		}
 
 		protected float _FrequencyRotationY;
-		[global::HashAttribute(473099550)]
-		[global::EbxFieldMetaAttribute(16691, 104, null, false, 0)]
-		[global::FieldIndexAttribute(26)]
+		[HashAttribute(473099550)]
+		[EbxFieldMetaAttribute(16691, 104, null, false, 0)]
+		[FieldIndexAttribute(26)]
 		public float FrequencyRotationY
 		{
 			get
@@ -155,9 +155,9 @@ namespace Sdk.Ebx
 		}
 
 		protected float _MagnitudeRotationX;
-		[global::HashAttribute(-2124430926)]
-		[global::EbxFieldMetaAttribute(16691, 108, null, false, 0)]
-		[global::FieldIndexAttribute(19)]
+		[HashAttribute(-2124430926)]
+		[EbxFieldMetaAttribute(16691, 108, null, false, 0)]
+		[FieldIndexAttribute(19)]
 		public float MagnitudeRotationX
 		{
 			get
@@ -171,9 +171,9 @@ namespace Sdk.Ebx
 		}
 
 		protected float _MagnitudeTranslationZ;
-		[global::HashAttribute(1574816665)]
-		[global::EbxFieldMetaAttribute(16691, 112, null, false, 0)]
-		[global::FieldIndexAttribute(18)]
+		[HashAttribute(1574816665)]
+		[EbxFieldMetaAttribute(16691, 112, null, false, 0)]
+		[FieldIndexAttribute(18)]
 		public float MagnitudeTranslationZ
 		{
 			get
@@ -191,9 +191,9 @@ namespace Sdk.Ebx
 		/// frequency fields 22 to 27. Offsets do not follow that grouping.
 		/// </summary>
 		protected float _BaseFrequency;
-		[global::HashAttribute(-1553982727)]
-		[global::EbxFieldMetaAttribute(16691, 116, null, false, 0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(-1553982727)]
+		[EbxFieldMetaAttribute(16691, 116, null, false, 0)]
+		[FieldIndexAttribute(14)]
 		public float BaseFrequency
 		{
 			get
@@ -207,9 +207,9 @@ namespace Sdk.Ebx
 		}
 
 		protected float _FrequencyRotationZ;
-		[global::HashAttribute(-1214916274)]
-		[global::EbxFieldMetaAttribute(16691, 120, null, false, 0)]
-		[global::FieldIndexAttribute(27)]
+		[HashAttribute(-1214916274)]
+		[EbxFieldMetaAttribute(16691, 120, null, false, 0)]
+		[FieldIndexAttribute(27)]
 		public float FrequencyRotationZ
 		{
 			get
@@ -223,9 +223,9 @@ namespace Sdk.Ebx
 		}
 
 		protected float _FrequencyRotationX;
-		[global::HashAttribute(1077896661)]
-		[global::EbxFieldMetaAttribute(16691, 124, null, false, 0)]
-		[global::FieldIndexAttribute(25)]
+		[HashAttribute(1077896661)]
+		[EbxFieldMetaAttribute(16691, 124, null, false, 0)]
+		[FieldIndexAttribute(25)]
 		public float FrequencyRotationX
 		{
 			get
@@ -239,9 +239,9 @@ namespace Sdk.Ebx
 		}
 
 		protected float _FrequencyTranslationZ;
-		[global::HashAttribute(-1760893054)]
-		[global::EbxFieldMetaAttribute(16691, 128, null, false, 0)]
-		[global::FieldIndexAttribute(24)]
+		[HashAttribute(-1760893054)]
+		[EbxFieldMetaAttribute(16691, 128, null, false, 0)]
+		[FieldIndexAttribute(24)]
 		public float FrequencyTranslationZ
 		{
 			get
@@ -255,9 +255,9 @@ namespace Sdk.Ebx
 		}
 
 		protected float _Roughness;
-		[global::HashAttribute(1612628045)]
-		[global::EbxFieldMetaAttribute(16691, 132, null, false, 0)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(1612628045)]
+		[EbxFieldMetaAttribute(16691, 132, null, false, 0)]
+		[FieldIndexAttribute(15)]
 		public float Roughness
 		{
 			get
@@ -271,9 +271,9 @@ namespace Sdk.Ebx
 		}
 
 		protected float _MagnitudeTranslationY;
-		[global::HashAttribute(1598607955)]
-		[global::EbxFieldMetaAttribute(16691, 136, null, false, 0)]
-		[global::FieldIndexAttribute(17)]
+		[HashAttribute(1598607955)]
+		[EbxFieldMetaAttribute(16691, 136, null, false, 0)]
+		[FieldIndexAttribute(17)]
 		public float MagnitudeTranslationY
 		{
 			get
@@ -291,9 +291,9 @@ namespace Sdk.Ebx
 		/// new field must stay inside that size.
 		/// </summary>
 		protected float _FrequencyTranslationX;
-		[global::HashAttribute(1470886634)]
-		[global::EbxFieldMetaAttribute(16691, 140, null, false, 0)]
-		[global::FieldIndexAttribute(22)]
+		[HashAttribute(1470886634)]
+		[EbxFieldMetaAttribute(16691, 140, null, false, 0)]
+		[FieldIndexAttribute(22)]
 		public float FrequencyTranslationX
 		{
 			get

@@ -4,10 +4,10 @@ namespace Sdk.Ebx
 	/// Same field set and hashes as the layer data, at offsets 32 to 92. FieldIndex restarts at 1
 	/// here because the base class is Asset.
 	/// </summary>
-	[global::EbxClassMetaAttribute(48, 8, 80, "Timeline")]
-	[global::GuidAttribute("a868624a-0439-19a4-85e5-eb54fd2594b2")]
-	[global::TypeInfoGuidAttribute("19a40439-e585-54eb-fd25-94b27bac1e7b")]
-	[global::HashAttribute(-130106550)]
+	[EbxClassMetaAttribute(48, 8, 80, "Timeline")]
+	[GuidAttribute("a868624a-0439-19a4-85e5-eb54fd2594b2")]
+	[TypeInfoGuidAttribute("19a40439-e585-54eb-fd25-94b27bac1e7b")]
+	[HashAttribute(-130106550)]
 	public class NoiseTransformLayerSettings : Asset
 	{
 		
@@ -17,9 +17,9 @@ namespace Sdk.Ebx
 		/// therefore match across both types.
 		/// </summary>
 		protected float _MagnitudeRotationY;
-		[global::HashAttribute(-202907965)]
-		[global::EbxFieldMetaAttribute(16691, 32, null, false, 0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-202907965)]
+		[EbxFieldMetaAttribute(16691, 32, null, false, 0)]
+		[FieldIndexAttribute(9)]
 		public float MagnitudeRotationY
 		{
 			get
@@ -33,9 +33,9 @@ namespace Sdk.Ebx
 		}
 
 		protected float _FrequencyTranslationX;
-		[global::HashAttribute(1470886634)]
-		[global::EbxFieldMetaAttribute(16691, 36, null, false, 0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(1470886634)]
+		[EbxFieldMetaAttribute(16691, 36, null, false, 0)]
+		[FieldIndexAttribute(11)]
 		public float FrequencyTranslationX
 		{
 			get
@@ -53,9 +53,9 @@ namespace Sdk.Ebx
 		/// index for field order.
 		/// </summary>
 		protected int _Seed;
-		[global::HashAttribute(6188393)]
-		[global::EbxFieldMetaAttribute(16627, 40, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(6188393)]
+		[EbxFieldMetaAttribute(16627, 40, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public int Seed
 		{
 			get
@@ -69,9 +69,9 @@ namespace Sdk.Ebx
 		}
 
 		protected float _FrequencyRotationZ;
-		[global::HashAttribute(-1214916274)]
-		[global::EbxFieldMetaAttribute(16691, 44, null, false, 0)]
-		[global::FieldIndexAttribute(16)]
+		[HashAttribute(-1214916274)]
+		[EbxFieldMetaAttribute(16691, 44, null, false, 0)]
+		[FieldIndexAttribute(16)]
 		public float FrequencyRotationZ
 		{
 			get
@@ -89,9 +89,9 @@ namespace Sdk.Ebx
 		/// conversion.
 		/// </summary>
 		protected uint _Octaves;
-		[global::HashAttribute(-1952235648)]
-		[global::EbxFieldMetaAttribute(16643, 48, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1952235648)]
+		[EbxFieldMetaAttribute(16643, 48, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public uint Octaves
 		{
 			get
@@ -105,9 +105,9 @@ namespace Sdk.Ebx
 		}
 
 		protected float _MagnitudeRotationX;
-		[global::HashAttribute(-2124430926)]
-		[global::EbxFieldMetaAttribute(16691, 52, null, false, 0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-2124430926)]
+		[EbxFieldMetaAttribute(16691, 52, null, false, 0)]
+		[FieldIndexAttribute(8)]
 		public float MagnitudeRotationX
 		{
 			get
@@ -121,9 +121,9 @@ namespace Sdk.Ebx
 		}
 
 		protected float _FrequencyRotationX;
-		[global::HashAttribute(1077896661)]
-		[global::EbxFieldMetaAttribute(16691, 56, null, false, 0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(1077896661)]
+		[EbxFieldMetaAttribute(16691, 56, null, false, 0)]
+		[FieldIndexAttribute(14)]
 		public float FrequencyRotationX
 		{
 			get
@@ -137,9 +137,9 @@ namespace Sdk.Ebx
 		}
 
 		protected float _MagnitudeTranslationZ;
-		[global::HashAttribute(1574816665)]
-		[global::EbxFieldMetaAttribute(16691, 60, null, false, 0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(1574816665)]
+		[EbxFieldMetaAttribute(16691, 60, null, false, 0)]
+		[FieldIndexAttribute(7)]
 		public float MagnitudeTranslationZ
 		{
 			get
@@ -153,9 +153,9 @@ namespace Sdk.Ebx
 		}
 
 		protected float _FrequencyRotationY;
-		[global::HashAttribute(473099550)]
-		[global::EbxFieldMetaAttribute(16691, 64, null, false, 0)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(473099550)]
+		[EbxFieldMetaAttribute(16691, 64, null, false, 0)]
+		[FieldIndexAttribute(15)]
 		public float FrequencyRotationY
 		{
 			get
@@ -169,9 +169,9 @@ namespace Sdk.Ebx
 		}
 
 		protected float _BaseFrequency;
-		[global::HashAttribute(-1553982727)]
-		[global::EbxFieldMetaAttribute(16691, 68, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1553982727)]
+		[EbxFieldMetaAttribute(16691, 68, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public float BaseFrequency
 		{
 			get
@@ -185,9 +185,9 @@ namespace Sdk.Ebx
 		}
 
 		protected float _MagnitudeTranslationX;
-		[global::HashAttribute(-1663527321)]
-		[global::EbxFieldMetaAttribute(16691, 72, null, false, 0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-1663527321)]
+		[EbxFieldMetaAttribute(16691, 72, null, false, 0)]
+		[FieldIndexAttribute(5)]
 		public float MagnitudeTranslationX
 		{
 			get
@@ -201,9 +201,9 @@ namespace Sdk.Ebx
 		}
 
 		protected float _FrequencyTranslationZ;
-		[global::HashAttribute(-1760893054)]
-		[global::EbxFieldMetaAttribute(16691, 76, null, false, 0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(-1760893054)]
+		[EbxFieldMetaAttribute(16691, 76, null, false, 0)]
+		[FieldIndexAttribute(13)]
 		public float FrequencyTranslationZ
 		{
 			get
@@ -217,9 +217,9 @@ namespace Sdk.Ebx
 		}
 
 		protected float _FrequencyTranslationY;
-		[global::HashAttribute(140022314)]
-		[global::EbxFieldMetaAttribute(16691, 80, null, false, 0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(140022314)]
+		[EbxFieldMetaAttribute(16691, 80, null, false, 0)]
+		[FieldIndexAttribute(12)]
 		public float FrequencyTranslationY
 		{
 			get
@@ -233,9 +233,9 @@ namespace Sdk.Ebx
 		}
 
 		protected float _Roughness;
-		[global::HashAttribute(1612628045)]
-		[global::EbxFieldMetaAttribute(16691, 84, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1612628045)]
+		[EbxFieldMetaAttribute(16691, 84, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public float Roughness
 		{
 			get
@@ -249,9 +249,9 @@ namespace Sdk.Ebx
 		}
 
 		protected float _MagnitudeTranslationY;
-		[global::HashAttribute(1598607955)]
-		[global::EbxFieldMetaAttribute(16691, 88, null, false, 0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(1598607955)]
+		[EbxFieldMetaAttribute(16691, 88, null, false, 0)]
+		[FieldIndexAttribute(6)]
 		public float MagnitudeTranslationY
 		{
 			get
@@ -268,9 +268,9 @@ namespace Sdk.Ebx
 		/// Ends the record at byte 96, within the declared 80-byte class size past the header.
 		/// </summary>
 		protected float _MagnitudeRotationZ;
-		[global::HashAttribute(1117622102)]
-		[global::EbxFieldMetaAttribute(16691, 92, null, false, 0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(1117622102)]
+		[EbxFieldMetaAttribute(16691, 92, null, false, 0)]
+		[FieldIndexAttribute(10)]
 		public float MagnitudeRotationZ
 		{
 			get

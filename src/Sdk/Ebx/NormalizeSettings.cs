@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// A value struct of 24 bytes: five floats at offsets 0 to 16, then a bool at 20.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)24, "ExampleGameplayShared")]
-    [global::GuidAttribute("673147a0-3ec8-1a5d-9c3d-efa1b2cc622d")]
-    [global::HashAttribute(567256478)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)24, "ExampleGameplayShared")]
+    [GuidAttribute("673147a0-3ec8-1a5d-9c3d-efa1b2cc622d")]
+    [HashAttribute(567256478)]
     public class NormalizeSettings
     {
         protected bool _Normalize;
@@ -18,9 +18,9 @@ namespace Sdk.Ebx {
         /// The layout offsets and the field indexes follow different orders. Normalize has index 0
         /// but sits last, at offset 20.
         /// </summary>
-        [global::HashAttribute(-1730194458)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1730194458)]
+        [EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float Velocity
         {
             get
@@ -34,9 +34,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1847746217)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 4u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1847746217)]
+        [EbxFieldMetaAttribute((ushort)16691, 4u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float Upper
         {
             get
@@ -50,9 +50,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1493145902)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 8u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1493145902)]
+        [EbxFieldMetaAttribute((ushort)16691, 8u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float Maximum
         {
             get
@@ -66,9 +66,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(238173467)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 12u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(238173467)]
+        [EbxFieldMetaAttribute((ushort)16691, 12u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float Minimum
         {
             get
@@ -82,9 +82,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1548517887)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 16u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1548517887)]
+        [EbxFieldMetaAttribute((ushort)16691, 16u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float Lower
         {
             get
@@ -98,9 +98,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-252992659)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 20u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-252992659)]
+        [EbxFieldMetaAttribute((ushort)16547, 20u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public bool Normalize
         {
             get

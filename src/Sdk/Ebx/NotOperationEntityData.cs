@@ -4,10 +4,10 @@ namespace Sdk.Ebx
 	/// Realm and the input flag are the only stored fields. The operation itself is not stored in
 	/// this record.
 	/// </summary>
-	[global::EbxClassMetaAttribute(48, 8, 24, "Entity")]
-	[global::GuidAttribute("60c0d5e9-7990-23e6-2713-5e12e0286226")]
-	[global::TypeInfoGuidAttribute("23e67990-1327-125e-e028-62260ef92945")]
-	[global::HashAttribute(-545444596)]
+	[EbxClassMetaAttribute(48, 8, 24, "Entity")]
+	[GuidAttribute("60c0d5e9-7990-23e6-2713-5e12e0286226")]
+	[TypeInfoGuidAttribute("23e67990-1327-125e-e028-62260ef92945")]
+	[HashAttribute(-545444596)]
 	public class NotOperationEntityData : EntityData
 	{
 
@@ -15,15 +15,15 @@ namespace Sdk.Ebx
 		/// Enum at 32, followed by bool at 36; the FieldIndex order matches the offset order here.
 		/// </summary>
 		protected Realm _Realm;
-		[global::HashAttribute(1006414986)]
-		[global::EbxFieldMetaAttribute(16517, 32, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1006414986)]
+		[EbxFieldMetaAttribute(16517, 32, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public Realm Realm { get { return _Realm; } set { _Realm = value; } }
 
 		protected bool _In;
-		[global::HashAttribute(-936973949)]
-		[global::EbxFieldMetaAttribute(16547, 36, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-936973949)]
+		[EbxFieldMetaAttribute(16547, 36, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public bool In { get { return _In; } set { _In = value; } }
 	}
 

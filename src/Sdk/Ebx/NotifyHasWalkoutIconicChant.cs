@@ -3,10 +3,10 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// A message holding a single flag, stored after the 32-byte base part.
 	/// </summary>
-	[global::EbxClassMetaAttribute(48, 8, 24, "TormetroAudioBridgeShared")]
-	[global::GuidAttribute("5fdf10fe-f24c-4127-d57a-4d66715e2932")]
-	[global::TypeInfoGuidAttribute("4127f24c-7ad5-664d-715e-2932217a85e2")]
-	[global::HashAttribute(371977023)]
+	[EbxClassMetaAttribute(48, 8, 24, "TormetroAudioBridgeShared")]
+	[GuidAttribute("5fdf10fe-f24c-4127-d57a-4d66715e2932")]
+	[TypeInfoGuidAttribute("4127f24c-7ad5-664d-715e-2932217a85e2")]
+	[HashAttribute(371977023)]
 	public class NotifyHasWalkoutIconicChant : MessageCenter_MessageBase
 	{
 
@@ -15,9 +15,9 @@ namespace Sdk.Ebx
 		/// Boolean at offset 32. The following space up to the 24-byte class size is padding.
 		/// </summary>
 		protected bool _HasWalkoutIconicChant;
-		[global::HashAttribute(1783466122)]
-		[global::EbxFieldMetaAttribute(16547, 32, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1783466122)]
+		[EbxFieldMetaAttribute(16547, 32, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public bool HasWalkoutIconicChant
 		{
 			get

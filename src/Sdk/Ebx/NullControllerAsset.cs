@@ -3,10 +3,10 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Controller record whose target points to a DofSetListAsset.
 	/// </summary>
-	[global::EbxClassMetaAttribute(48, 8, 32, "AnimationCommon")]
-	[global::GuidAttribute("45c16419-c980-ac53-4287-251187463d0c")]
-	[global::TypeInfoGuidAttribute("ac53c980-8742-1125-8746-3d0c7f8e7dff")]
-	[global::HashAttribute(471602531)]
+	[EbxClassMetaAttribute(48, 8, 32, "AnimationCommon")]
+	[GuidAttribute("45c16419-c980-ac53-4287-251187463d0c")]
+	[TypeInfoGuidAttribute("ac53c980-8742-1125-8746-3d0c7f8e7dff")]
+	[HashAttribute(471602531)]
 	public class NullControllerAsset : ControllerAsset
 	{
 
@@ -14,11 +14,11 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Eight-byte pointer at 56, so ApplyTrajectory begins right after it, at 64.
 		/// </summary>
-		protected Sdk.PointerRef _Target;
-		[global::HashAttribute(-1387760025)]
-		[global::EbxFieldMetaAttribute(49, 56, typeof(DofSetListAsset), false, 0)]
-		[global::FieldIndexAttribute(2)]
-		public Sdk.PointerRef Target
+		protected PointerRef _Target;
+		[HashAttribute(-1387760025)]
+		[EbxFieldMetaAttribute(49, 56, typeof(DofSetListAsset), false, 0)]
+		[FieldIndexAttribute(2)]
+		public PointerRef Target
 		{
 			get
 			{
@@ -34,9 +34,9 @@ namespace Sdk.Ebx
 		/// Only bool in the record; the remainder up to the class size is padding.
 		/// </summary>
 		protected bool _ApplyTrajectory;
-		[global::HashAttribute(-1761676491)]
-		[global::EbxFieldMetaAttribute(16547, 64, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1761676491)]
+		[EbxFieldMetaAttribute(16547, 64, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public bool ApplyTrajectory
 		{
 			get

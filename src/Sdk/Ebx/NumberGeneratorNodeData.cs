@@ -7,10 +7,10 @@ namespace Sdk.Ebx
 	/// The four ports are laid out 8 bytes apart from offset 24, but are indexed Trigger 0, Min 1,
 	/// Max 2, Y 4.
 	/// </summary>
-	[global::EbxClassMetaAttribute(48, 8, 48, "AudioLegacy")]
-	[global::GuidAttribute("c3a245a5-a205-0eb0-dffd-a023b184997e")]
-	[global::TypeInfoGuidAttribute("0eb0a205-fddf-23a0-b184-997e66b88058")]
-	[global::HashAttribute(-1554907541)]
+	[EbxClassMetaAttribute(48, 8, 48, "AudioLegacy")]
+	[GuidAttribute("c3a245a5-a205-0eb0-dffd-a023b184997e")]
+	[TypeInfoGuidAttribute("0eb0a205-fddf-23a0-b184-997e66b88058")]
+	[HashAttribute(-1554907541)]
 	public class NumberGeneratorNodeData : AudioGraphNodeData
 	{
 		/// <summary>
@@ -18,9 +18,9 @@ namespace Sdk.Ebx
 		/// null.
 		/// </summary>
 		protected AudioGraphNodePort _Y = new AudioGraphNodePort();
-		[global::HashAttribute(1847424879)]
-		[global::EbxFieldMetaAttribute(32, 24, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1847424879)]
+		[EbxFieldMetaAttribute(32, 24, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public AudioGraphNodePort Y
 		{
 			get
@@ -37,9 +37,9 @@ namespace Sdk.Ebx
 		/// Bounds are ports and not constants, so they can be driven by other nodes.
 		/// </summary>
 		protected AudioGraphNodePort _Max = new AudioGraphNodePort();
-		[global::HashAttribute(-215036120)]
-		[global::EbxFieldMetaAttribute(32, 32, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-215036120)]
+		[EbxFieldMetaAttribute(32, 32, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public AudioGraphNodePort Max
 		{
 			get
@@ -53,9 +53,9 @@ namespace Sdk.Ebx
 		}
 
 		protected AudioGraphNodePort _Trigger = new AudioGraphNodePort();
-		[global::HashAttribute(1056055796)]
-		[global::EbxFieldMetaAttribute(32, 40, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1056055796)]
+		[EbxFieldMetaAttribute(32, 40, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public AudioGraphNodePort Trigger
 		{
 			get
@@ -72,9 +72,9 @@ namespace Sdk.Ebx
 		/// Min sits last of the ports at 48 even though its index is 1.
 		/// </summary>
 		protected AudioGraphNodePort _Min = new AudioGraphNodePort();
-		[global::HashAttribute(1318782178)]
-		[global::EbxFieldMetaAttribute(32, 48, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1318782178)]
+		[EbxFieldMetaAttribute(32, 48, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public AudioGraphNodePort Min
 		{
 			get
@@ -91,15 +91,15 @@ namespace Sdk.Ebx
 		/// Version is at 56 and Mode at 60; index 3 belongs to Mode, so do not swap their offsets.
 		/// </summary>
 		protected NumberGeneratorNodeVersion _Version;
-		[global::HashAttribute(792656868)]
-		[global::EbxFieldMetaAttribute(16517, 56, null, false, 0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(792656868)]
+		[EbxFieldMetaAttribute(16517, 56, null, false, 0)]
+		[FieldIndexAttribute(5)]
 		public NumberGeneratorNodeVersion Version { get { return _Version; } set { _Version = value; } }
 
 		protected NumberGeneratorMode _Mode;
-		[global::HashAttribute(-742115394)]
-		[global::EbxFieldMetaAttribute(16517, 60, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-742115394)]
+		[EbxFieldMetaAttribute(16517, 60, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public NumberGeneratorMode Mode { get { return _Mode; } set { _Mode = value; } }
 	}
 

@@ -3,17 +3,17 @@ using global::System;
 using global::System.Collections.Generic;
 using global::Sdk;
 
-[global::EbxClassMetaAttribute(0x31, 8, 24, "Entity")]
-[global::GuidAttribute("e29ece65-1eaf-00c0-73fa-43fffd076eb9")]
-[global::HashAttribute(-840017229)]
+[EbxClassMetaAttribute(0x31, 8, 24, "Entity")]
+[GuidAttribute("e29ece65-1eaf-00c0-73fa-43fffd076eb9")]
+[HashAttribute(-840017229)]
 public class ObjectAreaTriggerEntityData : EntityData
 {
 	protected Realm _Realm;
 	protected float _TimeOut;
 
-	[global::HashAttribute(1006414986)]
-	[global::EbxFieldMetaAttribute(0x4085, 32, null, false, 0)]
-	[global::FieldIndexAttribute(1)]
+	[HashAttribute(1006414986)]
+	[EbxFieldMetaAttribute(0x4085, 32, null, false, 0)]
+	[FieldIndexAttribute(1)]
 	public Realm Realm
 	{
 		get => _Realm;
@@ -24,9 +24,9 @@ public class ObjectAreaTriggerEntityData : EntityData
 	/// Float time-out. The shown code applies no unit and no range check, so negative or zero
 	/// values are stored as given.
 	/// </summary>
-	[global::HashAttribute(792165176)]
-	[global::EbxFieldMetaAttribute(0x4133, 36, null, false, 0)]
-	[global::FieldIndexAttribute(2)]
+	[HashAttribute(792165176)]
+	[EbxFieldMetaAttribute(0x4133, 36, null, false, 0)]
+	[FieldIndexAttribute(2)]
 	public float TimeOut
 	{
 		get => _TimeOut;

@@ -6,10 +6,10 @@ namespace Sdk.Ebx
 	/// Stores a type reference and a list of field hashes. Realm comes first by index but sits at
 	/// offset 48.
 	/// </summary>
-	[global::EbxClassMetaAttribute(48, 8, 40, "Entity")]
-	[global::GuidAttribute("200bd181-73af-b20b-7714-b435350cd1b6")]
-	[global::TypeInfoGuidAttribute("b20b73af-1477-35b4-350c-d1b629f4cbe4")]
-	[global::HashAttribute(631585132)]
+	[EbxClassMetaAttribute(48, 8, 40, "Entity")]
+	[GuidAttribute("200bd181-73af-b20b-7714-b435350cd1b6")]
+	[TypeInfoGuidAttribute("b20b73af-1477-35b4-350c-d1b629f4cbe4")]
+	[HashAttribute(631585132)]
 	public class ObjectBuilderEntityData : EntityData
 	{
 
@@ -17,9 +17,9 @@ namespace Sdk.Ebx
 		/// Initialised so a type reference is always present, even before reading.
 		/// </summary>
 		protected TypeRef _DataType = new TypeRef();
-		[global::HashAttribute(1671678851)]
-		[global::EbxFieldMetaAttribute(403, 32, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1671678851)]
+		[EbxFieldMetaAttribute(403, 32, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public TypeRef DataType
 		{
 			get
@@ -37,9 +37,9 @@ namespace Sdk.Ebx
 		/// writing an unread record emits zero entries.
 		/// </summary>
 		protected List<DataEntityFieldHashInfo> _FieldHashes = new List<DataEntityFieldHashInfo>();
-		[global::HashAttribute(2098697629)]
-		[global::EbxFieldMetaAttribute(68, 40, typeof(DataEntityFieldHashInfo), true, 16416)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(2098697629)]
+		[EbxFieldMetaAttribute(68, 40, typeof(DataEntityFieldHashInfo), true, 16416)]
+		[FieldIndexAttribute(3)]
 		public List<DataEntityFieldHashInfo> FieldHashes
 		{
 			get
@@ -53,18 +53,18 @@ namespace Sdk.Ebx
 		}
 
 		protected Realm _Realm;
-		[global::HashAttribute(1006414986)]
-		[global::EbxFieldMetaAttribute(16517, 48, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1006414986)]
+		[EbxFieldMetaAttribute(16517, 48, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public Realm Realm { get { return _Realm; } set { _Realm = value; } }
 
 		/// <summary>
 		/// Bool at 52, directly after the Realm enum at 48.
 		/// </summary>
 		protected bool _RefreshOnPropertyChanged;
-		[global::HashAttribute(839537443)]
-		[global::EbxFieldMetaAttribute(16547, 52, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(839537443)]
+		[EbxFieldMetaAttribute(16547, 52, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public bool RefreshOnPropertyChanged
 		{
 			get

@@ -7,9 +7,9 @@ using global::Sdk;
 /// Value type for a recorded object: raw bytes, handle ids, an object type and an index. It
 /// overrides Equals and GetHashCode, so the two must keep covering the same four members.
 /// </summary>
-[global::EbxClassMetaAttribute(0x22, 8, 16, "StateStreamRecorder")]
-[global::GuidAttribute("782b7657-1351-714f-3506-caf5c99fc3d2")]
-[global::HashAttribute(1063978093)]
+[EbxClassMetaAttribute(0x22, 8, 16, "StateStreamRecorder")]
+[GuidAttribute("782b7657-1351-714f-3506-caf5c99fc3d2")]
+[HashAttribute(1063978093)]
 public class ObjectData
 {
 	protected List<byte> _Data = new List<byte>();
@@ -21,36 +21,36 @@ public class ObjectData
 	/// Field index attributes give serialized order, not declaration order. Here Data is index 3
 	/// while ObjectType is index 0.
 	/// </summary>
-	[global::HashAttribute(-648855821)]
-	[global::EbxFieldMetaAttribute(0x44, 0, null, true, 0x40c3)]
-	[global::FieldIndexAttribute(3)]
+	[HashAttribute(-648855821)]
+	[EbxFieldMetaAttribute(0x44, 0, null, true, 0x40c3)]
+	[FieldIndexAttribute(3)]
 	public List<byte> Data
 	{
 		get => _Data;
 		set => _Data = value;
 	}
 
-	[global::HashAttribute(1651878971)]
-	[global::EbxFieldMetaAttribute(0x44, 8, typeof(HandleUid), true, 0x22)]
-	[global::FieldIndexAttribute(2)]
+	[HashAttribute(1651878971)]
+	[EbxFieldMetaAttribute(0x44, 8, typeof(HandleUid), true, 0x22)]
+	[FieldIndexAttribute(2)]
 	public List<HandleUid> HandleUid
 	{
 		get => _HandleUid;
 		set => _HandleUid = value;
 	}
 
-	[global::HashAttribute(1087024564)]
-	[global::EbxFieldMetaAttribute(0x4085, 16, null, false, 0)]
-	[global::FieldIndexAttribute(0)]
+	[HashAttribute(1087024564)]
+	[EbxFieldMetaAttribute(0x4085, 16, null, false, 0)]
+	[FieldIndexAttribute(0)]
 	public ObjectType ObjectType
 	{
 		get => _ObjectType;
 		set => _ObjectType = value;
 	}
 
-	[global::HashAttribute(-403637590)]
-	[global::EbxFieldMetaAttribute(0x4103, 20, null, false, 0)]
-	[global::FieldIndexAttribute(1)]
+	[HashAttribute(-403637590)]
+	[EbxFieldMetaAttribute(0x4103, 20, null, false, 0)]
+	[FieldIndexAttribute(1)]
 	public uint Index
 	{
 		get => _Index;

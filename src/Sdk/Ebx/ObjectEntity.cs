@@ -6,9 +6,9 @@ using global::Sdk;
 /// <summary>
 /// Entity type with no fields of its own. Only the attributes identify it.
 /// </summary>
-[global::EbxClassMetaAttribute(0x31, 4, 0, "Entity")]
-[global::GuidAttribute("51a5d432-f964-7c19-b5a2-041de0136d59")]
-[global::HashAttribute(251381536)]
+[EbxClassMetaAttribute(0x31, 4, 0, "Entity")]
+[GuidAttribute("51a5d432-f964-7c19-b5a2-041de0136d59")]
+[HashAttribute(251381536)]
 public class ObjectEntity : Entity
 {
 	public ObjectEntity()

@@ -7,9 +7,9 @@ using global::Sdk;
 /// Template that pairs each optional value with a Has flag. The flag tells whether the matching
 /// value is set.
 /// </summary>
-[global::EbxClassMetaAttribute(0x31, 8, 32, "Entity")]
-[global::GuidAttribute("e8927cad-a854-7def-2482-e79f5855c2be")]
-[global::HashAttribute(-1972939969)]
+[EbxClassMetaAttribute(0x31, 8, 32, "Entity")]
+[GuidAttribute("e8927cad-a854-7def-2482-e79f5855c2be")]
+[HashAttribute(-1972939969)]
 public class ObjectEntityDataTemplate : Template
 {
 	/// <summary>
@@ -20,18 +20,18 @@ public class ObjectEntityDataTemplate : Template
 	protected bool _HasDynamicDataTypeInfoRef;
 	protected bool _HasRealm;
 
-	[global::HashAttribute(1672899167)]
-	[global::EbxFieldMetaAttribute(0x22, 24, null, false, 0)]
-	[global::FieldIndexAttribute(2)]
+	[HashAttribute(1672899167)]
+	[EbxFieldMetaAttribute(0x22, 24, null, false, 0)]
+	[FieldIndexAttribute(2)]
 	public TypeInfoRef DynamicDataTypeInfoRef
 	{
 		get => _DynamicDataTypeInfoRef;
 		set => _DynamicDataTypeInfoRef = value;
 	}
 
-	[global::HashAttribute(1006414986)]
-	[global::EbxFieldMetaAttribute(0x4085, 40, null, false, 0)]
-	[global::FieldIndexAttribute(0)]
+	[HashAttribute(1006414986)]
+	[EbxFieldMetaAttribute(0x4085, 40, null, false, 0)]
+	[FieldIndexAttribute(0)]
 	public Realm Realm
 	{
 		get => _Realm;
@@ -42,9 +42,9 @@ public class ObjectEntityDataTemplate : Template
 	/// Flag for DynamicDataTypeInfoRef. Setting the value does not set this flag, so callers must
 	/// keep the two in step.
 	/// </summary>
-	[global::HashAttribute(-1432719863)]
-	[global::EbxFieldMetaAttribute(0x40a3, 44, null, false, 0)]
-	[global::FieldIndexAttribute(3)]
+	[HashAttribute(-1432719863)]
+	[EbxFieldMetaAttribute(0x40a3, 44, null, false, 0)]
+	[FieldIndexAttribute(3)]
 	public bool HasDynamicDataTypeInfoRef
 	{
 		get => _HasDynamicDataTypeInfoRef;
@@ -54,9 +54,9 @@ public class ObjectEntityDataTemplate : Template
 	/// <summary>
 	/// Flag for Realm. Like the other flag, it is independent of the value it guards.
 	/// </summary>
-	[global::HashAttribute(-1972354778)]
-	[global::EbxFieldMetaAttribute(0x40a3, 45, null, false, 0)]
-	[global::FieldIndexAttribute(1)]
+	[HashAttribute(-1972354778)]
+	[EbxFieldMetaAttribute(0x40a3, 45, null, false, 0)]
+	[FieldIndexAttribute(1)]
 	public bool HasRealm
 	{
 		get => _HasRealm;

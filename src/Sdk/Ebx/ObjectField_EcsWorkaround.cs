@@ -6,14 +6,14 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Wraps a single asset reference so it can be stored inline as a value field.
 	/// </summary>
-	[global::EbxClassMetaAttribute(34, 8, 8, "BindingEngineShared"),Guid("58205eb6-f1f8-33a3-63eb-31f3cf4da3ec")]
-	[global::HashAttribute(2143686591)]
+	[EbxClassMetaAttribute(34, 8, 8, "BindingEngineShared"),Guid("58205eb6-f1f8-33a3-63eb-31f3cf4da3ec")]
+	[HashAttribute(2143686591)]
 	public class ObjectField_EcsWorkaround
 	{
-		[global::HashAttribute(1826907089)]
-		[global::FieldIndexAttribute(0)]
-		[global::EbxFieldMetaAttribute(49, 0u, typeof(DataContainer), false)]
-		public Sdk.PointerRef Asset
+		[HashAttribute(1826907089)]
+		[FieldIndexAttribute(0)]
+		[EbxFieldMetaAttribute(49, 0u, typeof(DataContainer), false)]
+		public PointerRef Asset
 		{
 			get
 			{
@@ -45,6 +45,6 @@ namespace Sdk.Ebx
 			return unchecked(-2128831035 * 16777619) ^ Asset.GetHashCode();
 		}
 		
-		protected Sdk.PointerRef _Asset;
+		protected PointerRef _Asset;
 	}
 }

@@ -6,17 +6,17 @@ using global::Sdk;
 /// <summary>
 /// Per-index dynamic highlight state that compares by value over Index and FieldFlagChanged0.
 /// </summary>
-[global::EbxClassMetaAttribute(0x4022, 4, 8, "WorldBase")]
-[global::GuidAttribute("075dff63-0841-7c26-8a33-0dc3847e96ca")]
-[global::HashAttribute(2142093235)]
+[EbxClassMetaAttribute(0x4022, 4, 8, "WorldBase")]
+[GuidAttribute("075dff63-0841-7c26-8a33-0dc3847e96ca")]
+[HashAttribute(2142093235)]
 public class ObjectHighlightDynamicState
 {
 	protected int _Index;
 	protected byte _FieldFlagChanged0;
 
-	[global::HashAttribute(-403637590)]
-	[global::EbxFieldMetaAttribute(0x40f3, 0, null, false, 0)]
-	[global::FieldIndexAttribute(0)]
+	[HashAttribute(-403637590)]
+	[EbxFieldMetaAttribute(0x40f3, 0, null, false, 0)]
+	[FieldIndexAttribute(0)]
 	public int Index
 	{
 		get => _Index;
@@ -26,9 +26,9 @@ public class ObjectHighlightDynamicState
 	/// <summary>
 	/// Byte of change flags. It takes part in equality and hashing like any other member.
 	/// </summary>
-	[global::HashAttribute(20281195)]
-	[global::EbxFieldMetaAttribute(0x40c3, 4, null, false, 0)]
-	[global::FieldIndexAttribute(1)]
+	[HashAttribute(20281195)]
+	[EbxFieldMetaAttribute(0x40c3, 4, null, false, 0)]
+	[FieldIndexAttribute(1)]
 	public byte FieldFlagChanged0
 	{
 		get => _FieldFlagChanged0;

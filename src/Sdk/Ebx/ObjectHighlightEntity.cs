@@ -6,9 +6,9 @@ using global::Sdk;
 /// <summary>
 /// Entity type with no fields of its own. Only the attributes identify it.
 /// </summary>
-[global::EbxClassMetaAttribute(0x31, 4, 0, "GameplayWorldSim")]
-[global::GuidAttribute("dcf3aa6f-4a7a-f353-82fe-92ecdb92a104")]
-[global::HashAttribute(-109493546)]
+[EbxClassMetaAttribute(0x31, 4, 0, "GameplayWorldSim")]
+[GuidAttribute("dcf3aa6f-4a7a-f353-82fe-92ecdb92a104")]
+[HashAttribute(-109493546)]
 public class ObjectHighlightEntity : Entity
 {
 	public ObjectHighlightEntity()

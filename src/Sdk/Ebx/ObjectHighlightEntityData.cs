@@ -6,9 +6,9 @@ using global::Sdk;
 /// <summary>
 /// Data that turns highlighting on or off for one index, realm and local player.
 /// </summary>
-[global::EbxClassMetaAttribute(0x31, 8, 32, "GameplayWorldSim")]
-[global::GuidAttribute("26b65432-4754-c23b-8362-02c643fa43a3")]
-[global::HashAttribute(827226491)]
+[EbxClassMetaAttribute(0x31, 8, 32, "GameplayWorldSim")]
+[GuidAttribute("26b65432-4754-c23b-8362-02c643fa43a3")]
+[HashAttribute(827226491)]
 public class ObjectHighlightEntityData : EntityData
 {
 	protected int _Index;
@@ -20,36 +20,36 @@ public class ObjectHighlightEntityData : EntityData
 	/// Index is field index 4 even though it is declared first. Serialization follows the
 	/// attribute, not this order.
 	/// </summary>
-	[global::HashAttribute(-403637590)]
-	[global::EbxFieldMetaAttribute(0x40f3, 32, null, false, 0)]
-	[global::FieldIndexAttribute(4)]
+	[HashAttribute(-403637590)]
+	[EbxFieldMetaAttribute(0x40f3, 32, null, false, 0)]
+	[FieldIndexAttribute(4)]
 	public int Index
 	{
 		get => _Index;
 		set => _Index = value;
 	}
 
-	[global::HashAttribute(1006414986)]
-	[global::EbxFieldMetaAttribute(0x4085, 36, null, false, 0)]
-	[global::FieldIndexAttribute(1)]
+	[HashAttribute(1006414986)]
+	[EbxFieldMetaAttribute(0x4085, 36, null, false, 0)]
+	[FieldIndexAttribute(1)]
 	public Realm Realm
 	{
 		get => _Realm;
 		set => _Realm = value;
 	}
 
-	[global::HashAttribute(1646638844)]
-	[global::EbxFieldMetaAttribute(0x4085, 40, null, false, 0)]
-	[global::FieldIndexAttribute(3)]
+	[HashAttribute(1646638844)]
+	[EbxFieldMetaAttribute(0x4085, 40, null, false, 0)]
+	[FieldIndexAttribute(3)]
 	public LocalPlayerId PlayerId
 	{
 		get => _PlayerId;
 		set => _PlayerId = value;
 	}
 
-	[global::HashAttribute(1801454726)]
-	[global::EbxFieldMetaAttribute(0x40a3, 44, null, false, 0)]
-	[global::FieldIndexAttribute(2)]
+	[HashAttribute(1801454726)]
+	[EbxFieldMetaAttribute(0x40a3, 44, null, false, 0)]
+	[FieldIndexAttribute(2)]
 	public bool Enable
 	{
 		get => _Enable;

@@ -6,9 +6,9 @@ using global::Sdk;
 /// <summary>
 /// Highlight colours and an override flag byte, layered on the visual environment component data.
 /// </summary>
-[global::EbxClassMetaAttribute(0x31, 16, 176, "WorldSim")]
-[global::GuidAttribute("16f2d8a4-ebdf-0356-cefa-c9c0354ba7fd")]
-[global::HashAttribute(-12124140)]
+[EbxClassMetaAttribute(0x31, 16, 176, "WorldSim")]
+[GuidAttribute("16f2d8a4-ebdf-0356-cefa-c9c0354ba7fd")]
+[HashAttribute(-12124140)]
 public class ObjectHighlightParamsComponentData : VisualEnvironmentComponentData
 {
 	/// <summary>
@@ -21,27 +21,27 @@ public class ObjectHighlightParamsComponentData : VisualEnvironmentComponentData
 	protected byte _FieldFlagOverride0;
 	protected bool _Enable;
 
-	[global::HashAttribute(828059376)]
-	[global::EbxFieldMetaAttribute(0x4022, 128, null, false, 0)]
-	[global::FieldIndexAttribute(10)]
+	[HashAttribute(828059376)]
+	[EbxFieldMetaAttribute(0x4022, 128, null, false, 0)]
+	[FieldIndexAttribute(10)]
 	public Vec3 Color3
 	{
 		get => _Color3;
 		set => _Color3 = value;
 	}
 
-	[global::HashAttribute(376604906)]
-	[global::EbxFieldMetaAttribute(0x4022, 144, null, false, 0)]
-	[global::FieldIndexAttribute(8)]
+	[HashAttribute(376604906)]
+	[EbxFieldMetaAttribute(0x4022, 144, null, false, 0)]
+	[FieldIndexAttribute(8)]
 	public Vec3 Color1
 	{
 		get => _Color1;
 		set => _Color1 = value;
 	}
 
-	[global::HashAttribute(-584489610)]
-	[global::EbxFieldMetaAttribute(0x4022, 160, null, false, 0)]
-	[global::FieldIndexAttribute(9)]
+	[HashAttribute(-584489610)]
+	[EbxFieldMetaAttribute(0x4022, 160, null, false, 0)]
+	[FieldIndexAttribute(9)]
 	public Vec3 Color2
 	{
 		get => _Color2;
@@ -52,18 +52,18 @@ public class ObjectHighlightParamsComponentData : VisualEnvironmentComponentData
 	/// Byte of override flags for this component's settings. It is stored as given, with no check
 	/// in this type.
 	/// </summary>
-	[global::HashAttribute(-479240043)]
-	[global::EbxFieldMetaAttribute(0x40c3, 176, null, false, 0)]
-	[global::FieldIndexAttribute(11)]
+	[HashAttribute(-479240043)]
+	[EbxFieldMetaAttribute(0x40c3, 176, null, false, 0)]
+	[FieldIndexAttribute(11)]
 	public byte FieldFlagOverride0
 	{
 		get => _FieldFlagOverride0;
 		set => _FieldFlagOverride0 = value;
 	}
 
-	[global::HashAttribute(1801454726)]
-	[global::EbxFieldMetaAttribute(0x40a3, 177, null, false, 0)]
-	[global::FieldIndexAttribute(7)]
+	[HashAttribute(1801454726)]
+	[EbxFieldMetaAttribute(0x40a3, 177, null, false, 0)]
+	[FieldIndexAttribute(7)]
 	public bool Enable
 	{
 		get => _Enable;

@@ -6,9 +6,9 @@ using global::Sdk;
 /// <summary>
 /// State snapshot of the highlight parameters. It compares by value over all six members.
 /// </summary>
-[global::EbxClassMetaAttribute(0x4022, 16, 64, "WorldBase")]
-[global::GuidAttribute("620921b8-8f7b-1b1f-38a7-7670a7bc1cff")]
-[global::HashAttribute(459017650)]
+[EbxClassMetaAttribute(0x4022, 16, 64, "WorldBase")]
+[GuidAttribute("620921b8-8f7b-1b1f-38a7-7670a7bc1cff")]
+[HashAttribute(459017650)]
 public class ObjectHighlightParamsComponentState
 {
 	/// <summary>
@@ -21,27 +21,27 @@ public class ObjectHighlightParamsComponentState
 	protected byte _FieldFlagOverride0;
 	protected bool _Enable;
 
-	[global::HashAttribute(-584489610)]
-	[global::EbxFieldMetaAttribute(0x4022, 0, null, false, 0)]
-	[global::FieldIndexAttribute(2)]
+	[HashAttribute(-584489610)]
+	[EbxFieldMetaAttribute(0x4022, 0, null, false, 0)]
+	[FieldIndexAttribute(2)]
 	public Vec3 Color2
 	{
 		get => _Color2;
 		set => _Color2 = value;
 	}
 
-	[global::HashAttribute(376604906)]
-	[global::EbxFieldMetaAttribute(0x4022, 16, null, false, 0)]
-	[global::FieldIndexAttribute(1)]
+	[HashAttribute(376604906)]
+	[EbxFieldMetaAttribute(0x4022, 16, null, false, 0)]
+	[FieldIndexAttribute(1)]
 	public Vec3 Color1
 	{
 		get => _Color1;
 		set => _Color1 = value;
 	}
 
-	[global::HashAttribute(828059376)]
-	[global::EbxFieldMetaAttribute(0x4022, 32, null, false, 0)]
-	[global::FieldIndexAttribute(3)]
+	[HashAttribute(828059376)]
+	[EbxFieldMetaAttribute(0x4022, 32, null, false, 0)]
+	[FieldIndexAttribute(3)]
 	public Vec3 Color3
 	{
 		get => _Color3;
@@ -51,27 +51,27 @@ public class ObjectHighlightParamsComponentState
 	/// <summary>
 	/// Two flag bytes, one for changes and one for overrides, both part of equality.
 	/// </summary>
-	[global::HashAttribute(20281195)]
-	[global::EbxFieldMetaAttribute(0x40c3, 48, null, false, 0)]
-	[global::FieldIndexAttribute(5)]
+	[HashAttribute(20281195)]
+	[EbxFieldMetaAttribute(0x40c3, 48, null, false, 0)]
+	[FieldIndexAttribute(5)]
 	public byte FieldFlagChanged0
 	{
 		get => _FieldFlagChanged0;
 		set => _FieldFlagChanged0 = value;
 	}
 
-	[global::HashAttribute(-479240043)]
-	[global::EbxFieldMetaAttribute(0x40c3, 49, null, false, 0)]
-	[global::FieldIndexAttribute(4)]
+	[HashAttribute(-479240043)]
+	[EbxFieldMetaAttribute(0x40c3, 49, null, false, 0)]
+	[FieldIndexAttribute(4)]
 	public byte FieldFlagOverride0
 	{
 		get => _FieldFlagOverride0;
 		set => _FieldFlagOverride0 = value;
 	}
 
-	[global::HashAttribute(1801454726)]
-	[global::EbxFieldMetaAttribute(0x40a3, 50, null, false, 0)]
-	[global::FieldIndexAttribute(0)]
+	[HashAttribute(1801454726)]
+	[EbxFieldMetaAttribute(0x40a3, 50, null, false, 0)]
+	[FieldIndexAttribute(0)]
 	public bool Enable
 	{
 		get => _Enable;

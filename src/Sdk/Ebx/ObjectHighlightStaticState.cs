@@ -7,9 +7,9 @@ using global::Sdk;
 /// Static highlight state that holds a render view handle and a model handle plus a change flag
 /// byte.
 /// </summary>
-[global::EbxClassMetaAttribute(0x22, 4, 4, "WorldBase")]
-[global::GuidAttribute("81ec181c-d51a-6cc2-39ec-4a515f5ec8a8")]
-[global::HashAttribute(-386145385)]
+[EbxClassMetaAttribute(0x22, 4, 4, "WorldBase")]
+[GuidAttribute("81ec181c-d51a-6cc2-39ec-4a515f5ec8a8")]
+[HashAttribute(-386145385)]
 public class ObjectHighlightStaticState
 {
 	/// <summary>
@@ -20,27 +20,27 @@ public class ObjectHighlightStaticState
 	protected ModelHandle _ModelHandle = new ModelHandle();
 	protected byte _FieldFlagChanged0;
 
-	[global::HashAttribute(20281195)]
-	[global::EbxFieldMetaAttribute(0x40c3, 0, null, false, 0)]
-	[global::FieldIndexAttribute(2)]
+	[HashAttribute(20281195)]
+	[EbxFieldMetaAttribute(0x40c3, 0, null, false, 0)]
+	[FieldIndexAttribute(2)]
 	public byte FieldFlagChanged0
 	{
 		get => _FieldFlagChanged0;
 		set => _FieldFlagChanged0 = value;
 	}
 
-	[global::HashAttribute(1553341380)]
-	[global::EbxFieldMetaAttribute(0x22, 2, null, false, 0)]
-	[global::FieldIndexAttribute(0)]
+	[HashAttribute(1553341380)]
+	[EbxFieldMetaAttribute(0x22, 2, null, false, 0)]
+	[FieldIndexAttribute(0)]
 	public RenderViewHandle RenderViewHandle
 	{
 		get => _RenderViewHandle;
 		set => _RenderViewHandle = value;
 	}
 
-	[global::HashAttribute(-1319612377)]
-	[global::EbxFieldMetaAttribute(0x22, 8, null, false, 0)]
-	[global::FieldIndexAttribute(1)]
+	[HashAttribute(-1319612377)]
+	[EbxFieldMetaAttribute(0x22, 8, null, false, 0)]
+	[FieldIndexAttribute(1)]
 	public ModelHandle ModelHandle
 	{
 		get => _ModelHandle;

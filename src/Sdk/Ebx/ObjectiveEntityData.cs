@@ -7,9 +7,9 @@ using global::Sdk;
 /// Objective entity data: HUD reference, string ids for objective text, team and squad, timing,
 /// receiver and display flags.
 /// </summary>
-[global::EbxClassMetaAttribute(0x31, 8, 64, "ExampleGameplayShared")]
-[global::GuidAttribute("5d39434a-79f9-2d25-d1ca-92a8afdf32c1")]
-[global::HashAttribute(-297672568)]
+[EbxClassMetaAttribute(0x31, 8, 64, "ExampleGameplayShared")]
+[GuidAttribute("5d39434a-79f9-2d25-d1ca-92a8afdf32c1")]
+[HashAttribute(-297672568)]
 public class ObjectiveEntityData : EntityData
 {
 	/// <summary>
@@ -36,63 +36,63 @@ public class ObjectiveEntityData : EntityData
 	protected bool _RetriggerSuccessOnShowObjective;
 	protected bool _Tutorial;
 
-	[global::HashAttribute(1998789934)]
-	[global::EbxFieldMetaAttribute(0x31, 32, typeof(MissionObjectiveHudData), false, 0)]
-	[global::FieldIndexAttribute(1)]
+	[HashAttribute(1998789934)]
+	[EbxFieldMetaAttribute(0x31, 32, typeof(MissionObjectiveHudData), false, 0)]
+	[FieldIndexAttribute(1)]
 	public PointerRef HudData
 	{
 		get => _HudData;
 		set => _HudData = value;
 	}
 
-	[global::HashAttribute(-747431349)]
-	[global::EbxFieldMetaAttribute(0x73, 40, null, false, 0)]
-	[global::FieldIndexAttribute(6)]
+	[HashAttribute(-747431349)]
+	[EbxFieldMetaAttribute(0x73, 40, null, false, 0)]
+	[FieldIndexAttribute(6)]
 	public CString ObjectiveBriefSid
 	{
 		get => _ObjectiveBriefSid;
 		set => _ObjectiveBriefSid = value;
 	}
 
-	[global::HashAttribute(1723703915)]
-	[global::EbxFieldMetaAttribute(0x73, 48, null, false, 0)]
-	[global::FieldIndexAttribute(7)]
+	[HashAttribute(1723703915)]
+	[EbxFieldMetaAttribute(0x73, 48, null, false, 0)]
+	[FieldIndexAttribute(7)]
 	public CString SuccessSid
 	{
 		get => _SuccessSid;
 		set => _SuccessSid = value;
 	}
 
-	[global::HashAttribute(881103762)]
-	[global::EbxFieldMetaAttribute(0x73, 56, null, false, 0)]
-	[global::FieldIndexAttribute(5)]
+	[HashAttribute(881103762)]
+	[EbxFieldMetaAttribute(0x73, 56, null, false, 0)]
+	[FieldIndexAttribute(5)]
 	public CString ObjectiveSid
 	{
 		get => _ObjectiveSid;
 		set => _ObjectiveSid = value;
 	}
 
-	[global::HashAttribute(1009982918)]
-	[global::EbxFieldMetaAttribute(0x4085, 64, null, false, 0)]
-	[global::FieldIndexAttribute(11)]
+	[HashAttribute(1009982918)]
+	[EbxFieldMetaAttribute(0x4085, 64, null, false, 0)]
+	[FieldIndexAttribute(11)]
 	public TeamId TeamId
 	{
 		get => _TeamId;
 		set => _TeamId = value;
 	}
 
-	[global::HashAttribute(1731990852)]
-	[global::EbxFieldMetaAttribute(0x4085, 68, null, false, 0)]
-	[global::FieldIndexAttribute(12)]
+	[HashAttribute(1731990852)]
+	[EbxFieldMetaAttribute(0x4085, 68, null, false, 0)]
+	[FieldIndexAttribute(12)]
 	public SquadId SquadId
 	{
 		get => _SquadId;
 		set => _SquadId = value;
 	}
 
-	[global::HashAttribute(25042562)]
-	[global::EbxFieldMetaAttribute(0x4085, 72, null, false, 0)]
-	[global::FieldIndexAttribute(2)]
+	[HashAttribute(25042562)]
+	[EbxFieldMetaAttribute(0x4085, 72, null, false, 0)]
+	[FieldIndexAttribute(2)]
 	public ObjectiveType ObjectiveType
 	{
 		get => _ObjectiveType;
@@ -102,36 +102,36 @@ public class ObjectiveEntityData : EntityData
 	/// <summary>
 	/// DelayTime and DisplayTime are plain floats with no range check in this type.
 	/// </summary>
-	[global::HashAttribute(1103172410)]
-	[global::EbxFieldMetaAttribute(0x4133, 76, null, false, 0)]
-	[global::FieldIndexAttribute(4)]
+	[HashAttribute(1103172410)]
+	[EbxFieldMetaAttribute(0x4133, 76, null, false, 0)]
+	[FieldIndexAttribute(4)]
 	public float DelayTime
 	{
 		get => _DelayTime;
 		set => _DelayTime = value;
 	}
 
-	[global::HashAttribute(-2069560324)]
-	[global::EbxFieldMetaAttribute(0x4085, 80, null, false, 0)]
-	[global::FieldIndexAttribute(10)]
+	[HashAttribute(-2069560324)]
+	[EbxFieldMetaAttribute(0x4085, 80, null, false, 0)]
+	[FieldIndexAttribute(10)]
 	public MessageReciever Reciever
 	{
 		get => _Reciever;
 		set => _Reciever = value;
 	}
 
-	[global::HashAttribute(1161345174)]
-	[global::EbxFieldMetaAttribute(0x4133, 84, null, false, 0)]
-	[global::FieldIndexAttribute(3)]
+	[HashAttribute(1161345174)]
+	[EbxFieldMetaAttribute(0x4133, 84, null, false, 0)]
+	[FieldIndexAttribute(3)]
 	public float DisplayTime
 	{
 		get => _DisplayTime;
 		set => _DisplayTime = value;
 	}
 
-	[global::HashAttribute(1767093638)]
-	[global::EbxFieldMetaAttribute(0x40a3, 88, null, false, 0)]
-	[global::FieldIndexAttribute(13)]
+	[HashAttribute(1767093638)]
+	[EbxFieldMetaAttribute(0x40a3, 88, null, false, 0)]
+	[FieldIndexAttribute(13)]
 	public bool DisplaySuccess
 	{
 		get => _DisplaySuccess;
@@ -142,18 +142,18 @@ public class ObjectiveEntityData : EntityData
 	/// Flag byte-sized bools DisplaySuccess, RetriggerSuccessOnShowObjective and Tutorial sit at
 	/// consecutive meta offsets, so their order matters to the layout.
 	/// </summary>
-	[global::HashAttribute(544332581)]
-	[global::EbxFieldMetaAttribute(0x40a3, 89, null, false, 0)]
-	[global::FieldIndexAttribute(9)]
+	[HashAttribute(544332581)]
+	[EbxFieldMetaAttribute(0x40a3, 89, null, false, 0)]
+	[FieldIndexAttribute(9)]
 	public bool RetriggerSuccessOnShowObjective
 	{
 		get => _RetriggerSuccessOnShowObjective;
 		set => _RetriggerSuccessOnShowObjective = value;
 	}
 
-	[global::HashAttribute(633627067)]
-	[global::EbxFieldMetaAttribute(0x40a3, 90, null, false, 0)]
-	[global::FieldIndexAttribute(8)]
+	[HashAttribute(633627067)]
+	[EbxFieldMetaAttribute(0x40a3, 90, null, false, 0)]
+	[FieldIndexAttribute(8)]
 	public bool Tutorial
 	{
 		get => _Tutorial;

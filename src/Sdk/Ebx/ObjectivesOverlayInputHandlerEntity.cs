@@ -6,9 +6,9 @@ using global::Sdk;
 /// <summary>
 /// Entity type with no fields of its own. Only the attributes identify it.
 /// </summary>
-[global::EbxClassMetaAttribute(0x31, 4, 0, "TormetroBroadcasting")]
-[global::GuidAttribute("613ceba9-2c89-e65b-42a2-3239633e190f")]
-[global::HashAttribute(2003408211)]
+[EbxClassMetaAttribute(0x31, 4, 0, "TormetroBroadcasting")]
+[GuidAttribute("613ceba9-2c89-e65b-42a2-3239633e190f")]
+[HashAttribute(2003408211)]
 public class ObjectivesOverlayInputHandlerEntity : Entity
 {
 	public ObjectivesOverlayInputHandlerEntity()

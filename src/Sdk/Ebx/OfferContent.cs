@@ -11,20 +11,20 @@ namespace Sdk.Ebx {
     [Hash(-311787551)]
     [EbxFieldMeta(49, 0, typeof(CurrencyItemData), false, 0)]
     [FieldIndex(0)]
-    public Sdk.PointerRef CurrencyItem {
+    public PointerRef CurrencyItem {
       get { return _CurrencyItem; }
       set { _CurrencyItem = value; }
     }
-    protected Sdk.PointerRef _CurrencyItem;
+    protected PointerRef _CurrencyItem;
 
     [Hash(334800808)]
     [EbxFieldMeta(49, 8, typeof(ItemData), false, 0)]
     [FieldIndex(1)]
-    public Sdk.PointerRef Item {
+    public PointerRef Item {
       get { return _Item; }
       set { _Item = value; }
     }
-    protected Sdk.PointerRef _Item;
+    protected PointerRef _Item;
 
     [Hash(-924125910)]
     [EbxFieldMeta(24819, 16, null, false, 0)]

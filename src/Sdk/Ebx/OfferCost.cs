@@ -39,20 +39,20 @@ namespace Sdk.Ebx {
     [Hash(-311787551)]
     [EbxFieldMeta(49, 24, typeof(CurrencyItemData), false, 0)]
     [FieldIndex(1)]
-    public Sdk.PointerRef CurrencyItem {
+    public PointerRef CurrencyItem {
       get { return _CurrencyItem; }
       set { _CurrencyItem = value; }
     }
-    protected Sdk.PointerRef _CurrencyItem;
+    protected PointerRef _CurrencyItem;
 
     [Hash(334800808)]
     [EbxFieldMeta(49, 32, typeof(ItemData), false, 0)]
     [FieldIndex(2)]
-    public Sdk.PointerRef Item {
+    public PointerRef Item {
       get { return _Item; }
       set { _Item = value; }
     }
-    protected Sdk.PointerRef _Item;
+    protected PointerRef _Item;
 
     [Hash(1747591086)]
     [EbxFieldMeta(8307, 40, null, false, 0)]

@@ -92,7 +92,7 @@ public class OffsideIndicatorFrame : DataContainer
 		// namespace is non-empty.
 		if ((string)__id == "")
 		{
-			if (global::GlobalAttributes.DisplayModuleInClassId)
+			if (GlobalAttributes.DisplayModuleInClassId)
 			{
 				EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 				if (customAttribute != null && customAttribute.Namespace != "")

@@ -11,8 +11,8 @@ namespace Sdk.Ebx
     [Hash(-73989594)]
     public class OnDeviceSetChanged
     {
-        protected Sdk.PointerRef _NewScheme;
-        protected Sdk.PointerRef _OldScheme;
+        protected PointerRef _NewScheme;
+        protected PointerRef _OldScheme;
         protected LocalPlayerId _PlayerId;
 
         /// <summary>
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         [Hash(-1188574807)]
         [EbxFieldMeta(49, 0, typeof(DeviceSet))]
         [FieldIndex(2)]
-        public Sdk.PointerRef NewScheme
+        public PointerRef NewScheme
         {
             get { return _NewScheme; }
             set 
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
         [Hash(-921020902)]
         [EbxFieldMeta(49, 8, typeof(DeviceSet))]
         [FieldIndex(1)]
-        public Sdk.PointerRef OldScheme
+        public PointerRef OldScheme
         {
             get { return _OldScheme; }
             set 

@@ -11,13 +11,13 @@ namespace Sdk.Ebx
     [Hash(639161726)]
     public class OnESMTransition
     {
-        protected Sdk.PointerRef _From;
-        protected Sdk.PointerRef _To;
+        protected PointerRef _From;
+        protected PointerRef _To;
 
         [Hash(1766242233)]
         [EbxFieldMeta(49, 0, typeof(ESMBranch))]
         [FieldIndex(0)]
-        public Sdk.PointerRef From
+        public PointerRef From
         {
             get { return _From; }
             set 
@@ -29,7 +29,7 @@ namespace Sdk.Ebx
         [Hash(-1566631326)]
         [EbxFieldMeta(49, 8, typeof(ESMBranch))]
         [FieldIndex(1)]
-        public Sdk.PointerRef To
+        public PointerRef To
         {
             get { return _To; }
             set 

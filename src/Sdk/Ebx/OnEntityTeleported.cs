@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     [Hash(-967120258)]
     public class OnEntityTeleported
     {
-        protected Sdk.PointerRef _TeleportData;
+        protected PointerRef _TeleportData;
 
         /// <summary>
         /// Metadata ties this reference to TeleportMetaData. Equality compares the PointerRef with
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         [Hash(201553663)]
         [EbxFieldMeta(49, 0, typeof(TeleportMetaData))]
         [FieldIndex(0)]
-        public Sdk.PointerRef TeleportData
+        public PointerRef TeleportData
         {
             get { return _TeleportData; }
             set 

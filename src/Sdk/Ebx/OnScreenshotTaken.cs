@@ -4,15 +4,15 @@ namespace Sdk.Ebx
     /// Event carrying the entity and the name of a screenshot that was taken. The attribute values
     /// are serialisation metadata read by reflection, so they must stay as they are.
     /// </summary>
-    [global::EbxClassMeta(0x22, 8, 16, "GameplayClientServer")]
-    [global::Guid("f732c063-8558-f4d6-1273-e21167557404")]
-    [global::Hash(-798366004)]
+    [EbxClassMeta(0x22, 8, 16, "GameplayClientServer")]
+    [Guid("f732c063-8558-f4d6-1273-e21167557404")]
+    [Hash(-798366004)]
     public class OnScreenshotTaken
     {
         protected CString _ScreenshotName;
-        [global::Hash(-596503923), global::EbxFieldMeta(0x4022, 0, null, false, 0), global::FieldIndex(0)]
+        [Hash(-596503923), EbxFieldMeta(0x4022, 0, null, false, 0), FieldIndex(0)]
         public EcsEntityHandle EntityHandle { get { return _EntityHandle; } set { _EntityHandle = value; }}protected EcsEntityHandle _EntityHandle = new EcsEntityHandle();
-        [global::Hash(601548110), global::EbxFieldMeta(0x73, 8, null, false, 0), global::FieldIndex(1)]
+        [Hash(601548110), EbxFieldMeta(0x73, 8, null, false, 0), FieldIndex(1)]
         public CString ScreenshotName { get { return _ScreenshotName; } set { _ScreenshotName = value; }}
         /// <summary>
         /// Two events are equal only when both the handle and the name match. Any other type,

@@ -3,12 +3,12 @@ namespace Sdk.Ebx
     /// <summary>
     /// Event raised for the entity of a newly created sound.
     /// </summary>
-    [global::EbxClassMeta(0x4022, 8, 8, "AudioClient")]
-    [global::Guid("8fd65a5a-9481-4d59-9f62-66071650628f")]
-    [global::Hash(1916653730)]
+    [EbxClassMeta(0x4022, 8, 8, "AudioClient")]
+    [Guid("8fd65a5a-9481-4d59-9f62-66071650628f")]
+    [Hash(1916653730)]
     public class OnSoundCreated
     {
-        [global::Hash(-95375946), global::EbxFieldMeta(0x4022, 0, null, false, 0), global::FieldIndex(0)]
+        [Hash(-95375946), EbxFieldMeta(0x4022, 0, null, false, 0), FieldIndex(0)]
         public EcsEntityHandle Entity { get { return _Entity; } set { _Entity = value; }}protected EcsEntityHandle _Entity = new EcsEntityHandle();
         /// <summary>
         /// Equality rests on the entity handle alone. Any other type, including null, is unequal.

@@ -3,12 +3,12 @@ namespace Sdk.Ebx
     /// <summary>
     /// Event raised for the entity of a released sound.
     /// </summary>
-    [global::EbxClassMeta(0x4022, 8, 8, "AudioClient")]
-    [global::Guid("1f0c62e2-0550-4aef-b18c-1b0efca20c84")]
-    [global::Hash(616711299)]
+    [EbxClassMeta(0x4022, 8, 8, "AudioClient")]
+    [Guid("1f0c62e2-0550-4aef-b18c-1b0efca20c84")]
+    [Hash(616711299)]
     public class OnSoundReleased
     {
-        [global::Hash(-95375946), global::EbxFieldMeta(0x4022, 0, null, false, 0), global::FieldIndex(0)]
+        [Hash(-95375946), EbxFieldMeta(0x4022, 0, null, false, 0), FieldIndex(0)]
         public EcsEntityHandle Entity { get { return _Entity; } set { _Entity = value; }}protected EcsEntityHandle _Entity = new EcsEntityHandle();
         /// <summary>
         /// Equality rests on the entity handle alone. Null or any other type gives false.

@@ -3,12 +3,12 @@ namespace Sdk.Ebx
     /// <summary>
     /// Event raised once an image has been rasterised for the entity.
     /// </summary>
-    [global::EbxClassMeta(0x4022, 8, 8, "RimeElementsShared")]
-    [global::Guid("06644cde-adcc-e499-8ed4-96f71e0afb97")]
-    [global::Hash(950827600)]
+    [EbxClassMeta(0x4022, 8, 8, "RimeElementsShared")]
+    [Guid("06644cde-adcc-e499-8ed4-96f71e0afb97")]
+    [Hash(950827600)]
     public class OnSvgRasterized
     {
-        [global::Hash(-596503923), global::EbxFieldMeta(0x4022, 0, null, false, 0), global::FieldIndex(0)]
+        [Hash(-596503923), EbxFieldMeta(0x4022, 0, null, false, 0), FieldIndex(0)]
         public EcsEntityHandle EntityHandle { get { return _EntityHandle; } set { _EntityHandle = value; }}protected EcsEntityHandle _EntityHandle = new EcsEntityHandle();
         /// <summary>
         /// Equality rests on the entity handle alone. Null or any other type gives false.

@@ -3,12 +3,12 @@ namespace Sdk.Ebx
     /// <summary>
     /// Event raised while an image is being rasterised for the entity.
     /// </summary>
-    [global::EbxClassMeta(0x4022, 8, 8, "RimeElementsShared")]
-    [global::Guid("a09f6b58-37b6-cfcb-5a2c-e59b65ed126c")]
-    [global::Hash(488622420)]
+    [EbxClassMeta(0x4022, 8, 8, "RimeElementsShared")]
+    [Guid("a09f6b58-37b6-cfcb-5a2c-e59b65ed126c")]
+    [Hash(488622420)]
     public class OnSvgRasterizing
     {
-        [global::Hash(-596503923), global::EbxFieldMeta(0x4022, 0, null, false, 0), global::FieldIndex(0)]
+        [Hash(-596503923), EbxFieldMeta(0x4022, 0, null, false, 0), FieldIndex(0)]
         public EcsEntityHandle EntityHandle { get { return _EntityHandle; } set { _EntityHandle = value; }}protected EcsEntityHandle _EntityHandle = new EcsEntityHandle();
         /// <summary>
         /// Equality rests on the entity handle alone. Null or any other type gives false.

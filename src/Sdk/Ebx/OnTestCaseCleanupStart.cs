@@ -4,14 +4,14 @@ namespace Sdk.Ebx
     /// Event marking the start of cleanup for a test case. It refers to its test case data asset
     /// through a pointer reference.
     /// </summary>
-    [global::EbxClassMeta(0x22, 8, 8, "EcsIntegration")]
-    [global::Guid("d803e3af-1126-08de-87ac-113a024735f0")]
-    [global::Hash(-224367755)]
+    [EbxClassMeta(0x22, 8, 8, "EcsIntegration")]
+    [Guid("d803e3af-1126-08de-87ac-113a024735f0")]
+    [Hash(-224367755)]
     public class OnTestCaseCleanupStart
     {
-        protected global::Sdk.PointerRef _TestCase;
-        [global::Hash(-2138240145), global::EbxFieldMeta(0x31, 0, typeof(global::Sdk.Ebx.TestCaseDataAsset), false, 0), global::FieldIndex(0)]
-        public global::Sdk.PointerRef TestCase { get { return _TestCase; } set { _TestCase = value; }}
+        protected PointerRef _TestCase;
+        [Hash(-2138240145), EbxFieldMeta(0x31, 0, typeof(global::Sdk.Ebx.TestCaseDataAsset), false, 0), FieldIndex(0)]
+        public PointerRef TestCase { get { return _TestCase; } set { _TestCase = value; }}
         /// <summary>
         /// Equality rests on the test case reference alone. Null or any other type gives false.
         /// </summary>

@@ -3,14 +3,14 @@ namespace Sdk.Ebx
     /// <summary>
     /// Event raised when a test case fails. It points at the test case data asset.
     /// </summary>
-    [global::EbxClassMeta(0x22, 8, 8, "EcsIntegration")]
-    [global::Guid("ded9087d-d81e-87b9-aa9d-b80c77055cc1")]
-    [global::Hash(-1514473506)]
+    [EbxClassMeta(0x22, 8, 8, "EcsIntegration")]
+    [Guid("ded9087d-d81e-87b9-aa9d-b80c77055cc1")]
+    [Hash(-1514473506)]
     public class OnTestCaseFailure
     {
-        protected global::Sdk.PointerRef _TestCase;
-        [global::Hash(-2138240145), global::EbxFieldMeta(0x31, 0, typeof(global::Sdk.Ebx.TestCaseDataAsset), false, 0), global::FieldIndex(0)]
-        public global::Sdk.PointerRef TestCase { get { return _TestCase; } set { _TestCase = value; }}
+        protected PointerRef _TestCase;
+        [Hash(-2138240145), EbxFieldMeta(0x31, 0, typeof(global::Sdk.Ebx.TestCaseDataAsset), false, 0), FieldIndex(0)]
+        public PointerRef TestCase { get { return _TestCase; } set { _TestCase = value; }}
         /// <summary>
         /// Equality rests on the test case reference alone. Null or any other type gives false.
         /// </summary>

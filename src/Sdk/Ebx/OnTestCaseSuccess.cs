@@ -3,14 +3,14 @@ namespace Sdk.Ebx
     /// <summary>
     /// Event raised when a test case succeeds. It points at the test case data asset.
     /// </summary>
-    [global::EbxClassMeta(0x22, 8, 8, "EcsIntegration")]
-    [global::Guid("00e238ea-86a7-39a8-4b71-473b25e9171c")]
-    [global::Hash(-175402794)]
+    [EbxClassMeta(0x22, 8, 8, "EcsIntegration")]
+    [Guid("00e238ea-86a7-39a8-4b71-473b25e9171c")]
+    [Hash(-175402794)]
     public class OnTestCaseSuccess
     {
-        protected global::Sdk.PointerRef _TestCase;
-        [global::Hash(-2138240145), global::EbxFieldMeta(0x31, 0, typeof(global::Sdk.Ebx.TestCaseDataAsset), false, 0), global::FieldIndex(0)]
-        public global::Sdk.PointerRef TestCase { get { return _TestCase; } set { _TestCase = value; }}
+        protected PointerRef _TestCase;
+        [Hash(-2138240145), EbxFieldMeta(0x31, 0, typeof(global::Sdk.Ebx.TestCaseDataAsset), false, 0), FieldIndex(0)]
+        public PointerRef TestCase { get { return _TestCase; } set { _TestCase = value; }}
         /// <summary>
         /// Equality rests on the test case reference alone. Null or any other type gives false.
         /// </summary>

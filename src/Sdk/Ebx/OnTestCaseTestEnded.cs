@@ -3,14 +3,14 @@ namespace Sdk.Ebx
     /// <summary>
     /// Event raised when the test step of a test case ends. It points at the test case data asset.
     /// </summary>
-    [global::EbxClassMeta(0x22, 8, 8, "EcsIntegration")]
-    [global::Guid("e69e34cc-6259-0769-78f6-cccfb352dc4a")]
-    [global::Hash(455394265)]
+    [EbxClassMeta(0x22, 8, 8, "EcsIntegration")]
+    [Guid("e69e34cc-6259-0769-78f6-cccfb352dc4a")]
+    [Hash(455394265)]
     public class OnTestCaseTestEnded
     {
-        protected global::Sdk.PointerRef _TestCase;
-        [global::Hash(-2138240145), global::EbxFieldMeta(0x31, 0, typeof(global::Sdk.Ebx.TestCaseDataAsset), false, 0), global::FieldIndex(0)]
-        public global::Sdk.PointerRef TestCase { get { return _TestCase; } set { _TestCase = value; }}
+        protected PointerRef _TestCase;
+        [Hash(-2138240145), EbxFieldMeta(0x31, 0, typeof(global::Sdk.Ebx.TestCaseDataAsset), false, 0), FieldIndex(0)]
+        public PointerRef TestCase { get { return _TestCase; } set { _TestCase = value; }}
         /// <summary>
         /// Equality rests on the test case reference alone. Null or any other type gives false.
         /// </summary>

@@ -4,14 +4,14 @@ namespace Sdk.Ebx
     /// Event raised when the test step of a test case starts. It points at the test case data
     /// asset.
     /// </summary>
-    [global::EbxClassMeta(0x22, 8, 8, "EcsIntegration")]
-    [global::Guid("871b48da-1f3f-c5a8-3700-fb9c0003fc10")]
-    [global::Hash(-1199046419)]
+    [EbxClassMeta(0x22, 8, 8, "EcsIntegration")]
+    [Guid("871b48da-1f3f-c5a8-3700-fb9c0003fc10")]
+    [Hash(-1199046419)]
     public class OnTestCaseTestStart
     {
-        protected global::Sdk.PointerRef _TestCase;
-        [global::Hash(-2138240145), global::EbxFieldMeta(0x31, 0, typeof(global::Sdk.Ebx.TestCaseDataAsset), false, 0), global::FieldIndex(0)]
-        public global::Sdk.PointerRef TestCase { get { return _TestCase; } set { _TestCase = value; }}
+        protected PointerRef _TestCase;
+        [Hash(-2138240145), EbxFieldMeta(0x31, 0, typeof(global::Sdk.Ebx.TestCaseDataAsset), false, 0), FieldIndex(0)]
+        public PointerRef TestCase { get { return _TestCase; } set { _TestCase = value; }}
         /// <summary>
         /// Equality rests on the test case reference alone. Null or any other type gives false.
         /// </summary>

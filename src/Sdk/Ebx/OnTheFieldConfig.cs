@@ -4,23 +4,23 @@ namespace Sdk.Ebx {
 /// EbxFieldMetaAttribute. Fields are declared in offset order, not in FieldIndex order. Reordering
 /// the declarations does not move a field, but changing an offset does.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)424, "FootballGameplayShared")]
-[global::GuidAttribute("bcec891e-a7e1-f860-1836-ff90d913c007")]
-[global::HashAttribute(1242896654)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)424, "FootballGameplayShared")]
+[GuidAttribute("bcec891e-a7e1-f860-1836-ff90d913c007")]
+[HashAttribute(1242896654)]
 public class OnTheFieldConfig : Asset {
 	/// <summary>
 	/// The eight-byte slots come first, starting at offset 32. References take 8 bytes each, so
 	/// GameOptions at 32 is followed by VanityOverridesPlayer at 40.
 	/// </summary>
-	protected Sdk.PointerRef _GameOptions;
+	protected PointerRef _GameOptions;
 	/// <summary>
 	/// The field hash is written as a signed int, so negative values are expected and must be kept
 	/// as they are. Changing one may stop the field from matching stored data.
 	/// </summary>
-	[global::HashAttribute(-1593105918)]
-	[global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(OnTheFieldGameOptionConfig), false, (ushort)0)]
-	[global::FieldIndexAttribute(32)]
-	public Sdk.PointerRef GameOptions {
+	[HashAttribute(-1593105918)]
+	[EbxFieldMetaAttribute((ushort)49, 32u, typeof(OnTheFieldGameOptionConfig), false, (ushort)0)]
+	[FieldIndexAttribute(32)]
+	public PointerRef GameOptions {
 		get {
 			return this._GameOptions;
 		}
@@ -29,11 +29,11 @@ public class OnTheFieldConfig : Asset {
 		}
 	}
 	
-	protected Sdk.PointerRef _VanityOverridesPlayer;
-	[global::HashAttribute(456268007)]
-	[global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(VanityPresets), false, (ushort)0)]
-	[global::FieldIndexAttribute(162)]
-	public Sdk.PointerRef VanityOverridesPlayer {
+	protected PointerRef _VanityOverridesPlayer;
+	[HashAttribute(456268007)]
+	[EbxFieldMetaAttribute((ushort)49, 40u, typeof(VanityPresets), false, (ushort)0)]
+	[FieldIndexAttribute(162)]
+	public PointerRef VanityOverridesPlayer {
 		get {
 			return this._VanityOverridesPlayer;
 		}
@@ -48,9 +48,9 @@ public class OnTheFieldConfig : Asset {
 	/// 72 and 96.
 	/// </summary>
 	protected CString _AwayTeam;
-	[global::HashAttribute(-870129469)]
-	[global::EbxFieldMetaAttribute((ushort)8307, 48u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(5)]
+	[HashAttribute(-870129469)]
+	[EbxFieldMetaAttribute((ushort)8307, 48u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(5)]
 	public CString AwayTeam {
 		get {
 			return this._AwayTeam;
@@ -65,9 +65,9 @@ public class OnTheFieldConfig : Asset {
 	/// order must be kept apart when these fields are edited.
 	/// </summary>
 	protected CString _HomeTeam;
-	[global::HashAttribute(-1756917937)]
-	[global::EbxFieldMetaAttribute((ushort)8307, 56u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(1)]
+	[HashAttribute(-1756917937)]
+	[EbxFieldMetaAttribute((ushort)8307, 56u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(1)]
 	public CString HomeTeam {
 		get {
 			return this._HomeTeam;
@@ -78,9 +78,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected CString _CameraDirFileOverride;
-	[global::HashAttribute(115022414)]
-	[global::EbxFieldMetaAttribute((ushort)8307, 64u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(155)]
+	[HashAttribute(115022414)]
+	[EbxFieldMetaAttribute((ushort)8307, 64u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(155)]
 	public CString CameraDirFileOverride {
 		get {
 			return this._CameraDirFileOverride;
@@ -94,11 +94,11 @@ public class OnTheFieldConfig : Asset {
 	/// Scenario sits between two strings, at 72. The pointer and string slots form one continuous
 	/// run of eight-byte steps from 32 to 144.
 	/// </summary>
-	protected Sdk.PointerRef _Scenario;
-	[global::HashAttribute(-374056153)]
-	[global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(OnTheFieldScenarioConfig), false, (ushort)0)]
-	[global::FieldIndexAttribute(31)]
-	public Sdk.PointerRef Scenario {
+	protected PointerRef _Scenario;
+	[HashAttribute(-374056153)]
+	[EbxFieldMetaAttribute((ushort)49, 72u, typeof(OnTheFieldScenarioConfig), false, (ushort)0)]
+	[FieldIndexAttribute(31)]
+	public PointerRef Scenario {
 		get {
 			return this._Scenario;
 		}
@@ -108,9 +108,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected CString _Stadium;
-	[global::HashAttribute(-2026912620)]
-	[global::EbxFieldMetaAttribute((ushort)8307, 80u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(9)]
+	[HashAttribute(-2026912620)]
+	[EbxFieldMetaAttribute((ushort)8307, 80u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(9)]
 	public CString Stadium {
 		get {
 			return this._Stadium;
@@ -121,9 +121,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected CString _HomeCoachAssetOverrideName;
-	[global::HashAttribute(12096574)]
-	[global::EbxFieldMetaAttribute((ushort)8307, 88u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(4)]
+	[HashAttribute(12096574)]
+	[EbxFieldMetaAttribute((ushort)8307, 88u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(4)]
 	public CString HomeCoachAssetOverrideName {
 		get {
 			return this._HomeCoachAssetOverrideName;
@@ -133,11 +133,11 @@ public class OnTheFieldConfig : Asset {
 		}
 	}
 	
-	protected Sdk.PointerRef _HomeTeamOptions;
-	[global::HashAttribute(1247908157)]
-	[global::EbxFieldMetaAttribute((ushort)49, 96u, typeof(OnTheFieldTeamOptionConfig), false, (ushort)0)]
-	[global::FieldIndexAttribute(33)]
-	public Sdk.PointerRef HomeTeamOptions {
+	protected PointerRef _HomeTeamOptions;
+	[HashAttribute(1247908157)]
+	[EbxFieldMetaAttribute((ushort)49, 96u, typeof(OnTheFieldTeamOptionConfig), false, (ushort)0)]
+	[FieldIndexAttribute(33)]
+	public PointerRef HomeTeamOptions {
 		get {
 			return this._HomeTeamOptions;
 		}
@@ -147,9 +147,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected CString _JumbotronPrefix;
-	[global::HashAttribute(-565422211)]
-	[global::EbxFieldMetaAttribute((ushort)8307, 104u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(152)]
+	[HashAttribute(-565422211)]
+	[EbxFieldMetaAttribute((ushort)8307, 104u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(152)]
 	public CString JumbotronPrefix {
 		get {
 			return this._JumbotronPrefix;
@@ -159,11 +159,11 @@ public class OnTheFieldConfig : Asset {
 		}
 	}
 	
-	protected Sdk.PointerRef _AwayTeamOptions;
-	[global::HashAttribute(113346045)]
-	[global::EbxFieldMetaAttribute((ushort)49, 112u, typeof(OnTheFieldTeamOptionConfig), false, (ushort)0)]
-	[global::FieldIndexAttribute(34)]
-	public Sdk.PointerRef AwayTeamOptions {
+	protected PointerRef _AwayTeamOptions;
+	[HashAttribute(113346045)]
+	[EbxFieldMetaAttribute((ushort)49, 112u, typeof(OnTheFieldTeamOptionConfig), false, (ushort)0)]
+	[FieldIndexAttribute(34)]
+	public PointerRef AwayTeamOptions {
 		get {
 			return this._AwayTeamOptions;
 		}
@@ -173,9 +173,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected CString _AwayCoachAssetOverrideName;
-	[global::HashAttribute(-72104975)]
-	[global::EbxFieldMetaAttribute((ushort)8307, 120u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(8)]
+	[HashAttribute(-72104975)]
+	[EbxFieldMetaAttribute((ushort)8307, 120u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(8)]
 	public CString AwayCoachAssetOverrideName {
 		get {
 			return this._AwayCoachAssetOverrideName;
@@ -185,11 +185,11 @@ public class OnTheFieldConfig : Asset {
 		}
 	}
 	
-	protected Sdk.PointerRef _HomeUserOptions;
-	[global::HashAttribute(666452823)]
-	[global::EbxFieldMetaAttribute((ushort)49, 128u, typeof(OnTheFieldUserOptionConfig), false, (ushort)0)]
-	[global::FieldIndexAttribute(35)]
-	public Sdk.PointerRef HomeUserOptions {
+	protected PointerRef _HomeUserOptions;
+	[HashAttribute(666452823)]
+	[EbxFieldMetaAttribute((ushort)49, 128u, typeof(OnTheFieldUserOptionConfig), false, (ushort)0)]
+	[FieldIndexAttribute(35)]
+	public PointerRef HomeUserOptions {
 		get {
 			return this._HomeUserOptions;
 		}
@@ -198,11 +198,11 @@ public class OnTheFieldConfig : Asset {
 		}
 	}
 	
-	protected Sdk.PointerRef _AwayUserOptions;
-	[global::HashAttribute(-1848998940)]
-	[global::EbxFieldMetaAttribute((ushort)49, 136u, typeof(OnTheFieldUserOptionConfig), false, (ushort)0)]
-	[global::FieldIndexAttribute(36)]
-	public Sdk.PointerRef AwayUserOptions {
+	protected PointerRef _AwayUserOptions;
+	[HashAttribute(-1848998940)]
+	[EbxFieldMetaAttribute((ushort)49, 136u, typeof(OnTheFieldUserOptionConfig), false, (ushort)0)]
+	[FieldIndexAttribute(36)]
+	public PointerRef AwayUserOptions {
 		get {
 			return this._AwayUserOptions;
 		}
@@ -215,11 +215,11 @@ public class OnTheFieldConfig : Asset {
 	/// VanityOverridesTeam at 144 is the last eight-byte slot. The four-byte fields begin right
 	/// after it, at 152 = 144 + 8.
 	/// </summary>
-	protected Sdk.PointerRef _VanityOverridesTeam;
-	[global::HashAttribute(-13036654)]
-	[global::EbxFieldMetaAttribute((ushort)49, 144u, typeof(VanityPresets), false, (ushort)0)]
-	[global::FieldIndexAttribute(163)]
-	public Sdk.PointerRef VanityOverridesTeam {
+	protected PointerRef _VanityOverridesTeam;
+	[HashAttribute(-13036654)]
+	[EbxFieldMetaAttribute((ushort)49, 144u, typeof(VanityPresets), false, (ushort)0)]
+	[FieldIndexAttribute(163)]
+	public PointerRef VanityOverridesTeam {
 		get {
 			return this._VanityOverridesTeam;
 		}
@@ -233,9 +233,9 @@ public class OnTheFieldConfig : Asset {
 	/// 24819 goes with int, 24709 with enum types and 24883 with float.
 	/// </summary>
 	protected int _PlayerLockOrigId;
-	[global::HashAttribute(-119653036)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 152u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(61)]
+	[HashAttribute(-119653036)]
+	[EbxFieldMetaAttribute((ushort)24819, 152u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(61)]
 	public int PlayerLockOrigId {
 		get {
 			return this._PlayerLockOrigId;
@@ -250,9 +250,9 @@ public class OnTheFieldConfig : Asset {
 	/// that matches no named member is not rejected here.
 	/// </summary>
 	protected Sdk.Ebx.GameStyle_DBE _GameStyleOverride;
-	[global::HashAttribute(981005205)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 156u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(28)]
+	[HashAttribute(981005205)]
+	[EbxFieldMetaAttribute((ushort)24709, 156u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(28)]
 	public Sdk.Ebx.GameStyle_DBE GameStyleOverride {
 		get {
 			return this._GameStyleOverride;
@@ -263,9 +263,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _DownsPerPossession;
-	[global::HashAttribute(268555159)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 160u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(43)]
+	[HashAttribute(268555159)]
+	[EbxFieldMetaAttribute((ushort)24819, 160u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(43)]
 	public int DownsPerPossession {
 		get {
 			return this._DownsPerPossession;
@@ -276,9 +276,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _OverrideTimeouts;
-	[global::HashAttribute(373381053)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 164u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(93)]
+	[HashAttribute(373381053)]
+	[EbxFieldMetaAttribute((ushort)24819, 164u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(93)]
 	public int OverrideTimeouts {
 		get {
 			return this._OverrideTimeouts;
@@ -293,9 +293,9 @@ public class OnTheFieldConfig : Asset {
 	/// combination such as day 31 of a 30-day month is stored unchanged.
 	/// </summary>
 	protected int _Hour;
-	[global::HashAttribute(838624977)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 168u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(20)]
+	[HashAttribute(838624977)]
+	[EbxFieldMetaAttribute((ushort)24819, 168u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(20)]
 	public int Hour {
 		get {
 			return this._Hour;
@@ -306,9 +306,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _PlayerDownRequirement;
-	[global::HashAttribute(-1773800734)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 172u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(100)]
+	[HashAttribute(-1773800734)]
+	[EbxFieldMetaAttribute((ushort)24819, 172u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(100)]
 	public int PlayerDownRequirement {
 		get {
 			return this._PlayerDownRequirement;
@@ -319,9 +319,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _FumbleAdvancementPlayerRequirement;
-	[global::HashAttribute(-185126164)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 176u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(101)]
+	[HashAttribute(-185126164)]
+	[EbxFieldMetaAttribute((ushort)24819, 176u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(101)]
 	public int FumbleAdvancementPlayerRequirement {
 		get {
 			return this._FumbleAdvancementPlayerRequirement;
@@ -332,9 +332,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected Sdk.Ebx.PracticeType _PracticeType;
-	[global::HashAttribute(106244445)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 180u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(132)]
+	[HashAttribute(106244445)]
+	[EbxFieldMetaAttribute((ushort)24709, 180u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(132)]
 	public Sdk.Ebx.PracticeType PracticeType {
 		get {
 			return this._PracticeType;
@@ -345,9 +345,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _InitialTutorial;
-	[global::HashAttribute(442090384)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 184u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(133)]
+	[HashAttribute(442090384)]
+	[EbxFieldMetaAttribute((ushort)24819, 184u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(133)]
 	public int InitialTutorial {
 		get {
 			return this._InitialTutorial;
@@ -358,9 +358,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _DoublePassPoints;
-	[global::HashAttribute(-644334212)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 188u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(117)]
+	[HashAttribute(-644334212)]
+	[EbxFieldMetaAttribute((ushort)24819, 188u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(117)]
 	public int DoublePassPoints {
 		get {
 			return this._DoublePassPoints;
@@ -375,9 +375,9 @@ public class OnTheFieldConfig : Asset {
 	/// requires them to be equal.
 	/// </summary>
 	protected Sdk.Ebx.CalririoStaticTeams_DBE _HomeTeamId;
-	[global::HashAttribute(-279396290)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 192u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(2)]
+	[HashAttribute(-279396290)]
+	[EbxFieldMetaAttribute((ushort)24709, 192u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(2)]
 	public Sdk.Ebx.CalririoStaticTeams_DBE HomeTeamId {
 		get {
 			return this._HomeTeamId;
@@ -388,9 +388,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _HomeTeamOffensePlaybookID;
-	[global::HashAttribute(-991590917)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 196u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(13)]
+	[HashAttribute(-991590917)]
+	[EbxFieldMetaAttribute((ushort)24819, 196u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(13)]
 	public int HomeTeamOffensePlaybookID {
 		get {
 			return this._HomeTeamOffensePlaybookID;
@@ -401,9 +401,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _SkipKickoffYardline;
-	[global::HashAttribute(-212553755)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 200u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(54)]
+	[HashAttribute(-212553755)]
+	[EbxFieldMetaAttribute((ushort)24819, 200u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(54)]
 	public int SkipKickoffYardline {
 		get {
 			return this._SkipKickoffYardline;
@@ -414,9 +414,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _RushingTDMediumDistance;
-	[global::HashAttribute(1723677904)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 204u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(50)]
+	[HashAttribute(1723677904)]
+	[EbxFieldMetaAttribute((ushort)24819, 204u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(50)]
 	public int RushingTDMediumDistance {
 		get {
 			return this._RushingTDMediumDistance;
@@ -427,9 +427,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _Month;
-	[global::HashAttribute(-1629304555)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 208u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(18)]
+	[HashAttribute(-1629304555)]
+	[EbxFieldMetaAttribute((ushort)24819, 208u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(18)]
 	public int Month {
 		get {
 			return this._Month;
@@ -440,9 +440,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _Year;
-	[global::HashAttribute(548771149)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 212u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(17)]
+	[HashAttribute(548771149)]
+	[EbxFieldMetaAttribute((ushort)24819, 212u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(17)]
 	public int Year {
 		get {
 			return this._Year;
@@ -453,9 +453,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected Sdk.Ebx.FootballBallType_DBE _BallType;
-	[global::HashAttribute(1206084415)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 216u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(30)]
+	[HashAttribute(1206084415)]
+	[EbxFieldMetaAttribute((ushort)24709, 216u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(30)]
 	public Sdk.Ebx.FootballBallType_DBE BallType {
 		get {
 			return this._BallType;
@@ -466,9 +466,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected Sdk.Ebx.Weather_DBE _Weather;
-	[global::HashAttribute(-870641763)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 220u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(22)]
+	[HashAttribute(-870641763)]
+	[EbxFieldMetaAttribute((ushort)24709, 220u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(22)]
 	public Sdk.Ebx.Weather_DBE Weather {
 		get {
 			return this._Weather;
@@ -479,9 +479,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _DistanceFactor;
-	[global::HashAttribute(-860990661)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 224u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(124)]
+	[HashAttribute(-860990661)]
+	[EbxFieldMetaAttribute((ushort)24819, 224u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(124)]
 	public int DistanceFactor {
 		get {
 			return this._DistanceFactor;
@@ -492,9 +492,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _AwayTeamUniformVariation;
-	[global::HashAttribute(-2114268568)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 228u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(12)]
+	[HashAttribute(-2114268568)]
+	[EbxFieldMetaAttribute((ushort)24819, 228u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(12)]
 	public int AwayTeamUniformVariation {
 		get {
 			return this._AwayTeamUniformVariation;
@@ -505,9 +505,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _DefensiveTDMediumDistance;
-	[global::HashAttribute(458347105)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 232u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(52)]
+	[HashAttribute(458347105)]
+	[EbxFieldMetaAttribute((ushort)24819, 232u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(52)]
 	public int DefensiveTDMediumDistance {
 		get {
 			return this._DefensiveTDMediumDistance;
@@ -518,9 +518,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _HomeTeamUniformVariation;
-	[global::HashAttribute(-1138730639)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 236u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(11)]
+	[HashAttribute(-1138730639)]
+	[EbxFieldMetaAttribute((ushort)24819, 236u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(11)]
 	public int HomeTeamUniformVariation {
 		get {
 			return this._HomeTeamUniformVariation;
@@ -531,9 +531,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected Sdk.Ebx.PlayerBottom_DBE _PlayerBottomOption;
-	[global::HashAttribute(615425155)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 240u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(59)]
+	[HashAttribute(615425155)]
+	[EbxFieldMetaAttribute((ushort)24709, 240u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(59)]
 	public Sdk.Ebx.PlayerBottom_DBE PlayerBottomOption {
 		get {
 			return this._PlayerBottomOption;
@@ -548,9 +548,9 @@ public class OnTheFieldConfig : Asset {
 	/// Fields at 244, 268, 304 and 404 all use type code 24883.
 	/// </summary>
 	protected float _OverrideHashMarks;
-	[global::HashAttribute(-572643406)]
-	[global::EbxFieldMetaAttribute((ushort)24883, 244u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(94)]
+	[HashAttribute(-572643406)]
+	[EbxFieldMetaAttribute((ushort)24883, 244u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(94)]
 	public float OverrideHashMarks {
 		get {
 			return this._OverrideHashMarks;
@@ -561,9 +561,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected Sdk.Ebx.PlayerTop_DBE _PlayerTopOption;
-	[global::HashAttribute(-920144718)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 248u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(58)]
+	[HashAttribute(-920144718)]
+	[EbxFieldMetaAttribute((ushort)24709, 248u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(58)]
 	public Sdk.Ebx.PlayerTop_DBE PlayerTopOption {
 		get {
 			return this._PlayerTopOption;
@@ -574,9 +574,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected Sdk.Ebx.PlaycallScreenStyle _PlaycallScreenStyle;
-	[global::HashAttribute(-2059001471)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 252u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(161)]
+	[HashAttribute(-2059001471)]
+	[EbxFieldMetaAttribute((ushort)24709, 252u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(161)]
 	public Sdk.Ebx.PlaycallScreenStyle PlaycallScreenStyle {
 		get {
 			return this._PlaycallScreenStyle;
@@ -587,9 +587,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _DefensiveTDMediumPoints;
-	[global::HashAttribute(1010773523)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 256u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(51)]
+	[HashAttribute(1010773523)]
+	[EbxFieldMetaAttribute((ushort)24819, 256u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(51)]
 	public int DefensiveTDMediumPoints {
 		get {
 			return this._DefensiveTDMediumPoints;
@@ -600,9 +600,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected Sdk.Ebx.CalririoStaticTeams_DBE _AwayTemplateTeamId;
-	[global::HashAttribute(-1476071157)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 260u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(7)]
+	[HashAttribute(-1476071157)]
+	[EbxFieldMetaAttribute((ushort)24709, 260u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(7)]
 	public Sdk.Ebx.CalririoStaticTeams_DBE AwayTemplateTeamId {
 		get {
 			return this._AwayTemplateTeamId;
@@ -613,9 +613,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected Sdk.Ebx.CloudCover_DBE _CloudCover;
-	[global::HashAttribute(1481131863)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 264u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(25)]
+	[HashAttribute(1481131863)]
+	[EbxFieldMetaAttribute((ushort)24709, 264u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(25)]
 	public Sdk.Ebx.CloudCover_DBE CloudCover {
 		get {
 			return this._CloudCover;
@@ -630,9 +630,9 @@ public class OnTheFieldConfig : Asset {
 	/// floats. No relation between them is enforced in this class.
 	/// </summary>
 	protected float _OverrideYardsToEndzone;
-	[global::HashAttribute(-1362840601)]
-	[global::EbxFieldMetaAttribute((ushort)24883, 268u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(95)]
+	[HashAttribute(-1362840601)]
+	[EbxFieldMetaAttribute((ushort)24883, 268u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(95)]
 	public float OverrideYardsToEndzone {
 		get {
 			return this._OverrideYardsToEndzone;
@@ -643,9 +643,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _Day;
-	[global::HashAttribute(-1998740572)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 272u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(19)]
+	[HashAttribute(-1998740572)]
+	[EbxFieldMetaAttribute((ushort)24819, 272u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(19)]
 	public int Day {
 		get {
 			return this._Day;
@@ -656,9 +656,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _HomeTeamDefensePlaybookID;
-	[global::HashAttribute(1369544194)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 276u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(14)]
+	[HashAttribute(1369544194)]
+	[EbxFieldMetaAttribute((ushort)24819, 276u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(14)]
 	public int HomeTeamDefensePlaybookID {
 		get {
 			return this._HomeTeamDefensePlaybookID;
@@ -669,9 +669,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected Sdk.Ebx.Precipitation_DBE _Precipitation;
-	[global::HashAttribute(-1559330901)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 280u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(24)]
+	[HashAttribute(-1559330901)]
+	[EbxFieldMetaAttribute((ushort)24709, 280u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(24)]
 	public Sdk.Ebx.Precipitation_DBE Precipitation {
 		get {
 			return this._Precipitation;
@@ -682,9 +682,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected Sdk.Ebx.CameraMode _OffensiveInitialCamera;
-	[global::HashAttribute(1011686161)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 284u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(150)]
+	[HashAttribute(1011686161)]
+	[EbxFieldMetaAttribute((ushort)24709, 284u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(150)]
 	public Sdk.Ebx.CameraMode OffensiveInitialCamera {
 		get {
 			return this._OffensiveInitialCamera;
@@ -695,9 +695,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected Sdk.Ebx.PlayerHelmet _PlayerHelmetOption;
-	[global::HashAttribute(1702320937)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 288u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(57)]
+	[HashAttribute(1702320937)]
+	[EbxFieldMetaAttribute((ushort)24709, 288u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(57)]
 	public Sdk.Ebx.PlayerHelmet PlayerHelmetOption {
 		get {
 			return this._PlayerHelmetOption;
@@ -712,9 +712,9 @@ public class OnTheFieldConfig : Asset {
 	/// values run 118 to 123, so index order and offset order differ even within one group.
 	/// </summary>
 	protected int _NumberOfPATSpots;
-	[global::HashAttribute(404445493)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 292u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(120)]
+	[HashAttribute(404445493)]
+	[EbxFieldMetaAttribute((ushort)24819, 292u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(120)]
 	public int NumberOfPATSpots {
 		get {
 			return this._NumberOfPATSpots;
@@ -725,9 +725,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected float _PATSpot;
-	[global::HashAttribute(-2033554053)]
-	[global::EbxFieldMetaAttribute((ushort)24883, 296u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(118)]
+	[HashAttribute(-2033554053)]
+	[EbxFieldMetaAttribute((ushort)24883, 296u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(118)]
 	public float PATSpot {
 		get {
 			return this._PATSpot;
@@ -738,9 +738,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _PATPointFormula;
-	[global::HashAttribute(-1911453577)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 300u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(121)]
+	[HashAttribute(-1911453577)]
+	[EbxFieldMetaAttribute((ushort)24819, 300u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(121)]
 	public int PATPointFormula {
 		get {
 			return this._PATPointFormula;
@@ -751,9 +751,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected float _OverrideYardsToSideline;
-	[global::HashAttribute(939364811)]
-	[global::EbxFieldMetaAttribute((ushort)24883, 304u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(97)]
+	[HashAttribute(939364811)]
+	[EbxFieldMetaAttribute((ushort)24883, 304u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(97)]
 	public float OverrideYardsToSideline {
 		get {
 			return this._OverrideYardsToSideline;
@@ -764,9 +764,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _DriveCount;
-	[global::HashAttribute(-1204940519)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 308u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(115)]
+	[HashAttribute(-1204940519)]
+	[EbxFieldMetaAttribute((ushort)24819, 308u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(115)]
 	public int DriveCount {
 		get {
 			return this._DriveCount;
@@ -777,9 +777,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected Sdk.Ebx.CalririoStaticTeams_DBE _HomeTemplateTeamId;
-	[global::HashAttribute(1611710616)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 312u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(3)]
+	[HashAttribute(1611710616)]
+	[EbxFieldMetaAttribute((ushort)24709, 312u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(3)]
 	public Sdk.Ebx.CalririoStaticTeams_DBE HomeTemplateTeamId {
 		get {
 			return this._HomeTemplateTeamId;
@@ -790,9 +790,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected Sdk.Ebx.OvertimeRules _OvertimeRules;
-	[global::HashAttribute(-1772698637)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 316u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(29)]
+	[HashAttribute(-1772698637)]
+	[EbxFieldMetaAttribute((ushort)24709, 316u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(29)]
 	public Sdk.Ebx.OvertimeRules OvertimeRules {
 		get {
 			return this._OvertimeRules;
@@ -803,9 +803,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _PATPointFactor;
-	[global::HashAttribute(-1271094766)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 320u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(122)]
+	[HashAttribute(-1271094766)]
+	[EbxFieldMetaAttribute((ushort)24819, 320u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(122)]
 	public int PATPointFactor {
 		get {
 			return this._PATPointFactor;
@@ -816,9 +816,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _PlayToType;
-	[global::HashAttribute(10078826)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 324u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(116)]
+	[HashAttribute(10078826)]
+	[EbxFieldMetaAttribute((ushort)24819, 324u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(116)]
 	public int PlayToType {
 		get {
 			return this._PlayToType;
@@ -829,9 +829,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _RushingTDMediumPoints;
-	[global::HashAttribute(-614084614)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 328u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(49)]
+	[HashAttribute(-614084614)]
+	[EbxFieldMetaAttribute((ushort)24819, 328u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(49)]
 	public int RushingTDMediumPoints {
 		get {
 			return this._RushingTDMediumPoints;
@@ -842,9 +842,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected Sdk.Ebx.CameraMode _DefensiveInitialCamera;
-	[global::HashAttribute(1447908430)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 332u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(151)]
+	[HashAttribute(1447908430)]
+	[EbxFieldMetaAttribute((ushort)24709, 332u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(151)]
 	public Sdk.Ebx.CameraMode DefensiveInitialCamera {
 		get {
 			return this._DefensiveInitialCamera;
@@ -855,9 +855,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected Sdk.Ebx.CalririoStaticTeams_DBE _AwayTeamId;
-	[global::HashAttribute(1867042)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 336u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(6)]
+	[HashAttribute(1867042)]
+	[EbxFieldMetaAttribute((ushort)24709, 336u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(6)]
 	public Sdk.Ebx.CalririoStaticTeams_DBE AwayTeamId {
 		get {
 			return this._AwayTeamId;
@@ -868,9 +868,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _FirstDownDistance;
-	[global::HashAttribute(-226104160)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 340u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(42)]
+	[HashAttribute(-226104160)]
+	[EbxFieldMetaAttribute((ushort)24819, 340u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(42)]
 	public int FirstDownDistance {
 		get {
 			return this._FirstDownDistance;
@@ -881,9 +881,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected Sdk.Ebx.GameFormat _GameFormat;
-	[global::HashAttribute(-454251390)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 344u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(27)]
+	[HashAttribute(-454251390)]
+	[EbxFieldMetaAttribute((ushort)24709, 344u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(27)]
 	public Sdk.Ebx.GameFormat GameFormat {
 		get {
 			return this._GameFormat;
@@ -894,9 +894,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _PassTimerLength;
-	[global::HashAttribute(784823772)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 348u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(46)]
+	[HashAttribute(784823772)]
+	[EbxFieldMetaAttribute((ushort)24819, 348u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(46)]
 	public int PassTimerLength {
 		get {
 			return this._PassTimerLength;
@@ -907,9 +907,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _AwayTeamOffensePlaybookID;
-	[global::HashAttribute(1859376775)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 352u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(15)]
+	[HashAttribute(1859376775)]
+	[EbxFieldMetaAttribute((ushort)24819, 352u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(15)]
 	public int AwayTeamOffensePlaybookID {
 		get {
 			return this._AwayTeamOffensePlaybookID;
@@ -920,9 +920,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _PreventPassRushTimer;
-	[global::HashAttribute(202146382)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 356u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(91)]
+	[HashAttribute(202146382)]
+	[EbxFieldMetaAttribute((ushort)24819, 356u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(91)]
 	public int PreventPassRushTimer {
 		get {
 			return this._PreventPassRushTimer;
@@ -937,9 +937,9 @@ public class OnTheFieldConfig : Asset {
 	/// independently, and nothing here resolves a conflict between them.
 	/// </summary>
 	protected int _DisablePenalties;
-	[global::HashAttribute(-432139282)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 360u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(63)]
+	[HashAttribute(-432139282)]
+	[EbxFieldMetaAttribute((ushort)24819, 360u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(63)]
 	public int DisablePenalties {
 		get {
 			return this._DisablePenalties;
@@ -950,9 +950,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _PassingTDMediumPoints;
-	[global::HashAttribute(1770341121)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 364u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(47)]
+	[HashAttribute(1770341121)]
+	[EbxFieldMetaAttribute((ushort)24819, 364u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(47)]
 	public int PassingTDMediumPoints {
 		get {
 			return this._PassingTDMediumPoints;
@@ -963,9 +963,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _AwayTeamDefensePlaybookID;
-	[global::HashAttribute(1134575559)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 368u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(16)]
+	[HashAttribute(1134575559)]
+	[EbxFieldMetaAttribute((ushort)24819, 368u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(16)]
 	public int AwayTeamDefensePlaybookID {
 		get {
 			return this._AwayTeamDefensePlaybookID;
@@ -976,9 +976,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _PointsForINT;
-	[global::HashAttribute(-2111348790)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 372u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(55)]
+	[HashAttribute(-2111348790)]
+	[EbxFieldMetaAttribute((ushort)24819, 372u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(55)]
 	public int PointsForINT {
 		get {
 			return this._PointsForINT;
@@ -989,9 +989,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected Sdk.Ebx.ThemeType _PresentationTheme;
-	[global::HashAttribute(1522758956)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 376u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(153)]
+	[HashAttribute(1522758956)]
+	[EbxFieldMetaAttribute((ushort)24709, 376u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(153)]
 	public Sdk.Ebx.ThemeType PresentationTheme {
 		get {
 			return this._PresentationTheme;
@@ -1002,9 +1002,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _PassingTDMediumDistance;
-	[global::HashAttribute(-517449729)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 380u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(48)]
+	[HashAttribute(-517449729)]
+	[EbxFieldMetaAttribute((ushort)24819, 380u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(48)]
 	public int PassingTDMediumDistance {
 		get {
 			return this._PassingTDMediumDistance;
@@ -1015,9 +1015,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected Sdk.Ebx.Wind_DBE _Wind;
-	[global::HashAttribute(170407032)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 384u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(26)]
+	[HashAttribute(170407032)]
+	[EbxFieldMetaAttribute((ushort)24709, 384u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(26)]
 	public Sdk.Ebx.Wind_DBE Wind {
 		get {
 			return this._Wind;
@@ -1028,9 +1028,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _Temperature;
-	[global::HashAttribute(2118455897)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 388u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(23)]
+	[HashAttribute(2118455897)]
+	[EbxFieldMetaAttribute((ushort)24819, 388u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(23)]
 	public int Temperature {
 		get {
 			return this._Temperature;
@@ -1041,9 +1041,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _PATDistanceFormula;
-	[global::HashAttribute(1226756837)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 392u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(123)]
+	[HashAttribute(1226756837)]
+	[EbxFieldMetaAttribute((ushort)24819, 392u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(123)]
 	public int PATDistanceFormula {
 		get {
 			return this._PATDistanceFormula;
@@ -1054,9 +1054,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _Minute;
-	[global::HashAttribute(-1237065125)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 396u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(21)]
+	[HashAttribute(-1237065125)]
+	[EbxFieldMetaAttribute((ushort)24819, 396u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(21)]
 	public int Minute {
 		get {
 			return this._Minute;
@@ -1067,9 +1067,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected Sdk.Ebx.TeamSide _PlayerControlsTeam;
-	[global::HashAttribute(-1364781600)]
-	[global::EbxFieldMetaAttribute((ushort)24709, 400u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(10)]
+	[HashAttribute(-1364781600)]
+	[EbxFieldMetaAttribute((ushort)24709, 400u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(10)]
 	public Sdk.Ebx.TeamSide PlayerControlsTeam {
 		get {
 			return this._PlayerControlsTeam;
@@ -1080,9 +1080,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected float _OverrideYardsToEndline;
-	[global::HashAttribute(56473080)]
-	[global::EbxFieldMetaAttribute((ushort)24883, 404u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(96)]
+	[HashAttribute(56473080)]
+	[EbxFieldMetaAttribute((ushort)24883, 404u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(96)]
 	public float OverrideYardsToEndline {
 		get {
 			return this._OverrideYardsToEndline;
@@ -1093,9 +1093,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected int _QuarterLength;
-	[global::HashAttribute(782063418)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 408u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(41)]
+	[HashAttribute(782063418)]
+	[EbxFieldMetaAttribute((ushort)24819, 408u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(41)]
 	public int QuarterLength {
 		get {
 			return this._QuarterLength;
@@ -1110,9 +1110,9 @@ public class OnTheFieldConfig : Asset {
 	/// 4.
 	/// </summary>
 	protected int _TouchbackSpot;
-	[global::HashAttribute(794578941)]
-	[global::EbxFieldMetaAttribute((ushort)24819, 412u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(98)]
+	[HashAttribute(794578941)]
+	[EbxFieldMetaAttribute((ushort)24819, 412u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(98)]
 	public int TouchbackSpot {
 		get {
 			return this._TouchbackSpot;
@@ -1127,9 +1127,9 @@ public class OnTheFieldConfig : Asset {
 	/// 498. Inserting a field in this run shifts every later offset by one.
 	/// </summary>
 	protected bool _FatigueEnabled;
-	[global::HashAttribute(211985436)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 416u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(81)]
+	[HashAttribute(211985436)]
+	[EbxFieldMetaAttribute((ushort)24739, 416u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(81)]
 	public bool FatigueEnabled {
 		get {
 			return this._FatigueEnabled;
@@ -1140,9 +1140,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _ApplyDropbackExploitPrevention;
-	[global::HashAttribute(-1382599571)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 417u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(90)]
+	[HashAttribute(-1382599571)]
+	[EbxFieldMetaAttribute((ushort)24739, 417u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(90)]
 	public bool ApplyDropbackExploitPrevention {
 		get {
 			return this._ApplyDropbackExploitPrevention;
@@ -1153,9 +1153,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _OnTurnoverChooseTouchback;
-	[global::HashAttribute(-359025458)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 418u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(126)]
+	[HashAttribute(-359025458)]
+	[EbxFieldMetaAttribute((ushort)24739, 418u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(126)]
 	public bool OnTurnoverChooseTouchback {
 		get {
 			return this._OnTurnoverChooseTouchback;
@@ -1166,9 +1166,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableBackwardsPass;
-	[global::HashAttribute(781898935)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 419u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(103)]
+	[HashAttribute(781898935)]
+	[EbxFieldMetaAttribute((ushort)24739, 419u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(103)]
 	public bool DisableBackwardsPass {
 		get {
 			return this._DisableBackwardsPass;
@@ -1183,9 +1183,9 @@ public class OnTheFieldConfig : Asset {
 	/// choose between them.
 	/// </summary>
 	protected bool _NoClockMode;
-	[global::HashAttribute(-2123579372)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 420u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(114)]
+	[HashAttribute(-2123579372)]
+	[EbxFieldMetaAttribute((ushort)24739, 420u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(114)]
 	public bool NoClockMode {
 		get {
 			return this._NoClockMode;
@@ -1196,9 +1196,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableAutoPassblockOnMotionSnap;
-	[global::HashAttribute(432866408)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 421u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(65)]
+	[HashAttribute(432866408)]
+	[EbxFieldMetaAttribute((ushort)24739, 421u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(65)]
 	public bool DisableAutoPassblockOnMotionSnap {
 		get {
 			return this._DisableAutoPassblockOnMotionSnap;
@@ -1209,9 +1209,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _Injuries;
-	[global::HashAttribute(-1718967378)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 422u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(37)]
+	[HashAttribute(-1718967378)]
+	[EbxFieldMetaAttribute((ushort)24739, 422u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(37)]
 	public bool Injuries {
 		get {
 			return this._Injuries;
@@ -1222,9 +1222,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableSnapFakes;
-	[global::HashAttribute(-523853369)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 423u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(109)]
+	[HashAttribute(-523853369)]
+	[EbxFieldMetaAttribute((ushort)24739, 423u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(109)]
 	public bool DisableSnapFakes {
 		get {
 			return this._DisableSnapFakes;
@@ -1239,9 +1239,9 @@ public class OnTheFieldConfig : Asset {
 	/// neighbours sit at 423 and 425.
 	/// </summary>
 	protected bool _NoProtectiveGear;
-	[global::HashAttribute(-917409360)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 424u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(56)]
+	[HashAttribute(-917409360)]
+	[EbxFieldMetaAttribute((ushort)24739, 424u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(56)]
 	public bool NoProtectiveGear {
 		get {
 			return this._NoProtectiveGear;
@@ -1252,9 +1252,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableAutoHudDuringPlay;
-	[global::HashAttribute(1003708468)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 425u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(146)]
+	[HashAttribute(1003708468)]
+	[EbxFieldMetaAttribute((ushort)24739, 425u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(146)]
 	public bool DisableAutoHudDuringPlay {
 		get {
 			return this._DisableAutoHudDuringPlay;
@@ -1265,9 +1265,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _PostGamePresentation;
-	[global::HashAttribute(1113834382)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 426u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(141)]
+	[HashAttribute(1113834382)]
+	[EbxFieldMetaAttribute((ushort)24739, 426u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(141)]
 	public bool PostGamePresentation {
 		get {
 			return this._PostGamePresentation;
@@ -1278,9 +1278,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableTargetPassing;
-	[global::HashAttribute(-682954382)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 427u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(112)]
+	[HashAttribute(-682954382)]
+	[EbxFieldMetaAttribute((ushort)24739, 427u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(112)]
 	public bool DisableTargetPassing {
 		get {
 			return this._DisableTargetPassing;
@@ -1291,9 +1291,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _PreventUserOffsides;
-	[global::HashAttribute(895863982)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 428u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(111)]
+	[HashAttribute(895863982)]
+	[EbxFieldMetaAttribute((ushort)24739, 428u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(111)]
 	public bool PreventUserOffsides {
 		get {
 			return this._PreventUserOffsides;
@@ -1304,9 +1304,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _AllowThrowOutOfTackles;
-	[global::HashAttribute(-537843807)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 429u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(88)]
+	[HashAttribute(-537843807)]
+	[EbxFieldMetaAttribute((ushort)24739, 429u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(88)]
 	public bool AllowThrowOutOfTackles {
 		get {
 			return this._AllowThrowOutOfTackles;
@@ -1317,9 +1317,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _CoachChallenges;
-	[global::HashAttribute(-1406926012)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 430u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(40)]
+	[HashAttribute(-1406926012)]
+	[EbxFieldMetaAttribute((ushort)24739, 430u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(40)]
 	public bool CoachChallenges {
 		get {
 			return this._CoachChallenges;
@@ -1330,9 +1330,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisablePlayerNames;
-	[global::HashAttribute(2080683189)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 431u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(138)]
+	[HashAttribute(2080683189)]
+	[EbxFieldMetaAttribute((ushort)24739, 431u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(138)]
 	public bool DisablePlayerNames {
 		get {
 			return this._DisablePlayerNames;
@@ -1347,9 +1347,9 @@ public class OnTheFieldConfig : Asset {
 	/// changes the property name but not the hash or the offset.
 	/// </summary>
 	protected bool _MultiPlayerCathingEnabled;
-	[global::HashAttribute(-2137766695)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 432u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(83)]
+	[HashAttribute(-2137766695)]
+	[EbxFieldMetaAttribute((ushort)24739, 432u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(83)]
 	public bool MultiPlayerCathingEnabled {
 		get {
 			return this._MultiPlayerCathingEnabled;
@@ -1360,9 +1360,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _FieldBasedDown;
-	[global::HashAttribute(-144416615)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 433u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(45)]
+	[HashAttribute(-144416615)]
+	[EbxFieldMetaAttribute((ushort)24739, 433u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(45)]
 	public bool FieldBasedDown {
 		get {
 			return this._FieldBasedDown;
@@ -1373,9 +1373,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableLBShift;
-	[global::HashAttribute(-1705945481)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 434u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(72)]
+	[HashAttribute(-1705945481)]
+	[EbxFieldMetaAttribute((ushort)24739, 434u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(72)]
 	public bool DisableLBShift {
 		get {
 			return this._DisableLBShift;
@@ -1386,9 +1386,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableSpecialMoveContact;
-	[global::HashAttribute(104662249)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 435u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(107)]
+	[HashAttribute(104662249)]
+	[EbxFieldMetaAttribute((ushort)24739, 435u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(107)]
 	public bool DisableSpecialMoveContact {
 		get {
 			return this._DisableSpecialMoveContact;
@@ -1399,9 +1399,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _PreventPassRush;
-	[global::HashAttribute(-1797985289)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 436u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(110)]
+	[HashAttribute(-1797985289)]
+	[EbxFieldMetaAttribute((ushort)24739, 436u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(110)]
 	public bool PreventPassRush {
 		get {
 			return this._PreventPassRush;
@@ -1412,9 +1412,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _EarlyReleaseTackles;
-	[global::HashAttribute(-269686102)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 437u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(77)]
+	[HashAttribute(-269686102)]
+	[EbxFieldMetaAttribute((ushort)24739, 437u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(77)]
 	public bool EarlyReleaseTackles {
 		get {
 			return this._EarlyReleaseTackles;
@@ -1425,9 +1425,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableAutoHudPostGame;
-	[global::HashAttribute(1256553188)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 438u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(149)]
+	[HashAttribute(1256553188)]
+	[EbxFieldMetaAttribute((ushort)24739, 438u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(149)]
 	public bool DisableAutoHudPostGame {
 		get {
 			return this._DisableAutoHudPostGame;
@@ -1438,9 +1438,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _TutorialFreePlay;
-	[global::HashAttribute(2065359369)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 439u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(134)]
+	[HashAttribute(2065359369)]
+	[EbxFieldMetaAttribute((ushort)24739, 439u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(134)]
 	public bool TutorialFreePlay {
 		get {
 			return this._TutorialFreePlay;
@@ -1451,9 +1451,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableAptScoreHud;
-	[global::HashAttribute(2073894139)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 440u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(157)]
+	[HashAttribute(2073894139)]
+	[EbxFieldMetaAttribute((ushort)24739, 440u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(157)]
 	public bool DisableAptScoreHud {
 		get {
 			return this._DisableAptScoreHud;
@@ -1464,9 +1464,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableQBScramblePastLOS;
-	[global::HashAttribute(468766743)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 441u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(64)]
+	[HashAttribute(468766743)]
+	[EbxFieldMetaAttribute((ushort)24739, 441u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(64)]
 	public bool DisableQBScramblePastLOS {
 		get {
 			return this._DisableQBScramblePastLOS;
@@ -1477,9 +1477,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableAptOnFieldPlayerDetails;
-	[global::HashAttribute(192629360)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 442u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(159)]
+	[HashAttribute(192629360)]
+	[EbxFieldMetaAttribute((ushort)24739, 442u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(159)]
 	public bool DisableAptOnFieldPlayerDetails {
 		get {
 			return this._DisableAptOnFieldPlayerDetails;
@@ -1490,9 +1490,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisablePassProtection;
-	[global::HashAttribute(1145809530)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 443u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(69)]
+	[HashAttribute(1145809530)]
+	[EbxFieldMetaAttribute((ushort)24739, 443u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(69)]
 	public bool DisablePassProtection {
 		get {
 			return this._DisablePassProtection;
@@ -1503,9 +1503,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _SpawnReferees;
-	[global::HashAttribute(916771487)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 444u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(143)]
+	[HashAttribute(916771487)]
+	[EbxFieldMetaAttribute((ushort)24739, 444u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(143)]
 	public bool SpawnReferees {
 		get {
 			return this._SpawnReferees;
@@ -1516,9 +1516,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _BufferedPassEnabled;
-	[global::HashAttribute(-588826828)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 445u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(125)]
+	[HashAttribute(-588826828)]
+	[EbxFieldMetaAttribute((ushort)24739, 445u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(125)]
 	public bool BufferedPassEnabled {
 		get {
 			return this._BufferedPassEnabled;
@@ -1529,9 +1529,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableDefensiveAlignment;
-	[global::HashAttribute(-843231040)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 446u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(75)]
+	[HashAttribute(-843231040)]
+	[EbxFieldMetaAttribute((ushort)24739, 446u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(75)]
 	public bool DisableDefensiveAlignment {
 		get {
 			return this._DisableDefensiveAlignment;
@@ -1542,9 +1542,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _AllowReturningDuringMotion;
-	[global::HashAttribute(-334992486)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 447u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(84)]
+	[HashAttribute(-334992486)]
+	[EbxFieldMetaAttribute((ushort)24739, 447u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(84)]
 	public bool AllowReturningDuringMotion {
 		get {
 			return this._AllowReturningDuringMotion;
@@ -1559,9 +1559,9 @@ public class OnTheFieldConfig : Asset {
 	/// class.
 	/// </summary>
 	protected bool _ForceCoinTossResult;
-	[global::HashAttribute(1680326504)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 448u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(129)]
+	[HashAttribute(1680326504)]
+	[EbxFieldMetaAttribute((ushort)24739, 448u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(129)]
 	public bool ForceCoinTossResult {
 		get {
 			return this._ForceCoinTossResult;
@@ -1572,9 +1572,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableLineShift;
-	[global::HashAttribute(-1388980376)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 449u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(71)]
+	[HashAttribute(-1388980376)]
+	[EbxFieldMetaAttribute((ushort)24739, 449u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(71)]
 	public bool DisableLineShift {
 		get {
 			return this._DisableLineShift;
@@ -1585,9 +1585,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _AllowPhysicsKnockout;
-	[global::HashAttribute(293195970)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 450u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(85)]
+	[HashAttribute(293195970)]
+	[EbxFieldMetaAttribute((ushort)24739, 450u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(85)]
 	public bool AllowPhysicsKnockout {
 		get {
 			return this._AllowPhysicsKnockout;
@@ -1598,9 +1598,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableHurryUpOffense;
-	[global::HashAttribute(-709219107)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 451u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(108)]
+	[HashAttribute(-709219107)]
+	[EbxFieldMetaAttribute((ushort)24739, 451u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(108)]
 	public bool DisableHurryUpOffense {
 		get {
 			return this._DisableHurryUpOffense;
@@ -1611,9 +1611,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _PreventSpecialTeamsOnPAT;
-	[global::HashAttribute(-1237280096)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 452u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(164)]
+	[HashAttribute(-1237280096)]
+	[EbxFieldMetaAttribute((ushort)24739, 452u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(164)]
 	public bool PreventSpecialTeamsOnPAT {
 		get {
 			return this._PreventSpecialTeamsOnPAT;
@@ -1624,9 +1624,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableFalling;
-	[global::HashAttribute(-1210248505)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 453u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(79)]
+	[HashAttribute(-1210248505)]
+	[EbxFieldMetaAttribute((ushort)24739, 453u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(79)]
 	public bool DisableFalling {
 		get {
 			return this._DisableFalling;
@@ -1637,9 +1637,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableMatchupStick;
-	[global::HashAttribute(-1279092584)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 454u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(113)]
+	[HashAttribute(-1279092584)]
+	[EbxFieldMetaAttribute((ushort)24739, 454u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(113)]
 	public bool DisableMatchupStick {
 		get {
 			return this._DisableMatchupStick;
@@ -1650,9 +1650,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _AllowMultiPass;
-	[global::HashAttribute(1201329113)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 455u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(86)]
+	[HashAttribute(1201329113)]
+	[EbxFieldMetaAttribute((ushort)24739, 455u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(86)]
 	public bool AllowMultiPass {
 		get {
 			return this._AllowMultiPass;
@@ -1663,9 +1663,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _EnableTeamCelebrations;
-	[global::HashAttribute(1993459504)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 456u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(131)]
+	[HashAttribute(1993459504)]
+	[EbxFieldMetaAttribute((ushort)24739, 456u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(131)]
 	public bool EnableTeamCelebrations {
 		get {
 			return this._EnableTeamCelebrations;
@@ -1676,9 +1676,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableSecondaryAdjustments;
-	[global::HashAttribute(-2146790751)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 457u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(70)]
+	[HashAttribute(-2146790751)]
+	[EbxFieldMetaAttribute((ushort)24739, 457u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(70)]
 	public bool DisableSecondaryAdjustments {
 		get {
 			return this._DisableSecondaryAdjustments;
@@ -1689,9 +1689,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableAutoHudPlayCall;
-	[global::HashAttribute(-918028054)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 458u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(148)]
+	[HashAttribute(-918028054)]
+	[EbxFieldMetaAttribute((ushort)24739, 458u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(148)]
 	public bool DisableAutoHudPlayCall {
 		get {
 			return this._DisableAutoHudPlayCall;
@@ -1702,9 +1702,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisablePlayerIndicators;
-	[global::HashAttribute(-1702383635)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 459u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(139)]
+	[HashAttribute(-1702383635)]
+	[EbxFieldMetaAttribute((ushort)24739, 459u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(139)]
 	public bool DisablePlayerIndicators {
 		get {
 			return this._DisablePlayerIndicators;
@@ -1715,9 +1715,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableFootballSLC;
-	[global::HashAttribute(-1321430425)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 460u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(66)]
+	[HashAttribute(-1321430425)]
+	[EbxFieldMetaAttribute((ushort)24739, 460u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(66)]
 	public bool DisableFootballSLC {
 		get {
 			return this._DisableFootballSLC;
@@ -1728,9 +1728,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableDownAndDistanceOverlay;
-	[global::HashAttribute(-544806262)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 461u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(156)]
+	[HashAttribute(-544806262)]
+	[EbxFieldMetaAttribute((ushort)24739, 461u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(156)]
 	public bool DisableDownAndDistanceOverlay {
 		get {
 			return this._DisableDownAndDistanceOverlay;
@@ -1741,9 +1741,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableAudiblesDef;
-	[global::HashAttribute(679971208)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 462u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(68)]
+	[HashAttribute(679971208)]
+	[EbxFieldMetaAttribute((ushort)24739, 462u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(68)]
 	public bool DisableAudiblesDef {
 		get {
 			return this._DisableAudiblesDef;
@@ -1754,9 +1754,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableAutoHudPostPlay;
-	[global::HashAttribute(-1273129250)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 463u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(147)]
+	[HashAttribute(-1273129250)]
+	[EbxFieldMetaAttribute((ushort)24739, 463u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(147)]
 	public bool DisableAutoHudPostPlay {
 		get {
 			return this._DisableAutoHudPostPlay;
@@ -1767,9 +1767,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _ForwardProgressEnabled;
-	[global::HashAttribute(234645183)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 464u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(82)]
+	[HashAttribute(234645183)]
+	[EbxFieldMetaAttribute((ushort)24739, 464u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(82)]
 	public bool ForwardProgressEnabled {
 		get {
 			return this._ForwardProgressEnabled;
@@ -1780,9 +1780,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _Penalties;
-	[global::HashAttribute(1778821050)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 465u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(38)]
+	[HashAttribute(1778821050)]
+	[EbxFieldMetaAttribute((ushort)24739, 465u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(38)]
 	public bool Penalties {
 		get {
 			return this._Penalties;
@@ -1793,9 +1793,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableDefKeys;
-	[global::HashAttribute(-1070449608)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 466u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(73)]
+	[HashAttribute(-1070449608)]
+	[EbxFieldMetaAttribute((ushort)24739, 466u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(73)]
 	public bool DisableDefKeys {
 		get {
 			return this._DisableDefKeys;
@@ -1806,9 +1806,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisablePrePlayAdjustments;
-	[global::HashAttribute(-1506253680)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 467u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(76)]
+	[HashAttribute(-1506253680)]
+	[EbxFieldMetaAttribute((ushort)24739, 467u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(76)]
 	public bool DisablePrePlayAdjustments {
 		get {
 			return this._DisablePrePlayAdjustments;
@@ -1819,9 +1819,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableAutoMoves;
-	[global::HashAttribute(983589524)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 468u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(105)]
+	[HashAttribute(983589524)]
+	[EbxFieldMetaAttribute((ushort)24739, 468u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(105)]
 	public bool DisableAutoMoves {
 		get {
 			return this._DisableAutoMoves;
@@ -1832,9 +1832,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableCameraToggle;
-	[global::HashAttribute(2013820364)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 469u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(154)]
+	[HashAttribute(2013820364)]
+	[EbxFieldMetaAttribute((ushort)24739, 469u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(154)]
 	public bool DisableCameraToggle {
 		get {
 			return this._DisableCameraToggle;
@@ -1845,9 +1845,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DefaultHomeTeamDefendLeft;
-	[global::HashAttribute(2014475133)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 470u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(130)]
+	[HashAttribute(2014475133)]
+	[EbxFieldMetaAttribute((ushort)24739, 470u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(130)]
 	public bool DefaultHomeTeamDefendLeft {
 		get {
 			return this._DefaultHomeTeamDefendLeft;
@@ -1858,9 +1858,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _Championship;
-	[global::HashAttribute(820441360)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 471u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(140)]
+	[HashAttribute(820441360)]
+	[EbxFieldMetaAttribute((ushort)24739, 471u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(140)]
 	public bool Championship {
 		get {
 			return this._Championship;
@@ -1871,9 +1871,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableDiving;
-	[global::HashAttribute(1529061431)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 472u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(80)]
+	[HashAttribute(1529061431)]
+	[EbxFieldMetaAttribute((ushort)24739, 472u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(80)]
 	public bool DisableDiving {
 		get {
 			return this._DisableDiving;
@@ -1884,9 +1884,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisablePointAfterTouchdown;
-	[global::HashAttribute(-524459480)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 473u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(78)]
+	[HashAttribute(-524459480)]
+	[EbxFieldMetaAttribute((ushort)24739, 473u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(78)]
 	public bool DisablePointAfterTouchdown {
 		get {
 			return this._DisablePointAfterTouchdown;
@@ -1897,9 +1897,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableAptPreplayHints;
-	[global::HashAttribute(557360312)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 474u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(158)]
+	[HashAttribute(557360312)]
+	[EbxFieldMetaAttribute((ushort)24739, 474u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(158)]
 	public bool DisableAptPreplayHints {
 		get {
 			return this._DisableAptPreplayHints;
@@ -1910,9 +1910,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _Force1stDownMaxOn3;
-	[global::HashAttribute(-1394595553)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 475u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(44)]
+	[HashAttribute(-1394595553)]
+	[EbxFieldMetaAttribute((ushort)24739, 475u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(44)]
 	public bool Force1stDownMaxOn3 {
 		get {
 			return this._Force1stDownMaxOn3;
@@ -1923,9 +1923,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableFumble;
-	[global::HashAttribute(-48630542)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 476u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(102)]
+	[HashAttribute(-48630542)]
+	[EbxFieldMetaAttribute((ushort)24739, 476u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(102)]
 	public bool DisableFumble {
 		get {
 			return this._DisableFumble;
@@ -1936,9 +1936,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisablePylons;
-	[global::HashAttribute(-1077851563)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 477u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(135)]
+	[HashAttribute(-1077851563)]
+	[EbxFieldMetaAttribute((ushort)24739, 477u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(135)]
 	public bool DisablePylons {
 		get {
 			return this._DisablePylons;
@@ -1949,9 +1949,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _PlayerLockQuarterback;
-	[global::HashAttribute(-1753862161)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 478u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(60)]
+	[HashAttribute(-1753862161)]
+	[EbxFieldMetaAttribute((ushort)24739, 478u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(60)]
 	public bool PlayerLockQuarterback {
 		get {
 			return this._PlayerLockQuarterback;
@@ -1962,9 +1962,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableTackleConeOverlay;
-	[global::HashAttribute(-1654220507)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 479u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(137)]
+	[HashAttribute(-1654220507)]
+	[EbxFieldMetaAttribute((ushort)24739, 479u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(137)]
 	public bool DisableTackleConeOverlay {
 		get {
 			return this._DisableTackleConeOverlay;
@@ -1975,9 +1975,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableFieldGoalPosts;
-	[global::HashAttribute(-864097093)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 480u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(136)]
+	[HashAttribute(-864097093)]
+	[EbxFieldMetaAttribute((ushort)24739, 480u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(136)]
 	public bool DisableFieldGoalPosts {
 		get {
 			return this._DisableFieldGoalPosts;
@@ -1988,9 +1988,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisablePresentationAdvance;
-	[global::HashAttribute(-1510726468)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 481u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(144)]
+	[HashAttribute(-1510726468)]
+	[EbxFieldMetaAttribute((ushort)24739, 481u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(144)]
 	public bool DisablePresentationAdvance {
 		get {
 			return this._DisablePresentationAdvance;
@@ -2001,9 +2001,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableMoveAssist;
-	[global::HashAttribute(-1811397575)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 482u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(106)]
+	[HashAttribute(-1811397575)]
+	[EbxFieldMetaAttribute((ushort)24739, 482u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(106)]
 	public bool DisableMoveAssist {
 		get {
 			return this._DisableMoveAssist;
@@ -2014,9 +2014,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _LimitMultiPassBehindLOS;
-	[global::HashAttribute(232543627)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 483u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(89)]
+	[HashAttribute(232543627)]
+	[EbxFieldMetaAttribute((ushort)24739, 483u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(89)]
 	public bool LimitMultiPassBehindLOS {
 		get {
 			return this._LimitMultiPassBehindLOS;
@@ -2027,9 +2027,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _UseFieldDistanceForPATPoints;
-	[global::HashAttribute(-1783836927)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 484u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(119)]
+	[HashAttribute(-1783836927)]
+	[EbxFieldMetaAttribute((ushort)24739, 484u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(119)]
 	public bool UseFieldDistanceForPATPoints {
 		get {
 			return this._UseFieldDistanceForPATPoints;
@@ -2040,9 +2040,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _OnlyShowLockOnCoverage;
-	[global::HashAttribute(258394603)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 485u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(128)]
+	[HashAttribute(258394603)]
+	[EbxFieldMetaAttribute((ushort)24739, 485u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(128)]
 	public bool OnlyShowLockOnCoverage {
 		get {
 			return this._OnlyShowLockOnCoverage;
@@ -2057,9 +2057,9 @@ public class OnTheFieldConfig : Asset {
 	/// the yard line to be set when the flag is on.
 	/// </summary>
 	protected bool _SkipKickoff;
-	[global::HashAttribute(1018604536)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 486u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(53)]
+	[HashAttribute(1018604536)]
+	[EbxFieldMetaAttribute((ushort)24739, 486u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(53)]
 	public bool SkipKickoff {
 		get {
 			return this._SkipKickoff;
@@ -2074,9 +2074,9 @@ public class OnTheFieldConfig : Asset {
 	/// once, and no precedence is defined here.
 	/// </summary>
 	protected bool _OnTurnoverChooseBestTouchbackOrEndOfPlay;
-	[global::HashAttribute(-599590374)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 487u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(99)]
+	[HashAttribute(-599590374)]
+	[EbxFieldMetaAttribute((ushort)24739, 487u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(99)]
 	public bool OnTurnoverChooseBestTouchbackOrEndOfPlay {
 		get {
 			return this._OnTurnoverChooseBestTouchbackOrEndOfPlay;
@@ -2087,9 +2087,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableAutoHudPrePlay;
-	[global::HashAttribute(1792184398)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 488u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(145)]
+	[HashAttribute(1792184398)]
+	[EbxFieldMetaAttribute((ushort)24739, 488u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(145)]
 	public bool DisableAutoHudPrePlay {
 		get {
 			return this._DisableAutoHudPrePlay;
@@ -2100,9 +2100,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _AllowSnapToAny;
-	[global::HashAttribute(208169163)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 489u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(87)]
+	[HashAttribute(208169163)]
+	[EbxFieldMetaAttribute((ushort)24739, 489u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(87)]
 	public bool AllowSnapToAny {
 		get {
 			return this._AllowSnapToAny;
@@ -2113,9 +2113,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _PreventSpecialTeams;
-	[global::HashAttribute(1989110461)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 490u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(92)]
+	[HashAttribute(1989110461)]
+	[EbxFieldMetaAttribute((ushort)24739, 490u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(92)]
 	public bool PreventSpecialTeams {
 		get {
 			return this._PreventSpecialTeams;
@@ -2126,9 +2126,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableBlocking;
-	[global::HashAttribute(2087348790)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 491u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(74)]
+	[HashAttribute(2087348790)]
+	[EbxFieldMetaAttribute((ushort)24739, 491u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(74)]
 	public bool DisableBlocking {
 		get {
 			return this._DisableBlocking;
@@ -2139,9 +2139,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableSlide;
-	[global::HashAttribute(1155585526)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 492u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(127)]
+	[HashAttribute(1155585526)]
+	[EbxFieldMetaAttribute((ushort)24739, 492u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(127)]
 	public bool DisableSlide {
 		get {
 			return this._DisableSlide;
@@ -2152,9 +2152,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _RestrictQuarterbackToLineOfScrimmage;
-	[global::HashAttribute(-1121666233)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 493u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(104)]
+	[HashAttribute(-1121666233)]
+	[EbxFieldMetaAttribute((ushort)24739, 493u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(104)]
 	public bool RestrictQuarterbackToLineOfScrimmage {
 		get {
 			return this._RestrictQuarterbackToLineOfScrimmage;
@@ -2165,9 +2165,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableAudiblesOff;
-	[global::HashAttribute(1256160267)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 494u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(67)]
+	[HashAttribute(1256160267)]
+	[EbxFieldMetaAttribute((ushort)24739, 494u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(67)]
 	public bool DisableAudiblesOff {
 		get {
 			return this._DisableAudiblesOff;
@@ -2178,9 +2178,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _DisableAptWeeklyGameBoost;
-	[global::HashAttribute(-124902823)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 495u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(160)]
+	[HashAttribute(-124902823)]
+	[EbxFieldMetaAttribute((ushort)24739, 495u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(160)]
 	public bool DisableAptWeeklyGameBoost {
 		get {
 			return this._DisableAptWeeklyGameBoost;
@@ -2191,9 +2191,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _PostPlayReactions;
-	[global::HashAttribute(1296147013)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 496u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(142)]
+	[HashAttribute(1296147013)]
+	[EbxFieldMetaAttribute((ushort)24739, 496u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(142)]
 	public bool PostPlayReactions {
 		get {
 			return this._PostPlayReactions;
@@ -2204,9 +2204,9 @@ public class OnTheFieldConfig : Asset {
 	}
 	
 	protected bool _AllowFalseStart;
-	[global::HashAttribute(-1774585894)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 497u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(39)]
+	[HashAttribute(-1774585894)]
+	[EbxFieldMetaAttribute((ushort)24739, 497u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(39)]
 	public bool AllowFalseStart {
 		get {
 			return this._AllowFalseStart;
@@ -2220,9 +2220,9 @@ public class OnTheFieldConfig : Asset {
 	/// NoCPUPenalties at offset 498 is the last field in the layout.
 	/// </summary>
 	protected bool _NoCPUPenalties;
-	[global::HashAttribute(-745278402)]
-	[global::EbxFieldMetaAttribute((ushort)24739, 498u, (System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(62)]
+	[HashAttribute(-745278402)]
+	[EbxFieldMetaAttribute((ushort)24739, 498u, (System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(62)]
 	public bool NoCPUPenalties {
 		get {
 			return this._NoCPUPenalties;

@@ -6,8 +6,8 @@ namespace Sdk.Ebx {
 	/// to match.
 	/// </summary>
 	[EbxClassMeta(49, 8, 192, "FootballGameplayShared")]
-	[global::Guid("00bafbf8-3700-2a2b-a41c-12e7071ad065")]
-	[global::Hash(245584005)]
+	[Guid("00bafbf8-3700-2a2b-a41c-12e7071ad065")]
+	[Hash(245584005)]
 	public class OnTheFieldGameOptionConfig : Asset {
 		/// <summary>
 		/// Every slider override is created here, so a freshly constructed config never holds a
@@ -43,8 +43,8 @@ namespace Sdk.Ebx {
 		/// only begin at 184.
 		/// </summary>
 		[EbxFieldMeta(16418, 32, null, false, 0)]
-		[global::FieldIndex(13)]
-		[global::Hash(-1497575291)]
+		[FieldIndex(13)]
+		[Hash(-1497575291)]
 		public GameplaySliderOverride SliderIntercept {
 			get {
 				return _SliderIntercept;
@@ -55,8 +55,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(16418, 40, null, false, 0)]
-		[global::FieldIndex(16)]
-		[global::Hash(363170902)]
+		[FieldIndex(16)]
+		[Hash(363170902)]
 		public GameplaySliderOverride SliderFgLen {
 			get {
 				return _SliderFgLen;
@@ -67,8 +67,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(16418, 48, null, false, 0)]
-		[global::FieldIndex(4)]
-		[global::Hash(1051939891)]
+		[FieldIndex(4)]
+		[Hash(1051939891)]
 		public GameplaySliderOverride SliderPassBlock {
 			get {
 				return _SliderPassBlock;
@@ -79,8 +79,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(16418, 56, null, false, 0)]
-		[global::FieldIndex(19)]
-		[global::Hash(722950377)]
+		[FieldIndex(19)]
+		[Hash(722950377)]
 		public GameplaySliderOverride SliderPuntAccuracy {
 			get {
 				return _SliderPuntAccuracy;
@@ -91,8 +91,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(16418, 64, null, false, 0)]
-		[global::FieldIndex(17)]
-		[global::Hash(-787022539)]
+		[FieldIndex(17)]
+		[Hash(-787022539)]
 		public GameplaySliderOverride SliderFgAccuracy {
 			get {
 				return _SliderFgAccuracy;
@@ -103,8 +103,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(16418, 72, null, false, 0)]
-		[global::FieldIndex(18)]
-		[global::Hash(-1276112284)]
+		[FieldIndex(18)]
+		[Hash(-1276112284)]
 		public GameplaySliderOverride SliderPuntLen {
 			get {
 				return _SliderPuntLen;
@@ -115,8 +115,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(16418, 80, null, false, 0)]
-		[global::FieldIndex(3)]
-		[global::Hash(1838281978)]
+		[FieldIndex(3)]
+		[Hash(1838281978)]
 		public GameplaySliderOverride SliderQbAccuracy {
 			get {
 				return _SliderQbAccuracy;
@@ -127,8 +127,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(16418, 88, null, false, 0)]
-		[global::FieldIndex(11)]
-		[global::Hash(2109111445)]
+		[FieldIndex(11)]
+		[Hash(2109111445)]
 		public GameplaySliderOverride SliderCoverAwareness {
 			get {
 				return _SliderCoverAwareness;
@@ -139,8 +139,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(16418, 96, null, false, 0)]
-		[global::FieldIndex(10)]
-		[global::Hash(817309097)]
+		[FieldIndex(10)]
+		[Hash(817309097)]
 		public GameplaySliderOverride SliderAwareness {
 			get {
 				return _SliderAwareness;
@@ -151,8 +151,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(16418, 104, null, false, 0)]
-		[global::FieldIndex(7)]
-		[global::Hash(154684403)]
+		[FieldIndex(7)]
+		[Hash(154684403)]
 		public GameplaySliderOverride SliderOffRunability {
 			get {
 				return _SliderOffRunability;
@@ -163,8 +163,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(16418, 112, null, false, 0)]
-		[global::FieldIndex(8)]
-		[global::Hash(-1182317622)]
+		[FieldIndex(8)]
+		[Hash(-1182317622)]
 		public GameplaySliderOverride SliderOffLineRunBlock {
 			get {
 				return _SliderOffLineRunBlock;
@@ -175,8 +175,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(16418, 120, null, false, 0)]
-		[global::FieldIndex(14)]
-		[global::Hash(349005162)]
+		[FieldIndex(14)]
+		[Hash(349005162)]
 		public GameplaySliderOverride SliderDefBreakBlocksRun {
 			get {
 				return _SliderDefBreakBlocksRun;
@@ -187,8 +187,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(16418, 128, null, false, 0)]
-		[global::FieldIndex(12)]
-		[global::Hash(-1480799864)]
+		[FieldIndex(12)]
+		[Hash(-1480799864)]
 		public GameplaySliderOverride SliderDefPassCoverage {
 			get {
 				return _SliderDefPassCoverage;
@@ -199,8 +199,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(16418, 136, null, false, 0)]
-		[global::FieldIndex(5)]
-		[global::Hash(2118487334)]
+		[FieldIndex(5)]
+		[Hash(2118487334)]
 		public GameplaySliderOverride SliderOffRecCatch {
 			get {
 				return _SliderOffRecCatch;
@@ -211,8 +211,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(16418, 144, null, false, 0)]
-		[global::FieldIndex(21)]
-		[global::Hash(406017562)]
+		[FieldIndex(21)]
+		[Hash(406017562)]
 		public GameplaySliderOverride SliderRunBlocking {
 			get {
 				return _SliderRunBlocking;
@@ -223,8 +223,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(16418, 152, null, false, 0)]
-		[global::FieldIndex(20)]
-		[global::Hash(-890088768)]
+		[FieldIndex(20)]
+		[Hash(-890088768)]
 		public GameplaySliderOverride SliderKickoffLen {
 			get {
 				return _SliderKickoffLen;
@@ -235,8 +235,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(16418, 160, null, false, 0)]
-		[global::FieldIndex(6)]
-		[global::Hash(1094494454)]
+		[FieldIndex(6)]
+		[Hash(1094494454)]
 		public GameplaySliderOverride SliderBreakTackle {
 			get {
 				return _SliderBreakTackle;
@@ -247,8 +247,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(16418, 168, null, false, 0)]
-		[global::FieldIndex(9)]
-		[global::Hash(-1039936776)]
+		[FieldIndex(9)]
+		[Hash(-1039936776)]
 		public GameplaySliderOverride SliderFumbles {
 			get {
 				return _SliderFumbles;
@@ -259,8 +259,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(16418, 176, null, false, 0)]
-		[global::FieldIndex(15)]
-		[global::Hash(-275002190)]
+		[FieldIndex(15)]
+		[Hash(-275002190)]
 		public GameplaySliderOverride SliderTackling {
 			get {
 				return _SliderTackling;
@@ -276,8 +276,8 @@ namespace Sdk.Ebx {
 		/// every offset that follows it.
 		/// </summary>
 		[EbxFieldMeta(24709, 184, null, false, 0)]
-		[global::FieldIndex(2)]
-		[global::Hash(-1599352965)]
+		[FieldIndex(2)]
+		[Hash(-1599352965)]
 		public OnOffOverride AccelClockEnable {
 			get {
 				return _AccelClockEnable;
@@ -288,8 +288,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24709, 188, null, false, 0)]
-		[global::FieldIndex(1)]
-		[global::Hash(1146070932)]
+		[FieldIndex(1)]
+		[Hash(1146070932)]
 		public OnOffOverride PlayClock {
 			get {
 				return _PlayClock;
@@ -304,8 +304,8 @@ namespace Sdk.Ebx {
 		/// of 25 is the highest in this class even though it is declared in the middle.
 		/// </summary>
 		[EbxFieldMeta(24709, 192, null, false, 0)]
-		[global::FieldIndex(25)]
-		[global::Hash(891589702)]
+		[FieldIndex(25)]
+		[Hash(891589702)]
 		public GameStyle_DBE GameStyle {
 			get {
 				return _GameStyle;
@@ -316,8 +316,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24709, 196, null, false, 0)]
-		[global::FieldIndex(23)]
-		[global::Hash(-812871837)]
+		[FieldIndex(23)]
+		[Hash(-812871837)]
 		public OnOffOverride PrePlayMenu {
 			get {
 				return _PrePlayMenu;
@@ -328,8 +328,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24709, 200, null, false, 0)]
-		[global::FieldIndex(22)]
-		[global::Hash(-1109196110)]
+		[FieldIndex(22)]
+		[Hash(-1109196110)]
 		public OnOffOverride CelebrationHotSpots {
 			get {
 				return _CelebrationHotSpots;
@@ -340,8 +340,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24709, 204, null, false, 0)]
-		[global::FieldIndex(24)]
-		[global::Hash(788372058)]
+		[FieldIndex(24)]
+		[Hash(788372058)]
 		public OnOffOverride EvenTeams {
 			get {
 				return _EvenTeams;

@@ -6,8 +6,8 @@ namespace Sdk.Ebx {
 	/// here.
 	/// </summary>
 	[EbxClassMeta(49, 8, 120, "FootballGameplayShared")]
-	[global::Guid("1a4a1177-531a-067c-28cc-74ea7b848904")]
-	[global::Hash(-690312618)]
+	[Guid("1a4a1177-531a-067c-28cc-74ea7b848904")]
+	[Hash(-690312618)]
 	public class OnTheFieldScenarioConfig : Asset {
 		#region Properties
 		/// <summary>
@@ -17,9 +17,9 @@ namespace Sdk.Ebx {
 		/// one play-call object.
 		/// </summary>
 		[EbxFieldMeta(49, 32, typeof(ScenarioDefensePlaycall), false, 0)]
-		[global::FieldIndex(21)]
-		[global::Hash(519797486)]
-		public Sdk.PointerRef DefensePlay {
+		[FieldIndex(21)]
+		[Hash(519797486)]
+		public PointerRef DefensePlay {
 			get {
 				return _DefensePlay;
 			}
@@ -29,9 +29,9 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(49, 40, typeof(ScenarioOffensePlaycall), false, 0)]
-		[global::FieldIndex(20)]
-		[global::Hash(-147939100)]
-		public Sdk.PointerRef OffensePlay {
+		[FieldIndex(20)]
+		[Hash(-147939100)]
+		public PointerRef OffensePlay {
 			get {
 				return _OffensePlay;
 			}
@@ -41,8 +41,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24709, 48, null, false, 0)]
-		[global::FieldIndex(19)]
-		[global::Hash(1379294998)]
+		[FieldIndex(19)]
+		[Hash(1379294998)]
 		public Team TimeoutTeam {
 			get {
 				return _TimeoutTeam;
@@ -58,8 +58,8 @@ namespace Sdk.Ebx {
 		/// width would shift the slots of all the members after it.
 		/// </summary>
 		[EbxFieldMeta(24819, 52, null, false, 0)]
-		[global::FieldIndex(17)]
-		[global::Hash(-1231837000)]
+		[FieldIndex(17)]
+		[Hash(-1231837000)]
 		public int HomeTimeouts {
 			get {
 				return _HomeTimeouts;
@@ -70,8 +70,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24709, 56, null, false, 0)]
-		[global::FieldIndex(1)]
-		[global::Hash(-77030327)]
+		[FieldIndex(1)]
+		[Hash(-77030327)]
 		public Quarter Quarter {
 			get {
 				return _Quarter;
@@ -86,8 +86,8 @@ namespace Sdk.Ebx {
 		/// this code does not check that the minimum stays at or below the maximum.
 		/// </summary>
 		[EbxFieldMeta(24883, 60, null, false, 0)]
-		[global::FieldIndex(28)]
-		[global::Hash(-2140647580)]
+		[FieldIndex(28)]
+		[Hash(-2140647580)]
 		public float MaxPlayArtDelay {
 			get {
 				return _MaxPlayArtDelay;
@@ -98,8 +98,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24883, 64, null, false, 0)]
-		[global::FieldIndex(11)]
-		[global::Hash(-876650871)]
+		[FieldIndex(11)]
+		[Hash(-876650871)]
 		public float LineOfScrimmage {
 			get {
 				return _LineOfScrimmage;
@@ -110,8 +110,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24709, 68, null, false, 0)]
-		[global::FieldIndex(36)]
-		[global::Hash(1529199138)]
+		[FieldIndex(36)]
+		[Hash(1529199138)]
 		public SlowdownEvent SlowDown {
 			get {
 				return _SlowDown;
@@ -122,8 +122,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24819, 72, null, false, 0)]
-		[global::FieldIndex(18)]
-		[global::Hash(1744876107)]
+		[FieldIndex(18)]
+		[Hash(1744876107)]
 		public int AwayTimeouts {
 			get {
 				return _AwayTimeouts;
@@ -134,8 +134,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24819, 76, null, false, 0)]
-		[global::FieldIndex(34)]
-		[global::Hash(-645073523)]
+		[FieldIndex(34)]
+		[Hash(-645073523)]
 		public int StoryDrive {
 			get {
 				return _StoryDrive;
@@ -146,8 +146,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24819, 80, null, false, 0)]
-		[global::FieldIndex(15)]
-		[global::Hash(1594837168)]
+		[FieldIndex(15)]
+		[Hash(1594837168)]
 		public int AwayScore {
 			get {
 				return _AwayScore;
@@ -163,8 +163,8 @@ namespace Sdk.Ebx {
 		/// value.
 		/// </summary>
 		[EbxFieldMeta(24819, 84, null, false, 0)]
-		[global::FieldIndex(3)]
-		[global::Hash(-1204941037)]
+		[FieldIndex(3)]
+		[Hash(-1204941037)]
 		public int QuarterTimeAdjustment {
 			get {
 				return _QuarterTimeAdjustment;
@@ -175,8 +175,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24709, 88, null, false, 0)]
-		[global::FieldIndex(7)]
-		[global::Hash(-717490568)]
+		[FieldIndex(7)]
+		[Hash(-717490568)]
 		public Team OffTeam {
 			get {
 				return _OffTeam;
@@ -187,8 +187,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24819, 92, null, false, 0)]
-		[global::FieldIndex(35)]
-		[global::Hash(-471923041)]
+		[FieldIndex(35)]
+		[Hash(-471923041)]
 		public int SoloEligibleReceiverId {
 			get {
 				return _SoloEligibleReceiverId;
@@ -199,8 +199,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24883, 96, null, false, 0)]
-		[global::FieldIndex(27)]
-		[global::Hash(945807980)]
+		[FieldIndex(27)]
+		[Hash(945807980)]
 		public float MinPlayArtDelay {
 			get {
 				return _MinPlayArtDelay;
@@ -211,8 +211,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24819, 100, null, false, 0)]
-		[global::FieldIndex(2)]
-		[global::Hash(200312846)]
+		[FieldIndex(2)]
+		[Hash(200312846)]
 		public int TimeOnClock {
 			get {
 				return _TimeOnClock;
@@ -223,8 +223,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24883, 104, null, false, 0)]
-		[global::FieldIndex(10)]
-		[global::Hash(-390189280)]
+		[FieldIndex(10)]
+		[Hash(-390189280)]
 		public float YardsToGo {
 			get {
 				return _YardsToGo;
@@ -240,8 +240,8 @@ namespace Sdk.Ebx {
 		/// next to each other in the layout, so editing one does not imply the other.
 		/// </summary>
 		[EbxFieldMeta(24819, 108, null, false, 0)]
-		[global::FieldIndex(16)]
-		[global::Hash(-121850076)]
+		[FieldIndex(16)]
+		[Hash(-121850076)]
 		public int AwayScoreAdjustment {
 			get {
 				return _AwayScoreAdjustment;
@@ -252,8 +252,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24709, 112, null, false, 0)]
-		[global::FieldIndex(8)]
-		[global::Hash(-1825982574)]
+		[FieldIndex(8)]
+		[Hash(-1825982574)]
 		public Down Down {
 			get {
 				return _Down;
@@ -264,8 +264,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24819, 116, null, false, 0)]
-		[global::FieldIndex(13)]
-		[global::Hash(-582886536)]
+		[FieldIndex(13)]
+		[Hash(-582886536)]
 		public int HomeScore {
 			get {
 				return _HomeScore;
@@ -276,8 +276,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24709, 120, null, false, 0)]
-		[global::FieldIndex(32)]
-		[global::Hash(1185308960)]
+		[FieldIndex(32)]
+		[Hash(1185308960)]
 		public FieldOrientation FieldOrientation {
 			get {
 				return _FieldOrientation;
@@ -288,8 +288,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24819, 124, null, false, 0)]
-		[global::FieldIndex(14)]
-		[global::Hash(693260042)]
+		[FieldIndex(14)]
+		[Hash(693260042)]
 		public int HomeScoreAdjustment {
 			get {
 				return _HomeScoreAdjustment;
@@ -304,8 +304,8 @@ namespace Sdk.Ebx {
 		/// padding between them. A wider type inserted here would shift every flag after it.
 		/// </summary>
 		[EbxFieldMeta(24739, 128, null, false, 0)]
-		[global::FieldIndex(6)]
-		[global::Hash(-1208062979)]
+		[FieldIndex(6)]
+		[Hash(-1208062979)]
 		public bool SkipTwoMinuteWarning {
 			get {
 				return _SkipTwoMinuteWarning;
@@ -316,8 +316,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24739, 129, null, false, 0)]
-		[global::FieldIndex(5)]
-		[global::Hash(-1350362500)]
+		[FieldIndex(5)]
+		[Hash(-1350362500)]
 		public bool ForcePostGame {
 			get {
 				return _ForcePostGame;
@@ -328,8 +328,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24739, 130, null, false, 0)]
-		[global::FieldIndex(12)]
-		[global::Hash(420469644)]
+		[FieldIndex(12)]
+		[Hash(420469644)]
 		public bool OffsetLineOfScrimmage {
 			get {
 				return _OffsetLineOfScrimmage;
@@ -340,8 +340,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24739, 131, null, false, 0)]
-		[global::FieldIndex(33)]
-		[global::Hash(1496089093)]
+		[FieldIndex(33)]
+		[Hash(1496089093)]
 		public bool GoToPause {
 			get {
 				return _GoToPause;
@@ -352,8 +352,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24739, 132, null, false, 0)]
-		[global::FieldIndex(24)]
-		[global::Hash(887623495)]
+		[FieldIndex(24)]
+		[Hash(887623495)]
 		public bool SkipHuddle {
 			get {
 				return _SkipHuddle;
@@ -364,8 +364,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24739, 133, null, false, 0)]
-		[global::FieldIndex(25)]
-		[global::Hash(-1844341016)]
+		[FieldIndex(25)]
+		[Hash(-1844341016)]
 		public bool ForceOffPlayArt {
 			get {
 				return _ForceOffPlayArt;
@@ -376,8 +376,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24739, 134, null, false, 0)]
-		[global::FieldIndex(4)]
-		[global::Hash(1605006576)]
+		[FieldIndex(4)]
+		[Hash(1605006576)]
 		public bool ForceStopClock {
 			get {
 				return _ForceStopClock;
@@ -388,8 +388,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24739, 135, null, false, 0)]
-		[global::FieldIndex(29)]
-		[global::Hash(-587669353)]
+		[FieldIndex(29)]
+		[Hash(-587669353)]
 		public bool DisableAllPassingIcons {
 			get {
 				return _DisableAllPassingIcons;
@@ -400,8 +400,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24739, 136, null, false, 0)]
-		[global::FieldIndex(26)]
-		[global::Hash(679687611)]
+		[FieldIndex(26)]
+		[Hash(679687611)]
 		public bool ForceDefPlayArt {
 			get {
 				return _ForceDefPlayArt;
@@ -412,8 +412,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24739, 137, null, false, 0)]
-		[global::FieldIndex(31)]
-		[global::Hash(-790058988)]
+		[FieldIndex(31)]
+		[Hash(-790058988)]
 		public bool IncrementalStats {
 			get {
 				return _IncrementalStats;
@@ -424,8 +424,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24739, 138, null, false, 0)]
-		[global::FieldIndex(23)]
-		[global::Hash(1319847339)]
+		[FieldIndex(23)]
+		[Hash(1319847339)]
 		public bool ForceQuickSnap {
 			get {
 				return _ForceQuickSnap;
@@ -436,8 +436,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24739, 139, null, false, 0)]
-		[global::FieldIndex(30)]
-		[global::Hash(-228670285)]
+		[FieldIndex(30)]
+		[Hash(-228670285)]
 		public bool GenerateStats {
 			get {
 				return _GenerateStats;
@@ -448,8 +448,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24739, 140, null, false, 0)]
-		[global::FieldIndex(9)]
-		[global::Hash(1363488560)]
+		[FieldIndex(9)]
+		[Hash(1363488560)]
 		public bool IncrementDown {
 			// IncrementDown and the Down enum are independent fields, and nothing in this class
 			// ties one to the other when either is set.
@@ -462,8 +462,8 @@ namespace Sdk.Ebx {
 		}
 
 		[EbxFieldMeta(24739, 141, null, false, 0)]
-		[global::FieldIndex(22)]
-		[global::Hash(-36755282)]
+		[FieldIndex(22)]
+		[Hash(-36755282)]
 		public bool HidePlayCall {
 			get {
 				return _HidePlayCall;
@@ -480,8 +480,8 @@ namespace Sdk.Ebx {
 		/// Field declaration order matches the property region and the listed offsets. Keeping the
 		/// two in step makes layout changes easier to audit.
 		/// </summary>
-		protected Sdk.PointerRef _DefensePlay;
-		protected Sdk.PointerRef _OffensePlay;
+		protected PointerRef _DefensePlay;
+		protected PointerRef _OffensePlay;
 		protected Team _TimeoutTeam;
 		protected int _HomeTimeouts;
 		protected Quarter _Quarter;

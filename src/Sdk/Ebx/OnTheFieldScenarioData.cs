@@ -16,12 +16,12 @@ namespace Sdk.Ebx {
 		[Hash(519797486)]
 		[EbxFieldMeta(49, 0, typeof(ScenarioDefensePlaycall), false, 0)]
 		[FieldIndex(20)]
-		public Sdk.PointerRef DefensePlay { get { return _DefensePlay; } set { _DefensePlay = value; } }
+		public PointerRef DefensePlay { get { return _DefensePlay; } set { _DefensePlay = value; } }
 		/// <summary>
 		/// Holds a reference to a ScenarioDefensePlaycall, not the object itself; it sits at offset
 		/// 0 and takes eight bytes, so the next field starts at 8.
 		/// </summary>
-		protected Sdk.PointerRef _DefensePlay;
+		protected PointerRef _DefensePlay;
 
 		/// <summary>
 		/// Property declaration order follows byte offset, not FieldIndex; this field is index 19
@@ -30,8 +30,8 @@ namespace Sdk.Ebx {
 		[Hash(-147939100)]
 		[EbxFieldMeta(49, 8, typeof(ScenarioOffensePlaycall), false, 0)]
 		[FieldIndex(19)]
-		public Sdk.PointerRef OffensePlay { get { return _OffensePlay; } set { _OffensePlay = value; } }
-		protected Sdk.PointerRef _OffensePlay;
+		public PointerRef OffensePlay { get { return _OffensePlay; } set { _OffensePlay = value; } }
+		protected PointerRef _OffensePlay;
 
 		/// <summary>
 		/// Enum-typed fields share one type code and take four bytes each here, for example offset

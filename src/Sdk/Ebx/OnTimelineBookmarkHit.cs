@@ -4,18 +4,18 @@ namespace Sdk.Ebx
     /// Event raised when a timeline reaches a bookmark. It carries the entity, the bookmark label
     /// and the time.
     /// </summary>
-    [global::EbxClassMeta(0x22, 8, 16, "Timeline")]
-    [global::Guid("91ce6c6e-ac57-e446-69c0-2ed3cfc978d0")]
-    [global::Hash(1947653511)]
+    [EbxClassMeta(0x22, 8, 16, "Timeline")]
+    [Guid("91ce6c6e-ac57-e446-69c0-2ed3cfc978d0")]
+    [Hash(1947653511)]
     public class OnTimelineBookmarkHit
     {
         protected CString _Bookmarklabel;
         protected float _Time;
-        [global::Hash(-596503923), global::EbxFieldMeta(0x4022, 0, null, false, 0), global::FieldIndex(0)]
+        [Hash(-596503923), EbxFieldMeta(0x4022, 0, null, false, 0), FieldIndex(0)]
         public EcsEntityHandle EntityHandle { get { return _EntityHandle; } set { _EntityHandle = value; }}protected EcsEntityHandle _EntityHandle = new EcsEntityHandle();
-        [global::Hash(-2061691857), global::EbxFieldMeta(0x73, 8, null, false, 0), global::FieldIndex(1)]
+        [Hash(-2061691857), EbxFieldMeta(0x73, 8, null, false, 0), FieldIndex(1)]
         public CString Bookmarklabel { get { return _Bookmarklabel; } set { _Bookmarklabel = value; }}
-        [global::Hash(-147690574), global::EbxFieldMeta(0x4133, 16, null, false, 0), global::FieldIndex(2)]
+        [Hash(-147690574), EbxFieldMeta(0x4133, 16, null, false, 0), FieldIndex(2)]
         public float Time { get { return _Time; } set { _Time = value; }}
         /// <summary>
         /// All three fields must match. Because Time is a float compared with ==, an event whose

@@ -3,12 +3,12 @@ namespace Sdk.Ebx
     /// <summary>
     /// Event raised when a timeline finishes on the entity.
     /// </summary>
-    [global::EbxClassMeta(0x4022, 8, 8, "Timeline")]
-    [global::Guid("9d539b9a-f225-008a-d731-0ed4030a6aff")]
-    [global::Hash(-1442875885)]
+    [EbxClassMeta(0x4022, 8, 8, "Timeline")]
+    [Guid("9d539b9a-f225-008a-d731-0ed4030a6aff")]
+    [Hash(-1442875885)]
     public class OnTimelineFinished
     {
-        [global::Hash(-596503923), global::EbxFieldMeta(0x4022, 0, null, false, 0), global::FieldIndex(0)]
+        [Hash(-596503923), EbxFieldMeta(0x4022, 0, null, false, 0), FieldIndex(0)]
         public EcsEntityHandle EntityHandle { get { return _EntityHandle; } set { _EntityHandle = value; }}protected EcsEntityHandle _EntityHandle = new EcsEntityHandle();
         /// <summary>
         /// Equality rests on the entity handle alone. Null or any other type gives false.

@@ -3,12 +3,12 @@ namespace Sdk.Ebx
     /// <summary>
     /// Event raised when a timeline on the entity jumps to a time.
     /// </summary>
-    [global::EbxClassMeta(0x4022, 8, 8, "Timeline")]
-    [global::Guid("77c069a4-aa42-3263-8f5a-1d716bdcba92")]
-    [global::Hash(-1210188842)]
+    [EbxClassMeta(0x4022, 8, 8, "Timeline")]
+    [Guid("77c069a4-aa42-3263-8f5a-1d716bdcba92")]
+    [Hash(-1210188842)]
     public class OnTimelineGoToTime
     {
-        [global::Hash(-596503923), global::EbxFieldMeta(0x4022, 0, null, false, 0), global::FieldIndex(0)]
+        [Hash(-596503923), EbxFieldMeta(0x4022, 0, null, false, 0), FieldIndex(0)]
         public EcsEntityHandle EntityHandle { get { return _EntityHandle; } set { _EntityHandle = value; }}protected EcsEntityHandle _EntityHandle = new EcsEntityHandle();
         /// <summary>
         /// Equality rests on the entity handle alone. Null or any other type gives false.

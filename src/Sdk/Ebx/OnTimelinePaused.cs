@@ -3,12 +3,12 @@ namespace Sdk.Ebx
     /// <summary>
     /// Event raised when a timeline on the entity is paused.
     /// </summary>
-    [global::EbxClassMeta(0x4022, 8, 8, "Timeline")]
-    [global::Guid("6dba75ad-cb78-40e5-b997-9f25e88c2e0e")]
-    [global::Hash(898309751)]
+    [EbxClassMeta(0x4022, 8, 8, "Timeline")]
+    [Guid("6dba75ad-cb78-40e5-b997-9f25e88c2e0e")]
+    [Hash(898309751)]
     public class OnTimelinePaused
     {
-        [global::Hash(-596503923), global::EbxFieldMeta(0x4022, 0, null, false, 0), global::FieldIndex(0)]
+        [Hash(-596503923), EbxFieldMeta(0x4022, 0, null, false, 0), FieldIndex(0)]
         public EcsEntityHandle EntityHandle { get { return _EntityHandle; } set { _EntityHandle = value; }}protected EcsEntityHandle _EntityHandle = new EcsEntityHandle();
         /// <summary>
         /// Equality rests on the entity handle alone. Null or any other type gives false.

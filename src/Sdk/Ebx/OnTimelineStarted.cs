@@ -3,12 +3,12 @@ namespace Sdk.Ebx
     /// <summary>
     /// Event raised when a timeline on the entity starts.
     /// </summary>
-    [global::EbxClassMeta(0x4022, 8, 8, "Timeline")]
-    [global::Guid("fefdab6e-481b-fb95-95be-092e0395b668")]
-    [global::Hash(1169519512)]
+    [EbxClassMeta(0x4022, 8, 8, "Timeline")]
+    [Guid("fefdab6e-481b-fb95-95be-092e0395b668")]
+    [Hash(1169519512)]
     public class OnTimelineStarted
     {
-        [global::Hash(-596503923), global::EbxFieldMeta(0x4022, 0, null, false, 0), global::FieldIndex(0)]
+        [Hash(-596503923), EbxFieldMeta(0x4022, 0, null, false, 0), FieldIndex(0)]
         public EcsEntityHandle EntityHandle { get { return _EntityHandle; } set { _EntityHandle = value; }}protected EcsEntityHandle _EntityHandle = new EcsEntityHandle();
         /// <summary>
         /// Equality rests on the entity handle alone. Null or any other type gives false.

@@ -3,12 +3,12 @@ namespace Sdk.Ebx
     /// <summary>
     /// Event raised when a timeline on the entity stops.
     /// </summary>
-    [global::EbxClassMeta(0x4022, 8, 8, "Timeline")]
-    [global::Guid("549e04bc-3650-f74d-4a0c-430319af4d70")]
-    [global::Hash(1859429034)]
+    [EbxClassMeta(0x4022, 8, 8, "Timeline")]
+    [Guid("549e04bc-3650-f74d-4a0c-430319af4d70")]
+    [Hash(1859429034)]
     public class OnTimelineStopped
     {
-        [global::Hash(-596503923), global::EbxFieldMeta(0x4022, 0, null, false, 0), global::FieldIndex(0)]
+        [Hash(-596503923), EbxFieldMeta(0x4022, 0, null, false, 0), FieldIndex(0)]
         public EcsEntityHandle EntityHandle { get { return _EntityHandle; } set { _EntityHandle = value; }}protected EcsEntityHandle _EntityHandle = new EcsEntityHandle();
         /// <summary>
         /// Equality rests on the entity handle alone. Null or any other type gives false.

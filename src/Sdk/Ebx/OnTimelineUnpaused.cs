@@ -3,12 +3,12 @@ namespace Sdk.Ebx
     /// <summary>
     /// Event raised when a timeline on the entity resumes after a pause.
     /// </summary>
-    [global::EbxClassMeta(0x4022, 8, 8, "Timeline")]
-    [global::Guid("3b704702-6bc1-1f97-0317-8b769ea2ddad")]
-    [global::Hash(1582607356)]
+    [EbxClassMeta(0x4022, 8, 8, "Timeline")]
+    [Guid("3b704702-6bc1-1f97-0317-8b769ea2ddad")]
+    [Hash(1582607356)]
     public class OnTimelineUnpaused
     {
-        [global::Hash(-596503923), global::EbxFieldMeta(0x4022, 0, null, false, 0), global::FieldIndex(0)]
+        [Hash(-596503923), EbxFieldMeta(0x4022, 0, null, false, 0), FieldIndex(0)]
         public EcsEntityHandle EntityHandle { get { return _EntityHandle; } set { _EntityHandle = value; }}protected EcsEntityHandle _EntityHandle = new EcsEntityHandle();
         /// <summary>
         /// Equality rests on the entity handle alone. Null or any other type gives false.

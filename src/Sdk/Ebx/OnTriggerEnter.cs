@@ -4,14 +4,14 @@ namespace Sdk.Ebx
     /// Event raised when an entity enters the trigger volume owned by another entity. The owner is
     /// serialised at offset 0 and the entering entity at offset 8.
     /// </summary>
-    [global::EbxClassMeta(0x4022, 8, 16, "EcsIntegration")]
-    [global::Guid("61e90d98-bd7d-5b17-a660-17be613dfe54")]
-    [global::Hash(-811295066)]
+    [EbxClassMeta(0x4022, 8, 16, "EcsIntegration")]
+    [Guid("61e90d98-bd7d-5b17-a660-17be613dfe54")]
+    [Hash(-811295066)]
     public class OnTriggerEnter
     {
-        [global::Hash(-167976923), global::EbxFieldMeta(0x4022, 0, null, false, 0), global::FieldIndex(0)]
+        [Hash(-167976923), EbxFieldMeta(0x4022, 0, null, false, 0), FieldIndex(0)]
         public EcsEntityHandle OwningEntity { get { return _OwningEntity; } set { _OwningEntity = value; }}protected EcsEntityHandle _OwningEntity = new EcsEntityHandle();
-        [global::Hash(-68471893), global::EbxFieldMeta(0x4022, 8, null, false, 0), global::FieldIndex(1)]
+        [Hash(-68471893), EbxFieldMeta(0x4022, 8, null, false, 0), FieldIndex(1)]
         public EcsEntityHandle EnteringEntity { get { return _EnteringEntity; } set { _EnteringEntity = value; }}protected EcsEntityHandle _EnteringEntity = new EcsEntityHandle();
         /// <summary>
         /// Both handles must match, and their roles count. Swapping owner and entering entity gives

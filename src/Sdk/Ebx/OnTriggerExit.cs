@@ -4,14 +4,14 @@ namespace Sdk.Ebx
     /// Event raised when an entity leaves the trigger volume owned by another entity. The owner is
     /// serialised at offset 0 and the leaving entity at offset 8.
     /// </summary>
-    [global::EbxClassMeta(0x4022, 8, 16, "EcsIntegration")]
-    [global::Guid("064cedba-60fc-bf82-58c3-dce143378b2f")]
-    [global::Hash(1022553175)]
+    [EbxClassMeta(0x4022, 8, 16, "EcsIntegration")]
+    [Guid("064cedba-60fc-bf82-58c3-dce143378b2f")]
+    [Hash(1022553175)]
     public class OnTriggerExit
     {
-        [global::Hash(-167976923), global::EbxFieldMeta(0x4022, 0, null, false, 0), global::FieldIndex(0)]
+        [Hash(-167976923), EbxFieldMeta(0x4022, 0, null, false, 0), FieldIndex(0)]
         public EcsEntityHandle OwningEntity { get { return _OwningEntity; } set { _OwningEntity = value; }}protected EcsEntityHandle _OwningEntity = new EcsEntityHandle();
-        [global::Hash(1695876474), global::EbxFieldMeta(0x4022, 8, null, false, 0), global::FieldIndex(1)]
+        [Hash(1695876474), EbxFieldMeta(0x4022, 8, null, false, 0), FieldIndex(1)]
         public EcsEntityHandle ExitingEntity { get { return _ExitingEntity; } set { _ExitingEntity = value; }}protected EcsEntityHandle _ExitingEntity = new EcsEntityHandle();
         /// <summary>
         /// Both handles must match, and their roles count. Swapping owner and exiting entity gives

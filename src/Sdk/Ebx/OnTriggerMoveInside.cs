@@ -4,17 +4,17 @@ namespace Sdk.Ebx
     /// Event raised as an entity moves inside a trigger volume owned by another entity. It carries
     /// two handles and a float at offset 16, for 24 bytes in all.
     /// </summary>
-    [global::EbxClassMeta(0x4022, 8, 24, "EcsIntegration")]
-    [global::Guid("383e27ab-2da0-1728-219e-b79995f0a213")]
-    [global::Hash(392694800)]
+    [EbxClassMeta(0x4022, 8, 24, "EcsIntegration")]
+    [Guid("383e27ab-2da0-1728-219e-b79995f0a213")]
+    [Hash(392694800)]
     public class OnTriggerMoveInside
     {
         protected float _RelativeDistance;
-        [global::Hash(-167976923), global::EbxFieldMeta(0x4022, 0, null, false, 0), global::FieldIndex(0)]
+        [Hash(-167976923), EbxFieldMeta(0x4022, 0, null, false, 0), FieldIndex(0)]
         public EcsEntityHandle OwningEntity { get { return _OwningEntity; } set { _OwningEntity = value; }}protected EcsEntityHandle _OwningEntity = new EcsEntityHandle();
-        [global::Hash(1695876474), global::EbxFieldMeta(0x4022, 8, null, false, 0), global::FieldIndex(1)]
+        [Hash(1695876474), EbxFieldMeta(0x4022, 8, null, false, 0), FieldIndex(1)]
         public EcsEntityHandle ExitingEntity { get { return _ExitingEntity; } set { _ExitingEntity = value; }}protected EcsEntityHandle _ExitingEntity = new EcsEntityHandle();
-        [global::Hash(-1108485273), global::EbxFieldMeta(0x4133, 16, null, false, 0), global::FieldIndex(2)]
+        [Hash(-1108485273), EbxFieldMeta(0x4133, 16, null, false, 0), FieldIndex(2)]
         public float RelativeDistance { get { return _RelativeDistance; } set { _RelativeDistance = value; }}
         /// <summary>
         /// All three fields must match. RelativeDistance is a float compared with ==, so a NaN

@@ -3,12 +3,12 @@ namespace Sdk.Ebx
     /// <summary>
     /// Event carrying a batch of UI changes, held in the wrapper type.
     /// </summary>
-    [global::EbxClassMeta(0x22, 8, 8, "UiMonitorSystem")]
-    [global::Guid("8cb22537-50bd-b3a1-c80b-e311ad0c9e23")]
-    [global::Hash(-573446355)]
+    [EbxClassMeta(0x22, 8, 8, "UiMonitorSystem")]
+    [Guid("8cb22537-50bd-b3a1-c80b-e311ad0c9e23")]
+    [Hash(-573446355)]
     public class OnUiChanged
     {
-        [global::Hash(-549077301), global::EbxFieldMeta(0x22, 0, null, false, 0), global::FieldIndex(0)]
+        [Hash(-549077301), EbxFieldMeta(0x22, 0, null, false, 0), FieldIndex(0)]
         public global::Sdk.Ebx.UiChangedEventEventsArray UiChangedEvent { get { return _UiChangedEvent; } set { _UiChangedEvent = value; }}protected global::Sdk.Ebx.UiChangedEventEventsArray _UiChangedEvent = new global::Sdk.Ebx.UiChangedEventEventsArray();
         /// <summary>
         /// The wrapper class declares no == operator, so this compares references. Two events with

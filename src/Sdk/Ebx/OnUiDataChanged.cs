@@ -3,12 +3,12 @@ namespace Sdk.Ebx
     /// <summary>
     /// Event carrying a batch of UI data changes, held in the wrapper type.
     /// </summary>
-    [global::EbxClassMeta(0x22, 8, 8, "UiMonitorSystem")]
-    [global::Guid("b9175681-37df-b02a-8e61-37493dbe8836")]
-    [global::Hash(-118562367)]
+    [EbxClassMeta(0x22, 8, 8, "UiMonitorSystem")]
+    [Guid("b9175681-37df-b02a-8e61-37493dbe8836")]
+    [Hash(-118562367)]
     public class OnUiDataChanged
     {
-        [global::Hash(-1725719768), global::EbxFieldMeta(0x22, 0, null, false, 0), global::FieldIndex(0)]
+        [Hash(-1725719768), EbxFieldMeta(0x22, 0, null, false, 0), FieldIndex(0)]
         public global::Sdk.Ebx.UiDataChangedEventsArray DataChangedEvents { get { return _DataChangedEvents; } set { _DataChangedEvents = value; }}protected global::Sdk.Ebx.UiDataChangedEventsArray _DataChangedEvents = new global::Sdk.Ebx.UiDataChangedEventsArray();
         /// <summary>
         /// The wrapper class declares no == operator, so this compares references. Separate

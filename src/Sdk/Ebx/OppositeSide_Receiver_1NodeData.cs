@@ -3,9 +3,9 @@ namespace Sdk.Ebx
   /// <summary>
   /// Guid: 4f4793c3-421d-dd55-532a-db2a0a426ef1
   /// </summary>
-  [global::EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
-  [global::GuidAttribute("4f4793c3-421d-dd55-532a-db2a0a426ef1")]
-  [global::HashAttribute(1396964911)]
+  [EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
+  [GuidAttribute("4f4793c3-421d-dd55-532a-db2a0a426ef1")]
+  [HashAttribute(1396964911)]
   public class OppositeSide_Receiver_1NodeData : global::FootballAttributeNodeData
   {
     /// <summary>
@@ -19,14 +19,14 @@ namespace Sdk.Ebx
     /// FieldIndex 10 and offset 80 put this field right after the base class fields; keep both in
     /// step with the class size of 56 only if the layout changes.
     /// </summary>
-    [global::HashAttribute(2065448924)]
-    [global::EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
-    [global::FieldIndexAttribute(10)]
+    [HashAttribute(2065448924)]
+    [EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
+    [FieldIndexAttribute(10)]
     public global::BtReadWrite ReadWrite { get => _ReadWrite; set => _ReadWrite = value; }
 
-    [global::HashAttribute(27222989)]
-    [global::EbxFieldMetaAttribute(24709, 84u, null, false, 0)]
-    [global::FieldIndexAttribute(11)]
+    [HashAttribute(27222989)]
+    [EbxFieldMetaAttribute(24709, 84u, null, false, 0)]
+    [FieldIndexAttribute(11)]
     public global::BlackboardPlayerId OppositeSide_Receiver_1 { get => _OppositeSide_Receiver_1; set => _OppositeSide_Receiver_1 = value; }
   }
 }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
   /// <summary>
   /// Guid: 03d1ca5b-befd-758a-32ce-d09e4ed8bd68
   /// </summary>
-  [global::EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
-  [global::GuidAttribute("03d1ca5b-befd-758a-32ce-d09e4ed8bd68")]
-  [global::HashAttribute(1702364370)]
+  [EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
+  [GuidAttribute("03d1ca5b-befd-758a-32ce-d09e4ed8bd68")]
+  [HashAttribute(1702364370)]
   public class OppositeSide_Receiver_2NodeData : global::FootballAttributeNodeData
   {
     /// <summary>
@@ -15,18 +15,18 @@ namespace Sdk.Ebx
     protected global::BtReadWrite _ReadWrite;
     protected global::BlackboardPlayerId _OppositeSide_Receiver_2;
 
-    [global::HashAttribute(2065448924)]
-    [global::EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
-    [global::FieldIndexAttribute(10)]
+    [HashAttribute(2065448924)]
+    [EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
+    [FieldIndexAttribute(10)]
     public global::BtReadWrite ReadWrite { get => _ReadWrite; set => _ReadWrite = value; }
 
     /// <summary>
     /// Only this hash and the property name differ from the other receiver nodes; the hash must
     /// match the field name in the data files or the field is not found.
     /// </summary>
-    [global::HashAttribute(-1109644104)]
-    [global::EbxFieldMetaAttribute(24709, 84u, null, false, 0)]
-    [global::FieldIndexAttribute(11)]
+    [HashAttribute(-1109644104)]
+    [EbxFieldMetaAttribute(24709, 84u, null, false, 0)]
+    [FieldIndexAttribute(11)]
     public global::BlackboardPlayerId OppositeSide_Receiver_2 { get => _OppositeSide_Receiver_2; set => _OppositeSide_Receiver_2 = value; }
   }
 }

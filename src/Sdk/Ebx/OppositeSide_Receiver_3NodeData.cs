@@ -3,9 +3,9 @@ namespace Sdk.Ebx
   /// <summary>
   /// Guid: 854b05c1-3adb-46fe-e3b2-52482a1d734a
   /// </summary>
-  [global::EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
-  [global::GuidAttribute("854b05c1-3adb-46fe-e3b2-52482a1d734a")]
-  [global::HashAttribute(-314185849)]
+  [EbxClassMetaAttribute(49, 8, 56, "FootballShared")]
+  [GuidAttribute("854b05c1-3adb-46fe-e3b2-52482a1d734a")]
+  [HashAttribute(-314185849)]
   public class OppositeSide_Receiver_3NodeData : global::FootballAttributeNodeData
   {
     /// <summary>
@@ -14,18 +14,18 @@ namespace Sdk.Ebx
     protected global::BtReadWrite _ReadWrite;
     protected global::BlackboardPlayerId _OppositeSide_Receiver_3;
 
-    [global::HashAttribute(2065448924)]
-    [global::EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
-    [global::FieldIndexAttribute(10)]
+    [HashAttribute(2065448924)]
+    [EbxFieldMetaAttribute(24709, 80u, null, false, 0)]
+    [FieldIndexAttribute(10)]
     public global::BtReadWrite ReadWrite { get => _ReadWrite; set => _ReadWrite = value; }
 
     /// <summary>
     /// Offset 84 is four bytes past ReadWrite at 80, so changing either offset breaks reading of
     /// stored records.
     /// </summary>
-    [global::HashAttribute(795747303)]
-    [global::EbxFieldMetaAttribute(24709, 84u, null, false, 0)]
-    [global::FieldIndexAttribute(11)]
+    [HashAttribute(795747303)]
+    [EbxFieldMetaAttribute(24709, 84u, null, false, 0)]
+    [FieldIndexAttribute(11)]
     public global::BlackboardPlayerId OppositeSide_Receiver_3 { get => _OppositeSide_Receiver_3; set => _OppositeSide_Receiver_3 = value; }
   }
 }

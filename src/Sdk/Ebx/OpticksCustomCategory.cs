@@ -5,12 +5,12 @@ namespace Sdk.Ebx
 	/// so the order of the C# declarations and the serialized index order are independent of each
 	/// other.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x31, 0x10, 0x40, "OpticksUIShared")]
-	[global::GuidAttribute("87e0e188-57e9-106a-f942-9e12ea289cc4")]
-	[global::HashAttribute(416490481)]
+	[EbxClassMetaAttribute(0x31, 0x10, 0x40, "OpticksUIShared")]
+	[GuidAttribute("87e0e188-57e9-106a-f942-9e12ea289cc4")]
+	[HashAttribute(416490481)]
 	public class OpticksCustomCategory : Asset
 	{
-		protected global::CString _CategoryTitle;
+		protected CString _CategoryTitle;
 		protected global::System.Guid _CategoryGUID;
 		/// <summary>
 		/// Starts as a fresh Vec3 rather than null, so a newly created category has a color value
@@ -19,36 +19,36 @@ namespace Sdk.Ebx
 		protected global::Vec3 _CategoryColor = new global::Vec3();
 		protected int _SizeInMb;
 
-		[global::HashAttribute(-792533892)]
-		[global::EbxFieldMetaAttribute(0x4022, 0x20, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-792533892)]
+		[EbxFieldMetaAttribute(0x4022, 0x20, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public global::Vec3 CategoryColor
 		{
 			get { return _CategoryColor; }
 			set { _CategoryColor = value; }
 		}
 
-		[global::HashAttribute(809034192)]
-		[global::EbxFieldMetaAttribute(0x73, 0x30, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
-		public global::CString CategoryTitle
+		[HashAttribute(809034192)]
+		[EbxFieldMetaAttribute(0x73, 0x30, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
+		public CString CategoryTitle
 		{
 			get { return _CategoryTitle; }
 			set { _CategoryTitle = value; }
 		}
 
-		[global::HashAttribute(-1890609600)]
-		[global::EbxFieldMetaAttribute(0x4153, 0x38, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1890609600)]
+		[EbxFieldMetaAttribute(0x4153, 0x38, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public global::System.Guid CategoryGUID
 		{
 			get { return _CategoryGUID; }
 			set { _CategoryGUID = value; }
 		}
 
-		[global::HashAttribute(-163084740)]
-		[global::EbxFieldMetaAttribute(0x40f3, 0x48, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-163084740)]
+		[EbxFieldMetaAttribute(0x40f3, 0x48, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public int SizeInMb
 		{
 			get { return _SizeInMb; }

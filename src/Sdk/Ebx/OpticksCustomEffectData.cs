@@ -6,13 +6,13 @@ namespace Sdk.Ebx
 	/// Carries an Id string for display in the editor; the GUID in Id is separate data and is not
 	/// used by GetId.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x31, 0x8, 0x30, "Opticks")]
-	[global::GuidAttribute("6774fac0-51d7-83da-af73-b819b9d8ecf8")]
-	[global::HashAttribute(592418249)]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x30, "Opticks")]
+	[GuidAttribute("6774fac0-51d7-83da-af73-b819b9d8ecf8")]
+	[HashAttribute(592418249)]
 	public class OpticksCustomEffectData : DataContainer
 	{
-		protected global::CString __id;
-		protected global::CString _DisplayName;
+		protected CString __id;
+		protected CString _DisplayName;
 		protected global::System.Guid _Id;
 		protected float _MaxValue;
 		protected float _MinValue;
@@ -23,12 +23,12 @@ namespace Sdk.Ebx
 		/// Transient, so this display identifier is not part of the stored record; its getter may
 		/// return a derived name instead of the stored one.
 		/// </summary>
-		[global::IsTransientAttribute()]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute(0x2076, 0x8, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(-2)]
-		public global::CString __Id
+		[IsTransientAttribute()]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute(0x2076, 0x8, null, false, (ushort)0)]
+		[FieldIndexAttribute(-2)]
+		public CString __Id
 		{
 			// Reads through GetId, so the value returned can differ from what was last assigned
 			// when that was empty.
@@ -36,54 +36,54 @@ namespace Sdk.Ebx
 			set { __id = value; }
 		}
 
-		[global::HashAttribute(-1407044512)]
-		[global::EbxFieldMetaAttribute(0x73, 0x18, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
-		public global::CString DisplayName
+		[HashAttribute(-1407044512)]
+		[EbxFieldMetaAttribute(0x73, 0x18, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
+		public CString DisplayName
 		{
 			get { return _DisplayName; }
 			set { _DisplayName = value; }
 		}
 
-		[global::HashAttribute(1663446398)]
-		[global::EbxFieldMetaAttribute(0x4153, 0x20, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1663446398)]
+		[EbxFieldMetaAttribute(0x4153, 0x20, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public global::System.Guid Id
 		{
 			get { return _Id; }
 			set { _Id = value; }
 		}
 
-		[global::HashAttribute(-327206549)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x30, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-327206549)]
+		[EbxFieldMetaAttribute(0x4133, 0x30, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public float MaxValue
 		{
 			get { return _MaxValue; }
 			set { _MaxValue = value; }
 		}
 
-		[global::HashAttribute(-566907732)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x34, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-566907732)]
+		[EbxFieldMetaAttribute(0x4133, 0x34, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public float MinValue
 		{
 			get { return _MinValue; }
 			set { _MinValue = value; }
 		}
 
-		[global::HashAttribute(-403637590)]
-		[global::EbxFieldMetaAttribute(0x40f3, 0x38, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-403637590)]
+		[EbxFieldMetaAttribute(0x40f3, 0x38, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public int Index
 		{
 			get { return _Index; }
 			set { _Index = value; }
 		}
 
-		[global::HashAttribute(1824727112)]
-		[global::EbxFieldMetaAttribute(0x4085, 0x3c, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1824727112)]
+		[EbxFieldMetaAttribute(0x4085, 0x3c, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.EffectValueStyle Style
 		{
 			get { return _Style; }
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
 		/// namespace when DisplayModuleInClassId is set, for example
 		/// "Opticks.OpticksCustomEffectData".
 		/// </summary>
-		protected virtual global::CString GetId()
+		protected virtual CString GetId()
 		{
 			if (__id == "")
 			{

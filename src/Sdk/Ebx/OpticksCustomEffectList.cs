@@ -6,33 +6,33 @@ namespace Sdk.Ebx
 	/// Holds an ordered list of references; the field metadata names OpticksCustomEffectData as the
 	/// element type.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x31, 0x8, 0x10, "Opticks")]
-	[global::GuidAttribute("4b0819a2-46bd-bfd7-8bf9-e1a3463edc24")]
-	[global::HashAttribute(-1209862684)]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x10, "Opticks")]
+	[GuidAttribute("4b0819a2-46bd-bfd7-8bf9-e1a3463edc24")]
+	[HashAttribute(-1209862684)]
 	public class OpticksCustomEffectList : DataContainer
 	{
-		protected global::CString __id;
+		protected CString __id;
 		/// <summary>
 		/// Initialised to an empty list so callers can add entries without a null check; the setter
 		/// can still replace it, including with null.
 		/// </summary>
-		protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Array = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+		protected global::System.Collections.Generic.List<PointerRef> _Array = new global::System.Collections.Generic.List<PointerRef>();
 
-		[global::IsTransientAttribute()]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute(0x2076, 0x8, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(-2)]
-		public global::CString __Id
+		[IsTransientAttribute()]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute(0x2076, 0x8, null, false, (ushort)0)]
+		[FieldIndexAttribute(-2)]
+		public CString __Id
 		{
 			get { return GetId(); }
 			set { __id = value; }
 		}
 
-		[global::HashAttribute(453515560)]
-		[global::EbxFieldMetaAttribute(0x44, 0x18, typeof(global::Sdk.Ebx.OpticksCustomEffectData), true, (ushort)49)]
-		[global::FieldIndexAttribute(0)]
-		public global::System.Collections.Generic.List<global::Sdk.PointerRef> Array
+		[HashAttribute(453515560)]
+		[EbxFieldMetaAttribute(0x44, 0x18, typeof(global::Sdk.Ebx.OpticksCustomEffectData), true, (ushort)49)]
+		[FieldIndexAttribute(0)]
+		public global::System.Collections.Generic.List<PointerRef> Array
 		{
 			get { return _Array; }
 			set { _Array = value; }
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
 		/// Same fallback as the other containers: an empty stored id becomes the type name, with
 		/// the namespace prefix when enabled.
 		/// </summary>
-		protected virtual global::CString GetId()
+		protected virtual CString GetId()
 		{
 			if (__id == "")
 			{

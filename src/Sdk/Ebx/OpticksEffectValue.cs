@@ -4,26 +4,26 @@ namespace Sdk.Ebx
 	/// A value type record without an Id annotation; equality compares its contents rather than the
 	/// reference.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x4022, 0x4, 0x14, "Opticks")]
-	[global::GuidAttribute("73eadce8-8557-0eb0-ec9f-533a76aed360")]
-	[global::HashAttribute(1641158432)]
+	[EbxClassMetaAttribute(0x4022, 0x4, 0x14, "Opticks")]
+	[GuidAttribute("73eadce8-8557-0eb0-ec9f-533a76aed360")]
+	[HashAttribute(1641158432)]
 	public class OpticksEffectValue
 	{
 		protected global::System.Guid _TypeId;
 		protected float _Intensity;
 
-		[global::HashAttribute(416855318)]
-		[global::EbxFieldMetaAttribute(0x4153, 0x0, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(416855318)]
+		[EbxFieldMetaAttribute(0x4153, 0x0, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public global::System.Guid TypeId
 		{
 			get { return _TypeId; }
 			set { _TypeId = value; }
 		}
 
-		[global::HashAttribute(-1482574217)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x10, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1482574217)]
+		[EbxFieldMetaAttribute(0x4133, 0x10, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public float Intensity
 		{
 			get { return _Intensity; }

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
 	/// Equality and hashing use all four fields, so any change to FilterId, Intensity or a time
 	/// yields a different key.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x4022, 0x4, 0x1c, "Opticks")]
-	[global::GuidAttribute("1268ca92-b8c8-9e92-4cc3-fe7b2ec3d7d2")]
-	[global::HashAttribute(-1464961968)]
+	[EbxClassMetaAttribute(0x4022, 0x4, 0x1c, "Opticks")]
+	[GuidAttribute("1268ca92-b8c8-9e92-4cc3-fe7b2ec3d7d2")]
+	[HashAttribute(-1464961968)]
 	public class OpticksFilterEffect
 	{
 		protected global::System.Guid _FilterId;
@@ -14,36 +14,36 @@ namespace Sdk.Ebx
 		protected float _StartTime;
 		protected float _EndTime;
 
-		[global::HashAttribute(1998354393)]
-		[global::EbxFieldMetaAttribute(0x4153, 0x0, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1998354393)]
+		[EbxFieldMetaAttribute(0x4153, 0x0, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public global::System.Guid FilterId
 		{
 			get { return _FilterId; }
 			set { _FilterId = value; }
 		}
 
-		[global::HashAttribute(-1482574217)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x10, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1482574217)]
+		[EbxFieldMetaAttribute(0x4133, 0x10, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public float Intensity
 		{
 			get { return _Intensity; }
 			set { _Intensity = value; }
 		}
 
-		[global::HashAttribute(-1599903121)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x14, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1599903121)]
+		[EbxFieldMetaAttribute(0x4133, 0x14, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public float StartTime
 		{
 			get { return _StartTime; }
 			set { _StartTime = value; }
 		}
 
-		[global::HashAttribute(-1295877423)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x18, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1295877423)]
+		[EbxFieldMetaAttribute(0x4133, 0x18, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public float EndTime
 		{
 			get { return _EndTime; }

@@ -6,41 +6,41 @@ namespace Sdk.Ebx
 	/// Two corners stored as given; nothing enforces that bottomCorner is below topCorner on every
 	/// axis.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x31, 0x10, 0x30, "Opticks")]
-	[global::GuidAttribute("864c36a1-a904-231b-9e4b-2a78d6f09e24")]
-	[global::HashAttribute(1680678265)]
+	[EbxClassMetaAttribute(0x31, 0x10, 0x30, "Opticks")]
+	[GuidAttribute("864c36a1-a904-231b-9e4b-2a78d6f09e24")]
+	[HashAttribute(1680678265)]
 	public class OpticksGameBoundingBox : DataContainer
 	{
-		protected global::CString __id;
+		protected CString __id;
 		/// <summary>
 		/// Both corners start as fresh Vec3 instances so neither is null on a new box.
 		/// </summary>
 		protected global::Vec3 _bottomCorner = new global::Vec3();
 		protected global::Vec3 _topCorner = new global::Vec3();
 
-		[global::IsTransientAttribute()]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute(0x2076, 0x8, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(-2)]
-		public global::CString __Id
+		[IsTransientAttribute()]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute(0x2076, 0x8, null, false, (ushort)0)]
+		[FieldIndexAttribute(-2)]
+		public CString __Id
 		{
 			get { return GetId(); }
 			set { __id = value; }
 		}
 
-		[global::HashAttribute(378269795)]
-		[global::EbxFieldMetaAttribute(0x4022, 0x20, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(378269795)]
+		[EbxFieldMetaAttribute(0x4022, 0x20, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public global::Vec3 bottomCorner
 		{
 			get { return _bottomCorner; }
 			set { _bottomCorner = value; }
 		}
 
-		[global::HashAttribute(497498050)]
-		[global::EbxFieldMetaAttribute(0x4022, 0x30, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(497498050)]
+		[EbxFieldMetaAttribute(0x4022, 0x30, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public global::Vec3 topCorner
 		{
 			get { return _topCorner; }
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// An empty stored id returns the type name, optionally prefixed with the module namespace.
 		/// </summary>
-		protected virtual global::CString GetId()
+		protected virtual CString GetId()
 		{
 			if (__id == "")
 			{

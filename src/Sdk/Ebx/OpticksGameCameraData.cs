@@ -5,20 +5,20 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Mixes an inline target record with a reference to a separate input list object.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x31, 0x10, 0x40, "Opticks")]
-	[global::GuidAttribute("6d6fa2aa-b288-bd11-4efb-82d71671549a")]
-	[global::HashAttribute(-371309958)]
+	[EbxClassMetaAttribute(0x31, 0x10, 0x40, "Opticks")]
+	[GuidAttribute("6d6fa2aa-b288-bd11-4efb-82d71671549a")]
+	[HashAttribute(-371309958)]
 	public class OpticksGameCameraData : DataContainer
 	{
-		protected global::CString __id;
+		protected CString __id;
 		/// <summary>
 		/// A reference, not an embedded object; its metadata names
 		/// OpticksGameCameraInputDescriptorList as the target type, and it starts unset.
 		/// </summary>
-		protected global::Sdk.PointerRef _InputList;
-		protected global::CString _BehaviorName;
-		protected global::CString _CameraName;
-		protected global::CString _CameraStringId;
+		protected PointerRef _InputList;
+		protected CString _BehaviorName;
+		protected CString _CameraName;
+		protected CString _CameraStringId;
 		protected global::Vec3 _TargetTransform = new global::Vec3();
 		/// <summary>
 		/// Created up front so Target is never null on a new camera; replacing it swaps the whole
@@ -27,74 +27,74 @@ namespace Sdk.Ebx
 		protected global::Sdk.Ebx.OpticksTargetData _Target = new global::Sdk.Ebx.OpticksTargetData();
 		protected int _CameraContext;
 
-		[global::IsTransientAttribute()]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute(0x2076, 0x8, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(-2)]
-		public global::CString __Id
+		[IsTransientAttribute()]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute(0x2076, 0x8, null, false, (ushort)0)]
+		[FieldIndexAttribute(-2)]
+		public CString __Id
 		{
 			get { return GetId(); }
 			set { __id = value; }
 		}
 
-		[global::HashAttribute(-910291218)]
-		[global::EbxFieldMetaAttribute(0x31, 0x18, typeof(global::Sdk.Ebx.OpticksGameCameraInputDescriptorList), false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
-		public global::Sdk.PointerRef InputList
+		[HashAttribute(-910291218)]
+		[EbxFieldMetaAttribute(0x31, 0x18, typeof(global::Sdk.Ebx.OpticksGameCameraInputDescriptorList), false, (ushort)0)]
+		[FieldIndexAttribute(0)]
+		public PointerRef InputList
 		{
 			get { return _InputList; }
 			set { _InputList = value; }
 		}
 
-		[global::HashAttribute(-94170816)]
-		[global::EbxFieldMetaAttribute(0x4022, 0x20, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-94170816)]
+		[EbxFieldMetaAttribute(0x4022, 0x20, null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public global::Vec3 TargetTransform
 		{
 			get { return _TargetTransform; }
 			set { _TargetTransform = value; }
 		}
 
-		[global::HashAttribute(1868789154)]
-		[global::EbxFieldMetaAttribute(0x73, 0x30, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
-		public global::CString BehaviorName
+		[HashAttribute(1868789154)]
+		[EbxFieldMetaAttribute(0x73, 0x30, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
+		public CString BehaviorName
 		{
 			get { return _BehaviorName; }
 			set { _BehaviorName = value; }
 		}
 
-		[global::HashAttribute(-1549620563)]
-		[global::EbxFieldMetaAttribute(0x73, 0x38, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
-		public global::CString CameraName
+		[HashAttribute(-1549620563)]
+		[EbxFieldMetaAttribute(0x73, 0x38, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
+		public CString CameraName
 		{
 			get { return _CameraName; }
 			set { _CameraName = value; }
 		}
 
-		[global::HashAttribute(-1868502069)]
-		[global::EbxFieldMetaAttribute(0x73, 0x40, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
-		public global::CString CameraStringId
+		[HashAttribute(-1868502069)]
+		[EbxFieldMetaAttribute(0x73, 0x40, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
+		public CString CameraStringId
 		{
 			get { return _CameraStringId; }
 			set { _CameraStringId = value; }
 		}
 
-		[global::HashAttribute(-1387760025)]
-		[global::EbxFieldMetaAttribute(0x4022, 0x48, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-1387760025)]
+		[EbxFieldMetaAttribute(0x4022, 0x48, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public global::Sdk.Ebx.OpticksTargetData Target
 		{
 			get { return _Target; }
 			set { _Target = value; }
 		}
 
-		[global::HashAttribute(1115809156)]
-		[global::EbxFieldMetaAttribute(0x40f3, 0x50, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1115809156)]
+		[EbxFieldMetaAttribute(0x40f3, 0x50, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public int CameraContext
 		{
 			get { return _CameraContext; }
@@ -105,7 +105,7 @@ namespace Sdk.Ebx
 		/// Empty stored id falls back to the type name, with the namespace prefix when the module
 		/// flag is on.
 		/// </summary>
-		protected virtual global::CString GetId()
+		protected virtual CString GetId()
 		{
 			if (__id == "")
 			{

@@ -61,7 +61,7 @@ namespace Sdk.Ebx
         /// Falls back to the class name, optionally prefixed with the namespace, when no id is
         /// stored.
         /// </summary>
-        protected virtual Sdk.CString GetId()
+        protected virtual CString GetId()
         {
             if (__id == "")
             {

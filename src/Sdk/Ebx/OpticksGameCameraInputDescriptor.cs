@@ -6,12 +6,12 @@ namespace Sdk.Ebx
 	/// Keeps Min, Max and CurrentValue side by side; nothing here clamps CurrentValue into that
 	/// range or applies IncrementAmount.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x31, 0x8, 0x20, "Opticks")]
-	[global::GuidAttribute("14774ea5-0ad4-061e-f3ee-e9bcdc33f7d9")]
-	[global::HashAttribute(-832464110)]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x20, "Opticks")]
+	[GuidAttribute("14774ea5-0ad4-061e-f3ee-e9bcdc33f7d9")]
+	[HashAttribute(-832464110)]
 	public class OpticksGameCameraInputDescriptor : DataContainer
 	{
-		protected global::CString __id;
+		protected CString __id;
 		protected float _CurrentValue;
 		protected float _Min;
 		protected global::Sdk.Ebx.OpticksGameCameraInputType _InputType;
@@ -22,65 +22,65 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected bool _ValueUpdated;
 
-		[global::IsTransientAttribute()]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute(0x2076, 0x8, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(-2)]
-		public global::CString __Id
+		[IsTransientAttribute()]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute(0x2076, 0x8, null, false, (ushort)0)]
+		[FieldIndexAttribute(-2)]
+		public CString __Id
 		{
 			get { return GetId(); }
 			set { __id = value; }
 		}
 
-		[global::HashAttribute(1037398636)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x18, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1037398636)]
+		[EbxFieldMetaAttribute(0x4133, 0x18, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public float CurrentValue
 		{
 			get { return _CurrentValue; }
 			set { _CurrentValue = value; }
 		}
 
-		[global::HashAttribute(1318782178)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x1c, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1318782178)]
+		[EbxFieldMetaAttribute(0x4133, 0x1c, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public float Min
 		{
 			get { return _Min; }
 			set { _Min = value; }
 		}
 
-		[global::HashAttribute(-1776612312)]
-		[global::EbxFieldMetaAttribute(0x4085, 0x20, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1776612312)]
+		[EbxFieldMetaAttribute(0x4085, 0x20, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.OpticksGameCameraInputType InputType
 		{
 			get { return _InputType; }
 			set { _InputType = value; }
 		}
 
-		[global::HashAttribute(-215036120)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x24, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-215036120)]
+		[EbxFieldMetaAttribute(0x4133, 0x24, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public float Max
 		{
 			get { return _Max; }
 			set { _Max = value; }
 		}
 
-		[global::HashAttribute(2098057170)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x28, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(2098057170)]
+		[EbxFieldMetaAttribute(0x4133, 0x28, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public float IncrementAmount
 		{
 			get { return _IncrementAmount; }
 			set { _IncrementAmount = value; }
 		}
 
-		[global::HashAttribute(2062808903)]
-		[global::EbxFieldMetaAttribute(0x40a3, 0x2c, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(2062808903)]
+		[EbxFieldMetaAttribute(0x40a3, 0x2c, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public bool ValueUpdated
 		{
 			get { return _ValueUpdated; }
@@ -91,7 +91,7 @@ namespace Sdk.Ebx
 		/// With an empty stored id the name shown is the type name, such as
 		/// "Opticks.OpticksGameCameraInputDescriptor" when the module flag is set.
 		/// </summary>
-		protected virtual global::CString GetId()
+		protected virtual CString GetId()
 		{
 			if (__id == "")
 			{

@@ -6,32 +6,32 @@ namespace Sdk.Ebx
 	/// Ordered reference list whose metadata names OpticksGameCameraInputDescriptor as the element
 	/// type.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x31, 0x8, 0x10, "Opticks")]
-	[global::GuidAttribute("bb0ddd96-79a6-28ea-c973-a07913768c7d")]
-	[global::HashAttribute(-642204611)]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x10, "Opticks")]
+	[GuidAttribute("bb0ddd96-79a6-28ea-c973-a07913768c7d")]
+	[HashAttribute(-642204611)]
 	public class OpticksGameCameraInputDescriptorList : DataContainer
 	{
-		protected global::CString __id;
+		protected CString __id;
 		/// <summary>
 		/// Starts empty rather than null, so enumeration on a new list is valid.
 		/// </summary>
-		protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Array = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+		protected global::System.Collections.Generic.List<PointerRef> _Array = new global::System.Collections.Generic.List<PointerRef>();
 
-		[global::IsTransientAttribute()]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute(0x2076, 0x8, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(-2)]
-		public global::CString __Id
+		[IsTransientAttribute()]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute(0x2076, 0x8, null, false, (ushort)0)]
+		[FieldIndexAttribute(-2)]
+		public CString __Id
 		{
 			get { return GetId(); }
 			set { __id = value; }
 		}
 
-		[global::HashAttribute(453515560)]
-		[global::EbxFieldMetaAttribute(0x44, 0x18, typeof(global::Sdk.Ebx.OpticksGameCameraInputDescriptor), true, (ushort)49)]
-		[global::FieldIndexAttribute(0)]
-		public global::System.Collections.Generic.List<global::Sdk.PointerRef> Array
+		[HashAttribute(453515560)]
+		[EbxFieldMetaAttribute(0x44, 0x18, typeof(global::Sdk.Ebx.OpticksGameCameraInputDescriptor), true, (ushort)49)]
+		[FieldIndexAttribute(0)]
+		public global::System.Collections.Generic.List<PointerRef> Array
 		{
 			get { return _Array; }
 			set { _Array = value; }
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 		/// Empty stored id yields the class name, prefixed only when the attribute has a non-empty
 		/// namespace.
 		/// </summary>
-		protected virtual global::CString GetId()
+		protected virtual CString GetId()
 		{
 			if (__id == "")
 			{

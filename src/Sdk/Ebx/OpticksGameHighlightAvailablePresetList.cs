@@ -6,31 +6,31 @@ namespace Sdk.Ebx
 	/// Its meta namespace differs from the file folder, so the prefixed display id uses that
 	/// namespace, not "Opticks".
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x31, 0x8, 0x10, "TormetroBroadcastingShared")]
-	[global::GuidAttribute("b316d7d1-37b2-f9ed-471b-93f53a9fcc26")]
-	[global::HashAttribute(725305348)]
+	[EbxClassMetaAttribute(0x31, 0x8, 0x10, "TormetroBroadcastingShared")]
+	[GuidAttribute("b316d7d1-37b2-f9ed-471b-93f53a9fcc26")]
+	[HashAttribute(725305348)]
 	public class OpticksGameHighlightAvailablePresetList : DataContainer
 	{
-		protected global::CString __id;
+		protected CString __id;
 		/// <summary>
 		/// Holds enum values directly rather than references, unlike the other list containers.
 		/// </summary>
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.OpticksPresetType> _Array = new global::System.Collections.Generic.List<global::Sdk.Ebx.OpticksPresetType>();
 
-		[global::IsTransientAttribute()]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute(0x2076, 0x8, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(-2)]
-		public global::CString __Id
+		[IsTransientAttribute()]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute(0x2076, 0x8, null, false, (ushort)0)]
+		[FieldIndexAttribute(-2)]
+		public CString __Id
 		{
 			get { return GetId(); }
 			set { __id = value; }
 		}
 
-		[global::HashAttribute(453515560)]
-		[global::EbxFieldMetaAttribute(0x44, 0x18, typeof(global::Sdk.Ebx.OpticksPresetType), true, (ushort)16517)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(453515560)]
+		[EbxFieldMetaAttribute(0x44, 0x18, typeof(global::Sdk.Ebx.OpticksPresetType), true, (ushort)16517)]
+		[FieldIndexAttribute(0)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.OpticksPresetType> Array
 		{
 			get { return _Array; }
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
 		/// Fallback naming takes the namespace from this class's own attribute, so it follows the
 		/// namespace shown above.
 		/// </summary>
-		protected virtual global::CString GetId()
+		protected virtual CString GetId()
 		{
 			if (__id == "")
 			{

@@ -324,7 +324,7 @@ namespace Sdk.Ebx
         /// Returns the stored id, or when empty the class name with an optional namespace prefix,
         /// such as "Opticks.OpticksGameHighlightContextualData".
         /// </summary>
-        protected virtual Sdk.CString GetId()
+        protected virtual CString GetId()
         {
             if (__id == "")
             {

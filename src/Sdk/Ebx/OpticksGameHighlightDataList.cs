@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
         [HashAttribute(453515560)]
         [EbxFieldMetaAttribute((ushort)68, 24u, typeof(OpticksGameHighlightData), true, (ushort)49)]
         [FieldIndexAttribute(0)]
-        public System.Collections.Generic.List<Sdk.PointerRef> Array
+        public System.Collections.Generic.List<PointerRef> Array
         {
             get { return _Array; }
             set { _Array = value; }
@@ -44,8 +44,8 @@ namespace Sdk.Ebx {
             // The cast to string compares content, so an id that was set to an empty string also
             // takes the fallback path.
             if ((string)__id == "") {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
-                    global::EbxClassMetaAttribute d = base.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    EbxClassMetaAttribute d = base.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (d != null && d.Namespace != "") {
                         return d.Namespace + "." + base.GetType().Name;
                     }
@@ -54,6 +54,6 @@ namespace Sdk.Ebx {
             }
             return __id;
         }
-        protected System.Collections.Generic.List<Sdk.PointerRef> _Array = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _Array = new System.Collections.Generic.List<PointerRef>();
     }
 }

@@ -60,7 +60,7 @@ namespace Sdk.Ebx
         /// Returns the stored id, or when empty the class name, prefixed with the namespace if that
         /// option is on.
         /// </summary>
-        protected virtual Sdk.CString GetId()
+        protected virtual CString GetId()
         {
             if (__id == "")
             {

@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-1914220559)]
         [EbxFieldMetaAttribute((ushort)49, 32u, typeof(TextureAsset), false, (ushort)0)]
         [FieldIndexAttribute(2)]
-        public Sdk.PointerRef ThumbnailTexture
+        public PointerRef ThumbnailTexture
         {
             get { return _ThumbnailTexture; }
             set { _ThumbnailTexture = value; }
@@ -192,7 +192,7 @@ namespace Sdk.Ebx {
         /// Backing fields default to zero, false, empty Guid and null strings until they are loaded
         /// or set.
         /// </summary>
-        protected Sdk.PointerRef _ThumbnailTexture;
+        protected PointerRef _ThumbnailTexture;
         protected CString _ItemTitle;
         protected CString _CapturedTimestampString;
         protected long _CapturedTimestamp;

@@ -14,12 +14,12 @@ namespace Sdk.Ebx {
         [HashAttribute(-905831613)]
         [EbxFieldMetaAttribute((ushort)68, 32u, typeof(OpticksGridItem), true, (ushort)49)]
         [FieldIndexAttribute(1)]
-        public System.Collections.Generic.List<Sdk.PointerRef> ItemArray
+        public System.Collections.Generic.List<PointerRef> ItemArray
         {
             get { return _ItemArray; }
             set { _ItemArray = value; }
         }
 
-        protected System.Collections.Generic.List<Sdk.PointerRef> _ItemArray = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _ItemArray = new System.Collections.Generic.List<PointerRef>();
     }
 }

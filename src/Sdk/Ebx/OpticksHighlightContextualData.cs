@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
         [HashAttribute(2029862969)]
         [EbxFieldMetaAttribute((ushort)49, 72u, typeof(OpticksTeamData), false, (ushort)0)]
         [FieldIndexAttribute(8)]
-        public Sdk.PointerRef FocusTeamData
+        public PointerRef FocusTeamData
         {
             get { return _FocusTeamData; }
             set { _FocusTeamData = value; }
@@ -113,7 +113,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-1939769297)]
         [EbxFieldMetaAttribute((ushort)49, 88u, typeof(OpticksPlayerData), false, (ushort)0)]
         [FieldIndexAttribute(7)]
-        public Sdk.PointerRef FocusPlayerData
+        public PointerRef FocusPlayerData
         {
             get { return _FocusPlayerData; }
             set { _FocusPlayerData = value; }
@@ -240,8 +240,8 @@ namespace Sdk.Ebx {
         /// </summary>
         protected virtual CString GetId() {
             if ((string)__id == "") {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
-                    global::EbxClassMetaAttribute d = base.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    EbxClassMetaAttribute d = base.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (d != null && d.Namespace != "") {
                         return d.Namespace + "." + base.GetType().Name;
                     }
@@ -256,9 +256,9 @@ namespace Sdk.Ebx {
         protected double _UCCPeakTime;
         protected double _ShotDistToCLosestPlayer;
         protected double _ShotDistance;
-        protected Sdk.PointerRef _FocusTeamData;
+        protected PointerRef _FocusTeamData;
         protected double _AudioStartTime;
-        protected Sdk.PointerRef _FocusPlayerData;
+        protected PointerRef _FocusPlayerData;
         protected int _Quality;
         protected int _TeamSide;
         protected int _GoalFlagsTwo;

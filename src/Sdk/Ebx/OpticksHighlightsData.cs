@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         /// Points at an OpticksHighlightContextualData record, as the field metadata on
         /// ContextualData declares.
         /// </summary>
-        protected Sdk.PointerRef _ContextualData;
+        protected PointerRef _ContextualData;
         protected System.Guid _Id;
         protected int _GameIndex;
         protected int _Index;
@@ -68,7 +68,7 @@ namespace Sdk.Ebx
         [HashAttribute(-971605850)]
         [EbxFieldMetaAttribute((ushort)49, (uint)40, typeof(OpticksHighlightContextualData), false, (ushort)0)]
         [FieldIndexAttribute(3)]
-        public Sdk.PointerRef ContextualData {
+        public PointerRef ContextualData {
             get {
                 return _ContextualData;
             }

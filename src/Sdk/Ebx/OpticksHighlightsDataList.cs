@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Starts as an empty list, so Array is never null unless the setter assigns null.
         /// </summary>
-        protected List<Sdk.PointerRef> _Array = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _Array = new List<PointerRef>();
         
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
         [HashAttribute(453515560)]
         [EbxFieldMetaAttribute((ushort)68, (uint)24, typeof(OpticksHighlightsData), true, (ushort)49)]
         [FieldIndexAttribute(0)]
-        public List<Sdk.PointerRef> Array {
+        public List<PointerRef> Array {
             get {
                 return _Array;
             }

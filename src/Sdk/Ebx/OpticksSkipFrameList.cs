@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Starts as an empty list, so a new list has no skipped ranges.
         /// </summary>
-        protected List<Sdk.PointerRef> _Array = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _Array = new List<PointerRef>();
         
         [IsTransientAttribute]
         [DisplayNameAttribute("Id")]
@@ -37,7 +37,7 @@ namespace Sdk.Ebx
         [HashAttribute(453515560)]
         [EbxFieldMetaAttribute((ushort)68, (uint)24, typeof(OpticksSkipFrame), true, (ushort)49)]
         [FieldIndexAttribute(0)]
-        public List<Sdk.PointerRef> Array {
+        public List<PointerRef> Array {
             get {
                 return _Array;
             }

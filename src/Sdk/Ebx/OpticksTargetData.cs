@@ -3,26 +3,26 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Pair of integers compared by value; used inline inside OpticksGameCameraData.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x4022, 0x4, 0x8, "Opticks")]
-	[global::GuidAttribute("b2441eda-c65b-ea1c-35d9-23923392ec5b")]
-	[global::HashAttribute(1125794528)]
+	[EbxClassMetaAttribute(0x4022, 0x4, 0x8, "Opticks")]
+	[GuidAttribute("b2441eda-c65b-ea1c-35d9-23923392ec5b")]
+	[HashAttribute(1125794528)]
 	public class OpticksTargetData
 	{
 		protected int _TargetId;
 		protected int _TargetType;
 
-		[global::HashAttribute(1235160064)]
-		[global::EbxFieldMetaAttribute(0x40f3, 0x0, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1235160064)]
+		[EbxFieldMetaAttribute(0x40f3, 0x0, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public int TargetId
 		{
 			get { return _TargetId; }
 			set { _TargetId = value; }
 		}
 
-		[global::HashAttribute(1834158628)]
-		[global::EbxFieldMetaAttribute(0x40f3, 0x4, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1834158628)]
+		[EbxFieldMetaAttribute(0x40f3, 0x4, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public int TargetType
 		{
 			get { return _TargetType; }

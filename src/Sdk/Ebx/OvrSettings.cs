@@ -2,30 +2,30 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Three floats laid out at offsets 0, 4 and 8, giving the 12-byte size in the class metadata.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "FootballShared")]
-    [global::GuidAttribute("1ed34013-1d8a-29eb-aa77-7f888df353be")]
-    [global::HashAttribute(1308255967)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "FootballShared")]
+    [GuidAttribute("1ed34013-1d8a-29eb-aa77-7f888df353be")]
+    [HashAttribute(1308255967)]
     public class OvrSettings {
         protected float _SkillPointImpact;
         protected float _DesiredLow;
         protected float _DesiredHigh;
-        [global::HashAttribute(817740795)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(817740795)]
+        [EbxFieldMetaAttribute((ushort)24883, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float SkillPointImpact {
             get { return _SkillPointImpact; }
             set { _SkillPointImpact = value; }
         }
-        [global::HashAttribute(995600261)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 4u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(995600261)]
+        [EbxFieldMetaAttribute((ushort)24883, 4u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public float DesiredLow {
             get { return _DesiredLow; }
             set { _DesiredLow = value; }
         }
-        [global::HashAttribute(-1135971614)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1135971614)]
+        [EbxFieldMetaAttribute((ushort)24883, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float DesiredHigh {
             get { return _DesiredHigh; }
             set { _DesiredHigh = value; }

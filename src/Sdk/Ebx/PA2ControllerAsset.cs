@@ -5,10 +5,10 @@ namespace Sdk.Ebx
     /// not by declaration order. Moving a member or changing an offset without matching the asset
     /// format will misread every field after it.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)400, "AnimationPA2")]
-    [global::GuidAttribute("9df918cd-5489-d8dc-2ef0-ef7bb18637ac")]
-    [global::TypeInfoGuidAttribute("d8dc5489-f02e-7bef-b186-37ac8c0822f2")]
-    [global::HashAttribute(288573049)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)400, "AnimationPA2")]
+    [GuidAttribute("9df918cd-5489-d8dc-2ef0-ef7bb18637ac")]
+    [TypeInfoGuidAttribute("d8dc5489-f02e-7bef-b186-37ac8c0822f2")]
+    [HashAttribute(288573049)]
     public class PA2ControllerAsset : Sdk.Ebx.ControllerAsset            
     {
 
@@ -16,17 +16,17 @@ namespace Sdk.Ebx
         /// Backing fields are only assigned through the property setters below. Nothing validates
         /// or clamps them, so out-of-range tuning values pass through unchanged.
         /// </summary>
-        protected global::Sdk.PointerRef _TargetOverride;
+        protected PointerRef _TargetOverride;
         
-        protected global::Sdk.PointerRef _GlanceTargetChooserOverride;
+        protected PointerRef _GlanceTargetChooserOverride;
         
-        protected global::Sdk.PointerRef _GlanceParamsChooser;
+        protected PointerRef _GlanceParamsChooser;
         
-        protected global::Sdk.PointerRef _SaccadeParamsChooser;
+        protected PointerRef _SaccadeParamsChooser;
         
-        protected global::Sdk.PointerRef _FrustumOverridesChooser;
+        protected PointerRef _FrustumOverridesChooser;
         
-        protected global::Sdk.PointerRef _TrackingWeightsOverridesChooser;
+        protected PointerRef _TrackingWeightsOverridesChooser;
         
         /// <summary>
         /// The X and Z range pairs have both a minimum and a maximum, while Y has only a minimum.
@@ -63,10 +63,10 @@ namespace Sdk.Ebx
         /// AntAsset. A pointer that points at nothing is a valid value here; no getter or setter
         /// checks it.
         /// </summary>
-        [global::HashAttribute(-1285356216)]
-        [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef TargetOverride {
+        [HashAttribute(-1285356216)]
+        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef TargetOverride {
             get {
                 return _TargetOverride;
             }
@@ -75,10 +75,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-518356986)]
-        [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public Sdk.PointerRef GlanceTargetChooserOverride {
+        [HashAttribute(-518356986)]
+        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef GlanceTargetChooserOverride {
             get {
                 return _GlanceTargetChooserOverride;
             }
@@ -87,10 +87,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1150445779)]
-        [global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
-        public Sdk.PointerRef GlanceParamsChooser {
+        [HashAttribute(-1150445779)]
+        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef GlanceParamsChooser {
             get {
                 return _GlanceParamsChooser;
             }
@@ -99,10 +99,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1111932470)]
-        [global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
-        public Sdk.PointerRef SaccadeParamsChooser {
+        [HashAttribute(-1111932470)]
+        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(5)]
+        public PointerRef SaccadeParamsChooser {
             get {
                 return _SaccadeParamsChooser;
             }
@@ -115,10 +115,10 @@ namespace Sdk.Ebx
         /// The chooser is paired with the OverrideFrustum flag at offset 448. Setting one does not
         /// change the other.
         /// </summary>
-        [global::HashAttribute(1197927341)]
-        [global::EbxFieldMetaAttribute((ushort)49, 88u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
-        public Sdk.PointerRef FrustumOverridesChooser {
+        [HashAttribute(1197927341)]
+        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(6)]
+        public PointerRef FrustumOverridesChooser {
             get {
                 return _FrustumOverridesChooser;
             }
@@ -131,10 +131,10 @@ namespace Sdk.Ebx
         /// The chooser is paired with the OverrideTrackingWeights flag at offset 449. Setting one
         /// does not change the other.
         /// </summary>
-        [global::HashAttribute(1488613871)]
-        [global::EbxFieldMetaAttribute((ushort)49, 96u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
-        public Sdk.PointerRef TrackingWeightsOverridesChooser {
+        [HashAttribute(1488613871)]
+        [EbxFieldMetaAttribute((ushort)49, 96u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(7)]
+        public PointerRef TrackingWeightsOverridesChooser {
             get {
                 return _TrackingWeightsOverridesChooser;
             }
@@ -153,9 +153,9 @@ namespace Sdk.Ebx
         /// This is an inline struct-like block starting at offset 104. The next field starts at
         /// 428, so the block spans the bytes between those two offsets.
         /// </summary>
-        [global::HashAttribute(-1405426087)]
-        [global::EbxFieldMetaAttribute((ushort)32, 104u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-1405426087)]
+        [EbxFieldMetaAttribute((ushort)32, 104u, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public Sdk.Ebx.PA2BlendData BlendData {
             // The getter returns the live instance. Edits made through it change this asset
             // directly and do not go to a copy.
@@ -172,9 +172,9 @@ namespace Sdk.Ebx
         /// is MaxX, MinX, MaxZ, MinZ, MinY, not grouped by axis. Keep that order when editing the
         /// layout.
         /// </summary>
-        [global::HashAttribute(361602428)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 428u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(361602428)]
+        [EbxFieldMetaAttribute((ushort)16691, 428u, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public float PATargetMaxRangeX {
             get {
                 return _PATargetMaxRangeX;
@@ -184,9 +184,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-2003392184)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 432u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-2003392184)]
+        [EbxFieldMetaAttribute((ushort)16691, 432u, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public float PATargetMinRangeX {
             get {
                 return _PATargetMinRangeX;
@@ -196,9 +196,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1673705967)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 436u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1673705967)]
+        [EbxFieldMetaAttribute((ushort)16691, 436u, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public float PATargetMaxRangeZ {
             get {
                 return _PATargetMaxRangeZ;
@@ -208,9 +208,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1269511756)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 440u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-1269511756)]
+        [EbxFieldMetaAttribute((ushort)16691, 440u, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public float PATargetMinRangeZ {
             get {
                 return _PATargetMinRangeZ;
@@ -220,9 +220,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(753282371)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 444u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(753282371)]
+        [EbxFieldMetaAttribute((ushort)16691, 444u, null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public float PATargetMinRangeY {
             get {
                 return _PATargetMinRangeY;
@@ -236,9 +236,9 @@ namespace Sdk.Ebx
         /// A true flag tells the runtime to use the chooser or the value supplied elsewhere instead
         /// of the per-character default. A false flag leaves the default in force.
         /// </summary>
-        [global::HashAttribute(-1592052700)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 448u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-1592052700)]
+        [EbxFieldMetaAttribute((ushort)16547, 448u, null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public bool OverrideFrustum {
             get {
                 return _OverrideFrustum;
@@ -248,9 +248,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1020614381)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 449u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-1020614381)]
+        [EbxFieldMetaAttribute((ushort)16547, 449u, null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public bool OverrideTrackingWeights {
             get {
                 return _OverrideTrackingWeights;
@@ -263,9 +263,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// This flag pairs with DefaultHeadPitchOffset in PA2FeatureData.
         /// </summary>
-        [global::HashAttribute(865743346)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 450u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(865743346)]
+        [EbxFieldMetaAttribute((ushort)16547, 450u, null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public bool OverrideHeadPitchOffset {
             get {
                 return _OverrideHeadPitchOffset;
@@ -278,9 +278,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// This flag pairs with DefaultHeadRollOffset in PA2FeatureData.
         /// </summary>
-        [global::HashAttribute(-566525655)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 451u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-566525655)]
+        [EbxFieldMetaAttribute((ushort)16547, 451u, null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public bool OverrideHeadRollOffset {
             get {
                 return _OverrideHeadRollOffset;
@@ -293,9 +293,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// This flag pairs with DefaultHeadUpBias in PA2FeatureData.
         /// </summary>
-        [global::HashAttribute(-699680181)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 452u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-699680181)]
+        [EbxFieldMetaAttribute((ushort)16547, 452u, null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public bool OverrideHeadUpBias {
             get {
                 return _OverrideHeadUpBias;
@@ -308,9 +308,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// This flag pairs with DefaultHeadTrackPct in PA2FeatureData.
         /// </summary>
-        [global::HashAttribute(1355242160)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 453u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(1355242160)]
+        [EbxFieldMetaAttribute((ushort)16547, 453u, null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public bool OverrideHeadTrackPct {
             get {
                 return _OverrideHeadTrackPct;

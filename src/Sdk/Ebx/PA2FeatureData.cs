@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// This is an inline value block of 164 bytes: forty 4-byte floats at offsets 0 to 156, then
     /// EyeballDefaultPose at 160. Adding a field means changing that size and every later offset.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)164, "AnimationPA2")]
-    [global::GuidAttribute("480763e2-ac0b-aaa1-0f6b-bf4a93fc6c50")]
-    [global::TypeInfoGuidAttribute("aaa1ac0b-6b0f-4abf-93fc-6c5026395ab2")]
-    [global::HashAttribute(-1869973191)]
+    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)164, "AnimationPA2")]
+    [GuidAttribute("480763e2-ac0b-aaa1-0f6b-bf4a93fc6c50")]
+    [TypeInfoGuidAttribute("aaa1ac0b-6b0f-4abf-93fc-6c5026395ab2")]
+    [HashAttribute(-1869973191)]
     public class PA2FeatureData       
     {
         
@@ -116,9 +116,9 @@ namespace Sdk.Ebx
         /// the value lives in the 164-byte block, and FieldIndex gives its position in declaration
         /// order.
         /// </summary>
-        [global::HashAttribute(-538497364)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-538497364)]
+        [EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public float PctYawHead {
             get {
                 return _PctYawHead;
@@ -128,9 +128,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-437774662)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-437774662)]
+        [EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float PctPitchHead {
             get {
                 return _PctPitchHead;
@@ -140,9 +140,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(77642547)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(77642547)]
+        [EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float PctYawNeck1 {
             get {
                 return _PctYawNeck1;
@@ -152,9 +152,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1606882799)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1606882799)]
+        [EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float PctPitchNeck1 {
             get {
                 return _PctPitchNeck1;
@@ -164,9 +164,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(803530866)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 16u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(803530866)]
+        [EbxFieldMetaAttribute((ushort)16691, 16u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float PctYawNeck2 {
             get {
                 return _PctYawNeck2;
@@ -176,9 +176,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1081184240)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1081184240)]
+        [EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float PctPitchNeck2 {
             get {
                 return _PctPitchNeck2;
@@ -188,9 +188,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1997921339)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 24u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1997921339)]
+        [EbxFieldMetaAttribute((ushort)16691, 24u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public float PctYawNeck3 {
             get {
                 return _PctYawNeck3;
@@ -200,9 +200,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(841611370)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 28u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(841611370)]
+        [EbxFieldMetaAttribute((ushort)16691, 28u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float PctPitchNeck3 {
             get {
                 return _PctPitchNeck3;
@@ -212,9 +212,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(873337311)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(873337311)]
+        [EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public float PctYawNeck4 {
             get {
                 return _PctYawNeck4;
@@ -224,9 +224,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1318427743)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1318427743)]
+        [EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public float PctPitchNeck4 {
             get {
                 return _PctPitchNeck4;
@@ -236,9 +236,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-230146557)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-230146557)]
+        [EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public float PctYawNeck5 {
             get {
                 return _PctYawNeck5;
@@ -248,9 +248,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1695154977)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(1695154977)]
+        [EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public float PctPitchNeck5 {
             get {
                 return _PctPitchNeck5;
@@ -260,9 +260,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(917832398)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(917832398)]
+        [EbxFieldMetaAttribute((ushort)16691, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public float PctYawNeck6 {
             get {
                 return _PctYawNeck6;
@@ -272,9 +272,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1781588591)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 52u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-1781588591)]
+        [EbxFieldMetaAttribute((ushort)16691, 52u, null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public float PctPitchNeck6 {
             get {
                 return _PctPitchNeck6;
@@ -284,9 +284,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1701599521)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(1701599521)]
+        [EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public float PctYawNeck7 {
             get {
                 return _PctYawNeck7;
@@ -296,9 +296,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1240055778)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-1240055778)]
+        [EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public float PctPitchNeck7 {
             get {
                 return _PctPitchNeck7;
@@ -308,9 +308,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1726010117)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 64u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-1726010117)]
+        [EbxFieldMetaAttribute((ushort)16691, 64u, null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public float PctYawNeck8 {
             get {
                 return _PctYawNeck8;
@@ -320,9 +320,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1497318573)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 68u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(1497318573)]
+        [EbxFieldMetaAttribute((ushort)16691, 68u, null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public float PctPitchNeck8 {
             get {
                 return _PctPitchNeck8;
@@ -332,9 +332,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(717192853)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 72u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(717192853)]
+        [EbxFieldMetaAttribute((ushort)16691, 72u, null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public float PctYawNeck9 {
             get {
                 return _PctYawNeck9;
@@ -344,9 +344,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(916032542)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 76u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(916032542)]
+        [EbxFieldMetaAttribute((ushort)16691, 76u, null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public float PctPitchNeck9 {
             get {
                 return _PctPitchNeck9;
@@ -360,9 +360,9 @@ namespace Sdk.Ebx
         /// The first value after the nine neck pairs sits at offset 80, which is 2 head floats plus
         /// 18 neck floats at 4 bytes each.
         /// </summary>
-        [global::HashAttribute(997593570)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 80u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(997593570)]
+        [EbxFieldMetaAttribute((ushort)16691, 80u, null, false, (ushort)0)]
+        [FieldIndexAttribute(20)]
         public float EyesSpeed {
             get {
                 return _EyesSpeed;
@@ -376,9 +376,9 @@ namespace Sdk.Ebx
         /// Nothing enforces EyesPitchMin &lt;= EyesPitchMax. A swapped pair is stored exactly as
         /// given.
         /// </summary>
-        [global::HashAttribute(1242721000)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 84u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(1242721000)]
+        [EbxFieldMetaAttribute((ushort)16691, 84u, null, false, (ushort)0)]
+        [FieldIndexAttribute(21)]
         public float EyesPitchMax {
             get {
                 return _EyesPitchMax;
@@ -388,9 +388,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1549535402)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 88u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(1549535402)]
+        [EbxFieldMetaAttribute((ushort)16691, 88u, null, false, (ushort)0)]
+        [FieldIndexAttribute(22)]
         public float EyesPitchMin {
             get {
                 return _EyesPitchMin;
@@ -403,9 +403,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Nothing enforces EyesYawMin &lt;= EyesYawMax. A swapped pair is stored exactly as given.
         /// </summary>
-        [global::HashAttribute(394434698)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 92u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(394434698)]
+        [EbxFieldMetaAttribute((ushort)16691, 92u, null, false, (ushort)0)]
+        [FieldIndexAttribute(23)]
         public float EyesYawMin {
             get {
                 return _EyesYawMin;
@@ -415,9 +415,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1198957191)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 96u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(-1198957191)]
+        [EbxFieldMetaAttribute((ushort)16691, 96u, null, false, (ushort)0)]
+        [FieldIndexAttribute(24)]
         public float EyesYawMax {
             get {
                 return _EyesYawMax;
@@ -427,9 +427,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-231214845)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 100u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(-231214845)]
+        [EbxFieldMetaAttribute((ushort)16691, 100u, null, false, (ushort)0)]
+        [FieldIndexAttribute(25)]
         public float UpperEyeLidPoseEyesCenter {
             get {
                 return _UpperEyeLidPoseEyesCenter;
@@ -439,9 +439,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1599132638)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 104u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(1599132638)]
+        [EbxFieldMetaAttribute((ushort)16691, 104u, null, false, (ushort)0)]
+        [FieldIndexAttribute(26)]
         public float LowerEyeLidPoseEyesCenter {
             get {
                 return _LowerEyeLidPoseEyesCenter;
@@ -451,9 +451,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-951524926)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 108u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(-951524926)]
+        [EbxFieldMetaAttribute((ushort)16691, 108u, null, false, (ushort)0)]
+        [FieldIndexAttribute(27)]
         public float UpperEyeLidPoseEyesUp {
             get {
                 return _UpperEyeLidPoseEyesUp;
@@ -463,9 +463,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-351796254)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(-351796254)]
+        [EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
+        [FieldIndexAttribute(28)]
         public float LowerEyeLidPoseEyesUp {
             get {
                 return _LowerEyeLidPoseEyesUp;
@@ -475,9 +475,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1884648782)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 116u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(29)]
+        [HashAttribute(1884648782)]
+        [EbxFieldMetaAttribute((ushort)16691, 116u, null, false, (ushort)0)]
+        [FieldIndexAttribute(29)]
         public float UpperEyeLidPoseEyesDown {
             get {
                 return _UpperEyeLidPoseEyesDown;
@@ -487,9 +487,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1600085742)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 120u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(30)]
+        [HashAttribute(-1600085742)]
+        [EbxFieldMetaAttribute((ushort)16691, 120u, null, false, (ushort)0)]
+        [FieldIndexAttribute(30)]
         public float LowerEyeLidPoseEyesDown {
             get {
                 return _LowerEyeLidPoseEyesDown;
@@ -499,9 +499,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1228512959)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 124u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(31)]
+        [HashAttribute(1228512959)]
+        [EbxFieldMetaAttribute((ushort)16691, 124u, null, false, (ushort)0)]
+        [FieldIndexAttribute(31)]
         public float UpperEyeLidPoseEyesLeft {
             get {
                 return _UpperEyeLidPoseEyesLeft;
@@ -511,9 +511,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1993415057)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 128u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(32)]
+        [HashAttribute(1993415057)]
+        [EbxFieldMetaAttribute((ushort)16691, 128u, null, false, (ushort)0)]
+        [FieldIndexAttribute(32)]
         public float LowerEyeLidPoseEyesLeft {
             get {
                 return _LowerEyeLidPoseEyesLeft;
@@ -523,9 +523,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1569601888)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 132u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(33)]
+        [HashAttribute(-1569601888)]
+        [EbxFieldMetaAttribute((ushort)16691, 132u, null, false, (ushort)0)]
+        [FieldIndexAttribute(33)]
         public float UpperEyeLidPoseEyesRight {
             get {
                 return _UpperEyeLidPoseEyesRight;
@@ -535,9 +535,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(105726201)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 136u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(34)]
+        [HashAttribute(105726201)]
+        [EbxFieldMetaAttribute((ushort)16691, 136u, null, false, (ushort)0)]
+        [FieldIndexAttribute(34)]
         public float LowerEyeLidPoseEyesRight {
             get {
                 return _LowerEyeLidPoseEyesRight;
@@ -551,9 +551,9 @@ namespace Sdk.Ebx
         /// DefaultTargetDistance starts the default block at offset 140, right after the last
         /// eyelid value.
         /// </summary>
-        [global::HashAttribute(996891418)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 140u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(35)]
+        [HashAttribute(996891418)]
+        [EbxFieldMetaAttribute((ushort)16691, 140u, null, false, (ushort)0)]
+        [FieldIndexAttribute(35)]
         public float DefaultTargetDistance {
             get {
                 return _DefaultTargetDistance;
@@ -563,9 +563,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1864185497)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 144u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(36)]
+        [HashAttribute(1864185497)]
+        [EbxFieldMetaAttribute((ushort)16691, 144u, null, false, (ushort)0)]
+        [FieldIndexAttribute(36)]
         public float DefaultHeadPitchOffset {
             get {
                 return _DefaultHeadPitchOffset;
@@ -575,9 +575,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(981047159)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 148u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(37)]
+        [HashAttribute(981047159)]
+        [EbxFieldMetaAttribute((ushort)16691, 148u, null, false, (ushort)0)]
+        [FieldIndexAttribute(37)]
         public float DefaultHeadRollOffset {
             get {
                 return _DefaultHeadRollOffset;
@@ -587,9 +587,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1160513920)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 152u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(38)]
+        [HashAttribute(-1160513920)]
+        [EbxFieldMetaAttribute((ushort)16691, 152u, null, false, (ushort)0)]
+        [FieldIndexAttribute(38)]
         public float DefaultHeadUpBias {
             get {
                 return _DefaultHeadUpBias;
@@ -599,9 +599,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1898941716)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 156u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(39)]
+        [HashAttribute(-1898941716)]
+        [EbxFieldMetaAttribute((ushort)16691, 156u, null, false, (ushort)0)]
+        [FieldIndexAttribute(39)]
         public float DefaultHeadTrackPct {
             get {
                 return _DefaultHeadTrackPct;
@@ -615,9 +615,9 @@ namespace Sdk.Ebx
         /// This is the only non-float field. It occupies the last 4 bytes of the block, at 160 to
         /// 163, which is why the class size is 164.
         /// </summary>
-        [global::HashAttribute(-219349473)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 160u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(40)]
+        [HashAttribute(-219349473)]
+        [EbxFieldMetaAttribute((ushort)16517, 160u, null, false, (ushort)0)]
+        [FieldIndexAttribute(40)]
         public global::Sdk.Ebx.EyeballDefaultPose EyeballDefaultPose {
             get {
                 return _EyeballDefaultPose;

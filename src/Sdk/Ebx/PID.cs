@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Eight 4-byte floats packed at offsets 0 through 28 fill the 32-byte size exactly.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)32, "ExampleGameplayShared")]
-    [global::GuidAttribute("2b67a14a-b318-7555-9dea-08fb8910c8c0")]
-    [global::HashAttribute(-568160002)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)32, "ExampleGameplayShared")]
+    [GuidAttribute("2b67a14a-b318-7555-9dea-08fb8910c8c0")]
+    [HashAttribute(-568160002)]
     public class PID {
         protected float _MaxDTerm;
         protected float _P;
@@ -20,9 +20,9 @@ namespace Sdk.Ebx {
         /// FieldIndex order (P, I, D, MaxError, MaxPTerm, ...) is the editing order and is separate
         /// from the byte layout.
         /// </summary>
-        [global::HashAttribute(1624300721)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 0, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1624300721)]
+        [EbxFieldMetaAttribute((ushort)16691, 0, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public float MaxDTerm {
             get {
                 return _MaxDTerm;
@@ -31,9 +31,9 @@ namespace Sdk.Ebx {
                 _MaxDTerm = value;
             }
         }
-        [global::HashAttribute(823331993)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 4, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(823331993)]
+        [EbxFieldMetaAttribute((ushort)16691, 4, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public float P {
             get {
                 return _P;
@@ -42,9 +42,9 @@ namespace Sdk.Ebx {
                 _P = value;
             }
         }
-        [global::HashAttribute(-114158444)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 8, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-114158444)]
+        [EbxFieldMetaAttribute((ushort)16691, 8, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float MaxITerm {
             get {
                 return _MaxITerm;
@@ -53,9 +53,9 @@ namespace Sdk.Ebx {
                 _MaxITerm = value;
             }
         }
-        [global::HashAttribute(1003906880)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 12, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1003906880)]
+        [EbxFieldMetaAttribute((ushort)16691, 12, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float MaxError {
             get {
                 return _MaxError;
@@ -64,9 +64,9 @@ namespace Sdk.Ebx {
                 _MaxError = value;
             }
         }
-        [global::HashAttribute(-752198862)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 16, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-752198862)]
+        [EbxFieldMetaAttribute((ushort)16691, 16, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float MaxSumError {
             get {
                 return _MaxSumError;
@@ -75,9 +75,9 @@ namespace Sdk.Ebx {
                 _MaxSumError = value;
             }
         }
-        [global::HashAttribute(-357054908)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 20, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-357054908)]
+        [EbxFieldMetaAttribute((ushort)16691, 20, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float I {
             get {
                 return _I;
@@ -86,9 +86,9 @@ namespace Sdk.Ebx {
                 _I = value;
             }
         }
-        [global::HashAttribute(-1306885414)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 24, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1306885414)]
+        [EbxFieldMetaAttribute((ushort)16691, 24, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float D {
             get {
                 return _D;
@@ -97,9 +97,9 @@ namespace Sdk.Ebx {
                 _D = value;
             }
         }
-        [global::HashAttribute(-1654916981)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 28, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1654916981)]
+        [EbxFieldMetaAttribute((ushort)16691, 28, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float MaxPTerm {
             get {
                 return _MaxPTerm;

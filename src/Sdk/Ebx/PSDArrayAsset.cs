@@ -12,13 +12,13 @@ namespace Sdk.Ebx
 	[Hash(495219058)]
 	public class PSDArrayAsset : DataContainerPolicyAsset
 	{
-		protected List<Sdk.PointerRef> _PsdAssets = new List<Sdk.PointerRef>();
+		protected List<PointerRef> _PsdAssets = new List<PointerRef>();
 
 		/// <summary>
 		/// Same name hash as PSDComponentData.PSDAssets, though the element types differ.
 		/// </summary>
 		[Hash(-300384105)][EbxFieldMeta(68, 32, typeof(PSDAsset), true, 48)][FieldIndex(1)]
-		public List<Sdk.PointerRef> PsdAssets
+		public List<PointerRef> PsdAssets
 		{
 			get
 			{

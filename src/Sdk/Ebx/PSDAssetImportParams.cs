@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Import parameters for a pose space deformer asset. It carries a display Id that is not
     /// serialized, along with the source file, the asset name and one flag.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "PoseSpaceDeformerShared")]
-    [global::GuidAttribute("9e6a5b82-3d26-7b39-e419-3f58bcef5210")]
-    [global::HashAttribute(-96579564)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "PoseSpaceDeformerShared")]
+    [GuidAttribute("9e6a5b82-3d26-7b39-e419-3f58bcef5210")]
+    [HashAttribute(-96579564)]
     public class PSDAssetImportParams : DataContainer
     {
 
@@ -13,11 +13,11 @@ namespace Sdk.Ebx {
         /// Transient Id shown under Annotations. The getter goes through GetId, so reading it can
         /// return a value derived from the type name instead of the stored one.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::FieldIndexAttribute(-2)]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [FieldIndexAttribute(-2)]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
         public CString __Id {
             get {
                 return this.GetId();
@@ -29,9 +29,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-380379428)]
-        [global::FieldIndexAttribute(0)]
-        [global::EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
+        [HashAttribute(-380379428)]
+        [FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
         public CString SourceFile {
             get {
                 return this._SourceFile;
@@ -41,9 +41,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-109735893)]
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+        [HashAttribute(-109735893)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
         public CString AssetName {
             get {
                 return this._AssetName;
@@ -53,9 +53,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1808434039)]
-        [global::FieldIndexAttribute(2)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 40u, null, false, (ushort)0)]
+        [HashAttribute(1808434039)]
+        [FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute((ushort)16547, 40u, null, false, (ushort)0)]
         public bool RemoveJointNameOnCustomAttributes {
             get {
                 return this._RemoveJointNameOnCustomAttributes;
@@ -73,9 +73,9 @@ namespace Sdk.Ebx {
         virtual protected CString GetId() {
             if (this.__id == "")
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    global::EbxClassMetaAttribute ebxClassAtt = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                    EbxClassMetaAttribute ebxClassAtt = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     // Without the attribute, or when its namespace is empty, the code returns the
                     // plain type name.
                     if ((ebxClassAtt != null) && (ebxClassAtt.Namespace != ""))

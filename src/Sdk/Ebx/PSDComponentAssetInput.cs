@@ -12,14 +12,14 @@ namespace Sdk.Ebx
 	public class PSDComponentAssetInput
 	{
 		protected CString _ParamName;
-		protected Sdk.PointerRef _MaskTuningAsset;
-		protected Sdk.PointerRef _Asset;
+		protected PointerRef _MaskTuningAsset;
+		protected PointerRef _Asset;
 
 		/// <summary>
 		/// The mask pointer is at offset 0, yet its field index is 2.
 		/// </summary>
 		[Hash(1052472865)][EbxFieldMeta(49, 0, typeof(PSDMaskTuningAsset), false, 0)][FieldIndex(2)]
-		public Sdk.PointerRef MaskTuningAsset
+		public PointerRef MaskTuningAsset
 		{
 			get
 			{
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1826907089)][EbxFieldMeta(49, 16, typeof(PSDAsset), false, 0)][FieldIndex(1)]
-		public Sdk.PointerRef Asset
+		public PointerRef Asset
 		{
 			get
 			{

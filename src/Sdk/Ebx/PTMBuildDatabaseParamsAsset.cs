@@ -21,8 +21,8 @@ namespace Sdk.Ebx
         [Hash(1505188589)]
         [EbxFieldMeta(49, 40, typeof(AntAsset), false, 0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef WeightsOrPoseFeatures { get => _WeightsOrPoseFeatures; set => _WeightsOrPoseFeatures = value; }
-        protected Sdk.PointerRef _WeightsOrPoseFeatures;
+        public PointerRef WeightsOrPoseFeatures { get => _WeightsOrPoseFeatures; set => _WeightsOrPoseFeatures = value; }
+        protected PointerRef _WeightsOrPoseFeatures;
 
         /// <summary>
         /// An unsigned 64-bit id at offset 48, which is 8-byte aligned because the pointer before
@@ -37,8 +37,8 @@ namespace Sdk.Ebx
         [Hash(541943153)]
         [EbxFieldMeta(49, 56, typeof(AntEnumerationAsset), false, 0)]
         [FieldIndex(3)]
-        public Sdk.PointerRef MotionTypesEnum { get => _MotionTypesEnum; set => _MotionTypesEnum = value; }
-        protected Sdk.PointerRef _MotionTypesEnum;
+        public PointerRef MotionTypesEnum { get => _MotionTypesEnum; set => _MotionTypesEnum = value; }
+        protected PointerRef _MotionTypesEnum;
 
         /// <summary>
         /// A list of references restricted to PTMSearchInfo. The list is created empty rather than
@@ -47,8 +47,8 @@ namespace Sdk.Ebx
         [Hash(234514204)]
         [EbxFieldMeta(68, 64, typeof(PTMSearchInfo), true, 48)]
         [FieldIndex(4)]
-        public List<Sdk.PointerRef> SearchInfos { get => _SearchInfos; set => _SearchInfos = value; }
-        protected List<Sdk.PointerRef> _SearchInfos = new List<Sdk.PointerRef>();
+        public List<PointerRef> SearchInfos { get => _SearchInfos; set => _SearchInfos = value; }
+        protected List<PointerRef> _SearchInfos = new List<PointerRef>();
 
         /// <summary>
         /// An enum stored as 4 bytes at offset 72. This leaves the int and float fields that follow

@@ -19,44 +19,44 @@ namespace Sdk.Ebx
         [Hash(179515312)]
         [EbxFieldMeta(49, 40, typeof(AntAsset), false, 0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef SideAccelvsTimeScaleCurve { get => _SideAccelvsTimeScaleCurve; set => _SideAccelvsTimeScaleCurve = value; }
-        protected Sdk.PointerRef _SideAccelvsTimeScaleCurve;
+        public PointerRef SideAccelvsTimeScaleCurve { get => _SideAccelvsTimeScaleCurve; set => _SideAccelvsTimeScaleCurve = value; }
+        protected PointerRef _SideAccelvsTimeScaleCurve;
 
         [Hash(-1165700293)]
         [EbxFieldMeta(49, 48, typeof(AntAsset), false, 0)]
         [FieldIndex(2)]
-        public Sdk.PointerRef FwdBwdAccelvsTimeScaleCurve { get => _FwdBwdAccelvsTimeScaleCurve; set => _FwdBwdAccelvsTimeScaleCurve = value; }
-        protected Sdk.PointerRef _FwdBwdAccelvsTimeScaleCurve;
+        public PointerRef FwdBwdAccelvsTimeScaleCurve { get => _FwdBwdAccelvsTimeScaleCurve; set => _FwdBwdAccelvsTimeScaleCurve = value; }
+        protected PointerRef _FwdBwdAccelvsTimeScaleCurve;
 
         [Hash(476927459)]
         [EbxFieldMeta(49, 56, typeof(JointMapTemplateIDAsset), false, 0)]
         [FieldIndex(3)]
-        public Sdk.PointerRef LeftUpLegJoint { get => _LeftUpLegJoint; set => _LeftUpLegJoint = value; }
-        protected Sdk.PointerRef _LeftUpLegJoint;
+        public PointerRef LeftUpLegJoint { get => _LeftUpLegJoint; set => _LeftUpLegJoint = value; }
+        protected PointerRef _LeftUpLegJoint;
 
         [Hash(-1308269539)]
         [EbxFieldMeta(49, 64, typeof(JointMapTemplateIDAsset), false, 0)]
         [FieldIndex(4)]
-        public Sdk.PointerRef RightUpLegJoint { get => _RightUpLegJoint; set => _RightUpLegJoint = value; }
-        protected Sdk.PointerRef _RightUpLegJoint;
+        public PointerRef RightUpLegJoint { get => _RightUpLegJoint; set => _RightUpLegJoint = value; }
+        protected PointerRef _RightUpLegJoint;
 
         [Hash(-2048437750)]
         [EbxFieldMeta(49, 72, typeof(JointMapTemplateIDAsset), false, 0)]
         [FieldIndex(5)]
-        public Sdk.PointerRef LeftToeJoint { get => _LeftToeJoint; set => _LeftToeJoint = value; }
-        protected Sdk.PointerRef _LeftToeJoint;
+        public PointerRef LeftToeJoint { get => _LeftToeJoint; set => _LeftToeJoint = value; }
+        protected PointerRef _LeftToeJoint;
 
         [Hash(1067711826)]
         [EbxFieldMeta(49, 80, typeof(JointMapTemplateIDAsset), false, 0)]
         [FieldIndex(6)]
-        public Sdk.PointerRef RightToeJoint { get => _RightToeJoint; set => _RightToeJoint = value; }
-        protected Sdk.PointerRef _RightToeJoint;
+        public PointerRef RightToeJoint { get => _RightToeJoint; set => _RightToeJoint = value; }
+        protected PointerRef _RightToeJoint;
 
         [Hash(-1917530792)]
         [EbxFieldMeta(49, 88, typeof(PointerAsset), false, 0)]
         [FieldIndex(7)]
-        public Sdk.PointerRef DataPointer { get => _DataPointer; set => _DataPointer = value; }
-        protected Sdk.PointerRef _DataPointer;
+        public PointerRef DataPointer { get => _DataPointer; set => _DataPointer = value; }
+        protected PointerRef _DataPointer;
 
         /// <summary>
         /// An enum at 96, then a single bool at 100. The bool closes the field layout.

@@ -20,11 +20,11 @@ namespace Sdk.Ebx
         [EbxFieldMeta(68, 48, typeof(EnumerationValueAsset), true, 48)]
         [Hash(729802395)]
         [FieldIndex(2)]
-        public List<Sdk.PointerRef> ValuesRef { get { return _ValuesRef; } set { _ValuesRef = value; } }
+        public List<PointerRef> ValuesRef { get { return _ValuesRef; } set { _ValuesRef = value; } }
         [EbxFieldMeta(49, 40, typeof(AntAsset), false, 0)]
         [Hash(-1309438993)]
         [FieldIndex(1)]
-        public Sdk.PointerRef ClipAsset { get { return _ClipAsset; } set { _ClipAsset = value; } }
+        public PointerRef ClipAsset { get { return _ClipAsset; } set { _ClipAsset = value; } }
         /// <summary>
         /// Offsets 56 to 68 are packed: the enum at 56, two 4-byte floats at 60 and 64, then the
         /// bool at 68.
@@ -46,8 +46,8 @@ namespace Sdk.Ebx
         [FieldIndex(6)]
         public bool Used { get { return _Used; } set { _Used = value; } }
 
-        protected List<Sdk.PointerRef> _ValuesRef = new List<Sdk.PointerRef>();
-        protected Sdk.PointerRef _ClipAsset;
+        protected List<PointerRef> _ValuesRef = new List<PointerRef>();
+        protected PointerRef _ClipAsset;
         protected PTMMirrorType _MirrorType;
         protected float _AdjustSpeed = 0;
         protected float _AdjustAngle = 0;

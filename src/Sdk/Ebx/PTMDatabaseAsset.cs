@@ -4,38 +4,38 @@ namespace Sdk.Ebx {
     /// so a property's offset, index and hash must stay together when properties are moved or
     /// renamed.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)272, "AnimationMotionSynthesis")]
-    [global::GuidAttribute("a01b861d-a4ef-a934-7a3d-c1b43f331227")]
-    [global::TypeInfoGuidAttribute("a934a4ef-3d7a-b4c1-3f33-1227ffffffff")]
-    [global::HashAttribute(723808371)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)272, "AnimationMotionSynthesis")]
+    [GuidAttribute("a01b861d-a4ef-a934-7a3d-c1b43f331227")]
+    [TypeInfoGuidAttribute("a934a4ef-3d7a-b4c1-3f33-1227ffffffff")]
+    [HashAttribute(723808371)]
     public class PTMDatabaseAsset : AntAsset {
         /// <summary>
         /// Reference fields are grouped first and the scalar fields after them, but the byte offset
         /// in each property's attribute sets the layout, not the order of these declarations.
         /// </summary>
-        protected global::Sdk.PointerRef _PriorityDatabase;
-        protected global::Sdk.PointerRef _PriorityEnable;
-        protected global::Sdk.PointerRef _PTMFilter;
-        protected global::Sdk.PointerRef _InterruptAnimationOnEnterOverride;
-        protected global::Sdk.PointerRef _InterruptAnimationOnExitOverride;
-        protected global::Sdk.PointerRef _InterruptAnimationOnLinkedCDBInvalidOverride;
-        protected global::Sdk.PointerRef _RandomValue;
-        protected global::Sdk.PointerRef _MaxRandomCandidatesOverride;
-        protected global::Sdk.PointerRef _LinkedCDB;
-        protected global::Sdk.PointerRef _MotionTypesEnumRef;
-        protected global::Sdk.PointerRef _SideAccelvsTimeScaleCurve;
-        protected global::Sdk.PointerRef _FwdBwdAccelvsTimeScaleCurve;
-        protected global::Sdk.PointerRef _NumNNeighboursOverride;
-        protected global::Sdk.PointerRef _WeightsRuntime;
-        protected global::Sdk.PointerRef _MasterDatabase;
+        protected PointerRef _PriorityDatabase;
+        protected PointerRef _PriorityEnable;
+        protected PointerRef _PTMFilter;
+        protected PointerRef _InterruptAnimationOnEnterOverride;
+        protected PointerRef _InterruptAnimationOnExitOverride;
+        protected PointerRef _InterruptAnimationOnLinkedCDBInvalidOverride;
+        protected PointerRef _RandomValue;
+        protected PointerRef _MaxRandomCandidatesOverride;
+        protected PointerRef _LinkedCDB;
+        protected PointerRef _MotionTypesEnumRef;
+        protected PointerRef _SideAccelvsTimeScaleCurve;
+        protected PointerRef _FwdBwdAccelvsTimeScaleCurve;
+        protected PointerRef _NumNNeighboursOverride;
+        protected PointerRef _WeightsRuntime;
+        protected PointerRef _MasterDatabase;
         /// <summary>
         /// This field and the other scalar fields start at their type's default (null, zero or
         /// false) until a setter assigns them.
         /// </summary>
-        protected global::Sdk.Ebx.CString _DatabaseName;
+        protected CString _DatabaseName;
         protected ulong _DatabaseId;
-        protected global::Sdk.PointerRef _PTMImplIdxMap_OldAnt;
-        protected global::Sdk.PointerRef _EventTypeMap_OldAnt;
+        protected PointerRef _PTMImplIdxMap_OldAnt;
+        protected PointerRef _EventTypeMap_OldAnt;
         protected PTMUnits _Unit;
         protected float _PriorityCostThreshold;
         protected int _FutureTimeHorizon;
@@ -85,7 +85,7 @@ namespace Sdk.Ebx {
         protected System.Collections.Generic.List<IntVec> _CompressedScale = new System.Collections.Generic.List<IntVec>();
         protected System.Collections.Generic.List<EntryRange> _LinkedCDBEntryFrameRanges = new System.Collections.Generic.List<EntryRange>();
         protected System.Collections.Generic.List<EventLookup> _EventLookup = new System.Collections.Generic.List<EventLookup>();
-        protected System.Collections.Generic.List<global::Sdk.PointerRef> _MotionClips = new System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _MotionClips = new System.Collections.Generic.List<PointerRef>();
         protected PCAData _PCAData = new PCAData();
         protected System.Collections.Generic.List<int> _PoseFeatureMirrorIndices = new System.Collections.Generic.List<int>();
         protected System.Collections.Generic.List<int> _PoseFeatureComponentMirrorIndices = new System.Collections.Generic.List<int>();
@@ -102,9 +102,9 @@ namespace Sdk.Ebx {
         /// List properties carry true in the fourth attribute argument and an element type, which
         /// sets them apart from single-reference properties that carry false.
         /// </summary>
-        [global::HashAttribute(737207398)]
-        [global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(IntVec), true, (ushort)26656)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(737207398)]
+        [EbxFieldMetaAttribute((ushort)68, 48u, typeof(IntVec), true, (ushort)26656)]
+        [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<IntVec> CompressedOffset {
             get {
                 return this._CompressedOffset;
@@ -116,9 +116,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1109540947)]
-        [global::EbxFieldMetaAttribute((ushort)68, 56u, typeof(IntVec), true, (ushort)26656)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1109540947)]
+        [EbxFieldMetaAttribute((ushort)68, 56u, typeof(IntVec), true, (ushort)26656)]
+        [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<IntVec> CompressedScale {
             get {
                 return this._CompressedScale;
@@ -132,10 +132,10 @@ namespace Sdk.Ebx {
         /// Reference properties use code 49 and name the asset type they are expected to point at.
         /// This type is metadata only, because PointerRef itself does not limit what is assigned.
         /// </summary>
-        [global::HashAttribute(-1075479112)]
-        [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public global::Sdk.PointerRef PriorityDatabase {
+        [HashAttribute(-1075479112)]
+        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef PriorityDatabase {
             get {
                 return this._PriorityDatabase;
             }
@@ -144,10 +144,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1512941753)]
-        [global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
-        public global::Sdk.PointerRef PriorityEnable {
+        [HashAttribute(-1512941753)]
+        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef PriorityEnable {
             get {
                 return this._PriorityEnable;
             }
@@ -156,10 +156,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-964281675)]
-        [global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
-        public global::Sdk.PointerRef PTMFilter {
+        [HashAttribute(-964281675)]
+        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(5)]
+        public PointerRef PTMFilter {
             get {
                 return this._PTMFilter;
             }
@@ -173,10 +173,10 @@ namespace Sdk.Ebx {
         /// 426 to 428. Both are stored on their own, and this class does not relate them to each
         /// other.
         /// </summary>
-        [global::HashAttribute(-1796235276)]
-        [global::EbxFieldMetaAttribute((ushort)49, 88u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
-        public global::Sdk.PointerRef InterruptAnimationOnEnterOverride {
+        [HashAttribute(-1796235276)]
+        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(6)]
+        public PointerRef InterruptAnimationOnEnterOverride {
             get {
                 return this._InterruptAnimationOnEnterOverride;
             }
@@ -185,10 +185,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-849157559)]
-        [global::EbxFieldMetaAttribute((ushort)49, 96u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
-        public global::Sdk.PointerRef InterruptAnimationOnExitOverride {
+        [HashAttribute(-849157559)]
+        [EbxFieldMetaAttribute((ushort)49, 96u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(7)]
+        public PointerRef InterruptAnimationOnExitOverride {
             get {
                 return this._InterruptAnimationOnExitOverride;
             }
@@ -197,10 +197,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1759572623)]
-        [global::EbxFieldMetaAttribute((ushort)49, 104u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
-        public global::Sdk.PointerRef InterruptAnimationOnLinkedCDBInvalidOverride {
+        [HashAttribute(-1759572623)]
+        [EbxFieldMetaAttribute((ushort)49, 104u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(8)]
+        public PointerRef InterruptAnimationOnLinkedCDBInvalidOverride {
             get {
                 return this._InterruptAnimationOnLinkedCDBInvalidOverride;
             }
@@ -212,10 +212,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// RandomValue is the only reference declared as RandomValueAsset.
         /// </summary>
-        [global::HashAttribute(666231249)]
-        [global::EbxFieldMetaAttribute((ushort)49, 112u, typeof(RandomValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
-        public global::Sdk.PointerRef RandomValue {
+        [HashAttribute(666231249)]
+        [EbxFieldMetaAttribute((ushort)49, 112u, typeof(RandomValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(9)]
+        public PointerRef RandomValue {
             get {
                 return this._RandomValue;
             }
@@ -228,10 +228,10 @@ namespace Sdk.Ebx {
         /// MaxRandomCandidatesOverride is a reference, while MaxRandomCandidates at offset 376 is a
         /// plain int. Both are kept as separate fields.
         /// </summary>
-        [global::HashAttribute(-235143603)]
-        [global::EbxFieldMetaAttribute((ushort)49, 120u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
-        public global::Sdk.PointerRef MaxRandomCandidatesOverride {
+        [HashAttribute(-235143603)]
+        [EbxFieldMetaAttribute((ushort)49, 120u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(10)]
+        public PointerRef MaxRandomCandidatesOverride {
             get {
                 return this._MaxRandomCandidatesOverride;
             }
@@ -244,10 +244,10 @@ namespace Sdk.Ebx {
         /// LinkedCDB is declared as ContextDatabaseAsset, not the AntAsset used by most other
         /// references here.
         /// </summary>
-        [global::HashAttribute(-1601958300)]
-        [global::EbxFieldMetaAttribute((ushort)49, 128u, typeof(ContextDatabaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
-        public global::Sdk.PointerRef LinkedCDB {
+        [HashAttribute(-1601958300)]
+        [EbxFieldMetaAttribute((ushort)49, 128u, typeof(ContextDatabaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(11)]
+        public PointerRef LinkedCDB {
             get {
                 return this._LinkedCDB;
             }
@@ -260,9 +260,9 @@ namespace Sdk.Ebx {
         /// The frame ranges are stored on their own and are not tied to LinkedCDB in this class, so
         /// clearing one does not clear the other.
         /// </summary>
-        [global::HashAttribute(-1800014881)]
-        [global::EbxFieldMetaAttribute((ushort)68, 136u, typeof(EntryRange), true, (ushort)16416)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-1800014881)]
+        [EbxFieldMetaAttribute((ushort)68, 136u, typeof(EntryRange), true, (ushort)16416)]
+        [FieldIndexAttribute(12)]
         public System.Collections.Generic.List<EntryRange> LinkedCDBEntryFrameRanges {
             get {
                 return this._LinkedCDBEntryFrameRanges;
@@ -272,10 +272,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-814339933)]
-        [global::EbxFieldMetaAttribute((ushort)49, 144u, typeof(AntEnumerationAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
-        public global::Sdk.PointerRef MotionTypesEnumRef {
+        [HashAttribute(-814339933)]
+        [EbxFieldMetaAttribute((ushort)49, 144u, typeof(AntEnumerationAsset), false, (ushort)0)]
+        [FieldIndexAttribute(13)]
+        public PointerRef MotionTypesEnumRef {
             get {
                 return this._MotionTypesEnumRef;
             }
@@ -284,10 +284,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(179515312)]
-        [global::EbxFieldMetaAttribute((ushort)49, 152u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
-        public global::Sdk.PointerRef SideAccelvsTimeScaleCurve {
+        [HashAttribute(179515312)]
+        [EbxFieldMetaAttribute((ushort)49, 152u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(14)]
+        public PointerRef SideAccelvsTimeScaleCurve {
             get {
                 return this._SideAccelvsTimeScaleCurve;
             }
@@ -296,10 +296,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1165700293)]
-        [global::EbxFieldMetaAttribute((ushort)49, 160u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
-        public global::Sdk.PointerRef FwdBwdAccelvsTimeScaleCurve {
+        [HashAttribute(-1165700293)]
+        [EbxFieldMetaAttribute((ushort)49, 160u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(15)]
+        public PointerRef FwdBwdAccelvsTimeScaleCurve {
             get {
                 return this._FwdBwdAccelvsTimeScaleCurve;
             }
@@ -312,10 +312,10 @@ namespace Sdk.Ebx {
         /// NumNNeighboursOverride is a reference, while NumNNeighbours at offset 388 is a plain
         /// int. Both are kept as separate fields.
         /// </summary>
-        [global::HashAttribute(1912638848)]
-        [global::EbxFieldMetaAttribute((ushort)49, 168u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
-        public global::Sdk.PointerRef NumNNeighboursOverride {
+        [HashAttribute(1912638848)]
+        [EbxFieldMetaAttribute((ushort)49, 168u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(16)]
+        public PointerRef NumNNeighboursOverride {
             get {
                 return this._NumNNeighboursOverride;
             }
@@ -328,10 +328,10 @@ namespace Sdk.Ebx {
         /// WeightsRuntime names PTMWeights as its target type, and MasterDatabase names
         /// PTMMasterDatabaseAsset.
         /// </summary>
-        [global::HashAttribute(2028281241)]
-        [global::EbxFieldMetaAttribute((ushort)49, 176u, typeof(PTMWeights), false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
-        public global::Sdk.PointerRef WeightsRuntime {
+        [HashAttribute(2028281241)]
+        [EbxFieldMetaAttribute((ushort)49, 176u, typeof(PTMWeights), false, (ushort)0)]
+        [FieldIndexAttribute(17)]
+        public PointerRef WeightsRuntime {
             get {
                 return this._WeightsRuntime;
             }
@@ -344,9 +344,9 @@ namespace Sdk.Ebx {
         /// EventLookup, PTMKDImpls, PTMAABBImpls and PCAGridImpls share the last argument 32 in
         /// their attributes. MotionClips uses 48 instead, and the IntVec lists use 26656.
         /// </summary>
-        [global::HashAttribute(43194997)]
-        [global::EbxFieldMetaAttribute((ushort)68, 184u, typeof(EventLookup), true, (ushort)32)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(43194997)]
+        [EbxFieldMetaAttribute((ushort)68, 184u, typeof(EventLookup), true, (ushort)32)]
+        [FieldIndexAttribute(18)]
         public System.Collections.Generic.List<EventLookup> EventLookup {
             get {
                 return this._EventLookup;
@@ -356,10 +356,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1054111312)]
-        [global::EbxFieldMetaAttribute((ushort)49, 192u, typeof(PTMMasterDatabaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
-        public global::Sdk.PointerRef MasterDatabase {
+        [HashAttribute(1054111312)]
+        [EbxFieldMetaAttribute((ushort)49, 192u, typeof(PTMMasterDatabaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(19)]
+        public PointerRef MasterDatabase {
             get {
                 return this._MasterDatabase;
             }
@@ -372,10 +372,10 @@ namespace Sdk.Ebx {
         /// The metadata names MotionClip as the element type, but the property holds PointerRef
         /// items, so each entry is a reference to a clip, not a clip value.
         /// </summary>
-        [global::HashAttribute(1192605844)]
-        [global::EbxFieldMetaAttribute((ushort)68, 200u, typeof(MotionClip), true, (ushort)48)]
-        [global::FieldIndexAttribute(20)]
-        public System.Collections.Generic.List<global::Sdk.PointerRef> MotionClips {
+        [HashAttribute(1192605844)]
+        [EbxFieldMetaAttribute((ushort)68, 200u, typeof(MotionClip), true, (ushort)48)]
+        [FieldIndexAttribute(20)]
+        public System.Collections.Generic.List<PointerRef> MotionClips {
             get {
                 return this._MotionClips;
             }
@@ -388,9 +388,9 @@ namespace Sdk.Ebx {
         /// PCAData is an embedded value with code 32 and no element type, and it starts at offset
         /// 208.
         /// </summary>
-        [global::HashAttribute(46127375)]
-        [global::EbxFieldMetaAttribute((ushort)32, 208u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(46127375)]
+        [EbxFieldMetaAttribute((ushort)32, 208u, null, false, (ushort)0)]
+        [FieldIndexAttribute(21)]
         public PCAData PCAData {
             get {
                 return this._PCAData;
@@ -404,10 +404,10 @@ namespace Sdk.Ebx {
         /// DatabaseName uses code 115, which sets it apart from every other field, and it takes one
         /// 8-byte slot before DatabaseId at 248.
         /// </summary>
-        [global::HashAttribute(1286021140)]
-        [global::EbxFieldMetaAttribute((ushort)115, 240u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
-        public global::Sdk.Ebx.CString DatabaseName {
+        [HashAttribute(1286021140)]
+        [EbxFieldMetaAttribute((ushort)115, 240u, null, false, (ushort)0)]
+        [FieldIndexAttribute(22)]
+        public CString DatabaseName {
             get {
                 return this._DatabaseName;
             }
@@ -420,9 +420,9 @@ namespace Sdk.Ebx {
         /// DatabaseId is an 8-byte value at offset 248, the last 8-byte-aligned scalar before the
         /// list slots at 256.
         /// </summary>
-        [global::HashAttribute(1381729829)]
-        [global::EbxFieldMetaAttribute((ushort)16675, 248u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(1381729829)]
+        [EbxFieldMetaAttribute((ushort)16675, 248u, null, false, (ushort)0)]
+        [FieldIndexAttribute(23)]
         public ulong DatabaseId {
             get {
                 return this._DatabaseId;
@@ -436,9 +436,9 @@ namespace Sdk.Ebx {
         /// The three int lists use 16627 as their element code, the same code the single int fields
         /// use further down.
         /// </summary>
-        [global::HashAttribute(757745001)]
-        [global::EbxFieldMetaAttribute((ushort)68, 256u, null, true, (ushort)16627)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(757745001)]
+        [EbxFieldMetaAttribute((ushort)68, 256u, null, true, (ushort)16627)]
+        [FieldIndexAttribute(24)]
         public System.Collections.Generic.List<int> PoseFeatureMirrorIndices {
             get {
                 return this._PoseFeatureMirrorIndices;
@@ -448,9 +448,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1485541620)]
-        [global::EbxFieldMetaAttribute((ushort)68, 264u, null, true, (ushort)16627)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(1485541620)]
+        [EbxFieldMetaAttribute((ushort)68, 264u, null, true, (ushort)16627)]
+        [FieldIndexAttribute(25)]
         public System.Collections.Generic.List<int> PoseFeatureComponentMirrorIndices {
             get {
                 return this._PoseFeatureComponentMirrorIndices;
@@ -460,9 +460,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(66775998)]
-        [global::EbxFieldMetaAttribute((ushort)68, 272u, null, true, (ushort)16627)]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(66775998)]
+        [EbxFieldMetaAttribute((ushort)68, 272u, null, true, (ushort)16627)]
+        [FieldIndexAttribute(26)]
         public System.Collections.Generic.List<int> PoseFeatureReferenceSystemState {
             get {
                 return this._PoseFeatureReferenceSystemState;
@@ -477,9 +477,9 @@ namespace Sdk.Ebx {
         /// editing either list should update its count as well, since nothing here derives one from
         /// the other.
         /// </summary>
-        [global::HashAttribute(1772449033)]
-        [global::EbxFieldMetaAttribute((ushort)68, 280u, typeof(IntVec), true, (ushort)26656)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(1772449033)]
+        [EbxFieldMetaAttribute((ushort)68, 280u, typeof(IntVec), true, (ushort)26656)]
+        [FieldIndexAttribute(27)]
         public System.Collections.Generic.List<IntVec> PoseFeatureComponentMirrorMultipliers {
             get {
                 return this._PoseFeatureComponentMirrorMultipliers;
@@ -489,9 +489,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(2003337897)]
-        [global::EbxFieldMetaAttribute((ushort)68, 288u, typeof(IntVec), true, (ushort)26656)]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(2003337897)]
+        [EbxFieldMetaAttribute((ushort)68, 288u, typeof(IntVec), true, (ushort)26656)]
+        [FieldIndexAttribute(28)]
         public System.Collections.Generic.List<IntVec> PoseFeatureComponentScaleMultipliers {
             get {
                 return this._PoseFeatureComponentScaleMultipliers;
@@ -505,10 +505,10 @@ namespace Sdk.Ebx {
         /// The two _OldAnt references sit next to the byte lists PTMImplIdxHash and EventTypeMap,
         /// at offsets 296 and 336 respectively.
         /// </summary>
-        [global::HashAttribute(266246906)]
-        [global::EbxFieldMetaAttribute((ushort)49, 296u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(29)]
-        public global::Sdk.PointerRef PTMImplIdxMap_OldAnt {
+        [HashAttribute(266246906)]
+        [EbxFieldMetaAttribute((ushort)49, 296u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(29)]
+        public PointerRef PTMImplIdxMap_OldAnt {
             get {
                 return this._PTMImplIdxMap_OldAnt;
             }
@@ -520,9 +520,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Byte lists use element code 16579, which sets them apart from the int lists.
         /// </summary>
-        [global::HashAttribute(-2052662084)]
-        [global::EbxFieldMetaAttribute((ushort)68, 304u, null, true, (ushort)16579)]
-        [global::FieldIndexAttribute(30)]
+        [HashAttribute(-2052662084)]
+        [EbxFieldMetaAttribute((ushort)68, 304u, null, true, (ushort)16579)]
+        [FieldIndexAttribute(30)]
         public System.Collections.Generic.List<byte> PTMImplIdxHash {
             get {
                 return this._PTMImplIdxHash;
@@ -532,9 +532,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(659542316)]
-        [global::EbxFieldMetaAttribute((ushort)68, 312u, typeof(global::Sdk.Ebx.PTMKDImpl), true, (ushort)32)]
-        [global::FieldIndexAttribute(31)]
+        [HashAttribute(659542316)]
+        [EbxFieldMetaAttribute((ushort)68, 312u, typeof(global::Sdk.Ebx.PTMKDImpl), true, (ushort)32)]
+        [FieldIndexAttribute(31)]
         public System.Collections.Generic.List<PTMKDImpl> PTMKDImpls {
             get {
                 return this._PTMKDImpls;
@@ -544,9 +544,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1414843131)]
-        [global::EbxFieldMetaAttribute((ushort)68, 320u, typeof(PTMAABBImpl), true, (ushort)32)]
-        [global::FieldIndexAttribute(32)]
+        [HashAttribute(-1414843131)]
+        [EbxFieldMetaAttribute((ushort)68, 320u, typeof(PTMAABBImpl), true, (ushort)32)]
+        [FieldIndexAttribute(32)]
         public System.Collections.Generic.List<PTMAABBImpl> PTMAABBImpls {
             get {
                 return this._PTMAABBImpls;
@@ -556,9 +556,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1222248581)]
-        [global::EbxFieldMetaAttribute((ushort)68, 328u, typeof(global::Sdk.Ebx.PCAGridImpl), true, (ushort)32)]
-        [global::FieldIndexAttribute(33)]
+        [HashAttribute(1222248581)]
+        [EbxFieldMetaAttribute((ushort)68, 328u, typeof(global::Sdk.Ebx.PCAGridImpl), true, (ushort)32)]
+        [FieldIndexAttribute(33)]
         public System.Collections.Generic.List<PCAGridImpl> PCAGridImpls {
             get {
                 return this._PCAGridImpls;
@@ -568,10 +568,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1107614660)]
-        [global::EbxFieldMetaAttribute((ushort)49, 336u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(34)]
-        public global::Sdk.PointerRef EventTypeMap_OldAnt {
+        [HashAttribute(-1107614660)]
+        [EbxFieldMetaAttribute((ushort)49, 336u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(34)]
+        public PointerRef EventTypeMap_OldAnt {
             get {
                 return this._EventTypeMap_OldAnt;
             }
@@ -580,9 +580,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1329611764)]
-        [global::EbxFieldMetaAttribute((ushort)68, 344u, null, true, (ushort)16579)]
-        [global::FieldIndexAttribute(35)]
+        [HashAttribute(-1329611764)]
+        [EbxFieldMetaAttribute((ushort)68, 344u, null, true, (ushort)16579)]
+        [FieldIndexAttribute(35)]
         public System.Collections.Generic.List<byte> EventTypeMap {
             get {
                 return this._EventTypeMap;
@@ -596,9 +596,9 @@ namespace Sdk.Ebx {
         /// From offset 352 the fields are 4-byte scalars. For example, Unit takes 352 to 355,
         /// PriorityCostThreshold takes 356 to 359, and so on up to 420.
         /// </summary>
-        [global::HashAttribute(680241811)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 352u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(36)]
+        [HashAttribute(680241811)]
+        [EbxFieldMetaAttribute((ushort)16517, 352u, null, false, (ushort)0)]
+        [FieldIndexAttribute(36)]
         public PTMUnits Unit {
             get {
                 return this._Unit;
@@ -611,9 +611,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Float fields use code 16691, and each one takes 4 bytes.
         /// </summary>
-        [global::HashAttribute(-308819600)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 356u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(37)]
+        [HashAttribute(-308819600)]
+        [EbxFieldMetaAttribute((ushort)16691, 356u, null, false, (ushort)0)]
+        [FieldIndexAttribute(37)]
         public float PriorityCostThreshold {
             get {
                 return this._PriorityCostThreshold;
@@ -626,9 +626,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Int fields use code 16627, and each one takes 4 bytes.
         /// </summary>
-        [global::HashAttribute(-1040452746)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 360u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(38)]
+        [HashAttribute(-1040452746)]
+        [EbxFieldMetaAttribute((ushort)16627, 360u, null, false, (ushort)0)]
+        [FieldIndexAttribute(38)]
         public int FutureTimeHorizon {
             get {
                 return this._FutureTimeHorizon;
@@ -638,9 +638,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-318559195)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 364u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(39)]
+        [HashAttribute(-318559195)]
+        [EbxFieldMetaAttribute((ushort)16627, 364u, null, false, (ushort)0)]
+        [FieldIndexAttribute(39)]
         public int PastTimeHorizon {
             get {
                 return this._PastTimeHorizon;
@@ -654,9 +654,9 @@ namespace Sdk.Ebx {
         /// ClipTrimEndTicks and ClipTrimEndPercent are separate floats, and this class does not
         /// check them against each other or limit their range.
         /// </summary>
-        [global::HashAttribute(815340675)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 368u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(40)]
+        [HashAttribute(815340675)]
+        [EbxFieldMetaAttribute((ushort)16691, 368u, null, false, (ushort)0)]
+        [FieldIndexAttribute(40)]
         public float ClipTrimEndTicks {
             get {
                 return this._ClipTrimEndTicks;
@@ -666,9 +666,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1078435437)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 372u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(41)]
+        [HashAttribute(-1078435437)]
+        [EbxFieldMetaAttribute((ushort)16691, 372u, null, false, (ushort)0)]
+        [FieldIndexAttribute(41)]
         public float ClipTrimEndPercent {
             get {
                 return this._ClipTrimEndPercent;
@@ -682,9 +682,9 @@ namespace Sdk.Ebx {
         /// Ints here accept any value, including zero and negatives. No range is enforced at this
         /// level.
         /// </summary>
-        [global::HashAttribute(-1344965605)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 376u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(42)]
+        [HashAttribute(-1344965605)]
+        [EbxFieldMetaAttribute((ushort)16627, 376u, null, false, (ushort)0)]
+        [FieldIndexAttribute(42)]
         public int MaxRandomCandidates {
             get {
                 return this._MaxRandomCandidates;
@@ -694,9 +694,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1627125164)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 380u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(43)]
+        [HashAttribute(-1627125164)]
+        [EbxFieldMetaAttribute((ushort)16517, 380u, null, false, (ushort)0)]
+        [FieldIndexAttribute(43)]
         public PTMClipFilterMode ClipFilterMode {
             get {
                 return this._ClipFilterMode;
@@ -706,9 +706,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1037609298)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 384u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(44)]
+        [HashAttribute(1037609298)]
+        [EbxFieldMetaAttribute((ushort)16627, 384u, null, false, (ushort)0)]
+        [FieldIndexAttribute(44)]
         public int NumRefineSubdivs {
             get {
                 return this._NumRefineSubdivs;
@@ -718,9 +718,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-712698836)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 388u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(45)]
+        [HashAttribute(-712698836)]
+        [EbxFieldMetaAttribute((ushort)16627, 388u, null, false, (ushort)0)]
+        [FieldIndexAttribute(45)]
         public int NumNNeighbours {
             get {
                 return this._NumNNeighbours;
@@ -730,9 +730,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1544714100)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 392u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(46)]
+        [HashAttribute(1544714100)]
+        [EbxFieldMetaAttribute((ushort)16627, 392u, null, false, (ushort)0)]
+        [FieldIndexAttribute(46)]
         public int PCAGridBucketSize {
             get {
                 return this._PCAGridBucketSize;
@@ -742,9 +742,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-512823548)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 396u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(47)]
+        [HashAttribute(-512823548)]
+        [EbxFieldMetaAttribute((ushort)16627, 396u, null, false, (ushort)0)]
+        [FieldIndexAttribute(47)]
         public int NumComponents {
             get {
                 return this._NumComponents;
@@ -754,9 +754,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(43571592)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 400u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(48)]
+        [HashAttribute(43571592)]
+        [EbxFieldMetaAttribute((ushort)16691, 400u, null, false, (ushort)0)]
+        [FieldIndexAttribute(48)]
         public float EarlyOutCostThreshold {
             get {
                 return this._EarlyOutCostThreshold;
@@ -766,9 +766,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-600921525)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 404u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(49)]
+        [HashAttribute(-600921525)]
+        [EbxFieldMetaAttribute((ushort)16691, 404u, null, false, (ushort)0)]
+        [FieldIndexAttribute(49)]
         public float FootVelocityThreshold {
             get {
                 return this._FootVelocityThreshold;
@@ -778,9 +778,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1877987131)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 408u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(50)]
+        [HashAttribute(1877987131)]
+        [EbxFieldMetaAttribute((ushort)16627, 408u, null, false, (ushort)0)]
+        [FieldIndexAttribute(50)]
         public int StepSize {
             get {
                 return this._StepSize;
@@ -790,9 +790,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-281636076)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 412u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(51)]
+        [HashAttribute(-281636076)]
+        [EbxFieldMetaAttribute((ushort)16517, 412u, null, false, (ushort)0)]
+        [FieldIndexAttribute(51)]
         public MotionType MotionType {
             get {
                 return this._MotionType;
@@ -805,9 +805,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The uint counts use code 16643, which keeps them apart from the signed int fields.
         /// </summary>
-        [global::HashAttribute(-331200282)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 416u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(52)]
+        [HashAttribute(-331200282)]
+        [EbxFieldMetaAttribute((ushort)16643, 416u, null, false, (ushort)0)]
+        [FieldIndexAttribute(52)]
         public uint PoseFeatureComponentMirrorMultipliersNumFloats {
             get {
                 return this._PoseFeatureComponentMirrorMultipliersNumFloats;
@@ -817,9 +817,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1997643291)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 420u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(53)]
+        [HashAttribute(-1997643291)]
+        [EbxFieldMetaAttribute((ushort)16643, 420u, null, false, (ushort)0)]
+        [FieldIndexAttribute(53)]
         public uint PoseFeatureComponentScaleMultipliersNumFloats {
             get {
                 return this._PoseFeatureComponentScaleMultipliersNumFloats;
@@ -833,9 +833,9 @@ namespace Sdk.Ebx {
         /// Bool fields use code 16547 and take one byte each, packed from offset 424 to 441 with no
         /// padding between them.
         /// </summary>
-        [global::HashAttribute(-1488481260)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 424u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(54)]
+        [HashAttribute(-1488481260)]
+        [EbxFieldMetaAttribute((ushort)16547, 424u, null, false, (ushort)0)]
+        [FieldIndexAttribute(54)]
         public bool UseCompressedFeatures {
             get {
                 return this._UseCompressedFeatures;
@@ -845,9 +845,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(910151862)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 425u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(55)]
+        [HashAttribute(910151862)]
+        [EbxFieldMetaAttribute((ushort)16547, 425u, null, false, (ushort)0)]
+        [FieldIndexAttribute(55)]
         public bool ExcludeNextNaturalFrames {
             get {
                 return this._ExcludeNextNaturalFrames;
@@ -857,9 +857,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-283703438)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 426u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(56)]
+        [HashAttribute(-283703438)]
+        [EbxFieldMetaAttribute((ushort)16547, 426u, null, false, (ushort)0)]
+        [FieldIndexAttribute(56)]
         public bool InterruptAnimationOnEnter {
             get {
                 return this._InterruptAnimationOnEnter;
@@ -869,9 +869,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1074188523)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 427u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(57)]
+        [HashAttribute(1074188523)]
+        [EbxFieldMetaAttribute((ushort)16547, 427u, null, false, (ushort)0)]
+        [FieldIndexAttribute(57)]
         public bool InterruptAnimationOnExit {
             get {
                 return this._InterruptAnimationOnExit;
@@ -881,9 +881,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-490808487)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 428u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(58)]
+        [HashAttribute(-490808487)]
+        [EbxFieldMetaAttribute((ushort)16547, 428u, null, false, (ushort)0)]
+        [FieldIndexAttribute(58)]
         public bool InterruptAnimationOnLinkedCDBInvalid {
             get {
                 return this._InterruptAnimationOnLinkedCDBInvalid;
@@ -893,9 +893,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-399840788)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 429u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(59)]
+        [HashAttribute(-399840788)]
+        [EbxFieldMetaAttribute((ushort)16547, 429u, null, false, (ushort)0)]
+        [FieldIndexAttribute(59)]
         public bool FilterMotionInfoTagsByMotionTypesEnum {
             get {
                 return this._FilterMotionInfoTagsByMotionTypesEnum;
@@ -905,9 +905,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-285328701)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 430u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(60)]
+        [HashAttribute(-285328701)]
+        [EbxFieldMetaAttribute((ushort)16547, 430u, null, false, (ushort)0)]
+        [FieldIndexAttribute(60)]
         public bool UseKNN {
             get {
                 return this._UseKNN;
@@ -917,9 +917,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1426895144)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 431u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(61)]
+        [HashAttribute(-1426895144)]
+        [EbxFieldMetaAttribute((ushort)16547, 431u, null, false, (ushort)0)]
+        [FieldIndexAttribute(61)]
         public bool UseAABB {
             get {
                 return this._UseAABB;
@@ -929,9 +929,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(894632159)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 432u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(62)]
+        [HashAttribute(894632159)]
+        [EbxFieldMetaAttribute((ushort)16547, 432u, null, false, (ushort)0)]
+        [FieldIndexAttribute(62)]
         public bool SortKNNResults {
             get {
                 return this._SortKNNResults;
@@ -941,9 +941,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1631776398)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 433u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(63)]
+        [HashAttribute(-1631776398)]
+        [EbxFieldMetaAttribute((ushort)16547, 433u, null, false, (ushort)0)]
+        [FieldIndexAttribute(63)]
         public bool PCAGridIterateForward {
             get {
                 return this._PCAGridIterateForward;
@@ -953,9 +953,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(246043997)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 434u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(64)]
+        [HashAttribute(246043997)]
+        [EbxFieldMetaAttribute((ushort)16547, 434u, null, false, (ushort)0)]
+        [FieldIndexAttribute(64)]
         public bool EnableLegacyLocoFilters {
             get {
                 return this._EnableLegacyLocoFilters;
@@ -965,9 +965,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(118100135)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 435u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(65)]
+        [HashAttribute(118100135)]
+        [EbxFieldMetaAttribute((ushort)16547, 435u, null, false, (ushort)0)]
+        [FieldIndexAttribute(65)]
         public bool ReconstructWithMetaData {
             get {
                 return this._ReconstructWithMetaData;
@@ -977,9 +977,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(415064786)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 436u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(66)]
+        [HashAttribute(415064786)]
+        [EbxFieldMetaAttribute((ushort)16547, 436u, null, false, (ushort)0)]
+        [FieldIndexAttribute(66)]
         public bool PhaseQuotientMethod {
             get {
                 return this._PhaseQuotientMethod;
@@ -989,9 +989,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1397091678)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 437u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(67)]
+        [HashAttribute(1397091678)]
+        [EbxFieldMetaAttribute((ushort)16547, 437u, null, false, (ushort)0)]
+        [FieldIndexAttribute(67)]
         public bool DisableSecondSearch {
             get {
                 return this._DisableSecondSearch;
@@ -1001,9 +1001,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(465309576)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 438u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(68)]
+        [HashAttribute(465309576)]
+        [EbxFieldMetaAttribute((ushort)16547, 438u, null, false, (ushort)0)]
+        [FieldIndexAttribute(68)]
         public bool HasIdles {
             get {
                 return this._HasIdles;
@@ -1013,9 +1013,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-964637850)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 439u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(69)]
+        [HashAttribute(-964637850)]
+        [EbxFieldMetaAttribute((ushort)16547, 439u, null, false, (ushort)0)]
+        [FieldIndexAttribute(69)]
         public bool HasStarts {
             get {
                 return this._HasStarts;
@@ -1025,9 +1025,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1664894434)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 440u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(70)]
+        [HashAttribute(-1664894434)]
+        [EbxFieldMetaAttribute((ushort)16547, 440u, null, false, (ushort)0)]
+        [FieldIndexAttribute(70)]
         public bool HasStops {
             get {
                 return this._HasStops;
@@ -1040,9 +1040,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// HasCycles at offset 441 is the last byte used by this class's fields.
         /// </summary>
-        [global::HashAttribute(1886880372)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 441u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(71)]
+        [HashAttribute(1886880372)]
+        [EbxFieldMetaAttribute((ushort)16547, 441u, null, false, (ushort)0)]
+        [FieldIndexAttribute(71)]
         public bool HasCycles {
             get {
                 return this._HasCycles;

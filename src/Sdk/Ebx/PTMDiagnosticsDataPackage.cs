@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(68, 24, typeof(PTMDiagnosticsFbData), true, 49)]
         [Hash(1194846905)]
         [FieldIndex(4)]
-        public List<Sdk.PointerRef> PTMDiagnosticsData { get { return _PTMDiagnosticsData; } set { _PTMDiagnosticsData = value; } }
+        public List<PointerRef> PTMDiagnosticsData { get { return _PTMDiagnosticsData; } set { _PTMDiagnosticsData = value; } }
         /// <summary>
         /// Guid.Empty is the default here, so an unset blueprint cannot be told apart from an
         /// explicit empty one.
@@ -47,7 +47,7 @@ namespace Sdk.Ebx
         public CString __Id { get { return GetId(); } set { this.__id = value; } }
 
         protected CString __id;
-        protected List<Sdk.PointerRef> _PTMDiagnosticsData = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _PTMDiagnosticsData = new List<PointerRef>();
         protected Guid _ActorBlueprint = System.Guid.Empty;
         protected float _TimeStamp = 0;
         protected int _AnimId = 0;

@@ -29,11 +29,11 @@ namespace Sdk.Ebx
         [EbxFieldMeta(68, 32, typeof(PTMCandidateFbData), true, 49)]
         [Hash(48732561)]
         [FieldIndex(3)]
-        public List<Sdk.PointerRef> Candidates { get { return _Candidates; } set { _Candidates = value; } }
+        public List<PointerRef> Candidates { get { return _Candidates; } set { _Candidates = value; } }
         [EbxFieldMeta(68, 40, typeof(PTMCandidateFbData), true, 49)]
         [Hash(-1559781108)]
         [FieldIndex(4)]
-        public List<Sdk.PointerRef> SearchList { get { return _SearchList; } set { _SearchList = value; } }
+        public List<PointerRef> SearchList { get { return _SearchList; } set { _SearchList = value; } }
         [EbxFieldMeta(16627, 52, null, false, 0)]
         [Hash(-1000929272)]
         [FieldIndex(0)]
@@ -67,8 +67,8 @@ namespace Sdk.Ebx
         public CString __Id { get { return GetId(); } set { this.__id = value; } }
 
         protected CString __id;
-        protected List<Sdk.PointerRef> _Candidates = new List<Sdk.PointerRef>();
-        protected List<Sdk.PointerRef> _SearchList = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _Candidates = new List<PointerRef>();
+        protected List<PointerRef> _SearchList = new List<PointerRef>();
         protected CString _StatusText;
         protected float _DeltaTicks = 0;
         protected int _SelectedSearchIdx = 0;

@@ -18,20 +18,20 @@ namespace Sdk.Ebx
 		/// Backing fields are declared in the same order as the field indexes, so reordering or
 		/// inserting one here should be matched by the attributes below.
 		/// </summary>
-		protected Sdk.PointerRef _EventSearchEnable;
-		protected Sdk.PointerRef _TicksToEvent;
-		protected Sdk.PointerRef _TicksToEventWeight;
-		protected Sdk.PointerRef _TicksToEventWeightEarly;
-		protected Sdk.PointerRef _TicksToEventMaxDiffEarlyOverride;
-		protected Sdk.PointerRef _TicksToEventMaxDiffLateOverride;
-		protected Sdk.PointerRef _TicksSinceEvent;
-		protected Sdk.PointerRef _TicksSinceEventWeight;
-		protected Sdk.PointerRef _EventType;
-		protected Sdk.PointerRef _EventTypeMismatchPenalty;
-		protected Sdk.PointerRef _EventTypeSecondaryMismatchPenalty;
-		protected Sdk.PointerRef _PastEventTypeMismatchPenalty;
-		protected Sdk.PointerRef _EventTypeSecondary;
-		protected Sdk.PointerRef _PastEventType;
+		protected PointerRef _EventSearchEnable;
+		protected PointerRef _TicksToEvent;
+		protected PointerRef _TicksToEventWeight;
+		protected PointerRef _TicksToEventWeightEarly;
+		protected PointerRef _TicksToEventMaxDiffEarlyOverride;
+		protected PointerRef _TicksToEventMaxDiffLateOverride;
+		protected PointerRef _TicksSinceEvent;
+		protected PointerRef _TicksSinceEventWeight;
+		protected PointerRef _EventType;
+		protected PointerRef _EventTypeMismatchPenalty;
+		protected PointerRef _EventTypeSecondaryMismatchPenalty;
+		protected PointerRef _PastEventTypeMismatchPenalty;
+		protected PointerRef _EventTypeSecondary;
+		protected PointerRef _PastEventType;
 		/// <summary>
 		/// These two floats come after all the pointer references, matching their higher field
 		/// indexes of 15 and 16.
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 		/// reference, reaching 144 at index 14.
 		/// </summary>
 		[FieldIndexAttribute(1), HashAttribute(536739862), EbxFieldMetaAttribute(49, 40, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef EventSearchEnable
+		public PointerRef EventSearchEnable
 		{
 			get { return _EventSearchEnable; }
 			set { _EventSearchEnable = value; }
@@ -55,21 +55,21 @@ namespace Sdk.Ebx
 		/// becomes 48 here.
 		/// </summary>
 		[FieldIndexAttribute(2), HashAttribute(1202317944), EbxFieldMetaAttribute(49, 48, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef TicksToEvent
+		public PointerRef TicksToEvent
 		{
 			get { return _TicksToEvent; }
 			set { _TicksToEvent = value; }
 		}
 
 		[FieldIndexAttribute(3), HashAttribute(1947413452), EbxFieldMetaAttribute(49, 56, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef TicksToEventWeight
+		public PointerRef TicksToEventWeight
 		{
 			get { return _TicksToEventWeight; }
 			set { _TicksToEventWeight = value; }
 		}
 
 		[FieldIndexAttribute(4), HashAttribute(1428179014), EbxFieldMetaAttribute(49, 64, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef TicksToEventWeightEarly
+		public PointerRef TicksToEventWeightEarly
 		{
 			get { return _TicksToEventWeightEarly; }
 			set { _TicksToEventWeightEarly = value; }
@@ -80,28 +80,28 @@ namespace Sdk.Ebx
 		/// 15 and 16; the two fields stay separate in the layout.
 		/// </summary>
 		[FieldIndexAttribute(5), HashAttribute(-898437283), EbxFieldMetaAttribute(49, 72, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef TicksToEventMaxDiffEarlyOverride
+		public PointerRef TicksToEventMaxDiffEarlyOverride
 		{
 			get { return _TicksToEventMaxDiffEarlyOverride; }
 			set { _TicksToEventMaxDiffEarlyOverride = value; }
 		}
 
 		[FieldIndexAttribute(6), HashAttribute(-987934817), EbxFieldMetaAttribute(49, 80, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef TicksToEventMaxDiffLateOverride
+		public PointerRef TicksToEventMaxDiffLateOverride
 		{
 			get { return _TicksToEventMaxDiffLateOverride; }
 			set { _TicksToEventMaxDiffLateOverride = value; }
 		}
 
 		[FieldIndexAttribute(7), HashAttribute(1898720868), EbxFieldMetaAttribute(49, 88, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef TicksSinceEvent
+		public PointerRef TicksSinceEvent
 		{
 			get { return _TicksSinceEvent; }
 			set { _TicksSinceEvent = value; }
 		}
 
 		[FieldIndexAttribute(8), HashAttribute(-1015668309), EbxFieldMetaAttribute(49, 96, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef TicksSinceEventWeight
+		public PointerRef TicksSinceEventWeight
 		{
 			get { return _TicksSinceEventWeight; }
 			set { _TicksSinceEventWeight = value; }
@@ -112,42 +112,42 @@ namespace Sdk.Ebx
 		/// reference sits at its own index between them.
 		/// </summary>
 		[FieldIndexAttribute(9), HashAttribute(-1092791574), EbxFieldMetaAttribute(49, 104, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef EventType
+		public PointerRef EventType
 		{
 			get { return _EventType; }
 			set { _EventType = value; }
 		}
 
 		[FieldIndexAttribute(10), HashAttribute(374389347), EbxFieldMetaAttribute(49, 112, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef EventTypeMismatchPenalty
+		public PointerRef EventTypeMismatchPenalty
 		{
 			get { return _EventTypeMismatchPenalty; }
 			set { _EventTypeMismatchPenalty = value; }
 		}
 
 		[FieldIndexAttribute(11), HashAttribute(-834903425), EbxFieldMetaAttribute(49, 120, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef EventTypeSecondaryMismatchPenalty
+		public PointerRef EventTypeSecondaryMismatchPenalty
 		{
 			get { return _EventTypeSecondaryMismatchPenalty; }
 			set { _EventTypeSecondaryMismatchPenalty = value; }
 		}
 
 		[FieldIndexAttribute(12), HashAttribute(681650503), EbxFieldMetaAttribute(49, 128, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef PastEventTypeMismatchPenalty
+		public PointerRef PastEventTypeMismatchPenalty
 		{
 			get { return _PastEventTypeMismatchPenalty; }
 			set { _PastEventTypeMismatchPenalty = value; }
 		}
 
 		[FieldIndexAttribute(13), HashAttribute(1623044902), EbxFieldMetaAttribute(49, 136, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef EventTypeSecondary
+		public PointerRef EventTypeSecondary
 		{
 			get { return _EventTypeSecondary; }
 			set { _EventTypeSecondary = value; }
 		}
 
 		[FieldIndexAttribute(14), HashAttribute(274771681), EbxFieldMetaAttribute(49, 144, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef PastEventType
+		public PointerRef PastEventType
 		{
 			get { return _PastEventType; }
 			set { _PastEventType = value; }

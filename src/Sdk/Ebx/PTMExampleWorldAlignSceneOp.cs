@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 48, typeof(AntAsset), false, 0)]
         [Hash(1765003034)]
         [FieldIndex(2)]
-        public Sdk.PointerRef EnableWorldAlign { get { return _EnableWorldAlign; } set { _EnableWorldAlign = value; } }
+        public PointerRef EnableWorldAlign { get { return _EnableWorldAlign; } set { _EnableWorldAlign = value; } }
         /// <summary>
         /// The position and rotation drivers both point to Vector3Asset, while the facing target is
         /// a single FloatAsset.
@@ -23,26 +23,26 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 56, typeof(Vector3Asset), false, 0)]
         [Hash(892300209)]
         [FieldIndex(3)]
-        public Sdk.PointerRef PositionJointDriver { get { return _PositionJointDriver; } set { _PositionJointDriver = value; } }
+        public PointerRef PositionJointDriver { get { return _PositionJointDriver; } set { _PositionJointDriver = value; } }
         [EbxFieldMeta(49, 64, typeof(Vector3Asset), false, 0)]
         [Hash(68502297)]
         [FieldIndex(4)]
-        public Sdk.PointerRef RotationJointDriver { get { return _RotationJointDriver; } set { _RotationJointDriver = value; } }
+        public PointerRef RotationJointDriver { get { return _RotationJointDriver; } set { _RotationJointDriver = value; } }
         /// <summary>
         /// The Joint is a template ID asset, not a joint index.
         /// </summary>
         [EbxFieldMeta(49, 72, typeof(JointMapTemplateIDAsset), false, 0)]
         [Hash(603413525)]
         [FieldIndex(5)]
-        public Sdk.PointerRef Joint { get { return _Joint; } set { _Joint = value; } }
+        public PointerRef Joint { get { return _Joint; } set { _Joint = value; } }
         [EbxFieldMeta(49, 80, typeof(Vector3Asset), false, 0)]
         [Hash(-1287218729)]
         [FieldIndex(6)]
-        public Sdk.PointerRef WorldPositionTarget { get { return _WorldPositionTarget; } set { _WorldPositionTarget = value; } }
+        public PointerRef WorldPositionTarget { get { return _WorldPositionTarget; } set { _WorldPositionTarget = value; } }
         [EbxFieldMeta(49, 88, typeof(FloatAsset), false, 0)]
         [Hash(1120178108)]
         [FieldIndex(7)]
-        public Sdk.PointerRef WorldFacingTarget { get { return _WorldFacingTarget; } set { _WorldFacingTarget = value; } }
+        public PointerRef WorldFacingTarget { get { return _WorldFacingTarget; } set { _WorldFacingTarget = value; } }
         /// <summary>
         /// The cover and vault pointers come in request and status pairs. Each pair must stay next
         /// to each other in FieldIndex order, 8 to 11.
@@ -50,29 +50,29 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 96, typeof(AntAsset), false, 0)]
         [Hash(1956599983)]
         [FieldIndex(8)]
-        public Sdk.PointerRef InteractionRequestCover { get { return _InteractionRequestCover; } set { _InteractionRequestCover = value; } }
+        public PointerRef InteractionRequestCover { get { return _InteractionRequestCover; } set { _InteractionRequestCover = value; } }
         [EbxFieldMeta(49, 104, typeof(AntAsset), false, 0)]
         [Hash(-2050926833)]
         [FieldIndex(9)]
-        public Sdk.PointerRef InteractionStatusCover { get { return _InteractionStatusCover; } set { _InteractionStatusCover = value; } }
+        public PointerRef InteractionStatusCover { get { return _InteractionStatusCover; } set { _InteractionStatusCover = value; } }
         [EbxFieldMeta(49, 112, typeof(AntAsset), false, 0)]
         [Hash(-13037748)]
         [FieldIndex(10)]
-        public Sdk.PointerRef InteractionRequestVault { get { return _InteractionRequestVault; } set { _InteractionRequestVault = value; } }
+        public PointerRef InteractionRequestVault { get { return _InteractionRequestVault; } set { _InteractionRequestVault = value; } }
         [EbxFieldMeta(49, 120, typeof(AntAsset), false, 0)]
         [Hash(1393180514)]
         [FieldIndex(11)]
-        public Sdk.PointerRef InteractionStatusVault { get { return _InteractionStatusVault; } set { _InteractionStatusVault = value; } }
+        public PointerRef InteractionStatusVault { get { return _InteractionStatusVault; } set { _InteractionStatusVault = value; } }
 
-        protected Sdk.PointerRef _EnableWorldAlign;
-        protected Sdk.PointerRef _PositionJointDriver;
-        protected Sdk.PointerRef _RotationJointDriver;
-        protected Sdk.PointerRef _Joint;
-        protected Sdk.PointerRef _WorldPositionTarget;
-        protected Sdk.PointerRef _WorldFacingTarget;
-        protected Sdk.PointerRef _InteractionRequestCover;
-        protected Sdk.PointerRef _InteractionStatusCover;
-        protected Sdk.PointerRef _InteractionRequestVault;
-        protected Sdk.PointerRef _InteractionStatusVault;
+        protected PointerRef _EnableWorldAlign;
+        protected PointerRef _PositionJointDriver;
+        protected PointerRef _RotationJointDriver;
+        protected PointerRef _Joint;
+        protected PointerRef _WorldPositionTarget;
+        protected PointerRef _WorldFacingTarget;
+        protected PointerRef _InteractionRequestCover;
+        protected PointerRef _InteractionStatusCover;
+        protected PointerRef _InteractionRequestVault;
+        protected PointerRef _InteractionStatusVault;
     }
 }

@@ -19,39 +19,39 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 56, typeof(PTMMatchAsset), false, 0)]
         [Hash(-824774118)]
         [FieldIndex(2)]
-        public Sdk.PointerRef FallMatchControllerAsset { get { return _FallMatchControllerAsset; } set { _FallMatchControllerAsset = value; } }
+        public PointerRef FallMatchControllerAsset { get { return _FallMatchControllerAsset; } set { _FallMatchControllerAsset = value; } }
         [EbxFieldMeta(49, 64, typeof(PTMLocomotionControllerAsset), false, 0)]
         [Hash(-229996890)]
         [FieldIndex(3)]
-        public Sdk.PointerRef LocoPTMControllerAsset { get { return _LocoPTMControllerAsset; } set { _LocoPTMControllerAsset = value; } }
+        public PointerRef LocoPTMControllerAsset { get { return _LocoPTMControllerAsset; } set { _LocoPTMControllerAsset = value; } }
         [EbxFieldMeta(49, 72, typeof(PTMMatchAsset), false, 0)]
         [Hash(-329615687)]
         [FieldIndex(4)]
-        public Sdk.PointerRef GetupMatchControllerAsset { get { return _GetupMatchControllerAsset; } set { _GetupMatchControllerAsset = value; } }
+        public PointerRef GetupMatchControllerAsset { get { return _GetupMatchControllerAsset; } set { _GetupMatchControllerAsset = value; } }
         [EbxFieldMeta(49, 80, typeof(PTMMatchAsset), false, 0)]
         [Hash(-463409704)]
         [FieldIndex(5)]
-        public Sdk.PointerRef FallIdleMatchControllerAsset { get { return _FallIdleMatchControllerAsset; } set { _FallIdleMatchControllerAsset = value; } }
+        public PointerRef FallIdleMatchControllerAsset { get { return _FallIdleMatchControllerAsset; } set { _FallIdleMatchControllerAsset = value; } }
         [EbxFieldMeta(49, 88, typeof(JointMapTemplateIDAsset), false, 0)]
         [Hash(-1233057172)]
         [FieldIndex(6)]
-        public Sdk.PointerRef HipsJointMapTemplateId { get { return _HipsJointMapTemplateId; } set { _HipsJointMapTemplateId = value; } }
+        public PointerRef HipsJointMapTemplateId { get { return _HipsJointMapTemplateId; } set { _HipsJointMapTemplateId = value; } }
         [EbxFieldMeta(49, 96, typeof(AntAsset), false, 0)]
         [Hash(-60994128)]
         [FieldIndex(7)]
-        public Sdk.PointerRef FallDone { get { return _FallDone; } set { _FallDone = value; } }
+        public PointerRef FallDone { get { return _FallDone; } set { _FallDone = value; } }
         [EbxFieldMeta(49, 104, typeof(DebugCategoryAsset), false, 0)]
         [Hash(947036103)]
         [FieldIndex(8)]
-        public Sdk.PointerRef DebugCategory { get { return _DebugCategory; } set { _DebugCategory = value; } }
+        public PointerRef DebugCategory { get { return _DebugCategory; } set { _DebugCategory = value; } }
         [EbxFieldMeta(49, 112, typeof(AntAsset), false, 0)]
         [Hash(1285792721)]
         [FieldIndex(9)]
-        public Sdk.PointerRef CollisionTrigger { get { return _CollisionTrigger; } set { _CollisionTrigger = value; } }
+        public PointerRef CollisionTrigger { get { return _CollisionTrigger; } set { _CollisionTrigger = value; } }
         [EbxFieldMeta(49, 120, typeof(Vector3Asset), false, 0)]
         [Hash(1048306809)]
         [FieldIndex(10)]
-        public Sdk.PointerRef CollisionForce { get { return _CollisionForce; } set { _CollisionForce = value; } }
+        public PointerRef CollisionForce { get { return _CollisionForce; } set { _CollisionForce = value; } }
         /// <summary>
         /// Both Traj thresholds, RootTension and MusclesTension are pointers to assets and not
         /// inline numbers, so their values come from the referenced asset. The cost thresholds
@@ -60,19 +60,19 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 128, typeof(AntAsset), false, 0)]
         [Hash(-53635145)]
         [FieldIndex(11)]
-        public Sdk.PointerRef TrajLinearThreshold { get { return _TrajLinearThreshold; } set { _TrajLinearThreshold = value; } }
+        public PointerRef TrajLinearThreshold { get { return _TrajLinearThreshold; } set { _TrajLinearThreshold = value; } }
         [EbxFieldMeta(49, 136, typeof(AntAsset), false, 0)]
         [Hash(-42270900)]
         [FieldIndex(12)]
-        public Sdk.PointerRef TrajAngularThreshold { get { return _TrajAngularThreshold; } set { _TrajAngularThreshold = value; } }
+        public PointerRef TrajAngularThreshold { get { return _TrajAngularThreshold; } set { _TrajAngularThreshold = value; } }
         [EbxFieldMeta(49, 144, typeof(AntAsset), false, 0)]
         [Hash(-1130544276)]
         [FieldIndex(13)]
-        public Sdk.PointerRef RootTension { get { return _RootTension; } set { _RootTension = value; } }
+        public PointerRef RootTension { get { return _RootTension; } set { _RootTension = value; } }
         [EbxFieldMeta(49, 152, typeof(AntAsset), false, 0)]
         [Hash(-1362302462)]
         [FieldIndex(14)]
-        public Sdk.PointerRef MusclesTension { get { return _MusclesTension; } set { _MusclesTension = value; } }
+        public PointerRef MusclesTension { get { return _MusclesTension; } set { _MusclesTension = value; } }
         /// <summary>
         /// These float fields have no initializer and so default to 0.
         /// </summary>
@@ -112,19 +112,19 @@ namespace Sdk.Ebx
         [FieldIndex(21)]
         public float BlendTicks { get { return _BlendTicks; } set { _BlendTicks = value; } }
 
-        protected Sdk.PointerRef _FallMatchControllerAsset;
-        protected Sdk.PointerRef _LocoPTMControllerAsset;
-        protected Sdk.PointerRef _GetupMatchControllerAsset;
-        protected Sdk.PointerRef _FallIdleMatchControllerAsset;
-        protected Sdk.PointerRef _HipsJointMapTemplateId;
-        protected Sdk.PointerRef _FallDone;
-        protected Sdk.PointerRef _DebugCategory;
-        protected Sdk.PointerRef _CollisionTrigger;
-        protected Sdk.PointerRef _CollisionForce;
-        protected Sdk.PointerRef _TrajLinearThreshold;
-        protected Sdk.PointerRef _TrajAngularThreshold;
-        protected Sdk.PointerRef _RootTension;
-        protected Sdk.PointerRef _MusclesTension;
+        protected PointerRef _FallMatchControllerAsset;
+        protected PointerRef _LocoPTMControllerAsset;
+        protected PointerRef _GetupMatchControllerAsset;
+        protected PointerRef _FallIdleMatchControllerAsset;
+        protected PointerRef _HipsJointMapTemplateId;
+        protected PointerRef _FallDone;
+        protected PointerRef _DebugCategory;
+        protected PointerRef _CollisionTrigger;
+        protected PointerRef _CollisionForce;
+        protected PointerRef _TrajLinearThreshold;
+        protected PointerRef _TrajAngularThreshold;
+        protected PointerRef _RootTension;
+        protected PointerRef _MusclesTension;
         protected float _StumbleCostThreshold;
         protected float _RecoveryCostThreshold;
         protected float _LocoCostThreshold;

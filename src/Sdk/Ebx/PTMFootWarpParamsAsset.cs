@@ -18,28 +18,28 @@ namespace Sdk.Ebx
 		/// Each Override reference pairs by name with a plain value declared further down, except
 		/// the two Output references, which have no plain counterpart.
 		/// </summary>
-		protected Sdk.PointerRef _EnableFootWarpOverride;
-		protected Sdk.PointerRef _FootWarpSpeedDampingOverride;
-		protected Sdk.PointerRef _FootWarpSpeedTimeScaleWeightOverride;
-		protected Sdk.PointerRef _FootWarpSpeedMultMinDistPercentOverride;
-		protected Sdk.PointerRef _FootWarpSpeedMultMaxDistPercentOverride;
-		protected Sdk.PointerRef _FootWarpAngleDampingOverride;
-		protected Sdk.PointerRef _FootWarpAnkleRotationWeightOverride;
-		protected Sdk.PointerRef _FootWarpMaxSpeedMultiplierOverride;
-		protected Sdk.PointerRef _FootWarpMaxMoveAngleAdjustOverride;
-		protected Sdk.PointerRef _FootWarpLeanAccelDampingOverride;
-		protected Sdk.PointerRef _FootWarpLeanMaxAccelOverride;
-		protected Sdk.PointerRef _FootWarpLeanClipMaxAccelOverride;
-		protected Sdk.PointerRef _FootWarpLeanSpineAdjustOverride;
-		protected Sdk.PointerRef _FootWarpLeanAnkleRotationWeightOverride;
-		protected Sdk.PointerRef _FootWarpLeanNumAdjustJointsOverride;
-		protected Sdk.PointerRef _FootWarpLeanMaxSideAngleOverride;
-		protected Sdk.PointerRef _FootWarpLeanMaxFwdBackAngleOverride;
-		protected Sdk.PointerRef _OutputFootWarpLeanSideAngle;
-		protected Sdk.PointerRef _OutputFootWarpLeanFwdBackAngle;
-		protected Sdk.PointerRef _FootWarpLeanHorizonTicksOverride;
-		protected Sdk.PointerRef _FootWarpMoveAngleSpineAdjustOverride;
-		protected Sdk.PointerRef _CadenceScaleOverride;
+		protected PointerRef _EnableFootWarpOverride;
+		protected PointerRef _FootWarpSpeedDampingOverride;
+		protected PointerRef _FootWarpSpeedTimeScaleWeightOverride;
+		protected PointerRef _FootWarpSpeedMultMinDistPercentOverride;
+		protected PointerRef _FootWarpSpeedMultMaxDistPercentOverride;
+		protected PointerRef _FootWarpAngleDampingOverride;
+		protected PointerRef _FootWarpAnkleRotationWeightOverride;
+		protected PointerRef _FootWarpMaxSpeedMultiplierOverride;
+		protected PointerRef _FootWarpMaxMoveAngleAdjustOverride;
+		protected PointerRef _FootWarpLeanAccelDampingOverride;
+		protected PointerRef _FootWarpLeanMaxAccelOverride;
+		protected PointerRef _FootWarpLeanClipMaxAccelOverride;
+		protected PointerRef _FootWarpLeanSpineAdjustOverride;
+		protected PointerRef _FootWarpLeanAnkleRotationWeightOverride;
+		protected PointerRef _FootWarpLeanNumAdjustJointsOverride;
+		protected PointerRef _FootWarpLeanMaxSideAngleOverride;
+		protected PointerRef _FootWarpLeanMaxFwdBackAngleOverride;
+		protected PointerRef _OutputFootWarpLeanSideAngle;
+		protected PointerRef _OutputFootWarpLeanFwdBackAngle;
+		protected PointerRef _FootWarpLeanHorizonTicksOverride;
+		protected PointerRef _FootWarpMoveAngleSpineAdjustOverride;
+		protected PointerRef _CadenceScaleOverride;
 		/// <summary>
 		/// The plain values start here in the same order as their indexes, so a new field goes at
 		/// the end of its group and after the highest index.
@@ -83,119 +83,119 @@ namespace Sdk.Ebx
 		/// index 22 lands at 40 + 21 × 8 = 208.
 		/// </summary>
 		[FieldIndexAttribute(1), HashAttribute(-1330662446), EbxFieldMetaAttribute(49, 40, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef EnableFootWarpOverride
+		public PointerRef EnableFootWarpOverride
 		{
 			get { return _EnableFootWarpOverride; }
 			set { _EnableFootWarpOverride = value; }
 		}
 
 		[FieldIndexAttribute(2), HashAttribute(-1266558248), EbxFieldMetaAttribute(49, 48, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef FootWarpSpeedDampingOverride
+		public PointerRef FootWarpSpeedDampingOverride
 		{
 			get { return _FootWarpSpeedDampingOverride; }
 			set { _FootWarpSpeedDampingOverride = value; }
 		}
 
 		[FieldIndexAttribute(3), HashAttribute(729118181), EbxFieldMetaAttribute(49, 56, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef FootWarpSpeedTimeScaleWeightOverride
+		public PointerRef FootWarpSpeedTimeScaleWeightOverride
 		{
 			get { return _FootWarpSpeedTimeScaleWeightOverride; }
 			set { _FootWarpSpeedTimeScaleWeightOverride = value; }
 		}
 
 		[FieldIndexAttribute(4), HashAttribute(-649037353), EbxFieldMetaAttribute(49, 64, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef FootWarpSpeedMultMinDistPercentOverride
+		public PointerRef FootWarpSpeedMultMinDistPercentOverride
 		{
 			get { return _FootWarpSpeedMultMinDistPercentOverride; }
 			set { _FootWarpSpeedMultMinDistPercentOverride = value; }
 		}
 
 		[FieldIndexAttribute(5), HashAttribute(-1098623672), EbxFieldMetaAttribute(49, 72, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef FootWarpSpeedMultMaxDistPercentOverride
+		public PointerRef FootWarpSpeedMultMaxDistPercentOverride
 		{
 			get { return _FootWarpSpeedMultMaxDistPercentOverride; }
 			set { _FootWarpSpeedMultMaxDistPercentOverride = value; }
 		}
 
 		[FieldIndexAttribute(6), HashAttribute(-857527615), EbxFieldMetaAttribute(49, 80, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef FootWarpAngleDampingOverride
+		public PointerRef FootWarpAngleDampingOverride
 		{
 			get { return _FootWarpAngleDampingOverride; }
 			set { _FootWarpAngleDampingOverride = value; }
 		}
 
 		[FieldIndexAttribute(7), HashAttribute(-204369043), EbxFieldMetaAttribute(49, 88, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef FootWarpAnkleRotationWeightOverride
+		public PointerRef FootWarpAnkleRotationWeightOverride
 		{
 			get { return _FootWarpAnkleRotationWeightOverride; }
 			set { _FootWarpAnkleRotationWeightOverride = value; }
 		}
 
 		[FieldIndexAttribute(8), HashAttribute(-729264535), EbxFieldMetaAttribute(49, 96, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef FootWarpMaxSpeedMultiplierOverride
+		public PointerRef FootWarpMaxSpeedMultiplierOverride
 		{
 			get { return _FootWarpMaxSpeedMultiplierOverride; }
 			set { _FootWarpMaxSpeedMultiplierOverride = value; }
 		}
 
 		[FieldIndexAttribute(9), HashAttribute(171173882), EbxFieldMetaAttribute(49, 104, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef FootWarpMaxMoveAngleAdjustOverride
+		public PointerRef FootWarpMaxMoveAngleAdjustOverride
 		{
 			get { return _FootWarpMaxMoveAngleAdjustOverride; }
 			set { _FootWarpMaxMoveAngleAdjustOverride = value; }
 		}
 
 		[FieldIndexAttribute(10), HashAttribute(-237234014), EbxFieldMetaAttribute(49, 112, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef FootWarpLeanAccelDampingOverride
+		public PointerRef FootWarpLeanAccelDampingOverride
 		{
 			get { return _FootWarpLeanAccelDampingOverride; }
 			set { _FootWarpLeanAccelDampingOverride = value; }
 		}
 
 		[FieldIndexAttribute(11), HashAttribute(746631741), EbxFieldMetaAttribute(49, 120, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef FootWarpLeanMaxAccelOverride
+		public PointerRef FootWarpLeanMaxAccelOverride
 		{
 			get { return _FootWarpLeanMaxAccelOverride; }
 			set { _FootWarpLeanMaxAccelOverride = value; }
 		}
 
 		[FieldIndexAttribute(12), HashAttribute(-1620828388), EbxFieldMetaAttribute(49, 128, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef FootWarpLeanClipMaxAccelOverride
+		public PointerRef FootWarpLeanClipMaxAccelOverride
 		{
 			get { return _FootWarpLeanClipMaxAccelOverride; }
 			set { _FootWarpLeanClipMaxAccelOverride = value; }
 		}
 
 		[FieldIndexAttribute(13), HashAttribute(-2014948314), EbxFieldMetaAttribute(49, 136, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef FootWarpLeanSpineAdjustOverride
+		public PointerRef FootWarpLeanSpineAdjustOverride
 		{
 			get { return _FootWarpLeanSpineAdjustOverride; }
 			set { _FootWarpLeanSpineAdjustOverride = value; }
 		}
 
 		[FieldIndexAttribute(14), HashAttribute(2084020535), EbxFieldMetaAttribute(49, 144, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef FootWarpLeanAnkleRotationWeightOverride
+		public PointerRef FootWarpLeanAnkleRotationWeightOverride
 		{
 			get { return _FootWarpLeanAnkleRotationWeightOverride; }
 			set { _FootWarpLeanAnkleRotationWeightOverride = value; }
 		}
 
 		[FieldIndexAttribute(15), HashAttribute(-702888245), EbxFieldMetaAttribute(49, 152, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef FootWarpLeanNumAdjustJointsOverride
+		public PointerRef FootWarpLeanNumAdjustJointsOverride
 		{
 			get { return _FootWarpLeanNumAdjustJointsOverride; }
 			set { _FootWarpLeanNumAdjustJointsOverride = value; }
 		}
 
 		[FieldIndexAttribute(16), HashAttribute(934084688), EbxFieldMetaAttribute(49, 160, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef FootWarpLeanMaxSideAngleOverride
+		public PointerRef FootWarpLeanMaxSideAngleOverride
 		{
 			get { return _FootWarpLeanMaxSideAngleOverride; }
 			set { _FootWarpLeanMaxSideAngleOverride = value; }
 		}
 
 		[FieldIndexAttribute(17), HashAttribute(-1760027856), EbxFieldMetaAttribute(49, 168, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef FootWarpLeanMaxFwdBackAngleOverride
+		public PointerRef FootWarpLeanMaxFwdBackAngleOverride
 		{
 			get { return _FootWarpLeanMaxFwdBackAngleOverride; }
 			set { _FootWarpLeanMaxFwdBackAngleOverride = value; }
@@ -207,14 +207,14 @@ namespace Sdk.Ebx
 		/// indexes.
 		/// </summary>
 		[FieldIndexAttribute(18), HashAttribute(1983142351), EbxFieldMetaAttribute(49, 176, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef OutputFootWarpLeanSideAngle
+		public PointerRef OutputFootWarpLeanSideAngle
 		{
 			get { return _OutputFootWarpLeanSideAngle; }
 			set { _OutputFootWarpLeanSideAngle = value; }
 		}
 
 		[FieldIndexAttribute(19), HashAttribute(276857882), EbxFieldMetaAttribute(49, 184, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef OutputFootWarpLeanFwdBackAngle
+		public PointerRef OutputFootWarpLeanFwdBackAngle
 		{
 			get { return _OutputFootWarpLeanFwdBackAngle; }
 			set { _OutputFootWarpLeanFwdBackAngle = value; }
@@ -225,14 +225,14 @@ namespace Sdk.Ebx
 		/// reference.
 		/// </summary>
 		[FieldIndexAttribute(20), HashAttribute(-721617293), EbxFieldMetaAttribute(49, 192, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef FootWarpLeanHorizonTicksOverride
+		public PointerRef FootWarpLeanHorizonTicksOverride
 		{
 			get { return _FootWarpLeanHorizonTicksOverride; }
 			set { _FootWarpLeanHorizonTicksOverride = value; }
 		}
 
 		[FieldIndexAttribute(21), HashAttribute(691185738), EbxFieldMetaAttribute(49, 200, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef FootWarpMoveAngleSpineAdjustOverride
+		public PointerRef FootWarpMoveAngleSpineAdjustOverride
 		{
 			get { return _FootWarpMoveAngleSpineAdjustOverride; }
 			set { _FootWarpMoveAngleSpineAdjustOverride = value; }
@@ -243,7 +243,7 @@ namespace Sdk.Ebx
 		/// it.
 		/// </summary>
 		[FieldIndexAttribute(22), HashAttribute(744831109), EbxFieldMetaAttribute(49, 208, typeof(AntAsset), false, 0)]
-		public Sdk.PointerRef CadenceScaleOverride
+		public PointerRef CadenceScaleOverride
 		{
 			get { return _CadenceScaleOverride; }
 			set { _CadenceScaleOverride = value; }

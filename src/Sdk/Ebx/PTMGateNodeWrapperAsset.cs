@@ -14,11 +14,11 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 48, typeof(GateNodeTypeAsset), false, 0)]
         [Hash(1850447061)]
         [FieldIndex(1)]
-        public Sdk.PointerRef GateNodeType { get { return _GateNodeType; } set { _GateNodeType = value; } }
+        public PointerRef GateNodeType { get { return _GateNodeType; } set { _GateNodeType = value; } }
         [EbxFieldMeta(49, 56, typeof(AntAsset), false, 0)]
         [Hash(883297839)]
         [FieldIndex(2)]
-        public Sdk.PointerRef PTMController { get { return _PTMController; } set { _PTMController = value; } }
+        public PointerRef PTMController { get { return _PTMController; } set { _PTMController = value; } }
         /// <summary>
         /// A pointer override sits next to the inline CostThreshold float. Both are stored, and
         /// nothing in this class picks between them.
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 64, typeof(AntAsset), false, 0)]
         [Hash(754896548)]
         [FieldIndex(3)]
-        public Sdk.PointerRef CostThresholdOverride { get { return _CostThresholdOverride; } set { _CostThresholdOverride = value; } }
+        public PointerRef CostThresholdOverride { get { return _CostThresholdOverride; } set { _CostThresholdOverride = value; } }
         [EbxFieldMeta(16691, 72, null, false, 0)]
         [Hash(1793897043)]
         [FieldIndex(4)]
@@ -43,9 +43,9 @@ namespace Sdk.Ebx
         [FieldIndex(6)]
         public bool ForceBranchOut { get { return _ForceBranchOut; } set { _ForceBranchOut = value; } }
 
-        protected Sdk.PointerRef _GateNodeType;
-        protected Sdk.PointerRef _PTMController;
-        protected Sdk.PointerRef _CostThresholdOverride;
+        protected PointerRef _GateNodeType;
+        protected PointerRef _PTMController;
+        protected PointerRef _CostThresholdOverride;
         protected float _CostThreshold;
         protected float _CostRelaxation;
         protected bool _ForceBranchOut;

@@ -4,10 +4,10 @@ namespace Sdk.Ebx {
     /// size in bytes, 112, and the last field ends at offset 181, so adding, removing or resizing a
     /// field means updating the offsets and this size together.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)112, "AnimationMotionSynthesis")]
-    [global::GuidAttribute("f02838e8-cd7e-022e-f445-a347b65b584c")]
-    [global::TypeInfoGuidAttribute("022ecd7e-45f4-47a3-b65b-584cf26e43a1")]
-    [global::HashAttribute(1955560196)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)112, "AnimationMotionSynthesis")]
+    [GuidAttribute("f02838e8-cd7e-022e-f445-a347b65b584c")]
+    [TypeInfoGuidAttribute("022ecd7e-45f4-47a3-b65b-584cf26e43a1")]
+    [HashAttribute(1955560196)]
     public class PTMLocomotionFilterParamsAsset : AntAsset {
         /// <summary>
         /// Each PointerRef override sits at its own 8-byte slot starting at offset 40, then 48, 56
@@ -15,18 +15,18 @@ namespace Sdk.Ebx {
         /// so reordering these backing fields is harmless but reordering the attribute offsets is
         /// not.
         /// </summary>
-        protected Sdk.PointerRef _MotionFilterStartStopOverride;
-        protected Sdk.PointerRef _FootSweepFilterEnableOverride;
-        protected Sdk.PointerRef _MaxSpeedToPlayStartOverride;
-        protected Sdk.PointerRef _MaxSpeedToPlayStopOverride;
-        protected Sdk.PointerRef _MaxSpeedToPlayTurnOnSpotOverride;
-        protected Sdk.PointerRef _MaxFacingVelocityToPlayTurnOnSpotOverride;
-        protected Sdk.PointerRef _MinDrasticTurnAngleOverride;
-        protected Sdk.PointerRef _MaxConstantCycleSpeedDiffOverride;
-        protected Sdk.PointerRef _MaxConstantCycleSpeedDiffPercentOverride;
-        protected Sdk.PointerRef _MaxConstantCycleMoveAngleDiffOverride;
-        protected Sdk.PointerRef _MaxConstantCycleFacingDiffOverride;
-        protected Sdk.PointerRef _FaceAngleIdleToleranceOverride;
+        protected PointerRef _MotionFilterStartStopOverride;
+        protected PointerRef _FootSweepFilterEnableOverride;
+        protected PointerRef _MaxSpeedToPlayStartOverride;
+        protected PointerRef _MaxSpeedToPlayStopOverride;
+        protected PointerRef _MaxSpeedToPlayTurnOnSpotOverride;
+        protected PointerRef _MaxFacingVelocityToPlayTurnOnSpotOverride;
+        protected PointerRef _MinDrasticTurnAngleOverride;
+        protected PointerRef _MaxConstantCycleSpeedDiffOverride;
+        protected PointerRef _MaxConstantCycleSpeedDiffPercentOverride;
+        protected PointerRef _MaxConstantCycleMoveAngleDiffOverride;
+        protected PointerRef _MaxConstantCycleFacingDiffOverride;
+        protected PointerRef _FaceAngleIdleToleranceOverride;
         /// <summary>
         /// The plain floats start at offset 136, right after the last 8-byte pointer slot that ends
         /// at 136, and each takes 4 bytes: 136, 140, 144 … 176.
@@ -53,10 +53,10 @@ namespace Sdk.Ebx {
         /// Offset 40 is the first field after the AntAsset base data, so the base class is taken to
         /// occupy bytes 0 to 39. FieldIndex 1 marks it as the first field declared by this class.
         /// </summary>
-        [global::HashAttribute(-1299835133)]
-        [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef MotionFilterStartStopOverride {
+        [HashAttribute(-1299835133)]
+        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef MotionFilterStartStopOverride {
             get {
                 return this._MotionFilterStartStopOverride;
             }
@@ -65,10 +65,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(726780544)]
-        [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef FootSweepFilterEnableOverride {
+        [HashAttribute(726780544)]
+        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef FootSweepFilterEnableOverride {
             get {
                 return this._FootSweepFilterEnableOverride;
             }
@@ -81,10 +81,10 @@ namespace Sdk.Ebx {
         /// The override pointers are typed to AntAsset instead of a float-specific asset, so any
         /// AntAsset reference is accepted here at the type level.
         /// </summary>
-        [global::HashAttribute(29616658)]
-        [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public Sdk.PointerRef MaxSpeedToPlayStartOverride {
+        [HashAttribute(29616658)]
+        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef MaxSpeedToPlayStartOverride {
             get {
                 return this._MaxSpeedToPlayStartOverride;
             }
@@ -93,10 +93,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1328157632)]
-        [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
-        public Sdk.PointerRef MaxSpeedToPlayStopOverride {
+        [HashAttribute(-1328157632)]
+        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef MaxSpeedToPlayStopOverride {
             get {
                 return this._MaxSpeedToPlayStopOverride;
             }
@@ -105,10 +105,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-450185861)]
-        [global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
-        public Sdk.PointerRef MaxSpeedToPlayTurnOnSpotOverride {
+        [HashAttribute(-450185861)]
+        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(5)]
+        public PointerRef MaxSpeedToPlayTurnOnSpotOverride {
             get {
                 return this._MaxSpeedToPlayTurnOnSpotOverride;
             }
@@ -117,10 +117,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(945858078)]
-        [global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
-        public Sdk.PointerRef MaxFacingVelocityToPlayTurnOnSpotOverride {
+        [HashAttribute(945858078)]
+        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(6)]
+        public PointerRef MaxFacingVelocityToPlayTurnOnSpotOverride {
             get {
                 return this._MaxFacingVelocityToPlayTurnOnSpotOverride;
             }
@@ -129,10 +129,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-2021679399)]
-        [global::EbxFieldMetaAttribute((ushort)49, 88u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
-        public Sdk.PointerRef MinDrasticTurnAngleOverride {
+        [HashAttribute(-2021679399)]
+        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(7)]
+        public PointerRef MinDrasticTurnAngleOverride {
             get {
                 return this._MinDrasticTurnAngleOverride;
             }
@@ -141,10 +141,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1560408987)]
-        [global::EbxFieldMetaAttribute((ushort)49, 96u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
-        public Sdk.PointerRef MaxConstantCycleSpeedDiffOverride {
+        [HashAttribute(-1560408987)]
+        [EbxFieldMetaAttribute((ushort)49, 96u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(8)]
+        public PointerRef MaxConstantCycleSpeedDiffOverride {
             get {
                 return this._MaxConstantCycleSpeedDiffOverride;
             }
@@ -153,10 +153,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(512002466)]
-        [global::EbxFieldMetaAttribute((ushort)49, 104u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
-        public Sdk.PointerRef MaxConstantCycleSpeedDiffPercentOverride {
+        [HashAttribute(512002466)]
+        [EbxFieldMetaAttribute((ushort)49, 104u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(9)]
+        public PointerRef MaxConstantCycleSpeedDiffPercentOverride {
             get {
                 return this._MaxConstantCycleSpeedDiffPercentOverride;
             }
@@ -165,10 +165,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1397728988)]
-        [global::EbxFieldMetaAttribute((ushort)49, 112u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
-        public Sdk.PointerRef MaxConstantCycleMoveAngleDiffOverride {
+        [HashAttribute(1397728988)]
+        [EbxFieldMetaAttribute((ushort)49, 112u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(10)]
+        public PointerRef MaxConstantCycleMoveAngleDiffOverride {
             get {
                 return this._MaxConstantCycleMoveAngleDiffOverride;
             }
@@ -177,10 +177,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1361080661)]
-        [global::EbxFieldMetaAttribute((ushort)49, 120u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
-        public Sdk.PointerRef MaxConstantCycleFacingDiffOverride {
+        [HashAttribute(1361080661)]
+        [EbxFieldMetaAttribute((ushort)49, 120u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(11)]
+        public PointerRef MaxConstantCycleFacingDiffOverride {
             get {
                 return this._MaxConstantCycleFacingDiffOverride;
             }
@@ -189,10 +189,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1871764726)]
-        [global::EbxFieldMetaAttribute((ushort)49, 128u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
-        public Sdk.PointerRef FaceAngleIdleToleranceOverride {
+        [HashAttribute(-1871764726)]
+        [EbxFieldMetaAttribute((ushort)49, 128u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(12)]
+        public PointerRef FaceAngleIdleToleranceOverride {
             get {
                 return this._FaceAngleIdleToleranceOverride;
             }
@@ -205,9 +205,9 @@ namespace Sdk.Ebx {
         /// The type code for every float field in this class is 16691 and carries no referenced
         /// type, unlike the pointer fields that name AntAsset.
         /// </summary>
-        [global::HashAttribute(200798818)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 136u, (global::System.Type)(null), false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(200798818)]
+        [EbxFieldMetaAttribute((ushort)16691, 136u, (global::System.Type)(null), false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public float MaxSpeedToPlayStart {
             get {
                 return this._MaxSpeedToPlayStart;
@@ -217,9 +217,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(908781993)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 140u, (global::System.Type)(null), false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(908781993)]
+        [EbxFieldMetaAttribute((ushort)16691, 140u, (global::System.Type)(null), false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public float MaxSpeedToPlayStop {
             get {
                 return this._MaxSpeedToPlayStop;
@@ -229,9 +229,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(151336168)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 144u, (global::System.Type)(null), false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(151336168)]
+        [EbxFieldMetaAttribute((ushort)16691, 144u, (global::System.Type)(null), false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public float MaxSpeedToPlayTurnOnSpot {
             get {
                 return this._MaxSpeedToPlayTurnOnSpot;
@@ -241,9 +241,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1203595387)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 148u, (global::System.Type)(null), false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-1203595387)]
+        [EbxFieldMetaAttribute((ushort)16691, 148u, (global::System.Type)(null), false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public float MaxFacingVelocityToPlayTurnOnSpot {
             get {
                 return this._MaxFacingVelocityToPlayTurnOnSpot;
@@ -253,9 +253,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-414608015)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 152u, (global::System.Type)(null), false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-414608015)]
+        [EbxFieldMetaAttribute((ushort)16691, 152u, (global::System.Type)(null), false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public float MinDrasticTurnAngle {
             get {
                 return this._MinDrasticTurnAngle;
@@ -265,9 +265,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-866258172)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 156u, (global::System.Type)(null), false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-866258172)]
+        [EbxFieldMetaAttribute((ushort)16691, 156u, (global::System.Type)(null), false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public float MaxConstantCycleSpeedDiff {
             get {
                 return this._MaxConstantCycleSpeedDiff;
@@ -277,9 +277,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-705149803)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 160u, (global::System.Type)(null), false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(-705149803)]
+        [EbxFieldMetaAttribute((ushort)16691, 160u, (global::System.Type)(null), false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public float MaxConstantCycleSpeedDiffPercent {
             get {
                 return this._MaxConstantCycleSpeedDiffPercent;
@@ -289,9 +289,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-889239)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 164u, (global::System.Type)(null), false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(-889239)]
+        [EbxFieldMetaAttribute((ushort)16691, 164u, (global::System.Type)(null), false, (ushort)0)]
+        [FieldIndexAttribute(20)]
         public float MaxConstantCycleMoveAngleDiff {
             get {
                 return this._MaxConstantCycleMoveAngleDiff;
@@ -301,9 +301,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(898739177)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 168u, (global::System.Type)(null), false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(898739177)]
+        [EbxFieldMetaAttribute((ushort)16691, 168u, (global::System.Type)(null), false, (ushort)0)]
+        [FieldIndexAttribute(21)]
         public float MaxConstantCycleFacingDiff {
             get {
                 return this._MaxConstantCycleFacingDiff;
@@ -318,9 +318,9 @@ namespace Sdk.Ebx {
         /// it only takes the value stored here. FaceAngleIdleTolerance, by contrast, has its
         /// override slot at 128.
         /// </summary>
-        [global::HashAttribute(-554366282)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 172u, (global::System.Type)(null), false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(-554366282)]
+        [EbxFieldMetaAttribute((ushort)16691, 172u, (global::System.Type)(null), false, (ushort)0)]
+        [FieldIndexAttribute(22)]
         public float MaxFootSpeedToIdle {
             get {
                 return this._MaxFootSpeedToIdle;
@@ -330,9 +330,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-406424700)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 176u, (global::System.Type)(null), false, (ushort)0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(-406424700)]
+        [EbxFieldMetaAttribute((ushort)16691, 176u, (global::System.Type)(null), false, (ushort)0)]
+        [FieldIndexAttribute(23)]
         public float FaceAngleIdleTolerance {
             get {
                 return this._FaceAngleIdleTolerance;
@@ -346,9 +346,9 @@ namespace Sdk.Ebx {
         /// The type code 16547 is used for every bool field across these classes, and each bool
         /// takes one byte.
         /// </summary>
-        [global::HashAttribute(-469308768)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 180u, (global::System.Type)(null), false, (ushort)0)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(-469308768)]
+        [EbxFieldMetaAttribute((ushort)16547, 180u, (global::System.Type)(null), false, (ushort)0)]
+        [FieldIndexAttribute(24)]
         public bool MotionFilterStartStop {
             get {
                 return this._MotionFilterStartStop;
@@ -358,9 +358,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1234305859)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 181u, (global::System.Type)(null), false, (ushort)0)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(1234305859)]
+        [EbxFieldMetaAttribute((ushort)16547, 181u, (global::System.Type)(null), false, (ushort)0)]
+        [FieldIndexAttribute(25)]
         public bool FootSweepFilterEnable {
             get {
                 return this._FootSweepFilterEnable;

@@ -4,20 +4,20 @@ namespace Sdk.Ebx {
     /// offsets shown reach 90. A tool that trusts this size for allocation or copying must be
     /// checked against those offsets.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "AnimationMotionSynthesis")]
-    [global::GuidAttribute("82177194-1584-c52a-d0cc-0ea73c19b41b")]
-    [global::TypeInfoGuidAttribute("c52a1584-ccd0-a70e-3c19-b41b8de1bed0")]
-    [global::HashAttribute(1025780921)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "AnimationMotionSynthesis")]
+    [GuidAttribute("82177194-1584-c52a-d0cc-0ea73c19b41b")]
+    [TypeInfoGuidAttribute("c52a1584-ccd0-a70e-3c19-b41b8de1bed0")]
+    [HashAttribute(1025780921)]
     public class PTMMasterDatabaseAsset : AntAsset {
         /// <summary>
         /// The fourth attribute argument is true for both list fields and false for single values,
         /// and the type code is 68 for both lists. Here the element type is PTMDatabaseAsset, so
         /// each entry should reference an asset of that type.
         /// </summary>
-        [global::HashAttribute(1545880171)]
-        [global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(PTMDatabaseAsset), true, (ushort)48)]
-        [global::FieldIndexAttribute(1)]
-        public global::System.Collections.Generic.List<Sdk.PointerRef> Databases {
+        [HashAttribute(1545880171)]
+        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(PTMDatabaseAsset), true, (ushort)48)]
+        [FieldIndexAttribute(1)]
+        public global::System.Collections.Generic.List<PointerRef> Databases {
             get {
                 return this._Databases;
             }
@@ -31,9 +31,9 @@ namespace Sdk.Ebx {
         /// entry indexes into Databases, but nothing here checks the range. An entry at or past
         /// Databases.Count, or below zero, is stored as is.
         /// </summary>
-        [global::HashAttribute(-2092208593)]
-        [global::EbxFieldMetaAttribute((ushort)68, 48u, (global::System.Type)(null), true, (ushort)16627)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-2092208593)]
+        [EbxFieldMetaAttribute((ushort)68, 48u, (global::System.Type)(null), true, (ushort)16627)]
+        [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<int> MotionTypeDatabaseTable {
             get {
                 return this._MotionTypeDatabaseTable;
@@ -47,10 +47,10 @@ namespace Sdk.Ebx {
         /// Unlike the other pointer fields, EvaluationActorProvider carries no referenced type, so
         /// its target type is not constrained by this attribute.
         /// </summary>
-        [global::HashAttribute(1632967169)]
-        [global::EbxFieldMetaAttribute((ushort)49, 56u, (global::System.Type)(null), false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public Sdk.PointerRef EvaluationActorProvider {
+        [HashAttribute(1632967169)]
+        [EbxFieldMetaAttribute((ushort)49, 56u, (global::System.Type)(null), false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef EvaluationActorProvider {
             get {
                 return this._EvaluationActorProvider;
             }
@@ -59,10 +59,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1796235276)]
-        [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
-        public Sdk.PointerRef InterruptAnimationOnEnterOverride {
+        [HashAttribute(-1796235276)]
+        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef InterruptAnimationOnEnterOverride {
             get {
                 return this._InterruptAnimationOnEnterOverride;
             }
@@ -71,10 +71,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-849157559)]
-        [global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
-        public Sdk.PointerRef InterruptAnimationOnExitOverride {
+        [HashAttribute(-849157559)]
+        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(5)]
+        public PointerRef InterruptAnimationOnExitOverride {
             get {
                 return this._InterruptAnimationOnExitOverride;
             }
@@ -87,10 +87,10 @@ namespace Sdk.Ebx {
         /// PreviewScale is a pointer to an AntAsset, not a number, even though its name reads like
         /// a scalar.
         /// </summary>
-        [global::HashAttribute(-747463338)]
-        [global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
-        public Sdk.PointerRef PreviewScale {
+        [HashAttribute(-747463338)]
+        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(6)]
+        public PointerRef PreviewScale {
             get {
                 return this._PreviewScale;
             }
@@ -103,9 +103,9 @@ namespace Sdk.Ebx {
         /// The bools are packed at 88, 89 and 90, right after the last pointer slot that ends at
         /// 88.
         /// </summary>
-        [global::HashAttribute(-283703438)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 88u, (global::System.Type)(null), false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-283703438)]
+        [EbxFieldMetaAttribute((ushort)16547, 88u, (global::System.Type)(null), false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public bool InterruptAnimationOnEnter {
             get {
                 return this._InterruptAnimationOnEnter;
@@ -115,9 +115,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1074188523)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 89u, (global::System.Type)(null), false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(1074188523)]
+        [EbxFieldMetaAttribute((ushort)16547, 89u, (global::System.Type)(null), false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public bool InterruptAnimationOnExit {
             get {
                 return this._InterruptAnimationOnExit;
@@ -127,9 +127,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1384193071)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 90u, (global::System.Type)(null), false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1384193071)]
+        [EbxFieldMetaAttribute((ushort)16547, 90u, (global::System.Type)(null), false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public bool FallbackToDefaultDatabase {
             get {
                 return this._FallbackToDefaultDatabase;
@@ -142,12 +142,12 @@ namespace Sdk.Ebx {
         /// Both lists start out empty rather than null, so a freshly built asset can be added to or
         /// enumerated without a null check. A setter can still store null, though.
         /// </summary>
-        protected global::System.Collections.Generic.List<Sdk.PointerRef> _Databases = new global::System.Collections.Generic.List<Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _Databases = new global::System.Collections.Generic.List<PointerRef>();
         protected global::System.Collections.Generic.List<int> _MotionTypeDatabaseTable = new global::System.Collections.Generic.List<int>();
-        protected Sdk.PointerRef _EvaluationActorProvider;
-        protected Sdk.PointerRef _InterruptAnimationOnEnterOverride;
-        protected Sdk.PointerRef _InterruptAnimationOnExitOverride;
-        protected Sdk.PointerRef _PreviewScale;
+        protected PointerRef _EvaluationActorProvider;
+        protected PointerRef _InterruptAnimationOnEnterOverride;
+        protected PointerRef _InterruptAnimationOnExitOverride;
+        protected PointerRef _PreviewScale;
         protected bool _InterruptAnimationOnEnter;
         protected bool _InterruptAnimationOnExit;
         protected bool _FallbackToDefaultDatabase;

@@ -4,36 +4,36 @@ namespace Sdk.Ebx {
     /// run to 258, so the size and the offsets cannot both describe one flat block. Keep them as
     /// read from the asset type data.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)144, "AnimationMotionSynthesis")]
-    [global::GuidAttribute("19b9b2ab-ef5c-b275-a5a6-cf0629e3f2ed")]
-    [global::TypeInfoGuidAttribute("b275ef5c-a6a5-06cf-29e3-f2ed824bee6b")]
-    [global::HashAttribute(1803999951)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)144, "AnimationMotionSynthesis")]
+    [GuidAttribute("19b9b2ab-ef5c-b275-a5a6-cf0629e3f2ed")]
+    [TypeInfoGuidAttribute("b275ef5c-a6a5-06cf-29e3-f2ed824bee6b")]
+    [HashAttribute(1803999951)]
     public class PTMMatchAsset : ControllerAsset {
         /// <summary>
         /// PTMMatchAsset derives from ControllerAsset, and its first field is at offset 56 with
         /// FieldIndex 2. Bytes before 56, and field index 1, therefore belong to the base data.
         /// </summary>
-        protected Sdk.PointerRef _MotionDatabaseParams;
-        protected Sdk.PointerRef _ScalingParamsAsset;
-        protected Sdk.PointerRef _TicksBeforeSearchOverride;
-        protected Sdk.PointerRef _RootMotionWeightTOverride;
-        protected Sdk.PointerRef _RootMotionWeightQOverride;
-        protected Sdk.PointerRef _BlendParams;
-        protected Sdk.PointerRef _InputPathAsset;
-        protected Sdk.PointerRef _DebugCategory;
-        protected Sdk.PointerRef _DebugDrawDofSetList;
-        protected Sdk.PointerRef _MotionFilterParams;
-        protected Sdk.PointerRef _PhaseFilterParams;
-        protected Sdk.PointerRef _LocomotionFilterParams;
-        protected Sdk.PointerRef _JointsParams;
-        protected Sdk.PointerRef _MotionWarpParams;
-        protected Sdk.PointerRef _PoseCorrectionParams;
-        protected Sdk.PointerRef _EventParams;
-        protected Sdk.PointerRef _OutputParams;
-        protected Sdk.PointerRef _TimeScalingParams;
-        protected Sdk.PointerRef _WarpParams;
-        protected Sdk.PointerRef _InterruptParams;
-        protected Sdk.PointerRef _TargetPose;
+        protected PointerRef _MotionDatabaseParams;
+        protected PointerRef _ScalingParamsAsset;
+        protected PointerRef _TicksBeforeSearchOverride;
+        protected PointerRef _RootMotionWeightTOverride;
+        protected PointerRef _RootMotionWeightQOverride;
+        protected PointerRef _BlendParams;
+        protected PointerRef _InputPathAsset;
+        protected PointerRef _DebugCategory;
+        protected PointerRef _DebugDrawDofSetList;
+        protected PointerRef _MotionFilterParams;
+        protected PointerRef _PhaseFilterParams;
+        protected PointerRef _LocomotionFilterParams;
+        protected PointerRef _JointsParams;
+        protected PointerRef _MotionWarpParams;
+        protected PointerRef _PoseCorrectionParams;
+        protected PointerRef _EventParams;
+        protected PointerRef _OutputParams;
+        protected PointerRef _TimeScalingParams;
+        protected PointerRef _WarpParams;
+        protected PointerRef _InterruptParams;
+        protected PointerRef _TargetPose;
         protected PTMTrajectoryAdjustMethod _TrajAdjustMethod;
         protected uint _ExcludePoseQueueSize;
         protected float _TicksBeforeSearch;
@@ -51,10 +51,10 @@ namespace Sdk.Ebx {
         /// parameter asset type, while ScalingParamsAsset, the three overrides and InputPathAsset
         /// accept any AntAsset.
         /// </summary>
-        [global::HashAttribute(-220963008)]
-        [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(PTMMotionDatabaseParamsAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef MotionDatabaseParams {
+        [HashAttribute(-220963008)]
+        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(PTMMotionDatabaseParamsAsset), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef MotionDatabaseParams {
             get {
                 return this._MotionDatabaseParams;
             }
@@ -63,10 +63,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1313283914)]
-        [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public Sdk.PointerRef ScalingParamsAsset {
+        [HashAttribute(1313283914)]
+        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef ScalingParamsAsset {
             get {
                 return this._ScalingParamsAsset;
             }
@@ -75,10 +75,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1704980644)]
-        [global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
-        public Sdk.PointerRef TicksBeforeSearchOverride {
+        [HashAttribute(-1704980644)]
+        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef TicksBeforeSearchOverride {
             get {
                 return this._TicksBeforeSearchOverride;
             }
@@ -87,10 +87,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-746575492)]
-        [global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
-        public Sdk.PointerRef RootMotionWeightTOverride {
+        [HashAttribute(-746575492)]
+        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(5)]
+        public PointerRef RootMotionWeightTOverride {
             get {
                 return this._RootMotionWeightTOverride;
             }
@@ -99,10 +99,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1998003743)]
-        [global::EbxFieldMetaAttribute((ushort)49, 88u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
-        public Sdk.PointerRef RootMotionWeightQOverride {
+        [HashAttribute(-1998003743)]
+        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(6)]
+        public PointerRef RootMotionWeightQOverride {
             get {
                 return this._RootMotionWeightQOverride;
             }
@@ -111,10 +111,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-303634448)]
-        [global::EbxFieldMetaAttribute((ushort)49, 96u, typeof(PTMBlendParamsAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
-        public Sdk.PointerRef BlendParams {
+        [HashAttribute(-303634448)]
+        [EbxFieldMetaAttribute((ushort)49, 96u, typeof(PTMBlendParamsAsset), false, (ushort)0)]
+        [FieldIndexAttribute(7)]
+        public PointerRef BlendParams {
             get {
                 return this._BlendParams;
             }
@@ -123,10 +123,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1852072947)]
-        [global::EbxFieldMetaAttribute((ushort)49, 104u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
-        public Sdk.PointerRef InputPathAsset {
+        [HashAttribute(1852072947)]
+        [EbxFieldMetaAttribute((ushort)49, 104u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(8)]
+        public PointerRef InputPathAsset {
             get {
                 return this._InputPathAsset;
             }
@@ -135,10 +135,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(947036103)]
-        [global::EbxFieldMetaAttribute((ushort)49, 112u, typeof(DebugCategoryAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
-        public Sdk.PointerRef DebugCategory {
+        [HashAttribute(947036103)]
+        [EbxFieldMetaAttribute((ushort)49, 112u, typeof(DebugCategoryAsset), false, (ushort)0)]
+        [FieldIndexAttribute(9)]
+        public PointerRef DebugCategory {
             get {
                 return this._DebugCategory;
             }
@@ -147,10 +147,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1971422318)]
-        [global::EbxFieldMetaAttribute((ushort)49, 120u, typeof(DofSetListAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
-        public Sdk.PointerRef DebugDrawDofSetList {
+        [HashAttribute(-1971422318)]
+        [EbxFieldMetaAttribute((ushort)49, 120u, typeof(DofSetListAsset), false, (ushort)0)]
+        [FieldIndexAttribute(10)]
+        public PointerRef DebugDrawDofSetList {
             get {
                 return this._DebugDrawDofSetList;
             }
@@ -159,10 +159,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(31639698)]
-        [global::EbxFieldMetaAttribute((ushort)49, 128u, typeof(PTMMotionFilterParamsAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
-        public Sdk.PointerRef MotionFilterParams {
+        [HashAttribute(31639698)]
+        [EbxFieldMetaAttribute((ushort)49, 128u, typeof(PTMMotionFilterParamsAsset), false, (ushort)0)]
+        [FieldIndexAttribute(11)]
+        public PointerRef MotionFilterParams {
             get {
                 return this._MotionFilterParams;
             }
@@ -171,10 +171,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-47962706)]
-        [global::EbxFieldMetaAttribute((ushort)49, 136u, typeof(PTMPhaseFilterParamsAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
-        public Sdk.PointerRef PhaseFilterParams {
+        [HashAttribute(-47962706)]
+        [EbxFieldMetaAttribute((ushort)49, 136u, typeof(PTMPhaseFilterParamsAsset), false, (ushort)0)]
+        [FieldIndexAttribute(12)]
+        public PointerRef PhaseFilterParams {
             get {
                 return this._PhaseFilterParams;
             }
@@ -187,10 +187,10 @@ namespace Sdk.Ebx {
         /// This slot is typed to PTMLocomotionFilterParamsAsset, so the locomotion thresholds
         /// defined in this set of classes are reached from a match asset through this reference.
         /// </summary>
-        [global::HashAttribute(1111977157)]
-        [global::EbxFieldMetaAttribute((ushort)49, 144u, typeof(PTMLocomotionFilterParamsAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
-        public Sdk.PointerRef LocomotionFilterParams {
+        [HashAttribute(1111977157)]
+        [EbxFieldMetaAttribute((ushort)49, 144u, typeof(PTMLocomotionFilterParamsAsset), false, (ushort)0)]
+        [FieldIndexAttribute(13)]
+        public PointerRef LocomotionFilterParams {
             get {
                 return this._LocomotionFilterParams;
             }
@@ -199,10 +199,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(88612976)]
-        [global::EbxFieldMetaAttribute((ushort)49, 152u, typeof(PTMJointsParamsAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
-        public Sdk.PointerRef JointsParams {
+        [HashAttribute(88612976)]
+        [EbxFieldMetaAttribute((ushort)49, 152u, typeof(PTMJointsParamsAsset), false, (ushort)0)]
+        [FieldIndexAttribute(14)]
+        public PointerRef JointsParams {
             get {
                 return this._JointsParams;
             }
@@ -211,10 +211,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1542708829)]
-        [global::EbxFieldMetaAttribute((ushort)49, 160u, typeof(PTMMotionWarpParamsAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
-        public Sdk.PointerRef MotionWarpParams {
+        [HashAttribute(-1542708829)]
+        [EbxFieldMetaAttribute((ushort)49, 160u, typeof(PTMMotionWarpParamsAsset), false, (ushort)0)]
+        [FieldIndexAttribute(15)]
+        public PointerRef MotionWarpParams {
             get {
                 return this._MotionWarpParams;
             }
@@ -223,10 +223,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1016471519)]
-        [global::EbxFieldMetaAttribute((ushort)49, 168u, typeof(PTMPoseCorrectionParamsAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
-        public Sdk.PointerRef PoseCorrectionParams {
+        [HashAttribute(-1016471519)]
+        [EbxFieldMetaAttribute((ushort)49, 168u, typeof(PTMPoseCorrectionParamsAsset), false, (ushort)0)]
+        [FieldIndexAttribute(16)]
+        public PointerRef PoseCorrectionParams {
             get {
                 return this._PoseCorrectionParams;
             }
@@ -235,10 +235,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1093322295)]
-        [global::EbxFieldMetaAttribute((ushort)49, 176u, typeof(PTMEventParamsAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
-        public Sdk.PointerRef EventParams {
+        [HashAttribute(-1093322295)]
+        [EbxFieldMetaAttribute((ushort)49, 176u, typeof(PTMEventParamsAsset), false, (ushort)0)]
+        [FieldIndexAttribute(17)]
+        public PointerRef EventParams {
             get {
                 return this._EventParams;
             }
@@ -247,10 +247,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-895674799)]
-        [global::EbxFieldMetaAttribute((ushort)49, 184u, typeof(PTMOutputParamsAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
-        public Sdk.PointerRef OutputParams {
+        [HashAttribute(-895674799)]
+        [EbxFieldMetaAttribute((ushort)49, 184u, typeof(PTMOutputParamsAsset), false, (ushort)0)]
+        [FieldIndexAttribute(18)]
+        public PointerRef OutputParams {
             get {
                 return this._OutputParams;
             }
@@ -259,10 +259,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1779301978)]
-        [global::EbxFieldMetaAttribute((ushort)49, 192u, typeof(PTMTimeScalingParamsAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
-        public Sdk.PointerRef TimeScalingParams {
+        [HashAttribute(1779301978)]
+        [EbxFieldMetaAttribute((ushort)49, 192u, typeof(PTMTimeScalingParamsAsset), false, (ushort)0)]
+        [FieldIndexAttribute(19)]
+        public PointerRef TimeScalingParams {
             get {
                 return this._TimeScalingParams;
             }
@@ -271,10 +271,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1646611149)]
-        [global::EbxFieldMetaAttribute((ushort)49, 200u, typeof(PTMWarpParamsAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
-        public Sdk.PointerRef WarpParams {
+        [HashAttribute(1646611149)]
+        [EbxFieldMetaAttribute((ushort)49, 200u, typeof(PTMWarpParamsAsset), false, (ushort)0)]
+        [FieldIndexAttribute(20)]
+        public PointerRef WarpParams {
             get {
                 return this._WarpParams;
             }
@@ -283,10 +283,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(483791202)]
-        [global::EbxFieldMetaAttribute((ushort)49, 208u, typeof(PTMInterruptParamsAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
-        public Sdk.PointerRef InterruptParams {
+        [HashAttribute(483791202)]
+        [EbxFieldMetaAttribute((ushort)49, 208u, typeof(PTMInterruptParamsAsset), false, (ushort)0)]
+        [FieldIndexAttribute(21)]
+        public PointerRef InterruptParams {
             get {
                 return this._InterruptParams;
             }
@@ -295,10 +295,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1226732854)]
-        [global::EbxFieldMetaAttribute((ushort)49, 216u, typeof(PoseAssetGS), false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
-        public Sdk.PointerRef TargetPose {
+        [HashAttribute(1226732854)]
+        [EbxFieldMetaAttribute((ushort)49, 216u, typeof(PoseAssetGS), false, (ushort)0)]
+        [FieldIndexAttribute(22)]
+        public PointerRef TargetPose {
             get {
                 return this._TargetPose;
             }
@@ -311,9 +311,9 @@ namespace Sdk.Ebx {
         /// The enum type code 16517 gives a 4-byte slot at 224, followed by the uint at 228.
         /// BlendToTargetPoseEaseType uses the same code at 252.
         /// </summary>
-        [global::HashAttribute(-1405339533)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 224u, (global::System.Type)(null), false, (ushort)0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(-1405339533)]
+        [EbxFieldMetaAttribute((ushort)16517, 224u, (global::System.Type)(null), false, (ushort)0)]
+        [FieldIndexAttribute(23)]
         public PTMTrajectoryAdjustMethod TrajAdjustMethod {
             get {
                 return this._TrajAdjustMethod;
@@ -327,9 +327,9 @@ namespace Sdk.Ebx {
         /// ExcludePoseQueueSize is unsigned, so a negative value cannot be stored. Zero is allowed
         /// by the type.
         /// </summary>
-        [global::HashAttribute(-1896970297)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 228u, (global::System.Type)(null), false, (ushort)0)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(-1896970297)]
+        [EbxFieldMetaAttribute((ushort)16643, 228u, (global::System.Type)(null), false, (ushort)0)]
+        [FieldIndexAttribute(24)]
         public uint ExcludePoseQueueSize {
             get {
                 return this._ExcludePoseQueueSize;
@@ -343,9 +343,9 @@ namespace Sdk.Ebx {
         /// TicksBeforeSearch is a float even though its name counts ticks, so fractional values
         /// survive a round trip.
         /// </summary>
-        [global::HashAttribute(-1924600374)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 232u, (global::System.Type)(null), false, (ushort)0)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(-1924600374)]
+        [EbxFieldMetaAttribute((ushort)16691, 232u, (global::System.Type)(null), false, (ushort)0)]
+        [FieldIndexAttribute(25)]
         public float TicksBeforeSearch {
             get {
                 return this._TicksBeforeSearch;
@@ -359,9 +359,9 @@ namespace Sdk.Ebx {
         /// RootMotionWeightT and RootMotionWeightQ are two separate floats at 236 and 240, each
         /// able to be overridden through its own pointer at 80 and 88.
         /// </summary>
-        [global::HashAttribute(-903323484)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 236u, (global::System.Type)(null), false, (ushort)0)]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(-903323484)]
+        [EbxFieldMetaAttribute((ushort)16691, 236u, (global::System.Type)(null), false, (ushort)0)]
+        [FieldIndexAttribute(26)]
         public float RootMotionWeightT {
             get {
                 return this._RootMotionWeightT;
@@ -371,9 +371,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-152256117)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 240u, (global::System.Type)(null), false, (ushort)0)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(-152256117)]
+        [EbxFieldMetaAttribute((ushort)16691, 240u, (global::System.Type)(null), false, (ushort)0)]
+        [FieldIndexAttribute(27)]
         public float RootMotionWeightQ {
             get {
                 return this._RootMotionWeightQ;
@@ -383,9 +383,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1212729576)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 244u, (global::System.Type)(null), false, (ushort)0)]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(-1212729576)]
+        [EbxFieldMetaAttribute((ushort)16691, 244u, (global::System.Type)(null), false, (ushort)0)]
+        [FieldIndexAttribute(28)]
         public float DebugScale {
             get {
                 return this._DebugScale;
@@ -399,9 +399,9 @@ namespace Sdk.Ebx {
         /// The floats at 232 to 248 are 4 bytes each. The ease enum that follows at 252 pairs with
         /// this duration and with the trajectory flag at 257.
         /// </summary>
-        [global::HashAttribute(-2096570326)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 248u, (global::System.Type)(null), false, (ushort)0)]
-        [global::FieldIndexAttribute(29)]
+        [HashAttribute(-2096570326)]
+        [EbxFieldMetaAttribute((ushort)16691, 248u, (global::System.Type)(null), false, (ushort)0)]
+        [FieldIndexAttribute(29)]
         public float BlendToTargetPoseDuration {
             get {
                 return this._BlendToTargetPoseDuration;
@@ -411,9 +411,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-583062340)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 252u, (global::System.Type)(null), false, (ushort)0)]
-        [global::FieldIndexAttribute(30)]
+        [HashAttribute(-583062340)]
+        [EbxFieldMetaAttribute((ushort)16517, 252u, (global::System.Type)(null), false, (ushort)0)]
+        [FieldIndexAttribute(30)]
         public SeqCurveType BlendToTargetPoseEaseType {
             get {
                 return this._BlendToTargetPoseEaseType;
@@ -427,9 +427,9 @@ namespace Sdk.Ebx {
         /// The three flags are one byte each at 256, 257 and 258, the highest offsets in this
         /// class.
         /// </summary>
-        [global::HashAttribute(1639956895)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 256u, (global::System.Type)(null), false, (ushort)0)]
-        [global::FieldIndexAttribute(31)]
+        [HashAttribute(1639956895)]
+        [EbxFieldMetaAttribute((ushort)16547, 256u, (global::System.Type)(null), false, (ushort)0)]
+        [FieldIndexAttribute(31)]
         public bool PoseFeaturesFromClip {
             get {
                 return this._PoseFeaturesFromClip;
@@ -439,9 +439,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(847081231)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 257u, (global::System.Type)(null), false, (ushort)0)]
-        [global::FieldIndexAttribute(32)]
+        [HashAttribute(847081231)]
+        [EbxFieldMetaAttribute((ushort)16547, 257u, (global::System.Type)(null), false, (ushort)0)]
+        [FieldIndexAttribute(32)]
         public bool BlendToTargetPoseTrajectory {
             get {
                 return this._BlendToTargetPoseTrajectory;
@@ -451,9 +451,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1300840699)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 258u, (global::System.Type)(null), false, (ushort)0)]
-        [global::FieldIndexAttribute(33)]
+        [HashAttribute(1300840699)]
+        [EbxFieldMetaAttribute((ushort)16547, 258u, (global::System.Type)(null), false, (ushort)0)]
+        [FieldIndexAttribute(33)]
         public bool KDAccuracyTestEnable {
             get {
                 return this._KDAccuracyTestEnable;

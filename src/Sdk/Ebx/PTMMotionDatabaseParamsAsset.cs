@@ -15,10 +15,10 @@ namespace Sdk.Ebx
         /// eight apart, in FieldIndex order 1 to 4. Adding, removing or reordering a field means
         /// updating both the index and the layout value of every field after it.
         /// </summary>
-        protected Sdk.PointerRef _PTMDatabase = new Sdk.PointerRef();
-        protected Sdk.PointerRef _PriorityDatabase = new Sdk.PointerRef();
-        protected Sdk.PointerRef _PriorityEnable = new Sdk.PointerRef();
-        protected Sdk.PointerRef _ContextArrayPointer = new Sdk.PointerRef();
+        protected PointerRef _PTMDatabase = new PointerRef();
+        protected PointerRef _PriorityDatabase = new PointerRef();
+        protected PointerRef _PriorityEnable = new PointerRef();
+        protected PointerRef _ContextArrayPointer = new PointerRef();
         /// <summary>
         /// Defaults to 0. The layout value 72 places it right after the last pointer at 64.
         /// PriorityCostThreshold says a cost must exceed this value to switch to the priority
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "ptmDatabase".
         /// </summary>
         [EbxFieldMeta(49, 40, typeof(AntAsset), false, 0), FieldIndex(1), Hash(-2087241454)]
-        public Sdk.PointerRef PTMDatabase
+        public PointerRef PTMDatabase
         {
             get
             {
@@ -52,7 +52,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "priorityDatabase".
         /// </summary>
         [EbxFieldMeta(49, 48, typeof(AntAsset), false, 0), FieldIndex(2), Hash(-1075479112)]
-        public Sdk.PointerRef PriorityDatabase
+        public PointerRef PriorityDatabase
         {
             get
             {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "priorityEnable".
         /// </summary>
         [EbxFieldMeta(49, 56, typeof(AntAsset), false, 0), FieldIndex(3), Hash(-1512941753)]
-        public Sdk.PointerRef PriorityEnable
+        public PointerRef PriorityEnable
         {
             get
             {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "ContextArrayPointer".
         /// </summary>
         [EbxFieldMeta(49, 64, typeof(PointerAsset), false, 0), FieldIndex(4), Hash(1856799381)]
-        public Sdk.PointerRef ContextArrayPointer
+        public PointerRef ContextArrayPointer
         {
             get
             {

@@ -16,34 +16,34 @@ namespace Sdk.Ebx
         /// 6. The list at index 7 takes 88, and the last pointer takes 96. Keep field order, index
         /// and layout value in step when editing.
         /// </summary>
-        protected Sdk.PointerRef _PTMFilter = new Sdk.PointerRef();
-        protected Sdk.PointerRef _MotionFilter = new Sdk.PointerRef();
-        protected Sdk.PointerRef _MotionFilterMirrored = new Sdk.PointerRef();
+        protected PointerRef _PTMFilter = new PointerRef();
+        protected PointerRef _MotionFilter = new PointerRef();
+        protected PointerRef _MotionFilterMirrored = new PointerRef();
         /// <summary>
         /// The mirrored filters are separate references from their unmirrored partners. Setting one
         /// leaves the other unchanged.
         /// </summary>
-        protected Sdk.PointerRef _MotionFilterExclude = new Sdk.PointerRef();
-        protected Sdk.PointerRef _MotionFilterExcludeMirrored = new Sdk.PointerRef();
-        protected Sdk.PointerRef _MotionFilterExclusive = new Sdk.PointerRef();
+        protected PointerRef _MotionFilterExclude = new PointerRef();
+        protected PointerRef _MotionFilterExcludeMirrored = new PointerRef();
+        protected PointerRef _MotionFilterExclusive = new PointerRef();
         /// <summary>
         /// Starts as an empty list, not null, so callers can add items straight away. Its field
         /// attribute is the only one here marked true, with 48 as its last argument, unlike the
         /// plain pointer fields.
         /// </summary>
-        protected List<Sdk.PointerRef> _PreDbSelectFilters = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _PreDbSelectFilters = new List<PointerRef>();
         /// <summary>
         /// Keeps its FieldIndex 8 and layout value 96 although the name marks it deprecated.
         /// Removing it would shift nothing before it, but readers expecting index 8 would lose the
         /// field.
         /// </summary>
-        protected Sdk.PointerRef _Deprecated_ContextArrayPointer = new Sdk.PointerRef();
+        protected PointerRef _Deprecated_ContextArrayPointer = new PointerRef();
         
         /// <summary>
         /// runtime time hash name: "ptmFilter".
         /// </summary>
         [EbxFieldMeta(49, 40, typeof(AntAsset), false, 0), FieldIndex(1), Hash(-964281675)]
-        public Sdk.PointerRef PTMFilter
+        public PointerRef PTMFilter
         {
             get
             {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "motionFilter".
         /// </summary>
         [EbxFieldMeta(49, 48, typeof(AntAsset), false, 0), FieldIndex(2), Hash(146047534)]
-        public Sdk.PointerRef MotionFilter
+        public PointerRef MotionFilter
         {
             get
             {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "motionFilterMirrored".
         /// </summary>
         [EbxFieldMeta(49, 56, typeof(AntAsset), false, 0), FieldIndex(3), Hash(37284425)]
-        public Sdk.PointerRef MotionFilterMirrored
+        public PointerRef MotionFilterMirrored
         {
             get
             {
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "motionFilterExclude".
         /// </summary>
         [EbxFieldMeta(49, 64, typeof(AntAsset), false, 0), FieldIndex(4), Hash(-1233209471)]
-        public Sdk.PointerRef MotionFilterExclude
+        public PointerRef MotionFilterExclude
         {
             get
             {
@@ -111,7 +111,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "motionFilterExcludeMirrored".
         /// </summary>
         [EbxFieldMeta(49, 72, typeof(AntAsset), false, 0), FieldIndex(5), Hash(-1828939745)]
-        public Sdk.PointerRef MotionFilterExcludeMirrored
+        public PointerRef MotionFilterExcludeMirrored
         {
             get
             {
@@ -129,7 +129,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "motionFilterExclusive".
         /// </summary>
         [EbxFieldMeta(49, 80, typeof(AntAsset), false, 0), FieldIndex(6), Hash(-2115571414)]
-        public Sdk.PointerRef MotionFilterExclusive
+        public PointerRef MotionFilterExclusive
         {
             get
             {
@@ -149,7 +149,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "preDbSelectFilters".
         /// </summary>
         [EbxFieldMeta(68, 88, typeof(AntAsset), true, 48), FieldIndex(7), Hash(1635161969)]
-        public List<Sdk.PointerRef> PreDbSelectFilters
+        public List<PointerRef> PreDbSelectFilters
         {
             get
             {
@@ -170,7 +170,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "Deprecated_ContextArrayPointer".
         /// </summary>
         [EbxFieldMeta(49, 96, typeof(PointerAsset), false, 0), FieldIndex(8), Hash(-1123272906)]
-        public Sdk.PointerRef Deprecated_ContextArrayPointer
+        public PointerRef Deprecated_ContextArrayPointer
         {
             get
             {

@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         /// The override pointer comes first at layout 40. The scalar fields follow at 48 through
         /// 72, four bytes apart. The three bools are packed at 76, 77 and 78, one byte each.
         /// </summary>
-        protected Sdk.PointerRef _EnableMotionWarpOverride = new Sdk.PointerRef();
+        protected PointerRef _EnableMotionWarpOverride = new PointerRef();
         /// <summary>
         /// An int at layout 48, straight after the single pointer at 40. Defaults to 0.
         /// </summary>
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "enableMotionWarpOverride".
         /// </summary>
         [EbxFieldMeta(49, 40, typeof(AntAsset), false, 0), FieldIndex(1), Hash(795929544)]
-        public Sdk.PointerRef EnableMotionWarpOverride
+        public PointerRef EnableMotionWarpOverride
         {
             get
             {

@@ -14,45 +14,45 @@ namespace Sdk.Ebx
         /// in the same order. For example, index 10 sits at 40 + 9 × 8 = 112. The two bools follow
         /// at 240 and 241.
         /// </summary>
-        protected Sdk.PointerRef _MotionFilterChosen = new Sdk.PointerRef();
+        protected PointerRef _MotionFilterChosen = new PointerRef();
         /// <summary>
         /// Future, past and secondary event outputs are separate references. Each one starts as its
         /// own new PointerRef.
         /// </summary>
-        protected Sdk.PointerRef _FutureEventTypeChosen = new Sdk.PointerRef();
-        protected Sdk.PointerRef _PastEventTypeChosen = new Sdk.PointerRef();
-        protected Sdk.PointerRef _FutureEventTypeSecondaryChosen = new Sdk.PointerRef();
-        protected Sdk.PointerRef _TicksToEventChosen = new Sdk.PointerRef();
-        protected Sdk.PointerRef _TicksSinceEventChosen = new Sdk.PointerRef();
-        protected Sdk.PointerRef _VelDiffAngle = new Sdk.PointerRef();
-        protected Sdk.PointerRef _MoveAngleDiff = new Sdk.PointerRef();
-        protected Sdk.PointerRef _FaceDiff = new Sdk.PointerRef();
-        protected Sdk.PointerRef _IsIdling = new Sdk.PointerRef();
-        protected Sdk.PointerRef _WantTurnOnSpot = new Sdk.PointerRef();
-        protected Sdk.PointerRef _WantIdle = new Sdk.PointerRef();
-        protected Sdk.PointerRef _WantStart = new Sdk.PointerRef();
-        protected Sdk.PointerRef _WantStop = new Sdk.PointerRef();
-        protected Sdk.PointerRef _WantCycle = new Sdk.PointerRef();
-        protected Sdk.PointerRef _WantDrasticTurn = new Sdk.PointerRef();
+        protected PointerRef _FutureEventTypeChosen = new PointerRef();
+        protected PointerRef _PastEventTypeChosen = new PointerRef();
+        protected PointerRef _FutureEventTypeSecondaryChosen = new PointerRef();
+        protected PointerRef _TicksToEventChosen = new PointerRef();
+        protected PointerRef _TicksSinceEventChosen = new PointerRef();
+        protected PointerRef _VelDiffAngle = new PointerRef();
+        protected PointerRef _MoveAngleDiff = new PointerRef();
+        protected PointerRef _FaceDiff = new PointerRef();
+        protected PointerRef _IsIdling = new PointerRef();
+        protected PointerRef _WantTurnOnSpot = new PointerRef();
+        protected PointerRef _WantIdle = new PointerRef();
+        protected PointerRef _WantStart = new PointerRef();
+        protected PointerRef _WantStop = new PointerRef();
+        protected PointerRef _WantCycle = new PointerRef();
+        protected PointerRef _WantDrasticTurn = new PointerRef();
         /// <summary>
         /// This one and DatabaseMotionType name GameStateEnumerationAsset in their field attribute,
         /// while most of the other pointers here name AntAsset.
         /// </summary>
-        protected Sdk.PointerRef _WantedMotionType = new Sdk.PointerRef();
-        protected Sdk.PointerRef _DatabaseMotionType = new Sdk.PointerRef();
-        protected Sdk.PointerRef _IsMirrored = new Sdk.PointerRef();
-        protected Sdk.PointerRef _NewClipSegment = new Sdk.PointerRef();
-        protected Sdk.PointerRef _PhaseOutput = new Sdk.PointerRef();
-        protected Sdk.PointerRef _MoveAngleAdjustOutput = new Sdk.PointerRef();
+        protected PointerRef _WantedMotionType = new PointerRef();
+        protected PointerRef _DatabaseMotionType = new PointerRef();
+        protected PointerRef _IsMirrored = new PointerRef();
+        protected PointerRef _NewClipSegment = new PointerRef();
+        protected PointerRef _PhaseOutput = new PointerRef();
+        protected PointerRef _MoveAngleAdjustOutput = new PointerRef();
         /// <summary>
         /// The only field in this class whose attribute names AssetPointerAsset as its type.
         /// </summary>
-        protected Sdk.PointerRef _OutputClipControllerAssetPointer = new Sdk.PointerRef();
-        protected Sdk.PointerRef _OutputTicksAbsolute = new Sdk.PointerRef();
+        protected PointerRef _OutputClipControllerAssetPointer = new PointerRef();
+        protected PointerRef _OutputTicksAbsolute = new PointerRef();
         /// <summary>
         /// The summary describes this value as debug output.
         /// </summary>
-        protected Sdk.PointerRef _OutputQueryTotalCost = new Sdk.PointerRef();
+        protected PointerRef _OutputQueryTotalCost = new PointerRef();
         /// <summary>
         /// Both path flags default to false. They sit side by side at layout 240 and 241, one byte
         /// each.
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "motionFilterChosen".
         /// </summary>
         [EbxFieldMeta(49, 40, typeof(AntAsset), false, 0), FieldIndex(1), Hash(1143987476)]
-        public Sdk.PointerRef MotionFilterChosen
+        public PointerRef MotionFilterChosen
         {
             get
             {
@@ -82,7 +82,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "futureEventTypeChosen".
         /// </summary>
         [EbxFieldMeta(49, 48, typeof(AntAsset), false, 0), FieldIndex(2), Hash(-1114820145)]
-        public Sdk.PointerRef FutureEventTypeChosen
+        public PointerRef FutureEventTypeChosen
         {
             get
             {
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "pastEventTypeChosen".
         /// </summary>
         [EbxFieldMeta(49, 56, typeof(AntAsset), false, 0), FieldIndex(3), Hash(-1808482368)]
-        public Sdk.PointerRef PastEventTypeChosen
+        public PointerRef PastEventTypeChosen
         {
             get
             {
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "futureEventTypeSecondaryChosen".
         /// </summary>
         [EbxFieldMeta(49, 64, typeof(AntAsset), false, 0), FieldIndex(4), Hash(-2043424004)]
-        public Sdk.PointerRef FutureEventTypeSecondaryChosen
+        public PointerRef FutureEventTypeSecondaryChosen
         {
             get
             {
@@ -131,7 +131,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "ticksToEventChosen".
         /// </summary>
         [EbxFieldMeta(49, 72, typeof(AntAsset), false, 0), FieldIndex(5), Hash(-1736513484)]
-        public Sdk.PointerRef TicksToEventChosen
+        public PointerRef TicksToEventChosen
         {
             get
             {
@@ -147,7 +147,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "ticksSinceEventChosen".
         /// </summary>
         [EbxFieldMeta(49, 80, typeof(AntAsset), false, 0), FieldIndex(6), Hash(-332463422)]
-        public Sdk.PointerRef TicksSinceEventChosen
+        public PointerRef TicksSinceEventChosen
         {
             get
             {
@@ -163,7 +163,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "velDiffAngle".
         /// </summary>
         [EbxFieldMeta(49, 88, typeof(AntAsset), false, 0), FieldIndex(7), Hash(1970872969)]
-        public Sdk.PointerRef VelDiffAngle
+        public PointerRef VelDiffAngle
         {
             get
             {
@@ -179,7 +179,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "moveAngleDiff".
         /// </summary>
         [EbxFieldMeta(49, 96, typeof(AntAsset), false, 0), FieldIndex(8), Hash(-2061193249)]
-        public Sdk.PointerRef MoveAngleDiff
+        public PointerRef MoveAngleDiff
         {
             get
             {
@@ -195,7 +195,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "faceDiff".
         /// </summary>
         [EbxFieldMeta(49, 104, typeof(AntAsset), false, 0), FieldIndex(9), Hash(585994124)]
-        public Sdk.PointerRef FaceDiff
+        public PointerRef FaceDiff
         {
             get
             {
@@ -211,7 +211,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "isIdling".
         /// </summary>
         [EbxFieldMeta(49, 112, typeof(AntAsset), false, 0), FieldIndex(10), Hash(102305754)]
-        public Sdk.PointerRef IsIdling
+        public PointerRef IsIdling
         {
             get
             {
@@ -227,7 +227,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "wantTurnOnSpot".
         /// </summary>
         [EbxFieldMeta(49, 120, typeof(AntAsset), false, 0), FieldIndex(11), Hash(-137769152)]
-        public Sdk.PointerRef WantTurnOnSpot
+        public PointerRef WantTurnOnSpot
         {
             get
             {
@@ -243,7 +243,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "wantIdle".
         /// </summary>
         [EbxFieldMeta(49, 128, typeof(AntAsset), false, 0), FieldIndex(12), Hash(-1711452874)]
-        public Sdk.PointerRef WantIdle
+        public PointerRef WantIdle
         {
             get
             {
@@ -259,7 +259,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "wantStart".
         /// </summary>
         [EbxFieldMeta(49, 136, typeof(AntAsset), false, 0), FieldIndex(13), Hash(-1368610831)]
-        public Sdk.PointerRef WantStart
+        public PointerRef WantStart
         {
             get
             {
@@ -275,7 +275,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "wantStop".
         /// </summary>
         [EbxFieldMeta(49, 144, typeof(AntAsset), false, 0), FieldIndex(14), Hash(-686149553)]
-        public Sdk.PointerRef WantStop
+        public PointerRef WantStop
         {
             get
             {
@@ -291,7 +291,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "wantCycle".
         /// </summary>
         [EbxFieldMeta(49, 152, typeof(AntAsset), false, 0), FieldIndex(15), Hash(1082711014)]
-        public Sdk.PointerRef WantCycle
+        public PointerRef WantCycle
         {
             get
             {
@@ -307,7 +307,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "wantDrasticTurn".
         /// </summary>
         [EbxFieldMeta(49, 160, typeof(AntAsset), false, 0), FieldIndex(16), Hash(-1006656071)]
-        public Sdk.PointerRef WantDrasticTurn
+        public PointerRef WantDrasticTurn
         {
             get
             {
@@ -323,7 +323,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "wantedMotionType".
         /// </summary>
         [EbxFieldMeta(49, 168, typeof(GameStateEnumerationAsset), false, 0), FieldIndex(17), Hash(2099224879)]
-        public Sdk.PointerRef WantedMotionType
+        public PointerRef WantedMotionType
         {
             get
             {
@@ -341,7 +341,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "databaseMotionType".
         /// </summary>
         [EbxFieldMeta(49, 176, typeof(GameStateEnumerationAsset), false, 0), FieldIndex(18), Hash(509196487)]
-        public Sdk.PointerRef DatabaseMotionType
+        public PointerRef DatabaseMotionType
         {
             get
             {
@@ -357,7 +357,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "isMirrored".
         /// </summary>
         [EbxFieldMeta(49, 184, typeof(AntAsset), false, 0), FieldIndex(19), Hash(-1681294414)]
-        public Sdk.PointerRef IsMirrored
+        public PointerRef IsMirrored
         {
             get
             {
@@ -373,7 +373,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "newClipSegment".
         /// </summary>
         [EbxFieldMeta(49, 192, typeof(AntAsset), false, 0), FieldIndex(20), Hash(-1809301511)]
-        public Sdk.PointerRef NewClipSegment
+        public PointerRef NewClipSegment
         {
             get
             {
@@ -389,7 +389,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "phaseOutput".
         /// </summary>
         [EbxFieldMeta(49, 200, typeof(AntAsset), false, 0), FieldIndex(21), Hash(-2031202545)]
-        public Sdk.PointerRef PhaseOutput
+        public PointerRef PhaseOutput
         {
             get
             {
@@ -405,7 +405,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "moveAngleAdjustOutput".
         /// </summary>
         [EbxFieldMeta(49, 208, typeof(AntAsset), false, 0), FieldIndex(22), Hash(-430041114)]
-        public Sdk.PointerRef MoveAngleAdjustOutput
+        public PointerRef MoveAngleAdjustOutput
         {
             get
             {
@@ -421,7 +421,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "outputClipControllerAssetPointer".
         /// </summary>
         [EbxFieldMeta(49, 216, typeof(AssetPointerAsset), false, 0), FieldIndex(23), Hash(-761217426)]
-        public Sdk.PointerRef OutputClipControllerAssetPointer
+        public PointerRef OutputClipControllerAssetPointer
         {
             get
             {
@@ -439,7 +439,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "outputTicksAbsolute".
         /// </summary>
         [EbxFieldMeta(49, 224, typeof(AntAsset), false, 0), FieldIndex(24), Hash(552244750)]
-        public Sdk.PointerRef OutputTicksAbsolute
+        public PointerRef OutputTicksAbsolute
         {
             get
             {
@@ -456,7 +456,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "outputQueryTotalCost".
         /// </summary>
         [EbxFieldMeta(49, 232, typeof(AntAsset), false, 0), FieldIndex(25), Hash(-358761541)]
-        public Sdk.PointerRef OutputQueryTotalCost
+        public PointerRef OutputQueryTotalCost
         {
             get
             {

@@ -13,8 +13,8 @@ namespace Sdk.Ebx
         /// Two override pointers come first at layout 40 and 48. Then the float at 56, the int at
         /// 60 and the bool at 64.
         /// </summary>
-        protected Sdk.PointerRef _PhaseFilterToleranceOverride = new Sdk.PointerRef();
-        protected Sdk.PointerRef _PhaseOverride = new Sdk.PointerRef();
+        protected PointerRef _PhaseFilterToleranceOverride = new PointerRef();
+        protected PointerRef _PhaseOverride = new PointerRef();
         /// <summary>
         /// Defaults to 0. The setter accepts any float, including negative values.
         /// </summary>
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "phaseFilterToleranceOverride".
         /// </summary>
         [EbxFieldMeta(49, 40, typeof(AntAsset), false, 0), FieldIndex(1), Hash(-882000887)]
-        public Sdk.PointerRef PhaseFilterToleranceOverride
+        public PointerRef PhaseFilterToleranceOverride
         {
             get
             {
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "PhaseOverride".
         /// </summary>
         [EbxFieldMeta(49, 48, typeof(AntAsset), false, 0), FieldIndex(2), Hash(-809784264)]
-        public Sdk.PointerRef PhaseOverride
+        public PointerRef PhaseOverride
         {
             get
             {

@@ -13,9 +13,9 @@ namespace Sdk.Ebx
         /// Each override pointer at 40, 48 and 56 has a matching float at 64, 68 and 72, in the
         /// same order. Keep the pairs aligned if fields are reordered.
         /// </summary>
-        protected Sdk.PointerRef _HipsDisplaceDampingOverride = new Sdk.PointerRef();
-        protected Sdk.PointerRef _MaxLegStretchOverride = new Sdk.PointerRef();
-        protected Sdk.PointerRef _MaxHipsDisplaceOverride = new Sdk.PointerRef();
+        protected PointerRef _HipsDisplaceDampingOverride = new PointerRef();
+        protected PointerRef _MaxLegStretchOverride = new PointerRef();
+        protected PointerRef _MaxHipsDisplaceOverride = new PointerRef();
         /// <summary>
         /// All three limits default to 0. No bound is enforced on any of them when it is set.
         /// </summary>
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "hipsDisplaceDampingOverride".
         /// </summary>
         [EbxFieldMeta(49, 40, typeof(AntAsset), false, 0), FieldIndex(1), Hash(-664806618)]
-        public Sdk.PointerRef HipsDisplaceDampingOverride
+        public PointerRef HipsDisplaceDampingOverride
         {
             get
             {
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "maxLegStretchOverride".
         /// </summary>
         [EbxFieldMeta(49, 48, typeof(AntAsset), false, 0), FieldIndex(2), Hash(-1246937131)]
-        public Sdk.PointerRef MaxLegStretchOverride
+        public PointerRef MaxLegStretchOverride
         {
             get
             {
@@ -60,7 +60,7 @@ namespace Sdk.Ebx
         /// runtime time hash name: "maxHipsDisplaceOverride".
         /// </summary>
         [EbxFieldMeta(49, 56, typeof(AntAsset), false, 0), FieldIndex(3), Hash(1922110773)]
-        public Sdk.PointerRef MaxHipsDisplaceOverride
+        public PointerRef MaxHipsDisplaceOverride
         {
             get
             {

@@ -14,10 +14,10 @@ namespace Sdk.Ebx
     public class PTMPoseFeaturesRuntimeAsset : AntAsset
     {
         protected PointerRef _PoseHistoryPointerAsset;
-        protected Sdk.PointerRef _SlotEnumerationGS;
-        protected Sdk.PointerRef _PrimarySlot;
-        protected Sdk.PointerRef _AnimatableId;
-        protected Sdk.PointerRef _TrajectoryJoint;
+        protected PointerRef _SlotEnumerationGS;
+        protected PointerRef _PrimarySlot;
+        protected PointerRef _AnimatableId;
+        protected PointerRef _TrajectoryJoint;
         /// <summary>
         /// The count fields from here on are stored back to back at four-byte steps, offsets 104
         /// through 140, so a new field cannot be slotted in without moving every later offset.
@@ -42,7 +42,7 @@ namespace Sdk.Ebx
         /// Lists start empty rather than null, so reading Schema or either offsets list on a fresh
         /// instance gives zero items instead of throwing.
         /// </summary>
-        protected List<Sdk.PointerRef> _Schema = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _Schema = new List<PointerRef>();
         protected List<uint> _FeatureComponentDataOffsets = new List<uint>();
         protected List<uint> _MetaDataComponentDataOffsets = new List<uint>();
 
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
         [Hash(766948177)]
         [EbxFieldMeta((ushort)68, 48, typeof(AntAsset), true, (ushort)48)]
         [FieldIndex(2)]
-        public List<Sdk.PointerRef> Schema
+        public List<PointerRef> Schema
         {
             get => _Schema;
             set => _Schema = value;
@@ -84,7 +84,7 @@ namespace Sdk.Ebx
         [Hash(1591950606)]
         [EbxFieldMeta((ushort)49, 64, typeof(GameStateEnumerationAsset), false, (ushort)0)]
         [FieldIndex(4)]
-        public Sdk.PointerRef SlotEnumerationGS
+        public PointerRef SlotEnumerationGS
         {
             get => _SlotEnumerationGS;
             set => _SlotEnumerationGS = value;
@@ -93,7 +93,7 @@ namespace Sdk.Ebx
         [Hash(640675899)]
         [EbxFieldMeta((ushort)49, 72, typeof(EnumerationValueAsset), false, (ushort)0)]
         [FieldIndex(5)]
-        public Sdk.PointerRef PrimarySlot
+        public PointerRef PrimarySlot
         {
             get => _PrimarySlot;
             set => _PrimarySlot = value;
@@ -111,7 +111,7 @@ namespace Sdk.Ebx
         [Hash(8645982)]
         [EbxFieldMeta((ushort)49, 88, typeof(AntAsset), false, (ushort)0)]
         [FieldIndex(7)]
-        public Sdk.PointerRef AnimatableId
+        public PointerRef AnimatableId
         {
             get => _AnimatableId;
             set => _AnimatableId = value;
@@ -120,7 +120,7 @@ namespace Sdk.Ebx
         [Hash(724209147)]
         [EbxFieldMeta((ushort)49, 96, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
         [FieldIndex(8)]
-        public Sdk.PointerRef TrajectoryJoint
+        public PointerRef TrajectoryJoint
         {
             get => _TrajectoryJoint;
             set => _TrajectoryJoint = value;

@@ -16,9 +16,9 @@ namespace Sdk.Ebx
         /// Each scale has a pointer and a plain float stored apart: the pointers sit at 40, 48 and
         /// 56 and the floats follow at 64, 68 and 72.
         /// </summary>
-        protected Sdk.PointerRef _TrajectoryScale;
-        protected Sdk.PointerRef _PoseScaleOverride;
-        protected Sdk.PointerRef _PathScaleOverride;
+        protected PointerRef _TrajectoryScale;
+        protected PointerRef _PoseScaleOverride;
+        protected PointerRef _PathScaleOverride;
         /// <summary>
         /// The float fields are packed four bytes apart with no padding between them, so the order
         /// of these three fields fixes their stored positions.
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         [Hash(-945803878)]
         [EbxFieldMeta((ushort)49, 40, typeof(AntAsset), false, (ushort)0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef TrajectoryScale
+        public PointerRef TrajectoryScale
         {
             get => _TrajectoryScale;
             set => _TrajectoryScale = value;
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
         [Hash(2025887156)]
         [EbxFieldMeta((ushort)49, 48, typeof(AntAsset), false, (ushort)0)]
         [FieldIndex(2)]
-        public Sdk.PointerRef PoseScaleOverride
+        public PointerRef PoseScaleOverride
         {
             get => _PoseScaleOverride;
             set => _PoseScaleOverride = value;
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         [Hash(-1953781329)]
         [EbxFieldMeta((ushort)49, 56, typeof(AntAsset), false, (ushort)0)]
         [FieldIndex(3)]
-        public Sdk.PointerRef PathScaleOverride
+        public PointerRef PathScaleOverride
         {
             get => _PathScaleOverride;
             set => _PathScaleOverride = value;

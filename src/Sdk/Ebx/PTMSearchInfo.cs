@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     [Hash(-1688540533)]
     public class PTMSearchInfo : AntAsset
     {
-        protected Sdk.PointerRef _MotionTypesEnumRef;
+        protected PointerRef _MotionTypesEnumRef;
         /// <summary>
         /// The operator is stored at offset 48 with meta type 16517, which differs from the 16627
         /// used by the int flag fields that follow it.
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
         [Hash(-814339933)]
         [EbxFieldMeta((ushort)49, 40, typeof(AntEnumerationAsset), false, (ushort)0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef MotionTypesEnumRef
+        public PointerRef MotionTypesEnumRef
         {
             get => _MotionTypesEnumRef;
             set => _MotionTypesEnumRef = value;

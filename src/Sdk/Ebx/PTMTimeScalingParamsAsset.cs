@@ -12,9 +12,9 @@ namespace Sdk.Ebx
         /// The three pointers sit at offsets 40, 48 and 56 and the two floats at 64 and 68, with
         /// each Max field laid out before its Min counterpart.
         /// </summary>
-        protected Sdk.PointerRef _TimeInfoGS;
-        protected Sdk.PointerRef _MaxTimeScaleOverride;
-        protected Sdk.PointerRef _MinTimeScaleOverride;
+        protected PointerRef _TimeInfoGS;
+        protected PointerRef _MaxTimeScaleOverride;
+        protected PointerRef _MinTimeScaleOverride;
         /// <summary>
         /// Both bounds are plain stored floats, and neither the setter nor anything else here
         /// checks that MaxTimeScale is not below MinTimeScale.
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         [Hash(1649702207)]
         [EbxFieldMeta((ushort)49, 40, typeof(AntAsset), false, (ushort)0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef TimeInfoGS
+        public PointerRef TimeInfoGS
         {
             get => _TimeInfoGS;
             set => _TimeInfoGS = value;
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         [Hash(-1789900283)]
         [EbxFieldMeta((ushort)49, 48, typeof(AntAsset), false, (ushort)0)]
         [FieldIndex(2)]
-        public Sdk.PointerRef MaxTimeScaleOverride
+        public PointerRef MaxTimeScaleOverride
         {
             get => _MaxTimeScaleOverride;
             set => _MaxTimeScaleOverride = value;
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
         [Hash(-465755242)]
         [EbxFieldMeta((ushort)49, 56, typeof(AntAsset), false, (ushort)0)]
         [FieldIndex(3)]
-        public Sdk.PointerRef MinTimeScaleOverride
+        public PointerRef MinTimeScaleOverride
         {
             get => _MinTimeScaleOverride;
             set => _MinTimeScaleOverride = value;

@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
     [Hash(471115663)]
     [EbxFieldMeta(0x0044, 24, typeof(Sdk.Ebx.ParameterDelayNodeEntry), true, 0x0031)]
     [FieldIndex(0)]
-    public List<Sdk.PointerRef> Parameters {
+    public List<PointerRef> Parameters {
       get => _Parameters;
       set => _Parameters = value;
     }
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
     /// Defaults mean a new node starts with an empty parameter list and a fresh port rather than
     /// null.
     /// </summary>
-    protected List<Sdk.PointerRef> _Parameters = new List<Sdk.PointerRef>();
+    protected List<PointerRef> _Parameters = new List<PointerRef>();
     protected AudioGraphNodePort _DelayTime = new AudioGraphNodePort();
     protected uint _MaxUpdatesPerSecond;
     protected float _MaxDelayTime;

@@ -6,18 +6,18 @@ namespace Sdk.Ebx {
     /// Node data for a linear parameter filter. The attribute carries the class metadata readers
     /// use, so its values must stay as they are.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "AudioLegacy")]
-    [global::GuidAttribute("dde2ce06-d344-c2e1-1198-411e2b9c1224")]
-    [global::HashAttribute(1020337599)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "AudioLegacy")]
+    [GuidAttribute("dde2ce06-d344-c2e1-1198-411e2b9c1224")]
+    [HashAttribute(1020337599)]
     public class ParameterFilterLinearNodeData : AudioGraphNodeData {
         #region Fields (public)
         /// <summary>
         /// The second EbxFieldMeta argument is the byte offset in the serialized layout. The four
         /// ports sit at 24, 32, 40 and 48, eight bytes apart.
         /// </summary>
-        [global::HashAttribute(-936973949)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 24u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-936973949)]
+        [EbxFieldMetaAttribute((ushort)16418, 24u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public AudioGraphNodePort In {
             get {
                 return _In;
@@ -31,9 +31,9 @@ namespace Sdk.Ebx {
         /// The field index (3) differs from the offset order, so reordering properties here does
         /// not change the declared index.
         /// </summary>
-        [global::HashAttribute(-1146994261)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1146994261)]
+        [EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public AudioGraphNodePort ReleaseSpeed {
             get {
                 return _ReleaseSpeed;
@@ -43,9 +43,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(819489031)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(819489031)]
+        [EbxFieldMetaAttribute((ushort)16418, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public AudioGraphNodePort Out {
             get {
                 return _Out;
@@ -55,9 +55,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1134440732)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1134440732)]
+        [EbxFieldMetaAttribute((ushort)16418, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public AudioGraphNodePort AttackSpeed {
             get {
                 return _AttackSpeed;
@@ -71,9 +71,9 @@ namespace Sdk.Ebx {
         /// This float follows the last port at offset 56. The two bools then pack into single bytes
         /// at 60 and 61.
         /// </summary>
-        [global::HashAttribute(30010453)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(30010453)]
+        [EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float DefaultOutputValue {
             get {
                 return (float)_DefaultOutputValue;
@@ -87,9 +87,9 @@ namespace Sdk.Ebx {
         /// SkipFirstUpdate has index 6 but sits before KeepActive (index 5) in the byte layout, so
         /// keep the index and offset pairs together when editing.
         /// </summary>
-        [global::HashAttribute(-576373568)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-576373568)]
+        [EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public bool SkipFirstUpdate {
             get {
                 return _SkipFirstUpdate;
@@ -99,9 +99,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1388349830)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 61u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1388349830)]
+        [EbxFieldMetaAttribute((ushort)16547, 61u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public bool KeepActive {
             get {
                 return _KeepActive;

@@ -7,18 +7,18 @@ namespace Sdk.Ebx {
     /// Router node data. It holds a list of entry references and three ports, laid out from offset
     /// 24.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "AudioLegacy")]
-    [global::GuidAttribute("a1eec675-a8e6-f916-23c7-12bbd2656aff")]
-    [global::HashAttribute(673443615)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "AudioLegacy")]
+    [GuidAttribute("a1eec675-a8e6-f916-23c7-12bbd2656aff")]
+    [HashAttribute(673443615)]
     public class ParameterRouterNodeData : AudioGraphNodeData {
         #region Fields (public)
         /// <summary>
         /// Each element is a PointerRef to a ParameterRouterEntry, not the entry itself. The list
         /// starts empty rather than null.
         /// </summary>
-        [global::HashAttribute(-101175122)]
-        [global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(ParameterRouterEntry), true, (ushort)49)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-101175122)]
+        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(ParameterRouterEntry), true, (ushort)49)]
+        [FieldIndexAttribute(3)]
         public List<PointerRef> ParameterRouterEntries {
             get {
                 return _ParameterRouterEntries;
@@ -32,9 +32,9 @@ namespace Sdk.Ebx {
         /// The ports follow the list pointer at offsets 32, 40 and 48, and take field indices 0 to
         /// 2.
         /// </summary>
-        [global::HashAttribute(-1004391060)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1004391060)]
+        [EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public AudioGraphNodePort RouteIn {
             get {
                 return _RouteIn;
@@ -44,9 +44,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-359173110)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-359173110)]
+        [EbxFieldMetaAttribute((ushort)16418, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public AudioGraphNodePort RouteOut {
             get {
                 return _RouteOut;
@@ -56,9 +56,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1363608933)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1363608933)]
+        [EbxFieldMetaAttribute((ushort)16418, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public AudioGraphNodePort DefaultOut {
             get {
                 return _DefaultOut;

@@ -6,18 +6,18 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Per-band equaliser settings. Equality and hashing go by value across all eight fields.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)28, "AudioCore")]
-    [global::GuidAttribute("7cbcdcec-1913-142c-77ce-a5d5d60b355a")]
-    [global::HashAttribute(2021243971)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)28, "AudioCore")]
+    [GuidAttribute("7cbcdcec-1913-142c-77ce-a5d5d60b355a")]
+    [HashAttribute(2021243971)]
     public class ParametricEQNodeBandInfo {
         #region Fields (public)
         /// <summary>
         /// KernelCount is at offset 0 but has index 6. The offset and the field index are
         /// independent and must both be kept.
         /// </summary>
-        [global::HashAttribute(-10949071)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-10949071)]
+        [EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public uint KernelCount {
             get {
                 return _KernelCount;
@@ -27,9 +27,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1020202443)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 4u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1020202443)]
+        [EbxFieldMetaAttribute((ushort)16517, 4u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public ParametricEqFilterOrder Order {
             get {
                 return _Order;
@@ -39,9 +39,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1856664340)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1856664340)]
+        [EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float Gain {
             get {
                 return (float)_Gain;
@@ -51,9 +51,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(289633748)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(289633748)]
+        [EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float Frequency {
             get {
                 return (float)_Frequency;
@@ -63,9 +63,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1420511606)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 16u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1420511606)]
+        [EbxFieldMetaAttribute((ushort)16517, 16u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public ParametricEqFilterType BandType {
             get {
                 return _BandType;
@@ -75,9 +75,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-536083147)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-536083147)]
+        [EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float Q {
             get {
                 return (float)_Q;
@@ -90,9 +90,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The two bools pack into bytes 24 and 25, after the float Q at 20.
         /// </summary>
-        [global::HashAttribute(1902591715)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 24u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1902591715)]
+        [EbxFieldMetaAttribute((ushort)16547, 24u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public bool ParameterChanged {
             get {
                 return _ParameterChanged;
@@ -102,9 +102,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1377775483)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 25u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1377775483)]
+        [EbxFieldMetaAttribute((ushort)16547, 25u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public bool Enabled {
             get {
                 return _Enabled;

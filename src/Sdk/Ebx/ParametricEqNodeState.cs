@@ -7,17 +7,17 @@ namespace Sdk.Ebx {
     /// Runtime state for a parametric EQ node, holding band settings plus kernel and decay
     /// bookkeeping.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)40, "AudioCore")]
-    [global::GuidAttribute("d9a3a136-3f86-7ebb-10fe-d3819cd023b4")]
-    [global::HashAttribute(555192763)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)40, "AudioCore")]
+    [GuidAttribute("d9a3a136-3f86-7ebb-10fe-d3819cd023b4")]
+    [HashAttribute(555192763)]
     public class ParametricEqNodeState {
         #region Fields (public)
         /// <summary>
         /// The list holds band values inline, not as pointers, and starts empty.
         /// </summary>
-        [global::HashAttribute(-1630991540)]
-        [global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(ParametricEQNodeBandInfo), true, (ushort)16418)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1630991540)]
+        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(ParametricEQNodeBandInfo), true, (ushort)16418)]
+        [FieldIndexAttribute(0)]
         public List<ParametricEQNodeBandInfo> BandInfo {
             get {
                 return _BandInfo;
@@ -31,9 +31,9 @@ namespace Sdk.Ebx {
         /// These two fields are 64-bit values at offsets 8 and 16. The type stores them only as
         /// numbers.
         /// </summary>
-        [global::HashAttribute(-631173532)]
-        [global::EbxFieldMetaAttribute((ushort)16675, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-631173532)]
+        [EbxFieldMetaAttribute((ushort)16675, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public ulong FilterKernels {
             get {
                 return _FilterKernels;
@@ -43,9 +43,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-610917619)]
-        [global::EbxFieldMetaAttribute((ushort)16675, 16u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-610917619)]
+        [EbxFieldMetaAttribute((ushort)16675, 16u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public ulong BandInfoPrevious {
             get {
                 return _BandInfoPrevious;
@@ -58,9 +58,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The uints sit at 24, 32 and 36, with the signal format enum at 28 between them.
         /// </summary>
-        [global::HashAttribute(1091602630)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 24u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1091602630)]
+        [EbxFieldMetaAttribute((ushort)16643, 24u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public uint RemainingDecaySampleCount {
             get {
                 return _RemainingDecaySampleCount;
@@ -70,9 +70,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(644500752)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 28u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(644500752)]
+        [EbxFieldMetaAttribute((ushort)16517, 28u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public AudioSignalFormat SignalFormat {
             get {
                 return _SignalFormat;
@@ -82,9 +82,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-919608231)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-919608231)]
+        [EbxFieldMetaAttribute((ushort)16643, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public uint BandCount {
             get {
                 return _BandCount;
@@ -94,9 +94,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1306298799)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 36u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1306298799)]
+        [EbxFieldMetaAttribute((ushort)16643, 36u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public uint FilterKernelCountTotal {
             get {
                 return _FilterKernelCountTotal;

@@ -8,22 +8,22 @@ namespace Sdk.Ebx {
     /// Holds only an instance GUID, which is transient and read-only in editors, with an explicit
     /// getter and setter.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplaySim")]
-    [global::GuidAttribute("5f4402b1-d7d8-7b1e-e43b-da7cbdddd658")]
-    [global::HashAttribute(-1396241065)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplaySim")]
+    [GuidAttribute("5f4402b1-d7d8-7b1e-e43b-da7cbdddd658")]
+    [HashAttribute(-1396241065)]
     public class PartComponentCreatedEntityInfo {
         #region Fields (public)
         /// <summary>
         /// Field index -1 and the Annotations category mark this as an editor annotation, not a
         /// serialized data field.
         /// </summary>
-        [global::IsTransient]
-        [global::IsReadOnly]
-        [global::DisplayName("Guid")]
-        [global::Category("Annotations")]
-        [global::Editor("Struct")]
-        [global::EbxFieldMetaAttribute((ushort)24918, 1u, null, false, (ushort)0)]
-        [global::FieldIndex(-1)]
+        [IsTransient]
+        [IsReadOnly]
+        [DisplayName("Guid")]
+        [Category("Annotations")]
+        [Editor("Struct")]
+        [EbxFieldMetaAttribute((ushort)24918, 1u, null, false, (ushort)0)]
+        [FieldIndex(-1)]
         public AssetClassGuid __InstanceGuid {
             get {
                 return __Guid;

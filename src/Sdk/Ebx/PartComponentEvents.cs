@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// A type with no fields, kept so readers can resolve it by its metadata.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "GameplaySim")]
-    [global::GuidAttribute("9fdd1fac-89db-0f7d-42f5-1bb44c01834d")]
-    [global::HashAttribute(2104481697)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "GameplaySim")]
+    [GuidAttribute("9fdd1fac-89db-0f7d-42f5-1bb44c01834d")]
+    [HashAttribute(2104481697)]
     public class PartComponentEvents {
     }
 }

@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// A message type with no fields. It is identified only by its attributes.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "GameplaySim")]
-    [global::GuidAttribute("e4e01a81-f611-3880-4ff9-e01cc0608649")]
-    [global::HashAttribute(-673227209)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "GameplaySim")]
+    [GuidAttribute("e4e01a81-f611-3880-4ff9-e01cc0608649")]
+    [HashAttribute(-673227209)]
     public class PartComponentTrackHealthStateSpawnsMessage {
     }
 }

@@ -57,11 +57,11 @@ namespace Sdk.Ebx
 		/// The list properties start as empty lists rather than null, so callers can append without
 		/// creating them first.
 		/// </summary>
-		protected List<Sdk.PointerRef> _Transforms = new List<Sdk.PointerRef>();
+		protected List<PointerRef> _Transforms = new List<PointerRef>();
 		[Hash(492392700)]
 		[EbxFieldMeta(68, 32, typeof(CharacterTransformConstData), true, 49)]
 		[FieldIndex(12)]
-		public List<Sdk.PointerRef> Transforms
+		public List<PointerRef> Transforms
 		{
 			get { return _Transforms; }
 			set { _Transforms = value; }
@@ -77,21 +77,21 @@ namespace Sdk.Ebx
 			set { _PartAssetName = value; }
 		}
 
-		protected List<Sdk.PointerRef> _TextureOverrides = new List<Sdk.PointerRef>();
+		protected List<PointerRef> _TextureOverrides = new List<PointerRef>();
 		[Hash(-2099667085)]
 		[EbxFieldMeta(68, 48, typeof(VanityTextureConstData), true, 49)]
 		[FieldIndex(14)]
-		public List<Sdk.PointerRef> TextureOverrides
+		public List<PointerRef> TextureOverrides
 		{
 			get { return _TextureOverrides; }
 			set { _TextureOverrides = value; }
 		}
 
-		protected List<Sdk.PointerRef> _PaletteMods = new List<Sdk.PointerRef>();
+		protected List<PointerRef> _PaletteMods = new List<PointerRef>();
 		[Hash(-1873713575)]
 		[EbxFieldMeta(68, 56, typeof(CharacterPalettizationConstData), true, 49)]
 		[FieldIndex(13)]
-		public List<Sdk.PointerRef> PaletteMods
+		public List<PointerRef> PaletteMods
 		{
 			get { return _PaletteMods; }
 			set { _PaletteMods = value; }
@@ -107,21 +107,21 @@ namespace Sdk.Ebx
 			set { _FallbackPartAssetNames = value; }
 		}
 
-		protected List<Sdk.PointerRef> _Blends = new List<Sdk.PointerRef>();
+		protected List<PointerRef> _Blends = new List<PointerRef>();
 		[Hash(1829395238)]
 		[EbxFieldMeta(68, 72, typeof(CharacterBlendConstData), true, 49)]
 		[FieldIndex(11)]
-		public List<Sdk.PointerRef> Blends
+		public List<PointerRef> Blends
 		{
 			get { return _Blends; }
 			set { _Blends = value; }
 		}
 
-		protected List<Sdk.PointerRef> _PartTags = new List<Sdk.PointerRef>();
+		protected List<PointerRef> _PartTags = new List<PointerRef>();
 		[Hash(208546732)]
 		[EbxFieldMeta(68, 80, typeof(CharacterPartTagConstData), true, 49)]
 		[FieldIndex(10)]
-		public List<Sdk.PointerRef> PartTags
+		public List<PointerRef> PartTags
 		{
 			get { return _PartTags; }
 			set { _PartTags = value; }
@@ -130,11 +130,11 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Entries point to further PartInstance objects, so attached parts can nest to any depth.
 		/// </summary>
-		protected List<Sdk.PointerRef> _AttachedParts = new List<Sdk.PointerRef>();
+		protected List<PointerRef> _AttachedParts = new List<PointerRef>();
 		[Hash(1621265433)]
 		[EbxFieldMeta(68, 88, typeof(PartInstance), true, 49)]
 		[FieldIndex(8)]
-		public List<Sdk.PointerRef> AttachedParts
+		public List<PointerRef> AttachedParts
 		{
 			get { return _AttachedParts; }
 			set { _AttachedParts = value; }

@@ -6,17 +6,17 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Dynamic state for a partial bone transform update: four index lists plus a change-flag byte.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "StateStream")]
-    [global::GuidAttribute("40291fe4-509c-0383-3a58-edf60b5df6c0")]
-    [global::HashAttribute(-1650155461)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "StateStream")]
+    [GuidAttribute("40291fe4-509c-0383-3a58-edf60b5df6c0")]
+    [HashAttribute(-1650155461)]
     public class PartialBoneTransformUpdateDynamicState {
         #region Fields (public)
         /// <summary>
         /// The lists take eight bytes each at offsets 0 to 24, and the flag byte follows at 32.
         /// </summary>
-        [global::HashAttribute(1883802879)]
-        [global::EbxFieldMetaAttribute((ushort)68, 0u, null, true, (ushort)16643)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1883802879)]
+        [EbxFieldMetaAttribute((ushort)68, 0u, null, true, (ushort)16643)]
+        [FieldIndexAttribute(3)]
         public List<uint> AnimToRenderMapping {
             get {
                 return _AnimToRenderMapping;
@@ -30,9 +30,9 @@ namespace Sdk.Ebx {
         /// The element types differ: uint for both mappings, ushort for ignored bones and int for
         /// parents. The last metadata argument differs with them.
         /// </summary>
-        [global::HashAttribute(200154144)]
-        [global::EbxFieldMetaAttribute((ushort)68, 8u, null, true, (ushort)16611)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(200154144)]
+        [EbxFieldMetaAttribute((ushort)68, 8u, null, true, (ushort)16611)]
+        [FieldIndexAttribute(0)]
         public List<ushort> IgnoreBones {
             get {
                 return _IgnoreBones;
@@ -42,9 +42,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1951343571)]
-        [global::EbxFieldMetaAttribute((ushort)68, 16u, null, true, (ushort)16627)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1951343571)]
+        [EbxFieldMetaAttribute((ushort)68, 16u, null, true, (ushort)16627)]
+        [FieldIndexAttribute(1)]
         public List<int> ParentBones {
             get {
                 return _ParentBones;
@@ -54,9 +54,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1203662363)]
-        [global::EbxFieldMetaAttribute((ushort)68, 24u, null, true, (ushort)16643)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1203662363)]
+        [EbxFieldMetaAttribute((ushort)68, 24u, null, true, (ushort)16643)]
+        [FieldIndexAttribute(2)]
         public List<uint> RenderToAnimMapping {
             get {
                 return _RenderToAnimMapping;
@@ -69,9 +69,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// This byte follows the lists at offset 32, and its index (4) puts it after all of them.
         /// </summary>
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16579, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public byte FieldFlagChanged0 {
             get {
                 return _FieldFlagChanged0;

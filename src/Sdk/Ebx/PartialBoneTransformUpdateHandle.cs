@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// A type with no fields, described only by its metadata.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "StateStream")]
-    [global::GuidAttribute("22796c67-20cb-7bde-0c01-518cedce5182")]
-    [global::HashAttribute(453185690)]
+    [EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "StateStream")]
+    [GuidAttribute("22796c67-20cb-7bde-0c01-518cedce5182")]
+    [HashAttribute(453185690)]
     public class PartialBoneTransformUpdateHandle {
     }
 }

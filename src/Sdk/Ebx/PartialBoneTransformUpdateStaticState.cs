@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// A type with no fields, registered by its attributes alone.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "StateStream")]
-    [global::GuidAttribute("8a57bcaf-16d2-2960-3ca6-7d42166dd043")]
-    [global::HashAttribute(-1260352594)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "StateStream")]
+    [GuidAttribute("8a57bcaf-16d2-2960-3ca6-7d42166dd043")]
+    [HashAttribute(-1260352594)]
     public class PartialBoneTransformUpdateStaticState {
     }
 }

@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Adds no fields to ExpressionFunctionTypeInfoAsset, and it still declares its own metadata.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)176, "Volumetric")]
-    [global::GuidAttribute("032b5f61-0d3a-67f2-79bf-5679ff6b6dcf")]
-    [global::HashAttribute(-80439510)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)176, "Volumetric")]
+    [GuidAttribute("032b5f61-0d3a-67f2-79bf-5679ff6b6dcf")]
+    [HashAttribute(-80439510)]
     public class ParticipatingMediaExpressionFunction : ExpressionFunctionTypeInfoAsset {
     }
 }

@@ -7,17 +7,17 @@ namespace Sdk.Ebx {
     /// A volumetric graph asset holding shader data, texture data, lookup tables and parameter
     /// lists, from offset 32 onward.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)120, "Volumetric")]
-    [global::GuidAttribute("74f2925c-2b4d-a0bb-5d6c-8865e3950dae")]
-    [global::HashAttribute(-1128301951)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)120, "Volumetric")]
+    [GuidAttribute("74f2925c-2b4d-a0bb-5d6c-8865e3950dae")]
+    [HashAttribute(-1128301951)]
     public class ParticipatingMediaGraph : Asset {
         #region Fields (public)
         /// <summary>
         /// Each shader data block spans 56 bytes: 32 to 88, then 88 to 144.
         /// </summary>
-        [global::HashAttribute(1288398772)]
-        [global::EbxFieldMetaAttribute((ushort)34, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1288398772)]
+        [EbxFieldMetaAttribute((ushort)34, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public ComputeShaderData FroxelShader {
             get {
                 return _FroxelShader;
@@ -27,9 +27,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1086029020)]
-        [global::EbxFieldMetaAttribute((ushort)34, 88u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1086029020)]
+        [EbxFieldMetaAttribute((ushort)34, 88u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public ComputeShaderData ExtinctionVoxelShader {
             get {
                 return _ExtinctionVoxelShader;
@@ -43,9 +43,9 @@ namespace Sdk.Ebx {
         /// Each texture data block spans 16 bytes, at 144 and 160, and the list fields start at
         /// 176.
         /// </summary>
-        [global::HashAttribute(1045751260)]
-        [global::EbxFieldMetaAttribute((ushort)34, 144u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1045751260)]
+        [EbxFieldMetaAttribute((ushort)34, 144u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public ComputeShaderTextureData FroxelTextures {
             get {
                 return _FroxelTextures;
@@ -55,9 +55,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(470525361)]
-        [global::EbxFieldMetaAttribute((ushort)34, 160u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(470525361)]
+        [EbxFieldMetaAttribute((ushort)34, 160u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public ComputeShaderTextureData ExtinctionVoxelTextures {
             get {
                 return _ExtinctionVoxelTextures;
@@ -71,9 +71,9 @@ namespace Sdk.Ebx {
         /// The lookup table stores its values inline, while PmGraphEffectParams stores PointerRefs
         /// to EffectParameter.
         /// </summary>
-        [global::HashAttribute(1498171060)]
-        [global::EbxFieldMetaAttribute((ushort)68, 176u, typeof(PropertyIdLookup), true, (ushort)16416)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(1498171060)]
+        [EbxFieldMetaAttribute((ushort)68, 176u, typeof(PropertyIdLookup), true, (ushort)16416)]
+        [FieldIndexAttribute(8)]
         public List<PropertyIdLookup> PropertyIdLookupTable {
             get {
                 return _PropertyIdLookupTable;
@@ -87,9 +87,9 @@ namespace Sdk.Ebx {
         /// GraphData is a single reference to ExpressionNodeGraphData. It defaults to a fresh
         /// PointerRef, not null.
         /// </summary>
-        [global::HashAttribute(-382850737)]
-        [global::EbxFieldMetaAttribute((ushort)49, 184u, typeof(ExpressionNodeGraphData), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-382850737)]
+        [EbxFieldMetaAttribute((ushort)49, 184u, typeof(ExpressionNodeGraphData), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public PointerRef GraphData {
             get {
                 return _GraphData;
@@ -99,9 +99,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1275957678)]
-        [global::EbxFieldMetaAttribute((ushort)68, 192u, typeof(EffectParameter), true, (ushort)48)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1275957678)]
+        [EbxFieldMetaAttribute((ushort)68, 192u, typeof(EffectParameter), true, (ushort)48)]
+        [FieldIndexAttribute(7)]
         public List<PointerRef> PmGraphEffectParams {
             get {
                 return _PmGraphEffectParams;
@@ -114,9 +114,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Index 6 comes before PmGraphEffectParams (7) even though it lies after it in memory.
         /// </summary>
-        [global::HashAttribute(950638312)]
-        [global::EbxFieldMetaAttribute((ushort)68, 200u, typeof(GpuExposedParameterInput), true, (ushort)16416)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(950638312)]
+        [EbxFieldMetaAttribute((ushort)68, 200u, typeof(GpuExposedParameterInput), true, (ushort)16416)]
+        [FieldIndexAttribute(6)]
         public List<GpuExposedParameterInput> PmGraphParams {
             get {
                 return _PmGraphParams;
@@ -129,9 +129,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// This bool at 208 is the last field, with index 9.
         /// </summary>
-        [global::HashAttribute(-1497869563)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 208u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1497869563)]
+        [EbxFieldMetaAttribute((ushort)16547, 208u, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public bool GraphSampleExclusionVolumes {
             get {
                 return _GraphSampleExclusionVolumes;

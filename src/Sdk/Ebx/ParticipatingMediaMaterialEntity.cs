@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// An entity type with no fields of its own, declared through its metadata.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Volumetric")]
-    [global::GuidAttribute("7442b656-88b5-1993-d8c7-8a65fff66155")]
-    [global::HashAttribute(1677957420)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Volumetric")]
+    [GuidAttribute("7442b656-88b5-1993-d8c7-8a65fff66155")]
+    [HashAttribute(1677957420)]
     public class ParticipatingMediaMaterialEntity : Entity {
     }
 }

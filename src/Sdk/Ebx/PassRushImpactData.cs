@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// IsActive at 20 and TriggerEffect at 21 end at 22, and the alignment of 16 pads that to 32.
     /// Change a field's size and these numbers must change too.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)32, "FootballShared")]
-    [global::GuidAttribute("73af78dd-8332-4665-87ac-32893ed46d2a")]
-    [global::HashAttribute(-705662388)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)32, "FootballShared")]
+    [GuidAttribute("73af78dd-8332-4665-87ac-32893ed46d2a")]
+    [HashAttribute(-705662388)]
     public class PassRushImpactData
     {
         /// <summary>
@@ -23,9 +23,9 @@ namespace Sdk.Ebx
         /// The offset of 0 means the Vec3 takes up bytes 0 to 15. That is why DistToWall starts at
         /// 16.
         /// </summary>
-        [global::HashAttribute(-364919720)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 0U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-364919720)]
+        [EbxFieldMetaAttribute((ushort)26658, 0U, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public Vec3 IndicatorPlacement {
             get {
                 return this._IndicatorPlacement;
@@ -35,9 +35,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(295238448)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 16U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(295238448)]
+        [EbxFieldMetaAttribute((ushort)24883, 16U, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float DistToWall {
             get {
                 return this._DistToWall;
@@ -51,9 +51,9 @@ namespace Sdk.Ebx
         /// FieldIndex here is 3 and TriggerEffect's is 2, so the index does not follow the offset
         /// order. Keep each index with its field and do not renumber by position.
         /// </summary>
-        [global::HashAttribute(1119823293)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 20U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1119823293)]
+        [EbxFieldMetaAttribute((ushort)24739, 20U, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool IsActive {
             get {
                 return this._IsActive;
@@ -63,9 +63,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1326486803)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 21U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1326486803)]
+        [EbxFieldMetaAttribute((ushort)24739, 21U, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public bool TriggerEffect {
             get {
                 return this._TriggerEffect;

@@ -17,11 +17,11 @@ namespace Sdk.Ebx
         /// EbxFieldMetaAttribute does not follow that order, so a field should be moved or added
         /// only with both attributes checked together.
         /// </summary>
-        protected global::Sdk.Ebx.CString @_OverallTimerStringFloat;
+        protected CString @_OverallTimerStringFloat;
         [HashAttribute(-1315811127)]
         [FieldIndexAttribute(0)]
         [EbxFieldMetaAttribute((global::System.UInt16)8307, (global::System.UInt32)0, null, false, (global::System.UInt16)0)]
-        public global::Sdk.Ebx.CString OverallTimerStringFloat
+        public CString OverallTimerStringFloat
         {
             get
             {
@@ -32,11 +32,11 @@ namespace Sdk.Ebx
                 @_OverallTimerStringFloat = value;
             }
         }
-        protected global::Sdk.Ebx.CString @_OverallTimerStringInt;
+        protected CString @_OverallTimerStringInt;
         [HashAttribute(1434731515)]
         [FieldIndexAttribute(1)]
         [EbxFieldMetaAttribute((global::System.UInt16)8307, (global::System.UInt32)8, null, false, (global::System.UInt16)0)]
-        public global::Sdk.Ebx.CString OverallTimerStringInt
+        public CString OverallTimerStringInt
         {
             get
             {

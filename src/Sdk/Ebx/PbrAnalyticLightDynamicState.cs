@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// FieldIndexAttribute order, which runs 0–49 out of sequence. Reordering or inserting a field
     /// shifts the stored offsets, which the serializer reads from each EbxFieldMetaAttribute.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)192, "WorldBase")]
-    [global::GuidAttribute("689178cf-947b-a517-d000-6057ac069544")]
-    [global::HashAttribute(-20556881)]
+    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)192, "WorldBase")]
+    [GuidAttribute("689178cf-947b-a517-d000-6057ac069544")]
+    [HashAttribute(-20556881)]
     public class PbrAnalyticLightDynamicState
     {
         /// <summary>
@@ -20,21 +20,21 @@ namespace Sdk.Ebx
         /// stored record. FieldIndexAttribute gives a separate logical index. Keep both unchanged
         /// when editing.
         /// </summary>
-        [global::HashAttribute(-274670312)]
-        [global::EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-274670312)]
+        [EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public Vec3 Color { get => _Color; set => _Color = value; }
 
         protected Vec3 _RadiosityColorScale = new Vec3();
-        [global::HashAttribute(-896377510)]
-        [global::EbxFieldMetaAttribute((ushort)16418, (uint)16, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(-896377510)]
+        [EbxFieldMetaAttribute((ushort)16418, (uint)16, null, false, (ushort)0)]
+        [FieldIndexAttribute(26)]
         public Vec3 RadiosityColorScale { get => _RadiosityColorScale; set => _RadiosityColorScale = value; }
 
         protected Vec3 _ParticleColorScale = new Vec3();
-        [global::HashAttribute(106569212)]
-        [global::EbxFieldMetaAttribute((ushort)16418, (uint)32, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(106569212)]
+        [EbxFieldMetaAttribute((ushort)16418, (uint)32, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public Vec3 ParticleColorScale { get => _ParticleColorScale; set => _ParticleColorScale = value; }
 
         /// <summary>
@@ -42,9 +42,9 @@ namespace Sdk.Ebx
         /// fields that follow then take one byte each, from 168 to 182.
         /// </summary>
         protected float _ShadowCullDistance;
-        [global::HashAttribute(1453795681)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)48, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(30)]
+        [HashAttribute(1453795681)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)48, null, false, (ushort)0)]
+        [FieldIndexAttribute(30)]
         public float ShadowCullDistance { get => _ShadowCullDistance; set => _ShadowCullDistance = value; }
 
         /// <summary>
@@ -52,156 +52,156 @@ namespace Sdk.Ebx
         /// and each is stored in a 4-byte slot.
         /// </summary>
         protected QualityScalableEnabled _CastRtVolumetricShadows;
-        [global::HashAttribute(648719875)]
-        [global::EbxFieldMetaAttribute((ushort)16517, (uint)52, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(648719875)]
+        [EbxFieldMetaAttribute((ushort)16517, (uint)52, null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public QualityScalableEnabled CastRtVolumetricShadows { get => _CastRtVolumetricShadows; set => _CastRtVolumetricShadows = value; }
 
         protected float _Intensity;
-        [global::HashAttribute(-1482574217)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)56, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1482574217)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)56, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float Intensity { get => _Intensity; set => _Intensity = value; }
 
         protected QualityScalableEnabled _CastVolumetric;
-        [global::HashAttribute(-931312072)]
-        [global::EbxFieldMetaAttribute((ushort)16517, (uint)60, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-931312072)]
+        [EbxFieldMetaAttribute((ushort)16517, (uint)60, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public QualityScalableEnabled CastVolumetric { get => _CastVolumetric; set => _CastVolumetric = value; }
 
         protected QualityScalableEnabled _CastShadows;
-        [global::HashAttribute(-1056845748)]
-        [global::EbxFieldMetaAttribute((ushort)16517, (uint)64, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1056845748)]
+        [EbxFieldMetaAttribute((ushort)16517, (uint)64, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public QualityScalableEnabled CastShadows { get => _CastShadows; set => _CastShadows = value; }
 
         protected QualityScalableEnabled _CastVolumetricShadows;
-        [global::HashAttribute(-85067307)]
-        [global::EbxFieldMetaAttribute((ushort)16517, (uint)68, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-85067307)]
+        [EbxFieldMetaAttribute((ushort)16517, (uint)68, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public QualityScalableEnabled CastVolumetricShadows { get => _CastVolumetricShadows; set => _CastVolumetricShadows = value; }
 
         protected float _ContactShadowLength;
-        [global::HashAttribute(-1754240306)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)72, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-1754240306)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)72, null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public float ContactShadowLength { get => _ContactShadowLength; set => _ContactShadowLength = value; }
 
         protected float _ShadowUserSortPriority;
-        [global::HashAttribute(-199246828)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)76, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(42)]
+        [HashAttribute(-199246828)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)76, null, false, (ushort)0)]
+        [FieldIndexAttribute(42)]
         public float ShadowUserSortPriority { get => _ShadowUserSortPriority; set => _ShadowUserSortPriority = value; }
 
         protected float _ShadowFadeDistance;
-        [global::HashAttribute(-1792560905)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)80, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(31)]
+        [HashAttribute(-1792560905)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)80, null, false, (ushort)0)]
+        [FieldIndexAttribute(31)]
         public float ShadowFadeDistance { get => _ShadowFadeDistance; set => _ShadowFadeDistance = value; }
 
         protected LightUnitType _LightUnit;
-        [global::HashAttribute(-1142069690)]
-        [global::EbxFieldMetaAttribute((ushort)16517, (uint)84, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1142069690)]
+        [EbxFieldMetaAttribute((ushort)16517, (uint)84, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public LightUnitType LightUnit { get => _LightUnit; set => _LightUnit = value; }
 
         protected QualityScalableEnabled _CastRtVolumetric;
-        [global::HashAttribute(-978671644)]
-        [global::EbxFieldMetaAttribute((ushort)16517, (uint)88, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-978671644)]
+        [EbxFieldMetaAttribute((ushort)16517, (uint)88, null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public QualityScalableEnabled CastRtVolumetric { get => _CastRtVolumetric; set => _CastRtVolumetric = value; }
 
         protected float _FadeScreenArea;
-        [global::HashAttribute(1749323153)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)92, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(46)]
+        [HashAttribute(1749323153)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)92, null, false, (ushort)0)]
+        [FieldIndexAttribute(46)]
         public float FadeScreenArea { get => _FadeScreenArea; set => _FadeScreenArea = value; }
 
         /// <summary>
         /// ShadowMask is stored as a 32-bit unsigned value at offset 96, with type code 16643.
         /// </summary>
         protected uint _ShadowMask;
-        [global::HashAttribute(-693570974)]
-        [global::EbxFieldMetaAttribute((ushort)16643, (uint)96, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(35)]
+        [HashAttribute(-693570974)]
+        [EbxFieldMetaAttribute((ushort)16643, (uint)96, null, false, (ushort)0)]
+        [FieldIndexAttribute(35)]
         public uint ShadowMask { get => _ShadowMask; set => _ShadowMask = value; }
 
         protected QualityLevel _ShadowResolution;
-        [global::HashAttribute(1581391672)]
-        [global::EbxFieldMetaAttribute((ushort)16517, (uint)100, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(1581391672)]
+        [EbxFieldMetaAttribute((ushort)16517, (uint)100, null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public QualityLevel ShadowResolution { get => _ShadowResolution; set => _ShadowResolution = value; }
 
         protected float _Dimmer;
-        [global::HashAttribute(-1872891123)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)104, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(-1872891123)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)104, null, false, (ushort)0)]
+        [FieldIndexAttribute(27)]
         public float Dimmer { get => _Dimmer; set => _Dimmer = value; }
 
         protected float _AttenuationOffset;
-        [global::HashAttribute(-847448711)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)108, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-847448711)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)108, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float AttenuationOffset { get => _AttenuationOffset; set => _AttenuationOffset = value; }
 
         protected float _ShadowDimmer;
-        [global::HashAttribute(-345084179)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)112, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(-345084179)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)112, null, false, (ushort)0)]
+        [FieldIndexAttribute(20)]
         public float ShadowDimmer { get => _ShadowDimmer; set => _ShadowDimmer = value; }
 
         protected float _AttenuationRadius;
-        [global::HashAttribute(122695422)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)116, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(122695422)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)116, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float AttenuationRadius { get => _AttenuationRadius; set => _AttenuationRadius = value; }
 
         protected float _IntensityMultiplier;
-        [global::HashAttribute(184658771)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)120, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(39)]
+        [HashAttribute(184658771)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)120, null, false, (ushort)0)]
+        [FieldIndexAttribute(39)]
         public float IntensityMultiplier { get => _IntensityMultiplier; set => _IntensityMultiplier = value; }
 
         protected QualityScalableEnabled _CastContactShadows;
-        [global::HashAttribute(1527439099)]
-        [global::EbxFieldMetaAttribute((ushort)16517, (uint)124, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(1527439099)]
+        [EbxFieldMetaAttribute((ushort)16517, (uint)124, null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public QualityScalableEnabled CastContactShadows { get => _CastContactShadows; set => _CastContactShadows = value; }
 
         protected float _ShadowFarRadius;
-        [global::HashAttribute(-659654551)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)128, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(-659654551)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)128, null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public float ShadowFarRadius { get => _ShadowFarRadius; set => _ShadowFarRadius = value; }
 
         protected float _OverrideExposure;
-        [global::HashAttribute(-1705925904)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)132, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(34)]
+        [HashAttribute(-1705925904)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)132, null, false, (ushort)0)]
+        [FieldIndexAttribute(34)]
         public float OverrideExposure { get => _OverrideExposure; set => _OverrideExposure = value; }
 
         protected float _ShadowCullScreenArea;
-        [global::HashAttribute(-1945218861)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)136, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(-1945218861)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)136, null, false, (ushort)0)]
+        [FieldIndexAttribute(28)]
         public float ShadowCullScreenArea { get => _ShadowCullScreenArea; set => _ShadowCullScreenArea = value; }
 
         protected float _CullDistance;
-        [global::HashAttribute(-177539822)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)140, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(47)]
+        [HashAttribute(-177539822)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)140, null, false, (ushort)0)]
+        [FieldIndexAttribute(47)]
         public float CullDistance { get => _CullDistance; set => _CullDistance = value; }
 
         protected float _FadeDistance;
-        [global::HashAttribute(1200160372)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)144, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(48)]
+        [HashAttribute(1200160372)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)144, null, false, (ushort)0)]
+        [FieldIndexAttribute(48)]
         public float FadeDistance { get => _FadeDistance; set => _FadeDistance = value; }
 
         protected float _CullScreenArea;
-        [global::HashAttribute(1153668757)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)148, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(45)]
+        [HashAttribute(1153668757)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)148, null, false, (ushort)0)]
+        [FieldIndexAttribute(45)]
         public float CullScreenArea { get => _CullScreenArea; set => _CullScreenArea = value; }
 
         /// <summary>
@@ -209,27 +209,27 @@ namespace Sdk.Ebx
         /// unchecked code.
         /// </summary>
         protected uint _ShadowCacheUpdateCounter;
-        [global::HashAttribute(-140683229)]
-        [global::EbxFieldMetaAttribute((ushort)16643, (uint)152, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(41)]
+        [HashAttribute(-140683229)]
+        [EbxFieldMetaAttribute((ushort)16643, (uint)152, null, false, (ushort)0)]
+        [FieldIndexAttribute(41)]
         public uint ShadowCacheUpdateCounter { get => _ShadowCacheUpdateCounter; set => _ShadowCacheUpdateCounter = value; }
 
         protected float _VolumetricScatteringIntensity;
-        [global::HashAttribute(-1479721218)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)156, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1479721218)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)156, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public float VolumetricScatteringIntensity { get => _VolumetricScatteringIntensity; set => _VolumetricScatteringIntensity = value; }
 
         protected float _ShadowNearRadius;
-        [global::HashAttribute(-128406291)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)160, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-128406291)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)160, null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public float ShadowNearRadius { get => _ShadowNearRadius; set => _ShadowNearRadius = value; }
 
         protected float _ShadowFadeScreenArea;
-        [global::HashAttribute(-1470397198)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)164, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(29)]
+        [HashAttribute(-1470397198)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)164, null, false, (ushort)0)]
+        [FieldIndexAttribute(29)]
         public float ShadowFadeScreenArea { get => _ShadowFadeScreenArea; set => _ShadowFadeScreenArea = value; }
 
         /// <summary>
@@ -237,93 +237,93 @@ namespace Sdk.Ebx
         /// moves every later offset.
         /// </summary>
         protected bool _AllowGlobalShadowCullFadeScale;
-        [global::HashAttribute(-347183842)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)168, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(32)]
+        [HashAttribute(-347183842)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)168, null, false, (ushort)0)]
+        [FieldIndexAttribute(32)]
         public bool AllowGlobalShadowCullFadeScale { get => _AllowGlobalShadowCullFadeScale; set => _AllowGlobalShadowCullFadeScale = value; }
 
         protected bool _IsEnabled;
-        [global::HashAttribute(1006933623)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)169, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(38)]
+        [HashAttribute(1006933623)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)169, null, false, (ushort)0)]
+        [FieldIndexAttribute(38)]
         public bool IsEnabled { get => _IsEnabled; set => _IsEnabled = value; }
 
         protected bool _AllowGlobalCullFadeScale;
-        [global::HashAttribute(2122573011)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)170, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(49)]
+        [HashAttribute(2122573011)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)170, null, false, (ushort)0)]
+        [FieldIndexAttribute(49)]
         public bool AllowGlobalCullFadeScale { get => _AllowGlobalCullFadeScale; set => _AllowGlobalCullFadeScale = value; }
 
         protected bool _DoNotBakeShadowMask;
-        [global::HashAttribute(217997992)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)171, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(36)]
+        [HashAttribute(217997992)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)171, null, false, (ushort)0)]
+        [FieldIndexAttribute(36)]
         public bool DoNotBakeShadowMask { get => _DoNotBakeShadowMask; set => _DoNotBakeShadowMask = value; }
 
         protected bool _AffectDynamicEnlighten;
-        [global::HashAttribute(-1111076675)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)172, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(-1111076675)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)172, null, false, (ushort)0)]
+        [FieldIndexAttribute(25)]
         public bool AffectDynamicEnlighten { get => _AffectDynamicEnlighten; set => _AffectDynamicEnlighten = value; }
 
         protected bool _EmissiveShapeEnable;
-        [global::HashAttribute(1097686174)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)173, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1097686174)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)173, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool EmissiveShapeEnable { get => _EmissiveShapeEnable; set => _EmissiveShapeEnable = value; }
 
         protected bool _ShadowCacheEnable;
-        [global::HashAttribute(1604079665)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)174, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(40)]
+        [HashAttribute(1604079665)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)174, null, false, (ushort)0)]
+        [FieldIndexAttribute(40)]
         public bool ShadowCacheEnable { get => _ShadowCacheEnable; set => _ShadowCacheEnable = value; }
 
         protected bool _IsFirstPerson;
-        [global::HashAttribute(2003220366)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)175, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(37)]
+        [HashAttribute(2003220366)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)175, null, false, (ushort)0)]
+        [FieldIndexAttribute(37)]
         public bool IsFirstPerson { get => _IsFirstPerson; set => _IsFirstPerson = value; }
 
         protected bool _CastShadowsEnable;
-        [global::HashAttribute(-1350414498)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)176, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(-1350414498)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)176, null, false, (ushort)0)]
+        [FieldIndexAttribute(21)]
         public bool CastShadowsEnable { get => _CastShadowsEnable; set => _CastShadowsEnable = value; }
 
         protected bool _AffectDiffuse;
-        [global::HashAttribute(871406680)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)177, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(871406680)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)177, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public bool AffectDiffuse { get => _AffectDiffuse; set => _AffectDiffuse = value; }
 
         protected bool _AffectSpecular;
-        [global::HashAttribute(415521311)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)178, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(415521311)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)178, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public bool AffectSpecular { get => _AffectSpecular; set => _AffectSpecular = value; }
 
         protected bool _AffectRadiosity;
-        [global::HashAttribute(-577085717)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)179, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(-577085717)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)179, null, false, (ushort)0)]
+        [FieldIndexAttribute(24)]
         public bool AffectRadiosity { get => _AffectRadiosity; set => _AffectRadiosity = value; }
 
         protected bool _CastVolumetricShadowsEnable;
-        [global::HashAttribute(-1166006531)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)180, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(-1166006531)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)180, null, false, (ushort)0)]
+        [FieldIndexAttribute(22)]
         public bool CastVolumetricShadowsEnable { get => _CastVolumetricShadowsEnable; set => _CastVolumetricShadowsEnable = value; }
 
         protected bool _DirectLightmapEnable;
-        [global::HashAttribute(109770083)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)181, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(33)]
+        [HashAttribute(109770083)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)181, null, false, (ushort)0)]
+        [FieldIndexAttribute(33)]
         public bool DirectLightmapEnable { get => _DirectLightmapEnable; set => _DirectLightmapEnable = value; }
 
         protected bool _CastContactShadowsEnable;
-        [global::HashAttribute(394258169)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)182, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(394258169)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)182, null, false, (ushort)0)]
+        [FieldIndexAttribute(23)]
         public bool CastContactShadowsEnable { get => _CastContactShadowsEnable; set => _CastContactShadowsEnable = value; }
 
         /// <summary>
@@ -331,9 +331,9 @@ namespace Sdk.Ebx
         /// class attribute. ExcludedCullId sits at 184, after padding past the last bool at 182.
         /// </summary>
         protected CullIdHandle _ExcludedCullId = new CullIdHandle();
-        [global::HashAttribute(447085693)]
-        [global::EbxFieldMetaAttribute((ushort)34, (uint)184, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(44)]
+        [HashAttribute(447085693)]
+        [EbxFieldMetaAttribute((ushort)34, (uint)184, null, false, (ushort)0)]
+        [FieldIndexAttribute(44)]
         public CullIdHandle ExcludedCullId { get => _ExcludedCullId; set => _ExcludedCullId = value; }
 
         /// <summary>
@@ -341,9 +341,9 @@ namespace Sdk.Ebx
         /// attribute.
         /// </summary>
         protected CullIdHandle _IncludedCullId = new CullIdHandle();
-        [global::HashAttribute(42830868)]
-        [global::EbxFieldMetaAttribute((ushort)34, (uint)192, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(43)]
+        [HashAttribute(42830868)]
+        [EbxFieldMetaAttribute((ushort)34, (uint)192, null, false, (ushort)0)]
+        [FieldIndexAttribute(43)]
         public CullIdHandle IncludedCullId { get => _IncludedCullId; set => _IncludedCullId = value; }
 
         /// <inheritdoc />

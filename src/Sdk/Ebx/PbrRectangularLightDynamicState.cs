@@ -39,12 +39,12 @@ namespace Sdk.Ebx
         [Hash(-1942493112)]
         [EbxFieldMeta(49, 48u, typeof(AtlasTextureBaseAsset), false, 0)]
         [FieldIndex(7)]
-        public Sdk.PointerRef Texture { get {return _Texture;} set {_Texture = value;} }
+        public PointerRef Texture { get {return _Texture;} set {_Texture = value;} }
         /// <summary>
         /// This is the only reference-like field left without an initializer. Its default value is
         /// whatever PointerRef's default is.
         /// </summary>
-        protected Sdk.PointerRef _Texture;
+        protected PointerRef _Texture;
 
         [Hash(122695422)]
         [EbxFieldMeta(16691, 56u, null, false, 0)]

@@ -6,19 +6,19 @@ namespace Sdk.Ebx;
 /// moving members. A freshly built instance keeps default values: zero floats and counts, false
 /// flags, default enums, a default IESProfile reference, and three new Vec3 instances.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)288, "WorldBase")]
-[global::GuidAttribute("d0528228-e56b-10ab-434c-834bb3d8a821")]
-[global::TypeInfoGuidAttribute("10abe56b-4c43-4b83-b3d8-a821ffabbccf")]
-[global::HashAttribute(-1086693923)]
+[EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)288, "WorldBase")]
+[GuidAttribute("d0528228-e56b-10ab-434c-834bb3d8a821")]
+[TypeInfoGuidAttribute("10abe56b-4c43-4b83-b3d8-a821ffabbccf")]
+[HashAttribute(-1086693923)]
 public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 {
 	/// <summary>
 	/// RadiosityColorScale sits first in that order although its FieldIndexAttribute is 34. The two
 	/// orderings are independent, so sorting by one does not give the other.
 	/// </summary>
-	[global::HashAttribute(-896377510)]
-	[global::EbxFieldMetaAttribute((ushort)32, 112u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(34)]
+	[HashAttribute(-896377510)]
+	[EbxFieldMetaAttribute((ushort)32, 112u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(34)]
 	public global::Sdk.Vec3 RadiosityColorScale
 	{
 		get
@@ -33,9 +33,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(-274670312)]
-	[global::EbxFieldMetaAttribute((ushort)32, 128u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(8)]
+	[HashAttribute(-274670312)]
+	[EbxFieldMetaAttribute((ushort)32, 128u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(8)]
 	public global::Sdk.Vec3 Color
 	{
 		get
@@ -48,9 +48,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(106569212)]
-	[global::EbxFieldMetaAttribute((ushort)32, 144u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(16)]
+	[HashAttribute(106569212)]
+	[EbxFieldMetaAttribute((ushort)32, 144u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(16)]
 	public global::Sdk.Vec3 ParticleColorScale
 	{
 		get
@@ -67,10 +67,10 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	/// IESProfile is the only member whose EbxFieldMetaAttribute names a type, IesProfileAsset. The
 	/// value is kept as a PointerRef rather than as that type.
 	/// </summary>
-	[global::HashAttribute(-1370645443)]
-	[global::EbxFieldMetaAttribute((ushort)49, 160u, typeof(global::Sdk.Ebx.IesProfileAsset), false, (ushort)0)]
-	[global::FieldIndexAttribute(5)]
-	public global::Sdk.PointerRef IESProfile
+	[HashAttribute(-1370645443)]
+	[EbxFieldMetaAttribute((ushort)49, 160u, typeof(global::Sdk.Ebx.IesProfileAsset), false, (ushort)0)]
+	[FieldIndexAttribute(5)]
+	public PointerRef IESProfile
 	{
 		get
 		{
@@ -86,9 +86,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	/// CastShadows is a QualityScalableEnabled, while CastShadowsEnable is a separate bool. Each
 	/// keeps its own value, and setting one never changes the other.
 	/// </summary>
-	[global::HashAttribute(-1056845748)]
-	[global::EbxFieldMetaAttribute((ushort)16517, 168u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(17)]
+	[HashAttribute(-1056845748)]
+	[EbxFieldMetaAttribute((ushort)16517, 168u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(17)]
 	public global::Sdk.Ebx.QualityScalableEnabled CastShadows
 	{
 		get
@@ -105,9 +105,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	/// No float setter in this class clamps or checks its value. Negative, infinite or NaN values
 	/// are stored exactly as assigned.
 	/// </summary>
-	[global::HashAttribute(-1872891123)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 172u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(35)]
+	[HashAttribute(-1872891123)]
+	[EbxFieldMetaAttribute((ushort)16691, 172u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(35)]
 	public float Dimmer
 	{
 		get
@@ -120,9 +120,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(-1142069690)]
-	[global::EbxFieldMetaAttribute((ushort)16517, 176u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(13)]
+	[HashAttribute(-1142069690)]
+	[EbxFieldMetaAttribute((ushort)16517, 176u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(13)]
 	public global::Sdk.Ebx.LightUnitType LightUnit
 	{
 		get
@@ -135,9 +135,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(-847448711)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 180u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(12)]
+	[HashAttribute(-847448711)]
+	[EbxFieldMetaAttribute((ushort)16691, 180u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(12)]
 	public float AttenuationOffset
 	{
 		get
@@ -150,9 +150,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(-1792560905)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 184u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(39)]
+	[HashAttribute(-1792560905)]
+	[EbxFieldMetaAttribute((ushort)16691, 184u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(39)]
 	public float ShadowFadeDistance
 	{
 		get
@@ -165,9 +165,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(-345084179)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 188u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(28)]
+	[HashAttribute(-345084179)]
+	[EbxFieldMetaAttribute((ushort)16691, 188u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(28)]
 	public float ShadowDimmer
 	{
 		get
@@ -180,9 +180,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(-1479721218)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 192u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(19)]
+	[HashAttribute(-1479721218)]
+	[EbxFieldMetaAttribute((ushort)16691, 192u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(19)]
 	public float VolumetricScatteringIntensity
 	{
 		get
@@ -199,9 +199,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	/// SphereRadius and AttenuationRadius are independent fields. Nothing here keeps either one
 	/// larger than the other.
 	/// </summary>
-	[global::HashAttribute(-903489809)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 196u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(3)]
+	[HashAttribute(-903489809)]
+	[EbxFieldMetaAttribute((ushort)16691, 196u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(3)]
 	public float SphereRadius
 	{
 		get
@@ -214,9 +214,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(-199246828)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 200u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(47)]
+	[HashAttribute(-199246828)]
+	[EbxFieldMetaAttribute((ushort)16691, 200u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(47)]
 	public float ShadowUserSortPriority
 	{
 		get
@@ -233,9 +233,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	/// ShadowMask and ShadowCacheUpdateCounter are the only uint members. Both hold any 32-bit
 	/// unsigned value, so arithmetic done elsewhere wraps at 4294967295.
 	/// </summary>
-	[global::HashAttribute(-693570974)]
-	[global::EbxFieldMetaAttribute((ushort)16643, 204u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(43)]
+	[HashAttribute(-693570974)]
+	[EbxFieldMetaAttribute((ushort)16643, 204u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(43)]
 	public uint ShadowMask
 	{
 		get
@@ -248,9 +248,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(1749323153)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 208u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(49)]
+	[HashAttribute(1749323153)]
+	[EbxFieldMetaAttribute((ushort)16691, 208u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(49)]
 	public float FadeScreenArea
 	{
 		get
@@ -263,9 +263,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(-1754240306)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 212u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(24)]
+	[HashAttribute(-1754240306)]
+	[EbxFieldMetaAttribute((ushort)16691, 212u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(24)]
 	public float ContactShadowLength
 	{
 		get
@@ -278,9 +278,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(-1482574217)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 216u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(9)]
+	[HashAttribute(-1482574217)]
+	[EbxFieldMetaAttribute((ushort)16691, 216u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(9)]
 	public float Intensity
 	{
 		get
@@ -293,9 +293,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(1453795681)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 220u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(38)]
+	[HashAttribute(1453795681)]
+	[EbxFieldMetaAttribute((ushort)16691, 220u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(38)]
 	public float ShadowCullDistance
 	{
 		get
@@ -313,9 +313,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	/// CastRtVolumetricShadows each pair with a bool of a similar name. Neither side of a pair is
 	/// derived from the other.
 	/// </summary>
-	[global::HashAttribute(-85067307)]
-	[global::EbxFieldMetaAttribute((ushort)16517, 224u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(20)]
+	[HashAttribute(-85067307)]
+	[EbxFieldMetaAttribute((ushort)16517, 224u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(20)]
 	public global::Sdk.Ebx.QualityScalableEnabled CastVolumetricShadows
 	{
 		get
@@ -328,9 +328,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(122695422)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 228u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(10)]
+	[HashAttribute(122695422)]
+	[EbxFieldMetaAttribute((ushort)16691, 228u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(10)]
 	public float AttenuationRadius
 	{
 		get
@@ -343,9 +343,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(-659654551)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 232u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(27)]
+	[HashAttribute(-659654551)]
+	[EbxFieldMetaAttribute((ushort)16691, 232u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(27)]
 	public float ShadowFarRadius
 	{
 		get
@@ -358,9 +358,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(-1207488624)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 236u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(7)]
+	[HashAttribute(-1207488624)]
+	[EbxFieldMetaAttribute((ushort)16691, 236u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(7)]
 	public float IESMultiplier
 	{
 		get
@@ -373,9 +373,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(-140683229)]
-	[global::EbxFieldMetaAttribute((ushort)16643, 240u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(46)]
+	[HashAttribute(-140683229)]
+	[EbxFieldMetaAttribute((ushort)16643, 240u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(46)]
 	public uint ShadowCacheUpdateCounter
 	{
 		get
@@ -388,9 +388,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(1581391672)]
-	[global::EbxFieldMetaAttribute((ushort)16517, 244u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(25)]
+	[HashAttribute(1581391672)]
+	[EbxFieldMetaAttribute((ushort)16517, 244u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(25)]
 	public global::Sdk.Ebx.QualityLevel ShadowResolution
 	{
 		get
@@ -403,9 +403,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(-1945218861)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 248u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(36)]
+	[HashAttribute(-1945218861)]
+	[EbxFieldMetaAttribute((ushort)16691, 248u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(36)]
 	public float ShadowCullScreenArea
 	{
 		get
@@ -418,9 +418,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(1527439099)]
-	[global::EbxFieldMetaAttribute((ushort)16517, 252u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(23)]
+	[HashAttribute(1527439099)]
+	[EbxFieldMetaAttribute((ushort)16517, 252u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(23)]
 	public global::Sdk.Ebx.QualityScalableEnabled CastContactShadows
 	{
 		get
@@ -433,9 +433,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(-1705925904)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 256u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(42)]
+	[HashAttribute(-1705925904)]
+	[EbxFieldMetaAttribute((ushort)16691, 256u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(42)]
 	public float OverrideExposure
 	{
 		get
@@ -448,9 +448,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(-931312072)]
-	[global::EbxFieldMetaAttribute((ushort)16517, 260u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(18)]
+	[HashAttribute(-931312072)]
+	[EbxFieldMetaAttribute((ushort)16517, 260u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(18)]
 	public global::Sdk.Ebx.QualityScalableEnabled CastVolumetric
 	{
 		get
@@ -463,9 +463,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(-128406291)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 264u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(26)]
+	[HashAttribute(-128406291)]
+	[EbxFieldMetaAttribute((ushort)16691, 264u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(26)]
 	public float ShadowNearRadius
 	{
 		get
@@ -478,9 +478,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(648719875)]
-	[global::EbxFieldMetaAttribute((ushort)16517, 268u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(22)]
+	[HashAttribute(648719875)]
+	[EbxFieldMetaAttribute((ushort)16517, 268u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(22)]
 	public global::Sdk.Ebx.QualityScalableEnabled CastRtVolumetricShadows
 	{
 		get
@@ -493,9 +493,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(-1470397198)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 272u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(37)]
+	[HashAttribute(-1470397198)]
+	[EbxFieldMetaAttribute((ushort)16691, 272u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(37)]
 	public float ShadowFadeScreenArea
 	{
 		get
@@ -508,9 +508,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(-177539822)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 276u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(50)]
+	[HashAttribute(-177539822)]
+	[EbxFieldMetaAttribute((ushort)16691, 276u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(50)]
 	public float CullDistance
 	{
 		get
@@ -523,9 +523,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(1200160372)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 280u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(51)]
+	[HashAttribute(1200160372)]
+	[EbxFieldMetaAttribute((ushort)16691, 280u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(51)]
 	public float FadeDistance
 	{
 		get
@@ -538,9 +538,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(1153668757)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 284u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(48)]
+	[HashAttribute(1153668757)]
+	[EbxFieldMetaAttribute((ushort)16691, 284u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(48)]
 	public float CullScreenArea
 	{
 		get
@@ -557,9 +557,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	/// CastRtVolumetric has the highest value in this class, 288, which matches the third argument
 	/// of the class's EbxClassMetaAttribute.
 	/// </summary>
-	[global::HashAttribute(-978671644)]
-	[global::EbxFieldMetaAttribute((ushort)16517, 288u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(21)]
+	[HashAttribute(-978671644)]
+	[EbxFieldMetaAttribute((ushort)16517, 288u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(21)]
 	public global::Sdk.Ebx.QualityScalableEnabled CastRtVolumetric
 	{
 		get
@@ -576,9 +576,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	/// The bool members take consecutive values from 292 to 306, one apart. Adding or removing a
 	/// flag shifts that run, so the values of every later flag would need to change with it.
 	/// </summary>
-	[global::HashAttribute(-1111076675)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 292u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(33)]
+	[HashAttribute(-1111076675)]
+	[EbxFieldMetaAttribute((ushort)16547, 292u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(33)]
 	public bool AffectDynamicEnlighten
 	{
 		get
@@ -595,9 +595,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	/// The name OnlyHempishere is kept as spelled, because the property and its HashAttribute value
 	/// go together.
 	/// </summary>
-	[global::HashAttribute(-914446560)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 293u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(4)]
+	[HashAttribute(-914446560)]
+	[EbxFieldMetaAttribute((ushort)16547, 293u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(4)]
 	public bool OnlyHempishere
 	{
 		get
@@ -610,9 +610,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(109770083)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 294u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(41)]
+	[HashAttribute(109770083)]
+	[EbxFieldMetaAttribute((ushort)16547, 294u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(41)]
 	public bool DirectLightmapEnable
 	{
 		get
@@ -625,9 +625,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(2122573011)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 295u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(52)]
+	[HashAttribute(2122573011)]
+	[EbxFieldMetaAttribute((ushort)16547, 295u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(52)]
 	public bool AllowGlobalCullFadeScale
 	{
 		get
@@ -640,9 +640,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(415521311)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 296u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(15)]
+	[HashAttribute(415521311)]
+	[EbxFieldMetaAttribute((ushort)16547, 296u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(15)]
 	public bool AffectSpecular
 	{
 		get
@@ -655,9 +655,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(1604079665)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 297u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(45)]
+	[HashAttribute(1604079665)]
+	[EbxFieldMetaAttribute((ushort)16547, 297u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(45)]
 	public bool ShadowCacheEnable
 	{
 		get
@@ -670,9 +670,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(-1350414498)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 298u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(29)]
+	[HashAttribute(-1350414498)]
+	[EbxFieldMetaAttribute((ushort)16547, 298u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(29)]
 	public bool CastShadowsEnable
 	{
 		get
@@ -685,9 +685,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(1097686174)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 299u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(11)]
+	[HashAttribute(1097686174)]
+	[EbxFieldMetaAttribute((ushort)16547, 299u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(11)]
 	public bool EmissiveShapeEnable
 	{
 		get
@@ -700,9 +700,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(1914031786)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 300u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(6)]
+	[HashAttribute(1914031786)]
+	[EbxFieldMetaAttribute((ushort)16547, 300u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(6)]
 	public bool UseIESProfileAsMask
 	{
 		get
@@ -715,9 +715,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(-347183842)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 301u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(40)]
+	[HashAttribute(-347183842)]
+	[EbxFieldMetaAttribute((ushort)16547, 301u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(40)]
 	public bool AllowGlobalShadowCullFadeScale
 	{
 		get
@@ -730,9 +730,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(-1166006531)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 302u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(30)]
+	[HashAttribute(-1166006531)]
+	[EbxFieldMetaAttribute((ushort)16547, 302u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(30)]
 	public bool CastVolumetricShadowsEnable
 	{
 		get
@@ -745,9 +745,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(394258169)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 303u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(31)]
+	[HashAttribute(394258169)]
+	[EbxFieldMetaAttribute((ushort)16547, 303u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(31)]
 	public bool CastContactShadowsEnable
 	{
 		get
@@ -760,9 +760,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(217997992)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 304u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(44)]
+	[HashAttribute(217997992)]
+	[EbxFieldMetaAttribute((ushort)16547, 304u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(44)]
 	public bool DoNotBakeShadowMask
 	{
 		get
@@ -775,9 +775,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(871406680)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 305u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(14)]
+	[HashAttribute(871406680)]
+	[EbxFieldMetaAttribute((ushort)16547, 305u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(14)]
 	public bool AffectDiffuse
 	{
 		get
@@ -790,9 +790,9 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 		}
 	}
 
-	[global::HashAttribute(-577085717)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 306u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(32)]
+	[HashAttribute(-577085717)]
+	[EbxFieldMetaAttribute((ushort)16547, 306u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(32)]
 	public bool AffectRadiosity
 	{
 		get
@@ -810,7 +810,7 @@ public class PbrSphereLightEntityData : PbrAnalyticLightEntityData
 	/// property setters. Their declaration order differs from the property order and carries no
 	/// meaning.
 	/// </summary>
-	protected global::Sdk.PointerRef _IESProfile;
+	protected PointerRef _IESProfile;
 
 	protected global::Sdk.Ebx.QualityScalableEnabled _CastShadows;
 

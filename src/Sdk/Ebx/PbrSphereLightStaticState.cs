@@ -1,12 +1,12 @@
 namespace Sdk.Ebx {
-  [global::EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)4, @"WorldBase")]
-  [global::GuidAttribute(@"301e5335-cde5-1741-003d-4ff74cca0a1b")]
-  [global::HashAttribute(735450001)]
+  [EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)4, @"WorldBase")]
+  [GuidAttribute(@"301e5335-cde5-1741-003d-4ff74cca0a1b")]
+  [HashAttribute(735450001)]
   public class PbrSphereLightStaticState {
     protected byte _FieldFlagChanged0;
-    [global::HashAttribute(20281195)]
-    [global::EbxFieldMetaAttribute((ushort)16579, (uint)00000000, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(20281195)]
+    [EbxFieldMetaAttribute((ushort)16579, (uint)00000000, null, false, (ushort)0)]
+    [FieldIndexAttribute(1)]
     public byte FieldFlagChanged0 {
       get {
         return _FieldFlagChanged0;
@@ -15,9 +15,9 @@ namespace Sdk.Ebx {
         _FieldFlagChanged0 = (byte)value;
       }
     }
-    [global::HashAttribute(55499087)]
-    [global::EbxFieldMetaAttribute((ushort)34, (uint)00000004, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(55499087)]
+    [EbxFieldMetaAttribute((ushort)34, (uint)00000004, null, false, (ushort)0)]
+    [FieldIndexAttribute(0)]
     public TransformSpaceHandle TransformSpace {
       get {
         return _TransformSpace;

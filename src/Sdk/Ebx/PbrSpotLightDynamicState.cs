@@ -67,7 +67,7 @@ namespace Sdk.Ebx
         [Hash(-1370645443)]
         [EbxFieldMeta(49, 48u, typeof(IesProfileAsset), false, (ushort)0)]
         [FieldIndex(4)]
-        public Sdk.PointerRef IESProfile
+        public PointerRef IESProfile
         {
             get
             {
@@ -1013,7 +1013,7 @@ namespace Sdk.Ebx
         protected Vec3 _Color = new Vec3();
         protected Vec3 _ParticleColorScale = new Vec3();
         protected Vec3 _RadiosityColorScale = new Vec3();
-        protected Sdk.PointerRef _IESProfile;
+        protected PointerRef _IESProfile;
         protected float _CullScreenArea;
         protected QualityScalableEnabled _CastContactShadows;
         protected float _DiscRadius;

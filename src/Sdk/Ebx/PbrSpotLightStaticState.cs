@@ -4,9 +4,9 @@ namespace Sdk.Ebx
 	/// State record with only two fields. Equality and hashing both cover exactly FieldFlagChanged0
 	/// and TransformSpace, so a field added here must be added to both methods.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)4, "WorldBase")]
-	[global::GuidAttribute("fdb2f81f-58a1-6a94-d062-fd5eeaddfef0")]
-	[global::HashAttribute(-550927092)]
+	[EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)4, "WorldBase")]
+	[GuidAttribute("fdb2f81f-58a1-6a94-d062-fd5eeaddfef0")]
+	[HashAttribute(-550927092)]
 	public class PbrSpotLightStaticState
 	{
 		protected byte _FieldFlagChanged0;
@@ -15,14 +15,14 @@ namespace Sdk.Ebx
 		/// The attribute order here is not the declaration order. FieldIndex 1 is on this byte,
 		/// while TransformSpace holds FieldIndex 0.
 		/// </summary>
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute((ushort)16579, 0u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute((ushort)16579, 0u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public byte FieldFlagChanged0 { get => this._FieldFlagChanged0; set => this._FieldFlagChanged0 = value; }
 
-		[global::HashAttribute(55499087)]
-		[global::EbxFieldMetaAttribute((ushort)34, 4u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(55499087)]
+		[EbxFieldMetaAttribute((ushort)34, 4u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.TransformSpaceHandle TransformSpace { get => this._TransformSpace; set => this._TransformSpace = value; }
 
 		/// <summary>

@@ -6,9 +6,9 @@ namespace Sdk.Ebx
 	/// renaming a property means editing the property, the backing field, Equals and GetHashCode
 	/// together.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)208, "WorldBase")]
-	[global::GuidAttribute("eb66d32c-d9b4-8c5a-c443-2fcc3e09e6d1")]
-	[global::HashAttribute(113303253)]
+	[EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)208, "WorldBase")]
+	[GuidAttribute("eb66d32c-d9b4-8c5a-c443-2fcc3e09e6d1")]
+	[HashAttribute(113303253)]
 	public class PbrTubeLightDynamicState
 	{
 		/// <summary>
@@ -16,315 +16,315 @@ namespace Sdk.Ebx
 		/// 16, 32 for the three Vec3 values, then in steps of 4 from 48 for the 4-byte fields.
 		/// Reordering properties or inserting one between them must keep that sequence consistent.
 		/// </summary>
-		[global::HashAttribute(-896377510)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(30)]
+		[HashAttribute(-896377510)]
+		[EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+		[FieldIndexAttribute(30)]
 		public global::Sdk.Ebx.Vec3 RadiosityColorScale { get => this._RadiosityColorScale; set => this._RadiosityColorScale = value; }
 
-		[global::HashAttribute(-274670312)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-274670312)]
+		[EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public global::Sdk.Ebx.Vec3 Color { get => this._Color; set => this._Color = value; }
 
-		[global::HashAttribute(106569212)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(106569212)]
+		[EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(12)]
 		public global::Sdk.Ebx.Vec3 ParticleColorScale { get => this._ParticleColorScale; set => this._ParticleColorScale = value; }
 
 		/// <summary>
 		/// FieldFlagChanged0 and FieldFlagChanged1 are two 32-bit words, not one wider value.
 		/// Equals and the hash treat them as separate fields.
 		/// </summary>
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 48u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(54)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute((ushort)16643, 48u, null, false, (ushort)0)]
+		[FieldIndexAttribute(54)]
 		public uint FieldFlagChanged0 { get => this._FieldFlagChanged0; set => this._FieldFlagChanged0 = value; }
 
-		[global::HashAttribute(-1942098821)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 52u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(55)]
+		[HashAttribute(-1942098821)]
+		[EbxFieldMetaAttribute((ushort)16643, 52u, null, false, (ushort)0)]
+		[FieldIndexAttribute(55)]
 		public uint FieldFlagChanged1 { get => this._FieldFlagChanged1; set => this._FieldFlagChanged1 = value; }
 
 		/// <summary>
 		/// FieldIndex values are not in declaration order. They run from 0 on TubeRadius to 55 on
 		/// FieldFlagChanged1, each used once, so a new field needs an unused index.
 		/// </summary>
-		[global::HashAttribute(-1479721218)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(-1479721218)]
+		[EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
+		[FieldIndexAttribute(15)]
 		public float VolumetricScatteringIntensity { get => this._VolumetricScatteringIntensity; set => this._VolumetricScatteringIntensity = value; }
 
-		[global::HashAttribute(1527439099)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 60u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(19)]
+		[HashAttribute(1527439099)]
+		[EbxFieldMetaAttribute((ushort)16517, 60u, null, false, (ushort)0)]
+		[FieldIndexAttribute(19)]
 		public global::Sdk.Ebx.QualityScalableEnabled CastContactShadows { get => this._CastContactShadows; set => this._CastContactShadows = value; }
 
 		/// <summary>
 		/// TubeRadius and TubeWidth are plain floats with no range check in the setter. Zero,
 		/// negative or NaN values are stored as given.
 		/// </summary>
-		[global::HashAttribute(-1109045872)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 64u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1109045872)]
+		[EbxFieldMetaAttribute((ushort)16691, 64u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public float TubeRadius { get => this._TubeRadius; set => this._TubeRadius = value; }
 
-		[global::HashAttribute(-85067307)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 68u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(16)]
+		[HashAttribute(-85067307)]
+		[EbxFieldMetaAttribute((ushort)16517, 68u, null, false, (ushort)0)]
+		[FieldIndexAttribute(16)]
 		public global::Sdk.Ebx.QualityScalableEnabled CastVolumetricShadows { get => this._CastVolumetricShadows; set => this._CastVolumetricShadows = value; }
 
-		[global::HashAttribute(-659654551)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 72u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(23)]
+		[HashAttribute(-659654551)]
+		[EbxFieldMetaAttribute((ushort)16691, 72u, null, false, (ushort)0)]
+		[FieldIndexAttribute(23)]
 		public float ShadowFarRadius { get => this._ShadowFarRadius; set => this._ShadowFarRadius = value; }
 
-		[global::HashAttribute(1453795681)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 76u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(34)]
+		[HashAttribute(1453795681)]
+		[EbxFieldMetaAttribute((ushort)16691, 76u, null, false, (ushort)0)]
+		[FieldIndexAttribute(34)]
 		public float ShadowCullDistance { get => this._ShadowCullDistance; set => this._ShadowCullDistance = value; }
 
-		[global::HashAttribute(-1705925904)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 80u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(38)]
+		[HashAttribute(-1705925904)]
+		[EbxFieldMetaAttribute((ushort)16691, 80u, null, false, (ushort)0)]
+		[FieldIndexAttribute(38)]
 		public float OverrideExposure { get => this._OverrideExposure; set => this._OverrideExposure = value; }
 
-		[global::HashAttribute(-1142069690)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 84u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-1142069690)]
+		[EbxFieldMetaAttribute((ushort)16517, 84u, null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public global::Sdk.Ebx.LightUnitType LightUnit { get => this._LightUnit; set => this._LightUnit = value; }
 
-		[global::HashAttribute(-931312072)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 88u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(-931312072)]
+		[EbxFieldMetaAttribute((ushort)16517, 88u, null, false, (ushort)0)]
+		[FieldIndexAttribute(14)]
 		public global::Sdk.Ebx.QualityScalableEnabled CastVolumetric { get => this._CastVolumetric; set => this._CastVolumetric = value; }
 
-		[global::HashAttribute(1153668757)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 92u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(49)]
+		[HashAttribute(1153668757)]
+		[EbxFieldMetaAttribute((ushort)16691, 92u, null, false, (ushort)0)]
+		[FieldIndexAttribute(49)]
 		public float CullScreenArea { get => this._CullScreenArea; set => this._CullScreenArea = value; }
 
-		[global::HashAttribute(1200160372)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 96u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(52)]
+		[HashAttribute(1200160372)]
+		[EbxFieldMetaAttribute((ushort)16691, 96u, null, false, (ushort)0)]
+		[FieldIndexAttribute(52)]
 		public float FadeDistance { get => this._FadeDistance; set => this._FadeDistance = value; }
 
-		[global::HashAttribute(184658771)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 100u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(43)]
+		[HashAttribute(184658771)]
+		[EbxFieldMetaAttribute((ushort)16691, 100u, null, false, (ushort)0)]
+		[FieldIndexAttribute(43)]
 		public float IntensityMultiplier { get => this._IntensityMultiplier; set => this._IntensityMultiplier = value; }
 
-		[global::HashAttribute(-902206846)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 104u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-902206846)]
+		[EbxFieldMetaAttribute((ushort)16691, 104u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public float TubeWidth { get => this._TubeWidth; set => this._TubeWidth = value; }
 
-		[global::HashAttribute(122695422)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 108u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(122695422)]
+		[EbxFieldMetaAttribute((ushort)16691, 108u, null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public float AttenuationRadius { get => this._AttenuationRadius; set => this._AttenuationRadius = value; }
 
-		[global::HashAttribute(-1872891123)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(31)]
+		[HashAttribute(-1872891123)]
+		[EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
+		[FieldIndexAttribute(31)]
 		public float Dimmer { get => this._Dimmer; set => this._Dimmer = value; }
 
-		[global::HashAttribute(648719875)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 116u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(18)]
+		[HashAttribute(648719875)]
+		[EbxFieldMetaAttribute((ushort)16517, 116u, null, false, (ushort)0)]
+		[FieldIndexAttribute(18)]
 		public global::Sdk.Ebx.QualityScalableEnabled CastRtVolumetricShadows { get => this._CastRtVolumetricShadows; set => this._CastRtVolumetricShadows = value; }
 
-		[global::HashAttribute(-1792560905)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 120u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(35)]
+		[HashAttribute(-1792560905)]
+		[EbxFieldMetaAttribute((ushort)16691, 120u, null, false, (ushort)0)]
+		[FieldIndexAttribute(35)]
 		public float ShadowFadeDistance { get => this._ShadowFadeDistance; set => this._ShadowFadeDistance = value; }
 
-		[global::HashAttribute(1749323153)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 124u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(50)]
+		[HashAttribute(1749323153)]
+		[EbxFieldMetaAttribute((ushort)16691, 124u, null, false, (ushort)0)]
+		[FieldIndexAttribute(50)]
 		public float FadeScreenArea { get => this._FadeScreenArea; set => this._FadeScreenArea = value; }
 
-		[global::HashAttribute(-847448711)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 128u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-847448711)]
+		[EbxFieldMetaAttribute((ushort)16691, 128u, null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public float AttenuationOffset { get => this._AttenuationOffset; set => this._AttenuationOffset = value; }
 
-		[global::HashAttribute(-1482574217)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 132u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-1482574217)]
+		[EbxFieldMetaAttribute((ushort)16691, 132u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public float Intensity { get => this._Intensity; set => this._Intensity = value; }
 
-		[global::HashAttribute(-1056845748)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 136u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(-1056845748)]
+		[EbxFieldMetaAttribute((ushort)16517, 136u, null, false, (ushort)0)]
+		[FieldIndexAttribute(13)]
 		public global::Sdk.Ebx.QualityScalableEnabled CastShadows { get => this._CastShadows; set => this._CastShadows = value; }
 
-		[global::HashAttribute(-345084179)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 140u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(24)]
+		[HashAttribute(-345084179)]
+		[EbxFieldMetaAttribute((ushort)16691, 140u, null, false, (ushort)0)]
+		[FieldIndexAttribute(24)]
 		public float ShadowDimmer { get => this._ShadowDimmer; set => this._ShadowDimmer = value; }
 
 		/// <summary>
 		/// Though a counter by name, this is just a stored uint. Nothing in this class increments
 		/// it, and it takes part in equality like any other field.
 		/// </summary>
-		[global::HashAttribute(-140683229)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 144u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(45)]
+		[HashAttribute(-140683229)]
+		[EbxFieldMetaAttribute((ushort)16643, 144u, null, false, (ushort)0)]
+		[FieldIndexAttribute(45)]
 		public uint ShadowCacheUpdateCounter { get => this._ShadowCacheUpdateCounter; set => this._ShadowCacheUpdateCounter = value; }
 
-		[global::HashAttribute(-978671644)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 148u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(17)]
+		[HashAttribute(-978671644)]
+		[EbxFieldMetaAttribute((ushort)16517, 148u, null, false, (ushort)0)]
+		[FieldIndexAttribute(17)]
 		public global::Sdk.Ebx.QualityScalableEnabled CastRtVolumetric { get => this._CastRtVolumetric; set => this._CastRtVolumetric = value; }
 
-		[global::HashAttribute(-128406291)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 152u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(22)]
+		[HashAttribute(-128406291)]
+		[EbxFieldMetaAttribute((ushort)16691, 152u, null, false, (ushort)0)]
+		[FieldIndexAttribute(22)]
 		public float ShadowNearRadius { get => this._ShadowNearRadius; set => this._ShadowNearRadius = value; }
 
 		/// <summary>
 		/// ShadowMask is a uint compared with == in Equals, so any single differing bit makes two
 		/// states unequal.
 		/// </summary>
-		[global::HashAttribute(-693570974)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 156u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(39)]
+		[HashAttribute(-693570974)]
+		[EbxFieldMetaAttribute((ushort)16643, 156u, null, false, (ushort)0)]
+		[FieldIndexAttribute(39)]
 		public uint ShadowMask { get => this._ShadowMask; set => this._ShadowMask = value; }
 
-		[global::HashAttribute(-1945218861)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 160u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(32)]
+		[HashAttribute(-1945218861)]
+		[EbxFieldMetaAttribute((ushort)16691, 160u, null, false, (ushort)0)]
+		[FieldIndexAttribute(32)]
 		public float ShadowCullScreenArea { get => this._ShadowCullScreenArea; set => this._ShadowCullScreenArea = value; }
 
-		[global::HashAttribute(1581391672)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 164u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(21)]
+		[HashAttribute(1581391672)]
+		[EbxFieldMetaAttribute((ushort)16517, 164u, null, false, (ushort)0)]
+		[FieldIndexAttribute(21)]
 		public global::Sdk.Ebx.QualityLevel ShadowResolution { get => this._ShadowResolution; set => this._ShadowResolution = value; }
 
-		[global::HashAttribute(-177539822)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 168u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(51)]
+		[HashAttribute(-177539822)]
+		[EbxFieldMetaAttribute((ushort)16691, 168u, null, false, (ushort)0)]
+		[FieldIndexAttribute(51)]
 		public float CullDistance { get => this._CullDistance; set => this._CullDistance = value; }
 
-		[global::HashAttribute(-199246828)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 172u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(46)]
+		[HashAttribute(-199246828)]
+		[EbxFieldMetaAttribute((ushort)16691, 172u, null, false, (ushort)0)]
+		[FieldIndexAttribute(46)]
 		public float ShadowUserSortPriority { get => this._ShadowUserSortPriority; set => this._ShadowUserSortPriority = value; }
 
-		[global::HashAttribute(-1754240306)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 176u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(20)]
+		[HashAttribute(-1754240306)]
+		[EbxFieldMetaAttribute((ushort)16691, 176u, null, false, (ushort)0)]
+		[FieldIndexAttribute(20)]
 		public float ContactShadowLength { get => this._ContactShadowLength; set => this._ContactShadowLength = value; }
 
-		[global::HashAttribute(-1470397198)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 180u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(33)]
+		[HashAttribute(-1470397198)]
+		[EbxFieldMetaAttribute((ushort)16691, 180u, null, false, (ushort)0)]
+		[FieldIndexAttribute(33)]
 		public float ShadowFadeScreenArea { get => this._ShadowFadeScreenArea; set => this._ShadowFadeScreenArea = value; }
 
 		/// <summary>
 		/// From this point the bool fields step the second EbxFieldMeta argument by 1, at 184
 		/// through 200. Each flag takes one byte in that numbering.
 		/// </summary>
-		[global::HashAttribute(-1614771939)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 184u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1614771939)]
+		[EbxFieldMetaAttribute((ushort)16547, 184u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public bool IsCapsule { get => this._IsCapsule; set => this._IsCapsule = value; }
 
-		[global::HashAttribute(1006933623)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 185u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(42)]
+		[HashAttribute(1006933623)]
+		[EbxFieldMetaAttribute((ushort)16547, 185u, null, false, (ushort)0)]
+		[FieldIndexAttribute(42)]
 		public bool IsEnabled { get => this._IsEnabled; set => this._IsEnabled = value; }
 
-		[global::HashAttribute(109770083)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 186u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(37)]
+		[HashAttribute(109770083)]
+		[EbxFieldMetaAttribute((ushort)16547, 186u, null, false, (ushort)0)]
+		[FieldIndexAttribute(37)]
 		public bool DirectLightmapEnable { get => this._DirectLightmapEnable; set => this._DirectLightmapEnable = value; }
 
-		[global::HashAttribute(1604079665)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 187u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(44)]
+		[HashAttribute(1604079665)]
+		[EbxFieldMetaAttribute((ushort)16547, 187u, null, false, (ushort)0)]
+		[FieldIndexAttribute(44)]
 		public bool ShadowCacheEnable { get => this._ShadowCacheEnable; set => this._ShadowCacheEnable = value; }
 
-		[global::HashAttribute(871406680)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 188u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(871406680)]
+		[EbxFieldMetaAttribute((ushort)16547, 188u, null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public bool AffectDiffuse { get => this._AffectDiffuse; set => this._AffectDiffuse = value; }
 
-		[global::HashAttribute(-347183842)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 189u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(36)]
+		[HashAttribute(-347183842)]
+		[EbxFieldMetaAttribute((ushort)16547, 189u, null, false, (ushort)0)]
+		[FieldIndexAttribute(36)]
 		public bool AllowGlobalShadowCullFadeScale { get => this._AllowGlobalShadowCullFadeScale; set => this._AllowGlobalShadowCullFadeScale = value; }
 
-		[global::HashAttribute(415521311)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 190u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(415521311)]
+		[EbxFieldMetaAttribute((ushort)16547, 190u, null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public bool AffectSpecular { get => this._AffectSpecular; set => this._AffectSpecular = value; }
 
-		[global::HashAttribute(-1350414498)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 191u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(25)]
+		[HashAttribute(-1350414498)]
+		[EbxFieldMetaAttribute((ushort)16547, 191u, null, false, (ushort)0)]
+		[FieldIndexAttribute(25)]
 		public bool CastShadowsEnable { get => this._CastShadowsEnable; set => this._CastShadowsEnable = value; }
 
-		[global::HashAttribute(-577085717)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 192u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(28)]
+		[HashAttribute(-577085717)]
+		[EbxFieldMetaAttribute((ushort)16547, 192u, null, false, (ushort)0)]
+		[FieldIndexAttribute(28)]
 		public bool AffectRadiosity { get => this._AffectRadiosity; set => this._AffectRadiosity = value; }
 
-		[global::HashAttribute(217997992)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 193u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(40)]
+		[HashAttribute(217997992)]
+		[EbxFieldMetaAttribute((ushort)16547, 193u, null, false, (ushort)0)]
+		[FieldIndexAttribute(40)]
 		public bool DoNotBakeShadowMask { get => this._DoNotBakeShadowMask; set => this._DoNotBakeShadowMask = value; }
 
-		[global::HashAttribute(1097686174)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 194u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(1097686174)]
+		[EbxFieldMetaAttribute((ushort)16547, 194u, null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public bool EmissiveShapeEnable { get => this._EmissiveShapeEnable; set => this._EmissiveShapeEnable = value; }
 
-		[global::HashAttribute(2003220366)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 195u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(41)]
+		[HashAttribute(2003220366)]
+		[EbxFieldMetaAttribute((ushort)16547, 195u, null, false, (ushort)0)]
+		[FieldIndexAttribute(41)]
 		public bool IsFirstPerson { get => this._IsFirstPerson; set => this._IsFirstPerson = value; }
 
-		[global::HashAttribute(-1111076675)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 196u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(29)]
+		[HashAttribute(-1111076675)]
+		[EbxFieldMetaAttribute((ushort)16547, 196u, null, false, (ushort)0)]
+		[FieldIndexAttribute(29)]
 		public bool AffectDynamicEnlighten { get => this._AffectDynamicEnlighten; set => this._AffectDynamicEnlighten = value; }
 
-		[global::HashAttribute(-1166006531)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 197u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(26)]
+		[HashAttribute(-1166006531)]
+		[EbxFieldMetaAttribute((ushort)16547, 197u, null, false, (ushort)0)]
+		[FieldIndexAttribute(26)]
 		public bool CastVolumetricShadowsEnable { get => this._CastVolumetricShadowsEnable; set => this._CastVolumetricShadowsEnable = value; }
 
 		/// <summary>
 		/// The property name is used exactly as spelled. Renaming it changes the name Equals,
 		/// GetHashCode and the backing field refer to, so all four places must move together.
 		/// </summary>
-		[global::HashAttribute(-914446560)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 198u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-914446560)]
+		[EbxFieldMetaAttribute((ushort)16547, 198u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public bool OnlyHempishere { get => this._OnlyHempishere; set => this._OnlyHempishere = value; }
 
-		[global::HashAttribute(394258169)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 199u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(27)]
+		[HashAttribute(394258169)]
+		[EbxFieldMetaAttribute((ushort)16547, 199u, null, false, (ushort)0)]
+		[FieldIndexAttribute(27)]
 		public bool CastContactShadowsEnable { get => this._CastContactShadowsEnable; set => this._CastContactShadowsEnable = value; }
 
-		[global::HashAttribute(2122573011)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 200u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(53)]
+		[HashAttribute(2122573011)]
+		[EbxFieldMetaAttribute((ushort)16547, 200u, null, false, (ushort)0)]
+		[FieldIndexAttribute(53)]
 		public bool AllowGlobalCullFadeScale { get => this._AllowGlobalCullFadeScale; set => this._AllowGlobalCullFadeScale = value; }
 
 		/// <summary>
 		/// The two CullIdHandle properties come last, at 204 and 212, eight apart.
 		/// </summary>
-		[global::HashAttribute(447085693)]
-		[global::EbxFieldMetaAttribute((ushort)34, 204u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(48)]
+		[HashAttribute(447085693)]
+		[EbxFieldMetaAttribute((ushort)34, 204u, null, false, (ushort)0)]
+		[FieldIndexAttribute(48)]
 		public global::Sdk.Ebx.CullIdHandle ExcludedCullId { get => this._ExcludedCullId; set => this._ExcludedCullId = value; }
 
-		[global::HashAttribute(42830868)]
-		[global::EbxFieldMetaAttribute((ushort)34, 212u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(47)]
+		[HashAttribute(42830868)]
+		[EbxFieldMetaAttribute((ushort)34, 212u, null, false, (ushort)0)]
+		[FieldIndexAttribute(47)]
 		public global::Sdk.Ebx.CullIdHandle IncludedCullId { get => this._IncludedCullId; set => this._IncludedCullId = value; }
 
 		/// <summary>

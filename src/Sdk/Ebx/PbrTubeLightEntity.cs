@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Entity type with no members of its own. Everything it carries comes from LocalLightEntity.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "WorldSim")]
-	[global::GuidAttribute("fcb486b1-aa10-62b0-ab8e-da657555977f")]
-	[global::HashAttribute(729137377)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "WorldSim")]
+	[GuidAttribute("fcb486b1-aa10-62b0-ab8e-da657555977f")]
+	[HashAttribute(729137377)]
 	public class PbrTubeLightEntity : global::Sdk.Ebx.LocalLightEntity
 	{
 		/// <summary>

@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         [EbxFieldMetaAttribute(68, 24, typeof(PlayerStruct), true, 49)]
         [FieldIndexAttribute(3)]
         [HashAttribute(-710188867)]
-        public List<Sdk.PointerRef> TeamPlayerList
+        public List<PointerRef> TeamPlayerList
         {
             get { return _TeamPlayerList; }
             set { _TeamPlayerList = value; }
@@ -82,7 +82,7 @@ namespace Sdk.Ebx
         /// Starts as an empty list rather than null, so adding players works on a freshly created
         /// object.
         /// </summary>
-        protected List<Sdk.PointerRef> _TeamPlayerList = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _TeamPlayerList = new List<PointerRef>();
         protected CString _TeamName;
         protected Int32 _TeamBackgroundId;
         protected Int32 _CrestAssetId;

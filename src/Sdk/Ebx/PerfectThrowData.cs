@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Alignment is 4 and size is 44. TargetRadius is the last field, at offset 40, and it is 4
     /// bytes wide, so 40 + 4 = 44.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)44, "FootballShared")]
-    [global::GuidAttribute("4d52614f-9211-0cf4-afb1-f82aa7103518")]
-    [global::HashAttribute(719364732)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)44, "FootballShared")]
+    [GuidAttribute("4d52614f-9211-0cf4-afb1-f82aa7103518")]
+    [HashAttribute(719364732)]
     public class PerfectThrowData
     {
         /// <summary>
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
         /// This Vec2 sits at offset 0 and takes 8 bytes. InitialQTEScreenPos therefore starts at 8,
         /// and TargetButton starts at 16.
         /// </summary>
-        [global::HashAttribute(1647660774)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 0U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1647660774)]
+        [EbxFieldMetaAttribute((ushort)26658, 0U, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public Vec2 CrosshairInitPos {
             get {
                 return this._CrosshairInitPos;
@@ -42,9 +42,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1607214865)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 8U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1607214865)]
+        [EbxFieldMetaAttribute((ushort)26658, 8U, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public Vec2 InitialQTEScreenPos {
             get {
                 return this._InitialQTEScreenPos;
@@ -58,9 +58,9 @@ namespace Sdk.Ebx
         /// The QTEButton fields take 4 bytes each, at offsets 16, 24 and 28. InitialQTETime, a
         /// float, fills the slot at 20 between them.
         /// </summary>
-        [global::HashAttribute(-1060444553)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 16U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1060444553)]
+        [EbxFieldMetaAttribute((ushort)24709, 16U, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public QTEButton TargetButton {
             get {
                 return this._TargetButton;
@@ -70,9 +70,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1875261197)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 20U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1875261197)]
+        [EbxFieldMetaAttribute((ushort)24883, 20U, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public float InitialQTETime {
             get {
                 return this._InitialQTETime;
@@ -82,9 +82,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1762984404)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 24U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1762984404)]
+        [EbxFieldMetaAttribute((ushort)24709, 24U, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public QTEButton Button {
             get {
                 return this._Button;
@@ -94,9 +94,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(412459739)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 28U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(412459739)]
+        [EbxFieldMetaAttribute((ushort)24709, 28U, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public QTEButton TargetButton2 {
             get {
                 return this._TargetButton2;
@@ -106,9 +106,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1915102233)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 32U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-1915102233)]
+        [EbxFieldMetaAttribute((ushort)24883, 32U, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public float CrosshairSpeed {
             get {
                 return this._CrosshairSpeed;
@@ -118,9 +118,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(2005755876)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 36U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(2005755876)]
+        [EbxFieldMetaAttribute((ushort)24883, 36U, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float CursorSpeed {
             get {
                 return this._CursorSpeed;
@@ -130,9 +130,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-116899820)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 40U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-116899820)]
+        [EbxFieldMetaAttribute((ushort)24883, 40U, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float TargetRadius {
             get {
                 return this._TargetRadius;
@@ -189,9 +189,9 @@ namespace Sdk.Ebx
     /// 80 because the base BranchTrackKeyframe comes first, and the size of 72 is the value
     /// recorded for this class. It does not override Equals, so two keyframes compare by reference.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "FootballShared")]
-    [global::GuidAttribute("a3aaf9d1-dbb1-9201-a4a4-29136c54088a")]
-    [global::HashAttribute(335514639)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "FootballShared")]
+    [GuidAttribute("a3aaf9d1-dbb1-9201-a4a4-29136c54088a")]
+    [HashAttribute(335514639)]
     public class PerfectThrowKeyframe : BranchTrackKeyframe
     {
         /// <summary>
@@ -212,9 +212,9 @@ namespace Sdk.Ebx
         /// The offset is 40, after the base class's data. The FieldIndex values start at 3 and
         /// continue after the base class's indices.
         /// </summary>
-        [global::HashAttribute(1647660774)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 40U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(1647660774)]
+        [EbxFieldMetaAttribute((ushort)26658, 40U, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public Vec2 CrosshairInitPos {
             get {
                 return this._CrosshairInitPos;
@@ -224,9 +224,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1607214865)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 48U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1607214865)]
+        [EbxFieldMetaAttribute((ushort)26658, 48U, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public Vec2 InitialQTEScreenPos {
             get {
                 return this._InitialQTEScreenPos;
@@ -236,9 +236,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1060444553)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 56U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1060444553)]
+        [EbxFieldMetaAttribute((ushort)24709, 56U, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public QTEButton TargetButton {
             get {
                 return this._TargetButton;
@@ -248,9 +248,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1875261197)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 60U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1875261197)]
+        [EbxFieldMetaAttribute((ushort)24883, 60U, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float InitialQTETime {
             get {
                 return this._InitialQTETime;
@@ -260,9 +260,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1762984404)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 64U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1762984404)]
+        [EbxFieldMetaAttribute((ushort)24709, 64U, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public QTEButton Button {
             get {
                 return this._Button;
@@ -272,9 +272,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(412459739)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 68U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(412459739)]
+        [EbxFieldMetaAttribute((ushort)24709, 68U, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public QTEButton TargetButton2 {
             get {
                 return this._TargetButton2;
@@ -284,9 +284,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1915102233)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 72U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1915102233)]
+        [EbxFieldMetaAttribute((ushort)24883, 72U, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public float CrosshairSpeed {
             get {
                 return this._CrosshairSpeed;
@@ -296,9 +296,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(2005755876)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 76U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(2005755876)]
+        [EbxFieldMetaAttribute((ushort)24883, 76U, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float CursorSpeed {
             get {
                 return this._CursorSpeed;
@@ -308,9 +308,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-116899820)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 80U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-116899820)]
+        [EbxFieldMetaAttribute((ushort)24883, 80U, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public float TargetRadius {
             get {
                 return this._TargetRadius;
@@ -325,16 +325,16 @@ namespace Sdk.Ebx
     /// The runtime entity type declares no fields of its own and records a size of 0. Its data
     /// lives in PerfectThrowSignalEntityData.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
-    [global::GuidAttribute("b6882d48-2806-726a-d72d-3fece6f80901")]
-    [global::HashAttribute(-1024869719)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
+    [GuidAttribute("b6882d48-2806-726a-d72d-3fece6f80901")]
+    [HashAttribute(-1024869719)]
     public class PerfectThrowSignalEntity : BranchTrackSignalEntity
     {
     }
     
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
-    [global::GuidAttribute("e03d3673-c05e-5ac3-6d8b-af90997a54f7")]
-    [global::HashAttribute(-1005113050)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballShared")]
+    [GuidAttribute("e03d3673-c05e-5ac3-6d8b-af90997a54f7")]
+    [HashAttribute(-1005113050)]
     public class PerfectThrowSignalEntityData : BranchTrackSignalEntityData
     {
     }
@@ -343,9 +343,9 @@ namespace Sdk.Ebx
     /// The runtime entity has no fields of its own. Its settings are held by
     /// PerfectThrowTargetEntityData.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
-    [global::GuidAttribute("99b294bd-6712-5d21-214a-ea448f5b2d5a")]
-    [global::HashAttribute(-2005882960)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
+    [GuidAttribute("99b294bd-6712-5d21-214a-ea448f5b2d5a")]
+    [HashAttribute(-2005882960)]
     public class PerfectThrowTargetEntity : Entity
     {
     }
@@ -354,9 +354,9 @@ namespace Sdk.Ebx
     /// The fields start at offset 32, after the EntityData base. ScreenSize takes bytes 32 to 39,
     /// BullseyeScale is at 40, AccurateRadius at 44 and TargetEnabled at 48.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "FootballShared")]
-    [global::GuidAttribute("a0cf5ff0-bc86-18a2-17d7-5dee179c898f")]
-    [global::HashAttribute(2077638584)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "FootballShared")]
+    [GuidAttribute("a0cf5ff0-bc86-18a2-17d7-5dee179c898f")]
+    [HashAttribute(2077638584)]
     public class PerfectThrowTargetEntityData : EntityData
     {
         protected Vec2 _ScreenSize = new Vec2();
@@ -368,9 +368,9 @@ namespace Sdk.Ebx
         /// ScreenSize has no counterpart in PerfectThrowTargetInfo. The other three fields share
         /// their hashes with that class's fields.
         /// </summary>
-        [global::HashAttribute(899486170)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 32U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(899486170)]
+        [EbxFieldMetaAttribute((ushort)26658, 32U, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public Vec2 ScreenSize {
             get {
                 return this._ScreenSize;
@@ -380,9 +380,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1858077345)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 40U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1858077345)]
+        [EbxFieldMetaAttribute((ushort)24883, 40U, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float BullseyeScale {
             get {
                 return this._BullseyeScale;
@@ -392,9 +392,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(501391496)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 44U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(501391496)]
+        [EbxFieldMetaAttribute((ushort)24883, 44U, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float AccurateRadius {
             get {
                 return this._AccurateRadius;
@@ -404,9 +404,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(919441636)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 48U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(919441636)]
+        [EbxFieldMetaAttribute((ushort)24739, 48U, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public bool TargetEnabled {
             get {
                 return this._TargetEnabled;
@@ -421,9 +421,9 @@ namespace Sdk.Ebx
     /// The same three target fields as the entity data, but laid out from offset 0. The bool at 8
     /// ends at 9, and alignment 4 pads that to a size of 12.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "FootballShared")]
-    [global::GuidAttribute("34774c65-6281-7c7a-cf92-11b17b29a9a7")]
-    [global::HashAttribute(-90561675)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "FootballShared")]
+    [GuidAttribute("34774c65-6281-7c7a-cf92-11b17b29a9a7")]
+    [HashAttribute(-90561675)]
     public class PerfectThrowTargetInfo
     {
         protected float _BullseyeScale;
@@ -434,9 +434,9 @@ namespace Sdk.Ebx
         /// In this class BullseyeScale has FieldIndex 2 and TargetEnabled has 0. The indices run
         /// opposite to the offsets.
         /// </summary>
-        [global::HashAttribute(-1858077345)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 0U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1858077345)]
+        [EbxFieldMetaAttribute((ushort)24883, 0U, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float BullseyeScale {
             get {
                 return this._BullseyeScale;
@@ -446,9 +446,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(501391496)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 4U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(501391496)]
+        [EbxFieldMetaAttribute((ushort)24883, 4U, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float AccurateRadius {
             get {
                 return this._AccurateRadius;
@@ -458,9 +458,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(919441636)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 8U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(919441636)]
+        [EbxFieldMetaAttribute((ushort)24739, 8U, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public bool TargetEnabled {
             get {
                 return this._TargetEnabled;
@@ -503,16 +503,16 @@ namespace Sdk.Ebx
     /// No fields of its own. The paired data class, PerfectThrowTargetManagerEntityData, adds none
     /// beyond EntityData either.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
-    [global::GuidAttribute("1b92abec-2f80-b030-daf7-13141a9adeb1")]
-    [global::HashAttribute(87243412)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
+    [GuidAttribute("1b92abec-2f80-b030-daf7-13141a9adeb1")]
+    [HashAttribute(87243412)]
     public class PerfectThrowTargetManagerEntity : Entity
     {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "FootballShared")]
-    [global::GuidAttribute("3ba27e3f-43d8-20de-646b-497e03c684de")]
-    [global::HashAttribute(1883871439)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "FootballShared")]
+    [GuidAttribute("3ba27e3f-43d8-20de-646b-497e03c684de")]
+    [HashAttribute(1883871439)]
     public class PerfectThrowTargetManagerEntityData : EntityData
     {
     }
@@ -521,16 +521,16 @@ namespace Sdk.Ebx
     /// A track type with no extra fields. All of its state comes from BranchTrack and, for data,
     /// from PerfectThrowTrackData.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
-    [global::GuidAttribute("d3a2e44a-2cf3-7fa2-646f-3024b3c75158")]
-    [global::HashAttribute(1132952439)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Football")]
+    [GuidAttribute("d3a2e44a-2cf3-7fa2-646f-3024b3c75158")]
+    [HashAttribute(1132952439)]
     public class PerfectThrowTrack : BranchTrack
     {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
-    [global::GuidAttribute("3be4c7b5-5046-1b43-e241-f5b193b51f2d")]
-    [global::HashAttribute(1034271434)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+    [GuidAttribute("3be4c7b5-5046-1b43-e241-f5b193b51f2d")]
+    [HashAttribute(1034271434)]
     public class PerfectThrowTrackData : BranchTrackData
     {
     }

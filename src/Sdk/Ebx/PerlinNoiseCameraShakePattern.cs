@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Adds no fields of its own. It exists so the pattern can be told apart by its guid and hash
     /// in the "Cameras" module.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 4, 0, "Cameras")]
-    [global::GuidAttribute("ef71c40c-0e69-247a-222e-e1c5aecad7c5")]
-    [global::HashAttribute(2006208394)]
+    [EbxClassMetaAttribute(49, 4, 0, "Cameras")]
+    [GuidAttribute("ef71c40c-0e69-247a-222e-e1c5aecad7c5")]
+    [HashAttribute(2006208394)]
     public class PerlinNoiseCameraShakePattern : global::Sdk.Ebx.CameraShakePattern
     {
         /// <summary>

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Binary layout comes from the EbxFieldMeta offsets, not from the order of declarations.
     /// Properties here are listed by offset, while FieldIndex gives a different ordering.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 192, "CamerasShared")]
-    [global::GuidAttribute("24992034-a5ea-f0cc-169e-811f9c061216")]
-    [global::HashAttribute(-590642562)]
+    [EbxClassMetaAttribute(49, 8, 192, "CamerasShared")]
+    [GuidAttribute("24992034-a5ea-f0cc-169e-811f9c061216")]
+    [HashAttribute(-590642562)]
     public class PerlinNoiseCameraShakePatternData : global::Sdk.Ebx.CameraShakePatternData
     {
         /// <summary>
@@ -33,52 +33,52 @@ namespace Sdk.Ebx
         /// that follow are 16 bytes apart: 272, 288, 304. Changing one offset means shifting the
         /// ones after it.
         /// </summary>
-        [global::HashAttribute(2100092757)]
-        [global::EbxFieldMetaAttribute(34, 32, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(2100092757)]
+        [EbxFieldMetaAttribute(34, 32, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public global::Sdk.Ebx.CameraPerlinNoiseData Yaw { get { return _Yaw; } set { _Yaw = value; } }
-        [global::HashAttribute(-478334262)]
-        [global::EbxFieldMetaAttribute(34, 72, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-478334262)]
+        [EbxFieldMetaAttribute(34, 72, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public global::Sdk.Ebx.CameraPerlinNoiseData TransY { get { return _TransY; } set { _TransY = value; } }
-        [global::HashAttribute(1205209321)]
-        [global::EbxFieldMetaAttribute(34, 112, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(1205209321)]
+        [EbxFieldMetaAttribute(34, 112, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public global::Sdk.Ebx.CameraPerlinNoiseData TransX { get { return _TransX; } set { _TransX = value; } }
-        [global::HashAttribute(-2013378193)]
-        [global::EbxFieldMetaAttribute(34, 152, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-2013378193)]
+        [EbxFieldMetaAttribute(34, 152, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public global::Sdk.Ebx.CameraPerlinNoiseData TransZ { get { return _TransZ; } set { _TransZ = value; } }
-        [global::HashAttribute(28453276)]
-        [global::EbxFieldMetaAttribute(34, 192, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(28453276)]
+        [EbxFieldMetaAttribute(34, 192, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public global::Sdk.Ebx.CameraPerlinNoiseData Pitch { get { return _Pitch; } set { _Pitch = value; } }
-        [global::HashAttribute(-1154319220)]
-        [global::EbxFieldMetaAttribute(34, 232, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1154319220)]
+        [EbxFieldMetaAttribute(34, 232, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public global::Sdk.Ebx.CameraPerlinNoiseData Roll { get { return _Roll; } set { _Roll = value; } }
         /// <summary>
         /// RotationMagnitude starts at 272, right after the last 40-byte channel (232 + 40).
         /// </summary>
-        [global::HashAttribute(-923635201)]
-        [global::EbxFieldMetaAttribute(34, 272, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-923635201)]
+        [EbxFieldMetaAttribute(34, 272, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.DynamicCameraFloat RotationMagnitude { get { return _RotationMagnitude; } set { _RotationMagnitude = value; } }
-        [global::HashAttribute(258944697)]
-        [global::EbxFieldMetaAttribute(34, 288, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(258944697)]
+        [EbxFieldMetaAttribute(34, 288, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public global::Sdk.Ebx.DynamicCameraFloat TranslationMagnitude { get { return _TranslationMagnitude; } set { _TranslationMagnitude = value; } }
-        [global::HashAttribute(-1553982727)]
-        [global::EbxFieldMetaAttribute(34, 304, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1553982727)]
+        [EbxFieldMetaAttribute(34, 304, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.DynamicCameraFloat BaseFrequency { get { return _BaseFrequency; } set { _BaseFrequency = value; } }
         /// <summary>
         /// Octaves sits at 320, just past BaseFrequency (304 + 16). Its FieldIndex of 1 puts it
         /// first in index order, even though it is last in the layout.
         /// </summary>
-        [global::HashAttribute(-1952235648)]
-        [global::EbxFieldMetaAttribute(16643, 320, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1952235648)]
+        [EbxFieldMetaAttribute(16643, 320, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public uint Octaves { get { return _Octaves; } set { _Octaves = value; } }
 
         /// <summary>

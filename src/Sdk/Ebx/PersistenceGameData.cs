@@ -3,23 +3,23 @@ namespace Sdk.Ebx
     /// <summary>
     /// Root asset that gathers the persistence assets into a single list.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 24, "GameplaySim")]
-    [global::GuidAttribute("dc5eb30b-57c4-844b-65b6-341fd1c8c472")]
-    [global::HashAttribute(-1961144787)]
+    [EbxClassMetaAttribute(49, 8, 24, "GameplaySim")]
+    [GuidAttribute("dc5eb30b-57c4-844b-65b6-341fd1c8c472")]
+    [HashAttribute(-1961144787)]
     public class PersistenceGameData : global::Sdk.Ebx.Asset
     {
         /// <summary>
         /// Starts as an empty list, not null, so callers can add to it without a null check.
         /// </summary>
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Assets = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _Assets = new global::System.Collections.Generic.List<PointerRef>();
 
         /// <summary>
         /// A list field of pointers whose element type is Asset, placed at offset 32.
         /// </summary>
-        [global::HashAttribute(2038316291)]
-        [global::EbxFieldMetaAttribute(68, 32, typeof(global::Sdk.Ebx.Asset), true, (ushort)48)]
-        [global::FieldIndexAttribute(1)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> Assets { get { return _Assets; } set { _Assets = value; } }
+        [HashAttribute(2038316291)]
+        [EbxFieldMetaAttribute(68, 32, typeof(global::Sdk.Ebx.Asset), true, (ushort)48)]
+        [FieldIndexAttribute(1)]
+        public global::System.Collections.Generic.List<PointerRef> Assets { get { return _Assets; } set { _Assets = value; } }
 
         /// <summary>
         /// Only calls the base constructor.

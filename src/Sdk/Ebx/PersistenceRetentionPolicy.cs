@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Says how many history entries are kept for each period. The three counts are packed 4 bytes
     /// apart at 32, 36 and 40.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 32, "GameplaySim")]
-    [global::GuidAttribute("5da696b3-d127-cec4-0fa4-46516c3fc385")]
-    [global::HashAttribute(285453387)]
+    [EbxClassMetaAttribute(49, 8, 32, "GameplaySim")]
+    [GuidAttribute("5da696b3-d127-cec4-0fa4-46516c3fc385")]
+    [HashAttribute(285453387)]
     public class PersistenceRetentionPolicy : global::Sdk.Ebx.Asset
     {
         /// <summary>
@@ -21,17 +21,17 @@ namespace Sdk.Ebx
         /// Monthly comes first in the layout but has FieldIndex 3. The index order is daily (1),
         /// weekly (2), monthly (3).
         /// </summary>
-        [global::HashAttribute(-1396407081)]
-        [global::EbxFieldMetaAttribute(16627, 32, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1396407081)]
+        [EbxFieldMetaAttribute(16627, 32, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public int MonthlyHistoryCount { get { return _MonthlyHistoryCount; } set { _MonthlyHistoryCount = value; } }
-        [global::HashAttribute(-489066066)]
-        [global::EbxFieldMetaAttribute(16627, 36, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-489066066)]
+        [EbxFieldMetaAttribute(16627, 36, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int DailyHistoryCount { get { return _DailyHistoryCount; } set { _DailyHistoryCount = value; } }
-        [global::HashAttribute(1461677837)]
-        [global::EbxFieldMetaAttribute(16627, 40, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1461677837)]
+        [EbxFieldMetaAttribute(16627, 40, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int WeeklyHistoryCount { get { return _WeeklyHistoryCount; } set { _WeeklyHistoryCount = value; } }
 
         /// <summary>

@@ -4,15 +4,15 @@ namespace Sdk.Ebx
     /// Thresholds and values for lasting surface damage, plus fade distances. The layout goes in
     /// 4-byte steps from 24 up to Enabled at 60.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 48, "WorldRender")]
-    [global::GuidAttribute("4e54cb52-fbc2-5cad-6b37-990390a2e7fe")]
-    [global::HashAttribute(2112804590)]
+    [EbxClassMetaAttribute(49, 8, 48, "WorldRender")]
+    [GuidAttribute("4e54cb52-fbc2-5cad-6b37-990390a2e7fe")]
+    [HashAttribute(2112804590)]
     public class PersistentSurfaceDamageSettings : global::Sdk.Ebx.DataContainer
     {
         /// <summary>
         /// Transient id backing field. An empty value makes GetId fall back to the type name.
         /// </summary>
-        protected global::CString __id;
+        protected CString __id;
         /// <summary>
         /// The threshold and value ints are declared in mixed order. The offsets and FieldIndex set
         /// the real order, not the declarations.
@@ -31,79 +31,79 @@ namespace Sdk.Ebx
         /// <summary>
         /// Transient, so it is not stored. Always read through GetId.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute(8310, 8, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
-        public global::CString __Id { get { return GetId(); } set { __id = value; } }
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute(8310, 8, null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
+        public CString __Id { get { return GetId(); } set { __id = value; } }
         /// <summary>
         /// In FieldIndex order the threshold fields run 0 to 3 as indices 1 to 4, and the values
         /// run 1 to 3 as indices 5 to 7. There is no HealthValue0.
         /// </summary>
-        [global::HashAttribute(1141155701)]
-        [global::EbxFieldMetaAttribute(16627, 24, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1141155701)]
+        [EbxFieldMetaAttribute(16627, 24, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public int HealthThreshold3 { get { return _HealthThreshold3; } set { _HealthThreshold3 = value; } }
         /// <summary>
         /// Both fade settings are floats measured in meters, as the names state. They sit at 28 and
         /// 40, with FieldIndex 8 and 9.
         /// </summary>
-        [global::HashAttribute(1359777470)]
-        [global::EbxFieldMetaAttribute(16691, 28, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(1359777470)]
+        [EbxFieldMetaAttribute(16691, 28, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public float FadeDistanceInMeters { get { return _FadeDistanceInMeters; } set { _FadeDistanceInMeters = value; } }
-        [global::HashAttribute(-93320507)]
-        [global::EbxFieldMetaAttribute(16627, 32, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-93320507)]
+        [EbxFieldMetaAttribute(16627, 32, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public int HealthValue3 { get { return _HealthValue3; } set { _HealthValue3 = value; } }
-        [global::HashAttribute(223444999)]
-        [global::EbxFieldMetaAttribute(16627, 36, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(223444999)]
+        [EbxFieldMetaAttribute(16627, 36, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int HealthThreshold1 { get { return _HealthThreshold1; } set { _HealthThreshold1 = value; } }
-        [global::HashAttribute(-1391897483)]
-        [global::EbxFieldMetaAttribute(16691, 40, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1391897483)]
+        [EbxFieldMetaAttribute(16691, 40, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public float FadeOffsetInMeters { get { return _FadeOffsetInMeters; } set { _FadeOffsetInMeters = value; } }
-        [global::HashAttribute(-1344876845)]
-        [global::EbxFieldMetaAttribute(16627, 44, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1344876845)]
+        [EbxFieldMetaAttribute(16627, 44, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public int HealthValue2 { get { return _HealthValue2; } set { _HealthValue2 = value; } }
         /// <summary>
         /// HealthThreshold0 comes late in the layout (offset 48) but has FieldIndex 1.
         /// </summary>
-        [global::HashAttribute(-784824347)]
-        [global::EbxFieldMetaAttribute(16627, 48, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-784824347)]
+        [EbxFieldMetaAttribute(16627, 48, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int HealthThreshold0 { get { return _HealthThreshold0; } set { _HealthThreshold0 = value; } }
-        [global::HashAttribute(1222790888)]
-        [global::EbxFieldMetaAttribute(16627, 52, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1222790888)]
+        [EbxFieldMetaAttribute(16627, 52, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public int HealthThreshold2 { get { return _HealthThreshold2; } set { _HealthThreshold2 = value; } }
-        [global::HashAttribute(-793579234)]
-        [global::EbxFieldMetaAttribute(16627, 56, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-793579234)]
+        [EbxFieldMetaAttribute(16627, 56, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public int HealthValue1 { get { return _HealthValue1; } set { _HealthValue1 = value; } }
         /// <summary>
         /// Enabled is the last field in the layout, at byte 60, but has FieldIndex 0. It defaults
         /// to false, so a new instance starts off.
         /// </summary>
-        [global::HashAttribute(-1377775483)]
-        [global::EbxFieldMetaAttribute(16547, 60, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1377775483)]
+        [EbxFieldMetaAttribute(16547, 60, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public bool Enabled { get { return _Enabled; } set { _Enabled = value; } }
 
         /// <summary>
         /// An explicit id wins. Otherwise it builds "WorldRender.PersistentSurfaceDamageSettings",
         /// or just the type name when the module flag is off.
         /// </summary>
-        protected virtual global::CString GetId()
+        protected virtual CString GetId()
         {
             if (__id == "")
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    var meta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+                    var meta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
                     if (meta != null && meta.Namespace != "")
                         return (meta.Namespace + "." + GetType().Name);
                 }

@@ -4,17 +4,17 @@ namespace Sdk.Ebx
     /// A value type in the data (meta kind 34, not 49) with no base class. It compares by value
     /// through Equals and GetHashCode, so those two must change together whenever a field is added.
     /// </summary>
-    [global::EbxClassMetaAttribute(34, 8, 40, "GameplaySim")]
-    [global::GuidAttribute("52d99bad-e01d-c728-6010-7651ae0c44cc")]
-    [global::HashAttribute(1818114709)]
+    [EbxClassMetaAttribute(34, 8, 40, "GameplaySim")]
+    [GuidAttribute("52d99bad-e01d-c728-6010-7651ae0c44cc")]
+    [HashAttribute(1818114709)]
     public class PersistentValueTemplateData
     {
-        protected global::CString _Name;
+        protected CString _Name;
         /// <summary>
         /// Starts as an empty list so that reading ViewNames never yields null on a new instance.
         /// </summary>
-        protected global::System.Collections.Generic.List<global::CString> _ViewNames = new global::System.Collections.Generic.List<global::CString>();
-        protected global::CString _DefaultValue;
+        protected global::System.Collections.Generic.List<CString> _ViewNames = new global::System.Collections.Generic.List<CString>();
+        protected CString _DefaultValue;
         protected global::Sdk.Ebx.PersistentValueHistoryType _HistoryType;
         /// <summary>
         /// Float threshold tied to saving on value change. It is left at zero unless the data sets
@@ -30,48 +30,48 @@ namespace Sdk.Ebx
         protected bool _ClubStat;
         protected bool _Persistent;
 
-        [global::HashAttribute(1311829619)]
-        [global::EbxFieldMetaAttribute(115, 0, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
-        public global::CString Name { get { return _Name; } set { _Name = value; } }
+        [HashAttribute(1311829619)]
+        [EbxFieldMetaAttribute(115, 0, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public CString Name { get { return _Name; } set { _Name = value; } }
         /// <summary>
         /// The list element kind is 115, the same code that the CString fields use.
         /// </summary>
-        [global::HashAttribute(643235307)]
-        [global::EbxFieldMetaAttribute(68, 8, null, true, (ushort)115)]
-        [global::FieldIndexAttribute(4)]
-        public global::System.Collections.Generic.List<global::CString> ViewNames { get { return _ViewNames; } set { _ViewNames = value; } }
-        [global::HashAttribute(-1191034173)]
-        [global::EbxFieldMetaAttribute(115, 16, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public global::CString DefaultValue { get { return _DefaultValue; } set { _DefaultValue = value; } }
-        [global::HashAttribute(1852393120)]
-        [global::EbxFieldMetaAttribute(16517, 24, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(643235307)]
+        [EbxFieldMetaAttribute(68, 8, null, true, (ushort)115)]
+        [FieldIndexAttribute(4)]
+        public global::System.Collections.Generic.List<CString> ViewNames { get { return _ViewNames; } set { _ViewNames = value; } }
+        [HashAttribute(-1191034173)]
+        [EbxFieldMetaAttribute(115, 16, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public CString DefaultValue { get { return _DefaultValue; } set { _DefaultValue = value; } }
+        [HashAttribute(1852393120)]
+        [EbxFieldMetaAttribute(16517, 24, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public global::Sdk.Ebx.PersistentValueHistoryType HistoryType { get { return _HistoryType; } set { _HistoryType = value; } }
-        [global::HashAttribute(198705809)]
-        [global::EbxFieldMetaAttribute(16691, 28, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(198705809)]
+        [EbxFieldMetaAttribute(16691, 28, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float ValueChangeTriggersSaveThreshold { get { return _ValueChangeTriggersSaveThreshold; } set { _ValueChangeTriggersSaveThreshold = value; } }
-        [global::HashAttribute(1204646463)]
-        [global::EbxFieldMetaAttribute(16691, 32, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1204646463)]
+        [EbxFieldMetaAttribute(16691, 32, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float DefaultFloatValue { get { return _DefaultFloatValue; } set { _DefaultFloatValue = value; } }
-        [global::HashAttribute(1671678851)]
-        [global::EbxFieldMetaAttribute(16517, 36, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1671678851)]
+        [EbxFieldMetaAttribute(16517, 36, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public global::Sdk.Ebx.PersistentValueDataType DataType { get { return _DataType; } set { _DataType = value; } }
-        [global::HashAttribute(-1532521405)]
-        [global::EbxFieldMetaAttribute(16517, 40, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1532521405)]
+        [EbxFieldMetaAttribute(16517, 40, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public global::Sdk.Ebx.PersistentValueType ValueType { get { return _ValueType; } set { _ValueType = value; } }
-        [global::HashAttribute(1046270567)]
-        [global::EbxFieldMetaAttribute(16547, 44, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1046270567)]
+        [EbxFieldMetaAttribute(16547, 44, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public bool ClubStat { get { return _ClubStat; } set { _ClubStat = value; } }
-        [global::HashAttribute(-266895490)]
-        [global::EbxFieldMetaAttribute(16547, 45, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-266895490)]
+        [EbxFieldMetaAttribute(16547, 45, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool Persistent { get { return _Persistent; } set { _Persistent = value; } }
 
         /// <summary>

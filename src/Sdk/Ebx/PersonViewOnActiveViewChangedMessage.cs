@@ -4,8 +4,8 @@ namespace Sdk.Ebx {
 	/// or write for it beyond its type identity.
 	/// </summary>
 	[System.Runtime.InteropServices.GuidAttribute("22a2f4b8-f448-ac17-0c65-609661bf5827")]
-	[global::Sdk.HashAttribute(-1825927341)]
-	[global::EbxClassMetaAttribute(16418, 8, 0, "GameplaySim")]
+	[HashAttribute(-1825927341)]
+	[EbxClassMetaAttribute(16418, 8, 0, "GameplaySim")]
 	public class PersonViewOnActiveViewChangedMessage
 	{
 		public PersonViewOnActiveViewChangedMessage() {}

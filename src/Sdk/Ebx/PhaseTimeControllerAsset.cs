@@ -4,26 +4,26 @@ namespace Sdk.Ebx {
 	/// 56 to 76 sit after its data.
 	/// </summary>
 	[System.Runtime.InteropServices.GuidAttribute("562d6c64-a98e-e99b-5042-298a2db40084")]
-	[global::Sdk.HashAttribute(1558742487)]
-	[global::EbxClassMetaAttribute(49, 8, 40, "AnimationCommon")]
+	[HashAttribute(1558742487)]
+	[EbxClassMetaAttribute(49, 8, 40, "AnimationCommon")]
 	public class PhaseTimeControllerAsset : global::Sdk.Ebx.ControllerAsset
 	{
-		protected Sdk.PointerRef _SubjectControllerRef;
-		protected Sdk.PointerRef _DrivingGSAsset;
+		protected PointerRef _SubjectControllerRef;
+		protected PointerRef _DrivingGSAsset;
 		protected PhaseTimeDrivingType _DriveType;
 		protected bool _FreezeInputsOnBlendOut;
-		[global::Sdk.HashAttribute(-2139244805)]
-		[global::EbxFieldMetaAttribute(49, 56, typeof(Sdk.Ebx.ControllerAsset), false, 0)]
-		[global::FieldIndexAttribute(2)]
-		public Sdk.PointerRef SubjectControllerRef
+		[HashAttribute(-2139244805)]
+		[EbxFieldMetaAttribute(49, 56, typeof(Sdk.Ebx.ControllerAsset), false, 0)]
+		[FieldIndexAttribute(2)]
+		public PointerRef SubjectControllerRef
 		{
 			get {return _SubjectControllerRef;}
 			set {_SubjectControllerRef = value;}
 		}
-		[global::Sdk.HashAttribute(-937603746)]
-		[global::EbxFieldMetaAttribute(49, 64, typeof(Sdk.Ebx.AntAsset), false, 0)]
-		[global::FieldIndexAttribute(3)]
-		public Sdk.PointerRef DrivingGSAsset
+		[HashAttribute(-937603746)]
+		[EbxFieldMetaAttribute(49, 64, typeof(Sdk.Ebx.AntAsset), false, 0)]
+		[FieldIndexAttribute(3)]
+		public PointerRef DrivingGSAsset
 		{
 			get {return _DrivingGSAsset;}
 			set {_DrivingGSAsset = value;}
@@ -32,9 +32,9 @@ namespace Sdk.Ebx {
 		/// The enum is stored as four bytes at offset 72, which is why the bool that follows lands
 		/// at 76.
 		/// </summary>
-		[global::Sdk.HashAttribute(-40400796)]
-		[global::EbxFieldMetaAttribute(16517, 72, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-40400796)]
+		[EbxFieldMetaAttribute(16517, 72, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public Sdk.Ebx.PhaseTimeDrivingType DriveType
 		{
 			get {return _DriveType;}
@@ -43,9 +43,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// A single byte at offset 76; the remaining bytes up to the class alignment are padding.
 		/// </summary>
-		[global::Sdk.HashAttribute(1822087264)]
-		[global::EbxFieldMetaAttribute(16547, 76, null, false, 0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(1822087264)]
+		[EbxFieldMetaAttribute(16547, 76, null, false, 0)]
+		[FieldIndexAttribute(5)]
 		public bool FreezeInputsOnBlendOut
 		{
 			get {return _FreezeInputsOnBlendOut;}

@@ -4,8 +4,8 @@ namespace Sdk.Ebx {
 	/// Holds only an array reference, so the whole struct is eight bytes at offset zero.
 	/// </summary>
 	[System.Runtime.InteropServices.GuidAttribute("d35e69e5-e82b-4a9b-80ed-444980b3804c")]
-	[global::Sdk.HashAttribute(1399939150)]
-	[global::EbxClassMetaAttribute(34, 8, 8, "SportsZALLENIXCraniumShared")]
+	[HashAttribute(1399939150)]
+	[EbxClassMetaAttribute(34, 8, 8, "SportsZALLENIXCraniumShared")]
 	public class PhotofitPairingCodes
 	{
 		/// <summary>
@@ -13,9 +13,9 @@ namespace Sdk.Ebx {
 		/// without a null check.
 		/// </summary>
 		protected List<uint> _Codes = new List<uint>();
-		[global::Sdk.HashAttribute(1344131940)]
-		[global::EbxFieldMetaAttribute(68, 0, null, true, 16643)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1344131940)]
+		[EbxFieldMetaAttribute(68, 0, null, true, 16643)]
+		[FieldIndexAttribute(0)]
 		public List<uint> Codes
 		{
 			get {return _Codes;}

@@ -3,24 +3,24 @@ namespace Sdk.Ebx {
 	/// Eight bytes at offset zero for the string and eight at offset 8 for the texture pointer.
 	/// </summary>
 	[System.Runtime.InteropServices.GuidAttribute("1ce80448-2389-4bc0-a895-3befbe16d521")]
-	[global::Sdk.HashAttribute(1765332238)]
-	[global::EbxClassMetaAttribute(34, 8, 8, "SportsZALLENIXCraniumShared")]
+	[HashAttribute(1765332238)]
+	[EbxClassMetaAttribute(34, 8, 8, "SportsZALLENIXCraniumShared")]
 	public class PhotofitQRCode
 	{
-		protected Sdk.Ebx.CString _URI;
-		protected Sdk.PointerRef _Texture;
-		[global::Sdk.HashAttribute(1273890384)]
-		[global::EbxFieldMetaAttribute(115, 0, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
-		public Sdk.Ebx.CString URI
+		protected CString _URI;
+		protected PointerRef _Texture;
+		[HashAttribute(1273890384)]
+		[EbxFieldMetaAttribute(115, 0, null, false, 0)]
+		[FieldIndexAttribute(0)]
+		public CString URI
 		{
 			get {return _URI;}
 			set {_URI = value;}
 		}
-		[global::Sdk.HashAttribute(-1942493112)]
-		[global::EbxFieldMetaAttribute(49, 8, typeof(Sdk.Ebx.TextureBaseAsset), false, 0)]
-		[global::FieldIndexAttribute(1)]
-		public Sdk.PointerRef Texture
+		[HashAttribute(-1942493112)]
+		[EbxFieldMetaAttribute(49, 8, typeof(Sdk.Ebx.TextureBaseAsset), false, 0)]
+		[FieldIndexAttribute(1)]
+		public PointerRef Texture
 		{
 			get {return _Texture;}
 			set {_Texture = value;}

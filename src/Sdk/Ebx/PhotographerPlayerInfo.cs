@@ -5,12 +5,12 @@ namespace Sdk.Ebx {
 	/// order, so both must be kept when adding or moving a field.
 	/// </summary>
 	[System.Runtime.InteropServices.GuidAttribute("6193c7b4-3a64-fb48-81d6-fb6bde4dd625")]
-	[global::Sdk.HashAttribute(-595715806)]
-	[global::EbxClassMetaAttribute(49, 8, 64, "TormetroRenderingShared")]
+	[HashAttribute(-595715806)]
+	[EbxClassMetaAttribute(49, 8, 64, "TormetroRenderingShared")]
 	public class PhotographerPlayerInfo : global::Sdk.Ebx.DataContainer
 	{
-		protected Sdk.Ebx.CString __id;
-		protected Sdk.Ebx.CString _outputfile;
+		protected CString __id;
+		protected CString _outputfile;
 		protected int _skintone;
 		protected int _eyebrow;
 		protected int _haircolor;
@@ -27,12 +27,12 @@ namespace Sdk.Ebx {
 		/// Transient and marked with index -2, so it is shown in the editor as an annotation but is
 		/// not one of the stored fields.
 		/// </summary>
-		[global::IsTransient]
-		[global::DisplayName("Id")]
-		[global::Category("Annotations")]
-		[global::EbxFieldMetaAttribute(8310, 8, null, false, 0)]
-		[global::FieldIndexAttribute(-2)]
-		public Sdk.Ebx.CString __Id
+		[IsTransient]
+		[DisplayName("Id")]
+		[Category("Annotations")]
+		[EbxFieldMetaAttribute(8310, 8, null, false, 0)]
+		[FieldIndexAttribute(-2)]
+		public CString __Id
 		{
 			// Reading returns a computed fallback when no id was set, so a read after setting an
 			// empty value does not give back the empty value.
@@ -43,105 +43,105 @@ namespace Sdk.Ebx {
 		/// Stored at offset 24 but listed last by index; the integer fields follow as four-byte
 		/// values from offset 32 to 76.
 		/// </summary>
-		[global::Sdk.HashAttribute(315970967)]
-		[global::EbxFieldMetaAttribute(115, 24, null, false, 0)]
-		[global::FieldIndexAttribute(12)]
-		public Sdk.Ebx.CString outputfile
+		[HashAttribute(315970967)]
+		[EbxFieldMetaAttribute(115, 24, null, false, 0)]
+		[FieldIndexAttribute(12)]
+		public CString outputfile
 		{
 			get {return _outputfile;}
 			set {_outputfile = value;}
 		}
-		[global::Sdk.HashAttribute(1457310206)]
-		[global::EbxFieldMetaAttribute(16627, 32, null, false, 0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(1457310206)]
+		[EbxFieldMetaAttribute(16627, 32, null, false, 0)]
+		[FieldIndexAttribute(10)]
 		public int skintone
 		{
 			get {return _skintone;}
 			set {_skintone = value;}
 		}
-		[global::Sdk.HashAttribute(-1885828977)]
-		[global::EbxFieldMetaAttribute(16627, 36, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1885828977)]
+		[EbxFieldMetaAttribute(16627, 36, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public int eyebrow
 		{
 			get {return _eyebrow;}
 			set {_eyebrow = value;}
 		}
-		[global::Sdk.HashAttribute(-1566242507)]
-		[global::EbxFieldMetaAttribute(16627, 40, null, false, 0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-1566242507)]
+		[EbxFieldMetaAttribute(16627, 40, null, false, 0)]
+		[FieldIndexAttribute(5)]
 		public int haircolor
 		{
 			get {return _haircolor;}
 			set {_haircolor = value;}
 		}
-		[global::Sdk.HashAttribute(-1827200377)]
-		[global::EbxFieldMetaAttribute(16627, 44, null, false, 0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-1827200377)]
+		[EbxFieldMetaAttribute(16627, 44, null, false, 0)]
+		[FieldIndexAttribute(6)]
 		public int hairstyle
 		{
 			get {return _hairstyle;}
 			set {_hairstyle = value;}
 		}
-		[global::Sdk.HashAttribute(-218316449)]
-		[global::EbxFieldMetaAttribute(16627, 48, null, false, 0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(-218316449)]
+		[EbxFieldMetaAttribute(16627, 48, null, false, 0)]
+		[FieldIndexAttribute(11)]
 		public int skintype
 		{
 			get {return _skintype;}
 			set {_skintype = value;}
 		}
-		[global::Sdk.HashAttribute(-814978450)]
-		[global::EbxFieldMetaAttribute(16627, 52, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-814978450)]
+		[EbxFieldMetaAttribute(16627, 52, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public int eyecolor
 		{
 			get {return _eyecolor;}
 			set {_eyecolor = value;}
 		}
-		[global::Sdk.HashAttribute(-57838155)]
-		[global::EbxFieldMetaAttribute(16627, 56, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-57838155)]
+		[EbxFieldMetaAttribute(16627, 56, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public int facialhairstyle
 		{
 			get {return _facialhairstyle;}
 			set {_facialhairstyle = value;}
 		}
-		[global::Sdk.HashAttribute(2115531017)]
-		[global::EbxFieldMetaAttribute(16627, 60, null, false, 0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(2115531017)]
+		[EbxFieldMetaAttribute(16627, 60, null, false, 0)]
+		[FieldIndexAttribute(9)]
 		public int sideburns
 		{
 			get {return _sideburns;}
 			set {_sideburns = value;}
 		}
-		[global::Sdk.HashAttribute(-232790063)]
-		[global::EbxFieldMetaAttribute(16627, 64, null, false, 0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-232790063)]
+		[EbxFieldMetaAttribute(16627, 64, null, false, 0)]
+		[FieldIndexAttribute(8)]
 		public int headtype
 		{
 			get {return _headtype;}
 			set {_headtype = value;}
 		}
-		[global::Sdk.HashAttribute(1608652249)]
-		[global::EbxFieldMetaAttribute(16627, 68, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1608652249)]
+		[EbxFieldMetaAttribute(16627, 68, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public int facialhaircolor
 		{
 			get {return _facialhaircolor;}
 			set {_facialhaircolor = value;}
 		}
-		[global::Sdk.HashAttribute(1130116860)]
-		[global::EbxFieldMetaAttribute(16627, 72, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1130116860)]
+		[EbxFieldMetaAttribute(16627, 72, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public int gender
 		{
 			get {return _gender;}
 			set {_gender = value;}
 		}
-		[global::Sdk.HashAttribute(-1280293431)]
-		[global::EbxFieldMetaAttribute(16627, 76, null, false, 0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-1280293431)]
+		[EbxFieldMetaAttribute(16627, 76, null, false, 0)]
+		[FieldIndexAttribute(7)]
 		public int headclass
 		{
 			get {return _headclass;}
@@ -151,13 +151,13 @@ namespace Sdk.Ebx {
 		/// When no id was set, builds one from the type name, prefixed with the class meta
 		/// namespace when the global switch asks for it.
 		/// </summary>
-		protected virtual Sdk.Ebx.CString GetId()
+		protected virtual CString GetId()
 		{
 			if (__id == "")
 			{
-				if (global::GlobalAttributes.DisplayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					global::EbxClassMetaAttribute metaAttrib = this.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+					EbxClassMetaAttribute metaAttrib = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// An empty namespace would give a leading dot, so the plain type name is used
 					// instead.
 					if (metaAttrib != null && metaAttrib.Namespace != "")

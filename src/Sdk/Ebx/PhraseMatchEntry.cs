@@ -3,23 +3,23 @@ namespace Sdk.Ebx {
 	/// Two four-byte values with four-byte alignment, eight bytes in total.
 	/// </summary>
 	[System.Runtime.InteropServices.GuidAttribute("2f006a2c-dfdc-f219-56f3-efc89ff90a7d")]
-	[global::Sdk.HashAttribute(-1328443470)]
-	[global::EbxClassMetaAttribute(16418, 4, 8, "SentencePlayerShared")]
+	[HashAttribute(-1328443470)]
+	[EbxClassMetaAttribute(16418, 4, 8, "SentencePlayerShared")]
 	public class PhraseMatchEntry
 	{
 		protected uint _VariationId;
 		protected int _PhraseMatchValue;
-		[global::Sdk.HashAttribute(1009356236)]
-		[global::EbxFieldMetaAttribute(16643, 0, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1009356236)]
+		[EbxFieldMetaAttribute(16643, 0, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public uint VariationId
 		{
 			get {return _VariationId;}
 			set {_VariationId = value;}
 		}
-		[global::Sdk.HashAttribute(-1211422809)]
-		[global::EbxFieldMetaAttribute(16627, 4, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1211422809)]
+		[EbxFieldMetaAttribute(16627, 4, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public int PhraseMatchValue
 		{
 			get {return _PhraseMatchValue;}

@@ -4,8 +4,8 @@ namespace Sdk.Ebx {
 	/// as four-byte values and the two bools share offsets 60 and 61.
 	/// </summary>
 	[System.Runtime.InteropServices.GuidAttribute("6569ecf2-86d1-9a4c-a3ed-d21d4b5f8398")]
-	[global::Sdk.HashAttribute(-145974754)]
-	[global::EbxClassMetaAttribute(16418, 4, 64, "RenderBase")]
+	[HashAttribute(-145974754)]
+	[EbxClassMetaAttribute(16418, 4, 64, "RenderBase")]
 	public class PhysicalCameraDesc
 	{
 		/// <summary>
@@ -31,49 +31,49 @@ namespace Sdk.Ebx {
 		/// Field indexes are not in offset order; keep both the index and the offset when
 		/// reordering properties.
 		/// </summary>
-		[global::Sdk.HashAttribute(194957662)]
-		[global::EbxFieldMetaAttribute(16418, 0, null, false, 0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(194957662)]
+		[EbxFieldMetaAttribute(16418, 0, null, false, 0)]
+		[FieldIndexAttribute(11)]
 		public Sdk.Ebx.Vec2 SpotMeterOffset
 		{
 			get {return _SpotMeterOffset;}
 			set {_SpotMeterOffset = value;}
 		}
-		[global::Sdk.HashAttribute(1992137106)]
-		[global::EbxFieldMetaAttribute(16418, 8, null, false, 0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(1992137106)]
+		[EbxFieldMetaAttribute(16418, 8, null, false, 0)]
+		[FieldIndexAttribute(10)]
 		public Sdk.Ebx.Vec2 SpotMeterScale
 		{
 			get {return _SpotMeterScale;}
 			set {_SpotMeterScale = value;}
 		}
-		[global::Sdk.HashAttribute(371879847)]
-		[global::EbxFieldMetaAttribute(16691, 16, null, false, 0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(371879847)]
+		[EbxFieldMetaAttribute(16691, 16, null, false, 0)]
+		[FieldIndexAttribute(9)]
 		public float SensorHeight
 		{
 			get {return _SensorHeight;}
 			set {_SensorHeight = value;}
 		}
-		[global::Sdk.HashAttribute(1106781079)]
-		[global::EbxFieldMetaAttribute(16691, 20, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1106781079)]
+		[EbxFieldMetaAttribute(16691, 20, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public float ExposureCompensation
 		{
 			get {return _ExposureCompensation;}
 			set {_ExposureCompensation = value;}
 		}
-		[global::Sdk.HashAttribute(-261388627)]
-		[global::EbxFieldMetaAttribute(16691, 24, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-261388627)]
+		[EbxFieldMetaAttribute(16691, 24, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public float EV100
 		{
 			get {return _EV100;}
 			set {_EV100 = value;}
 		}
-		[global::Sdk.HashAttribute(1817640655)]
-		[global::EbxFieldMetaAttribute(16691, 28, null, false, 0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(1817640655)]
+		[EbxFieldMetaAttribute(16691, 28, null, false, 0)]
+		[FieldIndexAttribute(6)]
 		public float Fov
 		{
 			get {return _Fov;}
@@ -82,73 +82,73 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// The enum sits at offset 32 between floats and carries the highest index, 14.
 		/// </summary>
-		[global::Sdk.HashAttribute(1663671808)]
-		[global::EbxFieldMetaAttribute(16517, 32, null, false, 0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(1663671808)]
+		[EbxFieldMetaAttribute(16517, 32, null, false, 0)]
+		[FieldIndexAttribute(14)]
 		public Sdk.Ebx.AutoExposureMethod AutoExposureMethod
 		{
 			get {return _AutoExposureMethod;}
 			set {_AutoExposureMethod = value;}
 		}
-		[global::Sdk.HashAttribute(1164348854)]
-		[global::EbxFieldMetaAttribute(16691, 36, null, false, 0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(1164348854)]
+		[EbxFieldMetaAttribute(16691, 36, null, false, 0)]
+		[FieldIndexAttribute(7)]
 		public float FocusDistance
 		{
 			get {return _FocusDistance;}
 			set {_FocusDistance = value;}
 		}
-		[global::Sdk.HashAttribute(1066153562)]
-		[global::EbxFieldMetaAttribute(16691, 40, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1066153562)]
+		[EbxFieldMetaAttribute(16691, 40, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public float ShutterSpeed
 		{
 			get {return _ShutterSpeed;}
 			set {_ShutterSpeed = value;}
 		}
-		[global::Sdk.HashAttribute(1777992650)]
-		[global::EbxFieldMetaAttribute(16691, 44, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1777992650)]
+		[EbxFieldMetaAttribute(16691, 44, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public float ISO
 		{
 			get {return _ISO;}
 			set {_ISO = value;}
 		}
-		[global::Sdk.HashAttribute(-1656588111)]
-		[global::EbxFieldMetaAttribute(16691, 48, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1656588111)]
+		[EbxFieldMetaAttribute(16691, 48, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public float Aperture
 		{
 			get {return _Aperture;}
 			set {_Aperture = value;}
 		}
-		[global::Sdk.HashAttribute(-1721447172)]
-		[global::EbxFieldMetaAttribute(16691, 52, null, false, 0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-1721447172)]
+		[EbxFieldMetaAttribute(16691, 52, null, false, 0)]
+		[FieldIndexAttribute(5)]
 		public float FocalLength
 		{
 			get {return _FocalLength;}
 			set {_FocalLength = value;}
 		}
-		[global::Sdk.HashAttribute(-1136432253)]
-		[global::EbxFieldMetaAttribute(16691, 56, null, false, 0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-1136432253)]
+		[EbxFieldMetaAttribute(16691, 56, null, false, 0)]
+		[FieldIndexAttribute(8)]
 		public float SensorWidth
 		{
 			get {return _SensorWidth;}
 			set {_SensorWidth = value;}
 		}
-		[global::Sdk.HashAttribute(2091872008)]
-		[global::EbxFieldMetaAttribute(16547, 60, null, false, 0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(2091872008)]
+		[EbxFieldMetaAttribute(16547, 60, null, false, 0)]
+		[FieldIndexAttribute(12)]
 		public bool UseLensBreathing
 		{
 			get {return _UseLensBreathing;}
 			set {_UseLensBreathing = value;}
 		}
-		[global::Sdk.HashAttribute(1127898768)]
-		[global::EbxFieldMetaAttribute(16547, 61, null, false, 0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(1127898768)]
+		[EbxFieldMetaAttribute(16547, 61, null, false, 0)]
+		[FieldIndexAttribute(13)]
 		public bool UseCameraExposure
 		{
 			get {return _UseCameraExposure;}

@@ -3,8 +3,8 @@ namespace Sdk.Ebx {
 	/// Carries no fields of its own, so its class meta gives a size of zero.
 	/// </summary>
 	[System.Runtime.InteropServices.GuidAttribute("d6d61b70-abdf-0ad1-609f-0264abe7bbfc")]
-	[global::Sdk.HashAttribute(-1038962471)]
-	[global::EbxClassMetaAttribute(49, 4, 0, "Cameras")]
+	[HashAttribute(-1038962471)]
+	[EbxClassMetaAttribute(49, 4, 0, "Cameras")]
 	public class PhysicalCameraSetupCameraBlend : global::Sdk.Ebx.CameraBlend
 	{
 		public PhysicalCameraSetupCameraBlend() {}

@@ -10,8 +10,8 @@ namespace Sdk.Ebx
 	[HashAttribute(-259761309)]
 	public class PhysicalCameraSetupCameraControllerData : CameraControllerData
 	{
-		protected Sdk.PointerRef _Lens;
-		protected Sdk.PointerRef _Body;
+		protected PointerRef _Lens;
+		protected PointerRef _Body;
 		/// <summary>
 		/// Initialized so the getter never returns null on a freshly constructed record, unlike the
 		/// two pointer fields.
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-1851159984)]
 		[FieldIndexAttribute(3)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000030, typeof(CameraLensPreset), false, 0x0000)]
-		public Sdk.PointerRef Lens
+		public PointerRef Lens
 		{
 			get
 			{
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-997382615)]
 		[FieldIndexAttribute(2)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000038, typeof(CameraBodyPreset), false, 0x0000)]
-		public Sdk.PointerRef Body
+		public PointerRef Body
 		{
 			get
 			{

@@ -2,13 +2,13 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Fields start at 64. The pointers sit at 72 and 80 and the enums at 88 and 92.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "GameplayTimeline")]
-    [global::GuidAttribute("b941df2f-0c77-6e20-e317-147b297ea2f9")]
-    [global::TypeInfoGuidAttribute("6e200c77-17e3-7b14-297e-a2f9926acebc")]
-    [global::HashAttribute(-370016623)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "GameplayTimeline")]
+    [GuidAttribute("b941df2f-0c77-6e20-e317-147b297ea2f9")]
+    [TypeInfoGuidAttribute("6e200c77-17e3-7b14-297e-a2f9926acebc")]
+    [HashAttribute(-370016623)]
     public class PhysicalCameraTrackData : CameraTrackBaseData {
-        protected global::Sdk.PointerRef _PhysicalCameraBody;
-        protected global::Sdk.PointerRef _PhysicalCameraLens;
+        protected PointerRef _PhysicalCameraBody;
+        protected PointerRef _PhysicalCameraLens;
         /// <summary>
         /// The enum is stored as four bytes at 88, type code 16517.
         /// </summary>
@@ -21,10 +21,10 @@ global::Sdk.Ebx.ExposureMode _ExposureMode;
         /// Type code 68 with array flag true marks a list of pointers. The last argument, 48,
         /// differs from the 0 used on plain fields.
         /// </summary>
-        [global::HashAttribute(-702851403)]
-        [global::EbxFieldMetaAttribute((ushort)68, 64u, typeof(TimelineTrackData), true, (ushort)48)]
-        [global::FieldIndexAttribute(14)]
-        public System.Collections.Generic.List<global::Sdk.PointerRef> Children {
+        [HashAttribute(-702851403)]
+        [EbxFieldMetaAttribute((ushort)68, 64u, typeof(TimelineTrackData), true, (ushort)48)]
+        [FieldIndexAttribute(14)]
+        public System.Collections.Generic.List<PointerRef> Children {
             // Its backing list is created when the object is built, so a new object returns an
             // empty list, not null.
             get {
@@ -34,10 +34,10 @@ global::Sdk.Ebx.ExposureMode _ExposureMode;
                 _Children = value;
             }
         }
-        [global::HashAttribute(-393756654)]
-        [global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(CameraBodyPreset), false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
-        public global::Sdk.PointerRef PhysicalCameraBody {
+        [HashAttribute(-393756654)]
+        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(CameraBodyPreset), false, (ushort)0)]
+        [FieldIndexAttribute(10)]
+        public PointerRef PhysicalCameraBody {
             get {
                 return _PhysicalCameraBody;
             }
@@ -45,10 +45,10 @@ global::Sdk.Ebx.ExposureMode _ExposureMode;
                 _PhysicalCameraBody = value;
             }
         }
-        [global::HashAttribute(-1821930261)]
-        [global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(CameraLensPreset), false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
-        public global::Sdk.PointerRef PhysicalCameraLens {
+        [HashAttribute(-1821930261)]
+        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(CameraLensPreset), false, (ushort)0)]
+        [FieldIndexAttribute(11)]
+        public PointerRef PhysicalCameraLens {
             get {
                 return _PhysicalCameraLens;
             }
@@ -59,9 +59,9 @@ global::Sdk.Ebx.ExposureMode _ExposureMode;
         /// <summary>
         /// Index 13 sorts after ExposureMode, which is at index 12, though its offset comes first.
         /// </summary>
-        [global::HashAttribute(1663671808)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 88u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(1663671808)]
+        [EbxFieldMetaAttribute((ushort)16517, 88u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public global::Sdk.Ebx.AutoExposureMethod AutoExposureMethod {
             get {
                 return _AutoExposureMethod;
@@ -70,9 +70,9 @@ global::Sdk.Ebx.ExposureMode _ExposureMode;
                 _AutoExposureMethod = value;
             }
         }
-        [global::HashAttribute(-831597377)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 92u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-831597377)]
+        [EbxFieldMetaAttribute((ushort)16517, 92u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public global::Sdk.Ebx.ExposureMode ExposureMode {
             get {
                 return _ExposureMode;
@@ -84,6 +84,6 @@ global::Sdk.Ebx.ExposureMode _ExposureMode;
         /// <summary>
         /// Initialised here so the Children getter never returns null on a new instance.
         /// </summary>
-        protected System.Collections.Generic.List<global::Sdk.PointerRef> _Children = new System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _Children = new System.Collections.Generic.List<PointerRef>();
     }
 }

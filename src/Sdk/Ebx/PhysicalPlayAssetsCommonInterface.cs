@@ -14,30 +14,30 @@ namespace Sdk.Ebx
 		/// Every field is an 8-byte pointer reference, laid out from 0x28 upward in steps of 8, in
 		/// declaration order.
 		/// </summary>
-		protected Sdk.PointerRef _GamestateDataStruct;
-		protected Sdk.PointerRef _InterestAngle;
-		protected Sdk.PointerRef _EnableJointToEffectorRigOpsRightWrist;
-		protected Sdk.PointerRef _EnableJointToEffectorRigOpsLeftWrist;
-		protected Sdk.PointerRef _DisableArmFriction;
-		protected Sdk.PointerRef _PushAssets;
-		protected Sdk.PointerRef _ProtectPushAssets;
-		protected Sdk.PointerRef _FrontPullAssets;
-		protected Sdk.PointerRef _ShieldAssets;
-		protected Sdk.PointerRef _HeldSwatAssets;
-		protected Sdk.PointerRef _FulBodyPPReactionBlendMask;
-		protected Sdk.PointerRef _FullBodyPPReactionWithTrajectoryBlendMask;
-		protected Sdk.PointerRef _UpperBodyPPReactionBlendMask;
-		protected Sdk.PointerRef _UpperBodyPlusHipsQuatBlendMask;
-		protected Sdk.PointerRef _IsInShieldPushOpponentReactWindow;
-		protected Sdk.PointerRef _JS_Corner_EnoughTimeSinceLastInteraction;
-		protected Sdk.PointerRef _JS_Corner_IsAttacker;
-		protected Sdk.PointerRef _JS_Corner_PadRequestingExit;
-		protected Sdk.PointerRef _DIGameStatesAsset;
+		protected PointerRef _GamestateDataStruct;
+		protected PointerRef _InterestAngle;
+		protected PointerRef _EnableJointToEffectorRigOpsRightWrist;
+		protected PointerRef _EnableJointToEffectorRigOpsLeftWrist;
+		protected PointerRef _DisableArmFriction;
+		protected PointerRef _PushAssets;
+		protected PointerRef _ProtectPushAssets;
+		protected PointerRef _FrontPullAssets;
+		protected PointerRef _ShieldAssets;
+		protected PointerRef _HeldSwatAssets;
+		protected PointerRef _FulBodyPPReactionBlendMask;
+		protected PointerRef _FullBodyPPReactionWithTrajectoryBlendMask;
+		protected PointerRef _UpperBodyPPReactionBlendMask;
+		protected PointerRef _UpperBodyPlusHipsQuatBlendMask;
+		protected PointerRef _IsInShieldPushOpponentReactWindow;
+		protected PointerRef _JS_Corner_EnoughTimeSinceLastInteraction;
+		protected PointerRef _JS_Corner_IsAttacker;
+		protected PointerRef _JS_Corner_PadRequestingExit;
+		protected PointerRef _DIGameStatesAsset;
 
 		[HashAttribute(1935296371)]
 		[FieldIndexAttribute(1)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000028, typeof(PhysicalPlayGamestateData), false, 0x0000)]
-		public Sdk.PointerRef GamestateDataStruct
+		public PointerRef GamestateDataStruct
 		{
 			get
 			{
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-2124852531)]
 		[FieldIndexAttribute(2)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000030, typeof(LayoutValueAsset), false, 0x0000)]
-		public Sdk.PointerRef InterestAngle
+		public PointerRef InterestAngle
 		{
 			get
 			{
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-1168923039)]
 		[FieldIndexAttribute(3)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000038, typeof(LayoutValueAsset), false, 0x0000)]
-		public Sdk.PointerRef EnableJointToEffectorRigOpsRightWrist
+		public PointerRef EnableJointToEffectorRigOpsRightWrist
 		{
 			get
 			{
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
 		[HashAttribute(1203080222)]
 		[FieldIndexAttribute(4)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000040, typeof(LayoutValueAsset), false, 0x0000)]
-		public Sdk.PointerRef EnableJointToEffectorRigOpsLeftWrist
+		public PointerRef EnableJointToEffectorRigOpsLeftWrist
 		{
 			get
 			{
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-401102630)]
 		[FieldIndexAttribute(5)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000048, typeof(LayoutValueAsset), false, 0x0000)]
-		public Sdk.PointerRef DisableArmFriction
+		public PointerRef DisableArmFriction
 		{
 			get
 			{
@@ -119,7 +119,7 @@ namespace Sdk.Ebx
 		[HashAttribute(1298193472)]
 		[FieldIndexAttribute(6)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000050, typeof(AssetListAsset), false, 0x0000)]
-		public Sdk.PointerRef PushAssets
+		public PointerRef PushAssets
 		{
 			get
 			{
@@ -134,7 +134,7 @@ namespace Sdk.Ebx
 		[HashAttribute(1766868406)]
 		[FieldIndexAttribute(7)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000058, typeof(AssetListAsset), false, 0x0000)]
-		public Sdk.PointerRef ProtectPushAssets
+		public PointerRef ProtectPushAssets
 		{
 			get
 			{
@@ -149,7 +149,7 @@ namespace Sdk.Ebx
 		[HashAttribute(377421622)]
 		[FieldIndexAttribute(8)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000060, typeof(AssetListAsset), false, 0x0000)]
-		public Sdk.PointerRef FrontPullAssets
+		public PointerRef FrontPullAssets
 		{
 			get
 			{
@@ -164,7 +164,7 @@ namespace Sdk.Ebx
 		[HashAttribute(771706649)]
 		[FieldIndexAttribute(9)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000068, typeof(AssetListAsset), false, 0x0000)]
-		public Sdk.PointerRef ShieldAssets
+		public PointerRef ShieldAssets
 		{
 			get
 			{
@@ -179,7 +179,7 @@ namespace Sdk.Ebx
 		[HashAttribute(2063868763)]
 		[FieldIndexAttribute(10)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000070, typeof(AssetListAsset), false, 0x0000)]
-		public Sdk.PointerRef HeldSwatAssets
+		public PointerRef HeldSwatAssets
 		{
 			get
 			{
@@ -198,7 +198,7 @@ namespace Sdk.Ebx
 		[HashAttribute(1055002081)]
 		[FieldIndexAttribute(11)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000078, typeof(BlendMaskListAsset), false, 0x0000)]
-		public Sdk.PointerRef FulBodyPPReactionBlendMask
+		public PointerRef FulBodyPPReactionBlendMask
 		{
 			get
 			{
@@ -213,7 +213,7 @@ namespace Sdk.Ebx
 		[HashAttribute(1296088044)]
 		[FieldIndexAttribute(12)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000080, typeof(BlendMaskListAsset), false, 0x0000)]
-		public Sdk.PointerRef FullBodyPPReactionWithTrajectoryBlendMask
+		public PointerRef FullBodyPPReactionWithTrajectoryBlendMask
 		{
 			get
 			{
@@ -228,7 +228,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-847572030)]
 		[FieldIndexAttribute(13)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000088, typeof(BlendMaskListAsset), false, 0x0000)]
-		public Sdk.PointerRef UpperBodyPPReactionBlendMask
+		public PointerRef UpperBodyPPReactionBlendMask
 		{
 			get
 			{
@@ -243,7 +243,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-145111054)]
 		[FieldIndexAttribute(14)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000090, typeof(BlendMaskListAsset), false, 0x0000)]
-		public Sdk.PointerRef UpperBodyPlusHipsQuatBlendMask
+		public PointerRef UpperBodyPlusHipsQuatBlendMask
 		{
 			get
 			{
@@ -258,7 +258,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-7110503)]
 		[FieldIndexAttribute(15)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000098, typeof(LayoutValueAsset), false, 0x0000)]
-		public Sdk.PointerRef IsInShieldPushOpponentReactWindow
+		public PointerRef IsInShieldPushOpponentReactWindow
 		{
 			get
 			{
@@ -277,7 +277,7 @@ namespace Sdk.Ebx
 		[HashAttribute(490648923)]
 		[FieldIndexAttribute(16)]
 		[EbxFieldMetaAttribute(0x0031, 0x000000A0, typeof(LayoutValueAsset), false, 0x0000)]
-		public Sdk.PointerRef JS_Corner_EnoughTimeSinceLastInteraction
+		public PointerRef JS_Corner_EnoughTimeSinceLastInteraction
 		{
 			get
 			{
@@ -292,7 +292,7 @@ namespace Sdk.Ebx
 		[HashAttribute(1712718238)]
 		[FieldIndexAttribute(17)]
 		[EbxFieldMetaAttribute(0x0031, 0x000000A8, typeof(LayoutValueAsset), false, 0x0000)]
-		public Sdk.PointerRef JS_Corner_IsAttacker
+		public PointerRef JS_Corner_IsAttacker
 		{
 			get
 			{
@@ -307,7 +307,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-579320835)]
 		[FieldIndexAttribute(18)]
 		[EbxFieldMetaAttribute(0x0031, 0x000000B0, typeof(LayoutValueAsset), false, 0x0000)]
-		public Sdk.PointerRef JS_Corner_PadRequestingExit
+		public PointerRef JS_Corner_PadRequestingExit
 		{
 			get
 			{
@@ -326,7 +326,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-165325328)]
 		[FieldIndexAttribute(19)]
 		[EbxFieldMetaAttribute(0x0031, 0x000000B8, typeof(PhysicalPlayAssetsCommonInterfaceGameStatesAsset), false, 0x0000)]
-		public Sdk.PointerRef DIGameStatesAsset
+		public PointerRef DIGameStatesAsset
 		{
 			get
 			{

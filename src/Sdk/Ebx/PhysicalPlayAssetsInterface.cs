@@ -10,24 +10,24 @@ namespace Sdk.Ebx
 	[HashAttribute(-1239727037)]
 	public class PhysicalPlayAssetsInterface : AntAsset
 	{
-		protected Sdk.PointerRef _Common;
-		protected Sdk.PointerRef _PullAssets;
-		protected Sdk.PointerRef _ReactionDatabase;
-		protected Sdk.PointerRef _PushPullDatabase;
-		protected Sdk.PointerRef _LocoPhysicalType;
-		protected Sdk.PointerRef _NPTMHeaderScenario;
-		protected Sdk.PointerRef _NPTMHeaderScenarioRequester;
-		protected Sdk.PointerRef _GKInteractionScenario;
-		protected Sdk.PointerRef _GKInteractionScenarioRequester;
-		protected Sdk.PointerRef _ShieldIntractionScenario;
-		protected Sdk.PointerRef _ShieldIntractionScenarioRequester;
-		protected Sdk.PointerRef _SprintDribbleShieldScenario;
-		protected Sdk.PointerRef _SprintDribbleShieldScenarioRequester;
-		protected Sdk.PointerRef _ProfessionalFoulScenario;
-		protected Sdk.PointerRef _ProfessionalFoulScenarioRequester;
-		protected Sdk.PointerRef _ContestedBoxOutScenario;
-		protected Sdk.PointerRef _ContestedBoxOutScenarioRequester;
-		protected Sdk.PointerRef _DIGameStatesAsset;
+		protected PointerRef _Common;
+		protected PointerRef _PullAssets;
+		protected PointerRef _ReactionDatabase;
+		protected PointerRef _PushPullDatabase;
+		protected PointerRef _LocoPhysicalType;
+		protected PointerRef _NPTMHeaderScenario;
+		protected PointerRef _NPTMHeaderScenarioRequester;
+		protected PointerRef _GKInteractionScenario;
+		protected PointerRef _GKInteractionScenarioRequester;
+		protected PointerRef _ShieldIntractionScenario;
+		protected PointerRef _ShieldIntractionScenarioRequester;
+		protected PointerRef _SprintDribbleShieldScenario;
+		protected PointerRef _SprintDribbleShieldScenarioRequester;
+		protected PointerRef _ProfessionalFoulScenario;
+		protected PointerRef _ProfessionalFoulScenarioRequester;
+		protected PointerRef _ContestedBoxOutScenario;
+		protected PointerRef _ContestedBoxOutScenarioRequester;
+		protected PointerRef _DIGameStatesAsset;
 
 		/// <summary>
 		/// The common interface is referenced as a separate asset, not embedded, so it can be
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-859660964)]
 		[FieldIndexAttribute(1)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000028, typeof(PhysicalPlayAssetsCommonInterface), false, 0x0000)]
-		public Sdk.PointerRef Common
+		public PointerRef Common
 		{
 			get
 			{
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-2729054)]
 		[FieldIndexAttribute(2)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000030, typeof(AssetListAsset), false, 0x0000)]
-		public Sdk.PointerRef PullAssets
+		public PointerRef PullAssets
 		{
 			get
 			{
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
 		[HashAttribute(1169741390)]
 		[FieldIndexAttribute(3)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000038, typeof(ContextDatabaseAsset), false, 0x0000)]
-		public Sdk.PointerRef ReactionDatabase
+		public PointerRef ReactionDatabase
 		{
 			get
 			{
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
 		[HashAttribute(340185114)]
 		[FieldIndexAttribute(4)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000040, typeof(ContextDatabaseAsset), false, 0x0000)]
-		public Sdk.PointerRef PushPullDatabase
+		public PointerRef PushPullDatabase
 		{
 			get
 			{
@@ -96,7 +96,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-2139570957)]
 		[FieldIndexAttribute(5)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000048, typeof(LayoutValueAsset), false, 0x0000)]
-		public Sdk.PointerRef LocoPhysicalType
+		public PointerRef LocoPhysicalType
 		{
 			get
 			{
@@ -115,7 +115,7 @@ namespace Sdk.Ebx
 		[HashAttribute(231439964)]
 		[FieldIndexAttribute(6)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000050, typeof(ScenarioAsset), false, 0x0000)]
-		public Sdk.PointerRef NPTMHeaderScenario
+		public PointerRef NPTMHeaderScenario
 		{
 			get
 			{
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-634465154)]
 		[FieldIndexAttribute(7)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000058, typeof(ScenarioRequesterAsset), false, 0x0000)]
-		public Sdk.PointerRef NPTMHeaderScenarioRequester
+		public PointerRef NPTMHeaderScenarioRequester
 		{
 			get
 			{
@@ -145,7 +145,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-2091939187)]
 		[FieldIndexAttribute(8)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000060, typeof(ScenarioAsset), false, 0x0000)]
-		public Sdk.PointerRef GKInteractionScenario
+		public PointerRef GKInteractionScenario
 		{
 			get
 			{
@@ -160,7 +160,7 @@ namespace Sdk.Ebx
 		[HashAttribute(674906190)]
 		[FieldIndexAttribute(9)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000068, typeof(ScenarioRequesterAsset), false, 0x0000)]
-		public Sdk.PointerRef GKInteractionScenarioRequester
+		public PointerRef GKInteractionScenarioRequester
 		{
 			get
 			{
@@ -178,7 +178,7 @@ namespace Sdk.Ebx
 		[HashAttribute(1070763469)]
 		[FieldIndexAttribute(10)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000070, typeof(ScenarioAsset), false, 0x0000)]
-		public Sdk.PointerRef ShieldIntractionScenario
+		public PointerRef ShieldIntractionScenario
 		{
 			get
 			{
@@ -193,7 +193,7 @@ namespace Sdk.Ebx
 		[HashAttribute(32761523)]
 		[FieldIndexAttribute(11)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000078, typeof(ScenarioRequesterAsset), false, 0x0000)]
-		public Sdk.PointerRef ShieldIntractionScenarioRequester
+		public PointerRef ShieldIntractionScenarioRequester
 		{
 			get
 			{
@@ -208,7 +208,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-757001522)]
 		[FieldIndexAttribute(12)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000080, typeof(ScenarioAsset), false, 0x0000)]
-		public Sdk.PointerRef SprintDribbleShieldScenario
+		public PointerRef SprintDribbleShieldScenario
 		{
 			get
 			{
@@ -223,7 +223,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-1464487397)]
 		[FieldIndexAttribute(13)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000088, typeof(ScenarioRequesterAsset), false, 0x0000)]
-		public Sdk.PointerRef SprintDribbleShieldScenarioRequester
+		public PointerRef SprintDribbleShieldScenarioRequester
 		{
 			get
 			{
@@ -238,7 +238,7 @@ namespace Sdk.Ebx
 		[HashAttribute(1351006695)]
 		[FieldIndexAttribute(14)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000090, typeof(ScenarioAsset), false, 0x0000)]
-		public Sdk.PointerRef ProfessionalFoulScenario
+		public PointerRef ProfessionalFoulScenario
 		{
 			get
 			{
@@ -253,7 +253,7 @@ namespace Sdk.Ebx
 		[HashAttribute(1549430046)]
 		[FieldIndexAttribute(15)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000098, typeof(ScenarioRequesterAsset), false, 0x0000)]
-		public Sdk.PointerRef ProfessionalFoulScenarioRequester
+		public PointerRef ProfessionalFoulScenarioRequester
 		{
 			get
 			{
@@ -268,7 +268,7 @@ namespace Sdk.Ebx
 		[HashAttribute(814764820)]
 		[FieldIndexAttribute(16)]
 		[EbxFieldMetaAttribute(0x0031, 0x000000A0, typeof(ScenarioAsset), false, 0x0000)]
-		public Sdk.PointerRef ContestedBoxOutScenario
+		public PointerRef ContestedBoxOutScenario
 		{
 			get
 			{
@@ -283,7 +283,7 @@ namespace Sdk.Ebx
 		[HashAttribute(2009653851)]
 		[FieldIndexAttribute(17)]
 		[EbxFieldMetaAttribute(0x0031, 0x000000A8, typeof(ScenarioRequesterAsset), false, 0x0000)]
-		public Sdk.PointerRef ContestedBoxOutScenarioRequester
+		public PointerRef ContestedBoxOutScenarioRequester
 		{
 			get
 			{
@@ -302,7 +302,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-165325328)]
 		[FieldIndexAttribute(18)]
 		[EbxFieldMetaAttribute(0x0031, 0x000000B0, typeof(PhysicalPlayAssetsInterfaceGameStatesAsset), false, 0x0000)]
-		public Sdk.PointerRef DIGameStatesAsset
+		public PointerRef DIGameStatesAsset
 		{
 			get
 			{

@@ -10,7 +10,7 @@ namespace Sdk.Ebx
 	[HashAttribute(445187403)]
 	public class PhysicalPlayGamestateData : AntAsset
 	{
-		protected Sdk.PointerRef _StructGameStatesAsset;
+		protected PointerRef _StructGameStatesAsset;
 		protected float _Proximity;
 		protected float _PushPullProximity;
 		protected float _InterestAngle;
@@ -30,7 +30,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-600111380)]
 		[FieldIndexAttribute(1)]
 		[EbxFieldMetaAttribute(0x0031, 0x00000028, typeof(PhysicalPlayGamestateDataGameStatesAsset), false, 0x0000)]
-		public Sdk.PointerRef StructGameStatesAsset
+		public PointerRef StructGameStatesAsset
 		{
 			get
 			{

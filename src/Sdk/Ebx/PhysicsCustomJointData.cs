@@ -5,18 +5,18 @@ namespace Sdk.Ebx
     /// 172, with the single bool last at 176. FieldIndex gives a separate ordering that does not
     /// follow declaration order, so keep both numbers when reordering members.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49u, 16, (ushort)176u, "Physics")]
-    [global::GuidAttribute("3d3cc998-e6d6-58f2-7bba-d8c505a972c1")]
-    [global::HashAttribute(-197506179)]
+    [EbxClassMetaAttribute((ushort)49u, 16, (ushort)176u, "Physics")]
+    [GuidAttribute("3d3cc998-e6d6-58f2-7bba-d8c505a972c1")]
+    [HashAttribute(-197506179)]
     public class PhysicsCustomJointData : PhysicsConstraintData
     {
         /// <summary>
         /// The soft limit on the Y swing axis is stored at offset 112. It pairs with
         /// JointSwingSoftLimitZ at 172 and takes effect alongside JointSoftLimitEnable.
         /// </summary>
-        [global::HashAttribute(-691235593)]
-        [global::EbxFieldMetaAttribute((ushort)16691u, 112, null, false, 0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-691235593)]
+        [EbxFieldMetaAttribute((ushort)16691u, 112, null, false, 0)]
+        [FieldIndexAttribute(13)]
         public float JointSwingSoftLimitY
         {
             get
@@ -35,9 +35,9 @@ namespace Sdk.Ebx
         /// The offset is 116, directly after the Y soft limit, but FieldIndex 15 places it after
         /// both soft limits in index order.
         /// </summary>
-        [global::HashAttribute(2064604132)]
-        [global::EbxFieldMetaAttribute((ushort)16691u, 116, null, false, 0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(2064604132)]
+        [EbxFieldMetaAttribute((ushort)16691u, 116, null, false, 0)]
+        [FieldIndexAttribute(15)]
         public float JointSwingSpring
         {
             get
@@ -56,9 +56,9 @@ namespace Sdk.Ebx
         /// The hard swing limit on Y sits at offset 120, while its Z partner JointSwingLimitZ sits
         /// further on at 148. Both are kept apart from the soft-limit pair.
         /// </summary>
-        [global::HashAttribute(1147093060)]
-        [global::EbxFieldMetaAttribute((ushort)16691u, 120, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1147093060)]
+        [EbxFieldMetaAttribute((ushort)16691u, 120, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public float JointSwingLimitY
         {
             get
@@ -77,9 +77,9 @@ namespace Sdk.Ebx
         /// This enum field takes a 4-byte slot at 124, like the floats around it. Its FieldIndex of
         /// 4 is the lowest in this class.
         /// </summary>
-        [global::HashAttribute(-600758796)]
-        [global::EbxFieldMetaAttribute((ushort)16517u, 124, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-600758796)]
+        [EbxFieldMetaAttribute((ushort)16517u, 124, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public PhysicsAngularJointSwingType JointSwingType
         {
             get
@@ -98,9 +98,9 @@ namespace Sdk.Ebx
         /// RadialLimit holds the highest FieldIndex here (20) even though it lies mid-layout at
         /// offset 128.
         /// </summary>
-        [global::HashAttribute(-1061459236)]
-        [global::EbxFieldMetaAttribute((ushort)16691u, 128, null, false, 0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(-1061459236)]
+        [EbxFieldMetaAttribute((ushort)16691u, 128, null, false, 0)]
+        [FieldIndexAttribute(20)]
         public float RadialLimit
         {
             get
@@ -119,9 +119,9 @@ namespace Sdk.Ebx
         /// This is the second enum in the layout, at 132, and it selects how the twist values that
         /// follow are interpreted.
         /// </summary>
-        [global::HashAttribute(988935934)]
-        [global::EbxFieldMetaAttribute((ushort)16517u, 132, null, false, 0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(988935934)]
+        [EbxFieldMetaAttribute((ushort)16517u, 132, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public PhysicsAngularJointTwistType JointTwistType
         {
             get
@@ -140,9 +140,9 @@ namespace Sdk.Ebx
         /// The twist spring is at offset 136. Its damping counterpart JointTwistDamping is not
         /// adjacent; it sits at 152.
         /// </summary>
-        [global::HashAttribute(143973278)]
-        [global::EbxFieldMetaAttribute((ushort)16691u, 136, null, false, 0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(143973278)]
+        [EbxFieldMetaAttribute((ushort)16691u, 136, null, false, 0)]
+        [FieldIndexAttribute(18)]
         public float JointTwistSpring
         {
             get
@@ -161,9 +161,9 @@ namespace Sdk.Ebx
         /// The twist velocity limit lives at offset 140. The matching swing velocity limit is at
         /// 164.
         /// </summary>
-        [global::HashAttribute(-897771174)]
-        [global::EbxFieldMetaAttribute((ushort)16691u, 140, null, false, 0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-897771174)]
+        [EbxFieldMetaAttribute((ushort)16691u, 140, null, false, 0)]
+        [FieldIndexAttribute(11)]
         public float JointTwistVelocityLimit
         {
             get
@@ -182,9 +182,9 @@ namespace Sdk.Ebx
         /// The twist offset is at 144, with FieldIndex 10, placed between the twist limit (9) and
         /// the twist velocity limit (11).
         /// </summary>
-        [global::HashAttribute(691953491)]
-        [global::EbxFieldMetaAttribute((ushort)16691u, 144, null, false, 0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(691953491)]
+        [EbxFieldMetaAttribute((ushort)16691u, 144, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public float JointTwistOffset
         {
             get
@@ -202,9 +202,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// The Z hard swing limit is at offset 148, 28 bytes after its Y counterpart at 120.
         /// </summary>
-        [global::HashAttribute(1150874265)]
-        [global::EbxFieldMetaAttribute((ushort)16691u, 148, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1150874265)]
+        [EbxFieldMetaAttribute((ushort)16691u, 148, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public float JointSwingLimitZ
         {
             get
@@ -223,9 +223,9 @@ namespace Sdk.Ebx
         /// Twist damping is stored at offset 152, and its FieldIndex of 19 follows
         /// JointTwistSpring's 18.
         /// </summary>
-        [global::HashAttribute(-1405751891)]
-        [global::EbxFieldMetaAttribute((ushort)16691u, 152, null, false, 0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(-1405751891)]
+        [EbxFieldMetaAttribute((ushort)16691u, 152, null, false, 0)]
+        [FieldIndexAttribute(19)]
         public float JointTwistDamping
         {
             get
@@ -244,9 +244,9 @@ namespace Sdk.Ebx
         /// The soft twist limit is at offset 156, governed by JointSoftLimitEnable in the same way
         /// as the swing soft limits.
         /// </summary>
-        [global::HashAttribute(-630823496)]
-        [global::EbxFieldMetaAttribute((ushort)16691u, 156, null, false, 0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-630823496)]
+        [EbxFieldMetaAttribute((ushort)16691u, 156, null, false, 0)]
+        [FieldIndexAttribute(17)]
         public float JointTwistSoftLimit
         {
             get
@@ -264,9 +264,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Swing damping is at offset 160, and its FieldIndex of 16 follows JointSwingSpring's 15.
         /// </summary>
-        [global::HashAttribute(-1735056799)]
-        [global::EbxFieldMetaAttribute((ushort)16691u, 160, null, false, 0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-1735056799)]
+        [EbxFieldMetaAttribute((ushort)16691u, 160, null, false, 0)]
+        [FieldIndexAttribute(16)]
         public float JointSwingDamping
         {
             get
@@ -284,9 +284,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// The swing velocity limit is stored at offset 164.
         /// </summary>
-        [global::HashAttribute(-351842527)]
-        [global::EbxFieldMetaAttribute((ushort)16691u, 164, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-351842527)]
+        [EbxFieldMetaAttribute((ushort)16691u, 164, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public float JointSwingVelocityLimit
         {
             get
@@ -304,9 +304,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// The hard twist limit is at offset 168, with FieldIndex 9.
         /// </summary>
-        [global::HashAttribute(-1558035381)]
-        [global::EbxFieldMetaAttribute((ushort)16691u, 168, null, false, 0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1558035381)]
+        [EbxFieldMetaAttribute((ushort)16691u, 168, null, false, 0)]
+        [FieldIndexAttribute(9)]
         public float JointTwistLimit
         {
             get
@@ -324,9 +324,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// The Z soft swing limit is at offset 172, the last float in the layout.
         /// </summary>
-        [global::HashAttribute(1087193078)]
-        [global::EbxFieldMetaAttribute((ushort)16691u, 172, null, false, 0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(1087193078)]
+        [EbxFieldMetaAttribute((ushort)16691u, 172, null, false, 0)]
+        [FieldIndexAttribute(14)]
         public float JointSwingSoftLimitZ
         {
             get
@@ -344,9 +344,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// This one-byte bool at offset 176 follows the last float, which ends at 176 (172 + 4).
         /// </summary>
-        [global::HashAttribute(-1689619896)]
-        [global::EbxFieldMetaAttribute((ushort)16547u, 176, null, false, 0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-1689619896)]
+        [EbxFieldMetaAttribute((ushort)16547u, 176, null, false, 0)]
+        [FieldIndexAttribute(12)]
         public bool JointSoftLimitEnable
         {
             get

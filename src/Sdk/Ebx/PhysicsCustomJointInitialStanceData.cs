@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// No fields of its own are declared. Layout and lookup come entirely from the attributes and
     /// the base class.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49u, 16, (ushort)80u, "Physics")]
-    [global::GuidAttribute("bdd50aa6-be96-56d2-47eb-dce2f21bae40")]
-    [global::HashAttribute(852906989)]
+    [EbxClassMetaAttribute((ushort)49u, 16, (ushort)80u, "Physics")]
+    [GuidAttribute("bdd50aa6-be96-56d2-47eb-dce2f21bae40")]
+    [HashAttribute(852906989)]
     public class PhysicsCustomJointInitialStanceData : PhysicsConstraintInitialStanceData
     {
     }

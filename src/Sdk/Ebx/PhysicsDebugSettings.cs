@@ -6,9 +6,9 @@ namespace Sdk.Ebx
     /// This is a settings container. Both world budgets are embedded by value rather than
     /// referenced, which is why the later fields sit at large offsets.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49u, 8, (ushort)368u, "Physics")]
-    [global::GuidAttribute("ecca74be-25bf-6eaf-96e7-7ca1f8cd0f33")]
-    [global::HashAttribute(-1989571529)]
+    [EbxClassMetaAttribute((ushort)49u, 8, (ushort)368u, "Physics")]
+    [GuidAttribute("ecca74be-25bf-6eaf-96e7-7ca1f8cd0f33")]
+    [HashAttribute(-1989571529)]
     public class PhysicsDebugSettings : DataContainer
     {
         /// <summary>
@@ -16,11 +16,11 @@ namespace Sdk.Ebx
         /// range. Reading it goes through GetId, so it can return a derived name even though
         /// nothing was stored.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310u, 8, null, false, 0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310u, 8, null, false, 0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id { get { return GetId(); } set { __id = value; } }
 
         /// <summary>
@@ -32,9 +32,9 @@ namespace Sdk.Ebx
         /// The dump directory is stored at offset 24, between the Id at 8 and the client budget at
         /// 32.
         /// </summary>
-        [global::HashAttribute(1790129366)]
-        [global::EbxFieldMetaAttribute((ushort)115u, 24, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1790129366)]
+        [EbxFieldMetaAttribute((ushort)115u, 24, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public CString DumpDirectory
         {
             get
@@ -53,9 +53,9 @@ namespace Sdk.Ebx
         /// The client budget starts at offset 32, and the server budget starts at 204, so each
         /// FBPhysicsWorldSize spans 172 bytes.
         /// </summary>
-        [global::HashAttribute(57580687)]
-        [global::EbxFieldMetaAttribute((ushort)16418u, 32, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(57580687)]
+        [EbxFieldMetaAttribute((ushort)16418u, 32, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public FBPhysicsWorldSize ClientWorldBudget
         {
             get
@@ -78,9 +78,9 @@ namespace Sdk.Ebx
         /// The server budget starts at 204 and ends at 376 (204 + 172), which is exactly where
         /// DumpLevel begins.
         /// </summary>
-        [global::HashAttribute(2053687196)]
-        [global::EbxFieldMetaAttribute((ushort)16418u, 204, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(2053687196)]
+        [EbxFieldMetaAttribute((ushort)16418u, 204, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public FBPhysicsWorldSize ServerWorldBudget
         {
             get
@@ -102,9 +102,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// The enum occupies offset 376, directly after the server budget.
         /// </summary>
-        [global::HashAttribute(643027022)]
-        [global::EbxFieldMetaAttribute((ushort)16517u, 376, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(643027022)]
+        [EbxFieldMetaAttribute((ushort)16517u, 376, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public PhysicsErrorLevel DumpLevel
         {
             get
@@ -122,9 +122,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// This bool takes one byte at offset 380, and UseCapacityAsBudget follows at 381.
         /// </summary>
-        [global::HashAttribute(661339068)]
-        [global::EbxFieldMetaAttribute((ushort)16547u, 380, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(661339068)]
+        [EbxFieldMetaAttribute((ushort)16547u, 380, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public bool OutputConfigurationOnStartup
         {
             get
@@ -143,9 +143,9 @@ namespace Sdk.Ebx
         /// This is a packed bool at 381. Its FieldIndex of 2 places it right after the two budgets
         /// in index order.
         /// </summary>
-        [global::HashAttribute(-564620876)]
-        [global::EbxFieldMetaAttribute((ushort)16547u, 381, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-564620876)]
+        [EbxFieldMetaAttribute((ushort)16547u, 381, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public bool UseCapacityAsBudget
         {
             get

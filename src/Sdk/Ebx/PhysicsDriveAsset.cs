@@ -4,17 +4,17 @@ namespace Sdk.Ebx
     /// Fields run from offset 48 to 285, and FieldIndex here follows declaration order from 1 to
     /// 24.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49u, 16, (ushort)256u, "AnimationDrivenRagdoll")]
-    [global::GuidAttribute("3fdcb0d4-0cfc-640b-0465-0d07939a0382")]
-    [global::HashAttribute(217389801)]
+    [EbxClassMetaAttribute((ushort)49u, 16, (ushort)256u, "AnimationDrivenRagdoll")]
+    [GuidAttribute("3fdcb0d4-0cfc-640b-0465-0d07939a0382")]
+    [HashAttribute(217389801)]
     public class PhysicsDriveAsset : AntAsset
     {
         /// <summary>
         /// Each Vec3 slot is 16 bytes wide (48, then 64), even though it holds three components.
         /// </summary>
-        [global::HashAttribute(1813259268)]
-        [global::EbxFieldMetaAttribute((ushort)16418u, 48, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1813259268)]
+        [EbxFieldMetaAttribute((ushort)16418u, 48, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public Vec3 ParentPosition
         {
             get
@@ -35,9 +35,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// The child position is at 64, directly after the parent position's 16-byte slot.
         /// </summary>
-        [global::HashAttribute(-889040321)]
-        [global::EbxFieldMetaAttribute((ushort)16418u, 64, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-889040321)]
+        [EbxFieldMetaAttribute((ushort)16418u, 64, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public Vec3 ChildPosition
         {
             get
@@ -56,9 +56,9 @@ namespace Sdk.Ebx
         /// Each LinearTransform spans 64 bytes: the parent orientation is at 80 and the child
         /// orientation at 144.
         /// </summary>
-        [global::HashAttribute(-1964230398)]
-        [global::EbxFieldMetaAttribute((ushort)16418u, 80, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1964230398)]
+        [EbxFieldMetaAttribute((ushort)16418u, 80, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public LinearTransform ParentOrientation
         {
             get
@@ -80,9 +80,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// The child orientation ends at 208 (144 + 64), where ChildJointName begins.
         /// </summary>
-        [global::HashAttribute(1158786099)]
-        [global::EbxFieldMetaAttribute((ushort)16418u, 144, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1158786099)]
+        [EbxFieldMetaAttribute((ushort)16418u, 144, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public LinearTransform ChildOrientation
         {
             get
@@ -103,9 +103,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// The joint name is a string field at 208, and the part ids follow at 216.
         /// </summary>
-        [global::HashAttribute(466271311)]
-        [global::EbxFieldMetaAttribute((ushort)115u, 208, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(466271311)]
+        [EbxFieldMetaAttribute((ushort)115u, 208, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public CString ChildJointName
         {
             get
@@ -123,9 +123,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// The part ids are 4-byte ints at 216 and 220, and they default to 0 when left unset.
         /// </summary>
-        [global::HashAttribute(786602937)]
-        [global::EbxFieldMetaAttribute((ushort)16627u, 216, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(786602937)]
+        [EbxFieldMetaAttribute((ushort)16627u, 216, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public int ParentPartId
         {
             get
@@ -140,9 +140,9 @@ namespace Sdk.Ebx
 
         protected int _ParentPartId;
 
-        [global::HashAttribute(698984195)]
-        [global::EbxFieldMetaAttribute((ushort)16627u, 220, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(698984195)]
+        [EbxFieldMetaAttribute((ushort)16627u, 220, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public int ChildPartId
         {
             get
@@ -160,9 +160,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// This enum sits at 224, just before the linear drive floats.
         /// </summary>
-        [global::HashAttribute(-336646862)]
-        [global::EbxFieldMetaAttribute((ushort)16517u, 224, null, false, 0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-336646862)]
+        [EbxFieldMetaAttribute((ushort)16517u, 224, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public DriveVersion_t DriveVersion
         {
             get
@@ -180,9 +180,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// The linear drive group runs from 228 to 248, at 4 bytes per float.
         /// </summary>
-        [global::HashAttribute(1830039866)]
-        [global::EbxFieldMetaAttribute((ushort)16691u, 228, null, false, 0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1830039866)]
+        [EbxFieldMetaAttribute((ushort)16691u, 228, null, false, 0)]
+        [FieldIndexAttribute(9)]
         public float LinearSpring
         {
             get
@@ -197,9 +197,9 @@ namespace Sdk.Ebx
 
         protected float _LinearSpring;
 
-        [global::HashAttribute(-474691504)]
-        [global::EbxFieldMetaAttribute((ushort)16691u, 232, null, false, 0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-474691504)]
+        [EbxFieldMetaAttribute((ushort)16691u, 232, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public float LinearDamping
         {
             get
@@ -218,9 +218,9 @@ namespace Sdk.Ebx
         /// This general limit is followed by the forward, backward and radial limits at 240, 244
         /// and 248.
         /// </summary>
-        [global::HashAttribute(-1003457353)]
-        [global::EbxFieldMetaAttribute((ushort)16691u, 236, null, false, 0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1003457353)]
+        [EbxFieldMetaAttribute((ushort)16691u, 236, null, false, 0)]
+        [FieldIndexAttribute(11)]
         public float LinearForceLimit
         {
             get
@@ -235,9 +235,9 @@ namespace Sdk.Ebx
 
         protected float _LinearForceLimit;
 
-        [global::HashAttribute(1776329595)]
-        [global::EbxFieldMetaAttribute((ushort)16691u, 240, null, false, 0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(1776329595)]
+        [EbxFieldMetaAttribute((ushort)16691u, 240, null, false, 0)]
+        [FieldIndexAttribute(12)]
         public float LinearForwardForceLimit
         {
             get
@@ -252,9 +252,9 @@ namespace Sdk.Ebx
 
         protected float _LinearForwardForceLimit;
 
-        [global::HashAttribute(139733651)]
-        [global::EbxFieldMetaAttribute((ushort)16691u, 244, null, false, 0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(139733651)]
+        [EbxFieldMetaAttribute((ushort)16691u, 244, null, false, 0)]
+        [FieldIndexAttribute(13)]
         public float LinearBackwardForceLimit
         {
             get
@@ -269,9 +269,9 @@ namespace Sdk.Ebx
 
         protected float _LinearBackwardForceLimit;
 
-        [global::HashAttribute(1156827579)]
-        [global::EbxFieldMetaAttribute((ushort)16691u, 248, null, false, 0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(1156827579)]
+        [EbxFieldMetaAttribute((ushort)16691u, 248, null, false, 0)]
+        [FieldIndexAttribute(14)]
         public float LinearRadialForceLimit
         {
             get
@@ -290,9 +290,9 @@ namespace Sdk.Ebx
         /// The angular drive group runs from 252 to 268, mirroring the linear group with a spring,
         /// a damping value and a set of limits.
         /// </summary>
-        [global::HashAttribute(-724435742)]
-        [global::EbxFieldMetaAttribute((ushort)16691u, 252, null, false, 0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-724435742)]
+        [EbxFieldMetaAttribute((ushort)16691u, 252, null, false, 0)]
+        [FieldIndexAttribute(15)]
         public float AngularSpring
         {
             get
@@ -307,9 +307,9 @@ namespace Sdk.Ebx
 
         protected float _AngularSpring;
 
-        [global::HashAttribute(-297269762)]
-        [global::EbxFieldMetaAttribute((ushort)16691u, 256, null, false, 0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-297269762)]
+        [EbxFieldMetaAttribute((ushort)16691u, 256, null, false, 0)]
+        [FieldIndexAttribute(16)]
         public float AngularDamping
         {
             get
@@ -328,9 +328,9 @@ namespace Sdk.Ebx
         /// This general torque limit is followed by the separate swing and twist limits at 264 and
         /// 268.
         /// </summary>
-        [global::HashAttribute(1754428301)]
-        [global::EbxFieldMetaAttribute((ushort)16691u, 260, null, false, 0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(1754428301)]
+        [EbxFieldMetaAttribute((ushort)16691u, 260, null, false, 0)]
+        [FieldIndexAttribute(17)]
         public float AngularTorqueLimit
         {
             get
@@ -345,9 +345,9 @@ namespace Sdk.Ebx
 
         protected float _AngularTorqueLimit;
 
-        [global::HashAttribute(1053348072)]
-        [global::EbxFieldMetaAttribute((ushort)16691u, 264, null, false, 0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(1053348072)]
+        [EbxFieldMetaAttribute((ushort)16691u, 264, null, false, 0)]
+        [FieldIndexAttribute(18)]
         public float AngularSwingTorqueLimit
         {
             get
@@ -362,9 +362,9 @@ namespace Sdk.Ebx
 
         protected float _AngularSwingTorqueLimit;
 
-        [global::HashAttribute(1785851805)]
-        [global::EbxFieldMetaAttribute((ushort)16691u, 268, null, false, 0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(1785851805)]
+        [EbxFieldMetaAttribute((ushort)16691u, 268, null, false, 0)]
+        [FieldIndexAttribute(19)]
         public float AngularTwistTorqueLimit
         {
             get
@@ -382,9 +382,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// The three drive-frame enums take 4 bytes each, at 272, 276 and 280.
         /// </summary>
-        [global::HashAttribute(-995595573)]
-        [global::EbxFieldMetaAttribute((ushort)16517u, 272, null, false, 0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(-995595573)]
+        [EbxFieldMetaAttribute((ushort)16517u, 272, null, false, 0)]
+        [FieldIndexAttribute(20)]
         public DriveFrame_t DriveFrameOptions
         {
             get
@@ -399,9 +399,9 @@ namespace Sdk.Ebx
 
         protected DriveFrame_t _DriveFrameOptions;
 
-        [global::HashAttribute(-630320443)]
-        [global::EbxFieldMetaAttribute((ushort)16517u, 276, null, false, 0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(-630320443)]
+        [EbxFieldMetaAttribute((ushort)16517u, 276, null, false, 0)]
+        [FieldIndexAttribute(21)]
         public DriveFrameAnim_t DriveFrameAnimType
         {
             get
@@ -416,9 +416,9 @@ namespace Sdk.Ebx
 
         protected DriveFrameAnim_t _DriveFrameAnimType;
 
-        [global::HashAttribute(1931768681)]
-        [global::EbxFieldMetaAttribute((ushort)16517u, 280, null, false, 0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(1931768681)]
+        [EbxFieldMetaAttribute((ushort)16517u, 280, null, false, 0)]
+        [FieldIndexAttribute(22)]
         public DriveTwistAxisAnim_t DriveTwistAxisAnimType
         {
             get
@@ -437,9 +437,9 @@ namespace Sdk.Ebx
         /// The two enable flags are one-byte bools at 284 and 285. They gate the linear and angular
         /// groups respectively.
         /// </summary>
-        [global::HashAttribute(-1885019927)]
-        [global::EbxFieldMetaAttribute((ushort)16547u, 284, null, false, 0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(-1885019927)]
+        [EbxFieldMetaAttribute((ushort)16547u, 284, null, false, 0)]
+        [FieldIndexAttribute(23)]
         public bool IsLinearEnabled
         {
             get
@@ -454,9 +454,9 @@ namespace Sdk.Ebx
 
         protected bool _IsLinearEnabled;
 
-        [global::HashAttribute(1604294050)]
-        [global::EbxFieldMetaAttribute((ushort)16547u, 285, null, false, 0)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(1604294050)]
+        [EbxFieldMetaAttribute((ushort)16547u, 285, null, false, 0)]
+        [FieldIndexAttribute(24)]
         public bool IsAngularEnabled
         {
             get

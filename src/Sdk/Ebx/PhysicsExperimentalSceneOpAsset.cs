@@ -9,7 +9,7 @@ namespace Sdk.Ebx;
 [Hash(-1442633929)]
 public class PhysicsExperimentalSceneOpAsset : SceneOpAsset
 {
-    protected Sdk.PointerRef _PipelineConfiguration;
+    protected PointerRef _PipelineConfiguration;
     protected float _MaxDeviationForVelComp;
     protected float _MaxRootDriveDeviationForVelComp;
 
@@ -20,7 +20,7 @@ public class PhysicsExperimentalSceneOpAsset : SceneOpAsset
     [Hash(-107398859)]
     [EbxFieldMeta(49, 48, typeof(PhysicsPipelineDataAsset), false, 0)]
     [FieldIndex(2)]
-    public Sdk.PointerRef PipelineConfiguration { get => _PipelineConfiguration; set => _PipelineConfiguration = value; }
+    public PointerRef PipelineConfiguration { get => _PipelineConfiguration; set => _PipelineConfiguration = value; }
 
     [Hash(1053591605)]
     [EbxFieldMeta(16691, 56, null, false, 0)]

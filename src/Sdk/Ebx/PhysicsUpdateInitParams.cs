@@ -4,16 +4,16 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Size 8 with alignment 8, yet the two pointer fields sit at offsets 0 and 8.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "AnimationDrivenRagdoll")]
-    [global::GuidAttribute("995f19ac-e5c0-a94e-051c-6b30a67343ac")]
-    [global::HashAttribute(-1108988879)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "AnimationDrivenRagdoll")]
+    [GuidAttribute("995f19ac-e5c0-a94e-051c-6b30a67343ac")]
+    [HashAttribute(-1108988879)]
     public class PhysicsUpdateInitParams {
-        protected Sdk.PointerRef _ScaleSize;
-        protected Sdk.PointerRef _ScaleMass;
-        [global::HashAttribute(-1760400276)]
-        [global::EbxFieldMetaAttribute((ushort)49, 0, (Type)typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
-        public Sdk.PointerRef ScaleSize {
+        protected PointerRef _ScaleSize;
+        protected PointerRef _ScaleMass;
+        [HashAttribute(-1760400276)]
+        [EbxFieldMetaAttribute((ushort)49, 0, (Type)typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public PointerRef ScaleSize {
             get {
                 return _ScaleSize;
             }
@@ -21,10 +21,10 @@ namespace Sdk.Ebx {
                 _ScaleSize = value;
             }
         }
-        [global::HashAttribute(713774819)]
-        [global::EbxFieldMetaAttribute((ushort)49, 8, (Type)typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef ScaleMass {
+        [HashAttribute(713774819)]
+        [EbxFieldMetaAttribute((ushort)49, 8, (Type)typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef ScaleMass {
             get {
                 return _ScaleMass;
             }

@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Ports and timeout are stored as 32-bit unsigned values at offsets 32, 36 and 40.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "Physics")]
-    [global::GuidAttribute("8e0761d5-7c5a-5b5e-4400-46cae1f10271")]
-    [global::HashAttribute(1345743388)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "Physics")]
+    [GuidAttribute("8e0761d5-7c5a-5b5e-4400-46cae1f10271")]
+    [HashAttribute(1345743388)]
     public class PhysicsVisualDebuggerSettings : SystemSettings {
         protected uint _ConnectionTimeOut;
         protected uint _ServerPort;
@@ -15,9 +15,9 @@ namespace Sdk.Ebx {
         /// FieldIndex order (ServerPort, ClientPort, ConnectionTimeOut) is how the editor lists
         /// them; it differs from the byte order.
         /// </summary>
-        [global::HashAttribute(1060694468)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 32, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1060694468)]
+        [EbxFieldMetaAttribute((ushort)16643, 32, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public uint ConnectionTimeOut {
             get {
                 return _ConnectionTimeOut;
@@ -26,9 +26,9 @@ namespace Sdk.Ebx {
                 _ConnectionTimeOut = value;
             }
         }
-        [global::HashAttribute(1978545351)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 36, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1978545351)]
+        [EbxFieldMetaAttribute((ushort)16643, 36, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public uint ServerPort {
             get {
                 return _ServerPort;
@@ -37,9 +37,9 @@ namespace Sdk.Ebx {
                 _ServerPort = value;
             }
         }
-        [global::HashAttribute(1000676589)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 40, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1000676589)]
+        [EbxFieldMetaAttribute((ushort)16643, 40, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public uint ClientPort {
             get {
                 return _ClientPort;

@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Only two values exist; any other stored integer has no named member.
 /// </summary>
-[global::EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "ExampleGameplayServer"),
- global::GuidAttribute("2ae3be75-73ff-6ada-da62-1d8ab47a21d3"),
- global::HashAttribute(unchecked((int)2482527336))]
+[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "ExampleGameplayServer"),
+ GuidAttribute("2ae3be75-73ff-6ada-da62-1d8ab47a21d3"),
+ HashAttribute(unchecked((int)2482527336))]
 public enum PickupItemType
 {
     PITWeapon = 0,

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Adds no fields; it exists as its own type with its own hash.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationInteractionToolKit")]
-    [global::GuidAttribute("51315571-1a78-8b88-382e-b2f40eee9ed0")]
-    [global::HashAttribute(722093571)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationInteractionToolKit")]
+    [GuidAttribute("51315571-1a78-8b88-382e-b2f40eee9ed0")]
+    [HashAttribute(722093571)]
     public class PieWedgeResultBusAsset : BusAsset {
     }
 }

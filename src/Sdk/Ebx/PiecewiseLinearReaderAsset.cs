@@ -4,16 +4,16 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Derives from ValueAsset; its fields begin at offset 48.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationCommon")]
-    [global::GuidAttribute("91d89523-a258-03b4-1646-c0a63cbacf05")]
-    [global::HashAttribute(79184306)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationCommon")]
+    [GuidAttribute("91d89523-a258-03b4-1646-c0a63cbacf05")]
+    [HashAttribute(79184306)]
     public class PiecewiseLinearReaderAsset : ValueAsset {
-        protected Sdk.PointerRef _InputValue;
-        protected Sdk.PointerRef _InputCurve;
-        [global::HashAttribute(-2072462488)]
-        [global::EbxFieldMetaAttribute((ushort)49, 48, (Type)typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef InputValue {
+        protected PointerRef _InputValue;
+        protected PointerRef _InputCurve;
+        [HashAttribute(-2072462488)]
+        [EbxFieldMetaAttribute((ushort)49, 48, (Type)typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef InputValue {
             get {
                 return _InputValue;
             }
@@ -24,10 +24,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The reference must point to a PiecewiseLinearCurve, as the field meta type states.
         /// </summary>
-        [global::HashAttribute(373488470)]
-        [global::EbxFieldMetaAttribute((ushort)49, 56, (Type)typeof(PiecewiseLinearCurve), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef InputCurve {
+        [HashAttribute(373488470)]
+        [EbxFieldMetaAttribute((ushort)49, 56, (Type)typeof(PiecewiseLinearCurve), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef InputCurve {
             get {
                 return _InputCurve;
             }

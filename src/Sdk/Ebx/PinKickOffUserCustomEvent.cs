@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// The fields start at offset 256, after the inherited event data.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)152, "TelemetryShared")]
-    [global::GuidAttribute("ed319401-2667-f151-fa27-785c1571994c")]
-    [global::HashAttribute(351455112)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)152, "TelemetryShared")]
+    [GuidAttribute("ed319401-2667-f151-fa27-785c1571994c")]
+    [HashAttribute(351455112)]
     public class PinKickOffUserCustomEvent : TelemetrySDKPinEvent {
         protected CString _type;
         protected uint _regc;
@@ -15,9 +15,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type code 115 marks a string field; each string takes 8 bytes, so regc starts at 264.
         /// </summary>
-        [global::HashAttribute(889753733)]
-        [global::EbxFieldMetaAttribute((ushort)115, 256, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(889753733)]
+        [EbxFieldMetaAttribute((ushort)115, 256, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public CString type {
             get {
                 return _type;
@@ -26,9 +26,9 @@ namespace Sdk.Ebx {
                 _type = value;
             }
         }
-        [global::HashAttribute(-229181917)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 264, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-229181917)]
+        [EbxFieldMetaAttribute((ushort)16643, 264, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public uint regc {
             get {
                 return _regc;
@@ -37,9 +37,9 @@ namespace Sdk.Ebx {
                 _regc = value;
             }
         }
-        [global::HashAttribute(1147393128)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 268, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1147393128)]
+        [EbxFieldMetaAttribute((ushort)16643, 268, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public uint uregc {
             get {
                 return _uregc;
@@ -52,9 +52,9 @@ namespace Sdk.Ebx {
         /// Shares its hash with the other FieldFlagChanged0 fields in this module, and comes last
         /// at byte 272.
         /// </summary>
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 272, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16579, 272, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public byte FieldFlagChanged0 {
             get {
                 return _FieldFlagChanged0;

@@ -4,16 +4,16 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Both durations are 32-bit unsigned values at offsets 256 and 260.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)152, "TelemetryShared")]
-    [global::GuidAttribute("1bcd9ec4-b9eb-41e2-099e-bd4285713e9d")]
-    [global::HashAttribute(537380044)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)152, "TelemetryShared")]
+    [GuidAttribute("1bcd9ec4-b9eb-41e2-099e-bd4285713e9d")]
+    [HashAttribute(537380044)]
     public class PinPerformanceReportCustomEvent : TelemetrySDKPinEvent {
         protected uint _simDuration;
         protected uint _renderDuration;
         protected byte _FieldFlagChanged0;
-        [global::HashAttribute(815910455)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 256, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(815910455)]
+        [EbxFieldMetaAttribute((ushort)16643, 256, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public uint simDuration {
             get {
                 return _simDuration;
@@ -22,9 +22,9 @@ namespace Sdk.Ebx {
                 _simDuration = value;
             }
         }
-        [global::HashAttribute(-659855386)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 260, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-659855386)]
+        [EbxFieldMetaAttribute((ushort)16643, 260, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public uint renderDuration {
             get {
                 return _renderDuration;
@@ -37,9 +37,9 @@ namespace Sdk.Ebx {
         /// The flag byte follows the data at 264 and keeps the same hash as its counterparts in the
         /// other pin events.
         /// </summary>
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 264, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16579, 264, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public byte FieldFlagChanged0 {
             get {
                 return _FieldFlagChanged0;

@@ -4,15 +4,15 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Derives from DevOnlyPinEvent; its fields still start at offset 256.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)144, "TelemetryShared")]
-    [global::GuidAttribute("db1b3e23-efb3-0e54-b2d9-d52f6c5e4844")]
-    [global::HashAttribute(86937492)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)144, "TelemetryShared")]
+    [GuidAttribute("db1b3e23-efb3-0e54-b2d9-d52f6c5e4844")]
+    [HashAttribute(86937492)]
     public class PinQABugReportEvent : DevOnlyPinEvent {
         protected CString _description;
         protected byte _FieldFlagChanged0;
-        [global::HashAttribute(585677261)]
-        [global::EbxFieldMetaAttribute((ushort)115, 256, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(585677261)]
+        [EbxFieldMetaAttribute((ushort)115, 256, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public CString description {
             get {
                 return _description;
@@ -24,9 +24,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// This flag byte sits right after the 8-byte string, at offset 264.
         /// </summary>
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 264, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16579, 264, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public byte FieldFlagChanged0 {
             get {
                 return _FieldFlagChanged0;

@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Size 152 against 136 for its base, which leaves room for the added fields.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)152, "TelemetryShared")]
-    [global::GuidAttribute("4241a7be-25b3-8eea-4698-e932fa69089c")]
-    [global::HashAttribute(-1544215140)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)152, "TelemetryShared")]
+    [GuidAttribute("4241a7be-25b3-8eea-4698-e932fa69089c")]
+    [HashAttribute(-1544215140)]
     public class PinQosErrorCustomEvent : TelemetrySdkPinCustomErrorEvent {
         protected CString _type;
         protected CString _status_code;
@@ -16,9 +16,9 @@ namespace Sdk.Ebx {
         /// The three strings take 8 bytes each at offsets 256, 264 and 272; status_code is kept as
         /// a string, not a number.
         /// </summary>
-        [global::HashAttribute(889753733)]
-        [global::EbxFieldMetaAttribute((ushort)115, 256, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(889753733)]
+        [EbxFieldMetaAttribute((ushort)115, 256, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public CString type {
             get {
                 return _type;
@@ -27,9 +27,9 @@ namespace Sdk.Ebx {
                 _type = value;
             }
         }
-        [global::HashAttribute(-684825881)]
-        [global::EbxFieldMetaAttribute((ushort)115, 264, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-684825881)]
+        [EbxFieldMetaAttribute((ushort)115, 264, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public CString status_code {
             get {
                 return _status_code;
@@ -38,9 +38,9 @@ namespace Sdk.Ebx {
                 _status_code = value;
             }
         }
-        [global::HashAttribute(1569446041)]
-        [global::EbxFieldMetaAttribute((ushort)115, 272, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1569446041)]
+        [EbxFieldMetaAttribute((ushort)115, 272, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public CString status {
             get {
                 return _status;
@@ -52,9 +52,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The flag byte follows the three strings at offset 280.
         /// </summary>
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 280, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16579, 280, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public byte FieldFlagChanged0 {
             get {
                 return _FieldFlagChanged0;

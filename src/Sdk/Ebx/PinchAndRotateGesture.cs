@@ -5,15 +5,15 @@ namespace Sdk.Ebx {
     /// A value type with no base class; it compares and hashes by value through the overrides
     /// below.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)160, "Input")]
-    [global::GuidAttribute("1dec149c-7380-4fa4-81a6-7a5cb4ed0256")]
-    [global::HashAttribute(688129290)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)160, "Input")]
+    [GuidAttribute("1dec149c-7380-4fa4-81a6-7a5cb4ed0256")]
+    [HashAttribute(688129290)]
     public class PinchAndRotateGesture {
         protected GestureState _GestureState;
         protected LocalPlayerId _PlayerId;
-        [global::HashAttribute(-2143550620)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 0, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-2143550620)]
+        [EbxFieldMetaAttribute((ushort)16418, 0, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public LinearTransform CurrentTransform {
             get {
                 return _CurrentTransform;
@@ -22,9 +22,9 @@ namespace Sdk.Ebx {
                 _CurrentTransform = value;
             }
         }
-        [global::HashAttribute(1243853704)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 64, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1243853704)]
+        [EbxFieldMetaAttribute((ushort)16418, 64, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public LinearTransform StartTransform {
             get {
                 return _StartTransform;
@@ -37,9 +37,9 @@ namespace Sdk.Ebx {
         /// Offsets run 0, 64, 128: each LinearTransform takes 64 bytes, and the entity handle then
         /// takes 8 before Pivot at 136.
         /// </summary>
-        [global::HashAttribute(-265381918)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 128, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-265381918)]
+        [EbxFieldMetaAttribute((ushort)16418, 128, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public EcsEntityHandle SourceEntity {
             get {
                 return _SourceEntity;
@@ -48,9 +48,9 @@ namespace Sdk.Ebx {
                 _SourceEntity = value;
             }
         }
-        [global::HashAttribute(-696565094)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 136, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-696565094)]
+        [EbxFieldMetaAttribute((ushort)16418, 136, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public Vec2 Pivot {
             get {
                 return _Pivot;
@@ -59,9 +59,9 @@ namespace Sdk.Ebx {
                 _Pivot = value;
             }
         }
-        [global::HashAttribute(-1240162284)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 144, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1240162284)]
+        [EbxFieldMetaAttribute((ushort)16517, 144, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public GestureState GestureState {
             get {
                 return _GestureState;
@@ -70,9 +70,9 @@ namespace Sdk.Ebx {
                 _GestureState = value;
             }
         }
-        [global::HashAttribute(1646638844)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 148, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1646638844)]
+        [EbxFieldMetaAttribute((ushort)16517, 148, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public LocalPlayerId PlayerId {
             get {
                 return _PlayerId;

@@ -6,9 +6,9 @@ namespace Sdk.Ebx {
     /// Class size 64 with alignment 16; the field offsets below run from 8 up to 76 and must stay
     /// inside that size.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)64, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("84b533ff-db06-7c43-e5be-4632073809ce")]
-    [global::HashAttribute(2125103567)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)64, "TormetroBroadcastingShared")]
+    [GuidAttribute("84b533ff-db06-7c43-e5be-4632073809ce")]
+    [HashAttribute(2125103567)]
     public class PingIndicatorFrame : DataContainer {
         protected CString __id;
         protected int _IntentionType;
@@ -21,11 +21,11 @@ namespace Sdk.Ebx {
         /// Transient and indexed -2, so the Id is an editor-only annotation kept out of the ordered
         /// field list.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id {
             // Reads go through GetId, so an empty stored id still yields a readable name.
             get {
@@ -39,9 +39,9 @@ namespace Sdk.Ebx {
         /// FieldIndex gives the editing order (PlayerId 0, TeamSide 1, PlayerPosition 2, ...),
         /// which differs from the byte-offset order.
         /// </summary>
-        [global::HashAttribute(1996082030)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 24, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1996082030)]
+        [EbxFieldMetaAttribute((ushort)16627, 24, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public int IntentionType {
             get {
                 return _IntentionType;
@@ -50,9 +50,9 @@ namespace Sdk.Ebx {
                 _IntentionType = value;
             }
         }
-        [global::HashAttribute(1646638844)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 28, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1646638844)]
+        [EbxFieldMetaAttribute((ushort)16627, 28, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public int PlayerId {
             get {
                 return _PlayerId;
@@ -65,9 +65,9 @@ namespace Sdk.Ebx {
         /// The two Vec3 fields take 16 bytes each, at offsets 32 and 48, which is why UserId starts
         /// at 64.
         /// </summary>
-        [global::HashAttribute(1764490303)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 32, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1764490303)]
+        [EbxFieldMetaAttribute((ushort)16418, 32, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public Vec3 UserColor {
             get {
                 return _UserColor;
@@ -76,9 +76,9 @@ namespace Sdk.Ebx {
                 _UserColor = value;
             }
         }
-        [global::HashAttribute(1609839838)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 48, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1609839838)]
+        [EbxFieldMetaAttribute((ushort)16418, 48, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public Vec3 PlayerPosition {
             get {
                 return _PlayerPosition;
@@ -87,9 +87,9 @@ namespace Sdk.Ebx {
                 _PlayerPosition = value;
             }
         }
-        [global::HashAttribute(-1063837996)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 64, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1063837996)]
+        [EbxFieldMetaAttribute((ushort)16627, 64, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public int UserId {
             get {
                 return _UserId;
@@ -98,9 +98,9 @@ namespace Sdk.Ebx {
                 _UserId = value;
             }
         }
-        [global::HashAttribute(-606814548)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 68, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-606814548)]
+        [EbxFieldMetaAttribute((ushort)16691, 68, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float Angle {
             get {
                 return _Angle;
@@ -109,9 +109,9 @@ namespace Sdk.Ebx {
                 _Angle = value;
             }
         }
-        [global::HashAttribute(892484179)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 72, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(892484179)]
+        [EbxFieldMetaAttribute((ushort)16627, 72, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int TeamSide {
             get {
                 return _TeamSide;
@@ -120,9 +120,9 @@ namespace Sdk.Ebx {
                 _TeamSide = value;
             }
         }
-        [global::HashAttribute(1354386113)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 76, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1354386113)]
+        [EbxFieldMetaAttribute((ushort)16547, 76, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public bool ShowIndicator {
             get {
                 return _ShowIndicator;

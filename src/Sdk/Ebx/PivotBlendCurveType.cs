@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Zero is EaseOut, not Linear, so a default-initialised field gets the ease-out curve.
 /// </summary>
-[global::EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "AnimationMotionSynthesis"),
- global::GuidAttribute("ad2ed055-db6e-f65a-6800-183fca9b1981"),
- global::HashAttribute(unchecked((int)2513706718))]
+[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "AnimationMotionSynthesis"),
+ GuidAttribute("ad2ed055-db6e-f65a-6800-183fca9b1981"),
+ HashAttribute(unchecked((int)2513706718))]
 public enum PivotBlendCurveType
 {
     PivotBlendCurveType_PB_EaseOut = 0,

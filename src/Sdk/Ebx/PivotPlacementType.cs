@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Member names have no type prefix, so they are bare names within this enum only.
 /// </summary>
-[global::EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "EcsBlockout"),
- global::GuidAttribute("8e30f38d-dfbf-72ea-f358-c017d4c7f3b3"),
- global::HashAttribute(1778329769)]
+[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "EcsBlockout"),
+ GuidAttribute("8e30f38d-dfbf-72ea-f358-c017d4c7f3b3"),
+ HashAttribute(1778329769)]
 public enum PivotPlacementType
 {
     Center = 0,

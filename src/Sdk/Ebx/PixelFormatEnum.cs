@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Zero is MatchInput, so an unset field keeps the input format.
 /// </summary>
-[global::EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "GameplayTimeline"),
- global::GuidAttribute("01722226-5204-f06e-3002-d2be6a8632c4"),
- global::HashAttribute(-1733216575)]
+[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "GameplayTimeline"),
+ GuidAttribute("01722226-5204-f06e-3002-d2be6a8632c4"),
+ HashAttribute(-1733216575)]
 public enum PixelFormatEnum
 {
     MatchInput = 0,

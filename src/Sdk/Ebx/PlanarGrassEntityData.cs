@@ -7,10 +7,10 @@ namespace Sdk.Ebx {
 	/// PlanarGrassShared namespace. The offsets on the properties below start at 160, after the
 	/// GrassEntityData base fields.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)304, "PlanarGrassShared")]
-	[global::GuidAttribute("3252ab31-2810-57ee-e775-148314e18b3e")]
-	[global::TypeInfoGuidAttribute("57ee2810-75e7-8314-14e1-8b3e293b9459")]
-	[global::HashAttribute(-1928829418)]
+	[EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)304, "PlanarGrassShared")]
+	[GuidAttribute("3252ab31-2810-57ee-e775-148314e18b3e")]
+	[TypeInfoGuidAttribute("57ee2810-75e7-8314-14e1-8b3e293b9459")]
+	[HashAttribute(-1928829418)]
 	public class PlanarGrassEntityData : GrassEntityData {
 		/// <summary>
 		/// Backing fields are listed in a different order from the serialized layout. Layout comes
@@ -54,13 +54,13 @@ namespace Sdk.Ebx {
 		/// the serialized record. Moving a property or changing either value changes where the
 		/// field is read and written.
 		/// </summary>
-		[global::HashAttribute(-880054331)][global::EbxFieldMetaAttribute((ushort)32, (uint)160, null, false, (ushort)0)][global::FieldIndexAttribute((Int32)26)]
+		[HashAttribute(-880054331)][EbxFieldMetaAttribute((ushort)32, (uint)160, null, false, (ushort)0)][FieldIndexAttribute((Int32)26)]
 		public Vec3 TranslucencyColorModulator { get { return _TranslucencyColorModulator; } set { _TranslucencyColorModulator = value; } }
 		
-		[global::HashAttribute(1125797747)][global::EbxFieldMetaAttribute((ushort)32, (uint)176, null, false, (ushort)0)][global::FieldIndexAttribute((Int32)18)]
+		[HashAttribute(1125797747)][EbxFieldMetaAttribute((ushort)32, (uint)176, null, false, (ushort)0)][FieldIndexAttribute((Int32)18)]
 		public FieldBakedLightMapsProcessingData OutFieldBakedLightMapsProcessingData { get { return _OutFieldBakedLightMapsProcessingData; } set { _OutFieldBakedLightMapsProcessingData = value; } }
 		
-		[global::HashAttribute(-191423843)][global::EbxFieldMetaAttribute((ushort)32, (uint)224, null, false, (ushort)0)][global::FieldIndexAttribute((Int32)16)]
+		[HashAttribute(-191423843)][EbxFieldMetaAttribute((ushort)32, (uint)224, null, false, (ushort)0)][FieldIndexAttribute((Int32)16)]
 		public InfiniteGrassProcessingData OutInfiniteGrassProcessingData { get { return _OutInfiniteGrassProcessingData; } set { _OutInfiniteGrassProcessingData = value; } }
 		
 		/// <summary>
@@ -68,87 +68,87 @@ namespace Sdk.Ebx {
 		/// matches the type code in that class's own metadata. The slot takes 8 bytes, so the next
 		/// field is at 264.
 		/// </summary>
-		[global::HashAttribute(-123674689)][global::EbxFieldMetaAttribute((ushort)68, (uint)256, typeof(PlanarGrassProcessingData), true, (ushort)32)][global::FieldIndexAttribute((Int32)14)]
+		[HashAttribute(-123674689)][EbxFieldMetaAttribute((ushort)68, (uint)256, typeof(PlanarGrassProcessingData), true, (ushort)32)][FieldIndexAttribute((Int32)14)]
 		public List<PlanarGrassProcessingData> OutProcessingPasses { get { return _OutProcessingPasses; } set { _OutProcessingPasses = value; } }
 		
 		/// <summary>
 		/// Type code 49 marks a pointer field. Each pointer takes 8 bytes, so 264, 272, 288 and 296
 		/// follow one another, with the PitchMesh array slot at 280.
 		/// </summary>
-		[global::HashAttribute(-1647817455)][global::EbxFieldMetaAttribute((ushort)49, (uint)264, typeof(InfiniteGrassMaterialInfo), false, (ushort)0)][global::FieldIndexAttribute((Int32)15)]
+		[HashAttribute(-1647817455)][EbxFieldMetaAttribute((ushort)49, (uint)264, typeof(InfiniteGrassMaterialInfo), false, (ushort)0)][FieldIndexAttribute((Int32)15)]
 		public PointerRef InfiniteGrassMaterialInfo { get { return _InfiniteGrassMaterialInfo; } set { _InfiniteGrassMaterialInfo = value; } }
 		
-		[global::HashAttribute(-2056726414)][global::EbxFieldMetaAttribute((ushort)49, (uint)272, typeof(PlanarGrassMaterialList), false, (ushort)0)][global::FieldIndexAttribute((Int32)13)]
+		[HashAttribute(-2056726414)][EbxFieldMetaAttribute((ushort)49, (uint)272, typeof(PlanarGrassMaterialList), false, (ushort)0)][FieldIndexAttribute((Int32)13)]
 		public PointerRef SourceMaterialList { get { return _SourceMaterialList; } set { _SourceMaterialList = value; } }
 		
 		/// <summary>
 		/// This is an array of pointers to MeshBaseAsset, and 48 is the element type code. Unlike
 		/// the single pointers around it, it can hold any number of meshes, including none.
 		/// </summary>
-		[global::HashAttribute(832280181)][global::EbxFieldMetaAttribute((ushort)68, (uint)280, typeof(MeshBaseAsset), true, (ushort)48)][global::FieldIndexAttribute((Int32)19)]
+		[HashAttribute(832280181)][EbxFieldMetaAttribute((ushort)68, (uint)280, typeof(MeshBaseAsset), true, (ushort)48)][FieldIndexAttribute((Int32)19)]
 		public List<PointerRef> PitchMesh { get { return _PitchMesh; } set { _PitchMesh = value; } }
 		
-		[global::HashAttribute(-1890726525)][global::EbxFieldMetaAttribute((ushort)49, (uint)288, typeof(FieldBakedLightMapsMaterialInfo), false, (ushort)0)][global::FieldIndexAttribute((Int32)17)]
+		[HashAttribute(-1890726525)][EbxFieldMetaAttribute((ushort)49, (uint)288, typeof(FieldBakedLightMapsMaterialInfo), false, (ushort)0)][FieldIndexAttribute((Int32)17)]
 		public PointerRef FieldBakedLightMapsMaterialInfo { get { return _FieldBakedLightMapsMaterialInfo; } set { _FieldBakedLightMapsMaterialInfo = value; } }
 		
-		[global::HashAttribute(211570985)][global::EbxFieldMetaAttribute((ushort)49, (uint)296, typeof(TextureBaseAsset), false, (ushort)0)][global::FieldIndexAttribute((Int32)30)]
+		[HashAttribute(211570985)][EbxFieldMetaAttribute((ushort)49, (uint)296, typeof(TextureBaseAsset), false, (ushort)0)][FieldIndexAttribute((Int32)30)]
 		public PointerRef DecalTexture { get { return _DecalTexture; } set { _DecalTexture = value; } }
 		
 		/// <summary>
 		/// The three ParamDbKeySerialized values are 16 bytes apart at 304, 320 and 336. The scalar
 		/// block then starts at 352.
 		/// </summary>
-		[global::HashAttribute(1773124636)][global::EbxFieldMetaAttribute((ushort)32, (uint)304, null, false, (ushort)0)][global::FieldIndexAttribute((Int32)33)]
+		[HashAttribute(1773124636)][EbxFieldMetaAttribute((ushort)32, (uint)304, null, false, (ushort)0)][FieldIndexAttribute((Int32)33)]
 		public ParamDbKeySerialized FieldDivotMaskTextureParameterKey { get { return _FieldDivotMaskTextureParameterKey; } set { _FieldDivotMaskTextureParameterKey = value; } }
 		
-		[global::HashAttribute(1335333922)][global::EbxFieldMetaAttribute((ushort)32, (uint)320, null, false, (ushort)0)][global::FieldIndexAttribute((Int32)35)]
+		[HashAttribute(1335333922)][EbxFieldMetaAttribute((ushort)32, (uint)320, null, false, (ushort)0)][FieldIndexAttribute((Int32)35)]
 		public ParamDbKeySerialized DecalTextureParameterKey { get { return _DecalTextureParameterKey; } set { _DecalTextureParameterKey = value; } }
 		
-		[global::HashAttribute(74865584)][global::EbxFieldMetaAttribute((ushort)32, (uint)336, null, false, (ushort)0)][global::FieldIndexAttribute((Int32)32)]
+		[HashAttribute(74865584)][EbxFieldMetaAttribute((ushort)32, (uint)336, null, false, (ushort)0)][FieldIndexAttribute((Int32)32)]
 		public ParamDbKeySerialized FieldColorTextureParameterKey { get { return _FieldColorTextureParameterKey; } set { _FieldColorTextureParameterKey = value; } }
 		
 		/// <summary>
 		/// The 4-byte scalars sit at 352 through 372. After them come the five one-byte bools at
 		/// 376 to 380, so reordering by size keeps the record packed.
 		/// </summary>
-		[global::HashAttribute(1019066215)][global::EbxFieldMetaAttribute((ushort)16691, (uint)352, null, false, (ushort)0)][global::FieldIndexAttribute((Int32)28)]
+		[HashAttribute(1019066215)][EbxFieldMetaAttribute((ushort)16691, (uint)352, null, false, (ushort)0)][FieldIndexAttribute((Int32)28)]
 		public float TranslucencyIndirectInfluence { get { return _TranslucencyIndirectInfluence; } set { _TranslucencyIndirectInfluence = value; } }
 		
 		/// <summary>
 		/// The value is treated as a 32-bit mask. Each bit is a separate flag, not a count.
 		/// </summary>
-		[global::HashAttribute(147944036)][global::EbxFieldMetaAttribute((ushort)16643, (uint)356, null, false, (ushort)0)][global::FieldIndexAttribute((Int32)34)]
+		[HashAttribute(147944036)][EbxFieldMetaAttribute((ushort)16643, (uint)356, null, false, (ushort)0)][FieldIndexAttribute((Int32)34)]
 		public uint GrassSurfaceMask { get { return _GrassSurfaceMask; } set { _GrassSurfaceMask = value; } }
 		
-		[global::HashAttribute(-2114963110)][global::EbxFieldMetaAttribute((ushort)16627, (uint)360, null, false, (ushort)0)][global::FieldIndexAttribute((Int32)22)]
+		[HashAttribute(-2114963110)][EbxFieldMetaAttribute((ushort)16627, (uint)360, null, false, (ushort)0)][FieldIndexAttribute((Int32)22)]
 		public int FieldColorRuntimeTextureHandle { get { return _FieldColorRuntimeTextureHandle; } set { _FieldColorRuntimeTextureHandle = value; } }
 		
-		[global::HashAttribute(-1884128673)][global::EbxFieldMetaAttribute((ushort)16691, (uint)364, null, false, (ushort)0)][global::FieldIndexAttribute((Int32)27)]
+		[HashAttribute(-1884128673)][EbxFieldMetaAttribute((ushort)16691, (uint)364, null, false, (ushort)0)][FieldIndexAttribute((Int32)27)]
 		public float TranslucencyStrength { get { return _TranslucencyStrength; } set { _TranslucencyStrength = value; } }
 		
-		[global::HashAttribute(-1899064497)][global::EbxFieldMetaAttribute((ushort)16643, (uint)368, null, false, (ushort)0)][global::FieldIndexAttribute((Int32)29)]
+		[HashAttribute(-1899064497)][EbxFieldMetaAttribute((ushort)16643, (uint)368, null, false, (ushort)0)][FieldIndexAttribute((Int32)29)]
 		public uint FieldInteractionInstanceID { get { return _FieldInteractionInstanceID; } set { _FieldInteractionInstanceID = value; } }
 		
-		[global::HashAttribute(1680540814)][global::EbxFieldMetaAttribute((ushort)16691, (uint)372, null, false, (ushort)0)][global::FieldIndexAttribute((Int32)23)]
+		[HashAttribute(1680540814)][EbxFieldMetaAttribute((ushort)16691, (uint)372, null, false, (ushort)0)][FieldIndexAttribute((Int32)23)]
 		public float PlanarShadowParallaxScale { get { return _PlanarShadowParallaxScale; } set { _PlanarShadowParallaxScale = value; } }
 		
-		[global::HashAttribute(756178634)][global::EbxFieldMetaAttribute((ushort)16547, (uint)376, null, false, (ushort)0)][global::FieldIndexAttribute((Int32)24)]
+		[HashAttribute(756178634)][EbxFieldMetaAttribute((ushort)16547, (uint)376, null, false, (ushort)0)][FieldIndexAttribute((Int32)24)]
 		public bool GridColorMapOverlayEnable { get { return _GridColorMapOverlayEnable; } set { _GridColorMapOverlayEnable = value; } }
 		
-		[global::HashAttribute(-1356234021)][global::EbxFieldMetaAttribute((ushort)16547, (uint)377, null, false, (ushort)0)][global::FieldIndexAttribute((Int32)25)]
+		[HashAttribute(-1356234021)][EbxFieldMetaAttribute((ushort)16547, (uint)377, null, false, (ushort)0)][FieldIndexAttribute((Int32)25)]
 		public bool UseVisualEnvironmentShaderParams { get { return _UseVisualEnvironmentShaderParams; } set { _UseVisualEnvironmentShaderParams = value; } }
 		
-		[global::HashAttribute(1690287137)][global::EbxFieldMetaAttribute((ushort)16547, (uint)378, null, false, (ushort)0)][global::FieldIndexAttribute((Int32)20)]
+		[HashAttribute(1690287137)][EbxFieldMetaAttribute((ushort)16547, (uint)378, null, false, (ushort)0)][FieldIndexAttribute((Int32)20)]
 		public bool DrawInfiniteGrassEnable { get { return _DrawInfiniteGrassEnable; } set { _DrawInfiniteGrassEnable = value; } }
 		
-		[global::HashAttribute(1002412660)][global::EbxFieldMetaAttribute((ushort)16547, (uint)379, null, false, (ushort)0)][global::FieldIndexAttribute((Int32)31)]
+		[HashAttribute(1002412660)][EbxFieldMetaAttribute((ushort)16547, (uint)379, null, false, (ushort)0)][FieldIndexAttribute((Int32)31)]
 		public bool UseClipmapProbesLighting { get { return _UseClipmapProbesLighting; } set { _UseClipmapProbesLighting = value; } }
 		
 		/// <summary>
 		/// DrawEnable is the last byte used at offset 380. The gap up to the aligned end is
 		/// padding.
 		/// </summary>
-		[global::HashAttribute(2049502000)][global::EbxFieldMetaAttribute((ushort)16547, (uint)380, null, false, (ushort)0)][global::FieldIndexAttribute((Int32)21)]
+		[HashAttribute(2049502000)][EbxFieldMetaAttribute((ushort)16547, (uint)380, null, false, (ushort)0)][FieldIndexAttribute((Int32)21)]
 		public bool DrawEnable { get { return _DrawEnable; } set { _DrawEnable = value; } }
 	}
 }

@@ -6,10 +6,10 @@ namespace Sdk.Ebx {
 	/// This is a DataContainer with an 8-byte layout whose only serialized member is the transient
 	/// Id at offset 8.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)8, "PlanarGrassShared")]
-	[global::GuidAttribute("2d5c7ef4-12d9-90b8-bf7e-0037ee7ad2ce")]
-	[global::TypeInfoGuidAttribute("90b812d9-7ebf-3700-ee7a-d2ce76330144")]
-	[global::HashAttribute(2036242371)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)8, "PlanarGrassShared")]
+	[GuidAttribute("2d5c7ef4-12d9-90b8-bf7e-0037ee7ad2ce")]
+	[TypeInfoGuidAttribute("90b812d9-7ebf-3700-ee7a-d2ce76330144")]
+	[HashAttribute(2036242371)]
 	public class PlanarGrassMaterialLink : DataContainer {
 		protected CString __id;
 		
@@ -17,11 +17,11 @@ namespace Sdk.Ebx {
 		/// The Id is transient and uses index -2, so it belongs to annotations for the editor and
 		/// is not a regular field of the asset.
 		/// </summary>
-		[global::IsTransientAttribute]
-		[global::DisplayNameAttribute(@"Id")]
-		[global::CategoryAttribute(@"Annotations")]
-		[global::EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((Int32)(-2))]
+		[IsTransientAttribute]
+		[DisplayNameAttribute(@"Id")]
+		[CategoryAttribute(@"Annotations")]
+		[EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
+		[FieldIndexAttribute((Int32)(-2))]
 		public CString __Id { get { return GetId(); } set { __id = value; } }
 		
 		/// <summary>

@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 		[Hash(1759550332)]
 		[EbxFieldMeta(0x0031, 0, typeof(MeshAsset), false, 0)]
 		[FieldIndex(0)]
-		public Sdk.PointerRef PitchMeshAsset
+		public PointerRef PitchMeshAsset
 
 		{
 			get { return _PitchMeshAsset; }
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Unlike the handle, this field has no initializer and keeps the PointerRef default.
 		/// </summary>
-		protected Sdk.PointerRef _PitchMeshAsset;
+		protected PointerRef _PitchMeshAsset;
 		protected Sdk.Ebx.MeshHandle _PitchMeshHandle = new Sdk.Ebx.MeshHandle();
 	}
 }

@@ -5,10 +5,10 @@ namespace Sdk.Ebx {
 	/// Type code 32 marks this as an inline value type with no DataContainer base, so it is
 	/// compared by content. The layout is 64 bytes with 8-byte alignment.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)64, "PlanarGrassShared")]
-	[global::GuidAttribute("b11d45aa-f5cd-b1d6-8816-58a5d4462e10")]
-	[global::TypeInfoGuidAttribute("b1d6f5cd-1688-a558-d446-2e108c28a79d")]
-	[global::HashAttribute(1538934563)]
+	[EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)64, "PlanarGrassShared")]
+	[GuidAttribute("b11d45aa-f5cd-b1d6-8816-58a5d4462e10")]
+	[TypeInfoGuidAttribute("b1d6f5cd-1688-a558-d446-2e108c28a79d")]
+	[HashAttribute(1538934563)]
 	public class PlanarGrassProcessingData {
 		protected CString _BakedVisibilityProbeMapShaderName;
 		protected CString _IndirectLightProbeMapShaderName;
@@ -39,104 +39,104 @@ namespace Sdk.Ebx {
 		protected bool _UseNormalMap;
 		protected bool _UseBakedVisibilityMapMap;
 		
-		[global::HashAttribute(-757429814)]
-		[global::EbxFieldMetaAttribute((ushort)115, (uint)0, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((Int32)18)]
+		[HashAttribute(-757429814)]
+		[EbxFieldMetaAttribute((ushort)115, (uint)0, null, false, (ushort)0)]
+		[FieldIndexAttribute((Int32)18)]
 		public CString BakedVisibilityProbeMapShaderName { get { return _BakedVisibilityProbeMapShaderName; } set { _BakedVisibilityProbeMapShaderName = value; } }
 		
-		[global::HashAttribute(1147264008)]
-		[global::EbxFieldMetaAttribute((ushort)115, (uint)8, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((Int32)16)]
+		[HashAttribute(1147264008)]
+		[EbxFieldMetaAttribute((ushort)115, (uint)8, null, false, (ushort)0)]
+		[FieldIndexAttribute((Int32)16)]
 		public CString IndirectLightProbeMapShaderName { get { return _IndirectLightProbeMapShaderName; } set { _IndirectLightProbeMapShaderName = value; } }
 		
-		[global::HashAttribute(-130253885)]
-		[global::EbxFieldMetaAttribute((ushort)115, (uint)16, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((Int32)17)]
+		[HashAttribute(-130253885)]
+		[EbxFieldMetaAttribute((ushort)115, (uint)16, null, false, (ushort)0)]
+		[FieldIndexAttribute((Int32)17)]
 		public CString BakedVisibilityMapMapShaderName { get { return _BakedVisibilityMapMapShaderName; } set { _BakedVisibilityMapMapShaderName = value; } }
 		
-		[global::HashAttribute(-1334717434)]
-		[global::EbxFieldMetaAttribute((ushort)115, (uint)24, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((Int32)12)]
+		[HashAttribute(-1334717434)]
+		[EbxFieldMetaAttribute((ushort)115, (uint)24, null, false, (ushort)0)]
+		[FieldIndexAttribute((Int32)12)]
 		public CString DensityMapShaderName { get { return _DensityMapShaderName; } set { _DensityMapShaderName = value; } }
 		
-		[global::HashAttribute(1543671192)]
-		[global::EbxFieldMetaAttribute((ushort)16675, (uint)32, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((Int32)0)]
+		[HashAttribute(1543671192)]
+		[EbxFieldMetaAttribute((ushort)16675, (uint)32, null, false, (ushort)0)]
+		[FieldIndexAttribute((Int32)0)]
 		public ulong OverlayShaderInstanceKey { get { return _OverlayShaderInstanceKey; } set { _OverlayShaderInstanceKey = value; } }
 		
-		[global::HashAttribute(1273853872)]
-		[global::EbxFieldMetaAttribute((ushort)115, (uint)40, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((Int32)19)]
+		[HashAttribute(1273853872)]
+		[EbxFieldMetaAttribute((ushort)115, (uint)40, null, false, (ushort)0)]
+		[FieldIndexAttribute((Int32)19)]
 		public CString CollisionMapShaderName { get { return _CollisionMapShaderName; } set { _CollisionMapShaderName = value; } }
 		
-		[global::HashAttribute(-1917285825)]
-		[global::EbxFieldMetaAttribute((ushort)115, (uint)48, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((Int32)13)]
+		[HashAttribute(-1917285825)]
+		[EbxFieldMetaAttribute((ushort)115, (uint)48, null, false, (ushort)0)]
+		[FieldIndexAttribute((Int32)13)]
 		public CString ColorMapShaderName { get { return _ColorMapShaderName; } set { _ColorMapShaderName = value; } }
 		
-		[global::HashAttribute(679875499)]
-		[global::EbxFieldMetaAttribute((ushort)115, (uint)56, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((Int32)10)]
+		[HashAttribute(679875499)]
+		[EbxFieldMetaAttribute((ushort)115, (uint)56, null, false, (ushort)0)]
+		[FieldIndexAttribute((Int32)10)]
 		public CString PitchMaterialName { get { return _PitchMaterialName; } set { _PitchMaterialName = value; } }
 		
-		[global::HashAttribute(1546811478)]
-		[global::EbxFieldMetaAttribute((ushort)115, (uint)64, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((Int32)15)]
+		[HashAttribute(1546811478)]
+		[EbxFieldMetaAttribute((ushort)115, (uint)64, null, false, (ushort)0)]
+		[FieldIndexAttribute((Int32)15)]
 		public CString IndirectLightMapMapShaderName { get { return _IndirectLightMapMapShaderName; } set { _IndirectLightMapMapShaderName = value; } }
 		
-		[global::HashAttribute(596367863)]
-		[global::EbxFieldMetaAttribute((ushort)115, (uint)72, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((Int32)14)]
+		[HashAttribute(596367863)]
+		[EbxFieldMetaAttribute((ushort)115, (uint)72, null, false, (ushort)0)]
+		[FieldIndexAttribute((Int32)14)]
 		public CString NormalMapShaderName { get { return _NormalMapShaderName; } set { _NormalMapShaderName = value; } }
 		
-		[global::HashAttribute(-1942157213)]
-		[global::EbxFieldMetaAttribute((ushort)115, (uint)80, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((Int32)11)]
+		[HashAttribute(-1942157213)]
+		[EbxFieldMetaAttribute((ushort)115, (uint)80, null, false, (ushort)0)]
+		[FieldIndexAttribute((Int32)11)]
 		public CString HeightMapShaderName { get { return _HeightMapShaderName; } set { _HeightMapShaderName = value; } }
 		
-		[global::HashAttribute(-729441595)]
-		[global::EbxFieldMetaAttribute((ushort)16547, (uint)88, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((Int32)1)]
+		[HashAttribute(-729441595)]
+		[EbxFieldMetaAttribute((ushort)16547, (uint)88, null, false, (ushort)0)]
+		[FieldIndexAttribute((Int32)1)]
 		public bool UseHeightMap { get { return _UseHeightMap; } set { _UseHeightMap = value; } }
 		
-		[global::HashAttribute(1823411294)]
-		[global::EbxFieldMetaAttribute((ushort)16547, (uint)89, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((Int32)2)]
+		[HashAttribute(1823411294)]
+		[EbxFieldMetaAttribute((ushort)16547, (uint)89, null, false, (ushort)0)]
+		[FieldIndexAttribute((Int32)2)]
 		public bool UseDensityMap { get { return _UseDensityMap; } set { _UseDensityMap = value; } }
 		
-		[global::HashAttribute(162644136)]
-		[global::EbxFieldMetaAttribute((ushort)16547, (uint)90, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((Int32)5)]
+		[HashAttribute(162644136)]
+		[EbxFieldMetaAttribute((ushort)16547, (uint)90, null, false, (ushort)0)]
+		[FieldIndexAttribute((Int32)5)]
 		public bool UseIndirectLightMapMap { get { return _UseIndirectLightMapMap; } set { _UseIndirectLightMapMap = value; } }
 		
-		[global::HashAttribute(1264429743)]
-		[global::EbxFieldMetaAttribute((ushort)16547, (uint)91, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((Int32)9)]
+		[HashAttribute(1264429743)]
+		[EbxFieldMetaAttribute((ushort)16547, (uint)91, null, false, (ushort)0)]
+		[FieldIndexAttribute((Int32)9)]
 		public bool UseCollisionMap { get { return _UseCollisionMap; } set { _UseCollisionMap = value; } }
 		
-		[global::HashAttribute(-864821996)]
-		[global::EbxFieldMetaAttribute((ushort)16547, (uint)92, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((Int32)8)]
+		[HashAttribute(-864821996)]
+		[EbxFieldMetaAttribute((ushort)16547, (uint)92, null, false, (ushort)0)]
+		[FieldIndexAttribute((Int32)8)]
 		public bool UseBakedVisibilityProbeMap { get { return _UseBakedVisibilityProbeMap; } set { _UseBakedVisibilityProbeMap = value; } }
 		
-		[global::HashAttribute(-286996922)]
-		[global::EbxFieldMetaAttribute((ushort)16547, (uint)93, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((Int32)3)]
+		[HashAttribute(-286996922)]
+		[EbxFieldMetaAttribute((ushort)16547, (uint)93, null, false, (ushort)0)]
+		[FieldIndexAttribute((Int32)3)]
 		public bool UseColorMap { get { return _UseColorMap; } set { _UseColorMap = value; } }
 		
-		[global::HashAttribute(1883986686)]
-		[global::EbxFieldMetaAttribute((ushort)16547, (uint)94, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((Int32)6)]
+		[HashAttribute(1883986686)]
+		[EbxFieldMetaAttribute((ushort)16547, (uint)94, null, false, (ushort)0)]
+		[FieldIndexAttribute((Int32)6)]
 		public bool UseIndirectLightProbeMap { get { return _UseIndirectLightProbeMap; } set { _UseIndirectLightProbeMap = value; } }
 		
-		[global::HashAttribute(-362035025)]
-		[global::EbxFieldMetaAttribute((ushort)16547, (uint)95, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((Int32)4)]
+		[HashAttribute(-362035025)]
+		[EbxFieldMetaAttribute((ushort)16547, (uint)95, null, false, (ushort)0)]
+		[FieldIndexAttribute((Int32)4)]
 		public bool UseNormalMap { get { return _UseNormalMap; } set { _UseNormalMap = value; } }
 		
-		[global::HashAttribute(-1656005267)]
-		[global::EbxFieldMetaAttribute((ushort)16547, (uint)96, null, false, (ushort)0)]
-		[global::FieldIndexAttribute((Int32)7)]
+		[HashAttribute(-1656005267)]
+		[EbxFieldMetaAttribute((ushort)16547, (uint)96, null, false, (ushort)0)]
+		[FieldIndexAttribute((Int32)7)]
 		public bool UseBakedVisibilityMapMap { get { return _UseBakedVisibilityMapMap; } set { _UseBakedVisibilityMapMap = value; } }
 		
 		/// <summary>

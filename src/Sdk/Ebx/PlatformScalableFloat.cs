@@ -4,10 +4,10 @@ namespace Sdk.Ebx {
     /// steps of 4, matching the size of 44 in the class meta. FieldIndex gives a separate order,
     /// with Default first at index 0.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)44, "Core")]
-    [global::GuidAttribute("60f1ef99-b7be-6eb8-5595-e440c3d9a650")]
-    [global::TypeInfoGuidAttribute("6eb8b7be-9555-40e4-c3d9-a650a6fba3db")]
-    [global::HashAttribute(2005181199)]
+    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)44, "Core")]
+    [GuidAttribute("60f1ef99-b7be-6eb8-5595-e440c3d9a650")]
+    [TypeInfoGuidAttribute("6eb8b7be-9555-40e4-c3d9-a650a6fba3db")]
+    [HashAttribute(2005181199)]
     public class PlatformScalableFloat {
         protected float _Ios;
         protected float _Default;
@@ -21,9 +21,9 @@ namespace Sdk.Ebx {
         protected float _Android;
         protected float _Linux;
 
-        [global::HashAttribute(1155143139)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1155143139)]
+        [EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float Ios {
             get {
                 return _Ios;
@@ -33,9 +33,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(502923214)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(502923214)]
+        [EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public float Default {
             get {
                 return _Default;
@@ -45,9 +45,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1540304798)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1540304798)]
+        [EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public float Xbsx {
             get {
                 return _Xbsx;
@@ -57,9 +57,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1711563392)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1711563392)]
+        [EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float Osx {
             get {
                 return _Osx;
@@ -69,9 +69,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1465238193)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 16u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1465238193)]
+        [EbxFieldMetaAttribute((ushort)16691, 16u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float Xb1 {
             get {
                 return _Xb1;
@@ -81,9 +81,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-85116829)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-85116829)]
+        [EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public float Ps5 {
             get {
                 return _Ps5;
@@ -93,9 +93,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(290127734)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 24u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(290127734)]
+        [EbxFieldMetaAttribute((ushort)16691, 24u, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public float Sprout {
             get {
                 return _Sprout;
@@ -105,9 +105,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-973360370)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 28u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-973360370)]
+        [EbxFieldMetaAttribute((ushort)16691, 28u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float Nx {
             get {
                 return _Nx;
@@ -117,9 +117,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(52792148)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(52792148)]
+        [EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float Ps4 {
             get {
                 return _Ps4;
@@ -129,9 +129,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1430323409)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1430323409)]
+        [EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float Android {
             get {
                 return _Android;
@@ -141,9 +141,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(779985569)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(779985569)]
+        [EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public float Linux {
             get {
                 return _Linux;

@@ -12,12 +12,12 @@ namespace Sdk.Ebx
     [GuidAttribute("e7b4ba33-5a41-74c5-2129-554f77fe75c6")]
     public class PlatformTextureAsset : TextureBaseAsset
     {
-        protected Sdk.PointerRef _Texture;
+        protected PointerRef _Texture;
 
         [HashAttribute(-1942493112)]
         [FieldIndex(2)]
         [EbxFieldMeta(49, 40, typeof(TextureBaseAsset), false, 0)]
-        public Sdk.PointerRef Texture
+        public PointerRef Texture
         {
             get
             {

@@ -6,9 +6,9 @@ namespace Sdk.Ebx {
 /// States run 0 to 22 in one gapless sequence, and PlayState_Num (23) is their count. A new state
 /// must go before PlayState_Num, which then moves up by one.
 /// </summary>
-[global::EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "TormetroGPBaseShared"),
- global::GuidAttribute("f6f2fdcc-0797-494b-b24c-e06713faf1fb"),
- global::HashAttribute(unchecked((int)4085144592))]
+[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "TormetroGPBaseShared"),
+ GuidAttribute("f6f2fdcc-0797-494b-b24c-e06713faf1fb"),
+ HashAttribute(unchecked((int)4085144592))]
 public enum PlayState
 {
     PlayState_Init = 0,

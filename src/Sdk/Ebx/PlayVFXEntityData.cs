@@ -122,7 +122,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[EbxFieldMeta(49, 608, typeof(EffectBlueprint), false, 0)]
 		[HashAttribute(-2065439093)]
-		[FieldIndex(1)] public Sdk.PointerRef VisualEffect {
+		[FieldIndex(1)] public PointerRef VisualEffect {
 			get {
 				return _VisualEffect;
 			}
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
 				_VisualEffect = value;
 			}
 		}
-		protected Sdk.PointerRef _VisualEffect; 
+		protected PointerRef _VisualEffect; 
 
 		/// <summary>
 		/// The true flag and the element size of 48 mark this as an array of EffectParameter
@@ -138,7 +138,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[EbxFieldMeta(68, 616, typeof(EffectParameter), true, 48)]
 		[HashAttribute(516290411)]
-		[FieldIndex(11)] public List<Sdk.PointerRef> EffectParameters {
+		[FieldIndex(11)] public List<PointerRef> EffectParameters {
 			get {
 				return _EffectParameters;
 			}
@@ -146,7 +146,7 @@ namespace Sdk.Ebx
 				_EffectParameters = value;
 			}
 		}
-		protected List<Sdk.PointerRef> _EffectParameters = new List<Sdk.PointerRef>(); 
+		protected List<PointerRef> _EffectParameters = new List<PointerRef>(); 
 
 		/// <summary>
 		/// The offset of 624 and FieldIndex 10 put this after the parameter array in memory but

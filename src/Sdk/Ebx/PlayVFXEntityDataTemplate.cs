@@ -18,7 +18,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		[EbxFieldMeta(49, 24, typeof(EffectBlueprint), false, 0)]
 		[HashAttribute(-2065439093)]
-		[FieldIndex(0)] public Sdk.PointerRef VisualEffect {
+		[FieldIndex(0)] public PointerRef VisualEffect {
 			get {
 				return _VisualEffect;
 			}
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 				_VisualEffect = value;
 			}
 		}
-		protected Sdk.PointerRef _VisualEffect; 
+		protected PointerRef _VisualEffect; 
 
 		/// <summary>
 		/// Field hashes match those in PlayVFXEntityData, but the offsets differ, so layout cannot

@@ -6,9 +6,9 @@ namespace Sdk.Ebx {
 /// Each value is pixels per meter times 1000: ppm0125 is 125, meaning 0.125, and ppmEight is 8000,
 /// meaning 8. Each step doubles the one before it.
 /// </summary>
-[global::EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "TerrainBase"),
- global::GuidAttribute("2ef03a77-f634-c109-f891-8a4f4f2531fd"),
- global::HashAttribute(-491892111)]
+[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "TerrainBase"),
+ GuidAttribute("2ef03a77-f634-c109-f891-8a4f4f2531fd"),
+ HashAttribute(-491892111)]
 public enum PlayablePixelsPerMeter
 {
     ppm0125 = 125,

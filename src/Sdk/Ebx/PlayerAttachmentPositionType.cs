@@ -6,9 +6,9 @@ namespace Sdk.Ebx {
 /// Positions 0 to 12 are real attachment points, and the Num member at 13 is their count. Undefined
 /// is -1, outside that range, so a default of zero means LeftHand, not undefined.
 /// </summary>
-[global::EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "AnimationMLCommon"),
- global::GuidAttribute("8366f369-5024-6e9b-5727-f72376e1c210"),
- global::HashAttribute(unchecked((int)1223246693))]
+[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "AnimationMLCommon"),
+ GuidAttribute("8366f369-5024-6e9b-5727-f72376e1c210"),
+ HashAttribute(unchecked((int)1223246693))]
 public enum PlayerAttachmentPositionType
 {
     PlayerAttachmentPositionType_LeftHand = 0,

@@ -2,9 +2,9 @@
 
 namespace Sdk.Ebx {
 
-[global::EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "TormetroGPBaseShared"),
- global::GuidAttribute("3a46a6b5-ffbb-2ac0-4f3a-3b88069a6414"),
- global::HashAttribute(unchecked((int)3035654683))]
+[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "TormetroGPBaseShared"),
+ GuidAttribute("3a46a6b5-ffbb-2ac0-4f3a-3b88069a6414"),
+ HashAttribute(unchecked((int)3035654683))]
 public enum PlayerAttribute
 {
     /// <summary>

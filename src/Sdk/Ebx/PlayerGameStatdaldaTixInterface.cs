@@ -5,10 +5,10 @@ namespace Sdk.Ebx {
     /// values must match the asset files exactly. Changing any of them, or reordering properties,
     /// shifts how every later field is read.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)264, "AnimationTORMETRODataCodeGen")]
-    [global::GuidAttribute("8d0deac7-d301-53d9-b7db-750fbeefab65")]
-    [global::TypeInfoGuidAttribute("53d9d301-dbb7-0f75-beef-ab65161682ab")]
-    [global::HashAttribute(-753190733)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)264, "AnimationTORMETRODataCodeGen")]
+    [GuidAttribute("8d0deac7-d301-53d9-b7db-750fbeefab65")]
+    [TypeInfoGuidAttribute("53d9d301-dbb7-0f75-beef-ab65161682ab")]
+    [HashAttribute(-753190733)]
     public class PlayerGameStatdaldaTixInterface : AntAsset {
         /// <summary>
         /// Backing fields for the properties below, declared in the same order as their FieldIndex
@@ -16,78 +16,78 @@ namespace Sdk.Ebx {
         /// offset. Every field is a PointerRef, so each occupies the same 8-byte slot in the
         /// layout.
         /// </summary>
-        protected Sdk.PointerRef _ActorId;
-        protected Sdk.PointerRef _RigOpParticleIKEnable;
-        protected Sdk.PointerRef _RigOpFootplantEnable;
-        protected Sdk.PointerRef _RigOpTranslationScaleEnable;
-        protected Sdk.PointerRef _RigOpModifyeffectorsByHeadEnable;
-        protected Sdk.PointerRef _RigOpHeadStabilizerEnable;
-        protected Sdk.PointerRef _RigOpHeadTrackEnable;
-        protected Sdk.PointerRef _HeadstabilizerStatePointer;
-        protected Sdk.PointerRef _FacingAnglePointer;
-        protected Sdk.PointerRef _IdleInjuredPartEnumGameState;
-        protected Sdk.PointerRef _Attribute_IsFemale;
-        protected Sdk.PointerRef _Attribute_Height;
-        protected Sdk.PointerRef _MoveStatePosition;
-        protected Sdk.PointerRef _MoveStateSpeed;
-        protected Sdk.PointerRef _MoveStateYPos;
-        protected Sdk.PointerRef _MoveStateMoveAngle;
-        protected Sdk.PointerRef _MoveStateFaceAngle;
-        protected Sdk.PointerRef _RigOpATFootplantEnable;
-        protected Sdk.PointerRef _RigOpATFootplantLeftLegEnable;
-        protected Sdk.PointerRef _RigOpATFootplantRightLegEnable;
-        protected Sdk.PointerRef _Attribute_BodyType;
-        protected Sdk.PointerRef _Attribute_Height_cm;
-        protected Sdk.PointerRef _HeightDiffFromAverage;
-        protected Sdk.PointerRef _IsGameSmallSided;
-        protected Sdk.PointerRef _EnableControllerUpdateInNIS;
-        protected Sdk.PointerRef _RigOpDesyncLogEnable;
-        protected Sdk.PointerRef _EMGModelType;
-        protected Sdk.PointerRef _IsLeftFootAction_Musculature;
-        protected Sdk.PointerRef _MusculatureWeight;
-        protected Sdk.PointerRef _IsPreContact_Musculature;
-        protected Sdk.PointerRef _ActionPhase_Musculature;
-        protected Sdk.PointerRef _EnableDNNIK;
-        protected Sdk.PointerRef _MusculatureJumpStateLeftLeg;
-        protected Sdk.PointerRef _MusculatureLeftLegPhase;
-        protected Sdk.PointerRef _MusculatureRightLegPhase;
-        protected Sdk.PointerRef _MusculatureJumpStateRightLeg;
-        protected Sdk.PointerRef _MusculatureDisableOverride;
-        protected Sdk.PointerRef _MuscleTweakLeftHamstringValue;
-        protected Sdk.PointerRef _MuscleTweakLeftThighValue;
-        protected Sdk.PointerRef _MuscleTweakRightHamstringValue;
-        protected Sdk.PointerRef _MuscleTweakRightThighValue;
-        protected Sdk.PointerRef _MuscleTweakLeftBicepFlexValue;
-        protected Sdk.PointerRef _MuscleTweakLeftForearmTwistValue;
-        protected Sdk.PointerRef _MuscleTweakLeftWristFlexValue;
-        protected Sdk.PointerRef _MuscleTweakLeftFistClenchValue;
-        protected Sdk.PointerRef _MuscleTweakRightBicepFlexValue;
-        protected Sdk.PointerRef _MuscleTweakRightForearmTwistValue;
-        protected Sdk.PointerRef _MuscleTweakRightWristFlexValue;
-        protected Sdk.PointerRef _MuscleTweakRightFistClenchValue;
-        protected Sdk.PointerRef _MuscleTweakLeftNeckFlexValue;
-        protected Sdk.PointerRef _MuscleTweakRightNeckFlexValue;
-        protected Sdk.PointerRef _MuscleTweakEnableLeftHamstring;
-        protected Sdk.PointerRef _MuscleTweakEnableLeftThigh;
-        protected Sdk.PointerRef _MuscleTweakEnableRightHamstring;
-        protected Sdk.PointerRef _MuscleTweakEnableRightThigh;
-        protected Sdk.PointerRef _TriggerIKCharacterizationOneShot;
-        protected Sdk.PointerRef _Attribute_OriginalAcceleration;
-        protected Sdk.PointerRef _Attribute_OriginalSprintSpeed;
-        protected Sdk.PointerRef _BreathingChestValue;
-        protected Sdk.PointerRef _PhysicalTackle_PlayStylesGS;
-        protected Sdk.PointerRef _EnableLayeredBlinks;
-        protected Sdk.PointerRef _DIGameStatesAsset;
+        protected PointerRef _ActorId;
+        protected PointerRef _RigOpParticleIKEnable;
+        protected PointerRef _RigOpFootplantEnable;
+        protected PointerRef _RigOpTranslationScaleEnable;
+        protected PointerRef _RigOpModifyeffectorsByHeadEnable;
+        protected PointerRef _RigOpHeadStabilizerEnable;
+        protected PointerRef _RigOpHeadTrackEnable;
+        protected PointerRef _HeadstabilizerStatePointer;
+        protected PointerRef _FacingAnglePointer;
+        protected PointerRef _IdleInjuredPartEnumGameState;
+        protected PointerRef _Attribute_IsFemale;
+        protected PointerRef _Attribute_Height;
+        protected PointerRef _MoveStatePosition;
+        protected PointerRef _MoveStateSpeed;
+        protected PointerRef _MoveStateYPos;
+        protected PointerRef _MoveStateMoveAngle;
+        protected PointerRef _MoveStateFaceAngle;
+        protected PointerRef _RigOpATFootplantEnable;
+        protected PointerRef _RigOpATFootplantLeftLegEnable;
+        protected PointerRef _RigOpATFootplantRightLegEnable;
+        protected PointerRef _Attribute_BodyType;
+        protected PointerRef _Attribute_Height_cm;
+        protected PointerRef _HeightDiffFromAverage;
+        protected PointerRef _IsGameSmallSided;
+        protected PointerRef _EnableControllerUpdateInNIS;
+        protected PointerRef _RigOpDesyncLogEnable;
+        protected PointerRef _EMGModelType;
+        protected PointerRef _IsLeftFootAction_Musculature;
+        protected PointerRef _MusculatureWeight;
+        protected PointerRef _IsPreContact_Musculature;
+        protected PointerRef _ActionPhase_Musculature;
+        protected PointerRef _EnableDNNIK;
+        protected PointerRef _MusculatureJumpStateLeftLeg;
+        protected PointerRef _MusculatureLeftLegPhase;
+        protected PointerRef _MusculatureRightLegPhase;
+        protected PointerRef _MusculatureJumpStateRightLeg;
+        protected PointerRef _MusculatureDisableOverride;
+        protected PointerRef _MuscleTweakLeftHamstringValue;
+        protected PointerRef _MuscleTweakLeftThighValue;
+        protected PointerRef _MuscleTweakRightHamstringValue;
+        protected PointerRef _MuscleTweakRightThighValue;
+        protected PointerRef _MuscleTweakLeftBicepFlexValue;
+        protected PointerRef _MuscleTweakLeftForearmTwistValue;
+        protected PointerRef _MuscleTweakLeftWristFlexValue;
+        protected PointerRef _MuscleTweakLeftFistClenchValue;
+        protected PointerRef _MuscleTweakRightBicepFlexValue;
+        protected PointerRef _MuscleTweakRightForearmTwistValue;
+        protected PointerRef _MuscleTweakRightWristFlexValue;
+        protected PointerRef _MuscleTweakRightFistClenchValue;
+        protected PointerRef _MuscleTweakLeftNeckFlexValue;
+        protected PointerRef _MuscleTweakRightNeckFlexValue;
+        protected PointerRef _MuscleTweakEnableLeftHamstring;
+        protected PointerRef _MuscleTweakEnableLeftThigh;
+        protected PointerRef _MuscleTweakEnableRightHamstring;
+        protected PointerRef _MuscleTweakEnableRightThigh;
+        protected PointerRef _TriggerIKCharacterizationOneShot;
+        protected PointerRef _Attribute_OriginalAcceleration;
+        protected PointerRef _Attribute_OriginalSprintSpeed;
+        protected PointerRef _BreathingChestValue;
+        protected PointerRef _PhysicalTackle_PlayStylesGS;
+        protected PointerRef _EnableLayeredBlinks;
+        protected PointerRef _DIGameStatesAsset;
         /// <summary>
         /// First serialized field, at offset 40. Each later field sits 8 bytes after the previous
         /// one, so offset = 40 + (FieldIndex - 1) * 8. For example, index 2 lands at 48 and index
         /// 62 at 528. A new field inserted here would need every following offset and index
         /// renumbered.
         /// </summary>
-        [global::HashAttribute(-82268436)]
-        [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef ActorId {
+        [HashAttribute(-82268436)]
+        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef ActorId {
             get => _ActorId;
             set => _ActorId = value;
         }
@@ -95,45 +95,45 @@ namespace Sdk.Ebx {
         /// Like most fields here, this reference targets a LayoutValueAsset. A tool resolving the
         /// pointer should expect that type, not a raw value.
         /// </summary>
-        [global::HashAttribute(-693552163)]
-        [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef RigOpParticleIKEnable {
+        [HashAttribute(-693552163)]
+        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef RigOpParticleIKEnable {
             get => _RigOpParticleIKEnable;
             set => _RigOpParticleIKEnable = value;
         }
-        [global::HashAttribute(206850169)]
-        [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public Sdk.PointerRef RigOpFootplantEnable {
+        [HashAttribute(206850169)]
+        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef RigOpFootplantEnable {
             get => _RigOpFootplantEnable;
             set => _RigOpFootplantEnable = value;
         }
-        [global::HashAttribute(795471974)]
-        [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
-        public Sdk.PointerRef RigOpTranslationScaleEnable {
+        [HashAttribute(795471974)]
+        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef RigOpTranslationScaleEnable {
             get => _RigOpTranslationScaleEnable;
             set => _RigOpTranslationScaleEnable = value;
         }
-        [global::HashAttribute(-1511631292)]
-        [global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
-        public Sdk.PointerRef RigOpModifyeffectorsByHeadEnable {
+        [HashAttribute(-1511631292)]
+        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(5)]
+        public PointerRef RigOpModifyeffectorsByHeadEnable {
             get => _RigOpModifyeffectorsByHeadEnable;
             set => _RigOpModifyeffectorsByHeadEnable = value;
         }
-        [global::HashAttribute(-1197457884)]
-        [global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
-        public Sdk.PointerRef RigOpHeadStabilizerEnable {
+        [HashAttribute(-1197457884)]
+        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(6)]
+        public PointerRef RigOpHeadStabilizerEnable {
             get => _RigOpHeadStabilizerEnable;
             set => _RigOpHeadStabilizerEnable = value;
         }
-        [global::HashAttribute(-401959446)]
-        [global::EbxFieldMetaAttribute((ushort)49, 88u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
-        public Sdk.PointerRef RigOpHeadTrackEnable {
+        [HashAttribute(-401959446)]
+        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(7)]
+        public PointerRef RigOpHeadTrackEnable {
             get => _RigOpHeadTrackEnable;
             set => _RigOpHeadTrackEnable = value;
         }
@@ -141,10 +141,10 @@ namespace Sdk.Ebx {
         /// One of only two fields whose target type is PointerAsset rather than LayoutValueAsset.
         /// Code that handles every field as a layout value must treat this one separately.
         /// </summary>
-        [global::HashAttribute(-1955113304)]
-        [global::EbxFieldMetaAttribute((ushort)49, 96u, typeof(PointerAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
-        public Sdk.PointerRef HeadstabilizerStatePointer {
+        [HashAttribute(-1955113304)]
+        [EbxFieldMetaAttribute((ushort)49, 96u, typeof(PointerAsset), false, (ushort)0)]
+        [FieldIndexAttribute(8)]
+        public PointerRef HeadstabilizerStatePointer {
             get => _HeadstabilizerStatePointer;
             set => _HeadstabilizerStatePointer = value;
         }
@@ -153,10 +153,10 @@ namespace Sdk.Ebx {
         /// 8 and 9). The other angle values, such as MoveStateFaceAngle, are LayoutValueAsset
         /// references instead.
         /// </summary>
-        [global::HashAttribute(565430609)]
-        [global::EbxFieldMetaAttribute((ushort)49, 104u, typeof(PointerAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
-        public Sdk.PointerRef FacingAnglePointer {
+        [HashAttribute(565430609)]
+        [EbxFieldMetaAttribute((ushort)49, 104u, typeof(PointerAsset), false, (ushort)0)]
+        [FieldIndexAttribute(9)]
+        public PointerRef FacingAnglePointer {
             get => _FacingAnglePointer;
             set => _FacingAnglePointer = value;
         }
@@ -164,17 +164,17 @@ namespace Sdk.Ebx {
         /// The run of LayoutValueAsset references resumes here at offset 112 (= 40 + 9 * 8). It
         /// continues unbroken up to index 61.
         /// </summary>
-        [global::HashAttribute(1527926363)]
-        [global::EbxFieldMetaAttribute((ushort)49, 112u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
-        public Sdk.PointerRef IdleInjuredPartEnumGameState {
+        [HashAttribute(1527926363)]
+        [EbxFieldMetaAttribute((ushort)49, 112u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(10)]
+        public PointerRef IdleInjuredPartEnumGameState {
             get => _IdleInjuredPartEnumGameState;
             set => _IdleInjuredPartEnumGameState = value;
         }
-        [global::HashAttribute(-1033094991)]
-        [global::EbxFieldMetaAttribute((ushort)49, 120u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
-        public Sdk.PointerRef Attribute_IsFemale {
+        [HashAttribute(-1033094991)]
+        [EbxFieldMetaAttribute((ushort)49, 120u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(11)]
+        public PointerRef Attribute_IsFemale {
             get => _Attribute_IsFemale;
             set => _Attribute_IsFemale = value;
         }
@@ -182,10 +182,10 @@ namespace Sdk.Ebx {
         /// Attribute_Height here and Attribute_Height_cm at index 22 are separate slots with
         /// distinct hashes and offsets (128 and 208). Editing one does not touch the other.
         /// </summary>
-        [global::HashAttribute(-1857013003)]
-        [global::EbxFieldMetaAttribute((ushort)49, 128u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
-        public Sdk.PointerRef Attribute_Height {
+        [HashAttribute(-1857013003)]
+        [EbxFieldMetaAttribute((ushort)49, 128u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(12)]
+        public PointerRef Attribute_Height {
             get => _Attribute_Height;
             set => _Attribute_Height = value;
         }
@@ -193,38 +193,38 @@ namespace Sdk.Ebx {
         /// Indices 13 to 17 are the five movement-state references, at consecutive offsets 136
         /// through 168.
         /// </summary>
-        [global::HashAttribute(-1160310595)]
-        [global::EbxFieldMetaAttribute((ushort)49, 136u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
-        public Sdk.PointerRef MoveStatePosition {
+        [HashAttribute(-1160310595)]
+        [EbxFieldMetaAttribute((ushort)49, 136u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(13)]
+        public PointerRef MoveStatePosition {
             get => _MoveStatePosition;
             set => _MoveStatePosition = value;
         }
-        [global::HashAttribute(1941750168)]
-        [global::EbxFieldMetaAttribute((ushort)49, 144u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
-        public Sdk.PointerRef MoveStateSpeed {
+        [HashAttribute(1941750168)]
+        [EbxFieldMetaAttribute((ushort)49, 144u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(14)]
+        public PointerRef MoveStateSpeed {
             get => _MoveStateSpeed;
             set => _MoveStateSpeed = value;
         }
-        [global::HashAttribute(-1677689953)]
-        [global::EbxFieldMetaAttribute((ushort)49, 152u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
-        public Sdk.PointerRef MoveStateYPos {
+        [HashAttribute(-1677689953)]
+        [EbxFieldMetaAttribute((ushort)49, 152u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(15)]
+        public PointerRef MoveStateYPos {
             get => _MoveStateYPos;
             set => _MoveStateYPos = value;
         }
-        [global::HashAttribute(1189722590)]
-        [global::EbxFieldMetaAttribute((ushort)49, 160u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
-        public Sdk.PointerRef MoveStateMoveAngle {
+        [HashAttribute(1189722590)]
+        [EbxFieldMetaAttribute((ushort)49, 160u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(16)]
+        public PointerRef MoveStateMoveAngle {
             get => _MoveStateMoveAngle;
             set => _MoveStateMoveAngle = value;
         }
-        [global::HashAttribute(334734306)]
-        [global::EbxFieldMetaAttribute((ushort)49, 168u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
-        public Sdk.PointerRef MoveStateFaceAngle {
+        [HashAttribute(334734306)]
+        [EbxFieldMetaAttribute((ushort)49, 168u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(17)]
+        public PointerRef MoveStateFaceAngle {
             get => _MoveStateFaceAngle;
             set => _MoveStateFaceAngle = value;
         }
@@ -232,79 +232,79 @@ namespace Sdk.Ebx {
         /// Indices 18 to 20 group the overall and per-leg footplant switches at offsets 176, 184
         /// and 192. They are independent references, so each can point to a different value asset.
         /// </summary>
-        [global::HashAttribute(-104927488)]
-        [global::EbxFieldMetaAttribute((ushort)49, 176u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
-        public Sdk.PointerRef RigOpATFootplantEnable {
+        [HashAttribute(-104927488)]
+        [EbxFieldMetaAttribute((ushort)49, 176u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(18)]
+        public PointerRef RigOpATFootplantEnable {
             get => _RigOpATFootplantEnable;
             set => _RigOpATFootplantEnable = value;
         }
-        [global::HashAttribute(716758680)]
-        [global::EbxFieldMetaAttribute((ushort)49, 184u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
-        public Sdk.PointerRef RigOpATFootplantLeftLegEnable {
+        [HashAttribute(716758680)]
+        [EbxFieldMetaAttribute((ushort)49, 184u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(19)]
+        public PointerRef RigOpATFootplantLeftLegEnable {
             get => _RigOpATFootplantLeftLegEnable;
             set => _RigOpATFootplantLeftLegEnable = value;
         }
-        [global::HashAttribute(-702183732)]
-        [global::EbxFieldMetaAttribute((ushort)49, 192u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
-        public Sdk.PointerRef RigOpATFootplantRightLegEnable {
+        [HashAttribute(-702183732)]
+        [EbxFieldMetaAttribute((ushort)49, 192u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(20)]
+        public PointerRef RigOpATFootplantRightLegEnable {
             get => _RigOpATFootplantRightLegEnable;
             set => _RigOpATFootplantRightLegEnable = value;
         }
-        [global::HashAttribute(2110086961)]
-        [global::EbxFieldMetaAttribute((ushort)49, 200u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
-        public Sdk.PointerRef Attribute_BodyType {
+        [HashAttribute(2110086961)]
+        [EbxFieldMetaAttribute((ushort)49, 200u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(21)]
+        public PointerRef Attribute_BodyType {
             get => _Attribute_BodyType;
             set => _Attribute_BodyType = value;
         }
         /// <summary>
         /// Offset 208 = 40 + 21 * 8, matching FieldIndex 22.
         /// </summary>
-        [global::HashAttribute(-965019316)]
-        [global::EbxFieldMetaAttribute((ushort)49, 208u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
-        public Sdk.PointerRef Attribute_Height_cm {
+        [HashAttribute(-965019316)]
+        [EbxFieldMetaAttribute((ushort)49, 208u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(22)]
+        public PointerRef Attribute_Height_cm {
             get => _Attribute_Height_cm;
             set => _Attribute_Height_cm = value;
         }
-        [global::HashAttribute(-416162512)]
-        [global::EbxFieldMetaAttribute((ushort)49, 216u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(23)]
-        public Sdk.PointerRef HeightDiffFromAverage {
+        [HashAttribute(-416162512)]
+        [EbxFieldMetaAttribute((ushort)49, 216u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(23)]
+        public PointerRef HeightDiffFromAverage {
             get => _HeightDiffFromAverage;
             set => _HeightDiffFromAverage = value;
         }
         /// <summary>
         /// Offset 224 = 40 + 23 * 8, matching FieldIndex 24.
         /// </summary>
-        [global::HashAttribute(-761355244)]
-        [global::EbxFieldMetaAttribute((ushort)49, 224u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(24)]
-        public Sdk.PointerRef IsGameSmallSided {
+        [HashAttribute(-761355244)]
+        [EbxFieldMetaAttribute((ushort)49, 224u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(24)]
+        public PointerRef IsGameSmallSided {
             get => _IsGameSmallSided;
             set => _IsGameSmallSided = value;
         }
-        [global::HashAttribute(1583658853)]
-        [global::EbxFieldMetaAttribute((ushort)49, 232u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(25)]
-        public Sdk.PointerRef EnableControllerUpdateInNIS {
+        [HashAttribute(1583658853)]
+        [EbxFieldMetaAttribute((ushort)49, 232u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(25)]
+        public PointerRef EnableControllerUpdateInNIS {
             get => _EnableControllerUpdateInNIS;
             set => _EnableControllerUpdateInNIS = value;
         }
-        [global::HashAttribute(1930555890)]
-        [global::EbxFieldMetaAttribute((ushort)49, 240u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(26)]
-        public Sdk.PointerRef RigOpDesyncLogEnable {
+        [HashAttribute(1930555890)]
+        [EbxFieldMetaAttribute((ushort)49, 240u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(26)]
+        public PointerRef RigOpDesyncLogEnable {
             get => _RigOpDesyncLogEnable;
             set => _RigOpDesyncLogEnable = value;
         }
-        [global::HashAttribute(1546608819)]
-        [global::EbxFieldMetaAttribute((ushort)49, 248u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(27)]
-        public Sdk.PointerRef EMGModelType {
+        [HashAttribute(1546608819)]
+        [EbxFieldMetaAttribute((ushort)49, 248u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(27)]
+        public PointerRef EMGModelType {
             get => _EMGModelType;
             set => _EMGModelType = value;
         }
@@ -312,34 +312,34 @@ namespace Sdk.Ebx {
         /// Indices 28 to 37 form the musculature group, running from offset 256 to offset 328 in
         /// 8-byte steps.
         /// </summary>
-        [global::HashAttribute(-743829291)]
-        [global::EbxFieldMetaAttribute((ushort)49, 256u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(28)]
-        public Sdk.PointerRef IsLeftFootAction_Musculature {
+        [HashAttribute(-743829291)]
+        [EbxFieldMetaAttribute((ushort)49, 256u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(28)]
+        public PointerRef IsLeftFootAction_Musculature {
             get => _IsLeftFootAction_Musculature;
             set => _IsLeftFootAction_Musculature = value;
         }
         /// <summary>
         /// Offset 264 = 40 + 28 * 8.
         /// </summary>
-        [global::HashAttribute(434613597)]
-        [global::EbxFieldMetaAttribute((ushort)49, 264u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(29)]
-        public Sdk.PointerRef MusculatureWeight {
+        [HashAttribute(434613597)]
+        [EbxFieldMetaAttribute((ushort)49, 264u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(29)]
+        public PointerRef MusculatureWeight {
             get => _MusculatureWeight;
             set => _MusculatureWeight = value;
         }
-        [global::HashAttribute(-1762621683)]
-        [global::EbxFieldMetaAttribute((ushort)49, 272u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(30)]
-        public Sdk.PointerRef IsPreContact_Musculature {
+        [HashAttribute(-1762621683)]
+        [EbxFieldMetaAttribute((ushort)49, 272u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(30)]
+        public PointerRef IsPreContact_Musculature {
             get => _IsPreContact_Musculature;
             set => _IsPreContact_Musculature = value;
         }
-        [global::HashAttribute(-2001620691)]
-        [global::EbxFieldMetaAttribute((ushort)49, 280u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(31)]
-        public Sdk.PointerRef ActionPhase_Musculature {
+        [HashAttribute(-2001620691)]
+        [EbxFieldMetaAttribute((ushort)49, 280u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(31)]
+        public PointerRef ActionPhase_Musculature {
             get => _ActionPhase_Musculature;
             set => _ActionPhase_Musculature = value;
         }
@@ -347,45 +347,45 @@ namespace Sdk.Ebx {
         /// This reference sits in the middle of the musculature block, at offset 288 = 40 + 31 * 8.
         /// It keeps its slot by index, whatever its name suggests about grouping.
         /// </summary>
-        [global::HashAttribute(-1536541020)]
-        [global::EbxFieldMetaAttribute((ushort)49, 288u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(32)]
-        public Sdk.PointerRef EnableDNNIK {
+        [HashAttribute(-1536541020)]
+        [EbxFieldMetaAttribute((ushort)49, 288u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(32)]
+        public PointerRef EnableDNNIK {
             get => _EnableDNNIK;
             set => _EnableDNNIK = value;
         }
-        [global::HashAttribute(-118851380)]
-        [global::EbxFieldMetaAttribute((ushort)49, 296u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(33)]
-        public Sdk.PointerRef MusculatureJumpStateLeftLeg {
+        [HashAttribute(-118851380)]
+        [EbxFieldMetaAttribute((ushort)49, 296u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(33)]
+        public PointerRef MusculatureJumpStateLeftLeg {
             get => _MusculatureJumpStateLeftLeg;
             set => _MusculatureJumpStateLeftLeg = value;
         }
-        [global::HashAttribute(133716933)]
-        [global::EbxFieldMetaAttribute((ushort)49, 304u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(34)]
-        public Sdk.PointerRef MusculatureLeftLegPhase {
+        [HashAttribute(133716933)]
+        [EbxFieldMetaAttribute((ushort)49, 304u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(34)]
+        public PointerRef MusculatureLeftLegPhase {
             get => _MusculatureLeftLegPhase;
             set => _MusculatureLeftLegPhase = value;
         }
-        [global::HashAttribute(1468890533)]
-        [global::EbxFieldMetaAttribute((ushort)49, 312u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(35)]
-        public Sdk.PointerRef MusculatureRightLegPhase {
+        [HashAttribute(1468890533)]
+        [EbxFieldMetaAttribute((ushort)49, 312u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(35)]
+        public PointerRef MusculatureRightLegPhase {
             get => _MusculatureRightLegPhase;
             set => _MusculatureRightLegPhase = value;
         }
-        [global::HashAttribute(1021484894)]
-        [global::EbxFieldMetaAttribute((ushort)49, 320u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(36)]
-        public Sdk.PointerRef MusculatureJumpStateRightLeg {
+        [HashAttribute(1021484894)]
+        [EbxFieldMetaAttribute((ushort)49, 320u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(36)]
+        public PointerRef MusculatureJumpStateRightLeg {
             get => _MusculatureJumpStateRightLeg;
             set => _MusculatureJumpStateRightLeg = value;
         }
-        [global::HashAttribute(1931321888)]
-        [global::EbxFieldMetaAttribute((ushort)49, 328u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(37)]
-        public Sdk.PointerRef MusculatureDisableOverride {
+        [HashAttribute(1931321888)]
+        [EbxFieldMetaAttribute((ushort)49, 328u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(37)]
+        public PointerRef MusculatureDisableOverride {
             get => _MusculatureDisableOverride;
             set => _MusculatureDisableOverride = value;
         }
@@ -393,101 +393,101 @@ namespace Sdk.Ebx {
         /// Indices 38 to 51 are the fourteen muscle-tweak value references, at offsets 336 to 440.
         /// Left and right sides alternate by limb group rather than being split into two runs.
         /// </summary>
-        [global::HashAttribute(-1122148799)]
-        [global::EbxFieldMetaAttribute((ushort)49, 336u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(38)]
-        public Sdk.PointerRef MuscleTweakLeftHamstringValue {
+        [HashAttribute(-1122148799)]
+        [EbxFieldMetaAttribute((ushort)49, 336u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(38)]
+        public PointerRef MuscleTweakLeftHamstringValue {
             get => _MuscleTweakLeftHamstringValue;
             set => _MuscleTweakLeftHamstringValue = value;
         }
-        [global::HashAttribute(-993550233)]
-        [global::EbxFieldMetaAttribute((ushort)49, 344u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(39)]
-        public Sdk.PointerRef MuscleTweakLeftThighValue {
+        [HashAttribute(-993550233)]
+        [EbxFieldMetaAttribute((ushort)49, 344u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(39)]
+        public PointerRef MuscleTweakLeftThighValue {
             get => _MuscleTweakLeftThighValue;
             set => _MuscleTweakLeftThighValue = value;
         }
-        [global::HashAttribute(42813905)]
-        [global::EbxFieldMetaAttribute((ushort)49, 352u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(40)]
-        public Sdk.PointerRef MuscleTweakRightHamstringValue {
+        [HashAttribute(42813905)]
+        [EbxFieldMetaAttribute((ushort)49, 352u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(40)]
+        public PointerRef MuscleTweakRightHamstringValue {
             get => _MuscleTweakRightHamstringValue;
             set => _MuscleTweakRightHamstringValue = value;
         }
-        [global::HashAttribute(598769278)]
-        [global::EbxFieldMetaAttribute((ushort)49, 360u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(41)]
-        public Sdk.PointerRef MuscleTweakRightThighValue {
+        [HashAttribute(598769278)]
+        [EbxFieldMetaAttribute((ushort)49, 360u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(41)]
+        public PointerRef MuscleTweakRightThighValue {
             get => _MuscleTweakRightThighValue;
             set => _MuscleTweakRightThighValue = value;
         }
-        [global::HashAttribute(-903469580)]
-        [global::EbxFieldMetaAttribute((ushort)49, 368u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(42)]
-        public Sdk.PointerRef MuscleTweakLeftBicepFlexValue {
+        [HashAttribute(-903469580)]
+        [EbxFieldMetaAttribute((ushort)49, 368u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(42)]
+        public PointerRef MuscleTweakLeftBicepFlexValue {
             get => _MuscleTweakLeftBicepFlexValue;
             set => _MuscleTweakLeftBicepFlexValue = value;
         }
-        [global::HashAttribute(-934165278)]
-        [global::EbxFieldMetaAttribute((ushort)49, 376u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(43)]
-        public Sdk.PointerRef MuscleTweakLeftForearmTwistValue {
+        [HashAttribute(-934165278)]
+        [EbxFieldMetaAttribute((ushort)49, 376u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(43)]
+        public PointerRef MuscleTweakLeftForearmTwistValue {
             get => _MuscleTweakLeftForearmTwistValue;
             set => _MuscleTweakLeftForearmTwistValue = value;
         }
-        [global::HashAttribute(2067834243)]
-        [global::EbxFieldMetaAttribute((ushort)49, 384u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(44)]
-        public Sdk.PointerRef MuscleTweakLeftWristFlexValue {
+        [HashAttribute(2067834243)]
+        [EbxFieldMetaAttribute((ushort)49, 384u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(44)]
+        public PointerRef MuscleTweakLeftWristFlexValue {
             get => _MuscleTweakLeftWristFlexValue;
             set => _MuscleTweakLeftWristFlexValue = value;
         }
-        [global::HashAttribute(-806862134)]
-        [global::EbxFieldMetaAttribute((ushort)49, 392u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(45)]
-        public Sdk.PointerRef MuscleTweakLeftFistClenchValue {
+        [HashAttribute(-806862134)]
+        [EbxFieldMetaAttribute((ushort)49, 392u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(45)]
+        public PointerRef MuscleTweakLeftFistClenchValue {
             get => _MuscleTweakLeftFistClenchValue;
             set => _MuscleTweakLeftFistClenchValue = value;
         }
-        [global::HashAttribute(-1629848417)]
-        [global::EbxFieldMetaAttribute((ushort)49, 400u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(46)]
-        public Sdk.PointerRef MuscleTweakRightBicepFlexValue {
+        [HashAttribute(-1629848417)]
+        [EbxFieldMetaAttribute((ushort)49, 400u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(46)]
+        public PointerRef MuscleTweakRightBicepFlexValue {
             get => _MuscleTweakRightBicepFlexValue;
             set => _MuscleTweakRightBicepFlexValue = value;
         }
-        [global::HashAttribute(913771291)]
-        [global::EbxFieldMetaAttribute((ushort)49, 408u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(47)]
-        public Sdk.PointerRef MuscleTweakRightForearmTwistValue {
+        [HashAttribute(913771291)]
+        [EbxFieldMetaAttribute((ushort)49, 408u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(47)]
+        public PointerRef MuscleTweakRightForearmTwistValue {
             get => _MuscleTweakRightForearmTwistValue;
             set => _MuscleTweakRightForearmTwistValue = value;
         }
-        [global::HashAttribute(-239124544)]
-        [global::EbxFieldMetaAttribute((ushort)49, 416u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(48)]
-        public Sdk.PointerRef MuscleTweakRightWristFlexValue {
+        [HashAttribute(-239124544)]
+        [EbxFieldMetaAttribute((ushort)49, 416u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(48)]
+        public PointerRef MuscleTweakRightWristFlexValue {
             get => _MuscleTweakRightWristFlexValue;
             set => _MuscleTweakRightWristFlexValue = value;
         }
-        [global::HashAttribute(-1946932456)]
-        [global::EbxFieldMetaAttribute((ushort)49, 424u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(49)]
-        public Sdk.PointerRef MuscleTweakRightFistClenchValue {
+        [HashAttribute(-1946932456)]
+        [EbxFieldMetaAttribute((ushort)49, 424u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(49)]
+        public PointerRef MuscleTweakRightFistClenchValue {
             get => _MuscleTweakRightFistClenchValue;
             set => _MuscleTweakRightFistClenchValue = value;
         }
-        [global::HashAttribute(822937164)]
-        [global::EbxFieldMetaAttribute((ushort)49, 432u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(50)]
-        public Sdk.PointerRef MuscleTweakLeftNeckFlexValue {
+        [HashAttribute(822937164)]
+        [EbxFieldMetaAttribute((ushort)49, 432u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(50)]
+        public PointerRef MuscleTweakLeftNeckFlexValue {
             get => _MuscleTweakLeftNeckFlexValue;
             set => _MuscleTweakLeftNeckFlexValue = value;
         }
-        [global::HashAttribute(-1380367692)]
-        [global::EbxFieldMetaAttribute((ushort)49, 440u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(51)]
-        public Sdk.PointerRef MuscleTweakRightNeckFlexValue {
+        [HashAttribute(-1380367692)]
+        [EbxFieldMetaAttribute((ushort)49, 440u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(51)]
+        public PointerRef MuscleTweakRightNeckFlexValue {
             get => _MuscleTweakRightNeckFlexValue;
             set => _MuscleTweakRightNeckFlexValue = value;
         }
@@ -496,41 +496,41 @@ namespace Sdk.Ebx {
         /// one pairs by name with a value reference among indices 38 to 41, but the two sets are
         /// stored separately.
         /// </summary>
-        [global::HashAttribute(1907764935)]
-        [global::EbxFieldMetaAttribute((ushort)49, 448u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(52)]
-        public Sdk.PointerRef MuscleTweakEnableLeftHamstring {
+        [HashAttribute(1907764935)]
+        [EbxFieldMetaAttribute((ushort)49, 448u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(52)]
+        public PointerRef MuscleTweakEnableLeftHamstring {
             get => _MuscleTweakEnableLeftHamstring;
             set => _MuscleTweakEnableLeftHamstring = value;
         }
-        [global::HashAttribute(-340822525)]
-        [global::EbxFieldMetaAttribute((ushort)49, 456u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(53)]
-        public Sdk.PointerRef MuscleTweakEnableLeftThigh {
+        [HashAttribute(-340822525)]
+        [EbxFieldMetaAttribute((ushort)49, 456u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(53)]
+        public PointerRef MuscleTweakEnableLeftThigh {
             get => _MuscleTweakEnableLeftThigh;
             set => _MuscleTweakEnableLeftThigh = value;
         }
-        [global::HashAttribute(-1543902254)]
-        [global::EbxFieldMetaAttribute((ushort)49, 464u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(54)]
-        public Sdk.PointerRef MuscleTweakEnableRightHamstring {
+        [HashAttribute(-1543902254)]
+        [EbxFieldMetaAttribute((ushort)49, 464u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(54)]
+        public PointerRef MuscleTweakEnableRightHamstring {
             get => _MuscleTweakEnableRightHamstring;
             set => _MuscleTweakEnableRightHamstring = value;
         }
-        [global::HashAttribute(-1821130853)]
-        [global::EbxFieldMetaAttribute((ushort)49, 472u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(55)]
-        public Sdk.PointerRef MuscleTweakEnableRightThigh {
+        [HashAttribute(-1821130853)]
+        [EbxFieldMetaAttribute((ushort)49, 472u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(55)]
+        public PointerRef MuscleTweakEnableRightThigh {
             get => _MuscleTweakEnableRightThigh;
             set => _MuscleTweakEnableRightThigh = value;
         }
         /// <summary>
         /// Offset 480 = 40 + 55 * 8, matching FieldIndex 56.
         /// </summary>
-        [global::HashAttribute(820833686)]
-        [global::EbxFieldMetaAttribute((ushort)49, 480u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(56)]
-        public Sdk.PointerRef TriggerIKCharacterizationOneShot {
+        [HashAttribute(820833686)]
+        [EbxFieldMetaAttribute((ushort)49, 480u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(56)]
+        public PointerRef TriggerIKCharacterizationOneShot {
             get => _TriggerIKCharacterizationOneShot;
             set => _TriggerIKCharacterizationOneShot = value;
         }
@@ -538,44 +538,44 @@ namespace Sdk.Ebx {
         /// Indices 57 and 58 sit at offsets 488 and 496. They are separate from the other
         /// Attribute_ references, which lie at indices 11, 12, 21 and 22.
         /// </summary>
-        [global::HashAttribute(261897956)]
-        [global::EbxFieldMetaAttribute((ushort)49, 488u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(57)]
-        public Sdk.PointerRef Attribute_OriginalAcceleration {
+        [HashAttribute(261897956)]
+        [EbxFieldMetaAttribute((ushort)49, 488u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(57)]
+        public PointerRef Attribute_OriginalAcceleration {
             get => _Attribute_OriginalAcceleration;
             set => _Attribute_OriginalAcceleration = value;
         }
-        [global::HashAttribute(-351955931)]
-        [global::EbxFieldMetaAttribute((ushort)49, 496u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(58)]
-        public Sdk.PointerRef Attribute_OriginalSprintSpeed {
+        [HashAttribute(-351955931)]
+        [EbxFieldMetaAttribute((ushort)49, 496u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(58)]
+        public PointerRef Attribute_OriginalSprintSpeed {
             get => _Attribute_OriginalSprintSpeed;
             set => _Attribute_OriginalSprintSpeed = value;
         }
-        [global::HashAttribute(233700973)]
-        [global::EbxFieldMetaAttribute((ushort)49, 504u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(59)]
-        public Sdk.PointerRef BreathingChestValue {
+        [HashAttribute(233700973)]
+        [EbxFieldMetaAttribute((ushort)49, 504u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(59)]
+        public PointerRef BreathingChestValue {
             get => _BreathingChestValue;
             set => _BreathingChestValue = value;
         }
         /// <summary>
         /// Offset 512 = 40 + 59 * 8, matching FieldIndex 60.
         /// </summary>
-        [global::HashAttribute(419457740)]
-        [global::EbxFieldMetaAttribute((ushort)49, 512u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(60)]
-        public Sdk.PointerRef PhysicalTackle_PlayStylesGS {
+        [HashAttribute(419457740)]
+        [EbxFieldMetaAttribute((ushort)49, 512u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(60)]
+        public PointerRef PhysicalTackle_PlayStylesGS {
             get => _PhysicalTackle_PlayStylesGS;
             set => _PhysicalTackle_PlayStylesGS = value;
         }
         /// <summary>
         /// The last LayoutValueAsset reference, at offset 520 = 40 + 60 * 8.
         /// </summary>
-        [global::HashAttribute(-1506747571)]
-        [global::EbxFieldMetaAttribute((ushort)49, 520u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(61)]
-        public Sdk.PointerRef EnableLayeredBlinks {
+        [HashAttribute(-1506747571)]
+        [EbxFieldMetaAttribute((ushort)49, 520u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(61)]
+        public PointerRef EnableLayeredBlinks {
             get => _EnableLayeredBlinks;
             set => _EnableLayeredBlinks = value;
         }
@@ -584,10 +584,10 @@ namespace Sdk.Ebx {
         /// PlayerGameStatdaldaTixInterfaceGameStatesAsset, so resolving it yields a TableValueAsset
         /// subtype rather than a single value.
         /// </summary>
-        [global::HashAttribute(-165325328)]
-        [global::EbxFieldMetaAttribute((ushort)49, 528u, typeof(PlayerGameStatdaldaTixInterfaceGameStatesAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(62)]
-        public Sdk.PointerRef DIGameStatesAsset {
+        [HashAttribute(-165325328)]
+        [EbxFieldMetaAttribute((ushort)49, 528u, typeof(PlayerGameStatdaldaTixInterfaceGameStatesAsset), false, (ushort)0)]
+        [FieldIndexAttribute(62)]
+        public PointerRef DIGameStatesAsset {
             get => _DIGameStatesAsset;
             set => _DIGameStatesAsset = value;
         }

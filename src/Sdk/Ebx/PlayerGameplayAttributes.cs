@@ -7,9 +7,9 @@ namespace Sdk.Ebx {
 /// between them keeps the attribute. PlayerGameplayAttributes_NUM (34) is a bound and INVALID (-1)
 /// is below it; a zero default is acceleration.
 /// </summary>
-[global::EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "TormetroBroadcastingShared"),
- global::GuidAttribute("74978298-3b63-ac14-aeae-1e3c4dbc7a48"),
- global::HashAttribute(78038637)]
+[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "TormetroBroadcastingShared"),
+ GuidAttribute("74978298-3b63-ac14-aeae-1e3c4dbc7a48"),
+ HashAttribute(78038637)]
 public enum PlayerGameplayAttributes
 {
     PlayerGameplayAttributes_INVALID = -1,

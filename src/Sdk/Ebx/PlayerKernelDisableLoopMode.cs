@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
 /// <summary>
 /// LoopToEnd is zero, so by default a loop plays through to its end rather than stopping at once.
 /// </summary>
-[global::EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "AudioCore"),
- global::GuidAttribute("9ff9e5f4-9594-ce0a-df4e-5f9bbdd6cc26"),
- global::HashAttribute(-1907704870)]
+[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "AudioCore"),
+ GuidAttribute("9ff9e5f4-9594-ce0a-df4e-5f9bbdd6cc26"),
+ HashAttribute(-1907704870)]
 public enum PlayerKernelDisableLoopMode
 {
     PlayerKernelDisableLoopMode_LoopToEnd = 0,

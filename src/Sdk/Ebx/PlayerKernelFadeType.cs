@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
 /// <summary>
 /// LinearAmplitude is zero and is the default fade curve.
 /// </summary>
-[global::EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "AudioCore"),
- global::GuidAttribute("87bafaa6-5f0a-8880-44a1-78c3aa6c24b3"),
- global::HashAttribute(-1477858660)]
+[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "AudioCore"),
+ GuidAttribute("87bafaa6-5f0a-8880-44a1-78c3aa6c24b3"),
+ HashAttribute(-1477858660)]
 public enum PlayerKernelFadeType
 {
     PlayerKernelFadeType_LinearAmplitude = 0,

@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Zero inserts relative to the last insert, not the current time, which is the default.
 /// </summary>
-[global::EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "AudioCore"),
- global::GuidAttribute("964c2a58-b1fb-ad93-9fae-585e81771b68"),
- global::HashAttribute(unchecked((int)355979151))]
+[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "AudioCore"),
+ GuidAttribute("964c2a58-b1fb-ad93-9fae-585e81771b68"),
+ HashAttribute(unchecked((int)355979151))]
 public enum PlayerKernelInsertMode
 {
     PlayerKernelInsertMode_RelativeToLastInsert = 0,

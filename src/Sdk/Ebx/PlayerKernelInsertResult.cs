@@ -7,9 +7,9 @@ namespace Sdk.Ebx {
 /// UnknownError sits at -255, apart from the -1 to -9 run, so new error codes between them keep
 /// that sign rule.
 /// </summary>
-[global::EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "AudioCore"),
- global::GuidAttribute("b965417e-d8ee-2fdf-faad-251912399abd"),
- global::HashAttribute(-189879286)]
+[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "AudioCore"),
+ GuidAttribute("b965417e-d8ee-2fdf-faad-251912399abd"),
+ HashAttribute(-189879286)]
 public enum PlayerKernelInsertResult
 {
     PlayerKernelInsertResult_Ok = 0,

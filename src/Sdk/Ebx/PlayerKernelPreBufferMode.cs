@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Immediate is zero, so the default pre-buffers at once.
 /// </summary>
-[global::EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "AudioCore"),
- global::GuidAttribute("a6514475-28fc-387a-35c3-d1967962b0ce"),
- global::HashAttribute(unchecked((int)188666062))]
+[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "AudioCore"),
+ GuidAttribute("a6514475-28fc-387a-35c3-d1967962b0ce"),
+ HashAttribute(unchecked((int)188666062))]
 public enum PlayerKernelPreBufferMode
 {
     PlayerKernelPreBufferMode_Immediate = 0,

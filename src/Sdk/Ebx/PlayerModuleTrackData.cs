@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		[Hash(-1564503592)]
 		[EbxFieldMeta(68, 64, typeof(PlayerModuleTrackKeyframe), true, 49)]
 		[FieldIndex(10)]
-		public System.Collections.Generic.List<Sdk.PointerRef> Keyframes
+		public System.Collections.Generic.List<PointerRef> Keyframes
 		{
 			get
 			{
@@ -28,6 +28,6 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected System.Collections.Generic.List<Sdk.PointerRef> _Keyframes = new System.Collections.Generic.List<Sdk.PointerRef>();
+		protected System.Collections.Generic.List<PointerRef> _Keyframes = new System.Collections.Generic.List<PointerRef>();
 	}
 }

@@ -6,9 +6,9 @@ namespace Sdk.Ebx {
 /// Values run 0 to 9 with no count member. PAP at 9 stands apart from the shot and touch map kinds,
 /// and the Late variants 6 to 8 match the Neg maps 3 to 5 in order.
 /// </summary>
-[global::EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "TormetroBroadcastingShared"),
- global::GuidAttribute("03e11162-8881-5739-f041-96343915c05b"),
- global::HashAttribute(unchecked((int)1001736601))]
+[EbxClassMetaAttribute(unchecked((ushort)(16384 | 128 | 4 | 1)), 4, 4, "TormetroBroadcastingShared"),
+ GuidAttribute("03e11162-8881-5739-f041-96343915c05b"),
+ HashAttribute(unchecked((int)1001736601))]
 public enum PlayerPerfAnalysisTypes
 {
     PlayerPerfAnalysisTypes_Atk_Pos_ShotMap = 0,

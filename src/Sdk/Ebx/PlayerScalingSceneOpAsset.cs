@@ -4,32 +4,32 @@ namespace Sdk.Ebx {
 	/// block, so the size value is not the end of the data; keep offsets and field indexes in step
 	/// with the file layout.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)176, "AnimationTORMETRO")]
-	[global::GuidAttribute("690b01fe-5868-12d0-4627-c25aff3d63ae")]
-	[global::TypeInfoGuidAttribute("12d05868-2746-5ac2-ff3d-63ae43178a32")]
-	[global::HashAttribute(-1482851238)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)176, "AnimationTORMETRO")]
+	[GuidAttribute("690b01fe-5868-12d0-4627-c25aff3d63ae")]
+	[TypeInfoGuidAttribute("12d05868-2746-5ac2-ff3d-63ae43178a32")]
+	[HashAttribute(-1482851238)]
 	public class PlayerScalingSceneOpAsset : SceneOpAsset
 	{
 		/// <summary>
 		/// Each PointerRef slot is 8 bytes wide: offsets step 48, 56, 64 up to 168 for the sixteen
 		/// references.
 		/// </summary>
-		protected Sdk.PointerRef _PlayerBodyTypeAsset;
-		protected Sdk.PointerRef _SceneOpEnabled;
-		protected Sdk.PointerRef _UseCinematicsScaling;
-		protected Sdk.PointerRef _UseDBScaleOverride;
-		protected Sdk.PointerRef _PlayerBodyTypeID;
-		protected Sdk.PointerRef _PlayerHeightInCm;
-		protected Sdk.PointerRef _PlayerGender;
-		protected Sdk.PointerRef _ScalingMultiplier;
-		protected Sdk.PointerRef _ForceUniformScaling;
-		protected Sdk.PointerRef _ForceScalingDisabled;
-		protected Sdk.PointerRef _StandingHeightInCm;
-		protected Sdk.PointerRef _HipHeightAdjustment;
-		protected Sdk.PointerRef _UseHeightScaleOverride;
-		protected Sdk.PointerRef _HeightScaleOverride;
-		protected Sdk.PointerRef _DNNIKSceneOpForCharacterization;
-		protected Sdk.PointerRef _TriggerCharacterization;
+		protected PointerRef _PlayerBodyTypeAsset;
+		protected PointerRef _SceneOpEnabled;
+		protected PointerRef _UseCinematicsScaling;
+		protected PointerRef _UseDBScaleOverride;
+		protected PointerRef _PlayerBodyTypeID;
+		protected PointerRef _PlayerHeightInCm;
+		protected PointerRef _PlayerGender;
+		protected PointerRef _ScalingMultiplier;
+		protected PointerRef _ForceUniformScaling;
+		protected PointerRef _ForceScalingDisabled;
+		protected PointerRef _StandingHeightInCm;
+		protected PointerRef _HipHeightAdjustment;
+		protected PointerRef _UseHeightScaleOverride;
+		protected PointerRef _HeightScaleOverride;
+		protected PointerRef _DNNIKSceneOpForCharacterization;
+		protected PointerRef _TriggerCharacterization;
 		/// <summary>
 		/// After the pointer block the plain values start at 176: the enum takes 4 bytes, then
 		/// nineteen floats at 4 bytes each run from 180 to 252.
@@ -66,10 +66,10 @@ namespace Sdk.Ebx {
 		/// Field index 2 is the first one here; lower indexes belong to the base class, so new
 		/// fields must not reuse them.
 		/// </summary>
-		[global::HashAttribute(1424036692)]
-		[global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(BodyTypeDataAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
-		public Sdk.PointerRef PlayerBodyTypeAsset
+		[HashAttribute(1424036692)]
+		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(BodyTypeDataAsset), false, (ushort)0)]
+		[FieldIndexAttribute(2)]
+		public PointerRef PlayerBodyTypeAsset
 		{
 			get
 			{
@@ -84,10 +84,10 @@ namespace Sdk.Ebx {
 		/// This and the other BoolAsset, IntegerAsset and FloatAsset references hold a pointer to a
 		/// value asset, not the value itself, so they can be null when unset.
 		/// </summary>
-		[global::HashAttribute(730606218)]
-		[global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(BoolAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
-		public Sdk.PointerRef SceneOpEnabled
+		[HashAttribute(730606218)]
+		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(BoolAsset), false, (ushort)0)]
+		[FieldIndexAttribute(3)]
+		public PointerRef SceneOpEnabled
 		{
 			get
 			{
@@ -98,10 +98,10 @@ namespace Sdk.Ebx {
 				_SceneOpEnabled = value;
 			}
 		}
-		[global::HashAttribute(-797137355)]
-		[global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(BoolAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
-		public Sdk.PointerRef UseCinematicsScaling
+		[HashAttribute(-797137355)]
+		[EbxFieldMetaAttribute((ushort)49, 64u, typeof(BoolAsset), false, (ushort)0)]
+		[FieldIndexAttribute(4)]
+		public PointerRef UseCinematicsScaling
 		{
 			get
 			{
@@ -112,10 +112,10 @@ namespace Sdk.Ebx {
 				_UseCinematicsScaling = value;
 			}
 		}
-		[global::HashAttribute(-991425583)]
-		[global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(BoolAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
-		public Sdk.PointerRef UseDBScaleOverride
+		[HashAttribute(-991425583)]
+		[EbxFieldMetaAttribute((ushort)49, 72u, typeof(BoolAsset), false, (ushort)0)]
+		[FieldIndexAttribute(5)]
+		public PointerRef UseDBScaleOverride
 		{
 			get
 			{
@@ -126,10 +126,10 @@ namespace Sdk.Ebx {
 				_UseDBScaleOverride = value;
 			}
 		}
-		[global::HashAttribute(-85489816)]
-		[global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(IntegerAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
-		public Sdk.PointerRef PlayerBodyTypeID
+		[HashAttribute(-85489816)]
+		[EbxFieldMetaAttribute((ushort)49, 80u, typeof(IntegerAsset), false, (ushort)0)]
+		[FieldIndexAttribute(6)]
+		public PointerRef PlayerBodyTypeID
 		{
 			get
 			{
@@ -140,10 +140,10 @@ namespace Sdk.Ebx {
 				_PlayerBodyTypeID = value;
 			}
 		}
-		[global::HashAttribute(-78775117)]
-		[global::EbxFieldMetaAttribute((ushort)49, 88u, typeof(FloatAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
-		public Sdk.PointerRef PlayerHeightInCm
+		[HashAttribute(-78775117)]
+		[EbxFieldMetaAttribute((ushort)49, 88u, typeof(FloatAsset), false, (ushort)0)]
+		[FieldIndexAttribute(7)]
+		public PointerRef PlayerHeightInCm
 		{
 			get
 			{
@@ -154,10 +154,10 @@ namespace Sdk.Ebx {
 				_PlayerHeightInCm = value;
 			}
 		}
-		[global::HashAttribute(1580966638)]
-		[global::EbxFieldMetaAttribute((ushort)49, 96u, typeof(IntegerAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
-		public Sdk.PointerRef PlayerGender
+		[HashAttribute(1580966638)]
+		[EbxFieldMetaAttribute((ushort)49, 96u, typeof(IntegerAsset), false, (ushort)0)]
+		[FieldIndexAttribute(8)]
+		public PointerRef PlayerGender
 		{
 			get
 			{
@@ -172,10 +172,10 @@ namespace Sdk.Ebx {
 		/// The multiplier is read through a FloatAsset reference, unlike the inline float
 		/// adjustments below.
 		/// </summary>
-		[global::HashAttribute(1823479421)]
-		[global::EbxFieldMetaAttribute((ushort)49, 104u, typeof(FloatAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
-		public Sdk.PointerRef ScalingMultiplier
+		[HashAttribute(1823479421)]
+		[EbxFieldMetaAttribute((ushort)49, 104u, typeof(FloatAsset), false, (ushort)0)]
+		[FieldIndexAttribute(9)]
+		public PointerRef ScalingMultiplier
 		{
 			get
 			{
@@ -186,10 +186,10 @@ namespace Sdk.Ebx {
 				_ScalingMultiplier = value;
 			}
 		}
-		[global::HashAttribute(-819782160)]
-		[global::EbxFieldMetaAttribute((ushort)49, 112u, typeof(BoolAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
-		public Sdk.PointerRef ForceUniformScaling
+		[HashAttribute(-819782160)]
+		[EbxFieldMetaAttribute((ushort)49, 112u, typeof(BoolAsset), false, (ushort)0)]
+		[FieldIndexAttribute(10)]
+		public PointerRef ForceUniformScaling
 		{
 			get
 			{
@@ -200,10 +200,10 @@ namespace Sdk.Ebx {
 				_ForceUniformScaling = value;
 			}
 		}
-		[global::HashAttribute(792272560)]
-		[global::EbxFieldMetaAttribute((ushort)49, 120u, typeof(BoolAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
-		public Sdk.PointerRef ForceScalingDisabled
+		[HashAttribute(792272560)]
+		[EbxFieldMetaAttribute((ushort)49, 120u, typeof(BoolAsset), false, (ushort)0)]
+		[FieldIndexAttribute(11)]
+		public PointerRef ForceScalingDisabled
 		{
 			get
 			{
@@ -214,10 +214,10 @@ namespace Sdk.Ebx {
 				_ForceScalingDisabled = value;
 			}
 		}
-		[global::HashAttribute(440396219)]
-		[global::EbxFieldMetaAttribute((ushort)49, 128u, typeof(FloatAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
-		public Sdk.PointerRef StandingHeightInCm
+		[HashAttribute(440396219)]
+		[EbxFieldMetaAttribute((ushort)49, 128u, typeof(FloatAsset), false, (ushort)0)]
+		[FieldIndexAttribute(12)]
+		public PointerRef StandingHeightInCm
 		{
 			get
 			{
@@ -228,10 +228,10 @@ namespace Sdk.Ebx {
 				_StandingHeightInCm = value;
 			}
 		}
-		[global::HashAttribute(1401038991)]
-		[global::EbxFieldMetaAttribute((ushort)49, 136u, typeof(FloatAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(13)]
-		public Sdk.PointerRef HipHeightAdjustment
+		[HashAttribute(1401038991)]
+		[EbxFieldMetaAttribute((ushort)49, 136u, typeof(FloatAsset), false, (ushort)0)]
+		[FieldIndexAttribute(13)]
+		public PointerRef HipHeightAdjustment
 		{
 			get
 			{
@@ -246,10 +246,10 @@ namespace Sdk.Ebx {
 		/// This switch and HeightScaleOverride are separate references; each one is read on its
 		/// own.
 		/// </summary>
-		[global::HashAttribute(549962627)]
-		[global::EbxFieldMetaAttribute((ushort)49, 144u, typeof(BoolAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(14)]
-		public Sdk.PointerRef UseHeightScaleOverride
+		[HashAttribute(549962627)]
+		[EbxFieldMetaAttribute((ushort)49, 144u, typeof(BoolAsset), false, (ushort)0)]
+		[FieldIndexAttribute(14)]
+		public PointerRef UseHeightScaleOverride
 		{
 			get
 			{
@@ -260,10 +260,10 @@ namespace Sdk.Ebx {
 				_UseHeightScaleOverride = value;
 			}
 		}
-		[global::HashAttribute(-1445680831)]
-		[global::EbxFieldMetaAttribute((ushort)49, 152u, typeof(FloatAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(15)]
-		public Sdk.PointerRef HeightScaleOverride
+		[HashAttribute(-1445680831)]
+		[EbxFieldMetaAttribute((ushort)49, 152u, typeof(FloatAsset), false, (ushort)0)]
+		[FieldIndexAttribute(15)]
+		public PointerRef HeightScaleOverride
 		{
 			get
 			{
@@ -274,10 +274,10 @@ namespace Sdk.Ebx {
 				_HeightScaleOverride = value;
 			}
 		}
-		[global::HashAttribute(1363702763)]
-		[global::EbxFieldMetaAttribute((ushort)49, 160u, typeof(DNNIKSceneOpAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(16)]
-		public Sdk.PointerRef DNNIKSceneOpForCharacterization
+		[HashAttribute(1363702763)]
+		[EbxFieldMetaAttribute((ushort)49, 160u, typeof(DNNIKSceneOpAsset), false, (ushort)0)]
+		[FieldIndexAttribute(16)]
+		public PointerRef DNNIKSceneOpForCharacterization
 		{
 			get
 			{
@@ -288,10 +288,10 @@ namespace Sdk.Ebx {
 				_DNNIKSceneOpForCharacterization = value;
 			}
 		}
-		[global::HashAttribute(-204747689)]
-		[global::EbxFieldMetaAttribute((ushort)49, 168u, typeof(BoolAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(17)]
-		public Sdk.PointerRef TriggerCharacterization
+		[HashAttribute(-204747689)]
+		[EbxFieldMetaAttribute((ushort)49, 168u, typeof(BoolAsset), false, (ushort)0)]
+		[FieldIndexAttribute(17)]
+		public PointerRef TriggerCharacterization
 		{
 			get
 			{
@@ -305,9 +305,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Type code 16517 marks an inline enum value, with no target type needed.
 		/// </summary>
-		[global::HashAttribute(1078538821)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 176u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(18)]
+		[HashAttribute(1078538821)]
+		[EbxFieldMetaAttribute((ushort)16517, 176u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(18)]
 		public ExecutionMode ExecMode
 		{
 			get
@@ -323,9 +323,9 @@ namespace Sdk.Ebx {
 		/// Type code 16691 marks an inline float; the same code appears on every float field in
 		/// these files.
 		/// </summary>
-		[global::HashAttribute(-1945888736)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 180u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(19)]
+		[HashAttribute(-1945888736)]
+		[EbxFieldMetaAttribute((ushort)16691, 180u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(19)]
 		public float HeightScale
 		{
 			get
@@ -337,9 +337,9 @@ namespace Sdk.Ebx {
 				_HeightScale = value;
 			}
 		}
-		[global::HashAttribute(-1448859587)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 184u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(20)]
+		[HashAttribute(-1448859587)]
+		[EbxFieldMetaAttribute((ushort)16691, 184u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(20)]
 		public float LegLengthAdj
 		{
 			get
@@ -351,9 +351,9 @@ namespace Sdk.Ebx {
 				_LegLengthAdj = value;
 			}
 		}
-		[global::HashAttribute(-655297032)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 188u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(21)]
+		[HashAttribute(-655297032)]
+		[EbxFieldMetaAttribute((ushort)16691, 188u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(21)]
 		public float HipHeightAdj
 		{
 			get
@@ -365,9 +365,9 @@ namespace Sdk.Ebx {
 				_HipHeightAdj = value;
 			}
 		}
-		[global::HashAttribute(586985043)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 192u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(22)]
+		[HashAttribute(586985043)]
+		[EbxFieldMetaAttribute((ushort)16691, 192u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(22)]
 		public float HipWidthAdj
 		{
 			get
@@ -379,9 +379,9 @@ namespace Sdk.Ebx {
 				_HipWidthAdj = value;
 			}
 		}
-		[global::HashAttribute(320833931)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 196u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(23)]
+		[HashAttribute(320833931)]
+		[EbxFieldMetaAttribute((ushort)16691, 196u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(23)]
 		public float SpineLengthAdj
 		{
 			get
@@ -393,9 +393,9 @@ namespace Sdk.Ebx {
 				_SpineLengthAdj = value;
 			}
 		}
-		[global::HashAttribute(-439576334)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 200u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(24)]
+		[HashAttribute(-439576334)]
+		[EbxFieldMetaAttribute((ushort)16691, 200u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(24)]
 		public float Spine1LengthAdj
 		{
 			get
@@ -407,9 +407,9 @@ namespace Sdk.Ebx {
 				_Spine1LengthAdj = value;
 			}
 		}
-		[global::HashAttribute(-1428122291)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 204u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(25)]
+		[HashAttribute(-1428122291)]
+		[EbxFieldMetaAttribute((ushort)16691, 204u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(25)]
 		public float Spine2LengthAdj
 		{
 			get
@@ -421,9 +421,9 @@ namespace Sdk.Ebx {
 				_Spine2LengthAdj = value;
 			}
 		}
-		[global::HashAttribute(-1809166896)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 208u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(26)]
+		[HashAttribute(-1809166896)]
+		[EbxFieldMetaAttribute((ushort)16691, 208u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(26)]
 		public float Spine3LengthAdj
 		{
 			get
@@ -435,9 +435,9 @@ namespace Sdk.Ebx {
 				_Spine3LengthAdj = value;
 			}
 		}
-		[global::HashAttribute(726437473)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 212u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(27)]
+		[HashAttribute(726437473)]
+		[EbxFieldMetaAttribute((ushort)16691, 212u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(27)]
 		public float Shoulder1WidthAdj
 		{
 			get
@@ -449,9 +449,9 @@ namespace Sdk.Ebx {
 				_Shoulder1WidthAdj = value;
 			}
 		}
-		[global::HashAttribute(-2144977873)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 216u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(28)]
+		[HashAttribute(-2144977873)]
+		[EbxFieldMetaAttribute((ushort)16691, 216u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(28)]
 		public float Shoulder1HeightAdj
 		{
 			get
@@ -463,9 +463,9 @@ namespace Sdk.Ebx {
 				_Shoulder1HeightAdj = value;
 			}
 		}
-		[global::HashAttribute(1493093183)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 220u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(29)]
+		[HashAttribute(1493093183)]
+		[EbxFieldMetaAttribute((ushort)16691, 220u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(29)]
 		public float Shoulder2WidthAdj
 		{
 			get
@@ -477,9 +477,9 @@ namespace Sdk.Ebx {
 				_Shoulder2WidthAdj = value;
 			}
 		}
-		[global::HashAttribute(1156222439)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 224u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(30)]
+		[HashAttribute(1156222439)]
+		[EbxFieldMetaAttribute((ushort)16691, 224u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(30)]
 		public float ArmLengthAdj
 		{
 			get
@@ -491,9 +491,9 @@ namespace Sdk.Ebx {
 				_ArmLengthAdj = value;
 			}
 		}
-		[global::HashAttribute(1791896140)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 228u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(31)]
+		[HashAttribute(1791896140)]
+		[EbxFieldMetaAttribute((ushort)16691, 228u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(31)]
 		public float ForearmLengthAdj
 		{
 			get
@@ -505,9 +505,9 @@ namespace Sdk.Ebx {
 				_ForearmLengthAdj = value;
 			}
 		}
-		[global::HashAttribute(-31401611)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 232u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(32)]
+		[HashAttribute(-31401611)]
+		[EbxFieldMetaAttribute((ushort)16691, 232u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(32)]
 		public float NeckLengthAdj
 		{
 			get
@@ -519,9 +519,9 @@ namespace Sdk.Ebx {
 				_NeckLengthAdj = value;
 			}
 		}
-		[global::HashAttribute(1763349971)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 236u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(33)]
+		[HashAttribute(1763349971)]
+		[EbxFieldMetaAttribute((ushort)16691, 236u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(33)]
 		public float Neck1LengthAdj
 		{
 			get
@@ -533,9 +533,9 @@ namespace Sdk.Ebx {
 				_Neck1LengthAdj = value;
 			}
 		}
-		[global::HashAttribute(-408034513)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 240u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(34)]
+		[HashAttribute(-408034513)]
+		[EbxFieldMetaAttribute((ushort)16691, 240u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(34)]
 		public float HeadLengthAdj
 		{
 			get
@@ -547,9 +547,9 @@ namespace Sdk.Ebx {
 				_HeadLengthAdj = value;
 			}
 		}
-		[global::HashAttribute(-787247310)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 244u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(35)]
+		[HashAttribute(-787247310)]
+		[EbxFieldMetaAttribute((ushort)16691, 244u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(35)]
 		public float HeadScale
 		{
 			get
@@ -561,9 +561,9 @@ namespace Sdk.Ebx {
 				_HeadScale = value;
 			}
 		}
-		[global::HashAttribute(-1411416408)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 248u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(36)]
+		[HashAttribute(-1411416408)]
+		[EbxFieldMetaAttribute((ushort)16691, 248u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(36)]
 		public float HandScale
 		{
 			get
@@ -575,9 +575,9 @@ namespace Sdk.Ebx {
 				_HandScale = value;
 			}
 		}
-		[global::HashAttribute(-975673769)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 252u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(37)]
+		[HashAttribute(-975673769)]
+		[EbxFieldMetaAttribute((ushort)16691, 252u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(37)]
 		public float FootScale
 		{
 			get
@@ -592,9 +592,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Type code 16547 marks an inline bool stored as a single byte.
 		/// </summary>
-		[global::HashAttribute(1559253767)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 256u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(38)]
+		[HashAttribute(1559253767)]
+		[EbxFieldMetaAttribute((ushort)16547, 256u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(38)]
 		public bool EnableScaling
 		{
 			get
@@ -606,9 +606,9 @@ namespace Sdk.Ebx {
 				_EnableScaling = value;
 			}
 		}
-		[global::HashAttribute(10514193)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 257u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(39)]
+		[HashAttribute(10514193)]
+		[EbxFieldMetaAttribute((ushort)16547, 257u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(39)]
 		public bool EnableHipsYScaling
 		{
 			get
@@ -620,9 +620,9 @@ namespace Sdk.Ebx {
 				_EnableHipsYScaling = value;
 			}
 		}
-		[global::HashAttribute(-1360636168)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 258u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(40)]
+		[HashAttribute(-1360636168)]
+		[EbxFieldMetaAttribute((ushort)16547, 258u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(40)]
 		public bool DoSanityChecks
 		{
 			get
@@ -634,9 +634,9 @@ namespace Sdk.Ebx {
 				_DoSanityChecks = value;
 			}
 		}
-		[global::HashAttribute(691186120)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 259u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(41)]
+		[HashAttribute(691186120)]
+		[EbxFieldMetaAttribute((ushort)16547, 259u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(41)]
 		public bool EnableNonCriticalAsserts
 		{
 			get
@@ -648,9 +648,9 @@ namespace Sdk.Ebx {
 				_EnableNonCriticalAsserts = value;
 			}
 		}
-		[global::HashAttribute(379222916)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 260u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(42)]
+		[HashAttribute(379222916)]
+		[EbxFieldMetaAttribute((ushort)16547, 260u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(42)]
 		public bool EnableGlobalOverride
 		{
 			get

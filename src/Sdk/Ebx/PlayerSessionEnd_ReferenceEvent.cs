@@ -2,10 +2,10 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Has no fields of its own; the 24-byte size comes from the telemetry base event.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameShared")]
-	[global::GuidAttribute("dbc85e45-3ad5-fc43-1684-b197a26447b2")]
-	[global::TypeInfoGuidAttribute("fc433ad5-8416-97b1-a264-47b28edcdf06")]
-	[global::HashAttribute(297805667)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameShared")]
+	[GuidAttribute("dbc85e45-3ad5-fc43-1684-b197a26447b2")]
+	[TypeInfoGuidAttribute("fc433ad5-8416-97b1-a264-47b28edcdf06")]
+	[HashAttribute(297805667)]
 	public class PlayerSessionEnd_ReferenceEvent : TelemetrySdk3Event
 	{
 	}

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
 	/// Field offsets 40 to 92 are laid out in the game file; editing order or types changes how
 	/// existing files are read.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)72, "AnimationTORMETROPhysicsBase")]
-	[global::GuidAttribute("d0034dbf-22ec-fb1a-b4b2-89e6ab2eb0b8")]
-	[global::TypeInfoGuidAttribute("fb1a22ec-b2b4-e689-ab2e-b0b85eb31e25")]
-	[global::HashAttribute(-1812703264)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)72, "AnimationTORMETROPhysicsBase")]
+	[GuidAttribute("d0034dbf-22ec-fb1a-b4b2-89e6ab2eb0b8")]
+	[TypeInfoGuidAttribute("fb1a22ec-b2b4-e689-ab2e-b0b85eb31e25")]
+	[HashAttribute(-1812703264)]
 	public class PlayerTensionPresetAsset : AntAsset
 	{
 		/// <summary>
@@ -30,9 +30,9 @@ namespace Sdk.Ebx {
 		/// Type code 68 with the array flag set marks an array; the element code 16691 makes it a
 		/// float array held at offset 40.
 		/// </summary>
-		[global::HashAttribute(550022214)]
-		[global::EbxFieldMetaAttribute((ushort)68, 40u, (System.Type)null, true, (ushort)16691)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(550022214)]
+		[EbxFieldMetaAttribute((ushort)68, 40u, (System.Type)null, true, (ushort)16691)]
+		[FieldIndexAttribute(1)]
 		public System.Collections.Generic.List<float> PartForceMultipliers
 		{
 			get
@@ -48,9 +48,9 @@ namespace Sdk.Ebx {
 		/// After the 8-byte array slot at 40, the twelve floats follow at 4-byte steps: 48, 52, and
 		/// on up to 92.
 		/// </summary>
-		[global::HashAttribute(-3282749)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 48u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-3282749)]
+		[EbxFieldMetaAttribute((ushort)16691, 48u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public float DefaultBodyTension
 		{
 			get
@@ -62,9 +62,9 @@ namespace Sdk.Ebx {
 				_DefaultBodyTension = value;
 			}
 		}
-		[global::HashAttribute(-878364982)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 52u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-878364982)]
+		[EbxFieldMetaAttribute((ushort)16691, 52u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public float BodyTensionPullBackAccel
 		{
 			get
@@ -76,9 +76,9 @@ namespace Sdk.Ebx {
 				_BodyTensionPullBackAccel = value;
 			}
 		}
-		[global::HashAttribute(-939554691)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 56u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-939554691)]
+		[EbxFieldMetaAttribute((ushort)16691, 56u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public float HipsTwistForceMultiplier
 		{
 			get
@@ -90,9 +90,9 @@ namespace Sdk.Ebx {
 				_HipsTwistForceMultiplier = value;
 			}
 		}
-		[global::HashAttribute(1300306935)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 60u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(1300306935)]
+		[EbxFieldMetaAttribute((ushort)16691, 60u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public float HipsSwingForceMultiplier
 		{
 			get
@@ -104,9 +104,9 @@ namespace Sdk.Ebx {
 				_HipsSwingForceMultiplier = value;
 			}
 		}
-		[global::HashAttribute(627914586)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 64u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(627914586)]
+		[EbxFieldMetaAttribute((ushort)16691, 64u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public float HipsPullbackLinear
 		{
 			get
@@ -118,9 +118,9 @@ namespace Sdk.Ebx {
 				_HipsPullbackLinear = value;
 			}
 		}
-		[global::HashAttribute(2097613041)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 68u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(2097613041)]
+		[EbxFieldMetaAttribute((ushort)16691, 68u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public float HipsPullbackAngular
 		{
 			get
@@ -132,9 +132,9 @@ namespace Sdk.Ebx {
 				_HipsPullbackAngular = value;
 			}
 		}
-		[global::HashAttribute(-1275711046)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 72u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-1275711046)]
+		[EbxFieldMetaAttribute((ushort)16691, 72u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public float HipsLinearXZTensionOverride
 		{
 			get
@@ -146,9 +146,9 @@ namespace Sdk.Ebx {
 				_HipsLinearXZTensionOverride = value;
 			}
 		}
-		[global::HashAttribute(-899220430)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 76u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-899220430)]
+		[EbxFieldMetaAttribute((ushort)16691, 76u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public float HipsLinearYTensionOverride
 		{
 			get
@@ -160,9 +160,9 @@ namespace Sdk.Ebx {
 				_HipsLinearYTensionOverride = value;
 			}
 		}
-		[global::HashAttribute(948175296)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 80u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(948175296)]
+		[EbxFieldMetaAttribute((ushort)16691, 80u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public float HipsAngularSwingTensionOverride
 		{
 			get
@@ -174,9 +174,9 @@ namespace Sdk.Ebx {
 				_HipsAngularSwingTensionOverride = value;
 			}
 		}
-		[global::HashAttribute(-1262933275)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 84u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(-1262933275)]
+		[EbxFieldMetaAttribute((ushort)16691, 84u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public float HipsAngularTwistTensionOverride
 		{
 			get
@@ -188,9 +188,9 @@ namespace Sdk.Ebx {
 				_HipsAngularTwistTensionOverride = value;
 			}
 		}
-		[global::HashAttribute(-2096039699)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 88u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(-2096039699)]
+		[EbxFieldMetaAttribute((ushort)16691, 88u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(12)]
 		public float BodyMassMultiplier
 		{
 			get
@@ -202,9 +202,9 @@ namespace Sdk.Ebx {
 				_BodyMassMultiplier = value;
 			}
 		}
-		[global::HashAttribute(-202067689)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 92u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(-202067689)]
+		[EbxFieldMetaAttribute((ushort)16691, 92u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(13)]
 		public float ArmFrictionAdjust
 		{
 			get

@@ -1,19 +1,19 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "AnimationStateflow")]
-	[global::GuidAttribute("56be8725-6356-fd99-877a-e4aebbe6bdb5")]
-	[global::TypeInfoGuidAttribute("fd996356-7a87-aee4-bbe6-bdb57f19adb3")]
-	[global::HashAttribute(1331289322)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "AnimationStateflow")]
+	[GuidAttribute("56be8725-6356-fd99-877a-e4aebbe6bdb5")]
+	[TypeInfoGuidAttribute("fd996356-7a87-aee4-bbe6-bdb57f19adb3")]
+	[HashAttribute(1331289322)]
 	public class PlaylistChooserPolicyAsset : ChooserPolicyAsset
 	{
-		protected Sdk.PointerRef _RandomValueAssetOverride;
+		protected PointerRef _RandomValueAssetOverride;
 		protected PlaylistMode _PlaylistModeOption;
 		/// <summary>
 		/// The referenced asset must be a RandomValueAsset; an unset reference stays null.
 		/// </summary>
-		[global::HashAttribute(686096901)]
-		[global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(RandomValueAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
-		public Sdk.PointerRef RandomValueAssetOverride
+		[HashAttribute(686096901)]
+		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(RandomValueAsset), false, (ushort)0)]
+		[FieldIndexAttribute(1)]
+		public PointerRef RandomValueAssetOverride
 		{
 			get
 			{
@@ -28,9 +28,9 @@ namespace Sdk.Ebx {
 		/// The enum follows the 8-byte pointer, so it sits at 56, inside the class size of 24 only
 		/// counted from the base data.
 		/// </summary>
-		[global::HashAttribute(-2097753011)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 56u, (System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-2097753011)]
+		[EbxFieldMetaAttribute((ushort)16517, 56u, (System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public PlaylistMode PlaylistModeOption
 		{
 			get

@@ -10,7 +10,7 @@ namespace Sdk.Ebx
     /// </summary>
     [EbxClassMeta(49, 8, 24, "MovieBase")]
     [Guid("8d8bc594-bd7b-9dd6-de9d-02b4879315cb")]
-    [global::Hash(-1936372493)]
+    [Hash(-1936372493)]
     public class PlaylistItem : DataContainer
     {
         #region Fields
@@ -23,9 +23,9 @@ namespace Sdk.Ebx
         #endregion
 
         #region Properties
-            [global::IsTransient]
-            [global::DisplayName("Id")]
-            [global::Category("Annotations")]
+            [IsTransient]
+            [DisplayName("Id")]
+            [Category("Annotations")]
             [EbxFieldMeta(8310, 8, null, false, 0)]
             [FieldIndex(-2)]
             public CString __Id
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
                     __id = value;
                 }
             }
-            [global::Hash(1311829619)]
+            [Hash(1311829619)]
             [EbxFieldMeta(115, 24, null, false, 0)]
             [FieldIndex(1)]
             public CString Name
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
             /// <summary>
             /// PlayCount is a signed int and no range is enforced on it.
             /// </summary>
-            [global::Hash(-1441240732)]
+            [Hash(-1441240732)]
             [EbxFieldMeta(16627, 32, null, false, 0)]
             [FieldIndex(0)]
             public int PlayCount
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
                 }
             }
 
-            [global::Hash(-1094879659)]
+            [Hash(-1094879659)]
             [EbxFieldMeta(16547, 36, null, false, 0)]
             [FieldIndex(3)]
             public bool UseRenderSideTiming
@@ -110,7 +110,7 @@ namespace Sdk.Ebx
                 }
             }
 
-            [global::Hash(-830144514)]
+            [Hash(-830144514)]
             [EbxFieldMeta(16547, 37, null, false, 0)]
             [FieldIndex(2)]
             public bool ShowInSchematic

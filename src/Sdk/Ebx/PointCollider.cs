@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
 	/// A value record laid out in the order of the field-meta offsets below: Position at 16,
 	/// ColliderId at 32 and the floats at 48, 52 and 56. Each Vec4 slot is 16 bytes wide.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16418 /*0x4022*/, (byte)16 /*0x10*/, (ushort)64 /*0x40*/, "Grass")]
-	[global::GuidAttribute("1ee26abf-784b-33d6-2ebd-e0b3f6a9efe3")]
-	[global::HashAttribute(1616117654)]
+	[EbxClassMetaAttribute((ushort)16418 /*0x4022*/, (byte)16 /*0x10*/, (ushort)64 /*0x40*/, "Grass")]
+	[GuidAttribute("1ee26abf-784b-33d6-2ebd-e0b3f6a9efe3")]
+	[HashAttribute(1616117654)]
 	public class PointCollider
 	{
 		/// <summary>
@@ -19,9 +19,9 @@ namespace Sdk.Ebx {
 		protected float _Strength;
 		protected float _DistanceAttenuation;
 
-		[global::HashAttribute(-800220519)]
-		[global::EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)0, null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-800220519)]
+		[EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)0, null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(2)]
 		public global::Vec4 MotionAndStrength
 		{
 			get
@@ -34,9 +34,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-612271407)]
-		[global::EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)16 /*0x10*/, null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-612271407)]
+		[EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)16 /*0x10*/, null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(0)]
 		public global::Vec4 Position
 		{
 			get
@@ -49,9 +49,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-2000287421)]
-		[global::EbxFieldMetaAttribute((ushort)16723 /*0x4153*/, (uint)32 /*0x20*/, null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-2000287421)]
+		[EbxFieldMetaAttribute((ushort)16723 /*0x4153*/, (uint)32 /*0x20*/, null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(1)]
 		public global::System.Guid ColliderId
 		{
 			get
@@ -64,9 +64,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1857189748)]
-		[global::EbxFieldMetaAttribute((ushort)16691 /*0x4133*/, (uint)48 /*0x30*/, null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(1857189748)]
+		[EbxFieldMetaAttribute((ushort)16691 /*0x4133*/, (uint)48 /*0x30*/, null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(5)]
 		public float RootRelStrength
 		{
 			get
@@ -79,9 +79,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1752483411)]
-		[global::EbxFieldMetaAttribute((ushort)16691 /*0x4133*/, (uint)52 /*0x34*/, null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-1752483411)]
+		[EbxFieldMetaAttribute((ushort)16691 /*0x4133*/, (uint)52 /*0x34*/, null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(4)]
 		public float Strength
 		{
 			get
@@ -94,9 +94,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1939343918)]
-		[global::EbxFieldMetaAttribute((ushort)16691 /*0x4133*/, (uint)56 /*0x38*/, null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1939343918)]
+		[EbxFieldMetaAttribute((ushort)16691 /*0x4133*/, (uint)56 /*0x38*/, null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(3)]
 		public float DistanceAttenuation
 		{
 			get

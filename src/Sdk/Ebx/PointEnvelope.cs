@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
 	/// A data container holding an ordered list of envelope points stored inline, as the array flag
 	/// on Points shows.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49 /*0x0031*/, (byte)8 /*0x08*/, (ushort)16 /*0x0010*/, "AudioLegacy")]
-	[global::GuidAttribute("6ceeb908-c2cb-6219-bb68-29efaf711e9b")]
-	[global::HashAttribute(-1349592591)]
+	[EbxClassMetaAttribute((ushort)49 /*0x0031*/, (byte)8 /*0x08*/, (ushort)16 /*0x0010*/, "AudioLegacy")]
+	[GuidAttribute("6ceeb908-c2cb-6219-bb68-29efaf711e9b")]
+	[HashAttribute(-1349592591)]
 	public class PointEnvelope : global::DataContainer
 	{
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.PointEnvelopePoint> _Points = new global::System.Collections.Generic.List<global::Sdk.Ebx.PointEnvelopePoint>();
@@ -14,12 +14,12 @@ namespace Sdk.Ebx {
 		/// Transient annotation shown as Id. It reads through GetId, so an unset id still displays
 		/// a name.
 		/// </summary>
-		[global::IsTransientAttribute]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute((ushort)8310 /*0x2076*/, (uint)8 /*0x08*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(-2)]
-		public global::CString __Id
+		[IsTransientAttribute]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute((ushort)8310 /*0x2076*/, (uint)8 /*0x08*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(-2)]
+		public CString __Id
 		{
 			get
 			{
@@ -31,11 +31,11 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		protected global::CString __id;
+		protected CString __id;
 
-		[global::HashAttribute(419652755)]
-		[global::EbxFieldMetaAttribute((ushort)68 /*0x0044*/, (uint)24 /*0x18*/, typeof(global::Sdk.Ebx.PointEnvelopePoint), (bool)true, (ushort)16418 /*0x4022*/)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(419652755)]
+		[EbxFieldMetaAttribute((ushort)68 /*0x0044*/, (uint)24 /*0x18*/, typeof(global::Sdk.Ebx.PointEnvelopePoint), (bool)true, (ushort)16418 /*0x4022*/)]
+		[FieldIndexAttribute(0)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.PointEnvelopePoint> Points
 		{
 			get
@@ -53,20 +53,20 @@ namespace Sdk.Ebx {
 		/// class attribute gives a non-empty namespace, the name is prefixed with it, for example
 		/// "AudioLegacy.PointEnvelope". A non-empty __id is returned unchanged.
 		/// </summary>
-		protected virtual global::CString GetId()
+		protected virtual CString GetId()
 		{
 			if ((string)__id == "")
 			{
-				global::EbxClassMetaAttribute classAttribute;
-				if (global::GlobalAttributes.DisplayModuleInClassId == true && (classAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType())) != null)
+				EbxClassMetaAttribute classAttribute;
+				if (GlobalAttributes.DisplayModuleInClassId == true && (classAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType())) != null)
 				{
 					string displayId = classAttribute.Namespace;
 					if (displayId != "")
 					{
-						return (global::CString)(displayId + "." + GetType().Name);
+						return (CString)(displayId + "." + GetType().Name);
 					}
 				}
-				return (global::CString)GetType().Name;
+				return (CString)GetType().Name;
 			}
 			return __id;
 		}

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
 	/// Point light data extending LocalLightEntityData. Its own fields occupy offsets 112 through
 	/// 192, after the inherited ones.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49 /*0x0031*/, (byte)16 /*0x10*/, (ushort)192 /*0x00C0*/, "WorldBase")]
-	[global::GuidAttribute("9785f711-e676-ea9a-9fd8-00146ed5e43c")]
-	[global::HashAttribute(1848706227)]
+	[EbxClassMetaAttribute((ushort)49 /*0x0031*/, (byte)16 /*0x10*/, (ushort)192 /*0x00C0*/, "WorldBase")]
+	[GuidAttribute("9785f711-e676-ea9a-9fd8-00146ed5e43c")]
+	[HashAttribute(1848706227)]
 	public class PointLightEntityData : global::Sdk.Ebx.LocalLightEntityData
 	{
 		/// <summary>
@@ -40,9 +40,9 @@ namespace Sdk.Ebx {
 		protected bool _DirectLightEnable;
 		protected bool _SpecularEnable;
 
-		[global::HashAttribute(-274670312)]
-		[global::EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)112 /*0x0070*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-274670312)]
+		[EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)112 /*0x0070*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(5)]
 		public global::Vec3 Color
 		{
 			get
@@ -55,9 +55,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(106569212)]
-		[global::EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)128 /*0x0080*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(106569212)]
+		[EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)128 /*0x0080*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(14)]
 		public global::Vec3 ParticleColorScale
 		{
 			get
@@ -70,9 +70,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-414735687)]
-		[global::EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)144 /*0x0090*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(-414735687)]
+		[EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)144 /*0x0090*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(13)]
 		public global::Vec3 EnlightenColorScale
 		{
 			get
@@ -85,9 +85,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(218186221)]
-		[global::EbxFieldMetaAttribute((ushort)16691 /*0x4133*/, (uint)160 /*0x00A0*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(218186221)]
+		[EbxFieldMetaAttribute((ushort)16691 /*0x4133*/, (uint)160 /*0x00A0*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(3)]
 		public float Width
 		{
 			get
@@ -100,9 +100,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-199246828)]
-		[global::EbxFieldMetaAttribute((ushort)16691 /*0x4133*/, (uint)164 /*0x00A4*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(17)]
+		[HashAttribute(-199246828)]
+		[EbxFieldMetaAttribute((ushort)16691 /*0x4133*/, (uint)164 /*0x00A4*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(17)]
 		public float ShadowUserSortPriority
 		{
 			get
@@ -119,9 +119,9 @@ namespace Sdk.Ebx {
 		/// Shares offset 168 with no other field. Reordering the fields here does not change the
 		/// offsets, which come only from the attributes.
 		/// </summary>
-		[global::HashAttribute(-140683229)]
-		[global::EbxFieldMetaAttribute((ushort)16643 /*0x40FB*/, (uint)168 /*0x00A8*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(16)]
+		[HashAttribute(-140683229)]
+		[EbxFieldMetaAttribute((ushort)16643 /*0x40FB*/, (uint)168 /*0x00A8*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(16)]
 		public uint ShadowCacheUpdateCounter
 		{
 			get
@@ -134,9 +134,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1482574217)]
-		[global::EbxFieldMetaAttribute((ushort)16691 /*0x4133*/, (uint)172 /*0x00AC*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-1482574217)]
+		[EbxFieldMetaAttribute((ushort)16691 /*0x4133*/, (uint)172 /*0x00AC*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(7)]
 		public float Intensity
 		{
 			get
@@ -149,9 +149,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1234192038)]
-		[global::EbxFieldMetaAttribute((ushort)16691 /*0x4133*/, (uint)176 /*0x00B0*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(1234192038)]
+		[EbxFieldMetaAttribute((ushort)16691 /*0x4133*/, (uint)176 /*0x00B0*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(6)]
 		public float Radius
 		{
 			get
@@ -164,9 +164,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-847448711)]
-		[global::EbxFieldMetaAttribute((ushort)16691 /*0x4133*/, (uint)180 /*0x00B4*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-847448711)]
+		[EbxFieldMetaAttribute((ushort)16691 /*0x4133*/, (uint)180 /*0x00B4*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(8)]
 		public float AttenuationOffset
 		{
 			get
@@ -179,9 +179,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(473120946)]
-		[global::EbxFieldMetaAttribute((ushort)16517 /*0x4085*/, (uint)184 /*0x00B8*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(473120946)]
+		[EbxFieldMetaAttribute((ushort)16517 /*0x4085*/, (uint)184 /*0x00B8*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(11)]
 		public global::Sdk.Ebx.EnlightenColorMode EnlightenColorMode
 		{
 			get
@@ -194,9 +194,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1092464044)]
-		[global::EbxFieldMetaAttribute((ushort)16547 /*0x40A3*/, (uint)188 /*0x00BC*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(-1092464044)]
+		[EbxFieldMetaAttribute((ushort)16547 /*0x40A3*/, (uint)188 /*0x00BC*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(12)]
 		public bool EnlightenEnable
 		{
 			get
@@ -209,9 +209,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1604079665)]
-		[global::EbxFieldMetaAttribute((ushort)16547 /*0x40A3*/, (uint)189 /*0x00BD*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(1604079665)]
+		[EbxFieldMetaAttribute((ushort)16547 /*0x40A3*/, (uint)189 /*0x00BD*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(15)]
 		public bool ShadowCacheEnable
 		{
 			get
@@ -224,9 +224,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(109770083)]
-		[global::EbxFieldMetaAttribute((ushort)16547 /*0x40A3*/, (uint)190 /*0x00BE*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(109770083)]
+		[EbxFieldMetaAttribute((ushort)16547 /*0x40A3*/, (uint)190 /*0x00BE*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(4)]
 		public bool DirectLightmapEnable
 		{
 			get
@@ -239,9 +239,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(553453410)]
-		[global::EbxFieldMetaAttribute((ushort)16547 /*0x40A3*/, (uint)191 /*0x00BF*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(553453410)]
+		[EbxFieldMetaAttribute((ushort)16547 /*0x40A3*/, (uint)191 /*0x00BF*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(9)]
 		public bool DirectLightEnable
 		{
 			get
@@ -254,9 +254,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1246531733)]
-		[global::EbxFieldMetaAttribute((ushort)16547 /*0x40A3*/, (uint)192 /*0x00C0*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(1246531733)]
+		[EbxFieldMetaAttribute((ushort)16547 /*0x40A3*/, (uint)192 /*0x00C0*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(10)]
 		public bool SpecularEnable
 		{
 			get

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Extends the fixed-time blend data with a single selector for the polynomial shape.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49 /*0x0031*/, (byte)8 /*0x08*/, (ushort)48 /*0x0030*/, "CamerasShared")]
-	[global::GuidAttribute("764b7ebf-6e6c-a27e-00a1-b8e99b2cdc75")]
-	[global::HashAttribute(281946330)]
+	[EbxClassMetaAttribute((ushort)49 /*0x0031*/, (byte)8 /*0x08*/, (ushort)48 /*0x0030*/, "CamerasShared")]
+	[GuidAttribute("764b7ebf-6e6c-a27e-00a1-b8e99b2cdc75")]
+	[HashAttribute(281946330)]
 	public class PolynomialCameraBlendData : global::Sdk.Ebx.SimpleFixedTimeCameraBlendData
 	{
 		protected global::Sdk.Ebx.PolynomialCameraBlendType _BlendType;
@@ -13,9 +13,9 @@ namespace Sdk.Ebx {
 		/// Stored at offset 56 after the inherited fields. Values outside the enum's named members
 		/// still round-trip as raw numbers.
 		/// </summary>
-		[global::HashAttribute(702777060)]
-		[global::EbxFieldMetaAttribute((ushort)16517 /*0x4085*/, (uint)56 /*0x0038*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(702777060)]
+		[EbxFieldMetaAttribute((ushort)16517 /*0x4085*/, (uint)56 /*0x0038*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(4)]
 		public global::Sdk.Ebx.PolynomialCameraBlendType BlendType
 		{
 			get

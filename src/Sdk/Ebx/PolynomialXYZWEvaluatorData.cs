@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
 	/// Evaluator data made of seven 16-byte vectors at offsets 48 through 144, each 16 apart, with
 	/// coefficients for each of the four components plus clamps and a scale.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49 /*0x0031*/, (byte)16 /*0x10*/, (ushort)128 /*0x0080*/, "Emitter")]
-	[global::GuidAttribute("0f2a3a19-2113-1ded-778e-f83aaa7b1ad1")]
-	[global::HashAttribute(94557347)]
+	[EbxClassMetaAttribute((ushort)49 /*0x0031*/, (byte)16 /*0x10*/, (ushort)128 /*0x0080*/, "Emitter")]
+	[GuidAttribute("0f2a3a19-2113-1ded-778e-f83aaa7b1ad1")]
+	[HashAttribute(94557347)]
 	public class PolynomialXYZWEvaluatorData : global::EvaluatorData
 	{
 		/// <summary>
@@ -23,9 +23,9 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected global::Vec4 _ScaleValue = new global::Vec4();
 
-		[global::HashAttribute(-1425617234)]
-		[global::EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)48 /*0x0030*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-1425617234)]
+		[EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)48 /*0x0030*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(8)]
 		public global::Vec4 MaxClamp
 		{
 			get
@@ -38,9 +38,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(115304684)]
-		[global::EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)64 /*0x0040*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(115304684)]
+		[EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)64 /*0x0040*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(2)]
 		public global::Vec4 XCoefficients
 		{
 			get
@@ -53,9 +53,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(644118977)]
-		[global::EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)80 /*0x0050*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(644118977)]
+		[EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)80 /*0x0050*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(7)]
 		public global::Vec4 MinClamp
 		{
 			get
@@ -68,9 +68,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(2009014160)]
-		[global::EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)96 /*0x0060*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(2009014160)]
+		[EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)96 /*0x0060*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(5)]
 		public global::Vec4 WCoefficients
 		{
 			get
@@ -83,9 +83,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1332117198)]
-		[global::EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)112 /*0x0070*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1332117198)]
+		[EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)112 /*0x0070*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(3)]
 		public global::Vec4 YCoefficients
 		{
 			get
@@ -98,9 +98,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-933893595)]
-		[global::EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)128 /*0x0080*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-933893595)]
+		[EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)128 /*0x0080*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(4)]
 		public global::Vec4 ZCoefficients
 		{
 			get
@@ -113,9 +113,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(703832983)]
-		[global::EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)144 /*0x0090*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(703832983)]
+		[EbxFieldMetaAttribute((ushort)16418 /*0x4022*/, (uint)144 /*0x0090*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(6)]
 		public global::Vec4 ScaleValue
 		{
 			get

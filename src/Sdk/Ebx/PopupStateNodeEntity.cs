@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Runtime state node with no fields of its own.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49 /*0x0031*/, (byte)4 /*0x04*/, (ushort)0 /*0x0000*/, "TORMETROGameModes")]
-	[global::GuidAttribute("01c9adcd-515e-907b-8a2d-96f7344b8f22")]
-	[global::HashAttribute(1582002343)]
+	[EbxClassMetaAttribute((ushort)49 /*0x0031*/, (byte)4 /*0x04*/, (ushort)0 /*0x0000*/, "TORMETROGameModes")]
+	[GuidAttribute("01c9adcd-515e-907b-8a2d-96f7344b8f22")]
+	[HashAttribute(1582002343)]
 	public class PopupStateNodeEntity : global::Sdk.Ebx.StateNodeEntity
 	{
 	}

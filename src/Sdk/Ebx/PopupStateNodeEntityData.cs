@@ -3,32 +3,32 @@ namespace Sdk.Ebx {
 	/// State node data for a popup. Its five fields start at offset 72: one reference list, then
 	/// four strings 8 bytes apart.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49 /*0x0031*/, (byte)8 /*0x08*/, (ushort)72 /*0x0048*/, "TORMETROGameModesShared")]
-	[global::GuidAttribute("a66d9791-9265-d9e2-24e0-1f3a566b5a00")]
-	[global::HashAttribute(-923422425)]
+	[EbxClassMetaAttribute((ushort)49 /*0x0031*/, (byte)8 /*0x08*/, (ushort)72 /*0x0048*/, "TORMETROGameModesShared")]
+	[GuidAttribute("a66d9791-9265-d9e2-24e0-1f3a566b5a00")]
+	[HashAttribute(-923422425)]
 	public class PopupStateNodeEntityData : global::Sdk.Ebx.StateNodeEntityData
 	{
 		/// <summary>
 		/// Each entry is a reference typed as ButtonData in the field meta, not an inline object.
 		/// The list starts empty, never null.
 		/// </summary>
-		protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Buttons = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+		protected global::System.Collections.Generic.List<PointerRef> _Buttons = new global::System.Collections.Generic.List<PointerRef>();
 		/// <summary>
 		/// The four string fields start unset, since no initialiser is given.
 		/// </summary>
-		protected global::CString _PopupMessage;
-		protected global::CString _PopupID;
+		protected CString _PopupMessage;
+		protected CString _PopupID;
 		/// <summary>
 		/// Stored as a string despite the name, with the same field meta type code as the other
 		/// three.
 		/// </summary>
-		protected global::CString _CallbackIndex;
-		protected global::CString _DefaultButton;
+		protected CString _CallbackIndex;
+		protected CString _DefaultButton;
 
-		[global::HashAttribute(1736879786)]
-		[global::EbxFieldMetaAttribute((ushort)68 /*0x0044*/, (uint)72 /*0x0048*/, typeof(global::Sdk.Ebx.ButtonData), (bool)true, (ushort)49 /*0x0031*/)]
-		[global::FieldIndexAttribute(11)]
-		public global::System.Collections.Generic.List<global::Sdk.PointerRef> Buttons
+		[HashAttribute(1736879786)]
+		[EbxFieldMetaAttribute((ushort)68 /*0x0044*/, (uint)72 /*0x0048*/, typeof(global::Sdk.Ebx.ButtonData), (bool)true, (ushort)49 /*0x0031*/)]
+		[FieldIndexAttribute(11)]
+		public global::System.Collections.Generic.List<PointerRef> Buttons
 		{
 			get
 			{
@@ -40,10 +40,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-830121824)]
-		[global::EbxFieldMetaAttribute((ushort)115 /*0x0073*/, (uint)80 /*0x0050*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(10)]
-		public global::CString PopupMessage
+		[HashAttribute(-830121824)]
+		[EbxFieldMetaAttribute((ushort)115 /*0x0073*/, (uint)80 /*0x0050*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(10)]
+		public CString PopupMessage
 		{
 			get
 			{
@@ -55,10 +55,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1132779982)]
-		[global::EbxFieldMetaAttribute((ushort)115 /*0x0073*/, (uint)88 /*0x0058*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(7)]
-		public global::CString PopupID
+		[HashAttribute(-1132779982)]
+		[EbxFieldMetaAttribute((ushort)115 /*0x0073*/, (uint)88 /*0x0058*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(7)]
+		public CString PopupID
 		{
 			get
 			{
@@ -70,10 +70,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-355710827)]
-		[global::EbxFieldMetaAttribute((ushort)115 /*0x0073*/, (uint)96 /*0x0060*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(8)]
-		public global::CString CallbackIndex
+		[HashAttribute(-355710827)]
+		[EbxFieldMetaAttribute((ushort)115 /*0x0073*/, (uint)96 /*0x0060*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(8)]
+		public CString CallbackIndex
 		{
 			get
 			{
@@ -85,10 +85,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-834724144)]
-		[global::EbxFieldMetaAttribute((ushort)115 /*0x0073*/, (uint)104 /*0x0068*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
-		[global::FieldIndexAttribute(9)]
-		public global::CString DefaultButton
+		[HashAttribute(-834724144)]
+		[EbxFieldMetaAttribute((ushort)115 /*0x0073*/, (uint)104 /*0x0068*/, (global::System.Type)null, (bool)false, (ushort)0 /*0x0000*/)]
+		[FieldIndexAttribute(9)]
+		public CString DefaultButton
 		{
 			get
 			{

@@ -5,14 +5,14 @@ namespace Sdk.Ebx
 	/// Layout record for one portrait panel. The second argument of each EbxFieldMeta is the
 	/// field's byte offset, so declaration order follows offsets, not FieldIndex.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x0022, 0x08, 0x0030, "FootballShared")]
-	[global::GuidAttribute("ca1d2049-30db-eb87-dfe6-8243d2762dee")]
-	[global::HashAttribute(-1665811178)]
+	[EbxClassMetaAttribute(0x0022, 0x08, 0x0030, "FootballShared")]
+	[GuidAttribute("ca1d2049-30db-eb87-dfe6-8243d2762dee")]
+	[HashAttribute(-1665811178)]
 	public class PortraitData
 	{
-		protected global::CString _FirstName;
-		protected global::CString _LastName;
-		protected global::CString _StatText;
+		protected CString _FirstName;
+		protected CString _LastName;
+		protected CString _StatText;
 		protected int _PortraitImageId;
 		protected float _TeamColorG;
 		protected int _PortraitLibraryId;
@@ -26,10 +26,10 @@ namespace Sdk.Ebx
 		/// Offsets step by 8 for the three strings, then by 4 for the int and float fields from
 		/// 0x18 onward.
 		/// </summary>
-		[global::HashAttribute(1914657403)]
-		[global::EbxFieldMetaAttribute(0x2073, 0x00000000, null, false)]
-		[global::FieldIndexAttribute(4)]
-		public global::CString FirstName
+		[HashAttribute(1914657403)]
+		[EbxFieldMetaAttribute(0x2073, 0x00000000, null, false)]
+		[FieldIndexAttribute(4)]
+		public CString FirstName
 		{
 			get
 			{
@@ -41,10 +41,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(679509184)]
-		[global::EbxFieldMetaAttribute(0x2073, 0x00000008, null, false)]
-		[global::FieldIndexAttribute(5)]
-		public global::CString LastName
+		[HashAttribute(679509184)]
+		[EbxFieldMetaAttribute(0x2073, 0x00000008, null, false)]
+		[FieldIndexAttribute(5)]
+		public CString LastName
 		{
 			get
 			{
@@ -56,10 +56,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(347443882)]
-		[global::EbxFieldMetaAttribute(0x2073, 0x00000010, null, false)]
-		[global::FieldIndexAttribute(6)]
-		public global::CString StatText
+		[HashAttribute(347443882)]
+		[EbxFieldMetaAttribute(0x2073, 0x00000010, null, false)]
+		[FieldIndexAttribute(6)]
+		public CString StatText
 		{
 			get
 			{
@@ -71,9 +71,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(2051144972)]
-		[global::EbxFieldMetaAttribute(0x60F3, 0x00000018, null, false)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(2051144972)]
+		[EbxFieldMetaAttribute(0x60F3, 0x00000018, null, false)]
+		[FieldIndexAttribute(0)]
 		public int PortraitImageId
 		{
 			get
@@ -86,9 +86,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1036024132)]
-		[global::EbxFieldMetaAttribute(0x6133, 0x0000001C, null, false)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(1036024132)]
+		[EbxFieldMetaAttribute(0x6133, 0x0000001C, null, false)]
+		[FieldIndexAttribute(9)]
 		public float TeamColorG
 		{
 			get
@@ -101,9 +101,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1522052298)]
-		[global::EbxFieldMetaAttribute(0x60F3, 0x00000020, null, false)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1522052298)]
+		[EbxFieldMetaAttribute(0x60F3, 0x00000020, null, false)]
+		[FieldIndexAttribute(1)]
 		public int PortraitLibraryId
 		{
 			get
@@ -116,9 +116,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1781947194)]
-		[global::EbxFieldMetaAttribute(0x6133, 0x00000024, null, false)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-1781947194)]
+		[EbxFieldMetaAttribute(0x6133, 0x00000024, null, false)]
+		[FieldIndexAttribute(8)]
 		public float TeamColorR
 		{
 			get
@@ -131,9 +131,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(237260810)]
-		[global::EbxFieldMetaAttribute(0x6133, 0x00000028, null, false)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(237260810)]
+		[EbxFieldMetaAttribute(0x6133, 0x00000028, null, false)]
+		[FieldIndexAttribute(10)]
 		public float TeamColorB
 		{
 			get
@@ -146,9 +146,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-515301286)]
-		[global::EbxFieldMetaAttribute(0x60F3, 0x0000002C, null, false)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-515301286)]
+		[EbxFieldMetaAttribute(0x60F3, 0x0000002C, null, false)]
+		[FieldIndexAttribute(7)]
 		public int TeamColorHex
 		{
 			get
@@ -161,9 +161,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(477575261)]
-		[global::EbxFieldMetaAttribute(0x60F3, 0x00000030, null, false)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(477575261)]
+		[EbxFieldMetaAttribute(0x60F3, 0x00000030, null, false)]
+		[FieldIndexAttribute(2)]
 		public int LogoImageId
 		{
 			get
@@ -176,9 +176,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-992678884)]
-		[global::EbxFieldMetaAttribute(0x60F3, 0x00000034, null, false)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-992678884)]
+		[EbxFieldMetaAttribute(0x60F3, 0x00000034, null, false)]
+		[FieldIndexAttribute(3)]
 		public int LogoLibraryId
 		{
 			get

@@ -16,11 +16,11 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Starts empty, so an asset with no joints still writes a valid empty array.
         /// </summary>
-        protected List<Sdk.PointerRef> _JointsToCache = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _JointsToCache = new List<PointerRef>();
         [HashAttribute(1146828054)]
         [EbxFieldMetaAttribute(68, 48, typeof(JointMapTemplateIDAsset), true, 48)]
         [FieldIndexAttribute(2)]
-        public List<Sdk.PointerRef> JointsToCache {
+        public List<PointerRef> JointsToCache {
             get {
                 return _JointsToCache;
             }

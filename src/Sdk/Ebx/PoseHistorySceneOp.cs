@@ -15,11 +15,11 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The pointer field is typed to PoseHistoryPointerAsset, and it has no initializer.
         /// </summary>
-        protected Sdk.PointerRef _PoseHistoryPointerAsset;
+        protected PointerRef _PoseHistoryPointerAsset;
         [HashAttribute(-808201266)]
         [EbxFieldMetaAttribute(49, 48, typeof(PoseHistoryPointerAsset), false)]
         [FieldIndexAttribute(2)]
-        public Sdk.PointerRef PoseHistoryPointerAsset {
+        public PointerRef PoseHistoryPointerAsset {
             get {
                 return _PoseHistoryPointerAsset;
             }

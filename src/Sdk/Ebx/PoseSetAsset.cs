@@ -15,11 +15,11 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Typed to PoseBindPoseAsset, so a plain PoseSetPoseAsset does not fit the declared type.
         /// </summary>
-        protected Sdk.PointerRef _BindPose;
+        protected PointerRef _BindPose;
         [HashAttribute(-2080967434)]
         [EbxFieldMetaAttribute(49, 40, typeof(PoseBindPoseAsset), false)]
         [FieldIndexAttribute(1)]
-        public Sdk.PointerRef BindPose {
+        public PointerRef BindPose {
             get {
                 return _BindPose;
             }
@@ -30,11 +30,11 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Typed only as AntAsset, so any AntAsset subtype fits the declared type.
         /// </summary>
-        protected Sdk.PointerRef _PoseSetListPointerAsset;
+        protected PointerRef _PoseSetListPointerAsset;
         [HashAttribute(-1601201162)]
         [EbxFieldMetaAttribute(49, 48, typeof(AntAsset), false)]
         [FieldIndexAttribute(2)]
-        public Sdk.PointerRef PoseSetListPointerAsset {
+        public PointerRef PoseSetListPointerAsset {
             get {
                 return _PoseSetListPointerAsset;
             }
@@ -45,11 +45,11 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Typed to ContextDatabaseAsset; a second path to the pose list beside the pointer above.
         /// </summary>
-        protected Sdk.PointerRef _PoseSetListCDB;
+        protected PointerRef _PoseSetListCDB;
         [HashAttribute(-1392876157)]
         [EbxFieldMetaAttribute(49, 56, typeof(ContextDatabaseAsset), false)]
         [FieldIndexAttribute(3)]
-        public Sdk.PointerRef PoseSetListCDB {
+        public PointerRef PoseSetListCDB {
             get {
                 return _PoseSetListCDB;
             }

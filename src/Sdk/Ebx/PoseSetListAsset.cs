@@ -17,11 +17,11 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Each entry is a reference typed to PoseSetPoseAsset.
         /// </summary>
-        protected List<Sdk.PointerRef> _Poses = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _Poses = new List<PointerRef>();
         [HashAttribute(-1477997287)]
         [EbxFieldMetaAttribute(68, 40, typeof(PoseSetPoseAsset), true, 48)]
         [FieldIndexAttribute(1)]
-        public List<Sdk.PointerRef> Poses {
+        public List<PointerRef> Poses {
             get {
                 return _Poses;
             }

@@ -12,11 +12,11 @@ namespace Sdk.Ebx {
         public PoseSetListPointer() {
         }
 
-        protected Sdk.PointerRef _AssetPointer;
+        protected PointerRef _AssetPointer;
         [HashAttribute(-1562936363)]
         [EbxFieldMetaAttribute(49, 0, typeof(PoseSetListAsset), false)]
         [FieldIndexAttribute(0)]
-        public Sdk.PointerRef AssetPointer {
+        public PointerRef AssetPointer {
             get {
                 return _AssetPointer;
             }

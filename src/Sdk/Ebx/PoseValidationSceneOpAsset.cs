@@ -13,11 +13,11 @@ namespace Sdk.Ebx {
         public PoseValidationSceneOpAsset() {
         }
 
-        protected List<Sdk.PointerRef> _JointsToValidate = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _JointsToValidate = new List<PointerRef>();
         [HashAttribute(-1565069678)]
         [EbxFieldMetaAttribute(68, 48, typeof(JointMapTemplateIDAsset), true, 48)]
         [FieldIndexAttribute(2)]
-        public List<Sdk.PointerRef> JointsToValidate {
+        public List<PointerRef> JointsToValidate {
             get {
                 return _JointsToValidate;
             }
@@ -29,11 +29,11 @@ namespace Sdk.Ebx {
         /// DofSetAsset references; the code does not check that this list pairs with
         /// ValidationDofIndices.
         /// </summary>
-        protected List<Sdk.PointerRef> _ValidationDofLayoutAssets = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _ValidationDofLayoutAssets = new List<PointerRef>();
         [HashAttribute(687291574)]
         [EbxFieldMetaAttribute(68, 56, typeof(DofSetAsset), true, 48)]
         [FieldIndexAttribute(3)]
-        public List<Sdk.PointerRef> ValidationDofLayoutAssets {
+        public List<PointerRef> ValidationDofLayoutAssets {
             get {
                 return _ValidationDofLayoutAssets;
             }

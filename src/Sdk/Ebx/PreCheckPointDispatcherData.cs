@@ -3,9 +3,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// This class adds no fields of its own. Its layout is inherited from DispatcherBuildInstructions.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "RubberDispatchersShared")]
-[global::GuidAttribute("56858dde-4cc6-64b0-af72-caf12f081462")]
-[global::HashAttribute(-1854285877)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "RubberDispatchersShared")]
+[GuidAttribute("56858dde-4cc6-64b0-af72-caf12f081462")]
+[HashAttribute(-1854285877)]
 public class PreCheckPointDispatcherData : DispatcherBuildInstructions
 {
 }

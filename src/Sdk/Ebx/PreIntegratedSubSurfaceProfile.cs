@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// One flat record of 24 floats in 96 bytes: six R, G and B curve weights and six component
     /// variances, each stored at a 4-byte step from offset 0 to 92.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)96, "RenderBase")]
-    [global::GuidAttribute("7ac5c23f-7e2d-ce57-c0a0-086b1f5364cf")]
-    [global::TypeInfoGuidAttribute("ce577e2d-a0c0-6b08-1f53-64cf450ce605")]
-    [global::HashAttribute(-215259668)]
+    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)96, "RenderBase")]
+    [GuidAttribute("7ac5c23f-7e2d-ce57-c0a0-086b1f5364cf")]
+    [TypeInfoGuidAttribute("ce577e2d-a0c0-6b08-1f53-64cf450ce605")]
+    [HashAttribute(-215259668)]
     public class PreIntegratedSubSurfaceProfile {
         /// <summary>
         /// Backing fields are declared in byte-offset order, not by name or field index; readers
@@ -40,9 +40,9 @@ namespace Sdk.Ebx {
         /// Offset 0 holds CurveRWeight0 but its field index is 6: the index follows a name-grouped
         /// numbering (variances 0 to 5, then the curve weights), separate from the byte layout.
         /// </summary>
-        [global::HashAttribute(-1012313999)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1012313999)]
+        [EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public float CurveRWeight0 {
             get {
                 return _CurveRWeight0;
@@ -56,9 +56,9 @@ namespace Sdk.Ebx {
         /// ComponentVariance1 sits at offset 4 with index 1, so the offset and index orders only
         /// match by chance for a few fields.
         /// </summary>
-        [global::HashAttribute(1892599349)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 4u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1892599349)]
+        [EbxFieldMetaAttribute((ushort)16691, 4u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float ComponentVariance1 {
             get {
                 return _ComponentVariance1;
@@ -68,9 +68,9 @@ namespace Sdk.Ebx {
                 _ComponentVariance1 = value;
             }
         }
-        [global::HashAttribute(-266733830)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 8u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-266733830)]
+        [EbxFieldMetaAttribute((ushort)16691, 8u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public float CurveGWeight3 {
             get {
                 return _CurveGWeight3;
@@ -80,9 +80,9 @@ namespace Sdk.Ebx {
                 _CurveGWeight3 = value;
             }
         }
-        [global::HashAttribute(-2082118532)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 12u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-2082118532)]
+        [EbxFieldMetaAttribute((ushort)16691, 12u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float ComponentVariance3 {
             get {
                 return _ComponentVariance3;
@@ -92,9 +92,9 @@ namespace Sdk.Ebx {
                 _ComponentVariance3 = value;
             }
         }
-        [global::HashAttribute(1702598391)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 16u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(1702598391)]
+        [EbxFieldMetaAttribute((ushort)16691, 16u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public float CurveBWeight3 {
             get {
                 return _CurveBWeight3;
@@ -104,9 +104,9 @@ namespace Sdk.Ebx {
                 _CurveBWeight3 = value;
             }
         }
-        [global::HashAttribute(-1935046543)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 20u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-1935046543)]
+        [EbxFieldMetaAttribute((ushort)16691, 20u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public float CurveGWeight1 {
             get {
                 return _CurveGWeight1;
@@ -116,9 +116,9 @@ namespace Sdk.Ebx {
                 _CurveGWeight1 = value;
             }
         }
-        [global::HashAttribute(984315317)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 24u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(984315317)]
+        [EbxFieldMetaAttribute((ushort)16691, 24u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float ComponentVariance2 {
             get {
                 return _ComponentVariance2;
@@ -128,9 +128,9 @@ namespace Sdk.Ebx {
                 _ComponentVariance2 = value;
             }
         }
-        [global::HashAttribute(-1427295546)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 28u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1427295546)]
+        [EbxFieldMetaAttribute((ushort)16691, 28u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public float CurveRWeight1 {
             get {
                 return _CurveRWeight1;
@@ -140,9 +140,9 @@ namespace Sdk.Ebx {
                 _CurveRWeight1 = value;
             }
         }
-        [global::HashAttribute(109786109)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 32u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(109786109)]
+        [EbxFieldMetaAttribute((ushort)16691, 32u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public float CurveRWeight3 {
             get {
                 return _CurveRWeight3;
@@ -152,9 +152,9 @@ namespace Sdk.Ebx {
                 _CurveRWeight3 = value;
             }
         }
-        [global::HashAttribute(465158215)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 36u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(465158215)]
+        [EbxFieldMetaAttribute((ushort)16691, 36u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public float CurveRWeight2 {
             get {
                 return _CurveRWeight2;
@@ -168,9 +168,9 @@ namespace Sdk.Ebx {
         /// ComponentVariance0 has field index 0 but sits at byte offset 40, showing that index
         /// order and byte order are independent.
         /// </summary>
-        [global::HashAttribute(1614474676)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 40u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1614474676)]
+        [EbxFieldMetaAttribute((ushort)16691, 40u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public float ComponentVariance0 {
             get {
                 return _ComponentVariance0;
@@ -184,9 +184,9 @@ namespace Sdk.Ebx {
         /// CurveBWeight5 carries the highest index, 23, at offset 44; the 24 indices 0 to 23 must
         /// each stay unique within the class.
         /// </summary>
-        [global::HashAttribute(2025113882)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 44u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(2025113882)]
+        [EbxFieldMetaAttribute((ushort)16691, 44u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(23)]
         public float CurveBWeight5 {
             get {
                 return _CurveBWeight5;
@@ -196,9 +196,9 @@ namespace Sdk.Ebx {
                 _CurveBWeight5 = value;
             }
         }
-        [global::HashAttribute(1159591925)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 48u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(1159591925)]
+        [EbxFieldMetaAttribute((ushort)16691, 48u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(21)]
         public float CurveRWeight5 {
             get {
                 return _CurveRWeight5;
@@ -208,9 +208,9 @@ namespace Sdk.Ebx {
                 _CurveRWeight5 = value;
             }
         }
-        [global::HashAttribute(1450482282)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 52u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(1450482282)]
+        [EbxFieldMetaAttribute((ushort)16691, 52u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(22)]
         public float CurveGWeight5 {
             get {
                 return _CurveGWeight5;
@@ -220,9 +220,9 @@ namespace Sdk.Ebx {
                 _CurveGWeight5 = value;
             }
         }
-        [global::HashAttribute(-90139577)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 56u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(-90139577)]
+        [EbxFieldMetaAttribute((ushort)16691, 56u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(20)]
         public float CurveBWeight4 {
             get {
                 return _CurveBWeight4;
@@ -232,9 +232,9 @@ namespace Sdk.Ebx {
                 _CurveBWeight4 = value;
             }
         }
-        [global::HashAttribute(1620480895)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 60u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(1620480895)]
+        [EbxFieldMetaAttribute((ushort)16691, 60u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public float CurveGWeight2 {
             get {
                 return _CurveGWeight2;
@@ -244,9 +244,9 @@ namespace Sdk.Ebx {
                 _CurveGWeight2 = value;
             }
         }
-        [global::HashAttribute(1576736993)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 64u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(1576736993)]
+        [EbxFieldMetaAttribute((ushort)16691, 64u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public float CurveBWeight1 {
             get {
                 return _CurveBWeight1;
@@ -256,9 +256,9 @@ namespace Sdk.Ebx {
                 _CurveBWeight1 = value;
             }
         }
-        [global::HashAttribute(755591705)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 68u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(755591705)]
+        [EbxFieldMetaAttribute((ushort)16691, 68u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float ComponentVariance4 {
             get {
                 return _ComponentVariance4;
@@ -268,9 +268,9 @@ namespace Sdk.Ebx {
                 _ComponentVariance4 = value;
             }
         }
-        [global::HashAttribute(785022652)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 72u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(785022652)]
+        [EbxFieldMetaAttribute((ushort)16691, 72u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float CurveGWeight0 {
             get {
                 return _CurveGWeight0;
@@ -280,9 +280,9 @@ namespace Sdk.Ebx {
                 _CurveGWeight0 = value;
             }
         }
-        [global::HashAttribute(456525618)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 76u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(456525618)]
+        [EbxFieldMetaAttribute((ushort)16691, 76u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public float CurveGWeight4 {
             get {
                 return _CurveGWeight4;
@@ -292,9 +292,9 @@ namespace Sdk.Ebx {
                 _CurveGWeight4 = value;
             }
         }
-        [global::HashAttribute(-1496528028)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 80u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-1496528028)]
+        [EbxFieldMetaAttribute((ushort)16691, 80u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public float CurveRWeight4 {
             get {
                 return _CurveRWeight4;
@@ -304,9 +304,9 @@ namespace Sdk.Ebx {
                 _CurveRWeight4 = value;
             }
         }
-        [global::HashAttribute(1256180971)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 84u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1256180971)]
+        [EbxFieldMetaAttribute((ushort)16691, 84u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float ComponentVariance5 {
             get {
                 return _ComponentVariance5;
@@ -316,9 +316,9 @@ namespace Sdk.Ebx {
                 _ComponentVariance5 = value;
             }
         }
-        [global::HashAttribute(-1759105134)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 88u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-1759105134)]
+        [EbxFieldMetaAttribute((ushort)16691, 88u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public float CurveBWeight0 {
             get {
                 return _CurveBWeight0;
@@ -332,9 +332,9 @@ namespace Sdk.Ebx {
         /// The last field ends at offset 92 plus 4 bytes, which is the 96-byte size declared on the
         /// class.
         /// </summary>
-        [global::HashAttribute(2127555528)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 92u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(2127555528)]
+        [EbxFieldMetaAttribute((ushort)16691, 92u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public float CurveBWeight2 {
             get {
                 return _CurveBWeight2;

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// A visual-environment component holding seven nested profiles of 96 bytes each, plus one flag
     /// byte at offset 800.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)800, "RalreLinCommonShared")]
-    [global::GuidAttribute("8222f084-9794-8568-eee1-317016cca07c")]
-    [global::TypeInfoGuidAttribute("85689794-e1ee-7031-16cc-a07cffe7e388")]
-    [global::HashAttribute(964700726)]
+    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)800, "RalreLinCommonShared")]
+    [GuidAttribute("8222f084-9794-8568-eee1-317016cca07c")]
+    [TypeInfoGuidAttribute("85689794-e1ee-7031-16cc-a07cffe7e388")]
+    [HashAttribute(964700726)]
     public class PreIntegratedSubSurfaceScatteringComponentData : VisualEnvironmentComponentData {
         /// <summary>
         /// This flag byte is stored after all seven profiles, at the offset equal to the declared
@@ -29,9 +29,9 @@ namespace Sdk.Ebx {
         /// 1, 2 and 4 at 224, 320 and onward. Field indices 7 to 13 follow the numeric suffix, not
         /// the byte order.
         /// </summary>
-        [global::HashAttribute(-755421458)]
-        [global::EbxFieldMetaAttribute((ushort)32, 128u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-755421458)]
+        [EbxFieldMetaAttribute((ushort)32, 128u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public PreIntegratedSubSurfaceProfile Profile6 {
             get {
                 return _Profile6;
@@ -41,9 +41,9 @@ namespace Sdk.Ebx {
                 _Profile6 = value;
             }
         }
-        [global::HashAttribute(-750141580)]
-        [global::EbxFieldMetaAttribute((ushort)32, 224u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-750141580)]
+        [EbxFieldMetaAttribute((ushort)32, 224u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public PreIntegratedSubSurfaceProfile Profile0 {
             get {
                 return _Profile0;
@@ -53,9 +53,9 @@ namespace Sdk.Ebx {
                 _Profile0 = value;
             }
         }
-        [global::HashAttribute(1660291435)]
-        [global::EbxFieldMetaAttribute((ushort)32, 320u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(1660291435)]
+        [EbxFieldMetaAttribute((ushort)32, 320u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public PreIntegratedSubSurfaceProfile Profile5 {
             get {
                 return _Profile5;
@@ -65,9 +65,9 @@ namespace Sdk.Ebx {
                 _Profile5 = value;
             }
         }
-        [global::HashAttribute(-2101623826)]
-        [global::EbxFieldMetaAttribute((ushort)32, 416u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-2101623826)]
+        [EbxFieldMetaAttribute((ushort)32, 416u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public PreIntegratedSubSurfaceProfile Profile3 {
             get {
                 return _Profile3;
@@ -77,9 +77,9 @@ namespace Sdk.Ebx {
                 _Profile3 = value;
             }
         }
-        [global::HashAttribute(-442996383)]
-        [global::EbxFieldMetaAttribute((ushort)32, 512u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-442996383)]
+        [EbxFieldMetaAttribute((ushort)32, 512u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public PreIntegratedSubSurfaceProfile Profile1 {
             get {
                 return _Profile1;
@@ -89,9 +89,9 @@ namespace Sdk.Ebx {
                 _Profile1 = value;
             }
         }
-        [global::HashAttribute(1954474239)]
-        [global::EbxFieldMetaAttribute((ushort)32, 608u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1954474239)]
+        [EbxFieldMetaAttribute((ushort)32, 608u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public PreIntegratedSubSurfaceProfile Profile2 {
             get {
                 return _Profile2;
@@ -105,9 +105,9 @@ namespace Sdk.Ebx {
         /// The last slot begins at 704 and ends at 704 plus 96, which is 800, exactly where the
         /// flag byte starts.
         /// </summary>
-        [global::HashAttribute(-524502722)]
-        [global::EbxFieldMetaAttribute((ushort)32, 704u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-524502722)]
+        [EbxFieldMetaAttribute((ushort)32, 704u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public PreIntegratedSubSurfaceProfile Profile4 {
             get {
                 return _Profile4;
@@ -120,9 +120,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The flag byte has the highest field index, 14, and sits right after the profile block.
         /// </summary>
-        [global::HashAttribute(-479240043)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 800u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-479240043)]
+        [EbxFieldMetaAttribute((ushort)16579, 800u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public byte FieldFlagOverride0 {
             get {
                 return _FieldFlagOverride0;

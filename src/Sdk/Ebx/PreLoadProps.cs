@@ -3,17 +3,17 @@ namespace Sdk.Ebx;
 /// <summary>
 /// GameType is declared after IsSkillGame in the fields but is stored first, at offset 32.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameModesShared")]
-[global::GuidAttribute("95c80944-3f82-dbda-8cbd-563f6abf7155")]
-[global::HashAttribute(1526697313)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+[GuidAttribute("95c80944-3f82-dbda-8cbd-563f6abf7155")]
+[HashAttribute(1526697313)]
 public class PreLoadProps : MessageCenter_MessageBase
 {
   protected bool _IsSkillGame;
   protected int _GameType;
 
-  [global::HashAttribute(-712189124)]
-  [global::FieldIndexAttribute(2)]
-  [global::EbxFieldMetaAttribute((ushort)16627, 32, null, false, (ushort)0)]
+  [HashAttribute(-712189124)]
+  [FieldIndexAttribute(2)]
+  [EbxFieldMetaAttribute((ushort)16627, 32, null, false, (ushort)0)]
   public int GameType
   {
     get => this._GameType;
@@ -23,9 +23,9 @@ public class PreLoadProps : MessageCenter_MessageBase
   /// <summary>
   /// The bool sits at 36, right after the 4-byte GameType.
   /// </summary>
-  [global::HashAttribute(-1965884392)]
-  [global::FieldIndexAttribute(1)]
-  [global::EbxFieldMetaAttribute((ushort)16547, 36, null, false, (ushort)0)]
+  [HashAttribute(-1965884392)]
+  [FieldIndexAttribute(1)]
+  [EbxFieldMetaAttribute((ushort)16547, 36, null, false, (ushort)0)]
   public bool IsSkillGame
   {
     get => this._IsSkillGame;

@@ -8,9 +8,9 @@ using System.Xml.Serialization;
 namespace Sdk.Ebx
 {
 	// Emitter
-	[global::EbxClassMetaAttribute(49, 8, 48, "Emitter")]
-	[global::GuidAttribute("b0e4cd5e-c849-411b-f58e-c41046203460")]
-	[global::HashAttribute(-567431328)]
+	[EbxClassMetaAttribute(49, 8, 48, "Emitter")]
+	[GuidAttribute("b0e4cd5e-c849-411b-f58e-c41046203460")]
+	[HashAttribute(-567431328)]
 	public class PreRollData : ProcessorData
 	{
 		/// <summary>

@@ -4,9 +4,9 @@ namespace Sdk.Ebx;
 /// Layout is five 4-byte ints at offsets 0, 4, 8, 12 and 16, which gives the 20-byte size declared
 /// here. Alignment is 4.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)20, "AnimationRailtracks")]
-[global::GuidAttribute("02a9d2de-688c-7d57-4b17-3ad38d21b269")]
-[global::HashAttribute(547294876)]
+[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)20, "AnimationRailtracks")]
+[GuidAttribute("02a9d2de-688c-7d57-4b17-3ad38d21b269")]
+[HashAttribute(547294876)]
 public class PrecalculatedTableSizeDefinition
 {
   protected int _NumMoveAngles;
@@ -19,45 +19,45 @@ public class PrecalculatedTableSizeDefinition
   /// The field order, offsets and name hashes must match the asset data. If you reorder or renumber
   /// them, reads and writes will land on the wrong values.
   /// </summary>
-  [global::HashAttribute(173835692)]
-  [global::FieldIndexAttribute(0)]
-  [global::EbxFieldMetaAttribute((ushort)16627, 0, null, false, (ushort)0)]
+  [HashAttribute(173835692)]
+  [FieldIndexAttribute(0)]
+  [EbxFieldMetaAttribute((ushort)16627, 0, null, false, (ushort)0)]
   public int NumMoveAngles
   {
     get => this._NumMoveAngles;
     set => this._NumMoveAngles = value;
   }
 
-  [global::HashAttribute(-934382245)]
-  [global::FieldIndexAttribute(1)]
-  [global::EbxFieldMetaAttribute((ushort)16627, 4, null, false, (ushort)0)]
+  [HashAttribute(-934382245)]
+  [FieldIndexAttribute(1)]
+  [EbxFieldMetaAttribute((ushort)16627, 4, null, false, (ushort)0)]
   public int NumSpeeds
   {
     get => this._NumSpeeds;
     set => this._NumSpeeds = value;
   }
 
-  [global::HashAttribute(1924386848)]
-  [global::FieldIndexAttribute(2)]
-  [global::EbxFieldMetaAttribute((ushort)16627, 8, null, false, (ushort)0)]
+  [HashAttribute(1924386848)]
+  [FieldIndexAttribute(2)]
+  [EbxFieldMetaAttribute((ushort)16627, 8, null, false, (ushort)0)]
   public int NumAccelAttribs
   {
     get => this._NumAccelAttribs;
     set => this._NumAccelAttribs = value;
   }
 
-  [global::HashAttribute(-1108800519)]
-  [global::FieldIndexAttribute(3)]
-  [global::EbxFieldMetaAttribute((ushort)16627, 12, null, false, (ushort)0)]
+  [HashAttribute(-1108800519)]
+  [FieldIndexAttribute(3)]
+  [EbxFieldMetaAttribute((ushort)16627, 12, null, false, (ushort)0)]
   public int NumSmoothnessSteps
   {
     get => this._NumSmoothnessSteps;
     set => this._NumSmoothnessSteps = value;
   }
 
-  [global::HashAttribute(7945621)]
-  [global::FieldIndexAttribute(4)]
-  [global::EbxFieldMetaAttribute((ushort)16627, 16, null, false, (ushort)0)]
+  [HashAttribute(7945621)]
+  [FieldIndexAttribute(4)]
+  [EbxFieldMetaAttribute((ushort)16627, 16, null, false, (ushort)0)]
   public int NumDistanceSteps
   {
     get => this._NumDistanceSteps;

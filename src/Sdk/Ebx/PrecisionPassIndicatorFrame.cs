@@ -15,8 +15,8 @@ namespace Sdk.Ebx {
         /// Backing fields are declared in a different order from both FieldIndex and byte offset,
         /// so reordering them changes neither the layout nor the serialized order.
         /// </summary>
-        protected Sdk.PointerRef _EndTrail;
-        protected Sdk.PointerRef _StartTrail;
+        protected PointerRef _EndTrail;
+        protected PointerRef _StartTrail;
         protected Vec3 _TargetPos = new Vec3();
         protected float _Difficulty;
         protected Vec3 _RecievingPlayerPosition = new Vec3();
@@ -47,11 +47,11 @@ namespace Sdk.Ebx {
         [Hash(1066036983)]
         [FieldIndex(3)]
         [EbxFieldMeta(49, 32, typeof(Vec3ArrayWrapper), false, 0)]
-        public Sdk.PointerRef EndTrail { get { return _EndTrail;} set{_EndTrail = value;} }
+        public PointerRef EndTrail { get { return _EndTrail;} set{_EndTrail = value;} }
         [Hash(1833795817)]
         [FieldIndex(2)]
         [EbxFieldMeta(49, 40, typeof(Vec3ArrayWrapper), false, 0)]
-        public Sdk.PointerRef StartTrail { get { return _StartTrail;} set{_StartTrail = value;} }
+        public PointerRef StartTrail { get { return _StartTrail;} set{_StartTrail = value;} }
         [Hash(1671882651)]
         [FieldIndex(6)]
         [EbxFieldMeta(16691, 48, null, false, 0)]

@@ -3,9 +3,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Realm comes after the inherited fields. It sits at offset 128 in a 128-aligned record.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)128, "ExampleGameplayShared")]
-[global::GuidAttribute("11e9edc9-ae9e-872b-93ae-c9fc5d44060f")]
-[global::HashAttribute(400192320)]
+[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)128, "ExampleGameplayShared")]
+[GuidAttribute("11e9edc9-ae9e-872b-93ae-c9fc5d44060f")]
+[HashAttribute(400192320)]
 public class PredestructionEntityData : DamageVolumeQueryInterfaceData
 {
   protected Realm _Realm;
@@ -13,9 +13,9 @@ public class PredestructionEntityData : DamageVolumeQueryInterfaceData
   /// <summary>
   /// Field index 8 follows the inherited fields. Keep it in step with the base class field count.
   /// </summary>
-  [global::HashAttribute(1006414986)]
-  [global::FieldIndexAttribute(8)]
-  [global::EbxFieldMetaAttribute((ushort)16517, 128, null, false, (ushort)0)]
+  [HashAttribute(1006414986)]
+  [FieldIndexAttribute(8)]
+  [EbxFieldMetaAttribute((ushort)16517, 128, null, false, (ushort)0)]
   public Realm Realm
   {
     get => this._Realm;

@@ -4,9 +4,9 @@ namespace Sdk.Ebx;
 /// This class extends ComputeAngleToTargetProcessorAsset with one pointer. The total size is 72
 /// bytes.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "AnimationInteractionToolKit")]
-[global::GuidAttribute("2fc60eb5-9237-c451-2f49-92d00cd812dc")]
-[global::HashAttribute(-1055514021)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "AnimationInteractionToolKit")]
+[GuidAttribute("2fc60eb5-9237-c451-2f49-92d00cd812dc")]
+[HashAttribute(-1055514021)]
 public class PredictiveAngleToTargetProcessorAsset : ComputeAngleToTargetProcessorAsset
 {
   protected PointerRef _PredictiveBus;
@@ -15,9 +15,9 @@ public class PredictiveAngleToTargetProcessorAsset : ComputeAngleToTargetProcess
   /// This pointer refers to a PredictiveResultBusAsset. It uses the same name hash as PredictiveBus
   /// in PredictiveDistanceQueryFilterAsset.
   /// </summary>
-  [global::HashAttribute(1321221644)]
-  [global::FieldIndexAttribute(13)]
-  [global::EbxFieldMetaAttribute((ushort)49, 120, typeof (PredictiveResultBusAsset), false, (ushort)0)]
+  [HashAttribute(1321221644)]
+  [FieldIndexAttribute(13)]
+  [EbxFieldMetaAttribute((ushort)49, 120, typeof (PredictiveResultBusAsset), false, (ushort)0)]
   public PointerRef PredictiveBus
   {
     get => this._PredictiveBus;

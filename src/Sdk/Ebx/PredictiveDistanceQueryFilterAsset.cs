@@ -3,9 +3,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// The four new fields follow the inherited fields. Their indices run from 14 to 17.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)88, "AnimationInteractionToolKit")]
-[global::GuidAttribute("ca353d86-b844-c3a9-8fd2-883f53210859")]
-[global::HashAttribute(-1983011647)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)88, "AnimationInteractionToolKit")]
+[GuidAttribute("ca353d86-b844-c3a9-8fd2-883f53210859")]
+[HashAttribute(-1983011647)]
 public class PredictiveDistanceQueryFilterAsset : DistanceQueryFilterAsset
 {
   protected PointerRef _Time;
@@ -16,9 +16,9 @@ public class PredictiveDistanceQueryFilterAsset : DistanceQueryFilterAsset
   /// <summary>
   /// Time refers to a FloatAsset at offset 112. PredictiveBus follows it 8 bytes later, at 120.
   /// </summary>
-  [global::HashAttribute(-147690574)]
-  [global::FieldIndexAttribute(14)]
-  [global::EbxFieldMetaAttribute((ushort)49, 112, typeof (FloatAsset), false, (ushort)0)]
+  [HashAttribute(-147690574)]
+  [FieldIndexAttribute(14)]
+  [EbxFieldMetaAttribute((ushort)49, 112, typeof (FloatAsset), false, (ushort)0)]
   public PointerRef Time
   {
     get => this._Time;
@@ -29,9 +29,9 @@ public class PredictiveDistanceQueryFilterAsset : DistanceQueryFilterAsset
   /// This uses the same name hash as PredictiveAngleToTargetProcessorAsset.PredictiveBus, so
   /// lookups by hash will treat the two as the same field name.
   /// </summary>
-  [global::HashAttribute(1321221644)]
-  [global::FieldIndexAttribute(15)]
-  [global::EbxFieldMetaAttribute((ushort)49, 120, typeof (PredictiveResultBusAsset), false, (ushort)0)]
+  [HashAttribute(1321221644)]
+  [FieldIndexAttribute(15)]
+  [EbxFieldMetaAttribute((ushort)49, 120, typeof (PredictiveResultBusAsset), false, (ushort)0)]
   public PointerRef PredictiveBus
   {
     get => this._PredictiveBus;
@@ -41,18 +41,18 @@ public class PredictiveDistanceQueryFilterAsset : DistanceQueryFilterAsset
   /// <summary>
   /// The enum is stored as 4 bytes at 128, which puts the bool right after it at 132.
   /// </summary>
-  [global::HashAttribute(2117752565)]
-  [global::FieldIndexAttribute(16)]
-  [global::EbxFieldMetaAttribute((ushort)16517, 128, null, false, (ushort)0)]
+  [HashAttribute(2117752565)]
+  [FieldIndexAttribute(16)]
+  [EbxFieldMetaAttribute((ushort)16517, 128, null, false, (ushort)0)]
   public EAngleMode AngleMode
   {
     get => this._AngleMode;
     set => this._AngleMode = value;
   }
 
-  [global::HashAttribute(1723415219)]
-  [global::FieldIndexAttribute(17)]
-  [global::EbxFieldMetaAttribute((ushort)16547, 132, null, false, (ushort)0)]
+  [HashAttribute(1723415219)]
+  [FieldIndexAttribute(17)]
+  [EbxFieldMetaAttribute((ushort)16547, 132, null, false, (ushort)0)]
   public bool UseAcceleration
   {
     get => this._UseAcceleration;

@@ -3,9 +3,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// No fields of its own. It serves as the target type for PredictiveBus pointers.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationInteractionToolKit")]
-[global::GuidAttribute("361b0d12-2c8d-f119-e042-dacbdbf9faa4")]
-[global::HashAttribute(1447281418)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationInteractionToolKit")]
+[GuidAttribute("361b0d12-2c8d-f119-e042-dacbdbf9faa4")]
+[HashAttribute(1447281418)]
 public class PredictiveResultBusAsset : MappedBusAsset
 {
 }

@@ -5,9 +5,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// The declared size is 8 and the alignment is 8.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Ecs")]
-[global::GuidAttribute("27fec899-dd1c-b400-2aa2-5f45b6d2cd92")]
-[global::HashAttribute(-1363402396)]
+[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Ecs")]
+[GuidAttribute("27fec899-dd1c-b400-2aa2-5f45b6d2cd92")]
+[HashAttribute(-1363402396)]
 public class PrefabPropertyInfo
 {
   /// <summary>
@@ -20,18 +20,18 @@ public class PrefabPropertyInfo
   /// The field index differs from the declaration order. LinkedFields is index 1 but is stored
   /// first, at offset 0.
   /// </summary>
-  [global::HashAttribute(-440907514)]
-  [global::FieldIndexAttribute(1)]
-  [global::EbxFieldMetaAttribute((ushort)68, 0, typeof (ComponentFieldInfo), true, (ushort)34)]
+  [HashAttribute(-440907514)]
+  [FieldIndexAttribute(1)]
+  [EbxFieldMetaAttribute((ushort)68, 0, typeof (ComponentFieldInfo), true, (ushort)34)]
   public List<ComponentFieldInfo> LinkedFields
   {
     get => this._LinkedFields;
     set => this._LinkedFields = value;
   }
 
-  [global::HashAttribute(-1545827246)]
-  [global::FieldIndexAttribute(0)]
-  [global::EbxFieldMetaAttribute((ushort)16643, 8, null, false, (ushort)0)]
+  [HashAttribute(-1545827246)]
+  [FieldIndexAttribute(0)]
+  [EbxFieldMetaAttribute((ushort)16643, 8, null, false, (ushort)0)]
   public uint PropertyHash
   {
     get => this._PropertyHash;

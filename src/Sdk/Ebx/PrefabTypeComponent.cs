@@ -3,9 +3,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// This component holds one pointer, placed at offset 32 after the EcsComponent data.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Ecs")]
-[global::GuidAttribute("f06e2596-8603-4cd7-ac20-5e46c1b10e56")]
-[global::HashAttribute(1500285166)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Ecs")]
+[GuidAttribute("f06e2596-8603-4cd7-ac20-5e46c1b10e56")]
+[HashAttribute(1500285166)]
 public class PrefabTypeComponent : EcsComponent
 {
   protected PointerRef _PrefabType;
@@ -13,9 +13,9 @@ public class PrefabTypeComponent : EcsComponent
   /// <summary>
   /// The pointer refers to a PrefabTypeAsset.
   /// </summary>
-  [global::HashAttribute(170755871)]
-  [global::FieldIndexAttribute(0)]
-  [global::EbxFieldMetaAttribute((ushort)49, 32, typeof (PrefabTypeAsset), false, (ushort)0)]
+  [HashAttribute(170755871)]
+  [FieldIndexAttribute(0)]
+  [EbxFieldMetaAttribute((ushort)49, 32, typeof (PrefabTypeAsset), false, (ushort)0)]
   public PointerRef PrefabType
   {
     get => this._PrefabType;

@@ -3,9 +3,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// MaxProbeCount is created eagerly so it is never null on a new instance.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "WorldSim")]
-[global::GuidAttribute("132979dd-6cfc-bbc6-cd7a-e6417ca4ea38")]
-[global::HashAttribute(1466640729)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "WorldSim")]
+[GuidAttribute("132979dd-6cfc-bbc6-cd7a-e6417ca4ea38")]
+[HashAttribute(1466640729)]
 public class PrefetchedProbesConfigurationData : EntityData
 {
   protected QualityScalableInt _MaxProbeCount = new QualityScalableInt();
@@ -14,9 +14,9 @@ public class PrefetchedProbesConfigurationData : EntityData
   /// This uses the same name hash as MaxProbeCount in the dynamic state and runtime configuration
   /// classes.
   /// </summary>
-  [global::HashAttribute(-1303378757)]
-  [global::FieldIndexAttribute(1)]
-  [global::EbxFieldMetaAttribute((ushort)16418, 32, null, false, (ushort)0)]
+  [HashAttribute(-1303378757)]
+  [FieldIndexAttribute(1)]
+  [EbxFieldMetaAttribute((ushort)16418, 32, null, false, (ushort)0)]
   public QualityScalableInt MaxProbeCount
   {
     get => this._MaxProbeCount;

@@ -3,9 +3,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// No fields. The size is 0 and the alignment is 1.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "WorldBase")]
-[global::GuidAttribute("6f0c9213-243c-7975-2c06-774f001ccbec")]
-[global::HashAttribute(-148737144)]
+[EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "WorldBase")]
+[GuidAttribute("6f0c9213-243c-7975-2c06-774f001ccbec")]
+[HashAttribute(-148737144)]
 public class PrefetchedProbesConfigurationStaticState
 {
 }

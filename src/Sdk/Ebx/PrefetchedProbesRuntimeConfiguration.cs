@@ -3,9 +3,9 @@ using System.Reflection;
 
 namespace Sdk.Ebx;
 
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "WorldRender")]
-[global::GuidAttribute("6e736dc8-a847-6b1a-8ead-b0284958154e")]
-[global::HashAttribute(-98883524)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "WorldRender")]
+[GuidAttribute("6e736dc8-a847-6b1a-8ead-b0284958154e")]
+[HashAttribute(-98883524)]
 public class PrefetchedProbesRuntimeConfiguration : DataContainer
 {
   protected CString __id;
@@ -17,11 +17,11 @@ public class PrefetchedProbesRuntimeConfiguration : DataContainer
   /// The field index of -2 and the transient flag keep this out of the indexed field list. The
   /// value is shown in the UI only.
   /// </summary>
-  [global::IsTransientAttribute]
-  [global::DisplayNameAttribute("Id")]
-  [global::CategoryAttribute("Annotations")]
-  [global::EbxFieldMetaAttribute((ushort)8310, 8, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(-2)]
+  [IsTransientAttribute]
+  [DisplayNameAttribute("Id")]
+  [CategoryAttribute("Annotations")]
+  [EbxFieldMetaAttribute((ushort)8310, 8, null, false, (ushort)0)]
+  [FieldIndexAttribute(-2)]
   public CString __Id
   {
     // Reads go through GetId, so an unset id still produces a display name.
@@ -29,27 +29,27 @@ public class PrefetchedProbesRuntimeConfiguration : DataContainer
     set => this.__id = value;
   }
 
-  [global::HashAttribute(1271940104)]
-  [global::FieldIndexAttribute(0)]
-  [global::EbxFieldMetaAttribute((ushort)16517, 28, null, false, (ushort)0)]
+  [HashAttribute(1271940104)]
+  [FieldIndexAttribute(0)]
+  [EbxFieldMetaAttribute((ushort)16517, 28, null, false, (ushort)0)]
   public QualityLevel QualityLevel
   {
     get => this._QualityLevel;
     set => this._QualityLevel = value;
   }
 
-  [global::HashAttribute(-1303378757)]
-  [global::FieldIndexAttribute(2)]
-  [global::EbxFieldMetaAttribute((ushort)16643, 24, null, false, (ushort)0)]
+  [HashAttribute(-1303378757)]
+  [FieldIndexAttribute(2)]
+  [EbxFieldMetaAttribute((ushort)16643, 24, null, false, (ushort)0)]
   public uint MaxProbeCount
   {
     get => this._MaxProbeCount;
     set => this._MaxProbeCount = value;
   }
 
-  [global::HashAttribute(-787177062)]
-  [global::FieldIndexAttribute(1)]
-  [global::EbxFieldMetaAttribute((ushort)16547, 32, null, false, (ushort)0)]
+  [HashAttribute(-787177062)]
+  [FieldIndexAttribute(1)]
+  [EbxFieldMetaAttribute((ushort)16547, 32, null, false, (ushort)0)]
   public bool Override
   {
     get => this._Override;

@@ -8,9 +8,9 @@ using System.Xml.Serialization;
 namespace Sdk.Ebx
 {
 	// AnimationFrostbite
-	[global::EbxClassMetaAttribute(49, 8, 80, "AnimationFrostbite")]
-	[global::GuidAttribute("880133ff-d793-6ef7-08bb-8ccaebf840a0")]
-	[global::HashAttribute(-1039503715)]
+	[EbxClassMetaAttribute(49, 8, 80, "AnimationFrostbite")]
+	[GuidAttribute("880133ff-d793-6ef7-08bb-8ccaebf840a0")]
+	[HashAttribute(-1039503715)]
 	public class PrepareAlignToWorldSceneOpAsset : SceneOpAsset
 	{
 		/// <summary>

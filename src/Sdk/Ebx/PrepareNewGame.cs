@@ -8,9 +8,9 @@ using System.Xml.Serialization;
 namespace Sdk.Ebx
 {
 	// TormetroGameplayToolsShared
-	[global::EbxClassMetaAttribute(49, 8, 24, "TormetroGameplayToolsShared")]
-	[global::GuidAttribute("40453645-4662-7cbe-7a62-f4aa1932dd3a")]
-	[global::HashAttribute(-1523701959)]
+	[EbxClassMetaAttribute(49, 8, 24, "TormetroGameplayToolsShared")]
+	[GuidAttribute("40453645-4662-7cbe-7a62-f4aa1932dd3a")]
+	[HashAttribute(-1523701959)]
 	public class PrepareNewGame : GamePlay_MessageBase
 	{
 		/// <summary>

@@ -17,9 +17,9 @@ using Sdk;
 namespace Sdk.Ebx
 {
 	// PresEcsOverlayServiceRuntime
-	[global::EbxClassMetaAttribute(49, 4, 0, "PresEcsOverlayServiceRuntime")]
-	[global::GuidAttribute("611ef4f4-1f39-9169-e51d-aca2ada05a56")]
-	[global::HashAttribute(1581403119)]
+	[EbxClassMetaAttribute(49, 4, 0, "PresEcsOverlayServiceRuntime")]
+	[GuidAttribute("611ef4f4-1f39-9169-e51d-aca2ada05a56")]
+	[HashAttribute(1581403119)]
 	public class PresEcsArEntity : Entity
 	{
 	}

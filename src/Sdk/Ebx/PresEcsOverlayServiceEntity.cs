@@ -17,9 +17,9 @@ using Sdk;
 namespace Sdk.Ebx
 {
 	// PresEcsOverlayServiceRuntime
-	[global::EbxClassMetaAttribute(49, 4, 0, "PresEcsOverlayServiceRuntime")]
-	[global::GuidAttribute("c854c217-469f-e98a-5e9d-cfce972dfa39")]
-	[global::HashAttribute(-1679734499)]
+	[EbxClassMetaAttribute(49, 4, 0, "PresEcsOverlayServiceRuntime")]
+	[GuidAttribute("c854c217-469f-e98a-5e9d-cfce972dfa39")]
+	[HashAttribute(-1679734499)]
 	public class PresEcsOverlayServiceEntity : Entity
 	{
 	}

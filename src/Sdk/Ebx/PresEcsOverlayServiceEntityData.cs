@@ -17,9 +17,9 @@ using Sdk;
 namespace Sdk.Ebx
 {
 	// PresEcsOverlayServiceShared
-	[global::EbxClassMetaAttribute(49, 8, 16, "PresEcsOverlayServiceShared")]
-	[global::GuidAttribute("afaa3af6-db80-ce2d-4049-824a438db5fc")]
-	[global::HashAttribute(859161465)]
+	[EbxClassMetaAttribute(49, 8, 16, "PresEcsOverlayServiceShared")]
+	[GuidAttribute("afaa3af6-db80-ce2d-4049-824a438db5fc")]
+	[HashAttribute(859161465)]
 	public class PresEcsOverlayServiceEntityData : EntityData
 	{
 	}

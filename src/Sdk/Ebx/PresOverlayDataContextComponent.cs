@@ -17,9 +17,9 @@ using Sdk;
 namespace Sdk.Ebx
 {
 	// PresEcsOverlayServiceShared
-	[global::EbxClassMetaAttribute(49, 8, 16, "PresEcsOverlayServiceShared")]
-	[global::GuidAttribute("331301b8-4447-0ae8-1d8c-c3fe4b5be5d2")]
-	[global::HashAttribute(-2101104195)]
+	[EbxClassMetaAttribute(49, 8, 16, "PresEcsOverlayServiceShared")]
+	[GuidAttribute("331301b8-4447-0ae8-1d8c-c3fe4b5be5d2")]
+	[HashAttribute(-2101104195)]
 	public class PresOverlayDataContextComponent : EcsComponent
 	{
 		/// <summary>

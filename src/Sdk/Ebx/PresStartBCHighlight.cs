@@ -17,9 +17,9 @@ using Sdk;
 namespace Sdk.Ebx
 {
 	// TormetroGameplayToolsShared
-	[global::EbxClassMetaAttribute(49, 8, 16, "TormetroGameplayToolsShared")]
-	[global::GuidAttribute("d27b2296-8b7b-fc9f-6cce-9f0874650289")]
-	[global::HashAttribute(1052678929)]
+	[EbxClassMetaAttribute(49, 8, 16, "TormetroGameplayToolsShared")]
+	[GuidAttribute("d27b2296-8b7b-fc9f-6cce-9f0874650289")]
+	[HashAttribute(1052678929)]
 	public class PresStartBCHighlight : GamePlay_MessageBase
 	{
 	} 

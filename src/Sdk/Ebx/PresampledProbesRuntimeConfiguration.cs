@@ -21,9 +21,9 @@ using Sdk;
 namespace Sdk.Ebx
 {
 	// WorldRender
-	[global::EbxClassMetaAttribute(49, 8, 64, "WorldRender")]
-	[global::GuidAttribute("c4987f70-cfba-3fc4-056d-693be9b006aa")]
-	[global::HashAttribute(-840050071)]
+	[EbxClassMetaAttribute(49, 8, 64, "WorldRender")]
+	[GuidAttribute("c4987f70-cfba-3fc4-056d-693be9b006aa")]
+	[HashAttribute(-840050071)]
 	public class PresampledProbesRuntimeConfiguration : DataContainer
 	{
 		/// <summary>
@@ -179,7 +179,7 @@ namespace Sdk.Ebx
 		{
 			if ((string)__id == "")
 			{
-				if (global::GlobalAttributes.DisplayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (customAttribute != null && customAttribute.Namespace != "")

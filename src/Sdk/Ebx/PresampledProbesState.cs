@@ -17,9 +17,9 @@ using Sdk;
 namespace Sdk.Ebx
 {
 	// Render
-	[global::EbxClassMetaAttribute(0x4022, 16, 0, "Render")]
-	[global::GuidAttribute("22d017f5-9f95-137b-50d0-7861d4038d92")]
-	[global::HashAttribute(-1669980525)]
+	[EbxClassMetaAttribute(0x4022, 16, 0, "Render")]
+	[GuidAttribute("22d017f5-9f95-137b-50d0-7861d4038d92")]
+	[HashAttribute(-1669980525)]
 	public class PresampledProbesState
 	{
 	} 

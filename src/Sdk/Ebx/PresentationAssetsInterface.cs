@@ -2,21 +2,21 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Holds two pointer references to other assets, at offsets 40 and 48, 8 bytes apart.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "AnimationTORMETRODataCodeGen")]
-    [global::GuidAttribute("6f948377-6b25-1779-e648-27816b0265b4")]
-    [global::TypeInfoGuidAttribute("17796b25-48e6-8127-6b02-65b4b5585070")]
-    [global::HashAttribute(-1346359793)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "AnimationTORMETRODataCodeGen")]
+    [GuidAttribute("6f948377-6b25-1779-e648-27816b0265b4")]
+    [TypeInfoGuidAttribute("17796b25-48e6-8127-6b02-65b4b5585070")]
+    [HashAttribute(-1346359793)]
     public class PresentationAssetsInterface : AntAsset {
-        protected Sdk.PointerRef _ActivePresentationInfo;
-        protected Sdk.PointerRef _DIGameStatesAsset;
+        protected PointerRef _ActivePresentationInfo;
+        protected PointerRef _DIGameStatesAsset;
         /// <summary>
         /// The declared target type of this reference is PointerAsset, while the one below is
         /// restricted to the game-states asset type.
         /// </summary>
-        [global::HashAttribute(-279588017)]
-        [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(PointerAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef ActivePresentationInfo {
+        [HashAttribute(-279588017)]
+        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(PointerAsset), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef ActivePresentationInfo {
             get {
                 return _ActivePresentationInfo;
             }
@@ -29,10 +29,10 @@ namespace Sdk.Ebx {
         /// The declared target is PresentationAssetsInterfaceGameStatesAsset, so the reference is
         /// meant to resolve to that table asset type.
         /// </summary>
-        [global::HashAttribute(-165325328)]
-        [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(PresentationAssetsInterfaceGameStatesAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef DIGameStatesAsset {
+        [HashAttribute(-165325328)]
+        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(PresentationAssetsInterfaceGameStatesAsset), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef DIGameStatesAsset {
             get {
                 return _DIGameStatesAsset;
             }

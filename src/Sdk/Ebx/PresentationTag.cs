@@ -3,15 +3,15 @@ namespace Sdk.Ebx {
     /// A tag holding a presentation pointer, four angle offsets, a framing value and timing and
     /// placement floats, stored from offset 64 onward.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)80, "AnimationTORMETRO")]
-    [global::GuidAttribute("9281cccf-e684-575d-c43c-79bb88d27ef1")]
-    [global::TypeInfoGuidAttribute("575de684-3cc4-bb79-88d2-7ef12e66c94e")]
-    [global::HashAttribute(1108932805)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)80, "AnimationTORMETRO")]
+    [GuidAttribute("9281cccf-e684-575d-c43c-79bb88d27ef1")]
+    [TypeInfoGuidAttribute("575de684-3cc4-bb79-88d2-7ef12e66c94e")]
+    [HashAttribute(1108932805)]
     public class PresentationTag : MonitoredTag {
         /// <summary>
         /// The backing fields follow byte-offset order from 64 to 104.
         /// </summary>
-        protected Sdk.PointerRef _PresentationInfoPtr;
+        protected PointerRef _PresentationInfoPtr;
         protected float _AngleOffset;
         protected float _AngleOffset2;
         protected float _AngleOffset3;
@@ -24,10 +24,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The 8-byte pointer at offset 64 is followed directly by the floats, which start at 72.
         /// </summary>
-        [global::HashAttribute(-1783724103)]
-        [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(PointerAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
-        public Sdk.PointerRef PresentationInfoPtr {
+        [HashAttribute(-1783724103)]
+        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(PointerAsset), false, (ushort)0)]
+        [FieldIndexAttribute(6)]
+        public PointerRef PresentationInfoPtr {
             get {
                 return _PresentationInfoPtr;
             }
@@ -36,9 +36,9 @@ namespace Sdk.Ebx {
                 _PresentationInfoPtr = value;
             }
         }
-        [global::HashAttribute(1059509956)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 72u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1059509956)]
+        [EbxFieldMetaAttribute((ushort)16691, 72u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float AngleOffset {
             get {
                 return _AngleOffset;
@@ -48,9 +48,9 @@ namespace Sdk.Ebx {
                 _AngleOffset = value;
             }
         }
-        [global::HashAttribute(-193880723)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 76u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-193880723)]
+        [EbxFieldMetaAttribute((ushort)16691, 76u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public float AngleOffset2 {
             get {
                 return _AngleOffset2;
@@ -60,9 +60,9 @@ namespace Sdk.Ebx {
                 _AngleOffset2 = value;
             }
         }
-        [global::HashAttribute(-2022259550)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 80u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-2022259550)]
+        [EbxFieldMetaAttribute((ushort)16691, 80u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public float AngleOffset3 {
             get {
                 return _AngleOffset3;
@@ -72,9 +72,9 @@ namespace Sdk.Ebx {
                 _AngleOffset3 = value;
             }
         }
-        [global::HashAttribute(-957014954)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 84u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-957014954)]
+        [EbxFieldMetaAttribute((ushort)16691, 84u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public float AngleOffset4 {
             get {
                 return _AngleOffset4;
@@ -88,9 +88,9 @@ namespace Sdk.Ebx {
         /// The framing value sits at offset 88 between the floats and uses a 4-byte slot, so the
         /// next float starts at 92.
         /// </summary>
-        [global::HashAttribute(1416241164)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 88u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(1416241164)]
+        [EbxFieldMetaAttribute((ushort)16517, 88u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public CameraFraming CameraFraming {
             get {
                 return _CameraFraming;
@@ -100,9 +100,9 @@ namespace Sdk.Ebx {
                 _CameraFraming = value;
             }
         }
-        [global::HashAttribute(-1299128774)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 92u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-1299128774)]
+        [EbxFieldMetaAttribute((ushort)16691, 92u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public float Distance {
             get {
                 return _Distance;
@@ -112,9 +112,9 @@ namespace Sdk.Ebx {
                 _Distance = value;
             }
         }
-        [global::HashAttribute(-606814548)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 96u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-606814548)]
+        [EbxFieldMetaAttribute((ushort)16691, 96u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public float Angle {
             get {
                 return _Angle;
@@ -124,9 +124,9 @@ namespace Sdk.Ebx {
                 _Angle = value;
             }
         }
-        [global::HashAttribute(1259318990)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 100u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(1259318990)]
+        [EbxFieldMetaAttribute((ushort)16691, 100u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public float FacingAngle {
             get {
                 return _FacingAngle;
@@ -140,9 +140,9 @@ namespace Sdk.Ebx {
         /// PeakTime is the last field, at offset 104 with index 15; indices 6 to 15 here increase
         /// in step with offset.
         /// </summary>
-        [global::HashAttribute(1017611905)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 104u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(1017611905)]
+        [EbxFieldMetaAttribute((ushort)16691, 104u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public float PeakTime {
             get {
                 return _PeakTime;

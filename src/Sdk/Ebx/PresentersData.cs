@@ -21,9 +21,9 @@ using Sdk;
 namespace Sdk.Ebx
 {
 	// TORMETROGameModesShared
-	[global::EbxClassMetaAttribute(49, 8, 24, "TORMETROGameModesShared")]
-	[global::GuidAttribute("112b5030-b329-0d5d-dc42-3af0d19188b8")]
-	[global::HashAttribute(-735794181)]
+	[EbxClassMetaAttribute(49, 8, 24, "TORMETROGameModesShared")]
+	[GuidAttribute("112b5030-b329-0d5d-dc42-3af0d19188b8")]
+	[HashAttribute(-735794181)]
 	public class PresentersData : DataContainer
 	{
 		/// <summary>
@@ -85,7 +85,7 @@ namespace Sdk.Ebx
 		{
 			if ((string)__id == "")
 			{
-				if (global::GlobalAttributes.DisplayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
 					EbxClassMetaAttribute customAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (customAttribute != null && customAttribute.Namespace != "")

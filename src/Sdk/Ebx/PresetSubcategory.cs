@@ -17,9 +17,9 @@ using Sdk;
 namespace Sdk.Ebx
 {
 	// SportsZALLENIXCraniumShared
-	[global::EbxClassMetaAttribute(0x22, 8, 8, "SportsZALLENIXCraniumShared")]
-	[global::GuidAttribute("3e3aa0f9-eb76-43d2-9531-5829c89dfb3c")]
-	[global::HashAttribute(1276641153)]
+	[EbxClassMetaAttribute(0x22, 8, 8, "SportsZALLENIXCraniumShared")]
+	[GuidAttribute("3e3aa0f9-eb76-43d2-9531-5829c89dfb3c")]
+	[HashAttribute(1276641153)]
 	public class PresetSubcategory
 	{
 		protected CString _SubcatTitle;

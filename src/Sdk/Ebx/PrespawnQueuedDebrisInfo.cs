@@ -17,9 +17,9 @@ using Sdk;
 namespace Sdk.Ebx
 {
 	// Debris
-	[global::EbxClassMetaAttribute(49, 4, 0, "Debris")]
-	[global::GuidAttribute("ff56724a-7ca3-a23a-843d-fe86515a8c77")]
-	[global::HashAttribute(1788792406)]
+	[EbxClassMetaAttribute(49, 4, 0, "Debris")]
+	[GuidAttribute("ff56724a-7ca3-a23a-843d-fe86515a8c77")]
+	[HashAttribute(1788792406)]
 	public class PrespawnQueuedDebrisInfo : PrespawnedEntityInfo
 	{
 	}

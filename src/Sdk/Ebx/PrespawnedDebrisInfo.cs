@@ -17,9 +17,9 @@ using Sdk;
 namespace Sdk.Ebx
 {
 	// Debris
-	[global::EbxClassMetaAttribute(49, 4, 0, "Debris")]
-	[global::GuidAttribute("094c42ca-ddd7-e07e-9b96-8f5829955b77")]
-	[global::HashAttribute(-799311015)]
+	[EbxClassMetaAttribute(49, 4, 0, "Debris")]
+	[GuidAttribute("094c42ca-ddd7-e07e-9b96-8f5829955b77")]
+	[HashAttribute(-799311015)]
 	public class PrespawnedDebrisInfo : PrespawnedEntityInfo
 	{
 	}

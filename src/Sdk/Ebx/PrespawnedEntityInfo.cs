@@ -20,9 +20,9 @@ using Sdk;
 namespace Sdk.Ebx
 {
 	// Entity
-	[global::EbxClassMetaAttribute(49, 4, 0, "Entity")]
-	[global::GuidAttribute("97eb9abe-612e-ee86-0a47-6b6c61d50c95")]
-	[global::HashAttribute(-1185985901)]
+	[EbxClassMetaAttribute(49, 4, 0, "Entity")]
+	[GuidAttribute("97eb9abe-612e-ee86-0a47-6b6c61d50c95")]
+	[HashAttribute(-1185985901)]
 	public class PrespawnedEntityInfo
 	{
 		/// <summary>

@@ -17,9 +17,9 @@ using Sdk;
 namespace Sdk.Ebx
 {
 	// TORMETROGameShared
-	[global::EbxClassMetaAttribute(49, 8, 40, "TORMETROGameShared")]
-	[global::GuidAttribute("98310b7d-689f-3822-8eff-9190f7a005e0")]
-	[global::HashAttribute(-2039948805)]
+	[EbxClassMetaAttribute(49, 8, 40, "TORMETROGameShared")]
+	[GuidAttribute("98310b7d-689f-3822-8eff-9190f7a005e0")]
+	[HashAttribute(-2039948805)]
 	public class PressStartBtn_ReferenceEvent : TelemetrySdk3Event
 	{
 		/// <summary>

@@ -17,9 +17,9 @@ using Sdk;
 namespace Sdk.Ebx
 {
 	// AnimationMotionSynthesis
-	[global::EbxClassMetaAttribute(49, 8, 32, "AnimationMotionSynthesis")]
-	[global::GuidAttribute("77639c12-c58c-a7db-ce6b-d91f34855b4b")]
-	[global::HashAttribute(-490605841)]
+	[EbxClassMetaAttribute(49, 8, 32, "AnimationMotionSynthesis")]
+	[GuidAttribute("77639c12-c58c-a7db-ce6b-d91f34855b4b")]
+	[HashAttribute(-490605841)]
 	public class PrevPoseBlendAsset : BlendAsset
 	{
 		/// <summary>

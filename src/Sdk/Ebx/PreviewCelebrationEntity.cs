@@ -17,9 +17,9 @@ using Sdk;
 namespace Sdk.Ebx
 {
 	// TormetroUltimateTeam
-	[global::EbxClassMetaAttribute(49, 4, 0, "TormetroUltimateTeam")]
-	[global::GuidAttribute("fbda9feb-4452-652a-1891-463de48b5f2d")]
-	[global::HashAttribute(1240164344)]
+	[EbxClassMetaAttribute(49, 4, 0, "TormetroUltimateTeam")]
+	[GuidAttribute("fbda9feb-4452-652a-1891-463de48b5f2d")]
+	[HashAttribute(1240164344)]
 	public class PreviewCelebrationEntity : Entity
 	{
 	} 

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Value type of 24 bytes holding six ints at offsets 0 to 20; the second attribute argument is
     /// the alignment in bytes.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)24, "TORMETROGameModesShared")]
-    [global::GuidAttribute("d8452ed5-0180-9ac7-eac2-1f033324557a")]
-    [global::HashAttribute(-666574530)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)24, "TORMETROGameModesShared")]
+    [GuidAttribute("d8452ed5-0180-9ac7-eac2-1f033324557a")]
+    [HashAttribute(-666574530)]
     public class @PreviousMatch
     {
         public @PreviousMatch()
@@ -25,9 +25,9 @@ namespace Sdk.Ebx
         protected int _Venue;
 
 
-        [global::HashAttribute(-976405826)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 0u, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-976405826)]
+        [EbxFieldMetaAttribute((ushort)16627, 0u, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public int AwayGoals
         {
             get {
@@ -37,9 +37,9 @@ namespace Sdk.Ebx
                 _AwayGoals = value;
             }
         }
-        [global::HashAttribute(-1093747642)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 4u, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1093747642)]
+        [EbxFieldMetaAttribute((ushort)16627, 4u, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public int HomeGoals
         {
             get {
@@ -49,9 +49,9 @@ namespace Sdk.Ebx
                 _HomeGoals = value;
             }
         }
-        [global::HashAttribute(-2045679269)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 8u, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-2045679269)]
+        [EbxFieldMetaAttribute((ushort)16627, 8u, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public int Result
         {
             get {
@@ -61,9 +61,9 @@ namespace Sdk.Ebx
                 _Result = value;
             }
         }
-        [global::HashAttribute(95913659)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 12u, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(95913659)]
+        [EbxFieldMetaAttribute((ushort)16627, 12u, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public int TeamAId
         {
             get {
@@ -73,9 +73,9 @@ namespace Sdk.Ebx
                 _TeamAId = value;
             }
         }
-        [global::HashAttribute(-1129514744)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 16u, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1129514744)]
+        [EbxFieldMetaAttribute((ushort)16627, 16u, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public int TeamBId
         {
             get {
@@ -85,9 +85,9 @@ namespace Sdk.Ebx
                 _TeamBId = value;
             }
         }
-        [global::HashAttribute(-1035178121)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 20u, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1035178121)]
+        [EbxFieldMetaAttribute((ushort)16627, 20u, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public int Venue
         {
             get {

@@ -17,9 +17,9 @@ using Sdk;
 namespace Sdk.Ebx
 {
 	// InputShared
-	[global::EbxClassMetaAttribute(0x4022, 4, 8, "InputShared")]
-	[global::GuidAttribute("a0ba2182-b8b6-7b69-464f-e756b02c3bad")]
-	[global::HashAttribute(1550276670)]
+	[EbxClassMetaAttribute(0x4022, 4, 8, "InputShared")]
+	[GuidAttribute("a0ba2182-b8b6-7b69-464f-e756b02c3bad")]
+	[HashAttribute(1550276670)]
 	public class PrimaryLocalPlayerIdChanged
 	{
 		protected LocalPlayerId _PlayerId;

@@ -17,9 +17,9 @@ using Sdk;
 namespace Sdk.Ebx
 {
 	// Reflection
-	[global::EbxClassMetaAttribute(49, 8, 40, "Reflection")]
-	[global::GuidAttribute("83d052ba-754c-8245-8a6d-13860a99e545")]
-	[global::HashAttribute(585026111)]
+	[EbxClassMetaAttribute(49, 8, 40, "Reflection")]
+	[GuidAttribute("83d052ba-754c-8245-8a6d-13860a99e545")]
+	[HashAttribute(585026111)]
 	public class PrimitiveTypeInfoAsset : TypeInfoAsset
 	{
 	} 

@@ -17,9 +17,9 @@ using Sdk;
 namespace Sdk.Ebx
 {
 	// ActionTree
-	[global::EbxClassMetaAttribute(49, 8, 0, "ActionTree")]
-	[global::GuidAttribute("0605ba2b-0416-b1d5-9ba7-39de704bc3cb")]
-	[global::HashAttribute(-1911627816)]
+	[EbxClassMetaAttribute(49, 8, 0, "ActionTree")]
+	[GuidAttribute("0605ba2b-0416-b1d5-9ba7-39de704bc3cb")]
+	[HashAttribute(-1911627816)]
 	public class PrintAction__ActionTreeActionCreatorTyped_PrintAction : ActionTreeActionCreator
 	{
 	} 

@@ -15,10 +15,10 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected Vec3 _RelTranslationMin = new Vec3();
 		protected Vec3 _RelTranslationRange = new Vec3();
-		protected Sdk.PointerRef _PropJointTemplateID;
-		protected Sdk.PointerRef _RelativeJointTemplateID;
-		protected Sdk.PointerRef _MirroredRelativeJointTemplateID;
-		protected Sdk.PointerRef _MirrorJoints;
+		protected PointerRef _PropJointTemplateID;
+		protected PointerRef _RelativeJointTemplateID;
+		protected PointerRef _MirroredRelativeJointTemplateID;
+		protected PointerRef _MirrorJoints;
 		/// <summary>
 		/// Both quantized lists start empty, not null, so tools can append to them without a null
 		/// check.
@@ -66,7 +66,7 @@ namespace Sdk.Ebx
 		/// each must point to a JointMapTemplateIDAsset.
 		/// </summary>
 		[Hash(329716892)][EbxFieldMeta(49, 144, typeof(JointMapTemplateIDAsset), false, 0)][FieldIndex(12)]
-		public Sdk.PointerRef PropJointTemplateID
+		public PointerRef PropJointTemplateID
 		{
 			get
 			{
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(773876988)][EbxFieldMeta(49, 152, typeof(JointMapTemplateIDAsset), false, 0)][FieldIndex(13)]
-		public Sdk.PointerRef RelativeJointTemplateID
+		public PointerRef RelativeJointTemplateID
 		{
 			get
 			{
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(343979404)][EbxFieldMeta(49, 160, typeof(JointMapTemplateIDAsset), false, 0)][FieldIndex(14)]
-		public Sdk.PointerRef MirroredRelativeJointTemplateID
+		public PointerRef MirroredRelativeJointTemplateID
 		{
 			get
 			{
@@ -111,7 +111,7 @@ namespace Sdk.Ebx
 		/// Unlike the three template pointers above, this one is typed as AntAsset.
 		/// </summary>
 		[Hash(1845093200)][EbxFieldMeta(49, 168, typeof(AntAsset), false, 0)][FieldIndex(15)]
-		public Sdk.PointerRef MirrorJoints
+		public PointerRef MirrorJoints
 		{
 			get
 			{

@@ -4,11 +4,11 @@ namespace Sdk.Ebx {
     /// This type is abstract, so only subclasses such as the float interpolator are created. They
     /// extend its layout past offset 40.
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)48, (byte)8, (global::System.UInt16)40, "Entity")]
-    [global::GuidAttribute("435d861a-064c-29e5-36f2-65f807b45f23")]
-    [global::TypeInfoGuidAttribute("29e5064c-f236-f865-07b4-5f23551ce9ad")]
-    [global::HashAttribute(-1770875935)]
-    [global::IsAbstractAttribute]
+    [EbxClassMetaAttribute((global::System.UInt16)48, (byte)8, (global::System.UInt16)40, "Entity")]
+    [GuidAttribute("435d861a-064c-29e5-36f2-65f807b45f23")]
+    [TypeInfoGuidAttribute("29e5064c-f236-f865-07b4-5f23551ce9ad")]
+    [HashAttribute(-1770875935)]
+    [IsAbstractAttribute]
     public class PropertyInterpolatorEntityData : EntityData {
         protected global::Sdk.Ebx.Realm _Realm;
         protected float _Duration;
@@ -22,9 +22,9 @@ namespace Sdk.Ebx {
         protected bool _ForceFrameCorrectOutput;
         protected bool _UseRealTimeClock;
 
-        [global::HashAttribute(1006414986)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16517, 32u, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1006414986)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16517, 32u, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Realm Realm {
             get {
                 return _Realm;
@@ -38,9 +38,9 @@ namespace Sdk.Ebx {
         /// The field index is 4, but the offset of 36 places it second in memory. Keep the offset
         /// and the index in step with the data files when editing.
         /// </summary>
-        [global::HashAttribute(255643120)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, 36u, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(255643120)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, 36u, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(4)]
         public float Duration {
             get {
                 return _Duration;
@@ -50,9 +50,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-479526339)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16517, 40u, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-479526339)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16517, 40u, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.PropertyInterpolationType InterpolationType {
             get {
                 return _InterpolationType;
@@ -62,9 +62,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(240563906)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16517, 44u, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(240563906)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16517, 44u, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.PropertyInterpolationMode InterpolationMode {
             get {
                 return _InterpolationMode;
@@ -78,9 +78,9 @@ namespace Sdk.Ebx {
         /// The three bools pack into single bytes at offsets 48, 49 and 50, after the 4-byte fields
         /// end at 44.
         /// </summary>
-        [global::HashAttribute(14254100)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, 48u, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(14254100)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16547, 48u, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(7)]
         public bool DynamicDuration {
             get {
                 return _DynamicDuration;
@@ -90,9 +90,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(324838041)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, 49u, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(324838041)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16547, 49u, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(6)]
         public bool ForceFrameCorrectOutput {
             get {
                 return _ForceFrameCorrectOutput;
@@ -102,9 +102,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-984823665)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, 50u, null, false, (System.UInt16)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-984823665)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16547, 50u, null, false, (System.UInt16)0)]
+        [FieldIndexAttribute(5)]
         public bool UseRealTimeClock {
             get {
                 return _UseRealTimeClock;

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Serialized data type for a camera director behaviour that points at one camera category
     /// asset. The class metadata places it in the CamerasShared module.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
-    [global::GuidAttribute("6a8795f9-c22d-79e5-ed2a-18f72486b0a8")]
-    [global::HashAttribute(-1464433700)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
+    [GuidAttribute("6a8795f9-c22d-79e5-ed2a-18f72486b0a8")]
+    [HashAttribute(-1464433700)]
     public class ProxyArrayDirectorBehaviourEntityData : CameraBehaviourEntityBaseData
     {
 
@@ -13,10 +13,10 @@ namespace Sdk.Ebx {
         /// Holds a pointer reference to a CameraCategoryAsset. The field metadata puts it at offset
         /// 40 in the serialized layout.
         /// </summary>
-        [global::HashAttribute(2081611149)]
-        [global::FieldIndexAttribute(2)]
-        [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(CameraCategoryAsset), false, (ushort)0)]
-        public Sdk.PointerRef DirectorCategory {
+        [HashAttribute(2081611149)]
+        [FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(CameraCategoryAsset), false, (ushort)0)]
+        public PointerRef DirectorCategory {
             get {
                 return this._DirectorCategory;
             }
@@ -25,6 +25,6 @@ namespace Sdk.Ebx {
             }
         }
 
-        protected Sdk.PointerRef _DirectorCategory;
+        protected PointerRef _DirectorCategory;
     }
 }

@@ -11,16 +11,16 @@ namespace Sdk.Ebx
 	[Hash(1310613410)]
 	public class ProxyAsset : AntAsset
 	{
-		protected Sdk.PointerRef _BankPointerAsset;
-		protected Sdk.PointerRef _DefaultProxyBankAsset;
-		protected Sdk.PointerRef _DefaultAsset;
+		protected PointerRef _BankPointerAsset;
+		protected PointerRef _DefaultProxyBankAsset;
+		protected PointerRef _DefaultAsset;
 
 		/// <summary>
 		/// The hash matches the BankPointerAsset field of ProxyControllerAsset, since both fields
 		/// have the same name.
 		/// </summary>
 		[Hash(926711740)][EbxFieldMeta(49, 48, typeof(BankPointerAsset), false, 0)][FieldIndex(1)]
-		public Sdk.PointerRef BankPointerAsset
+		public PointerRef BankPointerAsset
 		{
 			get
 			{
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1173569799)][EbxFieldMeta(49, 56, typeof(ProxyBankAsset), false, 0)][FieldIndex(2)]
-		public Sdk.PointerRef DefaultProxyBankAsset
+		public PointerRef DefaultProxyBankAsset
 		{
 			get
 			{
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 		/// This one may point to any AntAsset, not only a bank.
 		/// </summary>
 		[Hash(1231398973)][EbxFieldMeta(49, 64, typeof(AntAsset), false, 0)][FieldIndex(3)]
-		public Sdk.PointerRef DefaultAsset
+		public PointerRef DefaultAsset
 		{
 			get
 			{

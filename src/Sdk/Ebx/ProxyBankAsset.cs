@@ -12,14 +12,14 @@ namespace Sdk.Ebx
 	[Hash(-502384754)]
 	public class ProxyBankAsset : AntAsset
 	{
-		protected List<Sdk.PointerRef> _Items = new List<Sdk.PointerRef>();
-		protected Sdk.PointerRef _ParentBankAssetRef;
+		protected List<PointerRef> _Items = new List<PointerRef>();
+		protected PointerRef _ParentBankAssetRef;
 
 		/// <summary>
 		/// Each item must be an AntAsset; element type 48 is the pointer kind.
 		/// </summary>
 		[Hash(-620118935)][EbxFieldMeta(68, 48, typeof(AntAsset), true, 48)][FieldIndex(1)]
-		public List<Sdk.PointerRef> Items
+		public List<PointerRef> Items
 		{
 			get
 			{
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 		/// A parent reference of the same type lets banks form chains.
 		/// </summary>
 		[Hash(1088257006)][EbxFieldMeta(49, 56, typeof(ProxyBankAsset), false, 0)][FieldIndex(2)]
-		public Sdk.PointerRef ParentBankAssetRef
+		public PointerRef ParentBankAssetRef
 		{
 			get
 			{

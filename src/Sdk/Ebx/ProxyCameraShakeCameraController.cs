@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Runtime-side camera controller type. It declares no fields of its own.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Cameras")]
-    [global::GuidAttribute("43763da3-ce1e-0e3a-eabe-0e59190a1198")]
-    [global::HashAttribute(1339329954)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Cameras")]
+    [GuidAttribute("43763da3-ce1e-0e3a-eabe-0e59190a1198")]
+    [HashAttribute(1339329954)]
     public class ProxyCameraShakeCameraController : CameraController
     {
     }

@@ -3,15 +3,15 @@ namespace Sdk.Ebx {
     /// Data for the proxy camera shake controller. The field indices are not in source order:
     /// ApplyShakePostEvaluation is 1, EnableTimeDilation is 2 and TimeDilationDeltaType is 3.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
-    [global::GuidAttribute("35af54cd-51d6-1ace-1a62-18c4af9c3db5")]
-    [global::HashAttribute(-1671121680)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
+    [GuidAttribute("35af54cd-51d6-1ace-1a62-18c4af9c3db5")]
+    [HashAttribute(-1671121680)]
     public class ProxyCameraShakeCameraControllerData : CameraControllerData
     {
 
-        [global::HashAttribute(1748954551)]
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute((ushort)34, 32u, null, false, (ushort)0)]
+        [HashAttribute(1748954551)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute((ushort)34, 32u, null, false, (ushort)0)]
         public DynamicCameraBoolean ApplyShakePostEvaluation {
             get {
                 return this._ApplyShakePostEvaluation;
@@ -25,9 +25,9 @@ namespace Sdk.Ebx {
         /// Offset 48 is placed before EnableTimeDilation at offset 52, even though its field index
         /// is higher. Edit the offsets and the indices separately.
         /// </summary>
-        [global::HashAttribute(1497528127)]
-        [global::FieldIndexAttribute(3)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 48u, null, false, (ushort)0)]
+        [HashAttribute(1497528127)]
+        [FieldIndexAttribute(3)]
+        [EbxFieldMetaAttribute((ushort)16517, 48u, null, false, (ushort)0)]
         public TimeDeltaType TimeDilationDeltaType {
             get {
                 return this._TimeDilationDeltaType;
@@ -37,9 +37,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(761767439)]
-        [global::FieldIndexAttribute(2)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 52u, null, false, (ushort)0)]
+        [HashAttribute(761767439)]
+        [FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute((ushort)16547, 52u, null, false, (ushort)0)]
         public bool EnableTimeDilation {
             get {
                 return this._EnableTimeDilation;

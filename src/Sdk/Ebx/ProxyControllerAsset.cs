@@ -12,14 +12,14 @@ namespace Sdk.Ebx
 	[Hash(1140282658)]
 	public class ProxyControllerAsset : ControllerAsset
 	{
-		protected Sdk.PointerRef _DefaultControllerRef;
-		protected Sdk.PointerRef _DefaultControllerInitParams;
-		protected Sdk.PointerRef _BankPointerAsset;
-		protected Sdk.PointerRef _DefaultProxyBankAsset;
+		protected PointerRef _DefaultControllerRef;
+		protected PointerRef _DefaultControllerInitParams;
+		protected PointerRef _BankPointerAsset;
+		protected PointerRef _DefaultProxyBankAsset;
 		protected long _Identifier;
 
 		[Hash(1998399499)][EbxFieldMeta(49, 64, typeof(ControllerAsset), false, 0)][FieldIndex(2)]
-		public Sdk.PointerRef DefaultControllerRef
+		public PointerRef DefaultControllerRef
 		{
 			get
 			{
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 		/// The init params pointer is typed Tag, not ControllerAsset.
 		/// </summary>
 		[Hash(1838430210)][EbxFieldMeta(49, 72, typeof(Tag), false, 0)][FieldIndex(3)]
-		public Sdk.PointerRef DefaultControllerInitParams
+		public PointerRef DefaultControllerInitParams
 		{
 			get
 			{
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
 		/// Same name hash as ProxyAsset.BankPointerAsset, but at a different offset, 80.
 		/// </summary>
 		[Hash(926711740)][EbxFieldMeta(49, 80, typeof(BankPointerAsset), false, 0)][FieldIndex(4)]
-		public Sdk.PointerRef BankPointerAsset
+		public PointerRef BankPointerAsset
 		{
 			get
 			{
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
 		}
 
 		[Hash(1173569799)][EbxFieldMeta(49, 88, typeof(ProxyBankAsset), false, 0)][FieldIndex(5)]
-		public Sdk.PointerRef DefaultProxyBankAsset
+		public PointerRef DefaultProxyBankAsset
 		{
 			get
 			{

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Adds no fields. It inherits DirectorCategory from ProxyArrayDirectorBehaviourEntityData.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
-    [global::GuidAttribute("a0d329af-992c-a03e-0ac8-ff2176a5854b")]
-    [global::HashAttribute(309582932)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
+    [GuidAttribute("a0d329af-992c-a03e-0ac8-ff2176a5854b")]
+    [HashAttribute(309582932)]
     public class ProxyDirectorBehaviourEntityData : ProxyArrayDirectorBehaviourEntityData
     {
     }

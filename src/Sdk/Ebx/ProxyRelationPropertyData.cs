@@ -2,15 +2,15 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Value-like pair of two material hashes. Equality and the hash code use both fields.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "Entity")]
-    [global::GuidAttribute("80e309d0-b5d0-7803-50d4-118aefabcf15")]
-    [global::HashAttribute(-1601602031)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "Entity")]
+    [GuidAttribute("80e309d0-b5d0-7803-50d4-118aefabcf15")]
+    [HashAttribute(-1601602031)]
     public class ProxyRelationPropertyData
     {
 
-        [global::HashAttribute(-384580953)]
-        [global::FieldIndexAttribute(0)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
+        [HashAttribute(-384580953)]
+        [FieldIndexAttribute(0)]
+        [EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
         public uint Material1 {
             get {
                 return this._Material1;
@@ -20,9 +20,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-2045695409)]
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 4u, null, false, (ushort)0)]
+        [HashAttribute(-2045695409)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute((ushort)16643, 4u, null, false, (ushort)0)]
         public uint Material2 {
             get {
                 return this._Material2;

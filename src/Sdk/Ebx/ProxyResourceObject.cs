@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Resource object type with no fields of its own.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Reflection")]
-    [global::GuidAttribute("625a0fa7-0ed9-5ae7-390e-667a1bc90787")]
-    [global::HashAttribute(571081586)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Reflection")]
+    [GuidAttribute("625a0fa7-0ed9-5ae7-390e-667a1bc90787")]
+    [HashAttribute(571081586)]
     public class ProxyResourceObject : IResourceObject
     {
     }

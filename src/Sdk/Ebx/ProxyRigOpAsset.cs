@@ -2,19 +2,19 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Rig op asset that points at an AntAsset, used to choose the rig op.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationCommon")]
-    [global::GuidAttribute("e30c4762-a598-527f-5c61-a2185387537f")]
-    [global::HashAttribute(-555179120)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationCommon")]
+    [GuidAttribute("e30c4762-a598-527f-5c61-a2185387537f")]
+    [HashAttribute(-555179120)]
     public class ProxyRigOpAsset : RigOpAsset
     {
 
         /// <summary>
         /// The only field, at index 1 and offset 48. The declared target type is AntAsset.
         /// </summary>
-        [global::HashAttribute(340917232)]
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
-        public Sdk.PointerRef RigOpChooser {
+        [HashAttribute(340917232)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
+        public PointerRef RigOpChooser {
             get {
                 return this._RigOpChooser;
             }
@@ -23,6 +23,6 @@ namespace Sdk.Ebx {
             }
         }
 
-        protected Sdk.PointerRef _RigOpChooser;
+        protected PointerRef _RigOpChooser;
     }
 }

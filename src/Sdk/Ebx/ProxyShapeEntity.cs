@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Runtime shape entity type with no fields of its own.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Entity")]
-    [global::GuidAttribute("a64105de-5216-bd75-1cff-c8a754064d31")]
-    [global::HashAttribute(1864825927)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Entity")]
+    [GuidAttribute("a64105de-5216-bd75-1cff-c8a754064d31")]
+    [HashAttribute(1864825927)]
     public class ProxyShapeEntity : Entity
     {
     }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Data for a proxy shape entity. The field indices do not follow source order, and the
     /// serialized offsets are laid out with the list fields first.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "Entity")]
-    [global::GuidAttribute("1a33ec75-0d00-1855-6b12-cf1cd4f3c69c")]
-    [global::HashAttribute(1168295953)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "Entity")]
+    [GuidAttribute("1a33ec75-0d00-1855-6b12-cf1cd4f3c69c")]
+    [HashAttribute(1168295953)]
     public class ProxyShapeEntityData : EntityData
     {
 
@@ -13,9 +13,9 @@ namespace Sdk.Ebx {
         /// Array field whose element type code is 16643, the same code the uint fields use. It
         /// starts empty, not null.
         /// </summary>
-        [global::HashAttribute(-429161776)]
-        [global::FieldIndexAttribute(5)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32u, null, true, (ushort)16643)]
+        [HashAttribute(-429161776)]
+        [FieldIndexAttribute(5)]
+        [EbxFieldMetaAttribute((ushort)68, 32u, null, true, (ushort)16643)]
         public System.Collections.Generic.List<uint> TransformPropertyHashes {
             get {
                 return this._TransformPropertyHashes;
@@ -28,9 +28,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Array of DataEntityFieldHashInfo at offset 40. It starts as an empty list.
         /// </summary>
-        [global::HashAttribute(2098697629)]
-        [global::FieldIndexAttribute(4)]
-        [global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(DataEntityFieldHashInfo), true, (ushort)16416)]
+        [HashAttribute(2098697629)]
+        [FieldIndexAttribute(4)]
+        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(DataEntityFieldHashInfo), true, (ushort)16416)]
         public System.Collections.Generic.List<DataEntityFieldHashInfo> FieldHashes {
             get {
                 return this._FieldHashes;
@@ -43,9 +43,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// TypeRef value at offset 48. It is set up at construction so it does not start as null.
         /// </summary>
-        [global::HashAttribute(1671678851)]
-        [global::FieldIndexAttribute(3)]
-        [global::EbxFieldMetaAttribute((ushort)403, 48u, null, false, (ushort)0)]
+        [HashAttribute(1671678851)]
+        [FieldIndexAttribute(3)]
+        [EbxFieldMetaAttribute((ushort)403, 48u, null, false, (ushort)0)]
         public TypeRef DataType {
             get {
                 return this._DataType;
@@ -58,9 +58,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Realm enum at offset 56. A new instance gets the enum's zero value.
         /// </summary>
-        [global::HashAttribute(1006414986)]
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 56u, null, false, (ushort)0)]
+        [HashAttribute(1006414986)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute((ushort)16517, 56u, null, false, (ushort)0)]
         public Realm Realm {
             get {
                 return this._Realm;
@@ -70,9 +70,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1527985940)]
-        [global::FieldIndexAttribute(2)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0)]
+        [HashAttribute(1527985940)]
+        [FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0)]
         public bool ReadShapeOnInit {
             get {
                 return this._ReadShapeOnInit;

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Render display settings for PS4. Its field indices run from 119 to 155, after the fields of
     /// BaseDisplaySettings. The serialized offsets do not follow index order.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)344, "Render")]
-    [global::GuidAttribute("cd694abf-1b22-d573-2277-5cc63fe5cf30")]
-    [global::HashAttribute(1640574332)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)344, "Render")]
+    [GuidAttribute("cd694abf-1b22-d573-2277-5cc63fe5cf30")]
+    [HashAttribute(1640574332)]
     public class Ps4DisplaySettings : BaseDisplaySettings
     {
 
@@ -13,9 +13,9 @@ namespace Sdk.Ebx {
         /// The eight uint fields come first, at offsets 304 to 332, four bytes apart. The bool
         /// fields follow them.
         /// </summary>
-        [global::HashAttribute(1870633964)]
-        [global::FieldIndexAttribute(152)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 304u, null, false, (ushort)0)]
+        [HashAttribute(1870633964)]
+        [FieldIndexAttribute(152)]
+        [EbxFieldMetaAttribute((ushort)16643, 304u, null, false, (ushort)0)]
         public uint MipsStatsFreq {
             get {
                 return this._MipsStatsFreq;
@@ -25,9 +25,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-2140043001)]
-        [global::FieldIndexAttribute(153)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 308u, null, false, (ushort)0)]
+        [HashAttribute(-2140043001)]
+        [FieldIndexAttribute(153)]
+        [EbxFieldMetaAttribute((ushort)16643, 308u, null, false, (ushort)0)]
         public uint MipsStatsTextureSize {
             get {
                 return this._MipsStatsTextureSize;
@@ -41,9 +41,9 @@ namespace Sdk.Ebx {
         /// Offset 312 comes before index 143's offset 316 even though this field has index 145.
         /// Offsets follow storage layout, not index order.
         /// </summary>
-        [global::HashAttribute(-867642805)]
-        [global::FieldIndexAttribute(145)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 312u, null, false, (ushort)0)]
+        [HashAttribute(-867642805)]
+        [FieldIndexAttribute(145)]
+        [EbxFieldMetaAttribute((ushort)16643, 312u, null, false, (ushort)0)]
         public uint LinearFrameBufferForwardVideoSharedSize {
             get {
                 return this._LinearFrameBufferForwardVideoSharedSize;
@@ -53,9 +53,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(412153414)]
-        [global::FieldIndexAttribute(143)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 316u, null, false, (ushort)0)]
+        [HashAttribute(412153414)]
+        [FieldIndexAttribute(143)]
+        [EbxFieldMetaAttribute((ushort)16643, 316u, null, false, (ushort)0)]
         public uint CommandBufferDebugMode {
             get {
                 return this._CommandBufferDebugMode;
@@ -65,9 +65,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(2037681359)]
-        [global::FieldIndexAttribute(146)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 320u, null, false, (ushort)0)]
+        [HashAttribute(2037681359)]
+        [FieldIndexAttribute(146)]
+        [EbxFieldMetaAttribute((ushort)16643, 320u, null, false, (ushort)0)]
         public uint MaxLinearAllocatedTransientBufferSize {
             get {
                 return this._MaxLinearAllocatedTransientBufferSize;
@@ -81,9 +81,9 @@ namespace Sdk.Ebx {
         /// ScreenHeight, with index 142, is stored at offset 324. ScreenWidth, with index 141, is
         /// stored after it at 332.
         /// </summary>
-        [global::HashAttribute(930603904)]
-        [global::FieldIndexAttribute(142)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 324u, null, false, (ushort)0)]
+        [HashAttribute(930603904)]
+        [FieldIndexAttribute(142)]
+        [EbxFieldMetaAttribute((ushort)16643, 324u, null, false, (ushort)0)]
         public uint ScreenHeight {
             get {
                 return this._ScreenHeight;
@@ -96,9 +96,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The name gives the unit as megabytes. The value is stored as a plain uint.
         /// </summary>
-        [global::HashAttribute(-486738578)]
-        [global::FieldIndexAttribute(127)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 328u, null, false, (ushort)0)]
+        [HashAttribute(-486738578)]
+        [FieldIndexAttribute(127)]
+        [EbxFieldMetaAttribute((ushort)16643, 328u, null, false, (ushort)0)]
         public uint Ps4TransientPoolInitialSizeMb {
             get {
                 return this._Ps4TransientPoolInitialSizeMb;
@@ -108,9 +108,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(459361033)]
-        [global::FieldIndexAttribute(141)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 332u, null, false, (ushort)0)]
+        [HashAttribute(459361033)]
+        [FieldIndexAttribute(141)]
+        [EbxFieldMetaAttribute((ushort)16643, 332u, null, false, (ushort)0)]
         public uint ScreenWidth {
             get {
                 return this._ScreenWidth;
@@ -124,9 +124,9 @@ namespace Sdk.Ebx {
         /// The bool fields take one byte each, at offsets 336 to 364. Their indices appear in no
         /// particular order.
         /// </summary>
-        [global::HashAttribute(-1933383972)]
-        [global::FieldIndexAttribute(137)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 336u, null, false, (ushort)0)]
+        [HashAttribute(-1933383972)]
+        [FieldIndexAttribute(137)]
+        [EbxFieldMetaAttribute((ushort)16547, 336u, null, false, (ushort)0)]
         public bool GeneralPurposeComputeEnable {
             get {
                 return this._GeneralPurposeComputeEnable;
@@ -136,9 +136,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1977706264)]
-        [global::FieldIndexAttribute(136)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 337u, null, false, (ushort)0)]
+        [HashAttribute(1977706264)]
+        [FieldIndexAttribute(136)]
+        [EbxFieldMetaAttribute((ushort)16547, 337u, null, false, (ushort)0)]
         public bool HTileBreak {
             get {
                 return this._HTileBreak;
@@ -148,9 +148,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-465158800)]
-        [global::FieldIndexAttribute(124)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 338u, null, false, (ushort)0)]
+        [HashAttribute(-465158800)]
+        [FieldIndexAttribute(124)]
+        [EbxFieldMetaAttribute((ushort)16547, 338u, null, false, (ushort)0)]
         public bool Ps4EnableTransientTexturePoolTrim {
             get {
                 return this._Ps4EnableTransientTexturePoolTrim;
@@ -160,9 +160,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-2104667000)]
-        [global::FieldIndexAttribute(119)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 339u, null, false, (ushort)0)]
+        [HashAttribute(-2104667000)]
+        [FieldIndexAttribute(119)]
+        [EbxFieldMetaAttribute((ushort)16547, 339u, null, false, (ushort)0)]
         public bool DebugInfoEnable {
             get {
                 return this._DebugInfoEnable;
@@ -172,9 +172,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-710009395)]
-        [global::FieldIndexAttribute(125)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 340u, null, false, (ushort)0)]
+        [HashAttribute(-710009395)]
+        [FieldIndexAttribute(125)]
+        [EbxFieldMetaAttribute((ushort)16547, 340u, null, false, (ushort)0)]
         public bool Ps4TransientTexturePoolRenderTargetClearValueAware {
             get {
                 return this._Ps4TransientTexturePoolRenderTargetClearValueAware;
@@ -184,9 +184,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-969802874)]
-        [global::FieldIndexAttribute(131)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 341u, null, false, (ushort)0)]
+        [HashAttribute(-969802874)]
+        [FieldIndexAttribute(131)]
+        [EbxFieldMetaAttribute((ushort)16547, 341u, null, false, (ushort)0)]
         public bool DccEnable {
             get {
                 return this._DccEnable;
@@ -196,9 +196,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1600778519)]
-        [global::FieldIndexAttribute(147)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 342u, null, false, (ushort)0)]
+        [HashAttribute(-1600778519)]
+        [FieldIndexAttribute(147)]
+        [EbxFieldMetaAttribute((ushort)16547, 342u, null, false, (ushort)0)]
         public bool MipsStatsEnable {
             get {
                 return this._MipsStatsEnable;
@@ -208,9 +208,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(205493207)]
-        [global::FieldIndexAttribute(130)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 343u, null, false, (ushort)0)]
+        [HashAttribute(205493207)]
+        [FieldIndexAttribute(130)]
+        [EbxFieldMetaAttribute((ushort)16547, 343u, null, false, (ushort)0)]
         public bool Ps4TransientTexturePoolJournalTraceEnable {
             get {
                 return this._Ps4TransientTexturePoolJournalTraceEnable;
@@ -224,9 +224,9 @@ namespace Sdk.Ebx {
         /// This field is at offset 344, the same as the size given in the class metadata, and bool
         /// fields continue past it up to 364.
         /// </summary>
-        [global::HashAttribute(-1329097942)]
-        [global::FieldIndexAttribute(155)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 344u, null, false, (ushort)0)]
+        [HashAttribute(-1329097942)]
+        [FieldIndexAttribute(155)]
+        [EbxFieldMetaAttribute((ushort)16547, 344u, null, false, (ushort)0)]
         public bool GpuHeapStompEnable {
             get {
                 return this._GpuHeapStompEnable;
@@ -236,9 +236,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(509256493)]
-        [global::FieldIndexAttribute(122)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 345u, null, false, (ushort)0)]
+        [HashAttribute(509256493)]
+        [FieldIndexAttribute(122)]
+        [EbxFieldMetaAttribute((ushort)16547, 345u, null, false, (ushort)0)]
         public bool MemoryPoolsEnable {
             get {
                 return this._MemoryPoolsEnable;
@@ -248,9 +248,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(481125403)]
-        [global::FieldIndexAttribute(144)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 346u, null, false, (ushort)0)]
+        [HashAttribute(481125403)]
+        [FieldIndexAttribute(144)]
+        [EbxFieldMetaAttribute((ushort)16547, 346u, null, false, (ushort)0)]
         public bool HeavySynchronization {
             get {
                 return this._HeavySynchronization;
@@ -260,9 +260,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-130520371)]
-        [global::FieldIndexAttribute(128)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 347u, null, false, (ushort)0)]
+        [HashAttribute(-130520371)]
+        [FieldIndexAttribute(128)]
+        [EbxFieldMetaAttribute((ushort)16547, 347u, null, false, (ushort)0)]
         public bool CMaskEnable {
             get {
                 return this._CMaskEnable;
@@ -272,9 +272,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(905387406)]
-        [global::FieldIndexAttribute(123)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 348u, null, false, (ushort)0)]
+        [HashAttribute(905387406)]
+        [FieldIndexAttribute(123)]
+        [EbxFieldMetaAttribute((ushort)16547, 348u, null, false, (ushort)0)]
         public bool Ps4TransientTexturePoolEnable {
             get {
                 return this._Ps4TransientTexturePoolEnable;
@@ -284,9 +284,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-924966465)]
-        [global::FieldIndexAttribute(139)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 349u, null, false, (ushort)0)]
+        [HashAttribute(-924966465)]
+        [FieldIndexAttribute(139)]
+        [EbxFieldMetaAttribute((ushort)16547, 349u, null, false, (ushort)0)]
         public bool ZeroViewportEnable {
             get {
                 return this._ZeroViewportEnable;
@@ -296,9 +296,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-46562161)]
-        [global::FieldIndexAttribute(121)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 350u, null, false, (ushort)0)]
+        [HashAttribute(-46562161)]
+        [FieldIndexAttribute(121)]
+        [EbxFieldMetaAttribute((ushort)16547, 350u, null, false, (ushort)0)]
         public bool AsyncResourceManagerEnable {
             get {
                 return this._AsyncResourceManagerEnable;
@@ -308,9 +308,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(649700944)]
-        [global::FieldIndexAttribute(149)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 351u, null, false, (ushort)0)]
+        [HashAttribute(649700944)]
+        [FieldIndexAttribute(149)]
+        [EbxFieldMetaAttribute((ushort)16547, 351u, null, false, (ushort)0)]
         public bool MipsStatsStop {
             get {
                 return this._MipsStatsStop;
@@ -320,9 +320,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1884221798)]
-        [global::FieldIndexAttribute(133)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 352u, null, false, (ushort)0)]
+        [HashAttribute(1884221798)]
+        [FieldIndexAttribute(133)]
+        [EbxFieldMetaAttribute((ushort)16547, 352u, null, false, (ushort)0)]
         public bool HTileEnable {
             get {
                 return this._HTileEnable;
@@ -332,9 +332,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(447187317)]
-        [global::FieldIndexAttribute(140)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 353u, null, false, (ushort)0)]
+        [HashAttribute(447187317)]
+        [FieldIndexAttribute(140)]
+        [EbxFieldMetaAttribute((ushort)16547, 353u, null, false, (ushort)0)]
         public bool StateCache {
             get {
                 return this._StateCache;
@@ -344,9 +344,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1819699445)]
-        [global::FieldIndexAttribute(120)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 354u, null, false, (ushort)0)]
+        [HashAttribute(-1819699445)]
+        [FieldIndexAttribute(120)]
+        [EbxFieldMetaAttribute((ushort)16547, 354u, null, false, (ushort)0)]
         public bool ComputeQueueEnable {
             get {
                 return this._ComputeQueueEnable;
@@ -356,9 +356,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-909155643)]
-        [global::FieldIndexAttribute(134)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 355u, null, false, (ushort)0)]
+        [HashAttribute(-909155643)]
+        [FieldIndexAttribute(134)]
+        [EbxFieldMetaAttribute((ushort)16547, 355u, null, false, (ushort)0)]
         public bool HTileStencilEnable {
             get {
                 return this._HTileStencilEnable;
@@ -368,9 +368,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-944132260)]
-        [global::FieldIndexAttribute(129)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 356u, null, false, (ushort)0)]
+        [HashAttribute(-944132260)]
+        [FieldIndexAttribute(129)]
+        [EbxFieldMetaAttribute((ushort)16547, 356u, null, false, (ushort)0)]
         public bool CMaskFastClear {
             get {
                 return this._CMaskFastClear;
@@ -380,9 +380,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-638475438)]
-        [global::FieldIndexAttribute(135)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 357u, null, false, (ushort)0)]
+        [HashAttribute(-638475438)]
+        [FieldIndexAttribute(135)]
+        [EbxFieldMetaAttribute((ushort)16547, 357u, null, false, (ushort)0)]
         public bool HTileFastClear {
             get {
                 return this._HTileFastClear;
@@ -392,9 +392,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1075330660)]
-        [global::FieldIndexAttribute(150)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 358u, null, false, (ushort)0)]
+        [HashAttribute(1075330660)]
+        [FieldIndexAttribute(150)]
+        [EbxFieldMetaAttribute((ushort)16547, 358u, null, false, (ushort)0)]
         public bool MipsStatsClearStats {
             get {
                 return this._MipsStatsClearStats;
@@ -404,9 +404,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1921879420)]
-        [global::FieldIndexAttribute(138)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 359u, null, false, (ushort)0)]
+        [HashAttribute(-1921879420)]
+        [FieldIndexAttribute(138)]
+        [EbxFieldMetaAttribute((ushort)16547, 359u, null, false, (ushort)0)]
         public bool ReZEnable {
             get {
                 return this._ReZEnable;
@@ -416,9 +416,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(462186428)]
-        [global::FieldIndexAttribute(126)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 360u, null, false, (ushort)0)]
+        [HashAttribute(462186428)]
+        [FieldIndexAttribute(126)]
+        [EbxFieldMetaAttribute((ushort)16547, 360u, null, false, (ushort)0)]
         public bool Ps4TransientTexturePoolDepthStencilTargetClearValueAware {
             get {
                 return this._Ps4TransientTexturePoolDepthStencilTargetClearValueAware;
@@ -428,9 +428,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-589097014)]
-        [global::FieldIndexAttribute(154)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 361u, null, false, (ushort)0)]
+        [HashAttribute(-589097014)]
+        [FieldIndexAttribute(154)]
+        [EbxFieldMetaAttribute((ushort)16547, 361u, null, false, (ushort)0)]
         public bool MipsStatsSingleCapture {
             get {
                 return this._MipsStatsSingleCapture;
@@ -440,9 +440,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1654920600)]
-        [global::FieldIndexAttribute(151)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 362u, null, false, (ushort)0)]
+        [HashAttribute(-1654920600)]
+        [FieldIndexAttribute(151)]
+        [EbxFieldMetaAttribute((ushort)16547, 362u, null, false, (ushort)0)]
         public bool MipsStatsReportDump {
             get {
                 return this._MipsStatsReportDump;
@@ -452,9 +452,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1598650747)]
-        [global::FieldIndexAttribute(148)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 363u, null, false, (ushort)0)]
+        [HashAttribute(-1598650747)]
+        [FieldIndexAttribute(148)]
+        [EbxFieldMetaAttribute((ushort)16547, 363u, null, false, (ushort)0)]
         public bool MipsStatsStart {
             get {
                 return this._MipsStatsStart;
@@ -464,9 +464,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1084146679)]
-        [global::FieldIndexAttribute(132)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 364u, null, false, (ushort)0)]
+        [HashAttribute(-1084146679)]
+        [FieldIndexAttribute(132)]
+        [EbxFieldMetaAttribute((ushort)16547, 364u, null, false, (ushort)0)]
         public bool DccDecompress {
             get {
                 return this._DccDecompress;

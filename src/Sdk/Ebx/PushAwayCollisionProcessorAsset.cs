@@ -23,28 +23,28 @@ namespace Sdk.Ebx
 		[HashAttribute((int)507345761)]
 		[EbxFieldMetaAttribute((EbxFieldType)49, 80, typeof(AntAsset), false, 0)]
 		[FieldIndex(4)]
-		public Sdk.PointerRef IsCollisionOccured { get { return _IsCollisionOccured; } set { _IsCollisionOccured = value; } }
-		protected Sdk.PointerRef _IsCollisionOccured;
+		public PointerRef IsCollisionOccured { get { return _IsCollisionOccured; } set { _IsCollisionOccured = value; } }
+		protected PointerRef _IsCollisionOccured;
 		[HashAttribute((int)-1386648663)]
 		[EbxFieldMetaAttribute((EbxFieldType)49, 88, typeof(AntAsset), false, 0)]
 		[FieldIndex(5)]
-		public Sdk.PointerRef IsGroundContact { get { return _IsGroundContact; } set { _IsGroundContact = value; } }
-		protected Sdk.PointerRef _IsGroundContact;
+		public PointerRef IsGroundContact { get { return _IsGroundContact; } set { _IsGroundContact = value; } }
+		protected PointerRef _IsGroundContact;
 		[HashAttribute((int)606799685)]
 		[EbxFieldMetaAttribute((EbxFieldType)49, 96, typeof(AntAsset), false, 0)]
 		[FieldIndex(6)]
-		public Sdk.PointerRef OutputOffset { get { return _OutputOffset; } set { _OutputOffset = value; } }
-		protected Sdk.PointerRef _OutputOffset;
+		public PointerRef OutputOffset { get { return _OutputOffset; } set { _OutputOffset = value; } }
+		protected PointerRef _OutputOffset;
 		[HashAttribute((int)-1458335562)]
 		[EbxFieldMetaAttribute((EbxFieldType)49, 104, typeof(AntAsset), false, 0)]
 		[FieldIndex(7)]
-		public Sdk.PointerRef PenetrationTolerance { get { return _PenetrationTolerance; } set { _PenetrationTolerance = value; } }
-		protected Sdk.PointerRef _PenetrationTolerance;
+		public PointerRef PenetrationTolerance { get { return _PenetrationTolerance; } set { _PenetrationTolerance = value; } }
+		protected PointerRef _PenetrationTolerance;
 		[HashAttribute((int)374044348)]
 		[EbxFieldMetaAttribute((EbxFieldType)49, 112, typeof(CollisionResultBusAsset), false, 0)]
 		[FieldIndex(8)]
-		public Sdk.PointerRef CollisionBus { get { return _CollisionBus; } set { _CollisionBus = value; } }
-		protected Sdk.PointerRef _CollisionBus;
+		public PointerRef CollisionBus { get { return _CollisionBus; } set { _CollisionBus = value; } }
+		protected PointerRef _CollisionBus;
 		/// <summary>
 		/// Follows the last pointer at 112 + 8 = 120.
 		/// </summary>

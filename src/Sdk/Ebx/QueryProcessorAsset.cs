@@ -11,12 +11,12 @@ namespace Sdk.Ebx {
 [EbxClassMetaAttribute(48, 8, 24, "AnimationInteractionToolKit")]
 [HashAttribute(614866330)]
 public class QueryProcessorAsset : AntAsset{
-protected Sdk.PointerRef _Enable;
+protected PointerRef _Enable;
 protected QueryProcessorExecuteMode _ExecuteMode;
 [FieldIndexAttribute(1)]
 [EbxFieldMetaAttribute(49, 40, typeof(AntAsset), false, 0)]
 [HashAttribute(1801454726)]
-public Sdk.PointerRef Enable { get { return _Enable; } set { _Enable = value; } }
+public PointerRef Enable { get { return _Enable; } set { _Enable = value; } }
 
 /// <summary>
 /// Type code 16517 marks an enum stored inline at offset 48.

@@ -13,10 +13,10 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Each entry points to a QuotedResponseTrackKeyframe; the list is flagged as an array.
 		/// </summary>
-		[Hash(-1564503592), FieldIndex(10)][EbxFieldMeta(68, 64, typeof(QuotedResponseTrackKeyframe), true, 49)] public List<Sdk.PointerRef> Keyframes { get { return _Keyframes; } set { _Keyframes = value; } }
+		[Hash(-1564503592), FieldIndex(10)][EbxFieldMeta(68, 64, typeof(QuotedResponseTrackKeyframe), true, 49)] public List<PointerRef> Keyframes { get { return _Keyframes; } set { _Keyframes = value; } }
 		/// <summary>
 		/// Initialised empty so reading Keyframes never returns null.
 		/// </summary>
-		protected List<Sdk.PointerRef> _Keyframes = new List<Sdk.PointerRef>();
+		protected List<PointerRef> _Keyframes = new List<PointerRef>();
 	}
 }

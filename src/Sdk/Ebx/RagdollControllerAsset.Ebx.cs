@@ -6,88 +6,88 @@ namespace Sdk.Ebx
     /// Declared size 72 while fields run from offset 56 up to 145, so the size is not the end of
     /// the last field.
     /// </summary>
-    [global::EbxClassMeta((ushort)49, (byte)8, (ushort)72, "AnimationTORMETROPhysicsBase")]
-	[global::Guid("e8da2a7b-8df0-e95e-a804-728e7ed09459")]
-    [global::Hash(-192663232)]
+    [EbxClassMeta((ushort)49, (byte)8, (ushort)72, "AnimationTORMETROPhysicsBase")]
+	[Guid("e8da2a7b-8df0-e95e-a804-728e7ed09459")]
+    [Hash(-192663232)]
 	public class TORMETRORagdollControllerAsset : ControllerAsset
 	{
 		/// <summary>
 		/// Pointer fields sit 8 bytes apart from offset 56; the typeof argument names the asset
 		/// type the reference is expected to point at.
 		/// </summary>
-		[global::Hash(-334982766)]
-        [global::EbxFieldMeta((ushort)49, 56u, typeof(ControllerAsset), false, (ushort)0)]
-        [global::FieldIndex(2)]
+		[Hash(-334982766)]
+        [EbxFieldMeta((ushort)49, 56u, typeof(ControllerAsset), false, (ushort)0)]
+        [FieldIndex(2)]
 		public PointerRef StumbleController { get; set; }
 
-		[global::Hash(-1364441157)]
-        [global::EbxFieldMeta((ushort)49, 64u, typeof(ControllerAsset), false, (ushort)0)]
-        [global::FieldIndex(3)]
+		[Hash(-1364441157)]
+        [EbxFieldMeta((ushort)49, 64u, typeof(ControllerAsset), false, (ushort)0)]
+        [FieldIndex(3)]
 		public PointerRef FallController { get; set; }
 
-		[global::Hash(1719801186)]
-        [global::EbxFieldMeta((ushort)49, 72u, typeof(AssetListAsset), false, (ushort)0)]
-        [global::FieldIndex(4)]
+		[Hash(1719801186)]
+        [EbxFieldMeta((ushort)49, 72u, typeof(AssetListAsset), false, (ushort)0)]
+        [FieldIndex(4)]
 		public PointerRef FallMBIKControllers { get; set; }
 
-		[global::Hash(-1064055170)]
-        [global::EbxFieldMeta((ushort)49, 80u, typeof(ControllerAsset), false, (ushort)0)]
-        [global::FieldIndex(5)]
+		[Hash(-1064055170)]
+        [EbxFieldMeta((ushort)49, 80u, typeof(ControllerAsset), false, (ushort)0)]
+        [FieldIndex(5)]
 		public PointerRef SwimOverController { get; set; }
 
-		[global::Hash(837733817)]
-        [global::EbxFieldMeta((ushort)49, 88u, typeof(PointerAsset), false, (ushort)0)]
-        [global::FieldIndex(6)]
+		[Hash(837733817)]
+        [EbxFieldMeta((ushort)49, 88u, typeof(PointerAsset), false, (ushort)0)]
+        [FieldIndex(6)]
 		public PointerRef SimWorldFeatureRef { get; set; }
 
 		/// <summary>
 		/// The four stick inputs and the two that follow are all references to AntAsset, not plain
 		/// values.
 		/// </summary>
-		[global::Hash(1313700050)]
-        [global::EbxFieldMeta((ushort)49, 96u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndex(7)]
+		[Hash(1313700050)]
+        [EbxFieldMeta((ushort)49, 96u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndex(7)]
 		public PointerRef LeftStickDirection { get; set; }
 
-		[global::Hash(1438901177)]
-        [global::EbxFieldMeta((ushort)49, 104u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndex(8)]
+		[Hash(1438901177)]
+        [EbxFieldMeta((ushort)49, 104u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndex(8)]
 		public PointerRef LeftStickMagnitude { get; set; }
 
-		[global::Hash(-662116658)]
-        [global::EbxFieldMeta((ushort)49, 112u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndex(9)]
+		[Hash(-662116658)]
+        [EbxFieldMeta((ushort)49, 112u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndex(9)]
 		public PointerRef RightStickDirection { get; set; }
 
-		[global::Hash(-2074738190)]
-        [global::EbxFieldMeta((ushort)49, 120u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndex(10)]
+		[Hash(-2074738190)]
+        [EbxFieldMeta((ushort)49, 120u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndex(10)]
 		public PointerRef RightStickMagnitude { get; set; }
 
-		[global::Hash(699384578)]
-        [global::EbxFieldMeta((ushort)49, 128u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndex(11)]
+		[Hash(699384578)]
+        [EbxFieldMeta((ushort)49, 128u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndex(11)]
 		public PointerRef AllowStrafing { get; set; }
 
-		[global::Hash(96434350)]
-        [global::EbxFieldMeta((ushort)49, 136u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndex(12)]
+		[Hash(96434350)]
+        [EbxFieldMeta((ushort)49, 136u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndex(12)]
 		public PointerRef CruiseRunSpeed { get; set; }
 
 		/// <summary>
 		/// The two scalar fields follow the last pointer directly: one byte each at 144 and 145.
 		/// </summary>
-		[global::Hash(-1752431791)]
-        [global::EbxFieldMeta((ushort)16547, 144u, (global::System.Type) null, false, (ushort)0)]
-        [global::FieldIndex(13)]
+		[Hash(-1752431791)]
+        [EbxFieldMeta((ushort)16547, 144u, (global::System.Type) null, false, (ushort)0)]
+        [FieldIndex(13)]
 		public bool EnableSwimOvers { get; set; }
 
 		/// <summary>
 		/// Signed byte, so only values from -128 to 127 fit.
 		/// </summary>
-		[global::Hash(-1448730714)]
-        [global::EbxFieldMeta((ushort)16563, 145u, (global::System.Type) null, false, (ushort)0)]
-        [global::FieldIndex(14)]
+		[Hash(-1448730714)]
+        [EbxFieldMeta((ushort)16563, 145u, (global::System.Type) null, false, (ushort)0)]
+        [FieldIndex(14)]
 		public sbyte ForcedAction { get; set; }
 	}
 }

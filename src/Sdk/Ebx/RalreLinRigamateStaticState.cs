@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 
         [Hash(-1990215812)]
         [EbxFieldMeta(34, 0, null, false, 0)]
-        [global::FieldIndex(0)]
+        [FieldIndex(0)]
         public global::Sdk.Ebx.RigamateObjects Objects
         {
             get
@@ -31,7 +31,7 @@ namespace Sdk.Ebx
 
         [Hash(20281195)]
         [EbxFieldMeta(16579, 56, null, false, 0)]
-        [global::FieldIndex(1)]
+        [FieldIndex(1)]
         public byte FieldFlagChanged0
         {
             get

@@ -4,17 +4,17 @@ namespace Sdk.Ebx
 	/// Compared field by field: two instances with equal ValidPlatforms and Value are equal and
 	/// hash alike.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x4022, 4, 8, "FootballShared")]
-	[global::GuidAttribute("d3a7902a-e0f4-3aa1-2f15-f77478eb0426")]
-	[global::HashAttribute(1276016860)]
+	[EbxClassMetaAttribute(0x4022, 4, 8, "FootballShared")]
+	[GuidAttribute("d3a7902a-e0f4-3aa1-2f15-f77478eb0426")]
+	[HashAttribute(1276016860)]
 	public class RatingValue
 	{
 		protected PlatformGens _ValidPlatforms;
 		protected uint _Value;
 
-		[global::HashAttribute(641158758)]
-		[global::EbxFieldMetaAttribute(0x6085, 0, null, false, 0x0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(641158758)]
+		[EbxFieldMetaAttribute(0x6085, 0, null, false, 0x0)]
+		[FieldIndexAttribute(0)]
 		public PlatformGens ValidPlatforms
 		{
 			get
@@ -27,9 +27,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(154159519)]
-		[global::EbxFieldMetaAttribute(0x6103, 4, null, false, 0x0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(154159519)]
+		[EbxFieldMetaAttribute(0x6103, 4, null, false, 0x0)]
+		[FieldIndexAttribute(1)]
 		public uint Value
 		{
 			get

@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         [Hash(-293932873)]
         [EbxFieldMeta(49, 0, typeof(TextureBaseAsset), false, 0)]
         [FieldIndex(7)]
-        public Sdk.PointerRef NormalFadeTexture
+        public PointerRef NormalFadeTexture
         {
             get
             {
@@ -394,7 +394,7 @@ namespace Sdk.Ebx
         /// Reference-typed fields start as new instances instead of null, so Equals and GetHashCode
         /// can call into them without a null check.
         /// </summary>
-        protected Sdk.PointerRef _NormalFadeTexture = new Sdk.PointerRef();
+        protected PointerRef _NormalFadeTexture = new PointerRef();
         protected float _RoughnessFadeLength = 0;
         protected float _SsrThicknessScalingStart = 0;
         protected float _CameraFadeStart = 0;

@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
     /// <summary>Rc2BridgeSettings (EBX: Render.Rc2. SIZE=64 ALIGN=8)</summary>
-    [global::EbxClassMetaAttribute(49, 8, 64, "Render")]
-    [global::GuidAttribute("990aba0d-10c6-0a30-b99d-ac83603eb4c6")]
-    [global::HashAttribute(1330413993)]
+    [EbxClassMetaAttribute(49, 8, 64, "Render")]
+    [GuidAttribute("990aba0d-10c6-0a30-b99d-ac83603eb4c6")]
+    [HashAttribute(1330413993)]
     public class Rc2BridgeSettings : global::Sdk.Ebx.SystemSettings
     {
         /// <summary>
@@ -44,9 +44,9 @@ namespace Sdk.Ebx
         /// The FieldIndex values do not follow the order the properties are declared in. Tools that
         /// work by index must use the attribute, not the position in the source.
         /// </summary>
-        [global::HashAttribute(-2090270770)]
-        [global::EbxFieldMetaAttribute(16627, 32, null, false, 0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-2090270770)]
+        [EbxFieldMetaAttribute(16627, 32, null, false, 0)]
+        [FieldIndexAttribute(17)]
         public global::System.Int32 ExtendedRefreshRate
         {
             get
@@ -59,9 +59,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-989437148)]
-        [global::EbxFieldMetaAttribute(16627, 36, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-989437148)]
+        [EbxFieldMetaAttribute(16627, 36, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public global::System.Int32 ProcessQueuePerframeGpuResourceDescriptorCount
         {
             get
@@ -74,9 +74,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-2142694184)]
-        [global::EbxFieldMetaAttribute(16627, 40, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-2142694184)]
+        [EbxFieldMetaAttribute(16627, 40, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public global::System.Int32 ProcessQueueMaxFramesInFlight
         {
             get
@@ -93,9 +93,9 @@ namespace Sdk.Ebx
         /// This is unsigned, so a negative value cannot be stored here. By its name, the value is
         /// counted in kilobytes.
         /// </summary>
-        [global::HashAttribute(1174661127)]
-        [global::EbxFieldMetaAttribute(16643, 44, null, false, 0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(1174661127)]
+        [EbxFieldMetaAttribute(16643, 44, null, false, 0)]
+        [FieldIndexAttribute(14)]
         public global::System.UInt32 TransientTexturePoolBufferMinGrowSizeKB
         {
             get
@@ -112,9 +112,9 @@ namespace Sdk.Ebx
         /// ResolutionOverrides is stored by value as given. The setter performs no copy or
         /// validation.
         /// </summary>
-        [global::HashAttribute(-1064777860)]
-        [global::EbxFieldMetaAttribute(16517, 48, null, false, 0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1064777860)]
+        [EbxFieldMetaAttribute(16517, 48, null, false, 0)]
+        [FieldIndexAttribute(11)]
         public global::Sdk.Ebx.ResolutionOverrides ResolutionOverrideNX
         {
             get
@@ -127,9 +127,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-999199138)]
-        [global::EbxFieldMetaAttribute(16627, 52, null, false, 0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-999199138)]
+        [EbxFieldMetaAttribute(16627, 52, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public global::System.Int32 PipelineCacheAutoSaveThreshold
         {
             get
@@ -142,9 +142,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-810859164)]
-        [global::EbxFieldMetaAttribute(16627, 56, null, false, 0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-810859164)]
+        [EbxFieldMetaAttribute(16627, 56, null, false, 0)]
+        [FieldIndexAttribute(9)]
         public global::System.Int32 PipelineCacheAutoSaveFrequency
         {
             get
@@ -157,9 +157,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1832090809)]
-        [global::EbxFieldMetaAttribute(16643, 60, null, false, 0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(1832090809)]
+        [EbxFieldMetaAttribute(16643, 60, null, false, 0)]
+        [FieldIndexAttribute(15)]
         public global::System.UInt32 TransientTexturePoolResourceCacheTrimAgeThreshold
         {
             get
@@ -176,9 +176,9 @@ namespace Sdk.Ebx
         /// The boolean flags are packed at consecutive values of the second field-meta argument (64
         /// to 75), one for each flag. A new flag would need its own unique value there.
         /// </summary>
-        [global::HashAttribute(-717382799)]
-        [global::EbxFieldMetaAttribute(16547, 64, null, false, 0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(-717382799)]
+        [EbxFieldMetaAttribute(16547, 64, null, false, 0)]
+        [FieldIndexAttribute(19)]
         public global::System.Boolean TransientTexturePoolDepthStencilTargetClearValueAware
         {
             get
@@ -191,9 +191,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1694439825)]
-        [global::EbxFieldMetaAttribute(16547, 65, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1694439825)]
+        [EbxFieldMetaAttribute(16547, 65, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public global::System.Boolean Rc2DeltaLogger
         {
             get
@@ -206,9 +206,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(871367304)]
-        [global::EbxFieldMetaAttribute(16547, 66, null, false, 0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(871367304)]
+        [EbxFieldMetaAttribute(16547, 66, null, false, 0)]
+        [FieldIndexAttribute(18)]
         public global::System.Boolean TransientTexturePoolRenderTargetClearValueAware
         {
             get
@@ -221,9 +221,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-536261426)]
-        [global::EbxFieldMetaAttribute(16547, 67, null, false, 0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-536261426)]
+        [EbxFieldMetaAttribute(16547, 67, null, false, 0)]
+        [FieldIndexAttribute(13)]
         public global::System.Boolean EnableTransientTexturePoolBufferSupport
         {
             get
@@ -236,9 +236,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(153238075)]
-        [global::EbxFieldMetaAttribute(16547, 68, null, false, 0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(153238075)]
+        [EbxFieldMetaAttribute(16547, 68, null, false, 0)]
+        [FieldIndexAttribute(20)]
         public global::System.Boolean TransientTexturePoolJournalTraceEnable
         {
             get
@@ -251,9 +251,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1312796035)]
-        [global::EbxFieldMetaAttribute(16547, 69, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1312796035)]
+        [EbxFieldMetaAttribute(16547, 69, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public global::System.Boolean EnableSharedSamplerCache
         {
             get
@@ -266,9 +266,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1093262471)]
-        [global::EbxFieldMetaAttribute(16547, 70, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1093262471)]
+        [EbxFieldMetaAttribute(16547, 70, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public global::System.Boolean CaptureEnable
         {
             get
@@ -281,9 +281,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1397249008)]
-        [global::EbxFieldMetaAttribute(16547, 71, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-1397249008)]
+        [EbxFieldMetaAttribute(16547, 71, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public global::System.Boolean ForceSimplifiedSamplers
         {
             get
@@ -296,9 +296,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(2108082559)]
-        [global::EbxFieldMetaAttribute(16547, 72, null, false, 0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(2108082559)]
+        [EbxFieldMetaAttribute(16547, 72, null, false, 0)]
+        [FieldIndexAttribute(16)]
         public global::System.Boolean ExtendedRefreshRateEnable
         {
             get
@@ -311,9 +311,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1819699445)]
-        [global::EbxFieldMetaAttribute(16547, 73, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1819699445)]
+        [EbxFieldMetaAttribute(16547, 73, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public global::System.Boolean ComputeQueueEnable
         {
             get
@@ -326,9 +326,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1605368495)]
-        [global::EbxFieldMetaAttribute(16547, 74, null, false, 0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(1605368495)]
+        [EbxFieldMetaAttribute(16547, 74, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public global::System.Boolean GlobalPipelineCache
         {
             get
@@ -341,9 +341,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-224461615)]
-        [global::EbxFieldMetaAttribute(16547, 75, null, false, 0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-224461615)]
+        [EbxFieldMetaAttribute(16547, 75, null, false, 0)]
+        [FieldIndexAttribute(12)]
         public global::System.Boolean EnableTransientTexturePoolTrim
         {
             get

@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
     /// <summary>Rc2BridgeShaderDatabase (EBX: Render.Rc2. SIZE=0 ALIGN=4)</summary>
-    [global::EbxClassMetaAttribute(49, 4, 0, "Render")]
-    [global::GuidAttribute("704cfbfe-b9c2-7db7-65a9-c94b682b1cfb")]
-    [global::HashAttribute(-3692846)]
+    [EbxClassMetaAttribute(49, 4, 0, "Render")]
+    [GuidAttribute("704cfbfe-b9c2-7db7-65a9-c94b682b1cfb")]
+    [HashAttribute(-3692846)]
     public class Rc2BridgeShaderDatabase : global::Sdk.Ebx.ShaderDatabase
     {
         /// <summary>

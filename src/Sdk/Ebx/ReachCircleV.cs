@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
     /// <summary>ReachCircleV (EBX: AnimationRailtracks. SIZE=20 ALIGN=4)</summary>
-    [global::EbxClassMetaAttribute(16418, 4, 20, "AnimationRailtracks")]
-    [global::GuidAttribute("316e6b37-27c4-0ef0-70da-89db71c2a748")]
-    [global::HashAttribute(1674534116)]
+    [EbxClassMetaAttribute(16418, 4, 20, "AnimationRailtracks")]
+    [GuidAttribute("316e6b37-27c4-0ef0-70da-89db71c2a748")]
+    [HashAttribute(1674534116)]
     public class ReachCircleV
     {
         /// <summary>
@@ -25,9 +25,9 @@ namespace Sdk.Ebx
         /// Each float sits 4 bytes after the previous one in the second field-meta argument (0, 4,
         /// 8, 12, 16). This fits the declared size of 20.
         /// </summary>
-        [global::HashAttribute(-371528454)]
-        [global::EbxFieldMetaAttribute(16691, 0, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-371528454)]
+        [EbxFieldMetaAttribute(16691, 0, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public global::System.Single Center
         {
             get
@@ -40,9 +40,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-735060183)]
-        [global::EbxFieldMetaAttribute(16691, 4, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-735060183)]
+        [EbxFieldMetaAttribute(16691, 4, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public global::System.Single CenterLimited
         {
             get
@@ -55,9 +55,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1333644344)]
-        [global::EbxFieldMetaAttribute(16691, 8, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1333644344)]
+        [EbxFieldMetaAttribute(16691, 8, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public global::System.Single DistMomentum
         {
             get
@@ -70,9 +70,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1815875976)]
-        [global::EbxFieldMetaAttribute(16691, 12, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1815875976)]
+        [EbxFieldMetaAttribute(16691, 12, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public global::System.Single DistMomentumLimited
         {
             get
@@ -85,9 +85,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(494049290)]
-        [global::EbxFieldMetaAttribute(16691, 16, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(494049290)]
+        [EbxFieldMetaAttribute(16691, 16, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public global::System.Single DistLateral
         {
             get

@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
     /// <summary>ReadArrayElementEntityData (EBX: Entity. SIZE=48 ALIGN=8)</summary>
-    [global::EbxClassMetaAttribute(49, 8, 48, "Entity")]
-    [global::GuidAttribute("4c53f9be-42a5-82f2-821e-0e1143bbc842")]
-    [global::HashAttribute(843516091)]
+    [EbxClassMetaAttribute(49, 8, 48, "Entity")]
+    [GuidAttribute("4c53f9be-42a5-82f2-821e-0e1143bbc842")]
+    [HashAttribute(843516091)]
     public class ReadArrayElementEntityData : global::Sdk.Ebx.ReadVariableBaseEntityData
     {
         /// <summary>
@@ -20,9 +20,9 @@ namespace Sdk.Ebx
         /// The index is stored unchecked. Negative values or values beyond the array length are not
         /// rejected here.
         /// </summary>
-        [global::HashAttribute(248462382)]
-        [global::EbxFieldMetaAttribute(16627, 56, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(248462382)]
+        [EbxFieldMetaAttribute(16627, 56, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public global::System.Int32 ElementIndex
         {
             get

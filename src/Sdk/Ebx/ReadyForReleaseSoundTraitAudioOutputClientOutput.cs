@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
     /// <summary>ReadyForReleaseSoundTraitAudioOutputClientOutput (EBX: AudioClient. SIZE=1 ALIGN=1)</summary>
-    [global::EbxClassMetaAttribute(16418, 1, 1, "AudioClient")]
-    [global::GuidAttribute("1edc510b-91be-521e-afff-5757c771b17c")]
-    [global::HashAttribute(-1648905893)]
+    [EbxClassMetaAttribute(16418, 1, 1, "AudioClient")]
+    [GuidAttribute("1edc510b-91be-521e-afff-5757c771b17c")]
+    [HashAttribute(-1648905893)]
     public class ReadyForReleaseSoundTraitAudioOutputClientOutput
     {
         /// <summary>
@@ -16,9 +16,9 @@ namespace Sdk.Ebx
 
         protected global::System.Boolean _IsReady;
 
-        [global::HashAttribute(1975248232)]
-        [global::EbxFieldMetaAttribute(16547, 0, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1975248232)]
+        [EbxFieldMetaAttribute(16547, 0, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public global::System.Boolean IsReady
         {
             get

@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
     /// <summary>ReadyForReleaseSoundTraitData (EBX: AudioClient. SIZE=88 ALIGN=8)</summary>
-    [global::EbxClassMetaAttribute(49, 8, 88, "AudioClient")]
-    [global::GuidAttribute("ac0eba55-f489-907b-96e9-c8fe4d1ca769")]
-    [global::HashAttribute(1045524229)]
+    [EbxClassMetaAttribute(49, 8, 88, "AudioClient")]
+    [GuidAttribute("ac0eba55-f489-907b-96e9-c8fe4d1ca769")]
+    [HashAttribute(1045524229)]
     public class ReadyForReleaseSoundTraitData : global::Sdk.Ebx.SoundTraitData
     {
         /// <summary>

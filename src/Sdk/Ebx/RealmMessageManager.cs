@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
     /// <summary>RealmMessageManager (EBX: Core. SIZE=0 ALIGN=4)</summary>
-    [global::EbxClassMetaAttribute(49, 4, 0, "Core")]
-    [global::GuidAttribute("35cea973-5346-cc21-7353-a2a92d0f3cdb")]
-    [global::HashAttribute(1820180957)]
+    [EbxClassMetaAttribute(49, 4, 0, "Core")]
+    [GuidAttribute("35cea973-5346-cc21-7353-a2a92d0f3cdb")]
+    [HashAttribute(1820180957)]
     public class RealmMessageManager : global::Sdk.Ebx.RealmObject
     {
         /// <summary>

@@ -3,17 +3,17 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Pairs a read/write mode with the Receiver_1 player id on the blackboard.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x31, 8, 56, "FootballShared")]
-	[global::GuidAttribute("712c7b48-6b95-191c-04d7-33bcb1d2bfc2")]
-	[global::HashAttribute(-593912629)]
+	[EbxClassMetaAttribute(0x31, 8, 56, "FootballShared")]
+	[GuidAttribute("712c7b48-6b95-191c-04d7-33bcb1d2bfc2")]
+	[HashAttribute(-593912629)]
 	public class Receiver_1NodeData : FootballAttributeNodeData
 	{
 		protected BtReadWrite _ReadWrite;
 		protected BlackboardPlayerId _Receiver_1;
 
-		[global::HashAttribute(2065448924)]
-		[global::EbxFieldMetaAttribute(0x6085, 80, null, false, 0x0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(2065448924)]
+		[EbxFieldMetaAttribute(0x6085, 80, null, false, 0x0)]
+		[FieldIndexAttribute(10)]
 		public BtReadWrite ReadWrite
 		{
 			get
@@ -29,9 +29,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Field index 11 places this after ReadWrite at 10.
 		/// </summary>
-		[global::HashAttribute(1612994508)]
-		[global::EbxFieldMetaAttribute(0x6085, 84, null, false, 0x0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(1612994508)]
+		[EbxFieldMetaAttribute(0x6085, 84, null, false, 0x0)]
+		[FieldIndexAttribute(11)]
 		public BlackboardPlayerId Receiver_1
 		{
 			get

@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
     /// <summary>RecipeItemComposerEntity (EBX: Appearance. SIZE=0 ALIGN=4)</summary>
-    [global::EbxClassMetaAttribute(49, 4, 0, "Appearance")]
-    [global::GuidAttribute("6b8ef8ae-7540-59b7-ed00-0d2827b0c6e3")]
-    [global::HashAttribute(-2063255007)]
+    [EbxClassMetaAttribute(49, 4, 0, "Appearance")]
+    [GuidAttribute("6b8ef8ae-7540-59b7-ed00-0d2827b0c6e3")]
+    [HashAttribute(-2063255007)]
     public class RecipeItemComposerEntity : global::Sdk.Ebx.Entity
     {
         /// <summary>

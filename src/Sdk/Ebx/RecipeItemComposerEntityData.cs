@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
     /// <summary>RecipeItemComposerEntityData (EBX: Appearance. SIZE=40 ALIGN=8)</summary>
-    [global::EbxClassMetaAttribute(49, 8, 40, "Appearance")]
-    [global::GuidAttribute("b2e6b83c-8a22-0c9e-643e-8b00f5897640")]
-    [global::HashAttribute(1629051370)]
+    [EbxClassMetaAttribute(49, 8, 40, "Appearance")]
+    [GuidAttribute("b2e6b83c-8a22-0c9e-643e-8b00f5897640")]
+    [HashAttribute(1629051370)]
     public class RecipeItemComposerEntityData : global::Sdk.Ebx.EntityData
     {
         /// <summary>
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         /// replaces the list rather than filling this one.
         /// </summary>
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.GenericRecipeItemPinInfo> _StringInputPins = new global::System.Collections.Generic.List<global::Sdk.Ebx.GenericRecipeItemPinInfo>();
-        protected global::Sdk.Ebx.CString _Tag;
+        protected CString _Tag;
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.GenericRecipeItemPinInfo> _BoolInputPins = new global::System.Collections.Generic.List<global::Sdk.Ebx.GenericRecipeItemPinInfo>();
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.GenericRecipeItemPinInfo> _FloatInputPins = new global::System.Collections.Generic.List<global::Sdk.Ebx.GenericRecipeItemPinInfo>();
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.GenericRecipeItemPinInfo> _IntInputPins = new global::System.Collections.Generic.List<global::Sdk.Ebx.GenericRecipeItemPinInfo>();
@@ -28,10 +28,10 @@ namespace Sdk.Ebx
         /// <summary>
         /// CString is held as given, and no default value is set here.
         /// </summary>
-        [global::HashAttribute(-136437521)]
-        [global::EbxFieldMetaAttribute(115, 32, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
-        public global::Sdk.Ebx.CString Tag
+        [HashAttribute(-136437521)]
+        [EbxFieldMetaAttribute(115, 32, null, false, 0)]
+        [FieldIndexAttribute(5)]
+        public CString Tag
         {
             get
             {
@@ -47,9 +47,9 @@ namespace Sdk.Ebx
         /// All four pin lists share the same element type and array metadata, and they differ only
         /// in name and position. Keep them in step when editing.
         /// </summary>
-        [global::HashAttribute(820439224)]
-        [global::EbxFieldMetaAttribute(68, 40, typeof(global::Sdk.Ebx.GenericRecipeItemPinInfo), true, 34)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(820439224)]
+        [EbxFieldMetaAttribute(68, 40, typeof(global::Sdk.Ebx.GenericRecipeItemPinInfo), true, 34)]
+        [FieldIndexAttribute(4)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.GenericRecipeItemPinInfo> StringInputPins
         {
             get
@@ -64,9 +64,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(2107325110)]
-        [global::EbxFieldMetaAttribute(68, 48, typeof(global::Sdk.Ebx.GenericRecipeItemPinInfo), true, 34)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(2107325110)]
+        [EbxFieldMetaAttribute(68, 48, typeof(global::Sdk.Ebx.GenericRecipeItemPinInfo), true, 34)]
+        [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.GenericRecipeItemPinInfo> BoolInputPins
         {
             get
@@ -79,9 +79,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-209652449)]
-        [global::EbxFieldMetaAttribute(68, 56, typeof(global::Sdk.Ebx.GenericRecipeItemPinInfo), true, 34)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-209652449)]
+        [EbxFieldMetaAttribute(68, 56, typeof(global::Sdk.Ebx.GenericRecipeItemPinInfo), true, 34)]
+        [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.GenericRecipeItemPinInfo> FloatInputPins
         {
             get
@@ -94,9 +94,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1861984750)]
-        [global::EbxFieldMetaAttribute(68, 64, typeof(global::Sdk.Ebx.GenericRecipeItemPinInfo), true, 34)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1861984750)]
+        [EbxFieldMetaAttribute(68, 64, typeof(global::Sdk.Ebx.GenericRecipeItemPinInfo), true, 34)]
+        [FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.GenericRecipeItemPinInfo> IntInputPins
         {
             get

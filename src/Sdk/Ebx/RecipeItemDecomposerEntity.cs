@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
     /// <summary>RecipeItemDecomposerEntity (EBX: Appearance. SIZE=0 ALIGN=4)</summary>
-    [global::EbxClassMetaAttribute(49, 4, 0, "Appearance")]
-    [global::GuidAttribute("27c765ad-1417-1eee-94d1-f8d3f4482f4a")]
-    [global::HashAttribute(1749624580)]
+    [EbxClassMetaAttribute(49, 4, 0, "Appearance")]
+    [GuidAttribute("27c765ad-1417-1eee-94d1-f8d3f4482f4a")]
+    [HashAttribute(1749624580)]
     public class RecipeItemDecomposerEntity : global::Sdk.Ebx.Entity
     {
         /// <summary>

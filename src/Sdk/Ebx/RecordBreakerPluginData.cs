@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Adds nothing to IPluginActionData beyond its own type attributes.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x31, 8, 16, "FootballMuseShared")]
-	[global::GuidAttribute("089d52af-9502-e5f2-6a65-aaf7bde71e5b")]
-	[global::HashAttribute(-255623922)]
+	[EbxClassMetaAttribute(0x31, 8, 16, "FootballMuseShared")]
+	[GuidAttribute("089d52af-9502-e5f2-6a65-aaf7bde71e5b")]
+	[HashAttribute(-255623922)]
 	public class RecordBreakerPluginData : IPluginActionData
 	{
 	}

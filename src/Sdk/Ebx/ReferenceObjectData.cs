@@ -22,13 +22,13 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Starts empty rather than null; the setter still accepts any list, null included.
 		/// </summary>
-		protected List<Sdk.PointerRef> _PerInstanceOverrides = new List<Sdk.PointerRef>();
+		protected List<PointerRef> _PerInstanceOverrides = new List<PointerRef>();
 
-		protected Sdk.PointerRef _Blueprint;
+		protected PointerRef _Blueprint;
 
-		protected Sdk.PointerRef _Template;
+		protected PointerRef _Template;
 
-		protected Sdk.PointerRef _ObjectVariation;
+		protected PointerRef _ObjectVariation;
 
 		protected RenderingOverrides _RenderingOverrides = new RenderingOverrides();
 
@@ -74,7 +74,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-984750840)]
 		[FieldIndexAttribute(16)]
 		[EbxFieldMetaAttribute((ushort)68, 96u, typeof(PerInstanceOverride), true, (ushort)49)]
-		public List<Sdk.PointerRef> PerInstanceOverrides
+		public List<PointerRef> PerInstanceOverrides
 		{
 			get
 			{
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-983993619)]
 		[FieldIndexAttribute(2)]
 		[EbxFieldMetaAttribute((ushort)49, 104u, typeof(Blueprint), false, (ushort)0)]
-		public Sdk.PointerRef Blueprint
+		public PointerRef Blueprint
 		{
 			get
 			{
@@ -108,7 +108,7 @@ namespace Sdk.Ebx
 		[HashAttribute(786732577)]
 		[FieldIndexAttribute(3)]
 		[EbxFieldMetaAttribute((ushort)49, 112u, null, false, (ushort)0)]
-		public Sdk.PointerRef Template
+		public PointerRef Template
 		{
 			get
 			{
@@ -123,7 +123,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-1623392669)]
 		[FieldIndexAttribute(4)]
 		[EbxFieldMetaAttribute((ushort)49, 120u, typeof(ObjectVariation), false, (ushort)0)]
-		public Sdk.PointerRef ObjectVariation
+		public PointerRef ObjectVariation
 		{
 			get
 			{

@@ -9,8 +9,8 @@ namespace Sdk.Ebx
     [Hash(178714262)]
     public class ReferenceObjectDataTemplate : Sdk.Ebx.Template
     {
-        protected Sdk.PointerRef _Blueprint;
-        protected Sdk.PointerRef _Template;
+        protected PointerRef _Blueprint;
+        protected PointerRef _Template;
         /// <summary>
         /// Each Has flag sits beside the value it marks, so a pointer can be present in the data
         /// while its flag says it is unset.
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         [FieldIndex(0)]
         [HashAttribute(-983993619)]
         [EbxFieldMeta(0x31, 24u, typeof(Sdk.Ebx.Blueprint), false, 0)]
-        public Sdk.PointerRef Blueprint
+        public PointerRef Blueprint
         {
             get
             {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
         [FieldIndex(2)]
         [HashAttribute(786732577)]
         [EbxFieldMeta(0x31, 32u, typeof(Sdk.Ebx.TemplateAsset), false, 0)]
-        public Sdk.PointerRef Template
+        public PointerRef Template
         {
             get
             {

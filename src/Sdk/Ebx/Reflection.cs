@@ -6,19 +6,19 @@ namespace Sdk.Ebx {
     /// for Gamertag, then ints every 4 bytes from 32 to 104. FieldIndex gives a separate ordering,
     /// so moving a declaration does not change either number.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)88, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("43cbbabc-a266-21dd-97e6-ee9e9d4db68b")]
-    [global::HashAttribute(1940254766)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)88, "TormetroBroadcastingShared")]
+    [GuidAttribute("43cbbabc-a266-21dd-97e6-ee9e9d4db68b")]
+    [HashAttribute(1940254766)]
     public class KickOffStreakStory : DataContainer {
         /// <summary>
         /// Transient, display-only id at field index -2. Reading goes through GetId, so it is never
         /// empty even when the stored __id is.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id {
             // The getter and setter are not symmetric: writing "" and reading back gives the
             // type-derived name, not "".
@@ -34,9 +34,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> Alias for gamer tag string </summary>
         */
-        [global::HashAttribute(338679720)]
-        [global::EbxFieldMetaAttribute((ushort)115, 24u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(338679720)]
+        [EbxFieldMetaAttribute((ushort)115, 24u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public CString Gamertag {
             get {
                 return _Gamertag;
@@ -50,9 +50,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> Number of goals scored by the away team in the last game of the streak </summary>
         */
-        [global::HashAttribute(-1831505795)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 32u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-1831505795)]
+        [EbxFieldMetaAttribute((ushort)16627, 32u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public int GameThreeAwayTeamGoals {
             get {
                 return _GameThreeAwayTeamGoals;
@@ -66,9 +66,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> Number of goals scored by the home team in the last game of the streak </summary>
         */
-        [global::HashAttribute(309156178)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 36u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(309156178)]
+        [EbxFieldMetaAttribute((ushort)16627, 36u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public int GameThreeHomeTeamGoals {
             get {
                 return _GameThreeHomeTeamGoals;
@@ -82,9 +82,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> Team DBID connected to the Story. Set to zero if the Story is not connected to a Team. </summary>
         */
-        [global::HashAttribute(360767462)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 40u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(360767462)]
+        [EbxFieldMetaAttribute((ushort)16627, 40u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int TeamDBID {
             // Zero means the story has no team, so a real team DBID can never be 0.
             get {
@@ -100,9 +100,9 @@ namespace Sdk.Ebx {
         * <summary> Team id of the Team connected to the Story.
         Set to zero if the Story is not connected to a Team. </summary>
         */
-        [global::HashAttribute(-1438238708)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 44u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1438238708)]
+        [EbxFieldMetaAttribute((ushort)16627, 44u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int TeamCrestID {
             get {
                 return _TeamCrestID;
@@ -116,9 +116,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> The DBID of the Away team in the last game of the streak </summary>
         */
-        [global::HashAttribute(-555669917)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 48u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-555669917)]
+        [EbxFieldMetaAttribute((ushort)16627, 48u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public int GameThreeAwayTeamDBID {
             get {
                 return _GameThreeAwayTeamDBID;
@@ -132,9 +132,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> The DBID of the Away team in the second game of the streak </summary>
         */
-        [global::HashAttribute(-1965255025)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 52u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-1965255025)]
+        [EbxFieldMetaAttribute((ushort)16627, 52u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public int GameTwoAwayTeamDBID {
             get {
                 return _GameTwoAwayTeamDBID;
@@ -148,9 +148,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> Value (from KickOffStreakStoryType enum) describing type of Story. </summary>
         */
-        [global::HashAttribute(-1973457583)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 56u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1973457583)]
+        [EbxFieldMetaAttribute((ushort)16627, 56u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public int StoryType {
             // Stored as a plain int, not the enum type, so any int is accepted here with no range
             // check.
@@ -166,9 +166,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> Is the local player the home team(1) in Game Number 3 (0)? </summary>
         */
-        [global::HashAttribute(1103813173)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 60u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(1103813173)]
+        [EbxFieldMetaAttribute((ushort)16627, 60u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public int GameThreeIsUserHomeTeam {
             // Encoded as an int flag: 1 means the user was the home team and 0 means away. Other
             // values are not rejected.
@@ -184,9 +184,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> Number of goals scored by the away team in the second game of the streak </summary>
         */
-        [global::HashAttribute(1659535585)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 64u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(1659535585)]
+        [EbxFieldMetaAttribute((ushort)16627, 64u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public int GameTwoAwayTeamGoals {
             get {
                 return _GameTwoAwayTeamGoals;
@@ -200,9 +200,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> The DBID of the Home team in the second game of the streak </summary>
         */
-        [global::HashAttribute(259182878)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 68u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(259182878)]
+        [EbxFieldMetaAttribute((ushort)16627, 68u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public int GameTwoHomeTeamDBID {
             get {
                 return _GameTwoHomeTeamDBID;
@@ -216,9 +216,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> The DBID of the Home team in the first game of the streak </summary>
         */
-        [global::HashAttribute(-1764637625)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 72u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1764637625)]
+        [EbxFieldMetaAttribute((ushort)16627, 72u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public int GameOneHomeTeamDBID {
             get {
                 return _GameOneHomeTeamDBID;
@@ -232,9 +232,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> Is the local player the home team(1) in Game Number 1 (0)? </summary>
         */
-        [global::HashAttribute(-894327932)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 76u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-894327932)]
+        [EbxFieldMetaAttribute((ushort)16627, 76u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public int GameOneIsUserHomeTeam {
             // Same 1/0 home flag as GameThreeIsUserHomeTeam, for the first game.
             get {
@@ -249,9 +249,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> Number of goals scored by the away team in the first game of the streak </summary>
         */
-        [global::HashAttribute(-275098275)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 80u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-275098275)]
+        [EbxFieldMetaAttribute((ushort)16627, 80u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public int GameOneAwayTeamGoals {
             get {
                 return _GameOneAwayTeamGoals;
@@ -265,9 +265,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> Number of goals scored by the home team in the first game of the streak </summary>
         */
-        [global::HashAttribute(-1538781033)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 84u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1538781033)]
+        [EbxFieldMetaAttribute((ushort)16627, 84u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public int GameOneHomeTeamGoals {
             get {
                 return _GameOneHomeTeamGoals;
@@ -281,9 +281,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> The DBID of the Home team in the last game of the streak </summary>
         */
-        [global::HashAttribute(-317182949)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 88u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-317182949)]
+        [EbxFieldMetaAttribute((ushort)16627, 88u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public int GameThreeHomeTeamDBID {
             get {
                 return _GameThreeHomeTeamDBID;
@@ -297,9 +297,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> Is the local player the home team(1) in Game Number 2 (0)? </summary>
         */
-        [global::HashAttribute(1181502743)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 92u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(1181502743)]
+        [EbxFieldMetaAttribute((ushort)16627, 92u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public int GameTwoIsUserHomeTeam {
             // Same 1/0 home flag, for the second game.
             get {
@@ -314,9 +314,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> Value (integer) describing the number of games in the streak. </summary>
         */
-        [global::HashAttribute(-454029451)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 96u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-454029451)]
+        [EbxFieldMetaAttribute((ushort)16627, 96u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public int NumStreakGames {
             // The per-game fields cover games one to three only, so a streak count above 3 has no
             // extra game fields to fill.
@@ -332,9 +332,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> The DBID of the Away team in the first game of the streak </summary>
         */
-        [global::HashAttribute(55439755)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 100u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(55439755)]
+        [EbxFieldMetaAttribute((ushort)16627, 100u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public int GameOneAwayTeamDBID {
             get {
                 return _GameOneAwayTeamDBID;
@@ -348,9 +348,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> Number of goals scored by the Home team in the second game of the streak </summary>
         */
-        [global::HashAttribute(-53509144)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 104u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-53509144)]
+        [EbxFieldMetaAttribute((ushort)16627, 104u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public int GameTwoHomeTeamGoals {
             get {
                 return _GameTwoHomeTeamGoals;
@@ -370,7 +370,7 @@ namespace Sdk.Ebx {
                 // attribute is missing or its namespace is empty, the code falls back to the bare
                 // type name.
                 if (GlobalAttributes.DisplayModuleInClassId) {
-                    global::EbxClassMetaAttribute classMeta = GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                    EbxClassMetaAttribute classMeta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (classMeta != null && classMeta.Namespace != "") {
                         // GetType() gives the runtime type, so a subclass reports its own name,
                         // not KickOffStreakStory.
@@ -387,13 +387,13 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ExampleGameplayShared")]
-    [global::GuidAttribute("e4bd1a5a-cc0b-2a98-5fd5-0d31f32d6ac3")]
-    [global::HashAttribute(879671662)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ExampleGameplayShared")]
+    [GuidAttribute("e4bd1a5a-cc0b-2a98-5fd5-0d31f32d6ac3")]
+    [HashAttribute(879671662)]
     public class KillAllEntityData : EntityData {
-        [global::HashAttribute(396799313)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 32u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(396799313)]
+        [EbxFieldMetaAttribute((ushort)16517, 32u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public TeamId Team {
             get {
                 return _Team;
@@ -404,9 +404,9 @@ namespace Sdk.Ebx {
         }
         protected TeamId _Team;
 
-        [global::HashAttribute(1882686270)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 36u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1882686270)]
+        [EbxFieldMetaAttribute((ushort)16517, 36u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public KillAllPlayerEnum KillPlayers {
             get {
                 return _KillPlayers;
@@ -418,9 +418,9 @@ namespace Sdk.Ebx {
         protected KillAllPlayerEnum _KillPlayers;
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "ExampleGameplayShared")]
-    [global::GuidAttribute("25c3c853-5876-e8c3-0b76-eb415b8c4f1e")]
-    [global::HashAttribute(1561225273)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "ExampleGameplayShared")]
+    [GuidAttribute("25c3c853-5876-e8c3-0b76-eb415b8c4f1e")]
+    [HashAttribute(1561225273)]
     public class KinectServiceData : EntityData {
     }
 
@@ -428,16 +428,16 @@ namespace Sdk.Ebx {
     /// Fields sit at byte offsets 0 to 32. The CString comes first and the ints follow 4 bytes
     /// apart from offset 12.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "TORMETROGameModesShared")]
-    [global::GuidAttribute("9f3c3c26-10e4-4ad3-a66b-8933bdada47e")]
-    [global::HashAttribute(-821387754)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "TORMETROGameModesShared")]
+    [GuidAttribute("9f3c3c26-10e4-4ad3-a66b-8933bdada47e")]
+    [HashAttribute(-821387754)]
     public class KitCycleItem {
         /**
         * <summary> kit name </summary>
         */
-        [global::HashAttribute(1311829619)]
-        [global::EbxFieldMetaAttribute((ushort)115, 0u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1311829619)]
+        [EbxFieldMetaAttribute((ushort)115, 0u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public CString Name {
             get {
                 return _Name;
@@ -451,9 +451,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> kit variant </summary>
         */
-        [global::HashAttribute(362472656)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 8u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(362472656)]
+        [EbxFieldMetaAttribute((ushort)16517, 8u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public KitVariant KitType {
             get {
                 return _KitType;
@@ -467,9 +467,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> team id of the team that owns the kit </summary>
         */
-        [global::HashAttribute(1009982918)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 12u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1009982918)]
+        [EbxFieldMetaAttribute((ushort)16627, 12u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public int TeamID {
             // The team and colour ids are plain ints. Colour values index the SquadColour table
             // and are not checked against it here.
@@ -485,9 +485,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> secondary color of the kit (see SquadColour table) </summary>
         */
-        [global::HashAttribute(-16120410)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 16u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-16120410)]
+        [EbxFieldMetaAttribute((ushort)16627, 16u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public int SecondaryColor {
             get {
                 return _SecondaryColor;
@@ -501,9 +501,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> kit year </summary>
         */
-        [global::HashAttribute(268488400)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 20u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(268488400)]
+        [EbxFieldMetaAttribute((ushort)16627, 20u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public int KitYear {
             get {
                 return _KitYear;
@@ -517,9 +517,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> technical kit id </summary>
         */
-        [global::HashAttribute(1663446398)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 24u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1663446398)]
+        [EbxFieldMetaAttribute((ushort)16627, 24u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int ID {
             get {
                 return _ID;
@@ -533,9 +533,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> primary color of the kit (see SquadColour table) </summary>
         */
-        [global::HashAttribute(-1649769928)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 28u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1649769928)]
+        [EbxFieldMetaAttribute((ushort)16627, 28u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int PrimaryColor {
             get {
                 return _PrimaryColor;
@@ -549,9 +549,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> tertiary color of the kit (see SquadColour table) </summary>
         */
-        [global::HashAttribute(2096412832)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 32u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(2096412832)]
+        [EbxFieldMetaAttribute((ushort)16627, 32u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public int TertiaryColor {
             get {
                 return _TertiaryColor;
@@ -607,13 +607,13 @@ namespace Sdk.Ebx {
     /// Equality compares each ColourDT field by reference, through the object casts, while the hash
     /// combines each ColourDT's own GetHashCode.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)92, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("e2424a81-f31c-cbb9-2e8f-0734ffa3b341")]
-    [global::HashAttribute(-1455467194)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)92, "TormetroBroadcastingShared")]
+    [GuidAttribute("e2424a81-f31c-cbb9-2e8f-0734ffa3b341")]
+    [HashAttribute(-1455467194)]
     public class KitInfoDT {
-        [global::HashAttribute(-2084362572)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-2084362572)]
+        [EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public ColourDT TextColour2 {
             get {
                 return _TextColour2;
@@ -624,9 +624,9 @@ namespace Sdk.Ebx {
         }
         protected ColourDT _TextColour2 = new ColourDT();
 
-        [global::HashAttribute(1055797726)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 16u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1055797726)]
+        [EbxFieldMetaAttribute((ushort)16418, 16u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public ColourDT PrimaryColour {
             get {
                 return _PrimaryColour;
@@ -637,9 +637,9 @@ namespace Sdk.Ebx {
         }
         protected ColourDT _PrimaryColour = new ColourDT();
 
-        [global::HashAttribute(-609141873)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 32u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-609141873)]
+        [EbxFieldMetaAttribute((ushort)16418, 32u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public ColourDT TextColour1 {
             get {
                 return _TextColour1;
@@ -650,9 +650,9 @@ namespace Sdk.Ebx {
         }
         protected ColourDT _TextColour1 = new ColourDT();
 
-        [global::HashAttribute(-642952183)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 48u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-642952183)]
+        [EbxFieldMetaAttribute((ushort)16418, 48u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public ColourDT SecondaryColour {
             get {
                 return _SecondaryColour;
@@ -663,9 +663,9 @@ namespace Sdk.Ebx {
         }
         protected ColourDT _SecondaryColour = new ColourDT();
 
-        [global::HashAttribute(376786157)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 64u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(376786157)]
+        [EbxFieldMetaAttribute((ushort)16418, 64u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public ColourDT TertiaryColour {
             get {
                 return _TertiaryColour;
@@ -679,9 +679,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> Value (from KitVariant enum) describing the kit type. </summary>
         */
-        [global::HashAttribute(362472656)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 80u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(362472656)]
+        [EbxFieldMetaAttribute((ushort)16627, 80u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public int KitType {
             // Kept as an int holding a KitVariant value, unlike KitCycleItem, which uses the enum
             // type itself.
@@ -694,9 +694,9 @@ namespace Sdk.Ebx {
         }
         protected int _KitType;
 
-        [global::HashAttribute(1759447270)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 84u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1759447270)]
+        [EbxFieldMetaAttribute((ushort)16627, 84u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public int TeamTechId {
             get {
                 return _TeamTechId;
@@ -710,9 +710,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> Value (integer) describing the pattern displayed on the kit. </summary>
         */
-        [global::HashAttribute(1015195760)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 88u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1015195760)]
+        [EbxFieldMetaAttribute((ushort)16627, 88u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public int KitPattern {
             get {
                 return _KitPattern;
@@ -756,30 +756,30 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "ExampleGameplayShared")]
-    [global::GuidAttribute("ef59745a-5a11-8704-49d4-5b9189074949")]
-    [global::HashAttribute(1962760182)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "ExampleGameplayShared")]
+    [GuidAttribute("ef59745a-5a11-8704-49d4-5b9189074949")]
+    [HashAttribute(1962760182)]
     public class LadderComponentData : GameComponentData {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)80, "TerrainBase")]
-    [global::GuidAttribute("1ab1cde1-9030-c8c7-55c5-303638090445")]
-    [global::HashAttribute(169167192)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)80, "TerrainBase")]
+    [GuidAttribute("1ab1cde1-9030-c8c7-55c5-303638090445")]
+    [HashAttribute(169167192)]
     public class LakeDecal : FillDecalBase {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ExampleGameplayShared")]
-    [global::GuidAttribute("1c8f0e79-1e52-40fe-7809-9d83284124e2")]
-    [global::HashAttribute(-167033268)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ExampleGameplayShared")]
+    [GuidAttribute("1c8f0e79-1e52-40fe-7809-9d83284124e2")]
+    [HashAttribute(-167033268)]
     public class LandingFlapData : DataContainer {
         /// <summary>
         /// Reads go through GetId, so this shows a derived name whenever __id is empty.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
                 return GetId();
@@ -793,9 +793,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> Vertical velocity tolerance (see...)  </summary>
         */
-        [global::HashAttribute(641877523)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 24u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(641877523)]
+        [EbxFieldMetaAttribute((ushort)16691, 24u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float VelocityTolerance {
             get {
                 return _VelocityTolerance;
@@ -809,9 +809,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> Height above terrain, below which landing flaps movable parts blocked from opening (where applicable).  </summary>
         */
-        [global::HashAttribute(590282302)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 28u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(590282302)]
+        [EbxFieldMetaAttribute((ushort)16691, 28u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public float ActivationHeight {
             // Below this height above terrain the flap parts stay closed.
             get {
@@ -826,9 +826,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> Terrain height tolerance for playing landing flaps anims  </summary>
         */
-        [global::HashAttribute(1968946452)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 32u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1968946452)]
+        [EbxFieldMetaAttribute((ushort)16691, 32u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float HeightTolerance {
             get {
                 return _HeightTolerance;
@@ -842,9 +842,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> Vertical velocity that has to be exceeded by largest contact point, to activate landing flaps (where applicable).  </summary>
         */
-        [global::HashAttribute(-400787834)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 36u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-400787834)]
+        [EbxFieldMetaAttribute((ushort)16691, 36u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float ActivationVelocity {
             // The largest contact point's vertical speed must exceed this value before the flaps
             // activate.
@@ -865,7 +865,7 @@ namespace Sdk.Ebx {
         protected virtual CString GetId() {
             if ((string) __id == "") {
                 if (GlobalAttributes.DisplayModuleInClassId) {
-                    global::EbxClassMetaAttribute classMeta = GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                    EbxClassMetaAttribute classMeta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (classMeta != null && classMeta.Namespace != "") {
                         return classMeta.Namespace + "." + GetType().Name;
                     }
@@ -878,16 +878,16 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "ExampleGameplayShared")]
-    [global::GuidAttribute("5aa2ab3d-5629-5938-bcdc-30c86b07cde4")]
-    [global::HashAttribute(-1231229688)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "ExampleGameplayShared")]
+    [GuidAttribute("5aa2ab3d-5629-5938-bcdc-30c86b07cde4")]
+    [HashAttribute(-1231229688)]
     public class LandingGearConditionData {
         /**
         * <summary> Angle of the vehicle chassis from vertical that exceeds threshold for pulling wheels into the body for smooth landing </summary>
         */
-        [global::HashAttribute(-606814548)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-606814548)]
+        [EbxFieldMetaAttribute((ushort)16691, 0u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float Angle {
             get {
                 return _Angle;
@@ -901,9 +901,9 @@ namespace Sdk.Ebx {
         /**
         * <summary> Height from terrain, below which vehicle landing gears move to match the terrain position (if Landing gear conditions allow)  </summary>
         */
-        [global::HashAttribute(62218918)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 4u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(62218918)]
+        [EbxFieldMetaAttribute((ushort)16691, 4u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public float Height {
             // Below this height the landing gears follow the terrain, but only when the other gear
             // conditions allow it.
@@ -916,9 +916,9 @@ namespace Sdk.Ebx {
         }
         protected float _Height;
 
-        [global::HashAttribute(-1730194458)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 8u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1730194458)]
+        [EbxFieldMetaAttribute((ushort)16691, 8u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float Velocity {
             get {
                 return _Velocity;
@@ -960,23 +960,23 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "LocalizationShared")]
-    [global::GuidAttribute("57272f58-9175-a769-c01b-b1c6b77a5d86")]
-    [global::HashAttribute(-904649561)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "LocalizationShared")]
+    [GuidAttribute("57272f58-9175-a769-c01b-b1c6b77a5d86")]
+    [HashAttribute(-904649561)]
     public class LanguageChangedEvent {
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("ce92a814-bb10-bb8f-0201-694c49c6b00d")]
-    [global::HashAttribute(818559596)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
+    [GuidAttribute("ce92a814-bb10-bb8f-0201-694c49c6b00d")]
+    [HashAttribute(818559596)]
     public class LastArWidgetTriggeredMinute : BCGameQuery {
         /**
         * <summary> Output 
         </summary>
         */
-        [global::HashAttribute(1012004814)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 32u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1012004814)]
+        [EbxFieldMetaAttribute((ushort)16627, 32u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int out_output {
             get {
                 return _out_output;
@@ -988,17 +988,17 @@ namespace Sdk.Ebx {
         protected int _out_output;
     }
 
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("65772936-d79e-cc01-ad99-a39aeaf20d0f")]
-    [global::HashAttribute(718900073)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
+    [GuidAttribute("65772936-d79e-cc01-ad99-a39aeaf20d0f")]
+    [HashAttribute(718900073)]
     public class LastArWidgetTriggeredSeconds : BCGameQuery {
         /**
         * <summary> Output 
         </summary>
         */
-        [global::HashAttribute(1012004814)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 32u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1012004814)]
+        [EbxFieldMetaAttribute((ushort)16627, 32u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int out_output {
             get {
                 return _out_output;
@@ -1010,13 +1010,13 @@ namespace Sdk.Ebx {
         protected int _out_output;
     }
 
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)16, "TextureCompositorRender")]
-    [global::GuidAttribute("fabc53a3-274a-99be-2cf5-9c91b2064928")]
-    [global::HashAttribute(-280933636)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)16, "TextureCompositorRender")]
+    [GuidAttribute("fabc53a3-274a-99be-2cf5-9c91b2064928")]
+    [HashAttribute(-280933636)]
     public class LayerDecalInstanceData {
-        [global::HashAttribute(-1126676725)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 0u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1126676725)]
+        [EbxFieldMetaAttribute((ushort)16643, 0u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public uint elementCount {
             get {
                 return _elementCount;
@@ -1027,9 +1027,9 @@ namespace Sdk.Ebx {
         }
         protected uint _elementCount;
 
-        [global::HashAttribute(-1361844987)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 4u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1361844987)]
+        [EbxFieldMetaAttribute((ushort)16643, 4u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public uint vertexOffset {
             get {
                 return _vertexOffset;
@@ -1044,9 +1044,9 @@ namespace Sdk.Ebx {
         /// A single uint whose name lists three values. This class never splits it, so readers must
         /// unpack it themselves.
         /// </summary>
-        [global::HashAttribute(-470880095)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 8u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-470880095)]
+        [EbxFieldMetaAttribute((ushort)16643, 8u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public uint vertexBufferIndex_layerIndex_groupLevel {
             get {
                 return _vertexBufferIndex_layerIndex_groupLevel;
@@ -1061,9 +1061,9 @@ namespace Sdk.Ebx {
         /// Stored data field, separate from GetHashCode; it is compared in Equals like the other
         /// fields.
         /// </summary>
-        [global::HashAttribute(-351179651)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 12u, (System.Type) null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-351179651)]
+        [EbxFieldMetaAttribute((ushort)16643, 12u, (System.Type) null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public uint hash {
             get {
                 return _hash;

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
 	/// Behaviour-tree node carrying a release direction value; ReadWrite selects how InputValue is
 	/// used by the node.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
-	[global::GuidAttribute("eac43173-344c-85f3-a6de-434df3fa42ca")]
-	[global::TypeInfoGuidAttribute("85f3344c-dea6-4d43-f3fa-42ca3cd379ee")]
-	[global::HashAttribute(-1096471283)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+	[GuidAttribute("eac43173-344c-85f3-a6de-434df3fa42ca")]
+	[TypeInfoGuidAttribute("85f3344c-dea6-4d43-f3fa-42ca3cd379ee")]
+	[HashAttribute(-1096471283)]
 	public class ReleaseDirectionNodeData : FootballAttributeNodeData {
 		/// <summary>
 		/// Both fields occupy four-byte slots at offsets 80 and 84; keep this order to match the
@@ -16,9 +16,9 @@ namespace Sdk.Ebx {
 
 		protected BtChuckDirection _InputValue;
 
-		[global::HashAttribute(2065448924)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(2065448924)]
+		[EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public BtReadWrite ReadWrite {
 			get {
 				return this._ReadWrite;
@@ -28,9 +28,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-504691492)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(-504691492)]
+		[EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public BtChuckDirection InputValue {
 			get {
 				return this._InputValue;

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
 	/// Behaviour-tree node carrying a receiver release technique, with the same
 	/// ReadWrite/InputValue layout as ReleaseDirectionNodeData.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
-	[global::GuidAttribute("d2a25736-4457-9906-fd11-7b66c4d4e609")]
-	[global::TypeInfoGuidAttribute("99064457-11fd-667b-c4d4-e609f5763dfa")]
-	[global::HashAttribute(477133206)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+	[GuidAttribute("d2a25736-4457-9906-fd11-7b66c4d4e609")]
+	[TypeInfoGuidAttribute("99064457-11fd-667b-c4d4-e609f5763dfa")]
+	[HashAttribute(477133206)]
 	public class ReleaseTechniqueNodeData : FootballAttributeNodeData {
 		/// <summary>
 		/// Fields sit at offsets 80 and 84; keep this order to match the serialized layout.
@@ -15,9 +15,9 @@ namespace Sdk.Ebx {
 
 		protected BtWrReleaseTechnique _InputValue;
 
-		[global::HashAttribute(2065448924)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(2065448924)]
+		[EbxFieldMetaAttribute((ushort)24709, 80u, null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public BtReadWrite ReadWrite {
 			get {
 				return this._ReadWrite;
@@ -27,9 +27,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-504691492)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(-504691492)]
+		[EbxFieldMetaAttribute((ushort)24709, 84u, null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public BtWrReleaseTechnique InputValue {
 			get {
 				return this._InputValue;

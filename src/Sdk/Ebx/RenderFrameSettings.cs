@@ -10,9 +10,9 @@ namespace Sdk.Ebx
 	/// its backing field, so no range, null or consistency check happens here; whatever reads the
 	/// asset must handle out-of-range numbers and null strings.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)176, "GameplayTimeline")]
-	[global::GuidAttribute("7ffa4e35-de40-695f-3509-846c4d7bdc1c")]
-	[global::HashAttribute(1202278981)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)176, "GameplayTimeline")]
+	[GuidAttribute("7ffa4e35-de40-695f-3509-846c4d7bdc1c")]
+	[HashAttribute(1202278981)]
 	public class RenderFrameSettings : Asset
 	{
 		/// <summary>
@@ -21,9 +21,9 @@ namespace Sdk.Ebx
 		/// properties here does not change either number, so edit the attributes on purpose or not
 		/// at all.
 		/// </summary>
-		[global::HashAttribute(49369492)]
-		[global::EbxFieldMetaAttribute((ushort)115, 32u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(43)]
+		[HashAttribute(49369492)]
+		[EbxFieldMetaAttribute((ushort)115, 32u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(43)]
 		public CString Platform
 		{
 			get
@@ -40,9 +40,9 @@ namespace Sdk.Ebx
 		/// Config, like the other CString fields, has no initializer, so it holds the type's
 		/// default until assigned.
 		/// </summary>
-		[global::HashAttribute(-1867221606)]
-		[global::EbxFieldMetaAttribute((ushort)115, 48u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(41)]
+		[HashAttribute(-1867221606)]
+		[EbxFieldMetaAttribute((ushort)115, 48u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(41)]
 		public CString Config
 		{
 			get
@@ -59,9 +59,9 @@ namespace Sdk.Ebx
 		/// The file path, prefix, postfix, frame padding and naming mode are separate fields with
 		/// no combining logic in this class; any name built from them is assembled by the reader.
 		/// </summary>
-		[global::HashAttribute(-1950095977)]
-		[global::EbxFieldMetaAttribute((ushort)115, 56u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1950095977)]
+		[EbxFieldMetaAttribute((ushort)115, 56u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public CString FilePath
 		{
 			get
@@ -74,9 +74,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1719070854)]
-		[global::EbxFieldMetaAttribute((ushort)115, 72u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-1719070854)]
+		[EbxFieldMetaAttribute((ushort)115, 72u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public CString FilePostfix
 		{
 			get
@@ -89,9 +89,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-978701326)]
-		[global::EbxFieldMetaAttribute((ushort)115, 80u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(45)]
+		[HashAttribute(-978701326)]
+		[EbxFieldMetaAttribute((ushort)115, 80u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(45)]
 		public CString AdHocCommandLine
 		{
 			get
@@ -104,9 +104,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(828012001)]
-		[global::EbxFieldMetaAttribute((ushort)115, 88u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(828012001)]
+		[EbxFieldMetaAttribute((ushort)115, 88u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public CString FilePrefix
 		{
 			get
@@ -119,9 +119,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1497660552)]
-		[global::EbxFieldMetaAttribute((ushort)115, 96u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(46)]
+		[HashAttribute(1497660552)]
+		[EbxFieldMetaAttribute((ushort)115, 96u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(46)]
 		public CString StartFrom
 		{
 			get
@@ -134,9 +134,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1592229177)]
-		[global::EbxFieldMetaAttribute((ushort)115, 104u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(47)]
+		[HashAttribute(1592229177)]
+		[EbxFieldMetaAttribute((ushort)115, 104u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(47)]
 		public CString StartPointCategory
 		{
 			get
@@ -149,9 +149,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(657118636)]
-		[global::EbxFieldMetaAttribute((ushort)115, 112u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(44)]
+		[HashAttribute(657118636)]
+		[EbxFieldMetaAttribute((ushort)115, 112u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(44)]
 		public CString ViewDefinition
 		{
 			get
@@ -169,9 +169,9 @@ namespace Sdk.Ebx
 		/// show through this asset, and assigning null replaces the empty list the field starts
 		/// with.
 		/// </summary>
-		[global::HashAttribute(-221773527)]
-		[global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(ScreenshotRenderPass), true, (ushort)24704)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(-221773527)]
+		[EbxFieldMetaAttribute((ushort)68, 40u, typeof(ScreenshotRenderPass), true, (ushort)24704)]
+		[FieldIndexAttribute(10)]
 		public List<ScreenshotRenderPass> RenderLayers
 		{
 			get
@@ -188,9 +188,9 @@ namespace Sdk.Ebx
 		/// Starts as an empty list, like RenderLayers, and has the same setter behaviour: no copy,
 		/// and null is accepted.
 		/// </summary>
-		[global::HashAttribute(259474154)]
-		[global::EbxFieldMetaAttribute((ushort)68, 64u, typeof(CustomStringParam), true, (ushort)34)]
-		[global::FieldIndexAttribute(48)]
+		[HashAttribute(259474154)]
+		[EbxFieldMetaAttribute((ushort)68, 64u, typeof(CustomStringParam), true, (ushort)34)]
+		[FieldIndexAttribute(48)]
 		public List<CustomStringParam> LayerInclusionParams
 		{
 			get
@@ -207,9 +207,9 @@ namespace Sdk.Ebx
 		/// Signed, unlike the frame and delay counters below, so negative values pass through
 		/// unchanged.
 		/// </summary>
-		[global::HashAttribute(-1727111266)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 120u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(31)]
+		[HashAttribute(-1727111266)]
+		[EbxFieldMetaAttribute((ushort)16627, 120u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(31)]
 		public int CullScreenAreaScale
 		{
 			get
@@ -222,9 +222,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-239672646)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 124u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-239672646)]
+		[EbxFieldMetaAttribute((ushort)16517, 124u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public LayerModeEnum LayerMode
 		{
 			get
@@ -237,9 +237,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(273177575)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 128u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(273177575)]
+		[EbxFieldMetaAttribute((ushort)16517, 128u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public ImageTypeEnum ImageType
 		{
 			get
@@ -252,9 +252,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1671678851)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 132u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(42)]
+		[HashAttribute(1671678851)]
+		[EbxFieldMetaAttribute((ushort)16517, 132u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(42)]
 		public DataTypeEnum DataType
 		{
 			get
@@ -267,9 +267,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(715930288)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 136u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(37)]
+		[HashAttribute(715930288)]
+		[EbxFieldMetaAttribute((ushort)16627, 136u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(37)]
 		public int MeshForceVALRONO
 		{
 			get
@@ -286,9 +286,9 @@ namespace Sdk.Ebx
 		/// Unsigned, so a negative number cannot be stored; zero is accepted and is not
 		/// special-cased here.
 		/// </summary>
-		[global::HashAttribute(-1830063125)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 140u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(-1830063125)]
+		[EbxFieldMetaAttribute((ushort)16643, 140u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(14)]
 		public uint FileByFrame
 		{
 			get
@@ -301,9 +301,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(2041331612)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 144u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(30)]
+		[HashAttribute(2041331612)]
+		[EbxFieldMetaAttribute((ushort)16627, 144u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(30)]
 		public int ShaderMipBias
 		{
 			get
@@ -316,9 +316,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1100008928)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 148u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(1100008928)]
+		[EbxFieldMetaAttribute((ushort)16517, 148u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(13)]
 		public PixelFormatEnum PixelFormat
 		{
 			get
@@ -331,9 +331,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1781374931)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 152u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(35)]
+		[HashAttribute(1781374931)]
+		[EbxFieldMetaAttribute((ushort)16691, 152u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(35)]
 		public float EnterLevelDisableEffectTime
 		{
 			get
@@ -350,9 +350,9 @@ namespace Sdk.Ebx
 		/// Unsigned and unchecked here. A value of zero is stored as given, and nothing in this
 		/// class guards a product with the window size against overflow.
 		/// </summary>
-		[global::HashAttribute(-325624798)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 156u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-325624798)]
+		[EbxFieldMetaAttribute((ushort)16643, 156u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public uint ResolutionMultiplier
 		{
 			get
@@ -365,9 +365,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(865513773)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 160u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(21)]
+		[HashAttribute(865513773)]
+		[EbxFieldMetaAttribute((ushort)16643, 160u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(21)]
 		public uint CameraCutFrameDelay
 		{
 			get
@@ -380,9 +380,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1782870238)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 164u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(34)]
+		[HashAttribute(1782870238)]
+		[EbxFieldMetaAttribute((ushort)16627, 164u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(34)]
 		public int HBAORandomDirVariation
 		{
 			get
@@ -398,9 +398,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Unsigned, so negative padding cannot be stored; zero is accepted as is.
 		/// </summary>
-		[global::HashAttribute(-905898906)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 168u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-905898906)]
+		[EbxFieldMetaAttribute((ushort)16643, 168u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public uint FileFramePadding
 		{
 			get
@@ -417,9 +417,9 @@ namespace Sdk.Ebx
 		/// WindowWidth and WindowHeight are signed and independent. Nothing here keeps them
 		/// positive or ties them to ResolutionMultiplier.
 		/// </summary>
-		[global::HashAttribute(-1492282011)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 172u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(39)]
+		[HashAttribute(-1492282011)]
+		[EbxFieldMetaAttribute((ushort)16627, 172u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(39)]
 		public int WindowWidth
 		{
 			get
@@ -432,9 +432,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(236595656)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 176u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(236595656)]
+		[EbxFieldMetaAttribute((ushort)16517, 176u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public FileFrameNamingEnum FileFrameNaming
 		{
 			get
@@ -447,9 +447,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1940930440)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 180u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(-1940930440)]
+		[EbxFieldMetaAttribute((ushort)16517, 180u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(12)]
 		public VideoCodecEnum VideoCodec
 		{
 			get
@@ -466,9 +466,9 @@ namespace Sdk.Ebx
 		/// FrameDelayPerFrame, AutoStartDelaySeconds and CameraCutFrameDelay are all unsigned with
 		/// no upper bound enforced in this class.
 		/// </summary>
-		[global::HashAttribute(940701712)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 184u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(22)]
+		[HashAttribute(940701712)]
+		[EbxFieldMetaAttribute((ushort)16643, 184u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(22)]
 		public uint FrameDelayPerFrame
 		{
 			get
@@ -481,9 +481,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1304111756)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 188u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(20)]
+		[HashAttribute(1304111756)]
+		[EbxFieldMetaAttribute((ushort)16643, 188u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(20)]
 		public uint AutoStartDelaySeconds
 		{
 			get
@@ -499,9 +499,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Unsigned like ResolutionMultiplier, and zero is stored without adjustment.
 		/// </summary>
-		[global::HashAttribute(587515860)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 192u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(587515860)]
+		[EbxFieldMetaAttribute((ushort)16643, 192u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public uint AntialiasMultiplier
 		{
 			get
@@ -514,9 +514,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-874454782)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 196u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(38)]
+		[HashAttribute(-874454782)]
+		[EbxFieldMetaAttribute((ushort)16627, 196u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(38)]
 		public int MeshVALRONOScale
 		{
 			get
@@ -533,9 +533,9 @@ namespace Sdk.Ebx
 		/// Stored as a float with no validation, so zero, negative, NaN or infinity are all kept as
 		/// given.
 		/// </summary>
-		[global::HashAttribute(-2097960293)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 200u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(-2097960293)]
+		[EbxFieldMetaAttribute((ushort)16691, 200u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(15)]
 		public float FrameRate
 		{
 			get
@@ -548,9 +548,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-488910006)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 204u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(27)]
+		[HashAttribute(-488910006)]
+		[EbxFieldMetaAttribute((ushort)16517, 204u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(27)]
 		public CoreLogLevel LogLevel
 		{
 			get
@@ -563,9 +563,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1567021063)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 208u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(40)]
+		[HashAttribute(1567021063)]
+		[EbxFieldMetaAttribute((ushort)16627, 208u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(40)]
 		public int WindowHeight
 		{
 			get
@@ -578,9 +578,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1336060877)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 212u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(29)]
+		[HashAttribute(1336060877)]
+		[EbxFieldMetaAttribute((ushort)16517, 212u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(29)]
 		public HardwareProfile HardwareProfile
 		{
 			get
@@ -597,9 +597,9 @@ namespace Sdk.Ebx
 		/// The bool fields sit at consecutive metadata offsets from 216 to 228, one per flag, so
 		/// inserting a flag means renumbering the ones after it.
 		/// </summary>
-		[global::HashAttribute(-406721506)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 216u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(16)]
+		[HashAttribute(-406721506)]
+		[EbxFieldMetaAttribute((ushort)16547, 216u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(16)]
 		public bool DeletePreviousFiles
 		{
 			get
@@ -612,9 +612,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(50997449)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 217u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(36)]
+		[HashAttribute(50997449)]
+		[EbxFieldMetaAttribute((ushort)16547, 217u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(36)]
 		public bool FXAAEnable
 		{
 			get
@@ -627,9 +627,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1384116482)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 218u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(28)]
+		[HashAttribute(-1384116482)]
+		[EbxFieldMetaAttribute((ushort)16547, 218u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(28)]
 		public bool ShowFrameNumber
 		{
 			get
@@ -642,9 +642,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1265166347)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 219u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(25)]
+		[HashAttribute(-1265166347)]
+		[EbxFieldMetaAttribute((ushort)16547, 219u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(25)]
 		public bool DrawFPS
 		{
 			get
@@ -657,9 +657,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1641502962)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 220u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(17)]
+		[HashAttribute(1641502962)]
+		[EbxFieldMetaAttribute((ushort)16547, 220u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(17)]
 		public bool SurroundCapture
 		{
 			get
@@ -672,9 +672,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1066315608)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 221u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(24)]
+		[HashAttribute(-1066315608)]
+		[EbxFieldMetaAttribute((ushort)16547, 221u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(24)]
 		public bool DebugDraw
 		{
 			get
@@ -687,9 +687,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(835952644)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 222u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(26)]
+		[HashAttribute(835952644)]
+		[EbxFieldMetaAttribute((ushort)16547, 222u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(26)]
 		public bool GameUI
 		{
 			get
@@ -702,9 +702,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1447309718)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 223u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(32)]
+		[HashAttribute(-1447309718)]
+		[EbxFieldMetaAttribute((ushort)16547, 223u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(32)]
 		public bool EmitterQuadHalfResEnable
 		{
 			get
@@ -717,9 +717,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1039445446)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 224u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(23)]
+		[HashAttribute(1039445446)]
+		[EbxFieldMetaAttribute((ushort)16547, 224u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(23)]
 		public bool Asserts
 		{
 			get
@@ -732,9 +732,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-204315275)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 225u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(19)]
+		[HashAttribute(-204315275)]
+		[EbxFieldMetaAttribute((ushort)16547, 225u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(19)]
 		public bool ShutdownOnFinish
 		{
 			get
@@ -747,9 +747,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-997137372)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 226u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(33)]
+		[HashAttribute(-997137372)]
+		[EbxFieldMetaAttribute((ushort)16547, 226u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(33)]
 		public bool MotionBlur
 		{
 			get
@@ -762,9 +762,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1965123959)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 227u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(1965123959)]
+		[EbxFieldMetaAttribute((ushort)16547, 227u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public bool StitchFrames
 		{
 			get
@@ -777,9 +777,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1628593370)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 228u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(18)]
+		[HashAttribute(1628593370)]
+		[EbxFieldMetaAttribute((ushort)16547, 228u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(18)]
 		public bool UseExternalViewport
 		{
 			get

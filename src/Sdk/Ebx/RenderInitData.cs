@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// Declares no fields of its own, so its metadata and identity come only from the attributes
     /// and from Asset.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "FootballRenderingShared")]
-    [global::GuidAttribute("68945c22-d9d6-f4f0-896f-7022936beaa3")]
-    [global::TypeInfoGuidAttribute("f4f0d9d6-6f89-2270-936b-eaa33aad5d8c")]
-    [global::HashAttribute(-677588193)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "FootballRenderingShared")]
+    [GuidAttribute("68945c22-d9d6-f4f0-896f-7022936beaa3")]
+    [TypeInfoGuidAttribute("f4f0d9d6-6f89-2270-936b-eaa33aad5d8c")]
+    [HashAttribute(-677588193)]
     public class RenderInitData : global::Sdk.Ebx.Asset {
     }
 }

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
 	/// Message type whose only own field is GameType, stored at offset 32 past the base message
 	/// data; class alignment is 8.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 24, "TormetroRenderingShared")]
-	[global::GuidAttribute("10a0b764-a25d-9ca2-7bfb-c67d0dc5f0a1")]
-	[global::HashAttribute(711678604)]
+	[EbxClassMetaAttribute(49, 8, 24, "TormetroRenderingShared")]
+	[GuidAttribute("10a0b764-a25d-9ca2-7bfb-c67d0dc5f0a1")]
+	[HashAttribute(711678604)]
 	public class RenderLoadStarted : global::Sdk.Ebx.MessageCenter_MessageBase
 	{
 		protected int _GameType;
@@ -14,9 +14,9 @@ namespace Sdk.Ebx
 		/// Field offset 32 and field index 1 must stay in step with the binary layout the reader
 		/// expects.
 		/// </summary>
-		[global::HashAttribute(-712189124)]
-		[global::EbxFieldMetaAttribute(16627, 32U, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-712189124)]
+		[EbxFieldMetaAttribute(16627, 32U, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public int GameType
 		{
 			get

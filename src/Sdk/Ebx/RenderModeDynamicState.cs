@@ -5,9 +5,9 @@ namespace Sdk.Ebx
 	/// 32), which differs from their FieldIndex order, so reordering either list changes how data
 	/// is read or written.
 	/// </summary>
-	[global::EbxClassMetaAttribute(16418, 4, 36, "TormetroRendering")]
-	[global::GuidAttribute("9e39b018-1a8c-2a6c-ff3d-5a20d1d2be79")]
-	[global::HashAttribute(-181096469)]
+	[EbxClassMetaAttribute(16418, 4, 36, "TormetroRendering")]
+	[GuidAttribute("9e39b018-1a8c-2a6c-ff3d-5a20d1d2be79")]
+	[HashAttribute(-181096469)]
 	public class RenderModeDynamicState
 	{
 		protected uint _LetterboxMode;
@@ -25,9 +25,9 @@ namespace Sdk.Ebx
 		protected bool _Enabled;
 		protected bool _CinematicPlaying;
 		protected bool _WorldRenderingEnabled;
-		[global::HashAttribute(-709511082)]
-		[global::EbxFieldMetaAttribute(16643, 0U, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-709511082)]
+		[EbxFieldMetaAttribute(16643, 0U, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public uint LetterboxMode
 		{
 			get
@@ -39,9 +39,9 @@ namespace Sdk.Ebx
 				this._LetterboxMode = value;
 			}
 		}
-		[global::HashAttribute(1134349794)]
-		[global::EbxFieldMetaAttribute(16691, 4U, null, false, 0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(1134349794)]
+		[EbxFieldMetaAttribute(16691, 4U, null, false, 0)]
+		[FieldIndexAttribute(5)]
 		public float RenderResolutionScale
 		{
 			get
@@ -53,9 +53,9 @@ namespace Sdk.Ebx
 				this._RenderResolutionScale = value;
 			}
 		}
-		[global::HashAttribute(-929909949)]
-		[global::EbxFieldMetaAttribute(16627, 8U, null, false, 0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-929909949)]
+		[EbxFieldMetaAttribute(16627, 8U, null, false, 0)]
+		[FieldIndexAttribute(8)]
 		public int CinematicRenderContext
 		{
 			get
@@ -67,9 +67,9 @@ namespace Sdk.Ebx
 				this._CinematicRenderContext = value;
 			}
 		}
-		[global::HashAttribute(-1044430924)]
-		[global::EbxFieldMetaAttribute(16643, 12U, null, false, 0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-1044430924)]
+		[EbxFieldMetaAttribute(16643, 12U, null, false, 0)]
+		[FieldIndexAttribute(7)]
 		public uint NisWarpClothQualityMode
 		{
 			get
@@ -81,9 +81,9 @@ namespace Sdk.Ebx
 				this._NisWarpClothQualityMode = value;
 			}
 		}
-		[global::HashAttribute(915873590)]
-		[global::EbxFieldMetaAttribute(16643, 16U, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(915873590)]
+		[EbxFieldMetaAttribute(16643, 16U, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public uint RenderMode
 		{
 			get
@@ -95,9 +95,9 @@ namespace Sdk.Ebx
 				this._RenderMode = value;
 			}
 		}
-		[global::HashAttribute(688457408)]
-		[global::EbxFieldMetaAttribute(16643, 20U, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(688457408)]
+		[EbxFieldMetaAttribute(16643, 20U, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public uint PillarboxMode
 		{
 			get
@@ -109,9 +109,9 @@ namespace Sdk.Ebx
 				this._PillarboxMode = value;
 			}
 		}
-		[global::HashAttribute(1293391880)]
-		[global::EbxFieldMetaAttribute(16643, 24U, null, false, 0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(1293391880)]
+		[EbxFieldMetaAttribute(16643, 24U, null, false, 0)]
+		[FieldIndexAttribute(6)]
 		public uint WarpClothQualityMode
 		{
 			get
@@ -123,9 +123,9 @@ namespace Sdk.Ebx
 				this._WarpClothQualityMode = value;
 			}
 		}
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute(16611, 28U, null, false, 0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute(16611, 28U, null, false, 0)]
+		[FieldIndexAttribute(10)]
 		public ushort FieldFlagChanged0
 		{
 			get
@@ -141,9 +141,9 @@ namespace Sdk.Ebx
 		/// Enabled has field index 0 but lies at offset 30; index and offset are independent, so
 		/// change neither without the other metadata.
 		/// </summary>
-		[global::HashAttribute(-1377775483)]
-		[global::EbxFieldMetaAttribute(16547, 30U, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1377775483)]
+		[EbxFieldMetaAttribute(16547, 30U, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public bool Enabled
 		{
 			get
@@ -155,9 +155,9 @@ namespace Sdk.Ebx
 				this._Enabled = value;
 			}
 		}
-		[global::HashAttribute(2147308780)]
-		[global::EbxFieldMetaAttribute(16547, 31U, null, false, 0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(2147308780)]
+		[EbxFieldMetaAttribute(16547, 31U, null, false, 0)]
+		[FieldIndexAttribute(9)]
 		public bool CinematicPlaying
 		{
 			get
@@ -169,9 +169,9 @@ namespace Sdk.Ebx
 				this._CinematicPlaying = value;
 			}
 		}
-		[global::HashAttribute(-1480494237)]
-		[global::EbxFieldMetaAttribute(16547, 32U, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1480494237)]
+		[EbxFieldMetaAttribute(16547, 32U, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public bool WorldRenderingEnabled
 		{
 			get

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
 	/// Value-like state of 28 bytes, alignment 4; fields run from offset 0 to 25 in declaration
 	/// order while FieldIndex follows a different order.
 	/// </summary>
-	[global::EbxClassMetaAttribute(16418, 4, 28, "TormetroRendering")]
-	[global::GuidAttribute("1f9c5200-61c1-e368-3519-f73a8d5664fe")]
-	[global::HashAttribute(-831737381)]
+	[EbxClassMetaAttribute(16418, 4, 28, "TormetroRendering")]
+	[GuidAttribute("1f9c5200-61c1-e368-3519-f73a8d5664fe")]
+	[HashAttribute(-831737381)]
 	public class RenderModeStaticState
 	{
 		protected uint _RenderModeDefault;
@@ -21,9 +21,9 @@ namespace Sdk.Ebx
 		/// 4-byte alignment.
 		/// </summary>
 		protected byte _FieldFlagChanged0;
-		[global::HashAttribute(-388393530)]
-		[global::EbxFieldMetaAttribute(16643, 0U, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-388393530)]
+		[EbxFieldMetaAttribute(16643, 0U, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public uint RenderModeDefault
 		{
 			get
@@ -35,9 +35,9 @@ namespace Sdk.Ebx
 				this._RenderModeDefault = value;
 			}
 		}
-		[global::HashAttribute(2068461066)]
-		[global::EbxFieldMetaAttribute(16643, 4U, null, false, 0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(2068461066)]
+		[EbxFieldMetaAttribute(16643, 4U, null, false, 0)]
+		[FieldIndexAttribute(5)]
 		public uint NisWarpClothQualityDefault
 		{
 			get
@@ -49,9 +49,9 @@ namespace Sdk.Ebx
 				this._NisWarpClothQualityDefault = value;
 			}
 		}
-		[global::HashAttribute(1134349794)]
-		[global::EbxFieldMetaAttribute(16691, 8U, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1134349794)]
+		[EbxFieldMetaAttribute(16691, 8U, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public float RenderResolutionScale
 		{
 			get
@@ -63,9 +63,9 @@ namespace Sdk.Ebx
 				this._RenderResolutionScale = value;
 			}
 		}
-		[global::HashAttribute(-1737093657)]
-		[global::EbxFieldMetaAttribute(16643, 12U, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1737093657)]
+		[EbxFieldMetaAttribute(16643, 12U, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public uint PillarboxModeDefault
 		{
 			get
@@ -77,9 +77,9 @@ namespace Sdk.Ebx
 				this._PillarboxModeDefault = value;
 			}
 		}
-		[global::HashAttribute(441154890)]
-		[global::EbxFieldMetaAttribute(16643, 16U, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(441154890)]
+		[EbxFieldMetaAttribute(16643, 16U, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public uint LetterboxModeDefault
 		{
 			get
@@ -91,9 +91,9 @@ namespace Sdk.Ebx
 				this._LetterboxModeDefault = value;
 			}
 		}
-		[global::HashAttribute(-1353092544)]
-		[global::EbxFieldMetaAttribute(16643, 20U, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-1353092544)]
+		[EbxFieldMetaAttribute(16643, 20U, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public uint WarpClothQualityDefault
 		{
 			get
@@ -105,9 +105,9 @@ namespace Sdk.Ebx
 				this._WarpClothQualityDefault = value;
 			}
 		}
-		[global::HashAttribute(310778787)]
-		[global::EbxFieldMetaAttribute(16547, 24U, null, false, 0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(310778787)]
+		[EbxFieldMetaAttribute(16547, 24U, null, false, 0)]
+		[FieldIndexAttribute(6)]
 		public bool CinematicPlayingDefault
 		{
 			get
@@ -119,9 +119,9 @@ namespace Sdk.Ebx
 				this._CinematicPlayingDefault = value;
 			}
 		}
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute(16579, 25U, null, false, 0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute(16579, 25U, null, false, 0)]
+		[FieldIndexAttribute(7)]
 		public byte FieldFlagChanged0
 		{
 			get

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
 	/// Settings container of 40 bytes past its base with alignment 8; list and string fields take
 	/// 8-byte slots from offset 24 up, then the uint at 64 and the bool at 68.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 40, "GameplayTimeline")]
-	[global::GuidAttribute("7f9c62ab-2856-dfab-4ade-ffc6c9943252")]
-	[global::HashAttribute(1164351481)]
+	[EbxClassMetaAttribute(49, 8, 40, "GameplayTimeline")]
+	[GuidAttribute("7f9c62ab-2856-dfab-4ade-ffc6c9943252")]
+	[HashAttribute(1164351481)]
 	public class RenderQueueEntrySettings : global::Sdk.Ebx.DataContainer
 	{
 		protected CString _DroneCommands;
@@ -18,11 +18,11 @@ namespace Sdk.Ebx
 		/// setter can still assign null.
 		/// </summary>
 		protected System.Collections.Generic.List<global::Sdk.Ebx.CustomStringParam> _LayerInclusionParams = new System.Collections.Generic.List<global::Sdk.Ebx.CustomStringParam>();
-		protected System.Collections.Generic.List<global::Sdk.PointerRef> _SubLevels = new System.Collections.Generic.List<global::Sdk.PointerRef>();
-		protected System.Collections.Generic.List<global::Sdk.PointerRef> _DSubLevels = new System.Collections.Generic.List<global::Sdk.PointerRef>();
-		[global::HashAttribute(259474154)]
-		[global::EbxFieldMetaAttribute(68, 24U, typeof(global::Sdk.Ebx.CustomStringParam), true, 34)]
-		[global::FieldIndexAttribute(6)]
+		protected System.Collections.Generic.List<PointerRef> _SubLevels = new System.Collections.Generic.List<PointerRef>();
+		protected System.Collections.Generic.List<PointerRef> _DSubLevels = new System.Collections.Generic.List<PointerRef>();
+		[HashAttribute(259474154)]
+		[EbxFieldMetaAttribute(68, 24U, typeof(global::Sdk.Ebx.CustomStringParam), true, 34)]
+		[FieldIndexAttribute(6)]
 		public System.Collections.Generic.List<global::Sdk.Ebx.CustomStringParam> LayerInclusionParams
 		{
 			get
@@ -34,9 +34,9 @@ namespace Sdk.Ebx
 				this._LayerInclusionParams = value;
 			}
 		}
-		[global::HashAttribute(187021905)]
-		[global::EbxFieldMetaAttribute(115, 32U, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(187021905)]
+		[EbxFieldMetaAttribute(115, 32U, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public CString DroneCommands
 		{
 			get
@@ -48,9 +48,9 @@ namespace Sdk.Ebx
 				this._DroneCommands = value;
 			}
 		}
-		[global::HashAttribute(1497660552)]
-		[global::EbxFieldMetaAttribute(115, 40U, null, false, 0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(1497660552)]
+		[EbxFieldMetaAttribute(115, 40U, null, false, 0)]
+		[FieldIndexAttribute(5)]
 		public CString StartFrom
 		{
 			get
@@ -66,10 +66,10 @@ namespace Sdk.Ebx
 		/// Entries are references; the metadata names SubWorldData as the element type expected
 		/// behind each reference.
 		/// </summary>
-		[global::HashAttribute(337858064)]
-		[global::EbxFieldMetaAttribute(68, 48U, typeof(global::Sdk.Ebx.SubWorldData), true, 48)]
-		[global::FieldIndexAttribute(3)]
-		public System.Collections.Generic.List<global::Sdk.PointerRef> SubLevels
+		[HashAttribute(337858064)]
+		[EbxFieldMetaAttribute(68, 48U, typeof(global::Sdk.Ebx.SubWorldData), true, 48)]
+		[FieldIndexAttribute(3)]
+		public System.Collections.Generic.List<PointerRef> SubLevels
 		{
 			get
 			{
@@ -83,10 +83,10 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Same as SubLevels but with DetachedSubWorldData as the referenced type.
 		/// </summary>
-		[global::HashAttribute(298505615)]
-		[global::EbxFieldMetaAttribute(68, 56U, typeof(global::Sdk.Ebx.DetachedSubWorldData), true, 48)]
-		[global::FieldIndexAttribute(4)]
-		public System.Collections.Generic.List<global::Sdk.PointerRef> DSubLevels
+		[HashAttribute(298505615)]
+		[EbxFieldMetaAttribute(68, 56U, typeof(global::Sdk.Ebx.DetachedSubWorldData), true, 48)]
+		[FieldIndexAttribute(4)]
+		public System.Collections.Generic.List<PointerRef> DSubLevels
 		{
 			get
 			{
@@ -97,9 +97,9 @@ namespace Sdk.Ebx
 				this._DSubLevels = value;
 			}
 		}
-		[global::HashAttribute(1304111756)]
-		[global::EbxFieldMetaAttribute(16643, 64U, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1304111756)]
+		[EbxFieldMetaAttribute(16643, 64U, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public uint AutoStartDelaySeconds
 		{
 			get
@@ -111,9 +111,9 @@ namespace Sdk.Ebx
 				this._AutoStartDelaySeconds = value;
 			}
 		}
-		[global::HashAttribute(1820805903)]
-		[global::EbxFieldMetaAttribute(16547, 68U, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1820805903)]
+		[EbxFieldMetaAttribute(16547, 68U, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public bool WaitForStartQueueRenderEvent
 		{
 			get
@@ -130,11 +130,11 @@ namespace Sdk.Ebx
 		/// Backing value for the transient Id; it is not part of the serialized fields (index -2).
 		/// </summary>
 		protected CString __id;
-		[global::IsTransientAttribute]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute(8310, 8U, null, false, 0)]
-		[global::FieldIndexAttribute(-2)]
+		[IsTransientAttribute]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute(8310, 8U, null, false, 0)]
+		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
 			get
@@ -156,9 +156,9 @@ namespace Sdk.Ebx
 		{
 			if ((string)this.__id == "")
 			{
-				if (global::GlobalAttributes.DisplayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					var attr = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+					var attr = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
 					if (attr != null && attr.Namespace != "")
 					{
 						return (CString)(attr.Namespace + "." + this.GetType().Name);

@@ -4,17 +4,17 @@ namespace Sdk.Ebx
 	/// Adds three flags after the base frame settings, at offsets 232 to 234; their field indexes
 	/// 49 to 51 continue the base class numbering.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 184, "GameplayTimeline")]
-	[global::GuidAttribute("237639b1-f97a-d82d-3ea9-b92a73495872")]
-	[global::HashAttribute(-1286462911)]
+	[EbxClassMetaAttribute(49, 8, 184, "GameplayTimeline")]
+	[GuidAttribute("237639b1-f97a-d82d-3ea9-b92a73495872")]
+	[HashAttribute(-1286462911)]
 	public class RenderQueueSettings : global::Sdk.Ebx.RenderFrameSettings
 	{
 		protected bool _OverrideQuality;
 		protected bool _OverrideResolution;
 		protected bool _OverrideAdvancedGraphicOptions;
-		[global::HashAttribute(40100050)]
-		[global::EbxFieldMetaAttribute(16547, 232U, null, false, 0)]
-		[global::FieldIndexAttribute(51)]
+		[HashAttribute(40100050)]
+		[EbxFieldMetaAttribute(16547, 232U, null, false, 0)]
+		[FieldIndexAttribute(51)]
 		public bool OverrideQuality
 		{
 			get
@@ -26,9 +26,9 @@ namespace Sdk.Ebx
 				this._OverrideQuality = value;
 			}
 		}
-		[global::HashAttribute(779768687)]
-		[global::EbxFieldMetaAttribute(16547, 233U, null, false, 0)]
-		[global::FieldIndexAttribute(49)]
+		[HashAttribute(779768687)]
+		[EbxFieldMetaAttribute(16547, 233U, null, false, 0)]
+		[FieldIndexAttribute(49)]
 		public bool OverrideResolution
 		{
 			get
@@ -40,9 +40,9 @@ namespace Sdk.Ebx
 				this._OverrideResolution = value;
 			}
 		}
-		[global::HashAttribute(-1112055958)]
-		[global::EbxFieldMetaAttribute(16547, 234U, null, false, 0)]
-		[global::FieldIndexAttribute(50)]
+		[HashAttribute(-1112055958)]
+		[EbxFieldMetaAttribute(16547, 234U, null, false, 0)]
+		[FieldIndexAttribute(50)]
 		public bool OverrideAdvancedGraphicOptions
 		{
 			get

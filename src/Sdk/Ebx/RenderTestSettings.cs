@@ -4,9 +4,9 @@ namespace Sdk.Ebx
 	/// Settings container whose three strings sit at 24, 32 and 40, then the int at 48 and two
 	/// bools at 52 and 53.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 32, "Render")]
-	[global::GuidAttribute("ca5b8054-1a55-68d4-da29-2cad2edc9454")]
-	[global::HashAttribute(418764135)]
+	[EbxClassMetaAttribute(49, 8, 32, "Render")]
+	[GuidAttribute("ca5b8054-1a55-68d4-da29-2cad2edc9454")]
+	[HashAttribute(418764135)]
 	public class RenderTestSettings : global::Sdk.Ebx.DataContainer
 	{
 		protected CString _InclusiveFilterTestCase;
@@ -15,9 +15,9 @@ namespace Sdk.Ebx
 		protected int _Next;
 		protected bool _SchematicsEnable;
 		protected bool _Enable;
-		[global::HashAttribute(-1522536233)]
-		[global::EbxFieldMetaAttribute(115, 24U, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-1522536233)]
+		[EbxFieldMetaAttribute(115, 24U, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public CString InclusiveFilterTestCase
 		{
 			get
@@ -29,9 +29,9 @@ namespace Sdk.Ebx
 				this._InclusiveFilterTestCase = value;
 			}
 		}
-		[global::HashAttribute(1067942100)]
-		[global::EbxFieldMetaAttribute(115, 32U, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1067942100)]
+		[EbxFieldMetaAttribute(115, 32U, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public CString CaptureTestCase
 		{
 			get
@@ -43,9 +43,9 @@ namespace Sdk.Ebx
 				this._CaptureTestCase = value;
 			}
 		}
-		[global::HashAttribute(1547976866)]
-		[global::EbxFieldMetaAttribute(115, 40U, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1547976866)]
+		[EbxFieldMetaAttribute(115, 40U, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public CString DebugTestCase
 		{
 			get
@@ -57,9 +57,9 @@ namespace Sdk.Ebx
 				this._DebugTestCase = value;
 			}
 		}
-		[global::HashAttribute(1305489035)]
-		[global::EbxFieldMetaAttribute(16627, 48U, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1305489035)]
+		[EbxFieldMetaAttribute(16627, 48U, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public int Next
 		{
 			get
@@ -71,9 +71,9 @@ namespace Sdk.Ebx
 				this._Next = value;
 			}
 		}
-		[global::HashAttribute(93684183)]
-		[global::EbxFieldMetaAttribute(16547, 52U, null, false, 0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(93684183)]
+		[EbxFieldMetaAttribute(16547, 52U, null, false, 0)]
+		[FieldIndexAttribute(5)]
 		public bool SchematicsEnable
 		{
 			get
@@ -85,9 +85,9 @@ namespace Sdk.Ebx
 				this._SchematicsEnable = value;
 			}
 		}
-		[global::HashAttribute(1801454726)]
-		[global::EbxFieldMetaAttribute(16547, 53U, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1801454726)]
+		[EbxFieldMetaAttribute(16547, 53U, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public bool Enable
 		{
 			get
@@ -104,11 +104,11 @@ namespace Sdk.Ebx
 		/// Backing value for the transient Id; not serialized as a data field.
 		/// </summary>
 		protected CString __id;
-		[global::IsTransientAttribute]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute(8310, 8U, null, false, 0)]
-		[global::FieldIndexAttribute(-2)]
+		[IsTransientAttribute]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute(8310, 8U, null, false, 0)]
+		[FieldIndexAttribute(-2)]
 		public CString __Id
 		{
 			get
@@ -128,9 +128,9 @@ namespace Sdk.Ebx
 		{
 			if ((string)this.__id == "")
 			{
-				if (global::GlobalAttributes.DisplayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					var attr = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+					var attr = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
 					if (attr != null && attr.Namespace != "")
 					{
 						return (CString)(attr.Namespace + "." + this.GetType().Name);

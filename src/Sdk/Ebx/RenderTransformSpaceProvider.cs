@@ -8,22 +8,22 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Carries only an instance identifier, with no base class and no other data.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "WorldRender")]
-	[global::GuidAttribute("ea6a6f2c-eca1-ef85-fa7f-b106ef6fb6a4")]
-	[global::HashAttribute(1949971984)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "WorldRender")]
+	[GuidAttribute("ea6a6f2c-eca1-ef85-fa7f-b106ef6fb6a4")]
+	[HashAttribute(1949971984)]
 	public class RenderTransformSpaceProvider
 	{
 		/// <summary>
 		/// Marked transient and read-only, and it has no setter; SetInstanceGuid is the only way
 		/// shown to change the value.
 		/// </summary>
-		[global::DisplayNameAttribute("Guid")]
-		[global::EditorAttribute("Struct")]
-		[global::CategoryAttribute("Annotations")]
-		[global::IsTransientAttribute]
-		[global::IsReadOnlyAttribute]
-		[global::EbxFieldMetaAttribute((ushort)24918, 1u, (Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(-1)]
+		[DisplayNameAttribute("Guid")]
+		[EditorAttribute("Struct")]
+		[CategoryAttribute("Annotations")]
+		[IsTransientAttribute]
+		[IsReadOnlyAttribute]
+		[EbxFieldMetaAttribute((ushort)24918, 1u, (Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(-1)]
 		public AssetClassGuid __InstanceGuid
 		{
 			get

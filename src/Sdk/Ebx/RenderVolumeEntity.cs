@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// No fields of its own; the class exists so derived types share its type hash and module.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "WorldSim")]
-    [global::GuidAttribute("0dd3d054-1461-bcc7-224f-bafdf9c13a7b")]
-    [global::HashAttribute(-976346423)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "WorldSim")]
+    [GuidAttribute("0dd3d054-1461-bcc7-224f-bafdf9c13a7b")]
+    [HashAttribute(-976346423)]
     public class RenderVolumeEntity : Entity
     {
     }

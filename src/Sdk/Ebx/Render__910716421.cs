@@ -6,25 +6,25 @@ namespace Sdk.Ebx
     /// Layout record for one texture binding of a compute shader; equality compares all four
     /// fields, so two bindings match only when every field matches.
     /// </summary>
-    [global::EbxClassMetaAttribute(32, 8, 16, "Render")]
-    [global::GuidAttribute("bed6944a-2a09-9f56-b767-65dd19d4c354")]
-    [global::TypeInfoGuidAttribute("9f562a09-67b7-dd65-19d4-c354e2d7c923")]
-    [global::HashAttribute(41369279)]
+    [EbxClassMetaAttribute(32, 8, 16, "Render")]
+    [GuidAttribute("bed6944a-2a09-9f56-b767-65dd19d4c354")]
+    [TypeInfoGuidAttribute("9f562a09-67b7-dd65-19d4-c354e2d7c923")]
+    [HashAttribute(41369279)]
     public class ComputeShaderRuntimeTexture
     {
         /// <summary>
         /// Held as a reference to a texture asset, not as the texture itself; the field meta names
         /// TextureBaseAsset as the target type.
         /// </summary>
-        protected Sdk.PointerRef _Texture;
+        protected PointerRef _Texture;
         protected TextureType _TextureType;
         protected uint _OverrideNameHash;
         protected byte _BindPoint;
 
-        [global::HashAttribute(-1942493112)]
-        [global::EbxFieldMetaAttribute(49, 0, typeof(TextureBaseAsset), false, 0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef Texture
+        [HashAttribute(-1942493112)]
+        [EbxFieldMetaAttribute(49, 0, typeof(TextureBaseAsset), false, 0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef Texture
         {
             get
             {
@@ -40,9 +40,9 @@ namespace Sdk.Ebx
         /// FieldIndex 0 sits on TextureType although Texture is declared first, so the serialized
         /// field order follows these indices rather than declaration order.
         /// </summary>
-        [global::HashAttribute(-1168441446)]
-        [global::EbxFieldMetaAttribute(16517, 8, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1168441446)]
+        [EbxFieldMetaAttribute(16517, 8, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public TextureType TextureType
         {
             get
@@ -55,9 +55,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1214425578)]
-        [global::EbxFieldMetaAttribute(16643, 12, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1214425578)]
+        [EbxFieldMetaAttribute(16643, 12, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public uint OverrideNameHash
         {
             get
@@ -70,9 +70,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1791158982)]
-        [global::EbxFieldMetaAttribute(16579, 16, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1791158982)]
+        [EbxFieldMetaAttribute(16579, 16, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public byte BindPoint
         {
             get
@@ -113,10 +113,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// Container for the texture and sampler binding lists of a compute shader.
     /// </summary>
-    [global::EbxClassMetaAttribute(32, 8, 8, "Render")]
-    [global::GuidAttribute("615a2547-21d7-7449-4d09-678a7014080a")]
-    [global::TypeInfoGuidAttribute("744921d7-094d-8a67-7014-080ac378e71b")]
-    [global::HashAttribute(1254512496)]
+    [EbxClassMetaAttribute(32, 8, 8, "Render")]
+    [GuidAttribute("615a2547-21d7-7449-4d09-678a7014080a")]
+    [TypeInfoGuidAttribute("744921d7-094d-8a67-7014-080ac378e71b")]
+    [HashAttribute(1254512496)]
     public class ComputeShaderTextureData
     {
         /// <summary>
@@ -126,9 +126,9 @@ namespace Sdk.Ebx
         protected List<ComputeShaderRuntimeTexture> _RuntimeTextures = new List<ComputeShaderRuntimeTexture>();
         protected List<ComputeShaderRuntimeSampler> _RuntimeSamplers = new List<ComputeShaderRuntimeSampler>();
 
-        [global::HashAttribute(-932140857)]
-        [global::EbxFieldMetaAttribute(68, 0, typeof(ComputeShaderRuntimeTexture), true, 32)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-932140857)]
+        [EbxFieldMetaAttribute(68, 0, typeof(ComputeShaderRuntimeTexture), true, 32)]
+        [FieldIndexAttribute(0)]
         public List<ComputeShaderRuntimeTexture> RuntimeTextures
         {
             get
@@ -141,9 +141,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1385224155)]
-        [global::EbxFieldMetaAttribute(68, 8, typeof(ComputeShaderRuntimeSampler), true, 16416)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1385224155)]
+        [EbxFieldMetaAttribute(68, 8, typeof(ComputeShaderRuntimeSampler), true, 16416)]
+        [FieldIndexAttribute(1)]
         public List<ComputeShaderRuntimeSampler> RuntimeSamplers
         {
             get

@@ -2,10 +2,10 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Decorator node whose only data is the number of successes to repeat for.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
-	[global::GuidAttribute("7584f5d5-3df4-6ef1-8b01-bf080f3669ff")]
-	[global::TypeInfoGuidAttribute("6ef13df4-018b-08bf-0f36-69ffafb0837a")]
-	[global::HashAttribute(519045074)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+	[GuidAttribute("7584f5d5-3df4-6ef1-8b01-bf080f3669ff")]
+	[TypeInfoGuidAttribute("6ef13df4-018b-08bf-0f36-69ffafb0837a")]
+	[HashAttribute(519045074)]
 	public class RepeatSuccessDecoratorNodeData : FootballAttributeNodeData {
 		/// <summary>
 		/// Signed, so zero or negative counts are representable; how they are treated is up to the
@@ -13,9 +13,9 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected int _SuccessCount;
 
-		[global::HashAttribute(1769426521)]
-		[global::EbxFieldMetaAttribute((ushort)24819, 80u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(1769426521)]
+		[EbxFieldMetaAttribute((ushort)24819, 80u, null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public int SuccessCount {
 			get {
 				return this._SuccessCount;

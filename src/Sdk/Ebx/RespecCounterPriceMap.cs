@@ -4,9 +4,9 @@ namespace Sdk.Ebx
 	/// Ties a counter to a list of prices. Counter has field index 0 even though it is declared
 	/// after PriceMap.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x22, 8, 8, "FootballShared")]
-	[global::GuidAttribute("a9fd04e2-c942-d978-a4b0-1d1147f4b7b1")]
-	[global::HashAttribute(70432020)]
+	[EbxClassMetaAttribute(0x22, 8, 8, "FootballShared")]
+	[GuidAttribute("a9fd04e2-c942-d978-a4b0-1d1147f4b7b1")]
+	[HashAttribute(70432020)]
 	public class RespecCounterPriceMap
 	{
 		/// <summary>
@@ -15,9 +15,9 @@ namespace Sdk.Ebx
 		protected System.Collections.Generic.List<RespecPrice> _PriceMap = new System.Collections.Generic.List<RespecPrice>();
 		protected uint _Counter;
 
-		[global::HashAttribute(500892024)]
-		[global::EbxFieldMetaAttribute(0x44, 0, typeof(RespecPrice), true, (ushort)0x4022)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(500892024)]
+		[EbxFieldMetaAttribute(0x44, 0, typeof(RespecPrice), true, (ushort)0x4022)]
+		[FieldIndexAttribute(1)]
 		public System.Collections.Generic.List<RespecPrice> PriceMap
 		{
 			get
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1294968167)]
-		[global::EbxFieldMetaAttribute(0x6103, 8, null, false, 0x0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1294968167)]
+		[EbxFieldMetaAttribute(0x6103, 8, null, false, 0x0)]
+		[FieldIndexAttribute(0)]
 		public uint Counter
 		{
 			get

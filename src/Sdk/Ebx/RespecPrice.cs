@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// One price: an amount plus its currency. Two prices are equal only when both match.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x4022, 4, 8, "FootballShared")]
-	[global::GuidAttribute("300fe385-9574-4e2b-2745-932cefe2a4c3")]
-	[global::HashAttribute(-1601472115)]
+	[EbxClassMetaAttribute(0x4022, 4, 8, "FootballShared")]
+	[GuidAttribute("300fe385-9574-4e2b-2745-932cefe2a4c3")]
+	[HashAttribute(-1601472115)]
 	public class RespecPrice
 	{
 		protected uint _Value;
@@ -14,9 +14,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Carries the same hash as RatingValue.Value, a field of the same name.
 		/// </summary>
-		[global::HashAttribute(154159519)]
-		[global::EbxFieldMetaAttribute(0x6103, 0, null, false, 0x0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(154159519)]
+		[EbxFieldMetaAttribute(0x6103, 0, null, false, 0x0)]
+		[FieldIndexAttribute(0)]
 		public uint Value
 		{
 			get
@@ -29,9 +29,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1722845639)]
-		[global::EbxFieldMetaAttribute(0x6085, 4, null, false, 0x0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1722845639)]
+		[EbxFieldMetaAttribute(0x6085, 4, null, false, 0x0)]
+		[FieldIndexAttribute(1)]
 		public CurrencyType CurrencyType
 		{
 			get

@@ -3,16 +3,16 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Holds one media string, and equality and hash depend on it alone.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x22, 8, 8, "FootballShared")]
-	[global::GuidAttribute("50085a40-b968-cd1f-83ec-b35b646f019a")]
-	[global::HashAttribute(1204238788)]
+	[EbxClassMetaAttribute(0x22, 8, 8, "FootballShared")]
+	[GuidAttribute("50085a40-b968-cd1f-83ec-b35b646f019a")]
+	[HashAttribute(1204238788)]
 	public class RibbonVideoData
 	{
 		protected CString _Media;
 
-		[global::HashAttribute(721724642)]
-		[global::EbxFieldMetaAttribute(0x2073, 0, null, false, 0x0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(721724642)]
+		[EbxFieldMetaAttribute(0x2073, 0, null, false, 0x0)]
+		[FieldIndexAttribute(0)]
 		public CString Media
 		{
 			get

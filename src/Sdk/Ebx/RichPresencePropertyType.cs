@@ -4,9 +4,9 @@ namespace Sdk.Ebx;
 #region Attributes
 [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CodeQuality", "IDE1006")]
 #endregion
-[global::EbxClassMetaAttribute(0x4085, 0x04, 0x04, "GameplaySim")]
-[global::GuidAttribute("20d2ce8c-f5e3-c063-df87-d73e457c3bf4")]
-[global::HashAttribute(-1259621687)]
+[EbxClassMetaAttribute(0x4085, 0x04, 0x04, "GameplaySim")]
+[GuidAttribute("20d2ce8c-f5e3-c063-df87-d73e457c3bf4")]
+[HashAttribute(-1259621687)]
 public enum RichPresencePropertyType : int {
    /// <summary>
    /// Each name maps to a fixed stored integer; reordering or renumbering these members would

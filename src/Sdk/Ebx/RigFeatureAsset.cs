@@ -2,19 +2,19 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Stores one int at offset 40, and subclasses place their fields after it.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "Skeleton")]
-    [global::GuidAttribute("149e0bce-a105-673b-8b17-ca053fa20a43")]
-    [global::TypeInfoGuidAttribute("673ba105-178b-05ca-3fa2-0a4374af3dfc")]
-    [global::HashAttribute(68728237)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "Skeleton")]
+    [GuidAttribute("149e0bce-a105-673b-8b17-ca053fa20a43")]
+    [TypeInfoGuidAttribute("673ba105-178b-05ca-3fa2-0a4374af3dfc")]
+    [HashAttribute(68728237)]
     public class RigFeatureAsset : FeatureAsset {
         protected int _Checksum;
 
         /// <summary>
         /// Stored as type code 16627, the int code also used by the DofIndex fields.
         /// </summary>
-        [global::HashAttribute(1593535963)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 40u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1593535963)]
+        [EbxFieldMetaAttribute((ushort)16627, 40u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int Checksum {
             get {
                 return _Checksum;

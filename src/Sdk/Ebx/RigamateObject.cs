@@ -4,21 +4,21 @@ namespace Sdk.Ebx
 	/// Binds a rig asset reference to a graph slot. Slot is field index 0 even though Asset is
 	/// declared first.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x22, 8, 8, "PostPoseExtension")]
-	[global::GuidAttribute("39d7fb2d-ab8c-669d-b8be-e5035a97fad9")]
-	[global::HashAttribute(523283545)]
+	[EbxClassMetaAttribute(0x22, 8, 8, "PostPoseExtension")]
+	[GuidAttribute("39d7fb2d-ab8c-669d-b8be-e5035a97fad9")]
+	[HashAttribute(523283545)]
 	public class RigamateObject
 	{
-		protected Sdk.PointerRef _Asset;
+		protected PointerRef _Asset;
 		protected RigamateGraphSlots _Slot;
 
 		/// <summary>
 		/// The metadata types this pointer as RigamateBaseAsset.
 		/// </summary>
-		[global::HashAttribute(-409409274)]
-		[global::EbxFieldMetaAttribute(0x31, 0, typeof(RigamateBaseAsset), false, (ushort)0x0)]
-		[global::FieldIndexAttribute(1)]
-		public Sdk.PointerRef Asset
+		[HashAttribute(-409409274)]
+		[EbxFieldMetaAttribute(0x31, 0, typeof(RigamateBaseAsset), false, (ushort)0x0)]
+		[FieldIndexAttribute(1)]
+		public PointerRef Asset
 		{
 			get
 			{
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1404727156)]
-		[global::EbxFieldMetaAttribute(0x6085, 8, null, false, 0x0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1404727156)]
+		[EbxFieldMetaAttribute(0x6085, 8, null, false, 0x0)]
+		[FieldIndexAttribute(0)]
 		public RigamateGraphSlots Slot
 		{
 			get

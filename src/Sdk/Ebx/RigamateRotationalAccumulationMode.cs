@@ -4,10 +4,10 @@ namespace Sdk.Ebx;
 #region Attributes
 [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CodeQuality", "IDE1006")]
 #endregion
-[global::EbxClassMetaAttribute(0x6080, 0x08, 0x04, "RiggingShared")]
-[global::GuidAttribute("91244a08-d587-0285-0283-f748bb823f71")]
-[global::TypeInfoGuidAttribute("0285d587-8302-48f7-bb82-3f71081b2e71")]
-[global::HashAttribute(-1900571690)]
+[EbxClassMetaAttribute(0x6080, 0x08, 0x04, "RiggingShared")]
+[GuidAttribute("91244a08-d587-0285-0283-f748bb823f71")]
+[TypeInfoGuidAttribute("0285d587-8302-48f7-bb82-3f71081b2e71")]
+[HashAttribute(-1900571690)]
 public enum RigamateRotationalAccumulationMode : int {
    /// <summary>
    /// Values 0 to 2 must stay as they are because stored assets hold the integer, not the name;

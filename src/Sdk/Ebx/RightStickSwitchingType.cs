@@ -4,9 +4,9 @@ namespace Sdk.Ebx;
 #region Attributes
 [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CodeQuality", "IDE1006")]
 #endregion
-[global::EbxClassMetaAttribute(0x4085, 0x04, 0x04, "TormetroGPBaseShared")]
-[global::GuidAttribute("5960f327-0ba6-2b17-cba1-71772ab0b39d")]
-[global::HashAttribute(442460897)]
+[EbxClassMetaAttribute(0x4085, 0x04, 0x04, "TormetroGPBaseShared")]
+[GuidAttribute("5960f327-0ba6-2b17-cba1-71772ab0b39d")]
+[HashAttribute(442460897)]
 public enum RightStickSwitchingType : int {
    /// <summary>
    /// The three usable types take 0 to 2, Num_ equals their count of 3, and Invalid is -1 so range

@@ -4,9 +4,9 @@ namespace Sdk.Ebx;
 #region Attributes
 [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CodeQuality", "IDE1006")]
 #endregion
-[global::EbxClassMetaAttribute(0x4085, 0x04, 0x04, "Physics")]
-[global::GuidAttribute("b96435b0-e26e-b420-8ee9-08075b1b1297")]
-[global::HashAttribute(-1861551586)]
+[EbxClassMetaAttribute(0x4085, 0x04, 0x04, "Physics")]
+[GuidAttribute("b96435b0-e26e-b420-8ee9-08075b1b1297")]
+[HashAttribute(-1861551586)]
 public enum RigidBodyCollisionLayer : int {
    /// <summary>
    /// Zero is Invalid, so a field left at its default reads as no valid layer rather than

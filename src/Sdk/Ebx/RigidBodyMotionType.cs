@@ -4,10 +4,10 @@ namespace Sdk.Ebx;
 #region Attributes
 [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CodeQuality", "IDE1006")]
 #endregion
-[global::EbxClassMetaAttribute(0x6080, 0x08, 0x04, "Physics")]
-[global::GuidAttribute("8b129d68-88e8-9623-0ce5-22f67f674a05")]
-[global::TypeInfoGuidAttribute("962388e8-e50c-f622-7f67-4a05847d0aeb")]
-[global::HashAttribute(645176475)]
+[EbxClassMetaAttribute(0x6080, 0x08, 0x04, "Physics")]
+[GuidAttribute("8b129d68-88e8-9623-0ce5-22f67f674a05")]
+[TypeInfoGuidAttribute("962388e8-e50c-f622-7f67-4a05847d0aeb")]
+[HashAttribute(645176475)]
 public enum RigidBodyMotionType : int {
    /// <summary>
    /// Zero is Invalid so an unset field never silently reads as a real motion type; usable types

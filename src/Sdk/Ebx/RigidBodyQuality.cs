@@ -4,10 +4,10 @@ namespace Sdk.Ebx;
 #region Attributes
 [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CodeQuality", "IDE1006")]
 #endregion
-[global::EbxClassMetaAttribute(0x6080, 0x08, 0x04, "Physics")]
-[global::GuidAttribute("c699d63d-4c40-ef72-d4b4-acfd1cc0ebb4")]
-[global::TypeInfoGuidAttribute("ef724c40-b4d4-fdac-1cc0-ebb483c8e8aa")]
-[global::HashAttribute(1444974881)]
+[EbxClassMetaAttribute(0x6080, 0x08, 0x04, "Physics")]
+[GuidAttribute("c699d63d-4c40-ef72-d4b4-acfd1cc0ebb4")]
+[TypeInfoGuidAttribute("ef724c40-b4d4-fdac-1cc0-ebb483c8e8aa")]
+[HashAttribute(1444974881)]
 public enum RigidBodyQuality : int {
    /// <summary>
    /// Default is 3 rather than 0, so an unset field reads as High, not Default; Size at 4 is the

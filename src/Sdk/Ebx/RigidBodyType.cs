@@ -4,10 +4,10 @@ namespace Sdk.Ebx;
 #region Attributes
 [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CodeQuality", "IDE1006")]
 #endregion
-[global::EbxClassMetaAttribute(0x6080, 0x08, 0x04, "Physics")]
-[global::GuidAttribute("6edbb61e-c70a-0ece-e5c3-43f4e12bf771")]
-[global::TypeInfoGuidAttribute("0ecec70a-c3e5-f443-e12b-f77151a26b6f")]
-[global::HashAttribute(-1073958895)]
+[EbxClassMetaAttribute(0x6080, 0x08, 0x04, "Physics")]
+[GuidAttribute("6edbb61e-c70a-0ece-e5c3-43f4e12bf771")]
+[TypeInfoGuidAttribute("0ecec70a-c3e5-f443-e12b-f77151a26b6f")]
+[HashAttribute(-1073958895)]
 public enum RigidBodyType : int {
    /// <summary>
    /// Members lack the enum-name prefix used elsewhere; the seven real types run 0 to 6 and

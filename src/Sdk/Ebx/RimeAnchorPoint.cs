@@ -4,10 +4,10 @@ namespace Sdk.Ebx;
 #region Attributes
 [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CodeQuality", "IDE1006")]
 #endregion
-[global::EbxClassMetaAttribute(0x6080, 0x08, 0x04, "RimeShared")]
-[global::GuidAttribute("40b19ee5-fcc8-166c-febb-316312205b94")]
-[global::TypeInfoGuidAttribute("166cfcc8-bbfe-6331-1220-5b9429b3e3fa")]
-[global::HashAttribute(-2022416927)]
+[EbxClassMetaAttribute(0x6080, 0x08, 0x04, "RimeShared")]
+[GuidAttribute("40b19ee5-fcc8-166c-febb-316312205b94")]
+[TypeInfoGuidAttribute("166cfcc8-bbfe-6331-1220-5b9429b3e3fa")]
+[HashAttribute(-2022416927)]
 public enum RimeAnchorPoint : int {
    /// <summary>
    /// The nine points form a 3x3 grid in row order, so value = row*3 + column; for example Center

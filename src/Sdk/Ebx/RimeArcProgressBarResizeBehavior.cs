@@ -4,10 +4,10 @@ namespace Sdk.Ebx;
 #region Attributes
 [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CodeQuality", "IDE1006")]
 #endregion
-[global::EbxClassMetaAttribute(0x6080, 0x08, 0x04, "RimeElementsShared")]
-[global::GuidAttribute("51512516-b03f-f49d-de57-365fa9c62c75")]
-[global::TypeInfoGuidAttribute("f49db03f-57de-5f36-a9c6-2c750a7cf660")]
-[global::HashAttribute(-283433118)]
+[EbxClassMetaAttribute(0x6080, 0x08, 0x04, "RimeElementsShared")]
+[GuidAttribute("51512516-b03f-f49d-de57-365fa9c62c75")]
+[TypeInfoGuidAttribute("f49db03f-57de-5f36-a9c6-2c750a7cf660")]
+[HashAttribute(-283433118)]
 public enum RimeArcProgressBarResizeBehavior : int {
    /// <summary>
    /// Values 0 to 2 are read from stored assets as integers; zero, FixedThickness, is what an unset

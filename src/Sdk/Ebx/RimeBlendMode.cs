@@ -4,10 +4,10 @@ namespace Sdk.Ebx;
 #region Attributes
 [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CodeQuality", "IDE1006")]
 #endregion
-[global::EbxClassMetaAttribute(0x6080, 0x08, 0x04, "RimeShared")]
-[global::GuidAttribute("f76266e2-f5e7-1c9c-36ae-b95789d7b754")]
-[global::TypeInfoGuidAttribute("1c9cf5e7-ae36-57b9-89d7-b75486a397b0")]
-[global::HashAttribute(-719200825)]
+[EbxClassMetaAttribute(0x6080, 0x08, 0x04, "RimeShared")]
+[GuidAttribute("f76266e2-f5e7-1c9c-36ae-b95789d7b754")]
+[TypeInfoGuidAttribute("1c9cf5e7-ae36-57b9-89d7-b75486a397b0")]
+[HashAttribute(-719200825)]
 public enum RimeBlendMode : int {
    /// <summary>
    /// The six real modes run 0 to 5; Count at 6 is a bound, not a mode, and must stay last.

@@ -4,10 +4,10 @@ namespace Sdk.Ebx;
 #region Attributes
 [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CodeQuality", "IDE1006")]
 #endregion
-[global::EbxClassMetaAttribute(0x6080, 0x08, 0x04, "RimeShared")]
-[global::GuidAttribute("4dbf79d4-781a-dcec-870d-11aec409bcbb")]
-[global::TypeInfoGuidAttribute("dcec781a-0d87-ae11-c409-bcbb23762be3")]
-[global::HashAttribute(-1800679426)]
+[EbxClassMetaAttribute(0x6080, 0x08, 0x04, "RimeShared")]
+[GuidAttribute("4dbf79d4-781a-dcec-870d-11aec409bcbb")]
+[TypeInfoGuidAttribute("dcec781a-0d87-ae11-c409-bcbb23762be3")]
+[HashAttribute(-1800679426)]
 public enum RimeBlurElementMode : int {
    /// <summary>
    /// Only two modes; zero, the default for an unset field, reads as Overlay.

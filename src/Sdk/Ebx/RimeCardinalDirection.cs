@@ -4,9 +4,9 @@ namespace Sdk.Ebx;
 #region Attributes
 [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CodeQuality", "IDE1006")]
 #endregion
-[global::EbxClassMetaAttribute(0x4085, 0x04, 0x04, "RimeShared")]
-[global::GuidAttribute("dc786d2c-d617-316b-3b2f-4b23a39e43d6")]
-[global::HashAttribute(1016681576)]
+[EbxClassMetaAttribute(0x4085, 0x04, 0x04, "RimeShared")]
+[GuidAttribute("dc786d2c-d617-316b-3b2f-4b23a39e43d6")]
+[HashAttribute(1016681576)]
 public enum RimeCardinalDirection : int {
    /// <summary>
    /// Values 0 to 3 are fixed by stored data; this set has no None or Count member.

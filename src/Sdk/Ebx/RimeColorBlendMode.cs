@@ -4,10 +4,10 @@ namespace Sdk.Ebx;
 #region Attributes
 [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CodeQuality", "IDE1006")]
 #endregion
-[global::EbxClassMetaAttribute(0x6080, 0x08, 0x04, "RimeShared")]
-[global::GuidAttribute("aaa8b7b9-922a-bb67-fab8-fa74d3dc9470")]
-[global::TypeInfoGuidAttribute("bb67922a-b8fa-74fa-d3dc-94708563bb0e")]
-[global::HashAttribute(-851819211)]
+[EbxClassMetaAttribute(0x6080, 0x08, 0x04, "RimeShared")]
+[GuidAttribute("aaa8b7b9-922a-bb67-fab8-fa74d3dc9470")]
+[TypeInfoGuidAttribute("bb67922a-b8fa-74fa-d3dc-94708563bb0e")]
+[HashAttribute(-851819211)]
 public enum RimeColorBlendMode : int {
    /// <summary>
    /// Zero is None, so an unset field applies no colour blend; the nine real modes fill 1 to 9

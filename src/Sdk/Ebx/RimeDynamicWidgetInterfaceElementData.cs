@@ -27,7 +27,7 @@ namespace Sdk.Ebx
         [HashAttribute(-1062158887)]
         [EbxFieldMetaAttribute(49, 528, typeof(RimeWidgetBlueprint), false, 0)]
         [FieldIndex(41)]
-        public Sdk.PointerRef DynamicBlueprint { get => _DynamicBlueprint; set => _DynamicBlueprint = value; }
+        public PointerRef DynamicBlueprint { get => _DynamicBlueprint; set => _DynamicBlueprint = value; }
 
         [HashAttribute(-1377775483)]
         [EbxFieldMetaAttribute(16547, 536, null, false, 0)]
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
         [FieldIndex(42)]
         public bool AutoCreate { get => _AutoCreate; set => _AutoCreate = value; }
 
-        protected Sdk.PointerRef _DynamicBlueprint;
+        protected PointerRef _DynamicBlueprint;
         protected bool _Enabled;
         protected bool _AutoCreate;
         #endregion
@@ -63,14 +63,14 @@ namespace Sdk.Ebx
         [HashAttribute(-1537060242)]
         [EbxFieldMetaAttribute(49, 320, typeof(RimeFillStyle), false, 0)]
         [FieldIndex(18)]
-        public Sdk.PointerRef FillStyle { get => _FillStyle; set => _FillStyle = value; }
+        public PointerRef FillStyle { get => _FillStyle; set => _FillStyle = value; }
 
         [HashAttribute(-258885300)]
         [EbxFieldMetaAttribute(16547, 328, null, false, 0)]
         [FieldIndex(19)]
         public bool SmoothEdges { get => _SmoothEdges; set => _SmoothEdges = value; }
 
-        protected Sdk.PointerRef _FillStyle;
+        protected PointerRef _FillStyle;
         protected bool _SmoothEdges;
         #endregion
     }
@@ -94,13 +94,13 @@ namespace Sdk.Ebx
         [HashAttribute(-1695756230)]
         [EbxFieldMetaAttribute(68, 32, typeof(RimeFillStyleLayer), true, 48)]
         [FieldIndex(1)]
-        public System.Collections.Generic.List<Sdk.PointerRef> Layers { get => _Layers; set => _Layers = value; }
+        public System.Collections.Generic.List<PointerRef> Layers { get => _Layers; set => _Layers = value; }
 
         /// <summary>
         /// Array fields start as empty lists instead of null, so a newly built asset serializes as
         /// zero layers and callers can Add without a null check.
         /// </summary>
-        protected System.Collections.Generic.List<Sdk.PointerRef> _Layers = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _Layers = new System.Collections.Generic.List<PointerRef>();
         #endregion
     }
 
@@ -128,7 +128,7 @@ namespace Sdk.Ebx
         [HashAttribute(-281406066)]
         [EbxFieldMetaAttribute(49, 40, typeof(TextureAsset), false, 0)]
         [FieldIndex(2)]
-        public Sdk.PointerRef TextureAtlas { get => _TextureAtlas; set => _TextureAtlas = value; }
+        public PointerRef TextureAtlas { get => _TextureAtlas; set => _TextureAtlas = value; }
 
         [HashAttribute(-2097960293)]
         [EbxFieldMetaAttribute(16691, 48, null, false, 0)]
@@ -136,7 +136,7 @@ namespace Sdk.Ebx
         public float FrameRate { get => _FrameRate; set => _FrameRate = value; }
 
         protected System.Collections.Generic.List<Vec4> _FrameUvs = new System.Collections.Generic.List<Vec4>();
-        protected Sdk.PointerRef _TextureAtlas;
+        protected PointerRef _TextureAtlas;
         protected float _FrameRate;
         #endregion
     }
@@ -155,7 +155,7 @@ namespace Sdk.Ebx
         [HashAttribute(-1942493112)]
         [EbxFieldMetaAttribute(49, 320, typeof(RimeFlipbookTextureAsset), false, 0)]
         [FieldIndex(18)]
-        public Sdk.PointerRef Texture { get => _Texture; set => _Texture = value; }
+        public PointerRef Texture { get => _Texture; set => _Texture = value; }
 
         /// <summary>
         /// Enum fields use the same type code as a 4-byte slot. VerticalAlignment takes 328 to 331,
@@ -229,7 +229,7 @@ namespace Sdk.Ebx
         [FieldIndex(25)]
         public bool SmoothEdges { get => _SmoothEdges; set => _SmoothEdges = value; }
 
-        protected Sdk.PointerRef _Texture;
+        protected PointerRef _Texture;
         protected RimeVerticalContentAlignment _VerticalAlignment;
         protected float _Progress;
         protected float _PlaybackRate;
@@ -267,7 +267,7 @@ namespace Sdk.Ebx
         [HashAttribute(-798274365)]
         [EbxFieldMetaAttribute(68, 0, typeof(RimeTtfAsset), true, 48)]
         [FieldIndex(2)]
-        public System.Collections.Generic.List<Sdk.PointerRef> Fonts { get => _Fonts; set => _Fonts = value; }
+        public System.Collections.Generic.List<PointerRef> Fonts { get => _Fonts; set => _Fonts = value; }
 
         [HashAttribute(2064014320)]
         [EbxFieldMetaAttribute(115, 8, null, false, 0)]
@@ -318,7 +318,7 @@ namespace Sdk.Ebx
         }
         #endregion
 
-        protected System.Collections.Generic.List<Sdk.PointerRef> _Fonts = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _Fonts = new System.Collections.Generic.List<PointerRef>();
         protected CString _BundlePath;
         protected LanguageFormat _Language;
         #endregion

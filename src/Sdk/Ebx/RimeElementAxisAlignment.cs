@@ -4,10 +4,10 @@ namespace Sdk.Ebx;
 #region Attributes
 [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CodeQuality", "IDE1006")]
 #endregion
-[global::EbxClassMetaAttribute(0x6080, 0x08, 0x04, "RimeCoreShared")]
-[global::GuidAttribute("d52fec13-b268-ec8e-898c-d475753d8e0c")]
-[global::TypeInfoGuidAttribute("ec8eb268-8c89-75d4-753d-8e0c88546ea8")]
-[global::HashAttribute(1833253159)]
+[EbxClassMetaAttribute(0x6080, 0x08, 0x04, "RimeCoreShared")]
+[GuidAttribute("d52fec13-b268-ec8e-898c-d475753d8e0c")]
+[TypeInfoGuidAttribute("ec8eb268-8c89-75d4-753d-8e0c88546ea8")]
+[HashAttribute(1833253159)]
 public enum RimeElementAxisAlignment : int {
    /// <summary>
    /// The four usable alignments run 0 to 3; Invalid is 0xff (255), well outside that range, rather

@@ -4,9 +4,9 @@ namespace Sdk.Ebx;
 #region Attributes
 [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CodeQuality", "IDE1006")]
 #endregion
-[global::EbxClassMetaAttribute(0x4085, 0x04, 0x04, "RimeElementsShared")]
-[global::GuidAttribute("dcc50d48-11ea-1d25-7bfb-3b953950d6d2")]
-[global::HashAttribute(878466470)]
+[EbxClassMetaAttribute(0x4085, 0x04, 0x04, "RimeElementsShared")]
+[GuidAttribute("dcc50d48-11ea-1d25-7bfb-3b953950d6d2")]
+[HashAttribute(878466470)]
 public enum RimeExampleInventoryItemType : int {
    /// <summary>
    /// Member names carry an InventoryItemType_ prefix that differs from the enum name; stored

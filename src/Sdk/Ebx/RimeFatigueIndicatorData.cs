@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Indicator data holding current and degraded fatigue, each as a float and as a string.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x31, 8, 48, "FootballPlayerIndicatorsShared")]
-	[global::GuidAttribute("1383d352-a465-9039-5c23-df3e4ffc7e31")]
-	[global::HashAttribute(-2034901778)]
+	[EbxClassMetaAttribute(0x31, 8, 48, "FootballPlayerIndicatorsShared")]
+	[GuidAttribute("1383d352-a465-9039-5c23-df3e4ffc7e31")]
+	[HashAttribute(-2034901778)]
 	public class RimeFatigueIndicatorData : CalririoIndicatorData
 	{
 		protected CString _CurrentFatigueString;
@@ -16,9 +16,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The two strings take field indexes 5 and 6, ahead of the two floats.
 		/// </summary>
-		[global::HashAttribute(1852612990)]
-		[global::EbxFieldMetaAttribute(0x2073, 48, null, false, 0x0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(1852612990)]
+		[EbxFieldMetaAttribute(0x2073, 48, null, false, 0x0)]
+		[FieldIndexAttribute(5)]
 		public CString CurrentFatigueString
 		{
 			get
@@ -31,9 +31,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(94537061)]
-		[global::EbxFieldMetaAttribute(0x2073, 56, null, false, 0x0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(94537061)]
+		[EbxFieldMetaAttribute(0x2073, 56, null, false, 0x0)]
+		[FieldIndexAttribute(6)]
 		public CString DegradedFatigueString
 		{
 			get
@@ -50,9 +50,9 @@ namespace Sdk.Ebx
 		/// Field index 8, while CurrentFatigue below is 7. Declaration order differs from index
 		/// order.
 		/// </summary>
-		[global::HashAttribute(1117573362)]
-		[global::EbxFieldMetaAttribute(0x6133, 64, null, false, 0x0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(1117573362)]
+		[EbxFieldMetaAttribute(0x6133, 64, null, false, 0x0)]
+		[FieldIndexAttribute(8)]
 		public float DegradedFatigue
 		{
 			get
@@ -65,9 +65,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-909520330)]
-		[global::EbxFieldMetaAttribute(0x6133, 68, null, false, 0x0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-909520330)]
+		[EbxFieldMetaAttribute(0x6133, 68, null, false, 0x0)]
+		[FieldIndexAttribute(7)]
 		public float CurrentFatigue
 		{
 			get

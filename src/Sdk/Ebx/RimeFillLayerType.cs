@@ -4,9 +4,9 @@ namespace Sdk.Ebx;
 #region Attributes
 [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CodeQuality", "IDE1006")]
 #endregion
-[global::EbxClassMetaAttribute(0x4085, 0x04, 0x04, "Rime")]
-[global::GuidAttribute("c6454296-423f-be0a-b52f-7fccf68ff452")]
-[global::HashAttribute(-1863482860)]
+[EbxClassMetaAttribute(0x4085, 0x04, 0x04, "Rime")]
+[GuidAttribute("c6454296-423f-be0a-b52f-7fccf68ff452")]
+[HashAttribute(-1863482860)]
 public enum RimeFillLayerType : int {
    /// <summary>
    /// The six layer types run 0 to 5; Count at 6 is a bound and must move if a type is added.

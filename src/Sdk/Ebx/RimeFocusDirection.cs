@@ -4,9 +4,9 @@ namespace Sdk.Ebx;
 #region Attributes
 [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CodeQuality", "IDE1006")]
 #endregion
-[global::EbxClassMetaAttribute(0x4085, 0x04, 0x04, "RimeElementsShared")]
-[global::GuidAttribute("6a96450f-3d48-dba7-a8dc-dede95c32958")]
-[global::HashAttribute(615189025)]
+[EbxClassMetaAttribute(0x4085, 0x04, 0x04, "RimeElementsShared")]
+[GuidAttribute("6a96450f-3d48-dba7-a8dc-dede95c32958")]
+[HashAttribute(615189025)]
 public enum RimeFocusDirection : int {
    /// <summary>
    /// None is -1 so the four directions can occupy 0 to 3 and Count equals 4, the number of real

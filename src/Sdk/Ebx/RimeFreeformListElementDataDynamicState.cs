@@ -4,14 +4,14 @@ namespace Sdk.Ebx {
 	/// in the class meta matches the highest field offset shown, so offsets and field indexes must
 	/// stay consistent with the asset layout.
 	/// </summary>
-	[global::EbxClassMetaAttribute(
+	[EbxClassMetaAttribute(
 		(ushort)34, 
 		(byte)16, 
 		(ushort)368, 
 		"RimeElements"
 	)]
-	[global::GuidAttribute("8b249f3d-cf19-2747-d2d4-4817f632f781")]
-	[global::HashAttribute(1807805117)]
+	[GuidAttribute("8b249f3d-cf19-2747-d2d4-4817f632f781")]
+	[HashAttribute(1807805117)]
 	public class RimeFreeformListElementDataDynamicState {
 		/// <summary>
 		/// Reference-type fields start with new instances so a freshly built object never exposes
@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected RimeBaseLayoutData _BaseLayoutData = new RimeBaseLayoutData();
 		protected global::System.Collections.Generic.List<uint> _ChildToPosIndexMapping = new global::System.Collections.Generic.List<uint>();
-		protected global::Sdk.PointerRef _ScrollAnimationStyle;
+		protected PointerRef _ScrollAnimationStyle;
 		protected global::System.Collections.Generic.List<Vec2> _ChildPositions = new global::System.Collections.Generic.List<Vec2>();
 		protected global::System.Collections.Generic.List<RimeDataHandle> _Children = new global::System.Collections.Generic.List<RimeDataHandle>();
 		protected RimeListElementVirtualizationData _VirtualizationData = new RimeListElementVirtualizationData();
@@ -44,15 +44,15 @@ namespace Sdk.Ebx {
 		/// Field order in source, serialized offset and FieldIndex are independent: BaseLayoutData
 		/// sits at offset 0 but has index 6, while ChildPositions has index 0.
 		/// </summary>
-		[global::HashAttribute(1595168748)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(1595168748)]
+		[EbxFieldMetaAttribute(
 			(ushort)34, 
 			(uint)0, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(6)]
+		[FieldIndexAttribute(6)]
 		public global::Sdk.Ebx.RimeBaseLayoutData BaseLayoutData {
 			get {
 				return this._BaseLayoutData;
@@ -66,15 +66,15 @@ namespace Sdk.Ebx {
 		/// Marked as an array with element storage at offset 256; its entries presumably map each
 		/// child to a slot in ChildPositions, so the two lists should be edited together.
 		/// </summary>
-		[global::HashAttribute(-83481938)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(-83481938)]
+		[EbxFieldMetaAttribute(
 			(ushort)68, 
 			(uint)256, 
 			(global::System.Type)null, 
 			(bool)true, 
 			(ushort)16643
 		)]
-		[global::FieldIndexAttribute(1)]
+		[FieldIndexAttribute(1)]
 		public global::System.Collections.Generic.List<uint> ChildToPosIndexMapping {
 			get {
 				return this._ChildToPosIndexMapping;
@@ -88,16 +88,16 @@ namespace Sdk.Ebx {
 		/// Pointer reference constrained to RimeScrollAnimationStyleBase; any target assigned here
 		/// must derive from that type to round-trip.
 		/// </summary>
-		[global::HashAttribute(-1600112001)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(-1600112001)]
+		[EbxFieldMetaAttribute(
 			(ushort)49, 
 			(uint)264, 
 			typeof(global::Sdk.Ebx.RimeScrollAnimationStyleBase), 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(14)]
-		public global::Sdk.PointerRef ScrollAnimationStyle {
+		[FieldIndexAttribute(14)]
+		public PointerRef ScrollAnimationStyle {
 			get {
 				return this._ScrollAnimationStyle;
 			}
@@ -106,15 +106,15 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(173918159)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(173918159)]
+		[EbxFieldMetaAttribute(
 			(ushort)68, 
 			(uint)272, 
 			typeof(global::Sdk.Ebx.Vec2), 
 			(bool)true, 
 			(ushort)26656
 		)]
-		[global::FieldIndexAttribute(0)]
+		[FieldIndexAttribute(0)]
 		public global::System.Collections.Generic.List<Vec2> ChildPositions {
 			get {
 				return this._ChildPositions;
@@ -128,15 +128,15 @@ namespace Sdk.Ebx {
 		/// Children, ChildPositions and ChildToPosIndexMapping are separate lists; nothing here
 		/// keeps their lengths in step.
 		/// </summary>
-		[global::HashAttribute(-702851403)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(-702851403)]
+		[EbxFieldMetaAttribute(
 			(ushort)68, 
 			(uint)280, 
 			typeof(global::Sdk.Ebx.RimeDataHandle), 
 			(bool)true, 
 			(ushort)34
 		)]
-		[global::FieldIndexAttribute(8)]
+		[FieldIndexAttribute(8)]
 		public global::System.Collections.Generic.List<RimeDataHandle> Children {
 			get {
 				return this._Children;
@@ -146,15 +146,15 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-1630253901)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(-1630253901)]
+		[EbxFieldMetaAttribute(
 			(ushort)16418, 
 			(uint)288, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(16)]
+		[FieldIndexAttribute(16)]
 		public global::Sdk.Ebx.RimeListElementVirtualizationData VirtualizationData {
 			get {
 				return this._VirtualizationData;
@@ -164,15 +164,15 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-116521386)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(-116521386)]
+		[EbxFieldMetaAttribute(
 			(ushort)16517, 
 			(uint)360, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(15)]
+		[FieldIndexAttribute(15)]
 		public global::Sdk.Ebx.RimeScrollFocusLockBehavior FocusLockBehavior {
 			get {
 				return this._FocusLockBehavior;
@@ -182,15 +182,15 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-127199952)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(-127199952)]
+		[EbxFieldMetaAttribute(
 			(ushort)16418, 
 			(uint)312, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(13)]
+		[FieldIndexAttribute(13)]
 		public global::Sdk.Ebx.RimeEdgeSizes InputPadding {
 			get {
 				return this._InputPadding;
@@ -200,15 +200,15 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(1634056666)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(1634056666)]
+		[EbxFieldMetaAttribute(
 			(ushort)16418, 
 			(uint)328, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(2)]
+		[FieldIndexAttribute(2)]
 		public Vec2 ItemSize {
 			get {
 				return this._ItemSize;
@@ -218,15 +218,15 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(287926906)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(287926906)]
+		[EbxFieldMetaAttribute(
 			(ushort)16517, 
 			(uint)364, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(3)]
+		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.RimeFreeformListItemPinLocation PinLocation {
 			get {
 				return this._PinLocation;
@@ -236,15 +236,15 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(278825494)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(278825494)]
+		[EbxFieldMetaAttribute(
 			(ushort)16418, 
 			(uint)336, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(20)]
+		[FieldIndexAttribute(20)]
 		public global::Sdk.Ebx.Vec2 MaxOverscroll {
 			get {
 				return this._MaxOverscroll;
@@ -254,15 +254,15 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-933839829)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(-933839829)]
+		[EbxFieldMetaAttribute(
 			(ushort)16418, 
 			(uint)344, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(4)]
+		[FieldIndexAttribute(4)]
 		public global::Sdk.Ebx.Vec2 FixedPinLocation {
 			get {
 				return this._FixedPinLocation;
@@ -276,15 +276,15 @@ namespace Sdk.Ebx {
 		/// FocusedIndex, HoveredIndex and OldFocusedIndex are signed, so a negative value can be
 		/// stored and survives serialization unchanged.
 		/// </summary>
-		[global::HashAttribute(1394379811)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(1394379811)]
+		[EbxFieldMetaAttribute(
 			(ushort)16627, 
 			(uint)368, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(9)]
+		[FieldIndexAttribute(9)]
 		public int FocusedIndex {
 			get {
 				return this._FocusedIndex;
@@ -294,15 +294,15 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(406186452)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(406186452)]
+		[EbxFieldMetaAttribute(
 			(ushort)16627, 
 			(uint)372, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(11)]
+		[FieldIndexAttribute(11)]
 		public int HoveredIndex {
 			get {
 				return this._HoveredIndex;
@@ -312,15 +312,15 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute(
 			(ushort)16643, 
 			(uint)376, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(22)]
+		[FieldIndexAttribute(22)]
 		public uint FieldFlagChanged0 {
 			get {
 				return this._FieldFlagChanged0;
@@ -330,15 +330,15 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-660681515)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(-660681515)]
+		[EbxFieldMetaAttribute(
 			(ushort)16517, 
 			(uint)380, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(12)]
+		[FieldIndexAttribute(12)]
 		public global::Sdk.Ebx.RimeListItemRenderOrder ItemRenderOrder {
 			get {
 				return this._ItemRenderOrder;
@@ -348,15 +348,15 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-1445004015)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(-1445004015)]
+		[EbxFieldMetaAttribute(
 			(ushort)16627, 
 			(uint)384, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(10)]
+		[FieldIndexAttribute(10)]
 		public int OldFocusedIndex {
 			get {
 				return this._OldFocusedIndex;
@@ -366,15 +366,15 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-815603312)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(-815603312)]
+		[EbxFieldMetaAttribute(
 			(ushort)16643, 
 			(uint)388, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(7)]
+		[FieldIndexAttribute(7)]
 		public uint Flags {
 			get {
 				return this._Flags;
@@ -384,15 +384,15 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(1380444433)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(1380444433)]
+		[EbxFieldMetaAttribute(
 			(ushort)16418, 
 			(uint)352, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(17)]
+		[FieldIndexAttribute(17)]
 		public global::Sdk.Ebx.Vec2 DesiredScrollPosition {
 			get {
 				return this._DesiredScrollPosition;
@@ -402,15 +402,15 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(382552734)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(382552734)]
+		[EbxFieldMetaAttribute(
 			(ushort)16517, 
 			(uint)392, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(18)]
+		[FieldIndexAttribute(18)]
 		public global::Sdk.Ebx.RimeScrollGotoAction ScrollGotoAction {
 			get {
 				return this._ScrollGotoAction;
@@ -420,15 +420,15 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-895871965)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(-895871965)]
+		[EbxFieldMetaAttribute(
 			(ushort)16517, 
 			(uint)396, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(5)]
+		[FieldIndexAttribute(5)]
 		public global::Sdk.Ebx.RimeListVirtualizationBounds VirtualizationBounds {
 			get {
 				return this._VirtualizationBounds;
@@ -442,15 +442,15 @@ namespace Sdk.Ebx {
 		/// Offsets 400 and 401 pack this byte and the following bool side by side; changing either
 		/// type shifts the layout.
 		/// </summary>
-		[global::HashAttribute(1913688855)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(1913688855)]
+		[EbxFieldMetaAttribute(
 			(ushort)16579, 
 			(uint)400, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(21)]
+		[FieldIndexAttribute(21)]
 		public byte FieldFlagTeleported0 {
 			get {
 				return this._FieldFlagTeleported0;
@@ -460,15 +460,15 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(2100030672)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(2100030672)]
+		[EbxFieldMetaAttribute(
 			(ushort)16547, 
 			(uint)401, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(19)]
+		[FieldIndexAttribute(19)]
 		public bool ShouldDesiredScrollPositionLerp {
 			get {
 				return this._ShouldDesiredScrollPositionLerp;

@@ -3,14 +3,14 @@ namespace Sdk.Ebx {
 	/// Static per-element state: a change flag and seven reverse handles, each occupying 8 bytes
 	/// from offset 4 up to 60.
 	/// </summary>
-	[global::EbxClassMetaAttribute(
+	[EbxClassMetaAttribute(
 		(ushort)34, 
 		(byte)4, 
 		(ushort)4, 
 		"RimeElements"
 	)]
-	[global::GuidAttribute("7a5ca844-270f-faf5-b1de-c6e819c6f152")]
-	[global::HashAttribute(1457167945)]
+	[GuidAttribute("7a5ca844-270f-faf5-b1de-c6e819c6f152")]
+	[HashAttribute(1457167945)]
 	public class RimeFreeformListElementDataStaticState {
 		protected byte _FieldFlagChanged0;
 		protected global::Sdk.Ebx.RimeReverseHandle _ScrollTransformReverseHandle = new global::Sdk.Ebx.RimeReverseHandle();
@@ -24,15 +24,15 @@ namespace Sdk.Ebx {
 		/// A single byte at offset 0; the handles begin at offset 4, leaving alignment padding that
 		/// must be kept.
 		/// </summary>
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute(
 			(ushort)16579, 
 			(uint)0, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(7)]
+		[FieldIndexAttribute(7)]
 		public byte FieldFlagChanged0 {
 			get {
 				return this._FieldFlagChanged0;
@@ -46,15 +46,15 @@ namespace Sdk.Ebx {
 		/// Offsets climb in 8-byte steps (4, 12, 20 and onward), so resizing RimeReverseHandle
 		/// would invalidate every later offset.
 		/// </summary>
-		[global::HashAttribute(-108190925)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(-108190925)]
+		[EbxFieldMetaAttribute(
 			(ushort)34, 
 			(uint)4, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(6)]
+		[FieldIndexAttribute(6)]
 		public global::Sdk.Ebx.RimeReverseHandle ScrollTransformReverseHandle {
 			get {
 				return this._ScrollTransformReverseHandle;
@@ -64,15 +64,15 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(1857277494)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(1857277494)]
+		[EbxFieldMetaAttribute(
 			(ushort)34, 
 			(uint)12, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(0)]
+		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.RimeReverseHandle ViewBoundsReverseHandle {
 			get {
 				return this._ViewBoundsReverseHandle;
@@ -82,15 +82,15 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-391684979)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(-391684979)]
+		[EbxFieldMetaAttribute(
 			(ushort)34, 
 			(uint)20, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(5)]
+		[FieldIndexAttribute(5)]
 		public global::Sdk.Ebx.RimeReverseHandle ScrollPositionReverseHandle {
 			get {
 				return this._ScrollPositionReverseHandle;
@@ -100,15 +100,15 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(1633378897)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(1633378897)]
+		[EbxFieldMetaAttribute(
 			(ushort)34, 
 			(uint)28, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(3)]
+		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.RimeReverseHandle ClipInputBoundsReverseHandle {
 			get {
 				return this._ClipInputBoundsReverseHandle;
@@ -118,15 +118,15 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(1248613092)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(1248613092)]
+		[EbxFieldMetaAttribute(
 			(ushort)34, 
 			(uint)36, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(1)]
+		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.RimeReverseHandle FocusedBoundsReverseHandle {
 			get {
 				return this._FocusedBoundsReverseHandle;
@@ -136,15 +136,15 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-459487851)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(-459487851)]
+		[EbxFieldMetaAttribute(
 			(ushort)34, 
 			(uint)44, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(2)]
+		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.RimeReverseHandle HoveredBoundsReverseHandle {
 			get {
 				return this._HoveredBoundsReverseHandle;
@@ -154,15 +154,15 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-788987322)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(-788987322)]
+		[EbxFieldMetaAttribute(
 			(ushort)34, 
 			(uint)52, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(4)]
+		[FieldIndexAttribute(4)]
 		public global::Sdk.Ebx.RimeReverseHandle ScrollableElementReverseHandle {
 			get {
 				return this._ScrollableElementReverseHandle;

@@ -2,14 +2,14 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Entity data carrying no fields of its own, in the "RimeShared" module.
 	/// </summary>
-	[global::EbxClassMetaAttribute(
+	[EbxClassMetaAttribute(
 		(ushort)49, 
 		(byte)8, 
 		(ushort)16, 
 		"RimeShared"
 	)]
-	[global::GuidAttribute("da3a4121-83a0-6c58-8240-b682c6dd6117")]
-	[global::HashAttribute(1293727876)]
+	[GuidAttribute("da3a4121-83a0-6c58-8240-b682c6dd6117")]
+	[HashAttribute(1293727876)]
 	public class RimeGlyphCacheData : EntityData {
 	}
 }

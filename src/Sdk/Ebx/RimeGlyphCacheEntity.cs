@@ -2,14 +2,14 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Runtime entity with no fields of its own, size 0 in the class meta.
 	/// </summary>
-	[global::EbxClassMetaAttribute(
+	[EbxClassMetaAttribute(
 		(ushort)49, 
 		(byte)4, 
 		(ushort)0, 
 		"Rime"
 	)]
-	[global::GuidAttribute("7d27a21e-642c-ffb8-fcda-298e3e5c6d63")]
-	[global::HashAttribute(233330348)]
+	[GuidAttribute("7d27a21e-642c-ffb8-fcda-298e3e5c6d63")]
+	[HashAttribute(233330348)]
 	public class RimeGlyphCacheEntity : Entity {
 	}
 }

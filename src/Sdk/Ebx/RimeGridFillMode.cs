@@ -4,10 +4,10 @@ namespace Sdk.Ebx;
 #region Attributes
 [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CodeQuality", "IDE1006")]
 #endregion
-[global::EbxClassMetaAttribute(0x6080, 0x08, 0x04, "RimeShared")]
-[global::GuidAttribute("f3318acd-9f70-a311-5c1d-6df79067faac")]
-[global::TypeInfoGuidAttribute("a3119f70-1d5c-f76d-9067-faac728d57d6")]
-[global::HashAttribute(386971300)]
+[EbxClassMetaAttribute(0x6080, 0x08, 0x04, "RimeShared")]
+[GuidAttribute("f3318acd-9f70-a311-5c1d-6df79067faac")]
+[TypeInfoGuidAttribute("a3119f70-1d5c-f76d-9067-faac728d57d6")]
+[HashAttribute(386971300)]
 public enum RimeGridFillMode : int {
    /// <summary>
    /// Zero, RowsFirst, is what an unset field reads as; only two modes exist.

@@ -1,12 +1,12 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute(
+	[EbxClassMetaAttribute(
 		(ushort)49, 
 		(byte)8, 
 		(ushort)24, 
 		"RimeShared"
 	)]
-	[global::GuidAttribute("a056f6cc-40c9-683d-a041-a231d70d11ac")]
-	[global::HashAttribute(855233360)]
+	[GuidAttribute("a056f6cc-40c9-683d-a041-a231d70d11ac")]
+	[HashAttribute(855233360)]
 	public class RimeGuide : DataContainer {
 		/// <summary>
 		/// Backing value for __Id; when it is empty, GetId falls back to a derived name.
@@ -19,17 +19,17 @@ namespace Sdk.Ebx {
 		/// Transient annotation that appears in the editor only; the getter may return a computed
 		/// value rather than the stored one.
 		/// </summary>
-		[global::IsTransientAttribute]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute(
+		[IsTransientAttribute]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute(
 			(ushort)8310, 
 			(uint)8, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(-2)]
+		[FieldIndexAttribute(-2)]
 		public CString __Id {
 			get {
 				return this.GetId();
@@ -39,15 +39,15 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(1311829619)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(1311829619)]
+		[EbxFieldMetaAttribute(
 			(ushort)115, 
 			(uint)24, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(1)]
+		[FieldIndexAttribute(1)]
 		public CString Name {
 			get {
 				return this._Name;
@@ -70,8 +70,8 @@ namespace Sdk.Ebx {
 			if ((string)this._Name != "") {
 				return this._Name.Sanitize();
 			}
-			if (global::GlobalAttributes.DisplayModuleInClassId) {
-				global::EbxClassMetaAttribute classMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>((global::System.Reflection.MemberInfo)this.GetType());
+			if (GlobalAttributes.DisplayModuleInClassId) {
+				EbxClassMetaAttribute classMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((global::System.Reflection.MemberInfo)this.GetType());
 				// A class without meta, or with an empty namespace, skips the prefix and takes the
 				// bare type name below.
 				if (classMeta != null && classMeta.Namespace != "") {
@@ -81,15 +81,15 @@ namespace Sdk.Ebx {
 			return (CString)((global::System.Reflection.MemberInfo)this.GetType()).Name;
 		}
 		
-		[global::HashAttribute(1695452643)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(1695452643)]
+		[EbxFieldMetaAttribute(
 			(ushort)16517, 
 			(uint)32, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(2)]
+		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.RimeOrientation Orientation {
 			get {
 				return this._Orientation;
@@ -103,15 +103,15 @@ namespace Sdk.Ebx {
 		/// Location has index 0 yet sits after Orientation at offset 36; serialized order follows
 		/// the index, not the declaration.
 		/// </summary>
-		[global::HashAttribute(2099455040)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(2099455040)]
+		[EbxFieldMetaAttribute(
 			(ushort)16627, 
 			(uint)36, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(0)]
+		[FieldIndexAttribute(0)]
 		public int Location {
 			get {
 				return this._Location;

@@ -2,14 +2,14 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Hit zone element adding no fields to RimeElement.
 	/// </summary>
-	[global::EbxClassMetaAttribute(
+	[EbxClassMetaAttribute(
 		(ushort)49, 
 		(byte)4, 
 		(ushort)0, 
 		"RimeElements"
 	)]
-	[global::GuidAttribute("f77b22c2-3ae7-3994-f436-c92c917f58c6")]
-	[global::HashAttribute(-1857546979)]
+	[GuidAttribute("f77b22c2-3ae7-3994-f436-c92c917f58c6")]
+	[HashAttribute(-1857546979)]
 	public class RimeHitZoneElement : global::Sdk.Ebx.RimeElement {
 	}
 }

@@ -4,10 +4,10 @@ namespace Sdk.Ebx;
 #region Attributes
 [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CodeQuality", "IDE1006")]
 #endregion
-[global::EbxClassMetaAttribute(0x6080, 0x08, 0x04, "RimeBase")]
-[global::GuidAttribute("4cfb48f3-42f7-6daf-c100-fc178f06ed2c")]
-[global::TypeInfoGuidAttribute("6daf42f7-00c1-17fc-8f06-ed2c11fa8ae2")]
-[global::HashAttribute(-962578868)]
+[EbxClassMetaAttribute(0x6080, 0x08, 0x04, "RimeBase")]
+[GuidAttribute("4cfb48f3-42f7-6daf-c100-fc178f06ed2c")]
+[TypeInfoGuidAttribute("6daf42f7-00c1-17fc-8f06-ed2c11fa8ae2")]
+[HashAttribute(-962578868)]
 public enum RimeHorizontalTextAlignment : int {
    /// <summary>
    /// Values are not in declaration order: Center is 2 and Right is 1, so do not derive one from

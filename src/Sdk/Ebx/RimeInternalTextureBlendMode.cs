@@ -4,9 +4,9 @@ namespace Sdk.Ebx;
 #region Attributes
 [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CodeQuality", "IDE1006")]
 #endregion
-[global::EbxClassMetaAttribute(0x4085, 0x04, 0x04, "RimeShared")]
-[global::GuidAttribute("482a70bc-90a4-3dd2-759e-d56b8dfeb378")]
-[global::HashAttribute(-1050909170)]
+[EbxClassMetaAttribute(0x4085, 0x04, 0x04, "RimeShared")]
+[GuidAttribute("482a70bc-90a4-3dd2-759e-d56b8dfeb378")]
+[HashAttribute(-1050909170)]
 public enum RimeInternalTextureBlendMode : int {
    /// <summary>
    /// Member names use a MaskBlendMode prefix despite the enum name; the first ten values match

@@ -2,14 +2,14 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Label element adding no fields to RimeElement.
 	/// </summary>
-	[global::EbxClassMetaAttribute(
+	[EbxClassMetaAttribute(
 		(ushort)49, 
 		(byte)4, 
 		(ushort)0, 
 		"RimeElements"
 	)]
-	[global::GuidAttribute("52e39cc6-97c5-e27c-50a3-6d96a28fbaef")]
-	[global::HashAttribute(-1096051575)]
+	[GuidAttribute("52e39cc6-97c5-e27c-50a3-6d96a28fbaef")]
+	[HashAttribute(-1096051575)]
 	public class RimeLabelElement : global::Sdk.Ebx.RimeElement {
 	}
 }

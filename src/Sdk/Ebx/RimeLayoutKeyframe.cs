@@ -7,10 +7,10 @@ namespace Sdk.Ebx
     /// Fixed-size value record carried inline in keyframe lists; equality and hashing compare field
     /// by field, so instances act as values.
     /// </summary>
-    [global::EbxClassMeta(0x4020, 0x4, 0x24, "RimeShared")]
-    [global::Guid("d71bb751-1d97-c388-cb9c-b66fabf77cef")]
-    [global::TypeInfoGuid("c3881d97-9ccb-6fb6-abf7-7cef92c2388a")]
-    [global::Hash(-274303458)]
+    [EbxClassMeta(0x4020, 0x4, 0x24, "RimeShared")]
+    [Guid("d71bb751-1d97-c388-cb9c-b66fabf77cef")]
+    [TypeInfoGuid("c3881d97-9ccb-6fb6-abf7-7cef92c2388a")]
+    [Hash(-274303458)]
     public class RimeLayoutKeyframe
     {
         /// <summary>
@@ -22,9 +22,9 @@ namespace Sdk.Ebx
         protected float _Time;
         protected PropertyInterpolationType _InterpolationType;
 
-        [global::Hash(1182954370)]
-        [global::EbxFieldMeta(0x20, 0x0, (Type)null, false, 0x0)]
-        [global::FieldIndex(1)]
+        [Hash(1182954370)]
+        [EbxFieldMeta(0x20, 0x0, (Type)null, false, 0x0)]
+        [FieldIndex(1)]
         public RimeAxisLayoutData Layout 
         { 
             get
@@ -41,9 +41,9 @@ namespace Sdk.Ebx
         /// Serialized offsets do not follow declaration or FieldIndex order; each field's position
         /// in the asset comes only from this attribute.
         /// </summary>
-        [global::Hash(240563906)]
-        [global::EbxFieldMeta(0x4085, 0x18, (Type)null, false, 0x0)]
-        [global::FieldIndex(3)]
+        [Hash(240563906)]
+        [EbxFieldMeta(0x4085, 0x18, (Type)null, false, 0x0)]
+        [FieldIndex(3)]
         public PropertyInterpolationMode InterpolationMode 
         { 
             get
@@ -56,9 +56,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-147690574)]
-        [global::EbxFieldMeta(0x4133, 0x1c, (Type)null, false, 0x0)]
-        [global::FieldIndex(0)]
+        [Hash(-147690574)]
+        [EbxFieldMeta(0x4133, 0x1c, (Type)null, false, 0x0)]
+        [FieldIndex(0)]
         public float Time 
         { 
             get
@@ -71,9 +71,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-479526339)]
-        [global::EbxFieldMeta(0x4085, 0x20, (Type)null, false, 0x0)]
-        [global::FieldIndex(2)]
+        [Hash(-479526339)]
+        [EbxFieldMeta(0x4085, 0x20, (Type)null, false, 0x0)]
+        [FieldIndex(2)]
         public PropertyInterpolationType InterpolationType 
         { 
             get

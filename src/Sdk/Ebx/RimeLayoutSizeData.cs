@@ -7,19 +7,19 @@ namespace Sdk.Ebx
     /// Value record describing one axis size; FieldIndex order differs from offset order, so keep
     /// both attributes when editing.
     /// </summary>
-    [global::EbxClassMeta(0x4020, 0x4, 0xc, "RimeShared")]
-    [global::Guid("842c26c3-ec8f-0e40-7d12-9335d621b781")]
-    [global::TypeInfoGuid("0e40ec8f-127d-3593-d621-b7814d6899c1")]
-    [global::Hash(2043896088)]
+    [EbxClassMeta(0x4020, 0x4, 0xc, "RimeShared")]
+    [Guid("842c26c3-ec8f-0e40-7d12-9335d621b781")]
+    [TypeInfoGuid("0e40ec8f-127d-3593-d621-b7814d6899c1")]
+    [Hash(2043896088)]
     public class RimeLayoutSizeData
     {
         protected float _Size;
         protected RimeLayoutSizingMode _SizingMode;
         protected float _Ratio;
 
-        [global::Hash(-2028933698)]
-        [global::EbxFieldMeta(0x4133, 0x0, (Type)null, false, 0x0)]
-        [global::FieldIndex(2)]
+        [Hash(-2028933698)]
+        [EbxFieldMeta(0x4133, 0x0, (Type)null, false, 0x0)]
+        [FieldIndex(2)]
         public float Size 
         { 
             get
@@ -32,9 +32,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1151584595)]
-        [global::EbxFieldMeta(0x4085, 0x4, (Type)null, false, 0x0)]
-        [global::FieldIndex(0)]
+        [Hash(-1151584595)]
+        [EbxFieldMeta(0x4085, 0x4, (Type)null, false, 0x0)]
+        [FieldIndex(0)]
         public RimeLayoutSizingMode SizingMode 
         { 
             get
@@ -47,9 +47,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(38379160)]
-        [global::EbxFieldMeta(0x4133, 0x8, (Type)null, false, 0x0)]
-        [global::FieldIndex(1)]
+        [Hash(38379160)]
+        [EbxFieldMeta(0x4133, 0x8, (Type)null, false, 0x0)]
+        [FieldIndex(1)]
         public float Ratio 
         { 
             get

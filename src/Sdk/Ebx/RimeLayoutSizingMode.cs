@@ -4,10 +4,10 @@ namespace Sdk.Ebx;
 #region Attributes
 [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CodeQuality", "IDE1006")]
 #endregion
-[global::EbxClassMetaAttribute(0x6080, 0x08, 0x04, "RimeShared")]
-[global::GuidAttribute("d25dda32-d0c0-b090-836b-fb0d3f814dfa")]
-[global::TypeInfoGuidAttribute("b090d0c0-6b83-0dfb-3f81-4dfa8c6ab85d")]
-[global::HashAttribute(1287808131)]
+[EbxClassMetaAttribute(0x6080, 0x08, 0x04, "RimeShared")]
+[GuidAttribute("d25dda32-d0c0-b090-836b-fb0d3f814dfa")]
+[TypeInfoGuidAttribute("b090d0c0-6b83-0dfb-3f81-4dfa8c6ab85d")]
+[HashAttribute(1287808131)]
 public enum RimeLayoutSizingMode : int {
    /// <summary>
    /// Zero is FixedSize, so an unset field keeps a fixed size; values 0 to 2 must stay fixed.

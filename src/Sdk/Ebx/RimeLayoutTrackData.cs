@@ -8,10 +8,10 @@ namespace Sdk.Ebx
     /// Layout track; keyframe entries are inline records, not pointers, as the 0x4020 element code
     /// on the list shows.
     /// </summary>
-    [global::EbxClassMeta(0x30, 0x8, 0x58, "RimeShared")]
-    [global::Guid("5f99837e-b01b-dc8d-89f6-38b7d44c5dbf")]
-    [global::TypeInfoGuid("dc8db01b-f689-b738-d44c-5dbf6b7bdb5b")]
-    [global::Hash(-1018526409)]
+    [EbxClassMeta(0x30, 0x8, 0x58, "RimeShared")]
+    [Guid("5f99837e-b01b-dc8d-89f6-38b7d44c5dbf")]
+    [TypeInfoGuid("dc8db01b-f689-b738-d44c-5dbf6b7bdb5b")]
+    [Hash(-1018526409)]
     public class RimeLayoutTrackData : PropertyTrackBaseData
     {
         /// <summary>
@@ -24,9 +24,9 @@ namespace Sdk.Ebx
         /// Keyframe order in the list is the order written to the asset; nothing here sorts by
         /// Time.
         /// </summary>
-        [global::Hash(-1057688033)]
-        [global::EbxFieldMeta(0x44, 0x58, typeof(RimeLayoutKeyframe), true, 0x4020)]
-        [global::FieldIndex(14)]
+        [Hash(-1057688033)]
+        [EbxFieldMeta(0x44, 0x58, typeof(RimeLayoutKeyframe), true, 0x4020)]
+        [FieldIndex(14)]
         public List<RimeLayoutKeyframe> Keyframes 
         { 
             get
@@ -39,9 +39,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1191034173)]
-        [global::EbxFieldMeta(0x20, 0x60, (Type)null, false, 0x0)]
-        [global::FieldIndex(15)]
+        [Hash(-1191034173)]
+        [EbxFieldMeta(0x20, 0x60, (Type)null, false, 0x0)]
+        [FieldIndex(15)]
         public RimeAxisLayoutData DefaultValue 
         { 
             get

@@ -4,10 +4,10 @@ namespace Sdk.Ebx;
 #region Attributes
 [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CodeQuality", "IDE1006")]
 #endregion
-[global::EbxClassMetaAttribute(0x6080, 0x08, 0x04, "RimeShared")]
-[global::GuidAttribute("ff963cdb-b889-16c7-30f9-63c2131ce205")]
-[global::TypeInfoGuidAttribute("16c7b889-f930-c263-131c-e20521e00174")]
-[global::HashAttribute(433410978)]
+[EbxClassMetaAttribute(0x6080, 0x08, 0x04, "RimeShared")]
+[GuidAttribute("ff963cdb-b889-16c7-30f9-63c2131ce205")]
+[TypeInfoGuidAttribute("16c7b889-f930-c263-131c-e20521e00174")]
+[HashAttribute(433410978)]
 public enum RimeLineCornerType : int {
    /// <summary>
    /// Zero is None, so an unset field draws no corner join; the three joins fill 1 to 3.

@@ -8,10 +8,10 @@ namespace Sdk.Ebx
     /// Line element; point and flag fields sit after the base element data, beginning at offset
     /// 0x140.
     /// </summary>
-    [global::EbxClassMeta(0x30, 0x10, 0x130, "RimeElementsShared")]
-    [global::Guid("e5ecf797-39f5-0ffe-a199-d444a7a7eaa8")]
-    [global::TypeInfoGuid("0ffe39f5-99a1-44d4-a7a7-eaa879cdd538")]
-    [global::Hash(904377902)]
+    [EbxClassMeta(0x30, 0x10, 0x130, "RimeElementsShared")]
+    [Guid("e5ecf797-39f5-0ffe-a199-d444a7a7eaa8")]
+    [TypeInfoGuid("0ffe39f5-99a1-44d4-a7a7-eaa879cdd538")]
+    [Hash(904377902)]
     public class RimeLineElementData : RimeElementBaseData
     {
         /// <summary>
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
         protected bool _UseLocaleDirection;
         protected bool _CloseLineShape;
 
-        [global::Hash(419652755)]
-        [global::EbxFieldMeta(0x44, 0x140, typeof(PointData), true, 0x20)]
-        [global::FieldIndex(18)]
+        [Hash(419652755)]
+        [EbxFieldMeta(0x44, 0x140, typeof(PointData), true, 0x20)]
+        [FieldIndex(18)]
         public List<PointData> Points 
         { 
             get
@@ -45,9 +45,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1758778811)]
-        [global::EbxFieldMeta(0x4085, 0x148, (Type)null, false, 0x0)]
-        [global::FieldIndex(22)]
+        [Hash(-1758778811)]
+        [EbxFieldMeta(0x4085, 0x148, (Type)null, false, 0x0)]
+        [FieldIndex(22)]
         public LineElementCapType CapType 
         { 
             get
@@ -60,9 +60,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(417282997)]
-        [global::EbxFieldMeta(0x4133, 0x14c, (Type)null, false, 0x0)]
-        [global::FieldIndex(19)]
+        [Hash(417282997)]
+        [EbxFieldMeta(0x4133, 0x14c, (Type)null, false, 0x0)]
+        [FieldIndex(19)]
         public float LineWidth 
         { 
             get
@@ -75,9 +75,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1261997673)]
-        [global::EbxFieldMeta(0x4133, 0x150, (Type)null, false, 0x0)]
-        [global::FieldIndex(25)]
+        [Hash(-1261997673)]
+        [EbxFieldMeta(0x4133, 0x150, (Type)null, false, 0x0)]
+        [FieldIndex(25)]
         public float GlowSize 
         { 
             get
@@ -94,9 +94,9 @@ namespace Sdk.Ebx
         /// StartProgress and EndProgress are independent floats; nothing here clamps them or keeps
         /// start below end.
         /// </summary>
-        [global::Hash(1133006542)]
-        [global::EbxFieldMeta(0x4133, 0x154, (Type)null, false, 0x0)]
-        [global::FieldIndex(20)]
+        [Hash(1133006542)]
+        [EbxFieldMeta(0x4133, 0x154, (Type)null, false, 0x0)]
+        [FieldIndex(20)]
         public float StartProgress 
         { 
             get
@@ -109,9 +109,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1269370408)]
-        [global::EbxFieldMeta(0x4133, 0x158, (Type)null, false, 0x0)]
-        [global::FieldIndex(21)]
+        [Hash(-1269370408)]
+        [EbxFieldMeta(0x4133, 0x158, (Type)null, false, 0x0)]
+        [FieldIndex(21)]
         public float EndProgress 
         { 
             get
@@ -128,9 +128,9 @@ namespace Sdk.Ebx
         /// The five bools occupy consecutive single bytes 0x15c to 0x160; changing any offset
         /// shifts the packed layout.
         /// </summary>
-        [global::Hash(725239896)]
-        [global::EbxFieldMeta(0x40a3, 0x15c, (Type)null, false, 0x0)]
-        [global::FieldIndex(27)]
+        [Hash(725239896)]
+        [EbxFieldMeta(0x40a3, 0x15c, (Type)null, false, 0x0)]
+        [FieldIndex(27)]
         public bool UseDpiScale 
         { 
             get
@@ -143,9 +143,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(690854319)]
-        [global::EbxFieldMeta(0x40a3, 0x15d, (Type)null, false, 0x0)]
-        [global::FieldIndex(23)]
+        [Hash(690854319)]
+        [EbxFieldMeta(0x40a3, 0x15d, (Type)null, false, 0x0)]
+        [FieldIndex(23)]
         public bool RelativeCoordinates 
         { 
             get
@@ -158,9 +158,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-188580193)]
-        [global::EbxFieldMeta(0x40a3, 0x15e, (Type)null, false, 0x0)]
-        [global::FieldIndex(26)]
+        [Hash(-188580193)]
+        [EbxFieldMeta(0x40a3, 0x15e, (Type)null, false, 0x0)]
+        [FieldIndex(26)]
         public bool IsSinglePixel 
         { 
             get
@@ -173,9 +173,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-961678883)]
-        [global::EbxFieldMeta(0x40a3, 0x15f, (Type)null, false, 0x0)]
-        [global::FieldIndex(28)]
+        [Hash(-961678883)]
+        [EbxFieldMeta(0x40a3, 0x15f, (Type)null, false, 0x0)]
+        [FieldIndex(28)]
         public bool UseLocaleDirection 
         { 
             get
@@ -188,9 +188,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1958896049)]
-        [global::EbxFieldMeta(0x40a3, 0x160, (Type)null, false, 0x0)]
-        [global::FieldIndex(24)]
+        [Hash(-1958896049)]
+        [EbxFieldMeta(0x40a3, 0x160, (Type)null, false, 0x0)]
+        [FieldIndex(24)]
         public bool CloseLineShape 
         { 
             get

@@ -4,10 +4,10 @@ namespace Sdk.Ebx;
 #region Attributes
 [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CodeQuality", "IDE1006")]
 #endregion
-[global::EbxClassMetaAttribute(0x6080, 0x08, 0x04, "RimeBase")]
-[global::GuidAttribute("6541cd32-4644-f4c8-d7cd-8bea956e9961")]
-[global::TypeInfoGuidAttribute("f4c84644-cdd7-ea8b-956e-99614e5dba28")]
-[global::HashAttribute(1972005717)]
+[EbxClassMetaAttribute(0x6080, 0x08, 0x04, "RimeBase")]
+[GuidAttribute("6541cd32-4644-f4c8-d7cd-8bea956e9961")]
+[TypeInfoGuidAttribute("f4c84644-cdd7-ea8b-956e-99614e5dba28")]
+[HashAttribute(1972005717)]
 public enum RimeLineHeightMode : int {
    /// <summary>
    /// Zero is Automatic, what an unset field reads as; values 0 to 2 must stay fixed.

@@ -8,10 +8,10 @@ namespace Sdk.Ebx
     /// This file declares RimeListElementChannel, a policy asset grouping list-level and item-level
     /// channels.
     /// </summary>
-    [global::EbxClassMeta(0x30, 0x8, 0x20, "RimeElementsShared")]
-    [global::Guid("bf17bea2-b333-5dca-83cb-977d0de76ddd")]
-    [global::TypeInfoGuid("5dcab333-cb83-7d97-0de7-6ddd3a307819")]
-    [global::Hash(-268378713)]
+    [EbxClassMeta(0x30, 0x8, 0x20, "RimeElementsShared")]
+    [Guid("bf17bea2-b333-5dca-83cb-977d0de76ddd")]
+    [TypeInfoGuid("5dcab333-cb83-7d97-0de7-6ddd3a307819")]
+    [Hash(-268378713)]
     public class RimeListElementChannel : DataContainerPolicyAsset
     {
         /// <summary>
@@ -23,9 +23,9 @@ namespace Sdk.Ebx
         protected List<RimeListPropertyChannel> _ListProperties = new List<RimeListPropertyChannel>();
         protected List<RimeListEventChannel> _ItemEvents = new List<RimeListEventChannel>();
 
-        [global::Hash(-386290265)]
-        [global::EbxFieldMeta(0x44, 0x20, typeof(RimeListPropertyChannel), true, 0x4020)]
-        [global::FieldIndex(4)]
+        [Hash(-386290265)]
+        [EbxFieldMeta(0x44, 0x20, typeof(RimeListPropertyChannel), true, 0x4020)]
+        [FieldIndex(4)]
         public List<RimeListPropertyChannel> ItemProperties 
         { 
             get
@@ -42,9 +42,9 @@ namespace Sdk.Ebx
         /// Event lists hold inline RimeListEventChannel records, so editing one entry does not
         /// affect other assets.
         /// </summary>
-        [global::Hash(991778589)]
-        [global::EbxFieldMeta(0x44, 0x28, typeof(RimeListEventChannel), true, 0x4020)]
-        [global::FieldIndex(1)]
+        [Hash(991778589)]
+        [EbxFieldMeta(0x44, 0x28, typeof(RimeListEventChannel), true, 0x4020)]
+        [FieldIndex(1)]
         public List<RimeListEventChannel> ListEvents 
         { 
             get
@@ -57,9 +57,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-41353888)]
-        [global::EbxFieldMeta(0x44, 0x30, typeof(RimeListPropertyChannel), true, 0x4020)]
-        [global::FieldIndex(2)]
+        [Hash(-41353888)]
+        [EbxFieldMeta(0x44, 0x30, typeof(RimeListPropertyChannel), true, 0x4020)]
+        [FieldIndex(2)]
         public List<RimeListPropertyChannel> ListProperties 
         { 
             get
@@ -72,9 +72,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1744062254)]
-        [global::EbxFieldMeta(0x44, 0x38, typeof(RimeListEventChannel), true, 0x4020)]
-        [global::FieldIndex(3)]
+        [Hash(-1744062254)]
+        [EbxFieldMeta(0x44, 0x38, typeof(RimeListEventChannel), true, 0x4020)]
+        [FieldIndex(3)]
         public List<RimeListEventChannel> ItemEvents 
         { 
             get

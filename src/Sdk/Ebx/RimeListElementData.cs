@@ -7,10 +7,10 @@ namespace Sdk.Ebx
     /// This file declares RimeListElementData despite its name; class names, not file names,
     /// identify the types.
     /// </summary>
-    [global::EbxClassMeta(0x30, 0x10, 0x1a0, "RimeElementsShared")]
-    [global::Guid("5fcfcbf9-a101-a2f7-1d39-89797c26782d")]
-    [global::TypeInfoGuid("a2f7a101-391d-7989-7c26-782d2ee6cb66")]
-    [global::Hash(1695976102)]
+    [EbxClassMeta(0x30, 0x10, 0x1a0, "RimeElementsShared")]
+    [Guid("5fcfcbf9-a101-a2f7-1d39-89797c26782d")]
+    [TypeInfoGuid("a2f7a101-391d-7989-7c26-782d2ee6cb66")]
+    [Hash(1695976102)]
     public class RimeListElementData : RimeDataListElementBaseData
     {
         protected RimeFlowDirection _FlowDirection;
@@ -23,9 +23,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// FieldIndex continues from 44 after the base list data, and offsets begin at 0x1b0.
         /// </summary>
-        [global::Hash(-121133890)]
-        [global::EbxFieldMeta(0x4085, 0x1b0, (Type)null, false, 0x0)]
-        [global::FieldIndex(48)]
+        [Hash(-121133890)]
+        [EbxFieldMeta(0x4085, 0x1b0, (Type)null, false, 0x0)]
+        [FieldIndex(48)]
         public RimeFlowDirection FlowDirection 
         { 
             get
@@ -38,9 +38,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1634056666)]
-        [global::EbxFieldMeta(0x4133, 0x1b4, (Type)null, false, 0x0)]
-        [global::FieldIndex(46)]
+        [Hash(1634056666)]
+        [EbxFieldMeta(0x4133, 0x1b4, (Type)null, false, 0x0)]
+        [FieldIndex(46)]
         public float ItemSize 
         { 
             get
@@ -53,9 +53,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1695452643)]
-        [global::EbxFieldMeta(0x4085, 0x1b8, (Type)null, false, 0x0)]
-        [global::FieldIndex(44)]
+        [Hash(1695452643)]
+        [EbxFieldMeta(0x4085, 0x1b8, (Type)null, false, 0x0)]
+        [FieldIndex(44)]
         public RimeOrientation Orientation 
         { 
             get
@@ -68,9 +68,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(31960446)]
-        [global::EbxFieldMeta(0x4085, 0x1bc, (Type)null, false, 0x0)]
-        [global::FieldIndex(45)]
+        [Hash(31960446)]
+        [EbxFieldMeta(0x4085, 0x1bc, (Type)null, false, 0x0)]
+        [FieldIndex(45)]
         public RimeStackSizeDistribution SizeDistribution 
         { 
             get
@@ -83,9 +83,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-2000427129)]
-        [global::EbxFieldMeta(0x4133, 0x1c0, (Type)null, false, 0x0)]
-        [global::FieldIndex(47)]
+        [Hash(-2000427129)]
+        [EbxFieldMeta(0x4133, 0x1c0, (Type)null, false, 0x0)]
+        [FieldIndex(47)]
         public float ItemSpacing 
         { 
             get
@@ -102,9 +102,9 @@ namespace Sdk.Ebx
         /// Trailing bool at 0x1c4 sits inside the 0x1a0+ layout declared above; keep the offset if
         /// fields are added.
         /// </summary>
-        [global::Hash(-926748338)]
-        [global::EbxFieldMeta(0x40a3, 0x1c4, (Type)null, false, 0x0)]
-        [global::FieldIndex(49)]
+        [Hash(-926748338)]
+        [EbxFieldMeta(0x40a3, 0x1c4, (Type)null, false, 0x0)]
+        [FieldIndex(49)]
         public bool Wrappable 
         { 
             get

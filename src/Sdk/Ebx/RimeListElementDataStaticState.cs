@@ -6,16 +6,16 @@ namespace Sdk.Ebx
     /// Static counterpart of the list state: the flag byte plus six reverse handles. The handles
     /// are spaced 8 bytes apart, from offset 4 to 44.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)4, "RimeElements")]
-    [global::GuidAttribute("fc2b7a9e-8ebe-573d-48df-190379d4e066")]
-    [global::HashAttribute(-221882748)]
+    [EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)4, "RimeElements")]
+    [GuidAttribute("fc2b7a9e-8ebe-573d-48df-190379d4e066")]
+    [HashAttribute(-221882748)]
     public class RimeListElementDataStaticState
     {
         /// <summary>
         /// Offset 0, but only a byte, so the first handle starts at offset 4. Note that this is a
         /// byte here, while the dynamic state uses a uint for the same hash.
         /// </summary>
-        [global::HashAttribute(20281195), EbxFieldMetaAttribute((ushort)16579, 0u, null, false, (ushort)0), global::FieldIndexAttribute(6)]
+        [HashAttribute(20281195), EbxFieldMetaAttribute((ushort)16579, 0u, null, false, (ushort)0), FieldIndexAttribute(6)]
         public byte FieldFlagChanged0
         {
             get
@@ -29,8 +29,8 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [global::HashAttribute(1248613092)]
-        [global::EbxFieldMetaAttribute((ushort)34, 4u, null, false, (ushort)0), global::FieldIndexAttribute(0)]
+        [HashAttribute(1248613092)]
+        [EbxFieldMetaAttribute((ushort)34, 4u, null, false, (ushort)0), FieldIndexAttribute(0)]
         public RimeReverseHandle FocusedBoundsReverseHandle
         {
             get
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [global::HashAttribute(-108190925), EbxFieldMetaAttribute((ushort)34, 12u, null, false, (ushort)0), global::FieldIndexAttribute(5)]
+        [HashAttribute(-108190925), EbxFieldMetaAttribute((ushort)34, 12u, null, false, (ushort)0), FieldIndexAttribute(5)]
         public RimeReverseHandle ScrollTransformReverseHandle
         {
             get
@@ -58,7 +58,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [global::HashAttribute(-788987322), EbxFieldMetaAttribute((ushort)34, 20u, null, false, (ushort)0), global::FieldIndexAttribute(3)]
+        [HashAttribute(-788987322), EbxFieldMetaAttribute((ushort)34, 20u, null, false, (ushort)0), FieldIndexAttribute(3)]
         public RimeReverseHandle ScrollableElementReverseHandle
         {
             get
@@ -72,7 +72,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [global::HashAttribute(-459487851), EbxFieldMetaAttribute((ushort)34, 28u, null, false, (ushort)0), global::FieldIndexAttribute(1)]
+        [HashAttribute(-459487851), EbxFieldMetaAttribute((ushort)34, 28u, null, false, (ushort)0), FieldIndexAttribute(1)]
         public RimeReverseHandle HoveredBoundsReverseHandle
         {
             get
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [global::HashAttribute(1633378897), EbxFieldMetaAttribute((ushort)34, 36u, null, false, (ushort)0), global::FieldIndexAttribute(2)]
+        [HashAttribute(1633378897), EbxFieldMetaAttribute((ushort)34, 36u, null, false, (ushort)0), FieldIndexAttribute(2)]
         public RimeReverseHandle ClipInputBoundsReverseHandle
         {
             get
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [global::HashAttribute(-391684979), EbxFieldMetaAttribute((ushort)34, 44u, null, false, (ushort)0), global::FieldIndexAttribute(4)]
+        [HashAttribute(-391684979), EbxFieldMetaAttribute((ushort)34, 44u, null, false, (ushort)0), FieldIndexAttribute(4)]
         public RimeReverseHandle ScrollPositionReverseHandle
         {
             get

@@ -6,17 +6,17 @@ namespace Sdk.Ebx
     /// <summary>
     /// This file declares RimeListEventChannel, an inline value record matched by Id alone.
     /// </summary>
-    [global::EbxClassMeta(0x4020, 0x4, 0x4, "RimeElementsShared")]
-    [global::Guid("672c5c73-c48d-7711-f2bf-2cb91f0deda6")]
-    [global::TypeInfoGuid("7711c48d-bff2-b92c-1f0d-eda6e198b5eb")]
-    [global::Hash(-1837018778)]
+    [EbxClassMeta(0x4020, 0x4, 0x4, "RimeElementsShared")]
+    [Guid("672c5c73-c48d-7711-f2bf-2cb91f0deda6")]
+    [TypeInfoGuid("7711c48d-bff2-b92c-1f0d-eda6e198b5eb")]
+    [Hash(-1837018778)]
     public class RimeListEventChannel
     {
         protected int _Id;
 
-        [global::Hash(1663446398)]
-        [global::EbxFieldMeta(0x40f3, 0x0, (Type)null, false, 0x0)]
-        [global::FieldIndex(0)]
+        [Hash(1663446398)]
+        [EbxFieldMeta(0x40f3, 0x0, (Type)null, false, 0x0)]
+        [FieldIndex(0)]
         public int Id 
         { 
             get

@@ -4,10 +4,10 @@ namespace Sdk.Ebx;
 #region Attributes
 [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CodeQuality", "IDE1006")]
 #endregion
-[global::EbxClassMetaAttribute(0x6080, 0x08, 0x04, "RimeElementsShared")]
-[global::GuidAttribute("6ed03a3d-f654-564d-3052-e87d9317fb55")]
-[global::TypeInfoGuidAttribute("564df654-5230-7de8-9317-fb55229786f1")]
-[global::HashAttribute(-1552227242)]
+[EbxClassMetaAttribute(0x6080, 0x08, 0x04, "RimeElementsShared")]
+[GuidAttribute("6ed03a3d-f654-564d-3052-e87d9317fb55")]
+[TypeInfoGuidAttribute("564df654-5230-7de8-9317-fb55229786f1")]
+[HashAttribute(-1552227242)]
 public enum RimeListItemRenderOrder : int {
    /// <summary>
    /// Values are large hash-like integers, not indices, so zero matches no member and the exact

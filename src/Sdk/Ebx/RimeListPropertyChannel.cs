@@ -7,18 +7,18 @@ namespace Sdk.Ebx
     /// Inline record pairing a channel Id with the hash of its field type; both take part in
     /// equality.
     /// </summary>
-    [global::EbxClassMeta(0x4020, 0x4, 0x8, "RimeElementsShared")]
-    [global::Guid("75b49713-0435-09b6-9381-8aeac5f482ce")]
-    [global::TypeInfoGuid("09b60435-8193-ea8a-c5f4-82ce072fc413")]
-    [global::Hash(-836470400)]
+    [EbxClassMeta(0x4020, 0x4, 0x8, "RimeElementsShared")]
+    [Guid("75b49713-0435-09b6-9381-8aeac5f482ce")]
+    [TypeInfoGuid("09b60435-8193-ea8a-c5f4-82ce072fc413")]
+    [Hash(-836470400)]
     public class RimeListPropertyChannel
     {
         protected int _Id;
         protected int _FieldTypeHash;
 
-        [global::Hash(1663446398)]
-        [global::EbxFieldMeta(0x40f3, 0x0, (Type)null, false, 0x0)]
-        [global::FieldIndex(0)]
+        [Hash(1663446398)]
+        [EbxFieldMeta(0x40f3, 0x0, (Type)null, false, 0x0)]
+        [FieldIndex(0)]
         public int Id 
         { 
             get
@@ -31,9 +31,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-891737264)]
-        [global::EbxFieldMeta(0x40f3, 0x4, (Type)null, false, 0x0)]
-        [global::FieldIndex(1)]
+        [Hash(-891737264)]
+        [EbxFieldMeta(0x40f3, 0x4, (Type)null, false, 0x0)]
+        [FieldIndex(1)]
         public int FieldTypeHash 
         { 
             get

@@ -7,15 +7,15 @@ namespace Sdk.Ebx
     /// The boot and level screens are pointers to info assets. LevelOverrides can replace them for
     /// particular levels.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "RimeShared")]
-    [global::GuidAttribute("6d64ab48-6012-0340-11a6-4c18ef27222b")]
-    [global::HashAttribute(522198778)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "RimeShared")]
+    [GuidAttribute("6d64ab48-6012-0340-11a6-4c18ef27222b")]
+    [HashAttribute(522198778)]
     public class RimeLoadScreenConfig : global::Sdk.Ebx.UILoadScreenConfigBase
     {
-        [global::HashAttribute(-388021040)]
-        [global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.RimeLoadScreenInfoBase), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public global::Sdk.PointerRef BootLoadScreen
+        [HashAttribute(-388021040)]
+        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.RimeLoadScreenInfoBase), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef BootLoadScreen
         {
             get
             {
@@ -28,8 +28,8 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [global::HashAttribute(-1219232850), EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.RimeLoadScreenInfoBase), false, (ushort)0), global::FieldIndexAttribute(2)]
-        public global::Sdk.PointerRef LevelLoadScreen
+        [HashAttribute(-1219232850), EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.RimeLoadScreenInfoBase), false, (ushort)0), FieldIndexAttribute(2)]
+        public PointerRef LevelLoadScreen
         {
             get
             {
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         /// Embedded override records, not pointers. An empty list means the base boot and level
         /// screens apply unchanged.
         /// </summary>
-        [global::HashAttribute(883167535), EbxFieldMetaAttribute((ushort)68, 48u, typeof(global::Sdk.Ebx.RimeLoadScreenOverride), true, (ushort)34), global::FieldIndexAttribute(3)]
+        [HashAttribute(883167535), EbxFieldMetaAttribute((ushort)68, 48u, typeof(global::Sdk.Ebx.RimeLoadScreenOverride), true, (ushort)34), FieldIndexAttribute(3)]
         public List<global::Sdk.Ebx.RimeLoadScreenOverride> LevelOverrides
         {
             get
@@ -63,7 +63,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// A plain float. No unit or range is enforced here.
         /// </summary>
-        [global::HashAttribute(584194199), EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0), global::FieldIndexAttribute(4)]
+        [HashAttribute(584194199), EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0), FieldIndexAttribute(4)]
         public float LoadScreenLoadTimeout
         {
             get
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [global::HashAttribute(1460624787), EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0), global::FieldIndexAttribute(5)]
+        [HashAttribute(1460624787), EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0), FieldIndexAttribute(5)]
         public bool UseSchematics
         {
             get
@@ -92,8 +92,8 @@ namespace Sdk.Ebx
             }
         }
         protected List<global::Sdk.Ebx.RimeLoadScreenOverride> _LevelOverrides = new List<Sdk.Ebx.RimeLoadScreenOverride>();
-        protected global::Sdk.PointerRef _BootLoadScreen;
-        protected global::Sdk.PointerRef _LevelLoadScreen;
+        protected PointerRef _BootLoadScreen;
+        protected PointerRef _LevelLoadScreen;
         protected float _LoadScreenLoadTimeout;
         protected bool _UseSchematics;
     }

@@ -4,9 +4,9 @@ namespace Sdk.Ebx;
 #region Attributes
 [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CodeQuality", "IDE1006")]
 #endregion
-[global::EbxClassMetaAttribute(0x4085, 0x04, 0x04, "RimeShared")]
-[global::GuidAttribute("d176faab-fb05-54f6-5988-81f7c6a26769")]
-[global::HashAttribute(-1570219119)]
+[EbxClassMetaAttribute(0x4085, 0x04, 0x04, "RimeShared")]
+[GuidAttribute("d176faab-fb05-54f6-5988-81f7c6a26769")]
+[HashAttribute(-1570219119)]
 public enum RimeLoadScreenExitReason : int {
    /// <summary>
    /// Values are large signed integers, not 0-based indices; zero names no reason, and each number

@@ -3,9 +3,9 @@ using Sdk.Ebx;
 
 namespace Sdk.Ebx
 {
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "RimeShared")]
-    [global::GuidAttribute("13c2bc96-3850-cb22-0baf-9763a3d5a080")]
-    [global::HashAttribute(-857838326)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "RimeShared")]
+    [GuidAttribute("13c2bc96-3850-cb22-0baf-9763a3d5a080")]
+    [HashAttribute(-857838326)]
     public class RimeLoadScreenInfoBase : global::Sdk.Ebx.DataContainer
     {
         /// <summary>
@@ -13,8 +13,8 @@ namespace Sdk.Ebx
         /// serialized field order. The getter falls back to a name derived from the type whenever
         /// no id is set.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id"), global::CategoryAttribute("Annotations"), EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0), global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id"), CategoryAttribute("Annotations"), EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0), FieldIndexAttribute(-2)]
         public CString __Id
         {
             get
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [global::HashAttribute(-755661148), EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0), global::FieldIndexAttribute(4)]
+        [HashAttribute(-755661148), EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0), FieldIndexAttribute(4)]
         public CString BundleName
         {
             get
@@ -42,8 +42,8 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [global::HashAttribute(628957588), EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.RimeScreenData), false, (ushort)0), global::FieldIndexAttribute(0)]
-        public global::Sdk.PointerRef ScreenData
+        [HashAttribute(628957588), EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.RimeScreenData), false, (ushort)0), FieldIndexAttribute(0)]
+        public PointerRef ScreenData
         {
             get
             {
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Raw GUID of the widget asset, stored by value. It is not a pointer reference.
         /// </summary>
-        [global::HashAttribute(757992509), EbxFieldMetaAttribute((ushort)16723, 40u, null, false, (ushort)0), global::FieldIndexAttribute(5)]
+        [HashAttribute(757992509), EbxFieldMetaAttribute((ushort)16723, 40u, null, false, (ushort)0), FieldIndexAttribute(5)]
         public System.Guid WidgetAssetGuid
         {
             get
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [global::HashAttribute(579052361), EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0), global::FieldIndexAttribute(2)]
+        [HashAttribute(579052361), EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0), FieldIndexAttribute(2)]
         public float FadeOutTime
         {
             get
@@ -87,7 +87,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [global::HashAttribute(-2079530383), EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0), global::FieldIndexAttribute(1)]
+        [HashAttribute(-2079530383), EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0), FieldIndexAttribute(1)]
         public float FadeInTime
         {
             get
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [global::HashAttribute(2031966674), EbxFieldMetaAttribute((ushort)16547, 64u, null, false, (ushort)0), global::FieldIndexAttribute(3)]
+        [HashAttribute(2031966674), EbxFieldMetaAttribute((ushort)16547, 64u, null, false, (ushort)0), FieldIndexAttribute(3)]
         public bool ExitWhenLoaded
         {
             get
@@ -125,9 +125,9 @@ namespace Sdk.Ebx
         {
             if ((string)__id == "")
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    global::EbxClassMetaAttribute attr = GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                    EbxClassMetaAttribute attr = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // Guards against a subclass that has no class meta attribute. Without this
                     // check, a null attr would throw.
                     if ((attr != null) && attr.Namespace != "")
@@ -141,7 +141,7 @@ namespace Sdk.Ebx
         }
         protected CString __id;
         protected CString _BundleName;
-        protected global::Sdk.PointerRef _ScreenData;
+        protected PointerRef _ScreenData;
         protected System.Guid _WidgetAssetGuid;
         protected float _FadeOutTime;
         protected float _FadeInTime;
@@ -151,9 +151,9 @@ namespace Sdk.Ebx
     /// Same layout as the base, with no added fields. It is a concrete type that pointers can
     /// target.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "RimeShared")]
-    [global::GuidAttribute("01d52187-fae1-d1d6-f60d-b429a9d5d927")]
-    [global::HashAttribute(62299101)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "RimeShared")]
+    [GuidAttribute("01d52187-fae1-d1d6-f60d-b429a9d5d927")]
+    [HashAttribute(62299101)]
     public class RimeLoadScreenInfo : global::Sdk.Ebx.RimeLoadScreenInfoBase
     {
     }

@@ -6,14 +6,14 @@ namespace Sdk.Ebx
     /// Value-type record held inline in the config's LevelOverrides list. The embedded conditions
     /// record at offset 0 takes 24 bytes before the pointer.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)40, "RimeShared")]
-    [global::GuidAttribute("ae910727-007e-32e1-c54e-011b691a6cac")]
-    [global::HashAttribute(-99318849)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)40, "RimeShared")]
+    [GuidAttribute("ae910727-007e-32e1-c54e-011b691a6cac")]
+    [HashAttribute(-99318849)]
     public class RimeLoadScreenOverride
     {
-        [global::HashAttribute(-769096592)]
-        [global::EbxFieldMetaAttribute((ushort)34, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-769096592)]
+        [EbxFieldMetaAttribute((ushort)34, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public RimeLayerInclusionSettings Conditions
         {
             get
@@ -27,8 +27,8 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [global::HashAttribute(1526528611), EbxFieldMetaAttribute((ushort)49, 24u, typeof(global::Sdk.Ebx.RimeLoadScreenInfoBase), false, (ushort)0), global::FieldIndexAttribute(0)]
-        public global::Sdk.PointerRef LoadScreen
+        [HashAttribute(1526528611), EbxFieldMetaAttribute((ushort)49, 24u, typeof(global::Sdk.Ebx.RimeLoadScreenInfoBase), false, (ushort)0), FieldIndexAttribute(0)]
+        public PointerRef LoadScreen
         {
             get
             {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
         /// LevelName compares as a string in Equals, so names with the same text match even when
         /// they are separate instances.
         /// </summary>
-        [global::HashAttribute(-1095209500), EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0), global::FieldIndexAttribute(2)]
+        [HashAttribute(-1095209500), EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0), FieldIndexAttribute(2)]
         public CString LevelName
         {
             get
@@ -59,7 +59,7 @@ namespace Sdk.Ebx
                 ;
             }
         }
-        [global::HashAttribute(1795432405), EbxFieldMetaAttribute((ushort)16547, 40u, null, false, (ushort)0), global::FieldIndexAttribute(3)]
+        [HashAttribute(1795432405), EbxFieldMetaAttribute((ushort)16547, 40u, null, false, (ushort)0), FieldIndexAttribute(3)]
         public bool OverrideBootLoadingScreen
         {
             get
@@ -95,22 +95,22 @@ namespace Sdk.Ebx
             return (((unchecked((int)(2166136261u) * 16777619) ^ ((Conditions).GetHashCode())) * 16777619 ^ ((LoadScreen).GetHashCode())) * 16777619 ^ ((LevelName).GetHashCode())) * 16777619 ^ ((OverrideBootLoadingScreen).GetHashCode());
         }
         protected RimeLayerInclusionSettings _Conditions = new RimeLayerInclusionSettings();
-        protected global::Sdk.PointerRef _LoadScreen;
+        protected PointerRef _LoadScreen;
         protected CString _LevelName;
         protected bool _OverrideBootLoadingScreen;
     }
     /// <summary>
     /// Entity base with no fields of its own. The concrete interface below derives from it.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "RimeElements")]
-    [global::GuidAttribute("65da37af-d673-9580-6c66-52ef963c39de")]
-    [global::HashAttribute(-1430269196)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "RimeElements")]
+    [GuidAttribute("65da37af-d673-9580-6c66-52ef963c39de")]
+    [HashAttribute(-1430269196)]
     public class RimeMarkupWidgetInterfaceBase : global::Sdk.Ebx.Entity
     {
     }
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "RimeElements")]
-    [global::GuidAttribute("3ff42f53-0f60-43c4-0613-455809aedde7")]
-    [global::HashAttribute(1506057347)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "RimeElements")]
+    [GuidAttribute("3ff42f53-0f60-43c4-0613-455809aedde7")]
+    [HashAttribute(1506057347)]
     public class RimeMarkupWidgetInterface : global::Sdk.Ebx.RimeMarkupWidgetInterfaceBase
     {
     }

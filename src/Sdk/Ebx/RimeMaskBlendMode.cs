@@ -4,10 +4,10 @@ namespace Sdk.Ebx;
 #region Attributes
 [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CodeQuality", "IDE1006")]
 #endregion
-[global::EbxClassMetaAttribute(0x6080, 0x08, 0x04, "RimeShared")]
-[global::GuidAttribute("c4fdfbf2-fd8d-752c-abc7-e812c67a26fd")]
-[global::TypeInfoGuidAttribute("752cfd8d-c7ab-12e8-c67a-26fdbdcbbfdb")]
-[global::HashAttribute(-431892039)]
+[EbxClassMetaAttribute(0x6080, 0x08, 0x04, "RimeShared")]
+[GuidAttribute("c4fdfbf2-fd8d-752c-abc7-e812c67a26fd")]
+[TypeInfoGuidAttribute("752cfd8d-c7ab-12e8-c67a-26fdbdcbbfdb")]
+[HashAttribute(-431892039)]
 public enum RimeMaskBlendMode : int {
    /// <summary>
    /// Zero is None, so an unset field applies no mask blend; the ten real modes run 1 to 10

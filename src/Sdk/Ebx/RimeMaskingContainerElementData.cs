@@ -7,10 +7,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// Masking container; its fields follow the container base data, starting at offset 0x150.
     /// </summary>
-    [global::EbxClassMeta(0x30, 0x10, 0x140, "RimeElementsShared")]
-    [global::Guid("562c3c80-3e40-00dd-2fa0-1028b84db932")]
-    [global::TypeInfoGuid("00dd3e40-a02f-2810-b84d-b93272f36d01")]
-    [global::Hash(693100347)]
+    [EbxClassMeta(0x30, 0x10, 0x140, "RimeElementsShared")]
+    [Guid("562c3c80-3e40-00dd-2fa0-1028b84db932")]
+    [TypeInfoGuid("00dd3e40-a02f-2810-b84d-b93272f36d01")]
+    [Hash(693100347)]
     public class RimeMaskingContainerElementData : RimeContainerBaseData
     {
         protected List<PointerRef> _Masks = new List<PointerRef>();
@@ -24,9 +24,9 @@ namespace Sdk.Ebx
         /// Entries are pointers constrained to GameObjectData; an empty list means no mask objects
         /// are referenced.
         /// </summary>
-        [global::Hash(600965720)]
-        [global::EbxFieldMeta(0x44, 0x150, typeof(GameObjectData), true, 0x30)]
-        [global::FieldIndex(20)]
+        [Hash(600965720)]
+        [EbxFieldMeta(0x44, 0x150, typeof(GameObjectData), true, 0x30)]
+        [FieldIndex(20)]
         public List<PointerRef> Masks 
         { 
             get
@@ -39,9 +39,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(227270353)]
-        [global::EbxFieldMeta(0x4133, 0x158, (Type)null, false, 0x0)]
-        [global::FieldIndex(25)]
+        [Hash(227270353)]
+        [EbxFieldMeta(0x4133, 0x158, (Type)null, false, 0x0)]
+        [FieldIndex(25)]
         public float GradientEnd 
         { 
             get
@@ -58,9 +58,9 @@ namespace Sdk.Ebx
         /// GradientStart is stored after GradientEnd; offsets, not declaration names, fix their
         /// positions in the asset.
         /// </summary>
-        [global::Hash(2114178595)]
-        [global::EbxFieldMeta(0x4133, 0x15c, (Type)null, false, 0x0)]
-        [global::FieldIndex(24)]
+        [Hash(2114178595)]
+        [EbxFieldMeta(0x4133, 0x15c, (Type)null, false, 0x0)]
+        [FieldIndex(24)]
         public float GradientStart 
         { 
             get
@@ -73,9 +73,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-20330153)]
-        [global::EbxFieldMeta(0x4085, 0x160, (Type)null, false, 0x0)]
-        [global::FieldIndex(21)]
+        [Hash(-20330153)]
+        [EbxFieldMeta(0x4085, 0x160, (Type)null, false, 0x0)]
+        [FieldIndex(21)]
         public RimeMaskingMode MaskingMode 
         { 
             get
@@ -92,9 +92,9 @@ namespace Sdk.Ebx
         /// Threshold is a plain float with no range check here; values outside whatever range the
         /// renderer expects pass through unchanged.
         /// </summary>
-        [global::Hash(-1022144466)]
-        [global::EbxFieldMeta(0x4133, 0x164, (Type)null, false, 0x0)]
-        [global::FieldIndex(23)]
+        [Hash(-1022144466)]
+        [EbxFieldMeta(0x4133, 0x164, (Type)null, false, 0x0)]
+        [FieldIndex(23)]
         public float MaskThreshold 
         { 
             get
@@ -107,9 +107,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1015704012)]
-        [global::EbxFieldMeta(0x40a3, 0x168, (Type)null, false, 0x0)]
-        [global::FieldIndex(22)]
+        [Hash(1015704012)]
+        [EbxFieldMeta(0x40a3, 0x168, (Type)null, false, 0x0)]
+        [FieldIndex(22)]
         public bool InvertMask 
         { 
             get

@@ -4,10 +4,10 @@ namespace Sdk.Ebx;
 #region Attributes
 [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CodeQuality", "IDE1006")]
 #endregion
-[global::EbxClassMetaAttribute(0x6080, 0x08, 0x04, "RimeShared")]
-[global::GuidAttribute("abba2a73-2ce3-9035-2441-8059c23b55ec")]
-[global::TypeInfoGuidAttribute("90352ce3-4124-5980-c23b-55ec9a3671f7")]
-[global::HashAttribute(-1601705859)]
+[EbxClassMetaAttribute(0x6080, 0x08, 0x04, "RimeShared")]
+[GuidAttribute("abba2a73-2ce3-9035-2441-8059c23b55ec")]
+[TypeInfoGuidAttribute("90352ce3-4124-5980-c23b-55ec9a3671f7")]
+[HashAttribute(-1601705859)]
 public enum RimeMaskingMode : int {
    /// <summary>
    /// Stencil is zero, so an unset field reads as stencil masking; Gradient is 1.

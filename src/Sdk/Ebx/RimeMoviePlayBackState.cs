@@ -4,9 +4,9 @@ namespace Sdk.Ebx;
 #region Attributes
 [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CodeQuality", "IDE1006")]
 #endregion
-[global::EbxClassMetaAttribute(0x4085, 0x04, 0x04, "RimeElementsShared")]
-[global::GuidAttribute("0ddae29c-1636-621d-4b2a-e853c9d61a76")]
-[global::HashAttribute(-1992832836)]
+[EbxClassMetaAttribute(0x4085, 0x04, 0x04, "RimeElementsShared")]
+[GuidAttribute("0ddae29c-1636-621d-4b2a-e853c9d61a76")]
+[HashAttribute(-1992832836)]
 public enum RimeMoviePlayBackState : int {
    /// <summary>
    /// The four playback events run 0 to 3 and must keep these values to match stored data.

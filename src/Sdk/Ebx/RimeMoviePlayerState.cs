@@ -4,9 +4,9 @@ namespace Sdk.Ebx;
 #region Attributes
 [System.Diagnostics.CodeAnalysis.SuppressMessageAttribute("CodeQuality", "IDE1006")]
 #endregion
-[global::EbxClassMetaAttribute(0x4085, 0x04, 0x04, "RimeShared")]
-[global::GuidAttribute("021893ae-1254-9682-68e1-56b54a8d0d20")]
-[global::HashAttribute(-2020550438)]
+[EbxClassMetaAttribute(0x4085, 0x04, 0x04, "RimeShared")]
+[GuidAttribute("021893ae-1254-9682-68e1-56b54a8d0d20")]
+[HashAttribute(-2020550438)]
 public enum RimeMoviePlayerState : int {
    /// <summary>
    /// Zero is Buffering, what an unset field reads as; states run 0 to 5 with no Count member.

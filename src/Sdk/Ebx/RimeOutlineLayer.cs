@@ -3,29 +3,29 @@ namespace Sdk.Ebx {
 	/// Fill style layer extended with an outline thickness and alignment, stored at offsets 48 and
 	/// 52.
 	/// </summary>
-	[global::EbxClassMetaAttribute(
+	[EbxClassMetaAttribute(
 		(ushort)49, 
 		(byte)8, 
 		(ushort)40, 
 		"RimeShared"
 	)]
-	[global::GuidAttribute("54148eb8-b96c-6654-112b-b23f4b208802")]
-	[global::HashAttribute(1970069547)]
+	[GuidAttribute("54148eb8-b96c-6654-112b-b23f4b208802")]
+	[HashAttribute(1970069547)]
 	public class RimeOutlineLayer : global::Sdk.Ebx.RimeFillStyleLayer {
 		/// <summary>
 		/// No range check is applied, so zero or negative thicknesses are stored as given.
 		/// </summary>
 		protected float _Thickness;
 		protected global::Sdk.Ebx.RimeOutlineAlignment _Alignment;
-		[global::HashAttribute(-580311955)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(-580311955)]
+		[EbxFieldMetaAttribute(
 			(ushort)16691, 
 			(uint)48, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(4)]
+		[FieldIndexAttribute(4)]
 		public float Thickness {
 			get {
 				return this._Thickness;
@@ -35,15 +35,15 @@ namespace Sdk.Ebx {
 			}
 		}
 		
-		[global::HashAttribute(-1488181221)]
-		[global::EbxFieldMetaAttribute(
+		[HashAttribute(-1488181221)]
+		[EbxFieldMetaAttribute(
 			(ushort)16517, 
 			(uint)52, 
 			(global::System.Type)null, 
 			(bool)false, 
 			(ushort)0
 		)]
-		[global::FieldIndexAttribute(5)]
+		[FieldIndexAttribute(5)]
 		public global::Sdk.Ebx.RimeOutlineAlignment Alignment {
 			get {
 				return this._Alignment;

@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-1537060242)]
         [EbxFieldMetaAttribute(49, 304, typeof(RimeFillStyle), false, 0)]
         [FieldIndexAttribute(20)]
-        public Sdk.PointerRef FillStyle { set { _FillStyle = value;  } get { return _FillStyle;  } }
+        public PointerRef FillStyle { set { _FillStyle = value;  } get { return _FillStyle;  } }
 
         [HashAttribute(1695452643)]
         [EbxFieldMetaAttribute(16517, 312, null, false, 0)]
@@ -88,7 +88,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// _FillStyle has no initializer, so it keeps its default value until it is assigned.
         /// </summary>
-        protected Sdk.PointerRef _FillStyle;
+        protected PointerRef _FillStyle;
         protected RimeOrientation _Orientation;
         protected float _Progress;
         protected float _MinimumFillSize;

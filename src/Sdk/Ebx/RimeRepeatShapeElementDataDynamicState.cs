@@ -4,13 +4,13 @@ namespace Sdk.Ebx {
 	/// EbxFieldMetaAttribute sets the binary layout, so keep each offset and index paired with its
 	/// field when reordering.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)352, "RimeElements")]
-	[global::GuidAttribute("1f557012-3929-701b-3b94-4c324c90dd05")]
-	[global::HashAttribute(599624859)]
+	[EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)352, "RimeElements")]
+	[GuidAttribute("1f557012-3929-701b-3b94-4c324c90dd05")]
+	[HashAttribute(599624859)]
 	public class RimeRepeatShapeElementDataDynamicState { //27 fields
-		[global::HashAttribute(1595168748)]
-		[global::EbxFieldMetaAttribute((ushort)34, 0, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1595168748)]
+		[EbxFieldMetaAttribute((ushort)34, 0, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public RimeBaseLayoutData BaseLayoutData {
 			get {
 				return _BaseLayoutData;
@@ -25,9 +25,9 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected RimeBaseLayoutData _BaseLayoutData = new RimeBaseLayoutData();
 
-		[global::HashAttribute(457271030)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 256, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(457271030)]
+		[EbxFieldMetaAttribute((ushort)16418, 256, null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public Vec3 InstancePivot {
 			get {
 				return _InstancePivot;
@@ -38,10 +38,10 @@ namespace Sdk.Ebx {
 		}
 		protected Vec3 _InstancePivot = new Vec3();
 
-		[global::HashAttribute(370432442)]
-		[global::EbxFieldMetaAttribute((ushort)49, 272, typeof(global::Sdk.Ebx.RimeVectorShapeAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
-		public global::Sdk.PointerRef Shape {
+		[HashAttribute(370432442)]
+		[EbxFieldMetaAttribute((ushort)49, 272, typeof(global::Sdk.Ebx.RimeVectorShapeAsset), false, (ushort)0)]
+		[FieldIndexAttribute(1)]
+		public PointerRef Shape {
 			get {
 				return _Shape;
 			}
@@ -53,11 +53,11 @@ namespace Sdk.Ebx {
 		/// Left unset by default, unlike the value fields; its metadata names RimeVectorShapeAsset
 		/// as the referenced type.
 		/// </summary>
-		protected global::Sdk.PointerRef _Shape;
+		protected PointerRef _Shape;
 
-		[global::HashAttribute(-47402379)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 280, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(-47402379)]
+		[EbxFieldMetaAttribute((ushort)16418, 280, null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public Vec2 StepScale {
 			get {
 				return _StepScale;
@@ -68,9 +68,9 @@ namespace Sdk.Ebx {
 		}
 		protected Vec2 _StepScale = new Vec2();
 
-		[global::HashAttribute(-871274817)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 288, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-871274817)]
+		[EbxFieldMetaAttribute((ushort)16418, 288, null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public Vec2 StepTranslation {
 			get {
 				return _StepTranslation;
@@ -81,9 +81,9 @@ namespace Sdk.Ebx {
 		}
 		protected Vec2 _StepTranslation = new Vec2();
 
-		[global::HashAttribute(1199632093)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 296, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1199632093)]
+		[EbxFieldMetaAttribute((ushort)16517, 296, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public global::Sdk.Ebx.RimeRepeatShapeResizeMode ResizeMode {
 			get {
 				return _ResizeMode;
@@ -94,9 +94,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::Sdk.Ebx.RimeRepeatShapeResizeMode _ResizeMode;
 
-		[global::HashAttribute(1675388491)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 300, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(18)]
+		[HashAttribute(1675388491)]
+		[EbxFieldMetaAttribute((ushort)16691, 300, null, false, (ushort)0)]
+		[FieldIndexAttribute(18)]
 		public float StepRotation {
 			get {
 				return _StepRotation;
@@ -107,9 +107,9 @@ namespace Sdk.Ebx {
 		}
 		protected float _StepRotation;
 
-		[global::HashAttribute(-551554972)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 304, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(19)]
+		[HashAttribute(-551554972)]
+		[EbxFieldMetaAttribute((ushort)16691, 304, null, false, (ushort)0)]
+		[FieldIndexAttribute(19)]
 		public float ExtraGeometry {
 			get {
 				return _ExtraGeometry;
@@ -120,9 +120,9 @@ namespace Sdk.Ebx {
 		}
 		protected float _ExtraGeometry;
 
-		[global::HashAttribute(-1423448903)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 308, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1423448903)]
+		[EbxFieldMetaAttribute((ushort)16517, 308, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.RimeGridFillMode GridFillMode {
 			get {
 				return _GridFillMode;
@@ -133,9 +133,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::Sdk.Ebx.RimeGridFillMode _GridFillMode;
 
-		[global::HashAttribute(-1261997673)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 312, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(-1261997673)]
+		[EbxFieldMetaAttribute((ushort)16691, 312, null, false, (ushort)0)]
+		[FieldIndexAttribute(14)]
 		public float GlowSize {
 			get {
 				return _GlowSize;
@@ -146,9 +146,9 @@ namespace Sdk.Ebx {
 		}
 		protected float _GlowSize;
 
-		[global::HashAttribute(1652018446)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 316, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(17)]
+		[HashAttribute(1652018446)]
+		[EbxFieldMetaAttribute((ushort)16691, 316, null, false, (ushort)0)]
+		[FieldIndexAttribute(17)]
 		public float StartRotation {
 			get {
 				return _StartRotation;
@@ -159,9 +159,9 @@ namespace Sdk.Ebx {
 		}
 		protected float _StartRotation;
 
-		[global::HashAttribute(468503815)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 320, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(20)]
+		[HashAttribute(468503815)]
+		[EbxFieldMetaAttribute((ushort)16691, 320, null, false, (ushort)0)]
+		[FieldIndexAttribute(20)]
 		public float ShapeHeight {
 			get {
 				return _ShapeHeight;
@@ -172,9 +172,9 @@ namespace Sdk.Ebx {
 		}
 		protected float _ShapeHeight;
 
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 324, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(26)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute((ushort)16643, 324, null, false, (ushort)0)]
+		[FieldIndexAttribute(26)]
 		public uint FieldFlagChanged0 {
 			get {
 				return _FieldFlagChanged0;
@@ -185,9 +185,9 @@ namespace Sdk.Ebx {
 		}
 		protected uint _FieldFlagChanged0;
 
-		[global::HashAttribute(1382060319)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 328, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1382060319)]
+		[EbxFieldMetaAttribute((ushort)16517, 328, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.RimeRepeatShapeDistributionType DistributionType {
 			get {
 				return _DistributionType;
@@ -198,9 +198,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::Sdk.Ebx.RimeRepeatShapeDistributionType _DistributionType;
 
-		[global::HashAttribute(1216271669)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 332, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(1216271669)]
+		[EbxFieldMetaAttribute((ushort)16691, 332, null, false, (ushort)0)]
+		[FieldIndexAttribute(12)]
 		public float VerticalSpacing {
 			get {
 				return _VerticalSpacing;
@@ -211,9 +211,9 @@ namespace Sdk.Ebx {
 		}
 		protected float _VerticalSpacing;
 
-		[global::HashAttribute(595168965)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 336, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(595168965)]
+		[EbxFieldMetaAttribute((ushort)16691, 336, null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public float HorizontalSpacing {
 			get {
 				return _HorizontalSpacing;
@@ -224,9 +224,9 @@ namespace Sdk.Ebx {
 		}
 		protected float _HorizontalSpacing;
 
-		[global::HashAttribute(249839168)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 340, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(249839168)]
+		[EbxFieldMetaAttribute((ushort)16517, 340, null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public global::Sdk.Ebx.RimeVerticalContentAlignment VerticalAlignment {
 			get {
 				return _VerticalAlignment;
@@ -237,9 +237,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::Sdk.Ebx.RimeVerticalContentAlignment _VerticalAlignment;
 
-		[global::HashAttribute(-1422191959)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 344, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(23)]
+		[HashAttribute(-1422191959)]
+		[EbxFieldMetaAttribute((ushort)16643, 344, null, false, (ushort)0)]
+		[FieldIndexAttribute(23)]
 		public uint Columns {
 			get {
 				return _Columns;
@@ -250,9 +250,9 @@ namespace Sdk.Ebx {
 		}
 		protected uint _Columns;
 
-		[global::HashAttribute(1119117241)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 348, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(1119117241)]
+		[EbxFieldMetaAttribute((ushort)16517, 348, null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public global::Sdk.Ebx.RimeHorizontalContentAlignment HorizontalAlignment {
 			get {
 				return _HorizontalAlignment;
@@ -263,9 +263,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::Sdk.Ebx.RimeHorizontalContentAlignment _HorizontalAlignment;
 
-		[global::HashAttribute(-244304389)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 352, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(-244304389)]
+		[EbxFieldMetaAttribute((ushort)16691, 352, null, false, (ushort)0)]
+		[FieldIndexAttribute(15)]
 		public float RadialStartAngle {
 			get {
 				return _RadialStartAngle;
@@ -276,9 +276,9 @@ namespace Sdk.Ebx {
 		}
 		protected float _RadialStartAngle;
 
-		[global::HashAttribute(1234192038)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 356, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(1234192038)]
+		[EbxFieldMetaAttribute((ushort)16691, 356, null, false, (ushort)0)]
+		[FieldIndexAttribute(13)]
 		public float Radius {
 			get {
 				return _Radius;
@@ -289,9 +289,9 @@ namespace Sdk.Ebx {
 		}
 		protected float _Radius;
 
-		[global::HashAttribute(1991530016)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 360, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(24)]
+		[HashAttribute(1991530016)]
+		[EbxFieldMetaAttribute((ushort)16643, 360, null, false, (ushort)0)]
+		[FieldIndexAttribute(24)]
 		public uint Rows {
 			get {
 				return _Rows;
@@ -302,9 +302,9 @@ namespace Sdk.Ebx {
 		}
 		protected uint _Rows;
 
-		[global::HashAttribute(-815603312)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 364, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(25)]
+		[HashAttribute(-815603312)]
+		[EbxFieldMetaAttribute((ushort)16643, 364, null, false, (ushort)0)]
+		[FieldIndexAttribute(25)]
 		public uint Flags {
 			get {
 				return _Flags;
@@ -315,9 +315,9 @@ namespace Sdk.Ebx {
 		}
 		protected uint _Flags;
 
-		[global::HashAttribute(716000818)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 368, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(22)]
+		[HashAttribute(716000818)]
+		[EbxFieldMetaAttribute((ushort)16643, 368, null, false, (ushort)0)]
+		[FieldIndexAttribute(22)]
 		public uint Instances {
 			get {
 				return _Instances;
@@ -328,9 +328,9 @@ namespace Sdk.Ebx {
 		}
 		protected uint _Instances;
 
-		[global::HashAttribute(680688730)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 372, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(21)]
+		[HashAttribute(680688730)]
+		[EbxFieldMetaAttribute((ushort)16691, 372, null, false, (ushort)0)]
+		[FieldIndexAttribute(21)]
 		public float ShapeWidth {
 			get {
 				return _ShapeWidth;
@@ -341,9 +341,9 @@ namespace Sdk.Ebx {
 		}
 		protected float _ShapeWidth;
 
-		[global::HashAttribute(-1749967282)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 376, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-1749967282)]
+		[EbxFieldMetaAttribute((ushort)16517, 376, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public global::Sdk.Ebx.RimeVectorShapeResizeMode ShapeResizeMode {
 			get {
 				return _ShapeResizeMode;
@@ -354,9 +354,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::Sdk.Ebx.RimeVectorShapeResizeMode _ShapeResizeMode;
 
-		[global::HashAttribute(862666117)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 380, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(16)]
+		[HashAttribute(862666117)]
+		[EbxFieldMetaAttribute((ushort)16691, 380, null, false, (ushort)0)]
+		[FieldIndexAttribute(16)]
 		public float RadialStepAngle {
 			get {
 				return _RadialStepAngle;

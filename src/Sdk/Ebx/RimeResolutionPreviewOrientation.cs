@@ -3,13 +3,13 @@ namespace Sdk.Ebx {
 	/// One device orientation of a resolution preview: safe-area insets at offset 0, then the
 	/// orientation enum and the display size as two ints.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)28, "RimeShared")]
-	[global::GuidAttribute("2f24b185-0639-0fee-08f2-fd49cf261551")]
-	[global::HashAttribute(-434966487)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)28, "RimeShared")]
+	[GuidAttribute("2f24b185-0639-0fee-08f2-fd49cf261551")]
+	[HashAttribute(-434966487)]
 	public class RimeResolutionPreviewOrientation { //4 fields
-		[global::HashAttribute(1406753682)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 0, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1406753682)]
+		[EbxFieldMetaAttribute((ushort)16418, 0, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public RimeEdgeSizes SafeAreaInsets {
 			get {
 				return _SafeAreaInsets;
@@ -20,9 +20,9 @@ namespace Sdk.Ebx {
 		}
 		protected RimeEdgeSizes _SafeAreaInsets = new RimeEdgeSizes();
 
-		[global::HashAttribute(1695452643)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 16, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1695452643)]
+		[EbxFieldMetaAttribute((ushort)16517, 16, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public RimeResolutionPreviewDeviceOrientation Orientation {
 			get {
 				return _Orientation;
@@ -33,9 +33,9 @@ namespace Sdk.Ebx {
 		}
 		protected RimeResolutionPreviewDeviceOrientation _Orientation;
 
-		[global::HashAttribute(-1828414142)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 20, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1828414142)]
+		[EbxFieldMetaAttribute((ushort)16627, 20, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public int DisplayWidth {
 			get {
 				return _DisplayWidth;
@@ -46,9 +46,9 @@ namespace Sdk.Ebx {
 		}
 		protected int _DisplayWidth;
 
-		[global::HashAttribute(175022804)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 24, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(175022804)]
+		[EbxFieldMetaAttribute((ushort)16627, 24, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public int DisplayHeight {
 			get {
 				return _DisplayHeight;

@@ -4,13 +4,13 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// A named asset that groups orientation entries; it adds no Equals or GetHashCode of its own.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "RimeShared")]
-	[global::GuidAttribute("a16eed83-3372-183f-ce5f-2e49f991fe72")]
-	[global::HashAttribute(1375214037)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "RimeShared")]
+	[GuidAttribute("a16eed83-3372-183f-ce5f-2e49f991fe72")]
+	[HashAttribute(1375214037)]
 	public class RimeResolutionPreviewPreset : global::Sdk.Ebx.Asset { //2 fields
-		[global::HashAttribute(1603581783)]
-		[global::EbxFieldMetaAttribute((ushort)115, 32, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1603581783)]
+		[EbxFieldMetaAttribute((ushort)115, 32, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public CString PresetName {
 			get {
 				return _PresetName;
@@ -25,9 +25,9 @@ namespace Sdk.Ebx {
 		/// The list metadata marks it as an array of RimeResolutionPreviewOrientation; it starts
 		/// empty rather than null, so callers can add entries straight away.
 		/// </summary>
-		[global::HashAttribute(1848325589)]
-		[global::EbxFieldMetaAttribute((ushort)68, 40, typeof(global::Sdk.Ebx.RimeResolutionPreviewOrientation), true, (ushort)16418)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1848325589)]
+		[EbxFieldMetaAttribute((ushort)68, 40, typeof(global::Sdk.Ebx.RimeResolutionPreviewOrientation), true, (ushort)16418)]
+		[FieldIndexAttribute(2)]
 		public List<global::Sdk.Ebx.RimeResolutionPreviewOrientation> Orientations {
 			get {
 				return _Orientations;

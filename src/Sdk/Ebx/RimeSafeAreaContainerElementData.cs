@@ -3,16 +3,16 @@ namespace Sdk.Ebx {
 	/// Adds one edge behaviour per side to the container data. Field indexes 20 to 23 continue
 	/// after the base class fields, and offsets 320 to 332 lie past the base layout.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)304, "RimeElementsShared")]
-	[global::GuidAttribute("e7318037-90ab-b11f-6568-11bacc069cc0")]
-	[global::HashAttribute(20582125)]
+	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)304, "RimeElementsShared")]
+	[GuidAttribute("e7318037-90ab-b11f-6568-11bacc069cc0")]
+	[HashAttribute(20582125)]
 	public class RimeSafeAreaContainerElementData : global::Sdk.Ebx.RimeContainerBaseData { //4 fields
 		/// <summary>
 		/// Index 23 but the lowest offset: file order follows the offset, not the index.
 		/// </summary>
-		[global::HashAttribute(-515108622)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 320, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(23)]
+		[HashAttribute(-515108622)]
+		[EbxFieldMetaAttribute((ushort)16517, 320, null, false, (ushort)0)]
+		[FieldIndexAttribute(23)]
 		public global::Sdk.Ebx.RimeSafeAreaEdgeBehavior BottomEdgeBehavior {
 			get {
 				return _BottomEdgeBehavior;
@@ -23,9 +23,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::Sdk.Ebx.RimeSafeAreaEdgeBehavior _BottomEdgeBehavior;
 
-		[global::HashAttribute(660908130)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 324, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(20)]
+		[HashAttribute(660908130)]
+		[EbxFieldMetaAttribute((ushort)16517, 324, null, false, (ushort)0)]
+		[FieldIndexAttribute(20)]
 		public global::Sdk.Ebx.RimeSafeAreaEdgeBehavior LeftEdgeBehavior {
 			get {
 				return _LeftEdgeBehavior;
@@ -36,9 +36,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::Sdk.Ebx.RimeSafeAreaEdgeBehavior _LeftEdgeBehavior;
 
-		[global::HashAttribute(169182694)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 328, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(21)]
+		[HashAttribute(169182694)]
+		[EbxFieldMetaAttribute((ushort)16517, 328, null, false, (ushort)0)]
+		[FieldIndexAttribute(21)]
 		public global::Sdk.Ebx.RimeSafeAreaEdgeBehavior RightEdgeBehavior {
 			get {
 				return _RightEdgeBehavior;
@@ -49,9 +49,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::Sdk.Ebx.RimeSafeAreaEdgeBehavior _RightEdgeBehavior;
 
-		[global::HashAttribute(-1385172716)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 332, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(22)]
+		[HashAttribute(-1385172716)]
+		[EbxFieldMetaAttribute((ushort)16517, 332, null, false, (ushort)0)]
+		[FieldIndexAttribute(22)]
 		public global::Sdk.Ebx.RimeSafeAreaEdgeBehavior TopEdgeBehavior {
 			get {
 				return _TopEdgeBehavior;

@@ -5,13 +5,13 @@ namespace Sdk.Ebx {
 	/// Runtime state that mirrors the safe-area container data plus children and flow direction;
 	/// offset 0 holds the nested layout block and the children list starts at 256.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)256, "RimeElements")]
-	[global::GuidAttribute("1b3b4a5b-8d84-cd14-13e3-27e856508780")]
-	[global::HashAttribute(-1805887728)]
+	[EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)256, "RimeElements")]
+	[GuidAttribute("1b3b4a5b-8d84-cd14-13e3-27e856508780")]
+	[HashAttribute(-1805887728)]
 	public class RimeSafeAreaContainerElementDataDynamicState { //8 fields
-		[global::HashAttribute(1595168748)]
-		[global::EbxFieldMetaAttribute((ushort)34, 0, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1595168748)]
+		[EbxFieldMetaAttribute((ushort)34, 0, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public RimeBaseLayoutData BaseLayoutData {
 			get {
 				return _BaseLayoutData;
@@ -22,9 +22,9 @@ namespace Sdk.Ebx {
 		}
 		protected RimeBaseLayoutData _BaseLayoutData = new RimeBaseLayoutData();
 
-		[global::HashAttribute(-702851403)]
-		[global::EbxFieldMetaAttribute((ushort)68, 256, typeof(global::Sdk.Ebx.RimeDataHandle), true, (ushort)34)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-702851403)]
+		[EbxFieldMetaAttribute((ushort)68, 256, typeof(global::Sdk.Ebx.RimeDataHandle), true, (ushort)34)]
+		[FieldIndexAttribute(1)]
 		public List<global::Sdk.Ebx.RimeDataHandle> Children {
 			get {
 				return _Children;
@@ -38,9 +38,9 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected List<global::Sdk.Ebx.RimeDataHandle> _Children = new List<global::Sdk.Ebx.RimeDataHandle>();
 
-		[global::HashAttribute(-515108622)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 264, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-515108622)]
+		[EbxFieldMetaAttribute((ushort)16517, 264, null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public global::Sdk.Ebx.RimeSafeAreaEdgeBehavior BottomEdgeBehavior {
 			get {
 				return _BottomEdgeBehavior;
@@ -51,9 +51,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::Sdk.Ebx.RimeSafeAreaEdgeBehavior _BottomEdgeBehavior;
 
-		[global::HashAttribute(-1385172716)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 268, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-1385172716)]
+		[EbxFieldMetaAttribute((ushort)16517, 268, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public global::Sdk.Ebx.RimeSafeAreaEdgeBehavior TopEdgeBehavior {
 			get {
 				return _TopEdgeBehavior;
@@ -64,9 +64,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::Sdk.Ebx.RimeSafeAreaEdgeBehavior _TopEdgeBehavior;
 
-		[global::HashAttribute(660908130)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 272, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(660908130)]
+		[EbxFieldMetaAttribute((ushort)16517, 272, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.RimeSafeAreaEdgeBehavior LeftEdgeBehavior {
 			get {
 				return _LeftEdgeBehavior;
@@ -77,9 +77,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::Sdk.Ebx.RimeSafeAreaEdgeBehavior _LeftEdgeBehavior;
 
-		[global::HashAttribute(-121133890)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 276, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-121133890)]
+		[EbxFieldMetaAttribute((ushort)16517, 276, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public global::Sdk.Ebx.RimeFlowDirection FlowDirection {
 			get {
 				return _FlowDirection;
@@ -90,9 +90,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::Sdk.Ebx.RimeFlowDirection _FlowDirection;
 
-		[global::HashAttribute(169182694)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 280, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(169182694)]
+		[EbxFieldMetaAttribute((ushort)16517, 280, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public global::Sdk.Ebx.RimeSafeAreaEdgeBehavior RightEdgeBehavior {
 			get {
 				return _RightEdgeBehavior;
@@ -103,9 +103,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::Sdk.Ebx.RimeSafeAreaEdgeBehavior _RightEdgeBehavior;
 
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute((ushort)16579, 284, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute((ushort)16579, 284, null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public byte FieldFlagChanged0 {
 			get {
 				return _FieldFlagChanged0;

@@ -1,21 +1,21 @@
 using System;
 
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Rime")]
-	[global::GuidAttribute("6a4f17e6-ccf3-6d2f-863d-abc793ddc672")]
-	[global::HashAttribute(-172134884)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Rime")]
+	[GuidAttribute("6a4f17e6-ccf3-6d2f-863d-abc793ddc672")]
+	[HashAttribute(-172134884)]
 	public class RimeScreen { //Instance Guid
 		/// <summary>
 		/// Read-only and transient: the instance guid is shown in the editor but carries no field
 		/// index (-1), so it is not written as an ordinary field.
 		/// </summary>
-		[global::IsTransientAttribute]
-		[global::IsReadOnlyAttribute]
-		[global::DisplayNameAttribute("Guid")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EditorAttribute("Struct")]
-		[global::EbxFieldMetaAttribute((ushort)24918, 1, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(-1)]
+		[IsTransientAttribute]
+		[IsReadOnlyAttribute]
+		[DisplayNameAttribute("Guid")]
+		[CategoryAttribute("Annotations")]
+		[EditorAttribute("Struct")]
+		[EbxFieldMetaAttribute((ushort)24918, 1, null, false, (ushort)0)]
+		[FieldIndexAttribute(-1)]
 		public AssetClassGuid __InstanceGuid {
 			get {
 				return __Guid;

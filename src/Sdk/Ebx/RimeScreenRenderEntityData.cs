@@ -60,7 +60,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 224, typeof(RimeScreenData), false, 0)]
         [Hash(628957588)]
         [FieldIndex(19)]
-        public Sdk.PointerRef ScreenData
+        public PointerRef ScreenData
         {
             get
             {

@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 288, typeof(RenderTextureAsset), false, 0)]
         [Hash(1170503477)]
         [FieldIndex(36)]
-        public Sdk.PointerRef RenderTarget
+        public PointerRef RenderTarget
         {
             get
             {

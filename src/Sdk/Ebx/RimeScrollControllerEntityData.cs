@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         [Hash(-122071843)]
         [EbxFieldMeta((ushort)49, (uint)32, typeof(RimeScrollControllerBehaviorBase), false, (ushort)0)]
         [FieldIndex(5)]
-        public Sdk.PointerRef ScrollControllerBehavior { get { return _ScrollControllerBehavior; } set { _ScrollControllerBehavior = value; } }
+        public PointerRef ScrollControllerBehavior { get { return _ScrollControllerBehavior; } set { _ScrollControllerBehavior = value; } }
 
         /// <summary>
         /// Vec2 fields are 8 bytes each, packed from offset 40 to 88 with no gaps.
@@ -133,7 +133,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Starts as the default PointerRef until a reference is assigned.
         /// </summary>
-        protected Sdk.PointerRef _ScrollControllerBehavior;
+        protected PointerRef _ScrollControllerBehavior;
 
         protected float _MaxOverscroll;
 

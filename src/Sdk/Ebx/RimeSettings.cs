@@ -32,7 +32,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 32, typeof(RimeFontStyle), false, 0)]
         [Hash(-97255438)]
         [FieldIndex(7)]
-        public Sdk.PointerRef DefaultFontStyle
+        public PointerRef DefaultFontStyle
         {
             get
             {
@@ -62,7 +62,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 48, typeof(LocalizationAsset), false, 0)]
         [Hash(1686947051)]
         [FieldIndex(11)]
-        public Sdk.PointerRef Localization
+        public PointerRef Localization
         {
             get
             {
@@ -77,7 +77,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 56, typeof(RimeTextOverflowSettingsAsset), false, 0)]
         [Hash(1482239672)]
         [FieldIndex(9)]
-        public Sdk.PointerRef DefaultTextOverflowSettings
+        public PointerRef DefaultTextOverflowSettings
         {
             get
             {
@@ -92,7 +92,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 64, typeof(UIFontConfigurationAssetBase), false, 0)]
         [Hash(-442305308)]
         [FieldIndex(12)]
-        public Sdk.PointerRef FontConfiguration
+        public PointerRef FontConfiguration
         {
             get
             {
@@ -107,7 +107,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 72, typeof(RimeFontEffect), false, 0)]
         [Hash(1890665683)]
         [FieldIndex(8)]
-        public Sdk.PointerRef DefaultFontEffect
+        public PointerRef DefaultFontEffect
         {
             get
             {

@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 320, typeof(SvgBaseImage), false, 0)]
         [Hash(906003765)]
         [FieldIndex(18)]
-        public Sdk.PointerRef Image
+        public PointerRef Image
         {
             get
             {

@@ -32,7 +32,7 @@ namespace Sdk.Ebx {
         [FieldIndexAttribute(38)]
         [EbxFieldMeta(49,312,typeof(LocalizedString),false,0)]
         [HashAttribute(624052671)]
-        public Sdk.PointerRef KeyboardTitleTextLocalized {
+        public PointerRef KeyboardTitleTextLocalized {
             get {
                 return this._KeyboardTitleTextLocalized;
             }
@@ -59,7 +59,7 @@ namespace Sdk.Ebx {
         [FieldIndexAttribute(19)]
         [EbxFieldMeta(49,328,typeof(RimeFontEffect),false,0)]
         [HashAttribute(-1679298725)]
-        public Sdk.PointerRef FontEffect {
+        public PointerRef FontEffect {
             get {
                 return this._FontEffect;
             }
@@ -95,7 +95,7 @@ namespace Sdk.Ebx {
         [FieldIndexAttribute(26)]
         [EbxFieldMeta(49,352,typeof(LocalizedString),false,0)]
         [HashAttribute(233436684)]
-        public Sdk.PointerRef PlaceholderTextLocalized {
+        public PointerRef PlaceholderTextLocalized {
             get {
                 return this._PlaceholderTextLocalized;
             }
@@ -107,7 +107,7 @@ namespace Sdk.Ebx {
         [FieldIndexAttribute(18)]
         [EbxFieldMeta(49,360,typeof(RimeTextInputStyle),false,0)]
         [HashAttribute(-1301254825)]
-        public Sdk.PointerRef TextStyle {
+        public PointerRef TextStyle {
             get {
                 return this._TextStyle;
             }
@@ -119,7 +119,7 @@ namespace Sdk.Ebx {
         [FieldIndexAttribute(41)]
         [EbxFieldMeta(49,368,typeof(LocalizedString),false,0)]
         [HashAttribute(-826607060)]
-        public Sdk.PointerRef KeyboardDescriptionTextLocalized {
+        public PointerRef KeyboardDescriptionTextLocalized {
             get {
                 return this._KeyboardDescriptionTextLocalized;
             }
@@ -131,7 +131,7 @@ namespace Sdk.Ebx {
         [FieldIndexAttribute(29)]
         [EbxFieldMeta(49,376,typeof(LocalizedString),false,0)]
         [HashAttribute(-99717975)]
-        public Sdk.PointerRef DefaultTextLocalized {
+        public PointerRef DefaultTextLocalized {
             get {
                 return this._DefaultTextLocalized;
             }
@@ -383,23 +383,23 @@ namespace Sdk.Ebx {
 
         protected CString _KeyboardDescriptionTextRaw;
 
-        protected Sdk.PointerRef _KeyboardTitleTextLocalized;
+        protected PointerRef _KeyboardTitleTextLocalized;
 
         protected CString _DefaultTextStringId;
 
-        protected Sdk.PointerRef _FontEffect;
+        protected PointerRef _FontEffect;
 
         protected CString _KeyboardTitleTextStringId;
 
         protected CString _DefaultTextRaw;
 
-        protected Sdk.PointerRef _PlaceholderTextLocalized;
+        protected PointerRef _PlaceholderTextLocalized;
 
-        protected Sdk.PointerRef _TextStyle;
+        protected PointerRef _TextStyle;
 
-        protected Sdk.PointerRef _KeyboardDescriptionTextLocalized;
+        protected PointerRef _KeyboardDescriptionTextLocalized;
 
-        protected Sdk.PointerRef _DefaultTextLocalized;
+        protected PointerRef _DefaultTextLocalized;
 
         protected CString _PlaceholderTextStringId;
 

@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
         [FieldIndexAttribute(19)]
         [EbxFieldMeta(49,280,typeof(RimeTextOverflowSettingsAsset),false,0)]
         [HashAttribute(-1288244572)]
-        public Sdk.PointerRef TextOverflowSettingsAsset {
+        public PointerRef TextOverflowSettingsAsset {
             get {
                 return this._TextOverflowSettingsAsset;
             }
@@ -50,7 +50,7 @@ namespace Sdk.Ebx {
         [FieldIndexAttribute(12)]
         [EbxFieldMeta(49,288,typeof(RimeFontStyle),false,0)]
         [HashAttribute(-722035861)]
-        public Sdk.PointerRef FontStyle {
+        public PointerRef FontStyle {
             get {
                 return this._FontStyle;
             }
@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
         [FieldIndexAttribute(11)]
         [EbxFieldMeta(49,296,typeof(RimeFontEffect),false,0)]
         [HashAttribute(-1679298725)]
-        public Sdk.PointerRef FontEffect {
+        public PointerRef FontEffect {
             get {
                 return this._FontEffect;
             }
@@ -377,11 +377,11 @@ namespace Sdk.Ebx {
 
         protected ConsoleKeyboardInfo _ConsoleKeyboard = new ConsoleKeyboardInfo();
 
-        protected Sdk.PointerRef _TextOverflowSettingsAsset;
+        protected PointerRef _TextOverflowSettingsAsset;
 
-        protected Sdk.PointerRef _FontStyle;
+        protected PointerRef _FontStyle;
 
-        protected Sdk.PointerRef _FontEffect;
+        protected PointerRef _FontEffect;
 
         protected CString _Text;
 

@@ -10,7 +10,7 @@ namespace Sdk.Ebx {
   [HashAttribute(1367063022)]
   public class RimeTextureBlendContainerElementData : RimeContainerBaseData {
 
-    protected Sdk.PointerRef _Texture;
+    protected PointerRef _Texture;
     protected float _GradientEnd;
     protected RimeHorizontalContentAlignment _HorizontalAlignment;
     protected float _MaskThreshold;
@@ -87,7 +87,7 @@ namespace Sdk.Ebx {
     [HashAttribute(-1942493112)]
     [EbxFieldMetaAttribute((ushort)49, (uint)464, typeof(TextureBaseAsset), false, (ushort)0)]
     [FieldIndexAttribute(20)]
-    public Sdk.PointerRef Texture {
+    public PointerRef Texture {
       get {
         return _Texture;
       }

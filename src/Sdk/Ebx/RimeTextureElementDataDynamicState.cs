@@ -19,7 +19,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Texture starts as the default PointerRef, and its metadata ties it to TextureBaseAsset.
         /// </summary>
-        protected Sdk.PointerRef _Texture;
+        protected PointerRef _Texture;
         protected RimeTextureResizeMode _ResizeMode;
         protected TextureAddress _AddressV;
         protected RimeVerticalContentAlignment _VerticalAlignment;
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-1942493112)]
         [EbxFieldMetaAttribute(0x31, 0x110, typeof(TextureBaseAsset), false, 0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef Texture {
+        public PointerRef Texture {
             get => _Texture;
             set => _Texture = value;
         }

@@ -115,7 +115,7 @@ namespace Sdk.Ebx {
     /// </summary>
     protected virtual CString GetId() {
       if (__id == "") {
-        if (global::GlobalAttributes.DisplayModuleInClassId) {
+        if (GlobalAttributes.DisplayModuleInClassId) {
           // The class attribute is looked up on the runtime type, so a subclass reports its own
           // namespace and name.
           EbxClassMetaAttribute meta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());

@@ -3,20 +3,20 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Two type-info guids are listed for this one class, so lookups by either guid resolve here.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)72, "RimeShared")]
-	[global::GuidAttribute("27cb02e6-f2b4-da2c-a523-3d22c07bf63a")]
-	[global::TypeInfoGuidAttribute("da2cf2b4-23a5-223d-c07b-f63a59800b8c")]
-	[global::TypeInfoGuidAttribute("da2cf2b4-23a5-223d-c07b-f63a0f6b26fa")]
-	[global::HashAttribute(1299485108)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)72, "RimeShared")]
+	[GuidAttribute("27cb02e6-f2b4-da2c-a523-3d22c07bf63a")]
+	[TypeInfoGuidAttribute("da2cf2b4-23a5-223d-c07b-f63a59800b8c")]
+	[TypeInfoGuidAttribute("da2cf2b4-23a5-223d-c07b-f63a0f6b26fa")]
+	[HashAttribute(1299485108)]
 	public class RimeWidgetBlueprint : ObjectBlueprint
 	{
 		/// <summary>
 		/// The only own field, at offset 112 although the class attribute gives 72; the layout
 		/// comes from the attributes, not from this code.
 		/// </summary>
-		[global::HashAttribute(725602603)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 112u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(725602603)]
+		[EbxFieldMetaAttribute((ushort)16517, 112u, null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public global::Sdk.Ebx.ProbeTargetDensity ProbeTargetDensity
 		{
 			get

@@ -6,10 +6,10 @@ namespace Sdk.Ebx
     /// Class <c>RunInDirectionNodeData</c> contains the element's fields.
     /// </summary>
     /// <seealso cref="global::Sdk.Ebx.FootballTaskNodeData"/>
-    [global::EbxClassMetaAttribute(0x31, 0x8, 0x40, "FootballShared")]
-    [global::TypeInfoGuidAttribute("3d557502-cc29-f3ed-2b06-ec58bc29a88d")]
-    [global::GuidAttribute("110d9147-7502-3d55-29cc-edf32b06ec58")]
-    [global::HashAttribute(-1941001734)]
+    [EbxClassMetaAttribute(0x31, 0x8, 0x40, "FootballShared")]
+    [TypeInfoGuidAttribute("3d557502-cc29-f3ed-2b06-ec58bc29a88d")]
+    [GuidAttribute("110d9147-7502-3d55-29cc-edf32b06ec58")]
+    [HashAttribute(-1941001734)]
     public class RunInDirectionNodeData : global::Sdk.Ebx.FootballTaskNodeData
     {
         
@@ -17,9 +17,9 @@ namespace Sdk.Ebx
         /// Fields of RunInDirectionNodeData start at 0x48, just after the base node data. Each
         /// blackboard id takes 4 bytes, running from 0x48 to 0x54.
         /// </summary>
-        [global::FieldIndexAttribute(12)]
-        [global::EbxFieldMetaAttribute(0x6085, 0x00000048, null, false, 0x0000)]
-        [global::HashAttribute(395165280)]
+        [FieldIndexAttribute(12)]
+        [EbxFieldMetaAttribute(0x6085, 0x00000048, null, false, 0x0000)]
+        [HashAttribute(395165280)]
         public BlackboardFloatId TargetRunSpeed
         {
             get
@@ -32,9 +32,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(9)]
-        [global::EbxFieldMetaAttribute(0x6085, 0x0000004C, null, false, 0x0000)]
-        [global::HashAttribute(1757634754)]
+        [FieldIndexAttribute(9)]
+        [EbxFieldMetaAttribute(0x6085, 0x0000004C, null, false, 0x0000)]
+        [HashAttribute(1757634754)]
         public BlackboardSimFaceId MoveDirection
         {
             get
@@ -47,9 +47,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(10)]
-        [global::EbxFieldMetaAttribute(0x6085, 0x00000050, null, false, 0x0000)]
-        [global::HashAttribute(1765796134)]
+        [FieldIndexAttribute(10)]
+        [EbxFieldMetaAttribute(0x6085, 0x00000050, null, false, 0x0000)]
+        [HashAttribute(1765796134)]
         public BlackboardSimFaceId FaceDirection
         {
             get
@@ -62,9 +62,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(11)]
-        [global::EbxFieldMetaAttribute(0x6085, 0x00000054, null, false, 0x0000)]
-        [global::HashAttribute(-918500838)]
+        [FieldIndexAttribute(11)]
+        [EbxFieldMetaAttribute(0x6085, 0x00000054, null, false, 0x0000)]
+        [HashAttribute(-918500838)]
         public BlackboardFloatId DesiredRunSpeed
         {
             get

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Task node that holds blackboard ids for a destination, a time and two facing directions.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x31, 8, 64, "FootballShared")]
-	[global::GuidAttribute("5232742d-a126-20b2-95ea-4a98b0244c5b")]
-	[global::HashAttribute(1242032340)]
+	[EbxClassMetaAttribute(0x31, 8, 64, "FootballShared")]
+	[GuidAttribute("5232742d-a126-20b2-95ea-4a98b0244c5b")]
+	[HashAttribute(1242032340)]
 	public class RunToDestInTimeNodeData : FootballTaskNodeData
 	{
 		protected BlackboardSimFaceId _TargetFaceDirection;
@@ -17,9 +17,9 @@ namespace Sdk.Ebx
 		/// Declared first but has field index 12, the last. The other fields run from 9 to 11 in
 		/// declaration order.
 		/// </summary>
-		[global::HashAttribute(-781602327)]
-		[global::EbxFieldMetaAttribute(0x6085, 72, null, false, 0x0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(-781602327)]
+		[EbxFieldMetaAttribute(0x6085, 72, null, false, 0x0)]
+		[FieldIndexAttribute(12)]
 		public BlackboardSimFaceId TargetFaceDirection
 		{
 			get
@@ -32,9 +32,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-155323522)]
-		[global::EbxFieldMetaAttribute(0x6085, 76, null, false, 0x0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-155323522)]
+		[EbxFieldMetaAttribute(0x6085, 76, null, false, 0x0)]
+		[FieldIndexAttribute(9)]
 		public BlackboardSimVecId Destination
 		{
 			get
@@ -50,9 +50,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Holds a blackboard id that refers to the time, not the time value itself.
 		/// </summary>
-		[global::HashAttribute(-1963403704)]
-		[global::EbxFieldMetaAttribute(0x6085, 80, null, false, 0x0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(-1963403704)]
+		[EbxFieldMetaAttribute(0x6085, 80, null, false, 0x0)]
+		[FieldIndexAttribute(10)]
 		public BlackboardFloatId Time
 		{
 			get
@@ -65,9 +65,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(547983536)]
-		[global::EbxFieldMetaAttribute(0x6085, 84, null, false, 0x0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(547983536)]
+		[EbxFieldMetaAttribute(0x6085, 84, null, false, 0x0)]
+		[FieldIndexAttribute(11)]
 		public BlackboardSimFaceId RunFaceDirection
 		{
 			get

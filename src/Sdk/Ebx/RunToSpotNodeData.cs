@@ -6,10 +6,10 @@ namespace Sdk.Ebx
     /// Class <c>RunToSpotNodeData</c> contains the element's fields.
     /// </summary>
     /// <seealso cref="global::Sdk.Ebx.FootballTaskNodeData"/>
-    [global::EbxClassMetaAttribute(0x31, 0x8, 0x48, "FootballShared")]
-    [global::TypeInfoGuidAttribute("3aeb7c96-51cf-1592-a74c-ad595684368a")]
-    [global::GuidAttribute("10574d12-7c96-3aeb-cf51-9215a74cad59")]
-    [global::HashAttribute(-847919888)]
+    [EbxClassMetaAttribute(0x31, 0x8, 0x48, "FootballShared")]
+    [TypeInfoGuidAttribute("3aeb7c96-51cf-1592-a74c-ad595684368a")]
+    [GuidAttribute("10574d12-7c96-3aeb-cf51-9215a74cad59")]
+    [HashAttribute(-847919888)]
     public class RunToSpotNodeData : global::Sdk.Ebx.FootballTaskNodeData
     {
         
@@ -18,9 +18,9 @@ namespace Sdk.Ebx
         /// 0x5C. As in the other node classes, declaration order follows offset, not FieldIndex
         /// (14, 13, 11, 9, 10, 12).
         /// </summary>
-        [global::FieldIndexAttribute(14)]
-        [global::EbxFieldMetaAttribute(0x6085, 0x00000048, null, false, 0x0000)]
-        [global::HashAttribute(-781602327)]
+        [FieldIndexAttribute(14)]
+        [EbxFieldMetaAttribute(0x6085, 0x00000048, null, false, 0x0000)]
+        [HashAttribute(-781602327)]
         public BlackboardSimFaceId TargetFaceDirection
         {
             get
@@ -33,9 +33,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(13)]
-        [global::EbxFieldMetaAttribute(0x6085, 0x0000004C, null, false, 0x0000)]
-        [global::HashAttribute(395165280)]
+        [FieldIndexAttribute(13)]
+        [EbxFieldMetaAttribute(0x6085, 0x0000004C, null, false, 0x0000)]
+        [HashAttribute(395165280)]
         public BlackboardFloatId TargetRunSpeed
         {
             get
@@ -48,9 +48,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(11)]
-        [global::EbxFieldMetaAttribute(0x6085, 0x00000050, null, false, 0x0000)]
-        [global::HashAttribute(1765796134)]
+        [FieldIndexAttribute(11)]
+        [EbxFieldMetaAttribute(0x6085, 0x00000050, null, false, 0x0000)]
+        [HashAttribute(1765796134)]
         public BlackboardSimFaceId FaceDirection
         {
             get
@@ -67,9 +67,9 @@ namespace Sdk.Ebx
         /// Destination is the only vector blackboard id among these fields; the others refer to
         /// face directions or floats.
         /// </summary>
-        [global::FieldIndexAttribute(9)]
-        [global::EbxFieldMetaAttribute(0x6085, 0x00000054, null, false, 0x0000)]
-        [global::HashAttribute(-155323522)]
+        [FieldIndexAttribute(9)]
+        [EbxFieldMetaAttribute(0x6085, 0x00000054, null, false, 0x0000)]
+        [HashAttribute(-155323522)]
         public BlackboardSimVecId Destination
         {
             get
@@ -82,9 +82,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(10)]
-        [global::EbxFieldMetaAttribute(0x6085, 0x00000058, null, false, 0x0000)]
-        [global::HashAttribute(1757634754)]
+        [FieldIndexAttribute(10)]
+        [EbxFieldMetaAttribute(0x6085, 0x00000058, null, false, 0x0000)]
+        [HashAttribute(1757634754)]
         public BlackboardSimFaceId MoveDirection
         {
             get
@@ -97,9 +97,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::FieldIndexAttribute(12)]
-        [global::EbxFieldMetaAttribute(0x6085, 0x0000005C, null, false, 0x0000)]
-        [global::HashAttribute(-918500838)]
+        [FieldIndexAttribute(12)]
+        [EbxFieldMetaAttribute(0x6085, 0x0000005C, null, false, 0x0000)]
+        [HashAttribute(-918500838)]
         public BlackboardFloatId DesiredRunSpeed
         {
             get

@@ -13,7 +13,7 @@ namespace Sdk.Ebx
 		[Hash(1593681019)]
 		[EbxFieldMeta(49, 0, typeof(RuntimeStreamingContext), false, 0)]
 		[FieldIndex(0)]
-		public Sdk.PointerRef Context
+		public PointerRef Context
 		{
 			get { return _Context; }
 			set { _Context = value; }
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected Sdk.PointerRef _Context;
+		protected PointerRef _Context;
 		protected int _ForceMip;
 		/// <summary>
 		/// The scalable values start as new instances, so Equals and the hash never meet a null in

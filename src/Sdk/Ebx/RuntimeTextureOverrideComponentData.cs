@@ -10,7 +10,7 @@ namespace Sdk.Ebx
     [Guid("8581c044-969b-1b5a-f9dc-1354655db00e"), TypeInfoGuid("1b5a969b-dcf9-5413-655d-b00ea0e464fa"), Hash((int)(-1791755121))]
     public class RuntimeTextureOverrideComponentData : GameComponentData
     {
-        protected Sdk.PointerRef _ESParameter;
+        protected PointerRef _ESParameter;
 
         protected ParamDbKeySerialized _ESKey = new ParamDbKeySerialized();
 
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
         /// with each field, while FieldIndex follows its own order.
         /// </summary>
         [Hash((int)(-1471606169)), EbxFieldMeta((ushort)(49u), (uint)(112u), typeof(ShaderExpressionParameter), isArray: false, (ushort)(0u)), FieldIndex((int)(9))]
-        public Sdk.PointerRef ESParameter
+        public PointerRef ESParameter
         {
             get
             {

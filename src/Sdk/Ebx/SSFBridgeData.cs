@@ -11,7 +11,7 @@ namespace Sdk.Ebx
 	/// </summary>
 	[EbxClassMeta(48, 8, 32, "TormetroAudioBridgeShared")]
 	[Guid("e4dbbbda-589e-5294-b087-1077aceb3a6f"), TypeInfoGuid("5294589e-87b0-7710-aceb-3a6f5fdd0ed7")]
-	[global::Sdk.Ebx.Hash(1615308257)]
+	[Hash(1615308257)]
 	public class SSFBridgeData : BridgeEntityData
 	{
 		protected PointerRef _SSFEventSystem;
@@ -19,7 +19,7 @@ namespace Sdk.Ebx
 		/// The pointer is typed to BoxOfficeEventSystemDescription, so an editor should accept only
 		/// that target type.
 		/// </summary>
-		[global::Sdk.Ebx.Hash(894353334), EbxFieldMeta(49, 40, typeof(BoxOfficeEventSystemDescription), false, (ushort)0), FieldIndex(2)]
+		[Hash(894353334), EbxFieldMeta(49, 40, typeof(BoxOfficeEventSystemDescription), false, (ushort)0), FieldIndex(2)]
 		public PointerRef SSFEventSystem { set { _SSFEventSystem = value; } get { return _SSFEventSystem; } }
 	}
 }

@@ -30,12 +30,12 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _SVG;
+        protected PointerRef _SVG;
 
         [HashAttribute(0x1FDA6D09)]
         [EbxFieldMetaAttribute(0x31, 8, typeof(SvgBaseImage), false, 0)]
         [FieldIndexAttribute(1)]
-        public Sdk.PointerRef SVG
+        public PointerRef SVG
         {
             get
             {

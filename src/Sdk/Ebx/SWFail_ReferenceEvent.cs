@@ -4,10 +4,10 @@ namespace Sdk.Ebx {
 /// Telemetry event in the TORMETROGameShared module. Its own fields start at offset 40, after the base
 /// event data.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "TORMETROGameShared")]
-[global::GuidAttribute("09a0ab1f-23e1-b4e4-1bb4-d4f7613aa9cb")]
-[global::TypeInfoGuidAttribute("b4e423e1-b41b-f7d4-613a-a9cb9ddff2ad")]
-[global::HashAttribute(445244058)]
+[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "TORMETROGameShared")]
+[GuidAttribute("09a0ab1f-23e1-b4e4-1bb4-d4f7613aa9cb")]
+[TypeInfoGuidAttribute("b4e423e1-b41b-f7d4-613a-a9cb9ddff2ad")]
+[HashAttribute(445244058)]
 public class SWFail_ReferenceEvent : TelemetrySdk3Event
 {
 	/// <summary>
@@ -23,9 +23,9 @@ public class SWFail_ReferenceEvent : TelemetrySdk3Event
 	protected int _timeout;
 	protected int _rpcID;
 	protected int _conn_type;
-	[global::HashAttribute(-1210971215)]
-	[global::EbxFieldMetaAttribute((ushort)115, 40u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(10)]
+	[HashAttribute(-1210971215)]
+	[EbxFieldMetaAttribute((ushort)115, 40u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(10)]
 	public CString sessionid {
 		get {
 			return _sessionid;
@@ -35,9 +35,9 @@ public class SWFail_ReferenceEvent : TelemetrySdk3Event
 		}
 	}
 	
-	[global::HashAttribute(1593681019)]
-	[global::EbxFieldMetaAttribute((ushort)115, 48u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(11)]
+	[HashAttribute(1593681019)]
+	[EbxFieldMetaAttribute((ushort)115, 48u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(11)]
 	public CString context {
 		get {
 			return _context;
@@ -47,9 +47,9 @@ public class SWFail_ReferenceEvent : TelemetrySdk3Event
 		}
 	}
 	
-	[global::HashAttribute(-666304064)]
-	[global::EbxFieldMetaAttribute((ushort)115, 56u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(5)]
+	[HashAttribute(-666304064)]
+	[EbxFieldMetaAttribute((ushort)115, 56u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(5)]
 	public CString debug_name {
 		get {
 			return _debug_name;
@@ -63,9 +63,9 @@ public class SWFail_ReferenceEvent : TelemetrySdk3Event
 	/// Field index 6 while the property is declared fourth. The index, not the source order,
 	/// identifies the field.
 	/// </summary>
-	[global::HashAttribute(308119985)]
-	[global::EbxFieldMetaAttribute((ushort)16627, 64u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(6)]
+	[HashAttribute(308119985)]
+	[EbxFieldMetaAttribute((ushort)16627, 64u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(6)]
 	public int socError {
 		get {
 			return _socError;
@@ -75,9 +75,9 @@ public class SWFail_ReferenceEvent : TelemetrySdk3Event
 		}
 	}
 	
-	[global::HashAttribute(915080381)]
-	[global::EbxFieldMetaAttribute((ushort)16627, 68u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(3)]
+	[HashAttribute(915080381)]
+	[EbxFieldMetaAttribute((ushort)16627, 68u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(3)]
 	public int code {
 		get {
 			return _code;
@@ -90,9 +90,9 @@ public class SWFail_ReferenceEvent : TelemetrySdk3Event
 	/// <summary>
 	/// Stored as a float, unlike the int fields around it, at offset 72.
 	/// </summary>
-	[global::HashAttribute(1277370984)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 72u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(9)]
+	[HashAttribute(1277370984)]
+	[EbxFieldMetaAttribute((ushort)16691, 72u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(9)]
 	public float calltime {
 		get {
 			return _calltime;
@@ -102,9 +102,9 @@ public class SWFail_ReferenceEvent : TelemetrySdk3Event
 		}
 	}
 	
-	[global::HashAttribute(792165176)]
-	[global::EbxFieldMetaAttribute((ushort)16627, 76u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(7)]
+	[HashAttribute(792165176)]
+	[EbxFieldMetaAttribute((ushort)16627, 76u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(7)]
 	public int timeout {
 		get {
 			return _timeout;
@@ -114,9 +114,9 @@ public class SWFail_ReferenceEvent : TelemetrySdk3Event
 		}
 	}
 	
-	[global::HashAttribute(1515989932)]
-	[global::EbxFieldMetaAttribute((ushort)16627, 80u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(4)]
+	[HashAttribute(1515989932)]
+	[EbxFieldMetaAttribute((ushort)16627, 80u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(4)]
 	public int rpcID {
 		get {
 			return _rpcID;
@@ -130,9 +130,9 @@ public class SWFail_ReferenceEvent : TelemetrySdk3Event
 	/// Last slot at offset 84. The four bytes end at 88, within the class size of 64 plus the
 	/// metadata alignment.
 	/// </summary>
-	[global::HashAttribute(2091614392)]
-	[global::EbxFieldMetaAttribute((ushort)16627, 84u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(8)]
+	[HashAttribute(2091614392)]
+	[EbxFieldMetaAttribute((ushort)16627, 84u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(8)]
 	public int conn_type {
 		get {
 			return _conn_type;

@@ -14,11 +14,11 @@ namespace Sdk.Ebx
         /// <summary>
         /// Pointer fields sit at 24, 32 and 40, 8 bytes apart, after the base class data.
         /// </summary>
-        protected Sdk.PointerRef _PitchSource;
+        protected PointerRef _PitchSource;
 
-        protected Sdk.PointerRef _Wave;
+        protected PointerRef _Wave;
 
-        protected Sdk.PointerRef _SamplerNodeDebug;
+        protected PointerRef _SamplerNodeDebug;
 
         protected List<SamplerPlugins> _Plugins = new List<SamplerPlugins>();
 
@@ -75,7 +75,7 @@ namespace Sdk.Ebx
         /// value when moving a property.
         /// </summary>
         [Hash((int)(1464256446)), EbxFieldMeta((ushort)(49u), (uint)(24u), typeof(OutputNodeData), isArray: false, (ushort)(0u)), FieldIndex((int)(24))]
-        public Sdk.PointerRef PitchSource
+        public PointerRef PitchSource
         {
             get
             {
@@ -88,7 +88,7 @@ namespace Sdk.Ebx
         }
 
         [Hash((int)(1392914254)), EbxFieldMeta((ushort)(49u), (uint)(32u), typeof(SoundWaveAssetBase), isArray: false, (ushort)(0u)), FieldIndex((int)(18))]
-        public Sdk.PointerRef Wave
+        public PointerRef Wave
         {
             get
             {
@@ -101,7 +101,7 @@ namespace Sdk.Ebx
         }
 
         [Hash((int)(1818996749)), EbxFieldMeta((ushort)(49u), (uint)(40u), null, isArray: false, (ushort)(0u)), FieldIndex((int)(26))]
-        public Sdk.PointerRef SamplerNodeDebug
+        public PointerRef SamplerNodeDebug
         {
             get
             {

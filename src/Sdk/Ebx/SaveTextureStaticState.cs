@@ -29,7 +29,7 @@ namespace Sdk.Ebx
             }
         }
         
-        protected Sdk.PointerRef _Texture;
+        protected PointerRef _Texture;
         
         /// <summary>
         /// UserData and SaveTextureDoneCallback are both 8-byte values at offsets 8 and 0x10, right

@@ -10,15 +10,15 @@ namespace Sdk.Ebx {
     [EbxClassMeta(0x22, 8, 0x18, "TORMETROGameplayGuiShared"), Guid("e441bdf7-8094-2038-eb2d-cc4f19f1af5c"), Hash(-1865212059)]
     public class SavedInputDroneSetting
     {
-		protected global::CString _SettingRestoreValue;
-		protected global::CString _SettingName;
-		protected global::CString _SettingValue;
+		protected CString _SettingRestoreValue;
+		protected CString _SettingName;
+		protected CString _SettingValue;
 		protected int _GameplayTickToApplySetting;
 		protected bool _DisableSyncCheck;
 		
 		[Hash(-12329883)]
 		[EbxFieldMeta(0x73, 0x0, null, false, 0), FieldIndex(3)]
-		public global::CString SettingRestoreValue {
+		public CString SettingRestoreValue {
             get {
                 return this._SettingRestoreValue;
             }
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
 		
 		[Hash(1165067255)]
 		[EbxFieldMeta(0x73, 0x8, null, false, 0), FieldIndex(1)]
-		public global::CString SettingName {
+		public CString SettingName {
             get {
                 return this._SettingName;
             }
@@ -40,7 +40,7 @@ namespace Sdk.Ebx {
 		
 		[Hash(-1042785723)]
 		[EbxFieldMeta(0x73, 0x10, null, false, 0), FieldIndex(2)]
-		public global::CString SettingValue {
+		public CString SettingValue {
             get {
                 return this._SettingValue;
             }

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Reflected type metadata for an entity; the attribute values describe the serialized layout,
     /// so edit them only together with the data they describe.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "TORMETROGameplayTestbedShared")]
-    [global::GuidAttribute("29a92ab0-3330-aa71-f03c-bffda81af85a")]
-    [global::HashAttribute(-1465870294)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "TORMETROGameplayTestbedShared")]
+    [GuidAttribute("29a92ab0-3330-aa71-f03c-bffda81af85a")]
+    [HashAttribute(-1465870294)]
     public class SavedInputEntityData : EntityData
     {
         /// <summary>
@@ -14,9 +14,9 @@ namespace Sdk.Ebx
         /// declaration here: CompressionLevel is index 5 but is declared before JumpIndex (3) and
         /// JumpDirection (4).
         /// </summary>
-        [global::HashAttribute(-75224496)]
-        [global::EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-75224496)]
+        [EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public CString SSDFileName
         {
             get
@@ -29,9 +29,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(147850242)]
-        [global::EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(147850242)]
+        [EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public CString RecipeFileName
         {
             get
@@ -48,9 +48,9 @@ namespace Sdk.Ebx
         /// The second attribute argument is the byte offset within the object: 48 for this int,
         /// then 52, 56 and 60 for the following fields, each four bytes apart.
         /// </summary>
-        [global::HashAttribute(1569525229)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1569525229)]
+        [EbxFieldMetaAttribute((ushort)16627, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public int CompressionLevel
         {
             get
@@ -67,9 +67,9 @@ namespace Sdk.Ebx
         /// Unsigned, so no negative jump index can be stored; direction is carried separately as a
         /// signed value.
         /// </summary>
-        [global::HashAttribute(-1268946322)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 52u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1268946322)]
+        [EbxFieldMetaAttribute((ushort)16643, 52u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public uint JumpIndex
         {
             get
@@ -82,9 +82,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(922049668)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 56u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(922049668)]
+        [EbxFieldMetaAttribute((ushort)16627, 56u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public int JumpDirection
         {
             get
@@ -97,9 +97,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(2016758981)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(2016758981)]
+        [EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public bool EnableAssertLogs
         {
             get

@@ -7,18 +7,18 @@ namespace Sdk.Ebx
     /// Data container that keeps a list of saved input file names together with a limit and a CL
     /// value.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameplayGuiShared")]
-    [global::GuidAttribute("29985437-66f3-925e-9aa1-d834d46fb4e8")]
-    [global::HashAttribute(-364188050)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameplayGuiShared")]
+    [GuidAttribute("29985437-66f3-925e-9aa1-d834d46fb4e8")]
+    [HashAttribute(-364188050)]
     public class SavedInputHistory : DataContainer
     {
         /// <summary>
         /// The list starts empty and is never null after construction, though the setter accepts
         /// any value, including null.
         /// </summary>
-        [global::HashAttribute(-1528647864)]
-        [global::EbxFieldMetaAttribute((ushort)68, 24u, null, true, (ushort)115)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1528647864)]
+        [EbxFieldMetaAttribute((ushort)68, 24u, null, true, (ushort)115)]
+        [FieldIndexAttribute(0)]
         public List<CString> SavedInputFiles
         {
             get
@@ -31,9 +31,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-344910107)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-344910107)]
+        [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int HistoryCL
         {
             get
@@ -46,9 +46,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1109979143)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 36u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1109979143)]
+        [EbxFieldMetaAttribute((ushort)16643, 36u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public uint HistoryLimit
         {
             get
@@ -65,11 +65,11 @@ namespace Sdk.Ebx
         /// Transient annotation, so it is not part of the serialized fields; index -2 keeps it
         /// apart from the real field indices.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id
         {
             get

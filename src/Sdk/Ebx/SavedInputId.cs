@@ -5,14 +5,14 @@ namespace Sdk.Ebx
     /// <summary>
     /// Value type identifying a saved input run; equality and hashing use all six fields.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)48, "SavedInputsShared")]
-    [global::GuidAttribute("0cb8c555-14d2-bc77-e217-f55cf736466b")]
-    [global::HashAttribute(864007538)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)48, "SavedInputsShared")]
+    [GuidAttribute("0cb8c555-14d2-bc77-e217-f55cf736466b")]
+    [HashAttribute(864007538)]
     public class SavedInputId
     {
-        [global::HashAttribute(1311829619)]
-        [global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1311829619)]
+        [EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public CString Name
         {
             get
@@ -25,9 +25,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-679759790)]
-        [global::EbxFieldMetaAttribute((ushort)115, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-679759790)]
+        [EbxFieldMetaAttribute((ushort)115, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public CString BranchName
         {
             get
@@ -40,9 +40,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(626637644)]
-        [global::EbxFieldMetaAttribute((ushort)16723, 16u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(626637644)]
+        [EbxFieldMetaAttribute((ushort)16723, 16u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public Guid EbuildGui
         {
             get
@@ -55,9 +55,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(899388716)]
-        [global::EbxFieldMetaAttribute((ushort)16723, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(899388716)]
+        [EbxFieldMetaAttribute((ushort)16723, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public Guid MatchGuid
         {
             get
@@ -70,9 +70,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(49369492)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(49369492)]
+        [EbxFieldMetaAttribute((ushort)16517, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public SavedInputPlatform Platform
         {
             get
@@ -85,9 +85,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1125090573)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 52u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1125090573)]
+        [EbxFieldMetaAttribute((ushort)16627, 52u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int Changelist
         {
             get

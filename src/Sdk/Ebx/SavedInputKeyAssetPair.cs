@@ -4,14 +4,14 @@ namespace Sdk.Ebx
     /// Pairs a 64-bit key with a pointer to an AntAsset; two pairs are equal only when both the key
     /// and the pointer are equal.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "AnimationCore")]
-    [global::GuidAttribute("6e959c25-aede-86fd-cea6-1dd5d0403e7f")]
-    [global::HashAttribute(864219036)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "AnimationCore")]
+    [GuidAttribute("6e959c25-aede-86fd-cea6-1dd5d0403e7f")]
+    [HashAttribute(864219036)]
     public class SavedInputKeyAssetPair
     {
-        [global::HashAttribute(-632997922)]
-        [global::EbxFieldMetaAttribute((ushort)16659, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-632997922)]
+        [EbxFieldMetaAttribute((ushort)16659, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public long Key
         {
             get
@@ -24,10 +24,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1826907089)]
-        [global::EbxFieldMetaAttribute((ushort)49, 8u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public global::Sdk.PointerRef Asset
+        [HashAttribute(1826907089)]
+        [EbxFieldMetaAttribute((ushort)49, 8u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef Asset
         {
             get
             {
@@ -64,7 +64,7 @@ namespace Sdk.Ebx
 
         protected long _Key;
 
-        protected global::Sdk.PointerRef _Asset;
+        protected PointerRef _Asset;
 
         public SavedInputKeyAssetPair()
         {

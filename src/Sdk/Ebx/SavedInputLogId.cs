@@ -6,18 +6,18 @@ namespace Sdk.Ebx
     /// Identifies a log entry by its description, match, error guid and log type; all four take
     /// part in equality and in the hash.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)40, "SavedInputsShared")]
-    [global::GuidAttribute("45105784-d3c3-4230-82b2-130b0ba50563")]
-    [global::HashAttribute(-1068427578)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)40, "SavedInputsShared")]
+    [GuidAttribute("45105784-d3c3-4230-82b2-130b0ba50563")]
+    [HashAttribute(-1068427578)]
     public class SavedInputLogId
     {
         /// <summary>
         /// Serialized index 3 even though the field sits at offset 0; index and offset are
         /// independent.
         /// </summary>
-        [global::HashAttribute(585677261)]
-        [global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(585677261)]
+        [EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public CString Description
         {
             get
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(899388716)]
-        [global::EbxFieldMetaAttribute((ushort)16723, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(899388716)]
+        [EbxFieldMetaAttribute((ushort)16723, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public Guid MatchGuid
         {
             get
@@ -45,9 +45,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1581812374)]
-        [global::EbxFieldMetaAttribute((ushort)16723, 24u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1581812374)]
+        [EbxFieldMetaAttribute((ushort)16723, 24u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public Guid ErrGuid
         {
             get
@@ -60,9 +60,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1529418607)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1529418607)]
+        [EbxFieldMetaAttribute((ushort)16517, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public LogType LogType
         {
             get

@@ -6,17 +6,17 @@ namespace Sdk.Ebx
     /// <summary>
     /// Container for an ordered list of jump entries that describe a recipe.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "SavedInputsShared")]
-    [global::GuidAttribute("26816291-73ac-5045-da16-e6875552ce9c")]
-    [global::HashAttribute(1694630621)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "SavedInputsShared")]
+    [GuidAttribute("26816291-73ac-5045-da16-e6875552ce9c")]
+    [HashAttribute(1694630621)]
     public class SavedInputRecipe : DataContainer
     {
         /// <summary>
         /// The list starts empty; the order of the entries is kept as given in the list.
         /// </summary>
-        [global::HashAttribute(339342056)]
-        [global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.JumpInfo), true, (ushort)16418)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(339342056)]
+        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.JumpInfo), true, (ushort)16418)]
+        [FieldIndexAttribute(0)]
         public List<JumpInfo> Recipe
         {
             get
@@ -29,11 +29,11 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id
         {
             get

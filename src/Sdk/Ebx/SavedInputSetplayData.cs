@@ -3,17 +3,17 @@ namespace Sdk.Ebx
     /// <summary>
     /// Small value record of a setplay: its index, type and time.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "TORMETROGameplayGuiShared")]
-    [global::GuidAttribute("43c4a4fc-d8b5-afde-1f90-0d3837628579")]
-    [global::HashAttribute(23020169)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)12, "TORMETROGameplayGuiShared")]
+    [GuidAttribute("43c4a4fc-d8b5-afde-1f90-0d3837628579")]
+    [HashAttribute(23020169)]
     public class SavedInputSetplayData
     {
         /// <summary>
         /// Index 2 sits at offset 0; serialized order is type, time, index.
         /// </summary>
-        [global::HashAttribute(2121950311)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(2121950311)]
+        [EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public uint SetplayIndex
         {
             get
@@ -26,9 +26,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-648426393)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 4u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-648426393)]
+        [EbxFieldMetaAttribute((ushort)16627, 4u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public int SetplayType
         {
             get
@@ -41,9 +41,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-198945337)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-198945337)]
+        [EbxFieldMetaAttribute((ushort)16627, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int SetplayTime
         {
             get

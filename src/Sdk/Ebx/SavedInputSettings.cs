@@ -3,17 +3,17 @@ namespace Sdk.Ebx
     /// <summary>
     /// System settings for input jumping and desync checks.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "SavedInputs")]
-    [global::GuidAttribute("90cb562e-2bd6-1908-1384-f25959013c57")]
-    [global::HashAttribute(-402814861)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "SavedInputs")]
+    [GuidAttribute("90cb562e-2bd6-1908-1384-f25959013c57")]
+    [HashAttribute(-402814861)]
     public class SavedInputSettings : SystemSettings
     {
         /// <summary>
         /// Unsigned, so a negative buffer cannot be configured; zero is allowed.
         /// </summary>
-        [global::HashAttribute(1079312168)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1079312168)]
+        [EbxFieldMetaAttribute((ushort)16643, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public uint JumpBackwardFrameBuffer
         {
             get
@@ -29,9 +29,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// A bool at offset 36 right after the uint at 32.
         /// </summary>
-        [global::HashAttribute(746356783)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 36u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(746356783)]
+        [EbxFieldMetaAttribute((ushort)16547, 36u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public bool AssertOnDesync
         {
             get

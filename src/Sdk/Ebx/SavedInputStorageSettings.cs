@@ -3,17 +3,17 @@ namespace Sdk.Ebx
     /// <summary>
     /// Storage settings that pick the compression codec.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "SavedInputsStorage")]
-    [global::GuidAttribute("b4248051-1a56-26c0-4dee-5bdc157c1a0e")]
-    [global::HashAttribute(1965952124)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "SavedInputsStorage")]
+    [GuidAttribute("b4248051-1a56-26c0-4dee-5bdc157c1a0e")]
+    [HashAttribute(1965952124)]
     public class SavedInputStorageSettings : SystemSettings
     {
         /// <summary>
         /// An enum stored at offset 32.
         /// </summary>
-        [global::HashAttribute(-1485764011)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1485764011)]
+        [EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public SavedInputCompressionCodec Codec
         {
             get

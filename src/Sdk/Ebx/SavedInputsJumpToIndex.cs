@@ -3,14 +3,14 @@ namespace Sdk.Ebx
     /// <summary>
     /// Wraps a single signed index, so negative values can be stored.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "SavedInputsShared")]
-    [global::GuidAttribute("7ed0eec7-28c3-9ecc-8c55-65ad4b198993")]
-    [global::HashAttribute(-1741303116)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)4, "SavedInputsShared")]
+    [GuidAttribute("7ed0eec7-28c3-9ecc-8c55-65ad4b198993")]
+    [HashAttribute(-1741303116)]
     public class SavedInputsJumpToIndex
     {
-        [global::HashAttribute(-403637590)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-403637590)]
+        [EbxFieldMetaAttribute((ushort)16627, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public int Index
         {
             get

@@ -3,15 +3,15 @@ namespace Sdk.Ebx
     /// <summary>
     /// Event that carries a pointer to a context DataContainer.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SavedInputsShared")]
-    [global::GuidAttribute("516b2ca6-d3af-fe2c-a5b2-fd74e9167523")]
-    [global::HashAttribute(-1196184656)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SavedInputsShared")]
+    [GuidAttribute("516b2ca6-d3af-fe2c-a5b2-fd74e9167523")]
+    [HashAttribute(-1196184656)]
     public class SavedInputsLoadComplete
     {
-        [global::HashAttribute(832382612)]
-        [global::EbxFieldMetaAttribute((ushort)49, 0u, typeof(global::Sdk.Ebx.DataContainer), false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
-        public global::Sdk.PointerRef ContextData
+        [HashAttribute(832382612)]
+        [EbxFieldMetaAttribute((ushort)49, 0u, typeof(global::Sdk.Ebx.DataContainer), false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public PointerRef ContextData
         {
             get
             {
@@ -40,7 +40,7 @@ namespace Sdk.Ebx
             return unchecked(-2128831035 * 16777619) ^ ContextData.GetHashCode();
         }
 
-        protected global::Sdk.PointerRef _ContextData;
+        protected PointerRef _ContextData;
 
         public SavedInputsLoadComplete()
         {

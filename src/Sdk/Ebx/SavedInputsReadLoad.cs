@@ -3,14 +3,14 @@ namespace Sdk.Ebx
     /// <summary>
     /// Load request naming a saved input file and a recipe file.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SavedInputsShared")]
-    [global::GuidAttribute("d78c9ecd-1c24-e7ea-119b-7fb930ada49a")]
-    [global::HashAttribute(649349855)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SavedInputsShared")]
+    [GuidAttribute("d78c9ecd-1c24-e7ea-119b-7fb930ada49a")]
+    [HashAttribute(649349855)]
     public class SavedInputsReadLoad
     {
-        [global::HashAttribute(-565239792)]
-        [global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-565239792)]
+        [EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public CString Filename
         {
             get
@@ -23,9 +23,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(147850242)]
-        [global::EbxFieldMetaAttribute((ushort)115, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(147850242)]
+        [EbxFieldMetaAttribute((ushort)115, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public CString RecipeFilename
         {
             get

@@ -3,14 +3,14 @@ namespace Sdk.Ebx
     /// <summary>
     /// Request to save a recipe under the given file name.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SavedInputsShared")]
-    [global::GuidAttribute("cd355d16-4728-6758-092d-a67f9769f14e")]
-    [global::HashAttribute(-955387279)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SavedInputsShared")]
+    [GuidAttribute("cd355d16-4728-6758-092d-a67f9769f14e")]
+    [HashAttribute(-955387279)]
     public class SavedInputsSaveRecipe
     {
-        [global::HashAttribute(-565239792)]
-        [global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-565239792)]
+        [EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public CString Filename
         {
             get

@@ -3,15 +3,15 @@ namespace Sdk.Ebx
     /// <summary>
     /// Event that carries the write context as a DataContainer pointer.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SavedInputsShared")]
-    [global::GuidAttribute("0f19d6d5-11b2-5e20-7645-5b02a1e4106c")]
-    [global::HashAttribute(205196234)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SavedInputsShared")]
+    [GuidAttribute("0f19d6d5-11b2-5e20-7645-5b02a1e4106c")]
+    [HashAttribute(205196234)]
     public class SavedInputsWriteContext
     {
-        [global::HashAttribute(1593681019)]
-        [global::EbxFieldMetaAttribute((ushort)49, 0u, typeof(global::Sdk.Ebx.DataContainer), false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
-        public global::Sdk.PointerRef Context
+        [HashAttribute(1593681019)]
+        [EbxFieldMetaAttribute((ushort)49, 0u, typeof(global::Sdk.Ebx.DataContainer), false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public PointerRef Context
         {
             get
             {
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
             return unchecked(-2128831035 * 16777619) ^ Context.GetHashCode();
         }
 
-        protected global::Sdk.PointerRef _Context;
+        protected PointerRef _Context;
 
         public SavedInputsWriteContext()
         {

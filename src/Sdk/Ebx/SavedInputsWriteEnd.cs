@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Marker type with no fields.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "SavedInputsShared")]
-    [global::GuidAttribute("b663f988-635b-da33-487e-71632f374590")]
-    [global::HashAttribute(112191773)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "SavedInputsShared")]
+    [GuidAttribute("b663f988-635b-da33-487e-71632f374590")]
+    [HashAttribute(112191773)]
     public class SavedInputsWriteEnd
     {
         public SavedInputsWriteEnd()

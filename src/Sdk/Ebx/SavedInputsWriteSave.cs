@@ -3,14 +3,14 @@ namespace Sdk.Ebx
     /// <summary>
     /// Save request identified only by its file name.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SavedInputsShared")]
-    [global::GuidAttribute("6fefabdf-ee8b-9634-bd9d-1de67cf7dea7")]
-    [global::HashAttribute(-169776481)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SavedInputsShared")]
+    [GuidAttribute("6fefabdf-ee8b-9634-bd9d-1de67cf7dea7")]
+    [HashAttribute(-169776481)]
     public class SavedInputsWriteSave
     {
-        [global::HashAttribute(-565239792)]
-        [global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-565239792)]
+        [EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public CString Filename
         {
             get

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Values are stored as int in asset data, so renumbering a member changes how existing assets
     /// load.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
-    [global::GuidAttribute("9a252e43-23e2-be86-b6a9-e676bd5eeebb")]
-    [global::HashAttribute(-1504818549)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
+    [GuidAttribute("9a252e43-23e2-be86-b6a9-e676bd5eeebb")]
+    [HashAttribute(-1504818549)]
     public enum ScalarNodePropertyEditor : int {
         Standard = 0,
         Slider = 1,

@@ -10,9 +10,9 @@ namespace Sdk.Ebx
 	[HashAttribute(1392250449)]
 	public class ScaleTransformLayerData : TransformLayerData
 	{
-		protected Sdk.PointerRef _ScaleZ;
-		protected Sdk.PointerRef _ScaleX;
-		protected Sdk.PointerRef _ScaleY;
+		protected PointerRef _ScaleZ;
+		protected PointerRef _ScaleX;
+		protected PointerRef _ScaleY;
 		protected bool _IsUniform;
 
 		/// <summary>
@@ -22,17 +22,17 @@ namespace Sdk.Ebx
 		[HashAttribute(-1717766115)]
 		[EbxFieldMetaAttribute(49, 44, typeof(FloatTrackData), false, 0)]
 		[FieldIndexAttribute(14)]
-		public Sdk.PointerRef ScaleZ { get => _ScaleZ; set => _ScaleZ = value; }
+		public PointerRef ScaleZ { get => _ScaleZ; set => _ScaleZ = value; }
 
 		[HashAttribute(-1537496471)]
 		[EbxFieldMetaAttribute(49, 48, typeof(FloatTrackData), false, 0)]
 		[FieldIndexAttribute(12)]
-		public Sdk.PointerRef ScaleX { get => _ScaleX; set => _ScaleX = value; }
+		public PointerRef ScaleX { get => _ScaleX; set => _ScaleX = value; }
 
 		[HashAttribute(-1574213942)]
 		[EbxFieldMetaAttribute(49, 52, typeof(FloatTrackData), false, 0)]
 		[FieldIndexAttribute(13)]
-		public Sdk.PointerRef ScaleY { get => _ScaleY; set => _ScaleY = value; }
+		public PointerRef ScaleY { get => _ScaleY; set => _ScaleY = value; }
 
 		/// <summary>
 		/// The flag follows the three 4-byte pointers, which occupy offsets 44 to 55.

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Stored as int in asset data, so members must keep their numbers when others are added.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationMotionSynthesis")]
-    [global::GuidAttribute("e394ed1c-8fa2-44e0-9cca-0e6b37aceff2")]
-    [global::HashAttribute(-228478957)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationMotionSynthesis")]
+    [GuidAttribute("e394ed1c-8fa2-44e0-9cca-0e6b37aceff2")]
+    [HashAttribute(-228478957)]
     public enum ScaleUnit : int {
         ScaleUnit_Centimeters = 0,
         ScaleUnit_Meters = 1,

@@ -5,39 +5,39 @@ namespace Sdk.Ebx {
 	/// A plain data type with no base class, so its field offsets start at 0. The two floats fill
 	/// bytes 0 to 7, and the two pointers fill bytes 8 to 23.
 	/// </summary>
-	[global::EbxClassMetaAttribute(32, 8, 16, "AnimationCharacterInteraction")]
-	[global::GuidAttribute("e2988858-c917-590e-3eb4-fca9c79570d9")]
-	[global::TypeInfoGuidAttribute("590ec917-b43e-a9fc-c795-70d9398bef50")]
-	[global::HashAttribute(91518049)]
+	[EbxClassMetaAttribute(32, 8, 16, "AnimationCharacterInteraction")]
+	[GuidAttribute("e2988858-c917-590e-3eb4-fca9c79570d9")]
+	[TypeInfoGuidAttribute("590ec917-b43e-a9fc-c795-70d9398bef50")]
+	[HashAttribute(91518049)]
 	public class ScenarioAlignmentDriverSlotData {
-		[global::HashAttribute(1150278273)]
-		[global::EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1150278273)]
+		[EbxFieldMetaAttribute(16691, 0u, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public float TranslationWeight {
 			get { return this._TranslationWeight; }
 			set { this._TranslationWeight = value; }
 		}
 		
-		[global::HashAttribute(1301498020)]
-		[global::EbxFieldMetaAttribute(16691, 4u, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1301498020)]
+		[EbxFieldMetaAttribute(16691, 4u, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public float FacingWeight {
 			get { return this._FacingWeight; }
 			set { this._FacingWeight = value; }
 		}
 		
-		[global::HashAttribute(165954136)]
-		[global::EbxFieldMetaAttribute(49, 8u, typeof(AntAsset), false, 0)]
-		[global::FieldIndexAttribute(2)]
-		public Sdk.PointerRef TranslationWeightScale {
+		[HashAttribute(165954136)]
+		[EbxFieldMetaAttribute(49, 8u, typeof(AntAsset), false, 0)]
+		[FieldIndexAttribute(2)]
+		public PointerRef TranslationWeightScale {
 			get { return this._TranslationWeightScale; }
 			set { this._TranslationWeightScale = value; }
 		}
 		
-		[global::HashAttribute(-791940700)]
-		[global::EbxFieldMetaAttribute(49, 16u, typeof(AntAsset), false, 0)]
-		[global::FieldIndexAttribute(3)]
-		public Sdk.PointerRef FacingWeightScale {
+		[HashAttribute(-791940700)]
+		[EbxFieldMetaAttribute(49, 16u, typeof(AntAsset), false, 0)]
+		[FieldIndexAttribute(3)]
+		public PointerRef FacingWeightScale {
 			get { return this._FacingWeightScale; }
 			set { this._FacingWeightScale = value; }
 		}
@@ -76,8 +76,8 @@ namespace Sdk.Ebx {
 		
 		protected float _FacingWeight;
 		
-		protected Sdk.PointerRef _TranslationWeightScale;
+		protected PointerRef _TranslationWeightScale;
 		
-		protected Sdk.PointerRef _FacingWeightScale;
+		protected PointerRef _FacingWeightScale;
 	}
 }

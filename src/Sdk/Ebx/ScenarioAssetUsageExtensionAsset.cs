@@ -23,7 +23,7 @@ namespace Sdk.Ebx
             }
         }
         
-        protected Sdk.PointerRef _AssetUsageTracker;
+        protected PointerRef _AssetUsageTracker;
         
         /// <summary>
         /// The float sits at 0x38 after the 8-byte pointer at 0x30; no sign or range check is made

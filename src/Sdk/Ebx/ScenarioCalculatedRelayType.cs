@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Values are saved as int in asset files, so each existing member must keep its number.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
-    [global::GuidAttribute("d67a9da9-0675-633c-6939-4cd5cc01f9fb")]
-    [global::HashAttribute(1375032235)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [GuidAttribute("d67a9da9-0675-633c-6939-4cd5cc01f9fb")]
+    [HashAttribute(1375032235)]
     public enum ScenarioCalculatedRelayType : int {
         ScenarioCalculatedRelayType_None = 0,
         ScenarioCalculatedRelayType_Speed = 1,

@@ -13,10 +13,10 @@ namespace Sdk.Ebx {
     /// 0x38 to 0x3C after a four-byte uint, 0x46 to 0x47 after a byte. Adding, removing or retyping
     /// a field therefore leaves every later entry out of step unless those entries are updated too.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)0x0030, (byte)0x08, (ushort)0x0030, "AnimationCharacterInteraction")]
-    [global::TypeInfoGuidAttribute("62fc2d6d-277c-a856-edfb-430a8b1bad61")]
-    [global::GuidAttribute("16603be4-2d6d-62fc-7c27-56a8edfb430a")]
-    [global::HashAttribute(-702395266)]
+    [EbxClassMetaAttribute((ushort)0x0030, (byte)0x08, (ushort)0x0030, "AnimationCharacterInteraction")]
+    [TypeInfoGuidAttribute("62fc2d6d-277c-a856-edfb-430a8b1bad61")]
+    [GuidAttribute("16603be4-2d6d-62fc-7c27-56a8edfb430a")]
+    [HashAttribute(-702395266)]
     public class ScenarioControllerEntryAsset : AntAsset
     {
         #region Fields
@@ -52,10 +52,10 @@ namespace Sdk.Ebx {
         /// This is the only field whose metadata names a referenced type, ScenarioControllerAsset;
         /// the others pass null there.
         /// </summary>
-        [global::HashAttribute(-263810995)]
-        [global::EbxFieldMetaAttribute((ushort)0x0031, 0x28, typeof(Sdk.Ebx.ScenarioControllerAsset), false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef DefaultScenarioController
+        [HashAttribute(-263810995)]
+        [EbxFieldMetaAttribute((ushort)0x0031, 0x28, typeof(Sdk.Ebx.ScenarioControllerAsset), false, (ushort)0x0000)]
+        [FieldIndexAttribute(1)]
+        public PointerRef DefaultScenarioController
         {
             get
             {
@@ -72,9 +72,9 @@ namespace Sdk.Ebx {
         /// repeats the code the byte fields use as their first. The getter hands out the stored
         /// list itself, so callers edit it in place.
         /// </summary>
-        [global::HashAttribute(-1676401910)]
-        [global::EbxFieldMetaAttribute((ushort)0x0044, 0x30, null, true, (ushort)0x40C3)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1676401910)]
+        [EbxFieldMetaAttribute((ushort)0x0044, 0x30, null, true, (ushort)0x40C3)]
+        [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<byte> CombinedSlotMapping
         {
             get
@@ -87,9 +87,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-178830987)]
-        [global::EbxFieldMetaAttribute((ushort)0x4103, 0x38, null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-178830987)]
+        [EbxFieldMetaAttribute((ushort)0x4103, 0x38, null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(3)]
         public uint OptionalSlotsMask
         {
             get
@@ -102,9 +102,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-609130914)]
-        [global::EbxFieldMetaAttribute((ushort)0x4103, 0x3C, null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-609130914)]
+        [EbxFieldMetaAttribute((ushort)0x4103, 0x3C, null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(4)]
         public uint ValidStartSlotsMask
         {
             get
@@ -121,9 +121,9 @@ namespace Sdk.Ebx {
         /// The setters accept any value; nothing here keeps EntryRangeStart at or below
         /// EntryRangeEnd, or EntryRangeIndex within them.
         /// </summary>
-        [global::HashAttribute(-1747574530)]
-        [global::EbxFieldMetaAttribute((ushort)0x40E3, 0x40, null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1747574530)]
+        [EbxFieldMetaAttribute((ushort)0x40E3, 0x40, null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(5)]
         public ushort EntryRangeStart
         {
             get
@@ -136,9 +136,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1226037100)]
-        [global::EbxFieldMetaAttribute((ushort)0x40E3, 0x42, null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1226037100)]
+        [EbxFieldMetaAttribute((ushort)0x40E3, 0x42, null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(6)]
         public ushort EntryRangeEnd
         {
             get
@@ -151,9 +151,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(522852259)]
-        [global::EbxFieldMetaAttribute((ushort)0x40E3, 0x44, null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(522852259)]
+        [EbxFieldMetaAttribute((ushort)0x40E3, 0x44, null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(7)]
         public ushort EntryRangeIndex
         {
             get
@@ -166,9 +166,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(562403128)]
-        [global::EbxFieldMetaAttribute((ushort)0x40C3, 0x46, null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(562403128)]
+        [EbxFieldMetaAttribute((ushort)0x40C3, 0x46, null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(8)]
         public byte IndividualSlotMappingSize
         {
             get
@@ -181,9 +181,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1546160748)]
-        [global::EbxFieldMetaAttribute((ushort)0x40C3, 0x47, null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1546160748)]
+        [EbxFieldMetaAttribute((ushort)0x40C3, 0x47, null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(9)]
         public byte InternalScenarioGhostSlotIdU8
         {
             get
@@ -196,9 +196,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(2077000490)]
-        [global::EbxFieldMetaAttribute((ushort)0x40A3, 0x48, null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(2077000490)]
+        [EbxFieldMetaAttribute((ushort)0x40A3, 0x48, null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(10)]
         public bool GhostSlotShouldStartAsGhost
         {
             get

@@ -23,7 +23,7 @@ namespace Sdk.Ebx
             }
         }
         
-        protected Sdk.PointerRef _BankPointerAsset;
+        protected PointerRef _BankPointerAsset;
         
         [Hash(1173569799)]
         [EbxFieldMeta((ushort)0X31, (uint)0X38, typeof(ProxyBankAsset), false, 0)]
@@ -37,6 +37,6 @@ namespace Sdk.Ebx
             }
         }
         
-        protected Sdk.PointerRef _DefaultProxyBankAsset;
+        protected PointerRef _DefaultProxyBankAsset;
     }
 }

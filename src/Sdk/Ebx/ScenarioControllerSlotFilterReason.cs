@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Stored as int; new reasons belong before NUM so NUM stays equal to the reason count.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
-    [global::GuidAttribute("25605e94-5bd4-6015-2279-830e0be51d41")]
-    [global::HashAttribute(-1794131505)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [GuidAttribute("25605e94-5bd4-6015-2279-830e0be51d41")]
+    [HashAttribute(-1794131505)]
     public enum ScenarioControllerSlotFilterReason : int {
         ScenarioControllerSlotFilterReason_None = 0,
         ScenarioControllerSlotFilterReason_Unsupported = 1,

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Values are persisted as int; keep existing numbers so stored or logged reasons keep their
     /// meaning.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
-    [global::GuidAttribute("50fe1541-3cb2-d032-e2d5-97ee2c96e730")]
-    [global::HashAttribute(-635130095)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [GuidAttribute("50fe1541-3cb2-d032-e2d5-97ee2c96e730")]
+    [HashAttribute(-635130095)]
     public enum ScenarioDeactivateReason : int {
         ScenarioDeactivateReason_None = 0,
         ScenarioDeactivateReason_Unknown = 1,

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Options are single bits (1, 2, 4) so they can be OR-combined; None is 0 and sets no bits.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
-    [global::GuidAttribute("23efaa18-3491-c392-a53a-f49c40b41dde")]
-    [global::HashAttribute(-1050601971)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [GuidAttribute("23efaa18-3491-c392-a53a-f49c40b41dde")]
+    [HashAttribute(-1050601971)]
     public enum ScenarioDetailOption : int {
         ScenarioDetailOption_None = 0,
         ScenarioDetailOption_WithColorCodes = 1,

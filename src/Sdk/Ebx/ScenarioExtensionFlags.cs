@@ -2,10 +2,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Each flag is one distinct bit from 1 up to 2048, so any set of flags fits into one int.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)28800, (byte)8, (ushort)4, "AnimationCharacterInteraction")]
-    [global::GuidAttribute("713c4002-6b2b-a460-6453-1c8761fc4294")]
-    [global::TypeInfoGuidAttribute("a4606b2b-5364-871c-61fc-42943234f633")]
-    [global::HashAttribute(925795740)]
+    [EbxClassMetaAttribute((ushort)28800, (byte)8, (ushort)4, "AnimationCharacterInteraction")]
+    [GuidAttribute("713c4002-6b2b-a460-6453-1c8761fc4294")]
+    [TypeInfoGuidAttribute("a4606b2b-5364-871c-61fc-42943234f633")]
+    [HashAttribute(925795740)]
     public enum ScenarioExtensionFlags : int {
         /// <summary>
         /// None is 0 and sets no bits, so combining it with other flags changes nothing.

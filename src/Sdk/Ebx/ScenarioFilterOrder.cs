@@ -2,10 +2,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Each name lists sort keys from first to last; 3 keys give 3! = 6 orders, which matches NUM.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationCharacterInteraction")]
-    [global::GuidAttribute("487309b5-393a-a601-4d09-0459279347d6")]
-    [global::TypeInfoGuidAttribute("a601393a-094d-5904-2793-47d651cd6372")]
-    [global::HashAttribute(-1846903473)]
+    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "AnimationCharacterInteraction")]
+    [GuidAttribute("487309b5-393a-a601-4d09-0459279347d6")]
+    [TypeInfoGuidAttribute("a601393a-094d-5904-2793-47d651cd6372")]
+    [HashAttribute(-1846903473)]
     public enum ScenarioFilterOrder : int {
         ScenarioFilterOrder_Priority_Score_SlotCount = 0,
         ScenarioFilterOrder_Priority_SlotCount_Score = 1,

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Values are persisted as int; keep existing numbers fixed when adding reasons.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
-    [global::GuidAttribute("cf305c7c-9044-cb31-562b-d80bc218b2ed")]
-    [global::HashAttribute(1875737834)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [GuidAttribute("cf305c7c-9044-cb31-562b-d80bc218b2ed")]
+    [HashAttribute(1875737834)]
     public enum ScenarioFilterReason : int {
         ScenarioFilterReason_None = 0,
         ScenarioFilterReason_ParticipantCount = 1,

@@ -25,7 +25,7 @@ namespace Sdk.Ebx
             }
         }
         
-        protected Sdk.PointerRef _SourceGameState;
+        protected PointerRef _SourceGameState;
         
         [Hash(-674962241)]
         [EbxFieldMeta((ushort)0X31, (uint)8, typeof(AntAsset), false, 0)]
@@ -39,7 +39,7 @@ namespace Sdk.Ebx
             }
         }
         
-        protected Sdk.PointerRef _DestinationGameState;
+        protected PointerRef _DestinationGameState;
         
         [Hash(1978294516)]
         [EbxFieldMeta((ushort)0X4103, (uint)0X10, null, false, 0)]

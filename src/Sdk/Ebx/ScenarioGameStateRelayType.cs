@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// None takes 0, so every value sits one above the matching input type (Bool 1 here, 0 there).
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
-    [global::GuidAttribute("1172b4f1-26a6-211b-81e9-1b3971015c8e")]
-    [global::HashAttribute(856436374)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [GuidAttribute("1172b4f1-26a6-211b-81e9-1b3971015c8e")]
+    [HashAttribute(856436374)]
     public enum ScenarioGameStateRelayType : int {
         ScenarioGameStateRelayType_None = 0,
         ScenarioGameStateRelayType_Bool = 1,

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Values are persisted as int; keep existing numbers when adding tests.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
-    [global::GuidAttribute("d22806ac-3d3a-ed5e-caf7-a794d556210b")]
-    [global::HashAttribute(860686466)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [GuidAttribute("d22806ac-3d3a-ed5e-caf7-a794d556210b")]
+    [HashAttribute(860686466)]
     public enum ScenarioLinkTest : int {
         ScenarioLinkTest_Masters_Match = 0,
         ScenarioLinkTest_Scenarios_Match = 1,

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Persisted as int; Client is 0 and Server is 1.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
-    [global::GuidAttribute("4d674639-d7f3-0dea-49a1-277cee29abc0")]
-    [global::HashAttribute(-484644526)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [GuidAttribute("4d674639-d7f3-0dea-49a1-277cee29abc0")]
+    [HashAttribute(-484644526)]
     public enum ScenarioNetworkRealm : int {
         ScenarioNetworkRealm_Client = 0,
         ScenarioNetworkRealm_Server = 1,

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
-    [global::GuidAttribute("e70712f8-889c-a1dd-d395-e15c5fcd245f")]
-    [global::HashAttribute(456858372)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [GuidAttribute("e70712f8-889c-a1dd-d395-e15c5fcd245f")]
+    [HashAttribute(456858372)]
     public enum ScenarioQryRegFieldType : int {
         /// <summary>
         /// Invalid is 0, so a zero-initialised field type is invalid.

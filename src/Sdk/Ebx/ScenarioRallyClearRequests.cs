@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Stored as int; None is 0 and clears nothing.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
-    [global::GuidAttribute("c53b076c-e948-a745-624d-ec2fe64aba22")]
-    [global::HashAttribute(1547634079)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCharacterInteraction")]
+    [GuidAttribute("c53b076c-e948-a745-624d-ec2fe64aba22")]
+    [HashAttribute(1547634079)]
     public enum ScenarioRallyClearRequests : int {
         ScenarioRallyClearRequests_None = 0,
         ScenarioRallyClearRequests_SameScenario = 1,

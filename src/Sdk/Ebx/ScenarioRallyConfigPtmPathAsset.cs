@@ -7,44 +7,44 @@ namespace Sdk.Ebx {
 	/// EbxFieldMetaAttribute are read as a set, so a field added, removed or reordered must be
 	/// matched in every attribute that follows it.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x0031, 0x08, 0x0180, "AnimationCharacterInteraction")]
-	[global::GuidAttribute("b7e84cee-e0fb-7326-b447-20fe891fe7a5")]
-	[global::HashAttribute(-615819615)]
+	[EbxClassMetaAttribute(0x0031, 0x08, 0x0180, "AnimationCharacterInteraction")]
+	[GuidAttribute("b7e84cee-e0fb-7326-b447-20fe891fe7a5")]
+	[HashAttribute(-615819615)]
 	public class ScenarioRallyConfigPtmPathAsset : ScenarioRallyConfigAsset {
 		/// <summary>
 		/// These links are declared first. Their property offsets start at 0x0108 and step by 8 per
 		/// link, while the Single fields after them step by 4. Declaration order here follows the
 		/// offset order, not the property order alone.
 		/// </summary>
-		protected Sdk.PointerRef _CandidateMinInterceptSpeedOverride;
-		protected Sdk.PointerRef _CandidateMaxInterceptSpeedOverride;
-		protected Sdk.PointerRef _MaxSearchTicksRequiredSlotOverride;
-		protected Sdk.PointerRef _MaxAdditionalSearchTicksOptionalSlotOverride;
-		protected Sdk.PointerRef _CandidateIdealRallyDurationOverride;
-		protected Sdk.PointerRef _CandidateMinStartDistanceToMasterOverride;
-		protected Sdk.PointerRef _CandidateMaxStartDistanceToMasterOverride;
-		protected Sdk.PointerRef _CandidateFacingToleranceForInitialMasterOverrideOverride;
-		protected Sdk.PointerRef _GsDrivenInitialOverrides_ExpectedTicks;
-		protected Sdk.PointerRef _GsDrivenInitialOverrides_CandidatePosition;
-		protected Sdk.PointerRef _GsDrivenInitialOverrides_CandidateFacing;
-		protected Sdk.PointerRef _PathGeneration_Defer_ForceDeferral;
-		protected Sdk.PointerRef _RallyTicksRemainingToQueryForScenarioOverride;
-		protected Sdk.PointerRef _RallyTicksRemainingBeforeAbortingOverride;
-		protected Sdk.PointerRef _MinimumTicksRequiredToRallyOverride;
+		protected PointerRef _CandidateMinInterceptSpeedOverride;
+		protected PointerRef _CandidateMaxInterceptSpeedOverride;
+		protected PointerRef _MaxSearchTicksRequiredSlotOverride;
+		protected PointerRef _MaxAdditionalSearchTicksOptionalSlotOverride;
+		protected PointerRef _CandidateIdealRallyDurationOverride;
+		protected PointerRef _CandidateMinStartDistanceToMasterOverride;
+		protected PointerRef _CandidateMaxStartDistanceToMasterOverride;
+		protected PointerRef _CandidateFacingToleranceForInitialMasterOverrideOverride;
+		protected PointerRef _GsDrivenInitialOverrides_ExpectedTicks;
+		protected PointerRef _GsDrivenInitialOverrides_CandidatePosition;
+		protected PointerRef _GsDrivenInitialOverrides_CandidateFacing;
+		protected PointerRef _PathGeneration_Defer_ForceDeferral;
+		protected PointerRef _RallyTicksRemainingToQueryForScenarioOverride;
+		protected PointerRef _RallyTicksRemainingBeforeAbortingOverride;
+		protected PointerRef _MinimumTicksRequiredToRallyOverride;
 		/// <summary>
 		/// This is the only link typed to ScenarioRallyPathSolverBaseAsset. Every other link in
 		/// this block is typed to AntAsset in its field metadata.
 		/// </summary>
-		protected Sdk.PointerRef _PathSolverAsset;
-		protected Sdk.PointerRef _InterceptAngle_DesiredInterceptAngle;
-		protected Sdk.PointerRef _InterceptAngle_DesiredInterceptAngleUsingMasterRelativeTarget;
-		protected Sdk.PointerRef _InterceptAngle_OvershootToleranceOverride;
-		protected Sdk.PointerRef _InterceptAngle_UndershootToleranceOverride;
-		protected Sdk.PointerRef _InterceptAngle_MinimumToleranceOverride;
-		protected Sdk.PointerRef _InterceptAngle_IsBehindAngleRangeOverride;
-		protected Sdk.PointerRef _AngleToMasterDelta_OvershootToleranceOverride;
-		protected Sdk.PointerRef _AngleToMasterDelta_UndershootToleranceOverride;
-		protected Sdk.PointerRef _AngleToMasterDelta_MinimumToleranceOverride;
+		protected PointerRef _PathSolverAsset;
+		protected PointerRef _InterceptAngle_DesiredInterceptAngle;
+		protected PointerRef _InterceptAngle_DesiredInterceptAngleUsingMasterRelativeTarget;
+		protected PointerRef _InterceptAngle_OvershootToleranceOverride;
+		protected PointerRef _InterceptAngle_UndershootToleranceOverride;
+		protected PointerRef _InterceptAngle_MinimumToleranceOverride;
+		protected PointerRef _InterceptAngle_IsBehindAngleRangeOverride;
+		protected PointerRef _AngleToMasterDelta_OvershootToleranceOverride;
+		protected PointerRef _AngleToMasterDelta_UndershootToleranceOverride;
+		protected PointerRef _AngleToMasterDelta_MinimumToleranceOverride;
 
 		/// <summary>
 		/// The value fields follow the links. Their offsets keep rising from 0x01D0, so each
@@ -119,10 +119,10 @@ namespace Sdk.Ebx {
 		/// Each override link sits beside a plain value of similar name. The link is stored
 		/// independently, and nothing in this type decides which of the two wins.
 		/// </summary>
-		[global::HashAttribute(147072380)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x0108, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
-		[global::FieldIndexAttribute(41)]
-		public Sdk.PointerRef CandidateMinInterceptSpeedOverride {
+		[HashAttribute(147072380)]
+		[EbxFieldMetaAttribute(0x0031, 0x0108, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
+		[FieldIndexAttribute(41)]
+		public PointerRef CandidateMinInterceptSpeedOverride {
 			get {
 				return _CandidateMinInterceptSpeedOverride;
 			}
@@ -131,10 +131,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-918608576)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x0110, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
-		[global::FieldIndexAttribute(42)]
-		public Sdk.PointerRef CandidateMaxInterceptSpeedOverride {
+		[HashAttribute(-918608576)]
+		[EbxFieldMetaAttribute(0x0031, 0x0110, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
+		[FieldIndexAttribute(42)]
+		public PointerRef CandidateMaxInterceptSpeedOverride {
 			get {
 				return _CandidateMaxInterceptSpeedOverride;
 			}
@@ -143,10 +143,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1800677287)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x0118, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
-		[global::FieldIndexAttribute(43)]
-		public Sdk.PointerRef MaxSearchTicksRequiredSlotOverride {
+		[HashAttribute(-1800677287)]
+		[EbxFieldMetaAttribute(0x0031, 0x0118, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
+		[FieldIndexAttribute(43)]
+		public PointerRef MaxSearchTicksRequiredSlotOverride {
 			get {
 				return _MaxSearchTicksRequiredSlotOverride;
 			}
@@ -155,10 +155,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-764731825)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x0120, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
-		[global::FieldIndexAttribute(44)]
-		public Sdk.PointerRef MaxAdditionalSearchTicksOptionalSlotOverride {
+		[HashAttribute(-764731825)]
+		[EbxFieldMetaAttribute(0x0031, 0x0120, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
+		[FieldIndexAttribute(44)]
+		public PointerRef MaxAdditionalSearchTicksOptionalSlotOverride {
 			get {
 				return _MaxAdditionalSearchTicksOptionalSlotOverride;
 			}
@@ -167,10 +167,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(252972682)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x0128, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
-		[global::FieldIndexAttribute(45)]
-		public Sdk.PointerRef CandidateIdealRallyDurationOverride {
+		[HashAttribute(252972682)]
+		[EbxFieldMetaAttribute(0x0031, 0x0128, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
+		[FieldIndexAttribute(45)]
+		public PointerRef CandidateIdealRallyDurationOverride {
 			get {
 				return _CandidateIdealRallyDurationOverride;
 			}
@@ -183,10 +183,10 @@ namespace Sdk.Ebx {
 		/// This pairs with CandidateMaxStartDistanceToMasterOverride. The setters do not enforce
 		/// min not exceeding max, for the links or for the plain distances.
 		/// </summary>
-		[global::HashAttribute(-641451968)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x0130, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
-		[global::FieldIndexAttribute(46)]
-		public Sdk.PointerRef CandidateMinStartDistanceToMasterOverride {
+		[HashAttribute(-641451968)]
+		[EbxFieldMetaAttribute(0x0031, 0x0130, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
+		[FieldIndexAttribute(46)]
+		public PointerRef CandidateMinStartDistanceToMasterOverride {
 			get {
 				return _CandidateMinStartDistanceToMasterOverride;
 			}
@@ -195,10 +195,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(2012532161)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x0138, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
-		[global::FieldIndexAttribute(47)]
-		public Sdk.PointerRef CandidateMaxStartDistanceToMasterOverride {
+		[HashAttribute(2012532161)]
+		[EbxFieldMetaAttribute(0x0031, 0x0138, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
+		[FieldIndexAttribute(47)]
+		public PointerRef CandidateMaxStartDistanceToMasterOverride {
 			get {
 				return _CandidateMaxStartDistanceToMasterOverride;
 			}
@@ -207,10 +207,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1552388619)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x0140, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
-		[global::FieldIndexAttribute(48)]
-		public Sdk.PointerRef CandidateFacingToleranceForInitialMasterOverrideOverride {
+		[HashAttribute(1552388619)]
+		[EbxFieldMetaAttribute(0x0031, 0x0140, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
+		[FieldIndexAttribute(48)]
+		public PointerRef CandidateFacingToleranceForInitialMasterOverrideOverride {
 			get {
 				return _CandidateFacingToleranceForInitialMasterOverrideOverride;
 			}
@@ -223,10 +223,10 @@ namespace Sdk.Ebx {
 		/// The three GsDrivenInitialOverrides links share a name prefix but are stored as three
 		/// independent links, each typed to AntAsset.
 		/// </summary>
-		[global::HashAttribute(108550783)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x0148, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
-		[global::FieldIndexAttribute(49)]
-		public Sdk.PointerRef GsDrivenInitialOverrides_ExpectedTicks {
+		[HashAttribute(108550783)]
+		[EbxFieldMetaAttribute(0x0031, 0x0148, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
+		[FieldIndexAttribute(49)]
+		public PointerRef GsDrivenInitialOverrides_ExpectedTicks {
 			get {
 				return _GsDrivenInitialOverrides_ExpectedTicks;
 			}
@@ -235,10 +235,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(2044902781)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x0150, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
-		[global::FieldIndexAttribute(50)]
-		public Sdk.PointerRef GsDrivenInitialOverrides_CandidatePosition {
+		[HashAttribute(2044902781)]
+		[EbxFieldMetaAttribute(0x0031, 0x0150, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
+		[FieldIndexAttribute(50)]
+		public PointerRef GsDrivenInitialOverrides_CandidatePosition {
 			get {
 				return _GsDrivenInitialOverrides_CandidatePosition;
 			}
@@ -247,10 +247,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-966516723)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x0158, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
-		[global::FieldIndexAttribute(51)]
-		public Sdk.PointerRef GsDrivenInitialOverrides_CandidateFacing {
+		[HashAttribute(-966516723)]
+		[EbxFieldMetaAttribute(0x0031, 0x0158, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
+		[FieldIndexAttribute(51)]
+		public PointerRef GsDrivenInitialOverrides_CandidateFacing {
 			get {
 				return _GsDrivenInitialOverrides_CandidateFacing;
 			}
@@ -263,10 +263,10 @@ namespace Sdk.Ebx {
 		/// This is a link, not a bool, even though the name reads like a switch. Its plain
 		/// counterpart PathGeneration_Defer_EnableIfNotClosingOnMaster is a separate bool.
 		/// </summary>
-		[global::HashAttribute(-1072174214)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x0160, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
-		[global::FieldIndexAttribute(52)]
-		public Sdk.PointerRef PathGeneration_Defer_ForceDeferral {
+		[HashAttribute(-1072174214)]
+		[EbxFieldMetaAttribute(0x0031, 0x0160, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
+		[FieldIndexAttribute(52)]
+		public PointerRef PathGeneration_Defer_ForceDeferral {
 			get {
 				return _PathGeneration_Defer_ForceDeferral;
 			}
@@ -275,10 +275,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1262146377)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x0168, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
-		[global::FieldIndexAttribute(53)]
-		public Sdk.PointerRef RallyTicksRemainingToQueryForScenarioOverride {
+		[HashAttribute(-1262146377)]
+		[EbxFieldMetaAttribute(0x0031, 0x0168, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
+		[FieldIndexAttribute(53)]
+		public PointerRef RallyTicksRemainingToQueryForScenarioOverride {
 			get {
 				return _RallyTicksRemainingToQueryForScenarioOverride;
 			}
@@ -287,10 +287,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1568917828)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x0170, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
-		[global::FieldIndexAttribute(54)]
-		public Sdk.PointerRef RallyTicksRemainingBeforeAbortingOverride {
+		[HashAttribute(1568917828)]
+		[EbxFieldMetaAttribute(0x0031, 0x0170, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
+		[FieldIndexAttribute(54)]
+		public PointerRef RallyTicksRemainingBeforeAbortingOverride {
 			get {
 				return _RallyTicksRemainingBeforeAbortingOverride;
 			}
@@ -299,10 +299,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-2040857314)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x0178, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
-		[global::FieldIndexAttribute(55)]
-		public Sdk.PointerRef MinimumTicksRequiredToRallyOverride {
+		[HashAttribute(-2040857314)]
+		[EbxFieldMetaAttribute(0x0031, 0x0178, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
+		[FieldIndexAttribute(55)]
+		public PointerRef MinimumTicksRequiredToRallyOverride {
 			get {
 				return _MinimumTicksRequiredToRallyOverride;
 			}
@@ -311,10 +311,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-71417176)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x0180, typeof(global::Sdk.Ebx.ScenarioRallyPathSolverBaseAsset), false, 0x0)]
-		[global::FieldIndexAttribute(56)]
-		public Sdk.PointerRef PathSolverAsset {
+		[HashAttribute(-71417176)]
+		[EbxFieldMetaAttribute(0x0031, 0x0180, typeof(global::Sdk.Ebx.ScenarioRallyPathSolverBaseAsset), false, 0x0)]
+		[FieldIndexAttribute(56)]
+		public PointerRef PathSolverAsset {
 			get {
 				return _PathSolverAsset;
 			}
@@ -327,10 +327,10 @@ namespace Sdk.Ebx {
 		/// The two desired-angle values exist only as links. No plain Single fallback field is
 		/// declared for them in this type.
 		/// </summary>
-		[global::HashAttribute(-331079845)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x0188, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
-		[global::FieldIndexAttribute(57)]
-		public Sdk.PointerRef InterceptAngle_DesiredInterceptAngle {
+		[HashAttribute(-331079845)]
+		[EbxFieldMetaAttribute(0x0031, 0x0188, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
+		[FieldIndexAttribute(57)]
+		public PointerRef InterceptAngle_DesiredInterceptAngle {
 			get {
 				return _InterceptAngle_DesiredInterceptAngle;
 			}
@@ -339,10 +339,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1272489321)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x0190, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
-		[global::FieldIndexAttribute(58)]
-		public Sdk.PointerRef InterceptAngle_DesiredInterceptAngleUsingMasterRelativeTarget {
+		[HashAttribute(-1272489321)]
+		[EbxFieldMetaAttribute(0x0031, 0x0190, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
+		[FieldIndexAttribute(58)]
+		public PointerRef InterceptAngle_DesiredInterceptAngleUsingMasterRelativeTarget {
 			get {
 				return _InterceptAngle_DesiredInterceptAngleUsingMasterRelativeTarget;
 			}
@@ -351,10 +351,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(935909208)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x0198, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
-		[global::FieldIndexAttribute(59)]
-		public Sdk.PointerRef InterceptAngle_OvershootToleranceOverride {
+		[HashAttribute(935909208)]
+		[EbxFieldMetaAttribute(0x0031, 0x0198, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
+		[FieldIndexAttribute(59)]
+		public PointerRef InterceptAngle_OvershootToleranceOverride {
 			get {
 				return _InterceptAngle_OvershootToleranceOverride;
 			}
@@ -363,10 +363,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1153846807)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x01A0, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
-		[global::FieldIndexAttribute(60)]
-		public Sdk.PointerRef InterceptAngle_UndershootToleranceOverride {
+		[HashAttribute(-1153846807)]
+		[EbxFieldMetaAttribute(0x0031, 0x01A0, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
+		[FieldIndexAttribute(60)]
+		public PointerRef InterceptAngle_UndershootToleranceOverride {
 			get {
 				return _InterceptAngle_UndershootToleranceOverride;
 			}
@@ -375,10 +375,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(731828006)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x01A8, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
-		[global::FieldIndexAttribute(61)]
-		public Sdk.PointerRef InterceptAngle_MinimumToleranceOverride {
+		[HashAttribute(731828006)]
+		[EbxFieldMetaAttribute(0x0031, 0x01A8, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
+		[FieldIndexAttribute(61)]
+		public PointerRef InterceptAngle_MinimumToleranceOverride {
 			get {
 				return _InterceptAngle_MinimumToleranceOverride;
 			}
@@ -387,10 +387,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1432088525)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x01B0, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
-		[global::FieldIndexAttribute(62)]
-		public Sdk.PointerRef InterceptAngle_IsBehindAngleRangeOverride {
+		[HashAttribute(1432088525)]
+		[EbxFieldMetaAttribute(0x0031, 0x01B0, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
+		[FieldIndexAttribute(62)]
+		public PointerRef InterceptAngle_IsBehindAngleRangeOverride {
 			get {
 				return _InterceptAngle_IsBehindAngleRangeOverride;
 			}
@@ -399,10 +399,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(2124676638)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x01B8, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
-		[global::FieldIndexAttribute(63)]
-		public Sdk.PointerRef AngleToMasterDelta_OvershootToleranceOverride {
+		[HashAttribute(2124676638)]
+		[EbxFieldMetaAttribute(0x0031, 0x01B8, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
+		[FieldIndexAttribute(63)]
+		public PointerRef AngleToMasterDelta_OvershootToleranceOverride {
 			get {
 				return _AngleToMasterDelta_OvershootToleranceOverride;
 			}
@@ -411,10 +411,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-588368767)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x01C0, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
-		[global::FieldIndexAttribute(64)]
-		public Sdk.PointerRef AngleToMasterDelta_UndershootToleranceOverride {
+		[HashAttribute(-588368767)]
+		[EbxFieldMetaAttribute(0x0031, 0x01C0, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
+		[FieldIndexAttribute(64)]
+		public PointerRef AngleToMasterDelta_UndershootToleranceOverride {
 			get {
 				return _AngleToMasterDelta_UndershootToleranceOverride;
 			}
@@ -423,10 +423,10 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1169653129)]
-		[global::EbxFieldMetaAttribute(0x0031, 0x01C8, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
-		[global::FieldIndexAttribute(65)]
-		public Sdk.PointerRef AngleToMasterDelta_MinimumToleranceOverride {
+		[HashAttribute(-1169653129)]
+		[EbxFieldMetaAttribute(0x0031, 0x01C8, typeof(global::Sdk.Ebx.AntAsset), false, 0x0)]
+		[FieldIndexAttribute(65)]
+		public PointerRef AngleToMasterDelta_MinimumToleranceOverride {
 			get {
 				return _AngleToMasterDelta_MinimumToleranceOverride;
 			}
@@ -439,9 +439,9 @@ namespace Sdk.Ebx {
 		/// This enum's metadata uses a different type code, 0x4085, from the Single fields, 0x4133.
 		/// That code must match the field's CLR type.
 		/// </summary>
-		[global::HashAttribute(1088471522)]
-		[global::EbxFieldMetaAttribute(0x4085, 0x01D0, null, false, 0x0)]
-		[global::FieldIndexAttribute(66)]
+		[HashAttribute(1088471522)]
+		[EbxFieldMetaAttribute(0x4085, 0x01D0, null, false, 0x0)]
+		[FieldIndexAttribute(66)]
 		public PTMUnits PtmUnit {
 			get {
 				return _PtmUnit;
@@ -455,9 +455,9 @@ namespace Sdk.Ebx {
 		/// This pairs with CandidateMaxInterceptSpeed at the next offset. Min and max are stored as
 		/// given, so swapped values are kept unchanged.
 		/// </summary>
-		[global::HashAttribute(-1369148672)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x01D4, null, false, 0x0)]
-		[global::FieldIndexAttribute(67)]
+		[HashAttribute(-1369148672)]
+		[EbxFieldMetaAttribute(0x4133, 0x01D4, null, false, 0x0)]
+		[FieldIndexAttribute(67)]
 		public Single CandidateMinInterceptSpeed {
 			get {
 				return _CandidateMinInterceptSpeed;
@@ -467,9 +467,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1016101935)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x01D8, null, false, 0x0)]
-		[global::FieldIndexAttribute(68)]
+		[HashAttribute(-1016101935)]
+		[EbxFieldMetaAttribute(0x4133, 0x01D8, null, false, 0x0)]
+		[FieldIndexAttribute(68)]
 		public Single CandidateMaxInterceptSpeed {
 			get {
 				return _CandidateMaxInterceptSpeed;
@@ -479,9 +479,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1791600095)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x01DC, null, false, 0x0)]
-		[global::FieldIndexAttribute(69)]
+		[HashAttribute(-1791600095)]
+		[EbxFieldMetaAttribute(0x4133, 0x01DC, null, false, 0x0)]
+		[FieldIndexAttribute(69)]
 		public Single MaxSearchTicksRequiredSlot {
 			get {
 				return _MaxSearchTicksRequiredSlot;
@@ -491,9 +491,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-879773256)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x01E0, null, false, 0x0)]
-		[global::FieldIndexAttribute(70)]
+		[HashAttribute(-879773256)]
+		[EbxFieldMetaAttribute(0x4133, 0x01E0, null, false, 0x0)]
+		[FieldIndexAttribute(70)]
 		public Single MaxAdditionalSearchTicksOptionalSlot {
 			get {
 				return _MaxAdditionalSearchTicksOptionalSlot;
@@ -503,9 +503,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-125887004)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x01E4, null, false, 0x0)]
-		[global::FieldIndexAttribute(71)]
+		[HashAttribute(-125887004)]
+		[EbxFieldMetaAttribute(0x4133, 0x01E4, null, false, 0x0)]
+		[FieldIndexAttribute(71)]
 		public Single MaxAdditionalEntryTicksRequiredSlot {
 			get {
 				return _MaxAdditionalEntryTicksRequiredSlot;
@@ -515,9 +515,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1187054330)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x01E8, null, false, 0x0)]
-		[global::FieldIndexAttribute(72)]
+		[HashAttribute(-1187054330)]
+		[EbxFieldMetaAttribute(0x4133, 0x01E8, null, false, 0x0)]
+		[FieldIndexAttribute(72)]
 		public Single CandidateIdealRallyDuration {
 			get {
 				return _CandidateIdealRallyDuration;
@@ -531,9 +531,9 @@ namespace Sdk.Ebx {
 		/// CandidateMaxStartDistanceToMaster follows at offset 0x01F0. Keep the min and max
 		/// adjacent in order, or the offsets must be redone.
 		/// </summary>
-		[global::HashAttribute(-291155426)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x01EC, null, false, 0x0)]
-		[global::FieldIndexAttribute(73)]
+		[HashAttribute(-291155426)]
+		[EbxFieldMetaAttribute(0x4133, 0x01EC, null, false, 0x0)]
+		[FieldIndexAttribute(73)]
 		public Single CandidateMinStartDistanceToMaster {
 			get {
 				return _CandidateMinStartDistanceToMaster;
@@ -543,9 +543,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(643552)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x01F0, null, false, 0x0)]
-		[global::FieldIndexAttribute(74)]
+		[HashAttribute(643552)]
+		[EbxFieldMetaAttribute(0x4133, 0x01F0, null, false, 0x0)]
+		[FieldIndexAttribute(74)]
 		public Single CandidateMaxStartDistanceToMaster {
 			get {
 				return _CandidateMaxStartDistanceToMaster;
@@ -555,9 +555,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-212088001)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x01F4, null, false, 0x0)]
-		[global::FieldIndexAttribute(75)]
+		[HashAttribute(-212088001)]
+		[EbxFieldMetaAttribute(0x4133, 0x01F4, null, false, 0x0)]
+		[FieldIndexAttribute(75)]
 		public Single CandidateFacingToleranceForInitialMasterOverride {
 			get {
 				return _CandidateFacingToleranceForInitialMasterOverride;
@@ -567,9 +567,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-2122813696)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x01F8, null, false, 0x0)]
-		[global::FieldIndexAttribute(76)]
+		[HashAttribute(-2122813696)]
+		[EbxFieldMetaAttribute(0x4133, 0x01F8, null, false, 0x0)]
+		[FieldIndexAttribute(76)]
 		public Single LocatorCandidateMinStartDistanceToMaster {
 			get {
 				return _LocatorCandidateMinStartDistanceToMaster;
@@ -579,9 +579,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-23692609)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x01FC, null, false, 0x0)]
-		[global::FieldIndexAttribute(77)]
+		[HashAttribute(-23692609)]
+		[EbxFieldMetaAttribute(0x4133, 0x01FC, null, false, 0x0)]
+		[FieldIndexAttribute(77)]
 		public Single LocatorCandidateMaxStartDistanceToMaster {
 			get {
 				return _LocatorCandidateMaxStartDistanceToMaster;
@@ -591,9 +591,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1230228670)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x0200, null, false, 0x0)]
-		[global::FieldIndexAttribute(78)]
+		[HashAttribute(-1230228670)]
+		[EbxFieldMetaAttribute(0x4133, 0x0200, null, false, 0x0)]
+		[FieldIndexAttribute(78)]
 		public Single LocatorCandidateFacingToleranceForInitialMasterOverride {
 			get {
 				return _LocatorCandidateFacingToleranceForInitialMasterOverride;
@@ -603,9 +603,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-939830138)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x0204, null, false, 0x0)]
-		[global::FieldIndexAttribute(79)]
+		[HashAttribute(-939830138)]
+		[EbxFieldMetaAttribute(0x4133, 0x0204, null, false, 0x0)]
+		[FieldIndexAttribute(79)]
 		public Single PathGeneration_Defer_DistToIgnoreNotClosing {
 			get {
 				return _PathGeneration_Defer_DistToIgnoreNotClosing;
@@ -615,9 +615,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1195522878)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x0208, null, false, 0x0)]
-		[global::FieldIndexAttribute(80)]
+		[HashAttribute(1195522878)]
+		[EbxFieldMetaAttribute(0x4133, 0x0208, null, false, 0x0)]
+		[FieldIndexAttribute(80)]
 		public Single PathGeneration_Defer_FacingDiffToIgnoreNotClosing {
 			get {
 				return _PathGeneration_Defer_FacingDiffToIgnoreNotClosing;
@@ -627,9 +627,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1664317570)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x020C, null, false, 0x0)]
-		[global::FieldIndexAttribute(81)]
+		[HashAttribute(1664317570)]
+		[EbxFieldMetaAttribute(0x4133, 0x020C, null, false, 0x0)]
+		[FieldIndexAttribute(81)]
 		public Single RallyFilterMandatoryPrettinessWeight {
 			get {
 				return _RallyFilterMandatoryPrettinessWeight;
@@ -643,9 +643,9 @@ namespace Sdk.Ebx {
 		/// This is the only UInt32 field, which is why its type code, 0x4103, differs from its
 		/// Single neighbours. Its size is still 4, so the offset step is unchanged.
 		/// </summary>
-		[global::HashAttribute(-634903995)]
-		[global::EbxFieldMetaAttribute(0x4103, 0x0210, null, false, 0x0)]
-		[global::FieldIndexAttribute(82)]
+		[HashAttribute(-634903995)]
+		[EbxFieldMetaAttribute(0x4103, 0x0210, null, false, 0x0)]
+		[FieldIndexAttribute(82)]
 		public UInt32 RallyFilterMaxAssetsToProcess {
 			get {
 				return _RallyFilterMaxAssetsToProcess;
@@ -659,9 +659,9 @@ namespace Sdk.Ebx {
 		/// This enum is stored at a 4-byte slot, 0x0214, like the Single fields around it. PtmUnit
 		/// uses the same type code.
 		/// </summary>
-		[global::HashAttribute(-22994287)]
-		[global::EbxFieldMetaAttribute(0x4085, 0x0214, null, false, 0x0)]
-		[global::FieldIndexAttribute(83)]
+		[HashAttribute(-22994287)]
+		[EbxFieldMetaAttribute(0x4085, 0x0214, null, false, 0x0)]
+		[FieldIndexAttribute(83)]
 		public ControllerEntryProcessingOptimizationMode RallyFilterControllerEntryProcessingOptimizationMode {
 			get {
 				return _RallyFilterControllerEntryProcessingOptimizationMode;
@@ -671,9 +671,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(629005416)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x0218, null, false, 0x0)]
-		[global::FieldIndexAttribute(84)]
+		[HashAttribute(629005416)]
+		[EbxFieldMetaAttribute(0x4133, 0x0218, null, false, 0x0)]
+		[FieldIndexAttribute(84)]
 		public Single RallyTicksRemainingToQueryForScenario {
 			get {
 				return _RallyTicksRemainingToQueryForScenario;
@@ -683,9 +683,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1333247183)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x021C, null, false, 0x0)]
-		[global::FieldIndexAttribute(85)]
+		[HashAttribute(-1333247183)]
+		[EbxFieldMetaAttribute(0x4133, 0x021C, null, false, 0x0)]
+		[FieldIndexAttribute(85)]
 		public Single RallyTicksRemainingBeforeAborting {
 			get {
 				return _RallyTicksRemainingBeforeAborting;
@@ -695,9 +695,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(314674930)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x0220, null, false, 0x0)]
-		[global::FieldIndexAttribute(86)]
+		[HashAttribute(314674930)]
+		[EbxFieldMetaAttribute(0x4133, 0x0220, null, false, 0x0)]
+		[FieldIndexAttribute(86)]
 		public Single PathPrettinessToAttemptNewPath {
 			get {
 				return _PathPrettinessToAttemptNewPath;
@@ -711,9 +711,9 @@ namespace Sdk.Ebx {
 		/// This has a matching MinimumTicksRequiredToRallyOverride link. As with the other pairs,
 		/// storing one does not clear or change the other.
 		/// </summary>
-		[global::HashAttribute(-492401492)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x0224, null, false, 0x0)]
-		[global::FieldIndexAttribute(87)]
+		[HashAttribute(-492401492)]
+		[EbxFieldMetaAttribute(0x4133, 0x0224, null, false, 0x0)]
+		[FieldIndexAttribute(87)]
 		public Single MinimumTicksRequiredToRally {
 			get {
 				return _MinimumTicksRequiredToRally;
@@ -728,9 +728,9 @@ namespace Sdk.Ebx {
 		/// mirrored by the AngleToMasterDelta set at 0x0238 to 0x0240 and by override links of the
 		/// same names.
 		/// </summary>
-		[global::HashAttribute(-951504698)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x0228, null, false, 0x0)]
-		[global::FieldIndexAttribute(88)]
+		[HashAttribute(-951504698)]
+		[EbxFieldMetaAttribute(0x4133, 0x0228, null, false, 0x0)]
+		[FieldIndexAttribute(88)]
 		public Single InterceptAngle_OvershootTolerance {
 			get {
 				return _InterceptAngle_OvershootTolerance;
@@ -740,9 +740,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-89183922)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x022C, null, false, 0x0)]
-		[global::FieldIndexAttribute(89)]
+		[HashAttribute(-89183922)]
+		[EbxFieldMetaAttribute(0x4133, 0x022C, null, false, 0x0)]
+		[FieldIndexAttribute(89)]
 		public Single InterceptAngle_UndershootTolerance {
 			get {
 				return _InterceptAngle_UndershootTolerance;
@@ -752,9 +752,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-110231970)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x0230, null, false, 0x0)]
-		[global::FieldIndexAttribute(90)]
+		[HashAttribute(-110231970)]
+		[EbxFieldMetaAttribute(0x4133, 0x0230, null, false, 0x0)]
+		[FieldIndexAttribute(90)]
 		public Single InterceptAngle_MinimumTolerance {
 			get {
 				return _InterceptAngle_MinimumTolerance;
@@ -764,9 +764,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-2129864457)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x0234, null, false, 0x0)]
-		[global::FieldIndexAttribute(91)]
+		[HashAttribute(-2129864457)]
+		[EbxFieldMetaAttribute(0x4133, 0x0234, null, false, 0x0)]
+		[FieldIndexAttribute(91)]
 		public Single InterceptAngle_IsBehindAngleRange {
 			get {
 				return _InterceptAngle_IsBehindAngleRange;
@@ -776,9 +776,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1941057787)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x0238, null, false, 0x0)]
-		[global::FieldIndexAttribute(92)]
+		[HashAttribute(1941057787)]
+		[EbxFieldMetaAttribute(0x4133, 0x0238, null, false, 0x0)]
+		[FieldIndexAttribute(92)]
 		public Single AngleToMasterDelta_OvershootTolerance {
 			get {
 				return _AngleToMasterDelta_OvershootTolerance;
@@ -788,9 +788,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1628592281)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x023C, null, false, 0x0)]
-		[global::FieldIndexAttribute(93)]
+		[HashAttribute(-1628592281)]
+		[EbxFieldMetaAttribute(0x4133, 0x023C, null, false, 0x0)]
+		[FieldIndexAttribute(93)]
 		public Single AngleToMasterDelta_UndershootTolerance {
 			get {
 				return _AngleToMasterDelta_UndershootTolerance;
@@ -800,9 +800,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1443090987)]
-		[global::EbxFieldMetaAttribute(0x4133, 0x0240, null, false, 0x0)]
-		[global::FieldIndexAttribute(94)]
+		[HashAttribute(-1443090987)]
+		[EbxFieldMetaAttribute(0x4133, 0x0240, null, false, 0x0)]
+		[FieldIndexAttribute(94)]
 		public Single AngleToMasterDelta_MinimumTolerance {
 			get {
 				return _AngleToMasterDelta_MinimumTolerance;
@@ -816,9 +816,9 @@ namespace Sdk.Ebx {
 		/// The bools start at 0x0244, right after the last Single at 0x0240 plus 4. Each bool takes
 		/// one byte.
 		/// </summary>
-		[global::HashAttribute(-604162254)]
-		[global::EbxFieldMetaAttribute(0x40a3, 0x0244, null, false, 0x0)]
-		[global::FieldIndexAttribute(95)]
+		[HashAttribute(-604162254)]
+		[EbxFieldMetaAttribute(0x40a3, 0x0244, null, false, 0x0)]
+		[FieldIndexAttribute(95)]
 		public bool OptimizeMaxAdditionalEntryTicksRequiredSlot {
 			get {
 				return _OptimizeMaxAdditionalEntryTicksRequiredSlot;
@@ -828,9 +828,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(779000636)]
-		[global::EbxFieldMetaAttribute(0x40a3, 0x0245, null, false, 0x0)]
-		[global::FieldIndexAttribute(96)]
+		[HashAttribute(779000636)]
+		[EbxFieldMetaAttribute(0x40a3, 0x0245, null, false, 0x0)]
+		[FieldIndexAttribute(96)]
 		public bool OptimizeInterceptPositionSearch {
 			get {
 				return _OptimizeInterceptPositionSearch;
@@ -840,9 +840,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1692341028)]
-		[global::EbxFieldMetaAttribute(0x40a3, 0x0246, null, false, 0x0)]
-		[global::FieldIndexAttribute(97)]
+		[HashAttribute(1692341028)]
+		[EbxFieldMetaAttribute(0x40a3, 0x0246, null, false, 0x0)]
+		[FieldIndexAttribute(97)]
 		public bool OverrideTimeToDominanceWeightPosition {
 			get {
 				return _OverrideTimeToDominanceWeightPosition;
@@ -852,9 +852,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(253786377)]
-		[global::EbxFieldMetaAttribute(0x40a3, 0x0247, null, false, 0x0)]
-		[global::FieldIndexAttribute(98)]
+		[HashAttribute(253786377)]
+		[EbxFieldMetaAttribute(0x40a3, 0x0247, null, false, 0x0)]
+		[FieldIndexAttribute(98)]
 		public bool UsdaldaTixtartFacingInsteadOfVelocityDirection {
 			get {
 				return _UsdaldaTixtartFacingInsteadOfVelocityDirection;
@@ -864,9 +864,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1740322226)]
-		[global::EbxFieldMetaAttribute(0x40a3, 0x0248, null, false, 0x0)]
-		[global::FieldIndexAttribute(99)]
+		[HashAttribute(-1740322226)]
+		[EbxFieldMetaAttribute(0x40a3, 0x0248, null, false, 0x0)]
+		[FieldIndexAttribute(99)]
 		public bool TargetMasterFront {
 			get {
 				return _TargetMasterFront;
@@ -876,9 +876,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1726502160)]
-		[global::EbxFieldMetaAttribute(0x40a3, 0x0249, null, false, 0x0)]
-		[global::FieldIndexAttribute(100)]
+		[HashAttribute(1726502160)]
+		[EbxFieldMetaAttribute(0x40a3, 0x0249, null, false, 0x0)]
+		[FieldIndexAttribute(100)]
 		public bool PathGeneration_Defer_EnableIfNotClosingOnMaster {
 			get {
 				return _PathGeneration_Defer_EnableIfNotClosingOnMaster;
@@ -892,9 +892,9 @@ namespace Sdk.Ebx {
 		/// The two Byte fields sit between bools at 0x024A and 0x024B. They use type code 0x40c3,
 		/// distinct from the bool code 0x40a3.
 		/// </summary>
-		[global::HashAttribute(455613826)]
-		[global::EbxFieldMetaAttribute(0x40c3, 0x024A, null, false, 0x0)]
-		[global::FieldIndexAttribute(101)]
+		[HashAttribute(455613826)]
+		[EbxFieldMetaAttribute(0x40c3, 0x024A, null, false, 0x0)]
+		[FieldIndexAttribute(101)]
 		public Byte ScoreRequiredToProcess {
 			get {
 				return _ScoreRequiredToProcess;
@@ -907,9 +907,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// The range is 0 to 255, the same as ScoreRequiredToProcess.
 		/// </summary>
-		[global::HashAttribute(-140090941)]
-		[global::EbxFieldMetaAttribute(0x40c3, 0x024B, null, false, 0x0)]
-		[global::FieldIndexAttribute(102)]
+		[HashAttribute(-140090941)]
+		[EbxFieldMetaAttribute(0x40c3, 0x024B, null, false, 0x0)]
+		[FieldIndexAttribute(102)]
 		public Byte RallyFilterMaxScorePenalty {
 			get {
 				return _RallyFilterMaxScorePenalty;
@@ -919,9 +919,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(666569668)]
-		[global::EbxFieldMetaAttribute(0x40a3, 0x024C, null, false, 0x0)]
-		[global::FieldIndexAttribute(103)]
+		[HashAttribute(666569668)]
+		[EbxFieldMetaAttribute(0x40a3, 0x024C, null, false, 0x0)]
+		[FieldIndexAttribute(103)]
 		public bool ForceSelectionFilterPathCaching {
 			get {
 				return _ForceSelectionFilterPathCaching;
@@ -931,9 +931,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1009304114)]
-		[global::EbxFieldMetaAttribute(0x40a3, 0x024D, null, false, 0x0)]
-		[global::FieldIndexAttribute(104)]
+		[HashAttribute(-1009304114)]
+		[EbxFieldMetaAttribute(0x40a3, 0x024D, null, false, 0x0)]
+		[FieldIndexAttribute(104)]
 		public bool EnablePathUpdateWithoutActiveController {
 			get {
 				return _EnablePathUpdateWithoutActiveController;
@@ -947,9 +947,9 @@ namespace Sdk.Ebx {
 		/// This is the last field, at 0x024E with index 105. A new field appended after it would
 		/// take the next offset and index.
 		/// </summary>
-		[global::HashAttribute(1539770156)]
-		[global::EbxFieldMetaAttribute(0x40a3, 0x024E, null, false, 0x0)]
-		[global::FieldIndexAttribute(105)]
+		[HashAttribute(1539770156)]
+		[EbxFieldMetaAttribute(0x40a3, 0x024E, null, false, 0x0)]
+		[FieldIndexAttribute(105)]
 		public bool InterceptAngle_UseAngleToCandidate {
 			get {
 				return _InterceptAngle_UseAngleToCandidate;

@@ -5,22 +5,22 @@ namespace Sdk.Ebx
     /// <summary>
     /// Base for scene operations; adds an optional reference to another AntAsset.
     /// </summary>
-    [global::GuidAttribute("61de1ee5-885e-b3ac-211c-e62f9e1cf322")]
-    [global::TypeInfoGuidAttribute("b3ac885e-1c21-2fe6-9e1c-f3228b963ddc")]
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "AnimationCore")]
-    [global::HashAttribute(792165986)]
+    [GuidAttribute("61de1ee5-885e-b3ac-211c-e62f9e1cf322")]
+    [TypeInfoGuidAttribute("b3ac885e-1c21-2fe6-9e1c-f3228b963ddc")]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "AnimationCore")]
+    [HashAttribute(792165986)]
     public class SceneOpAsset : AntAsset
     {
-        protected Sdk.PointerRef _EnabledAsset;
+        protected PointerRef _EnabledAsset;
 
         /// <summary>
         /// The typeof(AntAsset) in the metadata limits the reference target type; it is stored at
         /// offset 40.
         /// </summary>
-        [global::FieldIndexAttribute(1)]
-        [global::HashAttribute(-736987902)]
-        [global::EbxFieldMetaAttribute(49, 40u, typeof(AntAsset), false, 0)]
-        public Sdk.PointerRef EnabledAsset
+        [FieldIndexAttribute(1)]
+        [HashAttribute(-736987902)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(AntAsset), false, 0)]
+        public PointerRef EnabledAsset
         {
             get
             {

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Entity with no fields of its own; everything comes from Entity.
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)0x04, (global::System.UInt16)0, "TormetroGPCommon")]
-    [global::GuidAttribute("d2bb797a-6d64-e070-651f-79d5add5e643")]
-    [global::HashAttribute(-401832319)]
+    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)0x04, (global::System.UInt16)0, "TormetroGPCommon")]
+    [GuidAttribute("d2bb797a-6d64-e070-651f-79d5add5e643")]
+    [HashAttribute(-401832319)]
     public class SceneOpMatrixEnableEntity : Sdk.Ebx.Entity
     {
     }

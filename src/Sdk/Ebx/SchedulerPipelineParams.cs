@@ -6,29 +6,29 @@ namespace Sdk.Ebx
     /// Instances of this class hold no data of their own beyond the base; the ForceSerialExecutor
     /// value sits at byte offset 24.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 16, "UpdateLoop")]
-    [global::GuidAttribute("4952be7e-ad82-520c-20a8-62355f81f4dc")]
-    [global::HashAttribute(-786413022)]
+    [EbxClassMetaAttribute(49, 8, 16, "UpdateLoop")]
+    [GuidAttribute("4952be7e-ad82-520c-20a8-62355f81f4dc")]
+    [HashAttribute(-786413022)]
     public class SchedulerPipelineParams : DataContainer
     {
         /// <summary>
         /// Transient, so it is shown in the editor but never written to the binary data; FieldIndex
         /// -2 orders it ahead of real fields.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute(8310, 8, null, false, 0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id
         {
             get { return GetId(); }
             set { __id = value; }
         }
 
-        [global::HashAttribute(-733869206)]
-        [global::EbxFieldMetaAttribute(16547, 24, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-733869206)]
+        [EbxFieldMetaAttribute(16547, 24, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public bool ForceSerialExecutor
         {
             get { return _ForceSerialExecutor; }
@@ -44,9 +44,9 @@ namespace Sdk.Ebx
         {
             if (__id == "")
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    var attr = this.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                    var attr = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (attr != null && attr.Namespace != "")
                     {
                         return attr.Namespace + "." + this.GetType().Name;

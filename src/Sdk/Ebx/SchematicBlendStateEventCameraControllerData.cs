@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// The four event names are laid out at offsets 32 to 56 in steps of 8, while field indexes run
     /// in a different order.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 32, "CamerasShared")]
-    [global::GuidAttribute("4a284a47-5063-4ad5-234f-20921689f053")]
-    [global::HashAttribute(-167940159)]
+    [EbxClassMetaAttribute(49, 8, 32, "CamerasShared")]
+    [GuidAttribute("4a284a47-5063-4ad5-234f-20921689f053")]
+    [HashAttribute(-167940159)]
     public class SchematicBlendStateEventCameraControllerData : CameraControllerData
     {
 
@@ -14,36 +14,36 @@ namespace Sdk.Ebx
         /// FieldIndex 4 places this last in display order, although it is first in the binary
         /// layout.
         /// </summary>
-        [global::HashAttribute(1451443475)]
-        [global::EbxFieldMetaAttribute(115, 32, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1451443475)]
+        [EbxFieldMetaAttribute(115, 32, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public CString OnPopEventName
         {
             get { return _OnPopEventName; }
             set { _OnPopEventName = value; }
         }
 
-        [global::HashAttribute(692205055)]
-        [global::EbxFieldMetaAttribute(115, 40, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(692205055)]
+        [EbxFieldMetaAttribute(115, 40, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public CString OnPushEventName
         {
             get { return _OnPushEventName; }
             set { _OnPushEventName = value; }
         }
 
-        [global::HashAttribute(-692898545)]
-        [global::EbxFieldMetaAttribute(115, 48, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-692898545)]
+        [EbxFieldMetaAttribute(115, 48, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public CString OnBlendOutEventName
         {
             get { return _OnBlendOutEventName; }
             set { _OnBlendOutEventName = value; }
         }
 
-        [global::HashAttribute(1920022518)]
-        [global::EbxFieldMetaAttribute(115, 56, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1920022518)]
+        [EbxFieldMetaAttribute(115, 56, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public CString OnBlendInCompleteEventName
         {
             get { return _OnBlendInCompleteEventName; }

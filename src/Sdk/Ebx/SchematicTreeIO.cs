@@ -4,10 +4,10 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Reading and writing follow the field metadata, and Name sits at offset 24 in this layout.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "ActionTreeShared")]
-	[global::GuidAttribute("a9253b92-eb55-7887-fba8-244f76326d31")]
-	[global::TypeInfoGuidAttribute("7887eb55-a8fb-4f24-7632-6d312cb70585")]
-	[global::HashAttribute(-141286166)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "ActionTreeShared")]
+	[GuidAttribute("a9253b92-eb55-7887-fba8-244f76326d31")]
+	[TypeInfoGuidAttribute("7887eb55-a8fb-4f24-7632-6d312cb70585")]
+	[HashAttribute(-141286166)]
 	public class SchematicTreeIO : DataContainer {
 		protected CString __id;    // SchematicTreeIO
 		protected CString _Name;   // SchematicTreeIO
@@ -15,11 +15,11 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Marked transient with index -2, so this display id is not part of the stored record.
 		/// </summary>
-		[global::IsTransientAttribute]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(-2)]
+		[IsTransientAttribute]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[FieldIndexAttribute(-2)]
 		public CString __Id {
 			get {
 				return GetId();
@@ -30,9 +30,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1311829619)]
-		[global::EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1311829619)]
+		[EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public CString Name {
 			get {
 				return _Name;

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
 	/// Adds two fields after the inherited Name, PropertyId at offset 32 and PropertyType at offset
 	/// 36, continuing the field index from 1.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "ActionTreeShared")]
-	[global::GuidAttribute("5ff67333-e1ca-9d6c-687d-cc693c6112e6")]
-	[global::TypeInfoGuidAttribute("9d6ce1ca-7d68-69cc-3c61-12e66eff715f")]
-	[global::HashAttribute(241126135)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "ActionTreeShared")]
+	[GuidAttribute("5ff67333-e1ca-9d6c-687d-cc693c6112e6")]
+	[TypeInfoGuidAttribute("9d6ce1ca-7d68-69cc-3c61-12e66eff715f")]
+	[HashAttribute(241126135)]
 	public class SchematicTreeProperty : SchematicTreeIO {
 		protected uint _PropertyId;                         // SchematicTreeProperty
 		protected SchematicTreePropertyType _PropertyType;  // SchematicTreeProperty
@@ -14,9 +14,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// A uint occupies 4 bytes, so PropertyType starts right after it at 36.
 		/// </summary>
-		[global::HashAttribute(-1643175209)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1643175209)]
+		[EbxFieldMetaAttribute((ushort)16643, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public uint PropertyId {
 			get {
 				return _PropertyId;
@@ -27,9 +27,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-589142311)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 36u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-589142311)]
+		[EbxFieldMetaAttribute((ushort)16517, 36u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public SchematicTreePropertyType PropertyType {
 			get {
 				return _PropertyType;

@@ -4,22 +4,22 @@ namespace Sdk.Ebx
     /// Value type with 8 bytes, made of one pointer at offset 0; equality and hashing depend only
     /// on that pointer.
     /// </summary>
-    [global::EbxClassMetaAttribute(34, 8, 8, "SchematicsEcs")]
-    [global::GuidAttribute("5ea319ca-ca83-16fb-0547-b2045cf5c439")]
-    [global::HashAttribute(-886802364)]
+    [EbxClassMetaAttribute(34, 8, 8, "SchematicsEcs")]
+    [GuidAttribute("5ea319ca-ca83-16fb-0547-b2045cf5c439")]
+    [HashAttribute(-886802364)]
     public class SchematicsComponentInitialized
     {
 
-        [global::HashAttribute(-1312922843)]
-        [global::EbxFieldMetaAttribute(49, 0, typeof(EcsSchematicsInstanceBase), false, 0)]
-        [global::FieldIndexAttribute(0)]
-        public Sdk.PointerRef Instance
+        [HashAttribute(-1312922843)]
+        [EbxFieldMetaAttribute(49, 0, typeof(EcsSchematicsInstanceBase), false, 0)]
+        [FieldIndexAttribute(0)]
+        public PointerRef Instance
         {
             get { return _Instance; }
             set { _Instance = value; }
         }
 
-        protected Sdk.PointerRef _Instance = new Sdk.PointerRef();
+        protected PointerRef _Instance = new PointerRef();
 
         /// <summary>
         /// Returns false for null or another type before the cast, so the cast cannot throw.

@@ -3,21 +3,21 @@ namespace Sdk.Ebx
     /// <summary>
     /// Carries only an instance guid and no data fields.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 4, 0, "Schematics")]
-    [global::GuidAttribute("1586e5fb-e3cf-5d06-38b1-e85191d22d04")]
-    [global::HashAttribute(-102922796)]
+    [EbxClassMetaAttribute(49, 4, 0, "Schematics")]
+    [GuidAttribute("1586e5fb-e3cf-5d06-38b1-e85191d22d04")]
+    [HashAttribute(-102922796)]
     public class SchematicsContext
     {
         /// <summary>
         /// Read-only in the editor; it can be changed only through SetInstanceGuid.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::IsReadOnlyAttribute]
-        [global::DisplayNameAttribute("Guid")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EditorAttribute("Struct")]
-        [global::EbxFieldMetaAttribute(24918, 1, null, false, 0)]
-        [global::FieldIndexAttribute(-1)]
+        [IsTransientAttribute]
+        [IsReadOnlyAttribute]
+        [DisplayNameAttribute("Guid")]
+        [CategoryAttribute("Annotations")]
+        [EditorAttribute("Struct")]
+        [EbxFieldMetaAttribute(24918, 1, null, false, 0)]
+        [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid
         {
             get { return __Guid; }

@@ -4,15 +4,15 @@ namespace Sdk.Ebx
     /// 16-byte aligned. The transform at offset 32 fills the space up to the two pointers at
     /// offsets 96 and 104.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 16, 96, "Entity")]
-    [global::GuidAttribute("51e0e141-679f-ce87-cfe2-65a4d6ec8eb2")]
-    [global::HashAttribute(863862817)]
+    [EbxClassMetaAttribute(49, 16, 96, "Entity")]
+    [GuidAttribute("51e0e141-679f-ce87-cfe2-65a4d6ec8eb2")]
+    [HashAttribute(863862817)]
     public class SchematicsEntityData : GameObjectData
     {
 
-        [global::HashAttribute(-2060747020)]
-        [global::EbxFieldMetaAttribute(16418, 32, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-2060747020)]
+        [EbxFieldMetaAttribute(16418, 32, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public LinearTransform TempTransform
         {
             get { return _TempTransform; }
@@ -22,10 +22,10 @@ namespace Sdk.Ebx
         /// <summary>
         /// The pointer must refer to a SchematicsBasePatchData, as declared in the field meta.
         /// </summary>
-        [global::HashAttribute(1454571086)]
-        [global::EbxFieldMetaAttribute(49, 96, typeof(SchematicsBasePatchData), false, 0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef SchematicsPatch
+        [HashAttribute(1454571086)]
+        [EbxFieldMetaAttribute(49, 96, typeof(SchematicsBasePatchData), false, 0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef SchematicsPatch
         {
             get { return _SchematicsPatch; }
             set { _SchematicsPatch = value; }
@@ -34,17 +34,17 @@ namespace Sdk.Ebx
         /// <summary>
         /// The pointer must refer to a SchematicsBaseAsset.
         /// </summary>
-        [global::HashAttribute(-1094953725)]
-        [global::EbxFieldMetaAttribute(49, 104, typeof(SchematicsBaseAsset), false, 0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef SchematicsAsset
+        [HashAttribute(-1094953725)]
+        [EbxFieldMetaAttribute(49, 104, typeof(SchematicsBaseAsset), false, 0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef SchematicsAsset
         {
             get { return _SchematicsAsset; }
             set { _SchematicsAsset = value; }
         }
 
         protected LinearTransform _TempTransform = new LinearTransform();
-        protected Sdk.PointerRef _SchematicsPatch = new Sdk.PointerRef();
-        protected Sdk.PointerRef _SchematicsAsset = new Sdk.PointerRef();
+        protected PointerRef _SchematicsPatch = new PointerRef();
+        protected PointerRef _SchematicsAsset = new PointerRef();
     }
 }

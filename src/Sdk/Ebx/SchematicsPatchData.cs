@@ -5,10 +5,10 @@ namespace Sdk.Ebx {
 	/// Each list is written at its own offset, 24 through 48 in steps of 8, so every list slot
 	/// takes 8 bytes; moving one shifts the others.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "Schematics")]
-	[global::GuidAttribute("349befc6-f685-373f-e8c8-7a9ab6e5aea2")]
-	[global::TypeInfoGuidAttribute("373ff685-c8e8-9a7a-b6e5-aea26f77579c")]
-	[global::HashAttribute(-186937867)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "Schematics")]
+	[GuidAttribute("349befc6-f685-373f-e8c8-7a9ab6e5aea2")]
+	[TypeInfoGuidAttribute("373ff685-c8e8-9a7a-b6e5-aea26f77579c")]
+	[HashAttribute(-186937867)]
 	public class SchematicsPatchData : SchematicsBasePatchData {
 		/// <summary>
 		/// Each list starts out empty rather than null, so callers can add items without creating
@@ -23,9 +23,9 @@ namespace Sdk.Ebx {
 		/// The field index gives the serialization order, which is not the declaration order:
 		/// FieldPatches is 0 and EventObserverPatches is 3.
 		/// </summary>
-		[global::HashAttribute(1832235101)]
-		[global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(SchematicsEventObserverPatch), true, (ushort)32)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1832235101)]
+		[EbxFieldMetaAttribute((ushort)68, 24u, typeof(SchematicsEventObserverPatch), true, (ushort)32)]
+		[FieldIndexAttribute(3)]
 		public List<SchematicsEventObserverPatch> EventObserverPatches {
 			get {
 				return _EventObserverPatches;
@@ -36,9 +36,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-952911570)]
-		[global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(SchematicsFieldPatch), true, (ushort)32)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-952911570)]
+		[EbxFieldMetaAttribute((ushort)68, 32u, typeof(SchematicsFieldPatch), true, (ushort)32)]
+		[FieldIndexAttribute(0)]
 		public List<SchematicsFieldPatch> FieldPatches {
 			get {
 				return _FieldPatches;
@@ -49,9 +49,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(102291925)]
-		[global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(SchematicsParameterPatch), true, (ushort)32)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(102291925)]
+		[EbxFieldMetaAttribute((ushort)68, 40u, typeof(SchematicsParameterPatch), true, (ushort)32)]
+		[FieldIndexAttribute(1)]
 		public List<SchematicsParameterPatch> ConstructorPatches {
 			get {
 				return _ConstructorPatches;
@@ -62,9 +62,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1118524680)]
-		[global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(SchematicsNestedPatch), true, (ushort)32)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1118524680)]
+		[EbxFieldMetaAttribute((ushort)68, 48u, typeof(SchematicsNestedPatch), true, (ushort)32)]
+		[FieldIndexAttribute(2)]
 		public List<SchematicsNestedPatch> NestedPatches {
 			get {
 				return _NestedPatches;

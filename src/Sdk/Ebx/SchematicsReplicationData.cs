@@ -6,20 +6,20 @@ namespace Sdk.Ebx
     /// The field offsets here run from 24 to 66 inside a 40-byte size, while field indexes run 0 to
     /// 7 in a different order, so offsets and indexes have to be matched separately.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 40, "Schematics")]
-    [global::GuidAttribute("677547b9-40e3-1e77-fd0a-050c566d32ce")]
-    [global::HashAttribute(-609516247)]
+    [EbxClassMetaAttribute(49, 8, 40, "Schematics")]
+    [GuidAttribute("677547b9-40e3-1e77-fd0a-050c566d32ce")]
+    [HashAttribute(-609516247)]
     public class SchematicsReplicationData : DataContainer
     {
         /// <summary>
         /// Transient and shown only in the editor; it falls back to the type name when no id is
         /// set.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute(8310, 8, null, false, 0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id
         {
             get { return GetId(); }
@@ -29,9 +29,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Array field, flag true, holding short elements; its element meta is 16595.
         /// </summary>
-        [global::HashAttribute(-1529651600)]
-        [global::EbxFieldMetaAttribute(68, 24, null, true, 16595)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1529651600)]
+        [EbxFieldMetaAttribute(68, 24, null, true, 16595)]
+        [FieldIndexAttribute(6)]
         public System.Collections.Generic.List<short> GroupEvents
         {
             get { return _GroupEvents; }
@@ -41,18 +41,18 @@ namespace Sdk.Ebx
         /// <summary>
         /// Stored in the same way as GroupEvents, but at offset 32.
         /// </summary>
-        [global::HashAttribute(-837005843)]
-        [global::EbxFieldMetaAttribute(68, 32, null, true, 16595)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-837005843)]
+        [EbxFieldMetaAttribute(68, 32, null, true, 16595)]
+        [FieldIndexAttribute(5)]
         public System.Collections.Generic.List<short> FieldGroups
         {
             get { return _FieldGroups; }
             set { _FieldGroups = value; }
         }
 
-        [global::HashAttribute(-1436048753)]
-        [global::EbxFieldMetaAttribute(403, 40, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1436048753)]
+        [EbxFieldMetaAttribute(403, 40, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public TypeRef ReplicationType
         {
             get { return _ReplicationType; }
@@ -62,18 +62,18 @@ namespace Sdk.Ebx
         /// <summary>
         /// Array of SchematicsFieldOffset structs; the list is never null because it starts empty.
         /// </summary>
-        [global::HashAttribute(76135632)]
-        [global::EbxFieldMetaAttribute(68, 48, typeof(SchematicsFieldOffset), true, 16416)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(76135632)]
+        [EbxFieldMetaAttribute(68, 48, typeof(SchematicsFieldOffset), true, 16416)]
+        [FieldIndexAttribute(4)]
         public System.Collections.Generic.List<SchematicsFieldOffset> FieldOffsets
         {
             get { return _FieldOffsets; }
             set { _FieldOffsets = value; }
         }
 
-        [global::HashAttribute(2039076998)]
-        [global::EbxFieldMetaAttribute(16517, 56, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(2039076998)]
+        [EbxFieldMetaAttribute(16517, 56, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public RealmReplication RepId
         {
             get { return _RepId; }
@@ -83,9 +83,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Single struct value, separate from the FieldOffsets list.
         /// </summary>
-        [global::HashAttribute(-46471357)]
-        [global::EbxFieldMetaAttribute(16418, 60, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-46471357)]
+        [EbxFieldMetaAttribute(16418, 60, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public SchematicsFieldOffset WriterFieldOffset
         {
             get { return _WriterFieldOffset; }
@@ -95,18 +95,18 @@ namespace Sdk.Ebx
         /// <summary>
         /// An unsigned 16-bit start index, so its range is 0 to 65535.
         /// </summary>
-        [global::HashAttribute(-1303897736)]
-        [global::EbxFieldMetaAttribute(16611, 64, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1303897736)]
+        [EbxFieldMetaAttribute(16611, 64, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public ushort EventObserverStartIndex
         {
             get { return _EventObserverStartIndex; }
             set { _EventObserverStartIndex = value; }
         }
 
-        [global::HashAttribute(-1423847570)]
-        [global::EbxFieldMetaAttribute(16547, 66, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-1423847570)]
+        [EbxFieldMetaAttribute(16547, 66, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public bool IsEnableInterpolation
         {
             get { return _IsEnableInterpolation; }
@@ -122,9 +122,9 @@ namespace Sdk.Ebx
         {
             if (__id == "")
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    var attr = this.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                    var attr = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (attr != null && attr.Namespace != "")
                     {
                         return attr.Namespace + "." + this.GetType().Name;

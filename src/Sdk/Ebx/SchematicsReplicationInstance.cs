@@ -3,21 +3,21 @@ namespace Sdk.Ebx
     /// <summary>
     /// Carries only an instance guid and no data fields.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 4, 0, "Schematics")]
-    [global::GuidAttribute("67ab7413-a562-2a3f-54e6-ebfd9d37b8e1")]
-    [global::HashAttribute(1482012241)]
+    [EbxClassMetaAttribute(49, 4, 0, "Schematics")]
+    [GuidAttribute("67ab7413-a562-2a3f-54e6-ebfd9d37b8e1")]
+    [HashAttribute(1482012241)]
     public class SchematicsReplicationInstance
     {
         /// <summary>
         /// Read-only in the editor; it can be changed only through SetInstanceGuid.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::IsReadOnlyAttribute]
-        [global::DisplayNameAttribute("Guid")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EditorAttribute("Struct")]
-        [global::EbxFieldMetaAttribute(24918, 1, null, false, 0)]
-        [global::FieldIndexAttribute(-1)]
+        [IsTransientAttribute]
+        [IsReadOnlyAttribute]
+        [DisplayNameAttribute("Guid")]
+        [CategoryAttribute("Annotations")]
+        [EditorAttribute("Struct")]
+        [EbxFieldMetaAttribute(24918, 1, null, false, 0)]
+        [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid
         {
             get { return __Guid; }

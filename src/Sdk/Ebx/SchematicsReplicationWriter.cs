@@ -3,21 +3,21 @@ namespace Sdk.Ebx
     /// <summary>
     /// Carries only an instance guid and no data fields.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 4, 0, "Schematics")]
-    [global::GuidAttribute("1d1b59c0-0fae-0d1b-2b48-dbc069cbffcc")]
-    [global::HashAttribute(-222730153)]
+    [EbxClassMetaAttribute(49, 4, 0, "Schematics")]
+    [GuidAttribute("1d1b59c0-0fae-0d1b-2b48-dbc069cbffcc")]
+    [HashAttribute(-222730153)]
     public class SchematicsReplicationWriter
     {
         /// <summary>
         /// Read-only in the editor; it can be changed only through SetInstanceGuid.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::IsReadOnlyAttribute]
-        [global::DisplayNameAttribute("Guid")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EditorAttribute("Struct")]
-        [global::EbxFieldMetaAttribute(24918, 1, null, false, 0)]
-        [global::FieldIndexAttribute(-1)]
+        [IsTransientAttribute]
+        [IsReadOnlyAttribute]
+        [DisplayNameAttribute("Guid")]
+        [CategoryAttribute("Annotations")]
+        [EditorAttribute("Struct")]
+        [EbxFieldMetaAttribute(24918, 1, null, false, 0)]
+        [FieldIndexAttribute(-1)]
         public AssetClassGuid __InstanceGuid
         {
             get { return __Guid; }

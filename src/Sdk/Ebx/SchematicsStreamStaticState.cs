@@ -3,31 +3,31 @@ namespace Sdk.Ebx
     /// <summary>
     /// An 8-byte pointer at offset 0, then a flag byte at offset 8.
     /// </summary>
-    [global::EbxClassMetaAttribute(34, 8, 8, "Schematics")]
-    [global::GuidAttribute("2378d5cb-2620-7e90-45b2-1af43c1752f2")]
-    [global::HashAttribute(126189227)]
+    [EbxClassMetaAttribute(34, 8, 8, "Schematics")]
+    [GuidAttribute("2378d5cb-2620-7e90-45b2-1af43c1752f2")]
+    [HashAttribute(126189227)]
     public class SchematicsStreamStaticState
     {
 
-        [global::HashAttribute(1826907089)]
-        [global::EbxFieldMetaAttribute(49, 0, typeof(SchematicsBaseAsset), false, 0)]
-        [global::FieldIndexAttribute(0)]
-        public Sdk.PointerRef Asset
+        [HashAttribute(1826907089)]
+        [EbxFieldMetaAttribute(49, 0, typeof(SchematicsBaseAsset), false, 0)]
+        [FieldIndexAttribute(0)]
+        public PointerRef Asset
         {
             get { return _Asset; }
             set { _Asset = value; }
         }
 
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute(16579, 8, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute(16579, 8, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public byte FieldFlagChanged0
         {
             get { return _FieldFlagChanged0; }
             set { _FieldFlagChanged0 = value; }
         }
 
-        protected Sdk.PointerRef _Asset = new Sdk.PointerRef();
+        protected PointerRef _Asset = new PointerRef();
         protected byte _FieldFlagChanged0 = new byte();
 
         /// <summary>

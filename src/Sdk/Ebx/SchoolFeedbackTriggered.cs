@@ -2,10 +2,10 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Uses 16-byte alignment, which fits the two Vec3 fields at offsets 32 and 48.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)96, "TormetroGameplayToolsShared")]
-	[global::GuidAttribute("81e4047f-70b5-df25-8d6e-ee98315bcd8b")]
-	[global::TypeInfoGuidAttribute("df2570b5-6e8d-98ee-315b-cd8b2649a78f")]
-	[global::HashAttribute(1169911391)]
+	[EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)96, "TormetroGameplayToolsShared")]
+	[GuidAttribute("81e4047f-70b5-df25-8d6e-ee98315bcd8b")]
+	[TypeInfoGuidAttribute("df2570b5-6e8d-98ee-315b-cd8b2649a78f")]
+	[HashAttribute(1169911391)]
 	public class SchoolFeedbackTriggered : GamePlay_MessageBase {
 		protected CString _FeedbackTextHal;  // SchoolFeedbackTriggered
 		protected int _PlayerId;             // SchoolFeedbackTriggered
@@ -27,9 +27,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// The Vec3 slots are 16 bytes apart, so each vector takes a 16-byte aligned slot.
 		/// </summary>
-		[global::HashAttribute(-274670312)]
-		[global::EbxFieldMetaAttribute((ushort)32, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-274670312)]
+		[EbxFieldMetaAttribute((ushort)32, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public Vec3 Color {
 			get {
 				return _Color;
@@ -40,9 +40,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(956836214)]
-		[global::EbxFieldMetaAttribute((ushort)32, 48u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(956836214)]
+		[EbxFieldMetaAttribute((ushort)32, 48u, null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public Vec3 Pos {
 			get {
 				return _Pos;
@@ -57,9 +57,9 @@ namespace Sdk.Ebx {
 		/// The string reference sits at offset 64, before the 4-byte integer and float slots that
 		/// run from 72 to 100.
 		/// </summary>
-		[global::HashAttribute(-417176233)]
-		[global::EbxFieldMetaAttribute((ushort)115, 64u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-417176233)]
+		[EbxFieldMetaAttribute((ushort)115, 64u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public CString FeedbackTextHal {
 			get {
 				return _FeedbackTextHal;
@@ -74,9 +74,9 @@ namespace Sdk.Ebx {
 		/// Offsets follow the binary layout and field indices give a separate order; PlayerId is
 		/// index 1 yet comes after the vectors and the string.
 		/// </summary>
-		[global::HashAttribute(1646638844)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 72u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1646638844)]
+		[EbxFieldMetaAttribute((ushort)16627, 72u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public int PlayerId {
 			get {
 				return _PlayerId;
@@ -87,9 +87,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1730119085)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 76u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(-1730119085)]
+		[EbxFieldMetaAttribute((ushort)16627, 76u, null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public int ProgressCount {
 			get {
 				return _ProgressCount;
@@ -100,9 +100,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1416856435)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 80u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-1416856435)]
+		[EbxFieldMetaAttribute((ushort)16627, 80u, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public int FeedbackId {
 			get {
 				return _FeedbackId;
@@ -113,9 +113,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1009982918)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 84u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1009982918)]
+		[EbxFieldMetaAttribute((ushort)16627, 84u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public int TeamId {
 			get {
 				return _TeamId;
@@ -126,9 +126,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(255643120)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 88u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(255643120)]
+		[EbxFieldMetaAttribute((ushort)16691, 88u, null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public float Duration {
 			get {
 				return _Duration;
@@ -139,9 +139,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-259790554)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 92u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-259790554)]
+		[EbxFieldMetaAttribute((ushort)16627, 92u, null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public int TriggerTick {
 			get {
 				return _TriggerTick;
@@ -152,9 +152,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1605461831)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 96u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(-1605461831)]
+		[EbxFieldMetaAttribute((ushort)16627, 96u, null, false, (ushort)0)]
+		[FieldIndexAttribute(12)]
 		public int TargetCount {
 			get {
 				return _TargetCount;
@@ -165,9 +165,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1063837996)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 100u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1063837996)]
+		[EbxFieldMetaAttribute((ushort)16627, 100u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public int UserId {
 			get {
 				return _UserId;
@@ -181,9 +181,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// The bool comes last, at offset 104, after the final int at 100.
 		/// </summary>
-		[global::HashAttribute(2058653355)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 104u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(2058653355)]
+		[EbxFieldMetaAttribute((ushort)16547, 104u, null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public bool ShowCheckMark {
 			get {
 				return _ShowCheckMark;

@@ -3,17 +3,17 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Offsets run RewindTick 32, Duration 36, CanRewind 40, while FieldIndex reverses that order.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 32, "TormetroGameplayToolsShared")]
-	[global::GuidAttribute("0ceda100-b0ef-d9ae-050e-08d2b75c8040")]
-	[global::HashAttribute(-234881323)]
+	[EbxClassMetaAttribute(49, 8, 32, "TormetroGameplayToolsShared")]
+	[GuidAttribute("0ceda100-b0ef-d9ae-050e-08d2b75c8040")]
+	[HashAttribute(-234881323)]
 	public class SchoolTipTriggered : GamePlay_MessageBase {
 		
 		protected uint _RewindTick;
 		protected float _Duration;
 		protected bool _CanRewind;
-		[global::HashAttribute(1733723849)]
-		[global::EbxFieldMetaAttribute(16643, 32, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1733723849)]
+		[EbxFieldMetaAttribute(16643, 32, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public uint RewindTick {
 			get {
 				return _RewindTick;
@@ -23,9 +23,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(255643120)]
-		[global::EbxFieldMetaAttribute(16691, 36, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(255643120)]
+		[EbxFieldMetaAttribute(16691, 36, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public float Duration {
 			get {
 				return _Duration;
@@ -35,9 +35,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-903500113)]
-		[global::EbxFieldMetaAttribute(16547, 40, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-903500113)]
+		[EbxFieldMetaAttribute(16547, 40, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public bool CanRewind {
 			get {
 				return _CanRewind;

@@ -5,10 +5,10 @@ namespace Sdk.Ebx {
 	/// The four lists are stored 8 bytes apart from offset 32; they hold pointer references, and
 	/// the metadata names the element data type for each.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "AudioClient")]
-	[global::GuidAttribute("407a7226-eb14-87de-7dc8-c255df0ff988")]
-	[global::TypeInfoGuidAttribute("87deeb14-c87d-55c2-df0f-f988a8d2b96d")]
-	[global::HashAttribute(1103088284)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "AudioClient")]
+	[GuidAttribute("407a7226-eb14-87de-7dc8-c255df0ff988")]
+	[TypeInfoGuidAttribute("87deeb14-c87d-55c2-df0f-f988a8d2b96d")]
+	[HashAttribute(1103088284)]
 	public class ScopeCollectionAsset : Asset {
 		/// <summary>
 		/// Lists start out empty rather than null; index 4 means ScopeSetups is written after the
@@ -19,9 +19,9 @@ namespace Sdk.Ebx {
 		protected List<PointerRef> _Aggregates = new List<PointerRef>();        // ScopeCollectionAsset
 		protected List<PointerRef> _ScopeStrategies = new List<PointerRef>();   // ScopeCollectionAsset
 
-		[global::HashAttribute(-357160505)]
-		[global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(SoundScopeSetupData), true, (ushort)48)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-357160505)]
+		[EbxFieldMetaAttribute((ushort)68, 32u, typeof(SoundScopeSetupData), true, (ushort)48)]
+		[FieldIndexAttribute(4)]
 		public List<PointerRef> ScopeSetups {
 			get {
 				return _ScopeSetups;
@@ -32,9 +32,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1944757042)]
-		[global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(SoundScopeData), true, (ushort)48)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1944757042)]
+		[EbxFieldMetaAttribute((ushort)68, 40u, typeof(SoundScopeData), true, (ushort)48)]
+		[FieldIndexAttribute(1)]
 		public List<PointerRef> Scopes {
 			get {
 				return _Scopes;
@@ -49,9 +49,9 @@ namespace Sdk.Ebx {
 		/// Unlike its three siblings, this list carries 49 rather than 48 in its last metadata
 		/// value.
 		/// </summary>
-		[global::HashAttribute(-368814034)]
-		[global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(SoundScopeAggregateData), true, (ushort)49)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-368814034)]
+		[EbxFieldMetaAttribute((ushort)68, 48u, typeof(SoundScopeAggregateData), true, (ushort)49)]
+		[FieldIndexAttribute(2)]
 		public List<PointerRef> Aggregates {
 			get {
 				return _Aggregates;
@@ -62,9 +62,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1194292730)]
-		[global::EbxFieldMetaAttribute((ushort)68, 56u, typeof(SoundScopeStrategyData), true, (ushort)48)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1194292730)]
+		[EbxFieldMetaAttribute((ushort)68, 56u, typeof(SoundScopeStrategyData), true, (ushort)48)]
+		[FieldIndexAttribute(3)]
 		public List<PointerRef> ScopeStrategies {
 			get {
 				return _ScopeStrategies;

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Enter at offset 0, Status at 8, Exit at 12, within a 16-byte layout.
 	/// </summary>
-	[global::EbxClassMetaAttribute(16418, 4, 16, "AudioClient")]
-	[global::GuidAttribute("d7730899-a72d-7c7b-1d3f-c3937b38af3d")]
-	[global::HashAttribute(569084357)]
+	[EbxClassMetaAttribute(16418, 4, 16, "AudioClient")]
+	[GuidAttribute("d7730899-a72d-7c7b-1d3f-c3937b38af3d")]
+	[HashAttribute(569084357)]
 	public class ScopeSoundTraitAudioInput {
 		
 		/// <summary>
@@ -15,9 +15,9 @@ namespace Sdk.Ebx
 		protected ScopeSoundTraitEnterEvent _Enter = new ScopeSoundTraitEnterEvent();
 		protected AudioGraphEventBase _Exit = new AudioGraphEventBase();
 		protected ScopeSoundTraitStatus _Status;
-		[global::HashAttribute(1525614769)]
-		[global::EbxFieldMetaAttribute(16418, 0, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1525614769)]
+		[EbxFieldMetaAttribute(16418, 0, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public ScopeSoundTraitEnterEvent Enter {
 			get {
 				return _Enter;
@@ -27,9 +27,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(1569446041)]
-		[global::EbxFieldMetaAttribute(16517, 8, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1569446041)]
+		[EbxFieldMetaAttribute(16517, 8, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public ScopeSoundTraitStatus Status {
 			get {
 				return _Status;
@@ -39,9 +39,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-1924604174)]
-		[global::EbxFieldMetaAttribute(16418, 12, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1924604174)]
+		[EbxFieldMetaAttribute(16418, 12, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public AudioGraphEventBase Exit {
 			get {
 				return _Exit;

@@ -4,20 +4,20 @@ namespace Sdk.Ebx
 	/// The 96-byte layout ends with Scope at offset 104 and CreationHint at 112, past the base
 	/// SoundTraitData fields.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 96, "AudioClient")]
-	[global::GuidAttribute("1eb35852-c6cb-1a05-61f6-29cd74f29628")]
-	[global::HashAttribute(-2082272884)]
+	[EbxClassMetaAttribute(49, 8, 96, "AudioClient")]
+	[GuidAttribute("1eb35852-c6cb-1a05-61f6-29cd74f29628")]
+	[HashAttribute(-2082272884)]
 	public class ScopeSoundTraitData : SoundTraitData {
 		
 		/// <summary>
 		/// Empty PointerRef default; the target must be a SoundScopeData.
 		/// </summary>
-		protected Sdk.PointerRef _Scope = new Sdk.PointerRef();
+		protected PointerRef _Scope = new PointerRef();
 		protected ScopeSoundTraitCreationHint _CreationHint;
-		[global::HashAttribute(84727293)]
-		[global::EbxFieldMetaAttribute(49, 104, typeof(global::Sdk.Ebx.SoundScopeData), false, 0)]
-		[global::FieldIndexAttribute(10)]
-		public Sdk.PointerRef Scope {
+		[HashAttribute(84727293)]
+		[EbxFieldMetaAttribute(49, 104, typeof(global::Sdk.Ebx.SoundScopeData), false, 0)]
+		[FieldIndexAttribute(10)]
+		public PointerRef Scope {
 			get {
 				return _Scope;
 			}
@@ -26,9 +26,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(1403273439)]
-		[global::EbxFieldMetaAttribute(16517, 112, null, false, 0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(1403273439)]
+		[EbxFieldMetaAttribute(16517, 112, null, false, 0)]
+		[FieldIndexAttribute(11)]
 		public ScopeSoundTraitCreationHint CreationHint {
 			get {
 				return _CreationHint;

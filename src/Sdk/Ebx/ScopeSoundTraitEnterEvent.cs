@@ -3,16 +3,16 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Value-like type compared by content; offsets 0 and 4 give an 8-byte layout.
 	/// </summary>
-	[global::EbxClassMetaAttribute(16418, 4, 8, "AudioClient")]
-	[global::GuidAttribute("f5b73734-e2a1-329f-a051-2490f6943efb")]
-	[global::HashAttribute(1294534205)]
+	[EbxClassMetaAttribute(16418, 4, 8, "AudioClient")]
+	[GuidAttribute("f5b73734-e2a1-329f-a051-2490f6943efb")]
+	[HashAttribute(1294534205)]
 	public class ScopeSoundTraitEnterEvent {
 		
 		protected uint ___LastTriggered;
 		protected bool _IsFirst;
-		[global::HashAttribute(-1933522456)]
-		[global::EbxFieldMetaAttribute(16643, 0, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1933522456)]
+		[EbxFieldMetaAttribute(16643, 0, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public uint __LastTriggered {
 			get {
 				return ___LastTriggered;
@@ -22,9 +22,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-646862172)]
-		[global::EbxFieldMetaAttribute(16547, 4, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-646862172)]
+		[EbxFieldMetaAttribute(16547, 4, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public bool IsFirst {
 			get {
 				return _IsFirst;

@@ -3,18 +3,18 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Packed 8-byte layout: handle at 0, then three single bytes at 4, 5 and 6.
 	/// </summary>
-	[global::EbxClassMetaAttribute(16418, 4, 8, "AudioClient")]
-	[global::GuidAttribute("7d55251f-4d06-66bc-4662-7208878a210e")]
-	[global::HashAttribute(117907356)]
+	[EbxClassMetaAttribute(16418, 4, 8, "AudioClient")]
+	[GuidAttribute("7d55251f-4d06-66bc-4662-7208878a210e")]
+	[HashAttribute(117907356)]
 	public class ScopeSoundTraitState {
 		
 		protected uint _InstanceHandle;
 		protected bool _WasInScope;
 		protected byte _InstanceStatus;
 		protected bool _IsCreationPending;
-		[global::HashAttribute(-1291377337)]
-		[global::EbxFieldMetaAttribute(16643, 0, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1291377337)]
+		[EbxFieldMetaAttribute(16643, 0, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public uint InstanceHandle {
 			get {
 				return _InstanceHandle;
@@ -24,9 +24,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(317451177)]
-		[global::EbxFieldMetaAttribute(16547, 4, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(317451177)]
+		[EbxFieldMetaAttribute(16547, 4, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public bool WasInScope {
 			get {
 				return _WasInScope;
@@ -36,9 +36,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-1580213697)]
-		[global::EbxFieldMetaAttribute(16579, 5, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1580213697)]
+		[EbxFieldMetaAttribute(16579, 5, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public byte InstanceStatus {
 			get {
 				return _InstanceStatus;
@@ -48,9 +48,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-1326595637)]
-		[global::EbxFieldMetaAttribute(16547, 6, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1326595637)]
+		[EbxFieldMetaAttribute(16547, 6, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public bool IsCreationPending {
 			get {
 				return _IsCreationPending;

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
 	/// The six AntRef slots are 8 bytes apart from 80 to 120, then the floats run in 4-byte steps
 	/// from 128 to 144 and the bool sits at 148.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)128, "SportsCrowdShared")]
-	[global::GuidAttribute("a872d607-1889-8b54-45fa-9c4ef5fd2e6c")]
-	[global::TypeInfoGuidAttribute("8b541889-fa45-4e9c-f5fd-2e6c774c9078")]
-	[global::HashAttribute(-1169474078)]
+	[EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)128, "SportsCrowdShared")]
+	[GuidAttribute("a872d607-1889-8b54-45fa-9c4ef5fd2e6c")]
+	[TypeInfoGuidAttribute("8b541889-fa45-4e9c-f5fd-2e6c774c9078")]
+	[HashAttribute(-1169474078)]
 	public class ScorerCrowdBehaviorData : SportsCrowdBehaviorEntityData {
 		/// <summary>
 		/// Each AntRef starts out as a new instance, so these fields are never null until a setter
@@ -29,9 +29,9 @@ namespace Sdk.Ebx {
 		/// The field indices, 6 to 17, do not follow the offsets, so serialization order differs
 		/// from the offset order.
 		/// </summary>
-		[global::HashAttribute(-826568283)]
-		[global::EbxFieldMetaAttribute((ushort)32, 80u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(-826568283)]
+		[EbxFieldMetaAttribute((ushort)32, 80u, null, false, (ushort)0)]
+		[FieldIndexAttribute(12)]
 		public AntRef SwarmTargetDistance {
 			get {
 				return _SwarmTargetDistance;
@@ -42,9 +42,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-856639925)]
-		[global::EbxFieldMetaAttribute((ushort)32, 88u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(-856639925)]
+		[EbxFieldMetaAttribute((ushort)32, 88u, null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public AntRef SwarmController {
 			get {
 				return _SwarmController;
@@ -55,9 +55,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-629491777)]
-		[global::EbxFieldMetaAttribute((ushort)32, 96u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(16)]
+		[HashAttribute(-629491777)]
+		[EbxFieldMetaAttribute((ushort)32, 96u, null, false, (ushort)0)]
+		[FieldIndexAttribute(16)]
 		public AntRef RigOpList {
 			get {
 				return _RigOpList;
@@ -68,9 +68,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-349131618)]
-		[global::EbxFieldMetaAttribute((ushort)32, 104u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(-349131618)]
+		[EbxFieldMetaAttribute((ushort)32, 104u, null, false, (ushort)0)]
+		[FieldIndexAttribute(15)]
 		public AntRef ScorerPosition {
 			get {
 				return _ScorerPosition;
@@ -81,9 +81,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-491990117)]
-		[global::EbxFieldMetaAttribute((ushort)32, 112u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(-491990117)]
+		[EbxFieldMetaAttribute((ushort)32, 112u, null, false, (ushort)0)]
+		[FieldIndexAttribute(14)]
 		public AntRef SwarmRole {
 			get {
 				return _SwarmRole;
@@ -94,9 +94,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1537683257)]
-		[global::EbxFieldMetaAttribute((ushort)32, 120u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(-1537683257)]
+		[EbxFieldMetaAttribute((ushort)32, 120u, null, false, (ushort)0)]
+		[FieldIndexAttribute(13)]
 		public AntRef SwarmRow {
 			get {
 				return _SwarmRow;
@@ -111,9 +111,9 @@ namespace Sdk.Ebx {
 		/// The four GoalScorer floats and this one sit together in the 128–144 range; their indices
 		/// run 6, 9, 7, 8, 10 in that range.
 		/// </summary>
-		[global::HashAttribute(1117423603)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 128u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(1117423603)]
+		[EbxFieldMetaAttribute((ushort)16691, 128u, null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public float GoalScorerPitchEdgeDistanceForMaxInfluence {
 			get {
 				return _GoalScorerPitchEdgeDistanceForMaxInfluence;
@@ -124,9 +124,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(662481641)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 132u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(662481641)]
+		[EbxFieldMetaAttribute((ushort)16691, 132u, null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public float GoalScorerOuterRadius {
 			get {
 				return _GoalScorerOuterRadius;
@@ -137,9 +137,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-846203013)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 136u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-846203013)]
+		[EbxFieldMetaAttribute((ushort)16691, 136u, null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public float GoalScorerPitchEdgeInfluenceRange {
 			get {
 				return _GoalScorerPitchEdgeInfluenceRange;
@@ -153,9 +153,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// No check ties the inner radius to the outer radius, so any pair of values can be stored.
 		/// </summary>
-		[global::HashAttribute(-1649832821)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 140u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-1649832821)]
+		[EbxFieldMetaAttribute((ushort)16691, 140u, null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public float GoalScorerInnerRadius {
 			get {
 				return _GoalScorerInnerRadius;
@@ -169,9 +169,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Any float can be stored here, since the setter applies no range check.
 		/// </summary>
-		[global::HashAttribute(-1669564972)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 144u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(-1669564972)]
+		[EbxFieldMetaAttribute((ushort)16691, 144u, null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public float GoalScorerInnerPercentage {
 			get {
 				return _GoalScorerInnerPercentage;
@@ -185,9 +185,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// The bool has the highest index, 17, and the last offset, 148.
 		/// </summary>
-		[global::HashAttribute(-1298492745)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 148u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(17)]
+		[HashAttribute(-1298492745)]
+		[EbxFieldMetaAttribute((ushort)16547, 148u, null, false, (ushort)0)]
+		[FieldIndexAttribute(17)]
 		public bool EnableScorerSwarm {
 			get {
 				return _EnableScorerSwarm;

@@ -6,9 +6,9 @@ namespace Sdk.Ebx
 	/// The buffer list is serialized as an array (flag true, element size 32) at offset 32; Size
 	/// sits at 40.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 24, "Emitter")]
-	[global::GuidAttribute("9e983fc7-2efe-6cd7-6125-c4baa4f77803")]
-	[global::HashAttribute(-1155994853)]
+	[EbxClassMetaAttribute(49, 8, 24, "Emitter")]
+	[GuidAttribute("9e983fc7-2efe-6cd7-6125-c4baa4f77803")]
+	[HashAttribute(-1155994853)]
 	public class ScratchpadDefinitionAsset : Asset {
 		
 		/// <summary>
@@ -16,9 +16,9 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected List<RuntimeParticleDataBuffer> _ScratchpadData = new List<RuntimeParticleDataBuffer>();
 		protected uint _Size;
-		[global::HashAttribute(37983583)]
-		[global::EbxFieldMetaAttribute(68, 32, typeof(global::Sdk.Ebx.RuntimeParticleDataBuffer), true, 32)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(37983583)]
+		[EbxFieldMetaAttribute(68, 32, typeof(global::Sdk.Ebx.RuntimeParticleDataBuffer), true, 32)]
+		[FieldIndexAttribute(2)]
 		public List<RuntimeParticleDataBuffer> ScratchpadData {
 			get {
 				return _ScratchpadData;
@@ -28,9 +28,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-2028933698)]
-		[global::EbxFieldMetaAttribute(16643, 40, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-2028933698)]
+		[EbxFieldMetaAttribute(16643, 40, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public uint Size {
 			get {
 				return _Size;

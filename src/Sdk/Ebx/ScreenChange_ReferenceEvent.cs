@@ -4,17 +4,17 @@ namespace Sdk.Ebx
 	/// Short field names are kept as they stand; offsets run scnm 40, sbst 48, stat 52, while
 	/// FieldIndex orders scnm, stat, sbst.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 40, "TORMETROGameShared")]
-	[global::GuidAttribute("4822b0c7-d962-4c62-1fdf-f6175bdabcd5")]
-	[global::HashAttribute(-1547126578)]
+	[EbxClassMetaAttribute(49, 8, 40, "TORMETROGameShared")]
+	[GuidAttribute("4822b0c7-d962-4c62-1fdf-f6175bdabcd5")]
+	[HashAttribute(-1547126578)]
 	public class ScreenChange_ReferenceEvent : TelemetrySdk3Event {
 		
 		protected CString _scnm;
 		protected int _sbst;
 		protected int _stat;
-		[global::HashAttribute(1772288220)]
-		[global::EbxFieldMetaAttribute(115, 40, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1772288220)]
+		[EbxFieldMetaAttribute(115, 40, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public CString scnm {
 			get {
 				return _scnm;
@@ -24,9 +24,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(1587241995)]
-		[global::EbxFieldMetaAttribute(16627, 48, null, false, 0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(1587241995)]
+		[EbxFieldMetaAttribute(16627, 48, null, false, 0)]
+		[FieldIndexAttribute(5)]
 		public int sbst {
 			get {
 				return _sbst;
@@ -36,9 +36,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-1963387501)]
-		[global::EbxFieldMetaAttribute(16627, 52, null, false, 0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-1963387501)]
+		[EbxFieldMetaAttribute(16627, 52, null, false, 0)]
+		[FieldIndexAttribute(4)]
 		public int stat {
 			get {
 				return _stat;

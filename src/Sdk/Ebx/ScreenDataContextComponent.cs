@@ -1,8 +1,8 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute(49, 8, 24, "EcsViewModelShared")]
-	[global::GuidAttribute("ae563d52-e032-c13b-2926-66547991e3aa")]
-	[global::HashAttribute(-913077468)]
+	[EbxClassMetaAttribute(49, 8, 24, "EcsViewModelShared")]
+	[GuidAttribute("ae563d52-e032-c13b-2926-66547991e3aa")]
+	[HashAttribute(-913077468)]
 	public class ScreenDataContextComponent : EcsComponent {
 		
 		/// <summary>
@@ -12,9 +12,9 @@ namespace Sdk.Ebx
 		protected EcsScreenKey _Key;
 		protected CString _OverrideContextName;
 		protected RealmEx _Realm;
-		[global::HashAttribute(-1846192151)]
-		[global::EbxFieldMetaAttribute(115, 24, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1846192151)]
+		[EbxFieldMetaAttribute(115, 24, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public CString ContextName {
 			get {
 				return _ContextName;
@@ -24,9 +24,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-632997922)]
-		[global::EbxFieldMetaAttribute(16517, 32, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-632997922)]
+		[EbxFieldMetaAttribute(16517, 32, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public EcsScreenKey Key {
 			get {
 				return _Key;
@@ -36,9 +36,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-1396789712)]
-		[global::EbxFieldMetaAttribute(115, 40, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1396789712)]
+		[EbxFieldMetaAttribute(115, 40, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public CString OverrideContextName {
 			get {
 				return _OverrideContextName;
@@ -52,9 +52,9 @@ namespace Sdk.Ebx
 		/// Typed RealmEx here, unlike the Realm fields elsewhere, though the name hash matches
 		/// theirs.
 		/// </summary>
-		[global::HashAttribute(1006414986)]
-		[global::EbxFieldMetaAttribute(16517, 48, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1006414986)]
+		[EbxFieldMetaAttribute(16517, 48, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public RealmEx Realm {
 			get {
 				return _Realm;

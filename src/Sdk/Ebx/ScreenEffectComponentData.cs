@@ -6,9 +6,9 @@ namespace Sdk.Ebx
 	/// Alignment 16 suits the Vec4 at offset 128; offsets then run 144 through 194 in the order
 	/// below.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 16, 176, "WorldSim")]
-	[global::GuidAttribute("bd229228-3c14-095e-6907-c6054bb082ca")]
-	[global::HashAttribute(-1397289625)]
+	[EbxClassMetaAttribute(49, 16, 176, "WorldSim")]
+	[GuidAttribute("bd229228-3c14-095e-6907-c6054bb082ca")]
+	[HashAttribute(-1397289625)]
 	public class ScreenEffectComponentData : VisualEnvironmentComponentData {
 		
 		/// <summary>
@@ -17,7 +17,7 @@ namespace Sdk.Ebx
 		protected Vec4 _ScreenEffectParams = new Vec4();
 		protected List<ShaderParameterBlockEntryData> _ShaderExpressionParameterEntries = new List<ShaderParameterBlockEntryData>();
 		protected ulong _ShaderExpressionInstanceKey;
-		protected Sdk.PointerRef _Shader = new Sdk.PointerRef();
+		protected PointerRef _Shader = new PointerRef();
 		protected float _OuterFrameOpacity;
 		protected float _FrameWidth;
 		protected ScreenEffectBlendLocation _BlendLocation;
@@ -26,9 +26,9 @@ namespace Sdk.Ebx
 		protected float _InnerFrameOpacity;
 		protected ushort _FieldFlagOverride0;
 		protected bool _EnableFinalColorSampling;
-		[global::HashAttribute(-308548481)]
-		[global::EbxFieldMetaAttribute(16418, 128, null, false, 0)]
-		[global::FieldIndexAttribute(16)]
+		[HashAttribute(-308548481)]
+		[EbxFieldMetaAttribute(16418, 128, null, false, 0)]
+		[FieldIndexAttribute(16)]
 		public Vec4 ScreenEffectParams {
 			get {
 				return _ScreenEffectParams;
@@ -41,9 +41,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Serialized as an array of 32-byte entries at offset 144.
 		/// </summary>
-		[global::HashAttribute(-1608922282)]
-		[global::EbxFieldMetaAttribute(68, 144, typeof(global::Sdk.Ebx.ShaderParameterBlockEntryData), true, 32)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-1608922282)]
+		[EbxFieldMetaAttribute(68, 144, typeof(global::Sdk.Ebx.ShaderParameterBlockEntryData), true, 32)]
+		[FieldIndexAttribute(7)]
 		public List<ShaderParameterBlockEntryData> ShaderExpressionParameterEntries {
 			get {
 				return _ShaderExpressionParameterEntries;
@@ -53,9 +53,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-1255798750)]
-		[global::EbxFieldMetaAttribute(16675, 152, null, false, 0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-1255798750)]
+		[EbxFieldMetaAttribute(16675, 152, null, false, 0)]
+		[FieldIndexAttribute(8)]
 		public ulong ShaderExpressionInstanceKey {
 			get {
 				return _ShaderExpressionInstanceKey;
@@ -68,10 +68,10 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Must point to a SurfaceShaderBaseAsset.
 		/// </summary>
-		[global::HashAttribute(-1983537587)]
-		[global::EbxFieldMetaAttribute(49, 160, typeof(global::Sdk.Ebx.SurfaceShaderBaseAsset), false, 0)]
-		[global::FieldIndexAttribute(11)]
-		public Sdk.PointerRef Shader {
+		[HashAttribute(-1983537587)]
+		[EbxFieldMetaAttribute(49, 160, typeof(global::Sdk.Ebx.SurfaceShaderBaseAsset), false, 0)]
+		[FieldIndexAttribute(11)]
+		public PointerRef Shader {
 			get {
 				return _Shader;
 			}
@@ -80,9 +80,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(621405422)]
-		[global::EbxFieldMetaAttribute(16691, 168, null, false, 0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(621405422)]
+		[EbxFieldMetaAttribute(16691, 168, null, false, 0)]
+		[FieldIndexAttribute(13)]
 		public float OuterFrameOpacity {
 			get {
 				return _OuterFrameOpacity;
@@ -92,9 +92,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(1818600374)]
-		[global::EbxFieldMetaAttribute(16691, 172, null, false, 0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(1818600374)]
+		[EbxFieldMetaAttribute(16691, 172, null, false, 0)]
+		[FieldIndexAttribute(12)]
 		public float FrameWidth {
 			get {
 				return _FrameWidth;
@@ -107,9 +107,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Enum values take 4 bytes each, as the offsets 176 and 184 show.
 		/// </summary>
-		[global::HashAttribute(-447001438)]
-		[global::EbxFieldMetaAttribute(16517, 176, null, false, 0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(-447001438)]
+		[EbxFieldMetaAttribute(16517, 176, null, false, 0)]
+		[FieldIndexAttribute(10)]
 		public ScreenEffectBlendLocation BlendLocation {
 			get {
 				return _BlendLocation;
@@ -119,9 +119,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-606814548)]
-		[global::EbxFieldMetaAttribute(16691, 180, null, false, 0)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(-606814548)]
+		[EbxFieldMetaAttribute(16691, 180, null, false, 0)]
+		[FieldIndexAttribute(15)]
 		public float Angle {
 			get {
 				return _Angle;
@@ -131,9 +131,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-2042472547)]
-		[global::EbxFieldMetaAttribute(16517, 184, null, false, 0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-2042472547)]
+		[EbxFieldMetaAttribute(16517, 184, null, false, 0)]
+		[FieldIndexAttribute(9)]
 		public ScreenEffectFrameType FrameType {
 			get {
 				return _FrameType;
@@ -143,9 +143,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(872623619)]
-		[global::EbxFieldMetaAttribute(16691, 188, null, false, 0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(872623619)]
+		[EbxFieldMetaAttribute(16691, 188, null, false, 0)]
+		[FieldIndexAttribute(14)]
 		public float InnerFrameOpacity {
 			get {
 				return _InnerFrameOpacity;
@@ -158,9 +158,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// ushort at 192 followed by a single bool byte at 194.
 		/// </summary>
-		[global::HashAttribute(-479240043)]
-		[global::EbxFieldMetaAttribute(16611, 192, null, false, 0)]
-		[global::FieldIndexAttribute(18)]
+		[HashAttribute(-479240043)]
+		[EbxFieldMetaAttribute(16611, 192, null, false, 0)]
+		[FieldIndexAttribute(18)]
 		public ushort FieldFlagOverride0 {
 			get {
 				return _FieldFlagOverride0;
@@ -170,9 +170,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(1644771999)]
-		[global::EbxFieldMetaAttribute(16547, 194, null, false, 0)]
-		[global::FieldIndexAttribute(17)]
+		[HashAttribute(1644771999)]
+		[EbxFieldMetaAttribute(16547, 194, null, false, 0)]
+		[FieldIndexAttribute(17)]
 		public bool EnableFinalColorSampling {
 			get {
 				return _EnableFinalColorSampling;

@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
 		[HashAttribute(-1983537587)]
 		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
 		[FieldIndexAttribute(2)]
-		public Sdk.PointerRef Shader { get { return _Shader; } set { _Shader = value; } }
+		public PointerRef Shader { get { return _Shader; } set { _Shader = value; } }
 		[HashAttribute(-2042472547)]
 		[EbxFieldMetaAttribute((ushort)16517, 64u, (System.Type)null, false, (ushort)0)]
 		[FieldIndexAttribute(0)]
@@ -113,7 +113,7 @@ namespace Sdk.Ebx {
 		protected Vec3 _ActivePosition = new Vec3();
 		protected Vec4 _ScreenEffectParams = new Vec4();
 		protected ShaderExpressionVisualEnvironmentInstanceState _ShaderExpressionState = new ShaderExpressionVisualEnvironmentInstanceState();
-		protected Sdk.PointerRef _Shader;
+		protected PointerRef _Shader;
 		protected ScreenEffectFrameType _FrameType;
 		protected float _Visibilty;
 		protected ScreenEffectBlendLocation _BlendLocation;

@@ -2,19 +2,19 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Adds one int field at offset 32 to the inherited entity data.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "RalreLinCommonShared")]
-	[global::GuidAttribute("251aa750-263c-1138-22e5-9e324f9f3594")]
-	[global::TypeInfoGuidAttribute("1138263c-e522-329e-4f9f-3594244071a4")]
-	[global::HashAttribute(660669749)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "RalreLinCommonShared")]
+	[GuidAttribute("251aa750-263c-1138-22e5-9e324f9f3594")]
+	[TypeInfoGuidAttribute("1138263c-e522-329e-4f9f-3594244071a4")]
+	[HashAttribute(660669749)]
 	public class ScreenFadeEntityData : EntityData {
 		protected int _ScreenFadeAmount;   // ScreenFadeEntityData
 
 		/// <summary>
 		/// The setter accepts any int, negative values included, since no range is applied.
 		/// </summary>
-		[global::HashAttribute(1864071460)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1864071460)]
+		[EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public int ScreenFadeAmount {
 			get {
 				return _ScreenFadeAmount;

@@ -7,9 +7,9 @@ namespace Sdk.Ebx
     /// ScreenSpaceGlobalIlluminationComponentState carry the same HashAttribute values but
     /// different FieldIndex and position numbers.
     /// </summary>
-    [global::EbxClassMetaAttribute(((ushort)(49)), ((byte)(16)), ((ushort)(144)), "WorldSim")]
-    [global::GuidAttribute("a37b0562-7bd3-1fa5-bb7f-c27f6812f78e")]
-    [global::HashAttribute(549693710)]
+    [EbxClassMetaAttribute(((ushort)(49)), ((byte)(16)), ((ushort)(144)), "WorldSim")]
+    [GuidAttribute("a37b0562-7bd3-1fa5-bb7f-c27f6812f78e")]
+    [HashAttribute(549693710)]
     public class ScreenSpaceGlobalIlluminationComponentData : Sdk.Ebx.VisualEnvironmentComponentData
     {
         /// <summary>
@@ -23,9 +23,9 @@ namespace Sdk.Ebx
         protected byte _FieldFlagOverride0;
         protected bool _ScreenSpaceGIEnable;
         
-        [global::HashAttribute(2036349964)]
-        [global::EbxFieldMetaAttribute(((ushort)(16691)), 128U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(2036349964)]
+        [EbxFieldMetaAttribute(((ushort)(16691)), 128U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(11)]
         public float MaxRayStepDistance
         {
             get
@@ -38,9 +38,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-311577113)]
-        [global::EbxFieldMetaAttribute(((ushort)(16643)), 132U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-311577113)]
+        [EbxFieldMetaAttribute(((ushort)(16643)), 132U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(9)]
         public uint MaxDirectionCount
         {
             get
@@ -53,9 +53,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(109284803)]
-        [global::EbxFieldMetaAttribute(((ushort)(16643)), 136U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(109284803)]
+        [EbxFieldMetaAttribute(((ushort)(16643)), 136U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(8)]
         public uint MaxRayIterationCountPerRay
         {
             get
@@ -68,9 +68,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1316181321)]
-        [global::EbxFieldMetaAttribute(((ushort)(16691)), 140U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-1316181321)]
+        [EbxFieldMetaAttribute(((ushort)(16691)), 140U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(10)]
         public float MinRayStepDistance
         {
             get
@@ -87,9 +87,9 @@ namespace Sdk.Ebx
         /// A byte at 144 just before the single bool at 145, holding the highest FieldIndex here,
         /// 12.
         /// </summary>
-        [global::HashAttribute(-479240043)]
-        [global::EbxFieldMetaAttribute(((ushort)(16579)), 144U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-479240043)]
+        [EbxFieldMetaAttribute(((ushort)(16579)), 144U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(12)]
         public byte FieldFlagOverride0
         {
             get
@@ -102,9 +102,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-278951710)]
-        [global::EbxFieldMetaAttribute(((ushort)(16547)), 145U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-278951710)]
+        [EbxFieldMetaAttribute(((ushort)(16547)), 145U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(7)]
         public bool ScreenSpaceGIEnable
         {
             get

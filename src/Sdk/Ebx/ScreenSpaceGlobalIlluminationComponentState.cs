@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// FieldFlagChanged0, with value equality and hashing over all seven fields. FieldIndex runs 0
     /// to 6 and positions 0 to 18.
     /// </summary>
-    [global::EbxClassMetaAttribute(((ushort)(16418)), ((byte)(4)), ((ushort)(20)), "WorldBase")]
-    [global::GuidAttribute("aec63e6b-4cab-181a-74aa-88ef8ffcab83")]
-    [global::HashAttribute(-1567297887)]
+    [EbxClassMetaAttribute(((ushort)(16418)), ((byte)(4)), ((ushort)(20)), "WorldBase")]
+    [GuidAttribute("aec63e6b-4cab-181a-74aa-88ef8ffcab83")]
+    [HashAttribute(-1567297887)]
     public class ScreenSpaceGlobalIlluminationComponentState
     {
         protected float _MinRayStepDistance;
@@ -22,9 +22,9 @@ namespace Sdk.Ebx
         /// Declaration order differs from the Data class. Equals and GetHashCode follow this file's
         /// order, so the hash depends on it.
         /// </summary>
-        [global::HashAttribute(-1316181321)]
-        [global::EbxFieldMetaAttribute(((ushort)(16691)), 0U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1316181321)]
+        [EbxFieldMetaAttribute(((ushort)(16691)), 0U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(3)]
         public float MinRayStepDistance
         {
             get
@@ -37,9 +37,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(109284803)]
-        [global::EbxFieldMetaAttribute(((ushort)(16643)), 4U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(109284803)]
+        [EbxFieldMetaAttribute(((ushort)(16643)), 4U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(1)]
         public uint MaxRayIterationCountPerRay
         {
             get
@@ -52,9 +52,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-311577113)]
-        [global::EbxFieldMetaAttribute(((ushort)(16643)), 8U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-311577113)]
+        [EbxFieldMetaAttribute(((ushort)(16643)), 8U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(2)]
         public uint MaxDirectionCount
         {
             get
@@ -67,9 +67,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(2036349964)]
-        [global::EbxFieldMetaAttribute(((ushort)(16691)), 12U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(2036349964)]
+        [EbxFieldMetaAttribute(((ushort)(16691)), 12U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(4)]
         public float MaxRayStepDistance
         {
             get
@@ -85,9 +85,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// A byte here but a uint in ScreenshotState, under the same HashAttribute in both.
         /// </summary>
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute(((ushort)(16579)), 16U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute(((ushort)(16579)), 16U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(6)]
         public byte FieldFlagChanged0
         {
             get
@@ -100,9 +100,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-278951710)]
-        [global::EbxFieldMetaAttribute(((ushort)(16547)), 17U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-278951710)]
+        [EbxFieldMetaAttribute(((ushort)(16547)), 17U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(0)]
         public bool ScreenSpaceGIEnable
         {
             get
@@ -115,9 +115,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-479240043)]
-        [global::EbxFieldMetaAttribute(((ushort)(16579)), 18U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-479240043)]
+        [EbxFieldMetaAttribute(((ushort)(16579)), 18U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(5)]
         public byte FieldFlagOverride0
         {
             get

@@ -19,7 +19,7 @@ public class ScreenSpaceRaytraceComponentState
     [Hash(-293932873)]
     [EbxFieldMeta(category=(ushort)49, offset=(uint)0, attrs=(ushort)0, type=typeof(TextureBaseAsset))]
     [FieldIndex(index=(int)19)]
-    public Sdk.PointerRef NormalFadeTexture
+    public PointerRef NormalFadeTexture
     {
         get
         {
@@ -799,7 +799,7 @@ public class ScreenSpaceRaytraceComponentState
     /// None of these fields has an initialiser. A new state has zero for every number, false for
     /// every bool, and the default PointerRef.
     /// </summary>
-    protected Sdk.PointerRef _NormalFadeTexture;
+    protected PointerRef _NormalFadeTexture;
     protected uint _TemporalSamples;
     protected float _ScreenFadeStart;
     protected float _FilterAngularBias;

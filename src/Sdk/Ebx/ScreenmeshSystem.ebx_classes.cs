@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// byte offset in the stored layout, and FieldIndex gives a separate ordinal that does not
     /// follow declaration order. Both must stay in step with the data this class reads and writes.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)44, "TormetroIndicatorSystem")]
-    [global::GuidAttribute("df2fe437-521f-5fb1-34f0-bcbcaa903dde")]
-    [global::HashAttribute(-1672032824)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)44, "TormetroIndicatorSystem")]
+    [GuidAttribute("df2fe437-521f-5fb1-34f0-bcbcaa903dde")]
+    [HashAttribute(-1672032824)]
     public class TrainerPadIndicatorDynamicState
     {
         /// <summary>
@@ -68,9 +68,9 @@ namespace Sdk.Ebx {
         /// ButtonStates0, up to 36. This property sits at offset 0 but carries field index 6, so
         /// offset and index are independent.
         /// </summary>
-        [global::HashAttribute(-58168115)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-58168115)]
+        [EbxFieldMetaAttribute((ushort)24883, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public float LeftStickMagnitude1 {
             get {
                 return _LeftStickMagnitude1;
@@ -80,9 +80,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-2061449707)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 4u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-2061449707)]
+        [EbxFieldMetaAttribute((ushort)24883, 4u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float LeftStickMagnitude0 {
             get {
                 return _LeftStickMagnitude0;
@@ -92,9 +92,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-563391206)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-563391206)]
+        [EbxFieldMetaAttribute((ushort)24883, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public float RightStickMagnitude1 {
             get {
                 return _RightStickMagnitude1;
@@ -104,9 +104,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1679695469)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 12u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1679695469)]
+        [EbxFieldMetaAttribute((ushort)24883, 12u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float LeftStickRawAngle0 {
             get {
                 return _LeftStickRawAngle0;
@@ -120,9 +120,9 @@ namespace Sdk.Ebx {
         /// The button state is a 32-bit int taking a 4-byte slot at offset 16. Widening it would
         /// shift every later offset.
         /// </summary>
-        [global::HashAttribute(773949858)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 16u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(773949858)]
+        [EbxFieldMetaAttribute((ushort)24819, 16u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int ButtonStates0 {
             get {
                 return _ButtonStates0;
@@ -132,9 +132,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1405121241)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 20u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1405121241)]
+        [EbxFieldMetaAttribute((ushort)24883, 20u, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public float RightStickMagnitude0 {
             get {
                 return _RightStickMagnitude0;
@@ -144,9 +144,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1578719677)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 24u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(1578719677)]
+        [EbxFieldMetaAttribute((ushort)24883, 24u, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public float RightStickRawAngle1 {
             get {
                 return _RightStickRawAngle1;
@@ -156,9 +156,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1046186826)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 28u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1046186826)]
+        [EbxFieldMetaAttribute((ushort)24819, 28u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int ButtonStates1 {
             get {
                 return _ButtonStates1;
@@ -168,9 +168,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-241482394)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-241482394)]
+        [EbxFieldMetaAttribute((ushort)24883, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float LeftStickRawAngle1 {
             get {
                 return _LeftStickRawAngle1;
@@ -180,9 +180,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(852129540)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 36u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(852129540)]
+        [EbxFieldMetaAttribute((ushort)24883, 36u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float RightStickRawAngle0 {
             get {
                 return _RightStickRawAngle0;
@@ -195,9 +195,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The ushort takes bytes 40 and 41, which places IsValid at 42.
         /// </summary>
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)24803, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)24803, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public ushort FieldFlagChanged0 {
             get {
                 return _FieldFlagChanged0;
@@ -211,9 +211,9 @@ namespace Sdk.Ebx {
         /// IsValid has index 0 here and in every other dynamic state, yet it sits at offset 42,
         /// near the end of the layout.
         /// </summary>
-        [global::HashAttribute(215033210)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 42u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(215033210)]
+        [EbxFieldMetaAttribute((ushort)24739, 42u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public bool IsValid {
             get {
                 return _IsValid;
@@ -226,18 +226,18 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Carries only class metadata and inherits all members from Entity.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroIndicatorSystem")]
-    [global::GuidAttribute("a20f166c-aa50-ad5b-4fea-7010c988818d")]
-    [global::HashAttribute(-1015281866)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroIndicatorSystem")]
+    [GuidAttribute("a20f166c-aa50-ad5b-4fea-7010c988818d")]
+    [HashAttribute(-1015281866)]
     public class TrainerPadIndicatorEntity : Entity
     {
     }
     /// <summary>
     /// Has no fields of its own; only its metadata identifies it.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "TormetroIndicatorSystem")]
-    [global::GuidAttribute("0b217640-6d0f-b119-10a4-313914282525")]
-    [global::HashAttribute(-990122775)]
+    [EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "TormetroIndicatorSystem")]
+    [GuidAttribute("0b217640-6d0f-b119-10a4-313914282525")]
+    [HashAttribute(-990122775)]
     public class TrainerPadIndicatorHandle
     {
     }
@@ -246,9 +246,9 @@ namespace Sdk.Ebx {
     /// 16 bytes, at offsets 0, 16, 32 and 48. The floats follow at 64, 68 and 72, the ushort at 76,
     /// and single-byte bools from 78 through 82.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)96, "TormetroIndicatorSystem")]
-    [global::GuidAttribute("25cc0d6d-3c6f-c2b9-3ac5-49e8109bbb20")]
-    [global::HashAttribute(-825969096)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)96, "TormetroIndicatorSystem")]
+    [GuidAttribute("25cc0d6d-3c6f-c2b9-3ac5-49e8109bbb20")]
+    [HashAttribute(-825969096)]
     public class TrainerPassIndicatorDynamicState
     {
         public override bool Equals(object obj)
@@ -301,9 +301,9 @@ namespace Sdk.Ebx {
         /// Receiver 1 is stored first, at offset 0, but its field index is 10. The receiver
         /// positions are not stored in index order.
         /// </summary>
-        [global::HashAttribute(-436361152)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-436361152)]
+        [EbxFieldMetaAttribute((ushort)26658, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public Vec3 PassReceiverPlayerPosition1 {
             get {
                 return _PassReceiverPlayerPosition1;
@@ -313,9 +313,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1613465449)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 16u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1613465449)]
+        [EbxFieldMetaAttribute((ushort)26658, 16u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public Vec3 PassingAimPosition {
             get {
                 return _PassingAimPosition;
@@ -325,9 +325,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1953800633)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1953800633)]
+        [EbxFieldMetaAttribute((ushort)26658, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public Vec3 PassingPlayerPosition {
             get {
                 return _PassingPlayerPosition;
@@ -337,9 +337,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(633886630)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(633886630)]
+        [EbxFieldMetaAttribute((ushort)26658, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public Vec3 PassReceiverPlayerPosition0 {
             get {
                 return _PassReceiverPlayerPosition0;
@@ -352,9 +352,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The alpha floats start at 64, right after four 16-byte vectors (4 × 16 = 64).
         /// </summary>
-        [global::HashAttribute(1634941380)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 64u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(1634941380)]
+        [EbxFieldMetaAttribute((ushort)24883, 64u, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public float AimAlpha {
             get {
                 return _AimAlpha;
@@ -364,9 +364,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1829651350)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 68u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(1829651350)]
+        [EbxFieldMetaAttribute((ushort)24883, 68u, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public float PassReceiverAlpha1 {
             get {
                 return _PassReceiverAlpha1;
@@ -376,9 +376,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1087011396)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 72u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1087011396)]
+        [EbxFieldMetaAttribute((ushort)24883, 72u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float PassReceiverAlpha0 {
             get {
                 return _PassReceiverAlpha0;
@@ -388,9 +388,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)24803, 76u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)24803, 76u, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public ushort FieldFlagChanged0 {
             get {
                 return _FieldFlagChanged0;
@@ -404,9 +404,9 @@ namespace Sdk.Ebx {
         /// The bools are packed one byte apart at 78, 79, 80, 81 and 82, with no padding between
         /// them.
         /// </summary>
-        [global::HashAttribute(215033210)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 78u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(215033210)]
+        [EbxFieldMetaAttribute((ushort)24739, 78u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public bool IsValid {
             get {
                 return _IsValid;
@@ -416,9 +416,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(51028272)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 79u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(51028272)]
+        [EbxFieldMetaAttribute((ushort)24739, 79u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public bool Teleport {
             get {
                 return _Teleport;
@@ -428,9 +428,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-996176270)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 80u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-996176270)]
+        [EbxFieldMetaAttribute((ushort)24739, 80u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool TeleportReceiver0 {
             get {
                 return _TeleportReceiver0;
@@ -440,9 +440,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1871136870)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 81u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1871136870)]
+        [EbxFieldMetaAttribute((ushort)24739, 81u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public bool IsThroughPass {
             get {
                 return _IsThroughPass;
@@ -452,9 +452,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(428787758)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 82u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(428787758)]
+        [EbxFieldMetaAttribute((ushort)24739, 82u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public bool TeleportReceiver1 {
             get {
                 return _TeleportReceiver1;
@@ -464,15 +464,15 @@ namespace Sdk.Ebx {
             }
         }
     }
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroIndicatorSystem")]
-    [global::GuidAttribute("daf3f631-c371-1747-2a31-0361f8821fde")]
-    [global::HashAttribute(-220487137)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroIndicatorSystem")]
+    [GuidAttribute("daf3f631-c371-1747-2a31-0361f8821fde")]
+    [HashAttribute(-220487137)]
     public class TrainerPassIndicatorEntity : Entity
     {
     }
-    [global::EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "TormetroIndicatorSystem")]
-    [global::GuidAttribute("f762f35e-da76-132b-59d4-2a988ece7d80")]
-    [global::HashAttribute(-905668607)]
+    [EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "TormetroIndicatorSystem")]
+    [GuidAttribute("f762f35e-da76-132b-59d4-2a988ece7d80")]
+    [HashAttribute(-905668607)]
     public class TrainerPassIndicatorHandle
     {
     }
@@ -480,9 +480,9 @@ namespace Sdk.Ebx {
     /// Static texture references for the pass indicator. Each PointerRef slot is 8 bytes wide: 0,
     /// 8, 16, 24, 32 and 40. The change-flag byte follows at 48.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "TormetroIndicatorSystem")]
-    [global::GuidAttribute("edb35764-7115-a3c9-9641-e2961f3eb209")]
-    [global::HashAttribute(1708311081)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "TormetroIndicatorSystem")]
+    [GuidAttribute("edb35764-7115-a3c9-9641-e2961f3eb209")]
+    [HashAttribute(1708311081)]
     public class TrainerPassIndicatorStaticState
     {
         public override bool Equals(object obj)
@@ -504,17 +504,17 @@ namespace Sdk.Ebx {
             return ((((((unchecked((int)2166136261 * (int)16777619) ^ ReceiverTexture.GetHashCode()) * (int)16777619 ^ LineShadowTexture.GetHashCode()) * (int)16777619 ^ TargetShadowTexture.GetHashCode()) * (int)16777619 ^ ReceiverShadowTexture.GetHashCode()) * (int)16777619 ^ TargetTexture.GetHashCode()) * (int)16777619 ^ LineTexture.GetHashCode()) * (int)16777619 ^ FieldFlagChanged0.GetHashCode();
         }
         
-        protected Sdk.PointerRef _ReceiverTexture;
+        protected PointerRef _ReceiverTexture;
         
-        protected Sdk.PointerRef _LineShadowTexture;
+        protected PointerRef _LineShadowTexture;
         
-        protected Sdk.PointerRef _TargetShadowTexture;
+        protected PointerRef _TargetShadowTexture;
         
-        protected Sdk.PointerRef _ReceiverShadowTexture;
+        protected PointerRef _ReceiverShadowTexture;
         
-        protected Sdk.PointerRef _TargetTexture;
+        protected PointerRef _TargetTexture;
         
-        protected Sdk.PointerRef _LineTexture;
+        protected PointerRef _LineTexture;
         
         protected byte _FieldFlagChanged0;
         
@@ -522,10 +522,10 @@ namespace Sdk.Ebx {
         /// The field's type argument restricts this reference to TextureBaseAsset. The same applies
         /// to every texture slot below.
         /// </summary>
-        [global::HashAttribute(849335779)]
-        [global::EbxFieldMetaAttribute((ushort)49, 0u, typeof(TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
-        public Sdk.PointerRef ReceiverTexture {
+        [HashAttribute(849335779)]
+        [EbxFieldMetaAttribute((ushort)49, 0u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public PointerRef ReceiverTexture {
             get {
                 return _ReceiverTexture;
             }
@@ -534,10 +534,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-139391511)]
-        [global::EbxFieldMetaAttribute((ushort)49, 8u, typeof(TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
-        public Sdk.PointerRef LineShadowTexture {
+        [HashAttribute(-139391511)]
+        [EbxFieldMetaAttribute((ushort)49, 8u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(5)]
+        public PointerRef LineShadowTexture {
             get {
                 return _LineShadowTexture;
             }
@@ -546,10 +546,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(48966648)]
-        [global::EbxFieldMetaAttribute((ushort)49, 16u, typeof(TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public Sdk.PointerRef TargetShadowTexture {
+        [HashAttribute(48966648)]
+        [EbxFieldMetaAttribute((ushort)49, 16u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef TargetShadowTexture {
             get {
                 return _TargetShadowTexture;
             }
@@ -558,10 +558,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1897765771)]
-        [global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef ReceiverShadowTexture {
+        [HashAttribute(1897765771)]
+        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef ReceiverShadowTexture {
             get {
                 return _ReceiverShadowTexture;
             }
@@ -570,10 +570,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1380236405)]
-        [global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef TargetTexture {
+        [HashAttribute(-1380236405)]
+        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef TargetTexture {
             get {
                 return _TargetTexture;
             }
@@ -582,10 +582,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(727784198)]
-        [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
-        public Sdk.PointerRef LineTexture {
+        [HashAttribute(727784198)]
+        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef LineTexture {
             get {
                 return _LineTexture;
             }
@@ -598,9 +598,9 @@ namespace Sdk.Ebx {
         /// Here the change flag is a byte. In the dynamic pass and pad states it is a ushort.
         /// Changing its width would move any field placed after it.
         /// </summary>
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)24771, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)24771, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public byte FieldFlagChanged0 {
             get {
                 return _FieldFlagChanged0;
@@ -615,9 +615,9 @@ namespace Sdk.Ebx {
     /// offsets 0 and 64, so ShotPower lands at 128. The flag byte and the two bools follow at 132,
     /// 133 and 134.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)144, "TormetroIndicatorSystem")]
-    [global::GuidAttribute("c06c0cda-7123-c283-f845-69faf0078c11")]
-    [global::HashAttribute(1869748755)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)144, "TormetroIndicatorSystem")]
+    [GuidAttribute("c06c0cda-7123-c283-f845-69faf0078c11")]
+    [HashAttribute(1869748755)]
     public class TrainerShotIndicatorDynamicState
     {
         public override bool Equals(object obj)
@@ -656,9 +656,9 @@ namespace Sdk.Ebx {
         /// The shadow transform comes first in the layout but has field index 4. Its index is
         /// higher than that of the main arrow transform, which has index 3.
         /// </summary>
-        [global::HashAttribute(-19744236)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-19744236)]
+        [EbxFieldMetaAttribute((ushort)26658, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public LinearTransform ArrowShadowTransform {
             get {
                 return _ArrowShadowTransform;
@@ -668,9 +668,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1493466531)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 64u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1493466531)]
+        [EbxFieldMetaAttribute((ushort)26658, 64u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public LinearTransform ArrowTransform {
             get {
                 return _ArrowTransform;
@@ -684,9 +684,9 @@ namespace Sdk.Ebx {
         /// ShotPower is the only scalar here. Its offset of 128 depends on both transforms staying
         /// exactly 64 bytes wide.
         /// </summary>
-        [global::HashAttribute(1921342124)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 128u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1921342124)]
+        [EbxFieldMetaAttribute((ushort)24883, 128u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float ShotPower {
             get {
                 return _ShotPower;
@@ -696,9 +696,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)24771, 132u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)24771, 132u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public byte FieldFlagChanged0 {
             get {
                 return _FieldFlagChanged0;
@@ -708,9 +708,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(215033210)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 133u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(215033210)]
+        [EbxFieldMetaAttribute((ushort)24739, 133u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public bool IsValid {
             get {
                 return _IsValid;
@@ -720,9 +720,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(51028272)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 134u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(51028272)]
+        [EbxFieldMetaAttribute((ushort)24739, 134u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public bool Teleport {
             get {
                 return _Teleport;
@@ -732,9 +732,9 @@ namespace Sdk.Ebx {
             }
         }
     }
-    [global::EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "TormetroIndicatorSystem")]
-    [global::GuidAttribute("44a473fe-1576-e421-44b0-ed629f541943")]
-    [global::HashAttribute(-585925155)]
+    [EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "TormetroIndicatorSystem")]
+    [GuidAttribute("44a473fe-1576-e421-44b0-ed629f541943")]
+    [HashAttribute(-585925155)]
     public class TrainerShotIndicatorHandle
     {
     }
@@ -742,9 +742,9 @@ namespace Sdk.Ebx {
     /// Static texture references for the shot arrow. There are two 8-byte reference slots, at 0 and
     /// 8, followed by the change-flag byte at 16.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "TormetroIndicatorSystem")]
-    [global::GuidAttribute("5b20bd03-559f-a4bb-7f10-7a160f2d1661")]
-    [global::HashAttribute(446411385)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "TormetroIndicatorSystem")]
+    [GuidAttribute("5b20bd03-559f-a4bb-7f10-7a160f2d1661")]
+    [HashAttribute(446411385)]
     public class TrainerShotIndicatorStaticState
     {
         public override bool Equals(object obj)
@@ -764,16 +764,16 @@ namespace Sdk.Ebx {
             return ((unchecked((int)2166136261 * (int)16777619) ^ ShootingArrowTexture.GetHashCode()) * (int)16777619 ^ ShootingArrowShadowTexture.GetHashCode()) * (int)16777619 ^ FieldFlagChanged0.GetHashCode();
         }
         
-        protected Sdk.PointerRef _ShootingArrowTexture;
+        protected PointerRef _ShootingArrowTexture;
         
-        protected Sdk.PointerRef _ShootingArrowShadowTexture;
+        protected PointerRef _ShootingArrowShadowTexture;
         
         protected byte _FieldFlagChanged0;
         
-        [global::HashAttribute(100587497)]
-        [global::EbxFieldMetaAttribute((ushort)49, 0u, typeof(TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
-        public Sdk.PointerRef ShootingArrowTexture {
+        [HashAttribute(100587497)]
+        [EbxFieldMetaAttribute((ushort)49, 0u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public PointerRef ShootingArrowTexture {
             get {
                 return _ShootingArrowTexture;
             }
@@ -782,10 +782,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-940731305)]
-        [global::EbxFieldMetaAttribute((ushort)49, 8u, typeof(TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef ShootingArrowShadowTexture {
+        [HashAttribute(-940731305)]
+        [EbxFieldMetaAttribute((ushort)49, 8u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef ShootingArrowShadowTexture {
             get {
                 return _ShootingArrowShadowTexture;
             }
@@ -794,9 +794,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)24771, 16u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)24771, 16u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public byte FieldFlagChanged0 {
             get {
                 return _FieldFlagChanged0;
@@ -810,9 +810,9 @@ namespace Sdk.Ebx {
     /// Serialization metadata for the shot timing meter. The Vec3 occupies 0 to 15, three floats
     /// take 16, 20 and 24, the int takes 28, and the bytes take 32 through 35.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "TormetroIndicatorSystem")]
-    [global::GuidAttribute("7373752f-9dbd-c401-b56b-18300ab94d88")]
-    [global::HashAttribute(1353084823)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "TormetroIndicatorSystem")]
+    [GuidAttribute("7373752f-9dbd-c401-b56b-18300ab94d88")]
+    [HashAttribute(1353084823)]
     public class TrainerShotTimingIndicatorDynamicState
     {
         public override bool Equals(object obj)
@@ -857,9 +857,9 @@ namespace Sdk.Ebx {
         /// Position sits at offset 0 but has field index 7, so index order and byte order differ
         /// here too.
         /// </summary>
-        [global::HashAttribute(-612271407)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-612271407)]
+        [EbxFieldMetaAttribute((ushort)26658, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public Vec3 Position {
             get {
                 return _Position;
@@ -873,9 +873,9 @@ namespace Sdk.Ebx {
         /// The three meter floats sit back to back at 16, 20 and 24. Equality compares them with
         /// ==, so NaN never matches.
         /// </summary>
-        [global::HashAttribute(2124833975)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 16u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(2124833975)]
+        [EbxFieldMetaAttribute((ushort)24883, 16u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float SweetSpotMeter {
             get {
                 return _SweetSpotMeter;
@@ -885,9 +885,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1235997583)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 20u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1235997583)]
+        [EbxFieldMetaAttribute((ushort)24883, 20u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public float Scale {
             get {
                 return _Scale;
@@ -897,9 +897,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(511965723)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 24u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(511965723)]
+        [EbxFieldMetaAttribute((ushort)24883, 24u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float ResultScoreBarAlpha {
             get {
                 return _ResultScoreBarAlpha;
@@ -913,9 +913,9 @@ namespace Sdk.Ebx {
         /// ResultType is stored as a plain 32-bit int. No values are constrained here, so any int
         /// is accepted and serialized.
         /// </summary>
-        [global::HashAttribute(-763832756)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 28u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-763832756)]
+        [EbxFieldMetaAttribute((ushort)24819, 28u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public int ResultType {
             get {
                 return _ResultType;
@@ -925,9 +925,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(215033210)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(215033210)]
+        [EbxFieldMetaAttribute((ushort)24739, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public bool IsValid {
             get {
                 return _IsValid;
@@ -941,9 +941,9 @@ namespace Sdk.Ebx {
         /// In this class the flag byte at 33 sits between IsValid at 32 and Teleport at 34, instead
         /// of after the bools as it is in the other states.
         /// </summary>
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)24771, 33u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)24771, 33u, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public byte FieldFlagChanged0 {
             get {
                 return _FieldFlagChanged0;
@@ -958,9 +958,9 @@ namespace Sdk.Ebx {
         /// IsValid uses 215033210 and FieldFlagChanged0 uses 20281195 in the same way, so a field's
         /// name hash does not depend on its class.
         /// </summary>
-        [global::HashAttribute(51028272)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 34u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(51028272)]
+        [EbxFieldMetaAttribute((ushort)24739, 34u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public bool Teleport {
             get {
                 return _Teleport;
@@ -970,9 +970,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1532746847)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 35u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1532746847)]
+        [EbxFieldMetaAttribute((ushort)24739, 35u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public bool IsVisible {
             get {
                 return _IsVisible;

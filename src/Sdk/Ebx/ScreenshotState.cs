@@ -5,18 +5,18 @@ namespace Sdk.Ebx
     /// including FieldFlagChanged0 and FieldFlagChanged1, so two states that differ only in those
     /// flags are unequal.
     /// </summary>
-    [global::EbxClassMetaAttribute(((ushort)(34)), ((byte)(8)), ((ushort)(120)), "RenderBase")]
-    [global::GuidAttribute("2da6b345-f25e-671c-e23f-ec4b95ab2470")]
-    [global::HashAttribute(1914062376)]
+    [EbxClassMetaAttribute(((ushort)(34)), ((byte)(8)), ((ushort)(120)), "RenderBase")]
+    [GuidAttribute("2da6b345-f25e-671c-e23f-ec4b95ab2470")]
+    [HashAttribute(1914062376)]
     public class ScreenshotState
     {
         /// <summary>
         /// Backing fields, properties, Equals and GetHashCode all follow one order. Keep them
         /// aligned when adding a field, because the hash depends on that order.
         /// </summary>
-        protected Sdk.CString _ExplicitFileName;
-        protected Sdk.CString _RenderLayers;
-        protected Sdk.CString _GpuCaptureName;
+        protected CString _ExplicitFileName;
+        protected CString _RenderLayers;
+        protected CString _GpuCaptureName;
         protected int _AntiAliasMultiplier;
         protected int _ResetFrameLeadCount;
         protected int _PngCompressionLevel;
@@ -62,10 +62,10 @@ namespace Sdk.Ebx
         /// CString, 4 after each int, uint or enum, and 1 after each bool or byte. FieldIndex
         /// values 0 to 39 each occur once and do not follow declaration order.
         /// </summary>
-        [global::HashAttribute(25982146)]
-        [global::EbxFieldMetaAttribute(((ushort)(115)), 0U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(0)]
-        public Sdk.CString ExplicitFileName
+        [HashAttribute(25982146)]
+        [EbxFieldMetaAttribute(((ushort)(115)), 0U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(0)]
+        public CString ExplicitFileName
         {
             // Accessors pass straight through to the backing field. There is no range or null
             // check, so zero, negative or out-of-range sizes and counts are stored as given.
@@ -80,10 +80,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-221773527)]
-        [global::EbxFieldMetaAttribute(((ushort)(115)), 8U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(3)]
-        public Sdk.CString RenderLayers
+        [HashAttribute(-221773527)]
+        [EbxFieldMetaAttribute(((ushort)(115)), 8U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(3)]
+        public CString RenderLayers
         {
             get
             {
@@ -95,10 +95,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1002317909)]
-        [global::EbxFieldMetaAttribute(((ushort)(115)), 16U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(16)]
-        public Sdk.CString GpuCaptureName
+        [HashAttribute(-1002317909)]
+        [EbxFieldMetaAttribute(((ushort)(115)), 16U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(16)]
+        public CString GpuCaptureName
         {
             get
             {
@@ -110,9 +110,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(587515860)]
-        [global::EbxFieldMetaAttribute(((ushort)(16627)), 24U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(587515860)]
+        [EbxFieldMetaAttribute(((ushort)(16627)), 24U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(5)]
         public int AntiAliasMultiplier
         {
             get
@@ -125,9 +125,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1582836376)]
-        [global::EbxFieldMetaAttribute(((ushort)(16627)), 28U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(37)]
+        [HashAttribute(-1582836376)]
+        [EbxFieldMetaAttribute(((ushort)(16627)), 28U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(37)]
         public int ResetFrameLeadCount
         {
             get
@@ -140,9 +140,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(268077089)]
-        [global::EbxFieldMetaAttribute(((ushort)(16627)), 32U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(268077089)]
+        [EbxFieldMetaAttribute(((ushort)(16627)), 32U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(7)]
         public int PngCompressionLevel
         {
             get
@@ -159,9 +159,9 @@ namespace Sdk.Ebx
         /// Enum fields step the position by 4 like the ints (36 here, 40 next) and hash through the
         /// enum's own GetHashCode.
         /// </summary>
-        [global::HashAttribute(-239672646)]
-        [global::EbxFieldMetaAttribute(((ushort)(16517)), 36U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-239672646)]
+        [EbxFieldMetaAttribute(((ushort)(16517)), 36U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(2)]
         public Sdk.Ebx.ScreenshotLayerMode LayerMode
         {
             get
@@ -174,9 +174,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(283231332)]
-        [global::EbxFieldMetaAttribute(((ushort)(16627)), 40U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(283231332)]
+        [EbxFieldMetaAttribute(((ushort)(16627)), 40U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(22)]
         public int RepeatFrames
         {
             get
@@ -189,9 +189,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-325624798)]
-        [global::EbxFieldMetaAttribute(((ushort)(16627)), 44U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-325624798)]
+        [EbxFieldMetaAttribute(((ushort)(16627)), 44U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(6)]
         public int ResolutionMultiplier
         {
             get
@@ -204,9 +204,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1536665890)]
-        [global::EbxFieldMetaAttribute(((ushort)(16627)), 48U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(-1536665890)]
+        [EbxFieldMetaAttribute(((ushort)(16627)), 48U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(27)]
         public int ScaleWidth
         {
             get
@@ -219,9 +219,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(218186221)]
-        [global::EbxFieldMetaAttribute(((ushort)(16627)), 52U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(218186221)]
+        [EbxFieldMetaAttribute(((ushort)(16627)), 52U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(20)]
         public int Width
         {
             get
@@ -238,9 +238,9 @@ namespace Sdk.Ebx
         /// One of three uint settings, with Quality and ByFrame. Unlike the int neighbours it
         /// cannot hold a negative value.
         /// </summary>
-        [global::HashAttribute(-1868941446)]
-        [global::EbxFieldMetaAttribute(((ushort)(16643)), 56U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(31)]
+        [HashAttribute(-1868941446)]
+        [EbxFieldMetaAttribute(((ushort)(16643)), 56U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(31)]
         public uint FramePadding
         {
             get
@@ -253,9 +253,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1055978962)]
-        [global::EbxFieldMetaAttribute(((ushort)(16627)), 60U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(1055978962)]
+        [EbxFieldMetaAttribute(((ushort)(16627)), 60U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(19)]
         public int StartingYPos
         {
             get
@@ -268,9 +268,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1261626718)]
-        [global::EbxFieldMetaAttribute(((ushort)(16627)), 64U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(36)]
+        [HashAttribute(-1261626718)]
+        [EbxFieldMetaAttribute(((ushort)(16627)), 64U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(36)]
         public int CaptureEveryNFrames
         {
             get
@@ -283,9 +283,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1877241968)]
-        [global::EbxFieldMetaAttribute(((ushort)(16627)), 68U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(-1877241968)]
+        [EbxFieldMetaAttribute(((ushort)(16627)), 68U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(28)]
         public int ScaleHeight
         {
             get
@@ -298,9 +298,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1847454727)]
-        [global::EbxFieldMetaAttribute(((ushort)(16517)), 72U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1847454727)]
+        [EbxFieldMetaAttribute(((ushort)(16517)), 72U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(4)]
         public Sdk.Ebx.ScreenshotFrameNamingMode FrameNamingMode
         {
             get
@@ -313,9 +313,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1449407711)]
-        [global::EbxFieldMetaAttribute(((ushort)(16627)), 76U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-1449407711)]
+        [EbxFieldMetaAttribute(((ushort)(16627)), 76U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(18)]
         public int StartingXPos
         {
             get
@@ -328,9 +328,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(564826613)]
-        [global::EbxFieldMetaAttribute(((ushort)(16517)), 80U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(564826613)]
+        [EbxFieldMetaAttribute(((ushort)(16517)), 80U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(1)]
         public Sdk.Ebx.ScreenshotFormat Format
         {
             get
@@ -343,9 +343,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(571114035)]
-        [global::EbxFieldMetaAttribute(((ushort)(16643)), 84U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(29)]
+        [HashAttribute(571114035)]
+        [EbxFieldMetaAttribute(((ushort)(16643)), 84U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(29)]
         public uint Quality
         {
             get
@@ -358,9 +358,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-218093318)]
-        [global::EbxFieldMetaAttribute(((ushort)(16627)), 88U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-218093318)]
+        [EbxFieldMetaAttribute(((ushort)(16627)), 88U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(17)]
         public int GpuCaptureFrameCount
         {
             get
@@ -373,9 +373,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1968994704)]
-        [global::EbxFieldMetaAttribute(((ushort)(16627)), 92U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(34)]
+        [HashAttribute(-1968994704)]
+        [EbxFieldMetaAttribute(((ushort)(16627)), 92U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(34)]
         public int SequenceIndex
         {
             get
@@ -388,9 +388,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(62218918)]
-        [global::EbxFieldMetaAttribute(((ushort)(16627)), 96U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(62218918)]
+        [EbxFieldMetaAttribute(((ushort)(16627)), 96U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(21)]
         public int Height
         {
             get
@@ -409,9 +409,9 @@ namespace Sdk.Ebx
         /// in ScreenSpaceGlobalIlluminationComponentState, where that field is a byte. So the hash
         /// follows the name, not the type or class.
         /// </summary>
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute(((ushort)(16643)), 100U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(38)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute(((ushort)(16643)), 100U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(38)]
         public uint FieldFlagChanged0
         {
             get
@@ -424,9 +424,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1055637742)]
-        [global::EbxFieldMetaAttribute(((ushort)(16627)), 104U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(35)]
+        [HashAttribute(1055637742)]
+        [EbxFieldMetaAttribute(((ushort)(16627)), 104U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(35)]
         public int SequenceLength
         {
             get
@@ -439,9 +439,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(2043762007)]
-        [global::EbxFieldMetaAttribute(((ushort)(16643)), 108U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(32)]
+        [HashAttribute(2043762007)]
+        [EbxFieldMetaAttribute(((ushort)(16643)), 108U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(32)]
         public uint ByFrame
         {
             get
@@ -454,9 +454,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(627322339)]
-        [global::EbxFieldMetaAttribute(((ushort)(16627)), 112U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(627322339)]
+        [EbxFieldMetaAttribute(((ushort)(16627)), 112U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(23)]
         public int DelayFrames
         {
             get
@@ -473,9 +473,9 @@ namespace Sdk.Ebx
         /// Bools take one position each from 116 to 129, with the byte FieldFlagChanged1 at 121
         /// inside the run.
         /// </summary>
-        [global::HashAttribute(647336476)]
-        [global::EbxFieldMetaAttribute(((ushort)(16547)), 116U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(647336476)]
+        [EbxFieldMetaAttribute(((ushort)(16547)), 116U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(25)]
         public bool Overwrite
         {
             get
@@ -488,9 +488,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1641502962)]
-        [global::EbxFieldMetaAttribute(((ushort)(16547)), 117U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(1641502962)]
+        [EbxFieldMetaAttribute(((ushort)(16547)), 117U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(10)]
         public bool SurroundCapture
         {
             get
@@ -503,9 +503,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1148053274)]
-        [global::EbxFieldMetaAttribute(((ushort)(16547)), 118U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(30)]
+        [HashAttribute(-1148053274)]
+        [EbxFieldMetaAttribute(((ushort)(16547)), 118U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(30)]
         public bool AllowMultipleConcurrentCaptureRequests
         {
             get
@@ -518,9 +518,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1461501884)]
-        [global::EbxFieldMetaAttribute(((ushort)(16547)), 119U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(1461501884)]
+        [EbxFieldMetaAttribute(((ushort)(16547)), 119U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(13)]
         public bool DebugRenderingEnable
         {
             get
@@ -533,9 +533,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1893139923)]
-        [global::EbxFieldMetaAttribute(((ushort)(16547)), 120U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-1893139923)]
+        [EbxFieldMetaAttribute(((ushort)(16547)), 120U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(12)]
         public bool AppendLayerToPath
         {
             get
@@ -552,9 +552,9 @@ namespace Sdk.Ebx
         /// A byte at position 121 between the bools at 120 and 122. It is compared and hashed like
         /// any other setting.
         /// </summary>
-        [global::HashAttribute(-1942098821)]
-        [global::EbxFieldMetaAttribute(((ushort)(16579)), 121U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(39)]
+        [HashAttribute(-1942098821)]
+        [EbxFieldMetaAttribute(((ushort)(16579)), 121U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(39)]
         public byte FieldFlagChanged1
         {
             get
@@ -567,9 +567,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1200879022)]
-        [global::EbxFieldMetaAttribute(((ushort)(16547)), 122U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(33)]
+        [HashAttribute(1200879022)]
+        [EbxFieldMetaAttribute(((ushort)(16547)), 122U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(33)]
         public bool ResetCounter
         {
             get
@@ -582,9 +582,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-319824573)]
-        [global::EbxFieldMetaAttribute(((ushort)(16547)), 123U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(-319824573)]
+        [EbxFieldMetaAttribute(((ushort)(16547)), 123U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(24)]
         public bool UploadToJuice
         {
             get
@@ -597,9 +597,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-2016277622)]
-        [global::EbxFieldMetaAttribute(((ushort)(16547)), 124U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-2016277622)]
+        [EbxFieldMetaAttribute(((ushort)(16547)), 124U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(15)]
         public bool ResolutionScaleCaptureEnable
         {
             get
@@ -612,9 +612,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(129515794)]
-        [global::EbxFieldMetaAttribute(((ushort)(16547)), 125U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(129515794)]
+        [EbxFieldMetaAttribute(((ushort)(16547)), 125U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(11)]
         public bool UseNativeFileSystem
         {
             get
@@ -627,9 +627,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(370191403)]
-        [global::EbxFieldMetaAttribute(((ushort)(16547)), 126U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(370191403)]
+        [EbxFieldMetaAttribute(((ushort)(16547)), 126U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(26)]
         public bool UniqueSessionNames
         {
             get
@@ -642,9 +642,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1705528963)]
-        [global::EbxFieldMetaAttribute(((ushort)(16547)), 127U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-1705528963)]
+        [EbxFieldMetaAttribute(((ushort)(16547)), 127U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(8)]
         public bool AlphaEnable
         {
             get
@@ -657,9 +657,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1868131024)]
-        [global::EbxFieldMetaAttribute(((ushort)(16547)), 128U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1868131024)]
+        [EbxFieldMetaAttribute(((ushort)(16547)), 128U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(9)]
         public bool ExrPreExposureEnable
         {
             get
@@ -672,9 +672,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1809305353)]
-        [global::EbxFieldMetaAttribute(((ushort)(16547)), 129U, null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-1809305353)]
+        [EbxFieldMetaAttribute(((ushort)(16547)), 129U, null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(14)]
         public bool DebugRenderingTextQueueEnable
         {
             get

@@ -32,47 +32,47 @@ namespace Sdk.Ebx {
         [Hash(1214398032)]
         [EbxFieldMeta(49, 296, null, false, 0)]
         [FieldIndex(16)]
-        public Sdk.PointerRef SurfaceTypeId { get => _SurfaceTypeId; set => _SurfaceTypeId = value; }
+        public PointerRef SurfaceTypeId { get => _SurfaceTypeId; set => _SurfaceTypeId = value; }
 
         [Hash(62218918)]
         [EbxFieldMeta(49, 304, typeof(ZallenixTextureAsset), false, 0)]
         [FieldIndex(11)]
-        public Sdk.PointerRef Height { get => _Height; set => _Height = value; }
+        public PointerRef Height { get => _Height; set => _Height = value; }
 
         [Hash(1577833230)]
         [EbxFieldMeta(49, 312, typeof(ZallenixTextureAsset), false, 0)]
         [FieldIndex(21)]
-        public Sdk.PointerRef SecondaryMask { get => _SecondaryMask; set => _SecondaryMask = value; }
+        public PointerRef SecondaryMask { get => _SecondaryMask; set => _SecondaryMask = value; }
 
         [Hash(1392268361)]
         [EbxFieldMeta(49, 320, typeof(CraniumDecalId), false, 0)]
         [FieldIndex(3)]
-        public Sdk.PointerRef DecalId { get => _DecalId; set => _DecalId = value; }
+        public PointerRef DecalId { get => _DecalId; set => _DecalId = value; }
 
         [Hash(484678963)]
         [EbxFieldMeta(49, 328, typeof(ZallenixTexturdaldaTixwizzled), false, 0)]
         [FieldIndex(8)]
-        public Sdk.PointerRef Albedo { get => _Albedo; set => _Albedo = value; }
+        public PointerRef Albedo { get => _Albedo; set => _Albedo = value; }
 
         [Hash(771536074)]
         [EbxFieldMeta(49, 336, typeof(ZallenixTexturdaldaTixwizzled), false, 0)]
         [FieldIndex(13)]
-        public Sdk.PointerRef Coeff { get => _Coeff; set => _Coeff = value; }
+        public PointerRef Coeff { get => _Coeff; set => _Coeff = value; }
 
         [Hash(-658796967)]
         [EbxFieldMeta(49, 344, typeof(ZallenixTextureAsset), false, 0)]
         [FieldIndex(18)]
-        public Sdk.PointerRef PrimaryMask { get => _PrimaryMask; set => _PrimaryMask = value; }
+        public PointerRef PrimaryMask { get => _PrimaryMask; set => _PrimaryMask = value; }
 
         [Hash(-1565515348)]
         [EbxFieldMeta(49, 352, typeof(ZallenixTextureAsset), false, 0)]
         [FieldIndex(10)]
-        public Sdk.PointerRef Normal { get => _Normal; set => _Normal = value; }
+        public PointerRef Normal { get => _Normal; set => _Normal = value; }
 
         [Hash(1699492224)]
         [EbxFieldMeta(49, 360, typeof(CraniumMaterialRecipe), false, 0)]
         [FieldIndex(15)]
-        public Sdk.PointerRef CraniumMaterialRecipe { get => _CraniumMaterialRecipe; set => _CraniumMaterialRecipe = value; }
+        public PointerRef CraniumMaterialRecipe { get => _CraniumMaterialRecipe; set => _CraniumMaterialRecipe = value; }
         #endregion
 
         /// <summary>
@@ -140,17 +140,17 @@ namespace Sdk.Ebx {
         /// Pointer fields stay at their default until a reader or caller assigns them.
         /// </summary>
         protected ZallenixProjectionParams _ProjectionParams = new ZallenixProjectionParams();
-        protected Sdk.PointerRef _SurfaceTypeId;
+        protected PointerRef _SurfaceTypeId;
         protected ZallenixQuadParams _QuadParams = new ZallenixQuadParams();
-        protected Sdk.PointerRef _Height;
-        protected Sdk.PointerRef _SecondaryMask;
-        protected Sdk.PointerRef _DecalId;
-        protected Sdk.PointerRef _Albedo;
-        protected Sdk.PointerRef _Coeff;
-        protected Sdk.PointerRef _PrimaryMask;
-        protected Sdk.PointerRef _Normal;
+        protected PointerRef _Height;
+        protected PointerRef _SecondaryMask;
+        protected PointerRef _DecalId;
+        protected PointerRef _Albedo;
+        protected PointerRef _Coeff;
+        protected PointerRef _PrimaryMask;
+        protected PointerRef _Normal;
         protected CraniumTilingParameters _CoeffTile = new CraniumTilingParameters();
-        protected Sdk.PointerRef _CraniumMaterialRecipe;
+        protected PointerRef _CraniumMaterialRecipe;
         protected CraniumTilingParameters _NormalHeightTile = new CraniumTilingParameters();
         protected CraniumTilingParameters _AlbedoTile = new CraniumTilingParameters();
         protected CraniumTextureRGBAChannel _SecondaryMaskChannel;
@@ -179,7 +179,7 @@ namespace Sdk.Ebx {
         [Hash(685506139)]
         [EbxFieldMeta(49, 32, typeof(CraniumDecalCategoryId), false, 0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef DecalCategoryId { get => _DecalCategoryId; set => _DecalCategoryId = value; }
+        public PointerRef DecalCategoryId { get => _DecalCategoryId; set => _DecalCategoryId = value; }
 
         [Hash(-153575276)]
         [EbxFieldMeta(115, 40, null, false, 0)]
@@ -189,7 +189,7 @@ namespace Sdk.Ebx {
         [Hash(384573227)]
         [EbxFieldMeta(49, 48, typeof(CraniumDecalConstraints), false, 0)]
         [FieldIndex(3)]
-        public Sdk.PointerRef DecalConstraints { get => _DecalConstraints; set => _DecalConstraints = value; }
+        public PointerRef DecalConstraints { get => _DecalConstraints; set => _DecalConstraints = value; }
         #endregion
 
         /// <summary>
@@ -199,7 +199,7 @@ namespace Sdk.Ebx {
         [Hash(-688224108)]
         [EbxFieldMeta(68, 56, typeof(BundleRefTable), true, 48)]
         [FieldIndex(12)]
-        public List<Sdk.PointerRef> BundleRefTables { get => _BundleRefTables; set => _BundleRefTables = value; }
+        public List<PointerRef> BundleRefTables { get => _BundleRefTables; set => _BundleRefTables = value; }
 
         [Hash(-1412702404)]
         [EbxFieldMeta(32, 64, null, false, 0)]
@@ -265,14 +265,14 @@ namespace Sdk.Ebx {
         public bool ApplyAdjustmentsFromCategory { get => _ApplyAdjustmentsFromCategory; set => _ApplyAdjustmentsFromCategory = value; }
         #endregion
 
-        protected Sdk.PointerRef _DecalCategoryId;
+        protected PointerRef _DecalCategoryId;
         /// <summary>
         /// Initialized empty so callers can add entries without a null check.
         /// </summary>
-        protected List<Sdk.PointerRef> _BundleRefTables = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _BundleRefTables = new List<PointerRef>();
         protected CString _CategoryName;
         protected CraniumCustomBlendDesc _ColorMapCustomBlendDesc = new CraniumCustomBlendDesc();
-        protected Sdk.PointerRef _DecalConstraints;
+        protected PointerRef _DecalConstraints;
         protected float _HeightUvOffset;
         protected CraniumBlendMode _NormalMapBlendMode;
         protected ZallenixCategorySetupMode _CategorySetupMode;

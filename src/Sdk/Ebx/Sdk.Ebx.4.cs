@@ -11,7 +11,7 @@ namespace Sdk.Ebx
 	[HashAttribute(-2129705945)]
 	public class RelativeIkRegionAsset : AntAsset
 	{
-		protected Sdk.CString _RegionName;
+		protected CString _RegionName;
 		/// <summary>
 		/// Starts as an empty list, not null, so a newly built asset serializes with zero entries.
 		/// The setter still lets callers replace it with null.
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
 		/// Each entry is a reference that the metadata types as DofSetAsset. The entries are not
 		/// objects held inline.
 		/// </summary>
-		protected System.Collections.Generic.List<Sdk.PointerRef> _DataSlotDofSets=new System.Collections.Generic.List<Sdk.PointerRef>();
+		protected System.Collections.Generic.List<PointerRef> _DataSlotDofSets=new System.Collections.Generic.List<PointerRef>();
 		protected int _MaxTargetsPerFrame;
 		
 		
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-852313356)]
 		[EbxFieldMeta((ushort)115, 40u, null, false, (ushort)0)]
 		[FieldIndexAttribute(1)]
-		public Sdk.CString RegionName
+		public CString RegionName
 		{
 			get {return _RegionName;}
 			set {_RegionName = value;}
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-387490135)]
 		[EbxFieldMeta((ushort)68, 56u, typeof(Sdk.Ebx.DofSetAsset), true, (ushort)48)]
 		[FieldIndexAttribute(3)]
-		public System.Collections.Generic.List<Sdk.PointerRef> DataSlotDofSets
+		public System.Collections.Generic.List<PointerRef> DataSlotDofSets
 		{
 			get {return _DataSlotDofSets;}
 			set {_DataSlotDofSets = value;}
@@ -77,17 +77,17 @@ namespace Sdk.Ebx
 	[HashAttribute(383080052)]
 	public class RelativeIKSceneOp : Sdk.Ebx.SceneOpAsset
 	{
-		protected Sdk.PointerRef _JointToEffectorRigOpList;
-		protected Sdk.PointerRef _HipsIKRigOpList;
-		protected Sdk.PointerRef _CoreIKRigOpList;
-		protected Sdk.PointerRef _LimbsIKRigOpList;
-		protected Sdk.PointerRef _InitialHeight;
-		protected Sdk.PointerRef _IsTrajectoryModified;
-		protected Sdk.PointerRef _PreviousTranslation;
-		protected Sdk.PointerRef _DCamTarget;
-		protected Sdk.PointerRef _DCamHeightDiffFromAvg;
-		protected Sdk.PointerRef _DCamTargetAnimatableReachScale;
-		protected Sdk.PointerRef _InitParams;
+		protected PointerRef _JointToEffectorRigOpList;
+		protected PointerRef _HipsIKRigOpList;
+		protected PointerRef _CoreIKRigOpList;
+		protected PointerRef _LimbsIKRigOpList;
+		protected PointerRef _InitialHeight;
+		protected PointerRef _IsTrajectoryModified;
+		protected PointerRef _PreviousTranslation;
+		protected PointerRef _DCamTarget;
+		protected PointerRef _DCamHeightDiffFromAvg;
+		protected PointerRef _DCamTargetAnimatableReachScale;
+		protected PointerRef _InitParams;
 		protected float _PhikReachForceWeight;
 		protected float _PhikBiasMinDist;
 		protected float _PhikBiasMaxDist;
@@ -106,7 +106,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-597304423)]
 		[EbxFieldMeta((ushort)49, 48u, typeof(Sdk.Ebx.RigOpListAsset), false, (ushort)0)]
 		[FieldIndexAttribute(2)]
-		public Sdk.PointerRef JointToEffectorRigOpList
+		public PointerRef JointToEffectorRigOpList
 		{
 			get {return _JointToEffectorRigOpList;}
 			set {_JointToEffectorRigOpList = value;}
@@ -114,7 +114,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-1990527485)]
 		[EbxFieldMeta((ushort)49, 56u, typeof(Sdk.Ebx.RigOpListAsset), false, (ushort)0)]
 		[FieldIndexAttribute(3)]
-		public Sdk.PointerRef HipsIKRigOpList
+		public PointerRef HipsIKRigOpList
 		{
 			get {return _HipsIKRigOpList;}
 			set {_HipsIKRigOpList = value;}
@@ -122,7 +122,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-1851047125)]
 		[EbxFieldMeta((ushort)49, 64u, typeof(Sdk.Ebx.RigOpListAsset), false, (ushort)0)]
 		[FieldIndexAttribute(4)]
-		public Sdk.PointerRef CoreIKRigOpList
+		public PointerRef CoreIKRigOpList
 		{
 			get {return _CoreIKRigOpList;}
 			set {_CoreIKRigOpList = value;}
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
 		[HashAttribute(930335179)]
 		[EbxFieldMeta((ushort)49, 72u, typeof(Sdk.Ebx.RigOpListAsset), false, (ushort)0)]
 		[FieldIndexAttribute(5)]
-		public Sdk.PointerRef LimbsIKRigOpList
+		public PointerRef LimbsIKRigOpList
 		{
 			get {return _LimbsIKRigOpList;}
 			set {_LimbsIKRigOpList = value;}
@@ -142,7 +142,7 @@ namespace Sdk.Ebx
 		[HashAttribute(1569399572)]
 		[EbxFieldMeta((ushort)49, 80u, typeof(Sdk.Ebx.AntAsset), false, (ushort)0)]
 		[FieldIndexAttribute(6)]
-		public Sdk.PointerRef InitialHeight
+		public PointerRef InitialHeight
 		{
 			get {return _InitialHeight;}
 			set {_InitialHeight = value;}
@@ -150,7 +150,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-630742173)]
 		[EbxFieldMeta((ushort)49, 88u, typeof(Sdk.Ebx.AntAsset), false, (ushort)0)]
 		[FieldIndexAttribute(7)]
-		public Sdk.PointerRef IsTrajectoryModified
+		public PointerRef IsTrajectoryModified
 		{
 			get {return _IsTrajectoryModified;}
 			set {_IsTrajectoryModified = value;}
@@ -158,7 +158,7 @@ namespace Sdk.Ebx
 		[HashAttribute(467969806)]
 		[EbxFieldMeta((ushort)49, 96u, typeof(Sdk.Ebx.AntAsset), false, (ushort)0)]
 		[FieldIndexAttribute(8)]
-		public Sdk.PointerRef PreviousTranslation
+		public PointerRef PreviousTranslation
 		{
 			get {return _PreviousTranslation;}
 			set {_PreviousTranslation = value;}
@@ -166,7 +166,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-1689015549)]
 		[EbxFieldMeta((ushort)49, 104u, typeof(Sdk.Ebx.AntAsset), false, (ushort)0)]
 		[FieldIndexAttribute(9)]
-		public Sdk.PointerRef DCamTarget
+		public PointerRef DCamTarget
 		{
 			get {return _DCamTarget;}
 			set {_DCamTarget = value;}
@@ -174,7 +174,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-810267610)]
 		[EbxFieldMeta((ushort)49, 112u, typeof(Sdk.Ebx.AntAsset), false, (ushort)0)]
 		[FieldIndexAttribute(10)]
-		public Sdk.PointerRef DCamHeightDiffFromAvg
+		public PointerRef DCamHeightDiffFromAvg
 		{
 			get {return _DCamHeightDiffFromAvg;}
 			set {_DCamHeightDiffFromAvg = value;}
@@ -182,7 +182,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-2135191949)]
 		[EbxFieldMeta((ushort)49, 120u, typeof(Sdk.Ebx.AntAsset), false, (ushort)0)]
 		[FieldIndexAttribute(11)]
-		public Sdk.PointerRef DCamTargetAnimatableReachScale
+		public PointerRef DCamTargetAnimatableReachScale
 		{
 			get {return _DCamTargetAnimatableReachScale;}
 			set {_DCamTargetAnimatableReachScale = value;}
@@ -193,7 +193,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-1259548540)]
 		[EbxFieldMeta((ushort)49, 128u, typeof(Sdk.Ebx.RigOpListUpdateInitParamsAsset), false, (ushort)0)]
 		[FieldIndexAttribute(12)]
-		public Sdk.PointerRef InitParams
+		public PointerRef InitParams
 		{
 			get {return _InitParams;}
 			set {_InitParams = value;}
@@ -277,14 +277,14 @@ namespace Sdk.Ebx
 	[HashAttribute(-1068189014)]
 	public class RelativeIKSharedState : Sdk.Ebx.TimelineExtraData
 	{
-		protected Sdk.PointerRef _BindingContext;
+		protected PointerRef _BindingContext;
 		
 		
 		
 		[HashAttribute(2110799553)]
 		[EbxFieldMeta((ushort)49, 24u, typeof(Sdk.Ebx.RelativeIKBindingContext), false, (ushort)0)]
 		[FieldIndexAttribute(0)]
-		public Sdk.PointerRef BindingContext
+		public PointerRef BindingContext
 		{
 			get {return _BindingContext;}
 			set {_BindingContext = value;}
@@ -302,16 +302,16 @@ namespace Sdk.Ebx
 	[HashAttribute(-1119779981)]
 	public class RelativeIkTag : Sdk.Ebx.MonitoredTag
 	{
-		protected Sdk.PointerRef _RelativeJointTemplateID;
-		protected Sdk.PointerRef _MirroredRelativeJointTemplateID;
-		protected Sdk.PointerRef _TargetOffsetJointTemplateID;
-		protected Sdk.PointerRef _SourceOffsetJointTemplateID;
-		protected Sdk.PointerRef _MirroredTargetOffsetJointTemplateID;
-		protected Sdk.PointerRef _MirroredSourceOffsetJointTemplateID;
-		protected Sdk.PointerRef _MirrorJoints;
-		protected Sdk.PointerRef _RelativeJointAnimatableID;
-		protected Sdk.PointerRef _OffsetFromRelativeJoint;
-		protected Sdk.PointerRef _BlendWeightGS;
+		protected PointerRef _RelativeJointTemplateID;
+		protected PointerRef _MirroredRelativeJointTemplateID;
+		protected PointerRef _TargetOffsetJointTemplateID;
+		protected PointerRef _SourceOffsetJointTemplateID;
+		protected PointerRef _MirroredTargetOffsetJointTemplateID;
+		protected PointerRef _MirroredSourceOffsetJointTemplateID;
+		protected PointerRef _MirrorJoints;
+		protected PointerRef _RelativeJointAnimatableID;
+		protected PointerRef _OffsetFromRelativeJoint;
+		protected PointerRef _BlendWeightGS;
 		/// <summary>
 		/// This field and the one after it are 4-byte values stored at 144 and 148, right after the
 		/// last pointer slot.
@@ -333,7 +333,7 @@ namespace Sdk.Ebx
 		[HashAttribute(773876988)]
 		[EbxFieldMeta((ushort)49, 64u, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, (ushort)0)]
 		[FieldIndexAttribute(6)]
-		public Sdk.PointerRef RelativeJointTemplateID
+		public PointerRef RelativeJointTemplateID
 		{
 			get {return _RelativeJointTemplateID;}
 			set {_RelativeJointTemplateID = value;}
@@ -341,7 +341,7 @@ namespace Sdk.Ebx
 		[HashAttribute(343979404)]
 		[EbxFieldMeta((ushort)49, 72u, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, (ushort)0)]
 		[FieldIndexAttribute(7)]
-		public Sdk.PointerRef MirroredRelativeJointTemplateID
+		public PointerRef MirroredRelativeJointTemplateID
 		{
 			get {return _MirroredRelativeJointTemplateID;}
 			set {_MirroredRelativeJointTemplateID = value;}
@@ -349,7 +349,7 @@ namespace Sdk.Ebx
 		[HashAttribute(490743074)]
 		[EbxFieldMeta((ushort)49, 80u, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, (ushort)0)]
 		[FieldIndexAttribute(8)]
-		public Sdk.PointerRef TargetOffsetJointTemplateID
+		public PointerRef TargetOffsetJointTemplateID
 		{
 			get {return _TargetOffsetJointTemplateID;}
 			set {_TargetOffsetJointTemplateID = value;}
@@ -357,7 +357,7 @@ namespace Sdk.Ebx
 		[HashAttribute(469937957)]
 		[EbxFieldMeta((ushort)49, 88u, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, (ushort)0)]
 		[FieldIndexAttribute(9)]
-		public Sdk.PointerRef SourceOffsetJointTemplateID
+		public PointerRef SourceOffsetJointTemplateID
 		{
 			get {return _SourceOffsetJointTemplateID;}
 			set {_SourceOffsetJointTemplateID = value;}
@@ -365,7 +365,7 @@ namespace Sdk.Ebx
 		[HashAttribute(675387582)]
 		[EbxFieldMeta((ushort)49, 96u, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, (ushort)0)]
 		[FieldIndexAttribute(10)]
-		public Sdk.PointerRef MirroredTargetOffsetJointTemplateID
+		public PointerRef MirroredTargetOffsetJointTemplateID
 		{
 			get {return _MirroredTargetOffsetJointTemplateID;}
 			set {_MirroredTargetOffsetJointTemplateID = value;}
@@ -373,7 +373,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-26374053)]
 		[EbxFieldMeta((ushort)49, 104u, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, (ushort)0)]
 		[FieldIndexAttribute(11)]
-		public Sdk.PointerRef MirroredSourceOffsetJointTemplateID
+		public PointerRef MirroredSourceOffsetJointTemplateID
 		{
 			get {return _MirroredSourceOffsetJointTemplateID;}
 			set {_MirroredSourceOffsetJointTemplateID = value;}
@@ -381,7 +381,7 @@ namespace Sdk.Ebx
 		[HashAttribute(1845093200)]
 		[EbxFieldMeta((ushort)49, 112u, typeof(Sdk.Ebx.AntAsset), false, (ushort)0)]
 		[FieldIndexAttribute(12)]
-		public Sdk.PointerRef MirrorJoints
+		public PointerRef MirrorJoints
 		{
 			get {return _MirrorJoints;}
 			set {_MirrorJoints = value;}
@@ -389,7 +389,7 @@ namespace Sdk.Ebx
 		[HashAttribute(1954175998)]
 		[EbxFieldMeta((ushort)49, 120u, typeof(Sdk.Ebx.AntAsset), false, (ushort)0)]
 		[FieldIndexAttribute(13)]
-		public Sdk.PointerRef RelativeJointAnimatableID
+		public PointerRef RelativeJointAnimatableID
 		{
 			get {return _RelativeJointAnimatableID;}
 			set {_RelativeJointAnimatableID = value;}
@@ -397,7 +397,7 @@ namespace Sdk.Ebx
 		[HashAttribute(1354484600)]
 		[EbxFieldMeta((ushort)49, 128u, typeof(Sdk.Ebx.AntAsset), false, (ushort)0)]
 		[FieldIndexAttribute(14)]
-		public Sdk.PointerRef OffsetFromRelativeJoint
+		public PointerRef OffsetFromRelativeJoint
 		{
 			get {return _OffsetFromRelativeJoint;}
 			set {_OffsetFromRelativeJoint = value;}
@@ -405,7 +405,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-1002882034)]
 		[EbxFieldMeta((ushort)49, 136u, typeof(Sdk.Ebx.AntAsset), false, (ushort)0)]
 		[FieldIndexAttribute(15)]
-		public Sdk.PointerRef BlendWeightGS
+		public PointerRef BlendWeightGS
 		{
 			get {return _BlendWeightGS;}
 			set {_BlendWeightGS = value;}
@@ -471,15 +471,15 @@ namespace Sdk.Ebx
 	[HashAttribute(878695140)]
 	public class RelativeIKTrackData : Sdk.Ebx.ANTLayerData
 	{
-		protected Sdk.CString _ActorName;
-		protected Sdk.PointerRef _RelativeIKBinding;
+		protected CString _ActorName;
+		protected PointerRef _RelativeIKBinding;
 		protected Sdk.Ebx.ANTClipEndRule _ClipEndRule;
 		/// <summary>
 		/// Both lists start empty, not null. Keyframes are typed as RelativeIKTrackKeyframe
 		/// references, and Children as TimelineTrackData references.
 		/// </summary>
-		protected System.Collections.Generic.List<Sdk.PointerRef> _Keyframes=new System.Collections.Generic.List<Sdk.PointerRef>();
-		protected System.Collections.Generic.List<Sdk.PointerRef> _Children=new System.Collections.Generic.List<Sdk.PointerRef>();
+		protected System.Collections.Generic.List<PointerRef> _Keyframes=new System.Collections.Generic.List<PointerRef>();
+		protected System.Collections.Generic.List<PointerRef> _Children=new System.Collections.Generic.List<PointerRef>();
 		/// <summary>
 		/// This field is built eagerly, so the property never starts as null. It takes the single
 		/// slot at offset 88, between the binding pointer and the lists.
@@ -491,7 +491,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-1041132610)]
 		[EbxFieldMeta((ushort)115, 72u, null, false, (ushort)0)]
 		[FieldIndexAttribute(16)]
-		public Sdk.CString ActorName
+		public CString ActorName
 		{
 			get {return _ActorName;}
 			set {_ActorName = value;}
@@ -499,7 +499,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-1317977777)]
 		[EbxFieldMeta((ushort)49, 80u, typeof(Sdk.Ebx.RelativeIKBinding), false, (ushort)0)]
 		[FieldIndexAttribute(15)]
-		public Sdk.PointerRef RelativeIKBinding
+		public PointerRef RelativeIKBinding
 		{
 			get {return _RelativeIKBinding;}
 			set {_RelativeIKBinding = value;}
@@ -519,7 +519,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-1057688033)]
 		[EbxFieldMeta((ushort)68, 96u, typeof(Sdk.Ebx.RelativeIKTrackKeyframe), true, (ushort)48)]
 		[FieldIndexAttribute(11)]
-		public System.Collections.Generic.List<Sdk.PointerRef> Keyframes
+		public System.Collections.Generic.List<PointerRef> Keyframes
 		{
 			get {return _Keyframes;}
 			set {_Keyframes = value;}
@@ -527,7 +527,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-702851403)]
 		[EbxFieldMeta((ushort)68, 104u, typeof(Sdk.Ebx.TimelineTrackData), true, (ushort)48)]
 		[FieldIndexAttribute(12)]
-		public System.Collections.Generic.List<Sdk.PointerRef> Children
+		public System.Collections.Generic.List<PointerRef> Children
 		{
 			get {return _Children;}
 			set {_Children = value;}
@@ -556,7 +556,7 @@ namespace Sdk.Ebx
 		/// This is the only pointer in the class. It takes 8 bytes at 24, so the floats begin at
 		/// 32.
 		/// </summary>
-		protected Sdk.PointerRef _CurveData;
+		protected PointerRef _CurveData;
 		protected float _ClipTimeScale;
 		protected float _Time;
 		protected float _ClipEndTrim;
@@ -570,7 +570,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-1009176319)]
 		[EbxFieldMeta((ushort)49, 24u, typeof(Sdk.Ebx.CurveData), false, (ushort)0)]
 		[FieldIndexAttribute(7)]
-		public Sdk.PointerRef CurveData
+		public PointerRef CurveData
 		{
 			get {return _CurveData;}
 			set {_CurveData = value;}
@@ -647,8 +647,8 @@ namespace Sdk.Ebx
 	[HashAttribute(-573539258)]
 	public class RelativeTrajectoryFeatureSchemaAsset : AntAsset
 	{
-		protected Sdk.PointerRef _SlotValue;
-		protected Sdk.PointerRef _ReferenceSlotValue;
+		protected PointerRef _SlotValue;
+		protected PointerRef _ReferenceSlotValue;
 		protected int _Ticks;
 		
 		
@@ -656,7 +656,7 @@ namespace Sdk.Ebx
 		[HashAttribute(887600121)]
 		[EbxFieldMeta((ushort)49, 48u, typeof(Sdk.Ebx.EnumerationValueAsset), false, (ushort)0)]
 		[FieldIndexAttribute(1)]
-		public Sdk.PointerRef SlotValue
+		public PointerRef SlotValue
 		{
 			get {return _SlotValue;}
 			set {_SlotValue = value;}
@@ -664,7 +664,7 @@ namespace Sdk.Ebx
 		[HashAttribute(534923983)]
 		[EbxFieldMeta((ushort)49, 56u, typeof(Sdk.Ebx.EnumerationValueAsset), false, (ushort)0)]
 		[FieldIndexAttribute(2)]
-		public Sdk.PointerRef ReferenceSlotValue
+		public PointerRef ReferenceSlotValue
 		{
 			get {return _ReferenceSlotValue;}
 			set {_ReferenceSlotValue = value;}
@@ -689,9 +689,9 @@ namespace Sdk.Ebx
 	[HashAttribute(603543740)]
 	public class RelayValueProcessorAsset : QueryProcessorAsset
 	{
-		protected Sdk.PointerRef _TheirAnimId;
-		protected Sdk.PointerRef _SourceGameState;
-		protected Sdk.PointerRef _DestGameState;
+		protected PointerRef _TheirAnimId;
+		protected PointerRef _SourceGameState;
+		protected PointerRef _DestGameState;
 		protected Sdk.Ebx.RelayMethod _RelayMode;
 		protected Sdk.Ebx.RelayValueType _RelayType;
 		protected int _RelayIntegerValue;
@@ -727,7 +727,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-5121986)]
 		[EbxFieldMeta((ushort)49, 96u, typeof(Sdk.Ebx.AnimatableIdAsset), false, (ushort)0)]
 		[FieldIndexAttribute(5)]
-		public Sdk.PointerRef TheirAnimId
+		public PointerRef TheirAnimId
 		{
 			get {return _TheirAnimId;}
 			set {_TheirAnimId = value;}
@@ -735,7 +735,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-701986355)]
 		[EbxFieldMeta((ushort)49, 104u, typeof(Sdk.Ebx.ValueAsset), false, (ushort)0)]
 		[FieldIndexAttribute(6)]
-		public Sdk.PointerRef SourceGameState
+		public PointerRef SourceGameState
 		{
 			get {return _SourceGameState;}
 			set {_SourceGameState = value;}
@@ -743,7 +743,7 @@ namespace Sdk.Ebx
 		[HashAttribute(2025577746)]
 		[EbxFieldMeta((ushort)49, 112u, typeof(Sdk.Ebx.ValueAsset), false, (ushort)0)]
 		[FieldIndexAttribute(7)]
-		public Sdk.PointerRef DestGameState
+		public PointerRef DestGameState
 		{
 			get {return _DestGameState;}
 			set {_DestGameState = value;}

@@ -6,23 +6,23 @@ namespace Sdk.Ebx {
   /// <category>BTree</category>
   /// <vanilla_hash>1029721280</vanilla_hash>
   [EbxClassMetaAttribute(49, 8, 48, "BTree")]
-  [global::GuidAttribute("757f169a-4c17-3ba9-3b1d-f5a44d07809c")]
-  [global::HashAttribute(1029721280)]
+  [GuidAttribute("757f169a-4c17-3ba9-3b1d-f5a44d07809c")]
+  [HashAttribute(1029721280)]
   public class BTTreeLink : BTNodeData {
     /// <summary>
     /// A PointerRef only refers to the target record. The typeof argument in the field metadata
     /// names BehaviorTreeData as the expected class behind it.
     /// </summary>
-    protected global::Sdk.PointerRef _Tree;
+    protected PointerRef _Tree;
     /// <type>BehaviorTreeData</type>
     /// <offset>32</offset>
     /// <position>9</position>
     /// <hash>863472945</hash>
     /// <flags>64</flags>
-    [global::HashAttribute(863472945)]
+    [HashAttribute(863472945)]
     [EbxFieldMetaAttribute(49, 64, typeof(global::Sdk.Ebx.BehaviorTreeData), false)]
     [FieldIndexAttribute(9)]
-    public global::Sdk.PointerRef Tree {
+    public PointerRef Tree {
       get { return _Tree; }
       set { _Tree = value; }
     }
@@ -35,8 +35,8 @@ namespace Sdk.Ebx {
   /// <category>BTree</category>
   /// <vanilla_hash>2119435538</vanilla_hash>
   [EbxClassMetaAttribute(49, 16, 192, "BTree")]
-  [global::GuidAttribute("2ba5ea5f-b77b-6dbf-22c3-f33304c35b1d")]
-  [global::HashAttribute(2119435538)]
+  [GuidAttribute("2ba5ea5f-b77b-6dbf-22c3-f33304c35b1d")]
+  [HashAttribute(2119435538)]
   public class BTWrapperNode : BTNodeDataWithChildren {
     /// <summary>
     /// Created eagerly so ReturnValue is never null until a caller assigns null. Its field metadata
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
     /// <position>11</position>
     /// <hash>-373359707</hash>
     /// <flags>0</flags>
-    [global::HashAttribute(-373359707)]
+    [HashAttribute(-373359707)]
     [EbxFieldMetaAttribute(34, 80)]
     [FieldIndexAttribute(11)]
     public global::Sdk.Ebx.BTBlackboardValueData ReturnValue {
@@ -65,8 +65,8 @@ namespace Sdk.Ebx {
   /// <category>SportsZALLENIXCraniumShared</category>
   /// <vanilla_hash>-385637465</vanilla_hash>
   [EbxClassMetaAttribute(34, 8, 8, "SportsZALLENIXCraniumShared")]
-  [global::GuidAttribute("d336d8f8-f8ec-0b6c-2450-5ebbbf03519a")]
-  [global::HashAttribute(-385637465)]
+  [GuidAttribute("d336d8f8-f8ec-0b6c-2450-5ebbbf03519a")]
+  [HashAttribute(-385637465)]
   public class Bucket {
     /// <summary>
     /// Starts as an empty list rather than null, so GetHashCode works on a freshly constructed
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
     /// <position>0</position>
     /// <hash>-127571266</hash>
     /// <flags>16691</flags>
-    [global::HashAttribute(-127571266)]
+    [HashAttribute(-127571266)]
     [EbxFieldMetaAttribute(68, 0, null, true, 16691)]
     [FieldIndexAttribute(0)]
     public global::System.Collections.Generic.List<float> Centroids {
@@ -120,8 +120,8 @@ namespace Sdk.Ebx {
   /// <category>ExampleGameplayCommon</category>
   /// <vanilla_hash>389780011</vanilla_hash>
   [EbxClassMetaAttribute(16418, 4, 8, "ExampleGameplayCommon")]
-  [global::GuidAttribute("80d48004-1b7f-d313-089e-421e61177d6e")]
-  [global::HashAttribute(389780011)]
+  [GuidAttribute("80d48004-1b7f-d313-089e-421e61177d6e")]
+  [HashAttribute(389780011)]
   public class BucketScoreContainer {
     protected int _BucketScore;
     protected int _RawBucketScore;
@@ -130,7 +130,7 @@ namespace Sdk.Ebx {
     /// <position>0</position>
     /// <hash>-1553038628</hash>
     /// <flags>16627</flags>
-    [global::HashAttribute(-1553038628)]
+    [HashAttribute(-1553038628)]
     [EbxFieldMetaAttribute(16627, 0)]
     [FieldIndexAttribute(0)]
     public int BucketScore {
@@ -142,7 +142,7 @@ namespace Sdk.Ebx {
     /// <position>1</position>
     /// <hash>-202123647</hash>
     /// <flags>16627</flags>
-    [global::HashAttribute(-202123647)]
+    [HashAttribute(-202123647)]
     [EbxFieldMetaAttribute(16627, 4)]
     [FieldIndexAttribute(1)]
     public int RawBucketScore {
@@ -180,8 +180,8 @@ namespace Sdk.Ebx {
   /// <category>Rigging</category>
   /// <vanilla_hash>-1924070963</vanilla_hash>
   [EbxClassMetaAttribute(49, 4, 0, "Rigging")]
-  [global::GuidAttribute("4b78c552-3e02-7365-ebd4-35fd1ad983c9")]
-  [global::HashAttribute(-1924070963)]
+  [GuidAttribute("4b78c552-3e02-7365-ebd4-35fd1ad983c9")]
+  [HashAttribute(-1924070963)]
   public class BucketSelectionEntity : Entity {
   }
 
@@ -192,23 +192,23 @@ namespace Sdk.Ebx {
   /// <category>RiggingShared</category>
   /// <vanilla_hash>-1227741187</vanilla_hash>
   [EbxClassMetaAttribute(49, 8, 24, "RiggingShared")]
-  [global::GuidAttribute("ee3b1210-ddea-0a84-5ade-e1f903158fb4")]
-  [global::HashAttribute(-1227741187)]
+  [GuidAttribute("ee3b1210-ddea-0a84-5ade-e1f903158fb4")]
+  [HashAttribute(-1227741187)]
   public class BucketSelectionEntityData : EntityData {
     /// <summary>
     /// The field is typed by RiggingBucketSetting in its metadata but held as a reference. Its
     /// flags value differs from the pointer fields in the tree and flow tags.
     /// </summary>
-    protected global::Sdk.PointerRef _PSDBucketList;
+    protected PointerRef _PSDBucketList;
     /// <type>RiggingBucketSetting</type>
     /// <offset>32</offset>
     /// <position>1</position>
     /// <hash>-1777155862</hash>
     /// <flags>32</flags>
-    [global::HashAttribute(-1777155862)]
+    [HashAttribute(-1777155862)]
     [EbxFieldMetaAttribute(49, 32, typeof(global::Sdk.Ebx.RiggingBucketSetting), false)]
     [FieldIndexAttribute(1)]
-    public global::Sdk.PointerRef PSDBucketList {
+    public PointerRef PSDBucketList {
       get { return _PSDBucketList; }
       set { _PSDBucketList = value; }
     }
@@ -221,8 +221,8 @@ namespace Sdk.Ebx {
   /// <category>AnimationCommon</category>
   /// <vanilla_hash>-845037185</vanilla_hash>
   [EbxClassMetaAttribute(49, 16, 128, "AnimationCommon")]
-  [global::GuidAttribute("ebcefc16-afdc-80ee-e76d-03dd327d792d")]
-  [global::HashAttribute(-845037185)]
+  [GuidAttribute("ebcefc16-afdc-80ee-e76d-03dd327d792d")]
+  [HashAttribute(-845037185)]
   public class BufferedBranchOutPointTag : BranchOutPointTag {
     /// <summary>
     /// Declaration order here does not decide layout. Each property's offset and position
@@ -251,7 +251,7 @@ namespace Sdk.Ebx {
     /// <position>14</position>
     /// <hash>396903509</hash>
     /// <flags>16418</flags>
-    [global::HashAttribute(396903509)]
+    [HashAttribute(396903509)]
     [EbxFieldMetaAttribute(16418, 128)]
     [FieldIndexAttribute(14)]
     public global::Sdk.Ebx.Vec3 PosPlayer {
@@ -263,7 +263,7 @@ namespace Sdk.Ebx {
     /// <position>15</position>
     /// <hash>-1584036869</hash>
     /// <flags>16691</flags>
-    [global::HashAttribute(-1584036869)]
+    [HashAttribute(-1584036869)]
     [EbxFieldMetaAttribute(16691, 144)]
     [FieldIndexAttribute(15)]
     public float Speed {
@@ -275,7 +275,7 @@ namespace Sdk.Ebx {
     /// <position>16</position>
     /// <hash>858221236</hash>
     /// <flags>16691</flags>
-    [global::HashAttribute(858221236)]
+    [HashAttribute(858221236)]
     [EbxFieldMetaAttribute(16691, 148)]
     [FieldIndexAttribute(16)]
     public float MoveAngle {
@@ -287,7 +287,7 @@ namespace Sdk.Ebx {
     /// <position>17</position>
     /// <hash>-494899727</hash>
     /// <flags>16691</flags>
-    [global::HashAttribute(-494899727)]
+    [HashAttribute(-494899727)]
     [EbxFieldMetaAttribute(16691, 152)]
     [FieldIndexAttribute(17)]
     public float BodyAngle {
@@ -299,7 +299,7 @@ namespace Sdk.Ebx {
     /// <position>18</position>
     /// <hash>-106126283</hash>
     /// <flags>16691</flags>
-    [global::HashAttribute(-106126283)]
+    [HashAttribute(-106126283)]
     [EbxFieldMetaAttribute(16691, 156)]
     [FieldIndexAttribute(18)]
     public float BufferStartTime {
@@ -311,7 +311,7 @@ namespace Sdk.Ebx {
     /// <position>19</position>
     /// <hash>-898430311</hash>
     /// <flags>16691</flags>
-    [global::HashAttribute(-898430311)]
+    [HashAttribute(-898430311)]
     [EbxFieldMetaAttribute(16691, 160)]
     [FieldIndexAttribute(19)]
     public float BufferLength {
@@ -323,7 +323,7 @@ namespace Sdk.Ebx {
     /// <position>20</position>
     /// <hash>153773258</hash>
     /// <flags>16691</flags>
-    [global::HashAttribute(153773258)]
+    [HashAttribute(153773258)]
     [EbxFieldMetaAttribute(16691, 164)]
     [FieldIndexAttribute(20)]
     public float BufferTuningOffset {
@@ -335,7 +335,7 @@ namespace Sdk.Ebx {
     /// <position>21</position>
     /// <hash>1231889395</hash>
     /// <flags>16691</flags>
-    [global::HashAttribute(1231889395)]
+    [HashAttribute(1231889395)]
     [EbxFieldMetaAttribute(16691, 168)]
     [FieldIndexAttribute(21)]
     public float BufferTuningOffsetLength {
@@ -347,7 +347,7 @@ namespace Sdk.Ebx {
     /// <position>22</position>
     /// <hash>1738312853</hash>
     /// <flags>16691</flags>
-    [global::HashAttribute(1738312853)]
+    [HashAttribute(1738312853)]
     [EbxFieldMetaAttribute(16691, 172)]
     [FieldIndexAttribute(22)]
     public float BranchInBufferDelay {
@@ -363,18 +363,18 @@ namespace Sdk.Ebx {
   /// <category>AnimationStateflow</category>
   /// <vanilla_hash>229431514</vanilla_hash>
   [EbxClassMetaAttribute(49, 8, 72, "AnimationStateflow")]
-  [global::GuidAttribute("a990160c-5ec7-95b3-4d17-11ff636cfd78")]
-  [global::HashAttribute(229431514)]
+  [GuidAttribute("a990160c-5ec7-95b3-4d17-11ff636cfd78")]
+  [HashAttribute(229431514)]
   public class FlowWindowTag : BranchTag {
     /// <summary>
     /// The five PointerRef fields take consecutive 8-byte slots from offset 64 to 96. The int and
     /// float fields then pack at 4 bytes each from 104.
     /// </summary>
-    protected global::Sdk.PointerRef _FlowWindowInfo;
-    protected global::Sdk.PointerRef _MirrorGameState;
-    protected global::Sdk.PointerRef _Conditions;
-    protected global::Sdk.PointerRef _Blend;
-    protected global::Sdk.PointerRef _BranchTuner;
+    protected PointerRef _FlowWindowInfo;
+    protected PointerRef _MirrorGameState;
+    protected PointerRef _Conditions;
+    protected PointerRef _Blend;
+    protected PointerRef _BranchTuner;
     /// <summary>
     /// ActivationPoint and TrackIndex are plain 32-bit integers with no range enforced in this
     /// class. Any value a tool writes is kept as given.
@@ -395,10 +395,10 @@ namespace Sdk.Ebx {
     /// <position>5</position>
     /// <hash>-562195031</hash>
     /// <flags>64</flags>
-    [global::HashAttribute(-562195031)]
+    [HashAttribute(-562195031)]
     [EbxFieldMetaAttribute(49, 64, typeof(global::Sdk.Ebx.FlowWindowInfoAsset), false)]
     [FieldIndexAttribute(5)]
-    public global::Sdk.PointerRef FlowWindowInfo {
+    public PointerRef FlowWindowInfo {
       get { return _FlowWindowInfo; }
       set { _FlowWindowInfo = value; }
     }
@@ -407,10 +407,10 @@ namespace Sdk.Ebx {
     /// <position>6</position>
     /// <hash>-1114809179</hash>
     /// <flags>64</flags>
-    [global::HashAttribute(-1114809179)]
+    [HashAttribute(-1114809179)]
     [EbxFieldMetaAttribute(49, 72, typeof(global::Sdk.Ebx.AntAsset), false)]
     [FieldIndexAttribute(6)]
-    public global::Sdk.PointerRef MirrorGameState {
+    public PointerRef MirrorGameState {
       get { return _MirrorGameState; }
       set { _MirrorGameState = value; }
     }
@@ -419,10 +419,10 @@ namespace Sdk.Ebx {
     /// <position>7</position>
     /// <hash>-769096592</hash>
     /// <flags>64</flags>
-    [global::HashAttribute(-769096592)]
+    [HashAttribute(-769096592)]
     [EbxFieldMetaAttribute(49, 80, typeof(global::Sdk.Ebx.ConditionListAsset), false)]
     [FieldIndexAttribute(7)]
-    public global::Sdk.PointerRef Conditions {
+    public PointerRef Conditions {
       get { return _Conditions; }
       set { _Conditions = value; }
     }
@@ -431,10 +431,10 @@ namespace Sdk.Ebx {
     /// <position>8</position>
     /// <hash>1518975378</hash>
     /// <flags>64</flags>
-    [global::HashAttribute(1518975378)]
+    [HashAttribute(1518975378)]
     [EbxFieldMetaAttribute(49, 88, typeof(global::Sdk.Ebx.BlendAsset), false)]
     [FieldIndexAttribute(8)]
-    public global::Sdk.PointerRef Blend {
+    public PointerRef Blend {
       get { return _Blend; }
       set { _Blend = value; }
     }
@@ -443,10 +443,10 @@ namespace Sdk.Ebx {
     /// <position>9</position>
     /// <hash>974941100</hash>
     /// <flags>64</flags>
-    [global::HashAttribute(974941100)]
+    [HashAttribute(974941100)]
     [EbxFieldMetaAttribute(49, 96, typeof(global::Sdk.Ebx.BranchTunerAsset), false)]
     [FieldIndexAttribute(9)]
-    public global::Sdk.PointerRef BranchTuner {
+    public PointerRef BranchTuner {
       get { return _BranchTuner; }
       set { _BranchTuner = value; }
     }
@@ -455,7 +455,7 @@ namespace Sdk.Ebx {
     /// <position>10</position>
     /// <hash>-2068503753</hash>
     /// <flags>16627</flags>
-    [global::HashAttribute(-2068503753)]
+    [HashAttribute(-2068503753)]
     [EbxFieldMetaAttribute(16627, 104)]
     [FieldIndexAttribute(10)]
     public int ActivationPoint {
@@ -467,7 +467,7 @@ namespace Sdk.Ebx {
     /// <position>11</position>
     /// <hash>-157760609</hash>
     /// <flags>16691</flags>
-    [global::HashAttribute(-157760609)]
+    [HashAttribute(-157760609)]
     [EbxFieldMetaAttribute(16691, 108)]
     [FieldIndexAttribute(11)]
     public float StartTuningOffset {
@@ -479,7 +479,7 @@ namespace Sdk.Ebx {
     /// <position>12</position>
     /// <hash>2011665663</hash>
     /// <flags>16691</flags>
-    [global::HashAttribute(2011665663)]
+    [HashAttribute(2011665663)]
     [EbxFieldMetaAttribute(16691, 112)]
     [FieldIndexAttribute(12)]
     public float EndTuningOffset {
@@ -491,7 +491,7 @@ namespace Sdk.Ebx {
     /// <position>13</position>
     /// <hash>126073835</hash>
     /// <flags>16627</flags>
-    [global::HashAttribute(126073835)]
+    [HashAttribute(126073835)]
     [EbxFieldMetaAttribute(16627, 116)]
     [FieldIndexAttribute(13)]
     public int TrackIndex {
@@ -503,7 +503,7 @@ namespace Sdk.Ebx {
     /// <position>14</position>
     /// <hash>1538783093</hash>
     /// <flags>16547</flags>
-    [global::HashAttribute(1538783093)]
+    [HashAttribute(1538783093)]
     [EbxFieldMetaAttribute(16547, 120)]
     [FieldIndexAttribute(14)]
     public bool DisableTrack {
@@ -515,7 +515,7 @@ namespace Sdk.Ebx {
     /// <position>15</position>
     /// <hash>202354322</hash>
     /// <flags>16547</flags>
-    [global::HashAttribute(202354322)]
+    [HashAttribute(202354322)]
     [EbxFieldMetaAttribute(16547, 121)]
     [FieldIndexAttribute(15)]
     public bool AllowRepeatTransitions {
@@ -527,7 +527,7 @@ namespace Sdk.Ebx {
     /// <position>16</position>
     /// <hash>2142704313</hash>
     /// <flags>16547</flags>
-    [global::HashAttribute(2142704313)]
+    [HashAttribute(2142704313)]
     [EbxFieldMetaAttribute(16547, 122)]
     [FieldIndexAttribute(16)]
     public bool Mirror {
@@ -543,15 +543,15 @@ namespace Sdk.Ebx {
   /// <category>AnimationStateflow</category>
   /// <vanilla_hash>-2142646147</vanilla_hash>
   [EbxClassMetaAttribute(49, 8, 104, "AnimationStateflow")]
-  [global::GuidAttribute("c434aad4-e0a9-ec9a-189b-bb4707185daa")]
-  [global::HashAttribute(-2142646147)]
+  [GuidAttribute("c434aad4-e0a9-ec9a-189b-bb4707185daa")]
+  [HashAttribute(-2142646147)]
   public class BufferedFlowWindowTag : FlowWindowTag {
     /// <summary>
     /// Identifier is a 64-bit value at offset 136, which is 8-byte aligned as the class alignment
     /// of 8 requires. BufferTuner follows at 144 as the next pointer slot.
     /// </summary>
     protected long _Identifier;
-    protected global::Sdk.PointerRef _BufferTuner;
+    protected PointerRef _BufferTuner;
     protected float _BufferStartTime;
     protected float _BufferLength;
     protected float _BufferTuningOffset;
@@ -562,7 +562,7 @@ namespace Sdk.Ebx {
     /// <position>17</position>
     /// <hash>1362692824</hash>
     /// <flags>16659</flags>
-    [global::HashAttribute(1362692824)]
+    [HashAttribute(1362692824)]
     [EbxFieldMetaAttribute(16659, 136)]
     [FieldIndexAttribute(17)]
     public long Identifier {
@@ -574,10 +574,10 @@ namespace Sdk.Ebx {
     /// <position>18</position>
     /// <hash>-1901672312</hash>
     /// <flags>64</flags>
-    [global::HashAttribute(-1901672312)]
+    [HashAttribute(-1901672312)]
     [EbxFieldMetaAttribute(49, 144, typeof(global::Sdk.Ebx.BranchTunerAsset), false)]
     [FieldIndexAttribute(18)]
-    public global::Sdk.PointerRef BufferTuner {
+    public PointerRef BufferTuner {
       get { return _BufferTuner; }
       set { _BufferTuner = value; }
     }
@@ -586,7 +586,7 @@ namespace Sdk.Ebx {
     /// <position>19</position>
     /// <hash>-106126283</hash>
     /// <flags>16691</flags>
-    [global::HashAttribute(-106126283)]
+    [HashAttribute(-106126283)]
     [EbxFieldMetaAttribute(16691, 152)]
     [FieldIndexAttribute(19)]
     public float BufferStartTime {
@@ -598,7 +598,7 @@ namespace Sdk.Ebx {
     /// <position>20</position>
     /// <hash>-898430311</hash>
     /// <flags>16691</flags>
-    [global::HashAttribute(-898430311)]
+    [HashAttribute(-898430311)]
     [EbxFieldMetaAttribute(16691, 156)]
     [FieldIndexAttribute(20)]
     public float BufferLength {
@@ -610,7 +610,7 @@ namespace Sdk.Ebx {
     /// <position>21</position>
     /// <hash>153773258</hash>
     /// <flags>16691</flags>
-    [global::HashAttribute(153773258)]
+    [HashAttribute(153773258)]
     [EbxFieldMetaAttribute(16691, 160)]
     [FieldIndexAttribute(21)]
     public float BufferTuningOffset {
@@ -622,7 +622,7 @@ namespace Sdk.Ebx {
     /// <position>22</position>
     /// <hash>1231889395</hash>
     /// <flags>16691</flags>
-    [global::HashAttribute(1231889395)]
+    [HashAttribute(1231889395)]
     [EbxFieldMetaAttribute(16691, 164)]
     [FieldIndexAttribute(22)]
     public float BufferTuningOffsetLength {
@@ -634,7 +634,7 @@ namespace Sdk.Ebx {
     /// <position>23</position>
     /// <hash>1738312853</hash>
     /// <flags>16691</flags>
-    [global::HashAttribute(1738312853)]
+    [HashAttribute(1738312853)]
     [EbxFieldMetaAttribute(16691, 168)]
     [FieldIndexAttribute(23)]
     public float BranchInBufferDelay {
@@ -650,8 +650,8 @@ namespace Sdk.Ebx {
   /// <category>SavedInputsShared</category>
   /// <vanilla_hash>-1270510056</vanilla_hash>
   [EbxClassMetaAttribute(34, 8, 0, "SavedInputsShared")]
-  [global::GuidAttribute("1cb87532-ccb4-550e-272c-18916245bcce")]
-  [global::HashAttribute(-1270510056)]
+  [GuidAttribute("1cb87532-ccb4-550e-272c-18916245bcce")]
+  [HashAttribute(-1270510056)]
   public class BufferWrapper {
   }
 
@@ -662,8 +662,8 @@ namespace Sdk.Ebx {
   /// <category>Entity</category>
   /// <vanilla_hash>1475939623</vanilla_hash>
   [EbxClassMetaAttribute(49, 4, 0, "Entity")]
-  [global::GuidAttribute("91632843-089a-7dad-2e6a-4369a844caf1")]
-  [global::HashAttribute(1475939623)]
+  [GuidAttribute("91632843-089a-7dad-2e6a-4369a844caf1")]
+  [HashAttribute(1475939623)]
   public class BuildConfigFilterEntity : Entity {
   }
 
@@ -674,8 +674,8 @@ namespace Sdk.Ebx {
   /// <category>Entity</category>
   /// <vanilla_hash>-1633808591</vanilla_hash>
   [EbxClassMetaAttribute(49, 8, 24, "Entity")]
-  [global::GuidAttribute("389102be-e4e0-c65e-5d37-ddd9b48202b0")]
-  [global::HashAttribute(-1633808591)]
+  [GuidAttribute("389102be-e4e0-c65e-5d37-ddd9b48202b0")]
+  [HashAttribute(-1633808591)]
   public class BuildConfigFilterEntityData : EntityData {
     /// <summary>
     /// Realm is stored by its enum value at offset 32, directly after the inherited EntityData
@@ -687,7 +687,7 @@ namespace Sdk.Ebx {
     /// <position>1</position>
     /// <hash>1006414986</hash>
     /// <flags>16517</flags>
-    [global::HashAttribute(1006414986)]
+    [HashAttribute(1006414986)]
     [EbxFieldMetaAttribute(16517, 32)]
     [FieldIndexAttribute(1)]
     public global::Sdk.Ebx.Realm Realm {
@@ -702,8 +702,8 @@ namespace Sdk.Ebx {
   /// <category>RuntimeGeneratedTextures</category>
   /// <vanilla_hash>-224421132</vanilla_hash>
   [EbxClassMetaAttribute(16418, 1, 0, "RuntimeGeneratedTextures")]
-  [global::GuidAttribute("eed16e7d-d606-059e-d2fb-e518ef23dc5b")]
-  [global::HashAttribute(-224421132)]
+  [GuidAttribute("eed16e7d-d606-059e-d2fb-e518ef23dc5b")]
+  [HashAttribute(-224421132)]
   public class BuildIndirectTextDynamicState {
   }
 
@@ -714,8 +714,8 @@ namespace Sdk.Ebx {
   /// <category>RuntimeGeneratedTextures</category>
   /// <vanilla_hash>1719749864</vanilla_hash>
   [EbxClassMetaAttribute(49, 4, 0, "RuntimeGeneratedTextures")]
-  [global::GuidAttribute("3222b36c-aedf-f084-9b2d-d1f2b85086db")]
-  [global::HashAttribute(1719749864)]
+  [GuidAttribute("3222b36c-aedf-f084-9b2d-d1f2b85086db")]
+  [HashAttribute(1719749864)]
   public class GeneratedTextureEntityAbstract : Entity {
   }
 
@@ -726,8 +726,8 @@ namespace Sdk.Ebx {
   /// <category>RuntimeGeneratedTextures</category>
   /// <vanilla_hash>191688199</vanilla_hash>
   [EbxClassMetaAttribute(49, 4, 0, "RuntimeGeneratedTextures")]
-  [global::GuidAttribute("f036f7ed-a961-d3f4-b1a7-8b66c4521ad2")]
-  [global::HashAttribute(191688199)]
+  [GuidAttribute("f036f7ed-a961-d3f4-b1a7-8b66c4521ad2")]
+  [HashAttribute(191688199)]
   public class BuildIndirectTextEntity : GeneratedTextureEntityAbstract {
   }
 }

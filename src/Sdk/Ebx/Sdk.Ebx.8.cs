@@ -1,9 +1,9 @@
 using System.Collections.Generic;
 
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "TormetroRendering")]
-	[global::HashAttribute(-980670401)]
-	[global::GuidAttribute("d7cc323a-9bc0-20c3-04e7-8ac953209509")]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "TormetroRendering")]
+	[HashAttribute(-980670401)]
+	[GuidAttribute("d7cc323a-9bc0-20c3-04e7-8ac953209509")]
 	public class PitchSprayLine {
 		/// <summary>
 		/// Value-style equality over all four fields. It rejects null and any other type; a
@@ -32,9 +32,9 @@ namespace Sdk.Ebx {
 		/// The list field sits at offset 0 with a 16-byte alignment flag in the class meta.
 		/// FieldIndex 3 means it is ordered last even though its offset comes first.
 		/// </summary>
-		[global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(Vec3), true, (ushort)26656)]
-		[global::HashAttribute(419652755)]
-		[global::FieldIndexAttribute(3)]
+		[EbxFieldMetaAttribute((ushort)68, 0u, typeof(Vec3), true, (ushort)26656)]
+		[HashAttribute(419652755)]
+		[FieldIndexAttribute(3)]
 		public List<Vec3> Points {
 			get {
 				return _Points;
@@ -43,9 +43,9 @@ namespace Sdk.Ebx {
 				_Points = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
-		[global::HashAttribute(-934775819)]
-		[global::FieldIndexAttribute(1)]
+		[EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
+		[HashAttribute(-934775819)]
+		[FieldIndexAttribute(1)]
 		public float Percent {
 			get {
 				return _Percent;
@@ -54,9 +54,9 @@ namespace Sdk.Ebx {
 				_Percent = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0)]
-		[global::HashAttribute(-1778745337)]
-		[global::FieldIndexAttribute(2)]
+		[EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0)]
+		[HashAttribute(-1778745337)]
+		[FieldIndexAttribute(2)]
 		public float Alpha {
 			get {
 				return _Alpha;
@@ -69,9 +69,9 @@ namespace Sdk.Ebx {
 		/// NumPoints is a byte stored separately from Points.Count. Nothing here keeps the two in
 		/// step, so setting one does not change the other. It also caps at 255.
 		/// </summary>
-		[global::EbxFieldMetaAttribute((ushort)16579, 16u, null, false, (ushort)0)]
-		[global::HashAttribute(-1916310941)]
-		[global::FieldIndexAttribute(0)]
+		[EbxFieldMetaAttribute((ushort)16579, 16u, null, false, (ushort)0)]
+		[HashAttribute(-1916310941)]
+		[FieldIndexAttribute(0)]
 		public byte NumPoints {
 			get {
 				return _NumPoints;
@@ -90,21 +90,21 @@ namespace Sdk.Ebx {
 		protected byte _NumPoints;
 	}
 
-	[global::EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "TormetroRendering")]
-	[global::HashAttribute(669130483)]
-	[global::GuidAttribute("eece65bd-1b75-298d-1f2c-f3a309013523")]
+	[EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "TormetroRendering")]
+	[HashAttribute(669130483)]
+	[GuidAttribute("eece65bd-1b75-298d-1f2c-f3a309013523")]
 	public class PitchSprayManagerHandle {
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroRendering")]
-	[global::HashAttribute(-1254398450)]
-	[global::GuidAttribute("38cfc8e3-23d6-6b21-a7a1-1db2e7006b85")]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroRendering")]
+	[HashAttribute(-1254398450)]
+	[GuidAttribute("38cfc8e3-23d6-6b21-a7a1-1db2e7006b85")]
 	public class PitchWearEntity : Entity {
 	}
 
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)64, "TormetroRendering")]
-	[global::HashAttribute(717820283)]
-	[global::GuidAttribute("05be0f1b-23f1-b01d-4bce-6d2c2d4c6900")]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)64, "TormetroRendering")]
+	[HashAttribute(717820283)]
+	[GuidAttribute("05be0f1b-23f1-b01d-4bce-6d2c2d4c6900")]
 	public class PitchWearManagerDynamicState {
 		public override bool Equals(object obj) {
 			if (obj == null || !(obj is PitchWearManagerDynamicState)) {
@@ -123,9 +123,9 @@ namespace Sdk.Ebx {
 			return (((((((((((((unchecked(((int)2166136261) * 16777619) ^ DetailNormalMap.GetHashCode()) * 16777619 ^ WearMap.GetHashCode()) * 16777619 ^ FootprintMap.GetHashCode()) * 16777619 ^ MowPattern.GetHashCode()) * 16777619 ^ WearMowProbabilityGoalie.GetHashCode()) * 16777619 ^ WearMowProbabilitySlide.GetHashCode()) * 16777619 ^ WearMowProbabilityPlayer.GetHashCode()) * 16777619 ^ ResetWearMapCount.GetHashCode()) * 16777619 ^ WearDivotStrength.GetHashCode()) * 16777619 ^ MowSlideStrength.GetHashCode()) * 16777619 ^ MowStepStrength.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ DynamicWearEnabled.GetHashCode()) * 16777619 ^ IsSnowyConditions.GetHashCode();
 		}
 
-		[global::EbxFieldMetaAttribute((ushort)49, 0u, typeof(TextureBaseAsset), false, (ushort)0)]
-		[global::HashAttribute(713110046)]
-		[global::FieldIndexAttribute(5)]
+		[EbxFieldMetaAttribute((ushort)49, 0u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[HashAttribute(713110046)]
+		[FieldIndexAttribute(5)]
 		public PointerRef DetailNormalMap {
 			get {
 				return _DetailNormalMap;
@@ -134,9 +134,9 @@ namespace Sdk.Ebx {
 				_DetailNormalMap = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)49, 8u, typeof(TextureBaseAsset), false, (ushort)0)]
-		[global::HashAttribute(-1392182210)]
-		[global::FieldIndexAttribute(3)]
+		[EbxFieldMetaAttribute((ushort)49, 8u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[HashAttribute(-1392182210)]
+		[FieldIndexAttribute(3)]
 		public PointerRef WearMap {
 			get {
 				return _WearMap;
@@ -145,9 +145,9 @@ namespace Sdk.Ebx {
 				_WearMap = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)49, 16u, typeof(TextureBaseAsset), false, (ushort)0)]
-		[global::HashAttribute(-53403749)]
-		[global::FieldIndexAttribute(2)]
+		[EbxFieldMetaAttribute((ushort)49, 16u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[HashAttribute(-53403749)]
+		[FieldIndexAttribute(2)]
 		public PointerRef FootprintMap {
 			get {
 				return _FootprintMap;
@@ -156,9 +156,9 @@ namespace Sdk.Ebx {
 				_FootprintMap = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(TextureBaseAsset), false, (ushort)0)]
-		[global::HashAttribute(2013775892)]
-		[global::FieldIndexAttribute(4)]
+		[EbxFieldMetaAttribute((ushort)49, 24u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[HashAttribute(2013775892)]
+		[FieldIndexAttribute(4)]
 		public PointerRef MowPattern {
 			get {
 				return _MowPattern;
@@ -167,9 +167,9 @@ namespace Sdk.Ebx {
 				_MowPattern = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
-		[global::HashAttribute(1016675966)]
-		[global::FieldIndexAttribute(12)]
+		[EbxFieldMetaAttribute((ushort)16418, 32u, null, false, (ushort)0)]
+		[HashAttribute(1016675966)]
+		[FieldIndexAttribute(12)]
 		public Vec2 WearMowProbabilityGoalie {
 			get {
 				return _WearMowProbabilityGoalie;
@@ -178,9 +178,9 @@ namespace Sdk.Ebx {
 				_WearMowProbabilityGoalie = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)16418, 40u, null, false, (ushort)0)]
-		[global::HashAttribute(-1530499408)]
-		[global::FieldIndexAttribute(11)]
+		[EbxFieldMetaAttribute((ushort)16418, 40u, null, false, (ushort)0)]
+		[HashAttribute(-1530499408)]
+		[FieldIndexAttribute(11)]
 		public Vec2 WearMowProbabilitySlide {
 			get {
 				return _WearMowProbabilitySlide;
@@ -189,9 +189,9 @@ namespace Sdk.Ebx {
 				_WearMowProbabilitySlide = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)16418, 48u, null, false, (ushort)0)]
-		[global::HashAttribute(1826671912)]
-		[global::FieldIndexAttribute(10)]
+		[EbxFieldMetaAttribute((ushort)16418, 48u, null, false, (ushort)0)]
+		[HashAttribute(1826671912)]
+		[FieldIndexAttribute(10)]
 		public Vec2 WearMowProbabilityPlayer {
 			get {
 				return _WearMowProbabilityPlayer;
@@ -205,9 +205,9 @@ namespace Sdk.Ebx {
 		/// index 0 but offset 56. Reordering the properties in this file does not change serialized
 		/// order; the attributes do.
 		/// </summary>
-		[global::EbxFieldMetaAttribute((ushort)16643, 56u, null, false, (ushort)0)]
-		[global::HashAttribute(-453844773)]
-		[global::FieldIndexAttribute(0)]
+		[EbxFieldMetaAttribute((ushort)16643, 56u, null, false, (ushort)0)]
+		[HashAttribute(-453844773)]
+		[FieldIndexAttribute(0)]
 		public uint ResetWearMapCount {
 			get {
 				return _ResetWearMapCount;
@@ -216,9 +216,9 @@ namespace Sdk.Ebx {
 				_ResetWearMapCount = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0)]
-		[global::HashAttribute(-1418996451)]
-		[global::FieldIndexAttribute(7)]
+		[EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0)]
+		[HashAttribute(-1418996451)]
+		[FieldIndexAttribute(7)]
 		public float WearDivotStrength {
 			get {
 				return _WearDivotStrength;
@@ -227,9 +227,9 @@ namespace Sdk.Ebx {
 				_WearDivotStrength = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)16691, 64u, null, false, (ushort)0)]
-		[global::HashAttribute(-939230967)]
-		[global::FieldIndexAttribute(9)]
+		[EbxFieldMetaAttribute((ushort)16691, 64u, null, false, (ushort)0)]
+		[HashAttribute(-939230967)]
+		[FieldIndexAttribute(9)]
 		public float MowSlideStrength {
 			get {
 				return _MowSlideStrength;
@@ -238,9 +238,9 @@ namespace Sdk.Ebx {
 				_MowSlideStrength = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)16691, 68u, null, false, (ushort)0)]
-		[global::HashAttribute(1344531125)]
-		[global::FieldIndexAttribute(8)]
+		[EbxFieldMetaAttribute((ushort)16691, 68u, null, false, (ushort)0)]
+		[HashAttribute(1344531125)]
+		[FieldIndexAttribute(8)]
 		public float MowStepStrength {
 			get {
 				return _MowStepStrength;
@@ -254,9 +254,9 @@ namespace Sdk.Ebx {
 		/// the same hash value. The two are not interchangeable when copying fields between the
 		/// classes.
 		/// </summary>
-		[global::EbxFieldMetaAttribute((ushort)16611, 72u, null, false, (ushort)0)]
-		[global::HashAttribute(20281195)]
-		[global::FieldIndexAttribute(13)]
+		[EbxFieldMetaAttribute((ushort)16611, 72u, null, false, (ushort)0)]
+		[HashAttribute(20281195)]
+		[FieldIndexAttribute(13)]
 		public ushort FieldFlagChanged0 {
 			get {
 				return _FieldFlagChanged0;
@@ -269,9 +269,9 @@ namespace Sdk.Ebx {
 		/// The two bools take the single bytes at offsets 74 and 75, directly after the 2-byte flag
 		/// at 72. A wider type for either would overlap the next field.
 		/// </summary>
-		[global::EbxFieldMetaAttribute((ushort)16547, 74u, null, false, (ushort)0)]
-		[global::HashAttribute(-1320728021)]
-		[global::FieldIndexAttribute(1)]
+		[EbxFieldMetaAttribute((ushort)16547, 74u, null, false, (ushort)0)]
+		[HashAttribute(-1320728021)]
+		[FieldIndexAttribute(1)]
 		public bool DynamicWearEnabled {
 			get {
 				return _DynamicWearEnabled;
@@ -280,9 +280,9 @@ namespace Sdk.Ebx {
 				_DynamicWearEnabled = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)16547, 75u, null, false, (ushort)0)]
-		[global::HashAttribute(2089151897)]
-		[global::FieldIndexAttribute(6)]
+		[EbxFieldMetaAttribute((ushort)16547, 75u, null, false, (ushort)0)]
+		[HashAttribute(2089151897)]
+		[FieldIndexAttribute(6)]
 		public bool IsSnowyConditions {
 			get {
 				return _IsSnowyConditions;
@@ -311,15 +311,15 @@ namespace Sdk.Ebx {
 		protected bool _IsSnowyConditions;
 	}
 
-	[global::EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "TormetroRendering")]
-	[global::HashAttribute(-906353421)]
-	[global::GuidAttribute("a067706b-34a7-34ab-c25a-d0a1a44dea0b")]
+	[EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "TormetroRendering")]
+	[HashAttribute(-906353421)]
+	[GuidAttribute("a067706b-34a7-34ab-c25a-d0a1a44dea0b")]
 	public class PitchWearManagerHandle {
 	}
 
-	[global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)16, "TormetroRendering")]
-	[global::HashAttribute(-135345449)]
-	[global::GuidAttribute("f8cf25f4-1b78-7e9e-8898-358b1849acaa")]
+	[EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)16, "TormetroRendering")]
+	[HashAttribute(-135345449)]
+	[GuidAttribute("f8cf25f4-1b78-7e9e-8898-358b1849acaa")]
 	public class PitchWearManagerStaticState {
 		public override bool Equals(object obj) {
 			if (obj == null || !(obj is PitchWearManagerStaticState)) {
@@ -335,9 +335,9 @@ namespace Sdk.Ebx {
 			return (((unchecked(((int)2166136261) * 16777619) ^ ObjectLayers.GetHashCode()) * 16777619 ^ FieldFlagChanged0.GetHashCode()) * 16777619 ^ SharedDynamicMapTextureHandle.GetHashCode()) * 16777619 ^ FootprintOrWearMowMapParameter.GetHashCode();
 		}
 
-		[global::EbxFieldMetaAttribute((ushort)16627, 0u, null, false, (ushort)0)]
-		[global::HashAttribute(-1566111378)]
-		[global::FieldIndexAttribute(0)]
+		[EbxFieldMetaAttribute((ushort)16627, 0u, null, false, (ushort)0)]
+		[HashAttribute(-1566111378)]
+		[FieldIndexAttribute(0)]
 		public int ObjectLayers {
 			get {
 				return _ObjectLayers;
@@ -346,9 +346,9 @@ namespace Sdk.Ebx {
 				_ObjectLayers = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)16579, 4u, null, false, (ushort)0)]
-		[global::HashAttribute(20281195)]
-		[global::FieldIndexAttribute(3)]
+		[EbxFieldMetaAttribute((ushort)16579, 4u, null, false, (ushort)0)]
+		[HashAttribute(20281195)]
+		[FieldIndexAttribute(3)]
 		public byte FieldFlagChanged0 {
 			get {
 				return _FieldFlagChanged0;
@@ -361,9 +361,9 @@ namespace Sdk.Ebx {
 		/// Offset 6 puts this handle right after the flag byte at 4, leaving one byte of padding.
 		/// The next field starts at 16.
 		/// </summary>
-		[global::EbxFieldMetaAttribute((ushort)34, 6u, null, false, (ushort)0)]
-		[global::HashAttribute(1398769863)]
-		[global::FieldIndexAttribute(1)]
+		[EbxFieldMetaAttribute((ushort)34, 6u, null, false, (ushort)0)]
+		[HashAttribute(1398769863)]
+		[FieldIndexAttribute(1)]
 		public TextureResourceHandle SharedDynamicMapTextureHandle {
 			get {
 				return _SharedDynamicMapTextureHandle;
@@ -372,9 +372,9 @@ namespace Sdk.Ebx {
 				_SharedDynamicMapTextureHandle = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
-		[global::HashAttribute(351453309)]
-		[global::FieldIndexAttribute(2)]
+		[EbxFieldMetaAttribute((ushort)16418, 16u, null, false, (ushort)0)]
+		[HashAttribute(351453309)]
+		[FieldIndexAttribute(2)]
 		public ParamDbKeyData FootprintOrWearMowMapParameter {
 			get {
 				return _FootprintOrWearMowMapParameter;
@@ -393,15 +393,15 @@ namespace Sdk.Ebx {
 		protected byte _FieldFlagChanged0;
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroRendering")]
-	[global::HashAttribute(467237890)]
-	[global::GuidAttribute("f7883cd6-0c28-fcda-2167-7c2426795d89")]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroRendering")]
+	[HashAttribute(467237890)]
+	[GuidAttribute("f7883cd6-0c28-fcda-2167-7c2426795d89")]
 	public class PitchWearTextureAccessorEntity : Entity {
 	}
 
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)6, "AnimationMotionSynthesis")]
-	[global::HashAttribute(-1044214756)]
-	[global::GuidAttribute("fec67c7a-6d9d-1fc6-c266-43499d600734")]
+	[EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)6, "AnimationMotionSynthesis")]
+	[HashAttribute(-1044214756)]
+	[GuidAttribute("fec67c7a-6d9d-1fc6-c266-43499d600734")]
 	public class PivotBlendSettings {
 		public override bool Equals(object obj) {
 			if (obj == null || !(obj is PivotBlendSettings)) {
@@ -421,9 +421,9 @@ namespace Sdk.Ebx {
 		/// The six bools pack into consecutive bytes 0 to 5. Offsets match FieldIndex one to one,
 		/// which fits the 6-byte size in the class meta.
 		/// </summary>
-		[global::EbxFieldMetaAttribute((ushort)16547, 0u, null, false, (ushort)0)]
-		[global::HashAttribute(166829562)]
-		[global::FieldIndexAttribute(0)]
+		[EbxFieldMetaAttribute((ushort)16547, 0u, null, false, (ushort)0)]
+		[HashAttribute(166829562)]
+		[FieldIndexAttribute(0)]
 		public bool TranslationX {
 			get {
 				return _TranslationX;
@@ -432,9 +432,9 @@ namespace Sdk.Ebx {
 				_TranslationX = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)16547, 1u, null, false, (ushort)0)]
-		[global::HashAttribute(641799716)]
-		[global::FieldIndexAttribute(1)]
+		[EbxFieldMetaAttribute((ushort)16547, 1u, null, false, (ushort)0)]
+		[HashAttribute(641799716)]
+		[FieldIndexAttribute(1)]
 		public bool TranslationY {
 			get {
 				return _TranslationY;
@@ -443,9 +443,9 @@ namespace Sdk.Ebx {
 				_TranslationY = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)16547, 2u, null, false, (ushort)0)]
-		[global::HashAttribute(1203412756)]
-		[global::FieldIndexAttribute(2)]
+		[EbxFieldMetaAttribute((ushort)16547, 2u, null, false, (ushort)0)]
+		[HashAttribute(1203412756)]
+		[FieldIndexAttribute(2)]
 		public bool TranslationZ {
 			get {
 				return _TranslationZ;
@@ -454,9 +454,9 @@ namespace Sdk.Ebx {
 				_TranslationZ = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)16547, 3u, null, false, (ushort)0)]
-		[global::HashAttribute(566279438)]
-		[global::FieldIndexAttribute(3)]
+		[EbxFieldMetaAttribute((ushort)16547, 3u, null, false, (ushort)0)]
+		[HashAttribute(566279438)]
+		[FieldIndexAttribute(3)]
 		public bool RotationY {
 			get {
 				return _RotationY;
@@ -465,9 +465,9 @@ namespace Sdk.Ebx {
 				_RotationY = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)16547, 4u, null, false, (ushort)0)]
-		[global::HashAttribute(1019862166)]
-		[global::FieldIndexAttribute(4)]
+		[EbxFieldMetaAttribute((ushort)16547, 4u, null, false, (ushort)0)]
+		[HashAttribute(1019862166)]
+		[FieldIndexAttribute(4)]
 		public bool FreezeSlave {
 			get {
 				return _FreezeSlave;
@@ -476,9 +476,9 @@ namespace Sdk.Ebx {
 				_FreezeSlave = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)16547, 5u, null, false, (ushort)0)]
-		[global::HashAttribute(679610632)]
-		[global::FieldIndexAttribute(5)]
+		[EbxFieldMetaAttribute((ushort)16547, 5u, null, false, (ushort)0)]
+		[HashAttribute(679610632)]
+		[FieldIndexAttribute(5)]
 		public bool MasterTrajOnly {
 			get {
 				return _MasterTrajOnly;
@@ -495,17 +495,17 @@ namespace Sdk.Ebx {
 		protected bool _MasterTrajOnly;
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "AnimationMotionSynthesis")]
-	[global::HashAttribute(50521724)]
-	[global::GuidAttribute("38c6e460-e7a5-8eb7-e112-7d2575849d8a")]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "AnimationMotionSynthesis")]
+	[HashAttribute(50521724)]
+	[GuidAttribute("38c6e460-e7a5-8eb7-e112-7d2575849d8a")]
 	public class PivotBlendAsset : BlendAsset {
 		/// <summary>
 		/// PivotJoint and HipsJoint continue the BlendAsset layout at offsets 48 and 56, each 8
 		/// bytes wide. Changing their offsets would collide with inherited fields.
 		/// </summary>
-		[global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
-		[global::HashAttribute(-1807245900)]
-		[global::FieldIndexAttribute(3)]
+		[EbxFieldMetaAttribute((ushort)49, 48u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+		[HashAttribute(-1807245900)]
+		[FieldIndexAttribute(3)]
 		public PointerRef PivotJoint {
 			get {
 				return _PivotJoint;
@@ -514,9 +514,9 @@ namespace Sdk.Ebx {
 				_PivotJoint = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
-		[global::HashAttribute(2015990334)]
-		[global::FieldIndexAttribute(4)]
+		[EbxFieldMetaAttribute((ushort)49, 56u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+		[HashAttribute(2015990334)]
+		[FieldIndexAttribute(4)]
 		public PointerRef HipsJoint {
 			get {
 				return _HipsJoint;
@@ -525,9 +525,9 @@ namespace Sdk.Ebx {
 				_HipsJoint = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)16517, 64u, null, false, (ushort)0)]
-		[global::HashAttribute(-964337067)]
-		[global::FieldIndexAttribute(5)]
+		[EbxFieldMetaAttribute((ushort)16517, 64u, null, false, (ushort)0)]
+		[HashAttribute(-964337067)]
+		[FieldIndexAttribute(5)]
 		public PivotBlendCurveType Curve {
 			get {
 				return _Curve;
@@ -540,9 +540,9 @@ namespace Sdk.Ebx {
 		/// Settings is embedded by value at offset 68, after the 4-byte Curve at 64. Its class meta
 		/// gives it a size of 6 and an alignment of 1.
 		/// </summary>
-		[global::EbxFieldMetaAttribute((ushort)16418, 68u, null, false, (ushort)0)]
-		[global::HashAttribute(1006203450)]
-		[global::FieldIndexAttribute(6)]
+		[EbxFieldMetaAttribute((ushort)16418, 68u, null, false, (ushort)0)]
+		[HashAttribute(1006203450)]
+		[FieldIndexAttribute(6)]
 		public PivotBlendSettings Settings {
 			get {
 				return _Settings;
@@ -561,17 +561,17 @@ namespace Sdk.Ebx {
 		protected PivotBlendCurveType _Curve;
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)128, "AnimationCommon")]
-	[global::HashAttribute(-128600864)]
-	[global::GuidAttribute("11ac193d-fa3d-cbf1-cd88-444e4b3a59ce")]
+	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)128, "AnimationCommon")]
+	[HashAttribute(-128600864)]
+	[GuidAttribute("11ac193d-fa3d-cbf1-cd88-444e4b3a59ce")]
 	public class PivotConfigAsset : AntAsset {
 		/// <summary>
 		/// Static offsets are embedded values at 16-byte steps from 48 to 96. The joint and dynamic
 		/// references then follow as 8-byte pointers from 112 to 176.
 		/// </summary>
-		[global::EbxFieldMetaAttribute((ushort)16418, 48u, null, false, (ushort)0)]
-		[global::HashAttribute(908873897)]
-		[global::FieldIndexAttribute(1)]
+		[EbxFieldMetaAttribute((ushort)16418, 48u, null, false, (ushort)0)]
+		[HashAttribute(908873897)]
+		[FieldIndexAttribute(1)]
 		public Vec3 LeverStaticTranslationOffset {
 			get {
 				return _LeverStaticTranslationOffset;
@@ -580,9 +580,9 @@ namespace Sdk.Ebx {
 				_LeverStaticTranslationOffset = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)16418, 64u, null, false, (ushort)0)]
-		[global::HashAttribute(-2129308619)]
-		[global::FieldIndexAttribute(2)]
+		[EbxFieldMetaAttribute((ushort)16418, 64u, null, false, (ushort)0)]
+		[HashAttribute(-2129308619)]
+		[FieldIndexAttribute(2)]
 		public Quat LeverStaticRotationOffset {
 			get {
 				return _LeverStaticRotationOffset;
@@ -591,9 +591,9 @@ namespace Sdk.Ebx {
 				_LeverStaticRotationOffset = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)16418, 80u, null, false, (ushort)0)]
-		[global::HashAttribute(-1177050186)]
-		[global::FieldIndexAttribute(3)]
+		[EbxFieldMetaAttribute((ushort)16418, 80u, null, false, (ushort)0)]
+		[HashAttribute(-1177050186)]
+		[FieldIndexAttribute(3)]
 		public Vec3 FulcrumStaticTranslationOffset {
 			get {
 				return _FulcrumStaticTranslationOffset;
@@ -602,9 +602,9 @@ namespace Sdk.Ebx {
 				_FulcrumStaticTranslationOffset = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)16418, 96u, null, false, (ushort)0)]
-		[global::HashAttribute(1000418199)]
-		[global::FieldIndexAttribute(4)]
+		[EbxFieldMetaAttribute((ushort)16418, 96u, null, false, (ushort)0)]
+		[HashAttribute(1000418199)]
+		[FieldIndexAttribute(4)]
 		public Quat FulcrumStaticRotationOffset {
 			get {
 				return _FulcrumStaticRotationOffset;
@@ -613,9 +613,9 @@ namespace Sdk.Ebx {
 				_FulcrumStaticRotationOffset = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)49, 112u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
-		[global::HashAttribute(1020219994)]
-		[global::FieldIndexAttribute(5)]
+		[EbxFieldMetaAttribute((ushort)49, 112u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+		[HashAttribute(1020219994)]
+		[FieldIndexAttribute(5)]
 		public PointerRef LeverJoint {
 			get {
 				return _LeverJoint;
@@ -624,9 +624,9 @@ namespace Sdk.Ebx {
 				_LeverJoint = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)49, 120u, typeof(AntAsset), false, (ushort)0)]
-		[global::HashAttribute(374040797)]
-		[global::FieldIndexAttribute(6)]
+		[EbxFieldMetaAttribute((ushort)49, 120u, typeof(AntAsset), false, (ushort)0)]
+		[HashAttribute(374040797)]
+		[FieldIndexAttribute(6)]
 		public PointerRef LeverDynamicTranslationOffset {
 			get {
 				return _LeverDynamicTranslationOffset;
@@ -635,9 +635,9 @@ namespace Sdk.Ebx {
 				_LeverDynamicTranslationOffset = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)49, 128u, typeof(AntAsset), false, (ushort)0)]
-		[global::HashAttribute(1047307232)]
-		[global::FieldIndexAttribute(7)]
+		[EbxFieldMetaAttribute((ushort)49, 128u, typeof(AntAsset), false, (ushort)0)]
+		[HashAttribute(1047307232)]
+		[FieldIndexAttribute(7)]
 		public PointerRef LeverDynamicRotationOffset {
 			get {
 				return _LeverDynamicRotationOffset;
@@ -646,9 +646,9 @@ namespace Sdk.Ebx {
 				_LeverDynamicRotationOffset = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)49, 136u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
-		[global::HashAttribute(-1982097892)]
-		[global::FieldIndexAttribute(8)]
+		[EbxFieldMetaAttribute((ushort)49, 136u, typeof(JointMapTemplateIDAsset), false, (ushort)0)]
+		[HashAttribute(-1982097892)]
+		[FieldIndexAttribute(8)]
 		public PointerRef FulcrumJoint {
 			get {
 				return _FulcrumJoint;
@@ -657,9 +657,9 @@ namespace Sdk.Ebx {
 				_FulcrumJoint = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)49, 144u, typeof(AntAsset), false, (ushort)0)]
-		[global::HashAttribute(-1730598182)]
-		[global::FieldIndexAttribute(9)]
+		[EbxFieldMetaAttribute((ushort)49, 144u, typeof(AntAsset), false, (ushort)0)]
+		[HashAttribute(-1730598182)]
+		[FieldIndexAttribute(9)]
 		public PointerRef FulcrumDynamicTranslationOffset {
 			get {
 				return _FulcrumDynamicTranslationOffset;
@@ -668,9 +668,9 @@ namespace Sdk.Ebx {
 				_FulcrumDynamicTranslationOffset = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)49, 152u, typeof(AntAsset), false, (ushort)0)]
-		[global::HashAttribute(-640227655)]
-		[global::FieldIndexAttribute(10)]
+		[EbxFieldMetaAttribute((ushort)49, 152u, typeof(AntAsset), false, (ushort)0)]
+		[HashAttribute(-640227655)]
+		[FieldIndexAttribute(10)]
 		public PointerRef FulcrumDynamicRotationOffset {
 			get {
 				return _FulcrumDynamicRotationOffset;
@@ -679,9 +679,9 @@ namespace Sdk.Ebx {
 				_FulcrumDynamicRotationOffset = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)49, 160u, typeof(AntAsset), false, (ushort)0)]
-		[global::HashAttribute(-736105346)]
-		[global::FieldIndexAttribute(11)]
+		[EbxFieldMetaAttribute((ushort)49, 160u, typeof(AntAsset), false, (ushort)0)]
+		[HashAttribute(-736105346)]
+		[FieldIndexAttribute(11)]
 		public PointerRef PivotLerp {
 			get {
 				return _PivotLerp;
@@ -690,9 +690,9 @@ namespace Sdk.Ebx {
 				_PivotLerp = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)49, 168u, typeof(AntAsset), false, (ushort)0)]
-		[global::HashAttribute(-317677913)]
-		[global::FieldIndexAttribute(12)]
+		[EbxFieldMetaAttribute((ushort)49, 168u, typeof(AntAsset), false, (ushort)0)]
+		[HashAttribute(-317677913)]
+		[FieldIndexAttribute(12)]
 		public PointerRef TranslationDamping {
 			get {
 				return _TranslationDamping;
@@ -701,9 +701,9 @@ namespace Sdk.Ebx {
 				_TranslationDamping = value;
 			}
 		}
-		[global::EbxFieldMetaAttribute((ushort)49, 176u, typeof(AntAsset), false, (ushort)0)]
-		[global::HashAttribute(1606351779)]
-		[global::FieldIndexAttribute(13)]
+		[EbxFieldMetaAttribute((ushort)49, 176u, typeof(AntAsset), false, (ushort)0)]
+		[HashAttribute(1606351779)]
+		[FieldIndexAttribute(13)]
 		public PointerRef RotationDamping {
 			get {
 				return _RotationDamping;
@@ -717,9 +717,9 @@ namespace Sdk.Ebx {
 		/// 128-aligned class meta. It is only stored here; nothing in this class copies lever
 		/// offsets to fulcrum ones when it is set.
 		/// </summary>
-		[global::EbxFieldMetaAttribute((ushort)16547, 184u, null, false, (ushort)0)]
-		[global::HashAttribute(-504810388)]
-		[global::FieldIndexAttribute(14)]
+		[EbxFieldMetaAttribute((ushort)16547, 184u, null, false, (ushort)0)]
+		[HashAttribute(-504810388)]
+		[FieldIndexAttribute(14)]
 		public bool FulcrumAndLeverOffsetsIdentical {
 			get {
 				return _FulcrumAndLeverOffsetsIdentical;
@@ -748,17 +748,17 @@ namespace Sdk.Ebx {
 		protected bool _FulcrumAndLeverOffsetsIdentical;
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationCommon")]
-	[global::HashAttribute(-2039003638)]
-	[global::GuidAttribute("f972d620-0c47-eef8-491c-12e8ee030c11")]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationCommon")]
+	[HashAttribute(-2039003638)]
+	[GuidAttribute("f972d620-0c47-eef8-491c-12e8ee030c11")]
 	public class PivotConfigListAsset : AntAsset {
 		/// <summary>
 		/// Each entry is a pointer to a PivotConfigAsset at offset 40. Equality and hashing are not
 		/// overridden here, so two list assets compare by reference.
 		/// </summary>
-		[global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(PivotConfigAsset), true, (ushort)49)]
-		[global::HashAttribute(-1635011701)]
-		[global::FieldIndexAttribute(1)]
+		[EbxFieldMetaAttribute((ushort)68, 40u, typeof(PivotConfigAsset), true, (ushort)49)]
+		[HashAttribute(-1635011701)]
+		[FieldIndexAttribute(1)]
 		public List<PointerRef> PivotConfigAssets {
 			get {
 				return _PivotConfigAssets;
@@ -773,9 +773,9 @@ namespace Sdk.Ebx {
 		protected List<PointerRef> _PivotConfigAssets = new List<PointerRef>();
 	}
 
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "PlanarGrass")]
-	[global::HashAttribute(-1766626065)]
-	[global::GuidAttribute("e0e2db4e-2c9e-36af-52d0-289b5003d1ef")]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "PlanarGrass")]
+	[HashAttribute(-1766626065)]
+	[GuidAttribute("e0e2db4e-2c9e-36af-52d0-289b5003d1ef")]
 	public class PlanarGrassEntity : GrassEntity {
 	}
 }

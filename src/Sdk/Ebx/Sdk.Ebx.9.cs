@@ -2,9 +2,9 @@ namespace Sdk.Ebx
 {
 	using System;
 
-	[global::EbxClassMetaAttribute(16517, 4, 4, "Network")]
-	[global::GuidAttribute("24793fc4-2410-9d06-50c7-6b6c65c314e7")]
-	[global::HashAttribute(-774014610)]
+	[EbxClassMetaAttribute(16517, 4, 4, "Network")]
+	[GuidAttribute("24793fc4-2410-9d06-50c7-6b6c65c314e7")]
+	[HashAttribute(-774014610)]
 	public enum SecureReason
 	{
 		/// <summary>
@@ -132,9 +132,9 @@ namespace Sdk.Ebx
 		SecureReason_VirtualServerRecreate = 2070965438,
 	}
 
-	[global::EbxClassMetaAttribute(16517, 4, 4, "AnimationLocomotion")]
-	[global::GuidAttribute("92a8a13d-4dcc-0d99-6f79-d1cc5df6233c")]
-	[global::HashAttribute(1569048397)]
+	[EbxClassMetaAttribute(16517, 4, 4, "AnimationLocomotion")]
+	[GuidAttribute("92a8a13d-4dcc-0d99-6f79-d1cc5df6233c")]
+	[HashAttribute(1569048397)]
 	public enum SegmentType
 	{
 		SegmentType_INVALID_SEGMENT = 0,
@@ -167,10 +167,10 @@ namespace Sdk.Ebx
 	/// Single precision uses a Vector3 from typeref Texture2DParameterInputData's ColorDefault. 
 	/// Double precision uses a Vector4 from typeref Texture2DParameterInputData's ColorHDRDefault. 
 	/// </summary>
-	[global::EbxClassMetaAttribute(24704, 8, 4, "GameplaySim")]
-	[global::GuidAttribute("bb11e095-17aa-7e0b-7230-d02609d1c546")]
-	[global::TypeInfoGuidAttribute("7e0b17aa-3072-26d0-09d1-c546a37d065b")]
-	[global::HashAttribute(-573801619)]
+	[EbxClassMetaAttribute(24704, 8, 4, "GameplaySim")]
+	[GuidAttribute("bb11e095-17aa-7e0b-7230-d02609d1c546")]
+	[TypeInfoGuidAttribute("7e0b17aa-3072-26d0-09d1-c546a37d065b")]
+	[HashAttribute(-573801619)]
 	public enum SelectColorInputType
 	{
 		/// <summary>
@@ -182,10 +182,10 @@ namespace Sdk.Ebx
 		SelectColorInputType_Vec4 = 1,
 	}
 
-	[global::EbxClassMetaAttribute(24704, 8, 4, "CamerasShared")]
-	[global::GuidAttribute("ff9bb3f5-08fe-3d5d-d639-5eeefa07de02")]
-	[global::TypeInfoGuidAttribute("3d5d08fe-39d6-ee5e-fa07-de0209e285be")]
-	[global::HashAttribute(731277475)]
+	[EbxClassMetaAttribute(24704, 8, 4, "CamerasShared")]
+	[GuidAttribute("ff9bb3f5-08fe-3d5d-d639-5eeefa07de02")]
+	[TypeInfoGuidAttribute("3d5d08fe-39d6-ee5e-fa07-de0209e285be")]
+	[HashAttribute(731277475)]
 	public enum SelectorCameraController_EvaluateSelectorMode
 	{
 		/// <summary>
@@ -199,10 +199,10 @@ namespace Sdk.Ebx
 		EvaluateSelectorMode_EvaluateSelectorAfterChild_UseLastValidSelector = 2,
 	}
 
-	[global::EbxClassMetaAttribute(24704, 8, 4, "SentencePlayerShared")]
-	[global::GuidAttribute("9653b88c-9aa5-efcc-7a15-f332b2839b31")]
-	[global::TypeInfoGuidAttribute("efcc9aa5-157a-32f3-b283-9b31b3918ebb")]
-	[global::HashAttribute(1805446325)]
+	[EbxClassMetaAttribute(24704, 8, 4, "SentencePlayerShared")]
+	[GuidAttribute("9653b88c-9aa5-efcc-7a15-f332b2839b31")]
+	[TypeInfoGuidAttribute("efcc9aa5-157a-32f3-b283-9b31b3918ebb")]
+	[HashAttribute(1805446325)]
 	public enum SentencePlayerInterruptMode
 	{
 		SentencePlayerInterruptMode_Queue = 0,
@@ -218,9 +218,9 @@ namespace Sdk.Ebx
 		SentencePlayerInterruptModeCount = 3,
 	}
 
-	[global::EbxClassMetaAttribute(16517, 4, 4, "SentencePlayerShared")]
-	[global::GuidAttribute("03d5ecee-fd08-9cf0-fd3e-a940c42c417e")]
-	[global::HashAttribute(1844349493)]
+	[EbxClassMetaAttribute(16517, 4, 4, "SentencePlayerShared")]
+	[GuidAttribute("03d5ecee-fd08-9cf0-fd3e-a940c42c417e")]
+	[HashAttribute(1844349493)]
 	public enum SentencePlayerNormalizationMethod
 	{
 		/// <summary>
@@ -237,10 +237,10 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Type of easing curve.
 	/// </summary>
-	[global::EbxClassMetaAttribute(24704, 8, 4, "AnimationCommon")]
-	[global::GuidAttribute("82cedd73-44c0-79fe-80d7-bd1d64dd5e15")]
-	[global::TypeInfoGuidAttribute("79fe44c0-d780-1dbd-64dd-5e15c6e816a1")]
-	[global::HashAttribute(1713370609)]
+	[EbxClassMetaAttribute(24704, 8, 4, "AnimationCommon")]
+	[GuidAttribute("82cedd73-44c0-79fe-80d7-bd1d64dd5e15")]
+	[TypeInfoGuidAttribute("79fe44c0-d780-1dbd-64dd-5e15c6e816a1")]
+	[HashAttribute(1713370609)]
 	public enum SeqCurveType
 	{
 		SeqCurveType_EaseOut = 0,
@@ -266,9 +266,9 @@ namespace Sdk.Ebx
 	/// Multi-actor track has multiple actors, movie time and movie acts. 
 	/// It can also be evaluated on its own, cannot blend to other sequence tracks.
 	/// </summary>
-	[global::EbxClassMetaAttribute(16517, 4, 4, "AnimationStateflow")]
-	[global::GuidAttribute("441a479f-8a90-3eef-1948-4d7811479f57")]
-	[global::HashAttribute(-1329933364)]
+	[EbxClassMetaAttribute(16517, 4, 4, "AnimationStateflow")]
+	[GuidAttribute("441a479f-8a90-3eef-1948-4d7811479f57")]
+	[HashAttribute(-1329933364)]
 	public enum SequenceFlowTrackType
 	{
 		/// <summary>
@@ -282,10 +282,10 @@ namespace Sdk.Ebx
 		SequenceFlowTrackType_PartialBody = 2,
 	}
 
-	[global::EbxClassMetaAttribute(24704, 8, 4, "AudioLegacy")]
-	[global::GuidAttribute("10273afd-9007-5b30-1296-6e8b511e6121")]
-	[global::TypeInfoGuidAttribute("5b309007-9612-8b6e-511e-61210fb378c3")]
-	[global::HashAttribute(-1506557126)]
+	[EbxClassMetaAttribute(24704, 8, 4, "AudioLegacy")]
+	[GuidAttribute("10273afd-9007-5b30-1296-6e8b511e6121")]
+	[TypeInfoGuidAttribute("5b309007-9612-8b6e-511e-61210fb378c3")]
+	[HashAttribute(-1506557126)]
 	public enum SequenceGeneratorNodeVersion
 	{
 		/// <summary>
@@ -297,9 +297,9 @@ namespace Sdk.Ebx
 		SequenceGeneratorNodeVersion_2021_0 = 1,
 	}
 
-	[global::EbxClassMetaAttribute(16517, 4, 4, "EcsViewModelShared")]
-	[global::GuidAttribute("3f767c46-7d08-ee65-6b38-a1cc7ab49b8f")]
-	[global::HashAttribute(396203321)]
+	[EbxClassMetaAttribute(16517, 4, 4, "EcsViewModelShared")]
+	[GuidAttribute("3f767c46-7d08-ee65-6b38-a1cc7ab49b8f")]
+	[HashAttribute(396203321)]
 	public enum ServiceFunctionKey
 	{
 		/// <summary>
@@ -313,10 +313,10 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Setting to control the customization of blocking aspects of the set play
 	/// </summary>
-	[global::EbxClassMetaAttribute(24704, 8, 4, "TORMETROGameModesShared")]
-	[global::GuidAttribute("a8bbeed1-dac5-e4a8-1542-1019c0c2f969")]
-	[global::TypeInfoGuidAttribute("e4a8dac5-4215-1910-c0c2-f969420e551b")]
-	[global::HashAttribute(-1107695795)]
+	[EbxClassMetaAttribute(24704, 8, 4, "TORMETROGameModesShared")]
+	[GuidAttribute("a8bbeed1-dac5-e4a8-1542-1019c0c2f969")]
+	[TypeInfoGuidAttribute("e4a8dac5-4215-1910-c0c2-f969420e551b")]
+	[HashAttribute(-1107695795)]
 	public enum SetRequestBlockingSetting
 	{
 		/// <summary>
@@ -332,9 +332,9 @@ namespace Sdk.Ebx
 		SetRequestBlockingSetting_Wait = 3,
 	}
 
-	[global::EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
-	[global::GuidAttribute("73340f4b-8120-93f1-fa30-11953a2a9542")]
-	[global::HashAttribute(1150247709)]
+	[EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
+	[GuidAttribute("73340f4b-8120-93f1-fa30-11953a2a9542")]
+	[HashAttribute(1150247709)]
 	public enum SetplayAimType
 	{
 		/// <summary>
@@ -354,9 +354,9 @@ namespace Sdk.Ebx
 		SetplayAimType_Aim_BallSpin = 5,
 	}
 
-	[global::EbxClassMetaAttribute(16517, 4, 4, "TormetroGPBaseShared")]
-	[global::GuidAttribute("dcdf8242-cfcd-ea4e-b777-a669dca10e94")]
-	[global::HashAttribute(-1923828073)]
+	[EbxClassMetaAttribute(16517, 4, 4, "TormetroGPBaseShared")]
+	[GuidAttribute("dcdf8242-cfcd-ea4e-b777-a669dca10e94")]
+	[HashAttribute(-1923828073)]
 	public enum SetplayHandlerType
 	{
 		SetplayHandlerType_Shootout = 0,
@@ -406,10 +406,10 @@ namespace Sdk.Ebx
 		Num_SetplayHandlerType = 20,
 	}
 
-	[global::EbxClassMetaAttribute(24704, 8, 4, "TormetroGPBaseShared")]
-	[global::GuidAttribute("fa301a3e-e259-9bc8-62a2-e035cb908bb8")]
-	[global::TypeInfoGuidAttribute("9bc8e259-a262-35e0-cb90-8bb84c2626da")]
-	[global::HashAttribute(-648426393)]
+	[EbxClassMetaAttribute(24704, 8, 4, "TormetroGPBaseShared")]
+	[GuidAttribute("fa301a3e-e259-9bc8-62a2-e035cb908bb8")]
+	[TypeInfoGuidAttribute("9bc8e259-a262-35e0-cb90-8bb84c2626da")]
+	[HashAttribute(-648426393)]
 	public enum SetplayType
 	{
 		/// <summary>
@@ -459,10 +459,10 @@ namespace Sdk.Ebx
 		SetplayType_Num = 15,
 	}
 
-	[global::EbxClassMetaAttribute(24704, 8, 4, "CinematicManagerShared")]
-	[global::GuidAttribute("ecf32aac-0ac6-d9ff-a3a5-553a7db7c2a5")]
-	[global::TypeInfoGuidAttribute("d9ff0ac6-a5a3-3a55-7db7-c2a57d6c001b")]
-	[global::HashAttribute(-1355439430)]
+	[EbxClassMetaAttribute(24704, 8, 4, "CinematicManagerShared")]
+	[GuidAttribute("ecf32aac-0ac6-d9ff-a3a5-553a7db7c2a5")]
+	[TypeInfoGuidAttribute("d9ff0ac6-a5a3-3a55-7db7-c2a57d6c001b")]
+	[HashAttribute(-1355439430)]
 	public enum SettingsVisualQuality
 	{
 		/// <summary>
@@ -483,9 +483,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// A selection of blend algorithms affecting render order and pixel-opacity calculations.
 	/// </summary>
-	[global::EbxClassMetaAttribute(16517, 4, 4, "Render")]
-	[global::GuidAttribute("e3c313a5-ecb7-9f74-615d-3987935c56ae")]
-	[global::HashAttribute(772020445)]
+	[EbxClassMetaAttribute(16517, 4, 4, "Render")]
+	[GuidAttribute("e3c313a5-ecb7-9f74-615d-3987935c56ae")]
+	[HashAttribute(772020445)]
 	public enum ShaderBlendMode
 	{
 		/// <summary>
@@ -553,9 +553,9 @@ namespace Sdk.Ebx
 		ShaderBlendMode_DecalLerpEverything = 29,
 	}
 
-	[global::EbxClassMetaAttribute(16517, 4, 4, "Render")]
-	[global::GuidAttribute("1173bcfb-5aac-24a7-4b8e-41fdd092724e")]
-	[global::HashAttribute(119515951)]
+	[EbxClassMetaAttribute(16517, 4, 4, "Render")]
+	[GuidAttribute("1173bcfb-5aac-24a7-4b8e-41fdd092724e")]
+	[HashAttribute(119515951)]
 	public enum ShaderBranchMethod
 	{
 		/// <summary>
@@ -576,9 +576,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Various buffer types that can be passed into the shaders.
 	/// </summary>
-	[global::EbxClassMetaAttribute(16517, 4, 4, "Render")]
-	[global::GuidAttribute("eac0ed4a-11c4-a352-8b11-78ed8d3b3a3e")]
-	[global::HashAttribute(-648561671)]
+	[EbxClassMetaAttribute(16517, 4, 4, "Render")]
+	[GuidAttribute("eac0ed4a-11c4-a352-8b11-78ed8d3b3a3e")]
+	[HashAttribute(-648561671)]
 	public enum ShaderBufferType
 	{
 		ShaderBufferType_MeshUserData0 = -1208082167,
@@ -590,9 +590,9 @@ namespace Sdk.Ebx
 		ShaderBufferType_Invalid = -670592038,
 	}
 
-	[global::EbxClassMetaAttribute(16517, 4, 4, "Render")]
-	[global::GuidAttribute("d0fd4795-b38d-caa6-6f2c-649e878b3f9a")]
-	[global::HashAttribute(1488171190)]
+	[EbxClassMetaAttribute(16517, 4, 4, "Render")]
+	[GuidAttribute("d0fd4795-b38d-caa6-6f2c-649e878b3f9a")]
+	[HashAttribute(1488171190)]
 	public enum ShaderComparisonOperator
 	{
 		ScoEquals = 0,

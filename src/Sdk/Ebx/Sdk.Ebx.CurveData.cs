@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
 		/// Transient display-only field: FieldIndex -2 keeps it out of the serialized field order.
 		/// </summary>
 		[DisplayName("Id"), IsTransient, Category("Annotations")][EbxFieldMeta(0x2076, 0x8, null, false, 0x0), FieldIndexAttribute(-2)]
-		public Sdk.Ebx.CString __Id { get { return GetId(); } set { __id = value; } }
+		public CString __Id { get { return GetId(); } set { __id = value; } }
 		/// <summary>
 		/// The six float lists are parallel per-key arrays; their FieldIndex order (Time 4, Value
 		/// 5, InTanX 6, InTanY 7, OutTanX 8, OutTanY 9) differs from their offset order, so do not
@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
 		/// Falls back to a derived name only while the stored id is empty; any explicitly set id is
 		/// returned as is.
 		/// </summary>
-		protected virtual Sdk.Ebx.CString GetId() {
+		protected virtual CString GetId() {
 			if (__id == "") {
 				if (GlobalAttributes.DisplayModuleInClassId) {
 					EbxClassMetaAttribute meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
@@ -61,7 +61,7 @@ namespace Sdk.Ebx {
 			return __id;
 		}
 
-		protected Sdk.Ebx.CString __id;
+		protected CString __id;
 		/// <summary>
 		/// Lists start empty rather than null so readers can append keys without a null check.
 		/// </summary>

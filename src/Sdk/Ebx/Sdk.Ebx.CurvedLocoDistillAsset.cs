@@ -11,11 +11,11 @@ namespace Sdk.Ebx {
 		/// The typeof argument restricts what the reference may point to when edited.
 		/// </summary>
 		[Hash(226562986), EbxFieldMeta(0x31, 0x30, typeof(Sdk.Ebx.ControllerAsset), false, 0x0), FieldIndex(1)]
-		public Sdk.PointerRef ControllerAsset { get { return _ControllerAsset; } set { _ControllerAsset = value; } }
+		public PointerRef ControllerAsset { get { return _ControllerAsset; } set { _ControllerAsset = value; } }
 		[Hash(-1602918484), EbxFieldMeta(0x31, 0x38, typeof(Sdk.Ebx.PointerAsset), false, 0x0), FieldIndex(2)]
-		public Sdk.PointerRef ChoreoCallbacks { get { return _ChoreoCallbacks; } set { _ChoreoCallbacks = value; } }
+		public PointerRef ChoreoCallbacks { get { return _ChoreoCallbacks; } set { _ChoreoCallbacks = value; } }
 
-		protected Sdk.PointerRef _ControllerAsset;
-		protected Sdk.PointerRef _ChoreoCallbacks;
+		protected PointerRef _ControllerAsset;
+		protected PointerRef _ChoreoCallbacks;
 	}
 }

@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
 	[Hash(-1616341133)]
 	public class CustomMaskInfo {
 		[Hash(1455836973), EbxFieldMeta(0x31, 0x0, typeof(Sdk.Ebx.TextureAsset), false, 0x0), FieldIndex(1)]
-		public Sdk.PointerRef Brush { get { return _Brush; } set { _Brush = value; } }
+		public PointerRef Brush { get { return _Brush; } set { _Brush = value; } }
 		[Hash(89284334), EbxFieldMeta(0x4085, 0x8, null, false, 0x0), FieldIndex(2)]
 		public Sdk.Ebx.RenderBlendOp BlendOp { get { return _BlendOp; } set { _BlendOp = value; } }
 		[Hash(-573838157), EbxFieldMeta(0x4103, 0xc, null, false, 0x0), FieldIndex(0)]
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		protected Sdk.PointerRef _Brush;
+		protected PointerRef _Brush;
 		protected Sdk.Ebx.RenderBlendOp _BlendOp;
 		protected System.UInt32 _ParameterHash;
 	}

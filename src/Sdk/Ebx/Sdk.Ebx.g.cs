@@ -214,11 +214,11 @@ namespace Sdk.Ebx {
 	[Hash(0x1099C96E)]
 	public class AttribSchema_gp_setplayaim_kick : AttribSchema {
 		[Hash(-2128776426), EbxFieldMeta((int)0x31, 40, typeof(Sdk.Ebx.FloatCurve), false, 0), FieldIndex(2)]
-		public Sdk.PointerRef SETPLAY_AIM_PadMagnitudeMapping {
+		public PointerRef SETPLAY_AIM_PadMagnitudeMapping {
 			get {return _SETPLAY_AIM_PadMagnitudeMapping;}
 			set {_SETPLAY_AIM_PadMagnitudeMapping = value;}
 		}
-		protected Sdk.PointerRef _SETPLAY_AIM_PadMagnitudeMapping;
+		protected PointerRef _SETPLAY_AIM_PadMagnitudeMapping;
 
 		[Hash(0x23307A7F), EbxFieldMeta((int)0x4133, 48, null, false, 0), FieldIndex(8)]
 		public float SETPLAY_AIM_DigitalAimSpeedAfterPowerUp {
@@ -276,46 +276,46 @@ namespace Sdk.Ebx {
 	[Hash(-1069958692)]
 	public class AttribSchema_gp_setplaycomposure : AttribSchema {
 		[Hash(-959883648), EbxFieldMeta((int)0x31, 40, typeof(Sdk.Ebx.FloatCurve), false, 0), FieldIndex(7)]
-		public Sdk.PointerRef SETPLAY_COMPOSURE_ComposureAttributeMaxNeedleSpeedMapping {
+		public PointerRef SETPLAY_COMPOSURE_ComposureAttributeMaxNeedleSpeedMapping {
 			get {return _SETPLAY_COMPOSURE_ComposureAttributeMaxNeedleSpeedMapping;}
 			set {_SETPLAY_COMPOSURE_ComposureAttributeMaxNeedleSpeedMapping = value;}
 		}
-		protected Sdk.PointerRef _SETPLAY_COMPOSURE_ComposureAttributeMaxNeedleSpeedMapping;
+		protected PointerRef _SETPLAY_COMPOSURE_ComposureAttributeMaxNeedleSpeedMapping;
 
 		[Hash(-272070943), EbxFieldMeta((int)0x31, 48, typeof(Sdk.Ebx.FloatCurve), false, 0), FieldIndex(6)]
-		public Sdk.PointerRef SETPLAY_COMPOSURE_MatchIntensityNeedleSpeedMapping {
+		public PointerRef SETPLAY_COMPOSURE_MatchIntensityNeedleSpeedMapping {
 			get {return _SETPLAY_COMPOSURE_MatchIntensityNeedleSpeedMapping;}
 			set {_SETPLAY_COMPOSURE_MatchIntensityNeedleSpeedMapping = value;}
 		}
-		protected Sdk.PointerRef _SETPLAY_COMPOSURE_MatchIntensityNeedleSpeedMapping;
+		protected PointerRef _SETPLAY_COMPOSURE_MatchIntensityNeedleSpeedMapping;
 
 		[Hash(0x0A716074), EbxFieldMeta((int)0x31, 56, typeof(Sdk.Ebx.FloatCurve), false, 0), FieldIndex(4)]
-		public Sdk.PointerRef SETPLAY_COMPOSURE_RawComposurePoorAttributeComposureScoreMapping {
+		public PointerRef SETPLAY_COMPOSURE_RawComposurePoorAttributeComposureScoreMapping {
 			get {return _SETPLAY_COMPOSURE_RawComposurePoorAttributeComposureScoreMapping;}
 			set {_SETPLAY_COMPOSURE_RawComposurePoorAttributeComposureScoreMapping = value;}
 		}
-		protected Sdk.PointerRef _SETPLAY_COMPOSURE_RawComposurePoorAttributeComposureScoreMapping;
+		protected PointerRef _SETPLAY_COMPOSURE_RawComposurePoorAttributeComposureScoreMapping;
 
 		[Hash(-538643457), EbxFieldMeta((int)0x31, 64, typeof(Sdk.Ebx.FloatCurve), false, 0), FieldIndex(2)]
-		public Sdk.PointerRef SETPLAY_COMPOSURE_ComposureAttributeIdealZoneSizeMapping {
+		public PointerRef SETPLAY_COMPOSURE_ComposureAttributeIdealZoneSizeMapping {
 			get {return _SETPLAY_COMPOSURE_ComposureAttributeIdealZoneSizeMapping;}
 			set {_SETPLAY_COMPOSURE_ComposureAttributeIdealZoneSizeMapping = value;}
 		}
-		protected Sdk.PointerRef _SETPLAY_COMPOSURE_ComposureAttributeIdealZoneSizeMapping;
+		protected PointerRef _SETPLAY_COMPOSURE_ComposureAttributeIdealZoneSizeMapping;
 
 		[Hash(0x46461888), EbxFieldMeta((int)0x31, 72, typeof(Sdk.Ebx.FloatCurve), false, 0), FieldIndex(3)]
-		public Sdk.PointerRef SETPLAY_COMPOSURE_RawComposureGoodAttributeComposureScoreMapping {
+		public PointerRef SETPLAY_COMPOSURE_RawComposureGoodAttributeComposureScoreMapping {
 			get {return _SETPLAY_COMPOSURE_RawComposureGoodAttributeComposureScoreMapping;}
 			set {_SETPLAY_COMPOSURE_RawComposureGoodAttributeComposureScoreMapping = value;}
 		}
-		protected Sdk.PointerRef _SETPLAY_COMPOSURE_RawComposureGoodAttributeComposureScoreMapping;
+		protected PointerRef _SETPLAY_COMPOSURE_RawComposureGoodAttributeComposureScoreMapping;
 
 		[Hash(0x2C9BE399), EbxFieldMeta((int)0x31, 80, typeof(Sdk.Ebx.FloatCurve), false, 0), FieldIndex(5)]
-		public Sdk.PointerRef SETPLAY_COMPOSURE_ComposureAttributeComposureScoreBlendMapping {
+		public PointerRef SETPLAY_COMPOSURE_ComposureAttributeComposureScoreBlendMapping {
 			get {return _SETPLAY_COMPOSURE_ComposureAttributeComposureScoreBlendMapping;}
 			set {_SETPLAY_COMPOSURE_ComposureAttributeComposureScoreBlendMapping = value;}
 		}
-		protected Sdk.PointerRef _SETPLAY_COMPOSURE_ComposureAttributeComposureScoreBlendMapping;
+		protected PointerRef _SETPLAY_COMPOSURE_ComposureAttributeComposureScoreBlendMapping;
 	}
 
 	[EbxClassMeta(0x30, 0x08, 0x28, "TormetroGPAttribulatorShared")]
@@ -324,11 +324,11 @@ namespace Sdk.Ebx {
 	[Hash(0x5EA4D141)]
 	public class AttribSchema_gp_setplayshot_fk_kick : AttribSchema {
 		[Hash(-363526094), EbxFieldMeta((int)0x31, 40, typeof(Sdk.Ebx.FloatCurve), false, 0), FieldIndex(5)]
-		public Sdk.PointerRef SETPLAY_SHOT_PowerDistanceMod {
+		public PointerRef SETPLAY_SHOT_PowerDistanceMod {
 			get {return _SETPLAY_SHOT_PowerDistanceMod;}
 			set {_SETPLAY_SHOT_PowerDistanceMod = value;}
 		}
-		protected Sdk.PointerRef _SETPLAY_SHOT_PowerDistanceMod;
+		protected PointerRef _SETPLAY_SHOT_PowerDistanceMod;
 
 		[Hash(-992631867), EbxFieldMeta((int)0x4133, 48, null, false, 0), FieldIndex(2)]
 		public float SETPLAY_SHOT_MaxLaunchElevation {

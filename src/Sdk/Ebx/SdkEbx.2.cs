@@ -6,13 +6,13 @@ namespace Sdk.Ebx {
   /// different order. The FieldIndex attribute carries the logical order, so keep each index paired
   /// with its own property when reordering.
   /// </summary>
-  [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "CraniumShared")]
-  [global::GuidAttribute("3369ab01-15d0-ef5c-8ea8-b60d21ac7563")]
-  [global::TypeInfoGuidAttribute("ef5c15d0-a88e-0db6-21ac-7563cdd74bef")]
-  [global::HashAttribute(-2099803571)]
+  [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "CraniumShared")]
+  [GuidAttribute("3369ab01-15d0-ef5c-8ea8-b60d21ac7563")]
+  [TypeInfoGuidAttribute("ef5c15d0-a88e-0db6-21ac-7563cdd74bef")]
+  [HashAttribute(-2099803571)]
   public class MaterialRecipeConstructionInfo {
     protected CString _MaterialName;
-    protected Sdk.PointerRef _SkinToneColorPreset;
+    protected PointerRef _SkinToneColorPreset;
     /// <summary>
     /// A fresh list is created for every instance, so a newly built object never holds a null list.
     /// Equals and GetHashCode call members on it without a null check.
@@ -22,18 +22,18 @@ namespace Sdk.Ebx {
 /// The true flag and typeof(DecalCategoryConstructionInfo) mark this as an array of that class.
 /// Scalar fields below pass null and false instead.
 /// </summary>
-[global::HashAttribute(170072578)]
-[global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(DecalCategoryConstructionInfo), true, (ushort)34)]
-[global::FieldIndexAttribute(2)]
+[HashAttribute(170072578)]
+[EbxFieldMetaAttribute((ushort)68, 0u, typeof(DecalCategoryConstructionInfo), true, (ushort)34)]
+[FieldIndexAttribute(2)]
     public System.Collections.Generic.List<DecalCategoryConstructionInfo> DecalCategoryConstructionInfo { get {return _DecalCategoryConstructionInfo;} set {_DecalCategoryConstructionInfo = value;} }
-[global::HashAttribute(1461108106)]
-[global::EbxFieldMetaAttribute((ushort)8307, 8u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(0)]
+[HashAttribute(1461108106)]
+[EbxFieldMetaAttribute((ushort)8307, 8u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(0)]
     public CString MaterialName { get {return _MaterialName;} set {_MaterialName = value;} }
-[global::HashAttribute(-1962644284)]
-[global::EbxFieldMetaAttribute((ushort)49, 16u, typeof(CraniumPreset), false, (ushort)0)]
-[global::FieldIndexAttribute(1)]
-    public Sdk.PointerRef SkinToneColorPreset { get {return _SkinToneColorPreset;} set {_SkinToneColorPreset = value;} }
+[HashAttribute(-1962644284)]
+[EbxFieldMetaAttribute((ushort)49, 16u, typeof(CraniumPreset), false, (ushort)0)]
+[FieldIndexAttribute(1)]
+    public PointerRef SkinToneColorPreset { get {return _SkinToneColorPreset;} set {_SkinToneColorPreset = value;} }
 
     /// <summary>
     /// The `is` test accepts subclasses too. Equals then compares only the three fields declared
@@ -70,10 +70,10 @@ namespace Sdk.Ebx {
     }
   }
 
-  [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)144, "AnimationPhysics")]
-  [global::GuidAttribute("98ce8645-1ff1-e3e7-8ddd-69d69b688950")]
-  [global::TypeInfoGuidAttribute("e3e71ff1-dd8d-d669-9b68-8950906d0e64")]
-  [global::HashAttribute(1571402115)]
+  [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)144, "AnimationPhysics")]
+  [GuidAttribute("98ce8645-1ff1-e3e7-8ddd-69d69b688950")]
+  [TypeInfoGuidAttribute("e3e71ff1-dd8d-d669-9b68-8950906d0e64")]
+  [HashAttribute(1571402115)]
   public class PhysicsPartAsset : AntAsset {
     /// <summary>
     /// Struct-like members are created up front so a new part never holds null for UnitMassInertia
@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
     /// </summary>
     protected Vec3 _UnitMassInertia = new Vec3();
     protected LinearTransform _InverseBodyLTM = new LinearTransform();
-    protected Sdk.PointerRef _VolumeProperty;
+    protected PointerRef _VolumeProperty;
     protected float _Mass;
     protected float _Density;
     protected BodyState_t _BodyState;
@@ -96,82 +96,82 @@ namespace Sdk.Ebx {
 /// FieldIndex starts at 1 in this class, unlike the standalone value types, whose indexes start at
 /// 0.
 /// </summary>
-[global::HashAttribute(1737622346)]
-[global::EbxFieldMetaAttribute((ushort)34, 48u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(1)]
+[HashAttribute(1737622346)]
+[EbxFieldMetaAttribute((ushort)34, 48u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(1)]
     public Vec3 UnitMassInertia { get {return _UnitMassInertia;} set {_UnitMassInertia = value;} }
-[global::HashAttribute(1832576932)]
-[global::EbxFieldMetaAttribute((ushort)34, 64u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(2)]
+[HashAttribute(1832576932)]
+[EbxFieldMetaAttribute((ushort)34, 64u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(2)]
     public LinearTransform InverseBodyLTM { get {return _InverseBodyLTM;} set {_InverseBodyLTM = value;} }
-[global::HashAttribute(612037364)]
-[global::EbxFieldMetaAttribute((ushort)49, 128u, typeof(VolumeProperty), false, (ushort)0)]
-[global::FieldIndexAttribute(3)]
-    public Sdk.PointerRef VolumeProperty { get {return _VolumeProperty;} set {_VolumeProperty = value;} }
+[HashAttribute(612037364)]
+[EbxFieldMetaAttribute((ushort)49, 128u, typeof(VolumeProperty), false, (ushort)0)]
+[FieldIndexAttribute(3)]
+    public PointerRef VolumeProperty { get {return _VolumeProperty;} set {_VolumeProperty = value;} }
 /// <summary>
 /// Mass, Density and the rates below are plain floats with no range checks in the setters. Any
 /// value, including negative or NaN, is stored as given.
 /// </summary>
-[global::HashAttribute(-2103000600)]
-[global::EbxFieldMetaAttribute((ushort)24883, 136u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(4)]
+[HashAttribute(-2103000600)]
+[EbxFieldMetaAttribute((ushort)24883, 136u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(4)]
     public float Mass { get {return _Mass;} set {_Mass = value;} }
-[global::HashAttribute(-1095893008)]
-[global::EbxFieldMetaAttribute((ushort)24883, 140u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(5)]
+[HashAttribute(-1095893008)]
+[EbxFieldMetaAttribute((ushort)24883, 140u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(5)]
     public float Density { get {return _Density;} set {_Density = value;} }
 /// <summary>
 /// The 24709 type code is also used for SPAExpressionRuntimeParameter.ParameterType, so both fields
 /// share one enum-style encoding.
 /// </summary>
-[global::HashAttribute(-1709499288)]
-[global::EbxFieldMetaAttribute((ushort)24709, 144u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(6)]
+[HashAttribute(-1709499288)]
+[EbxFieldMetaAttribute((ushort)24709, 144u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(6)]
     public BodyState_t BodyState { get {return _BodyState;} set {_BodyState = value;} }
-[global::HashAttribute(-1886152484)]
-[global::EbxFieldMetaAttribute((ushort)24883, 148u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(7)]
+[HashAttribute(-1886152484)]
+[EbxFieldMetaAttribute((ushort)24883, 148u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(7)]
     public float MaxLinearVelocity { get {return _MaxLinearVelocity;} set {_MaxLinearVelocity = value;} }
-[global::HashAttribute(697326651)]
-[global::EbxFieldMetaAttribute((ushort)24883, 152u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(8)]
+[HashAttribute(697326651)]
+[EbxFieldMetaAttribute((ushort)24883, 152u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(8)]
     public float MaxAngularVelocity { get {return _MaxAngularVelocity;} set {_MaxAngularVelocity = value;} }
-[global::HashAttribute(1677713100)]
-[global::EbxFieldMetaAttribute((ushort)24883, 156u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(9)]
+[HashAttribute(1677713100)]
+[EbxFieldMetaAttribute((ushort)24883, 156u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(9)]
     public float LinearDragRate { get {return _LinearDragRate;} set {_LinearDragRate = value;} }
-[global::HashAttribute(-1462514056)]
-[global::EbxFieldMetaAttribute((ushort)24883, 160u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(10)]
+[HashAttribute(-1462514056)]
+[EbxFieldMetaAttribute((ushort)24883, 160u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(10)]
     public float AngularDragRate { get {return _AngularDragRate;} set {_AngularDragRate = value;} }
-[global::HashAttribute(-724371113)]
-[global::EbxFieldMetaAttribute((ushort)24883, 164u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(11)]
+[HashAttribute(-724371113)]
+[EbxFieldMetaAttribute((ushort)24883, 164u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(11)]
     public float Restitution { get {return _Restitution;} set {_Restitution = value;} }
-[global::HashAttribute(348249532)]
-[global::EbxFieldMetaAttribute((ushort)24883, 168u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(12)]
+[HashAttribute(348249532)]
+[EbxFieldMetaAttribute((ushort)24883, 168u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(12)]
     public float StaticFriction { get {return _StaticFriction;} set {_StaticFriction = value;} }
-[global::HashAttribute(-1266045374)]
-[global::EbxFieldMetaAttribute((ushort)24883, 172u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(13)]
+[HashAttribute(-1266045374)]
+[EbxFieldMetaAttribute((ushort)24883, 172u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(13)]
     public float DynamicFriction { get {return _DynamicFriction;} set {_DynamicFriction = value;} }  }
 
   /// <summary>
   /// This type adds no fields and no equality of its own. Its identity comes only from the GUID and
   /// hash attributes and from EntityData.
   /// </summary>
-  [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Opticks")]
-  [global::GuidAttribute("86ad533e-fcd9-1fec-fc13-d304f4158255")]
-  [global::TypeInfoGuidAttribute("1fecfcd9-13fc-04d3-f415-8255a8eb3276")]
-  [global::HashAttribute(-941569308)]
+  [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Opticks")]
+  [GuidAttribute("86ad533e-fcd9-1fec-fc13-d304f4158255")]
+  [TypeInfoGuidAttribute("1fecfcd9-13fc-04d3-f415-8255a8eb3276")]
+  [HashAttribute(-941569308)]
   public class PreviewVideoImageEntityData : EntityData {
   }
 
-  [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "AnimationCharacterInteraction")]
-  [global::GuidAttribute("e53c951e-3bc2-f912-4f60-0826d86fe6b2")]
-  [global::TypeInfoGuidAttribute("f9123bc2-604f-2608-d86f-e6b2b1652630")]
-  [global::HashAttribute(864075258)]
+  [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "AnimationCharacterInteraction")]
+  [GuidAttribute("e53c951e-3bc2-f912-4f60-0826d86fe6b2")]
+  [TypeInfoGuidAttribute("f9123bc2-604f-2608-d86f-e6b2b1652630")]
+  [HashAttribute(864075258)]
   public class ScenarioControllerDatabaseValueInfo {
     /// <summary>
     /// The three fields sit at offsets 0, 4 and 6, giving one 4-byte and two 2-byte slots with no
@@ -180,17 +180,17 @@ namespace Sdk.Ebx {
     protected uint _RelevantSlotsMask;
     protected ushort _ValueFieldReaderIndex;
     protected ushort _ValueType;
-[global::HashAttribute(-1104475015)]
-[global::EbxFieldMetaAttribute((ushort)24835, 0u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(0)]
+[HashAttribute(-1104475015)]
+[EbxFieldMetaAttribute((ushort)24835, 0u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(0)]
     public uint RelevantSlotsMask { get {return _RelevantSlotsMask;} set {_RelevantSlotsMask = value;} }
-[global::HashAttribute(-2090974630)]
-[global::EbxFieldMetaAttribute((ushort)24803, 4u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(1)]
+[HashAttribute(-2090974630)]
+[EbxFieldMetaAttribute((ushort)24803, 4u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(1)]
     public ushort ValueFieldReaderIndex { get {return _ValueFieldReaderIndex;} set {_ValueFieldReaderIndex = value;} }
-[global::HashAttribute(-1532521405)]
-[global::EbxFieldMetaAttribute((ushort)24803, 6u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(2)]
+[HashAttribute(-1532521405)]
+[EbxFieldMetaAttribute((ushort)24803, 6u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(2)]
     public ushort ValueType { get {return _ValueType;} set {_ValueType = value;} }
 
     public override bool Equals(object obj) {
@@ -217,10 +217,10 @@ namespace Sdk.Ebx {
     }
   }
 
-  [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Opticks")]
-  [global::GuidAttribute("b5cb588d-2fee-75a8-288c-7187be9927c1")]
-  [global::TypeInfoGuidAttribute("75a82fee-8c28-8771-be99-27c1610d2377")]
-  [global::HashAttribute(1504144631)]
+  [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Opticks")]
+  [GuidAttribute("b5cb588d-2fee-75a8-288c-7187be9927c1")]
+  [TypeInfoGuidAttribute("75a82fee-8c28-8771-be99-27c1610d2377")]
+  [HashAttribute(1504144631)]
   public class ShareMetadata {
     /// <summary>
     /// The value is held as a raw 64-bit integer. No conversion to a date happens here, and Equals
@@ -228,13 +228,13 @@ namespace Sdk.Ebx {
     /// </summary>
     protected long _CaptureDateTime;
     protected CString _Message;
-[global::HashAttribute(-1552391184)]
-[global::EbxFieldMetaAttribute((ushort)24851, 0u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(0)]
+[HashAttribute(-1552391184)]
+[EbxFieldMetaAttribute((ushort)24851, 0u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(0)]
     public long CaptureDateTime { get {return _CaptureDateTime;} set {_CaptureDateTime = value;} }
-[global::HashAttribute(432912314)]
-[global::EbxFieldMetaAttribute((ushort)8307, 8u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(1)]
+[HashAttribute(432912314)]
+[EbxFieldMetaAttribute((ushort)8307, 8u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(1)]
     public CString Message { get {return _Message;} set {_Message = value;} }
 
     public override bool Equals(object obj) {
@@ -257,10 +257,10 @@ namespace Sdk.Ebx {
     }
   }
 
-  [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "Opticks")]
-  [global::GuidAttribute("f3265c59-4ad6-61a7-44a3-5eeb99cb409f")]
-  [global::TypeInfoGuidAttribute("61a74ad6-a344-eb5e-99cb-409fe2585e5c")]
-  [global::HashAttribute(-1489980116)]
+  [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)56, "Opticks")]
+  [GuidAttribute("f3265c59-4ad6-61a7-44a3-5eeb99cb409f")]
+  [TypeInfoGuidAttribute("61a74ad6-a344-eb5e-99cb-409fe2585e5c")]
+  [HashAttribute(-1489980116)]
   public class ShareFileData : EntityData {
     /// <summary>
     /// Metadata starts as an empty ShareMetadata. Replacing it through the setter with null is not
@@ -274,27 +274,27 @@ namespace Sdk.Ebx {
 /// FieldIndex 4 at offset 32, while EndpointId is index 1 at offset 64. Index order and byte order
 /// differ, so change neither one based on the other.
 /// </summary>
-[global::HashAttribute(-572359165)]
-[global::EbxFieldMetaAttribute((ushort)34, 32u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(4)]
+[HashAttribute(-572359165)]
+[EbxFieldMetaAttribute((ushort)34, 32u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(4)]
     public ShareMetadata Metadata { get {return _Metadata;} set {_Metadata = value;} }
-[global::HashAttribute(-1373455239)]
-[global::EbxFieldMetaAttribute((ushort)8307, 48u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(2)]
+[HashAttribute(-1373455239)]
+[EbxFieldMetaAttribute((ushort)8307, 48u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(2)]
     public CString ContentPath { get {return _ContentPath;} set {_ContentPath = value;} }
-[global::HashAttribute(-610156500)]
-[global::EbxFieldMetaAttribute((ushort)8307, 56u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(3)]
+[HashAttribute(-610156500)]
+[EbxFieldMetaAttribute((ushort)8307, 56u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(3)]
     public CString ThumbnailPath { get {return _ThumbnailPath;} set {_ThumbnailPath = value;} }
-[global::HashAttribute(598088187)]
-[global::EbxFieldMetaAttribute((ushort)24915, 64u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(1)]
+[HashAttribute(598088187)]
+[EbxFieldMetaAttribute((ushort)24915, 64u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(1)]
     public System.Guid EndpointId { get {return _EndpointId;} set {_EndpointId = value;} }  }
 
-  [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)144, "Render")]
-  [global::GuidAttribute("f2455cba-831f-0d98-96b2-743740d92c9c")]
-  [global::TypeInfoGuidAttribute("0d98831f-b296-3774-40d9-2c9c82f613a5")]
-  [global::HashAttribute(-1990430448)]
+  [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)144, "Render")]
+  [GuidAttribute("f2455cba-831f-0d98-96b2-743740d92c9c")]
+  [TypeInfoGuidAttribute("0d98831f-b296-3774-40d9-2c9c82f613a5")]
+  [HashAttribute(-1990430448)]
   public class SkinnedProceduralAnimationBone {
     /// <summary>
     /// Both poses start as new transforms, so Equals and GetHashCode can call into them without a
@@ -307,17 +307,17 @@ namespace Sdk.Ebx {
     /// position.
     /// </summary>
     protected int _ParentIndex;
-[global::HashAttribute(244233405)]
-[global::EbxFieldMetaAttribute((ushort)34, 0u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(0)]
+[HashAttribute(244233405)]
+[EbxFieldMetaAttribute((ushort)34, 0u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(0)]
     public LinearTransform Pose { get {return _Pose;} set {_Pose = value;} }
-[global::HashAttribute(521466779)]
-[global::EbxFieldMetaAttribute((ushort)34, 64u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(1)]
+[HashAttribute(521466779)]
+[EbxFieldMetaAttribute((ushort)34, 64u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(1)]
     public LinearTransform LocalPose { get {return _LocalPose;} set {_LocalPose = value;} }
-[global::HashAttribute(-981297927)]
-[global::EbxFieldMetaAttribute((ushort)24819, 128u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(2)]
+[HashAttribute(-981297927)]
+[EbxFieldMetaAttribute((ushort)24819, 128u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(2)]
     public int ParentIndex { get {return _ParentIndex;} set {_ParentIndex = value;} }
 
     public override bool Equals(object obj) {
@@ -344,12 +344,12 @@ namespace Sdk.Ebx {
     }
   }
 
-  [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "Render")]
-  [global::GuidAttribute("454ae813-0617-e11d-d444-d9c0bd4d5df5")]
-  [global::TypeInfoGuidAttribute("e11d0617-44d4-c0d9-bd4d-5df5eb8dcef9")]
-  [global::HashAttribute(324157549)]
+  [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "Render")]
+  [GuidAttribute("454ae813-0617-e11d-d444-d9c0bd4d5df5")]
+  [TypeInfoGuidAttribute("e11d0617-44d4-c0d9-bd4d-5df5eb8dcef9")]
+  [HashAttribute(324157549)]
   public class SkinnedProceduralAnimationExpression {
-    protected Sdk.PointerRef _Graph;
+    protected PointerRef _Graph;
     /// <summary>
     /// Every list is initialised here so that GetHashCode, which calls GetHashCode on each list,
     /// never meets null on a fresh instance.
@@ -363,29 +363,29 @@ namespace Sdk.Ebx {
 /// In the array meta, the last argument 24819 gives the element type code, the same code used for
 /// the scalar int fields.
 /// </summary>
-[global::HashAttribute(933457904)]
-[global::EbxFieldMetaAttribute((ushort)68, 0u, (System.Type)null, true, (ushort)24819)]
-[global::FieldIndexAttribute(4)]
+[HashAttribute(933457904)]
+[EbxFieldMetaAttribute((ushort)68, 0u, (System.Type)null, true, (ushort)24819)]
+[FieldIndexAttribute(4)]
     public System.Collections.Generic.List<int> BoneIndices { get {return _BoneIndices;} set {_BoneIndices = value;} }
-[global::HashAttribute(582325161)]
-[global::EbxFieldMetaAttribute((ushort)68, 8u, (System.Type)null, true, (ushort)24819)]
-[global::FieldIndexAttribute(2)]
+[HashAttribute(582325161)]
+[EbxFieldMetaAttribute((ushort)68, 8u, (System.Type)null, true, (ushort)24819)]
+[FieldIndexAttribute(2)]
     public System.Collections.Generic.List<int> BoneInputNodeHashes { get {return _BoneInputNodeHashes;} set {_BoneInputNodeHashes = value;} }
-[global::HashAttribute(1294633442)]
-[global::EbxFieldMetaAttribute((ushort)49, 16u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(0)]
-    public Sdk.PointerRef Graph { get {return _Graph;} set {_Graph = value;} }
-[global::HashAttribute(-388745191)]
-[global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(SPAExpressionRuntimeParameter), true, (ushort)16418)]
-[global::FieldIndexAttribute(1)]
+[HashAttribute(1294633442)]
+[EbxFieldMetaAttribute((ushort)49, 16u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(0)]
+    public PointerRef Graph { get {return _Graph;} set {_Graph = value;} }
+[HashAttribute(-388745191)]
+[EbxFieldMetaAttribute((ushort)68, 24u, typeof(SPAExpressionRuntimeParameter), true, (ushort)16418)]
+[FieldIndexAttribute(1)]
     public System.Collections.Generic.List<SPAExpressionRuntimeParameter> RuntimeParameters { get {return _RuntimeParameters;} set {_RuntimeParameters = value;} }
-[global::HashAttribute(1621879120)]
-[global::EbxFieldMetaAttribute((ushort)68, 32u, (System.Type)null, true, (ushort)24819)]
-[global::FieldIndexAttribute(3)]
+[HashAttribute(1621879120)]
+[EbxFieldMetaAttribute((ushort)68, 32u, (System.Type)null, true, (ushort)24819)]
+[FieldIndexAttribute(3)]
     public System.Collections.Generic.List<int> BoneOutputNodeHashes { get {return _BoneOutputNodeHashes;} set {_BoneOutputNodeHashes = value;} }
-[global::HashAttribute(810075837)]
-[global::EbxFieldMetaAttribute((ushort)24819, 40u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(5)]
+[HashAttribute(810075837)]
+[EbxFieldMetaAttribute((ushort)24819, 40u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(5)]
     public int GlobalsNodeHash { get {return _GlobalsNodeHash;} set {_GlobalsNodeHash = value;} }
 
     public override bool Equals(object obj) {
@@ -423,10 +423,10 @@ namespace Sdk.Ebx {
     }
   }
 
-  [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)80, "Render")]
-  [global::GuidAttribute("bef932be-33b5-2891-e6fa-d146b88a1fd2")]
-  [global::TypeInfoGuidAttribute("289133b5-fae6-46d1-b88a-1fd2389a10e2")]
-  [global::HashAttribute(-281675124)]
+  [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)80, "Render")]
+  [GuidAttribute("bef932be-33b5-2891-e6fa-d146b88a1fd2")]
+  [TypeInfoGuidAttribute("289133b5-fae6-46d1-b88a-1fd2389a10e2")]
+  [HashAttribute(-281675124)]
   public class SkinnedProceduralAnimationRootPose {
     /// <summary>
     /// Index shares the 24819 int type code with ParentIndex in SkinnedProceduralAnimationBone, and
@@ -434,13 +434,13 @@ namespace Sdk.Ebx {
     /// </summary>
     protected LinearTransform _LocalPose = new LinearTransform();
     protected int _Index;
-[global::HashAttribute(521466779)]
-[global::EbxFieldMetaAttribute((ushort)34, 0u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(0)]
+[HashAttribute(521466779)]
+[EbxFieldMetaAttribute((ushort)34, 0u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(0)]
     public LinearTransform LocalPose { get {return _LocalPose;} set {_LocalPose = value;} }
-[global::HashAttribute(-403637590)]
-[global::EbxFieldMetaAttribute((ushort)24819, 64u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(1)]
+[HashAttribute(-403637590)]
+[EbxFieldMetaAttribute((ushort)24819, 64u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(1)]
     public int Index { get {return _Index;} set {_Index = value;} }
 
     public override bool Equals(object obj) {
@@ -462,10 +462,10 @@ namespace Sdk.Ebx {
     }
   }
 
-  [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)20, "Render")]
-  [global::GuidAttribute("de561ab1-7b61-4ca6-e78f-01ba7689ad34")]
-  [global::TypeInfoGuidAttribute("4ca67b61-8fe7-ba01-7689-ad34165f5386")]
-  [global::HashAttribute(-480085337)]
+  [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)20, "Render")]
+  [GuidAttribute("de561ab1-7b61-4ca6-e78f-01ba7689ad34")]
+  [TypeInfoGuidAttribute("4ca67b61-8fe7-ba01-7689-ad34165f5386")]
+  [HashAttribute(-480085337)]
   public class SPAExpressionRuntimeParameter {
     /// <summary>
     /// ParameterType has FieldIndex 4 but sits at offset 0. Only one of the value fields below is
@@ -476,25 +476,25 @@ namespace Sdk.Ebx {
     protected float _FloatValue;
     protected int _IntValue;
     protected bool _BoolValue;
-[global::HashAttribute(-1550610889)]
-[global::EbxFieldMetaAttribute((ushort)24709, 0u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(4)]
+[HashAttribute(-1550610889)]
+[EbxFieldMetaAttribute((ushort)24709, 0u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(4)]
     public SPAExpressionParameterType ParameterType { get {return _ParameterType;} set {_ParameterType = value;} }
-[global::HashAttribute(1563078963)]
-[global::EbxFieldMetaAttribute((ushort)24819, 4u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(0)]
+[HashAttribute(1563078963)]
+[EbxFieldMetaAttribute((ushort)24819, 4u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(0)]
     public int NodeHash { get {return _NodeHash;} set {_NodeHash = value;} }
-[global::HashAttribute(609390074)]
-[global::EbxFieldMetaAttribute((ushort)24883, 8u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(1)]
+[HashAttribute(609390074)]
+[EbxFieldMetaAttribute((ushort)24883, 8u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(1)]
     public float FloatValue { get {return _FloatValue;} set {_FloatValue = value;} }
-[global::HashAttribute(-972408539)]
-[global::EbxFieldMetaAttribute((ushort)24819, 12u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(2)]
+[HashAttribute(-972408539)]
+[EbxFieldMetaAttribute((ushort)24819, 12u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(2)]
     public int IntValue { get {return _IntValue;} set {_IntValue = value;} }
-[global::HashAttribute(-726742187)]
-[global::EbxFieldMetaAttribute((ushort)24739, 16u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(3)]
+[HashAttribute(-726742187)]
+[EbxFieldMetaAttribute((ushort)24739, 16u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(3)]
     public bool BoolValue { get {return _BoolValue;} set {_BoolValue = value;} }
 
     public override bool Equals(object obj) {
@@ -529,10 +529,10 @@ namespace Sdk.Ebx {
     }
   }
 
-  [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "TerrainBase")]
-  [global::GuidAttribute("3d4a2645-2c05-acd0-df77-18b8eb63e4cb")]
-  [global::TypeInfoGuidAttribute("acd02c05-77df-b818-eb63-e4cb0291488b")]
-  [global::HashAttribute(244535750)]
+  [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "TerrainBase")]
+  [GuidAttribute("3d4a2645-2c05-acd0-df77-18b8eb63e4cb")]
+  [TypeInfoGuidAttribute("acd02c05-77df-b818-eb63-e4cb0291488b")]
+  [HashAttribute(244535750)]
   public class TerrainDecalShaderParameterRuntimeData {
     /// <summary>
     /// Both members are created here, so comparison and hashing work on a new instance without null
@@ -540,13 +540,13 @@ namespace Sdk.Ebx {
     /// </summary>
     protected BoxedValueRef _Value = new BoxedValueRef();
     protected ParamDbKeySerialized _Key = new ParamDbKeySerialized();
-[global::HashAttribute(883009459)]
-[global::EbxFieldMetaAttribute((ushort)8611, 0u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(1)]
+[HashAttribute(883009459)]
+[EbxFieldMetaAttribute((ushort)8611, 0u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(1)]
     public BoxedValueRef Value { get {return _Value;} set {_Value = value;} }
-[global::HashAttribute(-632997922)]
-[global::EbxFieldMetaAttribute((ushort)34, 16u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(0)]
+[HashAttribute(-632997922)]
+[EbxFieldMetaAttribute((ushort)34, 16u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(0)]
     public ParamDbKeySerialized Key { get {return _Key;} set {_Key = value;} }
 
     public override bool Equals(object obj) {
@@ -570,25 +570,25 @@ namespace Sdk.Ebx {
     }
   }
 
-  [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "HapticsShared")]
-  [global::GuidAttribute("4cdecdfd-484f-7338-01ca-f62f36c1dad7")]
-  [global::TypeInfoGuidAttribute("7338484f-ca01-2ff6-36c1-dad7af5ba8da")]
-  [global::HashAttribute(1554471723)]
+  [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "HapticsShared")]
+  [GuidAttribute("4cdecdfd-484f-7338-01ca-f62f36c1dad7")]
+  [TypeInfoGuidAttribute("7338484f-ca01-2ff6-36c1-dad7af5ba8da")]
+  [HashAttribute(1554471723)]
   public class VibrationEntityData : EntityData {
     /// <summary>
     /// The PointerRef target is typed as LegacyVibrationAsset through the meta attribute, not
     /// through the C# type of the property.
     /// </summary>
-    protected Sdk.PointerRef _LegacyVibrationAsset;
-[global::HashAttribute(1607916132)]
-[global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(LegacyVibrationAsset), false, (ushort)0)]
-[global::FieldIndexAttribute(1)]
-    public Sdk.PointerRef LegacyVibrationAsset { get {return _LegacyVibrationAsset;} set {_LegacyVibrationAsset = value;} }  }
+    protected PointerRef _LegacyVibrationAsset;
+[HashAttribute(1607916132)]
+[EbxFieldMetaAttribute((ushort)49, 32u, typeof(LegacyVibrationAsset), false, (ushort)0)]
+[FieldIndexAttribute(1)]
+    public PointerRef LegacyVibrationAsset { get {return _LegacyVibrationAsset;} set {_LegacyVibrationAsset = value;} }  }
 
-  [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "WebBrowserShared")]
-  [global::GuidAttribute("b46dde89-f463-8470-bf98-967235650d50")]
-  [global::TypeInfoGuidAttribute("8470f463-98bf-7296-3565-0d50a86ca345")]
-  [global::HashAttribute(2022723445)]
+  [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "WebBrowserShared")]
+  [GuidAttribute("b46dde89-f463-8470-bf98-967235650d50")]
+  [TypeInfoGuidAttribute("8470f463-98bf-7296-3565-0d50a86ca345")]
+  [HashAttribute(2022723445)]
   public class WebBrowserBundleAsset : Asset {
     protected CString _BundlePath;
     /// <summary>
@@ -601,37 +601,37 @@ namespace Sdk.Ebx {
 /// LocalURLs is FieldIndex 3 at offset 32, before BundlePath (index 1, offset 40). Keep index and
 /// offset separate when editing.
 /// </summary>
-[global::HashAttribute(981177753)]
-[global::EbxFieldMetaAttribute((ushort)68, 32u, (System.Type)null, true, (ushort)8307)]
-[global::FieldIndexAttribute(3)]
+[HashAttribute(981177753)]
+[EbxFieldMetaAttribute((ushort)68, 32u, (System.Type)null, true, (ushort)8307)]
+[FieldIndexAttribute(3)]
     public System.Collections.Generic.List<CString> LocalURLs { get {return _LocalURLs;} set {_LocalURLs = value;} }
-[global::HashAttribute(2064014320)]
-[global::EbxFieldMetaAttribute((ushort)8307, 40u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(1)]
+[HashAttribute(2064014320)]
+[EbxFieldMetaAttribute((ushort)8307, 40u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(1)]
     public CString BundlePath { get {return _BundlePath;} set {_BundlePath = value;} }
-[global::HashAttribute(-798274365)]
-[global::EbxFieldMetaAttribute((ushort)68, 48u, (System.Type)null, true, (ushort)8307)]
-[global::FieldIndexAttribute(2)]
+[HashAttribute(-798274365)]
+[EbxFieldMetaAttribute((ushort)68, 48u, (System.Type)null, true, (ushort)8307)]
+[FieldIndexAttribute(2)]
     public System.Collections.Generic.List<CString> Fonts { get {return _Fonts;} set {_Fonts = value;} }  }
 
-  [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "WebBrowserShared")]
-  [global::GuidAttribute("fa70e1a2-adcf-904f-0b42-bdd9da7b7881")]
-  [global::TypeInfoGuidAttribute("904fadcf-420b-d9bd-da7b-788140c1a2a6")]
-  [global::HashAttribute(1444693748)]
+  [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "WebBrowserShared")]
+  [GuidAttribute("fa70e1a2-adcf-904f-0b42-bdd9da7b7881")]
+  [TypeInfoGuidAttribute("904fadcf-420b-d9bd-da7b-788140c1a2a6")]
+  [HashAttribute(1444693748)]
   public class WebBrowserLocalURLAsset : Asset {
     protected CString _LocalPath;
     /// <summary>
     /// The meta attribute restricts File to a RawFileDataAsset target. The PointerRef property
     /// itself accepts any value.
     /// </summary>
-    protected Sdk.PointerRef _File;
-[global::HashAttribute(-1471116190)]
-[global::EbxFieldMetaAttribute((ushort)8307, 32u, (System.Type)null, false, (ushort)0)]
-[global::FieldIndexAttribute(1)]
+    protected PointerRef _File;
+[HashAttribute(-1471116190)]
+[EbxFieldMetaAttribute((ushort)8307, 32u, (System.Type)null, false, (ushort)0)]
+[FieldIndexAttribute(1)]
     public CString LocalPath { get {return _LocalPath;} set {_LocalPath = value;} }
-[global::HashAttribute(1163824463)]
-[global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(RawFileDataAsset), false, (ushort)0)]
-[global::FieldIndexAttribute(2)]
-    public Sdk.PointerRef File { get {return _File;} set {_File = value;} }  }
+[HashAttribute(1163824463)]
+[EbxFieldMetaAttribute((ushort)49, 40u, typeof(RawFileDataAsset), false, (ushort)0)]
+[FieldIndexAttribute(2)]
+    public PointerRef File { get {return _File;} set {_File = value;} }  }
 
 }

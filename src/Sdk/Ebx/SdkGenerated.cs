@@ -1,9 +1,9 @@
 namespace Sdk.Ebx
 {
-    [global::EbxClassMetaAttribute(24704, 8, 4, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("901056db-2ee4-a7d5-8aed-6297e5cfc82d")]
-    [global::TypeInfoGuidAttribute("a7d52ee4-ed8a-9762-e5cf-c82d2d9f7513")]
-    [global::HashAttribute(-1091026907)]
+    [EbxClassMetaAttribute(24704, 8, 4, "TormetroBroadcastingShared")]
+    [GuidAttribute("901056db-2ee4-a7d5-8aed-6297e5cfc82d")]
+    [TypeInfoGuidAttribute("a7d52ee4-ed8a-9762-e5cf-c82d2d9f7513")]
+    [HashAttribute(-1091026907)]
     public enum OVERLAY_TYPE
     {
         /// <summary>
@@ -21,10 +21,10 @@ namespace Sdk.Ebx
         OVERLAY_TYPE_SWAPS
     }
 
-    [global::EbxClassMetaAttribute(24704, 8, 4, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("75e09c3b-ff96-6bb2-9ef3-98f2b348d17d")]
-    [global::TypeInfoGuidAttribute("6bb2ff96-f39e-f298-b348-d17d6d1e5272")]
-    [global::HashAttribute(1078756189)]
+    [EbxClassMetaAttribute(24704, 8, 4, "TormetroBroadcastingShared")]
+    [GuidAttribute("75e09c3b-ff96-6bb2-9ef3-98f2b348d17d")]
+    [TypeInfoGuidAttribute("6bb2ff96-f39e-f298-b348-d17d6d1e5272")]
+    [HashAttribute(1078756189)]
     public enum ObjectComponents
     {
         /// <summary>
@@ -49,20 +49,20 @@ namespace Sdk.Ebx
         ObjectComponents_TrajUpperSpine
     }
 
-    [global::EbxClassMetaAttribute(24704, 8, 4, "WorldRender")]
-    [global::GuidAttribute("64890df6-6607-4306-88ea-89f3dc6e5093")]
-    [global::TypeInfoGuidAttribute("43066607-ea88-f389-dc6e-50939c9bc981")]
-    [global::HashAttribute(1614302496)]
+    [EbxClassMetaAttribute(24704, 8, 4, "WorldRender")]
+    [GuidAttribute("64890df6-6607-4306-88ea-89f3dc6e5093")]
+    [TypeInfoGuidAttribute("43066607-ea88-f389-dc6e-50939c9bc981")]
+    [HashAttribute(1614302496)]
     public enum ObjectHighlightEnableState
     {
         ObjectHighlightEnableState_Always,
         ObjectHighlightEnableState_DebugDataOnly
     }
 
-    [global::EbxClassMetaAttribute(24704, 8, 4, "GameplaySim")]
-    [global::GuidAttribute("ef56b22f-27b2-f940-0791-caa3e956908b")]
-    [global::TypeInfoGuidAttribute("f94027b2-9107-a3ca-e956-908beeb5130e")]
-    [global::HashAttribute(-1043709514)]
+    [EbxClassMetaAttribute(24704, 8, 4, "GameplaySim")]
+    [GuidAttribute("ef56b22f-27b2-f940-0791-caa3e956908b")]
+    [TypeInfoGuidAttribute("f94027b2-9107-a3ca-e956-908beeb5130e")]
+    [HashAttribute(-1043709514)]
     public enum ObjectLayer
     {
         /// <summary>
@@ -79,18 +79,18 @@ namespace Sdk.Ebx
         ObjectLayer_Layer7 = 0x80
     }
 
-    [global::EbxClassMetaAttribute(16517, 4, 4, "AudioLegacy")]
-    [global::GuidAttribute("aad22331-1fa1-1a42-3ad8-ffb625acaba0")]
-    [global::HashAttribute(1290594458)]
+    [EbxClassMetaAttribute(16517, 4, 4, "AudioLegacy")]
+    [GuidAttribute("aad22331-1fa1-1a42-3ad8-ffb625acaba0")]
+    [HashAttribute(1290594458)]
     public enum ObjectMode
     {
         ObjectMode_Spatial,
         ObjectMode_Native
     }
 
-    [global::EbxClassMetaAttribute(16517, 4, 4, "Network")]
-    [global::GuidAttribute("8eb619bc-68e2-97d4-f16e-50bf5bbd8407")]
-    [global::HashAttribute(411122340)]
+    [EbxClassMetaAttribute(16517, 4, 4, "Network")]
+    [GuidAttribute("8eb619bc-68e2-97d4-f16e-50bf5bbd8407")]
+    [HashAttribute(411122340)]
     public enum ObjectNudgeCalculator
     {
         /// <summary>
@@ -102,9 +102,9 @@ namespace Sdk.Ebx
         ObjectNudgeCalculator_Frequency = -603235318
     }
 
-    [global::EbxClassMetaAttribute(16517, 4, 4, "WorldBase")]
-    [global::GuidAttribute("0ea1cdf9-d4b6-5cbf-9fca-47452b7aeb2c")]
-    [global::HashAttribute(1991975)]
+    [EbxClassMetaAttribute(16517, 4, 4, "WorldBase")]
+    [GuidAttribute("0ea1cdf9-d4b6-5cbf-9fca-47452b7aeb2c")]
+    [HashAttribute(1991975)]
     public enum ObjectOverlayDepthState
     {
         /// <summary>
@@ -115,9 +115,9 @@ namespace Sdk.Ebx
         ObjectOverlayDepthState_Success
     }
 
-    [global::EbxClassMetaAttribute(16517, 4, 4, "WorldBase")]
-    [global::GuidAttribute("14d3d558-b892-b46f-4db7-3e0a806ac34c")]
-    [global::HashAttribute(1312401043)]
+    [EbxClassMetaAttribute(16517, 4, 4, "WorldBase")]
+    [GuidAttribute("14d3d558-b892-b46f-4db7-3e0a806ac34c")]
+    [HashAttribute(1312401043)]
     public enum ObjectOverlayDynamicInputSlot
     {
         /// <summary>
@@ -130,10 +130,10 @@ namespace Sdk.Ebx
         ObjectOverlayDynamicInputSlot_E
     }
 
-    [global::EbxClassMetaAttribute(24704, 8, 4, "StateStreamRecorderShared")]
-    [global::GuidAttribute("f57f824e-84f6-fd6d-6638-cda362b51f0b")]
-    [global::TypeInfoGuidAttribute("fd6d84f6-3866-a3cd-62b5-1f0bf15a2f21")]
-    [global::HashAttribute(1087024564)]
+    [EbxClassMetaAttribute(24704, 8, 4, "StateStreamRecorderShared")]
+    [GuidAttribute("f57f824e-84f6-fd6d-6638-cda362b51f0b")]
+    [TypeInfoGuidAttribute("fd6d84f6-3866-a3cd-62b5-1f0bf15a2f21")]
+    [HashAttribute(1087024564)]
     public enum ObjectType
     {
         /// <summary>
@@ -154,10 +154,10 @@ namespace Sdk.Ebx
         ObjectType_Fan = 920975454
     }
 
-    [global::EbxClassMetaAttribute(24704, 8, 4, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("3fb77b98-3bc2-34ca-4202-7f431b4b8897")]
-    [global::TypeInfoGuidAttribute("34ca3bc2-0242-437f-1b4b-8897701c2a68")]
-    [global::HashAttribute(1163396439)]
+    [EbxClassMetaAttribute(24704, 8, 4, "TormetroBroadcastingShared")]
+    [GuidAttribute("3fb77b98-3bc2-34ca-4202-7f431b4b8897")]
+    [TypeInfoGuidAttribute("34ca3bc2-0242-437f-1b4b-8897701c2a68")]
+    [HashAttribute(1163396439)]
     public enum ObjectTypes
     {
         /// <summary>

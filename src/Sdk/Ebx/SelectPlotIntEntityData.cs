@@ -7,7 +7,7 @@ namespace Sdk.Ebx {
     [Hash(1306363913)]
     [EbxClassMeta(49, 8, 32, "FootballShared")]
     public class SelectPlotIntEntityData : EntityData {
-        protected Sdk.PointerRef _Variable;
+        protected PointerRef _Variable;
         protected int _Bias;
         /// <summary>
         /// Starts as an empty list, so Events is never null unless a caller assigns null.
@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
         [Hash(-815740857)]
         [EbxFieldMeta(49, 32u, typeof(PlotInt), false, 0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef Variable {
+        public PointerRef Variable {
             get {
                 return _Variable;
             }

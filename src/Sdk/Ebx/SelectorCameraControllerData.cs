@@ -27,7 +27,7 @@ namespace Sdk.Ebx
         /// </summary>
         [Hash(1509187631)]
         [EbxFieldMeta(68, 48, typeof(CameraControllerData), true, 48), FieldIndex(3)]
-        public List<Sdk.PointerRef> Controllers
+        public List<PointerRef> Controllers
         {
             get { return _Controllers;  }
             set { _Controllers = value;  }
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         /// Starts as an empty list rather than null, so callers can add controllers without a null
         /// check.
         /// </summary>
-        protected List<Sdk.PointerRef> _Controllers = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _Controllers = new List<PointerRef>();
     }
 
 }

@@ -16,7 +16,7 @@ namespace Sdk.Ebx
 		[Hash(423484511)]
 		[EbxFieldMeta(68, 32u, typeof(SentenceGroupEventData), true, 48)]
 		[FieldIndex(1)]
-		public System.Collections.Generic.List<Sdk.PointerRef> Events
+		public System.Collections.Generic.List<PointerRef> Events
 		{
 			get
 			{
@@ -28,6 +28,6 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected System.Collections.Generic.List<Sdk.PointerRef> _Events = new System.Collections.Generic.List<Sdk.PointerRef>();
+		protected System.Collections.Generic.List<PointerRef> _Events = new System.Collections.Generic.List<PointerRef>();
 	}
 }

@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		[Hash(1025462632)]
 		[EbxFieldMeta(49, 24u, typeof(SentencePhraseMatchData), false, 0)]
 		[FieldIndex(0)]
-		public Sdk.PointerRef PhraseMatchAsset
+		public PointerRef PhraseMatchAsset
 		{
 			get
 			{
@@ -26,6 +26,6 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected Sdk.PointerRef _PhraseMatchAsset;
+		protected PointerRef _PhraseMatchAsset;
 	}
 }

@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		[Hash(940959321)]
 		[EbxFieldMeta(68, 24u, typeof(CameraActionData), true, 48)]
 		[FieldIndex(0)]
-		public System.Collections.Generic.List<Sdk.PointerRef> Actions
+		public System.Collections.Generic.List<PointerRef> Actions
 		{
 			get
 			{
@@ -26,6 +26,6 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected System.Collections.Generic.List<Sdk.PointerRef> _Actions = new System.Collections.Generic.List<Sdk.PointerRef>();
+		protected System.Collections.Generic.List<PointerRef> _Actions = new System.Collections.Generic.List<PointerRef>();
 	}
 }

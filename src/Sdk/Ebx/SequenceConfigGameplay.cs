@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     [Hash(1681635695)]
     [EbxClassMeta(49, 8, 40, "FootballGameplayShared")]
     public class SequenceConfigGameplay : SequenceConfigBase {
-        protected Sdk.PointerRef _Config;
+        protected PointerRef _Config;
         protected int _AwayScore;
         protected int _HomeScore;
         
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
         [Hash(-342771853)]
         [EbxFieldMeta(49, 40u, typeof(OnTheFieldConfig), false, 0)]
         [FieldIndex(2)]
-        public Sdk.PointerRef Config {
+        public PointerRef Config {
             get {
                 return _Config;
             }

@@ -34,7 +34,7 @@ namespace Sdk.Ebx
 		[Hash(-1972195228)]
 		[EbxFieldMeta(68, 40u, typeof(CustomSequenceTrackData), true, 49)]
 		[FieldIndex(10)]
-		public System.Collections.Generic.List<Sdk.PointerRef> CustomSequenceTracks
+		public System.Collections.Generic.List<PointerRef> CustomSequenceTracks
 		{
 			get
 			{
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
 		[Hash(-596880103)]
 		[EbxFieldMeta(68, 48u, typeof(PropertyTrackData), true, 49)]
 		[FieldIndex(9)]
-		public System.Collections.Generic.List<Sdk.PointerRef> PropertyTracks
+		public System.Collections.Generic.List<PointerRef> PropertyTracks
 		{
 			get
 			{
@@ -259,8 +259,8 @@ namespace Sdk.Ebx
 		/// rather than null.
 		/// </summary>
 		protected System.Collections.Generic.List<SequenceEventData> _Events = new System.Collections.Generic.List<SequenceEventData>();
-		protected System.Collections.Generic.List<Sdk.PointerRef> _CustomSequenceTracks = new System.Collections.Generic.List<Sdk.PointerRef>();
-		protected System.Collections.Generic.List<Sdk.PointerRef> _PropertyTracks = new System.Collections.Generic.List<Sdk.PointerRef>();
+		protected System.Collections.Generic.List<PointerRef> _CustomSequenceTracks = new System.Collections.Generic.List<PointerRef>();
+		protected System.Collections.Generic.List<PointerRef> _PropertyTracks = new System.Collections.Generic.List<PointerRef>();
 		protected float _PlaybackSpeed;
 		protected int _SequenceStartTime;
 		protected Realm _Realm;

@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		[Hash(1875432915)]
 		[EbxFieldMeta(68, 64u, typeof(SequenceFlowControllerAsset), true, 49)]
 		[FieldIndex(2)]
-		public System.Collections.Generic.List<Sdk.PointerRef> Actors
+		public System.Collections.Generic.List<PointerRef> Actors
 		{
 			get
 			{
@@ -32,7 +32,7 @@ namespace Sdk.Ebx
 		[Hash(878641224)]
 		[EbxFieldMeta(49, 72u, typeof(GameStateEnumerationAsset), false, 0)]
 		[FieldIndex(3)]
-		public Sdk.PointerRef TrackSelectionGameStateEnumeration
+		public PointerRef TrackSelectionGameStateEnumeration
 		{
 			get
 			{
@@ -50,7 +50,7 @@ namespace Sdk.Ebx
 		[Hash(-1472120282)]
 		[EbxFieldMeta(68, 80u, typeof(FlowTrackInfoAsset), true, 49)]
 		[FieldIndex(4)]
-		public System.Collections.Generic.List<Sdk.PointerRef> TrackInfoRefList
+		public System.Collections.Generic.List<PointerRef> TrackInfoRefList
 		{
 			get
 			{
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
 		[Hash(-467600363)]
 		[EbxFieldMeta(68, 88u, typeof(FlowWindowInfoAsset), true, 49)]
 		[FieldIndex(5)]
-		public System.Collections.Generic.List<Sdk.PointerRef> BranchInfoRefList
+		public System.Collections.Generic.List<PointerRef> BranchInfoRefList
 		{
 			get
 			{
@@ -80,9 +80,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Backing lists start empty; the pointer field has no initializer.
 		/// </summary>
-		protected System.Collections.Generic.List<Sdk.PointerRef> _Actors = new System.Collections.Generic.List<Sdk.PointerRef>();
-		protected System.Collections.Generic.List<Sdk.PointerRef> _TrackInfoRefList = new System.Collections.Generic.List<Sdk.PointerRef>();
-		protected System.Collections.Generic.List<Sdk.PointerRef> _BranchInfoRefList = new System.Collections.Generic.List<Sdk.PointerRef>();
-		protected Sdk.PointerRef _TrackSelectionGameStateEnumeration;
+		protected System.Collections.Generic.List<PointerRef> _Actors = new System.Collections.Generic.List<PointerRef>();
+		protected System.Collections.Generic.List<PointerRef> _TrackInfoRefList = new System.Collections.Generic.List<PointerRef>();
+		protected System.Collections.Generic.List<PointerRef> _BranchInfoRefList = new System.Collections.Generic.List<PointerRef>();
+		protected PointerRef _TrackSelectionGameStateEnumeration;
 	}
 }

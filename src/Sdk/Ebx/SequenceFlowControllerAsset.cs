@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		[Hash(1090506515)]
 		[EbxFieldMeta(49, 56u, typeof(EnumerationValueAsset), false, 0)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef TrackSelectionEnumerator
+		public PointerRef TrackSelectionEnumerator
 		{
 			get
 			{
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
 		[Hash(1982187325)]
 		[EbxFieldMeta(68, 72u, typeof(FlowTrackControllerAsset), true, 49)]
 		[FieldIndex(4)]
-		public System.Collections.Generic.List<Sdk.PointerRef> Tracks
+		public System.Collections.Generic.List<PointerRef> Tracks
 		{
 			get
 			{
@@ -87,7 +87,7 @@ namespace Sdk.Ebx
 		[Hash(1119462608)]
 		[EbxFieldMeta(49, 88u, typeof(GameStateEnumerationAsset), false, 0)]
 		[FieldIndex(6)]
-		public Sdk.PointerRef FlowTrackSelectionEnumAsset
+		public PointerRef FlowTrackSelectionEnumAsset
 		{
 			get
 			{
@@ -119,10 +119,10 @@ namespace Sdk.Ebx
 		}
 
 		protected System.Collections.Generic.List<long> _BufferedFlowWindowIdentifiers = new System.Collections.Generic.List<long>();
-		protected System.Collections.Generic.List<Sdk.PointerRef> _Tracks = new System.Collections.Generic.List<Sdk.PointerRef>();
+		protected System.Collections.Generic.List<PointerRef> _Tracks = new System.Collections.Generic.List<PointerRef>();
 		protected System.Collections.Generic.List<uint> _TrackMappings = new System.Collections.Generic.List<uint>();
-		protected Sdk.PointerRef _TrackSelectionEnumerator;
-		protected Sdk.PointerRef _FlowTrackSelectionEnumAsset;
+		protected PointerRef _TrackSelectionEnumerator;
+		protected PointerRef _FlowTrackSelectionEnumAsset;
 		protected uint _NumMappedTracks;
 	}
 }

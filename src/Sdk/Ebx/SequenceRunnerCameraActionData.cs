@@ -14,7 +14,7 @@ namespace Sdk.Ebx
 		[Hash(888392312)]
 		[EbxFieldMeta(49, 24u, typeof(CameraActionData), false, 0)]
 		[FieldIndex(1)]
-		public Sdk.PointerRef InnerAction
+		public PointerRef InnerAction
 		{
 			get
 			{
@@ -44,7 +44,7 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected Sdk.PointerRef _InnerAction;
+		protected PointerRef _InnerAction;
 		protected CameraActionScopeName _ScopeName;
 	}
 }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Carries only metadata; all fields come from IGroupComponent.
 /// </summary>
-[global::GuidAttribute("f658266b-33fe-572e-c332-b551e03a0fac")]
-[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)0, "GameplayClientServer")]
-[global::HashAttribute((int)(30867410))]
+[GuidAttribute("f658266b-33fe-572e-c332-b551e03a0fac")]
+[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)0, "GameplayClientServer")]
+[HashAttribute((int)(30867410))]
 public class ServerSmashGroupComponent : IGroupComponent
 {
 }

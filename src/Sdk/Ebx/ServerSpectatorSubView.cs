@@ -3,9 +3,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Carries only metadata; all fields come from ServerSubView.
 /// </summary>
-[global::GuidAttribute("3baa85b8-1dd5-24cf-c6ad-3cc52dab35d0")]
-[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
-[global::HashAttribute((int)(-2021217896))]
+[GuidAttribute("3baa85b8-1dd5-24cf-c6ad-3cc52dab35d0")]
+[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+[HashAttribute((int)(-2021217896))]
 public class ServerSpectatorSubView : ServerSubView
 {
 }

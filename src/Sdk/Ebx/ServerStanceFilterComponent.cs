@@ -3,9 +3,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Carries only metadata; all fields come from ServerGameComponentBase.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
-[global::GuidAttribute("a8b3c8cb-128d-85f3-39fb-81604ac41cd9")]
-[global::HashAttribute((int)(-975781786))]
+[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "ExampleGameplayServer")]
+[GuidAttribute("a8b3c8cb-128d-85f3-39fb-81604ac41cd9")]
+[HashAttribute((int)(-975781786))]
 public class ServerStanceFilterComponent : ServerGameComponentBase
 {
 }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Message type with metadata only and no fields or base class.
 /// </summary>
-[global::GuidAttribute("3b2ce8e6-d70f-f52b-005f-a58ca346ab9f")]
-[global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "GameplayWorldSim")]
-[global::HashAttribute((int)(1246498557))]
+[GuidAttribute("3b2ce8e6-d70f-f52b-005f-a58ca346ab9f")]
+[EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "GameplayWorldSim")]
+[HashAttribute((int)(1246498557))]
 public class ServerStaticModelDamagedPartByPlayerMessage
 {
 }

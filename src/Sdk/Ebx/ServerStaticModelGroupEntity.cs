@@ -3,9 +3,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Carries only metadata; all fields come from ServerPhysicsEntityBase.
 /// </summary>
-[global::GuidAttribute("11996607-b775-7df7-e104-0b79e23379d9")]
-[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplayClientServer")]
-[global::HashAttribute((int)(1869990990))]
+[GuidAttribute("11996607-b775-7df7-e104-0b79e23379d9")]
+[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplayClientServer")]
+[HashAttribute((int)(1869990990))]
 public class ServerStaticModelGroupEntity : ServerPhysicsEntityBase
 {
 }

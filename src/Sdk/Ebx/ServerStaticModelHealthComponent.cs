@@ -3,9 +3,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Carries only metadata; all fields come from ServerGameHealthComponent.
 /// </summary>
-[global::GuidAttribute("a2940b09-ea41-9208-7efa-115d4b954f5b")]
-[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplayWorldSim")]
-[global::HashAttribute((int)(774352193))]
+[GuidAttribute("a2940b09-ea41-9208-7efa-115d4b954f5b")]
+[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplayWorldSim")]
+[HashAttribute((int)(774352193))]
 public class ServerStaticModelHealthComponent : ServerGameHealthComponent
 {
 }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Carries only metadata; all fields come from GameComponent.
 /// </summary>
-[global::GuidAttribute("08eaeddd-8eee-63b9-af2d-f41a953ebe2c")]
-[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplayWorldSim")]
-[global::HashAttribute((int)(-1399212588))]
+[GuidAttribute("08eaeddd-8eee-63b9-af2d-f41a953ebe2c")]
+[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplayWorldSim")]
+[HashAttribute((int)(-1399212588))]
 public class ServerStaticModelNetworkDestructionComponent : GameComponent
 {
 }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Message type with metadata only and no fields or base class.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)0, "GameplayWorldSim")]
-[global::GuidAttribute("30d8a931-16f9-1f2b-31c3-33b1d16b9c8a")]
-[global::HashAttribute((int)(-574611271))]
+[EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)0, "GameplayWorldSim")]
+[GuidAttribute("30d8a931-16f9-1f2b-31c3-33b1d16b9c8a")]
+[HashAttribute((int)(-574611271))]
 public class ServerStaticModelSpawnMessage
 {
 }

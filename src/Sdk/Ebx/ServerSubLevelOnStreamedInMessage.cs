@@ -3,9 +3,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Message type with metadata only and no fields or base class.
 /// </summary>
-[global::GuidAttribute("a78e2349-5d76-3125-b472-d390afc907cb")]
-[global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "GameplayClientServer")]
-[global::HashAttribute((int)(1265515101))]
+[GuidAttribute("a78e2349-5d76-3125-b472-d390afc907cb")]
+[EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "GameplayClientServer")]
+[HashAttribute((int)(1265515101))]
 public class ServerSubLevelOnStreamedInMessage
 {
 }

@@ -11,8 +11,8 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Starts empty, so playerPosition is never null unless a caller assigns null.
         /// </summary>
-        protected System.Collections.Generic.List<Sdk.PointerRef> _playerPosition = new System.Collections.Generic.List<Sdk.PointerRef>();
-        protected Sdk.PointerRef _form;
+        protected System.Collections.Generic.List<PointerRef> _playerPosition = new System.Collections.Generic.List<PointerRef>();
+        protected PointerRef _form;
         protected SetClassificationDefense _defenseClass;
         protected int _setId;
         protected SetType _setType;
@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
         [Hash(-868779795)]
         [EbxFieldMeta(49, 40u, typeof(Formation), false, 0)]
         [FieldIndex(4)]
-        public Sdk.PointerRef form {
+        public PointerRef form {
             get {
                 return _form;
             }
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
         [Hash(-1467028765)]
         [EbxFieldMeta(68, 48u, typeof(SetPosition), true, 49)]
         [FieldIndex(8)]
-        public System.Collections.Generic.List<Sdk.PointerRef> playerPosition {
+        public System.Collections.Generic.List<PointerRef> playerPosition {
             get {
                 return _playerPosition;
             }

@@ -6,7 +6,7 @@ namespace Sdk.Ebx {
     [Hash(570825003)]
     [EbxClassMeta(49, 8, 24, "FootballShared")]
     public class SettingsBundleOverrideEntityData : EntityData {
-        protected Sdk.PointerRef _SettingsBundle;
+        protected PointerRef _SettingsBundle;
         protected bool _OverrideOnInit;
         
         /// <summary>
@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
         [Hash(1835628578)]
         [EbxFieldMeta(49, 32u, typeof(SettingsBundleAsset), false, 0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef SettingsBundle {
+        public PointerRef SettingsBundle {
             get {
                 return _SettingsBundle;
             }

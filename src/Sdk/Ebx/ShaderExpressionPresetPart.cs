@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Marker type that declares no fields of its own beyond AppearancePart.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Appearance")]
-    [global::GuidAttribute("d748f916-497a-f40a-8ac6-86b2f5e3e72b")]
-    [global::HashAttribute(-890882314)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Appearance")]
+    [GuidAttribute("d748f916-497a-f40a-8ac6-86b2f5e3e72b")]
+    [HashAttribute(-890882314)]
     public class ShaderExpressionPresetPart : AppearancePart {
     }
 }

@@ -3,15 +3,15 @@ namespace Sdk.Ebx {
     /// Offsets are ordered by layout while FieldIndex is ordered by declaration. Read and write
     /// code must rely on the metadata and not on member order.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "Shaders")]
-    [global::GuidAttribute("e3dbbf20-63f7-027f-d8b8-79656f5d46c3")]
-    [global::HashAttribute(439773857)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "Shaders")]
+    [GuidAttribute("e3dbbf20-63f7-027f-d8b8-79656f5d46c3")]
+    [HashAttribute(439773857)]
     public class ShaderExpressionSubgraphParameter : ShaderExpressionInterfaceBase {
         /// <summary>
         /// Reference typed to ShaderExpressionInterface at offset 40.
         /// </summary>
-        [global::HashAttribute(-1129246562), global::EbxFieldMetaAttribute(49, 40u, typeof(ShaderExpressionInterface), false, (ushort)(0)), global::FieldIndexAttribute(7)]
-        public Sdk.PointerRef SharedInterface {
+        [HashAttribute(-1129246562), EbxFieldMetaAttribute(49, 40u, typeof(ShaderExpressionInterface), false, (ushort)(0)), FieldIndexAttribute(7)]
+        public PointerRef SharedInterface {
             get {
                 return _SharedInterface;
             }
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Category (offset 48) and FriendlyName (offset 56) are CString fields, 8 bytes apart.
         /// </summary>
-        [global::HashAttribute(-501003359), global::EbxFieldMetaAttribute(115, 48u, null, false, (ushort)(0)), global::FieldIndexAttribute(4)]
+        [HashAttribute(-501003359), EbxFieldMetaAttribute(115, 48u, null, false, (ushort)(0)), FieldIndexAttribute(4)]
         public CString Category {
             get {
                 return _Category;
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
                 _Category = value;
             }
         }
-        [global::HashAttribute(1069413469), global::EbxFieldMetaAttribute(115, 56u, null, false, (ushort)(0)), global::FieldIndexAttribute(2)]
+        [HashAttribute(1069413469), EbxFieldMetaAttribute(115, 56u, null, false, (ushort)(0)), FieldIndexAttribute(2)]
         public CString FriendlyName {
             get {
                 return _FriendlyName;
@@ -43,8 +43,8 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Default is a reference constrained to ShaderExpressionBase, at offset 64.
         /// </summary>
-        [global::HashAttribute(502923214), global::EbxFieldMetaAttribute(49, 64u, typeof(ShaderExpressionBase), false, (ushort)(0)), global::FieldIndexAttribute(5)]
-        public Sdk.PointerRef Default {
+        [HashAttribute(502923214), EbxFieldMetaAttribute(49, 64u, typeof(ShaderExpressionBase), false, (ushort)(0)), FieldIndexAttribute(5)]
+        public PointerRef Default {
             get {
                 return _Default;
             }
@@ -52,7 +52,7 @@ namespace Sdk.Ebx {
                 _Default = value;
             }
         }
-        [global::HashAttribute(182479064), global::EbxFieldMetaAttribute(16517, 72u, null, false, (ushort)(0)), global::FieldIndexAttribute(6)]
+        [HashAttribute(182479064), EbxFieldMetaAttribute(16517, 72u, null, false, (ushort)(0)), FieldIndexAttribute(6)]
         public ShaderExpressionSubgraphMode SubgraphMode {
             get {
                 return _SubgraphMode;
@@ -65,7 +65,7 @@ namespace Sdk.Ebx {
         /// Priority is a signed int at offset 76, placed directly after the 4-byte SubgraphMode
         /// enum at 72.
         /// </summary>
-        [global::HashAttribute(1036170159), global::EbxFieldMetaAttribute(16627, 76u, null, false, (ushort)(0)), global::FieldIndexAttribute(3)]
+        [HashAttribute(1036170159), EbxFieldMetaAttribute(16627, 76u, null, false, (ushort)(0)), FieldIndexAttribute(3)]
         public int Priority {
             get {
                 return _Priority;
@@ -74,10 +74,10 @@ namespace Sdk.Ebx {
                 _Priority = value;
             }
         }
-        protected Sdk.PointerRef _SharedInterface;
+        protected PointerRef _SharedInterface;
         protected CString _Category;
         protected CString _FriendlyName;
-        protected Sdk.PointerRef _Default;
+        protected PointerRef _Default;
         protected ShaderExpressionSubgraphMode _SubgraphMode;
         protected int _Priority;
     }

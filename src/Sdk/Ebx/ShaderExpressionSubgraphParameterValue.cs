@@ -2,12 +2,12 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Pairs a subgraph parameter reference (offset 0) with its value expression (offset 8).
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Shaders")]
-    [global::GuidAttribute("6d954ba5-aec0-8d3f-5063-ef9383474ff2")]
-    [global::HashAttribute(1222683179)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Shaders")]
+    [GuidAttribute("6d954ba5-aec0-8d3f-5063-ef9383474ff2")]
+    [HashAttribute(1222683179)]
     public class ShaderExpressionSubgraphParameterValue {
-        [global::HashAttribute(769401695), global::EbxFieldMetaAttribute(49, 0u, typeof(ShaderExpressionSubgraphParameter), false, (ushort)(0)), global::FieldIndexAttribute(0)]
-        public Sdk.PointerRef Parameter {
+        [HashAttribute(769401695), EbxFieldMetaAttribute(49, 0u, typeof(ShaderExpressionSubgraphParameter), false, (ushort)(0)), FieldIndexAttribute(0)]
+        public PointerRef Parameter {
             get {
                 return _Parameter;
             }
@@ -15,8 +15,8 @@ namespace Sdk.Ebx {
                 _Parameter = value;
             }
         }
-        [global::HashAttribute(883009459), global::EbxFieldMetaAttribute(49, 8u, typeof(ShaderExpressionBase), false, (ushort)(0)), global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef Value {
+        [HashAttribute(883009459), EbxFieldMetaAttribute(49, 8u, typeof(ShaderExpressionBase), false, (ushort)(0)), FieldIndexAttribute(1)]
+        public PointerRef Value {
             get {
                 return _Value;
             }
@@ -39,7 +39,7 @@ namespace Sdk.Ebx {
             // Same seed and prime as the other records. Parameter is mixed first, then Value.
             return (unchecked(-2128831035 * 16777619) ^ Parameter.GetHashCode()) * 16777619 ^ Value.GetHashCode();
         }
-        protected Sdk.PointerRef _Parameter;
-        protected Sdk.PointerRef _Value;
+        protected PointerRef _Parameter;
+        protected PointerRef _Value;
     }
 }

@@ -3,17 +3,17 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// The two ulongs fill offsets 0 and 8; the handle follows at 16.
 	/// </summary>
-	[global::EbxClassMetaAttribute(34, 8, 16, "WorldBase")]
-	[global::GuidAttribute("a5f126cb-1c14-a38f-dd2e-a9a96d43ccc4")]
-	[global::HashAttribute(-2023451398)]
+	[EbxClassMetaAttribute(34, 8, 16, "WorldBase")]
+	[GuidAttribute("a5f126cb-1c14-a38f-dd2e-a9a96d43ccc4")]
+	[HashAttribute(-2023451398)]
 	public class ShaderExpressionVisualEnvironmentInstanceState {
 		
 		protected ParamDbBlockHandle _BlockHandle = new ParamDbBlockHandle();
 		protected ulong _ShaderExpressionInstanceKey;
 		protected ulong _BlockHash;
-		[global::HashAttribute(-1255798750)]
-		[global::EbxFieldMetaAttribute(16675, 0, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1255798750)]
+		[EbxFieldMetaAttribute(16675, 0, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public ulong ShaderExpressionInstanceKey {
 			get {
 				return _ShaderExpressionInstanceKey;
@@ -23,9 +23,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-258597444)]
-		[global::EbxFieldMetaAttribute(16675, 8, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-258597444)]
+		[EbxFieldMetaAttribute(16675, 8, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public ulong BlockHash {
 			get {
 				return _BlockHash;
@@ -35,9 +35,9 @@ namespace Sdk.Ebx
 			}
 		}
 		
-		[global::HashAttribute(-42166199)]
-		[global::EbxFieldMetaAttribute(34, 16, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-42166199)]
+		[EbxFieldMetaAttribute(34, 16, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public ParamDbBlockHandle BlockHandle {
 			get {
 				return _BlockHandle;

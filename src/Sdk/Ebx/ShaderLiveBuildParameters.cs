@@ -2,16 +2,16 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Container holding one LiveBuildRequest at offset 24.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "Shaders")]
-    [global::GuidAttribute("84d96f03-1d6f-ca2b-ecaf-94e0f46ff485")]
-    [global::HashAttribute(1372824184)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "Shaders")]
+    [GuidAttribute("84d96f03-1d6f-ca2b-ecaf-94e0f46ff485")]
+    [HashAttribute(1372824184)]
     public class ShaderLiveBuildParameters : DataContainer {
         protected CString __id;
         /// <summary>
         /// FieldIndex -2 and IsTransient mark this id as editor annotation, kept outside the
         /// serialized field order.
         /// </summary>
-        [global::IsTransientAttribute, global::DisplayNameAttribute("Id"), global::CategoryAttribute("Annotations"), global::EbxFieldMetaAttribute(8310, 8u, null, false, (ushort)(0)), global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute, DisplayNameAttribute("Id"), CategoryAttribute("Annotations"), EbxFieldMetaAttribute(8310, 8u, null, false, (ushort)(0)), FieldIndexAttribute(-2)]
         public CString __Id {
             get {
                 return GetId();
@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
                 __id = value;
             }
         }
-        [global::HashAttribute(-1471234389), global::EbxFieldMetaAttribute((ushort)34, 24u, null, false, (ushort)(0)), global::FieldIndexAttribute(0)]
+        [HashAttribute(-1471234389), EbxFieldMetaAttribute((ushort)34, 24u, null, false, (ushort)(0)), FieldIndexAttribute(0)]
         public LiveBuildRequest Request {
             get {
                 return _Request;
@@ -35,8 +35,8 @@ namespace Sdk.Ebx {
         /// </summary>
         protected virtual CString GetId() {
             if (__id == "") {
-                if ((global::GlobalAttributes.DisplayModuleInClassId)) {
-                    global::EbxClassMetaAttribute customAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+                if ((GlobalAttributes.DisplayModuleInClassId)) {
+                    EbxClassMetaAttribute customAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
                     if ((customAttribute != null) && (customAttribute.Namespace != "")) {
                         return customAttribute.Namespace + "." + GetType().Name;
                     }

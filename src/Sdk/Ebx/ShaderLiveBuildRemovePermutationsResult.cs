@@ -2,12 +2,12 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Result container listing the permutations that were not found.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Shaders")]
-    [global::GuidAttribute("e8db039c-4923-a989-6ff6-6d7f298c5dbc")]
-    [global::HashAttribute(-1779479722)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Shaders")]
+    [GuidAttribute("e8db039c-4923-a989-6ff6-6d7f298c5dbc")]
+    [HashAttribute(-1779479722)]
     public class ShaderLiveBuildRemovePermutationsResult : DataContainer {
         protected CString __id;
-        [global::IsTransientAttribute, global::DisplayNameAttribute("Id"), global::CategoryAttribute("Annotations"), global::EbxFieldMetaAttribute(8310, 8u, null, false, (ushort)(0)), global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute, DisplayNameAttribute("Id"), CategoryAttribute("Annotations"), EbxFieldMetaAttribute(8310, 8u, null, false, (ushort)(0)), FieldIndexAttribute(-2)]
         public CString __Id {
             get {
                 return GetId();
@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
         /// The list element type is LiveBuildPermutation. The true flag and the value 16418
         /// describe an array of inline value records.
         /// </summary>
-        [global::HashAttribute(1454264170), global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(LiveBuildPermutation), true, (ushort)16418), global::FieldIndexAttribute(0)]
+        [HashAttribute(1454264170), EbxFieldMetaAttribute((ushort)68, 24u, typeof(LiveBuildPermutation), true, (ushort)16418), FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<LiveBuildPermutation> MissingPermutations {
             get {
                 return _MissingPermutations;
@@ -35,8 +35,8 @@ namespace Sdk.Ebx {
         /// </summary>
         protected virtual CString GetId() {
             if (__id == "") {
-                if ((global::GlobalAttributes.DisplayModuleInClassId)) {
-                    global::EbxClassMetaAttribute customAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+                if ((GlobalAttributes.DisplayModuleInClassId)) {
+                    EbxClassMetaAttribute customAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
                     if ((customAttribute != null) && (customAttribute.Namespace != "")) {
                         return customAttribute.Namespace + "." + GetType().Name;
                     }

@@ -2,12 +2,12 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Layout: PatchData array at 24, RemovePermutations reference at 32, SerialNo uint at 40.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Shaders")]
-    [global::GuidAttribute("e323e5bf-7062-0012-56ad-d95e319cbc22")]
-    [global::HashAttribute(606531479)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Shaders")]
+    [GuidAttribute("e323e5bf-7062-0012-56ad-d95e319cbc22")]
+    [HashAttribute(606531479)]
     public class ShaderLiveBuildResult : DataContainer {
         protected CString __id;
-        [global::IsTransientAttribute, global::DisplayNameAttribute("Id"), global::CategoryAttribute("Annotations"), global::EbxFieldMetaAttribute(8310, 8u, null, false, (ushort)(0)), global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute, DisplayNameAttribute("Id"), CategoryAttribute("Annotations"), EbxFieldMetaAttribute(8310, 8u, null, false, (ushort)(0)), FieldIndexAttribute(-2)]
         public CString __Id {
             get {
                 return GetId();
@@ -20,7 +20,7 @@ namespace Sdk.Ebx {
         /// Raw byte array. The element code 16579 matches the one used for the byte field
         /// FieldFlagOverride0.
         /// </summary>
-        [global::HashAttribute(1832399948), global::EbxFieldMetaAttribute(68, 24u, null, true, (ushort)(16579)), global::FieldIndexAttribute(0)]
+        [HashAttribute(1832399948), EbxFieldMetaAttribute(68, 24u, null, true, (ushort)(16579)), FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<byte> PatchData {
             get {
                 return _PatchData;
@@ -32,8 +32,8 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Points at a ShaderLiveBuildRemovePermutationsResult object rather than embedding it.
         /// </summary>
-        [global::HashAttribute(-1117455476), global::EbxFieldMetaAttribute(49, 32u, typeof(ShaderLiveBuildRemovePermutationsResult), false, (ushort)(0)), global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef RemovePermutations {
+        [HashAttribute(-1117455476), EbxFieldMetaAttribute(49, 32u, typeof(ShaderLiveBuildRemovePermutationsResult), false, (ushort)(0)), FieldIndexAttribute(1)]
+        public PointerRef RemovePermutations {
             get {
                 return _RemovePermutations;
             }
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Unsigned 32-bit serial. It wraps from 4294967295 to 0 under unchecked arithmetic.
         /// </summary>
-        [global::HashAttribute(2042834755), global::EbxFieldMetaAttribute(16643, 40u, null, false, (ushort)(0)), global::FieldIndexAttribute(2)]
+        [HashAttribute(2042834755), EbxFieldMetaAttribute(16643, 40u, null, false, (ushort)(0)), FieldIndexAttribute(2)]
         public uint SerialNo {
             get {
                 return _SerialNo;
@@ -59,8 +59,8 @@ namespace Sdk.Ebx {
         /// </summary>
         protected virtual CString GetId() {
             if (__id == "") {
-                if ((global::GlobalAttributes.DisplayModuleInClassId)) {
-                    global::EbxClassMetaAttribute customAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+                if ((GlobalAttributes.DisplayModuleInClassId)) {
+                    EbxClassMetaAttribute customAttribute = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
                     if ((customAttribute != null) && (customAttribute.Namespace != "")) {
                         return customAttribute.Namespace + "." + GetType().Name;
                     }
@@ -70,7 +70,7 @@ namespace Sdk.Ebx {
             return __id;
         }
         protected global::System.Collections.Generic.List<byte> _PatchData = new global::System.Collections.Generic.List<byte>();
-        protected Sdk.PointerRef _RemovePermutations;
+        protected PointerRef _RemovePermutations;
         protected uint _SerialNo;
     }
 }

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Declares no fields of its own beyond ClientGameComponentBase.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplayClientServer")]
-    [global::GuidAttribute("2ccfab25-1ede-220c-8d6e-2863697347bc")]
-    [global::HashAttribute(1792984437)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplayClientServer")]
+    [GuidAttribute("2ccfab25-1ede-220c-8d6e-2863697347bc")]
+    [HashAttribute(1792984437)]
     public class ShaderParameterComponent : ClientGameComponentBase {
     }
 }

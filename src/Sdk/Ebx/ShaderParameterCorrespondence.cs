@@ -3,11 +3,11 @@ namespace Sdk.Ebx {
     /// Maps a crowd parameter name to an appearance parameter name, with 8-byte CString slots at
     /// offsets 0 and 8.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Swarm")]
-    [global::GuidAttribute("f5f9c6ed-a07e-4ae9-487f-011693be837a")]
-    [global::HashAttribute(444170824)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "Swarm")]
+    [GuidAttribute("f5f9c6ed-a07e-4ae9-487f-011693be837a")]
+    [HashAttribute(444170824)]
     public class ShaderParameterCorrespondence {
-        [global::HashAttribute(-246987696), global::EbxFieldMetaAttribute(115, 0u, null, false, (ushort)(0)), global::FieldIndexAttribute(0)]
+        [HashAttribute(-246987696), EbxFieldMetaAttribute(115, 0u, null, false, (ushort)(0)), FieldIndexAttribute(0)]
         public CString CrowdParameterName {
             get {
                 return _CrowdParameterName;
@@ -16,7 +16,7 @@ namespace Sdk.Ebx {
                 _CrowdParameterName = value;
             }
         }
-        [global::HashAttribute(-1183588608), global::EbxFieldMetaAttribute(115, 8u, null, false, (ushort)(0)), global::FieldIndexAttribute(1)]
+        [HashAttribute(-1183588608), EbxFieldMetaAttribute(115, 8u, null, false, (ushort)(0)), FieldIndexAttribute(1)]
         public CString AppearanceParameterName {
             get {
                 return _AppearanceParameterName;

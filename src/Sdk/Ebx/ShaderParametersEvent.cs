@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Declares no fields beyond BaseItemEvent.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Appearance")]
-    [global::GuidAttribute("276190f0-72be-392a-fabc-bf2c5370b4f5")]
-    [global::HashAttribute(1562298227)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Appearance")]
+    [GuidAttribute("276190f0-72be-392a-fabc-bf2c5370b4f5")]
+    [HashAttribute(1562298227)]
     public class ShaderParametersEvent : BaseItemEvent {
     }
 }

@@ -14,7 +14,7 @@ namespace Sdk.Ebx {
         /// declaration order carries no meaning for the stored index.
         /// </summary>
         protected CString _ParameterName;
-        protected Sdk.PointerRef _TextureValue;
+        protected PointerRef _TextureValue;
         protected CString _ConditionalName;
         protected ExternalValueConstantType _ValueType;
         protected uint _ConditionalValue;
@@ -67,7 +67,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-811421350)]
         [EbxFieldMetaAttribute((ushort)49, 152u, typeof(TextureBaseAsset), false, (ushort)0)]
         [FieldIndexAttribute(10)]
-        public Sdk.PointerRef TextureValue {
+        public PointerRef TextureValue {
             get {
                 return _TextureValue;
             }

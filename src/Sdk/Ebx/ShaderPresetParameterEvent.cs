@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Declares no fields beyond BaseParameterEvent.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Appearance")]
-    [global::GuidAttribute("bcd2e221-ec6e-b473-67fb-915516430d22")]
-    [global::HashAttribute(1836559488)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Appearance")]
+    [GuidAttribute("bcd2e221-ec6e-b473-67fb-915516430d22")]
+    [HashAttribute(1836559488)]
     public class ShaderPresetParameterEvent : BaseParameterEvent {
     }
 }

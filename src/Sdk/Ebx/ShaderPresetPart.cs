@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Declares no fields beyond AppearancePart.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Appearance")]
-    [global::GuidAttribute("66bdd3db-b0e3-4d59-0ee2-7243cca6a5e3")]
-    [global::HashAttribute(-1923796970)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Appearance")]
+    [GuidAttribute("66bdd3db-b0e3-4d59-0ee2-7243cca6a5e3")]
+    [HashAttribute(-1923796970)]
     public class ShaderPresetPart : AppearancePart {
     }
 }

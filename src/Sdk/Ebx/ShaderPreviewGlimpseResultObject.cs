@@ -4,7 +4,7 @@ namespace Sdk.Ebx
     /// Asset class whose serialized layout and editor display come from these attributes, not from
     /// the order of the members below.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x0031, 0x08, 0x0020, "Shaders")][global::GuidAttribute("27edb2f7-43a8-9cdb-4576-7e019427ab6b")][global::HashAttribute(0x48F85E4B)]
+    [EbxClassMetaAttribute(0x0031, 0x08, 0x0020, "Shaders")][GuidAttribute("27edb2f7-43a8-9cdb-4576-7e019427ab6b")][HashAttribute(0x48F85E4B)]
     public class ShaderPreviewGlimpseResultObject : DataContainer {
 
         /// <summary>
@@ -20,20 +20,20 @@ namespace Sdk.Ebx
         protected ulong _MainInstanceKey;
 
         /// <summary>Index: -2</summary>
-        [global::IsTransientAttribute()][global::DisplayNameAttribute("Id")][global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute(0x2076, 0x00000008, null, false, 0x0000)][global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute()][DisplayNameAttribute("Id")][CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute(0x2076, 0x00000008, null, false, 0x0000)][FieldIndexAttribute(-2)]
         public CString __Id { get { return GetId(); } set { __id = value; } }
 
         /// <summary>Index: 2</summary>
-        [global::HashAttribute(-701685172)]        [global::EbxFieldMetaAttribute(0x4123, 0x00000018, null, false, 0x0000)][global::FieldIndexAttribute(2)]
+        [HashAttribute(-701685172)]        [EbxFieldMetaAttribute(0x4123, 0x00000018, null, false, 0x0000)][FieldIndexAttribute(2)]
         public ulong NodeInstanceKey { get { return _NodeInstanceKey; } set { _NodeInstanceKey = value; } }
 
         /// <summary>Index: 0</summary>
-        [global::HashAttribute(0x6220A7A5)]        [global::EbxFieldMetaAttribute(0x0044, 0x00000020, null, true, 0x4123)][global::FieldIndexAttribute(0)]
+        [HashAttribute(0x6220A7A5)]        [EbxFieldMetaAttribute(0x0044, 0x00000020, null, true, 0x4123)][FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<ulong> PassKeys { get { return _PassKeys; } set { _PassKeys = value; } }
 
         /// <summary>Index: 1</summary>
-        [global::HashAttribute(0x3BFF8E00)]        [global::EbxFieldMetaAttribute(0x4123, 0x00000028, null, false, 0x0000)][global::FieldIndexAttribute(1)]
+        [HashAttribute(0x3BFF8E00)]        [EbxFieldMetaAttribute(0x4123, 0x00000028, null, false, 0x0000)][FieldIndexAttribute(1)]
         public ulong MainInstanceKey { get { return _MainInstanceKey; } set { _MainInstanceKey = value; } }
         /// <summary>
         /// Returns __id unless it is empty. Otherwise, when DisplayModuleInClassId is on and the
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         /// for example "Shaders.ShaderPreviewGlimpseResultObject". In every other case it returns
         /// the bare type name. Uses GetType(), so a subclass gets its own name and meta.
         /// </summary>
-        protected virtual CString GetId() { return (((string)__id)=="")?(global::GlobalAttributes.DisplayModuleInClassId==true&&global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType()) is { Namespace: var nspc }&&nspc!=""&&(CString)(nspc + "." + GetType().Name) is var _display)?_display:(CString)GetType().Name:__id; }
+        protected virtual CString GetId() { return (((string)__id)=="")?(GlobalAttributes.DisplayModuleInClassId==true&&global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType()) is { Namespace: var nspc }&&nspc!=""&&(CString)(nspc + "." + GetType().Name) is var _display)?_display:(CString)GetType().Name:__id; }
 
     }
 

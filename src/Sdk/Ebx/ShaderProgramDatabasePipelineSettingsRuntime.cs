@@ -2,7 +2,7 @@ namespace Sdk.Ebx
 {
     // Settings record with hand-written equality and hashing. Any field added here must also be
     // added to both Equals and GetHashCode, or two differing instances can compare equal.
-    [global::EbxClassMetaAttribute(0x0022, 0x08, 0x01B8, "Render")][global::GuidAttribute("72c026b5-6bff-48ad-ded9-74cd0c52565a")][global::HashAttribute(0xC1DA901A)]
+    [EbxClassMetaAttribute(0x0022, 0x08, 0x01B8, "Render")][GuidAttribute("72c026b5-6bff-48ad-ded9-74cd0c52565a")][HashAttribute(0xC1DA901A)]
     #pragma warning disable CS0660, CS0661 
     public class ShaderProgramDatabasePipelineSettingsRuntime {
 
@@ -58,135 +58,135 @@ namespace Sdk.Ebx
         protected bool _RaytraceEnableTestShaders;
 
         /// <summary>Index: 31</summary>
-        [global::HashAttribute(0x2F3B191B)]        [global::EbxFieldMetaAttribute(0x0022, 0x00000000, null, false, 0x0000)][global::FieldIndexAttribute(31)]
+        [HashAttribute(0x2F3B191B)]        [EbxFieldMetaAttribute(0x0022, 0x00000000, null, false, 0x0000)][FieldIndexAttribute(31)]
         public SkyShader SkyShader { get { return _SkyShader; } set { _SkyShader = value; } }
 
         /// <summary>Index: 3</summary>
-        [global::HashAttribute(0x063904DD)]        [global::EbxFieldMetaAttribute(0x0073, 0x00000148, null, false, 0x0000)][global::FieldIndexAttribute(3)]
+        [HashAttribute(0x063904DD)]        [EbxFieldMetaAttribute(0x0073, 0x00000148, null, false, 0x0000)][FieldIndexAttribute(3)]
         public CString DxShaderDebugInfoShaderFilter { get { return _DxShaderDebugInfoShaderFilter; } set { _DxShaderDebugInfoShaderFilter = value; } }
 
         /// <summary>Index: 32</summary>
-        [global::HashAttribute(0xAB2099DD)]        [global::EbxFieldMetaAttribute(0x4022, 0x00000150, null, false, 0x0000)][global::FieldIndexAttribute(32)]
+        [HashAttribute(0xAB2099DD)]        [EbxFieldMetaAttribute(0x4022, 0x00000150, null, false, 0x0000)][FieldIndexAttribute(32)]
         public MergeRenderPlanesShader MergeRenderPlanesShader { get { return _MergeRenderPlanesShader; } set { _MergeRenderPlanesShader = value; } }
 
         /// <summary>Index: 21</summary>
-        [global::HashAttribute(0x28C17032)]        [global::EbxFieldMetaAttribute(0x4022, 0x00000166, null, false, 0x0000)][global::FieldIndexAttribute(21)]
+        [HashAttribute(0x28C17032)]        [EbxFieldMetaAttribute(0x4022, 0x00000166, null, false, 0x0000)][FieldIndexAttribute(21)]
         public PlatformScalableBool GaussianPyramidTwoPassEnable { get { return _GaussianPyramidTwoPassEnable; } set { _GaussianPyramidTwoPassEnable = value; } }
 
         /// <summary>Index: 24</summary>
-        [global::HashAttribute(0x084CAB19)]        [global::EbxFieldMetaAttribute(0x4022, 0x00000171, null, false, 0x0000)][global::FieldIndexAttribute(24)]
+        [HashAttribute(0x084CAB19)]        [EbxFieldMetaAttribute(0x4022, 0x00000171, null, false, 0x0000)][FieldIndexAttribute(24)]
         public PlatformScalableBool SubSurfaceScatteringEnable { get { return _SubSurfaceScatteringEnable; } set { _SubSurfaceScatteringEnable = value; } }
 
         /// <summary>Index: 30</summary>
-        [global::HashAttribute(0x697B329E)]        [global::EbxFieldMetaAttribute(0x4022, 0x0000017C, null, false, 0x0000)][global::FieldIndexAttribute(30)]
+        [HashAttribute(0x697B329E)]        [EbxFieldMetaAttribute(0x4022, 0x0000017C, null, false, 0x0000)][FieldIndexAttribute(30)]
         public PlatformScalableBool MeshComputeEnable { get { return _MeshComputeEnable; } set { _MeshComputeEnable = value; } }
 
         /// <summary>Index: 29</summary>
-        [global::HashAttribute(0x908DBC6D)]        [global::EbxFieldMetaAttribute(0x4022, 0x00000187, null, false, 0x0000)][global::FieldIndexAttribute(29)]
+        [HashAttribute(0x908DBC6D)]        [EbxFieldMetaAttribute(0x4022, 0x00000187, null, false, 0x0000)][FieldIndexAttribute(29)]
         public PlatformScalableBool ClothEnable { get { return _ClothEnable; } set { _ClothEnable = value; } }
 
         /// <summary>Index: 18</summary>
-        [global::HashAttribute(0xD144EE34)]        [global::EbxFieldMetaAttribute(0x4022, 0x00000192, null, false, 0x0000)][global::FieldIndexAttribute(18)]
+        [HashAttribute(0xD144EE34)]        [EbxFieldMetaAttribute(0x4022, 0x00000192, null, false, 0x0000)][FieldIndexAttribute(18)]
         public PlatformScalableBool DynamicAOEnable { get { return _DynamicAOEnable; } set { _DynamicAOEnable = value; } }
 
         /// <summary>Index: 23</summary>
-        [global::HashAttribute(0x516B74CB)]        [global::EbxFieldMetaAttribute(0x4022, 0x0000019D, null, false, 0x0000)][global::FieldIndexAttribute(23)]
+        [HashAttribute(0x516B74CB)]        [EbxFieldMetaAttribute(0x4022, 0x0000019D, null, false, 0x0000)][FieldIndexAttribute(23)]
         public PlatformScalableBool VolumetricEnable { get { return _VolumetricEnable; } set { _VolumetricEnable = value; } }
 
         /// <summary>Index: 25</summary>
-        [global::HashAttribute(0xFE9392F6)]        [global::EbxFieldMetaAttribute(0x4022, 0x000001A8, null, false, 0x0000)][global::FieldIndexAttribute(25)]
+        [HashAttribute(0xFE9392F6)]        [EbxFieldMetaAttribute(0x4022, 0x000001A8, null, false, 0x0000)][FieldIndexAttribute(25)]
         public PlatformScalableBool AmdDenoiserEnable { get { return _AmdDenoiserEnable; } set { _AmdDenoiserEnable = value; } }
 
         /// <summary>Index: 22</summary>
-        [global::HashAttribute(0xCBFA950A)]        [global::EbxFieldMetaAttribute(0x4022, 0x000001B3, null, false, 0x0000)][global::FieldIndexAttribute(22)]
+        [HashAttribute(0xCBFA950A)]        [EbxFieldMetaAttribute(0x4022, 0x000001B3, null, false, 0x0000)][FieldIndexAttribute(22)]
         public PlatformScalableBool ReflectionsEnable { get { return _ReflectionsEnable; } set { _ReflectionsEnable = value; } }
 
         /// <summary>Index: 27</summary>
-        [global::HashAttribute(0xD7C1FD24)]        [global::EbxFieldMetaAttribute(0x4022, 0x000001BE, null, false, 0x0000)][global::FieldIndexAttribute(27)]
+        [HashAttribute(0xD7C1FD24)]        [EbxFieldMetaAttribute(0x4022, 0x000001BE, null, false, 0x0000)][FieldIndexAttribute(27)]
         public PlatformScalableBool CircularDofEnable { get { return _CircularDofEnable; } set { _CircularDofEnable = value; } }
 
         /// <summary>Index: 20</summary>
-        [global::HashAttribute(0xA3C9980F)]        [global::EbxFieldMetaAttribute(0x4022, 0x000001C9, null, false, 0x0000)][global::FieldIndexAttribute(20)]
+        [HashAttribute(0xA3C9980F)]        [EbxFieldMetaAttribute(0x4022, 0x000001C9, null, false, 0x0000)][FieldIndexAttribute(20)]
         public PlatformScalableBool DisocclusionRejectionDepthEnable { get { return _DisocclusionRejectionDepthEnable; } set { _DisocclusionRejectionDepthEnable = value; } }
 
         /// <summary>Index: 17</summary>
-        [global::HashAttribute(0xAEE79FE8)]        [global::EbxFieldMetaAttribute(0x4022, 0x000001D4, null, false, 0x0000)][global::FieldIndexAttribute(17)]
+        [HashAttribute(0xAEE79FE8)]        [EbxFieldMetaAttribute(0x4022, 0x000001D4, null, false, 0x0000)][FieldIndexAttribute(17)]
         public PlatformScalableBool MotionBlurEnable { get { return _MotionBlurEnable; } set { _MotionBlurEnable = value; } }
 
         /// <summary>Index: 6</summary>
-        [global::HashAttribute(0x53B3D934)]        [global::EbxFieldMetaAttribute(0x4022, 0x000001DF, null, false, 0x0000)][global::FieldIndexAttribute(6)]
+        [HashAttribute(0x53B3D934)]        [EbxFieldMetaAttribute(0x4022, 0x000001DF, null, false, 0x0000)][FieldIndexAttribute(6)]
         public PlatformScalableBool MSAAPermutationsEnable { get { return _MSAAPermutationsEnable; } set { _MSAAPermutationsEnable = value; } }
 
         /// <summary>Index: 28</summary>
-        [global::HashAttribute(0x509AD2C6)]        [global::EbxFieldMetaAttribute(0x4022, 0x000001EA, null, false, 0x0000)][global::FieldIndexAttribute(28)]
+        [HashAttribute(0x509AD2C6)]        [EbxFieldMetaAttribute(0x4022, 0x000001EA, null, false, 0x0000)][FieldIndexAttribute(28)]
         public PlatformScalableBool FFTBloomEnable { get { return _FFTBloomEnable; } set { _FFTBloomEnable = value; } }
 
         /// <summary>Index: 26</summary>
-        [global::HashAttribute(0x210AAECB)]        [global::EbxFieldMetaAttribute(0x4022, 0x000001F5, null, false, 0x0000)][global::FieldIndexAttribute(26)]
+        [HashAttribute(0x210AAECB)]        [EbxFieldMetaAttribute(0x4022, 0x000001F5, null, false, 0x0000)][FieldIndexAttribute(26)]
         public PlatformScalableBool ScreenSpaceRaytraceEnable { get { return _ScreenSpaceRaytraceEnable; } set { _ScreenSpaceRaytraceEnable = value; } }
 
         /// <summary>Index: 7</summary>
-        [global::HashAttribute(0xFBA5C947)]        [global::EbxFieldMetaAttribute(0x4022, 0x00000200, null, false, 0x0000)][global::FieldIndexAttribute(7)]
+        [HashAttribute(0xFBA5C947)]        [EbxFieldMetaAttribute(0x4022, 0x00000200, null, false, 0x0000)][FieldIndexAttribute(7)]
         public PlatformScalableBool SurfelGiLightingEnable { get { return _SurfelGiLightingEnable; } set { _SurfelGiLightingEnable = value; } }
 
         /// <summary>Index: 11</summary>
-        [global::HashAttribute(0x76CAA124)]        [global::EbxFieldMetaAttribute(0x4022, 0x0000020B, null, false, 0x0000)][global::FieldIndexAttribute(11)]
+        [HashAttribute(0x76CAA124)]        [EbxFieldMetaAttribute(0x4022, 0x0000020B, null, false, 0x0000)][FieldIndexAttribute(11)]
         public PlatformScalableBool WarpClothEnable { get { return _WarpClothEnable; } set { _WarpClothEnable = value; } }
 
         /// <summary>Index: 19</summary>
-        [global::HashAttribute(0x5CF50938)]        [global::EbxFieldMetaAttribute(0x4022, 0x00000216, null, false, 0x0000)][global::FieldIndexAttribute(19)]
+        [HashAttribute(0x5CF50938)]        [EbxFieldMetaAttribute(0x4022, 0x00000216, null, false, 0x0000)][FieldIndexAttribute(19)]
         public PlatformScalableBool DisocclusionRejectionStencilIdEnable { get { return _DisocclusionRejectionStencilIdEnable; } set { _DisocclusionRejectionStencilIdEnable = value; } }
 
         /// <summary>Index: 16</summary>
-        [global::HashAttribute(0xBA302214)]        [global::EbxFieldMetaAttribute(0x40A3, 0x00000221, null, false, 0x0000)][global::FieldIndexAttribute(16)]
+        [HashAttribute(0xBA302214)]        [EbxFieldMetaAttribute(0x40A3, 0x00000221, null, false, 0x0000)][FieldIndexAttribute(16)]
         public bool SpriteDOFEnable { get { return _SpriteDOFEnable; } set { _SpriteDOFEnable = value; } }
 
         /// <summary>Index: 0</summary>
-        [global::HashAttribute(0x6926611B)]        [global::EbxFieldMetaAttribute(0x40A3, 0x00000222, null, false, 0x0000)][global::FieldIndexAttribute(0)]
+        [HashAttribute(0x6926611B)]        [EbxFieldMetaAttribute(0x40A3, 0x00000222, null, false, 0x0000)][FieldIndexAttribute(0)]
         public bool ParallelShaderCompilation { get { return _ParallelShaderCompilation; } set { _ParallelShaderCompilation = value; } }
 
         /// <summary>Index: 4</summary>
-        [global::HashAttribute(0xE44B2F05)]        [global::EbxFieldMetaAttribute(0x40A3, 0x00000223, null, false, 0x0000)][global::FieldIndexAttribute(4)]
+        [HashAttribute(0xE44B2F05)]        [EbxFieldMetaAttribute(0x40A3, 0x00000223, null, false, 0x0000)][FieldIndexAttribute(4)]
         public bool WarningsAsErrors { get { return _WarningsAsErrors; } set { _WarningsAsErrors = value; } }
 
         /// <summary>Index: 15</summary>
-        [global::HashAttribute(0xA6E591CA)]        [global::EbxFieldMetaAttribute(0x40A3, 0x00000224, null, false, 0x0000)][global::FieldIndexAttribute(15)]
+        [HashAttribute(0xA6E591CA)]        [EbxFieldMetaAttribute(0x40A3, 0x00000224, null, false, 0x0000)][FieldIndexAttribute(15)]
         public bool VolumetricCloudEnable { get { return _VolumetricCloudEnable; } set { _VolumetricCloudEnable = value; } }
 
         /// <summary>Index: 9</summary>
-        [global::HashAttribute(0x88EE3AAE)]        [global::EbxFieldMetaAttribute(0x40A3, 0x00000225, null, false, 0x0000)][global::FieldIndexAttribute(9)]
+        [HashAttribute(0x88EE3AAE)]        [EbxFieldMetaAttribute(0x40A3, 0x00000225, null, false, 0x0000)][FieldIndexAttribute(9)]
         public bool HairNanDebugEnable { get { return _HairNanDebugEnable; } set { _HairNanDebugEnable = value; } }
 
         /// <summary>Index: 14</summary>
-        [global::HashAttribute(0x42562980)]        [global::EbxFieldMetaAttribute(0x40A3, 0x00000226, null, false, 0x0000)][global::FieldIndexAttribute(14)]
+        [HashAttribute(0x42562980)]        [EbxFieldMetaAttribute(0x40A3, 0x00000226, null, false, 0x0000)][FieldIndexAttribute(14)]
         public bool PathTracerEnable { get { return _PathTracerEnable; } set { _PathTracerEnable = value; } }
 
         /// <summary>Index: 12</summary>
-        [global::HashAttribute(0xA5A2770F)]        [global::EbxFieldMetaAttribute(0x40A3, 0x00000227, null, false, 0x0000)][global::FieldIndexAttribute(12)]
+        [HashAttribute(0xA5A2770F)]        [EbxFieldMetaAttribute(0x40A3, 0x00000227, null, false, 0x0000)][FieldIndexAttribute(12)]
         public bool StrandHairComposeShadowMapsAndPrecomputedShadowsEnable { get { return _StrandHairComposeShadowMapsAndPrecomputedShadowsEnable; } set { _StrandHairComposeShadowMapsAndPrecomputedShadowsEnable = value; } }
 
         /// <summary>Index: 2</summary>
-        [global::HashAttribute(0xBC7B0E1D)]        [global::EbxFieldMetaAttribute(0x40A3, 0x00000228, null, false, 0x0000)][global::FieldIndexAttribute(2)]
+        [HashAttribute(0xBC7B0E1D)]        [EbxFieldMetaAttribute(0x40A3, 0x00000228, null, false, 0x0000)][FieldIndexAttribute(2)]
         public bool DxShaderDebugInfoEnable { get { return _DxShaderDebugInfoEnable; } set { _DxShaderDebugInfoEnable = value; } }
 
         /// <summary>Index: 5</summary>
-        [global::HashAttribute(0xDC2B20C3)]        [global::EbxFieldMetaAttribute(0x40A3, 0x00000229, null, false, 0x0000)][global::FieldIndexAttribute(5)]
+        [HashAttribute(0xDC2B20C3)]        [EbxFieldMetaAttribute(0x40A3, 0x00000229, null, false, 0x0000)][FieldIndexAttribute(5)]
         public bool SkyFlowMapEnable { get { return _SkyFlowMapEnable; } set { _SkyFlowMapEnable = value; } }
 
         /// <summary>Index: 10</summary>
-        [global::HashAttribute(0x0000CB43)]        [global::EbxFieldMetaAttribute(0x40A3, 0x0000022A, null, false, 0x0000)][global::FieldIndexAttribute(10)]
+        [HashAttribute(0x0000CB43)]        [EbxFieldMetaAttribute(0x40A3, 0x0000022A, null, false, 0x0000)][FieldIndexAttribute(10)]
         public bool WarpClothNanDebugEnable { get { return _WarpClothNanDebugEnable; } set { _WarpClothNanDebugEnable = value; } }
 
         /// <summary>Index: 1</summary>
-        [global::HashAttribute(0xC1B1822A)]        [global::EbxFieldMetaAttribute(0x40A3, 0x0000022B, null, false, 0x0000)][global::FieldIndexAttribute(1)]
+        [HashAttribute(0xC1B1822A)]        [EbxFieldMetaAttribute(0x40A3, 0x0000022B, null, false, 0x0000)][FieldIndexAttribute(1)]
         public bool ShaderDebugInfoEnable { get { return _ShaderDebugInfoEnable; } set { _ShaderDebugInfoEnable = value; } }
 
         /// <summary>Index: 8</summary>
-        [global::HashAttribute(0xEABED581)]        [global::EbxFieldMetaAttribute(0x40A3, 0x0000022C, null, false, 0x0000)][global::FieldIndexAttribute(8)]
+        [HashAttribute(0xEABED581)]        [EbxFieldMetaAttribute(0x40A3, 0x0000022C, null, false, 0x0000)][FieldIndexAttribute(8)]
         public bool PhysicalSkyMGPUInterpolateScatteringEnable { get { return _PhysicalSkyMGPUInterpolateScatteringEnable; } set { _PhysicalSkyMGPUInterpolateScatteringEnable = value; } }
 
         /// <summary>Index: 13</summary>
-        [global::HashAttribute(0x3F5A529A)]        [global::EbxFieldMetaAttribute(0x40A3, 0x0000022D, null, false, 0x0000)][global::FieldIndexAttribute(13)]
+        [HashAttribute(0x3F5A529A)]        [EbxFieldMetaAttribute(0x40A3, 0x0000022D, null, false, 0x0000)][FieldIndexAttribute(13)]
         public bool RaytraceEnableTestShaders { get { return _RaytraceEnableTestShaders; } set { _RaytraceEnableTestShaders = value; } }
 
 

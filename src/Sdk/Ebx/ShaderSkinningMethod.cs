@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Values skip 2, 3, 5, 6 and 7, so the count, 11, is not the number of members.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
-    [global::GuidAttribute("405d483e-8df4-9400-bc2c-3866a4edcd8f")]
-    [global::HashAttribute(118628689)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
+    [GuidAttribute("405d483e-8df4-9400-bc2c-3866a4edcd8f")]
+    [HashAttribute(118628689)]
     public enum ShaderSkinningMethod
     {
         ShaderSkinningMethod_None = 0,

@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// This type carries its own type info GUID besides the class GUID, and its metadata differs
     /// from most enums here; both identify it in stored data.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Render")]
-    [global::GuidAttribute("f8ee7632-e97f-e0c9-12e9-2b54b126ae6f")]
-    [global::TypeInfoGuidAttribute("e0c9e97f-e912-542b-b126-ae6f9b0f85f2")]
-    [global::HashAttribute(973585731)]
+    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "Render")]
+    [GuidAttribute("f8ee7632-e97f-e0c9-12e9-2b54b126ae6f")]
+    [TypeInfoGuidAttribute("e0c9e97f-e912-542b-b126-ae6f9b0f85f2")]
+    [HashAttribute(973585731)]
     public enum ShaderTessellationType
     {
         ShaderTessellationType_None = 0,

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Stored by number; None is zero, so a field left at zero reads as no decompression.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
-    [global::GuidAttribute("e1eb242a-992b-b494-c2fd-ed4244925563")]
-    [global::HashAttribute(13488818)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
+    [GuidAttribute("e1eb242a-992b-b494-c2fd-ed4244925563")]
+    [HashAttribute(13488818)]
     public enum ShaderTextureDecompression
     {
         ShaderTextureDecompression_None = 0,

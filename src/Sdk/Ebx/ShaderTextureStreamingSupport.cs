@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// The three levels are ordered by number, None to Full.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
-    [global::GuidAttribute("c3045478-b3db-60a4-192e-0d6be25fef0a")]
-    [global::HashAttribute(564743393)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
+    [GuidAttribute("c3045478-b3db-60a4-192e-0d6be25fef0a")]
+    [HashAttribute(564743393)]
     public enum ShaderTextureStreamingSupport
     {
         ShaderTextureStreamingSupport_None = 0,

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Stored by number; a new time source must take the next value, 3.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
-    [global::GuidAttribute("8c7529f3-6827-b939-ca5f-824e94e5530d")]
-    [global::HashAttribute(-1842642829)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
+    [GuidAttribute("8c7529f3-6827-b939-ca5f-824e94e5530d")]
+    [HashAttribute(-1842642829)]
     public enum ShaderTimeType
     {
         ShaderTimeType_Game = 0,

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Literal is zero, so a field left at zero reads as a literal value.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
-    [global::GuidAttribute("8d385b60-378d-01ef-1fa4-be5951e50ae5")]
-    [global::HashAttribute(2009339693)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
+    [GuidAttribute("8d385b60-378d-01ef-1fa4-be5951e50ae5")]
+    [HashAttribute(2009339693)]
     public enum ShaderValueParameterType
     {
         SvptLiteral = 0,

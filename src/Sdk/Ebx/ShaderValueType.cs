@@ -7,9 +7,9 @@ namespace Sdk.Ebx
     /// - 1) times 4 plus 1, giving 26. Samplers and buffers follow from 81 and break this pattern,
     /// so inserting anything before them shifts every stored value.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
-    [global::GuidAttribute("e6ac9a02-0d41-b819-8196-f0e05b8c138b")]
-    [global::HashAttribute(1558840079)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Render")]
+    [GuidAttribute("e6ac9a02-0d41-b819-8196-f0e05b8c138b")]
+    [HashAttribute(1558840079)]
     public enum ShaderValueType
     {
         ShaderValueType_None = 0,

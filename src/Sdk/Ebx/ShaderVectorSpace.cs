@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Stored by number; World is zero and so is what a zero field reads as.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Shaders")]
-    [global::GuidAttribute("6aef362c-4bcc-ae37-1c22-468b515eba65")]
-    [global::HashAttribute(2062592687)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "Shaders")]
+    [GuidAttribute("6aef362c-4bcc-ae37-1c22-468b515eba65")]
+    [HashAttribute(2062592687)]
     public enum ShaderVectorSpace
     {
         ShaderVectorSpace_World = 0,

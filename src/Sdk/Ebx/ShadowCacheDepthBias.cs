@@ -3,10 +3,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// Carries a separate type info GUID; the three bias levels are ordered by number.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "RenderBase")]
-    [global::GuidAttribute("dc984e36-36b3-bdf5-1ef3-e1bf7f74c1f2")]
-    [global::TypeInfoGuidAttribute("bdf536b3-f31e-bfe1-7f74-c1f2bdba3da3")]
-    [global::HashAttribute(543849237)]
+    [EbxClassMetaAttribute((ushort)24704, (byte)8, (ushort)4, "RenderBase")]
+    [GuidAttribute("dc984e36-36b3-bdf5-1ef3-e1bf7f74c1f2")]
+    [TypeInfoGuidAttribute("bdf536b3-f31e-bfe1-7f74-c1f2bdba3da3")]
+    [HashAttribute(543849237)]
     public enum ShadowCacheDepthBias
     {
         ShadowCacheDepthBias_Low = 0,

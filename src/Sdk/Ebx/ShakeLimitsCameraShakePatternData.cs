@@ -96,7 +96,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[EbxFieldMeta(0x31, 0x80, typeof(CameraShakePatternData), false, 0)]
 		[FieldIndex(1), Hash(-645801444)]
-		public Sdk.PointerRef Pattern
+		public PointerRef Pattern
 		{
 			get
 			{
@@ -123,6 +123,6 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Left as the default PointerRef until a reader or editor assigns it.
 		/// </summary>
-		protected Sdk.PointerRef _Pattern;
+		protected PointerRef _Pattern;
 	}
 }

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Values form indexes from 0 to 12; ShapeIdx_NUM_SHAPES, 13, is the count and must stay one
     /// past the last shape.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationLocomotion")]
-    [global::GuidAttribute("d2c47a35-0b74-29b3-a3d0-e5d91a317bb4")]
-    [global::HashAttribute(1604710249)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationLocomotion")]
+    [GuidAttribute("d2c47a35-0b74-29b3-a3d0-e5d91a317bb4")]
+    [HashAttribute(1604710249)]
     public enum ShapeIdx
     {
         ShapeIdx_SHAPE_MAX_FORWARD_UPDOWN = 0,

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Stored by number; Bool is zero, so a field left at zero reads as Bool.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
-    [global::GuidAttribute("8cf14e84-213d-4f47-2709-a1f695d0ad08")]
-    [global::HashAttribute(-156913397)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "AnimationCommon")]
+    [GuidAttribute("8cf14e84-213d-4f47-2709-a1f695d0ad08")]
+    [HashAttribute(-156913397)]
     public enum SharedGSType
     {
         SharedGSType_Bool = 0,

@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
 		
 		[EbxFieldMeta(0x31, 0x58, typeof(AntAsset), false, 0)]
 		[FieldIndex(4), Hash(-510420598)]
-		public Sdk.PointerRef WrappedBoolRef
+		public PointerRef WrappedBoolRef
 		{
 			get
 			{
@@ -57,7 +57,7 @@ namespace Sdk.Ebx {
 
 		protected bool _Default;
 
-		protected Sdk.PointerRef _WrappedBoolRef;
+		protected PointerRef _WrappedBoolRef;
 
 		protected uint _ValueIndex;
 	}

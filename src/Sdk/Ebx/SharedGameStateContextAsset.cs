@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
 	{
 		[EbxFieldMeta(0x31, 0x48, typeof(ValueAsset), false, 0)]
 		[FieldIndex(3), Hash(983808965)]
-		public Sdk.PointerRef IdentifierGameState
+		public PointerRef IdentifierGameState
 		{
 			get
 			{
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
 		
 		[EbxFieldMeta(0x31, 0x50, typeof(EnumerationValueAsset), false, 0)]
 		[FieldIndex(4), Hash(-826402375)]
-		public Sdk.PointerRef IdentifierEnumValue
+		public PointerRef IdentifierEnumValue
 		{
 			get
 			{
@@ -37,7 +37,7 @@ namespace Sdk.Ebx {
 		
 		[EbxFieldMeta(0x31, 0x58, typeof(AnimatableIdAsset), false, 0)]
 		[FieldIndex(5), Hash(-835411964)]
-		public Sdk.PointerRef PartnerAnimatableId
+		public PointerRef PartnerAnimatableId
 		{
 			get
 			{
@@ -125,11 +125,11 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		protected Sdk.PointerRef _IdentifierGameState;
+		protected PointerRef _IdentifierGameState;
 
-		protected Sdk.PointerRef _IdentifierEnumValue;
+		protected PointerRef _IdentifierEnumValue;
 
-		protected Sdk.PointerRef _PartnerAnimatableId;
+		protected PointerRef _PartnerAnimatableId;
 
 		protected IdentifierType _IdentifierType;
 

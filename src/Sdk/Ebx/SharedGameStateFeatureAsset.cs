@@ -15,7 +15,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[EbxFieldMeta(0x44, 0x28, typeof(SharedGameStateContextAsset), true, 0x31)]
 		[FieldIndex(1), Hash(1742456823)]
-		public List<Sdk.PointerRef> Contexts
+		public List<PointerRef> Contexts
 		{
 			get
 			{
@@ -29,7 +29,7 @@ namespace Sdk.Ebx {
 		
 		[EbxFieldMeta(0x44, 0x30, typeof(AntAsset), true, 0x30)]
 		[FieldIndex(2), Hash(1098033904)]
-		public List<Sdk.PointerRef> SharedBoolAssets
+		public List<PointerRef> SharedBoolAssets
 		{
 			get
 			{
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
 		
 		[EbxFieldMeta(0x44, 0x38, typeof(AntAsset), true, 0x30)]
 		[FieldIndex(3), Hash(415286515)]
-		public List<Sdk.PointerRef> SharedFloatAssets
+		public List<PointerRef> SharedFloatAssets
 		{
 			get
 			{
@@ -57,7 +57,7 @@ namespace Sdk.Ebx {
 		
 		[EbxFieldMeta(0x44, 0x40, typeof(AntAsset), true, 0x30)]
 		[FieldIndex(4), Hash(1225557103)]
-		public List<Sdk.PointerRef> SharedIntAssets
+		public List<PointerRef> SharedIntAssets
 		{
 			get
 			{
@@ -71,7 +71,7 @@ namespace Sdk.Ebx {
 		
 		[EbxFieldMeta(0x44, 0x48, typeof(AntAsset), true, 0x30)]
 		[FieldIndex(5), Hash(-705574920)]
-		public List<Sdk.PointerRef> SharedEnumAssets
+		public List<PointerRef> SharedEnumAssets
 		{
 			get
 			{
@@ -86,14 +86,14 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// All lists start empty rather than null, so callers can add to them directly.
 		/// </summary>
-		protected List<Sdk.PointerRef> _Contexts = new System.Collections.Generic.List<Sdk.PointerRef>();
+		protected List<PointerRef> _Contexts = new System.Collections.Generic.List<PointerRef>();
 
-		protected List<Sdk.PointerRef> _SharedBoolAssets = new System.Collections.Generic.List<Sdk.PointerRef>();
+		protected List<PointerRef> _SharedBoolAssets = new System.Collections.Generic.List<PointerRef>();
 
-		protected List<Sdk.PointerRef> _SharedFloatAssets = new System.Collections.Generic.List<Sdk.PointerRef>();
+		protected List<PointerRef> _SharedFloatAssets = new System.Collections.Generic.List<PointerRef>();
 
-		protected List<Sdk.PointerRef> _SharedIntAssets = new System.Collections.Generic.List<Sdk.PointerRef>();
+		protected List<PointerRef> _SharedIntAssets = new System.Collections.Generic.List<PointerRef>();
 
-		protected List<Sdk.PointerRef> _SharedEnumAssets = new System.Collections.Generic.List<Sdk.PointerRef>();
+		protected List<PointerRef> _SharedEnumAssets = new System.Collections.Generic.List<PointerRef>();
 	}
 }

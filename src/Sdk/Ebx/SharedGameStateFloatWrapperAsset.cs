@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[EbxFieldMeta(0x31, 0x58, typeof(AntAsset), false, 0)]
 		[FieldIndex(4), Hash(-25370856)]
-		public Sdk.PointerRef WrappedFloatRef
+		public PointerRef WrappedFloatRef
 		{
 			get
 			{
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
 
 		protected float _Default;
 
-		protected Sdk.PointerRef _WrappedFloatRef;
+		protected PointerRef _WrappedFloatRef;
 
 		protected uint _ValueIndex;
 	}

@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[EbxFieldMeta(0x31, 0x58, typeof(AntAsset), false, 0)]
 		[FieldIndex(4), Hash(-598377724)]
-		public Sdk.PointerRef WrappedIntRef
+		public PointerRef WrappedIntRef
 		{
 			get
 			{
@@ -54,7 +54,7 @@ namespace Sdk.Ebx {
 
 		protected int _Default;
 
-		protected Sdk.PointerRef _WrappedIntRef;
+		protected PointerRef _WrappedIntRef;
 
 		protected uint _ValueIndex;
 	}

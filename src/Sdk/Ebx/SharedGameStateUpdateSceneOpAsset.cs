@@ -27,7 +27,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[EbxFieldMeta(0x31, 0x38, typeof(SharedGameStateFeatureAsset), false, 0)]
 		[FieldIndex(3), Hash(-1721821335)]
-		public Sdk.PointerRef FeatureAsset
+		public PointerRef FeatureAsset
 		{
 			get
 			{
@@ -44,6 +44,6 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected List<SharedGameStateContextMaskInfo> _MaskInfoList = new System.Collections.Generic.List<SharedGameStateContextMaskInfo>();
 
-		protected Sdk.PointerRef _FeatureAsset;
+		protected PointerRef _FeatureAsset;
 	}
 }

@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
 	{
 		[EbxFieldMeta(0x31, 0x38, typeof(SharedGameStateContextAsset), false, 0)]
 		[FieldIndex(2), Hash(1748524331)]
-		public Sdk.PointerRef ContextRef
+		public PointerRef ContextRef
 		{
 			get
 			{
@@ -21,6 +21,6 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		protected Sdk.PointerRef _ContextRef;
+		protected PointerRef _ContextRef;
 	}
 }

@@ -12,7 +12,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		[EbxFieldMeta(0x31, 0x20, typeof(SharedLockAsset), false, 0)]
 		[FieldIndex(2), Hash(1826907089)]
-		public Sdk.PointerRef Asset
+		public PointerRef Asset
 		{
 			get
 			{
@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		protected Sdk.PointerRef _Asset;
+		protected PointerRef _Asset;
 
 		protected Realm _Realm;
 	}

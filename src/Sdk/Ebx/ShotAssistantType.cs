@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Invalid is -1, outside the range 0 to the count, so range checks against the count exclude
     /// it.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
-    [global::GuidAttribute("b15fd51a-e9e1-2586-e19c-1f225ced8bee")]
-    [global::HashAttribute(-1106377203)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+    [GuidAttribute("b15fd51a-e9e1-2586-e19c-1f225ced8bee")]
+    [HashAttribute(-1106377203)]
     public enum ShotAssistantType
     {
         ShotAssistantType_FullyManual = 0,

@@ -4,17 +4,17 @@ namespace Sdk.Ebx {
     /// and every field offset below must stay under it (the last bool sits at 118 of
     /// 80-plus-inherited layout as stored).
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)80, "GameplayTimeline")]
-    [global::GuidAttribute("3c6a771d-25f4-ab7c-0752-cd30a9752ae3")]
-    [global::TypeInfoGuidAttribute("ab7c25f4-5207-30cd-a975-2ae3a67f0774")]
-    [global::HashAttribute(-686037111)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)80, "GameplayTimeline")]
+    [GuidAttribute("3c6a771d-25f4-ab7c-0752-cd30a9752ae3")]
+    [TypeInfoGuidAttribute("ab7c25f4-5207-30cd-a975-2ae3a67f0774")]
+    [HashAttribute(-686037111)]
     public class ShotDirectorTrackData : TimelineReferenceTrackData {
         /// <summary>
         /// Backing fields are declared in no particular order; the stored layout comes from each
         /// property's offset attribute, not from declaration order.
         /// </summary>
-        protected global::Sdk.PointerRef _RenderTarget;
-        protected global::Sdk.PointerRef _CameraBlendOut;
+        protected PointerRef _RenderTarget;
+        protected PointerRef _CameraBlendOut;
         protected LocalPlayerId _LocalPlayerId;
         protected float _RenderTargetAspectRatio;
         protected VariableShotLengthModeType _VariableShotLengthMode;
@@ -27,10 +27,10 @@ namespace Sdk.Ebx {
         /// Offset 56 follows the inherited part of the record; changing an offset or hash breaks
         /// reading and writing existing data files.
         /// </summary>
-        [global::HashAttribute(1170503477)]
-        [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(RenderTextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
-        public global::Sdk.PointerRef RenderTarget {
+        [HashAttribute(1170503477)]
+        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(RenderTextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(19)]
+        public PointerRef RenderTarget {
             get {
                 return _RenderTarget;
             }
@@ -41,10 +41,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Pointer fields take 8 bytes each, so 56, 64 and the list at 72 sit back to back.
         /// </summary>
-        [global::HashAttribute(-256148024)]
-        [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(CameraBlendGenericData), false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
-        public global::Sdk.PointerRef CameraBlendOut {
+        [HashAttribute(-256148024)]
+        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(CameraBlendGenericData), false, (ushort)0)]
+        [FieldIndexAttribute(15)]
+        public PointerRef CameraBlendOut {
             get {
                 return _CameraBlendOut;
             }
@@ -56,10 +56,10 @@ namespace Sdk.Ebx {
         /// Array fields carry the element type and a true array flag; the list is read as pointers
         /// to TimelineReference records.
         /// </summary>
-        [global::HashAttribute(-488729479)]
-        [global::EbxFieldMetaAttribute((ushort)68, 72u, typeof(TimelineReference), true, (ushort)48)]
-        [global::FieldIndexAttribute(12)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> ReferencedTimelines {
+        [HashAttribute(-488729479)]
+        [EbxFieldMetaAttribute((ushort)68, 72u, typeof(TimelineReference), true, (ushort)48)]
+        [FieldIndexAttribute(12)]
+        public global::System.Collections.Generic.List<PointerRef> ReferencedTimelines {
             get {
                 return _ReferencedTimelines;
             }
@@ -70,10 +70,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Keyframes are ShotTimelineKeyframe records referenced by pointer, not stored inline.
         /// </summary>
-        [global::HashAttribute(-1057688033)]
-        [global::EbxFieldMetaAttribute((ushort)68, 80u, typeof(ShotTimelineKeyframe), true, (ushort)48)]
-        [global::FieldIndexAttribute(11)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> Keyframes {
+        [HashAttribute(-1057688033)]
+        [EbxFieldMetaAttribute((ushort)68, 80u, typeof(ShotTimelineKeyframe), true, (ushort)48)]
+        [FieldIndexAttribute(11)]
+        public global::System.Collections.Generic.List<PointerRef> Keyframes {
             get {
                 return _Keyframes;
             }
@@ -81,10 +81,10 @@ namespace Sdk.Ebx {
                 _Keyframes = value;
             }
         }
-        [global::HashAttribute(-702851403)]
-        [global::EbxFieldMetaAttribute((ushort)68, 88u, typeof(TimelineTrackData), true, (ushort)48)]
-        [global::FieldIndexAttribute(13)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> Children {
+        [HashAttribute(-702851403)]
+        [EbxFieldMetaAttribute((ushort)68, 88u, typeof(TimelineTrackData), true, (ushort)48)]
+        [FieldIndexAttribute(13)]
+        public global::System.Collections.Generic.List<PointerRef> Children {
             get {
                 return _Children;
             }
@@ -96,9 +96,9 @@ namespace Sdk.Ebx {
         /// Field index is the position in the type's field table, distinct from the byte offset;
         /// both must match the stored type info.
         /// </summary>
-        [global::HashAttribute(-1731519061)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 96u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1731519061)]
+        [EbxFieldMetaAttribute((ushort)16517, 96u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public LocalPlayerId LocalPlayerId {
             get {
                 return _LocalPlayerId;
@@ -110,9 +110,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Four-byte scalars run from 96 to 112 with no gaps: 96, 100, 104, 108, 112.
         /// </summary>
-        [global::HashAttribute(-702932797)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 100u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(-702932797)]
+        [EbxFieldMetaAttribute((ushort)16691, 100u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(20)]
         public float RenderTargetAspectRatio {
             get {
                 return _RenderTargetAspectRatio;
@@ -121,9 +121,9 @@ namespace Sdk.Ebx {
                 _RenderTargetAspectRatio = value;
             }
         }
-        [global::HashAttribute(1775368210)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 104u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(1775368210)]
+        [EbxFieldMetaAttribute((ushort)16517, 104u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public VariableShotLengthModeType VariableShotLengthMode {
             get {
                 return _VariableShotLengthMode;
@@ -132,9 +132,9 @@ namespace Sdk.Ebx {
                 _VariableShotLengthMode = value;
             }
         }
-        [global::HashAttribute(412431728)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 108u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(412431728)]
+        [EbxFieldMetaAttribute((ushort)16517, 108u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public CameraCutBehavior PostTimelineCameraCutBehavior {
             get {
                 return _PostTimelineCameraCutBehavior;
@@ -143,9 +143,9 @@ namespace Sdk.Ebx {
                 _PostTimelineCameraCutBehavior = value;
             }
         }
-        [global::HashAttribute(814262025)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 112u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(814262025)]
+        [EbxFieldMetaAttribute((ushort)16691, 112u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public float CameraBlendOutTimeOffset {
             get {
                 return _CameraBlendOutTimeOffset;
@@ -158,9 +158,9 @@ namespace Sdk.Ebx {
         /// Bools take one byte each at 116, 117 and 118, so the record needs padding after them to
         /// stay 8-byte aligned.
         /// </summary>
-        [global::HashAttribute(1912633552)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 116u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(1912633552)]
+        [EbxFieldMetaAttribute((ushort)16547, 116u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public bool AlwaysUseCameraRig {
             get {
                 return _AlwaysUseCameraRig;
@@ -169,9 +169,9 @@ namespace Sdk.Ebx {
                 _AlwaysUseCameraRig = value;
             }
         }
-        [global::HashAttribute(-1830594024)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 117u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(-1830594024)]
+        [EbxFieldMetaAttribute((ushort)16547, 117u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(21)]
         public bool IgnoreResolutionScale {
             get {
                 return _IgnoreResolutionScale;
@@ -180,9 +180,9 @@ namespace Sdk.Ebx {
                 _IgnoreResolutionScale = value;
             }
         }
-        [global::HashAttribute(1374571747)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 118u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(1374571747)]
+        [EbxFieldMetaAttribute((ushort)16547, 118u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public bool ExposeCameraTransformAndFOV {
             get {
                 return _ExposeCameraTransformAndFOV;
@@ -195,8 +195,8 @@ namespace Sdk.Ebx {
         /// Lists start empty rather than null so a record built in code can be written without a
         /// null check.
         /// </summary>
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _ReferencedTimelines = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Keyframes = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Children = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _ReferencedTimelines = new global::System.Collections.Generic.List<PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _Keyframes = new global::System.Collections.Generic.List<PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _Children = new global::System.Collections.Generic.List<PointerRef>();
     }
 }

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// Message record with three int fields at 32, 36 and 40; field indices 1 to 3 do not follow
     /// the offset order.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TormetroGameplayToolsShared")]
-    [global::GuidAttribute("43d3f5ec-d309-7a8d-245f-c792aee22664")]
-    [global::TypeInfoGuidAttribute("7a8dd309-5f24-92c7-aee2-2664174293d9")]
-    [global::HashAttribute(-70606185)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TormetroGameplayToolsShared")]
+    [GuidAttribute("43d3f5ec-d309-7a8d-245f-c792aee22664")]
+    [TypeInfoGuidAttribute("7a8dd309-5f24-92c7-aee2-2664174293d9")]
+    [HashAttribute(-70606185)]
     public class ShotFact : GamePlay_MessageBase {
         /// <summary>
         /// Declaration order differs from both offset and field index; only the attributes define
@@ -15,9 +15,9 @@ namespace Sdk.Ebx {
         protected int _ShotFlagsThree;
         protected int _ShotFlags;
         protected int _ShotFlagsTwo;
-        [global::HashAttribute(1381505718)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 32u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1381505718)]
+        [EbxFieldMetaAttribute((ushort)16627, 32u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public int ShotFlagsThree {
             get {
                 return _ShotFlagsThree;
@@ -26,9 +26,9 @@ namespace Sdk.Ebx {
                 _ShotFlagsThree = value;
             }
         }
-        [global::HashAttribute(196493787)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 36u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(196493787)]
+        [EbxFieldMetaAttribute((ushort)16627, 36u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int ShotFlags {
             get {
                 return _ShotFlags;
@@ -37,9 +37,9 @@ namespace Sdk.Ebx {
                 _ShotFlags = value;
             }
         }
-        [global::HashAttribute(-1827544380)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 40u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1827544380)]
+        [EbxFieldMetaAttribute((ushort)16627, 40u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int ShotFlagsTwo {
             get {
                 return _ShotFlagsTwo;

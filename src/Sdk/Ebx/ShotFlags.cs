@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Despite the name, values run one by one from 0 to 32, not as powers of two, so members
     /// cannot be combined with bitwise OR. The numbers read like bit positions or indexes.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGameplayToolsShared")]
-    [global::GuidAttribute("769602f1-6c4d-13c5-923c-af2844565f34")]
-    [global::HashAttribute(196493787)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGameplayToolsShared")]
+    [GuidAttribute("769602f1-6c4d-13c5-923c-af2844565f34")]
+    [HashAttribute(196493787)]
     public enum ShotFlags
     {
         ShotFlags_None = 0,

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Values count up one by one from 0 to 20, not as bit masks, so OR-ing members does not
     /// combine them.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGameplayToolsShared")]
-    [global::GuidAttribute("eccd9f6f-dfa7-b1de-1c76-fc3108e4fdb2")]
-    [global::HashAttribute(1381505718)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGameplayToolsShared")]
+    [GuidAttribute("eccd9f6f-dfa7-b1de-1c76-fc3108e4fdb2")]
+    [HashAttribute(1381505718)]
     public enum ShotFlagsThree
     {
         ShotFlagsThree_None = 0,

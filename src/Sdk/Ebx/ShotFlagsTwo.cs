@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Values run one by one from 0 to 32 rather than as bit masks, so members are not combined
     /// with OR.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGameplayToolsShared")]
-    [global::GuidAttribute("7de97fe2-833a-ac07-050b-418b58b3d608")]
-    [global::HashAttribute(-1827544380)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGameplayToolsShared")]
+    [GuidAttribute("7de97fe2-833a-ac07-050b-418b58b3d608")]
+    [HashAttribute(-1827544380)]
     public enum ShotFlagsTwo
     {
         ShotFlagsTwo_None = 0,

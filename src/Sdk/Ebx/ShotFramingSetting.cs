@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Invalid is -1 and the regular framings run 0 to 7 from widest to closest; sideline framings
     /// jump to 100 and 101, outside that range.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("eead54c2-9e34-1002-3864-610a42051cac")]
-    [global::HashAttribute(-401451000)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroBroadcastingShared")]
+    [GuidAttribute("eead54c2-9e34-1002-3864-610a42051cac")]
+    [HashAttribute(-401451000)]
     public enum ShotFramingSetting
     {
         shot_framing_invalid = -1,

@@ -3,18 +3,18 @@ namespace Sdk.Ebx {
     /// Value-type record with 4-byte alignment and a 20-byte size: Vec2 at 0 (8 bytes), then DistM,
     /// ShotType and DistFt at 8, 12 and 16.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)20, "PresEcsOverlayServiceShared")]
-    [global::GuidAttribute("38bc9857-f71d-5003-fb09-7e0f06a2d89e")]
-    [global::TypeInfoGuidAttribute("5003f71d-09fb-0f7e-06a2-d89ef29a2271")]
-    [global::HashAttribute(-435357621)]
+    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)20, "PresEcsOverlayServiceShared")]
+    [GuidAttribute("38bc9857-f71d-5003-fb09-7e0f06a2d89e")]
+    [TypeInfoGuidAttribute("5003f71d-09fb-0f7e-06a2-d89ef29a2271")]
+    [HashAttribute(-435357621)]
     public class ShotInfo_099 {
         protected Vec2 _Position = new Vec2();
         protected float _DistM;
         protected int _ShotType;
         protected float _DistFt;
-        [global::HashAttribute(-612271407)]
-        [global::EbxFieldMetaAttribute((ushort)32, 0u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-612271407)]
+        [EbxFieldMetaAttribute((ushort)32, 0u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public Vec2 Position {
             get {
                 return _Position;
@@ -23,9 +23,9 @@ namespace Sdk.Ebx {
                 _Position = value;
             }
         }
-        [global::HashAttribute(1609202315)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 8u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1609202315)]
+        [EbxFieldMetaAttribute((ushort)16691, 8u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float DistM {
             get {
                 return _DistM;
@@ -34,9 +34,9 @@ namespace Sdk.Ebx {
                 _DistM = value;
             }
         }
-        [global::HashAttribute(-396794610)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 12u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-396794610)]
+        [EbxFieldMetaAttribute((ushort)16627, 12u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int ShotType {
             get {
                 return _ShotType;
@@ -45,9 +45,9 @@ namespace Sdk.Ebx {
                 _ShotType = value;
             }
         }
-        [global::HashAttribute(-1451427257)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 16u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1451427257)]
+        [EbxFieldMetaAttribute((ushort)16691, 16u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float DistFt {
             get {
                 return _DistFt;

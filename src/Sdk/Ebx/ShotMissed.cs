@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// Message record with 16-byte alignment and an 80-byte size; the Vec3 at 32 takes 16 bytes, so
     /// the scalars start at 48.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)80, "TormetroGameplayToolsShared")]
-    [global::GuidAttribute("500c700e-3cc2-0c8d-44b9-9b90d3423a05")]
-    [global::TypeInfoGuidAttribute("0c8d3cc2-b944-909b-d342-3a0589f3c2a0")]
-    [global::HashAttribute(-1631363253)]
+    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)80, "TormetroGameplayToolsShared")]
+    [GuidAttribute("500c700e-3cc2-0c8d-44b9-9b90d3423a05")]
+    [TypeInfoGuidAttribute("0c8d3cc2-b944-909b-d342-3a0589f3c2a0")]
+    [HashAttribute(-1631363253)]
     public class ShotMissed : GamePlay_MessageBase {
         protected float _ContentiousBallHitTicksFloat;
         protected int _ShooterId;
@@ -26,9 +26,9 @@ namespace Sdk.Ebx {
         /// Initialised to a new Vec3 so the property is never null on a freshly built record.
         /// </summary>
         protected global::Sdk.Ebx.Vec3 _CrowdPositionReaction = new global::Sdk.Ebx.Vec3();
-        [global::HashAttribute(-466129100)]
-        [global::EbxFieldMetaAttribute((ushort)32, 32u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-466129100)]
+        [EbxFieldMetaAttribute((ushort)32, 32u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public global::Sdk.Ebx.Vec3 CrowdPositionReaction {
             get {
                 return _CrowdPositionReaction;
@@ -41,9 +41,9 @@ namespace Sdk.Ebx {
         /// Ints and the float run in 4-byte steps from 48 to 88; reordering the offsets would
         /// misread every later field.
         /// </summary>
-        [global::HashAttribute(-836738173)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 48u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-836738173)]
+        [EbxFieldMetaAttribute((ushort)16691, 48u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public float ContentiousBallHitTicksFloat {
             get {
                 return _ContentiousBallHitTicksFloat;
@@ -52,9 +52,9 @@ namespace Sdk.Ebx {
                 _ContentiousBallHitTicksFloat = value;
             }
         }
-        [global::HashAttribute(977915504)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 52u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(977915504)]
+        [EbxFieldMetaAttribute((ushort)16627, 52u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int ShooterId {
             get {
                 return _ShooterId;
@@ -63,9 +63,9 @@ namespace Sdk.Ebx {
                 _ShooterId = value;
             }
         }
-        [global::HashAttribute(1853605371)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 56u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(1853605371)]
+        [EbxFieldMetaAttribute((ushort)16627, 56u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public int ContentiousDefender {
             get {
                 return _ContentiousDefender;
@@ -74,9 +74,9 @@ namespace Sdk.Ebx {
                 _ContentiousDefender = value;
             }
         }
-        [global::HashAttribute(943261557)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 60u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(943261557)]
+        [EbxFieldMetaAttribute((ushort)16627, 60u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int ShooterTeamId {
             get {
                 return _ShooterTeamId;
@@ -89,9 +89,9 @@ namespace Sdk.Ebx {
         /// The _SSF and plain clock fields are separate stored values at different offsets; setting
         /// one does not update the other.
         /// </summary>
-        [global::HashAttribute(-2116865313)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 64u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-2116865313)]
+        [EbxFieldMetaAttribute((ushort)16627, 64u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public int EventClockTimeMin_SSF {
             get {
                 return _EventClockTimeMin_SSF;
@@ -100,9 +100,9 @@ namespace Sdk.Ebx {
                 _EventClockTimeMin_SSF = value;
             }
         }
-        [global::HashAttribute(-998358059)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 68u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-998358059)]
+        [EbxFieldMetaAttribute((ushort)16627, 68u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public int EventClockHalfType {
             get {
                 return _EventClockHalfType;
@@ -111,9 +111,9 @@ namespace Sdk.Ebx {
                 _EventClockHalfType = value;
             }
         }
-        [global::HashAttribute(-919497752)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 72u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-919497752)]
+        [EbxFieldMetaAttribute((ushort)16627, 72u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public int EventClockTimeSec_SSF {
             get {
                 return _EventClockTimeSec_SSF;
@@ -122,9 +122,9 @@ namespace Sdk.Ebx {
                 _EventClockTimeSec_SSF = value;
             }
         }
-        [global::HashAttribute(1904291889)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 76u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(1904291889)]
+        [EbxFieldMetaAttribute((ushort)16627, 76u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public int ContentiousShooter {
             get {
                 return _ContentiousShooter;
@@ -133,9 +133,9 @@ namespace Sdk.Ebx {
                 _ContentiousShooter = value;
             }
         }
-        [global::HashAttribute(-1203394332)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 80u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1203394332)]
+        [EbxFieldMetaAttribute((ushort)16627, 80u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public int ContentiousGoalType {
             get {
                 return _ContentiousGoalType;
@@ -144,9 +144,9 @@ namespace Sdk.Ebx {
                 _ContentiousGoalType = value;
             }
         }
-        [global::HashAttribute(561252430)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 84u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(561252430)]
+        [EbxFieldMetaAttribute((ushort)16627, 84u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public int EventClockTimeSec {
             get {
                 return _EventClockTimeSec;
@@ -155,9 +155,9 @@ namespace Sdk.Ebx {
                 _EventClockTimeSec = value;
             }
         }
-        [global::HashAttribute(827558099)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 88u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(827558099)]
+        [EbxFieldMetaAttribute((ushort)16627, 88u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public int EventClockTimeMin {
             get {
                 return _EventClockTimeMin;
@@ -169,9 +169,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The three bools are packed into single bytes at 92, 93 and 94.
         /// </summary>
-        [global::HashAttribute(1375634720)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 92u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(1375634720)]
+        [EbxFieldMetaAttribute((ushort)16547, 92u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public bool PenalityMiss {
             get {
                 return _PenalityMiss;
@@ -180,9 +180,9 @@ namespace Sdk.Ebx {
                 _PenalityMiss = value;
             }
         }
-        [global::HashAttribute(2114370447)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 93u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(2114370447)]
+        [EbxFieldMetaAttribute((ushort)16547, 93u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool WasShotOnTarget {
             get {
                 return _WasShotOnTarget;
@@ -191,9 +191,9 @@ namespace Sdk.Ebx {
                 _WasShotOnTarget = value;
             }
         }
-        [global::HashAttribute(1594773033)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 94u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1594773033)]
+        [EbxFieldMetaAttribute((ushort)16547, 94u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public bool ContentiousEvalIsGoal {
             get {
                 return _ContentiousEvalIsGoal;

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// Message record with 16-byte alignment: Pos at 32, the trajectory list pointer at 48, then
     /// ints from 56 and bools from 68.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)64, "TormetroGameplayToolsShared")]
-    [global::GuidAttribute("a17194b8-caa9-ea63-6c67-1176b7d59232")]
-    [global::TypeInfoGuidAttribute("ea63caa9-676c-7611-b7d5-9232d7e99897")]
-    [global::HashAttribute(-1962377291)]
+    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)64, "TormetroGameplayToolsShared")]
+    [GuidAttribute("a17194b8-caa9-ea63-6c67-1176b7d59232")]
+    [TypeInfoGuidAttribute("ea63caa9-676c-7611-b7d5-9232d7e99897")]
+    [HashAttribute(-1962377291)]
     public class ShotResultEvaluationEvent : GamePlay_MessageBase {
         /// <summary>
         /// Starts empty so a record with no trajectory points writes a zero-length array instead of
@@ -22,9 +22,9 @@ namespace Sdk.Ebx {
         protected bool _IsPenalty;
         protected bool _IsCorner;
         protected global::Sdk.Ebx.Vec3 _Pos = new global::Sdk.Ebx.Vec3();
-        [global::HashAttribute(956836214)]
-        [global::EbxFieldMetaAttribute((ushort)32, 32u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(956836214)]
+        [EbxFieldMetaAttribute((ushort)32, 32u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Vec3 Pos {
             get {
                 return _Pos;
@@ -37,9 +37,9 @@ namespace Sdk.Ebx {
         /// Array of Vec3 values stored inline per element rather than as pointers; the last
         /// attribute value differs from the pointer arrays elsewhere.
         /// </summary>
-        [global::HashAttribute(-1512307756)]
-        [global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(Vec3), true, (ushort)26656)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-1512307756)]
+        [EbxFieldMetaAttribute((ushort)68, 48u, typeof(Vec3), true, (ushort)26656)]
+        [FieldIndexAttribute(10)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.Vec3> Trajectory {
             get {
                 return _Trajectory;
@@ -51,9 +51,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The name is kept as spelled because the hash attribute is tied to the stored field name.
         /// </summary>
-        [global::HashAttribute(1028861579)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 56u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1028861579)]
+        [EbxFieldMetaAttribute((ushort)16627, 56u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public int GameMintue {
             get {
                 return _GameMintue;
@@ -62,9 +62,9 @@ namespace Sdk.Ebx {
                 _GameMintue = value;
             }
         }
-        [global::HashAttribute(-783311980)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 60u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-783311980)]
+        [EbxFieldMetaAttribute((ushort)16627, 60u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public int GkId {
             get {
                 return _GkId;
@@ -73,9 +73,9 @@ namespace Sdk.Ebx {
                 _GkId = value;
             }
         }
-        [global::HashAttribute(1646638844)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 64u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1646638844)]
+        [EbxFieldMetaAttribute((ushort)16627, 64u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int PlayerId {
             get {
                 return _PlayerId;
@@ -87,9 +87,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Five single-byte bools occupy 68 through 72.
         /// </summary>
-        [global::HashAttribute(1857981635)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 68u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1857981635)]
+        [EbxFieldMetaAttribute((ushort)16547, 68u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public bool IsFreeKick {
             get {
                 return _IsFreeKick;
@@ -98,9 +98,9 @@ namespace Sdk.Ebx {
                 _IsFreeKick = value;
             }
         }
-        [global::HashAttribute(-1182285964)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 69u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-1182285964)]
+        [EbxFieldMetaAttribute((ushort)16547, 69u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public bool IsGoal {
             get {
                 return _IsGoal;
@@ -109,9 +109,9 @@ namespace Sdk.Ebx {
                 _IsGoal = value;
             }
         }
-        [global::HashAttribute(-502691114)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 70u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-502691114)]
+        [EbxFieldMetaAttribute((ushort)16547, 70u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public bool IsOnTarget {
             get {
                 return _IsOnTarget;
@@ -120,9 +120,9 @@ namespace Sdk.Ebx {
                 _IsOnTarget = value;
             }
         }
-        [global::HashAttribute(824924494)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 71u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(824924494)]
+        [EbxFieldMetaAttribute((ushort)16547, 71u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public bool IsPenalty {
             get {
                 return _IsPenalty;
@@ -131,9 +131,9 @@ namespace Sdk.Ebx {
                 _IsPenalty = value;
             }
         }
-        [global::HashAttribute(-412119048)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 72u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-412119048)]
+        [EbxFieldMetaAttribute((ushort)16547, 72u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public bool IsCorner {
             get {
                 return _IsCorner;

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Describes one shot-timing frame. The third meta argument matches the last field: the bool at
     /// offset 108 ends a 96-byte layout past the base.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "TormetroIndicatorSystemShared")]
-    [global::GuidAttribute("2d2b689c-2633-5baa-4891-6b5bb627794a")]
-    [global::HashAttribute(-1599970680)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "TormetroIndicatorSystemShared")]
+    [GuidAttribute("2d2b689c-2633-5baa-4891-6b5bb627794a")]
+    [HashAttribute(-1599970680)]
     public class ShotTimingFrame : DataContainer {
         protected CString __id;
         protected int _ShootingPlayerId;
@@ -21,11 +21,11 @@ namespace Sdk.Ebx {
         /// Transient display id shown under Annotations. Field index -2 keeps it out of the
         /// numbered field order.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id { get {
             // Reads go through GetId, so an empty stored id still yields a readable name.
             return GetId();
@@ -40,9 +40,9 @@ namespace Sdk.Ebx {
         /// Field index sets editor order, not byte order: this int is at offset 24 but listed
         /// fifth.
         /// </summary>
-        [global::HashAttribute(-53020952)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 24u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-53020952)]
+        [EbxFieldMetaAttribute((ushort)16627, 24u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public int ShootingPlayerId { get {
             return _ShootingPlayerId;
         }
@@ -51,9 +51,9 @@ namespace Sdk.Ebx {
         }
         }
         
-        [global::HashAttribute(-1258389701)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 28u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-1258389701)]
+        [EbxFieldMetaAttribute((ushort)16691, 28u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public float SweetSpotScore { get {
             return _SweetSpotScore;
         }
@@ -65,9 +65,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The transform takes offsets 32 to 95, so SweetSpotMeter starts at 96.
         /// </summary>
-        [global::HashAttribute(-1358912362)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 32u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1358912362)]
+        [EbxFieldMetaAttribute((ushort)16418, 32u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public LinearTransform WorldTransform { get {
             return _WorldTransform;
         }
@@ -76,9 +76,9 @@ namespace Sdk.Ebx {
         }
         }
         
-        [global::HashAttribute(2124833975)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 96u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(2124833975)]
+        [EbxFieldMetaAttribute((ushort)16691, 96u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float SweetSpotMeter { get {
             return _SweetSpotMeter;
         }
@@ -87,9 +87,9 @@ namespace Sdk.Ebx {
         }
         }
         
-        [global::HashAttribute(-563790487)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 100u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-563790487)]
+        [EbxFieldMetaAttribute((ushort)16627, 100u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public int ScaleSetting { get {
             return _ScaleSetting;
         }
@@ -101,9 +101,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The five bools take one byte each, offsets 104 to 108, with field indexes 0 to 3 and 9.
         /// </summary>
-        [global::HashAttribute(215033210)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 104u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(215033210)]
+        [EbxFieldMetaAttribute((ushort)16547, 104u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public bool IsValid { get {
             return _IsValid;
         }
@@ -112,9 +112,9 @@ namespace Sdk.Ebx {
         }
         }
         
-        [global::HashAttribute(849955088)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 105u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(849955088)]
+        [EbxFieldMetaAttribute((ushort)16547, 105u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public bool IsTrainerShotTimingEnabled { get {
             return _IsTrainerShotTimingEnabled;
         }
@@ -123,9 +123,9 @@ namespace Sdk.Ebx {
         }
         }
         
-        [global::HashAttribute(1831187627)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 106u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1831187627)]
+        [EbxFieldMetaAttribute((ushort)16547, 106u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public bool ShowArrowHighlight { get {
             return _ShowArrowHighlight;
         }
@@ -134,9 +134,9 @@ namespace Sdk.Ebx {
         }
         }
         
-        [global::HashAttribute(656810363)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 107u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(656810363)]
+        [EbxFieldMetaAttribute((ushort)16547, 107u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public bool IsShowShotTimingIndicator { get {
             return _IsShowShotTimingIndicator;
         }
@@ -145,9 +145,9 @@ namespace Sdk.Ebx {
         }
         }
         
-        [global::HashAttribute(1442113240)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 108u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1442113240)]
+        [EbxFieldMetaAttribute((ushort)16547, 108u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool LatePress { get {
             return _LatePress;
         }
@@ -163,8 +163,8 @@ namespace Sdk.Ebx {
         /// </summary>
         protected virtual CString GetId() {
             if ((string)__id == "") {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
-                    global::EbxClassMetaAttribute classMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>((global::System.Reflection.MemberInfo)GetType());
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    EbxClassMetaAttribute classMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((global::System.Reflection.MemberInfo)GetType());
                     // A missing attribute or empty namespace drops to the bare type name and never
                     // yields a leading dot.
                     if ((object)classMeta != null && classMeta.Namespace != "") {

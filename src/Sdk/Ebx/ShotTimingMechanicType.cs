@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// The count, 2, comes after the real values; Invalid is -1 so it falls outside that range.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
-    [global::GuidAttribute("8d1e21b4-1f74-be28-706e-563899997734")]
-    [global::HashAttribute(802368375)]
+    [EbxClassMetaAttribute((ushort)16517, (byte)4, (ushort)4, "TormetroGPBaseShared")]
+    [GuidAttribute("8d1e21b4-1f74-be28-706e-563899997734")]
+    [HashAttribute(802368375)]
     public enum ShotTimingMechanicType
     {
         ShotTimingMechanicType_Off = 0,

@@ -2,17 +2,17 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Query result holder; its only own field is at offset 32.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("5ca2305e-15a6-cea7-46cb-d741a0390c0f")]
-    [global::HashAttribute(-1229701981)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroBroadcastingShared")]
+    [GuidAttribute("5ca2305e-15a6-cea7-46cb-d741a0390c0f")]
+    [HashAttribute(-1229701981)]
     public class ShouldUseKeeperCam : BCGameQuery {
         /// <summary>
         /// Offset 32 is after the bytes the base type holds.
         /// </summary>
         protected int _out_output;
-        [global::HashAttribute(1012004814)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 32u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1012004814)]
+        [EbxFieldMetaAttribute((ushort)16627, 32u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int out_output { get {
             return _out_output;
         }

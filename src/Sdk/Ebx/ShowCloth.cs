@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Type with no fields; meta size is 0.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "ClothSim")]
-    [global::GuidAttribute("d6eb18ba-7a3e-b141-3246-964e4f0704d2")]
-    [global::HashAttribute(1039687115)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)0, "ClothSim")]
+    [GuidAttribute("d6eb18ba-7a3e-b141-3246-964e4f0704d2")]
+    [HashAttribute(1039687115)]
     public class ShowCloth {
     }
 }

@@ -2,14 +2,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// One-byte value type; equality compares only Visible.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)1, "SportsZALLENIXCraniumShared")]
-    [global::GuidAttribute("6ea285f9-f51d-44ea-82c8-52a2b36f330c")]
-    [global::HashAttribute(7903503)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)1, (ushort)1, "SportsZALLENIXCraniumShared")]
+    [GuidAttribute("6ea285f9-f51d-44ea-82c8-52a2b36f330c")]
+    [HashAttribute(7903503)]
     public class ShowCraniumUI {
         protected bool _Visible;
-        [global::HashAttribute(3909559)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 0u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(3909559)]
+        [EbxFieldMetaAttribute((ushort)16547, 0u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public bool Visible { get {
             return _Visible;
         }

@@ -2,14 +2,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Message carrying the changed team as an int at offset 32, after the base fields.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroGameplayToolsShared")]
-    [global::GuidAttribute("a8520223-2244-9f21-b5c8-283b08c482c3")]
-    [global::HashAttribute(-986571474)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroGameplayToolsShared")]
+    [GuidAttribute("a8520223-2244-9f21-b5c8-283b08c482c3")]
+    [HashAttribute(-986571474)]
     public class SideSelect : GamePlay_MessageBase {
         protected int _teamChanged;
-        [global::HashAttribute(1646922086)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 32u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1646922086)]
+        [EbxFieldMetaAttribute((ushort)16627, 32u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int teamChanged { get {
             return _teamChanged;
         }

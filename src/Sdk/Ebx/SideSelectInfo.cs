@@ -2,15 +2,15 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Eight-byte pair: int controller id at 0, enum side at 4.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "TormetroGPBaseShared")]
-    [global::GuidAttribute("8db9c862-1103-cd48-93cf-c82bcf285a85")]
-    [global::HashAttribute(379261542)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "TormetroGPBaseShared")]
+    [GuidAttribute("8db9c862-1103-cd48-93cf-c82bcf285a85")]
+    [HashAttribute(379261542)]
     public class SideSelectInfo {
         protected int _ControllerId;
         protected TeamSide _TeamSide;
-        [global::HashAttribute(1222697798)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 0u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1222697798)]
+        [EbxFieldMetaAttribute((ushort)16627, 0u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public int ControllerId { get {
             return _ControllerId;
         }
@@ -19,9 +19,9 @@ namespace Sdk.Ebx {
         }
         }
         
-        [global::HashAttribute(892484179)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 4u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(892484179)]
+        [EbxFieldMetaAttribute((ushort)16517, 4u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public TeamSide TeamSide { get {
             return _TeamSide;
         }

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Holds a list of per-controller side choices plus the annotation id.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "TormetroGPBaseShared")]
-    [global::GuidAttribute("4a4bc62c-b3fd-e71f-1395-d22b1b106734")]
-    [global::HashAttribute(195650995)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "TormetroGPBaseShared")]
+    [GuidAttribute("4a4bc62c-b3fd-e71f-1395-d22b1b106734")]
+    [HashAttribute(195650995)]
     public class SideSelectState : DataContainer {
         protected CString __id;
         /// <summary>
@@ -14,11 +14,11 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Transient display id, kept out of the field order by index -2.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id { get {
             return GetId();
         }
@@ -31,9 +31,9 @@ namespace Sdk.Ebx {
         /// Type code 68 with the array flag marks an array of SideSelectInfo value entries at
         /// offset 24. The setter can replace the list with null.
         /// </summary>
-        [global::HashAttribute(-986571474)]
-        [global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(SideSelectInfo), true, (ushort)16418)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-986571474)]
+        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(SideSelectInfo), true, (ushort)16418)]
+        [FieldIndexAttribute(0)]
         public global::System.Collections.Generic.List<SideSelectInfo> SideSelect { get {
             return _SideSelect;
         }
@@ -48,8 +48,8 @@ namespace Sdk.Ebx {
         /// </summary>
         protected virtual CString GetId() {
             if ((string)__id == "") {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
-                    global::EbxClassMetaAttribute classMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>((global::System.Reflection.MemberInfo)GetType());
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    EbxClassMetaAttribute classMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((global::System.Reflection.MemberInfo)GetType());
                     if ((object)classMeta != null && classMeta.Namespace != "") {
                         return (CString)string.Concat(classMeta.Namespace, ".", GetType().Name);
                     }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
 	/// Adds no fields of its own; it exists so this typed evaluator has its own type identity and
 	/// hash.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)0, "ActionTree")]
-	[global::GuidAttribute("523bf3bb-6912-f56e-cef6-5015d3310272")]
-	[global::HashAttribute(390612535)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)0, "ActionTree")]
+	[GuidAttribute("523bf3bb-6912-f56e-cef6-5015d3310272")]
+	[HashAttribute(390612535)]
 	public class SignFunction__ActionTreeOutputEvaluatorTyped_SignFunction : ActionTreeOutputEvaluator {
 	}
 }

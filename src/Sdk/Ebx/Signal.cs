@@ -2,16 +2,16 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Value-type record of 8 bytes: a float at 0 and a bool at 4, padded out to 4-byte alignment.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)8, "AnimationCore")]
-    [global::GuidAttribute("0aec5dd5-4a6e-eab1-3c4c-f5903f186c01")]
-    [global::TypeInfoGuidAttribute("eab14a6e-4c3c-90f5-3f18-6c013cc0e327")]
-    [global::HashAttribute(-1863909136)]
+    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)8, "AnimationCore")]
+    [GuidAttribute("0aec5dd5-4a6e-eab1-3c4c-f5903f186c01")]
+    [TypeInfoGuidAttribute("eab14a6e-4c3c-90f5-3f18-6c013cc0e327")]
+    [HashAttribute(-1863909136)]
     public class Signal {
         protected float _Value;
         protected bool _Enabled;
-        [global::HashAttribute(883009459)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 0u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(883009459)]
+        [EbxFieldMetaAttribute((ushort)16691, 0u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public float Value {
             get {
                 return _Value;
@@ -20,9 +20,9 @@ namespace Sdk.Ebx {
                 _Value = value;
             }
         }
-        [global::HashAttribute(-1377775483)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 4u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1377775483)]
+        [EbxFieldMetaAttribute((ushort)16547, 4u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public bool Enabled {
             get {
                 return _Enabled;

@@ -3,13 +3,13 @@ namespace Sdk.Ebx {
     /// Blends an array by a signal. Three references come first, at offsets 56, 64 and 72, then
     /// floats from 80 and two bools at 104 and 105.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "AnimationStateflow")]
-    [global::GuidAttribute("5e166389-6882-ce71-01cd-cc2fb49be744")]
-    [global::HashAttribute(406259253)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "AnimationStateflow")]
+    [GuidAttribute("5e166389-6882-ce71-01cd-cc2fb49be744")]
+    [HashAttribute(406259253)]
     public class SignalBlendArrayControllerAsset : ControllerAsset {
-        protected Sdk.PointerRef _MasterControllerRef;
-        protected Sdk.PointerRef _BlendSignalRef;
-        protected Sdk.PointerRef _BlendArrayRef;
+        protected PointerRef _MasterControllerRef;
+        protected PointerRef _BlendSignalRef;
+        protected PointerRef _BlendArrayRef;
         protected float _PositiveSignalDamping;
         protected float _NegativeSignalDamping;
         protected float _MinValue;
@@ -22,10 +22,10 @@ namespace Sdk.Ebx {
         /// The type argument names the expected target type, here ControllerAsset. The reference
         /// itself is not checked against it here.
         /// </summary>
-        [global::HashAttribute(-1151037139)]
-        [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(ControllerAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef MasterControllerRef { get {
+        [HashAttribute(-1151037139)]
+        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(ControllerAsset), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef MasterControllerRef { get {
             return _MasterControllerRef;
         }
         set {
@@ -33,10 +33,10 @@ namespace Sdk.Ebx {
         }
         }
         
-        [global::HashAttribute(-1140033457)]
-        [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public Sdk.PointerRef BlendSignalRef { get {
+        [HashAttribute(-1140033457)]
+        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef BlendSignalRef { get {
             return _BlendSignalRef;
         }
         set {
@@ -44,10 +44,10 @@ namespace Sdk.Ebx {
         }
         }
         
-        [global::HashAttribute(-1863210105)]
-        [global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(BlendArrayAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
-        public Sdk.PointerRef BlendArrayRef { get {
+        [HashAttribute(-1863210105)]
+        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(BlendArrayAsset), false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef BlendArrayRef { get {
             return _BlendArrayRef;
         }
         set {
@@ -59,9 +59,9 @@ namespace Sdk.Ebx {
         /// The two damping values are kept apart so rising and falling signals can differ. Nothing
         /// here enforces a range.
         /// </summary>
-        [global::HashAttribute(-1219749707)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 80u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1219749707)]
+        [EbxFieldMetaAttribute((ushort)16691, 80u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float PositiveSignalDamping { get {
             return _PositiveSignalDamping;
         }
@@ -70,9 +70,9 @@ namespace Sdk.Ebx {
         }
         }
         
-        [global::HashAttribute(1455383642)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 84u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1455383642)]
+        [EbxFieldMetaAttribute((ushort)16691, 84u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public float NegativeSignalDamping { get {
             return _NegativeSignalDamping;
         }
@@ -85,9 +85,9 @@ namespace Sdk.Ebx {
         /// MinValue, MaxValue and DefaultValue are stored as given. Min above Max or Default
         /// outside them is not rejected here.
         /// </summary>
-        [global::HashAttribute(-566907732)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 88u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-566907732)]
+        [EbxFieldMetaAttribute((ushort)16691, 88u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float MinValue { get {
             return _MinValue;
         }
@@ -96,9 +96,9 @@ namespace Sdk.Ebx {
         }
         }
         
-        [global::HashAttribute(-327206549)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 92u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-327206549)]
+        [EbxFieldMetaAttribute((ushort)16691, 92u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public float MaxValue { get {
             return _MaxValue;
         }
@@ -107,9 +107,9 @@ namespace Sdk.Ebx {
         }
         }
         
-        [global::HashAttribute(-1191034173)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 96u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1191034173)]
+        [EbxFieldMetaAttribute((ushort)16691, 96u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public float DefaultValue { get {
             return _DefaultValue;
         }
@@ -118,9 +118,9 @@ namespace Sdk.Ebx {
         }
         }
         
-        [global::HashAttribute(542933004)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 100u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(542933004)]
+        [EbxFieldMetaAttribute((ushort)16691, 100u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public float MasterLength { get {
             return _MasterLength;
         }
@@ -132,9 +132,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Field indexes run 2 to 12 in offset order here, unlike in some other classes.
         /// </summary>
-        [global::HashAttribute(-374652657)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 104u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-374652657)]
+        [EbxFieldMetaAttribute((ushort)16547, 104u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public bool Mirrored { get {
             return _Mirrored;
         }
@@ -143,9 +143,9 @@ namespace Sdk.Ebx {
         }
         }
         
-        [global::HashAttribute(1822087264)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 105u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(1822087264)]
+        [EbxFieldMetaAttribute((ushort)16547, 105u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public bool FreezeInputsOnBlendOut { get {
             return _FreezeInputsOnBlendOut;
         }

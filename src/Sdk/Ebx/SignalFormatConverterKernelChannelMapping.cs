@@ -2,16 +2,16 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Eight-byte channel route: float gain at 0, then one-byte source and target at 4 and 5.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "AudioCore")]
-    [global::GuidAttribute("4b9dd4e9-3174-ba35-abc6-3bf508168aaf")]
-    [global::HashAttribute(-1278337171)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "AudioCore")]
+    [GuidAttribute("4b9dd4e9-3174-ba35-abc6-3bf508168aaf")]
+    [HashAttribute(-1278337171)]
     public class SignalFormatConverterKernelChannelMapping {
         protected float _Gain;
         protected byte _SourceIndex;
         protected byte _TargetIndex;
-        [global::HashAttribute(-1856664340)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 0u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1856664340)]
+        [EbxFieldMetaAttribute((ushort)16691, 0u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public float Gain { get {
             return _Gain;
         }
@@ -23,9 +23,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Byte fields limit channel indexes to 0 to 255.
         /// </summary>
-        [global::HashAttribute(423464880)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 4u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(423464880)]
+        [EbxFieldMetaAttribute((ushort)16579, 4u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public byte SourceIndex { get {
             return _SourceIndex;
         }
@@ -34,9 +34,9 @@ namespace Sdk.Ebx {
         }
         }
         
-        [global::HashAttribute(-1204358178)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 5u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1204358178)]
+        [EbxFieldMetaAttribute((ushort)16579, 5u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public byte TargetIndex { get {
             return _TargetIndex;
         }

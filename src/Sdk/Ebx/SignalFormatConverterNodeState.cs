@@ -3,16 +3,16 @@ namespace Sdk.Ebx {
     /// Kernel handle, channel routes and signal format. Fields sit at offsets 0, 8 and 16, while
     /// indexes put the format before the routes.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "AudioCore")]
-    [global::GuidAttribute("0191a0f3-90f1-e2bf-5ee3-9e24596fd3c9")]
-    [global::HashAttribute(-412308673)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "AudioCore")]
+    [GuidAttribute("0191a0f3-90f1-e2bf-5ee3-9e24596fd3c9")]
+    [HashAttribute(-412308673)]
     public class SignalFormatConverterNodeState {
         protected ulong _SignalFormatConverterKernel;
         protected AudioSignalFormat _SignalFormat;
         protected global::System.Collections.Generic.List<SignalFormatConverterKernelChannelMapping> _ChannelMappings = new global::System.Collections.Generic.List<SignalFormatConverterKernelChannelMapping>();
-        [global::HashAttribute(1017551780)]
-        [global::EbxFieldMetaAttribute((ushort)16675, 0u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1017551780)]
+        [EbxFieldMetaAttribute((ushort)16675, 0u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public ulong SignalFormatConverterKernel { get {
             return _SignalFormatConverterKernel;
         }
@@ -21,9 +21,9 @@ namespace Sdk.Ebx {
         }
         }
         
-        [global::HashAttribute(-1545121916)]
-        [global::EbxFieldMetaAttribute((ushort)68, 8u, typeof(SignalFormatConverterKernelChannelMapping), true, (ushort)16418)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1545121916)]
+        [EbxFieldMetaAttribute((ushort)68, 8u, typeof(SignalFormatConverterKernelChannelMapping), true, (ushort)16418)]
+        [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<SignalFormatConverterKernelChannelMapping> ChannelMappings { get {
             return _ChannelMappings;
         }
@@ -32,9 +32,9 @@ namespace Sdk.Ebx {
         }
         }
         
-        [global::HashAttribute(644500752)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 16u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(644500752)]
+        [EbxFieldMetaAttribute((ushort)16517, 16u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public AudioSignalFormat SignalFormat { get {
             return _SignalFormat;
         }

@@ -2,18 +2,18 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Asset that declares signal names and their property definitions as two separate arrays.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ViewPresenterShared")]
-    [global::GuidAttribute("8711511e-42b5-cbb5-c357-ca610f53fcf1")]
-    [global::HashAttribute(1560361127)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ViewPresenterShared")]
+    [GuidAttribute("8711511e-42b5-cbb5-c357-ca610f53fcf1")]
+    [HashAttribute(1560361127)]
     public class SignalInterface : Asset {
         protected global::System.Collections.Generic.List<CString> _SignalNames = new global::System.Collections.Generic.List<CString>();
         protected global::System.Collections.Generic.List<ViewPropertyDefinition> _SignalProperties = new global::System.Collections.Generic.List<ViewPropertyDefinition>();
         /// <summary>
         /// Array of strings, with element type code 115 and no element class.
         /// </summary>
-        [global::HashAttribute(1389036504)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32u, (global::System.Type)null, true, (ushort)115)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1389036504)]
+        [EbxFieldMetaAttribute((ushort)68, 32u, (global::System.Type)null, true, (ushort)115)]
+        [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<CString> SignalNames { get {
             return _SignalNames;
         }
@@ -25,9 +25,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Array of ViewPropertyDefinition entries; the setter accepts null.
         /// </summary>
-        [global::HashAttribute(-587475547)]
-        [global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(ViewPropertyDefinition), true, (ushort)34)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-587475547)]
+        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(ViewPropertyDefinition), true, (ushort)34)]
+        [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<ViewPropertyDefinition> SignalProperties { get {
             return _SignalProperties;
         }

@@ -2,20 +2,20 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Binds a receiver to a view slot and a signal interface by reference.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ViewPresenterShared")]
-    [global::GuidAttribute("d91d63f7-de50-a653-76f7-fd4a83b429cb")]
-    [global::HashAttribute(-1897432811)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "ViewPresenterShared")]
+    [GuidAttribute("d91d63f7-de50-a653-76f7-fd4a83b429cb")]
+    [HashAttribute(-1897432811)]
     public class SignalReceiverEntityData : ViewInterfaceEntityData {
-        protected Sdk.PointerRef _Slot;
-        protected Sdk.PointerRef _Interface;
+        protected PointerRef _Slot;
+        protected PointerRef _Interface;
         /// <summary>
         /// Offsets 32 and 40 follow the base data. The type argument names the expected target
         /// asset.
         /// </summary>
-        [global::HashAttribute(1203776178)]
-        [global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(ViewSlotAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef Slot { get {
+        [HashAttribute(1203776178)]
+        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(ViewSlotAsset), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef Slot { get {
             return _Slot;
         }
         set {
@@ -23,10 +23,10 @@ namespace Sdk.Ebx {
         }
         }
         
-        [global::HashAttribute(-1668141806)]
-        [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(SignalInterface), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef Interface { get {
+        [HashAttribute(-1668141806)]
+        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(SignalInterface), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef Interface { get {
             return _Interface;
         }
         set {

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Entity type with no fields of its own.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "ViewPresenter")]
-    [global::GuidAttribute("072198de-ceaf-4c47-6567-0779a5e4dc8f")]
-    [global::HashAttribute(-2088273168)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "ViewPresenter")]
+    [GuidAttribute("072198de-ceaf-4c47-6567-0779a5e4dc8f")]
+    [HashAttribute(-2088273168)]
     public class SignalSenderEntity : ViewInterfaceEntity {
     }
 }

@@ -2,16 +2,16 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Eight-byte ability entry: int id, then two flag bytes at 4 and 5.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("1292381b-4d94-7104-43a9-6308d4c4bff3")]
-    [global::HashAttribute(-442431192)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "TormetroBroadcastingShared")]
+    [GuidAttribute("1292381b-4d94-7104-43a9-6308d4c4bff3")]
+    [HashAttribute(-442431192)]
     public class SignatureAbility {
         protected int _Id;
         protected bool _IsActivated;
         protected bool _IsIcon;
-        [global::HashAttribute(1663446398)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 0u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1663446398)]
+        [EbxFieldMetaAttribute((ushort)16627, 0u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public int Id { get {
             return _Id;
         }
@@ -23,9 +23,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// IsActivated is stored before IsIcon but listed after it.
         /// </summary>
-        [global::HashAttribute(-160850305)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 4u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-160850305)]
+        [EbxFieldMetaAttribute((ushort)16547, 4u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public bool IsActivated { get {
             return _IsActivated;
         }
@@ -34,9 +34,9 @@ namespace Sdk.Ebx {
         }
         }
         
-        [global::HashAttribute(632745501)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 5u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(632745501)]
+        [EbxFieldMetaAttribute((ushort)16547, 5u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public bool IsIcon { get {
             return _IsIcon;
         }

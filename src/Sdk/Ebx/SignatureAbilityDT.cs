@@ -2,15 +2,15 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Same id and IsIcon layout as SignatureAbility, without IsActivated.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("ee1070df-91c0-eca0-168d-4e7388518f9f")]
-    [global::HashAttribute(71670341)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "TormetroBroadcastingShared")]
+    [GuidAttribute("ee1070df-91c0-eca0-168d-4e7388518f9f")]
+    [HashAttribute(71670341)]
     public class SignatureAbilityDT {
         protected int _Id;
         protected bool _IsIcon;
-        [global::HashAttribute(1663446398)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 0u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1663446398)]
+        [EbxFieldMetaAttribute((ushort)16627, 0u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public int Id { get {
             return _Id;
         }
@@ -19,9 +19,9 @@ namespace Sdk.Ebx {
         }
         }
         
-        [global::HashAttribute(632745501)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 4u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(632745501)]
+        [EbxFieldMetaAttribute((ushort)16547, 4u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public bool IsIcon { get {
             return _IsIcon;
         }

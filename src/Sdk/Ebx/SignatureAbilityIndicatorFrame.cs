@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
 	/// Class metadata carries the module name, and GetId can put it ahead of the class name when
 	/// module display is on.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "TormetroIndicatorSystemShared")]
-	[global::GuidAttribute("71dee1bc-bb4d-5a09-0b37-6ec68b055000")]
-	[global::HashAttribute(843682232)]
+	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)96, "TormetroIndicatorSystemShared")]
+	[GuidAttribute("71dee1bc-bb4d-5a09-0b37-6ec68b055000")]
+	[HashAttribute(843682232)]
 	public class SignatureAbilityIndicatorFrame : DataContainer {
 		/// <summary>
 		/// Set through the __Id setter; while it equals the empty string, GetId works out a name
@@ -33,19 +33,19 @@ namespace Sdk.Ebx {
 		/// Transient and indexed -2, so this identifier sits outside the record's own field list
 		/// and only labels it for display.
 		/// </summary>
-		[global::IsTransientAttribute]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(-2)]
+		[IsTransientAttribute]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(-2)]
 		public CString __Id { get { return GetId(); } set { __id = value; } }
 		/// <summary>
 		/// FieldIndexAttribute sets the display order, not the declaration order; this field comes
 		/// after PlayerId (6) at index 7.
 		/// </summary>
-		[global::HashAttribute(265554983)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 24u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(265554983)]
+		[EbxFieldMetaAttribute((ushort)16627, 24u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public int PlayerGameId {
 			get {
 				return _PlayerGameId;
@@ -54,9 +54,9 @@ namespace Sdk.Ebx {
 				_PlayerGameId = value;
 			}
 		}
-		[global::HashAttribute(-861311822)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 28u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-861311822)]
+		[EbxFieldMetaAttribute((ushort)16627, 28u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public int SignatureAbilityId {
 			get {
 				return _SignatureAbilityId;
@@ -65,9 +65,9 @@ namespace Sdk.Ebx {
 				_SignatureAbilityId = value;
 			}
 		}
-		[global::HashAttribute(-737969554)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 32u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-737969554)]
+		[EbxFieldMetaAttribute((ushort)16418, 32u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public LinearTransform IndicatorTransform {
 			get {
 				return _IndicatorTransform;
@@ -76,9 +76,9 @@ namespace Sdk.Ebx {
 				_IndicatorTransform = value;
 			}
 		}
-		[global::HashAttribute(1646638844)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 96u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(1646638844)]
+		[EbxFieldMetaAttribute((ushort)16627, 96u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public int PlayerId {
 			get {
 				return _PlayerId;
@@ -87,9 +87,9 @@ namespace Sdk.Ebx {
 				_PlayerId = value;
 			}
 		}
-		[global::HashAttribute(-889011029)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 100u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-889011029)]
+		[EbxFieldMetaAttribute((ushort)16627, 100u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public int PlayerTeamSide {
 			get {
 				return _PlayerTeamSide;
@@ -102,9 +102,9 @@ namespace Sdk.Ebx {
 		/// The four bools take single bytes at offsets 104 to 107, packed directly after
 		/// PlayerTeamSide at offset 100.
 		/// </summary>
-		[global::HashAttribute(-2065406521)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 104u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-2065406521)]
+		[EbxFieldMetaAttribute((ushort)16547, 104u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public bool IsStarActive {
 			get {
 				return _IsStarActive;
@@ -113,9 +113,9 @@ namespace Sdk.Ebx {
 				_IsStarActive = value;
 			}
 		}
-		[global::HashAttribute(1208127598)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 105u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1208127598)]
+		[EbxFieldMetaAttribute((ushort)16547, 105u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public bool IsCommsMessageActive {
 			get {
 				return _IsCommsMessageActive;
@@ -124,9 +124,9 @@ namespace Sdk.Ebx {
 				_IsCommsMessageActive = value;
 			}
 		}
-		[global::HashAttribute(632745501)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 106u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(632745501)]
+		[EbxFieldMetaAttribute((ushort)16547, 106u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public bool IsIcon {
 			get {
 				return _IsIcon;
@@ -135,9 +135,9 @@ namespace Sdk.Ebx {
 				_IsIcon = value;
 			}
 		}
-		[global::HashAttribute(1964655667)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 107u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(1964655667)]
+		[EbxFieldMetaAttribute((ushort)16547, 107u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public bool IsUserControlled {
 			get {
 				return _IsUserControlled;
@@ -154,8 +154,8 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected virtual CString GetId() {
 			if (__id == "") {
-				if (global::GlobalAttributes.DisplayModuleInClassId) {
-					global::EbxClassMetaAttribute ebxclass = GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+				if (GlobalAttributes.DisplayModuleInClassId) {
+					EbxClassMetaAttribute ebxclass = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					// Leaving out an empty namespace keeps a bare leading dot out of the
 					// identifier.
 					if (ebxclass != null && ebxclass.Namespace != "") {

@@ -2,18 +2,18 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Declares its own fields from offset 32, so the base EntityData layout comes before them.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroGameplayToolsShared")]
-	[global::GuidAttribute("270fc788-6fde-c746-51c2-3f95612ba8f0")]
-	[global::HashAttribute(1846156042)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TormetroGameplayToolsShared")]
+	[GuidAttribute("270fc788-6fde-c746-51c2-3f95612ba8f0")]
+	[HashAttribute(1846156042)]
 	public class SilenceAssertsEntityData : EntityData {
 		protected bool _SilenceAsserts;
 		protected bool _EnableLogging;
 		/// <summary>
 		/// Offsets 32 and 33 hold one byte each, next to EnableLogging.
 		/// </summary>
-		[global::HashAttribute(-1183733221)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 32u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1183733221)]
+		[EbxFieldMetaAttribute((ushort)16547, 32u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public bool SilenceAsserts {
 			get {
 				return _SilenceAsserts;
@@ -22,9 +22,9 @@ namespace Sdk.Ebx {
 				_SilenceAsserts = value;
 			}
 		}
-		[global::HashAttribute(707401091)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 33u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(707401091)]
+		[EbxFieldMetaAttribute((ushort)16547, 33u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public bool EnableLogging {
 			get {
 				return _EnableLogging;

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Only gives a queued dispatcher its own type, adding nothing to the base layout.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "TormetroUpdateLoopShared")]
-	[global::GuidAttribute("81b82b39-1024-b53c-7195-45f78f43388c")]
-	[global::HashAttribute(-141477810)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "TormetroUpdateLoopShared")]
+	[GuidAttribute("81b82b39-1024-b53c-7195-45f78f43388c")]
+	[HashAttribute(-141477810)]
 	public class SimPauseControllerDispatcherData : QueuedDispatcherData {
 	}
 }

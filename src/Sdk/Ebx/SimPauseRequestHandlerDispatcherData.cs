@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Only gives an immediate dispatcher its own type, adding nothing to the base layout.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TormetroUpdateLoopShared")]
-	[global::GuidAttribute("dc32fb59-75a6-2042-d1e2-271d061e2e41")]
-	[global::HashAttribute(1760453489)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "TormetroUpdateLoopShared")]
+	[GuidAttribute("dc32fb59-75a6-2042-d1e2-271d061e2e41")]
+	[HashAttribute(1760453489)]
 	public class SimPauseRequestHandlerDispatcherData : ImmediateDispatcherData {
 	}
 }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
 	/// A value record with no base class. Equality and hashing cover all six fields, so two copies
 	/// with equal values count as the same.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)16, "HairBase")]
-	[global::GuidAttribute("79e1d213-bb09-21cf-244f-be3a7af818bd")]
-	[global::HashAttribute(-1271777044)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)16, "HairBase")]
+	[GuidAttribute("79e1d213-bb09-21cf-244f-be3a7af818bd")]
+	[HashAttribute(-1271777044)]
 	public class SimValronoInfo {
 		protected float _SimStrandReduction;
 		protected float _MinCameraDistance;
@@ -16,9 +16,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// The three floats fill offsets 0, 4 and 8, and the bools follow at 12 to 14.
 		/// </summary>
-		[global::HashAttribute(-1742164153)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1742164153)]
+		[EbxFieldMetaAttribute((ushort)16691, 0u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public float SimStrandReduction {
 			get {
 				return _SimStrandReduction;
@@ -27,9 +27,9 @@ namespace Sdk.Ebx {
 				_SimStrandReduction = value;
 			}
 		}
-		[global::HashAttribute(-1858860073)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 4u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1858860073)]
+		[EbxFieldMetaAttribute((ushort)16691, 4u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public float MinCameraDistance {
 			get {
 				return _MinCameraDistance;
@@ -38,9 +38,9 @@ namespace Sdk.Ebx {
 				_MinCameraDistance = value;
 			}
 		}
-		[global::HashAttribute(1200160372)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 8u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1200160372)]
+		[EbxFieldMetaAttribute((ushort)16691, 8u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public float FadeDistance {
 			get {
 				return _FadeDistance;
@@ -49,9 +49,9 @@ namespace Sdk.Ebx {
 				_FadeDistance = value;
 			}
 		}
-		[global::HashAttribute(-1593777755)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 12u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-1593777755)]
+		[EbxFieldMetaAttribute((ushort)16547, 12u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public bool IsStrandVALRONO {
 			get {
 				return _IsStrandVALRONO;
@@ -60,9 +60,9 @@ namespace Sdk.Ebx {
 				_IsStrandVALRONO = value;
 			}
 		}
-		[global::HashAttribute(-763090104)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 13u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-763090104)]
+		[EbxFieldMetaAttribute((ushort)16547, 13u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public bool DisableGrid {
 			get {
 				return _DisableGrid;
@@ -71,9 +71,9 @@ namespace Sdk.Ebx {
 				_DisableGrid = value;
 			}
 		}
-		[global::HashAttribute(392069740)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 14u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(392069740)]
+		[EbxFieldMetaAttribute((ushort)16547, 14u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public bool SkinAll {
 			get {
 				return _SkinAll;

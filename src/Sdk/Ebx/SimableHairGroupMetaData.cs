@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// Hair group metadata that adds solver settings and end-point skinning on top of the base
     /// group fields.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x30, 16, 0xA0, "HairBase")]
-    [global::GuidAttribute("8a92ca4e-9646-f60a-abc8-03ea3922dee5")]
-    [global::TypeInfoGuidAttribute("f60a9646-c8ab-ea03-3922-dee55d0957d9")]
-    [global::HashAttribute(-621605935)]
+    [EbxClassMetaAttribute(0x30, 16, 0xA0, "HairBase")]
+    [GuidAttribute("8a92ca4e-9646-f60a-abc8-03ea3922dee5")]
+    [TypeInfoGuidAttribute("f60a9646-c8ab-ea03-3922-dee55d0957d9")]
+    [HashAttribute(-621605935)]
     public class SimableHairGroupMetaData : global::Sdk.Ebx.HairGroupMetaData
     {
         /// <summary>
@@ -20,9 +20,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal SkinEndPoints.
         /// </summary>
-        [global::HashAttribute(1007431720)]
-        [global::EbxFieldMetaAttribute(0x40A3, 0x28)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1007431720)]
+        [EbxFieldMetaAttribute(0x40A3, 0x28)]
+        [FieldIndexAttribute(5)]
         public bool SkinEndPoints
         {
             get
@@ -38,9 +38,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal SimParams.
         /// </summary>
-        [global::HashAttribute(155057713)]
-        [global::EbxFieldMetaAttribute(0x20, 0x30)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(155057713)]
+        [EbxFieldMetaAttribute(0x20, 0x30)]
+        [FieldIndexAttribute(4)]
         public global::Sdk.Ebx.StrandSimParams SimParams
         {
             get

@@ -1,15 +1,15 @@
 namespace Sdk.Ebx {
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "Appearance")]
-	[global::GuidAttribute("a5c8bf6e-3e80-e9eb-4a45-dc77abeb04f1")]
-	[global::HashAttribute(955452954)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "Appearance")]
+	[GuidAttribute("a5c8bf6e-3e80-e9eb-4a45-dc77abeb04f1")]
+	[HashAttribute(955452954)]
 	public class SimpleAppearanceRecipeItem : AppearanceRecipeItem {
 		/// <summary>
 		/// Kept as a string path or name at offset 72 rather than as a typed reference.
 		/// </summary>
 		protected CString _SimpleAsset;
-		[global::HashAttribute(-457229941)]
-		[global::EbxFieldMetaAttribute((ushort)115, 72u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-457229941)]
+		[EbxFieldMetaAttribute((ushort)115, 72u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public CString SimpleAsset {
 			get {
 				return _SimpleAsset;

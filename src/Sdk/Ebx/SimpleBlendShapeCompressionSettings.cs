@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Adds three fields after the base settings, starting at offset 24.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Render")]
-	[global::GuidAttribute("7b22664e-8698-1a08-0141-ffcb8a9c4f00")]
-	[global::HashAttribute(36745349)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Render")]
+	[GuidAttribute("7b22664e-8698-1a08-0141-ffcb8a9c4f00")]
+	[HashAttribute(36745349)]
 	public class SimpleBlendShapeCompressionSettings : BlendShapeCompressionSettings {
 		/// <summary>
 		/// Sits at offset 24, with the enum at 28 and the bool at 32.
@@ -12,9 +12,9 @@ namespace Sdk.Ebx {
 		protected float _ZeroEpsilon;
 		protected BlendShapeDecodeType _DecodeType;
 		protected bool _NormalizeDeltas;
-		[global::HashAttribute(1908318605)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 24u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1908318605)]
+		[EbxFieldMetaAttribute((ushort)16691, 24u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public float ZeroEpsilon {
 			get {
 				return _ZeroEpsilon;
@@ -23,9 +23,9 @@ namespace Sdk.Ebx {
 				_ZeroEpsilon = value;
 			}
 		}
-		[global::HashAttribute(-342244686)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 28u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-342244686)]
+		[EbxFieldMetaAttribute((ushort)16517, 28u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public BlendShapeDecodeType DecodeType {
 			get {
 				return _DecodeType;
@@ -34,9 +34,9 @@ namespace Sdk.Ebx {
 				_DecodeType = value;
 			}
 		}
-		[global::HashAttribute(585889279)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 32u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(585889279)]
+		[EbxFieldMetaAttribute((ushort)16547, 32u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public bool NormalizeDeltas {
 			get {
 				return _NormalizeDeltas;

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
 	/// A value record with no base class. Every field, including the two flag words, takes part in
 	/// equality and hashing.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)36, "RalreLinCommonShared")]
-	[global::GuidAttribute("72ba4a24-b9d5-32a1-aae4-9d35b65844f2")]
-	[global::HashAttribute(-1899725461)]
+	[EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)36, "RalreLinCommonShared")]
+	[GuidAttribute("72ba4a24-b9d5-32a1-aae4-9d35b65844f2")]
+	[HashAttribute(-1899725461)]
 	public class SimpleBlurComponentState {
 		protected float _BlurVisibility;
 		protected float _FadeInTime;
@@ -30,9 +30,9 @@ namespace Sdk.Ebx {
 		protected bool _Enable;
 		protected bool _VisibilityUsesDeviation;
 		protected bool _EnableScaleWithResolution;
-		[global::HashAttribute(2024264753)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 0u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(2024264753)]
+		[EbxFieldMetaAttribute((ushort)16691, 0u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public float BlurVisibility {
 			get {
 				return _BlurVisibility;
@@ -41,9 +41,9 @@ namespace Sdk.Ebx {
 				_BlurVisibility = value;
 			}
 		}
-		[global::HashAttribute(-2079530383)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 4u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-2079530383)]
+		[EbxFieldMetaAttribute((ushort)16691, 4u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public float FadeInTime {
 			get {
 				return _FadeInTime;
@@ -52,9 +52,9 @@ namespace Sdk.Ebx {
 				_FadeInTime = value;
 			}
 		}
-		[global::HashAttribute(45776620)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 8u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(45776620)]
+		[EbxFieldMetaAttribute((ushort)16691, 8u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public float MaxBlur {
 			get {
 				return _MaxBlur;
@@ -63,9 +63,9 @@ namespace Sdk.Ebx {
 				_MaxBlur = value;
 			}
 		}
-		[global::HashAttribute(-911191080)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 12u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-911191080)]
+		[EbxFieldMetaAttribute((ushort)16517, 12u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public BlurFilter BlurFilter {
 			get {
 				return _BlurFilter;
@@ -74,9 +74,9 @@ namespace Sdk.Ebx {
 				_BlurFilter = value;
 			}
 		}
-		[global::HashAttribute(-2098225415)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 16u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-2098225415)]
+		[EbxFieldMetaAttribute((ushort)16691, 16u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public float BlurBaseResolution {
 			get {
 				return _BlurBaseResolution;
@@ -85,9 +85,9 @@ namespace Sdk.Ebx {
 				_BlurBaseResolution = value;
 			}
 		}
-		[global::HashAttribute(579052361)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 20u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(579052361)]
+		[EbxFieldMetaAttribute((ushort)16691, 20u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public float FadeOutTime {
 			get {
 				return _FadeOutTime;
@@ -96,9 +96,9 @@ namespace Sdk.Ebx {
 				_FadeOutTime = value;
 			}
 		}
-		[global::HashAttribute(-299327218)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 24u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(-299327218)]
+		[EbxFieldMetaAttribute((ushort)16691, 24u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public float BlurFactor {
 			get {
 				return _BlurFactor;
@@ -111,9 +111,9 @@ namespace Sdk.Ebx {
 		/// Index 10 and 11 place the flag words after all named fields in display order, even
 		/// though they sit before the bools in layout.
 		/// </summary>
-		[global::HashAttribute(-479240043)]
-		[global::EbxFieldMetaAttribute((ushort)16611, 28u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(-479240043)]
+		[EbxFieldMetaAttribute((ushort)16611, 28u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public ushort FieldFlagOverride0 {
 			get {
 				return _FieldFlagOverride0;
@@ -122,9 +122,9 @@ namespace Sdk.Ebx {
 				_FieldFlagOverride0 = value;
 			}
 		}
-		[global::HashAttribute(20281195)]
-		[global::EbxFieldMetaAttribute((ushort)16611, 30u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(20281195)]
+		[EbxFieldMetaAttribute((ushort)16611, 30u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public ushort FieldFlagChanged0 {
 			get {
 				return _FieldFlagChanged0;
@@ -133,9 +133,9 @@ namespace Sdk.Ebx {
 				_FieldFlagChanged0 = value;
 			}
 		}
-		[global::HashAttribute(1801454726)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 32u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1801454726)]
+		[EbxFieldMetaAttribute((ushort)16547, 32u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public bool Enable {
 			get {
 				return _Enable;
@@ -144,9 +144,9 @@ namespace Sdk.Ebx {
 				_Enable = value;
 			}
 		}
-		[global::HashAttribute(-1865557569)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 33u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-1865557569)]
+		[EbxFieldMetaAttribute((ushort)16547, 33u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public bool VisibilityUsesDeviation {
 			get {
 				return _VisibilityUsesDeviation;
@@ -155,9 +155,9 @@ namespace Sdk.Ebx {
 				_VisibilityUsesDeviation = value;
 			}
 		}
-		[global::HashAttribute(-1490183339)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 34u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1490183339)]
+		[EbxFieldMetaAttribute((ushort)16547, 34u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public bool EnableScaleWithResolution {
 			get {
 				return _EnableScaleWithResolution;

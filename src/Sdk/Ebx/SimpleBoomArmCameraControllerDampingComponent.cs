@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// A type with no fields of its own.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Cameras")]
-	[global::GuidAttribute("c43a294c-bc09-c3a9-ebac-1a9618517318")]
-	[global::HashAttribute(-308972435)]
+	[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Cameras")]
+	[GuidAttribute("c43a294c-bc09-c3a9-ebac-1a9618517318")]
+	[HashAttribute(-308972435)]
 	public class SimpleBoomArmCameraControllerDampingComponent : BoomArmCameraControllerDampingComponent {
 	}
 }

@@ -2,17 +2,17 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Has one field of its own at offset 72, after the base component data.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "CamerasShared")]
-	[global::GuidAttribute("921a515b-1d1d-654c-9625-ea7fad2b4f82")]
-	[global::HashAttribute(-636602329)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "CamerasShared")]
+	[GuidAttribute("921a515b-1d1d-654c-9625-ea7fad2b4f82")]
+	[HashAttribute(-636602329)]
 	public class SimpleBoomArmCameraControllerDampingComponentData : BoomArmCameraControllerDampingComponentData {
 		/// <summary>
 		/// Starts with an instance so the damping factor never reads as null on a new record.
 		/// </summary>
 		protected DynamicCameraFloat _BoomLengthDampingFactor = new DynamicCameraFloat();
-		[global::HashAttribute(896014489)]
-		[global::EbxFieldMetaAttribute((ushort)34, 72u, (global::System.Type)null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(896014489)]
+		[EbxFieldMetaAttribute((ushort)34, 72u, (global::System.Type)null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public DynamicCameraFloat BoomLengthDampingFactor {
 			get {
 				return _BoomLengthDampingFactor;

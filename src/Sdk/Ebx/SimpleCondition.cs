@@ -21,14 +21,14 @@ namespace Sdk.Ebx
         /// </summary>
         [IsTransient, DisplayName("Id"), Category("Annotations"), FieldIndex(-2), EbxFieldMeta((ushort)8310, (uint)8, (Type)null, false, (ushort)0)]
         public CString __Id { get { return this.GetId(); } set { this.__id = value; } }
-        protected Sdk.PointerRef _ComparisonParameter = default(Sdk.PointerRef);
+        protected PointerRef _ComparisonParameter = default(PointerRef);
         /// <summary>
         /// The ComparisonParameter, ConditionComparator and ConditionValue fields use FieldIndex 0,
         /// 2 and 1, which is not declaration order. The offsets (24, 36, 32) come from the
         /// metadata, not from member order.
         /// </summary>
         [Hash(289064884), FieldIndex(0), EbxFieldMeta((ushort)49, (uint)24, typeof(ContextParameterReference), false, (ushort)0)]
-        public Sdk.PointerRef ComparisonParameter { get { return _ComparisonParameter; } set { _ComparisonParameter = (Sdk.PointerRef)value; } }
+        public PointerRef ComparisonParameter { get { return _ComparisonParameter; } set { _ComparisonParameter = (PointerRef)value; } }
         protected int _ConditionValue = default(int);
         [Hash(1183330024), FieldIndex(2), EbxFieldMeta((ushort)16627, (uint)32, (Type)null, false, (ushort)0)]
         public int ConditionValue { get { return _ConditionValue; } set { _ConditionValue = (int)value; } }

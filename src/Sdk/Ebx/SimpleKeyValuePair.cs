@@ -40,7 +40,7 @@ namespace Sdk.Ebx
 		[Hash(883009459)]
 		[EbxFieldMeta(419, 24, null, false, 0)]
 		[FieldIndex(2)]
-		public global::Sdk.Ebx.BoxedValueRef Value
+		public BoxedValueRef Value
 		{
 			get
 			{
@@ -119,7 +119,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Value is created up front, so it is not null until it is assigned.
 		/// </summary>
-		protected global::Sdk.Ebx.BoxedValueRef _Value = new global::Sdk.Ebx.BoxedValueRef();
+		protected BoxedValueRef _Value = new BoxedValueRef();
 		#endregion
 
 		#region -- KeyName

@@ -12,12 +12,12 @@ namespace Sdk.Ebx
     [Hash(1212468995)]
     public class SingleAnimatableProviderEntityData : AnimatableProviderBaseEntityData
     {
-        protected Sdk.PointerRef _Filter = default(Sdk.PointerRef);
+        protected PointerRef _Filter = default(PointerRef);
         /// <summary>
         /// Filter is an 8-byte pointer reference to AnimatableFilter at offset 64. Its index is 9,
         /// after the fields of the base type.
         /// </summary>
         [Hash(-1956402868), FieldIndex(9), EbxFieldMeta((ushort)49, (uint)64, typeof(AnimatableFilter), false, (ushort)0)]
-        public Sdk.PointerRef Filter { get { return _Filter; } set { _Filter = (Sdk.PointerRef)value; } }
+        public PointerRef Filter { get { return _Filter; } set { _Filter = (PointerRef)value; } }
     }
 }

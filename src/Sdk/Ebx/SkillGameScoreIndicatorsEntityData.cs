@@ -17,12 +17,12 @@ namespace Sdk.Ebx
         [Hash(-983993619)]
         [EbxFieldMeta(49, 32, typeof(PrefabBlueprint), false, 0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef Blueprint
+        public PointerRef Blueprint
         {
             get => _Blueprint;
             set => _Blueprint = value;
         }
 
-        protected Sdk.PointerRef _Blueprint;
+        protected PointerRef _Blueprint;
     }
 }

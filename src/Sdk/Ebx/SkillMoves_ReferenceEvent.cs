@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         /// skml is the only reference-like field here and has no initializer, so it stays null
         /// until set; it uses type flag 115 and an 8-byte slot at offset 40.
         /// </summary>
-        protected global::Sdk.Ebx.CString _skml;
+        protected CString _skml;
         protected long _sess;
         protected int _gmod;
         protected int _side;
@@ -22,7 +22,7 @@ namespace Sdk.Ebx
         [Hash(15130095)]
         [EbxFieldMeta(115, 40, null, false, 0)]
         [FieldIndex(6)]
-        public global::Sdk.Ebx.CString skml
+        public CString skml
         {
             get
             {

@@ -5,17 +5,17 @@ namespace Sdk.Ebx {
   /// order. Keep that ordering when adding a member, so the declaration order matches the offsets
   /// the metadata lists.
   /// </summary>
-  [global::EbxClassMeta((ushort)48, (byte)16, (ushort)224, "WorldSim")]
-  [global::Guid("76ae2e89-e6ba-eeee-0664-ccf15fb6acbc")]
-  [global::TypeInfoGuid("eeeee6ba-6406-f1cc-5fb6-acbcdbf01f14")]
-  [global::Hash(-861499313)]
+  [EbxClassMeta((ushort)48, (byte)16, (ushort)224, "WorldSim")]
+  [Guid("76ae2e89-e6ba-eeee-0664-ccf15fb6acbc")]
+  [TypeInfoGuid("eeeee6ba-6406-f1cc-5fb6-acbcdbf01f14")]
+  [Hash(-861499313)]
   public class SkyCelestialMultiComponentData : VisualEnvironmentComponentData {
     /// <summary>
     /// Scalar backing fields are listed here. The struct-like ones (_Tint, _QuadCount, the UV
     /// vectors, the quality switches) are at the bottom of the class with initialisers, so a fresh
     /// record never holds null for them.
     /// </summary>
-    protected global::Sdk.PointerRef _Texture;
+    protected PointerRef _Texture;
     protected float _NadirStop;
     protected float _ScaleMultiplier;
     protected uint _DrawOrder;
@@ -34,9 +34,9 @@ namespace Sdk.Ebx {
     /// 1582640918 in each). Renaming one without changing its Hash leaves the two classes
     /// disagreeing for the same name.
     /// </summary>
-    [global::Hash(1582640918)]
-    [global::EbxFieldMeta((ushort)32, 128u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(18)]
+    [Hash(1582640918)]
+    [EbxFieldMeta((ushort)32, 128u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(18)]
     public global::Sdk.Ebx.Vec3 Tint {
       get {
         return _Tint;
@@ -50,10 +50,10 @@ namespace Sdk.Ebx {
     /// restrict what the reference points at. The setter itself stores any PointerRef without
     /// checking it.
     /// </summary>
-    [global::Hash(-1942493112)]
-    [global::EbxFieldMeta((ushort)49, 144u, typeof(TextureBaseAsset), false, (ushort)0)]
-    [global::FieldIndex(14)]
-    public global::Sdk.PointerRef Texture {
+    [Hash(-1942493112)]
+    [EbxFieldMeta((ushort)49, 144u, typeof(TextureBaseAsset), false, (ushort)0)]
+    [FieldIndex(14)]
+    public PointerRef Texture {
       get {
         return _Texture;
       }
@@ -61,9 +61,9 @@ namespace Sdk.Ebx {
         _Texture = value;
       }
     }
-    [global::Hash(511001070)]
-    [global::EbxFieldMeta((ushort)32, 152u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(13)]
+    [Hash(511001070)]
+    [EbxFieldMeta((ushort)32, 152u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(13)]
     public global::Sdk.Ebx.QualityScalableInt QuadCount {
       get {
         return _QuadCount;
@@ -72,9 +72,9 @@ namespace Sdk.Ebx {
         _QuadCount = value;
       }
     }
-    [global::Hash(1106195390)]
-    [global::EbxFieldMeta((ushort)32, 168u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(17)]
+    [Hash(1106195390)]
+    [EbxFieldMeta((ushort)32, 168u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(17)]
     public global::Sdk.Ebx.Vec2 UVGrid {
       get {
         return _UVGrid;
@@ -83,9 +83,9 @@ namespace Sdk.Ebx {
         _UVGrid = value;
       }
     }
-    [global::Hash(-1046591829)]
-    [global::EbxFieldMeta((ushort)32, 176u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(16)]
+    [Hash(-1046591829)]
+    [EbxFieldMeta((ushort)32, 176u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(16)]
     public global::Sdk.Ebx.Vec2 UVEnd {
       get {
         return _UVEnd;
@@ -94,9 +94,9 @@ namespace Sdk.Ebx {
         _UVEnd = value;
       }
     }
-    [global::Hash(-808809488)]
-    [global::EbxFieldMeta((ushort)32, 184u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(15)]
+    [Hash(-808809488)]
+    [EbxFieldMeta((ushort)32, 184u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(15)]
     public global::Sdk.Ebx.Vec2 UVStart {
       get {
         return _UVStart;
@@ -109,9 +109,9 @@ namespace Sdk.Ebx {
     /// NadirStop and ZenithStop are plain floats with no range or ordering enforced here. Any
     /// pairing rule between them has to be kept by whoever fills the record.
     /// </summary>
-    [global::Hash(-1181260005)]
-    [global::EbxFieldMeta((ushort)16691, 192u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(25)]
+    [Hash(-1181260005)]
+    [EbxFieldMeta((ushort)16691, 192u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(25)]
     public float NadirStop {
       get {
         return _NadirStop;
@@ -120,9 +120,9 @@ namespace Sdk.Ebx {
         _NadirStop = value;
       }
     }
-    [global::Hash(-824863127)]
-    [global::EbxFieldMeta((ushort)16691, 196u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(23)]
+    [Hash(-824863127)]
+    [EbxFieldMeta((ushort)16691, 196u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(23)]
     public float ScaleMultiplier {
       get {
         return _ScaleMultiplier;
@@ -131,9 +131,9 @@ namespace Sdk.Ebx {
         _ScaleMultiplier = value;
       }
     }
-    [global::Hash(-648162128)]
-    [global::EbxFieldMeta((ushort)16643, 200u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(9)]
+    [Hash(-648162128)]
+    [EbxFieldMeta((ushort)16643, 200u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(9)]
     public uint DrawOrder {
       get {
         return _DrawOrder;
@@ -142,9 +142,9 @@ namespace Sdk.Ebx {
         _DrawOrder = value;
       }
     }
-    [global::Hash(-1649102537)]
-    [global::EbxFieldMeta((ushort)16691, 204u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(24)]
+    [Hash(-1649102537)]
+    [EbxFieldMeta((ushort)16691, 204u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(24)]
     public float ZenithStop {
       get {
         return _ZenithStop;
@@ -153,9 +153,9 @@ namespace Sdk.Ebx {
         _ZenithStop = value;
       }
     }
-    [global::Hash(-448514905)]
-    [global::EbxFieldMeta((ushort)16691, 208u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(19)]
+    [Hash(-448514905)]
+    [EbxFieldMeta((ushort)16691, 208u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(19)]
     public float SkyEnvmapTintScale {
       get {
         return _SkyEnvmapTintScale;
@@ -169,9 +169,9 @@ namespace Sdk.Ebx {
     /// stores its FieldFlagOverride0 as a ushort with code 16611. Do not copy values between the
     /// two classes without checking the width.
     /// </summary>
-    [global::Hash(-479240043)]
-    [global::EbxFieldMeta((ushort)16643, 212u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(26)]
+    [Hash(-479240043)]
+    [EbxFieldMeta((ushort)16643, 212u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(26)]
     public uint FieldFlagOverride0 {
       get {
         return _FieldFlagOverride0;
@@ -184,9 +184,9 @@ namespace Sdk.Ebx {
     /// The seed is signed, type code 16627, unlike the unsigned counters. Negative values are
     /// stored unchanged.
     /// </summary>
-    [global::Hash(1883485964)]
-    [global::EbxFieldMeta((ushort)16627, 216u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(20)]
+    [Hash(1883485964)]
+    [EbxFieldMeta((ushort)16627, 216u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(20)]
     public int RandomSeed {
       get {
         return _RandomSeed;
@@ -200,9 +200,9 @@ namespace Sdk.Ebx {
     /// MaxScale or either from being zero or negative. ScaleMultiplier is stored separately and is
     /// not folded into these values.
     /// </summary>
-    [global::Hash(70565362)]
-    [global::EbxFieldMeta((ushort)16691, 220u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(22)]
+    [Hash(70565362)]
+    [EbxFieldMeta((ushort)16691, 220u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(22)]
     public float MaxScale {
       get {
         return _MaxScale;
@@ -215,9 +215,9 @@ namespace Sdk.Ebx {
     /// MinScale sits at offset 224 and MaxScale at 220, so offset order is reversed relative to the
     /// names. FieldIndex is 21 for MinScale and 22 for MaxScale.
     /// </summary>
-    [global::Hash(-1660676207)]
-    [global::EbxFieldMeta((ushort)16691, 224u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(21)]
+    [Hash(-1660676207)]
+    [EbxFieldMeta((ushort)16691, 224u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(21)]
     public float MinScale {
       get {
         return _MinScale;
@@ -226,9 +226,9 @@ namespace Sdk.Ebx {
         _MinScale = value;
       }
     }
-    [global::Hash(-1222267342)]
-    [global::EbxFieldMeta((ushort)32, 228u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(8)]
+    [Hash(-1222267342)]
+    [EbxFieldMeta((ushort)32, 228u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(8)]
     public global::Sdk.Ebx.QualityScalableBool EnabledOnQualityLevels {
       get {
         return _EnabledOnQualityLevels;
@@ -237,9 +237,9 @@ namespace Sdk.Ebx {
         _EnabledOnQualityLevels = value;
       }
     }
-    [global::Hash(1219125467)]
-    [global::EbxFieldMeta((ushort)32, 232u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(10)]
+    [Hash(1219125467)]
+    [EbxFieldMeta((ushort)32, 232u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(10)]
     public global::Sdk.Ebx.QualityScalableBool PlanarReflection {
       get {
         return _PlanarReflection;
@@ -252,9 +252,9 @@ namespace Sdk.Ebx {
     /// The three bools pack into consecutive single-byte offsets (236, 237, 238) with type code
     /// 16547. Enable is separate from EnabledOnQualityLevels, and the two are stored independently.
     /// </summary>
-    [global::Hash(1801454726)]
-    [global::EbxFieldMeta((ushort)16547, 236u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(7)]
+    [Hash(1801454726)]
+    [EbxFieldMeta((ushort)16547, 236u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(7)]
     public bool Enable {
       get {
         return _Enable;
@@ -263,9 +263,9 @@ namespace Sdk.Ebx {
         _Enable = value;
       }
     }
-    [global::Hash(-115999958)]
-    [global::EbxFieldMeta((ushort)16547, 237u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(12)]
+    [Hash(-115999958)]
+    [EbxFieldMeta((ushort)16547, 237u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(12)]
     public bool WriteAlpha {
       get {
         return _WriteAlpha;
@@ -274,9 +274,9 @@ namespace Sdk.Ebx {
         _WriteAlpha = value;
       }
     }
-    [global::Hash(-1547405425)]
-    [global::EbxFieldMeta((ushort)16547, 238u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(11)]
+    [Hash(-1547405425)]
+    [EbxFieldMeta((ushort)16547, 238u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(11)]
     public bool RenderInSkyEnvMap {
       get {
         return _RenderInSkyEnvMap;

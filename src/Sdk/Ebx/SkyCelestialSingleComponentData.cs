@@ -4,16 +4,16 @@ namespace Sdk.Ebx {
   /// There is no QuadCount, UVGrid, seed or scale range. Placement comes from Latitude, Longitude,
   /// Rotation and a two-component Scale.
   /// </summary>
-  [global::EbxClassMeta((ushort)48, (byte)16, (ushort)192, "WorldSim")]
-  [global::Guid("df25739e-27b7-6c66-3cbc-43f8ad5f3798")]
-  [global::TypeInfoGuid("6c6627b7-bc3c-f843-ad5f-3798d794b004")]
-  [global::Hash(-145681530)]
+  [EbxClassMeta((ushort)48, (byte)16, (ushort)192, "WorldSim")]
+  [Guid("df25739e-27b7-6c66-3cbc-43f8ad5f3798")]
+  [TypeInfoGuid("6c6627b7-bc3c-f843-ad5f-3798d794b004")]
+  [Hash(-145681530)]
   public class SkyCelestialSingleComponentData : VisualEnvironmentComponentData {
     /// <summary>
     /// Offsets here differ from the multi class for members with the same name (UVEnd is 152 here,
     /// 176 there). Metadata must not be copied between the two classes.
     /// </summary>
-    protected global::Sdk.PointerRef _Texture;
+    protected PointerRef _Texture;
     protected float _SkyEnvmapTintScale;
     protected float _Rotation;
     protected uint _DrawOrder;
@@ -28,9 +28,9 @@ namespace Sdk.Ebx {
     protected bool _RenderInSkyEnvMap;
     protected bool _WriteAlpha;
 
-    [global::Hash(1582640918)]
-    [global::EbxFieldMeta((ushort)32, 128u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(16)]
+    [Hash(1582640918)]
+    [EbxFieldMeta((ushort)32, 128u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(16)]
     public global::Sdk.Ebx.Vec3 Tint {
       get {
         return _Tint;
@@ -39,10 +39,10 @@ namespace Sdk.Ebx {
         _Tint = value;
       }
     }
-    [global::Hash(-1942493112)]
-    [global::EbxFieldMeta((ushort)49, 144u, typeof(TextureBaseAsset), false, (ushort)0)]
-    [global::FieldIndex(13)]
-    public global::Sdk.PointerRef Texture {
+    [Hash(-1942493112)]
+    [EbxFieldMeta((ushort)49, 144u, typeof(TextureBaseAsset), false, (ushort)0)]
+    [FieldIndex(13)]
+    public PointerRef Texture {
       get {
         return _Texture;
       }
@@ -50,9 +50,9 @@ namespace Sdk.Ebx {
         _Texture = value;
       }
     }
-    [global::Hash(-1046591829)]
-    [global::EbxFieldMeta((ushort)32, 152u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(15)]
+    [Hash(-1046591829)]
+    [EbxFieldMeta((ushort)32, 152u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(15)]
     public global::Sdk.Ebx.Vec2 UVEnd {
       get {
         return _UVEnd;
@@ -61,9 +61,9 @@ namespace Sdk.Ebx {
         _UVEnd = value;
       }
     }
-    [global::Hash(-808809488)]
-    [global::EbxFieldMeta((ushort)32, 160u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(14)]
+    [Hash(-808809488)]
+    [EbxFieldMeta((ushort)32, 160u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(14)]
     public global::Sdk.Ebx.Vec2 UVStart {
       get {
         return _UVStart;
@@ -75,9 +75,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// This is a per-axis scale stored as Vec2. No minimum is enforced, and zero is accepted as is.
     /// </summary>
-    [global::Hash(1235997583)]
-    [global::EbxFieldMeta((ushort)32, 168u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(21)]
+    [Hash(1235997583)]
+    [EbxFieldMeta((ushort)32, 168u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(21)]
     public global::Sdk.Ebx.Vec2 Scale {
       get {
         return _Scale;
@@ -86,9 +86,9 @@ namespace Sdk.Ebx {
         _Scale = value;
       }
     }
-    [global::Hash(-448514905)]
-    [global::EbxFieldMeta((ushort)16691, 176u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(17)]
+    [Hash(-448514905)]
+    [EbxFieldMeta((ushort)16691, 176u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(17)]
     public float SkyEnvmapTintScale {
       get {
         return _SkyEnvmapTintScale;
@@ -100,9 +100,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Rotation is stored as given, with no wrapping or unit conversion in this class.
     /// </summary>
-    [global::Hash(-1931722067)]
-    [global::EbxFieldMeta((ushort)16691, 180u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(20)]
+    [Hash(-1931722067)]
+    [EbxFieldMeta((ushort)16691, 180u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(20)]
     public float Rotation {
       get {
         return _Rotation;
@@ -111,9 +111,9 @@ namespace Sdk.Ebx {
         _Rotation = value;
       }
     }
-    [global::Hash(-648162128)]
-    [global::EbxFieldMeta((ushort)16643, 184u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(9)]
+    [Hash(-648162128)]
+    [EbxFieldMeta((ushort)16643, 184u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(9)]
     public uint DrawOrder {
       get {
         return _DrawOrder;
@@ -126,9 +126,9 @@ namespace Sdk.Ebx {
     /// Latitude (FieldIndex 19) and Longitude (FieldIndex 18) are unclamped floats. Out-of-range
     /// angles are kept verbatim.
     /// </summary>
-    [global::Hash(396693887)]
-    [global::EbxFieldMeta((ushort)16691, 188u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(19)]
+    [Hash(396693887)]
+    [EbxFieldMeta((ushort)16691, 188u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(19)]
     public float Latitude {
       get {
         return _Latitude;
@@ -137,9 +137,9 @@ namespace Sdk.Ebx {
         _Latitude = value;
       }
     }
-    [global::Hash(-1058631139)]
-    [global::EbxFieldMeta((ushort)16691, 192u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(18)]
+    [Hash(-1058631139)]
+    [EbxFieldMeta((ushort)16691, 192u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(18)]
     public float Longitude {
       get {
         return _Longitude;
@@ -152,9 +152,9 @@ namespace Sdk.Ebx {
     /// Same Hash as the multi class's uint FieldFlagOverride0 (-479240043), but a different width
     /// and type code.
     /// </summary>
-    [global::Hash(-479240043)]
-    [global::EbxFieldMeta((ushort)16611, 196u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(22)]
+    [Hash(-479240043)]
+    [EbxFieldMeta((ushort)16611, 196u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(22)]
     public ushort FieldFlagOverride0 {
       get {
         return _FieldFlagOverride0;
@@ -163,9 +163,9 @@ namespace Sdk.Ebx {
         _FieldFlagOverride0 = value;
       }
     }
-    [global::Hash(-1222267342)]
-    [global::EbxFieldMeta((ushort)32, 198u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(8)]
+    [Hash(-1222267342)]
+    [EbxFieldMeta((ushort)32, 198u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(8)]
     public global::Sdk.Ebx.QualityScalableBool EnabledOnQualityLevels {
       get {
         return _EnabledOnQualityLevels;
@@ -174,9 +174,9 @@ namespace Sdk.Ebx {
         _EnabledOnQualityLevels = value;
       }
     }
-    [global::Hash(1219125467)]
-    [global::EbxFieldMeta((ushort)32, 202u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(10)]
+    [Hash(1219125467)]
+    [EbxFieldMeta((ushort)32, 202u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(10)]
     public global::Sdk.Ebx.QualityScalableBool PlanarReflection {
       get {
         return _PlanarReflection;
@@ -185,9 +185,9 @@ namespace Sdk.Ebx {
         _PlanarReflection = value;
       }
     }
-    [global::Hash(1801454726)]
-    [global::EbxFieldMeta((ushort)16547, 206u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(7)]
+    [Hash(1801454726)]
+    [EbxFieldMeta((ushort)16547, 206u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(7)]
     public bool Enable {
       get {
         return _Enable;
@@ -196,9 +196,9 @@ namespace Sdk.Ebx {
         _Enable = value;
       }
     }
-    [global::Hash(-1547405425)]
-    [global::EbxFieldMeta((ushort)16547, 207u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(11)]
+    [Hash(-1547405425)]
+    [EbxFieldMeta((ushort)16547, 207u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(11)]
     public bool RenderInSkyEnvMap {
       get {
         return _RenderInSkyEnvMap;
@@ -207,9 +207,9 @@ namespace Sdk.Ebx {
         _RenderInSkyEnvMap = value;
       }
     }
-    [global::Hash(-115999958)]
-    [global::EbxFieldMeta((ushort)16547, 208u, (global::System.Type?)null, false, (ushort)0)]
-    [global::FieldIndex(12)]
+    [Hash(-115999958)]
+    [EbxFieldMeta((ushort)16547, 208u, (global::System.Type?)null, false, (ushort)0)]
+    [FieldIndex(12)]
     public bool WriteAlpha {
       get {
         return _WriteAlpha;

@@ -6,25 +6,25 @@ namespace Sdk.Ebx {
     /// property, changing its type or changing its offset changes the layout the asset reader
     /// expects.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)688, "WorldSim")]
-    [global::GuidAttribute("5fb52ff8-6a7e-01d3-3bce-84056a2882a8")]
-    [global::TypeInfoGuidAttribute("01d36a7e-ce3b-0584-6a28-82a8ae88b099")]
-    [global::HashAttribute(-1787336650)]
+    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)688, "WorldSim")]
+    [GuidAttribute("5fb52ff8-6a7e-01d3-3bce-84056a2882a8")]
+    [TypeInfoGuidAttribute("01d36a7e-ce3b-0584-6a28-82a8ae88b099")]
+    [HashAttribute(-1787336650)]
     public class SkyComponentData : global::Sdk.Ebx.VisualEnvironmentComponentData {
         /// <summary>
         /// These backing fields are listed in a different order from the properties and their
         /// offsets. Only the attribute on each property ties a value to its place, so reordering
         /// these fields has no effect on serialization.
         /// </summary>
-        protected global::Sdk.PointerRef _FlowMaskTexture;
-        protected global::Sdk.PointerRef _SkyGradientTexture;
-        protected global::Sdk.PointerRef _PanoramicTexture;
-        protected global::Sdk.PointerRef _StaticEnvmapTexture;
-        protected global::Sdk.PointerRef _CloudLayer1Texture;
-        protected global::Sdk.PointerRef _CloudLayer2Texture;
-        protected global::Sdk.PointerRef _HdriTexture;
-        protected global::Sdk.PointerRef _PanoramicAlphaTexture;
-        protected global::Sdk.PointerRef _CloudLayerMaskTexture;
+        protected PointerRef _FlowMaskTexture;
+        protected PointerRef _SkyGradientTexture;
+        protected PointerRef _PanoramicTexture;
+        protected PointerRef _StaticEnvmapTexture;
+        protected PointerRef _CloudLayer1Texture;
+        protected PointerRef _CloudLayer2Texture;
+        protected PointerRef _HdriTexture;
+        protected PointerRef _PanoramicAlphaTexture;
+        protected PointerRef _CloudLayerMaskTexture;
         /// <summary>
         /// The four FieldFlagOverride words are declared apart from each other and sit at offsets
         /// 424, 508, 548 and 608. They carry field indices 112 to 115, the highest in the class.
@@ -133,9 +133,9 @@ namespace Sdk.Ebx {
         /// 336. The Vec4 at 240 sits in the same 16-byte rhythm as the Vec3 values around it. All
         /// of these share type code 32.
         /// </summary>
-        [global::HashAttribute(1995598224)]
-        [global::EbxFieldMetaAttribute((ushort)32, 128u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(102)]
+        [HashAttribute(1995598224)]
+        [EbxFieldMetaAttribute((ushort)32, 128u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(102)]
         public global::Sdk.Vec3 OutdoorLightScale {
             // The getter returns the stored value as it is, with no copy or validation of its own.
             // Whether the caller then shares the instance depends on whether Vec3 is a class or a
@@ -150,9 +150,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1394307184)]
-        [global::EbxFieldMetaAttribute((ushort)32, 144u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(109)]
+        [HashAttribute(-1394307184)]
+        [EbxFieldMetaAttribute((ushort)32, 144u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(109)]
         public global::Sdk.Vec3 HeightFogColorAdd {
             get {
                 return this._HeightFogColorAdd;
@@ -162,9 +162,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1815319039)]
-        [global::EbxFieldMetaAttribute((ushort)32, 160u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(87)]
+        [HashAttribute(1815319039)]
+        [EbxFieldMetaAttribute((ushort)32, 160u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(87)]
         public global::Sdk.Vec3 Light1Color {
             get {
                 return this._Light1Color;
@@ -178,9 +178,9 @@ namespace Sdk.Ebx {
         /// This color pairs with the CaptureForceLowerColorEnabled flag at offset 719. The class
         /// does not link the two, so setting the color alone changes nothing about the flag.
         /// </summary>
-        [global::HashAttribute(118034536)]
-        [global::EbxFieldMetaAttribute((ushort)32, 176u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(118034536)]
+        [EbxFieldMetaAttribute((ushort)32, 176u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public global::Sdk.Vec3 CaptureForceLowerColor {
             get {
                 return this._CaptureForceLowerColor;
@@ -190,9 +190,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-586254276)]
-        [global::EbxFieldMetaAttribute((ushort)32, 192u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(110)]
+        [HashAttribute(-586254276)]
+        [EbxFieldMetaAttribute((ushort)32, 192u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(110)]
         public global::Sdk.Vec3 HeightFogColorMult {
             get {
                 return this._HeightFogColorMult;
@@ -202,9 +202,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(2040808428)]
-        [global::EbxFieldMetaAttribute((ushort)32, 208u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(108)]
+        [HashAttribute(2040808428)]
+        [EbxFieldMetaAttribute((ushort)32, 208u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(108)]
         public global::Sdk.Vec3 ForwardScatteringOutdoorLightTint {
             get {
                 return this._ForwardScatteringOutdoorLightTint;
@@ -214,9 +214,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-644970635)]
-        [global::EbxFieldMetaAttribute((ushort)32, 224u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(38)]
+        [HashAttribute(-644970635)]
+        [EbxFieldMetaAttribute((ushort)32, 224u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(38)]
         public global::Sdk.Vec3 CloudLayerSunColor {
             get {
                 return this._CloudLayerSunColor;
@@ -230,9 +230,9 @@ namespace Sdk.Ebx {
         /// This is the only Vec4 in the class. It still occupies one 16-byte step, from 240 to 256,
         /// so the next property starts at 256.
         /// </summary>
-        [global::HashAttribute(-642742301)]
-        [global::EbxFieldMetaAttribute((ushort)32, 240u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(104)]
+        [HashAttribute(-642742301)]
+        [EbxFieldMetaAttribute((ushort)32, 240u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(104)]
         public global::Sdk.Vec4 ForwardScatteringDepthVisibility {
             get {
                 return this._ForwardScatteringDepthVisibility;
@@ -242,9 +242,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1503803148)]
-        [global::EbxFieldMetaAttribute((ushort)32, 256u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(77)]
+        [HashAttribute(1503803148)]
+        [EbxFieldMetaAttribute((ushort)32, 256u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(77)]
         public global::Sdk.Vec3 RayleighScatteringCoefficient {
             get {
                 return this._RayleighScatteringCoefficient;
@@ -254,9 +254,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1837777474)]
-        [global::EbxFieldMetaAttribute((ushort)32, 272u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(94)]
+        [HashAttribute(1837777474)]
+        [EbxFieldMetaAttribute((ushort)32, 272u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(94)]
         public global::Sdk.Vec3 Light2Color {
             get {
                 return this._Light2Color;
@@ -266,9 +266,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1908555575)]
-        [global::EbxFieldMetaAttribute((ushort)32, 288u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(101)]
+        [HashAttribute(1908555575)]
+        [EbxFieldMetaAttribute((ushort)32, 288u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(101)]
         public global::Sdk.Vec3 MiePolarization {
             get {
                 return this._MiePolarization;
@@ -278,9 +278,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-468166297)]
-        [global::EbxFieldMetaAttribute((ushort)32, 304u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(61)]
+        [HashAttribute(-468166297)]
+        [EbxFieldMetaAttribute((ushort)32, 304u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(61)]
         public global::Sdk.Vec3 CloudLayer2Color {
             get {
                 return this._CloudLayer2Color;
@@ -290,9 +290,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-435226133)]
-        [global::EbxFieldMetaAttribute((ushort)32, 320u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(100)]
+        [HashAttribute(-435226133)]
+        [EbxFieldMetaAttribute((ushort)32, 320u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(100)]
         public global::Sdk.Vec3 RayleighPolarization {
             get {
                 return this._RayleighPolarization;
@@ -302,9 +302,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-496707857)]
-        [global::EbxFieldMetaAttribute((ushort)32, 336u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(47)]
+        [HashAttribute(-496707857)]
+        [EbxFieldMetaAttribute((ushort)32, 336u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(47)]
         public global::Sdk.Vec3 CloudLayer1Color {
             get {
                 return this._CloudLayer1Color;
@@ -319,10 +319,10 @@ namespace Sdk.Ebx {
         /// names TextureBaseAsset as its referenced type, and all share type code 49. A reference
         /// can be left unset; nothing in this class requires any of them to point at an asset.
         /// </summary>
-        [global::HashAttribute(-1429489511)]
-        [global::EbxFieldMetaAttribute((ushort)49, 352u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(37)]
-        public global::Sdk.PointerRef FlowMaskTexture {
+        [HashAttribute(-1429489511)]
+        [EbxFieldMetaAttribute((ushort)49, 352u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(37)]
+        public PointerRef FlowMaskTexture {
             get {
                 return this._FlowMaskTexture;
             }
@@ -333,10 +333,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1376309125)]
-        [global::EbxFieldMetaAttribute((ushort)49, 360u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
-        public global::Sdk.PointerRef SkyGradientTexture {
+        [HashAttribute(-1376309125)]
+        [EbxFieldMetaAttribute((ushort)49, 360u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(13)]
+        public PointerRef SkyGradientTexture {
             get {
                 return this._SkyGradientTexture;
             }
@@ -345,10 +345,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-614433337)]
-        [global::EbxFieldMetaAttribute((ushort)49, 368u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(26)]
-        public global::Sdk.PointerRef PanoramicTexture {
+        [HashAttribute(-614433337)]
+        [EbxFieldMetaAttribute((ushort)49, 368u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(26)]
+        public PointerRef PanoramicTexture {
             get {
                 return this._PanoramicTexture;
             }
@@ -357,10 +357,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1179632988)]
-        [global::EbxFieldMetaAttribute((ushort)49, 376u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(68)]
-        public global::Sdk.PointerRef StaticEnvmapTexture {
+        [HashAttribute(-1179632988)]
+        [EbxFieldMetaAttribute((ushort)49, 376u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(68)]
+        public PointerRef StaticEnvmapTexture {
             get {
                 return this._StaticEnvmapTexture;
             }
@@ -369,10 +369,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1256607272)]
-        [global::EbxFieldMetaAttribute((ushort)49, 384u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(49)]
-        public global::Sdk.PointerRef CloudLayer1Texture {
+        [HashAttribute(1256607272)]
+        [EbxFieldMetaAttribute((ushort)49, 384u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(49)]
+        public PointerRef CloudLayer1Texture {
             get {
                 return this._CloudLayer1Texture;
             }
@@ -381,10 +381,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1379330616)]
-        [global::EbxFieldMetaAttribute((ushort)49, 392u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(63)]
-        public global::Sdk.PointerRef CloudLayer2Texture {
+        [HashAttribute(-1379330616)]
+        [EbxFieldMetaAttribute((ushort)49, 392u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(63)]
+        public PointerRef CloudLayer2Texture {
             get {
                 return this._CloudLayer2Texture;
             }
@@ -393,10 +393,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-599815946)]
-        [global::EbxFieldMetaAttribute((ushort)49, 400u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
-        public global::Sdk.PointerRef HdriTexture {
+        [HashAttribute(-599815946)]
+        [EbxFieldMetaAttribute((ushort)49, 400u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(17)]
+        public PointerRef HdriTexture {
             get {
                 return this._HdriTexture;
             }
@@ -405,10 +405,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1751113842)]
-        [global::EbxFieldMetaAttribute((ushort)49, 408u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(27)]
-        public global::Sdk.PointerRef PanoramicAlphaTexture {
+        [HashAttribute(1751113842)]
+        [EbxFieldMetaAttribute((ushort)49, 408u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(27)]
+        public PointerRef PanoramicAlphaTexture {
             get {
                 return this._PanoramicAlphaTexture;
             }
@@ -421,10 +421,10 @@ namespace Sdk.Ebx {
         /// This is the last pointer slot. It occupies 416 to 424, which is why FieldFlagOverride3
         /// begins at 424.
         /// </summary>
-        [global::HashAttribute(1772708306)]
-        [global::EbxFieldMetaAttribute((ushort)49, 416u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(39)]
-        public global::Sdk.PointerRef CloudLayerMaskTexture {
+        [HashAttribute(1772708306)]
+        [EbxFieldMetaAttribute((ushort)49, 416u, typeof(global::Sdk.Ebx.TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(39)]
+        public PointerRef CloudLayerMaskTexture {
             get {
                 return this._CloudLayerMaskTexture;
             }
@@ -437,9 +437,9 @@ namespace Sdk.Ebx {
         /// Type code 16643 is used only by the four FieldFlagOverride words. The value is a raw
         /// uint, and this class gives no meaning to its bits.
         /// </summary>
-        [global::HashAttribute(-1258838249)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 424u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(115)]
+        [HashAttribute(-1258838249)]
+        [EbxFieldMetaAttribute((ushort)16643, 424u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(115)]
         public uint FieldFlagOverride3 {
             get {
                 return this._FieldFlagOverride3;
@@ -454,9 +454,9 @@ namespace Sdk.Ebx {
         /// the uint and enum slots sit between them in the same 4-byte stride. For example,
         /// inserting a float after this one would shift every later offset by 4.
         /// </summary>
-        [global::HashAttribute(620693038)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 428u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(64)]
+        [HashAttribute(620693038)]
+        [EbxFieldMetaAttribute((ushort)16691, 428u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(64)]
         public float CloudLayer2Absorption {
             get {
                 return this._CloudLayer2Absorption;
@@ -466,9 +466,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1427467440)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 432u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(82)]
+        [HashAttribute(-1427467440)]
+        [EbxFieldMetaAttribute((ushort)16691, 432u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(82)]
         public float OzonePercentage {
             get {
                 return this._OzonePercentage;
@@ -478,9 +478,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-265768772)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 436u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(44)]
+        [HashAttribute(-265768772)]
+        [EbxFieldMetaAttribute((ushort)16691, 436u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(44)]
         public float CloudLayer1SunLightIntensity {
             get {
                 return this._CloudLayer1SunLightIntensity;
@@ -490,9 +490,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(671329880)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 440u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(99)]
+        [HashAttribute(671329880)]
+        [EbxFieldMetaAttribute((ushort)16691, 440u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(99)]
         public float FogStartDistance {
             get {
                 return this._FogStartDistance;
@@ -502,9 +502,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1960907124)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 444u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(-1960907124)]
+        [EbxFieldMetaAttribute((ushort)16691, 444u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(24)]
         public float PanoramicTileFactor {
             get {
                 return this._PanoramicTileFactor;
@@ -514,9 +514,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1810106459)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 448u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(84)]
+        [HashAttribute(-1810106459)]
+        [EbxFieldMetaAttribute((ushort)16691, 448u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(84)]
         public float AerialPerspectiveScale {
             get {
                 return this._AerialPerspectiveScale;
@@ -526,9 +526,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1402473682)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 452u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(91)]
+        [HashAttribute(-1402473682)]
+        [EbxFieldMetaAttribute((ushort)16691, 452u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(91)]
         public float Light1RotX {
             get {
                 return this._Light1RotX;
@@ -538,9 +538,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1916697021)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 456u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(96)]
+        [HashAttribute(-1916697021)]
+        [EbxFieldMetaAttribute((ushort)16691, 456u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(96)]
         public float Light2RotX {
             get {
                 return this._Light2RotX;
@@ -550,9 +550,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1832847427)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 460u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(76)]
+        [HashAttribute(1832847427)]
+        [EbxFieldMetaAttribute((ushort)16691, 460u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(76)]
         public float ScaleHeightMie {
             get {
                 return this._ScaleHeightMie;
@@ -562,9 +562,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1254344219)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 464u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(105)]
+        [HashAttribute(-1254344219)]
+        [EbxFieldMetaAttribute((ushort)16691, 464u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(105)]
         public float ForwardScatteringStartDepth {
             get {
                 return this._ForwardScatteringStartDepth;
@@ -574,9 +574,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(200490369)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 468u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(70)]
+        [HashAttribute(200490369)]
+        [EbxFieldMetaAttribute((ushort)16691, 468u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(70)]
         public float EarthRadius {
             get {
                 return this._EarthRadius;
@@ -586,9 +586,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(672627156)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 472u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(59)]
+        [HashAttribute(672627156)]
+        [EbxFieldMetaAttribute((ushort)16691, 472u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(59)]
         public float CloudLayer2SunLightPower {
             get {
                 return this._CloudLayer2SunLightPower;
@@ -598,9 +598,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(976665586)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 476u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(58)]
+        [HashAttribute(976665586)]
+        [EbxFieldMetaAttribute((ushort)16691, 476u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(58)]
         public float CloudLayer2SunLightIntensity {
             get {
                 return this._CloudLayer2SunLightIntensity;
@@ -610,9 +610,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(188056427)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 480u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(56)]
+        [HashAttribute(188056427)]
+        [EbxFieldMetaAttribute((ushort)16691, 480u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(56)]
         public float CloudLayer2Rotation {
             get {
                 return this._CloudLayer2Rotation;
@@ -622,9 +622,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1709183931)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 484u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(79)]
+        [HashAttribute(-1709183931)]
+        [EbxFieldMetaAttribute((ushort)16691, 484u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(79)]
         public float RayleighExtinctionCoefficientRelation {
             get {
                 return this._RayleighExtinctionCoefficientRelation;
@@ -634,9 +634,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1206189050)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 488u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(106)]
+        [HashAttribute(1206189050)]
+        [EbxFieldMetaAttribute((ushort)16691, 488u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(106)]
         public float ForwardScatteringEndDepth {
             get {
                 return this._ForwardScatteringEndDepth;
@@ -646,9 +646,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-2078236301)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 492u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-2078236301)]
+        [EbxFieldMetaAttribute((ushort)16691, 492u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public float HdriRotation {
             get {
                 return this._HdriRotation;
@@ -662,9 +662,9 @@ namespace Sdk.Ebx {
         /// The panoramic UV bounds are four separate floats: MinX at 628, MaxX at 496, MinY at 612
         /// and MaxY at 568. Nothing here enforces Min ≤ Max.
         /// </summary>
-        [global::HashAttribute(365037129)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 496u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(365037129)]
+        [EbxFieldMetaAttribute((ushort)16691, 496u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(21)]
         public float PanoramicUVMaxX {
             get {
                 return this._PanoramicUVMaxX;
@@ -674,9 +674,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-2037239982)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 500u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(55)]
+        [HashAttribute(-2037239982)]
+        [EbxFieldMetaAttribute((ushort)16691, 500u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(55)]
         public float CloudLayer2TileFactor {
             get {
                 return this._CloudLayer2TileFactor;
@@ -686,9 +686,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-809755960)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 504u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-809755960)]
+        [EbxFieldMetaAttribute((ushort)16691, 504u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public float SunSize {
             get {
                 return this._SunSize;
@@ -702,9 +702,9 @@ namespace Sdk.Ebx {
         /// This word sits between two floats, at 508. Its index is 114, while its neighbors are in
         /// the 40s and 10s, which shows that the field index does not follow the offset.
         /// </summary>
-        [global::HashAttribute(-492622258)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 508u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(114)]
+        [HashAttribute(-492622258)]
+        [EbxFieldMetaAttribute((ushort)16643, 508u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(114)]
         public uint FieldFlagOverride2 {
             get {
                 return this._FieldFlagOverride2;
@@ -714,9 +714,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(122570926)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 512u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(45)]
+        [HashAttribute(122570926)]
+        [EbxFieldMetaAttribute((ushort)16691, 512u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(45)]
         public float CloudLayer1SunLightPower {
             get {
                 return this._CloudLayer1SunLightPower;
@@ -726,9 +726,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1502385993)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 516u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(48)]
+        [HashAttribute(-1502385993)]
+        [EbxFieldMetaAttribute((ushort)16691, 516u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(48)]
         public float CloudLayer1AlphaMul {
             get {
                 return this._CloudLayer1AlphaMul;
@@ -738,9 +738,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1348967152)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 520u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(53)]
+        [HashAttribute(-1348967152)]
+        [EbxFieldMetaAttribute((ushort)16691, 520u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(53)]
         public float CloudLayer1Thickness {
             get {
                 return this._CloudLayer1Thickness;
@@ -750,9 +750,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-121133890)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 524u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(34)]
+        [HashAttribute(-121133890)]
+        [EbxFieldMetaAttribute((ushort)16691, 524u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(34)]
         public float FlowDirection {
             get {
                 return this._FlowDirection;
@@ -762,9 +762,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1664434965)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 528u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(75)]
+        [HashAttribute(-1664434965)]
+        [EbxFieldMetaAttribute((ushort)16691, 528u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(75)]
         public float MieExtinctionCoefficientRelation {
             get {
                 return this._MieExtinctionCoefficientRelation;
@@ -774,9 +774,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-745942076)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 532u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(36)]
+        [HashAttribute(-745942076)]
+        [EbxFieldMetaAttribute((ushort)16691, 532u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(36)]
         public float FlowHeightMaskBias {
             get {
                 return this._FlowHeightMaskBias;
@@ -786,9 +786,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1131875821)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 536u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(42)]
+        [HashAttribute(-1131875821)]
+        [EbxFieldMetaAttribute((ushort)16691, 536u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(42)]
         public float CloudLayer1Rotation {
             get {
                 return this._CloudLayer1Rotation;
@@ -798,9 +798,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(685767598)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 540u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(97)]
+        [HashAttribute(685767598)]
+        [EbxFieldMetaAttribute((ushort)16691, 540u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(97)]
         public float Light2RotY {
             get {
                 return this._Light2RotY;
@@ -814,9 +814,9 @@ namespace Sdk.Ebx {
         /// The setter accepts any AlphaOutputMode value, including values that are not named
         /// members of the enum.
         /// </summary>
-        [global::HashAttribute(-1743934277)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 544u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-1743934277)]
+        [EbxFieldMetaAttribute((ushort)16517, 544u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public global::Sdk.Ebx.AlphaOutputMode AlphaOutput {
             get {
                 return this._AlphaOutput;
@@ -830,9 +830,9 @@ namespace Sdk.Ebx {
         /// FieldFlagOverride0 has index 112, the lowest of the four override words, but it sits at
         /// offset 548, after FieldFlagOverride2.
         /// </summary>
-        [global::HashAttribute(-479240043)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 548u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(112)]
+        [HashAttribute(-479240043)]
+        [EbxFieldMetaAttribute((ushort)16643, 548u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(112)]
         public uint FieldFlagOverride0 {
             get {
                 return this._FieldFlagOverride0;
@@ -842,9 +842,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1175414372)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 552u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(92)]
+        [HashAttribute(1175414372)]
+        [EbxFieldMetaAttribute((ushort)16691, 552u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(92)]
         public float Light1RotY {
             get {
                 return this._Light1RotY;
@@ -854,9 +854,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-447675626)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 556u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(52)]
+        [HashAttribute(-447675626)]
+        [EbxFieldMetaAttribute((ushort)16691, 556u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(52)]
         public float CloudLayer1Phase {
             get {
                 return this._CloudLayer1Phase;
@@ -866,9 +866,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1047313748)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 560u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(43)]
+        [HashAttribute(-1047313748)]
+        [EbxFieldMetaAttribute((ushort)16691, 560u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(43)]
         public float CloudLayer1Speed {
             get {
                 return this._CloudLayer1Speed;
@@ -878,9 +878,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(2059447457)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 564u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(73)]
+        [HashAttribute(2059447457)]
+        [EbxFieldMetaAttribute((ushort)16691, 564u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(73)]
         public float MieG {
             get {
                 return this._MieG;
@@ -890,9 +890,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(30153580)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 568u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(30153580)]
+        [EbxFieldMetaAttribute((ushort)16691, 568u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(23)]
         public float PanoramicUVMaxY {
             get {
                 return this._PanoramicUVMaxY;
@@ -902,9 +902,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1871536374)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 572u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(35)]
+        [HashAttribute(1871536374)]
+        [EbxFieldMetaAttribute((ushort)16691, 572u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(35)]
         public float FlowHeightMaskScale {
             get {
                 return this._FlowHeightMaskScale;
@@ -914,9 +914,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1337202091)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 576u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(62)]
+        [HashAttribute(-1337202091)]
+        [EbxFieldMetaAttribute((ushort)16691, 576u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(62)]
         public float CloudLayer2AlphaMul {
             get {
                 return this._CloudLayer2AlphaMul;
@@ -926,9 +926,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1326073175)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 580u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(40)]
+        [HashAttribute(1326073175)]
+        [EbxFieldMetaAttribute((ushort)16691, 580u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(40)]
         public float CloudLayer1Altitude {
             get {
                 return this._CloudLayer1Altitude;
@@ -938,9 +938,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1366184978)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 584u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(57)]
+        [HashAttribute(-1366184978)]
+        [EbxFieldMetaAttribute((ushort)16691, 584u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(57)]
         public float CloudLayer2Speed {
             get {
                 return this._CloudLayer2Speed;
@@ -950,9 +950,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1483036917)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 588u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(30)]
+        [HashAttribute(-1483036917)]
+        [EbxFieldMetaAttribute((ushort)16691, 588u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(30)]
         public float PanoramicAlphaBias {
             get {
                 return this._PanoramicAlphaBias;
@@ -962,9 +962,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1299047374)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 592u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(60)]
+        [HashAttribute(-1299047374)]
+        [EbxFieldMetaAttribute((ushort)16691, 592u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(60)]
         public float CloudLayer2AmbientLightIntensity {
             get {
                 return this._CloudLayer2AmbientLightIntensity;
@@ -974,9 +974,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1007278033)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 596u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(1007278033)]
+        [EbxFieldMetaAttribute((ushort)16691, 596u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(25)]
         public float PanoramicRotation {
             get {
                 return this._PanoramicRotation;
@@ -986,9 +986,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-644241422)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 600u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(51)]
+        [HashAttribute(-644241422)]
+        [EbxFieldMetaAttribute((ushort)16691, 600u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(51)]
         public float CloudLayer1Scattering {
             get {
                 return this._CloudLayer1Scattering;
@@ -1002,9 +1002,9 @@ namespace Sdk.Ebx {
         /// This property is stored at offset 604, between CloudLayer1Scattering and
         /// FieldFlagOverride1.
         /// </summary>
-        [global::HashAttribute(-1660168035)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 604u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1660168035)]
+        [EbxFieldMetaAttribute((ushort)16517, 604u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public global::Sdk.Ebx.SkyType SkyType {
             get {
                 return this._SkyType;
@@ -1017,9 +1017,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// This is the last FieldFlagOverride slot, at 608. The float that follows starts at 612.
         /// </summary>
-        [global::HashAttribute(-1994821776)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 608u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(113)]
+        [HashAttribute(-1994821776)]
+        [EbxFieldMetaAttribute((ushort)16643, 608u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(113)]
         public uint FieldFlagOverride1 {
             get {
                 return this._FieldFlagOverride1;
@@ -1029,9 +1029,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1683483682)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 612u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(1683483682)]
+        [EbxFieldMetaAttribute((ushort)16691, 612u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(22)]
         public float PanoramicUVMinY {
             get {
                 return this._PanoramicUVMinY;
@@ -1041,9 +1041,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1199068336)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 616u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(66)]
+        [HashAttribute(-1199068336)]
+        [EbxFieldMetaAttribute((ushort)16691, 616u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(66)]
         public float CloudLayer2Phase {
             get {
                 return this._CloudLayer2Phase;
@@ -1053,9 +1053,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1463382739)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 620u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(86)]
+        [HashAttribute(-1463382739)]
+        [EbxFieldMetaAttribute((ushort)16691, 620u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(86)]
         public float AerialPerspectiveDithering {
             get {
                 return this._AerialPerspectiveDithering;
@@ -1065,9 +1065,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1040514855)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 624u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(41)]
+        [HashAttribute(-1040514855)]
+        [EbxFieldMetaAttribute((ushort)16691, 624u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(41)]
         public float CloudLayer1TileFactor {
             get {
                 return this._CloudLayer1TileFactor;
@@ -1077,9 +1077,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1833628218)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 628u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(-1833628218)]
+        [EbxFieldMetaAttribute((ushort)16691, 628u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(20)]
         public float PanoramicUVMinX {
             get {
                 return this._PanoramicUVMinX;
@@ -1089,9 +1089,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1842340973)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 632u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(95)]
+        [HashAttribute(1842340973)]
+        [EbxFieldMetaAttribute((ushort)16691, 632u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(95)]
         public float Light2Intensity {
             get {
                 return this._Light2Intensity;
@@ -1105,9 +1105,9 @@ namespace Sdk.Ebx {
         /// Although the name reads like a flag, this value is a float stored in a 4-byte slot, not
         /// a bool.
         /// </summary>
-        [global::HashAttribute(-1595245792)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 636u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(107)]
+        [HashAttribute(-1595245792)]
+        [EbxFieldMetaAttribute((ushort)16691, 636u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(107)]
         public float ForwardScatteringTakesColorFromOutdoorLight {
             get {
                 return this._ForwardScatteringTakesColorFromOutdoorLight;
@@ -1117,9 +1117,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(168775564)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 640u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(88)]
+        [HashAttribute(168775564)]
+        [EbxFieldMetaAttribute((ushort)16691, 640u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(88)]
         public float Light1Intensity {
             get {
                 return this._Light1Intensity;
@@ -1129,9 +1129,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-947751303)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 644u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(78)]
+        [HashAttribute(-947751303)]
+        [EbxFieldMetaAttribute((ushort)16691, 644u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(78)]
         public float RayleighScatteringCoefficientScale {
             get {
                 return this._RayleighScatteringCoefficientScale;
@@ -1141,9 +1141,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1169479066)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 648u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(71)]
+        [HashAttribute(1169479066)]
+        [EbxFieldMetaAttribute((ushort)16691, 648u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(71)]
         public float AtmosphereRadius {
             get {
                 return this._AtmosphereRadius;
@@ -1153,9 +1153,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-289622577)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 652u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(29)]
+        [HashAttribute(-289622577)]
+        [EbxFieldMetaAttribute((ushort)16691, 652u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(29)]
         public float PanoramicAlphaScale {
             get {
                 return this._PanoramicAlphaScale;
@@ -1165,9 +1165,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-202906763)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 656u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(80)]
+        [HashAttribute(-202906763)]
+        [EbxFieldMetaAttribute((ushort)16691, 656u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(80)]
         public float ScaleHeightRayleigh {
             get {
                 return this._ScaleHeightRayleigh;
@@ -1177,9 +1177,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(692357756)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 660u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(85)]
+        [HashAttribute(692357756)]
+        [EbxFieldMetaAttribute((ushort)16691, 660u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(85)]
         public float AerialPerspectiveIntensity {
             get {
                 return this._AerialPerspectiveIntensity;
@@ -1189,9 +1189,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-599054593)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 664u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(-599054593)]
+        [EbxFieldMetaAttribute((ushort)16691, 664u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public float SunScale {
             get {
                 return this._SunScale;
@@ -1201,9 +1201,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1895057169)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 668u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(69)]
+        [HashAttribute(-1895057169)]
+        [EbxFieldMetaAttribute((ushort)16691, 668u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(69)]
         public float StaticEnvmapScale {
             get {
                 return this._StaticEnvmapScale;
@@ -1213,9 +1213,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-808382676)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 672u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-808382676)]
+        [EbxFieldMetaAttribute((ushort)16691, 672u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public float LuminanceScale {
             get {
                 return this._LuminanceScale;
@@ -1225,9 +1225,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(911832702)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 676u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(67)]
+        [HashAttribute(911832702)]
+        [EbxFieldMetaAttribute((ushort)16691, 676u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(67)]
         public float CloudLayer2Thickness {
             get {
                 return this._CloudLayer2Thickness;
@@ -1237,9 +1237,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1219746999)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 680u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(46)]
+        [HashAttribute(-1219746999)]
+        [EbxFieldMetaAttribute((ushort)16691, 680u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(46)]
         public float CloudLayer1AmbientLightIntensity {
             get {
                 return this._CloudLayer1AmbientLightIntensity;
@@ -1249,9 +1249,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1908553141)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 684u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(65)]
+        [HashAttribute(-1908553141)]
+        [EbxFieldMetaAttribute((ushort)16691, 684u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(65)]
         public float CloudLayer2Scattering {
             get {
                 return this._CloudLayer2Scattering;
@@ -1261,9 +1261,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1719805002)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 688u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(54)]
+        [HashAttribute(1719805002)]
+        [EbxFieldMetaAttribute((ushort)16691, 688u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(54)]
         public float CloudLayer2Altitude {
             get {
                 return this._CloudLayer2Altitude;
@@ -1273,9 +1273,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1680758356)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 692u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(74)]
+        [HashAttribute(1680758356)]
+        [EbxFieldMetaAttribute((ushort)16691, 692u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(74)]
         public float FogMieGScale {
             get {
                 return this._FogMieGScale;
@@ -1285,9 +1285,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-2067415523)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 696u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(33)]
+        [HashAttribute(-2067415523)]
+        [EbxFieldMetaAttribute((ushort)16691, 696u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(33)]
         public float FlowDistance {
             get {
                 return this._FlowDistance;
@@ -1297,9 +1297,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1983253642)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 700u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(50)]
+        [HashAttribute(1983253642)]
+        [EbxFieldMetaAttribute((ushort)16691, 700u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(50)]
         public float CloudLayer1Absorption {
             get {
                 return this._CloudLayer1Absorption;
@@ -1309,9 +1309,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-815159359)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 704u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(111)]
+        [HashAttribute(-815159359)]
+        [EbxFieldMetaAttribute((ushort)16691, 704u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(111)]
         public float MinHeightFogTransmittance {
             get {
                 return this._MinHeightFogTransmittance;
@@ -1321,9 +1321,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1826753321)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 708u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(32)]
+        [HashAttribute(-1826753321)]
+        [EbxFieldMetaAttribute((ushort)16691, 708u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(32)]
         public float FlowPeriod {
             get {
                 return this._FlowPeriod;
@@ -1337,9 +1337,9 @@ namespace Sdk.Ebx {
         /// This is the last 4-byte slot, covering 712 to 716. The byte-sized booleans begin right
         /// after it.
         /// </summary>
-        [global::HashAttribute(-1339918480)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 712u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(72)]
+        [HashAttribute(-1339918480)]
+        [EbxFieldMetaAttribute((ushort)16691, 712u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(72)]
         public float MieScatteringCoefficient {
             get {
                 return this._MieScatteringCoefficient;
@@ -1352,9 +1352,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type code 16547 marks the booleans. Each takes exactly one byte: 716, 717, and so on.
         /// </summary>
-        [global::HashAttribute(1577986211)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 716u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(31)]
+        [HashAttribute(1577986211)]
+        [EbxFieldMetaAttribute((ushort)16547, 716u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(31)]
         public bool SkyGradientFollowsPanoramicUVs {
             get {
                 return this._SkyGradientFollowsPanoramicUVs;
@@ -1364,9 +1364,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-705040457)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 717u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(83)]
+        [HashAttribute(-705040457)]
+        [EbxFieldMetaAttribute((ushort)16547, 717u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(83)]
         public bool UseAerialPerspective {
             get {
                 return this._UseAerialPerspective;
@@ -1380,9 +1380,9 @@ namespace Sdk.Ebx {
         /// Enable has field index 7, the lowest in this class, yet it is stored in the middle of
         /// the boolean block at 718.
         /// </summary>
-        [global::HashAttribute(1801454726)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 718u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1801454726)]
+        [EbxFieldMetaAttribute((ushort)16547, 718u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public bool Enable {
             get {
                 return this._Enable;
@@ -1392,9 +1392,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1948331546)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 719u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1948331546)]
+        [EbxFieldMetaAttribute((ushort)16547, 719u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public bool CaptureForceLowerColorEnabled {
             get {
                 return this._CaptureForceLowerColorEnabled;
@@ -1404,9 +1404,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-368911338)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 720u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(93)]
+        [HashAttribute(-368911338)]
+        [EbxFieldMetaAttribute((ushort)16547, 720u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(93)]
         public bool UseLightSource2 {
             get {
                 return this._UseLightSource2;
@@ -1416,9 +1416,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1725776767)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 721u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(1725776767)]
+        [EbxFieldMetaAttribute((ushort)16547, 721u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public bool DrawSkyGeo {
             get {
                 return this._DrawSkyGeo;
@@ -1428,9 +1428,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(843891629)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 722u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(843891629)]
+        [EbxFieldMetaAttribute((ushort)16547, 722u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(28)]
         public bool PanoramicTextureOverridePhysicalSky {
             get {
                 return this._PanoramicTextureOverridePhysicalSky;
@@ -1440,9 +1440,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1904860278)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 723u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(103)]
+        [HashAttribute(-1904860278)]
+        [EbxFieldMetaAttribute((ushort)16547, 723u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(103)]
         public bool DrawSunDisc {
             get {
                 return this._DrawSunDisc;
@@ -1452,9 +1452,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-203572070)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 724u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-203572070)]
+        [EbxFieldMetaAttribute((ushort)16547, 724u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public bool AllowEnergyIncreaseInNormalization {
             get {
                 return this._AllowEnergyIncreaseInNormalization;
@@ -1464,9 +1464,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-940933045)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 725u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(81)]
+        [HashAttribute(-940933045)]
+        [EbxFieldMetaAttribute((ushort)16547, 725u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(81)]
         public bool UseOzone {
             get {
                 return this._UseOzone;
@@ -1476,9 +1476,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-621039059)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 726u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(90)]
+        [HashAttribute(-621039059)]
+        [EbxFieldMetaAttribute((ushort)16547, 726u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(90)]
         public bool Light1TakesColorFromOutdoorLight {
             get {
                 return this._Light1TakesColorFromOutdoorLight;
@@ -1488,9 +1488,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1456633475)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 727u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(98)]
+        [HashAttribute(1456633475)]
+        [EbxFieldMetaAttribute((ushort)16547, 727u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(98)]
         public bool UseNoise {
             get {
                 return this._UseNoise;
@@ -1503,9 +1503,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// This is the last serialized field, at offset 728.
         /// </summary>
-        [global::HashAttribute(1778127613)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 728u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(89)]
+        [HashAttribute(1778127613)]
+        [EbxFieldMetaAttribute((ushort)16547, 728u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(89)]
         public bool Light1FollowOutdoorLight {
             get {
                 return this._Light1FollowOutdoorLight;

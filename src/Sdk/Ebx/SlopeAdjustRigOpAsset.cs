@@ -15,18 +15,18 @@ namespace Sdk.Ebx
         /// offsets in each property's metadata. Reordering the backing fields is harmless, but an
         /// offset must never change unless the asset file layout changes with it.
         /// </summary>
-        protected Sdk.PointerRef _SettingsAsset;
-        protected Sdk.PointerRef _HipsJoint;
-        protected Sdk.PointerRef _GroundPlaneJoint;
-        protected Sdk.PointerRef _AuxJointsUseToeOverride;
-        protected Sdk.PointerRef _LeanSpineBaseJoint;
-        protected Sdk.PointerRef _LeanSpineEndJoint;
-        protected Sdk.PointerRef _DisableBlendTicksOverride;
-        protected Sdk.PointerRef _SlopeAdjustEnable;
-        protected Sdk.PointerRef _Weight;
-        protected Sdk.PointerRef _Reset;
-        protected Sdk.PointerRef _DeltaTicksAsset;
-        protected Sdk.PointerRef _StatePtr;
+        protected PointerRef _SettingsAsset;
+        protected PointerRef _HipsJoint;
+        protected PointerRef _GroundPlaneJoint;
+        protected PointerRef _AuxJointsUseToeOverride;
+        protected PointerRef _LeanSpineBaseJoint;
+        protected PointerRef _LeanSpineEndJoint;
+        protected PointerRef _DisableBlendTicksOverride;
+        protected PointerRef _SlopeAdjustEnable;
+        protected PointerRef _Weight;
+        protected PointerRef _Reset;
+        protected PointerRef _DeltaTicksAsset;
+        protected PointerRef _StatePtr;
         protected Sdk.Ebx.SlopeAdjustBlendCurveType _SettingsBlendCurve;
         protected float _SettingsBlendTicks;
         protected float _DisableBlendTicks;
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndex(1), EbxFieldMeta(49, 40, typeof(Sdk.Ebx.AntAsset), false, 0)]
         [HashAttribute(-1927455871)]
-        public Sdk.PointerRef SettingsAsset
+        public PointerRef SettingsAsset
         {
             get => _SettingsAsset;
             set => _SettingsAsset = value;
@@ -49,7 +49,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(2), EbxFieldMeta(49, 48, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, 0)]
         [HashAttribute(2015990334)]
-        public Sdk.PointerRef HipsJoint
+        public PointerRef HipsJoint
         {
             get => _HipsJoint;
             set => _HipsJoint = value;
@@ -57,7 +57,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(3), EbxFieldMeta(49, 56, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, 0)]
         [HashAttribute(1111633752)]
-        public Sdk.PointerRef GroundPlaneJoint
+        public PointerRef GroundPlaneJoint
         {
             get => _GroundPlaneJoint;
             set => _GroundPlaneJoint = value;
@@ -65,7 +65,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(4), EbxFieldMeta(49, 64, typeof(Sdk.Ebx.AntAsset), false, 0)]
         [HashAttribute(406356342)]
-        public Sdk.PointerRef AuxJointsUseToeOverride
+        public PointerRef AuxJointsUseToeOverride
         {
             get => _AuxJointsUseToeOverride;
             set => _AuxJointsUseToeOverride = value;
@@ -73,7 +73,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(5), EbxFieldMeta(49, 72, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, 0)]
         [HashAttribute(620277467)]
-        public Sdk.PointerRef LeanSpineBaseJoint
+        public PointerRef LeanSpineBaseJoint
         {
             get => _LeanSpineBaseJoint;
             set => _LeanSpineBaseJoint = value;
@@ -81,7 +81,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(6), EbxFieldMeta(49, 80, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, 0)]
         [HashAttribute(1263348928)]
-        public Sdk.PointerRef LeanSpineEndJoint
+        public PointerRef LeanSpineEndJoint
         {
             get => _LeanSpineEndJoint;
             set => _LeanSpineEndJoint = value;
@@ -89,7 +89,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(7), EbxFieldMeta(49, 88, typeof(Sdk.Ebx.AntAsset), false, 0)]
         [HashAttribute(-752130155)]
-        public Sdk.PointerRef DisableBlendTicksOverride
+        public PointerRef DisableBlendTicksOverride
         {
             get => _DisableBlendTicksOverride;
             set => _DisableBlendTicksOverride = value;
@@ -97,7 +97,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(8), EbxFieldMeta(49, 96, typeof(Sdk.Ebx.AntAsset), false, 0)]
         [HashAttribute(694821846)]
-        public Sdk.PointerRef SlopeAdjustEnable
+        public PointerRef SlopeAdjustEnable
         {
             get => _SlopeAdjustEnable;
             set => _SlopeAdjustEnable = value;
@@ -105,7 +105,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(9), EbxFieldMeta(49, 104, typeof(Sdk.Ebx.FloatAsset), false, 0)]
         [HashAttribute(151438394)]
-        public Sdk.PointerRef Weight
+        public PointerRef Weight
         {
             get => _Weight;
             set => _Weight = value;
@@ -113,7 +113,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(10), EbxFieldMeta(49, 112, typeof(Sdk.Ebx.BoolAsset), false, 0)]
         [HashAttribute(506873476)]
-        public Sdk.PointerRef Reset
+        public PointerRef Reset
         {
             get => _Reset;
             set => _Reset = value;
@@ -123,7 +123,7 @@ namespace Sdk.Ebx
         /// The list is created here so that a newly built asset starts with an empty list rather
         /// than null. Code that fills it can then append without checking.
         /// </summary>
-        protected System.Collections.Generic.List<Sdk.PointerRef> _Limbs = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _Limbs = new System.Collections.Generic.List<PointerRef>();
 
         /// <summary>
         /// This is the only array field in the class. The flag set to true and the trailing 49 give
@@ -131,7 +131,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndex(11), EbxFieldMeta(68, 120, typeof(Sdk.Ebx.MovableLimbGroundAsset), true, 49)]
         [HashAttribute(1714670533)]
-        public System.Collections.Generic.List<Sdk.PointerRef> Limbs
+        public System.Collections.Generic.List<PointerRef> Limbs
         {
             get => _Limbs;
             set => _Limbs = value;
@@ -139,7 +139,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(12), EbxFieldMeta(49, 128, typeof(Sdk.Ebx.FloatAsset), false, 0)]
         [HashAttribute(867714864)]
-        public Sdk.PointerRef DeltaTicksAsset
+        public PointerRef DeltaTicksAsset
         {
             get => _DeltaTicksAsset;
             set => _DeltaTicksAsset = value;
@@ -147,7 +147,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(13), EbxFieldMeta(49, 136, typeof(Sdk.Ebx.PointerAsset), false, 0)]
         [HashAttribute(383248736)]
-        public Sdk.PointerRef StatePtr
+        public PointerRef StatePtr
         {
             get => _StatePtr;
             set => _StatePtr = value;

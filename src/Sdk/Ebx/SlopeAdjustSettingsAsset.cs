@@ -33,32 +33,32 @@ namespace Sdk.Ebx
         /// it stands in for: Vector3Asset for vectors, Vector2Asset for the two-component offset,
         /// FloatAsset for floats and BoolAsset for flags.
         /// </summary>
-        protected Sdk.PointerRef _LeanSensitivityOverride;
-        protected Sdk.PointerRef _EndLeanSensitivityOverride;
-        protected Sdk.PointerRef _SlopeNormal;
-        protected Sdk.PointerRef _SlopeGroundPoint;
-        protected Sdk.PointerRef _GroundPlaneNormalDirectionOverride;
-        protected Sdk.PointerRef _MaxSlopeAdjustOverride;
-        protected Sdk.PointerRef _SlopeNormalDampingOverride;
-        protected Sdk.PointerRef _SlopePositionDampingOverride;
-        protected Sdk.PointerRef _FootHeightDampingOverride;
-        protected Sdk.PointerRef _FootHeightSlopeMultiplierOverride;
-        protected Sdk.PointerRef _MaxLegStretchOverride;
-        protected Sdk.PointerRef _MinFootToHipsDistOverride;
-        protected Sdk.PointerRef _FootRotationSensitivityOverride;
-        protected Sdk.PointerRef _MaxFootHeightOffsetOverride;
-        protected Sdk.PointerRef _FootRotationDampingOverride;
-        protected Sdk.PointerRef _FootPositionSensitivityOverride;
-        protected Sdk.PointerRef _HipsSlopeSensitivityOverride;
-        protected Sdk.PointerRef _HipsYSlopeSensitivityOverride;
-        protected Sdk.PointerRef _HipsYOffsetOverride;
-        protected Sdk.PointerRef _HipsToFeetDampingOverride;
-        protected Sdk.PointerRef _HipsToFeetAdjustOverride;
-        protected Sdk.PointerRef _MaxHipsDisplaceOverride;
-        protected Sdk.PointerRef _CapsuleRadiusOverride;
-        protected Sdk.PointerRef _AdjustToeOverride;
-        protected Sdk.PointerRef _MinAnkleAngleOverride;
-        protected Sdk.PointerRef _MaxAdjustToeGroundHeightOverride;
+        protected PointerRef _LeanSensitivityOverride;
+        protected PointerRef _EndLeanSensitivityOverride;
+        protected PointerRef _SlopeNormal;
+        protected PointerRef _SlopeGroundPoint;
+        protected PointerRef _GroundPlaneNormalDirectionOverride;
+        protected PointerRef _MaxSlopeAdjustOverride;
+        protected PointerRef _SlopeNormalDampingOverride;
+        protected PointerRef _SlopePositionDampingOverride;
+        protected PointerRef _FootHeightDampingOverride;
+        protected PointerRef _FootHeightSlopeMultiplierOverride;
+        protected PointerRef _MaxLegStretchOverride;
+        protected PointerRef _MinFootToHipsDistOverride;
+        protected PointerRef _FootRotationSensitivityOverride;
+        protected PointerRef _MaxFootHeightOffsetOverride;
+        protected PointerRef _FootRotationDampingOverride;
+        protected PointerRef _FootPositionSensitivityOverride;
+        protected PointerRef _HipsSlopeSensitivityOverride;
+        protected PointerRef _HipsYSlopeSensitivityOverride;
+        protected PointerRef _HipsYOffsetOverride;
+        protected PointerRef _HipsToFeetDampingOverride;
+        protected PointerRef _HipsToFeetAdjustOverride;
+        protected PointerRef _MaxHipsDisplaceOverride;
+        protected PointerRef _CapsuleRadiusOverride;
+        protected PointerRef _AdjustToeOverride;
+        protected PointerRef _MinAnkleAngleOverride;
+        protected PointerRef _MaxAdjustToeGroundHeightOverride;
 
         /// <summary>
         /// The vectors occupy 16-byte slots starting at 48, so the tenth slot begins at 48 + 9 × 16
@@ -151,7 +151,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndex(11), EbxFieldMeta(49, 208, typeof(Sdk.Ebx.Vector3Asset), false, 0)]
         [HashAttribute(-1796004124)]
-        public Sdk.PointerRef LeanSensitivityOverride
+        public PointerRef LeanSensitivityOverride
         {
             get => _LeanSensitivityOverride;
             set => _LeanSensitivityOverride = value;
@@ -159,7 +159,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(12), EbxFieldMeta(49, 216, typeof(Sdk.Ebx.Vector3Asset), false, 0)]
         [HashAttribute(122995172)]
-        public Sdk.PointerRef EndLeanSensitivityOverride
+        public PointerRef EndLeanSensitivityOverride
         {
             get => _EndLeanSensitivityOverride;
             set => _EndLeanSensitivityOverride = value;
@@ -167,7 +167,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(13), EbxFieldMeta(49, 224, typeof(Sdk.Ebx.Vector3Asset), false, 0)]
         [HashAttribute(-1164328145)]
-        public Sdk.PointerRef SlopeNormal
+        public PointerRef SlopeNormal
         {
             get => _SlopeNormal;
             set => _SlopeNormal = value;
@@ -175,7 +175,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(14), EbxFieldMeta(49, 232, typeof(Sdk.Ebx.Vector3Asset), false, 0)]
         [HashAttribute(1247443330)]
-        public Sdk.PointerRef SlopeGroundPoint
+        public PointerRef SlopeGroundPoint
         {
             get => _SlopeGroundPoint;
             set => _SlopeGroundPoint = value;
@@ -183,7 +183,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(15), EbxFieldMeta(49, 240, typeof(Sdk.Ebx.Vector3Asset), false, 0)]
         [HashAttribute(1901589026)]
-        public Sdk.PointerRef GroundPlaneNormalDirectionOverride
+        public PointerRef GroundPlaneNormalDirectionOverride
         {
             get => _GroundPlaneNormalDirectionOverride;
             set => _GroundPlaneNormalDirectionOverride = value;
@@ -191,7 +191,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(16), EbxFieldMeta(49, 248, typeof(Sdk.Ebx.FloatAsset), false, 0)]
         [HashAttribute(-1317951150)]
-        public Sdk.PointerRef MaxSlopeAdjustOverride
+        public PointerRef MaxSlopeAdjustOverride
         {
             get => _MaxSlopeAdjustOverride;
             set => _MaxSlopeAdjustOverride = value;
@@ -199,7 +199,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(17), EbxFieldMeta(49, 256, typeof(Sdk.Ebx.FloatAsset), false, 0)]
         [HashAttribute(1644907577)]
-        public Sdk.PointerRef SlopeNormalDampingOverride
+        public PointerRef SlopeNormalDampingOverride
         {
             get => _SlopeNormalDampingOverride;
             set => _SlopeNormalDampingOverride = value;
@@ -207,7 +207,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(18), EbxFieldMeta(49, 264, typeof(Sdk.Ebx.FloatAsset), false, 0)]
         [HashAttribute(1912233840)]
-        public Sdk.PointerRef SlopePositionDampingOverride
+        public PointerRef SlopePositionDampingOverride
         {
             get => _SlopePositionDampingOverride;
             set => _SlopePositionDampingOverride = value;
@@ -215,7 +215,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(19), EbxFieldMeta(49, 272, typeof(Sdk.Ebx.FloatAsset), false, 0)]
         [HashAttribute(-782551374)]
-        public Sdk.PointerRef FootHeightDampingOverride
+        public PointerRef FootHeightDampingOverride
         {
             get => _FootHeightDampingOverride;
             set => _FootHeightDampingOverride = value;
@@ -223,7 +223,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(20), EbxFieldMeta(49, 280, typeof(Sdk.Ebx.FloatAsset), false, 0)]
         [HashAttribute(1522734400)]
-        public Sdk.PointerRef FootHeightSlopeMultiplierOverride
+        public PointerRef FootHeightSlopeMultiplierOverride
         {
             get => _FootHeightSlopeMultiplierOverride;
             set => _FootHeightSlopeMultiplierOverride = value;
@@ -231,7 +231,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(21), EbxFieldMeta(49, 288, typeof(Sdk.Ebx.FloatAsset), false, 0)]
         [HashAttribute(-1246937131)]
-        public Sdk.PointerRef MaxLegStretchOverride
+        public PointerRef MaxLegStretchOverride
         {
             get => _MaxLegStretchOverride;
             set => _MaxLegStretchOverride = value;
@@ -239,7 +239,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(22), EbxFieldMeta(49, 296, typeof(Sdk.Ebx.FloatAsset), false, 0)]
         [HashAttribute(1434769557)]
-        public Sdk.PointerRef MinFootToHipsDistOverride
+        public PointerRef MinFootToHipsDistOverride
         {
             get => _MinFootToHipsDistOverride;
             set => _MinFootToHipsDistOverride = value;
@@ -247,7 +247,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(23), EbxFieldMeta(49, 304, typeof(Sdk.Ebx.Vector3Asset), false, 0)]
         [HashAttribute(796889643)]
-        public Sdk.PointerRef FootRotationSensitivityOverride
+        public PointerRef FootRotationSensitivityOverride
         {
             get => _FootRotationSensitivityOverride;
             set => _FootRotationSensitivityOverride = value;
@@ -259,7 +259,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndex(24), EbxFieldMeta(49, 312, typeof(Sdk.Ebx.Vector2Asset), false, 0)]
         [HashAttribute(1244137413)]
-        public Sdk.PointerRef MaxFootHeightOffsetOverride
+        public PointerRef MaxFootHeightOffsetOverride
         {
             get => _MaxFootHeightOffsetOverride;
             set => _MaxFootHeightOffsetOverride = value;
@@ -267,7 +267,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(25), EbxFieldMeta(49, 320, typeof(Sdk.Ebx.FloatAsset), false, 0)]
         [HashAttribute(222194659)]
-        public Sdk.PointerRef FootRotationDampingOverride
+        public PointerRef FootRotationDampingOverride
         {
             get => _FootRotationDampingOverride;
             set => _FootRotationDampingOverride = value;
@@ -275,7 +275,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(26), EbxFieldMeta(49, 328, typeof(Sdk.Ebx.Vector3Asset), false, 0)]
         [HashAttribute(244242150)]
-        public Sdk.PointerRef FootPositionSensitivityOverride
+        public PointerRef FootPositionSensitivityOverride
         {
             get => _FootPositionSensitivityOverride;
             set => _FootPositionSensitivityOverride = value;
@@ -283,7 +283,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(27), EbxFieldMeta(49, 336, typeof(Sdk.Ebx.Vector3Asset), false, 0)]
         [HashAttribute(439609440)]
-        public Sdk.PointerRef HipsSlopeSensitivityOverride
+        public PointerRef HipsSlopeSensitivityOverride
         {
             get => _HipsSlopeSensitivityOverride;
             set => _HipsSlopeSensitivityOverride = value;
@@ -291,7 +291,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(28), EbxFieldMeta(49, 344, typeof(Sdk.Ebx.Vector3Asset), false, 0)]
         [HashAttribute(-1591879097)]
-        public Sdk.PointerRef HipsYSlopeSensitivityOverride
+        public PointerRef HipsYSlopeSensitivityOverride
         {
             get => _HipsYSlopeSensitivityOverride;
             set => _HipsYSlopeSensitivityOverride = value;
@@ -299,7 +299,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(29), EbxFieldMeta(49, 352, typeof(Sdk.Ebx.Vector3Asset), false, 0)]
         [HashAttribute(1090223352)]
-        public Sdk.PointerRef HipsYOffsetOverride
+        public PointerRef HipsYOffsetOverride
         {
             get => _HipsYOffsetOverride;
             set => _HipsYOffsetOverride = value;
@@ -307,7 +307,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(30), EbxFieldMeta(49, 360, typeof(Sdk.Ebx.FloatAsset), false, 0)]
         [HashAttribute(556488580)]
-        public Sdk.PointerRef HipsToFeetDampingOverride
+        public PointerRef HipsToFeetDampingOverride
         {
             get => _HipsToFeetDampingOverride;
             set => _HipsToFeetDampingOverride = value;
@@ -315,7 +315,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(31), EbxFieldMeta(49, 368, typeof(Sdk.Ebx.BoolAsset), false, 0)]
         [HashAttribute(-1985214617)]
-        public Sdk.PointerRef HipsToFeetAdjustOverride
+        public PointerRef HipsToFeetAdjustOverride
         {
             get => _HipsToFeetAdjustOverride;
             set => _HipsToFeetAdjustOverride = value;
@@ -323,7 +323,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(32), EbxFieldMeta(49, 376, typeof(Sdk.Ebx.FloatAsset), false, 0)]
         [HashAttribute(1922110773)]
-        public Sdk.PointerRef MaxHipsDisplaceOverride
+        public PointerRef MaxHipsDisplaceOverride
         {
             get => _MaxHipsDisplaceOverride;
             set => _MaxHipsDisplaceOverride = value;
@@ -331,7 +331,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(33), EbxFieldMeta(49, 384, typeof(Sdk.Ebx.FloatAsset), false, 0)]
         [HashAttribute(-214906417)]
-        public Sdk.PointerRef CapsuleRadiusOverride
+        public PointerRef CapsuleRadiusOverride
         {
             get => _CapsuleRadiusOverride;
             set => _CapsuleRadiusOverride = value;
@@ -339,7 +339,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(34), EbxFieldMeta(49, 392, typeof(Sdk.Ebx.BoolAsset), false, 0)]
         [HashAttribute(901576247)]
-        public Sdk.PointerRef AdjustToeOverride
+        public PointerRef AdjustToeOverride
         {
             get => _AdjustToeOverride;
             set => _AdjustToeOverride = value;
@@ -347,7 +347,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(35), EbxFieldMeta(49, 400, typeof(Sdk.Ebx.FloatAsset), false, 0)]
         [HashAttribute(285840614)]
-        public Sdk.PointerRef MinAnkleAngleOverride
+        public PointerRef MinAnkleAngleOverride
         {
             get => _MinAnkleAngleOverride;
             set => _MinAnkleAngleOverride = value;
@@ -355,7 +355,7 @@ namespace Sdk.Ebx
 
         [FieldIndex(36), EbxFieldMeta(49, 408, typeof(Sdk.Ebx.FloatAsset), false, 0)]
         [HashAttribute(-1901054972)]
-        public Sdk.PointerRef MaxAdjustToeGroundHeightOverride
+        public PointerRef MaxAdjustToeGroundHeightOverride
         {
             get => _MaxAdjustToeGroundHeightOverride;
             set => _MaxAdjustToeGroundHeightOverride = value;

@@ -4,18 +4,18 @@ namespace Sdk.Ebx
 	/// Fields are declared in byte-offset order (32, 36, 40, 44), not in FieldIndex order; the
 	/// offsets place the record, and FieldIndex carries the order.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "ExampleGameplayShared")]
-	[global::GuidAttribute("07c85300-cfe7-52e8-ece7-75dda4eb836d")]
-	[global::HashAttribute(1855234481)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "ExampleGameplayShared")]
+	[GuidAttribute("07c85300-cfe7-52e8-ece7-75dda4eb836d")]
+	[HashAttribute(1855234481)]
 	public class SlowMotionEntityData : global::Sdk.Ebx.EntityData
 	{
 		/// <summary>
 		/// FieldIndex 4 sits first here because it has the lowest offset, 32; keep the offset and
 		/// hash as they are when moving it.
 		/// </summary>
-		[global::HashAttribute(-1460749984)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-1460749984)]
+		[EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public float ScaleUpTransitionTime
 		{
 			get
@@ -33,9 +33,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Realm is FieldIndex 1 but lies at offset 36, between two floats.
 		/// </summary>
-		[global::HashAttribute(1006414986)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 36u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1006414986)]
+		[EbxFieldMetaAttribute((ushort)16517, 36u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public global::Sdk.Ebx.Realm Realm
 		{
 			get
@@ -50,9 +50,9 @@ namespace Sdk.Ebx
 
 		protected global::Sdk.Ebx.Realm _Realm;
 
-		[global::HashAttribute(1955862634)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1955862634)]
+		[EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public float TimeScale
 		{
 			get
@@ -67,9 +67,9 @@ namespace Sdk.Ebx
 
 		protected float _TimeScale;
 
-		[global::HashAttribute(-661885714)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-661885714)]
+		[EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public float ScaleDownTransitionTime
 		{
 			get

@@ -4,15 +4,15 @@ namespace Sdk.Ebx
 	/// The Id string lies at offset 0, two uints at 8 and 12, and three bools packed at bytes 16 to
 	/// 18, giving 16 as the declared size.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Core")]
-	[global::GuidAttribute("a2c112d4-f8e2-5898-2e0b-799c84be6192")]
-	[global::HashAttribute(-766609867)]
+	[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "Core")]
+	[GuidAttribute("a2c112d4-f8e2-5898-2e0b-799c84be6192")]
+	[HashAttribute(-766609867)]
 	public class SmallBlockArenaSettings
 	{
-		[global::HashAttribute(1663446398)]
-		[global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
-		public global::CString Id
+		[HashAttribute(1663446398)]
+		[EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
+		public CString Id
 		{
 			get
 			{
@@ -24,11 +24,11 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected global::CString _Id;
+		protected CString _Id;
 
-		[global::HashAttribute(-1984788820)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 8u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1984788820)]
+		[EbxFieldMetaAttribute((ushort)16643, 8u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public uint ReserveSize
 		{
 			get
@@ -43,9 +43,9 @@ namespace Sdk.Ebx
 
 		protected uint _ReserveSize;
 
-		[global::HashAttribute(664717304)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 12u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(664717304)]
+		[EbxFieldMetaAttribute((ushort)16643, 12u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public uint MaxAllocationSize
 		{
 			get
@@ -60,9 +60,9 @@ namespace Sdk.Ebx
 
 		protected uint _MaxAllocationSize;
 
-		[global::HashAttribute(-1580633663)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 16u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-1580633663)]
+		[EbxFieldMetaAttribute((ushort)16547, 16u, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public bool AssertOnLeaks
 		{
 			get
@@ -77,9 +77,9 @@ namespace Sdk.Ebx
 
 		protected bool _AssertOnLeaks;
 
-		[global::HashAttribute(-1377775483)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 17u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1377775483)]
+		[EbxFieldMetaAttribute((ushort)16547, 17u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public bool Enabled
 		{
 			get
@@ -94,9 +94,9 @@ namespace Sdk.Ebx
 
 		protected bool _Enabled;
 
-		[global::HashAttribute(624326807)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 18u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(624326807)]
+		[EbxFieldMetaAttribute((ushort)16547, 18u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public bool TrackAllocations
 		{
 			get

@@ -5,9 +5,9 @@ namespace Sdk.Ebx
 	/// byte, from 204 on. The class size is 200 even though the last bool sits at 210, so size and
 	/// offsets count differently here.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)200, "TormetroGPCommonShared")]
-	[global::GuidAttribute("0e24fdd8-1d4f-f546-6027-3ed9bf0798d8")]
-	[global::HashAttribute(-273864854)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)200, "TormetroGPCommonShared")]
+	[GuidAttribute("0e24fdd8-1d4f-f546-6027-3ed9bf0798d8")]
+	[HashAttribute(-273864854)]
 	public class SmallSidedSettings : global::Sdk.Ebx.SystemSettings
 	{
 		/// <summary>
@@ -15,9 +15,9 @@ namespace Sdk.Ebx
 		/// order and are not contiguous. Reordering declarations is harmless only if each attribute
 		/// stays with its own field.
 		/// </summary>
-		[global::HashAttribute(-878696936)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(31)]
+		[HashAttribute(-878696936)]
+		[EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(31)]
 		public int ChoreoHalfTimeWaitTimeForWalkToTunnel
 		{
 			get
@@ -36,9 +36,9 @@ namespace Sdk.Ebx
 		/// Home and away fields come in pairs and are not adjacent in memory. AwayDefenseStrategy
 		/// is at 36 while HomeDefenseStrategy is at 92, so each side must be edited on its own.
 		/// </summary>
-		[global::HashAttribute(1762061067)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(1762061067)]
+		[EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+		[FieldIndexAttribute(15)]
 		public int AwayDefenseStrategy
 		{
 			get
@@ -53,9 +53,9 @@ namespace Sdk.Ebx
 
 		protected int _AwayDefenseStrategy;
 
-		[global::HashAttribute(-1881931492)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(33)]
+		[HashAttribute(-1881931492)]
+		[EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
+		[FieldIndexAttribute(33)]
 		public float ChoreoWalkToTunnelActorScaleFactor
 		{
 			get
@@ -74,9 +74,9 @@ namespace Sdk.Ebx
 		/// AwayFormationId at 44 and HomeFormationId at 48 are indexes 11 and 10, so away comes
 		/// before home by offset.
 		/// </summary>
-		[global::HashAttribute(1485395232)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 44u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(1485395232)]
+		[EbxFieldMetaAttribute((ushort)16627, 44u, null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public int AwayFormationId
 		{
 			get
@@ -91,9 +91,9 @@ namespace Sdk.Ebx
 
 		protected int _AwayFormationId;
 
-		[global::HashAttribute(-294304757)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 48u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(-294304757)]
+		[EbxFieldMetaAttribute((ushort)16627, 48u, null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public int HomeFormationId
 		{
 			get
@@ -112,9 +112,9 @@ namespace Sdk.Ebx
 		/// This duration is an int while the matching destination and teleport coordinates are
 		/// floats, so its unit differs from theirs.
 		/// </summary>
-		[global::HashAttribute(513543599)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 52u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(39)]
+		[HashAttribute(513543599)]
+		[EbxFieldMetaAttribute((ushort)16627, 52u, null, false, (ushort)0)]
+		[FieldIndexAttribute(39)]
 		public int SurvivalModePlayerEjectionDuration
 		{
 			get
@@ -133,9 +133,9 @@ namespace Sdk.Ebx
 		/// MaxPlayerRating is index 50 at offset 56, while MinPlayerRating is index 49 at offset
 		/// 180. Nothing here checks that min stays at or below max.
 		/// </summary>
-		[global::HashAttribute(-1602909439)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(50)]
+		[HashAttribute(-1602909439)]
+		[EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
+		[FieldIndexAttribute(50)]
 		public float MaxPlayerRating
 		{
 			get
@@ -154,9 +154,9 @@ namespace Sdk.Ebx
 		/// The ejection destination uses X at offset 60 and Z at offset 112, with no Y field. The
 		/// teleport point likewise uses X at 168 and Z at 124.
 		/// </summary>
-		[global::HashAttribute(1618398420)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(37)]
+		[HashAttribute(1618398420)]
+		[EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0)]
+		[FieldIndexAttribute(37)]
 		public float SurvivalModePlayerEjectionDestinationX
 		{
 			get
@@ -171,9 +171,9 @@ namespace Sdk.Ebx
 
 		protected float _SurvivalModePlayerEjectionDestinationX;
 
-		[global::HashAttribute(-1027373088)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 64u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(-1027373088)]
+		[EbxFieldMetaAttribute((ushort)16627, 64u, null, false, (ushort)0)]
+		[FieldIndexAttribute(13)]
 		public int AwayOffenseStrategy
 		{
 			get
@@ -188,9 +188,9 @@ namespace Sdk.Ebx
 
 		protected int _AwayOffenseStrategy;
 
-		[global::HashAttribute(-82104429)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 68u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(26)]
+		[HashAttribute(-82104429)]
+		[EbxFieldMetaAttribute((ushort)16627, 68u, null, false, (ushort)0)]
+		[FieldIndexAttribute(26)]
 		public int IntroChoreoSpecialWalkDuration
 		{
 			get
@@ -209,9 +209,9 @@ namespace Sdk.Ebx
 		/// FieldLength is index 17 and FieldWidth index 18, but they lie at offsets 72 and 128.
 		/// PitchSize at 156 is a separate int beside these floats.
 		/// </summary>
-		[global::HashAttribute(878894627)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 72u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(17)]
+		[HashAttribute(878894627)]
+		[EbxFieldMetaAttribute((ushort)16691, 72u, null, false, (ushort)0)]
+		[FieldIndexAttribute(17)]
 		public float FieldLength
 		{
 			get
@@ -226,9 +226,9 @@ namespace Sdk.Ebx
 
 		protected float _FieldLength;
 
-		[global::HashAttribute(1570329720)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 76u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(43)]
+		[HashAttribute(1570329720)]
+		[EbxFieldMetaAttribute((ushort)16627, 76u, null, false, (ushort)0)]
+		[FieldIndexAttribute(43)]
 		public int AwayGoalChanceRotationId
 		{
 			get
@@ -243,9 +243,9 @@ namespace Sdk.Ebx
 
 		protected int _AwayGoalChanceRotationId;
 
-		[global::HashAttribute(638720247)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 80u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(32)]
+		[HashAttribute(638720247)]
+		[EbxFieldMetaAttribute((ushort)16627, 80u, null, false, (ushort)0)]
+		[FieldIndexAttribute(32)]
 		public int ChoreoFullTimeWaitTimeForWalkToTunnel
 		{
 			get
@@ -264,9 +264,9 @@ namespace Sdk.Ebx
 		/// The player counts are plain ints with no bounds check, so negative or zero counts are
 		/// kept as written.
 		/// </summary>
-		[global::HashAttribute(-1495014549)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 84u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-1495014549)]
+		[EbxFieldMetaAttribute((ushort)16627, 84u, null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public int NumHomePlayers
 		{
 			get
@@ -281,9 +281,9 @@ namespace Sdk.Ebx
 
 		protected int _NumHomePlayers;
 
-		[global::HashAttribute(-950413614)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 88u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(45)]
+		[HashAttribute(-950413614)]
+		[EbxFieldMetaAttribute((ushort)16691, 88u, null, false, (ushort)0)]
+		[FieldIndexAttribute(45)]
 		public float KeepOutAreaBuffer
 		{
 			get
@@ -298,9 +298,9 @@ namespace Sdk.Ebx
 
 		protected float _KeepOutAreaBuffer;
 
-		[global::HashAttribute(-597609678)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 92u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(-597609678)]
+		[EbxFieldMetaAttribute((ushort)16627, 92u, null, false, (ushort)0)]
+		[FieldIndexAttribute(14)]
 		public int HomeDefenseStrategy
 		{
 			get
@@ -315,9 +315,9 @@ namespace Sdk.Ebx
 
 		protected int _HomeDefenseStrategy;
 
-		[global::HashAttribute(54817716)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 96u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(27)]
+		[HashAttribute(54817716)]
+		[EbxFieldMetaAttribute((ushort)16627, 96u, null, false, (ushort)0)]
+		[FieldIndexAttribute(27)]
 		public int IntroChoreoTeam1Duration
 		{
 			get
@@ -336,9 +336,9 @@ namespace Sdk.Ebx
 		/// GameSpeed is an int, unlike the float TimeScale in slow-motion data, so fractional
 		/// speeds cannot be stored here.
 		/// </summary>
-		[global::HashAttribute(1603404303)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 100u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1603404303)]
+		[EbxFieldMetaAttribute((ushort)16627, 100u, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public int GameSpeed
 		{
 			get
@@ -353,9 +353,9 @@ namespace Sdk.Ebx
 
 		protected int _GameSpeed;
 
-		[global::HashAttribute(243188711)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 104u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(41)]
+		[HashAttribute(243188711)]
+		[EbxFieldMetaAttribute((ushort)16627, 104u, null, false, (ushort)0)]
+		[FieldIndexAttribute(41)]
 		public int AwayBreakoutRotationId
 		{
 			get
@@ -374,9 +374,9 @@ namespace Sdk.Ebx
 		/// There are two goal-difference multipliers, with keeper at offset 108 and without keeper
 		/// at 176. They sit apart in memory but carry neighbouring indexes 47 and 48.
 		/// </summary>
-		[global::HashAttribute(1798561431)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 108u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(47)]
+		[HashAttribute(1798561431)]
+		[EbxFieldMetaAttribute((ushort)16691, 108u, null, false, (ushort)0)]
+		[FieldIndexAttribute(47)]
 		public float EvaluationGoalDifferenceMultiplierForVoltaWithGK
 		{
 			get
@@ -391,9 +391,9 @@ namespace Sdk.Ebx
 
 		protected float _EvaluationGoalDifferenceMultiplierForVoltaWithGK;
 
-		[global::HashAttribute(-253706836)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(38)]
+		[HashAttribute(-253706836)]
+		[EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
+		[FieldIndexAttribute(38)]
 		public float SurvivalModePlayerEjectionDestinationZ
 		{
 			get
@@ -408,9 +408,9 @@ namespace Sdk.Ebx
 
 		protected float _SurvivalModePlayerEjectionDestinationZ;
 
-		[global::HashAttribute(1768071949)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 116u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(22)]
+		[HashAttribute(1768071949)]
+		[EbxFieldMetaAttribute((ushort)16691, 116u, null, false, (ushort)0)]
+		[FieldIndexAttribute(22)]
 		public float GoalBoxWidth
 		{
 			get
@@ -425,9 +425,9 @@ namespace Sdk.Ebx
 
 		protected float _GoalBoxWidth;
 
-		[global::HashAttribute(263363533)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 120u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(263363533)]
+		[EbxFieldMetaAttribute((ushort)16627, 120u, null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public int NumAwayPlayers
 		{
 			get
@@ -442,9 +442,9 @@ namespace Sdk.Ebx
 
 		protected int _NumAwayPlayers;
 
-		[global::HashAttribute(-1929441765)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 124u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(36)]
+		[HashAttribute(-1929441765)]
+		[EbxFieldMetaAttribute((ushort)16691, 124u, null, false, (ushort)0)]
+		[FieldIndexAttribute(36)]
 		public float SurvivalModePlayerEjectionTeleportZ
 		{
 			get
@@ -459,9 +459,9 @@ namespace Sdk.Ebx
 
 		protected float _SurvivalModePlayerEjectionTeleportZ;
 
-		[global::HashAttribute(1621537040)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 128u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(18)]
+		[HashAttribute(1621537040)]
+		[EbxFieldMetaAttribute((ushort)16691, 128u, null, false, (ushort)0)]
+		[FieldIndexAttribute(18)]
 		public float FieldWidth
 		{
 			get
@@ -476,9 +476,9 @@ namespace Sdk.Ebx
 
 		protected float _FieldWidth;
 
-		[global::HashAttribute(-273934867)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 132u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(25)]
+		[HashAttribute(-273934867)]
+		[EbxFieldMetaAttribute((ushort)16627, 132u, null, false, (ushort)0)]
+		[FieldIndexAttribute(25)]
 		public int IntroChoreoWaitForStartDuration
 		{
 			get
@@ -493,9 +493,9 @@ namespace Sdk.Ebx
 
 		protected int _IntroChoreoWaitForStartDuration;
 
-		[global::HashAttribute(-1949987862)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 136u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(28)]
+		[HashAttribute(-1949987862)]
+		[EbxFieldMetaAttribute((ushort)16627, 136u, null, false, (ushort)0)]
+		[FieldIndexAttribute(28)]
 		public int IntroChoreoTeam2Duration
 		{
 			get
@@ -510,9 +510,9 @@ namespace Sdk.Ebx
 
 		protected int _IntroChoreoTeam2Duration;
 
-		[global::HashAttribute(-1137659956)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 140u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(23)]
+		[HashAttribute(-1137659956)]
+		[EbxFieldMetaAttribute((ushort)16691, 140u, null, false, (ushort)0)]
+		[FieldIndexAttribute(23)]
 		public float CenterCircleRadius
 		{
 			get
@@ -527,9 +527,9 @@ namespace Sdk.Ebx
 
 		protected float _CenterCircleRadius;
 
-		[global::HashAttribute(122879966)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 144u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(34)]
+		[HashAttribute(122879966)]
+		[EbxFieldMetaAttribute((ushort)16627, 144u, null, false, (ushort)0)]
+		[FieldIndexAttribute(34)]
 		public int NumOfGoalsEnd1stMatch
 		{
 			get
@@ -544,9 +544,9 @@ namespace Sdk.Ebx
 
 		protected int _NumOfGoalsEnd1stMatch;
 
-		[global::HashAttribute(-419531612)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 148u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(21)]
+		[HashAttribute(-419531612)]
+		[EbxFieldMetaAttribute((ushort)16691, 148u, null, false, (ushort)0)]
+		[FieldIndexAttribute(21)]
 		public float GoalBoxLength
 		{
 			get
@@ -561,9 +561,9 @@ namespace Sdk.Ebx
 
 		protected float _GoalBoxLength;
 
-		[global::HashAttribute(-1463645758)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 152u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(40)]
+		[HashAttribute(-1463645758)]
+		[EbxFieldMetaAttribute((ushort)16627, 152u, null, false, (ushort)0)]
+		[FieldIndexAttribute(40)]
 		public int HomeBreakoutRotationId
 		{
 			get
@@ -578,9 +578,9 @@ namespace Sdk.Ebx
 
 		protected int _HomeBreakoutRotationId;
 
-		[global::HashAttribute(255991648)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 156u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(16)]
+		[HashAttribute(255991648)]
+		[EbxFieldMetaAttribute((ushort)16627, 156u, null, false, (ushort)0)]
+		[FieldIndexAttribute(16)]
 		public int PitchSize
 		{
 			get
@@ -595,9 +595,9 @@ namespace Sdk.Ebx
 
 		protected int _PitchSize;
 
-		[global::HashAttribute(550809425)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 160u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(24)]
+		[HashAttribute(550809425)]
+		[EbxFieldMetaAttribute((ushort)16627, 160u, null, false, (ushort)0)]
+		[FieldIndexAttribute(24)]
 		public int AccumulatedFoulsThreshold
 		{
 			get
@@ -612,9 +612,9 @@ namespace Sdk.Ebx
 
 		protected int _AccumulatedFoulsThreshold;
 
-		[global::HashAttribute(-1505808001)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 164u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(20)]
+		[HashAttribute(-1505808001)]
+		[EbxFieldMetaAttribute((ushort)16691, 164u, null, false, (ushort)0)]
+		[FieldIndexAttribute(20)]
 		public float NetHeight
 		{
 			get
@@ -629,9 +629,9 @@ namespace Sdk.Ebx
 
 		protected float _NetHeight;
 
-		[global::HashAttribute(1227933476)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 168u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(35)]
+		[HashAttribute(1227933476)]
+		[EbxFieldMetaAttribute((ushort)16691, 168u, null, false, (ushort)0)]
+		[FieldIndexAttribute(35)]
 		public float SurvivalModePlayerEjectionTeleportX
 		{
 			get
@@ -646,9 +646,9 @@ namespace Sdk.Ebx
 
 		protected float _SurvivalModePlayerEjectionTeleportX;
 
-		[global::HashAttribute(-796989683)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 172u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(29)]
+		[HashAttribute(-796989683)]
+		[EbxFieldMetaAttribute((ushort)16627, 172u, null, false, (ushort)0)]
+		[FieldIndexAttribute(29)]
 		public int ChoreoHalfTimeWalkToTunnelDuration
 		{
 			get
@@ -663,9 +663,9 @@ namespace Sdk.Ebx
 
 		protected int _ChoreoHalfTimeWalkToTunnelDuration;
 
-		[global::HashAttribute(1197931051)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 176u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(48)]
+		[HashAttribute(1197931051)]
+		[EbxFieldMetaAttribute((ushort)16691, 176u, null, false, (ushort)0)]
+		[FieldIndexAttribute(48)]
 		public float EvaluationGoalDifferenceMultiplierForVoltaWithoutGK
 		{
 			get
@@ -680,9 +680,9 @@ namespace Sdk.Ebx
 
 		protected float _EvaluationGoalDifferenceMultiplierForVoltaWithoutGK;
 
-		[global::HashAttribute(-207989622)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 180u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(49)]
+		[HashAttribute(-207989622)]
+		[EbxFieldMetaAttribute((ushort)16691, 180u, null, false, (ushort)0)]
+		[FieldIndexAttribute(49)]
 		public float MinPlayerRating
 		{
 			get
@@ -697,9 +697,9 @@ namespace Sdk.Ebx
 
 		protected float _MinPlayerRating;
 
-		[global::HashAttribute(-289449985)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 184u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(46)]
+		[HashAttribute(-289449985)]
+		[EbxFieldMetaAttribute((ushort)16691, 184u, null, false, (ushort)0)]
+		[FieldIndexAttribute(46)]
 		public float KeepOutAreaBufferWalls
 		{
 			get
@@ -714,9 +714,9 @@ namespace Sdk.Ebx
 
 		protected float _KeepOutAreaBufferWalls;
 
-		[global::HashAttribute(1882220467)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 188u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(42)]
+		[HashAttribute(1882220467)]
+		[EbxFieldMetaAttribute((ushort)16627, 188u, null, false, (ushort)0)]
+		[FieldIndexAttribute(42)]
 		public int HomeGoalChanceRotationId
 		{
 			get
@@ -731,9 +731,9 @@ namespace Sdk.Ebx
 
 		protected int _HomeGoalChanceRotationId;
 
-		[global::HashAttribute(-384472098)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 192u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(-384472098)]
+		[EbxFieldMetaAttribute((ushort)16627, 192u, null, false, (ushort)0)]
+		[FieldIndexAttribute(12)]
 		public int HomeOffenseStrategy
 		{
 			get
@@ -748,9 +748,9 @@ namespace Sdk.Ebx
 
 		protected int _HomeOffenseStrategy;
 
-		[global::HashAttribute(677208915)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 196u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(19)]
+		[HashAttribute(677208915)]
+		[EbxFieldMetaAttribute((ushort)16691, 196u, null, false, (ushort)0)]
+		[FieldIndexAttribute(19)]
 		public float NetWidth
 		{
 			get
@@ -765,9 +765,9 @@ namespace Sdk.Ebx
 
 		protected float _NetWidth;
 
-		[global::HashAttribute(-540201364)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 200u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(30)]
+		[HashAttribute(-540201364)]
+		[EbxFieldMetaAttribute((ushort)16627, 200u, null, false, (ushort)0)]
+		[FieldIndexAttribute(30)]
 		public int ChoreoFullTimeWalkToTunnelDuration
 		{
 			get
@@ -786,9 +786,9 @@ namespace Sdk.Ebx
 		/// The bools start at 204, right after the last int at 200, one byte each up to 210. Adding
 		/// a field changes every later offset.
 		/// </summary>
-		[global::HashAttribute(-132813636)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 204u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-132813636)]
+		[EbxFieldMetaAttribute((ushort)16547, 204u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public bool TimbitsAway
 		{
 			get
@@ -806,9 +806,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Warriors has FieldIndex 1, the lowest in the class, yet it lies near the end by offset.
 		/// </summary>
-		[global::HashAttribute(-257342258)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 205u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-257342258)]
+		[EbxFieldMetaAttribute((ushort)16547, 205u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public bool Warriors
 		{
 			get
@@ -823,9 +823,9 @@ namespace Sdk.Ebx
 
 		protected bool _Warriors;
 
-		[global::HashAttribute(1995448762)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 206u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(1995448762)]
+		[EbxFieldMetaAttribute((ushort)16547, 206u, null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public bool DisableAutotackles
 		{
 			get
@@ -840,9 +840,9 @@ namespace Sdk.Ebx
 
 		protected bool _DisableAutotackles;
 
-		[global::HashAttribute(-182921111)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 207u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-182921111)]
+		[EbxFieldMetaAttribute((ushort)16547, 207u, null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public bool UseKeeper
 		{
 			get
@@ -857,9 +857,9 @@ namespace Sdk.Ebx
 
 		protected bool _UseKeeper;
 
-		[global::HashAttribute(-180404956)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 208u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-180404956)]
+		[EbxFieldMetaAttribute((ushort)16547, 208u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public bool SsfMinorAsserts
 		{
 			get
@@ -874,9 +874,9 @@ namespace Sdk.Ebx
 
 		protected bool _SsfMinorAsserts;
 
-		[global::HashAttribute(-1288427883)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 209u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(44)]
+		[HashAttribute(-1288427883)]
+		[EbxFieldMetaAttribute((ushort)16547, 209u, null, false, (ushort)0)]
+		[FieldIndexAttribute(44)]
 		public bool ForceDisableJockeyOvershootForSSF
 		{
 			get
@@ -891,9 +891,9 @@ namespace Sdk.Ebx
 
 		protected bool _ForceDisableJockeyOvershootForSSF;
 
-		[global::HashAttribute(-1323399797)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 210u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1323399797)]
+		[EbxFieldMetaAttribute((ushort)16547, 210u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public bool UseVariableDifficulty
 		{
 			get

@@ -3,18 +3,18 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Fields start at offset 144, the declared size, so they follow directly after the base data.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)144, "Destruction")]
-	[global::GuidAttribute("38139672-73e2-0049-1008-6e0c5f76598d")]
-	[global::HashAttribute(-246833197)]
+	[EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)144, "Destruction")]
+	[GuidAttribute("38139672-73e2-0049-1008-6e0c5f76598d")]
+	[HashAttribute(-246833197)]
 	public class SmashComponentData : global::Sdk.Ebx.MicroSimComponentBaseData
 	{
 		/// <summary>
 		/// Type code 16418 marks an embedded struct rather than a number or bool. It is created on
 		/// construction, so Configuration is not null unless it is set to null.
 		/// </summary>
-		[global::HashAttribute(-338933135)]
-		[global::EbxFieldMetaAttribute((ushort)16418, 144u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(-338933135)]
+		[EbxFieldMetaAttribute((ushort)16418, 144u, null, false, (ushort)0)]
+		[FieldIndexAttribute(12)]
 		public global::Sdk.Ebx.MicroSimSmashConfig Configuration
 		{
 			get
@@ -33,9 +33,9 @@ namespace Sdk.Ebx
 		/// This bool follows the configuration at offset 160, which puts the configuration's own
 		/// span at 16 bytes.
 		/// </summary>
-		[global::HashAttribute(-1534947083)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 160u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(-1534947083)]
+		[EbxFieldMetaAttribute((ushort)16547, 160u, null, false, (ushort)0)]
+		[FieldIndexAttribute(13)]
 		public bool EnableClientSimulation
 		{
 			get

@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// <br/>Alignment: 16
     /// <br/>Flags: 49
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)400, "GameShared")]
-    [global::GuidAttribute("b258ac23-f18c-635c-3b99-d7d02dcb18b5")]
-    [global::HashAttribute(1227909781)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)400, "GameShared")]
+    [GuidAttribute("b258ac23-f18c-635c-3b99-d7d02dcb18b5")]
+    [HashAttribute(1227909781)]
     public class SpawnReferenceObjectData : global::Sdk.Ebx.GameplaySpawnReferenceObjectData
     {
         /// <summary>
@@ -34,132 +34,132 @@ namespace Sdk.Ebx
         protected bool _TryToSpawnOutOfSight;
         protected bool _ClearBangersOnSpawn;
         protected bool _TakeControlOnTransformChange;
-        [global::HashAttribute(-71494501)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 320, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(52)]
+        [HashAttribute(-71494501)]
+        [EbxFieldMetaAttribute((ushort)26658, 320, null, false, (ushort)0)]
+        [FieldIndexAttribute(52)]
         public global::Sdk.Ebx.LinearTransform ControllableInput { get { return _ControllableInput; } set { _ControllableInput = value; } }
 
         /// <summary>
         /// TimeDeltaType and Team are enums stored in 4-byte slots at 384 and 392, between float
         /// fields.
         /// </summary>
-        [global::HashAttribute(-643546515)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 384, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(51)]
+        [HashAttribute(-643546515)]
+        [EbxFieldMetaAttribute((ushort)24709, 384, null, false, (ushort)0)]
+        [FieldIndexAttribute(51)]
         public global::Sdk.Ebx.TimeDeltaType TimeDeltaType { get { return _TimeDeltaType; } set { _TimeDeltaType = value; } }
 
-        [global::HashAttribute(-842055623)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 388, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(49)]
+        [HashAttribute(-842055623)]
+        [EbxFieldMetaAttribute((ushort)24883, 388, null, false, (ushort)0)]
+        [FieldIndexAttribute(49)]
         public float RotationRoll { get { return _RotationRoll; } set { _RotationRoll = value; } }
 
         /// <summary>
         /// Team has index 34, the lowest in this class after UseAsSpawnPoint's 33; neither matches
         /// its place in the offset order.
         /// </summary>
-        [global::HashAttribute(396799313)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 392, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(34)]
+        [HashAttribute(396799313)]
+        [EbxFieldMetaAttribute((ushort)24709, 392, null, false, (ushort)0)]
+        [FieldIndexAttribute(34)]
         public global::Sdk.Ebx.TeamId Team { get { return _Team; } set { _Team = value; } }
 
-        [global::HashAttribute(114062826)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 396, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(50)]
+        [HashAttribute(114062826)]
+        [EbxFieldMetaAttribute((ushort)24883, 396, null, false, (ushort)0)]
+        [FieldIndexAttribute(50)]
         public float Throttle { get { return _Throttle; } set { _Throttle = value; } }
 
         /// <summary>
         /// TakeControlEntryIndex is a signed int at offset 400, which equals the class's declared
         /// size of 400, so the declared size does not bound the field offsets.
         /// </summary>
-        [global::HashAttribute(1648789780)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 400, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(46)]
+        [HashAttribute(1648789780)]
+        [EbxFieldMetaAttribute((ushort)24819, 400, null, false, (ushort)0)]
+        [FieldIndexAttribute(46)]
         public int TakeControlEntryIndex { get { return _TakeControlEntryIndex; } set { _TakeControlEntryIndex = value; } }
 
-        [global::HashAttribute(-1435736612)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 404, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(36)]
+        [HashAttribute(-1435736612)]
+        [EbxFieldMetaAttribute((ushort)24883, 404, null, false, (ushort)0)]
+        [FieldIndexAttribute(36)]
         public float SpawnAreaRadius { get { return _SpawnAreaRadius; } set { _SpawnAreaRadius = value; } }
 
         /// <summary>
         /// SpawnProtectionFriendlyKilledCount is unsigned and cannot go below zero; the matching
         /// time window is the float at 424.
         /// </summary>
-        [global::HashAttribute(-2122910766)]
-        [global::EbxFieldMetaAttribute((ushort)24835, 408, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(39)]
+        [HashAttribute(-2122910766)]
+        [EbxFieldMetaAttribute((ushort)24835, 408, null, false, (ushort)0)]
+        [FieldIndexAttribute(39)]
         public uint SpawnProtectionFriendlyKilledCount { get { return _SpawnProtectionFriendlyKilledCount; } set { _SpawnProtectionFriendlyKilledCount = value; } }
 
         /// <summary>
         /// The pitch, yaw and roll floats are not adjacent: roll sits at 388, pitch at 412 and yaw
         /// at 416, with indexes 49, 48 and 47.
         /// </summary>
-        [global::HashAttribute(-1008693989)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 412, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(48)]
+        [HashAttribute(-1008693989)]
+        [EbxFieldMetaAttribute((ushort)24883, 412, null, false, (ushort)0)]
+        [FieldIndexAttribute(48)]
         public float RotationPitch { get { return _RotationPitch; } set { _RotationPitch = value; } }
 
-        [global::HashAttribute(568350349)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 416, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(47)]
+        [HashAttribute(568350349)]
+        [EbxFieldMetaAttribute((ushort)24883, 416, null, false, (ushort)0)]
+        [FieldIndexAttribute(47)]
         public float RotationYaw { get { return _RotationYaw; } set { _RotationYaw = value; } }
 
-        [global::HashAttribute(1195672123)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 420, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(37)]
+        [HashAttribute(1195672123)]
+        [EbxFieldMetaAttribute((ushort)24883, 420, null, false, (ushort)0)]
+        [FieldIndexAttribute(37)]
         public float SpawnProtectionRadius { get { return _SpawnProtectionRadius; } set { _SpawnProtectionRadius = value; } }
 
-        [global::HashAttribute(-1199299089)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 424, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(40)]
+        [HashAttribute(-1199299089)]
+        [EbxFieldMetaAttribute((ushort)24883, 424, null, false, (ushort)0)]
+        [FieldIndexAttribute(40)]
         public float SpawnProtectionFriendlyKilledTime { get { return _SpawnProtectionFriendlyKilledTime; } set { _SpawnProtectionFriendlyKilledTime = value; } }
 
         /// <summary>
         /// The eight bools take one byte each from 428 to 435. Their indexes (35, 45, 33, 43, 38,
         /// 42, 41, 44) are scattered, so keep the hash and index pairs intact when reordering.
         /// </summary>
-        [global::HashAttribute(1414822503)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 428, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(35)]
+        [HashAttribute(1414822503)]
+        [EbxFieldMetaAttribute((ushort)24739, 428, null, false, (ushort)0)]
+        [FieldIndexAttribute(35)]
         public bool LockedTeam { get { return _LockedTeam; } set { _LockedTeam = value; } }
 
-        [global::HashAttribute(1131935222)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 429, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(45)]
+        [HashAttribute(1131935222)]
+        [EbxFieldMetaAttribute((ushort)24739, 429, null, false, (ushort)0)]
+        [FieldIndexAttribute(45)]
         public bool ReturnControlOnIdle { get { return _ReturnControlOnIdle; } set { _ReturnControlOnIdle = value; } }
 
-        [global::HashAttribute(-255217545)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 430, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(33)]
+        [HashAttribute(-255217545)]
+        [EbxFieldMetaAttribute((ushort)24739, 430, null, false, (ushort)0)]
+        [FieldIndexAttribute(33)]
         public bool UseAsSpawnPoint { get { return _UseAsSpawnPoint; } set { _UseAsSpawnPoint = value; } }
 
-        [global::HashAttribute(391315818)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 431, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(43)]
+        [HashAttribute(391315818)]
+        [EbxFieldMetaAttribute((ushort)24739, 431, null, false, (ushort)0)]
+        [FieldIndexAttribute(43)]
         public bool SendWeaponEvents { get { return _SendWeaponEvents; } set { _SendWeaponEvents = value; } }
 
-        [global::HashAttribute(1913529771)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 432, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(38)]
+        [HashAttribute(1913529771)]
+        [EbxFieldMetaAttribute((ushort)24739, 432, null, false, (ushort)0)]
+        [FieldIndexAttribute(38)]
         public bool SpawnProtectionCheckAllTeams { get { return _SpawnProtectionCheckAllTeams; } set { _SpawnProtectionCheckAllTeams = value; } }
 
         /// <summary>
         /// TryToSpawnOutOfSight and SpawnProtectionCheckAllTeams are independent flags; nothing in
         /// this type makes one depend on the other.
         /// </summary>
-        [global::HashAttribute(899510137)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 433, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(42)]
+        [HashAttribute(899510137)]
+        [EbxFieldMetaAttribute((ushort)24739, 433, null, false, (ushort)0)]
+        [FieldIndexAttribute(42)]
         public bool TryToSpawnOutOfSight { get { return _TryToSpawnOutOfSight; } set { _TryToSpawnOutOfSight = value; } }
 
-        [global::HashAttribute(1442031444)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 434, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(41)]
+        [HashAttribute(1442031444)]
+        [EbxFieldMetaAttribute((ushort)24739, 434, null, false, (ushort)0)]
+        [FieldIndexAttribute(41)]
         public bool ClearBangersOnSpawn { get { return _ClearBangersOnSpawn; } set { _ClearBangersOnSpawn = value; } }
 
-        [global::HashAttribute(511866026)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 435, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(44)]
+        [HashAttribute(511866026)]
+        [EbxFieldMetaAttribute((ushort)24739, 435, null, false, (ushort)0)]
+        [FieldIndexAttribute(44)]
         public bool TakeControlOnTransformChange { get { return _TakeControlOnTransformChange; } set { _TakeControlOnTransformChange = value; } }
     }
 }

@@ -3,16 +3,16 @@ namespace Sdk.Ebx {
     /// Field metadata offsets run from 0 to 92, and TransformSpace sits at 96, which matches the 96
     /// in this class attribute, so editing a field offset means checking that size too.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)96, "WorldBase")]
-    [global::GuidAttribute("02697c30-42c0-2438-17d0-36cee7b91111")]
-    [global::HashAttribute(-1220600588)]
+    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)96, "WorldBase")]
+    [GuidAttribute("02697c30-42c0-2438-17d0-36cee7b91111")]
+    [HashAttribute(-1220600588)]
     public class SphereIBLStaticState {
         /// <summary>
         /// Fields are declared grouped by type rather than by offset or index, so declaration order
         /// carries no meaning for the binary layout.
         /// </summary>
-        protected Sdk.PointerRef _BakedTexture;
-        protected Sdk.PointerRef _StaticIblGroup;
+        protected PointerRef _BakedTexture;
+        protected PointerRef _StaticIblGroup;
         protected System.Guid _Guid;
         protected float _InfluenceExpandDistance;
         protected LocalIBLMode _Mode;
@@ -43,9 +43,9 @@ namespace Sdk.Ebx {
         /// LocalOffset is at offset 0 and index 0, but the other fields' indices do not follow
         /// offset order: BakedTexture at offset 16 has index 21.
         /// </summary>
-        [global::HashAttribute(-1487121637)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1487121637)]
+        [EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public Vec3 LocalOffset {
             get {
                 return _LocalOffset;
@@ -58,10 +58,10 @@ namespace Sdk.Ebx {
         /// The typeof argument names the asset type this pointer is expected to reference; the
         /// pointer itself stores no type.
         /// </summary>
-        [global::HashAttribute(1529941012)]
-        [global::EbxFieldMetaAttribute((ushort)49, 16u, typeof(TextureBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
-        public Sdk.PointerRef BakedTexture {
+        [HashAttribute(1529941012)]
+        [EbxFieldMetaAttribute((ushort)49, 16u, typeof(TextureBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(21)]
+        public PointerRef BakedTexture {
             get {
                 return _BakedTexture;
             }
@@ -69,10 +69,10 @@ namespace Sdk.Ebx {
                 _BakedTexture = value;
             }
         }
-        [global::HashAttribute(-1698625425)]
-        [global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(PbrReflectionVolumeEntityGroup), false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
-        public Sdk.PointerRef StaticIblGroup {
+        [HashAttribute(-1698625425)]
+        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(PbrReflectionVolumeEntityGroup), false, (ushort)0)]
+        [FieldIndexAttribute(18)]
+        public PointerRef StaticIblGroup {
             get {
                 return _StaticIblGroup;
             }
@@ -84,9 +84,9 @@ namespace Sdk.Ebx {
         /// The Guid field at offset 32 takes 16 bytes, so the next field, InfluenceExpandDistance,
         /// starts at 48.
         /// </summary>
-        [global::HashAttribute(-411641986)]
-        [global::EbxFieldMetaAttribute((ushort)16723, 32u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-411641986)]
+        [EbxFieldMetaAttribute((ushort)16723, 32u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public System.Guid Guid {
             get {
                 return _Guid;
@@ -95,9 +95,9 @@ namespace Sdk.Ebx {
                 _Guid = value;
             }
         }
-        [global::HashAttribute(1438807820)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 48u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1438807820)]
+        [EbxFieldMetaAttribute((ushort)16691, 48u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public float InfluenceExpandDistance {
             get {
                 return _InfluenceExpandDistance;
@@ -106,9 +106,9 @@ namespace Sdk.Ebx {
                 _InfluenceExpandDistance = value;
             }
         }
-        [global::HashAttribute(-742115394)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 52u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-742115394)]
+        [EbxFieldMetaAttribute((ushort)16517, 52u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public LocalIBLMode Mode {
             get {
                 return _Mode;
@@ -117,9 +117,9 @@ namespace Sdk.Ebx {
                 _Mode = value;
             }
         }
-        [global::HashAttribute(1244775765)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 56u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(1244775765)]
+        [EbxFieldMetaAttribute((ushort)16643, 56u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public uint RenderPriority {
             get {
                 return _RenderPriority;
@@ -128,9 +128,9 @@ namespace Sdk.Ebx {
                 _RenderPriority = value;
             }
         }
-        [global::HashAttribute(-903817631)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 60u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-903817631)]
+        [EbxFieldMetaAttribute((ushort)16691, 60u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public float UpdatePriorityBias {
             get {
                 return _UpdatePriorityBias;
@@ -143,9 +143,9 @@ namespace Sdk.Ebx {
         /// Both this class and SphereWindForceBase carry the same field hash for FieldFlagChanged0,
         /// so the hash depends on the name and not on the width, here uint and there ushort.
         /// </summary>
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 64u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16643, 64u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(23)]
         public uint FieldFlagChanged0 {
             get {
                 return _FieldFlagChanged0;
@@ -154,9 +154,9 @@ namespace Sdk.Ebx {
                 _FieldFlagChanged0 = value;
             }
         }
-        [global::HashAttribute(-496711533)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 68u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-496711533)]
+        [EbxFieldMetaAttribute((ushort)16691, 68u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float CaptureDistance {
             get {
                 return _CaptureDistance;
@@ -165,9 +165,9 @@ namespace Sdk.Ebx {
                 _CaptureDistance = value;
             }
         }
-        [global::HashAttribute(-670306575)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 72u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-670306575)]
+        [EbxFieldMetaAttribute((ushort)16691, 72u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float InfluenceFadeDistance {
             get {
                 return _InfluenceFadeDistance;
@@ -176,9 +176,9 @@ namespace Sdk.Ebx {
                 _InfluenceFadeDistance = value;
             }
         }
-        [global::HashAttribute(-2059187817)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 76u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-2059187817)]
+        [EbxFieldMetaAttribute((ushort)16691, 76u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float CaptureFadeDistance {
             get {
                 return _CaptureFadeDistance;
@@ -191,9 +191,9 @@ namespace Sdk.Ebx {
         /// The two ushort fields fill offsets 80 and 82, and the nine bools follow one byte each,
         /// from 84 to 92.
         /// </summary>
-        [global::HashAttribute(-1566111378)]
-        [global::EbxFieldMetaAttribute((ushort)16611, 80u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(-1566111378)]
+        [EbxFieldMetaAttribute((ushort)16611, 80u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(22)]
         public ushort ObjectLayers {
             get {
                 return _ObjectLayers;
@@ -202,9 +202,9 @@ namespace Sdk.Ebx {
                 _ObjectLayers = value;
             }
         }
-        [global::HashAttribute(-1731456877)]
-        [global::EbxFieldMetaAttribute((ushort)16611, 82u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(-1731456877)]
+        [EbxFieldMetaAttribute((ushort)16611, 82u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public ushort StaticIblGroupPriority {
             get {
                 return _StaticIblGroupPriority;
@@ -213,9 +213,9 @@ namespace Sdk.Ebx {
                 _StaticIblGroupPriority = value;
             }
         }
-        [global::HashAttribute(-1431731201)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 84u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-1431731201)]
+        [EbxFieldMetaAttribute((ushort)16547, 84u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public bool CaptureGBuffer {
             get {
                 return _CaptureGBuffer;
@@ -224,9 +224,9 @@ namespace Sdk.Ebx {
                 _CaptureGBuffer = value;
             }
         }
-        [global::HashAttribute(-40559937)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 85u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-40559937)]
+        [EbxFieldMetaAttribute((ushort)16547, 85u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public bool CaptureIndirectLighting {
             get {
                 return _CaptureIndirectLighting;
@@ -235,9 +235,9 @@ namespace Sdk.Ebx {
                 _CaptureIndirectLighting = value;
             }
         }
-        [global::HashAttribute(1648842316)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 86u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(1648842316)]
+        [EbxFieldMetaAttribute((ushort)16547, 86u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public bool CaptureFog {
             get {
                 return _CaptureFog;
@@ -246,9 +246,9 @@ namespace Sdk.Ebx {
                 _CaptureFog = value;
             }
         }
-        [global::HashAttribute(146663501)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 87u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(146663501)]
+        [EbxFieldMetaAttribute((ushort)16547, 87u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public bool CaptureSkyMask {
             get {
                 return _CaptureSkyMask;
@@ -257,9 +257,9 @@ namespace Sdk.Ebx {
                 _CaptureSkyMask = value;
             }
         }
-        [global::HashAttribute(1408327002)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 88u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(1408327002)]
+        [EbxFieldMetaAttribute((ushort)16547, 88u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(20)]
         public bool DoNotUpdateBakedTexture {
             get {
                 return _DoNotUpdateBakedTexture;
@@ -268,9 +268,9 @@ namespace Sdk.Ebx {
                 _DoNotUpdateBakedTexture = value;
             }
         }
-        [global::HashAttribute(-274563178)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 89u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-274563178)]
+        [EbxFieldMetaAttribute((ushort)16547, 89u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public bool UseProxyReprojection {
             get {
                 return _UseProxyReprojection;
@@ -279,9 +279,9 @@ namespace Sdk.Ebx {
                 _UseProxyReprojection = value;
             }
         }
-        [global::HashAttribute(-1318742772)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 90u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1318742772)]
+        [EbxFieldMetaAttribute((ushort)16547, 90u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public bool CaptureSky {
             get {
                 return _CaptureSky;
@@ -290,9 +290,9 @@ namespace Sdk.Ebx {
                 _CaptureSky = value;
             }
         }
-        [global::HashAttribute(538083383)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 91u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(538083383)]
+        [EbxFieldMetaAttribute((ushort)16547, 91u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public bool UpdateWhenMoving {
             get {
                 return _UpdateWhenMoving;
@@ -301,9 +301,9 @@ namespace Sdk.Ebx {
                 _UpdateWhenMoving = value;
             }
         }
-        [global::HashAttribute(-203572070)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 92u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-203572070)]
+        [EbxFieldMetaAttribute((ushort)16547, 92u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public bool AllowEnergyIncreaseInNormalization {
             get {
                 return _AllowEnergyIncreaseInNormalization;
@@ -312,9 +312,9 @@ namespace Sdk.Ebx {
                 _AllowEnergyIncreaseInNormalization = value;
             }
         }
-        [global::HashAttribute(55499087)]
-        [global::EbxFieldMetaAttribute((ushort)34, 96u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(55499087)]
+        [EbxFieldMetaAttribute((ushort)34, 96u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public TransformSpaceHandle TransformSpace {
             get {
                 return _TransformSpace;

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "CamerasShared")]
-    [global::GuidAttribute("239dcd82-31f8-a90f-e8df-1be9c7d1f2a3")]
-    [global::HashAttribute(-457882890)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "CamerasShared")]
+    [GuidAttribute("239dcd82-31f8-a90f-e8df-1be9c7d1f2a3")]
+    [HashAttribute(-457882890)]
     public class SphereLinearCompressorCollisionCameraControllerData : LinearCompressorCollisionCameraControllerData {
         /// <summary>
         /// These three fields are placed 16 bytes apart, at offsets 88, 104 and 120, and the class
@@ -15,9 +15,9 @@ namespace Sdk.Ebx {
         /// The field index is 8 while ColliderRadius and IgnoreThreshold are 6 and 7, so index
         /// order differs from offset order.
         /// </summary>
-        [global::HashAttribute(-1017624840)]
-        [global::EbxFieldMetaAttribute((ushort)34, 88u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-1017624840)]
+        [EbxFieldMetaAttribute((ushort)34, 88u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public DynamicCameraFloat SphereCastColliderRadiusAtStart {
             get {
                 return _SphereCastColliderRadiusAtStart;
@@ -26,9 +26,9 @@ namespace Sdk.Ebx {
                 _SphereCastColliderRadiusAtStart = value;
             }
         }
-        [global::HashAttribute(787624581)]
-        [global::EbxFieldMetaAttribute((ushort)34, 104u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(787624581)]
+        [EbxFieldMetaAttribute((ushort)34, 104u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public DynamicCameraFloat ColliderRadius {
             get {
                 return _ColliderRadius;
@@ -37,9 +37,9 @@ namespace Sdk.Ebx {
                 _ColliderRadius = value;
             }
         }
-        [global::HashAttribute(1355349442)]
-        [global::EbxFieldMetaAttribute((ushort)34, 120u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1355349442)]
+        [EbxFieldMetaAttribute((ushort)34, 120u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public DynamicCameraFloat IgnoreThreshold {
             get {
                 return _IgnoreThreshold;

@@ -2,18 +2,18 @@ namespace Sdk.Ebx {
     /// <summary>
     /// The only field begins at offset 112, the same value as the class size in this attribute.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)112, "GameplayWorldSim")]
-    [global::GuidAttribute("11704f22-b626-5231-30a2-dfce8d3f2aa6")]
-    [global::HashAttribute(-578339741)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)112, "GameplayWorldSim")]
+    [GuidAttribute("11704f22-b626-5231-30a2-dfce8d3f2aa6")]
+    [HashAttribute(-578339741)]
     public class SphereReflectionVolumeComponentData : ReflectionVolumeComponentData {
-        protected Sdk.PointerRef _ReflectionVolume;
+        protected PointerRef _ReflectionVolume;
         /// <summary>
         /// This pointer is typed to PbrSphereReflectionVolumeEntityData.
         /// </summary>
-        [global::HashAttribute(-730710805)]
-        [global::EbxFieldMetaAttribute((ushort)49, 112u, typeof(PbrSphereReflectionVolumeEntityData), false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
-        public Sdk.PointerRef ReflectionVolume {
+        [HashAttribute(-730710805)]
+        [EbxFieldMetaAttribute((ushort)49, 112u, typeof(PbrSphereReflectionVolumeEntityData), false, (ushort)0)]
+        [FieldIndexAttribute(6)]
+        public PointerRef ReflectionVolume {
             get {
                 return _ReflectionVolume;
             }

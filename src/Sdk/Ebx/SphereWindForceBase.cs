@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Position takes offsets 0 to 15, the scalars fill 16 to 47, and the ushort flag field sits at
     /// 48. The metadata size of 64 adds padding past the flag field.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)64, "WindBase")]
-    [global::GuidAttribute("5fd96db9-035f-5db7-73c2-41bde28e5b20")]
-    [global::HashAttribute(389828709)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)64, "WindBase")]
+    [GuidAttribute("5fd96db9-035f-5db7-73c2-41bde28e5b20")]
+    [HashAttribute(389828709)]
     public class SphereWindForceBase {
         protected float _Strength;
         protected float _Hardness;
@@ -21,9 +21,9 @@ namespace Sdk.Ebx {
         /// object without hitting null.
         /// </summary>
         protected Vec3 _Position = new Vec3();
-        [global::HashAttribute(-612271407)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-612271407)]
+        [EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public Vec3 Position {
             get {
                 return _Position;
@@ -32,9 +32,9 @@ namespace Sdk.Ebx {
                 _Position = value;
             }
         }
-        [global::HashAttribute(-1752483411)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 16u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1752483411)]
+        [EbxFieldMetaAttribute((ushort)16691, 16u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float Strength {
             get {
                 return _Strength;
@@ -43,9 +43,9 @@ namespace Sdk.Ebx {
                 _Strength = value;
             }
         }
-        [global::HashAttribute(369267909)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 20u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(369267909)]
+        [EbxFieldMetaAttribute((ushort)16691, 20u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public float Hardness {
             get {
                 return _Hardness;
@@ -54,9 +54,9 @@ namespace Sdk.Ebx {
                 _Hardness = value;
             }
         }
-        [global::HashAttribute(535519903)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 24u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(535519903)]
+        [EbxFieldMetaAttribute((ushort)16691, 24u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float MicroVariation {
             get {
                 return _MicroVariation;
@@ -65,9 +65,9 @@ namespace Sdk.Ebx {
                 _MicroVariation = value;
             }
         }
-        [global::HashAttribute(1663446398)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 28u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1663446398)]
+        [EbxFieldMetaAttribute((ushort)16643, 28u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public uint Id {
             get {
                 return _Id;
@@ -76,9 +76,9 @@ namespace Sdk.Ebx {
                 _Id = value;
             }
         }
-        [global::HashAttribute(166348277)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 32u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(166348277)]
+        [EbxFieldMetaAttribute((ushort)16691, 32u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public float VariationRate {
             get {
                 return _VariationRate;
@@ -87,9 +87,9 @@ namespace Sdk.Ebx {
                 _VariationRate = value;
             }
         }
-        [global::HashAttribute(1234192038)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 36u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1234192038)]
+        [EbxFieldMetaAttribute((ushort)16691, 36u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float Radius {
             get {
                 return _Radius;
@@ -98,9 +98,9 @@ namespace Sdk.Ebx {
                 _Radius = value;
             }
         }
-        [global::HashAttribute(450087344)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 40u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(450087344)]
+        [EbxFieldMetaAttribute((ushort)16643, 40u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public uint Groups {
             get {
                 return _Groups;
@@ -109,9 +109,9 @@ namespace Sdk.Ebx {
                 _Groups = value;
             }
         }
-        [global::HashAttribute(-23559038)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 44u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-23559038)]
+        [EbxFieldMetaAttribute((ushort)16691, 44u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float Variation {
             get {
                 return _Variation;
@@ -124,9 +124,9 @@ namespace Sdk.Ebx {
         /// The uint fields Id and Groups sit between the floats at offsets 28 and 40, so mixing up
         /// their types in the metadata would shift the reads.
         /// </summary>
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16611, 48u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16611, 48u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public ushort FieldFlagChanged0 {
             get {
                 return _FieldFlagChanged0;

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Message type with no fields and a size of 0.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)0, "Network")]
-    [global::GuidAttribute("9bbcc518-6e6a-ed2f-1c51-710ba998a474")]
-    [global::HashAttribute(1544247599)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)0, "Network")]
+    [GuidAttribute("9bbcc518-6e6a-ed2f-1c51-710ba998a474")]
+    [HashAttribute(1544247599)]
     public class SpikeInternalMessagePartMessage {
     }
 }

@@ -3,21 +3,21 @@ namespace Sdk.Ebx {
     /// The fields start at offset 32, with the pointer there and the CString at 40. The enum at 48
     /// and the bool at 52 come after them.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
-    [global::GuidAttribute("caa6e911-2146-ce1e-696d-c40ae92fd535")]
-    [global::HashAttribute(-1126300814)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "CamerasShared")]
+    [GuidAttribute("caa6e911-2146-ce1e-696d-c40ae92fd535")]
+    [HashAttribute(-1126300814)]
     public class SplineTrackCameraControllerData : CameraControllerData {
-        protected Sdk.PointerRef _InputComponent;
+        protected PointerRef _InputComponent;
         protected CString _LinkName;
         protected SplineFacingMode _Facing;
         protected bool _UsePitch;
         /// <summary>
         /// This pointer is typed to OneDimensionalInputCameraControllerData.
         /// </summary>
-        [global::HashAttribute(1607103897)]
-        [global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(OneDimensionalInputCameraControllerData), false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
-        public Sdk.PointerRef InputComponent {
+        [HashAttribute(1607103897)]
+        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(OneDimensionalInputCameraControllerData), false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef InputComponent {
             get {
                 return _InputComponent;
             }
@@ -29,9 +29,9 @@ namespace Sdk.Ebx {
         /// Type code 115 appears only on this CString field, so it is the string encoding among the
         /// type codes shown in these files.
         /// </summary>
-        [global::HashAttribute(1252863742)]
-        [global::EbxFieldMetaAttribute((ushort)115, 40u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1252863742)]
+        [EbxFieldMetaAttribute((ushort)115, 40u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public CString LinkName {
             get {
                 return _LinkName;
@@ -43,9 +43,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Facing shares type code 16517 with the other enum fields, Mode and Realm.
         /// </summary>
-        [global::HashAttribute(-2074274187)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 48u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-2074274187)]
+        [EbxFieldMetaAttribute((ushort)16517, 48u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public SplineFacingMode Facing {
             get {
                 return _Facing;
@@ -54,9 +54,9 @@ namespace Sdk.Ebx {
                 _Facing = value;
             }
         }
-        [global::HashAttribute(525822101)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 52u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(525822101)]
+        [EbxFieldMetaAttribute((ushort)16547, 52u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public bool UsePitch {
             get {
                 return _UsePitch;

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Runtime entity with no fields of its own.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplayClientServer")]
-    [global::GuidAttribute("fdafb3ce-4ade-5e53-093e-47f37679685b")]
-    [global::HashAttribute(62406201)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "GameplayClientServer")]
+    [GuidAttribute("fdafb3ce-4ade-5e53-093e-47f37679685b")]
+    [HashAttribute(62406201)]
     public class SplitScreenStatusEntity : Entity {
     }
 }

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "GameplayClientServer")]
-    [global::GuidAttribute("b948436d-8f30-c58e-9e2e-12527d5272aa")]
-    [global::HashAttribute(1241783599)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "GameplayClientServer")]
+    [GuidAttribute("b948436d-8f30-c58e-9e2e-12527d5272aa")]
+    [HashAttribute(1241783599)]
     public class SplitScreenStatusEntityData : EntityData {
         /// <summary>
         /// Realm uses the enum type code and is placed at 32; the uint mask follows at 36.
@@ -11,9 +11,9 @@ namespace Sdk.Ebx {
         /// The mask is a plain uint, so nothing here limits which bits may be set.
         /// </summary>
         protected uint _DesiredLocalPlayersMaskToSet;
-        [global::HashAttribute(1006414986)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 32u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1006414986)]
+        [EbxFieldMetaAttribute((ushort)16517, 32u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public Realm Realm {
             get {
                 return _Realm;
@@ -22,9 +22,9 @@ namespace Sdk.Ebx {
                 _Realm = value;
             }
         }
-        [global::HashAttribute(-585582816)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 36u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-585582816)]
+        [EbxFieldMetaAttribute((ushort)16643, 36u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public uint DesiredLocalPlayersMaskToSet {
             get {
                 return _DesiredLocalPlayersMaskToSet;

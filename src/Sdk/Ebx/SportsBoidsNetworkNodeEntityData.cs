@@ -17,19 +17,19 @@ namespace Sdk.Ebx
         /// Pointer to a SwarmAnimationPool at offset 176, after the BoidsNetworkNodeEntityData
         /// base; FieldIndex continues from 17 to 27.
         /// </summary>
-        protected Sdk.PointerRef _SwitchDefaultAnimPool;
+        protected PointerRef _SwitchDefaultAnimPool;
         [HashAttribute(1785308212)]
         [EbxFieldMeta(49, 176, typeof(SwarmAnimationPool), false, 0)]
 
         [FieldIndex(21)]
-        public Sdk.PointerRef SwitchDefaultAnimPool { get => _SwitchDefaultAnimPool; set => _SwitchDefaultAnimPool = value; }
+        public PointerRef SwitchDefaultAnimPool { get => _SwitchDefaultAnimPool; set => _SwitchDefaultAnimPool = value; }
 
-        protected Sdk.PointerRef _IdleAnimPool;
+        protected PointerRef _IdleAnimPool;
         [HashAttribute(-568548702)]
         [EbxFieldMeta(49, 184, typeof(SwarmAnimationPool), false, 0)]
 
         [FieldIndex(18)]
-        public Sdk.PointerRef IdleAnimPool { get => _IdleAnimPool; set => _IdleAnimPool = value; }
+        public PointerRef IdleAnimPool { get => _IdleAnimPool; set => _IdleAnimPool = value; }
 
         /// <summary>
         /// Element size is recorded as 32 bytes. The list is initialised empty, so a node with no

@@ -29,12 +29,12 @@ namespace Sdk.Ebx
         /// Pointer to a SwarmAnimationPool. The four PropPool_ fields take FieldIndex 70-73 but sit
         /// at scattered offsets (320, 400, 416, 432).
         /// </summary>
-        protected Sdk.PointerRef _PropPool_StandardFlag;
+        protected PointerRef _PropPool_StandardFlag;
         [HashAttribute(-117925968)]
         [EbxFieldMeta(49, 320, typeof(SwarmAnimationPool), false, 0)]
 
         [FieldIndex(72)]
-        public Sdk.PointerRef PropPool_StandardFlag { get => _PropPool_StandardFlag; set => _PropPool_StandardFlag = value; }
+        public PointerRef PropPool_StandardFlag { get => _PropPool_StandardFlag; set => _PropPool_StandardFlag = value; }
 
         /// <summary>
         /// AntRef fields each take 8 bytes (328, 336, 344 ...) and are created non-null.
@@ -99,19 +99,19 @@ namespace Sdk.Ebx
         [FieldIndex(52)]
         public AntRef AnimatableIndex { get => _AnimatableIndex; set => _AnimatableIndex = value; }
 
-        protected Sdk.PointerRef _ReactionsPool;
+        protected PointerRef _ReactionsPool;
         [HashAttribute(1499624475)]
         [EbxFieldMeta(49, 392, typeof(SwarmAnimationPool), false, 0)]
 
         [FieldIndex(57)]
-        public Sdk.PointerRef ReactionsPool { get => _ReactionsPool; set => _ReactionsPool = value; }
+        public PointerRef ReactionsPool { get => _ReactionsPool; set => _ReactionsPool = value; }
 
-        protected Sdk.PointerRef _PropPool_OversizeFlag;
+        protected PointerRef _PropPool_OversizeFlag;
         [HashAttribute(-83810726)]
         [EbxFieldMeta(49, 400, typeof(SwarmAnimationPool), false, 0)]
 
         [FieldIndex(70)]
-        public Sdk.PointerRef PropPool_OversizeFlag { get => _PropPool_OversizeFlag; set => _PropPool_OversizeFlag = value; }
+        public PointerRef PropPool_OversizeFlag { get => _PropPool_OversizeFlag; set => _PropPool_OversizeFlag = value; }
 
         /// <summary>
         /// FieldIndex 75 is the highest in this class even though the field sits mid-layout at
@@ -124,12 +124,12 @@ namespace Sdk.Ebx
         [FieldIndex(75)]
         public List<ReactionData> Reactions { get => _Reactions; set => _Reactions = value; }
 
-        protected Sdk.PointerRef _PropPool_DoubleFlag;
+        protected PointerRef _PropPool_DoubleFlag;
         [HashAttribute(-223945839)]
         [EbxFieldMeta(49, 416, typeof(SwarmAnimationPool), false, 0)]
 
         [FieldIndex(73)]
-        public Sdk.PointerRef PropPool_DoubleFlag { get => _PropPool_DoubleFlag; set => _PropPool_DoubleFlag = value; }
+        public PointerRef PropPool_DoubleFlag { get => _PropPool_DoubleFlag; set => _PropPool_DoubleFlag = value; }
 
         protected AntRef _ReactionProfile = new AntRef();
         [HashAttribute(-2076272267)]
@@ -138,12 +138,12 @@ namespace Sdk.Ebx
         [FieldIndex(55)]
         public AntRef ReactionProfile { get => _ReactionProfile; set => _ReactionProfile = value; }
 
-        protected Sdk.PointerRef _PropPool_LargeFlag;
+        protected PointerRef _PropPool_LargeFlag;
         [HashAttribute(-195264692)]
         [EbxFieldMeta(49, 432, typeof(SwarmAnimationPool), false, 0)]
 
         [FieldIndex(71)]
-        public Sdk.PointerRef PropPool_LargeFlag { get => _PropPool_LargeFlag; set => _PropPool_LargeFlag = value; }
+        public PointerRef PropPool_LargeFlag { get => _PropPool_LargeFlag; set => _PropPool_LargeFlag = value; }
 
         protected AntRef _ReactionAssetPolicyPointer = new AntRef();
         [HashAttribute(-641011272)]
@@ -156,12 +156,12 @@ namespace Sdk.Ebx
         /// Points at the base AgentClassData type, not SportsAgentClassData, so any agent class
         /// asset fits here.
         /// </summary>
-        protected Sdk.PointerRef _ReactionsAgentClass;
+        protected PointerRef _ReactionsAgentClass;
         [HashAttribute(545436551)]
         [EbxFieldMeta(49, 448, typeof(AgentClassData), false, 0)]
 
         [FieldIndex(56)]
-        public Sdk.PointerRef ReactionsAgentClass { get => _ReactionsAgentClass; set => _ReactionsAgentClass = value; }
+        public PointerRef ReactionsAgentClass { get => _ReactionsAgentClass; set => _ReactionsAgentClass = value; }
 
         /// <summary>
         /// From offset 456 on, fields are 4 bytes each (floats and uints) through offset 504, which

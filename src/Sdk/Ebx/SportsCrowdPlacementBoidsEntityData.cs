@@ -16,12 +16,12 @@ namespace Sdk.Ebx
         /// Pointer to a SwarmAnimationPool at offset 160, directly after the
         /// CrowdPlacementBoidsEntityData fields; FieldIndex continues from 24.
         /// </summary>
-        protected Sdk.PointerRef _DefaultAnimPool;
+        protected PointerRef _DefaultAnimPool;
         [HashAttribute(-948008379)]
         [EbxFieldMeta(49, 160, typeof(SwarmAnimationPool), false, 0)]
 
         [FieldIndex(24)]
-        public Sdk.PointerRef DefaultAnimPool { get => _DefaultAnimPool; set => _DefaultAnimPool = value; }
+        public PointerRef DefaultAnimPool { get => _DefaultAnimPool; set => _DefaultAnimPool = value; }
 
         /// <summary>
         /// Single bool at offset 168, taking FieldIndex 25.

@@ -6,9 +6,9 @@ namespace Sdk.Ebx
     [Hash(1201302418)]
     public class SportsCrowdVariationSettingsListItem
     {
-        protected Sdk.PointerRef _ColdSettings;
-        protected Sdk.PointerRef _SunnySettings;
-        protected Sdk.PointerRef _RainSettings;
+        protected PointerRef _ColdSettings;
+        protected PointerRef _SunnySettings;
+        protected PointerRef _RainSettings;
         protected uint _Region;
 
         /// <summary>
@@ -18,7 +18,7 @@ namespace Sdk.Ebx
         [Hash(-220260366)]
         [EbxFieldMeta((ushort)49, (uint)0, typeof(Ebx.CrowdVariationSettings), false, (ushort)0)]
         [FieldIndex(3)]
-        public Sdk.PointerRef ColdSettings
+        public PointerRef ColdSettings
         {
             get
             {
@@ -33,7 +33,7 @@ namespace Sdk.Ebx
         [Hash(-1783649643)]
         [EbxFieldMeta((ushort)49, (uint)8, typeof(Ebx.CrowdVariationSettings), false, (ushort)0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef SunnySettings
+        public PointerRef SunnySettings
         {
             get
             {
@@ -48,7 +48,7 @@ namespace Sdk.Ebx
         [Hash(-58099890)]
         [EbxFieldMeta((ushort)49, (uint)16, typeof(Ebx.CrowdVariationSettings), false, (ushort)0)]
         [FieldIndex(2)]
-        public Sdk.PointerRef RainSettings
+        public PointerRef RainSettings
         {
             get
             {

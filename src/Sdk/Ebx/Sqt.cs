@@ -11,20 +11,20 @@ namespace Sdk.Ebx
 	/// </summary>
 	[EbxClassMeta(26656, 16, 48, "Reflection")]
 	[Guid("22a52b4f-8bb4-42e2-86cf-f7cb213b667e"), TypeInfoGuid("42e28bb4-cf86-cbf7-213b-667e999aeba6")]
-	[global::Sdk.Ebx.Hash(-195586018)]
+	[Hash(-195586018)]
 	public class Sqt
 	{
 		protected Vec3 _scale = new Vec3();
 
-		[global::Sdk.Ebx.Hash(1235997583), EbxFieldMeta(16418, 0, null, false, (ushort)0), FieldIndex(0)]
+		[Hash(1235997583), EbxFieldMeta(16418, 0, null, false, (ushort)0), FieldIndex(0)]
 		public Vec3 scale { set { _scale = value; } get { return _scale; } }
 		protected Quat _quaternion = new Quat();
 
-		[global::Sdk.Ebx.Hash(1373143434), EbxFieldMeta(16418, 16, null, false, (ushort)0), FieldIndex(1)]
+		[Hash(1373143434), EbxFieldMeta(16418, 16, null, false, (ushort)0), FieldIndex(1)]
 		public Quat quaternion { set { _quaternion = value; } get { return _quaternion; } }
 		protected Vec3 _translation = new Vec3();
 
-		[global::Sdk.Ebx.Hash(-2113819449), EbxFieldMeta(16418, 32, null, false, (ushort)0), FieldIndex(2)]
+		[Hash(-2113819449), EbxFieldMeta(16418, 32, null, false, (ushort)0), FieldIndex(2)]
 		public Vec3 translation { set { _translation = value; } get { return _translation; } }
 
 		/// <summary>

@@ -3,20 +3,20 @@ namespace Sdk.Ebx {
 	/// Record for a stadium's weather setup. Each field's declared offset must match its place in
 	/// the binary layout, so moving one means changing its attribute as well.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROGameModesShared")]
-	[global::GuidAttribute("fac34aa1-2048-66f7-38ff-6d13acc7cf43")]
-	[global::TypeInfoGuidAttribute("66f72048-ff38-136d-acc7-cf43fa8c311b")]
-	[global::HashAttribute(-1189584139)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROGameModesShared")]
+	[GuidAttribute("fac34aa1-2048-66f7-38ff-6d13acc7cf43")]
+	[TypeInfoGuidAttribute("66f72048-ff38-136d-acc7-cf43fa8c311b")]
+	[HashAttribute(-1189584139)]
 	public class StadiumWeatherData : Asset
 	{
 		/// <summary>
 		/// Holds references, not inline items. The list starts empty rather than null, so reading a
 		/// record with no entries yields an empty list.
 		/// </summary>
-		[global::HashAttribute(786091997)]
-		[global::EbxFieldMetaAttribute((ushort)68, 32U, typeof(StadiumVanityItem), true, (ushort)49)]
-		[global::FieldIndexAttribute(4)]
-		public global::System.Collections.Generic.List<Sdk.PointerRef> StadiumVanityItems
+		[HashAttribute(786091997)]
+		[EbxFieldMetaAttribute((ushort)68, 32U, typeof(StadiumVanityItem), true, (ushort)49)]
+		[FieldIndexAttribute(4)]
+		public global::System.Collections.Generic.List<PointerRef> StadiumVanityItems
 		{
 			get
 			{
@@ -27,15 +27,15 @@ namespace Sdk.Ebx {
 				_StadiumVanityItems = value;
 			}
 		}
-		protected global::System.Collections.Generic.List<Sdk.PointerRef> _StadiumVanityItems = new global::System.Collections.Generic.List<Sdk.PointerRef>();
+		protected global::System.Collections.Generic.List<PointerRef> _StadiumVanityItems = new global::System.Collections.Generic.List<PointerRef>();
 		/// <summary>
 		/// The declared offset is 40, eight bytes after StadiumVanityItems, so the two lists sit
 		/// next to each other in the binary layout.
 		/// </summary>
-		[global::HashAttribute(1103295781)]
-		[global::EbxFieldMetaAttribute((ushort)68, 40U, typeof(TimeWeather), true, (ushort)48)]
-		[global::FieldIndexAttribute(2)]
-		public global::System.Collections.Generic.List<Sdk.PointerRef> timeWeatherEntry
+		[HashAttribute(1103295781)]
+		[EbxFieldMetaAttribute((ushort)68, 40U, typeof(TimeWeather), true, (ushort)48)]
+		[FieldIndexAttribute(2)]
+		public global::System.Collections.Generic.List<PointerRef> timeWeatherEntry
 		{
 			get
 			{
@@ -46,12 +46,12 @@ namespace Sdk.Ebx {
 				_timeWeatherEntry = value;
 			}
 		}
-		protected global::System.Collections.Generic.List<Sdk.PointerRef> _timeWeatherEntry = new global::System.Collections.Generic.List<Sdk.PointerRef>();
-		protected global::Sdk.PointerRef _fixedWeather;
-		[global::HashAttribute(-1903650548)]
-		[global::EbxFieldMetaAttribute((ushort)49, 48U, typeof(FixedWeather), false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
-		public global::Sdk.PointerRef fixedWeather
+		protected global::System.Collections.Generic.List<PointerRef> _timeWeatherEntry = new global::System.Collections.Generic.List<PointerRef>();
+		protected PointerRef _fixedWeather;
+		[HashAttribute(-1903650548)]
+		[EbxFieldMetaAttribute((ushort)49, 48U, typeof(FixedWeather), false, (ushort)0)]
+		[FieldIndexAttribute(3)]
+		public PointerRef fixedWeather
 		{
 			get
 			{
@@ -67,9 +67,9 @@ namespace Sdk.Ebx {
 		/// not the order of declaration.
 		/// </summary>
 		protected int _StadiumId;
-		[global::HashAttribute(544744097)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 56U, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(544744097)]
+		[EbxFieldMetaAttribute((ushort)16627, 56U, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public int StadiumId
 		{
 			get

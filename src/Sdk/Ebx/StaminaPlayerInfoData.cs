@@ -5,14 +5,14 @@ namespace Sdk.Ebx {
     /// Record describing one player's stamina entry. Equality compares every field by value, and
     /// the hash mixes the same seven fields, so two instances that compare equal always hash alike.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "TormetroIndicatorSystemShared")]
-    [global::GuidAttribute("a054722f-dc76-03ce-375d-e1b246cd7be1")]
-    [global::HashAttribute(-418652706)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "TormetroIndicatorSystemShared")]
+    [GuidAttribute("a054722f-dc76-03ce-375d-e1b246cd7be1")]
+    [HashAttribute(-418652706)]
     public class StaminaPlayerInfoData
     {
-        [global::HashAttribute(175962042)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 0u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(175962042)]
+        [EbxFieldMetaAttribute((ushort)8307, 0u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public CString PlayerRole {
             get {
                 return this._PlayerRole;
@@ -21,9 +21,9 @@ namespace Sdk.Ebx {
                 this._PlayerRole = value;
             }
         }
-        [global::HashAttribute(-1937319308)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 8u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1937319308)]
+        [EbxFieldMetaAttribute((ushort)8307, 8u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public CString PlayerLastName {
             get {
                 return this._PlayerLastName;
@@ -32,9 +32,9 @@ namespace Sdk.Ebx {
                 this._PlayerLastName = value;
             }
         }
-        [global::HashAttribute(-1331284911)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 16u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1331284911)]
+        [EbxFieldMetaAttribute((ushort)8307, 16u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public CString PlayerFirstName {
             get {
                 return this._PlayerFirstName;
@@ -43,9 +43,9 @@ namespace Sdk.Ebx {
                 this._PlayerFirstName = value;
             }
         }
-        [global::HashAttribute(-547372047)]
-        [global::EbxFieldMetaAttribute((ushort)8307, 24u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-547372047)]
+        [EbxFieldMetaAttribute((ushort)8307, 24u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public CString PlayerCommonName {
             get {
                 return this._PlayerCommonName;
@@ -59,9 +59,9 @@ namespace Sdk.Ebx {
         /// 40 for the float. Moving a field means changing its offset to match, and the FieldIndex
         /// order is kept apart from the offset order.
         /// </summary>
-        [global::HashAttribute(1646638844)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 32u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1646638844)]
+        [EbxFieldMetaAttribute((ushort)24819, 32u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public int PlayerId {
             get {
                 return this._PlayerId;
@@ -70,9 +70,9 @@ namespace Sdk.Ebx {
                 this._PlayerId = value;
             }
         }
-        [global::HashAttribute(-1339217233)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 36u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1339217233)]
+        [EbxFieldMetaAttribute((ushort)24819, 36u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public int PlayerRating {
             get {
                 return this._PlayerRating;
@@ -81,9 +81,9 @@ namespace Sdk.Ebx {
                 this._PlayerRating = value;
             }
         }
-        [global::HashAttribute(102173906)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 40u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(102173906)]
+        [EbxFieldMetaAttribute((ushort)24883, 40u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float StaminaPercent {
             get {
                 return this._StaminaPercent;

@@ -2,10 +2,10 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Message whose two fields sit at offsets 32 and 36. Both layout slots are four bytes apart.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TormetroGameplayToolsShared")]
-	[global::GuidAttribute("ff345cb5-1fd1-b390-4027-44cc84f751ee")]
-	[global::TypeInfoGuidAttribute("b3901fd1-2740-cc44-84f7-51ee5ee4787e")]
-	[global::HashAttribute(1417642327)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TormetroGameplayToolsShared")]
+	[GuidAttribute("ff345cb5-1fd1-b390-4027-44cc84f751ee")]
+	[TypeInfoGuidAttribute("b3901fd1-2740-cc44-84f7-51ee5ee4787e")]
+	[HashAttribute(1417642327)]
 	public class StartHalf : GamePlay_MessageBase
 	{
 		/// <summary>
@@ -13,9 +13,9 @@ namespace Sdk.Ebx {
 		/// given.
 		/// </summary>
 		protected int _HalfType;
-		[global::HashAttribute(11856605)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 32U, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(11856605)]
+		[EbxFieldMetaAttribute((ushort)16627, 32U, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public int HalfType
 		{
 			get
@@ -31,9 +31,9 @@ namespace Sdk.Ebx {
 		/// The byte at offset 36 follows the four-byte HalfType field.
 		/// </summary>
 		protected bool _IsScenarioStartHalf;
-		[global::HashAttribute(-1091912753)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 36U, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1091912753)]
+		[EbxFieldMetaAttribute((ushort)16547, 36U, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public bool IsScenarioStartHalf
 		{
 			get

@@ -2,10 +2,10 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Message whose two fields are ordered by field index, not by offset.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
-	[global::GuidAttribute("d4bc8b9c-adf5-ec13-617e-ff27ade9d8f4")]
-	[global::TypeInfoGuidAttribute("ec13adf5-7e61-27ff-ade9-d8f4220f867a")]
-	[global::HashAttribute(1109005669)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+	[GuidAttribute("d4bc8b9c-adf5-ec13-617e-ff27ade9d8f4")]
+	[TypeInfoGuidAttribute("ec13adf5-7e61-27ff-ade9-d8f4220f867a")]
+	[HashAttribute(1109005669)]
 	public class StartOnlineFade : MessageCenter_MessageBase
 	{
 		/// <summary>
@@ -13,9 +13,9 @@ namespace Sdk.Ebx {
 		/// through unchanged.
 		/// </summary>
 		protected float _FadeDuration;
-		[global::HashAttribute(-1927280979)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 32U, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1927280979)]
+		[EbxFieldMetaAttribute((ushort)16691, 32U, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public float FadeDuration
 		{
 			get
@@ -31,9 +31,9 @@ namespace Sdk.Ebx {
 		/// Field index 1 sorts ahead of FadeDuration, even though its offset of 36 comes later.
 		/// </summary>
 		protected bool _ShouldFadeUI;
-		[global::HashAttribute(-1867818448)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 36U, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1867818448)]
+		[EbxFieldMetaAttribute((ushort)16547, 36U, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public bool ShouldFadeUI
 		{
 			get

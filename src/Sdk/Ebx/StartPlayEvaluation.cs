@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
 	/// Eleven int fields packed four bytes apart, from offset 32 to 72. Field indices run 1 to 11
 	/// in a different order from the offsets.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "TormetroGameplayToolsShared")]
-	[global::GuidAttribute("8b569f80-a6b9-7b26-2c06-16ffb34ba3f0")]
-	[global::TypeInfoGuidAttribute("7b26a6b9-062c-ff16-b34b-a3f02f4fcea9")]
-	[global::HashAttribute(-1293939024)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "TormetroGameplayToolsShared")]
+	[GuidAttribute("8b569f80-a6b9-7b26-2c06-16ffb34ba3f0")]
+	[TypeInfoGuidAttribute("7b26a6b9-062c-ff16-b34b-a3f02f4fcea9")]
+	[HashAttribute(-1293939024)]
 	public class StartPlayEvaluation : GamePlay_MessageBase
 	{
 		/// <summary>
@@ -14,9 +14,9 @@ namespace Sdk.Ebx {
 		/// Keep the int type so the four-byte slots stay the same size.
 		/// </summary>
 		protected int _WasGoalKick;
-		[global::HashAttribute(-90231987)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 32U, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-90231987)]
+		[EbxFieldMetaAttribute((ushort)16627, 32U, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public int WasGoalKick
 		{
 			get
@@ -33,9 +33,9 @@ namespace Sdk.Ebx {
 		/// serialized order.
 		/// </summary>
 		protected int _WasGoal;
-		[global::HashAttribute(-1776029084)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 36U, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1776029084)]
+		[EbxFieldMetaAttribute((ushort)16627, 36U, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public int WasGoal
 		{
 			get
@@ -52,9 +52,9 @@ namespace Sdk.Ebx {
 		/// index.
 		/// </summary>
 		protected int _IsForcedSubInjuredPlayer;
-		[global::HashAttribute(-1479482368)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 40U, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(-1479482368)]
+		[EbxFieldMetaAttribute((ushort)16627, 40U, null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public int IsForcedSubInjuredPlayer
 		{
 			get
@@ -67,9 +67,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected int _WasFoul;
-		[global::HashAttribute(-316652023)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 44U, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-316652023)]
+		[EbxFieldMetaAttribute((ushort)16627, 44U, null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public int WasFoul
 		{
 			get
@@ -82,9 +82,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected int _WasOutOfBounds;
-		[global::HashAttribute(1045533445)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 48U, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1045533445)]
+		[EbxFieldMetaAttribute((ushort)16627, 48U, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public int WasOutOfBounds
 		{
 			get
@@ -97,9 +97,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected int _IsSubstitutionPending;
-		[global::HashAttribute(1057927240)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 52U, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(1057927240)]
+		[EbxFieldMetaAttribute((ushort)16627, 52U, null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public int IsSubstitutionPending
 		{
 			get
@@ -112,9 +112,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected int _IsForcedSubRedCardedKeeper;
-		[global::HashAttribute(1012051696)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 56U, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(1012051696)]
+		[EbxFieldMetaAttribute((ushort)16627, 56U, null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public int IsForcedSubRedCardedKeeper
 		{
 			get
@@ -127,9 +127,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected int _WasSubstitution;
-		[global::HashAttribute(-42952359)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 60U, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-42952359)]
+		[EbxFieldMetaAttribute((ushort)16627, 60U, null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public int WasSubstitution
 		{
 			get
@@ -142,9 +142,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected int _WasThrowIn;
-		[global::HashAttribute(-1022924457)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 64U, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1022924457)]
+		[EbxFieldMetaAttribute((ushort)16627, 64U, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public int WasThrowIn
 		{
 			get
@@ -157,9 +157,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected int _WasCornerKick;
-		[global::HashAttribute(-258772068)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 68U, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-258772068)]
+		[EbxFieldMetaAttribute((ushort)16627, 68U, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public int WasCornerKick
 		{
 			get
@@ -172,9 +172,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected int _WasOffside;
-		[global::HashAttribute(1148055090)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 72U, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(1148055090)]
+		[EbxFieldMetaAttribute((ushort)16627, 72U, null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public int WasOffside
 		{
 			get

@@ -2,10 +2,10 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Base for start point data, with no fields of its own.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "GameplaySim")]
-	[global::GuidAttribute("446c713e-34b0-7c3a-ca09-0d7bcaeeec54")]
-	[global::TypeInfoGuidAttribute("7c3a34b0-09ca-7b0d-caee-ec54d7b877b9")]
-	[global::HashAttribute(988619632)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "GameplaySim")]
+	[GuidAttribute("446c713e-34b0-7c3a-ca09-0d7bcaeeec54")]
+	[TypeInfoGuidAttribute("7c3a34b0-09ca-7b0d-caee-ec54d7b877b9")]
+	[HashAttribute(988619632)]
 	public class StartPointEntityBaseData : EntityData
 	{
 	}

@@ -2,17 +2,17 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Plain struct record, not an asset. Its fields start at offset 0 and it compares by value.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "AnimationTORMETROPhysics")]
-	[global::GuidAttribute("582bf31d-c2c0-fda9-d2ba-bbbb5be1a9ad")]
-	[global::TypeInfoGuidAttribute("fda9c2c0-bad2-bbbb-5be1-a9adac0ec80a")]
-	[global::HashAttribute(2111472614)]
+	[EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "AnimationTORMETROPhysics")]
+	[GuidAttribute("582bf31d-c2c0-fda9-d2ba-bbbb5be1a9ad")]
+	[TypeInfoGuidAttribute("fda9c2c0-bad2-bbbb-5be1-a9adac0ec80a")]
+	[HashAttribute(2111472614)]
 	public class StateFlowBallContactTestSceneOpInitParams
 	{
-		protected global::Sdk.PointerRef _ValidStateFlowAssets;
-		[global::HashAttribute(-1945873321)]
-		[global::EbxFieldMetaAttribute((ushort)49, 0U, typeof(AssetListAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
-		public global::Sdk.PointerRef ValidStateFlowAssets
+		protected PointerRef _ValidStateFlowAssets;
+		[HashAttribute(-1945873321)]
+		[EbxFieldMetaAttribute((ushort)49, 0U, typeof(AssetListAsset), false, (ushort)0)]
+		[FieldIndexAttribute(0)]
+		public PointerRef ValidStateFlowAssets
 		{
 			get
 			{
@@ -23,11 +23,11 @@ namespace Sdk.Ebx {
 				_ValidStateFlowAssets = value;
 			}
 		}
-		protected global::Sdk.PointerRef _ValidStateFlowNoddaldaTix;
-		[global::HashAttribute(-52501235)]
-		[global::EbxFieldMetaAttribute((ushort)49, 8U, typeof(AssetListAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
-		public global::Sdk.PointerRef ValidStateFlowNoddaldaTix
+		protected PointerRef _ValidStateFlowNoddaldaTix;
+		[HashAttribute(-52501235)]
+		[EbxFieldMetaAttribute((ushort)49, 8U, typeof(AssetListAsset), false, (ushort)0)]
+		[FieldIndexAttribute(1)]
+		public PointerRef ValidStateFlowNoddaldaTix
 		{
 			get
 			{

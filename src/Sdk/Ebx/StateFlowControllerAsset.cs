@@ -3,20 +3,20 @@ namespace Sdk.Ebx {
 	/// Controller for a state flow. Its references lie at eight-byte steps from 56 to 104, the list
 	/// at 112, and the scalars from 120 onward.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)72, "AnimationStateflow")]
-	[global::GuidAttribute("7947dd2a-67a1-5f67-fae7-fcc39ba32551")]
-	[global::TypeInfoGuidAttribute("5f6767a1-e7fa-c3fc-9ba3-255111587bbe")]
-	[global::HashAttribute(1474107307)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)72, "AnimationStateflow")]
+	[GuidAttribute("7947dd2a-67a1-5f67-fae7-fcc39ba32551")]
+	[TypeInfoGuidAttribute("5f6767a1-e7fa-c3fc-9ba3-255111587bbe")]
+	[HashAttribute(1474107307)]
 	public class StateFlowControllerAsset : ControllerAsset
 	{
 		/// <summary>
 		/// The node the flow starts from. It must reference a StateFlowNodeControllerAsset.
 		/// </summary>
-		protected global::Sdk.PointerRef _StartNode;
-		[global::HashAttribute(-1130804529)]
-		[global::EbxFieldMetaAttribute((ushort)49, 56U, typeof(StateFlowNodeControllerAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
-		public global::Sdk.PointerRef StartNode
+		protected PointerRef _StartNode;
+		[HashAttribute(-1130804529)]
+		[EbxFieldMetaAttribute((ushort)49, 56U, typeof(StateFlowNodeControllerAsset), false, (ushort)0)]
+		[FieldIndexAttribute(2)]
+		public PointerRef StartNode
 		{
 			get
 			{
@@ -27,11 +27,11 @@ namespace Sdk.Ebx {
 				_StartNode = value;
 			}
 		}
-		protected global::Sdk.PointerRef _MirroredSignal;
-		[global::HashAttribute(-375813593)]
-		[global::EbxFieldMetaAttribute((ushort)49, 64U, typeof(AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
-		public global::Sdk.PointerRef MirroredSignal
+		protected PointerRef _MirroredSignal;
+		[HashAttribute(-375813593)]
+		[EbxFieldMetaAttribute((ushort)49, 64U, typeof(AntAsset), false, (ushort)0)]
+		[FieldIndexAttribute(3)]
+		public PointerRef MirroredSignal
 		{
 			get
 			{
@@ -42,11 +42,11 @@ namespace Sdk.Ebx {
 				_MirroredSignal = value;
 			}
 		}
-		protected global::Sdk.PointerRef _OutputCurrentMirrored;
-		[global::HashAttribute(-1345129646)]
-		[global::EbxFieldMetaAttribute((ushort)49, 72U, typeof(AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
-		public global::Sdk.PointerRef OutputCurrentMirrored
+		protected PointerRef _OutputCurrentMirrored;
+		[HashAttribute(-1345129646)]
+		[EbxFieldMetaAttribute((ushort)49, 72U, typeof(AntAsset), false, (ushort)0)]
+		[FieldIndexAttribute(4)]
+		public PointerRef OutputCurrentMirrored
 		{
 			get
 			{
@@ -61,11 +61,11 @@ namespace Sdk.Ebx {
 		/// The only reference here with no declared target type, so the metadata does not restrict
 		/// its kind.
 		/// </summary>
-		protected global::Sdk.PointerRef _StateOpAsset;
-		[global::HashAttribute(1132961858)]
-		[global::EbxFieldMetaAttribute((ushort)49, 80U, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
-		public global::Sdk.PointerRef StateOpAsset
+		protected PointerRef _StateOpAsset;
+		[HashAttribute(1132961858)]
+		[EbxFieldMetaAttribute((ushort)49, 80U, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
+		public PointerRef StateOpAsset
 		{
 			get
 			{
@@ -76,11 +76,11 @@ namespace Sdk.Ebx {
 				_StateOpAsset = value;
 			}
 		}
-		protected global::Sdk.PointerRef _DefaultBlend;
-		[global::HashAttribute(865114263)]
-		[global::EbxFieldMetaAttribute((ushort)49, 88U, typeof(BlendAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
-		public global::Sdk.PointerRef DefaultBlend
+		protected PointerRef _DefaultBlend;
+		[HashAttribute(865114263)]
+		[EbxFieldMetaAttribute((ushort)49, 88U, typeof(BlendAsset), false, (ushort)0)]
+		[FieldIndexAttribute(6)]
+		public PointerRef DefaultBlend
 		{
 			get
 			{
@@ -95,10 +95,10 @@ namespace Sdk.Ebx {
 		/// Declared before GameStateEnum, but its field index 9 and offset 112 place it after
 		/// InitializeFromEnum. It is a list of node references.
 		/// </summary>
-		[global::HashAttribute(-488685832)]
-		[global::EbxFieldMetaAttribute((ushort)68, 112U, typeof(StateFlowNodeControllerAsset), true, (ushort)48)]
-		[global::FieldIndexAttribute(9)]
-		public global::System.Collections.Generic.List<Sdk.PointerRef> EnumToGUIDMap
+		[HashAttribute(-488685832)]
+		[EbxFieldMetaAttribute((ushort)68, 112U, typeof(StateFlowNodeControllerAsset), true, (ushort)48)]
+		[FieldIndexAttribute(9)]
+		public global::System.Collections.Generic.List<PointerRef> EnumToGUIDMap
 		{
 			get
 			{
@@ -109,12 +109,12 @@ namespace Sdk.Ebx {
 				_EnumToGUIDMap = value;
 			}
 		}
-		protected global::System.Collections.Generic.List<Sdk.PointerRef> _EnumToGUIDMap = new global::System.Collections.Generic.List<Sdk.PointerRef>();
-		protected global::Sdk.PointerRef _GameStateEnum;
-		[global::HashAttribute(592661277)]
-		[global::EbxFieldMetaAttribute((ushort)49, 96U, typeof(GameStateEnumerationAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
-		public global::Sdk.PointerRef GameStateEnum
+		protected global::System.Collections.Generic.List<PointerRef> _EnumToGUIDMap = new global::System.Collections.Generic.List<PointerRef>();
+		protected PointerRef _GameStateEnum;
+		[HashAttribute(592661277)]
+		[EbxFieldMetaAttribute((ushort)49, 96U, typeof(GameStateEnumerationAsset), false, (ushort)0)]
+		[FieldIndexAttribute(7)]
+		public PointerRef GameStateEnum
 		{
 			get
 			{
@@ -125,11 +125,11 @@ namespace Sdk.Ebx {
 				_GameStateEnum = value;
 			}
 		}
-		protected global::Sdk.PointerRef _InitializeFromEnum;
-		[global::HashAttribute(-921557182)]
-		[global::EbxFieldMetaAttribute((ushort)49, 104U, typeof(AntAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
-		public global::Sdk.PointerRef InitializeFromEnum
+		protected PointerRef _InitializeFromEnum;
+		[HashAttribute(-921557182)]
+		[EbxFieldMetaAttribute((ushort)49, 104U, typeof(AntAsset), false, (ushort)0)]
+		[FieldIndexAttribute(8)]
+		public PointerRef InitializeFromEnum
 		{
 			get
 			{
@@ -144,9 +144,9 @@ namespace Sdk.Ebx {
 		/// No bound is checked here. Zero or negative values are stored unchanged.
 		/// </summary>
 		protected int _MaxActiveNodes;
-		[global::HashAttribute(-777443869)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 120U, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(-777443869)]
+		[EbxFieldMetaAttribute((ushort)16627, 120U, null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public int MaxActiveNodes
 		{
 			get
@@ -162,9 +162,9 @@ namespace Sdk.Ebx {
 		/// The uints at 124 and 128 share one type code and are four bytes apart.
 		/// </summary>
 		protected uint _Identifier;
-		[global::HashAttribute(1362692824)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 124U, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(1362692824)]
+		[EbxFieldMetaAttribute((ushort)16643, 124U, null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public uint Identifier
 		{
 			get
@@ -177,9 +177,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected uint _HackGuid;
-		[global::HashAttribute(-2049426107)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 128U, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(-2049426107)]
+		[EbxFieldMetaAttribute((ushort)16643, 128U, null, false, (ushort)0)]
+		[FieldIndexAttribute(12)]
 		public uint HackGuid
 		{
 			get
@@ -196,9 +196,9 @@ namespace Sdk.Ebx {
 		/// Changing any field's size would shift these offsets.
 		/// </summary>
 		protected bool _UsesGateNodes;
-		[global::HashAttribute(-147171234)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 132U, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(-147171234)]
+		[EbxFieldMetaAttribute((ushort)16547, 132U, null, false, (ushort)0)]
+		[FieldIndexAttribute(13)]
 		public bool UsesGateNodes
 		{
 			get
@@ -211,9 +211,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected bool _AssertBadBranchTags;
-		[global::HashAttribute(-120377219)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 133U, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(-120377219)]
+		[EbxFieldMetaAttribute((ushort)16547, 133U, null, false, (ushort)0)]
+		[FieldIndexAttribute(14)]
 		public bool AssertBadBranchTags
 		{
 			get
@@ -226,9 +226,9 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected bool _UseBranchInBlend;
-		[global::HashAttribute(-2005905282)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 134U, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(-2005905282)]
+		[EbxFieldMetaAttribute((ushort)16547, 134U, null, false, (ushort)0)]
+		[FieldIndexAttribute(15)]
 		public bool UseBranchInBlend
 		{
 			get

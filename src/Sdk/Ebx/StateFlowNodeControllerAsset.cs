@@ -5,22 +5,22 @@ namespace Sdk.Ebx
     /// to 170 in step with declaration order, while FieldIndex starts at 2, so indices 0 and 1
     /// belong to the base layout.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)88, "AnimationStateflow")]
-    [global::GuidAttribute("3725ff4d-d4ae-8a0b-da12-8017ab38da5c")]
-    [global::TypeInfoGuidAttribute("8a0bd4ae-12da-1780-ab38-da5ceadeb377")]
-    [global::HashAttribute(-101812010)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)88, "AnimationStateflow")]
+    [GuidAttribute("3725ff4d-d4ae-8a0b-da12-8017ab38da5c")]
+    [TypeInfoGuidAttribute("8a0bd4ae-12da-1780-ab38-da5ceadeb377")]
+    [HashAttribute(-101812010)]
     public class StateFlowNodeControllerAsset : global::Sdk.Ebx.ControllerAsset
     {
         /// <summary>
         /// Pointer fields take 8 bytes each: 56, 64, then the first list at 72. Inserting a field
         /// means shifting every later offset.
         /// </summary>
-        protected global::Sdk.PointerRef _StateFlowController;
+        protected PointerRef _StateFlowController;
 
-        [global::HashAttribute(512090861)]
-        [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.StateFlowControllerAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public global::Sdk.PointerRef StateFlowController
+        [HashAttribute(512090861)]
+        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.StateFlowControllerAsset), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef StateFlowController
         {
             get
             {
@@ -35,12 +35,12 @@ namespace Sdk.Ebx
         /// This pointer carries no target type (null), unlike StateFlowController above it, so no
         /// target class is checked when it is resolved.
         /// </summary>
-        protected global::Sdk.PointerRef _StateOpList;
+        protected PointerRef _StateOpList;
 
-        [global::HashAttribute(1027408547)]
-        [global::EbxFieldMetaAttribute((ushort)49, 64u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public global::Sdk.PointerRef StateOpList
+        [HashAttribute(1027408547)]
+        [EbxFieldMetaAttribute((ushort)49, 64u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef StateOpList
         {
             get
             {
@@ -55,12 +55,12 @@ namespace Sdk.Ebx
         /// Every list is created empty so that reading a record with zero entries still gives a
         /// usable list rather than null. Assigning null through the setter removes that guarantee.
         /// </summary>
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _ActiveBoolAssets = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _ActiveBoolAssets = new global::System.Collections.Generic.List<PointerRef>();
 
-        [global::HashAttribute(-1901576236)]
-        [global::EbxFieldMetaAttribute((ushort)68, 72u, typeof(global::Sdk.Ebx.AntAsset), true, (ushort)48)]
-        [global::FieldIndexAttribute(4)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> ActiveBoolAssets
+        [HashAttribute(-1901576236)]
+        [EbxFieldMetaAttribute((ushort)68, 72u, typeof(global::Sdk.Ebx.AntAsset), true, (ushort)48)]
+        [FieldIndexAttribute(4)]
+        public global::System.Collections.Generic.List<PointerRef> ActiveBoolAssets
         {
             get
             {
@@ -71,12 +71,12 @@ namespace Sdk.Ebx
                 this._ActiveBoolAssets = value;
             }
         }
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _ActiveFloatAssets = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _ActiveFloatAssets = new global::System.Collections.Generic.List<PointerRef>();
 
-        [global::HashAttribute(-233708846)]
-        [global::EbxFieldMetaAttribute((ushort)68, 80u, typeof(global::Sdk.Ebx.AntAsset), true, (ushort)48)]
-        [global::FieldIndexAttribute(5)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> ActiveFloatAssets
+        [HashAttribute(-233708846)]
+        [EbxFieldMetaAttribute((ushort)68, 80u, typeof(global::Sdk.Ebx.AntAsset), true, (ushort)48)]
+        [FieldIndexAttribute(5)]
+        public global::System.Collections.Generic.List<PointerRef> ActiveFloatAssets
         {
             get
             {
@@ -87,12 +87,12 @@ namespace Sdk.Ebx
                 this._ActiveFloatAssets = value;
             }
         }
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _ActiveDeactivationAssets = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _ActiveDeactivationAssets = new global::System.Collections.Generic.List<PointerRef>();
 
-        [global::HashAttribute(1364139383)]
-        [global::EbxFieldMetaAttribute((ushort)68, 88u, typeof(global::Sdk.Ebx.AntAsset), true, (ushort)48)]
-        [global::FieldIndexAttribute(6)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> ActiveDeactivationAssets
+        [HashAttribute(1364139383)]
+        [EbxFieldMetaAttribute((ushort)68, 88u, typeof(global::Sdk.Ebx.AntAsset), true, (ushort)48)]
+        [FieldIndexAttribute(6)]
+        public global::System.Collections.Generic.List<PointerRef> ActiveDeactivationAssets
         {
             get
             {
@@ -103,12 +103,12 @@ namespace Sdk.Ebx
                 this._ActiveDeactivationAssets = value;
             }
         }
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _AllConditions = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _AllConditions = new global::System.Collections.Generic.List<PointerRef>();
 
-        [global::HashAttribute(-600006238)]
-        [global::EbxFieldMetaAttribute((ushort)68, 96u, typeof(global::Sdk.Ebx.AntAsset), true, (ushort)48)]
-        [global::FieldIndexAttribute(7)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> AllConditions
+        [HashAttribute(-600006238)]
+        [EbxFieldMetaAttribute((ushort)68, 96u, typeof(global::Sdk.Ebx.AntAsset), true, (ushort)48)]
+        [FieldIndexAttribute(7)]
+        public global::System.Collections.Generic.List<PointerRef> AllConditions
         {
             get
             {
@@ -125,9 +125,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.TransitionCondition> _EntryConditions = new global::System.Collections.Generic.List<global::Sdk.Ebx.TransitionCondition>();
 
-        [global::HashAttribute(1794090702)]
-        [global::EbxFieldMetaAttribute((ushort)68, 104u, typeof(global::Sdk.Ebx.TransitionCondition), true, (ushort)32)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(1794090702)]
+        [EbxFieldMetaAttribute((ushort)68, 104u, typeof(global::Sdk.Ebx.TransitionCondition), true, (ushort)32)]
+        [FieldIndexAttribute(8)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.TransitionCondition> EntryConditions
         {
             get
@@ -139,12 +139,12 @@ namespace Sdk.Ebx
                 this._EntryConditions = value;
             }
         }
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Transitions = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _Transitions = new global::System.Collections.Generic.List<PointerRef>();
 
-        [global::HashAttribute(-1317084588)]
-        [global::EbxFieldMetaAttribute((ushort)68, 112u, typeof(global::Sdk.Ebx.TransitionAsset), true, (ushort)48)]
-        [global::FieldIndexAttribute(9)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> Transitions
+        [HashAttribute(-1317084588)]
+        [EbxFieldMetaAttribute((ushort)68, 112u, typeof(global::Sdk.Ebx.TransitionAsset), true, (ushort)48)]
+        [FieldIndexAttribute(9)]
+        public global::System.Collections.Generic.List<PointerRef> Transitions
         {
             get
             {
@@ -155,12 +155,12 @@ namespace Sdk.Ebx
                 this._Transitions = value;
             }
         }
-        protected global::Sdk.PointerRef _SubjectAsset;
+        protected PointerRef _SubjectAsset;
 
-        [global::HashAttribute(-833113629)]
-        [global::EbxFieldMetaAttribute((ushort)49, 120u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
-        public global::Sdk.PointerRef SubjectAsset
+        [HashAttribute(-833113629)]
+        [EbxFieldMetaAttribute((ushort)49, 120u, typeof(global::Sdk.Ebx.AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(10)]
+        public PointerRef SubjectAsset
         {
             get
             {
@@ -171,12 +171,12 @@ namespace Sdk.Ebx
                 this._SubjectAsset = value;
             }
         }
-        protected global::Sdk.PointerRef _SubjectControllerAsset;
+        protected PointerRef _SubjectControllerAsset;
 
-        [global::HashAttribute(-710721954)]
-        [global::EbxFieldMetaAttribute((ushort)49, 128u, typeof(global::Sdk.Ebx.ControllerAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
-        public global::Sdk.PointerRef SubjectControllerAsset
+        [HashAttribute(-710721954)]
+        [EbxFieldMetaAttribute((ushort)49, 128u, typeof(global::Sdk.Ebx.ControllerAsset), false, (ushort)0)]
+        [FieldIndexAttribute(11)]
+        public PointerRef SubjectControllerAsset
         {
             get
             {
@@ -187,12 +187,12 @@ namespace Sdk.Ebx
                 this._SubjectControllerAsset = value;
             }
         }
-        protected global::Sdk.PointerRef _SubjectControllerInit;
+        protected PointerRef _SubjectControllerInit;
 
-        [global::HashAttribute(774489273)]
-        [global::EbxFieldMetaAttribute((ushort)49, 136u, typeof(global::Sdk.Ebx.Tag), false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
-        public global::Sdk.PointerRef SubjectControllerInit
+        [HashAttribute(774489273)]
+        [EbxFieldMetaAttribute((ushort)49, 136u, typeof(global::Sdk.Ebx.Tag), false, (ushort)0)]
+        [FieldIndexAttribute(12)]
+        public PointerRef SubjectControllerInit
         {
             get
             {
@@ -203,12 +203,12 @@ namespace Sdk.Ebx
                 this._SubjectControllerInit = value;
             }
         }
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _BranchTypdaldaTix = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _BranchTypdaldaTix = new global::System.Collections.Generic.List<PointerRef>();
 
-        [global::HashAttribute(695734876)]
-        [global::EbxFieldMetaAttribute((ushort)68, 144u, typeof(global::Sdk.Ebx.BranchTypeAsset), true, (ushort)48)]
-        [global::FieldIndexAttribute(13)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> BranchTypdaldaTix
+        [HashAttribute(695734876)]
+        [EbxFieldMetaAttribute((ushort)68, 144u, typeof(global::Sdk.Ebx.BranchTypeAsset), true, (ushort)48)]
+        [FieldIndexAttribute(13)]
+        public global::System.Collections.Generic.List<PointerRef> BranchTypdaldaTix
         {
             get
             {
@@ -221,9 +221,9 @@ namespace Sdk.Ebx
         }
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.FlattenedTransition> _FlattenedTransitions = new global::System.Collections.Generic.List<global::Sdk.Ebx.FlattenedTransition>();
 
-        [global::HashAttribute(619153512)]
-        [global::EbxFieldMetaAttribute((ushort)68, 152u, typeof(global::Sdk.Ebx.FlattenedTransition), true, (ushort)32)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(619153512)]
+        [EbxFieldMetaAttribute((ushort)68, 152u, typeof(global::Sdk.Ebx.FlattenedTransition), true, (ushort)32)]
+        [FieldIndexAttribute(14)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.FlattenedTransition> FlattenedTransitions
         {
             get
@@ -235,12 +235,12 @@ namespace Sdk.Ebx
                 this._FlattenedTransitions = value;
             }
         }
-        protected global::Sdk.PointerRef _GateNodeTransitionsInfo;
+        protected PointerRef _GateNodeTransitionsInfo;
 
-        [global::HashAttribute(1759742742)]
-        [global::EbxFieldMetaAttribute((ushort)49, 160u, typeof(global::Sdk.Ebx.GateNodeTransitionsInfo), false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
-        public global::Sdk.PointerRef GateNodeTransitionsInfo
+        [HashAttribute(1759742742)]
+        [EbxFieldMetaAttribute((ushort)49, 160u, typeof(global::Sdk.Ebx.GateNodeTransitionsInfo), false, (ushort)0)]
+        [FieldIndexAttribute(15)]
+        public PointerRef GateNodeTransitionsInfo
         {
             get
             {
@@ -257,9 +257,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected short _NodeType;
 
-        [global::HashAttribute(-1027583693)]
-        [global::EbxFieldMetaAttribute((ushort)16595, 168u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-1027583693)]
+        [EbxFieldMetaAttribute((ushort)16595, 168u, null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public short NodeType
         {
             get
@@ -273,9 +273,9 @@ namespace Sdk.Ebx
         }
         protected ushort _EnumValue;
 
-        [global::HashAttribute(-1860437221)]
-        [global::EbxFieldMetaAttribute((ushort)16611, 170u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-1860437221)]
+        [EbxFieldMetaAttribute((ushort)16611, 170u, null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public ushort EnumValue
         {
             get

@@ -4,18 +4,18 @@ namespace Sdk.Ebx
     /// The record is 16 bytes: an 8-byte string at 0 and two 4-byte hashes at 8 and 12. FieldIndex
     /// order (2, 0, 1) differs from offset order, so do not reorder by index.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)16, "StateNavShared")]
-    [global::GuidAttribute("2cda0799-eac0-68a4-9700-95a45becb95a")]
-    [global::TypeInfoGuidAttribute("68a4eac0-0097-a495-5bec-b95ab93e6431")]
-    [global::HashAttribute(-2035885449)]
+    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)16, "StateNavShared")]
+    [GuidAttribute("2cda0799-eac0-68a4-9700-95a45becb95a")]
+    [TypeInfoGuidAttribute("68a4eac0-0097-a495-5bec-b95ab93e6431")]
+    [HashAttribute(-2035885449)]
     public class StateNavEventInfo
     {
-        protected global::Sdk.Ebx.CString _OnEventName;
+        protected CString _OnEventName;
 
-        [global::HashAttribute(-986570649)]
-        [global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public global::Sdk.Ebx.CString OnEventName
+        [HashAttribute(-986570649)]
+        [EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public CString OnEventName
         {
             get
             {
@@ -28,9 +28,9 @@ namespace Sdk.Ebx
         }
         protected int _TriggerEventHash;
 
-        [global::HashAttribute(-1121886278)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1121886278)]
+        [EbxFieldMetaAttribute((ushort)16627, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public int TriggerEventHash
         {
             get
@@ -44,9 +44,9 @@ namespace Sdk.Ebx
         }
         protected int _OnEventHash;
 
-        [global::HashAttribute(1220603391)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 12u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1220603391)]
+        [EbxFieldMetaAttribute((ushort)16627, 12u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int OnEventHash
         {
             get

@@ -4,17 +4,17 @@ namespace Sdk.Ebx
     /// Realm is the only field of its own, at offset 32, after the base EntityData layout. It is
     /// declared with FieldIndex 1.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "StateStreamRecorderShared")]
-    [global::GuidAttribute("762c703c-93d0-4570-5f8a-01ce6a2448c0")]
-    [global::TypeInfoGuidAttribute("457093d0-8a5f-ce01-6a24-48c0ab62a01c")]
-    [global::HashAttribute(-536935017)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "StateStreamRecorderShared")]
+    [GuidAttribute("762c703c-93d0-4570-5f8a-01ce6a2448c0")]
+    [TypeInfoGuidAttribute("457093d0-8a5f-ce01-6a24-48c0ab62a01c")]
+    [HashAttribute(-536935017)]
     public class StateStreamRecorderEntityData : global::Sdk.Ebx.EntityData
     {
         protected global::Sdk.Ebx.Realm _Realm;
 
-        [global::HashAttribute(1006414986)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1006414986)]
+        [EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Realm Realm
         {
             get

@@ -5,18 +5,18 @@ namespace Sdk.Ebx
     /// 5, 3, 10, 2, 4, 9, 8, 7, 6, so editors that sort by index will show a different order than
     /// memory.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "Render")]
-    [global::GuidAttribute("bc001ca1-3384-95a7-3c0f-78b6aa5c0ebd")]
-    [global::TypeInfoGuidAttribute("95a73384-0f3c-b678-aa5c-0ebdd6834b6f")]
-    [global::HashAttribute(1458798013)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "Render")]
+    [GuidAttribute("bc001ca1-3384-95a7-3c0f-78b6aa5c0ebd")]
+    [TypeInfoGuidAttribute("95a73384-0f3c-b678-aa5c-0ebdd6834b6f")]
+    [HashAttribute(1458798013)]
     public class StaticEnlightenData : global::Sdk.Ebx.StaticEnlightenBaseAsset
     {
-        protected global::Sdk.PointerRef _StaticIrradianceTexture;
+        protected PointerRef _StaticIrradianceTexture;
 
-        [global::HashAttribute(863920761)]
-        [global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.TextureAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public global::Sdk.PointerRef StaticIrradianceTexture
+        [HashAttribute(863920761)]
+        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.TextureAsset), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef StaticIrradianceTexture
         {
             get
             {
@@ -27,12 +27,12 @@ namespace Sdk.Ebx
                 this._StaticIrradianceTexture = value;
             }
         }
-        protected global::Sdk.PointerRef _StaticSkyVisibilityTexture;
+        protected PointerRef _StaticSkyVisibilityTexture;
 
-        [global::HashAttribute(-937685759)]
-        [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.TextureAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
-        public global::Sdk.PointerRef StaticSkyVisibilityTexture
+        [HashAttribute(-937685759)]
+        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.TextureAsset), false, (ushort)0)]
+        [FieldIndexAttribute(5)]
+        public PointerRef StaticSkyVisibilityTexture
         {
             get
             {
@@ -43,12 +43,12 @@ namespace Sdk.Ebx
                 this._StaticSkyVisibilityTexture = value;
             }
         }
-        protected global::Sdk.PointerRef _StaticDirectionTextureG;
+        protected PointerRef _StaticDirectionTextureG;
 
-        [global::HashAttribute(944606186)]
-        [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.TextureAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public global::Sdk.PointerRef StaticDirectionTextureG
+        [HashAttribute(944606186)]
+        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.TextureAsset), false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef StaticDirectionTextureG
         {
             get
             {
@@ -63,12 +63,12 @@ namespace Sdk.Ebx
         /// This is a resource reference rather than a pointer, yet it keeps the 8-byte slot at 56
         /// between the pointer fields at 48 and 64.
         /// </summary>
-        protected global::Sdk.ResourceRef _DatabaseResource;
+        protected ResourceRef _DatabaseResource;
 
-        [global::HashAttribute(619425511)]
-        [global::EbxFieldMetaAttribute((ushort)371, 56u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
-        public global::Sdk.ResourceRef DatabaseResource
+        [HashAttribute(619425511)]
+        [EbxFieldMetaAttribute((ushort)371, 56u, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
+        public ResourceRef DatabaseResource
         {
             get
             {
@@ -79,12 +79,12 @@ namespace Sdk.Ebx
                 this._DatabaseResource = value;
             }
         }
-        protected global::Sdk.PointerRef _StaticDirectionTexture;
+        protected PointerRef _StaticDirectionTexture;
 
-        [global::HashAttribute(1611761600)]
-        [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(global::Sdk.Ebx.TextureAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public global::Sdk.PointerRef StaticDirectionTexture
+        [HashAttribute(1611761600)]
+        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(global::Sdk.Ebx.TextureAsset), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef StaticDirectionTexture
         {
             get
             {
@@ -95,12 +95,12 @@ namespace Sdk.Ebx
                 this._StaticDirectionTexture = value;
             }
         }
-        protected global::Sdk.PointerRef _StaticDirectionTextureB;
+        protected PointerRef _StaticDirectionTextureB;
 
-        [global::HashAttribute(-298269197)]
-        [global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(global::Sdk.Ebx.TextureAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
-        public global::Sdk.PointerRef StaticDirectionTextureB
+        [HashAttribute(-298269197)]
+        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(global::Sdk.Ebx.TextureAsset), false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef StaticDirectionTextureB
         {
             get
             {
@@ -117,9 +117,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected bool _IrradianceTextureCompressionEnable;
 
-        [global::HashAttribute(1001696554)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 80u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1001696554)]
+        [EbxFieldMetaAttribute((ushort)16547, 80u, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public bool IrradianceTextureCompressionEnable
         {
             get
@@ -133,9 +133,9 @@ namespace Sdk.Ebx
         }
         protected bool _AmbientOcclusionTextureCompressionEnable;
 
-        [global::HashAttribute(2072765128)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 81u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(2072765128)]
+        [EbxFieldMetaAttribute((ushort)16547, 81u, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public bool AmbientOcclusionTextureCompressionEnable
         {
             get
@@ -149,9 +149,9 @@ namespace Sdk.Ebx
         }
         protected bool _DirectionTextureCompressionEnable;
 
-        [global::HashAttribute(1647428272)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 82u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1647428272)]
+        [EbxFieldMetaAttribute((ushort)16547, 82u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public bool DirectionTextureCompressionEnable
         {
             get
@@ -165,9 +165,9 @@ namespace Sdk.Ebx
         }
         protected bool _StaticGen4Enable;
 
-        [global::HashAttribute(363870475)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 83u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(363870475)]
+        [EbxFieldMetaAttribute((ushort)16547, 83u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public bool StaticGen4Enable
         {
             get

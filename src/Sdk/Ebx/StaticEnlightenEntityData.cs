@@ -4,18 +4,18 @@ namespace Sdk.Ebx
     /// The fields start at offset 32: two pointers (32, 40), an int (48), a ushort (52) and two
     /// bools (54, 55), which gives the 56-byte span.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "WorldSim")]
-    [global::GuidAttribute("162a87ba-1a14-1f61-6dac-6ddb78e22219")]
-    [global::TypeInfoGuidAttribute("1f611a14-ac6d-db6d-78e2-2219798edb69")]
-    [global::HashAttribute(306908777)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "WorldSim")]
+    [GuidAttribute("162a87ba-1a14-1f61-6dac-6ddb78e22219")]
+    [TypeInfoGuidAttribute("1f611a14-ac6d-db6d-78e2-2219798edb69")]
+    [HashAttribute(306908777)]
     public class StaticEnlightenEntityData : global::Sdk.Ebx.GlobalIlluminationEntityData
     {
-        protected global::Sdk.PointerRef _DynamicEnlightenData;
+        protected PointerRef _DynamicEnlightenData;
 
-        [global::HashAttribute(1807145965)]
-        [global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.EnlightenBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public global::Sdk.PointerRef DynamicEnlightenData
+        [HashAttribute(1807145965)]
+        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(global::Sdk.Ebx.EnlightenBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef DynamicEnlightenData
         {
             get
             {
@@ -30,12 +30,12 @@ namespace Sdk.Ebx
         /// The target is restricted to StaticEnlightenBaseAsset, so a StaticEnlightenData record
         /// fits here. DynamicEnlightenData instead takes EnlightenBaseAsset.
         /// </summary>
-        protected global::Sdk.PointerRef _EnlightenData;
+        protected PointerRef _EnlightenData;
 
-        [global::HashAttribute(-1342671765)]
-        [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.StaticEnlightenBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public global::Sdk.PointerRef EnlightenData
+        [HashAttribute(-1342671765)]
+        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.StaticEnlightenBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef EnlightenData
         {
             get
             {
@@ -48,9 +48,9 @@ namespace Sdk.Ebx
         }
         protected int _Priority;
 
-        [global::HashAttribute(1036170159)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1036170159)]
+        [EbxFieldMetaAttribute((ushort)16627, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int Priority
         {
             get
@@ -68,9 +68,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected ushort _ObjectLayers;
 
-        [global::HashAttribute(-1566111378)]
-        [global::EbxFieldMetaAttribute((ushort)16611, 52u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1566111378)]
+        [EbxFieldMetaAttribute((ushort)16611, 52u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public ushort ObjectLayers
         {
             get
@@ -84,9 +84,9 @@ namespace Sdk.Ebx
         }
         protected bool _Mixed;
 
-        [global::HashAttribute(568793583)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 54u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(568793583)]
+        [EbxFieldMetaAttribute((ushort)16547, 54u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public bool Mixed
         {
             get
@@ -100,9 +100,9 @@ namespace Sdk.Ebx
         }
         protected bool _Enable;
 
-        [global::HashAttribute(1801454726)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 55u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1801454726)]
+        [EbxFieldMetaAttribute((ushort)16547, 55u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public bool Enable
         {
             get

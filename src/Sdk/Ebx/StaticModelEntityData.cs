@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// The alignment is 16, unlike the 8 used by the other records here. The fields run from offset
     /// 144 to 225.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)176, "GameplayWorldSim")]
-    [global::GuidAttribute("cf76c8a3-917e-d0af-d672-c107f29e9340")]
-    [global::TypeInfoGuidAttribute("d0af917e-72d6-07c1-f29e-9340f5bab266")]
-    [global::HashAttribute(2024394096)]
+    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)176, "GameplayWorldSim")]
+    [GuidAttribute("cf76c8a3-917e-d0af-d672-c107f29e9340")]
+    [TypeInfoGuidAttribute("d0af917e-72d6-07c1-f29e-9340f5bab266")]
+    [HashAttribute(2024394096)]
     public class StaticModelEntityData : global::Sdk.Ebx.GamePhysicsEntityData
     {
         /// <summary>
@@ -17,9 +17,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::Sdk.Ebx.ModelNetworkInfo _NetworkInfo = new global::Sdk.Ebx.ModelNetworkInfo();
 
-        [global::HashAttribute(-1624855300)]
-        [global::EbxFieldMetaAttribute((ushort)32, 144u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-1624855300)]
+        [EbxFieldMetaAttribute((ushort)32, 144u, null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public global::Sdk.Ebx.ModelNetworkInfo NetworkInfo
         {
             get
@@ -36,9 +36,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::Sdk.Ebx.SparseTransformArray _BasePoseTransforms = new global::Sdk.Ebx.SparseTransformArray();
 
-        [global::HashAttribute(884782873)]
-        [global::EbxFieldMetaAttribute((ushort)32, 168u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(884782873)]
+        [EbxFieldMetaAttribute((ushort)32, 168u, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public global::Sdk.Ebx.SparseTransformArray BasePoseTransforms
         {
             get
@@ -54,12 +54,12 @@ namespace Sdk.Ebx
         /// The element flag here is 49, not the 48 used for the pointer lists in
         /// StateFlowNodeControllerAsset. Keep it as declared when changing the list.
         /// </summary>
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _PartLinks = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _PartLinks = new global::System.Collections.Generic.List<PointerRef>();
 
-        [global::HashAttribute(998860441)]
-        [global::EbxFieldMetaAttribute((ushort)68, 192u, typeof(global::Sdk.Ebx.PartLinkData), true, (ushort)49)]
-        [global::FieldIndexAttribute(10)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> PartLinks
+        [HashAttribute(998860441)]
+        [EbxFieldMetaAttribute((ushort)68, 192u, typeof(global::Sdk.Ebx.PartLinkData), true, (ushort)49)]
+        [FieldIndexAttribute(10)]
+        public global::System.Collections.Generic.List<PointerRef> PartLinks
         {
             get
             {
@@ -70,12 +70,12 @@ namespace Sdk.Ebx
                 this._PartLinks = value;
             }
         }
-        protected global::Sdk.PointerRef _Mesh;
+        protected PointerRef _Mesh;
 
-        [global::HashAttribute(-638242945)]
-        [global::EbxFieldMetaAttribute((ushort)49, 200u, typeof(global::Sdk.Ebx.MeshBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
-        public global::Sdk.PointerRef Mesh
+        [HashAttribute(-638242945)]
+        [EbxFieldMetaAttribute((ushort)49, 200u, typeof(global::Sdk.Ebx.MeshBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(11)]
+        public PointerRef Mesh
         {
             get
             {
@@ -92,9 +92,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.PhysicsPartInfo> _PhysicsPartInfos = new global::System.Collections.Generic.List<global::Sdk.Ebx.PhysicsPartInfo>();
 
-        [global::HashAttribute(-2092350756)]
-        [global::EbxFieldMetaAttribute((ushort)68, 208u, typeof(global::Sdk.Ebx.PhysicsPartInfo), true, (ushort)16416)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-2092350756)]
+        [EbxFieldMetaAttribute((ushort)68, 208u, typeof(global::Sdk.Ebx.PhysicsPartInfo), true, (ushort)16416)]
+        [FieldIndexAttribute(14)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.PhysicsPartInfo> PhysicsPartInfos
         {
             get
@@ -112,9 +112,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected uint _MeshId;
 
-        [global::HashAttribute(-1798795531)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 216u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(-1798795531)]
+        [EbxFieldMetaAttribute((ushort)16643, 216u, null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public uint MeshId
         {
             get
@@ -128,9 +128,9 @@ namespace Sdk.Ebx
         }
         protected bool _AnimatePhysics;
 
-        [global::HashAttribute(1651700559)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 220u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(1651700559)]
+        [EbxFieldMetaAttribute((ushort)16547, 220u, null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public bool AnimatePhysics
         {
             get
@@ -144,9 +144,9 @@ namespace Sdk.Ebx
         }
         protected bool _Visible;
 
-        [global::HashAttribute(3909559)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 221u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(3909559)]
+        [EbxFieldMetaAttribute((ushort)16547, 221u, null, false, (ushort)0)]
+        [FieldIndexAttribute(20)]
         public bool Visible
         {
             get
@@ -160,9 +160,9 @@ namespace Sdk.Ebx
         }
         protected bool _ExcludeFromNearbyObjectDestruction;
 
-        [global::HashAttribute(-2047932354)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 222u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-2047932354)]
+        [EbxFieldMetaAttribute((ushort)16547, 222u, null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public bool ExcludeFromNearbyObjectDestruction
         {
             get
@@ -176,9 +176,9 @@ namespace Sdk.Ebx
         }
         protected bool _AllowTransformReparenting;
 
-        [global::HashAttribute(-101568296)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 223u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-101568296)]
+        [EbxFieldMetaAttribute((ushort)16547, 223u, null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public bool AllowTransformReparenting
         {
             get
@@ -192,9 +192,9 @@ namespace Sdk.Ebx
         }
         protected bool _DisableTemporalAA;
 
-        [global::HashAttribute(52268144)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 224u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(52268144)]
+        [EbxFieldMetaAttribute((ushort)16547, 224u, null, false, (ushort)0)]
+        [FieldIndexAttribute(21)]
         public bool DisableTemporalAA
         {
             get
@@ -208,9 +208,9 @@ namespace Sdk.Ebx
         }
         protected bool _TerrainShaderNodesEnable;
 
-        [global::HashAttribute(-2044576864)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 225u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-2044576864)]
+        [EbxFieldMetaAttribute((ushort)16547, 225u, null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public bool TerrainShaderNodesEnable
         {
             get

@@ -5,18 +5,18 @@ namespace Sdk.Ebx
     /// FieldIndexAttribute, and the second EbxFieldMeta argument gives a byte offset that rises by
     /// four per field from 32.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49,(byte)8,(ushort)48,"TormetroGPCommonShared")]
-    [global::GuidAttribute("514ca70a-f220-5186-88ea-ef4d29b8bc03")]
-    [global::HashAttribute(1890432175)]
+    [EbxClassMetaAttribute((ushort)49,(byte)8,(ushort)48,"TormetroGPCommonShared")]
+    [GuidAttribute("514ca70a-f220-5186-88ea-ef4d29b8bc03")]
+    [HashAttribute(1890432175)]
     public class StatsEngineSettings : global::Sdk.Ebx.SystemSettings
     {
 		/// <summary>
 		/// FieldIndexAttribute(7) is this field's slot in the index order, while offset 32 is its
 		/// byte position; the two orders differ, so changing one does not change the other.
 		/// </summary>
-		[global::HashAttribute(-239443649)]
-        [global::EbxFieldMetaAttribute((ushort)16627,32,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(7)]
+		[HashAttribute(-239443649)]
+        [EbxFieldMetaAttribute((ushort)16627,32,null,false,(ushort)0)]
+        [FieldIndexAttribute(7)]
 		public int PassKickAngleDifficultyThreshold 
 		{ 
 			get
@@ -31,9 +31,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Offset 36 sits four bytes after the int above, the size of a float.
 		/// </summary>
-		[global::HashAttribute(-783522816)]
-        [global::EbxFieldMetaAttribute((ushort)16691,36,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(1)]
+		[HashAttribute(-783522816)]
+        [EbxFieldMetaAttribute((ushort)16691,36,null,false,(ushort)0)]
+        [FieldIndexAttribute(1)]
 		public float ShotCourseClearanceThreshold 
 		{ 
 			get
@@ -45,9 +45,9 @@ namespace Sdk.Ebx
 				_ShotCourseClearanceThreshold = value;
 			}
 		}
-		[global::HashAttribute(597877827)]
-        [global::EbxFieldMetaAttribute((ushort)16691,40,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(6)]
+		[HashAttribute(597877827)]
+        [EbxFieldMetaAttribute((ushort)16691,40,null,false,(ushort)0)]
+        [FieldIndexAttribute(6)]
 		public float PassCourseClearanceThreshold 
 		{ 
 			get
@@ -63,9 +63,9 @@ namespace Sdk.Ebx
 		/// The int thresholds and float thresholds alternate by offset, so inserting a field means
 		/// shifting every later offset.
 		/// </summary>
-		[global::HashAttribute(729856350)]
-        [global::EbxFieldMetaAttribute((ushort)16627,44,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(4)]
+		[HashAttribute(729856350)]
+        [EbxFieldMetaAttribute((ushort)16627,44,null,false,(ushort)0)]
+        [FieldIndexAttribute(4)]
 		public int ShotKickTooMuchPressureThresholdByContactState 
 		{ 
 			get
@@ -77,9 +77,9 @@ namespace Sdk.Ebx
 				_ShotKickTooMuchPressureThresholdByContactState = value;
 			}
 		}
-		[global::HashAttribute(-154587679)]
-        [global::EbxFieldMetaAttribute((ushort)16627,48,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(8)]
+		[HashAttribute(-154587679)]
+        [EbxFieldMetaAttribute((ushort)16627,48,null,false,(ushort)0)]
+        [FieldIndexAttribute(8)]
 		public int PassKickTooMuchPressureThresholdByContactState 
 		{ 
 			get
@@ -95,9 +95,9 @@ namespace Sdk.Ebx
 		/// Index 2 but offset 52: the index order runs Shot fields 1 to 4 and Pass fields 5 to 8,
 		/// independent of layout.
 		/// </summary>
-		[global::HashAttribute(-1177092947)]
-        [global::EbxFieldMetaAttribute((ushort)16691,52,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(2)]
+		[HashAttribute(-1177092947)]
+        [EbxFieldMetaAttribute((ushort)16691,52,null,false,(ushort)0)]
+        [FieldIndexAttribute(2)]
 		public float ShotTooMuchPressureThreshold 
 		{ 
 			get
@@ -109,9 +109,9 @@ namespace Sdk.Ebx
 				_ShotTooMuchPressureThreshold = value;
 			}
 		}
-		[global::HashAttribute(-1057724567)]
-        [global::EbxFieldMetaAttribute((ushort)16627,56,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(3)]
+		[HashAttribute(-1057724567)]
+        [EbxFieldMetaAttribute((ushort)16627,56,null,false,(ushort)0)]
+        [FieldIndexAttribute(3)]
 		public int ShotKickAngleDifficultyThreshold 
 		{ 
 			get
@@ -123,9 +123,9 @@ namespace Sdk.Ebx
 				_ShotKickAngleDifficultyThreshold = value;
 			}
 		}
-		[global::HashAttribute(1414371588)]
-        [global::EbxFieldMetaAttribute((ushort)16691,60,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(5)]
+		[HashAttribute(1414371588)]
+        [EbxFieldMetaAttribute((ushort)16691,60,null,false,(ushort)0)]
+        [FieldIndexAttribute(5)]
 		public float PassTooMuchPressureOnReceiverThreshold 
 		{ 
 			get

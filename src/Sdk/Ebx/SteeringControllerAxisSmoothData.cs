@@ -3,14 +3,14 @@ namespace Sdk.Ebx
     /// <summary>
     /// Pair of floats at offsets 0 and 4, which matches the 8 in the class metadata.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418,(byte)4,(ushort)8,"AnimationStateflow")]
-    [global::GuidAttribute("7267c08c-d6a6-176c-8df1-239ee32fa4cc")]
-    [global::HashAttribute(466507053)]
+    [EbxClassMetaAttribute((ushort)16418,(byte)4,(ushort)8,"AnimationStateflow")]
+    [GuidAttribute("7267c08c-d6a6-176c-8df1-239ee32fa4cc")]
+    [HashAttribute(466507053)]
     public class SteeringControllerAxisSmoothData
     {
-		[global::HashAttribute(1232442615)]
-        [global::EbxFieldMetaAttribute((ushort)16691,0,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(0)]
+		[HashAttribute(1232442615)]
+        [EbxFieldMetaAttribute((ushort)16691,0,null,false,(ushort)0)]
+        [FieldIndexAttribute(0)]
 		public float LastValue 
 		{ 
 			get
@@ -22,9 +22,9 @@ namespace Sdk.Ebx
 				_LastValue = value;
 			}
 		}
-		[global::HashAttribute(2041536841)]
-        [global::EbxFieldMetaAttribute((ushort)16691,4,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(1)]
+		[HashAttribute(2041536841)]
+        [EbxFieldMetaAttribute((ushort)16691,4,null,false,(ushort)0)]
+        [FieldIndexAttribute(1)]
 		public float ValueVelocity 
 		{ 
 			get

@@ -6,21 +6,21 @@ namespace Sdk.Ebx
     /// <summary>
     /// Data container naming a category and listing sticker templates.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49,(byte)8,(ushort)16,"Opticks")]
-    [global::GuidAttribute("7f5d7a33-772e-7116-d25d-d3b6d06b317d")]
-    [global::HashAttribute(-32048880)]
+    [EbxClassMetaAttribute((ushort)49,(byte)8,(ushort)16,"Opticks")]
+    [GuidAttribute("7f5d7a33-772e-7116-d25d-d3b6d06b317d")]
+    [HashAttribute(-32048880)]
     public class StickerCategoryData : global::Sdk.Ebx.DataContainer
     {
         /// <summary>
         /// Transient annotation shown as "Id" in the editor; index -2 keeps it outside the
         /// serialized field order.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310,8,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(-2)]
-        public global::CString __Id 
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310,8,null,false,(ushort)0)]
+        [FieldIndexAttribute(-2)]
+        public CString __Id 
 		{ 
 			// Reads go through GetId, so an unset id shows a name derived from the type.
 			get
@@ -32,10 +32,10 @@ namespace Sdk.Ebx
 				__id = value;
 			}
 		}
-		[global::HashAttribute(-153575276)]
-        [global::EbxFieldMetaAttribute((ushort)115,24,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(0)]
-		public global::CString CategoryName 
+		[HashAttribute(-153575276)]
+        [EbxFieldMetaAttribute((ushort)115,24,null,false,(ushort)0)]
+        [FieldIndexAttribute(0)]
+		public CString CategoryName 
 		{ 
 			get
 			{
@@ -49,10 +49,10 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Each PointerRef in this list is declared to target StickerTemplateData.
 		/// </summary>
-		[global::HashAttribute(-948216029)]
-        [global::EbxFieldMetaAttribute((ushort)68,32,typeof(global::Sdk.Ebx.StickerTemplateData),true,(ushort)49)]
-        [global::FieldIndexAttribute(1)]
-		public List<global::Sdk.PointerRef> StickerTemplatesList 
+		[HashAttribute(-948216029)]
+        [EbxFieldMetaAttribute((ushort)68,32,typeof(global::Sdk.Ebx.StickerTemplateData),true,(ushort)49)]
+        [FieldIndexAttribute(1)]
+		public List<PointerRef> StickerTemplatesList 
 		{ 
 			get
 			{
@@ -72,9 +72,9 @@ namespace Sdk.Ebx
 		{
 			if (__id == "")
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    global::EbxClassMetaAttribute classInfo = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+                    EbxClassMetaAttribute classInfo = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
                     if (classInfo != null && classInfo.Namespace != "")
                     {
                         return classInfo.Namespace + "." + GetType().Name;
@@ -84,12 +84,12 @@ namespace Sdk.Ebx
             }
             return __id;
 		}
-		protected global::CString __id;
-		protected global::CString _CategoryName;
+		protected CString __id;
+		protected CString _CategoryName;
 		/// <summary>
 		/// Starts as an empty list so callers can add without a null check; the setter can still
 		/// replace it with null.
 		/// </summary>
-		protected List<global::Sdk.PointerRef> _StickerTemplatesList = new List<global::Sdk.PointerRef>();
+		protected List<PointerRef> _StickerTemplatesList = new List<PointerRef>();
     }
 }

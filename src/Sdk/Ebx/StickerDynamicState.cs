@@ -4,17 +4,17 @@ namespace Sdk.Ebx
     /// Runtime state for one sticker. Offsets run from 0 to 52, and fields are indexed 0 to 13 in a
     /// different order.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34,(byte)8,(ushort)48,"Opticks")]
-    [global::GuidAttribute("5fcbfce9-448f-b8cb-177d-c760884c69ee")]
-    [global::HashAttribute(388714026)]
+    [EbxClassMetaAttribute((ushort)34,(byte)8,(ushort)48,"Opticks")]
+    [GuidAttribute("5fcbfce9-448f-b8cb-177d-c760884c69ee")]
+    [HashAttribute(388714026)]
     public class StickerDynamicState
     {
 		/// <summary>
 		/// The ulong comes first at offset 0, which keeps it on an 8-byte boundary.
 		/// </summary>
-		[global::HashAttribute(-2042578443)]
-        [global::EbxFieldMetaAttribute((ushort)16675,0,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(5)]
+		[HashAttribute(-2042578443)]
+        [EbxFieldMetaAttribute((ushort)16675,0,null,false,(ushort)0)]
+        [FieldIndexAttribute(5)]
 		public ulong PinnedObjectUid 
 		{ 
 			get
@@ -26,10 +26,10 @@ namespace Sdk.Ebx
 				_PinnedObjectUid = value;
 			}
 		}
-		[global::HashAttribute(-1942493112)]
-        [global::EbxFieldMetaAttribute((ushort)49,8,typeof(global::Sdk.Ebx.TextureAsset),false,(ushort)0)]
-        [global::FieldIndexAttribute(10)]
-		public global::Sdk.PointerRef Texture 
+		[HashAttribute(-1942493112)]
+        [EbxFieldMetaAttribute((ushort)49,8,typeof(global::Sdk.Ebx.TextureAsset),false,(ushort)0)]
+        [FieldIndexAttribute(10)]
+		public PointerRef Texture 
 		{ 
 			get
 			{
@@ -40,9 +40,9 @@ namespace Sdk.Ebx
 				_Texture = value;
 			}
 		}
-		[global::HashAttribute(1545404389)]
-        [global::EbxFieldMetaAttribute((ushort)16418,16,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(0)]
+		[HashAttribute(1545404389)]
+        [EbxFieldMetaAttribute((ushort)16418,16,null,false,(ushort)0)]
+        [FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.Vec2 ScreenPosition 
 		{ 
 			get
@@ -54,9 +54,9 @@ namespace Sdk.Ebx
 				_ScreenPosition = value;
 			}
 		}
-		[global::HashAttribute(1857236271)]
-        [global::EbxFieldMetaAttribute((ushort)16418,24,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(7)]
+		[HashAttribute(1857236271)]
+        [EbxFieldMetaAttribute((ushort)16418,24,null,false,(ushort)0)]
+        [FieldIndexAttribute(7)]
 		public global::Sdk.Ebx.Vec2 PinSelectionPosition 
 		{ 
 			get
@@ -68,9 +68,9 @@ namespace Sdk.Ebx
 				_PinSelectionPosition = value;
 			}
 		}
-		[global::HashAttribute(1235997583)]
-        [global::EbxFieldMetaAttribute((ushort)16691,32,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(1)]
+		[HashAttribute(1235997583)]
+        [EbxFieldMetaAttribute((ushort)16691,32,null,false,(ushort)0)]
+        [FieldIndexAttribute(1)]
 		public float Scale 
 		{ 
 			get
@@ -82,9 +82,9 @@ namespace Sdk.Ebx
 				_Scale = value;
 			}
 		}
-		[global::HashAttribute(-1931722067)]
-        [global::EbxFieldMetaAttribute((ushort)16691,36,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(2)]
+		[HashAttribute(-1931722067)]
+        [EbxFieldMetaAttribute((ushort)16691,36,null,false,(ushort)0)]
+        [FieldIndexAttribute(2)]
 		public float Rotation 
 		{ 
 			get
@@ -100,9 +100,9 @@ namespace Sdk.Ebx
 		/// Change-flag word at offset 40. Its 16 bits can cover the 13 other indexed fields, though
 		/// no bit mapping appears here.
 		/// </summary>
-		[global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16611,40,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(13)]
+		[HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16611,40,null,false,(ushort)0)]
+        [FieldIndexAttribute(13)]
 		public ushort FieldFlagChanged0 
 		{ 
 			get
@@ -118,9 +118,9 @@ namespace Sdk.Ebx
 		/// The five bools are packed one byte each at offsets 42 to 46, and the handle that follows
 		/// starts at 48.
 		/// </summary>
-		[global::HashAttribute(-1930138702)]
-        [global::EbxFieldMetaAttribute((ushort)16547,42,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(6)]
+		[HashAttribute(-1930138702)]
+        [EbxFieldMetaAttribute((ushort)16547,42,null,false,(ushort)0)]
+        [FieldIndexAttribute(6)]
 		public bool IsPinSelectionActive 
 		{ 
 			get
@@ -132,9 +132,9 @@ namespace Sdk.Ebx
 				_IsPinSelectionActive = value;
 			}
 		}
-		[global::HashAttribute(-1983813292)]
-        [global::EbxFieldMetaAttribute((ushort)16547,43,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(11)]
+		[HashAttribute(-1983813292)]
+        [EbxFieldMetaAttribute((ushort)16547,43,null,false,(ushort)0)]
+        [FieldIndexAttribute(11)]
 		public bool CopySticker 
 		{ 
 			get
@@ -146,9 +146,9 @@ namespace Sdk.Ebx
 				_CopySticker = value;
 			}
 		}
-		[global::HashAttribute(-1532746847)]
-        [global::EbxFieldMetaAttribute((ushort)16547,44,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(3)]
+		[HashAttribute(-1532746847)]
+        [EbxFieldMetaAttribute((ushort)16547,44,null,false,(ushort)0)]
+        [FieldIndexAttribute(3)]
 		public bool IsVisible 
 		{ 
 			get
@@ -160,9 +160,9 @@ namespace Sdk.Ebx
 				_IsVisible = value;
 			}
 		}
-		[global::HashAttribute(782534303)]
-        [global::EbxFieldMetaAttribute((ushort)16547,45,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(4)]
+		[HashAttribute(782534303)]
+        [EbxFieldMetaAttribute((ushort)16547,45,null,false,(ushort)0)]
+        [FieldIndexAttribute(4)]
 		public bool IsPinned 
 		{ 
 			get
@@ -174,9 +174,9 @@ namespace Sdk.Ebx
 				_IsPinned = value;
 			}
 		}
-		[global::HashAttribute(2012309487)]
-        [global::EbxFieldMetaAttribute((ushort)16547,46,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(8)]
+		[HashAttribute(2012309487)]
+        [EbxFieldMetaAttribute((ushort)16547,46,null,false,(ushort)0)]
+        [FieldIndexAttribute(8)]
 		public bool ShouldPin 
 		{ 
 			get
@@ -188,9 +188,9 @@ namespace Sdk.Ebx
 				_ShouldPin = value;
 			}
 		}
-		[global::HashAttribute(-2094527241)]
-        [global::EbxFieldMetaAttribute((ushort)34,48,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(12)]
+		[HashAttribute(-2094527241)]
+        [EbxFieldMetaAttribute((ushort)34,48,null,false,(ushort)0)]
+        [FieldIndexAttribute(12)]
 		public global::Sdk.Ebx.StickerHandle StickerToCopy 
 		{ 
 			get
@@ -202,9 +202,9 @@ namespace Sdk.Ebx
 				_StickerToCopy = value;
 			}
 		}
-		[global::HashAttribute(-1753959683)]
-        [global::EbxFieldMetaAttribute((ushort)34,52,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(9)]
+		[HashAttribute(-1753959683)]
+        [EbxFieldMetaAttribute((ushort)34,52,null,false,(ushort)0)]
+        [FieldIndexAttribute(9)]
 		public global::Sdk.Ebx.StickerReverseHandle CallbackHandle 
 		{ 
 			get
@@ -217,7 +217,7 @@ namespace Sdk.Ebx
 			}
 		}
 		protected ulong _PinnedObjectUid;
-		protected global::Sdk.PointerRef _Texture;
+		protected PointerRef _Texture;
 		/// <summary>
 		/// Vector fields start as fresh instances rather than null, so Equals and GetHashCode can
 		/// read them directly.

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Handle type with no fields.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34,(byte)2,(ushort)0,"Opticks")]
-    [global::GuidAttribute("675b32c0-bcec-8058-8706-bd374748be79")]
-    [global::HashAttribute(23320121)]
+    [EbxClassMetaAttribute((ushort)34,(byte)2,(ushort)0,"Opticks")]
+    [GuidAttribute("675b32c0-bcec-8058-8706-bd374748be79")]
+    [HashAttribute(23320121)]
     public class StickerHandle
     {
     }

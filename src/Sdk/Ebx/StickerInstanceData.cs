@@ -3,18 +3,18 @@ namespace Sdk.Ebx
     /// <summary>
     /// Saved placement of one sticker: names its template by TemplateID and itself by InstanceID.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34,(byte)8,(ushort)64,"Opticks")]
-    [global::GuidAttribute("209281da-99f6-08e7-d469-e58a567054f1")]
-    [global::HashAttribute(777494910)]
+    [EbxClassMetaAttribute((ushort)34,(byte)8,(ushort)64,"Opticks")]
+    [GuidAttribute("209281da-99f6-08e7-d469-e58a567054f1")]
+    [HashAttribute(777494910)]
     public class StickerInstanceData
     {
 		/// <summary>
 		/// The CString sits at offset 0, and the two Guids of 16 bytes each follow at 8 and 24.
 		/// </summary>
-		[global::HashAttribute(-1407044512)]
-        [global::EbxFieldMetaAttribute((ushort)115,0,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(2)]
-		public global::CString DisplayName 
+		[HashAttribute(-1407044512)]
+        [EbxFieldMetaAttribute((ushort)115,0,null,false,(ushort)0)]
+        [FieldIndexAttribute(2)]
+		public CString DisplayName 
 		{ 
 			get
 			{
@@ -25,9 +25,9 @@ namespace Sdk.Ebx
 				_DisplayName = value;
 			}
 		}
-		[global::HashAttribute(1376143121)]
-        [global::EbxFieldMetaAttribute((ushort)16723,8,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(0)]
+		[HashAttribute(1376143121)]
+        [EbxFieldMetaAttribute((ushort)16723,8,null,false,(ushort)0)]
+        [FieldIndexAttribute(0)]
 		public global::System.Guid TemplateID 
 		{ 
 			get
@@ -39,9 +39,9 @@ namespace Sdk.Ebx
 				_TemplateID = value;
 			}
 		}
-		[global::HashAttribute(815724337)]
-        [global::EbxFieldMetaAttribute((ushort)16723,24,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(1)]
+		[HashAttribute(815724337)]
+        [EbxFieldMetaAttribute((ushort)16723,24,null,false,(ushort)0)]
+        [FieldIndexAttribute(1)]
 		public global::System.Guid InstanceID 
 		{ 
 			get
@@ -53,9 +53,9 @@ namespace Sdk.Ebx
 				_InstanceID = value;
 			}
 		}
-		[global::HashAttribute(-612271407)]
-        [global::EbxFieldMetaAttribute((ushort)16418,40,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(3)]
+		[HashAttribute(-612271407)]
+        [EbxFieldMetaAttribute((ushort)16418,40,null,false,(ushort)0)]
+        [FieldIndexAttribute(3)]
 		public global::Sdk.Ebx.Vec2 Position 
 		{ 
 			get
@@ -67,9 +67,9 @@ namespace Sdk.Ebx
 				_Position = value;
 			}
 		}
-		[global::HashAttribute(1235997583)]
-        [global::EbxFieldMetaAttribute((ushort)16691,48,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(4)]
+		[HashAttribute(1235997583)]
+        [EbxFieldMetaAttribute((ushort)16691,48,null,false,(ushort)0)]
+        [FieldIndexAttribute(4)]
 		public float Scale 
 		{ 
 			get
@@ -85,9 +85,9 @@ namespace Sdk.Ebx
 		/// End time is indexed 7 but stored before start time at index 6, so index order and offset
 		/// order disagree here.
 		/// </summary>
-		[global::HashAttribute(1309173536)]
-        [global::EbxFieldMetaAttribute((ushort)16691,52,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(7)]
+		[HashAttribute(1309173536)]
+        [EbxFieldMetaAttribute((ushort)16691,52,null,false,(ushort)0)]
+        [FieldIndexAttribute(7)]
 		public float DurationEndTime 
 		{ 
 			get
@@ -99,9 +99,9 @@ namespace Sdk.Ebx
 				_DurationEndTime = value;
 			}
 		}
-		[global::HashAttribute(-323768376)]
-        [global::EbxFieldMetaAttribute((ushort)16691,56,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(6)]
+		[HashAttribute(-323768376)]
+        [EbxFieldMetaAttribute((ushort)16691,56,null,false,(ushort)0)]
+        [FieldIndexAttribute(6)]
 		public float DurationStartTime 
 		{ 
 			get
@@ -113,9 +113,9 @@ namespace Sdk.Ebx
 				_DurationStartTime = value;
 			}
 		}
-		[global::HashAttribute(-1931722067)]
-        [global::EbxFieldMetaAttribute((ushort)16691,60,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(5)]
+		[HashAttribute(-1931722067)]
+        [EbxFieldMetaAttribute((ushort)16691,60,null,false,(ushort)0)]
+        [FieldIndexAttribute(5)]
 		public float Rotation 
 		{ 
 			get
@@ -127,9 +127,9 @@ namespace Sdk.Ebx
 				_Rotation = value;
 			}
 		}
-		[global::HashAttribute(782534303)]
-        [global::EbxFieldMetaAttribute((ushort)16547,64,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(8)]
+		[HashAttribute(782534303)]
+        [EbxFieldMetaAttribute((ushort)16547,64,null,false,(ushort)0)]
+        [FieldIndexAttribute(8)]
 		public bool IsPinned 
 		{ 
 			get
@@ -141,9 +141,9 @@ namespace Sdk.Ebx
 				_IsPinned = value;
 			}
 		}
-		[global::HashAttribute(-1532746847)]
-        [global::EbxFieldMetaAttribute((ushort)16547,65,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(9)]
+		[HashAttribute(-1532746847)]
+        [EbxFieldMetaAttribute((ushort)16547,65,null,false,(ushort)0)]
+        [FieldIndexAttribute(9)]
 		public bool IsVisible 
 		{ 
 			get
@@ -155,7 +155,7 @@ namespace Sdk.Ebx
 				_IsVisible = value;
 			}
 		}
-		protected global::CString _DisplayName;
+		protected CString _DisplayName;
 		protected global::System.Guid _TemplateID;
 		protected global::System.Guid _InstanceID;
 		/// <summary>

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Handle type with no fields, used for callback references.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34,(byte)2,(ushort)0,"Opticks")]
-    [global::GuidAttribute("3e437fff-158a-f834-c47c-000a1aa29153")]
-    [global::HashAttribute(2066345658)]
+    [EbxClassMetaAttribute((ushort)34,(byte)2,(ushort)0,"Opticks")]
+    [GuidAttribute("3e437fff-158a-f834-c47c-000a1aa29153")]
+    [HashAttribute(2066345658)]
     public class StickerReverseHandle
     {
     }

@@ -5,20 +5,20 @@ namespace Sdk.Ebx
     /// <summary>
     /// Template a sticker instance refers to through TemplateID.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49,(byte)8,(ushort)40,"Opticks")]
-    [global::GuidAttribute("381a84e5-04e5-9454-8e28-df4316cf749f")]
-    [global::HashAttribute(-1210588283)]
+    [EbxClassMetaAttribute((ushort)49,(byte)8,(ushort)40,"Opticks")]
+    [GuidAttribute("381a84e5-04e5-9454-8e28-df4316cf749f")]
+    [HashAttribute(-1210588283)]
     public class StickerTemplateData : global::Sdk.Ebx.DataContainer
     {
         /// <summary>
         /// Transient editor id; reads fall back to a name derived from the type.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310,8,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(-2)]
-        public global::CString __Id 
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310,8,null,false,(ushort)0)]
+        [FieldIndexAttribute(-2)]
+        public CString __Id 
 		{ 
 			get
 			{
@@ -29,10 +29,10 @@ namespace Sdk.Ebx
 				__id = value;
 			}
 		}
-		[global::HashAttribute(-1304819612)]
-        [global::EbxFieldMetaAttribute((ushort)115,24,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(1)]
-		public global::CString StickerDisplayName 
+		[HashAttribute(-1304819612)]
+        [EbxFieldMetaAttribute((ushort)115,24,null,false,(ushort)0)]
+        [FieldIndexAttribute(1)]
+		public CString StickerDisplayName 
 		{ 
 			get
 			{
@@ -43,10 +43,10 @@ namespace Sdk.Ebx
 				_StickerDisplayName = value;
 			}
 		}
-		[global::HashAttribute(1886780187)]
-        [global::EbxFieldMetaAttribute((ushort)49,32,typeof(global::Sdk.Ebx.TextureAsset),false,(ushort)0)]
-        [global::FieldIndexAttribute(2)]
-		public global::Sdk.PointerRef StickerTexture 
+		[HashAttribute(1886780187)]
+        [EbxFieldMetaAttribute((ushort)49,32,typeof(global::Sdk.Ebx.TextureAsset),false,(ushort)0)]
+        [FieldIndexAttribute(2)]
+		public PointerRef StickerTexture 
 		{ 
 			get
 			{
@@ -60,9 +60,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// TemplateID is indexed 0 but stored at offset 40, after the name and the texture.
 		/// </summary>
-		[global::HashAttribute(1376143121)]
-        [global::EbxFieldMetaAttribute((ushort)16723,40,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(0)]
+		[HashAttribute(1376143121)]
+        [EbxFieldMetaAttribute((ushort)16723,40,null,false,(ushort)0)]
+        [FieldIndexAttribute(0)]
 		public global::System.Guid TemplateID 
 		{ 
 			get
@@ -74,9 +74,9 @@ namespace Sdk.Ebx
 				_TemplateID = value;
 			}
 		}
-		[global::HashAttribute(951151601)]
-        [global::EbxFieldMetaAttribute((ushort)16547,56,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(3)]
+		[HashAttribute(951151601)]
+        [EbxFieldMetaAttribute((ushort)16547,56,null,false,(ushort)0)]
+        [FieldIndexAttribute(3)]
 		public bool StickerOwned 
 		{ 
 			get
@@ -96,9 +96,9 @@ namespace Sdk.Ebx
 		{
 			if (__id == "")
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    global::EbxClassMetaAttribute classInfo = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+                    EbxClassMetaAttribute classInfo = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
                     if (classInfo != null && classInfo.Namespace != "")
                     {
                         return classInfo.Namespace + "." + GetType().Name;
@@ -108,9 +108,9 @@ namespace Sdk.Ebx
             }
             return __id;
 		}
-		protected global::CString __id;
-		protected global::CString _StickerDisplayName;
-		protected global::Sdk.PointerRef _StickerTexture;
+		protected CString __id;
+		protected CString _StickerDisplayName;
+		protected PointerRef _StickerTexture;
 		protected global::System.Guid _TemplateID;
 		protected bool _StickerOwned;
     }

@@ -4,10 +4,10 @@ namespace Sdk.Ebx
 {
     // Type guid: 9f5bf04a-dbd5-0b63-d411-7e3f392a32db
 
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "OpticksUIShared")]
-    [global::GuidAttribute("52ceab5b-f04a-9f5b-d5db-630bd4117e3f")]
-    [global::TypeInfoGuidAttribute("9f5bf04a-dbd5-0b63-d411-7e3f392a32db")]
-    [global::HashAttribute(1565049791)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "OpticksUIShared")]
+    [GuidAttribute("52ceab5b-f04a-9f5b-d5db-630bd4117e3f")]
+    [TypeInfoGuidAttribute("9f5bf04a-dbd5-0b63-d411-7e3f392a32db")]
+    [HashAttribute(1565049791)]
     public class StickerTemplateItem : Asset
     {
         /// <summary>
@@ -15,28 +15,28 @@ namespace Sdk.Ebx
         /// 32, StickerImage at 40 and StickerID at 48 must not overlap; FieldIndex sets a different
         /// order (ID 1, image 2, name 3) from the offset order.
         /// </summary>
-        [global::HashAttribute(-1603540076)]
-        [global::EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1603540076)]
+        [EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public CString StickerName { get => _StickerName; set => _StickerName = value; }
 
         /// <summary>
         /// The typeof argument restricts this reference to TextureAsset targets; changing it alters
         /// which assets an editor will accept.
         /// </summary>
-        [global::HashAttribute(1079401238)]
-        [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(Sdk.Ebx.TextureAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef StickerImage { get => _StickerImage; set => _StickerImage = value; }
+        [HashAttribute(1079401238)]
+        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(Sdk.Ebx.TextureAsset), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef StickerImage { get => _StickerImage; set => _StickerImage = value; }
 
-        [global::HashAttribute(-1980366848)]
-        [global::EbxFieldMetaAttribute((ushort)16723, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1980366848)]
+        [EbxFieldMetaAttribute((ushort)16723, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public System.Guid StickerID { get => _StickerID; set => _StickerID = value; }
 
 
         protected CString _StickerName;
-        protected Sdk.PointerRef _StickerImage;
+        protected PointerRef _StickerImage;
         protected System.Guid _StickerID;
     }
 }

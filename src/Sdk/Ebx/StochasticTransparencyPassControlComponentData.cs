@@ -4,27 +4,27 @@ namespace Sdk.Ebx
 {
     // Type guid: 37945f17-8103-f6a1-501d-60ccb9c629ac
 
-    [global::EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)128, "WorldSim")]
-    [global::GuidAttribute("2366c8a5-5f17-3794-0381-a1f6501d60cc")]
-    [global::TypeInfoGuidAttribute("37945f17-8103-f6a1-501d-60ccb9c629ac")]
-    [global::HashAttribute(581630618)]
+    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)128, "WorldSim")]
+    [GuidAttribute("2366c8a5-5f17-3794-0381-a1f6501d60cc")]
+    [TypeInfoGuidAttribute("37945f17-8103-f6a1-501d-60ccb9c629ac")]
+    [HashAttribute(581630618)]
     public class StochasticTransparencyPassControlComponentData : VisualEnvironmentComponentData
     {
         /// <summary>
         /// Enable sits at offset 128 and FieldFlagOverride0 at the next byte, 129, so both share
         /// the space after the 128-byte inherited part.
         /// </summary>
-        [global::HashAttribute(1801454726)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 128u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1801454726)]
+        [EbxFieldMetaAttribute((ushort)16547, 128u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public bool Enable { get => _Enable; set => _Enable = value; }
 
         /// <summary>
         /// This is a raw byte beside the bool; keep its offset one past Enable.
         /// </summary>
-        [global::HashAttribute(-479240043)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 129u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-479240043)]
+        [EbxFieldMetaAttribute((ushort)16579, 129u, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public byte FieldFlagOverride0 { get => _FieldFlagOverride0; set => _FieldFlagOverride0 = value; }
 
 

@@ -4,18 +4,18 @@ namespace Sdk.Ebx
     /// Three one-byte fields at offsets 0, 1 and 2, which matches the size of 3 in the class
     /// metadata.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418,(byte)1,(ushort)3,"WorldBase")]
-    [global::GuidAttribute("12bdbe4a-100d-9a92-a79f-b57043e38ac6")]
-    [global::HashAttribute(258688634)]
+    [EbxClassMetaAttribute((ushort)16418,(byte)1,(ushort)3,"WorldBase")]
+    [GuidAttribute("12bdbe4a-100d-9a92-a79f-b57043e38ac6")]
+    [HashAttribute(258688634)]
     public class StochasticTransparencyPassControlComponentState
     {
 		/// <summary>
 		/// Change flags sit at offset 0 but carry index 2. A byte is enough to hold bits for the
 		/// other two fields.
 		/// </summary>
-		[global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16579,0,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(2)]
+		[HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16579,0,null,false,(ushort)0)]
+        [FieldIndexAttribute(2)]
 		public byte FieldFlagChanged0 
 		{ 
 			get
@@ -27,9 +27,9 @@ namespace Sdk.Ebx
 				_FieldFlagChanged0 = value;
 			}
 		}
-		[global::HashAttribute(1801454726)]
-        [global::EbxFieldMetaAttribute((ushort)16547,1,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(0)]
+		[HashAttribute(1801454726)]
+        [EbxFieldMetaAttribute((ushort)16547,1,null,false,(ushort)0)]
+        [FieldIndexAttribute(0)]
 		public bool Enable 
 		{ 
 			get
@@ -44,9 +44,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Override flags live apart from the change flags, and both take part in equality.
 		/// </summary>
-		[global::HashAttribute(-479240043)]
-        [global::EbxFieldMetaAttribute((ushort)16579,2,null,false,(ushort)0)]
-        [global::FieldIndexAttribute(1)]
+		[HashAttribute(-479240043)]
+        [EbxFieldMetaAttribute((ushort)16579,2,null,false,(ushort)0)]
+        [FieldIndexAttribute(1)]
 		public byte FieldFlagOverride0 
 		{ 
 			get

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Camera action type with no fields.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49,(byte)4,(ushort)0,"Cameras")]
-    [global::GuidAttribute("443db1b4-ae3e-803b-d698-898880f762e3")]
-    [global::HashAttribute(753823357)]
+    [EbxClassMetaAttribute((ushort)49,(byte)4,(ushort)0,"Cameras")]
+    [GuidAttribute("443db1b4-ae3e-803b-d698-898880f762e3")]
+    [HashAttribute(753823357)]
     public class StopCameraVariableBlendRequestCameraAction : global::Sdk.Ebx.CameraAction
     {
     }

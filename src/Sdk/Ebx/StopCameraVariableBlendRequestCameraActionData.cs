@@ -13,7 +13,7 @@ namespace Sdk.Ebx
     public class StopCameraVariableBlendRequestCameraActionData : CameraActionData
     {
         [Hash(-238219886), EbxFieldMeta((ushort)49, (uint)24, typeof(CameraVariableAsset), false, (ushort)0), FieldIndex(4)]
-        public Sdk.PointerRef CameraVariable
+        public PointerRef CameraVariable
         {
             get
             {
@@ -24,10 +24,10 @@ namespace Sdk.Ebx
                 this._CameraVariable = value;
             }
         }
-        protected Sdk.PointerRef _CameraVariable;
+        protected PointerRef _CameraVariable;
         
         [Hash(-1181561159), EbxFieldMeta((ushort)49, (uint)32, typeof(CameraVariableBlendingRequestBaseData), false, (ushort)0), FieldIndex(3)]
-        public Sdk.PointerRef BlendRequest
+        public PointerRef BlendRequest
         {
             get
             {
@@ -38,14 +38,14 @@ namespace Sdk.Ebx
                 this._BlendRequest = value;
             }
         }
-        protected Sdk.PointerRef _BlendRequest;
+        protected PointerRef _BlendRequest;
         
         /// <summary>
         /// FieldIndex 1 with offset 40: the index gives the editor ordering and is separate from
         /// where the value sits in the binary layout.
         /// </summary>
         [Hash(-897838456), EbxFieldMeta((ushort)49, (uint)40, typeof(CameraBlendData), false, (ushort)0), FieldIndex(1)]
-        public Sdk.PointerRef EaseOutBlend
+        public PointerRef EaseOutBlend
         {
             get
             {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
                 this._EaseOutBlend = value;
             }
         }
-        protected Sdk.PointerRef _EaseOutBlend;
+        protected PointerRef _EaseOutBlend;
         
         /// <summary>
         /// Offset 48 follows the three 8-byte pointer references at offsets 24, 32 and 40.

@@ -4,38 +4,38 @@ namespace Sdk.Ebx
 {
     // Type guid: 27b11c09-db0b-9a6b-8839-10458ca8c649
 
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "Entity")]
-    [global::GuidAttribute("02c2383e-1c09-27b1-0bdb-6b9a88391045")]
-    [global::TypeInfoGuidAttribute("27b11c09-db0b-9a6b-8839-10458ca8c649")]
-    [global::HashAttribute(1764510730)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "Entity")]
+    [GuidAttribute("02c2383e-1c09-27b1-0bdb-6b9a88391045")]
+    [TypeInfoGuidAttribute("27b11c09-db0b-9a6b-8839-10458ca8c649")]
+    [HashAttribute(1764510730)]
     public class StopWatchEntityData : EntityData
     {
         /// <summary>
         /// TriggerOnTime has offset 32 but FieldIndex 4, so field index order (Realm 1, UpdatePass
         /// 2, Multiplier 3, TriggerOnTime 4) differs from layout order (32, 36, 40, 44).
         /// </summary>
-        [global::HashAttribute(2086054520)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(2086054520)]
+        [EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float TriggerOnTime { get => _TriggerOnTime; set => _TriggerOnTime = value; }
 
         /// <summary>
         /// Realm and UpdatePass both use type code 16517, the same as the enum EventType elsewhere,
         /// each taking four bytes here.
         /// </summary>
-        [global::HashAttribute(1006414986)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 36u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1006414986)]
+        [EbxFieldMetaAttribute((ushort)16517, 36u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public Sdk.Ebx.Realm Realm { get => _Realm; set => _Realm = value; }
 
-        [global::HashAttribute(-898546654)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-898546654)]
+        [EbxFieldMetaAttribute((ushort)16517, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public Sdk.Ebx.UpdatePass UpdatePass { get => _UpdatePass; set => _UpdatePass = value; }
 
-        [global::HashAttribute(-1909875075)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1909875075)]
+        [EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float Multiplier { get => _Multiplier; set => _Multiplier = value; }
 
 

@@ -39,11 +39,11 @@ namespace Sdk.Ebx {
 		[FieldIndex(4)]
 		public bool @IsExpired { get { return _IsExpired; } set { _IsExpired = value; } }
 
-		protected Sdk.PointerRef _ThumbnailTexture;
+		protected PointerRef _ThumbnailTexture;
 		[Hash(-1914220559)]
 		[EbxFieldMeta(49, 24, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(5)]
-		public Sdk.PointerRef @ThumbnailTexture { get { return _ThumbnailTexture; } set { _ThumbnailTexture = value; } }
+		public PointerRef @ThumbnailTexture { get { return _ThumbnailTexture; } set { _ThumbnailTexture = value; } }
 
 		/// <summary>
 		/// Transient editor annotation at offset 8; FieldIndex -2 keeps it ahead of the serialized

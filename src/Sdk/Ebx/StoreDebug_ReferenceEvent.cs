@@ -4,95 +4,95 @@ namespace Sdk.Ebx
 {
     // Type guid: c423d251-f5b3-786b-630d-044f739b9a6a
 
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)80, "TORMETROGameShared")]
-    [global::GuidAttribute("86be56ce-d251-c423-b3f5-6b78630d044f")]
-    [global::TypeInfoGuidAttribute("c423d251-f5b3-786b-630d-044f739b9a6a")]
-    [global::HashAttribute(560799021)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)80, "TORMETROGameShared")]
+    [GuidAttribute("86be56ce-d251-c423-b3f5-6b78630d044f")]
+    [TypeInfoGuidAttribute("c423d251-f5b3-786b-630d-044f739b9a6a")]
+    [HashAttribute(560799021)]
     public class StoreDebug_ReferenceEvent : TelemetrySdk3Event
     {
         /// <summary>
         /// Offsets run 40, 48, 56 for the three strings, each taking eight bytes, then TransId as a
         /// long at 64 and ints every four bytes from 72 to 104.
         /// </summary>
-        [global::HashAttribute(-1553749840)]
-        [global::EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1553749840)]
+        [EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public CString Event { get => _Event; set => _Event = value; }
 
         /// <summary>
         /// ServerResponse is second in layout but has FieldIndex 15, the last; field indexes here
         /// follow a different order from offsets, so do not renumber one from the other.
         /// </summary>
-        [global::HashAttribute(36767789)]
-        [global::EbxFieldMetaAttribute((ushort)115, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(36767789)]
+        [EbxFieldMetaAttribute((ushort)115, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public CString ServerResponse { get => _ServerResponse; set => _ServerResponse = value; }
 
-        [global::HashAttribute(61210798)]
-        [global::EbxFieldMetaAttribute((ushort)115, 56u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(61210798)]
+        [EbxFieldMetaAttribute((ushort)115, 56u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public CString Info { get => _Info; set => _Info = value; }
 
         /// <summary>
         /// TransId is the only 64-bit field, at offset 64, aligned to eight bytes after the three
         /// strings.
         /// </summary>
-        [global::HashAttribute(-952525131)]
-        [global::EbxFieldMetaAttribute((ushort)16659, 64u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-952525131)]
+        [EbxFieldMetaAttribute((ushort)16659, 64u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public long TransId { get => _TransId; set => _TransId = value; }
 
         /// <summary>
         /// The ten ints from DimeState to TransState fill offsets 72 through 107 without gaps;
         /// inserting a field shifts every later offset.
         /// </summary>
-        [global::HashAttribute(1670855714)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 72u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(1670855714)]
+        [EbxFieldMetaAttribute((ushort)16627, 72u, null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public int DimeState { get => _DimeState; set => _DimeState = value; }
 
-        [global::HashAttribute(-1782452100)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 76u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-1782452100)]
+        [EbxFieldMetaAttribute((ushort)16627, 76u, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public int ConsCount { get => _ConsCount; set => _ConsCount = value; }
 
-        [global::HashAttribute(1490339979)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 80u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1490339979)]
+        [EbxFieldMetaAttribute((ushort)16627, 80u, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public int TransResult { get => _TransResult; set => _TransResult = value; }
 
-        [global::HashAttribute(1726344064)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 84u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(1726344064)]
+        [EbxFieldMetaAttribute((ushort)16627, 84u, null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public int ServerStatus { get => _ServerStatus; set => _ServerStatus = value; }
 
-        [global::HashAttribute(-166095809)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 88u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-166095809)]
+        [EbxFieldMetaAttribute((ushort)16627, 88u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public int StoreId { get => _StoreId; set => _StoreId = value; }
 
-        [global::HashAttribute(-896132834)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 92u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-896132834)]
+        [EbxFieldMetaAttribute((ushort)16627, 92u, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public int MessageId { get => _MessageId; set => _MessageId = value; }
 
-        [global::HashAttribute(753601699)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 96u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(753601699)]
+        [EbxFieldMetaAttribute((ushort)16627, 96u, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public int PrevTransState { get => _PrevTransState; set => _PrevTransState = value; }
 
         /// <summary>
         /// ServerId here is spelt differently from server_id in Store_ReferenceEvent, and the hash
         /// differs too, so they are separate fields.
         /// </summary>
-        [global::HashAttribute(513357610)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 100u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(513357610)]
+        [EbxFieldMetaAttribute((ushort)16627, 100u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public int ServerId { get => _ServerId; set => _ServerId = value; }
 
-        [global::HashAttribute(-688586833)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 104u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-688586833)]
+        [EbxFieldMetaAttribute((ushort)16627, 104u, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public int TransState { get => _TransState; set => _TransState = value; }
 
 

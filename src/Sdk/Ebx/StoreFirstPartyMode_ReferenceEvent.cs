@@ -4,19 +4,19 @@ namespace Sdk.Ebx
 {
     // Type guid: 9e54858b-1fed-c1bb-ed47-d2365d574c0c
 
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROGameShared")]
-    [global::GuidAttribute("c5ee5ee8-858b-9e54-ed1f-bbc1ed47d236")]
-    [global::TypeInfoGuidAttribute("9e54858b-1fed-c1bb-ed47-d2365d574c0c")]
-    [global::HashAttribute(284713380)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROGameShared")]
+    [GuidAttribute("c5ee5ee8-858b-9e54-ed1f-bbc1ed47d236")]
+    [TypeInfoGuidAttribute("9e54858b-1fed-c1bb-ed47-d2365d574c0c")]
+    [HashAttribute(284713380)]
     public class StoreFirstPartyMode_ReferenceEvent : TelemetrySdk3Event
     {
         /// <summary>
         /// Shares name, hash and offset 40 with the other store event strID_OSDK2 fields, so keep
         /// them in step.
         /// </summary>
-        [global::HashAttribute(-617292475)]
-        [global::EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-617292475)]
+        [EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public CString strID_OSDK2 { get => _strID_OSDK2; set => _strID_OSDK2 = value; }
 
 

@@ -12,7 +12,7 @@ namespace Sdk.Ebx
     public class StoredPoseControllerAsset : ControllerAsset
     {
         [Hash(-710721954), EbxFieldMeta((ushort)49, (uint)56, typeof(ControllerAsset), false, (ushort)0), FieldIndex(2)]
-        public Sdk.PointerRef SubjectControllerAsset
+        public PointerRef SubjectControllerAsset
         {
             get
             {
@@ -23,10 +23,10 @@ namespace Sdk.Ebx
                 this._SubjectControllerAsset = value;
             }
         }
-        protected Sdk.PointerRef _SubjectControllerAsset;
+        protected PointerRef _SubjectControllerAsset;
         
         [Hash(-58569293), EbxFieldMeta((ushort)49, (uint)64, typeof(PoseAssetGS), false, (ushort)0), FieldIndex(3)]
-        public Sdk.PointerRef PoseOutputPointer
+        public PointerRef PoseOutputPointer
         {
             get
             {
@@ -37,13 +37,13 @@ namespace Sdk.Ebx
                 this._PoseOutputPointer = value;
             }
         }
-        protected Sdk.PointerRef _PoseOutputPointer;
+        protected PointerRef _PoseOutputPointer;
         
         /// <summary>
         /// Despite the name this is a pointer reference and not a bool; it is typed to AntAsset.
         /// </summary>
         [Hash(334865017), EbxFieldMeta((ushort)49, (uint)72, typeof(AntAsset), false, (ushort)0), FieldIndex(4)]
-        public Sdk.PointerRef EnableOverride
+        public PointerRef EnableOverride
         {
             get
             {
@@ -54,7 +54,7 @@ namespace Sdk.Ebx
                 this._EnableOverride = value;
             }
         }
-        protected Sdk.PointerRef _EnableOverride;
+        protected PointerRef _EnableOverride;
         
         /// <summary>
         /// FieldIndex 5 comes right after 4 here, and no index below 2 is declared in this class.

@@ -12,7 +12,7 @@ namespace Sdk.Ebx
     public class StoredStaticMorphPreset
     {
         [Hash(-697963084), EbxFieldMeta((ushort)49, (uint)0, typeof(MeshBaseAsset), false, (ushort)0), FieldIndex(1)]
-        public Sdk.PointerRef PresetMesh
+        public PointerRef PresetMesh
         {
             get
             {
@@ -23,7 +23,7 @@ namespace Sdk.Ebx
                 this._PresetMesh = value;
             }
         }
-        protected Sdk.PointerRef _PresetMesh;
+        protected PointerRef _PresetMesh;
         
         [Hash(133765313), EbxFieldMeta((ushort)16723, (uint)8, (Type)null, false, (ushort)0), FieldIndex(0)]
         public System.Guid PresetId

@@ -4,10 +4,10 @@ namespace Sdk.Ebx
 {
     // Type guid: 62cf5434-29f3-517c-ae26-4d453522ba34
 
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
-    [global::GuidAttribute("f73f8453-5434-62cf-f329-7c51ae264d45")]
-    [global::TypeInfoGuidAttribute("62cf5434-29f3-517c-ae26-4d453522ba34")]
-    [global::HashAttribute(-2037955664)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+    [GuidAttribute("f73f8453-5434-62cf-f329-7c51ae264d45")]
+    [TypeInfoGuidAttribute("62cf5434-29f3-517c-ae26-4d453522ba34")]
+    [HashAttribute(-2037955664)]
     public class StoryScenePrepMessage : MessageCenter_MessageBase
     {
         /// <summary>
@@ -15,37 +15,37 @@ namespace Sdk.Ebx
         /// FieldIndex puts AllowPrimeAhead (3) before UnqueueOtherQueuedScenes (4) and the mask
         /// last at 5.
         /// </summary>
-        [global::HashAttribute(-1614248109)]
-        [global::EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1614248109)]
+        [EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public CString SceneId { get => _SceneId; set => _SceneId = value; }
 
         /// <summary>
         /// A plain int treated by name as a mask; the stored value is written as is, with no bit
         /// checks.
         /// </summary>
-        [global::HashAttribute(1232930873)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1232930873)]
+        [EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public int OverrideExtraObjectLayersMask { get => _OverrideExtraObjectLayersMask; set => _OverrideExtraObjectLayersMask = value; }
 
-        [global::HashAttribute(-1092791574)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 44u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1092791574)]
+        [EbxFieldMetaAttribute((ushort)16517, 44u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public Sdk.Ebx.SceneRequestEvent EventType { get => _EventType; set => _EventType = value; }
 
         /// <summary>
         /// The two bools take one byte each, at offsets 48 and 49, so they stay packed next to each
         /// other.
         /// </summary>
-        [global::HashAttribute(-450016842)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-450016842)]
+        [EbxFieldMetaAttribute((ushort)16547, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public bool UnqueueOtherQueuedScenes { get => _UnqueueOtherQueuedScenes; set => _UnqueueOtherQueuedScenes = value; }
 
-        [global::HashAttribute(884606087)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 49u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(884606087)]
+        [EbxFieldMetaAttribute((ushort)16547, 49u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool AllowPrimeAhead { get => _AllowPrimeAhead; set => _AllowPrimeAhead = value; }
 
 

@@ -4,10 +4,10 @@ namespace Sdk.Ebx {
     /// the order the fields are declared in, so match entries by FieldIndex or hash, not by their
     /// position in this file.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)128, "HairSim")]
-    [global::GuidAttribute("15c9e86f-1f21-6617-427e-48f29af9c881")]
-    [global::TypeInfoGuidAttribute("66171f21-7e42-f248-9af9-c8815148edc5")]
-    [global::HashAttribute(214617919)]
+    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)128, "HairSim")]
+    [GuidAttribute("15c9e86f-1f21-6617-427e-48f29af9c881")]
+    [TypeInfoGuidAttribute("66171f21-7e42-f248-9af9-c8815148edc5")]
+    [HashAttribute(214617919)]
     public class StrandHairVEComponentData : VisualEnvironmentComponentData {
         /// <summary>
         /// These backing fields hold plain values that the properties below get and set without any
@@ -31,9 +31,9 @@ namespace Sdk.Ebx {
         /// FieldIndex 7 is the lowest index in this class. The indexes 8 to 13 belong to the
         /// properties further down, in a different order from how they appear here.
         /// </summary>
-        [global::HashAttribute(-529133940)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 128u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-529133940)]
+        [EbxFieldMetaAttribute((ushort)16517, 128u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public HairBlendMode BlendMode {
             get {
                 return _BlendMode;
@@ -44,9 +44,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1280187372)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 132u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(1280187372)]
+        [EbxFieldMetaAttribute((ushort)16691, 132u, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public float DecimateShadowRatioMultiplier {
             get {
                 return _DecimateShadowRatioMultiplier;
@@ -61,9 +61,9 @@ namespace Sdk.Ebx {
         /// This is a raw byte rather than a set of named flags. Any value from 0 to 255 is accepted
         /// and kept unchanged.
         /// </summary>
-        [global::HashAttribute(-479240043)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 136u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-479240043)]
+        [EbxFieldMetaAttribute((ushort)16579, 136u, null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public byte FieldFlagOverride0 {
             get {
                 return _FieldFlagOverride0;
@@ -78,9 +78,9 @@ namespace Sdk.Ebx {
         /// The four bool properties that follow are placed in one run of the layout, with
         /// FieldIndex 10, 8, 9 and 11. Changing one of them does not affect the others.
         /// </summary>
-        [global::HashAttribute(1873563122)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 137u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(1873563122)]
+        [EbxFieldMetaAttribute((ushort)16547, 137u, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public bool EnableLocalLightShadows {
             get {
                 return _EnableLocalLightShadows;
@@ -91,9 +91,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1856791115)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 138u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(1856791115)]
+        [EbxFieldMetaAttribute((ushort)16547, 138u, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public bool FogEnabled {
             get {
                 return _FogEnabled;
@@ -104,9 +104,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1747540358)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 139u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1747540358)]
+        [EbxFieldMetaAttribute((ushort)16547, 139u, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public bool SunLightingEnabled {
             get {
                 return _SunLightingEnabled;
@@ -117,9 +117,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1951215349)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 140u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(1951215349)]
+        [EbxFieldMetaAttribute((ushort)16547, 140u, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public bool EnableRTWShadows {
             get {
                 return _EnableRTWShadows;

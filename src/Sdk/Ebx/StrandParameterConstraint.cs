@@ -4,14 +4,14 @@ namespace Sdk.Ebx {
     /// (BeginConstraintFactor first, StrandParameterEnd last) differs from offset order, where
     /// StrandParameterEnd comes first.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)28, "HairBase")]
-    [global::GuidAttribute("b0988af7-ef10-151c-a41c-032c2b6d9a3b")]
-    [global::TypeInfoGuidAttribute("151cef10-1ca4-2c03-2b6d-9a3b4b6e7a45")]
-    [global::HashAttribute(282493136)]
+    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)28, "HairBase")]
+    [GuidAttribute("b0988af7-ef10-151c-a41c-032c2b6d9a3b")]
+    [TypeInfoGuidAttribute("151cef10-1ca4-2c03-2b6d-9a3b4b6e7a45")]
+    [HashAttribute(282493136)]
     public class StrandParameterConstraint
     {
-        [global::HashAttribute(905631751)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0), FieldIndexAttribute(6)]
+        [HashAttribute(905631751)]
+        [EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0), FieldIndexAttribute(6)]
         public float StrandParameterEnd
         {
             get
@@ -24,8 +24,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(748348001)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0), FieldIndexAttribute(0)]
+        [HashAttribute(748348001)]
+        [EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0), FieldIndexAttribute(0)]
         public float BeginConstraintFactor
         {
             get
@@ -38,8 +38,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1627826756)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0), FieldIndexAttribute(5)]
+        [HashAttribute(1627826756)]
+        [EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0), FieldIndexAttribute(5)]
         public float StrandParameter
         {
             get
@@ -52,8 +52,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1689097646)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0), FieldIndexAttribute(3)]
+        [HashAttribute(-1689097646)]
+        [EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0), FieldIndexAttribute(3)]
         public float TwistFactorEnd
         {
             get
@@ -66,8 +66,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(953303465)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 16u, null, false, (ushort)0), FieldIndexAttribute(1)]
+        [HashAttribute(953303465)]
+        [EbxFieldMetaAttribute((ushort)16691, 16u, null, false, (ushort)0), FieldIndexAttribute(1)]
         public float EndConstraintFactor
         {
             get
@@ -80,8 +80,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1962908189)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0), FieldIndexAttribute(2)]
+        [HashAttribute(-1962908189)]
+        [EbxFieldMetaAttribute((ushort)16691, 20u, null, false, (ushort)0), FieldIndexAttribute(2)]
         public float TwistFactorBegin
         {
             get
@@ -94,8 +94,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(454994816)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 24u, null, false, (ushort)0), FieldIndexAttribute(4)]
+        [HashAttribute(454994816)]
+        [EbxFieldMetaAttribute((ushort)16691, 24u, null, false, (ushort)0), FieldIndexAttribute(4)]
         public float RodStiffness
         {
             get

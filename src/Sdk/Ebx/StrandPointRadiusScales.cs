@@ -3,14 +3,14 @@ namespace Sdk.Ebx {
     /// A 16-byte structure of four floats. The offset order puts ParameterEnd first, which does not
     /// follow FieldIndex order.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)16, "HairBase")]
-    [global::GuidAttribute("a907e35f-59ff-bb55-75b3-db8d8901a95f")]
-    [global::TypeInfoGuidAttribute("bb5559ff-b375-8ddb-8901-a95fc1a6daeb")]
-    [global::HashAttribute(1953544058)]
+    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)16, "HairBase")]
+    [GuidAttribute("a907e35f-59ff-bb55-75b3-db8d8901a95f")]
+    [TypeInfoGuidAttribute("bb5559ff-b375-8ddb-8901-a95fc1a6daeb")]
+    [HashAttribute(1953544058)]
     public class StrandPointRadiusScales
     {
-        [global::HashAttribute(42168997)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0), FieldIndexAttribute(3)]
+        [HashAttribute(42168997)]
+        [EbxFieldMetaAttribute((ushort)16691, 0u, null, false, (ushort)0), FieldIndexAttribute(3)]
         public float PointRadiusScaleParameterEnd
         {
             get
@@ -23,8 +23,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(311608609)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0), FieldIndexAttribute(0)]
+        [HashAttribute(311608609)]
+        [EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0), FieldIndexAttribute(0)]
         public float PointRadiusScaleBegin
         {
             get
@@ -37,8 +37,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(218431129)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0), FieldIndexAttribute(1)]
+        [HashAttribute(218431129)]
+        [EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0), FieldIndexAttribute(1)]
         public float PointRadiusScaleEnd
         {
             get
@@ -51,8 +51,8 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-867696086)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0), FieldIndexAttribute(2)]
+        [HashAttribute(-867696086)]
+        [EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0), FieldIndexAttribute(2)]
         public float PointRadiusScaleParameterBegin
         {
             get

@@ -5,10 +5,10 @@ namespace Sdk.Ebx
     /// their field indexes are not sequential. Keep each index attached to its own property when
     /// moving code, because the index is part of the asset contract.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x4020, 16, 0x80, "HairBase")]
-    [global::GuidAttribute("99dac73e-a166-ce06-d9b6-4a39b1efbd36")]
-    [global::TypeInfoGuidAttribute("ce06a166-b6d9-394a-b1ef-bd3655d2343a")]
-    [global::HashAttribute(-1796419015)]
+    [EbxClassMetaAttribute(0x4020, 16, 0x80, "HairBase")]
+    [GuidAttribute("99dac73e-a166-ce06-d9b6-4a39b1efbd36")]
+    [TypeInfoGuidAttribute("ce06a166-b6d9-394a-b1ef-bd3655d2343a")]
+    [HashAttribute(-1796419015)]
     public class StrandSimParams
     {
         /// <summary>
@@ -44,9 +44,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal Gravity.
         /// </summary>
-        [global::HashAttribute(1716933081)]
-        [global::EbxFieldMetaAttribute(0x20, 0x0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1716933081)]
+        [EbxFieldMetaAttribute(0x20, 0x0)]
+        [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.Vec3 Gravity
         {
             get
@@ -62,9 +62,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal LocalShapeFactor.
         /// </summary>
-        [global::HashAttribute(1251964902)]
-        [global::EbxFieldMetaAttribute(0x20, 0x10)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1251964902)]
+        [EbxFieldMetaAttribute(0x20, 0x10)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.StrandParameterConstraint LocalShapeFactor
         {
             get
@@ -80,9 +80,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal PointRadiusScale.
         /// </summary>
-        [global::HashAttribute(1488310455)]
-        [global::EbxFieldMetaAttribute(0x20, 0x2C)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(1488310455)]
+        [EbxFieldMetaAttribute(0x20, 0x2C)]
+        [FieldIndexAttribute(15)]
         public global::Sdk.Ebx.StrandPointRadiusScales PointRadiusScale
         {
             get
@@ -98,9 +98,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal AnchorConstraints.
         /// </summary>
-        [global::HashAttribute(2135331913)]
-        [global::EbxFieldMetaAttribute(0x20, 0x3C)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(2135331913)]
+        [EbxFieldMetaAttribute(0x20, 0x3C)]
+        [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.StrandAnchorConstraint AnchorConstraints
         {
             get
@@ -116,9 +116,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal WindFactor.
         /// </summary>
-        [global::HashAttribute(1803361901)]
-        [global::EbxFieldMetaAttribute(0x4133, 0x4C)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(1803361901)]
+        [EbxFieldMetaAttribute(0x4133, 0x4C)]
+        [FieldIndexAttribute(8)]
         public float WindFactor
         {
             get
@@ -134,9 +134,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal ShapeDragForceCoefficient.
         /// </summary>
-        [global::HashAttribute(994747527)]
-        [global::EbxFieldMetaAttribute(0x4133, 0x50)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(994747527)]
+        [EbxFieldMetaAttribute(0x4133, 0x50)]
+        [FieldIndexAttribute(10)]
         public float ShapeDragForceCoefficient
         {
             get
@@ -152,9 +152,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal VolumePreservationFactor.
         /// </summary>
-        [global::HashAttribute(29093021)]
-        [global::EbxFieldMetaAttribute(0x4133, 0x54)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(29093021)]
+        [EbxFieldMetaAttribute(0x4133, 0x54)]
+        [FieldIndexAttribute(7)]
         public float VolumePreservationFactor
         {
             get
@@ -170,9 +170,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal IterationCount.
         /// </summary>
-        [global::HashAttribute(-2141320091)]
-        [global::EbxFieldMetaAttribute(0x4103, 0x58)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-2141320091)]
+        [EbxFieldMetaAttribute(0x4103, 0x58)]
+        [FieldIndexAttribute(13)]
         public uint IterationCount
         {
             get
@@ -188,9 +188,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal InternalFrictionFactor.
         /// </summary>
-        [global::HashAttribute(948493604)]
-        [global::EbxFieldMetaAttribute(0x4133, 0x5C)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(948493604)]
+        [EbxFieldMetaAttribute(0x4133, 0x5C)]
+        [FieldIndexAttribute(6)]
         public float InternalFrictionFactor
         {
             get
@@ -206,9 +206,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal DefaultIterationCount.
         /// </summary>
-        [global::HashAttribute(-934777664)]
-        [global::EbxFieldMetaAttribute(0x4103, 0x60)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-934777664)]
+        [EbxFieldMetaAttribute(0x4103, 0x60)]
+        [FieldIndexAttribute(14)]
         public uint DefaultIterationCount
         {
             get
@@ -224,9 +224,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal Damping.
         /// </summary>
-        [global::HashAttribute(1583954514)]
-        [global::EbxFieldMetaAttribute(0x4133, 0x64)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1583954514)]
+        [EbxFieldMetaAttribute(0x4133, 0x64)]
+        [FieldIndexAttribute(4)]
         public float Damping
         {
             get
@@ -242,9 +242,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal LiftForceCoefficient.
         /// </summary>
-        [global::HashAttribute(-1020109520)]
-        [global::EbxFieldMetaAttribute(0x4133, 0x68)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1020109520)]
+        [EbxFieldMetaAttribute(0x4133, 0x68)]
+        [FieldIndexAttribute(11)]
         public float LiftForceCoefficient
         {
             get
@@ -260,9 +260,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal LongRangeStrandLengthConstraintFactor.
         /// </summary>
-        [global::HashAttribute(-476680223)]
-        [global::EbxFieldMetaAttribute(0x4133, 0x6C)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-476680223)]
+        [EbxFieldMetaAttribute(0x4133, 0x6C)]
+        [FieldIndexAttribute(3)]
         public float LongRangeStrandLengthConstraintFactor
         {
             get
@@ -278,9 +278,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal ColliderFrictionFactor.
         /// </summary>
-        [global::HashAttribute(1822971903)]
-        [global::EbxFieldMetaAttribute(0x4133, 0x70)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1822971903)]
+        [EbxFieldMetaAttribute(0x4133, 0x70)]
+        [FieldIndexAttribute(5)]
         public float ColliderFrictionFactor
         {
             get
@@ -296,9 +296,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal HairMassMultiplier.
         /// </summary>
-        [global::HashAttribute(-2122679192)]
-        [global::EbxFieldMetaAttribute(0x4133, 0x74)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-2122679192)]
+        [EbxFieldMetaAttribute(0x4133, 0x74)]
+        [FieldIndexAttribute(9)]
         public float HairMassMultiplier
         {
             get
@@ -314,9 +314,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal SpecifyIterationCount.
         /// </summary>
-        [global::HashAttribute(254829670)]
-        [global::EbxFieldMetaAttribute(0x40A3, 0x78)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(254829670)]
+        [EbxFieldMetaAttribute(0x40A3, 0x78)]
+        [FieldIndexAttribute(12)]
         public bool SpecifyIterationCount
         {
             get

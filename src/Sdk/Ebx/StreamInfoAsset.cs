@@ -3,22 +3,22 @@ namespace Sdk.Ebx {
     /// An animation asset naming an incoming stream channel. EnableStream points to another
     /// AntAsset, and StreamMode and CorrectTrajectory are plain values.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "AnimationCore")]
-    [global::GuidAttribute("eb3dec77-ef7c-a02d-5a5a-110aacb91958")]
-    [global::TypeInfoGuidAttribute("a02def7c-5a5a-0a11-acb9-19589f029715")]
-    [global::HashAttribute(1040998454)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "AnimationCore")]
+    [GuidAttribute("eb3dec77-ef7c-a02d-5a5a-110aacb91958")]
+    [TypeInfoGuidAttribute("a02def7c-5a5a-0a11-acb9-19589f029715")]
+    [HashAttribute(1040998454)]
     public class StreamInfoAsset : AntAsset {
         protected CString _ChannelName;
 
-        protected Sdk.PointerRef _EnableStream;
+        protected PointerRef _EnableStream;
 
         protected IncomingStreamMode _StreamMode;
 
         protected bool _CorrectTrajectory;
 
-        [global::HashAttribute(-792028838)]
-        [global::EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-792028838)]
+        [EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public CString ChannelName {
             get {
                 return _ChannelName;
@@ -33,10 +33,10 @@ namespace Sdk.Ebx {
         /// This is a pointer reference typed to AntAsset. It can be left unset, and this class does
         /// not check that the target exists.
         /// </summary>
-        [global::HashAttribute(-1575116666)]
-        [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef EnableStream {
+        [HashAttribute(-1575116666)]
+        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef EnableStream {
             get {
                 return _EnableStream;
             }
@@ -46,9 +46,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1181324199)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 56u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1181324199)]
+        [EbxFieldMetaAttribute((ushort)16517, 56u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public IncomingStreamMode StreamMode {
             get {
                 return _StreamMode;
@@ -63,9 +63,9 @@ namespace Sdk.Ebx {
         /// This is the last field, with FieldIndex 4. The class keeps FieldIndex in the same order
         /// the fields are declared in.
         /// </summary>
-        [global::HashAttribute(1974971495)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1974971495)]
+        [EbxFieldMetaAttribute((ushort)16547, 60u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public bool CorrectTrajectory {
             get {
                 return _CorrectTrajectory;

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Message type with no fields; identified only by its attributes.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "Core")]
-    [global::GuidAttribute("bad9f3d2-9251-560f-c556-1be6878f00eb")]
-    [global::HashAttribute(-1609123928)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "Core")]
+    [GuidAttribute("bad9f3d2-9251-560f-c556-1be6878f00eb")]
+    [HashAttribute(-1609123928)]
     public class StreamInstallInstallationFailedMessage {
     }
 }

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Message type with no fields; identified only by its attributes.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "Core")]
-    [global::GuidAttribute("bf57457d-bc83-3496-29ec-8cbffc3a316b")]
-    [global::HashAttribute(1432040728)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "Core")]
+    [GuidAttribute("bf57457d-bc83-3496-29ec-8cbffc3a316b")]
+    [HashAttribute(1432040728)]
     public class StreamInstallRequestSuspendMessage {
     }
 }

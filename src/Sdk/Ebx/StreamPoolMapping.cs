@@ -5,26 +5,26 @@ namespace Sdk.Ebx {
     /// Pairs a StreamPool with the StreamPoolSetup that should apply to it. StreamPoolPreset
     /// collects these objects in its Mappings list.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "AudioCore")]
-    [global::GuidAttribute("08afc3a8-9067-1e49-113d-020af0a4564c")]
-    [global::TypeInfoGuidAttribute("1e499067-3d11-0a02-f0a4-564c03831a6e")]
-    [global::HashAttribute(-1873505254)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "AudioCore")]
+    [GuidAttribute("08afc3a8-9067-1e49-113d-020af0a4564c")]
+    [TypeInfoGuidAttribute("1e499067-3d11-0a02-f0a4-564c03831a6e")]
+    [HashAttribute(-1873505254)]
     public class StreamPoolMapping : DataContainer {
         protected CString __id;
 
-        protected Sdk.PointerRef _StreamPool;
+        protected PointerRef _StreamPool;
 
-        protected Sdk.PointerRef _StreamPoolSetup;
+        protected PointerRef _StreamPoolSetup;
 
         /// <summary>
         /// The Id is transient and only shown under Annotations. Reading it gives the value from
         /// GetId, so after setting an empty string the getter returns the type name instead.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
                 return GetId();
@@ -35,10 +35,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1751666099)]
-        [global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(StreamPool), false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
-        public Sdk.PointerRef StreamPool {
+        [HashAttribute(-1751666099)]
+        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(StreamPool), false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public PointerRef StreamPool {
             get {
                 return _StreamPool;
             }
@@ -48,10 +48,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(279204837)]
-        [global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(StreamPoolSetup), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef StreamPoolSetup {
+        [HashAttribute(279204837)]
+        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(StreamPoolSetup), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef StreamPoolSetup {
             get {
                 return _StreamPoolSetup;
             }
@@ -67,8 +67,8 @@ namespace Sdk.Ebx {
         /// </summary>
         protected virtual CString GetId() {
             if (__id == "") {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
-                    global::EbxClassMetaAttribute ebxClassMetaAttribute = GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    EbxClassMetaAttribute ebxClassMetaAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (ebxClassMetaAttribute != null && ebxClassMetaAttribute.Namespace != "") {
                         return (CString)(ebxClassMetaAttribute.Namespace + "." + GetType().Name);
                     }

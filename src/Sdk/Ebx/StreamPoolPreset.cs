@@ -5,10 +5,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// A named group of StreamPoolMapping references, stored in the Mappings list.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "AudioCore")]
-    [global::GuidAttribute("08da5831-2c57-9245-e584-c85b8a0b4770")]
-    [global::TypeInfoGuidAttribute("92452c57-84e5-5bc8-8a0b-4770ffb5e9b7")]
-    [global::HashAttribute(34937350)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "AudioCore")]
+    [GuidAttribute("08da5831-2c57-9245-e584-c85b8a0b4770")]
+    [TypeInfoGuidAttribute("92452c57-84e5-5bc8-8a0b-4770ffb5e9b7")]
+    [HashAttribute(34937350)]
     public class StreamPoolPreset : DataContainer {
         protected CString __id;
 
@@ -16,13 +16,13 @@ namespace Sdk.Ebx {
         /// This list is created when the object is built, so a new preset starts with an empty list
         /// rather than null. The setter can still replace it with any list, including null.
         /// </summary>
-        protected List<Sdk.PointerRef> _Mappings = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _Mappings = new List<PointerRef>();
 
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
                 return GetId();
@@ -37,10 +37,10 @@ namespace Sdk.Ebx {
         /// The true flag in this metadata marks Mappings as an array field of StreamPoolMapping
         /// references, unlike the single pointer fields elsewhere.
         /// </summary>
-        [global::HashAttribute(2124397109)]
-        [global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(StreamPoolMapping), true, (ushort)48)]
-        [global::FieldIndexAttribute(0)]
-        public List<Sdk.PointerRef> Mappings {
+        [HashAttribute(2124397109)]
+        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(StreamPoolMapping), true, (ushort)48)]
+        [FieldIndexAttribute(0)]
+        public List<PointerRef> Mappings {
             get {
                 return _Mappings;
             }
@@ -56,8 +56,8 @@ namespace Sdk.Ebx {
         /// </summary>
         protected virtual CString GetId() {
             if (__id == "") {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
-                    global::EbxClassMetaAttribute ebxClassMetaAttribute = GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    EbxClassMetaAttribute ebxClassMetaAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (ebxClassMetaAttribute != null && ebxClassMetaAttribute.Namespace != "") {
                         return (CString)(ebxClassMetaAttribute.Namespace + "." + GetType().Name);
                     }

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// A value-type record with five uint settings and no base class. Two instances are equal when
     /// all five fields match.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)20, "AudioCore")]
-    [global::GuidAttribute("76d22796-b52f-6b45-84c6-ac2780c398b5")]
-    [global::TypeInfoGuidAttribute("6b45b52f-c684-27ac-80c3-98b5c351ed6d")]
-    [global::HashAttribute(1103996118)]
+    [EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)20, "AudioCore")]
+    [GuidAttribute("76d22796-b52f-6b45-84c6-ac2780c398b5")]
+    [TypeInfoGuidAttribute("6b45b52f-c684-27ac-80c3-98b5c351ed6d")]
+    [HashAttribute(1103996118)]
     public class StreamPoolProperties {
         protected uint _MaxRequests;
 
@@ -22,9 +22,9 @@ namespace Sdk.Ebx {
         /// FieldIndex runs 4, 3, 0, 1, 2 here, which is not the order the fields are declared in.
         /// Keep each index with its own property.
         /// </summary>
-        [global::HashAttribute(1767582527)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1767582527)]
+        [EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public uint MaxRequests {
             get {
                 return _MaxRequests;
@@ -35,9 +35,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1760840255)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 4u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1760840255)]
+        [EbxFieldMetaAttribute((ushort)16643, 4u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public uint StarvationThreshold {
             get {
                 return _StarvationThreshold;
@@ -48,9 +48,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-293983244)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-293983244)]
+        [EbxFieldMetaAttribute((ushort)16643, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public uint BufferSize {
             get {
                 return _BufferSize;
@@ -61,9 +61,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(707760948)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 12u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(707760948)]
+        [EbxFieldMetaAttribute((ushort)16643, 12u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public uint Count {
             get {
                 return _Count;
@@ -74,9 +74,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1140799619)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 16u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1140799619)]
+        [EbxFieldMetaAttribute((ushort)16643, 16u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public uint ReadBlockSize {
             get {
                 return _ReadBlockSize;

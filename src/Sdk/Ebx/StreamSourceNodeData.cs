@@ -1,18 +1,18 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "LiveStream")]
-    [global::GuidAttribute("0e595ebb-db51-b08f-71ba-c1fd57214d9e")]
-    [global::HashAttribute(373910039)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "LiveStream")]
+    [GuidAttribute("0e595ebb-db51-b08f-71ba-c1fd57214d9e")]
+    [HashAttribute(373910039)]
     public class StreamSourceNodeData : StreamNodeData {
         /// <summary>
         /// Reference to the configuration; the attribute restricts its target type to
         /// StreamConfigurationAsset.
         /// </summary>
-        protected Sdk.PointerRef _Configuration;
+        protected PointerRef _Configuration;
 
-        [global::HashAttribute(-338933135)]
-        [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(StreamConfigurationAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef Configuration {
+        [HashAttribute(-338933135)]
+        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(StreamConfigurationAsset), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef Configuration {
             get { return _Configuration; }
             set { _Configuration = value; }
         }

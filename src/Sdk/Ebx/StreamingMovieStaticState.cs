@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// third as the size; the last field ends at offset 140 plus its handle, within 128 only if
     /// offsets are relative to something else, so offsets here are not checked against that size.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)128, "MovieBase")]
-    [global::GuidAttribute("26ced7ea-378b-60b0-98e4-9e2571fc6847")]
-    [global::HashAttribute(1611580708)]
+    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)128, "MovieBase")]
+    [GuidAttribute("26ced7ea-378b-60b0-98e4-9e2571fc6847")]
+    [HashAttribute(1611580708)]
     public class StreamingMovieStaticState {
         /// <summary>
         /// Fields hold values only; property attributes carry the layout, and declaration order
@@ -51,41 +51,41 @@ namespace Sdk.Ebx {
         /// FieldIndexAttribute gives the serialized order; offset 0 is the byte position within the
         /// class.
         /// </summary>
-        [global::HashAttribute(1812614492)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1812614492)]
+        [EbxFieldMetaAttribute((ushort)16418, 0u, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public Vec4 FullScreenDefaultColor {
             get { return _FullScreenDefaultColor; }
             set { _FullScreenDefaultColor = value; }
         }
 
-        [global::HashAttribute(-742465497)]
-        [global::EbxFieldMetaAttribute((ushort)115, 16u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-742465497)]
+        [EbxFieldMetaAttribute((ushort)115, 16u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public CString Url {
             get { return _Url; }
             set { _Url = value; }
         }
 
-        [global::HashAttribute(-125017420)]
-        [global::EbxFieldMetaAttribute((ushort)16675, 24u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-125017420)]
+        [EbxFieldMetaAttribute((ushort)16675, 24u, null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public ulong SegmentSize {
             get { return _SegmentSize; }
             set { _SegmentSize = value; }
         }
 
-        [global::HashAttribute(255643120)]
-        [global::EbxFieldMetaAttribute((ushort)16707, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(255643120)]
+        [EbxFieldMetaAttribute((ushort)16707, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public double Duration {
             get { return _Duration; }
             set { _Duration = value; }
         }
 
-        [global::HashAttribute(-558743717)]
-        [global::EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-558743717)]
+        [EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public CString SubtitleUrl {
             get { return _SubtitleUrl; }
             set { _SubtitleUrl = value; }
@@ -94,17 +94,17 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The true flag and the extra type code mark this as an array field of bytes.
         /// </summary>
-        [global::HashAttribute(863808615)]
-        [global::EbxFieldMetaAttribute((ushort)68, 48u, null, true, (ushort)16579)]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(863808615)]
+        [EbxFieldMetaAttribute((ushort)68, 48u, null, true, (ushort)16579)]
+        [FieldIndexAttribute(28)]
         public System.Collections.Generic.List<byte> AudioPrivateData {
             get { return _AudioPrivateData; }
             set { _AudioPrivateData = value; }
         }
 
-        [global::HashAttribute(646693543)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 56u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(646693543)]
+        [EbxFieldMetaAttribute((ushort)16627, 56u, null, false, (ushort)0)]
+        [FieldIndexAttribute(26)]
         public int AudioIndex {
             get { return _AudioIndex; }
             set { _AudioIndex = value; }
@@ -113,89 +113,89 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Kept separately from the list; nothing here keeps it equal to AudioPrivateData.Count.
         /// </summary>
-        [global::HashAttribute(590723485)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 60u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(590723485)]
+        [EbxFieldMetaAttribute((ushort)16643, 60u, null, false, (ushort)0)]
+        [FieldIndexAttribute(24)]
         public uint AudioPrivateDataSize {
             get { return _AudioPrivateDataSize; }
             set { _AudioPrivateDataSize = value; }
         }
 
-        [global::HashAttribute(62218918)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 64u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(62218918)]
+        [EbxFieldMetaAttribute((ushort)16643, 64u, null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public uint Height {
             get { return _Height; }
             set { _Height = value; }
         }
 
-        [global::HashAttribute(-155165454)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 68u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(-155165454)]
+        [EbxFieldMetaAttribute((ushort)16627, 68u, null, false, (ushort)0)]
+        [FieldIndexAttribute(21)]
         public int VideoIndex {
             get { return _VideoIndex; }
             set { _VideoIndex = value; }
         }
 
-        [global::HashAttribute(-1137731801)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 72u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-1137731801)]
+        [EbxFieldMetaAttribute((ushort)16627, 72u, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public int BufferReadSize {
             get { return _BufferReadSize; }
             set { _BufferReadSize = value; }
         }
 
-        [global::HashAttribute(1955862634)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 76u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(1955862634)]
+        [EbxFieldMetaAttribute((ushort)16643, 76u, null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public uint TimeScale {
             get { return _TimeScale; }
             set { _TimeScale = value; }
         }
 
-        [global::HashAttribute(1569656728)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 80u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1569656728)]
+        [EbxFieldMetaAttribute((ushort)16627, 80u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public int PlayThreshold {
             get { return _PlayThreshold; }
             set { _PlayThreshold = value; }
         }
 
-        [global::HashAttribute(1033222173)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 84u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(1033222173)]
+        [EbxFieldMetaAttribute((ushort)16643, 84u, null, false, (ushort)0)]
+        [FieldIndexAttribute(22)]
         public uint AudioFormatGuid {
             get { return _AudioFormatGuid; }
             set { _AudioFormatGuid = value; }
         }
 
-        [global::HashAttribute(-237479772)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 88u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(-237479772)]
+        [EbxFieldMetaAttribute((ushort)16627, 88u, null, false, (ushort)0)]
+        [FieldIndexAttribute(20)]
         public int NumFrames {
             get { return _NumFrames; }
             set { _NumFrames = value; }
         }
 
-        [global::HashAttribute(525013788)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 92u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(525013788)]
+        [EbxFieldMetaAttribute((ushort)16643, 92u, null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public uint FormatGuid {
             get { return _FormatGuid; }
             set { _FormatGuid = value; }
         }
 
-        [global::HashAttribute(-1309078292)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 96u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-1309078292)]
+        [EbxFieldMetaAttribute((ushort)16627, 96u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public int DecoderThreads {
             get { return _DecoderThreads; }
             set { _DecoderThreads = value; }
         }
 
-        [global::HashAttribute(-293983244)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 100u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-293983244)]
+        [EbxFieldMetaAttribute((ushort)16627, 100u, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public int BufferSize {
             get { return _BufferSize; }
             set { _BufferSize = value; }
@@ -205,65 +205,65 @@ namespace Sdk.Ebx {
         /// Carries changed-field flags as a plain number; it takes part in equality like any other
         /// field.
         /// </summary>
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 104u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(29)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16643, 104u, null, false, (ushort)0)]
+        [FieldIndexAttribute(29)]
         public uint FieldFlagChanged0 {
             get { return _FieldFlagChanged0; }
             set { _FieldFlagChanged0 = value; }
         }
 
-        [global::HashAttribute(-2097960293)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 108u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-2097960293)]
+        [EbxFieldMetaAttribute((ushort)16691, 108u, null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public float Framerate {
             get { return _Framerate; }
             set { _Framerate = value; }
         }
 
-        [global::HashAttribute(-161438831)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(-161438831)]
+        [EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
+        [FieldIndexAttribute(27)]
         public float AudioLength {
             get { return _AudioLength; }
             set { _AudioLength = value; }
         }
 
-        [global::HashAttribute(203544339)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 116u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(203544339)]
+        [EbxFieldMetaAttribute((ushort)16643, 116u, null, false, (ushort)0)]
+        [FieldIndexAttribute(25)]
         public uint AudioSamplesPerSecond {
             get { return _AudioSamplesPerSecond; }
             set { _AudioSamplesPerSecond = value; }
         }
 
-        [global::HashAttribute(1279243927)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 120u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(1279243927)]
+        [EbxFieldMetaAttribute((ushort)16643, 120u, null, false, (ushort)0)]
+        [FieldIndexAttribute(23)]
         public uint AudioChannels {
             get { return _AudioChannels; }
             set { _AudioChannels = value; }
         }
 
-        [global::HashAttribute(-693650269)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 124u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-693650269)]
+        [EbxFieldMetaAttribute((ushort)16627, 124u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public int TextureCount {
             get { return _TextureCount; }
             set { _TextureCount = value; }
         }
 
-        [global::HashAttribute(656864063)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 128u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(656864063)]
+        [EbxFieldMetaAttribute((ushort)16691, 128u, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public float AspectRatio {
             get { return _AspectRatio; }
             set { _AspectRatio = value; }
         }
 
-        [global::HashAttribute(218186221)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 132u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(218186221)]
+        [EbxFieldMetaAttribute((ushort)16643, 132u, null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public uint Width {
             get { return _Width; }
             set { _Width = value; }
@@ -272,33 +272,33 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The three bools sit at consecutive byte offsets 136, 137 and 138.
         /// </summary>
-        [global::HashAttribute(-701066619)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 136u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-701066619)]
+        [EbxFieldMetaAttribute((ushort)16547, 136u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool IsNormalMap {
             get { return _IsNormalMap; }
             set { _IsNormalMap = value; }
         }
 
-        [global::HashAttribute(988656514)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 137u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(988656514)]
+        [EbxFieldMetaAttribute((ushort)16547, 137u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public bool Seekable {
             get { return _Seekable; }
             set { _Seekable = value; }
         }
 
-        [global::HashAttribute(-808422509)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 138u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-808422509)]
+        [EbxFieldMetaAttribute((ushort)16547, 138u, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public bool DisableWorldRendering {
             get { return _DisableWorldRendering; }
             set { _DisableWorldRendering = value; }
         }
 
-        [global::HashAttribute(-1436850110)]
-        [global::EbxFieldMetaAttribute((ushort)34, 140u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1436850110)]
+        [EbxFieldMetaAttribute((ushort)34, 140u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public ParamDbBlockHandle ParameterBlock {
             get { return _ParameterBlock; }
             set { _ParameterBlock = value; }

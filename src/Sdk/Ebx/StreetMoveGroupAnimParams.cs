@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Adds speed and facing angle after the fields inherited from Tag.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationStateflow")]
-    [global::GuidAttribute("bc69064a-e51b-3aab-13e1-1014e84c4595")]
-    [global::HashAttribute(-1772384438)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "AnimationStateflow")]
+    [GuidAttribute("bc69064a-e51b-3aab-13e1-1014e84c4595")]
+    [HashAttribute(-1772384438)]
     public class StreetMoveGroupAnimParams : Tag {
         protected float _Speed;
         protected float _RelativeFacingAngle;
@@ -12,17 +12,17 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Float at offset 40, following the inherited fields.
         /// </summary>
-        [global::HashAttribute(-1584036869)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1584036869)]
+        [EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float Speed {
             get { return _Speed; }
             set { _Speed = value; }
         }
 
-        [global::HashAttribute(831912288)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(831912288)]
+        [EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float RelativeFacingAngle {
             get { return _RelativeFacingAngle; }
             set { _RelativeFacingAngle = value; }

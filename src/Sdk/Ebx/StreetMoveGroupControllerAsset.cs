@@ -3,29 +3,29 @@ namespace Sdk.Ebx {
     /// A move group controller that links an actor, a blend array, a zero-speed item and a master
     /// controller, along with signal references and tuning values.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)88, "AnimationStateflow")]
-    [global::GuidAttribute("9b0446cf-7c80-328d-361a-bfc468eb3e28")]
-    [global::TypeInfoGuidAttribute("328d7c80-1a36-c4bf-68eb-3e2891e596e3")]
-    [global::HashAttribute(-706223785)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)88, "AnimationStateflow")]
+    [GuidAttribute("9b0446cf-7c80-328d-361a-bfc468eb3e28")]
+    [TypeInfoGuidAttribute("328d7c80-1a36-c4bf-68eb-3e2891e596e3")]
+    [HashAttribute(-706223785)]
     public class StreetMoveGroupControllerAsset : ControllerAsset {
         /// <summary>
         /// The seven pointer references below are each typed to AntAsset, BlendArrayAsset,
         /// StreetMoveGroupItemControllerAsset or ControllerAsset. An editor should only allow
         /// targets of the matching type.
         /// </summary>
-        protected Sdk.PointerRef _ActorAssetRef;
+        protected PointerRef _ActorAssetRef;
 
-        protected Sdk.PointerRef _BlendArrayControllerAsset;
+        protected PointerRef _BlendArrayControllerAsset;
 
-        protected Sdk.PointerRef _ZeroSpeedControllerStatusRef;
+        protected PointerRef _ZeroSpeedControllerStatusRef;
 
-        protected Sdk.PointerRef _MasterControllerAsset;
+        protected PointerRef _MasterControllerAsset;
 
-        protected Sdk.PointerRef _Direction;
+        protected PointerRef _Direction;
 
-        protected Sdk.PointerRef _SignalRelativeFacingAngle;
+        protected PointerRef _SignalRelativeFacingAngle;
 
-        protected Sdk.PointerRef _SignalSpeed;
+        protected PointerRef _SignalSpeed;
 
         protected MoveGroupAngleMeaning _AngleMeaning;
 
@@ -49,10 +49,10 @@ namespace Sdk.Ebx {
 
         protected bool _EnableNonMasterTagProcessing;
 
-        [global::HashAttribute(1877260572)]
-        [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef ActorAssetRef {
+        [HashAttribute(1877260572)]
+        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef ActorAssetRef {
             get {
                 return _ActorAssetRef;
             }
@@ -62,10 +62,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-478778908)]
-        [global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(BlendArrayAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public Sdk.PointerRef BlendArrayControllerAsset {
+        [HashAttribute(-478778908)]
+        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(BlendArrayAsset), false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef BlendArrayControllerAsset {
             get {
                 return _BlendArrayControllerAsset;
             }
@@ -79,10 +79,10 @@ namespace Sdk.Ebx {
         /// Despite the "StatusRef" in its name, this property is typed to
         /// StreetMoveGroupItemControllerAsset. Assign an item controller asset here.
         /// </summary>
-        [global::HashAttribute(-1054574082)]
-        [global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(StreetMoveGroupItemControllerAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
-        public Sdk.PointerRef ZeroSpeedControllerStatusRef {
+        [HashAttribute(-1054574082)]
+        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(StreetMoveGroupItemControllerAsset), false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef ZeroSpeedControllerStatusRef {
             get {
                 return _ZeroSpeedControllerStatusRef;
             }
@@ -96,10 +96,10 @@ namespace Sdk.Ebx {
         /// This is typed to the general ControllerAsset, so any controller asset is accepted here.
         /// That is unlike ZeroSpeedControllerStatusRef, which needs an item asset.
         /// </summary>
-        [global::HashAttribute(1890118125)]
-        [global::EbxFieldMetaAttribute((ushort)49, 88u, typeof(ControllerAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
-        public Sdk.PointerRef MasterControllerAsset {
+        [HashAttribute(1890118125)]
+        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(ControllerAsset), false, (ushort)0)]
+        [FieldIndexAttribute(5)]
+        public PointerRef MasterControllerAsset {
             get {
                 return _MasterControllerAsset;
             }
@@ -113,10 +113,10 @@ namespace Sdk.Ebx {
         /// Direction, SignalRelativeFacingAngle and SignalSpeed are all typed only as AntAsset.
         /// This class places no tighter limit on which asset kind they point to.
         /// </summary>
-        [global::HashAttribute(-1008534258)]
-        [global::EbxFieldMetaAttribute((ushort)49, 96u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
-        public Sdk.PointerRef Direction {
+        [HashAttribute(-1008534258)]
+        [EbxFieldMetaAttribute((ushort)49, 96u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(6)]
+        public PointerRef Direction {
             get {
                 return _Direction;
             }
@@ -126,10 +126,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1026482093)]
-        [global::EbxFieldMetaAttribute((ushort)49, 104u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
-        public Sdk.PointerRef SignalRelativeFacingAngle {
+        [HashAttribute(-1026482093)]
+        [EbxFieldMetaAttribute((ushort)49, 104u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(7)]
+        public PointerRef SignalRelativeFacingAngle {
             get {
                 return _SignalRelativeFacingAngle;
             }
@@ -139,10 +139,10 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(829657154)]
-        [global::EbxFieldMetaAttribute((ushort)49, 112u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
-        public Sdk.PointerRef SignalSpeed {
+        [HashAttribute(829657154)]
+        [EbxFieldMetaAttribute((ushort)49, 112u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(8)]
+        public PointerRef SignalSpeed {
             get {
                 return _SignalSpeed;
             }
@@ -156,9 +156,9 @@ namespace Sdk.Ebx {
         /// This enum is stored next to the floats, and its FieldIndex 9 continues the same order as
         /// the properties declared above it.
         /// </summary>
-        [global::HashAttribute(-969185942)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 120u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-969185942)]
+        [EbxFieldMetaAttribute((ushort)16517, 120u, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public MoveGroupAngleMeaning AngleMeaning {
             get {
                 return _AngleMeaning;
@@ -173,9 +173,9 @@ namespace Sdk.Ebx {
         /// The float settings have FieldIndex 10 to 15, in the same order as they are declared.
         /// Nothing here limits their range, so negative values and NaN are stored as given.
         /// </summary>
-        [global::HashAttribute(542933004)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 124u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(542933004)]
+        [EbxFieldMetaAttribute((ushort)16691, 124u, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public float MasterLength {
             get {
                 return _MasterLength;
@@ -186,9 +186,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(284199585)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 128u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(284199585)]
+        [EbxFieldMetaAttribute((ushort)16691, 128u, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public float MasterControllerPhaseOffset {
             get {
                 return _MasterControllerPhaseOffset;
@@ -199,9 +199,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1848617477)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 132u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(1848617477)]
+        [EbxFieldMetaAttribute((ushort)16691, 132u, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public float DirectionTolerance {
             get {
                 return _DirectionTolerance;
@@ -212,9 +212,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1150649664)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 136u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(1150649664)]
+        [EbxFieldMetaAttribute((ushort)16691, 136u, null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public float MinSpeed {
             get {
                 return _MinSpeed;
@@ -229,9 +229,9 @@ namespace Sdk.Ebx {
         /// These per-tick limits sit next to LimitDeltaFacingAndSpeed, but this class stores them
         /// whether that flag is on or off.
         /// </summary>
-        [global::HashAttribute(1813457184)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 140u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(1813457184)]
+        [EbxFieldMetaAttribute((ushort)16691, 140u, null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public float MaxDeltaRelFacingAnglePerTick {
             get {
                 return _MaxDeltaRelFacingAnglePerTick;
@@ -242,9 +242,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1259484726)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 144u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-1259484726)]
+        [EbxFieldMetaAttribute((ushort)16691, 144u, null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public float MaxDeltaSpeedPerTick {
             get {
                 return _MaxDeltaSpeedPerTick;
@@ -259,9 +259,9 @@ namespace Sdk.Ebx {
         /// The four bools come last, with FieldIndex 16 to 19 in the same order as they are
         /// declared.
         /// </summary>
-        [global::HashAttribute(-374652657)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 148u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-374652657)]
+        [EbxFieldMetaAttribute((ushort)16547, 148u, null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public bool Mirrored {
             get {
                 return _Mirrored;
@@ -272,9 +272,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1230863300)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 149u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-1230863300)]
+        [EbxFieldMetaAttribute((ushort)16547, 149u, null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public bool OneToOneSpeed {
             get {
                 return _OneToOneSpeed;
@@ -285,9 +285,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1428018148)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 150u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(1428018148)]
+        [EbxFieldMetaAttribute((ushort)16547, 150u, null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public bool LimitDeltaFacingAndSpeed {
             get {
                 return _LimitDeltaFacingAndSpeed;
@@ -298,9 +298,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(2112380083)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 151u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(2112380083)]
+        [EbxFieldMetaAttribute((ushort)16547, 151u, null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public bool EnableNonMasterTagProcessing {
             get {
                 return _EnableNonMasterTagProcessing;

@@ -3,12 +3,12 @@ namespace Sdk.Ebx {
     /// One item of a move group. It points to a controller asset and carries distance, facing,
     /// phase, speed and mirroring values.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "AnimationStateflow")]
-    [global::GuidAttribute("b2a4af23-5c8f-0cab-29a0-01a5a8c22cb4")]
-    [global::TypeInfoGuidAttribute("0cab5c8f-a029-a501-a8c2-2cb485dc3da6")]
-    [global::HashAttribute(-2034952728)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "AnimationStateflow")]
+    [GuidAttribute("b2a4af23-5c8f-0cab-29a0-01a5a8c22cb4")]
+    [TypeInfoGuidAttribute("0cab5c8f-a029-a501-a8c2-2cb485dc3da6")]
+    [HashAttribute(-2034952728)]
     public class StreetMoveGroupItemControllerAsset : ControllerAsset {
-        protected Sdk.PointerRef _ControllerAsset;
+        protected PointerRef _ControllerAsset;
 
         protected float _Distance;
 
@@ -38,10 +38,10 @@ namespace Sdk.Ebx {
         /// The FieldIndex values 2 to 12 follow the order the fields are declared in. Indexes 0 and
         /// 1 are not used here.
         /// </summary>
-        [global::HashAttribute(226562986)]
-        [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(ControllerAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef ControllerAsset {
+        [HashAttribute(226562986)]
+        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(ControllerAsset), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef ControllerAsset {
             get {
                 return _ControllerAsset;
             }
@@ -51,9 +51,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1299128774)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 72u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1299128774)]
+        [EbxFieldMetaAttribute((ushort)16691, 72u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float Distance {
             get {
                 return _Distance;
@@ -64,9 +64,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-2074274187)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 76u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-2074274187)]
+        [EbxFieldMetaAttribute((ushort)16691, 76u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float Facing {
             get {
                 return _Facing;
@@ -77,9 +77,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(464078892)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 80u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(464078892)]
+        [EbxFieldMetaAttribute((ushort)16691, 80u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float PhaseOffset {
             get {
                 return _PhaseOffset;
@@ -94,9 +94,9 @@ namespace Sdk.Ebx {
         /// This accepts any int, including zero and negative numbers. Nothing here checks it
         /// against PhaseOffset.
         /// </summary>
-        [global::HashAttribute(1942963735)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 84u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1942963735)]
+        [EbxFieldMetaAttribute((ushort)16627, 84u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public int NumPhase {
             get {
                 return _NumPhase;
@@ -107,9 +107,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1206998001)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 88u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1206998001)]
+        [EbxFieldMetaAttribute((ushort)16691, 88u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float Length {
             get {
                 return _Length;
@@ -123,9 +123,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Speed and Velocity are stored separately, and nothing in this class keeps them equal.
         /// </summary>
-        [global::HashAttribute(-1584036869)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 92u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-1584036869)]
+        [EbxFieldMetaAttribute((ushort)16691, 92u, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public float Speed {
             get {
                 return _Speed;
@@ -136,9 +136,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1730194458)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 96u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1730194458)]
+        [EbxFieldMetaAttribute((ushort)16691, 96u, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public float Velocity {
             get {
                 return _Velocity;
@@ -149,9 +149,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1487196603)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 100u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(1487196603)]
+        [EbxFieldMetaAttribute((ushort)16691, 100u, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public float AchievedAngle {
             get {
                 return _AchievedAngle;
@@ -166,9 +166,9 @@ namespace Sdk.Ebx {
         /// The two bools come after all the numeric fields and are the last entries, with
         /// FieldIndex 11 and 12.
         /// </summary>
-        [global::HashAttribute(2142704313)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 104u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(2142704313)]
+        [EbxFieldMetaAttribute((ushort)16547, 104u, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public bool Mirror {
             get {
                 return _Mirror;
@@ -179,9 +179,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1464993391)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 105u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(1464993391)]
+        [EbxFieldMetaAttribute((ushort)16547, 105u, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public bool LockSpeed {
             get {
                 return _LockSpeed;

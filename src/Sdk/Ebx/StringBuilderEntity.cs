@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Entity type with no fields of its own; identified by its attributes.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Entity")]
-    [global::GuidAttribute("c72bdaf1-a659-2e29-40c8-785db26b542f")]
-    [global::HashAttribute(-2076786313)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "Entity")]
+    [GuidAttribute("c72bdaf1-a659-2e29-40c8-785db26b542f")]
+    [HashAttribute(-2076786313)]
     public class StringBuilderEntity : Entity {
     }
 }

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Template whose two Has flags pair with DefaultString and Realm.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Entity")]
-    [global::GuidAttribute("4d13f77f-3c0a-4eea-425c-35481e5250c9")]
-    [global::HashAttribute(1346582654)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "Entity")]
+    [GuidAttribute("4d13f77f-3c0a-4eea-425c-35481e5250c9")]
+    [HashAttribute(1346582654)]
     public class StringEntityDataTemplate : Template {
         protected CString _DefaultString;
         protected Realm _Realm;
@@ -15,9 +15,9 @@ namespace Sdk.Ebx {
         protected bool _HasDefaultString;
         protected bool _HasRealm;
 
-        [global::HashAttribute(-246215637)]
-        [global::EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-246215637)]
+        [EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public CString DefaultString {
             get { return _DefaultString; }
             set { _DefaultString = value; }
@@ -26,25 +26,25 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Realm has index 0 though it sits at offset 32, after DefaultString at 24.
         /// </summary>
-        [global::HashAttribute(1006414986)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1006414986)]
+        [EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public Realm Realm {
             get { return _Realm; }
             set { _Realm = value; }
         }
 
-        [global::HashAttribute(-612021418)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 36u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-612021418)]
+        [EbxFieldMetaAttribute((ushort)16547, 36u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool HasDefaultString {
             get { return _HasDefaultString; }
             set { _HasDefaultString = value; }
         }
 
-        [global::HashAttribute(-1972354778)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 37u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1972354778)]
+        [EbxFieldMetaAttribute((ushort)16547, 37u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public bool HasRealm {
             get { return _HasRealm; }
             set { _HasRealm = value; }

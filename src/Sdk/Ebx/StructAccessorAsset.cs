@@ -12,7 +12,7 @@ namespace Sdk.Ebx
     {
         #region -- Fields --
 
-        protected Sdk.PointerRef _ReferencedStructGameState;
+        protected PointerRef _ReferencedStructGameState;
         protected uint _AccessorIndex;
 
         #endregion
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
         [Hash(-1300765290)]
         [EbxFieldMeta(49, 40, typeof(AntAsset), false, 0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef ReferencedStructGameState
+        public PointerRef ReferencedStructGameState
         {
             get
             {

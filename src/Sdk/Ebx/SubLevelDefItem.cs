@@ -13,7 +13,7 @@ namespace Sdk.Ebx
         #region -- Fields --
 
         protected CString _SubWorldName;
-        protected Sdk.PointerRef _SubWorldData;
+        protected PointerRef _SubWorldData;
         protected int _KeyId;
 
         #endregion
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         [Hash(1926172503)]
         [EbxFieldMeta(49, 8, typeof(DetachedSubWorldData), false, 0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef SubWorldData
+        public PointerRef SubWorldData
         {
             get
             {

@@ -14,7 +14,7 @@ namespace Sdk.Ebx
     {
         #region -- Fields --
 
-        protected Sdk.PointerRef _Skeleton;
+        protected PointerRef _Skeleton;
         protected List<LinearTransform> _TransformMap = new List<LinearTransform>();
         protected List<int> _BoneMap = new List<int>();
 
@@ -46,7 +46,7 @@ namespace Sdk.Ebx
         [Hash(-1711330981)]
         [EbxFieldMeta(49, 8, typeof(SkeletonAsset), false, 0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef Skeleton
+        public PointerRef Skeleton
         {
             get
             {

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Declares no fields of its own beyond Component.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)0x31, 0x4, 0x0, "WorldSim")]
-	[global::GuidAttribute("71be0703-1e4d-a20d-34fe-77bdc195570b")]
-	[global::HashAttribute(1741480316)]
+	[EbxClassMetaAttribute((ushort)0x31, 0x4, 0x0, "WorldSim")]
+	[GuidAttribute("71be0703-1e4d-a20d-34fe-77bdc195570b")]
+	[HashAttribute(1741480316)]
 	public class SubSurfaceScatteringComponent : global::Sdk.Ebx.Component {
 		
 	}

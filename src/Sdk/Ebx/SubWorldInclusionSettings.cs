@@ -6,9 +6,9 @@ namespace Sdk.Ebx {
 	/// A list of pointer references to SubWorldInclusionSetting objects. The Id fallback works the
 	/// same way as in SubnetSettingCollection.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)0x31, 0x08, 0x10, "Entity")]
-	[global::GuidAttribute("10bf5eae-b614-b378-6035-ab595d22ff55")]
-	[global::HashAttribute(-100233460)]
+	[EbxClassMetaAttribute((ushort)0x31, 0x08, 0x10, "Entity")]
+	[GuidAttribute("10bf5eae-b614-b378-6035-ab595d22ff55")]
+	[HashAttribute(-100233460)]
 	public class SubWorldInclusionSettings : global::Sdk.Ebx.DataContainer {
 		
 		/// <summary>
@@ -16,11 +16,11 @@ namespace Sdk.Ebx {
 		/// type.
 		/// </summary>
 		protected CString __id;
-		[global::IsTransientAttribute]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute(0x2076, 0x8, null, false, 0)]
-		[global::FieldIndexAttribute(-2)]
+		[IsTransientAttribute]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute(0x2076, 0x8, null, false, 0)]
+		[FieldIndexAttribute(-2)]
 		public CString __Id {
 			get { return GetId(); }
 			set { __id = value; }
@@ -29,11 +29,11 @@ namespace Sdk.Ebx {
 		/// The list starts empty, not null. Its items are references to settings rather than inline
 		/// values.
 		/// </summary>
-		protected List<global::Sdk.PointerRef> _Settings = new List<global::Sdk.PointerRef>();
-		[global::HashAttribute(1006203450)]
-		[global::EbxFieldMetaAttribute(0x44, 0x18, typeof(global::Sdk.Ebx.SubWorldInclusionSetting), true, 0x31)]
-		[global::FieldIndexAttribute(0)]
-		public List<global::Sdk.PointerRef> Settings { get => _Settings; set => _Settings = value; }
+		protected List<PointerRef> _Settings = new List<PointerRef>();
+		[HashAttribute(1006203450)]
+		[EbxFieldMetaAttribute(0x44, 0x18, typeof(global::Sdk.Ebx.SubWorldInclusionSetting), true, 0x31)]
+		[FieldIndexAttribute(0)]
+		public List<PointerRef> Settings { get => _Settings; set => _Settings = value; }
 		/// <summary>
 		/// This returns the assigned Id if there is one. Otherwise it returns
 		/// "SubWorldInclusionSettings", or "Entity.SubWorldInclusionSettings" when the global flag

@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// Initialised empty so that reading a record with no references yields a usable list.
         /// </summary>
-        protected List<Sdk.PointerRef> _MapRefs = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _MapRefs = new List<PointerRef>();
 
         #endregion
 
@@ -28,7 +28,7 @@ namespace Sdk.Ebx
         [Hash(-1063040561)]
         [EbxFieldMeta(68, 0, typeof(SubWorldReferenceObjectData), true, 48)]
         [FieldIndex(0)]
-        public List<Sdk.PointerRef> MapRefs
+        public List<PointerRef> MapRefs
         {
             get
             {

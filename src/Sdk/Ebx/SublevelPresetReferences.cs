@@ -13,8 +13,8 @@ namespace Sdk.Ebx
     {
         #region -- Fields --
 
-        protected Sdk.PointerRef _ParentDSubRef;
-        protected List<Sdk.PointerRef> _ChildSubRefs = new List<Sdk.PointerRef>();
+        protected PointerRef _ParentDSubRef;
+        protected List<PointerRef> _ChildSubRefs = new List<PointerRef>();
 
         #endregion
 
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
         [Hash(-1015777736)]
         [EbxFieldMeta(49, 0, typeof(SubWorldReferenceObjectData), false, 0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef ParentDSubRef
+        public PointerRef ParentDSubRef
         {
             get
             {
@@ -45,7 +45,7 @@ namespace Sdk.Ebx
         [Hash(-491259041)]
         [EbxFieldMeta(68, 8, typeof(SubWorldReferenceObjectData), true, 48)]
         [FieldIndex(1)]
-        public List<Sdk.PointerRef> ChildSubRefs
+        public List<PointerRef> ChildSubRefs
         {
             get
             {

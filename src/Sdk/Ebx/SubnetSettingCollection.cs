@@ -6,9 +6,9 @@ namespace Sdk.Ebx {
 	/// A collection of SubnetSettings entries. When no Id has been assigned, it reports one built
 	/// from its type name.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x31, 0x08, 0x10, "EAJuice")]
-	[global::GuidAttribute("12a8fbd2-a57e-1d2b-b7dc-94ec62a9ce11")]
-	[global::HashAttribute(-929514811)]
+	[EbxClassMetaAttribute(0x31, 0x08, 0x10, "EAJuice")]
+	[GuidAttribute("12a8fbd2-a57e-1d2b-b7dc-94ec62a9ce11")]
+	[HashAttribute(-929514811)]
 	public class SubnetSettingCollection : DataContainer {
 		
 		/// <summary>
@@ -20,19 +20,19 @@ namespace Sdk.Ebx {
 		/// The Id is transient, and its field index of -2 keeps it apart from the data fields,
 		/// which are numbered from 0.
 		/// </summary>
-		[global::IsTransientAttribute]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute(0x2076, 0x8, null, false, 0)]
-		[global::FieldIndexAttribute(-2)]
+		[IsTransientAttribute]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute(0x2076, 0x8, null, false, 0)]
+		[FieldIndexAttribute(-2)]
 		public CString __Id {
 			get { return GetId(); }
 			set { __id = value; }
 		}
 		
-		[global::HashAttribute(-96271353)]
-		[global::EbxFieldMetaAttribute(0x44, 0x18, typeof(global::Sdk.Ebx.SubnetSettings), true, 0x22)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-96271353)]
+		[EbxFieldMetaAttribute(0x44, 0x18, typeof(global::Sdk.Ebx.SubnetSettings), true, 0x22)]
+		[FieldIndexAttribute(0)]
 		public List<global::Sdk.Ebx.SubnetSettings> SubnetSettingList { get => _SubnetSettingList; set => _SubnetSettingList = value; }
         /// <summary>
         /// The list starts empty rather than null, so items can be added straight away.

@@ -3,30 +3,30 @@ namespace Sdk.Ebx {
 	/// One subnet entry. Its three strings sit in 8-byte slots at offsets 0, 8 and 16, and the port
 	/// follows at 24.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)34, 8, 16, "EAJuice")]
-	[global::GuidAttribute("d6cb628e-56f1-c108-17a9-84ccbfa3ff85")]
-	[global::HashAttribute(400567977)]
+	[EbxClassMetaAttribute((ushort)34, 8, 16, "EAJuice")]
+	[GuidAttribute("d6cb628e-56f1-c108-17a9-84ccbfa3ff85")]
+	[HashAttribute(400567977)]
 	public class SubnetSettings {
 		
 		protected CString _Location;
-		[global::HashAttribute(2099455040)]
-		[global::EbxFieldMetaAttribute(0x73, 0, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(2099455040)]
+		[EbxFieldMetaAttribute(0x73, 0, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public CString Location { get => _Location; set => _Location = value; }
 		protected CString _Subnet;
-		[global::HashAttribute(-607198374)]
-		[global::EbxFieldMetaAttribute(0x73, 8, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-607198374)]
+		[EbxFieldMetaAttribute(0x73, 8, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public CString Subnet { get => _Subnet; set => _Subnet = value; }
 		protected CString _ServerIP;
-		[global::HashAttribute(612406328)]
-		[global::EbxFieldMetaAttribute(0x73, 0x10, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(612406328)]
+		[EbxFieldMetaAttribute(0x73, 0x10, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public CString ServerIP { get => _ServerIP; set => _ServerIP = value; }
 		protected int _ServerPort;
-		[global::HashAttribute(1978545351)]
-		[global::EbxFieldMetaAttribute(0x40F3, 24, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1978545351)]
+		[EbxFieldMetaAttribute(0x40F3, 24, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public int ServerPort { get => _ServerPort; set => _ServerPort = value; }
         /// <summary>
         /// Two entries are equal when all four fields compare equal with ==. The check fails for

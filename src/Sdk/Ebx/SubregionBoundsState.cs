@@ -2,18 +2,18 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Holds a single box. Equality and hashing depend only on that box.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x4022, 0x10, 0x20, "Swarm")]
-	[global::GuidAttribute("32a2b03d-4166-6678-cc0d-e0f15ecdc6bd")]
-	[global::HashAttribute(-672056010)]
+	[EbxClassMetaAttribute(0x4022, 0x10, 0x20, "Swarm")]
+	[GuidAttribute("32a2b03d-4166-6678-cc0d-e0f15ecdc6bd")]
+	[HashAttribute(-672056010)]
 	public class SubregionBoundsState {
 		
 		/// <summary>
 		/// The field starts as a fresh AxisAlignedBox, so it is never null before first use.
 		/// </summary>
 		protected global::Sdk.Ebx.AxisAlignedBox _SubregionAABB = new global::Sdk.Ebx.AxisAlignedBox();
-		[global::HashAttribute(1307510239)]
-		[global::EbxFieldMetaAttribute(0x4022, 0, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1307510239)]
+		[EbxFieldMetaAttribute(0x4022, 0, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public global::Sdk.Ebx.AxisAlignedBox SubregionAABB { get => _SubregionAABB; set => _SubregionAABB = value; }
         public override bool Equals(object obj) {
             if (obj == null || !(obj is SubregionBoundsState)) return false;

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
 	/// The field index order does not follow declaration order: UseAABBCulling is index 2 and
 	/// IsDynamicSubregion is index 3.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x4022, 4, 12, "Swarm")]
-	[global::GuidAttribute("1629c4df-d657-84d7-1091-ac80d801751d")]
-	[global::HashAttribute(1838063407)]
+	[EbxClassMetaAttribute(0x4022, 4, 12, "Swarm")]
+	[GuidAttribute("1629c4df-d657-84d7-1091-ac80d801751d")]
+	[HashAttribute(1838063407)]
 	public class SubregionState {
 		
 		/// <summary>
@@ -13,28 +13,28 @@ namespace Sdk.Ebx {
 		/// negative.
 		/// </summary>
 		protected uint _AgentOffset;
-		[global::HashAttribute(1447417979)]
-		[global::EbxFieldMetaAttribute(0x4103, 0, null, false, 0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(1447417979)]
+		[EbxFieldMetaAttribute(0x4103, 0, null, false, 0)]
+		[FieldIndexAttribute(0)]
 		public uint AgentOffset { get => _AgentOffset; set => _AgentOffset = value; }
 		protected uint _AgentCount;
-		[global::HashAttribute(-932306091)]
-		[global::EbxFieldMetaAttribute(0x4103, 4, null, false, 0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-932306091)]
+		[EbxFieldMetaAttribute(0x4103, 4, null, false, 0)]
+		[FieldIndexAttribute(1)]
 		public uint AgentCount { get => _AgentCount; set => _AgentCount = value; }
 		/// <summary>
 		/// The two bools take single bytes at offsets 8 and 9. This is why the field index order
 		/// can differ from the byte layout.
 		/// </summary>
 		protected bool _IsDynamicSubregion;
-		[global::HashAttribute(-1485237504)]
-		[global::EbxFieldMetaAttribute(0x40A3, 8, null, false, 0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1485237504)]
+		[EbxFieldMetaAttribute(0x40A3, 8, null, false, 0)]
+		[FieldIndexAttribute(3)]
 		public bool IsDynamicSubregion { get => _IsDynamicSubregion; set => _IsDynamicSubregion = value; }
 		protected bool _UseAABBCulling;
-		[global::HashAttribute(2055204206)]
-		[global::EbxFieldMetaAttribute(0x40A3, 9, null, false, 0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(2055204206)]
+		[EbxFieldMetaAttribute(0x40A3, 9, null, false, 0)]
+		[FieldIndexAttribute(2)]
 		public bool UseAABBCulling { get => _UseAABBCulling; set => _UseAABBCulling = value; }
         public override bool Equals(object obj) {
             if (obj == null || !(obj is SubregionState)) return false;

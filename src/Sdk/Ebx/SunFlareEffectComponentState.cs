@@ -8,9 +8,9 @@ namespace Sdk.Ebx {
     /// flag and four curves. This type has no Equals or GetHashCode, so comparison falls back to
     /// whatever DataContainer supplies.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)432, "WorldBase")]
-    [global::GuidAttribute("27d76328-b9c2-e572-0ded-ea8b5f4d9085")]
-    [global::HashAttribute(-1530559792)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)432, "WorldBase")]
+    [GuidAttribute("27d76328-b9c2-e572-0ded-ea8b5f4d9085")]
+    [HashAttribute(-1530559792)]
     public class SunFlareEffectComponentState : DataContainer
     {
         /// <summary>
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
                 // is present and its namespace is non-empty; otherwise the bare type name is used.
                 // For this class the result is "WorldBase.SunFlareEffectComponentState" or
                 // "SunFlareEffectComponentState".
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
+                if (GlobalAttributes.DisplayModuleInClassId) {
                     var EbxClassMetaAttribute = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     if (EbxClassMetaAttribute != null) {
                         if (EbxClassMetaAttribute.Namespace != "") {
@@ -44,11 +44,11 @@ namespace Sdk.Ebx {
         /// and shows in the editor under Annotations. The setter stores a raw value, but the getter
         /// may return a generated name in its place.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
                 return this.GetId();
@@ -62,9 +62,9 @@ namespace Sdk.Ebx {
         /// offsets are not contiguous: element 3 sits at 24, while elements 1, 5, 2 and 4 follow at
         /// 352 to 376.
         /// </summary>
-        [global::HashAttribute(-1685286136)]
-        [global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(-1685286136)]
+        [EbxFieldMetaAttribute((ushort)49, 24u, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(20)]
         public PointerRef Element3Shader {
             get {
                 return this._Element3Shader;
@@ -77,9 +77,9 @@ namespace Sdk.Ebx {
         /// The twenty Vec4 curves take 16 bytes each, from offset 32 up to 336. With the field meta
         /// below, the stated class size works out to 432.
         /// </summary>
-        [global::HashAttribute(-1159102535)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 32u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(31)]
+        [HashAttribute(-1159102535)]
+        [EbxFieldMetaAttribute((ushort)26658, 32u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(31)]
         public Vec4 Element4SizeOccluderCurve {
             get {
                 return this._Element4SizeOccluderCurve;
@@ -88,9 +88,9 @@ namespace Sdk.Ebx {
                 this._Element4SizeOccluderCurve = value;
             }
         }
-        [global::HashAttribute(65014293)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 48u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(65014293)]
+        [EbxFieldMetaAttribute((ushort)26658, 48u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public Vec4 Element1SizeOccluderCurve {
             get {
                 return this._Element1SizeOccluderCurve;
@@ -99,9 +99,9 @@ namespace Sdk.Ebx {
                 this._Element1SizeOccluderCurve = value;
             }
         }
-        [global::HashAttribute(-1456501570)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 64u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(42)]
+        [HashAttribute(-1456501570)]
+        [EbxFieldMetaAttribute((ushort)26658, 64u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(42)]
         public Vec4 Element5AlphaScreenPosCurve {
             get {
                 return this._Element5AlphaScreenPosCurve;
@@ -110,9 +110,9 @@ namespace Sdk.Ebx {
                 this._Element5AlphaScreenPosCurve = value;
             }
         }
-        [global::HashAttribute(864058714)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 80u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(864058714)]
+        [EbxFieldMetaAttribute((ushort)26658, 80u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public Vec4 Element1AlphaScreenPosCurve {
             get {
                 return this._Element1AlphaScreenPosCurve;
@@ -121,9 +121,9 @@ namespace Sdk.Ebx {
                 this._Element1AlphaScreenPosCurve = value;
             }
         }
-        [global::HashAttribute(-1867776699)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 96u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(-1867776699)]
+        [EbxFieldMetaAttribute((ushort)26658, 96u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(24)]
         public Vec4 Element3SizeScreenPosCurve {
             get {
                 return this._Element3SizeScreenPosCurve;
@@ -132,9 +132,9 @@ namespace Sdk.Ebx {
                 this._Element3SizeScreenPosCurve = value;
             }
         }
-        [global::HashAttribute(-1376722596)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 112u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-1376722596)]
+        [EbxFieldMetaAttribute((ushort)26658, 112u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public Vec4 Element1SizeScreenPosCurve {
             get {
                 return this._Element1SizeScreenPosCurve;
@@ -143,9 +143,9 @@ namespace Sdk.Ebx {
                 this._Element1SizeScreenPosCurve = value;
             }
         }
-        [global::HashAttribute(583068589)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 128u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(39)]
+        [HashAttribute(583068589)]
+        [EbxFieldMetaAttribute((ushort)26658, 128u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(39)]
         public Vec4 Element5SizeOccluderCurve {
             get {
                 return this._Element5SizeOccluderCurve;
@@ -154,9 +154,9 @@ namespace Sdk.Ebx {
                 this._Element5SizeOccluderCurve = value;
             }
         }
-        [global::HashAttribute(1888598316)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 144u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(1888598316)]
+        [EbxFieldMetaAttribute((ushort)26658, 144u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public Vec4 Element2AlphaOccluderCurve {
             get {
                 return this._Element2AlphaOccluderCurve;
@@ -165,9 +165,9 @@ namespace Sdk.Ebx {
                 this._Element2AlphaOccluderCurve = value;
             }
         }
-        [global::HashAttribute(-237245030)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 160u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(34)]
+        [HashAttribute(-237245030)]
+        [EbxFieldMetaAttribute((ushort)26658, 160u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(34)]
         public Vec4 Element4AlphaScreenPosCurve {
             get {
                 return this._Element4AlphaScreenPosCurve;
@@ -176,9 +176,9 @@ namespace Sdk.Ebx {
                 this._Element4AlphaScreenPosCurve = value;
             }
         }
-        [global::HashAttribute(-1484929549)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 176u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(-1484929549)]
+        [EbxFieldMetaAttribute((ushort)26658, 176u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(26)]
         public Vec4 Element3AlphaScreenPosCurve {
             get {
                 return this._Element3AlphaScreenPosCurve;
@@ -187,9 +187,9 @@ namespace Sdk.Ebx {
                 this._Element3AlphaScreenPosCurve = value;
             }
         }
-        [global::HashAttribute(972276170)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 192u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(972276170)]
+        [EbxFieldMetaAttribute((ushort)26658, 192u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public Vec4 Element2AlphaScreenPosCurve {
             get {
                 return this._Element2AlphaScreenPosCurve;
@@ -198,9 +198,9 @@ namespace Sdk.Ebx {
                 this._Element2AlphaScreenPosCurve = value;
             }
         }
-        [global::HashAttribute(1447200001)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 208u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(33)]
+        [HashAttribute(1447200001)]
+        [EbxFieldMetaAttribute((ushort)26658, 208u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(33)]
         public Vec4 Element4AlphaOccluderCurve {
             get {
                 return this._Element4AlphaOccluderCurve;
@@ -209,9 +209,9 @@ namespace Sdk.Ebx {
                 this._Element4AlphaOccluderCurve = value;
             }
         }
-        [global::HashAttribute(-673185072)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 224u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(32)]
+        [HashAttribute(-673185072)]
+        [EbxFieldMetaAttribute((ushort)26658, 224u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(32)]
         public Vec4 Element4SizeScreenPosCurve {
             get {
                 return this._Element4SizeScreenPosCurve;
@@ -220,9 +220,9 @@ namespace Sdk.Ebx {
                 this._Element4SizeScreenPosCurve = value;
             }
         }
-        [global::HashAttribute(-391196056)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 240u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-391196056)]
+        [EbxFieldMetaAttribute((ushort)26658, 240u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public Vec4 Element2SizeScreenPosCurve {
             get {
                 return this._Element2SizeScreenPosCurve;
@@ -231,9 +231,9 @@ namespace Sdk.Ebx {
                 this._Element2SizeScreenPosCurve = value;
             }
         }
-        [global::HashAttribute(1311498531)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 256u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(1311498531)]
+        [EbxFieldMetaAttribute((ushort)26658, 256u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(23)]
         public Vec4 Element3SizeOccluderCurve {
             get {
                 return this._Element3SizeOccluderCurve;
@@ -242,9 +242,9 @@ namespace Sdk.Ebx {
                 this._Element3SizeOccluderCurve = value;
             }
         }
-        [global::HashAttribute(1777588119)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 272u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(40)]
+        [HashAttribute(1777588119)]
+        [EbxFieldMetaAttribute((ushort)26658, 272u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(40)]
         public Vec4 Element5SizeScreenPosCurve {
             get {
                 return this._Element5SizeScreenPosCurve;
@@ -253,9 +253,9 @@ namespace Sdk.Ebx {
                 this._Element5SizeScreenPosCurve = value;
             }
         }
-        [global::HashAttribute(802377703)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 288u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(41)]
+        [HashAttribute(802377703)]
+        [EbxFieldMetaAttribute((ushort)26658, 288u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(41)]
         public Vec4 Element5AlphaOccluderCurve {
             get {
                 return this._Element5AlphaOccluderCurve;
@@ -264,9 +264,9 @@ namespace Sdk.Ebx {
                 this._Element5AlphaOccluderCurve = value;
             }
         }
-        [global::HashAttribute(850569079)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 304u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(850569079)]
+        [EbxFieldMetaAttribute((ushort)26658, 304u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public Vec4 Element1AlphaOccluderCurve {
             get {
                 return this._Element1AlphaOccluderCurve;
@@ -275,9 +275,9 @@ namespace Sdk.Ebx {
                 this._Element1AlphaOccluderCurve = value;
             }
         }
-        [global::HashAttribute(-1065326585)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 320u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-1065326585)]
+        [EbxFieldMetaAttribute((ushort)26658, 320u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public Vec4 Element2SizeOccluderCurve {
             get {
                 return this._Element2SizeOccluderCurve;
@@ -286,9 +286,9 @@ namespace Sdk.Ebx {
                 this._Element2SizeOccluderCurve = value;
             }
         }
-        [global::HashAttribute(-2125432865)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 336u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(-2125432865)]
+        [EbxFieldMetaAttribute((ushort)26658, 336u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(25)]
         public Vec4 Element3AlphaOccluderCurve {
             get {
                 return this._Element3AlphaOccluderCurve;
@@ -297,9 +297,9 @@ namespace Sdk.Ebx {
                 this._Element3AlphaOccluderCurve = value;
             }
         }
-        [global::HashAttribute(1398749703)]
-        [global::EbxFieldMetaAttribute((ushort)49, 352u, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1398749703)]
+        [EbxFieldMetaAttribute((ushort)49, 352u, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public PointerRef Element1Shader {
             get {
                 return this._Element1Shader;
@@ -308,9 +308,9 @@ namespace Sdk.Ebx {
                 this._Element1Shader = value;
             }
         }
-        [global::HashAttribute(-1775689149)]
-        [global::EbxFieldMetaAttribute((ushort)49, 360u, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(36)]
+        [HashAttribute(-1775689149)]
+        [EbxFieldMetaAttribute((ushort)49, 360u, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(36)]
         public PointerRef Element5Shader {
             get {
                 return this._Element5Shader;
@@ -319,9 +319,9 @@ namespace Sdk.Ebx {
                 this._Element5Shader = value;
             }
         }
-        [global::HashAttribute(2046701846)]
-        [global::EbxFieldMetaAttribute((ushort)49, 368u, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(2046701846)]
+        [EbxFieldMetaAttribute((ushort)49, 368u, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public PointerRef Element2Shader {
             get {
                 return this._Element2Shader;
@@ -330,9 +330,9 @@ namespace Sdk.Ebx {
                 this._Element2Shader = value;
             }
         }
-        [global::HashAttribute(2044052987)]
-        [global::EbxFieldMetaAttribute((ushort)49, 376u, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(2044052987)]
+        [EbxFieldMetaAttribute((ushort)49, 376u, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
+        [FieldIndexAttribute(28)]
         public PointerRef Element4Shader {
             get {
                 return this._Element4Shader;
@@ -345,9 +345,9 @@ namespace Sdk.Ebx {
         /// The Vec2 sizes take 8 bytes each at 384 to 416. The floats follow at 4 bytes each, from
         /// 424 to 444.
         /// </summary>
-        [global::HashAttribute(-720282576)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 384u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(-720282576)]
+        [EbxFieldMetaAttribute((ushort)26658, 384u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(22)]
         public Vec2 Element3Size {
             get {
                 return this._Element3Size;
@@ -356,9 +356,9 @@ namespace Sdk.Ebx {
                 this._Element3Size = value;
             }
         }
-        [global::HashAttribute(1663979027)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 392u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1663979027)]
+        [EbxFieldMetaAttribute((ushort)26658, 392u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public Vec2 Element1Size {
             get {
                 return this._Element1Size;
@@ -367,9 +367,9 @@ namespace Sdk.Ebx {
                 this._Element1Size = value;
             }
         }
-        [global::HashAttribute(-1581869703)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 400u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(30)]
+        [HashAttribute(-1581869703)]
+        [EbxFieldMetaAttribute((ushort)26658, 400u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(30)]
         public Vec2 Element4Size {
             get {
                 return this._Element4Size;
@@ -378,9 +378,9 @@ namespace Sdk.Ebx {
                 this._Element4Size = value;
             }
         }
-        [global::HashAttribute(-516226623)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 408u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-516226623)]
+        [EbxFieldMetaAttribute((ushort)26658, 408u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public Vec2 Element2Size {
             get {
                 return this._Element2Size;
@@ -389,9 +389,9 @@ namespace Sdk.Ebx {
                 this._Element2Size = value;
             }
         }
-        [global::HashAttribute(884018461)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 416u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(38)]
+        [HashAttribute(884018461)]
+        [EbxFieldMetaAttribute((ushort)26658, 416u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(38)]
         public Vec2 Element5Size {
             get {
                 return this._Element5Size;
@@ -400,9 +400,9 @@ namespace Sdk.Ebx {
                 this._Element5Size = value;
             }
         }
-        [global::HashAttribute(-877691136)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 424u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(29)]
+        [HashAttribute(-877691136)]
+        [EbxFieldMetaAttribute((ushort)24883, 424u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(29)]
         public float Element4RayDistance {
             get {
                 return this._Element4RayDistance;
@@ -411,9 +411,9 @@ namespace Sdk.Ebx {
                 this._Element4RayDistance = value;
             }
         }
-        [global::HashAttribute(1680120844)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 428u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1680120844)]
+        [EbxFieldMetaAttribute((ushort)24883, 428u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float OccluderSize {
             get {
                 return this._OccluderSize;
@@ -422,9 +422,9 @@ namespace Sdk.Ebx {
                 this._OccluderSize = value;
             }
         }
-        [global::HashAttribute(1995710576)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 432u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(37)]
+        [HashAttribute(1995710576)]
+        [EbxFieldMetaAttribute((ushort)24883, 432u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(37)]
         public float Element5RayDistance {
             get {
                 return this._Element5RayDistance;
@@ -433,9 +433,9 @@ namespace Sdk.Ebx {
                 this._Element5RayDistance = value;
             }
         }
-        [global::HashAttribute(1145678979)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 436u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(1145678979)]
+        [EbxFieldMetaAttribute((ushort)24883, 436u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public float Element2RayDistance {
             get {
                 return this._Element2RayDistance;
@@ -444,9 +444,9 @@ namespace Sdk.Ebx {
                 this._Element2RayDistance = value;
             }
         }
-        [global::HashAttribute(-1976023455)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 440u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1976023455)]
+        [EbxFieldMetaAttribute((ushort)24883, 440u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float Element1RayDistance {
             get {
                 return this._Element1RayDistance;
@@ -455,9 +455,9 @@ namespace Sdk.Ebx {
                 this._Element1RayDistance = value;
             }
         }
-        [global::HashAttribute(616323649)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 444u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(616323649)]
+        [EbxFieldMetaAttribute((ushort)24883, 444u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(21)]
         public float Element3RayDistance {
             get {
                 return this._Element3RayDistance;
@@ -470,9 +470,9 @@ namespace Sdk.Ebx {
         /// The bool flags pack one byte apiece at 448 to 454. Their offset order differs from their
         /// element numbering, so match each flag by name, not by position.
         /// </summary>
-        [global::HashAttribute(1801454726)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 448u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1801454726)]
+        [EbxFieldMetaAttribute((ushort)24739, 448u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public bool Enable {
             get {
                 return this._Enable;
@@ -481,9 +481,9 @@ namespace Sdk.Ebx {
                 this._Enable = value;
             }
         }
-        [global::HashAttribute(1977997766)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 449u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(1977997766)]
+        [EbxFieldMetaAttribute((ushort)24739, 449u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public bool Element2Enable {
             get {
                 return this._Element2Enable;
@@ -492,9 +492,9 @@ namespace Sdk.Ebx {
                 this._Element2Enable = value;
             }
         }
-        [global::HashAttribute(970944430)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 450u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(970944430)]
+        [EbxFieldMetaAttribute((ushort)24739, 450u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool Element1Enable {
             get {
                 return this._Element1Enable;
@@ -503,9 +503,9 @@ namespace Sdk.Ebx {
                 this._Element1Enable = value;
             }
         }
-        [global::HashAttribute(808202259)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 451u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(808202259)]
+        [EbxFieldMetaAttribute((ushort)24739, 451u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(27)]
         public bool Element4Enable {
             get {
                 return this._Element4Enable;
@@ -514,9 +514,9 @@ namespace Sdk.Ebx {
                 this._Element4Enable = value;
             }
         }
-        [global::HashAttribute(1318012955)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 452u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1318012955)]
+        [EbxFieldMetaAttribute((ushort)24739, 452u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public bool DebugDrawOccluder {
             get {
                 return this._DebugDrawOccluder;
@@ -525,9 +525,9 @@ namespace Sdk.Ebx {
                 this._DebugDrawOccluder = value;
             }
         }
-        [global::HashAttribute(-1621460136)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 453u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(-1621460136)]
+        [EbxFieldMetaAttribute((ushort)24739, 453u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public bool Element3Enable {
             get {
                 return this._Element3Enable;
@@ -536,9 +536,9 @@ namespace Sdk.Ebx {
                 this._Element3Enable = value;
             }
         }
-        [global::HashAttribute(1282256720)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 454u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(35)]
+        [HashAttribute(1282256720)]
+        [EbxFieldMetaAttribute((ushort)24739, 454u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(35)]
         public bool Element5Enable {
             get {
                 return this._Element5Enable;

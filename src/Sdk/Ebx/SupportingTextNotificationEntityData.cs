@@ -3,9 +3,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Data for the notification entity. It adds one field, Realm, to what EntityData carries.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameModesShared")]
-[global::GuidAttribute("851605b7-80e5-3d7f-179a-ba1bd4165d14")]
-[global::HashAttribute(-1737339017)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+[GuidAttribute("851605b7-80e5-3d7f-179a-ba1bd4165d14")]
+[HashAttribute(-1737339017)]
 public class SupportingTextNotificationEntityData : EntityData
 {
 	protected Realm _Realm;
@@ -14,9 +14,9 @@ public class SupportingTextNotificationEntityData : EntityData
 	/// The hash attribute identifies this field by hash, not by name, so renaming the property does
 	/// not change how the field is matched.
 	/// </summary>
-	[global::HashAttribute(1006414986)]
-	[global::EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(1)]
+	[HashAttribute(1006414986)]
+	[EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
+	[FieldIndexAttribute(1)]
 	public Realm Realm
 	{
 		get

@@ -5,9 +5,9 @@ namespace Sdk.Ebx;
 /// <summary>
 /// Track data holding the keyframes for SuppressInterpolationTrack.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "Timeline")]
-[global::GuidAttribute("ecb9b30e-c836-a1fa-dc2f-34e6fc6f50f6")]
-[global::HashAttribute(1413154185)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)40, "Timeline")]
+[GuidAttribute("ecb9b30e-c836-a1fa-dc2f-34e6fc6f50f6")]
+[HashAttribute(1413154185)]
 public class SuppressInterpolationTrackData : TimelineTrackData
 {
 	/// <summary>
@@ -16,9 +16,9 @@ public class SuppressInterpolationTrackData : TimelineTrackData
 	/// </summary>
 	protected List<SuppressInterpolationKeyframe> _Keyframes = new List<SuppressInterpolationKeyframe>();
 
-	[global::HashAttribute(-1057688033)]
-	[global::EbxFieldMetaAttribute((ushort)68, 56u, typeof(SuppressInterpolationKeyframe), true, (ushort)16418)]
-	[global::FieldIndexAttribute(9)]
+	[HashAttribute(-1057688033)]
+	[EbxFieldMetaAttribute((ushort)68, 56u, typeof(SuppressInterpolationKeyframe), true, (ushort)16418)]
+	[FieldIndexAttribute(9)]
 	public List<SuppressInterpolationKeyframe> Keyframes
 	{
 		get

@@ -4,9 +4,9 @@ namespace Sdk.Ebx;
 /// Data container that points at a surface shader asset and has a display Id that can fall back to
 /// a name.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Render")]
-[global::GuidAttribute("4d953b7d-7391-ffb5-3163-7aafca4fe53f")]
-[global::HashAttribute(-1950833174)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Render")]
+[GuidAttribute("4d953b7d-7391-ffb5-3163-7aafca4fe53f")]
+[HashAttribute(-1950833174)]
 public class SurfaceShaderInstanceData : DataContainer
 {
 	protected CString __id;
@@ -17,11 +17,11 @@ public class SurfaceShaderInstanceData : DataContainer
 	/// The Id is transient and sits in the annotation category. Its field index of -2 keeps it
 	/// apart from the indexed data fields, which start at 0.
 	/// </summary>
-	[global::IsTransientAttribute]
-	[global::DisplayNameAttribute("Id")]
-	[global::CategoryAttribute("Annotations")]
-	[global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(-2)]
+	[IsTransientAttribute]
+	[DisplayNameAttribute("Id")]
+	[CategoryAttribute("Annotations")]
+	[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+	[FieldIndexAttribute(-2)]
 	public CString __Id
 	{
 		// Reads go through GetId, so the getter can return a derived name even when nothing was
@@ -38,9 +38,9 @@ public class SurfaceShaderInstanceData : DataContainer
 		}
 	}
 
-	[global::HashAttribute(-1983537587)]
-	[global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
-	[global::FieldIndexAttribute(0)]
+	[HashAttribute(-1983537587)]
+	[EbxFieldMetaAttribute((ushort)49, 24u, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
+	[FieldIndexAttribute(0)]
 	public PointerRef Shader
 	{
 		get

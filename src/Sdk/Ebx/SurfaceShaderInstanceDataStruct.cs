@@ -4,17 +4,17 @@ namespace Sdk.Ebx
 	/// A plain value struct type, not a DataContainer, so it has no id and is compared through the
 	/// Equals override below.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)32, "RenderBase")]
-	[global::GuidAttribute("3a008b87-7c55-799a-04af-cd0cccfde2d6")]
-	[global::TypeInfoGuidAttribute("799a7c55-af04-0ccd-ccfd-e2d6f482ca15")]
-	[global::HashAttribute(-395677004)]
+	[EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)32, "RenderBase")]
+	[GuidAttribute("3a008b87-7c55-799a-04af-cd0cccfde2d6")]
+	[TypeInfoGuidAttribute("799a7c55-af04-0ccd-ccfd-e2d6f482ca15")]
+	[HashAttribute(-395677004)]
 	public class SurfaceShaderInstanceDataStruct
 	{
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.ConditionalShaderParameter> _ConditionalParameters = new global::System.Collections.Generic.List<global::Sdk.Ebx.ConditionalShaderParameter>();
 
-		[global::HashAttribute(-1123998567)]
-		[global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.ConditionalShaderParameter), true, (ushort)32)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-1123998567)]
+		[EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.ConditionalShaderParameter), true, (ushort)32)]
+		[FieldIndexAttribute(6)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.ConditionalShaderParameter> ConditionalParameters
 		{
 			get
@@ -26,12 +26,12 @@ namespace Sdk.Ebx
 				_ConditionalParameters = value;
 			}
 		}
-		protected global::Sdk.PointerRef _Shader;
+		protected PointerRef _Shader;
 
-		[global::HashAttribute(-1983537587)]
-		[global::EbxFieldMetaAttribute((ushort)49, 8u, typeof(global::Sdk.Ebx.SurfaceShaderBaseAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
-		public global::Sdk.PointerRef Shader
+		[HashAttribute(-1983537587)]
+		[EbxFieldMetaAttribute((ushort)49, 8u, typeof(global::Sdk.Ebx.SurfaceShaderBaseAsset), false, (ushort)0)]
+		[FieldIndexAttribute(0)]
+		public PointerRef Shader
 		{
 			get
 			{
@@ -44,9 +44,9 @@ namespace Sdk.Ebx
 		}
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.TextureShaderParameter> _TextureParameters = new global::System.Collections.Generic.List<global::Sdk.Ebx.TextureShaderParameter>();
 
-		[global::HashAttribute(1492606090)]
-		[global::EbxFieldMetaAttribute((ushort)68, 16u, typeof(global::Sdk.Ebx.TextureShaderParameter), true, (ushort)32)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(1492606090)]
+		[EbxFieldMetaAttribute((ushort)68, 16u, typeof(global::Sdk.Ebx.TextureShaderParameter), true, (ushort)32)]
+		[FieldIndexAttribute(5)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.TextureShaderParameter> TextureParameters
 		{
 			get
@@ -60,9 +60,9 @@ namespace Sdk.Ebx
 		}
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.VectorShaderParameter> _VectorParameters = new global::System.Collections.Generic.List<global::Sdk.Ebx.VectorShaderParameter>();
 
-		[global::HashAttribute(-1084512193)]
-		[global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.VectorShaderParameter), true, (ushort)32)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1084512193)]
+		[EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.VectorShaderParameter), true, (ushort)32)]
+		[FieldIndexAttribute(3)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.VectorShaderParameter> VectorParameters
 		{
 			get
@@ -76,9 +76,9 @@ namespace Sdk.Ebx
 		}
 		protected CString _SurfaceShaderName;
 
-		[global::HashAttribute(-317046515)]
-		[global::EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-317046515)]
+		[EbxFieldMetaAttribute((ushort)115, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public CString SurfaceShaderName
 		{
 			get
@@ -92,9 +92,9 @@ namespace Sdk.Ebx
 		}
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.BoolShaderParameter> _BoolParameters = new global::System.Collections.Generic.List<global::Sdk.Ebx.BoolShaderParameter>();
 
-		[global::HashAttribute(562842737)]
-		[global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(global::Sdk.Ebx.BoolShaderParameter), true, (ushort)32)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(562842737)]
+		[EbxFieldMetaAttribute((ushort)68, 40u, typeof(global::Sdk.Ebx.BoolShaderParameter), true, (ushort)32)]
+		[FieldIndexAttribute(2)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.BoolShaderParameter> BoolParameters
 		{
 			get
@@ -108,9 +108,9 @@ namespace Sdk.Ebx
 		}
 		protected global::System.Collections.Generic.List<global::Sdk.Ebx.VectorArrayShaderParameter> _VectorArrayParameters = new global::System.Collections.Generic.List<global::Sdk.Ebx.VectorArrayShaderParameter>();
 
-		[global::HashAttribute(-1903006816)]
-		[global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(global::Sdk.Ebx.VectorArrayShaderParameter), true, (ushort)32)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-1903006816)]
+		[EbxFieldMetaAttribute((ushort)68, 48u, typeof(global::Sdk.Ebx.VectorArrayShaderParameter), true, (ushort)32)]
+		[FieldIndexAttribute(4)]
 		public global::System.Collections.Generic.List<global::Sdk.Ebx.VectorArrayShaderParameter> VectorArrayParameters
 		{
 			get

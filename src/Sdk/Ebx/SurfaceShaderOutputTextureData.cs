@@ -4,9 +4,9 @@ namespace Sdk.Ebx;
 /// Describes one output texture of a composite: its name, compression settings, mip count and mip
 /// sharpening.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "RuntimeGeneratedTexturesShared")]
-[global::GuidAttribute("559dad96-7d67-f386-86b2-f2389a20144d")]
-[global::HashAttribute(-418948353)]
+[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)24, "RuntimeGeneratedTexturesShared")]
+[GuidAttribute("559dad96-7d67-f386-86b2-f2389a20144d")]
+[HashAttribute(-418948353)]
 public class SurfaceShaderOutputTextureData
 {
 	protected CString _Name;
@@ -25,9 +25,9 @@ public class SurfaceShaderOutputTextureData
 	/// Field index sets the field order for the data file, and it differs from declaration order.
 	/// For example, Name is 0 and Compress is 1.
 	/// </summary>
-	[global::HashAttribute(1311829619)]
-	[global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(0)]
+	[HashAttribute(1311829619)]
+	[EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+	[FieldIndexAttribute(0)]
 	public CString Name
 	{
 		get
@@ -40,9 +40,9 @@ public class SurfaceShaderOutputTextureData
 		}
 	}
 
-	[global::HashAttribute(130649004)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(5)]
+	[HashAttribute(130649004)]
+	[EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
+	[FieldIndexAttribute(5)]
 	public float MipmapSharpenAmount
 	{
 		get
@@ -55,9 +55,9 @@ public class SurfaceShaderOutputTextureData
 		}
 	}
 
-	[global::HashAttribute(1213728642)]
-	[global::EbxFieldMetaAttribute((ushort)16627, 12u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(4)]
+	[HashAttribute(1213728642)]
+	[EbxFieldMetaAttribute((ushort)16627, 12u, null, false, (ushort)0)]
+	[FieldIndexAttribute(4)]
 	public int MipCount
 	{
 		get
@@ -70,9 +70,9 @@ public class SurfaceShaderOutputTextureData
 		}
 	}
 
-	[global::HashAttribute(1063894905)]
-	[global::EbxFieldMetaAttribute((ushort)16517, 16u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(2)]
+	[HashAttribute(1063894905)]
+	[EbxFieldMetaAttribute((ushort)16517, 16u, null, false, (ushort)0)]
+	[FieldIndexAttribute(2)]
 	public RenderFormat CompressedFormat
 	{
 		get
@@ -85,9 +85,9 @@ public class SurfaceShaderOutputTextureData
 		}
 	}
 
-	[global::HashAttribute(1616573110)]
-	[global::EbxFieldMetaAttribute((ushort)16643, 20u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(3)]
+	[HashAttribute(1616573110)]
+	[EbxFieldMetaAttribute((ushort)16643, 20u, null, false, (ushort)0)]
+	[FieldIndexAttribute(3)]
 	public uint CompressionQuality
 	{
 		get
@@ -100,9 +100,9 @@ public class SurfaceShaderOutputTextureData
 		}
 	}
 
-	[global::HashAttribute(-1260566094)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 24u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(1)]
+	[HashAttribute(-1260566094)]
+	[EbxFieldMetaAttribute((ushort)16547, 24u, null, false, (ushort)0)]
+	[FieldIndexAttribute(1)]
 	public bool Compress
 	{
 		get

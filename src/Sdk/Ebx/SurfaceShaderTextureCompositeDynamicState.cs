@@ -4,9 +4,9 @@ namespace Sdk.Ebx;
 /// Per-instance state of a texture composite: shader instance data, dilation texture and handle,
 /// mesh handle and a change-flag byte.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)48, "RuntimeGeneratedTextures")]
-[global::GuidAttribute("0af5332b-cd64-ca38-c548-67c1b779a70b")]
-[global::HashAttribute(485991378)]
+[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)48, "RuntimeGeneratedTextures")]
+[GuidAttribute("0af5332b-cd64-ca38-c548-67c1b779a70b")]
+[HashAttribute(485991378)]
 public class SurfaceShaderTextureCompositeDynamicState
 {
 	/// <summary>
@@ -23,9 +23,9 @@ public class SurfaceShaderTextureCompositeDynamicState
 
 	protected MeshHandle _MeshHandle = new MeshHandle();
 
-	[global::HashAttribute(2111304566)]
-	[global::EbxFieldMetaAttribute((ushort)34, 0u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(0)]
+	[HashAttribute(2111304566)]
+	[EbxFieldMetaAttribute((ushort)34, 0u, null, false, (ushort)0)]
+	[FieldIndexAttribute(0)]
 	public SurfaceShaderTextureCompositeShaderInstanceData ShaderInstanceData
 	{
 		get
@@ -38,9 +38,9 @@ public class SurfaceShaderTextureCompositeDynamicState
 		}
 	}
 
-	[global::HashAttribute(-2111503418)]
-	[global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(TextureBaseAsset), false, (ushort)0)]
-	[global::FieldIndexAttribute(2)]
+	[HashAttribute(-2111503418)]
+	[EbxFieldMetaAttribute((ushort)49, 64u, typeof(TextureBaseAsset), false, (ushort)0)]
+	[FieldIndexAttribute(2)]
 	public PointerRef DilationTexture
 	{
 		get
@@ -53,9 +53,9 @@ public class SurfaceShaderTextureCompositeDynamicState
 		}
 	}
 
-	[global::HashAttribute(55947669)]
-	[global::EbxFieldMetaAttribute((ushort)16627, 72u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(3)]
+	[HashAttribute(55947669)]
+	[EbxFieldMetaAttribute((ushort)16627, 72u, null, false, (ushort)0)]
+	[FieldIndexAttribute(3)]
 	public int DilationTextureHandle
 	{
 		get
@@ -72,9 +72,9 @@ public class SurfaceShaderTextureCompositeDynamicState
 	/// The flag byte takes part in Equals and GetHashCode, so two states differing only in this
 	/// byte are not equal.
 	/// </summary>
-	[global::HashAttribute(20281195)]
-	[global::EbxFieldMetaAttribute((ushort)16579, 76u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(4)]
+	[HashAttribute(20281195)]
+	[EbxFieldMetaAttribute((ushort)16579, 76u, null, false, (ushort)0)]
+	[FieldIndexAttribute(4)]
 	public byte FieldFlagChanged0
 	{
 		get
@@ -87,9 +87,9 @@ public class SurfaceShaderTextureCompositeDynamicState
 		}
 	}
 
-	[global::HashAttribute(-42334739)]
-	[global::EbxFieldMetaAttribute((ushort)34, 80u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(1)]
+	[HashAttribute(-42334739)]
+	[EbxFieldMetaAttribute((ushort)34, 80u, null, false, (ushort)0)]
+	[FieldIndexAttribute(1)]
 	public MeshHandle MeshHandle
 	{
 		get

@@ -4,9 +4,9 @@ namespace Sdk.Ebx;
 /// Runtime composite entity with no fields of its own. Its data class is
 /// SurfaceShaderTextureCompositeEntityData.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "RuntimeGeneratedTextures")]
-[global::GuidAttribute("37e761bd-8ac4-e6db-68e5-f50537177dac")]
-[global::HashAttribute(-293565683)]
+[EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "RuntimeGeneratedTextures")]
+[GuidAttribute("37e761bd-8ac4-e6db-68e5-f50537177dac")]
+[HashAttribute(-293565683)]
 public class SurfaceShaderTextureCompositeEntity : Entity
 {
 }

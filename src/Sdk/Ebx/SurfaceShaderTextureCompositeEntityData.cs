@@ -6,9 +6,9 @@ namespace Sdk.Ebx;
 /// Entity data for a texture composite: shader, output textures, size in width, height and depth,
 /// slicing per draw call, and lane options.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)80, "RuntimeGeneratedTexturesShared")]
-[global::GuidAttribute("29c55494-6c53-3166-a7eb-b6050183c384")]
-[global::HashAttribute(-1009988806)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)80, "RuntimeGeneratedTexturesShared")]
+[GuidAttribute("29c55494-6c53-3166-a7eb-b6050183c384")]
+[HashAttribute(-1009988806)]
 public class SurfaceShaderTextureCompositeEntityData : EntityData
 {
 	/// <summary>
@@ -34,9 +34,9 @@ public class SurfaceShaderTextureCompositeEntityData : EntityData
 
 	protected bool _ReleasePrimaryLaneResources;
 
-	[global::HashAttribute(-1983537587)]
-	[global::EbxFieldMetaAttribute((ushort)34, 32u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(3)]
+	[HashAttribute(-1983537587)]
+	[EbxFieldMetaAttribute((ushort)34, 32u, null, false, (ushort)0)]
+	[FieldIndexAttribute(3)]
 	public SurfaceShaderInstanceDataStruct Shader
 	{
 		get
@@ -54,9 +54,9 @@ public class SurfaceShaderTextureCompositeEntityData : EntityData
 	/// MaxSlicesPerDrawCall. It has the same field hash as the property of this name in the static
 	/// state.
 	/// </summary>
-	[global::HashAttribute(-766742156)]
-	[global::EbxFieldMetaAttribute((ushort)115, 88u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(10)]
+	[HashAttribute(-766742156)]
+	[EbxFieldMetaAttribute((ushort)115, 88u, null, false, (ushort)0)]
+	[FieldIndexAttribute(10)]
 	public CString TextureSliceIndexShaderParameterName
 	{
 		get
@@ -69,9 +69,9 @@ public class SurfaceShaderTextureCompositeEntityData : EntityData
 		}
 	}
 
-	[global::HashAttribute(-1074213417)]
-	[global::EbxFieldMetaAttribute((ushort)68, 96u, typeof(SurfaceShaderOutputTextureData), true, (ushort)34)]
-	[global::FieldIndexAttribute(4)]
+	[HashAttribute(-1074213417)]
+	[EbxFieldMetaAttribute((ushort)68, 96u, typeof(SurfaceShaderOutputTextureData), true, (ushort)34)]
+	[FieldIndexAttribute(4)]
 	public List<SurfaceShaderOutputTextureData> OutputTextureData
 	{
 		get
@@ -84,9 +84,9 @@ public class SurfaceShaderTextureCompositeEntityData : EntityData
 		}
 	}
 
-	[global::HashAttribute(218186221)]
-	[global::EbxFieldMetaAttribute((ushort)16627, 104u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(5)]
+	[HashAttribute(218186221)]
+	[EbxFieldMetaAttribute((ushort)16627, 104u, null, false, (ushort)0)]
+	[FieldIndexAttribute(5)]
 	public int Width
 	{
 		get
@@ -99,9 +99,9 @@ public class SurfaceShaderTextureCompositeEntityData : EntityData
 		}
 	}
 
-	[global::HashAttribute(-837525740)]
-	[global::EbxFieldMetaAttribute((ushort)16627, 108u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(9)]
+	[HashAttribute(-837525740)]
+	[EbxFieldMetaAttribute((ushort)16627, 108u, null, false, (ushort)0)]
+	[FieldIndexAttribute(9)]
 	public int MaxSlicesPerDrawCall
 	{
 		get
@@ -114,9 +114,9 @@ public class SurfaceShaderTextureCompositeEntityData : EntityData
 		}
 	}
 
-	[global::HashAttribute(-1168441446)]
-	[global::EbxFieldMetaAttribute((ushort)16517, 112u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(8)]
+	[HashAttribute(-1168441446)]
+	[EbxFieldMetaAttribute((ushort)16517, 112u, null, false, (ushort)0)]
+	[FieldIndexAttribute(8)]
 	public TextureType TextureType
 	{
 		get
@@ -129,9 +129,9 @@ public class SurfaceShaderTextureCompositeEntityData : EntityData
 		}
 	}
 
-	[global::HashAttribute(1109609635)]
-	[global::EbxFieldMetaAttribute((ushort)16627, 116u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(7)]
+	[HashAttribute(1109609635)]
+	[EbxFieldMetaAttribute((ushort)16627, 116u, null, false, (ushort)0)]
+	[FieldIndexAttribute(7)]
 	public int Depth
 	{
 		get
@@ -144,9 +144,9 @@ public class SurfaceShaderTextureCompositeEntityData : EntityData
 		}
 	}
 
-	[global::HashAttribute(62218918)]
-	[global::EbxFieldMetaAttribute((ushort)16627, 120u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(6)]
+	[HashAttribute(62218918)]
+	[EbxFieldMetaAttribute((ushort)16627, 120u, null, false, (ushort)0)]
+	[FieldIndexAttribute(6)]
 	public int Height
 	{
 		get
@@ -162,9 +162,9 @@ public class SurfaceShaderTextureCompositeEntityData : EntityData
 	/// <summary>
 	/// The two lane booleans are declared next to each other and have adjacent field offsets.
 	/// </summary>
-	[global::HashAttribute(-1328649848)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 124u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(1)]
+	[HashAttribute(-1328649848)]
+	[EbxFieldMetaAttribute((ushort)16547, 124u, null, false, (ushort)0)]
+	[FieldIndexAttribute(1)]
 	public bool SecondaryLane
 	{
 		get
@@ -177,9 +177,9 @@ public class SurfaceShaderTextureCompositeEntityData : EntityData
 		}
 	}
 
-	[global::HashAttribute(-615715007)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 125u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(2)]
+	[HashAttribute(-615715007)]
+	[EbxFieldMetaAttribute((ushort)16547, 125u, null, false, (ushort)0)]
+	[FieldIndexAttribute(2)]
 	public bool ReleasePrimaryLaneResources
 	{
 		get

@@ -6,9 +6,9 @@ namespace Sdk.Ebx;
 /// Shader instance data for a runtime texture composite. It holds the shader name, one list per
 /// parameter kind, and a Hash value.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "RuntimeGeneratedTextures")]
-[global::GuidAttribute("5a761082-b6d2-036a-48cd-ceaec63f9392")]
-[global::HashAttribute(-521625673)]
+[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)32, "RuntimeGeneratedTextures")]
+[GuidAttribute("5a761082-b6d2-036a-48cd-ceaec63f9392")]
+[HashAttribute(-521625673)]
 public class SurfaceShaderTextureCompositeShaderInstanceData
 {
 	/// <summary>
@@ -34,9 +34,9 @@ public class SurfaceShaderTextureCompositeShaderInstanceData
 	/// </summary>
 	protected uint _Hash;
 
-	[global::HashAttribute(50182280)]
-	[global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(TextureHandleShaderParameter), true, (ushort)34)]
-	[global::FieldIndexAttribute(6)]
+	[HashAttribute(50182280)]
+	[EbxFieldMetaAttribute((ushort)68, 0u, typeof(TextureHandleShaderParameter), true, (ushort)34)]
+	[FieldIndexAttribute(6)]
 	public List<TextureHandleShaderParameter> TextureHandleParameters
 	{
 		get
@@ -49,9 +49,9 @@ public class SurfaceShaderTextureCompositeShaderInstanceData
 		}
 	}
 
-	[global::HashAttribute(-317046515)]
-	[global::EbxFieldMetaAttribute((ushort)115, 8u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(0)]
+	[HashAttribute(-317046515)]
+	[EbxFieldMetaAttribute((ushort)115, 8u, null, false, (ushort)0)]
+	[FieldIndexAttribute(0)]
 	public CString SurfaceShaderName
 	{
 		get
@@ -64,9 +64,9 @@ public class SurfaceShaderTextureCompositeShaderInstanceData
 		}
 	}
 
-	[global::HashAttribute(1492606090)]
-	[global::EbxFieldMetaAttribute((ushort)68, 16u, typeof(TextureShaderParameter), true, (ushort)32)]
-	[global::FieldIndexAttribute(5)]
+	[HashAttribute(1492606090)]
+	[EbxFieldMetaAttribute((ushort)68, 16u, typeof(TextureShaderParameter), true, (ushort)32)]
+	[FieldIndexAttribute(5)]
 	public List<TextureShaderParameter> TextureParameters
 	{
 		get
@@ -79,9 +79,9 @@ public class SurfaceShaderTextureCompositeShaderInstanceData
 		}
 	}
 
-	[global::HashAttribute(-1084512193)]
-	[global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(VectorShaderParameter), true, (ushort)32)]
-	[global::FieldIndexAttribute(3)]
+	[HashAttribute(-1084512193)]
+	[EbxFieldMetaAttribute((ushort)68, 24u, typeof(VectorShaderParameter), true, (ushort)32)]
+	[FieldIndexAttribute(3)]
 	public List<VectorShaderParameter> VectorParameters
 	{
 		get
@@ -94,9 +94,9 @@ public class SurfaceShaderTextureCompositeShaderInstanceData
 		}
 	}
 
-	[global::HashAttribute(-1123998567)]
-	[global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(ConditionalShaderParameter), true, (ushort)32)]
-	[global::FieldIndexAttribute(7)]
+	[HashAttribute(-1123998567)]
+	[EbxFieldMetaAttribute((ushort)68, 32u, typeof(ConditionalShaderParameter), true, (ushort)32)]
+	[FieldIndexAttribute(7)]
 	public List<ConditionalShaderParameter> ConditionalParameters
 	{
 		get
@@ -109,9 +109,9 @@ public class SurfaceShaderTextureCompositeShaderInstanceData
 		}
 	}
 
-	[global::HashAttribute(562842737)]
-	[global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(BoolShaderParameter), true, (ushort)32)]
-	[global::FieldIndexAttribute(2)]
+	[HashAttribute(562842737)]
+	[EbxFieldMetaAttribute((ushort)68, 40u, typeof(BoolShaderParameter), true, (ushort)32)]
+	[FieldIndexAttribute(2)]
 	public List<BoolShaderParameter> BoolParameters
 	{
 		get
@@ -124,9 +124,9 @@ public class SurfaceShaderTextureCompositeShaderInstanceData
 		}
 	}
 
-	[global::HashAttribute(-1903006816)]
-	[global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(VectorArrayShaderParameter), true, (ushort)32)]
-	[global::FieldIndexAttribute(4)]
+	[HashAttribute(-1903006816)]
+	[EbxFieldMetaAttribute((ushort)68, 48u, typeof(VectorArrayShaderParameter), true, (ushort)32)]
+	[FieldIndexAttribute(4)]
 	public List<VectorArrayShaderParameter> VectorArrayParameters
 	{
 		get
@@ -139,9 +139,9 @@ public class SurfaceShaderTextureCompositeShaderInstanceData
 		}
 	}
 
-	[global::HashAttribute(-351179651)]
-	[global::EbxFieldMetaAttribute((ushort)16643, 56u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(1)]
+	[HashAttribute(-351179651)]
+	[EbxFieldMetaAttribute((ushort)16643, 56u, null, false, (ushort)0)]
+	[FieldIndexAttribute(1)]
 	public uint Hash
 	{
 		get

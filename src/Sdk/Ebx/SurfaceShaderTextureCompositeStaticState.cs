@@ -6,9 +6,9 @@ namespace Sdk.Ebx;
 /// Fixed state of a texture composite: parent and child texture handles, per-output mip sharpening,
 /// size, and shader naming.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)48, "RuntimeGeneratedTextures")]
-[global::GuidAttribute("fd53b6f4-3334-582c-ab70-4ab13fdaee70")]
-[global::HashAttribute(-547158546)]
+[EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)48, "RuntimeGeneratedTextures")]
+[GuidAttribute("fd53b6f4-3334-582c-ab70-4ab13fdaee70")]
+[HashAttribute(-547158546)]
 public class SurfaceShaderTextureCompositeStaticState
 {
 	/// <summary>
@@ -51,9 +51,9 @@ public class SurfaceShaderTextureCompositeStaticState
 	/// </summary>
 	protected ushort _FieldFlagChanged0;
 
-	[global::HashAttribute(-766742156)]
-	[global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(10)]
+	[HashAttribute(-766742156)]
+	[EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+	[FieldIndexAttribute(10)]
 	public CString TextureSliceIndexShaderParameterName
 	{
 		get
@@ -70,9 +70,9 @@ public class SurfaceShaderTextureCompositeStaticState
 	/// Field index order differs from declaration order. The parent handle is 0 even though it is
 	/// declared last.
 	/// </summary>
-	[global::HashAttribute(1499673204)]
-	[global::EbxFieldMetaAttribute((ushort)68, 8u, typeof(GeneratedTextureHandle), true, (ushort)34)]
-	[global::FieldIndexAttribute(1)]
+	[HashAttribute(1499673204)]
+	[EbxFieldMetaAttribute((ushort)68, 8u, typeof(GeneratedTextureHandle), true, (ushort)34)]
+	[FieldIndexAttribute(1)]
 	public List<GeneratedTextureHandle> ChildTextureHandles
 	{
 		get
@@ -85,9 +85,9 @@ public class SurfaceShaderTextureCompositeStaticState
 		}
 	}
 
-	[global::HashAttribute(1776377275)]
-	[global::EbxFieldMetaAttribute((ushort)68, 16u, null, true, (ushort)16691)]
-	[global::FieldIndexAttribute(3)]
+	[HashAttribute(1776377275)]
+	[EbxFieldMetaAttribute((ushort)68, 16u, null, true, (ushort)16691)]
+	[FieldIndexAttribute(3)]
 	public List<float> MipmapSharpenAmounts
 	{
 		get
@@ -100,9 +100,9 @@ public class SurfaceShaderTextureCompositeStaticState
 		}
 	}
 
-	[global::HashAttribute(-317046515)]
-	[global::EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(9)]
+	[HashAttribute(-317046515)]
+	[EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
+	[FieldIndexAttribute(9)]
 	public CString SurfaceShaderName
 	{
 		get
@@ -115,9 +115,9 @@ public class SurfaceShaderTextureCompositeStaticState
 		}
 	}
 
-	[global::HashAttribute(62218918)]
-	[global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(5)]
+	[HashAttribute(62218918)]
+	[EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+	[FieldIndexAttribute(5)]
 	public int Height
 	{
 		get
@@ -130,9 +130,9 @@ public class SurfaceShaderTextureCompositeStaticState
 		}
 	}
 
-	[global::HashAttribute(1109609635)]
-	[global::EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(6)]
+	[HashAttribute(1109609635)]
+	[EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+	[FieldIndexAttribute(6)]
 	public int Depth
 	{
 		get
@@ -145,9 +145,9 @@ public class SurfaceShaderTextureCompositeStaticState
 		}
 	}
 
-	[global::HashAttribute(-1168441446)]
-	[global::EbxFieldMetaAttribute((ushort)16517, 40u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(11)]
+	[HashAttribute(-1168441446)]
+	[EbxFieldMetaAttribute((ushort)16517, 40u, null, false, (ushort)0)]
+	[FieldIndexAttribute(11)]
 	public TextureType TextureType
 	{
 		get
@@ -160,9 +160,9 @@ public class SurfaceShaderTextureCompositeStaticState
 		}
 	}
 
-	[global::HashAttribute(-837525740)]
-	[global::EbxFieldMetaAttribute((ushort)16627, 44u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(8)]
+	[HashAttribute(-837525740)]
+	[EbxFieldMetaAttribute((ushort)16627, 44u, null, false, (ushort)0)]
+	[FieldIndexAttribute(8)]
 	public int MaxSlicesPerDrawCall
 	{
 		get
@@ -175,9 +175,9 @@ public class SurfaceShaderTextureCompositeStaticState
 		}
 	}
 
-	[global::HashAttribute(-471588184)]
-	[global::EbxFieldMetaAttribute((ushort)16643, 48u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(2)]
+	[HashAttribute(-471588184)]
+	[EbxFieldMetaAttribute((ushort)16643, 48u, null, false, (ushort)0)]
+	[FieldIndexAttribute(2)]
 	public uint ChildCount
 	{
 		get
@@ -190,9 +190,9 @@ public class SurfaceShaderTextureCompositeStaticState
 		}
 	}
 
-	[global::HashAttribute(218186221)]
-	[global::EbxFieldMetaAttribute((ushort)16627, 52u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(4)]
+	[HashAttribute(218186221)]
+	[EbxFieldMetaAttribute((ushort)16627, 52u, null, false, (ushort)0)]
+	[FieldIndexAttribute(4)]
 	public int Width
 	{
 		get
@@ -205,9 +205,9 @@ public class SurfaceShaderTextureCompositeStaticState
 		}
 	}
 
-	[global::HashAttribute(1616573110)]
-	[global::EbxFieldMetaAttribute((ushort)16627, 56u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(7)]
+	[HashAttribute(1616573110)]
+	[EbxFieldMetaAttribute((ushort)16627, 56u, null, false, (ushort)0)]
+	[FieldIndexAttribute(7)]
 	public int CompressionQuality
 	{
 		get
@@ -220,9 +220,9 @@ public class SurfaceShaderTextureCompositeStaticState
 		}
 	}
 
-	[global::HashAttribute(20281195)]
-	[global::EbxFieldMetaAttribute((ushort)16611, 60u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(12)]
+	[HashAttribute(20281195)]
+	[EbxFieldMetaAttribute((ushort)16611, 60u, null, false, (ushort)0)]
+	[FieldIndexAttribute(12)]
 	public ushort FieldFlagChanged0
 	{
 		get
@@ -235,9 +235,9 @@ public class SurfaceShaderTextureCompositeStaticState
 		}
 	}
 
-	[global::HashAttribute(1016081941)]
-	[global::EbxFieldMetaAttribute((ushort)34, 64u, null, false, (ushort)0)]
-	[global::FieldIndexAttribute(0)]
+	[HashAttribute(1016081941)]
+	[EbxFieldMetaAttribute((ushort)34, 64u, null, false, (ushort)0)]
+	[FieldIndexAttribute(0)]
 	public GeneratedTextureHandle ParentTextureHandle
 	{
 		get

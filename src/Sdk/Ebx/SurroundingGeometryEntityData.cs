@@ -14,12 +14,12 @@ namespace Sdk.Ebx
         /// <summary>
         /// A reference to an AllowedVehiclesData object, stored as an 8-byte pointer at offset 32.
         /// </summary>
-        protected Sdk.PointerRef _AllowedVehicleList;
+        protected PointerRef _AllowedVehicleList;
 
         [HashAttribute(-157149000)]
         [EbxFieldMetaAttribute(0x31, 32, typeof(AllowedVehiclesData), false, 0)]
         [FieldIndexAttribute(1)]
-        public Sdk.PointerRef AllowedVehicleList
+        public PointerRef AllowedVehicleList
         {
             get
             {
@@ -34,12 +34,12 @@ namespace Sdk.Ebx
         /// <summary>
         /// Pointer at offset 40, typed to CombatAreaTriggerEntityData.
         /// </summary>
-        protected Sdk.PointerRef _CombatArea;
+        protected PointerRef _CombatArea;
 
         [HashAttribute(-1118146025)]
         [EbxFieldMetaAttribute(0x31, 40, typeof(CombatAreaTriggerEntityData), false, 0)]
         [FieldIndexAttribute(2)]
-        public Sdk.PointerRef CombatArea
+        public PointerRef CombatArea
         {
             get
             {

@@ -3,24 +3,24 @@ namespace Sdk.Ebx {
     /// Reflection reads these attributes, so changing the GUID or hash changes what this type
     /// matches in the data.
     /// </summary>
-    [global::EbxClassMetaAttribute(((ushort)(49)), ((byte)(8)), ((ushort)(16)), "FootballShared")]
-    [global::GuidAttribute("72ccb9e0-657f-944f-b784-e3bf0e31784a")]
-    [global::HashAttribute(1313988859)]
+    [EbxClassMetaAttribute(((ushort)(49)), ((byte)(8)), ((ushort)(16)), "FootballShared")]
+    [GuidAttribute("72ccb9e0-657f-944f-b784-e3bf0e31784a")]
+    [HashAttribute(1313988859)]
     public class SwappableImageInfo : global::Sdk.Ebx.DataContainer {
         
         /// <summary>
         /// Backing field for the transient annotation name; GetId treats an empty string here as
         /// unset.
         /// </summary>
-        protected global::Sdk.Ebx.CString __id;
+        protected CString __id;
         
         protected int _Id;
         
         protected global::Sdk.Ebx.ImageLibraries _Library;
         
-        [global::HashAttribute(1357574122)]
-        [global::EbxFieldMetaAttribute(((ushort)(24819)), ((uint)(24)), null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1357574122)]
+        [EbxFieldMetaAttribute(((ushort)(24819)), ((uint)(24)), null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(0)]
         public int Id {
             get {
                 return this._Id;
@@ -30,9 +30,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1075105184)]
-        [global::EbxFieldMetaAttribute(((ushort)(24709)), ((uint)(28)), null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1075105184)]
+        [EbxFieldMetaAttribute(((ushort)(24709)), ((uint)(28)), null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.ImageLibraries Library {
             get {
                 return this._Library;
@@ -46,12 +46,12 @@ namespace Sdk.Ebx {
         /// Transient and indexed -2, so it is kept out of the ordered data fields and only shown as
         /// an annotation.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute(((ushort)(8310)), ((uint)(8)), null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(-2)]
-        public global::Sdk.Ebx.CString __Id {
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute(((ushort)(8310)), ((uint)(8)), null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(-2)]
+        public CString __Id {
             get {
                 return this.GetId();
             }
@@ -64,18 +64,18 @@ namespace Sdk.Ebx {
         /// Falls back to a type-derived name when no id was set; with module display on and
         /// namespace "FootballShared" this gives "FootballShared.SwappableImageInfo".
         /// </summary>
-        protected virtual global::Sdk.Ebx.CString GetId() {
+        protected virtual CString GetId() {
             if ((((string)(this.__id)) == "")) {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
-                    global::EbxClassMetaAttribute attribute = ((global::EbxClassMetaAttribute)(global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType())));
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    EbxClassMetaAttribute attribute = ((EbxClassMetaAttribute)(global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType())));
                     // A missing attribute or empty namespace skips the prefix and falls through to
                     // the bare type name.
                     if (((attribute != null) 
                                 && (attribute.Namespace != ""))) {
-                        return ((global::Sdk.Ebx.CString)((attribute.Namespace + ("." + this.GetType().Name))));
+                        return ((CString)((attribute.Namespace + ("." + this.GetType().Name))));
                     }
                 }
-                return ((global::Sdk.Ebx.CString)(this.GetType().Name));
+                return ((CString)(this.GetType().Name));
             }
             return this.__id;
         }

@@ -14,12 +14,12 @@ namespace Sdk.Ebx
         /// An 8-byte pointer to a SwarmAnimationPool at offset 32. It has the highest FieldIndex
         /// even though it sits first in byte order.
         /// </summary>
-        protected Sdk.PointerRef _QueryAnimationPool;
+        protected PointerRef _QueryAnimationPool;
 
         [HashAttribute(-1077183595)]
         [EbxFieldMetaAttribute(0x31, 32, typeof(SwarmAnimationPool), false, 0)]
         [FieldIndexAttribute(3)]
-        public Sdk.PointerRef QueryAnimationPool
+        public PointerRef QueryAnimationPool
         {
             get
             {

@@ -4,10 +4,10 @@ namespace Sdk.Ebx {
 /// Value type keyed by name and shader parameter. Equals and GetHashCode both read the same three
 /// fields, so a field added to one must be added to the other.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)24, "Swarm")]
-[global::GuidAttribute("c619b194-4c63-433c-eb23-3c78e0aa8031")]
-[global::TypeInfoGuidAttribute("433c4c63-23eb-783c-e0aa-80313093c44f")]
-[global::HashAttribute(1784957639)]
+[EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)24, "Swarm")]
+[GuidAttribute("c619b194-4c63-433c-eb23-3c78e0aa8031")]
+[TypeInfoGuidAttribute("433c4c63-23eb-783c-e0aa-80313093c44f")]
+[HashAttribute(1784957639)]
 public class SwarmDynamicVec4Info
 {
 	/// <summary>
@@ -17,9 +17,9 @@ public class SwarmDynamicVec4Info
 	protected CString _DynamicVec4Name;
 	protected CString _ShaderParameterName;
 	protected ParamDbKeySerialized _ShaderExpressionDynamicVec4Key = new ParamDbKeySerialized();
-	[global::HashAttribute(1709969159)]
-	[global::EbxFieldMetaAttribute((ushort)115, 0u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(0)]
+	[HashAttribute(1709969159)]
+	[EbxFieldMetaAttribute((ushort)115, 0u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(0)]
 	public CString DynamicVec4Name {
 		get {
 			return _DynamicVec4Name;
@@ -29,9 +29,9 @@ public class SwarmDynamicVec4Info
 		}
 	}
 	
-	[global::HashAttribute(-1944905861)]
-	[global::EbxFieldMetaAttribute((ushort)115, 8u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(1)]
+	[HashAttribute(-1944905861)]
+	[EbxFieldMetaAttribute((ushort)115, 8u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(1)]
 	public CString ShaderParameterName {
 		get {
 			return _ShaderParameterName;
@@ -41,9 +41,9 @@ public class SwarmDynamicVec4Info
 		}
 	}
 	
-	[global::HashAttribute(815176560)]
-	[global::EbxFieldMetaAttribute((ushort)32, 16u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(2)]
+	[HashAttribute(815176560)]
+	[EbxFieldMetaAttribute((ushort)32, 16u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(2)]
 	public ParamDbKeySerialized ShaderExpressionDynamicVec4Key {
 		get {
 			return _ShaderExpressionDynamicVec4Key;

@@ -6,28 +6,28 @@ namespace Sdk.Ebx {
 /// Policy asset for crowd locomotion. Its properties are declared in a different order from both
 /// their field indices and their offsets.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "Swarm")]
-[global::GuidAttribute("081f1bbd-8f31-5bd5-7f6b-2ee6e1f57389")]
-[global::TypeInfoGuidAttribute("5bd58f31-6b7f-e62e-e1f5-7389c03e710e")]
-[global::HashAttribute(1793105087)]
+[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "Swarm")]
+[GuidAttribute("081f1bbd-8f31-5bd5-7f6b-2ee6e1f57389")]
+[TypeInfoGuidAttribute("5bd58f31-6b7f-e62e-e1f5-7389c03e710e")]
+[HashAttribute(1793105087)]
 public class SwarmLocoSettings : DataContainerPolicyAsset
 {
-	protected global::Sdk.PointerRef _IdleAnimationPool;
+	protected PointerRef _IdleAnimationPool;
 	/// <summary>
 	/// The list starts empty rather than null, so callers can add without a check. A setter may
 	/// still replace it with null.
 	/// </summary>
-	protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _DodgeAnimations = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+	protected global::System.Collections.Generic.List<PointerRef> _DodgeAnimations = new global::System.Collections.Generic.List<PointerRef>();
 	protected global::System.Collections.Generic.List<LocomotionMovementGroup> _MovementGroups = new global::System.Collections.Generic.List<LocomotionMovementGroup>();
 	protected float _MovementGroupsBlendTime;
 	/// <summary>
 	/// Each entry points to a SwarmAnimationPool. The list slot sits at offset 32, before
 	/// IdleAnimationPool at 40.
 	/// </summary>
-	[global::HashAttribute(1697368340)]
-	[global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.SwarmAnimationPool), true, (ushort)48)]
-	[global::FieldIndexAttribute(4)]
-	public global::System.Collections.Generic.List<global::Sdk.PointerRef> DodgeAnimations {
+	[HashAttribute(1697368340)]
+	[EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.SwarmAnimationPool), true, (ushort)48)]
+	[FieldIndexAttribute(4)]
+	public global::System.Collections.Generic.List<PointerRef> DodgeAnimations {
 		get {
 			return _DodgeAnimations;
 		}
@@ -39,10 +39,10 @@ public class SwarmLocoSettings : DataContainerPolicyAsset
 	/// <summary>
 	/// A single reference, not a list. The metadata names SwarmAnimationPool as the target type.
 	/// </summary>
-	[global::HashAttribute(-1717491446)]
-	[global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.SwarmAnimationPool), false, (ushort)0)]
-	[global::FieldIndexAttribute(1)]
-	public global::Sdk.PointerRef IdleAnimationPool {
+	[HashAttribute(-1717491446)]
+	[EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.SwarmAnimationPool), false, (ushort)0)]
+	[FieldIndexAttribute(1)]
+	public PointerRef IdleAnimationPool {
 		get {
 			return _IdleAnimationPool;
 		}
@@ -51,9 +51,9 @@ public class SwarmLocoSettings : DataContainerPolicyAsset
 		}
 	}
 	
-	[global::HashAttribute(-2137785713)]
-	[global::EbxFieldMetaAttribute((ushort)68, 48u, typeof(global::Sdk.Ebx.LocomotionMovementGroup), true, (ushort)32)]
-	[global::FieldIndexAttribute(2)]
+	[HashAttribute(-2137785713)]
+	[EbxFieldMetaAttribute((ushort)68, 48u, typeof(global::Sdk.Ebx.LocomotionMovementGroup), true, (ushort)32)]
+	[FieldIndexAttribute(2)]
 	public global::System.Collections.Generic.List<global::Sdk.Ebx.LocomotionMovementGroup> MovementGroups {
 		get {
 			return _MovementGroups;
@@ -66,9 +66,9 @@ public class SwarmLocoSettings : DataContainerPolicyAsset
 	/// <summary>
 	/// Blend time between movement groups, stored as a float at offset 56 after the two lists.
 	/// </summary>
-	[global::HashAttribute(2108710648)]
-	[global::EbxFieldMetaAttribute((ushort)16691, 56u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(3)]
+	[HashAttribute(2108710648)]
+	[EbxFieldMetaAttribute((ushort)16691, 56u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(3)]
 	public float MovementGroupsBlendTime {
 		get {
 			return _MovementGroupsBlendTime;

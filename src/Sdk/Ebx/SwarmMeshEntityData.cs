@@ -4,27 +4,27 @@ namespace Sdk.Ebx {
 /// Component data for a crowd mesh. Offsets continue from the base class: the first own field sits
 /// at 128.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)128, "Swarm")]
-[global::GuidAttribute("3de43331-84d3-37a3-1e87-a3c17aa44120")]
-[global::TypeInfoGuidAttribute("37a384d3-871e-c1a3-7aa4-4120caa8aefb")]
-[global::HashAttribute(1503745304)]
+[EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)128, "Swarm")]
+[GuidAttribute("3de43331-84d3-37a3-1e87-a3c17aa44120")]
+[TypeInfoGuidAttribute("37a384d3-871e-c1a3-7aa4-4120caa8aefb")]
+[HashAttribute(1503745304)]
 public class SwarmMeshEntityData : ComponentEntityData
 {
 	/// <summary>
 	/// Field indices (8 to 14) are not in declaration order. Serialization goes by index and
 	/// offset, not by source position.
 	/// </summary>
-	protected global::Sdk.PointerRef _MorphTargets;
-	protected global::Sdk.PointerRef _Mesh;
+	protected PointerRef _MorphTargets;
+	protected PointerRef _Mesh;
 	protected bool _TargetTrackingEnabled;
 	protected global::Sdk.Ebx.BoolOverride _ClampMaximumValrono;
 	protected uint _VariationHash;
 	protected bool _IsPropItem;
 	protected byte _Priority;
-	[global::HashAttribute(-1555500891)]
-	[global::EbxFieldMetaAttribute((ushort)49, 128u, typeof(global::Sdk.Ebx.FBMorphBlendsAsset), false, (ushort)0)]
-	[global::FieldIndexAttribute(8)]
-	public global::Sdk.PointerRef MorphTargets {
+	[HashAttribute(-1555500891)]
+	[EbxFieldMetaAttribute((ushort)49, 128u, typeof(global::Sdk.Ebx.FBMorphBlendsAsset), false, (ushort)0)]
+	[FieldIndexAttribute(8)]
+	public PointerRef MorphTargets {
 		get {
 			return _MorphTargets;
 		}
@@ -36,10 +36,10 @@ public class SwarmMeshEntityData : ComponentEntityData
 	/// <summary>
 	/// References a MeshAsset at offset 136, directly after MorphTargets at 128.
 	/// </summary>
-	[global::HashAttribute(-638242945)]
-	[global::EbxFieldMetaAttribute((ushort)49, 136u, typeof(global::Sdk.Ebx.MeshAsset), false, (ushort)0)]
-	[global::FieldIndexAttribute(10)]
-	public global::Sdk.PointerRef Mesh {
+	[HashAttribute(-638242945)]
+	[EbxFieldMetaAttribute((ushort)49, 136u, typeof(global::Sdk.Ebx.MeshAsset), false, (ushort)0)]
+	[FieldIndexAttribute(10)]
+	public PointerRef Mesh {
 		get {
 			return _Mesh;
 		}
@@ -51,9 +51,9 @@ public class SwarmMeshEntityData : ComponentEntityData
 	/// <summary>
 	/// Offset 153 packs this bool between Priority at 152 and IsPropItem at 154.
 	/// </summary>
-	[global::HashAttribute(-1629216827)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 153u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(9)]
+	[HashAttribute(-1629216827)]
+	[EbxFieldMetaAttribute((ushort)16547, 153u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(9)]
 	public bool TargetTrackingEnabled {
 		get {
 			return _TargetTrackingEnabled;
@@ -66,9 +66,9 @@ public class SwarmMeshEntityData : ComponentEntityData
 	/// <summary>
 	/// An override value, not a plain bool, stored at 144 before VariationHash at 148.
 	/// </summary>
-	[global::HashAttribute(-186806788)]
-	[global::EbxFieldMetaAttribute((ushort)16517, 144u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(14)]
+	[HashAttribute(-186806788)]
+	[EbxFieldMetaAttribute((ushort)16517, 144u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(14)]
 	public global::Sdk.Ebx.BoolOverride ClampMaximumValrono {
 		get {
 			return _ClampMaximumValrono;
@@ -81,9 +81,9 @@ public class SwarmMeshEntityData : ComponentEntityData
 	/// <summary>
 	/// A stored hash value. It is not computed from the other fields here.
 	/// </summary>
-	[global::HashAttribute(-1232232501)]
-	[global::EbxFieldMetaAttribute((ushort)16643, 148u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(11)]
+	[HashAttribute(-1232232501)]
+	[EbxFieldMetaAttribute((ushort)16643, 148u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(11)]
 	public uint VariationHash {
 		get {
 			return _VariationHash;
@@ -93,9 +93,9 @@ public class SwarmMeshEntityData : ComponentEntityData
 		}
 	}
 	
-	[global::HashAttribute(1136236660)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 154u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(12)]
+	[HashAttribute(1136236660)]
+	[EbxFieldMetaAttribute((ushort)16547, 154u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(12)]
 	public bool IsPropItem {
 		get {
 			return _IsPropItem;
@@ -108,9 +108,9 @@ public class SwarmMeshEntityData : ComponentEntityData
 	/// <summary>
 	/// Byte range, 0 to 255.
 	/// </summary>
-	[global::HashAttribute(1036170159)]
-	[global::EbxFieldMetaAttribute((ushort)16579, 152u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(13)]
+	[HashAttribute(1036170159)]
+	[EbxFieldMetaAttribute((ushort)16579, 152u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(13)]
 	public byte Priority {
 		get {
 			return _Priority;

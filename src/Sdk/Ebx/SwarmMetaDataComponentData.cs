@@ -4,19 +4,19 @@ namespace Sdk.Ebx {
 /// Although the type is named for swarm, its metadata assigns it to the StateStreamRecorderShared
 /// module rather than Swarm.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)128, "StateStreamRecorderShared")]
-[global::GuidAttribute("c3bec6e4-90c2-17a8-dd86-ebfb1bf9324c")]
-[global::TypeInfoGuidAttribute("17a890c2-86dd-fbeb-1bf9-324cfb1722ea")]
-[global::HashAttribute(-1573276228)]
+[EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)128, "StateStreamRecorderShared")]
+[GuidAttribute("c3bec6e4-90c2-17a8-dd86-ebfb1bf9324c")]
+[TypeInfoGuidAttribute("17a890c2-86dd-fbeb-1bf9-324cfb1722ea")]
+[HashAttribute(-1573276228)]
 public class SwarmMetaDataComponentData : MetaDataComponentData
 {
 	protected bool _AllowPlacementAnimDataDeserialization;
 	/// <summary>
 	/// Only field of its own, at offset 128, directly after the base data.
 	/// </summary>
-	[global::HashAttribute(1333510474)]
-	[global::EbxFieldMetaAttribute((ushort)16547, 128u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(9)]
+	[HashAttribute(1333510474)]
+	[EbxFieldMetaAttribute((ushort)16547, 128u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(9)]
 	public bool AllowPlacementAnimDataDeserialization {
 		get {
 			return _AllowPlacementAnimDataDeserialization;

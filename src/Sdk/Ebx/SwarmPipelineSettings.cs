@@ -1,9 +1,9 @@
 namespace Sdk.Ebx {
 
-[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "Swarm")]
-[global::GuidAttribute("1bbf3f54-238b-ea92-be2a-38980f6b7375")]
-[global::TypeInfoGuidAttribute("ea92238b-2abe-9838-0f6b-73755606bb76")]
-[global::HashAttribute(-649793239)]
+[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "Swarm")]
+[GuidAttribute("1bbf3f54-238b-ea92-be2a-38980f6b7375")]
+[TypeInfoGuidAttribute("ea92238b-2abe-9838-0f6b-73755606bb76")]
+[HashAttribute(-649793239)]
 public class SwarmPipelineSettings : RenderExportedSettings
 {
 	/// <summary>
@@ -13,9 +13,9 @@ public class SwarmPipelineSettings : RenderExportedSettings
 	/// <summary>
 	/// Platform-scaled flag at offset 24, the first slot after the base settings.
 	/// </summary>
-	[global::HashAttribute(1943148401)]
-	[global::EbxFieldMetaAttribute((ushort)32, 24u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(0)]
+	[HashAttribute(1943148401)]
+	[EbxFieldMetaAttribute((ushort)32, 24u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(0)]
 	public global::Sdk.Ebx.PlatformScalableBool EnableTargetTracking {
 		get {
 			return _EnableTargetTracking;

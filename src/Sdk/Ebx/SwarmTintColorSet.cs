@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Three tint colours. Each Vec3 takes a 16-byte slot at offsets 0, 16 and 32, totalling 48.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)16416, (byte)16, (ushort)48, "Swarm")]
-[global::GuidAttribute("80d4434a-82fb-607e-d6ca-05be88a152c5")]
-[global::TypeInfoGuidAttribute("607e82fb-cad6-be05-88a1-52c5a45d263b")]
-[global::HashAttribute(368093383)]
+[EbxClassMetaAttribute((ushort)16416, (byte)16, (ushort)48, "Swarm")]
+[GuidAttribute("80d4434a-82fb-607e-d6ca-05be88a152c5")]
+[TypeInfoGuidAttribute("607e82fb-cad6-be05-88a1-52c5a45d263b")]
+[HashAttribute(368093383)]
 public class SwarmTintColorSet
 {
 	/// <summary>
@@ -15,9 +15,9 @@ public class SwarmTintColorSet
 	protected Vec3 _TintColor3 = new Vec3();
 	protected Vec3 _TintColor1 = new Vec3();
 	protected Vec3 _TintColor2 = new Vec3();
-	[global::HashAttribute(-1757116222)]
-	[global::EbxFieldMetaAttribute((ushort)32, 0u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(2)]
+	[HashAttribute(-1757116222)]
+	[EbxFieldMetaAttribute((ushort)32, 0u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(2)]
 	public Vec3 TintColor3 {
 		get {
 			return _TintColor3;
@@ -27,9 +27,9 @@ public class SwarmTintColorSet
 		}
 	}
 	
-	[global::HashAttribute(-1568412110)]
-	[global::EbxFieldMetaAttribute((ushort)32, 16u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(0)]
+	[HashAttribute(-1568412110)]
+	[EbxFieldMetaAttribute((ushort)32, 16u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(0)]
 	public Vec3 TintColor1 {
 		get {
 			return _TintColor1;
@@ -39,9 +39,9 @@ public class SwarmTintColorSet
 		}
 	}
 	
-	[global::HashAttribute(-1650490230)]
-	[global::EbxFieldMetaAttribute((ushort)32, 32u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(1)]
+	[HashAttribute(-1650490230)]
+	[EbxFieldMetaAttribute((ushort)32, 32u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(1)]
 	public Vec3 TintColor2 {
 		get {
 			return _TintColor2;

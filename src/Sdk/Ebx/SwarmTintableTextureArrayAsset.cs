@@ -5,16 +5,16 @@ namespace Sdk.Ebx {
 /// <summary>
 /// Texture array asset with tint palettes. The Array* values give the array's shape and format.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "Swarm")]
-[global::GuidAttribute("d0c8d3c2-5489-9fb7-6083-3d453eaf3c41")]
-[global::TypeInfoGuidAttribute("9fb75489-8360-453d-3eaf-3c418e62f461")]
-[global::HashAttribute(-119459289)]
+[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "Swarm")]
+[GuidAttribute("d0c8d3c2-5489-9fb7-6083-3d453eaf3c41")]
+[TypeInfoGuidAttribute("9fb75489-8360-453d-3eaf-3c418e62f461")]
+[HashAttribute(-119459289)]
 public class SwarmTintableTextureArrayAsset : Asset
 {
 	/// <summary>
 	/// Entries point to SwarmTextureAsset. Both lists start empty rather than null.
 	/// </summary>
-	protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Textures = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+	protected global::System.Collections.Generic.List<PointerRef> _Textures = new global::System.Collections.Generic.List<PointerRef>();
 	protected global::System.Collections.Generic.List<SwarmTintPalette> _Palettes = new global::System.Collections.Generic.List<SwarmTintPalette>();
 	/// <summary>
 	/// Fields are declared out of layout order. The offsets run 32, 40, 48, then 64 to 80 in steps
@@ -26,10 +26,10 @@ public class SwarmTintableTextureArrayAsset : Asset
 	protected uint _ArrayWidth;
 	protected global::Sdk.Ebx.RenderFormat _ArrayRenderFormat;
 	protected uint _ArrayHeight;
-	[global::HashAttribute(1316941956)]
-	[global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.SwarmTextureAsset), true, (ushort)48)]
-	[global::FieldIndexAttribute(1)]
-	public global::System.Collections.Generic.List<global::Sdk.PointerRef> Textures {
+	[HashAttribute(1316941956)]
+	[EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.SwarmTextureAsset), true, (ushort)48)]
+	[FieldIndexAttribute(1)]
+	public global::System.Collections.Generic.List<PointerRef> Textures {
 		get {
 			return _Textures;
 		}
@@ -38,9 +38,9 @@ public class SwarmTintableTextureArrayAsset : Asset
 		}
 	}
 	
-	[global::HashAttribute(1469316392)]
-	[global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(global::Sdk.Ebx.SwarmTintPalette), true, (ushort)32)]
-	[global::FieldIndexAttribute(2)]
+	[HashAttribute(1469316392)]
+	[EbxFieldMetaAttribute((ushort)68, 40u, typeof(global::Sdk.Ebx.SwarmTintPalette), true, (ushort)32)]
+	[FieldIndexAttribute(2)]
 	public global::System.Collections.Generic.List<SwarmTintPalette> Palettes {
 		get {
 			return _Palettes;
@@ -53,9 +53,9 @@ public class SwarmTintableTextureArrayAsset : Asset
 	/// <summary>
 	/// The serialized key occupies offsets 48 to 63, which is why ArrayMipCount begins at 64.
 	/// </summary>
-	[global::HashAttribute(-542318019)]
-	[global::EbxFieldMetaAttribute((ushort)32, 48u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(8)]
+	[HashAttribute(-542318019)]
+	[EbxFieldMetaAttribute((ushort)32, 48u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(8)]
 	public global::Sdk.Ebx.ParamDbKeySerialized ShaderExpressionTextureArrayKey {
 		get {
 			return _ShaderExpressionTextureArrayKey;
@@ -65,9 +65,9 @@ public class SwarmTintableTextureArrayAsset : Asset
 		}
 	}
 	
-	[global::HashAttribute(-1489271856)]
-	[global::EbxFieldMetaAttribute((ushort)16643, 64u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(7)]
+	[HashAttribute(-1489271856)]
+	[EbxFieldMetaAttribute((ushort)16643, 64u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(7)]
 	public uint ArrayMipCount {
 		get {
 			return _ArrayMipCount;
@@ -77,9 +77,9 @@ public class SwarmTintableTextureArrayAsset : Asset
 		}
 	}
 	
-	[global::HashAttribute(-584662214)]
-	[global::EbxFieldMetaAttribute((ushort)16643, 68u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(6)]
+	[HashAttribute(-584662214)]
+	[EbxFieldMetaAttribute((ushort)16643, 68u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(6)]
 	public uint ArrayDepth {
 		get {
 			return _ArrayDepth;
@@ -89,9 +89,9 @@ public class SwarmTintableTextureArrayAsset : Asset
 		}
 	}
 	
-	[global::HashAttribute(1757782434)]
-	[global::EbxFieldMetaAttribute((ushort)16643, 72u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(4)]
+	[HashAttribute(1757782434)]
+	[EbxFieldMetaAttribute((ushort)16643, 72u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(4)]
 	public uint ArrayWidth {
 		get {
 			return _ArrayWidth;
@@ -104,9 +104,9 @@ public class SwarmTintableTextureArrayAsset : Asset
 	/// <summary>
 	/// Stored at 76, between ArrayWidth at 72 and ArrayHeight at 80.
 	/// </summary>
-	[global::HashAttribute(1969381129)]
-	[global::EbxFieldMetaAttribute((ushort)16517, 76u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(3)]
+	[HashAttribute(1969381129)]
+	[EbxFieldMetaAttribute((ushort)16517, 76u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(3)]
 	public global::Sdk.Ebx.RenderFormat ArrayRenderFormat {
 		get {
 			return _ArrayRenderFormat;
@@ -116,9 +116,9 @@ public class SwarmTintableTextureArrayAsset : Asset
 		}
 	}
 	
-	[global::HashAttribute(-471404619)]
-	[global::EbxFieldMetaAttribute((ushort)16643, 80u, (global::System.Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(5)]
+	[HashAttribute(-471404619)]
+	[EbxFieldMetaAttribute((ushort)16643, 80u, (global::System.Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(5)]
 	public uint ArrayHeight {
 		get {
 			return _ArrayHeight;

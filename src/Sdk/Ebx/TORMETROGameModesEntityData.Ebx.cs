@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Size zero, so only the type identity is stored for this entity.
     /// </summary>
-    [global::EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TORMETROGameModes")]
-	[global::Guid("0e5a7a8e-8fac-90fb-7d71-abd3e2a894ba")]
-    [global::Hash(-163539474)]
+    [EbxClassMeta((ushort)49, (byte)4, (ushort)0, "TORMETROGameModes")]
+	[Guid("0e5a7a8e-8fac-90fb-7d71-abd3e2a894ba")]
+    [Hash(-163539474)]
 	public class TORMETROReactivityWidgetEntity : Entity
 	{
 		// End of members

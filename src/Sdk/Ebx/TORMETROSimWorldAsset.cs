@@ -4,10 +4,10 @@ namespace Sdk.Ebx
 	/// Layout record for the physics world asset; fields 21 to 34 here follow the base type's
 	/// fields, so FieldIndex numbering must continue from the base and never restart at zero.
 	/// </summary>
-	[global::EbxClassMetaAttribute(48u, 16, 224, "AnimationTORMETROPhysicsBase")]
-	[global::GuidAttribute("cac94c78-8fc4-9630-8b1f-25303841cac7")]
-	[global::TypeInfoGuidAttribute("96308fc4-1f8b-3025-3841-cac70080ab99")]
-	[global::HashAttribute(-748810639)]
+	[EbxClassMetaAttribute(48u, 16, 224, "AnimationTORMETROPhysicsBase")]
+	[GuidAttribute("cac94c78-8fc4-9630-8b1f-25303841cac7")]
+	[TypeInfoGuidAttribute("96308fc4-1f8b-3025-3841-cac70080ab99")]
+	[HashAttribute(-748810639)]
 	public class TORMETROSimWorldAsset : FBPhysicsWorldAsset
 	{
 		public TORMETROSimWorldAsset()
@@ -23,9 +23,9 @@ namespace Sdk.Ebx
 		/// ExtentMin sits at byte 160 and ExtentMax at 176, sixteen bytes apart, so each vector
 		/// occupies a 16-byte slot.
 		/// </summary>
-		[global::HashAttribute(-228644728)]
-		[global::FieldIndexAttribute(21)]
-		[global::EbxFieldMetaAttribute(32, 160u, null, false, 0)]
+		[HashAttribute(-228644728)]
+		[FieldIndexAttribute(21)]
+		[EbxFieldMetaAttribute(32, 160u, null, false, 0)]
 		public Vec3 ExtentMin
 		{
 			get
@@ -39,9 +39,9 @@ namespace Sdk.Ebx
 		}
 
 		protected Vec3 _ExtentMax = new Vec3();
-		[global::HashAttribute(643060293)]
-		[global::FieldIndexAttribute(22)]
-		[global::EbxFieldMetaAttribute(32, 176u, null, false, 0)]
+		[HashAttribute(643060293)]
+		[FieldIndexAttribute(22)]
+		[EbxFieldMetaAttribute(32, 176u, null, false, 0)]
 		public Vec3 ExtentMax
 		{
 			get
@@ -59,9 +59,9 @@ namespace Sdk.Ebx
 		/// at four-byte steps from 196.
 		/// </summary>
 		protected WorldType _WorldType;
-		[global::HashAttribute(1078150362)]
-		[global::FieldIndexAttribute(23)]
-		[global::EbxFieldMetaAttribute(16517, 192u, null, false, 0)]
+		[HashAttribute(1078150362)]
+		[FieldIndexAttribute(23)]
+		[EbxFieldMetaAttribute(16517, 192u, null, false, 0)]
 		public WorldType WorldType
 		{
 			get
@@ -79,9 +79,9 @@ namespace Sdk.Ebx
 		/// offsets and indexes must stay paired with their hash.
 		/// </summary>
 		protected uint _MaxIslands;
-		[global::HashAttribute(-1511816265)]
-		[global::FieldIndexAttribute(24)]
-		[global::EbxFieldMetaAttribute(16643, 196u, null, false, 0)]
+		[HashAttribute(-1511816265)]
+		[FieldIndexAttribute(24)]
+		[EbxFieldMetaAttribute(16643, 196u, null, false, 0)]
 		public uint MaxIslands
 		{
 			get
@@ -95,9 +95,9 @@ namespace Sdk.Ebx
 		}
 
 		protected uint _MaxCharacters;
-		[global::HashAttribute(-2142747310)]
-		[global::FieldIndexAttribute(25)]
-		[global::EbxFieldMetaAttribute(16643, 200u, null, false, 0)]
+		[HashAttribute(-2142747310)]
+		[FieldIndexAttribute(25)]
+		[EbxFieldMetaAttribute(16643, 200u, null, false, 0)]
 		public uint MaxCharacters
 		{
 			get
@@ -111,9 +111,9 @@ namespace Sdk.Ebx
 		}
 
 		protected uint _MaxParts;
-		[global::HashAttribute(-1801577592)]
-		[global::FieldIndexAttribute(26)]
-		[global::EbxFieldMetaAttribute(16643, 204u, null, false, 0)]
+		[HashAttribute(-1801577592)]
+		[FieldIndexAttribute(26)]
+		[EbxFieldMetaAttribute(16643, 204u, null, false, 0)]
 		public uint MaxParts
 		{
 			get
@@ -127,9 +127,9 @@ namespace Sdk.Ebx
 		}
 
 		protected uint _MaxClumps;
-		[global::HashAttribute(1414035443)]
-		[global::FieldIndexAttribute(27)]
-		[global::EbxFieldMetaAttribute(16643, 208u, null, false, 0)]
+		[HashAttribute(1414035443)]
+		[FieldIndexAttribute(27)]
+		[EbxFieldMetaAttribute(16643, 208u, null, false, 0)]
 		public uint MaxClumps
 		{
 			get
@@ -143,9 +143,9 @@ namespace Sdk.Ebx
 		}
 
 		protected uint _MaxPairs;
-		[global::HashAttribute(411077516)]
-		[global::FieldIndexAttribute(28)]
-		[global::EbxFieldMetaAttribute(16643, 212u, null, false, 0)]
+		[HashAttribute(411077516)]
+		[FieldIndexAttribute(28)]
+		[EbxFieldMetaAttribute(16643, 212u, null, false, 0)]
 		public uint MaxPairs
 		{
 			get
@@ -163,9 +163,9 @@ namespace Sdk.Ebx
 		/// bytes are read, so swapping a C# type without changing it misreads the value.
 		/// </summary>
 		protected float _MinPadding;
-		[global::HashAttribute(51672971)]
-		[global::FieldIndexAttribute(29)]
-		[global::EbxFieldMetaAttribute(16691, 216u, null, false, 0)]
+		[HashAttribute(51672971)]
+		[FieldIndexAttribute(29)]
+		[EbxFieldMetaAttribute(16691, 216u, null, false, 0)]
 		public float MinPadding
 		{
 			get
@@ -179,9 +179,9 @@ namespace Sdk.Ebx
 		}
 
 		protected float _PersistencePadding;
-		[global::HashAttribute(-331853784)]
-		[global::FieldIndexAttribute(30)]
-		[global::EbxFieldMetaAttribute(16691, 220u, null, false, 0)]
+		[HashAttribute(-331853784)]
+		[FieldIndexAttribute(30)]
+		[EbxFieldMetaAttribute(16691, 220u, null, false, 0)]
 		public float PersistencePadding
 		{
 			get
@@ -195,9 +195,9 @@ namespace Sdk.Ebx
 		}
 
 		protected float _MaxCoolDownInSecs;
-		[global::HashAttribute(1222935777)]
-		[global::FieldIndexAttribute(31)]
-		[global::EbxFieldMetaAttribute(16691, 224u, null, false, 0)]
+		[HashAttribute(1222935777)]
+		[FieldIndexAttribute(31)]
+		[EbxFieldMetaAttribute(16691, 224u, null, false, 0)]
 		public float MaxCoolDownInSecs
 		{
 			get
@@ -211,9 +211,9 @@ namespace Sdk.Ebx
 		}
 
 		protected float _ActivationEnergyThreshold;
-		[global::HashAttribute(-1494719351)]
-		[global::FieldIndexAttribute(32)]
-		[global::EbxFieldMetaAttribute(16691, 228u, null, false, 0)]
+		[HashAttribute(-1494719351)]
+		[FieldIndexAttribute(32)]
+		[EbxFieldMetaAttribute(16691, 228u, null, false, 0)]
 		public float ActivationEnergyThreshold
 		{
 			get
@@ -227,9 +227,9 @@ namespace Sdk.Ebx
 		}
 
 		protected float _CoolingEnergyTolerance;
-		[global::HashAttribute(-1215026486)]
-		[global::FieldIndexAttribute(33)]
-		[global::EbxFieldMetaAttribute(16691, 232u, null, false, 0)]
+		[HashAttribute(-1215026486)]
+		[FieldIndexAttribute(33)]
+		[EbxFieldMetaAttribute(16691, 232u, null, false, 0)]
 		public float CoolingEnergyTolerance
 		{
 			get
@@ -247,9 +247,9 @@ namespace Sdk.Ebx
 		/// run.
 		/// </summary>
 		protected uint _MaxActivationDepth;
-		[global::HashAttribute(1994984337)]
-		[global::FieldIndexAttribute(34)]
-		[global::EbxFieldMetaAttribute(16643, 236u, null, false, 0)]
+		[HashAttribute(1994984337)]
+		[FieldIndexAttribute(34)]
+		[EbxFieldMetaAttribute(16643, 236u, null, false, 0)]
 		public uint MaxActivationDepth
 		{
 			get
@@ -263,9 +263,9 @@ namespace Sdk.Ebx
 		}
 
 		protected uint _MaxPenetrationIterations;
-		[global::HashAttribute(2146874946)]
-		[global::FieldIndexAttribute(35)]
-		[global::EbxFieldMetaAttribute(16643, 240u, null, false, 0)]
+		[HashAttribute(2146874946)]
+		[FieldIndexAttribute(35)]
+		[EbxFieldMetaAttribute(16643, 240u, null, false, 0)]
 		public uint MaxPenetrationIterations
 		{
 			get
@@ -279,9 +279,9 @@ namespace Sdk.Ebx
 		}
 
 		protected uint _MaxTaskWidthCG;
-		[global::HashAttribute(66035791)]
-		[global::FieldIndexAttribute(36)]
-		[global::EbxFieldMetaAttribute(16643, 244u, null, false, 0)]
+		[HashAttribute(66035791)]
+		[FieldIndexAttribute(36)]
+		[EbxFieldMetaAttribute(16643, 244u, null, false, 0)]
 		public uint MaxTaskWidthCG
 		{
 			get
@@ -295,9 +295,9 @@ namespace Sdk.Ebx
 		}
 
 		protected uint _MaxPairsPerPipelineCG;
-		[global::HashAttribute(226956700)]
-		[global::FieldIndexAttribute(37)]
-		[global::EbxFieldMetaAttribute(16643, 248u, null, false, 0)]
+		[HashAttribute(226956700)]
+		[FieldIndexAttribute(37)]
+		[EbxFieldMetaAttribute(16643, 248u, null, false, 0)]
 		public uint MaxPairsPerPipelineCG
 		{
 			get
@@ -314,9 +314,9 @@ namespace Sdk.Ebx
 		/// Last field ends at 252 + 4 = 256, the end of the record's data.
 		/// </summary>
 		protected uint _MaxConcurrentPipelinesCG;
-		[global::HashAttribute(1802867962)]
-		[global::FieldIndexAttribute(38)]
-		[global::EbxFieldMetaAttribute(16643, 252u, null, false, 0)]
+		[HashAttribute(1802867962)]
+		[FieldIndexAttribute(38)]
+		[EbxFieldMetaAttribute(16643, 252u, null, false, 0)]
 		public uint MaxConcurrentPipelinesCG
 		{
 			get

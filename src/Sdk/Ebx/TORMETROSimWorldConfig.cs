@@ -4,10 +4,10 @@ namespace Sdk.Ebx
 	/// Record of pointer links to grouped animation assets; every field is a reference of type code
 	/// 49 to an AntAsset.
 	/// </summary>
-	[global::EbxClassMetaAttribute(48u, 8, 64, "AnimationTORMETROPhysicsBase")]
-	[global::GuidAttribute("811e507e-49aa-f60f-0707-0d5a6f944374")]
-	[global::TypeInfoGuidAttribute("f60f49aa-0707-5a0d-6f94-4374e01b5cfb")]
-	[global::HashAttribute(-316939376)]
+	[EbxClassMetaAttribute(48u, 8, 64, "AnimationTORMETROPhysicsBase")]
+	[GuidAttribute("811e507e-49aa-f60f-0707-0d5a6f944374")]
+	[TypeInfoGuidAttribute("f60f49aa-0707-5a0d-6f94-4374e01b5cfb")]
+	[HashAttribute(-316939376)]
 	public class TORMETROSimWorldConfig : AntAsset
 	{
 		public TORMETROSimWorldConfig()
@@ -18,11 +18,11 @@ namespace Sdk.Ebx
 		/// References are eight bytes apart starting at 40 (40, 48, ... 120), so field index n lies
 		/// at 32 + 8n; inserting a field shifts every later offset.
 		/// </summary>
-		protected Sdk.PointerRef _CollisionAssets;
-		[global::HashAttribute(-1331041534)]
-		[global::FieldIndexAttribute(1)]
-		[global::EbxFieldMetaAttribute(49, 40U, typeof(Sdk.Ebx.AntAsset), false, 0)]
-		public Sdk.PointerRef CollisionAssets
+		protected PointerRef _CollisionAssets;
+		[HashAttribute(-1331041534)]
+		[FieldIndexAttribute(1)]
+		[EbxFieldMetaAttribute(49, 40U, typeof(Sdk.Ebx.AntAsset), false, 0)]
+		public PointerRef CollisionAssets
 		{
 			get
 			{
@@ -34,11 +34,11 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected Sdk.PointerRef _IKAssets;
-		[global::HashAttribute(1932991181)]
-		[global::FieldIndexAttribute(2)]
-		[global::EbxFieldMetaAttribute(49, 48U, typeof(Sdk.Ebx.AntAsset), false, 0)]
-		public Sdk.PointerRef IKAssets
+		protected PointerRef _IKAssets;
+		[HashAttribute(1932991181)]
+		[FieldIndexAttribute(2)]
+		[EbxFieldMetaAttribute(49, 48U, typeof(Sdk.Ebx.AntAsset), false, 0)]
+		public PointerRef IKAssets
 		{
 			get
 			{
@@ -50,11 +50,11 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected Sdk.PointerRef _ActionSystemAssets;
-		[global::HashAttribute(-887560791)]
-		[global::FieldIndexAttribute(3)]
-		[global::EbxFieldMetaAttribute(49, 56U, typeof(Sdk.Ebx.AntAsset), false, 0)]
-		public Sdk.PointerRef ActionSystemAssets
+		protected PointerRef _ActionSystemAssets;
+		[HashAttribute(-887560791)]
+		[FieldIndexAttribute(3)]
+		[EbxFieldMetaAttribute(49, 56U, typeof(Sdk.Ebx.AntAsset), false, 0)]
+		public PointerRef ActionSystemAssets
 		{
 			get
 			{
@@ -66,11 +66,11 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected Sdk.PointerRef _PlayerGSAssets;
-		[global::HashAttribute(562878510)]
-		[global::FieldIndexAttribute(4)]
-		[global::EbxFieldMetaAttribute(49, 64U, typeof(Sdk.Ebx.AntAsset), false, 0)]
-		public Sdk.PointerRef PlayerGSAssets
+		protected PointerRef _PlayerGSAssets;
+		[HashAttribute(562878510)]
+		[FieldIndexAttribute(4)]
+		[EbxFieldMetaAttribute(49, 64U, typeof(Sdk.Ebx.AntAsset), false, 0)]
+		public PointerRef PlayerGSAssets
 		{
 			get
 			{
@@ -82,11 +82,11 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected Sdk.PointerRef _AnimatabldaldaTix;
-		[global::HashAttribute(179324361)]
-		[global::FieldIndexAttribute(5)]
-		[global::EbxFieldMetaAttribute(49, 72U, typeof(Sdk.Ebx.AntAsset), false, 0)]
-		public Sdk.PointerRef AnimatabldaldaTix
+		protected PointerRef _AnimatabldaldaTix;
+		[HashAttribute(179324361)]
+		[FieldIndexAttribute(5)]
+		[EbxFieldMetaAttribute(49, 72U, typeof(Sdk.Ebx.AntAsset), false, 0)]
+		public PointerRef AnimatabldaldaTix
 		{
 			get
 			{
@@ -98,11 +98,11 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected Sdk.PointerRef _LocoAssets;
-		[global::HashAttribute(-1088887568)]
-		[global::FieldIndexAttribute(6)]
-		[global::EbxFieldMetaAttribute(49, 80U, typeof(Sdk.Ebx.AntAsset), false, 0)]
-		public Sdk.PointerRef LocoAssets
+		protected PointerRef _LocoAssets;
+		[HashAttribute(-1088887568)]
+		[FieldIndexAttribute(6)]
+		[EbxFieldMetaAttribute(49, 80U, typeof(Sdk.Ebx.AntAsset), false, 0)]
+		public PointerRef LocoAssets
 		{
 			get
 			{
@@ -114,11 +114,11 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected Sdk.PointerRef _LocoPerGenAssets;
-		[global::HashAttribute(1896919855)]
-		[global::FieldIndexAttribute(7)]
-		[global::EbxFieldMetaAttribute(49, 88U, typeof(Sdk.Ebx.AntAsset), false, 0)]
-		public Sdk.PointerRef LocoPerGenAssets
+		protected PointerRef _LocoPerGenAssets;
+		[HashAttribute(1896919855)]
+		[FieldIndexAttribute(7)]
+		[EbxFieldMetaAttribute(49, 88U, typeof(Sdk.Ebx.AntAsset), false, 0)]
+		public PointerRef LocoPerGenAssets
 		{
 			get
 			{
@@ -134,11 +134,11 @@ namespace Sdk.Ebx
 		/// Kept at index 8 and offset 96 like its neighbours; removing it would shift every later
 		/// link's position.
 		/// </summary>
-		protected Sdk.PointerRef _BogusLocoAssets;
-		[global::HashAttribute(1760733888)]
-		[global::FieldIndexAttribute(8)]
-		[global::EbxFieldMetaAttribute(49, 96U, typeof(Sdk.Ebx.AntAsset), false, 0)]
-		public Sdk.PointerRef BogusLocoAssets
+		protected PointerRef _BogusLocoAssets;
+		[HashAttribute(1760733888)]
+		[FieldIndexAttribute(8)]
+		[EbxFieldMetaAttribute(49, 96U, typeof(Sdk.Ebx.AntAsset), false, 0)]
+		public PointerRef BogusLocoAssets
 		{
 			get
 			{
@@ -150,11 +150,11 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected Sdk.PointerRef _PTMAssets;
-		[global::HashAttribute(6007877)]
-		[global::FieldIndexAttribute(9)]
-		[global::EbxFieldMetaAttribute(49, 104U, typeof(Sdk.Ebx.AntAsset), false, 0)]
-		public Sdk.PointerRef PTMAssets
+		protected PointerRef _PTMAssets;
+		[HashAttribute(6007877)]
+		[FieldIndexAttribute(9)]
+		[EbxFieldMetaAttribute(49, 104U, typeof(Sdk.Ebx.AntAsset), false, 0)]
+		public PointerRef PTMAssets
 		{
 			get
 			{
@@ -166,11 +166,11 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected Sdk.PointerRef _BMAssets;
-		[global::HashAttribute(657281118)]
-		[global::FieldIndexAttribute(10)]
-		[global::EbxFieldMetaAttribute(49, 112U, typeof(Sdk.Ebx.AntAsset), false, 0)]
-		public Sdk.PointerRef BMAssets
+		protected PointerRef _BMAssets;
+		[HashAttribute(657281118)]
+		[FieldIndexAttribute(10)]
+		[EbxFieldMetaAttribute(49, 112U, typeof(Sdk.Ebx.AntAsset), false, 0)]
+		public PointerRef BMAssets
 		{
 			get
 			{
@@ -185,11 +185,11 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Final reference at 120; its eight bytes reach 128.
 		/// </summary>
-		protected Sdk.PointerRef _CurvdaldaTix;
-		[global::HashAttribute(631374595)]
-		[global::FieldIndexAttribute(11)]
-		[global::EbxFieldMetaAttribute(49, 120U, typeof(Sdk.Ebx.AntAsset), false, 0)]
-		public Sdk.PointerRef CurvdaldaTix
+		protected PointerRef _CurvdaldaTix;
+		[HashAttribute(631374595)]
+		[FieldIndexAttribute(11)]
+		[EbxFieldMetaAttribute(49, 120U, typeof(Sdk.Ebx.AntAsset), false, 0)]
+		public PointerRef CurvdaldaTix
 		{
 			get
 			{

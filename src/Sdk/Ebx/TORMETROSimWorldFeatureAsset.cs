@@ -4,10 +4,10 @@ namespace Sdk.Ebx
 	/// Links one animatable actor to its physics simulation feature and to its controller and
 	/// trajectory sources.
 	/// </summary>
-	[global::EbxClassMetaAttribute(48u, 8, 64, "AnimationTORMETROPhysicsBase")]
-	[global::GuidAttribute("2ba36362-fd1f-4343-6ab3-f144986db76f")]
-	[global::TypeInfoGuidAttribute("4343fd1f-b36a-44f1-986d-b76f0f67c4f8")]
-	[global::HashAttribute(479523917)]
+	[EbxClassMetaAttribute(48u, 8, 64, "AnimationTORMETROPhysicsBase")]
+	[GuidAttribute("2ba36362-fd1f-4343-6ab3-f144986db76f")]
+	[TypeInfoGuidAttribute("4343fd1f-b36a-44f1-986d-b76f0f67c4f8")]
+	[HashAttribute(479523917)]
 	public class TORMETROSimWorldFeatureAsset : AnimatableFeatureAsset
 	{
 		public TORMETROSimWorldFeatureAsset()
@@ -18,11 +18,11 @@ namespace Sdk.Ebx
 		/// Targets a PointerAsset, unlike the later links, which name their own controller or
 		/// AntAsset types.
 		/// </summary>
-		protected Sdk.PointerRef _SimWorldFeaturePtr;
-		[global::HashAttribute(1229945339)]
-		[global::FieldIndexAttribute(1)]
-		[global::EbxFieldMetaAttribute(49, 40U, typeof(Sdk.Ebx.PointerAsset), false, 0)]
-		public Sdk.PointerRef SimWorldFeaturePtr
+		protected PointerRef _SimWorldFeaturePtr;
+		[HashAttribute(1229945339)]
+		[FieldIndexAttribute(1)]
+		[EbxFieldMetaAttribute(49, 40U, typeof(Sdk.Ebx.PointerAsset), false, 0)]
+		public PointerRef SimWorldFeaturePtr
 		{
 			get
 			{
@@ -37,11 +37,11 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// No target type is declared here, so any record may be linked at offset 48.
 		/// </summary>
-		protected Sdk.PointerRef _ActorAttributes;
-		[global::HashAttribute(767502164)]
-		[global::FieldIndexAttribute(2)]
-		[global::EbxFieldMetaAttribute(49, 48U, null, false, 0)]
-		public Sdk.PointerRef ActorAttributes
+		protected PointerRef _ActorAttributes;
+		[HashAttribute(767502164)]
+		[FieldIndexAttribute(2)]
+		[EbxFieldMetaAttribute(49, 48U, null, false, 0)]
+		public PointerRef ActorAttributes
 		{
 			get
 			{
@@ -57,11 +57,11 @@ namespace Sdk.Ebx
 		/// The two state links name their exact controller asset types; a reference of another type
 		/// does not match this declaration.
 		/// </summary>
-		protected Sdk.PointerRef _MuscleState;
-		[global::HashAttribute(-1793961594)]
-		[global::FieldIndexAttribute(3)]
-		[global::EbxFieldMetaAttribute(49, 56U, typeof(Sdk.Ebx.MuscleStateControllerAsset), false, 0)]
-		public Sdk.PointerRef MuscleState
+		protected PointerRef _MuscleState;
+		[HashAttribute(-1793961594)]
+		[FieldIndexAttribute(3)]
+		[EbxFieldMetaAttribute(49, 56U, typeof(Sdk.Ebx.MuscleStateControllerAsset), false, 0)]
+		public PointerRef MuscleState
 		{
 			get
 			{
@@ -73,11 +73,11 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected Sdk.PointerRef _RootDriveState;
-		[global::HashAttribute(-1196275520)]
-		[global::FieldIndexAttribute(4)]
-		[global::EbxFieldMetaAttribute(49, 64U, typeof(Sdk.Ebx.RootDriveStateControllerAsset), false, 0)]
-		public Sdk.PointerRef RootDriveState
+		protected PointerRef _RootDriveState;
+		[HashAttribute(-1196275520)]
+		[FieldIndexAttribute(4)]
+		[EbxFieldMetaAttribute(49, 64U, typeof(Sdk.Ebx.RootDriveStateControllerAsset), false, 0)]
+		public PointerRef RootDriveState
 		{
 			get
 			{
@@ -92,11 +92,11 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Trajectory and foot-contact links follow in eight-byte steps from 72 to 112.
 		/// </summary>
-		protected Sdk.PointerRef _TrajSpaceCOM;
-		[global::HashAttribute(688597030)]
-		[global::FieldIndexAttribute(5)]
-		[global::EbxFieldMetaAttribute(49, 72U, typeof(Sdk.Ebx.AntAsset), false, 0)]
-		public Sdk.PointerRef TrajSpaceCOM
+		protected PointerRef _TrajSpaceCOM;
+		[HashAttribute(688597030)]
+		[FieldIndexAttribute(5)]
+		[EbxFieldMetaAttribute(49, 72U, typeof(Sdk.Ebx.AntAsset), false, 0)]
+		public PointerRef TrajSpaceCOM
 		{
 			get
 			{
@@ -108,11 +108,11 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected Sdk.PointerRef _TrajSpaceCOMLinearVel;
-		[global::HashAttribute(1667956598)]
-		[global::FieldIndexAttribute(6)]
-		[global::EbxFieldMetaAttribute(49, 80U, typeof(Sdk.Ebx.AntAsset), false, 0)]
-		public Sdk.PointerRef TrajSpaceCOMLinearVel
+		protected PointerRef _TrajSpaceCOMLinearVel;
+		[HashAttribute(1667956598)]
+		[FieldIndexAttribute(6)]
+		[EbxFieldMetaAttribute(49, 80U, typeof(Sdk.Ebx.AntAsset), false, 0)]
+		public PointerRef TrajSpaceCOMLinearVel
 		{
 			get
 			{
@@ -124,11 +124,11 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected Sdk.PointerRef _TrajSpaceCOMAngularVel;
-		[global::HashAttribute(-420851963)]
-		[global::FieldIndexAttribute(7)]
-		[global::EbxFieldMetaAttribute(49, 88U, typeof(Sdk.Ebx.AntAsset), false, 0)]
-		public Sdk.PointerRef TrajSpaceCOMAngularVel
+		protected PointerRef _TrajSpaceCOMAngularVel;
+		[HashAttribute(-420851963)]
+		[FieldIndexAttribute(7)]
+		[EbxFieldMetaAttribute(49, 88U, typeof(Sdk.Ebx.AntAsset), false, 0)]
+		public PointerRef TrajSpaceCOMAngularVel
 		{
 			get
 			{
@@ -140,11 +140,11 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected Sdk.PointerRef _TrajSpaceMajorAxis;
-		[global::HashAttribute(152080150)]
-		[global::FieldIndexAttribute(8)]
-		[global::EbxFieldMetaAttribute(49, 96U, typeof(Sdk.Ebx.AntAsset), false, 0)]
-		public Sdk.PointerRef TrajSpaceMajorAxis
+		protected PointerRef _TrajSpaceMajorAxis;
+		[HashAttribute(152080150)]
+		[FieldIndexAttribute(8)]
+		[EbxFieldMetaAttribute(49, 96U, typeof(Sdk.Ebx.AntAsset), false, 0)]
+		public PointerRef TrajSpaceMajorAxis
 		{
 			get
 			{
@@ -156,11 +156,11 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected Sdk.PointerRef _LFootGroundContact;
-		[global::HashAttribute(417135432)]
-		[global::FieldIndexAttribute(9)]
-		[global::EbxFieldMetaAttribute(49, 104U, typeof(Sdk.Ebx.AntAsset), false, 0)]
-		public Sdk.PointerRef LFootGroundContact
+		protected PointerRef _LFootGroundContact;
+		[HashAttribute(417135432)]
+		[FieldIndexAttribute(9)]
+		[EbxFieldMetaAttribute(49, 104U, typeof(Sdk.Ebx.AntAsset), false, 0)]
+		public PointerRef LFootGroundContact
 		{
 			get
 			{
@@ -172,11 +172,11 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected Sdk.PointerRef _RFootGroundContact;
-		[global::HashAttribute(-1147891016)]
-		[global::FieldIndexAttribute(10)]
-		[global::EbxFieldMetaAttribute(49, 112U, typeof(Sdk.Ebx.AntAsset), false, 0)]
-		public Sdk.PointerRef RFootGroundContact
+		protected PointerRef _RFootGroundContact;
+		[HashAttribute(-1147891016)]
+		[FieldIndexAttribute(10)]
+		[EbxFieldMetaAttribute(49, 112U, typeof(Sdk.Ebx.AntAsset), false, 0)]
+		public PointerRef RFootGroundContact
 		{
 			get
 			{
@@ -193,9 +193,9 @@ namespace Sdk.Ebx
 		/// reference.
 		/// </summary>
 		protected bool _EnableBalancer;
-		[global::HashAttribute(-1438450865)]
-		[global::FieldIndexAttribute(11)]
-		[global::EbxFieldMetaAttribute(16547, 120u, null, false, 0)]
+		[HashAttribute(-1438450865)]
+		[FieldIndexAttribute(11)]
+		[EbxFieldMetaAttribute(16547, 120u, null, false, 0)]
 		public bool EnableBalancer
 		{
 			get
@@ -209,9 +209,9 @@ namespace Sdk.Ebx
 		}
 
 		protected bool _DisableSim;
-		[global::HashAttribute(-1762591854)]
-		[global::FieldIndexAttribute(12)]
-		[global::EbxFieldMetaAttribute(16547, 121u, null, false, 0)]
+		[HashAttribute(-1762591854)]
+		[FieldIndexAttribute(12)]
+		[EbxFieldMetaAttribute(16547, 121u, null, false, 0)]
 		public bool DisableSim
 		{
 			get

@@ -181,14 +181,14 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// These backing fields follow FieldIndex order, which matches the offsets running upward.
 		/// </summary>
-		protected Sdk.PointerRef _PipelineConfiguration;
-		protected Sdk.PointerRef _CallbacksAsset;
-		protected Sdk.PointerRef _SimWorldPtr;
-		protected Sdk.PointerRef _TORMETROSimWorldPointer;
-		protected Sdk.PointerRef _WorldPredictorPtr;
-		protected Sdk.PointerRef _SharedDataPtr;
-		protected Sdk.PointerRef _SimWorldConfig;
-		protected Sdk.PointerRef _SimWorldFeaturePtr;
+		protected PointerRef _PipelineConfiguration;
+		protected PointerRef _CallbacksAsset;
+		protected PointerRef _SimWorldPtr;
+		protected PointerRef _TORMETROSimWorldPointer;
+		protected PointerRef _WorldPredictorPtr;
+		protected PointerRef _SharedDataPtr;
+		protected PointerRef _SimWorldConfig;
+		protected PointerRef _SimWorldFeaturePtr;
 		protected bool _Active;
 		protected bool _CreateBall;
 		protected bool _CreateGoalNet;

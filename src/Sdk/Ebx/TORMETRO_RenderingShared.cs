@@ -4,19 +4,19 @@ namespace Sdk.Ebx
 	/// The declared size of 128 equals the first field's offset, so the fields here start right
 	/// after the inherited component data.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)128, "TormetroRenderingShared")]
-	[global::GuidAttribute("88c2ce9c-f9d5-4e8d-5caa-8bfd853e9b46")]
-	[global::TypeInfoGuidAttribute("4e8df9d5-aa5c-fd8b-853e-9b4632026786")]
-	[global::HashAttribute(-1201745731)]
+	[EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)128, "TormetroRenderingShared")]
+	[GuidAttribute("88c2ce9c-f9d5-4e8d-5caa-8bfd853e9b46")]
+	[TypeInfoGuidAttribute("4e8df9d5-aa5c-fd8b-853e-9b4632026786")]
+	[HashAttribute(-1201745731)]
 	public class TormetroRenderingVEComponentData : VisualEnvironmentComponentData
 	{
 		/// <summary>
 		/// This byte at offset 128 comes before the two bool flags at 129 and 130, packing three
 		/// single-byte fields together.
 		/// </summary>
-		[global::HashAttribute(-479240043)]
-		[global::EbxFieldMetaAttribute((ushort)16579, 128u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-479240043)]
+		[EbxFieldMetaAttribute((ushort)16579, 128u, null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public byte FieldFlagOverride0
 		{
 			get
@@ -29,9 +29,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1803684035)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 129u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(1803684035)]
+		[EbxFieldMetaAttribute((ushort)16547, 129u, null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public bool StrandHairEnable
 		{
 			get
@@ -44,9 +44,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1426929417)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 130u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(-1426929417)]
+		[EbxFieldMetaAttribute((ushort)16547, 130u, null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public bool IBLNormalizationEnable
 		{
 			get
@@ -69,10 +69,10 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// No fields of its own; exists so the asset type can be resolved by its hash and guid.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "TormetroRenderingShared")]
-	[global::GuidAttribute("96a0279c-1e27-8a0b-7785-97b06d27446d")]
-	[global::TypeInfoGuidAttribute("8a0b1e27-8577-b097-6d27-446dbe0bcfd8")]
-	[global::HashAttribute(747023965)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "TormetroRenderingShared")]
+	[GuidAttribute("96a0279c-1e27-8a0b-7785-97b06d27446d")]
+	[TypeInfoGuidAttribute("8a0b1e27-8577-b097-6d27-446dbe0bcfd8")]
+	[HashAttribute(747023965)]
 	public class TormetroRenderQualityEntityData : EntityData
 	{
 	}

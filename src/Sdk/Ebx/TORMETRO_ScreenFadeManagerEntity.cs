@@ -1,18 +1,18 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TormetroFadeManagerShared")]
-	[global::GuidAttribute("b261467a-6925-46a9-6f2f-acc59fe89641")]
-	[global::TypeInfoGuidAttribute("46a96925-2f6f-c5ac-9fe8-9641ef520223")]
-	[global::HashAttribute(-1295082425)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TormetroFadeManagerShared")]
+	[GuidAttribute("b261467a-6925-46a9-6f2f-acc59fe89641")]
+	[TypeInfoGuidAttribute("46a96925-2f6f-c5ac-9fe8-9641ef520223")]
+	[HashAttribute(-1295082425)]
 	public class TormetroScreenFadeManagerEntityData : EntityData
 	{
 		/// <summary>
 		/// Same hash, offset and index as InstanceFadeGroup in TormetroScreenFadeValueEntityData, so
 		/// both types share this field's identity in the asset.
 		/// </summary>
-		[global::HashAttribute(1448093551)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1448093551)]
+		[EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public ScreenFadeGroups InstanceFadeGroup
 		{
 			get
@@ -28,9 +28,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// A 4-byte float at 36 right after the 4-byte enum at 32; FadeUI then takes byte 40.
 		/// </summary>
-		[global::HashAttribute(-2137707140)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-2137707140)]
+		[EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public float FadeTime
 		{
 			get
@@ -43,9 +43,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-256369593)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 40u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-256369593)]
+		[EbxFieldMetaAttribute((ushort)16547, 40u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public bool FadeUI
 		{
 			get
@@ -65,19 +65,19 @@ namespace Sdk.Ebx
 		protected bool _FadeUI;
 	}
 
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TormetroFadeManagerShared")]
-	[global::GuidAttribute("2849a8be-1e6c-1d21-28af-11478fbbd9c8")]
-	[global::TypeInfoGuidAttribute("1d211e6c-af28-4711-8fbb-d9c8426f3fd8")]
-	[global::HashAttribute(346487389)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TormetroFadeManagerShared")]
+	[GuidAttribute("2849a8be-1e6c-1d21-28af-11478fbbd9c8")]
+	[TypeInfoGuidAttribute("1d211e6c-af28-4711-8fbb-d9c8426f3fd8")]
+	[HashAttribute(346487389)]
 	public class TormetroScreenFadeManagerInterfaceData : EntityData
 	{
 		/// <summary>
 		/// Declared first at offset 32 but carries FieldIndex 6; indices 1 to 6 are scattered
 		/// across the properties.
 		/// </summary>
-		[global::HashAttribute(-1836629710)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-1836629710)]
+		[EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public float ForceFadeGroupScreenFadeAmountOnActivate
 		{
 			get
@@ -94,9 +94,9 @@ namespace Sdk.Ebx
 		/// Lower-case member names are used as they stand; renaming them would break matching by
 		/// name, and the hash is also kept.
 		/// </summary>
-		[global::HashAttribute(-1679763552)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 36u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-1679763552)]
+		[EbxFieldMetaAttribute((ushort)16517, 36u, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public global::Sdk.Ebx.ScreenFadeGroups fadeGroup
 		{
 			get
@@ -112,9 +112,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Four bools fill bytes 40 to 43 in turn; moving one shifts the offsets of the rest.
 		/// </summary>
-		[global::HashAttribute(950453282)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 40u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(950453282)]
+		[EbxFieldMetaAttribute((ushort)16547, 40u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public bool forceDeactivate
 		{
 			get
@@ -127,9 +127,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1435633185)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 41u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1435633185)]
+		[EbxFieldMetaAttribute((ushort)16547, 41u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public bool UseCustomFadeValue
 		{
 			get
@@ -142,9 +142,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1699336562)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 42u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1699336562)]
+		[EbxFieldMetaAttribute((ushort)16547, 42u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public bool AutoStart
 		{
 			get
@@ -157,9 +157,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1551586007)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 43u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1551586007)]
+		[EbxFieldMetaAttribute((ushort)16547, 43u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public bool OnStreamOutDeactivate
 		{
 			get
@@ -185,15 +185,15 @@ namespace Sdk.Ebx
 		protected bool _OnStreamOutDeactivate;
 	}
 
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TormetroFadeManagerShared")]
-	[global::GuidAttribute("76078c05-0442-5963-3e30-4bb51818515d")]
-	[global::TypeInfoGuidAttribute("59630442-303e-b54b-1818-515d4e9d8ca7")]
-	[global::HashAttribute(107496202)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TormetroFadeManagerShared")]
+	[GuidAttribute("76078c05-0442-5963-3e30-4bb51818515d")]
+	[TypeInfoGuidAttribute("59630442-303e-b54b-1818-515d4e9d8ca7")]
+	[HashAttribute(107496202)]
 	public class TormetroScreenFadeValueEntityData : EntityData
 	{
-		[global::HashAttribute(1448093551)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1448093551)]
+		[EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public ScreenFadeGroups InstanceFadeGroup
 		{
 			get
@@ -210,9 +210,9 @@ namespace Sdk.Ebx
 		/// A 4-byte int at 36 after the enum at 32, unlike the float fade values in the other fade
 		/// types.
 		/// </summary>
-		[global::HashAttribute(1864071460)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1864071460)]
+		[EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public int ScreenFadeAmount
 		{
 			get

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Stored values are matched by number, so reordering or renumbering members changes the
     /// meaning of every asset that already holds one. Zero marks a scenario left unset.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x4085, 0x04, 0x04, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("ec7b5abe-0063-4574-9385-fdf619c5b55e")]
-    [global::HashAttribute(-2141764712)]
+    [EbxClassMetaAttribute(0x4085, 0x04, 0x04, "TormetroBroadcastingShared")]
+    [GuidAttribute("ec7b5abe-0063-4574-9385-fdf619c5b55e")]
+    [HashAttribute(-2141764712)]
     public enum TableAnalysisStoryScenario
     {
         TableAnalysisStoryScenario_Scenario_NOT_FILLED = 0,

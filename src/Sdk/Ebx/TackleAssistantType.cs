@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// FullyManual through FullyAssisted run 0 to 2, and Num_TackleAssistantTypes is their count
     /// rather than a selectable mode.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x4085, 0x04, 0x04, "TormetroGPBaseShared")]
-    [global::GuidAttribute("75226420-ef52-e318-eff9-40c3d79bb29c")]
-    [global::HashAttribute(1356535358)]
+    [EbxClassMetaAttribute(0x4085, 0x04, 0x04, "TormetroGPBaseShared")]
+    [GuidAttribute("75226420-ef52-e318-eff9-40c3d79bb29c")]
+    [HashAttribute(1356535358)]
     public enum TackleAssistantType
     {
         TackleAssistantType_FullyManual = 0,

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute(0x4085, 0x04, 0x04, "TormetroGPAttribulatorShared")]
-    [global::GuidAttribute("69d8ce9b-3366-cb18-eb50-c47090a52e13")]
-    [global::HashAttribute(-65200306)]
+    [EbxClassMetaAttribute(0x4085, 0x04, 0x04, "TormetroGPAttribulatorShared")]
+    [GuidAttribute("69d8ce9b-3366-cb18-eb50-c47090a52e13")]
+    [HashAttribute(-65200306)]
     public enum TackleClippingType
     {
         /// <summary>

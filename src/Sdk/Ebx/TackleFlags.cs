@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Despite the name, these are sequential ordinals from 1 to 31, not single-bit masks, so
     /// combining them with bitwise OR gives another member's value.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x4085, 0x04, 0x04, "TormetroGameplayToolsShared")]
-    [global::GuidAttribute("8912723e-52a7-4a98-6c8f-77de10f8a108")]
-    [global::HashAttribute(-2133120572)]
+    [EbxClassMetaAttribute(0x4085, 0x04, 0x04, "TormetroGameplayToolsShared")]
+    [GuidAttribute("8912723e-52a7-4a98-6c8f-77de10f8a108")]
+    [HashAttribute(-2133120572)]
     public enum TackleFlags
     {
         /// <summary>

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// These continue the tackle flags with ordinals 1 to 8 rather than bit values, so OR-ing them
     /// does not form a set.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x4085, 0x04, 0x04, "TormetroGameplayToolsShared")]
-    [global::GuidAttribute("c666d62a-6c78-d7c5-0acd-70fa33f71a31")]
-    [global::HashAttribute(-1048532959)]
+    [EbxClassMetaAttribute(0x4085, 0x04, 0x04, "TormetroGameplayToolsShared")]
+    [GuidAttribute("c666d62a-6c78-d7c5-0acd-70fa33f71a31")]
+    [HashAttribute(-1048532959)]
     public enum TackleFlagsTwo
     {
         TackleFlagsTwo_OnTarget = 1,

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Numbering starts at 1 with Unknown, so zero is not a named tackle type.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x4085, 0x04, 0x04, "TormetroGameplayToolsShared")]
-    [global::GuidAttribute("f8dd4780-b975-0584-f2f2-898ef14b91c4")]
-    [global::HashAttribute(-1198890440)]
+    [EbxClassMetaAttribute(0x4085, 0x04, 0x04, "TormetroGameplayToolsShared")]
+    [GuidAttribute("f8dd4780-b975-0584-f2f2-898ef14b91c4")]
+    [HashAttribute(-1198890440)]
     public enum TackleType
     {
         TackleType_Unknown = 1,

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Num_TacticalMastery counts None through Master; Invalid at -1 sits outside that range.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x4085, 0x04, 0x04, "TormetroSystemIdsShared")]
-    [global::GuidAttribute("f103c245-5678-32ca-7355-f08e57a82b6f")]
-    [global::HashAttribute(-2040489041)]
+    [EbxClassMetaAttribute(0x4085, 0x04, 0x04, "TormetroSystemIdsShared")]
+    [GuidAttribute("f103c245-5678-32ca-7355-f08e57a82b6f")]
+    [HashAttribute(-2040489041)]
     public enum TacticalMastery
     {
         TacticalMastery_None = 0,

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute(0x4085, 0x04, 0x04, "TormetroGPAttribulatorShared")]
-    [global::GuidAttribute("05037ad5-5924-2c05-7cac-84d0cd0cc519")]
-    [global::HashAttribute(-1517609293)]
+    [EbxClassMetaAttribute(0x4085, 0x04, 0x04, "TormetroGPAttribulatorShared")]
+    [GuidAttribute("05037ad5-5924-2c05-7cac-84d0cd0cc519")]
+    [HashAttribute(-1517609293)]
     public enum TacticalRoleGlobals
     {
         /// <summary>

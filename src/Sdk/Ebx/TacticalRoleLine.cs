@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// The lines run from the goalkeeper forward to the forwards, and TRL_Num gives their count of
     /// six.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x6080, 0x08, 0x04, "TormetroGPAttribulatorShared")]
-    [global::GuidAttribute("d3376d84-649f-6efe-d156-2234805d2839")]
-    [global::TypeInfoGuidAttribute("6efe649f-56d1-3422-805d-28391213b29d")]
-    [global::HashAttribute(798664043)]
+    [EbxClassMetaAttribute(0x6080, 0x08, 0x04, "TormetroGPAttribulatorShared")]
+    [GuidAttribute("d3376d84-649f-6efe-d156-2234805d2839")]
+    [TypeInfoGuidAttribute("6efe649f-56d1-3422-805d-28391213b29d")]
+    [HashAttribute(798664043)]
     public enum TacticalRoleLine
     {
         TRL_GK = 0,

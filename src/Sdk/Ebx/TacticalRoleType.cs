@@ -4,10 +4,10 @@ namespace Sdk.Ebx {
     /// contiguous block. Inside a block the numbers follow declaration order and not the role name,
     /// so new styles appear after older ones.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x6080, 0x08, 0x04, "TormetroGPAttribulatorShared")]
-    [global::GuidAttribute("a745a176-ae8d-8872-cd82-83da18cdcafc")]
-    [global::TypeInfoGuidAttribute("8872ae8d-82cd-da83-18cd-cafce5a92545")]
-    [global::HashAttribute(-1496673380)]
+    [EbxClassMetaAttribute(0x6080, 0x08, 0x04, "TormetroGPAttribulatorShared")]
+    [GuidAttribute("a745a176-ae8d-8872-cd82-83da18cdcafc")]
+    [TypeInfoGuidAttribute("8872ae8d-82cd-da83-18cd-cafce5a92545")]
+    [HashAttribute(-1496673380)]
     public enum TacticalRoleType
     {
         /// <summary>

@@ -4,10 +4,10 @@ namespace Sdk.Ebx {
     /// and attacker at 13 to 16. Code that relies on these ranges breaks if a member is inserted in
     /// the middle.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x6080, 0x08, 0x04, "TormetroGPAttribulatorShared")]
-    [global::GuidAttribute("b9180af0-97b9-6ef0-07df-c781cf07a2f8")]
-    [global::TypeInfoGuidAttribute("6ef097b9-df07-81c7-cf07-a2f8b5cf0fd7")]
-    [global::HashAttribute(1235986347)]
+    [EbxClassMetaAttribute(0x6080, 0x08, 0x04, "TormetroGPAttribulatorShared")]
+    [GuidAttribute("b9180af0-97b9-6ef0-07df-c781cf07a2f8")]
+    [TypeInfoGuidAttribute("6ef097b9-df07-81c7-cf07-a2f8b5cf0fd7")]
+    [HashAttribute(1235986347)]
     public enum TacticalRoleWeightPreset
     {
         RoleWeightPreset_GK_Defensive_And_Rush = 0,

@@ -1,7 +1,7 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute(0x4085, 0x04, 0x04, "TormetroDatabaseShared")]
-    [global::GuidAttribute("d85f3045-f641-d92c-b26e-0c8fb0cac9fe")]
-    [global::HashAttribute(1976693882)]
+    [EbxClassMetaAttribute(0x4085, 0x04, 0x04, "TormetroDatabaseShared")]
+    [GuidAttribute("d85f3045-f641-d92c-b26e-0c8fb0cac9fe")]
+    [HashAttribute(1976693882)]
     public enum TacticsMentalityType
     {
         /// <summary>

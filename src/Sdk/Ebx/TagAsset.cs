@@ -9,12 +9,12 @@ namespace Sdk.Ebx
         /// The parent pointer may refer only to another TagAsset, so tags can form a chain through
         /// this field.
         /// </summary>
-        protected Sdk.PointerRef _Parent;
+        protected PointerRef _Parent;
 
         [FieldIndex(2)]
         [HashAttribute(765291087)]
         [EbxFieldMeta(0x31, 40u, typeof(Sdk.Ebx.TagAsset), false, 0)]
-        public Sdk.PointerRef Parent
+        public PointerRef Parent
         {
             get
             {

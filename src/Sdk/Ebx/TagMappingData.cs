@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Value type compared by content: Equals and GetHashCode both use all three fields.
     /// </summary>
-    [global::EbxClassMetaAttribute(((ushort)(16418)), ((byte)(4)), ((ushort)(12)), "TimelineCustomTracksShared")]
-    [global::GuidAttribute("4f8c5a20-b142-9f57-7594-8e7f61e679ca")]
-    [global::HashAttribute(1990129400)]
+    [EbxClassMetaAttribute(((ushort)(16418)), ((byte)(4)), ((ushort)(12)), "TimelineCustomTracksShared")]
+    [GuidAttribute("4f8c5a20-b142-9f57-7594-8e7f61e679ca")]
+    [HashAttribute(1990129400)]
     public class TagMappingData {
         
         protected int _PlayerIndex;
@@ -17,9 +17,9 @@ namespace Sdk.Ebx {
         /// The field index orders fields as tag, Team, PlayerIndex, while the offsets are
         /// PlayerIndex 0, tag 4, Team 8.
         /// </summary>
-        [global::HashAttribute(1918550357)]
-        [global::EbxFieldMetaAttribute(((ushort)(24819)), ((uint)(0)), null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1918550357)]
+        [EbxFieldMetaAttribute(((ushort)(24819)), ((uint)(0)), null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(2)]
         public int PlayerIndex {
             get {
                 return this._PlayerIndex;
@@ -29,9 +29,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1209532319)]
-        [global::EbxFieldMetaAttribute(((ushort)(24709)), ((uint)(4)), null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1209532319)]
+        [EbxFieldMetaAttribute(((ushort)(24709)), ((uint)(4)), null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.CharacterTag tag {
             get {
                 return this._tag;
@@ -41,9 +41,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(101071765)]
-        [global::EbxFieldMetaAttribute(((ushort)(24819)), ((uint)(8)), null, false, ((ushort)(0)))]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(101071765)]
+        [EbxFieldMetaAttribute(((ushort)(24819)), ((uint)(8)), null, false, ((ushort)(0)))]
+        [FieldIndexAttribute(1)]
         public int Team {
             get {
                 return this._Team;

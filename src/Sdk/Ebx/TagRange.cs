@@ -15,8 +15,8 @@ namespace Sdk.Ebx
 	{
 		protected CString __id;
 		protected CString _ItemTag;
-		protected Sdk.PointerRef _ItemAgreement;
-		protected Sdk.PointerRef _ItemDisagreement;
+		protected PointerRef _ItemAgreement;
+		protected PointerRef _ItemDisagreement;
 		protected LoadoutSlot_DBE _LoadoutSlot;
 
 		/// <summary>
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
 		[Hash(0x5AD98970)]
 		[EbxFieldMeta(0x31, 32, typeof(ItemReference), false, 0)]
 		[FieldIndex(1)]
-		public Sdk.PointerRef ItemAgreement
+		public PointerRef ItemAgreement
 		{
 			get
 			{
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
 		[Hash(0x17F99821)]
 		[EbxFieldMeta(0x31, 40, typeof(ItemReference), false, 0)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef ItemDisagreement
+		public PointerRef ItemDisagreement
 		{
 			get
 			{

@@ -13,8 +13,8 @@ namespace Sdk.Ebx
 	public class TagRule : DataContainer
 	{
 		protected CString __id;
-		protected Sdk.PointerRef _RightRange;
-		protected Sdk.PointerRef _LeftRange;
+		protected PointerRef _RightRange;
+		protected PointerRef _LeftRange;
 		protected ItemRelation _ItemRelation;
 
 		/// <summary>
@@ -38,7 +38,7 @@ namespace Sdk.Ebx
 		[Hash(0x099263D5)]
 		[EbxFieldMeta(0x31, 24, typeof(TagRange), false, 0)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef RightRange
+		public PointerRef RightRange
 		{
 			get
 			{
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
 		[Hash(0x6C279AF4)]
 		[EbxFieldMeta(0x31, 32, typeof(TagRange), false, 0)]
 		[FieldIndex(0)]
-		public Sdk.PointerRef LeftRange
+		public PointerRef LeftRange
 		{
 			get
 			{

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Default is 0 and the other members give an explicit encoding. The numbers do not match those
     /// in TangentSpaceFormat, so the two cannot be cast between each other.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x4085, 0x04, 0x04, "Render")]
-    [global::GuidAttribute("7eb55808-9ac7-8ebc-c1fa-eff3a9b3a76d")]
-    [global::HashAttribute(-1174398813)]
+    [EbxClassMetaAttribute(0x4085, 0x04, 0x04, "Render")]
+    [GuidAttribute("7eb55808-9ac7-8ebc-c1fa-eff3a9b3a76d")]
+    [HashAttribute(-1174398813)]
     public enum TangentSpaceCompression
     {
         TangentSpaceCompression_Default = 0,

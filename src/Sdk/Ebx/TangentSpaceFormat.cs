@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Disabled takes 0 here, which puts every shared format one lower than in
     /// TangentSpaceCompression; for example, Matrix is 1 here but 2 there.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x4085, 0x04, 0x04, "Render")]
-    [global::GuidAttribute("cb4d30d9-444c-b88a-fa94-904ce8c41982")]
-    [global::HashAttribute(-1682129596)]
+    [EbxClassMetaAttribute(0x4085, 0x04, 0x04, "Render")]
+    [GuidAttribute("cb4d30d9-444c-b88a-fa94-904ce8c41982")]
+    [HashAttribute(-1682129596)]
     public enum TangentSpaceFormat
     {
         TangentSpaceFormat_Disabled = 0,

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     [Hash(-187844138)]
     public class TargetCameraCallback
     {
-        protected Sdk.Ebx.AssetClassGuid __Guid;
+        protected AssetClassGuid __Guid;
 
         /// <summary>
         /// Transient and read-only in the editor; it changes only through SetInstanceGuid.
@@ -20,13 +20,13 @@ namespace Sdk.Ebx
         [Category("Annotations")]
         [EbxFieldMeta((ushort)0x6156, 1u, null, false, 0)]
         [Editor("Struct")]
-        public Sdk.Ebx.AssetClassGuid __InstanceGuid => this.__Guid;
-        public Sdk.Ebx.AssetClassGuid GetInstanceGuid()
+        public AssetClassGuid __InstanceGuid => this.__Guid;
+        public AssetClassGuid GetInstanceGuid()
         {
             return __Guid;
         }
 
-        public void SetInstanceGuid(Sdk.Ebx.AssetClassGuid newGuid)
+        public void SetInstanceGuid(AssetClassGuid newGuid)
         {
             __Guid = newGuid;
         }

@@ -2,10 +2,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Target_Count counts the six kinds of target and is not a target itself.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x6080, 0x08, 0x04, "TORMETROGameplayShared")]
-    [global::GuidAttribute("57eeb129-a0b3-74d1-e550-d4e1126a6113")]
-    [global::TypeInfoGuidAttribute("74d1a0b3-50e5-e1d4-126a-611300f12bb7")]
-    [global::HashAttribute(1235160064)]
+    [EbxClassMetaAttribute(0x6080, 0x08, 0x04, "TORMETROGameplayShared")]
+    [GuidAttribute("57eeb129-a0b3-74d1-e550-d4e1126a6113")]
+    [TypeInfoGuidAttribute("74d1a0b3-50e5-e1d4-126a-611300f12bb7")]
+    [HashAttribute(1235160064)]
     public enum TargetId
     {
         Target_Player = 0,

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// NoTeam is -1 so that home and away start at zero. MemberCounter at 3 counts the non-negative
     /// members.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x6080, 0x08, 0x04, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("cd48d7b4-a22e-f53a-eaa7-0361914d34be")]
-    [global::TypeInfoGuidAttribute("f53aa22e-a7ea-6103-914d-34be5c35582c")]
-    [global::HashAttribute(2147047803)]
+    [EbxClassMetaAttribute(0x6080, 0x08, 0x04, "TormetroBroadcastingShared")]
+    [GuidAttribute("cd48d7b4-a22e-f53a-eaa7-0361914d34be")]
+    [TypeInfoGuidAttribute("f53aa22e-a7ea-6103-914d-34be5c35582c")]
+    [HashAttribute(2147047803)]
     public enum TeamHomeAway
     {
         TeamHomeAway_NoTeam = -1,

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// TeamNeutral is 0 and the numbered teams 1 to 128 match their own values, so TeamN always
     /// equals N.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x6080, 0x08, 0x04, "GameplaySim")]
-    [global::GuidAttribute("19954449-27ff-c237-ef99-966faf250074")]
-    [global::TypeInfoGuidAttribute("c23727ff-99ef-6f96-af25-007405e7bef9")]
-    [global::HashAttribute(1009982918)]
+    [EbxClassMetaAttribute(0x6080, 0x08, 0x04, "GameplaySim")]
+    [GuidAttribute("19954449-27ff-c237-ef99-966faf250074")]
+    [TypeInfoGuidAttribute("c23727ff-99ef-6f96-af25-007405e7bef9")]
+    [HashAttribute(1009982918)]
     public enum TeamId
     {
         TeamNeutral = 0,

@@ -4,19 +4,19 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// One string followed by two 4-byte ints at offsets 8 and 0x0C.
 	/// </summary>
-	[global::EbxClassMetaAttribute(0x0022, 0x08, 0x0010, "FootballShared")]
-	[global::GuidAttribute("10169465-d863-249b-d477-a66fbb26a7d3")]
-	[global::HashAttribute(-2081520691)]
+	[EbxClassMetaAttribute(0x0022, 0x08, 0x0010, "FootballShared")]
+	[GuidAttribute("10169465-d863-249b-d477-a66fbb26a7d3")]
+	[HashAttribute(-2081520691)]
 	public class TeamInfoData
 	{
-		protected global::CString _Location;
+		protected CString _Location;
 		protected int _LogoLibraryId;
 		protected int _LogoImageId;
 
-		[global::HashAttribute(-707109620)]
-		[global::EbxFieldMetaAttribute(0x2073, 0x00000000, null, false)]
-		[global::FieldIndexAttribute(0)]
-		public global::CString Location
+		[HashAttribute(-707109620)]
+		[EbxFieldMetaAttribute(0x2073, 0x00000000, null, false)]
+		[FieldIndexAttribute(0)]
+		public CString Location
 		{
 			get
 			{
@@ -28,9 +28,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-992678884)]
-		[global::EbxFieldMetaAttribute(0x60F3, 0x00000008, null, false)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-992678884)]
+		[EbxFieldMetaAttribute(0x60F3, 0x00000008, null, false)]
+		[FieldIndexAttribute(2)]
 		public int LogoLibraryId
 		{
 			get
@@ -43,9 +43,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(477575261)]
-		[global::EbxFieldMetaAttribute(0x60F3, 0x0000000C, null, false)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(477575261)]
+		[EbxFieldMetaAttribute(0x60F3, 0x0000000C, null, false)]
+		[FieldIndexAttribute(1)]
 		public int LogoImageId
 		{
 			get

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Members are sequential from 0, which suits bit positions or list entries, not masks; OR-ing
     /// them yields another member's value.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x4085, 0x04, 0x04, "TormetroGPBaseShared")]
-    [global::GuidAttribute("5e2676cd-a685-2671-bae6-373f827b4d7b")]
-    [global::HashAttribute(-2055653042)]
+    [EbxClassMetaAttribute(0x4085, 0x04, 0x04, "TormetroGPBaseShared")]
+    [GuidAttribute("5e2676cd-a685-2671-bae6-373f827b4d7b")]
+    [HashAttribute(-2055653042)]
     public enum TeamSetupFlag
     {
         TeamSetupFlag_EnableMentality = 0,

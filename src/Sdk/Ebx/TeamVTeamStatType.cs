@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// None at -1 lies outside the indexable range, and NumberStats counts the five stats from 0 to
     /// 4.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x4085, 0x04, 0x04, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("28affb1d-ffdd-58c1-678b-8ff5ef691a84")]
-    [global::HashAttribute(1580826956)]
+    [EbxClassMetaAttribute(0x4085, 0x04, 0x04, "TormetroBroadcastingShared")]
+    [GuidAttribute("28affb1d-ffdd-58c1-678b-8ff5ef691a84")]
+    [HashAttribute(1580826956)]
     public enum TeamVTeamStatType
     {
         TVTStat_None = -1,

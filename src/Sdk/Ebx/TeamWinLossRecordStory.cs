@@ -6,9 +6,9 @@ namespace Sdk.Ebx {
     /// teams. Each field's offset in its meta attribute must match the binary layout, so fields
     /// cannot be reordered by offset.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 224, "TormetroBroadcastingShared")]
-    [global::Guid("41f1abe3-8d85-34cc-fe6d-a77e78f97f68")]
-    [global::Hash(1943806194)]
+    [EbxClassMetaAttribute(49, 8, 224, "TormetroBroadcastingShared")]
+    [Guid("41f1abe3-8d85-34cc-fe6d-a77e78f97f68")]
+    [Hash(1943806194)]
     public class TeamWinLossRecordStory : DataContainer {
         /// <summary>
         /// Backing store for the displayed id. An empty value makes GetId fall back to a name built
@@ -20,11 +20,11 @@ namespace Sdk.Ebx {
         /// This is a transient annotation with field index -2. It sits outside the numbered data
         /// fields and only labels the instance.
         /// </summary>
-        [global::IsTransientAttribute()]
-        [global::DisplayName("Id")]
-        [global::Category("Annotations")]
-        [global::EbxFieldMetaAttribute(8310, 8, null, false, 0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute()]
+        [DisplayName("Id")]
+        [Category("Annotations")]
+        [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id {
             // The getter goes through GetId, so it may return a derived name rather than the
             // stored value.
@@ -48,9 +48,9 @@ namespace Sdk.Ebx {
         /// Offset 24 with 4-byte ints. Each following field steps by 4, ending at 236, which fits
         /// the class size of 224 plus header space declared above.
         /// </summary>
-        [global::Hash(-1011743983)]
-        [global::EbxFieldMetaAttribute(16627, 24, null, false, 0)]
-        [global::FieldIndexAttribute(36)]
+        [Hash(-1011743983)]
+        [EbxFieldMetaAttribute(16627, 24, null, false, 0)]
+        [FieldIndexAttribute(36)]
         public int TeamFourDBID {
             get {
                 return _TeamFourDBID;
@@ -62,9 +62,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamFourLosses;
 
-        [global::Hash(-165933550)]
-        [global::EbxFieldMetaAttribute(16627, 28, null, false, 0)]
-        [global::FieldIndexAttribute(40)]
+        [Hash(-165933550)]
+        [EbxFieldMetaAttribute(16627, 28, null, false, 0)]
+        [FieldIndexAttribute(40)]
         public int TeamFourLosses {
             get {
                 return _TeamFourLosses;
@@ -76,9 +76,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamTwoDBID;
 
-        [global::Hash(-1483608301)]
-        [global::EbxFieldMetaAttribute(16627, 32, null, false, 0)]
-        [global::FieldIndexAttribute(18)]
+        [Hash(-1483608301)]
+        [EbxFieldMetaAttribute(16627, 32, null, false, 0)]
+        [FieldIndexAttribute(18)]
         public int TeamTwoDBID {
             get {
                 return _TeamTwoDBID;
@@ -90,9 +90,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamFourGF;
 
-        [global::Hash(-89057197)]
-        [global::EbxFieldMetaAttribute(16627, 36, null, false, 0)]
-        [global::FieldIndexAttribute(42)]
+        [Hash(-89057197)]
+        [EbxFieldMetaAttribute(16627, 36, null, false, 0)]
+        [FieldIndexAttribute(42)]
         public int TeamFourGF {
             get {
                 return _TeamFourGF;
@@ -108,9 +108,9 @@ namespace Sdk.Ebx {
         /// </summary>
         protected int _TeamSide;
 
-        [global::Hash(892484179)]
-        [global::EbxFieldMetaAttribute(16627, 40, null, false, 0)]
-        [global::FieldIndexAttribute(0)]
+        [Hash(892484179)]
+        [EbxFieldMetaAttribute(16627, 40, null, false, 0)]
+        [FieldIndexAttribute(0)]
         public int TeamSide {
             get {
                 return _TeamSide;
@@ -122,9 +122,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamThreeLosses;
 
-        [global::Hash(-191000396)]
-        [global::EbxFieldMetaAttribute(16627, 44, null, false, 0)]
-        [global::FieldIndexAttribute(31)]
+        [Hash(-191000396)]
+        [EbxFieldMetaAttribute(16627, 44, null, false, 0)]
+        [FieldIndexAttribute(31)]
         public int TeamThreeLosses {
             get {
                 return _TeamThreeLosses;
@@ -136,9 +136,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamOnePoints;
 
-        [global::Hash(1345860347)]
-        [global::EbxFieldMetaAttribute(16627, 48, null, false, 0)]
-        [global::FieldIndexAttribute(14)]
+        [Hash(1345860347)]
+        [EbxFieldMetaAttribute(16627, 48, null, false, 0)]
+        [FieldIndexAttribute(14)]
         public int TeamOnePoints {
             get {
                 return _TeamOnePoints;
@@ -150,9 +150,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamThreeWins;
 
-        [global::Hash(-1043028492)]
-        [global::EbxFieldMetaAttribute(16627, 52, null, false, 0)]
-        [global::FieldIndexAttribute(29)]
+        [Hash(-1043028492)]
+        [EbxFieldMetaAttribute(16627, 52, null, false, 0)]
+        [FieldIndexAttribute(29)]
         public int TeamThreeWins {
             get {
                 return _TeamThreeWins;
@@ -164,9 +164,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamOneWins;
 
-        [global::Hash(906971949)]
-        [global::EbxFieldMetaAttribute(16627, 56, null, false, 0)]
-        [global::FieldIndexAttribute(11)]
+        [Hash(906971949)]
+        [EbxFieldMetaAttribute(16627, 56, null, false, 0)]
+        [FieldIndexAttribute(11)]
         public int TeamOneWins {
             get {
                 return _TeamOneWins;
@@ -178,9 +178,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamFiveWins;
 
-        [global::Hash(1409223968)]
-        [global::EbxFieldMetaAttribute(16627, 60, null, false, 0)]
-        [global::FieldIndexAttribute(47)]
+        [Hash(1409223968)]
+        [EbxFieldMetaAttribute(16627, 60, null, false, 0)]
+        [FieldIndexAttribute(47)]
         public int TeamFiveWins {
             get {
                 return _TeamFiveWins;
@@ -192,9 +192,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamFiveGoalDiff;
 
-        [global::Hash(-817992267)]
-        [global::EbxFieldMetaAttribute(16627, 64, null, false, 0)]
-        [global::FieldIndexAttribute(53)]
+        [Hash(-817992267)]
+        [EbxFieldMetaAttribute(16627, 64, null, false, 0)]
+        [FieldIndexAttribute(53)]
         public int TeamFiveGoalDiff {
             get {
                 return _TeamFiveGoalDiff;
@@ -206,9 +206,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamOneGF;
 
-        [global::Hash(-249779515)]
-        [global::EbxFieldMetaAttribute(16627, 68, null, false, 0)]
-        [global::FieldIndexAttribute(15)]
+        [Hash(-249779515)]
+        [EbxFieldMetaAttribute(16627, 68, null, false, 0)]
+        [FieldIndexAttribute(15)]
         public int TeamOneGF {
             get {
                 return _TeamOneGF;
@@ -220,9 +220,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamTwoLosses;
 
-        [global::Hash(-1443247584)]
-        [global::EbxFieldMetaAttribute(16627, 72, null, false, 0)]
-        [global::FieldIndexAttribute(22)]
+        [Hash(-1443247584)]
+        [EbxFieldMetaAttribute(16627, 72, null, false, 0)]
+        [FieldIndexAttribute(22)]
         public int TeamTwoLosses {
             get {
                 return _TeamTwoLosses;
@@ -234,9 +234,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamFivePoints;
 
-        [global::Hash(-537843470)]
-        [global::EbxFieldMetaAttribute(16627, 76, null, false, 0)]
-        [global::FieldIndexAttribute(50)]
+        [Hash(-537843470)]
+        [EbxFieldMetaAttribute(16627, 76, null, false, 0)]
+        [FieldIndexAttribute(50)]
         public int TeamFivePoints {
             get {
                 return _TeamFivePoints;
@@ -248,9 +248,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamOneDBID;
 
-        [global::Hash(759976250)]
-        [global::EbxFieldMetaAttribute(16627, 80, null, false, 0)]
-        [global::FieldIndexAttribute(9)]
+        [Hash(759976250)]
+        [EbxFieldMetaAttribute(16627, 80, null, false, 0)]
+        [FieldIndexAttribute(9)]
         public int TeamOneDBID {
             get {
                 return _TeamOneDBID;
@@ -262,9 +262,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamFiveDraws;
 
-        [global::Hash(1148633588)]
-        [global::EbxFieldMetaAttribute(16627, 84, null, false, 0)]
-        [global::FieldIndexAttribute(48)]
+        [Hash(1148633588)]
+        [EbxFieldMetaAttribute(16627, 84, null, false, 0)]
+        [FieldIndexAttribute(48)]
         public int TeamFiveDraws {
             get {
                 return _TeamFiveDraws;
@@ -276,9 +276,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamFourWins;
 
-        [global::Hash(-484047713)]
-        [global::EbxFieldMetaAttribute(16627, 88, null, false, 0)]
-        [global::FieldIndexAttribute(38)]
+        [Hash(-484047713)]
+        [EbxFieldMetaAttribute(16627, 88, null, false, 0)]
+        [FieldIndexAttribute(38)]
         public int TeamFourWins {
             get {
                 return _TeamFourWins;
@@ -293,9 +293,9 @@ namespace Sdk.Ebx {
         /// </summary>
         protected int _WinLossRecordType;
 
-        [global::Hash(1329474090)]
-        [global::EbxFieldMetaAttribute(16627, 92, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [Hash(1329474090)]
+        [EbxFieldMetaAttribute(16627, 92, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public int WinLossRecordType {
             get {
                 return _WinLossRecordType;
@@ -307,9 +307,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamThreeGoalDiff;
 
-        [global::Hash(334160555)]
-        [global::EbxFieldMetaAttribute(16627, 96, null, false, 0)]
-        [global::FieldIndexAttribute(35)]
+        [Hash(334160555)]
+        [EbxFieldMetaAttribute(16627, 96, null, false, 0)]
+        [FieldIndexAttribute(35)]
         public int TeamThreeGoalDiff {
             get {
                 return _TeamThreeGoalDiff;
@@ -325,9 +325,9 @@ namespace Sdk.Ebx {
         /// </summary>
         protected int _Draws;
 
-        [global::Hash(-1933287783)]
-        [global::EbxFieldMetaAttribute(16627, 100, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [Hash(-1933287783)]
+        [EbxFieldMetaAttribute(16627, 100, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public int Draws {
             get {
                 return _Draws;
@@ -339,9 +339,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamThreeGF;
 
-        [global::Hash(-172540323)]
-        [global::EbxFieldMetaAttribute(16627, 104, null, false, 0)]
-        [global::FieldIndexAttribute(33)]
+        [Hash(-172540323)]
+        [EbxFieldMetaAttribute(16627, 104, null, false, 0)]
+        [FieldIndexAttribute(33)]
         public int TeamThreeGF {
             get {
                 return _TeamThreeGF;
@@ -353,9 +353,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamOneGA;
 
-        [global::Hash(-1541614231)]
-        [global::EbxFieldMetaAttribute(16627, 108, null, false, 0)]
-        [global::FieldIndexAttribute(16)]
+        [Hash(-1541614231)]
+        [EbxFieldMetaAttribute(16627, 108, null, false, 0)]
+        [FieldIndexAttribute(16)]
         public int TeamOneGA {
             get {
                 return _TeamOneGA;
@@ -371,9 +371,9 @@ namespace Sdk.Ebx {
         /// </summary>
         protected int _NumTeams;
 
-        [global::Hash(936576444)]
-        [global::EbxFieldMetaAttribute(16627, 112, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [Hash(936576444)]
+        [EbxFieldMetaAttribute(16627, 112, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public int NumTeams {
             get {
                 return _NumTeams;
@@ -385,9 +385,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamOneGamesPlayed;
 
-        [global::Hash(138132911)]
-        [global::EbxFieldMetaAttribute(16627, 116, null, false, 0)]
-        [global::FieldIndexAttribute(10)]
+        [Hash(138132911)]
+        [EbxFieldMetaAttribute(16627, 116, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public int TeamOneGamesPlayed {
             get {
                 return _TeamOneGamesPlayed;
@@ -399,9 +399,9 @@ namespace Sdk.Ebx {
 
         protected int _GamesPlayed;
 
-        [global::Hash(1932743254)]
-        [global::EbxFieldMetaAttribute(16627, 120, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [Hash(1932743254)]
+        [EbxFieldMetaAttribute(16627, 120, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public int GamesPlayed {
             get {
                 return _GamesPlayed;
@@ -413,9 +413,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamThreeGA;
 
-        [global::Hash(614258114)]
-        [global::EbxFieldMetaAttribute(16627, 124, null, false, 0)]
-        [global::FieldIndexAttribute(34)]
+        [Hash(614258114)]
+        [EbxFieldMetaAttribute(16627, 124, null, false, 0)]
+        [FieldIndexAttribute(34)]
         public int TeamThreeGA {
             get {
                 return _TeamThreeGA;
@@ -427,9 +427,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamFourPoints;
 
-        [global::Hash(1210927371)]
-        [global::EbxFieldMetaAttribute(16627, 128, null, false, 0)]
-        [global::FieldIndexAttribute(41)]
+        [Hash(1210927371)]
+        [EbxFieldMetaAttribute(16627, 128, null, false, 0)]
+        [FieldIndexAttribute(41)]
         public int TeamFourPoints {
             get {
                 return _TeamFourPoints;
@@ -441,9 +441,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamThreeDBID;
 
-        [global::Hash(-1040981969)]
-        [global::EbxFieldMetaAttribute(16627, 132, null, false, 0)]
-        [global::FieldIndexAttribute(27)]
+        [Hash(-1040981969)]
+        [EbxFieldMetaAttribute(16627, 132, null, false, 0)]
+        [FieldIndexAttribute(27)]
         public int TeamThreeDBID {
             get {
                 return _TeamThreeDBID;
@@ -455,9 +455,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamTwoGF;
 
-        [global::Hash(1713638319)]
-        [global::EbxFieldMetaAttribute(16627, 136, null, false, 0)]
-        [global::FieldIndexAttribute(24)]
+        [Hash(1713638319)]
+        [EbxFieldMetaAttribute(16627, 136, null, false, 0)]
+        [FieldIndexAttribute(24)]
         public int TeamTwoGF {
             get {
                 return _TeamTwoGF;
@@ -469,9 +469,9 @@ namespace Sdk.Ebx {
 
         protected int _Losses;
 
-        [global::Hash(-1140761026)]
-        [global::EbxFieldMetaAttribute(16627, 140, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [Hash(-1140761026)]
+        [EbxFieldMetaAttribute(16627, 140, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public int Losses {
             get {
                 return _Losses;
@@ -483,9 +483,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamFourDraws;
 
-        [global::Hash(-3666403)]
-        [global::EbxFieldMetaAttribute(16627, 144, null, false, 0)]
-        [global::FieldIndexAttribute(39)]
+        [Hash(-3666403)]
+        [EbxFieldMetaAttribute(16627, 144, null, false, 0)]
+        [FieldIndexAttribute(39)]
         public int TeamFourDraws {
             get {
                 return _TeamFourDraws;
@@ -497,9 +497,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamFiveGA;
 
-        [global::Hash(-116420956)]
-        [global::EbxFieldMetaAttribute(16627, 148, null, false, 0)]
-        [global::FieldIndexAttribute(52)]
+        [Hash(-116420956)]
+        [EbxFieldMetaAttribute(16627, 148, null, false, 0)]
+        [FieldIndexAttribute(52)]
         public int TeamFiveGA {
             get {
                 return _TeamFiveGA;
@@ -511,9 +511,9 @@ namespace Sdk.Ebx {
 
         protected int _Points;
 
-        [global::Hash(419652755)]
-        [global::EbxFieldMetaAttribute(16627, 152, null, false, 0)]
-        [global::FieldIndexAttribute(8)]
+        [Hash(419652755)]
+        [EbxFieldMetaAttribute(16627, 152, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public int Points {
             get {
                 return _Points;
@@ -525,9 +525,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamThreeGamesPlayed;
 
-        [global::Hash(160742431)]
-        [global::EbxFieldMetaAttribute(16627, 156, null, false, 0)]
-        [global::FieldIndexAttribute(28)]
+        [Hash(160742431)]
+        [EbxFieldMetaAttribute(16627, 156, null, false, 0)]
+        [FieldIndexAttribute(28)]
         public int TeamThreeGamesPlayed {
             get {
                 return _TeamThreeGamesPlayed;
@@ -539,9 +539,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamFiveGamesPlayed;
 
-        [global::Hash(-1797063897)]
-        [global::EbxFieldMetaAttribute(16627, 160, null, false, 0)]
-        [global::FieldIndexAttribute(46)]
+        [Hash(-1797063897)]
+        [EbxFieldMetaAttribute(16627, 160, null, false, 0)]
+        [FieldIndexAttribute(46)]
         public int TeamFiveGamesPlayed {
             get {
                 return _TeamFiveGamesPlayed;
@@ -553,9 +553,9 @@ namespace Sdk.Ebx {
 
         protected int _Wins;
 
-        [global::Hash(269193176)]
-        [global::EbxFieldMetaAttribute(16627, 164, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [Hash(269193176)]
+        [EbxFieldMetaAttribute(16627, 164, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public int Wins {
             get {
                 return _Wins;
@@ -567,9 +567,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamOneLosses;
 
-        [global::Hash(254248790)]
-        [global::EbxFieldMetaAttribute(16627, 168, null, false, 0)]
-        [global::FieldIndexAttribute(13)]
+        [Hash(254248790)]
+        [EbxFieldMetaAttribute(16627, 168, null, false, 0)]
+        [FieldIndexAttribute(13)]
         public int TeamOneLosses {
             get {
                 return _TeamOneLosses;
@@ -581,9 +581,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamTwoGA;
 
-        [global::Hash(-1506924912)]
-        [global::EbxFieldMetaAttribute(16627, 172, null, false, 0)]
-        [global::FieldIndexAttribute(25)]
+        [Hash(-1506924912)]
+        [EbxFieldMetaAttribute(16627, 172, null, false, 0)]
+        [FieldIndexAttribute(25)]
         public int TeamTwoGA {
             get {
                 return _TeamTwoGA;
@@ -595,9 +595,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamFiveDBID;
 
-        [global::Hash(1156362760)]
-        [global::EbxFieldMetaAttribute(16627, 176, null, false, 0)]
-        [global::FieldIndexAttribute(45)]
+        [Hash(1156362760)]
+        [EbxFieldMetaAttribute(16627, 176, null, false, 0)]
+        [FieldIndexAttribute(45)]
         public int TeamFiveDBID {
             get {
                 return _TeamFiveDBID;
@@ -609,9 +609,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamTwoPoints;
 
-        [global::Hash(1248406076)]
-        [global::EbxFieldMetaAttribute(16627, 180, null, false, 0)]
-        [global::FieldIndexAttribute(23)]
+        [Hash(1248406076)]
+        [EbxFieldMetaAttribute(16627, 180, null, false, 0)]
+        [FieldIndexAttribute(23)]
         public int TeamTwoPoints {
             get {
                 return _TeamTwoPoints;
@@ -623,9 +623,9 @@ namespace Sdk.Ebx {
 
         protected int _Ranking;
 
-        [global::Hash(-705591822)]
-        [global::EbxFieldMetaAttribute(16627, 184, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [Hash(-705591822)]
+        [EbxFieldMetaAttribute(16627, 184, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public int Ranking {
             get {
                 return _Ranking;
@@ -637,9 +637,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamFourGA;
 
-        [global::Hash(112448423)]
-        [global::EbxFieldMetaAttribute(16627, 188, null, false, 0)]
-        [global::FieldIndexAttribute(43)]
+        [Hash(112448423)]
+        [EbxFieldMetaAttribute(16627, 188, null, false, 0)]
+        [FieldIndexAttribute(43)]
         public int TeamFourGA {
             get {
                 return _TeamFourGA;
@@ -655,9 +655,9 @@ namespace Sdk.Ebx {
         /// </summary>
         protected int _TeamOneGoalDiff;
 
-        [global::Hash(1741406569)]
-        [global::EbxFieldMetaAttribute(16627, 192, null, false, 0)]
-        [global::FieldIndexAttribute(17)]
+        [Hash(1741406569)]
+        [EbxFieldMetaAttribute(16627, 192, null, false, 0)]
+        [FieldIndexAttribute(17)]
         public int TeamOneGoalDiff {
             get {
                 return _TeamOneGoalDiff;
@@ -669,9 +669,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamTwoGoalDiff;
 
-        [global::Hash(-253640087)]
-        [global::EbxFieldMetaAttribute(16627, 196, null, false, 0)]
-        [global::FieldIndexAttribute(26)]
+        [Hash(-253640087)]
+        [EbxFieldMetaAttribute(16627, 196, null, false, 0)]
+        [FieldIndexAttribute(26)]
         public int TeamTwoGoalDiff {
             get {
                 return _TeamTwoGoalDiff;
@@ -683,9 +683,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamTwoDraws;
 
-        [global::Hash(-2130402678)]
-        [global::EbxFieldMetaAttribute(16627, 200, null, false, 0)]
-        [global::FieldIndexAttribute(21)]
+        [Hash(-2130402678)]
+        [EbxFieldMetaAttribute(16627, 200, null, false, 0)]
+        [FieldIndexAttribute(21)]
         public int TeamTwoDraws {
             get {
                 return _TeamTwoDraws;
@@ -697,9 +697,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamFourGamesPlayed;
 
-        [global::Hash(1579009752)]
-        [global::EbxFieldMetaAttribute(16627, 204, null, false, 0)]
-        [global::FieldIndexAttribute(37)]
+        [Hash(1579009752)]
+        [EbxFieldMetaAttribute(16627, 204, null, false, 0)]
+        [FieldIndexAttribute(37)]
         public int TeamFourGamesPlayed {
             get {
                 return _TeamFourGamesPlayed;
@@ -711,9 +711,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamThreeDraws;
 
-        [global::Hash(1291946000)]
-        [global::EbxFieldMetaAttribute(16627, 208, null, false, 0)]
-        [global::FieldIndexAttribute(30)]
+        [Hash(1291946000)]
+        [EbxFieldMetaAttribute(16627, 208, null, false, 0)]
+        [FieldIndexAttribute(30)]
         public int TeamThreeDraws {
             get {
                 return _TeamThreeDraws;
@@ -725,9 +725,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamFiveGF;
 
-        [global::Hash(-1385268474)]
-        [global::EbxFieldMetaAttribute(16627, 212, null, false, 0)]
-        [global::FieldIndexAttribute(51)]
+        [Hash(-1385268474)]
+        [EbxFieldMetaAttribute(16627, 212, null, false, 0)]
+        [FieldIndexAttribute(51)]
         public int TeamFiveGF {
             get {
                 return _TeamFiveGF;
@@ -739,9 +739,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamTwoWins;
 
-        [global::Hash(1455596525)]
-        [global::EbxFieldMetaAttribute(16627, 216, null, false, 0)]
-        [global::FieldIndexAttribute(20)]
+        [Hash(1455596525)]
+        [EbxFieldMetaAttribute(16627, 216, null, false, 0)]
+        [FieldIndexAttribute(20)]
         public int TeamTwoWins {
             get {
                 return _TeamTwoWins;
@@ -753,9 +753,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamFiveLosses;
 
-        [global::Hash(1124248180)]
-        [global::EbxFieldMetaAttribute(16627, 220, null, false, 0)]
-        [global::FieldIndexAttribute(49)]
+        [Hash(1124248180)]
+        [EbxFieldMetaAttribute(16627, 220, null, false, 0)]
+        [FieldIndexAttribute(49)]
         public int TeamFiveLosses {
             get {
                 return _TeamFiveLosses;
@@ -767,9 +767,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamFourGoalDiff;
 
-        [global::Hash(1220362938)]
-        [global::EbxFieldMetaAttribute(16627, 224, null, false, 0)]
-        [global::FieldIndexAttribute(44)]
+        [Hash(1220362938)]
+        [EbxFieldMetaAttribute(16627, 224, null, false, 0)]
+        [FieldIndexAttribute(44)]
         public int TeamFourGoalDiff {
             get {
                 return _TeamFourGoalDiff;
@@ -781,9 +781,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamOneDraws;
 
-        [global::Hash(-1513680052)]
-        [global::EbxFieldMetaAttribute(16627, 228, null, false, 0)]
-        [global::FieldIndexAttribute(12)]
+        [Hash(-1513680052)]
+        [EbxFieldMetaAttribute(16627, 228, null, false, 0)]
+        [FieldIndexAttribute(12)]
         public int TeamOneDraws {
             get {
                 return _TeamOneDraws;
@@ -795,9 +795,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamTwoGamesPlayed;
 
-        [global::Hash(-1642071157)]
-        [global::EbxFieldMetaAttribute(16627, 232, null, false, 0)]
-        [global::FieldIndexAttribute(19)]
+        [Hash(-1642071157)]
+        [EbxFieldMetaAttribute(16627, 232, null, false, 0)]
+        [FieldIndexAttribute(19)]
         public int TeamTwoGamesPlayed {
             get {
                 return _TeamTwoGamesPlayed;
@@ -809,9 +809,9 @@ namespace Sdk.Ebx {
 
         protected int _TeamThreePoints;
 
-        [global::Hash(1690663291)]
-        [global::EbxFieldMetaAttribute(16627, 236, null, false, 0)]
-        [global::FieldIndexAttribute(32)]
+        [Hash(1690663291)]
+        [EbxFieldMetaAttribute(16627, 236, null, false, 0)]
+        [FieldIndexAttribute(32)]
         public int TeamThreePoints {
             get {
                 return _TeamThreePoints;
@@ -832,7 +832,7 @@ namespace Sdk.Ebx {
                 if (GlobalAttributes.DisplayModuleInClassId) {
                     // Reads the attribute from the runtime type, so a subclass uses its own meta
                     // and name rather than this class's.
-                    var classMeta = this.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                    var classMeta = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // A missing attribute or an empty namespace drops through to the bare type
                     // name instead of producing a leading dot.
                     if (classMeta != null && classMeta.Namespace != "") {

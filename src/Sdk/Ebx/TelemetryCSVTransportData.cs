@@ -3,18 +3,18 @@ namespace Sdk.Ebx {
     /// This is a telemetry transport that writes to a CSV file. Its fields start at offset 40,
     /// after the base transport data.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 40, "TelemetryShared")]
-    [global::Guid("ef677ac6-8889-b485-aa5e-ec4127521d66")]
-    [global::Hash(-641285612)]
+    [EbxClassMetaAttribute(49, 8, 40, "TelemetryShared")]
+    [Guid("ef677ac6-8889-b485-aa5e-ec4127521d66")]
+    [Hash(-641285612)]
     public class TelemetryCSVTransportData : TelemetryTransportData {
         /// <summary>
         /// Target file name. No path or extension handling is done here.
         /// </summary>
         protected CString _FileName;
 
-        [global::Hash(-565239792)]
-        [global::EbxFieldMetaAttribute(115, 40, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [Hash(-565239792)]
+        [EbxFieldMetaAttribute(115, 40, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public CString FileName {
             get {
                 return _FileName;
@@ -30,9 +30,9 @@ namespace Sdk.Ebx {
         /// </summary>
         protected uint _WritesPerFlush;
 
-        [global::Hash(-748885368)]
-        [global::EbxFieldMetaAttribute(16643, 48, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [Hash(-748885368)]
+        [EbxFieldMetaAttribute(16643, 48, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public uint WritesPerFlush {
             get {
                 return _WritesPerFlush;
@@ -48,9 +48,9 @@ namespace Sdk.Ebx {
         /// </summary>
         protected bool _OverwriteFile;
 
-        [global::Hash(2098234817)]
-        [global::EbxFieldMetaAttribute(16547, 52, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [Hash(2098234817)]
+        [EbxFieldMetaAttribute(16547, 52, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public bool OverwriteFile {
             get {
                 return _OverwriteFile;
@@ -62,9 +62,9 @@ namespace Sdk.Ebx {
 
         protected bool _TimeStamped;
 
-        [global::Hash(1861618407)]
-        [global::EbxFieldMetaAttribute(16547, 53, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [Hash(1861618407)]
+        [EbxFieldMetaAttribute(16547, 53, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public bool TimeStamped {
             get {
                 return _TimeStamped;

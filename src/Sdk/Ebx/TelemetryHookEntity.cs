@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Runtime entity type carrying no fields of its own. It is paired with
     /// TelemetryHookEntityData.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 4, 0, "Telemetry")]
-    [global::Guid("7b24916e-91f9-550f-e3ea-1b3231ea70be")]
-    [global::Hash(-1332114410)]
+    [EbxClassMetaAttribute(49, 4, 0, "Telemetry")]
+    [Guid("7b24916e-91f9-550f-e3ea-1b3231ea70be")]
+    [Hash(-1332114410)]
     public class TelemetryHookEntity : Entity {
     }
 }

@@ -4,24 +4,24 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Hook data that routes parameters, tagged by mod, grp and subgrp, to one or more transports.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 40, "TelemetryShared")]
-    [global::Guid("c0c7fada-c95d-4d1c-e0e8-ca18d891a68a")]
-    [global::Hash(1645267566)]
+    [EbxClassMetaAttribute(49, 8, 40, "TelemetryShared")]
+    [Guid("c0c7fada-c95d-4d1c-e0e8-ca18d891a68a")]
+    [Hash(1645267566)]
     public class TelemetryHookEntityData : EntityData {
         /// <summary>
         /// The list is initialised to empty rather than null so callers can add to it directly.
         /// Assigning through the setter can still store null.
         /// </summary>
-        protected List<Sdk.PointerRef> _Transports = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _Transports = new List<PointerRef>();
 
         /// <summary>
         /// This is an array field of pointer references to TelemetryTransportData subtypes, such as
         /// the CSV transport.
         /// </summary>
-        [global::Hash(1456983350)]
-        [global::EbxFieldMetaAttribute(68, 32, typeof(global::Sdk.Ebx.TelemetryTransportData), true, 48)]
-        [global::FieldIndexAttribute(6)]
-        public List<Sdk.PointerRef> Transports {
+        [Hash(1456983350)]
+        [EbxFieldMetaAttribute(68, 32, typeof(global::Sdk.Ebx.TelemetryTransportData), true, 48)]
+        [FieldIndexAttribute(6)]
+        public List<PointerRef> Transports {
             get {
                 return _Transports;
             }
@@ -35,9 +35,9 @@ namespace Sdk.Ebx {
         /// </summary>
         protected List<TelemetryParameterDataProperty> _Params = new List<TelemetryParameterDataProperty>();
 
-        [global::Hash(1213808624)]
-        [global::EbxFieldMetaAttribute(68, 40, typeof(global::Sdk.Ebx.TelemetryParameterDataProperty), true, 34)]
-        [global::FieldIndexAttribute(5)]
+        [Hash(1213808624)]
+        [EbxFieldMetaAttribute(68, 40, typeof(global::Sdk.Ebx.TelemetryParameterDataProperty), true, 34)]
+        [FieldIndexAttribute(5)]
         public List<global::Sdk.Ebx.TelemetryParameterDataProperty> Params {
             get {
                 return _Params;
@@ -53,9 +53,9 @@ namespace Sdk.Ebx {
         /// </summary>
         protected CString _grp;
 
-        [global::Hash(-500480728)]
-        [global::EbxFieldMetaAttribute(115, 48, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [Hash(-500480728)]
+        [EbxFieldMetaAttribute(115, 48, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public CString grp {
             get {
                 return _grp;
@@ -67,9 +67,9 @@ namespace Sdk.Ebx {
 
         protected CString _mod;
 
-        [global::Hash(-977599886)]
-        [global::EbxFieldMetaAttribute(115, 56, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [Hash(-977599886)]
+        [EbxFieldMetaAttribute(115, 56, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public CString mod {
             get {
                 return _mod;
@@ -81,9 +81,9 @@ namespace Sdk.Ebx {
 
         protected CString _subgrp;
 
-        [global::Hash(-2047394061)]
-        [global::EbxFieldMetaAttribute(115, 64, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [Hash(-2047394061)]
+        [EbxFieldMetaAttribute(115, 64, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public CString subgrp {
             get {
                 return _subgrp;
@@ -98,9 +98,9 @@ namespace Sdk.Ebx {
         /// </summary>
         protected Realm _Realm;
 
-        [global::Hash(1006414986)]
-        [global::EbxFieldMetaAttribute(16517, 72, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [Hash(1006414986)]
+        [EbxFieldMetaAttribute(16517, 72, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public Realm Realm {
             get {
                 return _Realm;

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// The numbers are stored with each parameter, so a new kind must be added at the end.
     /// Inserting one shifts the meaning of later kinds in existing data.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x4085, 0x04, 0x04, "TelemetryShared")]
-    [global::GuidAttribute("90407ac8-6d9d-0cb5-f54b-5a968ec23e63")]
-    [global::HashAttribute(157204096)]
+    [EbxClassMetaAttribute(0x4085, 0x04, 0x04, "TelemetryShared")]
+    [GuidAttribute("90407ac8-6d9d-0cb5-f54b-5a968ec23e63")]
+    [HashAttribute(157204096)]
     public enum TelemetryParameterType
     {
         TelemetryParameterType_Char = 0,

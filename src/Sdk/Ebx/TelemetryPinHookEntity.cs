@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Runtime entity type for a pin hook, with no fields of its own.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 4, 0, "Telemetry")]
-    [global::Guid("53487b75-8cb5-fef5-7385-ac9834ddd848")]
-    [global::Hash(-116603978)]
+    [EbxClassMetaAttribute(49, 4, 0, "Telemetry")]
+    [Guid("53487b75-8cb5-fef5-7385-ac9834ddd848")]
+    [Hash(-116603978)]
     public class TelemetryPinHookEntity : Entity {
     }
 }

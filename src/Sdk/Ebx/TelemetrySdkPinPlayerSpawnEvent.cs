@@ -8,16 +8,16 @@ namespace Sdk.Ebx {
 	/// Metadata gives alignment 0x10 and size 0xf0; fields below begin at 0x100, so offsets are
 	/// read in the serialized layout, not as indexes into this size.
 	/// </summary>
-	[global::Sdk.EbxClassMetaAttribute(0x31, 0x10, 0xf0, "TelemetryShared")]
+	[EbxClassMetaAttribute(0x31, 0x10, 0xf0, "TelemetryShared")]
 	[global::System.Runtime.InteropServices.Guid("cd6be82c-296a-8be4-f100-79c3d1fe25a5")]
-	[global::Sdk.HashAttribute(-1706479204)]
+	[HashAttribute(-1706479204)]
 	public class TelemetrySdkPinPlayerSpawnEvent : TelemetrySDKPinEvent {
 
 		/// <summary>
 		/// Offsets ascend in declaration order while FieldIndex does not, so reordering members
 		/// changes the layout but not the field order.
 		/// </summary>
-		[global::Sdk.HashAttribute(2048544088)]
+		[HashAttribute(2048544088)]
 		[EbxFieldMeta(0x4022, 0x100, null, false, 0)]
 		[FieldIndex(6)]
 		public Vec3 p_loc
@@ -31,7 +31,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected Vec3 _p_loc = new Vec3();
 
-		[global::Sdk.HashAttribute(-1823347798)]
+		[HashAttribute(-1823347798)]
 		[EbxFieldMeta(0x4022, 0x110, null, false, 0)]
 		[FieldIndex(7)]
 		public Vec3 p_dir
@@ -44,7 +44,7 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Each CString occupies 8 bytes: 0x120, 0x128, 0x130 and on through 0x150.
 		/// </summary>
-		[global::Sdk.HashAttribute(-459530470)]
+		[HashAttribute(-459530470)]
 		[EbxFieldMeta(0x73, 0x120, null, false, 0)]
 		[FieldIndex(13)]
 		public CString cam_state
@@ -57,7 +57,7 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected CString _cam_state;
 
-		[global::Sdk.HashAttribute(889753733)]
+		[HashAttribute(889753733)]
 		[EbxFieldMeta(0x73, 0x128, null, false, 0)]
 		[FieldIndex(3)]
 		public CString type
@@ -67,7 +67,7 @@ namespace Sdk.Ebx {
 		}
 		protected CString _type;
 
-		[global::Sdk.HashAttribute(-554321748)]
+		[HashAttribute(-554321748)]
 		[EbxFieldMeta(0x73, 0x130, null, false, 0)]
 		[FieldIndex(8)]
 		public CString veh_type
@@ -77,7 +77,7 @@ namespace Sdk.Ebx {
 		}
 		protected CString _veh_type;
 
-		[global::Sdk.HashAttribute(1713562120)]
+		[HashAttribute(1713562120)]
 		[EbxFieldMeta(0x73, 0x138, null, false, 0)]
 		[FieldIndex(9)]
 		public CString team_id
@@ -87,7 +87,7 @@ namespace Sdk.Ebx {
 		}
 		protected CString _team_id;
 
-		[global::Sdk.HashAttribute(-770097226)]
+		[HashAttribute(-770097226)]
 		[EbxFieldMeta(0x73, 0x140, null, false, 0)]
 		[FieldIndex(14)]
 		public CString veh_id
@@ -97,7 +97,7 @@ namespace Sdk.Ebx {
 		}
 		protected CString _veh_id;
 
-		[global::Sdk.HashAttribute(1319066482)]
+		[HashAttribute(1319066482)]
 		[EbxFieldMeta(0x73, 0x148, null, false, 0)]
 		[FieldIndex(12)]
 		public CString spawn_region
@@ -107,7 +107,7 @@ namespace Sdk.Ebx {
 		}
 		protected CString _spawn_region;
 
-		[global::Sdk.HashAttribute(466098590)]
+		[HashAttribute(466098590)]
 		[EbxFieldMeta(0x73, 0x150, null, false, 0)]
 		[FieldIndex(11)]
 		public CString p_class
@@ -120,7 +120,7 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Type flag 0x22 marks RawJsonString, which also takes 8 bytes here, from 0x158 to 0x160.
 		/// </summary>
-		[global::Sdk.HashAttribute(1956954829)]
+		[HashAttribute(1956954829)]
 		[EbxFieldMeta(0x22, 0x158, null, false, 0)]
 		[FieldIndex(10)]
 		public RawJsonString loadout
@@ -133,7 +133,7 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// The uint fields take 4 bytes each: gdur at 0x160, rdur at 0x164.
 		/// </summary>
-		[global::Sdk.HashAttribute(1250589424)]
+		[HashAttribute(1250589424)]
 		[EbxFieldMeta(0x4103, 0x160, null, false, 0)]
 		[FieldIndex(4)]
 		public uint gdur
@@ -143,7 +143,7 @@ namespace Sdk.Ebx {
 		}
 		protected uint _gdur;
 
-		[global::Sdk.HashAttribute(340340723)]
+		[HashAttribute(340340723)]
 		[EbxFieldMeta(0x4103, 0x164, null, false, 0)]
 		[FieldIndex(5)]
 		public uint rdur
@@ -157,7 +157,7 @@ namespace Sdk.Ebx {
 		/// This flag field shares its hash, 20281195, with the FieldFlagChanged0 in every class
 		/// here; its width changes with the class.
 		/// </summary>
-		[global::Sdk.HashAttribute(20281195)]
+		[HashAttribute(20281195)]
 		[EbxFieldMeta(0x40E3, 0x168, null, false, 0)]
 		[FieldIndex(15)]
 		public ushort FieldFlagChanged0

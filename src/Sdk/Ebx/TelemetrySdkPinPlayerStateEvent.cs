@@ -7,16 +7,16 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Alignment 0x10 and size 0xe0, with the same base type as the spawn event.
 	/// </summary>
-	[global::Sdk.EbxClassMetaAttribute(0x31, 0x10, 0xe0, "TelemetryShared")]
+	[EbxClassMetaAttribute(0x31, 0x10, 0xe0, "TelemetryShared")]
 	[global::System.Runtime.InteropServices.Guid("95f4ea2c-0d46-f9b9-3b1d-9bdd8827bb70")]
-	[global::Sdk.HashAttribute(-2143550448)]
+	[HashAttribute(-2143550448)]
 	public class TelemetrySdkPinPlayerStateEvent : TelemetrySDKPinEvent {
 
 		/// <summary>
 		/// The shared field names keep the same hashes as in the spawn event, for example p_loc is
 		/// 2048544088 in both.
 		/// </summary>
-		[global::Sdk.HashAttribute(2048544088)]
+		[HashAttribute(2048544088)]
 		[EbxFieldMeta(0x4022, 0x100, null, false, 0)]
 		[FieldIndex(8)]
 		public Vec3 p_loc
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
 		}
 		protected Vec3 _p_loc = new Vec3();
 
-		[global::Sdk.HashAttribute(-1823347798)]
+		[HashAttribute(-1823347798)]
 		[EbxFieldMeta(0x4022, 0x110, null, false, 0)]
 		[FieldIndex(9)]
 		public Vec3 p_dir
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
 		}
 		protected Vec3 _p_dir = new Vec3();
 
-		[global::Sdk.HashAttribute(-770097226)]
+		[HashAttribute(-770097226)]
 		[EbxFieldMeta(0x73, 0x120, null, false, 0)]
 		[FieldIndex(12)]
 		public CString veh_id
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
 		}
 		protected CString _veh_id;
 
-		[global::Sdk.HashAttribute(776248478)]
+		[HashAttribute(776248478)]
 		[EbxFieldMeta(0x73, 0x128, null, false, 0)]
 		[FieldIndex(11)]
 		public CString p_team_id
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
 		}
 		protected CString _p_team_id;
 
-		[global::Sdk.HashAttribute(466098590)]
+		[HashAttribute(466098590)]
 		[EbxFieldMeta(0x73, 0x130, null, false, 0)]
 		[FieldIndex(10)]
 		public CString p_class
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
 		}
 		protected CString _p_class;
 
-		[global::Sdk.HashAttribute(1911905386)]
+		[HashAttribute(1911905386)]
 		[EbxFieldMeta(0x73, 0x138, null, false, 0)]
 		[FieldIndex(5)]
 		public CString p_state
@@ -76,7 +76,7 @@ namespace Sdk.Ebx {
 		}
 		protected CString _p_state;
 
-		[global::Sdk.HashAttribute(177290588)]
+		[HashAttribute(177290588)]
 		[EbxFieldMeta(0x73, 0x140, null, false, 0)]
 		[FieldIndex(6)]
 		public CString prev_state
@@ -89,7 +89,7 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// The uints are packed 4 bytes apart: prev_dur 0x148, gdur 0x14C, rdur 0x150.
 		/// </summary>
-		[global::Sdk.HashAttribute(657304218)]
+		[HashAttribute(657304218)]
 		[EbxFieldMeta(0x4103, 0x148, null, false, 0)]
 		[FieldIndex(7)]
 		public uint prev_dur
@@ -99,7 +99,7 @@ namespace Sdk.Ebx {
 		}
 		protected uint _prev_dur;
 
-		[global::Sdk.HashAttribute(1250589424)]
+		[HashAttribute(1250589424)]
 		[EbxFieldMeta(0x4103, 0x14C, null, false, 0)]
 		[FieldIndex(3)]
 		public uint gdur
@@ -109,7 +109,7 @@ namespace Sdk.Ebx {
 		}
 		protected uint _gdur;
 
-		[global::Sdk.HashAttribute(340340723)]
+		[HashAttribute(340340723)]
 		[EbxFieldMeta(0x4103, 0x150, null, false, 0)]
 		[FieldIndex(4)]
 		public uint rdur
@@ -122,7 +122,7 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// A ushort flag at 0x154 comes directly after rdur, which ends at 0x154.
 		/// </summary>
-		[global::Sdk.HashAttribute(20281195)]
+		[HashAttribute(20281195)]
 		[EbxFieldMeta(0x40E3, 0x154, null, false, 0)]
 		[FieldIndex(13)]
 		public ushort FieldFlagChanged0

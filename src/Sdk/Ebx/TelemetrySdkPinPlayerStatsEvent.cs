@@ -7,12 +7,12 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Alignment is 8 here, not 0x10, because this class holds no Vec3 field.
 	/// </summary>
-	[global::Sdk.EbxClassMetaAttribute(0x31, 8, 0x98, "TelemetryShared")]
+	[EbxClassMetaAttribute(0x31, 8, 0x98, "TelemetryShared")]
 	[global::System.Runtime.InteropServices.Guid("0daea19c-e5b6-9b1c-7385-2d9616f6a78a")]
-	[global::Sdk.HashAttribute(-702262619)]
+	[HashAttribute(-702262619)]
 	public class TelemetrySdkPinPlayerStatsEvent : TelemetrySDKPinEvent {
 
-		[global::Sdk.HashAttribute(1681736543)]
+		[HashAttribute(1681736543)]
 		[EbxFieldMeta(0x22, 0x100, null, false, 0)]
 		[FieldIndex(3)]
 		public RawJsonString player_stats
@@ -25,7 +25,7 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Flags 0x40C3 mark a single byte here, where 0x40E3 marks a ushort and 0x4103 a uint.
 		/// </summary>
-		[global::Sdk.HashAttribute(20281195)]
+		[HashAttribute(20281195)]
 		[EbxFieldMeta(0x40C3, 0x108, null, false, 0)]
 		[FieldIndex(4)]
 		public byte FieldFlagChanged0

@@ -8,12 +8,12 @@ namespace Sdk.Ebx {
 	/// The module name differs from the telemetry classes, but the base type and field layout
 	/// follow the same scheme.
 	/// </summary>
-	[global::Sdk.EbxClassMetaAttribute(0x31, 8, 0xa8, "TormetroGameplayToolsShared")]
+	[EbxClassMetaAttribute(0x31, 8, 0xa8, "TormetroGameplayToolsShared")]
 	[global::System.Runtime.InteropServices.Guid("0690f288-d3f4-711d-18d3-2c63d400f7da")]
-	[global::Sdk.HashAttribute(1290172490)]
+	[HashAttribute(1290172490)]
 	public class TelemetrySdkPinPlayerSubEvent : TelemetrySDKPinEvent {
 
-		[global::Sdk.HashAttribute(708969799)]
+		[HashAttribute(708969799)]
 		[EbxFieldMeta(0x73, 0x100, null, false, 0)]
 		[FieldIndex(3)]
 		public CString mid
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// clock_time is raw JSON rather than a number, so its content is not checked by this type.
 		/// </summary>
-		[global::Sdk.HashAttribute(-1252207037)]
+		[HashAttribute(-1252207037)]
 		[EbxFieldMeta(0x22, 0x108, null, false, 0)]
 		[FieldIndex(4)]
 		public RawJsonString clock_time
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
 		}
 		protected RawJsonString _clock_time = new RawJsonString();
 
-		[global::Sdk.HashAttribute(403646822)]
+		[HashAttribute(403646822)]
 		[EbxFieldMeta(0x22, 0x110, null, false, 0)]
 		[FieldIndex(5)]
 		public RawJsonString sub_details
@@ -49,7 +49,7 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// The one-byte flag follows the three 8-byte fields at 0x100, 0x108 and 0x110.
 		/// </summary>
-		[global::Sdk.HashAttribute(20281195)]
+		[HashAttribute(20281195)]
 		[EbxFieldMeta(0x40C3, 0x118, null, false, 0)]
 		[FieldIndex(6)]
 		public byte FieldFlagChanged0

@@ -8,12 +8,12 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Alignment 0x10 is needed for the Vec3 at 0x100.
 	/// </summary>
-	[global::Sdk.EbxClassMetaAttribute(0x31, 0x10, 0xe0, "TormetroGameplayToolsShared")]
+	[EbxClassMetaAttribute(0x31, 0x10, 0xe0, "TormetroGameplayToolsShared")]
 	[global::System.Runtime.InteropServices.Guid("e413031e-dd93-d33f-19ab-07dced704d03")]
-	[global::Sdk.HashAttribute(-1198993101)]
+	[HashAttribute(-1198993101)]
 	public class TelemetrySdkPinPlayerTacticEvent : TelemetrySDKPinEvent {
 
-		[global::Sdk.HashAttribute(-1259894458)]
+		[HashAttribute(-1259894458)]
 		[EbxFieldMeta(0x4022, 0x100, null, false, 0)]
 		[FieldIndex(10)]
 		public Vec3 ball_loc
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
 		}
 		protected Vec3 _ball_loc = new Vec3();
 
-		[global::Sdk.HashAttribute(1165417002)]
+		[HashAttribute(1165417002)]
 		[EbxFieldMeta(0x22, 0x110, null, false, 0)]
 		[FieldIndex(6)]
 		public RawJsonString teams_stats
@@ -33,7 +33,7 @@ namespace Sdk.Ebx {
 		}
 		protected RawJsonString _teams_stats = new RawJsonString();
 
-		[global::Sdk.HashAttribute(708969799)]
+		[HashAttribute(708969799)]
 		[EbxFieldMeta(0x73, 0x118, null, false, 0)]
 		[FieldIndex(3)]
 		public CString mid
@@ -43,7 +43,7 @@ namespace Sdk.Ebx {
 		}
 		protected CString _mid;
 
-		[global::Sdk.HashAttribute(1611348248)]
+		[HashAttribute(1611348248)]
 		[EbxFieldMeta(0x22, 0x120, null, false, 0)]
 		[FieldIndex(9)]
 		public RawJsonString tactic_details
@@ -53,7 +53,7 @@ namespace Sdk.Ebx {
 		}
 		protected RawJsonString _tactic_details = new RawJsonString();
 
-		[global::Sdk.HashAttribute(-501003359)]
+		[HashAttribute(-501003359)]
 		[EbxFieldMeta(0x73, 0x128, null, false, 0)]
 		[FieldIndex(7)]
 		public CString category
@@ -63,7 +63,7 @@ namespace Sdk.Ebx {
 		}
 		protected CString _category;
 
-		[global::Sdk.HashAttribute(-1252207037)]
+		[HashAttribute(-1252207037)]
 		[EbxFieldMeta(0x22, 0x130, null, false, 0)]
 		[FieldIndex(4)]
 		public RawJsonString clock_time
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
 		}
 		protected RawJsonString _clock_time = new RawJsonString();
 
-		[global::Sdk.HashAttribute(1713562120)]
+		[HashAttribute(1713562120)]
 		[EbxFieldMeta(0x73, 0x138, null, false, 0)]
 		[FieldIndex(5)]
 		public CString team_id
@@ -87,7 +87,7 @@ namespace Sdk.Ebx {
 		/// The list is flagged 0x44 with element type 0x73, which makes it a list of CString; the
 		/// fourth argument is true only on this field.
 		/// </summary>
-		[global::Sdk.HashAttribute(1787900129)]
+		[HashAttribute(1787900129)]
 		[EbxFieldMeta(0x44, 0x140, null, true, 0x73)]
 		[FieldIndex(8)]
 		public List<CString> tactic_type
@@ -103,7 +103,7 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// This byte flag follows the list, which takes an 8-byte slot at 0x140.
 		/// </summary>
-		[global::Sdk.HashAttribute(20281195)]
+		[HashAttribute(20281195)]
 		[EbxFieldMeta(0x40C3, 0x148, null, false, 0)]
 		[FieldIndex(11)]
 		public byte FieldFlagChanged0

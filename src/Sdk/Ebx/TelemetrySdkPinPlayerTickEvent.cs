@@ -7,12 +7,12 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Size 0x100 is the largest of these classes, with three Vec3 fields from 0x100 to 0x130.
 	/// </summary>
-	[global::Sdk.EbxClassMetaAttribute(0x31, 0x10, 0x100, "TelemetryShared")]
+	[EbxClassMetaAttribute(0x31, 0x10, 0x100, "TelemetryShared")]
 	[global::System.Runtime.InteropServices.Guid("a51f2170-edf0-298a-69a9-e0e873d906fa")]
-	[global::Sdk.HashAttribute(186075718)]
+	[HashAttribute(186075718)]
 	public class TelemetrySdkPinPlayerTickEvent : TelemetrySDKPinEvent {
 
-		[global::Sdk.HashAttribute(2048544088)]
+		[HashAttribute(2048544088)]
 		[EbxFieldMeta(0x4022, 0x100, null, false, 0)]
 		[FieldIndex(5)]
 		public Vec3 p_loc
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
 		}
 		protected Vec3 _p_loc = new Vec3();
 
-		[global::Sdk.HashAttribute(-1823347798)]
+		[HashAttribute(-1823347798)]
 		[EbxFieldMeta(0x4022, 0x110, null, false, 0)]
 		[FieldIndex(8)]
 		public Vec3 p_dir
@@ -35,7 +35,7 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// cam_dir fills 0x120 to 0x130, right before the run of CStrings.
 		/// </summary>
-		[global::Sdk.HashAttribute(-1087917103)]
+		[HashAttribute(-1087917103)]
 		[EbxFieldMeta(0x4022, 0x120, null, false, 0)]
 		[FieldIndex(9)]
 		public Vec3 cam_dir
@@ -48,7 +48,7 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Fourteen CStrings take 8 bytes each from 0x130 through 0x188.
 		/// </summary>
-		[global::Sdk.HashAttribute(594906902)]
+		[HashAttribute(594906902)]
 		[EbxFieldMeta(0x73, 0x130, null, false, 0)]
 		[FieldIndex(13)]
 		public CString item_id
@@ -58,7 +58,7 @@ namespace Sdk.Ebx {
 		}
 		protected CString _item_id;
 
-		[global::Sdk.HashAttribute(-770097226)]
+		[HashAttribute(-770097226)]
 		[EbxFieldMeta(0x73, 0x138, null, false, 0)]
 		[FieldIndex(20)]
 		public CString veh_id
@@ -68,7 +68,7 @@ namespace Sdk.Ebx {
 		}
 		protected CString _veh_id;
 
-		[global::Sdk.HashAttribute(1084484174)]
+		[HashAttribute(1084484174)]
 		[EbxFieldMeta(0x73, 0x140, null, false, 0)]
 		[FieldIndex(12)]
 		public CString veh_state
@@ -78,7 +78,7 @@ namespace Sdk.Ebx {
 		}
 		protected CString _veh_state;
 
-		[global::Sdk.HashAttribute(713045049)]
+		[HashAttribute(713045049)]
 		[EbxFieldMeta(0x73, 0x148, null, false, 0)]
 		[FieldIndex(15)]
 		public CString item_type
@@ -88,7 +88,7 @@ namespace Sdk.Ebx {
 		}
 		protected CString _item_type;
 
-		[global::Sdk.HashAttribute(-45704902)]
+		[HashAttribute(-45704902)]
 		[EbxFieldMeta(0x73, 0x150, null, false, 0)]
 		[FieldIndex(16)]
 		public CString item_name
@@ -98,7 +98,7 @@ namespace Sdk.Ebx {
 		}
 		protected CString _item_name;
 
-		[global::Sdk.HashAttribute(-459530470)]
+		[HashAttribute(-459530470)]
 		[EbxFieldMeta(0x73, 0x158, null, false, 0)]
 		[FieldIndex(19)]
 		public CString cam_state
@@ -108,7 +108,7 @@ namespace Sdk.Ebx {
 		}
 		protected CString _cam_state;
 
-		[global::Sdk.HashAttribute(-554321748)]
+		[HashAttribute(-554321748)]
 		[EbxFieldMeta(0x73, 0x160, null, false, 0)]
 		[FieldIndex(11)]
 		public CString veh_type
@@ -118,7 +118,7 @@ namespace Sdk.Ebx {
 		}
 		protected CString _veh_type;
 
-		[global::Sdk.HashAttribute(1911905386)]
+		[HashAttribute(1911905386)]
 		[EbxFieldMeta(0x73, 0x168, null, false, 0)]
 		[FieldIndex(10)]
 		public CString p_state
@@ -128,7 +128,7 @@ namespace Sdk.Ebx {
 		}
 		protected CString _p_state;
 
-		[global::Sdk.HashAttribute(1654001736)]
+		[HashAttribute(1654001736)]
 		[EbxFieldMeta(0x73, 0x170, null, false, 0)]
 		[FieldIndex(6)]
 		public CString p_char
@@ -138,7 +138,7 @@ namespace Sdk.Ebx {
 		}
 		protected CString _p_char;
 
-		[global::Sdk.HashAttribute(776248478)]
+		[HashAttribute(776248478)]
 		[EbxFieldMeta(0x73, 0x178, null, false, 0)]
 		[FieldIndex(18)]
 		public CString p_team_id
@@ -148,7 +148,7 @@ namespace Sdk.Ebx {
 		}
 		protected CString _p_team_id;
 
-		[global::Sdk.HashAttribute(466098590)]
+		[HashAttribute(466098590)]
 		[EbxFieldMeta(0x73, 0x180, null, false, 0)]
 		[FieldIndex(7)]
 		public CString p_class
@@ -158,7 +158,7 @@ namespace Sdk.Ebx {
 		}
 		protected CString _p_class;
 
-		[global::Sdk.HashAttribute(658164799)]
+		[HashAttribute(658164799)]
 		[EbxFieldMeta(0x73, 0x188, null, false, 0)]
 		[FieldIndex(14)]
 		public CString item_category
@@ -168,7 +168,7 @@ namespace Sdk.Ebx {
 		}
 		protected CString _item_category;
 
-		[global::Sdk.HashAttribute(340340723)]
+		[HashAttribute(340340723)]
 		[EbxFieldMeta(0x4103, 0x190, null, false, 0)]
 		[FieldIndex(4)]
 		public uint rdur
@@ -182,7 +182,7 @@ namespace Sdk.Ebx {
 		/// Here the flag field is a uint at 0x194 and sits between rdur and gdur, not at the end;
 		/// its FieldIndex, 21, is still the highest.
 		/// </summary>
-		[global::Sdk.HashAttribute(20281195)]
+		[HashAttribute(20281195)]
 		[EbxFieldMeta(0x4103, 0x194, null, false, 0)]
 		[FieldIndex(21)]
 		public uint FieldFlagChanged0
@@ -192,7 +192,7 @@ namespace Sdk.Ebx {
 		}
 		protected uint _FieldFlagChanged0;
 
-		[global::Sdk.HashAttribute(1250589424)]
+		[HashAttribute(1250589424)]
 		[EbxFieldMeta(0x4103, 0x198, null, false, 0)]
 		[FieldIndex(3)]
 		public uint gdur
@@ -205,7 +205,7 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// The bool, with type flag 0x40A3, is the last field at 0x19C.
 		/// </summary>
-		[global::Sdk.HashAttribute(2045762676)]
+		[HashAttribute(2045762676)]
 		[EbxFieldMeta(0x40A3, 0x19C, null, false, 0)]
 		[FieldIndex(17)]
 		public bool is_ads

@@ -8,12 +8,12 @@ namespace Sdk.Ebx {
 	/// Same alignment and size as the spawn event but with two Vec3 fields: item_loc at 0x100 and
 	/// p_loc at 0x110.
 	/// </summary>
-	[global::Sdk.EbxClassMetaAttribute(0x31, 0x10, 0xf0, "TelemetryShared")]
+	[EbxClassMetaAttribute(0x31, 0x10, 0xf0, "TelemetryShared")]
 	[global::System.Runtime.InteropServices.Guid("7dc978b9-e9ab-bc4b-c578-e4bba78960c4")]
-	[global::Sdk.HashAttribute(-518977479)]
+	[HashAttribute(-518977479)]
 	public class TelemetrySdkPinPlayerUseEvent : TelemetrySDKPinEvent {
 
-		[global::Sdk.HashAttribute(1385867941)]
+		[HashAttribute(1385867941)]
 		[EbxFieldMeta(0x4022, 0x100, null, false, 0)]
 		[FieldIndex(13)]
 		public Vec3 item_loc
@@ -26,7 +26,7 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// p_loc keeps hash 2048544088 here even though it sits at offset 0x110 instead of 0x100.
 		/// </summary>
-		[global::Sdk.HashAttribute(2048544088)]
+		[HashAttribute(2048544088)]
 		[EbxFieldMeta(0x4022, 0x110, null, false, 0)]
 		[FieldIndex(11)]
 		public Vec3 p_loc
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
 		}
 		protected Vec3 _p_loc = new Vec3();
 
-		[global::Sdk.HashAttribute(654672423)]
+		[HashAttribute(654672423)]
 		[EbxFieldMeta(0x73, 0x120, null, false, 0)]
 		[FieldIndex(12)]
 		public CString action
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
 		}
 		protected CString _action;
 
-		[global::Sdk.HashAttribute(466098590)]
+		[HashAttribute(466098590)]
 		[EbxFieldMeta(0x73, 0x128, null, false, 0)]
 		[FieldIndex(15)]
 		public CString p_class
@@ -56,7 +56,7 @@ namespace Sdk.Ebx {
 		}
 		protected CString _p_class;
 
-		[global::Sdk.HashAttribute(1911905386)]
+		[HashAttribute(1911905386)]
 		[EbxFieldMeta(0x73, 0x130, null, false, 0)]
 		[FieldIndex(10)]
 		public CString p_state
@@ -66,7 +66,7 @@ namespace Sdk.Ebx {
 		}
 		protected CString _p_state;
 
-		[global::Sdk.HashAttribute(-770097226)]
+		[HashAttribute(-770097226)]
 		[EbxFieldMeta(0x73, 0x138, null, false, 0)]
 		[FieldIndex(16)]
 		public CString veh_id
@@ -80,7 +80,7 @@ namespace Sdk.Ebx {
 		/// FieldIndex order (item_id 5, item_category 6, item_type 7) does not follow the offset
 		/// order here either.
 		/// </summary>
-		[global::Sdk.HashAttribute(594906902)]
+		[HashAttribute(594906902)]
 		[EbxFieldMeta(0x73, 0x140, null, false, 0)]
 		[FieldIndex(5)]
 		public CString item_id
@@ -90,7 +90,7 @@ namespace Sdk.Ebx {
 		}
 		protected CString _item_id;
 
-		[global::Sdk.HashAttribute(713045049)]
+		[HashAttribute(713045049)]
 		[EbxFieldMeta(0x73, 0x148, null, false, 0)]
 		[FieldIndex(7)]
 		public CString item_type
@@ -100,7 +100,7 @@ namespace Sdk.Ebx {
 		}
 		protected CString _item_type;
 
-		[global::Sdk.HashAttribute(776248478)]
+		[HashAttribute(776248478)]
 		[EbxFieldMeta(0x73, 0x150, null, false, 0)]
 		[FieldIndex(14)]
 		public CString p_team_id
@@ -110,7 +110,7 @@ namespace Sdk.Ebx {
 		}
 		protected CString _p_team_id;
 
-		[global::Sdk.HashAttribute(658164799)]
+		[HashAttribute(658164799)]
 		[EbxFieldMeta(0x73, 0x158, null, false, 0)]
 		[FieldIndex(6)]
 		public CString item_category
@@ -120,7 +120,7 @@ namespace Sdk.Ebx {
 		}
 		protected CString _item_category;
 
-		[global::Sdk.HashAttribute(-45704902)]
+		[HashAttribute(-45704902)]
 		[EbxFieldMeta(0x73, 0x160, null, false, 0)]
 		[FieldIndex(8)]
 		public CString item_name
@@ -130,7 +130,7 @@ namespace Sdk.Ebx {
 		}
 		protected CString _item_name;
 
-		[global::Sdk.HashAttribute(1250589424)]
+		[HashAttribute(1250589424)]
 		[EbxFieldMeta(0x4103, 0x168, null, false, 0)]
 		[FieldIndex(3)]
 		public uint gdur
@@ -140,7 +140,7 @@ namespace Sdk.Ebx {
 		}
 		protected uint _gdur;
 
-		[global::Sdk.HashAttribute(340340723)]
+		[HashAttribute(340340723)]
 		[EbxFieldMeta(0x4103, 0x16C, null, false, 0)]
 		[FieldIndex(4)]
 		public uint rdur
@@ -153,7 +153,7 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Three uints in a row: gdur 0x168, rdur 0x16C, item_dur 0x170.
 		/// </summary>
-		[global::Sdk.HashAttribute(1490553948)]
+		[HashAttribute(1490553948)]
 		[EbxFieldMeta(0x4103, 0x170, null, false, 0)]
 		[FieldIndex(9)]
 		public uint item_dur
@@ -166,7 +166,7 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// The ushort flag at 0x174 comes right after item_dur.
 		/// </summary>
-		[global::Sdk.HashAttribute(20281195)]
+		[HashAttribute(20281195)]
 		[EbxFieldMeta(0x40E3, 0x174, null, false, 0)]
 		[FieldIndex(17)]
 		public ushort FieldFlagChanged0

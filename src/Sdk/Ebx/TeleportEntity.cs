@@ -5,14 +5,14 @@ namespace Sdk.Ebx {
     /// Teleport request data: the target position and orientation plus three flags. Field meta
     /// places the Vec3 at 0, the Quat at 16 and the bools at 32 to 34.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "Physics")]
-    [global::GuidAttribute("908fa768-824b-521b-0621-c52d7a88e1ee")]
-    [global::HashAttribute(-162570847)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "Physics")]
+    [GuidAttribute("908fa768-824b-521b-0621-c52d7a88e1ee")]
+    [HashAttribute(-162570847)]
     public class TeleportEntity
     {
-        [global::HashAttribute(595578098)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 0u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(595578098)]
+        [EbxFieldMetaAttribute((ushort)26658, 0u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public Vec3 NewPosition {
             get {
                 return this._NewPosition;
@@ -21,9 +21,9 @@ namespace Sdk.Ebx {
                 this._NewPosition = value;
             }
         }
-        [global::HashAttribute(1326337993)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 16u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1326337993)]
+        [EbxFieldMetaAttribute((ushort)26658, 16u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public Quat NewOrientation {
             get {
                 return this._NewOrientation;
@@ -32,9 +32,9 @@ namespace Sdk.Ebx {
                 this._NewOrientation = value;
             }
         }
-        [global::HashAttribute(1911377914)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 32u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1911377914)]
+        [EbxFieldMetaAttribute((ushort)24739, 32u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public bool WakeEntity {
             get {
                 return this._WakeEntity;
@@ -43,9 +43,9 @@ namespace Sdk.Ebx {
                 this._WakeEntity = value;
             }
         }
-        [global::HashAttribute(1686313159)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 33u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1686313159)]
+        [EbxFieldMetaAttribute((ushort)24739, 33u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool ResetVelocity {
             get {
                 return this._ResetVelocity;
@@ -54,9 +54,9 @@ namespace Sdk.Ebx {
                 this._ResetVelocity = value;
             }
         }
-        [global::HashAttribute(-751161647)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 34u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-751161647)]
+        [EbxFieldMetaAttribute((ushort)24739, 34u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public bool UseOrientation {
             get {
                 return this._UseOrientation;

@@ -4,38 +4,38 @@ namespace Sdk.Ebx {
     /// 40 through 167, so each field's offset in its attribute must match this layout or reads and
     /// writes land on the wrong bytes.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)80, "AnimationTORMETRODataCodeGen")]
-    [global::GuidAttribute("753c8719-aad1-4c13-607c-938565cbc7ad")]
-    [global::HashAttribute(361092528)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)80, "AnimationTORMETRODataCodeGen")]
+    [GuidAttribute("753c8719-aad1-4c13-607c-938565cbc7ad")]
+    [HashAttribute(361092528)]
     public class TelstarATFootplantAssetsInterface : AntAsset {
         /// <summary>
         /// Backing fields are plain storage; the binary layout comes only from the attributes on
         /// the properties, not from the declaration order here.
         /// </summary>
-        protected Sdk.PointerRef _IsLeftFootJustPlanted;
-        protected Sdk.PointerRef _IsRightFootJustPlanted;
-        protected Sdk.PointerRef _IsLeftFootPlanted;
-        protected Sdk.PointerRef _IsRightFootPlanted;
-        protected Sdk.PointerRef _ATFplantMaxHipsDisplace;
-        protected Sdk.PointerRef _ATFplantMaxJointError;
-        protected Sdk.PointerRef _ATFplantReplantJointError;
-        protected Sdk.PointerRef _ATFplantToeCorrectionHeight;
-        protected Sdk.PointerRef _ATFplantMoveVec;
-        protected Sdk.PointerRef _ATFMaxToeSpeed;
-        protected Sdk.PointerRef _ATFplantAugJointsUseToe;
-        protected Sdk.PointerRef _LeftLegEnabled;
-        protected Sdk.PointerRef _RightLegEnabled;
-        protected Sdk.PointerRef _IsATFEnabled;
-        protected Sdk.PointerRef _RigOpFootplantEnabled;
-        protected Sdk.PointerRef _DIGameStatesAsset;
+        protected PointerRef _IsLeftFootJustPlanted;
+        protected PointerRef _IsRightFootJustPlanted;
+        protected PointerRef _IsLeftFootPlanted;
+        protected PointerRef _IsRightFootPlanted;
+        protected PointerRef _ATFplantMaxHipsDisplace;
+        protected PointerRef _ATFplantMaxJointError;
+        protected PointerRef _ATFplantReplantJointError;
+        protected PointerRef _ATFplantToeCorrectionHeight;
+        protected PointerRef _ATFplantMoveVec;
+        protected PointerRef _ATFMaxToeSpeed;
+        protected PointerRef _ATFplantAugJointsUseToe;
+        protected PointerRef _LeftLegEnabled;
+        protected PointerRef _RightLegEnabled;
+        protected PointerRef _IsATFEnabled;
+        protected PointerRef _RigOpFootplantEnabled;
+        protected PointerRef _DIGameStatesAsset;
         /// <summary>
         /// The hash identifies the field by name in the binary data, and FieldIndex gives its
         /// order; offsets step by 8 from 40 because every field here is an 8-byte pointer.
         /// </summary>
-        [global::HashAttribute(1117274220)]
-        [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef IsLeftFootJustPlanted {
+        [HashAttribute(1117274220)]
+        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef IsLeftFootJustPlanted {
             get {
                 return _IsLeftFootJustPlanted;
             }
@@ -43,10 +43,10 @@ namespace Sdk.Ebx {
                 _IsLeftFootJustPlanted = value;
             }
         }
-        [global::HashAttribute(-1556699421)]
-        [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef IsRightFootJustPlanted {
+        [HashAttribute(-1556699421)]
+        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef IsRightFootJustPlanted {
             get {
                 return _IsRightFootJustPlanted;
             }
@@ -54,10 +54,10 @@ namespace Sdk.Ebx {
                 _IsRightFootJustPlanted = value;
             }
         }
-        [global::HashAttribute(1563804737)]
-        [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public Sdk.PointerRef IsLeftFootPlanted {
+        [HashAttribute(1563804737)]
+        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef IsLeftFootPlanted {
             get {
                 return _IsLeftFootPlanted;
             }
@@ -65,10 +65,10 @@ namespace Sdk.Ebx {
                 _IsLeftFootPlanted = value;
             }
         }
-        [global::HashAttribute(1926355455)]
-        [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
-        public Sdk.PointerRef IsRightFootPlanted {
+        [HashAttribute(1926355455)]
+        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef IsRightFootPlanted {
             get {
                 return _IsRightFootPlanted;
             }
@@ -79,10 +79,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Offsets keep rising by 8 per field: index 5 sits at 72, which is 40 + (5 - 1) * 8.
         /// </summary>
-        [global::HashAttribute(930467298)]
-        [global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
-        public Sdk.PointerRef ATFplantMaxHipsDisplace {
+        [HashAttribute(930467298)]
+        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(5)]
+        public PointerRef ATFplantMaxHipsDisplace {
             get {
                 return _ATFplantMaxHipsDisplace;
             }
@@ -90,10 +90,10 @@ namespace Sdk.Ebx {
                 _ATFplantMaxHipsDisplace = value;
             }
         }
-        [global::HashAttribute(827137687)]
-        [global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
-        public Sdk.PointerRef ATFplantMaxJointError {
+        [HashAttribute(827137687)]
+        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(6)]
+        public PointerRef ATFplantMaxJointError {
             get {
                 return _ATFplantMaxJointError;
             }
@@ -101,10 +101,10 @@ namespace Sdk.Ebx {
                 _ATFplantMaxJointError = value;
             }
         }
-        [global::HashAttribute(599756637)]
-        [global::EbxFieldMetaAttribute((ushort)49, 88u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
-        public Sdk.PointerRef ATFplantReplantJointError {
+        [HashAttribute(599756637)]
+        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(7)]
+        public PointerRef ATFplantReplantJointError {
             get {
                 return _ATFplantReplantJointError;
             }
@@ -112,10 +112,10 @@ namespace Sdk.Ebx {
                 _ATFplantReplantJointError = value;
             }
         }
-        [global::HashAttribute(890467244)]
-        [global::EbxFieldMetaAttribute((ushort)49, 96u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
-        public Sdk.PointerRef ATFplantToeCorrectionHeight {
+        [HashAttribute(890467244)]
+        [EbxFieldMetaAttribute((ushort)49, 96u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(8)]
+        public PointerRef ATFplantToeCorrectionHeight {
             get {
                 return _ATFplantToeCorrectionHeight;
             }
@@ -123,10 +123,10 @@ namespace Sdk.Ebx {
                 _ATFplantToeCorrectionHeight = value;
             }
         }
-        [global::HashAttribute(-926614106)]
-        [global::EbxFieldMetaAttribute((ushort)49, 104u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
-        public Sdk.PointerRef ATFplantMoveVec {
+        [HashAttribute(-926614106)]
+        [EbxFieldMetaAttribute((ushort)49, 104u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(9)]
+        public PointerRef ATFplantMoveVec {
             get {
                 return _ATFplantMoveVec;
             }
@@ -134,10 +134,10 @@ namespace Sdk.Ebx {
                 _ATFplantMoveVec = value;
             }
         }
-        [global::HashAttribute(312866490)]
-        [global::EbxFieldMetaAttribute((ushort)49, 112u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
-        public Sdk.PointerRef ATFMaxToeSpeed {
+        [HashAttribute(312866490)]
+        [EbxFieldMetaAttribute((ushort)49, 112u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(10)]
+        public PointerRef ATFMaxToeSpeed {
             get {
                 return _ATFMaxToeSpeed;
             }
@@ -145,10 +145,10 @@ namespace Sdk.Ebx {
                 _ATFMaxToeSpeed = value;
             }
         }
-        [global::HashAttribute(-889278911)]
-        [global::EbxFieldMetaAttribute((ushort)49, 120u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
-        public Sdk.PointerRef ATFplantAugJointsUseToe {
+        [HashAttribute(-889278911)]
+        [EbxFieldMetaAttribute((ushort)49, 120u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(11)]
+        public PointerRef ATFplantAugJointsUseToe {
             get {
                 return _ATFplantAugJointsUseToe;
             }
@@ -156,10 +156,10 @@ namespace Sdk.Ebx {
                 _ATFplantAugJointsUseToe = value;
             }
         }
-        [global::HashAttribute(-1177528365)]
-        [global::EbxFieldMetaAttribute((ushort)49, 128u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
-        public Sdk.PointerRef LeftLegEnabled {
+        [HashAttribute(-1177528365)]
+        [EbxFieldMetaAttribute((ushort)49, 128u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(12)]
+        public PointerRef LeftLegEnabled {
             get {
                 return _LeftLegEnabled;
             }
@@ -167,10 +167,10 @@ namespace Sdk.Ebx {
                 _LeftLegEnabled = value;
             }
         }
-        [global::HashAttribute(-1150150307)]
-        [global::EbxFieldMetaAttribute((ushort)49, 136u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
-        public Sdk.PointerRef RightLegEnabled {
+        [HashAttribute(-1150150307)]
+        [EbxFieldMetaAttribute((ushort)49, 136u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(13)]
+        public PointerRef RightLegEnabled {
             get {
                 return _RightLegEnabled;
             }
@@ -178,10 +178,10 @@ namespace Sdk.Ebx {
                 _RightLegEnabled = value;
             }
         }
-        [global::HashAttribute(-1414285626)]
-        [global::EbxFieldMetaAttribute((ushort)49, 144u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
-        public Sdk.PointerRef IsATFEnabled {
+        [HashAttribute(-1414285626)]
+        [EbxFieldMetaAttribute((ushort)49, 144u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(14)]
+        public PointerRef IsATFEnabled {
             get {
                 return _IsATFEnabled;
             }
@@ -189,10 +189,10 @@ namespace Sdk.Ebx {
                 _IsATFEnabled = value;
             }
         }
-        [global::HashAttribute(-612874044)]
-        [global::EbxFieldMetaAttribute((ushort)49, 152u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
-        public Sdk.PointerRef RigOpFootplantEnabled {
+        [HashAttribute(-612874044)]
+        [EbxFieldMetaAttribute((ushort)49, 152u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(15)]
+        public PointerRef RigOpFootplantEnabled {
             get {
                 return _RigOpFootplantEnabled;
             }
@@ -205,10 +205,10 @@ namespace Sdk.Ebx {
         /// the DIGameStatesAsset field in TelstarEnvironmentAssetsInterface, so fields with the
         /// same name share one hash.
         /// </summary>
-        [global::HashAttribute(-165325328)]
-        [global::EbxFieldMetaAttribute((ushort)49, 160u, typeof(TelstarATFootplantAssetsInterfaceGameStatesAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
-        public Sdk.PointerRef DIGameStatesAsset {
+        [HashAttribute(-165325328)]
+        [EbxFieldMetaAttribute((ushort)49, 160u, typeof(TelstarATFootplantAssetsInterfaceGameStatesAsset), false, (ushort)0)]
+        [FieldIndexAttribute(16)]
+        public PointerRef DIGameStatesAsset {
             get {
                 return _DIGameStatesAsset;
             }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Key1 and ReputationWeight sit at 160 and 164, beyond the declared size of 144; the offsets
     /// in the attributes decide placement, not the size value.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)144, "TormetroCrowdShared")]
-    [global::GuidAttribute("dddb36e5-cf67-c767-0a29-7215b14fd10a")]
-    [global::HashAttribute(-1511637867)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)144, "TormetroCrowdShared")]
+    [GuidAttribute("dddb36e5-cf67-c767-0a29-7215b14fd10a")]
+    [HashAttribute(-1511637867)]
     public class TelstarCrowdPlacementBoidsEntityData : CrowdPlacementBoidsEntityData {
         protected int _Key1;
         protected float _ReputationWeight;
@@ -13,9 +13,9 @@ namespace Sdk.Ebx {
         /// The hash 1666260061 is shared by every Key1 field in these crowd classes, and -5026731
         /// by every ReputationWeight, so a field is matched by name, not by owning class.
         /// </summary>
-        [global::HashAttribute(1666260061)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 160u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(1666260061)]
+        [EbxFieldMetaAttribute((ushort)16627, 160u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(24)]
         public int Key1 {
             get {
                 return _Key1;
@@ -24,9 +24,9 @@ namespace Sdk.Ebx {
                 _Key1 = value;
             }
         }
-        [global::HashAttribute(-5026731)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 164u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(-5026731)]
+        [EbxFieldMetaAttribute((ushort)16691, 164u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(25)]
         public float ReputationWeight {
             get {
                 return _ReputationWeight;

@@ -3,15 +3,15 @@ namespace Sdk.Ebx {
     /// A 4-byte aligned, 8-byte value type: int Key1 at 0 followed by float ReputationWeight at 4.
     /// The same pair appears at varying offsets in the placement data classes.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "TormetroCrowdShared")]
-    [global::GuidAttribute("15fed2bb-4179-3b3f-57c3-25d7ea3e4f30")]
-    [global::HashAttribute(-837868443)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "TormetroCrowdShared")]
+    [GuidAttribute("15fed2bb-4179-3b3f-57c3-25d7ea3e4f30")]
+    [HashAttribute(-837868443)]
     public class TelstarCrowdPlacementCommonEntityData {
         protected int _Key1;
         protected float _ReputationWeight;
-        [global::HashAttribute(1666260061)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 0u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1666260061)]
+        [EbxFieldMetaAttribute((ushort)16627, 0u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public int Key1 {
             get {
                 return _Key1;
@@ -20,9 +20,9 @@ namespace Sdk.Ebx {
                 _Key1 = value;
             }
         }
-        [global::HashAttribute(-5026731)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 4u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-5026731)]
+        [EbxFieldMetaAttribute((ushort)16691, 4u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float ReputationWeight {
             get {
                 return _ReputationWeight;

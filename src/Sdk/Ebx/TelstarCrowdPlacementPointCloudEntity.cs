@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Runtime type with no fields; its data lives in TelstarCrowdPlacementPointCloudEntityData.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroCrowd")]
-    [global::GuidAttribute("43be3c5f-cd41-7159-9ceb-a7e443fb15ec")]
-    [global::HashAttribute(-1565785451)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroCrowd")]
+    [GuidAttribute("43be3c5f-cd41-7159-9ceb-a7e443fb15ec")]
+    [HashAttribute(-1565785451)]
     public class TelstarCrowdPlacementPointCloudEntity : CrowdPlacementPointCloudEntity {
     }
 }

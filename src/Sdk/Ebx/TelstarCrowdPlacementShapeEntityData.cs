@@ -3,15 +3,15 @@ namespace Sdk.Ebx {
     /// The pair sits at 160 and 164 although the declared size is 128; keep these offsets as
     /// written when editing.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)128, "TormetroCrowdShared")]
-    [global::GuidAttribute("dc95b09f-1069-04f6-1a2d-2801308c80b7")]
-    [global::HashAttribute(-86117323)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)128, "TormetroCrowdShared")]
+    [GuidAttribute("dc95b09f-1069-04f6-1a2d-2801308c80b7")]
+    [HashAttribute(-86117323)]
     public class TelstarCrowdPlacementShapeEntityData : CrowdPlacementShapeEntityData {
         protected int _Key1;
         protected float _ReputationWeight;
-        [global::HashAttribute(1666260061)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 160u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(1666260061)]
+        [EbxFieldMetaAttribute((ushort)16627, 160u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(21)]
         public int Key1 {
             get {
                 return _Key1;
@@ -20,9 +20,9 @@ namespace Sdk.Ebx {
                 _Key1 = value;
             }
         }
-        [global::HashAttribute(-5026731)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 164u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(-5026731)]
+        [EbxFieldMetaAttribute((ushort)16691, 164u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(22)]
         public float ReputationWeight {
             get {
                 return _ReputationWeight;

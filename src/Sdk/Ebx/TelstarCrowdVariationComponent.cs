@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Runtime type with no fields; its data lives in TelstarCrowdVariationComponentData.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroCrowd")]
-    [global::GuidAttribute("97d21fd2-199d-3a8e-21d6-24566635072b")]
-    [global::HashAttribute(-1669581344)]
+    [EbxClassMetaAttribute((ushort)49, (byte)4, (ushort)0, "TormetroCrowd")]
+    [GuidAttribute("97d21fd2-199d-3a8e-21d6-24566635072b")]
+    [HashAttribute(-1669581344)]
     public class TelstarCrowdVariationComponent : CrowdVariationComponent {
     }
 }

@@ -3,18 +3,18 @@ namespace Sdk.Ebx {
     /// The field indices run 24, 21, 23, 22 while the offsets rise 192 to 216. Binary order follows
     /// the offsets, and the indices must stay paired with their own fields.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)160, "TormetroCrowdShared")]
-    [global::GuidAttribute("975be26e-d58e-4bd3-1714-2d5e3ac955fb")]
-    [global::HashAttribute(-1535159438)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)160, "TormetroCrowdShared")]
+    [GuidAttribute("975be26e-d58e-4bd3-1714-2d5e3ac955fb")]
+    [HashAttribute(-1535159438)]
     public class TelstarCrowdVariationComponentData : CrowdVariationComponentData {
-        protected Sdk.PointerRef _UltraCrowdColor;
-        protected Sdk.PointerRef _VariationSettingsList;
-        protected Sdk.PointerRef _NeutralColorList;
+        protected PointerRef _UltraCrowdColor;
+        protected PointerRef _VariationSettingsList;
+        protected PointerRef _NeutralColorList;
         protected int _Key0;
-        [global::HashAttribute(-1491754452)]
-        [global::EbxFieldMetaAttribute((ushort)49, 192u, typeof(CrowdColor), false, (ushort)0)]
-        [global::FieldIndexAttribute(24)]
-        public Sdk.PointerRef UltraCrowdColor {
+        [HashAttribute(-1491754452)]
+        [EbxFieldMetaAttribute((ushort)49, 192u, typeof(CrowdColor), false, (ushort)0)]
+        [FieldIndexAttribute(24)]
+        public PointerRef UltraCrowdColor {
             get {
                 return _UltraCrowdColor;
             }
@@ -22,10 +22,10 @@ namespace Sdk.Ebx {
                 _UltraCrowdColor = value;
             }
         }
-        [global::HashAttribute(1590270070)]
-        [global::EbxFieldMetaAttribute((ushort)49, 200u, typeof(TelstarCrowdVariationSettingsList), false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
-        public Sdk.PointerRef VariationSettingsList {
+        [HashAttribute(1590270070)]
+        [EbxFieldMetaAttribute((ushort)49, 200u, typeof(TelstarCrowdVariationSettingsList), false, (ushort)0)]
+        [FieldIndexAttribute(21)]
+        public PointerRef VariationSettingsList {
             get {
                 return _VariationSettingsList;
             }
@@ -33,10 +33,10 @@ namespace Sdk.Ebx {
                 _VariationSettingsList = value;
             }
         }
-        [global::HashAttribute(-1811487602)]
-        [global::EbxFieldMetaAttribute((ushort)49, 208u, typeof(CrowdColorList), false, (ushort)0)]
-        [global::FieldIndexAttribute(23)]
-        public Sdk.PointerRef NeutralColorList {
+        [HashAttribute(-1811487602)]
+        [EbxFieldMetaAttribute((ushort)49, 208u, typeof(CrowdColorList), false, (ushort)0)]
+        [FieldIndexAttribute(23)]
+        public PointerRef NeutralColorList {
             get {
                 return _NeutralColorList;
             }
@@ -47,9 +47,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Key0 shares hash -724413135 with Key0 in TelstarCrowdVariationSettingsListItem.
         /// </summary>
-        [global::HashAttribute(-724413135)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 216u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(-724413135)]
+        [EbxFieldMetaAttribute((ushort)16627, 216u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(22)]
         public int Key0 {
             get {
                 return _Key0;

@@ -3,17 +3,17 @@ namespace Sdk.Ebx {
     /// 16-byte value type with 8-byte alignment: pointer at 0, int at 8, bool at 12, and the
     /// remaining bytes are padding.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "TormetroCrowdShared")]
-    [global::GuidAttribute("dc42311f-685a-9bff-4958-811c0fd016b9")]
-    [global::HashAttribute(644712066)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)16, "TormetroCrowdShared")]
+    [GuidAttribute("dc42311f-685a-9bff-4958-811c0fd016b9")]
+    [HashAttribute(644712066)]
     public class TelstarCrowdVariationSettingsItem {
-        protected Sdk.PointerRef _Variation;
+        protected PointerRef _Variation;
         protected int _Key1;
         protected bool _IsReputationDriven;
-        [global::HashAttribute(-23559038)]
-        [global::EbxFieldMetaAttribute((ushort)49, 0u, typeof(CrowdVariationSettings), false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
-        public Sdk.PointerRef Variation {
+        [HashAttribute(-23559038)]
+        [EbxFieldMetaAttribute((ushort)49, 0u, typeof(CrowdVariationSettings), false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public PointerRef Variation {
             get {
                 return _Variation;
             }
@@ -21,9 +21,9 @@ namespace Sdk.Ebx {
                 _Variation = value;
             }
         }
-        [global::HashAttribute(1666260061)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 8u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1666260061)]
+        [EbxFieldMetaAttribute((ushort)16627, 8u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int Key1 {
             get {
                 return _Key1;
@@ -32,9 +32,9 @@ namespace Sdk.Ebx {
                 _Key1 = value;
             }
         }
-        [global::HashAttribute(-2016606180)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 12u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-2016606180)]
+        [EbxFieldMetaAttribute((ushort)16547, 12u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public bool IsReputationDriven {
             get {
                 return _IsReputationDriven;

@@ -5,9 +5,9 @@ namespace Sdk.Ebx {
     /// 8-byte value type; the array field at 0 is flagged as an array of type code 34, which
     /// matches TelstarCrowdVariationSettingsItem's class meta.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "TormetroCrowdShared")]
-    [global::GuidAttribute("3f86b39d-6ce5-1af5-57c4-ef998a882cb5")]
-    [global::HashAttribute(-1662791852)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "TormetroCrowdShared")]
+    [GuidAttribute("3f86b39d-6ce5-1af5-57c4-ef998a882cb5")]
+    [HashAttribute(-1662791852)]
     public class TelstarCrowdVariationSettingsListItem {
         /// <summary>
         /// Initialised to an empty list so a freshly built item never holds a null list; assigning
@@ -15,9 +15,9 @@ namespace Sdk.Ebx {
         /// </summary>
         protected List<TelstarCrowdVariationSettingsItem> _Variations = new List<TelstarCrowdVariationSettingsItem>();
         protected int _Key0;
-        [global::HashAttribute(-1642854913)]
-        [global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(TelstarCrowdVariationSettingsItem), true, (ushort)34)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1642854913)]
+        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(TelstarCrowdVariationSettingsItem), true, (ushort)34)]
+        [FieldIndexAttribute(1)]
         public List<TelstarCrowdVariationSettingsItem> Variations {
             get {
                 return _Variations;
@@ -29,9 +29,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Index 0 but offset 8: Key0 comes first by index while the list occupies the first bytes.
         /// </summary>
-        [global::HashAttribute(-724413135)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 8u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-724413135)]
+        [EbxFieldMetaAttribute((ushort)16627, 8u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public int Key0 {
             get {
                 return _Key0;

@@ -3,30 +3,30 @@ namespace Sdk.Ebx {
     /// 72-byte, 8-byte aligned layout; thirteen pointer fields at offsets 40 through 136, each 8
     /// bytes further on and matching its FieldIndex.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "AnimationTORMETRODataCodeGen")]
-    [global::GuidAttribute("37ec1227-ff86-783a-34b2-4f5290e23b49")]
-    [global::HashAttribute(171212425)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)72, "AnimationTORMETRODataCodeGen")]
+    [GuidAttribute("37ec1227-ff86-783a-34b2-4f5290e23b49")]
+    [HashAttribute(171212425)]
     public class TelstarEnvironmentAssetsInterface : AntAsset {
-        protected Sdk.PointerRef _SlopeGroundNormal;
-        protected Sdk.PointerRef _SlopeGroundPoint;
-        protected Sdk.PointerRef _SlopeAdjustEnable;
-        protected Sdk.PointerRef _ForwardCollisionPoint;
-        protected Sdk.PointerRef _ForwardHighFall;
-        protected Sdk.PointerRef _LeftToeGroundNormal;
-        protected Sdk.PointerRef _LeftToeGroundPosition;
-        protected Sdk.PointerRef _RightToeGroundNormal;
-        protected Sdk.PointerRef _RightToeGroundPosition;
-        protected Sdk.PointerRef _FootPhase;
-        protected Sdk.PointerRef _StairsState;
-        protected Sdk.PointerRef _SlopesState;
-        protected Sdk.PointerRef _DIGameStatesAsset;
+        protected PointerRef _SlopeGroundNormal;
+        protected PointerRef _SlopeGroundPoint;
+        protected PointerRef _SlopeAdjustEnable;
+        protected PointerRef _ForwardCollisionPoint;
+        protected PointerRef _ForwardHighFall;
+        protected PointerRef _LeftToeGroundNormal;
+        protected PointerRef _LeftToeGroundPosition;
+        protected PointerRef _RightToeGroundNormal;
+        protected PointerRef _RightToeGroundPosition;
+        protected PointerRef _FootPhase;
+        protected PointerRef _StairsState;
+        protected PointerRef _SlopesState;
+        protected PointerRef _DIGameStatesAsset;
         /// <summary>
         /// The offset for index n is 40 + (n - 1) * 8; for example, index 12 sits at 128.
         /// </summary>
-        [global::HashAttribute(1715429930)]
-        [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef SlopeGroundNormal {
+        [HashAttribute(1715429930)]
+        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef SlopeGroundNormal {
             get {
                 return _SlopeGroundNormal;
             }
@@ -34,10 +34,10 @@ namespace Sdk.Ebx {
                 _SlopeGroundNormal = value;
             }
         }
-        [global::HashAttribute(1247443330)]
-        [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef SlopeGroundPoint {
+        [HashAttribute(1247443330)]
+        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef SlopeGroundPoint {
             get {
                 return _SlopeGroundPoint;
             }
@@ -45,10 +45,10 @@ namespace Sdk.Ebx {
                 _SlopeGroundPoint = value;
             }
         }
-        [global::HashAttribute(694821846)]
-        [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public Sdk.PointerRef SlopeAdjustEnable {
+        [HashAttribute(694821846)]
+        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef SlopeAdjustEnable {
             get {
                 return _SlopeAdjustEnable;
             }
@@ -56,10 +56,10 @@ namespace Sdk.Ebx {
                 _SlopeAdjustEnable = value;
             }
         }
-        [global::HashAttribute(-1610667212)]
-        [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
-        public Sdk.PointerRef ForwardCollisionPoint {
+        [HashAttribute(-1610667212)]
+        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef ForwardCollisionPoint {
             get {
                 return _ForwardCollisionPoint;
             }
@@ -67,10 +67,10 @@ namespace Sdk.Ebx {
                 _ForwardCollisionPoint = value;
             }
         }
-        [global::HashAttribute(-1279222491)]
-        [global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
-        public Sdk.PointerRef ForwardHighFall {
+        [HashAttribute(-1279222491)]
+        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(5)]
+        public PointerRef ForwardHighFall {
             get {
                 return _ForwardHighFall;
             }
@@ -78,10 +78,10 @@ namespace Sdk.Ebx {
                 _ForwardHighFall = value;
             }
         }
-        [global::HashAttribute(-57321847)]
-        [global::EbxFieldMetaAttribute((ushort)49, 80u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
-        public Sdk.PointerRef LeftToeGroundNormal {
+        [HashAttribute(-57321847)]
+        [EbxFieldMetaAttribute((ushort)49, 80u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(6)]
+        public PointerRef LeftToeGroundNormal {
             get {
                 return _LeftToeGroundNormal;
             }
@@ -89,10 +89,10 @@ namespace Sdk.Ebx {
                 _LeftToeGroundNormal = value;
             }
         }
-        [global::HashAttribute(729169627)]
-        [global::EbxFieldMetaAttribute((ushort)49, 88u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
-        public Sdk.PointerRef LeftToeGroundPosition {
+        [HashAttribute(729169627)]
+        [EbxFieldMetaAttribute((ushort)49, 88u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(7)]
+        public PointerRef LeftToeGroundPosition {
             get {
                 return _LeftToeGroundPosition;
             }
@@ -100,10 +100,10 @@ namespace Sdk.Ebx {
                 _LeftToeGroundPosition = value;
             }
         }
-        [global::HashAttribute(-1409513204)]
-        [global::EbxFieldMetaAttribute((ushort)49, 96u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
-        public Sdk.PointerRef RightToeGroundNormal {
+        [HashAttribute(-1409513204)]
+        [EbxFieldMetaAttribute((ushort)49, 96u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(8)]
+        public PointerRef RightToeGroundNormal {
             get {
                 return _RightToeGroundNormal;
             }
@@ -111,10 +111,10 @@ namespace Sdk.Ebx {
                 _RightToeGroundNormal = value;
             }
         }
-        [global::HashAttribute(-1239547519)]
-        [global::EbxFieldMetaAttribute((ushort)49, 104u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
-        public Sdk.PointerRef RightToeGroundPosition {
+        [HashAttribute(-1239547519)]
+        [EbxFieldMetaAttribute((ushort)49, 104u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(9)]
+        public PointerRef RightToeGroundPosition {
             get {
                 return _RightToeGroundPosition;
             }
@@ -122,10 +122,10 @@ namespace Sdk.Ebx {
                 _RightToeGroundPosition = value;
             }
         }
-        [global::HashAttribute(-1475791364)]
-        [global::EbxFieldMetaAttribute((ushort)49, 112u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
-        public Sdk.PointerRef FootPhase {
+        [HashAttribute(-1475791364)]
+        [EbxFieldMetaAttribute((ushort)49, 112u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(10)]
+        public PointerRef FootPhase {
             get {
                 return _FootPhase;
             }
@@ -133,10 +133,10 @@ namespace Sdk.Ebx {
                 _FootPhase = value;
             }
         }
-        [global::HashAttribute(-183821788)]
-        [global::EbxFieldMetaAttribute((ushort)49, 120u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
-        public Sdk.PointerRef StairsState {
+        [HashAttribute(-183821788)]
+        [EbxFieldMetaAttribute((ushort)49, 120u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(11)]
+        public PointerRef StairsState {
             get {
                 return _StairsState;
             }
@@ -144,10 +144,10 @@ namespace Sdk.Ebx {
                 _StairsState = value;
             }
         }
-        [global::HashAttribute(-2001772623)]
-        [global::EbxFieldMetaAttribute((ushort)49, 128u, typeof(LayoutValueAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
-        public Sdk.PointerRef SlopesState {
+        [HashAttribute(-2001772623)]
+        [EbxFieldMetaAttribute((ushort)49, 128u, typeof(LayoutValueAsset), false, (ushort)0)]
+        [FieldIndexAttribute(12)]
+        public PointerRef SlopesState {
             get {
                 return _SlopesState;
             }
@@ -159,10 +159,10 @@ namespace Sdk.Ebx {
         /// Same hash as the footplant interface's DIGameStatesAsset, but it points to the
         /// environment-specific game states table type.
         /// </summary>
-        [global::HashAttribute(-165325328)]
-        [global::EbxFieldMetaAttribute((ushort)49, 136u, typeof(TelstarEnvironmentAssetsInterfaceGameStatesAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
-        public Sdk.PointerRef DIGameStatesAsset {
+        [HashAttribute(-165325328)]
+        [EbxFieldMetaAttribute((ushort)49, 136u, typeof(TelstarEnvironmentAssetsInterfaceGameStatesAsset), false, (ushort)0)]
+        [FieldIndexAttribute(13)]
+        public PointerRef DIGameStatesAsset {
             get {
                 return _DIGameStatesAsset;
             }

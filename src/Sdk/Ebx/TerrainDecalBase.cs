@@ -35,11 +35,11 @@ namespace Sdk.Ebx
         /// FieldIndex gives a separate order, so keep both in step with the data when moving or
         /// adding fields.
         /// </summary>
-        protected Sdk.PointerRef _Shader3d;
+        protected PointerRef _Shader3d;
         [Hash(430277336)]
         [EbxFieldMeta((ushort)49, 0x18U, typeof(SurfaceShaderBaseAsset), false, (ushort)0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef Shader3d
+        public PointerRef Shader3d
         {
             get
             {
@@ -83,11 +83,11 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _LayerDecalAsset;
+        protected PointerRef _LayerDecalAsset;
         [Hash(-929071426)]
         [EbxFieldMeta((ushort)49, 0x30U, typeof(LayerGraphDecalAssetBase), false, (ushort)0)]
         [FieldIndex(7)]
-        public Sdk.PointerRef LayerDecalAsset
+        public PointerRef LayerDecalAsset
         {
             get
             {

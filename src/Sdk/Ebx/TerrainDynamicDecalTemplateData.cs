@@ -14,7 +14,7 @@ namespace Sdk.Ebx
         /// editors and writers use, so reordering these lines alone changes nothing on disk.
         /// </summary>
         protected ulong _ShaderInstanceKey = 0;
-        protected Sdk.PointerRef _DepthMask = new Sdk.PointerRef();
+        protected PointerRef _DepthMask = new PointerRef();
         protected System.Guid _LayerDecalGuid = System.Guid.Empty;
         protected float _MaxOpposingSlopes = 0f;
         protected float _RelativeWidthDeviation = 0f;
@@ -109,7 +109,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 160, typeof(Sdk.Ebx.HeightfieldDecalAsset), false, 0)]
         [Hash(-2113967541)]
         [FieldIndex(7)]
-        public Sdk.PointerRef  DepthMask
+        public PointerRef  DepthMask
         {
             get
             {

@@ -11,8 +11,8 @@ namespace Sdk.Ebx
     {
         protected TerrainEditingEvent _EventType;
         protected byte _FieldFlagChanged0 = 0;
-        protected System.Collections.Generic.List< Sdk.PointerRef > _Decals = new System.Collections.Generic.List< Sdk.PointerRef >();
-        protected System.Collections.Generic.List< Sdk.PointerRef > _EcsDecals = new System.Collections.Generic.List< Sdk.PointerRef >();
+        protected System.Collections.Generic.List< PointerRef > _Decals = new System.Collections.Generic.List< PointerRef >();
+        protected System.Collections.Generic.List< PointerRef > _EcsDecals = new System.Collections.Generic.List< PointerRef >();
 
         /// <summary>
         /// The true argument marks this as an array field; the list holds pointers to
@@ -21,7 +21,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(68, 0, typeof(Sdk.Ebx.VisualVectorShapeData), true, 48)]
         [Hash(979504129)]
         [FieldIndex(1)]
-        public System.Collections.Generic.List< Sdk.PointerRef > Decals
+        public System.Collections.Generic.List< PointerRef > Decals
         {
             get
             {
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(68, 8, typeof(Sdk.Ebx.TerrainDecalBase), true, 49)]
         [Hash(293936839)]
         [FieldIndex(2)]
-        public System.Collections.Generic.List< Sdk.PointerRef > EcsDecals
+        public System.Collections.Generic.List< PointerRef > EcsDecals
         {
             get
             {

@@ -13,11 +13,11 @@ namespace Sdk.Ebx
         /// All five pointers are typed to SurfaceShaderBaseAsset; FieldIndex 16 to 20 continues
         /// after the fields of VisualVectorShapeData.
         /// </summary>
-        protected Sdk.PointerRef _Shader3dZOnly = new Sdk.PointerRef();
-        protected Sdk.PointerRef _Shader2dDisplacement = new Sdk.PointerRef();
-        protected Sdk.PointerRef _Shader2d = new Sdk.PointerRef();
-        protected Sdk.PointerRef _Shader2dMeshScatteringMask = new Sdk.PointerRef();
-        protected Sdk.PointerRef _Shader2dSingleLayerMask = new Sdk.PointerRef();
+        protected PointerRef _Shader3dZOnly = new PointerRef();
+        protected PointerRef _Shader2dDisplacement = new PointerRef();
+        protected PointerRef _Shader2d = new PointerRef();
+        protected PointerRef _Shader2dMeshScatteringMask = new PointerRef();
+        protected PointerRef _Shader2dSingleLayerMask = new PointerRef();
 
         /// <summary>
         /// Offset 104 equals the declared size, so the layout goes past the size the attribute
@@ -26,7 +26,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 104, typeof(Sdk.Ebx.SurfaceShaderBaseAsset), false, 0)]
         [Hash(-2081452944)]
         [FieldIndex(20)]
-        public Sdk.PointerRef Shader3dZOnly
+        public PointerRef Shader3dZOnly
         {
             get
             {
@@ -41,7 +41,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 112, typeof(Sdk.Ebx.SurfaceShaderBaseAsset), false, 0)]
         [Hash(121100133)]
         [FieldIndex(19)]
-        public Sdk.PointerRef Shader2dDisplacement
+        public PointerRef Shader2dDisplacement
         {
             get
             {
@@ -56,7 +56,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 120, typeof(Sdk.Ebx.SurfaceShaderBaseAsset), false, 0)]
         [Hash(1068398815)]
         [FieldIndex(16)]
-        public Sdk.PointerRef Shader2d
+        public PointerRef Shader2d
         {
             get
             {
@@ -71,7 +71,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 128, typeof(Sdk.Ebx.SurfaceShaderBaseAsset), false, 0)]
         [Hash(-1126700149)]
         [FieldIndex(17)]
-        public Sdk.PointerRef Shader2dMeshScatteringMask
+        public PointerRef Shader2dMeshScatteringMask
         {
             get
             {
@@ -86,7 +86,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 136, typeof(Sdk.Ebx.SurfaceShaderBaseAsset), false, 0)]
         [Hash(-1990938865)]
         [FieldIndex(18)]
-        public Sdk.PointerRef Shader2dSingleLayerMask
+        public PointerRef Shader2dSingleLayerMask
         {
             get
             {

@@ -8,7 +8,7 @@ namespace Sdk.Ebx
     [Hash(1562578787)]
     public class TerrainLayerGraphData : Sdk.Ebx.Asset
     {
-        protected Sdk.PointerRef _LayerGraphs = new Sdk.PointerRef();
+        protected PointerRef _LayerGraphs = new PointerRef();
 
         /// <summary>
         /// One pointer to a LayerGraphData record, not a list, despite the plural name.
@@ -16,7 +16,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 32, typeof(Sdk.Ebx.LayerGraphData), false, 0)]
         [Hash(345190840)]
         [FieldIndex(1)]
-        public Sdk.PointerRef LayerGraphs
+        public PointerRef LayerGraphs
         {
             get
             {

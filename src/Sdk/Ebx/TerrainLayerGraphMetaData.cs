@@ -4,18 +4,18 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Terrain layer graph metadata: a 64-bit texture set id, four Uint4 masks and a culling mode.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)80, "TerrainBase")]
-    [global::GuidAttribute("739712fd-c4f0-498e-4e1b-210838f886eb")]
-    [global::HashAttribute(-536402975)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)80, "TerrainBase")]
+    [GuidAttribute("739712fd-c4f0-498e-4e1b-210838f886eb")]
+    [HashAttribute(-536402975)]
     public class TerrainLayerGraphMetaData
     {
         /// <summary>
         /// The ulong at offset 0 takes 8 bytes. The Uint4 masks then follow at 16-byte steps from 8
         /// up to 56, and the culling mode enum sits at 72.
         /// </summary>
-        [global::HashAttribute(481199093)]
-        [global::EbxFieldMetaAttribute((ushort)24867, 0u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(481199093)]
+        [EbxFieldMetaAttribute((ushort)24867, 0u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public ulong TextureSetId {
             get {
                 return this._TextureSetId;
@@ -24,9 +24,9 @@ namespace Sdk.Ebx {
                 this._TextureSetId = value;
             }
         }
-        [global::HashAttribute(-242572482)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 8u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-242572482)]
+        [EbxFieldMetaAttribute((ushort)26658, 8u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public Uint4 Writes {
             get {
                 return this._Writes;
@@ -35,9 +35,9 @@ namespace Sdk.Ebx {
                 this._Writes = value;
             }
         }
-        [global::HashAttribute(-612719645)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 24u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-612719645)]
+        [EbxFieldMetaAttribute((ushort)26658, 24u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public Uint4 Reads {
             get {
                 return this._Reads;
@@ -46,9 +46,9 @@ namespace Sdk.Ebx {
                 this._Reads = value;
             }
         }
-        [global::HashAttribute(526238960)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 40u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(526238960)]
+        [EbxFieldMetaAttribute((ushort)26658, 40u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public Uint4 OpaqueReads {
             get {
                 return this._OpaqueReads;
@@ -57,9 +57,9 @@ namespace Sdk.Ebx {
                 this._OpaqueReads = value;
             }
         }
-        [global::HashAttribute(1843332559)]
-        [global::EbxFieldMetaAttribute((ushort)26658, 56u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1843332559)]
+        [EbxFieldMetaAttribute((ushort)26658, 56u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public Uint4 TransparentWrites {
             get {
                 return this._TransparentWrites;
@@ -68,9 +68,9 @@ namespace Sdk.Ebx {
                 this._TransparentWrites = value;
             }
         }
-        [global::HashAttribute(-1507096580)]
-        [global::EbxFieldMetaAttribute((ushort)24709, 72u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1507096580)]
+        [EbxFieldMetaAttribute((ushort)24709, 72u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public TerrainLayerCullingMode CullingMode {
             get {
                 return this._CullingMode;

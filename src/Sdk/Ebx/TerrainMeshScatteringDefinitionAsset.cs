@@ -3,14 +3,14 @@ namespace Sdk.Ebx {
     /// Asset that points at a vertex shader fragment. The one field sits at offset 32, after the
     /// data inherited from Asset.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TerrainBase")]
-    [global::GuidAttribute("9a6676a9-a168-1906-1518-958af7c5da89")]
-    [global::HashAttribute(1756706490)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "TerrainBase")]
+    [GuidAttribute("9a6676a9-a168-1906-1518-958af7c5da89")]
+    [HashAttribute(1756706490)]
     public class TerrainMeshScatteringDefinitionAsset : Asset
     {
-        [global::HashAttribute(1649828337)]
-        [global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(VertexShaderFragmentAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1649828337)]
+        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(VertexShaderFragmentAsset), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public PointerRef VertexShaderFragment {
             get {
                 return this._VertexShaderFragment;

@@ -4,16 +4,16 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Text style asset. Its fields start at offset 32 and end at 192, after the Asset base data.
 	/// </summary>
-	[global::EbxClassMeta((ushort)49, (byte)16, (ushort)176, "RuntimeGeneratedTexturesShared")]
-	[global::Guid("02efdb79-fff7-a4fa-fd60-8990778605ec")]
-	[global::Hash(-1301254825)]
+	[EbxClassMeta((ushort)49, (byte)16, (ushort)176, "RuntimeGeneratedTexturesShared")]
+	[Guid("02efdb79-fff7-a4fa-fd60-8990778605ec")]
+	[Hash(-1301254825)]
 	public class TextStyle : Asset {
 		/// <summary>
 		/// The five Vec3 colours take 16-byte slots at offsets 32 to 96.
 		/// </summary>
-		[global::Hash(992965006)]
-		[global::EbxFieldMeta((ushort)16418, 32u, null, false, (ushort)0)]
-		[global::FieldIndex(25)]
+		[Hash(992965006)]
+		[EbxFieldMeta((ushort)16418, 32u, null, false, (ushort)0)]
+		[FieldIndex(25)]
 		public Vec3 HighLightColor {
 			get {
 				return _HighLightColor;
@@ -22,9 +22,9 @@ namespace Sdk.Ebx {
 				_HighLightColor = value;
 			}
 		}
-		[global::Hash(501552356)]
-		[global::EbxFieldMeta((ushort)16418, 48u, null, false, (ushort)0)]
-		[global::FieldIndex(23)]
+		[Hash(501552356)]
+		[EbxFieldMeta((ushort)16418, 48u, null, false, (ushort)0)]
+		[FieldIndex(23)]
 		public Vec3 EffectBaseColor {
 			get {
 				return _EffectBaseColor;
@@ -33,9 +33,9 @@ namespace Sdk.Ebx {
 				_EffectBaseColor = value;
 			}
 		}
-		[global::Hash(2042904457)]
-		[global::EbxFieldMeta((ushort)16418, 64u, null, false, (ushort)0)]
-		[global::FieldIndex(22)]
+		[Hash(2042904457)]
+		[EbxFieldMeta((ushort)16418, 64u, null, false, (ushort)0)]
+		[FieldIndex(22)]
 		public Vec3 ColorBackground {
 			get {
 				return _ColorBackground;
@@ -44,9 +44,9 @@ namespace Sdk.Ebx {
 				_ColorBackground = value;
 			}
 		}
-		[global::Hash(66590543)]
-		[global::EbxFieldMeta((ushort)16418, 80u, null, false, (ushort)0)]
-		[global::FieldIndex(24)]
+		[Hash(66590543)]
+		[EbxFieldMeta((ushort)16418, 80u, null, false, (ushort)0)]
+		[FieldIndex(24)]
 		public Vec3 EffectColor {
 			get {
 				return _EffectColor;
@@ -55,9 +55,9 @@ namespace Sdk.Ebx {
 				_EffectColor = value;
 			}
 		}
-		[global::Hash(-274670312)]
-		[global::EbxFieldMeta((ushort)16418, 96u, null, false, (ushort)0)]
-		[global::FieldIndex(21)]
+		[Hash(-274670312)]
+		[EbxFieldMeta((ushort)16418, 96u, null, false, (ushort)0)]
+		[FieldIndex(21)]
 		public Vec3 Color {
 			get {
 				return _Color;
@@ -69,9 +69,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// The Fonts list sits at offset 112, between the colours and the scalar settings.
 		/// </summary>
-		[global::Hash(-798274365)]
-		[global::EbxFieldMeta((ushort)68, 112u, typeof(TrueTypeFontInfo), true, (ushort)34)]
-		[global::FieldIndex(5)]
+		[Hash(-798274365)]
+		[EbxFieldMeta((ushort)68, 112u, typeof(TrueTypeFontInfo), true, (ushort)34)]
+		[FieldIndex(5)]
 		public List<TrueTypeFontInfo> Fonts {
 			get {
 				return _Fonts;
@@ -80,9 +80,9 @@ namespace Sdk.Ebx {
 				_Fonts = value;
 			}
 		}
-		[global::Hash(1600689009)]
-		[global::EbxFieldMeta((ushort)16517, 120u, null, false, (ushort)0)]
-		[global::FieldIndex(13)]
+		[Hash(1600689009)]
+		[EbxFieldMeta((ushort)16517, 120u, null, false, (ushort)0)]
+		[FieldIndex(13)]
 		public TextJustify Justify {
 			get {
 				return _Justify;
@@ -91,9 +91,9 @@ namespace Sdk.Ebx {
 				_Justify = value;
 			}
 		}
-		[global::Hash(807757556)]
-		[global::EbxFieldMeta((ushort)16517, 124u, null, false, (ushort)0)]
-		[global::FieldIndex(16)]
+		[Hash(807757556)]
+		[EbxFieldMeta((ushort)16517, 124u, null, false, (ushort)0)]
+		[FieldIndex(16)]
 		public TextWrap Wrap {
 			get {
 				return _Wrap;
@@ -106,9 +106,9 @@ namespace Sdk.Ebx {
 		/// The lower-case names weight and size are kept as they are because the names map to
 		/// serialised field names.
 		/// </summary>
-		[global::Hash(151438394)]
-		[global::EbxFieldMeta((ushort)16691, 128u, null, false, (ushort)0)]
-		[global::FieldIndex(4)]
+		[Hash(151438394)]
+		[EbxFieldMeta((ushort)16691, 128u, null, false, (ushort)0)]
+		[FieldIndex(4)]
 		public float weight {
 			get {
 				return _weight;
@@ -117,9 +117,9 @@ namespace Sdk.Ebx {
 				_weight = value;
 			}
 		}
-		[global::Hash(249839168)]
-		[global::EbxFieldMeta((ushort)16517, 132u, null, false, (ushort)0)]
-		[global::FieldIndex(2)]
+		[Hash(249839168)]
+		[EbxFieldMeta((ushort)16517, 132u, null, false, (ushort)0)]
+		[FieldIndex(2)]
 		public TextVerticalAlignment VerticalAlignment {
 			get {
 				return _VerticalAlignment;
@@ -128,9 +128,9 @@ namespace Sdk.Ebx {
 				_VerticalAlignment = value;
 			}
 		}
-		[global::Hash(-2091543816)]
-		[global::EbxFieldMeta((ushort)16691, 136u, null, false, (ushort)0)]
-		[global::FieldIndex(19)]
+		[Hash(-2091543816)]
+		[EbxFieldMeta((ushort)16691, 136u, null, false, (ushort)0)]
+		[FieldIndex(19)]
 		public float WordSpacing {
 			get {
 				return _WordSpacing;
@@ -139,9 +139,9 @@ namespace Sdk.Ebx {
 				_WordSpacing = value;
 			}
 		}
-		[global::Hash(-1929551632)]
-		[global::EbxFieldMeta((ushort)16691, 140u, null, false, (ushort)0)]
-		[global::FieldIndex(17)]
+		[Hash(-1929551632)]
+		[EbxFieldMeta((ushort)16691, 140u, null, false, (ushort)0)]
+		[FieldIndex(17)]
 		public float Stretch {
 			get {
 				return _Stretch;
@@ -150,9 +150,9 @@ namespace Sdk.Ebx {
 				_Stretch = value;
 			}
 		}
-		[global::Hash(-1135777671)]
-		[global::EbxFieldMeta((ushort)16691, 144u, null, false, (ushort)0)]
-		[global::FieldIndex(18)]
+		[Hash(-1135777671)]
+		[EbxFieldMeta((ushort)16691, 144u, null, false, (ushort)0)]
+		[FieldIndex(18)]
 		public float LetterSpacing {
 			get {
 				return _LetterSpacing;
@@ -164,9 +164,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// size is an int while the spacing values are floats.
 		/// </summary>
-		[global::Hash(-2028933698)]
-		[global::EbxFieldMeta((ushort)16627, 148u, null, false, (ushort)0)]
-		[global::FieldIndex(3)]
+		[Hash(-2028933698)]
+		[EbxFieldMeta((ushort)16627, 148u, null, false, (ushort)0)]
+		[FieldIndex(3)]
 		public int size {
 			get {
 				return _size;
@@ -178,9 +178,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// EffectY is stored before EffectX in the layout, at offsets 152 and 156.
 		/// </summary>
-		[global::Hash(522186168)]
-		[global::EbxFieldMeta((ushort)16691, 152u, null, false, (ushort)0)]
-		[global::FieldIndex(11)]
+		[Hash(522186168)]
+		[EbxFieldMeta((ushort)16691, 152u, null, false, (ushort)0)]
+		[FieldIndex(11)]
 		public float EffectY {
 			get {
 				return _EffectY;
@@ -189,9 +189,9 @@ namespace Sdk.Ebx {
 				_EffectY = value;
 			}
 		}
-		[global::Hash(653834617)]
-		[global::EbxFieldMeta((ushort)16691, 156u, null, false, (ushort)0)]
-		[global::FieldIndex(10)]
+		[Hash(653834617)]
+		[EbxFieldMeta((ushort)16691, 156u, null, false, (ushort)0)]
+		[FieldIndex(10)]
 		public float EffectX {
 			get {
 				return _EffectX;
@@ -204,9 +204,9 @@ namespace Sdk.Ebx {
 		/// The two decoration flag fields are at offsets 184 and 160. DecorationFlag1 comes first
 		/// in memory but has the higher FieldIndex.
 		/// </summary>
-		[global::Hash(-422961897)]
-		[global::EbxFieldMeta((ushort)16517, 160u, null, false, (ushort)0)]
-		[global::FieldIndex(7)]
+		[Hash(-422961897)]
+		[EbxFieldMeta((ushort)16517, 160u, null, false, (ushort)0)]
+		[FieldIndex(7)]
 		public TextDecorationFlags DecorationFlag1 {
 			get {
 				return _DecorationFlag1;
@@ -215,9 +215,9 @@ namespace Sdk.Ebx {
 				_DecorationFlag1 = value;
 			}
 		}
-		[global::Hash(1119117241)]
-		[global::EbxFieldMeta((ushort)16517, 164u, null, false, (ushort)0)]
-		[global::FieldIndex(1)]
+		[Hash(1119117241)]
+		[EbxFieldMeta((ushort)16517, 164u, null, false, (ushort)0)]
+		[FieldIndex(1)]
 		public TextHorizontalAlignment HorizontalAlignment {
 			get {
 				return _HorizontalAlignment;
@@ -226,9 +226,9 @@ namespace Sdk.Ebx {
 				_HorizontalAlignment = value;
 			}
 		}
-		[global::Hash(1810458489)]
-		[global::EbxFieldMeta((ushort)16517, 168u, null, false, (ushort)0)]
-		[global::FieldIndex(8)]
+		[Hash(1810458489)]
+		[EbxFieldMeta((ushort)16517, 168u, null, false, (ushort)0)]
+		[FieldIndex(8)]
 		public TextEffect Effect {
 			get {
 				return _Effect;
@@ -237,9 +237,9 @@ namespace Sdk.Ebx {
 				_Effect = value;
 			}
 		}
-		[global::Hash(1695452643)]
-		[global::EbxFieldMeta((ushort)16517, 172u, null, false, (ushort)0)]
-		[global::FieldIndex(14)]
+		[Hash(1695452643)]
+		[EbxFieldMeta((ushort)16517, 172u, null, false, (ushort)0)]
+		[FieldIndex(14)]
 		public TextOrientation Orientation {
 			get {
 				return _Orientation;
@@ -248,9 +248,9 @@ namespace Sdk.Ebx {
 				_Orientation = value;
 			}
 		}
-		[global::Hash(-1008534258)]
-		[global::EbxFieldMeta((ushort)16517, 176u, null, false, (ushort)0)]
-		[global::FieldIndex(12)]
+		[Hash(-1008534258)]
+		[EbxFieldMeta((ushort)16517, 176u, null, false, (ushort)0)]
+		[FieldIndex(12)]
 		public TextDirection Direction {
 			get {
 				return _Direction;
@@ -262,9 +262,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// LineSpacing sits between Direction and DecorationFlag0 in the byte layout.
 		/// </summary>
-		[global::Hash(1872230087)]
-		[global::EbxFieldMeta((ushort)16691, 180u, null, false, (ushort)0)]
-		[global::FieldIndex(20)]
+		[Hash(1872230087)]
+		[EbxFieldMeta((ushort)16691, 180u, null, false, (ushort)0)]
+		[FieldIndex(20)]
 		public float LineSpacing {
 			get {
 				return _LineSpacing;
@@ -273,9 +273,9 @@ namespace Sdk.Ebx {
 				_LineSpacing = value;
 			}
 		}
-		[global::Hash(1699851804)]
-		[global::EbxFieldMeta((ushort)16517, 184u, null, false, (ushort)0)]
-		[global::FieldIndex(6)]
+		[Hash(1699851804)]
+		[EbxFieldMeta((ushort)16517, 184u, null, false, (ushort)0)]
+		[FieldIndex(6)]
 		public TextDecorationFlags DecorationFlag0 {
 			get {
 				return _DecorationFlag0;
@@ -284,9 +284,9 @@ namespace Sdk.Ebx {
 				_DecorationFlag0 = value;
 			}
 		}
-		[global::Hash(-1059646660)]
-		[global::EbxFieldMeta((ushort)16517, 188u, null, false, (ushort)0)]
-		[global::FieldIndex(9)]
+		[Hash(-1059646660)]
+		[EbxFieldMeta((ushort)16517, 188u, null, false, (ushort)0)]
+		[FieldIndex(9)]
 		public TextSmooth Smooth {
 			get {
 				return _Smooth;
@@ -295,9 +295,9 @@ namespace Sdk.Ebx {
 				_Smooth = value;
 			}
 		}
-		[global::Hash(-877158492)]
-		[global::EbxFieldMeta((ushort)16517, 192u, null, false, (ushort)0)]
-		[global::FieldIndex(15)]
+		[Hash(-877158492)]
+		[EbxFieldMeta((ushort)16517, 192u, null, false, (ushort)0)]
+		[FieldIndex(15)]
 		public TextOverflow OverFlow {
 			get {
 				return _OverFlow;

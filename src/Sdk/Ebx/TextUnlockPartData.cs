@@ -4,19 +4,19 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Unlock part that names a shader node and points to a mesh blueprint.
 	/// </summary>
-	[global::EbxClassMeta((ushort)49, (byte)8, (ushort)16, "ExampleGameplayShared")]
-	[global::Guid("2a4919ce-bc9e-bd6f-b2fd-d75543352409")]
-	[global::Hash(1785214868)]
+	[EbxClassMeta((ushort)49, (byte)8, (ushort)16, "ExampleGameplayShared")]
+	[Guid("2a4919ce-bc9e-bd6f-b2fd-d75543352409")]
+	[Hash(1785214868)]
 	public class TextUnlockPartData : DataContainer {
 		/// <summary>
 		/// Transient display Id. It is not saved, and FieldIndex -2 keeps it apart from the real
 		/// fields.
 		/// </summary>
-		[global::IsTransient]
-		[global::DisplayName("Id")]
-		[global::Category("Annotations")]
-		[global::EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
-		[global::FieldIndex(-2)]
+		[IsTransient]
+		[DisplayName("Id")]
+		[Category("Annotations")]
+		[EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+		[FieldIndex(-2)]
 		public CString __Id {
 			get {
 				return GetId();
@@ -27,9 +27,9 @@ namespace Sdk.Ebx {
 				__id = value;
 			}
 		}
-		[global::Hash(-2064810861)]
-		[global::EbxFieldMeta((ushort)115, 24u, null, false, (ushort)0)]
-		[global::FieldIndex(0)]
+		[Hash(-2064810861)]
+		[EbxFieldMeta((ushort)115, 24u, null, false, (ushort)0)]
+		[FieldIndex(0)]
 		public CString ShaderNodeName {
 			get {
 				return _ShaderNodeName;
@@ -38,9 +38,9 @@ namespace Sdk.Ebx {
 				_ShaderNodeName = value;
 			}
 		}
-		[global::Hash(-673098985)]
-		[global::EbxFieldMeta((ushort)49, 32u, typeof(ObjectBlueprint), false, (ushort)0)]
-		[global::FieldIndex(1)]
+		[Hash(-673098985)]
+		[EbxFieldMeta((ushort)49, 32u, typeof(ObjectBlueprint), false, (ushort)0)]
+		[FieldIndex(1)]
 		public PointerRef MeshBlueprint {
 			get {
 				return _MeshBlueprint;

@@ -4,15 +4,15 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Unlock part that points to a texture asset.
 	/// </summary>
-	[global::EbxClassMeta((ushort)49, (byte)8, (ushort)16, "ExampleGameplayShared")]
-	[global::Guid("02fc113a-d225-73a8-192d-fb22c3b8c75f")]
-	[global::Hash(1223879072)]
+	[EbxClassMeta((ushort)49, (byte)8, (ushort)16, "ExampleGameplayShared")]
+	[Guid("02fc113a-d225-73a8-192d-fb22c3b8c75f")]
+	[Hash(1223879072)]
 	public class TextureAssetUnlockPartData : DataContainer {
-		[global::IsTransient]
-		[global::DisplayName("Id")]
-		[global::Category("Annotations")]
-		[global::EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
-		[global::FieldIndex(-2)]
+		[IsTransient]
+		[DisplayName("Id")]
+		[Category("Annotations")]
+		[EbxFieldMeta((ushort)8310, 8u, null, false, (ushort)0)]
+		[FieldIndex(-2)]
 		public CString __Id {
 			// This returns the derived id when none is set, not the stored empty string.
 			get {
@@ -22,9 +22,9 @@ namespace Sdk.Ebx {
 				__id = value;
 			}
 		}
-		[global::Hash(-1942493112)]
-		[global::EbxFieldMeta((ushort)49, 24u, typeof(TextureBaseAsset), false, (ushort)0)]
-		[global::FieldIndex(0)]
+		[Hash(-1942493112)]
+		[EbxFieldMeta((ushort)49, 24u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[FieldIndex(0)]
 		public PointerRef Texture {
 			get {
 				return _Texture;

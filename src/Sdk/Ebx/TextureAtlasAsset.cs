@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Texture atlas asset with no fields of its own.
 	/// </summary>
-	[global::EbxClassMeta((ushort)49, (byte)8, (ushort)16, "Render")]
-	[global::Guid("ebaad9ac-1525-a40c-1bc9-caf8fb850b93")]
-	[global::Hash(719449092)]
+	[EbxClassMeta((ushort)49, (byte)8, (ushort)16, "Render")]
+	[Guid("ebaad9ac-1525-a40c-1bc9-caf8fb850b93")]
+	[Hash(719449092)]
 	public class TextureAtlasAsset : Asset {
 	}
 }

@@ -4,14 +4,14 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// Per-instance compositor state: a mask, the per-input params and flags.
 	/// </summary>
-	[global::EbxClassMeta((ushort)34, (byte)8, (ushort)16, "RuntimeGeneratedTextures")]
-	[global::Guid("0cb9aaac-92a5-14d2-6d18-58d7a50e9f6b")]
-	[global::Hash(1038494742)]
+	[EbxClassMeta((ushort)34, (byte)8, (ushort)16, "RuntimeGeneratedTextures")]
+	[Guid("0cb9aaac-92a5-14d2-6d18-58d7a50e9f6b")]
+	[Hash(1038494742)]
 	public class TextureCompositeAdvancedDynamicState {
-		[global::Hash(202483514)]
-		[global::EbxFieldMeta((ushort)49, 0u, typeof(TextureBaseAsset), false, (ushort)0)]
-		[global::FieldIndex(1)]
-		public Sdk.PointerRef TextureInputMask {
+		[Hash(202483514)]
+		[EbxFieldMeta((ushort)49, 0u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[FieldIndex(1)]
+		public PointerRef TextureInputMask {
 			get {
 				return _TextureInputMask;
 			}
@@ -22,9 +22,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// A list field; the true flag in its metadata sets it apart from the scalar fields.
 		/// </summary>
-		[global::Hash(1213808624)]
-		[global::EbxFieldMeta((ushort)68, 8u, typeof(TextureCompositeAdvancedStateParam), true, (ushort)34)]
-		[global::FieldIndex(2)]
+		[Hash(1213808624)]
+		[EbxFieldMeta((ushort)68, 8u, typeof(TextureCompositeAdvancedStateParam), true, (ushort)34)]
+		[FieldIndex(2)]
 		public List<TextureCompositeAdvancedStateParam> Params {
 			get {
 				return _Params;
@@ -36,9 +36,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// This stored Hash field is separate from GetHashCode, and both take part in equality.
 		/// </summary>
-		[global::Hash(-351179651)]
-		[global::EbxFieldMeta((ushort)16643, 16u, null, false, (ushort)0)]
-		[global::FieldIndex(3)]
+		[Hash(-351179651)]
+		[EbxFieldMeta((ushort)16643, 16u, null, false, (ushort)0)]
+		[FieldIndex(3)]
 		public uint Hash {
 			get {
 				return _Hash;
@@ -51,9 +51,9 @@ namespace Sdk.Ebx {
 		/// This is a byte of change flags at offset 20. The next field, IgnoreBaseAlpha, sits at
 		/// offset 21.
 		/// </summary>
-		[global::Hash(20281195)]
-		[global::EbxFieldMeta((ushort)16579, 20u, null, false, (ushort)0)]
-		[global::FieldIndex(4)]
+		[Hash(20281195)]
+		[EbxFieldMeta((ushort)16579, 20u, null, false, (ushort)0)]
+		[FieldIndex(4)]
 		public byte FieldFlagChanged0 {
 			get {
 				return _FieldFlagChanged0;
@@ -62,9 +62,9 @@ namespace Sdk.Ebx {
 				_FieldFlagChanged0 = value;
 			}
 		}
-		[global::Hash(-642038596)]
-		[global::EbxFieldMeta((ushort)16547, 21u, null, false, (ushort)0)]
-		[global::FieldIndex(0)]
+		[Hash(-642038596)]
+		[EbxFieldMeta((ushort)16547, 21u, null, false, (ushort)0)]
+		[FieldIndex(0)]
 		public bool IgnoreBaseAlpha {
 			get {
 				return _IgnoreBaseAlpha;
@@ -73,7 +73,7 @@ namespace Sdk.Ebx {
 				_IgnoreBaseAlpha = value;
 			}
 		}
-		protected Sdk.PointerRef _TextureInputMask;
+		protected PointerRef _TextureInputMask;
 		protected List<TextureCompositeAdvancedStateParam> _Params = new List<TextureCompositeAdvancedStateParam>();
 		protected uint _Hash;
 		protected byte _FieldFlagChanged0;

@@ -5,16 +5,16 @@ namespace Sdk.Ebx {
 	/// Entity data for the advanced compositor. Its own fields start at offset 224, after the base
 	/// data.
 	/// </summary>
-	[global::EbxClassMeta((ushort)49, (byte)8, (ushort)224, "RuntimeGeneratedTexturesShared")]
-	[global::Guid("234c7e0e-8012-0af5-61fb-8f4c82376d5e")]
-	[global::Hash(-874649771)]
+	[EbxClassMeta((ushort)49, (byte)8, (ushort)224, "RuntimeGeneratedTexturesShared")]
+	[Guid("234c7e0e-8012-0af5-61fb-8f4c82376d5e")]
+	[Hash(-874649771)]
 	public class TextureCompositeAdvancedEntityData : GeneratedTextureEntityAbstractData {
 		/// <summary>
 		/// The ordered list of input layers, each a TextureCompositeAdvancedInputParameter.
 		/// </summary>
-		[global::Hash(35811768)]
-		[global::EbxFieldMeta((ushort)68, 224u, typeof(TextureCompositeAdvancedInputParameter), true, (ushort)34)]
-		[global::FieldIndex(13)]
+		[Hash(35811768)]
+		[EbxFieldMeta((ushort)68, 224u, typeof(TextureCompositeAdvancedInputParameter), true, (ushort)34)]
+		[FieldIndex(13)]
 		public List<TextureCompositeAdvancedInputParameter> CompositorAdvancedParameters {
 			get {
 				return _CompositorAdvancedParameters;
@@ -23,10 +23,10 @@ namespace Sdk.Ebx {
 				_CompositorAdvancedParameters = value;
 			}
 		}
-		[global::Hash(-1179386578)]
-		[global::EbxFieldMeta((ushort)49, 232u, typeof(TextureBaseAsset), false, (ushort)0)]
-		[global::FieldIndex(12)]
-		public Sdk.PointerRef InputMask {
+		[Hash(-1179386578)]
+		[EbxFieldMeta((ushort)49, 232u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[FieldIndex(12)]
+		public PointerRef InputMask {
 			get {
 				return _InputMask;
 			}
@@ -37,9 +37,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// TextureId takes FieldIndex 10 and continues the numbering of the base class fields.
 		/// </summary>
-		[global::Hash(98448636)]
-		[global::EbxFieldMeta((ushort)16627, 240u, null, false, (ushort)0)]
-		[global::FieldIndex(10)]
+		[Hash(98448636)]
+		[EbxFieldMeta((ushort)16627, 240u, null, false, (ushort)0)]
+		[FieldIndex(10)]
 		public int TextureId {
 			get {
 				return _TextureId;
@@ -52,9 +52,9 @@ namespace Sdk.Ebx {
 		/// This field shares its name hash with the field on the dynamic state, so both resolve to
 		/// the same serialised name.
 		/// </summary>
-		[global::Hash(-642038596)]
-		[global::EbxFieldMeta((ushort)16547, 244u, null, false, (ushort)0)]
-		[global::FieldIndex(11)]
+		[Hash(-642038596)]
+		[EbxFieldMeta((ushort)16547, 244u, null, false, (ushort)0)]
+		[FieldIndex(11)]
 		public bool IgnoreBaseAlpha {
 			get {
 				return _IgnoreBaseAlpha;
@@ -64,7 +64,7 @@ namespace Sdk.Ebx {
 			}
 		}
 		protected List<TextureCompositeAdvancedInputParameter> _CompositorAdvancedParameters = new List<TextureCompositeAdvancedInputParameter>();
-		protected Sdk.PointerRef _InputMask;
+		protected PointerRef _InputMask;
 		protected int _TextureId;
 		protected bool _IgnoreBaseAlpha;
 	}

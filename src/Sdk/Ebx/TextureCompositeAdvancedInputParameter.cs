@@ -3,18 +3,18 @@ namespace Sdk.Ebx {
 	/// One compositing input layer. FieldIndex order differs from declaration order, so reorder by
 	/// FieldIndex, not by position in the file.
 	/// </summary>
-	[global::EbxClassMeta((ushort)34, (byte)16, (ushort)112, "RuntimeGeneratedTexturesShared")]
-	[global::Guid("d50c1354-143e-1c31-60de-2455591e86d3")]
-	[global::Hash(128919459)]
+	[EbxClassMeta((ushort)34, (byte)16, (ushort)112, "RuntimeGeneratedTexturesShared")]
+	[Guid("d50c1354-143e-1c31-60de-2455591e86d3")]
+	[Hash(128919459)]
 	public class TextureCompositeAdvancedInputParameter {
 		/// <summary>
 		/// The second EbxFieldMeta argument is the byte offset of the field in the serialised
 		/// layout. Offsets here run from 0 to 126, so keep them in step with the field types when
 		/// editing.
 		/// </summary>
-		[global::Hash(-924421536)]
-		[global::EbxFieldMeta((ushort)16418, 0u, null, false, (ushort)0)]
-		[global::FieldIndex(5)]
+		[Hash(-924421536)]
+		[EbxFieldMeta((ushort)16418, 0u, null, false, (ushort)0)]
+		[FieldIndex(5)]
 		public Vec3 OverlayColor {
 			get {
 				return _OverlayColor;
@@ -23,9 +23,9 @@ namespace Sdk.Ebx {
 				_OverlayColor = value;
 			}
 		}
-		[global::Hash(515043610)]
-		[global::EbxFieldMeta((ushort)16418, 16u, null, false, (ushort)0)]
-		[global::FieldIndex(4)]
+		[Hash(515043610)]
+		[EbxFieldMeta((ushort)16418, 16u, null, false, (ushort)0)]
+		[FieldIndex(4)]
 		public Vec4 ConstantColor {
 			get {
 				return _ConstantColor;
@@ -34,9 +34,9 @@ namespace Sdk.Ebx {
 				_ConstantColor = value;
 			}
 		}
-		[global::Hash(-944481597)]
-		[global::EbxFieldMeta((ushort)16418, 32u, null, false, (ushort)0)]
-		[global::FieldIndex(6)]
+		[Hash(-944481597)]
+		[EbxFieldMeta((ushort)16418, 32u, null, false, (ushort)0)]
+		[FieldIndex(6)]
 		public Vec4 SrcMultColor {
 			get {
 				return _SrcMultColor;
@@ -49,10 +49,10 @@ namespace Sdk.Ebx {
 		/// The referenced object is expected to be a TextureBaseAsset, per the type given in the
 		/// metadata.
 		/// </summary>
-		[global::Hash(906003765)]
-		[global::EbxFieldMeta((ushort)49, 48u, typeof(TextureBaseAsset), false, (ushort)0)]
-		[global::FieldIndex(18)]
-		public Sdk.PointerRef Image {
+		[Hash(906003765)]
+		[EbxFieldMeta((ushort)49, 48u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[FieldIndex(18)]
+		public PointerRef Image {
 			get {
 				return _Image;
 			}
@@ -60,9 +60,9 @@ namespace Sdk.Ebx {
 				_Image = value;
 			}
 		}
-		[global::Hash(1105271190)]
-		[global::EbxFieldMeta((ushort)115, 56u, null, false, (ushort)0)]
-		[global::FieldIndex(2)]
+		[Hash(1105271190)]
+		[EbxFieldMeta((ushort)115, 56u, null, false, (ushort)0)]
+		[FieldIndex(2)]
 		public CString Text {
 			get {
 				return _Text;
@@ -71,9 +71,9 @@ namespace Sdk.Ebx {
 				_Text = value;
 			}
 		}
-		[global::Hash(-439694350)]
-		[global::EbxFieldMeta((ushort)115, 64u, null, false, (ushort)0)]
-		[global::FieldIndex(0)]
+		[Hash(-439694350)]
+		[EbxFieldMeta((ushort)115, 64u, null, false, (ushort)0)]
+		[FieldIndex(0)]
 		public CString InputName {
 			get {
 				return _InputName;
@@ -86,10 +86,10 @@ namespace Sdk.Ebx {
 		/// The pointer target is typed as TypeSetter in the metadata, which shares its name with
 		/// this property.
 		/// </summary>
-		[global::Hash(707164166)]
-		[global::EbxFieldMeta((ushort)49, 72u, typeof(TypeSetter), false, (ushort)0)]
-		[global::FieldIndex(3)]
-		public Sdk.PointerRef TypeSetter {
+		[Hash(707164166)]
+		[EbxFieldMeta((ushort)49, 72u, typeof(TypeSetter), false, (ushort)0)]
+		[FieldIndex(3)]
+		public PointerRef TypeSetter {
 			get {
 				return _TypeSetter;
 			}
@@ -97,9 +97,9 @@ namespace Sdk.Ebx {
 				_TypeSetter = value;
 			}
 		}
-		[global::Hash(1235997583)]
-		[global::EbxFieldMeta((ushort)16418, 80u, null, false, (ushort)0)]
-		[global::FieldIndex(8)]
+		[Hash(1235997583)]
+		[EbxFieldMeta((ushort)16418, 80u, null, false, (ushort)0)]
+		[FieldIndex(8)]
 		public Vec2 Scale {
 			get {
 				return _Scale;
@@ -108,9 +108,9 @@ namespace Sdk.Ebx {
 				_Scale = value;
 			}
 		}
-		[global::Hash(-612271407)]
-		[global::EbxFieldMeta((ushort)16418, 88u, null, false, (ushort)0)]
-		[global::FieldIndex(7)]
+		[Hash(-612271407)]
+		[EbxFieldMeta((ushort)16418, 88u, null, false, (ushort)0)]
+		[FieldIndex(7)]
 		public Vec2 Position {
 			get {
 				return _Position;
@@ -119,9 +119,9 @@ namespace Sdk.Ebx {
 				_Position = value;
 			}
 		}
-		[global::Hash(-26066623)]
-		[global::EbxFieldMeta((ushort)16517, 96u, null, false, (ushort)0)]
-		[global::FieldIndex(10)]
+		[Hash(-26066623)]
+		[EbxFieldMeta((ushort)16517, 96u, null, false, (ushort)0)]
+		[FieldIndex(10)]
 		public TextConstraint HorizontalConstraint {
 			get {
 				return _HorizontalConstraint;
@@ -133,9 +133,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Opacity and Rotation are whole numbers, not floats; any range limits are set elsewhere.
 		/// </summary>
-		[global::Hash(1275067034)]
-		[global::EbxFieldMeta((ushort)16627, 100u, null, false, (ushort)0)]
-		[global::FieldIndex(17)]
+		[Hash(1275067034)]
+		[EbxFieldMeta((ushort)16627, 100u, null, false, (ushort)0)]
+		[FieldIndex(17)]
 		public int Opacity {
 			get {
 				return _Opacity;
@@ -144,9 +144,9 @@ namespace Sdk.Ebx {
 				_Opacity = value;
 			}
 		}
-		[global::Hash(-1931722067)]
-		[global::EbxFieldMeta((ushort)16627, 104u, null, false, (ushort)0)]
-		[global::FieldIndex(9)]
+		[Hash(-1931722067)]
+		[EbxFieldMeta((ushort)16627, 104u, null, false, (ushort)0)]
+		[FieldIndex(9)]
 		public int Rotation {
 			get {
 				return _Rotation;
@@ -155,9 +155,9 @@ namespace Sdk.Ebx {
 				_Rotation = value;
 			}
 		}
-		[global::Hash(642103794)]
-		[global::EbxFieldMeta((ushort)16691, 108u, null, false, (ushort)0)]
-		[global::FieldIndex(12)]
+		[Hash(642103794)]
+		[EbxFieldMeta((ushort)16691, 108u, null, false, (ushort)0)]
+		[FieldIndex(12)]
 		public float OffsetByDeltaRatio {
 			get {
 				return _OffsetByDeltaRatio;
@@ -166,9 +166,9 @@ namespace Sdk.Ebx {
 				_OffsetByDeltaRatio = value;
 			}
 		}
-		[global::Hash(-1043207203)]
-		[global::EbxFieldMeta((ushort)16517, 112u, null, false, (ushort)0)]
-		[global::FieldIndex(16)]
+		[Hash(-1043207203)]
+		[EbxFieldMeta((ushort)16517, 112u, null, false, (ushort)0)]
+		[FieldIndex(16)]
 		public AlphaBlendModesAdvanced AlphaBlendMode {
 			get {
 				return _AlphaBlendMode;
@@ -177,9 +177,9 @@ namespace Sdk.Ebx {
 				_AlphaBlendMode = value;
 			}
 		}
-		[global::Hash(-1811911591)]
-		[global::EbxFieldMeta((ushort)16517, 116u, null, false, (ushort)0)]
-		[global::FieldIndex(14)]
+		[Hash(-1811911591)]
+		[EbxFieldMeta((ushort)16517, 116u, null, false, (ushort)0)]
+		[FieldIndex(14)]
 		public CompositeBlendMode CompositeBlendMode {
 			get {
 				return _CompositeBlendMode;
@@ -188,9 +188,9 @@ namespace Sdk.Ebx {
 				_CompositeBlendMode = value;
 			}
 		}
-		[global::Hash(843941511)]
-		[global::EbxFieldMeta((ushort)16627, 120u, null, false, (ushort)0)]
-		[global::FieldIndex(11)]
+		[Hash(843941511)]
+		[EbxFieldMeta((ushort)16627, 120u, null, false, (ushort)0)]
+		[FieldIndex(11)]
 		public int Padding {
 			get {
 				return _Padding;
@@ -202,9 +202,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// The three bools are packed into consecutive bytes 124 to 126.
 		/// </summary>
-		[global::Hash(-873601036)]
-		[global::EbxFieldMeta((ushort)16547, 124u, null, false, (ushort)0)]
-		[global::FieldIndex(1)]
+		[Hash(-873601036)]
+		[EbxFieldMeta((ushort)16547, 124u, null, false, (ushort)0)]
+		[FieldIndex(1)]
 		public bool UseTextureHandle {
 			get {
 				return _UseTextureHandle;
@@ -213,9 +213,9 @@ namespace Sdk.Ebx {
 				_UseTextureHandle = value;
 			}
 		}
-		[global::Hash(-870451014)]
-		[global::EbxFieldMeta((ushort)16547, 125u, null, false, (ushort)0)]
-		[global::FieldIndex(13)]
+		[Hash(-870451014)]
+		[EbxFieldMeta((ushort)16547, 125u, null, false, (ushort)0)]
+		[FieldIndex(13)]
 		public bool ResizeLayer {
 			get {
 				return _ResizeLayer;
@@ -224,9 +224,9 @@ namespace Sdk.Ebx {
 				_ResizeLayer = value;
 			}
 		}
-		[global::Hash(313031961)]
-		[global::EbxFieldMeta((ushort)16547, 126u, null, false, (ushort)0)]
-		[global::FieldIndex(15)]
+		[Hash(313031961)]
+		[EbxFieldMeta((ushort)16547, 126u, null, false, (ushort)0)]
+		[FieldIndex(15)]
 		public bool CompositeAlphaChannel {
 			get {
 				return _CompositeAlphaChannel;
@@ -241,10 +241,10 @@ namespace Sdk.Ebx {
 		protected Vec3 _OverlayColor = new Vec3();
 		protected Vec4 _ConstantColor = new Vec4();
 		protected Vec4 _SrcMultColor = new Vec4();
-		protected Sdk.PointerRef _Image;
+		protected PointerRef _Image;
 		protected CString _Text;
 		protected CString _InputName;
-		protected Sdk.PointerRef _TypeSetter;
+		protected PointerRef _TypeSetter;
 		protected Vec2 _Scale = new Vec2();
 		protected Vec2 _Position = new Vec2();
 		protected TextConstraint _HorizontalConstraint;

@@ -16,7 +16,7 @@ public class ThemeDefinitionWithTokens : ThemeDefinitionBase
     [HashAttribute(-1882769741)]
     [EbxFieldMetaAttribute(68, 40u, typeof(ThemeToken), true, 48)]
     [FieldIndex(2)]
-    public System.Collections.Generic.List<global::Sdk.PointerRef> ThemeTokens
+    public System.Collections.Generic.List<PointerRef> ThemeTokens
     {
         get => _ThemeTokens;
         set => _ThemeTokens = value;
@@ -25,5 +25,5 @@ public class ThemeDefinitionWithTokens : ThemeDefinitionBase
     /// <summary>
     /// Empty by default, so a theme with no tokens still has a usable list.
     /// </summary>
-    protected System.Collections.Generic.List<global::Sdk.PointerRef> _ThemeTokens = new System.Collections.Generic.List<global::Sdk.PointerRef>() { };
+    protected System.Collections.Generic.List<PointerRef> _ThemeTokens = new System.Collections.Generic.List<PointerRef>() { };
 }

@@ -4,10 +4,10 @@ namespace Sdk.Ebx {
 	/// Five floats at consecutive 4-byte offsets, 32 to 48; their FieldIndex order (Time, On, Off,
 	/// FadeIn, FadeOut) differs from both declaration and offset order.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "TimeOfDay")]
-	[global::GuidAttribute("c6dcc95d-321d-9c19-fc37-2c660ae69c3f")]
-	[global::TypeInfoGuidAttribute("9c19321d-37fc-662c-0ae6-9c3f1d49cdba")]
-	[global::HashAttribute(2044822913)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "TimeOfDay")]
+	[GuidAttribute("c6dcc95d-321d-9c19-fc37-2c660ae69c3f")]
+	[TypeInfoGuidAttribute("9c19321d-37fc-662c-0ae6-9c3f1d49cdba")]
+	[HashAttribute(2044822913)]
 	public class TimeOfDaySwitchEntityData : EntityData {
 
 		protected float _FadeOutDuration;
@@ -18,37 +18,37 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// FadeOutDuration has the highest index, 5, yet the lowest offset, 32.
 		/// </summary>
-		[global::HashAttribute(-408523674)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-408523674)]
+		[EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public float FadeOutDuration {
 			get { return _FadeOutDuration; }
 			set { _FadeOutDuration = value; }
 		}
-		[global::HashAttribute(2142655159)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(2142655159)]
+		[EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public float FadeInDuration {
 			get { return _FadeInDuration; }
 			set { _FadeInDuration = value; }
 		}
-		[global::HashAttribute(-147690574)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-147690574)]
+		[EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public float Time {
 			get { return _Time; }
 			set { _Time = value; }
 		}
-		[global::HashAttribute(-1049365744)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1049365744)]
+		[EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public float On {
 			get { return _On; }
 			set { _On = value; }
 		}
-		[global::HashAttribute(925579259)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 48u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(925579259)]
+		[EbxFieldMetaAttribute((ushort)16691, 48u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public float Off {
 			get { return _Off; }
 			set { _Off = value; }

@@ -4,10 +4,10 @@ namespace Sdk.Ebx {
 	/// Audio node; the ports and plugin are created up front so none of them is null before
 	/// deserialisation.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "AudioLegacy")]
-	[global::GuidAttribute("6076a7b6-8c06-a48f-bc05-9c10073d0730")]
-	[global::TypeInfoGuidAttribute("a48f8c06-05bc-109c-073d-0730c1546690")]
-	[global::HashAttribute(-1522368252)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "AudioLegacy")]
+	[GuidAttribute("6076a7b6-8c06-a48f-bc05-9c10073d0730")]
+	[TypeInfoGuidAttribute("a48f8c06-05bc-109c-073d-0730c1546690")]
+	[HashAttribute(-1522368252)]
 	public class TimeStretchNodeData : AudioGraphNodeData {
 
 		protected AudioGraphNodePort _StretchRatio = new AudioGraphNodePort();
@@ -20,30 +20,30 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// StretchRatio is serialised last, at index 6, though its offset, 24, is the lowest.
 		/// </summary>
-		[global::HashAttribute(1542407648)]
-		[global::EbxFieldMetaAttribute((ushort)32, 24u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(1542407648)]
+		[EbxFieldMetaAttribute((ushort)32, 24u, null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public AudioGraphNodePort StretchRatio {
 			get { return _StretchRatio; }
 			set { _StretchRatio = value; }
 		}
-		[global::HashAttribute(-936973949)]
-		[global::EbxFieldMetaAttribute((ushort)32, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-936973949)]
+		[EbxFieldMetaAttribute((ushort)32, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public AudioGraphNodePort In {
 			get { return _In; }
 			set { _In = value; }
 		}
-		[global::HashAttribute(819489031)]
-		[global::EbxFieldMetaAttribute((ushort)32, 40u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(819489031)]
+		[EbxFieldMetaAttribute((ushort)32, 40u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public AudioGraphNodePort Out {
 			get { return _Out; }
 			set { _Out = value; }
 		}
-		[global::HashAttribute(-875096010)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 48u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-875096010)]
+		[EbxFieldMetaAttribute((ushort)16517, 48u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public TimeStretchEfficiency Efficiency {
 			get { return _Efficiency; }
 			set { _Efficiency = value; }
@@ -51,16 +51,16 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// WindowSize is a float at 52, between the two enums at 48 and 56.
 		/// </summary>
-		[global::HashAttribute(245604781)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 52u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(245604781)]
+		[EbxFieldMetaAttribute((ushort)16691, 52u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public float WindowSize {
 			get { return _WindowSize; }
 			set { _WindowSize = value; }
 		}
-		[global::HashAttribute(-1734391313)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 56u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-1734391313)]
+		[EbxFieldMetaAttribute((ushort)16517, 56u, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public TimeStretchMultiChannelMode MultiChannelMode {
 			get { return _MultiChannelMode; }
 			set { _MultiChannelMode = value; }
@@ -68,9 +68,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Plugin sits at the highest offset, 60, but has index 2.
 		/// </summary>
-		[global::HashAttribute(1504452611)]
-		[global::EbxFieldMetaAttribute((ushort)32, 60u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(1504452611)]
+		[EbxFieldMetaAttribute((ushort)32, 60u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public SoundGraphPluginRef Plugin {
 			get { return _Plugin; }
 			set { _Plugin = value; }

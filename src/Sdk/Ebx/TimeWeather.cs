@@ -5,10 +5,10 @@ namespace Sdk.Ebx {
 	/// Weather for a date span; unlike the other containers it has no Name, so the Id falls
 	/// straight back to the class name.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROGameModesShared")]
-	[global::GuidAttribute("992290a7-ed16-3fa3-3dd7-8a81c2548b61")]
-	[global::TypeInfoGuidAttribute("3fa3ed16-d73d-818a-c254-8b61446b25f5")]
-	[global::HashAttribute(-1268743480)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROGameModesShared")]
+	[GuidAttribute("992290a7-ed16-3fa3-3dd7-8a81c2548b61")]
+	[TypeInfoGuidAttribute("3fa3ed16-d73d-818a-c254-8b61446b25f5")]
+	[HashAttribute(-1268743480)]
 	public class TimeWeather : DataContainer {
 
 		protected CString __id;
@@ -20,18 +20,18 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Transient editor Id at offset 8; the serializer does not store it.
 		/// </summary>
-		[global::IsTransientAttribute]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(-2)]
+		[IsTransientAttribute]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[FieldIndexAttribute(-2)]
 		public CString __Id {
 			get { return GetId(); }
 			set { __id = value; }
 		}
-		[global::HashAttribute(263569836)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 24u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(263569836)]
+		[EbxFieldMetaAttribute((ushort)16517, 24u, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public FEWeatherTypes WeatherIdx {
 			get { return _WeatherIdx; }
 			set { _WeatherIdx = value; }
@@ -41,30 +41,30 @@ namespace Sdk.Ebx {
 		/// EndMonth follow at 32 to 40; FieldIndex reads start month, start day, end month, end
 		/// day, then weather.
 		/// </summary>
-		[global::HashAttribute(-1054853744)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 28u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(-1054853744)]
+		[EbxFieldMetaAttribute((ushort)16627, 28u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public int EndDay {
 			get { return _EndDay; }
 			set { _EndDay = value; }
 		}
-		[global::HashAttribute(174924275)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(174924275)]
+		[EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public int StartMonth {
 			get { return _StartMonth; }
 			set { _StartMonth = value; }
 		}
-		[global::HashAttribute(1861212582)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1861212582)]
+		[EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public int StartDay {
 			get { return _StartDay; }
 			set { _StartDay = value; }
 		}
-		[global::HashAttribute(-1407637574)]
-		[global::EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1407637574)]
+		[EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public int EndMonth {
 			get { return _EndMonth; }
 			set { _EndMonth = value; }

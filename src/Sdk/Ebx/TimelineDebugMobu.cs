@@ -4,32 +4,32 @@ namespace Sdk.Ebx {
 	/// Layout metadata for the serializer; FieldIndex, not declaration order, sets the field order,
 	/// so StartTime (0) comes before MobuString (2).
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)16, "CinematicManagerShared")]
-	[global::GuidAttribute("63f31966-f6fb-7202-8413-2ff683fb156d")]
-	[global::TypeInfoGuidAttribute("7202f6fb-1384-f62f-83fb-156df7531cc9")]
-	[global::HashAttribute(154921591)]
+	[EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)16, "CinematicManagerShared")]
+	[GuidAttribute("63f31966-f6fb-7202-8413-2ff683fb156d")]
+	[TypeInfoGuidAttribute("7202f6fb-1384-f62f-83fb-156df7531cc9")]
+	[HashAttribute(154921591)]
 	public class TimelineDebugMobu {
 
 		protected CString _MobuString;
 		protected float _StartTime;
 		protected float _EndTime;
-		[global::HashAttribute(-641451708)]
-		[global::EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-641451708)]
+		[EbxFieldMetaAttribute((ushort)115, 0u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public CString MobuString {
 			get { return _MobuString; }
 			set { _MobuString = value; }
 		}
-		[global::HashAttribute(-1599903121)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-1599903121)]
+		[EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public float StartTime {
 			get { return _StartTime; }
 			set { _StartTime = value; }
 		}
-		[global::HashAttribute(-1295877423)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1295877423)]
+		[EbxFieldMetaAttribute((ushort)16691, 12u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public float EndTime {
 			get { return _EndTime; }
 			set { _EndTime = value; }

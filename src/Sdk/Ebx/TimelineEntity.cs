@@ -6,8 +6,8 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Timeline entity type with no fields of its own.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 4, 0, "Timeline"),Guid("b8ea7306-8707-d687-b13f-5d1494480a94")]
-	[global::HashAttribute(198868727)]
+	[EbxClassMetaAttribute(49, 4, 0, "Timeline"),Guid("b8ea7306-8707-d687-b13f-5d1494480a94")]
+	[HashAttribute(198868727)]
 	public class TimelineEntity : Entity
 	{
 	}

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
 	/// <summary>
 	/// The value is stored at offset 0 and the key at offset 16, while FieldIndex puts Key first.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)24, "Timeline")]
-	[global::GuidAttribute("59dd5d8a-94dd-5ff3-932e-ed82c2319b5f")]
-	[global::TypeInfoGuidAttribute("5ff394dd-2e93-82ed-c231-9b5f497aec65")]
-	[global::HashAttribute(755340337)]
+	[EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)24, "Timeline")]
+	[GuidAttribute("59dd5d8a-94dd-5ff3-932e-ed82c2319b5f")]
+	[TypeInfoGuidAttribute("5ff394dd-2e93-82ed-c231-9b5f497aec65")]
+	[HashAttribute(755340337)]
 	public class TimelineKeyBoxedValuePair {
 
 		protected CString _Key;
@@ -14,16 +14,16 @@ namespace Sdk.Ebx {
 		/// Initialised so a new pair never holds a null value before the serializer fills it.
 		/// </summary>
 		protected BoxedValueRef _Value = new BoxedValueRef();
-		[global::HashAttribute(883009459)]
-		[global::EbxFieldMetaAttribute((ushort)419, 0u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(883009459)]
+		[EbxFieldMetaAttribute((ushort)419, 0u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public BoxedValueRef Value {
 			get { return _Value; }
 			set { _Value = value; }
 		}
-		[global::HashAttribute(-632997922)]
-		[global::EbxFieldMetaAttribute((ushort)115, 16u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-632997922)]
+		[EbxFieldMetaAttribute((ushort)115, 16u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public CString Key {
 			get { return _Key; }
 			set { _Key = value; }

@@ -5,13 +5,13 @@ namespace Sdk.Ebx
 	/// Base class for timeline keyframes. It adds only a transient display Id that is not stored in
 	/// the asset.
 	/// </summary>
-	[global::EbxClassMeta(0x30, 8, 8, "Timeline"), global::TypeInfoGuid("595c7fa4-9d0c-f371-40a3-4bd8a257b7e8"), global::Hash(-1954573251)]
-	[global::Guid("d0166602-7fa4-595c-0c9d-71f340a34bd8")]
+	[EbxClassMeta(0x30, 8, 8, "Timeline"), TypeInfoGuid("595c7fa4-9d0c-f371-40a3-4bd8a257b7e8"), Hash(-1954573251)]
+	[Guid("d0166602-7fa4-595c-0c9d-71f340a34bd8")]
 	public class TimelineKeyframeData : global::Sdk.Ebx.DataContainer
 	{
 		#region -- Properties --
 
-		[global::System.ComponentModel.Category("Annotations"), global::System.ComponentModel.DisplayName("Id"), global::IsTransient, global::EbxFieldMeta(0x2076, 8u, null, false, 0), global::FieldIndex(-2)]
+		[global::System.ComponentModel.Category("Annotations"), global::System.ComponentModel.DisplayName("Id"), IsTransient, EbxFieldMeta(0x2076, 8u, null, false, 0), FieldIndex(-2)]
 		public CString __Id { get => GetId(); set => __id = value; }
 		#endregion
 
@@ -26,9 +26,9 @@ namespace Sdk.Ebx
 			// non-empty id is always returned as it is.
 			if ((string)__id == "")
 			{
-				if (global::GlobalAttributes.DisplayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					var classAttribytes = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+					var classAttribytes = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
 					if (classAttribytes != null && classAttribytes.Namespace != "")
 						return (classAttribytes.Namespace + "." + GetType().Name);
 				}

@@ -6,18 +6,18 @@ namespace Sdk.Ebx
     /// Keyframe at a time point that carries parameter overrides and a mode for how children are
     /// overridden.
     /// </summary>
-    [global::Sdk.EbxClassMeta((global::Sdk.EbxFieldCategory)48, (global::System.Byte)8, (global::Sdk.EbxClassFlags)24, "Timeline")]
+    [EbxClassMeta((EbxFieldCategory)48, (global::System.Byte)8, (EbxClassFlags)24, "Timeline")]
     [global::System.Runtime.InteropServices.GuidAttribute("501b2440-f53f-00a9-ff6b-242894448ea1")]
-    [global::Sdk.TypeInfoGuid("00a9f53f-6bff-2824-9444-8ea122350c9c")]
-    [global::Sdk.Hash(712586062)]
+    [TypeInfoGuid("00a9f53f-6bff-2824-9444-8ea122350c9c")]
+    [Hash(712586062)]
     public class TimelineOverrideKeyframe : global::Sdk.Ebx.TimelineKeyframeData
     {
         /// <summary>
         /// Stored at offset 24, before Time at 32, although Time is logical field 0.
         /// </summary>
-        [global::Sdk.Hash(-651872921)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)68, (global::System.UInt32)24, typeof(global::Sdk.Ebx.TimelineKeyBoxedValuePair), true, (global::Sdk.EbxFieldFlags)32)]
-        [global::Sdk.FieldIndex(2)]
+        [Hash(-651872921)]
+        [EbxFieldMeta((EbxFieldType)68, (global::System.UInt32)24, typeof(global::Sdk.Ebx.TimelineKeyBoxedValuePair), true, (EbxFieldFlags)32)]
+        [FieldIndex(2)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.TimelineKeyBoxedValuePair> KeyParameters
         {
             get
@@ -34,9 +34,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Single-precision time. Comparing values exactly can fail after float rounding.
         /// </summary>
-        [global::Sdk.Hash(-147690574)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16691, (global::System.UInt32)32, null, false, (global::Sdk.EbxFieldFlags)0)]
-        [global::Sdk.FieldIndex(0)]
+        [Hash(-147690574)]
+        [EbxFieldMeta((EbxFieldType)16691, (global::System.UInt32)32, null, false, (EbxFieldFlags)0)]
+        [FieldIndex(0)]
         public global::System.Single Time
         {
             get
@@ -53,9 +53,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Enum value that selects how this keyframe overrides child parameters.
         /// </summary>
-        [global::Sdk.Hash(1064205427)]
-        [global::Sdk.EbxFieldMeta((global::Sdk.EbxFieldType)16517, (global::System.UInt32)36, null, false, (global::Sdk.EbxFieldFlags)0)]
-        [global::Sdk.FieldIndex(1)]
+        [Hash(1064205427)]
+        [EbxFieldMeta((EbxFieldType)16517, (global::System.UInt32)36, null, false, (EbxFieldFlags)0)]
+        [FieldIndex(1)]
         public global::Sdk.Ebx.ParamOverrideKeyframe OverrideChildWith
         {
             get

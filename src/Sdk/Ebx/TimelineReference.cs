@@ -4,35 +4,35 @@ namespace Sdk.Ebx {
 	/// Holds two timeline pointers plus a flag; the flag is index 0 although its offset is last, at
 	/// 40.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "GameplayTimeline")]
-	[global::GuidAttribute("cb243ed6-c378-bbf0-ab58-450e3e1f9bcb")]
-	[global::TypeInfoGuidAttribute("bbf0c378-58ab-0e45-3e1f-9bcb8d68a6d7")]
-	[global::HashAttribute(410933670)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "GameplayTimeline")]
+	[GuidAttribute("cb243ed6-c378-bbf0-ab58-450e3e1f9bcb")]
+	[TypeInfoGuidAttribute("bbf0c378-58ab-0e45-3e1f-9bcb8d68a6d7")]
+	[HashAttribute(410933670)]
 	public class TimelineReference : TimelineGenericData {
 
-		protected Sdk.PointerRef _OwnedTimeline;
-		protected Sdk.PointerRef _SchematicTimeline;
+		protected PointerRef _OwnedTimeline;
+		protected PointerRef _SchematicTimeline;
 		protected bool _IsSchematicTimeline;
 		/// <summary>
 		/// Both pointers may only target TimelineEntityData objects.
 		/// </summary>
-		[global::HashAttribute(94146718)]
-		[global::EbxFieldMetaAttribute((ushort)49, 24u, typeof(TimelineEntityData), false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
-		public Sdk.PointerRef OwnedTimeline {
+		[HashAttribute(94146718)]
+		[EbxFieldMetaAttribute((ushort)49, 24u, typeof(TimelineEntityData), false, (ushort)0)]
+		[FieldIndexAttribute(2)]
+		public PointerRef OwnedTimeline {
 			get { return _OwnedTimeline; }
 			set { _OwnedTimeline = value; }
 		}
-		[global::HashAttribute(1281966830)]
-		[global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(TimelineEntityData), false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
-		public Sdk.PointerRef SchematicTimeline {
+		[HashAttribute(1281966830)]
+		[EbxFieldMetaAttribute((ushort)49, 32u, typeof(TimelineEntityData), false, (ushort)0)]
+		[FieldIndexAttribute(1)]
+		public PointerRef SchematicTimeline {
 			get { return _SchematicTimeline; }
 			set { _SchematicTimeline = value; }
 		}
-		[global::HashAttribute(-971512285)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 40u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-971512285)]
+		[EbxFieldMetaAttribute((ushort)16547, 40u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public bool IsSchematicTimeline {
 			get { return _IsSchematicTimeline; }
 			set { _IsSchematicTimeline = value; }

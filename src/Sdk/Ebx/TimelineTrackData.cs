@@ -5,8 +5,8 @@ namespace Sdk.Ebx
 	/// Base for timeline tracks. Conditions and RuntimeExtraData hold pointers to objects of the
 	/// types named in their field metadata.
 	/// </summary>
-	[global::EbxClassMeta(0x30, 8, 0x20, "Timeline"), global::TypeInfoGuid("0c0f1812-225e-7c63-8f95-78e2094b31e9"), global::Hash(1957964906)]
-	[global::Guid("3e4a6068-1812-0c0f-5e22-637c8f9578e2")]
+	[EbxClassMeta(0x30, 8, 0x20, "Timeline"), TypeInfoGuid("0c0f1812-225e-7c63-8f95-78e2094b31e9"), Hash(1957964906)]
+	[Guid("3e4a6068-1812-0c0f-5e22-637c8f9578e2")]
 	public class TimelineTrackData : global::Sdk.Ebx.DataContainer
 	{
 		#region -- Properties --
@@ -14,37 +14,37 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Transient and display only. It is not written with the asset.
 		/// </summary>
-		[global::System.ComponentModel.Category("Annotations"), global::System.ComponentModel.DisplayName("Id"), global::IsTransient, global::EbxFieldMeta(0x2076, 8u, null, false, 0), global::FieldIndex(-2)]
+		[global::System.ComponentModel.Category("Annotations"), global::System.ComponentModel.DisplayName("Id"), IsTransient, EbxFieldMeta(0x2076, 8u, null, false, 0), FieldIndex(-2)]
 		public CString __Id { get => GetId(); set => __id = value; }
 
-		[global::Hash(-769096592), global::EbxFieldMeta(0x44, 0x18u, typeof(TimelineTrackDataConditionsBase), true, 0x30), global::FieldIndex(4)]
-		public global::System.Collections.Generic.List<global::Sdk.PointerRef> Conditions { get => _Conditions; set => _Conditions = value; }
+		[Hash(-769096592), EbxFieldMeta(0x44, 0x18u, typeof(TimelineTrackDataConditionsBase), true, 0x30), FieldIndex(4)]
+		public global::System.Collections.Generic.List<PointerRef> Conditions { get => _Conditions; set => _Conditions = value; }
 
-		[global::Hash(-1081163216), global::EbxFieldMeta(0x44, 0x20u, typeof(TimelineExtraData), true, 0x30), global::FieldIndex(5)]
-		public global::System.Collections.Generic.List<global::Sdk.PointerRef> RuntimeExtraData { get => _RuntimeExtraData; set => _RuntimeExtraData = value; }
+		[Hash(-1081163216), EbxFieldMeta(0x44, 0x20u, typeof(TimelineExtraData), true, 0x30), FieldIndex(5)]
+		public global::System.Collections.Generic.List<PointerRef> RuntimeExtraData { get => _RuntimeExtraData; set => _RuntimeExtraData = value; }
 
 		/// <summary>
 		/// The three ushorts sit at 0x28, 0x2A and 0x2C, and the four bools pack from 0x2E to 0x31.
 		/// </summary>
-		[global::Hash(-1067998312), global::EbxFieldMeta(0x40E3, 0x28u, null, false, 0), global::FieldIndex(7)]
+		[Hash(-1067998312), EbxFieldMeta(0x40E3, 0x28u, null, false, 0), FieldIndex(7)]
 		public ushort BucketPreChildrenOrder { get => _BucketPreChildrenOrder; set => _BucketPreChildrenOrder = value; }
 
-		[global::Hash(-687040016), global::EbxFieldMeta(0x40E3, 0x2Au, null, false, 0), global::FieldIndex(6)]
+		[Hash(-687040016), EbxFieldMeta(0x40E3, 0x2Au, null, false, 0), FieldIndex(6)]
 		public ushort UpdatePassFlags { get => _UpdatePassFlags; set => _UpdatePassFlags = value; }
 
-		[global::Hash(-6947035), global::EbxFieldMeta(0x40E3, 0x2Cu, null, false, 0), global::FieldIndex(8)]
+		[Hash(-6947035), EbxFieldMeta(0x40E3, 0x2Cu, null, false, 0), FieldIndex(8)]
 		public ushort BucketOrder { get => _BucketOrder; set => _BucketOrder = value; }
 
-		[global::Hash(1224163081), global::EbxFieldMeta(0x40A3, 0x2Eu, null, false, 0), global::FieldIndex(3)]
+		[Hash(1224163081), EbxFieldMeta(0x40A3, 0x2Eu, null, false, 0), FieldIndex(3)]
 		public bool AllowRecord { get => _AllowRecord; set => _AllowRecord = value; }
 
-		[global::Hash(1097029113), global::EbxFieldMeta(0x40A3, 0x2Fu, null, false, 0), global::FieldIndex(0)]
+		[Hash(1097029113), EbxFieldMeta(0x40A3, 0x2Fu, null, false, 0), FieldIndex(0)]
 		public bool ExposePins { get => _ExposePins; set => _ExposePins = value; }
 
-		[global::Hash(1442276662), global::EbxFieldMeta(0x40A3, 0x30u, null, false, 0), global::FieldIndex(1)]
+		[Hash(1442276662), EbxFieldMeta(0x40A3, 0x30u, null, false, 0), FieldIndex(1)]
 		public bool IsDisabled { get => _IsDisabled; set => _IsDisabled = value; }
 
-		[global::Hash(-498310760), global::EbxFieldMeta(0x40A3, 0x31u, null, false, 0), global::FieldIndex(2)]
+		[Hash(-498310760), EbxFieldMeta(0x40A3, 0x31u, null, false, 0), FieldIndex(2)]
 		public bool IsMuted { get => _IsMuted; set => _IsMuted = value; }
 		#endregion
 
@@ -58,9 +58,9 @@ namespace Sdk.Ebx
 		{
 			if ((string)__id == "")
 			{
-				if (global::GlobalAttributes.DisplayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					var classAttribytes = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(GetType());
+					var classAttribytes = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(GetType());
 					// Skips the prefix when the namespace is empty, so no leading dot is produced.
 					if (classAttribytes != null && classAttribytes.Namespace != "")
 						return (classAttribytes.Namespace + "." + GetType().Name);
@@ -77,8 +77,8 @@ namespace Sdk.Ebx
 		/// Starting as empty lists lets callers add to them without a null check on newly built
 		/// tracks.
 		/// </summary>
-		protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Conditions = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
-		protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _RuntimeExtraData = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+		protected global::System.Collections.Generic.List<PointerRef> _Conditions = new global::System.Collections.Generic.List<PointerRef>();
+		protected global::System.Collections.Generic.List<PointerRef> _RuntimeExtraData = new global::System.Collections.Generic.List<PointerRef>();
 		protected ushort _BucketPreChildrenOrder;
 		protected ushort _UpdatePassFlags;
 		protected ushort _BucketOrder;

@@ -5,10 +5,10 @@ namespace Sdk.Ebx {
 	/// Interval on the time-of-day clock; fields are ordered by FieldIndex, with Name last at 3
 	/// though it sits at offset 24.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TimeOfDay")]
-	[global::GuidAttribute("f1693171-1a61-c4ab-2207-b1370ee0e769")]
-	[global::TypeInfoGuidAttribute("c4ab1a61-0722-37b1-0ee0-e76939a20841")]
-	[global::HashAttribute(34126611)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TimeOfDay")]
+	[GuidAttribute("f1693171-1a61-c4ab-2207-b1370ee0e769")]
+	[TypeInfoGuidAttribute("c4ab1a61-0722-37b1-0ee0-e76939a20841")]
+	[HashAttribute(34126611)]
 	public class TimeOfDayInterval : DataContainer {
 
 		protected CString __id;
@@ -16,18 +16,18 @@ namespace Sdk.Ebx {
 		protected float _ActivateTime;
 		protected float _BlendTime;
 		protected TimeOfDayIntervalBlendType _FadeOutMode;
-		[global::IsTransientAttribute]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(-2)]
+		[IsTransientAttribute]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+		[FieldIndexAttribute(-2)]
 		public CString __Id {
 			get { return GetId(); }
 			set { __id = value; }
 		}
-		[global::HashAttribute(1311829619)]
-		[global::EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1311829619)]
+		[EbxFieldMetaAttribute((ushort)115, 24u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public CString Name {
 			get { return _Name; }
 			set { _Name = value; }
@@ -54,16 +54,16 @@ namespace Sdk.Ebx {
 			return GetType().Name;
 		}
 
-		[global::HashAttribute(-895418229)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-895418229)]
+		[EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public float ActivateTime {
 			get { return _ActivateTime; }
 			set { _ActivateTime = value; }
 		}
-		[global::HashAttribute(639753184)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(639753184)]
+		[EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public float BlendTime {
 			get { return _BlendTime; }
 			set { _BlendTime = value; }
@@ -71,9 +71,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// The enum is stored at offset 40 using the same type code as other enums in these files.
 		/// </summary>
-		[global::HashAttribute(-1786588421)]
-		[global::EbxFieldMetaAttribute((ushort)16517, 40u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-1786588421)]
+		[EbxFieldMetaAttribute((ushort)16517, 40u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public TimeOfDayIntervalBlendType FadeOutMode {
 			get { return _FadeOutMode; }
 			set { _FadeOutMode = value; }

@@ -48,8 +48,8 @@ namespace Sdk.Ebx
 
 
 		#region -- Backing Fields --
-		protected Sdk.PointerRef _AccessoryVisibilyGroup;
-		protected Sdk.PointerRef _initData;
+		protected PointerRef _AccessoryVisibilyGroup;
+		protected PointerRef _initData;
 		#endregion
 	}
 }

@@ -66,7 +66,7 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected PlatformScalableInt _memSizeSSDB = new PlatformScalableInt();
 		protected PlatformScalableInt _memSizeSSDBPenta = new PlatformScalableInt();
-		protected Sdk.PointerRef _tormetroGameDB;
+		protected PointerRef _tormetroGameDB;
 		#endregion
 	}
 }

@@ -26,7 +26,7 @@ namespace Sdk.Ebx
 
 
 		#region -- Backing Fields --
-		protected Sdk.PointerRef _ValronoGroup;
+		protected PointerRef _ValronoGroup;
 		#endregion
 	}
 }

@@ -3,36 +3,36 @@ namespace Sdk.Ebx {
  /// <summary>
  /// The class attribute records the namespace that GetId prepends, "TormetroCameraSystemShared".
  /// </summary>
- [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)800, "TormetroCameraSystemShared")]
- [global::GuidAttribute("07e1931d-16fe-51c9-8994-7154366fb1b1")]
- [global::HashAttribute(1536252675)]
+ [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)800, "TormetroCameraSystemShared")]
+ [GuidAttribute("07e1931d-16fe-51c9-8994-7154366fb1b1")]
+ [HashAttribute(1536252675)]
  public class TormetroCameraParameters : DataContainer
  {
   /// <summary>
   /// The backing fields below are grouped by type, not by offset. Their order here has no effect on
   /// the stored layout, which is set only by the offsets in the attributes.
   /// </summary>
-  protected global::CString __id;
+  protected CString __id;
 
-  protected global::CString _BlendCurveParameters;
+  protected CString _BlendCurveParameters;
 
-  protected global::CString _CameraName;
+  protected CString _CameraName;
 
-  protected global::CString _BehaviorName;
+  protected CString _BehaviorName;
 
-  protected global::CString _ShakeSetting;
+  protected CString _ShakeSetting;
 
-  protected global::CString _VerticalFramingSetting;
+  protected CString _VerticalFramingSetting;
 
-  protected global::CString _BlendCurveParametersFocusPoint;
+  protected CString _BlendCurveParametersFocusPoint;
 
-  protected global::CString _ThirdPersonSettings;
+  protected CString _ThirdPersonSettings;
 
-  protected global::CString _SetPieceSettings;
+  protected CString _SetPieceSettings;
 
-  protected global::CString _ShotFramingSetting;
+  protected CString _ShotFramingSetting;
 
-  protected global::CString _HorizontalFramingSetting;
+  protected CString _HorizontalFramingSetting;
 
   protected int _AttachingObjectId;
 
@@ -322,12 +322,12 @@ namespace Sdk.Ebx {
   /// The field is transient, and its field index of -2 keeps it apart from the serialized fields
   /// numbered 0 and up. It is an editor annotation, not part of the stored record.
   /// </summary>
-  [global::IsTransientAttribute]
-  [global::DisplayNameAttribute("Id")]
-  [global::CategoryAttribute("Annotations")]
-  [global::EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(-2)]
-  public global::CString __Id
+  [IsTransientAttribute]
+  [DisplayNameAttribute("Id")]
+  [CategoryAttribute("Annotations")]
+  [EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
+  [FieldIndexAttribute(-2)]
+  public CString __Id
   {
    // The getter does not return the raw field. It goes through GetId, so an unset id still reads
    // back as a type-derived name.
@@ -342,10 +342,10 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1743135796)]
-  [global::EbxFieldMetaAttribute((ushort)115, (uint)24, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(119)]
-  public global::CString BlendCurveParameters
+  [HashAttribute(-1743135796)]
+  [EbxFieldMetaAttribute((ushort)115, (uint)24, null, false, (ushort)0)]
+  [FieldIndexAttribute(119)]
+  public CString BlendCurveParameters
   {
    get {
     return _BlendCurveParameters;
@@ -360,9 +360,9 @@ namespace Sdk.Ebx {
   /// The offsets advance by the size of each value. A LinearTransform takes 64 bytes: 32, then 96,
   /// then 160. Inserting a field means shifting every later offset by the same amount.
   /// </summary>
-  [global::HashAttribute(151338942)]
-  [global::EbxFieldMetaAttribute((ushort)16418, (uint)32, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(10)]
+  [HashAttribute(151338942)]
+  [EbxFieldMetaAttribute((ushort)16418, (uint)32, null, false, (ushort)0)]
+  [FieldIndexAttribute(10)]
   public global::Sdk.Ebx.LinearTransform AttachPivotPointTransform
   {
    get {
@@ -374,9 +374,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1001900065)]
-  [global::EbxFieldMetaAttribute((ushort)16418, (uint)96, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(21)]
+  [HashAttribute(-1001900065)]
+  [EbxFieldMetaAttribute((ushort)16418, (uint)96, null, false, (ushort)0)]
+  [FieldIndexAttribute(21)]
   public global::Sdk.Ebx.LinearTransform PivotPointTransform
   {
    get {
@@ -392,9 +392,9 @@ namespace Sdk.Ebx {
   /// A Vec3 takes 16 bytes: 160, 176, 192. The CString fields that follow take 8 bytes each,
   /// starting at 208.
   /// </summary>
-  [global::HashAttribute(1803783856)]
-  [global::EbxFieldMetaAttribute((ushort)16418, (uint)160, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(11)]
+  [HashAttribute(1803783856)]
+  [EbxFieldMetaAttribute((ushort)16418, (uint)160, null, false, (ushort)0)]
+  [FieldIndexAttribute(11)]
   public global::Sdk.Ebx.Vec3 AttachPivotPointPosition
   {
    get {
@@ -406,9 +406,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1853795081)]
-  [global::EbxFieldMetaAttribute((ushort)16418, (uint)176, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(142)]
+  [HashAttribute(1853795081)]
+  [EbxFieldMetaAttribute((ushort)16418, (uint)176, null, false, (ushort)0)]
+  [FieldIndexAttribute(142)]
   public global::Sdk.Ebx.Vec3 FreeCamPos
   {
    get {
@@ -420,9 +420,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(522036711)]
-  [global::EbxFieldMetaAttribute((ushort)16418, (uint)192, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(9)]
+  [HashAttribute(522036711)]
+  [EbxFieldMetaAttribute((ushort)16418, (uint)192, null, false, (ushort)0)]
+  [FieldIndexAttribute(9)]
   public global::Sdk.Ebx.Vec3 AttachingOffset
   {
    get {
@@ -434,10 +434,10 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1549620563)]
-  [global::EbxFieldMetaAttribute((ushort)115, (uint)208, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(0)]
-  public global::CString CameraName
+  [HashAttribute(-1549620563)]
+  [EbxFieldMetaAttribute((ushort)115, (uint)208, null, false, (ushort)0)]
+  [FieldIndexAttribute(0)]
+  public CString CameraName
   {
    get {
     return _CameraName;
@@ -452,9 +452,9 @@ namespace Sdk.Ebx {
   /// List fields take 8 bytes in the layout, like a CString. This one is at 216, and the next field
   /// is at 224.
   /// </summary>
-  [global::HashAttribute(1954624799)]
-  [global::EbxFieldMetaAttribute((ushort)68, (uint)216, null, true, (ushort)16627)]
-  [global::FieldIndexAttribute(157)]
+  [HashAttribute(1954624799)]
+  [EbxFieldMetaAttribute((ushort)68, (uint)216, null, true, (ushort)16627)]
+  [FieldIndexAttribute(157)]
   public global::System.Collections.Generic.List<int> ManagerIdsToHide
   {
    get {
@@ -466,10 +466,10 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1868789154)]
-  [global::EbxFieldMetaAttribute((ushort)115, (uint)224, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(1)]
-  public global::CString BehaviorName
+  [HashAttribute(1868789154)]
+  [EbxFieldMetaAttribute((ushort)115, (uint)224, null, false, (ushort)0)]
+  [FieldIndexAttribute(1)]
+  public CString BehaviorName
   {
    get {
     return _BehaviorName;
@@ -480,10 +480,10 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1739399372)]
-  [global::EbxFieldMetaAttribute((ushort)115, (uint)232, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(114)]
-  public global::CString ShakeSetting
+  [HashAttribute(-1739399372)]
+  [EbxFieldMetaAttribute((ushort)115, (uint)232, null, false, (ushort)0)]
+  [FieldIndexAttribute(114)]
+  public CString ShakeSetting
   {
    get {
     return _ShakeSetting;
@@ -498,9 +498,9 @@ namespace Sdk.Ebx {
   /// List properties hand out the live list, not a copy. Editing the returned list changes this
   /// object directly.
   /// </summary>
-  [global::HashAttribute(308484213)]
-  [global::EbxFieldMetaAttribute((ushort)68, (uint)240, typeof(global::Sdk.Ebx.TormetroCameraTiltModifier), true, (ushort)16418)]
-  [global::FieldIndexAttribute(108)]
+  [HashAttribute(308484213)]
+  [EbxFieldMetaAttribute((ushort)68, (uint)240, typeof(global::Sdk.Ebx.TormetroCameraTiltModifier), true, (ushort)16418)]
+  [FieldIndexAttribute(108)]
   public global::System.Collections.Generic.List<global::Sdk.Ebx.TormetroCameraTiltModifier> TiltModifiers
   {
    get {
@@ -512,9 +512,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(382984855)]
-  [global::EbxFieldMetaAttribute((ushort)68, (uint)248, null, true, (ushort)16627)]
-  [global::FieldIndexAttribute(159)]
+  [HashAttribute(382984855)]
+  [EbxFieldMetaAttribute((ushort)68, (uint)248, null, true, (ushort)16627)]
+  [FieldIndexAttribute(159)]
   public global::System.Collections.Generic.List<int> PlayerIdsToHide
   {
    get {
@@ -526,10 +526,10 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1422977744)]
-  [global::EbxFieldMetaAttribute((ushort)115, (uint)256, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(97)]
-  public global::CString VerticalFramingSetting
+  [HashAttribute(1422977744)]
+  [EbxFieldMetaAttribute((ushort)115, (uint)256, null, false, (ushort)0)]
+  [FieldIndexAttribute(97)]
+  public CString VerticalFramingSetting
   {
    get {
     return _VerticalFramingSetting;
@@ -540,10 +540,10 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-582698416)]
-  [global::EbxFieldMetaAttribute((ushort)115, (uint)264, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(120)]
-  public global::CString BlendCurveParametersFocusPoint
+  [HashAttribute(-582698416)]
+  [EbxFieldMetaAttribute((ushort)115, (uint)264, null, false, (ushort)0)]
+  [FieldIndexAttribute(120)]
+  public CString BlendCurveParametersFocusPoint
   {
    get {
     return _BlendCurveParametersFocusPoint;
@@ -554,10 +554,10 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1468042266)]
-  [global::EbxFieldMetaAttribute((ushort)115, (uint)272, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(80)]
-  public global::CString ThirdPersonSettings
+  [HashAttribute(-1468042266)]
+  [EbxFieldMetaAttribute((ushort)115, (uint)272, null, false, (ushort)0)]
+  [FieldIndexAttribute(80)]
+  public CString ThirdPersonSettings
   {
    get {
     return _ThirdPersonSettings;
@@ -568,9 +568,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1662110698)]
-  [global::EbxFieldMetaAttribute((ushort)68, (uint)280, null, true, (ushort)16627)]
-  [global::FieldIndexAttribute(156)]
+  [HashAttribute(1662110698)]
+  [EbxFieldMetaAttribute((ushort)68, (uint)280, null, true, (ushort)16627)]
+  [FieldIndexAttribute(156)]
   public global::System.Collections.Generic.List<int> RefIdsToHide
   {
    get {
@@ -582,9 +582,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1085655438)]
-  [global::EbxFieldMetaAttribute((ushort)68, (uint)288, typeof(global::Sdk.Ebx.CameraSLCID), true, (ushort)16418)]
-  [global::FieldIndexAttribute(155)]
+  [HashAttribute(1085655438)]
+  [EbxFieldMetaAttribute((ushort)68, (uint)288, typeof(global::Sdk.Ebx.CameraSLCID), true, (ushort)16418)]
+  [FieldIndexAttribute(155)]
   public global::System.Collections.Generic.List<global::Sdk.Ebx.CameraSLCID> SLCsToHide
   {
    get {
@@ -596,9 +596,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1327957883)]
-  [global::EbxFieldMetaAttribute((ushort)68, (uint)296, typeof(global::Sdk.Ebx.Vec3), true, (ushort)26656)]
-  [global::FieldIndexAttribute(33)]
+  [HashAttribute(-1327957883)]
+  [EbxFieldMetaAttribute((ushort)68, (uint)296, typeof(global::Sdk.Ebx.Vec3), true, (ushort)26656)]
+  [FieldIndexAttribute(33)]
   public global::System.Collections.Generic.List<global::Sdk.Ebx.Vec3> EvaluationCoordinates
   {
    get {
@@ -610,10 +610,10 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-745319308)]
-  [global::EbxFieldMetaAttribute((ushort)115, (uint)304, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(79)]
-  public global::CString SetPieceSettings
+  [HashAttribute(-745319308)]
+  [EbxFieldMetaAttribute((ushort)115, (uint)304, null, false, (ushort)0)]
+  [FieldIndexAttribute(79)]
+  public CString SetPieceSettings
   {
    get {
     return _SetPieceSettings;
@@ -624,9 +624,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-2018358090)]
-  [global::EbxFieldMetaAttribute((ushort)68, (uint)312, typeof(global::Sdk.Ebx.LinearTransform), true, (ushort)26656)]
-  [global::FieldIndexAttribute(34)]
+  [HashAttribute(-2018358090)]
+  [EbxFieldMetaAttribute((ushort)68, (uint)312, typeof(global::Sdk.Ebx.LinearTransform), true, (ushort)26656)]
+  [FieldIndexAttribute(34)]
   public global::System.Collections.Generic.List<global::Sdk.Ebx.LinearTransform> EvaluationBoxTransforms
   {
    get {
@@ -638,9 +638,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(809896805)]
-  [global::EbxFieldMetaAttribute((ushort)68, (uint)320, typeof(global::Sdk.Ebx.TormetroCameraTarget), true, (ushort)16418)]
-  [global::FieldIndexAttribute(81)]
+  [HashAttribute(809896805)]
+  [EbxFieldMetaAttribute((ushort)68, (uint)320, typeof(global::Sdk.Ebx.TormetroCameraTarget), true, (ushort)16418)]
+  [FieldIndexAttribute(81)]
   public global::System.Collections.Generic.List<global::Sdk.Ebx.TormetroCameraTarget> Targets
   {
    get {
@@ -652,9 +652,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1700421081)]
-  [global::EbxFieldMetaAttribute((ushort)68, (uint)328, typeof(global::Sdk.Ebx.TormetroCameraZoomModifier), true, (ushort)16418)]
-  [global::FieldIndexAttribute(106)]
+  [HashAttribute(1700421081)]
+  [EbxFieldMetaAttribute((ushort)68, (uint)328, typeof(global::Sdk.Ebx.TormetroCameraZoomModifier), true, (ushort)16418)]
+  [FieldIndexAttribute(106)]
   public global::System.Collections.Generic.List<global::Sdk.Ebx.TormetroCameraZoomModifier> ZoomModifiers
   {
    get {
@@ -666,9 +666,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(259980954)]
-  [global::EbxFieldMetaAttribute((ushort)68, (uint)336, typeof(global::Sdk.Ebx.TormetroCameraFocalDistanceModifier), true, (ushort)16418)]
-  [global::FieldIndexAttribute(110)]
+  [HashAttribute(259980954)]
+  [EbxFieldMetaAttribute((ushort)68, (uint)336, typeof(global::Sdk.Ebx.TormetroCameraFocalDistanceModifier), true, (ushort)16418)]
+  [FieldIndexAttribute(110)]
   public global::System.Collections.Generic.List<global::Sdk.Ebx.TormetroCameraFocalDistanceModifier> FocalDistanceModifiers
   {
    get {
@@ -680,10 +680,10 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-401451000)]
-  [global::EbxFieldMetaAttribute((ushort)115, (uint)344, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(102)]
-  public global::CString ShotFramingSetting
+  [HashAttribute(-401451000)]
+  [EbxFieldMetaAttribute((ushort)115, (uint)344, null, false, (ushort)0)]
+  [FieldIndexAttribute(102)]
+  public CString ShotFramingSetting
   {
    get {
     return _ShotFramingSetting;
@@ -694,10 +694,10 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(2018707346)]
-  [global::EbxFieldMetaAttribute((ushort)115, (uint)352, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(98)]
-  public global::CString HorizontalFramingSetting
+  [HashAttribute(2018707346)]
+  [EbxFieldMetaAttribute((ushort)115, (uint)352, null, false, (ushort)0)]
+  [FieldIndexAttribute(98)]
+  public CString HorizontalFramingSetting
   {
    get {
     return _HorizontalFramingSetting;
@@ -708,9 +708,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1696430241)]
-  [global::EbxFieldMetaAttribute((ushort)68, (uint)360, null, true, (ushort)16547)]
-  [global::FieldIndexAttribute(168)]
+  [HashAttribute(-1696430241)]
+  [EbxFieldMetaAttribute((ushort)68, (uint)360, null, true, (ushort)16547)]
+  [FieldIndexAttribute(168)]
   public global::System.Collections.Generic.List<bool> RemoveInflatableFlags
   {
    get {
@@ -726,9 +726,9 @@ namespace Sdk.Ebx {
   /// FacingAngle_Composite spans 368 to 400, so it is 32 bytes. HoriFramingOverrideCompositeAngle
   /// spans 400 to 424, so it is 24 bytes.
   /// </summary>
-  [global::HashAttribute(-566194357)]
-  [global::EbxFieldMetaAttribute((ushort)16418, (uint)368, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(140)]
+  [HashAttribute(-566194357)]
+  [EbxFieldMetaAttribute((ushort)16418, (uint)368, null, false, (ushort)0)]
+  [FieldIndexAttribute(140)]
   public global::Sdk.Ebx.FacingAngleCompositeEntry FacingAngle_Composite
   {
    get {
@@ -740,9 +740,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1196614788)]
-  [global::EbxFieldMetaAttribute((ushort)16418, (uint)400, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(100)]
+  [HashAttribute(1196614788)]
+  [EbxFieldMetaAttribute((ushort)16418, (uint)400, null, false, (ushort)0)]
+  [FieldIndexAttribute(100)]
   public global::Sdk.Ebx.CompositeAngleEntry HoriFramingOverrideCompositeAngle
   {
    get {
@@ -758,9 +758,9 @@ namespace Sdk.Ebx {
   /// From 424 on, the int, float and enum-typed fields each take 4 bytes, up to ShotFramingOption
   /// at 840.
   /// </summary>
-  [global::HashAttribute(1836719421)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)424, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(4)]
+  [HashAttribute(1836719421)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)424, null, false, (ushort)0)]
+  [FieldIndexAttribute(4)]
   public int AttachingObjectId
   {
    get {
@@ -772,9 +772,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1607111950)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)428, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(19)]
+  [HashAttribute(-1607111950)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)428, null, false, (ushort)0)]
+  [FieldIndexAttribute(19)]
   public float AttachSidelineDistance
   {
    get {
@@ -786,9 +786,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1042655403)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)432, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(13)]
+  [HashAttribute(-1042655403)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)432, null, false, (ushort)0)]
+  [FieldIndexAttribute(13)]
   public int AttachingPivotObjectId
   {
    get {
@@ -800,9 +800,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-116988612)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)436, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(18)]
+  [HashAttribute(-116988612)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)436, null, false, (ushort)0)]
+  [FieldIndexAttribute(18)]
   public float AttachingPivotTranslationDampeningFactor
   {
    get {
@@ -814,9 +814,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1509516700)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)440, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(86)]
+  [HashAttribute(-1509516700)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)440, null, false, (ushort)0)]
+  [FieldIndexAttribute(86)]
   public int CameraEvaluationSetting
   {
    get {
@@ -828,9 +828,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(820051928)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)444, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(43)]
+  [HashAttribute(820051928)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)444, null, false, (ushort)0)]
+  [FieldIndexAttribute(43)]
   public float HidePlayerForTeamDistFromTarget
   {
    get {
@@ -842,9 +842,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-599194777)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)448, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(53)]
+  [HashAttribute(-599194777)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)448, null, false, (ushort)0)]
+  [FieldIndexAttribute(53)]
   public float Hide4thOfficialRefereeDistanceFromCamera
   {
    get {
@@ -856,9 +856,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-931563290)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)452, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(112)]
+  [HashAttribute(-931563290)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)452, null, false, (ushort)0)]
+  [FieldIndexAttribute(112)]
   public float NodeCameraLength
   {
    get {
@@ -870,9 +870,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-530499229)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)456, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(137)]
+  [HashAttribute(-530499229)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)456, null, false, (ushort)0)]
+  [FieldIndexAttribute(137)]
   public float FacingAngle_OverrideReversePerfScore
   {
    get {
@@ -884,9 +884,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-550254463)]
-  [global::EbxFieldMetaAttribute((ushort)16517, (uint)460, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(29)]
+  [HashAttribute(-550254463)]
+  [EbxFieldMetaAttribute((ushort)16517, (uint)460, null, false, (ushort)0)]
+  [FieldIndexAttribute(29)]
   public global::Sdk.Ebx.RenderFxMaterial RenderFxMaterial
   {
    get {
@@ -898,9 +898,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-440337852)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)464, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(127)]
+  [HashAttribute(-440337852)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)464, null, false, (ushort)0)]
+  [FieldIndexAttribute(127)]
   public int AudioTargetId
   {
    get {
@@ -912,9 +912,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-330256790)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)468, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(138)]
+  [HashAttribute(-330256790)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)468, null, false, (ushort)0)]
+  [FieldIndexAttribute(138)]
   public float FacingAngle_OverrideReverseZeroScore
   {
    get {
@@ -926,9 +926,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1209523438)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)472, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(139)]
+  [HashAttribute(1209523438)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)472, null, false, (ushort)0)]
+  [FieldIndexAttribute(139)]
   public float FacingAngle_UseAnimAnglesAtTime
   {
    get {
@@ -940,9 +940,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1117702167)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)476, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(6)]
+  [HashAttribute(1117702167)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)476, null, false, (ushort)0)]
+  [FieldIndexAttribute(6)]
   public int AttachingOffsetOption
   {
    get {
@@ -954,9 +954,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-2079606803)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)480, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(129)]
+  [HashAttribute(-2079606803)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)480, null, false, (ushort)0)]
+  [FieldIndexAttribute(129)]
   public float OverrideDistEvalMinDist
   {
    get {
@@ -968,9 +968,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1484178063)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)484, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(60)]
+  [HashAttribute(-1484178063)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)484, null, false, (ushort)0)]
+  [FieldIndexAttribute(60)]
   public float HideStadiumPropsDistanceFromFocusPlane
   {
    get {
@@ -982,9 +982,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1844572833)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)488, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(36)]
+  [HashAttribute(1844572833)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)488, null, false, (ushort)0)]
+  [FieldIndexAttribute(36)]
   public float HideSlcDistanceFromCamera
   {
    get {
@@ -996,9 +996,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-832403932)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)492, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(144)]
+  [HashAttribute(-832403932)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)492, null, false, (ushort)0)]
+  [FieldIndexAttribute(144)]
   public float FreeCamHeading
   {
    get {
@@ -1010,9 +1010,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1806078489)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)496, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(143)]
+  [HashAttribute(1806078489)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)496, null, false, (ushort)0)]
+  [FieldIndexAttribute(143)]
   public float FreeCamPitch
   {
    get {
@@ -1024,9 +1024,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1359724574)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)500, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(151)]
+  [HashAttribute(-1359724574)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)500, null, false, (ushort)0)]
+  [FieldIndexAttribute(151)]
   public float OrbitDistFromTarget
   {
    get {
@@ -1038,9 +1038,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-143321369)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)504, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(118)]
+  [HashAttribute(-143321369)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)504, null, false, (ushort)0)]
+  [FieldIndexAttribute(118)]
   public int BlendCurveFocusPoint
   {
    get {
@@ -1052,9 +1052,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1392630998)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)508, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(70)]
+  [HashAttribute(1392630998)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)508, null, false, (ushort)0)]
+  [FieldIndexAttribute(70)]
   public int HidePlayersByType
   {
    get {
@@ -1066,9 +1066,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1169139644)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)512, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(59)]
+  [HashAttribute(1169139644)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)512, null, false, (ushort)0)]
+  [FieldIndexAttribute(59)]
   public float HideStadiumPropsDistanceFromTarget
   {
    get {
@@ -1080,9 +1080,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-643351558)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)516, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(17)]
+  [HashAttribute(-643351558)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)516, null, false, (ushort)0)]
+  [FieldIndexAttribute(17)]
   public float AttachingPivotRotationDampeningFactor
   {
    get {
@@ -1094,9 +1094,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1362194067)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)520, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(124)]
+  [HashAttribute(-1362194067)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)520, null, false, (ushort)0)]
+  [FieldIndexAttribute(124)]
   public int DCamPhysicalLensOverride
   {
    get {
@@ -1108,9 +1108,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1311827144)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)524, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(57)]
+  [HashAttribute(1311827144)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)524, null, false, (ushort)0)]
+  [FieldIndexAttribute(57)]
   public float Hide4thOfficialRefereeDistanceFromTarget
   {
    get {
@@ -1122,9 +1122,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1771239302)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)528, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(24)]
+  [HashAttribute(-1771239302)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)528, null, false, (ushort)0)]
+  [FieldIndexAttribute(24)]
   public int StadiumZoneVisibilityOverride
   {
    get {
@@ -1136,9 +1136,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-864213280)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)532, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(12)]
+  [HashAttribute(-864213280)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)532, null, false, (ushort)0)]
+  [FieldIndexAttribute(12)]
   public int AttachingPivotObjectType
   {
    get {
@@ -1150,9 +1150,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1360403009)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)536, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(134)]
+  [HashAttribute(-1360403009)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)536, null, false, (ushort)0)]
+  [FieldIndexAttribute(134)]
   public float FacingAngle_OverrideAngle
   {
    get {
@@ -1164,9 +1164,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1019109758)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)540, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(105)]
+  [HashAttribute(-1019109758)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)540, null, false, (ushort)0)]
+  [FieldIndexAttribute(105)]
   public float ZoomInitialValue
   {
    get {
@@ -1178,9 +1178,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1292553121)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)544, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(93)]
+  [HashAttribute(1292553121)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)544, null, false, (ushort)0)]
+  [FieldIndexAttribute(93)]
   public int BenchAndTechAreaSide
   {
    get {
@@ -1192,9 +1192,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1402791076)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)548, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(158)]
+  [HashAttribute(1402791076)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)548, null, false, (ushort)0)]
+  [FieldIndexAttribute(158)]
   public int NumPlayersToHide
   {
    get {
@@ -1206,9 +1206,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-903081460)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)552, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(78)]
+  [HashAttribute(-903081460)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)552, null, false, (ushort)0)]
+  [FieldIndexAttribute(78)]
   public float EvalScore
   {
    get {
@@ -1220,9 +1220,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1358428887)]
-  [global::EbxFieldMetaAttribute((ushort)16517, (uint)556, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(152)]
+  [HashAttribute(1358428887)]
+  [EbxFieldMetaAttribute((ushort)16517, (uint)556, null, false, (ushort)0)]
+  [FieldIndexAttribute(152)]
   public global::Sdk.Ebx.FbCamId FbCameraId
   {
    get {
@@ -1234,9 +1234,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1281408992)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)560, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(58)]
+  [HashAttribute(1281408992)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)560, null, false, (ushort)0)]
+  [FieldIndexAttribute(58)]
   public float HideStadiumPropsDistanceFromCamera
   {
    get {
@@ -1248,9 +1248,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-861411768)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)564, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(126)]
+  [HashAttribute(-861411768)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)564, null, false, (ushort)0)]
+  [FieldIndexAttribute(126)]
   public int AudioTargetType
   {
    get {
@@ -1262,9 +1262,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1496983343)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)568, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(133)]
+  [HashAttribute(1496983343)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)568, null, false, (ushort)0)]
+  [FieldIndexAttribute(133)]
   public float FacingAngle_DeltaOnFacingAngle
   {
    get {
@@ -1276,9 +1276,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1912353356)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)572, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(111)]
+  [HashAttribute(1912353356)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)572, null, false, (ushort)0)]
+  [FieldIndexAttribute(111)]
   public float OverrideFocalDistance
   {
    get {
@@ -1290,9 +1290,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(723740556)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)576, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(82)]
+  [HashAttribute(723740556)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)576, null, false, (ushort)0)]
+  [FieldIndexAttribute(82)]
   public int TargetBehavior
   {
    get {
@@ -1304,9 +1304,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-850881553)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)580, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(8)]
+  [HashAttribute(-850881553)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)580, null, false, (ushort)0)]
+  [FieldIndexAttribute(8)]
   public int AttachingDampingSetting
   {
    get {
@@ -1318,9 +1318,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1123285147)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)584, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(20)]
+  [HashAttribute(1123285147)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)584, null, false, (ushort)0)]
+  [FieldIndexAttribute(20)]
   public int AttachSidelineMode
   {
    get {
@@ -1332,9 +1332,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1791119843)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)588, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(14)]
+  [HashAttribute(1791119843)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)588, null, false, (ushort)0)]
+  [FieldIndexAttribute(14)]
   public int AttachingPivotObjectPart
   {
    get {
@@ -1346,9 +1346,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(2094569982)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)592, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(25)]
+  [HashAttribute(2094569982)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)592, null, false, (ushort)0)]
+  [FieldIndexAttribute(25)]
   public int StadiumSidelineZoneVisibility
   {
    get {
@@ -1360,9 +1360,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(196559295)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)596, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(50)]
+  [HashAttribute(196559295)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)596, null, false, (ushort)0)]
+  [FieldIndexAttribute(50)]
   public float HideRefereeDistanceFromCamera
   {
    get {
@@ -1374,9 +1374,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1021423589)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)600, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(62)]
+  [HashAttribute(1021423589)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)600, null, false, (ushort)0)]
+  [FieldIndexAttribute(62)]
   public float HideCrowdFlagsInRadiusFromCamera
   {
    get {
@@ -1388,9 +1388,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-2038887393)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)604, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(52)]
+  [HashAttribute(-2038887393)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)604, null, false, (ushort)0)]
+  [FieldIndexAttribute(52)]
   public float HideLinesmanRefereeDistanceFromCamera
   {
    get {
@@ -1402,9 +1402,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(536779279)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)608, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(38)]
+  [HashAttribute(536779279)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)608, null, false, (ushort)0)]
+  [FieldIndexAttribute(38)]
   public float HideSlcDistanceFromFocalPlane
   {
    get {
@@ -1416,9 +1416,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-2047796670)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)612, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(113)]
+  [HashAttribute(-2047796670)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)612, null, false, (ushort)0)]
+  [FieldIndexAttribute(113)]
   public float TimeProcessedAtStart
   {
    get {
@@ -1430,9 +1430,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1816063924)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)616, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(121)]
+  [HashAttribute(-1816063924)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)616, null, false, (ushort)0)]
+  [FieldIndexAttribute(121)]
   public int BlendPolicy
   {
    get {
@@ -1444,9 +1444,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-221493774)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)620, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(130)]
+  [HashAttribute(-221493774)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)620, null, false, (ushort)0)]
+  [FieldIndexAttribute(130)]
   public float OverrideDistEvalMaxDist
   {
    get {
@@ -1458,9 +1458,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1205197809)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)624, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(147)]
+  [HashAttribute(-1205197809)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)624, null, false, (ushort)0)]
+  [FieldIndexAttribute(147)]
   public float FreeCamFarClip
   {
    get {
@@ -1472,9 +1472,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-644939339)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)628, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(89)]
+  [HashAttribute(-644939339)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)628, null, false, (ushort)0)]
+  [FieldIndexAttribute(89)]
   public int HiResCrowdGCContext
   {
    get {
@@ -1486,9 +1486,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1625020570)]
-  [global::EbxFieldMetaAttribute((ushort)16517, (uint)632, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(153)]
+  [HashAttribute(1625020570)]
+  [EbxFieldMetaAttribute((ushort)16517, (uint)632, null, false, (ushort)0)]
+  [FieldIndexAttribute(153)]
   public global::Sdk.Ebx.DisableRenderEffectsVEOptions DisableRenderEffectsVEOption
   {
    get {
@@ -1500,9 +1500,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-47395465)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)636, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(117)]
+  [HashAttribute(-47395465)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)636, null, false, (ushort)0)]
+  [FieldIndexAttribute(117)]
   public int BlendCurve
   {
    get {
@@ -1514,9 +1514,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(467373840)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)640, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(99)]
+  [HashAttribute(467373840)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)640, null, false, (ushort)0)]
+  [FieldIndexAttribute(99)]
   public float HoriFramingOverrideFacingAngle
   {
    get {
@@ -1528,9 +1528,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(48821074)]
-  [global::EbxFieldMetaAttribute((ushort)16517, (uint)644, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(30)]
+  [HashAttribute(48821074)]
+  [EbxFieldMetaAttribute((ushort)16517, (uint)644, null, false, (ushort)0)]
+  [FieldIndexAttribute(30)]
   public global::Sdk.Ebx.CameraCustomVEOptions CameraCustomVEOption
   {
    get {
@@ -1542,9 +1542,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-249348948)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)648, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(46)]
+  [HashAttribute(-249348948)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)648, null, false, (ushort)0)]
+  [FieldIndexAttribute(46)]
   public int HideHeadComponentForPlayerId
   {
    get {
@@ -1556,9 +1556,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1022190031)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)652, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(116)]
+  [HashAttribute(1022190031)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)652, null, false, (ushort)0)]
+  [FieldIndexAttribute(116)]
   public float BlendLength
   {
    get {
@@ -1570,9 +1570,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-773675589)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)656, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(84)]
+  [HashAttribute(-773675589)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)656, null, false, (ushort)0)]
+  [FieldIndexAttribute(84)]
   public int CameraViewContextId
   {
    get {
@@ -1584,9 +1584,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1002730043)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)660, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(51)]
+  [HashAttribute(1002730043)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)660, null, false, (ushort)0)]
+  [FieldIndexAttribute(51)]
   public float HideAssistantRefereeDistanceFromCamera
   {
    get {
@@ -1598,9 +1598,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1732168230)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)664, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(125)]
+  [HashAttribute(-1732168230)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)664, null, false, (ushort)0)]
+  [FieldIndexAttribute(125)]
   public float FStopOverride
   {
    get {
@@ -1612,9 +1612,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1751011086)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)668, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(5)]
+  [HashAttribute(1751011086)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)668, null, false, (ushort)0)]
+  [FieldIndexAttribute(5)]
   public int AttachingObjectPart
   {
    get {
@@ -1626,9 +1626,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(421854811)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)672, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(136)]
+  [HashAttribute(421854811)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)672, null, false, (ushort)0)]
+  [FieldIndexAttribute(136)]
   public float FacingAngle_OverrideZeroScore
   {
    get {
@@ -1640,9 +1640,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1356901491)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)676, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(104)]
+  [HashAttribute(-1356901491)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)676, null, false, (ushort)0)]
+  [FieldIndexAttribute(104)]
   public int RealTrackingOption
   {
    get {
@@ -1654,9 +1654,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-2021959898)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)680, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(44)]
+  [HashAttribute(-2021959898)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)680, null, false, (ushort)0)]
+  [FieldIndexAttribute(44)]
   public float HidePlayerForTeamDistFromFocalPlane
   {
    get {
@@ -1668,9 +1668,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1684791483)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)684, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(3)]
+  [HashAttribute(-1684791483)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)684, null, false, (ushort)0)]
+  [FieldIndexAttribute(3)]
   public int AttachingObjectType
   {
    get {
@@ -1682,9 +1682,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-433106749)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)688, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(154)]
+  [HashAttribute(-433106749)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)688, null, false, (ushort)0)]
+  [FieldIndexAttribute(154)]
   public int NumHiddenSLCs
   {
    get {
@@ -1696,9 +1696,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(190678130)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)692, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(47)]
+  [HashAttribute(190678130)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)692, null, false, (ushort)0)]
+  [FieldIndexAttribute(47)]
   public float HideManagerDistanceFromCamera
   {
    get {
@@ -1710,9 +1710,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(991935281)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)696, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(15)]
+  [HashAttribute(991935281)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)696, null, false, (ushort)0)]
+  [FieldIndexAttribute(15)]
   public int AttachingPivotRotationOption
   {
    get {
@@ -1724,9 +1724,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1517910828)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)700, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(55)]
+  [HashAttribute(-1517910828)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)700, null, false, (ushort)0)]
+  [FieldIndexAttribute(55)]
   public float HideRefereeDistanceFromFocalPlane
   {
    get {
@@ -1738,9 +1738,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1476562446)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)704, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(85)]
+  [HashAttribute(-1476562446)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)704, null, false, (ushort)0)]
+  [FieldIndexAttribute(85)]
   public int CameraEvaluators
   {
    get {
@@ -1752,9 +1752,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-840913593)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)708, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(39)]
+  [HashAttribute(-840913593)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)708, null, false, (ushort)0)]
+  [FieldIndexAttribute(39)]
   public float HidePlayerDistanceFromCamera
   {
    get {
@@ -1766,9 +1766,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-699528926)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)712, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(95)]
+  [HashAttribute(-699528926)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)712, null, false, (ushort)0)]
+  [FieldIndexAttribute(95)]
   public float BenchAndTechAreaAnimSpeed
   {
    get {
@@ -1780,9 +1780,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(942008325)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)716, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(48)]
+  [HashAttribute(942008325)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)716, null, false, (ushort)0)]
+  [FieldIndexAttribute(48)]
   public float HideManagerDistanceFromTarget
   {
    get {
@@ -1794,9 +1794,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-299499111)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)720, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(16)]
+  [HashAttribute(-299499111)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)720, null, false, (ushort)0)]
+  [FieldIndexAttribute(16)]
   public float AttachingPivotAngleOffset
   {
    get {
@@ -1808,9 +1808,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(333458583)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)724, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(56)]
+  [HashAttribute(333458583)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)724, null, false, (ushort)0)]
+  [FieldIndexAttribute(56)]
   public float HideLinesmanRefereeDistanceFromTarget
   {
    get {
@@ -1822,9 +1822,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1568773811)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)728, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(109)]
+  [HashAttribute(1568773811)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)728, null, false, (ushort)0)]
+  [FieldIndexAttribute(109)]
   public float FocalDistanceInitialValue
   {
    get {
@@ -1836,9 +1836,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1410641082)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)732, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(49)]
+  [HashAttribute(1410641082)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)732, null, false, (ushort)0)]
+  [FieldIndexAttribute(49)]
   public float HideManagerDistanceFromFocalPlane
   {
    get {
@@ -1850,9 +1850,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(35972723)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)736, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(96)]
+  [HashAttribute(35972723)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)736, null, false, (ushort)0)]
+  [FieldIndexAttribute(96)]
   public int FramingOption
   {
    get {
@@ -1864,9 +1864,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1994074489)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)740, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(135)]
+  [HashAttribute(1994074489)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)740, null, false, (ushort)0)]
+  [FieldIndexAttribute(135)]
   public float FacingAngle_OverridePerfScore
   {
    get {
@@ -1878,9 +1878,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1325000546)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)744, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(145)]
+  [HashAttribute(1325000546)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)744, null, false, (ushort)0)]
+  [FieldIndexAttribute(145)]
   public float FreeCamLensAngle
   {
    get {
@@ -1892,9 +1892,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(376070484)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)748, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(83)]
+  [HashAttribute(376070484)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)748, null, false, (ushort)0)]
+  [FieldIndexAttribute(83)]
   public float TargetHeightOffset
   {
    get {
@@ -1906,9 +1906,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1544770330)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)752, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(7)]
+  [HashAttribute(-1544770330)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)752, null, false, (ushort)0)]
+  [FieldIndexAttribute(7)]
   public int AttachingLookatOption
   {
    get {
@@ -1920,9 +1920,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-421639004)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)756, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(41)]
+  [HashAttribute(-421639004)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)756, null, false, (ushort)0)]
+  [FieldIndexAttribute(41)]
   public float HidePlayerDistanceFromFocalPlane
   {
    get {
@@ -1934,9 +1934,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1130636727)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)760, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(45)]
+  [HashAttribute(-1130636727)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)760, null, false, (ushort)0)]
+  [FieldIndexAttribute(45)]
   public int HideTeamFromCamera
   {
    get {
@@ -1948,9 +1948,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(60437723)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)764, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(27)]
+  [HashAttribute(60437723)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)764, null, false, (ushort)0)]
+  [FieldIndexAttribute(27)]
   public int GoalNetVisibilitySetting
   {
    get {
@@ -1962,9 +1962,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(435313498)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)768, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(61)]
+  [HashAttribute(435313498)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)768, null, false, (ushort)0)]
+  [FieldIndexAttribute(61)]
   public float HideCrowdInRadiusFromCamera
   {
    get {
@@ -1976,9 +1976,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(267164893)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)772, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(23)]
+  [HashAttribute(267164893)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)772, null, false, (ushort)0)]
+  [FieldIndexAttribute(23)]
   public int StadiumZoneVisibility
   {
    get {
@@ -1990,9 +1990,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-196822989)]
-  [global::EbxFieldMetaAttribute((ushort)16517, (uint)776, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(128)]
+  [HashAttribute(-196822989)]
+  [EbxFieldMetaAttribute((ushort)16517, (uint)776, null, false, (ushort)0)]
+  [FieldIndexAttribute(128)]
   public global::Sdk.Ebx.MirrorMode MirrorMode
   {
    get {
@@ -2004,9 +2004,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1844403446)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)780, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(149)]
+  [HashAttribute(-1844403446)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)780, null, false, (ushort)0)]
+  [FieldIndexAttribute(149)]
   public float OrbitCamPitch
   {
    get {
@@ -2018,9 +2018,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(283106999)]
-  [global::EbxFieldMetaAttribute((ushort)16517, (uint)784, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(35)]
+  [HashAttribute(283106999)]
+  [EbxFieldMetaAttribute((ushort)16517, (uint)784, null, false, (ushort)0)]
+  [FieldIndexAttribute(35)]
   public global::Sdk.Ebx.UpdateUsingOptions UpdateUsingType
   {
    get {
@@ -2032,9 +2032,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1590969302)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)788, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(92)]
+  [HashAttribute(1590969302)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)788, null, false, (ushort)0)]
+  [FieldIndexAttribute(92)]
   public int BenchAndTechAreaContext
   {
    get {
@@ -2046,9 +2046,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1112466065)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)792, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(37)]
+  [HashAttribute(1112466065)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)792, null, false, (ushort)0)]
+  [FieldIndexAttribute(37)]
   public float HideSlcDistanceFromTarget
   {
    get {
@@ -2060,9 +2060,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-321118651)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)796, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(123)]
+  [HashAttribute(-321118651)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)796, null, false, (ushort)0)]
+  [FieldIndexAttribute(123)]
   public int PhysicalLensOverride
   {
    get {
@@ -2074,9 +2074,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(422825177)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)800, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(132)]
+  [HashAttribute(422825177)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)800, null, false, (ushort)0)]
+  [FieldIndexAttribute(132)]
   public int FacingAngle_ScoreSetting
   {
    get {
@@ -2088,9 +2088,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1600697428)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)804, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(54)]
+  [HashAttribute(1600697428)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)804, null, false, (ushort)0)]
+  [FieldIndexAttribute(54)]
   public float HideRefereeDistanceFromTarget
   {
    get {
@@ -2102,9 +2102,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1775141346)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)808, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(150)]
+  [HashAttribute(1775141346)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)808, null, false, (ushort)0)]
+  [FieldIndexAttribute(150)]
   public float OrbitCamHeading
   {
    get {
@@ -2116,9 +2116,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1710922447)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)812, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(90)]
+  [HashAttribute(-1710922447)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)812, null, false, (ushort)0)]
+  [FieldIndexAttribute(90)]
   public int PlayerBannerID
   {
    get {
@@ -2130,9 +2130,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1165771783)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)816, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(94)]
+  [HashAttribute(-1165771783)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)816, null, false, (ushort)0)]
+  [FieldIndexAttribute(94)]
   public float BenchAndTechAreaAnimOffset
   {
    get {
@@ -2144,9 +2144,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1813192273)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)820, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(131)]
+  [HashAttribute(1813192273)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)820, null, false, (ushort)0)]
+  [FieldIndexAttribute(131)]
   public int OccluderIgnorePlayerId
   {
    get {
@@ -2158,9 +2158,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(414284291)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)824, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(107)]
+  [HashAttribute(414284291)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)824, null, false, (ushort)0)]
+  [FieldIndexAttribute(107)]
   public float TiltInitialValue
   {
    get {
@@ -2172,9 +2172,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-2139792943)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)828, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(42)]
+  [HashAttribute(-2139792943)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)828, null, false, (ushort)0)]
+  [FieldIndexAttribute(42)]
   public float HidePlayerForTeamDistFromCamera
   {
    get {
@@ -2186,9 +2186,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1448937944)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)832, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(146)]
+  [HashAttribute(-1448937944)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)832, null, false, (ushort)0)]
+  [FieldIndexAttribute(146)]
   public float FreeCamNearClip
   {
    get {
@@ -2200,9 +2200,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(296681073)]
-  [global::EbxFieldMetaAttribute((ushort)16691, (uint)836, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(40)]
+  [HashAttribute(296681073)]
+  [EbxFieldMetaAttribute((ushort)16691, (uint)836, null, false, (ushort)0)]
+  [FieldIndexAttribute(40)]
   public float HidePlayerDistanceFromTarget
   {
    get {
@@ -2214,9 +2214,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1583987832)]
-  [global::EbxFieldMetaAttribute((ushort)16627, (uint)840, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(101)]
+  [HashAttribute(1583987832)]
+  [EbxFieldMetaAttribute((ushort)16627, (uint)840, null, false, (ushort)0)]
+  [FieldIndexAttribute(101)]
   public int ShotFramingOption
   {
    get {
@@ -2231,9 +2231,9 @@ namespace Sdk.Ebx {
   /// <summary>
   /// The bool fields are packed one byte each, from 844 through 880, with no padding between them.
   /// </summary>
-  [global::HashAttribute(864260199)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)844, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(167)]
+  [HashAttribute(864260199)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)844, null, false, (ushort)0)]
+  [FieldIndexAttribute(167)]
   public bool RemoveHandshakeBoard
   {
    get {
@@ -2245,9 +2245,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1738394187)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)845, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(169)]
+  [HashAttribute(1738394187)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)845, null, false, (ushort)0)]
+  [FieldIndexAttribute(169)]
   public bool ForceDeterministicCameraEvaluators
   {
    get {
@@ -2259,9 +2259,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(204525333)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)846, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(148)]
+  [HashAttribute(204525333)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)846, null, false, (ushort)0)]
+  [FieldIndexAttribute(148)]
   public bool OrbitCamTargetSwitchEnabled
   {
    get {
@@ -2273,9 +2273,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-2092010798)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)847, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(22)]
+  [HashAttribute(-2092010798)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)847, null, false, (ushort)0)]
+  [FieldIndexAttribute(22)]
   public bool IsStadiumZoneVisibilityActive
   {
    get {
@@ -2287,9 +2287,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(234930105)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)848, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(163)]
+  [HashAttribute(234930105)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)848, null, false, (ushort)0)]
+  [FieldIndexAttribute(163)]
   public bool RemovePitchFlagAway
   {
    get {
@@ -2301,9 +2301,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(171066244)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)849, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(122)]
+  [HashAttribute(171066244)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)849, null, false, (ushort)0)]
+  [FieldIndexAttribute(122)]
   public bool BlendFromKeepVelocity
   {
    get {
@@ -2315,9 +2315,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1063316226)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)850, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(115)]
+  [HashAttribute(-1063316226)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)850, null, false, (ushort)0)]
+  [FieldIndexAttribute(115)]
   public bool ShakeShouldUseAnimContrib
   {
    get {
@@ -2329,9 +2329,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1125384548)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)851, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(88)]
+  [HashAttribute(-1125384548)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)851, null, false, (ushort)0)]
+  [FieldIndexAttribute(88)]
   public bool ForceMirroredCamera
   {
    get {
@@ -2343,9 +2343,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(363690621)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)852, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(162)]
+  [HashAttribute(363690621)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)852, null, false, (ushort)0)]
+  [FieldIndexAttribute(162)]
   public bool RemovePitchFlagHome
   {
    get {
@@ -2357,9 +2357,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(354327217)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)853, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(103)]
+  [HashAttribute(354327217)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)853, null, false, (ushort)0)]
+  [FieldIndexAttribute(103)]
   public bool DisableGroundCompensation
   {
    get {
@@ -2371,9 +2371,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1342754754)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)854, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(91)]
+  [HashAttribute(-1342754754)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)854, null, false, (ushort)0)]
+  [FieldIndexAttribute(91)]
   public bool IsGroupCrowdAnim
   {
    get {
@@ -2385,9 +2385,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-663368635)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)855, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(161)]
+  [HashAttribute(-663368635)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)855, null, false, (ushort)0)]
+  [FieldIndexAttribute(161)]
   public bool RemoveCenterFlag
   {
    get {
@@ -2399,9 +2399,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1288860038)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)856, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(67)]
+  [HashAttribute(1288860038)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)856, null, false, (ushort)0)]
+  [FieldIndexAttribute(67)]
   public bool HideManagers
   {
    get {
@@ -2413,9 +2413,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1347511059)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)857, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(77)]
+  [HashAttribute(1347511059)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)857, null, false, (ushort)0)]
+  [FieldIndexAttribute(77)]
   public bool EnableIntroMatchSelection
   {
    get {
@@ -2427,9 +2427,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(2094452603)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)858, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(72)]
+  [HashAttribute(2094452603)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)858, null, false, (ushort)0)]
+  [FieldIndexAttribute(72)]
   public bool HidePitchMicrophones
   {
    get {
@@ -2441,9 +2441,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-415536816)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)859, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(26)]
+  [HashAttribute(-415536816)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)859, null, false, (ushort)0)]
+  [FieldIndexAttribute(26)]
   public bool StadiumForceHideRoof
   {
    get {
@@ -2455,9 +2455,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1179315721)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)860, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(75)]
+  [HashAttribute(-1179315721)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)860, null, false, (ushort)0)]
+  [FieldIndexAttribute(75)]
   public bool IsGameplayCamera
   {
    get {
@@ -2469,9 +2469,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-44174938)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)861, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(31)]
+  [HashAttribute(-44174938)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)861, null, false, (ushort)0)]
+  [FieldIndexAttribute(31)]
   public bool DOFForceOff
   {
    get {
@@ -2483,9 +2483,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1731077340)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)862, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(164)]
+  [HashAttribute(-1731077340)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)862, null, false, (ushort)0)]
+  [FieldIndexAttribute(164)]
   public bool RemovePitchBranding
   {
    get {
@@ -2497,9 +2497,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1213209338)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)863, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(74)]
+  [HashAttribute(1213209338)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)863, null, false, (ushort)0)]
+  [FieldIndexAttribute(74)]
   public bool IsDebugCamera
   {
    get {
@@ -2511,9 +2511,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-398206237)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)864, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(166)]
+  [HashAttribute(-398206237)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)864, null, false, (ushort)0)]
+  [FieldIndexAttribute(166)]
   public bool RemoveMediaPenRight
   {
    get {
@@ -2525,9 +2525,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1038151415)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)865, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(2)]
+  [HashAttribute(1038151415)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)865, null, false, (ushort)0)]
+  [FieldIndexAttribute(2)]
   public bool IsFallback
   {
    get {
@@ -2539,9 +2539,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1942964677)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)866, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(87)]
+  [HashAttribute(1942964677)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)866, null, false, (ushort)0)]
+  [FieldIndexAttribute(87)]
   public bool LeadingEnabled
   {
    get {
@@ -2553,9 +2553,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1169254785)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)867, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(32)]
+  [HashAttribute(1169254785)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)867, null, false, (ushort)0)]
+  [FieldIndexAttribute(32)]
   public bool ForceHideSmoke
   {
    get {
@@ -2567,9 +2567,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1613128385)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)868, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(73)]
+  [HashAttribute(1613128385)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)868, null, false, (ushort)0)]
+  [FieldIndexAttribute(73)]
   public bool MetaDataExistsAndPassed
   {
    get {
@@ -2581,9 +2581,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1117143436)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)869, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(65)]
+  [HashAttribute(-1117143436)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)869, null, false, (ushort)0)]
+  [FieldIndexAttribute(65)]
   public bool HideSkinnyFlags
   {
    get {
@@ -2595,9 +2595,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-150609482)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)870, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(69)]
+  [HashAttribute(-150609482)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)870, null, false, (ushort)0)]
+  [FieldIndexAttribute(69)]
   public bool HideBEPlayers
   {
    get {
@@ -2609,9 +2609,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-1864464479)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)871, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(28)]
+  [HashAttribute(-1864464479)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)871, null, false, (ushort)0)]
+  [FieldIndexAttribute(28)]
   public bool EnableDeferred
   {
    get {
@@ -2623,9 +2623,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(667927466)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)872, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(71)]
+  [HashAttribute(667927466)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)872, null, false, (ushort)0)]
+  [FieldIndexAttribute(71)]
   public bool HideBalls
   {
    get {
@@ -2637,9 +2637,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1098083757)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)873, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(66)]
+  [HashAttribute(1098083757)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)873, null, false, (ushort)0)]
+  [FieldIndexAttribute(66)]
   public bool HideSLCs
   {
    get {
@@ -2651,9 +2651,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-577551393)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)874, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(160)]
+  [HashAttribute(-577551393)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)874, null, false, (ushort)0)]
+  [FieldIndexAttribute(160)]
   public bool RemoveArchway
   {
    get {
@@ -2665,9 +2665,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(304457394)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)875, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(64)]
+  [HashAttribute(304457394)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)875, null, false, (ushort)0)]
+  [FieldIndexAttribute(64)]
   public bool HideChoreoCameraMen
   {
    get {
@@ -2679,9 +2679,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1367666631)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)876, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(141)]
+  [HashAttribute(1367666631)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)876, null, false, (ushort)0)]
+  [FieldIndexAttribute(141)]
   public bool FreeCamControlEnabled
   {
    get {
@@ -2693,9 +2693,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(623424198)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)877, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(76)]
+  [HashAttribute(623424198)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)877, null, false, (ushort)0)]
+  [FieldIndexAttribute(76)]
   public bool Is30fpsCamera
   {
    get {
@@ -2707,9 +2707,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(1853368885)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)878, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(68)]
+  [HashAttribute(1853368885)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)878, null, false, (ushort)0)]
+  [FieldIndexAttribute(68)]
   public bool HidePMAPlayers
   {
    get {
@@ -2721,9 +2721,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-217871679)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)879, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(165)]
+  [HashAttribute(-217871679)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)879, null, false, (ushort)0)]
+  [FieldIndexAttribute(165)]
   public bool RemoveMediaPenLeft
   {
    get {
@@ -2735,9 +2735,9 @@ namespace Sdk.Ebx {
    }
   }
 
-  [global::HashAttribute(-353969906)]
-  [global::EbxFieldMetaAttribute((ushort)16547, (uint)880, null, false, (ushort)0)]
-  [global::FieldIndexAttribute(63)]
+  [HashAttribute(-353969906)]
+  [EbxFieldMetaAttribute((ushort)16547, (uint)880, null, false, (ushort)0)]
+  [FieldIndexAttribute(63)]
   public bool ForceHideCrowdFlags
   {
    get {
@@ -2754,27 +2754,27 @@ namespace Sdk.Ebx {
   /// replaced by a name taken from the runtime type. It is virtual so a subclass can supply its own
   /// naming rule.
   /// </summary>
-  protected virtual global::CString GetId()
+  protected virtual CString GetId()
   {
    // An empty stored id means no name was ever assigned, so a name is built from the class itself.
    // Any other value, including whitespace, is returned unchanged.
    if ((((string)(__id)) == "")) {
     // The namespace prefix is added only when this global switch is on. Otherwise the id is the
     // bare type name.
-    if (global::GlobalAttributes.DisplayModuleInClassId) {
+    if (GlobalAttributes.DisplayModuleInClassId) {
      // GetType() is used, not typeof, so a subclass gets its own name and its own class attribute.
      // If the subclass has no EbxClassMetaAttribute, the null check below falls through to the
      // bare name.
-     global::EbxClassMetaAttribute classMetaAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(((System.Reflection.MemberInfo)(GetType())));
+     EbxClassMetaAttribute classMetaAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(((System.Reflection.MemberInfo)(GetType())));
      // Both a missing attribute and an empty namespace fall back to the bare type name, so the id
      // never starts with a stray ".".
      if (((classMetaAttribute != null)
       && (classMetaAttribute.Namespace != ""))) {
       // For this class the result would be "TormetroCameraSystemShared.TormetroCameraParameters".
-      return ((global::CString)(((classMetaAttribute.Namespace + ".") + GetType().Name)));
+      return ((CString)(((classMetaAttribute.Namespace + ".") + GetType().Name)));
      }
     }
-    return ((global::CString)(GetType().Name));
+    return ((CString)(GetType().Name));
    }
    // An explicitly assigned id always wins over the derived name.
    return __id;

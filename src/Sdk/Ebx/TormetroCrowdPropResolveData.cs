@@ -2,10 +2,10 @@ namespace Sdk.Ebx {
   /// <summary>
   /// Tunables for picking crowd props; a 176-byte record whose own fields start at offset 32.
   /// </summary>
-  [global::EbxClassMetaAttribute(48, 8, 176, "TormetroRenderingShared")]
-  [global::GuidAttribute("a39cdb02-a54f-c319-ed58-b5996cf3f93f")]
-  [global::TypeInfoGuidAttribute("c319a54f-58ed-99b5-6cf3-f93f6858e15a")]
-  [global::HashAttribute(-1352800994)]
+  [EbxClassMetaAttribute(48, 8, 176, "TormetroRenderingShared")]
+  [GuidAttribute("a39cdb02-a54f-c319-ed58-b5996cf3f93f")]
+  [TypeInfoGuidAttribute("c319a54f-58ed-99b5-6cf3-f93f6858e15a")]
+  [HashAttribute(-1352800994)]
   public class TormetroCrowdPropResolveData : EntityData {
     /// <summary>
     /// Created up front so the nested tunables are never null on a fresh object; a setter can still
@@ -18,9 +18,9 @@ namespace Sdk.Ebx {
     /// Embedded by value at offset 32 (type code 32, not a pointer), occupying bytes up to 144
     /// where the first float begins.
     /// </summary>
-    [global::HashAttribute(-1035804776)]
-    [global::EbxFieldMetaAttribute(32, 32U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(19)]
+    [HashAttribute(-1035804776)]
+    [EbxFieldMetaAttribute(32, 32U, null, false, (ushort)0)]
+    [FieldIndexAttribute(19)]
     public CrowdFlagDistributionTunables FlagDistributionTunables {
       get { return _FlagDistributionTunables; }
       set { _FlagDistributionTunables = value; }
@@ -30,17 +30,17 @@ namespace Sdk.Ebx {
     /// values outside 0 to 1 pass through unchanged.
     /// </summary>
     protected float _HomeFacepaintProbability;
-    [global::HashAttribute(1326144865)]
-    [global::EbxFieldMetaAttribute(16691, 144U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(17)]
+    [HashAttribute(1326144865)]
+    [EbxFieldMetaAttribute(16691, 144U, null, false, (ushort)0)]
+    [FieldIndexAttribute(17)]
     public float HomeFacepaintProbability {
       get { return _HomeFacepaintProbability; }
       set { _HomeFacepaintProbability = value; }
     }
     protected float _AwayFacepaintProbability;
-    [global::HashAttribute(-712804603)]
-    [global::EbxFieldMetaAttribute(16691, 148U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(18)]
+    [HashAttribute(-712804603)]
+    [EbxFieldMetaAttribute(16691, 148U, null, false, (ushort)0)]
+    [FieldIndexAttribute(18)]
     public float AwayFacepaintProbability {
       get { return _AwayFacepaintProbability; }
       set { _AwayFacepaintProbability = value; }
@@ -50,9 +50,9 @@ namespace Sdk.Ebx {
     /// AwayHat is 14 at 160, so look each one up by name.
     /// </summary>
     protected float _HomeHatProbability;
-    [global::HashAttribute(1333996224)]
-    [global::EbxFieldMetaAttribute(16691, 152U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(13)]
+    [HashAttribute(1333996224)]
+    [EbxFieldMetaAttribute(16691, 152U, null, false, (ushort)0)]
+    [FieldIndexAttribute(13)]
     public float HomeHatProbability {
       get { return _HomeHatProbability; }
       set { _HomeHatProbability = value; }
@@ -62,49 +62,49 @@ namespace Sdk.Ebx {
     /// float code 16691, so changing its type alters how the bytes are read.
     /// </summary>
     protected int _MaxFlags;
-    [global::HashAttribute(-1387089464)]
-    [global::EbxFieldMetaAttribute(16627, 156U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(20)]
+    [HashAttribute(-1387089464)]
+    [EbxFieldMetaAttribute(16627, 156U, null, false, (ushort)0)]
+    [FieldIndexAttribute(20)]
     public int MaxFlags {
       get { return _MaxFlags; }
       set { _MaxFlags = value; }
     }
     protected float _AwayHatProbability;
-    [global::HashAttribute(1101652452)]
-    [global::EbxFieldMetaAttribute(16691, 160U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(14)]
+    [HashAttribute(1101652452)]
+    [EbxFieldMetaAttribute(16691, 160U, null, false, (ushort)0)]
+    [FieldIndexAttribute(14)]
     public float AwayHatProbability {
       get { return _AwayHatProbability; }
       set { _AwayHatProbability = value; }
     }
     protected float _HomeScarfProbability;
-    [global::HashAttribute(-815764803)]
-    [global::EbxFieldMetaAttribute(16691, 164U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(11)]
+    [HashAttribute(-815764803)]
+    [EbxFieldMetaAttribute(16691, 164U, null, false, (ushort)0)]
+    [FieldIndexAttribute(11)]
     public float HomeScarfProbability {
       get { return _HomeScarfProbability; }
       set { _HomeScarfProbability = value; }
     }
     protected float _AwayGlassesProbability;
-    [global::HashAttribute(-1594157840)]
-    [global::EbxFieldMetaAttribute(16691, 168U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(16)]
+    [HashAttribute(-1594157840)]
+    [EbxFieldMetaAttribute(16691, 168U, null, false, (ushort)0)]
+    [FieldIndexAttribute(16)]
     public float AwayGlassesProbability {
       get { return _AwayGlassesProbability; }
       set { _AwayGlassesProbability = value; }
     }
     protected float _HomeGlassesProbability;
-    [global::HashAttribute(792730326)]
-    [global::EbxFieldMetaAttribute(16691, 172U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(15)]
+    [HashAttribute(792730326)]
+    [EbxFieldMetaAttribute(16691, 172U, null, false, (ushort)0)]
+    [FieldIndexAttribute(15)]
     public float HomeGlassesProbability {
       get { return _HomeGlassesProbability; }
       set { _HomeGlassesProbability = value; }
     }
     protected float _AwayScarfProbability;
-    [global::HashAttribute(-962657267)]
-    [global::EbxFieldMetaAttribute(16691, 176U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(12)]
+    [HashAttribute(-962657267)]
+    [EbxFieldMetaAttribute(16691, 176U, null, false, (ushort)0)]
+    [FieldIndexAttribute(12)]
     public float AwayScarfProbability {
       get { return _AwayScarfProbability; }
       set { _AwayScarfProbability = value; }
@@ -114,81 +114,81 @@ namespace Sdk.Ebx {
     /// float; indexes 1 to 10 run in a different order from the offsets.
     /// </summary>
     protected bool _UseHomeScarves;
-    [global::HashAttribute(-80972130)]
-    [global::EbxFieldMetaAttribute(16547, 180U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(-80972130)]
+    [EbxFieldMetaAttribute(16547, 180U, null, false, (ushort)0)]
+    [FieldIndexAttribute(2)]
     public bool UseHomeScarves {
       get { return _UseHomeScarves; }
       set { _UseHomeScarves = value; }
     }
     protected bool _UseHomeHats;
-    [global::HashAttribute(-1671490420)]
-    [global::EbxFieldMetaAttribute(16547, 181U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(3)]
+    [HashAttribute(-1671490420)]
+    [EbxFieldMetaAttribute(16547, 181U, null, false, (ushort)0)]
+    [FieldIndexAttribute(3)]
     public bool UseHomeHats {
       get { return _UseHomeHats; }
       set { _UseHomeHats = value; }
     }
     protected bool _UseHomeFlags;
-    [global::HashAttribute(698985662)]
-    [global::EbxFieldMetaAttribute(16547, 182U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(698985662)]
+    [EbxFieldMetaAttribute(16547, 182U, null, false, (ushort)0)]
+    [FieldIndexAttribute(1)]
     public bool UseHomeFlags {
       get { return _UseHomeFlags; }
       set { _UseHomeFlags = value; }
     }
     protected bool _UseAwayFlags;
-    [global::HashAttribute(-112030163)]
-    [global::EbxFieldMetaAttribute(16547, 183U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(6)]
+    [HashAttribute(-112030163)]
+    [EbxFieldMetaAttribute(16547, 183U, null, false, (ushort)0)]
+    [FieldIndexAttribute(6)]
     public bool UseAwayFlags {
       get { return _UseAwayFlags; }
       set { _UseAwayFlags = value; }
     }
     protected bool _UseAwayFacepaint;
-    [global::HashAttribute(742719912)]
-    [global::EbxFieldMetaAttribute(16547, 184U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(10)]
+    [HashAttribute(742719912)]
+    [EbxFieldMetaAttribute(16547, 184U, null, false, (ushort)0)]
+    [FieldIndexAttribute(10)]
     public bool UseAwayFacepaint {
       get { return _UseAwayFacepaint; }
       set { _UseAwayFacepaint = value; }
     }
     protected bool _UseAwayGlasses;
-    [global::HashAttribute(-1019747571)]
-    [global::EbxFieldMetaAttribute(16547, 185U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(9)]
+    [HashAttribute(-1019747571)]
+    [EbxFieldMetaAttribute(16547, 185U, null, false, (ushort)0)]
+    [FieldIndexAttribute(9)]
     public bool UseAwayGlasses {
       get { return _UseAwayGlasses; }
       set { _UseAwayGlasses = value; }
     }
     protected bool _UseHomeGlasses;
-    [global::HashAttribute(-1637081260)]
-    [global::EbxFieldMetaAttribute(16547, 186U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(4)]
+    [HashAttribute(-1637081260)]
+    [EbxFieldMetaAttribute(16547, 186U, null, false, (ushort)0)]
+    [FieldIndexAttribute(4)]
     public bool UseHomeGlasses {
       get { return _UseHomeGlasses; }
       set { _UseHomeGlasses = value; }
     }
     protected bool _UseAwayScarves;
-    [global::HashAttribute(-492687389)]
-    [global::EbxFieldMetaAttribute(16547, 187U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(7)]
+    [HashAttribute(-492687389)]
+    [EbxFieldMetaAttribute(16547, 187U, null, false, (ushort)0)]
+    [FieldIndexAttribute(7)]
     public bool UseAwayScarves {
       get { return _UseAwayScarves; }
       set { _UseAwayScarves = value; }
     }
     protected bool _UseHomeFacepaint;
-    [global::HashAttribute(-210125298)]
-    [global::EbxFieldMetaAttribute(16547, 188U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(5)]
+    [HashAttribute(-210125298)]
+    [EbxFieldMetaAttribute(16547, 188U, null, false, (ushort)0)]
+    [FieldIndexAttribute(5)]
     public bool UseHomeFacepaint {
       get { return _UseHomeFacepaint; }
       set { _UseHomeFacepaint = value; }
     }
     protected bool _UseAwayHats;
-    [global::HashAttribute(-791772648)]
-    [global::EbxFieldMetaAttribute(16547, 189U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(8)]
+    [HashAttribute(-791772648)]
+    [EbxFieldMetaAttribute(16547, 189U, null, false, (ushort)0)]
+    [FieldIndexAttribute(8)]
     public bool UseAwayHats {
       get { return _UseAwayHats; }
       set { _UseAwayHats = value; }

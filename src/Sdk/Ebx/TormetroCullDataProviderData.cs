@@ -1,28 +1,28 @@
 namespace Sdk.Ebx {
-  [global::EbxClassMetaAttribute(48, 8, 96, "TormetroBroadcastingShared")]
-  [global::GuidAttribute("2c271330-e0b4-9d80-56f0-f8567e7daa7e")]
-  [global::TypeInfoGuidAttribute("9d80e0b4-f056-56f8-7e7d-aa7ea2782483")]
-  [global::HashAttribute(-1590642742)]
+  [EbxClassMetaAttribute(48, 8, 96, "TormetroBroadcastingShared")]
+  [GuidAttribute("2c271330-e0b4-9d80-56f0-f8567e7daa7e")]
+  [TypeInfoGuidAttribute("9d80e0b4-f056-56f8-7e7d-aa7ea2782483")]
+  [HashAttribute(-1590642742)]
   public class TormetroCullDataProviderData : EntityData {
     /// <summary>
     /// Lists start empty rather than null, so callers can add to them at once; a setter can still
     /// store null.
     /// </summary>
     protected System.Collections.Generic.List<CullTag> _StadiumCullTags = new System.Collections.Generic.List<CullTag>();
-    protected Sdk.PointerRef _PitchBrandingProps;
+    protected PointerRef _PitchBrandingProps;
     protected System.Collections.Generic.List<int> _AwayPlayersToHide = new System.Collections.Generic.List<int>();
-    protected Sdk.PointerRef _ArchwayProp;
-    protected Sdk.PointerRef _BallPlinthProp;
+    protected PointerRef _ArchwayProp;
+    protected PointerRef _BallPlinthProp;
     protected System.Collections.Generic.List<int> _HomePlayersToHide = new System.Collections.Generic.List<int>();
     protected System.Collections.Generic.List<TormetroSlcTypeList> _HideAllSlcOfType = new System.Collections.Generic.List<TormetroSlcTypeList>();
-    protected Sdk.PointerRef _CentreFlagProp;
-    protected Sdk.PointerRef _PitchFlagProp;
+    protected PointerRef _CentreFlagProp;
+    protected PointerRef _PitchFlagProp;
     protected System.Collections.Generic.List<CullTag> _ForceShowStadiumCullTags = new System.Collections.Generic.List<CullTag>();
-    protected Sdk.PointerRef _IgnoreCullPlayers;
+    protected PointerRef _IgnoreCullPlayers;
     protected System.Collections.Generic.List<uint> _HideSLCs = new System.Collections.Generic.List<uint>();
-    protected Sdk.PointerRef _CullTagMap;
-    protected Sdk.PointerRef _HandshakeBoardProp;
-    protected Sdk.PointerRef _SidelineTrophy;
+    protected PointerRef _CullTagMap;
+    protected PointerRef _HandshakeBoardProp;
+    protected PointerRef _SidelineTrophy;
     protected float _CrowdAttendance;
     protected bool _HideActiveBall;
     protected bool _HideNorthCraneCamera;
@@ -45,9 +45,9 @@ namespace Sdk.Ebx {
     /// Type code 68 with the array flag set marks a list; its trailing number gives the element
     /// type, here 16416 for CullTag.
     /// </summary>
-    [global::HashAttribute(1023188246)]
-    [global::EbxFieldMetaAttribute(68, 32U, typeof(CullTag), true, (ushort)16416)]
-    [global::FieldIndexAttribute(28)]
+    [HashAttribute(1023188246)]
+    [EbxFieldMetaAttribute(68, 32U, typeof(CullTag), true, (ushort)16416)]
+    [FieldIndexAttribute(28)]
     public System.Collections.Generic.List<CullTag> StadiumCullTags {
       get { return _StadiumCullTags; }
       set { _StadiumCullTags = value; }
@@ -56,10 +56,10 @@ namespace Sdk.Ebx {
     /// Type code 49 marks a reference slot taking eight bytes, so these props step by 8 between
     /// offsets 40 and 144.
     /// </summary>
-    [global::HashAttribute(-815474928)]
-    [global::EbxFieldMetaAttribute(49, 40U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(23)]
-    public Sdk.PointerRef PitchBrandingProps {
+    [HashAttribute(-815474928)]
+    [EbxFieldMetaAttribute(49, 40U, null, false, (ushort)0)]
+    [FieldIndexAttribute(23)]
+    public PointerRef PitchBrandingProps {
       get { return _PitchBrandingProps; }
       set { _PitchBrandingProps = value; }
     }
@@ -67,30 +67,30 @@ namespace Sdk.Ebx {
     /// Element code 16627 is the same int code used for plain int fields, so each entry is stored
     /// as a four-byte integer.
     /// </summary>
-    [global::HashAttribute(-634303747)]
-    [global::EbxFieldMetaAttribute(68, 48U, null, true, (ushort)16627)]
-    [global::FieldIndexAttribute(4)]
+    [HashAttribute(-634303747)]
+    [EbxFieldMetaAttribute(68, 48U, null, true, (ushort)16627)]
+    [FieldIndexAttribute(4)]
     public System.Collections.Generic.List<int> AwayPlayersToHide {
       get { return _AwayPlayersToHide; }
       set { _AwayPlayersToHide = value; }
     }
-    [global::HashAttribute(93046541)]
-    [global::EbxFieldMetaAttribute(49, 56U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(20)]
-    public Sdk.PointerRef ArchwayProp {
+    [HashAttribute(93046541)]
+    [EbxFieldMetaAttribute(49, 56U, null, false, (ushort)0)]
+    [FieldIndexAttribute(20)]
+    public PointerRef ArchwayProp {
       get { return _ArchwayProp; }
       set { _ArchwayProp = value; }
     }
-    [global::HashAttribute(2105568155)]
-    [global::EbxFieldMetaAttribute(49, 64U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(21)]
-    public Sdk.PointerRef BallPlinthProp {
+    [HashAttribute(2105568155)]
+    [EbxFieldMetaAttribute(49, 64U, null, false, (ushort)0)]
+    [FieldIndexAttribute(21)]
+    public PointerRef BallPlinthProp {
       get { return _BallPlinthProp; }
       set { _BallPlinthProp = value; }
     }
-    [global::HashAttribute(-295876069)]
-    [global::EbxFieldMetaAttribute(68, 72U, null, true, (ushort)16627)]
-    [global::FieldIndexAttribute(3)]
+    [HashAttribute(-295876069)]
+    [EbxFieldMetaAttribute(68, 72U, null, true, (ushort)16627)]
+    [FieldIndexAttribute(3)]
     public System.Collections.Generic.List<int> HomePlayersToHide {
       get { return _HomePlayersToHide; }
       set { _HomePlayersToHide = value; }
@@ -99,24 +99,24 @@ namespace Sdk.Ebx {
     /// Each element is a TormetroSlcTypeList record, given both by the typeof argument and element code
     /// 24704.
     /// </summary>
-    [global::HashAttribute(-1377279412)]
-    [global::EbxFieldMetaAttribute(68, 80U, typeof(TormetroSlcTypeList), true, (ushort)24704)]
-    [global::FieldIndexAttribute(17)]
+    [HashAttribute(-1377279412)]
+    [EbxFieldMetaAttribute(68, 80U, typeof(TormetroSlcTypeList), true, (ushort)24704)]
+    [FieldIndexAttribute(17)]
     public System.Collections.Generic.List<TormetroSlcTypeList> HideAllSlcOfType {
       get { return _HideAllSlcOfType; }
       set { _HideAllSlcOfType = value; }
     }
-    [global::HashAttribute(-475272140)]
-    [global::EbxFieldMetaAttribute(49, 88U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(22)]
-    public Sdk.PointerRef CentreFlagProp {
+    [HashAttribute(-475272140)]
+    [EbxFieldMetaAttribute(49, 88U, null, false, (ushort)0)]
+    [FieldIndexAttribute(22)]
+    public PointerRef CentreFlagProp {
       get { return _CentreFlagProp; }
       set { _CentreFlagProp = value; }
     }
-    [global::HashAttribute(-1722882281)]
-    [global::EbxFieldMetaAttribute(49, 96U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(24)]
-    public Sdk.PointerRef PitchFlagProp {
+    [HashAttribute(-1722882281)]
+    [EbxFieldMetaAttribute(49, 96U, null, false, (ushort)0)]
+    [FieldIndexAttribute(24)]
+    public PointerRef PitchFlagProp {
       get { return _PitchFlagProp; }
       set { _PitchFlagProp = value; }
     }
@@ -124,17 +124,17 @@ namespace Sdk.Ebx {
     /// Same element layout as StadiumCullTags at 32; the two lists sit apart at 32 and 104 and hold
     /// separate index numbers, 28 and 30.
     /// </summary>
-    [global::HashAttribute(-1580970862)]
-    [global::EbxFieldMetaAttribute(68, 104U, typeof(CullTag), true, (ushort)16416)]
-    [global::FieldIndexAttribute(30)]
+    [HashAttribute(-1580970862)]
+    [EbxFieldMetaAttribute(68, 104U, typeof(CullTag), true, (ushort)16416)]
+    [FieldIndexAttribute(30)]
     public System.Collections.Generic.List<CullTag> ForceShowStadiumCullTags {
       get { return _ForceShowStadiumCullTags; }
       set { _ForceShowStadiumCullTags = value; }
     }
-    [global::HashAttribute(683087148)]
-    [global::EbxFieldMetaAttribute(49, 112U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(31)]
-    public Sdk.PointerRef IgnoreCullPlayers {
+    [HashAttribute(683087148)]
+    [EbxFieldMetaAttribute(49, 112U, null, false, (ushort)0)]
+    [FieldIndexAttribute(31)]
+    public PointerRef IgnoreCullPlayers {
       get { return _IgnoreCullPlayers; }
       set { _IgnoreCullPlayers = value; }
     }
@@ -142,9 +142,9 @@ namespace Sdk.Ebx {
     /// Entries use element code 16643, the unsigned four-byte form, unlike the signed ints in the
     /// player lists.
     /// </summary>
-    [global::HashAttribute(1098083757)]
-    [global::EbxFieldMetaAttribute(68, 120U, null, true, (ushort)16643)]
-    [global::FieldIndexAttribute(16)]
+    [HashAttribute(1098083757)]
+    [EbxFieldMetaAttribute(68, 120U, null, true, (ushort)16643)]
+    [FieldIndexAttribute(16)]
     public System.Collections.Generic.List<uint> HideSLCs {
       get { return _HideSLCs; }
       set { _HideSLCs = value; }
@@ -153,24 +153,24 @@ namespace Sdk.Ebx {
     /// The only reference slot that names its target type, CullTagMap; the others carry no type in
     /// their metadata.
     /// </summary>
-    [global::HashAttribute(-1035774878)]
-    [global::EbxFieldMetaAttribute(49, 128U, typeof(CullTagMap), false, (ushort)0)]
-    [global::FieldIndexAttribute(27)]
-    public Sdk.PointerRef CullTagMap {
+    [HashAttribute(-1035774878)]
+    [EbxFieldMetaAttribute(49, 128U, typeof(CullTagMap), false, (ushort)0)]
+    [FieldIndexAttribute(27)]
+    public PointerRef CullTagMap {
       get { return _CullTagMap; }
       set { _CullTagMap = value; }
     }
-    [global::HashAttribute(1690121048)]
-    [global::EbxFieldMetaAttribute(49, 136U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(25)]
-    public Sdk.PointerRef HandshakeBoardProp {
+    [HashAttribute(1690121048)]
+    [EbxFieldMetaAttribute(49, 136U, null, false, (ushort)0)]
+    [FieldIndexAttribute(25)]
+    public PointerRef HandshakeBoardProp {
       get { return _HandshakeBoardProp; }
       set { _HandshakeBoardProp = value; }
     }
-    [global::HashAttribute(-757397580)]
-    [global::EbxFieldMetaAttribute(49, 144U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(19)]
-    public Sdk.PointerRef SidelineTrophy {
+    [HashAttribute(-757397580)]
+    [EbxFieldMetaAttribute(49, 144U, null, false, (ushort)0)]
+    [FieldIndexAttribute(19)]
+    public PointerRef SidelineTrophy {
       get { return _SidelineTrophy; }
       set { _SidelineTrophy = value; }
     }
@@ -178,9 +178,9 @@ namespace Sdk.Ebx {
     /// CrowdAttendance is a four-byte float at 152 and closes the eight-byte slots; nothing here
     /// limits its range.
     /// </summary>
-    [global::HashAttribute(-435633817)]
-    [global::EbxFieldMetaAttribute(16691, 152U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(26)]
+    [HashAttribute(-435633817)]
+    [EbxFieldMetaAttribute(16691, 152U, null, false, (ushort)0)]
+    [FieldIndexAttribute(26)]
     public float CrowdAttendance {
       get { return _CrowdAttendance; }
       set { _CrowdAttendance = value; }
@@ -189,79 +189,79 @@ namespace Sdk.Ebx {
     /// The Hide flags fill single bytes 156 through 170 in declaration order, while their indexes
     /// jump around (1, 14, 9, 6 ...), so keep each index tied to its own field.
     /// </summary>
-    [global::HashAttribute(1141370576)]
-    [global::EbxFieldMetaAttribute(16547, 156U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(1141370576)]
+    [EbxFieldMetaAttribute(16547, 156U, null, false, (ushort)0)]
+    [FieldIndexAttribute(1)]
     public bool HideActiveBall {
       get { return _HideActiveBall; }
       set { _HideActiveBall = value; }
     }
-    [global::HashAttribute(-688160384)]
-    [global::EbxFieldMetaAttribute(16547, 157U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(14)]
+    [HashAttribute(-688160384)]
+    [EbxFieldMetaAttribute(16547, 157U, null, false, (ushort)0)]
+    [FieldIndexAttribute(14)]
     public bool HideNorthCraneCamera {
       get { return _HideNorthCraneCamera; }
       set { _HideNorthCraneCamera = value; }
     }
-    [global::HashAttribute(1132175980)]
-    [global::EbxFieldMetaAttribute(16547, 158U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(9)]
+    [HashAttribute(1132175980)]
+    [EbxFieldMetaAttribute(16547, 158U, null, false, (ushort)0)]
+    [FieldIndexAttribute(9)]
     public bool HideLinesman1 {
       get { return _HideLinesman1; }
       set { _HideLinesman1 = value; }
     }
-    [global::HashAttribute(-179824929)]
-    [global::EbxFieldMetaAttribute(16547, 159U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(6)]
+    [HashAttribute(-179824929)]
+    [EbxFieldMetaAttribute(16547, 159U, null, false, (ushort)0)]
+    [FieldIndexAttribute(6)]
     public bool HideAwayTeam {
       get { return _HideAwayTeam; }
       set { _HideAwayTeam = value; }
     }
-    [global::HashAttribute(826248559)]
-    [global::EbxFieldMetaAttribute(16547, 160U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(15)]
+    [HashAttribute(826248559)]
+    [EbxFieldMetaAttribute(16547, 160U, null, false, (ushort)0)]
+    [FieldIndexAttribute(15)]
     public bool HideSouthCraneCamera {
       get { return _HideSouthCraneCamera; }
       set { _HideSouthCraneCamera = value; }
     }
-    [global::HashAttribute(343780162)]
-    [global::EbxFieldMetaAttribute(16547, 161U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(18)]
+    [HashAttribute(343780162)]
+    [EbxFieldMetaAttribute(16547, 161U, null, false, (ushort)0)]
+    [FieldIndexAttribute(18)]
     public bool HideAllSLCs {
       get { return _HideAllSLCs; }
       set { _HideAllSLCs = value; }
     }
-    [global::HashAttribute(398999769)]
-    [global::EbxFieldMetaAttribute(16547, 162U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(5)]
+    [HashAttribute(398999769)]
+    [EbxFieldMetaAttribute(16547, 162U, null, false, (ushort)0)]
+    [FieldIndexAttribute(5)]
     public bool HideHomeTeam {
       get { return _HideHomeTeam; }
       set { _HideHomeTeam = value; }
     }
-    [global::HashAttribute(479192009)]
-    [global::EbxFieldMetaAttribute(16547, 163U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(10)]
+    [HashAttribute(479192009)]
+    [EbxFieldMetaAttribute(16547, 163U, null, false, (ushort)0)]
+    [FieldIndexAttribute(10)]
     public bool HideLinesman2 {
       get { return _HideLinesman2; }
       set { _HideLinesman2 = value; }
     }
-    [global::HashAttribute(539906631)]
-    [global::EbxFieldMetaAttribute(16547, 164U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(539906631)]
+    [EbxFieldMetaAttribute(16547, 164U, null, false, (ushort)0)]
+    [FieldIndexAttribute(2)]
     public bool HideAllBalls {
       get { return _HideAllBalls; }
       set { _HideAllBalls = value; }
     }
-    [global::HashAttribute(968734304)]
-    [global::EbxFieldMetaAttribute(16547, 165U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(8)]
+    [HashAttribute(968734304)]
+    [EbxFieldMetaAttribute(16547, 165U, null, false, (ushort)0)]
+    [FieldIndexAttribute(8)]
     public bool HideMainReferee {
       get { return _HideMainReferee; }
       set { _HideMainReferee = value; }
     }
-    [global::HashAttribute(1079282064)]
-    [global::EbxFieldMetaAttribute(16547, 166U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(13)]
+    [HashAttribute(1079282064)]
+    [EbxFieldMetaAttribute(16547, 166U, null, false, (ushort)0)]
+    [FieldIndexAttribute(13)]
     public bool HideAwayManager {
       get { return _HideAwayManager; }
       set { _HideAwayManager = value; }
@@ -270,30 +270,30 @@ namespace Sdk.Ebx {
     /// HideAllPresProps carries index 29, inside the range used by the reference and list fields
     /// rather than beside the other Hide flags.
     /// </summary>
-    [global::HashAttribute(-91663129)]
-    [global::EbxFieldMetaAttribute(16547, 167U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(29)]
+    [HashAttribute(-91663129)]
+    [EbxFieldMetaAttribute(16547, 167U, null, false, (ushort)0)]
+    [FieldIndexAttribute(29)]
     public bool HideAllPresProps {
       get { return _HideAllPresProps; }
       set { _HideAllPresProps = value; }
     }
-    [global::HashAttribute(-250034476)]
-    [global::EbxFieldMetaAttribute(16547, 168U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(11)]
+    [HashAttribute(-250034476)]
+    [EbxFieldMetaAttribute(16547, 168U, null, false, (ushort)0)]
+    [FieldIndexAttribute(11)]
     public bool HideAssistantReferee {
       get { return _HideAssistantReferee; }
       set { _HideAssistantReferee = value; }
     }
-    [global::HashAttribute(1853368885)]
-    [global::EbxFieldMetaAttribute(16547, 169U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(7)]
+    [HashAttribute(1853368885)]
+    [EbxFieldMetaAttribute(16547, 169U, null, false, (ushort)0)]
+    [FieldIndexAttribute(7)]
     public bool HidePMAPlayers {
       get { return _HidePMAPlayers; }
       set { _HidePMAPlayers = value; }
     }
-    [global::HashAttribute(-648819098)]
-    [global::EbxFieldMetaAttribute(16547, 170U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(12)]
+    [HashAttribute(-648819098)]
+    [EbxFieldMetaAttribute(16547, 170U, null, false, (ushort)0)]
+    [FieldIndexAttribute(12)]
     public bool HideHomeManager {
       get { return _HideHomeManager; }
       set { _HideHomeManager = value; }

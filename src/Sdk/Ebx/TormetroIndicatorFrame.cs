@@ -39,85 +39,85 @@ namespace Sdk.Ebx
 		
 		protected global::Sdk.Ebx.BallShadowFrame _BallShadowFrame = new global::Sdk.Ebx.BallShadowFrame();
 		
-		protected global::Sdk.PointerRef _MousePlay = new global::Sdk.PointerRef();
+		protected PointerRef _MousePlay = new PointerRef();
 		
-		protected global::Sdk.PointerRef _ChalkboardFrame = new global::Sdk.PointerRef();
+		protected PointerRef _ChalkboardFrame = new PointerRef();
 		
-		protected List<global::Sdk.PointerRef> _BeAGoalkeeperFrames = new List<global::Sdk.PointerRef>();
+		protected List<PointerRef> _BeAGoalkeeperFrames = new List<PointerRef>();
 		
-		protected List<global::Sdk.PointerRef> _PingIndicators = new List<global::Sdk.PointerRef>();
+		protected List<PointerRef> _PingIndicators = new List<PointerRef>();
 		
-		protected global::Sdk.PointerRef _ShotTimingIndicator = new global::Sdk.PointerRef();
+		protected PointerRef _ShotTimingIndicator = new PointerRef();
 		
-		protected global::Sdk.PointerRef _DigitalPitchGraphicsFrame = new global::Sdk.PointerRef();
+		protected PointerRef _DigitalPitchGraphicsFrame = new PointerRef();
 		
 		protected List<global::Sdk.Ebx.VProIndicatorFrame> _VProIndicators = new List<global::Sdk.Ebx.VProIndicatorFrame>();
 		
-		protected global::Sdk.PointerRef _RadarFrame = new global::Sdk.PointerRef();
+		protected PointerRef _RadarFrame = new PointerRef();
 		
-		protected global::Sdk.PointerRef _SMRivalFrame = new global::Sdk.PointerRef();
+		protected PointerRef _SMRivalFrame = new PointerRef();
 		
 		protected List<global::Sdk.Ebx.CommonTransformIndicatorFrame> _GKPassReceiverIndicators = new List<global::Sdk.Ebx.CommonTransformIndicatorFrame>();
 		
-		protected List<global::Sdk.PointerRef> _AiPlayerOffsideIndicators = new List<global::Sdk.PointerRef>();
+		protected List<PointerRef> _AiPlayerOffsideIndicators = new List<PointerRef>();
 		
-		protected global::Sdk.PointerRef _PenaltyAim = new global::Sdk.PointerRef();
+		protected PointerRef _PenaltyAim = new PointerRef();
 		
-		protected List<global::Sdk.PointerRef> _HumanPlayers = new List<global::Sdk.PointerRef>();
+		protected List<PointerRef> _HumanPlayers = new List<PointerRef>();
 		
 		protected List<global::Sdk.Ebx.HeroModeOffscreenFrame> _HeroModeOffscreenIndicators = new List<global::Sdk.Ebx.HeroModeOffscreenFrame>();
 		
-		protected global::Sdk.PointerRef _NetworkLatencyIconsStateFrame = new global::Sdk.PointerRef();
+		protected PointerRef _NetworkLatencyIconsStateFrame = new PointerRef();
 		
-		protected global::Sdk.PointerRef _SetPieceIndicators = new global::Sdk.PointerRef();
+		protected PointerRef _SetPieceIndicators = new PointerRef();
 		
-		protected global::Sdk.PointerRef _PadIndicator = new global::Sdk.PointerRef();
+		protected PointerRef _PadIndicator = new PointerRef();
 		
-		protected global::Sdk.PointerRef _LivePadStatesFrame = new global::Sdk.PointerRef();
+		protected PointerRef _LivePadStatesFrame = new PointerRef();
 		
 		protected List<global::Sdk.Ebx.TormetroSMMentorFrame> _SMMentorFrames = new List<global::Sdk.Ebx.TormetroSMMentorFrame>();
 		
-		protected global::Sdk.PointerRef _BallTrailFrame = new global::Sdk.PointerRef();
+		protected PointerRef _BallTrailFrame = new PointerRef();
 		
-		protected global::Sdk.PointerRef _PassAndMoveIndicators = new global::Sdk.PointerRef();
+		protected PointerRef _PassAndMoveIndicators = new PointerRef();
 		
 		protected List<global::Sdk.Ebx.CommonTransformIndicatorFrame> _PausedPlayerIndicators = new List<global::Sdk.Ebx.CommonTransformIndicatorFrame>();
 		
-		protected global::Sdk.PointerRef _TugOfWarIndicators = new global::Sdk.PointerRef();
+		protected PointerRef _TugOfWarIndicators = new PointerRef();
 		
-		protected global::Sdk.PointerRef _PaintRunFrame = new global::Sdk.PointerRef();
+		protected PointerRef _PaintRunFrame = new PointerRef();
 		
-		protected global::Sdk.PointerRef _PassingIndicator = new global::Sdk.PointerRef();
+		protected PointerRef _PassingIndicator = new PointerRef();
 		
-		protected global::Sdk.PointerRef _ReplayWidgetsFrame = new global::Sdk.PointerRef();
+		protected PointerRef _ReplayWidgetsFrame = new PointerRef();
 		
 		protected List<global::Sdk.Ebx.TormetroCallForActionFrame> _CallForActionFrames = new List<global::Sdk.Ebx.TormetroCallForActionFrame>();
 		
-		protected global::Sdk.PointerRef _PlayerTextFrame = new global::Sdk.PointerRef();
+		protected PointerRef _PlayerTextFrame = new PointerRef();
 		
-		protected global::Sdk.PointerRef _FUTIntro = new global::Sdk.PointerRef();
+		protected PointerRef _FUTIntro = new PointerRef();
 		
-		protected global::Sdk.PointerRef _TacticalRolesFrame = new global::Sdk.PointerRef();
+		protected PointerRef _TacticalRolesFrame = new PointerRef();
 		
 		protected List<global::Sdk.Ebx.TormetroCallForActionFrame> _BagCallForActionFrames = new List<global::Sdk.Ebx.TormetroCallForActionFrame>();
 		
-		protected global::Sdk.PointerRef _GameplayARWidgetsFrame = new global::Sdk.PointerRef();
+		protected PointerRef _GameplayARWidgetsFrame = new PointerRef();
 		
-		protected List<global::Sdk.PointerRef> _AllPlayers = new List<global::Sdk.PointerRef>();
+		protected List<PointerRef> _AllPlayers = new List<PointerRef>();
 		
-		protected List<global::Sdk.PointerRef> _CommsMessageIndicators = new List<global::Sdk.PointerRef>();
+		protected List<PointerRef> _CommsMessageIndicators = new List<PointerRef>();
 		
 		protected List<global::Sdk.Ebx.BallTrajectoryIndicatorFrame> _BallTrajectoryIndicators = new List<global::Sdk.Ebx.BallTrajectoryIndicatorFrame>();
 		
-		protected List<global::Sdk.PointerRef> _SignatureAbilityIndicators = new List<global::Sdk.PointerRef>();
+		protected List<PointerRef> _SignatureAbilityIndicators = new List<PointerRef>();
 		
-		protected global::Sdk.PointerRef _HoldToSkipIndicator = new global::Sdk.PointerRef();
+		protected PointerRef _HoldToSkipIndicator = new PointerRef();
 		
-		protected global::Sdk.PointerRef _FixedPlayerFrames = new global::Sdk.PointerRef();
+		protected PointerRef _FixedPlayerFrames = new PointerRef();
 		
 		protected List<global::Sdk.Ebx.DottedLineTrailIndicatorFrame> _DottedLineTrailIndicators = new List<global::Sdk.Ebx.DottedLineTrailIndicatorFrame>();
 		
-		protected global::Sdk.PointerRef _ShotIndicator = new global::Sdk.PointerRef();
+		protected PointerRef _ShotIndicator = new PointerRef();
 		
 		protected int _KickOffMatchType;
 		
@@ -253,7 +253,7 @@ namespace Sdk.Ebx
 		/// names the frame type the reference is meant to point to.
 		/// </summary>
 		[HashAttribute(-872236051)][EbxFieldMetaAttribute(0x31, 288u, typeof(global::Sdk.Ebx.PointingDeviceRenderEvent), false, 0x0)][FieldIndexAttribute(17)]		//Pointer
-		public	global::Sdk.PointerRef	MousePlay
+		public	PointerRef	MousePlay
 		{
 			get{
 			return _MousePlay;
@@ -263,7 +263,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1625508611)][EbxFieldMetaAttribute(0x31, 296u, typeof(global::Sdk.Ebx.FCChalkboardFrame), false, 0x0)][FieldIndexAttribute(15)]		//Pointer
-		public	global::Sdk.PointerRef	ChalkboardFrame
+		public	PointerRef	ChalkboardFrame
 		{
 			get{
 			return _ChalkboardFrame;
@@ -277,7 +277,7 @@ namespace Sdk.Ebx
 		/// known only from the typeof argument in the meta.
 		/// </summary>
 		[HashAttribute(682555054)][EbxFieldMetaAttribute(0x44, 304u, typeof(global::Sdk.Ebx.TormetroBeAGoalkeeperFrame), true, 0x31)][FieldIndexAttribute(13)]		//List
-		public	List<global::Sdk.PointerRef>	BeAGoalkeeperFrames
+		public	List<PointerRef>	BeAGoalkeeperFrames
 		{
 			get{
 			return _BeAGoalkeeperFrames;
@@ -287,7 +287,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-823445921)][EbxFieldMetaAttribute(0x44, 312u, typeof(global::Sdk.Ebx.PingIndicatorFrame), true, 0x31)][FieldIndexAttribute(39)]		//List
-		public	List<global::Sdk.PointerRef>	PingIndicators
+		public	List<PointerRef>	PingIndicators
 		{
 			get{
 			return _PingIndicators;
@@ -297,7 +297,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1436577070)][EbxFieldMetaAttribute(0x31, 320u, typeof(global::Sdk.Ebx.ShotTimingFrame), false, 0x0)][FieldIndexAttribute(32)]		//Pointer
-		public	global::Sdk.PointerRef	ShotTimingIndicator
+		public	PointerRef	ShotTimingIndicator
 		{
 			get{
 			return _ShotTimingIndicator;
@@ -307,7 +307,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(785858160)][EbxFieldMetaAttribute(0x31, 328u, typeof(global::Sdk.Ebx.TormetroDigitalPitchGraphicsFrame), false, 0x0)][FieldIndexAttribute(28)]		//Pointer
-		public	global::Sdk.PointerRef	DigitalPitchGraphicsFrame
+		public	PointerRef	DigitalPitchGraphicsFrame
 		{
 			get{
 			return _DigitalPitchGraphicsFrame;
@@ -327,7 +327,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1055905382)][EbxFieldMetaAttribute(0x31, 344u, typeof(global::Sdk.Ebx.TormetroRadarFrame), false, 0x0)][FieldIndexAttribute(14)]		//Pointer
-		public	global::Sdk.PointerRef	RadarFrame
+		public	PointerRef	RadarFrame
 		{
 			get{
 			return _RadarFrame;
@@ -337,7 +337,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1741266277)][EbxFieldMetaAttribute(0x31, 352u, typeof(global::Sdk.Ebx.TormetroSMRivalFrame), false, 0x0)][FieldIndexAttribute(37)]		//Pointer
-		public	global::Sdk.PointerRef	SMRivalFrame
+		public	PointerRef	SMRivalFrame
 		{
 			get{
 			return _SMRivalFrame;
@@ -361,7 +361,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-95459486)][EbxFieldMetaAttribute(0x44, 368u, typeof(global::Sdk.Ebx.OffsideIndicatorFrame), true, 0x31)][FieldIndexAttribute(45)]		//List
-		public	List<global::Sdk.PointerRef>	AiPlayerOffsideIndicators
+		public	List<PointerRef>	AiPlayerOffsideIndicators
 		{
 			get{
 			return _AiPlayerOffsideIndicators;
@@ -371,7 +371,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(829552004)][EbxFieldMetaAttribute(0x31, 376u, typeof(global::Sdk.Ebx.PenaltyAimIndicatorFrame), false, 0x0)][FieldIndexAttribute(9)]		//Pointer
-		public	global::Sdk.PointerRef	PenaltyAim
+		public	PointerRef	PenaltyAim
 		{
 			get{
 			return _PenaltyAim;
@@ -385,7 +385,7 @@ namespace Sdk.Ebx
 		/// not show which of the two lists it belongs to.
 		/// </summary>
 		[HashAttribute(-749058628)][EbxFieldMetaAttribute(0x44, 384u, typeof(global::Sdk.Ebx.HumanControlledPlayerFrame), true, 0x31)][FieldIndexAttribute(6)]		//List
-		public	List<global::Sdk.PointerRef>	HumanPlayers
+		public	List<PointerRef>	HumanPlayers
 		{
 			get{
 			return _HumanPlayers;
@@ -405,7 +405,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-801477902)][EbxFieldMetaAttribute(0x31, 400u, typeof(global::Sdk.Ebx.NetworkLatencyIconsStateFrame), false, 0x0)][FieldIndexAttribute(41)]		//Pointer
-		public	global::Sdk.PointerRef	NetworkLatencyIconsStateFrame
+		public	PointerRef	NetworkLatencyIconsStateFrame
 		{
 			get{
 			return _NetworkLatencyIconsStateFrame;
@@ -415,7 +415,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(41152535)][EbxFieldMetaAttribute(0x31, 408u, typeof(global::Sdk.Ebx.SetPieceIndicatorFrame), false, 0x0)][FieldIndexAttribute(10)]		//Pointer
-		public	global::Sdk.PointerRef	SetPieceIndicators
+		public	PointerRef	SetPieceIndicators
 		{
 			get{
 			return _SetPieceIndicators;
@@ -425,7 +425,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1572754971)][EbxFieldMetaAttribute(0x31, 416u, typeof(global::Sdk.Ebx.PadIndicatorFrame), false, 0x0)][FieldIndexAttribute(33)]		//Pointer
-		public	global::Sdk.PointerRef	PadIndicator
+		public	PointerRef	PadIndicator
 		{
 			get{
 			return _PadIndicator;
@@ -435,7 +435,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1633279113)][EbxFieldMetaAttribute(0x31, 424u, typeof(global::Sdk.Ebx.LivePadStatesFrame), false, 0x0)][FieldIndexAttribute(40)]		//Pointer
-		public	global::Sdk.PointerRef	LivePadStatesFrame
+		public	PointerRef	LivePadStatesFrame
 		{
 			get{
 			return _LivePadStatesFrame;
@@ -455,7 +455,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1022604271)][EbxFieldMetaAttribute(0x31, 440u, typeof(global::Sdk.Ebx.TormetroBaGBallTrailFrame), false, 0x0)][FieldIndexAttribute(23)]		//Pointer
-		public	global::Sdk.PointerRef	BallTrailFrame
+		public	PointerRef	BallTrailFrame
 		{
 			get{
 			return _BallTrailFrame;
@@ -465,7 +465,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1783226856)][EbxFieldMetaAttribute(0x31, 448u, typeof(global::Sdk.Ebx.PassAndMoveIndicatorFrameArrayWrapper), false, 0x0)][FieldIndexAttribute(38)]		//Pointer
-		public	global::Sdk.PointerRef	PassAndMoveIndicators
+		public	PointerRef	PassAndMoveIndicators
 		{
 			get{
 			return _PassAndMoveIndicators;
@@ -485,7 +485,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-676290662)][EbxFieldMetaAttribute(0x31, 464u, typeof(global::Sdk.Ebx.TugOfWarIndicatorFrame), false, 0x0)][FieldIndexAttribute(8)]		//Pointer
-		public	global::Sdk.PointerRef	TugOfWarIndicators
+		public	PointerRef	TugOfWarIndicators
 		{
 			get{
 			return _TugOfWarIndicators;
@@ -495,7 +495,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1604410924)][EbxFieldMetaAttribute(0x31, 472u, typeof(global::Sdk.Ebx.TormetroPaintRunFrame), false, 0x0)][FieldIndexAttribute(27)]		//Pointer
-		public	global::Sdk.PointerRef	PaintRunFrame
+		public	PointerRef	PaintRunFrame
 		{
 			get{
 			return _PaintRunFrame;
@@ -505,7 +505,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1880375706)][EbxFieldMetaAttribute(0x31, 480u, typeof(global::Sdk.Ebx.PassReceiverIndicatorFrame), false, 0x0)][FieldIndexAttribute(29)]		//Pointer
-		public	global::Sdk.PointerRef	PassingIndicator
+		public	PointerRef	PassingIndicator
 		{
 			get{
 			return _PassingIndicator;
@@ -515,7 +515,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(462662467)][EbxFieldMetaAttribute(0x31, 488u, typeof(global::Sdk.Ebx.ReplayWidgetsFrame), false, 0x0)][FieldIndexAttribute(46)]		//Pointer
-		public	global::Sdk.PointerRef	ReplayWidgetsFrame
+		public	PointerRef	ReplayWidgetsFrame
 		{
 			get{
 			return _ReplayWidgetsFrame;
@@ -539,7 +539,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1960836805)][EbxFieldMetaAttribute(0x31, 504u, typeof(global::Sdk.Ebx.PlayerTextFrame), false, 0x0)][FieldIndexAttribute(22)]		//Pointer
-		public	global::Sdk.PointerRef	PlayerTextFrame
+		public	PointerRef	PlayerTextFrame
 		{
 			get{
 			return _PlayerTextFrame;
@@ -549,7 +549,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-617598984)][EbxFieldMetaAttribute(0x31, 512u, typeof(global::Sdk.Ebx.FUTIntroFrame), false, 0x0)][FieldIndexAttribute(42)]		//Pointer
-		public	global::Sdk.PointerRef	FUTIntro
+		public	PointerRef	FUTIntro
 		{
 			get{
 			return _FUTIntro;
@@ -559,7 +559,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(2036700193)][EbxFieldMetaAttribute(0x31, 520u, typeof(global::Sdk.Ebx.FCTacticalRolesFrame), false, 0x0)][FieldIndexAttribute(16)]		//Pointer
-		public	global::Sdk.PointerRef	TacticalRolesFrame
+		public	PointerRef	TacticalRolesFrame
 		{
 			get{
 			return _TacticalRolesFrame;
@@ -579,7 +579,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-1140520119)][EbxFieldMetaAttribute(0x31, 536u, typeof(global::Sdk.Ebx.GameplayARWidgetsFrame), false, 0x0)][FieldIndexAttribute(47)]		//Pointer
-		public	global::Sdk.PointerRef	GameplayARWidgetsFrame
+		public	PointerRef	GameplayARWidgetsFrame
 		{
 			get{
 			return _GameplayARWidgetsFrame;
@@ -589,7 +589,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1980792264)][EbxFieldMetaAttribute(0x44, 544u, typeof(global::Sdk.Ebx.HumanControlledPlayerFrame), true, 0x31)][FieldIndexAttribute(36)]		//List
-		public	List<global::Sdk.PointerRef>	AllPlayers
+		public	List<PointerRef>	AllPlayers
 		{
 			get{
 			return _AllPlayers;
@@ -599,7 +599,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1739591277)][EbxFieldMetaAttribute(0x44, 552u, typeof(global::Sdk.Ebx.CommsMessageIndicatorFrame), true, 0x31)][FieldIndexAttribute(50)]		//List
-		public	List<global::Sdk.PointerRef>	CommsMessageIndicators
+		public	List<PointerRef>	CommsMessageIndicators
 		{
 			get{
 			return _CommsMessageIndicators;
@@ -619,7 +619,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(895532207)][EbxFieldMetaAttribute(0x44, 568u, typeof(global::Sdk.Ebx.SignatureAbilityIndicatorFrame), true, 0x31)][FieldIndexAttribute(48)]		//List
-		public	List<global::Sdk.PointerRef>	SignatureAbilityIndicators
+		public	List<PointerRef>	SignatureAbilityIndicators
 		{
 			get{
 			return _SignatureAbilityIndicators;
@@ -629,7 +629,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(2091637455)][EbxFieldMetaAttribute(0x31, 576u, typeof(global::Sdk.Ebx.HoldToSkipIndicatorFrame), false, 0x0)][FieldIndexAttribute(43)]		//Pointer
-		public	global::Sdk.PointerRef	HoldToSkipIndicator
+		public	PointerRef	HoldToSkipIndicator
 		{
 			get{
 			return _HoldToSkipIndicator;
@@ -639,7 +639,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(-648537022)][EbxFieldMetaAttribute(0x31, 584u, typeof(global::Sdk.Ebx.TormetroFixedPlayerFrameArrayWrapper), false, 0x0)][FieldIndexAttribute(12)]		//Pointer
-		public	global::Sdk.PointerRef	FixedPlayerFrames
+		public	PointerRef	FixedPlayerFrames
 		{
 			get{
 			return _FixedPlayerFrames;
@@ -659,7 +659,7 @@ namespace Sdk.Ebx
 			}
 		}
 		[HashAttribute(1977722844)][EbxFieldMetaAttribute(0x31, 600u, typeof(global::Sdk.Ebx.ShotIndicatorFrame), false, 0x0)][FieldIndexAttribute(31)]		//Pointer
-		public	global::Sdk.PointerRef	ShotIndicator
+		public	PointerRef	ShotIndicator
 		{
 			get{
 			return _ShotIndicator;

@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         [FieldIndex(1)]
         [EbxFieldMeta(49, 8, typeof(Asset), false, 0)]
         [Hash(1826907089)]
-        public Sdk.PointerRef Asset
+        public PointerRef Asset
         {
             get
             {
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
             }
         }
 
-        protected Sdk.PointerRef _Asset;
+        protected PointerRef _Asset;
 
 
         #region Overrides

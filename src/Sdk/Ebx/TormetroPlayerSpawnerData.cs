@@ -421,7 +421,7 @@ namespace Sdk.Ebx {
         /// Unlike RootControllerOverride, this reference has no initializer. Its EbxFieldMeta names
         /// CreatePlayerFGDBPlayer as the referenced type, at offset 0x1C0.
         /// </summary>
-        protected Sdk.PointerRef _FGDBPlayerMessage;
+        protected PointerRef _FGDBPlayerMessage;
         /// <summary>
         /// The colour and crest ints occupy 0x1C8 to 0x1D8, 4 bytes apart. The four bools that
         /// follow fill 0x1DC to 0x1DF exactly.
@@ -439,7 +439,7 @@ namespace Sdk.Ebx {
         [Hash(-824319560)]
         [EbxFieldMeta(0x31, 0x001C0, typeof(CreatePlayerFGDBPlayer), false, 0x00)]
         [FieldIndex(63)]
-        public Sdk.PointerRef FGDBPlayerMessage { 
+        public PointerRef FGDBPlayerMessage { 
 			get { return _FGDBPlayerMessage; }
 			set { _FGDBPlayerMessage = value; }
 		}
@@ -596,12 +596,12 @@ namespace Sdk.Ebx {
     [TypeInfoGuid("71da6daa-4d7f-d5a3-0180-8a28655017b7")]
     [Hash(384968320)]
     public class TORMETROFootPlantEntityData : EntityData {
-        protected Sdk.PointerRef _RuntimeData;
+        protected PointerRef _RuntimeData;
 
         [Hash(-1131649121)]
         [EbxFieldMeta(0x31, 0x00020, null, false, 0x00)]
         [FieldIndex(1)]
-        public Sdk.PointerRef RuntimeData { 
+        public PointerRef RuntimeData { 
 			get { return _RuntimeData; }
 			set { _RuntimeData = value; }
 		}

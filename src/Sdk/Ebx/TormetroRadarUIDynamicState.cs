@@ -15,7 +15,7 @@ namespace Sdk.Ebx
 		/// Base layout data fills offsets 0 to 255, so RadarFrameData starts at 256.
 		/// </summary>
 		protected RimeBaseLayoutData _BaseLayoutData = new RimeBaseLayoutData();
-		protected Sdk.PointerRef _RadarFrameData;
+		protected PointerRef _RadarFrameData;
 		protected float _WindAngle;
 		protected int _PrimaryUserSide;
 		protected float _WindSpeed;
@@ -36,7 +36,7 @@ namespace Sdk.Ebx
 		[EbxFieldMeta(49, 256, typeof(TormetroRadarFrame), false, 0)]
 		[Hash(-1488282119)]
 		[FieldIndex(4)]
-		public Sdk.PointerRef RadarFrameData { get => _RadarFrameData; set => _RadarFrameData = value; }
+		public PointerRef RadarFrameData { get => _RadarFrameData; set => _RadarFrameData = value; }
 
 		[EbxFieldMeta(16691, 264, null, false, 0)]
 		[Hash(902909529)]

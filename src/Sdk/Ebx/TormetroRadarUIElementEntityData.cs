@@ -4,10 +4,10 @@ namespace Sdk.Ebx
 	/// Radar element data; the 320-byte size in the class attribute matches the first own field's
 	/// offset, so every texture pointer lies after the inherited base data.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)320, "TormetroIndicatorSystemShared")]
-	[global::GuidAttribute("49b6ac7c-9005-f11c-b12a-6f92d3c67a79")]
-	[global::TypeInfoGuidAttribute("f11c9005-2ab1-926f-d3c6-7a79948dd137")]
-	[global::HashAttribute(-313694174)]
+	[EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)320, "TormetroIndicatorSystemShared")]
+	[GuidAttribute("49b6ac7c-9005-f11c-b12a-6f92d3c67a79")]
+	[TypeInfoGuidAttribute("f11c9005-2ab1-926f-d3c6-7a79948dd137")]
+	[HashAttribute(-313694174)]
 	public class TormetroRadarUIElementEntityData : RimeElementBaseData
 	{
 		/// <summary>
@@ -15,10 +15,10 @@ namespace Sdk.Ebx
 		/// FieldIndex order; the offset and index in each attribute must stay matched to the asset
 		/// layout, not to where the property sits here.
 		/// </summary>
-		[global::HashAttribute(-1319954296)]
-		[global::EbxFieldMetaAttribute((ushort)49, 320u, typeof(TextureBaseAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(18)]
-		public global::Sdk.PointerRef Pitch_2DPortrait
+		[HashAttribute(-1319954296)]
+		[EbxFieldMetaAttribute((ushort)49, 320u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[FieldIndexAttribute(18)]
+		public PointerRef Pitch_2DPortrait
 		{
 			get
 			{
@@ -34,10 +34,10 @@ namespace Sdk.Ebx
 		/// FieldIndex 24 here while Pitch_2DPortrait above is 18, so indices do not follow
 		/// declaration order; reordering properties must not renumber them.
 		/// </summary>
-		[global::HashAttribute(349970811)]
-		[global::EbxFieldMetaAttribute((ushort)49, 328u, typeof(TextureBaseAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(24)]
-		public global::Sdk.PointerRef Primary
+		[HashAttribute(349970811)]
+		[EbxFieldMetaAttribute((ushort)49, 328u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[FieldIndexAttribute(24)]
+		public PointerRef Primary
 		{
 			get
 			{
@@ -49,10 +49,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1546622840)]
-		[global::EbxFieldMetaAttribute((ushort)49, 336u, typeof(TextureBaseAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(23)]
-		public global::Sdk.PointerRef BallOutline
+		[HashAttribute(1546622840)]
+		[EbxFieldMetaAttribute((ushort)49, 336u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[FieldIndexAttribute(23)]
+		public PointerRef BallOutline
 		{
 			get
 			{
@@ -64,10 +64,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1034602852)]
-		[global::EbxFieldMetaAttribute((ushort)49, 344u, typeof(TextureBaseAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(28)]
-		public global::Sdk.PointerRef TugOfWarSquare
+		[HashAttribute(-1034602852)]
+		[EbxFieldMetaAttribute((ushort)49, 344u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[FieldIndexAttribute(28)]
+		public PointerRef TugOfWarSquare
 		{
 			get
 			{
@@ -79,10 +79,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1019654016)]
-		[global::EbxFieldMetaAttribute((ushort)49, 352u, typeof(TextureBaseAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(21)]
-		public global::Sdk.PointerRef Pitch_3DLandscape
+		[HashAttribute(1019654016)]
+		[EbxFieldMetaAttribute((ushort)49, 352u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[FieldIndexAttribute(21)]
+		public PointerRef Pitch_3DLandscape
 		{
 			get
 			{
@@ -94,10 +94,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-618301555)]
-		[global::EbxFieldMetaAttribute((ushort)49, 360u, typeof(TextureBaseAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(19)]
-		public global::Sdk.PointerRef Pitch_2DLandscape
+		[HashAttribute(-618301555)]
+		[EbxFieldMetaAttribute((ushort)49, 360u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[FieldIndexAttribute(19)]
+		public PointerRef Pitch_2DLandscape
 		{
 			get
 			{
@@ -109,10 +109,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(305673817)]
-		[global::EbxFieldMetaAttribute((ushort)49, 368u, typeof(TextureBaseAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(27)]
-		public global::Sdk.PointerRef OpponentOutline
+		[HashAttribute(305673817)]
+		[EbxFieldMetaAttribute((ushort)49, 368u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[FieldIndexAttribute(27)]
+		public PointerRef OpponentOutline
 		{
 			get
 			{
@@ -124,10 +124,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-1539565633)]
-		[global::EbxFieldMetaAttribute((ushort)49, 376u, typeof(TextureBaseAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(26)]
-		public global::Sdk.PointerRef Opponent
+		[HashAttribute(-1539565633)]
+		[EbxFieldMetaAttribute((ushort)49, 376u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[FieldIndexAttribute(26)]
+		public PointerRef Opponent
 		{
 			get
 			{
@@ -139,10 +139,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1001555257)]
-		[global::EbxFieldMetaAttribute((ushort)49, 384u, typeof(TextureBaseAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(29)]
-		public global::Sdk.PointerRef VersionSquare
+		[HashAttribute(1001555257)]
+		[EbxFieldMetaAttribute((ushort)49, 384u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[FieldIndexAttribute(29)]
+		public PointerRef VersionSquare
 		{
 			get
 			{
@@ -154,10 +154,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(759191536)]
-		[global::EbxFieldMetaAttribute((ushort)49, 392u, typeof(TextureBaseAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(20)]
-		public global::Sdk.PointerRef Pitch_3DPortrait
+		[HashAttribute(759191536)]
+		[EbxFieldMetaAttribute((ushort)49, 392u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[FieldIndexAttribute(20)]
+		public PointerRef Pitch_3DPortrait
 		{
 			get
 			{
@@ -169,10 +169,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(1618020049)]
-		[global::EbxFieldMetaAttribute((ushort)49, 400u, typeof(TextureBaseAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(22)]
-		public global::Sdk.PointerRef Ball
+		[HashAttribute(1618020049)]
+		[EbxFieldMetaAttribute((ushort)49, 400u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[FieldIndexAttribute(22)]
+		public PointerRef Ball
 		{
 			get
 			{
@@ -184,10 +184,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-566702274)]
-		[global::EbxFieldMetaAttribute((ushort)49, 408u, typeof(TextureBaseAsset), false, (ushort)0)]
-		[global::FieldIndexAttribute(25)]
-		public global::Sdk.PointerRef PrimaryOutline
+		[HashAttribute(-566702274)]
+		[EbxFieldMetaAttribute((ushort)49, 408u, typeof(TextureBaseAsset), false, (ushort)0)]
+		[FieldIndexAttribute(25)]
+		public PointerRef PrimaryOutline
 		{
 			get
 			{
@@ -203,28 +203,28 @@ namespace Sdk.Ebx
 		/// Backing fields hold only what the setters store; nothing checks that a pointer really
 		/// targets a TextureBaseAsset.
 		/// </summary>
-		protected global::Sdk.PointerRef _Pitch_2DPortrait;
+		protected PointerRef _Pitch_2DPortrait;
 
-		protected global::Sdk.PointerRef _Primary;
+		protected PointerRef _Primary;
 
-		protected global::Sdk.PointerRef _BallOutline;
+		protected PointerRef _BallOutline;
 
-		protected global::Sdk.PointerRef _TugOfWarSquare;
+		protected PointerRef _TugOfWarSquare;
 
-		protected global::Sdk.PointerRef _Pitch_3DLandscape;
+		protected PointerRef _Pitch_3DLandscape;
 
-		protected global::Sdk.PointerRef _Pitch_2DLandscape;
+		protected PointerRef _Pitch_2DLandscape;
 
-		protected global::Sdk.PointerRef _OpponentOutline;
+		protected PointerRef _OpponentOutline;
 
-		protected global::Sdk.PointerRef _Opponent;
+		protected PointerRef _Opponent;
 
-		protected global::Sdk.PointerRef _VersionSquare;
+		protected PointerRef _VersionSquare;
 
-		protected global::Sdk.PointerRef _Pitch_3DPortrait;
+		protected PointerRef _Pitch_3DPortrait;
 
-		protected global::Sdk.PointerRef _Ball;
+		protected PointerRef _Ball;
 
-		protected global::Sdk.PointerRef _PrimaryOutline;
+		protected PointerRef _PrimaryOutline;
 	}
 }

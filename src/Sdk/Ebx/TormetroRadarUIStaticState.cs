@@ -15,24 +15,24 @@ namespace Sdk.Ebx
 		/// Declaration order follows offset, not FieldIndex; serialization may rely on either, so
 		/// change neither lightly.
 		/// </summary>
-		protected Sdk.PointerRef _OpponentOutline;
-		protected Sdk.PointerRef _Pitch_2DPortrait;
-		protected Sdk.PointerRef _Ball;
-		protected Sdk.PointerRef _BallOutline;
-		protected Sdk.PointerRef _VersionSquare;
-		protected Sdk.PointerRef _Pitch_2DLandscape;
-		protected Sdk.PointerRef _Pitch_3DLandscape;
-		protected Sdk.PointerRef _Opponent;
-		protected Sdk.PointerRef _PrimaryOutline;
-		protected Sdk.PointerRef _Pitch_3DPortrait;
-		protected Sdk.PointerRef _TugOfWarSquare;
-		protected Sdk.PointerRef _Primary;
+		protected PointerRef _OpponentOutline;
+		protected PointerRef _Pitch_2DPortrait;
+		protected PointerRef _Ball;
+		protected PointerRef _BallOutline;
+		protected PointerRef _VersionSquare;
+		protected PointerRef _Pitch_2DLandscape;
+		protected PointerRef _Pitch_3DLandscape;
+		protected PointerRef _Opponent;
+		protected PointerRef _PrimaryOutline;
+		protected PointerRef _Pitch_3DPortrait;
+		protected PointerRef _TugOfWarSquare;
+		protected PointerRef _Primary;
 		protected ushort _FieldFlagChanged0;
 
 		[EbxFieldMeta(49, 0, typeof(TextureBaseAsset), false, 0)]
 		[Hash(305673817)]
 		[FieldIndex(10)]
-		public Sdk.PointerRef OpponentOutline { get => _OpponentOutline; set => _OpponentOutline = value; }
+		public PointerRef OpponentOutline { get => _OpponentOutline; set => _OpponentOutline = value; }
 
 		/// <summary>
 		/// The four pitch slots cover 2D and 3D in portrait and landscape, with FieldIndex 0 to 3.
@@ -40,57 +40,57 @@ namespace Sdk.Ebx
 		[EbxFieldMeta(49, 8, typeof(TextureBaseAsset), false, 0)]
 		[Hash(-1319954296)]
 		[FieldIndex(0)]
-		public Sdk.PointerRef Pitch_2DPortrait { get => _Pitch_2DPortrait; set => _Pitch_2DPortrait = value; }
+		public PointerRef Pitch_2DPortrait { get => _Pitch_2DPortrait; set => _Pitch_2DPortrait = value; }
 
 		[EbxFieldMeta(49, 16, typeof(TextureBaseAsset), false, 0)]
 		[Hash(1618020049)]
 		[FieldIndex(5)]
-		public Sdk.PointerRef Ball { get => _Ball; set => _Ball = value; }
+		public PointerRef Ball { get => _Ball; set => _Ball = value; }
 
 		[EbxFieldMeta(49, 24, typeof(TextureBaseAsset), false, 0)]
 		[Hash(1546622840)]
 		[FieldIndex(6)]
-		public Sdk.PointerRef BallOutline { get => _BallOutline; set => _BallOutline = value; }
+		public PointerRef BallOutline { get => _BallOutline; set => _BallOutline = value; }
 
 		[EbxFieldMeta(49, 32, typeof(TextureBaseAsset), false, 0)]
 		[Hash(1001555257)]
 		[FieldIndex(11)]
-		public Sdk.PointerRef VersionSquare { get => _VersionSquare; set => _VersionSquare = value; }
+		public PointerRef VersionSquare { get => _VersionSquare; set => _VersionSquare = value; }
 
 		[EbxFieldMeta(49, 40, typeof(TextureBaseAsset), false, 0)]
 		[Hash(-618301555)]
 		[FieldIndex(1)]
-		public Sdk.PointerRef Pitch_2DLandscape { get => _Pitch_2DLandscape; set => _Pitch_2DLandscape = value; }
+		public PointerRef Pitch_2DLandscape { get => _Pitch_2DLandscape; set => _Pitch_2DLandscape = value; }
 
 		[EbxFieldMeta(49, 48, typeof(TextureBaseAsset), false, 0)]
 		[Hash(1019654016)]
 		[FieldIndex(3)]
-		public Sdk.PointerRef Pitch_3DLandscape { get => _Pitch_3DLandscape; set => _Pitch_3DLandscape = value; }
+		public PointerRef Pitch_3DLandscape { get => _Pitch_3DLandscape; set => _Pitch_3DLandscape = value; }
 
 		[EbxFieldMeta(49, 56, typeof(TextureBaseAsset), false, 0)]
 		[Hash(-1539565633)]
 		[FieldIndex(9)]
-		public Sdk.PointerRef Opponent { get => _Opponent; set => _Opponent = value; }
+		public PointerRef Opponent { get => _Opponent; set => _Opponent = value; }
 
 		[EbxFieldMeta(49, 64, typeof(TextureBaseAsset), false, 0)]
 		[Hash(-566702274)]
 		[FieldIndex(8)]
-		public Sdk.PointerRef PrimaryOutline { get => _PrimaryOutline; set => _PrimaryOutline = value; }
+		public PointerRef PrimaryOutline { get => _PrimaryOutline; set => _PrimaryOutline = value; }
 
 		[EbxFieldMeta(49, 72, typeof(TextureBaseAsset), false, 0)]
 		[Hash(759191536)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef Pitch_3DPortrait { get => _Pitch_3DPortrait; set => _Pitch_3DPortrait = value; }
+		public PointerRef Pitch_3DPortrait { get => _Pitch_3DPortrait; set => _Pitch_3DPortrait = value; }
 
 		[EbxFieldMeta(49, 80, typeof(TextureBaseAsset), false, 0)]
 		[Hash(-1034602852)]
 		[FieldIndex(4)]
-		public Sdk.PointerRef TugOfWarSquare { get => _TugOfWarSquare; set => _TugOfWarSquare = value; }
+		public PointerRef TugOfWarSquare { get => _TugOfWarSquare; set => _TugOfWarSquare = value; }
 
 		[EbxFieldMeta(49, 88, typeof(TextureBaseAsset), false, 0)]
 		[Hash(349970811)]
 		[FieldIndex(7)]
-		public Sdk.PointerRef Primary { get => _Primary; set => _Primary = value; }
+		public PointerRef Primary { get => _Primary; set => _Primary = value; }
 
 		/// <summary>
 		/// Sixteen-bit flags at offset 96 after the twelve texture slots; it shares its name hash

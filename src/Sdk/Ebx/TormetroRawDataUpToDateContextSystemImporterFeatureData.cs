@@ -3,10 +3,10 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Adds no fields of its own; the class attribute's size of 8 is all the layout it declares.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)8, "TormetroAudioBridgeShared")]
-	[global::GuidAttribute("cf8b861e-c96d-6ba4-949d-cd6d3c4284de")]
-	[global::TypeInfoGuidAttribute("6ba4c96d-9d94-6dcd-3c42-84de32f3602c")]
-	[global::HashAttribute(866279019)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)8, "TormetroAudioBridgeShared")]
+	[GuidAttribute("cf8b861e-c96d-6ba4-949d-cd6d3c4284de")]
+	[TypeInfoGuidAttribute("6ba4c96d-9d94-6dcd-3c42-84de32f3602c")]
+	[HashAttribute(866279019)]
 	public class TormetroRawDataUpToDateContextSystemImporterFeatureData : ContextSystemImporterFeatureData
 	{
 	}

@@ -6,9 +6,9 @@ namespace Sdk.Ebx
     /// The third argument is the serialized instance size in bytes; the eight flags at offsets 432
     /// to 439 end before 440, so it must grow if a field is added past them.
     /// </summary>
-    [global::EbxClassMeta((ushort)49, (byte)16, (ushort)416, "TormetroRenderingShared")]
-	[global::Guid("31021628-5ce3-36c5-5c38-1135e5bbf7c3")]
-    [global::Hash(261067244)]
+    [EbxClassMeta((ushort)49, (byte)16, (ushort)416, "TormetroRenderingShared")]
+	[Guid("31021628-5ce3-36c5-5c38-1135e5bbf7c3")]
+    [Hash(261067244)]
 	public class TormetroRefereeSpawnerData : TormetroPlayerSpawnerBaseData
 	{
         /// <summary>
@@ -36,9 +36,9 @@ namespace Sdk.Ebx
         /// order, so byte position and field index are independent and neither may be reordered to
         /// match the other.
         /// </summary>
-        [global::Hash(-264605501)]
-        [global::EbxFieldMeta((ushort)16547, 432u, (global::System.Type) null, false, (ushort)0)]
-        [global::FieldIndex(64)]
+        [Hash(-264605501)]
+        [EbxFieldMeta((ushort)16547, 432u, (global::System.Type) null, false, (ushort)0)]
+        [FieldIndex(64)]
         public bool PenLeft
         {
             get
@@ -52,9 +52,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(540629450)]
-        [global::EbxFieldMeta((ushort)16547, 433u, (global::System.Type) null, false, (ushort)0)]
-        [global::FieldIndex(58)]
+        [Hash(540629450)]
+        [EbxFieldMeta((ushort)16547, 433u, (global::System.Type) null, false, (ushort)0)]
+        [FieldIndex(58)]
         public bool RedCardLeft
         {
             get
@@ -68,9 +68,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(455467924)]
-        [global::EbxFieldMeta((ushort)16547, 434u, (global::System.Type) null, false, (ushort)0)]
-        [global::FieldIndex(63)]
+        [Hash(455467924)]
+        [EbxFieldMeta((ushort)16547, 434u, (global::System.Type) null, false, (ushort)0)]
+        [FieldIndex(63)]
         public bool BookRight
         {
             get
@@ -87,9 +87,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Each flag takes one byte: offset 435 here, 436 for the next field.
         /// </summary>
-        [global::Hash(-672973112)]
-        [global::EbxFieldMeta((ushort)16547, 435u, (global::System.Type) null, false, (ushort)0)]
-        [global::FieldIndex(61)]
+        [Hash(-672973112)]
+        [EbxFieldMeta((ushort)16547, 435u, (global::System.Type) null, false, (ushort)0)]
+        [FieldIndex(61)]
         public bool YellowCardRight
         {
             get
@@ -103,9 +103,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-845057053)]
-        [global::EbxFieldMeta((ushort)16547, 436u, (global::System.Type) null, false, (ushort)0)]
-        [global::FieldIndex(65)]
+        [Hash(-845057053)]
+        [EbxFieldMeta((ushort)16547, 436u, (global::System.Type) null, false, (ushort)0)]
+        [FieldIndex(65)]
         public bool PenRight
         {
             get
@@ -119,9 +119,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-248047752)]
-        [global::EbxFieldMeta((ushort)16547, 437u, (global::System.Type) null, false, (ushort)0)]
-        [global::FieldIndex(59)]
+        [Hash(-248047752)]
+        [EbxFieldMeta((ushort)16547, 437u, (global::System.Type) null, false, (ushort)0)]
+        [FieldIndex(59)]
         public bool RedCardRight
         {
             get
@@ -135,9 +135,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(982485740)]
-        [global::EbxFieldMeta((ushort)16547, 438u, (global::System.Type) null, false, (ushort)0)]
-        [global::FieldIndex(60)]
+        [Hash(982485740)]
+        [EbxFieldMeta((ushort)16547, 438u, (global::System.Type) null, false, (ushort)0)]
+        [FieldIndex(60)]
         public bool YellowCardLeft
         {
             get
@@ -151,9 +151,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(56096206)]
-        [global::EbxFieldMeta((ushort)16547, 439u, (global::System.Type) null, false, (ushort)0)]
-        [global::FieldIndex(62)]
+        [Hash(56096206)]
+        [EbxFieldMeta((ushort)16547, 439u, (global::System.Type) null, false, (ushort)0)]
+        [FieldIndex(62)]
         public bool BookLeft
         {
             get

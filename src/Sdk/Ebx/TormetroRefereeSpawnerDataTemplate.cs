@@ -6,9 +6,9 @@ namespace Sdk.Ebx
     /// Size 24 with no fields of its own, so every byte of this layout comes from the base
     /// template.
     /// </summary>
-    [global::EbxClassMeta((ushort)49, (byte)8, (ushort)24, "TormetroRenderingShared")]
-	[global::Guid("23a11290-08df-68c3-52c8-3672efadd0f9")]
-    [global::Hash(350628423)]
+    [EbxClassMeta((ushort)49, (byte)8, (ushort)24, "TormetroRenderingShared")]
+	[Guid("23a11290-08df-68c3-52c8-3672efadd0f9")]
+    [Hash(350628423)]
 	public class TormetroRefereeSpawnerDataTemplate : TormetroPlayerSpawnerBaseDataTemplate
 	{
 		// End of members

@@ -3,19 +3,19 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// RenderTime is a double at offset 32, so the bool at 40 sits directly after its 8 bytes.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROReplayExtShared")]
-	[global::GuidAttribute("f9f0a47e-598b-50cd-2fbe-f14333cfb432")]
-	[global::TypeInfoGuidAttribute("50cd598b-be2f-43f1-33cf-b43280c40ea0")]
-	[global::HashAttribute(526736535)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROReplayExtShared")]
+	[GuidAttribute("f9f0a47e-598b-50cd-2fbe-f14333cfb432")]
+	[TypeInfoGuidAttribute("50cd598b-be2f-43f1-33cf-b43280c40ea0")]
+	[HashAttribute(526736535)]
 	public class TormetroReplayControllerEntityData : EntityData
 	{
 		/// <summary>
 		/// Stored as a double while the fade time elsewhere is a float, so values are kept at
 		/// 8-byte precision.
 		/// </summary>
-		[global::HashAttribute(1426394456)]
-		[global::EbxFieldMetaAttribute((ushort)16707, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(1426394456)]
+		[EbxFieldMetaAttribute((ushort)16707, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public double RenderTime
 		{
 			get
@@ -28,9 +28,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(-110852941)]
-		[global::EbxFieldMetaAttribute((ushort)16547, 40u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-110852941)]
+		[EbxFieldMetaAttribute((ushort)16547, 40u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public bool IsInstantReplaySkipFrame
 		{
 			get

@@ -2,19 +2,19 @@ using System.Collections.Generic;
 
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TormetroRenderingShared")]
-	[global::GuidAttribute("23de701b-1d63-cdcd-3036-3433ebca4f22")]
-	[global::TypeInfoGuidAttribute("cdcd1d63-3630-3334-ebca-4f22a5394e00")]
-	[global::HashAttribute(102485974)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TormetroRenderingShared")]
+	[GuidAttribute("23de701b-1d63-cdcd-3036-3433ebca4f22")]
+	[TypeInfoGuidAttribute("cdcd1d63-3630-3334-ebca-4f22a5394e00")]
+	[HashAttribute(102485974)]
 	public class TormetroShaderBindings : DataContainerPolicyAsset
 	{
 		/// <summary>
 		/// Array field of ShaderParameterAssignments; the list starts empty rather than null, so
 		/// reading an asset with no entries leaves a usable empty list.
 		/// </summary>
-		[global::HashAttribute(-597158761)]
-		[global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(ShaderParameterAssignments), true, (ushort)32)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-597158761)]
+		[EbxFieldMetaAttribute((ushort)68, 32u, typeof(ShaderParameterAssignments), true, (ushort)32)]
+		[FieldIndexAttribute(1)]
 		public List<ShaderParameterAssignments> ShaderParameterMapping
 		{
 			get

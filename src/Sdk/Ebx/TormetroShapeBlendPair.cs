@@ -3,15 +3,15 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Value-like struct of 8 bytes: a 4-byte hash at 0 and a float weight at 4.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)8, "TormetroAssetDataShared")]
-	[global::GuidAttribute("45a0e4af-3f08-68a3-dd0b-2abeaef7e33e")]
-	[global::TypeInfoGuidAttribute("68a33f08-0bdd-be2a-aef7-e33e7c6f0f05")]
-	[global::HashAttribute(1984528011)]
+	[EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)8, "TormetroAssetDataShared")]
+	[GuidAttribute("45a0e4af-3f08-68a3-dd0b-2abeaef7e33e")]
+	[TypeInfoGuidAttribute("68a33f08-0bdd-be2a-aef7-e33e7c6f0f05")]
+	[HashAttribute(1984528011)]
 	public class TormetroShapeBlendPair
 	{
-		[global::HashAttribute(-892970938)]
-		[global::EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(0)]
+		[HashAttribute(-892970938)]
+		[EbxFieldMetaAttribute((ushort)16643, 0u, null, false, (ushort)0)]
+		[FieldIndexAttribute(0)]
 		public uint ShapeNameHash
 		{
 			get
@@ -24,9 +24,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::HashAttribute(648689399)]
-		[global::EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(648689399)]
+		[EbxFieldMetaAttribute((ushort)16691, 4u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public float WeightValue
 		{
 			get

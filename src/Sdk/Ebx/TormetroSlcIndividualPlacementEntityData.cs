@@ -4,10 +4,10 @@ namespace Sdk.Ebx
 	/// Field indexes here are not in offset order, so writers must match each field by hash or
 	/// index, not by position.
 	/// </summary>
-	[global::EbxClassMetaAttribute(48u, 16, 128, "TormetroCrowdShared")]
-	[global::GuidAttribute("cc650bf8-7c3e-b9b0-4aae-82ad51a244e6")]
-	[global::TypeInfoGuidAttribute("b9b07c3e-ae4a-ad82-51a2-44e6dbfdeb71")]
-	[global::HashAttribute(942887014)]
+	[EbxClassMetaAttribute(48u, 16, 128, "TormetroCrowdShared")]
+	[GuidAttribute("cc650bf8-7c3e-b9b0-4aae-82ad51a244e6")]
+	[TypeInfoGuidAttribute("b9b07c3e-ae4a-ad82-51a2-44e6dbfdeb71")]
+	[HashAttribute(942887014)]
 	public class TormetroSlcIndividualPlacementEntityData : CrowdPlacementIndividualEntityData
 	{
 		public TormetroSlcIndividualPlacementEntityData()
@@ -18,9 +18,9 @@ namespace Sdk.Ebx
 		/// Four-byte ints run from 128 to 152; index 18 is at 128 but index 23 comes next at 132.
 		/// </summary>
 		protected int _CrowdMapType;
-		[global::HashAttribute(2126355507)]
-		[global::FieldIndexAttribute(18)]
-		[global::EbxFieldMetaAttribute(16627, 128u, null, false, 0)]
+		[HashAttribute(2126355507)]
+		[FieldIndexAttribute(18)]
+		[EbxFieldMetaAttribute(16627, 128u, null, false, 0)]
 		public int CrowdMapType
 		{
 			get
@@ -34,9 +34,9 @@ namespace Sdk.Ebx
 		}
 
 		protected int _TeamId;
-		[global::HashAttribute(1009982918)]
-		[global::FieldIndexAttribute(23)]
-		[global::EbxFieldMetaAttribute(16627, 132u, null, false, 0)]
+		[HashAttribute(1009982918)]
+		[FieldIndexAttribute(23)]
+		[EbxFieldMetaAttribute(16627, 132u, null, false, 0)]
 		public int TeamId
 		{
 			get
@@ -50,9 +50,9 @@ namespace Sdk.Ebx
 		}
 
 		protected int _SlcExtraDensity;
-		[global::HashAttribute(1913050071)]
-		[global::FieldIndexAttribute(19)]
-		[global::EbxFieldMetaAttribute(16627, 136u, null, false, 0)]
+		[HashAttribute(1913050071)]
+		[FieldIndexAttribute(19)]
+		[EbxFieldMetaAttribute(16627, 136u, null, false, 0)]
 		public int SlcExtraDensity
 		{
 			get
@@ -69,9 +69,9 @@ namespace Sdk.Ebx
 		/// The only unsigned field in the group, at 140, between signed ints.
 		/// </summary>
 		protected uint _RNGSeed;
-		[global::HashAttribute(-1709201601)]
-		[global::FieldIndexAttribute(26)]
-		[global::EbxFieldMetaAttribute(16643, 140u, null, false, 0)]
+		[HashAttribute(-1709201601)]
+		[FieldIndexAttribute(26)]
+		[EbxFieldMetaAttribute(16643, 140u, null, false, 0)]
 		public uint RNGSeed
 		{
 			get
@@ -85,9 +85,9 @@ namespace Sdk.Ebx
 		}
 
 		protected int _CommentaryTeam;
-		[global::HashAttribute(-1906777306)]
-		[global::FieldIndexAttribute(28)]
-		[global::EbxFieldMetaAttribute(16627, 144u, null, false, 0)]
+		[HashAttribute(-1906777306)]
+		[FieldIndexAttribute(28)]
+		[EbxFieldMetaAttribute(16627, 144u, null, false, 0)]
 		public int CommentaryTeam
 		{
 			get
@@ -101,9 +101,9 @@ namespace Sdk.Ebx
 		}
 
 		protected int _PoliceType;
-		[global::HashAttribute(320729061)]
-		[global::FieldIndexAttribute(21)]
-		[global::EbxFieldMetaAttribute(16627, 148u, null, false, 0)]
+		[HashAttribute(320729061)]
+		[FieldIndexAttribute(21)]
+		[EbxFieldMetaAttribute(16627, 148u, null, false, 0)]
 		public int PoliceType
 		{
 			get
@@ -117,9 +117,9 @@ namespace Sdk.Ebx
 		}
 
 		protected int _TournamentId;
-		[global::HashAttribute(-1355748626)]
-		[global::FieldIndexAttribute(24)]
-		[global::EbxFieldMetaAttribute(16627, 152u, null, false, 0)]
+		[HashAttribute(-1355748626)]
+		[FieldIndexAttribute(24)]
+		[EbxFieldMetaAttribute(16627, 152u, null, false, 0)]
 		public int TournamentId
 		{
 			get
@@ -137,9 +137,9 @@ namespace Sdk.Ebx
 		/// at 152.
 		/// </summary>
 		protected bool _WeatherIsCold;
-		[global::HashAttribute(383090857)]
-		[global::FieldIndexAttribute(22)]
-		[global::EbxFieldMetaAttribute(16547, 156u, null, false, 0)]
+		[HashAttribute(383090857)]
+		[FieldIndexAttribute(22)]
+		[EbxFieldMetaAttribute(16547, 156u, null, false, 0)]
 		public bool WeatherIsCold
 		{
 			get
@@ -153,9 +153,9 @@ namespace Sdk.Ebx
 		}
 
 		protected bool _HasCustomBib;
-		[global::HashAttribute(-2014504388)]
-		[global::FieldIndexAttribute(27)]
-		[global::EbxFieldMetaAttribute(16547, 157u, null, false, 0)]
+		[HashAttribute(-2014504388)]
+		[FieldIndexAttribute(27)]
+		[EbxFieldMetaAttribute(16547, 157u, null, false, 0)]
 		public bool HasCustomBib
 		{
 			get
@@ -169,9 +169,9 @@ namespace Sdk.Ebx
 		}
 
 		protected bool _SpawnChoreoLocators;
-		[global::HashAttribute(683921942)]
-		[global::FieldIndexAttribute(25)]
-		[global::EbxFieldMetaAttribute(16547, 158u, null, false, 0)]
+		[HashAttribute(683921942)]
+		[FieldIndexAttribute(25)]
+		[EbxFieldMetaAttribute(16547, 158u, null, false, 0)]
 		public bool SpawnChoreoLocators
 		{
 			get
@@ -185,9 +185,9 @@ namespace Sdk.Ebx
 		}
 
 		protected bool _FanPlacementSwapped;
-		[global::HashAttribute(-2082869438)]
-		[global::FieldIndexAttribute(20)]
-		[global::EbxFieldMetaAttribute(16547, 159u, null, false, 0)]
+		[HashAttribute(-2082869438)]
+		[FieldIndexAttribute(20)]
+		[EbxFieldMetaAttribute(16547, 159u, null, false, 0)]
 		public bool FanPlacementSwapped
 		{
 			get

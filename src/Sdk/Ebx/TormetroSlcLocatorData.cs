@@ -3,10 +3,10 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Locator record adding two enum fields after the base's first three indexes.
 	/// </summary>
-	[global::EbxClassMetaAttribute(48u, 16, 112, "TormetroCrowdShared")]
-	[global::GuidAttribute("e8965803-3e87-3b70-49e2-5a41757ecb70")]
-	[global::TypeInfoGuidAttribute("3b703e87-e249-415a-757e-cb70e962d896")]
-	[global::HashAttribute(518691220)]
+	[EbxClassMetaAttribute(48u, 16, 112, "TormetroCrowdShared")]
+	[GuidAttribute("e8965803-3e87-3b70-49e2-5a41757ecb70")]
+	[TypeInfoGuidAttribute("3b703e87-e249-415a-757e-cb70e962d896")]
+	[HashAttribute(518691220)]
 	public class TormetroSlcLocatorData : LocatorEntityData
 	{
 		public TormetroSlcLocatorData()
@@ -17,9 +17,9 @@ namespace Sdk.Ebx
 		/// Both enums are four bytes, at 112 and 116, after the base data.
 		/// </summary>
 		protected TormetroSlcTypeList _TormetroSlcType;
-		[global::HashAttribute(688260367)]
-		[global::FieldIndexAttribute(3)]
-		[global::EbxFieldMetaAttribute(16517, 112u, null, false, 0)]
+		[HashAttribute(688260367)]
+		[FieldIndexAttribute(3)]
+		[EbxFieldMetaAttribute(16517, 112u, null, false, 0)]
 		public TormetroSlcTypeList TormetroSlcType
 		{
 			get
@@ -33,9 +33,9 @@ namespace Sdk.Ebx
 		}
 
 		protected TormetroSlcImportanceList _TormetroSlcImportance;
-		[global::HashAttribute(-26506453)]
-		[global::FieldIndexAttribute(4)]
-		[global::EbxFieldMetaAttribute(16517, 116u, null, false, 0)]
+		[HashAttribute(-26506453)]
+		[FieldIndexAttribute(4)]
+		[EbxFieldMetaAttribute(16517, 116u, null, false, 0)]
 		public TormetroSlcImportanceList TormetroSlcImportance
 		{
 			get

@@ -6,10 +6,10 @@ namespace Sdk.Ebx
 	/// Vector, pointer and list fields have index order differing from offset order, like the
 	/// placement record.
 	/// </summary>
-	[global::EbxClassMetaAttribute(48u, 16, 160, "TormetroCrowdShared")]
-	[global::GuidAttribute("06e0a0eb-d0c9-65a2-44bf-69c43f75f167")]
-	[global::TypeInfoGuidAttribute("65a2d0c9-bf44-c469-3f75-f1678ea3f777")]
-	[global::HashAttribute(-1163812105)]
+	[EbxClassMetaAttribute(48u, 16, 160, "TormetroCrowdShared")]
+	[GuidAttribute("06e0a0eb-d0c9-65a2-44bf-69c43f75f167")]
+	[TypeInfoGuidAttribute("65a2d0c9-bf44-c469-3f75-f1678ea3f777")]
+	[HashAttribute(-1163812105)]
 	public class TormetroSlcRenderComponentData : BaseSwarmComponentData
 	{
 		public TormetroSlcRenderComponentData()
@@ -21,9 +21,9 @@ namespace Sdk.Ebx
 		/// bytes each at 112 and 128.
 		/// </summary>
 		protected Vec3 _DynamicMemberPosition = new Vec3();
-		[global::HashAttribute(1335413630)]
-		[global::FieldIndexAttribute(6)]
-		[global::EbxFieldMetaAttribute(32, 112u, null, false, 0)]
+		[HashAttribute(1335413630)]
+		[FieldIndexAttribute(6)]
+		[EbxFieldMetaAttribute(32, 112u, null, false, 0)]
 		public Vec3 DynamicMemberPosition
 		{
 			get
@@ -37,9 +37,9 @@ namespace Sdk.Ebx
 		}
 
 		protected Vec3 _TrackingTargetPosition = new Vec3();
-		[global::HashAttribute(-891951141)]
-		[global::FieldIndexAttribute(9)]
-		[global::EbxFieldMetaAttribute(32, 128u, null, false, 0)]
+		[HashAttribute(-891951141)]
+		[FieldIndexAttribute(9)]
+		[EbxFieldMetaAttribute(32, 128u, null, false, 0)]
 		public Vec3 TrackingTargetPosition
 		{
 			get
@@ -52,11 +52,11 @@ namespace Sdk.Ebx
 			}
 		}
 
-		protected Sdk.PointerRef _GameplayDrivenAnimationPool;
-		[global::HashAttribute(716123198)]
-		[global::FieldIndexAttribute(12)]
-		[global::EbxFieldMetaAttribute(49, 144U, typeof(Sdk.Ebx.SwarmAnimationPool), false, 0)]
-		public Sdk.PointerRef GameplayDrivenAnimationPool
+		protected PointerRef _GameplayDrivenAnimationPool;
+		[HashAttribute(716123198)]
+		[FieldIndexAttribute(12)]
+		[EbxFieldMetaAttribute(49, 144U, typeof(Sdk.Ebx.SwarmAnimationPool), false, 0)]
+		public PointerRef GameplayDrivenAnimationPool
 		{
 			get
 			{
@@ -73,9 +73,9 @@ namespace Sdk.Ebx
 		/// than null, so serialising a new record writes an empty array.
 		/// </summary>
 		protected List<InitVisibilityInfo> _VisibilityList = new List<InitVisibilityInfo>();
-		[global::HashAttribute(886614184)]
-		[global::FieldIndexAttribute(11)]
-		[global::EbxFieldMetaAttribute(68, 152U, typeof(Sdk.Ebx.InitVisibilityInfo), true, 16416)]
+		[HashAttribute(886614184)]
+		[FieldIndexAttribute(11)]
+		[EbxFieldMetaAttribute(68, 152U, typeof(Sdk.Ebx.InitVisibilityInfo), true, 16416)]
 		public List<InitVisibilityInfo> VisibilityList
 		{
 			get
@@ -92,9 +92,9 @@ namespace Sdk.Ebx
 		/// Index 10 lies at 160 after index 11 at 152, so offsets, not indexes, fix the byte order.
 		/// </summary>
 		protected List<TargetTrackingInfo> _TrackingSlcList = new List<TargetTrackingInfo>();
-		[global::HashAttribute(189839584)]
-		[global::FieldIndexAttribute(10)]
-		[global::EbxFieldMetaAttribute(68, 160U, typeof(Sdk.Ebx.TargetTrackingInfo), true, 16416)]
+		[HashAttribute(189839584)]
+		[FieldIndexAttribute(10)]
+		[EbxFieldMetaAttribute(68, 160U, typeof(Sdk.Ebx.TargetTrackingInfo), true, 16416)]
 		public List<TargetTrackingInfo> TrackingSlcList
 		{
 			get
@@ -108,9 +108,9 @@ namespace Sdk.Ebx
 		}
 
 		protected float _DynamicMemberAngle;
-		[global::HashAttribute(-556228983)]
-		[global::FieldIndexAttribute(7)]
-		[global::EbxFieldMetaAttribute(16691, 168u, null, false, 0)]
+		[HashAttribute(-556228983)]
+		[FieldIndexAttribute(7)]
+		[EbxFieldMetaAttribute(16691, 168u, null, false, 0)]
 		public float DynamicMemberAngle
 		{
 			get
@@ -127,9 +127,9 @@ namespace Sdk.Ebx
 		/// Enum shared with the locator record, at 172 after the float at 168.
 		/// </summary>
 		protected TormetroSlcTypeList _DynamicMemberType;
-		[global::HashAttribute(-1864838846)]
-		[global::FieldIndexAttribute(8)]
-		[global::EbxFieldMetaAttribute(16517, 172u, null, false, 0)]
+		[HashAttribute(-1864838846)]
+		[FieldIndexAttribute(8)]
+		[EbxFieldMetaAttribute(16517, 172u, null, false, 0)]
 		public TormetroSlcTypeList DynamicMemberType
 		{
 			get

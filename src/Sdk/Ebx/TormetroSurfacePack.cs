@@ -5,11 +5,11 @@ using Sdk.Ebx;
 namespace Sdk.Ebx
 {
     [EbxClassMeta((ushort)32, (byte)8, (ushort)8, "TormetroAssetDataShared"), Guid("8f810ac5-206d-60b2-b347-f0820729373b"), TypeInfoGuid("60b2206d-47b3-82f0-0729-373bb19ad347")]
-    [global::Hash(2113406093)]
+    [Hash(2113406093)]
     public class TormetroSurfacePack
     {
         [EbxFieldMeta((ushort)68, 0u, typeof(TormetroShapeBlendPair), true, (ushort)16416), FieldIndex((byte)1)]
-        [global::Hash(146510206)]
+        [Hash(146510206)]
         public List<TormetroShapeBlendPair> Blends
         {
             get
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
         /// </summary>
         [FieldIndex((byte)0)]
         [EbxFieldMeta((ushort)16643, 8u, null, false, (ushort)0)]
-        [global::Hash(-887902589)]
+        [Hash(-887902589)]
         public uint SurfaceID
         {
             get

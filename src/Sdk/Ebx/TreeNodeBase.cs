@@ -1,14 +1,14 @@
 namespace Sdk.Ebx {
-  [global::EbxClassMetaAttribute(49, 8, 8, "Entity")]
-  [global::GuidAttribute("47b66cc1-b2d2-04ad-ca74-ff2ac0ec6cc1")]
-  [global::HashAttribute(-1724749806)]
+  [EbxClassMetaAttribute(49, 8, 8, "Entity")]
+  [GuidAttribute("47b66cc1-b2d2-04ad-ca74-ff2ac0ec6cc1")]
+  [HashAttribute(-1724749806)]
   public class TreeNodeBase : DataContainer {
     protected CString __id;
-    [global::EbxFieldMetaAttribute(8310, 8, null, false, 0)]
-    [global::CategoryAttribute("Annotations")]
-    [global::DisplayNameAttribute("Id")]
-    [global::FieldIndexAttribute(-2)]
-    [global::IsTransientAttribute]
+    [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
+    [CategoryAttribute("Annotations")]
+    [DisplayNameAttribute("Id")]
+    [FieldIndexAttribute(-2)]
+    [IsTransientAttribute]
     public CString __Id {
       get {
         return GetId();
@@ -26,11 +26,11 @@ namespace Sdk.Ebx {
       // The comparison goes through the string conversion, so an id that is still unset takes the
       // fallback path rather than being returned.
       if ((string)__id == "") {
-        if (global::GlobalAttributes.DisplayModuleInClassId) {
+        if (GlobalAttributes.DisplayModuleInClassId) {
           global::System.Type meType = this.GetType();
-          global::System.Attribute attr = global::System.Attribute.GetCustomAttribute(meType, typeof(global::EbxClassMetaAttribute));
+          global::System.Attribute attr = global::System.Attribute.GetCustomAttribute(meType, typeof(EbxClassMetaAttribute));
           if (attr != null) {
-            string ns = ((global::EbxClassMetaAttribute)attr).Namespace;
+            string ns = ((EbxClassMetaAttribute)attr).Namespace;
             if (ns != "")
               return (CString)(ns + "." + meType.Name);
           }

@@ -1,12 +1,12 @@
 namespace Sdk.Ebx {
-  [global::EbxClassMetaAttribute(16418, 4, 4, "SportsZALLENIXCraniumShared")]
-  [global::GuidAttribute("9fdfc5a4-fcee-40aa-9ff1-4ccd0884ae9c")]
-  [global::HashAttribute(1038897134)]
+  [EbxClassMetaAttribute(16418, 4, 4, "SportsZALLENIXCraniumShared")]
+  [GuidAttribute("9fdfc5a4-fcee-40aa-9ff1-4ccd0884ae9c")]
+  [HashAttribute(1038897134)]
   public class TriggerCraniumUISound {
     protected global::Sdk.Ebx.CraniumUISoundEnum _SoundEnum;
-    [global::EbxFieldMetaAttribute(16517, 0, null, false, 0)]
-    [global::FieldIndexAttribute(0)]
-    [global::HashAttribute(925532306)]
+    [EbxFieldMetaAttribute(16517, 0, null, false, 0)]
+    [FieldIndexAttribute(0)]
+    [HashAttribute(925532306)]
     public global::Sdk.Ebx.CraniumUISoundEnum SoundEnum {
       get {
         return _SoundEnum;

@@ -3,18 +3,18 @@ namespace Sdk.Ebx {
   /// Offsets run shape indices at 32, realm at 40, flags at 44 and enabled at 47, so the flags take
   /// three bytes.
   /// </summary>
-  [global::EbxClassMetaAttribute(49, 8, 32, "Physics")]
-  [global::GuidAttribute("1461f7b2-be79-5adb-a713-d2bd7215072d")]
-  [global::HashAttribute(-376547137)]
+  [EbxClassMetaAttribute(49, 8, 32, "Physics")]
+  [GuidAttribute("1461f7b2-be79-5adb-a713-d2bd7215072d")]
+  [HashAttribute(-376547137)]
   public class TriggerShapeComponentData : global::Sdk.Ebx.EntityData {
     /// <summary>
     /// The list starts empty instead of null, so readers can add to it at once. It is an array
     /// field of uint elements.
     /// </summary>
     protected global::System.Collections.Generic.List<uint> _ShapeIndices = new global::System.Collections.Generic.List<uint>();
-    [global::EbxFieldMetaAttribute(68, 32, null, true, 16643)]
-    [global::FieldIndexAttribute(4)]
-    [global::HashAttribute(-1229728417)]
+    [EbxFieldMetaAttribute(68, 32, null, true, 16643)]
+    [FieldIndexAttribute(4)]
+    [HashAttribute(-1229728417)]
     public global::System.Collections.Generic.List<uint> ShapeIndices {
       get {
         return _ShapeIndices;
@@ -26,9 +26,9 @@ namespace Sdk.Ebx {
       }
     }
     protected global::Sdk.Ebx.Realm _Realm;
-    [global::EbxFieldMetaAttribute(16517, 40, null, false, 0)]
-    [global::FieldIndexAttribute(1)]
-    [global::HashAttribute(1006414986)]
+    [EbxFieldMetaAttribute(16517, 40, null, false, 0)]
+    [FieldIndexAttribute(1)]
+    [HashAttribute(1006414986)]
     public global::Sdk.Ebx.Realm Realm {
       get {
         return _Realm;
@@ -38,9 +38,9 @@ namespace Sdk.Ebx {
       }
     }
     protected global::Sdk.Ebx.TriggerShapeFlags _TriggerFlags = new global::Sdk.Ebx.TriggerShapeFlags();
-    [global::EbxFieldMetaAttribute(16418, 44, null, false, 0)]
-    [global::FieldIndexAttribute(3)]
-    [global::HashAttribute(2092156624)]
+    [EbxFieldMetaAttribute(16418, 44, null, false, 0)]
+    [FieldIndexAttribute(3)]
+    [HashAttribute(2092156624)]
     public global::Sdk.Ebx.TriggerShapeFlags TriggerFlags {
       get {
         return _TriggerFlags;
@@ -50,9 +50,9 @@ namespace Sdk.Ebx {
       }
     }
     protected bool _Enabled;
-    [global::EbxFieldMetaAttribute(16547, 47, null, false, 0)]
-    [global::FieldIndexAttribute(2)]
-    [global::HashAttribute(-1377775483)]
+    [EbxFieldMetaAttribute(16547, 47, null, false, 0)]
+    [FieldIndexAttribute(2)]
+    [HashAttribute(-1377775483)]
     public bool Enabled {
       get {
         return _Enabled;

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
   /// Runtime entity with no fields of its own; it is configured through
   /// TriggerTaggedTransitionEntityData.
   /// </summary>
-  [global::EbxClassMetaAttribute(49, 4, 0, "Destruction")]
-  [global::GuidAttribute("25d0eef5-05be-b88e-e40a-f61ce39c96bf")]
-  [global::HashAttribute(-210502421)]
+  [EbxClassMetaAttribute(49, 4, 0, "Destruction")]
+  [GuidAttribute("25d0eef5-05be-b88e-e40a-f61ce39c96bf")]
+  [HashAttribute(-210502421)]
   public class TriggerTaggedTransitionEntity : global::Sdk.Ebx.Entity {
   }
 }

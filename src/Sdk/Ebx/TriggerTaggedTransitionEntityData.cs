@@ -3,14 +3,14 @@ namespace Sdk.Ebx {
   /// The tag is an int at offset 32 and the check flag a bool at 36. Together they hold this type's
   /// share of the data.
   /// </summary>
-  [global::EbxClassMetaAttribute(49, 8, 24, "Destruction")]
-  [global::GuidAttribute("7a9aeb6e-5756-00fc-54af-e9eee6d70fea")]
-  [global::HashAttribute(-1695906406)]
+  [EbxClassMetaAttribute(49, 8, 24, "Destruction")]
+  [GuidAttribute("7a9aeb6e-5756-00fc-54af-e9eee6d70fea")]
+  [HashAttribute(-1695906406)]
   public class TriggerTaggedTransitionEntityData : global::Sdk.Ebx.EntityData {
     protected int _TransitionTag;
-    [global::EbxFieldMetaAttribute(16627, 32, null, false, 0)]
-    [global::FieldIndexAttribute(1)]
-    [global::HashAttribute(-1249125282)]
+    [EbxFieldMetaAttribute(16627, 32, null, false, 0)]
+    [FieldIndexAttribute(1)]
+    [HashAttribute(-1249125282)]
     public int TransitionTag {
       get {
         return _TransitionTag;
@@ -20,9 +20,9 @@ namespace Sdk.Ebx {
       }
     }
     protected bool _CheckTagExists;
-    [global::EbxFieldMetaAttribute(16547, 36, null, false, 0)]
-    [global::FieldIndexAttribute(2)]
-    [global::HashAttribute(106023720)]
+    [EbxFieldMetaAttribute(16547, 36, null, false, 0)]
+    [FieldIndexAttribute(2)]
+    [HashAttribute(106023720)]
     public bool CheckTagExists {
       get {
         return _CheckTagExists;

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
   /// <summary>
   /// Event type with no fields; only its type identifies it.
   /// </summary>
-  [global::EbxClassMetaAttribute(49, 4, 0, "Destruction")]
-  [global::GuidAttribute("bad92a15-8574-5153-e05b-a893398da380")]
-  [global::HashAttribute(985473452)]
+  [EbxClassMetaAttribute(49, 4, 0, "Destruction")]
+  [GuidAttribute("bad92a15-8574-5153-e05b-a893398da380")]
+  [HashAttribute(985473452)]
   public class TriggerTaggedTransitionEvent : global::Sdk.Ebx.EntityEvent {
   }
 }

@@ -3,14 +3,14 @@ namespace Sdk.Ebx {
   /// Field offsets run 0 to 20 in declaration order, but the field indices set a different order:
   /// minute, seconds, half, type, subtype, side.
   /// </summary>
-  [global::EbxClassMetaAttribute(16418, 4, 24, "TormetroIndicatorSystemShared")]
-  [global::GuidAttribute("e9a03755-d527-8079-f17f-92019e6fb02b")]
-  [global::HashAttribute(-1384932860)]
+  [EbxClassMetaAttribute(16418, 4, 24, "TormetroIndicatorSystemShared")]
+  [GuidAttribute("e9a03755-d527-8079-f17f-92019e6fb02b")]
+  [HashAttribute(-1384932860)]
   public class TriggeredInfo {
     protected int _TeamSide;
-    [global::EbxFieldMetaAttribute(16627, 0, null, false, 0)]
-    [global::FieldIndexAttribute(5)]
-    [global::HashAttribute(892484179)]
+    [EbxFieldMetaAttribute(16627, 0, null, false, 0)]
+    [FieldIndexAttribute(5)]
+    [HashAttribute(892484179)]
     public int TeamSide {
       get {
         return _TeamSide;
@@ -20,9 +20,9 @@ namespace Sdk.Ebx {
       }
     }
     protected int _ARSubType;
-    [global::EbxFieldMetaAttribute(16627, 4, null, false, 0)]
-    [global::FieldIndexAttribute(4)]
-    [global::HashAttribute(-1361652370)]
+    [EbxFieldMetaAttribute(16627, 4, null, false, 0)]
+    [FieldIndexAttribute(4)]
+    [HashAttribute(-1361652370)]
     public int ARSubType {
       get {
         return _ARSubType;
@@ -32,9 +32,9 @@ namespace Sdk.Ebx {
       }
     }
     protected global::Sdk.Ebx.HalfType _HalfType;
-    [global::EbxFieldMetaAttribute(16517, 8, null, false, 0)]
-    [global::FieldIndexAttribute(2)]
-    [global::HashAttribute(11856605)]
+    [EbxFieldMetaAttribute(16517, 8, null, false, 0)]
+    [FieldIndexAttribute(2)]
+    [HashAttribute(11856605)]
     public global::Sdk.Ebx.HalfType HalfType {
       get {
         return _HalfType;
@@ -44,9 +44,9 @@ namespace Sdk.Ebx {
       }
     }
     protected int _GameMinute;
-    [global::EbxFieldMetaAttribute(16627, 12, null, false, 0)]
-    [global::FieldIndexAttribute(0)]
-    [global::HashAttribute(-1669738062)]
+    [EbxFieldMetaAttribute(16627, 12, null, false, 0)]
+    [FieldIndexAttribute(0)]
+    [HashAttribute(-1669738062)]
     public int GameMinute {
       get {
         return _GameMinute;
@@ -56,9 +56,9 @@ namespace Sdk.Ebx {
       }
     }
     protected int _GameSeconds;
-    [global::EbxFieldMetaAttribute(16627, 16, null, false, 0)]
-    [global::FieldIndexAttribute(1)]
-    [global::HashAttribute(-1814321651)]
+    [EbxFieldMetaAttribute(16627, 16, null, false, 0)]
+    [FieldIndexAttribute(1)]
+    [HashAttribute(-1814321651)]
     public int GameSeconds {
       get {
         return _GameSeconds;
@@ -68,9 +68,9 @@ namespace Sdk.Ebx {
       }
     }
     protected global::Sdk.Ebx.ARWidgetType _ARType;
-    [global::EbxFieldMetaAttribute(16517, 20, null, false, 0)]
-    [global::FieldIndexAttribute(3)]
-    [global::HashAttribute(864039808)]
+    [EbxFieldMetaAttribute(16517, 20, null, false, 0)]
+    [FieldIndexAttribute(3)]
+    [HashAttribute(864039808)]
     public global::Sdk.Ebx.ARWidgetType ARType {
       get {
         return _ARType;

@@ -3,14 +3,14 @@ namespace Sdk.Ebx {
   /// Value type of 20 bytes: four floats at 0 to 12, then two bools at 16 and 17. Field indices
   /// order the start and end times first.
   /// </summary>
-  [global::EbxClassMetaAttribute(16418, 4, 20, "Opticks")]
-  [global::GuidAttribute("8765ef11-b35e-0986-8a35-80d1b788464a")]
-  [global::HashAttribute(-889855813)]
+  [EbxClassMetaAttribute(16418, 4, 20, "Opticks")]
+  [GuidAttribute("8765ef11-b35e-0986-8a35-80d1b788464a")]
+  [HashAttribute(-889855813)]
   public class TrimState {
     protected float _TrimAmount;
-    [global::EbxFieldMetaAttribute(16691, 0, null, false, 0)]
-    [global::FieldIndexAttribute(5)]
-    [global::HashAttribute(1027137447)]
+    [EbxFieldMetaAttribute(16691, 0, null, false, 0)]
+    [FieldIndexAttribute(5)]
+    [HashAttribute(1027137447)]
     public float TrimAmount {
       get {
         return _TrimAmount;
@@ -20,9 +20,9 @@ namespace Sdk.Ebx {
       }
     }
     protected float _TrimTime;
-    [global::EbxFieldMetaAttribute(16691, 4, null, false, 0)]
-    [global::FieldIndexAttribute(4)]
-    [global::HashAttribute(-813135878)]
+    [EbxFieldMetaAttribute(16691, 4, null, false, 0)]
+    [FieldIndexAttribute(4)]
+    [HashAttribute(-813135878)]
     public float TrimTime {
       get {
         return _TrimTime;
@@ -32,9 +32,9 @@ namespace Sdk.Ebx {
       }
     }
     protected float _TrimStartTime;
-    [global::EbxFieldMetaAttribute(16691, 8, null, false, 0)]
-    [global::FieldIndexAttribute(0)]
-    [global::HashAttribute(-481678802)]
+    [EbxFieldMetaAttribute(16691, 8, null, false, 0)]
+    [FieldIndexAttribute(0)]
+    [HashAttribute(-481678802)]
     public float TrimStartTime {
       get {
         return _TrimStartTime;
@@ -44,9 +44,9 @@ namespace Sdk.Ebx {
       }
     }
     protected float _TrimEndTime;
-    [global::EbxFieldMetaAttribute(16691, 12, null, false, 0)]
-    [global::FieldIndexAttribute(1)]
-    [global::HashAttribute(-486000958)]
+    [EbxFieldMetaAttribute(16691, 12, null, false, 0)]
+    [FieldIndexAttribute(1)]
+    [HashAttribute(-486000958)]
     public float TrimEndTime {
       get {
         return _TrimEndTime;
@@ -56,9 +56,9 @@ namespace Sdk.Ebx {
       }
     }
     protected bool _IsTrimmingStart;
-    [global::EbxFieldMetaAttribute(16547, 16, null, false, 0)]
-    [global::FieldIndexAttribute(2)]
-    [global::HashAttribute(-118311334)]
+    [EbxFieldMetaAttribute(16547, 16, null, false, 0)]
+    [FieldIndexAttribute(2)]
+    [HashAttribute(-118311334)]
     public bool IsTrimmingStart {
       get {
         return _IsTrimmingStart;
@@ -68,9 +68,9 @@ namespace Sdk.Ebx {
       }
     }
     protected bool _IsTrimmingEnd;
-    [global::EbxFieldMetaAttribute(16547, 17, null, false, 0)]
-    [global::FieldIndexAttribute(3)]
-    [global::HashAttribute(-2135979733)]
+    [EbxFieldMetaAttribute(16547, 17, null, false, 0)]
+    [FieldIndexAttribute(3)]
+    [HashAttribute(-2135979733)]
     public bool IsTrimmingEnd {
       get {
         return _IsTrimmingEnd;

@@ -2,15 +2,15 @@ namespace Sdk.Ebx {
   /// <summary>
   /// Font holds a reference to a TrueTypeFontAsset at offset 0, and the family string sits at 8.
   /// </summary>
-  [global::EbxClassMetaAttribute(34, 8, 8, "RuntimeGeneratedTexturesShared")]
-  [global::GuidAttribute("86d49122-011f-f7c0-51c9-dbeb7404117d")]
-  [global::HashAttribute(1234045369)]
+  [EbxClassMetaAttribute(34, 8, 8, "RuntimeGeneratedTexturesShared")]
+  [GuidAttribute("86d49122-011f-f7c0-51c9-dbeb7404117d")]
+  [HashAttribute(1234045369)]
   public class TrueTypeFontInfo {
-    protected global::Sdk.PointerRef _Font;
-    [global::EbxFieldMetaAttribute(49, 0, typeof(global::Sdk.Ebx.TrueTypeFontAsset), false, 0)]
-    [global::FieldIndexAttribute(0)]
-    [global::HashAttribute(714859076)]
-    public global::Sdk.PointerRef Font {
+    protected PointerRef _Font;
+    [EbxFieldMetaAttribute(49, 0, typeof(global::Sdk.Ebx.TrueTypeFontAsset), false, 0)]
+    [FieldIndexAttribute(0)]
+    [HashAttribute(714859076)]
+    public PointerRef Font {
       get {
         return _Font;
       }
@@ -19,9 +19,9 @@ namespace Sdk.Ebx {
       }
     }
     protected CString _FontFamily;
-    [global::EbxFieldMetaAttribute(115, 8, null, false, 0)]
-    [global::FieldIndexAttribute(1)]
-    [global::HashAttribute(-626841336)]
+    [EbxFieldMetaAttribute(115, 8, null, false, 0)]
+    [FieldIndexAttribute(1)]
+    [HashAttribute(-626841336)]
     public CString FontFamily {
       get {
         return _FontFamily;

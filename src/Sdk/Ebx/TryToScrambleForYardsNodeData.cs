@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// <para>EBX asset type </para>
     /// <para>{f31021fa-a196-bdce-582b-6931c72c49a7}</para>
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)56, "FootballShared")]
-    [global::GuidAttribute("f31021fa-a196-bdce-582b-6931c72c49a7")]
-    [global::TypeInfoGuidAttribute("bdcea196-2b58-3169-c72c-49a7d006f0d4")]
-    [global::HashAttribute(1864134037)]
+    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)56, "FootballShared")]
+    [GuidAttribute("f31021fa-a196-bdce-582b-6931c72c49a7")]
+    [TypeInfoGuidAttribute("bdcea196-2b58-3169-c72c-49a7d006f0d4")]
+    [HashAttribute(1864134037)]
     public class TryToScrambleForYardsNodeData : FootballAttributeNodeData
     {
         /// <summary>
@@ -23,9 +23,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected bool _InputValue;
         
-        [global::HashAttribute(2065448924)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)80, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)10)]
+        [HashAttribute(2065448924)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)80, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)10)]
         public global::Sdk.Ebx.BtReadWrite ReadWrite
         {
             get
@@ -43,9 +43,9 @@ namespace Sdk.Ebx
         /// node types share one layout for ReadWrite and InputValue, so a change here must be made
         /// in both.
         /// </summary>
-        [global::HashAttribute(-504691492)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)84, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)11)]
+        [HashAttribute(-504691492)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)84, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)11)]
         public bool InputValue
         {
             get

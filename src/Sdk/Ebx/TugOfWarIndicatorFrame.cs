@@ -3,17 +3,17 @@ namespace Sdk.Ebx {
   /// The field indices order the meter values first, then width, position and the three visibility
   /// flags, regardless of their offsets.
   /// </summary>
-  [global::EbxClassMetaAttribute(49, 16, 48, "TormetroBroadcastingShared")]
-  [global::GuidAttribute("8a41d716-0cc4-eb7a-47b3-d915bf30f43b")]
-  [global::HashAttribute(-1430877006)]
+  [EbxClassMetaAttribute(49, 16, 48, "TormetroBroadcastingShared")]
+  [GuidAttribute("8a41d716-0cc4-eb7a-47b3-d915bf30f43b")]
+  [HashAttribute(-1430877006)]
   public class TugOfWarIndicatorFrame : DataContainer {
     /// <summary>
     /// A float array that starts empty, never null, until a setter replaces it.
     /// </summary>
     protected global::System.Collections.Generic.List<float> _MeterValue = new global::System.Collections.Generic.List<float>();
-    [global::EbxFieldMetaAttribute(68, 24, null, true, 16691)]
-    [global::FieldIndexAttribute(0)]
-    [global::HashAttribute(-294990330)]
+    [EbxFieldMetaAttribute(68, 24, null, true, 16691)]
+    [FieldIndexAttribute(0)]
+    [HashAttribute(-294990330)]
     public global::System.Collections.Generic.List<float> MeterValue {
       get {
         return _MeterValue;
@@ -23,9 +23,9 @@ namespace Sdk.Ebx {
       }
     }
     protected global::Sdk.Ebx.Vec3 _Position = new global::Sdk.Ebx.Vec3();
-    [global::EbxFieldMetaAttribute(16418, 32, null, false, 0)]
-    [global::FieldIndexAttribute(2)]
-    [global::HashAttribute(-612271407)]
+    [EbxFieldMetaAttribute(16418, 32, null, false, 0)]
+    [FieldIndexAttribute(2)]
+    [HashAttribute(-612271407)]
     public global::Sdk.Ebx.Vec3 Position {
       get {
         return _Position;
@@ -39,9 +39,9 @@ namespace Sdk.Ebx {
     /// into bytes 52 to 54.
     /// </summary>
     protected float _HalfWidth;
-    [global::EbxFieldMetaAttribute(16691, 48, null, false, 0)]
-    [global::FieldIndexAttribute(1)]
-    [global::HashAttribute(-124538641)]
+    [EbxFieldMetaAttribute(16691, 48, null, false, 0)]
+    [FieldIndexAttribute(1)]
+    [HashAttribute(-124538641)]
     public float HalfWidth {
       get {
         return _HalfWidth;
@@ -51,9 +51,9 @@ namespace Sdk.Ebx {
       }
     }
     protected bool _ShowRightNetBlock;
-    [global::EbxFieldMetaAttribute(16547, 52, null, false, 0)]
-    [global::FieldIndexAttribute(5)]
-    [global::HashAttribute(2024940310)]
+    [EbxFieldMetaAttribute(16547, 52, null, false, 0)]
+    [FieldIndexAttribute(5)]
+    [HashAttribute(2024940310)]
     public bool ShowRightNetBlock {
       get {
         return _ShowRightNetBlock;
@@ -63,9 +63,9 @@ namespace Sdk.Ebx {
       }
     }
     protected bool _ShowLeftNetBlock;
-    [global::EbxFieldMetaAttribute(16547, 53, null, false, 0)]
-    [global::FieldIndexAttribute(4)]
-    [global::HashAttribute(186918150)]
+    [EbxFieldMetaAttribute(16547, 53, null, false, 0)]
+    [FieldIndexAttribute(4)]
+    [HashAttribute(186918150)]
     public bool ShowLeftNetBlock {
       get {
         return _ShowLeftNetBlock;
@@ -75,9 +75,9 @@ namespace Sdk.Ebx {
       }
     }
     protected bool _ShowIndicator;
-    [global::EbxFieldMetaAttribute(16547, 54, null, false, 0)]
-    [global::FieldIndexAttribute(3)]
-    [global::HashAttribute(1354386113)]
+    [EbxFieldMetaAttribute(16547, 54, null, false, 0)]
+    [FieldIndexAttribute(3)]
+    [HashAttribute(1354386113)]
     public bool ShowIndicator {
       get {
         return _ShowIndicator;
@@ -87,11 +87,11 @@ namespace Sdk.Ebx {
       }
     }
     protected CString __id;
-    [global::EbxFieldMetaAttribute(8310, 8, null, false, 0)]
-    [global::CategoryAttribute("Annotations")]
-    [global::DisplayNameAttribute("Id")]
-    [global::FieldIndexAttribute(-2)]
-    [global::IsTransientAttribute]
+    [EbxFieldMetaAttribute(8310, 8, null, false, 0)]
+    [CategoryAttribute("Annotations")]
+    [DisplayNameAttribute("Id")]
+    [FieldIndexAttribute(-2)]
+    [IsTransientAttribute]
     public CString __Id {
       get {
         return GetId();
@@ -106,11 +106,11 @@ namespace Sdk.Ebx {
     /// </summary>
     protected virtual CString GetId() {
       if ((string)__id == "") {
-        if (global::GlobalAttributes.DisplayModuleInClassId) {
+        if (GlobalAttributes.DisplayModuleInClassId) {
           global::System.Type meType = this.GetType();
-          global::System.Attribute attr = global::System.Attribute.GetCustomAttribute(meType, typeof(global::EbxClassMetaAttribute));
+          global::System.Attribute attr = global::System.Attribute.GetCustomAttribute(meType, typeof(EbxClassMetaAttribute));
           if (attr != null) {
-            string ns = ((global::EbxClassMetaAttribute)attr).Namespace;
+            string ns = ((EbxClassMetaAttribute)attr).Namespace;
             if (ns != "")
               return (CString)(ns + "." + meType.Name);
           }

@@ -3,18 +3,18 @@ namespace Sdk.Ebx {
   /// Three point lists follow at offsets 56, 64 and 72, then a reference at 80 and six floats from
   /// 88 to 108.
   /// </summary>
-  [global::EbxClassMetaAttribute(49, 8, 56, "AnimationMotionSynthesis")]
-  [global::GuidAttribute("bf8f6c01-4974-c7bb-7f23-a54bf756f3e6")]
-  [global::HashAttribute(-2060506324)]
+  [EbxClassMetaAttribute(49, 8, 56, "AnimationMotionSynthesis")]
+  [GuidAttribute("bf8f6c01-4974-c7bb-7f23-a54bf756f3e6")]
+  [HashAttribute(-2060506324)]
   public class TuningCurveAsset : global::Sdk.Ebx.ValueAsset {
     /// <summary>
     /// Each axis keeps its own point list. The lists start empty and may differ in length, since
     /// nothing here ties them together.
     /// </summary>
     protected global::System.Collections.Generic.List<global::Sdk.Ebx.TuningCurvePoint> _PointsX = new global::System.Collections.Generic.List<global::Sdk.Ebx.TuningCurvePoint>();
-    [global::EbxFieldMetaAttribute(68, 56, typeof(global::Sdk.Ebx.TuningCurvePoint), true, 16418)]
-    [global::FieldIndexAttribute(1)]
-    [global::HashAttribute(-1355606629)]
+    [EbxFieldMetaAttribute(68, 56, typeof(global::Sdk.Ebx.TuningCurvePoint), true, 16418)]
+    [FieldIndexAttribute(1)]
+    [HashAttribute(-1355606629)]
     public global::System.Collections.Generic.List<global::Sdk.Ebx.TuningCurvePoint> PointsX {
       get {
         return _PointsX;
@@ -24,9 +24,9 @@ namespace Sdk.Ebx {
       }
     }
     protected global::System.Collections.Generic.List<global::Sdk.Ebx.TuningCurvePoint> _PointsY = new global::System.Collections.Generic.List<global::Sdk.Ebx.TuningCurvePoint>();
-    [global::EbxFieldMetaAttribute(68, 64, typeof(global::Sdk.Ebx.TuningCurvePoint), true, 16418)]
-    [global::FieldIndexAttribute(2)]
-    [global::HashAttribute(1748662289)]
+    [EbxFieldMetaAttribute(68, 64, typeof(global::Sdk.Ebx.TuningCurvePoint), true, 16418)]
+    [FieldIndexAttribute(2)]
+    [HashAttribute(1748662289)]
     public global::System.Collections.Generic.List<global::Sdk.Ebx.TuningCurvePoint> PointsY {
       get {
         return _PointsY;
@@ -36,9 +36,9 @@ namespace Sdk.Ebx {
       }
     }
     protected global::System.Collections.Generic.List<global::Sdk.Ebx.TuningCurvePoint> _PointsZ = new global::System.Collections.Generic.List<global::Sdk.Ebx.TuningCurvePoint>();
-    [global::EbxFieldMetaAttribute(68, 72, typeof(global::Sdk.Ebx.TuningCurvePoint), true, 16418)]
-    [global::FieldIndexAttribute(3)]
-    [global::HashAttribute(-543231415)]
+    [EbxFieldMetaAttribute(68, 72, typeof(global::Sdk.Ebx.TuningCurvePoint), true, 16418)]
+    [FieldIndexAttribute(3)]
+    [HashAttribute(-543231415)]
     public global::System.Collections.Generic.List<global::Sdk.Ebx.TuningCurvePoint> PointsZ {
       get {
         return _PointsZ;
@@ -50,11 +50,11 @@ namespace Sdk.Ebx {
     /// <summary>
     /// A pointer reference whose target type is AntAsset. It stays unset until assigned.
     /// </summary>
-    protected global::Sdk.PointerRef _FloatGameState;
-    [global::EbxFieldMetaAttribute(49, 80, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
-    [global::FieldIndexAttribute(4)]
-    [global::HashAttribute(-1466048860)]
-    public global::Sdk.PointerRef FloatGameState {
+    protected PointerRef _FloatGameState;
+    [EbxFieldMetaAttribute(49, 80, typeof(global::Sdk.Ebx.AntAsset), false, 0)]
+    [FieldIndexAttribute(4)]
+    [HashAttribute(-1466048860)]
+    public PointerRef FloatGameState {
       get {
         return _FloatGameState;
       }
@@ -67,9 +67,9 @@ namespace Sdk.Ebx {
     /// minus XMin, so they can disagree. For example, min 0 and max 10 do not force a range of 10.
     /// </summary>
     protected float _XMin;
-    [global::EbxFieldMetaAttribute(16691, 88, null, false, 0)]
-    [global::FieldIndexAttribute(5)]
-    [global::HashAttribute(1549677625)]
+    [EbxFieldMetaAttribute(16691, 88, null, false, 0)]
+    [FieldIndexAttribute(5)]
+    [HashAttribute(1549677625)]
     public float XMin {
       get {
         return _XMin;
@@ -79,9 +79,9 @@ namespace Sdk.Ebx {
       }
     }
     protected float _XMax;
-    [global::EbxFieldMetaAttribute(16691, 92, null, false, 0)]
-    [global::FieldIndexAttribute(6)]
-    [global::HashAttribute(-828350878)]
+    [EbxFieldMetaAttribute(16691, 92, null, false, 0)]
+    [FieldIndexAttribute(6)]
+    [HashAttribute(-828350878)]
     public float XMax {
       get {
         return _XMax;
@@ -91,9 +91,9 @@ namespace Sdk.Ebx {
       }
     }
     protected float _YMin;
-    [global::EbxFieldMetaAttribute(16691, 96, null, false, 0)]
-    [global::FieldIndexAttribute(7)]
-    [global::HashAttribute(-1075674758)]
+    [EbxFieldMetaAttribute(16691, 96, null, false, 0)]
+    [FieldIndexAttribute(7)]
+    [HashAttribute(-1075674758)]
     public float YMin {
       get {
         return _YMin;
@@ -103,9 +103,9 @@ namespace Sdk.Ebx {
       }
     }
     protected float _YMax;
-    [global::EbxFieldMetaAttribute(16691, 100, null, false, 0)]
-    [global::FieldIndexAttribute(8)]
-    [global::HashAttribute(1173838216)]
+    [EbxFieldMetaAttribute(16691, 100, null, false, 0)]
+    [FieldIndexAttribute(8)]
+    [HashAttribute(1173838216)]
     public float YMax {
       get {
         return _YMax;
@@ -118,9 +118,9 @@ namespace Sdk.Ebx {
     /// Stored, not derived, so any change to the bounds must also update the range fields by hand.
     /// </summary>
     protected float _XRange;
-    [global::EbxFieldMetaAttribute(16691, 104, null, false, 0)]
-    [global::FieldIndexAttribute(9)]
-    [global::HashAttribute(632021900)]
+    [EbxFieldMetaAttribute(16691, 104, null, false, 0)]
+    [FieldIndexAttribute(9)]
+    [HashAttribute(632021900)]
     public float XRange {
       get {
         return _XRange;
@@ -130,9 +130,9 @@ namespace Sdk.Ebx {
       }
     }
     protected float _YRange;
-    [global::EbxFieldMetaAttribute(16691, 108, null, false, 0)]
-    [global::FieldIndexAttribute(10)]
-    [global::HashAttribute(-496886598)]
+    [EbxFieldMetaAttribute(16691, 108, null, false, 0)]
+    [FieldIndexAttribute(10)]
+    [HashAttribute(-496886598)]
     public float YRange {
       get {
         return _YRange;

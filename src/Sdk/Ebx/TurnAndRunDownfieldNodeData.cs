@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// <para>EBX asset type </para>
     /// <para>{0d94a83f-27b7-55da-c365-e3af9ac35274}</para>
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)56, "FootballShared")]
-    [global::GuidAttribute("0d94a83f-27b7-55da-c365-e3af9ac35274")]
-    [global::TypeInfoGuidAttribute("55da27b7-65c3-afe3-9ac3-527422c44435")]
-    [global::HashAttribute(494002887)]
+    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)56, "FootballShared")]
+    [GuidAttribute("0d94a83f-27b7-55da-c365-e3af9ac35274")]
+    [TypeInfoGuidAttribute("55da27b7-65c3-afe3-9ac3-527422c44435")]
+    [HashAttribute(494002887)]
     public class TurnAndRunDownfieldNodeData : FootballAttributeNodeData
     {
         /// <summary>
@@ -19,9 +19,9 @@ namespace Sdk.Ebx
         
         protected bool _InputValue;
         
-        [global::HashAttribute(2065448924)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)80, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)10)]
+        [HashAttribute(2065448924)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)80, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)10)]
         public global::Sdk.Ebx.BtReadWrite ReadWrite
         {
             get
@@ -38,9 +38,9 @@ namespace Sdk.Ebx
         /// Keep this hash, offset and index identical to the sibling node type. A shared reader
         /// would otherwise read the wrong bytes from one of them.
         /// </summary>
-        [global::HashAttribute(-504691492)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)84, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)11)]
+        [HashAttribute(-504691492)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)84, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)11)]
         public bool InputValue
         {
             get

@@ -71,12 +71,12 @@ namespace Sdk.Ebx
         /// WriteValueY and WriteValueX are 8-byte pointer references to CameraFloatAsset, at
         /// offsets 224 and 232. Note that Y comes before X in the layout.
         /// </summary>
-        protected Sdk.PointerRef _WriteValueY = default(Sdk.PointerRef);
+        protected PointerRef _WriteValueY = default(PointerRef);
         [Hash(160876871), FieldIndex(26), EbxFieldMeta((ushort)49, (uint)224, typeof(CameraFloatAsset), false, (ushort)0)]
-        public Sdk.PointerRef WriteValueY { get { return _WriteValueY; } set { _WriteValueY = (Sdk.PointerRef)value; } }
-        protected Sdk.PointerRef _WriteValueX = default(Sdk.PointerRef);
+        public PointerRef WriteValueY { get { return _WriteValueY; } set { _WriteValueY = (PointerRef)value; } }
+        protected PointerRef _WriteValueX = default(PointerRef);
         [Hash(2073520944), FieldIndex(25), EbxFieldMeta((ushort)49, (uint)232, typeof(CameraFloatAsset), false, (ushort)0)]
-        public Sdk.PointerRef WriteValueX { get { return _WriteValueX; } set { _WriteValueX = (Sdk.PointerRef)value; } }
+        public PointerRef WriteValueX { get { return _WriteValueX; } set { _WriteValueX = (PointerRef)value; } }
         /// <summary>
         /// NormalizeX and NormalizeY are embedded Bounds at offsets 240 and 248. Each takes 8
         /// bytes.

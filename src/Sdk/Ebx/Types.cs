@@ -4,10 +4,10 @@ using Sdk;
 
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "AppearanceShared")]
-    [global::GuidAttribute("2989e507-ea47-a977-ef50-e7a0438f57f0")]
-    [global::TypeInfoGuidAttribute("a977ea47-50ef-a0e7-438f-57f0808b4c72")]
-    [global::HashAttribute(-917505574)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "AppearanceShared")]
+    [GuidAttribute("2989e507-ea47-a977-ef50-e7a0438f57f0")]
+    [TypeInfoGuidAttribute("a977ea47-50ef-a0e7-438f-57f0808b4c72")]
+    [HashAttribute(-917505574)]
 	public class AppearanceExpressionShaderParameterEntityData : EntityData
 	{
 		/// <summary>
@@ -74,10 +74,10 @@ namespace Sdk.Ebx
 		protected bool _UseSecondaryLane;
 	}
 
-	[global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)16, "ParamDb")]
-    [global::GuidAttribute("63c38f16-9764-f7a0-4e9a-f66170d6362a")]
-    [global::TypeInfoGuidAttribute("f7a09764-9a4e-61f6-70d6-362a498352fc")]
-    [global::HashAttribute(186250501)]
+	[EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)16, "ParamDb")]
+    [GuidAttribute("63c38f16-9764-f7a0-4e9a-f66170d6362a")]
+    [TypeInfoGuidAttribute("f7a09764-9a4e-61f6-70d6-362a498352fc")]
+    [HashAttribute(186250501)]
 	public class ParamDbKeySerialized
 	{
 		[Hash(-648855821)]
@@ -119,10 +119,10 @@ namespace Sdk.Ebx
 	/// The class metadata gives a size of 32 and alignment 8. Key sits at offset 16, and the hashes
 	/// and Flags are packed at 32, 36 and 40.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)48, "AppearanceShared")]
-    [global::GuidAttribute("01b7d8ba-28ff-8f43-658a-f9b8dd9ace13")]
-    [global::TypeInfoGuidAttribute("8f4328ff-8a65-b8f9-dd9a-ce13ccfabee4")]
-    [global::HashAttribute(1953436410)]
+	[EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)48, "AppearanceShared")]
+    [GuidAttribute("01b7d8ba-28ff-8f43-658a-f9b8dd9ace13")]
+    [TypeInfoGuidAttribute("8f4328ff-8a65-b8f9-dd9a-ce13ccfabee4")]
+    [HashAttribute(1953436410)]
 	public class AppearanceExpressionShaderParameterPipelineData
 	{
 		[Hash(883009459)]
@@ -209,10 +209,10 @@ namespace Sdk.Ebx
 		protected byte _Flags;
 	}
 
-	[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "AppearanceShared")]
-    [global::GuidAttribute("bc25133b-3c4b-00f6-a919-422e87c51db2")]
-    [global::TypeInfoGuidAttribute("00f63c4b-19a9-2e42-87c5-1db2e0f54a92")]
-    [global::HashAttribute(1550896634)]
+	[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "AppearanceShared")]
+    [GuidAttribute("bc25133b-3c4b-00f6-a919-422e87c51db2")]
+    [TypeInfoGuidAttribute("00f63c4b-19a9-2e42-87c5-1db2e0f54a92")]
+    [HashAttribute(1550896634)]
 	public class AppearanceItemTemplate : Asset
 	{
 		[Hash(-865212460)]

@@ -13,113 +13,113 @@ namespace Sdk.Ebx {
 		/// properties. They are declared in the same order as the FieldIndexAttribute numbers on
 		/// the properties, starting at 1 here and ending at 103 on _DIGameStatesAsset.
 		/// </summary>
-		protected Sdk.PointerRef _UCCSignalSceneOp;
-		protected Sdk.PointerRef _DefaultBroadcaster;
-		protected Sdk.PointerRef _DefaultReceiver;
-		protected Sdk.PointerRef _EndMoveWindowBranchType;
-		protected Sdk.PointerRef _EndBranchType;
-		protected Sdk.PointerRef _Default2BranchType;
-		protected Sdk.PointerRef _GroupCelebrationWindowBranchType;
-		protected Sdk.PointerRef _GSIsStanding;
-		protected Sdk.PointerRef _BankPointer;
-		protected Sdk.PointerRef _PlayerIsInvisible;
-		protected Sdk.PointerRef _PlayerIsInvisibleSignal;
-		protected Sdk.PointerRef _EnumFMCDFinishingMove;
-		protected Sdk.PointerRef _RunStyleEnumerationGameState;
-		protected Sdk.PointerRef _HoldR2Signal;
-		protected Sdk.PointerRef _NotHoldR2Signal;
-		protected Sdk.PointerRef _ChaserShouldSupport;
-		protected Sdk.PointerRef _PlayerRelAngleToOrigin;
-		protected Sdk.PointerRef _IsUserControlled;
-		protected Sdk.PointerRef _TerminatingSignalGoalMG;
-		protected Sdk.PointerRef _AvailableToPickupBall;
-		protected Sdk.PointerRef _EnumPlayerHoldingBall;
-		protected Sdk.PointerRef _InteractionBroadcast;
-		protected Sdk.PointerRef _InteractionHelpPlayerUp;
-		protected Sdk.PointerRef _InteractionHoldPlayerBack;
-		protected Sdk.PointerRef _MultiUCCBallReceiver;
-		protected Sdk.PointerRef _GameStatdaldaTixList;
-		protected Sdk.PointerRef _GameStatdaldaTixIndices;
-		protected Sdk.PointerRef _DisableFinishingMoves;
-		protected Sdk.PointerRef _Speed;
-		protected Sdk.PointerRef _Intensity;
-		protected Sdk.PointerRef _ContextualCelebrationType;
-		protected Sdk.PointerRef _ContextualCornerCelebID;
-		protected Sdk.PointerRef _FinishingMoveAvailableDistance;
-		protected Sdk.PointerRef _FinishingMoveRandomVal;
-		protected Sdk.PointerRef _TwoPlayerCelebrationRandomVal;
-		protected Sdk.PointerRef _ThirdManCelebrationRandomVal;
-		protected Sdk.PointerRef _ContextualCelebTargetDistance;
-		protected Sdk.PointerRef _MinCDBScore;
-		protected Sdk.PointerRef _SubsIdlePolicy;
-		protected Sdk.PointerRef _SubsIdleIndex;
-		protected Sdk.PointerRef _StadiumSize;
-		protected Sdk.PointerRef _DisableAvoidanceInteractions;
-		protected Sdk.PointerRef _AvoidBL;
-		protected Sdk.PointerRef _AvoidBR;
-		protected Sdk.PointerRef _AvoidFCL;
-		protected Sdk.PointerRef _AvoidFCR;
-		protected Sdk.PointerRef _AvoidFR;
-		protected Sdk.PointerRef _AvoidFL;
-		protected Sdk.PointerRef _AvoidSR;
-		protected Sdk.PointerRef _AvoidSL;
-		protected Sdk.PointerRef _UCCAnimId;
-		protected Sdk.PointerRef _PreviewUCC;
-		protected Sdk.PointerRef _RIKEnumTrackSelect;
-		protected Sdk.PointerRef _AdboardAnimatable;
-		protected Sdk.PointerRef _AdboardActor;
-		protected Sdk.PointerRef _AdboardRIKTrack;
-		protected Sdk.PointerRef _UnlockableInterface;
-		protected Sdk.PointerRef _UCCState;
-		protected Sdk.PointerRef _AnimLaunchedCallbackInterface;
-		protected Sdk.PointerRef _AdboardHeight;
-		protected Sdk.PointerRef _RunChase;
-		protected Sdk.PointerRef _StateFlowMirror;
-		protected Sdk.PointerRef _GCId;
-		protected Sdk.PointerRef _GCIdAsset;
-		protected Sdk.PointerRef _SetupFinishingMove;
-		protected Sdk.PointerRef _ActivateFinishingMove;
-		protected Sdk.PointerRef _StoryPersonality;
-		protected Sdk.PointerRef _StoryNarative;
-		protected Sdk.PointerRef _IsIn2PInteractionWindow;
-		protected Sdk.PointerRef _IsIn2PInteractionWindowAsset;
-		protected Sdk.PointerRef _AvailableToInteract;
-		protected Sdk.PointerRef _Disable2PCelebrationsFromLoco;
-		protected Sdk.PointerRef _FinishingMoveAttributes;
-		protected Sdk.PointerRef _SignalsList;
-		protected Sdk.PointerRef _SignalsMask;
-		protected Sdk.PointerRef _CelebrationsCDB;
-		protected Sdk.PointerRef _CelebrationsChooserVT;
-		protected Sdk.PointerRef _IsBroadcaster;
-		protected Sdk.PointerRef _SSFStateFlow;
-		protected Sdk.PointerRef _ContextualCelebrationsCDB;
-		protected Sdk.PointerRef _SFMirror;
-		protected Sdk.PointerRef _DisableAdboardHitTest;
-		protected Sdk.PointerRef _Disable3rdManCelebrations;
-		protected Sdk.PointerRef _SFNotMirror;
-		protected Sdk.PointerRef _GroupCelebTrackGameStateList;
-		protected Sdk.PointerRef _GroupCelebTrackSelectGS;
-		protected Sdk.PointerRef _DCamAnimatableID;
-		protected Sdk.PointerRef _FailedSig;
-		protected Sdk.PointerRef _BallAnimID;
-		protected Sdk.PointerRef _ScenarioHeightDiff;
-		protected Sdk.PointerRef _Context;
-		protected Sdk.PointerRef _CelebRef;
-		protected Sdk.PointerRef _Online;
-		protected Sdk.PointerRef _OnlineAsset;
-		protected Sdk.PointerRef _ActivatePtmTurns;
-		protected Sdk.PointerRef _TurnsNode;
-		protected Sdk.PointerRef _TurnType;
-		protected Sdk.PointerRef _PlayerAttributes;
-		protected Sdk.PointerRef _UCCType;
-		protected Sdk.PointerRef _ExitLoco;
-		protected Sdk.PointerRef _ExitLocoActive;
-		protected Sdk.PointerRef _TeamSide;
+		protected PointerRef _UCCSignalSceneOp;
+		protected PointerRef _DefaultBroadcaster;
+		protected PointerRef _DefaultReceiver;
+		protected PointerRef _EndMoveWindowBranchType;
+		protected PointerRef _EndBranchType;
+		protected PointerRef _Default2BranchType;
+		protected PointerRef _GroupCelebrationWindowBranchType;
+		protected PointerRef _GSIsStanding;
+		protected PointerRef _BankPointer;
+		protected PointerRef _PlayerIsInvisible;
+		protected PointerRef _PlayerIsInvisibleSignal;
+		protected PointerRef _EnumFMCDFinishingMove;
+		protected PointerRef _RunStyleEnumerationGameState;
+		protected PointerRef _HoldR2Signal;
+		protected PointerRef _NotHoldR2Signal;
+		protected PointerRef _ChaserShouldSupport;
+		protected PointerRef _PlayerRelAngleToOrigin;
+		protected PointerRef _IsUserControlled;
+		protected PointerRef _TerminatingSignalGoalMG;
+		protected PointerRef _AvailableToPickupBall;
+		protected PointerRef _EnumPlayerHoldingBall;
+		protected PointerRef _InteractionBroadcast;
+		protected PointerRef _InteractionHelpPlayerUp;
+		protected PointerRef _InteractionHoldPlayerBack;
+		protected PointerRef _MultiUCCBallReceiver;
+		protected PointerRef _GameStatdaldaTixList;
+		protected PointerRef _GameStatdaldaTixIndices;
+		protected PointerRef _DisableFinishingMoves;
+		protected PointerRef _Speed;
+		protected PointerRef _Intensity;
+		protected PointerRef _ContextualCelebrationType;
+		protected PointerRef _ContextualCornerCelebID;
+		protected PointerRef _FinishingMoveAvailableDistance;
+		protected PointerRef _FinishingMoveRandomVal;
+		protected PointerRef _TwoPlayerCelebrationRandomVal;
+		protected PointerRef _ThirdManCelebrationRandomVal;
+		protected PointerRef _ContextualCelebTargetDistance;
+		protected PointerRef _MinCDBScore;
+		protected PointerRef _SubsIdlePolicy;
+		protected PointerRef _SubsIdleIndex;
+		protected PointerRef _StadiumSize;
+		protected PointerRef _DisableAvoidanceInteractions;
+		protected PointerRef _AvoidBL;
+		protected PointerRef _AvoidBR;
+		protected PointerRef _AvoidFCL;
+		protected PointerRef _AvoidFCR;
+		protected PointerRef _AvoidFR;
+		protected PointerRef _AvoidFL;
+		protected PointerRef _AvoidSR;
+		protected PointerRef _AvoidSL;
+		protected PointerRef _UCCAnimId;
+		protected PointerRef _PreviewUCC;
+		protected PointerRef _RIKEnumTrackSelect;
+		protected PointerRef _AdboardAnimatable;
+		protected PointerRef _AdboardActor;
+		protected PointerRef _AdboardRIKTrack;
+		protected PointerRef _UnlockableInterface;
+		protected PointerRef _UCCState;
+		protected PointerRef _AnimLaunchedCallbackInterface;
+		protected PointerRef _AdboardHeight;
+		protected PointerRef _RunChase;
+		protected PointerRef _StateFlowMirror;
+		protected PointerRef _GCId;
+		protected PointerRef _GCIdAsset;
+		protected PointerRef _SetupFinishingMove;
+		protected PointerRef _ActivateFinishingMove;
+		protected PointerRef _StoryPersonality;
+		protected PointerRef _StoryNarative;
+		protected PointerRef _IsIn2PInteractionWindow;
+		protected PointerRef _IsIn2PInteractionWindowAsset;
+		protected PointerRef _AvailableToInteract;
+		protected PointerRef _Disable2PCelebrationsFromLoco;
+		protected PointerRef _FinishingMoveAttributes;
+		protected PointerRef _SignalsList;
+		protected PointerRef _SignalsMask;
+		protected PointerRef _CelebrationsCDB;
+		protected PointerRef _CelebrationsChooserVT;
+		protected PointerRef _IsBroadcaster;
+		protected PointerRef _SSFStateFlow;
+		protected PointerRef _ContextualCelebrationsCDB;
+		protected PointerRef _SFMirror;
+		protected PointerRef _DisableAdboardHitTest;
+		protected PointerRef _Disable3rdManCelebrations;
+		protected PointerRef _SFNotMirror;
+		protected PointerRef _GroupCelebTrackGameStateList;
+		protected PointerRef _GroupCelebTrackSelectGS;
+		protected PointerRef _DCamAnimatableID;
+		protected PointerRef _FailedSig;
+		protected PointerRef _BallAnimID;
+		protected PointerRef _ScenarioHeightDiff;
+		protected PointerRef _Context;
+		protected PointerRef _CelebRef;
+		protected PointerRef _Online;
+		protected PointerRef _OnlineAsset;
+		protected PointerRef _ActivatePtmTurns;
+		protected PointerRef _TurnsNode;
+		protected PointerRef _TurnType;
+		protected PointerRef _PlayerAttributes;
+		protected PointerRef _UCCType;
+		protected PointerRef _ExitLoco;
+		protected PointerRef _ExitLocoActive;
+		protected PointerRef _TeamSide;
 		/// <summary>
 		/// This is the last of the 103 reference slots. A new field added after it would need the
 		/// next index, 104, and the next offset, 864, to keep the pattern unbroken.
 		/// </summary>
-		protected Sdk.PointerRef _DIGameStatesAsset;
+		protected PointerRef _DIGameStatesAsset;
 		/// <summary>
 		/// The field metadata follows a fixed pattern: each FieldIndexAttribute value n has offset
 		/// 32 + 8n. Index 1 sits at offset 40, index 2 at 48, and index 103 at 856. Each reference
@@ -127,7 +127,7 @@ namespace Sdk.Ebx {
 		/// every index and offset after it.
 		/// </summary>
 		[HashAttribute(1389991845), EbxFieldMetaAttribute(0x31, 40U, typeof(AntAsset), false, 0x0000), FieldIndexAttribute(1)]
-		public Sdk.PointerRef UCCSignalSceneOp {
+		public PointerRef UCCSignalSceneOp {
 			// Like every accessor in this class, the getter returns the stored PointerRef
 			// unchanged and the setter stores whatever it is given. No check is made that the
 			// reference is set or that its target matches the declared type.
@@ -144,7 +144,7 @@ namespace Sdk.Ebx {
 		/// StateFlowControllerAsset as their target type in the field metadata.
 		/// </summary>
 		[HashAttribute(-1735100625), EbxFieldMetaAttribute(0x31, 48U, typeof(StateFlowControllerAsset), false, 0x0000), FieldIndexAttribute(2)]
-		public Sdk.PointerRef DefaultBroadcaster {
+		public PointerRef DefaultBroadcaster {
 			get {
 				return this._DefaultBroadcaster;
 			}
@@ -154,7 +154,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(694076715), EbxFieldMetaAttribute(0x31, 56U, typeof(StateFlowControllerAsset), false, 0x0000), FieldIndexAttribute(3)]
-		public Sdk.PointerRef DefaultReceiver {
+		public PointerRef DefaultReceiver {
 			get {
 				return this._DefaultReceiver;
 			}
@@ -169,7 +169,7 @@ namespace Sdk.Ebx {
 		/// with indices 4 to 7.
 		/// </summary>
 		[HashAttribute(-1057268605), EbxFieldMetaAttribute(0x31, 64U, typeof(BranchTypeAsset), false, 0x0000), FieldIndexAttribute(4)]
-		public Sdk.PointerRef EndMoveWindowBranchType {
+		public PointerRef EndMoveWindowBranchType {
 			get {
 				return this._EndMoveWindowBranchType;
 			}
@@ -179,7 +179,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-431306972), EbxFieldMetaAttribute(0x31, 72U, typeof(BranchTypeAsset), false, 0x0000), FieldIndexAttribute(5)]
-		public Sdk.PointerRef EndBranchType {
+		public PointerRef EndBranchType {
 			get {
 				return this._EndBranchType;
 			}
@@ -189,7 +189,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1739772650), EbxFieldMetaAttribute(0x31, 80U, typeof(BranchTypeAsset), false, 0x0000), FieldIndexAttribute(6)]
-		public Sdk.PointerRef Default2BranchType {
+		public PointerRef Default2BranchType {
 			get {
 				return this._Default2BranchType;
 			}
@@ -199,7 +199,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1287448356), EbxFieldMetaAttribute(0x31, 88U, typeof(BranchTypeAsset), false, 0x0000), FieldIndexAttribute(7)]
-		public Sdk.PointerRef GroupCelebrationWindowBranchType {
+		public PointerRef GroupCelebrationWindowBranchType {
 			get {
 				return this._GroupCelebrationWindowBranchType;
 			}
@@ -214,7 +214,7 @@ namespace Sdk.Ebx {
 		/// AntAsset.
 		/// </summary>
 		[HashAttribute(-446440485), EbxFieldMetaAttribute(0x31, 96U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(8)]
-		public Sdk.PointerRef GSIsStanding {
+		public PointerRef GSIsStanding {
 			get {
 				return this._GSIsStanding;
 			}
@@ -227,7 +227,7 @@ namespace Sdk.Ebx {
 		/// BankPointer is the only slot whose declared target is BankPointerAsset.
 		/// </summary>
 		[HashAttribute(765931240), EbxFieldMetaAttribute(0x31, 104U, typeof(BankPointerAsset), false, 0x0000), FieldIndexAttribute(9)]
-		public Sdk.PointerRef BankPointer {
+		public PointerRef BankPointer {
 			get {
 				return this._BankPointer;
 			}
@@ -237,7 +237,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1849257219), EbxFieldMetaAttribute(0x31, 112U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(10)]
-		public Sdk.PointerRef PlayerIsInvisible {
+		public PointerRef PlayerIsInvisible {
 			get {
 				return this._PlayerIsInvisible;
 			}
@@ -252,7 +252,7 @@ namespace Sdk.Ebx {
 		/// set the other.
 		/// </summary>
 		[HashAttribute(451970433), EbxFieldMetaAttribute(0x31, 120U, typeof(AntAsset), false, 0x0000), FieldIndexAttribute(11)]
-		public Sdk.PointerRef PlayerIsInvisibleSignal {
+		public PointerRef PlayerIsInvisibleSignal {
 			get {
 				return this._PlayerIsInvisibleSignal;
 			}
@@ -262,7 +262,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1139247534), EbxFieldMetaAttribute(0x31, 128U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(12)]
-		public Sdk.PointerRef EnumFMCDFinishingMove {
+		public PointerRef EnumFMCDFinishingMove {
 			get {
 				return this._EnumFMCDFinishingMove;
 			}
@@ -272,7 +272,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-2078039629), EbxFieldMetaAttribute(0x31, 136U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(13)]
-		public Sdk.PointerRef RunStyleEnumerationGameState {
+		public PointerRef RunStyleEnumerationGameState {
 			get {
 				return this._RunStyleEnumerationGameState;
 			}
@@ -286,7 +286,7 @@ namespace Sdk.Ebx {
 		/// 152. Nothing in this class keeps the two consistent with each other.
 		/// </summary>
 		[HashAttribute(519193483), EbxFieldMetaAttribute(0x31, 144U, typeof(AntAsset), false, 0x0000), FieldIndexAttribute(14)]
-		public Sdk.PointerRef HoldR2Signal {
+		public PointerRef HoldR2Signal {
 			get {
 				return this._HoldR2Signal;
 			}
@@ -296,7 +296,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-33061406), EbxFieldMetaAttribute(0x31, 152U, typeof(AntAsset), false, 0x0000), FieldIndexAttribute(15)]
-		public Sdk.PointerRef NotHoldR2Signal {
+		public PointerRef NotHoldR2Signal {
 			get {
 				return this._NotHoldR2Signal;
 			}
@@ -306,7 +306,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-262407685), EbxFieldMetaAttribute(0x31, 160U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(16)]
-		public Sdk.PointerRef ChaserShouldSupport {
+		public PointerRef ChaserShouldSupport {
 			get {
 				return this._ChaserShouldSupport;
 			}
@@ -316,7 +316,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1936107054), EbxFieldMetaAttribute(0x31, 168U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(17)]
-		public Sdk.PointerRef PlayerRelAngleToOrigin {
+		public PointerRef PlayerRelAngleToOrigin {
 			get {
 				return this._PlayerRelAngleToOrigin;
 			}
@@ -326,7 +326,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1964655667), EbxFieldMetaAttribute(0x31, 176U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(18)]
-		public Sdk.PointerRef IsUserControlled {
+		public PointerRef IsUserControlled {
 			get {
 				return this._IsUserControlled;
 			}
@@ -336,7 +336,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1785550028), EbxFieldMetaAttribute(0x31, 184U, typeof(AntAsset), false, 0x0000), FieldIndexAttribute(19)]
-		public Sdk.PointerRef TerminatingSignalGoalMG {
+		public PointerRef TerminatingSignalGoalMG {
 			get {
 				return this._TerminatingSignalGoalMG;
 			}
@@ -346,7 +346,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(870846730), EbxFieldMetaAttribute(0x31, 192U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(20)]
-		public Sdk.PointerRef AvailableToPickupBall {
+		public PointerRef AvailableToPickupBall {
 			get {
 				return this._AvailableToPickupBall;
 			}
@@ -356,7 +356,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1871237101), EbxFieldMetaAttribute(0x31, 200U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(21)]
-		public Sdk.PointerRef EnumPlayerHoldingBall {
+		public PointerRef EnumPlayerHoldingBall {
 			get {
 				return this._EnumPlayerHoldingBall;
 			}
@@ -366,7 +366,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-2075892432), EbxFieldMetaAttribute(0x31, 208U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(22)]
-		public Sdk.PointerRef InteractionBroadcast {
+		public PointerRef InteractionBroadcast {
 			get {
 				return this._InteractionBroadcast;
 			}
@@ -376,7 +376,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-126762478), EbxFieldMetaAttribute(0x31, 216U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(23)]
-		public Sdk.PointerRef InteractionHelpPlayerUp {
+		public PointerRef InteractionHelpPlayerUp {
 			get {
 				return this._InteractionHelpPlayerUp;
 			}
@@ -386,7 +386,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(95332223), EbxFieldMetaAttribute(0x31, 224U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(24)]
-		public Sdk.PointerRef InteractionHoldPlayerBack {
+		public PointerRef InteractionHoldPlayerBack {
 			get {
 				return this._InteractionHoldPlayerBack;
 			}
@@ -396,7 +396,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(2095631443), EbxFieldMetaAttribute(0x31, 232U, typeof(StateFlowControllerAsset), false, 0x0000), FieldIndexAttribute(25)]
-		public Sdk.PointerRef MultiUCCBallReceiver {
+		public PointerRef MultiUCCBallReceiver {
 			get {
 				return this._MultiUCCBallReceiver;
 			}
@@ -411,7 +411,7 @@ namespace Sdk.Ebx {
 		/// own.
 		/// </summary>
 		[HashAttribute(34224229), EbxFieldMetaAttribute(0x31, 240U, typeof(AssetListAsset), false, 0x0000), FieldIndexAttribute(26)]
-		public Sdk.PointerRef GameStatdaldaTixList {
+		public PointerRef GameStatdaldaTixList {
 			get {
 				return this._GameStatdaldaTixList;
 			}
@@ -425,7 +425,7 @@ namespace Sdk.Ebx {
 		/// target type.
 		/// </summary>
 		[HashAttribute(-1616538556), EbxFieldMetaAttribute(0x31, 248U, typeof(UCCAssetsCommonInterfaceConsts), false, 0x0000), FieldIndexAttribute(27)]
-		public Sdk.PointerRef GameStatdaldaTixIndices {
+		public PointerRef GameStatdaldaTixIndices {
 			get {
 				return this._GameStatdaldaTixIndices;
 			}
@@ -435,7 +435,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-971578514), EbxFieldMetaAttribute(0x31, 256U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(28)]
-		public Sdk.PointerRef DisableFinishingMoves {
+		public PointerRef DisableFinishingMoves {
 			get {
 				return this._DisableFinishingMoves;
 			}
@@ -445,7 +445,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1584036869), EbxFieldMetaAttribute(0x31, 264U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(29)]
-		public Sdk.PointerRef Speed {
+		public PointerRef Speed {
 			get {
 				return this._Speed;
 			}
@@ -455,7 +455,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1482574217), EbxFieldMetaAttribute(0x31, 272U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(30)]
-		public Sdk.PointerRef Intensity {
+		public PointerRef Intensity {
 			get {
 				return this._Intensity;
 			}
@@ -465,7 +465,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1008702040), EbxFieldMetaAttribute(0x31, 280U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(31)]
-		public Sdk.PointerRef ContextualCelebrationType {
+		public PointerRef ContextualCelebrationType {
 			get {
 				return this._ContextualCelebrationType;
 			}
@@ -475,7 +475,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-564039826), EbxFieldMetaAttribute(0x31, 288U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(32)]
-		public Sdk.PointerRef ContextualCornerCelebID {
+		public PointerRef ContextualCornerCelebID {
 			get {
 				return this._ContextualCornerCelebID;
 			}
@@ -485,7 +485,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-222456262), EbxFieldMetaAttribute(0x31, 296U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(33)]
-		public Sdk.PointerRef FinishingMoveAvailableDistance {
+		public PointerRef FinishingMoveAvailableDistance {
 			get {
 				return this._FinishingMoveAvailableDistance;
 			}
@@ -495,7 +495,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-264396110), EbxFieldMetaAttribute(0x31, 304U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(34)]
-		public Sdk.PointerRef FinishingMoveRandomVal {
+		public PointerRef FinishingMoveRandomVal {
 			get {
 				return this._FinishingMoveRandomVal;
 			}
@@ -505,7 +505,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-923412029), EbxFieldMetaAttribute(0x31, 312U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(35)]
-		public Sdk.PointerRef TwoPlayerCelebrationRandomVal {
+		public PointerRef TwoPlayerCelebrationRandomVal {
 			get {
 				return this._TwoPlayerCelebrationRandomVal;
 			}
@@ -515,7 +515,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(374140463), EbxFieldMetaAttribute(0x31, 320U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(36)]
-		public Sdk.PointerRef ThirdManCelebrationRandomVal {
+		public PointerRef ThirdManCelebrationRandomVal {
 			get {
 				return this._ThirdManCelebrationRandomVal;
 			}
@@ -525,7 +525,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(2137330655), EbxFieldMetaAttribute(0x31, 328U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(37)]
-		public Sdk.PointerRef ContextualCelebTargetDistance {
+		public PointerRef ContextualCelebTargetDistance {
 			get {
 				return this._ContextualCelebTargetDistance;
 			}
@@ -535,7 +535,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(315868705), EbxFieldMetaAttribute(0x31, 336U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(38)]
-		public Sdk.PointerRef MinCDBScore {
+		public PointerRef MinCDBScore {
 			get {
 				return this._MinCDBScore;
 			}
@@ -550,7 +550,7 @@ namespace Sdk.Ebx {
 		/// asset type.
 		/// </summary>
 		[HashAttribute(-296680718), EbxFieldMetaAttribute(0x31, 344U, typeof(PointerAsset), false, 0x0000), FieldIndexAttribute(39)]
-		public Sdk.PointerRef SubsIdlePolicy {
+		public PointerRef SubsIdlePolicy {
 			get {
 				return this._SubsIdlePolicy;
 			}
@@ -560,7 +560,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(810448795), EbxFieldMetaAttribute(0x31, 352U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(40)]
-		public Sdk.PointerRef SubsIdleIndex {
+		public PointerRef SubsIdleIndex {
 			get {
 				return this._SubsIdleIndex;
 			}
@@ -570,7 +570,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(646446289), EbxFieldMetaAttribute(0x31, 360U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(41)]
-		public Sdk.PointerRef StadiumSize {
+		public PointerRef StadiumSize {
 			get {
 				return this._StadiumSize;
 			}
@@ -580,7 +580,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-869714607), EbxFieldMetaAttribute(0x31, 368U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(42)]
-		public Sdk.PointerRef DisableAvoidanceInteractions {
+		public PointerRef DisableAvoidanceInteractions {
 			get {
 				return this._DisableAvoidanceInteractions;
 			}
@@ -595,7 +595,7 @@ namespace Sdk.Ebx {
 		/// order fixed by their indices, not alphabetical order.
 		/// </summary>
 		[HashAttribute(-1841971984), EbxFieldMetaAttribute(0x31, 376U, typeof(AntAsset), false, 0x0000), FieldIndexAttribute(43)]
-		public Sdk.PointerRef AvoidBL {
+		public PointerRef AvoidBL {
 			get {
 				return this._AvoidBL;
 			}
@@ -605,7 +605,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1870753082), EbxFieldMetaAttribute(0x31, 384U, typeof(AntAsset), false, 0x0000), FieldIndexAttribute(44)]
-		public Sdk.PointerRef AvoidBR {
+		public PointerRef AvoidBR {
 			get {
 				return this._AvoidBR;
 			}
@@ -615,7 +615,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-621081658), EbxFieldMetaAttribute(0x31, 392U, typeof(AntAsset), false, 0x0000), FieldIndexAttribute(45)]
-		public Sdk.PointerRef AvoidFCL {
+		public PointerRef AvoidFCL {
 			get {
 				return this._AvoidFCL;
 			}
@@ -625,7 +625,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1922514023), EbxFieldMetaAttribute(0x31, 400U, typeof(AntAsset), false, 0x0000), FieldIndexAttribute(46)]
-		public Sdk.PointerRef AvoidFCR {
+		public PointerRef AvoidFCR {
 			get {
 				return this._AvoidFCR;
 			}
@@ -635,7 +635,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(156258814), EbxFieldMetaAttribute(0x31, 408U, typeof(AntAsset), false, 0x0000), FieldIndexAttribute(47)]
-		public Sdk.PointerRef AvoidFR {
+		public PointerRef AvoidFR {
 			get {
 				return this._AvoidFR;
 			}
@@ -645,7 +645,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(655224124), EbxFieldMetaAttribute(0x31, 416U, typeof(AntAsset), false, 0x0000), FieldIndexAttribute(48)]
-		public Sdk.PointerRef AvoidFL {
+		public PointerRef AvoidFL {
 			get {
 				return this._AvoidFL;
 			}
@@ -655,7 +655,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1629138405), EbxFieldMetaAttribute(0x31, 424U, typeof(AntAsset), false, 0x0000), FieldIndexAttribute(49)]
-		public Sdk.PointerRef AvoidSR {
+		public PointerRef AvoidSR {
 			get {
 				return this._AvoidSR;
 			}
@@ -665,7 +665,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-347528518), EbxFieldMetaAttribute(0x31, 432U, typeof(AntAsset), false, 0x0000), FieldIndexAttribute(50)]
-		public Sdk.PointerRef AvoidSL {
+		public PointerRef AvoidSL {
 			get {
 				return this._AvoidSL;
 			}
@@ -675,7 +675,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(356176383), EbxFieldMetaAttribute(0x31, 440U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(51)]
-		public Sdk.PointerRef UCCAnimId {
+		public PointerRef UCCAnimId {
 			get {
 				return this._UCCAnimId;
 			}
@@ -685,7 +685,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1605593669), EbxFieldMetaAttribute(0x31, 448U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(52)]
-		public Sdk.PointerRef PreviewUCC {
+		public PointerRef PreviewUCC {
 			get {
 				return this._PreviewUCC;
 			}
@@ -695,7 +695,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(363654794), EbxFieldMetaAttribute(0x31, 456U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(53)]
-		public Sdk.PointerRef RIKEnumTrackSelect {
+		public PointerRef RIKEnumTrackSelect {
 			get {
 				return this._RIKEnumTrackSelect;
 			}
@@ -709,7 +709,7 @@ namespace Sdk.Ebx {
 		/// are the only slots in this class with those target types.
 		/// </summary>
 		[HashAttribute(561190364), EbxFieldMetaAttribute(0x31, 464U, typeof(AnimatableAsset), false, 0x0000), FieldIndexAttribute(54)]
-		public Sdk.PointerRef AdboardAnimatable {
+		public PointerRef AdboardAnimatable {
 			get {
 				return this._AdboardAnimatable;
 			}
@@ -719,7 +719,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(407278753), EbxFieldMetaAttribute(0x31, 472U, typeof(ActorAsset), false, 0x0000), FieldIndexAttribute(55)]
-		public Sdk.PointerRef AdboardActor {
+		public PointerRef AdboardActor {
 			get {
 				return this._AdboardActor;
 			}
@@ -729,7 +729,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-955829126), EbxFieldMetaAttribute(0x31, 480U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(56)]
-		public Sdk.PointerRef AdboardRIKTrack {
+		public PointerRef AdboardRIKTrack {
 			get {
 				return this._AdboardRIKTrack;
 			}
@@ -739,7 +739,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1641639106), EbxFieldMetaAttribute(0x31, 488U, typeof(PointerAsset), false, 0x0000), FieldIndexAttribute(57)]
-		public Sdk.PointerRef UnlockableInterface {
+		public PointerRef UnlockableInterface {
 			get {
 				return this._UnlockableInterface;
 			}
@@ -749,7 +749,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1787223656), EbxFieldMetaAttribute(0x31, 496U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(58)]
-		public Sdk.PointerRef UCCState {
+		public PointerRef UCCState {
 			get {
 				return this._UCCState;
 			}
@@ -759,7 +759,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1993664785), EbxFieldMetaAttribute(0x31, 504U, typeof(PointerAsset), false, 0x0000), FieldIndexAttribute(59)]
-		public Sdk.PointerRef AnimLaunchedCallbackInterface {
+		public PointerRef AnimLaunchedCallbackInterface {
 			get {
 				return this._AnimLaunchedCallbackInterface;
 			}
@@ -769,7 +769,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-466432934), EbxFieldMetaAttribute(0x31, 512U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(60)]
-		public Sdk.PointerRef AdboardHeight {
+		public PointerRef AdboardHeight {
 			get {
 				return this._AdboardHeight;
 			}
@@ -779,7 +779,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1339717047), EbxFieldMetaAttribute(0x31, 520U, typeof(AntAsset), false, 0x0000), FieldIndexAttribute(61)]
-		public Sdk.PointerRef RunChase {
+		public PointerRef RunChase {
 			get {
 				return this._RunChase;
 			}
@@ -789,7 +789,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(788311165), EbxFieldMetaAttribute(0x31, 528U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(62)]
-		public Sdk.PointerRef StateFlowMirror {
+		public PointerRef StateFlowMirror {
 			get {
 				return this._StateFlowMirror;
 			}
@@ -803,7 +803,7 @@ namespace Sdk.Ebx {
 		/// declared targets, LayoutValueAsset and AntAsset.
 		/// </summary>
 		[HashAttribute(-1464585167), EbxFieldMetaAttribute(0x31, 536U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(63)]
-		public Sdk.PointerRef GCId {
+		public PointerRef GCId {
 			get {
 				return this._GCId;
 			}
@@ -813,7 +813,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1778969597), EbxFieldMetaAttribute(0x31, 544U, typeof(AntAsset), false, 0x0000), FieldIndexAttribute(64)]
-		public Sdk.PointerRef GCIdAsset {
+		public PointerRef GCIdAsset {
 			get {
 				return this._GCIdAsset;
 			}
@@ -823,7 +823,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1146130390), EbxFieldMetaAttribute(0x31, 552U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(65)]
-		public Sdk.PointerRef SetupFinishingMove {
+		public PointerRef SetupFinishingMove {
 			get {
 				return this._SetupFinishingMove;
 			}
@@ -833,7 +833,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1886513257), EbxFieldMetaAttribute(0x31, 560U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(66)]
-		public Sdk.PointerRef ActivateFinishingMove {
+		public PointerRef ActivateFinishingMove {
 			get {
 				return this._ActivateFinishingMove;
 			}
@@ -843,7 +843,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1042080154), EbxFieldMetaAttribute(0x31, 568U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(67)]
-		public Sdk.PointerRef StoryPersonality {
+		public PointerRef StoryPersonality {
 			get {
 				return this._StoryPersonality;
 			}
@@ -853,7 +853,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1915254837), EbxFieldMetaAttribute(0x31, 576U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(68)]
-		public Sdk.PointerRef StoryNarative {
+		public PointerRef StoryNarative {
 			get {
 				return this._StoryNarative;
 			}
@@ -867,7 +867,7 @@ namespace Sdk.Ebx {
 		/// pattern: a LayoutValueAsset slot followed by an AntAsset slot of the same base name.
 		/// </summary>
 		[HashAttribute(801944272), EbxFieldMetaAttribute(0x31, 584U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(69)]
-		public Sdk.PointerRef IsIn2PInteractionWindow {
+		public PointerRef IsIn2PInteractionWindow {
 			get {
 				return this._IsIn2PInteractionWindow;
 			}
@@ -877,7 +877,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-480915523), EbxFieldMetaAttribute(0x31, 592U, typeof(AntAsset), false, 0x0000), FieldIndexAttribute(70)]
-		public Sdk.PointerRef IsIn2PInteractionWindowAsset {
+		public PointerRef IsIn2PInteractionWindowAsset {
 			get {
 				return this._IsIn2PInteractionWindowAsset;
 			}
@@ -887,7 +887,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1004023273), EbxFieldMetaAttribute(0x31, 600U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(71)]
-		public Sdk.PointerRef AvailableToInteract {
+		public PointerRef AvailableToInteract {
 			get {
 				return this._AvailableToInteract;
 			}
@@ -897,7 +897,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1098399199), EbxFieldMetaAttribute(0x31, 608U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(72)]
-		public Sdk.PointerRef Disable2PCelebrationsFromLoco {
+		public PointerRef Disable2PCelebrationsFromLoco {
 			get {
 				return this._Disable2PCelebrationsFromLoco;
 			}
@@ -907,7 +907,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(399437636), EbxFieldMetaAttribute(0x31, 616U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(73)]
-		public Sdk.PointerRef FinishingMoveAttributes {
+		public PointerRef FinishingMoveAttributes {
 			get {
 				return this._FinishingMoveAttributes;
 			}
@@ -921,7 +921,7 @@ namespace Sdk.Ebx {
 		/// AntAsset. The two are stored and exposed separately.
 		/// </summary>
 		[HashAttribute(947685967), EbxFieldMetaAttribute(0x31, 624U, typeof(AssetListAsset), false, 0x0000), FieldIndexAttribute(74)]
-		public Sdk.PointerRef SignalsList {
+		public PointerRef SignalsList {
 			get {
 				return this._SignalsList;
 			}
@@ -931,7 +931,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1850682368), EbxFieldMetaAttribute(0x31, 632U, typeof(AntAsset), false, 0x0000), FieldIndexAttribute(75)]
-		public Sdk.PointerRef SignalsMask {
+		public PointerRef SignalsMask {
 			get {
 				return this._SignalsMask;
 			}
@@ -945,7 +945,7 @@ namespace Sdk.Ebx {
 		/// ContextDatabaseAsset, at offsets 640 and 672.
 		/// </summary>
 		[HashAttribute(786977992), EbxFieldMetaAttribute(0x31, 640U, typeof(ContextDatabaseAsset), false, 0x0000), FieldIndexAttribute(76)]
-		public Sdk.PointerRef CelebrationsCDB {
+		public PointerRef CelebrationsCDB {
 			get {
 				return this._CelebrationsCDB;
 			}
@@ -955,7 +955,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1537773994), EbxFieldMetaAttribute(0x31, 648U, typeof(PointerAsset), false, 0x0000), FieldIndexAttribute(77)]
-		public Sdk.PointerRef CelebrationsChooserVT {
+		public PointerRef CelebrationsChooserVT {
 			get {
 				return this._CelebrationsChooserVT;
 			}
@@ -965,7 +965,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-234054416), EbxFieldMetaAttribute(0x31, 656U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(78)]
-		public Sdk.PointerRef IsBroadcaster {
+		public PointerRef IsBroadcaster {
 			get {
 				return this._IsBroadcaster;
 			}
@@ -975,7 +975,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(782728647), EbxFieldMetaAttribute(0x31, 664U, typeof(StateFlowControllerAsset), false, 0x0000), FieldIndexAttribute(79)]
-		public Sdk.PointerRef SSFStateFlow {
+		public PointerRef SSFStateFlow {
 			get {
 				return this._SSFStateFlow;
 			}
@@ -985,7 +985,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(698352084), EbxFieldMetaAttribute(0x31, 672U, typeof(ContextDatabaseAsset), false, 0x0000), FieldIndexAttribute(80)]
-		public Sdk.PointerRef ContextualCelebrationsCDB {
+		public PointerRef ContextualCelebrationsCDB {
 			get {
 				return this._ContextualCelebrationsCDB;
 			}
@@ -1000,7 +1000,7 @@ namespace Sdk.Ebx {
 		/// LayoutValueAsset.
 		/// </summary>
 		[HashAttribute(-393133929), EbxFieldMetaAttribute(0x31, 680U, typeof(AntAsset), false, 0x0000), FieldIndexAttribute(81)]
-		public Sdk.PointerRef SFMirror {
+		public PointerRef SFMirror {
 			get {
 				return this._SFMirror;
 			}
@@ -1010,7 +1010,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1913271385), EbxFieldMetaAttribute(0x31, 688U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(82)]
-		public Sdk.PointerRef DisableAdboardHitTest {
+		public PointerRef DisableAdboardHitTest {
 			get {
 				return this._DisableAdboardHitTest;
 			}
@@ -1020,7 +1020,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1730877710), EbxFieldMetaAttribute(0x31, 696U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(83)]
-		public Sdk.PointerRef Disable3rdManCelebrations {
+		public PointerRef Disable3rdManCelebrations {
 			get {
 				return this._Disable3rdManCelebrations;
 			}
@@ -1030,7 +1030,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1102911879), EbxFieldMetaAttribute(0x31, 704U, typeof(AntAsset), false, 0x0000), FieldIndexAttribute(84)]
-		public Sdk.PointerRef SFNotMirror {
+		public PointerRef SFNotMirror {
 			get {
 				return this._SFNotMirror;
 			}
@@ -1040,7 +1040,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1452758824), EbxFieldMetaAttribute(0x31, 712U, typeof(AssetListAsset), false, 0x0000), FieldIndexAttribute(85)]
-		public Sdk.PointerRef GroupCelebTrackGameStateList {
+		public PointerRef GroupCelebTrackGameStateList {
 			get {
 				return this._GroupCelebTrackGameStateList;
 			}
@@ -1050,7 +1050,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1161082201), EbxFieldMetaAttribute(0x31, 720U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(86)]
-		public Sdk.PointerRef GroupCelebTrackSelectGS {
+		public PointerRef GroupCelebTrackSelectGS {
 			get {
 				return this._GroupCelebTrackSelectGS;
 			}
@@ -1060,7 +1060,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-883542958), EbxFieldMetaAttribute(0x31, 728U, typeof(AntAsset), false, 0x0000), FieldIndexAttribute(87)]
-		public Sdk.PointerRef DCamAnimatableID {
+		public PointerRef DCamAnimatableID {
 			get {
 				return this._DCamAnimatableID;
 			}
@@ -1070,7 +1070,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1436458674), EbxFieldMetaAttribute(0x31, 736U, typeof(AntAsset), false, 0x0000), FieldIndexAttribute(88)]
-		public Sdk.PointerRef FailedSig {
+		public PointerRef FailedSig {
 			get {
 				return this._FailedSig;
 			}
@@ -1080,7 +1080,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(147473905), EbxFieldMetaAttribute(0x31, 744U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(89)]
-		public Sdk.PointerRef BallAnimID {
+		public PointerRef BallAnimID {
 			get {
 				return this._BallAnimID;
 			}
@@ -1090,7 +1090,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1587177610), EbxFieldMetaAttribute(0x31, 752U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(90)]
-		public Sdk.PointerRef ScenarioHeightDiff {
+		public PointerRef ScenarioHeightDiff {
 			get {
 				return this._ScenarioHeightDiff;
 			}
@@ -1100,7 +1100,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1593681019), EbxFieldMetaAttribute(0x31, 760U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(91)]
-		public Sdk.PointerRef Context {
+		public PointerRef Context {
 			get {
 				return this._Context;
 			}
@@ -1110,7 +1110,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(620606734), EbxFieldMetaAttribute(0x31, 768U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(92)]
-		public Sdk.PointerRef CelebRef {
+		public PointerRef CelebRef {
 			get {
 				return this._CelebRef;
 			}
@@ -1124,7 +1124,7 @@ namespace Sdk.Ebx {
 		/// name/name-Asset pairs: a LayoutValueAsset slot, then an AntAsset slot.
 		/// </summary>
 		[HashAttribute(-1178760252), EbxFieldMetaAttribute(0x31, 776U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(93)]
-		public Sdk.PointerRef Online {
+		public PointerRef Online {
 			get {
 				return this._Online;
 			}
@@ -1134,7 +1134,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1406864612), EbxFieldMetaAttribute(0x31, 784U, typeof(AntAsset), false, 0x0000), FieldIndexAttribute(94)]
-		public Sdk.PointerRef OnlineAsset {
+		public PointerRef OnlineAsset {
 			get {
 				return this._OnlineAsset;
 			}
@@ -1144,7 +1144,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(1337210017), EbxFieldMetaAttribute(0x31, 792U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(95)]
-		public Sdk.PointerRef ActivatePtmTurns {
+		public PointerRef ActivatePtmTurns {
 			get {
 				return this._ActivatePtmTurns;
 			}
@@ -1157,7 +1157,7 @@ namespace Sdk.Ebx {
 		/// TurnsNode is the only slot declaring StateFlowNodeControllerAsset as its target.
 		/// </summary>
 		[HashAttribute(283182862), EbxFieldMetaAttribute(0x31, 800U, typeof(StateFlowNodeControllerAsset), false, 0x0000), FieldIndexAttribute(96)]
-		public Sdk.PointerRef TurnsNode {
+		public PointerRef TurnsNode {
 			get {
 				return this._TurnsNode;
 			}
@@ -1167,7 +1167,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-769665024), EbxFieldMetaAttribute(0x31, 808U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(97)]
-		public Sdk.PointerRef TurnType {
+		public PointerRef TurnType {
 			get {
 				return this._TurnType;
 			}
@@ -1177,7 +1177,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-2038872916), EbxFieldMetaAttribute(0x31, 816U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(98)]
-		public Sdk.PointerRef PlayerAttributes {
+		public PointerRef PlayerAttributes {
 			get {
 				return this._PlayerAttributes;
 			}
@@ -1187,7 +1187,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(343368499), EbxFieldMetaAttribute(0x31, 824U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(99)]
-		public Sdk.PointerRef UCCType {
+		public PointerRef UCCType {
 			get {
 				return this._UCCType;
 			}
@@ -1197,7 +1197,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1865887190), EbxFieldMetaAttribute(0x31, 832U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(100)]
-		public Sdk.PointerRef ExitLoco {
+		public PointerRef ExitLoco {
 			get {
 				return this._ExitLoco;
 			}
@@ -1207,7 +1207,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(-1981166266), EbxFieldMetaAttribute(0x31, 840U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(101)]
-		public Sdk.PointerRef ExitLocoActive {
+		public PointerRef ExitLocoActive {
 			get {
 				return this._ExitLocoActive;
 			}
@@ -1217,7 +1217,7 @@ namespace Sdk.Ebx {
 		}
 
 		[HashAttribute(892484179), EbxFieldMetaAttribute(0x31, 848U, typeof(LayoutValueAsset), false, 0x0000), FieldIndexAttribute(102)]
-		public Sdk.PointerRef TeamSide {
+		public PointerRef TeamSide {
 			get {
 				return this._TeamSide;
 			}
@@ -1231,7 +1231,7 @@ namespace Sdk.Ebx {
 		/// its target.
 		/// </summary>
 		[HashAttribute(-165325328), EbxFieldMetaAttribute(0x31, 856U, typeof(UCCAssetsCommonInterfaceGameStatesAsset), false, 0x0000), FieldIndexAttribute(103)]
-		public Sdk.PointerRef DIGameStatesAsset {
+		public PointerRef DIGameStatesAsset {
 			get {
 				return this._DIGameStatesAsset;
 			}

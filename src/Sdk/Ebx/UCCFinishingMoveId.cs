@@ -7,9 +7,9 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Type Information for [TormetroBroadcastingShared/UCCFinishingMoveId]
 	/// </summary>
-	[global::HashAttribute(-473064591)]
-	[global::GuidAttribute("4848dcb1-8d50-1b46-fb15-64a05bbf5e72")]
-	[global::EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
+	[HashAttribute(-473064591)]
+	[GuidAttribute("4848dcb1-8d50-1b46-fb15-64a05bbf5e72")]
+	[EbxClassMetaAttribute(16517, 4, 4, "TormetroBroadcastingShared")]
 	public enum UCCFinishingMoveId : int
 	{
 		/// <summary>

@@ -5,31 +5,31 @@ namespace Sdk.Ebx
     /// position in the serialized layout, so reordering properties here does not change where a
     /// field is read or written.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "AnimationTORMETRO")]
-    [global::GuidAttribute("0766cc9b-0b2e-9414-e254-0f46caa9771d")]
-    [global::TypeInfoGuidAttribute("94140b2e-54e2-460f-caa9-771d6749d8d7")]
-    [global::HashAttribute(-427765318)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "AnimationTORMETRO")]
+    [GuidAttribute("0766cc9b-0b2e-9414-e254-0f46caa9771d")]
+    [TypeInfoGuidAttribute("94140b2e-54e2-460f-caa9-771d6749d8d7")]
+    [HashAttribute(-427765318)]
     public class UCCSignalsSceneOpAsset : SceneOpAsset
     {
-        protected Sdk.PointerRef _SceneOpEnable;
+        protected PointerRef _SceneOpEnable;
         /// <summary>
         /// List fields start as empty lists rather than null, so a freshly constructed asset can be
         /// written or appended to without a null check.
         /// </summary>
-        protected global::System.Collections.Generic.List<Sdk.PointerRef> _RunStyleInputSignals = new global::System.Collections.Generic.List<Sdk.PointerRef>();
-        protected Sdk.PointerRef _RunstyleOutputSignal;
-        protected global::System.Collections.Generic.List<Sdk.PointerRef> _InputDoubleTapSignal = new global::System.Collections.Generic.List<Sdk.PointerRef>();
-        protected global::System.Collections.Generic.List<Sdk.PointerRef> _InputHoldSignal = new global::System.Collections.Generic.List<Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _RunStyleInputSignals = new global::System.Collections.Generic.List<PointerRef>();
+        protected PointerRef _RunstyleOutputSignal;
+        protected global::System.Collections.Generic.List<PointerRef> _InputDoubleTapSignal = new global::System.Collections.Generic.List<PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _InputHoldSignal = new global::System.Collections.Generic.List<PointerRef>();
         protected global::System.Collections.Generic.List<float> _InputBufferDoubleTapHold = new global::System.Collections.Generic.List<float>();
-        protected global::System.Collections.Generic.List<Sdk.PointerRef> _OutputDoubleTapHoldSignal = new global::System.Collections.Generic.List<Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _OutputDoubleTapHoldSignal = new global::System.Collections.Generic.List<PointerRef>();
         /// <summary>
         /// FieldIndexAttribute gives the field order separately from the declaration order; this
         /// one is 2 and the indices continue upward through OutputDoubleTapHoldSignal.
         /// </summary>
-        [global::HashAttribute(1057337364)]
-        [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef SceneOpEnable
+        [HashAttribute(1057337364)]
+        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(AntAsset), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef SceneOpEnable
         {
             get
             {
@@ -45,10 +45,10 @@ namespace Sdk.Ebx
         /// Array fields share type code 68, and the last meta argument names the element kind: 48
         /// for pointer elements, 16691 for floats.
         /// </summary>
-        [global::HashAttribute(-1829622559)]
-        [global::EbxFieldMetaAttribute((ushort)68, 56u, typeof(AntAsset), true, (ushort)48)]
-        [global::FieldIndexAttribute(3)]
-        public global::System.Collections.Generic.List<Sdk.PointerRef> RunStyleInputSignals
+        [HashAttribute(-1829622559)]
+        [EbxFieldMetaAttribute((ushort)68, 56u, typeof(AntAsset), true, (ushort)48)]
+        [FieldIndexAttribute(3)]
+        public global::System.Collections.Generic.List<PointerRef> RunStyleInputSignals
         {
             get
             {
@@ -64,10 +64,10 @@ namespace Sdk.Ebx
         /// This reference is typed to GameStateEnumerationAsset, while the neighbouring signal
         /// fields are typed to AntAsset or SignalAsset.
         /// </summary>
-        [global::HashAttribute(862316362)]
-        [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(GameStateEnumerationAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
-        public Sdk.PointerRef RunstyleOutputSignal
+        [HashAttribute(862316362)]
+        [EbxFieldMetaAttribute((ushort)49, 64u, typeof(GameStateEnumerationAsset), false, (ushort)0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef RunstyleOutputSignal
         {
             get
             {
@@ -79,10 +79,10 @@ namespace Sdk.Ebx
                 this._RunstyleOutputSignal = value;
             }
         }
-        [global::HashAttribute(1413070617)]
-        [global::EbxFieldMetaAttribute((ushort)68, 72u, typeof(AntAsset), true, (ushort)48)]
-        [global::FieldIndexAttribute(5)]
-        public global::System.Collections.Generic.List<Sdk.PointerRef> InputDoubleTapSignal
+        [HashAttribute(1413070617)]
+        [EbxFieldMetaAttribute((ushort)68, 72u, typeof(AntAsset), true, (ushort)48)]
+        [FieldIndexAttribute(5)]
+        public global::System.Collections.Generic.List<PointerRef> InputDoubleTapSignal
         {
             get
             {
@@ -94,10 +94,10 @@ namespace Sdk.Ebx
                 this._InputDoubleTapSignal = value;
             }
         }
-        [global::HashAttribute(-1800890669)]
-        [global::EbxFieldMetaAttribute((ushort)68, 80u, typeof(SignalAsset), true, (ushort)48)]
-        [global::FieldIndexAttribute(6)]
-        public global::System.Collections.Generic.List<Sdk.PointerRef> InputHoldSignal
+        [HashAttribute(-1800890669)]
+        [EbxFieldMetaAttribute((ushort)68, 80u, typeof(SignalAsset), true, (ushort)48)]
+        [FieldIndexAttribute(6)]
+        public global::System.Collections.Generic.List<PointerRef> InputHoldSignal
         {
             get
             {
@@ -113,9 +113,9 @@ namespace Sdk.Ebx
         /// The element type is null because the elements are plain floats, and the element code
         /// 16691 is the same code the scalar float fields in other classes use.
         /// </summary>
-        [global::HashAttribute(35574695)]
-        [global::EbxFieldMetaAttribute((ushort)68, 88u, (global::System.Type)null, true, (ushort)16691)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(35574695)]
+        [EbxFieldMetaAttribute((ushort)68, 88u, (global::System.Type)null, true, (ushort)16691)]
+        [FieldIndexAttribute(7)]
         public global::System.Collections.Generic.List<float> InputBufferDoubleTapHold
         {
             get
@@ -132,10 +132,10 @@ namespace Sdk.Ebx
         /// The list fields sit 8 bytes apart at offsets 56, 72, 80, 88 and 96, with the single
         /// reference at 64 in between, so each slot is pointer-sized.
         /// </summary>
-        [global::HashAttribute(-131112837)]
-        [global::EbxFieldMetaAttribute((ushort)68, 96u, typeof(SignalAsset), true, (ushort)48)]
-        [global::FieldIndexAttribute(8)]
-        public global::System.Collections.Generic.List<Sdk.PointerRef> OutputDoubleTapHoldSignal
+        [HashAttribute(-131112837)]
+        [EbxFieldMetaAttribute((ushort)68, 96u, typeof(SignalAsset), true, (ushort)48)]
+        [FieldIndexAttribute(8)]
+        public global::System.Collections.Generic.List<PointerRef> OutputDoubleTapHoldSignal
         {
             get
             {

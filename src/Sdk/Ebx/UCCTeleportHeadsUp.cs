@@ -4,19 +4,19 @@ namespace Sdk.Ebx
     /// One float on top of the base message grows the size from 16 to 24 bytes, and the field
     /// starts at offset 32.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TormetroGameplayToolsShared")]
-    [global::GuidAttribute("08d1239c-d7c9-a9a1-291a-b46b2521a2f4")]
-    [global::TypeInfoGuidAttribute("a9a1d7c9-1a29-6bb4-2521-a2f438c154ab")]
-    [global::HashAttribute(-1218501794)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TormetroGameplayToolsShared")]
+    [GuidAttribute("08d1239c-d7c9-a9a1-291a-b46b2521a2f4")]
+    [TypeInfoGuidAttribute("a9a1d7c9-1a29-6bb4-2521-a2f438c154ab")]
+    [HashAttribute(-1218501794)]
     public class UCCTeleportHeadsUp : GamePlay_MessageBase
     {
         /// <summary>
         /// Float fields use type code 16691 in their field meta.
         /// </summary>
         protected float _TimeToEnd;
-        [global::HashAttribute(-132480460)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 32u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-132480460)]
+        [EbxFieldMetaAttribute((ushort)16691, 32u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float TimeToEnd
         {
             get

@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// The string field starts at offset 32 with type code 115, which the string fields in other
     /// classes here also use.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "FraptShared")]
-    [global::GuidAttribute("8b1d72d0-be47-f9b5-67d2-b413563136f6")]
-    [global::TypeInfoGuidAttribute("f9b5be47-d267-13b4-5631-36f60cdb6e2c")]
-    [global::HashAttribute(-1193367093)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "FraptShared")]
+    [GuidAttribute("8b1d72d0-be47-f9b5-67d2-b413563136f6")]
+    [TypeInfoGuidAttribute("f9b5be47-d267-13b4-5631-36f60cdb6e2c")]
+    [HashAttribute(-1193367093)]
     public class UIAptEntityData : EntityData
     {
         protected CString _AssetPath;
@@ -15,9 +15,9 @@ namespace Sdk.Ebx
         /// Its hash differs from that of SlotId in the unload classes, so two fields with the same
         /// type and offset are still told apart by hash.
         /// </summary>
-        [global::HashAttribute(445362341)]
-        [global::EbxFieldMetaAttribute((ushort)115, 32u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(445362341)]
+        [EbxFieldMetaAttribute((ushort)115, 32u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public CString AssetPath
         {
             get

@@ -12,8 +12,8 @@ namespace Sdk.Ebx
         [HashAttribute(-1394901345)]
         [EbxFieldMetaAttribute(68, 0, typeof(CraniumUIColorPreset), true, 49)]
         [FieldIndexAttribute(0)]
-        public System.Collections.Generic.List<Sdk.PointerRef> UIColorPresets { get { return _UIColorPresets; } set { _UIColorPresets = value; } }
-        protected System.Collections.Generic.List<Sdk.PointerRef> _UIColorPresets = new System.Collections.Generic.List<Sdk.PointerRef>();
+        public System.Collections.Generic.List<PointerRef> UIColorPresets { get { return _UIColorPresets; } set { _UIColorPresets = value; } }
+        protected System.Collections.Generic.List<PointerRef> _UIColorPresets = new System.Collections.Generic.List<PointerRef>();
 
         public override bool Equals(object obj)
         {

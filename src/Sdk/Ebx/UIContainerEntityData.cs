@@ -12,7 +12,7 @@ namespace Sdk.Ebx
         [HashAttribute(1700096081)]
         [EbxFieldMetaAttribute(68, 208, typeof(GameObjectData), true, 48)]
         [FieldIndexAttribute(15)]
-        public System.Collections.Generic.List<Sdk.PointerRef> Elements { get { return _Elements; } set { _Elements = value; } }
-        protected System.Collections.Generic.List<Sdk.PointerRef> _Elements = new System.Collections.Generic.List<Sdk.PointerRef>();
+        public System.Collections.Generic.List<PointerRef> Elements { get { return _Elements; } set { _Elements = value; } }
+        protected System.Collections.Generic.List<PointerRef> _Elements = new System.Collections.Generic.List<PointerRef>();
     }
 }

@@ -4,15 +4,15 @@ namespace Sdk.Ebx
 	/// Override of the Sd and Hd font definitions per Language; equality and hash both cover all
 	/// three fields.
 	/// </summary>
-	[global::EbxClassMetaAttribute(34, 8, 16, "LegacyUIShared")]
-	[global::Guid("a65db975-017b-91e2-6308-c0e0e545d556")]
-	[global::Hash(3879478640u)]
+	[EbxClassMetaAttribute(34, 8, 16, "LegacyUIShared")]
+	[Guid("a65db975-017b-91e2-6308-c0e0e545d556")]
+	[Hash(3879478640u)]
 	public class UIElementFontDefinitionOverride
 	{
-		[global::Hash(1919350925u)]
-		[global::EbxFieldMeta(49, 0u, typeof(UIElementFontDefinition))]
-		[global::FieldIndex(2)]
-		public global::Sdk.PointerRef Sd
+		[Hash(1919350925u)]
+		[EbxFieldMeta(49, 0u, typeof(UIElementFontDefinition))]
+		[FieldIndex(2)]
+		public PointerRef Sd
 		{
 			get
 			{
@@ -24,10 +24,10 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(1327526222u)]
-		[global::EbxFieldMeta(49, 8u, typeof(UIElementFontDefinition))]
-		[global::FieldIndex(1)]
-		public global::Sdk.PointerRef Hd
+		[Hash(1327526222u)]
+		[EbxFieldMeta(49, 8u, typeof(UIElementFontDefinition))]
+		[FieldIndex(1)]
+		public PointerRef Hd
 		{
 			get
 			{
@@ -39,9 +39,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(650654827u)]
-		[global::EbxFieldMeta(16517, 16u)]
-		[global::FieldIndex(0)]
+		[Hash(650654827u)]
+		[EbxFieldMeta(16517, 16u)]
+		[FieldIndex(0)]
 		public LanguageFormat Language
 		{
 			get
@@ -74,9 +74,9 @@ namespace Sdk.Ebx
 			return ((unchecked((int)0x811C9DC5 * 16777619) ^ Sd.GetHashCode()) * 16777619 ^ Hd.GetHashCode()) * 16777619 ^ Language.GetHashCode();
 		}
 
-		protected global::Sdk.PointerRef _Sd;
+		protected PointerRef _Sd;
 
-		protected global::Sdk.PointerRef _Hd;
+		protected PointerRef _Hd;
 
 		protected LanguageFormat _Language;
 	}

@@ -3,17 +3,17 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Font effect asset whose only own field is EffectScript.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 24, "LegacyUIShared")]
-	[global::Guid("b7a840a2-578d-1939-7332-a5c7909a3ded")]
-	[global::Hash(291559976u)]
+	[EbxClassMetaAttribute(49, 8, 24, "LegacyUIShared")]
+	[Guid("b7a840a2-578d-1939-7332-a5c7909a3ded")]
+	[Hash(291559976u)]
 	public class UIElementFontEffect : global::Sdk.Ebx.UIElementFontEffectBaseAsset
 	{
 		/// <summary>
 		/// Stored at offset 32, after the inherited asset fields.
 		/// </summary>
-		[global::Hash(2498022669u)]
-		[global::EbxFieldMeta(115, 32u)]
-		[global::FieldIndex(1)]
+		[Hash(2498022669u)]
+		[EbxFieldMeta(115, 32u)]
+		[FieldIndex(1)]
 		public CString EffectScript
 		{
 			get

@@ -4,18 +4,18 @@ namespace Sdk.Ebx
 	/// Four corner colours at offsets 0, 32, 64 and 96, each 32 bytes wide, filling the 128-byte
 	/// size.
 	/// </summary>
-	[global::EbxClassMetaAttribute(16418, 16, 128, "LegacyUIShared")]
-	[global::Guid("f99c0173-cdc9-2f68-d1a4-9797e93b6d48")]
-	[global::Hash(3481922392u)]
+	[EbxClassMetaAttribute(16418, 16, 128, "LegacyUIShared")]
+	[Guid("f99c0173-cdc9-2f68-d1a4-9797e93b6d48")]
+	[Hash(3481922392u)]
 	public class UIElementGradient
 	{
 		/// <summary>
 		/// FieldIndex order (TopLeft 0, TopRight 1, BottomLeft 2, BottomRight 3) differs from
 		/// offset order; keep both when reordering members.
 		/// </summary>
-		[global::Hash(2073489662u)]
-		[global::EbxFieldMeta(16418, 0u)]
-		[global::FieldIndex(3)]
+		[Hash(2073489662u)]
+		[EbxFieldMeta(16418, 0u)]
+		[FieldIndex(3)]
 		public UIElementColor BottomRightColor
 		{
 			get
@@ -28,9 +28,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(2142849684u)]
-		[global::EbxFieldMeta(16418, 32u)]
-		[global::FieldIndex(0)]
+		[Hash(2142849684u)]
+		[EbxFieldMeta(16418, 32u)]
+		[FieldIndex(0)]
 		public UIElementColor TopLeftColor
 		{
 			get
@@ -43,9 +43,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(2351113294u)]
-		[global::EbxFieldMeta(16418, 64u)]
-		[global::FieldIndex(1)]
+		[Hash(2351113294u)]
+		[EbxFieldMeta(16418, 64u)]
+		[FieldIndex(1)]
 		public UIElementColor TopRightColor
 		{
 			get
@@ -58,9 +58,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(1667236402u)]
-		[global::EbxFieldMeta(16418, 96u)]
-		[global::FieldIndex(2)]
+		[Hash(1667236402u)]
+		[EbxFieldMeta(16418, 96u)]
+		[FieldIndex(2)]
 		public UIElementColor BottomLeftColor
 		{
 			get

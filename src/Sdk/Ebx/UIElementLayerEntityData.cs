@@ -6,14 +6,14 @@ namespace Sdk.Ebx
 	/// Layer data holding the element pointers, inclusion settings, visibility flag and an internal
 	/// name used for the id.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 48, "LegacyUIShared")]
-	[global::Guid("c4a597f9-0d86-1b24-ce00-3e6d7c9a22ed")]
-	[global::Hash(240954549u)]
+	[EbxClassMetaAttribute(49, 8, 48, "LegacyUIShared")]
+	[Guid("c4a597f9-0d86-1b24-ce00-3e6d7c9a22ed")]
+	[Hash(240954549u)]
 	public class UIElementLayerEntityData : global::Sdk.Ebx.EntityData
 	{
-		[global::Hash(792608734u)]
-		[global::EbxFieldMeta(34, 32u)]
-		[global::FieldIndex(2)]
+		[Hash(792608734u)]
+		[EbxFieldMeta(34, 32u)]
+		[FieldIndex(2)]
 		public global::Sdk.Ebx.UIElementInclusionSettings InclusionSettings
 		{
 			get
@@ -26,9 +26,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(1012583513u)]
-		[global::EbxFieldMeta(115, 48u)]
-		[global::FieldIndex(4)]
+		[Hash(1012583513u)]
+		[EbxFieldMeta(115, 48u)]
+		[FieldIndex(4)]
 		public CString InternalLayerName
 		{
 			get
@@ -44,10 +44,10 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// List of pointers to GameObjectData elements.
 		/// </summary>
-		[global::Hash(1700096081u)]
-		[global::EbxFieldMeta(68, 56u, typeof(global::Sdk.Ebx.GameObjectData), true, 48)]
-		[global::FieldIndex(1)]
-		public List<global::Sdk.PointerRef> Elements
+		[Hash(1700096081u)]
+		[EbxFieldMeta(68, 56u, typeof(global::Sdk.Ebx.GameObjectData), true, 48)]
+		[FieldIndex(1)]
+		public List<PointerRef> Elements
 		{
 			get
 			{
@@ -59,9 +59,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(3909559u)]
-		[global::EbxFieldMeta(16547, 64u)]
-		[global::FieldIndex(3)]
+		[Hash(3909559u)]
+		[EbxFieldMeta(16547, 64u)]
+		[FieldIndex(3)]
 		public bool Visible
 		{
 			get
@@ -98,7 +98,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Starts as an empty list rather than null so Elements can be appended to right away.
 		/// </summary>
-		protected List<global::Sdk.PointerRef> _Elements = new List<global::Sdk.PointerRef>();
+		protected List<PointerRef> _Elements = new List<PointerRef>();
 
 		protected bool _Visible;
 	}

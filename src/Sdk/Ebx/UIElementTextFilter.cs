@@ -5,20 +5,20 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Base class for text filters; supplies the transient, display-only Id.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 8, "LegacyUIShared")]
-	[global::Guid("aa20f070-f704-bb10-c3ad-2676bd9b9085")]
-	[global::Hash(1407518110u)]
+	[EbxClassMetaAttribute(49, 8, 8, "LegacyUIShared")]
+	[Guid("aa20f070-f704-bb10-c3ad-2676bd9b9085")]
+	[Hash(1407518110u)]
 	public class UIElementTextFilter : global::Sdk.Ebx.DataContainer
 	{
 		/// <summary>
 		/// Transient with a negative FieldIndex, so it is shown as an annotation and not stored as
 		/// a data field.
 		/// </summary>
-		[global::IsTransient]
-		[global::DisplayName("Id")]
-		[global::Category("Annotations")]
-		[global::EbxFieldMeta(8310, 8u)]
-		[global::FieldIndex(-2)]
+		[IsTransient]
+		[DisplayName("Id")]
+		[Category("Annotations")]
+		[EbxFieldMeta(8310, 8u)]
+		[FieldIndex(-2)]
 		public CString __Id
 		{
 			get
@@ -42,9 +42,9 @@ namespace Sdk.Ebx
 		{
 			if ((string)__id == "")
 			{
-				if (global::GlobalAttributes.DisplayModuleInClassId)
+				if (GlobalAttributes.DisplayModuleInClassId)
 				{
-					global::EbxClassMetaAttribute ebxClassMetaAttribute = GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+					EbxClassMetaAttribute ebxClassMetaAttribute = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (ebxClassMetaAttribute != null && ebxClassMetaAttribute.Namespace != "")
 					{
 						return ebxClassMetaAttribute.Namespace + "." + GetType().Name;

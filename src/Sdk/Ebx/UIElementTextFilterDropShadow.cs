@@ -4,14 +4,14 @@ namespace Sdk.Ebx
 	/// Drop shadow filter; shares the Strength, X, Y, KnockOut, HideObject and FineBlur field
 	/// hashes with the blur and glow filters.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 16, 64, "LegacyUIShared")]
-	[global::Guid("68da39a3-5c27-b843-967f-0d2b4a27fe67")]
-	[global::Hash(1278197354)]
+	[EbxClassMetaAttribute(49, 16, 64, "LegacyUIShared")]
+	[Guid("68da39a3-5c27-b843-967f-0d2b4a27fe67")]
+	[Hash(1278197354)]
 	public class UIElementTextFilterDropShadow : global::Sdk.Ebx.UIElementTextFilter
 	{
-		[global::Hash(3688152748u)]
-		[global::EbxFieldMeta(16691, 24u)]
-		[global::FieldIndex(7)]
+		[Hash(3688152748u)]
+		[EbxFieldMeta(16691, 24u)]
+		[FieldIndex(7)]
 		public float Angle
 		{
 			get
@@ -24,9 +24,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(2743535073u)]
-		[global::EbxFieldMeta(16691, 28u)]
-		[global::FieldIndex(3)]
+		[Hash(2743535073u)]
+		[EbxFieldMeta(16691, 28u)]
+		[FieldIndex(3)]
 		public float X
 		{
 			get
@@ -43,9 +43,9 @@ namespace Sdk.Ebx
 		/// Colour at offset 32 sits between X at 28 and Y at 64, so it takes the bytes from 32 up
 		/// to 64.
 		/// </summary>
-		[global::Hash(4020296984u)]
-		[global::EbxFieldMeta(16418, 32u)]
-		[global::FieldIndex(6)]
+		[Hash(4020296984u)]
+		[EbxFieldMeta(16418, 32u)]
+		[FieldIndex(6)]
 		public global::Sdk.Ebx.UIElementColor Color
 		{
 			get
@@ -58,9 +58,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(1847424879u)]
-		[global::EbxFieldMeta(16691, 64u)]
-		[global::FieldIndex(4)]
+		[Hash(1847424879u)]
+		[EbxFieldMeta(16691, 64u)]
+		[FieldIndex(4)]
 		public float Y
 		{
 			get
@@ -73,9 +73,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(2995838522u)]
-		[global::EbxFieldMeta(16691, 68u)]
-		[global::FieldIndex(8)]
+		[Hash(2995838522u)]
+		[EbxFieldMeta(16691, 68u)]
+		[FieldIndex(8)]
 		public float Distance
 		{
 			get
@@ -88,9 +88,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(2542483885u)]
-		[global::EbxFieldMeta(16691, 72u)]
-		[global::FieldIndex(5)]
+		[Hash(2542483885u)]
+		[EbxFieldMeta(16691, 72u)]
+		[FieldIndex(5)]
 		public float Strength
 		{
 			get
@@ -106,9 +106,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// The three flags are single bytes at offsets 76 to 78 and come first in FieldIndex order.
 		/// </summary>
-		[global::Hash(3184949193u)]
-		[global::EbxFieldMeta(16547, 76u)]
-		[global::FieldIndex(0)]
+		[Hash(3184949193u)]
+		[EbxFieldMeta(16547, 76u)]
+		[FieldIndex(0)]
 		public bool KnockOut
 		{
 			get
@@ -121,9 +121,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(3980919005u)]
-		[global::EbxFieldMeta(16547, 77u)]
-		[global::FieldIndex(1)]
+		[Hash(3980919005u)]
+		[EbxFieldMeta(16547, 77u)]
+		[FieldIndex(1)]
 		public bool HideObject
 		{
 			get
@@ -136,9 +136,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(1813172629u)]
-		[global::EbxFieldMeta(16547, 78u)]
-		[global::FieldIndex(2)]
+		[Hash(1813172629u)]
+		[EbxFieldMeta(16547, 78u)]
+		[FieldIndex(2)]
 		public bool FineBlur
 		{
 			get

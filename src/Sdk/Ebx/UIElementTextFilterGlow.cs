@@ -4,14 +4,14 @@ namespace Sdk.Ebx
 	/// Glow filter; same layout as the drop shadow without Angle and Distance, so the flags sit at
 	/// offsets 68 to 70.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 16, 64, "LegacyUIShared")]
-	[global::Guid("5ccc3a9e-a6e0-753b-9ee0-14c84a9759c8")]
-	[global::Hash(1310378746u)]
+	[EbxClassMetaAttribute(49, 16, 64, "LegacyUIShared")]
+	[Guid("5ccc3a9e-a6e0-753b-9ee0-14c84a9759c8")]
+	[Hash(1310378746u)]
 	public class UIElementTextFilterGlow : global::Sdk.Ebx.UIElementTextFilter
 	{
-		[global::Hash(2542483885u)]
-		[global::EbxFieldMeta(16691, 24u)]
-		[global::FieldIndex(5)]
+		[Hash(2542483885u)]
+		[EbxFieldMeta(16691, 24u)]
+		[FieldIndex(5)]
 		public float Strength
 		{
 			get
@@ -24,9 +24,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(2743535073u)]
-		[global::EbxFieldMeta(16691, 28u)]
-		[global::FieldIndex(3)]
+		[Hash(2743535073u)]
+		[EbxFieldMeta(16691, 28u)]
+		[FieldIndex(3)]
 		public float X
 		{
 			get
@@ -42,9 +42,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Colour occupies offsets 32 to 64, between X and Y.
 		/// </summary>
-		[global::Hash(4020296984u)]
-		[global::EbxFieldMeta(16418, 32u)]
-		[global::FieldIndex(6)]
+		[Hash(4020296984u)]
+		[EbxFieldMeta(16418, 32u)]
+		[FieldIndex(6)]
 		public global::Sdk.Ebx.UIElementColor Color
 		{
 			get
@@ -57,9 +57,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(1847424879u)]
-		[global::EbxFieldMeta(16691, 64u)]
-		[global::FieldIndex(4)]
+		[Hash(1847424879u)]
+		[EbxFieldMeta(16691, 64u)]
+		[FieldIndex(4)]
 		public float Y
 		{
 			get
@@ -72,9 +72,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(3184949193u)]
-		[global::EbxFieldMeta(16547, 68u)]
-		[global::FieldIndex(0)]
+		[Hash(3184949193u)]
+		[EbxFieldMeta(16547, 68u)]
+		[FieldIndex(0)]
 		public bool KnockOut
 		{
 			get
@@ -87,9 +87,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(3980919005u)]
-		[global::EbxFieldMeta(16547, 69u)]
-		[global::FieldIndex(1)]
+		[Hash(3980919005u)]
+		[EbxFieldMeta(16547, 69u)]
+		[FieldIndex(1)]
 		public bool HideObject
 		{
 			get
@@ -102,9 +102,9 @@ namespace Sdk.Ebx
 			}
 		}
 
-		[global::Hash(1813172629u)]
-		[global::EbxFieldMeta(16547, 70u)]
-		[global::FieldIndex(2)]
+		[Hash(1813172629u)]
+		[EbxFieldMeta(16547, 70u)]
+		[FieldIndex(2)]
 		public bool FineBlur
 		{
 			get

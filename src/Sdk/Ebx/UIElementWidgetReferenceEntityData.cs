@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Record for a reference to a UI widget. Field offsets in the metadata run from 208 to 332,
     /// and changing any of them changes how stored data maps onto these properties.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)304, "LegacyUIShared")]
-    [global::GuidAttribute("f46cf581-8efd-48f8-16b3-81881e027be1")]
-    [global::HashAttribute(786588178)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)304, "LegacyUIShared")]
+    [GuidAttribute("f46cf581-8efd-48f8-16b3-81881e027be1")]
+    [HashAttribute(786588178)]
     public class UIElementWidgetReferenceEntityData : LogicReferenceObjectData {
         /// <summary>   Custom name for this widget. </summary>
         protected CString _InstanceName;
@@ -26,9 +26,9 @@ namespace Sdk.Ebx {
         protected bool _UseElementSize;
 
         /// <summary>   Modulation color. </summary>
-        [global::HashAttribute(-274670312)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 208u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(30)]
+        [HashAttribute(-274670312)]
+        [EbxFieldMetaAttribute((ushort)16418, 208u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(30)]
         public Vec3 Color {
             get {
                 return this._Color;
@@ -44,9 +44,9 @@ namespace Sdk.Ebx {
         protected Vec3 _Color = new Vec3();
 
         /// <summary>   Pivot point around which the rectangle is rotated. </summary>
-        [global::HashAttribute(-2013290334)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 224u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(-2013290334)]
+        [EbxFieldMetaAttribute((ushort)16418, 224u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(22)]
         public Vec3 TransformPivot {
             get {
                 return this._TransformPivot;
@@ -58,9 +58,9 @@ namespace Sdk.Ebx {
         protected Vec3 _TransformPivot = new Vec3();
 
         /// <summary>   If exclude this from build. </summary>
-        [global::HashAttribute(792608734)]
-        [global::EbxFieldMetaAttribute((ushort)34, 240u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(792608734)]
+        [EbxFieldMetaAttribute((ushort)34, 240u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(21)]
         public UIElementInclusionSettings InclusionSettings {
             get {
                 return this._InclusionSettings;
@@ -72,9 +72,9 @@ namespace Sdk.Ebx {
         protected UIElementInclusionSettings _InclusionSettings = new UIElementInclusionSettings();
 
         /// <summary>   Custom name for this widget. </summary>
-        [global::HashAttribute(1836170883)]
-        [global::EbxFieldMetaAttribute((ushort)115, 256u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(1836170883)]
+        [EbxFieldMetaAttribute((ushort)115, 256u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public CString InstanceName {
             get {
                 return this._InstanceName;
@@ -85,9 +85,9 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>   Optional code access identifier. </summary>
-        [global::HashAttribute(1438221201)]
-        [global::EbxFieldMetaAttribute((ushort)115, 264u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(32)]
+        [HashAttribute(1438221201)]
+        [EbxFieldMetaAttribute((ushort)115, 264u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(32)]
         public CString CodeAccessIdentifier {
             get {
                 return this._CodeAccessIdentifier;
@@ -98,9 +98,9 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>   How much to expand the rect to ensure anti-aliased edge is visible. </summary>
-        [global::HashAttribute(1817054682)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 272u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(29)]
+        [HashAttribute(1817054682)]
+        [EbxFieldMetaAttribute((ushort)16418, 272u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(29)]
         public UIElementRectExpansion Expansion {
             get {
                 return this._Expansion;
@@ -112,9 +112,9 @@ namespace Sdk.Ebx {
         protected UIElementRectExpansion _Expansion = new UIElementRectExpansion();
 
         /// <summary>   Size of rectangle. </summary>
-        [global::HashAttribute(-2028933698)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 288u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(-2028933698)]
+        [EbxFieldMetaAttribute((ushort)16418, 288u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(24)]
         public Vec2 Size {
             get {
                 return this._Size;
@@ -126,9 +126,9 @@ namespace Sdk.Ebx {
         protected Vec2 _Size = new Vec2();
 
         /// <summary>   How should the size be interpreted. </summary>
-        [global::HashAttribute(-1081845765)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 296u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(-1081845765)]
+        [EbxFieldMetaAttribute((ushort)16418, 296u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(26)]
         public UIElementOffset Offset {
             get {
                 return this._Offset;
@@ -140,9 +140,9 @@ namespace Sdk.Ebx {
         protected UIElementOffset _Offset = new UIElementOffset();
 
         /// <summary>   How should the position be interpreted. </summary>
-        [global::HashAttribute(-612271407)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 304u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(-612271407)]
+        [EbxFieldMetaAttribute((ushort)16418, 304u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(28)]
         public UIElementOffset Position {
             get {
                 return this._Position;
@@ -154,9 +154,9 @@ namespace Sdk.Ebx {
         protected UIElementOffset _Position = new UIElementOffset();
 
         /// <summary>   How should the rectangle be anchored. </summary>
-        [global::HashAttribute(1507680730)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 312u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(1507680730)]
+        [EbxFieldMetaAttribute((ushort)16418, 312u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(27)]
         public UIElementAnchor Anchor {
             get {
                 return this._Anchor;
@@ -168,9 +168,9 @@ namespace Sdk.Ebx {
         protected UIElementAnchor _Anchor = new UIElementAnchor();
 
         /// <summary>   Optional instance name hash. </summary>
-        [global::HashAttribute(-1951417549)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 320u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(-1951417549)]
+        [EbxFieldMetaAttribute((ushort)16643, 320u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(20)]
         public uint InstanceNameHash {
             get {
                 return this._InstanceNameHash;
@@ -181,9 +181,9 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>   How to layout this element. </summary>
-        [global::HashAttribute(-755653602)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 324u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(-755653602)]
+        [EbxFieldMetaAttribute((ushort)16517, 324u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(25)]
         public UILayoutMode LayoutMode {
             get {
                 return this._LayoutMode;
@@ -194,9 +194,9 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>   How transparent this element. </summary>
-        [global::HashAttribute(-1778745337)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 328u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(31)]
+        [HashAttribute(-1778745337)]
+        [EbxFieldMetaAttribute((ushort)16691, 328u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(31)]
         public float Alpha {
             get {
                 return this._Alpha;
@@ -207,9 +207,9 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>   If ignore anchoring and use the element's size. </summary>
-        [global::HashAttribute(-108588597)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 332u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(-108588597)]
+        [EbxFieldMetaAttribute((ushort)16547, 332u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(23)]
         public bool UseElementSize {
             get {
                 return this._UseElementSize;

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Empty marker message; only its type and metadata carry meaning.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayClient")]
-    [global::GuidAttribute("158f22b7-64c6-78b5-8a29-987c52270740")]
-    [global::HashAttribute(1893929285)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayClient")]
+    [GuidAttribute("158f22b7-64c6-78b5-8a29-987c52270740")]
+    [HashAttribute(1893929285)]
     public class UIExitToMenuReasonMessage {
     }
 }

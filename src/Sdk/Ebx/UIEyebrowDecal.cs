@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Asset with a display name tag and a list of option tags.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "SportsZALLENIXCraniumShared")]
-    [global::GuidAttribute("bd08bc88-0697-4284-be1d-8ef8c275760f")]
-    [global::HashAttribute(951521974)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "SportsZALLENIXCraniumShared")]
+    [GuidAttribute("bd08bc88-0697-4284-be1d-8ef8c275760f")]
+    [HashAttribute(951521974)]
     public class UIEyebrowDecal : Asset {
         /// <summary>   The name used for the representation in the IMM. </summary>
         protected CString _NameTag;
@@ -13,9 +13,9 @@ namespace Sdk.Ebx {
         protected System.Collections.Generic.List<UIOptionTag> _OptionTags = new System.Collections.Generic.List<UIOptionTag>();
 
         /// <summary>   The name used for the representation in the IMM. </summary>
-        [global::HashAttribute(-1769309252)]
-        [global::EbxFieldMetaAttribute((ushort)115, 32u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1769309252)]
+        [EbxFieldMetaAttribute((ushort)115, 32u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public CString NameTag {
             get {
                 return this._NameTag;
@@ -26,9 +26,9 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>   Option tags. </summary>
-        [global::HashAttribute(-412235059)]
-        [global::EbxFieldMetaAttribute((ushort)68, 40u, typeof(UIOptionTag), true, (ushort)34)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-412235059)]
+        [EbxFieldMetaAttribute((ushort)68, 40u, typeof(UIOptionTag), true, (ushort)34)]
+        [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<UIOptionTag> OptionTags {
             get {
                 return this._OptionTags;

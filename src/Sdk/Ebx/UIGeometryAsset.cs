@@ -2,20 +2,20 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Geometry asset that carries only an id and no fields of its own.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "LegacyUIShared")]
-    [global::GuidAttribute("2e6a504d-7b6c-75fb-6b6d-a93275de61a5")]
-    [global::HashAttribute(-2142203156)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "LegacyUIShared")]
+    [GuidAttribute("2e6a504d-7b6c-75fb-6b6d-a93275de61a5")]
+    [HashAttribute(-2142203156)]
     public class UIGeometryAsset : DataContainer {
         protected CString __id;
         
         /// <summary>
         /// Transient, so the id is shown under Annotations but is not stored as record data.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
                 return this.GetId();
@@ -31,8 +31,8 @@ namespace Sdk.Ebx {
         /// </summary>
         protected virtual CString GetId() {
             if (((string)this.__id == "")) {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
-                    global::EbxClassMetaAttribute ebxClassMeta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    EbxClassMetaAttribute ebxClassMeta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     // When the class metadata is absent or its namespace is empty, the plain type
                     // name is used.
                     if (((ebxClassMeta != null) 

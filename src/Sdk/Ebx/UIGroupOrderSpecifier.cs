@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Holds a group path and the part order specifiers that apply to that group.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "App")]
-    [global::GuidAttribute("96132147-8e18-1de3-2601-1d4ea2b037c8")]
-    [global::HashAttribute(-335566305)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "App")]
+    [GuidAttribute("96132147-8e18-1de3-2601-1d4ea2b037c8")]
+    [HashAttribute(-335566305)]
     public class UIGroupOrderSpecifier : DataContainer {
         protected CString __id;
         
@@ -12,16 +12,16 @@ namespace Sdk.Ebx {
         protected System.Collections.Generic.List<CString> _GroupPathIdInternal = new System.Collections.Generic.List<CString>();
         
         /// <summary>   List of UIPartOrderSpecifiers. </summary>
-        protected System.Collections.Generic.List<Sdk.PointerRef> _UIPartOrderSpecifiersInternal = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _UIPartOrderSpecifiersInternal = new System.Collections.Generic.List<PointerRef>();
         
         /// <summary>
         /// Transient, so the id appears in tooling but is not stored as record data.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id {
             get {
                 return this.GetId();
@@ -32,9 +32,9 @@ namespace Sdk.Ebx {
         }
         
         /// <summary>   The Group path Id. </summary>
-        [global::HashAttribute(-1416347041)]
-        [global::EbxFieldMetaAttribute((ushort)68, 24u, (System.Type)null, true, (ushort)115)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1416347041)]
+        [EbxFieldMetaAttribute((ushort)68, 24u, (System.Type)null, true, (ushort)115)]
+        [FieldIndexAttribute(0)]
         public System.Collections.Generic.List<CString> GroupPathIdInternal {
             get {
                 return this._GroupPathIdInternal;
@@ -45,10 +45,10 @@ namespace Sdk.Ebx {
         }
         
         /// <summary>   List of UIPartOrderSpecifiers. </summary>
-        [global::HashAttribute(-1716586025)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(UIPartOrderSpecifier), true, (ushort)49)]
-        [global::FieldIndexAttribute(1)]
-        public System.Collections.Generic.List<Sdk.PointerRef> UIPartOrderSpecifiersInternal {
+        [HashAttribute(-1716586025)]
+        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(UIPartOrderSpecifier), true, (ushort)49)]
+        [FieldIndexAttribute(1)]
+        public System.Collections.Generic.List<PointerRef> UIPartOrderSpecifiersInternal {
             get {
                 return this._UIPartOrderSpecifiersInternal;
             }
@@ -63,8 +63,8 @@ namespace Sdk.Ebx {
         /// </summary>
         protected virtual CString GetId() {
             if (((string)this.__id == "")) {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
-                    global::EbxClassMetaAttribute ebxClassMeta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    EbxClassMetaAttribute ebxClassMeta = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     if (((ebxClassMeta != null) 
                                 && ebxClassMeta.Namespace != "")) {
                         return (CString)(ebxClassMeta.Namespace + ("." + this.GetType().Name));

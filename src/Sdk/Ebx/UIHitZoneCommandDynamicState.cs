@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Per-frame render state of a hit zone. Value equality compares all four fields, so two states
     /// with equal contents compare as equal.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)160, "LegacyUIClient")]
-    [global::GuidAttribute("fbd7c513-5051-132c-cee3-ecb2083f599e")]
-    [global::HashAttribute(855405088)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)160, "LegacyUIClient")]
+    [GuidAttribute("fbd7c513-5051-132c-cee3-ecb2083f599e")]
+    [HashAttribute(855405088)]
     public class UIHitZoneCommandDynamicState {
         public override bool Equals(object obj) {
             if (((obj == null) 
@@ -42,9 +42,9 @@ namespace Sdk.Ebx {
         protected byte _FieldFlagChanged0;
 
         /// <summary>   Transform for rendering a single UI element. </summary>
-        [global::HashAttribute(-34316162)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-34316162)]
+        [EbxFieldMetaAttribute((ushort)16418, 0u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public Mat4 Transform {
             get {
                 return this._Transform;
@@ -55,9 +55,9 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>   Combined view + projection matrix. </summary>
-        [global::HashAttribute(600572132)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 64u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(600572132)]
+        [EbxFieldMetaAttribute((ushort)16418, 64u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public Mat4 ViewProjection {
             get {
                 return this._ViewProjection;
@@ -68,9 +68,9 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>   Bounds of the UI element after layout. </summary>
-        [global::HashAttribute(1272015745)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 128u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1272015745)]
+        [EbxFieldMetaAttribute((ushort)16418, 128u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public Vec4 Rect {
             get {
                 return this._Rect;
@@ -79,9 +79,9 @@ namespace Sdk.Ebx {
                 this._Rect = value;
             }
         }
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 144u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16579, 144u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public byte FieldFlagChanged0 {
             get {
                 return this._FieldFlagChanged0;

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Static hit-zone state: a flag byte at offset 0 and a handle at offset 2, for 2-byte
     /// alignment.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)2, "LegacyUIClient")]
-    [global::GuidAttribute("199911b2-6b31-aaa7-f500-ff464701a4b1")]
-    [global::HashAttribute(-2051106266)]
+    [EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)2, "LegacyUIClient")]
+    [GuidAttribute("199911b2-6b31-aaa7-f500-ff464701a4b1")]
+    [HashAttribute(-2051106266)]
     public class UIHitZoneCommandStaticState {
         public override bool Equals(object obj) {
             if (((obj == null) 
@@ -28,9 +28,9 @@ namespace Sdk.Ebx {
         protected UIImReverseHandle _MeasureHandle = new UIImReverseHandle();
         protected byte _FieldFlagChanged0;
 
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16579, 0u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16579, 0u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public byte FieldFlagChanged0 {
             get {
                 return this._FieldFlagChanged0;
@@ -41,9 +41,9 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>   The measure command handle. </summary>
-        [global::HashAttribute(-809517677)]
-        [global::EbxFieldMetaAttribute((ushort)34, 2u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-809517677)]
+        [EbxFieldMetaAttribute((ushort)34, 2u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public UIImReverseHandle MeasureHandle {
             get {
                 return this._MeasureHandle;

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Empty marker message; only its type and metadata carry meaning.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "GameplayClientServer")]
-    [global::GuidAttribute("f178391a-b428-1db9-8419-0bf5654403a7")]
-    [global::HashAttribute(-1846557429)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "GameplayClientServer")]
+    [GuidAttribute("f178391a-b428-1db9-8419-0bf5654403a7")]
+    [HashAttribute(-1846557429)]
     public class UIHudDebugPauseMessage {
     }
 }

@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Empty marker message; only its type and metadata carry meaning.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayClient")]
-    [global::GuidAttribute("d0a6f6c2-35f8-49fb-0892-b1c1091bb238")]
-    [global::HashAttribute(-310942573)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayClient")]
+    [GuidAttribute("d0a6f6c2-35f8-49fb-0892-b1c1091bb238")]
+    [HashAttribute(-310942573)]
     public class UIHudToggleMapZoomMessage {
     }
 }

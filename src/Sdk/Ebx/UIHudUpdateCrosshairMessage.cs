@@ -2,9 +2,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Empty marker message; only its type and metadata carry meaning.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayClient")]
-    [global::GuidAttribute("0786b8ef-83dc-54ac-e0be-aba61c8b66e9")]
-    [global::HashAttribute(392233462)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)8, (ushort)0, "ExampleGameplayClient")]
+    [GuidAttribute("0786b8ef-83dc-54ac-e0be-aba61c8b66e9")]
+    [HashAttribute(392233462)]
     public class UIHudUpdateCrosshairMessage {
     }
 }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Handle type whose metadata gives a stored size of 0 and alignment 2; it declares no fields
     /// here.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "LegacyUIBase")]
-    [global::GuidAttribute("aaf095f1-efaf-eb29-c546-2debfc3b309e")]
-    [global::HashAttribute(-332366213)]
+    [EbxClassMetaAttribute((ushort)34, (byte)2, (ushort)0, "LegacyUIBase")]
+    [GuidAttribute("aaf095f1-efaf-eb29-c546-2debfc3b309e")]
+    [HashAttribute(-332366213)]
     public class UIImCommandHandle {
     }
 }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Font setup for the immediate-mode renderer: the font bundles plus glyph cache and DPI
     /// settings.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "LegacyUIShared")]
-    [global::GuidAttribute("5626f3fc-2da3-83d6-df67-af7aabb050cb")]
-    [global::HashAttribute(-1761559663)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "LegacyUIShared")]
+    [GuidAttribute("5626f3fc-2da3-83d6-df67-af7aabb050cb")]
+    [HashAttribute(-1761559663)]
     public class UIImmediateModeFontConfigurationAsset : UIFontConfigurationAssetBase {
         /// <summary>   List of language and font combinations to use. </summary>
         protected System.Collections.Generic.List<UIImmediateModeFontBundle> _FontBundles = new System.Collections.Generic.List<UIImmediateModeFontBundle>();
@@ -30,9 +30,9 @@ namespace Sdk.Ebx {
         protected bool _AutoHinting;
 
         /// <summary>   List of language and font combinations to use. </summary>
-        [global::HashAttribute(-1837325583)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(UIImmediateModeFontBundle), true, (ushort)34)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1837325583)]
+        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(UIImmediateModeFontBundle), true, (ushort)34)]
+        [FieldIndexAttribute(1)]
         public System.Collections.Generic.List<UIImmediateModeFontBundle> FontBundles {
             get {
                 return this._FontBundles;
@@ -43,9 +43,9 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>   Column widths of the renderer... </summary>
-        [global::HashAttribute(-1047013384)]
-        [global::EbxFieldMetaAttribute((ushort)68, 40u, (System.Type)null, true, (ushort)16627)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-1047013384)]
+        [EbxFieldMetaAttribute((ushort)68, 40u, (System.Type)null, true, (ushort)16627)]
+        [FieldIndexAttribute(8)]
         public System.Collections.Generic.List<int> GlyphCacheColumnWidths {
             get {
                 return this._GlyphCacheColumnWidths;
@@ -56,9 +56,9 @@ namespace Sdk.Ebx {
         }
         
         /// <summary>   Padding between glyp in the glyph cache. </summary>
-        [global::HashAttribute(-49259673)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 48u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-49259673)]
+        [EbxFieldMetaAttribute((ushort)16627, 48u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public int GlyphCachePadding {
             get {
                 return this._GlyphCachePadding;
@@ -67,9 +67,9 @@ namespace Sdk.Ebx {
                 this._GlyphCachePadding = value;
             }
         }
-        [global::HashAttribute(-1004222256)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 52u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1004222256)]
+        [EbxFieldMetaAttribute((ushort)16627, 52u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public int GlyphCacheSize {
             get {
                 return this._GlyphCacheSize;
@@ -78,9 +78,9 @@ namespace Sdk.Ebx {
                 this._GlyphCacheSize = value;
             }
         }
-        [global::HashAttribute(-1233166661)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 56u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1233166661)]
+        [EbxFieldMetaAttribute((ushort)16627, 56u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int FontDpi {
             get {
                 return this._FontDpi;
@@ -89,9 +89,9 @@ namespace Sdk.Ebx {
                 this._FontDpi = value;
             }
         }
-        [global::HashAttribute(-904044360)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 60u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-904044360)]
+        [EbxFieldMetaAttribute((ushort)16691, 60u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float FontDpiScale {
             get {
                 return this._FontDpiScale;
@@ -100,9 +100,9 @@ namespace Sdk.Ebx {
                 this._FontDpiScale = value;
             }
         }
-        [global::HashAttribute(546197296)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 64u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(546197296)]
+        [EbxFieldMetaAttribute((ushort)16627, 64u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public int GlyphCacheSizeLowEnd {
             get {
                 return this._GlyphCacheSizeLowEnd;
@@ -111,9 +111,9 @@ namespace Sdk.Ebx {
                 this._GlyphCacheSizeLowEnd = value;
             }
         }
-        [global::HashAttribute(966732650)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 68u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(966732650)]
+        [EbxFieldMetaAttribute((ushort)16547, 68u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public bool AutoHinting {
             get {
                 return this._AutoHinting;

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Pairs a font asset path with a language. Equality compares the path by its string value, not
     /// by reference.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "LegacyUIShared")]
-    [global::GuidAttribute("12308118-26e6-644b-aaf8-2bb9cbdb9913")]
-    [global::HashAttribute(1284682252)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "LegacyUIShared")]
+    [GuidAttribute("12308118-26e6-644b-aaf8-2bb9cbdb9913")]
+    [HashAttribute(1284682252)]
     public class UIImmediateModeFontLookup {
         public override bool Equals(object obj) {
             if (((obj == null) 
@@ -31,9 +31,9 @@ namespace Sdk.Ebx {
         protected LanguageFormat _Language;
 
         /// <summary>   Filesystem path to dina font asset </summary>
-        [global::HashAttribute(-1159366954)]
-        [global::EbxFieldMetaAttribute((ushort)115, 0u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1159366954)]
+        [EbxFieldMetaAttribute((ushort)115, 0u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public CString FontAssetPath {
             get {
                 return this._FontAssetPath;
@@ -44,9 +44,9 @@ namespace Sdk.Ebx {
         }
 
         /// <summary>   Language ID. </summary>
-        [global::HashAttribute(650654827)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 8u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(650654827)]
+        [EbxFieldMetaAttribute((ushort)16517, 8u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public LanguageFormat Language {
             get {
                 return this._Language;

@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// The field indices do not follow the offsets. PlayerId is index 3 at offset 48, while
     /// CursorStyle is index 14 at offset 52.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "InteractShared")]
-    [global::GuidAttribute("c37f11da-e700-377f-0784-242de3a34512")]
-    [global::TypeInfoGuidAttribute("377fe700-8407-2d24-e3a3-451239c12592")]
-    [global::HashAttribute(-1402247610)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "InteractShared")]
+    [GuidAttribute("c37f11da-e700-377f-0784-242de3a34512")]
+    [TypeInfoGuidAttribute("377fe700-8407-2d24-e3a3-451239c12592")]
+    [HashAttribute(-1402247610)]
     public class UIMouseInputHandlerEntityData : InputHandlerEntityData
     {
         /// <summary>
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
         /// Enum-like values such as LocalPlayerId and CursorStyle use type code 16517 and take 4
         /// bytes each, at offsets 48 and 52.
         /// </summary>
-        [global::HashAttribute(1646638844)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 48u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1646638844)]
+        [EbxFieldMetaAttribute((ushort)16517, 48u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public LocalPlayerId PlayerId
         {
             get
@@ -48,9 +48,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// The bool fields use type code 16547 and are packed one byte apart from offset 56 to 65.
         /// </summary>
-        [global::HashAttribute(-323467712)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 56u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-323467712)]
+        [EbxFieldMetaAttribute((ushort)16547, 56u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public bool ListenForScrollWheel
         {
             get
@@ -67,9 +67,9 @@ namespace Sdk.Ebx
         /// The X2 button is index 8 and sits at byte 57, ahead of the X1 button, which is index 7
         /// at byte 64.
         /// </summary>
-        [global::HashAttribute(-1626949101)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 57u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-1626949101)]
+        [EbxFieldMetaAttribute((ushort)16547, 57u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public bool ListenForX2Button
         {
             get
@@ -86,9 +86,9 @@ namespace Sdk.Ebx
         /// This is the last field by index, 14, although its offset of 52 comes before every bool
         /// field.
         /// </summary>
-        [global::HashAttribute(-789195848)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 52u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-789195848)]
+        [EbxFieldMetaAttribute((ushort)16517, 52u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public CursorStyle CursorStyle
         {
             get
@@ -101,9 +101,9 @@ namespace Sdk.Ebx
                 this._CursorStyle = value;
             }
         }
-        [global::HashAttribute(-1182260965)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 58u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-1182260965)]
+        [EbxFieldMetaAttribute((ushort)16547, 58u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public bool UseDefaultHitZoneCursor
         {
             get
@@ -116,9 +116,9 @@ namespace Sdk.Ebx
                 this._UseDefaultHitZoneCursor = value;
             }
         }
-        [global::HashAttribute(-1477378840)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 59u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1477378840)]
+        [EbxFieldMetaAttribute((ushort)16547, 59u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public bool ListenForMiddleButton
         {
             get
@@ -135,9 +135,9 @@ namespace Sdk.Ebx
         /// The primary button is index 4, the lowest of the listen flags. The others follow as
         /// secondary at 5, middle at 6, X1 at 7, X2 at 8 and scroll wheel at 9.
         /// </summary>
-        [global::HashAttribute(-48421674)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 60u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-48421674)]
+        [EbxFieldMetaAttribute((ushort)16547, 60u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public bool ListenForPrimaryButton
         {
             get
@@ -150,9 +150,9 @@ namespace Sdk.Ebx
                 this._ListenForPrimaryButton = value;
             }
         }
-        [global::HashAttribute(284511395)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 61u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(284511395)]
+        [EbxFieldMetaAttribute((ushort)16547, 61u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public bool ChangeMouseCursor
         {
             get
@@ -169,9 +169,9 @@ namespace Sdk.Ebx
         /// ConsumeHover and ConsumeInput, at indices 11 and 10, are stored separately, so consuming
         /// input does not also set hover consumption.
         /// </summary>
-        [global::HashAttribute(138839051)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 62u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(138839051)]
+        [EbxFieldMetaAttribute((ushort)16547, 62u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public bool ConsumeHover
         {
             get
@@ -184,9 +184,9 @@ namespace Sdk.Ebx
                 this._ConsumeHover = value;
             }
         }
-        [global::HashAttribute(-975001670)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 63u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-975001670)]
+        [EbxFieldMetaAttribute((ushort)16547, 63u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public bool ListenForSecondaryButton
         {
             get
@@ -199,9 +199,9 @@ namespace Sdk.Ebx
                 this._ListenForSecondaryButton = value;
             }
         }
-        [global::HashAttribute(245580608)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 64u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(245580608)]
+        [EbxFieldMetaAttribute((ushort)16547, 64u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public bool ListenForX1Button
         {
             get
@@ -214,9 +214,9 @@ namespace Sdk.Ebx
                 this._ListenForX1Button = value;
             }
         }
-        [global::HashAttribute(-1840665970)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 65u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-1840665970)]
+        [EbxFieldMetaAttribute((ushort)16547, 65u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public bool ConsumeInput
         {
             get

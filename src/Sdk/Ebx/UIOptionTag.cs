@@ -2,14 +2,14 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Option record with a name and a list of tags.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SportsZALLENIXCraniumShared")]
-    [global::GuidAttribute("b3c42281-48ac-4509-b1bd-f44d070786c4")]
-    [global::HashAttribute(354930070)]
+    [EbxClassMetaAttribute((ushort)34, (byte)8, (ushort)8, "SportsZALLENIXCraniumShared")]
+    [GuidAttribute("b3c42281-48ac-4509-b1bd-f44d070786c4")]
+    [HashAttribute(354930070)]
     public class UIOptionTag {
-        [global::HashAttribute(1311829619)]
-        [global::EbxFieldMetaAttribute((ushort)115, 0u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
-        public global::Sdk.CString Name {
+        [HashAttribute(1311829619)]
+        [EbxFieldMetaAttribute((ushort)115, 0u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public CString Name {
             get {
                 return this._Name;
             }
@@ -21,10 +21,10 @@ namespace Sdk.Ebx {
         /// An array whose elements are CStrings (element type 115). The list starts empty, never
         /// null.
         /// </summary>
-        [global::HashAttribute(306190954)]
-        [global::EbxFieldMetaAttribute((ushort)68, 8u, (global::System.Type)null, true, (ushort)115)]
-        [global::FieldIndexAttribute(1)]
-        public global::System.Collections.Generic.List<global::Sdk.CString> Tags {
+        [HashAttribute(306190954)]
+        [EbxFieldMetaAttribute((ushort)68, 8u, (global::System.Type)null, true, (ushort)115)]
+        [FieldIndexAttribute(1)]
+        public global::System.Collections.Generic.List<CString> Tags {
             get {
                 return this._Tags;
             }
@@ -46,7 +46,7 @@ namespace Sdk.Ebx {
             // Same FNV-style combine as the other value types, over Name and Tags.
             return (unchecked((int)2166136261 * 16777619) ^ this.Name.GetHashCode()) * 16777619 ^ this.Tags.GetHashCode();
         }
-        protected global::Sdk.CString _Name;
-        protected global::System.Collections.Generic.List<global::Sdk.CString> _Tags = new global::System.Collections.Generic.List<global::Sdk.CString>();
+        protected CString _Name;
+        protected global::System.Collections.Generic.List<CString> _Tags = new global::System.Collections.Generic.List<CString>();
     }
 }

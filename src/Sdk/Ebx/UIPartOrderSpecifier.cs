@@ -2,16 +2,16 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Holds the ordering rules for one part, identified by Id.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "App")]
-    [global::GuidAttribute("953b51f5-46c7-4604-18ff-ef7e54dce3c0")]
-    [global::HashAttribute(1817166176)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "App")]
+    [GuidAttribute("953b51f5-46c7-4604-18ff-ef7e54dce3c0")]
+    [HashAttribute(1817166176)]
     public class UIPartOrderSpecifier : global::Sdk.Ebx.DataContainer {
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
-        public global::Sdk.CString __Id {
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
+        public CString __Id {
             get {
                 return this.GetId();
             }
@@ -19,10 +19,10 @@ namespace Sdk.Ebx {
                 this.__id = value;
             }
         }
-        [global::HashAttribute(1663446398)]
-        [global::EbxFieldMetaAttribute((ushort)115, 24u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
-        public global::Sdk.CString Id {
+        [HashAttribute(1663446398)]
+        [EbxFieldMetaAttribute((ushort)115, 24u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
+        public CString Id {
             get {
                 return this._Id;
             }
@@ -33,10 +33,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Pointers restricted to UIOrderSpecifier, at offset 32 after Id at 24.
         /// </summary>
-        [global::HashAttribute(464637177)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof (global::Sdk.Ebx.UIOrderSpecifier), true, (ushort)49)]
-        [global::FieldIndexAttribute(1)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> OrderSpecifiersInternal {
+        [HashAttribute(464637177)]
+        [EbxFieldMetaAttribute((ushort)68, 32u, typeof (global::Sdk.Ebx.UIOrderSpecifier), true, (ushort)49)]
+        [FieldIndexAttribute(1)]
+        public global::System.Collections.Generic.List<PointerRef> OrderSpecifiersInternal {
             get {
                 return this._OrderSpecifiersInternal;
             }
@@ -47,22 +47,22 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type-name fallback used when __id is empty, with an optional namespace prefix.
         /// </summary>
-        protected virtual global::Sdk.CString GetId() {
+        protected virtual CString GetId() {
             if ((string)this.__id == "") {
-                if (global::GlobalAttributes.DisplayModuleInClassId) {
-                    global::EbxClassMetaAttribute v = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                if (GlobalAttributes.DisplayModuleInClassId) {
+                    EbxClassMetaAttribute v = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     if ((object)v != null) {
                         if ((string)v.Namespace != "") {
-                            return (global::Sdk.CString)(v.Namespace + "." + this.GetType().Name);
+                            return (CString)(v.Namespace + "." + this.GetType().Name);
                         }
                     }
                 }
-                return (global::Sdk.CString)this.GetType().Name;
+                return (CString)this.GetType().Name;
             }
             return this.__id;
         }
-        protected global::Sdk.CString __id;
-        protected global::Sdk.CString _Id;
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _OrderSpecifiersInternal = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected CString __id;
+        protected CString _Id;
+        protected global::System.Collections.Generic.List<PointerRef> _OrderSpecifiersInternal = new global::System.Collections.Generic.List<PointerRef>();
     }
 }

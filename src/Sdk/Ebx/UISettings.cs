@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// The field indices run from 1 to 10 in property order, but the offsets jump around, for
     /// example Language at 64 sits between the pointer fields and the bools.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "GameplaySim")]
-    [global::GuidAttribute("cd1718ed-68ec-c9cd-a241-1da9cfe3fa38")]
-    [global::TypeInfoGuidAttribute("c9cd68ec-41a2-a91d-cfe3-fa38a4dd340b")]
-    [global::HashAttribute(-2012564801)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "GameplaySim")]
+    [GuidAttribute("cd1718ed-68ec-c9cd-a241-1da9cfe3fa38")]
+    [TypeInfoGuidAttribute("c9cd68ec-41a2-a91d-cfe3-fa38a4dd340b")]
+    [HashAttribute(-2012564801)]
     public class UISettings : SystemSettings
     {
         /// <summary>
@@ -15,10 +15,10 @@ namespace Sdk.Ebx
         /// LoadScreenConfig, FontConfiguration and Localization, which differs from their field
         /// indices.
         /// </summary>
-        protected Sdk.PointerRef _ProfileOptions;
-        protected Sdk.PointerRef _LoadScreenConfig;
-        protected Sdk.PointerRef _FontConfiguration;
-        protected Sdk.PointerRef _Localization;
+        protected PointerRef _ProfileOptions;
+        protected PointerRef _LoadScreenConfig;
+        protected PointerRef _FontConfiguration;
+        protected PointerRef _Localization;
         protected LanguageFormat _Language;
         protected bool _ScaleformSafeMode;
         protected bool _AllowSlowTextureLoadingPath;
@@ -29,10 +29,10 @@ namespace Sdk.Ebx
         /// Pointer fields use type code 49, and the meta names the asset type the reference is
         /// expected to point at.
         /// </summary>
-        [global::HashAttribute(-1952587778)]
-        [global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(ProfileOptionsAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef ProfileOptions
+        [HashAttribute(-1952587778)]
+        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(ProfileOptionsAsset), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef ProfileOptions
         {
             get
             {
@@ -47,9 +47,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Language is a 4-byte enum at offset 64, so the bools begin at 68.
         /// </summary>
-        [global::HashAttribute(650654827)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 64u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(650654827)]
+        [EbxFieldMetaAttribute((ushort)16517, 64u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public LanguageFormat Language
         {
             get
@@ -67,9 +67,9 @@ namespace Sdk.Ebx
         /// DrawEnable, AllowLayerNameAccess and EnableJobs, and DrawEnable at 70 is only the third
         /// of them.
         /// </summary>
-        [global::HashAttribute(2049502000)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 70u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(2049502000)]
+        [EbxFieldMetaAttribute((ushort)16547, 70u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool DrawEnable
         {
             get
@@ -82,9 +82,9 @@ namespace Sdk.Ebx
                 this._DrawEnable = value;
             }
         }
-        [global::HashAttribute(-784094370)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 72u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-784094370)]
+        [EbxFieldMetaAttribute((ushort)16547, 72u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public bool EnableJobs
         {
             get
@@ -97,9 +97,9 @@ namespace Sdk.Ebx
                 this._EnableJobs = value;
             }
         }
-        [global::HashAttribute(896562180)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 68u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(896562180)]
+        [EbxFieldMetaAttribute((ushort)16547, 68u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public bool ScaleformSafeMode
         {
             get
@@ -112,10 +112,10 @@ namespace Sdk.Ebx
                 this._ScaleformSafeMode = value;
             }
         }
-        [global::HashAttribute(1686947051)]
-        [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(LocalizationAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
-        public Sdk.PointerRef Localization
+        [HashAttribute(1686947051)]
+        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(LocalizationAsset), false, (ushort)0)]
+        [FieldIndexAttribute(6)]
+        public PointerRef Localization
         {
             get
             {
@@ -127,10 +127,10 @@ namespace Sdk.Ebx
                 this._Localization = value;
             }
         }
-        [global::HashAttribute(-442305308)]
-        [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(UIFontConfigurationAssetBase), false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
-        public Sdk.PointerRef FontConfiguration
+        [HashAttribute(-442305308)]
+        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(UIFontConfigurationAssetBase), false, (ushort)0)]
+        [FieldIndexAttribute(7)]
+        public PointerRef FontConfiguration
         {
             get
             {
@@ -146,10 +146,10 @@ namespace Sdk.Ebx
         /// The target type here is null, so unlike the other pointer fields, no asset type is named
         /// for this reference.
         /// </summary>
-        [global::HashAttribute(1454209716)]
-        [global::EbxFieldMetaAttribute((ushort)49, 40u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
-        public Sdk.PointerRef LoadScreenConfig
+        [HashAttribute(1454209716)]
+        [EbxFieldMetaAttribute((ushort)49, 40u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
+        public PointerRef LoadScreenConfig
         {
             get
             {
@@ -161,9 +161,9 @@ namespace Sdk.Ebx
                 this._LoadScreenConfig = value;
             }
         }
-        [global::HashAttribute(101621200)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 69u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(101621200)]
+        [EbxFieldMetaAttribute((ushort)16547, 69u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public bool AllowSlowTextureLoadingPath
         {
             get
@@ -176,9 +176,9 @@ namespace Sdk.Ebx
                 this._AllowSlowTextureLoadingPath = value;
             }
         }
-        [global::HashAttribute(-109744640)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 71u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-109744640)]
+        [EbxFieldMetaAttribute((ushort)16547, 71u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public bool AllowLayerNameAccess
         {
             get

@@ -2,18 +2,18 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Entity data that points at a UInt64Provider object.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "DataProviders")]
-    [global::GuidAttribute("ebff09df-043a-45d0-3dcf-34cb065cf912")]
-    [global::HashAttribute(1090426374)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "DataProviders")]
+    [GuidAttribute("ebff09df-043a-45d0-3dcf-34cb065cf912")]
+    [HashAttribute(1090426374)]
     public class UInt64ProviderEntityData : global::Sdk.Ebx.ProviderEntityData {
         /// <summary>
         /// A pointer, not an inline value. The type argument restricts targets to UInt64Provider.
         /// Field index 6 continues after the base class fields.
         /// </summary>
-        [global::HashAttribute(-1923688775)]
-        [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof (global::Sdk.Ebx.UInt64Provider), false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
-        public global::Sdk.PointerRef Provider {
+        [HashAttribute(-1923688775)]
+        [EbxFieldMetaAttribute((ushort)49, 56u, typeof (global::Sdk.Ebx.UInt64Provider), false, (ushort)0)]
+        [FieldIndexAttribute(6)]
+        public PointerRef Provider {
             get {
                 return this._Provider;
             }
@@ -21,6 +21,6 @@ namespace Sdk.Ebx {
                 this._Provider = value;
             }
         }
-        protected global::Sdk.PointerRef _Provider;
+        protected PointerRef _Provider;
     }
 }

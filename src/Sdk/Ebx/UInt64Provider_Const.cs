@@ -2,16 +2,16 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Provider that always yields ConstValue.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "DataProviders")]
-    [global::GuidAttribute("f77e4590-496f-6a46-cdc7-67f1381dd3eb")]
-    [global::HashAttribute(-1583600213)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "DataProviders")]
+    [GuidAttribute("f77e4590-496f-6a46-cdc7-67f1381dd3eb")]
+    [HashAttribute(-1583600213)]
     public class UInt64Provider_Const : global::Sdk.Ebx.UInt64Provider {
         /// <summary>
         /// The 8-byte value at offset 24 brings the class size to 16 past the 8-byte base region.
         /// </summary>
-        [global::HashAttribute(-898919311)]
-        [global::EbxFieldMetaAttribute((ushort)16675, 24u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-898919311)]
+        [EbxFieldMetaAttribute((ushort)16675, 24u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public ulong ConstValue {
             get {
                 return this._ConstValue;

@@ -2,16 +2,16 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Entity data holding an unsigned input, a default value and a signed step.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "Entity")]
-    [global::GuidAttribute("b8a821d8-2eef-c544-ff97-10a0e4acbee0")]
-    [global::HashAttribute(-1908010226)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "Entity")]
+    [GuidAttribute("b8a821d8-2eef-c544-ff97-10a0e4acbee0")]
+    [HashAttribute(-1908010226)]
     public class UIntEntityData : global::Sdk.Ebx.EntityData {
         /// <summary>
         /// In comes first in the layout (offset 32) but is listed last (index 4).
         /// </summary>
-        [global::HashAttribute(-936973949)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 32u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-936973949)]
+        [EbxFieldMetaAttribute((ushort)16643, 32u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public uint In {
             get {
                 return this._In;
@@ -20,9 +20,9 @@ namespace Sdk.Ebx {
                 this._In = value;
             }
         }
-        [global::HashAttribute(1006414986)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 36u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1006414986)]
+        [EbxFieldMetaAttribute((ushort)16517, 36u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Realm Realm {
             get {
                 return this._Realm;
@@ -31,9 +31,9 @@ namespace Sdk.Ebx {
                 this._Realm = value;
             }
         }
-        [global::HashAttribute(-1191034173)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 40u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1191034173)]
+        [EbxFieldMetaAttribute((ushort)16643, 40u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public uint DefaultValue {
             get {
                 return this._DefaultValue;
@@ -45,9 +45,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Signed, so the step can be negative while the stored values stay unsigned.
         /// </summary>
-        [global::HashAttribute(687740567)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 44u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(687740567)]
+        [EbxFieldMetaAttribute((ushort)16627, 44u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public int IncDecValue {
             get {
                 return this._IncDecValue;

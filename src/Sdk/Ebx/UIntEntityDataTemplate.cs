@@ -3,16 +3,16 @@ namespace Sdk.Ebx {
     /// Template counterpart of UIntEntityData. Each value has a Has* flag that marks whether it is
     /// set.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "Entity")]
-    [global::GuidAttribute("80983f7b-a0c3-74fb-c7ef-fda150715dab")]
-    [global::HashAttribute(-1409704543)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "Entity")]
+    [GuidAttribute("80983f7b-a0c3-74fb-c7ef-fda150715dab")]
+    [HashAttribute(-1409704543)]
     public class UIntEntityDataTemplate : global::Sdk.Ebx.Template {
         /// <summary>
         /// Offsets here start at 24, not 32, because the base type differs from UIntEntityData.
         /// </summary>
-        [global::HashAttribute(-936973949)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 24u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-936973949)]
+        [EbxFieldMetaAttribute((ushort)16643, 24u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public uint In {
             get {
                 return this._In;
@@ -21,9 +21,9 @@ namespace Sdk.Ebx {
                 this._In = value;
             }
         }
-        [global::HashAttribute(1006414986)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 28u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1006414986)]
+        [EbxFieldMetaAttribute((ushort)16517, 28u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.Realm Realm {
             get {
                 return this._Realm;
@@ -32,9 +32,9 @@ namespace Sdk.Ebx {
                 this._Realm = value;
             }
         }
-        [global::HashAttribute(-1191034173)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 32u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1191034173)]
+        [EbxFieldMetaAttribute((ushort)16643, 32u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public uint DefaultValue {
             get {
                 return this._DefaultValue;
@@ -43,9 +43,9 @@ namespace Sdk.Ebx {
                 this._DefaultValue = value;
             }
         }
-        [global::HashAttribute(687740567)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 36u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(687740567)]
+        [EbxFieldMetaAttribute((ushort)16627, 36u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public int IncDecValue {
             get {
                 return this._IncDecValue;
@@ -57,9 +57,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The four Has* flags are one byte each, at offsets 40 to 43.
         /// </summary>
-        [global::HashAttribute(-380175853)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 40u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-380175853)]
+        [EbxFieldMetaAttribute((ushort)16547, 40u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public bool HasIncDecValue {
             get {
                 return this._HasIncDecValue;
@@ -68,9 +68,9 @@ namespace Sdk.Ebx {
                 this._HasIncDecValue = value;
             }
         }
-        [global::HashAttribute(88332066)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 41u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(88332066)]
+        [EbxFieldMetaAttribute((ushort)16547, 41u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool HasDefaultValue {
             get {
                 return this._HasDefaultValue;
@@ -79,9 +79,9 @@ namespace Sdk.Ebx {
                 this._HasDefaultValue = value;
             }
         }
-        [global::HashAttribute(-1806638840)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 42u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-1806638840)]
+        [EbxFieldMetaAttribute((ushort)16547, 42u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public bool HasIn {
             get {
                 return this._HasIn;
@@ -90,9 +90,9 @@ namespace Sdk.Ebx {
                 this._HasIn = value;
             }
         }
-        [global::HashAttribute(-1972354778)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 43u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1972354778)]
+        [EbxFieldMetaAttribute((ushort)16547, 43u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public bool HasRealm {
             get {
                 return this._HasRealm;

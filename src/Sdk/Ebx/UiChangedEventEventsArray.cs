@@ -3,12 +3,12 @@ namespace Sdk.Ebx
     /// <summary>
     /// Wraps a list of UI change events so that the list can be serialised as a single field.
     /// </summary>
-    [global::EbxClassMeta(0x22, 8, 8, "UiMonitorSystemShared")]
-    [global::Guid("6e1a1165-7ffd-d944-fecb-c1f81e236238")]
-    [global::Hash(-1948078384)]
+    [EbxClassMeta(0x22, 8, 8, "UiMonitorSystemShared")]
+    [Guid("6e1a1165-7ffd-d944-fecb-c1f81e236238")]
+    [Hash(-1948078384)]
     public class UiChangedEventEventsArray
     {
-        [global::Hash(423484511), global::EbxFieldMeta(0x44, 0, typeof(global::Sdk.Ebx.UiChangedEvent), true, 0x22), global::FieldIndex(0)]
+        [Hash(423484511), EbxFieldMeta(0x44, 0, typeof(global::Sdk.Ebx.UiChangedEvent), true, 0x22), FieldIndex(0)]
         public System.Collections.Generic.List<global::Sdk.Ebx.UiChangedEvent> Events { get { return _Events; } set { _Events = value; }}protected System.Collections.Generic.List<global::Sdk.Ebx.UiChangedEvent> _Events = new global::System.Collections.Generic.List<global::Sdk.Ebx.UiChangedEvent>();
         /// <summary>
         /// List has no == overload, so two wrappers are equal only when they hold the same list

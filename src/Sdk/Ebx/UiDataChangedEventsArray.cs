@@ -3,12 +3,12 @@ namespace Sdk.Ebx
     /// <summary>
     /// Wraps a list of UI data change events so that the list can be serialised as a single field.
     /// </summary>
-    [global::EbxClassMeta(0x22, 8, 8, "UiMonitorSystemShared")]
-    [global::Guid("1d4803fb-03b5-299a-42e2-e7ea7916733e")]
-    [global::Hash(411700712)]
+    [EbxClassMeta(0x22, 8, 8, "UiMonitorSystemShared")]
+    [Guid("1d4803fb-03b5-299a-42e2-e7ea7916733e")]
+    [Hash(411700712)]
     public class UiDataChangedEventsArray
     {
-        [global::Hash(423484511), global::EbxFieldMeta(0x44, 0, typeof(global::Sdk.Ebx.UiDataChangedEvent), true, 0x22), global::FieldIndex(0)]
+        [Hash(423484511), EbxFieldMeta(0x44, 0, typeof(global::Sdk.Ebx.UiDataChangedEvent), true, 0x22), FieldIndex(0)]
         public System.Collections.Generic.List<global::Sdk.Ebx.UiDataChangedEvent> Events { get { return _Events; } set { _Events = value; }}protected System.Collections.Generic.List<global::Sdk.Ebx.UiDataChangedEvent> _Events = new global::System.Collections.Generic.List<global::Sdk.Ebx.UiDataChangedEvent>();
         /// <summary>
         /// List has no == overload, so two wrappers are equal only when they share one list

@@ -2,16 +2,16 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Two 4-byte unsigned values, x at 0 and y at 4, for a total of 8 bytes.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "Shaders")]
-    [global::GuidAttribute("74b07035-3104-d3b7-f02d-6da9d8649e51")]
-    [global::HashAttribute(-391326800)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)8, "Shaders")]
+    [GuidAttribute("74b07035-3104-d3b7-f02d-6da9d8649e51")]
+    [HashAttribute(-391326800)]
     public class Uint2 {
         protected uint _x;
         protected uint _y;
 
-        [global::HashAttribute(-1551432223)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 0u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1551432223)]
+        [EbxFieldMetaAttribute((ushort)16643, 0u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public uint x {
             get {
                 return _x;
@@ -21,9 +21,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1847424879)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 4u, (System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1847424879)]
+        [EbxFieldMetaAttribute((ushort)16643, 4u, (System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public uint y {
             get {
                 return _y;

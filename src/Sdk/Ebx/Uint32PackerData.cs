@@ -3,17 +3,17 @@ namespace Sdk.Ebx {
     /// Network packer record for 32-bit unsigned values. The class size is 16, and BitCount sits at
     /// offset 24, past the NetPackerData base.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Network")]
-    [global::GuidAttribute("9da4c392-0847-a941-e648-79e7a5ef76fd")]
-    [global::HashAttribute(841568595)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Network")]
+    [GuidAttribute("9da4c392-0847-a941-e648-79e7a5ef76fd")]
+    [HashAttribute(841568595)]
     public class Uint32PackerData : NetPackerData {
         /// <summary>
         /// The hash and offset must match the stored layout; changing either breaks reading
         /// existing records.
         /// </summary>
-        [global::HashAttribute(1439025164)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 24u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1439025164)]
+        [EbxFieldMetaAttribute((ushort)16643, 24u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public uint BitCount {
             get {
                 return this._BitCount;

@@ -2,17 +2,17 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Four 32-bit unsigned components packed back to back. 4 × 4 bytes gives the class size of 16.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)16, "Shaders")]
-    [global::GuidAttribute("e19d3b56-8c8f-b34c-1f4b-84b2669fade0")]
-    [global::HashAttribute(-2080077270)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)16, "Shaders")]
+    [GuidAttribute("e19d3b56-8c8f-b34c-1f4b-84b2669fade0")]
+    [HashAttribute(-2080077270)]
     public class Uint4 {
         /// <summary>
         /// Offsets step by 4 (x 0, y 4, z 8, w 12), so reordering components shifts every later
         /// field.
         /// </summary>
-        [global::HashAttribute(-1551432223)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 0u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-1551432223)]
+        [EbxFieldMetaAttribute((ushort)16643, 0u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public uint x {
             get {
                 return this._x;
@@ -21,9 +21,9 @@ namespace Sdk.Ebx {
                 this._x = value;
             }
         }
-        [global::HashAttribute(1847424879)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 4u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1847424879)]
+        [EbxFieldMetaAttribute((ushort)16643, 4u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public uint y {
             get {
                 return this._y;
@@ -32,9 +32,9 @@ namespace Sdk.Ebx {
                 this._y = value;
             }
         }
-        [global::HashAttribute(-1667036976)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 8u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1667036976)]
+        [EbxFieldMetaAttribute((ushort)16643, 8u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public uint z {
             get {
                 return this._z;
@@ -43,9 +43,9 @@ namespace Sdk.Ebx {
                 this._z = value;
             }
         }
-        [global::HashAttribute(-500641300)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 12u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-500641300)]
+        [EbxFieldMetaAttribute((ushort)16643, 12u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public uint w {
             get {
                 return this._w;

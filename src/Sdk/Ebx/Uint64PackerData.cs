@@ -3,17 +3,17 @@ namespace Sdk.Ebx {
     /// Network packer record for 64-bit unsigned values. It has the same layout as the 32-bit
     /// packer, with BitCount at offset 24.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Network")]
-    [global::GuidAttribute("82fc8cb4-3c35-502a-0f3a-b1c4593b557a")]
-    [global::HashAttribute(1546758845)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Network")]
+    [GuidAttribute("82fc8cb4-3c35-502a-0f3a-b1c4593b557a")]
+    [HashAttribute(1546758845)]
     public class Uint64PackerData : NetPackerData {
         /// <summary>
         /// The field hash 1439025164 is shared with the other packers' BitCount fields, so it
         /// identifies the name, not the class.
         /// </summary>
-        [global::HashAttribute(1439025164)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 24u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1439025164)]
+        [EbxFieldMetaAttribute((ushort)16643, 24u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public uint BitCount {
             get {
                 return this._BitCount;

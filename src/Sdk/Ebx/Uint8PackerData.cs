@@ -2,13 +2,13 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Network packer for 8-bit unsigned values, with BitCount at offset 24.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Network")]
-    [global::GuidAttribute("240da2d9-25e1-53dc-befe-ced6fa0e001a")]
-    [global::HashAttribute(1636350796)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "Network")]
+    [GuidAttribute("240da2d9-25e1-53dc-befe-ced6fa0e001a")]
+    [HashAttribute(1636350796)]
     public class Uint8PackerData : NetPackerData {
-        [global::HashAttribute(1439025164)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 24u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1439025164)]
+        [EbxFieldMetaAttribute((ushort)16643, 24u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public uint BitCount {
             get {
                 return this._BitCount;

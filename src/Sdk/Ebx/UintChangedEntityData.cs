@@ -2,16 +2,16 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Property-changed data carrying an unsigned value.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "Entity")]
-    [global::GuidAttribute("23e436a6-29e2-431b-29e7-df4da669afcc")]
-    [global::HashAttribute(-1451458161)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "Entity")]
+    [GuidAttribute("23e436a6-29e2-431b-29e7-df4da669afcc")]
+    [HashAttribute(-1451458161)]
     public class UintChangedEntityData : global::Sdk.Ebx.PropertyChangedEntityData {
         /// <summary>
         /// Realm at 32 and Value at 36 are 4 bytes each, so AlwaysSend lands at 40.
         /// </summary>
-        [global::HashAttribute(1006414986)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 32u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1006414986)]
+        [EbxFieldMetaAttribute((ushort)16517, 32u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Realm Realm {
             get {
                 return this._Realm;
@@ -20,9 +20,9 @@ namespace Sdk.Ebx {
                 this._Realm = value;
             }
         }
-        [global::HashAttribute(883009459)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 36u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(883009459)]
+        [EbxFieldMetaAttribute((ushort)16643, 36u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public uint Value {
             get {
                 return this._Value;
@@ -34,9 +34,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// AlwaysSend is a single byte at offset 40.
         /// </summary>
-        [global::HashAttribute(357530855)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 40u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(357530855)]
+        [EbxFieldMetaAttribute((ushort)16547, 40u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool AlwaysSend {
             get {
                 return this._AlwaysSend;

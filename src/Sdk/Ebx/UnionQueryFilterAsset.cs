@@ -4,23 +4,23 @@ namespace Sdk.Ebx
     /// The three lists occupy consecutive 8-byte slots at 64, 72 and 80, with Action following at
     /// 88.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "AnimationInteractionToolKit")]
-    [global::GuidAttribute("6b976f56-5648-a2ad-ea24-c5a87ee86990")]
-    [global::TypeInfoGuidAttribute("a2ad5648-24ea-a8c5-7ee8-699065c09dde")]
-    [global::HashAttribute(1729995943)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)56, "AnimationInteractionToolKit")]
+    [GuidAttribute("6b976f56-5648-a2ad-ea24-c5a87ee86990")]
+    [TypeInfoGuidAttribute("a2ad5648-24ea-a8c5-7ee8-699065c09dde")]
+    [HashAttribute(1729995943)]
     public class UnionQueryFilterAsset : CommandQueryFilterAsset
     {
         /// <summary>
         /// The lists are never null on construction, so an empty union writes empty arrays.
         /// </summary>
-        protected global::System.Collections.Generic.List<Sdk.PointerRef> _Filters = new global::System.Collections.Generic.List<Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _Filters = new global::System.Collections.Generic.List<PointerRef>();
         protected global::System.Collections.Generic.List<CommonBusPair> _MergedBusPairs = new global::System.Collections.Generic.List<CommonBusPair>();
         protected global::System.Collections.Generic.List<MappedBusPair> _MergedMappedBusPairs = new global::System.Collections.Generic.List<MappedBusPair>();
         protected UnionFilterBlock_ActionMode _Action;
-        [global::HashAttribute(-2039613224)]
-        [global::EbxFieldMetaAttribute((ushort)68, 64u, typeof(AntAsset), true, (ushort)48)]
-        [global::FieldIndexAttribute(6)]
-        public global::System.Collections.Generic.List<Sdk.PointerRef> Filters
+        [HashAttribute(-2039613224)]
+        [EbxFieldMetaAttribute((ushort)68, 64u, typeof(AntAsset), true, (ushort)48)]
+        [FieldIndexAttribute(6)]
+        public global::System.Collections.Generic.List<PointerRef> Filters
         {
             get
             {
@@ -35,9 +35,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Struct element lists use the element code 16416, while pointer lists use 48.
         /// </summary>
-        [global::HashAttribute(1790155640)]
-        [global::EbxFieldMetaAttribute((ushort)68, 72u, typeof(CommonBusPair), true, (ushort)16416)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1790155640)]
+        [EbxFieldMetaAttribute((ushort)68, 72u, typeof(CommonBusPair), true, (ushort)16416)]
+        [FieldIndexAttribute(7)]
         public global::System.Collections.Generic.List<CommonBusPair> MergedBusPairs
         {
             get
@@ -50,9 +50,9 @@ namespace Sdk.Ebx
                 this._MergedBusPairs = value;
             }
         }
-        [global::HashAttribute(-2123269318)]
-        [global::EbxFieldMetaAttribute((ushort)68, 80u, typeof(MappedBusPair), true, (ushort)16416)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-2123269318)]
+        [EbxFieldMetaAttribute((ushort)68, 80u, typeof(MappedBusPair), true, (ushort)16416)]
+        [FieldIndexAttribute(8)]
         public global::System.Collections.Generic.List<MappedBusPair> MergedMappedBusPairs
         {
             get
@@ -68,9 +68,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Action is an enum whose meaning comes from UnionFilterBlock_ActionMode.
         /// </summary>
-        [global::HashAttribute(654672423)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 88u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(654672423)]
+        [EbxFieldMetaAttribute((ushort)16517, 88u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public UnionFilterBlock_ActionMode Action
         {
             get

@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// SlotId is index 3 but comes first at offset 32, and the two bools are packed at bytes 44 and
     /// 45 after the 4-byte enum at 40.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "EcsViewSystem")]
-    [global::GuidAttribute("96735832-471a-3098-e339-8e221aa36c58")]
-    [global::TypeInfoGuidAttribute("3098471a-39e3-228e-1aa3-6c5812fdf0d4")]
-    [global::HashAttribute(-72698028)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "EcsViewSystem")]
+    [GuidAttribute("96735832-471a-3098-e339-8e221aa36c58")]
+    [TypeInfoGuidAttribute("3098471a-39e3-228e-1aa3-6c5812fdf0d4")]
+    [HashAttribute(-72698028)]
     public class UnloadAllViewsFromSlotEntityData : EntityData
     {
         protected CString _SlotId;
@@ -18,9 +18,9 @@ namespace Sdk.Ebx
         /// This uses the same hash as SlotId in UnloadSlotEntityData, so both classes name the
         /// field the same way.
         /// </summary>
-        [global::HashAttribute(807605870)]
-        [global::EbxFieldMetaAttribute((ushort)115, 32u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(807605870)]
+        [EbxFieldMetaAttribute((ushort)115, 32u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public CString SlotId
         {
             get
@@ -33,9 +33,9 @@ namespace Sdk.Ebx
                 this._SlotId = value;
             }
         }
-        [global::HashAttribute(1455349245)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 40u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1455349245)]
+        [EbxFieldMetaAttribute((ushort)16517, 40u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public EcsViewTransitionDirection TransitionDirection
         {
             get
@@ -52,9 +52,9 @@ namespace Sdk.Ebx
         /// SkipTransition is stored at byte 45, after UnloadOnInit at 44, although its index of 2
         /// is lower.
         /// </summary>
-        [global::HashAttribute(681231543)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 45u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(681231543)]
+        [EbxFieldMetaAttribute((ushort)16547, 45u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public bool SkipTransition
         {
             get
@@ -67,9 +67,9 @@ namespace Sdk.Ebx
                 this._SkipTransition = value;
             }
         }
-        [global::HashAttribute(-50446182)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 44u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-50446182)]
+        [EbxFieldMetaAttribute((ushort)16547, 44u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public bool UnloadOnInit
         {
             get

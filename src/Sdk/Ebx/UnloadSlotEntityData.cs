@@ -5,10 +5,10 @@ namespace Sdk.Ebx
     /// moves every later field down by 8 bytes: SlotId goes from 32 to 40, and the enum from 40 to
     /// 48.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "EcsViewSystem")]
-    [global::GuidAttribute("833943aa-fa86-a5a6-9cb8-03fe58359074")]
-    [global::TypeInfoGuidAttribute("a5a6fa86-b89c-fe03-5835-90742a5b3d2b")]
-    [global::HashAttribute(1748676407)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "EcsViewSystem")]
+    [GuidAttribute("833943aa-fa86-a5a6-9cb8-03fe58359074")]
+    [TypeInfoGuidAttribute("a5a6fa86-b89c-fe03-5835-90742a5b3d2b")]
+    [HashAttribute(1748676407)]
     public class UnloadSlotEntityData : EntityData
     {
         protected CString _ViewId;
@@ -19,9 +19,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// ViewId has the highest index, 4, while UnloadOnInit has 5.
         /// </summary>
-        [global::HashAttribute(-1814698439)]
-        [global::EbxFieldMetaAttribute((ushort)115, 32u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1814698439)]
+        [EbxFieldMetaAttribute((ushort)115, 32u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public CString ViewId
         {
             get
@@ -34,9 +34,9 @@ namespace Sdk.Ebx
                 this._ViewId = value;
             }
         }
-        [global::HashAttribute(807605870)]
-        [global::EbxFieldMetaAttribute((ushort)115, 40u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(807605870)]
+        [EbxFieldMetaAttribute((ushort)115, 40u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public CString SlotId
         {
             get
@@ -49,9 +49,9 @@ namespace Sdk.Ebx
                 this._SlotId = value;
             }
         }
-        [global::HashAttribute(1455349245)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 48u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1455349245)]
+        [EbxFieldMetaAttribute((ushort)16517, 48u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public EcsViewTransitionDirection TransitionDirection
         {
             get
@@ -67,9 +67,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// The bools sit at 53 and 52, reversed compared with their indices of 2 and 5.
         /// </summary>
-        [global::HashAttribute(681231543)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 53u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(681231543)]
+        [EbxFieldMetaAttribute((ushort)16547, 53u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public bool SkipTransition
         {
             get
@@ -82,9 +82,9 @@ namespace Sdk.Ebx
                 this._SkipTransition = value;
             }
         }
-        [global::HashAttribute(-50446182)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 52u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-50446182)]
+        [EbxFieldMetaAttribute((ushort)16547, 52u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public bool UnloadOnInit
         {
             get

@@ -4,15 +4,15 @@ namespace Sdk.Ebx {
     /// their field indices are 1, 6, 2, 4, 8, 3, 7, 5. The file relies on both numbers, so neither
     /// list may be renumbered to match the other.
     /// </summary>
-    [global::GuidAttribute("c51f0936-078b-58be-46d9-698a1a1901b1")]
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "ExampleGameplayShared")]
-    [global::HashAttribute(1983545642)]
+    [GuidAttribute("c51f0936-078b-58be-46d9-698a1a1901b1")]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "ExampleGameplayShared")]
+    [HashAttribute(1983545642)]
     public class UnlockAssetBase : DataContainerPolicyAsset
     {
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Required for compatibility with Resource Manager and TypeInfo System.")]
-        protected Sdk.PointerRef _UnlockUserData;
+        protected PointerRef _UnlockUserData;
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Required for compatibility with Resource Manager and TypeInfo System.")]
-        protected Sdk.PointerRef _NextLevelUnlockAsset;
+        protected PointerRef _NextLevelUnlockAsset;
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Required for compatibility with Resource Manager and TypeInfo System.")]
         protected CString _DebugUnlockId;
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Required for compatibility with Resource Manager and TypeInfo System.")]
@@ -26,65 +26,65 @@ namespace Sdk.Ebx {
         [global::System.Diagnostics.CodeAnalysis.SuppressMessage("Style", "IDE1006:Naming Styles", Justification = "Required for compatibility with Resource Manager and TypeInfo System.")]
         protected bool _AutoAvailable;
 
-        [global::HashAttribute(-1644345988)]
-        [global::FieldIndexAttribute(1)]
-        [global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(UnlockUserDataBase))]
-        public Sdk.PointerRef UnlockUserData {
+        [HashAttribute(-1644345988)]
+        [FieldIndexAttribute(1)]
+        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(UnlockUserDataBase))]
+        public PointerRef UnlockUserData {
             get => _UnlockUserData;
             set => _UnlockUserData = value;
         }
 
-        [global::HashAttribute(-509607598)]
-        [global::FieldIndexAttribute(6)]
-        [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(UnlockAssetBase))]
-        public Sdk.PointerRef NextLevelUnlockAsset {
+        [HashAttribute(-509607598)]
+        [FieldIndexAttribute(6)]
+        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(UnlockAssetBase))]
+        public PointerRef NextLevelUnlockAsset {
             get => _NextLevelUnlockAsset;
             set => _NextLevelUnlockAsset = value;
         }
 
-        [global::HashAttribute(74412175)]
-        [global::FieldIndexAttribute(2)]
-        [global::EbxFieldMetaAttribute((ushort)115, 48u)]
+        [HashAttribute(74412175)]
+        [FieldIndexAttribute(2)]
+        [EbxFieldMetaAttribute((ushort)115, 48u)]
         public CString DebugUnlockId {
             get => _DebugUnlockId;
             set => _DebugUnlockId = value;
         }
 
-        [global::HashAttribute(-1966505054)]
-        [global::FieldIndexAttribute(4)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 56u)]
+        [HashAttribute(-1966505054)]
+        [FieldIndexAttribute(4)]
+        [EbxFieldMetaAttribute((ushort)16643, 56u)]
         public uint UnlockScore {
             get => _UnlockScore;
             set => _UnlockScore = value;
         }
 
-        [global::HashAttribute(-463928931)]
-        [global::FieldIndexAttribute(8)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 60u)]
+        [HashAttribute(-463928931)]
+        [FieldIndexAttribute(8)]
+        [EbxFieldMetaAttribute((ushort)16517, 60u)]
         public UnlockAvailability AvailableForPlayer {
             get => _AvailableForPlayer;
             set => _AvailableForPlayer = value;
         }
 
-        [global::HashAttribute(1362692824)]
-        [global::FieldIndexAttribute(3)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 64u)]
+        [HashAttribute(1362692824)]
+        [FieldIndexAttribute(3)]
+        [EbxFieldMetaAttribute((ushort)16643, 64u)]
         public uint Identifier {
             get => _Identifier;
             set => _Identifier = value;
         }
 
-        [global::HashAttribute(1743517097)]
-        [global::FieldIndexAttribute(7)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 68u)]
+        [HashAttribute(1743517097)]
+        [FieldIndexAttribute(7)]
+        [EbxFieldMetaAttribute((ushort)16547, 68u)]
         public bool HiddenInProgression {
             get => _HiddenInProgression;
             set => _HiddenInProgression = value;
         }
 
-        [global::HashAttribute(-470542902)]
-        [global::FieldIndexAttribute(5)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 69u)]
+        [HashAttribute(-470542902)]
+        [FieldIndexAttribute(5)]
+        [EbxFieldMetaAttribute((ushort)16547, 69u)]
         public bool AutoAvailable {
             get => _AutoAvailable;
             set => _AutoAvailable = value;

@@ -4,19 +4,19 @@ namespace Sdk.Ebx
     /// The single float sits at offset 56 with index 5, so the ProcessorData base fills everything
     /// before it.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "Emitter")]
-    [global::GuidAttribute("cc50211b-109e-c7ed-c4a6-09c3e1ad1e9c")]
-    [global::TypeInfoGuidAttribute("c7ed109e-a6c4-c309-e1ad-1e9c7fc4ac7a")]
-    [global::HashAttribute(1196170716)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)40, "Emitter")]
+    [GuidAttribute("cc50211b-109e-c7ed-c4a6-09c3e1ad1e9c")]
+    [TypeInfoGuidAttribute("c7ed109e-a6c4-c309-e1ad-1e9c7fc4ac7a")]
+    [HashAttribute(1196170716)]
     public class UpdateAlphaLevelScaleData : ProcessorData
     {
         /// <summary>
         /// The exponent is stored exactly as given and is not range-checked here.
         /// </summary>
         protected float _Exponent;
-        [global::HashAttribute(-225003981)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 56u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-225003981)]
+        [EbxFieldMetaAttribute((ushort)16691, 56u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float Exponent
         {
             get

@@ -4,19 +4,19 @@ namespace Sdk.Ebx
     /// The state is a raw signed 32-bit int with type code 16627, so any value passes through
     /// unchanged.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
-    [global::GuidAttribute("568d14f8-1c9e-fff6-f5c9-80e800a9ad5a")]
-    [global::TypeInfoGuidAttribute("fff61c9e-c9f5-e880-00a9-ad5aebb6e6e9")]
-    [global::HashAttribute(1313684302)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+    [GuidAttribute("568d14f8-1c9e-fff6-f5c9-80e800a9ad5a")]
+    [TypeInfoGuidAttribute("fff61c9e-c9f5-e880-00a9-ad5aebb6e6e9")]
+    [HashAttribute(1313684302)]
     public class UpdateBootflow : MessageCenter_MessageBase
     {
         /// <summary>
         /// This class does not define which state values are meaningful.
         /// </summary>
         protected int _State;
-        [global::HashAttribute(-701016415)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 32u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-701016415)]
+        [EbxFieldMetaAttribute((ushort)16627, 32u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int State
         {
             get

@@ -4,20 +4,20 @@ namespace Sdk.Ebx {
     /// order, so renaming a property in C# does not move it in the data; changing an offset or hash
     /// does.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)0x30, (byte)0x08, (ushort)0x68, "AnimationTORMETRODataCodeGen")]
-    [global::GuidAttribute("8753f388-e51b-40fd-7170-70db19c07d20")]
-    [global::TypeInfoGuidAttribute("40fde51b-7071-db70-19c0-7d2071969d6c")]
-    [global::HashAttribute(1704384725)]
+    [EbxClassMetaAttribute((ushort)0x30, (byte)0x08, (ushort)0x68, "AnimationTORMETRODataCodeGen")]
+    [GuidAttribute("8753f388-e51b-40fd-7170-70db19c07d20")]
+    [TypeInfoGuidAttribute("40fde51b-7071-db70-19c0-7d2071969d6c")]
+    [HashAttribute(1704384725)]
     public class UpperBodyAssetsInterface : AntAsset
     {
         /// <summary>
         /// Pointer fields sit 8 bytes apart from 0x28 up to 0xd0; inserting a field means shifting
         /// every later offset and FieldIndex to keep the layout consistent.
         /// </summary>
-        [global::HashAttribute(1691814352)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0x28, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef WallPushBraceAngle
+        [HashAttribute(1691814352)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0x28, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
+        [FieldIndexAttribute(1)]
+        public PointerRef WallPushBraceAngle
         {
             get
             {
@@ -32,10 +32,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Offset 0x30 follows 0x28 by the 8-byte width of a PointerRef slot.
         /// </summary>
-        [global::HashAttribute(707494379)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0x30, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef WallPushBraceProximity
+        [HashAttribute(707494379)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0x30, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
+        [FieldIndexAttribute(2)]
+        public PointerRef WallPushBraceProximity
         {
             get
             {
@@ -51,10 +51,10 @@ namespace Sdk.Ebx {
         /// Unlike its neighbours, this pointer is typed to LayersControllerAsset rather than
         /// LayoutValueAsset; the typeof argument is what the editor checks a reference against.
         /// </summary>
-        [global::HashAttribute(1771137356)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0x38, typeof(Sdk.Ebx.LayersControllerAsset), false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(3)]
-        public Sdk.PointerRef WallPushBraceUpperbodyLayer
+        [HashAttribute(1771137356)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0x38, typeof(Sdk.Ebx.LayersControllerAsset), false, (ushort)0x0000)]
+        [FieldIndexAttribute(3)]
+        public PointerRef WallPushBraceUpperbodyLayer
         {
             get
             {
@@ -66,10 +66,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-2001889944)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0x40, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(4)]
-        public Sdk.PointerRef WallPushBraceLeftWeight
+        [HashAttribute(-2001889944)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0x40, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
+        [FieldIndexAttribute(4)]
+        public PointerRef WallPushBraceLeftWeight
         {
             get
             {
@@ -81,10 +81,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1160481304)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0x48, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(5)]
-        public Sdk.PointerRef WallPushBraceRightWeight
+        [HashAttribute(1160481304)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0x48, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
+        [FieldIndexAttribute(5)]
+        public PointerRef WallPushBraceRightWeight
         {
             get
             {
@@ -100,10 +100,10 @@ namespace Sdk.Ebx {
         /// The arm blend masks point to BlendMaskListAsset, so a LayoutValueAsset cannot be
         /// assigned here through the typed metadata.
         /// </summary>
-        [global::HashAttribute(-2132359849)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0x50, typeof(Sdk.Ebx.BlendMaskListAsset), false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(6)]
-        public Sdk.PointerRef WallBraceLeftArmBlendMask
+        [HashAttribute(-2132359849)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0x50, typeof(Sdk.Ebx.BlendMaskListAsset), false, (ushort)0x0000)]
+        [FieldIndexAttribute(6)]
+        public PointerRef WallBraceLeftArmBlendMask
         {
             get
             {
@@ -115,10 +115,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(71029047)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0x58, typeof(Sdk.Ebx.BlendMaskListAsset), false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(7)]
-        public Sdk.PointerRef WallBraceRightArmBlendMask
+        [HashAttribute(71029047)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0x58, typeof(Sdk.Ebx.BlendMaskListAsset), false, (ushort)0x0000)]
+        [FieldIndexAttribute(7)]
+        public PointerRef WallBraceRightArmBlendMask
         {
             get
             {
@@ -134,10 +134,10 @@ namespace Sdk.Ebx {
         /// Right comes before left in this pair, at 0x60 and 0x68; the order follows the offsets,
         /// not the names.
         /// </summary>
-        [global::HashAttribute(707759713)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0x60, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(8)]
-        public Sdk.PointerRef WallShieldRightWeight
+        [HashAttribute(707759713)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0x60, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
+        [FieldIndexAttribute(8)]
+        public PointerRef WallShieldRightWeight
         {
             get
             {
@@ -149,10 +149,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(887754069)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0x68, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(9)]
-        public Sdk.PointerRef WallShieldLeftWeight
+        [HashAttribute(887754069)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0x68, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
+        [FieldIndexAttribute(9)]
+        public PointerRef WallShieldLeftWeight
         {
             get
             {
@@ -164,10 +164,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1846221724)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0x70, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(10)]
-        public Sdk.PointerRef WallStopExitEnable
+        [HashAttribute(1846221724)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0x70, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
+        [FieldIndexAttribute(10)]
+        public PointerRef WallStopExitEnable
         {
             get
             {
@@ -179,10 +179,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1880367791)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0x78, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(11)]
-        public Sdk.PointerRef SelfPreservationHorizontalAngle
+        [HashAttribute(1880367791)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0x78, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
+        [FieldIndexAttribute(11)]
+        public PointerRef SelfPreservationHorizontalAngle
         {
             get
             {
@@ -194,10 +194,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1055860664)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0x80, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(12)]
-        public Sdk.PointerRef SelfPreservationVerticalAngle
+        [HashAttribute(1055860664)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0x80, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
+        [FieldIndexAttribute(12)]
+        public PointerRef SelfPreservationVerticalAngle
         {
             get
             {
@@ -209,10 +209,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-286782510)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0x88, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(13)]
-        public Sdk.PointerRef SelfPreservationHeadShoulderArmLeftWeight
+        [HashAttribute(-286782510)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0x88, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
+        [FieldIndexAttribute(13)]
+        public PointerRef SelfPreservationHeadShoulderArmLeftWeight
         {
             get
             {
@@ -224,10 +224,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-797923516)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0x90, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(14)]
-        public Sdk.PointerRef SelfPreservationHeadShoulderArmRightWeight
+        [HashAttribute(-797923516)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0x90, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
+        [FieldIndexAttribute(14)]
+        public PointerRef SelfPreservationHeadShoulderArmRightWeight
         {
             get
             {
@@ -239,10 +239,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-627972305)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0x98, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(15)]
-        public Sdk.PointerRef SelfPreservationHeadShoulderLeftWeight
+        [HashAttribute(-627972305)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0x98, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
+        [FieldIndexAttribute(15)]
+        public PointerRef SelfPreservationHeadShoulderLeftWeight
         {
             get
             {
@@ -254,10 +254,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1972809228)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0xa0, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(16)]
-        public Sdk.PointerRef SelfPreservationHeadShoulderRightWeight
+        [HashAttribute(1972809228)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0xa0, typeof(Sdk.Ebx.LayoutValueAsset), false, (ushort)0x0000)]
+        [FieldIndexAttribute(16)]
+        public PointerRef SelfPreservationHeadShoulderRightWeight
         {
             get
             {
@@ -272,10 +272,10 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The second layer controller reference, again typed to LayersControllerAsset.
         /// </summary>
-        [global::HashAttribute(880401629)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0xa8, typeof(Sdk.Ebx.LayersControllerAsset), false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(17)]
-        public Sdk.PointerRef SelfPreservationUpperBodyLayer
+        [HashAttribute(880401629)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0xa8, typeof(Sdk.Ebx.LayersControllerAsset), false, (ushort)0x0000)]
+        [FieldIndexAttribute(17)]
+        public PointerRef SelfPreservationUpperBodyLayer
         {
             get
             {
@@ -287,10 +287,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-790642461)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0xb0, typeof(Sdk.Ebx.BlendMaskListAsset), false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(18)]
-        public Sdk.PointerRef SelfPreservationRightBlendMask
+        [HashAttribute(-790642461)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0xb0, typeof(Sdk.Ebx.BlendMaskListAsset), false, (ushort)0x0000)]
+        [FieldIndexAttribute(18)]
+        public PointerRef SelfPreservationRightBlendMask
         {
             get
             {
@@ -302,10 +302,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(2103549572)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0xb8, typeof(Sdk.Ebx.BlendMaskListAsset), false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(19)]
-        public Sdk.PointerRef SelfPreservationLeftBlendMask
+        [HashAttribute(2103549572)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0xb8, typeof(Sdk.Ebx.BlendMaskListAsset), false, (ushort)0x0000)]
+        [FieldIndexAttribute(19)]
+        public PointerRef SelfPreservationLeftBlendMask
         {
             get
             {
@@ -317,10 +317,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1182088742)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0xc0, typeof(Sdk.Ebx.BlendMaskListAsset), false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(20)]
-        public Sdk.PointerRef SelfPreservationRightNoArmBlendMask
+        [HashAttribute(1182088742)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0xc0, typeof(Sdk.Ebx.BlendMaskListAsset), false, (ushort)0x0000)]
+        [FieldIndexAttribute(20)]
+        public PointerRef SelfPreservationRightNoArmBlendMask
         {
             get
             {
@@ -332,10 +332,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(713327631)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0xc8, typeof(Sdk.Ebx.BlendMaskListAsset), false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(21)]
-        public Sdk.PointerRef SelfPreservationLeftNoArmBlendMask
+        [HashAttribute(713327631)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0xc8, typeof(Sdk.Ebx.BlendMaskListAsset), false, (ushort)0x0000)]
+        [FieldIndexAttribute(21)]
+        public PointerRef SelfPreservationLeftNoArmBlendMask
         {
             get
             {
@@ -351,10 +351,10 @@ namespace Sdk.Ebx {
         /// The final pointer at 0xd0 is typed to UpperBodyAssetsInterfaceGameStatesAsset, the table
         /// asset declared alongside; field index 22 closes the sequence that starts at 1.
         /// </summary>
-        [global::HashAttribute(-165325328)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0xd0, typeof(Sdk.Ebx.UpperBodyAssetsInterfaceGameStatesAsset), false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(22)]
-        public Sdk.PointerRef DIGameStatesAsset
+        [HashAttribute(-165325328)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0xd0, typeof(Sdk.Ebx.UpperBodyAssetsInterfaceGameStatesAsset), false, (ushort)0x0000)]
+        [FieldIndexAttribute(22)]
+        public PointerRef DIGameStatesAsset
         {
             get
             {
@@ -369,48 +369,48 @@ namespace Sdk.Ebx {
         /// Backing fields are protected so derived record classes can read them without going
         /// through the property.
         /// </summary>
-        protected Sdk.PointerRef _WallPushBraceAngle;
+        protected PointerRef _WallPushBraceAngle;
         
-        protected Sdk.PointerRef _WallPushBraceProximity;
+        protected PointerRef _WallPushBraceProximity;
         
-        protected Sdk.PointerRef _WallPushBraceUpperbodyLayer;
+        protected PointerRef _WallPushBraceUpperbodyLayer;
         
-        protected Sdk.PointerRef _WallPushBraceLeftWeight;
+        protected PointerRef _WallPushBraceLeftWeight;
         
-        protected Sdk.PointerRef _WallPushBraceRightWeight;
+        protected PointerRef _WallPushBraceRightWeight;
         
-        protected Sdk.PointerRef _WallBraceLeftArmBlendMask;
+        protected PointerRef _WallBraceLeftArmBlendMask;
         
-        protected Sdk.PointerRef _WallBraceRightArmBlendMask;
+        protected PointerRef _WallBraceRightArmBlendMask;
         
-        protected Sdk.PointerRef _WallShieldRightWeight;
+        protected PointerRef _WallShieldRightWeight;
         
-        protected Sdk.PointerRef _WallShieldLeftWeight;
+        protected PointerRef _WallShieldLeftWeight;
         
-        protected Sdk.PointerRef _WallStopExitEnable;
+        protected PointerRef _WallStopExitEnable;
         
-        protected Sdk.PointerRef _SelfPreservationHorizontalAngle;
+        protected PointerRef _SelfPreservationHorizontalAngle;
         
-        protected Sdk.PointerRef _SelfPreservationVerticalAngle;
+        protected PointerRef _SelfPreservationVerticalAngle;
         
-        protected Sdk.PointerRef _SelfPreservationHeadShoulderArmLeftWeight;
+        protected PointerRef _SelfPreservationHeadShoulderArmLeftWeight;
         
-        protected Sdk.PointerRef _SelfPreservationHeadShoulderArmRightWeight;
+        protected PointerRef _SelfPreservationHeadShoulderArmRightWeight;
         
-        protected Sdk.PointerRef _SelfPreservationHeadShoulderLeftWeight;
+        protected PointerRef _SelfPreservationHeadShoulderLeftWeight;
         
-        protected Sdk.PointerRef _SelfPreservationHeadShoulderRightWeight;
+        protected PointerRef _SelfPreservationHeadShoulderRightWeight;
         
-        protected Sdk.PointerRef _SelfPreservationUpperBodyLayer;
+        protected PointerRef _SelfPreservationUpperBodyLayer;
         
-        protected Sdk.PointerRef _SelfPreservationRightBlendMask;
+        protected PointerRef _SelfPreservationRightBlendMask;
         
-        protected Sdk.PointerRef _SelfPreservationLeftBlendMask;
+        protected PointerRef _SelfPreservationLeftBlendMask;
         
-        protected Sdk.PointerRef _SelfPreservationRightNoArmBlendMask;
+        protected PointerRef _SelfPreservationRightNoArmBlendMask;
         
-        protected Sdk.PointerRef _SelfPreservationLeftNoArmBlendMask;
+        protected PointerRef _SelfPreservationLeftNoArmBlendMask;
         
-        protected Sdk.PointerRef _DIGameStatesAsset;
+        protected PointerRef _DIGameStatesAsset;
     }
 }

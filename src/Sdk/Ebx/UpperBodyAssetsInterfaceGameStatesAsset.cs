@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// Declares no fields of its own; all its content comes from TableValueAsset, and it exists so
     /// the pointer above has a distinct target type.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)0x30, (byte)0x08, (ushort)0x18, "AnimationTORMETRODataCodeGen")]
-    [global::GuidAttribute("a2cb35da-fc04-324d-95be-af7a762ee259")]
-    [global::TypeInfoGuidAttribute("324dfc04-be95-7aaf-762e-e259ec5b1d0d")]
-    [global::HashAttribute(1779067044)]
+    [EbxClassMetaAttribute((ushort)0x30, (byte)0x08, (ushort)0x18, "AnimationTORMETRODataCodeGen")]
+    [GuidAttribute("a2cb35da-fc04-324d-95be-af7a762ee259")]
+    [TypeInfoGuidAttribute("324dfc04-be95-7aaf-762e-e259ec5b1d0d")]
+    [HashAttribute(1779067044)]
     public class UpperBodyAssetsInterfaceGameStatesAsset : TableValueAsset
     {
     }

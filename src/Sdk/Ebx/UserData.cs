@@ -4,18 +4,18 @@ namespace Sdk.Ebx {
   /// GUID and hash below identify it in the files, so they must not change while existing assets
   /// need to load.
   /// </summary>
-  [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)496, "TormetroBroadcastingShared")]
-  [global::GuidAttribute("a0e458ea-5882-65f4-29d1-e74f1077043c")]
-  [global::HashAttribute(-1822697301)]
+  [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)496, "TormetroBroadcastingShared")]
+  [GuidAttribute("a0e458ea-5882-65f4-29d1-e74f1077043c")]
+  [HashAttribute(-1822697301)]
   public class UserData : DataContainer {
     /// <summary>
     /// Backing store for __Id. An empty value here means the name is derived from the type in
     /// GetId.
     /// </summary>
     protected CString __id;
-    protected Sdk.PointerRef _PrecisionPassStartTrail;
+    protected PointerRef _PrecisionPassStartTrail;
     protected CString _HoldToSkipKeyboardKey;
-    protected Sdk.PointerRef _PrecisionPassEndTrail;
+    protected PointerRef _PrecisionPassEndTrail;
     protected int _UserType;
     protected int _ControllerId;
     protected float _FinalPendingTouchTime;
@@ -141,11 +141,11 @@ namespace Sdk.Ebx {
     /// This property is marked transient and placed in the Annotations category. Its field index of
     /// -2 keeps it apart from the data fields, whose indices start at 0.
     /// </summary>
-    [global::IsTransientAttribute]
-    [global::DisplayNameAttribute("Id")]
-    [global::CategoryAttribute("Annotations")]
-    [global::EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(-2)]
+    [IsTransientAttribute]
+    [DisplayNameAttribute("Id")]
+    [CategoryAttribute("Annotations")]
+    [EbxFieldMetaAttribute((ushort)8310, (uint)8, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(-2)]
     public CString __Id {
       // The getter can return something other than what was last set: an empty id reads back as
       // the derived type name.
@@ -163,10 +163,10 @@ namespace Sdk.Ebx {
     /// and by 1 between bools. Properties are listed in that order, not by field index. Adding or
     /// moving one means keeping the sequence consistent.
     /// </summary>
-    [global::HashAttribute(-358352630)]
-    [global::EbxFieldMetaAttribute((ushort)49, (uint)24, typeof(Vec3ArrayWrapper), false, (ushort)0)]
-    [global::FieldIndexAttribute(72)]
-    public Sdk.PointerRef PrecisionPassStartTrail {
+    [HashAttribute(-358352630)]
+    [EbxFieldMetaAttribute((ushort)49, (uint)24, typeof(Vec3ArrayWrapper), false, (ushort)0)]
+    [FieldIndexAttribute(72)]
+    public PointerRef PrecisionPassStartTrail {
       get {
         return this._PrecisionPassStartTrail;
       }
@@ -179,9 +179,9 @@ namespace Sdk.Ebx {
     /// The field index controls this field's position in the indexed order, independent of where
     /// the property sits in this file. Each index here is distinct.
     /// </summary>
-    [global::HashAttribute(-237786204)]
-    [global::EbxFieldMetaAttribute((ushort)16418, (uint)32, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(102)]
+    [HashAttribute(-237786204)]
+    [EbxFieldMetaAttribute((ushort)16418, (uint)32, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(102)]
     public Vec3 DefendingTrainerPos {
       get {
         return this._DefendingTrainerPos;
@@ -191,9 +191,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(569180846)]
-    [global::EbxFieldMetaAttribute((ushort)16418, (uint)48, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(111)]
+    [HashAttribute(569180846)]
+    [EbxFieldMetaAttribute((ushort)16418, (uint)48, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(111)]
     public Vec3 PentaTrainerTarget {
       get {
         return this._PentaTrainerTarget;
@@ -203,9 +203,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(56000707)]
-    [global::EbxFieldMetaAttribute((ushort)16418, (uint)64, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(60)]
+    [HashAttribute(56000707)]
+    [EbxFieldMetaAttribute((ushort)16418, (uint)64, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(60)]
     public Vec3 PassKickPos {
       get {
         return this._PassKickPos;
@@ -215,9 +215,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-1102339995)]
-    [global::EbxFieldMetaAttribute((ushort)16418, (uint)80, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(49)]
+    [HashAttribute(-1102339995)]
+    [EbxFieldMetaAttribute((ushort)16418, (uint)80, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(49)]
     public Vec3 ShotTargetPos {
       get {
         return this._ShotTargetPos;
@@ -227,9 +227,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-274490618)]
-    [global::EbxFieldMetaAttribute((ushort)16418, (uint)96, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(59)]
+    [HashAttribute(-274490618)]
+    [EbxFieldMetaAttribute((ushort)16418, (uint)96, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(59)]
     public Vec3 PassAimPos {
       get {
         return this._PassAimPos;
@@ -239,9 +239,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-928062770)]
-    [global::EbxFieldMetaAttribute((ushort)16418, (uint)112, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(30)]
+    [HashAttribute(-928062770)]
+    [EbxFieldMetaAttribute((ushort)16418, (uint)112, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(30)]
     public Vec3 AdaptiveSwitchingStartPos {
       get {
         return this._AdaptiveSwitchingStartPos;
@@ -251,9 +251,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(1523806360)]
-    [global::EbxFieldMetaAttribute((ushort)16418, (uint)128, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(93)]
+    [HashAttribute(1523806360)]
+    [EbxFieldMetaAttribute((ushort)16418, (uint)128, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(93)]
     public Vec3 DynamicPosTrainerPosition {
       get {
         return this._DynamicPosTrainerPosition;
@@ -263,9 +263,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(1244102235)]
-    [global::EbxFieldMetaAttribute((ushort)16418, (uint)144, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(31)]
+    [HashAttribute(1244102235)]
+    [EbxFieldMetaAttribute((ushort)16418, (uint)144, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(31)]
     public Vec3 AdaptiveSwitchingSearchPos {
       get {
         return this._AdaptiveSwitchingSearchPos;
@@ -275,9 +275,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(164963571)]
-    [global::EbxFieldMetaAttribute((ushort)16418, (uint)160, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(50)]
+    [HashAttribute(164963571)]
+    [EbxFieldMetaAttribute((ushort)16418, (uint)160, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(50)]
     public Vec3 ShotSourcePos {
       get {
         return this._ShotSourcePos;
@@ -287,9 +287,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-740720068)]
-    [global::EbxFieldMetaAttribute((ushort)16418, (uint)176, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(71)]
+    [HashAttribute(-740720068)]
+    [EbxFieldMetaAttribute((ushort)16418, (uint)176, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(71)]
     public Vec3 PrecisionPassAimPos {
       get {
         return this._PrecisionPassAimPos;
@@ -299,9 +299,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(1514343218)]
-    [global::EbxFieldMetaAttribute((ushort)16418, (uint)192, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(45)]
+    [HashAttribute(1514343218)]
+    [EbxFieldMetaAttribute((ushort)16418, (uint)192, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(45)]
     public Vec3 ShotPlayerPosition {
       get {
         return this._ShotPlayerPosition;
@@ -311,9 +311,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(1095951859)]
-    [global::EbxFieldMetaAttribute((ushort)16418, (uint)208, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(110)]
+    [HashAttribute(1095951859)]
+    [EbxFieldMetaAttribute((ushort)16418, (uint)208, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(110)]
     public Vec3 PentaTrainerSource {
       get {
         return this._PentaTrainerSource;
@@ -327,9 +327,9 @@ namespace Sdk.Ebx {
     /// The only string-valued field besides the id. It sits between the Vec3 block and the trail
     /// references in the attribute sequence.
     /// </summary>
-    [global::HashAttribute(-1117499430)]
-    [global::EbxFieldMetaAttribute((ushort)115, (uint)224, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(97)]
+    [HashAttribute(-1117499430)]
+    [EbxFieldMetaAttribute((ushort)115, (uint)224, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(97)]
     public CString HoldToSkipKeyboardKey {
       get {
         return this._HoldToSkipKeyboardKey;
@@ -339,10 +339,10 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-951007050)]
-    [global::EbxFieldMetaAttribute((ushort)49, (uint)232, typeof(Vec3ArrayWrapper), false, (ushort)0)]
-    [global::FieldIndexAttribute(73)]
-    public Sdk.PointerRef PrecisionPassEndTrail {
+    [HashAttribute(-951007050)]
+    [EbxFieldMetaAttribute((ushort)49, (uint)232, typeof(Vec3ArrayWrapper), false, (ushort)0)]
+    [FieldIndexAttribute(73)]
+    public PointerRef PrecisionPassEndTrail {
       get {
         return this._PrecisionPassEndTrail;
       }
@@ -355,9 +355,9 @@ namespace Sdk.Ebx {
     /// The list fields pass true and a further type code in their attribute. That code matches the
     /// code used on the plain int fields, so the elements are read as ints.
     /// </summary>
-    [global::HashAttribute(1554158681)]
-    [global::EbxFieldMetaAttribute((ushort)68, (uint)240, (global::System.Type)null, true, (ushort)16627)]
-    [global::FieldIndexAttribute(43)]
+    [HashAttribute(1554158681)]
+    [EbxFieldMetaAttribute((ushort)68, (uint)240, (global::System.Type)null, true, (ushort)16627)]
+    [FieldIndexAttribute(43)]
     public global::System.Collections.Generic.List<int> IconSwitchPlayerIds {
       get {
         return this._IconSwitchPlayerIds;
@@ -371,9 +371,9 @@ namespace Sdk.Ebx {
     /// PassReceiverId, PassReceiverPlayerPosition and PassReceiverProbability are separate lists.
     /// Nothing here keeps their lengths equal.
     /// </summary>
-    [global::HashAttribute(1246867626)]
-    [global::EbxFieldMetaAttribute((ushort)68, (uint)248, (global::System.Type)null, true, (ushort)16627)]
-    [global::FieldIndexAttribute(61)]
+    [HashAttribute(1246867626)]
+    [EbxFieldMetaAttribute((ushort)68, (uint)248, (global::System.Type)null, true, (ushort)16627)]
+    [FieldIndexAttribute(61)]
     public global::System.Collections.Generic.List<int> PassReceiverId {
       get {
         return this._PassReceiverId;
@@ -387,9 +387,9 @@ namespace Sdk.Ebx {
     /// The element type is given as Vec3 in the attribute, unlike the int and float lists, which
     /// give null.
     /// </summary>
-    [global::HashAttribute(-835644783)]
-    [global::EbxFieldMetaAttribute((ushort)68, (uint)256, typeof(Vec3), true, (ushort)26656)]
-    [global::FieldIndexAttribute(63)]
+    [HashAttribute(-835644783)]
+    [EbxFieldMetaAttribute((ushort)68, (uint)256, typeof(Vec3), true, (ushort)26656)]
+    [FieldIndexAttribute(63)]
     public global::System.Collections.Generic.List<Vec3> PassReceiverPlayerPosition {
       get {
         return this._PassReceiverPlayerPosition;
@@ -403,9 +403,9 @@ namespace Sdk.Ebx {
     /// This list has field index 13, much earlier than the other lists. Its attribute position
     /// still follows the list block.
     /// </summary>
-    [global::HashAttribute(1634353386)]
-    [global::EbxFieldMetaAttribute((ushort)68, (uint)264, typeof(Vec3), true, (ushort)26656)]
-    [global::FieldIndexAttribute(13)]
+    [HashAttribute(1634353386)]
+    [EbxFieldMetaAttribute((ushort)68, (uint)264, typeof(Vec3), true, (ushort)26656)]
+    [FieldIndexAttribute(13)]
     public global::System.Collections.Generic.List<Vec3> PaintRunPathPoints {
       get {
         return this._PaintRunPathPoints;
@@ -418,9 +418,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// The element code here matches the code on the plain float fields.
     /// </summary>
-    [global::HashAttribute(1602836890)]
-    [global::EbxFieldMetaAttribute((ushort)68, (uint)272, (global::System.Type)null, true, (ushort)16691)]
-    [global::FieldIndexAttribute(62)]
+    [HashAttribute(1602836890)]
+    [EbxFieldMetaAttribute((ushort)68, (uint)272, (global::System.Type)null, true, (ushort)16691)]
+    [FieldIndexAttribute(62)]
     public global::System.Collections.Generic.List<float> PassReceiverProbability {
       get {
         return this._PassReceiverProbability;
@@ -434,9 +434,9 @@ namespace Sdk.Ebx {
     /// Field index 0: the first field in indexed order, although it comes after the Vec3 and list
     /// fields in the attribute sequence.
     /// </summary>
-    [global::HashAttribute(-441162681)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)280, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(-441162681)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)280, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(0)]
     public int UserType {
       get {
         return this._UserType;
@@ -446,9 +446,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(1222697798)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)284, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(8)]
+    [HashAttribute(1222697798)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)284, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(8)]
     public int ControllerId {
       get {
         return this._ControllerId;
@@ -462,9 +462,9 @@ namespace Sdk.Ebx {
     /// The int and float fields share the 4-step block that runs from the first int after the lists
     /// up to the bools. The two kinds are interleaved, not grouped.
     /// </summary>
-    [global::HashAttribute(-1299602076)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)288, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(55)]
+    [HashAttribute(-1299602076)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)288, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(55)]
     public float FinalPendingTouchTime {
       get {
         return this._FinalPendingTouchTime;
@@ -474,9 +474,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-1362051099)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)292, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(113)]
+    [HashAttribute(-1362051099)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)292, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(113)]
     public float GkBAGHorizontalPan {
       get {
         return this._GkBAGHorizontalPan;
@@ -486,9 +486,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(1462641943)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)296, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(29)]
+    [HashAttribute(1462641943)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)296, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(29)]
     public int NextDefenderPlayerId {
       get {
         return this._NextDefenderPlayerId;
@@ -501,9 +501,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Stored exactly as given. No range is enforced on angles or magnitudes in this class.
     /// </summary>
-    [global::HashAttribute(-447101649)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)300, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(19)]
+    [HashAttribute(-447101649)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)300, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(19)]
     public float LeftStickAngle {
       get {
         return this._LeftStickAngle;
@@ -513,9 +513,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(1947229446)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)304, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(39)]
+    [HashAttribute(1947229446)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)304, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(39)]
     public int PlayerId_PressingIndicator_2 {
       get {
         return this._PlayerId_PressingIndicator_2;
@@ -525,9 +525,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-809904247)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)308, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(77)]
+    [HashAttribute(-809904247)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)308, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(77)]
     public float PrecisionPassLobRadius {
       get {
         return this._PrecisionPassLobRadius;
@@ -541,9 +541,9 @@ namespace Sdk.Ebx {
     /// CurrentInputFrameId and PreviousInputFrameId are independent fields. Nothing here orders
     /// them or updates one from the other.
     /// </summary>
-    [global::HashAttribute(-173251144)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)312, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(107)]
+    [HashAttribute(-173251144)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)312, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(107)]
     public int CurrentInputFrameId {
       get {
         return this._CurrentInputFrameId;
@@ -553,9 +553,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(1871944861)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)316, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(74)]
+    [HashAttribute(1871944861)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)316, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(74)]
     public int PrecisionPassRecievingPlayerId {
       get {
         return this._PrecisionPassRecievingPlayerId;
@@ -565,9 +565,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(536455707)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)320, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(38)]
+    [HashAttribute(536455707)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)320, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(38)]
     public float Percentage_PressingIndicator_1 {
       get {
         return this._Percentage_PressingIndicator_1;
@@ -577,9 +577,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(279426006)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)324, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(109)]
+    [HashAttribute(279426006)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)324, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(109)]
     public int PentaTrainerMode {
       get {
         return this._PentaTrainerMode;
@@ -593,9 +593,9 @@ namespace Sdk.Ebx {
     /// The "2" variants of the raw stick angles are separate stored values, with their own field
     /// indices next to the plain raw angles.
     /// </summary>
-    [global::HashAttribute(-406467836)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)328, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(91)]
+    [HashAttribute(-406467836)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)328, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(91)]
     public float RightStickRawAngle2 {
       get {
         return this._RightStickRawAngle2;
@@ -605,9 +605,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-2074738190)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)332, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(92)]
+    [HashAttribute(-2074738190)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)332, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(92)]
     public float RightStickMagnitude {
       get {
         return this._RightStickMagnitude;
@@ -617,9 +617,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-1534132932)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)336, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(90)]
+    [HashAttribute(-1534132932)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)336, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(90)]
     public float RightStickRawAngle {
       get {
         return this._RightStickRawAngle;
@@ -629,9 +629,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-1501077984)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)340, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(56)]
+    [HashAttribute(-1501077984)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)340, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(56)]
     public int FinalPendingTouchType {
       get {
         return this._FinalPendingTouchType;
@@ -641,9 +641,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(918668540)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)344, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(10)]
+    [HashAttribute(918668540)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)344, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(10)]
     public int PlayerSwitchingType {
       get {
         return this._PlayerSwitchingType;
@@ -653,9 +653,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(266693221)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)348, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(5)]
+    [HashAttribute(266693221)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)348, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(5)]
     public int ControllerType {
       get {
         return this._ControllerType;
@@ -668,9 +668,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// The only unsigned field. Its attribute uses a type code different from the signed ints.
     /// </summary>
-    [global::HashAttribute(-549092738)]
-    [global::EbxFieldMetaAttribute((ushort)16643, (uint)352, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(15)]
+    [HashAttribute(-549092738)]
+    [EbxFieldMetaAttribute((ushort)16643, (uint)352, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(15)]
     public uint DeviceColor_rgba {
       get {
         return this._DeviceColor_rgba;
@@ -680,9 +680,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(1659180573)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)356, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(11)]
+    [HashAttribute(1659180573)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)356, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(11)]
     public int DefenderId {
       get {
         return this._DefenderId;
@@ -692,9 +692,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(1962764642)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)360, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(17)]
+    [HashAttribute(1962764642)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)360, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(17)]
     public int TrainerContext {
       get {
         return this._TrainerContext;
@@ -704,9 +704,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(1673637684)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)364, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(51)]
+    [HashAttribute(1673637684)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)364, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(51)]
     public float ShotXZAngle {
       get {
         return this._ShotXZAngle;
@@ -716,9 +716,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-1676551352)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)368, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(99)]
+    [HashAttribute(-1676551352)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)368, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(99)]
     public float RightTriggerMagnitude {
       get {
         return this._RightTriggerMagnitude;
@@ -728,9 +728,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-1025075534)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)372, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(103)]
+    [HashAttribute(-1025075534)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)372, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(103)]
     public float DefendingTrainerAngle {
       get {
         return this._DefendingTrainerAngle;
@@ -743,9 +743,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Held as a single int. Any per-button meaning is up to the code that reads it.
     /// </summary>
-    [global::HashAttribute(-898529222)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)376, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(86)]
+    [HashAttribute(-898529222)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)376, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(86)]
     public int ButtonStates {
       get {
         return this._ButtonStates;
@@ -755,9 +755,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(1646638844)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)380, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(3)]
+    [HashAttribute(1646638844)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)380, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(3)]
     public int PlayerId {
       get {
         return this._PlayerId;
@@ -767,9 +767,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(892484179)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)384, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(892484179)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)384, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(2)]
     public int TeamSide {
       get {
         return this._TeamSide;
@@ -779,9 +779,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-256734086)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)388, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(52)]
+    [HashAttribute(-256734086)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)388, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(52)]
     public float ShotTargetRadius {
       get {
         return this._ShotTargetRadius;
@@ -791,9 +791,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(2108143258)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)392, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(12)]
+    [HashAttribute(2108143258)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)392, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(12)]
     public int AttackerId {
       get {
         return this._AttackerId;
@@ -806,9 +806,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Field index 1, right after UserType, although its attribute value places it much later.
     /// </summary>
-    [global::HashAttribute(-1063837996)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)396, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(-1063837996)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)396, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(1)]
     public int UserId {
       get {
         return this._UserId;
@@ -818,9 +818,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(265430079)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)400, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(104)]
+    [HashAttribute(265430079)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)400, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(104)]
     public float DefendingTrainerArcLength {
       get {
         return this._DefendingTrainerArcLength;
@@ -830,9 +830,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(1900218573)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)404, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(83)]
+    [HashAttribute(1900218573)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)404, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(83)]
     public float PowerBarSweetSpotMeter {
       get {
         return this._PowerBarSweetSpotMeter;
@@ -842,9 +842,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-1302011143)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)408, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(7)]
+    [HashAttribute(-1302011143)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)408, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(7)]
     public int DeviceType {
       get {
         return this._DeviceType;
@@ -854,9 +854,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-1605029069)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)412, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(108)]
+    [HashAttribute(-1605029069)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)412, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(108)]
     public int PreviousInputFrameId {
       get {
         return this._PreviousInputFrameId;
@@ -866,9 +866,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-1630138660)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)416, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(35)]
+    [HashAttribute(-1630138660)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)416, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(35)]
     public int PlayerId_PressingIndicator_1 {
       get {
         return this._PlayerId_PressingIndicator_1;
@@ -878,9 +878,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(514532250)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)420, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(112)]
+    [HashAttribute(514532250)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)420, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(112)]
     public float GkBAGVerticalPan {
       get {
         return this._GkBAGVerticalPan;
@@ -890,9 +890,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-1989662305)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)424, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(18)]
+    [HashAttribute(-1989662305)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)424, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(18)]
     public float MovementMagnitude {
       get {
         return this._MovementMagnitude;
@@ -902,9 +902,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-1509426895)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)428, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(9)]
+    [HashAttribute(-1509426895)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)428, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(9)]
     public int LocalControllerId {
       get {
         return this._LocalControllerId;
@@ -914,9 +914,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(1240757062)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)432, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(80)]
+    [HashAttribute(1240757062)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)432, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(80)]
     public int PowerBarSweetSpotPlayerId {
       get {
         return this._PowerBarSweetSpotPlayerId;
@@ -926,9 +926,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(1438901177)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)436, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(89)]
+    [HashAttribute(1438901177)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)436, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(89)]
     public float LeftStickMagnitude {
       get {
         return this._LeftStickMagnitude;
@@ -938,9 +938,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-1133304525)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)440, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(48)]
+    [HashAttribute(-1133304525)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)440, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(48)]
     public float ShotDirection {
       get {
         return this._ShotDirection;
@@ -950,9 +950,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-1154412273)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)444, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(47)]
+    [HashAttribute(-1154412273)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)444, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(47)]
     public float ShotElevation {
       get {
         return this._ShotElevation;
@@ -962,9 +962,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(2097267297)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)448, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(4)]
+    [HashAttribute(2097267297)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)448, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(4)]
     public int PreviousPlayerId {
       get {
         return this._PreviousPlayerId;
@@ -974,9 +974,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-1241707896)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)452, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(85)]
+    [HashAttribute(-1241707896)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)452, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(85)]
     public float PowerBarSweetSpotSyncedScore {
       get {
         return this._PowerBarSweetSpotSyncedScore;
@@ -986,9 +986,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(1921342124)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)456, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(14)]
+    [HashAttribute(1921342124)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)456, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(14)]
     public float ShotPower {
       get {
         return this._ShotPower;
@@ -998,9 +998,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-1935497065)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)460, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(94)]
+    [HashAttribute(-1935497065)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)460, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(94)]
     public int DynamicPosTrainerHudAction {
       get {
         return this._DynamicPosTrainerHudAction;
@@ -1010,9 +1010,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-86540583)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)464, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(88)]
+    [HashAttribute(-86540583)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)464, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(88)]
     public float LeftStickRawAngle2 {
       get {
         return this._LeftStickRawAngle2;
@@ -1022,9 +1022,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-1683105588)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)468, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(76)]
+    [HashAttribute(-1683105588)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)468, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(76)]
     public float PrecisionPassDifficulty {
       get {
         return this._PrecisionPassDifficulty;
@@ -1034,9 +1034,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(633325682)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)472, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(84)]
+    [HashAttribute(633325682)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)472, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(84)]
     public float PowerBarSweetSpotScore {
       get {
         return this._PowerBarSweetSpotScore;
@@ -1046,9 +1046,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-1810819099)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)476, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(96)]
+    [HashAttribute(-1810819099)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)476, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(96)]
     public float HoldToSkipPercentage {
       get {
         return this._HoldToSkipPercentage;
@@ -1058,9 +1058,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(1316685367)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)480, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(6)]
+    [HashAttribute(1316685367)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)480, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(6)]
     public int ControllerStyle {
       get {
         return this._ControllerStyle;
@@ -1070,9 +1070,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(455714531)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)484, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(87)]
+    [HashAttribute(455714531)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)484, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(87)]
     public float LeftStickRawAngle {
       get {
         return this._LeftStickRawAngle;
@@ -1082,9 +1082,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-1071740698)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)488, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(98)]
+    [HashAttribute(-1071740698)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)488, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(98)]
     public float LeftTriggerMagnitude {
       get {
         return this._LeftTriggerMagnitude;
@@ -1094,9 +1094,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(1748439494)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)492, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(42)]
+    [HashAttribute(1748439494)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)492, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(42)]
     public float Percentage_PressingIndicator_2 {
       get {
         return this._Percentage_PressingIndicator_2;
@@ -1110,9 +1110,9 @@ namespace Sdk.Ebx {
     /// The bools follow the float block one step apart, from this one up to IsRunningJockey at the
     /// end of the sequence.
     /// </summary>
-    [global::HashAttribute(519272558)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)496, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(95)]
+    [HashAttribute(519272558)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)496, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(95)]
     public bool HoldToSkipIndicatorVisible {
       get {
         return this._HoldToSkipIndicatorVisible;
@@ -1122,9 +1122,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(2140489563)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)497, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(75)]
+    [HashAttribute(2140489563)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)497, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(75)]
     public bool PrecisionPassValidReciever {
       get {
         return this._PrecisionPassValidReciever;
@@ -1134,9 +1134,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-1730678849)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)498, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(53)]
+    [HashAttribute(-1730678849)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)498, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(53)]
     public bool DrawShotTrainer {
       get {
         return this._DrawShotTrainer;
@@ -1146,9 +1146,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-1394317550)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)499, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(81)]
+    [HashAttribute(-1394317550)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)499, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(81)]
     public bool PowerBarShowSweetSpotMeter {
       get {
         return this._PowerBarShowSweetSpotMeter;
@@ -1158,9 +1158,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(1958657569)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)500, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(101)]
+    [HashAttribute(1958657569)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)500, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(101)]
     public bool DefendingTrainerInGoodPosition {
       get {
         return this._DefendingTrainerInGoodPosition;
@@ -1170,9 +1170,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(283989044)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)501, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(65)]
+    [HashAttribute(283989044)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)501, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(65)]
     public bool IsLobPass {
       get {
         return this._IsLobPass;
@@ -1182,9 +1182,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(328695323)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)502, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(67)]
+    [HashAttribute(328695323)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)502, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(67)]
     public bool IsJockey {
       get {
         return this._IsJockey;
@@ -1194,9 +1194,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(1091400312)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)503, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(70)]
+    [HashAttribute(1091400312)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)503, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(70)]
     public bool IsLetBallRun {
       get {
         return this._IsLetBallRun;
@@ -1206,9 +1206,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-1678615747)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)504, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(79)]
+    [HashAttribute(-1678615747)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)504, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(79)]
     public bool PrecisionPassIsPrecisionPassing {
       get {
         return this._PrecisionPassIsPrecisionPassing;
@@ -1218,9 +1218,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-120865755)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)505, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(82)]
+    [HashAttribute(-120865755)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)505, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(82)]
     public bool PowerBarSweetSpotLatePress {
       get {
         return this._PowerBarSweetSpotLatePress;
@@ -1230,9 +1230,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(318986903)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)506, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(32)]
+    [HashAttribute(318986903)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)506, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(32)]
     public bool IsShowAdaptiveSwitching {
       get {
         return this._IsShowAdaptiveSwitching;
@@ -1242,9 +1242,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-457810419)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)507, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(46)]
+    [HashAttribute(-457810419)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)507, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(46)]
     public bool IsLowShot {
       get {
         return this._IsLowShot;
@@ -1254,9 +1254,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-817922654)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)508, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(21)]
+    [HashAttribute(-817922654)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)508, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(21)]
     public bool IsPaintingRun {
       get {
         return this._IsPaintingRun;
@@ -1266,9 +1266,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-866097998)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)509, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(33)]
+    [HashAttribute(-866097998)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)509, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(33)]
     public bool PentaGKMovementActivated {
       get {
         return this._PentaGKMovementActivated;
@@ -1278,9 +1278,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-1909305310)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)510, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(69)]
+    [HashAttribute(-1909305310)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)510, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(69)]
     public bool IsProtectBall {
       get {
         return this._IsProtectBall;
@@ -1290,9 +1290,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-839516374)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)511, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(44)]
+    [HashAttribute(-839516374)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)511, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(44)]
     public bool IsShotTrainerRequested {
       get {
         return this._IsShotTrainerRequested;
@@ -1306,9 +1306,9 @@ namespace Sdk.Ebx {
     /// HasDroppedInput and HasReceivedNewInput are separate flags. Both may be set at once, since
     /// nothing here makes them exclusive.
     /// </summary>
-    [global::HashAttribute(-2002258611)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)512, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(105)]
+    [HashAttribute(-2002258611)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)512, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(105)]
     public bool HasDroppedInput {
       get {
         return this._HasDroppedInput;
@@ -1322,9 +1322,9 @@ namespace Sdk.Ebx {
     /// Each of the two pressing indicators has its own player id, percentage, show flag and penalty
     /// flag. Changing one indicator's fields leaves the other's untouched.
     /// </summary>
-    [global::HashAttribute(928649151)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)513, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(40)]
+    [HashAttribute(928649151)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)513, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(40)]
     public bool Show_PressingIndicator_2 {
       get {
         return this._Show_PressingIndicator_2;
@@ -1334,9 +1334,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(756786807)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)514, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(36)]
+    [HashAttribute(756786807)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)514, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(36)]
     public bool Show_PressingIndicator_1 {
       get {
         return this._Show_PressingIndicator_1;
@@ -1346,9 +1346,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(386514230)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)515, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(54)]
+    [HashAttribute(386514230)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)515, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(54)]
     public bool DrawShotTrainerGoalPlane {
       get {
         return this._DrawShotTrainerGoalPlane;
@@ -1358,9 +1358,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(719855508)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)516, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(25)]
+    [HashAttribute(719855508)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)516, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(25)]
     public bool ToggleSetPieceAimOn {
       get {
         return this._ToggleSetPieceAimOn;
@@ -1370,9 +1370,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-139927048)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)517, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(57)]
+    [HashAttribute(-139927048)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)517, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(57)]
     public bool PassStarting {
       get {
         return this._PassStarting;
@@ -1382,9 +1382,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(405552685)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)518, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(20)]
+    [HashAttribute(405552685)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)518, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(20)]
     public bool IsPlayerOnOffense {
       get {
         return this._IsPlayerOnOffense;
@@ -1394,9 +1394,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(281617618)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)519, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(24)]
+    [HashAttribute(281617618)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)519, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(24)]
     public bool ToggleFreeKickAimTutorialOn {
       get {
         return this._ToggleFreeKickAimTutorialOn;
@@ -1406,9 +1406,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-629763985)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)520, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(27)]
+    [HashAttribute(-629763985)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)520, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(27)]
     public bool IsSwitchingWheelActive {
       get {
         return this._IsSwitchingWheelActive;
@@ -1418,9 +1418,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-82479606)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)521, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(16)]
+    [HashAttribute(-82479606)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)521, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(16)]
     public bool Calling2ndDefender {
       get {
         return this._Calling2ndDefender;
@@ -1430,9 +1430,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-467757079)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)522, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(37)]
+    [HashAttribute(-467757079)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)522, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(37)]
     public bool IsPenalty_PressingIndicator_1 {
       get {
         return this._IsPenalty_PressingIndicator_1;
@@ -1442,9 +1442,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-1953126147)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)523, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(106)]
+    [HashAttribute(-1953126147)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)523, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(106)]
     public bool HasReceivedNewInput {
       get {
         return this._HasReceivedNewInput;
@@ -1454,9 +1454,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(647924008)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)524, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(22)]
+    [HashAttribute(647924008)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)524, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(22)]
     public bool TogglePenaltyKickAimOn {
       get {
         return this._TogglePenaltyKickAimOn;
@@ -1470,9 +1470,9 @@ namespace Sdk.Ebx {
     /// Field index 114 is the highest here. New fields would take indices that do not clash with
     /// existing ones.
     /// </summary>
-    [global::HashAttribute(1930872329)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)525, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(114)]
+    [HashAttribute(1930872329)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)525, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(114)]
     public bool GkBAGIsPanActive {
       get {
         return this._GkBAGIsPanActive;
@@ -1482,9 +1482,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-111313704)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)526, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(100)]
+    [HashAttribute(-111313704)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)526, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(100)]
     public bool DrawDefendingTrainer {
       get {
         return this._DrawDefendingTrainer;
@@ -1494,9 +1494,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-1034987716)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)527, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(23)]
+    [HashAttribute(-1034987716)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)527, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(23)]
     public bool ToggleFreeKickAimOn {
       get {
         return this._ToggleFreeKickAimOn;
@@ -1506,9 +1506,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(388953595)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)528, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(78)]
+    [HashAttribute(388953595)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)528, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(78)]
     public bool PrecisionPassIsPrecisionShooting {
       get {
         return this._PrecisionPassIsPrecisionShooting;
@@ -1518,9 +1518,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-564235880)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)529, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(34)]
+    [HashAttribute(-564235880)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)529, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(34)]
     public bool IsPartialTeamPress {
       get {
         return this._IsPartialTeamPress;
@@ -1530,9 +1530,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(852699963)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)530, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(66)]
+    [HashAttribute(852699963)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)530, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(66)]
     public bool IsDribble {
       get {
         return this._IsDribble;
@@ -1542,9 +1542,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-2020348084)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)531, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(58)]
+    [HashAttribute(-2020348084)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)531, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(58)]
     public bool PassAnimStarted {
       get {
         return this._PassAnimStarted;
@@ -1554,9 +1554,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(1871136870)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)532, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(64)]
+    [HashAttribute(1871136870)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)532, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(64)]
     public bool IsThroughPass {
       get {
         return this._IsThroughPass;
@@ -1566,9 +1566,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(1238920289)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)533, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(41)]
+    [HashAttribute(1238920289)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)533, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(41)]
     public bool IsPenalty_PressingIndicator_2 {
       get {
         return this._IsPenalty_PressingIndicator_2;
@@ -1578,9 +1578,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(718015578)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)534, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(28)]
+    [HashAttribute(718015578)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)534, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(28)]
     public bool IsPrimaryUser {
       get {
         return this._IsPrimaryUser;
@@ -1590,9 +1590,9 @@ namespace Sdk.Ebx {
       }
     }
     
-    [global::HashAttribute(-1050365514)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)535, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(26)]
+    [HashAttribute(-1050365514)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)535, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(26)]
     public bool IsIndicatorVisible {
       get {
         return this._IsIndicatorVisible;
@@ -1605,9 +1605,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// The last field in the attribute sequence.
     /// </summary>
-    [global::HashAttribute(2016073903)]
-    [global::EbxFieldMetaAttribute((ushort)16547, (uint)536, (global::System.Type)null, false, (ushort)0)]
-    [global::FieldIndexAttribute(68)]
+    [HashAttribute(2016073903)]
+    [EbxFieldMetaAttribute((ushort)16547, (uint)536, (global::System.Type)null, false, (ushort)0)]
+    [FieldIndexAttribute(68)]
     public bool IsRunningJockey {
       get {
         return this._IsRunningJockey;
@@ -1627,10 +1627,10 @@ namespace Sdk.Ebx {
       if ((((string)(this.__id)) == "")) {
         // The module prefix is added only when this global switch is on. With it off, the result
         // is the bare type name.
-        if (global::GlobalAttributes.DisplayModuleInClassId) {
+        if (GlobalAttributes.DisplayModuleInClassId) {
           // The attribute is looked up on the runtime type, not on UserData, so a subclass without
           // its own attribute may inherit this one or have none.
-          global::EbxClassMetaAttribute t = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(((global::System.Reflection.MemberInfo)(this.GetType())));
+          EbxClassMetaAttribute t = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(((global::System.Reflection.MemberInfo)(this.GetType())));
           // Both checks are needed. A missing attribute or an empty namespace skips the prefix, so
           // the result never has a leading dot.
           if (((object)(t) != null) 

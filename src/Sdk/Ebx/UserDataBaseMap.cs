@@ -2,22 +2,22 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Base for the typed map records; supplies the display id fallback used by the editor.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)0x30, (byte)0x08, (ushort)0x10, "Swarm")]
-    [global::GuidAttribute("f15387d5-7776-e3aa-0a78-a4e0e01d88bb")]
-    [global::TypeInfoGuidAttribute("e3aa7776-780a-e0a4-e01d-88bb9bfa8168")]
-    [global::HashAttribute(674790536)]
+    [EbxClassMetaAttribute((ushort)0x30, (byte)0x08, (ushort)0x10, "Swarm")]
+    [GuidAttribute("f15387d5-7776-e3aa-0a78-a4e0e01d88bb")]
+    [TypeInfoGuidAttribute("e3aa7776-780a-e0a4-e01d-88bb9bfa8168")]
+    [HashAttribute(674790536)]
     public class UserDataBaseMap : DataContainer
     {
         /// <summary>
         /// Transient and with index -2, so it is shown under Annotations but kept apart from the
         /// ordered data fields; the getter may return a derived value rather than what was set.
         /// </summary>
-        [global::EbxFieldMetaAttribute((ushort)0x2076, 0x08, (System.Type)null, false, (ushort)0x0000)]
-        [global::IsTransientAttribute]
-        [global::FieldIndexAttribute(-2)]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        public Sdk.CString __Id
+        [EbxFieldMetaAttribute((ushort)0x2076, 0x08, (System.Type)null, false, (ushort)0x0000)]
+        [IsTransientAttribute]
+        [FieldIndexAttribute(-2)]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        public CString __Id
         {
             get
             {
@@ -29,10 +29,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1311829619)]
-        [global::EbxFieldMetaAttribute((ushort)0x73, 0x18, (System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.CString Name
+        [HashAttribute(1311829619)]
+        [EbxFieldMetaAttribute((ushort)0x73, 0x18, (System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(1)]
+        public CString Name
         {
             get
             {
@@ -43,9 +43,9 @@ namespace Sdk.Ebx {
                 _Name = value;
             }
         }
-        [global::HashAttribute(1663446398)]
-        [global::EbxFieldMetaAttribute((ushort)0x40f3, 0x20, (System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1663446398)]
+        [EbxFieldMetaAttribute((ushort)0x40f3, 0x20, (System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(0)]
         public int Id
         {
             get
@@ -62,15 +62,15 @@ namespace Sdk.Ebx {
         /// with the class meta Namespace when DisplayModuleInClassId is on. For a UserDataU8Map
         /// with no id or name and the flag on this gives "Swarm.UserDataU8Map".
         /// </summary>
-        protected virtual Sdk.CString GetId()
+        protected virtual CString GetId()
         {
             if(__id != "")
                 return __id;
             else if(_Name != "")
                 return _Name.Sanitize();
-            else if(global::GlobalAttributes.DisplayModuleInClassId == true)
+            else if(GlobalAttributes.DisplayModuleInClassId == true)
             {
-                global::EbxClassMetaAttribute classMetaAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                EbxClassMetaAttribute classMetaAttribute = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                 // An empty Namespace would give a leading dot, so it falls back to the bare type
                 // name.
                 if(classMetaAttribute != null && classMetaAttribute.Namespace != "")

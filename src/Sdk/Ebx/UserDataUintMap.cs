@@ -2,19 +2,19 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Same layout as the U8 map, differing only in the element type of val.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)0x30, (byte)0x08, (ushort)0x18, "Swarm")]
-    [global::GuidAttribute("3f2a6dc5-7546-c50b-4936-b91891adb140")]
-    [global::TypeInfoGuidAttribute("c50b7546-3649-18b9-91ad-b140f245b6c3")]
-    [global::HashAttribute(-173752525)]
+    [EbxClassMetaAttribute((ushort)0x30, (byte)0x08, (ushort)0x18, "Swarm")]
+    [GuidAttribute("3f2a6dc5-7546-c50b-4936-b91891adb140")]
+    [TypeInfoGuidAttribute("c50b7546-3649-18b9-91ad-b140f245b6c3")]
+    [HashAttribute(-173752525)]
     public class UserDataUintMap : UserDataBaseMap
     {
         /// <summary>
         /// Same hash and offset as the U8 map's val; only the element code 0x4103 and the C#
         /// element type differ.
         /// </summary>
-        [global::HashAttribute(1146251271)]
-        [global::EbxFieldMetaAttribute((ushort)0x44, 0x28, (System.Type)null, true, (ushort)0x4103)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1146251271)]
+        [EbxFieldMetaAttribute((ushort)0x44, 0x28, (System.Type)null, true, (ushort)0x4103)]
+        [FieldIndexAttribute(2)]
         public System.Collections.Generic.List<System.UInt32> val
         {
             get

@@ -3,19 +3,19 @@ namespace Sdk.Ebx {
     /// A message carrying a player id and a flag, placed after the GamePlay_MessageBase data at
     /// 0x20.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)0x30, (byte)0x08, (ushort)0x18, "TormetroGameplayToolsShared")]
-    [global::GuidAttribute("ea72598f-6185-9abe-1eef-09a975af0991")]
-    [global::TypeInfoGuidAttribute("9abe6185-ef1e-a909-75af-09916c5612d8")]
-    [global::HashAttribute(-264533292)]
+    [EbxClassMetaAttribute((ushort)0x30, (byte)0x08, (ushort)0x18, "TormetroGameplayToolsShared")]
+    [GuidAttribute("ea72598f-6185-9abe-1eef-09a975af0991")]
+    [TypeInfoGuidAttribute("9abe6185-ef1e-a909-75af-09916c5612d8")]
+    [HashAttribute(-264533292)]
     public class UserDummyEvent : GamePlay_MessageBase
     {
         /// <summary>
         /// Shares hash 1646638844 with UserSwitch.PlayerId; the same field name gives the same hash
         /// across classes.
         /// </summary>
-        [global::HashAttribute(1646638844)]
-        [global::EbxFieldMetaAttribute((ushort)0x40f3, 0x20, (System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1646638844)]
+        [EbxFieldMetaAttribute((ushort)0x40f3, 0x20, (System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(1)]
         public int PlayerId
         {
             get
@@ -28,9 +28,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1244483609)]
-        [global::EbxFieldMetaAttribute((ushort)0x40a3, 0x24, (System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1244483609)]
+        [EbxFieldMetaAttribute((ushort)0x40a3, 0x24, (System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(2)]
         public bool IsSelfDummy
         {
             get

@@ -3,15 +3,15 @@ namespace Sdk.Ebx {
     /// Three ints at 4-byte steps from 0x20, then a bool at 0x2c, giving the 0x20 size of the class
     /// meta.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)0x30, (byte)0x08, (ushort)0x20, "TormetroGameplayToolsShared")]
-    [global::GuidAttribute("c0fc086e-cfb4-eaa7-6e85-6358a4d8b573")]
-    [global::TypeInfoGuidAttribute("eaa7cfb4-856e-5863-a4d8-b5738c101e39")]
-    [global::HashAttribute(-1726055013)]
+    [EbxClassMetaAttribute((ushort)0x30, (byte)0x08, (ushort)0x20, "TormetroGameplayToolsShared")]
+    [GuidAttribute("c0fc086e-cfb4-eaa7-6e85-6358a4d8b573")]
+    [TypeInfoGuidAttribute("eaa7cfb4-856e-5863-a4d8-b5738c101e39")]
+    [HashAttribute(-1726055013)]
     public class UserSwitch : GamePlay_MessageBase
     {
-        [global::HashAttribute(-1063837996)]
-        [global::EbxFieldMetaAttribute((ushort)0x40f3, 0x20, (System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1063837996)]
+        [EbxFieldMetaAttribute((ushort)0x40f3, 0x20, (System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(1)]
         public int UserId
         {
             get
@@ -24,9 +24,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1222697798)]
-        [global::EbxFieldMetaAttribute((ushort)0x40f3, 0x24, (System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1222697798)]
+        [EbxFieldMetaAttribute((ushort)0x40f3, 0x24, (System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(2)]
         public int ControllerId
         {
             get
@@ -43,9 +43,9 @@ namespace Sdk.Ebx {
         /// Same hash as UserDummyEvent.PlayerId, but here at offset 0x28 because two ints come
         /// first.
         /// </summary>
-        [global::HashAttribute(1646638844)]
-        [global::EbxFieldMetaAttribute((ushort)0x40f3, 0x28, (System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1646638844)]
+        [EbxFieldMetaAttribute((ushort)0x40f3, 0x28, (System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(3)]
         public int PlayerId
         {
             get
@@ -58,9 +58,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1604266833)]
-        [global::EbxFieldMetaAttribute((ushort)0x40a3, 0x2c, (System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1604266833)]
+        [EbxFieldMetaAttribute((ushort)0x40a3, 0x2c, (System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(4)]
         public bool IsUserTransientLocked
         {
             get

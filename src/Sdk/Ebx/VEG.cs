@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
             return __id;
         }
 
-        protected Sdk.Ebx.CString __id;
+        protected CString __id;
 
         protected System.Single _ActiveFadeDistance;
 
@@ -110,7 +110,7 @@ namespace Sdk.Ebx {
         [Category("Annotations")]
         [EbxFieldMeta(8310, 8, null, false, 0)]
         [FieldIndex(-2)]
-        public Sdk.Ebx.CString __Id {
+        public CString __Id {
             get {
                 return GetId();
             }

@@ -1,10 +1,10 @@
-using Attrib=EbxClassMetaAttribute;
+using Attrib=global::FrostySdk.Attributes.EbxClassMetaAttribute;
 
 namespace Sdk.Ebx
 {
-	[Attrib(32, 8, 56, "GameplaySim")]
-	[global::GuidAttribute("ac731db1-ec09-a24c-78dc-9d57a7a9842c")]
-	[global::TypeInfoGuidAttribute("a24cec09-dc78-579d-a7a9-842c4bb482c3")]
+	[EbxClassMeta(32, 8, 56, "GameplaySim")]
+	[GuidAttribute("ac731db1-ec09-a24c-78dc-9d57a7a9842c")]
+	[TypeInfoGuidAttribute("a24cec09-dc78-579d-a7a9-842c4bb482c3")]
 	[HashAttribute(-1941516203)]
 	public class ValronoBinding
 	{

@@ -2,19 +2,19 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Compares the values of two filter inputs with an operator, or against a stored constant.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)0x30, (byte)0x08, (ushort)0x40, "AnimationInteractionToolKit")]
-    [global::GuidAttribute("975370e8-fff9-0c5c-413c-70ab3578a60c")]
-    [global::TypeInfoGuidAttribute("0c5cfff9-3c41-ab70-3578-a60c03fae608")]
-    [global::HashAttribute(1191211361)]
+    [EbxClassMetaAttribute((ushort)0x30, (byte)0x08, (ushort)0x40, "AnimationInteractionToolKit")]
+    [GuidAttribute("975370e8-fff9-0c5c-413c-70ab3578a60c")]
+    [TypeInfoGuidAttribute("0c5cfff9-3c41-ab70-3578-a60c03fae608")]
+    [HashAttribute(1191211361)]
     public class ValueCompareQueryFilterAsset : CommandQueryFilterAsset
     {
         /// <summary>
         /// Both inputs are typed to FilterInputAsset and sit 8 bytes apart at 0x40 and 0x48.
         /// </summary>
-        [global::HashAttribute(-1134307761)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0x40, typeof(Sdk.Ebx.FilterInputAsset), false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(6)]
-        public Sdk.PointerRef FromInput
+        [HashAttribute(-1134307761)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0x40, typeof(Sdk.Ebx.FilterInputAsset), false, (ushort)0x0000)]
+        [FieldIndexAttribute(6)]
+        public PointerRef FromInput
         {
             get
             {
@@ -26,10 +26,10 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-553738228)]
-        [global::EbxFieldMetaAttribute((ushort)0x31, 0x48, typeof(Sdk.Ebx.FilterInputAsset), false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(7)]
-        public Sdk.PointerRef ToInput
+        [HashAttribute(-553738228)]
+        [EbxFieldMetaAttribute((ushort)0x31, 0x48, typeof(Sdk.Ebx.FilterInputAsset), false, (ushort)0x0000)]
+        [FieldIndexAttribute(7)]
+        public PointerRef ToInput
         {
             get
             {
@@ -44,9 +44,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Comparison and CompareType are 4-byte enums (0x4085) at 0x50 and 0x54.
         /// </summary>
-        [global::HashAttribute(-894758143)]
-        [global::EbxFieldMetaAttribute((ushort)0x4085, 0x50, (System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-894758143)]
+        [EbxFieldMetaAttribute((ushort)0x4085, 0x50, (System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(8)]
         public ComparisonOperator Comparison
         {
             get
@@ -59,9 +59,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-199549035)]
-        [global::EbxFieldMetaAttribute((ushort)0x4085, 0x54, (System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-199549035)]
+        [EbxFieldMetaAttribute((ushort)0x4085, 0x54, (System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(9)]
         public QueryCompareType CompareType
         {
             get
@@ -78,9 +78,9 @@ namespace Sdk.Ebx {
         /// The int and float constants both exist in the layout; CompareType presumably picks
         /// between them, but the data holds both regardless.
         /// </summary>
-        [global::HashAttribute(407943649)]
-        [global::EbxFieldMetaAttribute((ushort)0x40f3, 0x58, (System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(407943649)]
+        [EbxFieldMetaAttribute((ushort)0x40f3, 0x58, (System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(10)]
         public int CompareIntValue
         {
             get
@@ -96,9 +96,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type code 0x4133 marks a 4-byte float, the last field at 0x5c.
         /// </summary>
-        [global::HashAttribute(503204936)]
-        [global::EbxFieldMetaAttribute((ushort)0x4133, 0x5c, (System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(503204936)]
+        [EbxFieldMetaAttribute((ushort)0x4133, 0x5c, (System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(11)]
         public float CompareFloatValue
         {
             get
@@ -110,9 +110,9 @@ namespace Sdk.Ebx {
                 _CompareFloatValue = value;
             }
         }
-        protected Sdk.PointerRef _FromInput;
+        protected PointerRef _FromInput;
         
-        protected Sdk.PointerRef _ToInput;
+        protected PointerRef _ToInput;
         
         protected ComparisonOperator _Comparison;
         

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// The size of 48 fits the field offsets below: BreakNodeBit at 0, Trans at 16 and Rotation at
     /// 32, each field starting on a 16-byte boundary.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "VegetationSim")]
-    [global::GuidAttribute("231472f7-6f36-2218-579f-4c01c3e29e1e")]
-    [global::HashAttribute(35822032)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)16, (ushort)48, "VegetationSim")]
+    [GuidAttribute("231472f7-6f36-2218-579f-4c01c3e29e1e")]
+    [HashAttribute(35822032)]
     public class VegetationTreeBreakNodeState
     {
         #region -- Properties --
@@ -14,9 +14,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Field Name: BreakNodeBit
         /// </summary>
-        [global::HashAttribute(-841447743)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 0U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-841447743)]
+        [EbxFieldMetaAttribute((ushort)16547, 0U, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public bool BreakNodeBit
         {
             get { return _BreakNodeBit; }
@@ -26,9 +26,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Field Name: Trans
         /// </summary>
-        [global::HashAttribute(-1667183925)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 16U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1667183925)]
+        [EbxFieldMetaAttribute((ushort)16418, 16U, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.Vec3 Trans
         {
             get { return _Trans; }
@@ -38,9 +38,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Field Name: Rotation
         /// </summary>
-        [global::HashAttribute(-1931722067)]
-        [global::EbxFieldMetaAttribute((ushort)16418, 32U, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1931722067)]
+        [EbxFieldMetaAttribute((ushort)16418, 32U, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.Quat Rotation
         {
             get { return _Rotation; }

@@ -20,14 +20,14 @@ namespace Sdk.Ebx
         /// Starts as a default PointerRef, so it points at no EntryComponentSound instance until
         /// one is assigned.
         /// </summary>
-        protected Sdk.PointerRef _EntryComponentSound;
+        protected PointerRef _EntryComponentSound;
         protected Int32 _NumberOfStances = 0;
         protected Boolean _StancesEnabled = false;
 
         [Hash(227108251)]
         [EbxFieldMeta((ushort)49, (uint)288, typeof(EntryComponentSoundData), false, (ushort)0)]
         [FieldIndex(37)]
-        public Sdk.PointerRef EntryComponentSound
+        public PointerRef EntryComponentSound
         {
             get => _EntryComponentSound;
             set => _EntryComponentSound = value;

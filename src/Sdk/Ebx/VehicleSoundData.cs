@@ -27,12 +27,12 @@ namespace Sdk.Ebx
         /// Default PointerRef, so no sound is referenced until one is assigned. Per the field meta,
         /// its target is of type LegacyBaseSoundAsset.
         /// </summary>
-        protected Sdk.PointerRef _BulletImpact;
+        protected PointerRef _BulletImpact;
 
         [Hash(-302959282)]
         [EbxFieldMeta((ushort)49, (uint)24, typeof(LegacyBaseSoundAsset), false, (ushort)0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef BulletImpact
+        public PointerRef BulletImpact
         {
             get => _BulletImpact;
             set => _BulletImpact = value;

@@ -7,9 +7,9 @@ namespace Sdk.Ebx
     /// Base-class data is laid out before that point, so adding or resizing base fields shifts
     /// every value below.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)480, "ExampleGameplayShared")]
-    [global::GuidAttribute("2196fb53-09d9-f276-1f73-103bd485f31a")]
-    [global::HashAttribute(-1758491267)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)480, "ExampleGameplayShared")]
+    [GuidAttribute("2196fb53-09d9-f276-1f73-103bd485f31a")]
+    [HashAttribute(-1758491267)]
     public class VehicleSpawnReferenceObjectData : GameControllableSpawnReferenceObjectData {
         /// <summary>
         /// Declaration order follows the ascending offsets in each property's
@@ -56,9 +56,9 @@ namespace Sdk.Ebx
         /// Offsets for the seven floats run 480, 484, … 504, one 4-byte step each. A new float
         /// inserted here would push every later offset up by 4.
         /// </summary>
-        [global::HashAttribute(789538897)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 480u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(66)]
+        [HashAttribute(789538897)]
+        [EbxFieldMetaAttribute((ushort)16691, 480u, null, false, (ushort)0)]
+        [FieldIndexAttribute(66)]
         public System.Single KeepAliveRadius {
             // Every accessor here is a bare pass-through with no range check. Negative, zero or
             // NaN values are stored and serialized unchanged.
@@ -70,9 +70,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1199543446)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 484u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(54)]
+        [HashAttribute(1199543446)]
+        [EbxFieldMetaAttribute((ushort)16691, 484u, null, false, (ushort)0)]
+        [FieldIndexAttribute(54)]
         public System.Single WreckDuration {
             get {
                 return this._WreckDuration;
@@ -82,9 +82,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-209399595)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 488u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(65)]
+        [HashAttribute(-209399595)]
+        [EbxFieldMetaAttribute((ushort)16691, 488u, null, false, (ushort)0)]
+        [FieldIndexAttribute(65)]
         public System.Single TimeUntilAbandonedIsDestroyed {
             get {
                 return this._TimeUntilAbandonedIsDestroyed;
@@ -94,9 +94,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1458247946)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 492u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(63)]
+        [HashAttribute(1458247946)]
+        [EbxFieldMetaAttribute((ushort)16691, 492u, null, false, (ushort)0)]
+        [FieldIndexAttribute(63)]
         public System.Single RespawnRange {
             get {
                 return this._RespawnRange;
@@ -106,9 +106,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1689418290)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 496u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(58)]
+        [HashAttribute(-1689418290)]
+        [EbxFieldMetaAttribute((ushort)16691, 496u, null, false, (ushort)0)]
+        [FieldIndexAttribute(58)]
         public System.Single BotBailWhenHealthBelow {
             get {
                 return this._BotBailWhenHealthBelow;
@@ -118,9 +118,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1326900137)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 500u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(69)]
+        [HashAttribute(1326900137)]
+        [EbxFieldMetaAttribute((ushort)16691, 500u, null, false, (ushort)0)]
+        [FieldIndexAttribute(69)]
         public System.Single VehicleIsNearDistance {
             get {
                 return this._VehicleIsNearDistance;
@@ -130,9 +130,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1303608748)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 504u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(59)]
+        [HashAttribute(1303608748)]
+        [EbxFieldMetaAttribute((ushort)16691, 504u, null, false, (ushort)0)]
+        [FieldIndexAttribute(59)]
         public System.Single BotBailOutDelay {
             get {
                 return this._BotBailOutDelay;
@@ -147,9 +147,9 @@ namespace Sdk.Ebx
         /// pairs with the field's CLR type, so changing a property's type means changing this value
         /// too.
         /// </summary>
-        [global::HashAttribute(-1984863832)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 508u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(68)]
+        [HashAttribute(-1984863832)]
+        [EbxFieldMetaAttribute((ushort)16627, 508u, null, false, (ushort)0)]
+        [FieldIndexAttribute(68)]
         public System.Int32 ActiveStance {
             get {
                 return this._ActiveStance;
@@ -162,9 +162,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// The offset is 508 + 4 = 512. Both int fields take 4 bytes.
         /// </summary>
-        [global::HashAttribute(85983321)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 512u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(67)]
+        [HashAttribute(85983321)]
+        [EbxFieldMetaAttribute((ushort)16627, 512u, null, false, (ushort)0)]
+        [FieldIndexAttribute(67)]
         public System.Int32 ActiveStanceEntryIndex {
             get {
                 return this._ActiveStanceEntryIndex;
@@ -177,9 +177,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// The enum field takes 4 bytes, from 516 to 519, and has its own type argument, 16517.
         /// </summary>
-        [global::HashAttribute(-1276717126)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 516u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(57)]
+        [HashAttribute(-1276717126)]
+        [EbxFieldMetaAttribute((ushort)16517, 516u, null, false, (ushort)0)]
+        [FieldIndexAttribute(57)]
         public EntryEnterRestriction EnterRestriction {
             get {
                 return this._EnterRestriction;
@@ -193,9 +193,9 @@ namespace Sdk.Ebx
         /// TimeUntilAbandoned sits after the ints and the enum at 520, not beside the other floats.
         /// Its place follows this offset, not its meaning.
         /// </summary>
-        [global::HashAttribute(428102968)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 520u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(64)]
+        [HashAttribute(428102968)]
+        [EbxFieldMetaAttribute((ushort)16691, 520u, null, false, (ushort)0)]
+        [FieldIndexAttribute(64)]
         public System.Single TimeUntilAbandoned {
             get {
                 return this._TimeUntilAbandoned;
@@ -210,9 +210,9 @@ namespace Sdk.Ebx
         /// Seven flags end at byte 530, so anything added after them starts at 531 or a later
         /// aligned offset.
         /// </summary>
-        [global::HashAttribute(732207853)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 524u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(71)]
+        [HashAttribute(732207853)]
+        [EbxFieldMetaAttribute((ushort)16547, 524u, null, false, (ushort)0)]
+        [FieldIndexAttribute(71)]
         public System.Boolean DisregardSpawnAllowedSetting {
             get {
                 return this._DisregardSpawnAllowedSetting;
@@ -222,9 +222,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-766562341)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 525u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(55)]
+        [HashAttribute(-766562341)]
+        [EbxFieldMetaAttribute((ushort)16547, 525u, null, false, (ushort)0)]
+        [FieldIndexAttribute(55)]
         public System.Boolean SetTeamOnSpawn {
             get {
                 return this._SetTeamOnSpawn;
@@ -234,9 +234,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(324346013)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 526u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(70)]
+        [HashAttribute(324346013)]
+        [EbxFieldMetaAttribute((ushort)16547, 526u, null, false, (ushort)0)]
+        [FieldIndexAttribute(70)]
         public System.Boolean EnableAvailableSeatOutput {
             get {
                 return this._EnableAvailableSeatOutput;
@@ -246,9 +246,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-926169196)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 527u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(56)]
+        [HashAttribute(-926169196)]
+        [EbxFieldMetaAttribute((ushort)16547, 527u, null, false, (ushort)0)]
+        [FieldIndexAttribute(56)]
         public System.Boolean AffectedByImpulse {
             get {
                 return this._AffectedByImpulse;
@@ -258,9 +258,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1823270723)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 528u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(62)]
+        [HashAttribute(1823270723)]
+        [EbxFieldMetaAttribute((ushort)16547, 528u, null, false, (ushort)0)]
+        [FieldIndexAttribute(62)]
         public System.Boolean ApplyDamageToAbandonedVehicles {
             get {
                 return this._ApplyDamageToAbandonedVehicles;
@@ -270,9 +270,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-806810473)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 529u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(61)]
+        [HashAttribute(-806810473)]
+        [EbxFieldMetaAttribute((ushort)16547, 529u, null, false, (ushort)0)]
+        [FieldIndexAttribute(61)]
         public System.Boolean AIUseExitPoints {
             get {
                 return this._AIUseExitPoints;
@@ -282,9 +282,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-996980110)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 530u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(60)]
+        [HashAttribute(-996980110)]
+        [EbxFieldMetaAttribute((ushort)16547, 530u, null, false, (ushort)0)]
+        [FieldIndexAttribute(60)]
         public System.Boolean AIAllowedToFollowHumanInVehicle {
             get {
                 return this._AIAllowedToFollowHumanInVehicle;

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// The template has no fields of its own. Its 32 is its own layout size, not this class's 480.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "ExampleGameplayShared")]
-    [global::GuidAttribute("2e1eaa45-59a3-b225-67c3-09a7765ac08e")]
-    [global::HashAttribute(-1671071747)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)32, "ExampleGameplayShared")]
+    [GuidAttribute("2e1eaa45-59a3-b225-67c3-09a7765ac08e")]
+    [HashAttribute(-1671071747)]
     public class VehicleSpawnReferenceObjectDataTemplate : GameControllableSpawnReferenceObjectDataTemplate {
     }
 }

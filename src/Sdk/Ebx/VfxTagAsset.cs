@@ -15,9 +15,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Created up front so EffectAsset is non-null on a new instance.
         /// </summary>
-        protected Sdk.Ebx.TypeRef _EffectAsset = new Sdk.Ebx.TypeRef();
+        protected TypeRef _EffectAsset = new TypeRef();
         [EbxFieldMeta(403, 0x00000070, null, false, 0), FieldIndex(10), Hash(2131837351)]
-        public Sdk.Ebx.TypeRef EffectAsset
+        public TypeRef EffectAsset
         {
             get
             {

@@ -3,13 +3,13 @@ namespace Sdk.Ebx {
   /// Value-type state for one vibrato node. Equals and GetHashCode compare all eight fields, so two
   /// instances holding the same values count as equal.
   /// </summary>
-  [global::EbxClassMetaAttribute(0x4022, 0x8, 0x28, "AudioCore")]
-  [global::GuidAttribute("b894c56f-e7d7-6d4a-cfa8-fb4cac1f3988")]
-  [global::HashAttribute(1783246989)]
+  [EbxClassMetaAttribute(0x4022, 0x8, 0x28, "AudioCore")]
+  [GuidAttribute("b894c56f-e7d7-6d4a-cfa8-fb4cac1f3988")]
+  [HashAttribute(1783246989)]
   public class VibratoNodeState {
-    [global::HashAttribute(-1585567276)]
-    [global::EbxFieldMetaAttribute(0x4123, 0x0, null, false, 0x0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(-1585567276)]
+    [EbxFieldMetaAttribute(0x4123, 0x0, null, false, 0x0)]
+    [FieldIndexAttribute(2)]
     public ulong InterpolatingDelayLineKernel {
       get {
         return this._InterpolatingDelayLineKernel;
@@ -19,9 +19,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(414738555)]
-    [global::EbxFieldMetaAttribute(0x4133, 0x8, null, false, 0x0)]
-    [global::FieldIndexAttribute(6)]
+    [HashAttribute(414738555)]
+    [EbxFieldMetaAttribute(0x4133, 0x8, null, false, 0x0)]
+    [FieldIndexAttribute(6)]
     public float LargestDelayCurrentFeedback {
       get {
         return this._LargestDelayCurrentFeedback;
@@ -31,9 +31,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-614728757)]
-    [global::EbxFieldMetaAttribute(0x4133, 0xC, null, false, 0x0)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(-614728757)]
+    [EbxFieldMetaAttribute(0x4133, 0xC, null, false, 0x0)]
+    [FieldIndexAttribute(0)]
     public float PreviousDelay {
       get {
         return this._PreviousDelay;
@@ -43,9 +43,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(425043124)]
-    [global::EbxFieldMetaAttribute(0x4133, 0x10, null, false, 0x0)]
-    [global::FieldIndexAttribute(5)]
+    [HashAttribute(425043124)]
+    [EbxFieldMetaAttribute(0x4133, 0x10, null, false, 0x0)]
+    [FieldIndexAttribute(5)]
     public float LargestDelayCurrent {
       get {
         return this._LargestDelayCurrent;
@@ -55,9 +55,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(644500752)]
-    [global::EbxFieldMetaAttribute(0x4085, 0x14, null, false, 0x0)]
-    [global::FieldIndexAttribute(3)]
+    [HashAttribute(644500752)]
+    [EbxFieldMetaAttribute(0x4085, 0x14, null, false, 0x0)]
+    [FieldIndexAttribute(3)]
     public AudioSignalFormat SignalFormat {
       get {
         return this._SignalFormat;
@@ -67,9 +67,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1091602630)]
-    [global::EbxFieldMetaAttribute(0x4103, 0x18, null, false, 0x0)]
-    [global::FieldIndexAttribute(7)]
+    [HashAttribute(1091602630)]
+    [EbxFieldMetaAttribute(0x4103, 0x18, null, false, 0x0)]
+    [FieldIndexAttribute(7)]
     public uint RemainingDecaySampleCount {
       get {
         return this._RemainingDecaySampleCount;
@@ -79,9 +79,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1063417831)]
-    [global::EbxFieldMetaAttribute(0x4133, 0x1C, null, false, 0x0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(1063417831)]
+    [EbxFieldMetaAttribute(0x4133, 0x1C, null, false, 0x0)]
+    [FieldIndexAttribute(1)]
     public float PreviousModulationFrequency {
       get {
         return this._PreviousModulationFrequency;
@@ -91,9 +91,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(729932666)]
-    [global::EbxFieldMetaAttribute(0x4133, 0x20, null, false, 0x0)]
-    [global::FieldIndexAttribute(4)]
+    [HashAttribute(729932666)]
+    [EbxFieldMetaAttribute(0x4133, 0x20, null, false, 0x0)]
+    [FieldIndexAttribute(4)]
     public float DelayMax {
       get {
         return this._DelayMax;

@@ -2,13 +2,13 @@ namespace Sdk.Ebx {
   /// <summary>
   /// Entity data for video capture. It adds no Equals override, so instances compare by reference.
   /// </summary>
-  [global::EbxClassMetaAttribute(0x31, 0x8, 0x20, "TORMETROGameplayTestbedShared")]
-  [global::GuidAttribute("34a849c1-7362-6817-44b6-189284d7809e")]
-  [global::HashAttribute(-1162574235)]
+  [EbxClassMetaAttribute(0x31, 0x8, 0x20, "TORMETROGameplayTestbedShared")]
+  [GuidAttribute("34a849c1-7362-6817-44b6-189284d7809e")]
+  [HashAttribute(-1162574235)]
   public class VideoCaptureEntityData : EntityData {
-    [global::HashAttribute(-859133779)]
-    [global::EbxFieldMetaAttribute(0x73, 0x20, null, false, 0x0)]
-    [global::FieldIndexAttribute(3)]
+    [HashAttribute(-859133779)]
+    [EbxFieldMetaAttribute(0x73, 0x20, null, false, 0x0)]
+    [FieldIndexAttribute(3)]
     public CString VideoName {
       get {
         return this._VideoName;
@@ -18,9 +18,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(959237019)]
-    [global::EbxFieldMetaAttribute(0x73, 0x28, null, false, 0x0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(959237019)]
+    [EbxFieldMetaAttribute(0x73, 0x28, null, false, 0x0)]
+    [FieldIndexAttribute(2)]
     public CString VideoDirectory {
       get {
         return this._VideoDirectory;
@@ -30,9 +30,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1228273860)]
-    [global::EbxFieldMetaAttribute(0x40A3, 0x30, null, false, 0x0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(1228273860)]
+    [EbxFieldMetaAttribute(0x40A3, 0x30, null, false, 0x0)]
+    [FieldIndexAttribute(1)]
     public bool EnableAssertLogging {
       get {
         return this._EnableAssertLogging;

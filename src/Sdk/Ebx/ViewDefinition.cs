@@ -3,13 +3,13 @@ namespace Sdk.Ebx {
   /// Layout of one view on a screen. Width and Height are read together with NormalizedSize, and
   /// DesiredAspectRatio only with EnableFixedAspectRatio, so change each pair as a unit.
   /// </summary>
-  [global::EbxClassMetaAttribute(0x4022, 0x4, 0x28, "RenderBase")]
-  [global::GuidAttribute("f7bd274a-19d3-b0e1-e88f-84bab8607e6f")]
-  [global::HashAttribute(657118636)]
+  [EbxClassMetaAttribute(0x4022, 0x4, 0x28, "RenderBase")]
+  [GuidAttribute("f7bd274a-19d3-b0e1-e88f-84bab8607e6f")]
+  [HashAttribute(657118636)]
   public class ViewDefinition {
-    [global::HashAttribute(994990550)]
-    [global::EbxFieldMetaAttribute(0x4133, 0x0, null, false, 0x0)]
-    [global::FieldIndexAttribute(4)]
+    [HashAttribute(994990550)]
+    [EbxFieldMetaAttribute(0x4133, 0x0, null, false, 0x0)]
+    [FieldIndexAttribute(4)]
     public float OffsetX {
       get {
         return this._OffsetX;
@@ -19,9 +19,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1814698439)]
-    [global::EbxFieldMetaAttribute(0x4085, 0x4, null, false, 0x0)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(-1814698439)]
+    [EbxFieldMetaAttribute(0x4085, 0x4, null, false, 0x0)]
+    [FieldIndexAttribute(0)]
     public LocalPlayerViewId ViewId {
       get {
         return this._ViewId;
@@ -31,9 +31,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-866588198)]
-    [global::EbxFieldMetaAttribute(0x4133, 0x8, null, false, 0x0)]
-    [global::FieldIndexAttribute(5)]
+    [HashAttribute(-866588198)]
+    [EbxFieldMetaAttribute(0x4133, 0x8, null, false, 0x0)]
+    [FieldIndexAttribute(5)]
     public float OffsetY {
       get {
         return this._OffsetY;
@@ -43,9 +43,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1957764133)]
-    [global::EbxFieldMetaAttribute(0x4085, 0xC, null, false, 0x0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(1957764133)]
+    [EbxFieldMetaAttribute(0x4085, 0xC, null, false, 0x0)]
+    [FieldIndexAttribute(1)]
     public ViewDefinitionType ViewType {
       get {
         return this._ViewType;
@@ -55,9 +55,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1951711112)]
-    [global::EbxFieldMetaAttribute(0x4133, 0x10, null, false, 0x0)]
-    [global::FieldIndexAttribute(8)]
+    [HashAttribute(1951711112)]
+    [EbxFieldMetaAttribute(0x4133, 0x10, null, false, 0x0)]
+    [FieldIndexAttribute(8)]
     public float FovScale {
       get {
         return this._FovScale;
@@ -67,9 +67,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(493941517)]
-    [global::EbxFieldMetaAttribute(0x4133, 0x14, null, false, 0x0)]
-    [global::FieldIndexAttribute(10)]
+    [HashAttribute(493941517)]
+    [EbxFieldMetaAttribute(0x4133, 0x14, null, false, 0x0)]
+    [FieldIndexAttribute(10)]
     public float DesiredAspectRatio {
       get {
         return this._DesiredAspectRatio;
@@ -79,9 +79,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(62218918)]
-    [global::EbxFieldMetaAttribute(0x4133, 0x18, null, false, 0x0)]
-    [global::FieldIndexAttribute(7)]
+    [HashAttribute(62218918)]
+    [EbxFieldMetaAttribute(0x4133, 0x18, null, false, 0x0)]
+    [FieldIndexAttribute(7)]
     public float Height {
       get {
         return this._Height;
@@ -91,9 +91,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1474787905)]
-    [global::EbxFieldMetaAttribute(0x4103, 0x1C, null, false, 0x0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(-1474787905)]
+    [EbxFieldMetaAttribute(0x4103, 0x1C, null, false, 0x0)]
+    [FieldIndexAttribute(2)]
     public uint ScreenIndex {
       get {
         return this._ScreenIndex;
@@ -103,9 +103,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(218186221)]
-    [global::EbxFieldMetaAttribute(0x4133, 0x20, null, false, 0x0)]
-    [global::FieldIndexAttribute(6)]
+    [HashAttribute(218186221)]
+    [EbxFieldMetaAttribute(0x4133, 0x20, null, false, 0x0)]
+    [FieldIndexAttribute(6)]
     public float Width {
       get {
         return this._Width;
@@ -115,9 +115,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1903633425)]
-    [global::EbxFieldMetaAttribute(0x40A3, 0x24, null, false, 0x0)]
-    [global::FieldIndexAttribute(9)]
+    [HashAttribute(1903633425)]
+    [EbxFieldMetaAttribute(0x40A3, 0x24, null, false, 0x0)]
+    [FieldIndexAttribute(9)]
     public bool EnableFixedAspectRatio {
       get {
         return this._EnableFixedAspectRatio;
@@ -127,9 +127,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(300249595)]
-    [global::EbxFieldMetaAttribute(0x40A3, 0x25, null, false, 0x0)]
-    [global::FieldIndexAttribute(3)]
+    [HashAttribute(300249595)]
+    [EbxFieldMetaAttribute(0x40A3, 0x25, null, false, 0x0)]
+    [FieldIndexAttribute(3)]
     public bool NormalizedSize {
       get {
         return this._NormalizedSize;

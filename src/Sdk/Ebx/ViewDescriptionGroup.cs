@@ -2,20 +2,20 @@ namespace Sdk.Ebx {
   /// <summary>
   /// A data container holding an ordered list of slot-to-view pairings.
   /// </summary>
-  [global::EbxClassMetaAttribute(0x31, 0x8, 0x10, "ViewPresenterShared")]
-  [global::GuidAttribute("fca4f211-69e8-bc33-27d3-9894859b1b02")]
-  [global::HashAttribute(271358513)]
+  [EbxClassMetaAttribute(0x31, 0x8, 0x10, "ViewPresenterShared")]
+  [GuidAttribute("fca4f211-69e8-bc33-27d3-9894859b1b02")]
+  [HashAttribute(271358513)]
   public class ViewDescriptionGroup : DataContainer {
     /// <summary>
     /// An empty value makes GetId fall back to a name built from the type.
     /// </summary>
     protected CString __id;
 
-    [global::IsTransientAttribute]
-    [global::DisplayNameAttribute("Id")]
-    [global::CategoryAttribute("Annotations")]
-    [global::EbxFieldMetaAttribute(0x2076, 0x8, null, false, 0x0)]
-    [global::FieldIndexAttribute(-2)]
+    [IsTransientAttribute]
+    [DisplayNameAttribute("Id")]
+    [CategoryAttribute("Annotations")]
+    [EbxFieldMetaAttribute(0x2076, 0x8, null, false, 0x0)]
+    [FieldIndexAttribute(-2)]
     public CString __Id {
       get {
         return this.GetId();
@@ -32,8 +32,8 @@ namespace Sdk.Ebx {
     /// </summary>
     protected virtual CString GetId() {
       if ((string)this.__id == "") {
-        if (global::GlobalAttributes.DisplayModuleInClassId) {
-          global::EbxClassMetaAttribute val = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>((global::System.Reflection.MemberInfo)this.GetType());
+        if (GlobalAttributes.DisplayModuleInClassId) {
+          EbxClassMetaAttribute val = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>((global::System.Reflection.MemberInfo)this.GetType());
           if (val != null && val.Namespace != "")
             return (CString)(val.Namespace + "." + ((global::System.Reflection.MemberInfo)this.GetType()).Name);
         }
@@ -42,9 +42,9 @@ namespace Sdk.Ebx {
       return this.__id;
     }
 
-    [global::HashAttribute(1708293854)]
-    [global::EbxFieldMetaAttribute(0x44, 0x18, typeof(ViewDescriptionGroupItem), true, 0x22)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(1708293854)]
+    [EbxFieldMetaAttribute(0x44, 0x18, typeof(ViewDescriptionGroupItem), true, 0x22)]
+    [FieldIndexAttribute(0)]
     public global::System.Collections.Generic.List<ViewDescriptionGroupItem> Views {
       get {
         return this._Views;

@@ -2,14 +2,14 @@ namespace Sdk.Ebx {
   /// <summary>
   /// Pairs one slot reference with one view description reference.
   /// </summary>
-  [global::EbxClassMetaAttribute(0x22, 0x8, 0x8, "ViewPresenterShared")]
-  [global::GuidAttribute("1de2c2d1-de22-36fe-c403-22dbe0d5fa2b")]
-  [global::HashAttribute(-1497746675)]
+  [EbxClassMetaAttribute(0x22, 0x8, 0x8, "ViewPresenterShared")]
+  [GuidAttribute("1de2c2d1-de22-36fe-c403-22dbe0d5fa2b")]
+  [HashAttribute(-1497746675)]
   public class ViewDescriptionGroupItem {
-    [global::HashAttribute(1203776178)]
-    [global::EbxFieldMetaAttribute(0x31, 0x0, typeof(ViewSlotAsset), false, 0x0)]
-    [global::FieldIndexAttribute(0)]
-    public Sdk.PointerRef Slot {
+    [HashAttribute(1203776178)]
+    [EbxFieldMetaAttribute(0x31, 0x0, typeof(ViewSlotAsset), false, 0x0)]
+    [FieldIndexAttribute(0)]
+    public PointerRef Slot {
       get {
         return this._Slot;
       }
@@ -18,10 +18,10 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1282133045)]
-    [global::EbxFieldMetaAttribute(0x31, 0x8, typeof(ViewDescription), false, 0x0)]
-    [global::FieldIndexAttribute(1)]
-    public Sdk.PointerRef ViewDescription {
+    [HashAttribute(-1282133045)]
+    [EbxFieldMetaAttribute(0x31, 0x8, typeof(ViewDescription), false, 0x0)]
+    [FieldIndexAttribute(1)]
+    public PointerRef ViewDescription {
       get {
         return this._ViewDescription;
       }
@@ -30,8 +30,8 @@ namespace Sdk.Ebx {
       }
     }
 
-    protected Sdk.PointerRef _Slot;
-    protected Sdk.PointerRef _ViewDescription;
+    protected PointerRef _Slot;
+    protected PointerRef _ViewDescription;
     /// <summary>
     /// Equal only when both references match. Slot and ViewDescription are each compared through an
     /// object cast.

@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         /// Type: EbxFieldCategory.PrimitiveField, VarType: ValueType, CType: PointerRef, Flags: All
         /// Field: TerrainBaseAsset*
         /// </summary>
-        protected Sdk.PointerRef _Terrain;
+        protected PointerRef _Terrain;
 
         /// <summary>
         /// Hash: 193983508
@@ -27,7 +27,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 0, typeof(TerrainBaseAsset), false, 0)]
         [Hash(193983508)]
         [FieldIndex(0)]
-        public Sdk.PointerRef Terrain
+        public PointerRef Terrain
         {
             // Plain pass-through with no validation.
             get
@@ -51,7 +51,7 @@ namespace Sdk.Ebx
         /// Type: EbxFieldCategory.PrimitiveField, VarType: ValueType, CType: PointerRef, Flags: All
         /// Field: VisualTerrainBaseSettings*
         /// </summary>
-        protected Sdk.PointerRef _Settings;
+        protected PointerRef _Settings;
 
         /// <summary>
         /// Hash: 1006203450
@@ -61,7 +61,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 8, typeof(VisualTerrainBaseSettings), false, 0)]
         [Hash(1006203450)]
         [FieldIndex(2)]
-        public Sdk.PointerRef Settings
+        public PointerRef Settings
         {
             get
             {

@@ -4,18 +4,18 @@ namespace Sdk.Ebx
     /// Shape data extending VectorShapeData; its fields start at offset 56, right after the base
     /// fields, and the declared size is 80.
     /// </summary>
-    [global::EbxClassMetaAttribute(48, 8, 80, "TerrainBase")]
-    [global::GuidAttribute("41318fb7-c446-f182-14bb-3a96a01581a4")]
-    [global::HashAttribute(-430585549)]
-    [global::TypeInfoGuidAttribute("f182c446-bb14-963a-a015-81a4119d566c")]
+    [EbxClassMetaAttribute(48, 8, 80, "TerrainBase")]
+    [GuidAttribute("41318fb7-c446-f182-14bb-3a96a01581a4")]
+    [HashAttribute(-430585549)]
+    [TypeInfoGuidAttribute("f182c446-bb14-963a-a015-81a4119d566c")]
     public class VisualVectorShapeData : VectorShapeData 
     {
         /// <summary>
         /// The two 64-bit keys sit at offsets 56 and 64, eight bytes each.
         /// </summary>
-        [global::HashAttribute(-999274408)]
-        [global::EbxFieldMetaAttribute(16675, 56, null, false, 0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-999274408)]
+        [EbxFieldMetaAttribute(16675, 56, null, false, 0)]
+        [FieldIndexAttribute(14)]
         public ulong ShaderInstanceKey { 
             get {
                 return _ShaderInstanceKey;
@@ -25,9 +25,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(478017623)]
-        [global::EbxFieldMetaAttribute(16675, 64, null, false, 0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(478017623)]
+        [EbxFieldMetaAttribute(16675, 64, null, false, 0)]
+        [FieldIndexAttribute(13)]
         public ulong ShaderBlockKey { 
             get {
                 return _ShaderBlockKey;
@@ -40,9 +40,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// The shader reference is typed to SurfaceShaderBaseAsset for the editor.
         /// </summary>
-        [global::HashAttribute(430277336)]
-        [global::EbxFieldMetaAttribute(49, 72, typeof(SurfaceShaderBaseAsset), false, 0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(430277336)]
+        [EbxFieldMetaAttribute(49, 72, typeof(SurfaceShaderBaseAsset), false, 0)]
+        [FieldIndexAttribute(8)]
         public PointerRef Shader3d { 
             get {
                 return _Shader3d;
@@ -55,9 +55,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// The embedded 8-byte decal struct at offset 80 is followed by the floats at 88.
         /// </summary>
-        [global::HashAttribute(-929071426)]
-        [global::EbxFieldMetaAttribute(32, 80, null, false, 0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-929071426)]
+        [EbxFieldMetaAttribute(32, 80, null, false, 0)]
+        [FieldIndexAttribute(12)]
         public LayerDecalShaderInstanceDataStruct LayerDecalAsset { 
             get {
                 return _LayerDecalAsset;
@@ -67,9 +67,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(2012817787)]
-        [global::EbxFieldMetaAttribute(16691, 88, null, false, 0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(2012817787)]
+        [EbxFieldMetaAttribute(16691, 88, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public float TessellationTriangleSize { 
             get {
                 return _TessellationTriangleSize;
@@ -79,9 +79,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1356508108)]
-        [global::EbxFieldMetaAttribute(16691, 92, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-1356508108)]
+        [EbxFieldMetaAttribute(16691, 92, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public float ErrorTolerance { 
             get {
                 return _ErrorTolerance;
@@ -91,9 +91,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1638310254)]
-        [global::EbxFieldMetaAttribute(16643, 96, null, false, 0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1638310254)]
+        [EbxFieldMetaAttribute(16643, 96, null, false, 0)]
+        [FieldIndexAttribute(9)]
         public uint DrawOrderIndex { 
             get {
                 return _DrawOrderIndex;
@@ -107,9 +107,9 @@ namespace Sdk.Ebx
         /// The single-byte fields pack at 100, 101 and 102, so changing any width shifts the fields
         /// after it.
         /// </summary>
-        [global::HashAttribute(-1333421449)]
-        [global::EbxFieldMetaAttribute(16547, 100, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1333421449)]
+        [EbxFieldMetaAttribute(16547, 100, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public bool IsOnlyForTweaking { 
             get {
                 return _IsOnlyForTweaking;
@@ -123,9 +123,9 @@ namespace Sdk.Ebx
         /// FieldIndex values 6 through 15 run out of declaration order; serialization follows the
         /// index.
         /// </summary>
-        [global::HashAttribute(-1482101048)]
-        [global::EbxFieldMetaAttribute(16579, 101, null, false, 0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-1482101048)]
+        [EbxFieldMetaAttribute(16579, 101, null, false, 0)]
+        [FieldIndexAttribute(15)]
         public byte InstanceHash { 
             get {
                 return _InstanceHash;
@@ -135,9 +135,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-2141708496)]
-        [global::EbxFieldMetaAttribute(16547, 102, null, false, 0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-2141708496)]
+        [EbxFieldMetaAttribute(16547, 102, null, false, 0)]
+        [FieldIndexAttribute(11)]
         public bool SplitToMatchHeightfield { 
             get {
                 return _SplitToMatchHeightfield;

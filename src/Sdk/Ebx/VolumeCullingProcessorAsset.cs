@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// Type: EbxFieldCategory.PrimitiveField, VarType: ValueType, CType: PointerRef, Flags: All
         /// Field: CullingTableAsset*
         /// </summary>
-        protected Sdk.PointerRef _FailureTable;
+        protected PointerRef _FailureTable;
 
         /// <summary>
         /// Hash: 1323854595
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 64, typeof(CullingTableAsset), false, 0)]
         [Hash(1323854595)]
         [FieldIndex(4)]
-        public Sdk.PointerRef FailureTable
+        public PointerRef FailureTable
         {
             // FailureTable is serialized at offset 64, after SuccessTable at 56, matching its
             // higher field index.
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
         /// Type: EbxFieldCategory.PrimitiveField, VarType: ValueType, CType: PointerRef, Flags: All
         /// Field: CullingTableAsset*
         /// </summary>
-        protected Sdk.PointerRef _SuccessTable;
+        protected PointerRef _SuccessTable;
 
         /// <summary>
         /// Hash: -1933493758
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 56, typeof(CullingTableAsset), false, 0)]
         [Hash(-1933493758)]
         [FieldIndex(3)]
-        public Sdk.PointerRef SuccessTable
+        public PointerRef SuccessTable
         {
             get
             {

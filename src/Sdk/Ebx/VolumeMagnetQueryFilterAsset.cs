@@ -15,7 +15,7 @@ namespace Sdk.Ebx
         /// Type: EbxFieldCategory.PrimitiveField, VarType: ValueType, CType: PointerRef, Flags: All
         /// Field: FilterInputAsset*
         /// </summary>
-        protected Sdk.PointerRef _FromInput;
+        protected PointerRef _FromInput;
 
         /// <summary>
         /// Hash: -1134307761
@@ -25,7 +25,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 64, typeof(FilterInputAsset), false, 0)]
         [Hash(-1134307761)]
         [FieldIndex(6)]
-        public Sdk.PointerRef FromInput
+        public PointerRef FromInput
         {
             // FromInput, ToInput and TrajectoryInput occupy consecutive 8-byte reference slots at
             // offsets 64, 72 and 80.
@@ -43,7 +43,7 @@ namespace Sdk.Ebx
         /// Type: EbxFieldCategory.PrimitiveField, VarType: ValueType, CType: PointerRef, Flags: All
         /// Field: FilterInputAsset*
         /// </summary>
-        protected Sdk.PointerRef _ToInput;
+        protected PointerRef _ToInput;
 
         /// <summary>
         /// Hash: -553738228
@@ -53,7 +53,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 72, typeof(FilterInputAsset), false, 0)]
         [Hash(-553738228)]
         [FieldIndex(7)]
-        public Sdk.PointerRef ToInput
+        public PointerRef ToInput
         {
             get
             {
@@ -69,7 +69,7 @@ namespace Sdk.Ebx
         /// Type: EbxFieldCategory.PrimitiveField, VarType: ValueType, CType: PointerRef, Flags: All
         /// Field: FilterInputAsset*
         /// </summary>
-        protected Sdk.PointerRef _TrajectoryInput;
+        protected PointerRef _TrajectoryInput;
 
         /// <summary>
         /// Hash: 1516880394
@@ -79,7 +79,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 80, typeof(FilterInputAsset), false, 0)]
         [Hash(1516880394)]
         [FieldIndex(8)]
-        public Sdk.PointerRef TrajectoryInput
+        public PointerRef TrajectoryInput
         {
             get
             {
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
         /// Type: EbxFieldCategory.PrimitiveField, VarType: ValueType, CType: PointerRef, Flags: All
         /// Field: MagnetResultBusAsset*
         /// </summary>
-        protected Sdk.PointerRef _MagnetBus;
+        protected PointerRef _MagnetBus;
 
         /// <summary>
         /// Hash: -1747375858
@@ -105,7 +105,7 @@ namespace Sdk.Ebx
         [EbxFieldMeta(49, 88, typeof(MagnetResultBusAsset), false, 0)]
         [Hash(-1747375858)]
         [FieldIndex(9)]
-        public Sdk.PointerRef MagnetBus
+        public PointerRef MagnetBus
         {
             get
             {

@@ -6,15 +6,15 @@ namespace Sdk.Ebx
     /// WarpPosition has one field and compares and hashes by that value alone, so two instances
     /// holding the same vector are equal and land in the same hash bucket.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x4020, 0x10, 0x10, "AnimationRailtracks")]
-    [global::GuidAttribute("59d7e2f5-eb97-2797-29f9-1cec0983d41b")]
-    [global::TypeInfoGuidAttribute("2797eb97-f929-ec1c-0983-d41bf86ce5dd")]
-    [global::HashAttribute(-338662841)]
+    [EbxClassMetaAttribute(0x4020, 0x10, 0x10, "AnimationRailtracks")]
+    [GuidAttribute("59d7e2f5-eb97-2797-29f9-1cec0983d41b")]
+    [TypeInfoGuidAttribute("2797eb97-f929-ec1c-0983-d41bf86ce5dd")]
+    [HashAttribute(-338662841)]
     public class WarpPosition
     {
-        [global::HashAttribute(1061080608)]
-        [global::EbxFieldMetaAttribute(0x20, 0x0, null, false, 0x0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1061080608)]
+        [EbxFieldMetaAttribute(0x20, 0x0, null, false, 0x0)]
+        [FieldIndexAttribute(0)]
         public Vec4 PosAndTotalDist
         {
             get

@@ -7,19 +7,19 @@ namespace Sdk.Ebx
     /// WarpSegment compares and hashes by all fourteen fields, so any field added here must also go
     /// into both Equals and GetHashCode, or equal-looking segments will hash apart.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x4020, 0x4, 0x38, "AnimationRailtracks")]
-    [global::GuidAttribute("c6277495-3173-2b59-e76b-7729a116aa96")]
-    [global::TypeInfoGuidAttribute("2b593173-6be7-2977-a116-aa9673354349")]
-    [global::HashAttribute(-694516246)]
+    [EbxClassMetaAttribute(0x4020, 0x4, 0x38, "AnimationRailtracks")]
+    [GuidAttribute("c6277495-3173-2b59-e76b-7729a116aa96")]
+    [TypeInfoGuidAttribute("2b593173-6be7-2977-a116-aa9673354349")]
+    [HashAttribute(-694516246)]
     public class WarpSegment
     {
         /// <summary>
         /// Type sits at offset 0 and every float follows four bytes after the last, from 0x4 up to
         /// 0x34; the offsets and field indices must stay in step with the serialized layout.
         /// </summary>
-        [global::HashAttribute(889753733)]
-        [global::EbxFieldMetaAttribute(0x4085, 0x0, null, false, 0x0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(889753733)]
+        [EbxFieldMetaAttribute(0x4085, 0x0, null, false, 0x0)]
+        [FieldIndexAttribute(0)]
         public Sdk.Ebx.WarpSegmentType Type
         {
             get
@@ -33,9 +33,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1986121785)]
-        [global::EbxFieldMetaAttribute(0x4133, 0x4, null, false, 0x0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1986121785)]
+        [EbxFieldMetaAttribute(0x4133, 0x4, null, false, 0x0)]
+        [FieldIndexAttribute(1)]
         public float StartT
         {
             get
@@ -49,9 +49,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(499648794)]
-        [global::EbxFieldMetaAttribute(0x4133, 0x8, null, false, 0x0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(499648794)]
+        [EbxFieldMetaAttribute(0x4133, 0x8, null, false, 0x0)]
+        [FieldIndexAttribute(2)]
         public float EndT
         {
             get
@@ -65,9 +65,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(373472762)]
-        [global::EbxFieldMetaAttribute(0x4133, 0xC, null, false, 0x0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(373472762)]
+        [EbxFieldMetaAttribute(0x4133, 0xC, null, false, 0x0)]
+        [FieldIndexAttribute(3)]
         public float NormalizedT
         {
             get
@@ -81,9 +81,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1404299235)]
-        [global::EbxFieldMetaAttribute(0x4133, 0x10, null, false, 0x0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1404299235)]
+        [EbxFieldMetaAttribute(0x4133, 0x10, null, false, 0x0)]
+        [FieldIndexAttribute(4)]
         public float StartMoveAngle
         {
             get
@@ -97,9 +97,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-413746851)]
-        [global::EbxFieldMetaAttribute(0x4133, 0x14, null, false, 0x0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-413746851)]
+        [EbxFieldMetaAttribute(0x4133, 0x14, null, false, 0x0)]
+        [FieldIndexAttribute(5)]
         public float EndMoveAngle
         {
             get
@@ -113,9 +113,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-2131557648)]
-        [global::EbxFieldMetaAttribute(0x4133, 0x18, null, false, 0x0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-2131557648)]
+        [EbxFieldMetaAttribute(0x4133, 0x18, null, false, 0x0)]
+        [FieldIndexAttribute(6)]
         public float StartSpeed
         {
             get
@@ -129,9 +129,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1655826925)]
-        [global::EbxFieldMetaAttribute(0x4133, 0x1C, null, false, 0x0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1655826925)]
+        [EbxFieldMetaAttribute(0x4133, 0x1C, null, false, 0x0)]
+        [FieldIndexAttribute(7)]
         public float EndSpeed
         {
             get
@@ -145,9 +145,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(225641097)]
-        [global::EbxFieldMetaAttribute(0x4133, 0x20, null, false, 0x0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(225641097)]
+        [EbxFieldMetaAttribute(0x4133, 0x20, null, false, 0x0)]
+        [FieldIndexAttribute(8)]
         public float MaxPositiveWarp
         {
             get
@@ -161,9 +161,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1961966245)]
-        [global::EbxFieldMetaAttribute(0x4133, 0x24, null, false, 0x0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1961966245)]
+        [EbxFieldMetaAttribute(0x4133, 0x24, null, false, 0x0)]
+        [FieldIndexAttribute(9)]
         public float MaxNegativeWarp
         {
             get
@@ -177,9 +177,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1415936262)]
-        [global::EbxFieldMetaAttribute(0x4133, 0x28, null, false, 0x0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-1415936262)]
+        [EbxFieldMetaAttribute(0x4133, 0x28, null, false, 0x0)]
+        [FieldIndexAttribute(10)]
         public float MaxPositiveRotation
         {
             get
@@ -193,9 +193,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(120384404)]
-        [global::EbxFieldMetaAttribute(0x4133, 0x2C, null, false, 0x0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(120384404)]
+        [EbxFieldMetaAttribute(0x4133, 0x2C, null, false, 0x0)]
+        [FieldIndexAttribute(11)]
         public float MaxNegativeRotation
         {
             get
@@ -209,9 +209,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1679112643)]
-        [global::EbxFieldMetaAttribute(0x4133, 0x30, null, false, 0x0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(1679112643)]
+        [EbxFieldMetaAttribute(0x4133, 0x30, null, false, 0x0)]
+        [FieldIndexAttribute(12)]
         public float MaxPositiveScale
         {
             get
@@ -225,9 +225,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-806708738)]
-        [global::EbxFieldMetaAttribute(0x4133, 0x34, null, false, 0x0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-806708738)]
+        [EbxFieldMetaAttribute(0x4133, 0x34, null, false, 0x0)]
+        [FieldIndexAttribute(13)]
         public float MaxNegativeScale
         {
             get

@@ -6,19 +6,19 @@ namespace Sdk.Ebx
     /// WarpTouchRegionCompressed packs a region into 16 bytes: three ushorts at offsets 0, 2 and 4,
     /// then ten single bytes at offsets 6 through 0xF, each in its own slot.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x4020, 0x2, 0x10, "AnimationRailtracks")]
-    [global::GuidAttribute("489733b7-384d-954b-0ceb-076b68ec79e6")]
-    [global::TypeInfoGuidAttribute("954b384d-eb0c-6b07-68ec-79e66da5d089")]
-    [global::HashAttribute(-1863398674)]
+    [EbxClassMetaAttribute(0x4020, 0x2, 0x10, "AnimationRailtracks")]
+    [GuidAttribute("489733b7-384d-954b-0ceb-076b68ec79e6")]
+    [TypeInfoGuidAttribute("954b384d-eb0c-6b07-68ec-79e66da5d089")]
+    [HashAttribute(-1863398674)]
     public class WarpTouchRegionCompressed
     {
         /// <summary>
         /// The _X000, _X001 and _X002 suffixes split one three-part value into separate fields, and
         /// each part keeps its own hash and offset.
         /// </summary>
-        [global::HashAttribute(1906252431)]
-        [global::EbxFieldMetaAttribute(0x40E3, 0x0, null, false, 0x0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1906252431)]
+        [EbxFieldMetaAttribute(0x40E3, 0x0, null, false, 0x0)]
+        [FieldIndexAttribute(0)]
         public ushort CenterPoint_X000
         {
             get
@@ -32,9 +32,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(638624625)]
-        [global::EbxFieldMetaAttribute(0x40E3, 0x2, null, false, 0x0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(638624625)]
+        [EbxFieldMetaAttribute(0x40E3, 0x2, null, false, 0x0)]
+        [FieldIndexAttribute(1)]
         public ushort CenterPoint_X001
         {
             get
@@ -48,9 +48,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(118012695)]
-        [global::EbxFieldMetaAttribute(0x40E3, 0x4, null, false, 0x0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(118012695)]
+        [EbxFieldMetaAttribute(0x40E3, 0x4, null, false, 0x0)]
+        [FieldIndexAttribute(2)]
         public ushort CenterPoint_X002
         {
             get
@@ -68,9 +68,9 @@ namespace Sdk.Ebx
         /// This byte field and those after it hold values from 0 to 255 only; anything wider has to
         /// be scaled down before it can be stored.
         /// </summary>
-        [global::HashAttribute(-602646516)]
-        [global::EbxFieldMetaAttribute(0x40C3, 0x6, null, false, 0x0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-602646516)]
+        [EbxFieldMetaAttribute(0x40C3, 0x6, null, false, 0x0)]
+        [FieldIndexAttribute(3)]
         public byte EarlyTouchT
         {
             get
@@ -84,9 +84,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(710366606)]
-        [global::EbxFieldMetaAttribute(0x40C3, 0x7, null, false, 0x0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(710366606)]
+        [EbxFieldMetaAttribute(0x40C3, 0x7, null, false, 0x0)]
+        [FieldIndexAttribute(4)]
         public byte LateTouchT
         {
             get
@@ -100,9 +100,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1731125071)]
-        [global::EbxFieldMetaAttribute(0x40C3, 0x8, null, false, 0x0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1731125071)]
+        [EbxFieldMetaAttribute(0x40C3, 0x8, null, false, 0x0)]
+        [FieldIndexAttribute(5)]
         public byte PositiveBounds_X000
         {
             get
@@ -116,9 +116,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1469391830)]
-        [global::EbxFieldMetaAttribute(0x40C3, 0x9, null, false, 0x0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1469391830)]
+        [EbxFieldMetaAttribute(0x40C3, 0x9, null, false, 0x0)]
+        [FieldIndexAttribute(6)]
         public byte PositiveBounds_X001
         {
             get
@@ -132,9 +132,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(2010981816)]
-        [global::EbxFieldMetaAttribute(0x40C3, 0xA, null, false, 0x0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(2010981816)]
+        [EbxFieldMetaAttribute(0x40C3, 0xA, null, false, 0x0)]
+        [FieldIndexAttribute(7)]
         public byte PositiveBounds_X002
         {
             get
@@ -148,9 +148,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1584036869)]
-        [global::EbxFieldMetaAttribute(0x40C3, 0xB, null, false, 0x0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-1584036869)]
+        [EbxFieldMetaAttribute(0x40C3, 0xB, null, false, 0x0)]
+        [FieldIndexAttribute(8)]
         public byte Speed
         {
             get
@@ -164,9 +164,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1039967862)]
-        [global::EbxFieldMetaAttribute(0x40C3, 0xC, null, false, 0x0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1039967862)]
+        [EbxFieldMetaAttribute(0x40C3, 0xC, null, false, 0x0)]
+        [FieldIndexAttribute(9)]
         public byte NegativeBounds_X000
         {
             get
@@ -180,9 +180,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(843229537)]
-        [global::EbxFieldMetaAttribute(0x40C3, 0xD, null, false, 0x0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(843229537)]
+        [EbxFieldMetaAttribute(0x40C3, 0xD, null, false, 0x0)]
+        [FieldIndexAttribute(10)]
         public byte NegativeBounds_X001
         {
             get
@@ -196,9 +196,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1498202757)]
-        [global::EbxFieldMetaAttribute(0x40C3, 0xE, null, false, 0x0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1498202757)]
+        [EbxFieldMetaAttribute(0x40C3, 0xE, null, false, 0x0)]
+        [FieldIndexAttribute(11)]
         public byte NegativeBounds_X002
         {
             get
@@ -212,9 +212,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1079072175)]
-        [global::EbxFieldMetaAttribute(0x40C3, 0xF, null, false, 0x0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-1079072175)]
+        [EbxFieldMetaAttribute(0x40C3, 0xF, null, false, 0x0)]
+        [FieldIndexAttribute(12)]
         public byte Touch
         {
             get

@@ -6,19 +6,19 @@ namespace Sdk.Ebx
     /// WarpTrajectoryDriverAsset extends SceneDriverAsset; its field indices start at 10 and its
     /// offsets at 0x70, leaving room for the base type's fields laid out before them.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x30, 0x10, 0x90, "AnimationInteractionToolKit")]
-    [global::GuidAttribute("e8a4dbaa-488c-90e3-e678-084a9da462f1")]
-    [global::TypeInfoGuidAttribute("90e3488c-78e6-4a08-9da4-62f1108161ab")]
-    [global::HashAttribute(-1827675103)]
+    [EbxClassMetaAttribute(0x30, 0x10, 0x90, "AnimationInteractionToolKit")]
+    [GuidAttribute("e8a4dbaa-488c-90e3-e678-084a9da462f1")]
+    [TypeInfoGuidAttribute("90e3488c-78e6-4a08-9da4-62f1108161ab")]
+    [HashAttribute(-1827675103)]
     public class WarpTrajectoryDriverAsset : Sdk.Ebx.SceneDriverAsset
     {
         /// <summary>
         /// Translation takes 0x10 bytes at 0x70 and Rotation 0x10 at 0x80, so the pointer fields
         /// begin at 0x90 and are packed every 8 bytes.
         /// </summary>
-        [global::HashAttribute(-2113819449)]
-        [global::EbxFieldMetaAttribute(0x20, 0x70, null, false, 0x0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-2113819449)]
+        [EbxFieldMetaAttribute(0x20, 0x70, null, false, 0x0)]
+        [FieldIndexAttribute(10)]
         public Sdk.Ebx.Vec3 Translation
         {
             get
@@ -32,9 +32,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1931722067)]
-        [global::EbxFieldMetaAttribute(0x20, 0x80, null, false, 0x0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1931722067)]
+        [EbxFieldMetaAttribute(0x20, 0x80, null, false, 0x0)]
+        [FieldIndexAttribute(11)]
         public Sdk.Ebx.Quat Rotation
         {
             get
@@ -52,10 +52,10 @@ namespace Sdk.Ebx
         /// These pointer fields are typed by the attribute as AntAsset or JointMapTemplateIDAsset
         /// references; the PointerRef itself holds no type check.
         /// </summary>
-        [global::HashAttribute(-1858946417)]
-        [global::EbxFieldMetaAttribute(0x31, 0x90, typeof(Sdk.Ebx.AntAsset), false, 0x0)]
-        [global::FieldIndexAttribute(12)]
-        public Sdk.PointerRef OtherAnimatableIdAsset
+        [HashAttribute(-1858946417)]
+        [EbxFieldMetaAttribute(0x31, 0x90, typeof(Sdk.Ebx.AntAsset), false, 0x0)]
+        [FieldIndexAttribute(12)]
+        public PointerRef OtherAnimatableIdAsset
         {
             get
             {
@@ -68,10 +68,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-136376420)]
-        [global::EbxFieldMetaAttribute(0x31, 0x98, typeof(Sdk.Ebx.AntAsset), false, 0x0)]
-        [global::FieldIndexAttribute(13)]
-        public Sdk.PointerRef TranslationGS
+        [HashAttribute(-136376420)]
+        [EbxFieldMetaAttribute(0x31, 0x98, typeof(Sdk.Ebx.AntAsset), false, 0x0)]
+        [FieldIndexAttribute(13)]
+        public PointerRef TranslationGS
         {
             get
             {
@@ -84,10 +84,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1888082899)]
-        [global::EbxFieldMetaAttribute(0x31, 0xA0, typeof(Sdk.Ebx.AntAsset), false, 0x0)]
-        [global::FieldIndexAttribute(14)]
-        public Sdk.PointerRef RotationGS
+        [HashAttribute(-1888082899)]
+        [EbxFieldMetaAttribute(0x31, 0xA0, typeof(Sdk.Ebx.AntAsset), false, 0x0)]
+        [FieldIndexAttribute(14)]
+        public PointerRef RotationGS
         {
             get
             {
@@ -100,10 +100,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-848474768)]
-        [global::EbxFieldMetaAttribute(0x31, 0xA8, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, 0x0)]
-        [global::FieldIndexAttribute(15)]
-        public Sdk.PointerRef FromTemplateId
+        [HashAttribute(-848474768)]
+        [EbxFieldMetaAttribute(0x31, 0xA8, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, 0x0)]
+        [FieldIndexAttribute(15)]
+        public PointerRef FromTemplateId
         {
             get
             {
@@ -116,10 +116,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1481347653)]
-        [global::EbxFieldMetaAttribute(0x31, 0xB0, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, 0x0)]
-        [global::FieldIndexAttribute(16)]
-        public Sdk.PointerRef ToTemplateId
+        [HashAttribute(1481347653)]
+        [EbxFieldMetaAttribute(0x31, 0xB0, typeof(Sdk.Ebx.JointMapTemplateIDAsset), false, 0x0)]
+        [FieldIndexAttribute(16)]
+        public PointerRef ToTemplateId
         {
             get
             {
@@ -136,9 +136,9 @@ namespace Sdk.Ebx
         /// WarpBias and the fields after it sit past the pointers, at 0xB8 through 0xC8, each 4
         /// bytes apart.
         /// </summary>
-        [global::HashAttribute(952259116)]
-        [global::EbxFieldMetaAttribute(0x4133, 0xB8, null, false, 0x0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(952259116)]
+        [EbxFieldMetaAttribute(0x4133, 0xB8, null, false, 0x0)]
+        [FieldIndexAttribute(17)]
         public float WarpBias
         {
             get
@@ -152,9 +152,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(2126726029)]
-        [global::EbxFieldMetaAttribute(0x4085, 0xBC, null, false, 0x0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(2126726029)]
+        [EbxFieldMetaAttribute(0x4085, 0xBC, null, false, 0x0)]
+        [FieldIndexAttribute(18)]
         public Sdk.Ebx.Axes AlignTransXYZ
         {
             get
@@ -168,9 +168,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1820024141)]
-        [global::EbxFieldMetaAttribute(0x4085, 0xC0, null, false, 0x0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(1820024141)]
+        [EbxFieldMetaAttribute(0x4085, 0xC0, null, false, 0x0)]
+        [FieldIndexAttribute(19)]
         public Sdk.Ebx.WarpAxes AlignRotationXYZ
         {
             get
@@ -184,9 +184,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1350192179)]
-        [global::EbxFieldMetaAttribute(0x4133, 0xC4, null, false, 0x0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(1350192179)]
+        [EbxFieldMetaAttribute(0x4133, 0xC4, null, false, 0x0)]
+        [FieldIndexAttribute(20)]
         public float MaxRotPerTick
         {
             get
@@ -200,9 +200,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1274941311)]
-        [global::EbxFieldMetaAttribute(0x40A3, 0xC8, null, false, 0x0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(-1274941311)]
+        [EbxFieldMetaAttribute(0x40A3, 0xC8, null, false, 0x0)]
+        [FieldIndexAttribute(21)]
         public bool SourceRelativeOffset
         {
             get
@@ -222,11 +222,11 @@ namespace Sdk.Ebx
         /// </summary>
         protected Sdk.Ebx.Vec3 _Translation = new Sdk.Ebx.Vec3();
         protected Sdk.Ebx.Quat _Rotation = new Sdk.Ebx.Quat();
-        protected Sdk.PointerRef _OtherAnimatableIdAsset;
-        protected Sdk.PointerRef _TranslationGS;
-        protected Sdk.PointerRef _RotationGS;
-        protected Sdk.PointerRef _FromTemplateId;
-        protected Sdk.PointerRef _ToTemplateId;
+        protected PointerRef _OtherAnimatableIdAsset;
+        protected PointerRef _TranslationGS;
+        protected PointerRef _RotationGS;
+        protected PointerRef _FromTemplateId;
+        protected PointerRef _ToTemplateId;
         protected float _WarpBias;
         protected Sdk.Ebx.Axes _AlignTransXYZ;
         protected Sdk.Ebx.WarpAxes _AlignRotationXYZ;

@@ -6,19 +6,19 @@ namespace Sdk.Ebx
     /// WatchEveryNIS_ReferenceEvent adds one count to TelemetryLogEvent, placed at offset 0x18
     /// after the base type's data.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x30, 0x8, 0x10, "TORMETROGameShared")]
-    [global::GuidAttribute("23333bb7-7ecc-1b5e-1a2e-931318decb56")]
-    [global::TypeInfoGuidAttribute("1b5e7ecc-2e1a-1393-18de-cb5641bd1913")]
-    [global::HashAttribute(2138189218)]
+    [EbxClassMetaAttribute(0x30, 0x8, 0x10, "TORMETROGameShared")]
+    [GuidAttribute("23333bb7-7ecc-1b5e-1a2e-931318decb56")]
+    [TypeInfoGuidAttribute("1b5e7ecc-2e1a-1393-18de-cb5641bd1913")]
+    [HashAttribute(2138189218)]
     public class WatchEveryNIS_ReferenceEvent : Sdk.Ebx.TelemetryLogEvent
     {
         /// <summary>
         /// nis_count keeps its lowercase name as the property name, and its hash attribute matches
         /// that name as written.
         /// </summary>
-        [global::HashAttribute(829431166)]
-        [global::EbxFieldMetaAttribute(0x40F3, 0x18, null, false, 0x0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(829431166)]
+        [EbxFieldMetaAttribute(0x40F3, 0x18, null, false, 0x0)]
+        [FieldIndexAttribute(0)]
         public int nis_count
         {
             get

@@ -8,10 +8,10 @@ namespace Sdk.Ebx
     /// SelectionParameters 1 … WaveReferences 6) differs from the declaration order here, and the
     /// index, not the position, is what counts.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x30, 0x8, 0x38, "AudioLegacy")]
-    [global::GuidAttribute("31e95b39-a2be-e587-0c57-31b83af5381b")]
-    [global::TypeInfoGuidAttribute("e587a2be-570c-b831-3af5-381b225bf6e8")]
-    [global::HashAttribute(-2134847131)]
+    [EbxClassMetaAttribute(0x30, 0x8, 0x38, "AudioLegacy")]
+    [GuidAttribute("31e95b39-a2be-e587-0c57-31b83af5381b")]
+    [TypeInfoGuidAttribute("e587a2be-570c-b831-3af5-381b225bf6e8")]
+    [HashAttribute(-2134847131)]
     public class WaveQueryNodeData : Sdk.Ebx.AudioGraphNodeData
     {
         /// <summary>
@@ -19,10 +19,10 @@ namespace Sdk.Ebx
         /// given class; the lists are created empty, so an unset array reads as empty rather than
         /// null.
         /// </summary>
-        [global::HashAttribute(968773901)]
-        [global::EbxFieldMetaAttribute(0x44, 0x18, typeof(Sdk.Ebx.WaveQueryWaveAssetReference), true, 0x30)]
-        [global::FieldIndexAttribute(6)]
-        public List<Sdk.PointerRef> WaveReferences
+        [HashAttribute(968773901)]
+        [EbxFieldMetaAttribute(0x44, 0x18, typeof(Sdk.Ebx.WaveQueryWaveAssetReference), true, 0x30)]
+        [FieldIndexAttribute(6)]
+        public List<PointerRef> WaveReferences
         {
             get
             {
@@ -35,10 +35,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(345640843)]
-        [global::EbxFieldMetaAttribute(0x44, 0x20, typeof(Sdk.Ebx.WaveQueryNodeParameterEntry), true, 0x30)]
-        [global::FieldIndexAttribute(1)]
-        public List<Sdk.PointerRef> SelectionParameters
+        [HashAttribute(345640843)]
+        [EbxFieldMetaAttribute(0x44, 0x20, typeof(Sdk.Ebx.WaveQueryNodeParameterEntry), true, 0x30)]
+        [FieldIndexAttribute(1)]
+        public List<PointerRef> SelectionParameters
         {
             get
             {
@@ -55,10 +55,10 @@ namespace Sdk.Ebx
         /// Unlike the other two lists, this one carries 0x31 instead of 0x30 as its last attribute
         /// value; keep it as it is.
         /// </summary>
-        [global::HashAttribute(-1192896193)]
-        [global::EbxFieldMetaAttribute(0x44, 0x28, typeof(Sdk.Ebx.WaveQueryNodeControlParameterEntry), true, 0x31)]
-        [global::FieldIndexAttribute(2)]
-        public List<Sdk.PointerRef> ControlParameters
+        [HashAttribute(-1192896193)]
+        [EbxFieldMetaAttribute(0x44, 0x28, typeof(Sdk.Ebx.WaveQueryNodeControlParameterEntry), true, 0x31)]
+        [FieldIndexAttribute(2)]
+        public List<PointerRef> ControlParameters
         {
             get
             {
@@ -75,9 +75,9 @@ namespace Sdk.Ebx
         /// The four ports take 8 bytes each, from 0x30 to 0x48, and are created up front so they
         /// are never null when read.
         /// </summary>
-        [global::HashAttribute(1085799033)]
-        [global::EbxFieldMetaAttribute(0x20, 0x30, null, false, 0x0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1085799033)]
+        [EbxFieldMetaAttribute(0x20, 0x30, null, false, 0x0)]
+        [FieldIndexAttribute(0)]
         public Sdk.Ebx.AudioGraphNodePort Select
         {
             get
@@ -91,9 +91,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1588433072)]
-        [global::EbxFieldMetaAttribute(0x20, 0x38, null, false, 0x0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1588433072)]
+        [EbxFieldMetaAttribute(0x20, 0x38, null, false, 0x0)]
+        [FieldIndexAttribute(5)]
         public Sdk.Ebx.AudioGraphNodePort SelectionFailed
         {
             get
@@ -107,9 +107,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-327261442)]
-        [global::EbxFieldMetaAttribute(0x20, 0x40, null, false, 0x0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-327261442)]
+        [EbxFieldMetaAttribute(0x20, 0x40, null, false, 0x0)]
+        [FieldIndexAttribute(3)]
         public Sdk.Ebx.AudioGraphNodePort Selection
         {
             get
@@ -123,9 +123,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(784223442)]
-        [global::EbxFieldMetaAttribute(0x20, 0x48, null, false, 0x0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(784223442)]
+        [EbxFieldMetaAttribute(0x20, 0x48, null, false, 0x0)]
+        [FieldIndexAttribute(4)]
         public Sdk.Ebx.AudioGraphNodePort Selected
         {
             get
@@ -139,9 +139,9 @@ namespace Sdk.Ebx
             }
         }
 
-        protected List<Sdk.PointerRef> _WaveReferences = new List<Sdk.PointerRef>();
-        protected List<Sdk.PointerRef> _SelectionParameters = new List<Sdk.PointerRef>();
-        protected List<Sdk.PointerRef> _ControlParameters = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _WaveReferences = new List<PointerRef>();
+        protected List<PointerRef> _SelectionParameters = new List<PointerRef>();
+        protected List<PointerRef> _ControlParameters = new List<PointerRef>();
         protected Sdk.Ebx.AudioGraphNodePort _Select = new Sdk.Ebx.AudioGraphNodePort();
         protected Sdk.Ebx.AudioGraphNodePort _SelectionFailed = new Sdk.Ebx.AudioGraphNodePort();
         protected Sdk.Ebx.AudioGraphNodePort _Selection = new Sdk.Ebx.AudioGraphNodePort();

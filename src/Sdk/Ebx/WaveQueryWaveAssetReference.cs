@@ -7,17 +7,17 @@ namespace Sdk.Ebx
     /// WaveQueryWaveAssetReference is a DataContainer whose __Id is transient, so it is shown under
     /// Annotations but is never written as asset data.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x30, 0x8, 0x10, "AudioLegacy")]
-    [global::GuidAttribute("19759c5b-e9fb-1ada-496e-9959b36faec3")]
-    [global::TypeInfoGuidAttribute("1adae9fb-6e49-5999-b36f-aec340462214")]
-    [global::HashAttribute(-435355156)]
+    [EbxClassMetaAttribute(0x30, 0x8, 0x10, "AudioLegacy")]
+    [GuidAttribute("19759c5b-e9fb-1ada-496e-9959b36faec3")]
+    [TypeInfoGuidAttribute("1adae9fb-6e49-5999-b36f-aec340462214")]
+    [HashAttribute(-435355156)]
     public class WaveQueryWaveAssetReference : DataContainer
     {
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute(0x2076, 0x8, null, false, 0x0)]
-        [global::FieldIndexAttribute(-2)]
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute(0x2076, 0x8, null, false, 0x0)]
+        [FieldIndexAttribute(-2)]
         public CString __Id
         {
             // Reads go through GetId, which supplies a name when none is set, but writes store the
@@ -33,10 +33,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1252088143)]
-        [global::EbxFieldMetaAttribute(0x31, 0x18, typeof(Sdk.Ebx.NewWaveAsset), false, 0x0)]
-        [global::FieldIndexAttribute(0)]
-        public Sdk.PointerRef WaveAsset
+        [HashAttribute(-1252088143)]
+        [EbxFieldMetaAttribute(0x31, 0x18, typeof(Sdk.Ebx.NewWaveAsset), false, 0x0)]
+        [FieldIndexAttribute(0)]
+        public PointerRef WaveAsset
         {
             get
             {
@@ -49,10 +49,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(548009407)]
-        [global::EbxFieldMetaAttribute(0x31, 0x20, typeof(Sdk.Ebx.NewWaveSharedSelectionBehaviorData), false, 0x0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef SelectionBehavior
+        [HashAttribute(548009407)]
+        [EbxFieldMetaAttribute(0x31, 0x20, typeof(Sdk.Ebx.NewWaveSharedSelectionBehaviorData), false, 0x0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef SelectionBehavior
         {
             get
             {
@@ -66,8 +66,8 @@ namespace Sdk.Ebx
         }
 
         protected CString __id;
-        protected Sdk.PointerRef _WaveAsset;
-        protected Sdk.PointerRef _SelectionBehavior;
+        protected PointerRef _WaveAsset;
+        protected PointerRef _SelectionBehavior;
 
         /// <summary>
         /// GetId returns the stored id unless it is empty; in that case it returns the type name,
@@ -80,7 +80,7 @@ namespace Sdk.Ebx
             {
                 if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    global::EbxClassMetaAttribute meta = GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                    EbxClassMetaAttribute meta = GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                     // This is a guard against a missing attribute or an empty namespace, either of
                     // which would otherwise produce a leading dot.
                     if (meta != null && meta.Namespace != "")

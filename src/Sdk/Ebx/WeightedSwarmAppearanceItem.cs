@@ -31,7 +31,7 @@ namespace Sdk.Ebx
         [Hash(86085106)]
         [EbxFieldMeta(49, 8, typeof(SwarmAppearanceItemAsset), false, 0)]
         [FieldIndex(1)]
-        public Sdk.PointerRef Part
+        public PointerRef Part
         {
             get => _Part;
             set => _Part = value;
@@ -95,7 +95,7 @@ namespace Sdk.Ebx
         /// The list is created eagerly so a fresh item hashes and serializes without a null check.
         /// </summary>
         protected List<CString> _TemplatedFilenames = new List<CString>();
-        protected Sdk.PointerRef _Part;
+        protected PointerRef _Part;
         protected int _Weight;
         protected bool _IntentionallyLeftEmpty;
     }

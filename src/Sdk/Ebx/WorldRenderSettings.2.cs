@@ -7,9 +7,9 @@ namespace Sdk.Ebx {
         /// field's byte offset within the object. Changing any of these moves or renames the field
         /// on disk, and existing assets would then read into the wrong member.
         /// </summary>
-        [global::HashAttribute(-683323568)]
-        [global::FieldIndexAttribute(296)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-683323568)]
+        [FieldIndexAttribute(296)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16418,
                 912,
                 null,
@@ -33,9 +33,9 @@ namespace Sdk.Ebx {
         /// much later at 1092. Field index order and byte order are independent, so neither can be
         /// derived from the other.
         /// </summary>
-        [global::HashAttribute(-157775695)]
-        [global::FieldIndexAttribute(298)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-157775695)]
+        [FieldIndexAttribute(298)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16418,
                 928,
                 null,
@@ -53,9 +53,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// The offset is 944, which is 928 + 16, keeping the 16-byte stride of QualityScalableInt.
         /// </summary>
-        [global::HashAttribute(221646790)]
-        [global::FieldIndexAttribute(299)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(221646790)]
+        [FieldIndexAttribute(299)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16418,
                 944,
                 null,
@@ -74,9 +74,9 @@ namespace Sdk.Ebx {
         /// The offset is 960. The next field starts at 976, which is 960 + 16. That ends the run of
         /// 16-byte members.
         /// </summary>
-        [global::HashAttribute(753464654)]
-        [global::FieldIndexAttribute(460)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(753464654)]
+        [FieldIndexAttribute(460)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16418,
                 960,
                 null,
@@ -96,9 +96,9 @@ namespace Sdk.Ebx {
         /// 4, for example 976, 980, 984, 988. A wider type added among them would need every
         /// following offset recomputed.
         /// </summary>
-        [global::HashAttribute(-1899517460)]
-        [global::FieldIndexAttribute(436)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-1899517460)]
+        [FieldIndexAttribute(436)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 976,
                 null,
@@ -117,9 +117,9 @@ namespace Sdk.Ebx {
         /// Field index 732 is far above its neighbours while its offset, 980, follows straight on
         /// from 976. The index therefore does not follow layout order.
         /// </summary>
-        [global::HashAttribute(292523816)]
-        [global::FieldIndexAttribute(732)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(292523816)]
+        [FieldIndexAttribute(732)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 980,
                 null,
@@ -138,9 +138,9 @@ namespace Sdk.Ebx {
         /// Every uint property here has 16643 as its metadata type value. The offset 984 is 980 +
         /// 4.
         /// </summary>
-        [global::HashAttribute(234301343)]
-        [global::FieldIndexAttribute(318)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(234301343)]
+        [FieldIndexAttribute(318)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16643,
                 984,
                 null,
@@ -155,9 +155,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(250693632)]
-        [global::FieldIndexAttribute(706)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(250693632)]
+        [FieldIndexAttribute(706)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 988,
                 null,
@@ -172,9 +172,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1466832908)]
-        [global::FieldIndexAttribute(378)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-1466832908)]
+        [FieldIndexAttribute(378)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 992,
                 null,
@@ -189,9 +189,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(500486765)]
-        [global::FieldIndexAttribute(384)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(500486765)]
+        [FieldIndexAttribute(384)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16643,
                 996,
                 null,
@@ -206,9 +206,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1951292968)]
-        [global::FieldIndexAttribute(418)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-1951292968)]
+        [FieldIndexAttribute(418)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1000,
                 null,
@@ -227,9 +227,9 @@ namespace Sdk.Ebx {
         /// This is a uint, so the setter accepts any value from 0 through 4294967295 unchanged. How
         /// the bits are read is not decided in this class.
         /// </summary>
-        [global::HashAttribute(-1701759886)]
-        [global::FieldIndexAttribute(416)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-1701759886)]
+        [FieldIndexAttribute(416)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16643,
                 1004,
                 null,
@@ -244,9 +244,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1435266)]
-        [global::FieldIndexAttribute(672)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-1435266)]
+        [FieldIndexAttribute(672)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1008,
                 null,
@@ -261,9 +261,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1035682445)]
-        [global::FieldIndexAttribute(453)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-1035682445)]
+        [FieldIndexAttribute(453)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1012,
                 null,
@@ -283,9 +283,9 @@ namespace Sdk.Ebx {
         /// distinct from the uint fields at 16643. Switching between int and uint changes how
         /// values of 2147483648 and above are read back.
         /// </summary>
-        [global::HashAttribute(-210283238)]
-        [global::FieldIndexAttribute(485)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-210283238)]
+        [FieldIndexAttribute(485)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16627,
                 1016,
                 null,
@@ -300,9 +300,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-827406835)]
-        [global::FieldIndexAttribute(355)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-827406835)]
+        [FieldIndexAttribute(355)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1020,
                 null,
@@ -317,9 +317,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-346968874)]
-        [global::FieldIndexAttribute(382)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-346968874)]
+        [FieldIndexAttribute(382)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1024,
                 null,
@@ -334,9 +334,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(487510641)]
-        [global::FieldIndexAttribute(713)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(487510641)]
+        [FieldIndexAttribute(713)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1028,
                 null,
@@ -355,9 +355,9 @@ namespace Sdk.Ebx {
         /// This is a signed int. A negative value is stored and serialized as is, because the
         /// setter performs no check.
         /// </summary>
-        [global::HashAttribute(1811226204)]
-        [global::FieldIndexAttribute(762)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(1811226204)]
+        [FieldIndexAttribute(762)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16627,
                 1032,
                 null,
@@ -376,9 +376,9 @@ namespace Sdk.Ebx {
         /// Offset 1036 follows 1032 with the usual 4-byte step. The field index, 764, skips 763,
         /// and that number is used by no property in this class.
         /// </summary>
-        [global::HashAttribute(842315713)]
-        [global::FieldIndexAttribute(764)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(842315713)]
+        [FieldIndexAttribute(764)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16627,
                 1036,
                 null,
@@ -393,9 +393,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1230623110)]
-        [global::FieldIndexAttribute(414)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(1230623110)]
+        [FieldIndexAttribute(414)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16643,
                 1040,
                 null,
@@ -415,9 +415,9 @@ namespace Sdk.Ebx {
         /// 4-byte slot: 1044 follows 1040 and comes before 1048. Such a property stores whatever
         /// underlying value it is given, including one that no enum member names.
         /// </summary>
-        [global::HashAttribute(2021166235)]
-        [global::FieldIndexAttribute(577)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(2021166235)]
+        [FieldIndexAttribute(577)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16517,
                 1044,
                 null,
@@ -432,9 +432,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1612777638)]
-        [global::FieldIndexAttribute(592)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-1612777638)]
+        [FieldIndexAttribute(592)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16643,
                 1048,
                 null,
@@ -449,9 +449,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1774188188)]
-        [global::FieldIndexAttribute(471)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(1774188188)]
+        [FieldIndexAttribute(471)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16643,
                 1052,
                 null,
@@ -466,9 +466,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1039865981)]
-        [global::FieldIndexAttribute(441)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-1039865981)]
+        [FieldIndexAttribute(441)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1056,
                 null,
@@ -483,9 +483,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1029062016)]
-        [global::FieldIndexAttribute(709)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(1029062016)]
+        [FieldIndexAttribute(709)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1060,
                 null,
@@ -500,9 +500,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(496740086)]
-        [global::FieldIndexAttribute(632)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(496740086)]
+        [FieldIndexAttribute(632)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1064,
                 null,
@@ -517,9 +517,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1637206365)]
-        [global::FieldIndexAttribute(644)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-1637206365)]
+        [FieldIndexAttribute(644)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1068,
                 null,
@@ -534,9 +534,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-741837302)]
-        [global::FieldIndexAttribute(496)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-741837302)]
+        [FieldIndexAttribute(496)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16627,
                 1072,
                 null,
@@ -551,9 +551,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-2044861850)]
-        [global::FieldIndexAttribute(534)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-2044861850)]
+        [FieldIndexAttribute(534)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16643,
                 1076,
                 null,
@@ -568,9 +568,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1548858042)]
-        [global::FieldIndexAttribute(392)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-1548858042)]
+        [FieldIndexAttribute(392)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16643,
                 1080,
                 null,
@@ -585,9 +585,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(823270773)]
-        [global::FieldIndexAttribute(376)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(823270773)]
+        [FieldIndexAttribute(376)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1084,
                 null,
@@ -602,9 +602,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-857534220)]
-        [global::FieldIndexAttribute(708)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-857534220)]
+        [FieldIndexAttribute(708)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1088,
                 null,
@@ -624,9 +624,9 @@ namespace Sdk.Ebx {
         /// indices 296 and 298. Its bytes, though, are at 1092, after the 4-byte block began.
         /// Moving it next to them in the layout would break existing assets.
         /// </summary>
-        [global::HashAttribute(-1673513621)]
-        [global::FieldIndexAttribute(297)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-1673513621)]
+        [FieldIndexAttribute(297)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16517,
                 1092,
                 null,
@@ -645,9 +645,9 @@ namespace Sdk.Ebx {
         /// The offset is 1096, which is 1092 + 4. This enum shares the 4-byte stride of the scalar
         /// fields around it.
         /// </summary>
-        [global::HashAttribute(-1102691779)]
-        [global::FieldIndexAttribute(459)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-1102691779)]
+        [FieldIndexAttribute(459)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16517,
                 1096,
                 null,
@@ -662,9 +662,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(18836685)]
-        [global::FieldIndexAttribute(578)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(18836685)]
+        [FieldIndexAttribute(578)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1100,
                 null,
@@ -684,9 +684,9 @@ namespace Sdk.Ebx {
         /// SurfelLightSamplingMode would change what stored assets mean without changing this
         /// layout.
         /// </summary>
-        [global::HashAttribute(162511420)]
-        [global::FieldIndexAttribute(639)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(162511420)]
+        [FieldIndexAttribute(639)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16517,
                 1104,
                 null,
@@ -701,9 +701,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(96853909)]
-        [global::FieldIndexAttribute(707)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(96853909)]
+        [FieldIndexAttribute(707)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1108,
                 null,
@@ -718,9 +718,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-54479057)]
-        [global::FieldIndexAttribute(390)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-54479057)]
+        [FieldIndexAttribute(390)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16643,
                 1112,
                 null,
@@ -735,9 +735,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-692433911)]
-        [global::FieldIndexAttribute(445)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-692433911)]
+        [FieldIndexAttribute(445)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1116,
                 null,
@@ -752,9 +752,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-793465587)]
-        [global::FieldIndexAttribute(599)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-793465587)]
+        [FieldIndexAttribute(599)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1120,
                 null,
@@ -769,9 +769,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(882827715)]
-        [global::FieldIndexAttribute(633)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(882827715)]
+        [FieldIndexAttribute(633)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1124,
                 null,
@@ -786,9 +786,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-113770401)]
-        [global::FieldIndexAttribute(678)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-113770401)]
+        [FieldIndexAttribute(678)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1128,
                 null,
@@ -803,9 +803,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(916584215)]
-        [global::FieldIndexAttribute(652)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(916584215)]
+        [FieldIndexAttribute(652)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16643,
                 1132,
                 null,
@@ -820,9 +820,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-666698911)]
-        [global::FieldIndexAttribute(449)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-666698911)]
+        [FieldIndexAttribute(449)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1136,
                 null,
@@ -837,9 +837,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-2105565211)]
-        [global::FieldIndexAttribute(653)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-2105565211)]
+        [FieldIndexAttribute(653)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16643,
                 1140,
                 null,
@@ -854,9 +854,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-662296632)]
-        [global::FieldIndexAttribute(379)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-662296632)]
+        [FieldIndexAttribute(379)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1144,
                 null,
@@ -871,9 +871,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1603614479)]
-        [global::FieldIndexAttribute(761)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-1603614479)]
+        [FieldIndexAttribute(761)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16627,
                 1148,
                 null,
@@ -888,9 +888,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1998408761)]
-        [global::FieldIndexAttribute(545)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-1998408761)]
+        [FieldIndexAttribute(545)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1152,
                 null,
@@ -910,9 +910,9 @@ namespace Sdk.Ebx {
         /// SurfelGiRenderRtDebug. Serialization matches by the hash and the offset, not by either
         /// name.
         /// </summary>
-        [global::HashAttribute(-1851419188)]
-        [global::FieldIndexAttribute(690)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-1851419188)]
+        [FieldIndexAttribute(690)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16517,
                 1156,
                 null,
@@ -927,9 +927,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-666723280)]
-        [global::FieldIndexAttribute(335)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-666723280)]
+        [FieldIndexAttribute(335)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1160,
                 null,
@@ -944,9 +944,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1222486568)]
-        [global::FieldIndexAttribute(553)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-1222486568)]
+        [FieldIndexAttribute(553)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16643,
                 1164,
                 null,
@@ -961,9 +961,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(798773517)]
-        [global::FieldIndexAttribute(477)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(798773517)]
+        [FieldIndexAttribute(477)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16643,
                 1168,
                 null,
@@ -978,9 +978,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-937571682)]
-        [global::FieldIndexAttribute(693)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-937571682)]
+        [FieldIndexAttribute(693)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16643,
                 1172,
                 null,
@@ -995,9 +995,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1677321675)]
-        [global::FieldIndexAttribute(618)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-1677321675)]
+        [FieldIndexAttribute(618)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16643,
                 1176,
                 null,
@@ -1012,9 +1012,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-998094354)]
-        [global::FieldIndexAttribute(317)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-998094354)]
+        [FieldIndexAttribute(317)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16643,
                 1180,
                 null,
@@ -1029,9 +1029,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-2118697671)]
-        [global::FieldIndexAttribute(424)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-2118697671)]
+        [FieldIndexAttribute(424)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16643,
                 1184,
                 null,
@@ -1046,9 +1046,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1781197721)]
-        [global::FieldIndexAttribute(381)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-1781197721)]
+        [FieldIndexAttribute(381)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1188,
                 null,
@@ -1063,9 +1063,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1286650107)]
-        [global::FieldIndexAttribute(600)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-1286650107)]
+        [FieldIndexAttribute(600)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1192,
                 null,
@@ -1080,9 +1080,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-2045113802)]
-        [global::FieldIndexAttribute(537)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-2045113802)]
+        [FieldIndexAttribute(537)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1196,
                 null,
@@ -1097,9 +1097,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1173804068)]
-        [global::FieldIndexAttribute(473)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(1173804068)]
+        [FieldIndexAttribute(473)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16643,
                 1200,
                 null,
@@ -1118,9 +1118,9 @@ namespace Sdk.Ebx {
         /// The hash 4828660 is small and positive, while others are negative. Hash values are used
         /// as they are, with no sign or range rule.
         /// </summary>
-        [global::HashAttribute(4828660)]
-        [global::FieldIndexAttribute(768)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(4828660)]
+        [FieldIndexAttribute(768)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1204,
                 null,
@@ -1135,9 +1135,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-54501836)]
-        [global::FieldIndexAttribute(602)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-54501836)]
+        [FieldIndexAttribute(602)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1208,
                 null,
@@ -1152,9 +1152,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1807836181)]
-        [global::FieldIndexAttribute(767)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-1807836181)]
+        [FieldIndexAttribute(767)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1212,
                 null,
@@ -1169,9 +1169,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-411762662)]
-        [global::FieldIndexAttribute(558)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-411762662)]
+        [FieldIndexAttribute(558)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16643,
                 1216,
                 null,
@@ -1186,9 +1186,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-1250936820)]
-        [global::FieldIndexAttribute(665)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-1250936820)]
+        [FieldIndexAttribute(665)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16643,
                 1220,
                 null,
@@ -1203,9 +1203,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(1244313498)]
-        [global::FieldIndexAttribute(544)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(1244313498)]
+        [FieldIndexAttribute(544)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1224,
                 null,
@@ -1220,9 +1220,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(73939690)]
-        [global::FieldIndexAttribute(603)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(73939690)]
+        [FieldIndexAttribute(603)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1228,
                 null,
@@ -1237,9 +1237,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(388562792)]
-        [global::FieldIndexAttribute(643)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(388562792)]
+        [FieldIndexAttribute(643)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1232,
                 null,
@@ -1254,9 +1254,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(828575605)]
-        [global::FieldIndexAttribute(337)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(828575605)]
+        [FieldIndexAttribute(337)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1236,
                 null,
@@ -1271,9 +1271,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(328565915)]
-        [global::FieldIndexAttribute(495)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(328565915)]
+        [FieldIndexAttribute(495)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16643,
                 1240,
                 null,
@@ -1288,9 +1288,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-483723760)]
-        [global::FieldIndexAttribute(454)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-483723760)]
+        [FieldIndexAttribute(454)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1244,
                 null,
@@ -1309,9 +1309,9 @@ namespace Sdk.Ebx {
         /// The property name IblGBufferFormat and its type IBLGBufferFormat differ only in letter
         /// case. C# treats them as separate identifiers, so both must keep their exact spelling.
         /// </summary>
-        [global::HashAttribute(55627133)]
-        [global::FieldIndexAttribute(551)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(55627133)]
+        [FieldIndexAttribute(551)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16517,
                 1248,
                 null,
@@ -1330,9 +1330,9 @@ namespace Sdk.Ebx {
         /// The offset is 1252. The next field is at 1256, keeping the 4-byte step. These two
         /// adjacent slots hold unrelated settings, so layout position tells nothing about grouping.
         /// </summary>
-        [global::HashAttribute(1616710972)]
-        [global::FieldIndexAttribute(560)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(1616710972)]
+        [FieldIndexAttribute(560)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16643,
                 1252,
                 null,
@@ -1347,9 +1347,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(2022188863)]
-        [global::FieldIndexAttribute(346)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(2022188863)]
+        [FieldIndexAttribute(346)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16643,
                 1256,
                 null,
@@ -1364,9 +1364,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(633182122)]
-        [global::FieldIndexAttribute(597)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(633182122)]
+        [FieldIndexAttribute(597)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16691,
                 1260,
                 null,
@@ -1385,9 +1385,9 @@ namespace Sdk.Ebx {
         /// This is the last enum field before the final uint. Its offset is 1264, which is 1260 +
         /// 4.
         /// </summary>
-        [global::HashAttribute(701393941)]
-        [global::FieldIndexAttribute(507)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(701393941)]
+        [FieldIndexAttribute(507)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16517,
                 1264,
                 null,
@@ -1407,9 +1407,9 @@ namespace Sdk.Ebx {
         /// (1268 + 4). Any further field in this type must start at or after that offset so that it
         /// does not overlap.
         /// </summary>
-        [global::HashAttribute(-2060666942)]
-        [global::FieldIndexAttribute(469)]
-        [global::EbxFieldMetaAttribute(
+        [HashAttribute(-2060666942)]
+        [FieldIndexAttribute(469)]
+        [EbxFieldMetaAttribute(
                 (ushort) 16643,
                 1268,
                 null,

@@ -1,8 +1,8 @@
 namespace Sdk.Ebx
 {
-	[global::EbxClassMetaAttribute(0x31, 0x10, 0x840, "WorldRender")]
-	[global::GuidAttribute("70dff163-d75b-c160-90d5-91a819c07356")]
-	[global::HashAttribute(1332712323)]
+	[EbxClassMetaAttribute(0x31, 0x10, 0x840, "WorldRender")]
+	[GuidAttribute("70dff163-d75b-c160-90d5-91a819c07356")]
+	[HashAttribute(1332712323)]
 	public partial class WorldRenderSettings : global::Sdk.Ebx.WorldRenderSettingsBase
 	{
 		/// <summary>
@@ -12,9 +12,9 @@ namespace Sdk.Ebx
 		/// as they are if the property is renamed, moved or retyped. Keep each property together
 		/// with its own three attributes when editing.
 		/// </summary>
-		[global::HashAttribute(1475342872)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1878, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(409)]
+		[HashAttribute(1475342872)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1878, null, false, (ushort)0)]
+		[FieldIndexAttribute(409)]
 		public bool OpaqueSortBySolutionEnable
 		{
 			// The getter returns the stored value with no computation and no dependence on any
@@ -38,9 +38,9 @@ namespace Sdk.Ebx
 		/// values do not follow declaration order: 409 comes first here, then 412, then 752.
 		/// Reordering the properties in the source therefore changes neither set of numbers.
 		/// </summary>
-		[global::HashAttribute(1823410487)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1879, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(412)]
+		[HashAttribute(1823410487)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1879, null, false, (ushort)0)]
+		[FieldIndexAttribute(412)]
 		public bool PlanarShadowsCompressedTarget
 		{
 			get
@@ -57,9 +57,9 @@ namespace Sdk.Ebx
 		/// this class. Only the hash, the sequence argument and the field index tell the properties
 		/// apart.
 		/// </summary>
-		[global::HashAttribute(120781671)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1880, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(752)]
+		[HashAttribute(120781671)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1880, null, false, (ushort)0)]
+		[FieldIndexAttribute(752)]
 		public bool RaytraceAnimationEnable
 		{
 			get
@@ -76,9 +76,9 @@ namespace Sdk.Ebx
 		/// valid as written. Copy them with the sign intact; dropping the minus gives a different
 		/// constant.
 		/// </summary>
-		[global::HashAttribute(-701759784)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1881, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(623)]
+		[HashAttribute(-701759784)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1881, null, false, (ushort)0)]
+		[FieldIndexAttribute(623)]
 		public bool SurfelGiLightingShadersEnable
 		{
 			get
@@ -90,9 +90,9 @@ namespace Sdk.Ebx
 				_SurfelGiLightingShadersEnable = value;
 			}
 		}
-		[global::HashAttribute(1336478787)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1882, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(353)]
+		[HashAttribute(1336478787)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1882, null, false, (ushort)0)]
+		[FieldIndexAttribute(353)]
 		public bool LightTileUseCullingHierarchy
 		{
 			get
@@ -104,9 +104,9 @@ namespace Sdk.Ebx
 				_LightTileUseCullingHierarchy = value;
 			}
 		}
-		[global::HashAttribute(-583493952)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1883, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(328)]
+		[HashAttribute(-583493952)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1883, null, false, (ushort)0)]
+		[FieldIndexAttribute(328)]
 		public bool GBufferClearEnable
 		{
 			get
@@ -118,9 +118,9 @@ namespace Sdk.Ebx
 				_GBufferClearEnable = value;
 			}
 		}
-		[global::HashAttribute(-1847220055)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1884, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(354)]
+		[HashAttribute(-1847220055)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1884, null, false, (ushort)0)]
+		[FieldIndexAttribute(354)]
 		public bool LightTileUseDetailedGpuTimers
 		{
 			get
@@ -132,9 +132,9 @@ namespace Sdk.Ebx
 				_LightTileUseDetailedGpuTimers = value;
 			}
 		}
-		[global::HashAttribute(606937911)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1885, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(428)]
+		[HashAttribute(606937911)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1885, null, false, (ushort)0)]
+		[FieldIndexAttribute(428)]
 		public bool ObjectHighlightSelectionEnable
 		{
 			get
@@ -151,9 +151,9 @@ namespace Sdk.Ebx
 		/// the 1885 on the property before it. Inserting a property between them would break that
 		/// one-per-property run unless the later values are shifted as well.
 		/// </summary>
-		[global::HashAttribute(2120278397)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1886, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(432)]
+		[HashAttribute(2120278397)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1886, null, false, (ushort)0)]
+		[FieldIndexAttribute(432)]
 		public bool AllowTemporalAAWhenDeterministicRenderingEnabled
 		{
 			get
@@ -165,9 +165,9 @@ namespace Sdk.Ebx
 				_AllowTemporalAAWhenDeterministicRenderingEnabled = value;
 			}
 		}
-		[global::HashAttribute(1353809482)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1887, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(393)]
+		[HashAttribute(1353809482)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1887, null, false, (ushort)0)]
+		[FieldIndexAttribute(393)]
 		public bool LocalIBLOcclusionCullingEnable
 		{
 			get
@@ -183,9 +183,9 @@ namespace Sdk.Ebx
 		/// Field index 656 is far from the neighbouring declarations at 393 and 369. Field indices
 		/// in this class are spread between 282 and 778 in no order tied to the source layout.
 		/// </summary>
-		[global::HashAttribute(-40780264)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1888, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(656)]
+		[HashAttribute(-40780264)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1888, null, false, (ushort)0)]
+		[FieldIndexAttribute(656)]
 		public bool SurfelGiProbeEnable
 		{
 			get
@@ -197,9 +197,9 @@ namespace Sdk.Ebx
 				_SurfelGiProbeEnable = value;
 			}
 		}
-		[global::HashAttribute(-1391518614)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1889, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(369)]
+		[HashAttribute(-1391518614)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1889, null, false, (ushort)0)]
+		[FieldIndexAttribute(369)]
 		public bool DrawDebugLightCullStats
 		{
 			get
@@ -215,9 +215,9 @@ namespace Sdk.Ebx
 		/// The property name is used exactly as it appears in the backing field name. Changing one
 		/// without the other makes the accessors refer to a different member.
 		/// </summary>
-		[global::HashAttribute(-1959300882)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1890, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(338)]
+		[HashAttribute(-1959300882)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1890, null, false, (ushort)0)]
+		[FieldIndexAttribute(338)]
 		public bool GbufferForceInitalGarbage
 		{
 			get
@@ -229,9 +229,9 @@ namespace Sdk.Ebx
 				_GbufferForceInitalGarbage = value;
 			}
 		}
-		[global::HashAttribute(-759160365)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1891, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(748)]
+		[HashAttribute(-759160365)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1891, null, false, (ushort)0)]
+		[FieldIndexAttribute(748)]
 		public bool RaytraceAsyncBlasBuild
 		{
 			get
@@ -243,9 +243,9 @@ namespace Sdk.Ebx
 				_RaytraceAsyncBlasBuild = value;
 			}
 		}
-		[global::HashAttribute(1248472251)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1892, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(345)]
+		[HashAttribute(1248472251)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1892, null, false, (ushort)0)]
+		[FieldIndexAttribute(345)]
 		public bool EmitterSunTransmittanceMapEnable
 		{
 			get
@@ -257,9 +257,9 @@ namespace Sdk.Ebx
 				_EmitterSunTransmittanceMapEnable = value;
 			}
 		}
-		[global::HashAttribute(1722072000)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1893, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(580)]
+		[HashAttribute(1722072000)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1893, null, false, (ushort)0)]
+		[FieldIndexAttribute(580)]
 		public bool DrawDebugPreIntegratedSSSTexture
 		{
 			get
@@ -271,9 +271,9 @@ namespace Sdk.Ebx
 				_DrawDebugPreIntegratedSSSTexture = value;
 			}
 		}
-		[global::HashAttribute(1024375458)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1894, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(450)]
+		[HashAttribute(1024375458)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1894, null, false, (ushort)0)]
+		[FieldIndexAttribute(450)]
 		public bool DrawDebugTemporalAAEnable
 		{
 			get
@@ -285,9 +285,9 @@ namespace Sdk.Ebx
 				_DrawDebugTemporalAAEnable = value;
 			}
 		}
-		[global::HashAttribute(334472829)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1895, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(729)]
+		[HashAttribute(334472829)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1895, null, false, (ushort)0)]
+		[FieldIndexAttribute(729)]
 		public bool DrawGpuHistogramHDRMode
 		{
 			get
@@ -304,9 +304,9 @@ namespace Sdk.Ebx
 		/// no bearing on order here; the property sits between 1895 and 1897 in the sequence
 		/// argument like any other.
 		/// </summary>
-		[global::HashAttribute(17990915)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1896, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(375)]
+		[HashAttribute(17990915)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1896, null, false, (ushort)0)]
+		[FieldIndexAttribute(375)]
 		public bool DrawDebugOcean
 		{
 			get
@@ -318,9 +318,9 @@ namespace Sdk.Ebx
 				_DrawDebugOcean = value;
 			}
 		}
-		[global::HashAttribute(-1122637818)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1897, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(482)]
+		[HashAttribute(-1122637818)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1897, null, false, (ushort)0)]
+		[FieldIndexAttribute(482)]
 		public bool LocalLightShadowMoveInPlace
 		{
 			get
@@ -332,9 +332,9 @@ namespace Sdk.Ebx
 				_LocalLightShadowMoveInPlace = value;
 			}
 		}
-		[global::HashAttribute(182697681)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1898, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(607)]
+		[HashAttribute(182697681)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1898, null, false, (ushort)0)]
+		[FieldIndexAttribute(607)]
 		public bool GiGridProbesDrawDebugProbes
 		{
 			get
@@ -346,9 +346,9 @@ namespace Sdk.Ebx
 				_GiGridProbesDrawDebugProbes = value;
 			}
 		}
-		[global::HashAttribute(1437583807)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1899, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(439)]
+		[HashAttribute(1437583807)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1899, null, false, (ushort)0)]
+		[FieldIndexAttribute(439)]
 		public bool TemporalAAHistorySharpeningEnable
 		{
 			get
@@ -360,9 +360,9 @@ namespace Sdk.Ebx
 				_TemporalAAHistorySharpeningEnable = value;
 			}
 		}
-		[global::HashAttribute(-974703363)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1900, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(683)]
+		[HashAttribute(-974703363)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1900, null, false, (ushort)0)]
+		[FieldIndexAttribute(683)]
 		public bool SurfelGiRenderGbufferData
 		{
 			get
@@ -374,9 +374,9 @@ namespace Sdk.Ebx
 				_SurfelGiRenderGbufferData = value;
 			}
 		}
-		[global::HashAttribute(98111515)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1901, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(484)]
+		[HashAttribute(98111515)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1901, null, false, (ushort)0)]
+		[FieldIndexAttribute(484)]
 		public bool ScreenSpaceContactShadowsEnable
 		{
 			get
@@ -388,9 +388,9 @@ namespace Sdk.Ebx
 				_ScreenSpaceContactShadowsEnable = value;
 			}
 		}
-		[global::HashAttribute(390397889)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1902, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(582)]
+		[HashAttribute(390397889)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1902, null, false, (ushort)0)]
+		[FieldIndexAttribute(582)]
 		public bool DrawDebugProbeMirrorEnable
 		{
 			get
@@ -402,9 +402,9 @@ namespace Sdk.Ebx
 				_DrawDebugProbeMirrorEnable = value;
 			}
 		}
-		[global::HashAttribute(1160109317)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1903, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(557)]
+		[HashAttribute(1160109317)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1903, null, false, (ushort)0)]
+		[FieldIndexAttribute(557)]
 		public bool PBRDrawAreaLightReference
 		{
 			get
@@ -416,9 +416,9 @@ namespace Sdk.Ebx
 				_PBRDrawAreaLightReference = value;
 			}
 		}
-		[global::HashAttribute(880150110)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1904, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(352)]
+		[HashAttribute(880150110)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1904, null, false, (ushort)0)]
+		[FieldIndexAttribute(352)]
 		public bool LightTileMinMaxUseHTile
 		{
 			get
@@ -430,9 +430,9 @@ namespace Sdk.Ebx
 				_LightTileMinMaxUseHTile = value;
 			}
 		}
-		[global::HashAttribute(1973837304)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1905, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(698)]
+		[HashAttribute(1973837304)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1905, null, false, (ushort)0)]
+		[FieldIndexAttribute(698)]
 		public bool EmitterMeshRenderingEnable
 		{
 			get
@@ -448,9 +448,9 @@ namespace Sdk.Ebx
 		/// -2141635960 is close to int.MinValue, -2147483648. The attribute constructor takes an
 		/// int, so this literal must not be widened or rewritten as an unsigned value.
 		/// </summary>
-		[global::HashAttribute(-2141635960)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1906, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(689)]
+		[HashAttribute(-2141635960)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1906, null, false, (ushort)0)]
+		[FieldIndexAttribute(689)]
 		public bool SurfelGiRenderSplatting
 		{
 			get
@@ -462,9 +462,9 @@ namespace Sdk.Ebx
 				_SurfelGiRenderSplatting = value;
 			}
 		}
-		[global::HashAttribute(-565355055)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1907, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(734)]
+		[HashAttribute(-565355055)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1907, null, false, (ushort)0)]
+		[FieldIndexAttribute(734)]
 		public bool DrawClampedPixelsEnable
 		{
 			get
@@ -476,9 +476,9 @@ namespace Sdk.Ebx
 				_DrawClampedPixelsEnable = value;
 			}
 		}
-		[global::HashAttribute(798542229)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1908, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(566)]
+		[HashAttribute(798542229)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1908, null, false, (ushort)0)]
+		[FieldIndexAttribute(566)]
 		public bool DrawDebugLocalIBLStatsEnable
 		{
 			get
@@ -490,9 +490,9 @@ namespace Sdk.Ebx
 				_DrawDebugLocalIBLStatsEnable = value;
 			}
 		}
-		[global::HashAttribute(-1406373743)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1909, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(311)]
+		[HashAttribute(-1406373743)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1909, null, false, (ushort)0)]
+		[FieldIndexAttribute(311)]
 		public bool DrawDebugLensFlareOccluders
 		{
 			get
@@ -504,9 +504,9 @@ namespace Sdk.Ebx
 				_DrawDebugLensFlareOccluders = value;
 			}
 		}
-		[global::HashAttribute(-448445140)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1910, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(388)]
+		[HashAttribute(-448445140)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1910, null, false, (ushort)0)]
+		[FieldIndexAttribute(388)]
 		public bool OcclusionCullingEnable
 		{
 			get
@@ -518,9 +518,9 @@ namespace Sdk.Ebx
 				_OcclusionCullingEnable = value;
 			}
 		}
-		[global::HashAttribute(650976602)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1911, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(518)]
+		[HashAttribute(650976602)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1911, null, false, (ushort)0)]
+		[FieldIndexAttribute(518)]
 		public bool PunctualTubeLightsEnable
 		{
 			get
@@ -532,9 +532,9 @@ namespace Sdk.Ebx
 				_PunctualTubeLightsEnable = value;
 			}
 		}
-		[global::HashAttribute(764353559)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1912, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(532)]
+		[HashAttribute(764353559)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1912, null, false, (ushort)0)]
+		[FieldIndexAttribute(532)]
 		public bool LocalIBLSunSpecularOcclusionEnable
 		{
 			get
@@ -546,9 +546,9 @@ namespace Sdk.Ebx
 				_LocalIBLSunSpecularOcclusionEnable = value;
 			}
 		}
-		[global::HashAttribute(-1800655725)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1913, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(386)]
+		[HashAttribute(-1800655725)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1913, null, false, (ushort)0)]
+		[FieldIndexAttribute(386)]
 		public bool LightConeCullEnable
 		{
 			get
@@ -560,9 +560,9 @@ namespace Sdk.Ebx
 				_LightConeCullEnable = value;
 			}
 		}
-		[global::HashAttribute(1711893333)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1914, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(620)]
+		[HashAttribute(1711893333)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1914, null, false, (ushort)0)]
+		[FieldIndexAttribute(620)]
 		public bool GpuProbesTileDrawDebugEnable
 		{
 			get
@@ -574,9 +574,9 @@ namespace Sdk.Ebx
 				_GpuProbesTileDrawDebugEnable = value;
 			}
 		}
-		[global::HashAttribute(1500751252)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1915, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(684)]
+		[HashAttribute(1500751252)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1915, null, false, (ushort)0)]
+		[FieldIndexAttribute(684)]
 		public bool SurfelGiRenderIndirect
 		{
 			get
@@ -592,9 +592,9 @@ namespace Sdk.Ebx
 		/// PathTracerEnabled ends in "Enabled" while most switches end in "Enable". The accessor
 		/// names must match exactly what is declared, including this suffix difference.
 		/// </summary>
-		[global::HashAttribute(-498549748)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1916, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(769)]
+		[HashAttribute(-498549748)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1916, null, false, (ushort)0)]
+		[FieldIndexAttribute(769)]
 		public bool PathTracerEnabled
 		{
 			get
@@ -606,9 +606,9 @@ namespace Sdk.Ebx
 				_PathTracerEnabled = value;
 			}
 		}
-		[global::HashAttribute(-884494980)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1917, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(757)]
+		[HashAttribute(-884494980)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1917, null, false, (ushort)0)]
+		[FieldIndexAttribute(757)]
 		public bool RaytraceEmitterGraphEnable
 		{
 			get
@@ -620,9 +620,9 @@ namespace Sdk.Ebx
 				_RaytraceEmitterGraphEnable = value;
 			}
 		}
-		[global::HashAttribute(625005660)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1918, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(619)]
+		[HashAttribute(625005660)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1918, null, false, (ushort)0)]
+		[FieldIndexAttribute(619)]
 		public bool GpuProbesTileMetadataEnable
 		{
 			get
@@ -634,9 +634,9 @@ namespace Sdk.Ebx
 				_GpuProbesTileMetadataEnable = value;
 			}
 		}
-		[global::HashAttribute(-372209795)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1919, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(525)]
+		[HashAttribute(-372209795)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1919, null, false, (ushort)0)]
+		[FieldIndexAttribute(525)]
 		public bool LocalPlanarReflectionEnable
 		{
 			get
@@ -648,9 +648,9 @@ namespace Sdk.Ebx
 				_LocalPlanarReflectionEnable = value;
 			}
 		}
-		[global::HashAttribute(58906522)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1920, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(364)]
+		[HashAttribute(58906522)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1920, null, false, (ushort)0)]
+		[FieldIndexAttribute(364)]
 		public bool DrawDebugLightSources
 		{
 			get
@@ -662,9 +662,9 @@ namespace Sdk.Ebx
 				_DrawDebugLightSources = value;
 			}
 		}
-		[global::HashAttribute(-798816726)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1921, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(371)]
+		[HashAttribute(-798816726)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1921, null, false, (ushort)0)]
+		[FieldIndexAttribute(371)]
 		public bool DrawDebugGBuffer
 		{
 			get
@@ -676,9 +676,9 @@ namespace Sdk.Ebx
 				_DrawDebugGBuffer = value;
 			}
 		}
-		[global::HashAttribute(3078086)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1922, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(555)]
+		[HashAttribute(3078086)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1922, null, false, (ushort)0)]
+		[FieldIndexAttribute(555)]
 		public bool PBRDrawDistantIBLSpecularReference
 		{
 			get
@@ -695,9 +695,9 @@ namespace Sdk.Ebx
 		/// to the backing field by that same name, and the sequence argument continues at 1923
 		/// after 1922.
 		/// </summary>
-		[global::HashAttribute(-1639134980)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1923, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(777)]
+		[HashAttribute(-1639134980)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1923, null, false, (ushort)0)]
+		[FieldIndexAttribute(777)]
 		public bool DebugStenciValronoFadeEnableOverride
 		{
 			get
@@ -709,9 +709,9 @@ namespace Sdk.Ebx
 				_DebugStenciValronoFadeEnableOverride = value;
 			}
 		}
-		[global::HashAttribute(691117475)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1924, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(552)]
+		[HashAttribute(691117475)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1924, null, false, (ushort)0)]
+		[FieldIndexAttribute(552)]
 		public bool PBRLocalIBLAcquisitionWaitForMeshLoading
 		{
 			get
@@ -723,9 +723,9 @@ namespace Sdk.Ebx
 				_PBRLocalIBLAcquisitionWaitForMeshLoading = value;
 			}
 		}
-		[global::HashAttribute(-1028607893)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1925, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(617)]
+		[HashAttribute(-1028607893)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1925, null, false, (ushort)0)]
+		[FieldIndexAttribute(617)]
 		public bool GpuProbesTileAsyncComputeEnable
 		{
 			get
@@ -737,9 +737,9 @@ namespace Sdk.Ebx
 				_GpuProbesTileAsyncComputeEnable = value;
 			}
 		}
-		[global::HashAttribute(1187751270)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1926, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(326)]
+		[HashAttribute(1187751270)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1926, null, false, (ushort)0)]
+		[FieldIndexAttribute(326)]
 		public bool FilmicEffectsEnable
 		{
 			get
@@ -756,9 +756,9 @@ namespace Sdk.Ebx
 		/// index does not make the property come earlier in the sequence; its sequence argument is
 		/// 1927.
 		/// </summary>
-		[global::HashAttribute(637860897)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1927, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(293)]
+		[HashAttribute(637860897)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1927, null, false, (ushort)0)]
+		[FieldIndexAttribute(293)]
 		public bool NormalLinearizationEnabled
 		{
 			get
@@ -770,9 +770,9 @@ namespace Sdk.Ebx
 				_NormalLinearizationEnabled = value;
 			}
 		}
-		[global::HashAttribute(1629769006)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1928, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(531)]
+		[HashAttribute(1629769006)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1928, null, false, (ushort)0)]
+		[FieldIndexAttribute(531)]
 		public bool LocalIBLUpdateWithEnlightenSkyBoxChange
 		{
 			get
@@ -784,9 +784,9 @@ namespace Sdk.Ebx
 				_LocalIBLUpdateWithEnlightenSkyBoxChange = value;
 			}
 		}
-		[global::HashAttribute(139242265)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1929, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(402)]
+		[HashAttribute(139242265)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1929, null, false, (ushort)0)]
+		[FieldIndexAttribute(402)]
 		public bool SubSurfaceScatteringEnable
 		{
 			get
@@ -798,9 +798,9 @@ namespace Sdk.Ebx
 				_SubSurfaceScatteringEnable = value;
 			}
 		}
-		[global::HashAttribute(841327997)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1930, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(699)]
+		[HashAttribute(841327997)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1930, null, false, (ushort)0)]
+		[FieldIndexAttribute(699)]
 		public bool EmitterPointLightsEnable
 		{
 			get
@@ -812,9 +812,9 @@ namespace Sdk.Ebx
 				_EmitterPointLightsEnable = value;
 			}
 		}
-		[global::HashAttribute(767040132)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1931, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(681)]
+		[HashAttribute(767040132)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1931, null, false, (ushort)0)]
+		[FieldIndexAttribute(681)]
 		public bool SurfelGiRenderGridCellCost
 		{
 			get
@@ -826,9 +826,9 @@ namespace Sdk.Ebx
 				_SurfelGiRenderGridCellCost = value;
 			}
 		}
-		[global::HashAttribute(1565022941)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1932, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(417)]
+		[HashAttribute(1565022941)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1932, null, false, (ushort)0)]
+		[FieldIndexAttribute(417)]
 		public bool LocalPlanarReflectionConvolutionEnable
 		{
 			get
@@ -840,9 +840,9 @@ namespace Sdk.Ebx
 				_LocalPlanarReflectionConvolutionEnable = value;
 			}
 		}
-		[global::HashAttribute(127638466)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1933, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(530)]
+		[HashAttribute(127638466)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1933, null, false, (ushort)0)]
+		[FieldIndexAttribute(530)]
 		public bool LocalIBLUpdateWithSkyEnable
 		{
 			get
@@ -854,9 +854,9 @@ namespace Sdk.Ebx
 				_LocalIBLUpdateWithSkyEnable = value;
 			}
 		}
-		[global::HashAttribute(1725809283)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1934, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(514)]
+		[HashAttribute(1725809283)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1934, null, false, (ushort)0)]
+		[FieldIndexAttribute(514)]
 		public bool PunctualSphereLightsEnable
 		{
 			get
@@ -872,9 +872,9 @@ namespace Sdk.Ebx
 		/// HdrNanInfRemovalEnable is a plain bool like the rest. Its value is stored and returned
 		/// as is, and this class attaches no meaning to it.
 		/// </summary>
-		[global::HashAttribute(-1283989679)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1935, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(702)]
+		[HashAttribute(-1283989679)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1935, null, false, (ushort)0)]
+		[FieldIndexAttribute(702)]
 		public bool HdrNanInfRemovalEnable
 		{
 			get
@@ -886,9 +886,9 @@ namespace Sdk.Ebx
 				_HdrNanInfRemovalEnable = value;
 			}
 		}
-		[global::HashAttribute(1407088571)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1936, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(527)]
+		[HashAttribute(1407088571)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1936, null, false, (ushort)0)]
+		[FieldIndexAttribute(527)]
 		public bool PunctualScreenSpaceContactShadowsEnable
 		{
 			get
@@ -900,9 +900,9 @@ namespace Sdk.Ebx
 				_PunctualScreenSpaceContactShadowsEnable = value;
 			}
 		}
-		[global::HashAttribute(681061045)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1937, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(670)]
+		[HashAttribute(681061045)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1937, null, false, (ushort)0)]
+		[FieldIndexAttribute(670)]
 		public bool SurfelGiEnableProbeClassification
 		{
 			get
@@ -914,9 +914,9 @@ namespace Sdk.Ebx
 				_SurfelGiEnableProbeClassification = value;
 			}
 		}
-		[global::HashAttribute(-217563333)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1938, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(508)]
+		[HashAttribute(-217563333)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1938, null, false, (ushort)0)]
+		[FieldIndexAttribute(508)]
 		public bool ForceShadowsOnPunctualLights
 		{
 			get
@@ -928,9 +928,9 @@ namespace Sdk.Ebx
 				_ForceShadowsOnPunctualLights = value;
 			}
 		}
-		[global::HashAttribute(-836955190)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1939, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(742)]
+		[HashAttribute(-836955190)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1939, null, false, (ushort)0)]
+		[FieldIndexAttribute(742)]
 		public bool DrawDebugDisableExplanation
 		{
 			get
@@ -942,9 +942,9 @@ namespace Sdk.Ebx
 				_DrawDebugDisableExplanation = value;
 			}
 		}
-		[global::HashAttribute(-1533868468)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1940, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(320)]
+		[HashAttribute(-1533868468)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1940, null, false, (ushort)0)]
+		[FieldIndexAttribute(320)]
 		public bool DrawDebugWorldOcclusions
 		{
 			get
@@ -956,9 +956,9 @@ namespace Sdk.Ebx
 				_DrawDebugWorldOcclusions = value;
 			}
 		}
-		[global::HashAttribute(-920294553)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1941, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(550)]
+		[HashAttribute(-920294553)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1941, null, false, (ushort)0)]
+		[FieldIndexAttribute(550)]
 		public bool LocalIBLGiCaptureEnable
 		{
 			get
@@ -970,9 +970,9 @@ namespace Sdk.Ebx
 				_LocalIBLGiCaptureEnable = value;
 			}
 		}
-		[global::HashAttribute(-787394195)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1942, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(362)]
+		[HashAttribute(-787394195)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1942, null, false, (ushort)0)]
+		[FieldIndexAttribute(362)]
 		public bool DrawDebugLightStatsVolumetric
 		{
 			get
@@ -984,9 +984,9 @@ namespace Sdk.Ebx
 				_DrawDebugLightStatsVolumetric = value;
 			}
 		}
-		[global::HashAttribute(-1000583055)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1943, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(725)]
+		[HashAttribute(-1000583055)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1943, null, false, (ushort)0)]
+		[FieldIndexAttribute(725)]
 		public bool DrawGpuHistogramRed
 		{
 			get
@@ -998,9 +998,9 @@ namespace Sdk.Ebx
 				_DrawGpuHistogramRed = value;
 			}
 		}
-		[global::HashAttribute(612801737)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1944, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(405)]
+		[HashAttribute(612801737)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1944, null, false, (ushort)0)]
+		[FieldIndexAttribute(405)]
 		public bool SplitLightingEnable
 		{
 			get
@@ -1012,9 +1012,9 @@ namespace Sdk.Ebx
 				_SplitLightingEnable = value;
 			}
 		}
-		[global::HashAttribute(-1959752336)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1945, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(385)]
+		[HashAttribute(-1959752336)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1945, null, false, (ushort)0)]
+		[FieldIndexAttribute(385)]
 		public bool LightOcclusionCullEnable
 		{
 			get
@@ -1026,9 +1026,9 @@ namespace Sdk.Ebx
 				_LightOcclusionCullEnable = value;
 			}
 		}
-		[global::HashAttribute(667507991)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1946, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(737)]
+		[HashAttribute(667507991)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1946, null, false, (ushort)0)]
+		[FieldIndexAttribute(737)]
 		public bool EnableBakedDirectLightInGameView
 		{
 			get
@@ -1040,9 +1040,9 @@ namespace Sdk.Ebx
 				_EnableBakedDirectLightInGameView = value;
 			}
 		}
-		[global::HashAttribute(635948346)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1947, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(340)]
+		[HashAttribute(635948346)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1947, null, false, (ushort)0)]
+		[FieldIndexAttribute(340)]
 		public bool SpecularLightingEnable
 		{
 			get
@@ -1059,9 +1059,9 @@ namespace Sdk.Ebx
 		/// argument, 1948, is still mid-range, which again shows the two numbering schemes are
 		/// independent.
 		/// </summary>
-		[global::HashAttribute(-462458532)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1948, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(778)]
+		[HashAttribute(-462458532)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1948, null, false, (ushort)0)]
+		[FieldIndexAttribute(778)]
 		public bool RunBarrierInEndFrame
 		{
 			get
@@ -1078,9 +1078,9 @@ namespace Sdk.Ebx
 		/// triggers any other work, so callers may read and write it any number of times in any
 		/// order.
 		/// </summary>
-		[global::HashAttribute(461642065)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1949, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(694)]
+		[HashAttribute(461642065)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1949, null, false, (ushort)0)]
+		[FieldIndexAttribute(694)]
 		public bool PBRConvolutionPrecomputedSampleEnable
 		{
 			get
@@ -1097,9 +1097,9 @@ namespace Sdk.Ebx
 		/// separate fields. Setting one leaves the other unchanged, because the accessors share no
 		/// state.
 		/// </summary>
-		[global::HashAttribute(-2020410866)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1950, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(517)]
+		[HashAttribute(-2020410866)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1950, null, false, (ushort)0)]
+		[FieldIndexAttribute(517)]
 		public bool TubeLightsEnable
 		{
 			get
@@ -1111,9 +1111,9 @@ namespace Sdk.Ebx
 				_TubeLightsEnable = value;
 			}
 		}
-		[global::HashAttribute(-177246524)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1951, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(625)]
+		[HashAttribute(-177246524)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1951, null, false, (ushort)0)]
+		[FieldIndexAttribute(625)]
 		public bool SurfelGiCenterOnCamera
 		{
 			get
@@ -1125,9 +1125,9 @@ namespace Sdk.Ebx
 				_SurfelGiCenterOnCamera = value;
 			}
 		}
-		[global::HashAttribute(-1336136628)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1952, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(585)]
+		[HashAttribute(-1336136628)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1952, null, false, (ushort)0)]
+		[FieldIndexAttribute(585)]
 		public bool DrawDebugProbeScreenOnRight
 		{
 			get
@@ -1139,9 +1139,9 @@ namespace Sdk.Ebx
 				_DrawDebugProbeScreenOnRight = value;
 			}
 		}
-		[global::HashAttribute(1645409852)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1953, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(581)]
+		[HashAttribute(1645409852)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1953, null, false, (ushort)0)]
+		[FieldIndexAttribute(581)]
 		public bool DrawDebugReflectionState
 		{
 			get
@@ -1153,9 +1153,9 @@ namespace Sdk.Ebx
 				_DrawDebugReflectionState = value;
 			}
 		}
-		[global::HashAttribute(-1708558347)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1954, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(616)]
+		[HashAttribute(-1708558347)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1954, null, false, (ushort)0)]
+		[FieldIndexAttribute(616)]
 		public bool GpuProbesTileEnable
 		{
 			get
@@ -1167,9 +1167,9 @@ namespace Sdk.Ebx
 				_GpuProbesTileEnable = value;
 			}
 		}
-		[global::HashAttribute(1145588726)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1955, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(688)]
+		[HashAttribute(1145588726)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1955, null, false, (ushort)0)]
+		[FieldIndexAttribute(688)]
 		public bool SurfelGiRenderBlendRegion
 		{
 			get
@@ -1185,9 +1185,9 @@ namespace Sdk.Ebx
 		/// TestRenderingEnable has the lowest field index in the class, 282. Its sequence argument,
 		/// 1956, is the second-to-last in the class.
 		/// </summary>
-		[global::HashAttribute(-850981686)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1956, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(282)]
+		[HashAttribute(-850981686)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1956, null, false, (ushort)0)]
+		[FieldIndexAttribute(282)]
 		public bool TestRenderingEnable
 		{
 			get
@@ -1204,9 +1204,9 @@ namespace Sdk.Ebx
 		/// appended after it would continue the run at 1958 if it follows the same one-per-property
 		/// step.
 		/// </summary>
-		[global::HashAttribute(1871497338)]
-		[global::EbxFieldMetaAttribute((ushort)0x40a3, 1957, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(323)]
+		[HashAttribute(1871497338)]
+		[EbxFieldMetaAttribute((ushort)0x40a3, 1957, null, false, (ushort)0)]
+		[FieldIndexAttribute(323)]
 		public bool OverrideDynamicAO
 		{
 			get

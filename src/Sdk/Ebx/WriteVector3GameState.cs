@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Only the layout is declared here; the base class supplies the first 0x20 bytes, so Value
     /// sits at offset 0x20 and GameState follows it at 0x30.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)0x31, (byte)0x10, (ushort)0x30, @"GameplayAnimation")]
-    [global::GuidAttribute(@"9a1ee0c2-472c-0cc4-9356-ca34e9d0674e")]
-    [global::HashAttribute(-1498908848)]
+    [EbxClassMetaAttribute((ushort)0x31, (byte)0x10, (ushort)0x30, @"GameplayAnimation")]
+    [GuidAttribute(@"9a1ee0c2-472c-0cc4-9356-ca34e9d0674e")]
+    [HashAttribute(-1498908848)]
     public class WriteVector3GameState : WriteAntGameStateData
     {
         /// <summary>
@@ -20,9 +20,9 @@ namespace Sdk.Ebx
         /// FieldIndex 2 is higher than GameState's 1 even though Value comes first in memory;
         /// offset and index order are independent.
         /// </summary>
-        [global::HashAttribute(883009459)]
-        [global::EbxFieldMetaAttribute((ushort)0x4022, (uint)0x00000020, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(883009459)]
+        [EbxFieldMetaAttribute((ushort)0x4022, (uint)0x00000020, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(2)]
         public global::Vec3 Value
         {
             get
@@ -35,9 +35,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1311032440)]
-        [global::EbxFieldMetaAttribute((ushort)0x0022, (uint)0x00000030, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1311032440)]
+        [EbxFieldMetaAttribute((ushort)0x0022, (uint)0x00000030, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(1)]
         public global::AntRef GameState
         {
             get

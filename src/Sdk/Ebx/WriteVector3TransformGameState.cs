@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// The size is 0x60 rather than 0x30 because the transform Value fills 0x20 to 0x60, pushing
     /// GameState to offset 0x60.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)0x31, (byte)0x10, (ushort)0x60, @"GameplayAnimation")]
-    [global::GuidAttribute(@"3c1a9b89-961e-bfea-3558-802f4e40127d")]
-    [global::HashAttribute(-1534239276)]
+    [EbxClassMetaAttribute((ushort)0x31, (byte)0x10, (ushort)0x60, @"GameplayAnimation")]
+    [GuidAttribute(@"3c1a9b89-961e-bfea-3558-802f4e40127d")]
+    [HashAttribute(-1534239276)]
     public class WriteVector3TransformGameState : WriteAntGameStateData
     {
         /// <summary>
@@ -15,9 +15,9 @@ namespace Sdk.Ebx
         protected global::LinearTransform _Value = new global::LinearTransform();
         protected global::AntRef _GameState = new global::AntRef();
 
-        [global::HashAttribute(883009459)]
-        [global::EbxFieldMetaAttribute((ushort)0x4022, (uint)0x00000020, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(883009459)]
+        [EbxFieldMetaAttribute((ushort)0x4022, (uint)0x00000020, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(2)]
         public global::LinearTransform Value
         {
             get
@@ -34,9 +34,9 @@ namespace Sdk.Ebx
         /// Offset 0x60 must stay aligned with the end of the transform Value; it has to change if
         /// the transform size does.
         /// </summary>
-        [global::HashAttribute(-1311032440)]
-        [global::EbxFieldMetaAttribute((ushort)0x0022, (uint)0x00000060, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1311032440)]
+        [EbxFieldMetaAttribute((ushort)0x0022, (uint)0x00000060, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(1)]
         public global::AntRef GameState
         {
             get

@@ -4,17 +4,17 @@ namespace Sdk.Ebx
     /// The base class supplies the first 0x20 bytes; the two pointers take 8 bytes each, and Unit
     /// and the flag follow.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)0x31, (byte)0x8, (ushort)0x20, @"CamerasShared")]
-    [global::GuidAttribute(@"558b07fe-61e5-0a82-fed9-5726a9377709")]
-    [global::HashAttribute(-560988950)]
+    [EbxClassMetaAttribute((ushort)0x31, (byte)0x8, (ushort)0x20, @"CamerasShared")]
+    [GuidAttribute(@"558b07fe-61e5-0a82-fed9-5726a9377709")]
+    [HashAttribute(-560988950)]
     public class WriteYawPitchCameraControllerData : CameraControllerData
     {
         /// <summary>
         /// The pointer fields are not initialized, so a new instance carries default references
         /// until they are assigned.
         /// </summary>
-        protected global::Sdk.PointerRef _OutputYaw;
-        protected global::Sdk.PointerRef _OutputPitch;
+        protected PointerRef _OutputYaw;
+        protected PointerRef _OutputPitch;
         protected global::YawPitchUnit _Unit;
         protected bool _UseCurrentCameraPose;
 
@@ -22,10 +22,10 @@ namespace Sdk.Ebx
         /// Points to a CameraFloatAsset at offset 0x20; the OutputPitch pointer follows 8 bytes
         /// later at 0x28.
         /// </summary>
-        [global::HashAttribute(-1924395794)]
-        [global::EbxFieldMetaAttribute((ushort)0x0031, (uint)0x00000020, typeof(global::CameraFloatAsset), false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(1)]
-        public global::Sdk.PointerRef OutputYaw
+        [HashAttribute(-1924395794)]
+        [EbxFieldMetaAttribute((ushort)0x0031, (uint)0x00000020, typeof(global::CameraFloatAsset), false, (ushort)0x0000)]
+        [FieldIndexAttribute(1)]
+        public PointerRef OutputYaw
         {
             get
             {
@@ -37,10 +37,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-802215194)]
-        [global::EbxFieldMetaAttribute((ushort)0x0031, (uint)0x00000028, typeof(global::CameraFloatAsset), false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(2)]
-        public global::Sdk.PointerRef OutputPitch
+        [HashAttribute(-802215194)]
+        [EbxFieldMetaAttribute((ushort)0x0031, (uint)0x00000028, typeof(global::CameraFloatAsset), false, (ushort)0x0000)]
+        [FieldIndexAttribute(2)]
+        public PointerRef OutputPitch
         {
             get
             {
@@ -55,9 +55,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// The enum takes 4 bytes at 0x30, which puts the bool at 0x34.
         /// </summary>
-        [global::HashAttribute(680241811)]
-        [global::EbxFieldMetaAttribute((ushort)0x4085, (uint)0x00000030, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(680241811)]
+        [EbxFieldMetaAttribute((ushort)0x4085, (uint)0x00000030, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(3)]
         public global::YawPitchUnit Unit
         {
             get
@@ -70,9 +70,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-420651362)]
-        [global::EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00000034, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-420651362)]
+        [EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00000034, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(4)]
         public bool UseCurrentCameraPose
         {
             get

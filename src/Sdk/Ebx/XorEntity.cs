@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Runtime entity type with no serialized fields of its own.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)0x31, (byte)0x4, (ushort)0x0, @"Entity")]
-    [global::GuidAttribute(@"e1f748f0-8236-994b-e1ef-956730ff5a07")]
-    [global::HashAttribute(1111954497)]
+    [EbxClassMetaAttribute((ushort)0x31, (byte)0x4, (ushort)0x0, @"Entity")]
+    [GuidAttribute(@"e1f748f0-8236-994b-e1ef-956730ff5a07")]
+    [HashAttribute(1111954497)]
     public class XorEntity : Entity
     {
     }

@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// The base data takes 0x20 bytes: Realm at 0x20 uses 4, then the two bools at 0x24 and 0x25.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)0x31, (byte)0x8, (ushort)0x18, @"Entity")]
-    [global::GuidAttribute(@"d6b0ddca-65b4-d3c0-99d5-40d5330c1dcb")]
-    [global::HashAttribute(53742320)]
+    [EbxClassMetaAttribute((ushort)0x31, (byte)0x8, (ushort)0x18, @"Entity")]
+    [GuidAttribute(@"d6b0ddca-65b4-d3c0-99d5-40d5330c1dcb")]
+    [HashAttribute(53742320)]
     public class XorEntityData : EntityData
     {
         protected global::Realm _Realm;
@@ -15,9 +15,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// FieldIndex 1 makes Realm come first in index order.
         /// </summary>
-        [global::HashAttribute(1006414986)]
-        [global::EbxFieldMetaAttribute((ushort)0x4085, (uint)0x00000020, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1006414986)]
+        [EbxFieldMetaAttribute((ushort)0x4085, (uint)0x00000020, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(1)]
         public global::Realm Realm
         {
             get
@@ -34,9 +34,9 @@ namespace Sdk.Ebx
         /// In2 sits before In1 in memory but has the higher FieldIndex, 3 against 2; keep these
         /// apart when reordering.
         /// </summary>
-        [global::HashAttribute(-474810036)]
-        [global::EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00000024, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-474810036)]
+        [EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00000024, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(3)]
         public bool In2
         {
             get
@@ -49,9 +49,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(856826116)]
-        [global::EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00000025, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(856826116)]
+        [EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00000025, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(2)]
         public bool In1
         {
             get

@@ -3,10 +3,10 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Type Descriptor: { guid: "8decdac9-1f5b-73e3-1985-dbccf3af2527", name: "YACCatchNodeData", namespace: "Sdk.Ebx" }
 	/// </summary>
-	[global::EbxClassMeta((ushort)49, (byte)8, (ushort)48, "FootballShared")]
-	[global::Guid("8decdac9-1f5b-73e3-1985-dbccf3af2527")]
-	[global::TypeInfoGuid("73e31f5b-8519-ccdb-f3af-2527c992ce5c")]
-	[global::Hash(-467414288)]
+	[EbxClassMeta((ushort)49, (byte)8, (ushort)48, "FootballShared")]
+	[Guid("8decdac9-1f5b-73e3-1985-dbccf3af2527")]
+	[TypeInfoGuid("73e31f5b-8519-ccdb-f3af-2527c992ce5c")]
+	[Hash(-467414288)]
 	public class YACCatchNodeData : global::Sdk.Ebx.FootballAttributeNodeData
 	{
 	}

@@ -3,10 +3,10 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Type Descriptor: { guid: "c7f523f5-b772-5228-3023-4fe8052fd69b", name: "YardLoadingScreenEntityData", namespace: "Sdk.Ebx" }
 	/// </summary>
-	[global::EbxClassMeta((ushort)49, (byte)8, (ushort)16, "FootballShared")]
-	[global::Guid("c7f523f5-b772-5228-3023-4fe8052fd69b")]
-	[global::TypeInfoGuid("5228b772-2330-e84f-052f-d69bbc0f489b")]
-	[global::Hash(-779194625)]
+	[EbxClassMeta((ushort)49, (byte)8, (ushort)16, "FootballShared")]
+	[Guid("c7f523f5-b772-5228-3023-4fe8052fd69b")]
+	[TypeInfoGuid("5228b772-2330-e84f-052f-d69bbc0f489b")]
+	[Hash(-779194625)]
 	public class YardLoadingScreenEntityData : global::Sdk.Ebx.EntityData
 	{
 	}

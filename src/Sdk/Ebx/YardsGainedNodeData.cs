@@ -3,18 +3,18 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Type Descriptor: { guid: "bbdd29af-eab3-d44b-62ba-ea04cd2b9632", name: "YardsGainedNodeData", namespace: "Sdk.Ebx" }
 	/// </summary>
-	[global::EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared")]
-	[global::Guid("bbdd29af-eab3-d44b-62ba-ea04cd2b9632")]
-	[global::TypeInfoGuid("d44beab3-ba62-04ea-cd2b-96327337c33b")]
-	[global::Hash(-927787537)]
+	[EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+	[Guid("bbdd29af-eab3-d44b-62ba-ea04cd2b9632")]
+	[TypeInfoGuid("d44beab3-ba62-04ea-cd2b-96327337c33b")]
+	[Hash(-927787537)]
 	public class YardsGainedNodeData : global::Sdk.Ebx.FootballAttributeNodeData
 	{
 		/// <summary>
 		/// Hash: { value: "0x69d75650", text: "OutputYardsGained" }
 		/// </summary>
-		[global::Hash(1775720016)]
-		[global::EbxFieldMeta((ushort)24709, 80u, null, false, (ushort)0)]
-		[global::FieldIndex(10)]
+		[Hash(1775720016)]
+		[EbxFieldMeta((ushort)24709, 80u, null, false, (ushort)0)]
+		[FieldIndex(10)]
 		public global::Sdk.Ebx.BlackboardFloatId OutputYardsGained
 		{
 			get

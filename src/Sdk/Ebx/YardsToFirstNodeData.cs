@@ -3,18 +3,18 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Type Descriptor: { guid: "8a5595d2-e73c-b046-03d5-dcbc9151e567", name: "YardsToFirstNodeData", namespace: "Sdk.Ebx" }
 	/// </summary>
-	[global::EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared")]
-	[global::Guid("8a5595d2-e73c-b046-03d5-dcbc9151e567")]
-	[global::TypeInfoGuid("b046e73c-d503-bcdc-9151-e567e4e54aaf")]
-	[global::Hash(996151593)]
+	[EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+	[Guid("8a5595d2-e73c-b046-03d5-dcbc9151e567")]
+	[TypeInfoGuid("b046e73c-d503-bcdc-9151-e567e4e54aaf")]
+	[Hash(996151593)]
 	public class YardsToFirstNodeData : global::Sdk.Ebx.FootballAttributeNodeData
 	{
 		/// <summary>
 		/// Hash: { value: "0x05757d44", text: "YardsToFirstMin" }
 		/// </summary>
-		[global::Hash(91585860)]
-		[global::EbxFieldMeta((ushort)24883, 80u, null, false, (ushort)0)]
-		[global::FieldIndex(10)]
+		[Hash(91585860)]
+		[EbxFieldMeta((ushort)24883, 80u, null, false, (ushort)0)]
+		[FieldIndex(10)]
 		public float YardsToFirstMin
 		{
 			get
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Hash: { value: "0x34d3c24e", text: "YardsToFirstMax" }
 		/// </summary>
-		[global::Hash(886293070)]
-		[global::EbxFieldMeta((ushort)24883, 84u, null, false, (ushort)0)]
-		[global::FieldIndex(11)]
+		[Hash(886293070)]
+		[EbxFieldMeta((ushort)24883, 84u, null, false, (ushort)0)]
+		[FieldIndex(11)]
 		public float YardsToFirstMax
 		{
 			get

@@ -3,18 +3,18 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Type Descriptor: { guid: "64e38b20-af36-c266-784d-4a6388bb3edb", name: "YardsToScoreNodeData", namespace: "Sdk.Ebx" }
 	/// </summary>
-	[global::EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared")]
-	[global::Guid("64e38b20-af36-c266-784d-4a6388bb3edb")]
-	[global::TypeInfoGuid("c266af36-4d78-634a-88bb-3edbd31988b0")]
-	[global::Hash(-1324294740)]
+	[EbxClassMeta((ushort)49, (byte)8, (ushort)56, "FootballShared")]
+	[Guid("64e38b20-af36-c266-784d-4a6388bb3edb")]
+	[TypeInfoGuid("c266af36-4d78-634a-88bb-3edbd31988b0")]
+	[Hash(-1324294740)]
 	public class YardsToScoreNodeData : global::Sdk.Ebx.FootballAttributeNodeData
 	{
 		/// <summary>
 		/// Hash: { value: "0x8aec5fa1", text: "YardsToScoreMin" }
 		/// </summary>
-		[global::Hash(-1964220511)]
-		[global::EbxFieldMeta((ushort)24883, 80u, null, false, (ushort)0)]
-		[global::FieldIndex(10)]
+		[Hash(-1964220511)]
+		[EbxFieldMeta((ushort)24883, 80u, null, false, (ushort)0)]
+		[FieldIndex(10)]
 		public float YardsToScoreMin
 		{
 			get
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Hash: { value: "0xab4e3e51", text: "YardsToScoreMax" }
 		/// </summary>
-		[global::Hash(-1420935599)]
-		[global::EbxFieldMeta((ushort)24883, 84u, null, false, (ushort)0)]
-		[global::FieldIndex(11)]
+		[Hash(-1420935599)]
+		[EbxFieldMeta((ushort)24883, 84u, null, false, (ushort)0)]
+		[FieldIndex(11)]
 		public float YardsToScoreMax
 		{
 			get

@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// Packed 4-byte value type with 1-byte alignment: each field takes one byte, at offsets 0 to
     /// 3.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)0x4022, (byte)0x1, (ushort)0x4, @"WorldBase")]
-    [global::GuidAttribute(@"156c1f5f-197d-5360-2f1f-c469d2a37526")]
-    [global::HashAttribute(1613485558)]
+    [EbxClassMetaAttribute((ushort)0x4022, (byte)0x1, (ushort)0x4, @"WorldBase")]
+    [GuidAttribute(@"156c1f5f-197d-5360-2f1f-c469d2a37526")]
+    [HashAttribute(1613485558)]
     public class ZPassControlComponentState
     {
         /// <summary>
@@ -22,9 +22,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Byte type code 0x40c3 differs from the bool fields' 0x40a3, so keep it byte-typed.
         /// </summary>
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)0x40c3, (uint)0x00000000, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)0x40c3, (uint)0x00000000, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(3)]
         public byte FieldFlagChanged0
         {
             get
@@ -37,9 +37,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1029812226)]
-        [global::EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00000001, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1029812226)]
+        [EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00000001, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(0)]
         public bool PartialZPassEnabled
         {
             get
@@ -52,9 +52,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-576320819)]
-        [global::EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00000002, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-576320819)]
+        [EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00000002, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(1)]
         public bool CacheDepthForZBufferNodeEnabled
         {
             get
@@ -67,9 +67,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-479240043)]
-        [global::EbxFieldMetaAttribute((ushort)0x40c3, (uint)0x00000003, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-479240043)]
+        [EbxFieldMetaAttribute((ushort)0x40c3, (uint)0x00000003, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(2)]
         public byte FieldFlagOverride0
         {
             get

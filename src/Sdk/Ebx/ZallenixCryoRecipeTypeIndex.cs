@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
 
-    [global::GuidAttribute("2ccbd9a1-bda2-e7ea-cdd3-f702b6f56b25")]
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "SportsZALLENIXCoreShared")]
-    [global::HashAttribute(-66278945)]
+    [GuidAttribute("2ccbd9a1-bda2-e7ea-cdd3-f702b6f56b25")]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "SportsZALLENIXCoreShared")]
+    [HashAttribute(-66278945)]
     public enum ZallenixCryoRecipeTypeIndex: int {
         ZallenixCryoRecipeTypeIndex_Albedo = 0,
         ZallenixCryoRecipeTypeIndex_Normal = 1,

@@ -1,9 +1,9 @@
 namespace Sdk.Ebx {
 
-    [global::GuidAttribute("f3eca490-4894-48ff-b40f-966d3cba0996")]
-    [global::EbxClassMetaAttribute(0x6080, 0x8, 0x4, "SportsZALLENIXCoreShared")]
-    [global::TypeInfoGuidAttribute("48ff4894-0fb4-6d96-3cba-0996529faf84")]
-    [global::HashAttribute(-1698375161)]
+    [GuidAttribute("f3eca490-4894-48ff-b40f-966d3cba0996")]
+    [EbxClassMetaAttribute(0x6080, 0x8, 0x4, "SportsZALLENIXCoreShared")]
+    [TypeInfoGuidAttribute("48ff4894-0fb4-6d96-3cba-0996529faf84")]
+    [HashAttribute(-1698375161)]
     public enum ZallenixDecalTransformType: int {
         /// <summary>
         /// This is zero, so an unset transform reads as Quad.

@@ -11,7 +11,7 @@ namespace Sdk.Ebx
     [Hash(-248038096)]
     public class ZallenixSurfaceTypeIdEncodingPair
     {
-        protected Sdk.PointerRef _Key;
+        protected PointerRef _Key;
         /// <summary>
         /// Initialized so that Value is never null on a new instance.
         /// </summary>
@@ -20,7 +20,7 @@ namespace Sdk.Ebx
         [Hash(-632997922)]
         [EbxFieldMeta(0x31,0x0,null,false,0)]
         [FieldIndex(0)]
-        public Sdk.PointerRef Key
+        public PointerRef Key
         {
             get
             {

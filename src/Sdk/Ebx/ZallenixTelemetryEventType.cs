@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
 
-    [global::GuidAttribute("579d8dfa-459a-b466-a3b2-67907f862892")]
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "SportsZALLENIXCoreShared")]
-    [global::HashAttribute(0x7EB7C34C)]
+    [GuidAttribute("579d8dfa-459a-b466-a3b2-67907f862892")]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "SportsZALLENIXCoreShared")]
+    [HashAttribute(0x7EB7C34C)]
     public enum ZallenixTelemetryEventType: int {
         /// <summary>
         /// Start and end events alternate, so each end value is its start value plus one.

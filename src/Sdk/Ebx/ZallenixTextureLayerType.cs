@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
 
-    [global::GuidAttribute("f895187d-c2cc-7667-89d0-0e22b3ee91fd")]
-    [global::EbxClassMetaAttribute(0x4085, 0x4, 0x4, "SportsZALLENIXCoreShared")]
-    [global::HashAttribute(0x0A460F73)]
+    [GuidAttribute("f895187d-c2cc-7667-89d0-0e22b3ee91fd")]
+    [EbxClassMetaAttribute(0x4085, 0x4, 0x4, "SportsZALLENIXCoreShared")]
+    [HashAttribute(0x0A460F73)]
     public enum ZallenixTextureLayerType: int {
         ZallenixTextureLayerType_Albedo = 0,
         ZallenixTextureLayerType_Normal = 1,

@@ -7,13 +7,13 @@ namespace Sdk.Ebx {
 	/// </summary>
 	[EbxClassMeta(34, 8, 16, "SportsZALLENIXCoreShared"), Guid("ede8722f-4286-abd7-39c5-2ce2bea5210d"), Hash(-1053098078)]
 	public class ZallenixZoneTexture {
-		protected Sdk.PointerRef _ZoneTexture;
+		protected PointerRef _ZoneTexture;
 		/// <summary>
 		/// The texture reference sits at offset 0, followed by two 4-byte counts at 8 and 12.
 		/// </summary>
 		[EbxFieldMeta(49, 0, typeof(Sdk.Ebx.ZallenixTexturdaldaTixwizzled), false, 0), Hash(-1599474287)]
 		[FieldIndex(0)]
-		public Sdk.PointerRef ZoneTexture {
+		public PointerRef ZoneTexture {
 			get { return _ZoneTexture; }
 			set { _ZoneTexture = value; }
 		}

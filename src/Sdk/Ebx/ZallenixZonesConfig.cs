@@ -7,21 +7,21 @@ namespace Sdk.Ebx {
 	/// </summary>
 	[EbxClassMeta(49, 8, 24, "SportsZALLENIXCoreShared"), Guid("9e751c29-d140-cc44-a2b0-213649dc49f9"), Hash(-894533630)]
 	public class ZallenixZonesConfig : Asset {
-		protected Sdk.PointerRef _RecolorZoneCategory;
+		protected PointerRef _RecolorZoneCategory;
 		/// <summary>
 		/// Each offset is 8 bytes past the last, one pointer-sized reference each.
 		/// </summary>
 		[EbxFieldMeta(49, 32, typeof(Sdk.Ebx.CraniumDecalCategory), false, 0), Hash(628627189)]
 		[FieldIndex(1)]
-		public Sdk.PointerRef RecolorZoneCategory {
+		public PointerRef RecolorZoneCategory {
 			get { return _RecolorZoneCategory; }
 			set { _RecolorZoneCategory = value; }
 		}
 
-		protected Sdk.PointerRef _SurfaceTypeZoneCategory;
+		protected PointerRef _SurfaceTypeZoneCategory;
 		[EbxFieldMeta(49, 40, typeof(Sdk.Ebx.CraniumDecalCategory), false, 0), Hash(-1664678338)]
 		[FieldIndex(2)]
-		public Sdk.PointerRef SurfaceTypeZoneCategory {
+		public PointerRef SurfaceTypeZoneCategory {
 			get { return _SurfaceTypeZoneCategory; }
 			set { _SurfaceTypeZoneCategory = value; }
 		}

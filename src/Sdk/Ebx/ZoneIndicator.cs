@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// Value type of 0x70 bytes with 16-byte alignment, because the four Vec3 fields each take a
     /// 16-byte slot at 0x00 through 0x30.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)0x4022, (byte)0x10, (ushort)0x70, @"TormetroBroadcastingShared")]
-    [global::GuidAttribute(@"b419d09a-11e6-26c7-8594-3c5742f74c85")]
-    [global::HashAttribute(-1047868021)]
+    [EbxClassMetaAttribute((ushort)0x4022, (byte)0x10, (ushort)0x70, @"TormetroBroadcastingShared")]
+    [GuidAttribute(@"b419d09a-11e6-26c7-8594-3c5742f74c85")]
+    [HashAttribute(-1047868021)]
     public class ZoneIndicator
     {
         /// <summary>
@@ -35,9 +35,9 @@ namespace Sdk.Ebx
         protected global::Vec3 _Pos2 = new global::Vec3();
         protected global::Vec3 _Pos4 = new global::Vec3();
 
-        [global::HashAttribute(956836214)]
-        [global::EbxFieldMetaAttribute((ushort)0x4022, (uint)0x00000000, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(956836214)]
+        [EbxFieldMetaAttribute((ushort)0x4022, (uint)0x00000000, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(2)]
         public global::Vec3 Pos
         {
             get
@@ -50,9 +50,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1243622584)]
-        [global::EbxFieldMetaAttribute((ushort)0x4022, (uint)0x00000010, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1243622584)]
+        [EbxFieldMetaAttribute((ushort)0x4022, (uint)0x00000010, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(4)]
         public global::Vec3 Pos3
         {
             get
@@ -65,9 +65,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1353375420)]
-        [global::EbxFieldMetaAttribute((ushort)0x4022, (uint)0x00000020, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1353375420)]
+        [EbxFieldMetaAttribute((ushort)0x4022, (uint)0x00000020, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(3)]
         public global::Vec3 Pos2
         {
             get
@@ -80,9 +80,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-870690800)]
-        [global::EbxFieldMetaAttribute((ushort)0x4022, (uint)0x00000030, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-870690800)]
+        [EbxFieldMetaAttribute((ushort)0x4022, (uint)0x00000030, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(5)]
         public global::Vec3 Pos4
         {
             get
@@ -99,9 +99,9 @@ namespace Sdk.Ebx
         /// The scalar fields run from 0x40 in 4-byte steps up to LineColor at 0x64; the two bools
         /// share 0x68 and 0x69, inside the 0x70 size.
         /// </summary>
-        [global::HashAttribute(2135486936)]
-        [global::EbxFieldMetaAttribute((ushort)0x4133, (uint)0x00000040, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(2135486936)]
+        [EbxFieldMetaAttribute((ushort)0x4133, (uint)0x00000040, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(8)]
         public float BaseAlpha
         {
             get
@@ -114,9 +114,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(828158127)]
-        [global::EbxFieldMetaAttribute((ushort)0x4133, (uint)0x00000044, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(828158127)]
+        [EbxFieldMetaAttribute((ushort)0x4133, (uint)0x00000044, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(10)]
         public float LineAlpha
         {
             get
@@ -129,9 +129,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1594072106)]
-        [global::EbxFieldMetaAttribute((ushort)0x4133, (uint)0x00000048, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(1594072106)]
+        [EbxFieldMetaAttribute((ushort)0x4133, (uint)0x00000048, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(15)]
         public float BottomRightAlpha
         {
             get
@@ -144,9 +144,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1562179143)]
-        [global::EbxFieldMetaAttribute((ushort)0x4103, (uint)0x0000004c, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1562179143)]
+        [EbxFieldMetaAttribute((ushort)0x4103, (uint)0x0000004c, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(7)]
         public uint BaseColor
         {
             get
@@ -159,9 +159,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-185451322)]
-        [global::EbxFieldMetaAttribute((ushort)0x4133, (uint)0x00000050, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-185451322)]
+        [EbxFieldMetaAttribute((ushort)0x4133, (uint)0x00000050, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(13)]
         public float BottomLeftAlpha
         {
             get
@@ -174,9 +174,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(631174267)]
-        [global::EbxFieldMetaAttribute((ushort)0x40f3, (uint)0x00000054, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(631174267)]
+        [EbxFieldMetaAttribute((ushort)0x40f3, (uint)0x00000054, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(6)]
         public int Material
         {
             get
@@ -189,9 +189,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1970455859)]
-        [global::EbxFieldMetaAttribute((ushort)0x4133, (uint)0x00000058, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(1970455859)]
+        [EbxFieldMetaAttribute((ushort)0x4133, (uint)0x00000058, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(14)]
         public float TopRightAlpha
         {
             get
@@ -204,9 +204,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-2028383130)]
-        [global::EbxFieldMetaAttribute((ushort)0x4133, (uint)0x0000005c, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-2028383130)]
+        [EbxFieldMetaAttribute((ushort)0x4133, (uint)0x0000005c, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(12)]
         public float TopLeftAlpha
         {
             get
@@ -219,9 +219,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1540474547)]
-        [global::EbxFieldMetaAttribute((ushort)0x4103, (uint)0x00000060, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-1540474547)]
+        [EbxFieldMetaAttribute((ushort)0x4103, (uint)0x00000060, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(11)]
         public uint ZoneAnimation
         {
             get
@@ -234,9 +234,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-538624528)]
-        [global::EbxFieldMetaAttribute((ushort)0x4103, (uint)0x00000064, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-538624528)]
+        [EbxFieldMetaAttribute((ushort)0x4103, (uint)0x00000064, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(9)]
         public uint LineColor
         {
             get
@@ -253,9 +253,9 @@ namespace Sdk.Ebx
         /// FieldIndex 0 places UseRime first in index order even though it sits near the end of
         /// memory.
         /// </summary>
-        [global::HashAttribute(938836225)]
-        [global::EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00000068, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(938836225)]
+        [EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00000068, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(0)]
         public bool UseRime
         {
             get
@@ -268,9 +268,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(239662314)]
-        [global::EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00000069, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(239662314)]
+        [EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00000069, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(1)]
         public bool InZone
         {
             get

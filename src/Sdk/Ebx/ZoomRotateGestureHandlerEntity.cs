@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Touch handler entity type with no serialized fields of its own.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)0x31, (byte)0x4, (ushort)0x0, @"Interact")]
-    [global::GuidAttribute(@"68a5eeef-5271-5e6b-accf-5b06c72a834e")]
-    [global::HashAttribute(-1120700466)]
+    [EbxClassMetaAttribute((ushort)0x31, (byte)0x4, (ushort)0x0, @"Interact")]
+    [GuidAttribute(@"68a5eeef-5271-5e6b-accf-5b06c72a834e")]
+    [HashAttribute(-1120700466)]
     public class ZoomRotateGestureHandlerEntity : UITouchHandlerEntity
     {
     }

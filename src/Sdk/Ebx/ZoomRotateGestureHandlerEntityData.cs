@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// The base data takes 0x30 bytes. The Vec2 sits at 0x30 with 8 bytes, and the four bools fill
     /// 0x38 to 0x3b.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)0x31, (byte)0x8, (ushort)0x28, @"InteractShared")]
-    [global::GuidAttribute(@"efaf7374-d1b3-2adc-1273-674149a396d6")]
-    [global::HashAttribute(-1217011180)]
+    [EbxClassMetaAttribute((ushort)0x31, (byte)0x8, (ushort)0x28, @"InteractShared")]
+    [GuidAttribute(@"efaf7374-d1b3-2adc-1273-674149a396d6")]
+    [HashAttribute(-1217011180)]
     public class ZoomRotateGestureHandlerEntityData : UITouchHandlerEntityData
     {
         protected bool _RememberTransforms;
@@ -21,9 +21,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Has the highest FieldIndex, 7, yet sits at the lowest offset.
         /// </summary>
-        [global::HashAttribute(305311970)]
-        [global::EbxFieldMetaAttribute((ushort)0x4022, (uint)0x00000030, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(305311970)]
+        [EbxFieldMetaAttribute((ushort)0x4022, (uint)0x00000030, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(7)]
         public global::Vec2 LocalSpaceOrigin
         {
             get
@@ -39,9 +39,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// The FieldIndex values here run 6, 3, 4, 5, which is not the byte order 0x38 to 0x3b.
         /// </summary>
-        [global::HashAttribute(1909623042)]
-        [global::EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00000038, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1909623042)]
+        [EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00000038, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(6)]
         public bool RememberTransforms
         {
             get
@@ -54,9 +54,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1961301720)]
-        [global::EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00000039, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1961301720)]
+        [EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x00000039, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(3)]
         public bool EnablePanning
         {
             get
@@ -69,9 +69,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-20044508)]
-        [global::EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0000003a, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-20044508)]
+        [EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0000003a, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(4)]
         public bool EnableRotation
         {
             get
@@ -84,9 +84,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1559253767)]
-        [global::EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0000003b, (global::System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1559253767)]
+        [EbxFieldMetaAttribute((ushort)0x40a3, (uint)0x0000003b, (global::System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(5)]
         public bool EnableScaling
         {
             get

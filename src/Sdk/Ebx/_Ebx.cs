@@ -15,14 +15,14 @@ namespace Sdk.Ebx
         /// The class meta declares 0x60 bytes of data before these fields. They follow at offsets
         /// 0x60 through 0x88, in declaration order.
         /// </summary>
-        protected Sdk.PointerRef _BufferedAnim;
+        protected PointerRef _BufferedAnim;
         [Hash(-1687037344)][EbxFieldMeta((ushort)0x31, (uint)0x60, typeof(Sdk.Ebx.AnimationAsset), false, (ushort)0x0)][FieldIndex((uint)10)]
-        public Sdk.PointerRef BufferedAnim { get { return _BufferedAnim; } set {
+        public PointerRef BufferedAnim { get { return _BufferedAnim; } set {
                 _BufferedAnim = value;
             } }
-        protected Sdk.PointerRef _StreamedAnim;
+        protected PointerRef _StreamedAnim;
         [Hash(-895850249)][EbxFieldMeta((ushort)0x31, (uint)0x68, typeof(Sdk.Ebx.AnimationAsset), false, (ushort)0x0)][FieldIndex((uint)11)]
-        public Sdk.PointerRef StreamedAnim { get { return _StreamedAnim; } set {
+        public PointerRef StreamedAnim { get { return _StreamedAnim; } set {
                 _StreamedAnim = value;
             } }
         protected float _StreamBufferStartTick;
@@ -100,7 +100,7 @@ namespace Sdk.Ebx
         /// "StreamingDataCacheSettings". Any other stored value is returned unchanged.
         /// </summary>
         protected virtual CString GetId() { if((string)this.__id=="") { 
-                if(global::GlobalAttributes.DisplayModuleInClassId) {
+                if(GlobalAttributes.DisplayModuleInClassId) {
                     var attrib = System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType()); 
                     // A missing attribute or an empty namespace falls back to the bare type name,
                     // so the result never starts with a stray ".".

@@ -5,18 +5,18 @@ namespace Sdk.Ebx
     /// Nothing here clamps the current values into their ranges; anything that enforces those
     /// limits lives elsewhere.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 40, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("6846479a-552a-5aec-773f-02a46dad0db1")]
-    [global::HashAttribute(-964082142)]
+    [EbxClassMetaAttribute(49, 8, 40, "TormetroBroadcastingShared")]
+    [GuidAttribute("6846479a-552a-5aec-773f-02a46dad0db1")]
+    [HashAttribute(-964082142)]
     public class cam_settings : global::Sdk.Ebx.AttribsysDataAsset
     {
         /// <summary>
         /// FieldIndex order (height 1, max height 2, max zoom 3, min height 4, min zoom 5, zoom 6)
         /// differs from the offset order. Keep both unchanged when reordering members.
         /// </summary>
-        [global::HashAttribute(-962090268)]
-        [global::EbxFieldMetaAttribute(16627, 32, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-962090268)]
+        [EbxFieldMetaAttribute(16627, 32, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public System.Int32 stadium_camera_zoom
         {
             get
@@ -29,9 +29,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(397175543)]
-        [global::EbxFieldMetaAttribute(16627, 36, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(397175543)]
+        [EbxFieldMetaAttribute(16627, 36, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public System.Int32 stadium_camera_minimum_zoom
         {
             get
@@ -44,9 +44,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(680660687)]
-        [global::EbxFieldMetaAttribute(16627, 40, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(680660687)]
+        [EbxFieldMetaAttribute(16627, 40, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public System.Int32 stadium_camera_maximum_zoom
         {
             get
@@ -59,9 +59,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1367703106)]
-        [global::EbxFieldMetaAttribute(16627, 44, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1367703106)]
+        [EbxFieldMetaAttribute(16627, 44, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public System.Int32 stadium_camera_height
         {
             get
@@ -74,9 +74,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1592228535)]
-        [global::EbxFieldMetaAttribute(16627, 48, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1592228535)]
+        [EbxFieldMetaAttribute(16627, 48, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public System.Int32 stadium_camera_maximum_height
         {
             get
@@ -89,9 +89,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1210656499)]
-        [global::EbxFieldMetaAttribute(16627, 52, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1210656499)]
+        [EbxFieldMetaAttribute(16627, 52, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public System.Int32 stadium_camera_minimum_height
         {
             get

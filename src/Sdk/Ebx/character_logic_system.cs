@@ -1,9 +1,9 @@
 namespace Sdk.Ebx {
     /// <ebx name="FootballAttribsysShared/character_logic_system" guid="d2071ed8-1dd7-2fb4-7798-4bbe85a5dbf9" type="Class">
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)144, "FootballAttribsysShared")]
-    [global::GuidAttribute("90df2206-1ed8-d207-d71d-b42f77984bbe")]
-    [global::TypeInfoGuidAttribute("d2071ed8-1dd7-2fb4-7798-4bbe85a5dbf9")]
-    [global::HashAttribute(2011884555)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)144, "FootballAttribsysShared")]
+    [GuidAttribute("90df2206-1ed8-d207-d71d-b42f77984bbe")]
+    [TypeInfoGuidAttribute("d2071ed8-1dd7-2fb4-7798-4bbe85a5dbf9")]
+    [HashAttribute(2011884555)]
     public class character_logic_system : global::Sdk.Ebx.AttribsysDataAsset {
         
         #region -- Properties --
@@ -13,9 +13,9 @@ namespace Sdk.Ebx {
         /// source position, decides where each value sits in the record, so moving a property here
         /// changes nothing on disk.
         /// </summary>
-        [global::HashAttribute(-750184135)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 40, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-750184135)]
+        [EbxFieldMetaAttribute((ushort)24883, 40, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float CLS_MaxIntensity {
             // Plain pass-through accessors: no clamping or validation, so any float, including
             // negative, zero or NaN, is written out as given.
@@ -32,9 +32,9 @@ namespace Sdk.Ebx {
         /// inside the 144-byte size given in the class attribute only if the size excludes the base
         /// part or counts differently; keep offsets unique when adding a field.
         /// </summary>
-        [global::HashAttribute(-285383115)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 104, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-285383115)]
+        [EbxFieldMetaAttribute((ushort)24883, 104, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float CrowdLoop_MinAttendance_Vol {
             get {
                 return this._CrowdLoop_MinAttendance_Vol;
@@ -44,9 +44,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1541774940)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 72, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1541774940)]
+        [EbxFieldMetaAttribute((ushort)24883, 72, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float GameIC_Dome_Points {
             get {
                 return this._GameIC_Dome_Points;
@@ -56,9 +56,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1738550682)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 44, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1738550682)]
+        [EbxFieldMetaAttribute((ushort)24883, 44, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float GameIC_HeavyRain_Scale {
             get {
                 return this._GameIC_HeavyRain_Scale;
@@ -68,9 +68,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(857436789)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 48, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(857436789)]
+        [EbxFieldMetaAttribute((ushort)24883, 48, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float GameIC_HeavySnow_Scale {
             get {
                 return this._GameIC_HeavySnow_Scale;
@@ -84,9 +84,9 @@ namespace Sdk.Ebx {
         /// The value is named as a divisor; a zero here is stored as-is, and nothing in this class
         /// guards against it.
         /// </summary>
-        [global::HashAttribute(371327877)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 88, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(371327877)]
+        [EbxFieldMetaAttribute((ushort)24883, 88, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public float GameIC_HomeAway_DivideBy {
             get {
                 return this._GameIC_HomeAway_DivideBy;
@@ -96,9 +96,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(4243356)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 132, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(4243356)]
+        [EbxFieldMetaAttribute((ushort)24883, 132, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float GameIC_LightRain_Scale {
             get {
                 return this._GameIC_LightRain_Scale;
@@ -108,9 +108,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1051302178)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 148, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-1051302178)]
+        [EbxFieldMetaAttribute((ushort)24883, 148, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public float GameIC_LightSnow_Scale {
             get {
                 return this._GameIC_LightSnow_Scale;
@@ -120,9 +120,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-2123160668)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 112, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-2123160668)]
+        [EbxFieldMetaAttribute((ushort)24883, 112, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public float GameIC_NightGame_Points {
             get {
                 return this._GameIC_NightGame_Points;
@@ -132,9 +132,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(712405399)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 76, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(712405399)]
+        [EbxFieldMetaAttribute((ushort)24883, 76, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public float GameIC_Rivalry_Points {
             get {
                 return this._GameIC_Rivalry_Points;
@@ -144,9 +144,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(994298797)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 120, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(994298797)]
+        [EbxFieldMetaAttribute((ushort)24883, 120, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public float GameIC_Temp_Cold_Scale {
             get {
                 return this._GameIC_Temp_Cold_Scale;
@@ -160,9 +160,9 @@ namespace Sdk.Ebx {
         /// Temperature thresholds and scales come in pairs per band (SuperCold, Freezing, Cold,
         /// Warm, Hot); Moderate has only a scale in this class.
         /// </summary>
-        [global::HashAttribute(1730872051)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 152, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(1730872051)]
+        [EbxFieldMetaAttribute((ushort)24883, 152, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public float GameIC_Temp_Cold_Temp {
             get {
                 return this._GameIC_Temp_Cold_Temp;
@@ -172,9 +172,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-155166467)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 108, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-155166467)]
+        [EbxFieldMetaAttribute((ushort)24883, 108, null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public float GameIC_Temp_Freezing_Scale {
             get {
                 return this._GameIC_Temp_Freezing_Scale;
@@ -184,9 +184,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1749519583)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 116, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(1749519583)]
+        [EbxFieldMetaAttribute((ushort)24883, 116, null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public float GameIC_Temp_Freezing_Temp {
             get {
                 return this._GameIC_Temp_Freezing_Temp;
@@ -196,9 +196,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-739228473)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 56, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-739228473)]
+        [EbxFieldMetaAttribute((ushort)24883, 56, null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public float GameIC_Temp_Hot_Scale {
             get {
                 return this._GameIC_Temp_Hot_Scale;
@@ -208,9 +208,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-621924753)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 36, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-621924753)]
+        [EbxFieldMetaAttribute((ushort)24883, 36, null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public float GameIC_Temp_Hot_Temp {
             get {
                 return this._GameIC_Temp_Hot_Temp;
@@ -220,9 +220,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1868236159)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 128, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(1868236159)]
+        [EbxFieldMetaAttribute((ushort)24883, 128, null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public float GameIC_Temp_Moderate_Scale {
             get {
                 return this._GameIC_Temp_Moderate_Scale;
@@ -236,9 +236,9 @@ namespace Sdk.Ebx {
         /// FieldIndex 19 sits before index 18 in the source; the index attribute, not declaration
         /// order, gives the field's ordinal, so keep the numbers as they are.
         /// </summary>
-        [global::HashAttribute(137390065)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 84, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(137390065)]
+        [EbxFieldMetaAttribute((ushort)24883, 84, null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public float GameIC_Temp_SuperCold_Temp {
             get {
                 return this._GameIC_Temp_SuperCold_Temp;
@@ -248,9 +248,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-910974790)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 92, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-910974790)]
+        [EbxFieldMetaAttribute((ushort)24883, 92, null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public float GameIC_Temp_SuperCold_Scale {
             get {
                 return this._GameIC_Temp_SuperCold_Scale;
@@ -260,9 +260,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(354573150)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 156, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(354573150)]
+        [EbxFieldMetaAttribute((ushort)24883, 156, null, false, (ushort)0)]
+        [FieldIndexAttribute(20)]
         public float GameIC_Temp_Warm_Scale {
             get {
                 return this._GameIC_Temp_Warm_Scale;
@@ -272,9 +272,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(671745971)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 52, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(671745971)]
+        [EbxFieldMetaAttribute((ushort)24883, 52, null, false, (ushort)0)]
+        [FieldIndexAttribute(21)]
         public float GameIC_Temp_Warm_Temp {
             get {
                 return this._GameIC_Temp_Warm_Temp;
@@ -288,9 +288,9 @@ namespace Sdk.Ebx {
         /// Team factors pair a Constant with a Scale for prestige, coach prestige and rank; both
         /// halves must be set for a pair to mean anything.
         /// </summary>
-        [global::HashAttribute(1987267195)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 60, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(1987267195)]
+        [EbxFieldMetaAttribute((ushort)24883, 60, null, false, (ushort)0)]
+        [FieldIndexAttribute(22)]
         public float TeamIC_CoachPrestige_Constant {
             get {
                 return this._TeamIC_CoachPrestige_Constant;
@@ -300,9 +300,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-2108682797)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 100, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(-2108682797)]
+        [EbxFieldMetaAttribute((ushort)24883, 100, null, false, (ushort)0)]
+        [FieldIndexAttribute(23)]
         public float TeamIC_CoachPrestige_Scale {
             get {
                 return this._TeamIC_CoachPrestige_Scale;
@@ -312,9 +312,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1403845322)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 64, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(-1403845322)]
+        [EbxFieldMetaAttribute((ushort)24883, 64, null, false, (ushort)0)]
+        [FieldIndexAttribute(24)]
         public float TeamIC_RecentHistory_IsCurConfChamps {
             get {
                 return this._TeamIC_RecentHistory_IsCurConfChamps;
@@ -324,9 +324,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(915119960)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 96, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(915119960)]
+        [EbxFieldMetaAttribute((ushort)24883, 96, null, false, (ushort)0)]
+        [FieldIndexAttribute(25)]
         public float TeamIC_RecentHistory_IsCurNatChamps {
             get {
                 return this._TeamIC_RecentHistory_IsCurNatChamps;
@@ -336,9 +336,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(26791704)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 144, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(26791704)]
+        [EbxFieldMetaAttribute((ushort)24883, 144, null, false, (ushort)0)]
+        [FieldIndexAttribute(26)]
         public float TeamIC_RecentHistory_PastConfChamps {
             get {
                 return this._TeamIC_RecentHistory_PastConfChamps;
@@ -348,9 +348,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1008309889)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 80, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(1008309889)]
+        [EbxFieldMetaAttribute((ushort)24883, 80, null, false, (ushort)0)]
+        [FieldIndexAttribute(27)]
         public float TeamIC_RecentHistory_PastNatChamps {
             get {
                 return this._TeamIC_RecentHistory_PastNatChamps;
@@ -360,9 +360,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1613172125)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 140, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(1613172125)]
+        [EbxFieldMetaAttribute((ushort)24883, 140, null, false, (ushort)0)]
+        [FieldIndexAttribute(28)]
         public float TeamIC_StarPlayers_PerHeismannCandidate {
             get {
                 return this._TeamIC_StarPlayers_PerHeismannCandidate;
@@ -372,9 +372,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1673533231)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 68, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(29)]
+        [HashAttribute(-1673533231)]
+        [EbxFieldMetaAttribute((ushort)24883, 68, null, false, (ushort)0)]
+        [FieldIndexAttribute(29)]
         public float TeamIC_TeamPrestige_Constant {
             get {
                 return this._TeamIC_TeamPrestige_Constant;
@@ -384,9 +384,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(2054951549)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 32, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(30)]
+        [HashAttribute(2054951549)]
+        [EbxFieldMetaAttribute((ushort)24883, 32, null, false, (ushort)0)]
+        [FieldIndexAttribute(30)]
         public float TeamIC_TeamPrestige_Scale {
             get {
                 return this._TeamIC_TeamPrestige_Scale;
@@ -396,9 +396,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(2092237130)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 136, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(31)]
+        [HashAttribute(2092237130)]
+        [EbxFieldMetaAttribute((ushort)24883, 136, null, false, (ushort)0)]
+        [FieldIndexAttribute(31)]
         public float TeamIC_TeamRank_Constant {
             get {
                 return this._TeamIC_TeamRank_Constant;
@@ -408,9 +408,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(2088831507)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 124, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(32)]
+        [HashAttribute(2088831507)]
+        [EbxFieldMetaAttribute((ushort)24883, 124, null, false, (ushort)0)]
+        [FieldIndexAttribute(32)]
         public float TeamIC_TeamRank_Scale {
             get {
                 return this._TeamIC_TeamRank_Scale;

@@ -437,7 +437,7 @@ public class ExampleBlueprintCreatorParameters : DataContainer {
 	/// </summary>
 	protected virtual CString GetId() {
 		if (__id == "") {
-			if (global::GlobalAttributes.DisplayModuleInClassId) {
+			if (GlobalAttributes.DisplayModuleInClassId) {
 				var ebxClassMeta = (EbxClassMetaAttribute)GetType().GetCustomAttribute(typeof(EbxClassMetaAttribute));
 				// A class without EbxClassMetaAttribute, or with an empty namespace, falls through
 				// to the bare type name instead of producing a leading dot.

@@ -38,8 +38,8 @@ namespace Sdk.Ebx {
 		[Hash(1514527040)]
 		[EbxFieldMeta(68, 0, typeof(ObjectBlueprint), true, 49)]
 		[FieldIndex(1)]
-		public System.Collections.Generic.List<Sdk.PointerRef> MeshBlueprints { get { return _MeshBlueprints; } set { _MeshBlueprints = value; } }
-		protected System.Collections.Generic.List<Sdk.PointerRef> _MeshBlueprints = new System.Collections.Generic.List<Sdk.PointerRef>();
+		public System.Collections.Generic.List<PointerRef> MeshBlueprints { get { return _MeshBlueprints; } set { _MeshBlueprints = value; } }
+		protected System.Collections.Generic.List<PointerRef> _MeshBlueprints = new System.Collections.Generic.List<PointerRef>();
 		[Hash(-214593360)]
 		[EbxFieldMeta(24709, 8, null, false, 0)]
 		[FieldIndex(0)]
@@ -64,11 +64,11 @@ namespace Sdk.Ebx {
 	[TypeInfoGuid("797c3fed-e683-60c2-bd56-b2b0d0a2f4f6")]
 	[Hash(1550526429)]
 	public class BannerDecalStateTexture {
-		protected Sdk.PointerRef _TextureAsset;
+		protected PointerRef _TextureAsset;
 		[Hash(2048099306)]
 		[EbxFieldMeta(49, 0, typeof(TextureBaseAsset), false, 0)]
 		[FieldIndex(1)]
-		public Sdk.PointerRef TextureAsset { get { return _TextureAsset; } set { _TextureAsset = value; } }
+		public PointerRef TextureAsset { get { return _TextureAsset; } set { _TextureAsset = value; } }
 		protected FootballBannerDecalStaticTexture _TextureID;
 		[Hash(1506318015)]
 		[EbxFieldMeta(24709, 8, null, false, 0)]

@@ -1,17 +1,17 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "UpdateLoop")]
-    [global::GuidAttribute("ead6c2c3-878e-72bc-9fb4-a38d513ea650")]
-    [global::TypeInfoGuidAttribute("72bc878e-b49f-8da3-513e-a65050d792e9")]
-    [global::HashAttribute(-754052450)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "UpdateLoop")]
+    [GuidAttribute("ead6c2c3-878e-72bc-9fb4-a38d513ea650")]
+    [TypeInfoGuidAttribute("72bc878e-b49f-8da3-513e-a65050d792e9")]
+    [HashAttribute(-754052450)]
     public class RealmDataRootAsset : DataContainerPolicyAsset {
         /// <summary>
         /// The hash identifies the field by name, so the same name keeps the same hash in other
         /// classes; UpdatePassGraph uses 1185335032 here and in RealmSettingsAsset.
         /// </summary>
-        [global::HashAttribute(-622456383)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.UpdatePassAsset), true, (ushort)48)]
-        [global::FieldIndexAttribute(7)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> UpdatePassAssets {
+        [HashAttribute(-622456383)]
+        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.UpdatePassAsset), true, (ushort)48)]
+        [FieldIndexAttribute(7)]
+        public global::System.Collections.Generic.List<PointerRef> UpdatePassAssets {
             get {
                 return this._UpdatePassAssets;
             }
@@ -24,15 +24,15 @@ namespace Sdk.Ebx {
         /// Starts as an empty list, so an asset with no update passes reads back as empty rather
         /// than null.
         /// </summary>
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _UpdatePassAssets = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _UpdatePassAssets = new global::System.Collections.Generic.List<PointerRef>();
 
         /// <summary>
         /// A single pointer whose target is constrained to Asset by the typeof in the meta.
         /// </summary>
-        [global::HashAttribute(1336550566)]
-        [global::EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.Asset), false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
-        public global::Sdk.PointerRef DataRoot {
+        [HashAttribute(1336550566)]
+        [EbxFieldMetaAttribute((ushort)49, 40u, typeof(global::Sdk.Ebx.Asset), false, (ushort)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef DataRoot {
             get {
                 return this._DataRoot;
             }
@@ -41,12 +41,12 @@ namespace Sdk.Ebx {
             }
         }
 
-        protected global::Sdk.PointerRef _DataRoot;
+        protected PointerRef _DataRoot;
 
-        [global::HashAttribute(1185335032)]
-        [global::EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.UpdatePassGraph), false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
-        public global::Sdk.PointerRef UpdatePassGraph {
+        [HashAttribute(1185335032)]
+        [EbxFieldMetaAttribute((ushort)49, 48u, typeof(global::Sdk.Ebx.UpdatePassGraph), false, (ushort)0)]
+        [FieldIndexAttribute(6)]
+        public PointerRef UpdatePassGraph {
             get {
                 return this._UpdatePassGraph;
             }
@@ -55,12 +55,12 @@ namespace Sdk.Ebx {
             }
         }
 
-        protected global::Sdk.PointerRef _UpdatePassGraph;
+        protected PointerRef _UpdatePassGraph;
 
-        [global::HashAttribute(-1289040172)]
-        [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.ExecutionGraphBuilderAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
-        public global::Sdk.PointerRef ExecutionGraphBuilderAsset {
+        [HashAttribute(-1289040172)]
+        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.ExecutionGraphBuilderAsset), false, (ushort)0)]
+        [FieldIndexAttribute(8)]
+        public PointerRef ExecutionGraphBuilderAsset {
             get {
                 return this._ExecutionGraphBuilderAsset;
             }
@@ -69,15 +69,15 @@ namespace Sdk.Ebx {
             }
         }
 
-        protected global::Sdk.PointerRef _ExecutionGraphBuilderAsset;
+        protected PointerRef _ExecutionGraphBuilderAsset;
 
         /// <summary>
         /// TickFreq and FrameType are plain uint with no stated range here; any value from 0 upward
         /// is accepted.
         /// </summary>
-        [global::HashAttribute(-272312279)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 64u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-272312279)]
+        [EbxFieldMetaAttribute((ushort)16643, 64u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public uint TickFreq {
             get {
                 return this._TickFreq;
@@ -93,9 +93,9 @@ namespace Sdk.Ebx {
         /// Enum fields take four bytes, which is why the next field sits at 72 after this one at
         /// 68.
         /// </summary>
-        [global::HashAttribute(1771288522)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 68u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1771288522)]
+        [EbxFieldMetaAttribute((ushort)16517, 68u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.RealmEx RealmEx {
             get {
                 return this._RealmEx;
@@ -107,9 +107,9 @@ namespace Sdk.Ebx {
 
         protected global::Sdk.Ebx.RealmEx _RealmEx;
 
-        [global::HashAttribute(-2042472547)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 72u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-2042472547)]
+        [EbxFieldMetaAttribute((ushort)16643, 72u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public uint FrameType {
             get {
                 return this._FrameType;
@@ -121,9 +121,9 @@ namespace Sdk.Ebx {
 
         protected uint _FrameType;
 
-        [global::HashAttribute(1190434864)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 76u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1190434864)]
+        [EbxFieldMetaAttribute((ushort)16517, 76u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public global::Sdk.Ebx.JobQueuesEnum ParallelExecutorJobQueuesEnum {
             get {
                 return this._ParallelExecutorJobQueuesEnum;
@@ -136,17 +136,17 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.JobQueuesEnum _ParallelExecutorJobQueuesEnum;
     }
 
-    [global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "Core")]
-    [global::GuidAttribute("8fd6a617-ad70-5b4e-22ed-9e149f4c7d92")]
-    [global::TypeInfoGuidAttribute("5b4ead70-ed22-149e-9f4c-7d92a2d8a94f")]
-    [global::HashAttribute(1335433406)]
+    [EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "Core")]
+    [GuidAttribute("8fd6a617-ad70-5b4e-22ed-9e149f4c7d92")]
+    [TypeInfoGuidAttribute("5b4ead70-ed22-149e-9f4c-7d92a2d8a94f")]
+    [HashAttribute(1335433406)]
     public class RealmDescriptor {
         /// <summary>
         /// Offset 0 puts this list first in the descriptor's layout, ahead of Realm at 16.
         /// </summary>
-        [global::HashAttribute(-221317681)]
-        [global::EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.Capability), true, (ushort)24704)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-221317681)]
+        [EbxFieldMetaAttribute((ushort)68, 0u, typeof(global::Sdk.Ebx.Capability), true, (ushort)24704)]
+        [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.Capability> Capabilities {
             get {
                 return this._Capabilities;
@@ -162,9 +162,9 @@ namespace Sdk.Ebx {
         /// </summary>
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.Capability> _Capabilities = new global::System.Collections.Generic.List<global::Sdk.Ebx.Capability>();
 
-        [global::HashAttribute(1006414986)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 16u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1006414986)]
+        [EbxFieldMetaAttribute((ushort)16517, 16u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.RealmEx Realm {
             get {
                 return this._Realm;
@@ -198,18 +198,18 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "Core")]
-    [global::GuidAttribute("6e02130c-821b-9140-12d5-f3aeac980e18")]
-    [global::TypeInfoGuidAttribute("9140821b-d512-aef3-ac98-0e1890e29014")]
-    [global::HashAttribute(1979918399)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "Core")]
+    [GuidAttribute("6e02130c-821b-9140-12d5-f3aeac980e18")]
+    [TypeInfoGuidAttribute("9140821b-d512-aef3-ac98-0e1890e29014")]
+    [HashAttribute(1979918399)]
     public class RealmSettings : global::Sdk.Ebx.SystemSettings {
         /// <summary>
         /// Descriptors are stored inline by value, not as pointers, unlike the PointerRef lists
         /// elsewhere.
         /// </summary>
-        [global::HashAttribute(-2098502170)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.RealmDescriptor), true, (ushort)32)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-2098502170)]
+        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.RealmDescriptor), true, (ushort)32)]
+        [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.RealmDescriptor> RealmDescriptors {
             get {
                 return this._RealmDescriptors;
@@ -222,19 +222,19 @@ namespace Sdk.Ebx {
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.RealmDescriptor> _RealmDescriptors = new global::System.Collections.Generic.List<global::Sdk.Ebx.RealmDescriptor>();
     }
 
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "UpdateLoop")]
-    [global::GuidAttribute("d9fcaac3-c9c8-f3af-9116-002b1b2c5375")]
-    [global::TypeInfoGuidAttribute("f3afc9c8-1691-2b00-1b2c-53754ba7e5e6")]
-    [global::HashAttribute(1103239482)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)48, "UpdateLoop")]
+    [GuidAttribute("d9fcaac3-c9c8-f3af-9116-002b1b2c5375")]
+    [TypeInfoGuidAttribute("f3afc9c8-1691-2b00-1b2c-53754ba7e5e6")]
+    [HashAttribute(1103239482)]
     public class RealmSettingsAsset : global::Sdk.Ebx.RealmCapabilityAsset {
         /// <summary>
         /// Same field names and hashes as on RealmDataRootAsset, but at offsets 72, 80 and 84
         /// because the base class occupies the earlier bytes.
         /// </summary>
-        [global::HashAttribute(1185335032)]
-        [global::EbxFieldMetaAttribute((ushort)49, 72u, typeof(global::Sdk.Ebx.UpdatePassGraph), false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
-        public global::Sdk.PointerRef UpdatePassGraph {
+        [HashAttribute(1185335032)]
+        [EbxFieldMetaAttribute((ushort)49, 72u, typeof(global::Sdk.Ebx.UpdatePassGraph), false, (ushort)0)]
+        [FieldIndexAttribute(7)]
+        public PointerRef UpdatePassGraph {
             get {
                 return this._UpdatePassGraph;
             }
@@ -243,11 +243,11 @@ namespace Sdk.Ebx {
             }
         }
 
-        protected global::Sdk.PointerRef _UpdatePassGraph;
+        protected PointerRef _UpdatePassGraph;
 
-        [global::HashAttribute(-2042472547)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 80u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-2042472547)]
+        [EbxFieldMetaAttribute((ushort)16643, 80u, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public uint FrameType {
             get {
                 return this._FrameType;
@@ -259,9 +259,9 @@ namespace Sdk.Ebx {
 
         protected uint _FrameType;
 
-        [global::HashAttribute(-272312279)]
-        [global::EbxFieldMetaAttribute((ushort)16643, 84u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-272312279)]
+        [EbxFieldMetaAttribute((ushort)16643, 84u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public uint TickFreq {
             get {
                 return this._TickFreq;
@@ -274,18 +274,18 @@ namespace Sdk.Ebx {
         protected uint _TickFreq;
     }
 
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "UpdateLoop")]
-    [global::GuidAttribute("eca6a86f-e491-4575-08b6-7dc60ae8b7c3")]
-    [global::TypeInfoGuidAttribute("4575e491-b608-c67d-0ae8-b7c38c090f4d")]
-    [global::HashAttribute(-49539195)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "UpdateLoop")]
+    [GuidAttribute("eca6a86f-e491-4575-08b6-7dc60ae8b7c3")]
+    [TypeInfoGuidAttribute("4575e491-b608-c67d-0ae8-b7c38c090f4d")]
+    [HashAttribute(-49539195)]
     public class RealmSystemSettings : global::Sdk.Ebx.SystemSettings {
         /// <summary>
         /// Each element is a pointer whose target must be a RealmSystemAsset.
         /// </summary>
-        [global::HashAttribute(212779898)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.RealmSystemAsset), true, (ushort)48)]
-        [global::FieldIndexAttribute(1)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> RealmSystemAssets {
+        [HashAttribute(212779898)]
+        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.RealmSystemAsset), true, (ushort)48)]
+        [FieldIndexAttribute(1)]
+        public global::System.Collections.Generic.List<PointerRef> RealmSystemAssets {
             get {
                 return this._RealmSystemAssets;
             }
@@ -294,22 +294,22 @@ namespace Sdk.Ebx {
             }
         }
 
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _RealmSystemAssets = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _RealmSystemAssets = new global::System.Collections.Generic.List<PointerRef>();
     }
 
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "AudioLegacy")]
-    [global::GuidAttribute("a2f456b8-dd29-b871-b758-3be911b50a9d")]
-    [global::TypeInfoGuidAttribute("b871dd29-58b7-e93b-11b5-0a9d6e3d84de")]
-    [global::HashAttribute(-45389025)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "AudioLegacy")]
+    [GuidAttribute("a2f456b8-dd29-b871-b758-3be911b50a9d")]
+    [TypeInfoGuidAttribute("b871dd29-58b7-e93b-11b5-0a9d6e3d84de")]
+    [HashAttribute(-45389025)]
     public class ReceiveNodeData : global::Sdk.Ebx.AudioGraphNodeData {
         /// <summary>
         /// Entries hash 378093109 recurs in RelativeIkActorControllerAsset and
         /// RelativeIKBindingContext because the field name is the same.
         /// </summary>
-        [global::HashAttribute(378093109)]
-        [global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.ReceiveEntry), true, (ushort)48)]
-        [global::FieldIndexAttribute(0)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> Entries {
+        [HashAttribute(378093109)]
+        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.ReceiveEntry), true, (ushort)48)]
+        [FieldIndexAttribute(0)]
+        public global::System.Collections.Generic.List<PointerRef> Entries {
             get {
                 return this._Entries;
             }
@@ -318,21 +318,21 @@ namespace Sdk.Ebx {
             }
         }
 
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Entries = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _Entries = new global::System.Collections.Generic.List<PointerRef>();
     }
 
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROGameShared")]
-    [global::GuidAttribute("da95d385-ae63-0e06-6cca-599786214ad9")]
-    [global::TypeInfoGuidAttribute("0e06ae63-ca6c-9759-8621-4ad990e784ed")]
-    [global::HashAttribute(978416002)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROGameShared")]
+    [GuidAttribute("da95d385-ae63-0e06-6cca-599786214ad9")]
+    [TypeInfoGuidAttribute("0e06ae63-ca6c-9759-8621-4ad990e784ed")]
+    [HashAttribute(978416002)]
     public class RedownloadItem_ReferenceEvent : global::Sdk.Ebx.TelemetrySdk3Event {
         /// <summary>
         /// Member name is kept exactly as stored, since the hash attribute is tied to it.
         /// </summary>
-        [global::HashAttribute(-617292475)]
-        [global::EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
-        public global::Sdk.Ebx.CString strID_OSDK2 {
+        [HashAttribute(-617292475)]
+        [EbxFieldMetaAttribute((ushort)115, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
+        public CString strID_OSDK2 {
             get {
                 return this._strID_OSDK2;
             }
@@ -341,28 +341,28 @@ namespace Sdk.Ebx {
             }
         }
 
-        protected global::Sdk.Ebx.CString _strID_OSDK2;
+        protected CString _strID_OSDK2;
     }
 
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "WorldSim")]
-    [global::GuidAttribute("39020e5c-1293-add0-a9b5-ce385f553b51")]
-    [global::TypeInfoGuidAttribute("add01293-b5a9-38ce-5f55-3b51e1da4060")]
-    [global::HashAttribute(-953985366)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "WorldSim")]
+    [GuidAttribute("39020e5c-1293-add0-a9b5-ce385f553b51")]
+    [TypeInfoGuidAttribute("add01293-b5a9-38ce-5f55-3b51e1da4060")]
+    [HashAttribute(-953985366)]
     public class ReflectionVolumeSynchronizerEntityData : global::Sdk.Ebx.EntityData {
     }
 
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "CamerasShared")]
-    [global::GuidAttribute("a737a451-03d1-fc01-f78e-0718f5719a56")]
-    [global::TypeInfoGuidAttribute("fc0103d1-8ef7-1807-f571-9a56ed81f6a5")]
-    [global::HashAttribute(1143598819)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "CamerasShared")]
+    [GuidAttribute("a737a451-03d1-fc01-f78e-0718f5719a56")]
+    [TypeInfoGuidAttribute("fc0103d1-8ef7-1807-f571-9a56ed81f6a5")]
+    [HashAttribute(1143598819)]
     public class ReframeCenterCameraControllerData : global::Sdk.Ebx.CameraControllerData {
         /// <summary>
         /// Framing values are embedded objects, created up front so they are never null on a new
         /// instance.
         /// </summary>
-        [global::HashAttribute(-318985499)]
-        [global::EbxFieldMetaAttribute((ushort)32, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-318985499)]
+        [EbxFieldMetaAttribute((ushort)32, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.DynamicCameraFloat HorizontalFraming {
             get {
                 return this._HorizontalFraming;
@@ -374,9 +374,9 @@ namespace Sdk.Ebx {
 
         protected global::Sdk.Ebx.DynamicCameraFloat _HorizontalFraming = new global::Sdk.Ebx.DynamicCameraFloat();
 
-        [global::HashAttribute(-916656893)]
-        [global::EbxFieldMetaAttribute((ushort)32, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-916656893)]
+        [EbxFieldMetaAttribute((ushort)32, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.DynamicCameraFloat VerticalFraming {
             get {
                 return this._VerticalFraming;
@@ -389,17 +389,17 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.DynamicCameraFloat _VerticalFraming = new global::Sdk.Ebx.DynamicCameraFloat();
     }
 
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
-    [global::GuidAttribute("248a0bde-75a3-c4c7-0278-f8bf5f0b0c5a")]
-    [global::TypeInfoGuidAttribute("c4c775a3-7802-bff8-5f0b-0c5a45476b01")]
-    [global::HashAttribute(-644978080)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+    [GuidAttribute("248a0bde-75a3-c4c7-0278-f8bf5f0b0c5a")]
+    [TypeInfoGuidAttribute("c4c775a3-7802-bff8-5f0b-0c5a45476b01")]
+    [HashAttribute(-644978080)]
     public class RefreshStadiumState : global::Sdk.Ebx.MessageCenter_MessageBase {
         /// <summary>
         /// Enum value stored at offset 32 directly after the base message fields.
         /// </summary>
-        [global::HashAttribute(1303406418)]
-        [global::EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1303406418)]
+        [EbxFieldMetaAttribute((ushort)16517, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.ContentLayer ContentLayer {
             get {
                 return this._ContentLayer;
@@ -416,14 +416,14 @@ namespace Sdk.Ebx {
     /// This class uses an alignment of 16 rather than 8, so its embedded settings start at offset
     /// 176.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)176, "HairBase")]
-    [global::GuidAttribute("dc967780-cad9-e972-646d-362b57b0dcbc")]
-    [global::TypeInfoGuidAttribute("e972cad9-6d64-2b36-57b0-dcbcc63fb46c")]
-    [global::HashAttribute(1494342292)]
+    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)176, "HairBase")]
+    [GuidAttribute("dc967780-cad9-e972-646d-362b57b0dcbc")]
+    [TypeInfoGuidAttribute("e972cad9-6d64-2b36-57b0-dcbcc63fb46c")]
+    [HashAttribute(1494342292)]
     public class RegularHairGroupMetaData : global::Sdk.Ebx.SimableHairGroupMetaData {
-        [global::HashAttribute(-863949547)]
-        [global::EbxFieldMetaAttribute((ushort)32, 176u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-863949547)]
+        [EbxFieldMetaAttribute((ushort)32, 176u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public global::Sdk.Ebx.ProceduralSettings ProceduralSegmentData {
             get {
                 return this._ProceduralSegmentData;
@@ -439,19 +439,19 @@ namespace Sdk.Ebx {
         protected global::Sdk.Ebx.ProceduralSettings _ProceduralSegmentData = new global::Sdk.Ebx.ProceduralSettings();
     }
 
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "AnimationRelativeIK")]
-    [global::GuidAttribute("3949939b-806c-46a7-831a-edc21a719b9d")]
-    [global::TypeInfoGuidAttribute("46a7806c-1a83-c2ed-1a71-9b9d243b87de")]
-    [global::HashAttribute(234583120)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "AnimationRelativeIK")]
+    [GuidAttribute("3949939b-806c-46a7-831a-edc21a719b9d")]
+    [TypeInfoGuidAttribute("46a7806c-1a83-c2ed-1a71-9b9d243b87de")]
+    [HashAttribute(234583120)]
     public class RelativeIkActorControllerAsset : global::Sdk.Ebx.ControllerAsset {
         /// <summary>
         /// Pointer target must be an ActorControllerAsset; the list below holds entries inline
         /// rather than as pointers.
         /// </summary>
-        [global::HashAttribute(1457864386)]
-        [global::EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.ActorControllerAsset), false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
-        public global::Sdk.PointerRef ActorControllerAsset {
+        [HashAttribute(1457864386)]
+        [EbxFieldMetaAttribute((ushort)49, 56u, typeof(global::Sdk.Ebx.ActorControllerAsset), false, (ushort)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef ActorControllerAsset {
             get {
                 return this._ActorControllerAsset;
             }
@@ -460,11 +460,11 @@ namespace Sdk.Ebx {
             }
         }
 
-        protected global::Sdk.PointerRef _ActorControllerAsset;
+        protected PointerRef _ActorControllerAsset;
 
-        [global::HashAttribute(378093109)]
-        [global::EbxFieldMetaAttribute((ushort)68, 64u, typeof(global::Sdk.Ebx.RelativeIkEntryData), true, (ushort)32)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(378093109)]
+        [EbxFieldMetaAttribute((ushort)68, 64u, typeof(global::Sdk.Ebx.RelativeIkEntryData), true, (ushort)32)]
+        [FieldIndexAttribute(3)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.RelativeIkEntryData> Entries {
             get {
                 return this._Entries;
@@ -477,18 +477,18 @@ namespace Sdk.Ebx {
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.RelativeIkEntryData> _Entries = new global::System.Collections.Generic.List<global::Sdk.Ebx.RelativeIkEntryData>();
     }
 
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)88, "TimelineRelativeIKShared")]
-    [global::GuidAttribute("e997a0cc-e257-3e8e-95aa-3dadfdff9da9")]
-    [global::TypeInfoGuidAttribute("3e8ee257-aa95-ad3d-fdff-9da92c074eca")]
-    [global::HashAttribute(-1317977777)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)88, "TimelineRelativeIKShared")]
+    [GuidAttribute("e997a0cc-e257-3e8e-95aa-3dadfdff9da9")]
+    [TypeInfoGuidAttribute("3e8ee257-aa95-ad3d-fdff-9da92c074eca")]
+    [HashAttribute(-1317977777)]
     public class RelativeIKBinding : global::Sdk.Ebx.DataContainerPolicyAsset {
         /// <summary>
         /// Indices 1 to 11 are spread across offsets 32 to 100 out of order; the index, not the
         /// declaration order, identifies each field.
         /// </summary>
-        [global::HashAttribute(-443234886)]
-        [global::EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.AntRef), true, (ushort)32)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-443234886)]
+        [EbxFieldMetaAttribute((ushort)68, 32u, typeof(global::Sdk.Ebx.AntRef), true, (ushort)32)]
+        [FieldIndexAttribute(5)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.AntRef> ScalingDebugEnableBools {
             get {
                 return this._ScalingDebugEnableBools;
@@ -500,9 +500,9 @@ namespace Sdk.Ebx {
 
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.AntRef> _ScalingDebugEnableBools = new global::System.Collections.Generic.List<global::Sdk.Ebx.AntRef>();
 
-        [global::HashAttribute(-1667566196)]
-        [global::EbxFieldMetaAttribute((ushort)32, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1667566196)]
+        [EbxFieldMetaAttribute((ushort)32, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.AntRef ThisAnimatableIdGS {
             get {
                 return this._ThisAnimatableIdGS;
@@ -518,9 +518,9 @@ namespace Sdk.Ebx {
         /// </summary>
         protected global::Sdk.Ebx.AntRef _ThisAnimatableIdGS = new global::Sdk.Ebx.AntRef();
 
-        [global::HashAttribute(1936499734)]
-        [global::EbxFieldMetaAttribute((ushort)32, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1936499734)]
+        [EbxFieldMetaAttribute((ushort)32, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public global::Sdk.Ebx.AntRef ScalingDebugValueFloat {
             get {
                 return this._ScalingDebugValueFloat;
@@ -532,9 +532,9 @@ namespace Sdk.Ebx {
 
         protected global::Sdk.Ebx.AntRef _ScalingDebugValueFloat = new global::Sdk.Ebx.AntRef();
 
-        [global::HashAttribute(-1418852931)]
-        [global::EbxFieldMetaAttribute((ushort)68, 56u, typeof(global::Sdk.Ebx.AntRef), true, (ushort)32)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1418852931)]
+        [EbxFieldMetaAttribute((ushort)68, 56u, typeof(global::Sdk.Ebx.AntRef), true, (ushort)32)]
+        [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.AntRef> AnimatableIdGS {
             get {
                 return this._AnimatableIdGS;
@@ -546,9 +546,9 @@ namespace Sdk.Ebx {
 
         protected global::System.Collections.Generic.List<global::Sdk.Ebx.AntRef> _AnimatableIdGS = new global::System.Collections.Generic.List<global::Sdk.Ebx.AntRef>();
 
-        [global::HashAttribute(-24155736)]
-        [global::EbxFieldMetaAttribute((ushort)32, 64u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-24155736)]
+        [EbxFieldMetaAttribute((ushort)32, 64u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.AntRef ReachModifierGS {
             get {
                 return this._ReachModifierGS;
@@ -560,9 +560,9 @@ namespace Sdk.Ebx {
 
         protected global::Sdk.Ebx.AntRef _ReachModifierGS = new global::Sdk.Ebx.AntRef();
 
-        [global::HashAttribute(-931277147)]
-        [global::EbxFieldMetaAttribute((ushort)32, 72u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-931277147)]
+        [EbxFieldMetaAttribute((ushort)32, 72u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public global::Sdk.Ebx.AntRef EvalSceneOpMatrix {
             get {
                 return this._EvalSceneOpMatrix;
@@ -574,9 +574,9 @@ namespace Sdk.Ebx {
 
         protected global::Sdk.Ebx.AntRef _EvalSceneOpMatrix = new global::Sdk.Ebx.AntRef();
 
-        [global::HashAttribute(-1364885523)]
-        [global::EbxFieldMetaAttribute((ushort)68, 80u, typeof(global::Sdk.Ebx.AntRef), true, (ushort)32)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-1364885523)]
+        [EbxFieldMetaAttribute((ushort)68, 80u, typeof(global::Sdk.Ebx.AntRef), true, (ushort)32)]
+        [FieldIndexAttribute(7)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.AntRef> VirtualJointOffsetVec3 {
             get {
                 return this._VirtualJointOffsetVec3;
@@ -592,9 +592,9 @@ namespace Sdk.Ebx {
         /// MinScale and MaxScale carry no enforced relation here; nothing in this class keeps
         /// MinScale at or below MaxScale.
         /// </summary>
-        [global::HashAttribute(-1660676207)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 88u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-1660676207)]
+        [EbxFieldMetaAttribute((ushort)16691, 88u, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public float MinScale {
             get {
                 return this._MinScale;
@@ -606,9 +606,9 @@ namespace Sdk.Ebx {
 
         protected float _MinScale;
 
-        [global::HashAttribute(70565362)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 92u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(70565362)]
+        [EbxFieldMetaAttribute((ushort)16691, 92u, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public float MaxScale {
             get {
                 return this._MaxScale;
@@ -623,9 +623,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Value is a height in inches per its name; no unit conversion happens in this class.
         /// </summary>
-        [global::HashAttribute(871269196)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 96u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(871269196)]
+        [EbxFieldMetaAttribute((ushort)16691, 96u, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public float NominalScaleHeightInInches {
             get {
                 return this._NominalScaleHeightInInches;
@@ -640,9 +640,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// A bool at offset 100 after three floats at 88, 92 and 96, each float four bytes wide.
         /// </summary>
-        [global::HashAttribute(-1167584433)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 100u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1167584433)]
+        [EbxFieldMetaAttribute((ushort)16547, 100u, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public bool IsDefault {
             get {
                 return this._IsDefault;
@@ -655,18 +655,18 @@ namespace Sdk.Ebx {
         protected bool _IsDefault;
     }
 
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "TimelineRelativeIKShared")]
-    [global::GuidAttribute("0e654b4c-3bc8-88bf-db3d-c96adc9a827f")]
-    [global::TypeInfoGuidAttribute("88bf3bc8-3ddb-6ac9-dc9a-827f5dc98e64")]
-    [global::HashAttribute(1550526602)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "TimelineRelativeIKShared")]
+    [GuidAttribute("0e654b4c-3bc8-88bf-db3d-c96adc9a827f")]
+    [TypeInfoGuidAttribute("88bf3bc8-3ddb-6ac9-dc9a-827f5dc98e64")]
+    [HashAttribute(1550526602)]
     public class RelativeIKBindingContext : global::Sdk.Ebx.DataContainer {
         /// <summary>
         /// Entries are pointers that must target RelativeIKBindingContextEntry objects.
         /// </summary>
-        [global::HashAttribute(378093109)]
-        [global::EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.RelativeIKBindingContextEntry), true, (ushort)48)]
-        [global::FieldIndexAttribute(0)]
-        public global::System.Collections.Generic.List<global::Sdk.PointerRef> Entries {
+        [HashAttribute(378093109)]
+        [EbxFieldMetaAttribute((ushort)68, 24u, typeof(global::Sdk.Ebx.RelativeIKBindingContextEntry), true, (ushort)48)]
+        [FieldIndexAttribute(0)]
+        public global::System.Collections.Generic.List<PointerRef> Entries {
             get {
                 return this._Entries;
             }
@@ -675,20 +675,20 @@ namespace Sdk.Ebx {
             }
         }
 
-        protected global::System.Collections.Generic.List<global::Sdk.PointerRef> _Entries = new global::System.Collections.Generic.List<global::Sdk.PointerRef>();
+        protected global::System.Collections.Generic.List<PointerRef> _Entries = new global::System.Collections.Generic.List<PointerRef>();
 
-        protected global::Sdk.Ebx.CString __id;
+        protected CString __id;
 
         /// <summary>
         /// Transient and indexed -2, so the id is shown in the editor under Annotations but sits
         /// outside the numbered asset fields.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
-        public global::Sdk.Ebx.CString __Id {
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
+        public CString __Id {
             get { return this.GetId(); }
             set { this.__id = value; }
         }
@@ -698,15 +698,15 @@ namespace Sdk.Ebx {
         /// With DisplayModuleInClassId on and a non-empty module in the class meta, the result is
         /// qualified, for example "TimelineRelativeIKShared.RelativeIKBindingContext".
         /// </summary>
-        protected virtual global::Sdk.Ebx.CString GetId() {
-            var cc = global::GlobalAttributes.DisplayModuleInClassId;
+        protected virtual CString GetId() {
+            var cc = GlobalAttributes.DisplayModuleInClassId;
             // Only an empty id triggers the fallback, so setting __Id to a non-empty value always
             // overrides the derived name.
             if (this.__id == "") {
                 if (cc) {
                     // Reads the attribute from the runtime type, so a subclass reports its own
                     // module and name rather than this class's.
-                    var c = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                    var c = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     // A missing attribute or an empty module falls through to the bare type name.
                     if (c != null && c.Namespace != "")
                         return c.Namespace + "." + this.GetType().Name;
@@ -717,23 +717,23 @@ namespace Sdk.Ebx {
         }
     }
 
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TimelineRelativeIKShared")]
-    [global::GuidAttribute("ca367cd5-b6d7-72a9-88df-37912a9e5843")]
-    [global::TypeInfoGuidAttribute("72a9b6d7-df88-9137-2a9e-58438334ae69")]
-    [global::HashAttribute(840240643)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TimelineRelativeIKShared")]
+    [GuidAttribute("ca367cd5-b6d7-72a9-88df-37912a9e5843")]
+    [TypeInfoGuidAttribute("72a9b6d7-df88-9137-2a9e-58438334ae69")]
+    [HashAttribute(840240643)]
     public class RelativeIKBindingContextEntry : global::Sdk.Ebx.DataContainer {
-        protected global::Sdk.Ebx.CString __id;
+        protected CString __id;
 
         /// <summary>
         /// Transient display id for the editor; its index -2 keeps it apart from the numbered
         /// fields 0 and 1 below.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
-        public global::Sdk.Ebx.CString __Id {
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
+        public CString __Id {
             get { return this.GetId(); }
             set { this.__id = value; }
         }
@@ -742,11 +742,11 @@ namespace Sdk.Ebx {
         /// Same resolution as the context's id: explicit value first, then the optionally
         /// module-qualified runtime type name.
         /// </summary>
-        protected virtual global::Sdk.Ebx.CString GetId() {
-            var cc = global::GlobalAttributes.DisplayModuleInClassId;
+        protected virtual CString GetId() {
+            var cc = GlobalAttributes.DisplayModuleInClassId;
             if (this.__id == "") {
                 if (cc) {
-                    var c = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                    var c = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     if (c != null && c.Namespace != "")
                         return c.Namespace + "." + this.GetType().Name;
 
@@ -758,9 +758,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// A Guid stored at offset 24, sixteen bytes wide, which puts GameStateIndex at 40.
         /// </summary>
-        [global::HashAttribute(1701203606)]
-        [global::EbxFieldMetaAttribute((ushort)16723, 24u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(1701203606)]
+        [EbxFieldMetaAttribute((ushort)16723, 24u, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public global::System.Guid EntityTrackGuid {
             get {
                 return this._EntityTrackGuid;
@@ -775,9 +775,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Signed int, so negative indices are representable and not rejected here.
         /// </summary>
-        [global::HashAttribute(1612062914)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1612062914)]
+        [EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int GameStateIndex {
             get {
                 return this._GameStateIndex;

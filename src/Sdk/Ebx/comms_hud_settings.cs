@@ -1,8 +1,8 @@
 namespace Sdk.Ebx {
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("5ab01c39-6ff6-8a63-9879-f63a7d071dab")]
-    [global::TypeInfoGuidAttribute("8a636ff6-7998-3af6-7d07-1dab59653013")]
-    [global::HashAttribute(-240640717)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TormetroBroadcastingShared")]
+    [GuidAttribute("5ab01c39-6ff6-8a63-9879-f63a7d071dab")]
+    [TypeInfoGuidAttribute("8a636ff6-7998-3af6-7d07-1dab59653013")]
+    [HashAttribute(-240640717)]
     public class comms_hud_settings : AttribsysDataAsset
     {
         /// <summary>
@@ -17,9 +17,9 @@ namespace Sdk.Ebx {
         /// </summary>
         protected float _comms_hud_fade_at_ball_screen_x_perc;
         protected float _comms_hud_fade_at_ball_screen_y_perc;
-        [global::HashAttribute(201968316)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 32, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(201968316)]
+        [EbxFieldMetaAttribute((ushort)16691, 32, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float comms_hud_fade_min_opacity
         {
             get
@@ -36,9 +36,9 @@ namespace Sdk.Ebx {
         /// Plain int with no enum type, so any value can be written; the setters here never
         /// range-check.
         /// </summary>
-        [global::HashAttribute(-686515681)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 36, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-686515681)]
+        [EbxFieldMetaAttribute((ushort)16627, 36, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int comms_hud_screen_side
         {
             get
@@ -51,9 +51,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-395446511)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 40, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-395446511)]
+        [EbxFieldMetaAttribute((ushort)16691, 40, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float comms_hud_fade_at_ball_screen_x_perc
         {
             get
@@ -66,9 +66,9 @@ namespace Sdk.Ebx {
             }
         }
 
-        [global::HashAttribute(-161065673)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 44, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-161065673)]
+        [EbxFieldMetaAttribute((ushort)16691, 44, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float comms_hud_fade_at_ball_screen_y_perc
         {
             get

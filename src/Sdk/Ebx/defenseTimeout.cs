@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// This class has only two floats, at offsets 32 and 36, so with the 32-byte header assumed for
     /// defense_only its data would end at byte 40. The declared size is 24.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 24, "FootballAttribsysShared")]
-    [global::GuidAttribute("993f3f54-9c13-06c3-a469-858aa8b6d153")]
-    [global::TypeInfoGuidAttribute("06c39c13-69a4-8a85-a8b6-d1534326d361")]
-    [global::HashAttribute(2115903435)]
+    [EbxClassMetaAttribute(49, 8, 24, "FootballAttribsysShared")]
+    [GuidAttribute("993f3f54-9c13-06c3-a469-858aa8b6d153")]
+    [TypeInfoGuidAttribute("06c39c13-69a4-8a85-a8b6-d1534326d361")]
+    [HashAttribute(2115903435)]
     public class defensetimeout : AttribsysDataAsset
     {
         /// <summary>
@@ -17,9 +17,9 @@ namespace Sdk.Ebx
         protected float _low_remaining_clock_time;
         protected float _min_remaining_clock_time;
 
-        [global::HashAttribute(1438350581)]
-        [global::EbxFieldMetaAttribute(24883, 32u, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1438350581)]
+        [EbxFieldMetaAttribute(24883, 32u, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public float low_remaining_clock_time
         {
             get
@@ -32,9 +32,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1521054051)]
-        [global::EbxFieldMetaAttribute(24883, 36u, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1521054051)]
+        [EbxFieldMetaAttribute(24883, 36u, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public float min_remaining_clock_time
         {
             get

@@ -5,10 +5,10 @@ namespace Sdk.Ebx
     /// reordering a field changes nothing on disk, but changing an offset or hash breaks how stored
     /// assets are read.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 96, "FootballAttribsysShared")]
-    [global::GuidAttribute("62d9fe6c-7d35-c3dd-9970-510945c2d67b")]
-    [global::TypeInfoGuidAttribute("c3dd7d35-7099-0951-45c2-d67bc9e34542")]
-    [global::HashAttribute(-1750606857)]
+    [EbxClassMetaAttribute(49, 8, 96, "FootballAttribsysShared")]
+    [GuidAttribute("62d9fe6c-7d35-c3dd-9970-510945c2d67b")]
+    [TypeInfoGuidAttribute("c3dd7d35-7099-0951-45c2-d67bc9e34542")]
+    [HashAttribute(-1750606857)]
     public class defense_only : AttribsysDataAsset
     {
         /// <summary>
@@ -62,9 +62,9 @@ namespace Sdk.Ebx
         /// Offset 32 is the first free offset after the AttribsysDataAsset base data, and every
         /// asset class in this set starts its own fields there.
         /// </summary>
-        [global::HashAttribute(-1935092071)]
-        [global::EbxFieldMetaAttribute(8307, 32u, null, false, 0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(-1935092071)]
+        [EbxFieldMetaAttribute(8307, 32u, null, false, 0)]
+        [FieldIndexAttribute(20)]
         public CString moment_completed_success_string
         {
             get
@@ -77,9 +77,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1610142470)]
-        [global::EbxFieldMetaAttribute(8307, 40u, null, false, 0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(1610142470)]
+        [EbxFieldMetaAttribute(8307, 40u, null, false, 0)]
+        [FieldIndexAttribute(19)]
         public CString moment_completed_failure_string
         {
             get
@@ -92,9 +92,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(2012551388)]
-        [global::EbxFieldMetaAttribute(8307, 48u, null, false, 0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(2012551388)]
+        [EbxFieldMetaAttribute(8307, 48u, null, false, 0)]
+        [FieldIndexAttribute(21)]
         public CString moment_found_prompt_string
         {
             get
@@ -111,9 +111,9 @@ namespace Sdk.Ebx
         /// Type code 24709 is used for all enum-typed fields here. Int fields use 24819, uint
         /// fields 24835, bools 24739 and floats 24883.
         /// </summary>
-        [global::HashAttribute(768910960)]
-        [global::EbxFieldMetaAttribute(24709, 56u, null, false, 0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(768910960)]
+        [EbxFieldMetaAttribute(24709, 56u, null, false, 0)]
+        [FieldIndexAttribute(16)]
         public ComparisonOperand field_position_compare
         {
             get
@@ -130,9 +130,9 @@ namespace Sdk.Ebx
         /// The min and max of this range sit at offsets 60 and 100 and have field indices 26 and
         /// 25, so they are neither adjacent nor in min-then-max order.
         /// </summary>
-        [global::HashAttribute(-1383923005)]
-        [global::EbxFieldMetaAttribute(24819, 60u, null, false, 0)]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(-1383923005)]
+        [EbxFieldMetaAttribute(24819, 60u, null, false, 0)]
+        [FieldIndexAttribute(26)]
         public int score_difference_range_min
         {
             get
@@ -145,9 +145,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1402772245)]
-        [global::EbxFieldMetaAttribute(24835, 64u, null, false, 0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-1402772245)]
+        [EbxFieldMetaAttribute(24835, 64u, null, false, 0)]
+        [FieldIndexAttribute(13)]
         public uint distance_to_endzone
         {
             get
@@ -160,9 +160,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(141072569)]
-        [global::EbxFieldMetaAttribute(24709, 68u, null, false, 0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(141072569)]
+        [EbxFieldMetaAttribute(24709, 68u, null, false, 0)]
+        [FieldIndexAttribute(22)]
         public PlayType play_type
         {
             get
@@ -175,9 +175,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-229065736)]
-        [global::EbxFieldMetaAttribute(24835, 72u, null, false, 0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-229065736)]
+        [EbxFieldMetaAttribute(24835, 72u, null, false, 0)]
+        [FieldIndexAttribute(14)]
         public uint distance_to_first_down
         {
             get
@@ -190,9 +190,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-329083921)]
-        [global::EbxFieldMetaAttribute(24709, 76u, null, false, 0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-329083921)]
+        [EbxFieldMetaAttribute(24709, 76u, null, false, 0)]
+        [FieldIndexAttribute(9)]
         public MomentCompletionCondition completion_condition
         {
             get
@@ -205,9 +205,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(164421192)]
-        [global::EbxFieldMetaAttribute(24835, 80u, null, false, 0)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(164421192)]
+        [EbxFieldMetaAttribute(24835, 80u, null, false, 0)]
+        [FieldIndexAttribute(24)]
         public uint priority
         {
             get
@@ -220,9 +220,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-547357499)]
-        [global::EbxFieldMetaAttribute(24819, 84u, null, false, 0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-547357499)]
+        [EbxFieldMetaAttribute(24819, 84u, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public int current_down
         {
             get
@@ -239,9 +239,9 @@ namespace Sdk.Ebx
         /// The time range max has index 28 and the min has index 29, one below the other in reverse
         /// order.
         /// </summary>
-        [global::HashAttribute(-2069133197)]
-        [global::EbxFieldMetaAttribute(24835, 88u, null, false, 0)]
-        [global::FieldIndexAttribute(29)]
+        [HashAttribute(-2069133197)]
+        [EbxFieldMetaAttribute(24835, 88u, null, false, 0)]
+        [FieldIndexAttribute(29)]
         public uint time_remaining_range_min
         {
             get
@@ -254,9 +254,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-853836974)]
-        [global::EbxFieldMetaAttribute(24709, 92u, null, false, 0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-853836974)]
+        [EbxFieldMetaAttribute(24709, 92u, null, false, 0)]
+        [FieldIndexAttribute(15)]
         public ComparisonOperand distance_to_first_down_compare
         {
             get
@@ -269,9 +269,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-477697229)]
-        [global::EbxFieldMetaAttribute(24835, 96u, null, false, 0)]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(-477697229)]
+        [EbxFieldMetaAttribute(24835, 96u, null, false, 0)]
+        [FieldIndexAttribute(28)]
         public uint time_remaining_range_max
         {
             get
@@ -284,9 +284,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1443897345)]
-        [global::EbxFieldMetaAttribute(24819, 100u, null, false, 0)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(1443897345)]
+        [EbxFieldMetaAttribute(24819, 100u, null, false, 0)]
+        [FieldIndexAttribute(25)]
         public int score_difference_range_max
         {
             get
@@ -299,9 +299,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-939191772)]
-        [global::EbxFieldMetaAttribute(24835, 104u, null, false, 0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(-939191772)]
+        [EbxFieldMetaAttribute(24835, 104u, null, false, 0)]
+        [FieldIndexAttribute(23)]
         public uint presentation_id
         {
             get
@@ -314,9 +314,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1491248017)]
-        [global::EbxFieldMetaAttribute(24835, 108u, null, false, 0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(1491248017)]
+        [EbxFieldMetaAttribute(24835, 108u, null, false, 0)]
+        [FieldIndexAttribute(11)]
         public uint current_quarter
         {
             get
@@ -329,9 +329,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-2061448039)]
-        [global::EbxFieldMetaAttribute(24739, 112u, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-2061448039)]
+        [EbxFieldMetaAttribute(24739, 112u, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public bool check_play_type
         {
             get
@@ -344,9 +344,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-875849101)]
-        [global::EbxFieldMetaAttribute(24739, 113u, null, false, 0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-875849101)]
+        [EbxFieldMetaAttribute(24739, 113u, null, false, 0)]
+        [FieldIndexAttribute(17)]
         public bool is_exclusive
         {
             get
@@ -359,9 +359,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(2084794104)]
-        [global::EbxFieldMetaAttribute(24739, 114u, null, false, 0)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(2084794104)]
+        [EbxFieldMetaAttribute(24739, 114u, null, false, 0)]
+        [FieldIndexAttribute(27)]
         public bool team_is_user_offense
         {
             get
@@ -374,9 +374,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(342097567)]
-        [global::EbxFieldMetaAttribute(24739, 115u, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(342097567)]
+        [EbxFieldMetaAttribute(24739, 115u, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public bool check_field_position
         {
             get
@@ -389,9 +389,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-101751561)]
-        [global::EbxFieldMetaAttribute(24739, 116u, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-101751561)]
+        [EbxFieldMetaAttribute(24739, 116u, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public bool check_down
         {
             get
@@ -404,9 +404,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(164063481)]
-        [global::EbxFieldMetaAttribute(24739, 117u, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(164063481)]
+        [EbxFieldMetaAttribute(24739, 117u, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public bool check_quarter
         {
             get
@@ -419,9 +419,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1842192013)]
-        [global::EbxFieldMetaAttribute(24739, 118u, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1842192013)]
+        [EbxFieldMetaAttribute(24739, 118u, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public bool check_distance_to_first_down
         {
             get
@@ -434,9 +434,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(122778145)]
-        [global::EbxFieldMetaAttribute(24739, 119u, null, false, 0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(122778145)]
+        [EbxFieldMetaAttribute(24739, 119u, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public bool check_time_remaining
         {
             get
@@ -449,9 +449,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(2019923952)]
-        [global::EbxFieldMetaAttribute(24739, 120u, null, false, 0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(2019923952)]
+        [EbxFieldMetaAttribute(24739, 120u, null, false, 0)]
+        [FieldIndexAttribute(12)]
         public bool disallow_for_special_teams_downs
         {
             get
@@ -464,9 +464,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-468645364)]
-        [global::EbxFieldMetaAttribute(24739, 121u, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-468645364)]
+        [EbxFieldMetaAttribute(24739, 121u, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public bool check_score
         {
             get
@@ -479,9 +479,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1501794456)]
-        [global::EbxFieldMetaAttribute(24739, 122u, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1501794456)]
+        [EbxFieldMetaAttribute(24739, 122u, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public bool check_team
         {
             get
@@ -494,9 +494,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1688073045)]
-        [global::EbxFieldMetaAttribute(24739, 123u, null, false, 0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-1688073045)]
+        [EbxFieldMetaAttribute(24739, 123u, null, false, 0)]
+        [FieldIndexAttribute(18)]
         public bool is_moment_active
         {
             get

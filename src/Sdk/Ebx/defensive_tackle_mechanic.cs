@@ -4,41 +4,41 @@ namespace Sdk.Ebx
     /// The curve references take 8 bytes each, from offset 32 to 192. They are followed by three
     /// floats at 200, 204 and 208.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 112, "FootballAttribsysShared")]
-    [global::GuidAttribute("cfe2ed5f-c201-79a8-c9a4-c76fc1468229")]
-    [global::TypeInfoGuidAttribute("79a8c201-a4c9-6fc7-c146-822963d893d9")]
-    [global::HashAttribute(998558321)]
+    [EbxClassMetaAttribute(49, 8, 112, "FootballAttribsysShared")]
+    [GuidAttribute("cfe2ed5f-c201-79a8-c9a4-c76fc1468229")]
+    [TypeInfoGuidAttribute("79a8c201-a4c9-6fc7-c146-822963d893d9")]
+    [HashAttribute(998558321)]
     public class defensive_tackle_mechanic : AttribsysDataAsset
     {
         /// <summary>
         /// Each PointerRef field names FloatCurve as its target type in the metadata, so an editor
         /// should only assign FloatCurve assets to it.
         /// </summary>
-        protected Sdk.PointerRef _Conservative_Far_Center_Angle_Graph;
-        protected Sdk.PointerRef _AutoBreak_Radius_Graph;
-        protected Sdk.PointerRef _Conservative_Swivel_Angle_Graph;
-        protected Sdk.PointerRef _Conservative_Close_Center_Angle_Graph;
-        protected Sdk.PointerRef _Conservative_Visual_Far_Radius_Graph;
-        protected Sdk.PointerRef _Conservative_Strafe_Close_Radius_Graph;
-        protected Sdk.PointerRef _Conservative_Close_Angle_Graph;
-        protected Sdk.PointerRef _Conservative_Strafe_Close_Center_Angle_Graph;
-        protected Sdk.PointerRef _Conservative_Strafe_Swivel_Angle_Graph;
-        protected Sdk.PointerRef _Conservative_Strafe_Far_Center_Angle_Graph;
+        protected PointerRef _Conservative_Far_Center_Angle_Graph;
+        protected PointerRef _AutoBreak_Radius_Graph;
+        protected PointerRef _Conservative_Swivel_Angle_Graph;
+        protected PointerRef _Conservative_Close_Center_Angle_Graph;
+        protected PointerRef _Conservative_Visual_Far_Radius_Graph;
+        protected PointerRef _Conservative_Strafe_Close_Radius_Graph;
+        protected PointerRef _Conservative_Close_Angle_Graph;
+        protected PointerRef _Conservative_Strafe_Close_Center_Angle_Graph;
+        protected PointerRef _Conservative_Strafe_Swivel_Angle_Graph;
+        protected PointerRef _Conservative_Strafe_Far_Center_Angle_Graph;
         /// <summary>
         /// This is the only curve field whose name begins with Aggressive, and it has field index
         /// 1. All the other tuning curves here use the Conservative or StripBall names.
         /// </summary>
-        protected Sdk.PointerRef _Aggressive_Steer_Vs_Time;
-        protected Sdk.PointerRef _Strip_Ball_Sack_Rating_Delta_to_Strip_Chance_Graph;
-        protected Sdk.PointerRef _StripBallMissingTraitGraph;
-        protected Sdk.PointerRef _StripBallHasTraitGraph;
-        protected Sdk.PointerRef _Conservative_Strafe_Far_Radius_Graph;
-        protected Sdk.PointerRef _Conservative_Strafe_Far_Angle_Graph;
-        protected Sdk.PointerRef _Conservative_Close_Radius_Graph;
-        protected Sdk.PointerRef _Conservative_Far_Radius_Graph;
-        protected Sdk.PointerRef _Strip_Ball_Rating_Delta_to_Strip_Chance_Graph;
-        protected Sdk.PointerRef _Conservative_Far_Angle_Graph;
-        protected Sdk.PointerRef _Conservative_Strafe_Close_Angle_Graph;
+        protected PointerRef _Aggressive_Steer_Vs_Time;
+        protected PointerRef _Strip_Ball_Sack_Rating_Delta_to_Strip_Chance_Graph;
+        protected PointerRef _StripBallMissingTraitGraph;
+        protected PointerRef _StripBallHasTraitGraph;
+        protected PointerRef _Conservative_Strafe_Far_Radius_Graph;
+        protected PointerRef _Conservative_Strafe_Far_Angle_Graph;
+        protected PointerRef _Conservative_Close_Radius_Graph;
+        protected PointerRef _Conservative_Far_Radius_Graph;
+        protected PointerRef _Strip_Ball_Rating_Delta_to_Strip_Chance_Graph;
+        protected PointerRef _Conservative_Far_Angle_Graph;
+        protected PointerRef _Conservative_Strafe_Close_Angle_Graph;
         /// <summary>
         /// These floats come after the curve references on disk, but their field indices of 22, 20
         /// and 15 fall among the curves' indices.
@@ -51,10 +51,10 @@ namespace Sdk.Ebx
         /// The metadata type code 49 used by the curve references is the same first number that
         /// appears in every class's EbxClassMetaAttribute here.
         /// </summary>
-        [global::HashAttribute(-858620648)]
-        [global::EbxFieldMetaAttribute(49, 32u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(7)]
-        public Sdk.PointerRef Conservative_Far_Center_Angle_Graph
+        [HashAttribute(-858620648)]
+        [EbxFieldMetaAttribute(49, 32u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(7)]
+        public PointerRef Conservative_Far_Center_Angle_Graph
         {
             get
             {
@@ -66,10 +66,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-2062858847)]
-        [global::EbxFieldMetaAttribute(49, 40u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(2)]
-        public Sdk.PointerRef AutoBreak_Radius_Graph
+        [HashAttribute(-2062858847)]
+        [EbxFieldMetaAttribute(49, 40u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef AutoBreak_Radius_Graph
         {
             get
             {
@@ -81,10 +81,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(785421271)]
-        [global::EbxFieldMetaAttribute(49, 48u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(17)]
-        public Sdk.PointerRef Conservative_Swivel_Angle_Graph
+        [HashAttribute(785421271)]
+        [EbxFieldMetaAttribute(49, 48u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(17)]
+        public PointerRef Conservative_Swivel_Angle_Graph
         {
             get
             {
@@ -96,10 +96,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(132437462)]
-        [global::EbxFieldMetaAttribute(49, 56u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(4)]
-        public Sdk.PointerRef Conservative_Close_Center_Angle_Graph
+        [HashAttribute(132437462)]
+        [EbxFieldMetaAttribute(49, 56u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef Conservative_Close_Center_Angle_Graph
         {
             get
             {
@@ -111,10 +111,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(640278548)]
-        [global::EbxFieldMetaAttribute(49, 64u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(18)]
-        public Sdk.PointerRef Conservative_Visual_Far_Radius_Graph
+        [HashAttribute(640278548)]
+        [EbxFieldMetaAttribute(49, 64u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(18)]
+        public PointerRef Conservative_Visual_Far_Radius_Graph
         {
             get
             {
@@ -126,10 +126,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(160179498)]
-        [global::EbxFieldMetaAttribute(49, 72u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(11)]
-        public Sdk.PointerRef Conservative_Strafe_Close_Radius_Graph
+        [HashAttribute(160179498)]
+        [EbxFieldMetaAttribute(49, 72u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(11)]
+        public PointerRef Conservative_Strafe_Close_Radius_Graph
         {
             get
             {
@@ -141,10 +141,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(52482739)]
-        [global::EbxFieldMetaAttribute(49, 80u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(3)]
-        public Sdk.PointerRef Conservative_Close_Angle_Graph
+        [HashAttribute(52482739)]
+        [EbxFieldMetaAttribute(49, 80u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef Conservative_Close_Angle_Graph
         {
             get
             {
@@ -156,10 +156,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(178761171)]
-        [global::EbxFieldMetaAttribute(49, 88u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(10)]
-        public Sdk.PointerRef Conservative_Strafe_Close_Center_Angle_Graph
+        [HashAttribute(178761171)]
+        [EbxFieldMetaAttribute(49, 88u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(10)]
+        public PointerRef Conservative_Strafe_Close_Center_Angle_Graph
         {
             get
             {
@@ -171,10 +171,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1204636029)]
-        [global::EbxFieldMetaAttribute(49, 96u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(16)]
-        public Sdk.PointerRef Conservative_Strafe_Swivel_Angle_Graph
+        [HashAttribute(-1204636029)]
+        [EbxFieldMetaAttribute(49, 96u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(16)]
+        public PointerRef Conservative_Strafe_Swivel_Angle_Graph
         {
             get
             {
@@ -186,10 +186,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-417560565)]
-        [global::EbxFieldMetaAttribute(49, 104u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(13)]
-        public Sdk.PointerRef Conservative_Strafe_Far_Center_Angle_Graph
+        [HashAttribute(-417560565)]
+        [EbxFieldMetaAttribute(49, 104u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(13)]
+        public PointerRef Conservative_Strafe_Far_Center_Angle_Graph
         {
             get
             {
@@ -201,10 +201,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1388457864)]
-        [global::EbxFieldMetaAttribute(49, 112u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(1)]
-        public Sdk.PointerRef Aggressive_Steer_Vs_Time
+        [HashAttribute(-1388457864)]
+        [EbxFieldMetaAttribute(49, 112u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef Aggressive_Steer_Vs_Time
         {
             get
             {
@@ -216,10 +216,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1192413429)]
-        [global::EbxFieldMetaAttribute(49, 120u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(24)]
-        public Sdk.PointerRef Strip_Ball_Sack_Rating_Delta_to_Strip_Chance_Graph
+        [HashAttribute(-1192413429)]
+        [EbxFieldMetaAttribute(49, 120u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(24)]
+        public PointerRef Strip_Ball_Sack_Rating_Delta_to_Strip_Chance_Graph
         {
             get
             {
@@ -231,10 +231,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(268398959)]
-        [global::EbxFieldMetaAttribute(49, 128u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(23)]
-        public Sdk.PointerRef StripBallMissingTraitGraph
+        [HashAttribute(268398959)]
+        [EbxFieldMetaAttribute(49, 128u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(23)]
+        public PointerRef StripBallMissingTraitGraph
         {
             get
             {
@@ -246,10 +246,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(944556541)]
-        [global::EbxFieldMetaAttribute(49, 136u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(21)]
-        public Sdk.PointerRef StripBallHasTraitGraph
+        [HashAttribute(944556541)]
+        [EbxFieldMetaAttribute(49, 136u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(21)]
+        public PointerRef StripBallHasTraitGraph
         {
             get
             {
@@ -261,10 +261,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-945889684)]
-        [global::EbxFieldMetaAttribute(49, 144u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(14)]
-        public Sdk.PointerRef Conservative_Strafe_Far_Radius_Graph
+        [HashAttribute(-945889684)]
+        [EbxFieldMetaAttribute(49, 144u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(14)]
+        public PointerRef Conservative_Strafe_Far_Radius_Graph
         {
             get
             {
@@ -276,10 +276,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-878478979)]
-        [global::EbxFieldMetaAttribute(49, 152u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(12)]
-        public Sdk.PointerRef Conservative_Strafe_Far_Angle_Graph
+        [HashAttribute(-878478979)]
+        [EbxFieldMetaAttribute(49, 152u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(12)]
+        public PointerRef Conservative_Strafe_Far_Angle_Graph
         {
             get
             {
@@ -291,10 +291,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1234261126)]
-        [global::EbxFieldMetaAttribute(49, 160u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(5)]
-        public Sdk.PointerRef Conservative_Close_Radius_Graph
+        [HashAttribute(-1234261126)]
+        [EbxFieldMetaAttribute(49, 160u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(5)]
+        public PointerRef Conservative_Close_Radius_Graph
         {
             get
             {
@@ -306,10 +306,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-89417537)]
-        [global::EbxFieldMetaAttribute(49, 168u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(8)]
-        public Sdk.PointerRef Conservative_Far_Radius_Graph
+        [HashAttribute(-89417537)]
+        [EbxFieldMetaAttribute(49, 168u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(8)]
+        public PointerRef Conservative_Far_Radius_Graph
         {
             get
             {
@@ -321,10 +321,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-925366204)]
-        [global::EbxFieldMetaAttribute(49, 176u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(19)]
-        public Sdk.PointerRef Strip_Ball_Rating_Delta_to_Strip_Chance_Graph
+        [HashAttribute(-925366204)]
+        [EbxFieldMetaAttribute(49, 176u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(19)]
+        public PointerRef Strip_Ball_Rating_Delta_to_Strip_Chance_Graph
         {
             get
             {
@@ -336,10 +336,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(1659326968)]
-        [global::EbxFieldMetaAttribute(49, 184u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(6)]
-        public Sdk.PointerRef Conservative_Far_Angle_Graph
+        [HashAttribute(1659326968)]
+        [EbxFieldMetaAttribute(49, 184u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(6)]
+        public PointerRef Conservative_Far_Angle_Graph
         {
             get
             {
@@ -351,10 +351,10 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1259657823)]
-        [global::EbxFieldMetaAttribute(49, 192u, typeof(FloatCurve), false, 0)]
-        [global::FieldIndexAttribute(9)]
-        public Sdk.PointerRef Conservative_Strafe_Close_Angle_Graph
+        [HashAttribute(-1259657823)]
+        [EbxFieldMetaAttribute(49, 192u, typeof(FloatCurve), false, 0)]
+        [FieldIndexAttribute(9)]
+        public PointerRef Conservative_Strafe_Close_Angle_Graph
         {
             get
             {
@@ -366,9 +366,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-631005023)]
-        [global::EbxFieldMetaAttribute(24883, 200u, null, false, 0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(-631005023)]
+        [EbxFieldMetaAttribute(24883, 200u, null, false, 0)]
+        [FieldIndexAttribute(22)]
         public float StripBallMissingTraitBonus
         {
             get
@@ -381,9 +381,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1682652709)]
-        [global::EbxFieldMetaAttribute(24883, 204u, null, false, 0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(-1682652709)]
+        [EbxFieldMetaAttribute(24883, 204u, null, false, 0)]
+        [FieldIndexAttribute(20)]
         public float StripBallHasTraitBonus
         {
             get
@@ -396,9 +396,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(2140144527)]
-        [global::EbxFieldMetaAttribute(24883, 208u, null, false, 0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(2140144527)]
+        [EbxFieldMetaAttribute(24883, 208u, null, false, 0)]
+        [FieldIndexAttribute(15)]
         public float Conservative_Strafe_Speed_Max
         {
             get

@@ -267,8 +267,8 @@ namespace Sdk.Ebx {
 				// With the module flag on, the id becomes "Namespace.TypeName", for example
 				// "InputShared.PlayerInputActionMapping"; the namespace is the module string from
 				// EbxClassMetaAttribute, not the C# namespace.
-				if (global::GlobalAttributes.DisplayModuleInClassId) {
-					var thisMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+				if (GlobalAttributes.DisplayModuleInClassId) {
+					var thisMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
 					// A type without the class attribute, or with an empty module string, falls
 					// back to the bare type name below.
 					if (thisMeta != null && thisMeta.Namespace != "") {
@@ -313,8 +313,8 @@ namespace Sdk.Ebx {
 			// Same derivation as in PlayerInputActionMapping: a blank id falls back to the type
 			// name, prefixed with the module when that flag is on and the attribute supplies one.
 			if ((string)__id == "") {
-				if (global::GlobalAttributes.DisplayModuleInClassId) {
-					var thisMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+				if (GlobalAttributes.DisplayModuleInClassId) {
+					var thisMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
 					if (thisMeta != null && thisMeta.Namespace != "") {
 						return (CString)($"{thisMeta.Namespace}" + "." + $"{this.GetType().Name}");
 					}

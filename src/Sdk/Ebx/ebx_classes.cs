@@ -21,43 +21,43 @@ namespace Sdk.Ebx
 		/// declaration order is not index order. Keep both in step with the attributes when adding
 		/// or moving a field.
 		/// </summary>
-		protected Sdk.PointerRef _gp_goalkeeper_MLGoalkeeper;
+		protected PointerRef _gp_goalkeeper_MLGoalkeeper;
 		/// <summary>
 		/// This is the first of several slots whose property names the same schema type,
 		/// AttribSchema_gp_goalkeeper_gkpp_errortrajectory. They are told apart only by name, hash,
 		/// offset and index, so check all four when editing one of them.
 		/// </summary>
-		protected Sdk.PointerRef _gp_goalkeeper_gkpp_errortrajectoryChipShot;
-		protected Sdk.PointerRef _gp_goalkeeper_be_a_goalkeeper;
-		protected Sdk.PointerRef _gp_goalkeeper_deflect;
-		protected Sdk.PointerRef _gp_goalkeeper_newgk;
-		protected Sdk.PointerRef _gp_goalkeeper_goalkeeper;
-		protected Sdk.PointerRef _gp_goalkeeper_gkpp_errortrajectoryTrivelaShot;
-		protected Sdk.PointerRef _gp_goalkeeper_gkpp_errortrajectoryPowerShot;
-		protected Sdk.PointerRef _gp_goalkeeper_gkpp_errortrajectoryKnuckleball;
-		protected Sdk.PointerRef _gp_goalkeeper_savedifficulty;
-		protected Sdk.PointerRef _gp_goalkeeper_gkpp_errortrajectoryFinesseShot;
-		protected Sdk.PointerRef _gp_goalkeeper_gkpp_errortrajectoryLaceShot;
-		protected Sdk.PointerRef _gp_goalkeeper_gkpp;
-		protected Sdk.PointerRef _gp_goalkeeper_gkpp_playstyle;
-		protected Sdk.PointerRef _gp_goalkeeper_line_of_sight;
-		protected Sdk.PointerRef _gp_goalkeeper_cpu_difficulty;
+		protected PointerRef _gp_goalkeeper_gkpp_errortrajectoryChipShot;
+		protected PointerRef _gp_goalkeeper_be_a_goalkeeper;
+		protected PointerRef _gp_goalkeeper_deflect;
+		protected PointerRef _gp_goalkeeper_newgk;
+		protected PointerRef _gp_goalkeeper_goalkeeper;
+		protected PointerRef _gp_goalkeeper_gkpp_errortrajectoryTrivelaShot;
+		protected PointerRef _gp_goalkeeper_gkpp_errortrajectoryPowerShot;
+		protected PointerRef _gp_goalkeeper_gkpp_errortrajectoryKnuckleball;
+		protected PointerRef _gp_goalkeeper_savedifficulty;
+		protected PointerRef _gp_goalkeeper_gkpp_errortrajectoryFinesseShot;
+		protected PointerRef _gp_goalkeeper_gkpp_errortrajectoryLaceShot;
+		protected PointerRef _gp_goalkeeper_gkpp;
+		protected PointerRef _gp_goalkeeper_gkpp_playstyle;
+		protected PointerRef _gp_goalkeeper_line_of_sight;
+		protected PointerRef _gp_goalkeeper_cpu_difficulty;
 		/// <summary>
 		/// The property is named like an error-trajectory variant, but its attribute names
 		/// AttribSchema_gp_goalkeeper_gkpp, the same schema as gp_goalkeeper_gkpp. Read the schema
 		/// type from the attribute, not from the name.
 		/// </summary>
-		protected Sdk.PointerRef _gp_goalkeeper_gkpp_LowDrivenShot;
+		protected PointerRef _gp_goalkeeper_gkpp_LowDrivenShot;
 		/// <summary>
 		/// This is the plain error-trajectory slot at offset 0xA0 with index 0x06. The per-shot
 		/// variants of the same schema sit around it at indices 0x07 to 0x0D.
 		/// </summary>
-		protected Sdk.PointerRef _gp_goalkeeper_gkpp_errortrajectory;
+		protected PointerRef _gp_goalkeeper_gkpp_errortrajectory;
 		/// <summary>
 		/// This is the last slot, at offset 0xA8. A new field appended after it would go at 0xB0 if
 		/// the 8-byte stride holds.
 		/// </summary>
-		protected Sdk.PointerRef _gp_goalkeeper_gkpp_errortrajectoryLowDrivenShot;
+		protected PointerRef _gp_goalkeeper_gkpp_errortrajectoryLowDrivenShot;
 		#endregion
 		#region Properties
 		/// <summary>
@@ -67,7 +67,7 @@ namespace Sdk.Ebx
 		[HashAttribute(376595797)]
 		[EbxFieldMeta(0x0031, 0x18U, typeof(AttribSchema_gp_goalkeeper_MLGoalkeeper), false, 0x00)]
 		[FieldIndex(0x01)]
-		public Sdk.PointerRef gp_goalkeeper_MLGoalkeeper
+		public PointerRef gp_goalkeeper_MLGoalkeeper
 		{
 			// The getter returns the stored reference exactly as it is, with no check. A reference
 			// that was never set comes back in its default state.
@@ -90,7 +90,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-1348331871)]
 		[EbxFieldMeta(0x0031, 0x20U, typeof(AttribSchema_gp_goalkeeper_gkpp_errortrajectory), false, 0x00)]
 		[FieldIndex(0x0A)]
-		public Sdk.PointerRef gp_goalkeeper_gkpp_errortrajectoryChipShot
+		public PointerRef gp_goalkeeper_gkpp_errortrajectoryChipShot
 		{
 			// This slot has index 0x0A although it is second by offset. Offset and index are
 			// independent, so a change to one does not imply a change to the other.
@@ -111,7 +111,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-2058492432)]
 		[EbxFieldMeta(0x0031, 0x28U, typeof(AttribSchema_gp_goalkeeper_be_a_goalkeeper), false, 0x00)]
 		[FieldIndex(0x11)]
-		public Sdk.PointerRef gp_goalkeeper_be_a_goalkeeper
+		public PointerRef gp_goalkeeper_be_a_goalkeeper
 		{
 			get
 			{
@@ -130,7 +130,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-301784734)]
 		[EbxFieldMeta(0x0031, 0x30U, typeof(AttribSchema_gp_goalkeeper_deflect), false, 0x00)]
 		[FieldIndex(0x12)]
-		public Sdk.PointerRef gp_goalkeeper_deflect
+		public PointerRef gp_goalkeeper_deflect
 		{
 			get
 			{
@@ -149,7 +149,7 @@ namespace Sdk.Ebx
 		[HashAttribute(1863424519)]
 		[EbxFieldMeta(0x0031, 0x38U, typeof(AttribSchema_gp_goalkeeper_newgk), false, 0x00)]
 		[FieldIndex(0x02)]
-		public Sdk.PointerRef gp_goalkeeper_newgk
+		public PointerRef gp_goalkeeper_newgk
 		{
 			get
 			{
@@ -168,7 +168,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-1043565409)]
 		[EbxFieldMeta(0x0031, 0x40U, typeof(AttribSchema_gp_goalkeeper_goalkeeper), false, 0x00)]
 		[FieldIndex(0x00)]
-		public Sdk.PointerRef gp_goalkeeper_goalkeeper
+		public PointerRef gp_goalkeeper_goalkeeper
 		{
 			// This slot has FieldIndex 0x00, the lowest index, even though it sits at offset 0x40,
 			// the sixth slot by offset.
@@ -189,7 +189,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-686094333)]
 		[EbxFieldMeta(0x0031, 0x48U, typeof(AttribSchema_gp_goalkeeper_gkpp_errortrajectory), false, 0x00)]
 		[FieldIndex(0x09)]
-		public Sdk.PointerRef gp_goalkeeper_gkpp_errortrajectoryTrivelaShot
+		public PointerRef gp_goalkeeper_gkpp_errortrajectoryTrivelaShot
 		{
 			get
 			{
@@ -208,7 +208,7 @@ namespace Sdk.Ebx
 		[HashAttribute(2114419513)]
 		[EbxFieldMeta(0x0031, 0x50U, typeof(AttribSchema_gp_goalkeeper_gkpp_errortrajectory), false, 0x00)]
 		[FieldIndex(0x0C)]
-		public Sdk.PointerRef gp_goalkeeper_gkpp_errortrajectoryPowerShot
+		public PointerRef gp_goalkeeper_gkpp_errortrajectoryPowerShot
 		{
 			get
 			{
@@ -227,7 +227,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-1495394732)]
 		[EbxFieldMeta(0x0031, 0x58U, typeof(AttribSchema_gp_goalkeeper_gkpp_errortrajectory), false, 0x00)]
 		[FieldIndex(0x0D)]
-		public Sdk.PointerRef gp_goalkeeper_gkpp_errortrajectoryKnuckleball
+		public PointerRef gp_goalkeeper_gkpp_errortrajectoryKnuckleball
 		{
 			get
 			{
@@ -246,7 +246,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-1907872343)]
 		[EbxFieldMeta(0x0031, 0x60U, typeof(AttribSchema_gp_goalkeeper_savedifficulty), false, 0x00)]
 		[FieldIndex(0x10)]
-		public Sdk.PointerRef gp_goalkeeper_savedifficulty
+		public PointerRef gp_goalkeeper_savedifficulty
 		{
 			get
 			{
@@ -265,7 +265,7 @@ namespace Sdk.Ebx
 		[HashAttribute(549627716)]
 		[EbxFieldMeta(0x0031, 0x68U, typeof(AttribSchema_gp_goalkeeper_gkpp_errortrajectory), false, 0x00)]
 		[FieldIndex(0x08)]
-		public Sdk.PointerRef gp_goalkeeper_gkpp_errortrajectoryFinesseShot
+		public PointerRef gp_goalkeeper_gkpp_errortrajectoryFinesseShot
 		{
 			get
 			{
@@ -284,7 +284,7 @@ namespace Sdk.Ebx
 		[HashAttribute(895699945)]
 		[EbxFieldMeta(0x0031, 0x70U, typeof(AttribSchema_gp_goalkeeper_gkpp_errortrajectory), false, 0x00)]
 		[FieldIndex(0x07)]
-		public Sdk.PointerRef gp_goalkeeper_gkpp_errortrajectoryLaceShot
+		public PointerRef gp_goalkeeper_gkpp_errortrajectoryLaceShot
 		{
 			get
 			{
@@ -303,7 +303,7 @@ namespace Sdk.Ebx
 		[HashAttribute(458575891)]
 		[EbxFieldMeta(0x0031, 0x78U, typeof(AttribSchema_gp_goalkeeper_gkpp), false, 0x00)]
 		[FieldIndex(0x03)]
-		public Sdk.PointerRef gp_goalkeeper_gkpp
+		public PointerRef gp_goalkeeper_gkpp
 		{
 			get
 			{
@@ -322,7 +322,7 @@ namespace Sdk.Ebx
 		[HashAttribute(1442167758)]
 		[EbxFieldMeta(0x0031, 0x80U, typeof(AttribSchema_gp_goalkeeper_gkpp_playstyle), false, 0x00)]
 		[FieldIndex(0x05)]
-		public Sdk.PointerRef gp_goalkeeper_gkpp_playstyle
+		public PointerRef gp_goalkeeper_gkpp_playstyle
 		{
 			get
 			{
@@ -341,7 +341,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-700950569)]
 		[EbxFieldMeta(0x0031, 0x88U, typeof(AttribSchema_gp_goalkeeper_line_of_sight), false, 0x00)]
 		[FieldIndex(0x0F)]
-		public Sdk.PointerRef gp_goalkeeper_line_of_sight
+		public PointerRef gp_goalkeeper_line_of_sight
 		{
 			get
 			{
@@ -360,7 +360,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-1096102103)]
 		[EbxFieldMeta(0x0031, 0x90U, typeof(AttribSchema_gp_goalkeeper_cpu_difficulty), false, 0x00)]
 		[FieldIndex(0x0E)]
-		public Sdk.PointerRef gp_goalkeeper_cpu_difficulty
+		public PointerRef gp_goalkeeper_cpu_difficulty
 		{
 			get
 			{
@@ -379,7 +379,7 @@ namespace Sdk.Ebx
 		[HashAttribute(1653560776)]
 		[EbxFieldMeta(0x0031, 0x98U, typeof(AttribSchema_gp_goalkeeper_gkpp), false, 0x00)]
 		[FieldIndex(0x04)]
-		public Sdk.PointerRef gp_goalkeeper_gkpp_LowDrivenShot
+		public PointerRef gp_goalkeeper_gkpp_LowDrivenShot
 		{
 			// The HashAttribute value on each property identifies the field. Renaming a property
 			// without updating its hash breaks that link, so change the two together.
@@ -400,7 +400,7 @@ namespace Sdk.Ebx
 		[HashAttribute(1887293773)]
 		[EbxFieldMeta(0x0031, 0xA0U, typeof(AttribSchema_gp_goalkeeper_gkpp_errortrajectory), false, 0x00)]
 		[FieldIndex(0x06)]
-		public Sdk.PointerRef gp_goalkeeper_gkpp_errortrajectory
+		public PointerRef gp_goalkeeper_gkpp_errortrajectory
 		{
 			get
 			{
@@ -419,7 +419,7 @@ namespace Sdk.Ebx
 		[HashAttribute(964657275)]
 		[EbxFieldMeta(0x0031, 0xA8U, typeof(AttribSchema_gp_goalkeeper_gkpp_errortrajectory), false, 0x00)]
 		[FieldIndex(0x0B)]
-		public Sdk.PointerRef gp_goalkeeper_gkpp_errortrajectoryLowDrivenShot
+		public PointerRef gp_goalkeeper_gkpp_errortrajectoryLowDrivenShot
 		{
 			get
 			{
@@ -449,11 +449,11 @@ namespace Sdk.Ebx
 		/// The haptics group uses the same layout rule as the goalkeeper group: the first slot is
 		/// at 0x18 and the next is 8 bytes later. Here index order and offset order agree.
 		/// </summary>
-		protected Sdk.PointerRef _gp_haptics_rumble;
+		protected PointerRef _gp_haptics_rumble;
 		/// <summary>
 		/// This is the second and last haptics slot, at offset 0x20 with index 0x01.
 		/// </summary>
-		protected Sdk.PointerRef _gp_haptics_triggers;
+		protected PointerRef _gp_haptics_triggers;
 		#endregion
 		#region Properties
 		/// <summary>
@@ -463,7 +463,7 @@ namespace Sdk.Ebx
 		[HashAttribute(1503811420)]
 		[EbxFieldMeta(0x0031, 0x18U, typeof(AttribSchema_gp_haptics_rumble), false, 0x00)]
 		[FieldIndex(0x00)]
-		public Sdk.PointerRef gp_haptics_rumble
+		public PointerRef gp_haptics_rumble
 		{
 			// The getter returns the field with no conversion and no null handling.
 			get
@@ -485,7 +485,7 @@ namespace Sdk.Ebx
 		[HashAttribute(-1857285006)]
 		[EbxFieldMeta(0x0031, 0x20U, typeof(AttribSchema_gp_haptics_triggers), false, 0x00)]
 		[FieldIndex(0x01)]
-		public Sdk.PointerRef gp_haptics_triggers
+		public PointerRef gp_haptics_triggers
 		{
 			get
 			{

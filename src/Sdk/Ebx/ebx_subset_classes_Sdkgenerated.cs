@@ -2,10 +2,10 @@ using System.Reflection;
 
 namespace Sdk.Ebx
 {
-[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
-[global::GuidAttribute("2d3c4fef-e8cd-3dbb-8464-694917ce2008")]
-[global::TypeInfoGuidAttribute("3dbbe8cd-6484-4969-17ce-2008c06d26bb")]
-[global::HashAttribute(-1933235851)]
+[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)24, "TORMETROGameModesShared")]
+[GuidAttribute("2d3c4fef-e8cd-3dbb-8464-694917ce2008")]
+[TypeInfoGuidAttribute("3dbbe8cd-6484-4969-17ce-2008c06d26bb")]
+[HashAttribute(-1933235851)]
 public class AdboardLoadStadiumInfo : DataContainer
 {
     /// <summary>
@@ -15,11 +15,11 @@ public class AdboardLoadStadiumInfo : DataContainer
     protected CString __id;
     /// <summary>Label: Id
     ///Category: Annotations</summary>
-    [global::IsTransientAttribute]
-    [global::DisplayNameAttribute("Id")]
-    [global::CategoryAttribute("Annotations")]
-    [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(-2)]
+    [IsTransientAttribute]
+    [DisplayNameAttribute("Id")]
+    [CategoryAttribute("Annotations")]
+    [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+    [FieldIndexAttribute(-2)]
     public CString __Id
     {
         get
@@ -32,10 +32,10 @@ public class AdboardLoadStadiumInfo : DataContainer
         }
     }
 
-    [global::HashAttribute(1787914743)]
-    [global::EbxFieldMetaAttribute((ushort)49, 24u, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(2)]
-    public global::Sdk.PointerRef AdboardData
+    [HashAttribute(1787914743)]
+    [EbxFieldMetaAttribute((ushort)49, 24u, null, false, (ushort)0)]
+    [FieldIndexAttribute(2)]
+    public PointerRef AdboardData
     {
         get
         {
@@ -47,9 +47,9 @@ public class AdboardLoadStadiumInfo : DataContainer
         }
     }
 
-    [global::HashAttribute(-268854263)]
-    [global::EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(3)]
+    [HashAttribute(-268854263)]
+    [EbxFieldMetaAttribute((ushort)16627, 32u, null, false, (ushort)0)]
+    [FieldIndexAttribute(3)]
     public int AdboardGeometryType
     {
         get
@@ -62,9 +62,9 @@ public class AdboardLoadStadiumInfo : DataContainer
         }
     }
 
-    [global::HashAttribute(302755378)]
-    [global::EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(302755378)]
+    [EbxFieldMetaAttribute((ushort)16627, 36u, null, false, (ushort)0)]
+    [FieldIndexAttribute(0)]
     public int AdBoardId
     {
         get
@@ -77,9 +77,9 @@ public class AdboardLoadStadiumInfo : DataContainer
         }
     }
 
-    [global::HashAttribute(1057255070)]
-    [global::EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(1057255070)]
+    [EbxFieldMetaAttribute((ushort)16627, 40u, null, false, (ushort)0)]
+    [FieldIndexAttribute(1)]
     public int GenericAdBoardId
     {
         get
@@ -96,7 +96,7 @@ public class AdboardLoadStadiumInfo : DataContainer
     /// Initialised to an empty reference so the getter never hands out null on a freshly created
     /// record.
     /// </summary>
-    protected global::Sdk.PointerRef _AdboardData = new global::Sdk.PointerRef();
+    protected PointerRef _AdboardData = new PointerRef();
     protected int _AdboardGeometryType;
     protected int _AdBoardId;
     protected int _GenericAdBoardId;
@@ -110,10 +110,10 @@ public class AdboardLoadStadiumInfo : DataContainer
         // Only an id equal to "" triggers the fallback; any other stored value, including
         // whitespace, is returned unchanged.
         if(__id == ""){
-            if(global::GlobalAttributes.DisplayModuleInClassId){
+            if(GlobalAttributes.DisplayModuleInClassId){
                 // GetType() returns the runtime type, so a subclass reports its own name and its
                 // own module attribute, not this class's.
-                var m = base.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+                var m = base.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 // A missing attribute or empty module drops back to the bare type name rather than
                 // producing a leading dot.
                 if(m != null && m.Namespace != ""){
@@ -125,15 +125,15 @@ public class AdboardLoadStadiumInfo : DataContainer
         return __id;
     }
 }
-[global::EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)12, "TORMETROGameModesShared")]
-[global::GuidAttribute("0f297b27-3d63-98ca-7de7-e7bb75dc3e51")]
-[global::TypeInfoGuidAttribute("98ca3d63-e77d-bbe7-75dc-3e515b46d442")]
-[global::HashAttribute(-1675285271)]
+[EbxClassMetaAttribute((ushort)16416, (byte)4, (ushort)12, "TORMETROGameModesShared")]
+[GuidAttribute("0f297b27-3d63-98ca-7de7-e7bb75dc3e51")]
+[TypeInfoGuidAttribute("98ca3d63-e77d-bbe7-75dc-3e515b46d442")]
+[HashAttribute(-1675285271)]
 public class CinematicSequenceSetRequestData
 {
-    [global::HashAttribute(-838533845)]
-    [global::EbxFieldMetaAttribute((ushort)16517, 0u, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(-838533845)]
+    [EbxFieldMetaAttribute((ushort)16517, 0u, null, false, (ushort)0)]
+    [FieldIndexAttribute(2)]
     public SetRequestBlockingSetting RequestBlockingSetting
     {
         get
@@ -146,9 +146,9 @@ public class CinematicSequenceSetRequestData
         }
     }
 
-    [global::HashAttribute(1454352816)]
-    [global::EbxFieldMetaAttribute((ushort)16517, 4u, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(1454352816)]
+    [EbxFieldMetaAttribute((ushort)16517, 4u, null, false, (ushort)0)]
+    [FieldIndexAttribute(0)]
     public CinematicDynamicSets SetForRequest
     {
         get
@@ -161,9 +161,9 @@ public class CinematicSequenceSetRequestData
         }
     }
 
-    [global::HashAttribute(-1338835892)]
-    [global::EbxFieldMetaAttribute((ushort)16517, 8u, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(-1338835892)]
+    [EbxFieldMetaAttribute((ushort)16517, 8u, null, false, (ushort)0)]
+    [FieldIndexAttribute(1)]
     public CinematicSequenceShotAction RequestType
     {
         get
@@ -201,15 +201,15 @@ public class CinematicSequenceSetRequestData
         return ((unchecked((int)2166136261 * 16777619) ^ RequestBlockingSetting.GetHashCode()) * 16777619 ^ SetForRequest.GetHashCode()) * 16777619 ^ RequestType.GetHashCode();
     }
 }
-[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROGameModesShared")]
-[global::GuidAttribute("196abfd7-287f-634f-e3d0-419b90bcca1e")]
-[global::TypeInfoGuidAttribute("634f287f-d0e3-9b41-90bc-ca1ec4016d8c")]
-[global::HashAttribute(1893882702)]
+[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)32, "TORMETROGameModesShared")]
+[GuidAttribute("196abfd7-287f-634f-e3d0-419b90bcca1e")]
+[TypeInfoGuidAttribute("634f287f-d0e3-9b41-90bc-ca1ec4016d8c")]
+[HashAttribute(1893882702)]
 public class AddCinematicSequenceSetRequestEntityData : EntityData
 {
-    [global::HashAttribute(361378199)]
-    [global::EbxFieldMetaAttribute((ushort)32, 32u, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(361378199)]
+    [EbxFieldMetaAttribute((ushort)32, 32u, null, false, (ushort)0)]
+    [FieldIndexAttribute(1)]
     public CinematicSequenceSetRequestData SetRequestData
     {
         get
@@ -222,9 +222,9 @@ public class AddCinematicSequenceSetRequestEntityData : EntityData
         }
     }
 
-    [global::HashAttribute(-1565136578)]
-    [global::EbxFieldMetaAttribute((ushort)16517, 44u, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(-1565136578)]
+    [EbxFieldMetaAttribute((ushort)16517, 44u, null, false, (ushort)0)]
+    [FieldIndexAttribute(2)]
     public SetRequestBlockingSetting OverrideRequestBlockingSetting
     {
         get
@@ -244,15 +244,15 @@ public class AddCinematicSequenceSetRequestEntityData : EntityData
     protected CinematicSequenceSetRequestData _SetRequestData = new CinematicSequenceSetRequestData();
     protected SetRequestBlockingSetting _OverrideRequestBlockingSetting;
 }
-[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "TORMETROGameModesShared")]
-[global::GuidAttribute("530a1521-711c-8e80-c89e-03fb14463261")]
-[global::TypeInfoGuidAttribute("8e80711c-9ec8-fb03-1446-32618ae15209")]
-[global::HashAttribute(-881749725)]
+[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)64, "TORMETROGameModesShared")]
+[GuidAttribute("530a1521-711c-8e80-c89e-03fb14463261")]
+[TypeInfoGuidAttribute("8e80711c-9ec8-fb03-1446-32618ae15209")]
+[HashAttribute(-881749725)]
 public class AddCinematicSequenceShotEntityData : EntityData
 {
-    [global::HashAttribute(2129187998)]
-    [global::EbxFieldMetaAttribute((ushort)32, 32u, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(2129187998)]
+    [EbxFieldMetaAttribute((ushort)32, 32u, null, false, (ushort)0)]
+    [FieldIndexAttribute(1)]
     public CinematicSequenceTimelineData ShotToAdd
     {
         get
@@ -265,9 +265,9 @@ public class AddCinematicSequenceShotEntityData : EntityData
         }
     }
 
-    [global::HashAttribute(-919589867)]
-    [global::EbxFieldMetaAttribute((ushort)16517, 88u, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(-919589867)]
+    [EbxFieldMetaAttribute((ushort)16517, 88u, null, false, (ushort)0)]
+    [FieldIndexAttribute(2)]
     public MinSpecPCAddOptions MinSpecPCOption
     {
         get
@@ -280,9 +280,9 @@ public class AddCinematicSequenceShotEntityData : EntityData
         }
     }
 
-    [global::HashAttribute(-793811723)]
-    [global::EbxFieldMetaAttribute((ushort)16547, 92u, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(3)]
+    [HashAttribute(-793811723)]
+    [EbxFieldMetaAttribute((ushort)16547, 92u, null, false, (ushort)0)]
+    [FieldIndexAttribute(3)]
     public bool IgnoreShotIfInCoolDown
     {
         get
@@ -302,10 +302,10 @@ public class AddCinematicSequenceShotEntityData : EntityData
     protected MinSpecPCAddOptions _MinSpecPCOption;
     protected bool _IgnoreShotIfInCoolDown;
 }
-[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "CamerasShared")]
-[global::GuidAttribute("b6d3f03d-aa19-6b85-9b0f-1733b32eaa37")]
-[global::TypeInfoGuidAttribute("6b85aa19-0f9b-3317-b32e-aa37f7e1fc1f")]
-[global::HashAttribute(-1924300320)]
+[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)16, "CamerasShared")]
+[GuidAttribute("b6d3f03d-aa19-6b85-9b0f-1733b32eaa37")]
+[TypeInfoGuidAttribute("6b85aa19-0f9b-3317-b32e-aa37f7e1fc1f")]
+[HashAttribute(-1924300320)]
 public class CameraControllerData : DataContainer
 {
     /// <summary>
@@ -315,11 +315,11 @@ public class CameraControllerData : DataContainer
     protected CString __id;
     /// <summary>Label: Id
     ///Category: Annotations</summary>
-    [global::IsTransientAttribute]
-    [global::DisplayNameAttribute("Id")]
-    [global::CategoryAttribute("Annotations")]
-    [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(-2)]
+    [IsTransientAttribute]
+    [DisplayNameAttribute("Id")]
+    [CategoryAttribute("Annotations")]
+    [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+    [FieldIndexAttribute(-2)]
     public CString __Id
     {
         get
@@ -332,9 +332,9 @@ public class CameraControllerData : DataContainer
         }
     }
 
-    [global::HashAttribute(-1377775483)]
-    [global::EbxFieldMetaAttribute((ushort)16547, 24u, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(-1377775483)]
+    [EbxFieldMetaAttribute((ushort)16547, 24u, null, false, (ushort)0)]
+    [FieldIndexAttribute(0)]
     public bool Enabled
     {
         get
@@ -355,8 +355,8 @@ public class CameraControllerData : DataContainer
     protected virtual CString GetId()
     {
         if(__id == ""){
-            if(global::GlobalAttributes.DisplayModuleInClassId){
-                var m = base.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+            if(GlobalAttributes.DisplayModuleInClassId){
+                var m = base.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 if(m != null && m.Namespace != ""){
                     return m.Namespace + "." + base.GetType().Name;
                 }
@@ -366,15 +366,15 @@ public class CameraControllerData : DataContainer
         return __id;
     }
 }
-[global::EbxClassMetaAttribute((ushort)32, (byte)16, (ushort)80, "CamerasShared")]
-[global::GuidAttribute("41ba75dd-c8b5-7d04-c043-923fd07f8917")]
-[global::TypeInfoGuidAttribute("7d04c8b5-43c0-3f92-d07f-891754b76c8c")]
-[global::HashAttribute(-1093508907)]
+[EbxClassMetaAttribute((ushort)32, (byte)16, (ushort)80, "CamerasShared")]
+[GuidAttribute("41ba75dd-c8b5-7d04-c043-923fd07f8917")]
+[TypeInfoGuidAttribute("7d04c8b5-43c0-3f92-d07f-891754b76c8c")]
+[HashAttribute(-1093508907)]
 public class DynamicCameraLinearTransform
 {
-    [global::HashAttribute(883009459)]
-    [global::EbxFieldMetaAttribute((ushort)32, 0u, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(883009459)]
+    [EbxFieldMetaAttribute((ushort)32, 0u, null, false, (ushort)0)]
+    [FieldIndexAttribute(0)]
     public global::Sdk.LinearTransform Value
     {
         get
@@ -387,10 +387,10 @@ public class DynamicCameraLinearTransform
         }
     }
 
-    [global::HashAttribute(1364393732)]
-    [global::EbxFieldMetaAttribute((ushort)49, 64u, typeof(global::Sdk.Ebx.CameraLinearTransformAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(1)]
-    public global::Sdk.PointerRef Variable
+    [HashAttribute(1364393732)]
+    [EbxFieldMetaAttribute((ushort)49, 64u, typeof(global::Sdk.Ebx.CameraLinearTransformAsset), false, (ushort)0)]
+    [FieldIndexAttribute(1)]
+    public PointerRef Variable
     {
         get
         {
@@ -407,7 +407,7 @@ public class DynamicCameraLinearTransform
     /// checks.
     /// </summary>
     protected global::Sdk.LinearTransform _Value = new global::Sdk.LinearTransform();
-    protected global::Sdk.PointerRef _Variable = new global::Sdk.PointerRef();
+    protected PointerRef _Variable = new PointerRef();
     public override bool Equals(object obj)
     {
         if (obj == null || !(obj is DynamicCameraLinearTransform))
@@ -427,16 +427,16 @@ public class DynamicCameraLinearTransform
         return (unchecked((int)2166136261 * 16777619) ^ Value.GetHashCode()) * 16777619 ^ Variable.GetHashCode();
     }
 }
-[global::EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "CamerasShared")]
-[global::GuidAttribute("5e623e0e-7d78-cf41-1254-b1fbd24bbdb3")]
-[global::TypeInfoGuidAttribute("cf417d78-5412-fbb1-d24b-bdb362fa2f14")]
-[global::HashAttribute(897089289)]
+[EbxClassMetaAttribute((ushort)32, (byte)8, (ushort)8, "CamerasShared")]
+[GuidAttribute("5e623e0e-7d78-cf41-1254-b1fbd24bbdb3")]
+[TypeInfoGuidAttribute("cf417d78-5412-fbb1-d24b-bdb362fa2f14")]
+[HashAttribute(897089289)]
 public class DynamicCameraFloat
 {
-    [global::HashAttribute(1364393732)]
-    [global::EbxFieldMetaAttribute((ushort)49, 0u, typeof(global::Sdk.Ebx.CameraFloatAsset), false, (ushort)0)]
-    [global::FieldIndexAttribute(1)]
-    public global::Sdk.PointerRef Variable
+    [HashAttribute(1364393732)]
+    [EbxFieldMetaAttribute((ushort)49, 0u, typeof(global::Sdk.Ebx.CameraFloatAsset), false, (ushort)0)]
+    [FieldIndexAttribute(1)]
+    public PointerRef Variable
     {
         get
         {
@@ -448,9 +448,9 @@ public class DynamicCameraFloat
         }
     }
 
-    [global::HashAttribute(883009459)]
-    [global::EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(0)]
+    [HashAttribute(883009459)]
+    [EbxFieldMetaAttribute((ushort)16691, 8u, null, false, (ushort)0)]
+    [FieldIndexAttribute(0)]
     public float Value
     {
         get
@@ -463,7 +463,7 @@ public class DynamicCameraFloat
         }
     }
 
-    protected global::Sdk.PointerRef _Variable = new global::Sdk.PointerRef();
+    protected PointerRef _Variable = new PointerRef();
     protected float _Value;
     public override bool Equals(object obj)
     {
@@ -483,15 +483,15 @@ public class DynamicCameraFloat
         return (unchecked((int)2166136261 * 16777619) ^ Variable.GetHashCode()) * 16777619 ^ Value.GetHashCode();
     }
 }
-[global::EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)112, "CamerasShared")]
-[global::GuidAttribute("014c437b-9119-46b7-4bbc-9f667c12aff9")]
-[global::TypeInfoGuidAttribute("46b79119-bc4b-669f-7c12-aff9d4ea4340")]
-[global::HashAttribute(-1921539296)]
+[EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)112, "CamerasShared")]
+[GuidAttribute("014c437b-9119-46b7-4bbc-9f667c12aff9")]
+[TypeInfoGuidAttribute("46b79119-bc4b-669f-7c12-aff9d4ea4340")]
+[HashAttribute(-1921539296)]
 public class AdditiveLookAtScaleControllerData : CameraControllerData
 {
-    [global::HashAttribute(-251854528)]
-    [global::EbxFieldMetaAttribute((ushort)32, 32u, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(-251854528)]
+    [EbxFieldMetaAttribute((ushort)32, 32u, null, false, (ushort)0)]
+    [FieldIndexAttribute(1)]
     public DynamicCameraLinearTransform DynamicFocusCharacterTarget
     {
         get
@@ -504,9 +504,9 @@ public class AdditiveLookAtScaleControllerData : CameraControllerData
         }
     }
 
-    [global::HashAttribute(151438394)]
-    [global::EbxFieldMetaAttribute((ushort)32, 112u, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(3)]
+    [HashAttribute(151438394)]
+    [EbxFieldMetaAttribute((ushort)32, 112u, null, false, (ushort)0)]
+    [FieldIndexAttribute(3)]
     public DynamicCameraFloat Weight
     {
         get
@@ -519,9 +519,9 @@ public class AdditiveLookAtScaleControllerData : CameraControllerData
         }
     }
 
-    [global::HashAttribute(-719439703)]
-    [global::EbxFieldMetaAttribute((ushort)32, 128u, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(-719439703)]
+    [EbxFieldMetaAttribute((ushort)32, 128u, null, false, (ushort)0)]
+    [FieldIndexAttribute(2)]
     public DynamicCameraFloat TargetCharacterStandingHeight
     {
         get
@@ -542,10 +542,10 @@ public class AdditiveLookAtScaleControllerData : CameraControllerData
     protected DynamicCameraFloat _Weight = new DynamicCameraFloat();
     protected DynamicCameraFloat _TargetCharacterStandingHeight = new DynamicCameraFloat();
 }
-[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)8, "TelemetryShared")]
-[global::GuidAttribute("37c19c28-0b4d-186c-ed47-9b81a02f5161")]
-[global::TypeInfoGuidAttribute("186c0b4d-47ed-819b-a02f-516145d55737")]
-[global::HashAttribute(1621182550)]
+[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)8, "TelemetryShared")]
+[GuidAttribute("37c19c28-0b4d-186c-ed47-9b81a02f5161")]
+[TypeInfoGuidAttribute("186c0b4d-47ed-819b-a02f-516145d55737")]
+[HashAttribute(1621182550)]
 public class TelemetryRowData : DataContainer
 {
     /// <summary>
@@ -554,11 +554,11 @@ public class TelemetryRowData : DataContainer
     protected CString __id;
     /// <summary>Label: Id
     ///Category: Annotations</summary>
-    [global::IsTransientAttribute]
-    [global::DisplayNameAttribute("Id")]
-    [global::CategoryAttribute("Annotations")]
-    [global::EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(-2)]
+    [IsTransientAttribute]
+    [DisplayNameAttribute("Id")]
+    [CategoryAttribute("Annotations")]
+    [EbxFieldMetaAttribute((ushort)8310, 8u, null, false, (ushort)0)]
+    [FieldIndexAttribute(-2)]
     public CString __Id
     {
         get
@@ -574,8 +574,8 @@ public class TelemetryRowData : DataContainer
     protected virtual CString GetId()
     {
         if(__id == ""){
-            if(global::GlobalAttributes.DisplayModuleInClassId){
-                var m = base.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+            if(GlobalAttributes.DisplayModuleInClassId){
+                var m = base.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
                 if(m != null && m.Namespace != ""){
                     return m.Namespace + "." + base.GetType().Name;
                 }
@@ -589,10 +589,10 @@ public class TelemetryRowData : DataContainer
 /// Adds no fields; it exists as a distinct type, so its generated Id label and type hash differ
 /// from TelemetryRowData.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)8, "TelemetryShared")]
-[global::GuidAttribute("9c0dbf8b-5f7c-278c-1b12-85fc4e068ecb")]
-[global::TypeInfoGuidAttribute("278c5f7c-121b-fc85-4e06-8ecba9248814")]
-[global::HashAttribute(1558223846)]
+[EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)8, "TelemetryShared")]
+[GuidAttribute("9c0dbf8b-5f7c-278c-1b12-85fc4e068ecb")]
+[TypeInfoGuidAttribute("278c5f7c-121b-fc85-4e06-8ecba9248814")]
+[HashAttribute(1558223846)]
 public class TelemetryLogEvent : TelemetryRowData
 {
 }

@@ -4,10 +4,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Generated Class for MotionClip
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)88, "AnimationMotionSynthesis" )]
-    [global::GuidAttribute("0d4c84ac-45cb-4c77-302c-c1766595661b")]
-    [global::TypeInfoGuidAttribute("4c7745cb-2c30-76c1-6595-661b0d7a5e41")]
-    [global::HashAttribute(-1958675553)] // (int)HashFrom(MotionClip)
+    [EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)88, "AnimationMotionSynthesis" )]
+    [GuidAttribute("0d4c84ac-45cb-4c77-302c-c1766595661b")]
+    [TypeInfoGuidAttribute("4c7745cb-2c30-76c1-6595-661b0d7a5e41")]
+    [HashAttribute(-1958675553)] // (int)HashFrom(MotionClip)
     public partial class MotionClip : AntAsset {
         #region Class Members
 		
@@ -17,9 +17,9 @@ namespace Sdk.Ebx {
         /// MotionTypeFeatureSchemaAsset. Renaming a field therefore means changing its hash as
         /// well.
         /// </summary>
-        [global::HashAttribute(-1309438993)] // (int)HashFrom(ClipAsset)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)40, typeof(ControllerAsset), false, (UInt16)0 )]
-        [global::FieldIndexAttribute((global::System.UInt32)1 )]
+        [HashAttribute(-1309438993)] // (int)HashFrom(ClipAsset)
+        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)40, typeof(ControllerAsset), false, (UInt16)0 )]
+        [FieldIndexAttribute((global::System.UInt32)1 )]
         public PointerRef ClipAsset
 		{
 		    get { return _ClipAsset; }
@@ -32,9 +32,9 @@ namespace Sdk.Ebx {
         /// 48 here, and this UInt64 at 48 plus 8 gives 56 for FrameInfo. A field inserted here
         /// would shift every later value.
         /// </summary>
-        [global::HashAttribute(-1693070578)] // (int)HashFrom(ClipAssetId)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16675, (global::System.UInt32)48, (global::System.Type)null, false, (UInt16)0 )]
-        [global::FieldIndexAttribute((global::System.UInt32)2 )]
+        [HashAttribute(-1693070578)] // (int)HashFrom(ClipAssetId)
+        [EbxFieldMetaAttribute((global::System.UInt16)16675, (global::System.UInt32)48, (global::System.Type)null, false, (UInt16)0 )]
+        [FieldIndexAttribute((global::System.UInt32)2 )]
         public global::System.UInt64 ClipAssetId
 		{
 		    get { return _ClipAssetId; }
@@ -42,9 +42,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::System.UInt64 _ClipAssetId;
 		
-        [global::HashAttribute(849257999)] // (int)HashFrom(FrameInfo)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)56, typeof(FrameInfoData), true, (UInt16)16416 )]
-        [global::FieldIndexAttribute((global::System.UInt32)3 )]
+        [HashAttribute(849257999)] // (int)HashFrom(FrameInfo)
+        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)56, typeof(FrameInfoData), true, (UInt16)16416 )]
+        [FieldIndexAttribute((global::System.UInt32)3 )]
         public global::System.Collections.Generic.List<FrameInfoData> FrameInfo
 		{
 		    get { return _FrameInfo; }
@@ -57,9 +57,9 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected global::System.Collections.Generic.List<FrameInfoData> _FrameInfo = new global::System.Collections.Generic.List<FrameInfoData>();
 		
-        [global::HashAttribute(-1553749840)] // (int)HashFrom(Event)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)64, typeof(EventData), true, (UInt16)16416 )]
-        [global::FieldIndexAttribute((global::System.UInt32)4 )]
+        [HashAttribute(-1553749840)] // (int)HashFrom(Event)
+        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)64, typeof(EventData), true, (UInt16)16416 )]
+        [FieldIndexAttribute((global::System.UInt32)4 )]
         public global::System.Collections.Generic.List<EventData> Event
 		{
 		    get { return _Event; }
@@ -67,9 +67,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::System.Collections.Generic.List<EventData> _Event = new global::System.Collections.Generic.List<EventData>();
 		
-        [global::HashAttribute(1909631439)] // (int)HashFrom(FeaturesBlob)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)72, typeof(IntVec), true, (UInt16)26656 )]
-        [global::FieldIndexAttribute((global::System.UInt32)5 )]
+        [HashAttribute(1909631439)] // (int)HashFrom(FeaturesBlob)
+        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)72, typeof(IntVec), true, (UInt16)26656 )]
+        [FieldIndexAttribute((global::System.UInt32)5 )]
         public global::System.Collections.Generic.List<IntVec> FeaturesBlob
 		{
 		    get { return _FeaturesBlob; }
@@ -77,9 +77,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::System.Collections.Generic.List<IntVec> _FeaturesBlob = new global::System.Collections.Generic.List<IntVec>();
 		
-        [global::HashAttribute(-1189904254)] // (int)HashFrom(MetaDataBlob)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)80, (global::System.Type)null, true, (UInt16)16579 )]
-        [global::FieldIndexAttribute((global::System.UInt32)6 )]
+        [HashAttribute(-1189904254)] // (int)HashFrom(MetaDataBlob)
+        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)80, (global::System.Type)null, true, (UInt16)16579 )]
+        [FieldIndexAttribute((global::System.UInt32)6 )]
         public global::System.Collections.Generic.List<Byte> MetaDataBlob
 		{
 		    get { return _MetaDataBlob; }
@@ -87,9 +87,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::System.Collections.Generic.List<Byte> _MetaDataBlob = new global::System.Collections.Generic.List<Byte>();
 		
-        [global::HashAttribute(1613386809)] // (int)HashFrom(PhaseQuotient)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)88, (global::System.Type)null, true, (UInt16)16579 )]
-        [global::FieldIndexAttribute((global::System.UInt32)7 )]
+        [HashAttribute(1613386809)] // (int)HashFrom(PhaseQuotient)
+        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)88, (global::System.Type)null, true, (UInt16)16579 )]
+        [FieldIndexAttribute((global::System.UInt32)7 )]
         public global::System.Collections.Generic.List<Byte> PhaseQuotient
 		{
 		    get { return _PhaseQuotient; }
@@ -97,9 +97,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::System.Collections.Generic.List<Byte> _PhaseQuotient = new global::System.Collections.Generic.List<Byte>();
 		
-        [global::HashAttribute(992156800)] // (int)HashFrom(TrajectoryStates)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)96, typeof(JointState), true, (UInt16)48 )]
-        [global::FieldIndexAttribute((global::System.UInt32)8 )]
+        [HashAttribute(992156800)] // (int)HashFrom(TrajectoryStates)
+        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)96, typeof(JointState), true, (UInt16)48 )]
+        [FieldIndexAttribute((global::System.UInt32)8 )]
         public global::System.Collections.Generic.List<PointerRef> TrajectoryStates
 		{
 		    get { return _TrajectoryStates; }
@@ -112,9 +112,9 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected global::System.Collections.Generic.List<PointerRef> _TrajectoryStates = new global::System.Collections.Generic.List<PointerRef>();
 		
-        [global::HashAttribute(1565106963)] // (int)HashFrom(Slots)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)104, typeof(EnumerationValueAsset), true, (UInt16)48 )]
-        [global::FieldIndexAttribute((global::System.UInt32)9 )]
+        [HashAttribute(1565106963)] // (int)HashFrom(Slots)
+        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)104, typeof(EnumerationValueAsset), true, (UInt16)48 )]
+        [FieldIndexAttribute((global::System.UInt32)9 )]
         public global::System.Collections.Generic.List<PointerRef> Slots
 		{
 		    get { return _Slots; }
@@ -122,9 +122,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::System.Collections.Generic.List<PointerRef> _Slots = new global::System.Collections.Generic.List<PointerRef>();
 		
-        [global::HashAttribute(-1800314449)] // (int)HashFrom(PerSlotData)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)112, typeof(MotionClipPerSlotData), true, (UInt16)32 )]
-        [global::FieldIndexAttribute((global::System.UInt32)10 )]
+        [HashAttribute(-1800314449)] // (int)HashFrom(PerSlotData)
+        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)112, typeof(MotionClipPerSlotData), true, (UInt16)32 )]
+        [FieldIndexAttribute((global::System.UInt32)10 )]
         public global::System.Collections.Generic.List<MotionClipPerSlotData> PerSlotData
 		{
 		    get { return _PerSlotData; }
@@ -137,9 +137,9 @@ namespace Sdk.Ebx {
         /// value follows on from the previous field. FeaturesBlobNumInts at 120 comes straight
         /// after the eight list fields at 56 through 112, which are 8 apart.
         /// </summary>
-        [global::HashAttribute(1305251995)] // (int)HashFrom(FeaturesBlobNumInts)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)120, (global::System.Type)null, false, (UInt16)0 )]
-        [global::FieldIndexAttribute((global::System.UInt32)11 )]
+        [HashAttribute(1305251995)] // (int)HashFrom(FeaturesBlobNumInts)
+        [EbxFieldMetaAttribute((global::System.UInt16)16643, (global::System.UInt32)120, (global::System.Type)null, false, (UInt16)0 )]
+        [FieldIndexAttribute((global::System.UInt32)11 )]
         public global::System.UInt32 FeaturesBlobNumInts
 		{
 		    get { return _FeaturesBlobNumInts; }
@@ -147,9 +147,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::System.UInt32 _FeaturesBlobNumInts;
 		
-        [global::HashAttribute(-1380744276)] // (int)HashFrom(MirrorType)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)124, (global::System.Type)null, false, (UInt16)0 )]
-        [global::FieldIndexAttribute((global::System.UInt32)12 )]
+        [HashAttribute(-1380744276)] // (int)HashFrom(MirrorType)
+        [EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)124, (global::System.Type)null, false, (UInt16)0 )]
+        [FieldIndexAttribute((global::System.UInt32)12 )]
         public PTMMirrorType MirrorType
 		{
 		    get { return _MirrorType; }
@@ -157,9 +157,9 @@ namespace Sdk.Ebx {
 		}
 		protected PTMMirrorType _MirrorType;
 		
-        [global::HashAttribute(684964333)] // (int)HashFrom(NumClipTicks)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)128, (global::System.Type)null, false, (UInt16)0 )]
-        [global::FieldIndexAttribute((global::System.UInt32)13 )]
+        [HashAttribute(684964333)] // (int)HashFrom(NumClipTicks)
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)128, (global::System.Type)null, false, (UInt16)0 )]
+        [FieldIndexAttribute((global::System.UInt32)13 )]
         public global::System.Single NumClipTicks
 		{
 		    get { return _NumClipTicks; }
@@ -167,9 +167,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::System.Single _NumClipTicks;
 		
-        [global::HashAttribute(-1035753823)] // (int)HashFrom(NumTicks)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)132, (global::System.Type)null, false, (UInt16)0 )]
-        [global::FieldIndexAttribute((global::System.UInt32)14 )]
+        [HashAttribute(-1035753823)] // (int)HashFrom(NumTicks)
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)132, (global::System.Type)null, false, (UInt16)0 )]
+        [FieldIndexAttribute((global::System.UInt32)14 )]
         public global::System.Single NumTicks
 		{
 		    get { return _NumTicks; }
@@ -177,9 +177,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::System.Single _NumTicks;
 		
-        [global::HashAttribute(586241386)] // (int)HashFrom(FrameTypes)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)136, (global::System.Type)null, false, (UInt16)0 )]
-        [global::FieldIndexAttribute((global::System.UInt32)15 )]
+        [HashAttribute(586241386)] // (int)HashFrom(FrameTypes)
+        [EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)136, (global::System.Type)null, false, (UInt16)0 )]
+        [FieldIndexAttribute((global::System.UInt32)15 )]
         public global::System.Int32 FrameTypes
 		{
 		    get { return _FrameTypes; }
@@ -191,9 +191,9 @@ namespace Sdk.Ebx {
         /// IsLooping at 140 and IsUsed at 141 are one apart, so each boolean occupies a single
         /// step. NumClipTicks, NumTicks and FrameTypes before them step by 4 (128, 132, 136).
         /// </summary>
-        [global::HashAttribute(-1488781383)] // (int)HashFrom(IsLooping)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)140, (global::System.Type)null, false, (UInt16)0 )]
-        [global::FieldIndexAttribute((global::System.UInt32)16 )]
+        [HashAttribute(-1488781383)] // (int)HashFrom(IsLooping)
+        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)140, (global::System.Type)null, false, (UInt16)0 )]
+        [FieldIndexAttribute((global::System.UInt32)16 )]
         public global::System.Boolean IsLooping
 		{
 		    get { return _IsLooping; }
@@ -201,9 +201,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::System.Boolean _IsLooping;
 		
-        [global::HashAttribute(1524799001)] // (int)HashFrom(IsUsed)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)141, (global::System.Type)null, false, (UInt16)0 )]
-        [global::FieldIndexAttribute((global::System.UInt32)17 )]
+        [HashAttribute(1524799001)] // (int)HashFrom(IsUsed)
+        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)141, (global::System.Type)null, false, (UInt16)0 )]
+        [FieldIndexAttribute((global::System.UInt32)17 )]
         public global::System.Boolean IsUsed
 		{
 		    get { return _IsUsed; }
@@ -217,10 +217,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Generated Class for MotionClipPerSlotData
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)32, (Byte)8, (global::System.UInt16)8, "AnimationMotionSynthesis" )]
-    [global::GuidAttribute("68e9210e-8a33-9446-89e9-24e4e7c5041d")]
-    [global::TypeInfoGuidAttribute("94468a33-e989-e424-e7c5-041d93734e68")]
-    [global::HashAttribute(-1573404172)] // (int)HashFrom(MotionClipPerSlotData)
+    [EbxClassMetaAttribute((global::System.UInt16)32, (Byte)8, (global::System.UInt16)8, "AnimationMotionSynthesis" )]
+    [GuidAttribute("68e9210e-8a33-9446-89e9-24e4e7c5041d")]
+    [TypeInfoGuidAttribute("94468a33-e989-e424-e7c5-041d93734e68")]
+    [HashAttribute(-1573404172)] // (int)HashFrom(MotionClipPerSlotData)
     public partial class MotionClipPerSlotData : global::System.Object {
         #region Class Members
 		
@@ -229,9 +229,9 @@ namespace Sdk.Ebx {
         /// that derives from System.Object and not from an asset base. The list itself is non-null
         /// at construction, but its setter accepts null.
         /// </summary>
-        [global::HashAttribute(95481661)] // (int)HashFrom(Phase)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)0, (global::System.Type)null, true, (UInt16)16579 )]
-        [global::FieldIndexAttribute((global::System.UInt32)0 )]
+        [HashAttribute(95481661)] // (int)HashFrom(Phase)
+        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)0, (global::System.Type)null, true, (UInt16)16579 )]
+        [FieldIndexAttribute((global::System.UInt32)0 )]
         public global::System.Collections.Generic.List<Byte> Phase
 		{
 		    get { return _Phase; }
@@ -285,10 +285,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Generated Class for MotionControllerInputActionData
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)32, "InputShared" )]
-    [global::GuidAttribute("6c7aa9ac-a930-c062-309d-ae68ca2db81b")]
-    [global::TypeInfoGuidAttribute("c062a930-9d30-68ae-ca2d-b81bf90740b5")]
-    [global::HashAttribute(-2018775838)] // (int)HashFrom(MotionControllerInputActionData)
+    [EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)32, "InputShared" )]
+    [GuidAttribute("6c7aa9ac-a930-c062-309d-ae68ca2db81b")]
+    [TypeInfoGuidAttribute("c062a930-9d30-68ae-ca2d-b81bf90740b5")]
+    [HashAttribute(-2018775838)] // (int)HashFrom(MotionControllerInputActionData)
     public partial class MotionControllerInputActionData : AxesInputActionData {
         #region Class Members
 		
@@ -296,9 +296,9 @@ namespace Sdk.Ebx {
         /// Field indexes here start at 5, and the position value at 40, because AxesInputActionData
         /// supplies the earlier fields.
         /// </summary>
-        [global::HashAttribute(2025005493)] // (int)HashFrom(Button)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)40, (global::System.Type)null, false, (UInt16)0 )]
-        [global::FieldIndexAttribute((global::System.UInt32)5 )]
+        [HashAttribute(2025005493)] // (int)HashFrom(Button)
+        [EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)40, (global::System.Type)null, false, (UInt16)0 )]
+        [FieldIndexAttribute((global::System.UInt32)5 )]
         public InputDeviceMotionControllerButtons Button
 		{
 		    get { return _Button; }
@@ -312,10 +312,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Generated Class for MotionEventTag
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)48, "AnimationMotionSynthesis" )]
-    [global::GuidAttribute("8708ceeb-feee-6364-b1fc-f1a8f1d7ec7f")]
-    [global::TypeInfoGuidAttribute("6364feee-fcb1-a8f1-f1d7-ec7f21c385b3")]
-    [global::HashAttribute(-558629272)] // (int)HashFrom(MotionEventTag)
+    [EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)48, "AnimationMotionSynthesis" )]
+    [GuidAttribute("8708ceeb-feee-6364-b1fc-f1a8f1d7ec7f")]
+    [TypeInfoGuidAttribute("6364feee-fcb1-a8f1-f1d7-ec7f21c385b3")]
+    [HashAttribute(-558629272)] // (int)HashFrom(MotionEventTag)
     public partial class MotionEventTag : MonitoredTag {
         #region Class Members
 		
@@ -323,9 +323,9 @@ namespace Sdk.Ebx {
         /// MotionEventType starts at FieldIndex 6, position value 64. The base MonitoredTag fields
         /// come first. TerminalEvent follows at 68 because an Int32 takes 4.
         /// </summary>
-        [global::HashAttribute(645932505)] // (int)HashFrom(MotionEventType)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)64, (global::System.Type)null, false, (UInt16)0 )]
-        [global::FieldIndexAttribute((global::System.UInt32)6 )]
+        [HashAttribute(645932505)] // (int)HashFrom(MotionEventType)
+        [EbxFieldMetaAttribute((global::System.UInt16)16627, (global::System.UInt32)64, (global::System.Type)null, false, (UInt16)0 )]
+        [FieldIndexAttribute((global::System.UInt32)6 )]
         public global::System.Int32 MotionEventType
 		{
 		    get { return _MotionEventType; }
@@ -333,9 +333,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::System.Int32 _MotionEventType;
 		
-        [global::HashAttribute(354109474)] // (int)HashFrom(TerminalEvent)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)68, (global::System.Type)null, false, (UInt16)0 )]
-        [global::FieldIndexAttribute((global::System.UInt32)7 )]
+        [HashAttribute(354109474)] // (int)HashFrom(TerminalEvent)
+        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)68, (global::System.Type)null, false, (UInt16)0 )]
+        [FieldIndexAttribute((global::System.UInt32)7 )]
         public global::System.Boolean TerminalEvent
 		{
 		    get { return _TerminalEvent; }
@@ -349,10 +349,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Generated Class for MotionInfoEnumerationAsset
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)40, "AnimationMotionSynthesis" )]
-    [global::GuidAttribute("0a8afffe-1c6d-4213-9784-01d312915ebc")]
-    [global::TypeInfoGuidAttribute("42131c6d-8497-d301-1291-5ebc099ca290")]
-    [global::HashAttribute(-7029218)] // (int)HashFrom(MotionInfoEnumerationAsset)
+    [EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)40, "AnimationMotionSynthesis" )]
+    [GuidAttribute("0a8afffe-1c6d-4213-9784-01d312915ebc")]
+    [TypeInfoGuidAttribute("42131c6d-8497-d301-1291-5ebc099ca290")]
+    [HashAttribute(-7029218)] // (int)HashFrom(MotionInfoEnumerationAsset)
     public partial class MotionInfoEnumerationAsset : AntEnumerationAsset {
         #region Class Members
         #endregion
@@ -361,10 +361,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Generated Class for MotionInfoTag
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)40, "AnimationMotionSynthesis" )]
-    [global::GuidAttribute("9fa50b8b-c1f9-5785-2e6a-96eb2c35b32a")]
-    [global::TypeInfoGuidAttribute("5785c1f9-6a2e-eb96-2c35-b32a09a309c5")]
-    [global::HashAttribute(2125382573)] // (int)HashFrom(MotionInfoTag)
+    [EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)40, "AnimationMotionSynthesis" )]
+    [GuidAttribute("9fa50b8b-c1f9-5785-2e6a-96eb2c35b32a")]
+    [TypeInfoGuidAttribute("5785c1f9-6a2e-eb96-2c35-b32a09a309c5")]
+    [HashAttribute(2125382573)] // (int)HashFrom(MotionInfoTag)
     public partial class MotionInfoTag : TimelineTag {
         #region Class Members
 		
@@ -372,9 +372,9 @@ namespace Sdk.Ebx {
         /// The enumeration reference is a single PointerRef, while ValuesRef below is a list of
         /// PointerRef to EnumerationValueAsset. Position values go 56 then 64, each taking 8.
         /// </summary>
-        [global::HashAttribute(-814339933)] // (int)HashFrom(MotionTypesEnumRef)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)56, typeof(AntEnumerationAsset), false, (UInt16)0 )]
-        [global::FieldIndexAttribute((global::System.UInt32)5 )]
+        [HashAttribute(-814339933)] // (int)HashFrom(MotionTypesEnumRef)
+        [EbxFieldMetaAttribute((global::System.UInt16)49, (global::System.UInt32)56, typeof(AntEnumerationAsset), false, (UInt16)0 )]
+        [FieldIndexAttribute((global::System.UInt32)5 )]
         public PointerRef MotionTypesEnumRef
 		{
 		    get { return _MotionTypesEnumRef; }
@@ -382,9 +382,9 @@ namespace Sdk.Ebx {
 		}
 		protected PointerRef _MotionTypesEnumRef;
 		
-        [global::HashAttribute(729802395)] // (int)HashFrom(ValuesRef)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)64, typeof(EnumerationValueAsset), true, (UInt16)48 )]
-        [global::FieldIndexAttribute((global::System.UInt32)6 )]
+        [HashAttribute(729802395)] // (int)HashFrom(ValuesRef)
+        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)64, typeof(EnumerationValueAsset), true, (UInt16)48 )]
+        [FieldIndexAttribute((global::System.UInt32)6 )]
         public global::System.Collections.Generic.List<PointerRef> ValuesRef
 		{
 		    get { return _ValuesRef; }
@@ -398,10 +398,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Generated Class for MotionTypeFeatureSchemaAsset
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)24, "AnimationMotionSynthesis" )]
-    [global::GuidAttribute("0b9dcf62-9a68-28d4-ebe8-d7be35d7d24f")]
-    [global::TypeInfoGuidAttribute("28d49a68-e8eb-bed7-35d7-d24f9d7d211d")]
-    [global::HashAttribute(397688369)] // (int)HashFrom(MotionTypeFeatureSchemaAsset)
+    [EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)24, "AnimationMotionSynthesis" )]
+    [GuidAttribute("0b9dcf62-9a68-28d4-ebe8-d7be35d7d24f")]
+    [TypeInfoGuidAttribute("28d49a68-e8eb-bed7-35d7-d24f9d7d211d")]
+    [HashAttribute(397688369)] // (int)HashFrom(MotionTypeFeatureSchemaAsset)
     public partial class MotionTypeFeatureSchemaAsset : AntAsset {
         #region Class Members
 		
@@ -410,9 +410,9 @@ namespace Sdk.Ebx {
         /// (1 here, 6 there) and position value (48 here, 64 there). Each class keeps its own
         /// numbering, so values must not be copied between them.
         /// </summary>
-        [global::HashAttribute(729802395)] // (int)HashFrom(ValuesRef)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)48, typeof(EnumerationValueAsset), true, (UInt16)48 )]
-        [global::FieldIndexAttribute((global::System.UInt32)1 )]
+        [HashAttribute(729802395)] // (int)HashFrom(ValuesRef)
+        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)48, typeof(EnumerationValueAsset), true, (UInt16)48 )]
+        [FieldIndexAttribute((global::System.UInt32)1 )]
         public global::System.Collections.Generic.List<PointerRef> ValuesRef
 		{
 		    get { return _ValuesRef; }
@@ -426,10 +426,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Generated Class for MouseAxisGesture
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)64, "InputShared" )]
-    [global::GuidAttribute("c3077cfb-bd30-7fa4-cfdc-9a8170d7ac44")]
-    [global::TypeInfoGuidAttribute("7fa4bd30-dccf-819a-70d7-ac443ac3578c")]
-    [global::HashAttribute(-1401510161)] // (int)HashFrom(MouseAxisGesture)
+    [EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)64, "InputShared" )]
+    [GuidAttribute("c3077cfb-bd30-7fa4-cfdc-9a8170d7ac44")]
+    [TypeInfoGuidAttribute("7fa4bd30-dccf-819a-70d7-ac443ac3578c")]
+    [HashAttribute(-1401510161)] // (int)HashFrom(MouseAxisGesture)
     public partial class MouseAxisGesture : GestureProcessor {
         #region Class Members
 		
@@ -440,9 +440,9 @@ namespace Sdk.Ebx {
         /// identifies its field on its own. Each of the three axis lists advances the position
         /// value by 8 (40, 48, 56).
         /// </summary>
-        [global::HashAttribute(-424752283)] // (int)HashFrom(XAxis)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)40, typeof(InputActionData), true, (UInt16)48 )]
-        [global::FieldIndexAttribute((global::System.UInt32)2 )]
+        [HashAttribute(-424752283)] // (int)HashFrom(XAxis)
+        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)40, typeof(InputActionData), true, (UInt16)48 )]
+        [FieldIndexAttribute((global::System.UInt32)2 )]
         public global::System.Collections.Generic.List<PointerRef> XAxis
 		{
 		    get { return _XAxis; }
@@ -450,9 +450,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::System.Collections.Generic.List<PointerRef> _XAxis = new global::System.Collections.Generic.List<PointerRef>();
 		
-        [global::HashAttribute(731369352)] // (int)HashFrom(YAxis)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)48, typeof(InputActionData), true, (UInt16)48 )]
-        [global::FieldIndexAttribute((global::System.UInt32)3 )]
+        [HashAttribute(731369352)] // (int)HashFrom(YAxis)
+        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)48, typeof(InputActionData), true, (UInt16)48 )]
+        [FieldIndexAttribute((global::System.UInt32)3 )]
         public global::System.Collections.Generic.List<PointerRef> YAxis
 		{
 		    get { return _YAxis; }
@@ -460,9 +460,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::System.Collections.Generic.List<PointerRef> _YAxis = new global::System.Collections.Generic.List<PointerRef>();
 		
-        [global::HashAttribute(19844363)] // (int)HashFrom(Wheel)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)56, typeof(InputActionData), true, (UInt16)48 )]
-        [global::FieldIndexAttribute((global::System.UInt32)4 )]
+        [HashAttribute(19844363)] // (int)HashFrom(Wheel)
+        [EbxFieldMetaAttribute((global::System.UInt16)68, (global::System.UInt32)56, typeof(InputActionData), true, (UInt16)48 )]
+        [FieldIndexAttribute((global::System.UInt32)4 )]
         public global::System.Collections.Generic.List<PointerRef> Wheel
 		{
 		    get { return _Wheel; }
@@ -475,9 +475,9 @@ namespace Sdk.Ebx {
         /// 76, 80, 84. The three booleans then take 1 each: 88, 89, 90. Changing a field's type
         /// changes this spacing for every field after it.
         /// </summary>
-        [global::HashAttribute(886501214)] // (int)HashFrom(MinClampValue)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)64, (global::System.Type)null, false, (UInt16)0 )]
-        [global::FieldIndexAttribute((global::System.UInt32)8 )]
+        [HashAttribute(886501214)] // (int)HashFrom(MinClampValue)
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)64, (global::System.Type)null, false, (UInt16)0 )]
+        [FieldIndexAttribute((global::System.UInt32)8 )]
         public global::System.Single MinClampValue
 		{
 		    get { return _MinClampValue; }
@@ -489,9 +489,9 @@ namespace Sdk.Ebx {
         /// OutputType has FieldIndex 7 but sits after MinClampValue, which has index 8. Index and
         /// position are independent, so moving a declaration does not change either value.
         /// </summary>
-        [global::HashAttribute(2088675670)] // (int)HashFrom(OutputType)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)68, (global::System.Type)null, false, (UInt16)0 )]
-        [global::FieldIndexAttribute((global::System.UInt32)7 )]
+        [HashAttribute(2088675670)] // (int)HashFrom(OutputType)
+        [EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)68, (global::System.Type)null, false, (UInt16)0 )]
+        [FieldIndexAttribute((global::System.UInt32)7 )]
         public MouseGestureOutputType OutputType
 		{
 		    get { return _OutputType; }
@@ -499,9 +499,9 @@ namespace Sdk.Ebx {
 		}
 		protected MouseGestureOutputType _OutputType;
 		
-        [global::HashAttribute(2115299913)] // (int)HashFrom(MatchType)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)72, (global::System.Type)null, false, (UInt16)0 )]
-        [global::FieldIndexAttribute((global::System.UInt32)5 )]
+        [HashAttribute(2115299913)] // (int)HashFrom(MatchType)
+        [EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)72, (global::System.Type)null, false, (UInt16)0 )]
+        [FieldIndexAttribute((global::System.UInt32)5 )]
         public MouseGestureMatchType MatchType
 		{
 		    get { return _MatchType; }
@@ -509,9 +509,9 @@ namespace Sdk.Ebx {
 		}
 		protected MouseGestureMatchType _MatchType;
 		
-        [global::HashAttribute(920954541)] // (int)HashFrom(Sensitivity)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)76, (global::System.Type)null, false, (UInt16)0 )]
-        [global::FieldIndexAttribute((global::System.UInt32)11 )]
+        [HashAttribute(920954541)] // (int)HashFrom(Sensitivity)
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)76, (global::System.Type)null, false, (UInt16)0 )]
+        [FieldIndexAttribute((global::System.UInt32)11 )]
         public global::System.Single Sensitivity
 		{
 		    get { return _Sensitivity; }
@@ -519,9 +519,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::System.Single _Sensitivity;
 		
-        [global::HashAttribute(346884900)] // (int)HashFrom(AngleType)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)80, (global::System.Type)null, false, (UInt16)0 )]
-        [global::FieldIndexAttribute((global::System.UInt32)6 )]
+        [HashAttribute(346884900)] // (int)HashFrom(AngleType)
+        [EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)80, (global::System.Type)null, false, (UInt16)0 )]
+        [FieldIndexAttribute((global::System.UInt32)6 )]
         public MouseGestureAngleType AngleType
 		{
 		    get { return _AngleType; }
@@ -529,9 +529,9 @@ namespace Sdk.Ebx {
 		}
 		protected MouseGestureAngleType _AngleType;
 		
-        [global::HashAttribute(-405686791)] // (int)HashFrom(MaxClampValue)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)84, (global::System.Type)null, false, (UInt16)0 )]
-        [global::FieldIndexAttribute((global::System.UInt32)9 )]
+        [HashAttribute(-405686791)] // (int)HashFrom(MaxClampValue)
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, (global::System.UInt32)84, (global::System.Type)null, false, (UInt16)0 )]
+        [FieldIndexAttribute((global::System.UInt32)9 )]
         public global::System.Single MaxClampValue
 		{
 		    get { return _MaxClampValue; }
@@ -539,9 +539,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::System.Single _MaxClampValue;
 		
-        [global::HashAttribute(1461671527)] // (int)HashFrom(AccumulateMotion)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)88, (global::System.Type)null, false, (UInt16)0 )]
-        [global::FieldIndexAttribute((global::System.UInt32)12 )]
+        [HashAttribute(1461671527)] // (int)HashFrom(AccumulateMotion)
+        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)88, (global::System.Type)null, false, (UInt16)0 )]
+        [FieldIndexAttribute((global::System.UInt32)12 )]
         public global::System.Boolean AccumulateMotion
 		{
 		    get { return _AccumulateMotion; }
@@ -549,9 +549,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::System.Boolean _AccumulateMotion;
 		
-        [global::HashAttribute(-1298988476)] // (int)HashFrom(ClampSignal)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)89, (global::System.Type)null, false, (UInt16)0 )]
-        [global::FieldIndexAttribute((global::System.UInt32)10 )]
+        [HashAttribute(-1298988476)] // (int)HashFrom(ClampSignal)
+        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)89, (global::System.Type)null, false, (UInt16)0 )]
+        [FieldIndexAttribute((global::System.UInt32)10 )]
         public global::System.Boolean ClampSignal
 		{
 		    get { return _ClampSignal; }
@@ -559,9 +559,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::System.Boolean _ClampSignal;
 		
-        [global::HashAttribute(-22202248)] // (int)HashFrom(InvertSignal)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)90, (global::System.Type)null, false, (UInt16)0 )]
-        [global::FieldIndexAttribute((global::System.UInt32)13 )]
+        [HashAttribute(-22202248)] // (int)HashFrom(InvertSignal)
+        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)90, (global::System.Type)null, false, (UInt16)0 )]
+        [FieldIndexAttribute((global::System.UInt32)13 )]
         public global::System.Boolean InvertSignal
 		{
 		    get { return _InvertSignal; }
@@ -575,10 +575,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Generated Class for MouseButtonGesture
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)88, "InputShared" )]
-    [global::GuidAttribute("d8d889b3-ca68-6d40-428c-55e6b278fb3f")]
-    [global::TypeInfoGuidAttribute("6d40ca68-8c42-e655-b278-fb3feee58868")]
-    [global::HashAttribute(1284895864)] // (int)HashFrom(MouseButtonGesture)
+    [EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)88, "InputShared" )]
+    [GuidAttribute("d8d889b3-ca68-6d40-428c-55e6b278fb3f")]
+    [TypeInfoGuidAttribute("6d40ca68-8c42-e655-b278-fb3feee58868")]
+    [HashAttribute(1284895864)] // (int)HashFrom(MouseButtonGesture)
     public partial class MouseButtonGesture : ButtonGesture {
         #region Class Members
         #endregion
@@ -587,10 +587,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Generated Class for MouseButtonPromptData
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)32, "InputShared" )]
-    [global::GuidAttribute("e657d433-8e68-f2f6-b1a2-24433ecc5e31")]
-    [global::TypeInfoGuidAttribute("f2f68e68-a2b1-4324-3ecc-5e31ee23c4e5")]
-    [global::HashAttribute(-1789390805)] // (int)HashFrom(MouseButtonPromptData)
+    [EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)32, "InputShared" )]
+    [GuidAttribute("e657d433-8e68-f2f6-b1a2-24433ecc5e31")]
+    [TypeInfoGuidAttribute("f2f68e68-a2b1-4324-3ecc-5e31ee23c4e5")]
+    [HashAttribute(-1789390805)] // (int)HashFrom(MouseButtonPromptData)
     public partial class MouseButtonPromptData : ButtonPromptData {
         #region Class Members
 		
@@ -599,9 +599,9 @@ namespace Sdk.Ebx {
         /// same hash and position value 56, but with FieldIndex 4 here and 3 there. The index comes
         /// from each class's own field order, not from the name.
         /// </summary>
-        [global::HashAttribute(1362692824)] // (int)HashFrom(Identifier)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)56, (global::System.Type)null, false, (UInt16)0 )]
-        [global::FieldIndexAttribute((global::System.UInt32)4 )]
+        [HashAttribute(1362692824)] // (int)HashFrom(Identifier)
+        [EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)56, (global::System.Type)null, false, (UInt16)0 )]
+        [FieldIndexAttribute((global::System.UInt32)4 )]
         public InputDeviceMouseButtons Identifier
 		{
 		    get { return _Identifier; }
@@ -615,16 +615,16 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Generated Class for MouseButtonPromptMetadata
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)40, "InputShared" )]
-    [global::GuidAttribute("984a4788-4bad-c27d-7ddb-52f7e6b592e1")]
-    [global::TypeInfoGuidAttribute("c27d4bad-db7d-f752-e6b5-92e1969922f5")]
-    [global::HashAttribute(1364083597)] // (int)HashFrom(MouseButtonPromptMetadata)
+    [EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)40, "InputShared" )]
+    [GuidAttribute("984a4788-4bad-c27d-7ddb-52f7e6b592e1")]
+    [TypeInfoGuidAttribute("c27d4bad-db7d-f752-e6b5-92e1969922f5")]
+    [HashAttribute(1364083597)] // (int)HashFrom(MouseButtonPromptMetadata)
     public partial class MouseButtonPromptMetadata : ButtonPromptMetadata {
         #region Class Members
 		
-        [global::HashAttribute(1362692824)] // (int)HashFrom(Identifier)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)56, (global::System.Type)null, false, (UInt16)0 )]
-        [global::FieldIndexAttribute((global::System.UInt32)3 )]
+        [HashAttribute(1362692824)] // (int)HashFrom(Identifier)
+        [EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)56, (global::System.Type)null, false, (UInt16)0 )]
+        [FieldIndexAttribute((global::System.UInt32)3 )]
         public InputDeviceMouseButtons Identifier
 		{
 		    get { return _Identifier; }
@@ -638,10 +638,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Generated Class for MouseInputActionData
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)32, "InputShared" )]
-    [global::GuidAttribute("5d71ce1d-79e0-b9e1-b284-1b1c0a1649de")]
-    [global::TypeInfoGuidAttribute("b9e179e0-84b2-1c1b-0a16-49de0f4bf4f9")]
-    [global::HashAttribute(917936245)] // (int)HashFrom(MouseInputActionData)
+    [EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)32, "InputShared" )]
+    [GuidAttribute("5d71ce1d-79e0-b9e1-b284-1b1c0a1649de")]
+    [TypeInfoGuidAttribute("b9e179e0-84b2-1c1b-0a16-49de0f4bf4f9")]
+    [HashAttribute(917936245)] // (int)HashFrom(MouseInputActionData)
     public partial class MouseInputActionData : AxesInputActionData {
         #region Class Members
 		
@@ -650,9 +650,9 @@ namespace Sdk.Ebx {
         /// type is InputDeviceMouseButtons rather than InputDeviceMotionControllerButtons. Both sit
         /// at position value 40 after the shared AxesInputActionData base.
         /// </summary>
-        [global::HashAttribute(2025005493)] // (int)HashFrom(Button)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)40, (global::System.Type)null, false, (UInt16)0 )]
-        [global::FieldIndexAttribute((global::System.UInt32)5 )]
+        [HashAttribute(2025005493)] // (int)HashFrom(Button)
+        [EbxFieldMetaAttribute((global::System.UInt16)16517, (global::System.UInt32)40, (global::System.Type)null, false, (UInt16)0 )]
+        [FieldIndexAttribute((global::System.UInt32)5 )]
         public InputDeviceMouseButtons Button
 		{
 		    get { return _Button; }
@@ -665,9 +665,9 @@ namespace Sdk.Ebx {
         /// before them takes 4 (40 plus 4). Their FieldIndex values are 8, 6 and 7, out of
         /// declaration order, and must be left as they are.
         /// </summary>
-        [global::HashAttribute(-1367129160)] // (int)HashFrom(ScaleScrollWheelAxisInput)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)44, (global::System.Type)null, false, (UInt16)0 )]
-        [global::FieldIndexAttribute((global::System.UInt32)8 )]
+        [HashAttribute(-1367129160)] // (int)HashFrom(ScaleScrollWheelAxisInput)
+        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)44, (global::System.Type)null, false, (UInt16)0 )]
+        [FieldIndexAttribute((global::System.UInt32)8 )]
         public global::System.Boolean ScaleScrollWheelAxisInput
 		{
 		    get { return _ScaleScrollWheelAxisInput; }
@@ -675,9 +675,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::System.Boolean _ScaleScrollWheelAxisInput;
 		
-        [global::HashAttribute(1712869845)] // (int)HashFrom(SimulateJoystickAxis)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)45, (global::System.Type)null, false, (UInt16)0 )]
-        [global::FieldIndexAttribute((global::System.UInt32)6 )]
+        [HashAttribute(1712869845)] // (int)HashFrom(SimulateJoystickAxis)
+        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)45, (global::System.Type)null, false, (UInt16)0 )]
+        [FieldIndexAttribute((global::System.UInt32)6 )]
         public global::System.Boolean SimulateJoystickAxis
 		{
 		    get { return _SimulateJoystickAxis; }
@@ -685,9 +685,9 @@ namespace Sdk.Ebx {
 		}
 		protected global::System.Boolean _SimulateJoystickAxis;
 		
-        [global::HashAttribute(1391505282)] // (int)HashFrom(RememberExcessInput)
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)46, (global::System.Type)null, false, (UInt16)0 )]
-        [global::FieldIndexAttribute((global::System.UInt32)7 )]
+        [HashAttribute(1391505282)] // (int)HashFrom(RememberExcessInput)
+        [EbxFieldMetaAttribute((global::System.UInt16)16547, (global::System.UInt32)46, (global::System.Type)null, false, (UInt16)0 )]
+        [FieldIndexAttribute((global::System.UInt32)7 )]
         public global::System.Boolean RememberExcessInput
 		{
 		    get { return _RememberExcessInput; }
@@ -701,10 +701,10 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Generated Class for MouseMovementGesture
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)64, "InputShared" )]
-    [global::GuidAttribute("7faf3227-1f41-47f6-5938-638e7bfa4221")]
-    [global::TypeInfoGuidAttribute("47f61f41-3859-8e63-7bfa-4221352eb1de")]
-    [global::HashAttribute(2118024348)] // (int)HashFrom(MouseMovementGesture)
+    [EbxClassMetaAttribute((global::System.UInt16)48, (Byte)8, (global::System.UInt16)64, "InputShared" )]
+    [GuidAttribute("7faf3227-1f41-47f6-5938-638e7bfa4221")]
+    [TypeInfoGuidAttribute("47f61f41-3859-8e63-7bfa-4221352eb1de")]
+    [HashAttribute(2118024348)] // (int)HashFrom(MouseMovementGesture)
     public partial class MouseMovementGesture : MouseAxisGesture {
         #region Class Members
         #endregion

@@ -4,18 +4,18 @@ namespace Sdk.Ebx
     /// Layout data for one canvas item: two axes, two sizes and a visibility flag. Serialization
     /// order follows FieldIndex, not the order of declaration or offset.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)76, "RimeShared")]
-    [global::GuidAttribute("7c080ddc-c5ce-942d-54f6-88c2d8c02fa2")]
-    [global::HashAttribute(-3580813)]
+    [EbxClassMetaAttribute((ushort)16418, (byte)4, (ushort)76, "RimeShared")]
+    [GuidAttribute("7c080ddc-c5ce-942d-54f6-88c2d8c02fa2")]
+    [HashAttribute(-3580813)]
     public class EcsRimeCanvasLayoutItemDynamicData
     {
         protected bool _Visible;
         /// <summary>
         /// Stored at offset 0 and serialized first (FieldIndex 0).
         /// </summary>
-        [global::HashAttribute(-2103914396)]
-        [global::EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-2103914396)]
+        [EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.RimeAxisLayoutData HorizontalAxis
         {
             get
@@ -30,9 +30,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Stored at offset 24, right after HorizontalAxis, and serialized second.
         /// </summary>
-        [global::HashAttribute(983888923)]
-        [global::EbxFieldMetaAttribute((ushort)16418, (uint)24, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(983888923)]
+        [EbxFieldMetaAttribute((ushort)16418, (uint)24, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.RimeAxisLayoutData VerticalAxis
         {
             get
@@ -48,9 +48,9 @@ namespace Sdk.Ebx
         /// Stored before HorizontalSize (offset 48 versus 60) but serialized after it (FieldIndex 4
         /// versus 3).
         /// </summary>
-        [global::HashAttribute(244125412)]
-        [global::EbxFieldMetaAttribute((ushort)16418, (uint)48, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(244125412)]
+        [EbxFieldMetaAttribute((ushort)16418, (uint)48, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public global::Sdk.Ebx.RimeLayoutSizeData VerticalSize
         {
             get
@@ -62,9 +62,9 @@ namespace Sdk.Ebx
                 this._VerticalSize = value;
             }
         }
-        [global::HashAttribute(-1365404398)]
-        [global::EbxFieldMetaAttribute((ushort)16418, (uint)60, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1365404398)]
+        [EbxFieldMetaAttribute((ushort)16418, (uint)60, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.RimeLayoutSizeData HorizontalSize
         {
             get
@@ -80,9 +80,9 @@ namespace Sdk.Ebx
         /// Stored last (offset 72) but serialized third (FieldIndex 2), so changing FieldIndex
         /// changes the serialized order, not the memory layout.
         /// </summary>
-        [global::HashAttribute(3909559)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)72, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(3909559)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)72, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public bool Visible
         {
             get

@@ -3,22 +3,22 @@ namespace Sdk.Ebx
     /// <summary>
     /// Data container whose Id falls back to its class name when none has been set.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "Rime")]
-    [global::GuidAttribute("cb0955f3-e717-0b73-48e3-2d288c163e4b")]
-    [global::HashAttribute(641630921)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "Rime")]
+    [GuidAttribute("cb0955f3-e717-0b73-48e3-2d288c163e4b")]
+    [HashAttribute(641630921)]
     public class EcsRimeComposedTransformUtils : global::Sdk.Ebx.DataContainer
     {
-        protected global::Sdk.Ebx.CString __id;
+        protected CString __id;
         /// <summary>
         /// The getter goes through GetId, so reading it can return a derived name rather than the
         /// stored value.
         /// </summary>
-        [global::IsTransientAttribute]
-        [global::DisplayNameAttribute("Id")]
-        [global::CategoryAttribute("Annotations")]
-        [global::EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(-2)]
-        public global::Sdk.Ebx.CString __Id
+        [IsTransientAttribute]
+        [DisplayNameAttribute("Id")]
+        [CategoryAttribute("Annotations")]
+        [EbxFieldMetaAttribute((ushort)8310, (uint)8, null, false, (ushort)0)]
+        [FieldIndexAttribute(-2)]
+        public CString __Id
         {
             get
             {
@@ -35,21 +35,21 @@ namespace Sdk.Ebx
         /// meta namespace, it yields the namespace plus the type name, for example
         /// "Rime.EcsRimeComposedTransformUtils".
         /// </summary>
-        protected virtual global::Sdk.Ebx.CString GetId()
+        protected virtual CString GetId()
         {
             if ((string)this.__id == "")
             {
-                if (global::GlobalAttributes.DisplayModuleInClassId)
+                if (GlobalAttributes.DisplayModuleInClassId)
                 {
-                    global::EbxClassMetaAttribute classMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<global::EbxClassMetaAttribute>(this.GetType());
+                    EbxClassMetaAttribute classMeta = global::System.Reflection.CustomAttributeExtensions.GetCustomAttribute<EbxClassMetaAttribute>(this.GetType());
                     // Falls back to the bare type name when the class has no meta attribute or its
                     // namespace is empty.
                     if (null != classMeta && classMeta.Namespace != "")
                     {
-                        return (global::Sdk.Ebx.CString)(classMeta.Namespace + "." + this.GetType().Name);
+                        return (CString)(classMeta.Namespace + "." + this.GetType().Name);
                     }
                 }
-                return (global::Sdk.Ebx.CString)this.GetType().Name;
+                return (CString)this.GetType().Name;
             }
             return this.__id;
         }

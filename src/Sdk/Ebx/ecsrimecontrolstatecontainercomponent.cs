@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Marker component with no fields of its own.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "RimeShared")]
-    [global::GuidAttribute("39854fd3-8fdb-645b-9481-0fb0d32a78e8")]
-    [global::HashAttribute(1373401072)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)8, "RimeShared")]
+    [GuidAttribute("39854fd3-8fdb-645b-9481-0fb0d32a78e8")]
+    [HashAttribute(1373401072)]
     public class EcsRimeControlStateContainerComponent : global::Sdk.Ebx.EcsComponent
     {
     }

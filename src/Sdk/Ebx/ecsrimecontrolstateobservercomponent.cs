@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Five control-state flags, all false by default.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "RimeShared")]
-    [global::GuidAttribute("1c0dc4ac-066e-3eb2-9748-24bad07cd043")]
-    [global::HashAttribute(956254516)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)16, "RimeShared")]
+    [GuidAttribute("1c0dc4ac-066e-3eb2-9748-24bad07cd043")]
+    [HashAttribute(956254516)]
     public class EcsRimeControlStateObserverComponent : global::Sdk.Ebx.EcsComponent
     {
         protected bool _Pressed;
@@ -16,9 +16,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Stored first (offset 25) but serialized last (FieldIndex 4).
         /// </summary>
-        [global::HashAttribute(947744506)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)25, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(947744506)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)25, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public bool Pressed
         {
             get
@@ -33,9 +33,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Stored at offset 26 and serialized at FieldIndex 3.
         /// </summary>
-        [global::HashAttribute(-1661387219)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)26, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1661387219)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)26, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool Hovered
         {
             get
@@ -50,9 +50,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Stored at offset 27 but serialized first (FieldIndex 0).
         /// </summary>
-        [global::HashAttribute(758715274)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)27, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(758715274)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)27, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public bool InputEnabled
         {
             get
@@ -67,9 +67,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Stored at offset 28 and serialized at FieldIndex 1.
         /// </summary>
-        [global::HashAttribute(109891483)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)28, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(109891483)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)28, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public bool Focusable
         {
             get
@@ -85,9 +85,9 @@ namespace Sdk.Ebx
         /// Stored at offset 29 and serialized at FieldIndex 2. Offsets and indices follow separate
         /// orders, so neither can be derived from the other.
         /// </summary>
-        [global::HashAttribute(-1508631502)]
-        [global::EbxFieldMetaAttribute((ushort)16547, (uint)29, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1508631502)]
+        [EbxFieldMetaAttribute((ushort)16547, (uint)29, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public bool Focused
         {
             get

@@ -4,15 +4,15 @@ namespace Sdk.Ebx
     /// Per-instance vector shape values: colour, corner list, geometry and style settings, and a
     /// change-flag word. FieldIndex runs from 0 to 12 independently of the offsets.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)64, "RimeElements")]
-    [global::GuidAttribute("0b3eb6ca-874c-1564-5c53-8fdc21df089d")]
-    [global::HashAttribute(-357878346)]
+    [EbxClassMetaAttribute((ushort)34, (byte)16, (ushort)64, "RimeElements")]
+    [GuidAttribute("0b3eb6ca-874c-1564-5c53-8fdc21df089d")]
+    [HashAttribute(-357878346)]
     public class EcsRimeDynamicVectorShapeDataDynamic
     {
         protected global::Sdk.Ebx.Vec3 _Color = new global::Sdk.Ebx.Vec3();
-        [global::HashAttribute(-274670312)]
-        [global::EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(-274670312)]
+        [EbxFieldMetaAttribute((ushort)16418, (uint)0, null, false, (ushort)0)]
+        [FieldIndexAttribute(0)]
         public global::Sdk.Ebx.Vec3 Color
         {
             get
@@ -32,9 +32,9 @@ namespace Sdk.Ebx
         /// Array field whose elements are EcsRimeVectorShapeCornerData. Serialized at FieldIndex 8
         /// although it sits at offset 16.
         /// </summary>
-        [global::HashAttribute(-1241320494)]
-        [global::EbxFieldMetaAttribute((ushort)68, (uint)16, typeof(global::Sdk.Ebx.EcsRimeVectorShapeCornerData), true, (ushort)16418)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(-1241320494)]
+        [EbxFieldMetaAttribute((ushort)68, (uint)16, typeof(global::Sdk.Ebx.EcsRimeVectorShapeCornerData), true, (ushort)16418)]
+        [FieldIndexAttribute(8)]
         public global::System.Collections.Generic.List<global::Sdk.Ebx.EcsRimeVectorShapeCornerData> Corners
         {
             get
@@ -50,9 +50,9 @@ namespace Sdk.Ebx
         /// Stored at offset 24 but serialized at FieldIndex 10, after GlowSize.
         /// </summary>
         protected float _ExtraGeometry;
-        [global::HashAttribute(-551554972)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)24, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-551554972)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)24, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public float ExtraGeometry
         {
             get
@@ -65,9 +65,9 @@ namespace Sdk.Ebx
             }
         }
         protected float _Thickness;
-        [global::HashAttribute(-580311955)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)28, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-580311955)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)28, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float Thickness
         {
             get
@@ -80,9 +80,9 @@ namespace Sdk.Ebx
             }
         }
         protected float _Expand;
-        [global::HashAttribute(939692221)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)32, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(939692221)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)32, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public float Expand
         {
             get
@@ -98,9 +98,9 @@ namespace Sdk.Ebx
         /// Raw flag bits. Bit meanings are not defined in this type.
         /// </summary>
         protected uint _Flags;
-        [global::HashAttribute(-815603312)]
-        [global::EbxFieldMetaAttribute((ushort)16643, (uint)36, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-815603312)]
+        [EbxFieldMetaAttribute((ushort)16643, (uint)36, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public uint Flags
         {
             get
@@ -116,9 +116,9 @@ namespace Sdk.Ebx
         /// Enum fields are stored in 4-byte slots: 40, 44, 52 and 56.
         /// </summary>
         protected global::Sdk.Ebx.RimeOutlineAlignment _Alignment;
-        [global::HashAttribute(-1488181221)]
-        [global::EbxFieldMetaAttribute((ushort)16517, (uint)40, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1488181221)]
+        [EbxFieldMetaAttribute((ushort)16517, (uint)40, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.RimeOutlineAlignment Alignment
         {
             get
@@ -131,9 +131,9 @@ namespace Sdk.Ebx
             }
         }
         protected global::Sdk.Ebx.RimeVectorShapeCapType _EndCapType;
-        [global::HashAttribute(-136929009)]
-        [global::EbxFieldMetaAttribute((ushort)16517, (uint)44, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-136929009)]
+        [EbxFieldMetaAttribute((ushort)16517, (uint)44, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.RimeVectorShapeCapType EndCapType
         {
             get
@@ -146,9 +146,9 @@ namespace Sdk.Ebx
             }
         }
         protected float _GlowSize;
-        [global::HashAttribute(-1261997673)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)48, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-1261997673)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)48, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public float GlowSize
         {
             get
@@ -161,9 +161,9 @@ namespace Sdk.Ebx
             }
         }
         protected global::Sdk.Ebx.RimeVectorShapeCapType _StartCapType;
-        [global::HashAttribute(-834832641)]
-        [global::EbxFieldMetaAttribute((ushort)16517, (uint)52, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-834832641)]
+        [EbxFieldMetaAttribute((ushort)16517, (uint)52, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.RimeVectorShapeCapType StartCapType
         {
             get
@@ -176,9 +176,9 @@ namespace Sdk.Ebx
             }
         }
         protected global::Sdk.Ebx.RimeVectorShapeDrawStyle _DrawStyle;
-        [global::HashAttribute(1517806607)]
-        [global::EbxFieldMetaAttribute((ushort)16517, (uint)56, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1517806607)]
+        [EbxFieldMetaAttribute((ushort)16517, (uint)56, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public global::Sdk.Ebx.RimeVectorShapeDrawStyle DrawStyle
         {
             get
@@ -191,9 +191,9 @@ namespace Sdk.Ebx
             }
         }
         protected float _Alpha;
-        [global::HashAttribute(-1778745337)]
-        [global::EbxFieldMetaAttribute((ushort)16691, (uint)60, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-1778745337)]
+        [EbxFieldMetaAttribute((ushort)16691, (uint)60, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float Alpha
         {
             get
@@ -209,9 +209,9 @@ namespace Sdk.Ebx
         /// Last in both offset (64) and FieldIndex (12).
         /// </summary>
         protected ushort _FieldFlagChanged0;
-        [global::HashAttribute(20281195)]
-        [global::EbxFieldMetaAttribute((ushort)16611, (uint)64, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(20281195)]
+        [EbxFieldMetaAttribute((ushort)16611, (uint)64, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public ushort FieldFlagChanged0
         {
             get

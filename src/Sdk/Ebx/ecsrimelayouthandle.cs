@@ -3,9 +3,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Declares no fields.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "Rime")]
-    [global::GuidAttribute("2b9cc9bb-2780-740f-9326-5bc71e370349")]
-    [global::HashAttribute(-1335446821)]
+    [EbxClassMetaAttribute((ushort)34, (byte)4, (ushort)0, "Rime")]
+    [GuidAttribute("2b9cc9bb-2780-740f-9326-5bc71e370349")]
+    [HashAttribute(-1335446821)]
     public class EcsRimeLayoutHandle
     {
     }

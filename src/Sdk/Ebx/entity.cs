@@ -38,7 +38,7 @@ namespace Sdk.Ebx {
         [HashAttribute(1495681394)]
         [EbxFieldMetaAttribute(((UInt16)(49)), 176, typeof(TextureBaseAsset), false, ((UInt16)(0)))]
         [FieldIndexAttribute(12)]
-        public Sdk.PointerRef DensityTexture {
+        public PointerRef DensityTexture {
             get { return _DensityTexture; }
             set { _DensityTexture = value; }
         }
@@ -62,7 +62,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-1128301951)]
         [EbxFieldMetaAttribute(((UInt16)(49)), 192, null, false, ((UInt16)(0)))]
         [FieldIndexAttribute(14)]
-        public Sdk.PointerRef ParticipatingMediaGraph {
+        public PointerRef ParticipatingMediaGraph {
             get { return _ParticipatingMediaGraph; }
             set { _ParticipatingMediaGraph = value; }
         }
@@ -158,9 +158,9 @@ namespace Sdk.Ebx {
         /// checking.
         /// </summary>
         protected ParticipatingMedia _ParticipatingMedia = new ParticipatingMedia();
-        protected Sdk.PointerRef _DensityTexture;
+        protected PointerRef _DensityTexture;
         protected List<GpuExposedParameterInput> _PmGraphParams = new List<GpuExposedParameterInput>();
-        protected Sdk.PointerRef _ParticipatingMediaGraph;
+        protected PointerRef _ParticipatingMediaGraph;
         protected List<GpuExposedTextureInput> _PmGraphExposedTextures = new List<GpuExposedTextureInput>();
         protected List<GpuExposedParameterInput> _PmGraphExposedParameterInputs = new List<GpuExposedParameterInput>();
         protected Single _CullingDistance;
@@ -337,7 +337,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-2080361399)]
         [EbxFieldMetaAttribute(((UInt16)(49)), 72, typeof(BaseJointMapTemplateAsset), false, ((UInt16)(0)))]
         [FieldIndexAttribute(5)]
-        public Sdk.PointerRef TrajectoryTemplate {
+        public PointerRef TrajectoryTemplate {
             get { return _TrajectoryTemplate; }
             set { _TrajectoryTemplate = value; }
         }
@@ -345,7 +345,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-1639535844)]
         [EbxFieldMetaAttribute(((UInt16)(49)), 80, typeof(BaseJointMapTemplateAsset), false, ((UInt16)(0)))]
         [FieldIndexAttribute(6)]
-        public Sdk.PointerRef HumanoidTemplate {
+        public PointerRef HumanoidTemplate {
             get { return _HumanoidTemplate; }
             set { _HumanoidTemplate = value; }
         }
@@ -357,8 +357,8 @@ namespace Sdk.Ebx {
         protected List<Int32> _JointToNodeMap = new List<Int32>();
         protected List<Int32> _NodeToJointMap = new List<Int32>();
         protected List<ParticleMap> _Joints = new List<ParticleMap>();
-        protected Sdk.PointerRef _TrajectoryTemplate;
-        protected Sdk.PointerRef _HumanoidTemplate;
+        protected PointerRef _TrajectoryTemplate;
+        protected PointerRef _HumanoidTemplate;
 
         #endregion
     }
@@ -386,7 +386,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-1556150767)]
         [EbxFieldMetaAttribute(((UInt16)(49)), 48, typeof(PointerAsset), false, ((UInt16)(0)))]
         [FieldIndexAttribute(2)]
-        public Sdk.PointerRef PikTargetCharacterAsset {
+        public PointerRef PikTargetCharacterAsset {
             get { return _PikTargetCharacterAsset; }
             set { _PikTargetCharacterAsset = value; }
         }
@@ -398,7 +398,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-1723652417)]
         [EbxFieldMetaAttribute(((UInt16)(49)), 56, typeof(IntegerAsset), false, ((UInt16)(0)))]
         [FieldIndexAttribute(3)]
-        public Sdk.PointerRef PikTargetCharacterSizeAsset {
+        public PointerRef PikTargetCharacterSizeAsset {
             get { return _PikTargetCharacterSizeAsset; }
             set { _PikTargetCharacterSizeAsset = value; }
         }
@@ -406,7 +406,7 @@ namespace Sdk.Ebx {
         [HashAttribute(268355207)]
         [EbxFieldMetaAttribute(((UInt16)(49)), 64, typeof(IntegerAsset), false, ((UInt16)(0)))]
         [FieldIndexAttribute(4)]
-        public Sdk.PointerRef SizeOfParticlesAsset {
+        public PointerRef SizeOfParticlesAsset {
             get { return _SizeOfParticlesAsset; }
             set { _SizeOfParticlesAsset = value; }
         }
@@ -456,9 +456,9 @@ namespace Sdk.Ebx {
         #region Fields
         
         protected CString _DiagnosticsCommand;
-        protected Sdk.PointerRef _PikTargetCharacterAsset;
-        protected Sdk.PointerRef _PikTargetCharacterSizeAsset;
-        protected Sdk.PointerRef _SizeOfParticlesAsset;
+        protected PointerRef _PikTargetCharacterAsset;
+        protected PointerRef _PikTargetCharacterSizeAsset;
+        protected PointerRef _SizeOfParticlesAsset;
         protected Int32 _SolveSteps;
         protected Int32 _SolvingStep;
         protected Int32 _PikLoop;
@@ -683,7 +683,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-928378295)]
         [EbxFieldMetaAttribute(((UInt16)(49)), 56, typeof(PartitionTrackRootData), false, ((UInt16)(0)))]
         [FieldIndexAttribute(9)]
-        public Sdk.PointerRef RootData {
+        public PointerRef RootData {
             get { return _RootData; }
             set { _RootData = value; }
         }
@@ -692,7 +692,7 @@ namespace Sdk.Ebx {
         
         #region Fields
         
-        protected Sdk.PointerRef _RootData;
+        protected PointerRef _RootData;
 
         #endregion
     }
@@ -713,7 +713,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-702851403)]
         [EbxFieldMetaAttribute(((UInt16)(68)), 32, typeof(TimelineTrackData), true, ((UInt16)(48)))]
         [FieldIndexAttribute(1)]
-        public List<Sdk.PointerRef> Children {
+        public List<PointerRef> Children {
             get { return _Children; }
             set { _Children = value; }
         }
@@ -722,7 +722,7 @@ namespace Sdk.Ebx {
         
         #region Fields
         
-        protected List<Sdk.PointerRef> _Children = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _Children = new List<PointerRef>();
 
         #endregion
     }
@@ -754,7 +754,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-1990215812)]
         [EbxFieldMetaAttribute(((UInt16)(68)), 96, typeof(GameObjectData), true, ((UInt16)(48)))]
         [FieldIndexAttribute(3)]
-        public List<Sdk.PointerRef> Objects {
+        public List<PointerRef> Objects {
             get { return _Objects; }
             set { _Objects = value; }
         }
@@ -772,7 +772,7 @@ namespace Sdk.Ebx {
         #region Fields
         
         protected LinearTransform _ModelTransform = new LinearTransform();
-        protected List<Sdk.PointerRef> _Objects = new List<Sdk.PointerRef>();
+        protected List<PointerRef> _Objects = new List<PointerRef>();
         protected UInt32 _PartIndex;
 
         #endregion
@@ -794,7 +794,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-1405202131)]
         [EbxFieldMetaAttribute(((UInt16)(49)), 48, typeof(AssetListAsset), false, ((UInt16)(0)))]
         [FieldIndexAttribute(2)]
-        public Sdk.PointerRef AttitudeAssetList {
+        public PointerRef AttitudeAssetList {
             get { return _AttitudeAssetList; }
             set { _AttitudeAssetList = value; }
         }
@@ -802,7 +802,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-1048144224)]
         [EbxFieldMetaAttribute(((UInt16)(49)), 56, typeof(AssetListAsset), false, ((UInt16)(0)))]
         [FieldIndexAttribute(3)]
-        public Sdk.PointerRef PA2AssetList {
+        public PointerRef PA2AssetList {
             get { return _PA2AssetList; }
             set { _PA2AssetList = value; }
         }
@@ -810,7 +810,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-1933804132)]
         [EbxFieldMetaAttribute(((UInt16)(49)), 64, typeof(IntegerAsset), false, ((UInt16)(0)))]
         [FieldIndexAttribute(4)]
-        public Sdk.PointerRef EyeTagTargetOverrideID {
+        public PointerRef EyeTagTargetOverrideID {
             get { return _EyeTagTargetOverrideID; }
             set { _EyeTagTargetOverrideID = value; }
         }
@@ -818,7 +818,7 @@ namespace Sdk.Ebx {
         [HashAttribute(46822530)]
         [EbxFieldMetaAttribute(((UInt16)(49)), 72, typeof(BoolAsset), false, ((UInt16)(0)))]
         [FieldIndexAttribute(5)]
-        public Sdk.PointerRef EnablePerActor {
+        public PointerRef EnablePerActor {
             get { return _EnablePerActor; }
             set { _EnablePerActor = value; }
         }
@@ -826,7 +826,7 @@ namespace Sdk.Ebx {
         [HashAttribute(307483146)]
         [EbxFieldMetaAttribute(((UInt16)(49)), 80, typeof(AntAsset), false, ((UInt16)(0)))]
         [FieldIndexAttribute(6)]
-        public Sdk.PointerRef BallOffset {
+        public PointerRef BallOffset {
             get { return _BallOffset; }
             set { _BallOffset = value; }
         }
@@ -834,7 +834,7 @@ namespace Sdk.Ebx {
         [HashAttribute(1581965891)]
         [EbxFieldMetaAttribute(((UInt16)(49)), 88, typeof(AntAsset), false, ((UInt16)(0)))]
         [FieldIndexAttribute(7)]
-        public Sdk.PointerRef DefaultLookAt {
+        public PointerRef DefaultLookAt {
             get { return _DefaultLookAt; }
             set { _DefaultLookAt = value; }
         }
@@ -842,7 +842,7 @@ namespace Sdk.Ebx {
         [HashAttribute(544833035)]
         [EbxFieldMetaAttribute(((UInt16)(49)), 96, typeof(BoolAsset), false, ((UInt16)(0)))]
         [FieldIndexAttribute(8)]
-        public Sdk.PointerRef EnableTouchLookAt {
+        public PointerRef EnableTouchLookAt {
             get { return _EnableTouchLookAt; }
             set { _EnableTouchLookAt = value; }
         }
@@ -850,7 +850,7 @@ namespace Sdk.Ebx {
         [HashAttribute(-1193551180)]
         [EbxFieldMetaAttribute(((UInt16)(49)), 104, typeof(GameStateEnumerationAsset), false, ((UInt16)(0)))]
         [FieldIndexAttribute(9)]
-        public Sdk.PointerRef BlinkType {
+        public PointerRef BlinkType {
             get { return _BlinkType; }
             set { _BlinkType = value; }
         }
@@ -871,14 +871,14 @@ namespace Sdk.Ebx {
         
         #region Fields
         
-        protected Sdk.PointerRef _AttitudeAssetList;
-        protected Sdk.PointerRef _PA2AssetList;
-        protected Sdk.PointerRef _EyeTagTargetOverrideID;
-        protected Sdk.PointerRef _EnablePerActor;
-        protected Sdk.PointerRef _BallOffset;
-        protected Sdk.PointerRef _DefaultLookAt;
-        protected Sdk.PointerRef _EnableTouchLookAt;
-        protected Sdk.PointerRef _BlinkType;
+        protected PointerRef _AttitudeAssetList;
+        protected PointerRef _PA2AssetList;
+        protected PointerRef _EyeTagTargetOverrideID;
+        protected PointerRef _EnablePerActor;
+        protected PointerRef _BallOffset;
+        protected PointerRef _DefaultLookAt;
+        protected PointerRef _EnableTouchLookAt;
+        protected PointerRef _BlinkType;
         protected Boolean _EnablePAprev;
 
         #endregion

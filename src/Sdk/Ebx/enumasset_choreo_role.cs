@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Values here are stored as a 4-byte int in the asset data, so each member's number is what
     /// gets read and written. Changing or reusing a number changes what existing assets mean.
     /// </summary>
-    [global::EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
-    [global::GuidAttribute("b20f307e-ef2a-aaa0-1fe9-6e8021a33a23")]
-    [global::HashAttribute(-1271123617)]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
+    [GuidAttribute("b20f307e-ef2a-aaa0-1fe9-6e8021a33a23")]
+    [HashAttribute(-1271123617)]
     public enum enumasset_choreo_role : int
     {
         /// <summary>

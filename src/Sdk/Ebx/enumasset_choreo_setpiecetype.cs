@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// The set-piece kind is stored as a 4-byte int. Zero means no set piece, and 1 to 8 are the
     /// real kinds.
     /// </summary>
-    [global::EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
-    [global::GuidAttribute("e40dfc9d-9513-c9cc-fcc7-2ca1e55f92b3")]
-    [global::HashAttribute(843277611)]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
+    [GuidAttribute("e40dfc9d-9513-c9cc-fcc7-2ca1e55f92b3")]
+    [HashAttribute(843277611)]
     public enum enumasset_choreo_setpiecetype : int
     {
         ENUMASSET_CHOREO_SETPIECETYPE_NONEVALUE = 0,

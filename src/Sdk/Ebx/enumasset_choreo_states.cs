@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// Scene stages are stored as 4-byte ints. Unlike most lists here, the first real stage is 0,
     /// so "no stage" uses -1 instead.
     /// </summary>
-    [global::EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
-    [global::GuidAttribute("f4a2856b-a84f-227b-c938-378447cf7beb")]
-    [global::HashAttribute(1937546055)]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
+    [GuidAttribute("f4a2856b-a84f-227b-c938-378447cf7beb")]
+    [HashAttribute(1937546055)]
     public enum enumasset_choreo_states : int
     {
         /// <summary>

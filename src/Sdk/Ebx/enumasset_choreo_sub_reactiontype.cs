@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// The bench reaction kind is stored as a 4-byte int. Zero is both the null value and the
     /// explicit "no reaction" choice.
     /// </summary>
-    [global::EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
-    [global::GuidAttribute("0078ea01-f276-e72b-a18b-c67a211effe6")]
-    [global::HashAttribute(671281151)]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
+    [GuidAttribute("0078ea01-f276-e72b-a18b-c67a211effe6")]
+    [HashAttribute(671281151)]
     public enum enumasset_choreo_sub_reactiontype : int
     {
         ENUMASSET_CHOREO_SUB_REACTIONTYPE_NONEVALUE = 0,

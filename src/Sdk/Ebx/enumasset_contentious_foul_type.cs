@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// The disputed-foul kind is stored as a 4-byte int, and "no value" (-1) is kept distinct from
     /// NONE (0). A zeroed field therefore reads as an explicit NONE, not as unset.
     /// </summary>
-    [global::EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
-    [global::GuidAttribute("2bc5c31f-4de8-c2b8-4188-d465f6ee2e3f")]
-    [global::HashAttribute(211916458)]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
+    [GuidAttribute("2bc5c31f-4de8-c2b8-4188-d465f6ee2e3f")]
+    [HashAttribute(211916458)]
     public enum enumasset_contentious_foul_type : int
     {
         ENUMASSET_CONTENTIOUS_FOUL_TYPE_NONEVALUE = -1,

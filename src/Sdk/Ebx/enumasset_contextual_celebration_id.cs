@@ -4,9 +4,9 @@ namespace Sdk.Ebx {
     /// and the ids are not grouped in numeric blocks, since CORNER_ALEX (16) follows the camera
     /// ids.
     /// </summary>
-    [global::EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
-    [global::GuidAttribute("fe5ab268-cb4d-ab5f-c2a9-53a875477a4a")]
-    [global::HashAttribute(-112376445)]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
+    [GuidAttribute("fe5ab268-cb4d-ab5f-c2a9-53a875477a4a")]
+    [HashAttribute(-112376445)]
     public enum enumasset_contextual_celebration_id : int
     {
         /// <summary>

@@ -3,9 +3,9 @@ namespace Sdk.Ebx {
     /// The celebration kind is stored as a 4-byte int. 0 means no contextual celebration, and 1 to
     /// 3 are the real kinds.
     /// </summary>
-    [global::EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
-    [global::GuidAttribute("79f7f206-b26a-eb15-9b14-abe9ffcff490")]
-    [global::HashAttribute(1951981964)]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
+    [GuidAttribute("79f7f206-b26a-eb15-9b14-abe9ffcff490")]
+    [HashAttribute(1951981964)]
     public enum enumasset_contextual_celebration_type : int
     {
         ENUMASSET_CONTEXTUAL_CELEBRATION_TYPE_NONEVALUE = 0,

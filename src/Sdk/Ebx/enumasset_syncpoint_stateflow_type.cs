@@ -2,9 +2,9 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [global::EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
-    [global::GuidAttribute("df7a2132-6c35-10d7-ef2d-1f76216355d0")]
-    [global::HashAttribute(-1611610865)]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
+    [GuidAttribute("df7a2132-6c35-10d7-ef2d-1f76216355d0")]
+    [HashAttribute(-1611610865)]
     public enum enumasset_syncpoint_stateflow_type: Int32
     {
         /// <summary>

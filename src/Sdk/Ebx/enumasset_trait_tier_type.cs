@@ -2,9 +2,9 @@ using System;
 
 namespace Sdk.Ebx
 {
-    [global::EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
-    [global::GuidAttribute("e331e587-56b2-000d-315c-d33e0f0d306f")]
-    [global::HashAttribute(1375830557)]
+    [EbxClassMetaAttribute(16517, 4, 4, "AnimationTORMETRODataCodeGen")]
+    [GuidAttribute("e331e587-56b2-000d-315c-d33e0f0d306f")]
+    [HashAttribute(1375830557)]
     public enum enumasset_trait_tier_type: Int32
     {
         /// <summary>

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// The class meta records 96 while the bool fields reach offset 123, so the stored offsets are
     /// not bounded by that figure; leave both values as they are.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 96, "FootballAttribsysShared")]
-    [global::GuidAttribute("e2d8dd57-952f-6521-7b24-d7e1b385a894")]
-    [global::TypeInfoGuidAttribute("6521952f-247b-e1d7-b385-a8949eae86ec")]
-    [global::HashAttribute(1215001631)]
+    [EbxClassMetaAttribute(49, 8, 96, "FootballAttribsysShared")]
+    [GuidAttribute("e2d8dd57-952f-6521-7b24-d7e1b385a894")]
+    [TypeInfoGuidAttribute("6521952f-247b-e1d7-b385-a8949eae86ec")]
+    [HashAttribute(1215001631)]
     public class fg_attempt : AttribsysDataAsset {
         
         /// <summary>
@@ -91,9 +91,9 @@ namespace Sdk.Ebx {
         /// Field indices run from 1 to 29 and are not in offset order; a property is identified by
         /// its hash and index, so neither can be renumbered on its own.
         /// </summary>
-        [global::HashAttribute(-1935092071)]
-        [global::EbxFieldMetaAttribute(8307, 32, null, false, 0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(-1935092071)]
+        [EbxFieldMetaAttribute(8307, 32, null, false, 0)]
+        [FieldIndexAttribute(20)]
         public CString moment_completed_success_string {
             get {
                 return this._moment_completed_success_string;
@@ -103,9 +103,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1610142470)]
-        [global::EbxFieldMetaAttribute(8307, 40, null, false, 0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(1610142470)]
+        [EbxFieldMetaAttribute(8307, 40, null, false, 0)]
+        [FieldIndexAttribute(19)]
         public CString moment_completed_failure_string {
             get {
                 return this._moment_completed_failure_string;
@@ -115,9 +115,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(2012551388)]
-        [global::EbxFieldMetaAttribute(8307, 48, null, false, 0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(2012551388)]
+        [EbxFieldMetaAttribute(8307, 48, null, false, 0)]
+        [FieldIndexAttribute(21)]
         public CString moment_found_prompt_string {
             get {
                 return this._moment_found_prompt_string;
@@ -131,9 +131,9 @@ namespace Sdk.Ebx {
         /// Offset 56 follows directly after the third CString at 48, and the fields from here are 4
         /// bytes apart up to offset 108.
         /// </summary>
-        [global::HashAttribute(768910960)]
-        [global::EbxFieldMetaAttribute(24709, 56, null, false, 0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(768910960)]
+        [EbxFieldMetaAttribute(24709, 56, null, false, 0)]
+        [FieldIndexAttribute(16)]
         public ComparisonOperand field_position_compare {
             get {
                 return this._field_position_compare;
@@ -147,9 +147,9 @@ namespace Sdk.Ebx {
         /// The minimum is at index 26 and the maximum at index 25, so the two bounds are not in
         /// ascending index order.
         /// </summary>
-        [global::HashAttribute(-1383923005)]
-        [global::EbxFieldMetaAttribute(24819, 60, null, false, 0)]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(-1383923005)]
+        [EbxFieldMetaAttribute(24819, 60, null, false, 0)]
+        [FieldIndexAttribute(26)]
         public int score_difference_range_min {
             get {
                 return this._score_difference_range_min;
@@ -159,9 +159,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1402772245)]
-        [global::EbxFieldMetaAttribute(24835, 64, null, false, 0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-1402772245)]
+        [EbxFieldMetaAttribute(24835, 64, null, false, 0)]
+        [FieldIndexAttribute(13)]
         public uint distance_to_endzone {
             get {
                 return this._distance_to_endzone;
@@ -171,9 +171,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(141072569)]
-        [global::EbxFieldMetaAttribute(24709, 68, null, false, 0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(141072569)]
+        [EbxFieldMetaAttribute(24709, 68, null, false, 0)]
+        [FieldIndexAttribute(22)]
         public PlayType play_type {
             get {
                 return this._play_type;
@@ -183,9 +183,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-229065736)]
-        [global::EbxFieldMetaAttribute(24835, 72, null, false, 0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-229065736)]
+        [EbxFieldMetaAttribute(24835, 72, null, false, 0)]
+        [FieldIndexAttribute(14)]
         public uint distance_to_first_down {
             get {
                 return this._distance_to_first_down;
@@ -195,9 +195,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-329083921)]
-        [global::EbxFieldMetaAttribute(24709, 76, null, false, 0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-329083921)]
+        [EbxFieldMetaAttribute(24709, 76, null, false, 0)]
+        [FieldIndexAttribute(9)]
         public MomentCompletionCondition completion_condition {
             get {
                 return this._completion_condition;
@@ -207,9 +207,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(164421192)]
-        [global::EbxFieldMetaAttribute(24835, 80, null, false, 0)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(164421192)]
+        [EbxFieldMetaAttribute(24835, 80, null, false, 0)]
+        [FieldIndexAttribute(24)]
         public uint priority {
             get {
                 return this._priority;
@@ -219,9 +219,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-547357499)]
-        [global::EbxFieldMetaAttribute(24819, 84, null, false, 0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-547357499)]
+        [EbxFieldMetaAttribute(24819, 84, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public int current_down {
             get {
                 return this._current_down;
@@ -235,9 +235,9 @@ namespace Sdk.Ebx {
         /// The time range also lists max before min by index (28 and 29), while its offsets run min
         /// 88 and max 96.
         /// </summary>
-        [global::HashAttribute(-2069133197)]
-        [global::EbxFieldMetaAttribute(24835, 88, null, false, 0)]
-        [global::FieldIndexAttribute(29)]
+        [HashAttribute(-2069133197)]
+        [EbxFieldMetaAttribute(24835, 88, null, false, 0)]
+        [FieldIndexAttribute(29)]
         public uint time_remaining_range_min {
             get {
                 return this._time_remaining_range_min;
@@ -247,9 +247,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-853836974)]
-        [global::EbxFieldMetaAttribute(24709, 92, null, false, 0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-853836974)]
+        [EbxFieldMetaAttribute(24709, 92, null, false, 0)]
+        [FieldIndexAttribute(15)]
         public ComparisonOperand distance_to_first_down_compare {
             get {
                 return this._distance_to_first_down_compare;
@@ -259,9 +259,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-477697229)]
-        [global::EbxFieldMetaAttribute(24835, 96, null, false, 0)]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(-477697229)]
+        [EbxFieldMetaAttribute(24835, 96, null, false, 0)]
+        [FieldIndexAttribute(28)]
         public uint time_remaining_range_max {
             get {
                 return this._time_remaining_range_max;
@@ -271,9 +271,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1443897345)]
-        [global::EbxFieldMetaAttribute(24819, 100, null, false, 0)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(1443897345)]
+        [EbxFieldMetaAttribute(24819, 100, null, false, 0)]
+        [FieldIndexAttribute(25)]
         public int score_difference_range_max {
             get {
                 return this._score_difference_range_max;
@@ -283,9 +283,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-939191772)]
-        [global::EbxFieldMetaAttribute(24835, 104, null, false, 0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(-939191772)]
+        [EbxFieldMetaAttribute(24835, 104, null, false, 0)]
+        [FieldIndexAttribute(23)]
         public uint presentation_id {
             get {
                 return this._presentation_id;
@@ -295,9 +295,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1491248017)]
-        [global::EbxFieldMetaAttribute(24835, 108, null, false, 0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(1491248017)]
+        [EbxFieldMetaAttribute(24835, 108, null, false, 0)]
+        [FieldIndexAttribute(11)]
         public uint current_quarter {
             get {
                 return this._current_quarter;
@@ -311,9 +311,9 @@ namespace Sdk.Ebx {
         /// check_play_type is at index 4 and offset 112, the first byte after the 4-byte value at
         /// 108.
         /// </summary>
-        [global::HashAttribute(-2061448039)]
-        [global::EbxFieldMetaAttribute(24739, 112, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-2061448039)]
+        [EbxFieldMetaAttribute(24739, 112, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public bool check_play_type {
             get {
                 return this._check_play_type;
@@ -323,9 +323,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-875849101)]
-        [global::EbxFieldMetaAttribute(24739, 113, null, false, 0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-875849101)]
+        [EbxFieldMetaAttribute(24739, 113, null, false, 0)]
+        [FieldIndexAttribute(17)]
         public bool is_exclusive {
             get {
                 return this._is_exclusive;
@@ -335,9 +335,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(2084794104)]
-        [global::EbxFieldMetaAttribute(24739, 114, null, false, 0)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(2084794104)]
+        [EbxFieldMetaAttribute(24739, 114, null, false, 0)]
+        [FieldIndexAttribute(27)]
         public bool team_is_user_offense {
             get {
                 return this._team_is_user_offense;
@@ -347,9 +347,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(342097567)]
-        [global::EbxFieldMetaAttribute(24739, 115, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(342097567)]
+        [EbxFieldMetaAttribute(24739, 115, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public bool check_field_position {
             get {
                 return this._check_field_position;
@@ -359,9 +359,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-101751561)]
-        [global::EbxFieldMetaAttribute(24739, 116, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-101751561)]
+        [EbxFieldMetaAttribute(24739, 116, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public bool check_down {
             get {
                 return this._check_down;
@@ -371,9 +371,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(164063481)]
-        [global::EbxFieldMetaAttribute(24739, 117, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(164063481)]
+        [EbxFieldMetaAttribute(24739, 117, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public bool check_quarter {
             get {
                 return this._check_quarter;
@@ -383,9 +383,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1842192013)]
-        [global::EbxFieldMetaAttribute(24739, 118, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1842192013)]
+        [EbxFieldMetaAttribute(24739, 118, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public bool check_distance_to_first_down {
             get {
                 return this._check_distance_to_first_down;
@@ -395,9 +395,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(122778145)]
-        [global::EbxFieldMetaAttribute(24739, 119, null, false, 0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(122778145)]
+        [EbxFieldMetaAttribute(24739, 119, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public bool check_time_remaining {
             get {
                 return this._check_time_remaining;
@@ -407,9 +407,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(2019923952)]
-        [global::EbxFieldMetaAttribute(24739, 120, null, false, 0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(2019923952)]
+        [EbxFieldMetaAttribute(24739, 120, null, false, 0)]
+        [FieldIndexAttribute(12)]
         public bool disallow_for_special_teams_downs {
             get {
                 return this._disallow_for_special_teams_downs;
@@ -419,9 +419,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-468645364)]
-        [global::EbxFieldMetaAttribute(24739, 121, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-468645364)]
+        [EbxFieldMetaAttribute(24739, 121, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public bool check_score {
             get {
                 return this._check_score;
@@ -431,9 +431,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1501794456)]
-        [global::EbxFieldMetaAttribute(24739, 122, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1501794456)]
+        [EbxFieldMetaAttribute(24739, 122, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public bool check_team {
             get {
                 return this._check_team;
@@ -447,9 +447,9 @@ namespace Sdk.Ebx {
         /// is_moment_active at offset 123 is the last byte of the bool block, ending the layout at
         /// 124.
         /// </summary>
-        [global::HashAttribute(-1688073045)]
-        [global::EbxFieldMetaAttribute(24739, 123, null, false, 0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-1688073045)]
+        [EbxFieldMetaAttribute(24739, 123, null, false, 0)]
+        [FieldIndexAttribute(18)]
         public bool is_moment_active {
             get {
                 return this._is_moment_active;

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
     /// This has the same meta, field offsets, indices and hashes as fg_attempt, only with its own
     /// GUIDs; a change to one layout has to be made to both for them to stay alike.
     /// </summary>
-    [global::EbxClassMetaAttribute(49, 8, 96, "FootballAttribsysShared")]
-    [global::GuidAttribute("04e39110-4693-0684-9b4c-7e78900e5926")]
-    [global::TypeInfoGuidAttribute("06844693-4c9b-787e-900e-59266a98146c")]
-    [global::HashAttribute(1524214065)]
+    [EbxClassMetaAttribute(49, 8, 96, "FootballAttribsysShared")]
+    [GuidAttribute("04e39110-4693-0684-9b4c-7e78900e5926")]
+    [TypeInfoGuidAttribute("06844693-4c9b-787e-900e-59266a98146c")]
+    [HashAttribute(1524214065)]
     public class fg_block : AttribsysDataAsset {
         
         /// <summary>
@@ -80,9 +80,9 @@ namespace Sdk.Ebx {
         /// The hashes here are the same as the ones on fg_attempt, so the shared field names map to
         /// the same identifiers in both classes.
         /// </summary>
-        [global::HashAttribute(-1935092071)]
-        [global::EbxFieldMetaAttribute(8307, 32, null, false, 0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(-1935092071)]
+        [EbxFieldMetaAttribute(8307, 32, null, false, 0)]
+        [FieldIndexAttribute(20)]
         public CString moment_completed_success_string {
             get {
                 return this._moment_completed_success_string;
@@ -92,9 +92,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1610142470)]
-        [global::EbxFieldMetaAttribute(8307, 40, null, false, 0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(1610142470)]
+        [EbxFieldMetaAttribute(8307, 40, null, false, 0)]
+        [FieldIndexAttribute(19)]
         public CString moment_completed_failure_string {
             get {
                 return this._moment_completed_failure_string;
@@ -104,9 +104,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(2012551388)]
-        [global::EbxFieldMetaAttribute(8307, 48, null, false, 0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(2012551388)]
+        [EbxFieldMetaAttribute(8307, 48, null, false, 0)]
+        [FieldIndexAttribute(21)]
         public CString moment_found_prompt_string {
             get {
                 return this._moment_found_prompt_string;
@@ -116,9 +116,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(768910960)]
-        [global::EbxFieldMetaAttribute(24709, 56, null, false, 0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(768910960)]
+        [EbxFieldMetaAttribute(24709, 56, null, false, 0)]
+        [FieldIndexAttribute(16)]
         public ComparisonOperand field_position_compare {
             get {
                 return this._field_position_compare;
@@ -132,9 +132,9 @@ namespace Sdk.Ebx {
         /// The minimum is at index 26 and the maximum at 25, the same inverted pairing as in
         /// fg_attempt.
         /// </summary>
-        [global::HashAttribute(-1383923005)]
-        [global::EbxFieldMetaAttribute(24819, 60, null, false, 0)]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(-1383923005)]
+        [EbxFieldMetaAttribute(24819, 60, null, false, 0)]
+        [FieldIndexAttribute(26)]
         public int score_difference_range_min {
             get {
                 return this._score_difference_range_min;
@@ -144,9 +144,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-1402772245)]
-        [global::EbxFieldMetaAttribute(24835, 64, null, false, 0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-1402772245)]
+        [EbxFieldMetaAttribute(24835, 64, null, false, 0)]
+        [FieldIndexAttribute(13)]
         public uint distance_to_endzone {
             get {
                 return this._distance_to_endzone;
@@ -156,9 +156,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(141072569)]
-        [global::EbxFieldMetaAttribute(24709, 68, null, false, 0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(141072569)]
+        [EbxFieldMetaAttribute(24709, 68, null, false, 0)]
+        [FieldIndexAttribute(22)]
         public PlayType play_type {
             get {
                 return this._play_type;
@@ -168,9 +168,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-229065736)]
-        [global::EbxFieldMetaAttribute(24835, 72, null, false, 0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-229065736)]
+        [EbxFieldMetaAttribute(24835, 72, null, false, 0)]
+        [FieldIndexAttribute(14)]
         public uint distance_to_first_down {
             get {
                 return this._distance_to_first_down;
@@ -180,9 +180,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-329083921)]
-        [global::EbxFieldMetaAttribute(24709, 76, null, false, 0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-329083921)]
+        [EbxFieldMetaAttribute(24709, 76, null, false, 0)]
+        [FieldIndexAttribute(9)]
         public MomentCompletionCondition completion_condition {
             get {
                 return this._completion_condition;
@@ -192,9 +192,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(164421192)]
-        [global::EbxFieldMetaAttribute(24835, 80, null, false, 0)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(164421192)]
+        [EbxFieldMetaAttribute(24835, 80, null, false, 0)]
+        [FieldIndexAttribute(24)]
         public uint priority {
             get {
                 return this._priority;
@@ -204,9 +204,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-547357499)]
-        [global::EbxFieldMetaAttribute(24819, 84, null, false, 0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-547357499)]
+        [EbxFieldMetaAttribute(24819, 84, null, false, 0)]
+        [FieldIndexAttribute(10)]
         public int current_down {
             get {
                 return this._current_down;
@@ -220,9 +220,9 @@ namespace Sdk.Ebx {
         /// Index 29 is the highest field index in the class, even though this field sits at offset
         /// 88.
         /// </summary>
-        [global::HashAttribute(-2069133197)]
-        [global::EbxFieldMetaAttribute(24835, 88, null, false, 0)]
-        [global::FieldIndexAttribute(29)]
+        [HashAttribute(-2069133197)]
+        [EbxFieldMetaAttribute(24835, 88, null, false, 0)]
+        [FieldIndexAttribute(29)]
         public uint time_remaining_range_min {
             get {
                 return this._time_remaining_range_min;
@@ -232,9 +232,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-853836974)]
-        [global::EbxFieldMetaAttribute(24709, 92, null, false, 0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-853836974)]
+        [EbxFieldMetaAttribute(24709, 92, null, false, 0)]
+        [FieldIndexAttribute(15)]
         public ComparisonOperand distance_to_first_down_compare {
             get {
                 return this._distance_to_first_down_compare;
@@ -244,9 +244,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-477697229)]
-        [global::EbxFieldMetaAttribute(24835, 96, null, false, 0)]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(-477697229)]
+        [EbxFieldMetaAttribute(24835, 96, null, false, 0)]
+        [FieldIndexAttribute(28)]
         public uint time_remaining_range_max {
             get {
                 return this._time_remaining_range_max;
@@ -256,9 +256,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1443897345)]
-        [global::EbxFieldMetaAttribute(24819, 100, null, false, 0)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(1443897345)]
+        [EbxFieldMetaAttribute(24819, 100, null, false, 0)]
+        [FieldIndexAttribute(25)]
         public int score_difference_range_max {
             get {
                 return this._score_difference_range_max;
@@ -268,9 +268,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-939191772)]
-        [global::EbxFieldMetaAttribute(24835, 104, null, false, 0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(-939191772)]
+        [EbxFieldMetaAttribute(24835, 104, null, false, 0)]
+        [FieldIndexAttribute(23)]
         public uint presentation_id {
             get {
                 return this._presentation_id;
@@ -280,9 +280,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1491248017)]
-        [global::EbxFieldMetaAttribute(24835, 108, null, false, 0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(1491248017)]
+        [EbxFieldMetaAttribute(24835, 108, null, false, 0)]
+        [FieldIndexAttribute(11)]
         public uint current_quarter {
             get {
                 return this._current_quarter;
@@ -292,9 +292,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-2061448039)]
-        [global::EbxFieldMetaAttribute(24739, 112, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-2061448039)]
+        [EbxFieldMetaAttribute(24739, 112, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public bool check_play_type {
             get {
                 return this._check_play_type;
@@ -304,9 +304,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-875849101)]
-        [global::EbxFieldMetaAttribute(24739, 113, null, false, 0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-875849101)]
+        [EbxFieldMetaAttribute(24739, 113, null, false, 0)]
+        [FieldIndexAttribute(17)]
         public bool is_exclusive {
             get {
                 return this._is_exclusive;
@@ -316,9 +316,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(2084794104)]
-        [global::EbxFieldMetaAttribute(24739, 114, null, false, 0)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(2084794104)]
+        [EbxFieldMetaAttribute(24739, 114, null, false, 0)]
+        [FieldIndexAttribute(27)]
         public bool team_is_user_offense {
             get {
                 return this._team_is_user_offense;
@@ -328,9 +328,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(342097567)]
-        [global::EbxFieldMetaAttribute(24739, 115, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(342097567)]
+        [EbxFieldMetaAttribute(24739, 115, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public bool check_field_position {
             get {
                 return this._check_field_position;
@@ -340,9 +340,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-101751561)]
-        [global::EbxFieldMetaAttribute(24739, 116, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-101751561)]
+        [EbxFieldMetaAttribute(24739, 116, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public bool check_down {
             get {
                 return this._check_down;
@@ -352,9 +352,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(164063481)]
-        [global::EbxFieldMetaAttribute(24739, 117, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(164063481)]
+        [EbxFieldMetaAttribute(24739, 117, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public bool check_quarter {
             get {
                 return this._check_quarter;
@@ -368,9 +368,9 @@ namespace Sdk.Ebx {
         /// check_distance_to_first_down carries index 1, the lowest one, while its offset 118 lies
         /// in the middle of the bool block.
         /// </summary>
-        [global::HashAttribute(-1842192013)]
-        [global::EbxFieldMetaAttribute(24739, 118, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1842192013)]
+        [EbxFieldMetaAttribute(24739, 118, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public bool check_distance_to_first_down {
             get {
                 return this._check_distance_to_first_down;
@@ -380,9 +380,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(122778145)]
-        [global::EbxFieldMetaAttribute(24739, 119, null, false, 0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(122778145)]
+        [EbxFieldMetaAttribute(24739, 119, null, false, 0)]
+        [FieldIndexAttribute(8)]
         public bool check_time_remaining {
             get {
                 return this._check_time_remaining;
@@ -392,9 +392,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(2019923952)]
-        [global::EbxFieldMetaAttribute(24739, 120, null, false, 0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(2019923952)]
+        [EbxFieldMetaAttribute(24739, 120, null, false, 0)]
+        [FieldIndexAttribute(12)]
         public bool disallow_for_special_teams_downs {
             get {
                 return this._disallow_for_special_teams_downs;
@@ -404,9 +404,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(-468645364)]
-        [global::EbxFieldMetaAttribute(24739, 121, null, false, 0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-468645364)]
+        [EbxFieldMetaAttribute(24739, 121, null, false, 0)]
+        [FieldIndexAttribute(6)]
         public bool check_score {
             get {
                 return this._check_score;
@@ -416,9 +416,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1501794456)]
-        [global::EbxFieldMetaAttribute(24739, 122, null, false, 0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1501794456)]
+        [EbxFieldMetaAttribute(24739, 122, null, false, 0)]
+        [FieldIndexAttribute(7)]
         public bool check_team {
             get {
                 return this._check_team;
@@ -431,9 +431,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Offset 123 is the final byte, matching is_moment_active in fg_attempt.
         /// </summary>
-        [global::HashAttribute(-1688073045)]
-        [global::EbxFieldMetaAttribute(24739, 123, null, false, 0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-1688073045)]
+        [EbxFieldMetaAttribute(24739, 123, null, false, 0)]
+        [FieldIndexAttribute(18)]
         public bool is_moment_active {
             get {
                 return this._is_moment_active;

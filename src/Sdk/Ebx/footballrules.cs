@@ -4,10 +4,10 @@ namespace Sdk.Ebx {
     /// serialized record, so reordering the C# fields does not change the layout, but changing an
     /// offset or type code does.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)192, "FootballAttribsysShared")]
-    [global::GuidAttribute("219d5117-20b4-8db6-4f6b-5a48b220686d")]
-    [global::TypeInfoGuidAttribute("8db620b4-6b4f-485a-b220-686d883bfcb3")]
-    [global::HashAttribute(-874750069)]
+    [EbxClassMetaAttribute((ushort)49, (byte)16, (ushort)192, "FootballAttribsysShared")]
+    [GuidAttribute("219d5117-20b4-8db6-4f6b-5a48b220686d")]
+    [TypeInfoGuidAttribute("8db620b4-6b4f-485a-b220-686d883bfcb3")]
+    [HashAttribute(-874750069)]
     public class footballrules : AttribsysDataAsset {
         /// <summary>
         /// Backing fields are declared by type, not in asset order; the serialized order comes from
@@ -75,9 +75,9 @@ namespace Sdk.Ebx {
         /// The three Vec3 spots sit at offsets 32, 48 and 64, sixteen bytes apart, which is why the
         /// lists begin at 80.
         /// </summary>
-        [global::HashAttribute(494077367)]
-        [global::EbxFieldMetaAttribute((ushort)34, 32u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(46)]
+        [HashAttribute(494077367)]
+        [EbxFieldMetaAttribute((ushort)34, 32u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(46)]
         public global::Sdk.Ebx.Vec3 Scrim_SpotSafetyKick {
             get {
                 return this._Scrim_SpotSafetyKick;
@@ -86,9 +86,9 @@ namespace Sdk.Ebx {
                 this._Scrim_SpotSafetyKick = value;
             }
         }
-        [global::HashAttribute(-1891550725)]
-        [global::EbxFieldMetaAttribute((ushort)34, 48u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(44)]
+        [HashAttribute(-1891550725)]
+        [EbxFieldMetaAttribute((ushort)34, 48u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(44)]
         public global::Sdk.Ebx.Vec3 Scrim_SpotFreeKick {
             get {
                 return this._Scrim_SpotFreeKick;
@@ -97,9 +97,9 @@ namespace Sdk.Ebx {
                 this._Scrim_SpotFreeKick = value;
             }
         }
-        [global::HashAttribute(-1977341408)]
-        [global::EbxFieldMetaAttribute((ushort)34, 64u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(45)]
+        [HashAttribute(-1977341408)]
+        [EbxFieldMetaAttribute((ushort)34, 64u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(45)]
         public global::Sdk.Ebx.Vec3 Scrim_SpotPAT {
             get {
                 return this._Scrim_SpotPAT;
@@ -112,9 +112,9 @@ namespace Sdk.Ebx {
         /// The true flag and trailing 24883 mark this as an array whose element type code matches
         /// the one used by the float properties below.
         /// </summary>
-        [global::HashAttribute(1396073785)]
-        [global::EbxFieldMetaAttribute((ushort)68, 80u, (global::System.Type)null, true, (ushort)24883)]
-        [global::FieldIndexAttribute(31)]
+        [HashAttribute(1396073785)]
+        [EbxFieldMetaAttribute((ushort)68, 80u, (global::System.Type)null, true, (ushort)24883)]
+        [FieldIndexAttribute(31)]
         public global::System.Collections.Generic.List<float> Scrim_FirstDownFixedLOS {
             get {
                 return this._Scrim_FirstDownFixedLOS;
@@ -127,9 +127,9 @@ namespace Sdk.Ebx {
         /// The second float array, eight bytes after the first at offset 88; the two lists hold
         /// their own contents and setting one never touches the other.
         /// </summary>
-        [global::HashAttribute(-1764897227)]
-        [global::EbxFieldMetaAttribute((ushort)68, 88u, (global::System.Type)null, true, (ushort)24883)]
-        [global::FieldIndexAttribute(39)]
+        [HashAttribute(-1764897227)]
+        [EbxFieldMetaAttribute((ushort)68, 88u, (global::System.Type)null, true, (ushort)24883)]
+        [FieldIndexAttribute(39)]
         public global::System.Collections.Generic.List<float> Scrim_PaConvertLOS {
             get {
                 return this._Scrim_PaConvertLOS;
@@ -142,9 +142,9 @@ namespace Sdk.Ebx {
         /// Scalar fields begin at 96 and advance four bytes each; the float type code here is
         /// 24883, the same element code the lists carry.
         /// </summary>
-        [global::HashAttribute(-1527396741)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 96u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-1527396741)]
+        [EbxFieldMetaAttribute((ushort)24883, 96u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public float Clock_PlayClockLengthDefault {
             get {
                 return this._Clock_PlayClockLengthDefault;
@@ -157,9 +157,9 @@ namespace Sdk.Ebx {
         /// The int type code is 24819; ints and floats alternate in the record, so a change to
         /// either width shifts every later offset.
         /// </summary>
-        [global::HashAttribute(1790147410)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 100u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1790147410)]
+        [EbxFieldMetaAttribute((ushort)24819, 100u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public int Ball_FumbleAdvancementPlayerRequirement {
             get {
                 return this._Ball_FumbleAdvancementPlayerRequirement;
@@ -172,9 +172,9 @@ namespace Sdk.Ebx {
         /// The float increment goes between offsets 100 and 108; keep it at 104 or later readers
         /// misplace the following fields.
         /// </summary>
-        [global::HashAttribute(996763616)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 104u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(32)]
+        [HashAttribute(996763616)]
+        [EbxFieldMetaAttribute((ushort)24883, 104u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(32)]
         public float Scrim_FirstDownIncrement {
             get {
                 return this._Scrim_FirstDownIncrement;
@@ -183,9 +183,9 @@ namespace Sdk.Ebx {
                 this._Scrim_FirstDownIncrement = value;
             }
         }
-        [global::HashAttribute(-595855358)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 108u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(-595855358)]
+        [EbxFieldMetaAttribute((ushort)24883, 108u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public float Clock_InjuryTimeoutClockRunoff {
             get {
                 return this._Clock_InjuryTimeoutClockRunoff;
@@ -198,9 +198,9 @@ namespace Sdk.Ebx {
         /// FieldIndex numbers are not ordered like offsets, for example 48 here against 11 just
         /// before, so do not derive one from the other.
         /// </summary>
-        [global::HashAttribute(-627911715)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 112u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(48)]
+        [HashAttribute(-627911715)]
+        [EbxFieldMetaAttribute((ushort)24883, 112u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(48)]
         public float Kicking_PATkick_YardDistanceFrom2ptTry {
             get {
                 return this._Kicking_PATkick_YardDistanceFrom2ptTry;
@@ -209,9 +209,9 @@ namespace Sdk.Ebx {
                 this._Kicking_PATkick_YardDistanceFrom2ptTry = value;
             }
         }
-        [global::HashAttribute(557471035)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 116u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(557471035)]
+        [EbxFieldMetaAttribute((ushort)24819, 116u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public int Clock_OvertimeTimeouts {
             get {
                 return this._Clock_OvertimeTimeouts;
@@ -220,9 +220,9 @@ namespace Sdk.Ebx {
                 this._Clock_OvertimeTimeouts = value;
             }
         }
-        [global::HashAttribute(312934647)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 120u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(312934647)]
+        [EbxFieldMetaAttribute((ushort)24819, 120u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(26)]
         public int EndPlay_ForwardFumbleEZRule {
             get {
                 return this._EndPlay_ForwardFumbleEZRule;
@@ -231,9 +231,9 @@ namespace Sdk.Ebx {
                 this._EndPlay_ForwardFumbleEZRule = value;
             }
         }
-        [global::HashAttribute(973540041)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 124u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(973540041)]
+        [EbxFieldMetaAttribute((ushort)24819, 124u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public int BallCarrier_CatchFeetRequirement {
             get {
                 return this._BallCarrier_CatchFeetRequirement;
@@ -246,9 +246,9 @@ namespace Sdk.Ebx {
         /// The type is a plain int whose meaning is decided by whatever reads it; the class puts no
         /// range on it.
         /// </summary>
-        [global::HashAttribute(18876473)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 128u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(40)]
+        [HashAttribute(18876473)]
+        [EbxFieldMetaAttribute((ushort)24819, 128u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(40)]
         public int Scrim_PaConvertType {
             get {
                 return this._Scrim_PaConvertType;
@@ -257,9 +257,9 @@ namespace Sdk.Ebx {
                 this._Scrim_PaConvertType = value;
             }
         }
-        [global::HashAttribute(1473713967)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 132u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(35)]
+        [HashAttribute(1473713967)]
+        [EbxFieldMetaAttribute((ushort)24883, 132u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(35)]
         public float Scrim_FreeKickFromKick_IllegalProcedure {
             get {
                 return this._Scrim_FreeKickFromKick_IllegalProcedure;
@@ -268,9 +268,9 @@ namespace Sdk.Ebx {
                 this._Scrim_FreeKickFromKick_IllegalProcedure = value;
             }
         }
-        [global::HashAttribute(-1823839032)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 136u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-1823839032)]
+        [EbxFieldMetaAttribute((ushort)24883, 136u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public float Clock_PlayClockLengthTimeout {
             get {
                 return this._Clock_PlayClockLengthTimeout;
@@ -279,9 +279,9 @@ namespace Sdk.Ebx {
                 this._Clock_PlayClockLengthTimeout = value;
             }
         }
-        [global::HashAttribute(-833134891)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 140u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(37)]
+        [HashAttribute(-833134891)]
+        [EbxFieldMetaAttribute((ushort)24883, 140u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(37)]
         public float Scrim_NeutralZoneLength {
             get {
                 return this._Scrim_NeutralZoneLength;
@@ -290,9 +290,9 @@ namespace Sdk.Ebx {
                 this._Scrim_NeutralZoneLength = value;
             }
         }
-        [global::HashAttribute(-2061412446)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 144u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-2061412446)]
+        [EbxFieldMetaAttribute((ushort)24819, 144u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public int BallCarrier_PlayerDownRequirement {
             get {
                 return this._BallCarrier_PlayerDownRequirement;
@@ -301,9 +301,9 @@ namespace Sdk.Ebx {
                 this._BallCarrier_PlayerDownRequirement = value;
             }
         }
-        [global::HashAttribute(-1019382498)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 148u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(43)]
+        [HashAttribute(-1019382498)]
+        [EbxFieldMetaAttribute((ushort)24883, 148u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(43)]
         public float Scrim_SafetyKickMinYard_OOB {
             get {
                 return this._Scrim_SafetyKickMinYard_OOB;
@@ -312,9 +312,9 @@ namespace Sdk.Ebx {
                 this._Scrim_SafetyKickMinYard_OOB = value;
             }
         }
-        [global::HashAttribute(336801325)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 152u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(336801325)]
+        [EbxFieldMetaAttribute((ushort)24883, 152u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(23)]
         public float Clock_StartOnSnap1stHalfTimeRemaining {
             get {
                 return this._Clock_StartOnSnap1stHalfTimeRemaining;
@@ -327,9 +327,9 @@ namespace Sdk.Ebx {
         /// The only unsigned field in this class, type code 24835; negative values cannot be stored
         /// here, unlike the neighbouring ints.
         /// </summary>
-        [global::HashAttribute(-2126906093)]
-        [global::EbxFieldMetaAttribute((ushort)24835, 156u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(33)]
+        [HashAttribute(-2126906093)]
+        [EbxFieldMetaAttribute((ushort)24835, 156u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(33)]
         public uint Scrim_FirstDownLimit {
             get {
                 return this._Scrim_FirstDownLimit;
@@ -338,9 +338,9 @@ namespace Sdk.Ebx {
                 this._Scrim_FirstDownLimit = value;
             }
         }
-        [global::HashAttribute(-745384742)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 160u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-745384742)]
+        [EbxFieldMetaAttribute((ushort)24883, 160u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public float Clock_PlayClockLengthShort {
             get {
                 return this._Clock_PlayClockLengthShort;
@@ -349,9 +349,9 @@ namespace Sdk.Ebx {
                 this._Clock_PlayClockLengthShort = value;
             }
         }
-        [global::HashAttribute(1621044210)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 164u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(1621044210)]
+        [EbxFieldMetaAttribute((ushort)24883, 164u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(24)]
         public float Clock_StartOnSnap2ndHalfTimeRemaining {
             get {
                 return this._Clock_StartOnSnap2ndHalfTimeRemaining;
@@ -364,9 +364,9 @@ namespace Sdk.Ebx {
         /// Like the other type ints, any int value round-trips; nothing here restricts it to a
         /// known set.
         /// </summary>
-        [global::HashAttribute(-520128903)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 168u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(34)]
+        [HashAttribute(-520128903)]
+        [EbxFieldMetaAttribute((ushort)24819, 168u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(34)]
         public int Scrim_FirstDownType {
             get {
                 return this._Scrim_FirstDownType;
@@ -375,9 +375,9 @@ namespace Sdk.Ebx {
                 this._Scrim_FirstDownType = value;
             }
         }
-        [global::HashAttribute(630294266)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 172u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(47)]
+        [HashAttribute(630294266)]
+        [EbxFieldMetaAttribute((ushort)24883, 172u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(47)]
         public float Scrim_YardsToTackle {
             get {
                 return this._Scrim_YardsToTackle;
@@ -386,9 +386,9 @@ namespace Sdk.Ebx {
                 this._Scrim_YardsToTackle = value;
             }
         }
-        [global::HashAttribute(1830231509)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 176u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(1830231509)]
+        [EbxFieldMetaAttribute((ushort)24819, 176u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public int Clock_RegularTimeouts {
             get {
                 return this._Clock_RegularTimeouts;
@@ -397,9 +397,9 @@ namespace Sdk.Ebx {
                 this._Clock_RegularTimeouts = value;
             }
         }
-        [global::HashAttribute(584690694)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 180u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(41)]
+        [HashAttribute(584690694)]
+        [EbxFieldMetaAttribute((ushort)24819, 180u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(41)]
         public int Scrim_ReplayChallengeType {
             get {
                 return this._Scrim_ReplayChallengeType;
@@ -412,9 +412,9 @@ namespace Sdk.Ebx {
         /// The bools take one byte each, with code 24739, packed from offset 184 through 205, so
         /// inserting one shifts every later flag by a byte.
         /// </summary>
-        [global::HashAttribute(-101560951)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 184u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-101560951)]
+        [EbxFieldMetaAttribute((ushort)24739, 184u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public bool Clock_KickoffClockStart {
             get {
                 return this._Clock_KickoffClockStart;
@@ -423,9 +423,9 @@ namespace Sdk.Ebx {
                 this._Clock_KickoffClockStart = value;
             }
         }
-        [global::HashAttribute(492766598)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 185u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(38)]
+        [HashAttribute(492766598)]
+        [EbxFieldMetaAttribute((ushort)24739, 185u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(38)]
         public bool Scrim_OutOfSideLineBoundsRuleEnabled {
             get {
                 return this._Scrim_OutOfSideLineBoundsRuleEnabled;
@@ -434,9 +434,9 @@ namespace Sdk.Ebx {
                 this._Scrim_OutOfSideLineBoundsRuleEnabled = value;
             }
         }
-        [global::HashAttribute(467413395)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 186u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(29)]
+        [HashAttribute(467413395)]
+        [EbxFieldMetaAttribute((ushort)24739, 186u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(29)]
         public bool Scrim_AllowSecondOnsideKick {
             get {
                 return this._Scrim_AllowSecondOnsideKick;
@@ -449,9 +449,9 @@ namespace Sdk.Ebx {
         /// This flag has the highest FieldIndex, 49, even though its offset falls in the middle of
         /// the bool block.
         /// </summary>
-        [global::HashAttribute(746903759)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 187u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(49)]
+        [HashAttribute(746903759)]
+        [EbxFieldMetaAttribute((ushort)24739, 187u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(49)]
         public bool FaircatchKickoffInsideTouchBackResultsInTouchBack {
             get {
                 return this._FaircatchKickoffInsideTouchBackResultsInTouchBack;
@@ -460,9 +460,9 @@ namespace Sdk.Ebx {
                 this._FaircatchKickoffInsideTouchBackResultsInTouchBack = value;
             }
         }
-        [global::HashAttribute(-1061283484)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 188u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-1061283484)]
+        [EbxFieldMetaAttribute((ushort)24739, 188u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public bool Clock_FirstDownStopClock {
             get {
                 return this._Clock_FirstDownStopClock;
@@ -471,9 +471,9 @@ namespace Sdk.Ebx {
                 this._Clock_FirstDownStopClock = value;
             }
         }
-        [global::HashAttribute(-930499659)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 189u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(-930499659)]
+        [EbxFieldMetaAttribute((ushort)24739, 189u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(25)]
         public bool EndPlay_DefensiveConvertReturn {
             get {
                 return this._EndPlay_DefensiveConvertReturn;
@@ -482,9 +482,9 @@ namespace Sdk.Ebx {
                 this._EndPlay_DefensiveConvertReturn = value;
             }
         }
-        [global::HashAttribute(-307856078)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 190u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(36)]
+        [HashAttribute(-307856078)]
+        [EbxFieldMetaAttribute((ushort)24739, 190u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(36)]
         public bool Scrim_KickOffBallDeadInEZ {
             get {
                 return this._Scrim_KickOffBallDeadInEZ;
@@ -493,9 +493,9 @@ namespace Sdk.Ebx {
                 this._Scrim_KickOffBallDeadInEZ = value;
             }
         }
-        [global::HashAttribute(-2003086004)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 191u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(42)]
+        [HashAttribute(-2003086004)]
+        [EbxFieldMetaAttribute((ushort)24739, 191u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(42)]
         public bool Scrim_SafetyKick_IllegalProcedure {
             get {
                 return this._Scrim_SafetyKick_IllegalProcedure;
@@ -507,9 +507,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Offset 192 matches the class metadata value 192, but flags continue up to 205 beyond it.
         /// </summary>
-        [global::HashAttribute(1832145579)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 192u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1832145579)]
+        [EbxFieldMetaAttribute((ushort)24739, 192u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public bool Ball_AllowQBFumbleOnWrap {
             get {
                 return this._Ball_AllowQBFumbleOnWrap;
@@ -518,9 +518,9 @@ namespace Sdk.Ebx {
                 this._Ball_AllowQBFumbleOnWrap = value;
             }
         }
-        [global::HashAttribute(-1994402103)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 193u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-1994402103)]
+        [EbxFieldMetaAttribute((ushort)24739, 193u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public bool Clock_ConsecutiveTimeouts {
             get {
                 return this._Clock_ConsecutiveTimeouts;
@@ -529,9 +529,9 @@ namespace Sdk.Ebx {
                 this._Clock_ConsecutiveTimeouts = value;
             }
         }
-        [global::HashAttribute(-299710496)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 194u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(-299710496)]
+        [EbxFieldMetaAttribute((ushort)24739, 194u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public bool Clock_DoTwoMinuteWarning {
             get {
                 return this._Clock_DoTwoMinuteWarning;
@@ -540,9 +540,9 @@ namespace Sdk.Ebx {
                 this._Clock_DoTwoMinuteWarning = value;
             }
         }
-        [global::HashAttribute(-856480279)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 195u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(-856480279)]
+        [EbxFieldMetaAttribute((ushort)24739, 195u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(22)]
         public bool Clock_StartClockOnBallSpottedOnOOBFumbles {
             get {
                 return this._Clock_StartClockOnBallSpottedOnOOBFumbles;
@@ -551,9 +551,9 @@ namespace Sdk.Ebx {
                 this._Clock_StartClockOnBallSpottedOnOOBFumbles = value;
             }
         }
-        [global::HashAttribute(1404488790)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 196u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(1404488790)]
+        [EbxFieldMetaAttribute((ushort)24739, 196u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public bool Clock_DoAutoSnap {
             get {
                 return this._Clock_DoAutoSnap;
@@ -562,9 +562,9 @@ namespace Sdk.Ebx {
                 this._Clock_DoAutoSnap = value;
             }
         }
-        [global::HashAttribute(-746152827)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 197u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(-746152827)]
+        [EbxFieldMetaAttribute((ushort)24739, 197u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(20)]
         public bool Clock_RunPlayClockForKickoff {
             get {
                 return this._Clock_RunPlayClockForKickoff;
@@ -573,9 +573,9 @@ namespace Sdk.Ebx {
                 this._Clock_RunPlayClockForKickoff = value;
             }
         }
-        [global::HashAttribute(85850392)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 198u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(85850392)]
+        [EbxFieldMetaAttribute((ushort)24739, 198u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public bool Clock_DoesClockRunoffOnInjuryTimeout {
             get {
                 return this._Clock_DoesClockRunoffOnInjuryTimeout;
@@ -584,9 +584,9 @@ namespace Sdk.Ebx {
                 this._Clock_DoesClockRunoffOnInjuryTimeout = value;
             }
         }
-        [global::HashAttribute(-43131273)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 199u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(-43131273)]
+        [EbxFieldMetaAttribute((ushort)24739, 199u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(27)]
         public bool EndPlay_SpotMissedFGAtKickSpot {
             get {
                 return this._EndPlay_SpotMissedFGAtKickSpot;
@@ -595,9 +595,9 @@ namespace Sdk.Ebx {
                 this._EndPlay_SpotMissedFGAtKickSpot = value;
             }
         }
-        [global::HashAttribute(421619950)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 200u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(421619950)]
+        [EbxFieldMetaAttribute((ushort)24739, 200u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(21)]
         public bool Clock_StartClockBallSpotted {
             get {
                 return this._Clock_StartClockBallSpotted;
@@ -606,9 +606,9 @@ namespace Sdk.Ebx {
                 this._Clock_StartClockBallSpotted = value;
             }
         }
-        [global::HashAttribute(163255363)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 201u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(163255363)]
+        [EbxFieldMetaAttribute((ushort)24739, 201u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public bool BallCarrier_AlwaysAllowRunZoomCamera {
             get {
                 return this._BallCarrier_AlwaysAllowRunZoomCamera;
@@ -617,9 +617,9 @@ namespace Sdk.Ebx {
                 this._BallCarrier_AlwaysAllowRunZoomCamera = value;
             }
         }
-        [global::HashAttribute(1892541596)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 202u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(1892541596)]
+        [EbxFieldMetaAttribute((ushort)24739, 202u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(28)]
         public bool Scrim_AllowNoHuddlePlayCall {
             get {
                 return this._Scrim_AllowNoHuddlePlayCall;
@@ -628,9 +628,9 @@ namespace Sdk.Ebx {
                 this._Scrim_AllowNoHuddlePlayCall = value;
             }
         }
-        [global::HashAttribute(433671673)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 203u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(433671673)]
+        [EbxFieldMetaAttribute((ushort)24739, 203u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public bool Clock_InjuryTimeouts {
             get {
                 return this._Clock_InjuryTimeouts;
@@ -639,9 +639,9 @@ namespace Sdk.Ebx {
                 this._Clock_InjuryTimeouts = value;
             }
         }
-        [global::HashAttribute(-852188276)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 204u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-852188276)]
+        [EbxFieldMetaAttribute((ushort)24739, 204u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public bool Clock_PlayClockNflRules {
             get {
                 return this._Clock_PlayClockNflRules;
@@ -653,9 +653,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Last field in the record at offset 205.
         /// </summary>
-        [global::HashAttribute(-1527266606)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 205u, (global::System.Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(30)]
+        [HashAttribute(-1527266606)]
+        [EbxFieldMetaAttribute((ushort)24739, 205u, (global::System.Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(30)]
         public bool Scrim_EndPlayOnNeglectedPunt {
             get {
                 return this._Scrim_EndPlayOnNeglectedPunt;

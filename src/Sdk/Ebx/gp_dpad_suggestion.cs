@@ -5,19 +5,19 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Four int values stored as separate fields, starting at layout number 40 and stepping by 4.
 	/// </summary>
-	[global::EbxClassMeta((ushort)48, (byte)8, (ushort)40, "TormetroGPAttribulatorShared")]
-	[global::Guid("277c3a67-3417-5410-e7da-7d9c9ef721d2")]
-	[global::TypeInfoGuid("54103417-dae7-9c7d-9ef7-21d2060a55d3")]
-	[global::Hash(-70515727)]
+	[EbxClassMeta((ushort)48, (byte)8, (ushort)40, "TormetroGPAttribulatorShared")]
+	[Guid("277c3a67-3417-5410-e7da-7d9c9ef721d2")]
+	[TypeInfoGuid("54103417-dae7-9c7d-9ef7-21d2060a55d3")]
+	[Hash(-70515727)]
 	public class AttribSchema_gp_dpad_suggestion_bundle : global::Sdk.Ebx.AttribSchema
 	{
 		/// <summary>
 		/// FieldIndex 5 is declared first, while presetType0..2 take indices 2..4, so declaration
 		/// order is not stored order.
 		/// </summary>
-		[global::Hash(-1818180158)]
-		[global::EbxFieldMeta((ushort)16627, 40u, null, false, (ushort)0)]
-		[global::FieldIndex(5)]
+		[Hash(-1818180158)]
+		[EbxFieldMeta((ushort)16627, 40u, null, false, (ushort)0)]
+		[FieldIndex(5)]
 		public int mentality
 		{
 			get
@@ -29,9 +29,9 @@ namespace Sdk.Ebx
 				_mentality = value;
 			}
 		}
-		[global::Hash(345284881)]
-		[global::EbxFieldMeta((ushort)16627, 44u, null, false, (ushort)0)]
-		[global::FieldIndex(2)]
+		[Hash(345284881)]
+		[EbxFieldMeta((ushort)16627, 44u, null, false, (ushort)0)]
+		[FieldIndex(2)]
 		public int presetType0
 		{
 			get
@@ -43,9 +43,9 @@ namespace Sdk.Ebx
 				_presetType0 = value;
 			}
 		}
-		[global::Hash(320478655)]
-		[global::EbxFieldMeta((ushort)16627, 48u, null, false, (ushort)0)]
-		[global::FieldIndex(3)]
+		[Hash(320478655)]
+		[EbxFieldMeta((ushort)16627, 48u, null, false, (ushort)0)]
+		[FieldIndex(3)]
 		public int presetType1
 		{
 			get
@@ -57,9 +57,9 @@ namespace Sdk.Ebx
 				_presetType1 = value;
 			}
 		}
-		[global::Hash(-1756610069)]
-		[global::EbxFieldMeta((ushort)16627, 52u, null, false, (ushort)0)]
-		[global::FieldIndex(4)]
+		[Hash(-1756610069)]
+		[EbxFieldMeta((ushort)16627, 52u, null, false, (ushort)0)]
+		[FieldIndex(4)]
 		public int presetType2
 		{
 			get
@@ -81,18 +81,18 @@ namespace Sdk.Ebx
 	/// Holds four int lists. In EbxFieldMeta, 68 with true marks each field as an array, and 16627
 	/// gives the element type, the same code the plain int fields use.
 	/// </summary>
-	[global::EbxClassMeta((ushort)48, (byte)8, (ushort)40, "TormetroGPAttribulatorShared")]
-	[global::Guid("30d979b2-fc3e-73d1-b56e-46cdc7973e4d")]
-	[global::TypeInfoGuid("73d1fc3e-6eb5-cd46-c797-3e4d13b98f44")]
-	[global::Hash(1211859473)]
+	[EbxClassMeta((ushort)48, (byte)8, (ushort)40, "TormetroGPAttribulatorShared")]
+	[Guid("30d979b2-fc3e-73d1-b56e-46cdc7973e4d")]
+	[TypeInfoGuid("73d1fc3e-6eb5-cd46-c797-3e4d13b98f44")]
+	[Hash(1211859473)]
 	public class AttribSchema_gp_dpad_suggestion : global::Sdk.Ebx.AttribSchema
 	{
 		/// <summary>
 		/// The array fields' layout numbers step by 8 (40, 48, 56, 64), not by 4.
 		/// </summary>
-		[global::Hash(888675828)]
-		[global::EbxFieldMeta((ushort)68, 40u, null, true, (ushort)16627)]
-		[global::FieldIndex(5)]
+		[Hash(888675828)]
+		[EbxFieldMeta((ushort)68, 40u, null, true, (ushort)16627)]
+		[FieldIndex(5)]
 		public List<int> winProbBracketThreshold
 		{
 			get
@@ -104,9 +104,9 @@ namespace Sdk.Ebx
 				_winProbBracketThreshold = value;
 			}
 		}
-		[global::Hash(564411372)]
-		[global::EbxFieldMeta((ushort)68, 48u, null, true, (ushort)16627)]
-		[global::FieldIndex(2)]
+		[Hash(564411372)]
+		[EbxFieldMeta((ushort)68, 48u, null, true, (ushort)16627)]
+		[FieldIndex(2)]
 		public List<int> expectedResultThreshold
 		{
 			get
@@ -118,9 +118,9 @@ namespace Sdk.Ebx
 				_expectedResultThreshold = value;
 			}
 		}
-		[global::Hash(584084128)]
-		[global::EbxFieldMeta((ushort)68, 56u, null, true, (ushort)16627)]
-		[global::FieldIndex(3)]
+		[Hash(584084128)]
+		[EbxFieldMeta((ushort)68, 56u, null, true, (ushort)16627)]
+		[FieldIndex(3)]
 		public List<int> minTimeRange
 		{
 			get
@@ -132,9 +132,9 @@ namespace Sdk.Ebx
 				_minTimeRange = value;
 			}
 		}
-		[global::Hash(1407060578)]
-		[global::EbxFieldMeta((ushort)68, 64u, null, true, (ushort)16627)]
-		[global::FieldIndex(4)]
+		[Hash(1407060578)]
+		[EbxFieldMeta((ushort)68, 64u, null, true, (ushort)16627)]
+		[FieldIndex(4)]
 		public List<int> maxTimeRange
 		{
 			get
@@ -160,15 +160,15 @@ namespace Sdk.Ebx
 	/// Same array pattern as AttribSchema_gp_dpad_suggestion: two int lists at layout numbers 40
 	/// and 48.
 	/// </summary>
-	[global::EbxClassMeta((ushort)48, (byte)8, (ushort)32, "TormetroGPAttribulatorShared")]
-	[global::Guid("616a92a6-0107-b093-5582-35399c077cc9")]
-	[global::TypeInfoGuid("b0930107-8255-3935-9c07-7cc9dae22d6f")]
-	[global::Hash(15229513)]
+	[EbxClassMeta((ushort)48, (byte)8, (ushort)32, "TormetroGPAttribulatorShared")]
+	[Guid("616a92a6-0107-b093-5582-35399c077cc9")]
+	[TypeInfoGuid("b0930107-8255-3935-9c07-7cc9dae22d6f")]
+	[Hash(15229513)]
 	public class AttribSchema_gp_dpad_suggestion_item : global::Sdk.Ebx.AttribSchema
 	{
-		[global::Hash(-100746193)]
-		[global::EbxFieldMeta((ushort)68, 40u, null, true, (ushort)16627)]
-		[global::FieldIndex(2)]
+		[Hash(-100746193)]
+		[EbxFieldMeta((ushort)68, 40u, null, true, (ushort)16627)]
+		[FieldIndex(2)]
 		public List<int> MessageType
 		{
 			get
@@ -180,9 +180,9 @@ namespace Sdk.Ebx
 				_MessageType = value;
 			}
 		}
-		[global::Hash(1887933385)]
-		[global::EbxFieldMeta((ushort)68, 48u, null, true, (ushort)16627)]
-		[global::FieldIndex(3)]
+		[Hash(1887933385)]
+		[EbxFieldMeta((ushort)68, 48u, null, true, (ushort)16627)]
+		[FieldIndex(3)]
 		public List<int> BundleType
 		{
 			get

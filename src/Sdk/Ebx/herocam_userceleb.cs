@@ -6,10 +6,10 @@ namespace Sdk.Ebx {
     /// retyping or inserting a property without updating its offset puts it out of step with the
     /// stored layout.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)384, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("697943d8-c684-cb9d-dd9c-fc26b863d947")]
-    [global::TypeInfoGuidAttribute("cb9dc684-9cdd-26fc-b863-d94730606cbc")]
-    [global::HashAttribute(1963097724)]
+    [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)384, "TormetroBroadcastingShared")]
+    [GuidAttribute("697943d8-c684-cb9d-dd9c-fc26b863d947")]
+    [TypeInfoGuidAttribute("cb9dc684-9cdd-26fc-b863-d94730606cbc")]
+    [HashAttribute(1963097724)]
     public class herocam_userceleb : global::Sdk.Ebx.AttribsysDataAsset{
         /// <summary>
         /// Every field is a plain value type with no initializer. Until a loader or caller sets it,
@@ -124,9 +124,9 @@ namespace Sdk.Ebx {
         /// index 93, which covers all 93 fields. Adding a name means renumbering the indices of
         /// every name sorted after it.
         /// </summary>
-        [global::HashAttribute(-1696397886)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(32)]
+        [HashAttribute(-1696397886)]
+        [EbxFieldMetaAttribute((ushort)16691, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(32)]
         public float field_length_buffer_myteam_possession {
             // Getters and setters pass values through unchanged. No setter clamps, rounds or
             // rejects anything, so negative, NaN or out-of-range values are stored exactly as
@@ -134,51 +134,51 @@ namespace Sdk.Ebx {
             get => _field_length_buffer_myteam_possession;
             set => _field_length_buffer_myteam_possession = value;
         }
-        [global::HashAttribute(455134176)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(48)]
+        [HashAttribute(455134176)]
+        [EbxFieldMetaAttribute((ushort)16691, 36u, null, false, (ushort)0)]
+        [FieldIndexAttribute(48)]
         public float out_of_bound_end_cam_lens_angle_modifier {
             get => _out_of_bound_end_cam_lens_angle_modifier;
             set => _out_of_bound_end_cam_lens_angle_modifier = value;
         }
-        [global::HashAttribute(329450265)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(34)]
+        [HashAttribute(329450265)]
+        [EbxFieldMetaAttribute((ushort)16691, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(34)]
         public float field_width_buffer {
             get => _field_width_buffer;
             set => _field_width_buffer = value;
         }
-        [global::HashAttribute(-1036680111)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(-1036680111)]
+        [EbxFieldMetaAttribute((ushort)16691, 44u, null, false, (ushort)0)]
+        [FieldIndexAttribute(26)]
         public float face_angle_look_at_location_modifier {
             get => _face_angle_look_at_location_modifier;
             set => _face_angle_look_at_location_modifier = value;
         }
-        [global::HashAttribute(2069810293)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(39)]
+        [HashAttribute(2069810293)]
+        [EbxFieldMetaAttribute((ushort)16691, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(39)]
         public float min_distance_between_target_and_look_at {
             get => _min_distance_between_target_and_look_at;
             set => _min_distance_between_target_and_look_at = value;
         }
-        [global::HashAttribute(798749645)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 52u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(54)]
+        [HashAttribute(798749645)]
+        [EbxFieldMetaAttribute((ushort)16691, 52u, null, false, (ushort)0)]
+        [FieldIndexAttribute(54)]
         public float pitch_zone_modifier_away_defending_third {
             get => _pitch_zone_modifier_away_defending_third;
             set => _pitch_zone_modifier_away_defending_third = value;
         }
-        [global::HashAttribute(1591385527)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(69)]
+        [HashAttribute(1591385527)]
+        [EbxFieldMetaAttribute((ushort)16691, 56u, null, false, (ushort)0)]
+        [FieldIndexAttribute(69)]
         public float sprint_intense_height_modifier {
             get => _sprint_intense_height_modifier;
             set => _sprint_intense_height_modifier = value;
         }
-        [global::HashAttribute(486363930)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(29)]
+        [HashAttribute(486363930)]
+        [EbxFieldMetaAttribute((ushort)16691, 60u, null, false, (ushort)0)]
+        [FieldIndexAttribute(29)]
         public float face_angle_zoom_modifier {
             get => _face_angle_zoom_modifier;
             set => _face_angle_zoom_modifier = value;
@@ -188,9 +188,9 @@ namespace Sdk.Ebx {
         /// setters do not keep blend_ratio_max above blend_ratio_mid or blend_ratio_default, so
         /// that ordering holds only if the values are set that way.
         /// </summary>
-        [global::HashAttribute(954221309)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 64u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(954221309)]
+        [EbxFieldMetaAttribute((ushort)16691, 64u, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public float blend_ratio_post_lob {
             get => _blend_ratio_post_lob;
             set => _blend_ratio_post_lob = value;
@@ -200,23 +200,23 @@ namespace Sdk.Ebx {
         /// zoom_widescreen_modifier and the situational zoom modifiers are stored independently of
         /// it, and how they combine is decided by whatever reads this asset.
         /// </summary>
-        [global::HashAttribute(136833786)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 68u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(86)]
+        [HashAttribute(136833786)]
+        [EbxFieldMetaAttribute((ushort)16691, 68u, null, false, (ushort)0)]
+        [FieldIndexAttribute(86)]
         public float zoom {
             get => _zoom;
             set => _zoom = value;
         }
-        [global::HashAttribute(1126164674)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 72u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(31)]
+        [HashAttribute(1126164674)]
+        [EbxFieldMetaAttribute((ushort)16691, 72u, null, false, (ushort)0)]
+        [FieldIndexAttribute(31)]
         public float field_length_buffer_increment {
             get => _field_length_buffer_increment;
             set => _field_length_buffer_increment = value;
         }
-        [global::HashAttribute(439845952)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 76u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(43)]
+        [HashAttribute(439845952)]
+        [EbxFieldMetaAttribute((ushort)16691, 76u, null, false, (ushort)0)]
+        [FieldIndexAttribute(43)]
         public float out_of_bound_camera_lens_angle_modifier {
             get => _out_of_bound_camera_lens_angle_modifier;
             set => _out_of_bound_camera_lens_angle_modifier = value;
@@ -225,51 +225,51 @@ namespace Sdk.Ebx {
         /// This value is stored as a frame count, so its effective duration depends on the frame
         /// rate of the code that consumes it. Zero and negative values are accepted by the setter.
         /// </summary>
-        [global::HashAttribute(25846290)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 80u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(71)]
+        [HashAttribute(25846290)]
+        [EbxFieldMetaAttribute((ushort)16627, 80u, null, false, (ushort)0)]
+        [FieldIndexAttribute(71)]
         public int sprint_intense_min_frames_before_roll {
             get => _sprint_intense_min_frames_before_roll;
             set => _sprint_intense_min_frames_before_roll = value;
         }
-        [global::HashAttribute(-534156920)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 84u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-534156920)]
+        [EbxFieldMetaAttribute((ushort)16691, 84u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public float blend_ratio_post_corner {
             get => _blend_ratio_post_corner;
             set => _blend_ratio_post_corner = value;
         }
-        [global::HashAttribute(-1401911713)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 88u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(83)]
+        [HashAttribute(-1401911713)]
+        [EbxFieldMetaAttribute((ushort)16691, 88u, null, false, (ushort)0)]
+        [FieldIndexAttribute(83)]
         public float throwin_zoom_addition_modifier {
             get => _throwin_zoom_addition_modifier;
             set => _throwin_zoom_addition_modifier = value;
         }
-        [global::HashAttribute(98284605)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 92u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(98284605)]
+        [EbxFieldMetaAttribute((ushort)16691, 92u, null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public float corner_kick_zoom_addition_modifier {
             get => _corner_kick_zoom_addition_modifier;
             set => _corner_kick_zoom_addition_modifier = value;
         }
-        [global::HashAttribute(-1926439784)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 96u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-1926439784)]
+        [EbxFieldMetaAttribute((ushort)16691, 96u, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public float blend_ratio_post_throwin {
             get => _blend_ratio_post_throwin;
             set => _blend_ratio_post_throwin = value;
         }
-        [global::HashAttribute(-1827362990)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 100u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-1827362990)]
+        [EbxFieldMetaAttribute((ushort)16691, 100u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float blend_ratio_default {
             get => _blend_ratio_default;
             set => _blend_ratio_default = value;
         }
-        [global::HashAttribute(-1899004268)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 104u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(62)]
+        [HashAttribute(-1899004268)]
+        [EbxFieldMetaAttribute((ushort)16691, 104u, null, false, (ushort)0)]
+        [FieldIndexAttribute(62)]
         public float skillmove_height_modifier {
             get => _skillmove_height_modifier;
             set => _skillmove_height_modifier = value;
@@ -279,44 +279,44 @@ namespace Sdk.Ebx {
         /// 108, 260, 312 and 388. They are not stored next to each other, so editing one does not
         /// shift the others.
         /// </summary>
-        [global::HashAttribute(1535700829)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 108u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(79)]
+        [HashAttribute(1535700829)]
+        [EbxFieldMetaAttribute((ushort)16627, 108u, null, false, (ushort)0)]
+        [FieldIndexAttribute(79)]
         public int throwin_delay_length {
             get => _throwin_delay_length;
             set => _throwin_delay_length = value;
         }
-        [global::HashAttribute(1327821722)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1327821722)]
+        [EbxFieldMetaAttribute((ushort)16691, 112u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float blend_ratio_change_to_player_or_between_player_and_ball {
             get => _blend_ratio_change_to_player_or_between_player_and_ball;
             set => _blend_ratio_change_to_player_or_between_player_and_ball = value;
         }
-        [global::HashAttribute(940085290)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 116u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(940085290)]
+        [EbxFieldMetaAttribute((ushort)16691, 116u, null, false, (ushort)0)]
+        [FieldIndexAttribute(21)]
         public float default_height {
             get => _default_height;
             set => _default_height = value;
         }
-        [global::HashAttribute(-1693437818)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 120u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(44)]
+        [HashAttribute(-1693437818)]
+        [EbxFieldMetaAttribute((ushort)16691, 120u, null, false, (ushort)0)]
+        [FieldIndexAttribute(44)]
         public float out_of_bound_camera_look_at_modifier {
             get => _out_of_bound_camera_look_at_modifier;
             set => _out_of_bound_camera_look_at_modifier = value;
         }
-        [global::HashAttribute(-1313340321)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 124u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(81)]
+        [HashAttribute(-1313340321)]
+        [EbxFieldMetaAttribute((ushort)16691, 124u, null, false, (ushort)0)]
+        [FieldIndexAttribute(81)]
         public float throwin_player_lookat_z_favor {
             get => _throwin_player_lookat_z_favor;
             set => _throwin_player_lookat_z_favor = value;
         }
-        [global::HashAttribute(1428336541)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 128u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(88)]
+        [HashAttribute(1428336541)]
+        [EbxFieldMetaAttribute((ushort)16691, 128u, null, false, (ushort)0)]
+        [FieldIndexAttribute(88)]
         public float zoom_out_horizontal_ratio {
             get => _zoom_out_horizontal_ratio;
             set => _zoom_out_horizontal_ratio = value;
@@ -325,30 +325,30 @@ namespace Sdk.Ebx {
         /// max_camera_height and default_height are independent floats. The setter does not require
         /// default_height to stay at or below this maximum.
         /// </summary>
-        [global::HashAttribute(396259409)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 132u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(36)]
+        [HashAttribute(396259409)]
+        [EbxFieldMetaAttribute((ushort)16691, 132u, null, false, (ushort)0)]
+        [FieldIndexAttribute(36)]
         public float max_camera_height {
             get => _max_camera_height;
             set => _max_camera_height = value;
         }
-        [global::HashAttribute(864791930)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 136u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(60)]
+        [HashAttribute(864791930)]
+        [EbxFieldMetaAttribute((ushort)16691, 136u, null, false, (ushort)0)]
+        [FieldIndexAttribute(60)]
         public float pitch_zone_modifier_home_midfield_third {
             get => _pitch_zone_modifier_home_midfield_third;
             set => _pitch_zone_modifier_home_midfield_third = value;
         }
-        [global::HashAttribute(105055697)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 140u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(105055697)]
+        [EbxFieldMetaAttribute((ushort)16691, 140u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float blend_ratio_change_target {
             get => _blend_ratio_change_target;
             set => _blend_ratio_change_target = value;
         }
-        [global::HashAttribute(-1095930791)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 144u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(49)]
+        [HashAttribute(-1095930791)]
+        [EbxFieldMetaAttribute((ushort)16691, 144u, null, false, (ushort)0)]
+        [FieldIndexAttribute(49)]
         public float out_of_bound_end_cam_look_at_modifier {
             get => _out_of_bound_end_cam_look_at_modifier;
             set => _out_of_bound_end_cam_look_at_modifier = value;
@@ -357,44 +357,44 @@ namespace Sdk.Ebx {
         /// Despite the name "percentage", this is a raw float with no range check. Whether the
         /// consumer reads it as 0 to 1 or 0 to 100 cannot be told from this class.
         /// </summary>
-        [global::HashAttribute(-2066033876)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 148u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(-2066033876)]
+        [EbxFieldMetaAttribute((ushort)16691, 148u, null, false, (ushort)0)]
+        [FieldIndexAttribute(24)]
         public float default_look_at_net_percentage {
             get => _default_look_at_net_percentage;
             set => _default_look_at_net_percentage = value;
         }
-        [global::HashAttribute(1987362742)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 152u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(1987362742)]
+        [EbxFieldMetaAttribute((ushort)16691, 152u, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public float blend_ratio_post_shot {
             get => _blend_ratio_post_shot;
             set => _blend_ratio_post_shot = value;
         }
-        [global::HashAttribute(1717591087)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 156u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(77)]
+        [HashAttribute(1717591087)]
+        [EbxFieldMetaAttribute((ushort)16691, 156u, null, false, (ushort)0)]
+        [FieldIndexAttribute(77)]
         public float sprint_regular_zoom_modifier {
             get => _sprint_regular_zoom_modifier;
             set => _sprint_regular_zoom_modifier = value;
         }
-        [global::HashAttribute(-424080615)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 160u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(90)]
+        [HashAttribute(-424080615)]
+        [EbxFieldMetaAttribute((ushort)16691, 160u, null, false, (ushort)0)]
+        [FieldIndexAttribute(90)]
         public float zoom_out_vertical_ratio {
             get => _zoom_out_vertical_ratio;
             set => _zoom_out_vertical_ratio = value;
         }
-        [global::HashAttribute(-405013387)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 164u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(73)]
+        [HashAttribute(-405013387)]
+        [EbxFieldMetaAttribute((ushort)16691, 164u, null, false, (ushort)0)]
+        [FieldIndexAttribute(73)]
         public float sprint_intense_shake_speed {
             get => _sprint_intense_shake_speed;
             set => _sprint_intense_shake_speed = value;
         }
-        [global::HashAttribute(-1015156238)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 168u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(63)]
+        [HashAttribute(-1015156238)]
+        [EbxFieldMetaAttribute((ushort)16691, 168u, null, false, (ushort)0)]
+        [FieldIndexAttribute(63)]
         public float skillmove_lens_angle_modifier {
             get => _skillmove_lens_angle_modifier;
             set => _skillmove_lens_angle_modifier = value;
@@ -402,65 +402,65 @@ namespace Sdk.Ebx {
         /// <summary>
         /// This distance is stored as an unbounded float. A value of zero or less is accepted.
         /// </summary>
-        [global::HashAttribute(-660260367)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 172u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-660260367)]
+        [EbxFieldMetaAttribute((ushort)16691, 172u, null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public float corner_kick_max_distance_considered_to_be_receiver {
             get => _corner_kick_max_distance_considered_to_be_receiver;
             set => _corner_kick_max_distance_considered_to_be_receiver = value;
         }
-        [global::HashAttribute(-535406917)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 176u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(82)]
+        [HashAttribute(-535406917)]
+        [EbxFieldMetaAttribute((ushort)16691, 176u, null, false, (ushort)0)]
+        [FieldIndexAttribute(82)]
         public float throwin_player_target_favor {
             get => _throwin_player_target_favor;
             set => _throwin_player_target_favor = value;
         }
-        [global::HashAttribute(827974870)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 180u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(87)]
+        [HashAttribute(827974870)]
+        [EbxFieldMetaAttribute((ushort)16691, 180u, null, false, (ushort)0)]
+        [FieldIndexAttribute(87)]
         public float zoom_modifier_increment {
             get => _zoom_modifier_increment;
             set => _zoom_modifier_increment = value;
         }
-        [global::HashAttribute(707633811)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 184u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(78)]
+        [HashAttribute(707633811)]
+        [EbxFieldMetaAttribute((ushort)16691, 184u, null, false, (ushort)0)]
+        [FieldIndexAttribute(78)]
         public float teamplay_return_from_cross_back_up_amount {
             get => _teamplay_return_from_cross_back_up_amount;
             set => _teamplay_return_from_cross_back_up_amount = value;
         }
-        [global::HashAttribute(-668601242)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 188u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(58)]
+        [HashAttribute(-668601242)]
+        [EbxFieldMetaAttribute((ushort)16691, 188u, null, false, (ushort)0)]
+        [FieldIndexAttribute(58)]
         public float pitch_zone_modifier_home_defending_18yardbox {
             get => _pitch_zone_modifier_home_defending_18yardbox;
             set => _pitch_zone_modifier_home_defending_18yardbox = value;
         }
-        [global::HashAttribute(-1876322080)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 192u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-1876322080)]
+        [EbxFieldMetaAttribute((ushort)16691, 192u, null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public float corner_kick_lookat_player_amount {
             get => _corner_kick_lookat_player_amount;
             set => _corner_kick_lookat_player_amount = value;
         }
-        [global::HashAttribute(-1029731245)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 196u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(-1029731245)]
+        [EbxFieldMetaAttribute((ushort)16691, 196u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float blend_ratio_post_cross {
             get => _blend_ratio_post_cross;
             set => _blend_ratio_post_cross = value;
         }
-        [global::HashAttribute(-953214645)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 200u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(30)]
+        [HashAttribute(-953214645)]
+        [EbxFieldMetaAttribute((ushort)16691, 200u, null, false, (ushort)0)]
+        [FieldIndexAttribute(30)]
         public float field_length_buffer {
             get => _field_length_buffer;
             set => _field_length_buffer = value;
         }
-        [global::HashAttribute(-365046571)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 204u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(91)]
+        [HashAttribute(-365046571)]
+        [EbxFieldMetaAttribute((ushort)16691, 204u, null, false, (ushort)0)]
+        [FieldIndexAttribute(91)]
         public float zoom_out_vertical_ratio_between_player_and_ball {
             get => _zoom_out_vertical_ratio_between_player_and_ball;
             set => _zoom_out_vertical_ratio_between_player_and_ball = value;
@@ -469,79 +469,79 @@ namespace Sdk.Ebx {
         /// The pairs of min_distance values for a player and for player-and-ball are separate
         /// fields, at 208 and 232. One does not default from the other.
         /// </summary>
-        [global::HashAttribute(1128401279)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 208u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(42)]
+        [HashAttribute(1128401279)]
+        [EbxFieldMetaAttribute((ushort)16691, 208u, null, false, (ushort)0)]
+        [FieldIndexAttribute(42)]
         public float min_distance_to_track_player {
             get => _min_distance_to_track_player;
             set => _min_distance_to_track_player = value;
         }
-        [global::HashAttribute(2035016982)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 212u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(2035016982)]
+        [EbxFieldMetaAttribute((ushort)16691, 212u, null, false, (ushort)0)]
+        [FieldIndexAttribute(25)]
         public float face_angle_look_at_location_blend_ratio {
             get => _face_angle_look_at_location_blend_ratio;
             set => _face_angle_look_at_location_blend_ratio = value;
         }
-        [global::HashAttribute(-1574603719)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 216u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(74)]
+        [HashAttribute(-1574603719)]
+        [EbxFieldMetaAttribute((ushort)16691, 216u, null, false, (ushort)0)]
+        [FieldIndexAttribute(74)]
         public float sprint_intense_zoom_modifier {
             get => _sprint_intense_zoom_modifier;
             set => _sprint_intense_zoom_modifier = value;
         }
-        [global::HashAttribute(39615367)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 220u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(38)]
+        [HashAttribute(39615367)]
+        [EbxFieldMetaAttribute((ushort)16691, 220u, null, false, (ushort)0)]
+        [FieldIndexAttribute(38)]
         public float max_distance_between_player_and_ball {
             get => _max_distance_between_player_and_ball;
             set => _max_distance_between_player_and_ball = value;
         }
-        [global::HashAttribute(1078821883)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 224u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(72)]
+        [HashAttribute(1078821883)]
+        [EbxFieldMetaAttribute((ushort)16691, 224u, null, false, (ushort)0)]
+        [FieldIndexAttribute(72)]
         public float sprint_intense_shake_amount {
             get => _sprint_intense_shake_amount;
             set => _sprint_intense_shake_amount = value;
         }
-        [global::HashAttribute(-1655528349)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 228u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(55)]
+        [HashAttribute(-1655528349)]
+        [EbxFieldMetaAttribute((ushort)16691, 228u, null, false, (ushort)0)]
+        [FieldIndexAttribute(55)]
         public float pitch_zone_modifier_away_midfield_third {
             get => _pitch_zone_modifier_away_midfield_third;
             set => _pitch_zone_modifier_away_midfield_third = value;
         }
-        [global::HashAttribute(-1512471926)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 232u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(41)]
+        [HashAttribute(-1512471926)]
+        [EbxFieldMetaAttribute((ushort)16691, 232u, null, false, (ushort)0)]
+        [FieldIndexAttribute(41)]
         public float min_distance_to_track_between_player_and_ball {
             get => _min_distance_to_track_between_player_and_ball;
             set => _min_distance_to_track_between_player_and_ball = value;
         }
-        [global::HashAttribute(-771213872)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 236u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(93)]
+        [HashAttribute(-771213872)]
+        [EbxFieldMetaAttribute((ushort)16691, 236u, null, false, (ushort)0)]
+        [FieldIndexAttribute(93)]
         public float zoom_without_ball_modifier {
             get => _zoom_without_ball_modifier;
             set => _zoom_without_ball_modifier = value;
         }
-        [global::HashAttribute(139980266)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 240u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(139980266)]
+        [EbxFieldMetaAttribute((ushort)16691, 240u, null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public float corner_kick_target_player_amount {
             get => _corner_kick_target_player_amount;
             set => _corner_kick_target_player_amount = value;
         }
-        [global::HashAttribute(-1435271339)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 244u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(92)]
+        [HashAttribute(-1435271339)]
+        [EbxFieldMetaAttribute((ushort)16691, 244u, null, false, (ushort)0)]
+        [FieldIndexAttribute(92)]
         public float zoom_widescreen_modifier {
             get => _zoom_widescreen_modifier;
             set => _zoom_widescreen_modifier = value;
         }
-        [global::HashAttribute(-407361150)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 248u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-407361150)]
+        [EbxFieldMetaAttribute((ushort)16691, 248u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float blend_ratio_max {
             get => _blend_ratio_max;
             set => _blend_ratio_max = value;
@@ -550,9 +550,9 @@ namespace Sdk.Ebx {
         /// The crossing-zone start values for length and width sit at offsets 252 and 308. They are
         /// set separately, with no check that they stay within 0 to 1.
         /// </summary>
-        [global::HashAttribute(-543638397)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 252u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-543638397)]
+        [EbxFieldMetaAttribute((ushort)16691, 252u, null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public float crossing_zone_start_field_length_percentage {
             get => _crossing_zone_start_field_length_percentage;
             set => _crossing_zone_start_field_length_percentage = value;
@@ -561,30 +561,30 @@ namespace Sdk.Ebx {
         /// The default pitch is stored as a raw float. The unit is not shown in this class, and no
         /// range is applied to it.
         /// </summary>
-        [global::HashAttribute(-1910852167)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 256u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(-1910852167)]
+        [EbxFieldMetaAttribute((ushort)16691, 256u, null, false, (ushort)0)]
+        [FieldIndexAttribute(20)]
         public float default_camera_pitch {
             get => _default_camera_pitch;
             set => _default_camera_pitch = value;
         }
-        [global::HashAttribute(1627518216)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 260u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(1627518216)]
+        [EbxFieldMetaAttribute((ushort)16627, 260u, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public int corner_delay_length {
             get => _corner_delay_length;
             set => _corner_delay_length = value;
         }
-        [global::HashAttribute(-2011829937)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 264u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(47)]
+        [HashAttribute(-2011829937)]
+        [EbxFieldMetaAttribute((ushort)16691, 264u, null, false, (ushort)0)]
+        [FieldIndexAttribute(47)]
         public float out_of_bound_end_amount_considered {
             get => _out_of_bound_end_amount_considered;
             set => _out_of_bound_end_amount_considered = value;
         }
-        [global::HashAttribute(140121015)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 268u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(64)]
+        [HashAttribute(140121015)]
+        [EbxFieldMetaAttribute((ushort)16691, 268u, null, false, (ushort)0)]
+        [FieldIndexAttribute(64)]
         public float skillmove_look_at_height_modifier {
             get => _skillmove_look_at_height_modifier;
             set => _skillmove_look_at_height_modifier = value;
@@ -593,23 +593,23 @@ namespace Sdk.Ebx {
         /// This is a frame threshold stored as an int. A negative value is stored as given rather
         /// than being treated as zero.
         /// </summary>
-        [global::HashAttribute(-622090028)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 272u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(-622090028)]
+        [EbxFieldMetaAttribute((ushort)16627, 272u, null, false, (ushort)0)]
+        [FieldIndexAttribute(28)]
         public int face_angle_zoom_min_frames_facing_backwards {
             get => _face_angle_zoom_min_frames_facing_backwards;
             set => _face_angle_zoom_min_frames_facing_backwards = value;
         }
-        [global::HashAttribute(-1845663925)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 276u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(75)]
+        [HashAttribute(-1845663925)]
+        [EbxFieldMetaAttribute((ushort)16691, 276u, null, false, (ushort)0)]
+        [FieldIndexAttribute(75)]
         public float sprint_regular_height_modifier {
             get => _sprint_regular_height_modifier;
             set => _sprint_regular_height_modifier = value;
         }
-        [global::HashAttribute(206037726)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 280u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(68)]
+        [HashAttribute(206037726)]
+        [EbxFieldMetaAttribute((ushort)16691, 280u, null, false, (ushort)0)]
+        [FieldIndexAttribute(68)]
         public float sprint_blend_ratio {
             get => _sprint_blend_ratio;
             set => _sprint_blend_ratio = value;
@@ -618,16 +618,16 @@ namespace Sdk.Ebx {
         /// The minimum frame count for skill moves sits at 284, directly before its blend ratio at
         /// 288. The two are still separate values and need not be edited together.
         /// </summary>
-        [global::HashAttribute(1121758102)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 284u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(67)]
+        [HashAttribute(1121758102)]
+        [EbxFieldMetaAttribute((ushort)16627, 284u, null, false, (ushort)0)]
+        [FieldIndexAttribute(67)]
         public int skillmoves_min_frames_before_blend {
             get => _skillmoves_min_frames_before_blend;
             set => _skillmoves_min_frames_before_blend = value;
         }
-        [global::HashAttribute(1382374907)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 288u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(66)]
+        [HashAttribute(1382374907)]
+        [EbxFieldMetaAttribute((ushort)16691, 288u, null, false, (ushort)0)]
+        [FieldIndexAttribute(66)]
         public float skillmoves_blend_ratio {
             get => _skillmoves_blend_ratio;
             set => _skillmoves_blend_ratio = value;
@@ -637,100 +637,100 @@ namespace Sdk.Ebx {
         /// its own index, so a zone added on one side needs a matching entry on the other side to
         /// keep the set symmetric.
         /// </summary>
-        [global::HashAttribute(107326400)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 292u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(59)]
+        [HashAttribute(107326400)]
+        [EbxFieldMetaAttribute((ushort)16691, 292u, null, false, (ushort)0)]
+        [FieldIndexAttribute(59)]
         public float pitch_zone_modifier_home_defending_third {
             get => _pitch_zone_modifier_home_defending_third;
             set => _pitch_zone_modifier_home_defending_third = value;
         }
-        [global::HashAttribute(-1497363990)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 296u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-1497363990)]
+        [EbxFieldMetaAttribute((ushort)16691, 296u, null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public float crossing_zone_look_at_modifier {
             get => _crossing_zone_look_at_modifier;
             set => _crossing_zone_look_at_modifier = value;
         }
-        [global::HashAttribute(-918633524)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 300u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(53)]
+        [HashAttribute(-918633524)]
+        [EbxFieldMetaAttribute((ushort)16691, 300u, null, false, (ushort)0)]
+        [FieldIndexAttribute(53)]
         public float pitch_zone_modifier_away_defending_18yardbox {
             get => _pitch_zone_modifier_away_defending_18yardbox;
             set => _pitch_zone_modifier_away_defending_18yardbox = value;
         }
-        [global::HashAttribute(1571622144)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 304u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(45)]
+        [HashAttribute(1571622144)]
+        [EbxFieldMetaAttribute((ushort)16691, 304u, null, false, (ushort)0)]
+        [FieldIndexAttribute(45)]
         public float out_of_bound_camera_x_modifier {
             get => _out_of_bound_camera_x_modifier;
             set => _out_of_bound_camera_x_modifier = value;
         }
-        [global::HashAttribute(1154930536)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 308u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(1154930536)]
+        [EbxFieldMetaAttribute((ushort)16691, 308u, null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public float crossing_zone_start_field_width_percentage {
             get => _crossing_zone_start_field_width_percentage;
             set => _crossing_zone_start_field_width_percentage = value;
         }
-        [global::HashAttribute(-738321525)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 312u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(61)]
+        [HashAttribute(-738321525)]
+        [EbxFieldMetaAttribute((ushort)16627, 312u, null, false, (ushort)0)]
+        [FieldIndexAttribute(61)]
         public int shot_delay_length {
             get => _shot_delay_length;
             set => _shot_delay_length = value;
         }
-        [global::HashAttribute(1970657008)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 316u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(65)]
+        [HashAttribute(1970657008)]
+        [EbxFieldMetaAttribute((ushort)16691, 316u, null, false, (ushort)0)]
+        [FieldIndexAttribute(65)]
         public float skillmove_zoom_modifier {
             get => _skillmove_zoom_modifier;
             set => _skillmove_zoom_modifier = value;
         }
-        [global::HashAttribute(1002363396)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 320u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(1002363396)]
+        [EbxFieldMetaAttribute((ushort)16691, 320u, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public float blend_ratio_return_from_cross {
             get => _blend_ratio_return_from_cross;
             set => _blend_ratio_return_from_cross = value;
         }
-        [global::HashAttribute(172582935)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 324u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(172582935)]
+        [EbxFieldMetaAttribute((ushort)16691, 324u, null, false, (ushort)0)]
+        [FieldIndexAttribute(27)]
         public float face_angle_zoom_blend_ratio {
             get => _face_angle_zoom_blend_ratio;
             set => _face_angle_zoom_blend_ratio = value;
         }
-        [global::HashAttribute(184007425)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 328u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(52)]
+        [HashAttribute(184007425)]
+        [EbxFieldMetaAttribute((ushort)16691, 328u, null, false, (ushort)0)]
+        [FieldIndexAttribute(52)]
         public float pitch_zone_modifier_away_attacking_third {
             get => _pitch_zone_modifier_away_attacking_third;
             set => _pitch_zone_modifier_away_attacking_third = value;
         }
-        [global::HashAttribute(1478074250)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 332u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(76)]
+        [HashAttribute(1478074250)]
+        [EbxFieldMetaAttribute((ushort)16691, 332u, null, false, (ushort)0)]
+        [FieldIndexAttribute(76)]
         public float sprint_regular_look_at_height_modifier {
             get => _sprint_regular_look_at_height_modifier;
             set => _sprint_regular_look_at_height_modifier = value;
         }
-        [global::HashAttribute(168387357)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 336u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(46)]
+        [HashAttribute(168387357)]
+        [EbxFieldMetaAttribute((ushort)16691, 336u, null, false, (ushort)0)]
+        [FieldIndexAttribute(46)]
         public float out_of_bound_camera_y_modifier {
             get => _out_of_bound_camera_y_modifier;
             set => _out_of_bound_camera_y_modifier = value;
         }
-        [global::HashAttribute(-135979842)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 340u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-135979842)]
+        [EbxFieldMetaAttribute((ushort)16691, 340u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float blend_ratio_mid {
             get => _blend_ratio_mid;
             set => _blend_ratio_mid = value;
         }
-        [global::HashAttribute(1771823929)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 344u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(51)]
+        [HashAttribute(1771823929)]
+        [EbxFieldMetaAttribute((ushort)16691, 344u, null, false, (ushort)0)]
+        [FieldIndexAttribute(51)]
         public float pitch_zone_modifier_away_attacking_18yardbox {
             get => _pitch_zone_modifier_away_attacking_18yardbox;
             set => _pitch_zone_modifier_away_attacking_18yardbox = value;
@@ -740,44 +740,44 @@ namespace Sdk.Ebx {
         /// apart in the layout even though their names sort next to each other. Their FieldIndex
         /// values are 32 and 33, taken from name order.
         /// </summary>
-        [global::HashAttribute(214173112)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 348u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(33)]
+        [HashAttribute(214173112)]
+        [EbxFieldMetaAttribute((ushort)16691, 348u, null, false, (ushort)0)]
+        [FieldIndexAttribute(33)]
         public float field_length_buffer_opponent_possession {
             get => _field_length_buffer_opponent_possession;
             set => _field_length_buffer_opponent_possession = value;
         }
-        [global::HashAttribute(595962382)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 352u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(50)]
+        [HashAttribute(595962382)]
+        [EbxFieldMetaAttribute((ushort)16691, 352u, null, false, (ushort)0)]
+        [FieldIndexAttribute(50)]
         public float out_of_bound_end_cam_y_modifier {
             get => _out_of_bound_end_cam_y_modifier;
             set => _out_of_bound_end_cam_y_modifier = value;
         }
-        [global::HashAttribute(1963840760)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 356u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(40)]
+        [HashAttribute(1963840760)]
+        [EbxFieldMetaAttribute((ushort)16691, 356u, null, false, (ushort)0)]
+        [FieldIndexAttribute(40)]
         public float min_distance_between_target_and_look_at_defensive_end {
             get => _min_distance_between_target_and_look_at_defensive_end;
             set => _min_distance_between_target_and_look_at_defensive_end = value;
         }
-        [global::HashAttribute(718269858)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 360u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(70)]
+        [HashAttribute(718269858)]
+        [EbxFieldMetaAttribute((ushort)16691, 360u, null, false, (ushort)0)]
+        [FieldIndexAttribute(70)]
         public float sprint_intense_lens_angle_modifier {
             get => _sprint_intense_lens_angle_modifier;
             set => _sprint_intense_lens_angle_modifier = value;
         }
-        [global::HashAttribute(-607228501)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 364u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(57)]
+        [HashAttribute(-607228501)]
+        [EbxFieldMetaAttribute((ushort)16691, 364u, null, false, (ushort)0)]
+        [FieldIndexAttribute(57)]
         public float pitch_zone_modifier_home_attacking_third {
             get => _pitch_zone_modifier_home_attacking_third;
             set => _pitch_zone_modifier_home_attacking_third = value;
         }
-        [global::HashAttribute(945077823)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 368u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(945077823)]
+        [EbxFieldMetaAttribute((ushort)16691, 368u, null, false, (ushort)0)]
+        [FieldIndexAttribute(23)]
         public float default_lens_radius_when_between_player_and_ball {
             get => _default_lens_radius_when_between_player_and_ball;
             set => _default_lens_radius_when_between_player_and_ball = value;
@@ -786,23 +786,23 @@ namespace Sdk.Ebx {
         /// max_camera_lens_angle and default_lens_angle are independent. The setter does not keep
         /// the default within the maximum.
         /// </summary>
-        [global::HashAttribute(1868125982)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 372u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(37)]
+        [HashAttribute(1868125982)]
+        [EbxFieldMetaAttribute((ushort)16691, 372u, null, false, (ushort)0)]
+        [FieldIndexAttribute(37)]
         public float max_camera_lens_angle {
             get => _max_camera_lens_angle;
             set => _max_camera_lens_angle = value;
         }
-        [global::HashAttribute(6836444)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 376u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(89)]
+        [HashAttribute(6836444)]
+        [EbxFieldMetaAttribute((ushort)16691, 376u, null, false, (ushort)0)]
+        [FieldIndexAttribute(89)]
         public float zoom_out_horizontal_ratio_between_player_and_ball {
             get => _zoom_out_horizontal_ratio_between_player_and_ball;
             set => _zoom_out_horizontal_ratio_between_player_and_ball = value;
         }
-        [global::HashAttribute(-439705340)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 380u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(80)]
+        [HashAttribute(-439705340)]
+        [EbxFieldMetaAttribute((ushort)16691, 380u, null, false, (ushort)0)]
+        [FieldIndexAttribute(80)]
         public float throwin_player_lookat_x_favor {
             get => _throwin_player_lookat_x_favor;
             set => _throwin_player_lookat_x_favor = value;
@@ -812,23 +812,23 @@ namespace Sdk.Ebx {
         /// numbers is not shown here, so keep both attributes as they are when editing this
         /// property.
         /// </summary>
-        [global::HashAttribute(-1202132718)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 384u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(-1202132718)]
+        [EbxFieldMetaAttribute((ushort)16691, 384u, null, false, (ushort)0)]
+        [FieldIndexAttribute(22)]
         public float default_lens_angle {
             get => _default_lens_angle;
             set => _default_lens_angle = value;
         }
-        [global::HashAttribute(940376545)]
-        [global::EbxFieldMetaAttribute((ushort)16627, 388u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(35)]
+        [HashAttribute(940376545)]
+        [EbxFieldMetaAttribute((ushort)16627, 388u, null, false, (ushort)0)]
+        [FieldIndexAttribute(35)]
         public int lob_delay_length {
             get => _lob_delay_length;
             set => _lob_delay_length = value;
         }
-        [global::HashAttribute(-1963784828)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 392u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(56)]
+        [HashAttribute(-1963784828)]
+        [EbxFieldMetaAttribute((ushort)16691, 392u, null, false, (ushort)0)]
+        [FieldIndexAttribute(56)]
         public float pitch_zone_modifier_home_attacking_18yardbox {
             get => _pitch_zone_modifier_home_attacking_18yardbox;
             set => _pitch_zone_modifier_home_attacking_18yardbox = value;
@@ -837,9 +837,9 @@ namespace Sdk.Ebx {
         /// This switch is independent of user_celeb_shake_camera. Both can be true, both false, or
         /// either one alone, and this class enforces no exclusion between them.
         /// </summary>
-        [global::HashAttribute(-1108480053)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 396u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(85)]
+        [HashAttribute(-1108480053)]
+        [EbxFieldMetaAttribute((ushort)16547, 396u, null, false, (ushort)0)]
+        [FieldIndexAttribute(85)]
         public bool user_celeb_zoomandroll_cam {
             get => _user_celeb_zoomandroll_cam;
             set => _user_celeb_zoomandroll_cam = value;
@@ -848,9 +848,9 @@ namespace Sdk.Ebx {
         /// The FieldIndex here is 84 and the other switch's is 85, which follows name order. In
         /// offset order this property comes second, at 397 after 396.
         /// </summary>
-        [global::HashAttribute(-1719634142)]
-        [global::EbxFieldMetaAttribute((ushort)16547, 397u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(84)]
+        [HashAttribute(-1719634142)]
+        [EbxFieldMetaAttribute((ushort)16547, 397u, null, false, (ushort)0)]
+        [FieldIndexAttribute(84)]
         public bool user_celeb_shake_camera {
             get => _user_celeb_shake_camera;
             set => _user_celeb_shake_camera = value;

@@ -11,7 +11,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Instance identity held apart from the serialized fields.
 		/// </summary>
-		protected Sdk.AssetClassGuid __Guid;
+		protected AssetClassGuid __Guid;
 
 		/// <summary>
 		/// Transient and read-only: shown in the editor under Annotations, never written as data;
@@ -21,11 +21,11 @@ namespace Sdk.Ebx
 		[DisplayName("Guid"), Category("Annotations"), Editor("Struct")]
 		[EbxFieldMeta(24918, 1, null, false, 0)]
         [FieldIndex(-1)]
-        public Sdk.AssetClassGuid __InstanceGuid { get { return __Guid; } }
-        public Sdk.AssetClassGuid GetInstanceGuid() { return __Guid; }
+        public AssetClassGuid __InstanceGuid { get { return __Guid; } }
+        public AssetClassGuid GetInstanceGuid() { return __Guid; }
         /// <summary>
         /// The only way to change the identity, since the property has no setter.
         /// </summary>
-        public void SetInstanceGuid(Sdk.AssetClassGuid newGuid) { __Guid = newGuid; }
+        public void SetInstanceGuid(AssetClassGuid newGuid) { __Guid = newGuid; }
     }
 } // Sdk.Ebx

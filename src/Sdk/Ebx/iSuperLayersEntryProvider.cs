@@ -8,7 +8,7 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Instance identity held apart from the serialized fields.
 		/// </summary>
-		protected Sdk.AssetClassGuid __Guid;
+		protected AssetClassGuid __Guid;
 
 		/// <summary>
 		/// Transient read-only annotation; change it through SetInstanceGuid.
@@ -17,8 +17,8 @@ namespace Sdk.Ebx
 		[DisplayName("Guid"), Category("Annotations"), Editor("Struct")]
 		[EbxFieldMeta(24918, 1, null, false, 0)]
         [FieldIndex(-1)]
-        public Sdk.AssetClassGuid __InstanceGuid { get { return __Guid; } }
-        public Sdk.AssetClassGuid GetInstanceGuid() { return __Guid; }
-        public void SetInstanceGuid(Sdk.AssetClassGuid newGuid) { __Guid = newGuid; }
+        public AssetClassGuid __InstanceGuid { get { return __Guid; } }
+        public AssetClassGuid GetInstanceGuid() { return __Guid; }
+        public void SetInstanceGuid(AssetClassGuid newGuid) { __Guid = newGuid; }
     }
 } // Sdk.Ebx

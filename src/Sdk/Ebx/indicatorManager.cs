@@ -10,7 +10,7 @@ namespace Sdk.Ebx
     [EbxClassMeta(49, 16, 528, "FootballAttribsysShared")]
     [Guid("6ea56352-1826-20f8-e49b-93f8ada53cba")]
     [TypeInfoGuid("20f81826-9be4-f893-ada5-3cba28335715")]
-    [global::Hash(1561306692)]
+    [Hash(1561306692)]
     public class indicatorManager : AttribsysDataAsset
     {
         /// <summary>
@@ -18,9 +18,9 @@ namespace Sdk.Ebx
         /// the size of the field above it. This one starts at 32, and the next Vec4 starts at 48,
         /// so a Vec4 takes 16 bytes.
         /// </summary>
-        [global::Hash(307241406)]
+        [Hash(307241406)]
         [EbxFieldMetaAttribute(34, 32, null, false, 0)]
-        [global::FieldIndex(56)]
+        [FieldIndex(56)]
         public Vec4 PlayerRingIndicatorSnowGameWhiteReplacementColor {
             get {
                 return _PlayerRingIndicatorSnowGameWhiteReplacementColor;
@@ -34,9 +34,9 @@ namespace Sdk.Ebx
         /// This is the second of four Vec4 fields at 32, 48, 64 and 80. The fields that follow
         /// start at 96, so the Vec4 block ends at 80 + 16 = 96.
         /// </summary>
-        [global::Hash(449390399)]
+        [Hash(449390399)]
         [EbxFieldMetaAttribute(34, 48, null, false, 0)]
-        [global::FieldIndex(57)]
+        [FieldIndex(57)]
         public Vec4 PlayerRingIndicatorOuterRingColor {
             get {
                 return _PlayerRingIndicatorOuterRingColor;
@@ -46,9 +46,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-764147373)]
+        [Hash(-764147373)]
         [EbxFieldMetaAttribute(34, 64, null, false, 0)]
-        [global::FieldIndex(58)]
+        [FieldIndex(58)]
         public Vec4 PlayerRingIndicatorOuterRingSnowGameColor {
             get {
                 return _PlayerRingIndicatorOuterRingSnowGameColor;
@@ -62,9 +62,9 @@ namespace Sdk.Ebx
         /// FieldIndex jumps from 58 to 63 here while the offset rises by the usual 16. Index and
         /// offset are independent, so do not derive one from the other.
         /// </summary>
-        [global::Hash(250895826)]
+        [Hash(250895826)]
         [EbxFieldMetaAttribute(34, 80, null, false, 0)]
-        [global::FieldIndex(63)]
+        [FieldIndex(63)]
         public Vec4 PlayerRingIndicatorSwitchAssistFlashColor {
             get {
                 return _PlayerRingIndicatorSwitchAssistFlashColor;
@@ -78,9 +78,9 @@ namespace Sdk.Ebx
         /// Text fields use type code 8307 and step by 8, here 96 to 104, so each CString occupies 8
         /// bytes in the layout.
         /// </summary>
-        [global::Hash(-1170955192)]
+        [Hash(-1170955192)]
         [EbxFieldMetaAttribute(8307, 96, null, false, 0)]
-        [global::FieldIndex(96)]
+        [FieldIndex(96)]
         public CString PassingFeedbackHighPassFeedbackText {
             get {
                 return _PassingFeedbackHighPassFeedbackText;
@@ -94,9 +94,9 @@ namespace Sdk.Ebx
         /// This field has FieldIndex 114 but sits at offset 104, early in the layout. It shows
         /// again that the two numbers are not ordered together.
         /// </summary>
-        [global::Hash(490299932)]
+        [Hash(490299932)]
         [EbxFieldMetaAttribute(8307, 104, null, false, 0)]
-        [global::FieldIndex(114)]
+        [FieldIndex(114)]
         public CString CelebrationSwaggerText {
             get {
                 return _CelebrationSwaggerText;
@@ -106,9 +106,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-845609588)]
+        [Hash(-845609588)]
         [EbxFieldMetaAttribute(8307, 112, null, false, 0)]
-        [global::FieldIndex(103)]
+        [FieldIndex(103)]
         public CString KickingFeedbackPerfectKickFeedbackText {
             get {
                 return _KickingFeedbackPerfectKickFeedbackText;
@@ -118,9 +118,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1634503843)]
+        [Hash(-1634503843)]
         [EbxFieldMetaAttribute(8307, 120, null, false, 0)]
-        [global::FieldIndex(102)]
+        [FieldIndex(102)]
         public CString PassingFeedbackThrowOutOfSackFeedbackText {
             get {
                 return _PassingFeedbackThrowOutOfSackFeedbackText;
@@ -130,9 +130,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1749757635)]
+        [Hash(1749757635)]
         [EbxFieldMetaAttribute(8307, 128, null, false, 0)]
-        [global::FieldIndex(108)]
+        [FieldIndex(108)]
         public CString BlockingFeedbackLossFeedbackText {
             get {
                 return _BlockingFeedbackLossFeedbackText;
@@ -142,9 +142,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1888181768)]
+        [Hash(-1888181768)]
         [EbxFieldMetaAttribute(8307, 136, null, false, 0)]
-        [global::FieldIndex(110)]
+        [FieldIndex(110)]
         public CString CelebrationTeamText {
             get {
                 return _CelebrationTeamText;
@@ -154,9 +154,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(951663327)]
+        [Hash(951663327)]
         [EbxFieldMetaAttribute(8307, 144, null, false, 0)]
-        [global::FieldIndex(66)]
+        [FieldIndex(66)]
         public CString CatchingFeatureRACString {
             get {
                 return _CatchingFeatureRACString;
@@ -166,9 +166,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(561914317)]
+        [Hash(561914317)]
         [EbxFieldMetaAttribute(8307, 152, null, false, 0)]
-        [global::FieldIndex(92)]
+        [FieldIndex(92)]
         public CString PassingFeedbackCrossBodyFeedbackText {
             get {
                 return _PassingFeedbackCrossBodyFeedbackText;
@@ -178,9 +178,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-545582407)]
+        [Hash(-545582407)]
         [EbxFieldMetaAttribute(8307, 160, null, false, 0)]
-        [global::FieldIndex(93)]
+        [FieldIndex(93)]
         public CString PassingFeedbackFearlessFeedbackText {
             get {
                 return _PassingFeedbackFearlessFeedbackText;
@@ -190,9 +190,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1910830095)]
+        [Hash(1910830095)]
         [EbxFieldMetaAttribute(8307, 168, null, false, 0)]
-        [global::FieldIndex(112)]
+        [FieldIndex(112)]
         public CString CelebrationSignatureText {
             get {
                 return _CelebrationSignatureText;
@@ -202,9 +202,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1580956749)]
+        [Hash(1580956749)]
         [EbxFieldMetaAttribute(8307, 176, null, false, 0)]
-        [global::FieldIndex(91)]
+        [FieldIndex(91)]
         public CString PassingFeedbackInaccurateQuickThrowFeedbackText {
             get {
                 return _PassingFeedbackInaccurateQuickThrowFeedbackText;
@@ -214,9 +214,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1904104152)]
+        [Hash(-1904104152)]
         [EbxFieldMetaAttribute(8307, 184, null, false, 0)]
-        [global::FieldIndex(68)]
+        [FieldIndex(68)]
         public CString CatchingFeaturePossessionString {
             get {
                 return _CatchingFeaturePossessionString;
@@ -226,9 +226,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1136379173)]
+        [Hash(-1136379173)]
         [EbxFieldMetaAttribute(8307, 192, null, false, 0)]
-        [global::FieldIndex(73)]
+        [FieldIndex(73)]
         public CString CatchingFeatureFairCatchString {
             get {
                 return _CatchingFeatureFairCatchString;
@@ -243,9 +243,9 @@ namespace Sdk.Ebx
         /// its last argument 24819 is the same code the scalar int fields use as their first
         /// argument. The slot is 8 bytes, 200 to 208.
         /// </summary>
-        [global::Hash(1851011830)]
+        [Hash(1851011830)]
         [EbxFieldMetaAttribute(68, 200, null, true, 24819)]
-        [global::FieldIndex(16)]
+        [FieldIndex(16)]
         public List<int> CutMovePathNumPointsArray {
             get {
                 return _CutMovePathNumPointsArray;
@@ -255,9 +255,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(868515993)]
+        [Hash(868515993)]
         [EbxFieldMetaAttribute(8307, 208, null, false, 0)]
-        [global::FieldIndex(71)]
+        [FieldIndex(71)]
         public CString CatchingFeaturePlayReceiverString {
             get {
                 return _CatchingFeaturePlayReceiverString;
@@ -270,9 +270,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// This is an int array, marked like CutMovePathNumPointsArray, occupying 216 to 224.
         /// </summary>
-        [global::Hash(-1396533371)]
+        [Hash(-1396533371)]
         [EbxFieldMetaAttribute(68, 216, null, true, 24819)]
-        [global::FieldIndex(52)]
+        [FieldIndex(52)]
         public List<int> PlayerRingIndicatorInnerColorIndex {
             get {
                 return _PlayerRingIndicatorInnerColorIndex;
@@ -282,9 +282,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-209806796)]
+        [Hash(-209806796)]
         [EbxFieldMetaAttribute(8307, 224, null, false, 0)]
-        [global::FieldIndex(100)]
+        [FieldIndex(100)]
         public CString PassingFeedbackLobPassFeedbackText {
             get {
                 return _PassingFeedbackLobPassFeedbackText;
@@ -294,9 +294,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(139281950)]
+        [Hash(139281950)]
         [EbxFieldMetaAttribute(8307, 232, null, false, 0)]
-        [global::FieldIndex(104)]
+        [FieldIndex(104)]
         public CString BlockingFeedbackPowerFeedbackText {
             get {
                 return _BlockingFeedbackPowerFeedbackText;
@@ -306,9 +306,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1732132024)]
+        [Hash(1732132024)]
         [EbxFieldMetaAttribute(8307, 240, null, false, 0)]
-        [global::FieldIndex(87)]
+        [FieldIndex(87)]
         public CString PassingFeedbackPerfectPassingAbilityFeedbackText {
             get {
                 return _PassingFeedbackPerfectPassingAbilityFeedbackText;
@@ -318,9 +318,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1791873905)]
+        [Hash(-1791873905)]
         [EbxFieldMetaAttribute(8307, 248, null, false, 0)]
-        [global::FieldIndex(98)]
+        [FieldIndex(98)]
         public CString PassingFeedbackBulletPassFeedbackText {
             get {
                 return _PassingFeedbackBulletPassFeedbackText;
@@ -330,9 +330,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1804897302)]
+        [Hash(1804897302)]
         [EbxFieldMetaAttribute(8307, 256, null, false, 0)]
-        [global::FieldIndex(105)]
+        [FieldIndex(105)]
         public CString BlockingFeedbackFinesseFeedbackText {
             get {
                 return _BlockingFeedbackFinesseFeedbackText;
@@ -342,9 +342,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(811134350)]
+        [Hash(811134350)]
         [EbxFieldMetaAttribute(8307, 264, null, false, 0)]
-        [global::FieldIndex(94)]
+        [FieldIndex(94)]
         public CString PassingFeedbackOnTheRunFeedbackText {
             get {
                 return _PassingFeedbackOnTheRunFeedbackText;
@@ -354,9 +354,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(637103546)]
+        [Hash(637103546)]
         [EbxFieldMetaAttribute(8307, 272, null, false, 0)]
-        [global::FieldIndex(70)]
+        [FieldIndex(70)]
         public CString CatchingFeaturePlayBallString {
             get {
                 return _CatchingFeaturePlayBallString;
@@ -366,9 +366,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-49336439)]
+        [Hash(-49336439)]
         [EbxFieldMetaAttribute(8307, 280, null, false, 0)]
-        [global::FieldIndex(109)]
+        [FieldIndex(109)]
         public CString BlockingFeedbackEarlyFeedbackText {
             get {
                 return _BlockingFeedbackEarlyFeedbackText;
@@ -378,9 +378,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1707723141)]
+        [Hash(-1707723141)]
         [EbxFieldMetaAttribute(8307, 288, null, false, 0)]
-        [global::FieldIndex(74)]
+        [FieldIndex(74)]
         public CString CatchingFeatureOneTimerString {
             get {
                 return _CatchingFeatureOneTimerString;
@@ -390,9 +390,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1246268532)]
+        [Hash(-1246268532)]
         [EbxFieldMetaAttribute(8307, 296, null, false, 0)]
-        [global::FieldIndex(106)]
+        [FieldIndex(106)]
         public CString BlockingFeedbackShedFeedbackText {
             get {
                 return _BlockingFeedbackShedFeedbackText;
@@ -402,9 +402,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1350694064)]
+        [Hash(-1350694064)]
         [EbxFieldMetaAttribute(8307, 304, null, false, 0)]
-        [global::FieldIndex(113)]
+        [FieldIndex(113)]
         public CString CelebrationDanceText {
             get {
                 return _CelebrationDanceText;
@@ -414,9 +414,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(166965882)]
+        [Hash(166965882)]
         [EbxFieldMetaAttribute(8307, 312, null, false, 0)]
-        [global::FieldIndex(90)]
+        [FieldIndex(90)]
         public CString PassingFeedbackAccurateThrowFeedbackText {
             get {
                 return _PassingFeedbackAccurateThrowFeedbackText;
@@ -430,10 +430,10 @@ namespace Sdk.Ebx
         /// This is the only pointer-typed field. Its element type is FloatCurve, and it takes 8
         /// bytes, 320 to 328.
         /// </summary>
-        [global::Hash(2078601018)]
+        [Hash(2078601018)]
         [EbxFieldMetaAttribute(49, 320, typeof(FloatCurve), false, 0)]
-        [global::FieldIndex(5)]
-        public Sdk.PointerRef TackleRegionDistanceToTransparencyGraph {
+        [FieldIndex(5)]
+        public PointerRef TackleRegionDistanceToTransparencyGraph {
             get {
                 return _TackleRegionDistanceToTransparencyGraph;
             }
@@ -442,9 +442,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1459337336)]
+        [Hash(-1459337336)]
         [EbxFieldMetaAttribute(8307, 328, null, false, 0)]
-        [global::FieldIndex(86)]
+        [FieldIndex(86)]
         public CString PassingFeedbackThrowAwayFeedbackText {
             get {
                 return _PassingFeedbackThrowAwayFeedbackText;
@@ -454,9 +454,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1175112014)]
+        [Hash(1175112014)]
         [EbxFieldMetaAttribute(8307, 336, null, false, 0)]
-        [global::FieldIndex(95)]
+        [FieldIndex(95)]
         public CString PassingFeedbackBackFootFeedbackText {
             get {
                 return _PassingFeedbackBackFootFeedbackText;
@@ -466,9 +466,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-175569462)]
+        [Hash(-175569462)]
         [EbxFieldMetaAttribute(8307, 344, null, false, 0)]
-        [global::FieldIndex(89)]
+        [FieldIndex(89)]
         public CString PassingFeedbackInaccurateThrowFeedbackText {
             get {
                 return _PassingFeedbackInaccurateThrowFeedbackText;
@@ -478,9 +478,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(835179459)]
+        [Hash(835179459)]
         [EbxFieldMetaAttribute(8307, 352, null, false, 0)]
-        [global::FieldIndex(107)]
+        [FieldIndex(107)]
         public CString BlockingFeedbackWinFeedbackText {
             get {
                 return _BlockingFeedbackWinFeedbackText;
@@ -490,9 +490,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-102251688)]
+        [Hash(-102251688)]
         [EbxFieldMetaAttribute(8307, 360, null, false, 0)]
-        [global::FieldIndex(115)]
+        [FieldIndex(115)]
         public CString CelebrationGenericText {
             get {
                 return _CelebrationGenericText;
@@ -502,9 +502,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(295919268)]
+        [Hash(295919268)]
         [EbxFieldMetaAttribute(8307, 368, null, false, 0)]
-        [global::FieldIndex(101)]
+        [FieldIndex(101)]
         public CString PassingFeedbackDistanceClampedText {
             get {
                 return _PassingFeedbackDistanceClampedText;
@@ -514,9 +514,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-67966847)]
+        [Hash(-67966847)]
         [EbxFieldMetaAttribute(8307, 376, null, false, 0)]
-        [global::FieldIndex(85)]
+        [FieldIndex(85)]
         public CString PassingFeedbackQbSpikeFeedbackText {
             get {
                 return _PassingFeedbackQbSpikeFeedbackText;
@@ -526,9 +526,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1611036453)]
+        [Hash(-1611036453)]
         [EbxFieldMetaAttribute(8307, 384, null, false, 0)]
-        [global::FieldIndex(67)]
+        [FieldIndex(67)]
         public CString CatchingFeatureAggressiveString {
             get {
                 return _CatchingFeatureAggressiveString;
@@ -538,9 +538,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1427347401)]
+        [Hash(-1427347401)]
         [EbxFieldMetaAttribute(8307, 392, null, false, 0)]
-        [global::FieldIndex(97)]
+        [FieldIndex(97)]
         public CString PassingFeedbackLowPassFeedbackText {
             get {
                 return _PassingFeedbackLowPassFeedbackText;
@@ -554,9 +554,9 @@ namespace Sdk.Ebx
         /// This Vec4 array gives typeof(Vec4) and 26658 rather than a null type and 24819, so the
         /// element metadata differs from the int arrays. It occupies 400 to 408.
         /// </summary>
-        [global::Hash(567712351)]
+        [Hash(567712351)]
         [EbxFieldMetaAttribute(68, 400, typeof(Vec4), true, 26658)]
-        [global::FieldIndex(51)]
+        [FieldIndex(51)]
         public List<Vec4> PlayerRingIndicatorInnerColor {
             get {
                 return _PlayerRingIndicatorInnerColor;
@@ -566,9 +566,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(530053198)]
+        [Hash(530053198)]
         [EbxFieldMetaAttribute(8307, 408, null, false, 0)]
-        [global::FieldIndex(88)]
+        [FieldIndex(88)]
         public CString PassingFeedbackUnderPressureFeedbackText {
             get {
                 return _PassingFeedbackUnderPressureFeedbackText;
@@ -578,9 +578,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1460339448)]
+        [Hash(-1460339448)]
         [EbxFieldMetaAttribute(8307, 416, null, false, 0)]
-        [global::FieldIndex(72)]
+        [FieldIndex(72)]
         public CString CatchingFeatureOutOfReachString {
             get {
                 return _CatchingFeatureOutOfReachString;
@@ -590,9 +590,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1368909147)]
+        [Hash(1368909147)]
         [EbxFieldMetaAttribute(8307, 424, null, false, 0)]
-        [global::FieldIndex(111)]
+        [FieldIndex(111)]
         public CString CelebrationSpikeText {
             get {
                 return _CelebrationSpikeText;
@@ -602,9 +602,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(2058783315)]
+        [Hash(2058783315)]
         [EbxFieldMetaAttribute(8307, 432, null, false, 0)]
-        [global::FieldIndex(99)]
+        [FieldIndex(99)]
         public CString PassingFeedbackTouchPassFeedbackText {
             get {
                 return _PassingFeedbackTouchPassFeedbackText;
@@ -614,9 +614,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1723632445)]
+        [Hash(1723632445)]
         [EbxFieldMetaAttribute(8307, 440, null, false, 0)]
-        [global::FieldIndex(69)]
+        [FieldIndex(69)]
         public CString CatchingFeatureSwatString {
             get {
                 return _CatchingFeatureSwatString;
@@ -630,9 +630,9 @@ namespace Sdk.Ebx
         /// Scalar floats use type code 24883 and step by 4. They begin at 448, right after the last
         /// 8-byte field at 440.
         /// </summary>
-        [global::Hash(1409555472)]
+        [Hash(1409555472)]
         [EbxFieldMetaAttribute(24883, 448, null, false, 0)]
-        [global::FieldIndex(76)]
+        [FieldIndex(76)]
         public float CatchingFeatureOverridenReceiverCatchingPossessionOutOfBoundsDistance {
             get {
                 return _CatchingFeatureOverridenReceiverCatchingPossessionOutOfBoundsDistance;
@@ -642,9 +642,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(666457824)]
+        [Hash(666457824)]
         [EbxFieldMetaAttribute(24883, 452, null, false, 0)]
-        [global::FieldIndex(1)]
+        [FieldIndex(1)]
         public float LockedOnAbilityMinimumDisplayTime {
             get {
                 return _LockedOnAbilityMinimumDisplayTime;
@@ -654,9 +654,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1891559039)]
+        [Hash(-1891559039)]
         [EbxFieldMetaAttribute(24883, 456, null, false, 0)]
-        [global::FieldIndex(54)]
+        [FieldIndex(54)]
         public float PlayerRingIndicatorInnerColorVerticalOffset {
             get {
                 return _PlayerRingIndicatorInnerColorVerticalOffset;
@@ -666,9 +666,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1194910126)]
+        [Hash(1194910126)]
         [EbxFieldMetaAttribute(24883, 460, null, false, 0)]
-        [global::FieldIndex(9)]
+        [FieldIndex(9)]
         public float GenericPathSpacing {
             get {
                 return _GenericPathSpacing;
@@ -678,9 +678,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(971177900)]
+        [Hash(971177900)]
         [EbxFieldMetaAttribute(24883, 464, null, false, 0)]
-        [global::FieldIndex(30)]
+        [FieldIndex(30)]
         public float GenericShadowRingAlphaOff {
             get {
                 return _GenericShadowRingAlphaOff;
@@ -690,9 +690,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(973018656)]
+        [Hash(973018656)]
         [EbxFieldMetaAttribute(24883, 468, null, false, 0)]
-        [global::FieldIndex(82)]
+        [FieldIndex(82)]
         public float CatchingFeatureKickOffFairCatchMaxUnblockedDefenderDistanceFromReceiver {
             get {
                 return _CatchingFeatureKickOffFairCatchMaxUnblockedDefenderDistanceFromReceiver;
@@ -702,9 +702,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-477321600)]
+        [Hash(-477321600)]
         [EbxFieldMetaAttribute(24883, 472, null, false, 0)]
-        [global::FieldIndex(20)]
+        [FieldIndex(20)]
         public float GenericHighlightPlayerVerticalOffset {
             get {
                 return _GenericHighlightPlayerVerticalOffset;
@@ -714,9 +714,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(124639688)]
+        [Hash(124639688)]
         [EbxFieldMetaAttribute(24883, 476, null, false, 0)]
-        [global::FieldIndex(40)]
+        [FieldIndex(40)]
         public float GenericOverheadDisplayOverrideHeadHeight {
             get {
                 return _GenericOverheadDisplayOverrideHeadHeight;
@@ -726,9 +726,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1737059485)]
+        [Hash(1737059485)]
         [EbxFieldMetaAttribute(24883, 480, null, false, 0)]
-        [global::FieldIndex(78)]
+        [FieldIndex(78)]
         public float CatchingFeatureOverridenReceiverCatchingPossessionDistToQb {
             get {
                 return _CatchingFeatureOverridenReceiverCatchingPossessionDistToQb;
@@ -738,9 +738,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(878831240)]
+        [Hash(878831240)]
         [EbxFieldMetaAttribute(24883, 484, null, false, 0)]
-        [global::FieldIndex(75)]
+        [FieldIndex(75)]
         public float CatchingFeatureOverridenReceiverCatchingMinPassDistance {
             get {
                 return _CatchingFeatureOverridenReceiverCatchingMinPassDistance;
@@ -750,9 +750,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-708966205)]
+        [Hash(-708966205)]
         [EbxFieldMetaAttribute(24883, 488, null, false, 0)]
-        [global::FieldIndex(39)]
+        [FieldIndex(39)]
         public float GenericOverheadDisplayOverrideAlpha {
             get {
                 return _GenericOverheadDisplayOverrideAlpha;
@@ -762,9 +762,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-2097524263)]
+        [Hash(-2097524263)]
         [EbxFieldMetaAttribute(24883, 492, null, false, 0)]
-        [global::FieldIndex(11)]
+        [FieldIndex(11)]
         public float GenericPathMaxDegreeChange {
             get {
                 return _GenericPathMaxDegreeChange;
@@ -774,9 +774,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1237232060)]
+        [Hash(-1237232060)]
         [EbxFieldMetaAttribute(24883, 496, null, false, 0)]
-        [global::FieldIndex(6)]
+        [FieldIndex(6)]
         public float TackleBattleFeedbackTimer {
             get {
                 return _TackleBattleFeedbackTimer;
@@ -786,9 +786,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(2120346828)]
+        [Hash(2120346828)]
         [EbxFieldMetaAttribute(24883, 500, null, false, 0)]
-        [global::FieldIndex(61)]
+        [FieldIndex(61)]
         public float PlayerRingIndicatorOuterRingReplayScale {
             get {
                 return _PlayerRingIndicatorOuterRingReplayScale;
@@ -798,9 +798,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1334689930)]
+        [Hash(-1334689930)]
         [EbxFieldMetaAttribute(24883, 504, null, false, 0)]
-        [global::FieldIndex(80)]
+        [FieldIndex(80)]
         public float CatchingFeaturePuntFairCatchReceiverMinDistanceFromLandingSpot {
             get {
                 return _CatchingFeaturePuntFairCatchReceiverMinDistanceFromLandingSpot;
@@ -810,9 +810,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-715538438)]
+        [Hash(-715538438)]
         [EbxFieldMetaAttribute(24883, 508, null, false, 0)]
-        [global::FieldIndex(12)]
+        [FieldIndex(12)]
         public float PredictedPathMinSpeedPct {
             get {
                 return _PredictedPathMinSpeedPct;
@@ -822,9 +822,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1645565055)]
+        [Hash(1645565055)]
         [EbxFieldMetaAttribute(24883, 512, null, false, 0)]
-        [global::FieldIndex(18)]
+        [FieldIndex(18)]
         public float CoveragePathMaxLength {
             get {
                 return _CoveragePathMaxLength;
@@ -834,9 +834,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1942933055)]
+        [Hash(-1942933055)]
         [EbxFieldMetaAttribute(24883, 516, null, false, 0)]
-        [global::FieldIndex(83)]
+        [FieldIndex(83)]
         public float CatchingFeatureKickOffFairCatchReceiverMinDistanceFromLandingSpot {
             get {
                 return _CatchingFeatureKickOffFairCatchReceiverMinDistanceFromLandingSpot;
@@ -846,9 +846,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(2071212711)]
+        [Hash(2071212711)]
         [EbxFieldMetaAttribute(24883, 520, null, false, 0)]
-        [global::FieldIndex(33)]
+        [FieldIndex(33)]
         public float GenericShadowRingScaleShrinkSpeed {
             get {
                 return _GenericShadowRingScaleShrinkSpeed;
@@ -858,9 +858,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1078452217)]
+        [Hash(-1078452217)]
         [EbxFieldMetaAttribute(24883, 524, null, false, 0)]
-        [global::FieldIndex(47)]
+        [FieldIndex(47)]
         public float KickBlockDistanceToSnapReceiver {
             get {
                 return _KickBlockDistanceToSnapReceiver;
@@ -870,9 +870,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(596400037)]
+        [Hash(596400037)]
         [EbxFieldMetaAttribute(24883, 528, null, false, 0)]
-        [global::FieldIndex(50)]
+        [FieldIndex(50)]
         public float PlayerRingIndicatorSnowVerticalOffset {
             get {
                 return _PlayerRingIndicatorSnowVerticalOffset;
@@ -886,9 +886,9 @@ namespace Sdk.Ebx
         /// Int fields use type code 24819 and also take 4 bytes, 532 to 536. They are interleaved
         /// with the floats in offset order.
         /// </summary>
-        [global::Hash(-939267663)]
+        [Hash(-939267663)]
         [EbxFieldMetaAttribute(24819, 532, null, false, 0)]
-        [global::FieldIndex(4)]
+        [FieldIndex(4)]
         public int PassRushMovementArrowRotation {
             get {
                 return _PassRushMovementArrowRotation;
@@ -898,9 +898,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1298244658)]
+        [Hash(1298244658)]
         [EbxFieldMetaAttribute(24883, 536, null, false, 0)]
-        [global::FieldIndex(3)]
+        [FieldIndex(3)]
         public float StumbleRecoveryArrowFlash {
             get {
                 return _StumbleRecoveryArrowFlash;
@@ -914,9 +914,9 @@ namespace Sdk.Ebx
         /// This is a single int, separate from the PlayerRingIndicatorInnerColorIndex list at
         /// offset 216. The two are stored independently.
         /// </summary>
-        [global::Hash(1490705506)]
+        [Hash(1490705506)]
         [EbxFieldMetaAttribute(24819, 540, null, false, 0)]
-        [global::FieldIndex(53)]
+        [FieldIndex(53)]
         public int PlayerRingIndicatorInnerColorIndexCpu {
             get {
                 return _PlayerRingIndicatorInnerColorIndexCpu;
@@ -926,9 +926,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1194267496)]
+        [Hash(1194267496)]
         [EbxFieldMetaAttribute(24883, 544, null, false, 0)]
-        [global::FieldIndex(13)]
+        [FieldIndex(13)]
         public float PredictedPathMaxDegreeChange {
             get {
                 return _PredictedPathMaxDegreeChange;
@@ -938,9 +938,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-945303043)]
+        [Hash(-945303043)]
         [EbxFieldMetaAttribute(24883, 548, null, false, 0)]
-        [global::FieldIndex(60)]
+        [FieldIndex(60)]
         public float PlayerRingIndicatorOuterRingVerticalOffset {
             get {
                 return _PlayerRingIndicatorOuterRingVerticalOffset;
@@ -950,9 +950,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(425359244)]
+        [Hash(425359244)]
         [EbxFieldMetaAttribute(24883, 552, null, false, 0)]
-        [global::FieldIndex(31)]
+        [FieldIndex(31)]
         public float GenericShadowRingAlphaOn {
             get {
                 return _GenericShadowRingAlphaOn;
@@ -962,9 +962,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-160817504)]
+        [Hash(-160817504)]
         [EbxFieldMetaAttribute(24883, 556, null, false, 0)]
-        [global::FieldIndex(22)]
+        [FieldIndex(22)]
         public float GenericHighlightPlayerScale {
             get {
                 return _GenericHighlightPlayerScale;
@@ -974,9 +974,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-2062472447)]
+        [Hash(-2062472447)]
         [EbxFieldMetaAttribute(24883, 560, null, false, 0)]
-        [global::FieldIndex(2)]
+        [FieldIndex(2)]
         public float RadarAbilityDuringPlayMaxDisplayTime {
             get {
                 return _RadarAbilityDuringPlayMaxDisplayTime;
@@ -986,9 +986,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(884565774)]
+        [Hash(884565774)]
         [EbxFieldMetaAttribute(24883, 564, null, false, 0)]
-        [global::FieldIndex(34)]
+        [FieldIndex(34)]
         public float GenericShadowRingVerticalOffset {
             get {
                 return _GenericShadowRingVerticalOffset;
@@ -998,9 +998,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-106252832)]
+        [Hash(-106252832)]
         [EbxFieldMetaAttribute(24883, 568, null, false, 0)]
-        [global::FieldIndex(84)]
+        [FieldIndex(84)]
         public float CatchingFeatureKickOffFairCatchReceiverMinYardage {
             get {
                 return _CatchingFeatureKickOffFairCatchReceiverMinYardage;
@@ -1010,9 +1010,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1044700319)]
+        [Hash(1044700319)]
         [EbxFieldMetaAttribute(24883, 572, null, false, 0)]
-        [global::FieldIndex(8)]
+        [FieldIndex(8)]
         public float GenericPathWidth {
             get {
                 return _GenericPathWidth;
@@ -1022,9 +1022,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1637337115)]
+        [Hash(1637337115)]
         [EbxFieldMetaAttribute(24883, 576, null, false, 0)]
-        [global::FieldIndex(45)]
+        [FieldIndex(45)]
         public float DefenderFeedbackDistanceFromBallLandPos {
             get {
                 return _DefenderFeedbackDistanceFromBallLandPos;
@@ -1034,9 +1034,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1636081229)]
+        [Hash(1636081229)]
         [EbxFieldMetaAttribute(24883, 580, null, false, 0)]
-        [global::FieldIndex(36)]
+        [FieldIndex(36)]
         public float GenericOverheadDisplayAlphaOn {
             get {
                 return _GenericOverheadDisplayAlphaOn;
@@ -1046,9 +1046,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-935907302)]
+        [Hash(-935907302)]
         [EbxFieldMetaAttribute(24883, 584, null, false, 0)]
-        [global::FieldIndex(41)]
+        [FieldIndex(41)]
         public float CatchingFeedbackTimer {
             get {
                 return _CatchingFeedbackTimer;
@@ -1062,9 +1062,9 @@ namespace Sdk.Ebx
         /// This is an int count, while CoveragePathMaxLength at 512 is a float. Keep the types
         /// distinct when editing values.
         /// </summary>
-        [global::Hash(-1334337237)]
+        [Hash(-1334337237)]
         [EbxFieldMetaAttribute(24819, 588, null, false, 0)]
-        [global::FieldIndex(19)]
+        [FieldIndex(19)]
         public int CoveragePathMaxPoints {
             get {
                 return _CoveragePathMaxPoints;
@@ -1074,9 +1074,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(786070775)]
+        [Hash(786070775)]
         [EbxFieldMetaAttribute(24883, 592, null, false, 0)]
-        [global::FieldIndex(10)]
+        [FieldIndex(10)]
         public float GenericPathRadialOffset {
             get {
                 return _GenericPathRadialOffset;
@@ -1086,9 +1086,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1282996886)]
+        [Hash(-1282996886)]
         [EbxFieldMetaAttribute(24883, 596, null, false, 0)]
-        [global::FieldIndex(44)]
+        [FieldIndex(44)]
         public float DefenderFeedbackDistanceFromIntendedReceiver {
             get {
                 return _DefenderFeedbackDistanceFromIntendedReceiver;
@@ -1098,9 +1098,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1753609748)]
+        [Hash(-1753609748)]
         [EbxFieldMetaAttribute(24883, 600, null, false, 0)]
-        [global::FieldIndex(32)]
+        [FieldIndex(32)]
         public float GenericShadowRingScale {
             get {
                 return _GenericShadowRingScale;
@@ -1110,9 +1110,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1747832064)]
+        [Hash(1747832064)]
         [EbxFieldMetaAttribute(24883, 604, null, false, 0)]
-        [global::FieldIndex(62)]
+        [FieldIndex(62)]
         public float PlayerRingIndicatorOuterRingReplayVerticalOffset {
             get {
                 return _PlayerRingIndicatorOuterRingReplayVerticalOffset;
@@ -1126,9 +1126,9 @@ namespace Sdk.Ebx
         /// The int index is stored as a plain int. No bounds check against any table is done in
         /// this class.
         /// </summary>
-        [global::Hash(-29523971)]
+        [Hash(-29523971)]
         [EbxFieldMetaAttribute(24819, 608, null, false, 0)]
-        [global::FieldIndex(37)]
+        [FieldIndex(37)]
         public int GenericOverheadDisplayOverrideIconIndex {
             get {
                 return _GenericOverheadDisplayOverrideIconIndex;
@@ -1138,9 +1138,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1890985610)]
+        [Hash(1890985610)]
         [EbxFieldMetaAttribute(24883, 612, null, false, 0)]
-        [global::FieldIndex(81)]
+        [FieldIndex(81)]
         public float CatchingFeaturePuntFairCatchReceiverMinimumYardage {
             get {
                 return _CatchingFeaturePuntFairCatchReceiverMinimumYardage;
@@ -1150,9 +1150,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-923371850)]
+        [Hash(-923371850)]
         [EbxFieldMetaAttribute(24883, 616, null, false, 0)]
-        [global::FieldIndex(55)]
+        [FieldIndex(55)]
         public float PlayerRingIndicatorReplayInnerColorVerticalOffset {
             get {
                 return _PlayerRingIndicatorReplayInnerColorVerticalOffset;
@@ -1162,9 +1162,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(225411619)]
+        [Hash(225411619)]
         [EbxFieldMetaAttribute(24883, 620, null, false, 0)]
-        [global::FieldIndex(26)]
+        [FieldIndex(26)]
         public float GenericScreenTextScreenSafeMin {
             get {
                 return _GenericScreenTextScreenSafeMin;
@@ -1174,9 +1174,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1472726963)]
+        [Hash(-1472726963)]
         [EbxFieldMetaAttribute(24883, 624, null, false, 0)]
-        [global::FieldIndex(49)]
+        [FieldIndex(49)]
         public float PlayerRingIndicatorGrassVerticalOffset {
             get {
                 return _PlayerRingIndicatorGrassVerticalOffset;
@@ -1186,9 +1186,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-450693999)]
+        [Hash(-450693999)]
         [EbxFieldMetaAttribute(24883, 628, null, false, 0)]
-        [global::FieldIndex(21)]
+        [FieldIndex(21)]
         public float GenericHighlightPlayerLineThickness {
             get {
                 return _GenericHighlightPlayerLineThickness;
@@ -1198,9 +1198,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(278580216)]
+        [Hash(278580216)]
         [EbxFieldMetaAttribute(24883, 632, null, false, 0)]
-        [global::FieldIndex(48)]
+        [FieldIndex(48)]
         public float PlayerRingIndicatorVerticalOffset {
             get {
                 return _PlayerRingIndicatorVerticalOffset;
@@ -1210,9 +1210,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(414266726)]
+        [Hash(414266726)]
         [EbxFieldMetaAttribute(24883, 636, null, false, 0)]
-        [global::FieldIndex(25)]
+        [FieldIndex(25)]
         public float GenericScreenTextTimer {
             get {
                 return _GenericScreenTextTimer;
@@ -1222,9 +1222,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(877071792)]
+        [Hash(877071792)]
         [EbxFieldMetaAttribute(24883, 640, null, false, 0)]
-        [global::FieldIndex(28)]
+        [FieldIndex(28)]
         public float GenericScreenTextAlphaOff {
             get {
                 return _GenericScreenTextAlphaOff;
@@ -1234,9 +1234,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(385430712)]
+        [Hash(385430712)]
         [EbxFieldMetaAttribute(24883, 644, null, false, 0)]
-        [global::FieldIndex(17)]
+        [FieldIndex(17)]
         public float CoveragePathRadialOffset {
             get {
                 return _CoveragePathRadialOffset;
@@ -1246,9 +1246,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1620087337)]
+        [Hash(1620087337)]
         [EbxFieldMetaAttribute(24883, 648, null, false, 0)]
-        [global::FieldIndex(64)]
+        [FieldIndex(64)]
         public float PlayerRingIndicatorSwitchAssistFlashTime {
             get {
                 return _PlayerRingIndicatorSwitchAssistFlashTime;
@@ -1262,9 +1262,9 @@ namespace Sdk.Ebx
         /// This is an int index at 652, treated like GenericOverheadDisplayOverrideIconIndex with
         /// no range check here.
         /// </summary>
-        [global::Hash(-1287578724)]
+        [Hash(-1287578724)]
         [EbxFieldMetaAttribute(24819, 652, null, false, 0)]
-        [global::FieldIndex(38)]
+        [FieldIndex(38)]
         public int GenericOverheadDisplayOverrideTextIndex {
             get {
                 return _GenericOverheadDisplayOverrideTextIndex;
@@ -1274,9 +1274,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-104607077)]
+        [Hash(-104607077)]
         [EbxFieldMetaAttribute(24883, 656, null, false, 0)]
-        [global::FieldIndex(15)]
+        [FieldIndex(15)]
         public float CutMovePathGrowthTimer {
             get {
                 return _CutMovePathGrowthTimer;
@@ -1286,9 +1286,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(943574679)]
+        [Hash(943574679)]
         [EbxFieldMetaAttribute(24883, 660, null, false, 0)]
-        [global::FieldIndex(77)]
+        [FieldIndex(77)]
         public float CatchingFeatureOverridenReceiverCatchingPossessionBodyFacingRelativeToQb {
             get {
                 return _CatchingFeatureOverridenReceiverCatchingPossessionBodyFacingRelativeToQb;
@@ -1298,9 +1298,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-116924367)]
+        [Hash(-116924367)]
         [EbxFieldMetaAttribute(24883, 664, null, false, 0)]
-        [global::FieldIndex(23)]
+        [FieldIndex(23)]
         public float GenericScreenTextDriftSpeed {
             get {
                 return _GenericScreenTextDriftSpeed;
@@ -1310,9 +1310,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1117491205)]
+        [Hash(1117491205)]
         [EbxFieldMetaAttribute(24883, 668, null, false, 0)]
-        [global::FieldIndex(24)]
+        [FieldIndex(24)]
         public float GenericScreenTextFadeOutSpeed {
             get {
                 return _GenericScreenTextFadeOutSpeed;
@@ -1322,9 +1322,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(270633343)]
+        [Hash(270633343)]
         [EbxFieldMetaAttribute(24883, 672, null, false, 0)]
-        [global::FieldIndex(79)]
+        [FieldIndex(79)]
         public float CatchingFeaturePuntFairCatchMaxUnblockedDefenderDistanceFromReceiver {
             get {
                 return _CatchingFeaturePuntFairCatchMaxUnblockedDefenderDistanceFromReceiver;
@@ -1334,9 +1334,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1328927275)]
+        [Hash(1328927275)]
         [EbxFieldMetaAttribute(24883, 676, null, false, 0)]
-        [global::FieldIndex(14)]
+        [FieldIndex(14)]
         public float CutMovePathDisplayTimer {
             get {
                 return _CutMovePathDisplayTimer;
@@ -1346,9 +1346,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(2016939908)]
+        [Hash(2016939908)]
         [EbxFieldMetaAttribute(24883, 680, null, false, 0)]
-        [global::FieldIndex(35)]
+        [FieldIndex(35)]
         public float GenericOverheadDisplayAlphaOff {
             get {
                 return _GenericOverheadDisplayAlphaOff;
@@ -1358,9 +1358,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1375586929)]
+        [Hash(-1375586929)]
         [EbxFieldMetaAttribute(24883, 684, null, false, 0)]
-        [global::FieldIndex(59)]
+        [FieldIndex(59)]
         public float PlayerRingIndicatorOuterRingScale {
             get {
                 return _PlayerRingIndicatorOuterRingScale;
@@ -1370,9 +1370,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1846394037)]
+        [Hash(1846394037)]
         [EbxFieldMetaAttribute(24883, 688, null, false, 0)]
-        [global::FieldIndex(7)]
+        [FieldIndex(7)]
         public float GenericPathMaxLength {
             get {
                 return _GenericPathMaxLength;
@@ -1382,9 +1382,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(1729645354)]
+        [Hash(1729645354)]
         [EbxFieldMetaAttribute(24883, 692, null, false, 0)]
-        [global::FieldIndex(42)]
+        [FieldIndex(42)]
         public float ReceiverFeedbackDistanceFromIntendedReceiver {
             get {
                 return _ReceiverFeedbackDistanceFromIntendedReceiver;
@@ -1394,9 +1394,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(2068374510)]
+        [Hash(2068374510)]
         [EbxFieldMetaAttribute(24883, 696, null, false, 0)]
-        [global::FieldIndex(29)]
+        [FieldIndex(29)]
         public float GenericShadowRingAlphaFadeOutSpeed {
             get {
                 return _GenericShadowRingAlphaFadeOutSpeed;
@@ -1406,9 +1406,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(115239371)]
+        [Hash(115239371)]
         [EbxFieldMetaAttribute(24883, 700, null, false, 0)]
-        [global::FieldIndex(46)]
+        [FieldIndex(46)]
         public float PrecisionFeedbackPlayTime {
             get {
                 return _PrecisionFeedbackPlayTime;
@@ -1418,9 +1418,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-1538557147)]
+        [Hash(-1538557147)]
         [EbxFieldMetaAttribute(24883, 704, null, false, 0)]
-        [global::FieldIndex(27)]
+        [FieldIndex(27)]
         public float GenericScreenTextAlphaOn {
             get {
                 return _GenericScreenTextAlphaOn;
@@ -1430,9 +1430,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::Hash(-2004295459)]
+        [Hash(-2004295459)]
         [EbxFieldMetaAttribute(24883, 708, null, false, 0)]
-        [global::FieldIndex(43)]
+        [FieldIndex(43)]
         public float ReceiverFeedbackDistanceFromBallLandPos {
             get {
                 return _ReceiverFeedbackDistanceFromBallLandPos;
@@ -1446,9 +1446,9 @@ namespace Sdk.Ebx
         /// This is the only bool field, with type code 24739, and it is the last entry at offset
         /// 712, after the float at 708.
         /// </summary>
-        [global::Hash(629485880)]
+        [Hash(629485880)]
         [EbxFieldMetaAttribute(24739, 712, null, false, 0)]
-        [global::FieldIndex(65)]
+        [FieldIndex(65)]
         public bool PlayerRingIndicatorSwitchAssistFlashIsEnabled {
             get {
                 return _PlayerRingIndicatorSwitchAssistFlashIsEnabled;
@@ -1505,7 +1505,7 @@ namespace Sdk.Ebx
         /// <summary>
         /// The pointer starts at the PointerRef default, since no initialiser is given.
         /// </summary>
-        protected Sdk.PointerRef _TackleRegionDistanceToTransparencyGraph;
+        protected PointerRef _TackleRegionDistanceToTransparencyGraph;
         protected CString _PassingFeedbackThrowAwayFeedbackText;
         protected CString _PassingFeedbackBackFootFeedbackText;
         protected CString _PassingFeedbackInaccurateThrowFeedbackText;

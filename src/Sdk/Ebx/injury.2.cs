@@ -5,17 +5,17 @@ namespace Sdk.Ebx
     /// FieldIndex attributes that tie it to its stored field, so renaming a property or changing an
     /// attribute value breaks that tie.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)240, "FootballAttribsysShared")]
-    [global::GuidAttribute("de41b811-6355-ad99-c3ec-961d8baf76c2")]
-    [global::TypeInfoGuidAttribute("ad996355-ecc3-1d96-8baf-76c2552ac703")]
-    [global::HashAttribute(1328795142)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)240, "FootballAttribsysShared")]
+    [GuidAttribute("de41b811-6355-ad99-c3ec-961d8baf76c2")]
+    [TypeInfoGuidAttribute("ad996355-ecc3-1d96-8baf-76c2552ac703")]
+    [HashAttribute(1328795142)]
     public class injury : AttribsysDataAsset
     {
         /// <summary>
         /// Backing fields are listed in the order of their field-meta offsets, not their FieldIndex
         /// values. Keep the two orderings distinct when adding a field.
         /// </summary>
-        protected Sdk.PointerRef _player_ratings_curve;
+        protected PointerRef _player_ratings_curve;
         protected float _factor_position_dline;
         protected float _Injury_Assignment_Penalty_Spin_Precision;
         protected float _Injury_Assignment_Penalty_Dive_Speed;
@@ -75,10 +75,10 @@ namespace Sdk.Ebx
         /// The only reference-typed field here. It is typed as FloatCurve through the field-meta
         /// attribute and sits at offset 32, ahead of the float block.
         /// </summary>
-        [global::HashAttribute(-483392634)]
-        [global::EbxFieldMetaAttribute((ushort)49, 32u, typeof(FloatCurve), false, (ushort)0)]
-        [global::FieldIndexAttribute(52)]
-        public Sdk.PointerRef player_ratings_curve
+        [HashAttribute(-483392634)]
+        [EbxFieldMetaAttribute((ushort)49, 32u, typeof(FloatCurve), false, (ushort)0)]
+        [FieldIndexAttribute(52)]
+        public PointerRef player_ratings_curve
         {
             get
             {
@@ -94,9 +94,9 @@ namespace Sdk.Ebx
         /// The float fields start at offset 40 and step by 4 bytes, the size of a float: 40, 44, 48
         /// and so on up to 248. A new float between two others would shift every later offset.
         /// </summary>
-        [global::HashAttribute(-192973639)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 40u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(15)]
+        [HashAttribute(-192973639)]
+        [EbxFieldMetaAttribute((ushort)24883, 40u, null, false, (ushort)0)]
+        [FieldIndexAttribute(15)]
         public float factor_position_dline
         {
             get
@@ -114,9 +114,9 @@ namespace Sdk.Ebx
         /// offset order. For example, this field has index 42 at offset 44, while the field before
         /// it has index 15 at offset 40.
         /// </summary>
-        [global::HashAttribute(514465001)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 44u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(42)]
+        [HashAttribute(514465001)]
+        [EbxFieldMetaAttribute((ushort)24883, 44u, null, false, (ushort)0)]
+        [FieldIndexAttribute(42)]
         public float Injury_Assignment_Penalty_Spin_Precision
         {
             get
@@ -133,9 +133,9 @@ namespace Sdk.Ebx
         /// Each HashAttribute value is distinct within this class. Two properties sharing a hash
         /// could not be told apart by it.
         /// </summary>
-        [global::HashAttribute(-1025215390)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 48u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(34)]
+        [HashAttribute(-1025215390)]
+        [EbxFieldMetaAttribute((ushort)24883, 48u, null, false, (ushort)0)]
+        [FieldIndexAttribute(34)]
         public float Injury_Assignment_Penalty_Dive_Speed
         {
             get
@@ -148,9 +148,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1277762270)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 52u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(20)]
+        [HashAttribute(-1277762270)]
+        [EbxFieldMetaAttribute((ushort)24883, 52u, null, false, (ushort)0)]
+        [FieldIndexAttribute(20)]
         public float factor_position_lb
         {
             get
@@ -163,9 +163,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-354694027)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 56u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(19)]
+        [HashAttribute(-354694027)]
+        [EbxFieldMetaAttribute((ushort)24883, 56u, null, false, (ushort)0)]
+        [FieldIndexAttribute(19)]
         public float factor_position_kicker
         {
             get
@@ -178,9 +178,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-520988303)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 60u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(16)]
+        [HashAttribute(-520988303)]
+        [EbxFieldMetaAttribute((ushort)24883, 60u, null, false, (ushort)0)]
+        [FieldIndexAttribute(16)]
         public float factor_position_dsecondary
         {
             get
@@ -193,9 +193,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1832284937)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 64u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(38)]
+        [HashAttribute(1832284937)]
+        [EbxFieldMetaAttribute((ushort)24883, 64u, null, false, (ushort)0)]
+        [FieldIndexAttribute(38)]
         public float Injury_Assignment_Penalty_Juke
         {
             get
@@ -212,9 +212,9 @@ namespace Sdk.Ebx
         /// Declared as a plain float with no range check in the setter, so any value, including
         /// negative or NaN, is stored as given.
         /// </summary>
-        [global::HashAttribute(713179219)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 68u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(55)]
+        [HashAttribute(713179219)]
+        [EbxFieldMetaAttribute((ushort)24883, 68u, null, false, (ushort)0)]
+        [FieldIndexAttribute(55)]
         public float tuning_factor
         {
             get
@@ -227,9 +227,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1700738025)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 72u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(37)]
+        [HashAttribute(1700738025)]
+        [EbxFieldMetaAttribute((ushort)24883, 72u, null, false, (ushort)0)]
+        [FieldIndexAttribute(37)]
         public float Injury_Assignment_Penalty_Hurdle_Speed
         {
             get
@@ -247,9 +247,9 @@ namespace Sdk.Ebx
         /// perloss_base_majorinj and perloss_base_minorinj. Each is its own field, and setting one
         /// never changes another.
         /// </summary>
-        [global::HashAttribute(-1890793430)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 76u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(49)]
+        [HashAttribute(-1890793430)]
+        [EbxFieldMetaAttribute((ushort)24883, 76u, null, false, (ushort)0)]
+        [FieldIndexAttribute(49)]
         public float perloss_majorinj
         {
             get
@@ -266,9 +266,9 @@ namespace Sdk.Ebx
         /// The down factors factor_1st to factor_4th and factor_ot are independent floats. No
         /// setter keeps them consistent with one another.
         /// </summary>
-        [global::HashAttribute(-460552607)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 80u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(-460552607)]
+        [EbxFieldMetaAttribute((ushort)24883, 80u, null, false, (ushort)0)]
+        [FieldIndexAttribute(10)]
         public float factor_4th
         {
             get
@@ -281,9 +281,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-2035262605)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 84u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(17)]
+        [HashAttribute(-2035262605)]
+        [EbxFieldMetaAttribute((ushort)24883, 84u, null, false, (ushort)0)]
+        [FieldIndexAttribute(17)]
         public float factor_position_fb
         {
             get
@@ -300,9 +300,9 @@ namespace Sdk.Ebx
         /// chance_collide and chance_collide_off_ball are separate fields at offsets 88 and 132. A
         /// change to one leaves the other untouched.
         /// </summary>
-        [global::HashAttribute(-1316765075)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 88u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1316765075)]
+        [EbxFieldMetaAttribute((ushort)24883, 88u, null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float chance_collide
         {
             get
@@ -315,9 +315,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1389411104)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 92u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(23)]
+        [HashAttribute(-1389411104)]
+        [EbxFieldMetaAttribute((ushort)24883, 92u, null, false, (ushort)0)]
+        [FieldIndexAttribute(23)]
         public float factor_position_te
         {
             get
@@ -330,9 +330,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(524062407)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 96u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(524062407)]
+        [EbxFieldMetaAttribute((ushort)24883, 96u, null, false, (ushort)0)]
+        [FieldIndexAttribute(11)]
         public float factor_defense
         {
             get
@@ -345,9 +345,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(943733397)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 100u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(40)]
+        [HashAttribute(943733397)]
+        [EbxFieldMetaAttribute((ushort)24883, 100u, null, false, (ushort)0)]
+        [FieldIndexAttribute(40)]
         public float Injury_Assignment_Penalty_Juke_Speed
         {
             get
@@ -364,9 +364,9 @@ namespace Sdk.Ebx
         /// basechance_grass and basechance_turf are stored apart, at offsets 104 and 196, even
         /// though they are related by name.
         /// </summary>
-        [global::HashAttribute(-333517972)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 104u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-333517972)]
+        [EbxFieldMetaAttribute((ushort)24883, 104u, null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public float basechance_grass
         {
             get
@@ -379,9 +379,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(2118269625)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 108u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(7)]
+        [HashAttribute(2118269625)]
+        [EbxFieldMetaAttribute((ushort)24883, 108u, null, false, (ushort)0)]
+        [FieldIndexAttribute(7)]
         public float factor_1st
         {
             get
@@ -394,9 +394,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(769498822)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 112u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(31)]
+        [HashAttribute(769498822)]
+        [EbxFieldMetaAttribute((ushort)24883, 112u, null, false, (ushort)0)]
+        [FieldIndexAttribute(31)]
         public float Injury_Assignment_Penalty_Back_Juke_Speed
         {
             get
@@ -409,9 +409,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1865325040)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 116u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(36)]
+        [HashAttribute(-1865325040)]
+        [EbxFieldMetaAttribute((ushort)24883, 116u, null, false, (ushort)0)]
+        [FieldIndexAttribute(36)]
         public float Injury_Assignment_Penalty_Hurdle_Precision
         {
             get
@@ -428,9 +428,9 @@ namespace Sdk.Ebx
         /// max_player_reinjure and min_player_reinjure are independent setters. Nothing here
         /// enforces min at or below max.
         /// </summary>
-        [global::HashAttribute(-195318527)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 120u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(44)]
+        [HashAttribute(-195318527)]
+        [EbxFieldMetaAttribute((ushort)24883, 120u, null, false, (ushort)0)]
+        [FieldIndexAttribute(44)]
         public float max_player_reinjure
         {
             get
@@ -443,9 +443,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1297701892)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 124u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(30)]
+        [HashAttribute(1297701892)]
+        [EbxFieldMetaAttribute((ushort)24883, 124u, null, false, (ushort)0)]
+        [FieldIndexAttribute(30)]
         public float Injury_Assignment_Penalty_Back_Juke_Precision
         {
             get
@@ -458,9 +458,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(721789215)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 128u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(721789215)]
+        [EbxFieldMetaAttribute((ushort)24883, 128u, null, false, (ushort)0)]
+        [FieldIndexAttribute(12)]
         public float factor_offense
         {
             get
@@ -473,9 +473,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-650271847)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 132u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-650271847)]
+        [EbxFieldMetaAttribute((ushort)24883, 132u, null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public float chance_collide_off_ball
         {
             get
@@ -488,9 +488,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1323945417)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 136u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(25)]
+        [HashAttribute(-1323945417)]
+        [EbxFieldMetaAttribute((ushort)24883, 136u, null, false, (ushort)0)]
+        [FieldIndexAttribute(25)]
         public float factor_qb_non_scrambler_scrambling
         {
             get
@@ -507,9 +507,9 @@ namespace Sdk.Ebx
         /// This field is part of the Injury_Assignment group but has no _Speed or _Precision
         /// companion, unlike the Juke, Spin, Hurdle, Dive and Back_Juke entries.
         /// </summary>
-        [global::HashAttribute(-841766263)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 140u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(28)]
+        [HashAttribute(-841766263)]
+        [EbxFieldMetaAttribute((ushort)24883, 140u, null, false, (ushort)0)]
+        [FieldIndexAttribute(28)]
         public float Injury_Assignment_Aggressive_Catch
         {
             get
@@ -522,9 +522,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1753068528)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 144u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(35)]
+        [HashAttribute(1753068528)]
+        [EbxFieldMetaAttribute((ushort)24883, 144u, null, false, (ushort)0)]
+        [FieldIndexAttribute(35)]
         public float Injury_Assignment_Penalty_Hurdle
         {
             get
@@ -537,9 +537,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(132331747)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 148u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(26)]
+        [HashAttribute(132331747)]
+        [EbxFieldMetaAttribute((ushort)24883, 148u, null, false, (ushort)0)]
+        [FieldIndexAttribute(26)]
         public float head_chance
         {
             get
@@ -552,9 +552,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(2058880458)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 152u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(2058880458)]
+        [EbxFieldMetaAttribute((ushort)24883, 152u, null, false, (ushort)0)]
+        [FieldIndexAttribute(8)]
         public float factor_2nd
         {
             get
@@ -567,9 +567,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1923923675)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 156u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(41)]
+        [HashAttribute(-1923923675)]
+        [EbxFieldMetaAttribute((ushort)24883, 156u, null, false, (ushort)0)]
+        [FieldIndexAttribute(41)]
         public float Injury_Assignment_Penalty_Spin
         {
             get
@@ -582,9 +582,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-865537709)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 160u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(50)]
+        [HashAttribute(-865537709)]
+        [EbxFieldMetaAttribute((ushort)24883, 160u, null, false, (ushort)0)]
+        [FieldIndexAttribute(50)]
         public float perloss_minorinj
         {
             get
@@ -597,9 +597,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(780736364)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 164u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(780736364)]
+        [EbxFieldMetaAttribute((ushort)24883, 164u, null, false, (ushort)0)]
+        [FieldIndexAttribute(9)]
         public float factor_3rd
         {
             get
@@ -612,9 +612,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(423276646)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 168u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(29)]
+        [HashAttribute(423276646)]
+        [EbxFieldMetaAttribute((ushort)24883, 168u, null, false, (ushort)0)]
+        [FieldIndexAttribute(29)]
         public float Injury_Assignment_Penalty_Back_Juke
         {
             get
@@ -627,9 +627,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1500325335)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 172u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(48)]
+        [HashAttribute(1500325335)]
+        [EbxFieldMetaAttribute((ushort)24883, 172u, null, false, (ushort)0)]
+        [FieldIndexAttribute(48)]
         public float perloss_base_minorinj
         {
             get
@@ -642,9 +642,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-570247516)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 176u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(-570247516)]
+        [EbxFieldMetaAttribute((ushort)24883, 176u, null, false, (ushort)0)]
+        [FieldIndexAttribute(6)]
         public float chance_worst
         {
             get
@@ -661,9 +661,9 @@ namespace Sdk.Ebx
         /// Position factors exist for dline, lb, kicker, dsecondary, fb, te, wr, hb, qb and oline,
         /// each as a separate field alongside this default value.
         /// </summary>
-        [global::HashAttribute(1096791741)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 180u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(1096791741)]
+        [EbxFieldMetaAttribute((ushort)24883, 180u, null, false, (ushort)0)]
+        [FieldIndexAttribute(14)]
         public float factor_position_default
         {
             get
@@ -676,9 +676,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-60111429)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 184u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(43)]
+        [HashAttribute(-60111429)]
+        [EbxFieldMetaAttribute((ushort)24883, 184u, null, false, (ushort)0)]
+        [FieldIndexAttribute(43)]
         public float Injury_Assignment_Penalty_Spin_Speed
         {
             get
@@ -691,9 +691,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(841352668)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 188u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(47)]
+        [HashAttribute(841352668)]
+        [EbxFieldMetaAttribute((ushort)24883, 188u, null, false, (ushort)0)]
+        [FieldIndexAttribute(47)]
         public float perloss_base_majorinj
         {
             get
@@ -706,9 +706,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1779012157)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 192u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(24)]
+        [HashAttribute(1779012157)]
+        [EbxFieldMetaAttribute((ushort)24883, 192u, null, false, (ushort)0)]
+        [FieldIndexAttribute(24)]
         public float factor_position_wr
         {
             get
@@ -721,9 +721,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(692508117)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 196u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(692508117)]
+        [EbxFieldMetaAttribute((ushort)24883, 196u, null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public float basechance_turf
         {
             get
@@ -736,9 +736,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-2059002048)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 200u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(45)]
+        [HashAttribute(-2059002048)]
+        [EbxFieldMetaAttribute((ushort)24883, 200u, null, false, (ushort)0)]
+        [FieldIndexAttribute(45)]
         public float min_player_reinjure
         {
             get
@@ -751,9 +751,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1390924608)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 204u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(18)]
+        [HashAttribute(-1390924608)]
+        [EbxFieldMetaAttribute((ushort)24883, 204u, null, false, (ushort)0)]
+        [FieldIndexAttribute(18)]
         public float factor_position_hb
         {
             get
@@ -766,9 +766,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(778957335)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 208u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(27)]
+        [HashAttribute(778957335)]
+        [EbxFieldMetaAttribute((ushort)24883, 208u, null, false, (ushort)0)]
+        [FieldIndexAttribute(27)]
         public float head_chance_qb
         {
             get
@@ -781,9 +781,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1693455781)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 212u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(22)]
+        [HashAttribute(-1693455781)]
+        [EbxFieldMetaAttribute((ushort)24883, 212u, null, false, (ushort)0)]
+        [FieldIndexAttribute(22)]
         public float factor_position_qb
         {
             get
@@ -796,9 +796,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1363132677)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 216u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(39)]
+        [HashAttribute(-1363132677)]
+        [EbxFieldMetaAttribute((ushort)24883, 216u, null, false, (ushort)0)]
+        [FieldIndexAttribute(39)]
         public float Injury_Assignment_Penalty_Juke_Precision
         {
             get
@@ -811,9 +811,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(222642829)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 220u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(32)]
+        [HashAttribute(222642829)]
+        [EbxFieldMetaAttribute((ushort)24883, 220u, null, false, (ushort)0)]
+        [FieldIndexAttribute(32)]
         public float Injury_Assignment_Penalty_Dive
         {
             get
@@ -826,9 +826,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-946739465)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 224u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(53)]
+        [HashAttribute(-946739465)]
+        [EbxFieldMetaAttribute((ushort)24883, 224u, null, false, (ushort)0)]
+        [FieldIndexAttribute(53)]
         public float slider_factor
         {
             get
@@ -841,9 +841,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1804078651)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 228u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(54)]
+        [HashAttribute(-1804078651)]
+        [EbxFieldMetaAttribute((ushort)24883, 228u, null, false, (ushort)0)]
+        [FieldIndexAttribute(54)]
         public float special_team_factor
         {
             get
@@ -856,9 +856,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-703725911)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 232u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(51)]
+        [HashAttribute(-703725911)]
+        [EbxFieldMetaAttribute((ushort)24883, 232u, null, false, (ushort)0)]
+        [FieldIndexAttribute(51)]
         public float perloss_recovering
         {
             get
@@ -871,9 +871,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1315901116)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 236u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(46)]
+        [HashAttribute(1315901116)]
+        [EbxFieldMetaAttribute((ushort)24883, 236u, null, false, (ushort)0)]
+        [FieldIndexAttribute(46)]
         public float min_player_toughness_rating
         {
             get
@@ -886,9 +886,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(708350954)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 240u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(708350954)]
+        [EbxFieldMetaAttribute((ushort)24883, 240u, null, false, (ushort)0)]
+        [FieldIndexAttribute(13)]
         public float factor_ot
         {
             get
@@ -901,9 +901,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(518242122)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 244u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(21)]
+        [HashAttribute(518242122)]
+        [EbxFieldMetaAttribute((ushort)24883, 244u, null, false, (ushort)0)]
+        [FieldIndexAttribute(21)]
         public float factor_position_oline
         {
             get
@@ -916,9 +916,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1860259404)]
-        [global::EbxFieldMetaAttribute((ushort)24883, 248u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(33)]
+        [HashAttribute(1860259404)]
+        [EbxFieldMetaAttribute((ushort)24883, 248u, null, false, (ushort)0)]
+        [FieldIndexAttribute(33)]
         public float Injury_Assignment_Penalty_Dive_Precision
         {
             get
@@ -935,9 +935,9 @@ namespace Sdk.Ebx
         /// The one bool field uses a different type code (24739) from the floats (24883), at offset
         /// 252 with FieldIndex 1.
         /// </summary>
-        [global::HashAttribute(-1660894253)]
-        [global::EbxFieldMetaAttribute((ushort)24739, 252u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1660894253)]
+        [EbxFieldMetaAttribute((ushort)24739, 252u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public bool Injuries_Enabled
         {
             get

@@ -3,10 +3,10 @@ namespace Sdk.Ebx
     /// <summary>
     /// Asset holding a single interception setting, stored at offset 32.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballAttribsysShared")]
-    [global::GuidAttribute("6d9e686d-abd8-604f-3938-4bfc67963dd3")]
-    [global::TypeInfoGuidAttribute("604fabd8-3839-fc4b-6796-3dd30f18ba6d")]
-    [global::HashAttribute(75939793)]
+    [EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)24, "FootballAttribsysShared")]
+    [GuidAttribute("6d9e686d-abd8-604f-3938-4bfc67963dd3")]
+    [TypeInfoGuidAttribute("604fabd8-3839-fc4b-6796-3dd30f18ba6d")]
+    [HashAttribute(75939793)]
     public class intercept : AttribsysDataAsset
     {
         /// <summary>
@@ -15,9 +15,9 @@ namespace Sdk.Ebx
         /// </summary>
         protected int _min_passes;
         
-        [global::HashAttribute(-396780046)]
-        [global::EbxFieldMetaAttribute((ushort)24819, 32u, null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-396780046)]
+        [EbxFieldMetaAttribute((ushort)24819, 32u, null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public int min_passes
         {
             get

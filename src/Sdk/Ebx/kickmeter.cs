@@ -13,13 +13,13 @@ namespace Sdk.Ebx {
         /// The three curve references are stored at offsets 32, 40 and 48, eight bytes apart,
         /// before any of the scalar fields, so the byte layout differs from the field index order.
         /// </summary>
-        protected Sdk.PointerRef _kick_meter_window_max_FG;
-        protected Sdk.PointerRef _kick_meter_window_min_FG;
+        protected PointerRef _kick_meter_window_max_FG;
+        protected PointerRef _kick_meter_window_min_FG;
         /// <summary>
         /// Each pointer slot takes eight bytes, which is why the first curve sits at 32 and the
         /// list field that follows them starts at 56.
         /// </summary>
-        protected Sdk.PointerRef _speed_variance_distance;
+        protected PointerRef _speed_variance_distance;
         /// <summary>
         /// These fields are declared in byte-offset order, from 64 up to 232 in steps of four; the
         /// FieldIndexAttribute values give a separate order, so reordering the declarations does
@@ -81,7 +81,7 @@ namespace Sdk.Ebx {
         [HashAttribute(100772910)]
         [EbxFieldMetaAttribute(49, 32u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(35)]
-        public Sdk.PointerRef kick_meter_window_max_FG {
+        public PointerRef kick_meter_window_max_FG {
             get {
                 return this._kick_meter_window_max_FG;
             }
@@ -93,7 +93,7 @@ namespace Sdk.Ebx {
         [HashAttribute(879666691)]
         [EbxFieldMetaAttribute(49, 40u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(37)]
-        public Sdk.PointerRef kick_meter_window_min_FG {
+        public PointerRef kick_meter_window_min_FG {
             get {
                 return this._kick_meter_window_min_FG;
             }
@@ -105,7 +105,7 @@ namespace Sdk.Ebx {
         [HashAttribute(1823336668)]
         [EbxFieldMetaAttribute(49, 48u, typeof(FloatCurve), false, 0)]
         [FieldIndexAttribute(46)]
-        public Sdk.PointerRef speed_variance_distance {
+        public PointerRef speed_variance_distance {
             get {
                 return this._speed_variance_distance;
             }

@@ -5,43 +5,43 @@ namespace Sdk.Ebx {
     /// Reflection-described asset type: the attributes carry the serialized layout, so any field's
     /// byte offset, type code or hash must stay in step with what the engine reads.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)80, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("3cf009a7-7f28-8191-b6f8-f5ada7be3b6a")]
-    [global::TypeInfoGuidAttribute("81917f28-f8b6-adf5-a7be-3b6a3823e2da")]
-    [global::HashAttribute(747418151)]
+    [EbxClassMetaAttribute((ushort)48, (byte)16, (ushort)80, "TormetroBroadcastingShared")]
+    [GuidAttribute("3cf009a7-7f28-8191-b6f8-f5ada7be3b6a")]
+    [TypeInfoGuidAttribute("81917f28-f8b6-adf5-a7be-3b6a3823e2da")]
+    [HashAttribute(747418151)]
     public class kitselect : global::Sdk.Ebx.AttribsysDataAsset
     {
         /// <summary>
         /// Offset 32 and the next two Vec3 fields sit 16 bytes apart (32, 48, 64), so each vector
         /// takes a 16-byte slot and shifting one moves the rest.
         /// </summary>
-        [global::HashAttribute(377298199)]
-        [global::EbxFieldMetaAttribute((ushort)32, 32u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(377298199)]
+        [EbxFieldMetaAttribute((ushort)32, 32u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(5)]
         public global::Sdk.Ebx.Vec3 kitselect_home_player_pos { get { return this._kitselect_home_player_pos; } set { this._kitselect_home_player_pos = value; } }
 
-        [global::HashAttribute(-2037158226)]
-        [global::EbxFieldMetaAttribute((ushort)32, 48u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-2037158226)]
+        [EbxFieldMetaAttribute((ushort)32, 48u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.Vec3 kitselect_away_player_pos { get { return this._kitselect_away_player_pos; } set { this._kitselect_away_player_pos = value; } }
 
-        [global::HashAttribute(-691667037)]
-        [global::EbxFieldMetaAttribute((ushort)32, 64u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-691667037)]
+        [EbxFieldMetaAttribute((ushort)32, 64u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.Vec3 kitselect_camera_target_pos { get { return this._kitselect_camera_target_pos; } set { this._kitselect_camera_target_pos = value; } }
 
         /// <summary>
         /// The two angles are 4-byte floats at offsets 80 and 84, straight after the last vector
         /// slot; field index order differs from offset order and both must be kept.
         /// </summary>
-        [global::HashAttribute(-1938955396)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 80u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1938955396)]
+        [EbxFieldMetaAttribute((ushort)16691, 80u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(4)]
         public float kitselect_home_player_facing_angle { get { return this._kitselect_home_player_facing_angle; } set { this._kitselect_home_player_facing_angle = value; } }
 
-        [global::HashAttribute(-1698041121)]
-        [global::EbxFieldMetaAttribute((ushort)16691, 84u, (Type)null, false, (ushort)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1698041121)]
+        [EbxFieldMetaAttribute((ushort)16691, 84u, (Type)null, false, (ushort)0)]
+        [FieldIndexAttribute(1)]
         public float kitselect_away_player_facing_angle { get { return this._kitselect_away_player_facing_angle; } set { this._kitselect_away_player_facing_angle = value; } }
 
          protected float _kitselect_home_player_facing_angle;

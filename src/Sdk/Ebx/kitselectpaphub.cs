@@ -4,19 +4,19 @@ namespace Sdk.Ebx
     /// Same layout, hashes and field indices as the club hub asset; only the class guid and hash
     /// differ, so the two must be kept in step by hand.
     /// </summary>
-    [global::EbxClassMetaAttribute(48, 16, 80, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("c9d35e29-c165-e7bb-3b10-0817e1dbb972")]
-    [global::HashAttribute(1464487328)]
-    [global::TypeInfoGuidAttribute("e7bbc165-103b-1708-e1db-b972025f49ab")]
+    [EbxClassMetaAttribute(48, 16, 80, "TormetroBroadcastingShared")]
+    [GuidAttribute("c9d35e29-c165-e7bb-3b10-0817e1dbb972")]
+    [HashAttribute(1464487328)]
+    [TypeInfoGuidAttribute("e7bbc165-103b-1708-e1db-b972025f49ab")]
     public class kitselectpaphub : AttribsysDataAsset 
     {
         /// <summary>
         /// FieldIndex sets serialization order, which differs from declaration order; changing it
         /// breaks reading existing data.
         /// </summary>
-        [global::HashAttribute(377298199)]
-        [global::EbxFieldMetaAttribute(32, 32, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(377298199)]
+        [EbxFieldMetaAttribute(32, 32, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public Vec3 kitselect_home_player_pos { 
             get {
                 return _kitselect_home_player_pos;
@@ -26,9 +26,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-2037158226)]
-        [global::EbxFieldMetaAttribute(32, 48, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-2037158226)]
+        [EbxFieldMetaAttribute(32, 48, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public Vec3 kitselect_away_player_pos { 
             get {
                 return _kitselect_away_player_pos;
@@ -41,9 +41,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// The vectors sit at 32, 48 and 64, a 16-byte stride per Vec3.
         /// </summary>
-        [global::HashAttribute(-691667037)]
-        [global::EbxFieldMetaAttribute(32, 64, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-691667037)]
+        [EbxFieldMetaAttribute(32, 64, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public Vec3 kitselect_camera_target_pos { 
             get {
                 return _kitselect_camera_target_pos;
@@ -56,9 +56,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// The facing angles follow the vectors at offsets 80 and 84.
         /// </summary>
-        [global::HashAttribute(-1938955396)]
-        [global::EbxFieldMetaAttribute(16691, 80, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1938955396)]
+        [EbxFieldMetaAttribute(16691, 80, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public float kitselect_home_player_facing_angle { 
             get {
                 return _kitselect_home_player_facing_angle;
@@ -68,9 +68,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1698041121)]
-        [global::EbxFieldMetaAttribute(16691, 84, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1698041121)]
+        [EbxFieldMetaAttribute(16691, 84, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public float kitselect_away_player_facing_angle { 
             get {
                 return _kitselect_away_player_facing_angle;

@@ -4,19 +4,19 @@ namespace Sdk.Ebx
     /// Same layout and field hashes as the club and pap hub assets; only the class guid and hash
     /// set it apart.
     /// </summary>
-    [global::EbxClassMetaAttribute(48, 16, 80, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("35ee0cf6-c589-90f3-2bea-9ab56372ec6b")]
-    [global::HashAttribute(1687603995)]
-    [global::TypeInfoGuidAttribute("90f3c589-ea2b-b59a-6372-ec6b14e2a22f")]
+    [EbxClassMetaAttribute(48, 16, 80, "TormetroBroadcastingShared")]
+    [GuidAttribute("35ee0cf6-c589-90f3-2bea-9ab56372ec6b")]
+    [HashAttribute(1687603995)]
+    [TypeInfoGuidAttribute("90f3c589-ea2b-b59a-6372-ec6b14e2a22f")]
     public class kitselectsingle : AttribsysDataAsset 
     {
         /// <summary>
         /// Serialization follows FieldIndex, not declaration order; the vectors take a 16-byte
         /// stride from offset 32.
         /// </summary>
-        [global::HashAttribute(377298199)]
-        [global::EbxFieldMetaAttribute(32, 32, null, false, 0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(377298199)]
+        [EbxFieldMetaAttribute(32, 32, null, false, 0)]
+        [FieldIndexAttribute(5)]
         public Vec3 kitselect_home_player_pos { 
             get {
                 return _kitselect_home_player_pos;
@@ -26,9 +26,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-2037158226)]
-        [global::EbxFieldMetaAttribute(32, 48, null, false, 0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-2037158226)]
+        [EbxFieldMetaAttribute(32, 48, null, false, 0)]
+        [FieldIndexAttribute(2)]
         public Vec3 kitselect_away_player_pos { 
             get {
                 return _kitselect_away_player_pos;
@@ -38,9 +38,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-691667037)]
-        [global::EbxFieldMetaAttribute(32, 64, null, false, 0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-691667037)]
+        [EbxFieldMetaAttribute(32, 64, null, false, 0)]
+        [FieldIndexAttribute(3)]
         public Vec3 kitselect_camera_target_pos { 
             get {
                 return _kitselect_camera_target_pos;
@@ -50,9 +50,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1938955396)]
-        [global::EbxFieldMetaAttribute(16691, 80, null, false, 0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1938955396)]
+        [EbxFieldMetaAttribute(16691, 80, null, false, 0)]
+        [FieldIndexAttribute(4)]
         public float kitselect_home_player_facing_angle { 
             get {
                 return _kitselect_home_player_facing_angle;
@@ -62,9 +62,9 @@ namespace Sdk.Ebx
             }
         }
 
-        [global::HashAttribute(-1698041121)]
-        [global::EbxFieldMetaAttribute(16691, 84, null, false, 0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1698041121)]
+        [EbxFieldMetaAttribute(16691, 84, null, false, 0)]
+        [FieldIndexAttribute(1)]
         public float kitselect_away_player_facing_angle { 
             get {
                 return _kitselect_away_player_facing_angle;

@@ -45,7 +45,7 @@ namespace Sdk.Ebx
         /// numbered fields 0 to 24.
         /// </summary>
         [IsTransient]
-        [global::DisplayName("Id")]
+        [DisplayName("Id")]
         [Category("Annotations")]
         [EbxFieldMeta(8310, 8, null, false, 0)]
         [FieldIndex(-2)]

@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// Broadcast camera settings for the kit select scene: two player positions, a camera target
     /// and the two players' facing angles.
     /// </summary>
-    [global::EbxClassMetaAttribute(0x30, 16, 0x50, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("8aa55145-60fc-5ce3-2a9b-2311e264cc5d")]
-    [global::TypeInfoGuidAttribute("5ce360fc-9b2a-1123-e264-cc5d7556063a")]
-    [global::HashAttribute(-522301199)]
+    [EbxClassMetaAttribute(0x30, 16, 0x50, "TormetroBroadcastingShared")]
+    [GuidAttribute("8aa55145-60fc-5ce3-2a9b-2311e264cc5d")]
+    [TypeInfoGuidAttribute("5ce360fc-9b2a-1123-e264-cc5d7556063a")]
+    [HashAttribute(-522301199)]
     public class matchdayprochallenge : global::Sdk.Ebx.AttribsysDataAsset
     {
         /// <summary>
@@ -26,9 +26,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal kitselect_home_player_pos.
         /// </summary>
-        [global::HashAttribute(377298199)]
-        [global::EbxFieldMetaAttribute(0x20, 0x20)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(377298199)]
+        [EbxFieldMetaAttribute(0x20, 0x20)]
+        [FieldIndexAttribute(5)]
         public global::Sdk.Ebx.Vec3 kitselect_home_player_pos
         {
             get
@@ -44,9 +44,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal kitselect_away_player_pos.
         /// </summary>
-        [global::HashAttribute(-2037158226)]
-        [global::EbxFieldMetaAttribute(0x20, 0x30)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-2037158226)]
+        [EbxFieldMetaAttribute(0x20, 0x30)]
+        [FieldIndexAttribute(2)]
         public global::Sdk.Ebx.Vec3 kitselect_away_player_pos
         {
             get
@@ -62,9 +62,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal kitselect_camera_target_pos.
         /// </summary>
-        [global::HashAttribute(-691667037)]
-        [global::EbxFieldMetaAttribute(0x20, 0x40)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(-691667037)]
+        [EbxFieldMetaAttribute(0x20, 0x40)]
+        [FieldIndexAttribute(3)]
         public global::Sdk.Ebx.Vec3 kitselect_camera_target_pos
         {
             get
@@ -80,9 +80,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal kitselect_home_player_facing_angle.
         /// </summary>
-        [global::HashAttribute(-1938955396)]
-        [global::EbxFieldMetaAttribute(0x4133, 0x50)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1938955396)]
+        [EbxFieldMetaAttribute(0x4133, 0x50)]
+        [FieldIndexAttribute(4)]
         public float kitselect_home_player_facing_angle
         {
             get
@@ -98,9 +98,9 @@ namespace Sdk.Ebx
         /// <summary>
         /// Gets or sets the value of the internal kitselect_away_player_facing_angle.
         /// </summary>
-        [global::HashAttribute(-1698041121)]
-        [global::EbxFieldMetaAttribute(0x4133, 0x54)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-1698041121)]
+        [EbxFieldMetaAttribute(0x4133, 0x54)]
+        [FieldIndexAttribute(1)]
         public float kitselect_away_player_facing_angle
         {
             get

@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
   [Hash(1334611480)]
   public class MovieTrack2Data : TimelineTrackData {
 
-    protected Sdk.PointerRef _Movie;
+    protected PointerRef _Movie;
     
     protected MovieTrackAspectRatio _AspectRatio;
 
@@ -23,7 +23,7 @@ namespace Sdk.Ebx {
     [Hash(-397493245)]
     [EbxFieldMeta(49, 64, typeof(MovieTexture2Asset), false, 0)]
     [FieldIndex(10)]
-    public Sdk.PointerRef Movie
+    public PointerRef Movie
     {
       get {
         return this._Movie;

@@ -9,7 +9,7 @@ namespace Sdk.Ebx {
   [Hash(835312235)]
   public class NarrativeCharacterProxyTrackData : TemplatedProxyEntityTrackData {
 
-    protected Sdk.PointerRef _CharacterSlot;
+    protected PointerRef _CharacterSlot;
 
     /// <summary>
     /// Index 15 follows the fourteen fields inherited from the base track type.
@@ -17,7 +17,7 @@ namespace Sdk.Ebx {
     [Hash(1699018729)]
     [EbxFieldMeta(49, 88, typeof(NarrativeCharacterSlotAsset), false, 0)]
     [FieldIndex(15)]
-    public Sdk.PointerRef CharacterSlot
+    public PointerRef CharacterSlot
     {
       get {
         return this._CharacterSlot;

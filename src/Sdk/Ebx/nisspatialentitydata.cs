@@ -8,7 +8,7 @@ namespace Sdk.Ebx {
   [Hash(-700167193)]
   public class NISSpatialEntityData : SpatialEntityData {
 
-    protected Sdk.PointerRef _PresentationIdList;
+    protected PointerRef _PresentationIdList;
     
     protected CString _LocatorId;
 
@@ -22,7 +22,7 @@ namespace Sdk.Ebx {
     [Hash(1496067405)]
     [EbxFieldMeta(49, 96, typeof(BroadcastPresentationIdAsset), false, 0)]
     [FieldIndex(3)]
-    public Sdk.PointerRef PresentationIdList
+    public PointerRef PresentationIdList
     {
       get {
         return this._PresentationIdList;

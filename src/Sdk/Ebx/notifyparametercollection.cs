@@ -11,7 +11,7 @@ namespace Sdk.Ebx {
   [Hash(-995608482)]
   public class NotifyParameterCollection : DataContainer {
 
-    protected List<Sdk.PointerRef> _Parameters = new List<Sdk.PointerRef>();
+    protected List<PointerRef> _Parameters = new List<PointerRef>();
 
     protected CString __id;
 
@@ -36,7 +36,7 @@ namespace Sdk.Ebx {
     [Hash(1007868049)]
     [EbxFieldMeta(68, 24, typeof(NotifyParameterOutput), true, 49)]
     [FieldIndex(0)]
-    public List<Sdk.PointerRef> Parameters
+    public List<PointerRef> Parameters
     {
       get {
         return this._Parameters;

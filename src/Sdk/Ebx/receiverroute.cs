@@ -12,7 +12,7 @@ namespace Sdk.Ebx
     [Hash(440877749)]
     public class receiverroute : AttribsysDataAsset
     {
-        protected Sdk.PointerRef _receiver_ReleaseMechanic_ChanceToChangeUp;
+        protected PointerRef _receiver_ReleaseMechanic_ChanceToChangeUp;
         protected float _receiver_ReleaseMechanic_MaxTimeToListenForRelease;
         protected float _enable_loco_after_cut_move_min_input;
         protected int _receiver_SkillLevel_RunRoute_MinimumElite;
@@ -34,7 +34,7 @@ namespace Sdk.Ebx
         [Hash(-813759056)]
         [EbxFieldMeta(49, 32, typeof(FloatCurve), false, 0)]
         [FieldIndex(2)]
-        public Sdk.PointerRef receiver_ReleaseMechanic_ChanceToChangeUp
+        public PointerRef receiver_ReleaseMechanic_ChanceToChangeUp
         {
             get => _receiver_ReleaseMechanic_ChanceToChangeUp;
             set => _receiver_ReleaseMechanic_ChanceToChangeUp = value;

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
 	/// Typed data record for a red-zone defensive moment; each check_ flag enables one trigger
 	/// condition, and the field it gates only matters when that flag is set.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)96, "FootballAttribsysShared")]
-	[global::GuidAttribute("9896faa3-2c19-aa13-1da9-fc2e82458543")]
-	[global::TypeInfoGuidAttribute("aa132c19-a91d-2efc-8245-85437902a3b9")]
-	[global::HashAttribute(-2018346007)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)96, "FootballAttribsysShared")]
+	[GuidAttribute("9896faa3-2c19-aa13-1da9-fc2e82458543")]
+	[TypeInfoGuidAttribute("aa132c19-a91d-2efc-8245-85437902a3b9")]
+	[HashAttribute(-2018346007)]
 	public class red_zone_stop : AttribsysDataAsset {
 		/// <summary>
 		/// Success, failure and prompt strings are CString values held by reference, so assigning
@@ -96,9 +96,9 @@ namespace Sdk.Ebx {
 		/// The Hash, EbxFieldMeta offset and FieldIndex attributes tie this property to its
 		/// serialized slot; changing them breaks reading existing data, so keep them as they are.
 		/// </summary>
-		[global::HashAttribute(-1935092071)]
-		[global::EbxFieldMetaAttribute((ushort)8307, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(20)]
+		[HashAttribute(-1935092071)]
+		[EbxFieldMetaAttribute((ushort)8307, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(20)]
 		public CString moment_completed_success_string {
 			get {
 				return this._moment_completed_success_string;
@@ -108,9 +108,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1610142470)]
-		[global::EbxFieldMetaAttribute((ushort)8307, 40u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(19)]
+		[HashAttribute(1610142470)]
+		[EbxFieldMetaAttribute((ushort)8307, 40u, null, false, (ushort)0)]
+		[FieldIndexAttribute(19)]
 		public CString moment_completed_failure_string {
 			get {
 				return this._moment_completed_failure_string;
@@ -120,9 +120,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(2012551388)]
-		[global::EbxFieldMetaAttribute((ushort)8307, 48u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(21)]
+		[HashAttribute(2012551388)]
+		[EbxFieldMetaAttribute((ushort)8307, 48u, null, false, (ushort)0)]
+		[FieldIndexAttribute(21)]
 		public CString moment_found_prompt_string {
 			get {
 				return this._moment_found_prompt_string;
@@ -136,9 +136,9 @@ namespace Sdk.Ebx {
 		/// The offset in EbxFieldMeta (56) must stay consistent with the neighbouring fields; the
 		/// bools pack one byte each from 112 to 123.
 		/// </summary>
-		[global::HashAttribute(768910960)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 56u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(16)]
+		[HashAttribute(768910960)]
+		[EbxFieldMetaAttribute((ushort)24709, 56u, null, false, (ushort)0)]
+		[FieldIndexAttribute(16)]
 		public ComparisonOperand field_position_compare {
 			get {
 				return this._field_position_compare;
@@ -148,9 +148,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1383923005)]
-		[global::EbxFieldMetaAttribute((ushort)24819, 60u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(26)]
+		[HashAttribute(-1383923005)]
+		[EbxFieldMetaAttribute((ushort)24819, 60u, null, false, (ushort)0)]
+		[FieldIndexAttribute(26)]
 		public int score_difference_range_min {
 			get {
 				return this._score_difference_range_min;
@@ -160,9 +160,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1402772245)]
-		[global::EbxFieldMetaAttribute((ushort)24835, 64u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(-1402772245)]
+		[EbxFieldMetaAttribute((ushort)24835, 64u, null, false, (ushort)0)]
+		[FieldIndexAttribute(13)]
 		public uint distance_to_endzone {
 			get {
 				return this._distance_to_endzone;
@@ -172,9 +172,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(141072569)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 68u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(22)]
+		[HashAttribute(141072569)]
+		[EbxFieldMetaAttribute((ushort)24709, 68u, null, false, (ushort)0)]
+		[FieldIndexAttribute(22)]
 		public PlayType play_type {
 			get {
 				return this._play_type;
@@ -184,9 +184,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-229065736)]
-		[global::EbxFieldMetaAttribute((ushort)24835, 72u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(-229065736)]
+		[EbxFieldMetaAttribute((ushort)24835, 72u, null, false, (ushort)0)]
+		[FieldIndexAttribute(14)]
 		public uint distance_to_first_down {
 			get {
 				return this._distance_to_first_down;
@@ -196,9 +196,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-329083921)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 76u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-329083921)]
+		[EbxFieldMetaAttribute((ushort)24709, 76u, null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public MomentCompletionCondition completion_condition {
 			get {
 				return this._completion_condition;
@@ -211,9 +211,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Priority is unsigned, so it cannot go below zero.
 		/// </summary>
-		[global::HashAttribute(164421192)]
-		[global::EbxFieldMetaAttribute((ushort)24835, 80u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(24)]
+		[HashAttribute(164421192)]
+		[EbxFieldMetaAttribute((ushort)24835, 80u, null, false, (ushort)0)]
+		[FieldIndexAttribute(24)]
 		public uint priority {
 			get {
 				return this._priority;
@@ -223,9 +223,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-547357499)]
-		[global::EbxFieldMetaAttribute((ushort)24819, 84u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(-547357499)]
+		[EbxFieldMetaAttribute((ushort)24819, 84u, null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public int current_down {
 			get {
 				return this._current_down;
@@ -235,9 +235,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-2069133197)]
-		[global::EbxFieldMetaAttribute((ushort)24835, 88u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(29)]
+		[HashAttribute(-2069133197)]
+		[EbxFieldMetaAttribute((ushort)24835, 88u, null, false, (ushort)0)]
+		[FieldIndexAttribute(29)]
 		public uint time_remaining_range_min {
 			get {
 				return this._time_remaining_range_min;
@@ -247,9 +247,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-853836974)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 92u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(-853836974)]
+		[EbxFieldMetaAttribute((ushort)24709, 92u, null, false, (ushort)0)]
+		[FieldIndexAttribute(15)]
 		public ComparisonOperand distance_to_first_down_compare {
 			get {
 				return this._distance_to_first_down_compare;
@@ -259,9 +259,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-477697229)]
-		[global::EbxFieldMetaAttribute((ushort)24835, 96u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(28)]
+		[HashAttribute(-477697229)]
+		[EbxFieldMetaAttribute((ushort)24835, 96u, null, false, (ushort)0)]
+		[FieldIndexAttribute(28)]
 		public uint time_remaining_range_max {
 			get {
 				return this._time_remaining_range_max;
@@ -271,9 +271,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1443897345)]
-		[global::EbxFieldMetaAttribute((ushort)24819, 100u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(25)]
+		[HashAttribute(1443897345)]
+		[EbxFieldMetaAttribute((ushort)24819, 100u, null, false, (ushort)0)]
+		[FieldIndexAttribute(25)]
 		public int score_difference_range_max {
 			get {
 				return this._score_difference_range_max;
@@ -283,9 +283,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-939191772)]
-		[global::EbxFieldMetaAttribute((ushort)24835, 104u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(23)]
+		[HashAttribute(-939191772)]
+		[EbxFieldMetaAttribute((ushort)24835, 104u, null, false, (ushort)0)]
+		[FieldIndexAttribute(23)]
 		public uint presentation_id {
 			get {
 				return this._presentation_id;
@@ -295,9 +295,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1491248017)]
-		[global::EbxFieldMetaAttribute((ushort)24835, 108u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(1491248017)]
+		[EbxFieldMetaAttribute((ushort)24835, 108u, null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public uint current_quarter {
 			get {
 				return this._current_quarter;
@@ -307,9 +307,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-2061448039)]
-		[global::EbxFieldMetaAttribute((ushort)24739, 112u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-2061448039)]
+		[EbxFieldMetaAttribute((ushort)24739, 112u, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public bool check_play_type {
 			get {
 				return this._check_play_type;
@@ -323,9 +323,9 @@ namespace Sdk.Ebx {
 		/// is_exclusive is a plain flag here; how it interacts with other active moments is decided
 		/// by the code that reads it.
 		/// </summary>
-		[global::HashAttribute(-875849101)]
-		[global::EbxFieldMetaAttribute((ushort)24739, 113u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(17)]
+		[HashAttribute(-875849101)]
+		[EbxFieldMetaAttribute((ushort)24739, 113u, null, false, (ushort)0)]
+		[FieldIndexAttribute(17)]
 		public bool is_exclusive {
 			get {
 				return this._is_exclusive;
@@ -335,9 +335,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(2084794104)]
-		[global::EbxFieldMetaAttribute((ushort)24739, 114u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(27)]
+		[HashAttribute(2084794104)]
+		[EbxFieldMetaAttribute((ushort)24739, 114u, null, false, (ushort)0)]
+		[FieldIndexAttribute(27)]
 		public bool team_is_user_offense {
 			get {
 				return this._team_is_user_offense;
@@ -347,9 +347,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(342097567)]
-		[global::EbxFieldMetaAttribute((ushort)24739, 115u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(342097567)]
+		[EbxFieldMetaAttribute((ushort)24739, 115u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public bool check_field_position {
 			get {
 				return this._check_field_position;
@@ -359,9 +359,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-101751561)]
-		[global::EbxFieldMetaAttribute((ushort)24739, 116u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-101751561)]
+		[EbxFieldMetaAttribute((ushort)24739, 116u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public bool check_down {
 			get {
 				return this._check_down;
@@ -371,9 +371,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(164063481)]
-		[global::EbxFieldMetaAttribute((ushort)24739, 117u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(164063481)]
+		[EbxFieldMetaAttribute((ushort)24739, 117u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public bool check_quarter {
 			get {
 				return this._check_quarter;
@@ -383,9 +383,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1842192013)]
-		[global::EbxFieldMetaAttribute((ushort)24739, 118u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1842192013)]
+		[EbxFieldMetaAttribute((ushort)24739, 118u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public bool check_distance_to_first_down {
 			get {
 				return this._check_distance_to_first_down;
@@ -395,9 +395,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(122778145)]
-		[global::EbxFieldMetaAttribute((ushort)24739, 119u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(122778145)]
+		[EbxFieldMetaAttribute((ushort)24739, 119u, null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public bool check_time_remaining {
 			get {
 				return this._check_time_remaining;
@@ -407,9 +407,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(2019923952)]
-		[global::EbxFieldMetaAttribute((ushort)24739, 120u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(2019923952)]
+		[EbxFieldMetaAttribute((ushort)24739, 120u, null, false, (ushort)0)]
+		[FieldIndexAttribute(12)]
 		public bool disallow_for_special_teams_downs {
 			get {
 				return this._disallow_for_special_teams_downs;
@@ -419,9 +419,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-468645364)]
-		[global::EbxFieldMetaAttribute((ushort)24739, 121u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-468645364)]
+		[EbxFieldMetaAttribute((ushort)24739, 121u, null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public bool check_score {
 			get {
 				return this._check_score;
@@ -431,9 +431,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1501794456)]
-		[global::EbxFieldMetaAttribute((ushort)24739, 122u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(1501794456)]
+		[EbxFieldMetaAttribute((ushort)24739, 122u, null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public bool check_team {
 			get {
 				return this._check_team;
@@ -447,9 +447,9 @@ namespace Sdk.Ebx {
 		/// is_moment_active sits in the same packed byte run as the check flags, at offset 123, the
 		/// last of the bools.
 		/// </summary>
-		[global::HashAttribute(-1688073045)]
-		[global::EbxFieldMetaAttribute((ushort)24739, 123u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(18)]
+		[HashAttribute(-1688073045)]
+		[EbxFieldMetaAttribute((ushort)24739, 123u, null, false, (ushort)0)]
+		[FieldIndexAttribute(18)]
 		public bool is_moment_active {
 			get {
 				return this._is_moment_active;

@@ -3,10 +3,10 @@ namespace Sdk.Ebx {
 	/// Same layout and attribute hashes as red_zone_stop, field for field; a change made to one
 	/// record type should be mirrored in the other so both stay readable.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)96, "FootballAttribsysShared")]
-	[global::GuidAttribute("48b6424b-2f06-bede-32bd-e21e4a1415dc")]
-	[global::TypeInfoGuidAttribute("bede2f06-bd32-1ee2-4a14-15dcf584b812")]
-	[global::HashAttribute(-2136947242)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)96, "FootballAttribsysShared")]
+	[GuidAttribute("48b6424b-2f06-bede-32bd-e21e4a1415dc")]
+	[TypeInfoGuidAttribute("bede2f06-bd32-1ee2-4a14-15dcf584b812")]
+	[HashAttribute(-2136947242)]
 	public class red_zone_stop_behind : AttribsysDataAsset {
 		/// <summary>
 		/// Strings are CString references, so assigning one to another record shares the string.
@@ -82,9 +82,9 @@ namespace Sdk.Ebx {
 		/// Hash, offset and FieldIndex must match the serialized layout; they are identical to
 		/// those in red_zone_stop.
 		/// </summary>
-		[global::HashAttribute(-1935092071)]
-		[global::EbxFieldMetaAttribute((ushort)8307, 32u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(20)]
+		[HashAttribute(-1935092071)]
+		[EbxFieldMetaAttribute((ushort)8307, 32u, null, false, (ushort)0)]
+		[FieldIndexAttribute(20)]
 		public CString moment_completed_success_string {
 			get {
 				return this._moment_completed_success_string;
@@ -94,9 +94,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1610142470)]
-		[global::EbxFieldMetaAttribute((ushort)8307, 40u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(19)]
+		[HashAttribute(1610142470)]
+		[EbxFieldMetaAttribute((ushort)8307, 40u, null, false, (ushort)0)]
+		[FieldIndexAttribute(19)]
 		public CString moment_completed_failure_string {
 			get {
 				return this._moment_completed_failure_string;
@@ -106,9 +106,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(2012551388)]
-		[global::EbxFieldMetaAttribute((ushort)8307, 48u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(21)]
+		[HashAttribute(2012551388)]
+		[EbxFieldMetaAttribute((ushort)8307, 48u, null, false, (ushort)0)]
+		[FieldIndexAttribute(21)]
 		public CString moment_found_prompt_string {
 			get {
 				return this._moment_found_prompt_string;
@@ -121,9 +121,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Comparison applied to distance_to_endzone when check_field_position is set.
 		/// </summary>
-		[global::HashAttribute(768910960)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 56u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(16)]
+		[HashAttribute(768910960)]
+		[EbxFieldMetaAttribute((ushort)24709, 56u, null, false, (ushort)0)]
+		[FieldIndexAttribute(16)]
 		public ComparisonOperand field_position_compare {
 			get {
 				return this._field_position_compare;
@@ -133,9 +133,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1383923005)]
-		[global::EbxFieldMetaAttribute((ushort)24819, 60u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(26)]
+		[HashAttribute(-1383923005)]
+		[EbxFieldMetaAttribute((ushort)24819, 60u, null, false, (ushort)0)]
+		[FieldIndexAttribute(26)]
 		public int score_difference_range_min {
 			get {
 				return this._score_difference_range_min;
@@ -145,9 +145,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1402772245)]
-		[global::EbxFieldMetaAttribute((ushort)24835, 64u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(13)]
+		[HashAttribute(-1402772245)]
+		[EbxFieldMetaAttribute((ushort)24835, 64u, null, false, (ushort)0)]
+		[FieldIndexAttribute(13)]
 		public uint distance_to_endzone {
 			get {
 				return this._distance_to_endzone;
@@ -157,9 +157,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(141072569)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 68u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(22)]
+		[HashAttribute(141072569)]
+		[EbxFieldMetaAttribute((ushort)24709, 68u, null, false, (ushort)0)]
+		[FieldIndexAttribute(22)]
 		public PlayType play_type {
 			get {
 				return this._play_type;
@@ -169,9 +169,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-229065736)]
-		[global::EbxFieldMetaAttribute((ushort)24835, 72u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(14)]
+		[HashAttribute(-229065736)]
+		[EbxFieldMetaAttribute((ushort)24835, 72u, null, false, (ushort)0)]
+		[FieldIndexAttribute(14)]
 		public uint distance_to_first_down {
 			get {
 				return this._distance_to_first_down;
@@ -181,9 +181,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-329083921)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 76u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(9)]
+		[HashAttribute(-329083921)]
+		[EbxFieldMetaAttribute((ushort)24709, 76u, null, false, (ushort)0)]
+		[FieldIndexAttribute(9)]
 		public MomentCompletionCondition completion_condition {
 			get {
 				return this._completion_condition;
@@ -193,9 +193,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(164421192)]
-		[global::EbxFieldMetaAttribute((ushort)24835, 80u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(24)]
+		[HashAttribute(164421192)]
+		[EbxFieldMetaAttribute((ushort)24835, 80u, null, false, (ushort)0)]
+		[FieldIndexAttribute(24)]
 		public uint priority {
 			get {
 				return this._priority;
@@ -205,9 +205,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-547357499)]
-		[global::EbxFieldMetaAttribute((ushort)24819, 84u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(10)]
+		[HashAttribute(-547357499)]
+		[EbxFieldMetaAttribute((ushort)24819, 84u, null, false, (ushort)0)]
+		[FieldIndexAttribute(10)]
 		public int current_down {
 			get {
 				return this._current_down;
@@ -217,9 +217,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-2069133197)]
-		[global::EbxFieldMetaAttribute((ushort)24835, 88u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(29)]
+		[HashAttribute(-2069133197)]
+		[EbxFieldMetaAttribute((ushort)24835, 88u, null, false, (ushort)0)]
+		[FieldIndexAttribute(29)]
 		public uint time_remaining_range_min {
 			get {
 				return this._time_remaining_range_min;
@@ -232,9 +232,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// Comparison applied to distance_to_first_down when check_distance_to_first_down is set.
 		/// </summary>
-		[global::HashAttribute(-853836974)]
-		[global::EbxFieldMetaAttribute((ushort)24709, 92u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(15)]
+		[HashAttribute(-853836974)]
+		[EbxFieldMetaAttribute((ushort)24709, 92u, null, false, (ushort)0)]
+		[FieldIndexAttribute(15)]
 		public ComparisonOperand distance_to_first_down_compare {
 			get {
 				return this._distance_to_first_down_compare;
@@ -244,9 +244,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-477697229)]
-		[global::EbxFieldMetaAttribute((ushort)24835, 96u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(28)]
+		[HashAttribute(-477697229)]
+		[EbxFieldMetaAttribute((ushort)24835, 96u, null, false, (ushort)0)]
+		[FieldIndexAttribute(28)]
 		public uint time_remaining_range_max {
 			get {
 				return this._time_remaining_range_max;
@@ -256,9 +256,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1443897345)]
-		[global::EbxFieldMetaAttribute((ushort)24819, 100u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(25)]
+		[HashAttribute(1443897345)]
+		[EbxFieldMetaAttribute((ushort)24819, 100u, null, false, (ushort)0)]
+		[FieldIndexAttribute(25)]
 		public int score_difference_range_max {
 			get {
 				return this._score_difference_range_max;
@@ -268,9 +268,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-939191772)]
-		[global::EbxFieldMetaAttribute((ushort)24835, 104u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(23)]
+		[HashAttribute(-939191772)]
+		[EbxFieldMetaAttribute((ushort)24835, 104u, null, false, (ushort)0)]
+		[FieldIndexAttribute(23)]
 		public uint presentation_id {
 			get {
 				return this._presentation_id;
@@ -280,9 +280,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1491248017)]
-		[global::EbxFieldMetaAttribute((ushort)24835, 108u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(11)]
+		[HashAttribute(1491248017)]
+		[EbxFieldMetaAttribute((ushort)24835, 108u, null, false, (ushort)0)]
+		[FieldIndexAttribute(11)]
 		public uint current_quarter {
 			get {
 				return this._current_quarter;
@@ -295,9 +295,9 @@ namespace Sdk.Ebx {
 		/// <summary>
 		/// The bool flags pack one byte each at offsets 112 to 123; keep this order when editing.
 		/// </summary>
-		[global::HashAttribute(-2061448039)]
-		[global::EbxFieldMetaAttribute((ushort)24739, 112u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(-2061448039)]
+		[EbxFieldMetaAttribute((ushort)24739, 112u, null, false, (ushort)0)]
+		[FieldIndexAttribute(4)]
 		public bool check_play_type {
 			get {
 				return this._check_play_type;
@@ -307,9 +307,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-875849101)]
-		[global::EbxFieldMetaAttribute((ushort)24739, 113u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(17)]
+		[HashAttribute(-875849101)]
+		[EbxFieldMetaAttribute((ushort)24739, 113u, null, false, (ushort)0)]
+		[FieldIndexAttribute(17)]
 		public bool is_exclusive {
 			get {
 				return this._is_exclusive;
@@ -319,9 +319,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(2084794104)]
-		[global::EbxFieldMetaAttribute((ushort)24739, 114u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(27)]
+		[HashAttribute(2084794104)]
+		[EbxFieldMetaAttribute((ushort)24739, 114u, null, false, (ushort)0)]
+		[FieldIndexAttribute(27)]
 		public bool team_is_user_offense {
 			get {
 				return this._team_is_user_offense;
@@ -331,9 +331,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(342097567)]
-		[global::EbxFieldMetaAttribute((ushort)24739, 115u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(342097567)]
+		[EbxFieldMetaAttribute((ushort)24739, 115u, null, false, (ushort)0)]
+		[FieldIndexAttribute(3)]
 		public bool check_field_position {
 			get {
 				return this._check_field_position;
@@ -343,9 +343,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-101751561)]
-		[global::EbxFieldMetaAttribute((ushort)24739, 116u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(-101751561)]
+		[EbxFieldMetaAttribute((ushort)24739, 116u, null, false, (ushort)0)]
+		[FieldIndexAttribute(2)]
 		public bool check_down {
 			get {
 				return this._check_down;
@@ -355,9 +355,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(164063481)]
-		[global::EbxFieldMetaAttribute((ushort)24739, 117u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(164063481)]
+		[EbxFieldMetaAttribute((ushort)24739, 117u, null, false, (ushort)0)]
+		[FieldIndexAttribute(5)]
 		public bool check_quarter {
 			get {
 				return this._check_quarter;
@@ -367,9 +367,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1842192013)]
-		[global::EbxFieldMetaAttribute((ushort)24739, 118u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-1842192013)]
+		[EbxFieldMetaAttribute((ushort)24739, 118u, null, false, (ushort)0)]
+		[FieldIndexAttribute(1)]
 		public bool check_distance_to_first_down {
 			get {
 				return this._check_distance_to_first_down;
@@ -379,9 +379,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(122778145)]
-		[global::EbxFieldMetaAttribute((ushort)24739, 119u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(8)]
+		[HashAttribute(122778145)]
+		[EbxFieldMetaAttribute((ushort)24739, 119u, null, false, (ushort)0)]
+		[FieldIndexAttribute(8)]
 		public bool check_time_remaining {
 			get {
 				return this._check_time_remaining;
@@ -391,9 +391,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(2019923952)]
-		[global::EbxFieldMetaAttribute((ushort)24739, 120u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(12)]
+		[HashAttribute(2019923952)]
+		[EbxFieldMetaAttribute((ushort)24739, 120u, null, false, (ushort)0)]
+		[FieldIndexAttribute(12)]
 		public bool disallow_for_special_teams_downs {
 			get {
 				return this._disallow_for_special_teams_downs;
@@ -403,9 +403,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-468645364)]
-		[global::EbxFieldMetaAttribute((ushort)24739, 121u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(-468645364)]
+		[EbxFieldMetaAttribute((ushort)24739, 121u, null, false, (ushort)0)]
+		[FieldIndexAttribute(6)]
 		public bool check_score {
 			get {
 				return this._check_score;
@@ -415,9 +415,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1501794456)]
-		[global::EbxFieldMetaAttribute((ushort)24739, 122u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(1501794456)]
+		[EbxFieldMetaAttribute((ushort)24739, 122u, null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public bool check_team {
 			get {
 				return this._check_team;
@@ -427,9 +427,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-1688073045)]
-		[global::EbxFieldMetaAttribute((ushort)24739, 123u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(18)]
+		[HashAttribute(-1688073045)]
+		[EbxFieldMetaAttribute((ushort)24739, 123u, null, false, (ushort)0)]
+		[FieldIndexAttribute(18)]
 		public bool is_moment_active {
 			get {
 				return this._is_moment_active;

@@ -4,10 +4,10 @@ namespace Sdk.Ebx {
 	/// Official position tables: parallel X and Y lists for normal plays, PAT/field goal, and
 	/// kickoff/onside.
 	/// </summary>
-	[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "FootballAttribsysShared")]
-	[global::GuidAttribute("915473d7-d09a-320d-7858-30b7011ffafc")]
-	[global::TypeInfoGuidAttribute("320dd09a-5878-b730-011f-fafc746251d3")]
-	[global::HashAttribute(1004788401)]
+	[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)48, "FootballAttribsysShared")]
+	[GuidAttribute("915473d7-d09a-320d-7858-30b7011ffafc")]
+	[TypeInfoGuidAttribute("320dd09a-5878-b730-011f-fafc746251d3")]
+	[HashAttribute(1004788401)]
 	public class referee : AttribsysDataAsset {
 		/// <summary>
 		/// Every list starts empty rather than null, so reading Count is valid before any data is
@@ -34,9 +34,9 @@ namespace Sdk.Ebx {
 		/// </summary>
 		protected int _Umpire_Follow_Target_Id;
 
-		[global::HashAttribute(-247645315)]
-		[global::EbxFieldMetaAttribute((ushort)68, 32u, null, true, (ushort)24883)]
-		[global::FieldIndexAttribute(1)]
+		[HashAttribute(-247645315)]
+		[EbxFieldMetaAttribute((ushort)68, 32u, null, true, (ushort)24883)]
+		[FieldIndexAttribute(1)]
 		public List<float> ONFIELDREF_X_POS {
 			get {
 				return this._ONFIELDREF_X_POS;
@@ -46,9 +46,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(2060082216)]
-		[global::EbxFieldMetaAttribute((ushort)68, 40u, null, true, (ushort)24883)]
-		[global::FieldIndexAttribute(6)]
+		[HashAttribute(2060082216)]
+		[EbxFieldMetaAttribute((ushort)68, 40u, null, true, (ushort)24883)]
+		[FieldIndexAttribute(6)]
 		public List<float> ONFIELDREF_Y_POS_PAT_FG {
 			get {
 				return this._ONFIELDREF_Y_POS_PAT_FG;
@@ -58,9 +58,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1292265292)]
-		[global::EbxFieldMetaAttribute((ushort)68, 48u, null, true, (ushort)24883)]
-		[global::FieldIndexAttribute(4)]
+		[HashAttribute(1292265292)]
+		[EbxFieldMetaAttribute((ushort)68, 48u, null, true, (ushort)24883)]
+		[FieldIndexAttribute(4)]
 		public List<float> ONFIELDREF_Y_POS {
 			get {
 				return this._ONFIELDREF_Y_POS;
@@ -70,9 +70,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(49160091)]
-		[global::EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)24883)]
-		[global::FieldIndexAttribute(2)]
+		[HashAttribute(49160091)]
+		[EbxFieldMetaAttribute((ushort)68, 56u, null, true, (ushort)24883)]
+		[FieldIndexAttribute(2)]
 		public List<float> ONFIELDREF_X_POS_KICKOFF_ONSIDE {
 			get {
 				return this._ONFIELDREF_X_POS_KICKOFF_ONSIDE;
@@ -82,9 +82,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(1752956970)]
-		[global::EbxFieldMetaAttribute((ushort)68, 64u, null, true, (ushort)24883)]
-		[global::FieldIndexAttribute(3)]
+		[HashAttribute(1752956970)]
+		[EbxFieldMetaAttribute((ushort)68, 64u, null, true, (ushort)24883)]
+		[FieldIndexAttribute(3)]
 		public List<float> ONFIELDREF_X_POS_PAT_FG {
 			get {
 				return this._ONFIELDREF_X_POS_PAT_FG;
@@ -94,9 +94,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(-70778575)]
-		[global::EbxFieldMetaAttribute((ushort)68, 72u, null, true, (ushort)24883)]
-		[global::FieldIndexAttribute(5)]
+		[HashAttribute(-70778575)]
+		[EbxFieldMetaAttribute((ushort)68, 72u, null, true, (ushort)24883)]
+		[FieldIndexAttribute(5)]
 		public List<float> ONFIELDREF_Y_POS_KICKOFF_ONSIDE {
 			get {
 				return this._ONFIELDREF_Y_POS_KICKOFF_ONSIDE;
@@ -106,9 +106,9 @@ namespace Sdk.Ebx {
 			}
 		}
 
-		[global::HashAttribute(334507290)]
-		[global::EbxFieldMetaAttribute((ushort)24819, 80u, null, false, (ushort)0)]
-		[global::FieldIndexAttribute(7)]
+		[HashAttribute(334507290)]
+		[EbxFieldMetaAttribute((ushort)24819, 80u, null, false, (ushort)0)]
+		[FieldIndexAttribute(7)]
 		public int Umpire_Follow_Target_Id {
 			get {
 				return this._Umpire_Follow_Target_Id;

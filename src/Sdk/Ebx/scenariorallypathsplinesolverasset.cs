@@ -4,22 +4,22 @@ namespace Sdk.Ebx
     /// Spline-based rally path solver. The first seven fields are references and the last seven are
     /// floats. Each float has an Override reference or a curve alongside it.
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)0x08, (global::System.UInt16)72, "AnimationCharacterInteraction")]
-    [global::GuidAttribute("2afe9150-e9bd-1a3c-491c-9630874e5e3e")]
-    [global::HashAttribute(-1453298154)]
+    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)0x08, (global::System.UInt16)72, "AnimationCharacterInteraction")]
+    [GuidAttribute("2afe9150-e9bd-1a3c-491c-9630874e5e3e")]
+    [HashAttribute(-1453298154)]
     public class ScenarioRallyPathSplineSolverAsset : Sdk.Ebx.ScenarioRallyPathSolverBaseAsset
     {
         /// <summary>
         /// The references are declared in the same order as their FieldIndex 1 to 7. Keep that
         /// order when adding fields so the declaration order still matches the indices.
         /// </summary>
-        protected global::Sdk.PointerRef _PathGeneration_MaxSpeedPerTickOverride;
-        protected global::Sdk.PointerRef _PathGeneration_MaxAccelPerTickOverride;
-        protected global::Sdk.PointerRef _PathGeneration_MaxDecelPerTickOverride;
-        protected global::Sdk.PointerRef _PathGeneration_MaxDeltaMoveAnglePerTickOverride;
-        protected global::Sdk.PointerRef _PathFacing_MaxRotationSpeedPerTickOverride;
-        protected global::Sdk.PointerRef _PathFacing_RotationBias;
-        protected global::Sdk.PointerRef _PathFacing_SpeedVsFaceAngleVelocityCurve;
+        protected PointerRef _PathGeneration_MaxSpeedPerTickOverride;
+        protected PointerRef _PathGeneration_MaxAccelPerTickOverride;
+        protected PointerRef _PathGeneration_MaxDecelPerTickOverride;
+        protected PointerRef _PathGeneration_MaxDeltaMoveAnglePerTickOverride;
+        protected PointerRef _PathFacing_MaxRotationSpeedPerTickOverride;
+        protected PointerRef _PathFacing_RotationBias;
+        protected PointerRef _PathFacing_SpeedVsFaceAngleVelocityCurve;
         /// <summary>
         /// The floats take FieldIndex 8 to 14, after all the references, rather than sitting next
         /// to their matching Override field.
@@ -36,88 +36,88 @@ namespace Sdk.Ebx
         /// The second metadata argument goes up by 8 between references (40, 48 … 88) and by 4
         /// between floats (96 … 120). Inserting a field therefore moves every value after it.
         /// </summary>
-        [global::HashAttribute(1320045283)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, 40, typeof(Sdk.Ebx.AntAsset), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(1)]
-        public global::Sdk.PointerRef PathGeneration_MaxSpeedPerTickOverride { get { return this._PathGeneration_MaxSpeedPerTickOverride; } set { this._PathGeneration_MaxSpeedPerTickOverride = value; } }
+        [HashAttribute(1320045283)]
+        [EbxFieldMetaAttribute((global::System.UInt16)49, 40, typeof(Sdk.Ebx.AntAsset), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(1)]
+        public PointerRef PathGeneration_MaxSpeedPerTickOverride { get { return this._PathGeneration_MaxSpeedPerTickOverride; } set { this._PathGeneration_MaxSpeedPerTickOverride = value; } }
 
-        [global::HashAttribute(-1258412666)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, 48, typeof(Sdk.Ebx.AntAsset), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(2)]
-        public global::Sdk.PointerRef PathGeneration_MaxAccelPerTickOverride { get { return this._PathGeneration_MaxAccelPerTickOverride; } set { this._PathGeneration_MaxAccelPerTickOverride = value; } }
+        [HashAttribute(-1258412666)]
+        [EbxFieldMetaAttribute((global::System.UInt16)49, 48, typeof(Sdk.Ebx.AntAsset), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(2)]
+        public PointerRef PathGeneration_MaxAccelPerTickOverride { get { return this._PathGeneration_MaxAccelPerTickOverride; } set { this._PathGeneration_MaxAccelPerTickOverride = value; } }
 
-        [global::HashAttribute(-1973688995)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, 56, typeof(Sdk.Ebx.AntAsset), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(3)]
-        public global::Sdk.PointerRef PathGeneration_MaxDecelPerTickOverride { get { return this._PathGeneration_MaxDecelPerTickOverride; } set { this._PathGeneration_MaxDecelPerTickOverride = value; } }
+        [HashAttribute(-1973688995)]
+        [EbxFieldMetaAttribute((global::System.UInt16)49, 56, typeof(Sdk.Ebx.AntAsset), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(3)]
+        public PointerRef PathGeneration_MaxDecelPerTickOverride { get { return this._PathGeneration_MaxDecelPerTickOverride; } set { this._PathGeneration_MaxDecelPerTickOverride = value; } }
 
-        [global::HashAttribute(-838589049)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, 64, typeof(Sdk.Ebx.AntAsset), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(4)]
-        public global::Sdk.PointerRef PathGeneration_MaxDeltaMoveAnglePerTickOverride { get { return this._PathGeneration_MaxDeltaMoveAnglePerTickOverride; } set { this._PathGeneration_MaxDeltaMoveAnglePerTickOverride = value; } }
+        [HashAttribute(-838589049)]
+        [EbxFieldMetaAttribute((global::System.UInt16)49, 64, typeof(Sdk.Ebx.AntAsset), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(4)]
+        public PointerRef PathGeneration_MaxDeltaMoveAnglePerTickOverride { get { return this._PathGeneration_MaxDeltaMoveAnglePerTickOverride; } set { this._PathGeneration_MaxDeltaMoveAnglePerTickOverride = value; } }
 
-        [global::HashAttribute(-1066900997)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, 72, typeof(Sdk.Ebx.AntAsset), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(5)]
-        public global::Sdk.PointerRef PathFacing_MaxRotationSpeedPerTickOverride { get { return this._PathFacing_MaxRotationSpeedPerTickOverride; } set { this._PathFacing_MaxRotationSpeedPerTickOverride = value; } }
+        [HashAttribute(-1066900997)]
+        [EbxFieldMetaAttribute((global::System.UInt16)49, 72, typeof(Sdk.Ebx.AntAsset), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(5)]
+        public PointerRef PathFacing_MaxRotationSpeedPerTickOverride { get { return this._PathFacing_MaxRotationSpeedPerTickOverride; } set { this._PathFacing_MaxRotationSpeedPerTickOverride = value; } }
 
-        [global::HashAttribute(-2094228231)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, 80, typeof(Sdk.Ebx.AntAsset), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(6)]
-        public global::Sdk.PointerRef PathFacing_RotationBias { get { return this._PathFacing_RotationBias; } set { this._PathFacing_RotationBias = value; } }
+        [HashAttribute(-2094228231)]
+        [EbxFieldMetaAttribute((global::System.UInt16)49, 80, typeof(Sdk.Ebx.AntAsset), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(6)]
+        public PointerRef PathFacing_RotationBias { get { return this._PathFacing_RotationBias; } set { this._PathFacing_RotationBias = value; } }
 
         /// <summary>
         /// This is the only reference here whose metadata type is PiecewiseLinearCurve rather than
         /// AntAsset, so it must point at a curve asset.
         /// </summary>
-        [global::HashAttribute(-1175446399)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)49, 88, typeof(Sdk.Ebx.PiecewiseLinearCurve), false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(7)]
-        public global::Sdk.PointerRef PathFacing_SpeedVsFaceAngleVelocityCurve { get { return this._PathFacing_SpeedVsFaceAngleVelocityCurve; } set { this._PathFacing_SpeedVsFaceAngleVelocityCurve = value; } }
+        [HashAttribute(-1175446399)]
+        [EbxFieldMetaAttribute((global::System.UInt16)49, 88, typeof(Sdk.Ebx.PiecewiseLinearCurve), false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(7)]
+        public PointerRef PathFacing_SpeedVsFaceAngleVelocityCurve { get { return this._PathFacing_SpeedVsFaceAngleVelocityCurve; } set { this._PathFacing_SpeedVsFaceAngleVelocityCurve = value; } }
 
         /// <summary>
         /// The floats start at 96, which is 8 past the last reference at 88.
         /// </summary>
-        [global::HashAttribute(746505955)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, 96, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(8)]
+        [HashAttribute(746505955)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, 96, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(8)]
         public float PathGeneration_MaxSpeedPerTick { get { return this._PathGeneration_MaxSpeedPerTick; } set { this._PathGeneration_MaxSpeedPerTick = value; } }
 
-        [global::HashAttribute(640551680)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, 100, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(9)]
+        [HashAttribute(640551680)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, 100, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(9)]
         public float PathGeneration_MaxAccelPerTick { get { return this._PathGeneration_MaxAccelPerTick; } set { this._PathGeneration_MaxAccelPerTick = value; } }
 
-        [global::HashAttribute(194229397)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, 104, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(10)]
+        [HashAttribute(194229397)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, 104, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(10)]
         public float PathGeneration_MaxDecelPerTick { get { return this._PathGeneration_MaxDecelPerTick; } set { this._PathGeneration_MaxDecelPerTick = value; } }
 
-        [global::HashAttribute(45597948)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, 108, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(11)]
+        [HashAttribute(45597948)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, 108, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(11)]
         public float PathGeneration_MaxDeltaMoveAnglePerTick { get { return this._PathGeneration_MaxDeltaMoveAnglePerTick; } set { this._PathGeneration_MaxDeltaMoveAnglePerTick = value; } }
 
         /// <summary>
         /// This float has no Override reference alongside it, unlike the speed, accel, decel and
         /// move-angle limits.
         /// </summary>
-        [global::HashAttribute(-1497482403)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, 112, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(12)]
+        [HashAttribute(-1497482403)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, 112, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(12)]
         public float PathGeneration_MinSpeedToFailPathForMoveAngle { get { return this._PathGeneration_MinSpeedToFailPathForMoveAngle; } set { this._PathGeneration_MinSpeedToFailPathForMoveAngle = value; } }
 
-        [global::HashAttribute(-400326594)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, 116, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(13)]
+        [HashAttribute(-400326594)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, 116, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(13)]
         public float PathFacing_MaxRotationSpeedPerTick { get { return this._PathFacing_MaxRotationSpeedPerTick; } set { this._PathFacing_MaxRotationSpeedPerTick = value; } }
 
         /// <summary>
         /// This is the last field, at 120. It has no Override reference either.
         /// </summary>
-        [global::HashAttribute(-1302642144)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, 120, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(14)]
+        [HashAttribute(-1302642144)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, 120, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(14)]
         public float PathFacing_AutoFaceVelocityTolerance { get { return this._PathFacing_AutoFaceVelocityTolerance; } set { this._PathFacing_AutoFaceVelocityTolerance = value; } }
     }
 }

@@ -6,9 +6,9 @@ namespace Sdk.Ebx
     /// Score filter for scenario selection. It has a selection type to match and a cap on how many
     /// entries pass.
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)0x08, (global::System.UInt16)24, "AnimationCharacterInteraction")]
-    [global::GuidAttribute("eb12876e-e5e5-585f-e77b-36ecd9ad5bbc")]
-    [global::HashAttribute(-455211896)]
+    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)0x08, (global::System.UInt16)24, "AnimationCharacterInteraction")]
+    [GuidAttribute("eb12876e-e5e5-585f-e77b-36ecd9ad5bbc")]
+    [HashAttribute(-455211896)]
     public class ScenarioSelectionScoreFilterAsset : Sdk.Ebx.ScenarioExtensionAsset
     {
         protected global::Sdk.Ebx.ScenarioSelectionType _SelectionTypeFilter;
@@ -18,18 +18,18 @@ namespace Sdk.Ebx
         /// This enum sits at 48 and the UInt32 at 52, which is 4 bytes apart. The two must stay
         /// adjacent.
         /// </summary>
-        [global::HashAttribute(289770324)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16517, 48, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(289770324)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16517, 48, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.Ebx.ScenarioSelectionType SelectionTypeFilter { get { return this._SelectionTypeFilter; } set { this._SelectionTypeFilter = value; } }
 
         /// <summary>
         /// Unsigned, so the cap can never be negative. What zero means is left to the reader of the
         /// asset.
         /// </summary>
-        [global::HashAttribute(19983955)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16643, 52, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(19983955)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16643, 52, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(2)]
         public global::System.UInt32 MaxEntriesToPass { get { return this._MaxEntriesToPass; } set { this._MaxEntriesToPass = value; } }
     }
 }

@@ -6,9 +6,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Slot-relative filter that tests links to scenarios through two separate test lists.
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)0x08, (global::System.UInt16)32, "AnimationCharacterInteraction")]
-    [global::GuidAttribute("f23dd190-eed1-fba6-31dd-d4c330fcfe34")]
-    [global::HashAttribute(-1956099894)]
+    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)0x08, (global::System.UInt16)32, "AnimationCharacterInteraction")]
+    [GuidAttribute("f23dd190-eed1-fba6-31dd-d4c330fcfe34")]
+    [HashAttribute(-1956099894)]
     public class ScenarioSlotScenarioLinkFilter : Sdk.Ebx.ScenarioSlotRelativeFilter
     {
         /// <summary>
@@ -23,22 +23,22 @@ namespace Sdk.Ebx
         /// The elements are ScenarioLinkTest values stored in the array, not references. That is
         /// why the element metadata code here differs from the reference lists above.
         /// </summary>
-        [global::HashAttribute(-639561180)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)68, 48, typeof(Sdk.Ebx.ScenarioLinkTest), true, (global::System.UInt16)16517)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-639561180)]
+        [EbxFieldMetaAttribute((global::System.UInt16)68, 48, typeof(Sdk.Ebx.ScenarioLinkTest), true, (global::System.UInt16)16517)]
+        [FieldIndexAttribute(1)]
         public global::System.Collections.Generic.List<Sdk.Ebx.ScenarioLinkTest> TestsToPass { get { return this._TestsToPass; } set { this._TestsToPass = value; } }
 
-        [global::HashAttribute(1492387579)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)68, 56, typeof(Sdk.Ebx.ScenarioLinkTest), true, (global::System.UInt16)16517)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1492387579)]
+        [EbxFieldMetaAttribute((global::System.UInt16)68, 56, typeof(Sdk.Ebx.ScenarioLinkTest), true, (global::System.UInt16)16517)]
+        [FieldIndexAttribute(2)]
         public global::System.Collections.Generic.List<Sdk.Ebx.ScenarioLinkTest> TestsToFail { get { return this._TestsToFail; } set { this._TestsToFail = value; } }
 
         /// <summary>
         /// This bool sits at 64, right after the two list fields at 48 and 56.
         /// </summary>
-        [global::HashAttribute(1772703224)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, 64, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1772703224)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16547, 64, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(3)]
         public global::System.Boolean AutoPassFilterWithoutPreviousScenario { get { return this._AutoPassFilterWithoutPreviousScenario; } set { this._AutoPassFilterWithoutPreviousScenario = value; } }
     }
 }

@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// Start tolerances as a standalone asset: six floats, each a negative/positive pair for
     /// distance, from-target angle and to-target angle.
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)0x08, (global::System.UInt16)40, "AnimationCharacterInteraction")]
-    [global::GuidAttribute("1c4c9259-8be1-2828-a28c-12d6b8ed1d59")]
-    [global::HashAttribute(558163575)]
+    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)0x08, (global::System.UInt16)40, "AnimationCharacterInteraction")]
+    [GuidAttribute("1c4c9259-8be1-2828-a28c-12d6b8ed1d59")]
+    [HashAttribute(558163575)]
     public class ScenarioStartToleranceAsset : Sdk.Ebx.AntAsset
     {
         /// <summary>
@@ -24,34 +24,34 @@ namespace Sdk.Ebx
         /// The floats sit at 40 to 60 in 4-byte steps and take FieldIndex 1 to 6. Reordering them
         /// changes both.
         /// </summary>
-        [global::HashAttribute(999715680)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, 40, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(999715680)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, 40, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(1)]
         public float StartNegativeDistanceTolerance { get { return this._StartNegativeDistanceTolerance; } set { this._StartNegativeDistanceTolerance = value; } }
 
-        [global::HashAttribute(-1916943013)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, 44, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(-1916943013)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, 44, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(2)]
         public float StartPositiveDistanceTolerance { get { return this._StartPositiveDistanceTolerance; } set { this._StartPositiveDistanceTolerance = value; } }
 
-        [global::HashAttribute(1454880821)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, 48, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1454880821)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, 48, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(3)]
         public float StartNegativeFromTargetAngleTolerance { get { return this._StartNegativeFromTargetAngleTolerance; } set { this._StartNegativeFromTargetAngleTolerance = value; } }
 
-        [global::HashAttribute(-1283528335)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, 52, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-1283528335)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, 52, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(4)]
         public float StartPositiveFromTargetAngleTolerance { get { return this._StartPositiveFromTargetAngleTolerance; } set { this._StartPositiveFromTargetAngleTolerance = value; } }
 
-        [global::HashAttribute(1806827385)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, 56, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1806827385)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, 56, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(5)]
         public float StartNegativeToTargetAngleTolerance { get { return this._StartNegativeToTargetAngleTolerance; } set { this._StartNegativeToTargetAngleTolerance = value; } }
 
-        [global::HashAttribute(1946682265)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, 60, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1946682265)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, 60, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(6)]
         public float StartPositiveToTargetAngleTolerance { get { return this._StartPositiveToTargetAngleTolerance; } set { this._StartPositiveToTargetAngleTolerance = value; } }
     }
 }

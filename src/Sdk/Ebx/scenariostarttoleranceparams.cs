@@ -4,9 +4,9 @@ namespace Sdk.Ebx
     /// A value-style struct with the same six tolerances as ScenarioStartToleranceAsset. It has no
     /// base class and its fields start at 0.
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)16418, (global::System.Byte)0x04, (global::System.UInt16)24, "AnimationCharacterInteraction")]
-    [global::GuidAttribute("be1f96ae-7968-8535-1a6c-5fe6eabe4147")]
-    [global::HashAttribute(-1910288295)]
+    [EbxClassMetaAttribute((global::System.UInt16)16418, (global::System.Byte)0x04, (global::System.UInt16)24, "AnimationCharacterInteraction")]
+    [GuidAttribute("be1f96ae-7968-8535-1a6c-5fe6eabe4147")]
+    [HashAttribute(-1910288295)]
     public class ScenarioStartToleranceParams
     {
         /// <summary>
@@ -23,34 +23,34 @@ namespace Sdk.Ebx
         /// <summary>
         /// Offsets run 0 to 20 in steps of 4 and FieldIndex runs 0 to 5, both in declaration order.
         /// </summary>
-        [global::HashAttribute(191841714)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, 0, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(0)]
+        [HashAttribute(191841714)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, 0, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(0)]
         public float PositiveFromTargetAngleTolerance { get { return this._PositiveFromTargetAngleTolerance; } set { this._PositiveFromTargetAngleTolerance = value; } }
 
-        [global::HashAttribute(-106998970)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, 4, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(-106998970)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, 4, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(1)]
         public float NegativeFromTargetAngleTolerance { get { return this._NegativeFromTargetAngleTolerance; } set { this._NegativeFromTargetAngleTolerance = value; } }
 
-        [global::HashAttribute(100268945)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, 8, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(100268945)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, 8, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(2)]
         public float PositiveDistanceTolerance { get { return this._PositiveDistanceTolerance; } set { this._PositiveDistanceTolerance = value; } }
 
-        [global::HashAttribute(259392202)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, 12, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(259392202)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, 12, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(3)]
         public float NegativeDistanceTolerance { get { return this._NegativeDistanceTolerance; } set { this._NegativeDistanceTolerance = value; } }
 
-        [global::HashAttribute(45819283)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, 16, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(45819283)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, 16, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(4)]
         public float PositiveToTargetAngleTolerance { get { return this._PositiveToTargetAngleTolerance; } set { this._PositiveToTargetAngleTolerance = value; } }
 
-        [global::HashAttribute(-1172257025)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16691, 20, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(-1172257025)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16691, 20, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(5)]
         public float NegativeToTargetAngleTolerance { get { return this._NegativeToTargetAngleTolerance; } set { this._NegativeToTargetAngleTolerance = value; } }
         /// <summary>
         /// Two params are equal only when all six floats compare equal with ==. A NaN field

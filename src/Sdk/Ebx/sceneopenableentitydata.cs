@@ -5,9 +5,9 @@ namespace Sdk.Ebx
     /// <summary>
     /// Data that turns a scene operation on or off, pointing at list, matrix or single-op assets.
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)0x08, (global::System.UInt16)48, "TormetroGPCommonShared")]
-    [global::GuidAttribute("40eacac7-f030-9fbe-2109-32472de4b1ca")]
-    [global::HashAttribute(-902937260)]
+    [EbxClassMetaAttribute((global::System.UInt16)49, (global::System.Byte)0x08, (global::System.UInt16)48, "TormetroGPCommonShared")]
+    [GuidAttribute("40eacac7-f030-9fbe-2109-32472de4b1ca")]
+    [HashAttribute(-902937260)]
     public class SceneOpEnableEntityData : Sdk.Ebx.EntityData
     {
         /// <summary>
@@ -25,37 +25,37 @@ namespace Sdk.Ebx
         /// FieldIndex does not follow declaration order (3, 1, 2, then 6, 5, 4). Keep each index
         /// with its field when reordering.
         /// </summary>
-        [global::HashAttribute(1819536423)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)34, 32, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1819536423)]
+        [EbxFieldMetaAttribute((global::System.UInt16)34, 32, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(3)]
         public global::Sdk.AntRef SceneOpListAsset { get { return this._SceneOpListAsset; } set { this._SceneOpListAsset = value; } }
 
-        [global::HashAttribute(1310296097)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)34, 40, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1310296097)]
+        [EbxFieldMetaAttribute((global::System.UInt16)34, 40, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(1)]
         public global::Sdk.AntRef SceneOpMatrixAsset { get { return this._SceneOpMatrixAsset; } set { this._SceneOpMatrixAsset = value; } }
 
-        [global::HashAttribute(792165986)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)34, 48, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(792165986)]
+        [EbxFieldMetaAttribute((global::System.UInt16)34, 48, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(2)]
         public global::Sdk.AntRef SceneOpAsset { get { return this._SceneOpAsset; } set { this._SceneOpAsset = value; } }
 
         /// <summary>
         /// The three bools sit at 56, 57 and 58, one byte each, after the 8-byte references.
         /// </summary>
-        [global::HashAttribute(1801454726)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, 56, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(6)]
+        [HashAttribute(1801454726)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16547, 56, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(6)]
         public bool Enable { get { return this._Enable; } set { this._Enable = value; } }
 
-        [global::HashAttribute(1607548320)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, 57, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(1607548320)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16547, 57, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(5)]
         public bool RestoreOnDeInit { get { return this._RestoreOnDeInit; } set { this._RestoreOnDeInit = value; } }
 
-        [global::HashAttribute(-27857202)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)16547, 58, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(-27857202)]
+        [EbxFieldMetaAttribute((global::System.UInt16)16547, 58, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute(4)]
         public bool SetOnInit { get { return this._SetOnInit; } set { this._SetOnInit = value; } }
     }
 }

@@ -5,17 +5,17 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Holds only the transient Id annotation; FieldIndex -2 keeps it apart from serialized fields.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 8, "PresEcsOverlayServiceShared")]
-	[global::GuidAttribute("dcf5a0d5-f01d-837a-ad1c-654ae9877d0d")]
-	[global::HashAttribute(-1061575388)]
+	[EbxClassMetaAttribute(49, 8, 8, "PresEcsOverlayServiceShared")]
+	[GuidAttribute("dcf5a0d5-f01d-837a-ad1c-654ae9877d0d")]
+	[HashAttribute(-1061575388)]
 	public class scoreclock_post : DataContainer {
 		
 		protected CString __id;
-		[global::IsTransientAttribute()]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute(8310, 8, null, false, 0)]
-		[global::FieldIndexAttribute(-2)]
+		[IsTransientAttribute()]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute(8310, 8, null, false, 0)]
+		[FieldIndexAttribute(-2)]
 		public CString __Id {
 			get {
 				return GetId();
@@ -31,8 +31,8 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected virtual CString GetId() {
 			if (((string)__id) == "") {
-				if (global::GlobalAttributes.DisplayModuleInClassId) {
-					var ebxclassmeta = this.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+				if (GlobalAttributes.DisplayModuleInClassId) {
+					var ebxclassmeta = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (ebxclassmeta != null && ebxclassmeta.Namespace != "")
 						return (CString)(ebxclassmeta.Namespace + "." + this.GetType().Name);
 				}

@@ -5,17 +5,17 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Same transient Id arrangement as scoreclock_post.
 	/// </summary>
-	[global::EbxClassMetaAttribute(49, 8, 8, "PresEcsOverlayServiceShared")]
-	[global::GuidAttribute("60fb9843-f470-0f45-aefa-59824cbe270e")]
-	[global::HashAttribute(1520578363)]
+	[EbxClassMetaAttribute(49, 8, 8, "PresEcsOverlayServiceShared")]
+	[GuidAttribute("60fb9843-f470-0f45-aefa-59824cbe270e")]
+	[HashAttribute(1520578363)]
 	public class scoreclock_update : DataContainer {
 		
 		protected CString __id;
-		[global::IsTransientAttribute()]
-		[global::DisplayNameAttribute("Id")]
-		[global::CategoryAttribute("Annotations")]
-		[global::EbxFieldMetaAttribute(8310, 8, null, false, 0)]
-		[global::FieldIndexAttribute(-2)]
+		[IsTransientAttribute()]
+		[DisplayNameAttribute("Id")]
+		[CategoryAttribute("Annotations")]
+		[EbxFieldMetaAttribute(8310, 8, null, false, 0)]
+		[FieldIndexAttribute(-2)]
 		public CString __Id {
 			get {
 				return GetId();
@@ -31,8 +31,8 @@ namespace Sdk.Ebx
 		/// </summary>
 		protected virtual CString GetId() {
 			if (((string)__id) == "") {
-				if (global::GlobalAttributes.DisplayModuleInClassId) {
-					var ebxclassmeta = this.GetType().GetCustomAttribute<global::EbxClassMetaAttribute>();
+				if (GlobalAttributes.DisplayModuleInClassId) {
+					var ebxclassmeta = this.GetType().GetCustomAttribute<EbxClassMetaAttribute>();
 					if (ebxclassmeta != null && ebxclassmeta.Namespace != "")
 						return (CString)(ebxclassmeta.Namespace + "." + this.GetType().Name);
 				}

@@ -95,21 +95,21 @@ namespace Sdk.Ebx
         /// Pointer fields step by 8 bytes (0x18, 0x20), then the floats continue at 0x28 in 4-byte
         /// steps, and the bool ends the layout at 0x34.
         /// </summary>
-        protected Sdk.PointerRef _MotionVectorVertexShaderOverride;
+        protected PointerRef _MotionVectorVertexShaderOverride;
         [HashAttribute(0x02D82DD2)]
         [EbxFieldMetaAttribute(0x0031, 0x00000018, null, false, 0x0000)]
         [FieldIndexAttribute(5)]
-        public Sdk.PointerRef MotionVectorVertexShaderOverride
+        public PointerRef MotionVectorVertexShaderOverride
         {
             get => this._MotionVectorVertexShaderOverride;
             set => this._MotionVectorVertexShaderOverride = value;
         }
 
-        protected Sdk.PointerRef _VertexShaderOverride;
+        protected PointerRef _VertexShaderOverride;
         [HashAttribute(0x63B29DA0)]
         [EbxFieldMetaAttribute(0x0031, 0x00000020, null, false, 0x0000)]
         [FieldIndexAttribute(4)]
-        public Sdk.PointerRef VertexShaderOverride
+        public PointerRef VertexShaderOverride
         {
             get => this._VertexShaderOverride;
             set => this._VertexShaderOverride = value;
@@ -335,11 +335,11 @@ namespace Sdk.Ebx
         /// <summary>
         /// The typed argument limits the pointer to BlendMaskListAsset targets in the toolkit.
         /// </summary>
-        protected Sdk.PointerRef _BlendMask;
+        protected PointerRef _BlendMask;
         [HashAttribute(-1416466588)]
         [EbxFieldMetaAttribute(0x0031, 0x00000028, typeof(BlendMaskListAsset), false, 0x0000)]
         [FieldIndexAttribute(1)]
-        public Sdk.PointerRef BlendMask
+        public PointerRef BlendMask
         {
             get => this._BlendMask;
             set => this._BlendMask = value;
@@ -576,31 +576,31 @@ namespace Sdk.Ebx
         /// Each reference is constrained by the type in its metadata: the first to BoolAsset, the
         /// next two to JointMapTemplateIDAsset. The offsets run 0x30, 0x38, 0x40 in 8-byte steps.
         /// </summary>
-        protected Sdk.PointerRef _ActivatePropAttachment;
+        protected PointerRef _ActivatePropAttachment;
         [HashAttribute(0x2FB328C6)]
         [EbxFieldMetaAttribute(0x0031, 0x00000030, typeof(BoolAsset), false, 0x0000)]
         [FieldIndexAttribute(2)]
-        public Sdk.PointerRef ActivatePropAttachment
+        public PointerRef ActivatePropAttachment
         {
             get => this._ActivatePropAttachment;
             set => this._ActivatePropAttachment = value;
         }
 
-        protected Sdk.PointerRef _PropJointTemplateID;
+        protected PointerRef _PropJointTemplateID;
         [HashAttribute(0x13A7149C)]
         [EbxFieldMetaAttribute(0x0031, 0x00000038, typeof(JointMapTemplateIDAsset), false, 0x0000)]
         [FieldIndexAttribute(3)]
-        public Sdk.PointerRef PropJointTemplateID
+        public PointerRef PropJointTemplateID
         {
             get => this._PropJointTemplateID;
             set => this._PropJointTemplateID = value;
         }
 
-        protected Sdk.PointerRef _TargetJointTemplateID;
+        protected PointerRef _TargetJointTemplateID;
         [HashAttribute(0x0F99BE9A)]
         [EbxFieldMetaAttribute(0x0031, 0x00000040, typeof(JointMapTemplateIDAsset), false, 0x0000)]
         [FieldIndexAttribute(4)]
-        public Sdk.PointerRef TargetJointTemplateID
+        public PointerRef TargetJointTemplateID
         {
             get => this._TargetJointTemplateID;
             set => this._TargetJointTemplateID = value;

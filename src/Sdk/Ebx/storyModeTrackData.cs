@@ -17,7 +17,7 @@ namespace Sdk.Ebx
         [FieldIndexAttribute(10)]
         [HashAttribute(2730463704U)]
         [EbxFieldMeta(68, 64, typeof(StoryModeTrackKeyframe),true,49)]
-        public System.Collections.Generic.List<Sdk.PointerRef> Keyframes
+        public System.Collections.Generic.List<PointerRef> Keyframes
         {
             get
             {
@@ -94,7 +94,7 @@ namespace Sdk.Ebx
         /// Initialized to an empty list so a new track can have keyframes added without a null
         /// check.
         /// </summary>
-        protected System.Collections.Generic.List<Sdk.PointerRef> _Keyframes = new System.Collections.Generic.List<Sdk.PointerRef>();
+        protected System.Collections.Generic.List<PointerRef> _Keyframes = new System.Collections.Generic.List<PointerRef>();
         protected CString _ShotChunkID;
         protected CString _DsubSequenceID;
         protected bool _Skippable;

@@ -1,9 +1,9 @@
 using System.Runtime;
-using EbxClassMetaAttribute = global::EbxClassMetaAttribute;
-using EbxFieldMetaAttribute = global::EbxFieldMetaAttribute;
-using FieldIndexAttribute = global::FieldIndexAttribute;
-using GuidAttribute = global::GuidAttribute;
-using HashAttribute = global::HashAttribute;
+using EbxClassMetaAttribute = global::FrostySdk.Attributes.EbxClassMetaAttribute;
+using EbxFieldMetaAttribute = global::FrostySdk.Attributes.EbxFieldMetaAttribute;
+using FieldIndexAttribute = global::FrostySdk.Attributes.FieldIndexAttribute;
+using GuidAttribute = global::FrostySdk.Attributes.GuidAttribute;
+using HashAttribute = global::FrostySdk.Attributes.HashAttribute;
 using InstanceGuidAttribute = global::InstanceGuidAttribute;
 
 namespace Sdk.Ebx

@@ -7,10 +7,10 @@ namespace Sdk.Ebx;
 /// Vec2 fields step by 8 bytes from offset 32, so route n in offset order sits at 32 + 8n. For
 /// example, out_deep is the 57th route and sits at 32 + 8 × 56 = 480.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)488, "FootballAttribsysShared")]
-[global::GuidAttribute("f1291d2b-04fa-80ae-c5c2-3f4ac56bc2aa")]
-[global::TypeInfoGuidAttribute("80ae04fa-c2c5-4a3f-c56b-c2aabcad8cf8")]
-[global::HashAttribute(-662088599)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)488, "FootballAttribsysShared")]
+[GuidAttribute("f1291d2b-04fa-80ae-c5c2-3f4ac56bc2aa")]
+[TypeInfoGuidAttribute("80ae04fa-c2c5-4a3f-c56b-c2aabcad8cf8")]
+[HashAttribute(-662088599)]
 public class supersim_receiver_routes : AttribsysDataAsset
 {
 	/// <summary>
@@ -148,9 +148,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	/// block_and_release is 1 and wr_screen is 61. Inserting a new route requires renumbering every
 	/// later index.
 	/// </summary>
-	[global::HashAttribute(-594442122)]
-	[global::EbxFieldMetaAttribute((ushort)34, 32u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(56)]
+	[HashAttribute(-594442122)]
+	[EbxFieldMetaAttribute((ushort)34, 32u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(56)]
 	public Vec2 swing_right
 	{
 		// The getter returns the stored Vec2 reference itself. Changing its members through the
@@ -171,9 +171,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	/// The first type argument, 34, differs from the 24883 used on the float fields. It marks this
 	/// field as a Vec2 rather than a float in the metadata.
 	/// </summary>
-	[global::HashAttribute(1205439847)]
-	[global::EbxFieldMetaAttribute((ushort)34, 40u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(1)]
+	[HashAttribute(1205439847)]
+	[EbxFieldMetaAttribute((ushort)34, 40u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(1)]
 	public Vec2 block_and_release
 	{
 		get
@@ -186,9 +186,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(-1202445071)]
-	[global::EbxFieldMetaAttribute((ushort)34, 48u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(8)]
+	[HashAttribute(-1202445071)]
+	[EbxFieldMetaAttribute((ushort)34, 48u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(8)]
 	public Vec2 block_te_in
 	{
 		get
@@ -201,9 +201,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(-913114453)]
-	[global::EbxFieldMetaAttribute((ushort)34, 56u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(12)]
+	[HashAttribute(-913114453)]
+	[EbxFieldMetaAttribute((ushort)34, 56u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(12)]
 	public Vec2 corner_deep
 	{
 		get
@@ -216,9 +216,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(-1438052852)]
-	[global::EbxFieldMetaAttribute((ushort)34, 64u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(40)]
+	[HashAttribute(-1438052852)]
+	[EbxFieldMetaAttribute((ushort)34, 64u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(40)]
 	public Vec2 out_n_up_comeback
 	{
 		get
@@ -231,9 +231,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(-757553872)]
-	[global::EbxFieldMetaAttribute((ushort)34, 72u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(48)]
+	[HashAttribute(-757553872)]
+	[EbxFieldMetaAttribute((ushort)34, 72u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(48)]
 	public Vec2 rb_flat_right
 	{
 		get
@@ -246,9 +246,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(-1587578007)]
-	[global::EbxFieldMetaAttribute((ushort)34, 80u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(13)]
+	[HashAttribute(-1587578007)]
+	[EbxFieldMetaAttribute((ushort)34, 80u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(13)]
 	public Vec2 corner_middle
 	{
 		get
@@ -261,9 +261,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(1750651033)]
-	[global::EbxFieldMetaAttribute((ushort)34, 88u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(27)]
+	[HashAttribute(1750651033)]
+	[EbxFieldMetaAttribute((ushort)34, 88u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(27)]
 	public Vec2 in_middle
 	{
 		get
@@ -276,9 +276,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(318109846)]
-	[global::EbxFieldMetaAttribute((ushort)34, 96u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(50)]
+	[HashAttribute(318109846)]
+	[EbxFieldMetaAttribute((ushort)34, 96u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(50)]
 	public Vec2 rb_screen_right
 	{
 		get
@@ -291,9 +291,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(-305901310)]
-	[global::EbxFieldMetaAttribute((ushort)34, 104u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(5)]
+	[HashAttribute(-305901310)]
+	[EbxFieldMetaAttribute((ushort)34, 104u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(5)]
 	public Vec2 block_hook_right
 	{
 		get
@@ -306,9 +306,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(1240116226)]
-	[global::EbxFieldMetaAttribute((ushort)34, 112u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(4)]
+	[HashAttribute(1240116226)]
+	[EbxFieldMetaAttribute((ushort)34, 112u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(4)]
 	public Vec2 block_hook_middle
 	{
 		get
@@ -321,9 +321,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(1576809324)]
-	[global::EbxFieldMetaAttribute((ushort)34, 120u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(39)]
+	[HashAttribute(1576809324)]
+	[EbxFieldMetaAttribute((ushort)34, 120u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(39)]
 	public Vec2 out_n_up
 	{
 		get
@@ -336,9 +336,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(507464880)]
-	[global::EbxFieldMetaAttribute((ushort)34, 128u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(53)]
+	[HashAttribute(507464880)]
+	[EbxFieldMetaAttribute((ushort)34, 128u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(53)]
 	public Vec2 slant_n_go
 	{
 		get
@@ -351,9 +351,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(2012032237)]
-	[global::EbxFieldMetaAttribute((ushort)34, 136u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(21)]
+	[HashAttribute(2012032237)]
+	[EbxFieldMetaAttribute((ushort)34, 136u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(21)]
 	public Vec2 drag
 	{
 		get
@@ -366,9 +366,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(-200106692)]
-	[global::EbxFieldMetaAttribute((ushort)34, 144u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(18)]
+	[HashAttribute(-200106692)]
+	[EbxFieldMetaAttribute((ushort)34, 144u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(18)]
 	public Vec2 curl_long
 	{
 		get
@@ -381,9 +381,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(-15273574)]
-	[global::EbxFieldMetaAttribute((ushort)34, 152u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(26)]
+	[HashAttribute(-15273574)]
+	[EbxFieldMetaAttribute((ushort)34, 152u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(26)]
 	public Vec2 in_deep
 	{
 		get
@@ -396,9 +396,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(-449971616)]
-	[global::EbxFieldMetaAttribute((ushort)34, 160u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(19)]
+	[HashAttribute(-449971616)]
+	[EbxFieldMetaAttribute((ushort)34, 160u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(19)]
 	public Vec2 curl_medium
 	{
 		get
@@ -411,9 +411,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(-1895339361)]
-	[global::EbxFieldMetaAttribute((ushort)34, 168u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(22)]
+	[HashAttribute(-1895339361)]
+	[EbxFieldMetaAttribute((ushort)34, 168u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(22)]
 	public Vec2 flat_left
 	{
 		get
@@ -426,9 +426,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(1712349943)]
-	[global::EbxFieldMetaAttribute((ushort)34, 176u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(38)]
+	[HashAttribute(1712349943)]
+	[EbxFieldMetaAttribute((ushort)34, 176u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(38)]
 	public Vec2 out_middle
 	{
 		get
@@ -441,9 +441,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(1289587514)]
-	[global::EbxFieldMetaAttribute((ushort)34, 184u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(47)]
+	[HashAttribute(1289587514)]
+	[EbxFieldMetaAttribute((ushort)34, 184u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(47)]
 	public Vec2 rb_flat_left
 	{
 		get
@@ -456,9 +456,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(1766514279)]
-	[global::EbxFieldMetaAttribute((ushort)34, 192u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(17)]
+	[HashAttribute(1766514279)]
+	[EbxFieldMetaAttribute((ushort)34, 192u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(17)]
 	public Vec2 cross
 	{
 		get
@@ -471,9 +471,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(-1698005707)]
-	[global::EbxFieldMetaAttribute((ushort)34, 200u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(54)]
+	[HashAttribute(-1698005707)]
+	[EbxFieldMetaAttribute((ushort)34, 200u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(54)]
 	public Vec2 streak
 	{
 		get
@@ -486,9 +486,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(-1735112186)]
-	[global::EbxFieldMetaAttribute((ushort)34, 208u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(43)]
+	[HashAttribute(-1735112186)]
+	[EbxFieldMetaAttribute((ushort)34, 208u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(43)]
 	public Vec2 post_deep
 	{
 		get
@@ -501,9 +501,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(352868541)]
-	[global::EbxFieldMetaAttribute((ushort)34, 216u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(55)]
+	[HashAttribute(352868541)]
+	[EbxFieldMetaAttribute((ushort)34, 216u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(55)]
 	public Vec2 swing_left
 	{
 		get
@@ -516,9 +516,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(547467288)]
-	[global::EbxFieldMetaAttribute((ushort)34, 224u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(2)]
+	[HashAttribute(547467288)]
+	[EbxFieldMetaAttribute((ushort)34, 224u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(2)]
 	public Vec2 block_circle
 	{
 		get
@@ -531,9 +531,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(1824731804)]
-	[global::EbxFieldMetaAttribute((ushort)34, 232u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(9)]
+	[HashAttribute(1824731804)]
+	[EbxFieldMetaAttribute((ushort)34, 232u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(9)]
 	public Vec2 block_te_out
 	{
 		get
@@ -546,9 +546,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(-10938857)]
-	[global::EbxFieldMetaAttribute((ushort)34, 240u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(42)]
+	[HashAttribute(-10938857)]
+	[EbxFieldMetaAttribute((ushort)34, 240u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(42)]
 	public Vec2 post_corner
 	{
 		get
@@ -561,9 +561,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(857224277)]
-	[global::EbxFieldMetaAttribute((ushort)34, 248u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(60)]
+	[HashAttribute(857224277)]
+	[EbxFieldMetaAttribute((ushort)34, 248u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(60)]
 	public Vec2 whip_out
 	{
 		get
@@ -576,9 +576,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(-356182731)]
-	[global::EbxFieldMetaAttribute((ushort)34, 256u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(14)]
+	[HashAttribute(-356182731)]
+	[EbxFieldMetaAttribute((ushort)34, 256u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(14)]
 	public Vec2 corner_post
 	{
 		get
@@ -591,9 +591,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(-886905197)]
-	[global::EbxFieldMetaAttribute((ushort)34, 264u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(6)]
+	[HashAttribute(-886905197)]
+	[EbxFieldMetaAttribute((ushort)34, 264u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(6)]
 	public Vec2 block_te_cross
 	{
 		get
@@ -606,9 +606,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(308627279)]
-	[global::EbxFieldMetaAttribute((ushort)34, 272u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(41)]
+	[HashAttribute(308627279)]
+	[EbxFieldMetaAttribute((ushort)34, 272u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(41)]
 	public Vec2 out_short
 	{
 		get
@@ -621,9 +621,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(-408025425)]
-	[global::EbxFieldMetaAttribute((ushort)34, 280u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(35)]
+	[HashAttribute(-408025425)]
+	[EbxFieldMetaAttribute((ushort)34, 280u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(35)]
 	public Vec2 option_medium
 	{
 		get
@@ -636,9 +636,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(610404201)]
-	[global::EbxFieldMetaAttribute((ushort)34, 288u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(46)]
+	[HashAttribute(610404201)]
+	[EbxFieldMetaAttribute((ushort)34, 288u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(46)]
 	public Vec2 rb_angle
 	{
 		get
@@ -651,9 +651,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(103268387)]
-	[global::EbxFieldMetaAttribute((ushort)34, 296u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(10)]
+	[HashAttribute(103268387)]
+	[EbxFieldMetaAttribute((ushort)34, 296u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(10)]
 	public Vec2 clown
 	{
 		get
@@ -666,9 +666,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(120963016)]
-	[global::EbxFieldMetaAttribute((ushort)34, 304u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(29)]
+	[HashAttribute(120963016)]
+	[EbxFieldMetaAttribute((ushort)34, 304u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(29)]
 	public Vec2 in_short
 	{
 		get
@@ -681,9 +681,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(1271838169)]
-	[global::EbxFieldMetaAttribute((ushort)34, 312u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(52)]
+	[HashAttribute(1271838169)]
+	[EbxFieldMetaAttribute((ushort)34, 312u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(52)]
 	public Vec2 slant_hook
 	{
 		get
@@ -696,9 +696,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(-500107479)]
-	[global::EbxFieldMetaAttribute((ushort)34, 320u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(11)]
+	[HashAttribute(-500107479)]
+	[EbxFieldMetaAttribute((ushort)34, 320u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(11)]
 	public Vec2 comeback
 	{
 		get
@@ -711,9 +711,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(-1716744345)]
-	[global::EbxFieldMetaAttribute((ushort)34, 328u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(34)]
+	[HashAttribute(-1716744345)]
+	[EbxFieldMetaAttribute((ushort)34, 328u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(34)]
 	public Vec2 option_deep
 	{
 		get
@@ -726,9 +726,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(-729609883)]
-	[global::EbxFieldMetaAttribute((ushort)34, 336u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(61)]
+	[HashAttribute(-729609883)]
+	[EbxFieldMetaAttribute((ushort)34, 336u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(61)]
 	public Vec2 wr_screen
 	{
 		get
@@ -741,9 +741,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(-1745421603)]
-	[global::EbxFieldMetaAttribute((ushort)34, 344u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(7)]
+	[HashAttribute(-1745421603)]
+	[EbxFieldMetaAttribute((ushort)34, 344u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(7)]
 	public Vec2 block_te_dump
 	{
 		get
@@ -756,9 +756,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(-1792138444)]
-	[global::EbxFieldMetaAttribute((ushort)34, 352u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(16)]
+	[HashAttribute(-1792138444)]
+	[EbxFieldMetaAttribute((ushort)34, 352u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(16)]
 	public Vec2 cover_2_corner
 	{
 		get
@@ -771,9 +771,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(2027410261)]
-	[global::EbxFieldMetaAttribute((ushort)34, 360u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(49)]
+	[HashAttribute(2027410261)]
+	[EbxFieldMetaAttribute((ushort)34, 360u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(49)]
 	public Vec2 rb_screen_left
 	{
 		get
@@ -786,9 +786,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(-882396743)]
-	[global::EbxFieldMetaAttribute((ushort)34, 368u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(45)]
+	[HashAttribute(-882396743)]
+	[EbxFieldMetaAttribute((ushort)34, 368u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(45)]
 	public Vec2 post_stop
 	{
 		get
@@ -801,9 +801,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(410927338)]
-	[global::EbxFieldMetaAttribute((ushort)34, 376u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(28)]
+	[HashAttribute(410927338)]
+	[EbxFieldMetaAttribute((ushort)34, 376u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(28)]
 	public Vec2 in_n_up
 	{
 		get
@@ -816,9 +816,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(119419527)]
-	[global::EbxFieldMetaAttribute((ushort)34, 384u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(3)]
+	[HashAttribute(119419527)]
+	[EbxFieldMetaAttribute((ushort)34, 384u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(3)]
 	public Vec2 block_hook_left
 	{
 		get
@@ -835,9 +835,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	/// wheel_right is indexed at 58, after wheel_left at 57. The indices follow name order, not
 	/// offset, because wheel_left sits later at offset 448.
 	/// </summary>
-	[global::HashAttribute(-563491445)]
-	[global::EbxFieldMetaAttribute((ushort)34, 392u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(58)]
+	[HashAttribute(-563491445)]
+	[EbxFieldMetaAttribute((ushort)34, 392u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(58)]
 	public Vec2 wheel_right
 	{
 		get
@@ -850,9 +850,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(813758418)]
-	[global::EbxFieldMetaAttribute((ushort)34, 400u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(20)]
+	[HashAttribute(813758418)]
+	[EbxFieldMetaAttribute((ushort)34, 400u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(20)]
 	public Vec2 curl_n_go
 	{
 		get
@@ -865,9 +865,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(-1927351521)]
-	[global::EbxFieldMetaAttribute((ushort)34, 408u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(25)]
+	[HashAttribute(-1927351521)]
+	[EbxFieldMetaAttribute((ushort)34, 408u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(25)]
 	public Vec2 hitch_n_go
 	{
 		get
@@ -880,9 +880,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(471322311)]
-	[global::EbxFieldMetaAttribute((ushort)34, 416u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(44)]
+	[HashAttribute(471322311)]
+	[EbxFieldMetaAttribute((ushort)34, 416u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(44)]
 	public Vec2 post_medium
 	{
 		get
@@ -895,9 +895,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(1185524890)]
-	[global::EbxFieldMetaAttribute((ushort)34, 424u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(36)]
+	[HashAttribute(1185524890)]
+	[EbxFieldMetaAttribute((ushort)34, 424u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(36)]
 	public Vec2 option_short
 	{
 		get
@@ -910,9 +910,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(1143670628)]
-	[global::EbxFieldMetaAttribute((ushort)34, 432u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(59)]
+	[HashAttribute(1143670628)]
+	[EbxFieldMetaAttribute((ushort)34, 432u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(59)]
 	public Vec2 whip_in
 	{
 		get
@@ -925,9 +925,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(-1857120792)]
-	[global::EbxFieldMetaAttribute((ushort)34, 440u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(24)]
+	[HashAttribute(-1857120792)]
+	[EbxFieldMetaAttribute((ushort)34, 440u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(24)]
 	public Vec2 hitch
 	{
 		get
@@ -940,9 +940,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(-785974817)]
-	[global::EbxFieldMetaAttribute((ushort)34, 448u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(57)]
+	[HashAttribute(-785974817)]
+	[EbxFieldMetaAttribute((ushort)34, 448u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(57)]
 	public Vec2 wheel_left
 	{
 		get
@@ -955,9 +955,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(1644167682)]
-	[global::EbxFieldMetaAttribute((ushort)34, 456u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(51)]
+	[HashAttribute(1644167682)]
+	[EbxFieldMetaAttribute((ushort)34, 456u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(51)]
 	public Vec2 slant
 	{
 		get
@@ -970,9 +970,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(1074138168)]
-	[global::EbxFieldMetaAttribute((ushort)34, 464u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(15)]
+	[HashAttribute(1074138168)]
+	[EbxFieldMetaAttribute((ushort)34, 464u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(15)]
 	public Vec2 corner_stop
 	{
 		get
@@ -985,9 +985,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(1370022346)]
-	[global::EbxFieldMetaAttribute((ushort)34, 472u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(23)]
+	[HashAttribute(1370022346)]
+	[EbxFieldMetaAttribute((ushort)34, 472u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(23)]
 	public Vec2 flat_right
 	{
 		get
@@ -1000,9 +1000,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(759308601)]
-	[global::EbxFieldMetaAttribute((ushort)34, 480u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(37)]
+	[HashAttribute(759308601)]
+	[EbxFieldMetaAttribute((ushort)34, 480u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(37)]
 	public Vec2 out_deep
 	{
 		get
@@ -1019,9 +1019,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	/// The field type argument switches back to 24883 here, matching the float fields of the
 	/// run-play asset.
 	/// </summary>
-	[global::HashAttribute(567512697)]
-	[global::EbxFieldMetaAttribute((ushort)24883, 488u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(33)]
+	[HashAttribute(567512697)]
+	[EbxFieldMetaAttribute((ushort)24883, 488u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(33)]
 	public float min_upfield_route_distance_variance_percent
 	{
 		// The value is returned as stored. Nothing converts it between a percent and a fraction.
@@ -1039,9 +1039,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	/// Nothing enforces that this min stays at or below max_route_distance_variance_percent. The
 	/// upfield pair at offsets 488 and 500 likewise has no order check.
 	/// </summary>
-	[global::HashAttribute(-312391174)]
-	[global::EbxFieldMetaAttribute((ushort)24883, 492u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(32)]
+	[HashAttribute(-312391174)]
+	[EbxFieldMetaAttribute((ushort)24883, 492u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(32)]
 	public float min_route_distance_variance_percent
 	{
 		get
@@ -1054,9 +1054,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(987856150)]
-	[global::EbxFieldMetaAttribute((ushort)24883, 496u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(30)]
+	[HashAttribute(987856150)]
+	[EbxFieldMetaAttribute((ushort)24883, 496u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(30)]
 	public float max_route_distance_variance_percent
 	{
 		get
@@ -1073,9 +1073,9 @@ public class supersim_receiver_routes : AttribsysDataAsset
 	/// The last field ends at 500 + 4 = 504 bytes. Any field added after it must start at offset
 	/// 504 or later.
 	/// </summary>
-	[global::HashAttribute(1003151517)]
-	[global::EbxFieldMetaAttribute((ushort)24883, 500u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(31)]
+	[HashAttribute(1003151517)]
+	[EbxFieldMetaAttribute((ushort)24883, 500u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(31)]
 	public float max_upfield_route_distance_variance_percent
 	{
 		get

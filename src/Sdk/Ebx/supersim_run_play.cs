@@ -7,10 +7,10 @@ namespace Sdk.Ebx;
 /// The second argument of each field attribute is that field's byte offset within the record. The
 /// offsets run 32, 36, 40 and on in steps of 4, one per float.
 /// </summary>
-[global::EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "FootballAttribsysShared")]
-[global::GuidAttribute("bf8f8d37-6fa4-a29a-fa6b-906ecb6105e1")]
-[global::TypeInfoGuidAttribute("a29a6fa4-6bfa-6e90-cb61-05e1ad5cbf0c")]
-[global::HashAttribute(-1302466877)]
+[EbxClassMetaAttribute((ushort)49, (byte)8, (ushort)64, "FootballAttribsysShared")]
+[GuidAttribute("bf8f8d37-6fa4-a29a-fa6b-906ecb6105e1")]
+[TypeInfoGuidAttribute("a29a6fa4-6bfa-6e90-cb61-05e1ad5cbf0c")]
+[HashAttribute(-1302466877)]
 public class supersim_run_play : AttribsysDataAsset
 {
 	/// <summary>
@@ -43,9 +43,9 @@ public class supersim_run_play : AttribsysDataAsset
 	/// FieldIndex numbers follow the alphabetical order of the field names, not the declaration or
 	/// offset order. Adding or renaming a field means renumbering the indices after it.
 	/// </summary>
-	[global::HashAttribute(-1903500610)]
-	[global::EbxFieldMetaAttribute((ushort)24883, 32u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(5)]
+	[HashAttribute(-1903500610)]
+	[EbxFieldMetaAttribute((ushort)24883, 32u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(5)]
 	public float qb_sneak_max_yards_2_plus_blocks_failed
 	{
 		// Plain pass-through accessors. Reading and writing never validate or convert the value.
@@ -59,9 +59,9 @@ public class supersim_run_play : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(2038124510)]
-	[global::EbxFieldMetaAttribute((ushort)24883, 36u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(1)]
+	[HashAttribute(2038124510)]
+	[EbxFieldMetaAttribute((ushort)24883, 36u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(1)]
 	public float distance_lost_on_a_qb_kneel
 	{
 		get
@@ -78,9 +78,9 @@ public class supersim_run_play : AttribsysDataAsset
 	/// Nothing enforces that the min value stays at or below tackle_behind_los_max_yards. Keep the
 	/// pair ordered when editing.
 	/// </summary>
-	[global::HashAttribute(-2118886983)]
-	[global::EbxFieldMetaAttribute((ushort)24883, 40u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(10)]
+	[HashAttribute(-2118886983)]
+	[EbxFieldMetaAttribute((ushort)24883, 40u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(10)]
 	public float tackle_behind_los_min_yards
 	{
 		get
@@ -97,9 +97,9 @@ public class supersim_run_play : AttribsysDataAsset
 	/// The sneak ranges come in min/max pairs for 0, 1 and 2-plus failed blocks. Nothing in this
 	/// class checks that each min is at or below its max.
 	/// </summary>
-	[global::HashAttribute(-205851028)]
-	[global::EbxFieldMetaAttribute((ushort)24883, 44u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(6)]
+	[HashAttribute(-205851028)]
+	[EbxFieldMetaAttribute((ushort)24883, 44u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(6)]
 	public float qb_sneak_min_yards_0_blocks_failed
 	{
 		get
@@ -112,9 +112,9 @@ public class supersim_run_play : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(-1985708414)]
-	[global::EbxFieldMetaAttribute((ushort)24883, 48u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(2)]
+	[HashAttribute(-1985708414)]
+	[EbxFieldMetaAttribute((ushort)24883, 48u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(2)]
 	public float maketheline_pancake_boost
 	{
 		get
@@ -127,9 +127,9 @@ public class supersim_run_play : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(-774770009)]
-	[global::EbxFieldMetaAttribute((ushort)24883, 52u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(9)]
+	[HashAttribute(-774770009)]
+	[EbxFieldMetaAttribute((ushort)24883, 52u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(9)]
 	public float tackle_behind_los_max_yards
 	{
 		get
@@ -146,9 +146,9 @@ public class supersim_run_play : AttribsysDataAsset
 	/// The offset of 56 sits between the tackle max at 52 and the sneak min at 60. Moving a field's
 	/// offset shifts where it lands in the binary record.
 	/// </summary>
-	[global::HashAttribute(-1955148261)]
-	[global::EbxFieldMetaAttribute((ushort)24883, 56u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(11)]
+	[HashAttribute(-1955148261)]
+	[EbxFieldMetaAttribute((ushort)24883, 56u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(11)]
 	public float trickplay_makeittotheline_penalty
 	{
 		get
@@ -161,9 +161,9 @@ public class supersim_run_play : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(818959335)]
-	[global::EbxFieldMetaAttribute((ushort)24883, 60u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(8)]
+	[HashAttribute(818959335)]
+	[EbxFieldMetaAttribute((ushort)24883, 60u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(8)]
 	public float qb_sneak_min_yards_2_plus_blocks_failed
 	{
 		get
@@ -180,9 +180,9 @@ public class supersim_run_play : AttribsysDataAsset
 	/// The max for 0 failed blocks sits at offset 64, 8 bytes after its own attribute neighbour's
 	/// start. Each float still occupies exactly 4 bytes: 60 to 64 to 68.
 	/// </summary>
-	[global::HashAttribute(-128984740)]
-	[global::EbxFieldMetaAttribute((ushort)24883, 64u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(3)]
+	[HashAttribute(-128984740)]
+	[EbxFieldMetaAttribute((ushort)24883, 64u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(3)]
 	public float qb_sneak_max_yards_0_blocks_failed
 	{
 		get
@@ -195,9 +195,9 @@ public class supersim_run_play : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(-1163412210)]
-	[global::EbxFieldMetaAttribute((ushort)24883, 68u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(4)]
+	[HashAttribute(-1163412210)]
+	[EbxFieldMetaAttribute((ushort)24883, 68u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(4)]
 	public float qb_sneak_max_yards_1_block_failed
 	{
 		get
@@ -210,9 +210,9 @@ public class supersim_run_play : AttribsysDataAsset
 		}
 	}
 
-	[global::HashAttribute(-1251573023)]
-	[global::EbxFieldMetaAttribute((ushort)24883, 72u, (Type)null, false, (ushort)0)]
-	[global::FieldIndexAttribute(7)]
+	[HashAttribute(-1251573023)]
+	[EbxFieldMetaAttribute((ushort)24883, 72u, (Type)null, false, (ushort)0)]
+	[FieldIndexAttribute(7)]
 	public float qb_sneak_min_yards_1_block_failed
 	{
 		get

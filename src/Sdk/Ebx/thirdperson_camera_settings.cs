@@ -7,19 +7,19 @@ namespace Sdk.Ebx {
   /// the alphabetical order of the names, not declaration order, so a renamed or added field needs
   /// its index checked against its neighbours.
   /// </summary>
-  [global::EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)384, "TormetroBroadcastingShared")]
-  [global::GuidAttribute("7098b498-6eb0-1a48-65dc-0a1324bda664")]
-  [global::TypeInfoGuidAttribute("1a486eb0-dc65-130a-24bd-a66495919385")]
-  [global::HashAttribute(-1740101651)]
+  [EbxClassMetaAttribute((ushort)48, (byte)8, (ushort)384, "TormetroBroadcastingShared")]
+  [GuidAttribute("7098b498-6eb0-1a48-65dc-0a1324bda664")]
+  [TypeInfoGuidAttribute("1a486eb0-dc65-130a-24bd-a66495919385")]
+  [HashAttribute(-1740101651)]
   public class thirdperson_camera_settings : AttribsysDataAsset {
 
     /// <summary>
     /// The first EbxFieldMeta argument pairs with the C# type throughout this class: 16691 on every
     /// float, 16627 on every int. Keep the two in step if a property's type changes.
     /// </summary>
-    [global::HashAttribute(636920967)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)32U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(82)]
+    [HashAttribute(636920967)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)32U, null, false, (ushort)0)]
+    [FieldIndexAttribute(82)]
     public float tpc_throwin_player_target_favor {
       // Like every accessor here, this one has no validation or clamping. Negative, NaN or
       // infinite values are stored as given, and any range is up to whatever reads the asset.
@@ -31,9 +31,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-655159890)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)36U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(15)]
+    [HashAttribute(-655159890)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)36U, null, false, (ushort)0)]
+    [FieldIndexAttribute(15)]
     public float tpc_corner_kick_target_player_amount {
       get {
         return this._tpc_corner_kick_target_player_amount;
@@ -43,9 +43,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(62567972)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)40U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(23)]
+    [HashAttribute(62567972)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)40U, null, false, (ushort)0)]
+    [FieldIndexAttribute(23)]
     public float tpc_default_lens_radius_when_between_player_and_ball {
       get {
         return this._tpc_default_lens_radius_when_between_player_and_ball;
@@ -55,9 +55,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1967954296)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)44U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(81)]
+    [HashAttribute(1967954296)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)44U, null, false, (ushort)0)]
+    [FieldIndexAttribute(81)]
     public float tpc_throwin_player_lookat_z_favor {
       get {
         return this._tpc_throwin_player_lookat_z_favor;
@@ -71,9 +71,9 @@ namespace Sdk.Ebx {
     /// FieldIndex 3 sits after change_target (1) and change_to_player_or_between_player_and_ball
     /// (2), matching alphabetical order. The blend-ratio group takes indexes 1 to 11.
     /// </summary>
-    [global::HashAttribute(-1589389661)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)48U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(3)]
+    [HashAttribute(-1589389661)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)48U, null, false, (ushort)0)]
+    [FieldIndexAttribute(3)]
     public float tpc_blend_ratio_default {
       get {
         return this._tpc_blend_ratio_default;
@@ -88,9 +88,9 @@ namespace Sdk.Ebx {
     /// only ints in the class. A fresh instance holds 0 here, because no backing field has an
     /// initializer.
     /// </summary>
-    [global::HashAttribute(980804565)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)52U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(35)]
+    [HashAttribute(980804565)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)52U, null, false, (ushort)0)]
+    [FieldIndexAttribute(35)]
     public int tpc_lob_delay_length {
       get {
         return this._tpc_lob_delay_length;
@@ -100,9 +100,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(640812209)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)56U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(30)]
+    [HashAttribute(640812209)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)56U, null, false, (ushort)0)]
+    [FieldIndexAttribute(30)]
     public float tpc_field_length_buffer {
       get {
         return this._tpc_field_length_buffer;
@@ -112,9 +112,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1529652068)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)60U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(7)]
+    [HashAttribute(-1529652068)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)60U, null, false, (ushort)0)]
+    [FieldIndexAttribute(7)]
     public float tpc_blend_ratio_post_cross {
       get {
         return this._tpc_blend_ratio_post_cross;
@@ -124,9 +124,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-870150655)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)64U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(91)]
+    [HashAttribute(-870150655)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)64U, null, false, (ushort)0)]
+    [FieldIndexAttribute(91)]
     public float tpc_zoom_without_ball_modifier {
       get {
         return this._tpc_zoom_without_ball_modifier;
@@ -136,9 +136,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1277488395)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)68U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(43)]
+    [HashAttribute(-1277488395)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)68U, null, false, (ushort)0)]
+    [FieldIndexAttribute(43)]
     public float tpc_out_of_bound_camera_lens_angle_modifier {
       get {
         return this._tpc_out_of_bound_camera_lens_angle_modifier;
@@ -152,9 +152,9 @@ namespace Sdk.Ebx {
     /// The frame-count ints are whole numbers. Any fractional tuning has to go in a float field
     /// instead.
     /// </summary>
-    [global::HashAttribute(1438736653)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)72U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(71)]
+    [HashAttribute(1438736653)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)72U, null, false, (ushort)0)]
+    [FieldIndexAttribute(71)]
     public int tpc_sprint_intense_min_frames_before_roll {
       get {
         return this._tpc_sprint_intense_min_frames_before_roll;
@@ -164,9 +164,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(864636889)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)76U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(25)]
+    [HashAttribute(864636889)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)76U, null, false, (ushort)0)]
+    [FieldIndexAttribute(25)]
     public float tpc_face_angle_look_at_location_blend_ratio {
       get {
         return this._tpc_face_angle_look_at_location_blend_ratio;
@@ -176,9 +176,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(2115160107)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)80U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(80)]
+    [HashAttribute(2115160107)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)80U, null, false, (ushort)0)]
+    [FieldIndexAttribute(80)]
     public float tpc_throwin_player_lookat_x_favor {
       get {
         return this._tpc_throwin_player_lookat_x_favor;
@@ -188,9 +188,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1671606239)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)84U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(86)]
+    [HashAttribute(-1671606239)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)84U, null, false, (ushort)0)]
+    [FieldIndexAttribute(86)]
     public float tpc_zoom_out_horizontal_ratio {
       get {
         return this._tpc_zoom_out_horizontal_ratio;
@@ -200,9 +200,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1575107402)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)88U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(48)]
+    [HashAttribute(-1575107402)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)88U, null, false, (ushort)0)]
+    [FieldIndexAttribute(48)]
     public float tpc_out_of_bound_end_cam_lens_angle_modifier {
       get {
         return this._tpc_out_of_bound_end_cam_lens_angle_modifier;
@@ -212,9 +212,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-710655759)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)92U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(9)]
+    [HashAttribute(-710655759)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)92U, null, false, (ushort)0)]
+    [FieldIndexAttribute(9)]
     public float tpc_blend_ratio_post_shot {
       get {
         return this._tpc_blend_ratio_post_shot;
@@ -227,9 +227,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Int slot at offset 96, between the float slots at 92 and 100.
     /// </summary>
-    [global::HashAttribute(-176945556)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)96U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(28)]
+    [HashAttribute(-176945556)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)96U, null, false, (ushort)0)]
+    [FieldIndexAttribute(28)]
     public int tpc_face_angle_zoom_min_frames_facing_backwards {
       get {
         return this._tpc_face_angle_zoom_min_frames_facing_backwards;
@@ -239,9 +239,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1305832116)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)100U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(10)]
+    [HashAttribute(-1305832116)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)100U, null, false, (ushort)0)]
+    [FieldIndexAttribute(10)]
     public float tpc_blend_ratio_post_throwin {
       get {
         return this._tpc_blend_ratio_post_throwin;
@@ -251,9 +251,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1550744761)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)104U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(33)]
+    [HashAttribute(1550744761)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)104U, null, false, (ushort)0)]
+    [FieldIndexAttribute(33)]
     public float tpc_field_length_buffer_opponent_possession {
       get {
         return this._tpc_field_length_buffer_opponent_possession;
@@ -263,9 +263,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1830210339)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)108U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(2)]
+    [HashAttribute(-1830210339)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)108U, null, false, (ushort)0)]
+    [FieldIndexAttribute(2)]
     public float tpc_blend_ratio_change_to_player_or_between_player_and_ball {
       get {
         return this._tpc_blend_ratio_change_to_player_or_between_player_and_ball;
@@ -275,9 +275,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(51328235)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)112U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(63)]
+    [HashAttribute(51328235)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)112U, null, false, (ushort)0)]
+    [FieldIndexAttribute(63)]
     public float tpc_skillmove_lens_angle_modifier {
       get {
         return this._tpc_skillmove_lens_angle_modifier;
@@ -287,9 +287,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1865746940)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)116U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(42)]
+    [HashAttribute(1865746940)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)116U, null, false, (ushort)0)]
+    [FieldIndexAttribute(42)]
     public float tpc_min_distance_to_track_player {
       get {
         return this._tpc_min_distance_to_track_player;
@@ -299,9 +299,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1262499797)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)120U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(52)]
+    [HashAttribute(1262499797)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)120U, null, false, (ushort)0)]
+    [FieldIndexAttribute(52)]
     public float tpc_pitch_zone_modifier_away_attacking_third {
       get {
         return this._tpc_pitch_zone_modifier_away_attacking_third;
@@ -311,9 +311,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-820398637)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)124U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(60)]
+    [HashAttribute(-820398637)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)124U, null, false, (ushort)0)]
+    [FieldIndexAttribute(60)]
     public float tpc_pitch_zone_modifier_home_midfield_third {
       get {
         return this._tpc_pitch_zone_modifier_home_midfield_third;
@@ -323,9 +323,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-143284089)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)128U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(16)]
+    [HashAttribute(-143284089)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)128U, null, false, (ushort)0)]
+    [FieldIndexAttribute(16)]
     public float tpc_corner_kick_zoom_addition_modifier {
       get {
         return this._tpc_corner_kick_zoom_addition_modifier;
@@ -335,9 +335,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(976200788)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)132U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(41)]
+    [HashAttribute(976200788)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)132U, null, false, (ushort)0)]
+    [FieldIndexAttribute(41)]
     public float tpc_min_distance_to_track_between_player_and_ball {
       get {
         return this._tpc_min_distance_to_track_between_player_and_ball;
@@ -347,9 +347,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(60465395)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)136U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(1)]
+    [HashAttribute(60465395)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)136U, null, false, (ushort)0)]
+    [FieldIndexAttribute(1)]
     public float tpc_blend_ratio_change_target {
       get {
         return this._tpc_blend_ratio_change_target;
@@ -359,9 +359,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-439062031)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)140U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(47)]
+    [HashAttribute(-439062031)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)140U, null, false, (ushort)0)]
+    [FieldIndexAttribute(47)]
     public float tpc_out_of_bound_end_amount_considered {
       get {
         return this._tpc_out_of_bound_end_amount_considered;
@@ -371,9 +371,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-862734973)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)144U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(38)]
+    [HashAttribute(-862734973)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)144U, null, false, (ushort)0)]
+    [FieldIndexAttribute(38)]
     public float tpc_max_distance_between_player_and_ball {
       get {
         return this._tpc_max_distance_between_player_and_ball;
@@ -383,9 +383,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-125775080)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)148U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(8)]
+    [HashAttribute(-125775080)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)148U, null, false, (ushort)0)]
+    [FieldIndexAttribute(8)]
     public float tpc_blend_ratio_post_lob {
       get {
         return this._tpc_blend_ratio_post_lob;
@@ -398,9 +398,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Int slot at offset 152. Like the other delay lengths, it defaults to 0 on a new instance.
     /// </summary>
-    [global::HashAttribute(98071558)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)152U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(79)]
+    [HashAttribute(98071558)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)152U, null, false, (ushort)0)]
+    [FieldIndexAttribute(79)]
     public int tpc_throwin_delay_length {
       get {
         return this._tpc_throwin_delay_length;
@@ -410,9 +410,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1987947976)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)156U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(88)]
+    [HashAttribute(-1987947976)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)156U, null, false, (ushort)0)]
+    [FieldIndexAttribute(88)]
     public float tpc_zoom_out_vertical_ratio {
       get {
         return this._tpc_zoom_out_vertical_ratio;
@@ -422,9 +422,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1602288076)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)160U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(69)]
+    [HashAttribute(1602288076)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)160U, null, false, (ushort)0)]
+    [FieldIndexAttribute(69)]
     public float tpc_sprint_intense_height_modifier {
       get {
         return this._tpc_sprint_intense_height_modifier;
@@ -434,9 +434,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(943562454)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)164U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(77)]
+    [HashAttribute(943562454)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)164U, null, false, (ushort)0)]
+    [FieldIndexAttribute(77)]
     public float tpc_sprint_regular_zoom_modifier {
       get {
         return this._tpc_sprint_regular_zoom_modifier;
@@ -449,9 +449,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Int slot at offset 168.
     /// </summary>
-    [global::HashAttribute(-390805604)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)168U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(61)]
+    [HashAttribute(-390805604)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)168U, null, false, (ushort)0)]
+    [FieldIndexAttribute(61)]
     public int tpc_shot_delay_length {
       get {
         return this._tpc_shot_delay_length;
@@ -461,9 +461,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-619316641)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)172U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(13)]
+    [HashAttribute(-619316641)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)172U, null, false, (ushort)0)]
+    [FieldIndexAttribute(13)]
     public float tpc_corner_kick_lookat_player_amount {
       get {
         return this._tpc_corner_kick_lookat_player_amount;
@@ -473,9 +473,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1165765842)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)176U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(31)]
+    [HashAttribute(1165765842)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)176U, null, false, (ushort)0)]
+    [FieldIndexAttribute(31)]
     public float tpc_field_length_buffer_increment {
       get {
         return this._tpc_field_length_buffer_increment;
@@ -485,9 +485,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-471420409)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)180U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(85)]
+    [HashAttribute(-471420409)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)180U, null, false, (ushort)0)]
+    [FieldIndexAttribute(85)]
     public float tpc_zoom_modifier_increment {
       get {
         return this._tpc_zoom_modifier_increment;
@@ -497,9 +497,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(586404821)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)184U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(26)]
+    [HashAttribute(586404821)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)184U, null, false, (ushort)0)]
+    [FieldIndexAttribute(26)]
     public float tpc_face_angle_look_at_location_modifier {
       get {
         return this._tpc_face_angle_look_at_location_modifier;
@@ -512,9 +512,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Int slot at offset 188.
     /// </summary>
-    [global::HashAttribute(-1101437083)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)188U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(67)]
+    [HashAttribute(-1101437083)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)188U, null, false, (ushort)0)]
+    [FieldIndexAttribute(67)]
     public int tpc_skillmoves_min_frames_before_blend {
       get {
         return this._tpc_skillmoves_min_frames_before_blend;
@@ -530,9 +530,9 @@ namespace Sdk.Ebx {
     /// FieldIndex values run 51 to 60, away first, then home. The pairs are scattered through the
     /// offsets, so look each one up by name rather than by position.
     /// </summary>
-    [global::HashAttribute(-1314411815)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)192U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(58)]
+    [HashAttribute(-1314411815)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)192U, null, false, (ushort)0)]
+    [FieldIndexAttribute(58)]
     public float tpc_pitch_zone_modifier_home_defending_18yardbox {
       get {
         return this._tpc_pitch_zone_modifier_home_defending_18yardbox;
@@ -542,9 +542,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(626904315)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)196U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(6)]
+    [HashAttribute(626904315)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)196U, null, false, (ushort)0)]
+    [FieldIndexAttribute(6)]
     public float tpc_blend_ratio_post_corner {
       get {
         return this._tpc_blend_ratio_post_corner;
@@ -554,9 +554,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1399147142)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)200U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(29)]
+    [HashAttribute(1399147142)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)200U, null, false, (ushort)0)]
+    [FieldIndexAttribute(29)]
     public float tpc_face_angle_zoom_modifier {
       get {
         return this._tpc_face_angle_zoom_modifier;
@@ -566,9 +566,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1616483793)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)204U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(21)]
+    [HashAttribute(-1616483793)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)204U, null, false, (ushort)0)]
+    [FieldIndexAttribute(21)]
     public float tpc_default_height {
       get {
         return this._tpc_default_height;
@@ -578,9 +578,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1198021559)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)208U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(83)]
+    [HashAttribute(-1198021559)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)208U, null, false, (ushort)0)]
+    [FieldIndexAttribute(83)]
     public float tpc_throwin_zoom_addition_modifier {
       get {
         return this._tpc_throwin_zoom_addition_modifier;
@@ -590,9 +590,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(2052518595)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)212U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(24)]
+    [HashAttribute(2052518595)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)212U, null, false, (ushort)0)]
+    [FieldIndexAttribute(24)]
     public float tpc_default_look_at_net_percentage {
       get {
         return this._tpc_default_look_at_net_percentage;
@@ -606,9 +606,9 @@ namespace Sdk.Ebx {
     /// The two crossing_zone_start percentages (width here at 216, length at 308) are separate
     /// floats with no shared constraint. Nothing here ties either one to a 0–1 or 0–100 scale.
     /// </summary>
-    [global::HashAttribute(-1053452197)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)216U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(19)]
+    [HashAttribute(-1053452197)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)216U, null, false, (ushort)0)]
+    [FieldIndexAttribute(19)]
     public float tpc_crossing_zone_start_field_width_percentage {
       get {
         return this._tpc_crossing_zone_start_field_width_percentage;
@@ -622,9 +622,9 @@ namespace Sdk.Ebx {
     /// This maximum is not enforced against tpc_default_lens_angle or any of the lens-angle
     /// modifiers. A default larger than this value is stored without complaint.
     /// </summary>
-    [global::HashAttribute(-672761288)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)220U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(37)]
+    [HashAttribute(-672761288)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)220U, null, false, (ushort)0)]
+    [FieldIndexAttribute(37)]
     public float tpc_max_camera_lens_angle {
       get {
         return this._tpc_max_camera_lens_angle;
@@ -638,9 +638,9 @@ namespace Sdk.Ebx {
     /// FieldIndex 84 places tpc_zoom ahead of tpc_zoom_modifier_increment (85) and the zoom_out
     /// ratios (86–89), again by alphabetical order.
     /// </summary>
-    [global::HashAttribute(1560984436)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)224U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(84)]
+    [HashAttribute(1560984436)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)224U, null, false, (ushort)0)]
+    [FieldIndexAttribute(84)]
     public float tpc_zoom {
       get {
         return this._tpc_zoom;
@@ -650,9 +650,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-916635156)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)228U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(53)]
+    [HashAttribute(-916635156)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)228U, null, false, (ushort)0)]
+    [FieldIndexAttribute(53)]
     public float tpc_pitch_zone_modifier_away_defending_18yardbox {
       get {
         return this._tpc_pitch_zone_modifier_away_defending_18yardbox;
@@ -662,9 +662,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(991224952)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)232U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(40)]
+    [HashAttribute(991224952)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)232U, null, false, (ushort)0)]
+    [FieldIndexAttribute(40)]
     public float tpc_min_distance_between_target_and_look_at_defensive_end {
       get {
         return this._tpc_min_distance_between_target_and_look_at_defensive_end;
@@ -674,9 +674,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(775904201)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)236U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(54)]
+    [HashAttribute(775904201)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)236U, null, false, (ushort)0)]
+    [FieldIndexAttribute(54)]
     public float tpc_pitch_zone_modifier_away_defending_third {
       get {
         return this._tpc_pitch_zone_modifier_away_defending_third;
@@ -686,9 +686,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1335238451)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)240U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(14)]
+    [HashAttribute(-1335238451)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)240U, null, false, (ushort)0)]
+    [FieldIndexAttribute(14)]
     public float tpc_corner_kick_max_distance_considered_to_be_receiver {
       get {
         return this._tpc_corner_kick_max_distance_considered_to_be_receiver;
@@ -698,9 +698,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1400600041)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)244U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(90)]
+    [HashAttribute(-1400600041)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)244U, null, false, (ushort)0)]
+    [FieldIndexAttribute(90)]
     public float tpc_zoom_widescreen_modifier {
       get {
         return this._tpc_zoom_widescreen_modifier;
@@ -714,9 +714,9 @@ namespace Sdk.Ebx {
     /// The blend ratios max (248), mid (340) and default (48) are independent fields. No ordering
     /// between them, such as default ≤ mid ≤ max, is checked here.
     /// </summary>
-    [global::HashAttribute(-2048897436)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)248U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(4)]
+    [HashAttribute(-2048897436)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)248U, null, false, (ushort)0)]
+    [FieldIndexAttribute(4)]
     public float tpc_blend_ratio_max {
       get {
         return this._tpc_blend_ratio_max;
@@ -726,9 +726,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1505594292)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)252U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(70)]
+    [HashAttribute(1505594292)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)252U, null, false, (ushort)0)]
+    [FieldIndexAttribute(70)]
     public float tpc_sprint_intense_lens_angle_modifier {
       get {
         return this._tpc_sprint_intense_lens_angle_modifier;
@@ -738,9 +738,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(177922666)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)256U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(20)]
+    [HashAttribute(177922666)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)256U, null, false, (ushort)0)]
+    [FieldIndexAttribute(20)]
     public float tpc_default_camera_pitch {
       get {
         return this._tpc_default_camera_pitch;
@@ -753,9 +753,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Int slot at offset 260, the last int in the class.
     /// </summary>
-    [global::HashAttribute(1652043234)]
-    [global::EbxFieldMetaAttribute((ushort)16627, (uint)260U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(12)]
+    [HashAttribute(1652043234)]
+    [EbxFieldMetaAttribute((ushort)16627, (uint)260U, null, false, (ushort)0)]
+    [FieldIndexAttribute(12)]
     public int tpc_corner_delay_length {
       get {
         return this._tpc_corner_delay_length;
@@ -765,9 +765,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-2039372717)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)264U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(46)]
+    [HashAttribute(-2039372717)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)264U, null, false, (ushort)0)]
+    [FieldIndexAttribute(46)]
     public float tpc_out_of_bound_camera_y_modifier {
       get {
         return this._tpc_out_of_bound_camera_y_modifier;
@@ -777,9 +777,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1767612673)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)268U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(62)]
+    [HashAttribute(-1767612673)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)268U, null, false, (ushort)0)]
+    [FieldIndexAttribute(62)]
     public float tpc_skillmove_height_modifier {
       get {
         return this._tpc_skillmove_height_modifier;
@@ -789,9 +789,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1107170813)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)272U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(76)]
+    [HashAttribute(-1107170813)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)272U, null, false, (ushort)0)]
+    [FieldIndexAttribute(76)]
     public float tpc_sprint_regular_look_at_height_modifier {
       get {
         return this._tpc_sprint_regular_look_at_height_modifier;
@@ -801,9 +801,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-152731752)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)276U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(73)]
+    [HashAttribute(-152731752)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)276U, null, false, (ushort)0)]
+    [FieldIndexAttribute(73)]
     public float tpc_sprint_intense_shake_speed {
       get {
         return this._tpc_sprint_intense_shake_speed;
@@ -813,9 +813,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1119347967)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)280U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(66)]
+    [HashAttribute(-1119347967)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)280U, null, false, (ushort)0)]
+    [FieldIndexAttribute(66)]
     public float tpc_skillmoves_blend_ratio {
       get {
         return this._tpc_skillmoves_blend_ratio;
@@ -825,9 +825,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(581058220)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)284U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(65)]
+    [HashAttribute(581058220)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)284U, null, false, (ushort)0)]
+    [FieldIndexAttribute(65)]
     public float tpc_skillmove_zoom_modifier {
       get {
         return this._tpc_skillmove_zoom_modifier;
@@ -837,9 +837,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1014124346)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)288U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(72)]
+    [HashAttribute(1014124346)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)288U, null, false, (ushort)0)]
+    [FieldIndexAttribute(72)]
     public float tpc_sprint_intense_shake_amount {
       get {
         return this._tpc_sprint_intense_shake_amount;
@@ -849,9 +849,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(801934712)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)292U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(57)]
+    [HashAttribute(801934712)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)292U, null, false, (ushort)0)]
+    [FieldIndexAttribute(57)]
     public float tpc_pitch_zone_modifier_home_attacking_third {
       get {
         return this._tpc_pitch_zone_modifier_home_attacking_third;
@@ -861,9 +861,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1901007351)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)296U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(17)]
+    [HashAttribute(1901007351)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)296U, null, false, (ushort)0)]
+    [FieldIndexAttribute(17)]
     public float tpc_crossing_zone_look_at_modifier {
       get {
         return this._tpc_crossing_zone_look_at_modifier;
@@ -873,9 +873,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1879966583)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)300U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(75)]
+    [HashAttribute(-1879966583)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)300U, null, false, (ushort)0)]
+    [FieldIndexAttribute(75)]
     public float tpc_sprint_regular_height_modifier {
       get {
         return this._tpc_sprint_regular_height_modifier;
@@ -885,9 +885,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(333673554)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)304U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(44)]
+    [HashAttribute(333673554)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)304U, null, false, (ushort)0)]
+    [FieldIndexAttribute(44)]
     public float tpc_out_of_bound_camera_look_at_modifier {
       get {
         return this._tpc_out_of_bound_camera_look_at_modifier;
@@ -897,9 +897,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1614912884)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)308U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(18)]
+    [HashAttribute(1614912884)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)308U, null, false, (ushort)0)]
+    [FieldIndexAttribute(18)]
     public float tpc_crossing_zone_start_field_length_percentage {
       get {
         return this._tpc_crossing_zone_start_field_length_percentage;
@@ -909,9 +909,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1042150819)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)312U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(59)]
+    [HashAttribute(-1042150819)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)312U, null, false, (ushort)0)]
+    [FieldIndexAttribute(59)]
     public float tpc_pitch_zone_modifier_home_defending_third {
       get {
         return this._tpc_pitch_zone_modifier_home_defending_third;
@@ -921,9 +921,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(977891541)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)316U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(64)]
+    [HashAttribute(977891541)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)316U, null, false, (ushort)0)]
+    [FieldIndexAttribute(64)]
     public float tpc_skillmove_look_at_height_modifier {
       get {
         return this._tpc_skillmove_look_at_height_modifier;
@@ -933,9 +933,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(730242094)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)320U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(11)]
+    [HashAttribute(730242094)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)320U, null, false, (ushort)0)]
+    [FieldIndexAttribute(11)]
     public float tpc_blend_ratio_return_from_cross {
       get {
         return this._tpc_blend_ratio_return_from_cross;
@@ -945,9 +945,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1187188997)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)324U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(27)]
+    [HashAttribute(-1187188997)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)324U, null, false, (ushort)0)]
+    [FieldIndexAttribute(27)]
     public float tpc_face_angle_zoom_blend_ratio {
       get {
         return this._tpc_face_angle_zoom_blend_ratio;
@@ -957,9 +957,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(328714258)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)328U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(51)]
+    [HashAttribute(328714258)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)328U, null, false, (ushort)0)]
+    [FieldIndexAttribute(51)]
     public float tpc_pitch_zone_modifier_away_attacking_18yardbox {
       get {
         return this._tpc_pitch_zone_modifier_away_attacking_18yardbox;
@@ -969,9 +969,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(129402029)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)332U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(74)]
+    [HashAttribute(129402029)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)332U, null, false, (ushort)0)]
+    [FieldIndexAttribute(74)]
     public float tpc_sprint_intense_zoom_modifier {
       get {
         return this._tpc_sprint_intense_zoom_modifier;
@@ -981,9 +981,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(461821320)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)336U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(45)]
+    [HashAttribute(461821320)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)336U, null, false, (ushort)0)]
+    [FieldIndexAttribute(45)]
     public float tpc_out_of_bound_camera_x_modifier {
       get {
         return this._tpc_out_of_bound_camera_x_modifier;
@@ -993,9 +993,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-1626306036)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)340U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(5)]
+    [HashAttribute(-1626306036)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)340U, null, false, (ushort)0)]
+    [FieldIndexAttribute(5)]
     public float tpc_blend_ratio_mid {
       get {
         return this._tpc_blend_ratio_mid;
@@ -1005,9 +1005,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(-790396821)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)344U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(50)]
+    [HashAttribute(-790396821)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)344U, null, false, (ushort)0)]
+    [FieldIndexAttribute(50)]
     public float tpc_out_of_bound_end_cam_y_modifier {
       get {
         return this._tpc_out_of_bound_end_cam_y_modifier;
@@ -1017,9 +1017,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(138090282)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)348U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(32)]
+    [HashAttribute(138090282)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)348U, null, false, (ushort)0)]
+    [FieldIndexAttribute(32)]
     public float tpc_field_length_buffer_myteam_possession {
       get {
         return this._tpc_field_length_buffer_myteam_possession;
@@ -1029,9 +1029,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1406847418)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)352U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(49)]
+    [HashAttribute(1406847418)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)352U, null, false, (ushort)0)]
+    [FieldIndexAttribute(49)]
     public float tpc_out_of_bound_end_cam_look_at_modifier {
       get {
         return this._tpc_out_of_bound_end_cam_look_at_modifier;
@@ -1041,9 +1041,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(421107594)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)356U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(39)]
+    [HashAttribute(421107594)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)356U, null, false, (ushort)0)]
+    [FieldIndexAttribute(39)]
     public float tpc_min_distance_between_target_and_look_at {
       get {
         return this._tpc_min_distance_between_target_and_look_at;
@@ -1053,9 +1053,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1770620365)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)360U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(68)]
+    [HashAttribute(1770620365)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)360U, null, false, (ushort)0)]
+    [FieldIndexAttribute(68)]
     public float tpc_sprint_blend_ratio {
       get {
         return this._tpc_sprint_blend_ratio;
@@ -1065,9 +1065,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(2090407197)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)364U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(56)]
+    [HashAttribute(2090407197)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)364U, null, false, (ushort)0)]
+    [FieldIndexAttribute(56)]
     public float tpc_pitch_zone_modifier_home_attacking_18yardbox {
       get {
         return this._tpc_pitch_zone_modifier_home_attacking_18yardbox;
@@ -1077,9 +1077,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(897525782)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)368U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(89)]
+    [HashAttribute(897525782)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)368U, null, false, (ushort)0)]
+    [FieldIndexAttribute(89)]
     public float tpc_zoom_out_vertical_ratio_between_player_and_ball {
       get {
         return this._tpc_zoom_out_vertical_ratio_between_player_and_ball;
@@ -1093,9 +1093,9 @@ namespace Sdk.Ebx {
     /// This maximum is not compared against tpc_default_height or the height modifiers when either
     /// is set.
     /// </summary>
-    [global::HashAttribute(-150496435)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)372U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(36)]
+    [HashAttribute(-150496435)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)372U, null, false, (ushort)0)]
+    [FieldIndexAttribute(36)]
     public float tpc_max_camera_height {
       get {
         return this._tpc_max_camera_height;
@@ -1105,9 +1105,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1129050507)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)376U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(87)]
+    [HashAttribute(1129050507)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)376U, null, false, (ushort)0)]
+    [FieldIndexAttribute(87)]
     public float tpc_zoom_out_horizontal_ratio_between_player_and_ball {
       get {
         return this._tpc_zoom_out_horizontal_ratio_between_player_and_ball;
@@ -1117,9 +1117,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1631873064)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)380U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(78)]
+    [HashAttribute(1631873064)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)380U, null, false, (ushort)0)]
+    [FieldIndexAttribute(78)]
     public float tpc_teamplay_return_from_cross_back_up_amount {
       get {
         return this._tpc_teamplay_return_from_cross_back_up_amount;
@@ -1132,9 +1132,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// Offset 384 holds the lens angle and is followed by two more 4-byte slots ending at 392.
     /// </summary>
-    [global::HashAttribute(-1131604671)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)384U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(22)]
+    [HashAttribute(-1131604671)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)384U, null, false, (ushort)0)]
+    [FieldIndexAttribute(22)]
     public float tpc_default_lens_angle {
       get {
         return this._tpc_default_lens_angle;
@@ -1144,9 +1144,9 @@ namespace Sdk.Ebx {
       }
     }
 
-    [global::HashAttribute(1350292572)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)388U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(34)]
+    [HashAttribute(1350292572)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)388U, null, false, (ushort)0)]
+    [FieldIndexAttribute(34)]
     public float tpc_field_width_buffer {
       get {
         return this._tpc_field_width_buffer;
@@ -1159,9 +1159,9 @@ namespace Sdk.Ebx {
     /// <summary>
     /// The last slot: offset 392 plus 4 bytes ends this class's data at byte 396.
     /// </summary>
-    [global::HashAttribute(922085357)]
-    [global::EbxFieldMetaAttribute((ushort)16691, (uint)392U, null, false, (ushort)0)]
-    [global::FieldIndexAttribute(55)]
+    [HashAttribute(922085357)]
+    [EbxFieldMetaAttribute((ushort)16691, (uint)392U, null, false, (ushort)0)]
+    [FieldIndexAttribute(55)]
     public float tpc_pitch_zone_modifier_away_midfield_third {
       get {
         return this._tpc_pitch_zone_modifier_away_midfield_third;

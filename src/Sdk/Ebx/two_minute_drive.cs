@@ -4,10 +4,10 @@ namespace Sdk.Ebx
     /// <para>EBX asset type </para>
     /// <para>{8fc08682-d77d-34c2-3404-aebf178d2a8a}</para>
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)96, "FootballAttribsysShared")]
-    [global::GuidAttribute("8fc08682-d77d-34c2-3404-aebf178d2a8a")]
-    [global::TypeInfoGuidAttribute("34c2d77d-0434-bfae-178d-2a8aca7c0039")]
-    [global::HashAttribute(1655010187)]
+    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)96, "FootballAttribsysShared")]
+    [GuidAttribute("8fc08682-d77d-34c2-3404-aebf178d2a8a")]
+    [TypeInfoGuidAttribute("34c2d77d-0434-bfae-178d-2a8aca7c0039")]
+    [HashAttribute(1655010187)]
     public class two_minute_drive : AttribsysDataAsset
     {
         /// <summary>
@@ -16,11 +16,11 @@ namespace Sdk.Ebx
         /// bytes from 112 to 123, which ends inside the declared class size of 96 only if offsets
         /// count from another base; keep every offset exactly as it is given.
         /// </summary>
-        protected global::Sdk.Ebx.CString _moment_completed_success_string;
+        protected CString _moment_completed_success_string;
         
-        protected global::Sdk.Ebx.CString _moment_completed_failure_string;
+        protected CString _moment_completed_failure_string;
         
-        protected global::Sdk.Ebx.CString _moment_found_prompt_string;
+        protected CString _moment_found_prompt_string;
         
         protected global::Sdk.Ebx.ComparisonOperand _field_position_compare;
         
@@ -112,10 +112,10 @@ namespace Sdk.Ebx
         /// offset 32 with index 20, failure at offset 40 with index 19, and the prompt at offset 48
         /// with index 21.
         /// </summary>
-        [global::HashAttribute(-1935092071)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)8307, (global::System.UInt32)32, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)20)]
-        public global::Sdk.Ebx.CString moment_completed_success_string
+        [HashAttribute(-1935092071)]
+        [EbxFieldMetaAttribute((global::System.UInt16)8307, (global::System.UInt32)32, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)20)]
+        public CString moment_completed_success_string
         {
             get
             {
@@ -127,10 +127,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1610142470)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)8307, (global::System.UInt32)40, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)19)]
-        public global::Sdk.Ebx.CString moment_completed_failure_string
+        [HashAttribute(1610142470)]
+        [EbxFieldMetaAttribute((global::System.UInt16)8307, (global::System.UInt32)40, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)19)]
+        public CString moment_completed_failure_string
         {
             get
             {
@@ -142,10 +142,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(2012551388)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)8307, (global::System.UInt32)48, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)21)]
-        public global::Sdk.Ebx.CString moment_found_prompt_string
+        [HashAttribute(2012551388)]
+        [EbxFieldMetaAttribute((global::System.UInt16)8307, (global::System.UInt32)48, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)21)]
+        public CString moment_found_prompt_string
         {
             get
             {
@@ -161,9 +161,9 @@ namespace Sdk.Ebx
         /// The compare operand for field position is at offset 56 with index 16.
         /// distance_to_endzone, the value it is compared against, is at offset 64 with index 13.
         /// </summary>
-        [global::HashAttribute(768910960)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)56, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)16)]
+        [HashAttribute(768910960)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)56, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)16)]
         public global::Sdk.Ebx.ComparisonOperand field_position_compare
         {
             get
@@ -176,9 +176,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1383923005)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24819, (global::System.UInt32)60, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)26)]
+        [HashAttribute(-1383923005)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24819, (global::System.UInt32)60, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)26)]
         public int score_difference_range_min
         {
             get
@@ -191,9 +191,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1402772245)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)64, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)13)]
+        [HashAttribute(-1402772245)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)64, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)13)]
         public uint distance_to_endzone
         {
             get
@@ -206,9 +206,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(141072569)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)68, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)22)]
+        [HashAttribute(141072569)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)68, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)22)]
         public global::Sdk.Ebx.PlayType play_type
         {
             get
@@ -221,9 +221,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-229065736)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)72, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)14)]
+        [HashAttribute(-229065736)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)72, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)14)]
         public uint distance_to_first_down
         {
             get
@@ -236,9 +236,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-329083921)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)76, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)9)]
+        [HashAttribute(-329083921)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)76, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)9)]
         public global::Sdk.Ebx.MomentCompletionCondition completion_condition
         {
             get
@@ -251,9 +251,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(164421192)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)80, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)24)]
+        [HashAttribute(164421192)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)80, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)24)]
         public uint priority
         {
             get
@@ -266,9 +266,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-547357499)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24819, (global::System.UInt32)84, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)10)]
+        [HashAttribute(-547357499)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24819, (global::System.UInt32)84, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)10)]
         public int current_down
         {
             get
@@ -281,9 +281,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-2069133197)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)88, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)29)]
+        [HashAttribute(-2069133197)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)88, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)29)]
         public uint time_remaining_range_min
         {
             get
@@ -300,9 +300,9 @@ namespace Sdk.Ebx
         /// This operand pairs with distance_to_first_down at offset 72. It is stored at offset 92
         /// with index 15.
         /// </summary>
-        [global::HashAttribute(-853836974)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)92, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)15)]
+        [HashAttribute(-853836974)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)92, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)15)]
         public global::Sdk.Ebx.ComparisonOperand distance_to_first_down_compare
         {
             get
@@ -315,9 +315,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-477697229)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)96, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)28)]
+        [HashAttribute(-477697229)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)96, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)28)]
         public uint time_remaining_range_max
         {
             get
@@ -330,9 +330,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1443897345)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24819, (global::System.UInt32)100, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)25)]
+        [HashAttribute(1443897345)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24819, (global::System.UInt32)100, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)25)]
         public int score_difference_range_max
         {
             get
@@ -345,9 +345,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-939191772)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)104, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)23)]
+        [HashAttribute(-939191772)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)104, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)23)]
         public uint presentation_id
         {
             get
@@ -360,9 +360,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1491248017)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)108, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)11)]
+        [HashAttribute(1491248017)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)108, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)11)]
         public uint current_quarter
         {
             get
@@ -375,9 +375,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-2061448039)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)112, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)4)]
+        [HashAttribute(-2061448039)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)112, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)4)]
         public bool check_play_type
         {
             get
@@ -390,9 +390,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-875849101)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)113, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)17)]
+        [HashAttribute(-875849101)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)113, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)17)]
         public bool is_exclusive
         {
             get
@@ -405,9 +405,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(2084794104)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)114, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)27)]
+        [HashAttribute(2084794104)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)114, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)27)]
         public bool team_is_user_offense
         {
             get
@@ -420,9 +420,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(342097567)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)115, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)3)]
+        [HashAttribute(342097567)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)115, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)3)]
         public bool check_field_position
         {
             get
@@ -435,9 +435,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-101751561)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)116, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)2)]
+        [HashAttribute(-101751561)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)116, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)2)]
         public bool check_down
         {
             get
@@ -450,9 +450,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(164063481)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)117, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)5)]
+        [HashAttribute(164063481)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)117, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)5)]
         public bool check_quarter
         {
             get
@@ -465,9 +465,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1842192013)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)118, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)1)]
+        [HashAttribute(-1842192013)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)118, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)1)]
         public bool check_distance_to_first_down
         {
             get
@@ -480,9 +480,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(122778145)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)119, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)8)]
+        [HashAttribute(122778145)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)119, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)8)]
         public bool check_time_remaining
         {
             get
@@ -495,9 +495,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(2019923952)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)120, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)12)]
+        [HashAttribute(2019923952)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)120, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)12)]
         public bool disallow_for_special_teams_downs
         {
             get
@@ -510,9 +510,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-468645364)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)121, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)6)]
+        [HashAttribute(-468645364)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)121, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)6)]
         public bool check_score
         {
             get
@@ -525,9 +525,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1501794456)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)122, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)7)]
+        [HashAttribute(1501794456)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)122, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)7)]
         public bool check_team
         {
             get
@@ -540,9 +540,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1688073045)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)123, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)18)]
+        [HashAttribute(-1688073045)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)123, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)18)]
         public bool is_moment_active
         {
             get

@@ -4,21 +4,21 @@ namespace Sdk.Ebx
     /// <para>EBX asset type </para>
     /// <para>{29a459e3-f471-8c82-2022-ca2d48a1783c}</para>
     /// </summary>
-    [global::EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)96, "FootballAttribsysShared")]
-    [global::GuidAttribute("29a459e3-f471-8c82-2022-ca2d48a1783c")]
-    [global::TypeInfoGuidAttribute("8c82f471-2220-2dca-48a1-783c2b45e7ef")]
-    [global::HashAttribute(466524586)]
+    [EbxClassMetaAttribute((global::System.UInt16)49, (byte)8, (global::System.UInt16)96, "FootballAttribsysShared")]
+    [GuidAttribute("29a459e3-f471-8c82-2022-ca2d48a1783c")]
+    [TypeInfoGuidAttribute("8c82f471-2220-2dca-48a1-783c2b45e7ef")]
+    [HashAttribute(466524586)]
     public class two_minute_drive_behind : AttribsysDataAsset
     {
         /// <summary>
         /// This type has exactly the same fields, hashes, offsets and indices as two_minute_drive;
         /// only the type guid and hash differ. Keep the two in step so one reader can handle both.
         /// </summary>
-        protected global::Sdk.Ebx.CString _moment_completed_success_string;
+        protected CString _moment_completed_success_string;
         
-        protected global::Sdk.Ebx.CString _moment_completed_failure_string;
+        protected CString _moment_completed_failure_string;
         
-        protected global::Sdk.Ebx.CString _moment_found_prompt_string;
+        protected CString _moment_found_prompt_string;
         
         protected global::Sdk.Ebx.ComparisonOperand _field_position_compare;
         
@@ -93,10 +93,10 @@ namespace Sdk.Ebx
         /// The string slots are 8 bytes each, at offsets 32, 40 and 48, the same as in
         /// two_minute_drive.
         /// </summary>
-        [global::HashAttribute(-1935092071)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)8307, (global::System.UInt32)32, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)20)]
-        public global::Sdk.Ebx.CString moment_completed_success_string
+        [HashAttribute(-1935092071)]
+        [EbxFieldMetaAttribute((global::System.UInt16)8307, (global::System.UInt32)32, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)20)]
+        public CString moment_completed_success_string
         {
             get
             {
@@ -108,10 +108,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1610142470)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)8307, (global::System.UInt32)40, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)19)]
-        public global::Sdk.Ebx.CString moment_completed_failure_string
+        [HashAttribute(1610142470)]
+        [EbxFieldMetaAttribute((global::System.UInt16)8307, (global::System.UInt32)40, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)19)]
+        public CString moment_completed_failure_string
         {
             get
             {
@@ -123,10 +123,10 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(2012551388)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)8307, (global::System.UInt32)48, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)21)]
-        public global::Sdk.Ebx.CString moment_found_prompt_string
+        [HashAttribute(2012551388)]
+        [EbxFieldMetaAttribute((global::System.UInt16)8307, (global::System.UInt32)48, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)21)]
+        public CString moment_found_prompt_string
         {
             get
             {
@@ -142,9 +142,9 @@ namespace Sdk.Ebx
         /// The field position operand is at offset 56 with index 16. It works together with
         /// distance_to_endzone at offset 64.
         /// </summary>
-        [global::HashAttribute(768910960)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)56, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)16)]
+        [HashAttribute(768910960)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)56, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)16)]
         public global::Sdk.Ebx.ComparisonOperand field_position_compare
         {
             get
@@ -157,9 +157,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1383923005)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24819, (global::System.UInt32)60, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)26)]
+        [HashAttribute(-1383923005)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24819, (global::System.UInt32)60, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)26)]
         public int score_difference_range_min
         {
             get
@@ -172,9 +172,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1402772245)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)64, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)13)]
+        [HashAttribute(-1402772245)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)64, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)13)]
         public uint distance_to_endzone
         {
             get
@@ -187,9 +187,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(141072569)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)68, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)22)]
+        [HashAttribute(141072569)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)68, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)22)]
         public global::Sdk.Ebx.PlayType play_type
         {
             get
@@ -202,9 +202,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-229065736)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)72, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)14)]
+        [HashAttribute(-229065736)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)72, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)14)]
         public uint distance_to_first_down
         {
             get
@@ -217,9 +217,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-329083921)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)76, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)9)]
+        [HashAttribute(-329083921)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)76, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)9)]
         public global::Sdk.Ebx.MomentCompletionCondition completion_condition
         {
             get
@@ -232,9 +232,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(164421192)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)80, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)24)]
+        [HashAttribute(164421192)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)80, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)24)]
         public uint priority
         {
             get
@@ -247,9 +247,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-547357499)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24819, (global::System.UInt32)84, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)10)]
+        [HashAttribute(-547357499)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24819, (global::System.UInt32)84, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)10)]
         public int current_down
         {
             get
@@ -262,9 +262,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-2069133197)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)88, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)29)]
+        [HashAttribute(-2069133197)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)88, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)29)]
         public uint time_remaining_range_min
         {
             get
@@ -281,9 +281,9 @@ namespace Sdk.Ebx
         /// The operand for the first-down distance is at offset 92. The value it compares,
         /// distance_to_first_down, is at offset 72.
         /// </summary>
-        [global::HashAttribute(-853836974)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)92, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)15)]
+        [HashAttribute(-853836974)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24709, (global::System.UInt32)92, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)15)]
         public global::Sdk.Ebx.ComparisonOperand distance_to_first_down_compare
         {
             get
@@ -296,9 +296,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-477697229)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)96, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)28)]
+        [HashAttribute(-477697229)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)96, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)28)]
         public uint time_remaining_range_max
         {
             get
@@ -311,9 +311,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1443897345)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24819, (global::System.UInt32)100, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)25)]
+        [HashAttribute(1443897345)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24819, (global::System.UInt32)100, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)25)]
         public int score_difference_range_max
         {
             get
@@ -326,9 +326,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-939191772)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)104, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)23)]
+        [HashAttribute(-939191772)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)104, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)23)]
         public uint presentation_id
         {
             get
@@ -341,9 +341,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1491248017)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)108, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)11)]
+        [HashAttribute(1491248017)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24835, (global::System.UInt32)108, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)11)]
         public uint current_quarter
         {
             get
@@ -356,9 +356,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-2061448039)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)112, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)4)]
+        [HashAttribute(-2061448039)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)112, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)4)]
         public bool check_play_type
         {
             get
@@ -371,9 +371,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-875849101)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)113, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)17)]
+        [HashAttribute(-875849101)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)113, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)17)]
         public bool is_exclusive
         {
             get
@@ -386,9 +386,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(2084794104)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)114, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)27)]
+        [HashAttribute(2084794104)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)114, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)27)]
         public bool team_is_user_offense
         {
             get
@@ -401,9 +401,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(342097567)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)115, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)3)]
+        [HashAttribute(342097567)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)115, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)3)]
         public bool check_field_position
         {
             get
@@ -416,9 +416,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-101751561)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)116, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)2)]
+        [HashAttribute(-101751561)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)116, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)2)]
         public bool check_down
         {
             get
@@ -431,9 +431,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(164063481)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)117, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)5)]
+        [HashAttribute(164063481)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)117, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)5)]
         public bool check_quarter
         {
             get
@@ -446,9 +446,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1842192013)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)118, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)1)]
+        [HashAttribute(-1842192013)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)118, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)1)]
         public bool check_distance_to_first_down
         {
             get
@@ -461,9 +461,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(122778145)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)119, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)8)]
+        [HashAttribute(122778145)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)119, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)8)]
         public bool check_time_remaining
         {
             get
@@ -476,9 +476,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(2019923952)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)120, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)12)]
+        [HashAttribute(2019923952)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)120, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)12)]
         public bool disallow_for_special_teams_downs
         {
             get
@@ -491,9 +491,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-468645364)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)121, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)6)]
+        [HashAttribute(-468645364)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)121, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)6)]
         public bool check_score
         {
             get
@@ -506,9 +506,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(1501794456)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)122, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)7)]
+        [HashAttribute(1501794456)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)122, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)7)]
         public bool check_team
         {
             get
@@ -521,9 +521,9 @@ namespace Sdk.Ebx
             }
         }
         
-        [global::HashAttribute(-1688073045)]
-        [global::EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)123, null, false, (global::System.UInt16)0)]
-        [global::FieldIndexAttribute((int)18)]
+        [HashAttribute(-1688073045)]
+        [EbxFieldMetaAttribute((global::System.UInt16)24739, (global::System.UInt32)123, null, false, (global::System.UInt16)0)]
+        [FieldIndexAttribute((int)18)]
         public bool is_moment_active
         {
             get

@@ -3,19 +3,19 @@ namespace Sdk.Ebx {
     /// FieldIndex order differs from offset order here: the bool at 0x30 is index 1 while the ints
     /// start at index 5 at 0x20, so display order and byte layout must be edited independently.
     /// </summary>
-    [global::EbxClassMetaAttribute((ushort)0x30, (byte)0x08, (ushort)0x28, "TormetroBroadcastingShared")]
-    [global::GuidAttribute("934f305d-d619-5578-506c-a81929af3b1d")]
-    [global::TypeInfoGuidAttribute("5578d619-6c50-19a8-29af-3b1df180f688")]
-    [global::HashAttribute(1694105651)]
+    [EbxClassMetaAttribute((ushort)0x30, (byte)0x08, (ushort)0x28, "TormetroBroadcastingShared")]
+    [GuidAttribute("934f305d-d619-5578-506c-a81929af3b1d")]
+    [TypeInfoGuidAttribute("5578d619-6c50-19a8-29af-3b1df180f688")]
+    [HashAttribute(1694105651)]
     public class userceleb : AttribsysDataAsset
     {
         /// <summary>
         /// Ints take 4 bytes each, giving offsets 0x20, 0x24, 0x28 and 0x2c before the bool at
         /// 0x30.
         /// </summary>
-        [global::HashAttribute(302091161)]
-        [global::EbxFieldMetaAttribute((ushort)0x40f3, 0x20, (System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(5)]
+        [HashAttribute(302091161)]
+        [EbxFieldMetaAttribute((ushort)0x40f3, 0x20, (System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(5)]
         public int user_celeb_finishing_move_blend_type
         {
             get
@@ -28,9 +28,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1441855670)]
-        [global::EbxFieldMetaAttribute((ushort)0x40f3, 0x24, (System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(4)]
+        [HashAttribute(1441855670)]
+        [EbxFieldMetaAttribute((ushort)0x40f3, 0x24, (System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(4)]
         public int user_celeb_finishing_move_blend_length
         {
             get
@@ -43,9 +43,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1551480626)]
-        [global::EbxFieldMetaAttribute((ushort)0x40f3, 0x28, (System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(2)]
+        [HashAttribute(1551480626)]
+        [EbxFieldMetaAttribute((ushort)0x40f3, 0x28, (System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(2)]
         public int user_celeb_blend_length
         {
             get
@@ -58,9 +58,9 @@ namespace Sdk.Ebx {
             }
         }
         
-        [global::HashAttribute(1345395226)]
-        [global::EbxFieldMetaAttribute((ushort)0x40f3, 0x2c, (System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(3)]
+        [HashAttribute(1345395226)]
+        [EbxFieldMetaAttribute((ushort)0x40f3, 0x2c, (System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(3)]
         public int user_celeb_blend_type
         {
             get
@@ -76,9 +76,9 @@ namespace Sdk.Ebx {
         /// <summary>
         /// Type code 0x40a3 marks a bool, distinct from 0x40f3 used for the int fields.
         /// </summary>
-        [global::HashAttribute(1630500054)]
-        [global::EbxFieldMetaAttribute((ushort)0x40a3, 0x30, (System.Type)null, false, (ushort)0x0000)]
-        [global::FieldIndexAttribute(1)]
+        [HashAttribute(1630500054)]
+        [EbxFieldMetaAttribute((ushort)0x40a3, 0x30, (System.Type)null, false, (ushort)0x0000)]
+        [FieldIndexAttribute(1)]
         public bool use_herocam_userceleb
         {
             get

@@ -3,18 +3,18 @@ namespace Sdk.Ebx
 	/// <summary>
 	/// Type Descriptor: { guid: "f77438b2-0c80-e6fe-74d1-5405a84db8c5", name: "wraps", namespace: "Sdk.Ebx" }
 	/// </summary>
-	[global::EbxClassMeta((ushort)49, (byte)8, (ushort)88, "FootballAttribsysShared")]
-	[global::Guid("f77438b2-0c80-e6fe-74d1-5405a84db8c5")]
-	[global::TypeInfoGuid("e6fe0c80-d174-0554-a84d-b8c5e4070cf7")]
-	[global::Hash(-1280401957)]
+	[EbxClassMeta((ushort)49, (byte)8, (ushort)88, "FootballAttribsysShared")]
+	[Guid("f77438b2-0c80-e6fe-74d1-5405a84db8c5")]
+	[TypeInfoGuid("e6fe0c80-d174-0554-a84d-b8c5e4070cf7")]
+	[Hash(-1280401957)]
 	public class wraps : global::Sdk.Ebx.AttribsysDataAsset
 	{
 		/// <summary>
 		/// Hash: { value: "0x8f0c3d89", text: "Momentum_Preserve_Factor" }
 		/// </summary>
-		[global::Hash(-1895023223)]
-		[global::EbxFieldMeta((ushort)68, 32u, null, true, (ushort)24883)]
-		[global::FieldIndex(17)]
+		[Hash(-1895023223)]
+		[EbxFieldMeta((ushort)68, 32u, null, true, (ushort)24883)]
+		[FieldIndex(17)]
 		public global::System.Collections.Generic.List<float> Momentum_Preserve_Factor
 		{
 			// Momentum_Preserve_Factor has the highest FieldIndex, 17, yet sits at the lowest
@@ -33,10 +33,10 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Hash: { value: "0xfe55b6e9", text: "Momentum_Def_Str" }
 		/// </summary>
-		[global::Hash(-27937047)]
-		[global::EbxFieldMeta((ushort)49, 40u, typeof(global::Sdk.Ebx.FloatCurve), false, (ushort)0)]
-		[global::FieldIndex(7)]
-		public global::Sdk.PointerRef Momentum_Def_Str
+		[Hash(-27937047)]
+		[EbxFieldMeta((ushort)49, 40u, typeof(global::Sdk.Ebx.FloatCurve), false, (ushort)0)]
+		[FieldIndex(7)]
+		public PointerRef Momentum_Def_Str
 		{
 			get
 			{
@@ -51,10 +51,10 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Hash: { value: "0xbff690d1", text: "Momentum_Off_Truck" }
 		/// </summary>
-		[global::Hash(-1074360111)]
-		[global::EbxFieldMeta((ushort)49, 48u, typeof(global::Sdk.Ebx.FloatCurve), false, (ushort)0)]
-		[global::FieldIndex(14)]
-		public global::Sdk.PointerRef Momentum_Off_Truck
+		[Hash(-1074360111)]
+		[EbxFieldMeta((ushort)49, 48u, typeof(global::Sdk.Ebx.FloatCurve), false, (ushort)0)]
+		[FieldIndex(14)]
+		public PointerRef Momentum_Off_Truck
 		{
 			get
 			{
@@ -69,10 +69,10 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Hash: { value: "0xb1517760", text: "Momentum_Def_Hitpower" }
 		/// </summary>
-		[global::Hash(-1320061088)]
-		[global::EbxFieldMeta((ushort)49, 56u, typeof(global::Sdk.Ebx.FloatCurve), false, (ushort)0)]
-		[global::FieldIndex(4)]
-		public global::Sdk.PointerRef Momentum_Def_Hitpower
+		[Hash(-1320061088)]
+		[EbxFieldMeta((ushort)49, 56u, typeof(global::Sdk.Ebx.FloatCurve), false, (ushort)0)]
+		[FieldIndex(4)]
+		public PointerRef Momentum_Def_Hitpower
 		{
 			get
 			{
@@ -87,10 +87,10 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Hash: { value: "0xd4fec546", text: "Momentum_Off_Str" }
 		/// </summary>
-		[global::Hash(-721500858)]
-		[global::EbxFieldMeta((ushort)49, 64u, typeof(global::Sdk.Ebx.FloatCurve), false, (ushort)0)]
-		[global::FieldIndex(11)]
-		public global::Sdk.PointerRef Momentum_Off_Str
+		[Hash(-721500858)]
+		[EbxFieldMeta((ushort)49, 64u, typeof(global::Sdk.Ebx.FloatCurve), false, (ushort)0)]
+		[FieldIndex(11)]
+		public PointerRef Momentum_Off_Str
 		{
 			get
 			{
@@ -105,9 +105,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Hash: { value: "0x91df6a5c", text: "Momentum_Friction" }
 		/// </summary>
-		[global::Hash(-1847629220)]
-		[global::EbxFieldMeta((ushort)24883, 72u, null, false, (ushort)0)]
-		[global::FieldIndex(10)]
+		[Hash(-1847629220)]
+		[EbxFieldMeta((ushort)24883, 72u, null, false, (ushort)0)]
+		[FieldIndex(10)]
 		public float Momentum_Friction
 		{
 			get
@@ -123,9 +123,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Hash: { value: "0x088236c1", text: "Momentum_Off_Str_Max" }
 		/// </summary>
-		[global::Hash(142751425)]
-		[global::EbxFieldMeta((ushort)24883, 76u, null, false, (ushort)0)]
-		[global::FieldIndex(12)]
+		[Hash(142751425)]
+		[EbxFieldMeta((ushort)24883, 76u, null, false, (ushort)0)]
+		[FieldIndex(12)]
 		public float Momentum_Off_Str_Max
 		{
 			get
@@ -141,9 +141,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Hash: { value: "0x32fc5eac", text: "Global_Interpolation_MaxSpeedPct_Sec" }
 		/// </summary>
-		[global::Hash(855400108)]
-		[global::EbxFieldMeta((ushort)24883, 80u, null, false, (ushort)0)]
-		[global::FieldIndex(2)]
+		[Hash(855400108)]
+		[EbxFieldMeta((ushort)24883, 80u, null, false, (ushort)0)]
+		[FieldIndex(2)]
 		public float Global_Interpolation_MaxSpeedPct_Sec
 		{
 			get
@@ -159,9 +159,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Hash: { value: "0xe98fb545", text: "Global_Interpolation_MaxSpeedPct_Pri" }
 		/// </summary>
-		[global::Hash(-376457915)]
-		[global::EbxFieldMeta((ushort)24883, 84u, null, false, (ushort)0)]
-		[global::FieldIndex(1)]
+		[Hash(-376457915)]
+		[EbxFieldMeta((ushort)24883, 84u, null, false, (ushort)0)]
+		[FieldIndex(1)]
 		public float Global_Interpolation_MaxSpeedPct_Pri
 		{
 			get
@@ -177,9 +177,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Hash: { value: "0x0ead08f1", text: "Momentum_Def_Str_Min" }
 		/// </summary>
-		[global::Hash(246221041)]
-		[global::EbxFieldMeta((ushort)24883, 88u, null, false, (ushort)0)]
-		[global::FieldIndex(9)]
+		[Hash(246221041)]
+		[EbxFieldMeta((ushort)24883, 88u, null, false, (ushort)0)]
+		[FieldIndex(9)]
 		public float Momentum_Def_Str_Min
 		{
 			get
@@ -195,9 +195,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Hash: { value: "0x28187b57", text: "Momentum_Def_Hitpower_Max" }
 		/// </summary>
-		[global::Hash(672693079)]
-		[global::EbxFieldMeta((ushort)24883, 92u, null, false, (ushort)0)]
-		[global::FieldIndex(5)]
+		[Hash(672693079)]
+		[EbxFieldMeta((ushort)24883, 92u, null, false, (ushort)0)]
+		[FieldIndex(5)]
 		public float Momentum_Def_Hitpower_Max
 		{
 			get
@@ -213,9 +213,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Hash: { value: "0x8e5fcfd8", text: "Momentum_Off_Truck_Max" }
 		/// </summary>
-		[global::Hash(-1906323496)]
-		[global::EbxFieldMeta((ushort)24883, 96u, null, false, (ushort)0)]
-		[global::FieldIndex(15)]
+		[Hash(-1906323496)]
+		[EbxFieldMeta((ushort)24883, 96u, null, false, (ushort)0)]
+		[FieldIndex(15)]
 		public float Momentum_Off_Truck_Max
 		{
 			get
@@ -231,9 +231,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Hash: { value: "0x77c786f1", text: "Momentum_Def_Str_Max" }
 		/// </summary>
-		[global::Hash(2009564913)]
-		[global::EbxFieldMeta((ushort)24883, 100u, null, false, (ushort)0)]
-		[global::FieldIndex(8)]
+		[Hash(2009564913)]
+		[EbxFieldMeta((ushort)24883, 100u, null, false, (ushort)0)]
+		[FieldIndex(8)]
 		public float Momentum_Def_Str_Max
 		{
 			get
@@ -249,9 +249,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Hash: { value: "0x6bef2818", text: "Global_PrimarySecondaryProximityThreshold" }
 		/// </summary>
-		[global::Hash(1810835480)]
-		[global::EbxFieldMeta((ushort)24883, 104u, null, false, (ushort)0)]
-		[global::FieldIndex(3)]
+		[Hash(1810835480)]
+		[EbxFieldMeta((ushort)24883, 104u, null, false, (ushort)0)]
+		[FieldIndex(3)]
 		public float Global_PrimarySecondaryProximityThreshold
 		{
 			get
@@ -267,9 +267,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Hash: { value: "0x60cf3f86", text: "Momentum_Off_Truck_Min" }
 		/// </summary>
-		[global::Hash(1624194950)]
-		[global::EbxFieldMeta((ushort)24883, 108u, null, false, (ushort)0)]
-		[global::FieldIndex(16)]
+		[Hash(1624194950)]
+		[EbxFieldMeta((ushort)24883, 108u, null, false, (ushort)0)]
+		[FieldIndex(16)]
 		public float Momentum_Off_Truck_Min
 		{
 			get
@@ -285,9 +285,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Hash: { value: "0xcc3966cc", text: "Momentum_Off_Str_Min" }
 		/// </summary>
-		[global::Hash(-868653364)]
-		[global::EbxFieldMeta((ushort)24883, 112u, null, false, (ushort)0)]
-		[global::FieldIndex(13)]
+		[Hash(-868653364)]
+		[EbxFieldMeta((ushort)24883, 112u, null, false, (ushort)0)]
+		[FieldIndex(13)]
 		public float Momentum_Off_Str_Min
 		{
 			get
@@ -303,9 +303,9 @@ namespace Sdk.Ebx
 		/// <summary>
 		/// Hash: { value: "0x0fee8b44", text: "Momentum_Def_Hitpower_Min" }
 		/// </summary>
-		[global::Hash(267291460)]
-		[global::EbxFieldMeta((ushort)24883, 116u, null, false, (ushort)0)]
-		[global::FieldIndex(6)]
+		[Hash(267291460)]
+		[EbxFieldMeta((ushort)24883, 116u, null, false, (ushort)0)]
+		[FieldIndex(6)]
 		public float Momentum_Def_Hitpower_Min
 		{
 			get
@@ -322,13 +322,13 @@ namespace Sdk.Ebx
 		/// The four PointerRef fields refer to FloatCurve objects, as each property's EbxFieldMeta
 		/// names that type; a default PointerRef stores no curve.
 		/// </summary>
-		protected global::Sdk.PointerRef _Momentum_Def_Str;
+		protected PointerRef _Momentum_Def_Str;
 		
-		protected global::Sdk.PointerRef _Momentum_Off_Truck;
+		protected PointerRef _Momentum_Off_Truck;
 		
-		protected global::Sdk.PointerRef _Momentum_Def_Hitpower;
+		protected PointerRef _Momentum_Def_Hitpower;
 		
-		protected global::Sdk.PointerRef _Momentum_Off_Str;
+		protected PointerRef _Momentum_Off_Str;
 		
 		/// <summary>
 		/// The float fields here are declared in a different order from their stored offsets and

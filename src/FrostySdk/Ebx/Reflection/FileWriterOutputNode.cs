@@ -51,11 +51,11 @@ namespace FrostySdk.Ebx
 		/// <summary>
 		/// CString is a value type here, so the default needs no allocation.
 		/// </summary>
-		protected FrostySdk.Ebx.CString _FileName = default(FrostySdk.Ebx.CString);
+		protected CString _FileName = default(CString);
 		[Hash(759097984)]
 		[FieldIndex(1)]
 		[EbxFieldMeta(0x2073, 0x8, null, false, 0)]
-		public FrostySdk.Ebx.CString FileName
+		public CString FileName
 		{
 			get => _FileName;
 			set => _FileName = value;

@@ -1,0 +1,9 @@
+using System;
+
+namespace FrostySdk.Attributes
+{
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct, Inherited = false)]
+	public class IsAbstractAttribute : Attribute
+	{
+	}
+}

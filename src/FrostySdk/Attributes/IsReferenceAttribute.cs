@@ -1,0 +1,9 @@
+using System;
+
+namespace FrostySdk.Attributes
+{
+	[AttributeUsage(AttributeTargets.All)]
+	public class IsReferenceAttribute : Attribute
+	{
+	}
+}

@@ -1,0 +1,20 @@
+using System;
+
+namespace FrostySdk.Attributes
+{
+	[AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Enum, Inherited = false)]
+	public class TypeInfoGuidAttribute : Attribute
+	{
+		public string Guid { get; }
+
+		public TypeInfoGuidAttribute(string guid)
+		{
+			Guid = guid;
+		}
+
+		public System.Guid GetGuid()
+		{
+			return new System.Guid(Guid);
+		}
+	}
+}

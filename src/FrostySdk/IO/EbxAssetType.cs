@@ -1,0 +1,11 @@
+namespace FrostySdk.IO
+{
+	/// <summary>
+	/// Asset kinds.
+	/// </summary>
+	public enum EbxAssetType
+	{
+		FluidBase,
+		FluidSim
+	}
+}

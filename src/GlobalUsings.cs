@@ -1,0 +1,4 @@
+global using FrostySdk.Attributes;
+global using FrostySdk.IO;
+global using FrostySdk.Ebx;
+global using Sdk.Ebx;
